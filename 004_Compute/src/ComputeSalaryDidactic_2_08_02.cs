@@ -1,0 +1,25 @@
+using Compute.Row;
+using Compute.Row.PreluareData;
+using Common;
+using System.Runtime.CompilerServices;
+
+namespace Compute
+{
+    /// <summary>
+    /// Adds no behaviour; it only exposes the parent's computation under this version with these
+    /// interfaces.
+    /// </summary>
+    public class ComputeSalaryDidactic_2_08_02
+        : ComputeSalaryDidactic_2_08_01, IComputeOUG20, IComputeL250, IComputeL153
+    {
+        #region Constructori
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ComputeSalaryDidactic_2_08_02
+            (ParametriCalculRow parametriCalcul)
+            : base(parametriCalcul)
+        { }
+
+        #endregion
+    }
+}

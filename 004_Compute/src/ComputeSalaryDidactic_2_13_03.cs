@@ -1,0 +1,18 @@
+using EduSal.Business.ComputeBase;
+using System.Runtime.CompilerServices;
+
+namespace Compute
+{
+    /// <summary>
+    /// Teaching staff calculation; adds the OUG20, L250, L153 and L2022 interfaces on top of the
+    /// 2_13 behaviour.
+    /// </summary>
+    public class ComputeSalaryDidactic_2_13_03: ComputeSalaryDidactic_2_13, IComputeOUG20, IComputeL250, IComputeL153, IComputeL2022
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ComputeSalaryDidactic_2_13_03(ParametriCalculRow parametriCalcul) : base(parametriCalcul)
+        {
+            Unitate.Classes.DateArhiva.InstalareLanguage();
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using Compute.Row;
+using Compute.Row.PreluareData;
+using Common;
+using System.Runtime.CompilerServices;
+
+namespace Compute
+{
+    /// <summary>
+    /// Adds no behaviour; it only exposes the parent's computation under this version with
+    /// IComputeL153.
+    /// </summary>
+    public class ComputeSalaryNedidacticTORVAVIK_2_08_01 :
+        ComputeSalaryNedidacticTORVAVIK_2_08, IComputeL153
+    {
+
+        #region Constructori
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ComputeSalaryNedidacticTORVAVIK_2_08_01(ParametriCalculRow parametriCalcul)
+            : base(parametriCalcul)
+        { }
+
+        #endregion
+    }
+}

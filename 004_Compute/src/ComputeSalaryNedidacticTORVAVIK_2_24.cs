@@ -1,0 +1,20 @@
+namespace Compute
+{
+    /// <summary>
+    /// Inspectorate non-teaching staff variant that adds no rules of its own. All computation is
+    /// inherited from the previous version.
+    /// </summary>
+    public class ComputeSalaryNedidacticTORVAVIK_2_24
+      : ComputeSalaryNedidacticTORVAVIK_2_23
+    {
+        public ComputeSalaryNedidacticTORVAVIK_2_24(
+            ParametriCalculRow parametriCalcul,
+            ParametriCalculRow parametriCalcul_201712,
+            ParametriCalculRow parametriCalcul_201812)
+          : base(parametriCalcul,
+            parametriCalcul_201712,
+            parametriCalcul_201812)
+        {
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using Compute.Row;
+using Compute.Row.PreluareData;
+using Common;
+using System.Runtime.CompilerServices;
+
+namespace Compute
+{
+    /// <summary>
+    /// Adds no behaviour; it only exposes the parent's computation under this version with
+    /// IComputeL153.
+    /// </summary>
+    public class ComputeSalaryNedidactic_2_08_02
+        : ComputeSalaryNedidactic_2_08_01, IComputeL153
+    {
+
+        #region Constructori
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ComputeSalaryNedidactic_2_08_02
+            (ParametriCalculRow parametriCalcul)
+            : base(parametriCalcul)
+        { }
+
+        #endregion
+    }
+}

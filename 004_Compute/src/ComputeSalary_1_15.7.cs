@@ -1,0 +1,19 @@
+namespace Compute
+{
+  public partial class ComputeSalary_1_15 : IComputeItem, IComputeItemExtended
+  {
+    /// <summary>
+    /// NoInlining keeps this method as its own frame; inlining it would change stack traces and
+    /// profiling for this step.
+    /// </summary>
+    [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private void ProcessDetail(StatPlataDetaliiRow detail, int index)
+    {
+      System.Nullable<decimal> optionalValue = GetOptionalValue(detail);
+      decimal value = GetValue(detail);
+      // The optional amount may be null, so ApplyValues receives it alongside the fixed amount
+      // unchanged.
+      ApplyValues(detail, optionalValue, value, index);
+    }
+  }
+}

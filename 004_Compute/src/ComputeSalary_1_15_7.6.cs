@@ -1,0 +1,32 @@
+using System.Data.SqlClient;
+using System.Runtime.CompilerServices;
+using DorleDor.Common;
+using DorleDor.Common.Enums.SalaryComputation;
+using EduSal.BusinessObjects.StatPlata;
+using EduSal.DataAccessLayer.ComputationData;
+using System.Security.Principal;
+using System.Xml.Serialization;
+using EduSal.BusinessObjects.Evidente;
+using EduSal.DataAccessLayer.StatPlata;
+using ComputationData.DataAccessLayer.StatPlata;
+using EduSal.DataAccessLayer.Evidente;
+
+namespace Compute
+{
+    public partial class ComputeSalary_1_15_7 : IComputeItem, IComputeItemExtended
+    {
+        /// <summary>
+        /// NoInlining keeps this method as its own frame, so it stays visible by name in stack
+        /// traces and to anything that looks it up at run time.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void ComputeISC(StatPlataDetaliiRow d, int nrPersIntr)
+        {
+            // The base may be null; it goes to ApplyISC unchanged.
+            decimal? caam = baseISCfacultativ(d);
+            // The day count comes from the same detail row, before anything is applied.
+            decimal nrZileCuLucratoare = nrOreSFacultativ(d);
+            ApplyISC(d, caam, nrZileCuLucratoare, nrPersIntr);
+        }
+    }
+}

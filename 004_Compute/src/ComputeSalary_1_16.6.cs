@@ -1,0 +1,28 @@
+using System.Runtime.CompilerServices;
+
+using ContractsModel;
+using Common;
+using Common.Data;
+using Common.Hr;
+using Common.LengthConverter;
+using Common.Compute.Attendance;
+
+namespace Compute
+{
+	public partial class ComputeSalary_1_16 : IComputeItem, IComputeItemExtended
+	{
+		/// <summary>
+		/// NoInlining keeps this method as its own frame in stack traces.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		void ProcessVacationLeave(StatPlataDetaliiRow d, int ponderaTypeUnpId)
+		{
+			var daysLeft = GetDaysLeft(d);
+			var payedDay = GetVacationPayPerDay(d);
+
+			// Both values are computed first, so the row is only written after both lookups
+			// succeed.
+			SetVacationLeaveAttributes(d, daysLeft, payedDay, ponderaTypeUnpId);
+		}
+	}
+}

@@ -1,0 +1,17 @@
+using System.Data.SqlClient;
+using EduPayFramework.ExceptionHandling;
+using EduPayFramework.Common.Logging;
+
+namespace Compute
+{
+    /// <summary>
+    /// Adds nothing, so contribution levels are computed exactly as by
+    /// ComputeTaxeSurseNiveluri_2_11.
+    /// </summary>
+    public class ComputeTaxeSurseNiveluri_2_12 : ComputeTaxeSurseNiveluri_2_11
+    {
+	    public ComputeTaxeSurseNiveluri_2_12(ParametriCalculRow parametriCalcul) : base(parametriCalcul) {
+	    }
+	    
+    }
+}

@@ -1,0 +1,364 @@
+using System.Xml.Serialization;
+
+using ecranulmeu;
+
+namespace Compute
+{
+    public partial class FluturasiRow
+    {
+        public string TotalDrepturiCumulAsString
+        {
+            // Formatting depends on CurrentCulture, so the same amount can give different text for
+            // different cultures. Any code that parses this output must use the same culture.
+            get { return DecimalManager.DecimalToString10(TotalDrepturiCumul, CurrentCulture); }
+            // The setter is empty so that XmlSerializer, which only writes properties with a
+            // public getter and setter, includes this one. On deserialization the incoming text is
+            // discarded. Nothing written here changes the row.
+            set { }
+        }
+
+        /// <summary>
+        /// The [XmlIgnore] decimal properties are kept out of XmlSerializer output; each one's
+        /// string twin, which has a public getter and setter, is what gets exported. The decimal
+        /// value never goes to XML directly.
+        /// </summary>
+        [XmlIgnore]
+        public decimal? VenitBrut { get { return O12m2vSaL6 ?? 0m; } set { O12m2vSaL6 = value; } }
+
+        public string VenitBrutAsString
+        {
+            // The getter of VenitBrut turns a null backing field into 0m, so a missing gross
+            // income is formatted as zero and never as empty text.
+            get { return DecimalManager.DecimalToString10(VenitBrut, CurrentCulture); }
+            set { }
+        }
+        public string VenitBrutPrAsString
+        {
+            // Every Pr string property returns the same shared Statics.estecuprocent value
+            // converted with ToString(). The value does not depend on this row or on the amount
+            // next to it, and it is converted without CurrentCulture.
+            get { return (Statics.estecuprocent).ToString(); }
+            set { }
+        }
+
+        /// <summary>
+        /// Setting a property to null stores null in the backing field. Reading it back still gives
+        /// 0m, so a stored null and a stored zero look the same to callers.
+        /// </summary>
+        [XmlIgnore]
+        public decimal? PermiseDeCalatorieRealizat { get { return LTYmBLQdjo ?? 0m; } set { LTYmBLQdjo = value; } }
+
+        /// <summary>
+        /// The XML name here is PermiseDeCalatorieAsString, while the value comes from
+        /// PermiseDeCalatorieRealizat. Renaming either one changes the exported element or breaks
+        /// the link between them.
+        /// </summary>
+        public string PermiseDeCalatorieAsString
+        {
+            get { return DecimalManager.DecimalToString10(PermiseDeCalatorieRealizat, CurrentCulture); }
+            set { }
+        }
+        public string PermiseDeCalatoriePrAsString
+        {
+            get { return (Statics.estecuprocent).ToString();  }
+            set { }
+        }
+
+        [XmlIgnore]
+        public decimal? Somaj { get { return DrHmg4m6QX ?? 0m; } set { DrHmg4m6QX = value; } }
+
+        public string SomajAsString
+        {
+            get { return DecimalManager.DecimalToString10(Somaj, CurrentCulture); }
+            set { }
+        }
+        public string SomajPrAsString
+        {
+            get { return (Statics.estecuprocent).ToString();  }
+            set { }
+        }
+
+        [XmlIgnore]
+        public decimal? Pensie { get { return rbgm0GkDV9 ?? 0m; } set { rbgm0GkDV9 = value; } }
+
+        public string PensieAsString
+        {
+            get { return DecimalManager.DecimalToString10(Pensie, CurrentCulture); }
+            set { }
+        }
+        public string PensiePrAsString
+        {
+            get { return (Statics.estecuprocent).ToString(); }
+            set { }
+        }
+
+        [XmlIgnore]
+        public decimal? Sanatate { get { return ahJmZLlYPc ?? 0m; } set { ahJmZLlYPc = value; } }
+
+        public string SanatateAsString
+        {
+            get { return DecimalManager.DecimalToString10(Sanatate, CurrentCulture); }
+            set { }
+        }
+        public string SanatatePrAsString
+        {
+            get { return (Statics.estecuprocent).ToString(); }
+            set { }    
+        }
+
+        [XmlIgnore]
+        public decimal? VenitNet { get { return Fu2mvdWNYt ?? 0m; } set { Fu2mvdWNYt = value; } }
+
+        public string VenitNetAsString
+        {
+            get { return DecimalManager.DecimalToString10(VenitNet, CurrentCulture); }
+            set { }
+        }
+
+        [XmlIgnore]
+        public decimal? DeducerePersonala { get { return WBImjDM75r ?? 0m; } set { WBImjDM75r = value; } }
+
+        public string DeducerePersonalaAsString
+        {
+            get { return DecimalManager.DecimalToString10(DeducerePersonala, CurrentCulture); }
+            set { }
+        }
+
+        public string DeducerePersonalaPrAsString
+        {
+            get { return (Statics.estecuprocent).ToString();  }
+            set { }
+        }
+
+        /// <summary>
+        /// Both nullable properties use the same null-to-zero getter as the others. A null backing
+        /// field reads as 0m and is never returned as null, although the type is decimal?.
+        /// </summary>
+        [XmlIgnore]
+        public decimal? VenitImpozDinAlteSalarii { get { return LSmmYmb2JE ?? 0m; } set { LSmmYmb2JE = value; } }
+        [XmlIgnore]
+        public decimal? VenitBrutDinSalarii { get { return dbLm7utEsO ?? 0m; } set { dbLm7utEsO = value; } }
+        public string VenitImpozDinAlteSalariiAsString
+        {
+            get { return DecimalManager.DecimalToString10(VenitImpozDinAlteSalarii, CurrentCulture); }
+            set { }
+        }
+        /// <summary>
+        /// Unlike the other Pr strings, this one does not return the shared Statics.estecuprocent
+        /// value. It formats VenitBrutDinSalarii, so the XML element named for this field carries a
+        /// separate amount.
+        /// </summary>
+        public string VenitImpozDinAlteSalariiPrAsString
+        {
+            get { return DecimalManager.DecimalToString10(VenitBrutDinSalarii, CurrentCulture); }
+            set { }
+        }
+
+        [XmlIgnore]
+        public decimal? DeducerePensieFacultativa { get { return lBAm3PkqCN ?? 0m; } set { lBAm3PkqCN = value; } }
+
+		public string DeducerePensieFacultativaAsString
+		{
+			get { return DecimalManager.DecimalToString10(DeducerePensieFacultativa, CurrentCulture); }
+			set { }
+		}
+
+		public string DeducerePensieFacultativaPrAsString
+		{
+			get { return (Statics.estecuprocent).ToString();  }
+			set { }
+		}
+
+        [XmlIgnore]
+        public decimal? VenitBC { get { return NWSmkk5ydg ?? 0m; } set { NWSmkk5ydg = value; } }
+
+        public string VenitBCAsString
+        {
+            get { return DecimalManager.DecimalToString10(VenitBC, CurrentCulture); }
+            set { }
+        }
+
+        [XmlIgnore]
+        public decimal? Impozit { get { return Paim4sFc6b ?? 0m; } set { Paim4sFc6b = value; } }
+
+        public string ImpozitAsString
+        {
+            get { return DecimalManager.DecimalToString10(Impozit, CurrentCulture); }
+            set { }
+        }
+        public string ImpozitPrAsString
+        {
+            get { return (Statics.estecuprocent).ToString(); }
+            set { }
+        }
+
+        [XmlIgnore]
+        public decimal? VouchereVacantaRealizat { get { return HkhmbQGACR ?? 0m; } set { HkhmbQGACR = value; } }
+
+        /// <summary>
+        /// The value comes from VouchereVacantaRealizat, but the element is exported as Voucher.
+        /// Keep this pairing if either property is renamed.
+        /// </summary>
+        public string VoucherAsString
+        {
+            get { return DecimalManager.DecimalToString10(VouchereVacantaRealizat, CurrentCulture); }
+            set { }
+        }
+        public string VoucherPrAsString
+        {
+            get { return (Statics.estecuprocent).ToString();  }
+            set { }
+        }
+
+        [XmlIgnore]
+        public decimal? Avans { get { return PUGmcyeXEB ?? 0m; } set { PUGmcyeXEB = value; } }
+
+        public string AvansAsString
+        {
+            get { return DecimalManager.DecimalToString10(Avans, CurrentCulture); }
+            set { }
+        }
+        public string AvansPrAsString
+        {
+            get { return (Statics.estecuprocent).ToString();  }
+            set { }
+        }
+
+        [XmlIgnore]
+        public decimal? SalariuNet { get { return OnwmLe8Qnv ?? 0m; } set { OnwmLe8Qnv = value; } }
+
+        public string SalariuNetAsString
+        {
+            get { return DecimalManager.DecimalToString10(SalariuNet, CurrentCulture); }
+            set { }
+        }
+        public string SalariuNetPrAsString
+        {
+            get { return (Statics.estecuprocent).ToString();  }
+            set { }
+        }
+
+        [XmlIgnore]
+        public decimal? DeducereSindicat { get { return oN2mnZltx4 ?? 0m; } set { oN2mnZltx4 = value; } }
+
+        /// <summary>
+        /// The value comes from DeducereSindicat, and the element is exported under the shorter
+        /// name Sindicat.
+        /// </summary>
+        public string SindicatAsString
+        {
+            get { return DecimalManager.DecimalToString10(DeducereSindicat, CurrentCulture); }
+            set { }
+        }
+        public string SindicatPrAsString
+        {
+            get { return (Statics.estecuprocent).ToString();  }
+            set { }
+        }
+
+        [XmlIgnore]
+        public decimal? SindicatMai2012 { get { return a2HmE203tE ?? 0m; } set { a2HmE203tE = value; } }
+
+        public string SindicatMai2012AsString
+        {
+            get { return DecimalManager.DecimalToString10(SindicatMai2012, CurrentCulture); }
+            set { }
+        }
+        public string SindicatMai2012PrAsString
+        {
+            get { return (Statics.estecuprocent).ToString();  }
+            set { }
+        }
+
+        [XmlIgnore]
+        public decimal? DedSindicPentruImpozit { get { return f6AmqY5BwB ?? 0m; } set { f6AmqY5BwB = value; } }
+
+
+		/// <summary>
+		/// The value comes from DedSindicPentruImpozit, but the element is exported as
+		/// DeducereSindicatPlafonat.
+		/// </summary>
+		public string DeducereSindicatPlafonatAsString
+		{
+			get { return DecimalManager.DecimalToString10(DedSindicPentruImpozit, CurrentCulture); }
+			set { }
+		}
+		public string DeducereSindicatPlafonatPrAsString
+		{
+			get { return (Statics.estecuprocent).ToString();  }
+			set { }
+		}
+
+		[XmlIgnore]
+		public decimal? PensieAlimentara { get { return fFLmGacGTQ ?? 0m; } set { fFLmGacGTQ = value; } }
+
+		public string PensieAlimentaraAsString
+		{
+			get { return DecimalManager.DecimalToString10(PensieAlimentara, CurrentCulture); }
+			set { }
+		}
+
+		public string PensieAlimentaraPrAsString
+		{
+			get { return (Statics.estecuprocent).ToString();  }
+			set { }
+		}
+
+		[XmlIgnore]
+		public decimal? DeducerePensieFacultativaNedeductibila { get { return WwSmlRnGOV ?? 0m; } set { WwSmlRnGOV = value; } }
+
+		/// <summary>
+		/// This string formats DeducerePensieFacultativaNedeductibila. DeducerePensieFacultativa is
+		/// exported separately through DeducerePensieFacultativaAsString, so these two names are
+		/// easy to swap by mistake.
+		/// </summary>
+		public string PensieFacultativaAsString
+		{
+			get { return DecimalManager.DecimalToString10(DeducerePensieFacultativaNedeductibila, CurrentCulture); }
+			set { }
+		}
+
+		public string PensieFacultativaPrAsString
+		{
+			get { return (Statics.estecuprocent).ToString();  }
+			set { }
+		}
+
+		[XmlIgnore]
+		public decimal? CAR { get { return wskmN9cGvi ?? 0m; } set { wskmN9cGvi = value; } }
+
+		public string CARAsString
+		{
+			get { return DecimalManager.DecimalToString10(CAR, CurrentCulture); }
+			set { }
+		}
+
+		public string CARPrAsString
+		{
+			get { return (Statics.estecuprocent).ToString();  }
+			set { }
+		}
+
+		[XmlIgnore]
+		public decimal? Popriri { get { return RgGmzhF1Tk ?? 0m; } set { RgGmzhF1Tk = value; } }
+
+		public string PopririAsString
+		{
+			get { return DecimalManager.DecimalToString10(Popriri, CurrentCulture); }
+			set { }
+		}
+
+		public string PopririPrAsString
+		{
+			get { return (Statics.estecuprocent).ToString();  }
+			set { }
+		}
+
+		/// <summary>
+		/// AlteRetineri has no string twin in this file. Because of [XmlIgnore], this code gives it
+		/// no XML output of its own.
+		/// </summary>
+		[XmlIgnore]
+		public decimal? AlteRetineri { get { return JSIxdlFUgu ?? 0m; } set { JSIxdlFUgu = value; } }
+    }   
+}

@@ -1,0 +1,69 @@
+using System;
+
+namespace Compute
+{
+    public partial class FluturasiRow
+    {
+        /// <summary>
+        /// The empty setter makes this property read/write, which XmlSerializer needs before it
+        /// will write it. Any value read back is discarded. The nullable amounts are XmlIgnore, so
+        /// this text form is what reaches XML.
+        /// </summary>
+        public string SporConditiiPericuloaseCuvenitAsString { get { return DecimalManager.DecimalToString10(SporConditiiPericuloaseCuvenit, CurrentCulture); } set { } }
+
+		[System.Xml.Serialization.XmlIgnore]
+		public System.Nullable<decimal> SporNevazatoriCuvenit { get { return this.mtltrapmsS; } set { this.mtltrapmsS = value; } }
+        public string SporNevazatoriCuvenitAsString { get { return DecimalManager.DecimalToString10(SporNevazatoriCuvenit, CurrentCulture); } set { } }
+
+		[System.Xml.Serialization.XmlIgnore]
+		public System.Nullable<decimal> SporNevazatoriCuvenitOUG103 { get { return this.hAYteEYjsk; } set { this.hAYteEYjsk = value; } }
+        public string SporNevazatoriCuvenitOUG103AsString { get { return DecimalManager.DecimalToString10(SporNevazatoriCuvenitOUG103, CurrentCulture); } set { } }
+
+		[System.Xml.Serialization.XmlIgnore]
+		public System.Nullable<decimal> IndemnizatieHranaCuvenit { get { return this.mT5tNrt2lW; } set { this.mT5tNrt2lW = value; } }
+        public string IndemnizatieHranaCuvenitAsString { get { return DecimalManager.DecimalToString10(IndemnizatieHranaCuvenit, CurrentCulture); } set { } }
+
+		[System.Xml.Serialization.XmlIgnore]
+		public System.Nullable<decimal> SporLegea490Pe2004Cuvenit { get { return this.LHitI2P0wi; } set { this.LHitI2P0wi = value; } }
+        public string SporLegea490Pe2004CuvenitAsString { get { return DecimalManager.DecimalToString10(SporLegea490Pe2004Cuvenit, CurrentCulture); } set { } }
+
+		public Nullable<int> TipIncadrare { get { return this.rX1tVMEIiE; } set { this.rX1tVMEIiE = value; } }
+
+		/// <summary>
+		/// Amounts start at 0m rather than null, so the AsString properties format zero. Two text
+		/// fields start empty and TipIncadrare starts at 0.
+		/// </summary>
+		public FluturasiRow()
+		{
+			CBjBwl1Ina = 0m;
+			iKHFU0W4Sa = 0m;
+			uyLFEwdmmw = "";
+			GDLFjwkfWk = 0m;
+			tOwFv2TG9J = 0m;
+			b7OFMYNnB6 = 0m;
+			tgiFBFJ84w = 0m;
+			SIEFlgHVo3 = 0m;
+			wSsFOmRc2J = 0m;
+			lDCFJhSyn8 = 0m;
+			cJmFKhpYAf = 0m;
+			ltyFngmg4Q = string.Empty;
+			cw3FcPx2VP = 0m;
+			unLFzYbObb = 0m;
+			kbLLon81s3 = 0m;
+			lEJLTiD3Cg = 0m;
+			Tw6L4YANHA = 0m;
+			t22LS2k6Du = 0m;
+			tGtL0t5S22 = 0m;
+			vOwLceMlpD = 0m;
+			CekLzUiLhv = 0m;
+			fZ6tyt629F = 0m;
+			mtltrapmsS = 0m;
+			hAYteEYjsk = 0m;
+			mT5tNrt2lW = 0m;
+			LHitI2P0wi = 0m;
+			rX1tVMEIiE = 0;
+		}
+
+	}
+
+}

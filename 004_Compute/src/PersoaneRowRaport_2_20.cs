@@ -1,0 +1,28 @@
+using System.Data;
+using System.Data.SqlClient;
+using EduSal.DataAccessLayer;
+using System.Runtime.CompilerServices; 
+
+namespace Compute
+{
+    public class PersoaneRowRaport_2_20
+    {
+        /// <summary>
+        /// Builds the 2.20 row for a person from the 2.19 row. The complexity bonus columns use the
+        /// same rule as the cumul row.
+        /// </summary>
+        public static DataRow ToDataRow(PersoaneRow persoana, DataTable dt)
+        {
+           
+            DataRow r = PersoaneRowRaport_2_19.ToDataRow(persoana, dt);
+
+            // The column named Pr gets the amount, and the L153 value is used only when it is
+            // positive.
+            r["SporComplexitatePr"] = (persoana.SporComplexitateCuvenitL153 > 0 ? persoana.SporComplexitateCuvenitL153 : persoana.SporComplexitateCuvenit);
+            r["SporComplexitateCuvenitPr"] = persoana.SporComplexitatePr;
+            r["Diferenta1Pe4"] = persoana.Diferenta1Pe4; 
+
+			return r;
+        }
+    }
+}

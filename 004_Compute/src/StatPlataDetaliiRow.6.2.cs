@@ -1,0 +1,22 @@
+using EduSal.Entities;
+using System.Globalization;
+using System.Runtime.CompilerServices;
+
+namespace Compute
+{
+    public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, Compute.Interfaces.INorme  
+    {
+       
+        /// <summary>
+        /// Builds the sync hash from the given culture's number settings, so identical rows can
+        /// hash differently under different cultures.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public string GetHashForSync(CultureInfo cInfo)
+        {
+            // The culture decides how the amounts are formatted into the hash.
+            DecimalManager d = new DecimalManager(cInfo);
+            return GetHashForSync(d);
+        }
+    }
+}

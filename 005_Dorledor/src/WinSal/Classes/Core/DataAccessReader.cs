@@ -1,0 +1,258 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Diagnostics;
+using WinSal.Classes.DataMapper.Global;
+using Dorledor.ORM;
+using System.Linq;
+using System.Text;
+using System.Reflection;
+using Dorledor.ORM.Common;
+
+namespace WinSal.Classes.Core
+{
+    public class DataAccessReader<T>
+    {
+        public const string PARENT_TABLE_ALIAS = "tbl0";
+
+        private WinSalUtils.ISqlWrapper _sqlWrapper;
+
+        public DataAccessReader(WinSalUtils.ISqlWrapper sqlWrapper)
+        {
+            _sqlWrapper = sqlWrapper;
+        }
+
+
+        #region Search Methods
+
+        public List<T> Search(DataMapper.Global.ITableSchema tableSchema)
+        {
+            return Search(tableSchema, new List<string>());
+        }
+
+        public List<T> Search(DataMapper.Global.ITableSchema tableSchema, List<string> filter)
+        {
+            return Search(tableSchema, filter, 0);
+        }
+
+        public List<T> Search(DataMapper.Global.ITableSchema tableSchema, List<string> filter, int loadType)
+        {
+            return Search(tableSchema, filter, loadType, null);
+        }
+
+        public List<T> Search(DataMapper.Global.ITableSchema tableSchema, List<string> filter, int loadType, Dictionary<string, object> parameters)
+        {
+            return (List<T>)Search(tableSchema, null, filter, null, loadType, null, _sqlWrapper, parameters);
+        }
+
+
+        public List<T> Search(DataMapper.Global.ITableSchema tableSchema, List<JoinContainer> joinTables,
+            List<string> filter, List<DBColumn> orderByColumns, int loadType)
+        {
+            return Search(tableSchema, joinTables, filter, orderByColumns, loadType, null);
+        }
+
+        public object SearchAsObject(DataMapper.Global.ITableSchema tableSchema, List<string> filter, int loadType)
+        {
+            return Search(tableSchema, null, filter, null, loadType, null, _sqlWrapper);
+        }
+
+        public List<T> Search(DataMapper.Global.ITableSchema tableSchema, List<JoinContainer> joinTables,
+            List<string> filter, List<DBColumn> orderByColumns, int loadType, int? top)
+        {
+            return (List<T>)Search(tableSchema, joinTables, filter, orderByColumns, loadType, top, _sqlWrapper);
+        }
+
+
+        public static object Search(DataMapper.Global.ITableSchema tableSchema, List<JoinContainer> joinTables,
+            List<string> filter, List<DBColumn> orderByColumns, int loadType, int? top, WinSalUtils.ISqlWrapper sqlWrapper)
+        {
+            return Search(tableSchema, joinTables, filter, orderByColumns, loadType, top, sqlWrapper, null);
+        }
+
+        public static object Search(DataMapper.Global.ITableSchema tableSchema, List<JoinContainer> joinTables,
+            List<string> filter, List<DBColumn> orderByColumns, int loadType, int? top, WinSalUtils.ISqlWrapper sqlWrapper, Dictionary<string, object> parameters)
+        {
+            DateTime start = DateTime.Now;
+            
+            // Get the column name of tableSchema
+            System.Reflection.FieldInfo[] props = tableSchema.GetType().GetFields();
+            List<SQLProperty> propList = typeof(T).GetPropertyList();
+            List<T> list = new List<T>();
+            Dictionary<int, KeyValuePair<int, DBColumn>> colIndex = new Dictionary<int, KeyValuePair<int, DBColumn>>();
+
+            StringBuilder selectFields = new StringBuilder();
+            int index = 0;
+            for (int i = 0; i < props.Length; i++)
+            {
+                if (!props[i].IsLiteral || props[i].IsInitOnly)
+                {
+                    if (!props[i].IsStatic)
+                    {
+                        DataMapper.Global.DBColumn col = (DataMapper.Global.DBColumn)props[i].GetValue(tableSchema);
+
+                        // Assign index
+                        for (int j = 0; j < propList.Count; j++)
+                        {
+                            if (string.Compare(col.ColumnName, propList[j].DBName) == 0)
+                            {
+                                selectFields.Append(", ");
+                                selectFields.Append(PARENT_TABLE_ALIAS + "." + col.ColumnName);
+                                colIndex[j] = new KeyValuePair<int, DBColumn>(index++, col);
+                            }
+                        }
+                    }
+                }
+            }
+
+            // Deal with Join Table
+            StringBuilder joinTableFieldsAppender = new StringBuilder();
+            if (joinTables != null && joinTables.Count > 0)
+            {
+                for (int slot = 0; slot < joinTables.Count; slot++)
+                {
+                    string tableAliasName = string.IsNullOrEmpty(joinTables[slot].Alias) ? "tbl" + (slot + 1) : joinTables[slot].Alias;
+
+                    joinTableFieldsAppender.Append(" " + joinTables[slot].JoinType + " " + joinTables[slot].JoinTableName + " " + tableAliasName + " on ");
+
+                    string andOperator = string.Empty;
+                    // Considering condition
+                    // if not use addtional joing conditions. It is the same as simple joing conditions.
+                    if (joinTables[slot].UsesAdditionalJoinConditions)
+                    {
+                        foreach (KeyValuePair<string, string> op in joinTables[slot].JoinColumns)
+                        {
+                            joinTableFieldsAppender.Append(andOperator + " " + joinTables[slot].ParentAlias + "." + op.Key + " = " + tableAliasName + "." + op.Value + " ");
+                            andOperator = " and ";
+                        }
+
+                        List<KeyValuePair<string, string>> joinConditions = new List<KeyValuePair<string, string>>(joinTables[slot].AdditionalJoinConditionByParameter);
+                        for (int i = 0; i < joinConditions.Count; i++)
+                        {
+                            var join = joinConditions[i];
+                            joinTableFieldsAppender.Append(string.Format(" and {0}.{1} = ", tableAliasName, join.Key));
+                            joinTableFieldsAppender.Append(joinTables[slot].AdditionalJoinConditionParameterTypes[i] == typeof(int) ? join.Value : string.Format("'{0}'", join.Value == null ? null : join.Value.Replace("'", "''")));
+                        }
+                    }
+                    else
+                    {
+                        foreach (KeyValuePair<string, string> op in joinTables[slot].JoinColumns)
+                        {
+                            joinTableFieldsAppender.Append(andOperator + " " + joinTables[slot].ParentAlias + "." + op.Key + " = " + tableAliasName + "." + op.Value + " ");
+                            andOperator = " and ";
+                        }
+                    }
+                    
+
+                    DBColumn[] cols = joinTables[slot].Columns;
+                    foreach (DataMapper.Global.DBColumn col in cols)
+                    {
+                        for (int j = 0; j < propList.Count; j++)
+                        {
+                            if (string.Compare(col.ColumnName, propList[j].DBName) == 0)
+                            {
+                                selectFields.Append(", " + tableAliasName + "." + col.ColumnName);
+                                colIndex[j] = new KeyValuePair<int, DBColumn>(index++, col);
+                            }
+                        }
+                    }
+                }
+            }
+
+            selectFields.Append(" from " + tableSchema.TableName + " " + PARENT_TABLE_ALIAS);
+            selectFields.Append(joinTableFieldsAppender);
+            appendFilter(filter, selectFields);
+            appendOrderByColumns(orderByColumns, selectFields);
+
+            string topStr = top != null ? " top(" + top + ") " : "";
+            return getData("select " + topStr + selectFields.ToString().TrimStart(','), tableSchema, propList, colIndex, sqlWrapper, parameters);
+        }
+
+        #endregion
+
+        #region Private Method
+
+        private static string getCallingMethod(StackFrame st)
+        {
+            if (st != null)
+            {
+                return st.GetMethod().DeclaringType.FullName + "." + st.GetMethod().Name;
+            }
+            else { return string.Empty; }
+        }
+
+        private static void appendFilter(List<string> filter, StringBuilder selectFields)
+        {
+            selectFields.Append(" where 1 = 1 ");
+            if (filter != null)
+            {
+                foreach (string s in filter)
+                {
+                    selectFields.Append(s);
+                }
+            }
+        }
+
+        private static void appendOrderByColumns(List<DBColumn> orderByColumns, StringBuilder selectFields)
+        {
+            if (orderByColumns != null && orderByColumns.Count > 0)
+            {
+                selectFields.Append(" order by ");
+                string op = string.Empty;
+                foreach (DBColumn sk in orderByColumns)
+                {
+                    selectFields.Append(op + " " + sk.ColumnName + " " + sk.OrderByDirection);
+                    op = ", ";
+                }
+            }
+        }
+
+
+        private static List<T> getData(string selectStr, DataMapper.Global.ITableSchema tableSchema, List<SQLProperty> propList, 
+            Dictionary<int, KeyValuePair<int, DataMapper.Global.DBColumn>> colIndex, WinSalUtils.ISqlWrapper sqlWrapper, Dictionary<string, object> paramters)
+        {
+            List<T> list = new List<T>();
+            IDataReader reader;
+            if (paramters != null)
+                reader = sqlWrapper.SelectQuery(selectStr, paramters);
+            else
+                reader = sqlWrapper.SelectQuery(selectStr);
+
+            while (reader.Read())
+            {
+                T t = (T)tableSchema.NewRow();
+
+                foreach (KeyValuePair<int, KeyValuePair<int, DataMapper.Global.DBColumn>> pair in colIndex)
+                {
+                    try
+                    {
+                        object raw = reader.GetValue(pair.Value.Key);
+                        if (raw != DBNull.Value)
+                        {
+                            object val = pair.Value.Value.ValueFromSql(raw);
+                            propList[pair.Key].SetValue(t, val, null);
+                        }
+                    }
+                    catch
+                    {
+                          //Eat the error
+                    }
+                }
+
+                list.Add(t);
+            }
+
+            reader.Close();
+            return list;
+        }
+
+        private static List<T> getData(string selectStr, DataMapper.Global.ITableSchema tableSchema, List<SQLProperty> propList,
+    Dictionary<int, KeyValuePair<int, DataMapper.Global.DBColumn>> colIndex, WinSalUtils.ISqlWrapper sqlWrapper)
+        {
+            return getData(selectStr, tableSchema, propList, colIndex, sqlWrapper, null);
+        }
+
+        #endregion
+
+    }
+}

@@ -1,0 +1,510 @@
+using Compute;
+using Compute.Enums;
+using Compute.Extensions;
+using Compute.Row;
+using Compute.Row.CO;
+using Compute.Row.ExceptiiScoala;
+using Compute.Row.StatPlata;
+using Compute.Sender;
+using EduPayOUG48.Entities;
+using EduSal.DataAccessLayer.Constants;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Management;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.ServiceProcess;
+using System.Text;
+using WinSal.Classes.Core.AnScolar;
+using WinSal.Classes.Core.Avans;
+using WinSal.Classes.Core.CertificateMedicale;
+using WinSal.Classes.Core.ExceptiiScoala;
+using WinSal.Classes.Core.StatePersonal;
+using WinSal.Classes.Core.StatePlata.AlteDrepturi;
+using WinSal.Classes.Core.StatPlata.ValorRealizate;
+using WinSal.Classes.Core.SystemParameters;
+using WinSal.Classes.Core.Taxe;
+using WinSal.Classes.DataMapper.SystemParameters;
+using WinSal.Classes.UI;
+using WinSal.Classes.Updaters;
+using WinSalUtils;
+
+namespace WinSal.Classes.Core.Communication
+{
+	
+	[Serializable]
+	public partial class RequestStatPlataSenderManager
+	{
+		private static List<int> listaIduri;
+
+		internal static List<int> listaIduriInterna;
+
+		private string textStare;
+
+		private string textDetalii;
+
+		private static List<ExceptiiScoalaRow> ExceptiiScoalaActive { get; set; }
+
+		/// <summary>
+		/// Builds the full package for one pay statement. Order matters: LoadStatPlata must run
+		/// before anything reads rs.StatPlata, and the active school exceptions are stored in a
+		/// static property before LoadValoriRealizate, so concurrent builds would overwrite each
+		/// other's exceptions.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private RequestStatPlataSender BuildRequest(IAsyncRunner runner, int idStatPlata, Guid guidStatPersonal, bool verificari, bool recapitulatieCompleta)
+		{
+			RequestStatPlataSenderManager.iLVlmJlxSlcpDrbfY0t context = new RequestStatPlataSenderManager.iLVlmJlxSlcpDrbfY0t();
+			RequestStatPlataSender rs = new RequestStatPlataSender(Util.VersiuneAplicatie().ToString(), Program.eIlQpZly3hI().CodFiscal);
+			FillDetaliiScoala(rs);
+			FillOtherInfo(rs);
+			rs.CodScoala = Program.eIlQpZly3hI().CodScoala;
+			rs.AvansuriSterse = new StatAvansDeletedManager().Search(Program.rZWQp1s5YXL().IdStatPersonal, false);
+			Dictionary<int, PersoanaContainer> dictionary = LoadStatPlata(rs, idStatPlata, guidStatPersonal);
+			// TipStatPlata 2 marks a differences statement; only then is a linked StatDiferenteId
+			// followed and its values loaded into rs.StatDiferente.
+			bool flag = rs.StatPlata.TipStatPlata == 2;
+			Util.NextStep(this, runner, TranslationConstants.EDSD_3194, 15);
+			RequestStatPlataSenderManager.ExceptiiScoalaActive = ExceptiiScoalaManager.SearchActive(rs.StatPlata.LunaAn, TipExceptieScoalaEnum.OrarDeVara);
+			LoadValoriRealizate(rs, rs.StatPlata.IDStatPersonal, idStatPlata, dictionary, verificari, flag, rs.StatPlata.LunaAn, recapitulatieCompleta);
+			LoadAlteDrepturi(rs, idStatPlata);
+			qwetxvDKSAu(rs);
+			DateTime lunaAn = rs.StatPlata.LunaAn;
+			int? num = null;
+			// Re-planning rows for the month are looked up once and copied onto the matching
+			// planning rows below; a planning row with no match gets CopyDataFrom with null.
+			context.LxNrRbddpgX = RePlanificareCOManager.Search(lunaAn, num);
+			rs.PlanificareCO = PlanificareCOManager.Search(rs.StatPlata.LunaAn, null, null, null, null);
+			IEnumerator<PlanificareCORow> enumerator = rs.PlanificareCO.Where(context.tQTrRofed4G ?? (context.tQTrRofed4G = new Func<PlanificareCORow, bool>(context.Lu3rRDHiOEk))).GetEnumerator();
+			try
+			{
+				while (enumerator.MoveNext())
+				{
+					RequestStatPlataSenderManager.M09N8mlmBGNyq5Qo5js planificareContext = new RequestStatPlataSenderManager.M09N8mlmBGNyq5Qo5js();
+					planificareContext.kqArRuiOWrQ = enumerator.Current;
+					RePlanificareCORow realPlanificare = context.LxNrRbddpgX.FirstOrDefault(planificareContext.iu0rRjIQ1KY);
+					planificareContext.kqArRuiOWrQ.CopyDataFrom(realPlanificare);
+				}
+			}
+			finally
+			{
+				if (enumerator != null)
+				{
+					enumerator.Dispose();
+				}
+			}
+			// The certificate list always starts empty; for months from December 2021 on the
+			// search runs, but its result is not assigned to rs.AdeverinteCO.
+			rs.AdeverinteCO = new List<AdeverinteCORow>();
+			if (rs.StatPlata.LunaAn >= new DateTime(2021, 12, 1))
+			{
+				AdeverinteCOManager.Search(rs.StatPlata.LunaAn, null);
+			}
+			z1PtxhubA67(rs, dictionary);
+			ygJtxJS0OTp(rs, dictionary);
+			g6ntxOYNhjV(rs, dictionary);
+			dZ6txE7CD2Q(rs, dictionary);
+			VdUtxl7bJs4(rs, dictionary);
+			Util.NextStep(this, runner, TranslationConstants.EDSD_3195, 20);
+			L6qtxAlkqdj(rs, idStatPlata, dictionary);
+			// When a differences statement is linked, its own statement and realized values are
+			// loaded without checks (verificari false), using the month of the main statement and
+			// the same person dictionary.
+			if (flag && rs.StatPlata.StatDiferenteId.HasValue)
+			{
+				rs.StatDiferente = new RequestStatPlataSender();
+				Util.NextStep(this, runner, TranslationConstants.EDSD_3196, 25);
+				RequestStatPlataSender statDiferente = rs.StatDiferente;
+				int? statDiferenteId = rs.StatPlata.StatDiferenteId;
+				LoadStatPlata(statDiferente, statDiferenteId.Value, guidStatPersonal);
+				RequestStatPlataSender statDiferente2 = rs.StatDiferente;
+				int idStatPersonal = rs.StatDiferente.StatPlata.IDStatPersonal;
+				statDiferenteId = rs.StatPlata.StatDiferenteId;
+				LoadValoriRealizate(statDiferente2, idStatPersonal, statDiferenteId.Value, dictionary, false, flag, rs.StatPlata.LunaAn, recapitulatieCompleta);
+				IUAtx8dTyUk(rs, idStatPlata, dictionary);
+			}
+			else
+			{
+				IUAtx8dTyUk(rs, null, dictionary);
+			}
+			// For a full recap of February 2015 the January 2015 monthly statement is built
+			// recursively (without checks or full recap) and its tax recap is appended, with each
+			// row tagged by that statement's server id, or 0 when it has none.
+			if (recapitulatieCompleta)
+			{
+				if (Program.rZWQp1s5YXL().LunaAn.Year == 2015)
+				{
+					if (Program.rZWQp1s5YXL().LunaAn.Month == 2)
+					{
+						List<StatePersonalRow> state = new StatePersonalManager().Search(new int?(1), new int?(2015));
+						if (state != null && state.Count > 0)
+						{
+							List<StatePlataRow> search = new StatePlataManager().SearchByPersonal(state[0], new TipStatDePlata?(TipStatDePlata.Lunara));
+							if (search != null && search.Count > 0)
+							{
+								int currentStatPlata = search[0].IDStatPlata;
+								// The nested build runs the whole pipeline again, including the
+								// static exceptions assignment, so after it returns
+								// ExceptiiScoalaActive holds the nested statement's values.
+								RequestStatPlataSender request = new RequestStatPlataSenderManager().BuildRequest(runner, currentStatPlata, state[0].ObjectGuid, false, false);
+								rs.RecapitulatieTaxeIan2015.AddRange(request.RecapitulatieTaxe);
+								for (int i = 0; i < rs.RecapitulatieTaxeIan2015.Count; i++)
+								{
+									rs.RecapitulatieTaxeIan2015[i].StatPlataIdServer = search[0].PlataServerId.GetValueOrDefault();
+								}
+							}
+						}
+					}
+				}
+			}
+			qq9txKDkFaP(rs);
+			return rs;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private static void FillDetaliiScoala(RequestStatPlataSender request)
+		{
+			DecimalManager decimalManager = new DecimalManager(Program.nMIQ9xtEmKV());
+			SetareGeneralaRow setareGeneralaRow = new SetareGeneralaManager().SelectWithJoin();
+			bool flag = setareGeneralaRow != null;
+			if (flag)
+			{
+				SetareGeneralaRow setareGeneralaRow2 = setareGeneralaRow;
+				request.DetaliiScoala = new RequestDetaliiScoalaItem
+				{
+					AdresaDomiciliuFiscal = setareGeneralaRow2.AdresaDomiciliuFiscal,
+					AdresaSediuSocial = setareGeneralaRow2.AdresaSediuSocial,
+					Banca = setareGeneralaRow2.NumeBanca,
+					CasaAsigurariDeSanatate = setareGeneralaRow2.Judet,
+					CodCAEN = setareGeneralaRow2.CodCAEN,
+					CodFiscal = setareGeneralaRow2.CodFiscal,
+					CodScoala = setareGeneralaRow2.CodScoala,
+					ContIBan = setareGeneralaRow2.ContBancar,
+					EMail = setareGeneralaRow2.Email,
+					Fax = setareGeneralaRow2.Fax,
+					NumarMaximIncadrari = setareGeneralaRow2.NrMaximIncadrari.ToString(),
+					NumeScoala = setareGeneralaRow2.DenumireScoala,
+					ReprezentantLegalFunctie = setareGeneralaRow2.FunctieReprezentantLegal,
+					ReprezentantLegalNume = setareGeneralaRow2.NumeReprezentantLegal,
+					ReprezentantLegalPrenume = setareGeneralaRow2.PrenumeReprezentantLegal,
+					TarifDeRisc = decimalManager.DecimalToString14(setareGeneralaRow2.TarifDeRisc),
+					Telefon = setareGeneralaRow2.Telefon,
+					Utilizator = setareGeneralaRow2.Utilizator,
+					IdTipUnitate = setareGeneralaRow2.TipUnitate.Value,
+					CodSIIIR = setareGeneralaRow2.CodSIIIR,
+					CodSIRUTA = ((setareGeneralaRow2.CodSIRUTA != null) ? new decimal?((decimal)setareGeneralaRow2.CodSIRUTA.Value) : null),
+					NumarElevi = setareGeneralaRow2.NumarElevi.GetValueOrDefault(),
+					NumarEleviInvSpecial = setareGeneralaRow2.NumarEleviInvSpec.GetValueOrDefault(),
+					NumarEleviCSS = setareGeneralaRow2.NumarEleviCSS.GetValueOrDefault(),
+					IdCategorieScoala = setareGeneralaRow2.IdCategorieScoala.GetValueOrDefault(),
+					NumarClase = setareGeneralaRow2.NumarClase.GetValueOrDefault()
+				};
+			}
+			// Evaluated after filling, so a null settings row leaves DetaliiScoala unset and then
+			// throws here.
+			bool flag2 = setareGeneralaRow == null || setareGeneralaRow.IdCategorieScoala.GetValueOrDefault() == 0;
+			if (flag2)
+			{
+				throw new EduSalException(TranslationConstants.EDSD_5680);
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private static string GetSistemOperare()
+		{
+			string result = string.Empty;
+			ManagementObjectSearcher managementObjectSearcher = new ManagementObjectSearcher(TranslationConstants.EDSD_5683);
+			foreach (ManagementBaseObject managementBaseObject in managementObjectSearcher.Get())
+			{
+				ManagementObject managementObject = (ManagementObject)managementBaseObject;
+				result = managementObject[TranslationConstants.EDSD_5685].ToString();
+				break;
+			}
+			return result;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private static void FillOtherInfo(RequestStatPlataSender request)
+		{
+			string text = string.Empty;
+			try
+			{
+				// The system query is only attempted when this service is running; otherwise a
+				// fixed text is sent.
+				using (ServiceController serviceController = new ServiceController(TranslationConstants.EDSD_5687))
+				{
+					bool flag = serviceController.Status == ServiceControllerStatus.Running;
+					if (flag)
+					{
+						text = RequestStatPlataSenderManager.GetSistemOperare();
+					}
+					else
+					{
+						text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6816588);
+					}
+				}
+			}
+			catch (Exception e)
+			{
+				Util.Log(e);
+				text = TranslationConstants.EDSD_5691 + e.GetType().FullName;
+			}
+			request.OtherInfo = new RequestCurrentSystemInfoItem();
+			request.OtherInfo.SistemOperare = text;
+			request.OtherInfo.OSVersion = Environment.OSVersion.Version.ToString();
+			request.OtherInfo.ServicePack = Environment.OSVersion.ServicePack.ToString();
+			request.OtherInfo.ServicePack = Environment.OSVersion.ServicePack.ToString();
+			// GetCallingAssembly depends on which assembly calls this method; the NoInlining
+			// attribute keeps that caller stable.
+			Version version = Assembly.GetCallingAssembly().GetName().Version;
+			int major = version.Major;
+			int minor = version.Minor;
+			int build = version.Build;
+			Versiune versiune = new Versiune(major, minor, build);
+			request.OtherInfo.VersiuneAplicatie = versiune.ToString();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private static Dictionary<int, PersoanaContainer> LoadStatPlata(RequestStatPlataSender request, int idStatPlata, Guid guidStatPersonal)
+		{
+			// request.StatPlata is read here before it is assigned below, so the month comes from
+			// whatever StatPlata the request already holds.
+			IComputeItem computeItem = ComputeHelper.GetComputeItem(request.StatPlata.LunaAn, Program.n9BQpI6STQY());
+			StatePlataManager statePlataManager = new StatePlataManager();
+			request.StatPlata = statePlataManager.Select(idStatPlata);
+			bool flag = Program.eIlQpZly3hI() != null;
+			if (flag)
+			{
+				// The risk tariff from the school settings replaces the stored one when settings
+				// are available.
+				request.StatPlata.TarifDeRisc = Program.eIlQpZly3hI().TarifDeRisc;
+			}
+			request.StatPlata.GuidStatPersonal = guidStatPersonal;
+			request.Detalii = new StatPlataDetaliiManager().SearchWithPersoana(idStatPlata, null);
+			Dictionary<int, RequestStatPlataSenderManager.PersoanaContainer> dictionary = new Dictionary<int, RequestStatPlataSenderManager.PersoanaContainer>();
+			foreach (StatPlataDetaliiRow statPlataDetaliiRow in request.Detalii)
+			{
+				Dictionary<int, RequestStatPlataSenderManager.PersoanaContainer> dictionary2 = dictionary;
+				int iDPersoana = statPlataDetaliiRow.IDPersoana;
+				RequestStatPlataSenderManager.PersoanaContainer persoanaContainer = new RequestStatPlataSenderManager.PersoanaContainer();
+				persoanaContainer.NumePrenume = TranslationConstants.EDSD_5380 + statPlataDetaliiRow.Nume + TranslationConstants.EDSD_5380 + statPlataDetaliiRow.Prenume + sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(313106);
+				persoanaContainer.PersoanaGuid = statPlataDetaliiRow.PersoanaGuid;
+				persoanaContainer.TotalRetineriMaster = computeItem.GetTotalRetineri(statPlataDetaliiRow);
+				decimal? venitBrutDinSalarii = statPlataDetaliiRow.VenitBrutDinSalarii;
+				// VenitBrutDinSalarii and SindicatMai2012 are assumed non-null; a null value
+				// throws InvalidOperationException.
+				persoanaContainer.VenitBrutDinAlteSalarii = venitBrutDinSalarii.Value;
+				decimal? sindicatMai2012 = statPlataDetaliiRow.SindicatMai2012;
+				persoanaContainer.SindicatMai2012 = sindicatMai2012.Value;
+				persoanaContainer.DataAngajare = statPlataDetaliiRow.DataAngajare;
+				persoanaContainer.DataPlecare = statPlataDetaliiRow.DataPlecare;
+				persoanaContainer.DataSuspendarii = statPlataDetaliiRow.DataSuspendarii;
+				persoanaContainer.DataReactivarii = statPlataDetaliiRow.DataReactivarii;
+				persoanaContainer.IdNomTipContract = statPlataDetaliiRow.IdNomTipContract;
+				persoanaContainer.IdNomTipSalariat = statPlataDetaliiRow.IdNomTipSalariat;
+				dictionary2[iDPersoana] = persoanaContainer;
+			}
+			return dictionary;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private static void LoadValoriRealizate(RequestStatPlataSender request, int currentId, int idStatPlata, Dictionary<int, RequestStatPlataSenderManager.PersoanaContainer> persoane, bool verificari, bool esteStatDiferente, DateTime lunaAn, bool recapitulatieCompleta)
+		{
+			ValoriRealizateManager valoriRealizateManager = new ValoriRealizateManager();
+			int? num = new int?(idStatPlata);
+			List<StatPlataDetaliiSursaFinantareRow> list = valoriRealizateManager.SearchWithNoJoinAsSFRow(num, null);
+			request.Incadrari = new StatePlataIncadrariManager().SearchWithNoJoinAndPontaj(null, new int?(idStatPlata), null, null);
+			bool flag = verificari;
+			if (flag)
+			{
+				yGytxY91Ye3(request, persoane, lunaAn);
+			}
+			num = null;
+			List<StatPlataDetaliiRow> list2 = new StatPlataContributiiManager().Search(num, new int?(idStatPlata));
+			request.CertificateMedicale = new CertificateMedicaleManager().Search2(null, new int?(idStatPlata));
+			bool flag2 = false;
+			bool flag3 = false;
+			Dictionary<int, bool> dictionary = new Dictionary<int, bool>();
+			foreach (StatPlataDetaliiSursaFinantareRow statPlataDetaliiSursaFinantareRow in list)
+			{
+				bool flag4 = verificari && statPlataDetaliiSursaFinantareRow.IDStatPlataIncadrare == 0;
+				if (flag4)
+				{
+					num = statPlataDetaliiSursaFinantareRow.IdNomSursaFinantare;
+					int num2 = 0;
+					// The dues check applies only to rows without an assignment, with funding
+					// source 0, outside a differences statement, and for persons in the
+					// dictionary.
+					bool flag5 = num.GetValueOrDefault() == num2 & num != null && !esteStatDiferente && persoane.ContainsKey(statPlataDetaliiSursaFinantareRow.IDPersoana);
+					if (flag5)
+					{
+						// Limit is 1% of (gross income + gross from other salaries + 2017
+						// court-ruling amount), rounded away from zero to whole units; e.g. 2450 +
+						// 0 + 100 = 2550 gives 25.50, rounded to 26, so dues of 27 block the
+						// statement.
+						decimal d = decimal.Round((statPlataDetaliiSursaFinantareRow.VenitBrut.Value + persoane[statPlataDetaliiSursaFinantareRow.IDPersoana].VenitBrutDinAlteSalarii + statPlataDetaliiSursaFinantareRow.HotarariJudecatoresti2017Realizat.Value) * 0.01m, MidpointRounding.AwayFromZero);
+						bool flag6 = persoane[statPlataDetaliiSursaFinantareRow.IDPersoana].SindicatMai2012 > d;
+						if (flag6)
+						{
+							dictionary[statPlataDetaliiSursaFinantareRow.IDPersoana] = true;
+							flag2 = true;
+						}
+					}
+				}
+				RequestStatPlataItem requestStatPlataItem = new RequestStatPlataItem();
+				requestStatPlataItem.ValoriRealizate = statPlataDetaliiSursaFinantareRow;
+				// Walks backwards so the matched contribution row can be removed without skipping
+				// entries; each contribution is attached to at most one realized row.
+				for (int i = list2.Count - 1; i >= 0; i--)
+				{
+					bool flag7 = list2[i].IDStatPlataValoriRealizate == statPlataDetaliiSursaFinantareRow.IDStatPlataValoriRealizate;
+					if (flag7)
+					{
+						bool flag8 = verificari;
+						if (flag8)
+						{
+							decimal totalRetineriMaster = persoane.ContainsKey(statPlataDetaliiSursaFinantareRow.IDPersoana) ? persoane[statPlataDetaliiSursaFinantareRow.IDPersoana].TotalRetineriMaster : decimal.Zero;
+							RequestStatPlataSenderManager.pXhtx6BgKWJ(statPlataDetaliiSursaFinantareRow, list2[i], totalRetineriMaster, ref flag3, dictionary);
+							// flag3 is passed by ref and never reset, so once set, every later
+							// matched person is also marked as failing.
+							bool flag9 = flag3;
+							if (flag9)
+							{
+								dictionary[statPlataDetaliiSursaFinantareRow.IDPersoana] = true;
+							}
+						}
+						requestStatPlataItem.Contributii = list2[i];
+						StatPlataDetaliiRow.CopyContributii(requestStatPlataItem.ValoriRealizate, list2[i]);
+						list2.RemoveAt(i);
+						break;
+					}
+				}
+				request.ValoriRealizate.Add(requestStatPlataItem);
+			}
+			RequestStatPlataSenderManager.WgItxts1Nle(request);
+			RequestStatPlataSenderManager.RxytxBawwRC(list, persoane, request.CertificateMedicale);
+			RequestStatPlataSenderManager.jqxtxCvdVs3(request, list, persoane, request.CertificateMedicale);
+			RequestStatPlataSenderManager.kcQtxV77OOX(request, list, persoane, request.CertificateMedicale);
+			RequestStatPlataSenderManager.N3ptxNJTKO4(request, list, persoane, request.CertificateMedicale);
+			RequestStatPlataSenderManager.cCwtxyeERB6(request, list, persoane, request.CertificateMedicale);
+			RequestStatPlataSenderManager.VqytxfDHAKX(request, list, persoane, request.CertificateMedicale);
+			RequestStatPlataSenderManager.BxFtxRL6DTb(request, list, persoane, 2019, 8, false);
+			RequestStatPlataSenderManager.BxFtxRL6DTb(request, list, persoane, 2019, 12, false);
+			RequestStatPlataSenderManager.BxFtxRL6DTb(request, list, persoane, 2020, 1, false);
+			RequestStatPlataSenderManager.BxFtxRL6DTb(request, list, persoane, 2020, 4, true);
+			RequestStatPlataSenderManager.BxFtxRL6DTb(request, list, persoane, 2020, 6, false);
+			RequestStatPlataSenderManager.BxFtxRL6DTb(request, list, persoane, 2020, 7, false);
+			RequestStatPlataSenderManager.BxFtxRL6DTb(request, list, persoane, 2020, 8, false);
+			RequestStatPlataSenderManager.BxFtxRL6DTb(request, list, persoane, 2020, 12, false);
+			RequestStatPlataSenderManager.BxFtxRL6DTb(request, list, persoane, 2021, 1, false);
+			RequestStatPlataSenderManager.BxFtxRL6DTb(request, list, persoane, 2021, 2, false);
+			RequestStatPlataSenderManager.BxFtxRL6DTb(request, list, persoane, 2021, 4, false);
+			RequestStatPlataSenderManager.PVgtxq50ebD(request);
+			// All failing persons are gathered first and reported in one exception, so the user
+			// sees the full list instead of the first failure only.
+			bool flag10 = flag2 || flag3;
+			if (flag10)
+			{
+				string text = TranslationConstants.EDSD_5391;
+				bool flag11 = !flag2;
+				if (flag11)
+				{
+					text = TranslationConstants.EDSD_5391;
+				}
+				else
+				{
+					bool flag12 = !flag3;
+					if (flag12)
+					{
+						text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6816720);
+					}
+				}
+				StringBuilder stringBuilder = new StringBuilder();
+				foreach (int num3 in dictionary.Keys)
+				{
+					bool flag13 = persoane.ContainsKey(num3);
+					if (flag13)
+					{
+						stringBuilder.Append(persoane[num3].NumePrenume);
+					}
+				}
+				// Nothing after this point runs when the check fails: the tax recap and the later
+				// checks are skipped.
+				throw new EduSalException(TranslationConstants.EDSD_5673 + text + TranslationConstants.EDSD_5684 + stringBuilder.ToString());
+			}
+			RequestStatPlataSenderManager.whHtxXKX0m9(list, request.Detalii);
+			RequestStatPlataSenderManager.Dc3tx7rRFZr(request.Incadrari, request.Detalii);
+			request.RecapitulatieTaxe = new SituatieRecapitulativaManager().GetRecapitulatieTaxeForSend(idStatPlata, list, request.StatPlata.TipStatPlata, recapitulatieCompleta);
+			bool flag14 = verificari;
+			if (flag14)
+			{
+				RequestStatPlataSenderManager.P0qtxGQsH1u(request, persoane);
+			}
+			bool flag15 = verificari;
+			if (flag15)
+			{
+				RequestStatPlataSenderManager.ROXtxmudp19(request, persoane);
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		private static void LoadAlteDrepturi(RequestStatPlataSender request, int idStatPlata)
+		{
+			List<AlteDrepturiRow> search = new AlteDrepturiManager().Search(new int?(idStatPlata), null);
+			foreach (StatPlataDetaliiRow detaliu in request.Detalii)
+			{
+				RequestStatPlataSenderManager.gZJa9jlrwC62rIB2xRq detaliuFiltru = new RequestStatPlataSenderManager.gZJa9jlrwC62rIB2xRq();
+				detaliuFiltru.RWLrf9FP2hC = detaliu;
+				detaliuFiltru.RWLrf9FP2hC.AlteDrepturi = new List<AlteDrepturiRow>();
+				detaliuFiltru.RWLrf9FP2hC.AlteDrepturi.AddRange(search.Where(detaliuFiltru.WD2rfpNf480));
+			}
+			List<AlteDrepturiRow> list = search.Where(RequestStatPlataSenderManager.tX6EUblCEDCByw2b2By.F9frf7foU6C ?? (RequestStatPlataSenderManager.tX6EUblCEDCByw2b2By.F9frf7foU6C = new Func<AlteDrepturiRow, bool>(RequestStatPlataSenderManager.tX6EUblCEDCByw2b2By.oTIrfXb1Loe.MTZrfBanZRx))).ToList<AlteDrepturiRow>();
+			bool flag = list.Count > 0;
+			if (flag)
+			{
+				request.SumePlatiteOUG48 = new List<SumePlatiteEntity>();
+				using (List<AlteDrepturiRow>.Enumerator enumerator2 = list.GetEnumerator())
+				{
+					while (enumerator2.MoveNext())
+					{
+						RequestStatPlataSenderManager.wOupPVlPeoQCSDHSE9A alteDrepturiContext = new RequestStatPlataSenderManager.wOupPVlPeoQCSDHSE9A();
+						alteDrepturiContext.RC3rfDBVvPg = enumerator2.Current;
+						RequestStatPlataSenderManager.uBYVaRluZRPiNvaYFgf detaliuContext = new RequestStatPlataSenderManager.uBYVaRluZRPiNvaYFgf();
+						detaliuContext.yc8rfomgk9n = request.Detalii.FirstOrDefault(alteDrepturiContext.QWhrfMk6o8c);
+						bool flag2 = detaliuContext.yc8rfomgk9n != null;
+						if (flag2)
+						{
+							// Entries are shared per CNP, so a person with both entitlement kinds
+							// gets one entity with both pairs of fields filled.
+							SumePlatiteEntity sumePlatiteEntity = request.SumePlatiteOUG48.FirstOrDefault(detaliuContext.noJrfbLI1wx);
+							bool flag3 = sumePlatiteEntity == null;
+							if (flag3)
+							{
+								sumePlatiteEntity = new SumePlatiteEntity
+								{
+									CNP = detaliuContext.yc8rfomgk9n.CNP,
+									LunaPlata = request.StatPlata.LunaAn
+								};
+								request.SumePlatiteOUG48.Add(sumePlatiteEntity);
+							}
+							// Amounts are cast to int, which truncates decimals toward zero; e.g.
+							// 1234.99 is sent as 1234.
+							bool flag4 = alteDrepturiContext.RC3rfDBVvPg.TipAlteDrepturiKey == TranslationConstants.EDSD_5379;
+							if (flag4)
+							{
+								sumePlatiteEntity.Sume2017 = (int)alteDrepturiContext.RC3rfDBVvPg.SumaContributii.GetValueOrDefault();
+								sumePlatiteEntity.Sume2017Inflatie = (int)alteDrepturiContext.RC3rfDBVvPg.Suma;
+							}
+							else
+							{
+								sumePlatiteEntity.Sume2018_2021 = (int)alteDrepturiContext.RC3rfDBVvPg.SumaContributii.GetValueOrDefault();
+								sumePlatiteEntity.Sume2018_2021Inflatie = (int)alteDrepturiContext.RC3rfDBVvPg.Suma;
+							}
+						}
+					}
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,37 @@
+using System;
+using Classes.Core;
+using Classes.Data.SystemParameter;
+using Compute;
+using EduPayUOG.OrmObjects;
+using WinSal.Classes.Core.SystemParameters;
+
+
+namespace WinSal.Classes.Core
+{
+    public static class ComputeHelper
+    {
+        /// <summary>
+        /// Uses the default parameters of the selected institution for the month.
+        /// </summary>
+        public static IComputeItem GetComputeItem(DateTime lunaAn)
+        {
+            return GetComputeItem(lunaAn, SelectdInstitutionSingleton.Institution.DefaultParameters);
+        }
+
+        public static IComputeItem GetComputeItem(DateTime lunaAn, ParametriCalculRow parametriCalcul)
+        {
+            // The 2019 reference parameters are loaded only when the interface version for the
+            // month is UI_152 or later; for earlier months null is passed.
+            ParametriCalculRow pCFor2019 = AppVersion.GetUIVersionByDate(lunaAn)>= UIVersion.UI_152 ? ParametriCalculManager.SelectForLastMonthOfYear(2019) : null;
+
+            // The school code always comes from the selected institution, even when the caller
+            // supplies its own parameters.
+            return new ComputeSalary().InitComputeItem(lunaAn, parametriCalcul,
+                ParametriCalculManager.SelectForLastMonthOfYear(2017),
+                ParametriCalculManager.SelectForLastMonthOfYear(2018),
+                pCFor2019, SelectdInstitutionSingleton.Institution.CodScoala);
+        }
+
+        
+    }
+}

@@ -1,0 +1,19 @@
+using WinSal.Classes.Core.Global;
+using WinSal.Classes.DataMapper.Nomenclatures;
+using WinSal.Classes.QuerryManager.Dao;
+using WinSalDataModel;
+
+namespace WinSal.Classes.Core.Nomenclatures
+{
+	public class NomModPlataManager : INomenclature
+	{
+		/// <summary>
+		/// Builds a new schema on each call and lists the payment methods keyed by IDModPlata.
+		/// </summary>
+		public object Search()
+		{
+			var schemaNom = new NomModPlataSchema();
+			return new DataAccessListReader<int>(Wconn.MakeWconn()).Search(schemaNom, schemaNom.ModPlata, schemaNom.IDModPlata);
+		}
+	}
+}

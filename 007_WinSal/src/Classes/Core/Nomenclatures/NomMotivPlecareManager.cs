@@ -1,0 +1,42 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using WinSal.Classes.Core.Global;
+using WinSal.Classes.DataMapper.Nomenclatures;
+using WinSal.Classes.DataMapper.Nomenclatures.Row.Motiv;
+using WinSal.DataMapper.Work;
+
+namespace WinSal.Classes.Core.Nomenclatures
+{
+public class NomMotivPlecareManager : INomenclature {
+
+        private readonly NomMotivPlecareSchema schema;
+
+        public object Search() {
+            var reader=new DataAccessListReader<int>(GlobalSqlCommands.GetDataAccess().Wrapper);
+            return reader.Search(schema, schema.MotivPlecare, schema.IdMotivPlecare);
+
+}
+
+        /// <summary>
+        /// Loads one leaving reason by id. Throws with message EDSD_3236 when the id matches no row
+        /// or more than one, so callers never get null.
+        /// </summary>
+        public NomMotivPlecareRow Select(int id) {
+            List<string> list=new List<string> {schema.IdMotivPlecare.ToSqlWhere(id) };
+            DataAccessReader<NomMotivPlecareRow> reader=
+                new DataAccessReader<NomMotivPlecareRow>(GlobalSqlCommands.GetDataAccess().Wrapper);
+
+            List<NomMotivPlecareRow> lista=reader.Search(schema, list);
+
+            if (lista.Count!= 1) throw new Exception(Messages.EDSD_3236);
+
+            return lista[0];
+
+}
+
+public NomMotivPlecareManager() {
+            this.schema = new NomMotivPlecareSchema();
+}
+}
+}

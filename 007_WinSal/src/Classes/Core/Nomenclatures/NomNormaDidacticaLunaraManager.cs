@@ -1,0 +1,91 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Data.SqlClient;
+using WinSalUtils;
+using WinSal.Classes.DataMapper.Global;
+using WinSal.Classes.DataMapper.Nomenclatures;
+
+namespace WinSal.Classes.Core.Nomenclatures
+{
+    /// <summary>
+    /// Reads monthly teaching norms, limited to rows whose DeLa..PanaLa range covers the current
+    /// payroll date.
+    /// </summary>
+    public class NomNormaDidacticaLunaraManager : WinSal.Classes.Core.Global.INomenclature
+    {
+        readonly NomNormaDidacticaLunaraSchema tc_NormaDidacticaLunara = new NomNormaDidacticaLunaraSchema();
+
+        public object Search()
+        {
+            string sqlWhere = string.Empty;
+            // With no current payroll date the filter stays empty and every norm is returned.
+            if (Global.getCurrentNom() != null)
+            {
+                // The date goes into the SQL text as a dd.MM.yyyy string, so the comparison
+                // depends on how the database parses that format.
+                string data = Global.getCurrentNom().LunaAn.ToString("dd.MM.yyyy");
+
+                // AND binds tighter than OR here, so a row with PanaLa NULL matches whatever its
+                // DeLa is.
+                sqlWhere = "WHERE "
+                    + tc_NormaDidacticaLunara.DeLa.ColumnName + " <= '"
+                    + data + "' AND "
+                    + tc_NormaDidacticaLunara.PanaLa.ColumnName + " >= '"
+                    + data + "' OR " + tc_NormaDidacticaLunara.PanaLa.ColumnName + " IS NULL";
+            }
+
+            DataAccessReader<decimal> reader = new DataAccessListReader<decimal>(SalUtils.getSqlWrapper());
+            return reader.Search(tc_NormaDidacticaLunara, tc_NormaDidacticaLunara.NomNormaDidacticaLunaraValue, null, tc_NormaDidacticaLunara.NomNormaDidacticaLunaraValue, tc_NormaDidacticaLunara.NomNormaDidacticaLunaraValue.ColumnName, sqlWhere);            
+        }
+
+        public List<NomNormaDidacticaLunaraRow> SearchAll()
+        {
+            List<string> sqlCriterias = new List<string>();
+            if (Global.getCurrentNom() != null)
+            {
+                string data = Global.getCurrentNom().LunaAn.ToString("dd.MM.yyyy");
+
+                // Each entry is a separate criterion; the second holds its own OR, so its grouping
+                // with the DeLa condition depends on how the reader joins criteria.
+                sqlCriterias = new List<string>
+                {
+                    tc_NormaDidacticaLunara.DeLa.ColumnName + " <= '" + data + "'",
+                    tc_NormaDidacticaLunara.PanaLa.ColumnName + " >= '" + data + "' OR " + tc_NormaDidacticaLunara.PanaLa.ColumnName + " IS NULL"
+                };
+            }
+
+            DataAccessReader<NomNormaDidacticaLunaraRow> reader = new DataAccessReader<NomNormaDidacticaLunaraRow>(SalUtils.getSqlWrapper());
+            // The third argument is 1 here but 0 in the other managers.
+            return reader.Search(tc_NormaDidacticaLunara, sqlCriterias, 1).ToList();
+        }
+
+        /// <summary>
+        /// Returns null unless exactly one row has this id.
+        /// </summary>
+        public NomNormaDidacticaLunaraRow TrySelect(int idPK)
+        {
+            List<string> sql = new List<string>{ tc_NormaDidacticaLunara.IDNomNormaDidacticaLunara.ToSqlWhere(idPK)};
+            DataAccessReader<NomNormaDidacticaLunaraRow> reader = new DataAccessReader<NomNormaDidacticaLunaraRow>(SalUtils.getSqlWrapper());
+            List<NomNormaDidacticaLunaraRow> list = reader.Search(tc_NormaDidacticaLunara, sql, 1);
+            if (list.Count != 1)
+            {
+                return null;
+            }
+            return list[0];
+        }
+
+        /// <summary>
+        /// Same lookup as TrySelect, but a missing row throws instead of returning null.
+        /// </summary>
+        public NomNormaDidacticaLunaraRow Select(int idPK)
+        {
+            NomNormaDidacticaLunaraRow row = TrySelect(idPK);
+            if (row == null)
+            {
+                throw new Exception(lc_Resources.Nomenclatures_RowNotFound);
+            }
+            return row;
+        }
+    }
+}

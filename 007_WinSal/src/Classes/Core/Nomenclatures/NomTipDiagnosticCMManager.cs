@@ -1,0 +1,27 @@
+using WinSal.Classes.DataMapper.Global;
+using WinSal.Classes.DataMapper.Nomenclatures;
+using WinSal.Classes.Core.ConturiBancare;
+using WinSal.Classes.Core.Global;
+using WinSalUtils;
+using WinSal.Classes.Updaters;
+using Compute;
+using System.Runtime.CompilerServices;
+
+namespace WinSal.Classes.Core.Nomenclatures
+{
+    /// <summary>
+    /// Supplies the sick-leave diagnosis types as id and text pairs for list controls. Each call
+    /// opens its own database instance and reads the whole table.
+    /// </summary>
+    public class NomTipDiagnosticCMManager : INomenclature
+    {
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public object Search()
+        {
+            NomTipDiagnosticCMSchema tbl = new NomTipDiagnosticCMSchema();
+            DataAccessListReader<int> dReader = new DataAccessListReader<int>(DbInstance.Build(DbInstance.EDu_Sal));
+            return dReader.Search(tbl, tbl.TipDiagnostic, tbl.IdTipDiagnostic);
+        }
+    }
+
+}

@@ -1,0 +1,34 @@
+using WinSal.Classes.Entities;
+using WinSal.Classes.DataMapper.Global;
+using WinSal.Classes.DataMapper.Nomenclatoare.Norma;
+
+namespace WinSal.Classes.Core.Nomenclatures.Norma
+{
+    public class SursaNormaManager
+    {
+        #region Public methods
+
+        /// <summary>
+        /// Picks the default norm source from the school category in the general settings. If the
+        /// settings are null, the null-conditional makes the comparisons false, so the result falls
+        /// through to UnuMaximDeOre.
+        /// </summary>
+        public static int GetDefaultSursaNorma()
+        {
+            if (SetareGeneralaManager2.GetParametruGenerala()?.IdCategorieScoala == (int)SetareGeneralaCategorieScoala.HotardireInvatamant)
+            {
+                return (int)EnumSursaNorma.HotararePrivindCadrulDidactic;
+            }
+            else if (SetareGeneralaManager2.GetParametruGenerala()?.IdCategorieScoala == (int)SetareGeneralaCategorieScoala.OGnr371)
+            {
+                return (int)EnumSursaNorma.Legea371;
+            }
+            else
+            {
+                return (int)EnumSursaNorma.UnuMaximDeOre;
+            }
+
+        }
+        #endregion  
+    }
+}

@@ -1,0 +1,61 @@
+using WinSal.Classes.Core.PresentationModel.Views;
+using WinSal.Classes.Core.PresentationModel.Models;
+using WinSal.Controls;
+using WinSal.Classes.Utils;
+
+namespace WinSal.Classes.Core.PresentationModel.Bindings
+{
+    /// <summary>
+    /// Fills the drop-down list from the model's data source, set to run only once.
+    /// </summary>
+    public class UCDropDownListDataSourceBinding : BrameTecBinding<UCDropDownList, IComboModel>
+    {
+        public UCDropDownListDataSourceBinding(UCDropDownList dropDown, IComboModel model)
+        {
+            ExecutionType = BindingExecutionType.Once;
+
+            Control = dropDown;
+            Model = model;
+            ControlProperty = ReflectionHelper.GetPropertyName<UCDropDownList>(ctrl => ctrl.DataSource);
+            ModelProperty = PropertyMetadata.ListModelPropertyMetadata.Instance.DataSource;
+
+            // Only the model accessor is registered; the control container below is built but
+            // never handed to SetControlPropertyAccessor.
+            var modelPropertyContainer = PropertyGetSetContainer.Create(model, PropertyMetadata.ListModelPropertyMetadata.Instance.DataSource);
+            SetModelPropertyAccessor(modelPropertyContainer);
+
+         
+            PropertyGetSetContainer controlPropertyContainer = new PropertyGetSetContainer();
+            controlPropertyContainer.Get = () => Control.DataSource;
+            // DisplayMember and ValueMember are set before DataSource, so the list binds with the
+            // model's members from the start.
+            controlPropertyContainer.Set = v =>
+            {
+                // Set initial properties.
+                this.Control.DisplayMember = model.DisplayMember;
+                this.Control.ValueMember = model.ValueMember;
+                this.Control.DataSource = v;
+                Control.DataBind();
+            };
+
+        }
+
+    }
+
+    /// <summary>
+    /// Only the property names are set here; no accessors are registered.
+    /// </summary>
+    public class UCDropDownListSelectedItemBinding : BrameTecBinding<UCDropDownList, ItemRowComboModel>
+    {
+        public UCDropDownListSelectedItemBinding(UCDropDownList combo, ItemRowComboModel model)
+        {
+            Control = combo;
+            Model = model;
+            ControlProperty = ReflectionHelper.GetPropertyName<UCDropDownList>(ctrl => ctrl.SelectedItem);
+            
+            ModelProperty = PropertyMetadata.ListModelPropertyMetadata.Instance.Selected;
+
+        }
+
+    }
+}

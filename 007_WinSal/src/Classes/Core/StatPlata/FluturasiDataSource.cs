@@ -1,0 +1,1425 @@
+using System;
+using System.Collections.Generic;
+using Compute;
+using System.Data;
+using System.Globalization;
+using System.Windows.Forms;
+using System.Xml.Serialization;
+using System.Reflection;
+using System.Drawing;
+
+using System.Drawing.Design;
+using System.Drawing.Imaging;
+
+using EduPayOUG48.Data.XIAO.SM.Extensions.VModels;
+using System.Runtime.CompilerServices;
+using System.Data.SqlClient;
+using System.Linq;
+using WinSal.Classes;
+using WinSal.Classes.Core.StatePersonal;
+using WinSal.Classes.DataMapper;
+using WinSal.Classes.DataMapper.Nomenclatures;
+using WinSal.Classes.DataMapper.Classificators;
+using WinSal.Classes.Core.Nomenclatures;
+using WinSal.Classes.Core.SystemParameters;
+using WinSal.Classes.DataMapper.Global;
+using WinSal.Classes.Settings;
+using WinSal.Classes.DataMapper.StatePersonal;
+using WinSal.Forms.Reports;
+using WinSal.Classes.Core.Pontaj;
+using WinSal.Classes.DataMapper.Pontaje;
+using WinSal.Classes.Core.StatPlata;
+using WinSal.Classes.Core.Avans;
+using WinSal.Classes.DataMapper.StatePlata.Avans;
+using WinSal.Classes.Core.Forms;
+using WinSal.Classes.DataMapper.Forms;
+using WinSal.Classes.Core.StatPlata.ValorRealizate;
+using WinSal.Classes.Core.CertificateMedicale;
+using Compute.Pontaj;
+using EduPayOUG48.Core;
+using Compute.Row.Forms;
+using FluturasImage = WinSal.Forms.Reports.ReportEngineStream.FluturasImage;
+
+
+namespace WinSal.Classes.Core.StatPlata
+{
+    [Serializable]
+	[XmlRoot("FluturasiDataSource")]
+	public class FluturasiDataSource
+	{
+        public const string SIZE_COL = "Size";
+        public const string ID_COL = "IdPersoana";
+
+		private int m_idStatPlata;
+		private string m_codScoala;
+		private string m_lunaAn;
+		private int m_zileLucratoare;
+		private List<FluturasiRow> m_fluturasi;
+
+	    private bool m_genFluturasiAnexa;
+
+    /// <summary>
+    /// Raport pentru export in format PDF
+    /// </summary>
+    public List<FluturasImage> GetRaportFluturasi(int idStatPlata, List<int> persoane, bool sorted, bool fluturasiAnexa)
+        {
+        
+            var incadrare = (SetareGeneralaRow)new SetareGeneralaManager().Select();
+            var codScoala = string.IsNullOrEmpty(incadrare.DenumireScoala) ? string.Empty : incadrare.DenumireScoala;
+
+            var lunaAn = StatePlataWinSal.StatePlata.LunaAn.ToString("yyyy-MM-dd");
+
+
+            FluturasiDataSource m = new FluturasiDataSource
+                                        (
+                                            idStatPlata, 
+                                            codScoala,
+                                            StatePlataWinSal.StatePlata.NrZileLucratoare,
+                                            StatePlataWinSal.StatePlata.LunaAn, 
+                                            fluturasiAnexa
+                                        );
+
+            m.Init(persoane);
+            
+            // This step runs for every version. It moves Premii into Diferente and zeroes Premii,
+            // so a premium shows on the Diferente line.
+            m.Manage_1_11();
+
+            // The version steps run in this order and the thresholds add up, so a high version
+            // runs every step up to its own. Several steps write the same salary fields, and the
+            // last step to run decides the printed value. For example, Manage_2_39 overwrites
+            // SalariuTarifarNormat and SalariuGrilaNormaCompletaL250 after Manage_2_22,
+            // Manage_2_30, Manage_2_30_5 and Manage_2_38 have set them. Reordering these lines
+            // changes the payslips.
+            if (EduSalConsts.RADACINA_CONFIG_KEY_VERSION_NUMBER >= 71) { m.Manage_2_5(); }
+            if (EduSalConsts.RADACINA_CONFIG_KEY_VERSION_NUMBER >= 84) { m.Manage_2_8(); }
+            if (EduSalConsts.RADACINA_CONFIG_KEY_VERSION_NUMBER >= 90) { m.Manage_2_10(); } 
+            if (EduSalConsts.RADACINA_CONFIG_KEY_VERSION_NUMBER >= 113) { m.Manage_2_17(); }
+            if (EduSalConsts.RADACINA_CONFIG_KEY_VERSION_NUMBER >= 121) { m.Manage_2_20(); }
+
+            if (EduSalConsts.RADACINA_CONFIG_KEY_VERSION_NUMBER >= 126) { m.Manage_2_22(); }
+            if (EduSalConsts.RADACINA_CONFIG_KEY_VERSION_NUMBER >= 146) { m.Manage_2_30(); }
+            if (EduSalConsts.RADACINA_CONFIG_KEY_VERSION_NUMBER >= 148) { m.Manage_2_30_5(); }
+            if (EduSalConsts.RADACINA_CONFIG_KEY_VERSION_NUMBER >= 158) { m.Manage_2_38(); }
+            if (EduSalConsts.RADACINA_CONFIG_KEY_VERSION_NUMBER >= 163) { m.Manage_2_39(); }
+            if (EduSalConsts.RADACINA_CONFIG_KEY_VERSION_NUMBER >= 178) { m.Manage_2_42_1(idStatPlata); }
+            if (EduSalConsts.RADACINA_CONFIG_KEY_VERSION_NUMBER >= 198) { m.Manage_2_45_5(idStatPlata); }
+
+            List<FluturasiRow> fluturasi = new List<FluturasiRow>();
+            fluturasi = m.Fluturasi;
+
+            List<FluturasImage> result = new List<FluturasImage>(fluturasi.Count + 1);
+            FluturasiRow b = new FluturasiRow();
+            
+            List<string> properties = new List<string>();
+
+            PropertyInfo[] props = b.GetType().GetProperties();
+
+            bool first = false;
+
+            // Slot 0 is the header table with school, month and a count of 1. Its columns are
+            // added only after the person tables are built. Person tables therefore start at index
+            // 1, and each ID equals its list index.
+            result.Add(new FluturasImage());
+
+            // Exchange sort by Nume, with Prenume breaking ties. A pair is swapped only when
+            // string.Compare returns exactly 1. The comparison is culture-sensitive, using the
+            // current culture.
+            for (int i = 0; i < fluturasi.Count - 1; i++)
+            {
+                for (int j = i + 1; j < fluturasi.Count; j++)
+                {
+                    if (string.Compare(fluturasi[i].Nume, fluturasi[j].Nume) == 1)
+                    {
+                        FluturasiRow c = fluturasi[i];
+                        fluturasi[i] = fluturasi[j];
+                        fluturasi[j] = c;
+                    }
+                    else
+                        if (string.Compare(fluturasi[i].Nume, fluturasi[j].Nume) == 0 &&
+                            string.Compare(fluturasi[i].Prenume, fluturasi[j].Prenume) == 1)
+                    {
+                        FluturasiRow c = fluturasi[i];
+                        fluturasi[i] = fluturasi[j];
+                        fluturasi[j] = c;
+                    }
+                    
+                }
+            }
+
+            for (int i = 0; i < fluturasi.Count; i++)
+            {
+                var raport = new FluturasImage();
+                raport.ID = i + 1;
+
+                DataRow row;
+
+                // Every FluturasImage owns its own DataTable, so the same columns are added again
+                // for each person. Only the first pass records the property names, which is what
+                // the first flag controls. Only properties whose names end in "AsString" become
+                // columns, all typed string.
+                foreach (PropertyInfo p in props)
+                {
+                    string propName = p.Name;
+                    if (propName.EndsWith("AsString")
+                        )
+                    {
+                        if (!first)
+                        {
+                            properties.Add(propName);
+                        }
+                        raport.Data.Columns.Add(new DataColumn(propName, typeof(string)));
+                    }
+                }
+                raport.Data.Columns.Add(new DataColumn(SIZE_COL, typeof(int)));
+                raport.Data.Columns.Add(new DataColumn(ID_COL, typeof(int)));
+                first = true;
+
+                row = raport.Data.NewRow();
+                for (int j = 0; j < properties.Count; j++)
+                {
+                    // A property value that is null, or a name with no matching property, is
+                    // written as an empty string, never as DBNull.
+                    PropertyInfo p = typeof(FluturasiRow).GetProperty(properties[j]);
+                    string str = "";
+                    if (p != null)
+                    {
+                        object o = p.GetValue(fluturasi[i], null);
+                        if (o != null)
+                            str = o.ToString();
+                    }
+                    row[properties[j]] = str;
+                }
+                // Size is the number of filled payslip lines plus one. It goes into the Size
+                // column, and the sort below uses the copy on raport.Size.
+                int idx = Fluturasi_ComputeSize(fluturasi[i]);
+                row[SIZE_COL] = idx;
+                row[ID_COL] = fluturasi[i].IDPersoana;
+
+                raport.Size = idx;
+                raport.Data.Rows.Add(row);
+
+                // This reads the row's "Nume" and "Prenume" columns, so it depends on FluturasiRow
+                // exposing properties with exactly those names.
+                raport.NumePrenume = string.Format("Co-semnat electronic, {0} {1}", row["Nume"], row["Prenume"]);
+
+                result.Add(raport);
+
+            }
+
+            result[0].Data.Columns.Add("COL_1");
+            result[0].Data.Columns.Add("COL_2");
+            result[0].Data.Columns.Add("Bucata");
+
+            result[0].Data.Rows.Add(new object[] { codScoala, lunaAn, 1 });
+
+            if (sorted)
+            {
+
+                // This optional reorder starts at 1 so the header in slot 0 stays first. Tables
+                // with more lines move forward, giving descending Size. Equal sizes are not
+                // guaranteed to keep their name order.
+                for (int i = 1; i < result.Count - 1; i++)
+                {
+                    for (int j = i + 1; j < result.Count; j++)
+                    {
+                        if (result[i].Size < result[j].Size)
+                        {
+                            var tmp = result[i];
+                            result[i] = result[j];
+                            result[j] = tmp;
+                        }
+                    }
+                }
+            }
+
+            return result;
+        }
+
+
+
+        /// <summary>
+        /// Same flow as GetRaportFluturasi, but for leave-pay slips. There are no version steps and
+        /// no co-signature text. Sorting uses NumeAsString and PrenumeAsString.
+        /// </summary>
+        public List<FluturasImage> GetRaportFluturasiCO(int idStatPlata, List<int> persoane, bool sorted)
+        {
+
+            var incadrare = (SetareGeneralaRow)new SetareGeneralaManager().Select();
+            var codScoala = string.IsNullOrEmpty(incadrare.DenumireScoala) ? string.Empty : incadrare.DenumireScoala;
+
+            var lunaAn = StatePlataWinSal.StatePlata.LunaAn.ToString("yyyy-MM-dd");
+
+
+            FluturasiCODataSource m = new FluturasiCODataSource
+                                        (
+                                            idStatPlata,
+                                            codScoala,
+                                            StatePlataWinSal.StatePlata.NrZileLucratoare,
+                                            StatePlataWinSal.StatePlata.LunaAn
+                                        );
+
+            m.Init(persoane);
+
+            List<FluturasiCORow> fluturasi = new List<FluturasiCORow>();
+            fluturasi = m.FluturasiCO;
+
+
+            List<FluturasImage> result = new List<FluturasImage>(fluturasi.Count + 1);
+            FluturasiCORow b = new FluturasiCORow();
+
+            List<string> properties = new List<string>();
+
+            PropertyInfo[] props = b.GetType().GetProperties();
+
+            bool first = false;
+
+            result.Add(new FluturasImage());
+
+            for (int i = 0; i < fluturasi.Count - 1; i++)
+            {
+                for (int j = i + 1; j < fluturasi.Count; j++)
+                {
+                    if (string.Compare(fluturasi[i].NumeAsString, fluturasi[j].NumeAsString) == 1)
+                    {
+                        FluturasiCORow c = fluturasi[i];
+                        fluturasi[i] = fluturasi[j];
+                        fluturasi[j] = c;
+                    }
+                    else
+                        if (string.Compare(fluturasi[i].NumeAsString, fluturasi[j].NumeAsString) == 0 &&
+                            string.Compare(fluturasi[i].PrenumeAsString, fluturasi[j].PrenumeAsString) == 1)
+                    {
+                        FluturasiCORow c = fluturasi[i];
+                        fluturasi[i] = fluturasi[j];
+                        fluturasi[j] = c;
+                    }
+
+                }
+            }
+
+            for (int i = 0; i < fluturasi.Count; i++)
+            {
+                var raport = new FluturasImage();
+                raport.ID = i + 1;
+
+                DataRow row;
+
+                foreach (PropertyInfo p in props)
+                {
+                    string propName = p.Name;
+                    if (propName.EndsWith("AsString")
+                        )
+                    {
+                        if (!first)
+                        {
+                            properties.Add(propName);
+                        }
+                        raport.Data.Columns.Add(new DataColumn(propName, typeof(string)));
+                    }
+                }
+                raport.Data.Columns.Add(new DataColumn(SIZE_COL, typeof(int)));
+                raport.Data.Columns.Add(new DataColumn(ID_COL, typeof(int)));
+                first = true;
+
+                row = raport.Data.NewRow();
+                for (int j = 0; j < properties.Count; j++)
+                {
+                    PropertyInfo p = typeof(FluturasiCORow).GetProperty(properties[j]);
+                    string str = "";
+                    if (p != null)
+                    {
+                        object o = p.GetValue(fluturasi[i], null);
+                        if (o != null)
+                            str = o.ToString();
+                    }
+                    row[properties[j]] = str;
+                }
+                // FluturasiCO_ComputeSize adds no extra signature line, unlike
+                // Fluturasi_ComputeSize.
+                int idx = FluturasiCO_ComputeSize(fluturasi[i]);
+                row[SIZE_COL] = idx;
+                row[ID_COL] = fluturasi[i].IDPersoana;
+
+                raport.Size = idx;
+                raport.Data.Rows.Add(row);
+
+                result.Add(raport);
+
+            }
+
+            result[0].Data.Columns.Add("COL_1");
+            result[0].Data.Columns.Add("COL_2");
+            result[0].Data.Columns.Add("Bucata");
+
+            result[0].Data.Rows.Add(new object[] { codScoala, lunaAn, 1 });
+
+            if (sorted)
+            {
+
+                for (int i = 1; i < result.Count - 1; i++)
+                {
+                    for (int j = i + 1; j < result.Count; j++)
+                    {
+                        if (result[i].Size < result[j].Size)
+                        {
+                            var tmp = result[i];
+                            result[i] = result[j];
+                            result[j] = tmp;
+                        }
+                    }
+                }
+            }
+
+            return result;
+        }
+
+
+
+        
+        
+        /// <summary>
+        /// Each check counts one printed line when either its percent text or its amount text is
+        /// non-empty. The comparison is with string.Empty, so a null text counts as filled.
+        /// IndemnizatieConducere and IndemnizatieHrana are each tested twice, so when filled they
+        /// add 2.
+        /// </summary>
+        private int Fluturasi_ComputeSize(FluturasiRow b)
+        {
+            int size = 0;
+
+            if (b.OreLucrateAsString != string.Empty || b.SalariuRealizatAsString != string.Empty)
+                size += 1;
+
+            if (b.SporStabilitatePrAsString != string.Empty || b.SporStabilitateAsString != string.Empty)
+                size += 1;
+
+            if (b.IndemnizatieConducerePrAsString != string.Empty || b.IndemnizatieConducereAsString != string.Empty)
+                size += 1;
+
+            if (b.SporNeuropsihicPrAsString != string.Empty || b.SporNeuropsihicAsString != string.Empty)
+                size += 1;
+
+            if (b.StimulenteOIPOSDRUPrAsString != string.Empty || b.StimulenteOIPOSDRUAsString != string.Empty)
+                size += 1;
+
+            if (b.IndemnizatieInvatamentSpecialPrAsString != string.Empty || b.IndemnizatieInvatamentSpecialAsString != string.Empty)
+                size += 1;
+
+            if (b.GradatieMeritPrAsString != string.Empty || b.GradatieMeritAsString != string.Empty)
+                size += 1;
+
+            if (b.IndemnizatieDirigentiePrAsString != string.Empty || b.IndemnizatieDirigentieAsString != string.Empty)
+                size += 1;
+
+            if (b.SporVechimeInMuncaPrAsString != string.Empty || b.SporVechimeInMuncaAsString != string.Empty)
+                size += 1;
+
+            if (b.ZoneIzolateCompRealizatPrAsString != string.Empty || b.ZoneIzolateCompRealizatAsString != string.Empty)
+                size += 1;
+
+            if (b.SporTitluDoctorPrAsString != string.Empty || b.SporTitluDoctorAsString != string.Empty)
+                size += 1;
+
+            if (b.CFPCompRealizatPrAsString != string.Empty || b.CFPCompRealizatAsString != string.Empty)
+                size += 1;
+
+            if (b.InvatamantSpecialCompPrAsString != string.Empty || b.InvatamantSpecialCompAsString != string.Empty)
+                size += 1;
+
+            if (b.AuditPrAsString != string.Empty || b.AuditAsString != string.Empty)
+                size += 1;
+
+            if (b.SalBazaRealizatPrAsString != string.Empty || b.SalBazaRealizatAsString != string.Empty)
+                size += 1;
+
+            if (b.SporL490PrAsString != string.Empty || b.SporL490AsString != string.Empty)
+                size += 1;
+
+            if (b.IndemnizatieZoneIzolatePrAsString != string.Empty || b.IndemnizatieZoneIzolateAsString != string.Empty)
+                size += 1;
+
+            if (b.SporPracticaPedagogicaPrAsString != string.Empty || b.SporPracticaPedagogicaAsString != string.Empty)
+                size += 1;
+
+            if (b.SporPredareSimultanaPrAsString != string.Empty || b.SporPredareSimultanaAsString != string.Empty)
+                size += 1;
+
+            if (b.SporConditiiPericuloasePrAsString != string.Empty || b.SporConditiiPericuloaseAsString != string.Empty)
+                size += 1;
+
+            if (b.ControlFinanciarPreventivPrAsString != string.Empty || b.ControlFinanciarPreventivAsString != string.Empty)
+                size += 1;
+            if (b.SporNevazatoriPrAsString != string.Empty || b.SporNevazatoriAsString != string.Empty)
+                size += 1;
+            if (b.SporDepozitDeCartePrAsString != string.Empty || b.SporDepozitDeCarteAsString != string.Empty)
+                size += 1;
+            if (b.SporModelPrAsString != string.Empty || b.SporModelAsString != string.Empty)
+                size += 1;
+            if (b.SporSuprasNeuroPrAsString != string.Empty || b.SporSuprasNeuroAsString != string.Empty)
+                size += 1;
+            if (b.SporPenitenciarPrAsString != string.Empty || b.SporPenitenciarAsString != string.Empty)
+                size += 1;
+            if (b.MajorareSalarialaPrAsString != string.Empty || b.MajorareSalarialaAsString != string.Empty)
+                size += 1;
+            if (b.IndemnizatieConducerePrAsString != string.Empty || b.IndemnizatieConducereAsString != string.Empty)
+                size += 1;
+
+            if (b.ZileCONeefectuatAsString != string.Empty || b.SumaCONeefectuatAsString != string.Empty)
+                size += 1;
+
+            if (b.ZileCMAsString != string.Empty || b.IndemnizatieCMAsString != string.Empty)
+                size += 1;
+
+            if (b.OreNoapteAsString != string.Empty || b.SporNoapteAsString != string.Empty)
+                size += 1;
+
+            if (b.OrePlataCuOraAsString != string.Empty || b.CumulPlataCuOraAsString != string.Empty)
+                size += 1;
+
+            if (b.TotalCumulPrAsString != string.Empty || b.TotalCumulAsString != string.Empty)
+                size += 1;
+
+            if (b.PremiiPrAsString != string.Empty || b.PremiiAsString != string.Empty)
+                size += 1;
+
+            if (b.DiferentePrAsString != string.Empty || b.DiferenteAsString != string.Empty)
+                size += 1;
+
+            if (b.DiferentaPlafonarePrAsString != string.Empty || b.DiferentaPlafonareAsString != string.Empty)
+                size += 1;
+
+            if (b.IndemnizatieExamenPrAsString != string.Empty || b.IndemnizatieExamenAsString != string.Empty)
+                size += 1;
+
+            if (b.IndemnizatieHranaPrAsString != string.Empty || b.IndemnizatieHranaAsString != string.Empty)
+                size += 1;
+
+            if (b.Diferenta1Pe4RealizatAsString != string.Empty)
+                size += 1;
+
+            if (b.InspectieGradPrAsString != string.Empty || b.InspectieGradAsString != string.Empty)
+                size += 1;
+
+            if (b.IndemnizatieAfaraUnitatiiRealizatPrAsString != string.Empty || b.IndemnizatieAfaraUnitatiiRealizatAsString != string.Empty)
+                size += 1;
+
+            if (b.HotarariJudecatorestiPrAsString != string.Empty || b.HotarariJudecatorestiAsString != string.Empty)
+                size += 1;
+
+            if (b.OUG48PrAsString != string.Empty || b.OUG48AsString != string.Empty)
+                size += 1;
+
+            if (b.ZileConcediuOdihnaAsString != string.Empty || b.IndemnizatieConcediuOdihnaAsString != string.Empty)
+                size += 1;
+
+            if (b.ZileConcediuOdihnaArt30AsString != string.Empty || b.IndemnizatieConcediuOdihnaArt30AsString != string.Empty)
+                size += 1;
+
+            if (b.ZileConcediuOdihnaEvSpecAsString != string.Empty || b.IndemnizatieConcediuOdihnaEvSpecAsString != string.Empty)
+                size += 1;
+
+            if (b.ZileConcediuStudiiAsString != string.Empty || b.IndemnizatieConcediuStudiiAsString != string.Empty)
+                size += 1;
+
+            if (b.VenitBrutPrAsString != string.Empty || b.VenitBrutAsString != string.Empty)
+                size += 1;
+
+            if (b.PermiseDeCalatoriePrAsString != string.Empty || b.PermiseDeCalatorieAsString != string.Empty)
+                size += 1;
+
+            if (b.SomajPrAsString != string.Empty || b.SomajAsString != string.Empty)
+                size += 1;
+
+            if (b.SanatatePrAsString != string.Empty || b.SanatateAsString != string.Empty)
+                size += 1;
+
+            if (b.PensiePrAsString != string.Empty || b.PensieAsString != string.Empty)
+                size += 1;
+
+            if (b.VenitImpozDinAlteSalariiPrAsString != string.Empty || b.VenitImpozDinAlteSalariiAsString != string.Empty)
+                size += 1;
+
+            if (b.DeducerePersonalaPrAsString != string.Empty || b.DeducerePersonalaAsString != string.Empty)
+                size += 1;
+
+            if (b.DeducereSindicatPlafonatPrAsString != string.Empty || b.DeducereSindicatPlafonatAsString != string.Empty)
+                size += 1;
+
+            if (b.DeducerePensieFacultativaPrAsString != string.Empty || b.DeducerePensieFacultativaAsString != string.Empty)
+                size += 1;
+
+            if (b.ImpozitPrAsString != string.Empty || b.ImpozitAsString != string.Empty)
+                size += 1;
+
+            if (b.SalariuNetPrAsString != string.Empty || b.SalariuNetAsString != string.Empty)
+                size += 1;
+
+            if (b.AvansPrAsString != string.Empty || b.AvansAsString != string.Empty)
+                size += 1;
+
+            if (b.SindicatNedeductibilPrAsString != string.Empty || b.SindicatNedeductibilAsString != string.Empty)
+                size += 1;
+
+            if (b.PensieAlimentaraPrAsString != string.Empty || b.PensieAlimentaraAsString != string.Empty)
+                size += 1;
+
+            if (b.SindicatMai2012PrAsString != string.Empty || b.SindicatMai2012AsString != string.Empty)
+                size += 1;
+
+            if (b.PensieFacultativaPrAsString != string.Empty || b.PensieFacultativaAsString != string.Empty)
+                size += 1;
+
+            if (b.PopririPrAsString != string.Empty || b.PopririAsString != string.Empty)
+                size += 1;
+
+            if (b.TitluriExecutoriiPrAsString != string.Empty || b.TitluriExecutoriiAsString != string.Empty)
+                size += 1;
+
+            if (b.DebitePrAsString != string.Empty || b.DebiteAsString != string.Empty)
+                size += 1;
+
+            if (b.GarantieGestionariPrAsString != string.Empty || b.GarantieGestionariAsString != string.Empty)
+                size += 1;
+
+            if (b.RegularizareImpozitPrAsString != string.Empty || b.RegularizareImpozitAsString != string.Empty)
+                size += 1;
+
+            if (b.RegularizareImpozitSumaNetaPrAsString != string.Empty || b.RegularizareImpozitSumaNetaAsString != string.Empty)
+                size += 1;
+
+            if (b.CARPrAsString != string.Empty || b.CARAsString != string.Empty)
+                size += 1;
+
+            if (b.RateBanciPrAsString != string.Empty || b.RateBanciAsString != string.Empty)
+                size += 1;
+
+            if (b.CardPrAsString != string.Empty || b.CardAsString != string.Empty)
+                size += 1;
+
+            if (b.NumerarPrAsString != string.Empty || b.NumerarAsString != string.Empty)
+                size += 1;
+
+            if (b.DobandaPrAsString != string.Empty || b.DobandaAsString != string.Empty)
+                size += 1;
+
+            if (b.VoucherPrAsString != string.Empty || b.VoucherAsString != string.Empty)
+                size += 1;
+
+            if (b.IndemnizatieHranaPrAsString != string.Empty || b.IndemnizatieHranaAsString != string.Empty)
+                size += 1;
+
+            if (b.ZileLibereL19AsString != string.Empty || b.IndemZileLibereL19AsString != string.Empty)
+                size += 1;
+
+            if (b.TarifPCOAsString != string.Empty)
+                size += 1;
+
+            if (b.DrepturiCuvenitePCOAsString != string.Empty)
+                size += 1;
+
+            if (b.NormaDidacticaLunaraAsString != string.Empty)
+                size += 1;
+
+
+
+            if (b.SporArt16L153_2022AsString != string.Empty)
+                size += 1;
+
+            if (b.IndemnizatieConcursPostVacantAsString != string.Empty)
+                size += 1;
+
+            if (b.ZileAbsenteAsString != string.Empty)
+                size += 1; 
+
+            if (b.ZileLucrateAsString != string.Empty)
+                size += 1;
+
+            // The extra line is for the signature attachment column, so a slip with no filled
+            // lines still has Size 1.
+            return size += 1; // pentru col atasament semnatura
+        }
+
+        /// <summary>
+        /// Counts filled leave-pay lines. Each day/value pair counts as one line, and numerar or
+        /// card together count as one. An empty slip returns 0.
+        /// </summary>
+        private int FluturasiCO_ComputeSize(FluturasiCORow b)
+        {
+            int size = 0;
+
+            if (b.SalariuGrilaAsString != string.Empty)
+                size += 1;
+
+            if (b.Zile1COAsString != string.Empty || b.Valoare1COAsString != string.Empty)
+                size += 1;
+
+            if (b.IndemnizatieCO1AsString != string.Empty)
+                size += 1;
+
+            if (b.Zile2COAsString != string.Empty || b.Valoare2COAsString != string.Empty)
+                size += 1;
+
+            if (b.IndemnizatieCO2AsString != string.Empty)
+                size += 1;
+
+            if (b.Zile3COAsString != string.Empty || b.Valoare3COAsString != string.Empty)
+                size += 1;
+
+            if (b.IndemnizatieCO3AsString != string.Empty)
+                size += 1;
+
+            if (b.NumerarAsString != string.Empty || b.CardAsString != string.Empty)
+                size += 1;
+
+            return size;
+        }
+
+
+
+
+        public string CodScoala
+        {
+            get { return m_codScoala; }
+            set { m_codScoala = value; }
+        }
+
+        public string LunaAn
+        {
+            get { return m_lunaAn; }
+            set { m_lunaAn = value; }
+        }
+
+        public int ZileLucratoare
+        {
+            get { return m_zileLucratoare; }
+            set { m_zileLucratoare = value; }
+        }
+
+        public bool GenFluturasiAnexa
+        {
+            get
+            {
+                return m_genFluturasiAnexa;
+            }
+            set
+            {
+                m_genFluturasiAnexa = value;
+            }
+        }
+
+        public List<FluturasiRow> Fluturasi
+        {
+            get
+            {
+                return m_fluturasi;
+            }
+            set
+            {
+                m_fluturasi = value;
+            }
+        }
+
+  
+
+
+
+        /// <summary>
+        /// The parameterless constructor sets the static culture that FluturasiRow uses to format
+        /// its texts. The overload with parameters does not set it, so formatting keeps whatever
+        /// culture was last assigned.
+        /// </summary>
+        public FluturasiDataSource()
+        {
+            FluturasiRow.CurrentCulture = CultureInfo.CurrentCulture;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public FluturasiDataSource(
+            int idStatPlata, 
+            string codScoala, 
+            int zileLucratoare, 
+            DateTime lunaAn, 
+            bool genFluturasiAnexa)
+        {
+            m_idStatPlata = idStatPlata;
+            m_codScoala = codScoala;
+            // The month is stored as text in yyyy-MM-dd form, for example "2024-03-01". This
+            // matches the header's lunaAn.
+            m_lunaAn = lunaAn.ToString("yyyy-MM-dd");
+            m_zileLucratoare = zileLucratoare;
+            m_genFluturasiAnexa = genFluturasiAnexa;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void Init(List<int> idStatPlataDetalii)
+        {
+            var sqlWrapper = SqlWrapperFactory.GetCurrentSqlWrapper();
+            
+            PersoaneSchema persoaneSchema = new PersoaneSchema() ;
+            IncadrariSchema incadrariSchema = new IncadrariSchema();
+            StatePlataValoriRealizateSchema valoriRealizateSchema = new StatePlataValoriRealizateSchema();            
+            NomCategorieAngajareSchema nomCatAngSchema = new NomCategorieAngajareSchema();
+            NomFunctieSchema nomFunctieSchema = new NomFunctieSchema();
+            NomSalariuGrilaNedidacticSchema nomSalariuGrilaNedidacticSchema = new NomSalariuGrilaNedidacticSchema();
+
+            var statPlata = new StatePlataManager().Select(m_idStatPlata);
+            List<JoinContainer> joinedTables = new List<JoinContainer>();
+
+            var personIncomeJoin =
+                new JoinContainer(
+                    persoaneSchema.TableName, 
+                    incadrariSchema.IDPersoana.ColumnName, 
+                    persoaneSchema.IDPersoana.ColumnName, 
+                    JoinType.LeftOuterJoin);
+
+            personIncomeJoin.AddSelectColumn(persoaneSchema.Nume);
+            personIncomeJoin.AddSelectColumn(persoaneSchema.Prenume);
+            personIncomeJoin.AddSelectColumn(persoaneSchema.CNP);
+            personIncomeJoin.AddSelectColumn(persoaneSchema.IdNomModPlata);
+            personIncomeJoin.AddSelectColumn(persoaneSchema.DrepturiCuvenitePlataCuOraOUG20);
+            personIncomeJoin.AddSelectColumn(persoaneSchema.TarifOrarMajoratOUG20);
+            joinedTables.Add(personIncomeJoin);
+
+            StatePlataIncadrariSchema stPlataIncadr = new StatePlataIncadrariSchema();
+            joinedTables.AddRange(StatePlataIncadrariManager.GetIncadrariContainerFluturasi(stPlataIncadr, incadrariSchema.IDPersoana.ColumnName, persoaneSchema.IDNomStudii.ColumnName, false, ""));
+         
+            StatePlataContributiiSchema scStatePlataContributii = new StatePlataContributiiSchema();         
+            joinedTables.AddRange(ValoriRealizateManager.GetValoriRealizateContainer(valoriRealizateSchema, scStatePlataContributii, incadrariSchema.IDPersoana.ColumnName, valoriRealizateSchema.IDPersoana.ColumnName, false, ""));
+
+            List<DBColumn> orderTables = new List<DBColumn>(new DBColumn[] { persoaneSchema.OrdineAfisareStat, persoaneSchema.Nume, persoaneSchema.Prenume });
+
+            List<string> restrictConditionsIncadrari = new List<string>();
+
+            // In annex mode, only assignments whose hourly-pay hours plus minority hourly-pay
+            // hours are non-zero are kept. Otherwise only assignments with TipIncadrare 2 are
+            // kept. Both modes restrict the assignments, the realised values and the stat
+            // assignments to m_idStatPlata.
+            if (m_genFluturasiAnexa)
+            {
+                restrictConditionsIncadrari.Add(string.Format("{0}={1}", incadrariSchema.IDStatPlata.ColumnName, m_idStatPlata));
+                // Only placeholders {0}, {3} and {4} are used, giving "table.IDStatPlata=id".
+                // Arguments {1} and {2} are ignored.
+                restrictConditionsIncadrari.Add(string.Format("{0}.{3}={4}", valoriRealizateSchema.TableName, valoriRealizateSchema.IDStatPlataIncadrare.ColumnName, valoriRealizateSchema.IdNomSursaFinantare.ColumnName, valoriRealizateSchema.IDStatPlata.ColumnName, m_idStatPlata));
+                restrictConditionsIncadrari.Add(string.Format("{0}.{1}={2}", stPlataIncadr.TableName, stPlataIncadr.IDStatPlata.ColumnName, m_idStatPlata));
+                restrictConditionsIncadrari.Add(string.Format("({0}.{1}+{0}.{2})<>0", stPlataIncadr.TableName, stPlataIncadr.NumarOrePlataCuOra.ColumnName, stPlataIncadr.NumarOrePlataCuOraMinoritati.ColumnName));
+            }            
+            else
+            {
+                restrictConditionsIncadrari.Add(string.Format("{0}={1}", incadrariSchema.IDStatPlata.ColumnName, m_idStatPlata));
+                restrictConditionsIncadrari.Add(string.Format("{0}.{3}={4}", valoriRealizateSchema.TableName, valoriRealizateSchema.IDStatPlataIncadrare.ColumnName, valoriRealizateSchema.IdNomSursaFinantare.ColumnName, valoriRealizateSchema.IDStatPlata.ColumnName, m_idStatPlata));
+                restrictConditionsIncadrari.Add(string.Format("{0}.{1}={2}", stPlataIncadr.TableName, stPlataIncadr.IDStatPlata.ColumnName, m_idStatPlata));                
+                restrictConditionsIncadrari.Add(string.Format("{0}.{1}={2}", stPlataIncadr.TableName, stPlataIncadr.TipIncadrare.ColumnName, 2));
+            }
+
+            string persInIdStr;
+            // The ids are joined with commas and the trailing comma is trimmed. For example, [5,
+            // 9] becomes "IDPersoana IN (5,9)". With no ids this condition is left out.
+            if (idStatPlataDetalii.Count > 0)
+            {
+                persInIdStr = string.Empty;
+
+                foreach (int idSlfPrsInId in idStatPlataDetalii)
+                {
+                    persInIdStr += string.Format("{0},", idSlfPrsInId);
+                }
+                restrictConditionsIncadrari.Add(string.Format("{0} IN ({1})", incadrariSchema.IDPersoana.ColumnName, persInIdStr.TrimEnd(',')));
+            }
+
+
+            m_fluturasi = new DataAccessReader<FluturasiRow>(sqlWrapper).Search(incadrariSchema, joinedTables, restrictConditionsIncadrari, orderTables, 0, null);
+
+            
+            var studii = new NomStudiiManager().GetAll();
+            foreach (var fluturasiRow in m_fluturasi)
+            {
+                // For employment categories other than 1, the studies id held in NomStudii is
+                // swapped for its code. The first matching entry wins. Category 1 keeps the id
+                // text.
+                if (fluturasiRow.IDNomCategorieAngajare != 1)
+                {
+                    foreach (var nomStudiiRow in studii)
+                    {
+                        if (fluturasiRow.NomStudii == nomStudiiRow.IDNomStudii.ToString())
+                        {
+                            fluturasiRow.NomStudii = nomStudiiRow.NomStudiiCode;
+
+                            break;
+                        }
+                    }
+                }
+            }
+
+
+            var srvStatPlataDetalii = new StatPlataDetaliiManager();
+            List<StatPlataDetaliiRow> rowsStatPlataDetalii = srvStatPlataDetalii.SearchWithNoJoin(EduSalConsts.Instance.ParentStatPlata.IDStatPlata);
+
+            var pontajManager = new PontajManager();
+            var pontaj = pontajManager.Search(EduSalConsts.Instance.ParentStatPlata.IDStatPlata);
+            // A stat without a parent uses id 0 for the monthly timesheet lookup.
+            var pontajLuna = pontajManager.Search(EduSalConsts.Instance.ParentStatPlata.ParentId ?? 0);
+
+            var userFormesMgr = new WinSal.Classes.Core.Forms.UserFormsManager();
+            var filter = new UserFormsFilter 
+            { 
+                StatPlataId = EduSalConsts.Instance.ParentStatPlata.IDStatPlata 
+            };
+            var forms = userFormesMgr.Search(filter);
+
+            // In a differences stat, form totals use DiffTotal and fall back to Total when
+            // DiffTotal is null.
+            var isDiferente = EduSalConsts.Instance.ParentStatPlata.TipStatPlata == 2
+                        && m_idStatPlata == EduSalConsts.Instance.ParentStatPlata.StatDiferenteId;
+
+            new CertificateMedicaleManager().Search2(null, EduSalConsts.Instance.ParentStatPlata.IDStatPlata);
+
+            foreach (var b in m_fluturasi)
+            {
+
+
+                // In annex mode, rows whose hourly norms sum to zero stay in the list but get none
+                // of the adjustments below.
+                if (m_genFluturasiAnexa && (b.NormaPlataCuOra + b.NormaPlataCuOraMinoritati) == decimal.Zero)
+                   continue;
+
+                b.IdNomModPlata = rowsStatPlataDetalii
+                    .FirstOrDefault(s => s.IDPersoana == b.IDPersoana)?.IdNomModPlata;
+
+                // These fields are zeroed so the form totals below add up from zero. DedSindicat
+                // forms add to DedSindicPentruImpozit, which is not reset here.
+                b.CAR = 0;
+                b.Debite = 0;
+                b.DeducereSindicat = 0;
+                b.GarantieGestionari = 0;
+                b.PensieAlimentara = 0;
+                b.DeducerePensieFacultativa = 0;
+                b.RateBanci = 0;
+                b.SindicatMai2012 = 0;
+                b.TitluriExecutorii = 0;
+                b.SalariuTarifarNormat = b.SalariuGrilaOUG57;
+                // SalariuRealizatOUG20 is assigned to itself, so it stays as it was loaded.
+                b.SalariuRealizatOUG20 = b.SalariuRealizatOUG20;
+                b.SalariuGrilaNormaCompletaL250 = b.SalariuTarifarNormatOUG57;
+
+                foreach (var form in forms.FindAll(delegate (UserFormsRow row) { return row.PersoanaId == b.IDPersoana; }))
+                {
+                    switch (form.FormId)
+                    {
+                        case UserFormID.CAR:
+                            b.CAR += isDiferente ? (form.DiffTotal ?? form.Total) : form.Total;
+                            break;
+                        case UserFormID.Debite:
+                            b.Debite += isDiferente ? (form.DiffTotal ?? form.Total) : form.Total;
+                            break;
+                        case UserFormID.DedSindicat:
+                            b.DedSindicPentruImpozit += 
+                                isDiferente ? (form.DiffTotal ?? form.Total) : form.Total;
+                            break;
+                        case UserFormID.GarantieGestionari:
+                            b.GarantieGestionari +=
+                                isDiferente ? (form.DiffTotal ?? form.Total) : form.Total;
+                            break;
+                        case UserFormID.PensieAlimentara:
+                            b.PensieAlimentara += isDiferente ? (form.DiffTotal ?? form.Total) : form.Total;
+                            break;
+                        case UserFormID.PensieFacultativa:
+                            b.DeducerePensieFacultativa += 
+                                isDiferente ? (form.DiffTotal ?? form.Total) : form.Total;
+                            break;
+                        case UserFormID.RateBanci:
+                            b.RateBanci += isDiferente ? (form.DiffTotal ?? form.Total) : form.Total;
+                            break;
+                        case UserFormID.Sindicat:
+                            b.SindicatMai2012 += isDiferente ? (form.DiffTotal ?? form.Total) : form.Total;
+                            break;
+                        case UserFormID.TitluExecutoriu:
+                            b.TitluriExecutorii += isDiferente ? (form.DiffTotal ?? form.Total) : form.Total;
+                            break;
+                    }
+
+                }
+
+
+                // Only the first timesheet row for the person is used, because of the break. From
+                // version 49, worked hours include leave-of-absence, MECS free time and telework,
+                // and more day counts are copied.
+                foreach (Compute.Pontaj.PontajRow p in pontaj)
+                {
+                    if (b.IDPersoana != p.PersoanaId)
+                        continue;
+
+                    if (EduSalConsts.RADACINA_CONFIG_KEY_VERSION_NUMBER >= 49)
+                    {
+                        b.OreLucrate = p.OreLucrate + p.OreInvoiri + p.OreLibereMECS + p.OreTelemunca;
+                        b.ZileConcediuOdihna = p.ZileConcediuDeOdihna;
+                        b.ZileConcediuOdihnaArt30 = p.ZileConcediuDeOdihnaArt30;
+                        b.ZileConcediuOdihnaEvenSpec = p.ZileConcediuDeOdihnaEvSpec;
+                        b.ZileConcediuDeStudii = p.ZileConcediuDeStudii;
+                        b.ZileLibereL19 = p.ZileLibereL19;
+                        b.ZileTelemunca = p.ZileTelemunca;
+                        b.OreTelemunca = p.OreTelemunca;
+                        b.ZileAbsente = p.ZileAbsente;
+                        b.ZileLucrate = p.ZileLucrate + p.ZileInvoiri + p.ZileLibereMECS + p.ZileTelemunca;
+                    }
+                    else
+                    {
+                        b.OreLucrate = p.ZileLucrate + p.OreInvoiri + p.OreLibereMECS;
+                        b.ZileConcediuOdihna = p.ZileConcediuDeOdihna;
+                        b.ZileConcediuOdihnaEvenSpec = p.ZileConcediuDeOdihnaEvSpec;
+                    }
+                    b.OreNoapte = p.OreNoapte;
+                    if (EduSalConsts.RADACINA_CONFIG_KEY_VERSION_NUMBER >= 207)
+                        b.ZileCM = p.ZileConcediuMedical;                  
+                    break;
+                }
+
+                // Subtracting the parent stat's timesheet leaves only the change. For example, 160
+                // worked hours here minus 152 in the parent gives 8.
+                foreach (var p in pontajLuna)
+                {
+                    if (b.IDPersoana != p.PersoanaId)
+                        continue;
+
+                    if (EduSalConsts.RADACINA_CONFIG_KEY_VERSION_NUMBER >= 49)
+                    {
+                        b.OreLucrate -= p.OreLucrate + p.OreInvoiri + p.OreLibereMECS + p.OreTelemunca;
+                        b.ZileConcediuOdihna -= p.OreConcediuDeOdihna;
+                        b.ZileConcediuOdihnaEvenSpec -= p.OreConcediuDeOdihnaEvSpec;
+                        b.ZileConcediuDeStudii -= p.OreConcediuDeStudii;
+                    }
+                    else
+                    {
+                        b.OreLucrate -= p.ZileLucrate + p.OreInvoiri + p.OreLibereMECS;
+                        b.ZileConcediuOdihna -= p.ZileConcediuDeOdihna;
+                        b.ZileConcediuOdihnaEvenSpec -= p.ZileConcediuDeOdihnaEvSpec;
+                    }
+                    b.OreNoapte -= p.OreNoapte;
+                    break;
+                }
+
+
+                // Before version 207, medical-leave days are the sum of the three funds' day
+                // counts. From 207 they come from the timesheet above.
+                if (EduSalConsts.RADACINA_CONFIG_KEY_VERSION_NUMBER < 207)
+                {
+                    b.ZileCM = 
+                        b.ZileFNUASS + b.ZileFdSalarii +
+                        b.ZileFAAMBP;
+                }
+
+                // Calculation differences are added onto each fund's indemnity. Running Init twice
+                // on the same rows would add them again.
+                b.IndemnizatieFNUASS = b.IndemnizatieFNUASS + b.DifCalculIndemnFNUASS;
+                b.IndemnizatieFAAMBP = b.IndemnizatieFAAMBP + b.DifCalculIndemnFAAMBP;
+                b.IndemnizatieFdSalarii = b.IndemnizatieFdSalarii + b.DifCalculIndemnFdSal;
+
+            }
+
+            // This check runs after all adjustments. The message differs when the stat's
+            // TipStatPlata is 1.
+            if (m_fluturasi.Count < 1)
+            {
+                string mesaj = EduSalMessages.EDSD_3319;
+                if (statPlata.TipStatPlata == 1)
+                    mesaj = EduSalMessages.EDSD_3320;
+                throw new EduSalException(mesaj, EduSalMessages.EDSD_0232_HEADER);
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void Manage_1_11()
+        {
+            foreach (FluturasiRow b in m_fluturasi)
+            {
+                b.Diferente = b.Diferente + b.Premii;
+                b.Premii = 0;
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void Manage_2_5()
+        {
+            var vechimeInvatamantMgr = new WinSal.Classes.Core.Nomenclatures.NomVechimeInvatamantManager();
+            List<WinSal.Classes.DataMapper.Nomenclatures.NomVechimeInvatamantRow> vechimeInvatamantRows = vechimeInvatamantMgr.SearchAllOUG20();
+
+            foreach (FluturasiRow b in m_fluturasi)
+            {
+                if (b.IDNomCategorieAngajare.GetValueOrDefault() == 2)
+                    b.SporStabilitate = b.SporStabilitateOUG20;
+                else
+                    b.SporStabilitate = 0;
+
+                b.IndemnizatieConducere = b.IndemnizatieConducereOUG20;
+                b.IndemnizatieInvatamentSpecial = b.IndemnizatieInvatamentSpecialOUG20;
+                b.GradatieMerit = b.GradatieMeritOUG20;
+				b.IndemnizatieDirigentie = b.IndemnizatieDirigentieOUG20;
+				b.SporVechimeInMunca = b.SporVechimeInMuncaOUG20;
+				b.SporTitluDoctor = b.SporTitluDoctorOUG20;
+				b.ZoneIzolateCompRealizat = b.ZoneIzolateCompRealizatOUG20;
+				b.CFPCompRealizat = b.CFPCompRealizatOUG20;
+				b.Audit = b.AuditOUG20;
+
+                if (vechimeInvatamantRows != null)
+                {
+                    WinSal.Classes.DataMapper.Nomenclatures.NomVechimeInvatamantRow vechimeInvatamantRow = vechimeInvatamantRows.FirstOrDefault(
+                        delegate (WinSal.Classes.DataMapper.Nomenclatures.NomVechimeInvatamantRow row) { return row.IDNomVechimeInvatamant == b.IDNomVechimeInvatamantOUG20; });
+                    if (vechimeInvatamantRow != null)
+                    {
+                        if (b.IDNomCategorieAngajare.GetValueOrDefault() == 1)
+                            b.NomVechimeInvatamantValue = vechimeInvatamantRow.NomVechimeInvatamantValue;
+                    }
+                }
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void Manage_2_8()
+        {
+            var vechimeInvatamantMgr = new WinSal.Classes.Core.Nomenclatures.NomVechimeInvatamantManager();
+            List<NomVechimeInvatamantRow> vechimeInvatamantRows = vechimeInvatamantMgr.SearchAllL153();
+
+            foreach (FluturasiRow b in m_fluturasi)
+            {
+                if (vechimeInvatamantRows != null)
+                {
+                    WinSal.Classes.DataMapper.Nomenclatures.NomVechimeInvatamantRow vechimeInvatamantRow = vechimeInvatamantRows.FirstOrDefault(
+                        delegate (WinSal.Classes.DataMapper.Nomenclatures.NomVechimeInvatamantRow row) { return row.IDNomVechimeInvatamant == b.IDNomVechimeInvatamantL153; });
+                    if (vechimeInvatamantRow != null)
+                    {
+                        if (b.IDNomCategorieAngajare.GetValueOrDefault() == 1)
+                            b.NomVechimeInvatamantValue = vechimeInvatamantRow.NomVechimeInvatamantValue;
+                    }
+                }
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void Manage_2_10()
+        {
+            // Below version 100, the capped pension, health, BC and tax amounts replace the plain
+            // ones, but only when their sum is positive. In every version SindicatMai2012 takes
+            // DedSindicPentruImpozit, replacing the form total set in Init.
+            if (EduSalConsts.RADACINA_CONFIG_KEY_VERSION_NUMBER<100)
+            {
+                foreach (FluturasiRow b in m_fluturasi)
+                {
+                    if ((b.PensiePlafonat
+                        + b.SanatatePlafonat
+                        + b.VenitBCPlafonat
+                        + b.ImpozitPlafonat) > 0)
+                    {
+                        b.Pensie = b.PensiePlafonat;
+                        b.Sanatate = b.SanatatePlafonat;
+                        b.VenitBC = b.VenitBCPlafonat;
+                        b.Impozit = b.ImpozitPlafonat;
+                    }
+
+                    b.SindicatMai2012 = b.DedSindicPentruImpozit;
+                }
+            }
+            else
+            {
+                foreach (FluturasiRow b in m_fluturasi)
+                {
+                    b.SindicatMai2012 = b.DedSindicPentruImpozit;
+                }
+
+            }
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void Manage_2_17()
+        {
+            foreach (FluturasiRow b in m_fluturasi)
+            {
+                b.VenitBrut = b.VenitBrut + b.SumaLegea85Realizat + b.HotarariJudecatoresti2017Realizat;
+                b.HotarariJudecatorestiRealizat = b.HotarariJudecatorestiRealizat + b.SumaLegea85Realizat;
+                b.Pensie = b.Pensie + b.PensieSumaLegea85 + b.PensieHJ2017;
+                b.Sanatate = b.Sanatate + b.SanatateSumaLegea85 + b.SanatateHJ2017;
+                b.Somaj = b.Somaj + b.SomajSumaLegea85 + b.SomajHJ2017;
+                b.RestDePlata = b.RestDePlata + b.RestPlataDobanda + b.RestDePlataInspectieGrad;
+                b.Impozit = b.Impozit + b.ImpozitIndemnizatieExamen + b.ImpozitDobanda + b.ImpozitInspectieGrad;
+            }
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void Manage_2_20()
+        {
+            // The percent is fixed at 10 and is shown only when the amount is positive.
+            int max = 10; // SITUATIE ACT NORMATIV
+            foreach (FluturasiRow b in m_fluturasi)
+            {
+                if (b.SporSuprasNeuro > 0)
+                {
+                    b.SporSuprasNeuroPr = max;
+                }
+            }
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void Manage_2_22()
+        {
+            m_fluturasi.ForEach(
+                delegate (FluturasiRow t)
+                {
+                    if (t.SalBazaL153 > 0)
+                    {
+                        if (t.Reincadrare == false)
+                        {
+                            t.SalariuTarifarNormat = t.SalariuTarifarNormatL2022;
+                            t.SalariuGrilaNormaCompleta = t.SalariuGrilaNormaCompletaL2022;
+                        }
+                    }
+
+                    if (t.EsteDocumentarist == true)
+                    {
+                        t.NomFunctieValue = "DOCUMENTARIST";
+                    }
+
+                    if (t.IDNomCategorieAngajare == 3)
+                    {
+                        // Situatie normativ
+                        t.SalariuTarifarNormat = t.SalariuTarifarNormatOUG20;
+                        t.SalariuGrilaNormaCompleta = t.SalariuGrilaNormaCompletaOUG20;
+                    }
+                });
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void Manage_2_30()
+        {
+            foreach (FluturasiRow b in m_fluturasi)
+            {
+                if (b.Reincadrare == true)
+                    b.SalariuGrilaNormaCompletaL250 = b.SalariuTarifarNormatL153;
+
+                if (b.NormaDeBaza == 0)
+                {
+                    // NormaDeBaza 0 is handled separately so no division by zero occurs. Otherwise
+                    // SalBazaL153 is compared per unit of norm. For example, 4500 / 1.5 = 3000 is
+                    // compared with the L2022 grid.
+                    if (b.SalariuGrilaNormaCompletaL250 + b.SporStabilitate > b.SalariuGrilaNormaCompletaL2022 ||
+                        b.SalBazaL153 >= b.SalariuGrilaNormaCompletaL2022)
+                    {
+                        b.SalariuGrilaNormaCompletaL250 = b.SalariuGrilaNormaCompletaL2022;
+                    }
+                }
+                else
+                {
+                    if (b.SalariuGrilaNormaCompletaL250 + b.SporStabilitate > b.SalariuGrilaNormaCompletaL2022 ||
+                        b.SalBazaL153 / b.NormaDeBaza >= b.SalariuGrilaNormaCompletaL2022)
+                    {
+                        b.SalariuGrilaNormaCompletaL250 = b.SalariuGrilaNormaCompletaL2022;
+                    }
+                }
+            }
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void Manage_2_30_5()
+        {
+            foreach (FluturasiRow b in m_fluturasi)
+            {
+                if (b.NormaDeBaza != 0)
+                {
+                    var pct =
+                            new StatePlataIncadrariManager()
+                                .SearchWithNoJoinWithCategorieAndFunctie(b.IDPersoana, EduSalConsts.Instance.ParentStatPlata.IDStatPlata, null, TipStatPlataDetaliuEnum.SchmibareNormaDeBaza)
+                                .Where(row => row.NormaDeBaza != 0)
+                                .ToList();
+
+                    if (pct.Any())
+                    {
+                        var schimbareNormaDeBaza = default(decimal);
+                        pct.ForEach(delegate (StatPlataDetaliiRow s)
+                        {
+
+                            var sal = 
+                                s.SalariuGrilaNormaCompletaL250 ?? default(decimal);
+                            if ((s.IDNomCategorieAngajare == 1 || s.IDNomCategorieAngajare == 2))
+                            {
+                                if (s.Reincadrare == true)
+                                {
+                                    sal = s.SalariuTarifarNormatL153 ?? default(decimal);
+                                }
+                                else
+                                {
+                                    // b.NormaDeBaza is non-zero inside this block, so this branch
+                                    // is never taken.
+                                    if (b.NormaDeBaza == 0)
+                                    {
+                                        if (s.SalariuGrilaNormaCompletaL250 + s.SporStabilitate > s.SalariuGrilaNormaCompletaL2022 ||
+                                            s.SalBazaL153 >= s.SalariuGrilaNormaCompletaL2022)
+                                        {
+                                            sal = s.SalariuGrilaNormaCompletaL2022 ?? default(decimal);
+                                        }
+                                    }
+                                    else
+                                    {
+                                        if (s.SalariuGrilaNormaCompletaL250 + s.SporStabilitate > s.SalariuGrilaNormaCompletaL2022 ||
+                                        b.SalBazaL153 / b.NormaDeBaza >= s.SalariuGrilaNormaCompletaL2022)
+                                        {
+                                            sal = s.SalariuGrilaNormaCompletaL2022 ?? default(decimal);
+                                        }
+                                    }
+                                }
+                            }
+                            else
+                            {
+                                sal = s.SalariuGrilaNormaCompleta ?? default(decimal);
+
+                                if (s.IDNomCategorieAngajare == 3)
+                                {
+                                    sal = s.SalariuGrilaNormaCompletaOUG20 ?? default(decimal);
+                                }
+                                else if (s.SalBazaL153 > 0 && s.Reincadrare == false)
+                                {
+                                    sal = s.SalariuGrilaNormaCompletaL2022 ?? default(decimal);
+                                }
+                            }
+                            schimbareNormaDeBaza += sal * s.NormaDeBaza;
+                        });
+
+                        if (schimbareNormaDeBaza > 0)
+                        {
+                            if (b.IDNomCategorieAngajare == 1 || b.IDNomCategorieAngajare == 2)
+                            {
+                                b.SalariuGrilaNormaCompletaL250 = b.SalariuGrilaNormaCompletaL250 * b.NormaDeBaza + schimbareNormaDeBaza;
+                            }
+                            else
+                            {
+                                b.SalariuGrilaNormaCompleta = b.SalariuGrilaNormaCompleta * b.NormaDeBaza + schimbareNormaDeBaza;
+                            }
+                        }
+                    }
+                }
+
+                // These assignments run for every row, whatever its norm. Value throws
+                // InvalidOperationException when SalariuRealizatOUG20, Diferenta1Pe4Realizat,
+                // SalariuGrilaNormaCompleta or SalariuTarifarNormatL250 is null.
+                // SalariuGrilaNormaCompletaL250 ends up as SalariuTarifarNormatL250, replacing the
+                // weighted sum computed above.
+                b.SalariuRealizatOUG20 = b.SalariuRealizatOUG20.Value + b.Diferenta1Pe4Realizat.Value;
+                // Clearing Diferenta1Pe4Realizat after folding it into SalariuRealizatOUG20 keeps
+                // it from being printed twice.
+                b.Diferenta1Pe4Realizat = null;
+                b.SalBazaRealizat = null;
+                b.SalariuTarifarNormat = b.SalariuGrilaNormaCompleta.Value;
+                b.SalariuGrilaNormaCompletaL250 = b.SalariuTarifarNormatL250.Value;
+
+            }
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void Manage_2_38()
+        {
+            foreach (FluturasiRow b in m_fluturasi)
+            {
+                if (b.IDNomCategorieAngajare < 4)
+                {
+                    b.SalariuTarifarNormatL250 = b.SalariuTarifarNormatL2022;
+                }
+
+                if (b.NormaDeBaza != 0)
+                {
+                    var pct =
+                            new StatePlataIncadrariManager()
+                                .SearchWithNoJoinWithCategorieAndFunctie(b.IDPersoana, EduSalConsts.Instance.ParentStatPlata.IDStatPlata, null, TipStatPlataDetaliuEnum.SchmibareNormaDeBaza)
+                                .Where(row => row.NormaDeBaza != 0)
+                                .ToList();
+
+                    if (pct.Any())
+                    {
+                        var schimbareNormaDeBaza = default(decimal);
+
+                        pct.ForEach(delegate (StatPlataDetaliiRow s)
+                        {
+
+                            decimal sal = s.SalariuGrilaNormaCompletaL250 ?? default(decimal);
+                            if ((s.IDNomCategorieAngajare == 1 || s.IDNomCategorieAngajare == 2))
+                            {
+                                if (s.Reincadrare == true)
+                                {
+                                    sal = s.SalariuTarifarNormatL153 ?? default(decimal);
+                                }
+                                else
+                                {
+                                    if (b.NormaDeBaza == 0)
+                                    {
+                                        if (s.SalariuGrilaNormaCompletaL250 + s.SporStabilitate > s.SalariuGrilaNormaCompletaL2022 ||
+                                            s.SalBazaL153 >= s.SalariuGrilaNormaCompletaL2022)
+                                        {
+                                            sal = s.SalariuGrilaNormaCompletaL2022 ?? default(decimal);
+                                        }
+                                    }
+                                    else
+                                    {
+                                        if (s.SalariuGrilaNormaCompletaL250 + s.SporStabilitate > s.SalariuGrilaNormaCompletaL2022 ||
+                                        b.SalBazaL153 / b.NormaDeBaza >= s.SalariuGrilaNormaCompletaL2022)
+                                        {
+                                            sal = s.SalariuGrilaNormaCompletaL2022 ?? default(decimal);
+                                        }
+                                    }
+                                }
+                            }
+                            else
+                            {
+                                sal = s.SalariuGrilaNormaCompleta ?? default(decimal);
+
+                                if (s.IDNomCategorieAngajare == 3)
+                                {
+                                    sal = s.SalariuGrilaNormaCompletaOUG20 ?? default(decimal);
+                                }
+                                // personalul didactic beneficiază de noile drepturi salariale prevăzute de prezenta lege pentru personalul înclus în alte categorii de personal plătit din FSPS
+                                else if (s.SalBazaL153 > 0 
+                                    && s.Reincadrare == false)
+                                {
+                                    sal = s.SalariuGrilaNormaCompletaL2022 ?? default(decimal);
+                                }
+                            }
+                            schimbareNormaDeBaza += sal * s.NormaDeBaza;
+                        });
+
+                        if (schimbareNormaDeBaza > 0)
+                        {
+                            if (b.IDNomCategorieAngajare == 1 || b.IDNomCategorieAngajare == 2)
+                            {
+                                b.SalariuGrilaNormaCompletaL250 = b.SalariuGrilaNormaCompletaL250 * b.NormaDeBaza + schimbareNormaDeBaza;
+                            }
+                            else
+                            {
+                                b.SalariuGrilaNormaCompleta = b.SalariuGrilaNormaCompleta * b.NormaDeBaza + schimbareNormaDeBaza;
+                            }
+                        }
+                       
+                    }
+                }
+            }
+        }
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void Manage_2_39()
+        {
+            m_fluturasi.ForEach(delegate (FluturasiRow t)
+            {
+                t.SalariuTarifarNormat = t.SalariuGrilaOUG57;
+                t.SalariuGrilaNormaCompletaL250 = t.SalariuTarifarNormatOUG57;
+
+            }
+            );
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void Manage_2_42_1(int idStatPlata)
+        {
+            var grid = new WinSal.Classes.Core.StatePlata.AlteDrepturi.AlteDrepturiManager();
+            foreach (var row in this.m_fluturasi)
+            {
+                var rows = grid.Search(idStatPlata, row.IDPersoana);
+                if (rows != null && rows.Count > 0)
+                {
+                    row.RecuperareSumeOUG48 = rows.FindAll(x => x.TipAlteDrepturiKey == DetAltDrepturi_TipAlteDrepturi.RecuperareSumeOUG48.ToString()).Sum(s => s.Suma);
+                    row.SumeRecuperateOUG48 =rows.FindAll(x => x.TipAlteDrepturiKey == DetAltDrepturi_TipAlteDrepturi.RecuperareSumeOUG48.ToString()).Sum(s => s.SumaRecuperata);
+                }
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void Manage_2_45_5(int idStatPlata)
+        {
+        }
+    }
+}

@@ -1,0 +1,43 @@
+using System;
+using System.Runtime.CompilerServices;
+using Compute;
+using WinSal.Classes.Core.StatePersonal.Init;
+using WinSal.Classes.Core.Nomenclatures.Norma;
+namespace WinSal.Classes.Core.StatePersonal.Init.Custom
+{
+	/// <summary>
+	/// Preset for the December 2020 list; also stamps the default norm source on each computed
+	/// item.
+	/// </summary>
+	internal class StatPersonalInitDec2020 : IStatPersonalCustomInit
+	{
+		public DateTime LunaAn
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return new DateTime(2020, 12, 1);
+			}
+		}
+		public bool SetInLucru
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return true;
+			}
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void BeforeComputeItem ( StatPlataDetaliiRow calc , IComputeItem item )
+		{
+			// Runs before every item is computed, so each row gets the default source regardless
+			// of its prior value.
+			calc .IdNomSursaNorma = new Nullable < int > (SursaNormaManager.GetDefaultSursaNorma());
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public StatPersonalInitDec2020 ( )
+		{
+			zANS2WqReQHdO3DjOUW.bU4X21qSkRrmnjLmN9Y.cNi1GqWzY3RSB();
+		}
+	}
+}

@@ -1,0 +1,146 @@
+using System;
+using WinSal.Classes.Core.StatePersonal;
+using Compute;
+
+namespace WinSal.Classes.Core.StatePersonal.Init
+{
+    internal class StatPersonalInit_06_2012 : IStatPersonalCustomInit
+    {
+        private void BeforeComputeDidacticaAndAuxItem(
+            StatPlataDetaliiRow itemToCompute, 
+            IComputeItem cSalary)
+        {
+            // Base pay is raised 8% and always rounded up to a whole unit: 1000 becomes 1080, 1001
+            // becomes 1081.08 then 1082.
+            itemToCompute.SalariuGrilaNormaCompleta = itemToCompute.SalariuGrilaNormaCompleta.Value * 1.08M;
+            // rotunjire
+            itemToCompute.SalariuGrilaNormaCompleta = Math.Ceiling(itemToCompute.SalariuGrilaNormaCompleta.Value);
+
+            itemToCompute.IndemnizatieZoneIzolateCompensatii = IncrementComputeItemAwayFromZero(
+                itemToCompute.IndemnizatieZoneIzolateCompensatii.Value);
+            itemToCompute.SporPracticaPedagogicaCuvenit = IncrementComputeItemAwayFromZero(
+                itemToCompute.SporPracticaPedagogicaCuvenit.Value);
+            itemToCompute.ControlFinanciarPreventivCompensatii = IncrementComputeItemAwayFromZero(
+                itemToCompute.ControlFinanciarPreventivCompensatii.Value);
+            itemToCompute.AuditCompensatii = IncrementComputeItemAwayFromZero(
+                itemToCompute.AuditCompensatii.Value);
+
+            // A nullable false test: a null flag counts as not false, so the salary is recomputed
+            // only when a flag is explicitly false.
+            if (itemToCompute.UpdateSporTitluDoctor == false ||
+                itemToCompute.UpdateSporNoaptePrevizionat == false)
+            {
+                // Recomputing first refreshes SporTitluDoctorCuvenit, which then caps the doctor
+                // bonus below; without it the cap would be stale.
+                cSalary.ComputeSalary(itemToCompute, WinSal.Classes.Config.AppSettings.NrZileLucratoare);
+
+                itemToCompute.SporTitluDoctorCompensatii =
+                        IncrementAutoUpdateComputeItemAwayFromZero(
+                            itemToCompute.UpdateSporTitluDoctor.Value,
+                            itemToCompute.SporTitluDoctorCompensatii.Value,
+                            itemToCompute.SporTitluDoctorCuvenit.Value);
+
+                itemToCompute.SporNoaptePrevizionat =
+                        IncrementAutoUpdateComputeItemAwayFromZero(
+                            itemToCompute.UpdateSporNoaptePrevizionat.Value,
+                            itemToCompute.SporNoaptePrevizionat.Value,
+                            itemToCompute.MaxNoaptePrevizionat.Value);
+
+            }
+            
+        }
+
+        private void BeforeComputeNedidactic(
+            StatPlataDetaliiRow itemToCompute,
+            IComputeItem cSalary)
+        {
+            // Unlike the other two flags, this one is read with Value, so a null here throws
+            // instead of skipping.
+            if (itemToCompute.UpdateSporConditiiPericuloase.Value == false ||
+                itemToCompute.UpdateControlFinanciarPreventiv == false ||
+                itemToCompute.UpdateSporNevazatori == false)
+            {
+                cSalary.ComputeSalary(itemToCompute, WinSal.Classes.Config.AppSettings.NrZileLucratoare);
+
+                itemToCompute.SporConditiiPericuloaseCuvenit =
+                        IncrementAutoUpdateComputeItemAwayFromZero(
+                            itemToCompute.UpdateSporConditiiPericuloase.Value,
+                            itemToCompute.SporConditiiPericuloaseCuvenit.Value,
+                            itemToCompute.MaxSporConditiiPericuloase.Value);
+
+                itemToCompute.ControlFinanciarPreventivCuvenit =
+                        IncrementAutoUpdateComputeItemAwayFromZero(
+                            itemToCompute.UpdateControlFinanciarPreventiv.Value,
+                            itemToCompute.ControlFinanciarPreventivCuvenit.Value,
+                            itemToCompute.MaxControlFinanciarPreventiv.Value);
+
+                itemToCompute.SporNevazatoriCuvenit =
+                        IncrementAutoUpdateComputeItemAwayFromZero(
+                            itemToCompute.UpdateSporNevazatori.Value,
+                            itemToCompute.SporNevazatoriCuvenit.Value,
+                            itemToCompute.MaxSporNevazatori.Value);
+            }            
+        }
+
+        /// <summary>
+        /// Raises by 8% and rounds half away from zero: 250 gives 270; 106.25 gives 114.75, which
+        /// becomes 115.
+        /// </summary>
+        private decimal IncrementComputeItemAwayFromZero(decimal itemValue)
+        {
+            itemValue = itemValue * 1.08M;
+            return Math.Round(itemValue, MidpointRounding.AwayFromZero);
+        }
+
+        /// <summary>
+        /// When the flag is false the value is raised and capped at maxValue; when true it is
+        /// returned unchanged. With value 500 and max 530: 540 is returned as 530.
+        /// </summary>
+        private decimal IncrementAutoUpdateComputeItemAwayFromZero(bool autoUpdateFlag, decimal itemValue, decimal maxValue)
+        {
+            if (autoUpdateFlag == false)
+            {
+                // incrementam itemul
+                itemValue = IncrementComputeItemAwayFromZero(itemValue);
+                if (itemValue > maxValue)
+                {
+                    return maxValue;
+                }
+            }
+            return itemValue;
+        }
+
+        public DateTime LunaAn
+        {
+            get 
+            {
+                return new DateTime(2012, 6, 1);
+            }
+        }
+
+        public bool SetInLucru
+        {
+            get 
+            {
+                return true;
+            }
+        }
+
+        public void BeforeComputeItem(
+            StatPlataDetaliiRow itemToCompute,
+            IComputeItem cSalary)
+        {
+            // Categories 1 and 2 share one rule and 3 has another; any other category is left
+            // untouched.
+            if (itemToCompute.IDNomCategorieAngajare == 1 ||
+                itemToCompute.IDNomCategorieAngajare == 2)
+            {
+                this.BeforeComputeDidacticaAndAuxItem(itemToCompute, cSalary);
+            }
+            else if (itemToCompute.IDNomCategorieAngajare == 3)
+            {
+                this.BeforeComputeNedidactic(itemToCompute, cSalary);
+            }
+        }
+    }
+}

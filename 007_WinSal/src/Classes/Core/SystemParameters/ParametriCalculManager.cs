@@ -1,0 +1,127 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using WinSal.Classes.Core.Global;
+using WinSal.Classes.Core.Nomenclatures;
+using WinSal.Classes.DataMapper.Global;
+using WinSal.Classes.DataMapper.Nomenclatures.Row;
+using WinSal.Classes.DataMapper.SystemParameters;
+using WinSalUtils;
+using Compute;
+
+namespace WinSal.Classes.Core.SystemParameters
+{
+    public class ParametriCalculManager
+    {
+        private readonly ParametriCalculSchema _parametriCalculSchema;
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ParametriCalculRow SelectForLastMonthOfYear(int an)
+        {
+            return new ParametriCalculManager().Select(12, an);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ParametriCalculRow Select(int luna, int an)
+        {
+            List<string> conditions = new List<string>() {
+                $"{_parametriCalculSchema.Luna.ColumnName} = {luna}" ,
+                $"{_parametriCalculSchema.An.ColumnName} = {an}",
+            };
+
+            List<ParametriCalculRow> parametriCalculRowList = new DataAccessReader<ParametriCalculRow>(DataAccessFactory.Instance.getSqlWrapper()).Search(_parametriCalculSchema, conditions);
+            if (parametriCalculRowList.Count > 0)
+            {
+                parametriCalculRowList[0].CoeficientiL284 = new NomCoefL84Manager().Search();
+                return parametriCalculRowList[0];
+            }
+            return new ParametriCalculRow();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public List<ParametriCalculRow> Search()
+        {
+            return new DataAccessReader<ParametriCalculRow>(DataAccessFactory.Instance.getSqlWrapper()).Search(_parametriCalculSchema);
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void UpsertByLunaAn(List<ParametriCalculRow> parametriDeCalcul, int versiuneNomenclator)
+        {
+            List<ParametriCalculRow> parametriCalcul = Search();
+            VersiuniNomenclatoareManager manager = new VersiuniNomenclatoareManager();
+            VersiuniNomenclatoareRow versiuneNomenclatorExistent = manager.Search(ProgramConstante.VersiuniNomenclatoareActuale.ParametriDeCalcul);
+
+            ISqlWrapper sqlWrapper = null;
+            try
+            {
+                sqlWrapper = DataAccessFactory.Instance.getSqlWrapper();
+                sqlWrapper.BeginTransaction();
+                var dataAccess = new DataAccess(sqlWrapper);
+
+                foreach (var parametriCalculInterval in parametriDeCalcul)
+                {
+                    bool esteParametruCalculInsert = true;
+
+                    foreach (var parametriInBaza in parametriCalcul)
+                    {
+                        if (parametriCalculInterval.Luna == parametriInBaza.Luna && parametriCalculInterval.An == parametriInBaza.An)
+                        {
+                            parametriCalculInterval.IdParametru = parametriInBaza.IdParametru;
+                            esteParametruCalculInsert = false;
+                            break;
+                        }
+                    }
+                    if (esteParametruCalculInsert)
+                    {
+                        dataAccess.Insert(_parametriCalculSchema, parametriCalculInterval);
+                    }
+                    else
+                    {
+                        dataAccess.Update(_parametriCalculSchema, parametriCalculInterval);
+                    }
+                }
+
+                VersiuniNomenclatoareRow versiuneNomenclatoareRow = new VersiuniNomenclatoareRow()
+                {
+                    NomID = versiuneNomenclatorExistent == null ? 0 : versiuneNomenclatorExistent.NomID,
+                    TipNomenclator = ProgramConstante.VersiuneNomenclator.PARAMETRII_DE_CALCUL,
+                    Versiune = versiuneNomenclator
+                };
+                manager.UpSert(versiuneNomenclatoareRow, dataAccess);
+
+                sqlWrapper.CommitTransaction();
+            }
+            catch (Exception)
+            {
+                if (sqlWrapper != null)
+                    sqlWrapper.RollBackTransaction();
+                throw;
+            }
+            finally
+            {
+                sqlWrapper.CloseConnection();
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static ParametriCalculRow ExtractByLunaAn(int luna, int an, List<ParametriCalculRow> parametriDeCalcul)
+        {
+            foreach (var parametriInBaza in parametriDeCalcul)
+            {
+                if (parametriInBaza.Luna == luna && parametriInBaza.An == an)
+                {
+                    return parametriInBaza;
+                }
+            }
+
+            return new ParametriCalculRow();
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public ParametriCalculManager()
+        {
+            AssemblyDynamic.Load();
+            _parametriCalculSchema = new ParametriCalculSchema();
+        }
+    }
+}

@@ -1,0 +1,441 @@
+namespace WinSal.Classes.Core.d_112.v1_06 {
+    /// <summary>
+    /// Modul de completare D.U. 2012 - Angajatori
+    /// </summary>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="mfp:anaf:dgti:declaratie_unica:declaratie:v1")]
+    public class AngajatorType {
+        
+        private AngajatorAType[] angajatorAField;
+        
+        private AngajatorBType angajatorBField;
+        
+        private AngajatorC1Type angajatorC1Field;
+        
+        private AngajatorC2Type angajatorC2Field;
+        
+        private AngajatorC3Type angajatorC3Field;
+        
+        private AngajatorC4Type angajatorC4Field;
+        
+        private AngajatorC5Type[] angajatorC5Field;
+        
+        private AngajatorC6Type angajatorC6Field;
+        
+        private AngajatorC7Type angajatorC7Field;
+        
+        private AngajatorDType angajatorDField;
+        
+        private AngajatorE1Type angajatorE1Field;
+        
+        private AngajatorE2Type angajatorE2Field;
+        
+        private AngajatorE3Type angajatorE3Field;
+        
+        private AngajatorE4Type angajatorE4Field;
+        
+        private AngajatorF1Type angajatorF1Field;
+        
+        private AngajatorF2Type[] angajatorF2Field;
+        
+        private string cifField;
+        
+        private string rgComField;
+        
+        private CaenSType caenField;
+        
+        private string denField;
+        
+        private string adrSocField;
+        
+        private string telSocField;
+        
+        private string faxSocField;
+        
+        private string mailSocField;
+        
+        private string adrFiscField;
+        
+        private string telFiscField;
+        
+        private string faxFiscField;
+        
+        private string mailFiscField;
+        
+        private CasaSType casaAngField;
+        
+        private double tRiscField;
+        
+        private bool tRiscFieldSpecified;
+        
+        private short datField;
+        
+        private bool datFieldSpecified;
+        
+        private string totalPlata_AField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("angajatorA")]
+        public AngajatorAType[] angajatorA {
+            get {
+                return this.angajatorAField;
+            }
+            set {
+                this.angajatorAField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public AngajatorBType angajatorB {
+            get {
+                return this.angajatorBField;
+            }
+            set {
+                this.angajatorBField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public AngajatorC1Type angajatorC1 {
+            get {
+                return this.angajatorC1Field;
+            }
+            set {
+                this.angajatorC1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public AngajatorC2Type angajatorC2 {
+            get {
+                return this.angajatorC2Field;
+            }
+            set {
+                this.angajatorC2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public AngajatorC3Type angajatorC3 {
+            get {
+                return this.angajatorC3Field;
+            }
+            set {
+                this.angajatorC3Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public AngajatorC4Type angajatorC4 {
+            get {
+                return this.angajatorC4Field;
+            }
+            set {
+                this.angajatorC4Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("angajatorC5")]
+        public AngajatorC5Type[] angajatorC5 {
+            get {
+                return this.angajatorC5Field;
+            }
+            set {
+                this.angajatorC5Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public AngajatorC6Type angajatorC6 {
+            get {
+                return this.angajatorC6Field;
+            }
+            set {
+                this.angajatorC6Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public AngajatorC7Type angajatorC7 {
+            get {
+                return this.angajatorC7Field;
+            }
+            set {
+                this.angajatorC7Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public AngajatorDType angajatorD {
+            get {
+                return this.angajatorDField;
+            }
+            set {
+                this.angajatorDField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public AngajatorE1Type angajatorE1 {
+            get {
+                return this.angajatorE1Field;
+            }
+            set {
+                this.angajatorE1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public AngajatorE2Type angajatorE2 {
+            get {
+                return this.angajatorE2Field;
+            }
+            set {
+                this.angajatorE2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public AngajatorE3Type angajatorE3 {
+            get {
+                return this.angajatorE3Field;
+            }
+            set {
+                this.angajatorE3Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public AngajatorE4Type angajatorE4 {
+            get {
+                return this.angajatorE4Field;
+            }
+            set {
+                this.angajatorE4Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        public AngajatorF1Type angajatorF1 {
+            get {
+                return this.angajatorF1Field;
+            }
+            set {
+                this.angajatorF1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute("angajatorF2")]
+        public AngajatorF2Type[] angajatorF2 {
+            get {
+                return this.angajatorF2Field;
+            }
+            set {
+                this.angajatorF2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="token")]
+        public string cif {
+            get {
+                return this.cifField;
+            }
+            set {
+                this.cifField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="token")]
+        public string rgCom {
+            get {
+                return this.rgComField;
+            }
+            set {
+                this.rgComField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public CaenSType caen {
+            get {
+                return this.caenField;
+            }
+            set {
+                this.caenField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="token")]
+        public string den {
+            get {
+                return this.denField;
+            }
+            set {
+                this.denField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="token")]
+        public string adrSoc {
+            get {
+                return this.adrSocField;
+            }
+            set {
+                this.adrSocField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="token")]
+        public string telSoc {
+            get {
+                return this.telSocField;
+            }
+            set {
+                this.telSocField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="token")]
+        public string faxSoc {
+            get {
+                return this.faxSocField;
+            }
+            set {
+                this.faxSocField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="token")]
+        public string mailSoc {
+            get {
+                return this.mailSocField;
+            }
+            set {
+                this.mailSocField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="token")]
+        public string adrFisc {
+            get {
+                return this.adrFiscField;
+            }
+            set {
+                this.adrFiscField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="token")]
+        public string telFisc {
+            get {
+                return this.telFiscField;
+            }
+            set {
+                this.telFiscField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="token")]
+        public string faxFisc {
+            get {
+                return this.faxFiscField;
+            }
+            set {
+                this.faxFiscField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="token")]
+        public string mailFisc {
+            get {
+                return this.mailFiscField;
+            }
+            set {
+                this.mailFiscField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public CasaSType casaAng {
+            get {
+                return this.casaAngField;
+            }
+            set {
+                this.casaAngField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public double tRisc {
+            get {
+                return this.tRiscField;
+            }
+            set {
+                this.tRiscField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool tRiscSpecified {
+            get {
+                return this.tRiscFieldSpecified;
+            }
+            set {
+                this.tRiscFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public short dat {
+            get {
+                return this.datField;
+            }
+            set {
+                this.datField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool datSpecified {
+            get {
+                return this.datFieldSpecified;
+            }
+            set {
+                this.datFieldSpecified = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string totalPlata_A {
+            get {
+                return this.totalPlata_AField;
+            }
+            set {
+                this.totalPlata_AField = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,131 @@
+using System;
+using System.Collections.Generic;
+using Compute;
+using Compute.Row.StatPlata;
+using WinSal.Classes.DataMapper.Global;
+using WinSal.Classes.DataMapper.d_112;
+using WinSal.Classes.DataMapper.Nomenclatures;
+using WinSal.Classes.DataMapper.Nomenclatures.Row;
+using WinSal.Classes.Core.Nomenclatures;
+using WinSal.Classes.Core.CM;
+using WinSal.Classes.Core.StatePersonal;
+using WinSal.Classes.Core.StatePlata.AlteDrepturi;
+using WinSal.Classes.Core.StatPlata.ValorRealizate;
+using WinSal.Classes.Core.CertificateMedicale;
+using WinSal.Classes.Core.d_112.v1_18.DataMapper;
+
+namespace WinSal.Classes.Core.d_112.v1_18
+{
+    public partial class Declaratia112Manager_1_18
+    {
+        public Declaratia112Manager_1_18()
+        {
+            jxtQVGPUpym = new Declaratia112Schema();
+        }
+
+        private static void FillDeclaratie(int idStatPlata, Declaratie112Edusal_1_18 declaratie)
+        {
+            List<StatPlataDetaliiRow> detalii = new StatPlataDetaliiManager().SearchForD112(Sesiune.GetStatPersonalCurent().IdStatPersonal, idStatPlata, null, null, null, null, true);
+            List<AlteDrepturiRow> alteDrepturi = new AlteDrepturiManager().Search(idStatPlata, null);
+            List<StatPlataDetaliiSursaFinantareRow> valoriRealizate = new ValoriRealizateManager().SearchWithIncadrareaPrincipala(idStatPlata, null);
+            // One insured entry is allocated per payroll detail row, so the annexes are filled
+            // against detalii in the same order and count.
+            declaratie.dUnica.asigurat = new AsiguratType[detalii.Count];
+
+            DateTime inceputLuna = Sesiune.GetStatPlataCurent().LunaAn;
+            // Last day of the period: the first of the month plus one month minus one day, e.g. 1
+            // Feb 2024 gives 29 Feb 2024.
+            DateTime sfarsitLuna = inceputLuna.AddMonths(1).AddDays(-1d);
+            List<CertificateMedicaleRow> certificate = new CertificateMedicaleManager().Search2(null, idStatPlata, null, inceputLuna, sfarsitLuna, null);
+
+            // Insured persons must be filled before medical certificates and totals, because the
+            // later steps read the entries created here.
+            FillAsigurati(declaratie, detalii, alteDrepturi, valoriRealizate, certificate, Sesiune.NrZileLucratoare);
+            FillCertificateMedicale(declaratie.dUnica, idStatPlata, detalii, certificate);
+
+            TotaluriAsigurat_1_18 totaluri;
+            // Annex 1 needs the totals that are summed while Annex 1.1 is filled from Annex 1.2,
+            // so these two calls keep this order.
+            FillAnexa11FromAnexa12(declaratie, out totaluri);
+            FillAnexa1(declaratie, totaluri);
+        }
+
+        private static void LoadNomenclatures()
+        {
+            VcrQVmZG9UP = new Dictionary<int, short>();
+            FPvQVBM3nhg = new Dictionary<int, TipuriCMRow>();
+            dPWQVCi8f5U = new Dictionary<int, int>();
+            s4HQVV5yml2 = new Dictionary<int, NomCASRow>();
+            LrFQVNrElsF = new Dictionary<int, string>();
+
+            // Repeated ids overwrite earlier entries instead of throwing, so the last row read
+            // wins.
+            foreach (NomPensionarRow pensionar in new NomPensionarManager().SearchAll())
+            {
+                // The pensioner code is parsed to short, so a code that is empty or not numeric
+                // throws here and stops loading the lists.
+                VcrQVmZG9UP[pensionar.IDNomPensionar] = short.Parse(pensionar.NomPensionarCode);
+            }
+            foreach (TipuriCMRow tipCM in new TipuriCMManager().SearchAll())
+            {
+                FPvQVBM3nhg[tipCM.IdTip] = tipCM;
+            }
+            foreach (NomOreNormaZilnicaRow oreNorma in new NomOreNormaZilnicaManager().SearchAll())
+            {
+                // The daily hours value is stored as text and parsed to int; a non-numeric entry
+                // throws.
+                dPWQVCi8f5U[oreNorma.IDOreNormaZilnica] = int.Parse(oreNorma.OreNormaZilnica);
+            }
+            foreach (NomCASRow cas in new NomCASManager().Search((string)null, (string)null))
+            {
+                s4HQVV5yml2[cas.IDNomCAS] = cas;
+            }
+            foreach (NomTipContractRow tipContract in new NomTipContractManager().SearchAll())
+            {
+                LrFQVNrElsF[tipContract.IDTipContract] = tipContract.TipContract;
+            }
+        }
+
+        /// <summary>
+        /// An unknown or null id gives 0 rather than an error.
+        /// </summary>
+        private static short GetPensionarCode(int? id)
+        {
+            if (!id.HasValue || !VcrQVmZG9UP.ContainsKey(id.Value))
+            {
+                return 0;
+            }
+            return VcrQVmZG9UP[id.Value];
+        }
+
+        private static int GetOreNormaZilnica(int? id)
+        {
+            if (!id.HasValue || !dPWQVCi8f5U.ContainsKey(id.Value))
+            {
+                return 0;
+            }
+            return dPWQVCi8f5U[id.Value];
+        }
+
+        /// <summary>
+        /// Returns null for a null or unknown id, so callers must check the result.
+        /// </summary>
+        private static NomCASRow GetNomCAS(int? id)
+        {
+            if (!id.HasValue || !s4HQVV5yml2.ContainsKey(id.Value))
+            {
+                return null;
+            }
+            return s4HQVV5yml2[id.Value];
+        }
+
+        private static string GetTipContract(int? id)
+        {
+            if (!id.HasValue || !LrFQVNrElsF.ContainsKey(id.Value))
+            {
+                return null;
+            }
+            return LrFQVNrElsF[id.Value];
+        }
+    }
+}

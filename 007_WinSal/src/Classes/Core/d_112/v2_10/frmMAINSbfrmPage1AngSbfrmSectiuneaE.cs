@@ -1,0 +1,783 @@
+using System;
+using System.Xml;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+using System.Diagnostics;
+using System.Windows.Forms;
+
+namespace WinSal.Classes.Core.d_112.v2_10
+{
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class frmMAINSbfrmPage1AngSbfrmSectiuneaE
+    {
+
+        private string e1_venitField;
+
+        private string e1_bazaField;
+
+        private string e1_ctField;
+
+        private string e2_11Field;
+
+        private string e2_12Field;
+
+        private string e2_14Field;
+
+        private string e2_16Field;
+
+        private string e2_21Field;
+
+        private string e2_22Field;
+
+        private string e2_24Field;
+
+        private string e2_26Field;
+
+        private string e2_31Field;
+
+        private string e2_32Field;
+
+        private string e2_34Field;
+
+        private string e2_36Field;
+
+        private string e2_41Field;
+
+        private string e2_42Field;
+
+        private string e2_44Field;
+
+        private string e2_46Field;
+
+        private string e2_51Field;
+
+        private string e2_52Field;
+
+        private string e2_54Field;
+
+        private string e2_56Field;
+
+        private string e2_66Field;
+
+        private string e3_11Field;
+
+        private string e3_21Field;
+
+        private string e3_31Field;
+
+        private string e3_41Field;
+
+        private string e3_12Field;
+
+        private string e3_22Field;
+
+        private string e3_32Field;
+
+        private string e3_42Field;
+
+        private string e3_13Field;
+
+        private string e3_23Field;
+
+        private string e3_33Field;
+
+        private string e3_43Field;
+
+        private string e3_totalField;
+
+        private string e3_14Field;
+
+        private string e3_24Field;
+
+        private string e3_34Field;
+
+        private string e3_44Field;
+
+        private string e3_sumaField;
+
+        private string e2_130Field;
+
+        private string e2_120Field;
+
+        private string e2_110Field;
+
+        private string e2_10Field;
+
+        private string e2_9Field;
+
+        private string e2_8Field;
+
+        private string e2_7Field;
+
+        private string e_aj_nrField;
+
+        private string e_aj_sumaField;
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E1_venit
+        {
+            get
+            {
+                return this.e1_venitField;
+            }
+            set
+            {
+                this.e1_venitField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E1_baza
+        {
+            get
+            {
+                return this.e1_bazaField;
+            }
+            set
+            {
+                this.e1_bazaField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E1_ct
+        {
+            get
+            {
+                return this.e1_ctField;
+            }
+            set
+            {
+                this.e1_ctField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E2_11
+        {
+            get
+            {
+                return this.e2_11Field;
+            }
+            set
+            {
+                this.e2_11Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E2_12
+        {
+            get
+            {
+                return this.e2_12Field;
+            }
+            set
+            {
+                this.e2_12Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E2_14
+        {
+            get
+            {
+                return this.e2_14Field;
+            }
+            set
+            {
+                this.e2_14Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E2_16
+        {
+            get
+            {
+                return this.e2_16Field;
+            }
+            set
+            {
+                this.e2_16Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E2_21
+        {
+            get
+            {
+                return this.e2_21Field;
+            }
+            set
+            {
+                this.e2_21Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E2_22
+        {
+            get
+            {
+                return this.e2_22Field;
+            }
+            set
+            {
+                this.e2_22Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E2_24
+        {
+            get
+            {
+                return this.e2_24Field;
+            }
+            set
+            {
+                this.e2_24Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E2_26
+        {
+            get
+            {
+                return this.e2_26Field;
+            }
+            set
+            {
+                this.e2_26Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E2_31
+        {
+            get
+            {
+                return this.e2_31Field;
+            }
+            set
+            {
+                this.e2_31Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E2_32
+        {
+            get
+            {
+                return this.e2_32Field;
+            }
+            set
+            {
+                this.e2_32Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E2_34
+        {
+            get
+            {
+                return this.e2_34Field;
+            }
+            set
+            {
+                this.e2_34Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E2_36
+        {
+            get
+            {
+                return this.e2_36Field;
+            }
+            set
+            {
+                this.e2_36Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E2_41
+        {
+            get
+            {
+                return this.e2_41Field;
+            }
+            set
+            {
+                this.e2_41Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E2_42
+        {
+            get
+            {
+                return this.e2_42Field;
+            }
+            set
+            {
+                this.e2_42Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E2_44
+        {
+            get
+            {
+                return this.e2_44Field;
+            }
+            set
+            {
+                this.e2_44Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E2_46
+        {
+            get
+            {
+                return this.e2_46Field;
+            }
+            set
+            {
+                this.e2_46Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E2_51
+        {
+            get
+            {
+                return this.e2_51Field;
+            }
+            set
+            {
+                this.e2_51Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E2_52
+        {
+            get
+            {
+                return this.e2_52Field;
+            }
+            set
+            {
+                this.e2_52Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E2_54
+        {
+            get
+            {
+                return this.e2_54Field;
+            }
+            set
+            {
+                this.e2_54Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E2_56
+        {
+            get
+            {
+                return this.e2_56Field;
+            }
+            set
+            {
+                this.e2_56Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E2_66
+        {
+            get
+            {
+                return this.e2_66Field;
+            }
+            set
+            {
+                this.e2_66Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E3_11
+        {
+            get
+            {
+                return this.e3_11Field;
+            }
+            set
+            {
+                this.e3_11Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E3_21
+        {
+            get
+            {
+                return this.e3_21Field;
+            }
+            set
+            {
+                this.e3_21Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E3_31
+        {
+            get
+            {
+                return this.e3_31Field;
+            }
+            set
+            {
+                this.e3_31Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E3_41
+        {
+            get
+            {
+                return this.e3_41Field;
+            }
+            set
+            {
+                this.e3_41Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E3_12
+        {
+            get
+            {
+                return this.e3_12Field;
+            }
+            set
+            {
+                this.e3_12Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E3_22
+        {
+            get
+            {
+                return this.e3_22Field;
+            }
+            set
+            {
+                this.e3_22Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E3_32
+        {
+            get
+            {
+                return this.e3_32Field;
+            }
+            set
+            {
+                this.e3_32Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E3_42
+        {
+            get
+            {
+                return this.e3_42Field;
+            }
+            set
+            {
+                this.e3_42Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E3_13
+        {
+            get
+            {
+                return this.e3_13Field;
+            }
+            set
+            {
+                this.e3_13Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E3_23
+        {
+            get
+            {
+                return this.e3_23Field;
+            }
+            set
+            {
+                this.e3_23Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E3_33
+        {
+            get
+            {
+                return this.e3_33Field;
+            }
+            set
+            {
+                this.e3_33Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E3_43
+        {
+            get
+            {
+                return this.e3_43Field;
+            }
+            set
+            {
+                this.e3_43Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E3_total
+        {
+            get
+            {
+                return this.e3_totalField;
+            }
+            set
+            {
+                this.e3_totalField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E3_14
+        {
+            get
+            {
+                return this.e3_14Field;
+            }
+            set
+            {
+                this.e3_14Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E3_24
+        {
+            get
+            {
+                return this.e3_24Field;
+            }
+            set
+            {
+                this.e3_24Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E3_34
+        {
+            get
+            {
+                return this.e3_34Field;
+            }
+            set
+            {
+                this.e3_34Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E3_44
+        {
+            get
+            {
+                return this.e3_44Field;
+            }
+            set
+            {
+                this.e3_44Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E3_suma
+        {
+            get
+            {
+                return this.e3_sumaField;
+            }
+            set
+            {
+                this.e3_sumaField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E2_130
+        {
+            get
+            {
+                return this.e2_130Field;
+            }
+            set
+            {
+                this.e2_130Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E2_120
+        {
+            get
+            {
+                return this.e2_120Field;
+            }
+            set
+            {
+                this.e2_120Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E2_110
+        {
+            get
+            {
+                return this.e2_110Field;
+            }
+            set
+            {
+                this.e2_110Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E2_10
+        {
+            get
+            {
+                return this.e2_10Field;
+            }
+            set
+            {
+                this.e2_10Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E2_9
+        {
+            get
+            {
+                return this.e2_9Field;
+            }
+            set
+            {
+                this.e2_9Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E2_8
+        {
+            get
+            {
+                return this.e2_8Field;
+            }
+            set
+            {
+                this.e2_8Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E2_7
+        {
+            get
+            {
+                return this.e2_7Field;
+            }
+            set
+            {
+                this.e2_7Field = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E_Aj_nr
+        {
+            get
+            {
+                return this.e_aj_nrField;
+            }
+            set
+            {
+                this.e_aj_nrField = value;
+            }
+        }
+
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string E_Aj_suma
+        {
+            get
+            {
+                return this.e_aj_sumaField;
+            }
+            set
+            {
+                this.e_aj_sumaField = value;
+            }
+        }
+    }
+}

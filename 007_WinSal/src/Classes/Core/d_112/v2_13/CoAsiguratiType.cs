@@ -1,0 +1,64 @@
+namespace WinSal.Classes.Core.d_112.v2_13 {
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="mfp:anaf:dgti:declaratie_unica:declaratie:v3")]
+    public class CoAsiguratiType {
+        
+        private Str_coAsigTypeSType tipField;
+        
+        private string cnpField;
+        
+        private string numeField;
+        
+        private string prenumeField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public Str_coAsigTypeSType tip {
+            get {
+                return this.tipField;
+            }
+            set {
+                this.tipField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="token")]
+        public string cnp {
+            get {
+                return this.cnpField;
+            }
+            set {
+                this.cnpField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string nume {
+            get {
+                return this.numeField;
+            }
+            set {
+                this.numeField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute()]
+        public string prenume {
+            get {
+                return this.prenumeField;
+            }
+            set {
+                this.prenumeField = value;
+            }
+        }
+    }
+}

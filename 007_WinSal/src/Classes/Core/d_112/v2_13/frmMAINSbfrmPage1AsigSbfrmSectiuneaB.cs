@@ -1,0 +1,387 @@
+namespace WinSal.Classes.Core.d_112.v2_13 {
+    using System.Xml.Serialization;
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class frmMAINSbfrmPage1AsigSbfrmSectiuneaB {
+        
+        private frmMAINSbfrmPage1AsigSbfrmSectiuneaBSbfrmSectiuneaB1rep[] sbfrmSectiuneaB1repField;
+        
+        private frmMAINSbfrmPage1AsigSbfrmSectiuneaBSbfrmSectiuneaB2[] sbfrmSectiuneaB2Field;
+        
+        private frmMAINSbfrmPage1AsigSbfrmSectiuneaBSbfrmSectiuneaB3[] sbfrmSectiuneaB3Field;
+        
+        private frmMAINSbfrmPage1AsigSbfrmSectiuneaBSbfrmSectiuneaB4[] sbfrmSectiuneaB4Field;
+        
+        [System.Xml.Serialization.XmlElementAttribute("sbfrmSectiuneaB1rep", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public frmMAINSbfrmPage1AsigSbfrmSectiuneaBSbfrmSectiuneaB1rep[] sbfrmSectiuneaB1rep {
+            get {
+                return this.sbfrmSectiuneaB1repField;
+            }
+            set {
+                this.sbfrmSectiuneaB1repField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("SbfrmSectiuneaB2", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public frmMAINSbfrmPage1AsigSbfrmSectiuneaBSbfrmSectiuneaB2[] SbfrmSectiuneaB2 {
+            get {
+                return this.sbfrmSectiuneaB2Field;
+            }
+            set {
+                this.sbfrmSectiuneaB2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("sbfrmSectiuneaB3", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public frmMAINSbfrmPage1AsigSbfrmSectiuneaBSbfrmSectiuneaB3[] sbfrmSectiuneaB3 {
+            get {
+                return this.sbfrmSectiuneaB3Field;
+            }
+            set {
+                this.sbfrmSectiuneaB3Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("sbfrmSectiuneaB4", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public frmMAINSbfrmPage1AsigSbfrmSectiuneaBSbfrmSectiuneaB4[] sbfrmSectiuneaB4 {
+            get {
+                return this.sbfrmSectiuneaB4Field;
+            }
+            set {
+                this.sbfrmSectiuneaB4Field = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class frmMAINSbfrmPage1AsigSbfrmSectiuneaBSbfrmSectiuneaB1rep {
+        
+        private frmMAINSbfrmPage1AsigSbfrmSectiuneaBSbfrmSectiuneaB1repSbfrmSectiuneaB1[] sbfrmSectiuneaB1Field;
+        
+        private frmMAINSbfrmPage1AsigSbfrmSectiuneaBSbfrmSectiuneaB1repSbfrmSectiuneaB11Plus[] sbfrmSectiuneaB11PlusField;
+        
+        private frmMAINSbfrmPage1AsigSbfrmSectiuneaBSbfrmSectiuneaB1repSbfrmSectiuneaB1Plus[] sbfrmSectiuneaB1PlusField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("sbfrmSectiuneaB1", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public frmMAINSbfrmPage1AsigSbfrmSectiuneaBSbfrmSectiuneaB1repSbfrmSectiuneaB1[] sbfrmSectiuneaB1 {
+            get {
+                return this.sbfrmSectiuneaB1Field;
+            }
+            set {
+                this.sbfrmSectiuneaB1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("sbfrmSectiuneaB11Plus", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public frmMAINSbfrmPage1AsigSbfrmSectiuneaBSbfrmSectiuneaB1repSbfrmSectiuneaB11Plus[] sbfrmSectiuneaB11Plus {
+            get {
+                return this.sbfrmSectiuneaB11PlusField;
+            }
+            set {
+                this.sbfrmSectiuneaB11PlusField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("sbfrmSectiuneaB1Plus", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public frmMAINSbfrmPage1AsigSbfrmSectiuneaBSbfrmSectiuneaB1repSbfrmSectiuneaB1Plus[] sbfrmSectiuneaB1Plus {
+            get {
+                return this.sbfrmSectiuneaB1PlusField;
+            }
+            set {
+                this.sbfrmSectiuneaB1PlusField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class frmMAINSbfrmPage1AsigSbfrmSectiuneaBSbfrmSectiuneaB1repSbfrmSectiuneaB1 {
+        
+        private string b1_1Field;
+        
+        private string b1_2Field;
+        
+        private string b1_3Field;
+        
+        private string b1_4Field;
+        
+        private string b1_5Field;
+        
+        private string b1_6Field;
+        
+        private string b1_7Field;
+        
+        private string b1_8Field;
+        
+        private string b1_9Field;
+        
+        private string b1_10Field;
+        
+        private string tfNrCrtField;
+        
+        private string b1_15Field;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string B1_1 {
+            get {
+                return this.b1_1Field;
+            }
+            set {
+                this.b1_1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string B1_2 {
+            get {
+                return this.b1_2Field;
+            }
+            set {
+                this.b1_2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string B1_3 {
+            get {
+                return this.b1_3Field;
+            }
+            set {
+                this.b1_3Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string B1_4 {
+            get {
+                return this.b1_4Field;
+            }
+            set {
+                this.b1_4Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string B1_5 {
+            get {
+                return this.b1_5Field;
+            }
+            set {
+                this.b1_5Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string B1_6 {
+            get {
+                return this.b1_6Field;
+            }
+            set {
+                this.b1_6Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string B1_7 {
+            get {
+                return this.b1_7Field;
+            }
+            set {
+                this.b1_7Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string B1_8 {
+            get {
+                return this.b1_8Field;
+            }
+            set {
+                this.b1_8Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string B1_9 {
+            get {
+                return this.b1_9Field;
+            }
+            set {
+                this.b1_9Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string B1_10 {
+            get {
+                return this.b1_10Field;
+            }
+            set {
+                this.b1_10Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string tfNrCrt {
+            get {
+                return this.tfNrCrtField;
+            }
+            set {
+                this.tfNrCrtField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string B1_15 {
+            get {
+                return this.b1_15Field;
+            }
+            set {
+                this.b1_15Field = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class frmMAINSbfrmPage1AsigSbfrmSectiuneaBSbfrmSectiuneaB1repSbfrmSectiuneaB11Plus {
+        
+        private string dataNodeField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://www.xfa.org/schema/xfa-data/1.0/")]
+        public string dataNode {
+            get {
+                return this.dataNodeField;
+            }
+            set {
+                this.dataNodeField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class frmMAINSbfrmPage1AsigSbfrmSectiuneaBSbfrmSectiuneaB1repSbfrmSectiuneaB1Plus {
+        
+        private string dataNodeField;
+        
+        [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://www.xfa.org/schema/xfa-data/1.0/")]
+        public string dataNode {
+            get {
+                return this.dataNodeField;
+            }
+            set {
+                this.dataNodeField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class frmMAINSbfrmPage1AsigSbfrmSectiuneaBSbfrmSectiuneaB2 {
+        
+        private string b2_1Field;
+        
+        private string b2_2Field;
+        
+        private string b2_3Field;
+        
+        private string b2_4Field;
+        
+        private string b2_5Field;
+        
+        private string b2_6Field;
+        
+        private string b2_7Field;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string B2_1 {
+            get {
+                return this.b2_1Field;
+            }
+            set {
+                this.b2_1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string B2_2 {
+            get {
+                return this.b2_2Field;
+            }
+            set {
+                this.b2_2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string B2_3 {
+            get {
+                return this.b2_3Field;
+            }
+            set {
+                this.b2_3Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string B2_4 {
+            get {
+                return this.b2_4Field;
+            }
+            set {
+                this.b2_4Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string B2_5 {
+            get {
+                return this.b2_5Field;
+            }
+            set {
+                this.b2_5Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string B2_6 {
+            get {
+                return this.b2_6Field;
+            }
+            set {
+                this.b2_6Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string B2_7 {
+            get {
+                return this.b2_7Field;
+            }
+            set {
+                this.b2_7Field = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,124 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Xml.Serialization;
+
+// 
+// Acest cod sursa a fost generat automat de xsd, Version=4.0.30319.33440.
+// 
+
+namespace WinSal.Classes.Core.d_112.v2_25 {
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="mfp:anaf:dgti:declaratie_unica:declaratie:v5")]
+    public class AsiguratB4Type {
+        
+        private string b4_1Field;
+        
+        private string b4_2Field;
+        
+        private string b4_3Field;
+        
+        private string b4_5Field;
+        
+        private string b4_6Field;
+        
+        private string b4_7Field;
+        
+        private string b4_8Field;
+        
+        private string b4_14Field;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string B4_1 {
+            get {
+                return this.b4_1Field;
+            }
+            set {
+                this.b4_1Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string B4_2 {
+            get {
+                return this.b4_2Field;
+            }
+            set {
+                this.b4_2Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string B4_3 {
+            get {
+                return this.b4_3Field;
+            }
+            set {
+                this.b4_3Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string B4_5 {
+            get {
+                return this.b4_5Field;
+            }
+            set {
+                this.b4_5Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string B4_6 {
+            get {
+                return this.b4_6Field;
+            }
+            set {
+                this.b4_6Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string B4_7 {
+            get {
+                return this.b4_7Field;
+            }
+            set {
+                this.b4_7Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string B4_8 {
+            get {
+                return this.b4_8Field;
+            }
+            set {
+                this.b4_8Field = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
+        public string B4_14 {
+            get {
+                return this.b4_14Field;
+            }
+            set {
+                this.b4_14Field = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,213 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Globalization;
+using Compute;
+using Compute.Row.StatPlata;
+using WinSal.Classes.DataMapper.Nomenclatures.Row;
+using WinSal.Classes.Core.Nomenclatures;
+using Compute.Utils;
+using WinSal.Classes.Core.d_112.v2_25.DataMapper;
+using EduServices.EduSAL;
+using EduPayOUG48.Entities.DomainEntities;
+using EduPayOUG48.Services;
+using WinSal.Classes.Core.Pontaj;
+
+namespace WinSal.Classes.Core.d_112.v2_25
+{
+    public partial class Declaratia112Manager_2_25
+    {
+        /// <summary>
+        /// Runs once per process, so the working-day count reflects the configured month at first
+        /// use of the type; a later change of the configured month is not picked up here.
+        /// </summary>
+        static Declaratia112Manager_2_25()
+        {
+            int anCurent = EduServices.EduSAL.ConfigurationManager.GetConfigurationInfo().LunaAn.Year;
+            int lunaCurenta = EduServices.EduSAL.ConfigurationManager.GetConfigurationInfo().LunaAn.Month;
+
+            NomCalendarZileLibereManager manager = new NomCalendarZileLibereManager();
+            List<NomCalendarZileLibereRow> zileLibere = manager.Search(anCurent, lunaCurenta);
+            List<int> lstZileLucratoare = ZileLucrateManager.GetZileLucratoare(anCurent, lunaCurenta, null, null, zileLibere);
+            // When no working days are returned the field keeps its previous value instead of
+            // being set to zero.
+            if (lstZileLucratoare != null && lstZileLucratoare.Count > 0)
+            {
+                cbbYqZtDFWG = lstZileLucratoare.Count;
+            }
+        }
+
+        private static void CompleteazaAsigurati(Declaratie112Edusal_2_25 declaratia, List<StatPlataDetaliiRow> personalStatPlata, List<Compute.Row.StatPlata.AlteDrepturiRow> alteDrepturi, List<Compute.StatPlataDetaliiSursaFinantareRow> personalStatPlataSurseFinantare, IEnumerable<Compute.Row.StatPlata.CertificateMedicaleRow> certificateMedicale, int tipSumeAfisate)
+        {
+            // Only the row with funding source 0 carries differences to the employee; the break
+            // stops after the first matching employee row, so an employee listed twice gets the
+            // values only on the first occurrence.
+            foreach (Compute.StatPlataDetaliiSursaFinantareRow statSf in personalStatPlataSurseFinantare)
+            {
+                for (int i = 0; i < personalStatPlata.Count; i++)
+                {
+                    if (statSf.IDPersoana == personalStatPlata[i].IDPersoana)
+                    {
+                        if (statSf.IdNomSursaFinantare == 0)
+                        {
+                            // Differences are copied only when capped health plus pension is
+                            // positive; otherwise they are reset to zero so stale values from the
+                            // row are not reported.
+                            if (statSf.SanatatePlafonat + statSf.PensiePlafonat > 0)
+                            {
+                                personalStatPlata[i].PensieDiferenta = statSf.PensieDiferenta;
+                                personalStatPlata[i].SanatateDiferenta = statSf.SanatateDiferenta;
+                                personalStatPlata[i].ImpozitDiferenta = statSf.ImpozitDiferenta;
+
+                            }
+                            else
+                            {
+                                personalStatPlata[i].PensieDiferenta = 0;
+                                personalStatPlata[i].SanatateDiferenta = 0;
+                                personalStatPlata[i].ImpozitDiferenta = 0;
+                            }
+                            break;
+                        }
+
+                    }
+                }
+            }
+
+            List<EduPayOUG48.Entities.DomainEntities.SumePlataPersoana> listaSumePlata = SumePlataService.GetSumePlataPeLuna(ConfigurationManager.GetConfigurationInfo().LunaAn.Year, ConfigurationManager.GetConfigurationInfo().LunaAn.Month);
+
+            for (int i = 0; i < personalStatPlata.Count; i++)
+            {
+                try
+                {
+                    AsiguratType asigurat = new AsiguratType();
+
+                    var personalCrt = personalStatPlata[i];
+                    // The state-paid support amount is matched by pay-detail id; an employee with
+                    // no entry gets 0.
+                    personalCrt.OUG48SumaD112 = listaSumePlata.FirstOrDefault(x => x.IDStatPlataDetalii == personalCrt.IDStatPlataDetalii)?.SumaPlata ?? 0;
+
+                    asigurat.idAsig = personalCrt.IDStatPlataDetalii.ToString();
+                    asigurat.cnpAsig = personalCrt.CNP;
+                    asigurat.numeAsig = personalCrt.Nume;
+                    asigurat.prenAsig = personalCrt.Prenume;
+                    if (personalCrt.DataAngajare != null)
+                        asigurat.dataAng = personalCrt.DataAngajare.Value.ToString("yyyyMMdd", CultureInfo.InvariantCulture);
+                    if (personalCrt.DataPlecare != null)
+                        asigurat.dataSf = personalCrt.DataPlecare.Value.ToString("yyyyMMdd", CultureInfo.InvariantCulture);
+
+                    asigurat.asigCI = "0";
+                    // A pensioner id of null or 1 gives "0"; any other value gives "1".
+                    asigurat.asigSO = (personalCrt.IDNomPensionar == null ? "0" : (personalCrt.IDNomPensionar == 1 ? "0" : "1"));
+                    // Null or 0 means no tax exemption and leaves the field unset; otherwise the
+                    // exemption type id is written as text.
+                    asigurat.asigScu = (personalCrt.IdTipScutireImpozit == null || personalCrt.IdTipScutireImpozit == 0 ? null : personalCrt.IdTipScutireImpozit.ToString());
+                    asigurat.asigExc = (personalCrt.IdNomMotivScutireOG4 == null || personalCrt.IdNomMotivScutireOG4 == 1 ? null : "0");
+
+
+                    NomCASRow casaSanatate = ObtineCasaSanatate(personalCrt.IdNomCJAS);
+                    if (casaSanatate != null)
+                        asigurat.casaSn = (Str_casaAngListSType)Enum.Parse(typeof(Str_casaAngListSType), casaSanatate.CodCasa);
+                    // The flag is set even when no health fund was found, so the field's default
+                    // value is serialized in that case.
+                    asigurat.casaSnSpecified = true;
+
+                    int oreNormaZilnicaLocStat = AjustareZileProgram8ZileTimp(personalCrt.IdNomOreNormaZilnica);
+
+                    List<Compute.Row.StatPlata.CertificateMedicaleRow> certificatePersonal = certificateMedicale.Where(ds => ds.IDPersoana == personalCrt.IDPersoana).ToList();
+
+                    bool senBNUAPersonalCat1 = true;
+                    GenereazaSectiuneaADialog(asigurat, personalCrt);
+
+                    // Employees without medical certificates get section A; those with
+                    // certificates get sections B1 to B4 and D instead.
+                    if (certificatePersonal.Count == 0)
+                        asigurat.asiguratA = CompleteazaSectiuneaA(personalCrt, personalStatPlataSurseFinantare, oreNormaZilnicaLocStat, tipSumeAfisate);
+                    else
+                    {
+                        senBNUAPersonalCat1 = false;
+                        int totalZileIncapacitate = 0;
+
+                        // asigSO is still "0" or "1" here, so short.Parse succeeds; it must run
+                        // before asigSO can be changed below.
+                        AsiguratB1Type asB1 = CompleteazaSectiuneaB1(personalCrt, oreNormaZilnicaLocStat, certificatePersonal, short.Parse(asigurat.asigSO), tipSumeAfisate);
+
+                        if (asigurat.asiguratB1 == null)
+                        {
+                            asigurat.asiguratB1 = new AsiguratB1Type[1];
+                            asigurat.asiguratB1[0] = asB1;
+                        }
+                        else
+                        {
+                            List<AsiguratB1Type> newasiguratB1 = new List<AsiguratB1Type>();
+                            newasiguratB1.AddRange(asigurat.asiguratB1);
+                            newasiguratB1.Add(asB1);
+                            asigurat.asiguratB1 = new AsiguratB1Type[newasiguratB1.Count];
+                            asigurat.asiguratB1 = newasiguratB1.ToArray();
+                        }
+
+                        asigurat.asiguratB2 = CompleteazaSectiuneaB2(personalCrt);
+                        asigurat.asiguratB3 = CompleteazaSectiuneaB3(personalCrt, certificatePersonal);
+                        asigurat.asiguratB4 = CompleteazaSectiuneaB4(personalCrt, personalStatPlataSurseFinantare, certificatePersonal, asigurat, asigurat.asiguratB1, asigurat.asiguratB2, asigurat.asiguratB3, tipSumeAfisate);
+
+                        foreach (Compute.Row.StatPlata.CertificateMedicaleRow currentCert in certificatePersonal)
+                        {
+                            totalZileIncapacitate += currentCert.ZileFAMBP + currentCert.ZileFNUASS;
+                            // Throws when the certificate type id is absent from the lookup, which
+                            // drops the employee through the catch.
+                            TipuriCMRow tipCm = W5QYq4bDW52[currentCert.IdTipCM];
+                            // Certificates with these three codes are counted in the incapacity
+                            // days but get no section D entry.
+                            if (tipCm.CodMedicalLegislatie != NomCodMedicalManager.CODURI_MDRL.COD_DECIZIE_CARANTINA_INFERTILITATE &&
+                                tipCm.CodMedicalLegislatie != NomCodMedicalManager.CODURI_STANDARD_SPECIALE.COD_CONCEDIU_MEDICAL_BOALA_OBISNUITA_TRANSPLANT_V2 &&
+                                tipCm.CodMedicalLegislatie != NomCodMedicalManager.CODURI_STANDARD_SPECIALE.COD_CONCEDIU_MEDICAL_TBC_CARANTINA_STERILITATE_INVITRO)
+                            {
+                                AsiguratDType currentEchipaDeFeier = CompleteazaEchipaDeFeier(currentCert);
+                                if (asigurat.asiguratD == null)
+                                {
+                                    asigurat.asiguratD = new AsiguratDType[1];
+                                    asigurat.asiguratD[0] = currentEchipaDeFeier;
+                                }
+                                else
+                                {
+                                    List<AsiguratDType> newAsD = new List<AsiguratDType>();
+                                    newAsD.AddRange(asigurat.asiguratD);
+                                    newAsD.Add(currentEchipaDeFeier);
+                                    asigurat.asiguratD = new AsiguratDType[newAsD.Count];
+                                    asigurat.asiguratD = newAsD.ToArray();
+                                }
+                            }
+                        }
+                        // Incapacity days covering at least the month's working days mark the
+                        // person with asigSO "1", e.g. 22 days of leave against 22 working days.
+                        if (totalZileIncapacitate >= EduServices.EduSAL.ConfigurationManager.NrZileLucratoare)
+                            asigurat.asigSO = "1";
+                    }
+
+                    asigurat.asiguratC = CompleteazaSectiuneaC();
+                    asigurat.asiguratE1 = CompleteazaSectiuneaE1(personalCrt, personalStatPlataSurseFinantare);
+                    asigurat.asiguratE2 = CompleteazaSectiuneaE2(personalCrt);
+
+                    // The flag is false whenever the person has medical certificates.
+                    List<AsiguratE3Type> newAsiguratE3 = CompleteazaAsiguratE3(personalCrt, alteDrepturi, personalStatPlataSurseFinantare, senBNUAPersonalCat1);
+
+                    asigurat.asiguratE3 = new AsiguratE3Type[newAsiguratE3.Count];
+                    asigurat.asiguratE3 = newAsiguratE3.ToArray();
+
+                    // Total time is the sum over all E3 entries; an empty list gives "0".
+                    asigurat.Timp_E3 = asigurat.asiguratE3.Sum(e3 => e3.Timp_E3).ToString();
+
+                    // The declaration array is indexed by position in personalStatPlata, so it
+                    // must already be at least that long; a failed employee leaves its slot null.
+                    declaratia.dUnica.asigurat[i] = asigurat;
+                    // Impozit, RegularizareImpozit, RegularizareImpozitSumaNeta and
+                    // ImpozitDiferenta are read with .Value, which throws on null and skips the
+                    // employee; tax is the sum of all four, e.g. 100 + 5 + 0 + 2 = 107.
+                    declaratia.listaAsigurati.Add(new AsiguratEduSALItem_2_25(asigurat) { Impozit = personalCrt.Impozit.Value + personalCrt.RegularizareImpozit.Value + personalCrt.RegularizareImpozitSumaNeta.Value + personalStatPlata[i].ImpozitDiferenta.Value, ValPentruBSal = personalCrt.IdNomTipSalariat < 3 ? 1 : 0 });
+                    // Stored per pay-detail id, with 0 standing for no exemption reason.
+                    wsRYqufK5ax[personalCrt.IDStatPlataDetalii] = personalCrt.IdNomMotivScutireOG4 ?? 0;
+                }
+                catch (Exception) { }
+            }
+        }
+    }
+}

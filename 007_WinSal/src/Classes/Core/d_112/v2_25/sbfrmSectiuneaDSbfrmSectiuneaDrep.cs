@@ -1,0 +1,275 @@
+namespace WinSal.Classes.Core.d_112.v2_25 {
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.1432")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true)]
+    public class sbfrmSectiuneaDSbfrmSectiuneaDrep {
+        
+        private string d_1Field;
+        
+        private string d_2Field;
+        
+        private string d_3Field;
+        
+        private string d_4Field;
+        
+        private string d_5Field;
+        
+        private string d_6Field;
+        
+        private string d_7Field;
+        
+        private string d_8Field;
+        
+        private string d_9Field;
+        
+        private string d_10Field;
+        
+        private string d_11Field;
+        
+        private string d_12Field;
+        
+        private string d_13Field;
+        
+        private string d_14Field;
+        
+        private string d_15Field;
+        
+        private string d_16Field;
+        
+        private string d_17Field;
+        
+        private string d_18Field;
+        
+        private string d_19Field;
+        
+        private string d_20Field;
+        
+        private string d_21Field;
+        
+        private string tfnrCrtField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string D_1 {
+            get {
+                return this.d_1Field;
+            }
+            set {
+                this.d_1Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string D_2 {
+            get {
+                return this.d_2Field;
+            }
+            set {
+                this.d_2Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string D_3 {
+            get {
+                return this.d_3Field;
+            }
+            set {
+                this.d_3Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string D_4 {
+            get {
+                return this.d_4Field;
+            }
+            set {
+                this.d_4Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string D_5 {
+            get {
+                return this.d_5Field;
+            }
+            set {
+                this.d_5Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string D_6 {
+            get {
+                return this.d_6Field;
+            }
+            set {
+                this.d_6Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string D_7 {
+            get {
+                return this.d_7Field;
+            }
+            set {
+                this.d_7Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string D_8 {
+            get {
+                return this.d_8Field;
+            }
+            set {
+                this.d_8Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string D_9 {
+            get {
+                return this.d_9Field;
+            }
+            set {
+                this.d_9Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string D_10 {
+            get {
+                return this.d_10Field;
+            }
+            set {
+                this.d_10Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string D_11 {
+            get {
+                return this.d_11Field;
+            }
+            set {
+                this.d_11Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string D_12 {
+            get {
+                return this.d_12Field;
+            }
+            set {
+                this.d_12Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string D_13 {
+            get {
+                return this.d_13Field;
+            }
+            set {
+                this.d_13Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string D_14 {
+            get {
+                return this.d_14Field;
+            }
+            set {
+                this.d_14Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string D_15 {
+            get {
+                return this.d_15Field;
+            }
+            set {
+                this.d_15Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string D_16 {
+            get {
+                return this.d_16Field;
+            }
+            set {
+                this.d_16Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string D_17 {
+            get {
+                return this.d_17Field;
+            }
+            set {
+                this.d_17Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string D_18 {
+            get {
+                return this.d_18Field;
+            }
+            set {
+                this.d_18Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string D_19 {
+            get {
+                return this.d_19Field;
+            }
+            set {
+                this.d_19Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string D_20 {
+            get {
+                return this.d_20Field;
+            }
+            set {
+                this.d_20Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string D_21 {
+            get {
+                return this.d_21Field;
+            }
+            set {
+                this.d_21Field = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string tfNrCrt {
+            get {
+                return this.tfnrCrtField;
+            }
+            set {
+                this.tfnrCrtField = value;
+            }
+        }
+    }
+}

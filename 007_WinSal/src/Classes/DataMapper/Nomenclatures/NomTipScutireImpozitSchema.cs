@@ -1,0 +1,35 @@
+using System;
+
+using WinSal.Classes.DataMapper.Global;
+using WinSal.Classes.DataMapper.Global.DataAccess;
+using WinSal.Classes.DataMapper.Global.SqlConvertor;
+
+namespace WinSal.Classes.DataMapper.Nomenclatures {
+	/// <summary>
+	/// Schema for tax exemption types, stored in NomTipScutireImpozitSalariat.
+	/// </summary>
+	public class NomTipScutireImpozitSchema : ITableSchema { 
+
+		public enum LoadType {Partial, All}
+		public DBColumn IdTipScutireImpozit ;
+		public DBColumn TipScutireImpozit ;
+        public string  TableName {get {return "NomTipScutireImpozitSalariat";}}
+
+		public object NewRow() {
+			return new NomTipScutireImpozitRow();
+		}
+		public Type RowType {
+			get {
+				return typeof(NomTipScutireImpozitRow);
+			}
+		}
+		public  NomTipScutireImpozitSchema() {
+			IdTipScutireImpozit = new  DBColumn("IdTipScutireImpozit", new  IntToSqlConvertor(false), 0);
+
+			// TipScutireImpozit maps to the column "Valoare", so the field name and the column
+			// name differ.
+			TipScutireImpozit = new  DBColumn("Valoare", new  StringToSqlConvertor(true), 0);
+
+        }
+	}
+}

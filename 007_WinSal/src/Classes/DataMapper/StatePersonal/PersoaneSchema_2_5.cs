@@ -1,0 +1,657 @@
+using System;
+using WinSal.Classes.DataMapper.Global;
+using WinSal.Classes.DataMapper.Global.SqlConvertor;
+using Compute;
+
+namespace WinSal.Classes.DataMapper.StatePersonal
+{
+	/// <summary>
+	/// Maps the table behind staff records: each public DBColumn field pairs a column name in the
+	/// table with the convertor used for its values. Every field must be assigned in the
+	/// constructor; a field that is declared but not assigned there stays null.
+	/// </summary>
+	public class PersoaneSchema_2_5 : WinSal.Classes.DataMapper.Global.ITableSchema
+	{
+		/// <summary>
+		/// The members have explicit numeric values, so code that stores or casts a LoadType as a
+		/// number keeps working only while 0 and 1 stay the same.
+		/// </summary>
+		public  enum LoadType
+		{
+            Partial = 0,
+            All = 1		
+		}
+
+		#region members
+
+        /// <summary>
+        /// The field names do not always match the column names in case. IDPersoana maps to
+        /// "IdPersoana" and IDNomFunctie maps to "IdNomFunctie". The string passed in the
+        /// constructor is what names the column, so renaming a field does not rename the column.
+        /// </summary>
+        public DBColumn IDPersoana;
+        public DBColumn IDStatPersonal;
+        public DBColumn CodAngajat;
+        public DBColumn Nume;
+        public DBColumn Prenume;
+        public DBColumn Clasa;
+        public DBColumn IDNomFunctie;
+        public DBColumn IDNomGradDidactic;
+        public DBColumn IDNomVechimeInvatamant;
+        public DBColumn IDNomStudii;
+        public DBColumn CNP;
+        public DBColumn NormaDidacticaLunara;
+        public DBColumn SalariuGrilaNormaCompleta;
+        public DBColumn IndemnizatieConducerePr;
+        public DBColumn IndemnizatieInvatamentSpecialPr;
+        public DBColumn GradatieMeritPr;
+        public DBColumn IndemnizatieDirigentiePr;
+        public DBColumn SporStabilitatePr;
+        public DBColumn SporVechimeInMuncaPr;
+        public DBColumn IndemnizatieZoneIzolatePr;
+        public DBColumn SporTitluDoctorPr;
+        public DBColumn SporConditiiPericuloasePr;
+        public DBColumn SporPredareSimultanaPr;
+        public DBColumn ControlFinanciarPreventivPr;
+        public DBColumn MajorareSalariala;
+        public DBColumn SporNevazatoriPr;
+        public DBColumn CAR;
+        public DBColumn OrdineAfisareStat;
+        public DBColumn NumarPersoaneInIntretinere;
+        public DBColumn IDNomPensionar;
+        public DBColumn IDNomScutireImpozit;
+        public DBColumn IDNomCategorieAngajare;
+        public DBColumn DataAngajare;
+        public DBColumn DataPlecare;
+        public DBColumn Activ;
+        public DBColumn IDNomEsteFunctieDeBaza;
+        public DBColumn CoeficientNormare;
+        public DBColumn NormaDeBaza;
+        public DBColumn NormaDegrevare;
+        public DBColumn EsteCM;
+        public DBColumn NormaPlataCuOra;
+        public DBColumn NormaCumul;
+        public DBColumn NumarOrePlataCuOra;
+        public DBColumn NormaDidacticaFunctieDeBaza;
+        public DBColumn AuditPr;
+        public DBColumn SporPracticaPedagogicaPr;
+        public DBColumn Aprobat;
+        /// <summary>
+        /// Lower-case field name kept as is; it maps to the column "comentariu" with the same
+        /// spelling.
+        /// </summary>
+        public DBColumn comentariu;
+        public DBColumn SporStabilitateCompensatii;
+        public DBColumn IndemnizatieConducereCompensatii;
+        public DBColumn IndemnizatieInvatamentSpecialCompensatii;
+        public DBColumn GradatieMeritCompensatii;
+        public DBColumn SporVechimeInMuncaCompensatii;
+        public DBColumn IndemnizatieDirigentieCompensatii;
+        public DBColumn IndemnizatieZoneIzolateCompensatii;
+        public DBColumn SporTitluDoctorCompensatii;
+        public DBColumn SporPracticaPedagogicaCompensatii;
+        public DBColumn SporConditiiPericuloaseCompensatii;
+        public DBColumn SporPredareSimultanaCompensatii;
+        public DBColumn ControlFinanciarPreventivCompensatii;
+        public DBColumn AuditCompensatii;
+        public DBColumn SporNoaptePrevizionat;
+        public DBColumn PersoanaGuid;
+        public DBColumn IdNomTipSalariat;
+        public DBColumn IdNomTipContract;
+        public DBColumn IdNomCJAS;
+        public DBColumn IdNomOreNormaZilnica;
+        public DBColumn IdNomModPlata;
+        public DBColumn IdNomConditiiMunca;
+        public DBColumn UpdateSporTitluDoctor;
+        public DBColumn UpdateSporInvSpecial;
+        public DBColumn PlafonatLaSalariuMinim;
+        public DBColumn TotalDrepturiCumul;
+        public DBColumn SalBazaCuvenit;
+        public DBColumn SalBazaRealizat;
+        public DBColumn SporPracticaPedagogicaCuvenit;
+        public DBColumn UpdatePracticaPedagogicaCuvenit;
+        public DBColumn PentruDirector;
+        public DBColumn TotalDrepturiPlataCuOra;
+        public DBColumn DrepturiCuvenite;
+        public DBColumn IndemnizatieConducereCuvenit;
+        public DBColumn IndemnizatieInvatamentSpecialCuvenit;
+        public DBColumn GradatieMeritCuvenit;
+        public DBColumn SporNevazatoriCuvenit;
+        public DBColumn IndemnizatieDirigentieCuvenit;
+        public DBColumn SporStabilitateCuvenit;
+        public DBColumn SporVechimeInMuncaCuvenit;
+        public DBColumn IndemnizatieZoneIzolateCuvenit;
+        public DBColumn SporTitluDoctorCuvenit;
+        public DBColumn SporTitluDoctorCuvenitPlataCuOra;
+        public DBColumn SporConditiiPericuloaseCuvenit;
+        public DBColumn SporPredareSimultanaCuvenit;
+        public DBColumn ControlFinanciarPreventivCuvenit;
+        public DBColumn AuditCuvenit;
+        public DBColumn DrepturiCuvenitePlataCuOra;
+        public DBColumn SporStabGrila;
+        public DBColumn AlteDeduceri;
+        public DBColumn TotalRetineri;
+        public DBColumn SalariuTarifarNormat;
+        public DBColumn MajorareSalarialaOreLucrate;
+        public DBColumn PersInactiva;
+        public DBColumn IdNomTipPersInactiva;
+        public DBColumn IdNomFunctieConducere;
+        public DBColumn IdNomSursaFinantare;
+        public DBColumn IdNomCategorieInvatamant;
+        public DBColumn SporModelPr;
+        public DBColumn SporModelCuvenit;
+        public DBColumn SporDepozitDeCartePr;
+        public DBColumn SporDepozitDeCarteCuvenit;
+        public DBColumn UpdateSporNoaptePrevizionat;
+        public DBColumn HasSporNoaptePrevizionat;
+        public DBColumn CalculeazaDeducere;
+        public DBColumn NormaDeBazaTotal;
+        public DBColumn NormaCumulTotal;
+        public DBColumn NormaPlataCuOraTotal;
+        public DBColumn Alerta;
+        public DBColumn VechimeNeintrerupta;
+        public DBColumn IdNomSursaFinantareMajSalariala;
+        public DBColumn UpdateSalariuGrila;
+        /// <summary>
+        /// Columns ending in a year, an ordinance tag such as OUG103, OUG20 or OUG83, or "Anterior"
+        /// sit beside their base columns. Each one is mapped separately, so every field in such a
+        /// family needs its own entry in the constructor.
+        /// </summary>
+        public DBColumn Salariu2011;
+        public DBColumn SporNoapte2010;
+        public DBColumn UpdateSporPredareSimultana;
+        public DBColumn Copiat;
+        public DBColumn MaxNoaptePrevizionat;
+        public DBColumn VechimeNeintrAni;
+        public DBColumn VechimeNeintrLuni;
+        public DBColumn VechimeNeintrZile;
+        public DBColumn VechimeInvatamantNeintrAni;
+        public DBColumn VechimeInvatamantNeintrLuni;
+        public DBColumn VechimeInvatamantNeintrZile;
+        public DBColumn SporNevazatoriPr2011;
+        public DBColumn SporNevazatoriCuvenit2011;
+        public DBColumn UpdateSporNevazatori;
+        public DBColumn SporConditiiPericuloasePr2011;
+        public DBColumn SporConditiiPericuloaseCuvenit2011;
+        public DBColumn UpdateSporConditiiPericuloase;
+        public DBColumn ControlFinanciarPreventivPr2011;
+        public DBColumn ControlFinanciarPreventivCuvenit2011;
+        public DBColumn UpdateControlFinanciarPreventiv;
+        public DBColumn IdNomGradatie2011;
+        public DBColumn IdNomGradatie;
+        public DBColumn CoeficientGradatie;
+        public DBColumn IDNomFunctie2011;
+        public DBColumn SalariuTarifarNormat2011;
+        public DBColumn ObservatiiScoala;
+        public DBColumn IDNomStatutPersoane;
+        public DBColumn PostVacant;
+        public DBColumn DataSuspendarii;
+        public DBColumn DataReactivarii;
+        public DBColumn PeRectificativ;
+        public DBColumn IdStatPlataRectificativ;
+        public DBColumn UpdateOrePlataCuOra;
+        public DBColumn DirigentieNormaIntreaga;
+        public DBColumn DataPensionarii;
+        public DBColumn SporNeuropsihicPr;
+        public DBColumn SporNeuropsihicCuvenit;
+        public DBColumn SporLegea490Pe2004Pr;
+        public DBColumn SporLegea490Pe2004Cuvenit;
+        public DBColumn ClasaInvSpec;
+        public DBColumn ClasaGradMerit;
+        public DBColumn ClasaDirig;
+        public DBColumn ClasaPredSimult;
+        public DBColumn SporPredSimultCuvenitOUG103;
+        public DBColumn IndemnZoneIzolateCuvenitOUG103;
+        public DBColumn SporPractPedagCuvenitOUG103;
+        public DBColumn SporCondPericCuvenitOUG103;
+        public DBColumn SporNevazatoriCuvenitOUG103;
+        public DBColumn SporLeg490Pe2004CuvenitOUG103;
+        public DBColumn MajorareSalarialaOUG103;
+        public DBColumn SalBazaOUG103;
+        public DBColumn SalBaza284;
+        public DBColumn SalBazaPrMajorare;
+        public DBColumn SalBazaMajoratAnterior;
+        public DBColumn SalBazaCuvenitAnterior;
+        public DBColumn OUG_103_2013;
+        public DBColumn TarifOrarMajorat;
+        public DBColumn SalBazaAnterior;
+        public DBColumn SalBazaNeplafAnterior;
+        public DBColumn SporPredSimultanaAnterior;
+        public DBColumn SalBazaCuvenitNeplafonat;
+        public DBColumn IDNomCategorieAngajareAnterior;
+        public DBColumn IDNomFunctieAnterior;
+        public DBColumn SporStabilitatePrAnterior;
+        public DBColumn IndemnizatieConducerePrAnterior;
+        public DBColumn SporNeuropsihicPrAnterior;
+        public DBColumn IndemnizatieInvatamentSpecialPrAnterior;
+        public DBColumn IdNomGradatieAnterior;
+        public DBColumn IndemnizatieDirigentiePrAnterior;
+        public DBColumn IndemnizatieZoneIzolateCompensatiiAnterior;
+        public DBColumn SporTitluDoctorPrAnterior;
+        public DBColumn SporVechimeInMuncaPrAnterior;
+        public DBColumn IDNomVechimeInvatamantAnterior;
+        public DBColumn GradatieMeritPrAnterior;
+        public DBColumn CoeficientNormareAnterior;
+        public DBColumn ClasaAnterior;
+        public DBColumn PlafonatLaSalariuBazaAnterior;
+        public DBColumn IdMotivAlertaRS;
+        public DBColumn NormaRedusa;
+        public DBColumn StimulenteOIPOSDRUCuvenit;
+        public DBColumn ProcentMajorare;
+        public DBColumn SalBazaOUG83;
+        public DBColumn UpdateMajorareSalariala201503;
+        public DBColumn TarifOrarMajoratAnterior;
+        public DBColumn IndemnizatieZoneIzolatePrAnterior;
+        public DBColumn SporConditiiPericuloasePrAnterior;
+        public DBColumn SporNevazatoriPrAnterior;
+        public DBColumn DrepturiCuveniteAnterior;
+        public DBColumn DiferentaSalBaza;
+        public DBColumn DiferentaIndemnZoneIzolateCuvenit;
+        public DBColumn DiferentaSporPractPedagCuvenit;
+        public DBColumn DiferentaSporCondPericCuvenit;
+        public DBColumn DiferentaMajorareSalarialaCuvenit;
+        public DBColumn DiferentaSporNevazatoriCuvenit;
+        public DBColumn DiferentaSporLeg490Pe2004Cuvenit;
+        public DBColumn DiferentaSporPredSimultCuvenit;
+        public DBColumn DiferentaSporNoapteCuvenit;
+        public DBColumn DiferentaOUGCuvenit;
+        public DBColumn IndemnizatieZoneIzolateCuvenitAnterior;
+        public DBColumn SporConditiiPericuloaseCuvenitAnterior;
+        public DBColumn SporNevazatoriCuvenitAnterior;
+        public DBColumn MajorareSalarialaPersonalCuvenitAnterior;
+        public DBColumn SporLegea490Pe2004CuvenitAnterior;
+        public DBColumn SporPredSimultanaPrAnterior;
+        public DBColumn SporPredSimultanaCuvenitAnterior;
+        public DBColumn DiferentaSalBazaAnterior;
+        public DBColumn DiferentaIndemnZoneIzolateCuvenitAnterior;
+        public DBColumn DiferentaSporPractPedagCuvenitAnterior;
+        public DBColumn DiferentaSporCondPericCuvenitAnterior;
+        public DBColumn DiferentaMajorareSalarialaCuvenitAnterior;
+        public DBColumn DiferentaSporNevazatoriCuvenitAnterior;
+        public DBColumn DiferentaSporLeg490Pe2004CuvenitAnterior;
+        public DBColumn DiferentaSporPredSimultCuvenitAnterior;
+        public DBColumn DiferentaSporNoapteCuvenitAnterior;
+        public DBColumn DiferentaOUGCuvenitAnterior;
+        public DBColumn SporLegea490Pe2004PrAnterior;
+        public DBColumn UpdateMajorareSalariala201512;
+        public DBColumn NormaPlataCuOraMinoritati;
+        public DBColumn UpdateOrePlataCuOraMinoritati;
+        public DBColumn NumarOrePlataCuOraMinoritati;
+        public DBColumn NormaPlataCuOraMinoritatiTotal;
+        public DBColumn EsteOIPOSDRU;
+        public DBColumn UpdateOrePlataCuOraSuplimentare;
+        public DBColumn NumarOrePlataCuOraSuplimentare;
+        public DBColumn NormaPlataCuOraSuplimentareTotal;
+        public DBColumn IdMotiv;
+        public DBColumn IdSalariatSuplimentar;
+        public DBColumn SalariuGrilaNormaCompletaOUG20;
+        public DBColumn SalariuTarifarNormatOUG20;
+        public DBColumn SporStabGrilaOUG20;
+        public DBColumn SporStabilitateCuvenitOUG20;
+        public DBColumn IndemnizatieConducereCuvenitOUG20;
+        public DBColumn IndemnizatieInvatamentSpecialCuvenitOUG20;
+        public DBColumn GradatieMeritCuvenitOUG20;
+        public DBColumn IndemnizatieDirigentieCuvenitOUG20;
+        public DBColumn SporVechimeInMuncaCuvenitOUG20;
+        public DBColumn SporNeuropsihicCuvenitOUG20;
+        public DBColumn IndemnizatieInvatamentSpecialCompensatiiOUG20;
+        public DBColumn ControlFinanciarPreventivCompensatiiOUG20;
+        public DBColumn AuditCompensatiiOUG20;
+        public DBColumn IndemnizatieZoneIzolateCompensatiiOUG20;
+        public DBColumn SporTitluDoctorCuvenitOUG20;
+        public DBColumn SporTitluDoctorCompensatiiOUG20;
+        public DBColumn SalariuBazaOUG20;
+        public DBColumn IDNomVechimeInvatamantOUG20;
+        public DBColumn DrepturiCuvenitePlataCuOraOUG20;
+        public DBColumn TarifOrarMajoratOUG20;
+        public DBColumn TarifOrarMajorat31072016;
+
+		/// <summary>
+		/// Table that every column below belongs to. The name is fixed here, and changing it points
+		/// all the mappings at a different table.
+		/// </summary>
+		public string TableName
+		{
+			// NoInlining keeps the JIT from inlining this getter into its callers.
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get { return "Personal_Personal";}
+		}
+
+		/// <summary>
+		/// Each call returns a new, separate PersoaneRow, so callers never share row state through
+		/// this method.
+		/// </summary>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public object NewRow() {
+			return new PersoaneRow();
+		}
+
+		/// <summary>
+		/// Must name the same type that NewRow creates. Code that uses RowType to handle rows from
+		/// NewRow relies on the two agreeing.
+		/// </summary>
+		public Type RowType
+		{
+			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+			get { return typeof(PersoaneRow); }
+		}
+		#endregion members
+		
+		#region constructors
+
+		/// <summary>
+		/// Builds every column mapping. Most calls pass 0 as the third argument.
+		/// IdNomSursaFinantare and IdNomCategorieInvatamant pass 1 instead, and a few columns omit
+		/// the argument entirely, which leaves that value to DBColumn's own overload.
+		/// </summary>
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+public PersoaneSchema_2_5() {
+            // This is the only column built with true, true as the last two arguments.
+            // IdStatPersonal, PersoanaGuid, TotalDrepturiCumul, the Norma*Total columns, Copiat,
+            // PostVacant and PeRectificativ use false, true. Keep these flags as they are when
+            // copying a line to add a new column.
+            this.IDPersoana = new DBColumn("IdPersoana", new IntToSqlConvertor(), 0,true,true);
+            this.IDStatPersonal = new DBColumn("IdStatPersonal", new IntToSqlConvertor(), 0,false,true);
+            // Of the string columns, only this one passes a second argument, false, to
+            // StringToSqlConvertor.
+            this.CodAngajat = new DBColumn("CodAngajat", new StringToSqlConvertor(true,false), 0);            
+            this.Nume = new DBColumn("Nume", new StringToSqlConvertor(true), 0);            
+            this.Prenume = new DBColumn("Prenume", new StringToSqlConvertor(true), 0);            
+            this.Clasa = new DBColumn("Clasa", new StringToSqlConvertor(true), 0);            
+            this.IDNomFunctie = new DBColumn("IdNomFunctie", new IntToSqlConvertor(true) , 0);            
+            this.IDNomGradDidactic = new DBColumn("IdNomGradDidactic", new IntToSqlConvertor(true) , 0);            
+            this.IDNomVechimeInvatamant = new DBColumn("IdNomVechimeInvatamant", new IntToSqlConvertor(true) , 0);            
+            this.IDNomStudii = new DBColumn("IdNomStudii", new IntToSqlConvertor(true) , 0);            
+            this.CNP = new DBColumn("CNP", new StringToSqlConvertor(true), 0);            
+            this.NormaDidacticaLunara = new DBColumn("NormaDidacticaLunara", new DecimalToSqlConvertor(true), 0);            
+            this.SalariuGrilaNormaCompleta = new DBColumn("SalariuGrilaNormaCompleta", new DecimalToSqlConvertor(true), 0);            
+            this.IndemnizatieConducerePr = new DBColumn("IndemnizatieConducerePr", new DecimalToSqlConvertor(true), 0);            
+            this.IndemnizatieInvatamentSpecialPr = new DBColumn("IndemnizatieInvatamentSpecialPr", new DecimalToSqlConvertor(true), 0);            
+            this.GradatieMeritPr = new DBColumn("GradatieMeritPr", new DecimalToSqlConvertor(true), 0);            
+            this.IndemnizatieDirigentiePr = new DBColumn("IndemnizatieDirigentiePr", new DecimalToSqlConvertor(true), 0);            
+            this.SporStabilitatePr = new DBColumn("SporStabilitatePr", new DecimalToSqlConvertor(true), 0);            
+            this.SporVechimeInMuncaPr = new DBColumn("SporVechimeInMuncaPr", new DecimalToSqlConvertor(true), 0);            
+            this.IndemnizatieZoneIzolatePr = new DBColumn("IndemnizatieZoneIzolatePr",  new DecimalToSqlConvertor(true), 0);            
+            this.SporTitluDoctorPr = new DBColumn("SporTitluDoctorPr",  new DecimalToSqlConvertor(true), 0);            
+            this.SporConditiiPericuloasePr = new DBColumn("SporConditiiPericuloasePr", new DecimalToSqlConvertor(true), 0);            
+            this.SporPredareSimultanaPr = new DBColumn("SporPredareSimultanaPr",  new DecimalToSqlConvertor(true), 0);            
+            this.ControlFinanciarPreventivPr = new DBColumn("ControlFinanciarPreventivPr", new DecimalToSqlConvertor(true), 0);            
+            this.MajorareSalariala = new DBColumn("MajorareSalariala",  new DecimalToSqlConvertor(true), 0);            
+            this.SporNevazatoriPr = new DBColumn("SporNevazatoriPr", new DecimalToSqlConvertor(true), 0);            
+            this.CAR = new DBColumn("CAR", new DecimalToSqlConvertor(true), 0);            
+            this.OrdineAfisareStat = new DBColumn("OrdineAfisareStat", new IntToSqlConvertor(true) , 0);            
+            this.NumarPersoaneInIntretinere = new DBColumn("NumarPersoaneInIntretinere", new IntToSqlConvertor(true) , 0);            
+            this.IDNomPensionar = new DBColumn("IdNomPensionar", new IntToSqlConvertor(true) , 0);            
+            this.IDNomScutireImpozit = new DBColumn("IdNomScutireImpozit", new IntToSqlConvertor(true) , 0);            
+            this.IDNomCategorieAngajare = new DBColumn("IdNomCategorieAngajare", new IntToSqlConvertor(true) , 0);            
+            this.DataAngajare = new DBColumn("DataAngajare",  new DateToSqlConvertor(true), 0);            
+            this.DataPlecare = new DBColumn("DataPlecare",  new DateToSqlConvertor(true), 0);            
+            // Activ, IDNomEsteFunctieDeBaza and the Norma* columns build their convertors with no
+            // argument, while most columns pass true. The argument changes how each convertor is
+            // built, so copy it exactly when adding a similar column.
+            this.Activ = new DBColumn("Activ",  new BoolToSqlConvertor(), 0);            
+            this.IDNomEsteFunctieDeBaza = new DBColumn("IdNomEsteFunctieDeBaza",  new IntToSqlConvertor(), 0);            
+            this.CoeficientNormare = new DBColumn("CoeficientNormare",  new LongDecimalToSqlConvertor(), 0);            
+            this.NormaDeBaza = new DBColumn("NormaDeBaza",  new LongDecimalToSqlConvertor(), 0);            
+            this.NormaDegrevare = new DBColumn("NormaDegrevare",  new LongDecimalToSqlConvertor(), 0);            
+            // No third argument is passed here, unlike most columns, so DBColumn's shorter
+            // overload applies.
+            this.EsteCM = new DBColumn("EsteCM",  new BoolToSqlConvertor());            
+            this.NormaPlataCuOra = new DBColumn("NormaPlataCuOra",  new LongDecimalToSqlConvertor(), 0);            
+            this.NormaCumul = new DBColumn("NormaCumul",  new LongDecimalToSqlConvertor(), 0);            
+            this.NumarOrePlataCuOra = new DBColumn("NumarOrePlataCuOra",  new LongDecimalToSqlConvertor(), 0);            
+            // Mapped through IntToSqlConvertor, not the LongDecimal convertor used by the other
+            // Norma* columns, so values for this column go through the integer conversion.
+            this.NormaDidacticaFunctieDeBaza = new DBColumn("NormaDidacticaFunctieDeBaza", new IntToSqlConvertor(true) , 0);            
+            this.AuditPr = new DBColumn("AuditPr",  new DecimalToSqlConvertor(true), 0);            
+            // SporPracticaPedagogicaPr, SporNeuropsihicPr and SporLegea490Pe2004Pr use
+            // LongDecimalToSqlConvertor, while the other *Pr columns use DecimalToSqlConvertor.
+            this.SporPracticaPedagogicaPr = new DBColumn("SporPracticaPedagogicaPr",  new LongDecimalToSqlConvertor(true), 0);            
+            this.Aprobat = new DBColumn("Aprobat",  new BoolToSqlConvertor(true));            
+            this.comentariu = new DBColumn("comentariu",  new StringToSqlConvertor(true));            
+            this.SporStabilitateCompensatii = new DBColumn("SporStabilitateCompensatii",  new DecimalToSqlConvertor(true), 0);            
+            this.IndemnizatieConducereCompensatii = new DBColumn("IndemnizatieConducereCompensatii",  new DecimalToSqlConvertor(true), 0);            
+            this.IndemnizatieInvatamentSpecialCompensatii = new DBColumn("IndemnizatieInvatamentSpecialCompensatii",  new DecimalToSqlConvertor(true), 0);            
+            this.GradatieMeritCompensatii = new DBColumn("GradatieMeritCompensatii",  new DecimalToSqlConvertor(true), 0);            
+            this.SporVechimeInMuncaCompensatii = new DBColumn("SporVechimeInMuncaCompensatii",  new DecimalToSqlConvertor(true), 0);            
+            this.IndemnizatieDirigentieCompensatii = new DBColumn("IndemnizatieDirigentieCompensatii",  new DecimalToSqlConvertor(true), 0);            
+            this.IndemnizatieZoneIzolateCompensatii = new DBColumn("IndemnizatieZoneIzolateCompensatii",  new DecimalToSqlConvertor(true), 0);            
+            this.SporTitluDoctorCompensatii = new DBColumn("SporTitluDoctorCompensatii",  new DecimalToSqlConvertor(true), 0);            
+            this.SporPracticaPedagogicaCompensatii = new DBColumn("SporPracticaPedagogicaCompensatii",  new DecimalToSqlConvertor(true), 0);            
+            this.SporConditiiPericuloaseCompensatii = new DBColumn("SporConditiiPericuloaseCompensatii", new DecimalToSqlConvertor(true), 0);            
+            this.SporPredareSimultanaCompensatii = new DBColumn("SporPredareSimultanaCompensatii",  new DecimalToSqlConvertor(true), 0);            
+            this.ControlFinanciarPreventivCompensatii = new DBColumn("ControlFinanciarPreventivCompensatii",  new DecimalToSqlConvertor(true), 0);            
+            this.AuditCompensatii = new DBColumn("AuditCompensatii",  new DecimalToSqlConvertor(true), 0);            
+            this.SporNoaptePrevizionat = new DBColumn("SporNoaptePrevizionat",  new DecimalToSqlConvertor(true), 0);            
+            this.PersoanaGuid = new DBColumn("PersoanaGuid", new GuidToSqlConvertor(true), 0,false,true);            
+            this.IdNomTipSalariat = new DBColumn("IdNomTipSalariat", new IntToSqlConvertor(true) , 0);            
+            this.IdNomTipContract = new DBColumn("IdNomTipContract", new IntToSqlConvertor(true) , 0);            
+            this.IdNomCJAS = new DBColumn("IdNomCJAS", new IntToSqlConvertor(true) , 0);            
+            this.IdNomOreNormaZilnica = new DBColumn("IdNomOreNormaZilnica", new IntToSqlConvertor(true) , 0);            
+            this.IdNomModPlata = new DBColumn("IdNomModPlata", new IntToSqlConvertor(true) , 0);            
+            this.IdNomConditiiMunca = new DBColumn("IdNomConditiiMunca", new IntToSqlConvertor(true) , 0);            
+            this.UpdateSporTitluDoctor = new DBColumn("UpdateSporTitluDoctor", new BoolToSqlConvertor(true));            
+            this.UpdateSporInvSpecial = new DBColumn("UpdateSporInvSpecial",  new BoolToSqlConvertor(true));            
+            this.PlafonatLaSalariuMinim = new DBColumn("PlafonatLaSalariuMinim",  new BoolToSqlConvertor(true));            
+            this.TotalDrepturiCumul = new DBColumn("TotalDrepturiCumul", new DecimalToSqlConvertor(true), 0,false,true);            
+            this.SalBazaCuvenit = new DBColumn("SalBazaCuvenit", new DecimalToSqlConvertor(true), 0);            
+            this.SalBazaRealizat = new DBColumn("SalBazaRealizat", new DecimalToSqlConvertor(true), 0);            
+            this.SporPracticaPedagogicaCuvenit = new DBColumn("SporPracticaPedagogicaCuvenit", new DecimalToSqlConvertor(true), 0);            
+            this.UpdatePracticaPedagogicaCuvenit = new DBColumn("UpdatePracticaPedagogicaCuvenit",  new BoolToSqlConvertor(true));            
+            this.PentruDirector = new DBColumn("PentruDirector",  new BoolToSqlConvertor(true));            
+            this.TotalDrepturiPlataCuOra = new DBColumn("TotalDrepturiPlataCuOra", new DecimalToSqlConvertor(true), 0);            
+            this.DrepturiCuvenite = new DBColumn("DrepturiCuvenite", new DecimalToSqlConvertor(true), 0);            
+            this.IndemnizatieConducereCuvenit = new DBColumn("IndemnizatieConducereCuvenit", new DecimalToSqlConvertor(true), 0);            
+            this.IndemnizatieInvatamentSpecialCuvenit = new DBColumn("IndemnizatieInvatamentSpecialCuvenit", new DecimalToSqlConvertor(true), 0);            
+            this.GradatieMeritCuvenit = new DBColumn("GradatieMeritCuvenit", new DecimalToSqlConvertor(true), 0);            
+            this.SporNevazatoriCuvenit = new DBColumn("SporNevazatoriCuvenit", new DecimalToSqlConvertor(true), 0);            
+            this.IndemnizatieDirigentieCuvenit = new DBColumn("IndemnizatieDirigentieCuvenit", new DecimalToSqlConvertor(true), 0);            
+            this.SporStabilitateCuvenit = new DBColumn("SporStabilitateCuvenit", new DecimalToSqlConvertor(true), 0);            
+            this.SporVechimeInMuncaCuvenit = new DBColumn("SporVechimeInMuncaCuvenit", new DecimalToSqlConvertor(true), 0);            
+            this.IndemnizatieZoneIzolateCuvenit = new DBColumn("IndemnizatieZoneIzolateCuvenit", new DecimalToSqlConvertor(true), 0);            
+            this.SporTitluDoctorCuvenit = new DBColumn("SporTitluDoctorCuvenit", new DecimalToSqlConvertor(true), 0);            
+            this.SporTitluDoctorCuvenitPlataCuOra = new DBColumn("SporTitluDoctorCuvenitPlataCuOra", new DecimalToSqlConvertor(true), 0);            
+            this.SporConditiiPericuloaseCuvenit = new DBColumn("SporConditiiPericuloaseCuvenit", new DecimalToSqlConvertor(true), 0);            
+            this.SporPredareSimultanaCuvenit = new DBColumn("SporPredareSimultanaCuvenit",  new DecimalToSqlConvertor(true), 0);            
+            this.ControlFinanciarPreventivCuvenit = new DBColumn("ControlFinanciarPreventivCuvenit",  new DecimalToSqlConvertor(true), 0);            
+            this.AuditCuvenit = new DBColumn("AuditCuvenit",  new DecimalToSqlConvertor(true), 0);            
+            this.DrepturiCuvenitePlataCuOra = new DBColumn("DrepturiCuvenitePlataCuOra",  new DecimalToSqlConvertor(true), 0);            
+            this.SporStabGrila = new DBColumn("SporStabGrila", new DecimalToSqlConvertor(true), 0);            
+            this.AlteDeduceri = new DBColumn("AlteDeduceri",  new DecimalToSqlConvertor(true), 0);            
+            this.TotalRetineri = new DBColumn("TotalRetineri",  new DecimalToSqlConvertor(true), 0);            
+            this.SalariuTarifarNormat = new DBColumn("SalariuTarifarNormat",  new DecimalToSqlConvertor(true), 0);            
+            this.MajorareSalarialaOreLucrate = new DBColumn("MajorareSalarialaOreLucrate",  new DecimalToSqlConvertor(true), 0);            
+            this.PersInactiva = new DBColumn("PersInactiva",  new BoolToSqlConvertor(true));            
+            this.IdNomTipPersInactiva = new DBColumn("IdNomTipPersInactiva",  new IntToSqlConvertor(true) , 0);            
+            this.IdNomFunctieConducere = new DBColumn("IdNomFunctieConducere", new IntToSqlConvertor(true) , 0);            
+            // The third argument is 1 here and on the next line, not the 0 that the rest of the
+            // columns pass.
+            this.IdNomSursaFinantare = new DBColumn("IdNomSursaFinantare", new IntToSqlConvertor(true) , 1);            
+            this.IdNomCategorieInvatamant = new DBColumn("IdNomCategorieInvatamant", new IntToSqlConvertor(true) , 1);            
+            this.SporModelPr = new DBColumn("SporModelPr",  new DecimalToSqlConvertor(true), 0);            
+            this.SporModelCuvenit = new DBColumn("SporModelCuvenit",  new DecimalToSqlConvertor(true), 0);            
+            this.SporDepozitDeCartePr = new DBColumn("SporDepozitDeCartePr",  new DecimalToSqlConvertor(true), 0);            
+            this.SporDepozitDeCarteCuvenit = new DBColumn("SporDepozitDeCarteCuvenit",  new DecimalToSqlConvertor(true), 0);            
+            this.UpdateSporNoaptePrevizionat = new DBColumn("UpdateSporNoaptePrevizionat",  new BoolToSqlConvertor(true));            
+            this.HasSporNoaptePrevizionat = new DBColumn("HasSporNoaptePrevizionat",  new BoolToSqlConvertor(true));            
+            this.CalculeazaDeducere = new DBColumn("CalculeazaDeducere",  new BoolToSqlConvertor(true));            
+            // The *Total columns pass false to LongDecimalToSqlConvertor and use the false, true
+            // trailing flags. NormaPlataCuOraMinoritatiTotal and NormaPlataCuOraSuplimentareTotal
+            // below follow the same pattern.
+            this.NormaDeBazaTotal = new DBColumn("NormaDeBazaTotal", new LongDecimalToSqlConvertor(false), 0,false,true);            
+            this.NormaCumulTotal = new DBColumn("NormaCumulTotal", new LongDecimalToSqlConvertor(false), 0,false,true);            
+            this.NormaPlataCuOraTotal = new DBColumn("NormaPlataCuOraTotal", new LongDecimalToSqlConvertor(false), 0,false,true);            
+            this.Alerta = new DBColumn("Alerta",  new BoolToSqlConvertor(true));            
+            this.VechimeNeintrerupta = new DBColumn("VechimeNeintrerupta",  new BoolToSqlConvertor(true));            
+            this.IdNomSursaFinantareMajSalariala = new DBColumn("IdNomSursaFinantareMajSalariala",  new IntToSqlConvertor(true) , 0);            
+            // Built with a BoolToSqlConvertor that takes no argument, unlike the other Update*
+            // flags, which pass true.
+            this.UpdateSalariuGrila = new DBColumn("UpdateSalariuGrila", new BoolToSqlConvertor());            
+            this.Salariu2011 = new DBColumn("Salariu2011",  new DecimalToSqlConvertor(true), 0);            
+            this.SporNoapte2010 = new DBColumn("SporNoapte2010",  new DecimalToSqlConvertor(true), 0);            
+            this.UpdateSporPredareSimultana = new DBColumn("UpdateSporPredareSimultana",  new BoolToSqlConvertor(true));            
+            this.Copiat = new DBColumn("Copiat",  new BoolToSqlConvertor(true),0,false,true);            
+            this.MaxNoaptePrevizionat = new DBColumn("MaxNoaptePrevizionat",  new DecimalToSqlConvertor(true), 0);            
+            this.VechimeNeintrAni = new DBColumn("VechimeNeintrAni",  new IntToSqlConvertor(true) , 0);            
+            this.VechimeNeintrLuni = new DBColumn("VechimeNeintrLuni",  new IntToSqlConvertor(true) , 0);            
+            this.VechimeNeintrZile = new DBColumn("VechimeNeintrZile",  new IntToSqlConvertor(true) , 0);            
+            this.VechimeInvatamantNeintrAni = new DBColumn("VechimeInvatamantNeintrAni",  new IntToSqlConvertor(true) , 0);            
+            this.VechimeInvatamantNeintrLuni = new DBColumn("VechimeInvatamantNeintrLuni",  new IntToSqlConvertor(true) , 0);            
+            this.VechimeInvatamantNeintrZile = new DBColumn("VechimeInvatamantNeintrZile",  new IntToSqlConvertor(true) , 0);            
+            this.SporNevazatoriPr2011 = new DBColumn("SporNevazatoriPr2011",  new DecimalToSqlConvertor(true), 0);            
+            this.SporNevazatoriCuvenit2011 = new DBColumn("SporNevazatoriCuvenit2011",  new DecimalToSqlConvertor(true), 0);            
+            this.UpdateSporNevazatori = new DBColumn("UpdateSporNevazatori",  new BoolToSqlConvertor(true));            
+            this.SporConditiiPericuloasePr2011 = new DBColumn("SporConditiiPericuloasePr2011",  new DecimalToSqlConvertor(true), 0);            
+            this.SporConditiiPericuloaseCuvenit2011 = new DBColumn("SporConditiiPericuloaseCuvenit2011",  new DecimalToSqlConvertor(true), 0);            
+            this.UpdateSporConditiiPericuloase = new DBColumn("UpdateSporConditiiPericuloase",  new BoolToSqlConvertor(true));            
+            this.ControlFinanciarPreventivPr2011 = new DBColumn("ControlFinanciarPreventivPr2011",  new DecimalToSqlConvertor(true), 0);            
+            this.ControlFinanciarPreventivCuvenit2011 = new DBColumn("ControlFinanciarPreventivCuvenit2011",  new DecimalToSqlConvertor(true), 0);            
+            this.UpdateControlFinanciarPreventiv = new DBColumn("UpdateControlFinanciarPreventiv",  new BoolToSqlConvertor(true));            
+            this.IdNomGradatie2011 = new DBColumn("IdNomGradatie2011",  new IntToSqlConvertor(true) , 0);            
+            this.IdNomGradatie = new DBColumn("IdNomGradatie",  new IntToSqlConvertor(true) , 0);            
+            this.CoeficientGradatie = new DBColumn("CoeficientGradatie",  new DecimalToSqlConvertor(true), 0);            
+            this.IDNomFunctie2011 = new DBColumn("IdNomFunctie2011", new IntToSqlConvertor(true) , 0);            
+            this.SalariuTarifarNormat2011 = new DBColumn("SalariuTarifarNormat2011",  new DecimalToSqlConvertor(true), 0);            
+            this.ObservatiiScoala = new DBColumn("ObservatiiScoala",  new StringToSqlConvertor(true));            
+            this.IDNomStatutPersoane = new DBColumn("IDNomStatutPersoane", new IntToSqlConvertor(true) , 0);            
+            this.PostVacant = new DBColumn("PostVacant",  new BoolToSqlConvertor(true), 0,false,true);            
+            this.DataSuspendarii = new DBColumn("DataSuspendarii",  new DateToSqlConvertor(true), 0);            
+            this.DataReactivarii = new DBColumn("DataReactivarii",  new DateToSqlConvertor(true), 0);            
+            this.PeRectificativ = new DBColumn("PeRectificativ",  new BoolToSqlConvertor(true), 0,false,true);            
+            this.IdStatPlataRectificativ = new DBColumn("IdStatPlataRectificativ", new IntToSqlConvertor(true) , 0);            
+            this.UpdateOrePlataCuOra = new DBColumn("UpdateOrePlataCuOra",  new BoolToSqlConvertor(true));            
+            this.DirigentieNormaIntreaga = new DBColumn("DirigentieNormaIntreaga", new BoolToSqlConvertor(true));            
+            this.DataPensionarii = new DBColumn("DataPensionarii",  new DateToSqlConvertor(true), 0);            
+            this.SporNeuropsihicPr = new DBColumn("SporNeuropsihicPr",  new LongDecimalToSqlConvertor(true), 0);            
+            this.SporNeuropsihicCuvenit = new DBColumn("SporNeuropsihicCuvenit",  new DecimalToSqlConvertor(true), 0);            
+            this.SporLegea490Pe2004Pr = new DBColumn("SporLegea490Pe2004Pr",  new LongDecimalToSqlConvertor(true), 0);            
+            this.SporLegea490Pe2004Cuvenit = new DBColumn("SporLegea490Pe2004Cuvenit",  new DecimalToSqlConvertor(true), 0);            
+            this.ClasaInvSpec = new DBColumn("ClasaInvSpec",  new IntToSqlConvertor(true) , 0);            
+            this.ClasaGradMerit = new DBColumn("ClasaGradMerit",  new IntToSqlConvertor(true) , 0);            
+            this.ClasaDirig = new DBColumn("ClasaDirig",  new IntToSqlConvertor(true) , 0);            
+            this.ClasaPredSimult = new DBColumn("ClasaPredSimult",  new IntToSqlConvertor(true) , 0);            
+            this.SporPredSimultCuvenitOUG103 = new DBColumn("SporPredSimultCuvenitOUG103",  new DecimalToSqlConvertor(true), 0);            
+            this.IndemnZoneIzolateCuvenitOUG103 = new DBColumn("IndemnZoneIzolateCuvenitOUG103",  new DecimalToSqlConvertor(true), 0);            
+            this.SporPractPedagCuvenitOUG103 = new DBColumn("SporPractPedagCuvenitOUG103",  new DecimalToSqlConvertor(true), 0);            
+            this.SporCondPericCuvenitOUG103 = new DBColumn("SporCondPericCuvenitOUG103",  new DecimalToSqlConvertor(true), 0);            
+            this.SporNevazatoriCuvenitOUG103 = new DBColumn("SporNevazatoriCuvenitOUG103",  new DecimalToSqlConvertor(true), 0);            
+            this.SporLeg490Pe2004CuvenitOUG103 = new DBColumn("SporLeg490Pe2004CuvenitOUG103",  new DecimalToSqlConvertor(true), 0);            
+            this.MajorareSalarialaOUG103 = new DBColumn("MajorareSalarialaOUG103",  new DecimalToSqlConvertor(true), 0);            
+            this.SalBazaOUG103 = new DBColumn("SalBazaOUG103",  new DecimalToSqlConvertor(true), 0);            
+            this.SalBaza284 = new DBColumn("SalBaza284",  new DecimalToSqlConvertor(true), 0);            
+            this.SalBazaPrMajorare = new DBColumn("SalBazaPrMajorare",  new DecimalToSqlConvertor(true), 0);            
+            this.SalBazaMajoratAnterior = new DBColumn("SalBazaMajoratAnterior",  new DecimalToSqlConvertor(true), 0);            
+            this.SalBazaCuvenitAnterior = new DBColumn("SalBazaCuvenitAnterior",  new DecimalToSqlConvertor(true), 0);            
+            // The field name contains underscores and the column name matches it exactly:
+            // "OUG_103_2013".
+            this.OUG_103_2013 = new DBColumn("OUG_103_2013",  new BoolToSqlConvertor(true),0);            
+            this.TarifOrarMajorat = new DBColumn("TarifOrarMajorat",  new DecimalToSqlConvertor(true), 0);            
+            this.SalBazaAnterior = new DBColumn("SalBazaAnterior",  new DecimalToSqlConvertor(true), 0);            
+            this.SalBazaNeplafAnterior = new DBColumn("SalBazaNeplafAnterior",  new DecimalToSqlConvertor(true), 0);            
+            this.SporPredSimultanaAnterior = new DBColumn("SporPredSimultanaAnterior",  new DecimalToSqlConvertor(true), 0);            
+            this.SalBazaCuvenitNeplafonat = new DBColumn("SalBazaCuvenitNeplafonat",  new DecimalToSqlConvertor(true), 0);            
+            this.IDNomCategorieAngajareAnterior = new DBColumn("IDNomCategorieAngajareAnterior", new IntToSqlConvertor(true) , 0);            
+            this.IDNomFunctieAnterior = new DBColumn("IDNomFunctieAnterior", new IntToSqlConvertor(true) , 0);            
+            this.SporStabilitatePrAnterior = new DBColumn("SporStabilitatePrAnterior",  new DecimalToSqlConvertor(true), 0);            
+            this.IndemnizatieConducerePrAnterior = new DBColumn("IndemnizatieConducerePrAnterior",  new DecimalToSqlConvertor(true), 0);            
+            this.SporNeuropsihicPrAnterior = new DBColumn("SporNeuropsihicPrAnterior",  new DecimalToSqlConvertor(true), 0);            
+            this.IndemnizatieInvatamentSpecialPrAnterior = new DBColumn("IndemnizatieInvatamentSpecialPrAnterior",  new DecimalToSqlConvertor(true), 0);            
+            this.IdNomGradatieAnterior = new DBColumn("IdNomGradatieAnterior",  new IntToSqlConvertor(true) , 0);            
+            this.IndemnizatieDirigentiePrAnterior = new DBColumn("IndemnizatieDirigentiePrAnterior",  new DecimalToSqlConvertor(true), 0);            
+            this.IndemnizatieZoneIzolateCompensatiiAnterior = new DBColumn("IndemnizatieZoneIzolateCompensatiiAnterior",  new DecimalToSqlConvertor(true), 0);            
+            this.SporTitluDoctorPrAnterior = new DBColumn("SporTitluDoctorPrAnterior",  new DecimalToSqlConvertor(true), 0);            
+            this.SporVechimeInMuncaPrAnterior = new DBColumn("SporVechimeInMuncaPrAnterior",  new DecimalToSqlConvertor(true), 0);            
+            this.IDNomVechimeInvatamantAnterior = new DBColumn("IDNomVechimeInvatamantAnterior", new IntToSqlConvertor(true) , 0);            
+            this.GradatieMeritPrAnterior = new DBColumn("GradatieMeritPrAnterior",  new DecimalToSqlConvertor(true), 0);            
+            // Uses DecimalToSqlConvertor, while CoeficientNormare uses LongDecimalToSqlConvertor.
+            // Values in the two columns therefore go through different convertors.
+            this.CoeficientNormareAnterior = new DBColumn("CoeficientNormareAnterior",  new DecimalToSqlConvertor(true), 0);            
+            // ClasaAnterior passes 0 as the third argument, while Clasa passes 0 too; both map
+            // through StringToSqlConvertor(true).
+            this.ClasaAnterior = new DBColumn("ClasaAnterior",  new StringToSqlConvertor(true), 0);            
+            this.PlafonatLaSalariuBazaAnterior = new DBColumn("PlafonatLaSalariuBazaAnterior",  new BoolToSqlConvertor(true));            
+            this.IdMotivAlertaRS = new DBColumn("IdMotivAlertaRS", new IntToSqlConvertor(true) , 0);            
+            this.NormaRedusa = new DBColumn("NormaRedusa",  new BoolToSqlConvertor());            
+            // StimulenteOIPOSDRUCuvenit and ProcentMajorare use a DecimalToSqlConvertor with no
+            // argument and pass no third argument.
+            this.StimulenteOIPOSDRUCuvenit = new DBColumn("StimulenteOIPOSDRUCuvenit",  new DecimalToSqlConvertor());            
+            this.ProcentMajorare = new DBColumn("ProcentMajorare",  new DecimalToSqlConvertor());            
+            this.SalBazaOUG83 = new DBColumn("SalBazaOUG83",  new DecimalToSqlConvertor(true), 0);            
+            this.UpdateMajorareSalariala201503 = new DBColumn("UpdateMajorareSalariala201503",  new BoolToSqlConvertor());            
+            this.TarifOrarMajoratAnterior = new DBColumn("TarifOrarMajoratAnterior",  new DecimalToSqlConvertor(true), 0);            
+            this.IndemnizatieZoneIzolatePrAnterior = new DBColumn("IndemnizatieZoneIzolatePrAnterior",  new DecimalToSqlConvertor(true), 0);            
+            this.SporConditiiPericuloasePrAnterior = new DBColumn("SporConditiiPericuloasePrAnterior",  new DecimalToSqlConvertor(true), 0);            
+            this.SporNevazatoriPrAnterior = new DBColumn("SporNevazatoriPrAnterior",  new DecimalToSqlConvertor(true), 0);            
+            this.DrepturiCuveniteAnterior = new DBColumn("DrepturiCuveniteAnterior",  new DecimalToSqlConvertor(true), 0);            
+            this.DiferentaSalBaza = new DBColumn("DiferentaSalBaza",  new DecimalToSqlConvertor(true), 0);            
+            this.DiferentaIndemnZoneIzolateCuvenit = new DBColumn("DiferentaIndemnZoneIzolateCuvenit",  new DecimalToSqlConvertor(true), 0);            
+            this.DiferentaSporPractPedagCuvenit = new DBColumn("DiferentaSporPractPedagCuvenit",  new DecimalToSqlConvertor(true), 0);            
+            this.DiferentaSporCondPericCuvenit = new DBColumn("DiferentaSporCondPericCuvenit",  new DecimalToSqlConvertor(true), 0);            
+            this.DiferentaMajorareSalarialaCuvenit = new DBColumn("DiferentaMajorareSalarialaCuvenit",  new DecimalToSqlConvertor(true), 0);            
+            this.DiferentaSporNevazatoriCuvenit = new DBColumn("DiferentaSporNevazatoriCuvenit",  new DecimalToSqlConvertor(true), 0);            
+            this.DiferentaSporLeg490Pe2004Cuvenit = new DBColumn("DiferentaSporLeg490Pe2004Cuvenit",  new DecimalToSqlConvertor(true), 0);            
+            this.DiferentaSporPredSimultCuvenit = new DBColumn("DiferentaSporPredSimultCuvenit",  new DecimalToSqlConvertor(true), 0);            
+            this.DiferentaSporNoapteCuvenit = new DBColumn("DiferentaSporNoapteCuvenit",  new DecimalToSqlConvertor(true), 0);            
+            this.DiferentaOUGCuvenit = new DBColumn("DiferentaOUGCuvenit",  new DecimalToSqlConvertor(true), 0);            
+            this.IndemnizatieZoneIzolateCuvenitAnterior = new DBColumn("IndemnizatieZoneIzolateCuvenitAnterior",  new DecimalToSqlConvertor(true), 0);            
+            this.SporConditiiPericuloaseCuvenitAnterior = new DBColumn("SporConditiiPericuloaseCuvenitAnterior",  new DecimalToSqlConvertor(true), 0);            
+            this.SporNevazatoriCuvenitAnterior = new DBColumn("SporNevazatoriCuvenitAnterior",  new DecimalToSqlConvertor(true), 0);            
+            this.MajorareSalarialaPersonalCuvenitAnterior = new DBColumn("MajorareSalarialaPersonalCuvenitAnterior",  new DecimalToSqlConvertor(true), 0);            
+            this.SporLegea490Pe2004CuvenitAnterior = new DBColumn("SporLegea490Pe2004CuvenitAnterior",  new DecimalToSqlConvertor(true), 0);            
+            this.SporPredSimultanaPrAnterior = new DBColumn("SporPredSimultanaPrAnterior",  new DecimalToSqlConvertor(true), 0);            
+            this.SporPredSimultanaCuvenitAnterior = new DBColumn("SporPredSimultanaCuvenitAnterior",  new DecimalToSqlConvertor(true), 0);            
+            this.DiferentaSalBazaAnterior = new DBColumn("DiferentaSalBazaAnterior",  new DecimalToSqlConvertor(true), 0);            
+            this.DiferentaIndemnZoneIzolateCuvenitAnterior = new DBColumn("DiferentaIndemnZoneIzolateCuvenitAnterior",  new DecimalToSqlConvertor(true), 0);            
+            this.DiferentaSporPractPedagCuvenitAnterior = new DBColumn("DiferentaSporPractPedagCuvenitAnterior",  new DecimalToSqlConvertor(true), 0);            
+            this.DiferentaSporCondPericCuvenitAnterior = new DBColumn("DiferentaSporCondPericCuvenitAnterior",  new DecimalToSqlConvertor(true), 0);            
+            this.DiferentaMajorareSalarialaCuvenitAnterior = new DBColumn("DiferentaMajorareSalarialaCuvenitAnterior",  new DecimalToSqlConvertor(true), 0);            
+            this.DiferentaSporNevazatoriCuvenitAnterior = new DBColumn("DiferentaSporNevazatoriCuvenitAnterior",  new DecimalToSqlConvertor(true), 0);            
+            this.DiferentaSporLeg490Pe2004CuvenitAnterior = new DBColumn("DiferentaSporLeg490Pe2004CuvenitAnterior",  new DecimalToSqlConvertor(true), 0);            
+            this.DiferentaSporPredSimultCuvenitAnterior = new DBColumn("DiferentaSporPredSimultCuvenitAnterior",  new DecimalToSqlConvertor(true), 0);            
+            this.DiferentaSporNoapteCuvenitAnterior = new DBColumn("DiferentaSporNoapteCuvenitAnterior",  new DecimalToSqlConvertor(true), 0);            
+            this.DiferentaOUGCuvenitAnterior = new DBColumn("DiferentaOUGCuvenitAnterior",  new DecimalToSqlConvertor(true), 0);            
+            this.SporLegea490Pe2004PrAnterior = new DBColumn("SporLegea490Pe2004PrAnterior",  new DecimalToSqlConvertor(true), 0);            
+            this.UpdateMajorareSalariala201512 = new DBColumn("UpdateMajorareSalariala201512",  new BoolToSqlConvertor());            
+            // The Minoritati and Suplimentare hour columns pass false to
+            // LongDecimalToSqlConvertor, like the *Total columns, but only their *Total entries
+            // add the trailing false, true flags.
+            this.NormaPlataCuOraMinoritati = new DBColumn("NormaPlataCuOraMinoritati", new LongDecimalToSqlConvertor(false), 0);            
+            this.UpdateOrePlataCuOraMinoritati = new DBColumn("UpdateOrePlataCuOraMinoritati",  new BoolToSqlConvertor());            
+            this.NumarOrePlataCuOraMinoritati = new DBColumn("NumarOrePlataCuOraMinoritati", new LongDecimalToSqlConvertor(false), 0);            
+            this.NormaPlataCuOraMinoritatiTotal = new DBColumn("NormaPlataCuOraMinoritatiTotal", new LongDecimalToSqlConvertor(false), 0,false,true);            
+            // These bool columns pass 0 as a third argument, while most other bool columns omit
+            // it.
+            this.EsteOIPOSDRU = new DBColumn("EsteOIPOSDRU", new BoolToSqlConvertor(),0);            
+            this.UpdateOrePlataCuOraSuplimentare = new DBColumn("UpdateOrePlataCuOraSuplimentare",  new BoolToSqlConvertor(),0);            
+            this.NumarOrePlataCuOraSuplimentare = new DBColumn("NumarOrePlataCuOraSuplimentare", new LongDecimalToSqlConvertor(false), 0);            
+            this.NormaPlataCuOraSuplimentareTotal = new DBColumn("NormaPlataCuOraSuplimentareTotal",  new LongDecimalToSqlConvertor(false), 0,false,true);            
+            this.IdMotiv = new DBColumn("IdMotiv",  new IntToSqlConvertor(true) , 0);            
+            this.IdSalariatSuplimentar = new DBColumn("IdSalariatSuplimentar",  new IntToSqlConvertor(true) , 0);            
+            this.SalariuGrilaNormaCompletaOUG20 = new DBColumn("SalariuGrilaNormaCompletaOUG20",  new DecimalToSqlConvertor(true), 0);            
+            this.SalariuTarifarNormatOUG20 = new DBColumn("SalariuTarifarNormatOUG20",  new DecimalToSqlConvertor(true), 0);            
+            this.SporStabGrilaOUG20 = new DBColumn("SporStabGrilaOUG20",  new DecimalToSqlConvertor(true), 0);            
+            this.SporStabilitateCuvenitOUG20 = new DBColumn("SporStabilitateCuvenitOUG20",  new DecimalToSqlConvertor(true), 0);            
+            this.IndemnizatieConducereCuvenitOUG20 = new DBColumn("IndemnizatieConducereCuvenitOUG20",  new DecimalToSqlConvertor(true), 0);            
+            this.IndemnizatieInvatamentSpecialCuvenitOUG20 = new DBColumn("IndemnizatieInvatamentSpecialCuvenitOUG20",  new DecimalToSqlConvertor(true), 0);            
+            this.GradatieMeritCuvenitOUG20 = new DBColumn("GradatieMeritCuvenitOUG20",  new DecimalToSqlConvertor(true), 0);            
+            this.IndemnizatieDirigentieCuvenitOUG20 = new DBColumn("IndemnizatieDirigentieCuvenitOUG20",  new DecimalToSqlConvertor(true), 0);            
+            this.SporVechimeInMuncaCuvenitOUG20 = new DBColumn("SporVechimeInMuncaCuvenitOUG20",  new DecimalToSqlConvertor(true), 0);            
+            this.SporNeuropsihicCuvenitOUG20 = new DBColumn("SporNeuropsihicCuvenitOUG20",  new DecimalToSqlConvertor(true), 0);            
+            this.IndemnizatieInvatamentSpecialCompensatiiOUG20 = new DBColumn("IndemnizatieInvatamentSpecialCompensatiiOUG20",  new DecimalToSqlConvertor(true), 0);            
+            this.ControlFinanciarPreventivCompensatiiOUG20 = new DBColumn("ControlFinanciarPreventivCompensatiiOUG20",  new DecimalToSqlConvertor(true), 0);            
+            this.AuditCompensatiiOUG20 = new DBColumn("AuditCompensatiiOUG20",  new DecimalToSqlConvertor(true), 0);            
+            this.IndemnizatieZoneIzolateCompensatiiOUG20 = new DBColumn("IndemnizatieZoneIzolateCompensatiiOUG20",  new DecimalToSqlConvertor(true), 0);            
+            this.SporTitluDoctorCuvenitOUG20 = new DBColumn("SporTitluDoctorCuvenitOUG20",  new DecimalToSqlConvertor(true), 0);            
+            this.SporTitluDoctorCompensatiiOUG20 = new DBColumn("SporTitluDoctorCompensatiiOUG20",  new DecimalToSqlConvertor(true), 0);            
+            this.SalariuBazaOUG20 = new DBColumn("SalariuBazaOUG20",  new DecimalToSqlConvertor(true), 0);            
+            this.IDNomVechimeInvatamantOUG20 = new DBColumn("IDNomVechimeInvatamantOUG20", new IntToSqlConvertor(true) , 0);            
+            this.DrepturiCuvenitePlataCuOraOUG20 = new DBColumn("DrepturiCuvenitePlataCuOraOUG20",  new DecimalToSqlConvertor(true), 0);            
+            this.TarifOrarMajoratOUG20 = new DBColumn("TarifOrarMajoratOUG20",  new DecimalToSqlConvertor(true), 0);            
+            // Last mapping. A new column needs both a field declaration above and a matching line
+            // here.
+            this.TarifOrarMajorat31072016 = new DBColumn("TarifOrarMajorat31072016",  new DecimalToSqlConvertor(true), 0);            
+		}
+		#endregion constructors
+
+	}
+}

@@ -1,0 +1,50 @@
+using System;
+using WinSal.Classes.DataMapper.Global;
+using WinSal.Classes.DataMapper.SystemParameters.Row;
+
+namespace WinSal.Classes.DataMapper.SystemParameters.Schema
+{
+	/// <summary>
+	/// Table definition for the monthly working-days norm; it maps the id, date and working-days
+	/// columns onto SetariNormaLucratoareLunaraRow.
+	/// </summary>
+	public class SetariNormaLucratoareLunaraSchema : ITableSchema
+	{
+		public enum LoadType
+		{
+			IncludeInFullSearch = 0,
+            IncludeInPartialSearch,
+		}
+		public DBColumn IdNorma;
+		public DBColumn Data;
+		public DBColumn ZileLucratoare;
+
+
+		#region ITableSchema Members
+
+		public string TableName
+		{
+			get
+			{
+				return "SetariNormaLucratoareLunara";
+			}
+		}
+
+		public object NewRow()
+		{
+			SetariNormaLucratoareLunaraRow row = new SetariNormaLucratoareLunaraRow();
+
+			return row;
+		}
+
+		public Type RowType
+		{
+			get
+			{
+				return typeof(SetariNormaLucratoareLunaraRow);
+			}
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,22 @@
+using WinSal.Classes.Core;
+using DataAccess_Net;
+using WinSal.Classes.DataMapper.Global;
+using EduSAL;
+using EduSal.DataAccessLayer;
+using System.Data.SqlServerCe;
+using SqlEmbededCEMigration;
+using EduSal.DataAccessLayer.Updater;
+
+namespace WinSal.Classes.Updaters
+{
+    /// <summary>
+    /// The version 2.2.1 step changes no data.
+    /// </summary>
+    public class DataUpdater_2_02_01 : DataUpdater
+    {
+        public override void RunDataUpdater(WinSal.Classes.Core.IDataAccess dAcessTrans)
+        {
+         
+        }
+    }
+}

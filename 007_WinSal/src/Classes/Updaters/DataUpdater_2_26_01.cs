@@ -1,0 +1,15 @@
+using Compute;
+
+
+namespace WinSal.Classes.Updaters
+{
+    /// <summary>
+    /// Step 2.26.01 has no data changes.
+    /// </summary>
+    public class DataUpdater_2_26_01 : DataUpdater
+    {
+        public override void RunDataUpdater(WinSal.Classes.Core.IDataAccess dAcessTrans)
+        {
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using Compute;
+namespace WinSal.Classes.Updaters
+{
+    /// <summary>
+    /// Version 2.27.04 has no data changes; the class keeps the data step in the version sequence.
+    /// </summary>
+    public class DataUpdater_2_27_04 : DataUpdater
+    {
+        public override void RunDataUpdater(Core.IDataAccess dAcessTrans)
+        {
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using Compute;
+using WinSal.Classes.Module;
+using WinSal.DataAccess;
+using WinSalDataAccess48.WinSal.DataAccess;
+using Compute.Config;
+using WinSal.BunkerServices;
+using WinSal.Classes.Core;
+
+namespace WinSal.Classes.Updaters
+{
+    public class DataUpdater_2_29_02 : DataUpdater
+    {
+        /// <summary>
+        /// Intentionally empty: version 2.29.2 needs only its SQL script.
+        /// </summary>
+        public override void RunDataUpdater(IDataAccess dAcessTrans)
+        {
+            
+        }
+
+    }
+}

@@ -1,0 +1,33 @@
+using WinSal.Classes;
+using WinSal.Classes.Core.Modules;
+using WinSal.Classes.DataMapper.Global.SqlCE;
+
+namespace WinSal.Classes.Updaters
+{
+    /// <summary>
+    /// Version 2.0.2 has no schema change; its Query is empty and the work is done in
+    /// DataUpdater_2_00_02.
+    /// </summary>
+    public class SqlCEQuery_2_00_02 : SqlCEQuery
+    {
+        public override int MajorVersion
+        {
+            get { return 2; }
+        }
+
+        public override int MinorVersion
+        {
+            get { return 0; }
+        }
+
+        public override int BuildVersion
+        {
+            get { return 2; }
+        }
+
+        public override string Query 
+        {
+            get { return ""; }
+        }
+    }
+}

@@ -1,0 +1,33 @@
+namespace WinSal.Classes.Updaters
+{
+    /// <summary>
+    /// Version 2.3.3 step. The empty query changes no tables; the work is done by
+    /// DataUpdater_2_03_03.
+    /// </summary>
+    public class SqlCEQuery_2_03_03 : SqlCEQuery
+    {
+        public override int MajorVersion
+        {
+            get { return 2; }
+        }
+
+        public override int MinorVersion
+        {
+            get { return 3; }
+        }
+
+        public override int BuildVersion
+        {
+            get { return 3; }
+        }
+
+
+        public override string Query
+        {
+            get
+            {
+                return @"";
+            }
+        }
+    }
+}

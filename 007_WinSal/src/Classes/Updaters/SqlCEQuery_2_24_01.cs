@@ -1,0 +1,39 @@
+namespace WinSal.Classes.Updaters
+{
+    using AUeq0qpyXPEybEMaoS;
+    using System.Runtime.CompilerServices;
+
+    /// <summary>
+    /// The query for version 2.24.1, the first build of minor version 24.
+    /// </summary>
+    public class SqlCEQuery_2_24_01 : SqlCEQuery
+    {
+        public override int MajorVersion
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => 
+                2;
+        }
+
+        public override int MinorVersion
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get =>
+                0x18;
+        }
+
+        public override int BuildVersion
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => 
+                1;
+        }
+
+        public override string Query
+        {
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            get => 
+                yqS2qbWidlM6vylDqC.XEtdpJOy7E(0x518E);
+        }
+    }
+}

@@ -1,0 +1,34 @@
+using Compute;
+using WinSal.Classes.Core;
+using WinSal.Classes.DataMapper.Base;
+using WinSal.Classes.DataMapper.CertificateMedicale;
+using WinSal.Classes.DataMapper.StatePersonal;
+using WinSal.Classes.Core.DataAccessGeneric;
+using Compute.Row.StatPlata;
+using WinSal.Classes.DataMapper.Dispozitie;
+using Compute.Salaries;
+
+
+namespace WinSal.Classes.Updaters
+{
+    /// <summary>
+    /// Schema step 2.32.03: creates the same two indexes, pl and ch, that 2.31.03 creates.
+    /// </summary>
+    public class SqlCEQuery_2_32_03 : SqlCEQuery
+    {
+        public override int MajorVersion { get { return 2; } }
+        public override int MinorVersion { get { return 32; } }
+        public override int BuildVersion { get { return 3; } }
+
+        public override string Query
+        {
+            get
+            {
+                return @"create index pl on [StatPlata](IDStatPersonal, LunaPlata, AnPlata);
+
+-- pt aferent
+create index ch on [CMTab](CM_NrFisaInreg, CM_Dayview);";
+            }
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace WinSal.Controls.Date
+{
+	/// <summary>
+	/// Event data comes in DatePersoaneEventArgs.
+	/// </summary>
+	public delegate void DatePersoaneEventHandler(object sender, DatePersoaneEventArgs e);
+}

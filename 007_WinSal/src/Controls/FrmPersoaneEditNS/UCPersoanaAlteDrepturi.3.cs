@@ -1,0 +1,416 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using System.ComponentModel;
+
+using WinSal.Classes.UI.FrmPersoaneEditNS;
+using WinSal.Classes.Core.StatPlata.Detalii;
+using WinSal.Classes.Core.UI;
+using WinSal.Classes.UI;
+using Compute;
+
+namespace WinSal.Controls.FrmPersoaneEditNS
+{
+    public partial class UCPersoanaAlteDrepturi : UserControl, IPersonControl
+    {
+        public UCPersoanaAlteDrepturi()
+        {
+            pIXUS8IUD33 = new UIVersionManager(this);
+            // At design time only the designer layout is built; at run time the version manager
+            // builds the controls and applies its settings.
+            if (DesignMode)
+            {
+                InitializeComponent();
+            }
+            else
+            {
+                this.pIXUS8IUD33.InitializeComponent();
+                pIXUS8IUD33.SetVersionSettings();
+            }
+
+            // These four amounts all trigger the default recalculation.
+            VIlUSEcxyux.TextChanged += new EventHandler(OnValoareChanged);
+            zZKUSV5VH8p.TextChanged += new EventHandler(OnValoareChanged);
+            HRIUSmxlR7g.TextChanged += new EventHandler(OnValoareChanged);
+            lr1US6inv6a.TextChanged += new EventHandler(OnValoareChanged); 
+
+            PirUSh7KUNp.TextChanged += new EventHandler(OnIndemnizatieExamenChanged);
+            T7wUSJM8tH2.CheckedChanged += new EventHandler(OnEsteImpozabilChanged);
+            EhYUSRWGOtl.TextChanged += new EventHandler(OnVenitImpozZilnicChanged);
+
+            // These inputs accept at most 5 characters, for example 99999.
+            this.VIlUSEcxyux.MaxTextLength = 5;
+            this.PirUSh7KUNp.MaxTextLength = 5;
+            this.EhYUSRWGOtl.MaxTextLength = 5;
+
+            SK8USlAPPu0.TextChanged += new EventHandler(observatiiAlteDrepturiTextBox_TextChanged);
+        }
+
+        void OnIndemnizatieExamenChanged(object sender, EventArgs e)
+        {
+            Recalulate();
+        }
+
+        void OnValoareChanged(object sender, EventArgs e)
+        {
+            Recalulate();
+        }
+
+        /// <summary>
+        /// Toggling the taxable flag marks the daily taxable income for update, and the daily field
+        /// is editable only while the flag is checked.
+        /// </summary>
+        void OnEsteImpozabilChanged(object sender, EventArgs e)
+        {
+            aE5USApsxsN = true;
+            EhYUSRWGOtl.ReadOnly = !T7wUSJM8tH2.Checked;
+            Recalulate();
+        }
+
+        /// <summary>
+        /// Typing a daily taxable income by hand clears the update mark set by the taxable flag, so
+        /// the entered value is kept; SetFormData also fires this and the flag loads from the row
+        /// afterwards.
+        /// </summary>
+        void OnVenitImpozZilnicChanged(object sender, EventArgs e)
+        {
+            aE5USApsxsN = false;
+            Recalulate();
+        }
+
+        #region DataGridView management
+
+        private void dataGridView1_CellValidating(object sender, DataGridViewCellEventArgs e)
+        {
+            object val = CSOUSq3niY5.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+            if (val == null || string.IsNullOrEmpty(val.ToString()))
+            {
+                CSOUSq3niY5.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = AlteDrepturiConstants.Zero;
+            }
+
+        }
+
+        /// <summary>
+        /// An emptied cell is reset to zero and validation is skipped, so a blank cell never shows
+        /// an error text.
+        /// </summary>
+        private void dataGridView1_CellValidated(object sender, DataGridViewCellEventArgs e)
+        {
+            object val = CSOUSq3niY5.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+            if (val == null || string.IsNullOrEmpty(val.ToString()))
+            {
+                CSOUSq3niY5.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = AlteDrepturiConstants.Zero;
+                return;
+            }
+
+            PerformValidation(e.RowIndex, e.ColumnIndex);
+        }
+
+        private void PerformValidation(int row, int col)
+        {
+
+            DataGridViewCell currentCell = CSOUSq3niY5.Rows[row].Cells[col];
+            currentCell.ErrorText = string.Empty;
+
+            // Cell values are parsed as nullable ints; a null result means the text is not a whole
+            // number, and each column checks it before its range test.
+            int? value = IntManager.IntParse(currentCell.Value.ToString(), TextBoxRange.AllowNull);
+
+            // 4 cazuri, 4 coloane
+            if (col == 1 && value == null)
+            {
+                currentCell.ErrorText = AlteDrepturiErrorMessages.VBSalarii;
+                return;
+            }
+
+            // Column 1 accepts 0 to 20000 inclusive; column 2 accepts -20000 to 0, so it only
+            // holds reductions.
+            if (col == 1 && (value < 0 || value > 20000))
+            {
+                currentCell.ErrorText = String.Format(AlteDrepturiErrorMessages.VBSalariiRange, 20000);
+                return;
+            }
+
+            if (col == 2 && value == null)
+            {
+                currentCell.ErrorText = WinSal.Localization.LocalizationController.GetString("EDSD_0069");
+                return;
+            }
+
+            if (col == 2 && (value < -20000 || value > 0))
+            {
+                currentCell.ErrorText = String.Format(WinSal.Localization.LocalizationController.GetString("EDSD_0068"), 20000);
+                return;
+            }
+
+            // Columns 3 and 4 are only checked for a missing or unparsable value, never for range.
+            if (col == 3 && value == null)
+            {
+                currentCell.ErrorText = AlteDrepturiErrorMessages.VBPremii;
+                return;
+            }
+
+            if (col == 4 && value == null)
+            {
+                currentCell.ErrorText = AlteDrepturiErrorMessages.VBPremii;
+                return;
+            }
+
+        }
+
+        private void dataGridView1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            PerformDialog(e.RowIndex, e.ColumnIndex);
+        }
+
+        private void adaugaButton_Click(object sender, EventArgs e)
+        {
+            // Collects the column 3 amount for each funding source id; ids come from row
+            // positions, so duplicate keys cannot occur, but a non-numeric column 3 value makes
+            // decimal.Parse throw.
+            Dictionary<int, decimal> HJExistente = new Dictionary<int, decimal>();
+            for (int i = 0; i < CSOUSq3niY5.Rows.Count; i++)
+            {
+                int id = GetIdFromRow(i);
+                decimal val = decimal.Parse(CSOUSq3niY5.Rows[i].Cells[3].Value.ToString());
+                HJExistente.Add(id, val);
+            }
+
+            WinSal.Forms.FrmPersoaneAlteDrepturi frm = new WinSal.Forms.FrmPersoaneAlteDrepturi();
+            frm.HJExistente = HJExistente;
+            frm.Modify = false;
+            if (frm.ShowDialog() == DialogResult.OK)
+            {
+                // The dialog result picks its own target cell from the funding source id and type,
+                // which can differ from the clicked cell; row 0 maps to id 1, so id 1 writes back
+                // to row 0.
+                int r = GetRowFromId(frm.Obiect.IdSursaFinantare);
+                // A type with no mapped column gives column 0.
+                int c = GetColumnFromTipAlteDrepturi((int)frm.Obiect.Tip);
+                CSOUSq3niY5.Rows[r].Cells[c].Value = frm.Obiect.Suma;
+                CSOUSq3niY5.Rows[r].Cells[c].Tag = frm.Obiect;
+
+                Recalulate();
+
+                PersEditOnBeforeSaveEventArgs stats = new PersEditOnBeforeSaveEventArgs();
+                stats.SaveStatPlataDetalii = true;
+                stats.SkipPersonalNewVersion = true;
+                stats.SkipPlataNewVersion = false;
+                stats.InvalidatePlata = true;
+                // The same save flags as in PerformDialog, but here the event is only raised when
+                // it has subscribers.
+                if (Oa6USSQaAaD != null)
+                {
+                    Oa6USSQaAaD(this, stats);
+                }
+            }
+        }
+
+        private void modificaButton_Click(object sender, EventArgs e)
+        {
+            // Column 0 is excluded, so only amount cells open the dialog; RowIndex -1 is the
+            // header row.
+            if (CSOUSq3niY5.SelectedCells.Count > 0 && CSOUSq3niY5.SelectedCells[0].ColumnIndex > 0 && CSOUSq3niY5.SelectedCells[0].RowIndex > -1)
+            {
+                PerformDialog(CSOUSq3niY5.SelectedCells[0].RowIndex, CSOUSq3niY5.SelectedCells[0].ColumnIndex);
+            }
+        }
+
+        private void stergeButton_Click(object sender, EventArgs e)
+        {
+            if (CSOUSq3niY5.SelectedCells.Count > 0 && CSOUSq3niY5.SelectedCells[0].ColumnIndex > 0 && CSOUSq3niY5.SelectedCells[0].RowIndex > -1)
+            {
+                // Delete resets the amount to zero and replaces the tag with an empty object, so a
+                // later edit goes through the tag branch with a blank object rather than parsing
+                // the cell value.
+                CSOUSq3niY5.SelectedCells[0].Value = AlteDrepturiConstants.Zero;
+                CSOUSq3niY5.SelectedCells[0].Tag = new WinSal.Forms.FrmPersoaneAlteDrepturi.AlteDrepturiObj();
+            }
+        }
+
+        private void PerformDialog(int row, int col)
+        {
+            Dictionary<int, decimal> HJExistente = new Dictionary<int, decimal>();
+            for (int i = 0; i < CSOUSq3niY5.Rows.Count; i++)
+            {
+                int id = GetIdFromRow(i);
+                decimal val = decimal.Parse(CSOUSq3niY5.Rows[i].Cells[3].Value.ToString());
+                HJExistente.Add(id, val);
+            }
+
+            WinSal.Forms.FrmPersoaneAlteDrepturi frm = null;
+
+            // A cell that already holds an object is re-stamped with the type and funding source
+            // of its current position before the dialog opens, so the dialog always sees where the
+            // cell sits.
+            if (CSOUSq3niY5.Rows[row].Cells[col].Tag is WinSal.Forms.FrmPersoaneAlteDrepturi.AlteDrepturiObj)
+            {
+                (CSOUSq3niY5.Rows[row].Cells[col].Tag as WinSal.Forms.FrmPersoaneAlteDrepturi.AlteDrepturiObj).Tip = (WinSal.Forms.FrmPersoaneAlteDrepturi.TipAlteDrepturi)GetTipAlteDrepturiFromRow(col);
+                (CSOUSq3niY5.Rows[row].Cells[col].Tag as WinSal.Forms.FrmPersoaneAlteDrepturi.AlteDrepturiObj).IdSursaFinantare = GetIdFromRow(row);
+                frm = new WinSal.Forms.FrmPersoaneAlteDrepturi((WinSal.Forms.FrmPersoaneAlteDrepturi.AlteDrepturiObj)CSOUSq3niY5.Rows[row].Cells[col].Tag);
+            }
+            else
+            {
+                // Cells without a tag must hold an integer amount; a decimal amount or text here
+                // makes int.Parse throw.
+                int sum = int.Parse(CSOUSq3niY5.Rows[row].Cells[col].Value.ToString());
+                frm = new WinSal.Forms.FrmPersoaneAlteDrepturi(GetTipAlteDrepturiFromRow(col), GetIdFromRow(row), sum);
+            }
+            frm.BeforeSave += new PersEditOnBeforeSaveEventHandler(forPersoanaEdit_BeforeSave);
+            frm.HJExistente = HJExistente;
+            frm.Modify = true;
+            if (frm.ShowDialog() == DialogResult.OK)
+            {
+                int r = GetRowFromId(frm.Obiect.IdSursaFinantare);
+                int c = GetColumnFromTipAlteDrepturi((int)frm.Obiect.Tip);
+                CSOUSq3niY5.Rows[r].Cells[c].Value = frm.Obiect.Suma;
+                CSOUSq3niY5.Rows[r].Cells[c].Tag = frm.Obiect;
+
+                Recalulate();
+
+                PersEditOnBeforeSaveEventArgs stats = new PersEditOnBeforeSaveEventArgs();
+                stats.SaveStatPlataDetalii = true;
+                stats.SkipPersonalNewVersion = true;
+                // Nu se fac schimbari la stat plata, ci la detalii
+                stats.SkipPlataNewVersion = false;
+                stats.InvalidatePlata = true;
+                // This call has no null check, unlike the same call in adaugaButton_Click.
+                Oa6USSQaAaD(this, stats);
+            }
+        }
+
+        /// <summary>
+        /// Forwards the dialog's BeforeSave to this control's own subscribers, with the same
+        /// arguments.
+        /// </summary>
+        void forPersoanaEdit_BeforeSave(object sender, PersEditOnBeforeSaveEventArgs e)
+        {
+            if (dIbzzWKcCV != null)
+            {
+                dIbzzWKcCV(this, e);
+            }
+        }
+
+        #endregion
+
+        #region Mapare row/id , column/type
+
+        /// <summary>
+        /// Funding source ids are 1-based and match row order exactly: row 0 is id 1, row 4 is id
+        /// 5.
+        /// </summary>
+        private int GetIdFromRow(int row)
+        {
+            return row + 1;
+        }
+
+        private int GetRowFromId(int id)
+        {
+            return id - 1;
+        }
+
+        /// <summary>
+        /// Despite the name, the key looked up here is a column index, not a row.
+        /// </summary>
+        private int GetTipAlteDrepturiFromRow(int Col)
+        {
+            return WinSal.Forms.FrmPersoaneAlteDrepturi.MapareTipuriAlteDrepturiPeRows[Col];
+        }
+
+        /// <summary>
+        /// Linear search of the column-to-type map; the first column mapped to the type wins, and 0
+        /// is returned when none matches.
+        /// </summary>
+        private int GetColumnFromTipAlteDrepturi(int Type)
+        {
+            foreach (int key in WinSal.Forms.FrmPersoaneAlteDrepturi.MapareTipuriAlteDrepturiPeRows.Keys)
+            {
+                if (WinSal.Forms.FrmPersoaneAlteDrepturi.MapareTipuriAlteDrepturiPeRows[key] == Type)
+                {
+                    return key;
+                }
+            }
+
+            return 0;
+        }
+        #endregion
+
+        private void Recalulate()
+        {
+            if (zj5USvRrfwS != null)
+            {
+                zj5USvRrfwS.Invoke(this, new RecalculareValoriEventArgs());
+            }
+        }
+
+        public void SetTotalDebtsError(SalErrorProvider errorProvider)
+        {
+        }
+
+        public void SetControlState(FrmPersoanaState frmPersoaneState)
+        {
+            pIXUS8IUD33.ExecuteMethod("SetControlState", new object[] { frmPersoaneState });
+        }
+
+        public void SetFormData(PersonEditManager editData)
+        {
+            // The edit manager must be a StatPlataDetaliiEditManager, or the cast throws; the
+            // amount fields use .Value and require the row's nullable fields to be set.
+            StatPlataDetaliiRow row = ((StatPlataDetaliiEditManager)editData).StatDetaliu;
+
+            VIlUSEcxyux.DecimalValue = row.VenitBrutDinSalarii.Value;
+            // A missing taxable flag is shown as unchecked.
+            T7wUSJM8tH2.Checked = row.VenitBrutDinSalariiEsteImpozabil.HasValue ? row.VenitBrutDinSalariiEsteImpozabil.Value : false;
+            zZKUSV5VH8p.DecimalValue = row.Premii.Value;
+            lr1US6inv6a.DecimalValue = row.DiminuariBrute.Value;
+            HRIUSmxlR7g.DecimalValue = row.Diferente.Value;
+
+            SK8USlAPPu0.Text = row.ObservatiiAlteDrepturi;
+
+            PirUSh7KUNp.DecimalValue = row.IndemnizatieExamen.Value;
+            // Read-only is set after the flag is loaded, so the daily field follows the stored
+            // flag.
+            EhYUSRWGOtl.ReadOnly = !T7wUSJM8tH2.Checked;
+            EhYUSRWGOtl.DecimalValue = row.VenitImpozDinAlteSalarii.Value;
+            // Loaded last, after the field assignments whose change handlers overwrite this flag.
+            aE5USApsxsN = row.UpdVenitImpozDinAlteSalarii.Value;
+
+            pIXUS8IUD33.SetFormData(editData);
+        }
+
+        public void ReadFormData(PersonEditManager editData)
+        {
+            StatPlataDetaliiRow row = ((StatPlataDetaliiEditManager)editData).StatDetaliu;
+            row.VenitBrutDinSalarii = VIlUSEcxyux.DecimalValue;
+            row.VenitBrutDinSalariiEsteImpozabil = T7wUSJM8tH2.Checked;
+            row.IndemnizatieExamen = PirUSh7KUNp.DecimalValue;
+            row.Premii = zZKUSV5VH8p.DecimalValue;
+            row.Diferente = HRIUSmxlR7g.DecimalValue;
+            row.DiminuariBrute = lr1US6inv6a.DecimalValue;
+            row.ObservatiiAlteDrepturi = SK8USlAPPu0.Text;
+            row.VenitImpozDinAlteSalarii = EhYUSRWGOtl.DecimalValue;
+            row.UpdVenitImpozDinAlteSalarii = aE5USApsxsN;
+
+            pIXUS8IUD33.ReadFormData(editData);
+        }
+
+        private void observatiiAlteDrepturiTextBox_TextChanged(object sender, EventArgs e)
+        {
+            if (zj5USvRrfwS != null)
+            {
+                // Notes changes ask for a recalculation with all three options off, unlike the
+                // default arguments used elsewhere.
+                zj5USvRrfwS.Invoke(this, new RecalculareValoriEventArgs(false, false, false));
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && dLVUStAL2L0 != null)
+            {
+                dLVUStAL2L0.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

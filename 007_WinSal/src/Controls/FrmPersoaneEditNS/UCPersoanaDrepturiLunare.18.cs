@@ -1,0 +1,536 @@
+namespace WinSal.Controls.FrmPersoaneEditNS {
+    public partial class UCPersoanaDrepturiLunare : System.Windows.Forms.UserControl, WinSal.Classes.UI.FrmPersoaneEditNS.IPersonControl {
+
+        public void InitializeComponent_1_14() {
+            this.InitializeComponent_1_13();
+            this.Osfwvqqxp1 = new System.Windows.Forms.Label();
+            this.T39wAOGfGg = new System.Windows.Forms.ComboBox();
+            this.gI7w8YERdj = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.NH4wtOV1Kp = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.hySwYIdBPg = new System.Windows.Forms.Label();
+            this.w88wQ0b4an = new WinSal.Controls.WindowsControls.DecimalTextBoxWithPlaces();
+            this.SUN0zhZKpa = new System.Windows.Forms.ComboBox();
+            this.SmDwSmkg0Y = new System.Windows.Forms.Label();
+
+            // SUN0zhZKpa
+            this.SUN0zhZKpa.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.SUN0zhZKpa.Font = new System.Drawing.Font("Microsoft Sans Serif", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.SUN0zhZKpa.FormattingEnabled = true;
+            this.SUN0zhZKpa.Location = new System.Drawing.Point(185, 250);
+            this.SUN0zhZKpa.Name = "SUN0zhZKpa";
+            this.SUN0zhZKpa.Size = new System.Drawing.Size(192, 23);
+            this.SUN0zhZKpa.TabIndex = 139;
+
+            // SmDwSmkg0Y
+            this.SmDwSmkg0Y.AutoSize = true;
+            this.SmDwSmkg0Y.BackColor = System.Drawing.Color.Transparent;
+            this.SmDwSmkg0Y.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.SmDwSmkg0Y.Location = new System.Drawing.Point(121, 254);
+            this.SmDwSmkg0Y.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.SmDwSmkg0Y.Name = "SmDwSmkg0Y";
+            this.SmDwSmkg0Y.Size = new System.Drawing.Size(60, 16);
+            this.SmDwSmkg0Y.TabIndex = 140;
+            this.SmDwSmkg0Y.Text = "Gradatie:";
+
+            // uYc5DyeiF9
+            this.uYc5DyeiF9.Controls.Add(this.SUN0zhZKpa);
+            this.uYc5DyeiF9.Controls.Add(this.SmDwSmkg0Y);
+
+            // SUN0zhZKpa
+            this.SUN0zhZKpa.SelectedIndexChanged += new System.EventHandler(this.OnGradatieSelectedIndexChanged);
+
+            this.YVH0tMfAnj.Tag = 1;
+            this.oWN0B0NkP7.Tag = 1;
+            this.lOi06yGm3b.Tag = 1;
+
+            this.uYc5DyeiF9.TabIndex = 0;
+            this.IOk08msNmY.TabIndex = 1;
+            this.tYk0I3gCvI.TabIndex = 2;
+            this.kL80WjpfK3.TabIndex = 1;
+            this.MWC02Zi65Q.TabIndex = 0;
+            this.II50MWjE3l.TabIndex = 0;
+            this.HtX0HhIwEN.TabIndex = 1;
+            this.FTn5gaepOc.TabIndex = 1;
+            this.lBQ5WdnsS2.TabIndex = 2;
+            this.b3b5zUsIUC.TabIndex = 3;
+            this.il35eK7IGv.TabIndex = 4;
+            this.cdT0bEcZTJ.TabIndex = 5;
+            this.nSezQXTyZs.TabIndex = 6;
+            this.qHn5499n85.TabIndex = 7;
+            this.kyS5snYYGx.TabIndex = 8;
+            this.GeSzvxStke.TabIndex = 9;
+            this.Wdf5IK9gSh.TabIndex = 10;
+            this.oWN0B0NkP7.TabIndex = 11;
+            this.Idw5kNYCWs.TabIndex = 12;
+            this.SUN0zhZKpa.TabIndex = 13;
+            this.E9E0yMABSA.TabIndex = 1;
+            this.V9x0Q7iu3f.TabIndex = 2;
+            this.Xn20NFPb76.TabIndex = 3;
+            this.zxF0G8sa3J.TabIndex = 4;
+            this.NCY0r69AOL.TabIndex = 5;
+            this.w2w0VZjJ4m.TabIndex = 6;
+            this.rhF0lA21Ro.TabIndex = 7;
+            this.udszBDW7i5.TabIndex = 8;
+            this.fEG0CqFKJe.TabIndex = 9;
+            this.J3l04xvP5R.TabIndex = 10;
+            this.cwJ5jysrBi.TabIndex = 11;
+            this.fyB0kUbnFw.TabIndex = 12;
+            this.IyB0mFoZlJ.TabIndex = 13;
+            this.CXKzteXlCb.TabIndex = 14;
+            this.lOi06yGm3b.TabIndex = 15;
+            this.Ugd0EySUMT.TabIndex = 16;
+            this.Y3u0pIEbNe.TabIndex = 17;
+            this.CAc0FlyA2W.TabIndex = 18;
+            this.XCB0OSkbhx.TabIndex = 19;
+            this.lRZ0D9i7Cc.TabIndex = 20;
+            this.BxW0vi9c5Y.TabIndex = 21;
+            this.n7T00dxLLA.TabIndex = 22;
+            this.GAxzak7GEd.TabIndex = 23;
+            this.YVH0tMfAnj.TabIndex = 24;
+            this.vym0uuZfwd.TabIndex = 25;
+            this.qBX0jKDHMQ.TabIndex = 26;
+            this.qjM0TfYbsl.TabIndex = 27;
+            this.UAf0ojHolN.TabIndex = 28;
+            this.GK450gsPWU.TabIndex = 0;
+            this.EVv0KuaY66.TabIndex = 2;
+            this.IwZ0PBsZFm.TabIndex = 3;
+            this.FFi5oY3tQE.TabIndex = 4;
+            this.ivF0eUZtlJ.TabIndex = 5;
+            this.Jgk0s2ULVF.TabIndex = 0;
+            this.Lyr0wWXwge.TabIndex = 137;
+
+            this.oWN0B0NkP7.TabStop = true;
+            this.lOi06yGm3b.TabStop = true;
+            this.YVH0tMfAnj.TabStop = true;
+        }
+
+        /// <summary>
+        /// La schimbarea gradatiei se selecteaza sporul de vechime echivalent
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void OnGradatieSelectedIndexChanged(object sender, System.EventArgs e) {
+            // VhE58SlREe guards against re-entry. Setting cwJ5jysrBi.SelectedItem below can raise
+            // change handlers that would otherwise write the grade back while this handler is
+            // still running.
+            if (!VhE58SlREe) {
+                // The Tag holds the boxed Copiat value stored by SetFormData_1_14. Unboxing a null
+                // Tag throws, so this handler must not fire before SetFormData_1_14 has run for
+                // category 3, 4 or 8.
+                bool flag = (bool)cwJ5jysrBi.Tag;
+                // Rows not marked as copied always get their seniority bonus synced to the grade.
+                // Copied rows are synced only when EvT5AmNV9i is 4 or 8.
+                if (!flag || EvT5AmNV9i == 4 || EvT5AmNV9i == 8) {
+                    VhE58SlREe = true;
+                    // Items come from the DataSource set in SetVersionSettings_1_14, so
+                    // SelectedItem is expected to be a NomGradatieRow.
+                    WinSal.Classes.DataMapper.Nomenclatures.NomGradatieRow nomGradatieRow = (WinSal.Classes.DataMapper.Nomenclatures.NomGradatieRow)SUN0zhZKpa.SelectedItem;
+                    int sporVechimeInMuncaEchivalent = nomGradatieRow.SporVechimeInMuncaEchivalent;
+                    cwJ5jysrBi.SelectedItem = sporVechimeInMuncaEchivalent;
+                    VhE58SlREe = false;
+                }
+                IdGradatie = IdGradatie = ((WinSal.Classes.DataMapper.Nomenclatures.NomGradatieRow)SUN0zhZKpa.SelectedItem).IdGradatie;
+                // Listeners are told about the new grade first, and Cx9WFOXPkg runs after them.
+                if (qe35hvxlFM != null) {
+                    qe35hvxlFM(this, e);
+                }
+                Cx9WFOXPkg();
+            }
+        }
+
+        public void ReadFormData_1_14(Compute.StatPlataDetaliiRow row)
+        {
+            // The earlier bonus values kept by SetFormData_1_14 are written back unchanged, so the
+            // row keeps them for the record even though no control edits them.
+            row.SporNevazatoriPr2011 = bwa5XmU03l;
+            row.SporNevazatoriCuvenit2011 = c2f57LaJQC;
+            row.UpdateSporNevazatori = iSq5ctwIrA;
+            row.MaxSporNevazatori = mEL5300kvl;
+            row.SporConditiiPericuloasePr2011 = Xf75Hx8MoT;
+            row.SporConditiiPericuloaseCuvenit2011 = uup5xJ1kjT;
+            row.UpdateSporConditiiPericuloase = Mfe5FWAug5;
+            row.MaxSporConditiiPericuloase = PEo5p2rfkT;
+            row.ControlFinanciarPreventivPr2011 = pFH5PkpSlt;
+            row.ControlFinanciarPreventivCuvenit2011 = nVd5iVnbuv;
+            row.UpdateControlFinanciarPreventiv = JcE5KZYTeo;
+            row.MaxControlFinanciarPreventiv = V6Q5nMKVUQ;
+            // The grade is read only for employment categories 3, 4 and 8, the same categories for
+            // which SetFormData_1_14 shows the picker.
+            if (row.IDNomCategorieAngajare == 3 || row.IDNomCategorieAngajare == 4 || row.IDNomCategorieAngajare == 8)
+            {
+                WinSal.Classes.DataMapper.Nomenclatures.NomGradatieRow nomGradatieRow = (WinSal.Classes.DataMapper.Nomenclatures.NomGradatieRow)SUN0zhZKpa.SelectedItem;
+                row.IdNomGradatie = nomGradatieRow.IdGradatie;
+                row.CoeficientGradatie = nomGradatieRow.CoeficientGradatie;
+                // Copiat.Value throws if Copiat is null, so rows in categories 3, 4 and 8 must
+                // carry a value here.
+                if (row.Copiat.Value)
+                {
+                    // Copied rows keep the earlier grade id captured in SetFormData_1_14 instead
+                    // of taking it from the current selection.
+                    row.IdNomGradatie2011 = M7U59aqNJT;
+                }
+                else
+                {
+                    decimal num = (decimal)nomGradatieRow.SporVechimeInMuncaEchivalent;
+                    decimal? sporVechimeInMuncaPr = row.SporVechimeInMuncaPr;
+                    // This is a lifted nullable comparison. If SporVechimeInMuncaPr is null, the
+                    // test is false and IdNomGradatie2011 is left as it was. For example, an
+                    // equivalent of 10 with SporVechimeInMuncaPr 10 copies the current grade id
+                    // into IdNomGradatie2011.
+                    if (num == sporVechimeInMuncaPr.GetValueOrDefault() & sporVechimeInMuncaPr != null)
+                    {
+                        row.IdNomGradatie2011 = row.IdNomGradatie;
+                    }
+                }
+            }
+        }
+
+        public void SetFormData_1_14(Compute.StatPlataDetaliiRow spdRow)
+        {
+            // Edit states for the amount fields. This list differs from the one in
+            // SetVersionSettings_1_14: it does not include PersoanaRectificativInLucru.
+            bool flag = WpO5CUvjmy == WinSal.Classes.UI.FrmPersoanaState.Nou || WpO5CUvjmy == WinSal.Classes.UI.FrmPersoanaState.StatPlataRectificativInLucru || WpO5CUvjmy == WinSal.Classes.UI.FrmPersoanaState.PostVacantInLucru || WpO5CUvjmy == WinSal.Classes.UI.FrmPersoanaState.PostRezervatInLucru;
+            // These fields are kept only so that ReadFormData_1_14 can write them back.
+            bwa5XmU03l = spdRow.SporNevazatoriPr2011;
+            c2f57LaJQC = spdRow.SporNevazatoriCuvenit2011;
+            iSq5ctwIrA = spdRow.UpdateSporNevazatori;
+            mEL5300kvl = spdRow.MaxSporNevazatori;
+            Xf75Hx8MoT = spdRow.SporConditiiPericuloasePr2011;
+            uup5xJ1kjT = spdRow.SporConditiiPericuloaseCuvenit2011;
+            Mfe5FWAug5 = spdRow.UpdateSporConditiiPericuloase;
+            PEo5p2rfkT = spdRow.MaxSporConditiiPericuloase;
+            pFH5PkpSlt = spdRow.ControlFinanciarPreventivPr2011;
+            nVd5iVnbuv = spdRow.ControlFinanciarPreventivCuvenit2011;
+            JcE5KZYTeo = spdRow.UpdateControlFinanciarPreventiv;
+            V6Q5nMKVUQ = spdRow.MaxControlFinanciarPreventiv;
+            M7U59aqNJT = spdRow.IdNomGradatie2011;
+            Mfe5FWAug5 = spdRow.UpdateSporConditiiPericuloase;
+            if (spdRow.IDNomCategorieAngajare == 3 || spdRow.IDNomCategorieAngajare == 4 || spdRow.IDNomCategorieAngajare == 8)
+            {
+                SUN0zhZKpa.Visible = true;
+                SmDwSmkg0Y.Visible = true;
+                YVH0tMfAnj.ReadOnly = !flag;
+                lOi06yGm3b.ReadOnly = !flag;
+                oWN0B0NkP7.ReadOnly = !flag;
+                // The seniority picker can be edited only for rows that are not copied and are in
+                // one of the listed edit states.
+                cwJ5jysrBi.Enabled = (!spdRow.Copiat.Value && (WpO5CUvjmy == WinSal.Classes.UI.FrmPersoanaState.Nou || WpO5CUvjmy == WinSal.Classes.UI.FrmPersoanaState.PostVacantInLucru || WpO5CUvjmy == WinSal.Classes.UI.FrmPersoanaState.PersoanaRectificativInLucru || WpO5CUvjmy == WinSal.Classes.UI.FrmPersoanaState.StatPlataRectificativInLucru || WpO5CUvjmy == WinSal.Classes.UI.FrmPersoanaState.PostRezervatInLucru));
+                // OnGradatieSelectedIndexChanged reads this Tag to decide whether a grade change
+                // drives the seniority bonus.
+                cwJ5jysrBi.Tag = spdRow.Copiat.Value;
+                // When the stored grade is null, or matches no item, the picker keeps its current
+                // selection.
+                if (spdRow.IdNomGradatie.HasValue)
+                {
+                    for (int num = 0; num < SUN0zhZKpa.Items.Count; num++)
+                    {
+                        int idGradatie = ((WinSal.Classes.DataMapper.Nomenclatures.NomGradatieRow)SUN0zhZKpa.Items[num]).IdGradatie;
+                        int? idNomGradatie = spdRow.IdNomGradatie;
+                        if (idGradatie == idNomGradatie.GetValueOrDefault() & idNomGradatie != null)
+                        {
+                            // Setting SelectedIndex raises OnGradatieSelectedIndexChanged, which
+                            // can overwrite the seniority bonus from the grade and notify
+                            // listeners.
+                            SUN0zhZKpa.SelectedIndex = num;
+                            return;
+                        }
+                    }
+                }
+            }
+            else
+            {
+                SUN0zhZKpa.Visible = false;
+                SmDwSmkg0Y.Visible = false;
+                // A null PeRectificativ counts as false.
+                if (spdRow.PeRectificativ.GetValueOrDefault())
+                {
+                    cwJ5jysrBi.Enabled = true;
+                }
+                else
+                {
+                    cwJ5jysrBi.Enabled = flag;
+                }
+            }
+        }
+
+        public void SetVersionSettings_1_14()
+        {
+            // Binding here fills the picker with the grade list that the grade handlers and the
+            // read method cast to NomGradatieRow.
+            SUN0zhZKpa.DataSource = bgq518sSQM;
+            // The picker starts out hidden. SetFormData_1_14 shows it only for categories 3, 4 and
+            // 8.
+            SUN0zhZKpa.Visible = false;
+            SmDwSmkg0Y.Visible = false;
+            // Outside these states the grade picker and its label stay disabled.
+            bool flag = WpO5CUvjmy == WinSal.Classes.UI.FrmPersoanaState.Nou || WpO5CUvjmy == WinSal.Classes.UI.FrmPersoanaState.PostVacantInLucru || WpO5CUvjmy == WinSal.Classes.UI.FrmPersoanaState.PersoanaRectificativInLucru || WpO5CUvjmy == WinSal.Classes.UI.FrmPersoanaState.StatPlataRectificativInLucru || WpO5CUvjmy == WinSal.Classes.UI.FrmPersoanaState.PostRezervatInLucru;
+            if (flag) {
+                SUN0zhZKpa.Enabled = true;
+                SmDwSmkg0Y.Enabled = true;
+                return;
+            }
+            SUN0zhZKpa.Enabled = false;
+            SmDwSmkg0Y.Enabled = false;
+        }
+
+        /// <summary>
+        /// InitializeComponent
+        /// </summary>
+        public void InitializeComponent_1_14_4()
+        {
+        
+            this.InitializeComponent_1_14();
+        
+        }
+        
+        
+        /// <summary>
+        /// Metoda apelata pentru preluarea datelor din UC:
+        /// </summary>
+        /// <param name="row"></param>
+        ///
+        public void ReadFormData_1_14_4(Compute.StatPlataDetaliiRow row) {
+            ReadFormData_1_14(row);
+        }
+        
+        /// <summary>
+        /// Metoda apelata pentru setare date in UC:
+        /// </summary>
+        /// <param name="spdRow"></param>
+        ///
+        public void SetFormData_1_14_4(Compute.StatPlataDetaliiRow spdRow) {
+            SetFormData_1_14(spdRow);
+        }
+        
+        public void SetVersionSettings_1_14_4()
+        {
+        
+            SetVersionSettings_1_14();
+        
+        }
+        
+        /// <summary>
+        /// InitializeComponent
+        /// </summary>
+        public void InitializeComponent_1_15_8()
+        {
+        
+            // Each version method delegates to the previous one, so the settings accumulate in
+            // version order.
+            this.InitializeComponent_1_14_4();
+        
+        }
+        
+        
+        /// <summary>
+        /// Metoda apelata pentru preluarea datelor din UC:
+        /// </summary>
+        /// <param name="row"></param>
+        ///
+        public void ReadFormData_1_15_8(Compute.StatPlataDetaliiRow row) {
+            ReadFormData_1_14_4(row);
+        }
+        
+        /// <summary>
+        /// Metoda apelata pentru setare date in UC:
+        /// </summary>
+        /// <param name="spdRow"></param>
+        ///
+        public void SetFormData_1_15_8(Compute.StatPlataDetaliiRow spdRow) {
+            SetFormData_1_14_4(spdRow);
+        }
+        
+        public void SetVersionSettings_1_15_8()
+        {
+        
+            SetVersionSettings_1_14_4();
+        
+        }
+        
+        /// <summary>
+        /// InitializeComponent
+        /// </summary>
+        public void InitializeComponent_1_15_10()
+        {
+            this.InitializeComponent_1_15_8();
+
+            // These controls are moved so the new checkbox fits at (402, 79) beside the row it
+            // sits on.
+            rCx0qfvbyA.Location = new System.Drawing.Point(47, 86);
+            Jgk0s2ULVF.Location = new System.Drawing.Point(277, 83);
+            E9E0yMABSA.Location = new System.Drawing.Point(337, 83);
+            H7VwUQEqKV = new System.Windows.Forms.CheckBox();
+            H7VwUQEqKV.Font = new System.Drawing.Font("Microsoft Sans Serif", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 204);
+            H7VwUQEqKV.Location = new System.Drawing.Point(402, 79);
+            H7VwUQEqKV.Name = "H7VwUQEqKV";
+            H7VwUQEqKV.Size = new System.Drawing.Size(88, 34);
+            H7VwUQEqKV.TabIndex = 141;
+            // The line break splits the caption over two lines, which is why the box is 34 pixels
+            // tall.
+            H7VwUQEqKV.Text = "Dirigentie" +
+            "\n" +
+            "full";
+            H7VwUQEqKV.UseVisualStyleBackColor = true;
+            H7VwUQEqKV.Visible = true;
+            H7VwUQEqKV.Checked = false;
+            H7VwUQEqKV.CheckedChanged += new System.EventHandler(OnDirigentieNormaIntreagaCheckedChanged);
+            IOk08msNmY.Controls.Add(H7VwUQEqKV);
+            nop0LeqPoR.Location = new System.Drawing.Point(139, 115);
+            V9x0Q7iu3f.Location = new System.Drawing.Point(277, 112);
+            Xn20NFPb76.Location = new System.Drawing.Point(337, 112);
+            zxF0G8sa3J.Location = new System.Drawing.Point(409, 113);
+            zco0XlNSqj.Location = new System.Drawing.Point(150, 139);
+            NCY0r69AOL.Location = new System.Drawing.Point(277, 137);
+            w2w0VZjJ4m.Location = new System.Drawing.Point(337, 137);
+            rhF0lA21Ro.Location = new System.Drawing.Point(409, 138);
+            inu0ff9nec.Location = new System.Drawing.Point(85, 165);
+            udszBDW7i5.Location = new System.Drawing.Point(277, 162);
+            fEG0CqFKJe.Location = new System.Drawing.Point(337, 162);
+            tOo0cY9YKm.Location = new System.Drawing.Point(2, 189);
+            J3l04xvP5R.Location = new System.Drawing.Point(277, 187);
+            oWN0B0NkP7.Location = new System.Drawing.Point(337, 187);
+            PP007CHR0g.Location = new System.Drawing.Point(102, 213);
+            fyB0kUbnFw.Location = new System.Drawing.Point(277, 210);
+            IyB0mFoZlJ.Location = new System.Drawing.Point(337, 211);
+            CR101OLITu.Location = new System.Drawing.Point(184, 239);
+            CXKzteXlCb.Location = new System.Drawing.Point(277, 235);
+            lOi06yGm3b.Location = new System.Drawing.Point(337, 236);
+            Ugd0EySUMT.Location = new System.Drawing.Point(409, 237);
+            ALR0RPT8n6.Location = new System.Drawing.Point(212, 264);
+            Y3u0pIEbNe.Location = new System.Drawing.Point(277, 261);
+            CAc0FlyA2W.Location = new System.Drawing.Point(337, 261);
+            XCB0OSkbhx.Location = new System.Drawing.Point(409, 262);
+            lRZ0D9i7Cc.Location = new System.Drawing.Point(190, 289);
+            BxW0vi9c5Y.Location = new System.Drawing.Point(336, 287);
+            n7T00dxLLA.Location = new System.Drawing.Point(409, 288);
+            tX40YKfx2i.Location = new System.Drawing.Point(129, 316);
+            GAxzak7GEd.Location = new System.Drawing.Point(277, 313);
+            YVH0tMfAnj.Location = new System.Drawing.Point(336, 314);
+            uvO0ZwPmyr.Location = new System.Drawing.Point(172, 342);
+            vym0uuZfwd.Location = new System.Drawing.Point(277, 339);
+            qBX0jKDHMQ.Location = new System.Drawing.Point(336, 340);
+            h9h0g7Tgvv.Location = new System.Drawing.Point(115, 369);
+            qjM0TfYbsl.Location = new System.Drawing.Point(277, 366);
+            UAf0ojHolN.Location = new System.Drawing.Point(336, 367);
+        }
+        
+        /// <summary>
+        /// Checking the box asks for confirmation when the base norm is under one half. Every
+        /// outcome still raises the recalculation event.
+        /// </summary>
+        private void OnDirigentieNormaIntreagaCheckedChanged(object sender, System.EventArgs e) {
+            if (H7VwUQEqKV.Checked) {
+                // If nobody supplies the current row, checking the box triggers neither the check
+                // nor a recalculation.
+                if (hPO5aARCHx != null) {
+                    WinSal.Classes.UI.ReadStatPlataDetaliuEventArgs readStatPlataDetaliuEventArgs = new WinSal.Classes.UI.ReadStatPlataDetaliuEventArgs();
+                    // This stays at 0 for categories other than 1, so those rows always reach the
+                    // confirmation prompt.
+                    decimal num = default(decimal);
+                    // Subscribers fill StatPlataDetaliu with the row being edited.
+                    hPO5aARCHx(this, readStatPlataDetaliuEventArgs);
+                    if (readStatPlataDetaliuEventArgs.StatPlataDetaliu.IDNomCategorieAngajare == 1) {
+                        num = readStatPlataDetaliuEventArgs.StatPlataDetaliu.NormaDeBaza;
+                    }
+                    // The boundary is inclusive. For example, 0.5 passes without a question, while
+                    // 0.25 asks first.
+                    if (num >= 0.5m) {
+                        if (cE352CoflK != null) {
+                            cE352CoflK(this, new WinSal.Classes.UI.FrmPersoaneEditNS.RecalculareValoriEventArgs(true, false, false));
+                        }
+                    } else {
+                        System.Windows.Forms.DialogResult dialogResult = EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, "Norma intrega se poate aplica doar pentru norme de baza cu proportia mai mare de 50%.",
+"Sigur doriti sa mentineti norma completa?");
+                        if (dialogResult == System.Windows.Forms.DialogResult.No) {
+                            // The handler is detached while the box is unchecked, so this change
+                            // does not call it again.
+                            H7VwUQEqKV.CheckedChanged -= new System.EventHandler(OnDirigentieNormaIntreagaCheckedChanged);
+                            H7VwUQEqKV.Checked = false;
+                            H7VwUQEqKV.CheckedChanged += new System.EventHandler(OnDirigentieNormaIntreagaCheckedChanged);
+                        }
+                        // The recalculation runs whichever answer was given, so the totals follow
+                        // the final checkbox state.
+                        if (cE352CoflK != null) {
+                            cE352CoflK(this, new WinSal.Classes.UI.FrmPersoaneEditNS.RecalculareValoriEventArgs(true, false, false));
+                        }
+                    }
+                }
+            } else if (cE352CoflK != null) {
+                cE352CoflK(this, new WinSal.Classes.UI.FrmPersoaneEditNS.RecalculareValoriEventArgs(true, false, false));
+            }
+        }
+        
+        /// <summary>
+        /// Metoda apelata pentru preluarea datelor din UC:
+        /// </summary>
+        /// <param name="row"></param>
+        ///
+        public void ReadFormData_1_15_10(Compute.StatPlataDetaliiRow row) {
+            ReadFormData_1_15_8(row);
+            // Always writes true or false, never null.
+            row.DirigentieNormaIntreaga = new bool?(H7VwUQEqKV.Checked);
+        }
+        
+        /// <summary>
+        /// Metoda apelata pentru setare date in UC:
+        /// </summary>
+        /// <param name="spdRow"></param>
+        ///
+        public void SetFormData_1_15_10(Compute.StatPlataDetaliiRow spdRow)
+        {
+            // The handler is detached while loading, so restoring the saved state neither prompts
+            // nor recalculates.
+            H7VwUQEqKV.CheckedChanged -= new System.EventHandler(OnDirigentieNormaIntreagaCheckedChanged);
+            SetFormData_1_15_8(spdRow);
+            // Value throws if DirigentieNormaIntreaga is null, so loaded rows must carry a value.
+            bool flag = spdRow.DirigentieNormaIntreaga.Value;
+            H7VwUQEqKV.Checked = flag;
+            // The loaded row is kept for later use by the control.
+            TvP5U2y1uA = spdRow;
+            H7VwUQEqKV.CheckedChanged += new System.EventHandler(OnDirigentieNormaIntreagaCheckedChanged);
+        }
+        
+        public void SetVersionSettings_1_15_10()
+        {
+        
+            SetVersionSettings_1_15_8();
+        
+        }
+        
+        /// <summary>
+        /// InitializeComponent
+        /// </summary>
+        public void InitializeComponent_1_16()
+        {
+        
+            this.InitializeComponent_1_15_10();
+        
+        }
+        
+        
+        /// <summary>
+        /// Metoda apelata pentru preluarea datelor din UC:
+        /// </summary>
+        /// <param name="row"></param>
+        ///
+        public void ReadFormData_1_16(Compute.StatPlataDetaliiRow row) {
+            ReadFormData_1_15_10(row);
+        }
+        
+        /// <summary>
+        /// Metoda apelata pentru setare date in UC:
+        /// </summary>
+        /// <param name="spdRow"></param>
+        ///
+        public void SetFormData_1_16(Compute.StatPlataDetaliiRow spdRow) {
+            SetFormData_1_15_10(spdRow);
+        }
+        
+        public void SetVersionSettings_1_16()
+        {
+        
+            SetVersionSettings_1_15_10();
+        
+        }
+    }
+}

@@ -1,0 +1,41 @@
+using System.Windows.Forms;
+using Compute.Localization;
+
+using System.Data.SqlClient;
+
+using WinSal.Classes;
+using WinSal.Classes.DataBaseText;
+using WinSal.Classes.UI;
+using WinSal.Classes.UI.FrmPersoaneEditNS;
+using WinSal.Controls.WindowsControls;
+
+namespace WinSal.Controls.FrmPersoaneEditNS
+{
+	public partial class UCPersoanaDrepturiLunare : UserControl, IPersonControl
+	{
+		/// <summary>
+		/// Version 2.20 reading of the panel into the payment row; the 2.19 fields are read first,
+		/// then the one-quarter difference is added on top.
+		/// </summary>
+		public void ReadFormData_2_20(Compute.StatPlataDetaliiRow spdRow)
+		{
+            ReadFormData_2_19(spdRow);
+			spdRow.Diferenta1Pe4=auTdM6ZQu0.DecimalValue;
+		}
+
+		public void SetFormData_2_20(Compute.StatPlataDetaliiRow spdRow)
+		{
+			SetFormData_2_19(spdRow);
+					// The row value is unwrapped with .Value, so the row must already hold a
+					// one-quarter difference before this runs.
+					auTdM6ZQu0.DecimalValue=spdRow.Diferenta1Pe4.Value;			
+		}
+
+		public void SetVersionSettings_2_20()
+		{
+			SetVersionSettings_2_19();
+		}
+
+	}
+
+}

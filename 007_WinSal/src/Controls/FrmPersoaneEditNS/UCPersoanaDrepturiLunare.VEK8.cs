@@ -1,0 +1,70 @@
+using System.Windows.Forms;
+using System.Data.SqlClient;
+using WinSal.Classes.UI.FrmPersoaneEditNS;
+using WinSal.Classes.Db;
+using WinSal;
+using WinSal.Controls.WindowsControls;
+using WinSal.Classes.UI;
+using ComputeBll.NomenclatureBuss;
+using Compute;
+using ComputeBll.PersonBuss;
+using ComputeBll.QueryBuss;
+using WinSal.Forms.QueryNS;
+using ComputeBll.RevisalBuss;
+using Dorledor.ORM;
+using ComputeBll.ActingsBuss;
+using Edusal.Common;
+using Edusal;
+using Compute.CnvrER;
+using WinSal.Controls.EditBoxSettings;
+using Compute.PxDpD.Solidaritate;
+using Compute.PxDpD.Sanatate;
+using System.Transactions;
+using Compute.PxDpD.Pensie;
+using EdusalAF.HelpBuss;
+using Edusal.Forms;
+using Edusal.Controls;
+using WinSal.Forms;
+using ComputePly;
+using ComputeBll.TimpMuncitBuss;
+using EdusalAF.Controls.PontajNS;
+using EdupayLogger;
+using EdupayPontaj;
+using EduDatePickers;
+
+namespace WinSal.Controls.FrmPersoaneEditNS
+{
+    public partial class UCPersoanaDrepturiLunare : UserControl, IPersonControl
+    {
+        /// <summary>
+        /// Reads the screen back into the pay detail row for format 2.21. Everything from format
+        /// 2.20 is read first, then the quarter-share difference is added on top, so each version
+        /// only handles its own new field.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void ReadFormData_2_21(StatPlataDetaliiRow spdRow)
+        {
+            this.ReadFormData_2_20(spdRow);
+            // Always writes a value, so an empty box is stored as the control's decimal value and
+            // never left unset.
+            spdRow.Diferenta1Pe4 = auTdM6ZQu0.DecimalValue;
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void SetFormData_2_21(StatPlataDetaliiRow spdRow)
+        {
+            this.SetFormData_2_20(spdRow);
+            // Uses .Value directly, so a row whose Diferenta1Pe4 is null fails here instead of
+            // showing an empty box.
+            auTdM6ZQu0.DecimalValue = spdRow.Diferenta1Pe4.Value;
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void SetVersionSettings_2_21()
+        {
+            // Format 2.21 adds no settings of its own and keeps the 2.20 settings unchanged.
+            this.SetVersionSettings_2_20();
+        }
+
+    }
+}

@@ -1,0 +1,136 @@
+using System.Drawing;
+using System.Windows.Forms;
+using System.Drawing.Text;
+using Dorledor.ORM;
+using WinSal.Classes.UI.FrmPersoaneEditNS;
+using EDUCore;
+using EDUCore.Export;
+using Microsoft.Reporting.WinForms;
+using Edusal;
+using WinSal.Controls.WindowsControls;
+using WinSal.Classes.UI.Reports;
+using WinSal.Controls;
+using WinSal.Controls.Utils;
+using Compute.UserSecurity.Permissions;
+using Compute.Utility;
+using Compute.Permissions;
+using Compute.Archiving;
+using WinSal.Classes.UI;
+using Compute.UserInterface.Forms;
+using Compute.Contracts;
+using EDUCommon.Diagnostics;
+
+namespace WinSal.Controls.FrmPersoaneEditNS
+{
+	public partial class UCPersoanaIncadrare : UserControl, IPersonControl
+	{
+		public void SetFormData_2_02_03(Compute.StatPlataDetaliiRow spdRow)
+		{
+			SetFormData_2_02(spdRow);
+		}
+
+		public void InitializeComponent_2_27()
+		{
+			InitializeComponent_2_24();
+			// The 2_24 layout runs first; these moves then override its positions, stacking the
+			// column at x=762 roughly every 24-30 pixels down to y=404.
+			oZPkTo04A0.Location = new Point(762, 30);
+			HRwk7Ds0hM.Location = new Point(762, 54);
+			faqIJNtChW.Location = new Point(762, 78);
+			RJdk1kIaS0.Location = new Point(762, 102);
+			FcMImXJdR7.Location = new Point(762, 128);
+			EwTkq4DUx4.Location = new Point(762, 153);
+			GclknDHkrf.Location = new Point(762, 177);
+			OwQICpqwP5.Location = new Point(762, 235);
+			HL2kfgrUe9.Location = new Point(762, 210);
+			IkBIqT8tww.Location = new Point(762, 268);
+			V4pIyrSb49.Location = new Point(762, 296);
+			gdfI19G049.Location = new Point(762, 321);
+			mcUIx3ujAL.Location = new Point(762, 350);
+			MrgIScqpPC.Location = new Point(762, 380);
+			dfHIGFkTle.Location = new Point(762, 404);
+
+			// Each new control joins fH3Ih7GPJm before its properties are set, so it draws inside
+			// that container and its Location is relative to it.
+			Ww4Ib9SdgA = new Label();
+			fH3Ih7GPJm.Controls.Add(Ww4Ib9SdgA);
+			Ww4Ib9SdgA.AutoSize = true;
+			Ww4Ib9SdgA.BackColor = Color.Transparent;
+			Ww4Ib9SdgA.Font = new Font(StringTable.Get(132284), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			Ww4Ib9SdgA.Location = new Point(849, 68);
+			Ww4Ib9SdgA.Margin = new Padding(2, 0, 2, 0);
+			Ww4Ib9SdgA.Name = StringTable.Get(144806);
+			Ww4Ib9SdgA.Size = new Size(157, 16);
+			Ww4Ib9SdgA.TabIndex = 224;
+			Ww4Ib9SdgA.Text = StringTable.Get(144842);
+
+			o1RIDv2Eqj = new TextBox();
+			fH3Ih7GPJm.Controls.Add(o1RIDv2Eqj);
+			o1RIDv2Eqj.Font = new Font(StringTable.Get(4422), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			o1RIDv2Eqj.Location = new Point(855, 85);
+			o1RIDv2Eqj.Margin = new Padding(2);
+			// Input is capped at 12 characters.
+			o1RIDv2Eqj.MaxLength = 12;
+			o1RIDv2Eqj.Name = StringTable.Get(144908);
+			o1RIDv2Eqj.Size = new Size(124, 22);
+			o1RIDv2Eqj.TabIndex = 222;
+
+			// TabIndex 223 puts the date picker after the text box (222) in tab order, even though
+			// the label above them has 224.
+			MFTIop8rLY = new WinSal.Controls.Utilitare.UCCalendar();
+			fH3Ih7GPJm.Controls.Add(MFTIop8rLY);
+			MFTIop8rLY.DisableLeaveEvent = false;
+			MFTIop8rLY.Font = new Font(StringTable.Get(13604), 9F, FontStyle.Bold);
+			MFTIop8rLY.FormatLLAAAA = false;
+			MFTIop8rLY.IgnoreThrownException = false;
+			MFTIop8rLY.Location = new Point(855, 109);
+			MFTIop8rLY.Name = StringTable.Get(144948);
+			MFTIop8rLY.Size = new Size(124, 22);
+			MFTIop8rLY.TabIndex = 223;
+			// The date picker starts empty until later data is loaded.
+			MFTIop8rLY.Value = null;
+		}
+
+		/// <summary>
+		/// Validation, reading and setting pass straight through to the 2_24 steps, so the controls
+		/// added in this step are never read, written or validated here.
+		/// </summary>
+		public bool ValidationPassed_2_27(bool esteStatPlata)
+		{
+			return ValidationPassed_2_24(esteStatPlata);
+		}
+
+		public void ReadFormData_2_27(Compute.StatPlataDetaliiRow spdRow)
+		{
+			ReadFormData_2_24(spdRow);
+		}
+
+		public void SetFormData_2_27(Compute.StatPlataDetaliiRow spdRow)
+		{
+			SetFormData_2_24(spdRow);
+		}
+
+		/// <summary>
+		/// The 2_24 layout adds nothing of its own and only runs the 2_23 layout.
+		/// </summary>
+		public void InitializeComponent_2_24()
+		{
+			InitializeComponent_2_23();
+		}
+
+		public bool ValidationPassed_2_24(bool esteStatPlata)
+		{
+			return ValidationPassed_2_23(esteStatPlata);
+		}
+
+		public void ReadFormData_2_24(Compute.StatPlataDetaliiRow spdRow)
+		{
+			ReadFormData_2_23(spdRow);
+		}
+
+		public void SetFormData_2_24(Compute.StatPlataDetaliiRow spdRow)
+		{
+			SetFormData_2_23(spdRow);
+		}
+	}
+}

@@ -1,0 +1,512 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using WinSal.Classes.Core.Pontaj;
+using WinSal.Classes.UI.FrmPersoaneEditNS;
+using WinSal.Classes.Core.StatPlata.Detalii;
+using WinSal.Controls.Utilitare;
+using WinSal.Classes.Core.Persoane;
+using WinSal.Classes.Core;
+using WinSal.Classes.Utils;
+using WinSal.Classes;
+using WinSal.Classes.Core.AnScolar;
+
+using WinSal.Forms.Persoane.DatePersoana;
+using System.Linq;
+using WinSal.Classes.Core.Org;
+using WinSal.Classes.UI;
+using WinSal.Classes.Core.OperatiiSpeciale;
+using WinSal.Classes.Utils.Reports;
+using WinSal.Classes.XmlReaders;
+using WinSalUtils;
+using WinSal.Forms.Reports;
+using WinSal.Classes.Core.StatPlata;
+using WinSal.Forms.Reports.OperatiiSpeciale;
+using WinSal.Classes.Core.Avansuri;
+using WinSal.DataAccessLayer;
+using Compute.Pontaj;
+using Compute;
+using WinSal.Controls.WindowsControls;
+using Compute.Core;
+using ExceptionSystem;
+using LanguageSystem;
+
+namespace WinSal.Controls.FrmPersoaneEditNS
+{
+    public partial class UCPersoanaPontaj : UserControl
+    {
+        #region Events
+
+        #region Calculare pontaj
+
+        private void decNrZileTelemunca_EditValueChanged(object sender, EventArgs e)
+        {
+            SetPontaj(sender, e, SetPontajDecNrZileTelemunca);
+        }
+
+        private void SetPontaj(object sender, EventArgs e, SetPontajOreDelegate setPontajOre)
+        {
+            // Setting DecimalValue on the controls below raises their own EditValueChanged
+            // handlers. This flag makes those nested calls return at once, so the recalculation
+            // does not recurse.
+            if (fUPUUhRLGpE)
+                return;
+
+            fUPUUhRLGpE = true;
+            var pontaj = ComputePontaj();
+
+            // This must come before ReadPontaj, which reads the worked days from this control.
+            XJLUUFpFBWs.DecimalValue = pontaj.ZileLucrate;
+            var pontajCurent = ReadPontaj();
+            if (setPontajOre != null)
+            {
+                // The delegate writes the days and hours of the leave type being edited into the
+                // row and its hours box. It runs before the worked hours are derived, so those
+                // hours account for the change.
+                setPontajOre(pontajCurent);
+            }
+            // Worked hours depend on the contract type, and the hours of every other category are
+            // already in the row.
+            pontajCurent.SetZileSiOreLucrate(pontaj.ZileLucrate, t0aUUaITt7q.TipContract);
+
+            // The worked-hours control can be absent. The hours are still computed but not shown.
+            if (g7yUUkwu8q8 != null)
+            {
+                g7yUUkwu8q8.DecimalValue = pontajCurent.OreLucrate;
+            }
+
+            // The flag is cleared before OnRecalcClick so that listeners reacting to the event are
+            // not blocked by it.
+            fUPUUhRLGpE = false;
+            OnRecalcClick(sender, e);
+        }
+
+        #endregion
+
+        #region Recalculare zile lucrate
+
+        private void btnRecalc_Click(object sender, EventArgs e)
+        {
+            if (fUPUUhRLGpE)
+                return;
+
+            fUPUUhRLGpE = true;
+            var pontaj = ComputePontaj();
+
+            XJLUUFpFBWs.DecimalValue = pontaj.ZileLucrate;
+            var pontajCurent = ReadPontaj();
+            pontajCurent.SetZileSiOreLucrate(pontaj.ZileLucrate, t0aUUaITt7q.TipContract);
+
+            if (g7yUUkwu8q8 != null)
+            {
+                g7yUUkwu8q8.DecimalValue = pontajCurent.OreLucrate;
+            }
+
+            fUPUUhRLGpE = false;
+
+            OnRecalcClick(sender, e);
+        }
+
+        private void decOreLucrate_EditValueChanged(object sender, EventArgs e)
+        {
+            if (fUPUUhRLGpE)
+                return;
+
+            fUPUUhRLGpE = true;
+
+            // Only the absence and leave-of-absence hours are refreshed from their boxes. Worked
+            // hours are then recomputed from them without touching the days.
+            var pontajCurent = ReadPontaj();
+
+            pontajCurent.OreAbsente = CoreUtil.GetIntValueFromDecimalTextBox(LQeUUj7ILVu);
+            pontajCurent.OreInvoiri = CoreUtil.GetIntValueFromDecimalTextBox(QgAUU4YJ7Nc);
+            pontajCurent.SetOreLucrate(t0aUUaITt7q.TipContract);
+            g7yUUkwu8q8.DecimalValue = pontajCurent.OreLucrate;
+            fUPUUhRLGpE = false;
+            OnRecalcClick(sender, e);
+        }
+
+        #endregion
+
+        #endregion
+
+        #region ON PontajModified
+        private void OnPontajModified(object sender, EventArgs e)
+        {
+            // Changes made during a recalculation do not raise the modified event. The
+            // recalculation raises its own event afterwards.
+            if (!fUPUUhRLGpE)
+            {
+                ORjUUrJ2Y8I?.Invoke(sender, new RecalculareValoriEventArgs(false, false, false, false, true));
+            }
+        }
+        #endregion
+
+        #region CO
+
+        private void btnIntroducereCO_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                // Leave dialogs save the timesheet directly, so they are refused while there are
+                // unsaved edits that would otherwise be written together with the leave data.
+                if (EditManager.PontajIsModifiedButNotSaved)
+                {
+                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Succes, Resurse.EDSD_3165_HEADER, Resurse.EDSD_3165_USER_CANCELLED);
+                    return;
+                }
+
+                int cONeefectuatCfAdev = 0;
+
+                // A non-numeric value makes Convert.ToInt32 throw. The general catch below then
+                // reports it as an add error.
+                if (OxfUARGtaZ5.Text.Trim().Length > 0 && Convert.ToInt32(OxfUARGtaZ5.Text) > 0)
+                {
+                    cONeefectuatCfAdev = Convert.ToInt32(OxfUARGtaZ5.Text);
+                }
+                FrmPersoaneCO frm = new FrmPersoaneCO(EditManager.DetaliiPersoana, Incadrare, cONeefectuatCfAdev);
+
+                if (frm.ShowDialog() == DialogResult.OK)
+                {
+                    // No row is passed, so the summary is computed without the values currently on
+                    // screen.
+                    CalculeazaCONeefectuat(null);
+                    // The timesheet is reread into PontajCurent after the leave boxes are
+                    // refreshed, so the saved row carries the new leave figures.
+                    ReadPontaj(PontajCurent);
+                    new PontajManager().SaveOrUpdate(PontajCurent);
+                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Succes, Resurse.ESDB_4170_HEADER_SUCCES, Resurse.ESDB_4098_MESAJ_SUCCES);
+                }
+            }
+            catch (EduSalException ex)
+            {
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resurse.ESDB_4155_HEADER_ERROR, ex);
+            }
+            catch (Exception ex)
+            {
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resurse.ESDB_4155_HEADER_ERROR, new Exception(Resurse.ESDB_4097_ADD_ERROR, ex));
+                WinSalUtils.Util.LogMessage(ex);
+            }
+        }
+
+        private void btnAdev_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (EditManager.PontajIsModifiedButNotSaved)
+                {
+                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Succes, Resurse.EDSD_3165_HEADER, Resurse.EDSD_3165_USER_CANCELLED);
+                    return;
+                }
+
+                using (FrmPersoaneAdeverintaCO frm = new FrmPersoaneAdeverintaCO(EditManager.DetaliiPersoana, Incadrare))
+                {
+                    if (frm.ShowDialog() == DialogResult.OK)
+                    {
+                        CalculeazaCONeefectuat(null);
+                        ReadPontaj(PontajCurent);
+                        new PontajManager().SaveOrUpdate(PontajCurent);
+
+                        //recalculare plan CO pentru AN SCOLAR- daca exita planificare si COCfAdev nu coincide cu cel de pe adeverinta 
+                        var perChartCategory = PerioadaCOManager.Get(App.AnLucru.LunaAn, Incadrare.IDNomCategorieAngajare.Value, Incadrare.IdNomFunctieConducere);
+                        // Takes the first plan matching both the employment category and the
+                        // management function for the school year of the current leave period.
+                        var result = PlanificareCOManager.Search(perChartCategory.DataInceput
+                            , perioadaCO: perChartCategory.AnScolar
+                            ).Where(x => (x.IDNomCategorieAngajare == Incadrare.IDNomCategorieAngajare) && (x.IdNomFunctieConducere == Incadrare.IdNomFunctieConducere)).FirstOrDefault();
+
+                        // The plan is rewritten only when its certificate days differ from the
+                        // timesheet. Valid is cleared so the plan has to be validated again.
+                        if (result != null && result.COCfAdev != PontajCurent.COCfAdev)
+                        {
+                            result.COCfAdev = PontajCurent.COCfAdev;
+                            result.ComputeTotalCO();
+                            result.Valid = false;
+                            PlanificareCOManager.SaveOrUpdate(result);
+                        }
+
+                        EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Succes, Resurse.ESDB_4170_HEADER_SUCCES, Resurse.ESDB_4098_MESAJ_SUCCES);
+                    }
+                }
+            }
+            catch (EduSalException ex)
+            {
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resurse.ESDB_4155_HEADER_ERROR, ex);
+            }
+            catch (Exception ex)
+            {
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resurse.ESDB_4155_HEADER_ERROR, new Exception(Resurse.ESDB_4097_ADD_ERROR, ex));
+                WinSalUtils.Util.LogMessage(ex);
+            }
+        }
+
+        private void OnRecalcClick(object sender, EventArgs e)
+        {
+            ORjUUrJ2Y8I?.Invoke(sender, new RecalculareValoriEventArgs(true, false, true, false, true));
+        }
+
+        private void SetPontajDecNrZileInvoiri(PontajRow b)
+        {
+            b.SetZileSiOreInvoiri((int)weQUUbraQEK.DecimalValue, t0aUUaITt7q.TipContract);
+            CoreUtil.SetValueToDecimalTextBox(QgAUU4YJ7Nc, b.OreInvoiri);
+        }
+
+        private void SetPontajDecNrZileAbsente(PontajRow b)
+        {
+            b.SetZileSiOreAbsente((int)F1BUUcrFkbf.DecimalValue, t0aUUaITt7q.TipContract);
+            CoreUtil.SetValueToDecimalTextBox(LQeUUj7ILVu, b.OreAbsente);
+        }
+        
+        private void SetPontajDecNrZileConcediuDeOdihna(PontajRow b)
+        {
+            b.SetZileSiOreConcediuDeOdihna((int)eewUUHbnV5R.DecimalValue, t0aUUaITt7q.TipContract);
+            CoreUtil.SetValueToDecimalTextBox(CoAUUZIFZhg, b.OreConcediuDeOdihna);        
+        }
+
+        private void SetPontajDecNrZileConcediuDeOdihnaArt30(PontajRow b)
+        {
+            b.SetZileSiOreConcediuDeOdihna((int)EvIU88KfJDE.DecimalValue, t0aUUaITt7q.TipContract);
+            CoreUtil.SetValueToDecimalTextBox(dBEU8ULiRi3, b.OreConcediuDeOdihna);
+        }
+
+        private void SetPontajDecNrZileConcediuDeOdihnaEvSpec(PontajRow b)
+        {
+            b.SetZileSiOreConcediuDeOdihnaEvSpec((int)KogUASPRDQ7.DecimalValue, t0aUUaITt7q.TipContract);
+            CoreUtil.SetValueToDecimalTextBox(k94UUdfo4fT, b.OreConcediuDeOdihnaEvSpec);
+        }
+
+        private void SetPontajDecNrZileConcediuDeStudii(PontajRow b)
+        {
+            b.SetZileSiOreConcediuDeStudii((int)V4wUAvyYNPE.DecimalValue, t0aUUaITt7q.TipContract);
+            CoreUtil.SetValueToDecimalTextBox(oZdUAAGQASP, b.OreConcediuDeStudii);
+        }
+
+        private void SetPontajDecNrZilele19(PontajRow b)
+        {
+            b.SetZileSiOreLibereMECS((int)yauUArpj4MX.DecimalValue, t0aUUaITt7q.TipContract);
+            CoreUtil.SetValueToDecimalTextBox(xf1UAY8QaUn, b.OreLibereMECS);
+        }
+
+        private void SetPontajDecNrZileCFP(PontajRow b)
+        {
+            b.SetZileSiOreCFP((int)nMIUUMNL4ij.DecimalValue, t0aUUaITt7q.TipContract);
+            CoreUtil.SetValueToDecimalTextBox(WDQUUWqaC65, b.OreCFP);
+        }
+
+        private void SetPontajDecNrZileL19(PontajRow b)
+        {
+            b.SetZileSiOreL19((int)OJ6UAD6Zx2Z.DecimalValue, t0aUUaITt7q.TipContract);
+            CoreUtil.SetValueToDecimalTextBox(mR1UA9LoTku, b.OreLibereL19);
+        }
+
+        private void SetPontajDecNrZileTelemunca(PontajRow b)
+        {
+            b.SetZileSiOreTelemunca((int)CdaUA48QlT7.DecimalValue, t0aUUaITt7q.TipContract);
+            CoreUtil.SetValueToDecimalTextBox(XR4UAkHZJWy, b.OreTelemunca);
+        }
+
+        private PontajRow ComputePontaj()
+        {
+            // ZileLucrate is not set here. Compute derives it from the leave and absence days. The
+            // L19 and telework controls can be absent, in which case they count as zero.
+            var items = t0aUUaITt7q.Compute(new PontajRow
+            {
+                ZileConcediuDeOdihna = (int)eewUUHbnV5R.DecimalValue
+                , ZileConcediuDeOdihnaArt30 = (int)EvIU88KfJDE.DecimalValue
+                , ZileConcediuDeOdihnaEvSpec = (int)KogUASPRDQ7.DecimalValue
+                , ZileConcediuDeStudii = (int)V4wUAvyYNPE.DecimalValue
+                , ZileLibereMECS = (int)yauUArpj4MX.DecimalValue
+                , ZileConcediuMedical = (int)pFiUUK1kYyC.DecimalValue
+                , ZileAbsente = (int)F1BUUcrFkbf.DecimalValue
+                , ZileCFP = (int)nMIUUMNL4ij.DecimalValue
+                , ZileInvoiri = (int)weQUUbraQEK.DecimalValue
+                , ZileLibereL19 = (int)(OJ6UAD6Zx2Z?.DecimalValue ?? decimal.Zero)
+                , ZileTelemunca = (int)(CdaUA48QlT7?.DecimalValue ?? decimal.Zero)
+            }, forceCalculation: false);
+
+            return items;
+        }
+
+        private void CalculeazaCONeefectuat(PontajRow pontaj)
+        {
+            var summary = PersoaneCOManager.CalculCoNeefectuat(EditManager.DetaliiPersoana, Incadrare, App.AnLucru.LunaAn, pontaj);
+
+            OxfUARGtaZ5.Text = summary.ZileCOAnCurentCfContract.ToString();
+            gCrUAV1HirW.Text = summary.ZileCOAnCurent.ToString();
+            vrDUAieOKKX.Text = summary.ZileCOAnCurentRamase.ToString();
+
+            GWQUA03QaSq.Text = summary.ZileCOCfAdev.ToString();
+            epjUA5heAKS.Text = summary.ZileCOCfAdevRamase.ToString();
+
+            mU3UA6hD5xk.Text = summary.ZileCOSuplimentare.ToString();
+            ha4UAPUo3Ln.Text = summary.ZileCOSuplimentareRamase.ToString();
+
+            BBgUAN3Ylqw.Text = summary.ZileCORestante.ToString();
+            e7FUA3bqsLj.Text = summary.ZileCORestanteRamase.ToString();
+
+            // Default carried-over value. The two Didactic checks below may replace it, and the
+            // later one wins, so their order matters.
+            summary.ZileCONeefDecAnAnterior = summary.ZileCORestanteRamase;
+
+            DateTime determinatTimeSpanInceput = new DateTime(App.AnLucru.LunaAn.Year, 9, 1);
+            DateTime determinatTimeSpanSfarsit = new DateTime(App.AnLucru.LunaAn.Year, 12, 31);
+            if (Incadrare.IDNomCategorieAngajare.GetValueOrDefault() == (int)Compute.DataAccessLayer.Enums.CategorieIncadrare.Didactic)
+            {
+                if (summary.DataPlecare != null)
+                {
+                    // A Didactic departure between 1 September and 31 December of the working year
+                    // carries over the remaining days from earlier years instead of the remaining
+                    // overdue days.
+                    if (summary.DataPlecare.Value >= determinatTimeSpanInceput && summary.DataPlecare.Value <= determinatTimeSpanSfarsit)
+                    {
+                        summary.ZileCONeefDecAnAnterior = summary.ZileCOAniAnterioriRamase;
+                    }
+                }
+            }
+
+            DateTime determinatTimeSpanInceput_CO = new DateTime(App.AnLucru.LunaAn.Year - 1, 9, 1);
+            DateTime determinatTimeSpanSfarsit_CO = new DateTime(App.AnLucru.LunaAn.Year - 1, 12, 31);
+
+            DateTime determinatTimeSpanInceputLichidat = new DateTime(App.AnLucru.LunaAn.Year, 1, 1);
+
+            if (Incadrare.IDNomCategorieAngajare.GetValueOrDefault() == (int)Compute.DataAccessLayer.Enums.CategorieIncadrare.Didactic)
+            {
+                if (summary.DataPlecare != null)
+                {
+                    // Applies only to Didactic staff with a departure date on or after 1 January
+                    // of the working year. In that case it overrides the value set by the 1
+                    // September–31 December check above.
+                    if (summary.DataPlecare.Value >= determinatTimeSpanInceputLichidat && App.AnLucru.LunaAn >= determinatTimeSpanInceputLichidat)
+                    {
+
+                        // The later of the hire date and 1 September of last year, so someone
+                        // hired mid-autumn is only credited for the days they were employed.
+                        DateTime finalCoAnTerior = EditManager.DetaliiPersoana.DataAngajare.Value >= determinatTimeSpanInceput_CO ? EditManager.DetaliiPersoana.DataAngajare.Value : determinatTimeSpanInceput_CO;
+
+                        // The +1 counts both ends of the period. 1 September to 31 December is 121
+                        // days apart, so this gives 122.
+                        int days = (determinatTimeSpanSfarsit_CO - finalCoAnTerior).Days + 1;
+                        decimal zileNeefectuate = 0;
+
+                        // Prorates the contract leave over the part of last year from the start
+                        // date to 31 December, then adds leave from earlier years and subtracts
+                        // leave already taken. Example: 30 contract days and a start on 1
+                        // September gives days = 122 and 30 / 365 * 122 ≈ 10.03. With 5
+                        // earlier-year days and 3 taken, that is 12.03, which rounds to 12.
+                        zileNeefectuate = (decimal)summary.ZileCOAnCurentCfContract / 365 * days;
+                        // Rounds away from zero, so a result of exactly x.5 days goes up to the
+                        // next whole day.
+                        summary.ZileCONeefDecAnAnterior = (int)Math.Round(zileNeefectuate + (decimal)summary.ZileCOAniAnteriori - (decimal)summary.ZileCOEfectuate, MidpointRounding.AwayFromZero);
+                    }
+                }
+            }
+
+
+            DxeUAzJ0G3b.Text = summary.ZileCONeefDecAnAnterior.ToString();
+            
+            vs8UAnT0S6i.Text = summary.ZileCOAniAnteriori.ToString();
+            kPJUAKe8frR.Text = summary.ZileCOAniAnterioriRamase.ToString();
+
+            var coRamaseDateLimit = new DateTime(App.AnLucru.LunaAn.Year, 6, 30);
+            // Earlier-year leave still left after 30 June of the working year gets the expired
+            // tooltip. Nothing here removes the tooltip once it is set.
+            if (summary.ZileCOAniAnterioriRamase > 0 && App.AnLucru.LunaAn > coRamaseDateLimit)
+            {
+                o6bUAxfQZdQ.SetToolTip(kPJUAKe8frR, Resurse.ESDB_4141_MSG_CO_EXPIRED);
+            }
+
+            XRmUA7hZIMQ.Text = summary.ZileCOEfectuate.ToString();
+            YiIUA1JEG23.Text = summary.TotalZileCONeefectuate.ToString();
+
+            VechimeNeintrAni = EditManager.DetaliiPersoana.VechimeNeintrAni.GetValueOrDefault();
+            VechimeNeintrLuni = EditManager.DetaliiPersoana.VechimeNeintrLuni.GetValueOrDefault();
+        }
+
+        #endregion
+
+        #region public function
+
+        /// <summary>
+        /// Reads the screen into a fresh row. Fields not listed in the overload keep their
+        /// PontajRow defaults.
+        /// </summary>
+        public PontajRow ReadPontaj()
+        {
+            return ReadPontaj(new PontajRow());
+        }
+
+        /// <summary>
+        /// Copies every on-screen value into the given row and returns that same instance. Fields
+        /// that are skipped keep whatever the row already held.
+        /// </summary>
+        public PontajRow ReadPontaj(PontajRow pontaj)
+        {
+            pontaj.ZileLucrate = (int)XJLUUFpFBWs.DecimalValue;
+
+            pontaj.OreNoapte = (int)iFvUUPrIqoR.DecimalValue;
+
+            pontaj.ZileAbsente = (int)F1BUUcrFkbf.DecimalValue;
+            pontaj.ZileConcediuDeOdihna = (int)eewUUHbnV5R.DecimalValue;
+
+            pontaj.ZileConcediuDeOdihnaArt30 = (int)EvIU88KfJDE.DecimalValue;
+            pontaj.ZileConcediuDeOdihnaEvSpec = (int)KogUASPRDQ7.DecimalValue;
+
+            pontaj.ZileConcediuDeStudii = (int)V4wUAvyYNPE.DecimalValue;
+            pontaj.ZileLibereMECS = (int)yauUArpj4MX.DecimalValue;
+            pontaj.ZileCFP = (int)nMIUUMNL4ij.DecimalValue;
+            pontaj.ZileInvoiri = (int)weQUUbraQEK.DecimalValue;
+            pontaj.ZileConcediuMedical = (int)pFiUUK1kYyC.DecimalValue;
+
+            pontaj.ZileLibereL19 = CoreUtil.GetIntValueFromDecimalTextBox(OJ6UAD6Zx2Z);
+            pontaj.ZileTelemunca = CoreUtil.GetIntValueFromDecimalTextBox(CdaUA48QlT7);
+
+            pontaj.OreLucratoareInLuna = CoreUtil.GetIntValueFromDecimalTextBox(uWtUUT3hHcU);
+            pontaj.OreConcediuDeOdihna = CoreUtil.GetIntValueFromDecimalTextBox(CoAUUZIFZhg);
+            pontaj.OreConcediuDeOdihnaArt30 = CoreUtil.GetIntValueFromDecimalTextBox(dBEU8ULiRi3);
+            pontaj.OreConcediuDeOdihnaEvSpec = CoreUtil.GetIntValueFromDecimalTextBox(k94UUdfo4fT);
+
+            pontaj.OreConcediuDeStudii = CoreUtil.GetIntValueFromDecimalTextBox(oZdUAAGQASP);
+            pontaj.OreLibereMECS = CoreUtil.GetIntValueFromDecimalTextBox(xf1UAY8QaUn);
+            pontaj.OreLucrate = CoreUtil.GetIntValueFromDecimalTextBox(g7yUUkwu8q8);
+            pontaj.OreConcediuMedical = CoreUtil.GetIntValueFromDecimalTextBox(sR6UU0hUR3u);
+            pontaj.OreAbsente = CoreUtil.GetIntValueFromDecimalTextBox(LQeUUj7ILVu);
+            pontaj.OreCFP = CoreUtil.GetIntValueFromDecimalTextBox(WDQUUWqaC65);
+            pontaj.OreInvoiri = CoreUtil.GetIntValueFromDecimalTextBox(QgAUU4YJ7Nc);
+
+            pontaj.OreLibereL19 = CoreUtil.GetIntValueFromDecimalTextBox(mR1UA9LoTku);
+            pontaj.OreTelemunca = CoreUtil.GetIntValueFromDecimalTextBox(XR4UAkHZJWy);
+
+            pontaj.NumarContract = REYUAapr80J.Text;
+            pontaj.DataCerere = hQOUAhNr4ye.Value;
+            pontaj.Responsabil = YuaUAlDWQ2C.Text;
+
+            // The delegation fields are written only when that group of controls exists. Otherwise
+            // the row keeps its previous values for them.
+            if (EoEUAu5fyEF != null)
+            {
+                pontaj.NrDecizDelegareDir = EoEUAu5fyEF.Text;
+                pontaj.DataDecizDelegareDir = c03UAgAiovT.Value;
+                pontaj.EmitentDecizDelegareDir = APDUAob6WOf.Text;
+            }
+            pontaj.IncadrareGuid = Incadrare.IncadrareGuid;
+            // Without the leave panel, the leave-entitlement fields of the row are left untouched.
+            if (HasCOPanel)
+            {
+                pontaj.COCfContract = CoreUtil.IntFromString(OxfUARGtaZ5.Text);
+                pontaj.COAnCurent = CoreUtil.IntFromString(gCrUAV1HirW.Text);
+                // Unlike the other leave fields, this one is not nullable, so an empty or
+                // non-numeric box is stored as 0.
+                pontaj.COCfAdev = CoreUtil.IntFromString(GWQUA03QaSq.Text).GetValueOrDefault();
+                pontaj.COSuplimentare = CoreUtil.IntFromString(mU3UA6hD5xk.Text);
+                pontaj.CORestante = CoreUtil.IntFromString(BBgUAN3Ylqw.Text);
+                pontaj.COEfectuate = CoreUtil.IntFromString(XRmUA7hZIMQ.Text);
+                pontaj.COAniAnteriori = CoreUtil.IntFromString(vs8UAnT0S6i.Text);
+                pontaj.COTotalZileCO = CoreUtil.IntFromString(YiIUA1JEG23.Text);
+            }
+            return pontaj;
+        }
+
+        #endregion
+    }
+}

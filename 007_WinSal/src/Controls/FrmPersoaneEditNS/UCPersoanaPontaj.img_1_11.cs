@@ -1,0 +1,420 @@
+namespace WinSal.Controls.FrmPersoaneEditNS
+{
+	using Compute;
+	using System;
+	using System.Data.SqlTypes;
+	using System.Drawing;
+	using System.Windows.Forms;
+	using WinSal;
+	using WinSal.Classes;
+	using WinSal.Classes.Core.Pontaj;
+	using WinSal.Classes.Core.Pontaj.Detalii;
+	using WinSal.Classes.Core.StatPlata;
+	using WinSal.Classes.Core.StatPlata.Detalii;
+	using WinSal.Classes.Core.StatPlata.Detalii.Info;
+	using WinSal.Classes.Forms;
+	using WinSal.Classes.SG;
+	using WinSal.Classes.UI;
+	using WinSal.Controls.Utilitare.BoundControls;
+	using WinSal.Controls.WindowsControls;
+    using WinSal.Controls.WindowsControls.WSPanel;
+
+	public partial class UCPersoanaPontaj : UserControl
+	{
+		private System.EventHandler changedHandler;
+		private PontajStatDetaliuEditManager pontajEditManager;
+		private UIVersionManager uiVersionManager;
+		private bool stateFlag1;
+		private bool stateFlag2;
+		private int stateValue1;
+		private int stateValue2;
+		private bool stateFlag3;
+		private string stateText;
+		private bool stateFlag4;
+		private int stateValue3;
+		private StatPlataDetaliiEditManager statPlataEditManager;
+		private StatPlataDetaliiRow statPlataDetaliiRow;
+		private Compute.Pontaj.PontajRow pontajRow;
+		private bool stateFlag5;
+		private bool stateFlag6;
+		private int stateValue4;
+		private int stateValue5;
+		private System.ComponentModel.IContainer components;
+		private SalGroupBox grpZile;
+		private System.Windows.Forms.Label lblRand1;
+		private DecimalTextBox txtRand1;
+		private System.Windows.Forms.Label lblRand6;
+		private DecimalTextBox txtRand6;
+		private System.Windows.Forms.Label lblRand5;
+		private DecimalTextBox txtRand5;
+		private System.Windows.Forms.Label lblRand4;
+		private DecimalTextBox txtRand4;
+		private System.Windows.Forms.Label lblRand3;
+		private DecimalTextBox txtRand3;
+		private System.Windows.Forms.Label lblRand2;
+		private DecimalTextBox txtRand2;
+		private System.Windows.Forms.ErrorProvider errorProvider;
+		private System.Windows.Forms.Label label1;
+		private DecimalTextBox decimalTextBox1;
+		private System.Windows.Forms.Label label2;
+		private DecimalTextBox decimalTextBox2;
+		private System.Windows.Forms.Label label3;
+		private DecimalTextBox decimalTextBox3;
+		private System.Windows.Forms.Label label4;
+		private DecimalTextBox decimalTextBox4;
+		private System.Windows.Forms.Label label5;
+		private DecimalTextBox decimalTextBox5;
+		private System.Windows.Forms.Label label6;
+		private DecimalTextBox decimalTextBox6;
+		private System.Windows.Forms.Label label7;
+		private DecimalTextBox decimalTextBox7;
+		private System.Windows.Forms.Label label8;
+		private DecimalTextBox decimalTextBox8;
+		private System.Windows.Forms.Label label9;
+		private DecimalTextBox decimalTextBox9;
+		private System.Windows.Forms.Label label10;
+		private DecimalTextBox decimalTextBox10;
+		private System.Windows.Forms.Label label11;
+		private DecimalTextBox decimalTextBox11;
+		private System.Windows.Forms.Label label12;
+		private DecimalTextBox decimalTextBox12;
+		private System.Windows.Forms.Label label13;
+		private DecimalTextBox decimalTextBox13;
+		private System.Windows.Forms.Label label14;
+		private DecimalTextBox decimalTextBox14;
+		private System.Windows.Forms.Label label15;
+		private DecimalTextBox decimalTextBox15;
+		private System.Windows.Forms.TextBox textBox1;
+		private System.Windows.Forms.Label label16;
+		private WinSal.Controls.Utilitare.UCCalendar ucCalendar1;
+		private System.Windows.Forms.Label label17;
+		private SalGroupBox salGroupBox1;
+		private System.Windows.Forms.Label label18;
+		private System.Windows.Forms.TextBox textBox2;
+		private SalGroupBox salGroupBox2;
+		private System.Windows.Forms.TextBox textBox3;
+		private System.Windows.Forms.Label label19;
+		private System.Windows.Forms.Label label20;
+		private System.Windows.Forms.Label label21;
+		private System.Windows.Forms.TextBox textBox4;
+		private System.Windows.Forms.TextBox textBox5;
+		private SalButton salButton1;
+		private System.Windows.Forms.Label label22;
+		private System.Windows.Forms.TextBox textBox6;
+		private System.Windows.Forms.Label label23;
+		private System.Windows.Forms.Label label24;
+		private System.Windows.Forms.TextBox textBox7;
+		private System.Windows.Forms.Label label25;
+		private System.Windows.Forms.TextBox textBox8;
+		private System.Windows.Forms.Label label26;
+		private System.Windows.Forms.TextBox textBox9;
+		private System.Windows.Forms.TextBox textBox10;
+		private System.Windows.Forms.TextBox textBox11;
+		private System.Windows.Forms.TextBox textBox12;
+		private System.Windows.Forms.TextBox textBox13;
+		private System.Windows.Forms.Label label27;
+		private System.Windows.Forms.ToolTip toolTip;
+		private System.Windows.Forms.HelpProvider helpProvider;
+		private System.Windows.Forms.Label label28;
+		private WinSal.Controls.WindowsControls.DecimalTextBox decimalTextBox16;
+		private System.Windows.Forms.Label label29;
+		private WinSal.Controls.WindowsControls.DecimalTextBox decimalTextBox17;
+		private SalGroupBox salGroupBox3;
+		private System.Windows.Forms.TextBox textBox14;
+		private System.Windows.Forms.Label label30;
+		private WinSal.Controls.Utilitare.UCCalendar ucCalendar2;
+		private System.Windows.Forms.Label label31;
+		private System.Windows.Forms.TextBox textBox15;
+		private System.Windows.Forms.Label label32;
+		private System.Windows.Forms.Label label33;
+		private WinSal.Controls.WindowsControls.DecimalTextBox decimalTextBox18;
+		private System.Windows.Forms.Label label34;
+		private WinSal.Controls.WindowsControls.DecimalTextBox decimalTextBox19;
+		private SalGroupBox salGroupBox4;
+		private SalButton salButton2;
+		private System.Windows.Forms.TextBox textBox16;
+		private System.Windows.Forms.TextBox textBox17;
+		private System.Windows.Forms.Label label35;
+		private System.Windows.Forms.Label label36;
+		private System.Windows.Forms.TextBox textBox18;
+		private System.Windows.Forms.Label label37;
+		private WinSal.Controls.WindowsControls.DecimalTextBox decimalTextBox20;
+		private System.Windows.Forms.Label label38;
+		private WinSal.Controls.WindowsControls.DecimalTextBox decimalTextBox21;
+		private SalButton salButton3;
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void InitializeComponent_Common()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.errorProvider = new System.Windows.Forms.ErrorProvider(this.components);
+            this.grpZile = new WinSal.Controls.WindowsControls.SalGroupBox();
+            this.salGroupBox1 = new WinSal.Controls.WindowsControls.SalGroupBox();
+            this.label18 = new System.Windows.Forms.Label();
+            this.label16 = new System.Windows.Forms.Label();
+            this.ucCalendar1 = new WinSal.Controls.Utilitare.UCCalendar();
+            this.label17 = new System.Windows.Forms.Label();
+            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.label14 = new System.Windows.Forms.Label();
+            this.decimalTextBox14 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.label15 = new System.Windows.Forms.Label();
+            this.decimalTextBox15 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.label11 = new System.Windows.Forms.Label();
+            this.lblRand5 = new System.Windows.Forms.Label();
+            this.label12 = new System.Windows.Forms.Label();
+            this.decimalTextBox12 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.label13 = new System.Windows.Forms.Label();
+            this.decimalTextBox13 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.label10 = new System.Windows.Forms.Label();
+            this.decimalTextBox10 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.decimalTextBox11 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.label8 = new System.Windows.Forms.Label();
+            this.decimalTextBox8 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.label9 = new System.Windows.Forms.Label();
+            this.decimalTextBox9 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.label7 = new System.Windows.Forms.Label();
+            this.decimalTextBox7 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.label3 = new System.Windows.Forms.Label();
+            this.decimalTextBox3 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.label4 = new System.Windows.Forms.Label();
+            this.decimalTextBox4 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.label5 = new System.Windows.Forms.Label();
+            this.decimalTextBox5 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.label6 = new System.Windows.Forms.Label();
+            this.decimalTextBox6 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.label2 = new System.Windows.Forms.Label();
+            this.decimalTextBox2 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.label1 = new System.Windows.Forms.Label();
+            this.decimalTextBox1 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.lblRand1 = new System.Windows.Forms.Label();
+            this.txtRand1 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.lblRand6 = new System.Windows.Forms.Label();
+            this.txtRand6 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.txtRand5 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.lblRand4 = new System.Windows.Forms.Label();
+            this.txtRand4 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.lblRand3 = new System.Windows.Forms.Label();
+            this.txtRand3 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.lblRand2 = new System.Windows.Forms.Label();
+            this.txtRand2 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.textBox2 = new System.Windows.Forms.TextBox();
+            ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).BeginInit();
+            this.grpZile.SuspendLayout();
+            this.salGroupBox1.SuspendLayout();
+            this.SuspendLayout();
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void InitializeComponent_1_11()
+		{
+            // Calling the common setup here means the layout method can be called on its own. It
+            // also means it must not be called a second time, because the common setup replaces
+            // components and every control with new instances.
+            this.InitializeComponent_Common();
+
+			// The error provider has to be attached to this control so that SetError in the
+			// validation can draw its icons next to the day fields.
+			this.errorProvider.ContainerControl = this;
+
+			// Only the six label and field pairs are added to grpZile. The other controls made in
+			// InitializeComponent_Common are created but never placed in this layout, so they do
+			// not appear on screen.
+			this.grpZile.Controls.Add(this.lblRand1);
+			this.grpZile.Controls.Add(this.txtRand1);
+			this.grpZile.Controls.Add(this.lblRand6);
+			this.grpZile.Controls.Add(this.txtRand6);
+			this.grpZile.Controls.Add(this.lblRand5);
+			this.grpZile.Controls.Add(this.txtRand5);
+			this.grpZile.Controls.Add(this.lblRand4);
+			this.grpZile.Controls.Add(this.txtRand4);
+			this.grpZile.Controls.Add(this.lblRand3);
+			this.grpZile.Controls.Add(this.txtRand3);
+			this.grpZile.Controls.Add(this.lblRand2);
+			this.grpZile.Controls.Add(this.txtRand2);
+			// The group fills the whole user control, and both are sized 767 by 267, so the group
+			// box is the only visible content.
+			this.grpZile.Dock = DockStyle.Fill;
+			this.grpZile.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f, FontStyle.Bold);
+			this.grpZile.IsStatPersonalComenzi = false;
+			this.grpZile.IsStatPlataComenzi = false;
+			this.grpZile.Location = new Point(0, 0);
+			this.grpZile.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(168754);
+			this.grpZile.Size = new Size(767, 267);
+			this.grpZile.TabIndex = 1;
+			this.grpZile.TabStop = false;
+			this.grpZile.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(130846);
+
+			this.lblRand1.AutoSize = true;
+			this.lblRand1.BackColor = Color.Transparent;
+			this.lblRand1.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			// Each label's x-position plus its width comes to 232, so every label ends 4 pixels
+			// before the fields, which start at x 236. For example, 89 + 143 = 232. Changing a
+			// label's text or width needs its x-position adjusted to keep the labels
+			// right-aligned.
+			this.lblRand1.Location = new Point(89, 52);
+			this.lblRand1.Margin = new Padding(2, 0, 2, 0);
+			this.lblRand1.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131334);
+			this.lblRand1.Size = new Size(143, 16);
+			this.lblRand1.TabIndex = 111;
+			this.lblRand1.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131370);
+
+			this.txtRand1.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.txtRand1.Location = new Point(236, 48);
+			this.txtRand1.Margin = new Padding(2);
+			this.txtRand1.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131426);
+			// Row 1 is read-only, and so is row 4. Row 4 is still part of the sum that is
+			// validated, so an over-limit total can flag a field the user cannot edit directly.
+			this.txtRand1.ReadOnly = true;
+			this.txtRand1.Size = new Size(90, 22);
+			// The tab order follows rows 1 to 5 as 0 to 4, then jumps to 7 for row 6. Tab indexes
+			// 5 and 6 are not used by any field in this group.
+			this.txtRand1.TabIndex = 0;
+			this.txtRand1.TextAlign = HorizontalAlignment.Right;
+
+			this.lblRand6.AutoSize = true;
+			this.lblRand6.BackColor = Color.Transparent;
+			this.lblRand6.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			// Row 6 sits below row 5, with y-positions rising by about 23 to 24 pixels per row
+			// from row 1 at 48. A new row should follow the same spacing to keep the labels lined
+			// up.
+			this.lblRand6.Location = new Point(141, 170);
+			this.lblRand6.Margin = new Padding(2, 0, 2, 0);
+			this.lblRand6.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131480);
+			this.lblRand6.Size = new Size(91, 16);
+			this.lblRand6.TabIndex = 109;
+			this.lblRand6.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131516);
+
+			this.txtRand6.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.txtRand6.Location = new Point(236, 167);
+			this.txtRand6.Margin = new Padding(2);
+			this.txtRand6.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131550);
+			this.txtRand6.Size = new Size(90, 22);
+			this.txtRand6.TabIndex = 7;
+			this.txtRand6.TextAlign = HorizontalAlignment.Right;
+
+			this.lblRand5.AutoSize = true;
+			this.lblRand5.BackColor = Color.Transparent;
+			this.lblRand5.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.lblRand5.Location = new Point(148, 147);
+			this.lblRand5.Margin = new Padding(2, 0, 2, 0);
+			this.lblRand5.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131602);
+			this.lblRand5.Size = new Size(84, 16);
+			this.lblRand5.TabIndex = 105;
+			this.lblRand5.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131634);
+
+			this.txtRand5.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.txtRand5.Location = new Point(236, 144);
+			this.txtRand5.Margin = new Padding(2);
+			this.txtRand5.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131664);
+			this.txtRand5.Size = new Size(90, 22);
+			this.txtRand5.TabIndex = 4;
+			this.txtRand5.TextAlign = HorizontalAlignment.Right;
+
+			this.lblRand4.AutoSize = true;
+			this.lblRand4.BackColor = Color.Transparent;
+			this.lblRand4.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.lblRand4.Location = new Point(84, 123);
+			this.lblRand4.Margin = new Padding(2, 0, 2, 0);
+			this.lblRand4.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131714);
+			this.lblRand4.Size = new Size(148, 16);
+			this.lblRand4.TabIndex = 101;
+			this.lblRand4.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131766);
+
+			this.txtRand4.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.txtRand4.Location = new Point(236, 120);
+			this.txtRand4.Margin = new Padding(2);
+			this.txtRand4.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131818);
+			this.txtRand4.ReadOnly = true;
+			this.txtRand4.Size = new Size(90, 22);
+			this.txtRand4.TabIndex = 3;
+			this.txtRand4.TextAlign = HorizontalAlignment.Right;
+
+			this.lblRand3.AutoSize = true;
+			this.lblRand3.BackColor = Color.Transparent;
+			this.lblRand3.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.lblRand3.Location = new Point(72, 99);
+			this.lblRand3.Margin = new Padding(2, 0, 2, 0);
+			this.lblRand3.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131862);
+			this.lblRand3.Size = new Size(160, 16);
+			this.lblRand3.TabIndex = 99;
+			this.lblRand3.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131916);
+
+			this.txtRand3.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.txtRand3.Location = new Point(236, 96);
+			this.txtRand3.Margin = new Padding(2);
+			this.txtRand3.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131972);
+			this.txtRand3.Size = new Size(90, 22);
+			this.txtRand3.TabIndex = 2;
+			this.txtRand3.TextAlign = HorizontalAlignment.Right;
+
+			this.lblRand2.AutoSize = true;
+			this.lblRand2.BackColor = Color.Transparent;
+			this.lblRand2.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.lblRand2.Location = new Point(150, 75);
+			this.lblRand2.Margin = new Padding(2, 0, 2, 0);
+			this.lblRand2.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132016);
+			this.lblRand2.Size = new Size(82, 16);
+			this.lblRand2.TabIndex = 97;
+			this.lblRand2.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132052);
+
+			this.txtRand2.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.txtRand2.Location = new Point(236, 72);
+			this.txtRand2.Margin = new Padding(2);
+			this.txtRand2.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132086);
+			this.txtRand2.Size = new Size(90, 22);
+			this.txtRand2.TabIndex = 1;
+			this.txtRand2.TextAlign = HorizontalAlignment.Right;
+
+			// Auto-scaling by font is based on the 6 by 13 design font, so the hard-coded
+			// positions and sizes grow with the system font instead of staying fixed.
+			this.AutoScaleDimensions = new SizeF(6F, 13F);
+			this.AutoScaleMode = AutoScaleMode.Font;
+			this.Controls.Add(this.grpZile);
+			this.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(168776);
+			this.Size = new Size(767, 267);
+			((System.ComponentModel.ISupportInitialize)(this.errorProvider)).EndInit();
+			// Layout is resumed without an immediate pass, and then PerformLayout runs once for
+			// the group, so the docked group and its children are arranged a single time after
+			// every property has been set.
+			this.grpZile.ResumeLayout(false);
+			this.grpZile.PerformLayout();
+			this.ResumeLayout(false);
+		}
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public bool ValidationPassed_1_11()
+        {
+            // Errors left over from an earlier run are cleared first, so a check that now passes
+            // leaves no stale icons on the fields. If this is removed, a corrected form would
+            // still show the old errors.
+            this.errorProvider.Clear();
+            // The icons stay fixed instead of flashing. BlinkStyle is set on every validation and
+            // not only at setup, so the provider keeps this style even if other code has changed
+            // it.
+            this.errorProvider.BlinkStyle = ErrorBlinkStyle.NeverBlink;
+            // Each day count is cast from decimal to int, which truncates toward zero, so a value
+            // of 2.9 counts as 2 and -0.5 counts as 0. Fractional days therefore never add to the
+            // total that is checked against the working days.
+            int zileRand3 = (int)this.txtRand3.DecimalValue;
+            int zileRand4 = (int)this.txtRand4.DecimalValue;
+            int zileRand2 = (int)this.txtRand2.DecimalValue;
+            int zileRand6 = (int)this.txtRand6.DecimalValue;
+
+            // The four day counts from rows 2, 3, 4 and 6 must not exceed the month's working
+            // days, and a total equal to NrZileLucratoare passes. For example, with 21 working
+            // days, 10 + 5 + 4 + 2 = 21 passes, but 10 + 5 + 4 + 3 = 22 fails. Rows 1 and 5 are
+            // left out of the check.
+            if (zileRand2 + zileRand6 + zileRand4 + zileRand3 > this.NrZileLucratoare)
+            {
+                // All four fields get an error icon, each with its own message, because the sum as
+                // a whole is too large and no single field is at fault. This way the user sees
+                // every value that has to be reduced.
+                this.errorProvider.SetError(this.txtRand3, LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0107);
+                this.errorProvider.SetError(this.txtRand4, LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0108);
+                this.errorProvider.SetError(this.txtRand2, LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0109);
+                this.errorProvider.SetError(this.txtRand6, LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0110);
+                return false;
+            }
+            return true;
+        }
+    }
+}

@@ -1,0 +1,332 @@
+using System.Drawing;
+using System.Windows.Forms;
+using WinSal.Classes.UI.FrmPersoaneEditNS;
+
+namespace WinSal.Controls.FrmPersoaneEditNS
+{
+    public partial class UCPersoanaRetineri : UserControl, IPersonControl
+    {
+                /// <summary>
+                /// Runs one stage of the control's designer-style setup. NoInlining keeps it a
+                /// separate method at run time. It assumes every field it touches already exists,
+                /// so the fields must be created before this method runs.
+                /// </summary>
+                [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+                public void InitializeComponent_1_6() {
+                    // The shared setup runs first. After it, the fields below can be filled in and
+                    // placed without a null reference.
+                    this.InitializeComponent_Common();
+                    // These sixteen controls are the visible labels and amount boxes of the group.
+                    // Each one is placed inside the group, so its Location is measured from the
+                    // group's top-left corner, not from this control.
+                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.NYeU8VIE4pb);
+                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.KC9U8HBM0RW);
+                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.r7VU8NYtsrc);
+                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.JLbU8yc2ghT);
+                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.bGkU8fyJBco);
+                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.jKLU8KkMl42);
+                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.mmkU8xGu8CY);
+                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.U3DU8cqlJl9);
+                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.IfgU8RplCIn);
+                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.j22U87pjLkI);
+                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.NHDU8LJmiN3);
+                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.ImJU81uTvEw);
+                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.gORU8XalEyl);
+                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.LV1U89JnIoy);
+                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.V7wU8FtomjL);
+                    this.vfBU8GbgRq8.Controls.Add((System.Windows.Forms.Control)this.OyMU8pDOKQy);
+                    // The group uses a bold 9-point caption font. Children that set their own Font
+                    // below override it, so changing this line does not restyle the fields.
+                    this.vfBU8GbgRq8.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold);
+                    // Both flags are switched off for this group. The properties belong to the
+                    // group's own type, so what they change happens inside that type.
+                    this.vfBU8GbgRq8.IsStatPersonalComenzi = false;
+                    this.vfBU8GbgRq8.IsStatPlataComenzi = false;
+                    // A 3-pixel inset from the control's edge. With the 325x259 size below, the
+                    // group ends at 328x262, which fits inside this control's 658x269 client area.
+                    this.vfBU8GbgRq8.Location = new System.Drawing.Point(3, 3);
+                    this.vfBU8GbgRq8.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177194);
+                    // The group must stay tall enough for the lowest field inside it. That field
+                    // sits at y 231 with height 22, so it ends at 253, leaving 6 pixels at the 259
+                    // height.
+                    this.vfBU8GbgRq8.Size = new System.Drawing.Size(325, 259);
+                    this.vfBU8GbgRq8.TabIndex = 105;
+                    // The group is not a tab stop itself. Keyboard focus passes straight to the
+                    // boxes inside it.
+                    this.vfBU8GbgRq8.TabStop = false;
+                    this.vfBU8GbgRq8.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(30230);
+                    // This box and the next one are added to the control itself, not to the group.
+                    // Their x of 552 puts them to the right of the group's right edge at 328, so
+                    // they only take space once made visible.
+                    this.emVU86hXR1B.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.emVU86hXR1B.Location = new System.Drawing.Point(552, 181);
+                    this.emVU86hXR1B.Margin = new System.Windows.Forms.Padding(2);
+                    this.emVU86hXR1B.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177216);
+                    this.emVU86hXR1B.Size = new System.Drawing.Size(90, 22);
+                    this.emVU86hXR1B.TabIndex = 123;
+                    this.emVU86hXR1B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                    // Hidden on start. Anything that shows it must also show its label, which is
+                    // set up separately and also starts hidden.
+                    this.emVU86hXR1B.Visible = false;
+                    this.AFoU8mlooYe.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.AFoU8mlooYe.Location = new System.Drawing.Point(552, 154);
+                    this.AFoU8mlooYe.Margin = new System.Windows.Forms.Padding(2);
+                    this.AFoU8mlooYe.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177240);
+                    this.AFoU8mlooYe.Size = new System.Drawing.Size(90, 22);
+                    this.AFoU8mlooYe.TabIndex = 122;
+                    this.AFoU8mlooYe.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                    this.AFoU8mlooYe.Visible = false;
+                    // AutoSize lets the label grow to fit its caption text. The Size given below
+                    // is only the starting size, and it changes with the resolved text and font.
+                    this.aAvU8BuQuIZ.AutoSize = true;
+                    this.aAvU8BuQuIZ.BackColor = System.Drawing.Color.Transparent;
+                    this.aAvU8BuQuIZ.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.aAvU8BuQuIZ.Location = new System.Drawing.Point(491, 182);
+                    // Labels get no top or bottom margin, and boxes get 2 pixels on every side.
+                    // This matters only if the control is later placed in a layout panel that
+                    // honours margins.
+                    this.aAvU8BuQuIZ.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+                    this.aAvU8BuQuIZ.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(176352);
+                    this.aAvU8BuQuIZ.Size = new System.Drawing.Size(57, 16);
+                    this.aAvU8BuQuIZ.TabIndex = 121;
+                    this.aAvU8BuQuIZ.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177286);
+                    this.aAvU8BuQuIZ.Visible = false;
+                    this.GudU8C897F8.AutoSize = true;
+                    this.GudU8C897F8.BackColor = System.Drawing.Color.Transparent;
+                    this.GudU8C897F8.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.GudU8C897F8.Location = new System.Drawing.Point(439, 158);
+                    this.GudU8C897F8.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+                    this.GudU8C897F8.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(176394);
+                    this.GudU8C897F8.Size = new System.Drawing.Size(109, 16);
+                    this.GudU8C897F8.TabIndex = 120;
+                    this.GudU8C897F8.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177308);
+                    this.GudU8C897F8.Visible = false;
+                    this.NYeU8VIE4pb.AutoSize = true;
+                    this.NYeU8VIE4pb.BackColor = System.Drawing.Color.Transparent;
+                    this.NYeU8VIE4pb.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    // Labels are right-aligned by hand to end near x 210. For example, 69 + 141 =
+                    // 210, and the boxes start at 214, which leaves a 4-pixel gap. A label whose
+                    // text width changes needs its x moved to keep that gap.
+                    this.NYeU8VIE4pb.Location = new System.Drawing.Point(69, 75);
+                    this.NYeU8VIE4pb.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+                    this.NYeU8VIE4pb.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(176854);
+                    this.NYeU8VIE4pb.Size = new System.Drawing.Size(141, 16);
+                    this.NYeU8VIE4pb.TabIndex = 119;
+                    this.NYeU8VIE4pb.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(176904);
+                    // Every amount box inside the group sits at x 214, is 90 pixels wide, and has
+                    // right-aligned text, so the figures line up by their last digit.
+                    this.r7VU8NYtsrc.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.r7VU8NYtsrc.Location = new System.Drawing.Point(214, 72);
+                    this.r7VU8NYtsrc.Margin = new System.Windows.Forms.Padding(2);
+                    this.r7VU8NYtsrc.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177354);
+                    this.r7VU8NYtsrc.Size = new System.Drawing.Size(90, 22);
+                    // Tab order inside the group runs from 0 to 7 by these values, not by position
+                    // on screen. This box and the one at y 97 both use 1, and between equal values
+                    // WinForms falls back to the order the controls were added.
+                    this.r7VU8NYtsrc.TabIndex = 1;
+                    this.r7VU8NYtsrc.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                    this.JLbU8yc2ghT.AutoSize = true;
+                    this.JLbU8yc2ghT.BackColor = System.Drawing.Color.Transparent;
+                    this.JLbU8yc2ghT.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.JLbU8yc2ghT.Location = new System.Drawing.Point(84, 51);
+                    this.JLbU8yc2ghT.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+                    this.JLbU8yc2ghT.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177406);
+                    this.JLbU8yc2ghT.Size = new System.Drawing.Size(126, 16);
+                    this.JLbU8yc2ghT.TabIndex = 93;
+                    this.JLbU8yc2ghT.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177456);
+                    this.bGkU8fyJBco.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.bGkU8fyJBco.Location = new System.Drawing.Point(214, 123);
+                    this.bGkU8fyJBco.Margin = new System.Windows.Forms.Padding(2);
+                    this.bGkU8fyJBco.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177504);
+                    this.bGkU8fyJBco.Size = new System.Drawing.Size(90, 22);
+                    this.bGkU8fyJBco.TabIndex = 2;
+                    this.bGkU8fyJBco.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                    this.IfgU8RplCIn.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    // TabIndex 0 makes this top box, at y 48, the first to get focus in the group.
+                    this.IfgU8RplCIn.Location = new System.Drawing.Point(214, 48);
+                    this.IfgU8RplCIn.Margin = new System.Windows.Forms.Padding(2);
+                    this.IfgU8RplCIn.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177584);
+                    this.IfgU8RplCIn.Size = new System.Drawing.Size(90, 22);
+                    this.IfgU8RplCIn.TabIndex = 0;
+                    this.IfgU8RplCIn.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                    // The widest visible label, 19 + 191 = 210, still ends at the shared label
+                    // edge.
+                    this.NHDU8LJmiN3.AutoSize = true;
+                    this.NHDU8LJmiN3.BackColor = System.Drawing.Color.Transparent;
+                    this.NHDU8LJmiN3.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.NHDU8LJmiN3.Location = new System.Drawing.Point(19, 126);
+                    this.NHDU8LJmiN3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+                    this.NHDU8LJmiN3.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(176602);
+                    this.NHDU8LJmiN3.Size = new System.Drawing.Size(191, 16);
+                    this.NHDU8LJmiN3.TabIndex = 99;
+                    this.NHDU8LJmiN3.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(176672);
+                    this.ImJU81uTvEw.AutoSize = true;
+                    this.ImJU81uTvEw.BackColor = System.Drawing.Color.Transparent;
+                    this.ImJU81uTvEw.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.ImJU81uTvEw.Location = new System.Drawing.Point(85, 98);
+                    this.ImJU81uTvEw.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+                    this.ImJU81uTvEw.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(176742);
+                    this.ImJU81uTvEw.Size = new System.Drawing.Size(125, 16);
+                    this.ImJU81uTvEw.TabIndex = 97;
+                    this.ImJU81uTvEw.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177612);
+                    this.gORU8XalEyl.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.gORU8XalEyl.Location = new System.Drawing.Point(214, 97);
+                    this.gORU8XalEyl.Margin = new System.Windows.Forms.Padding(2);
+                    this.gORU8XalEyl.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177656);
+                    this.gORU8XalEyl.Size = new System.Drawing.Size(90, 22);
+                    this.gORU8XalEyl.TabIndex = 1;
+                    this.gORU8XalEyl.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                    this.j22U87pjLkI.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    // This is the lowest box in the group and sets how tall the group must be, as
+                    // worked out at the group's Size line.
+                    this.j22U87pjLkI.Location = new System.Drawing.Point(214, 231);
+                    this.j22U87pjLkI.Margin = new System.Windows.Forms.Padding(2);
+                    this.j22U87pjLkI.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177720);
+                    this.j22U87pjLkI.Size = new System.Drawing.Size(90, 22);
+                    this.j22U87pjLkI.TabIndex = 7;
+                    this.j22U87pjLkI.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                    this.U3DU8cqlJl9.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.U3DU8cqlJl9.Location = new System.Drawing.Point(214, 204);
+                    this.U3DU8cqlJl9.Margin = new System.Windows.Forms.Padding(2);
+                    this.U3DU8cqlJl9.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177756);
+                    this.U3DU8cqlJl9.Size = new System.Drawing.Size(90, 22);
+                    this.U3DU8cqlJl9.TabIndex = 6;
+                    this.U3DU8cqlJl9.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                    // This label and the two after it get position, text and visibility here, but
+                    // this method does not add them to any Controls collection.
+                    this.bxBU83EAwSy.AutoSize = true;
+                    this.bxBU83EAwSy.BackColor = System.Drawing.Color.Transparent;
+                    this.bxBU83EAwSy.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.bxBU83EAwSy.Location = new System.Drawing.Point(540, 122);
+                    this.bxBU83EAwSy.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+                    this.bxBU83EAwSy.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(166036);
+                    this.bxBU83EAwSy.Size = new System.Drawing.Size(83, 16);
+                    this.bxBU83EAwSy.TabIndex = 111;
+                    this.bxBU83EAwSy.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(166074);
+                    this.bxBU83EAwSy.Visible = false;
+                    this.YJaU8PY2bYQ.AutoSize = true;
+                    this.YJaU8PY2bYQ.BackColor = System.Drawing.Color.Transparent;
+                    this.YJaU8PY2bYQ.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.YJaU8PY2bYQ.Location = new System.Drawing.Point(567, 97);
+                    this.YJaU8PY2bYQ.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+                    this.YJaU8PY2bYQ.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(166110);
+                    this.YJaU8PY2bYQ.Size = new System.Drawing.Size(56, 16);
+                    this.YJaU8PY2bYQ.TabIndex = 117;
+                    this.YJaU8PY2bYQ.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(166140);
+                    this.YJaU8PY2bYQ.Visible = false;
+                    // This box is added to the control itself, at x 552, beside the group, and it
+                    // starts hidden like the other boxes outside the group.
+                    this.xQTU8iISFE4.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.xQTU8iISFE4.Location = new System.Drawing.Point(552, 31);
+                    this.xQTU8iISFE4.Margin = new System.Windows.Forms.Padding(2);
+                    this.xQTU8iISFE4.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177782);
+                    this.xQTU8iISFE4.Size = new System.Drawing.Size(90, 22);
+                    this.xQTU8iISFE4.TabIndex = 4;
+                    this.xQTU8iISFE4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                    this.xQTU8iISFE4.Visible = false;
+                    this.jKLU8KkMl42.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.jKLU8KkMl42.Location = new System.Drawing.Point(214, 149);
+                    this.jKLU8KkMl42.Margin = new System.Windows.Forms.Padding(2);
+                    this.jKLU8KkMl42.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177810);
+                    this.jKLU8KkMl42.Size = new System.Drawing.Size(90, 22);
+                    this.jKLU8KkMl42.TabIndex = 3;
+                    this.jKLU8KkMl42.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                    this.jJeU8nqt81T.AutoSize = true;
+                    this.jJeU8nqt81T.BackColor = System.Drawing.Color.Transparent;
+                    this.jJeU8nqt81T.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.jJeU8nqt81T.Location = new System.Drawing.Point(560, 49);
+                    this.jJeU8nqt81T.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+                    this.jJeU8nqt81T.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(166164);
+                    this.jJeU8nqt81T.Size = new System.Drawing.Size(63, 16);
+                    this.jJeU8nqt81T.TabIndex = 107;
+                    this.jJeU8nqt81T.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(166194);
+                    this.jJeU8nqt81T.Visible = false;
+                    this.KC9U8HBM0RW.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.KC9U8HBM0RW.Location = new System.Drawing.Point(214, 178);
+                    this.KC9U8HBM0RW.Margin = new System.Windows.Forms.Padding(2);
+                    this.KC9U8HBM0RW.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(176338);
+                    this.KC9U8HBM0RW.Size = new System.Drawing.Size(90, 22);
+                    this.KC9U8HBM0RW.TabIndex = 5;
+                    this.KC9U8HBM0RW.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+                    this.mmkU8xGu8CY.AutoSize = true;
+                    this.mmkU8xGu8CY.BackColor = System.Drawing.Color.Transparent;
+                    this.mmkU8xGu8CY.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.mmkU8xGu8CY.Location = new System.Drawing.Point(4, 152);
+                    this.mmkU8xGu8CY.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+                    this.mmkU8xGu8CY.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(175244);
+                    this.mmkU8xGu8CY.Size = new System.Drawing.Size(206, 16);
+                    this.mmkU8xGu8CY.TabIndex = 126;
+                    this.mmkU8xGu8CY.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(175294);
+                    this.V7wU8FtomjL.AutoSize = true;
+                    this.V7wU8FtomjL.BackColor = System.Drawing.Color.Transparent;
+                    this.V7wU8FtomjL.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.V7wU8FtomjL.Location = new System.Drawing.Point(165, 182);
+                    this.V7wU8FtomjL.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+                    this.V7wU8FtomjL.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(176482);
+                    this.V7wU8FtomjL.Size = new System.Drawing.Size(45, 16);
+                    this.V7wU8FtomjL.TabIndex = 125;
+                    this.V7wU8FtomjL.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(176498);
+                    this.OyMU8pDOKQy.AutoSize = true;
+                    this.OyMU8pDOKQy.BackColor = System.Drawing.Color.Transparent;
+                    this.OyMU8pDOKQy.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.OyMU8pDOKQy.Location = new System.Drawing.Point(127, 231);
+                    this.OyMU8pDOKQy.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+                    this.OyMU8pDOKQy.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(175368);
+                    this.OyMU8pDOKQy.Size = new System.Drawing.Size(83, 16);
+                    this.OyMU8pDOKQy.TabIndex = 124;
+                    // This caption uses the same lookup key as the hidden label at (540, 122), so
+                    // the two show the same text. Changing that key changes both.
+                    this.OyMU8pDOKQy.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(166074);
+                    this.LV1U89JnIoy.AutoSize = true;
+                    this.LV1U89JnIoy.BackColor = System.Drawing.Color.Transparent;
+                    this.LV1U89JnIoy.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.LV1U89JnIoy.Location = new System.Drawing.Point(154, 206);
+                    this.LV1U89JnIoy.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+                    this.LV1U89JnIoy.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(175402);
+                    this.LV1U89JnIoy.Size = new System.Drawing.Size(56, 16);
+                    this.LV1U89JnIoy.TabIndex = 127;
+                    // This label shares its caption key with the hidden label at (567, 97).
+                    this.LV1U89JnIoy.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(166140);
+                    this.q5qU8MS8Nw0.AutoSize = true;
+                    this.q5qU8MS8Nw0.BackColor = System.Drawing.Color.Transparent;
+                    this.q5qU8MS8Nw0.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+                    this.q5qU8MS8Nw0.Location = new System.Drawing.Point(485, 37);
+                    this.q5qU8MS8Nw0.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+                    this.q5qU8MS8Nw0.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(175426);
+                    this.q5qU8MS8Nw0.Size = new System.Drawing.Size(63, 16);
+                    this.q5qU8MS8Nw0.TabIndex = 123;
+                    // This label shares its caption key with the hidden label at (560, 49). It is
+                    // added to the control itself and is hidden on start.
+                    this.q5qU8MS8Nw0.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(166194);
+                    this.q5qU8MS8Nw0.Visible = false;
+                    // These 6x13 base dimensions are what AutoScaleMode compares against the
+                    // run-time font to scale every location and size above. If they are changed,
+                    // the whole layout scales differently.
+                    this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+                    // Controls added earlier sit on top in z-order. The hidden boxes and labels
+                    // therefore draw above the group if they ever overlap it.
+                    this.Controls.Add((System.Windows.Forms.Control)this.emVU86hXR1B);
+                    this.Controls.Add((System.Windows.Forms.Control)this.AFoU8mlooYe);
+                    this.Controls.Add((System.Windows.Forms.Control)this.aAvU8BuQuIZ);
+                    this.Controls.Add((System.Windows.Forms.Control)this.GudU8C897F8);
+                    this.Controls.Add((System.Windows.Forms.Control)this.xQTU8iISFE4);
+                    this.Controls.Add((System.Windows.Forms.Control)this.q5qU8MS8Nw0);
+                    // The group is added last, so it is at the bottom of this control's z-order.
+                    this.Controls.Add((System.Windows.Forms.Control)this.vfBU8GbgRq8);
+                    this.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177898);
+                    // The 658 width holds the group plus the hidden column that reaches 552 + 90 =
+                    // 642. The 269 height holds the group, which ends at 262.
+                    this.Size = new System.Drawing.Size(658, 269);
+                    // Layout resumes on the group before the control itself, so the children are
+                    // arranged inside the group before the outer layout pass runs. Passing false
+                    // delays layout until the explicit PerformLayout call that follows.
+                    this.vfBU8GbgRq8.ResumeLayout(false);
+                    this.vfBU8GbgRq8.PerformLayout();
+                    // The matching SuspendLayout calls must have run earlier, before this method.
+                    // Without them, this resume and the layout pass after it would have nothing
+                    // held back to apply.
+                    this.ResumeLayout(false);
+                    this.PerformLayout();
+                }
+    }
+}

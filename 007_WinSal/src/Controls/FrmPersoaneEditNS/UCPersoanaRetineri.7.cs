@@ -1,0 +1,363 @@
+namespace WinSal.Controls.FrmPersoaneEditNS
+{
+	using System;
+	using System.Collections.Generic;
+	using System.Runtime.CompilerServices;
+	using System.Windows.Forms;
+	using WinSal.Controls.WindowsControls;
+	using WinSal.Classes.Core.StatPlata.Detalii;
+	using WinSal.Classes.UI.FrmPersoaneEditNS;
+	using WinSal.Controls.Forms;
+	using WinSal.Classes.Core.UI;
+	using WinSal.Classes.Core.StatPlata;
+	using WinSal.Classes.DataMapper.Triggers.OperationTriggers;
+	using Compute;
+	using WinSal.Classes.UI;
+
+	public partial class UCPersoanaRetineri : UserControl, IPersonControl {
+
+		#region Event RecalculareValoriEventHandler
+
+		/// <summary>Controlul informeaza parintele ca au fost actualizate valorile</summary>
+		public event EventHandler RecalculareValoriEventHandler {
+			add { Ld9U8O8Ay2W += value; }
+			remove { Ld9U8O8Ay2W -= value; }
+		}
+
+		/// <summary>Lansează evenimentul RecalculareValoriEventHandler</summary>
+		private void SendRecalculareValoriEvent() {
+			// The flag is true during construction and while SetFormData loads values, so
+			// programmatic text changes do not make the parent recalculate; it is cleared only at
+			// the end of SetFormData.
+			if (!PpiU8EkNHIN && Ld9U8O8Ay2W != null)
+				Ld9U8O8Ay2W(this, new RecalculareValoriEventArgs());
+		}
+
+		private void OnRecalculareValori(object sender, EventArgs e) {
+			SendRecalculareValoriEvent();
+		}
+
+		#endregion
+
+		/// <summary>Constructor</summary>
+		public UCPersoanaRetineri() {
+			// Start with recalculation events suppressed, since building the controls sets their
+			// text.
+			this.PpiU8EkNHIN = true;
+			this.tkwU82wFlNe = new UIVersionManager(this);
+			// DesignMode is normally still false inside a constructor, so at run time the version
+			// manager builds the controls.
+			if (DesignMode) {
+				InitializeComponent();
+			} else {
+				this.tkwU82wFlNe.InitializeComponent();
+			}
+
+			// This handler is attached for every UI version; UpdateControl_1_14_4 attaches more
+			// for the fields added in that version.
+			this.U3DU8cqlJl9.TextChanged += OnRecalculareValori;
+			// Versions are compared by their numeric enum value, so this label text applies to
+			// this version and every later one.
+			if ((int)v_CurentUser.UIVersion >= 158) {
+				this.NHDU8LJmiN3.Text = OGribUtility.C6h0AdIb0(178016);
+			}
+		}
+
+		private void SetControlsVisibility(object sender, EventArgs e) {
+			// Hides the four union-dues controls for this UI version when ComputeUtil says the
+			// union field is not shown for the current month.
+			if(UIVersion.PlusOUG2010 == v_CurentUser.UIVersion
+				&& !ComputeUtil.SindicatVisible(v_CurentUser.LunaCurenta.LunaAn)) {
+				this.JLbU8yc2ghT.Visible = false;
+				this.IfgU8RplCIn.Visible = false;
+				this.NYeU8VIE4pb.Visible = false;
+				this.r7VU8NYtsrc.Visible = false;
+				// Moves every control in the container up by 49 pixels to close the gap left by
+				// the hidden union-dues rows. The shift happens each time this runs, so it must
+				// run only once per layout.
+				foreach (Control controlul in this.vfBU8GbgRq8.Controls){
+                    controlul.Location = new System.Drawing.Point(controlul.Location.X, controlul.Location.Y - 49);
+				}
+			}
+		}
+
+		#region IPersonControl Members
+
+		/// <summary>Seteaza starea controalelor in functie de modalitatea de deschidere a formei</summary>
+		/// <param name="frmPersoaneState">Modalitatea de deschidere</param>
+		public void SetControlState(FrmPersoanaState frmPersoaneState) {
+			// Kept so the first UpdateControl call in SetFormData gets the same open mode.
+			seeU8hiakke = frmPersoaneState;
+			if (this.xG3U8oPeV4G != null)
+				this.xG3U8oPeV4G.SetControlState(frmPersoaneState);
+		}
+
+		/// <summary>Setează datele din formă</summary>
+		public void SetFormData(PersonEditManager editDatePers) {
+			// Suppress recalculation events while the fields are filled from the record; the flag
+			// is cleared at the end so later user edits reach the parent.
+			this.PpiU8EkNHIN = true;
+			StatPlataDetaliiEditManager editDate = (StatPlataDetaliiEditManager)editDatePers;
+			StatPlataDetaliiRow spdRow = editDate.StatDetaliu;
+			// This assignment dereferences spdRow before the null check below, so a null
+			// StatDetaliu throws here rather than skipping the load.
+			spdRow.IDNomCategorieAngajare = editDate.Incadrarea.IDNomCategorieAngajare;
+			if (spdRow != null) {
+				this.IfgU8RplCIn.DecimalValue = spdRow.Sindicat.Value;
+				this.r7VU8NYtsrc.DecimalValue = spdRow.SindicatNedeductibil.Value;
+				this.gORU8XalEyl.DecimalValue = spdRow.PensieAlimentara.Value;
+				this.jKLU8KkMl42.DecimalValue = spdRow.DeducerePensieFacultativaNedeductibila.Value;
+				// This field shows the sum of six deduction columns, e.g. 100 + 50 + 0 + 0 + 20 +
+				// 30 shows 200. ReadFormData does not write it back, so the sum is display only.
+				this.bGkU8fyJBco.DecimalValue = spdRow.DeducerePensieFacultativa.Value
+					+ spdRow.DeducereAbonamentefacilitatisportive.Value + spdRow.DeducereAsigurareVoluntaraSanatate.Value
+					+ spdRow.DeducereActiuniObligatiuni.Value + spdRow.DeducereCazareContravaloareChirii.Value + spdRow.DeducereHranaAngajatiProprii.Value;
+				this.xQTU8iISFE4.DecimalValue = spdRow.Garantii.Value;
+				this.KC9U8HBM0RW.DecimalValue = spdRow.CAR.Value;
+				this.U3DU8cqlJl9.DecimalValue = spdRow.Popriri.Value;
+				this.j22U87pjLkI.DecimalValue = spdRow.AlteRetineri.Value;
+				this.emVU86hXR1B.DecimalValue = spdRow.Debite.Value;
+				this.AFoU8mlooYe.DecimalValue = spdRow.TitluriExecutorii.Value;
+				this.PVoU8DZQc5u.DecimalValue = spdRow.GarantieGestionari.Value;
+				this.GreU8TSRbAA.DecimalValue = spdRow.RegularizareImpozit.Value;
+				this.JDiU8qqvajU.DecimalValue = spdRow.DeducereSindicat.Value;
+				this.N2fU8WfcVYJ.DecimalValue = spdRow.Garantie.Value;
+				this.olFU84TU0ip.DecimalValue = spdRow.PlataIntretinere.Value;
+
+				// The version manager's UpdateControl runs once per control instance; later loads
+				// only refresh values, so event handlers attached there are not added twice.
+				if (!NhVU8JecZ7L) {
+					tkwU82wFlNe.UpdateControl(spdRow, spdRow.PersoanaGuid, seeU8hiakke);
+					NhVU8JecZ7L = true;
+				}
+				tkwU82wFlNe.SetFormData(editDate);
+				if (this.xG3U8oPeV4G != null)
+					this.xG3U8oPeV4G.SetFormData(editDate);
+			}
+			// Cleared even when the record is null, so edits made after this point raise the
+			// recalculation event.
+			this.PpiU8EkNHIN = false;
+		}
+
+		/// <summary>Citește datele din formă</summary>
+		public void ReadFormData(PersonEditManager editDatePers) {
+			StatPlataDetaliiEditManager editDate = (StatPlataDetaliiEditManager)editDatePers;
+			StatPlataDetaliiRow spdRow = editDate.StatDetaliu;
+			// The combined deduction field is not written back here; those columns keep their
+			// stored values.
+			spdRow.AlteRetineri = this.j22U87pjLkI.DecimalValue;
+			spdRow.CAR = this.KC9U8HBM0RW.DecimalValue;
+			spdRow.Garantii = this.xQTU8iISFE4.DecimalValue;
+			spdRow.DeducerePensieFacultativaNedeductibila = this.jKLU8KkMl42.DecimalValue;
+			spdRow.PensieAlimentara = this.gORU8XalEyl.DecimalValue;
+			spdRow.Popriri = this.U3DU8cqlJl9.DecimalValue;
+			spdRow.Sindicat = this.IfgU8RplCIn.DecimalValue;
+			spdRow.SindicatNedeductibil = this.r7VU8NYtsrc.DecimalValue;
+			spdRow.Debite = this.emVU86hXR1B.DecimalValue;
+			spdRow.TitluriExecutorii = this.AFoU8mlooYe.DecimalValue;
+			spdRow.GarantieGestionari = this.PVoU8DZQc5u.DecimalValue;
+			spdRow.RegularizareImpozit = this.GreU8TSRbAA.DecimalValue;
+			spdRow.DeducereSindicat = this.JDiU8qqvajU.DecimalValue;
+			spdRow.Garantie = this.N2fU8WfcVYJ.DecimalValue;
+			spdRow.PlataIntretinere = this.olFU84TU0ip.DecimalValue;
+			// The version manager writes the fields that exist only in newer UI versions.
+			tkwU82wFlNe.ReadFormData(spdRow);
+		}
+
+
+		#endregion
+
+
+		#region Dispose
+		protected override void Dispose(bool disposing) {
+			if (disposing) {
+				// Only this component is disposed here; the base class disposes the child
+				// controls.
+				if (zpKU8lXfra1 != null) {
+					zpKU8lXfra1.Dispose();
+				}
+			}
+			base.Dispose(disposing);
+		}
+		#endregion
+
+
+		#region done: PersonRetineri 1.14.4
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void UpdateControl_1_14_4(StatPlataDetaliiRow spdRow, Guid persoanaGuid, FrmPersoanaState m_operationType) {
+			// Each version method first calls the previous version, then adds its own fields, so
+			// newer versions include all older behavior.
+			UpdateControl_1_14(spdRow, persoanaGuid, m_operationType);
+
+			// These three fields exist from this version on, so their change handlers are attached
+			// here and not in the constructor.
+			KC9U8HBM0RW.TextChanged += new System.EventHandler(this.OnRecalculareValori);
+			kJqU8ZPng4J.TextChanged += new System.EventHandler(this.OnRecalculareValori);
+			SbTU8kEeHAB.TextChanged += new System.EventHandler(this.OnRecalculareValori);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void ReadFormData_1_14_4(StatPlataDetaliiRow row) {
+			ReadFormData_1_14(row);
+			// CAR is also written by ReadFormData; both take the same control, so the order does
+			// not change the result.
+			row.CAR = this.KC9U8HBM0RW.DecimalValue;
+			row.RateBanci = this.kJqU8ZPng4J.DecimalValue;
+			row.SindicatMai2012 = this.SbTU8kEeHAB.DecimalValue;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void SetFormData_1_14_4(StatPlataDetaliiEditManager editDate) {
+			SetFormData_1_14(editDate);
+			this.KC9U8HBM0RW.DecimalValue = editDate.StatDetaliu.CAR.Value;
+			this.kJqU8ZPng4J.DecimalValue = editDate.StatDetaliu.RateBanci.Value;
+			this.SbTU8kEeHAB.DecimalValue = editDate.StatDetaliu.SindicatMai2012.Value;
+		}
+		#endregion
+
+		#region done: PersonRetineri 1.15.8
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void InitializeComponent_1_15_8() {
+			InitializeComponent_1_14_4();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void UpdateControl_1_15_8(StatPlataDetaliiRow spdRow, Guid persoanaGuid, FrmPersoanaState m_operationType) {
+			this.UpdateControl_1_14_4(spdRow, persoanaGuid, m_operationType);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void ReadFormData_1_15_8(StatPlataDetaliiRow row) {
+			ReadFormData_1_14_4(row);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void SetFormData_1_15_8(StatPlataDetaliiEditManager row) {
+			SetFormData_1_14_4(row);
+		}
+
+		#endregion
+
+		#region Done: Person_Retinere 1.15.10
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void InitializeComponent_1_15_10() {
+			this.InitializeComponent_1_15_8();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void UpdateControl_1_15_10(StatPlataDetaliiRow spdRow, Guid persoanaGuid, FrmPersoanaState m_operationType) {
+			this.UpdateControl_1_15_8(spdRow, persoanaGuid, m_operationType);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void ReadFormData_1_15_10(StatPlataDetaliiRow row) {
+			this.ReadFormData_1_15_8(row);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void SetFormData_1_15_10(StatPlataDetaliiEditManager row) {
+			this.SetFormData_1_15_8(row);
+		}
+		#endregion
+
+		#region done: Person_Retinere 1.16
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void InitializeComponent_1_16() {
+			InitializeComponent_1_15_10();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void UpdateControl_1_16(StatPlataDetaliiRow spdRow, Guid persoanaGuid, FrmPersoanaState m_operationType) {
+			UpdateControl_1_15_10(spdRow, persoanaGuid, m_operationType);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void ReadFormData_1_16(StatPlataDetaliiRow row) {
+			ReadFormData_1_15_10(row);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void SetFormData_1_16(StatPlataDetaliiEditManager row) {
+			SetFormData_1_15_10(row);
+		}
+		#endregion
+
+		#region done: Person_Retinere 1.17
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void InitializeComponent_1_17() {
+			InitializeComponent_1_16();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void UpdateControl_1_17(StatPlataDetaliiRow spdRow, Guid persoanaGuid, FrmPersoanaState m_operationType) {
+			UpdateControl_1_16(spdRow, persoanaGuid, m_operationType);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void ReadFormData_1_17(StatPlataDetaliiRow row) {
+			ReadFormData_1_16(row);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void SetFormData_1_17(StatPlataDetaliiEditManager row) {
+			SetFormData_1_16(row);
+		}
+		#endregion
+
+		/// <summary>
+		/// Valideaza form-ul
+		/// </summary>
+		/// <param name="errorProvider">Obiectul care indica eroarile de validare</param>
+		/// <returns>Returneaza true daca validarea e cu succes</returns>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public bool ValidationPassed(SalErrorProvider errorProvider) {
+			return this.tkwU82wFlNe.ValidationPassed(errorProvider);
+		}
+
+		/// <summary>
+		/// Semnaleaza erorile de validare in cazul in care venituriletotale, venituri neimpozabil sau bazele de calcul sunt negative
+		/// </summary>
+		/// <param name="errorProvider">Provider-ul de erori</param>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void SetTotalDebtsError(SalErrorProvider errorProvider) {
+			// Marks every withholding field with an error, not only the ones that caused the
+			// invalid total, so the user sees every amount that makes up the total.
+			errorProvider.SetError(gORU8XalEyl, LanguageResources.Messages.EDSD_0115);
+			errorProvider.SetError(bGkU8fyJBco, LanguageResources.Messages.EDSD_0116);
+			errorProvider.SetError(jKLU8KkMl42, LanguageResources.Messages.EDSD_0117);
+			errorProvider.SetError(KC9U8HBM0RW, LanguageResources.Messages.EDSD_0118);
+			errorProvider.SetError(U3DU8cqlJl9, LanguageResources.Messages.EDSD_0119);
+			errorProvider.SetError(j22U87pjLkI, LanguageResources.Messages.EDSD_0120);
+			errorProvider.SetError(IfgU8RplCIn, LanguageResources.Messages.EDSD_0118);
+			errorProvider.SetError(r7VU8NYtsrc, LanguageResources.Messages.EDSD_0118);
+			errorProvider.SetError(emVU86hXR1B, LanguageResources.Messages.EDSD_0118);
+			errorProvider.SetError(AFoU8mlooYe, LanguageResources.Messages.EDSD_0118);
+			errorProvider.SetError(PVoU8DZQc5u, LanguageResources.Messages.EDSD_0115);
+			errorProvider.SetError(LjUU8j3YXaq, LanguageResources.Messages.EDSD_0115);
+			errorProvider.SetError(N2fU8WfcVYJ, LanguageResources.Messages.EDSD_0115);
+			errorProvider.SetError(olFU84TU0ip, LanguageResources.Messages.EDSD_0115);
+
+			// These controls are created only in newer UI versions, so each one is checked before
+			// use.
+			if (kJqU8ZPng4J != null) {
+				errorProvider.SetError(this.kJqU8ZPng4J, LanguageResources.Messages.EDSD_0118);
+			}
+			if (KC9U8HBM0RW != null) {
+				errorProvider.SetError(this.KC9U8HBM0RW, LanguageResources.Messages.EDSD_0118);
+			}
+			if (SbTU8kEeHAB != null) {
+				errorProvider.SetError(this.SbTU8kEeHAB, LanguageResources.Messages.EDSD_0118);
+			}
+		}
+
+		/// <summary>
+		/// Nothing in the withholdings grid depends on operation triggers here, so the call has no
+		/// effect.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void UpdateRetineriGrid(IEnumerator<OperationTriggerRow> triggersEnumerator) {
+		}
+
+	}
+}

@@ -1,0 +1,344 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+using WinSal.Controls.FrmPersoaneEditNS;
+using WinSal.Controls.WindowsControls;
+using WinSal.Classes.UI.FrmPersoaneEditNS;
+
+namespace WinSal.Controls.FrmPersoaneEditNS
+{
+	public partial class UCPersoanaRetineri : System.Windows.Forms.UserControl, IPersonControl
+	{
+        private SalGroupBox gbAlteVenituri;
+
+        /// <summary>
+        /// NoInlining keeps this method as its own frame and stops the JIT from folding it into its
+        /// caller.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void InitializeComponent_1_11()
+        {
+                // This must run before any assignment below. Every control touched in this method
+                // must already be instantiated, or the first property access throws
+                // NullReferenceException.
+                this.InitializeComponent_Common();
+
+            // Adding these controls to the group's collection makes their Locations relative to
+            // the group's client area, not the panel. Moving the group moves all of them with it.
+            this.gbAlteVenituri.Controls.Add(this.emVU86hXR1B);
+            this.gbAlteVenituri.Controls.Add(this.AFoU8mlooYe);
+            this.gbAlteVenituri.Controls.Add(this.aAvU8BuQuIZ);
+            this.gbAlteVenituri.Controls.Add(this.GudU8C897F8);
+            this.gbAlteVenituri.Controls.Add(this.NYeU8VIE4pb);
+            this.gbAlteVenituri.Controls.Add(this.r7VU8NYtsrc);
+            this.gbAlteVenituri.Controls.Add(this.JLbU8yc2ghT);
+            this.gbAlteVenituri.Controls.Add(this.bGkU8fyJBco);
+            this.gbAlteVenituri.Controls.Add(this.IfgU8RplCIn);
+            this.gbAlteVenituri.Controls.Add(this.NHDU8LJmiN3);
+            this.gbAlteVenituri.Controls.Add(this.ImJU81uTvEw);
+            this.gbAlteVenituri.Controls.Add(this.gORU8XalEyl);
+            // The group's bold 9-point font would flow down to every child as the ambient font.
+            // Each child below sets its own regular 9.75-point font to override it, so only the
+            // caption is bold.
+            this.gbAlteVenituri.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f, System.Drawing.FontStyle.Bold);
+            // Both flags on this group box are turned off explicitly rather than left at whatever
+            // default SalGroupBox gives them.
+            this.gbAlteVenituri.IsStatPersonalComenzi = false;
+            this.gbAlteVenituri.IsStatPlataComenzi = false;
+            // The group sits at (3, 3), so it spans x 3 to 328 and y 3 to 209 inside the panel.
+            this.gbAlteVenituri.Location = new System.Drawing.Point(3, 3);
+            // The Name comes from the same lookup call as the captions. Code that looks up this
+            // control by its Name depends on the string that call returns.
+            this.gbAlteVenituri.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177194);
+            this.gbAlteVenituri.Size = new System.Drawing.Size(325, 206);
+            this.gbAlteVenituri.TabIndex = 105;
+            // With TabStop off, the group box itself is skipped by Tab and focus goes straight to
+            // the fields inside it.
+            this.gbAlteVenituri.TabStop = false;
+            this.gbAlteVenituri.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(30230);
+            // Every entry field in the group shares x=214 and width 90, so their right edges line
+            // up at 304. That leaves 21 pixels inside the 325-wide group.
+            this.emVU86hXR1B.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            // The rows run about 25 pixels apart: 48, 73, 98, 123, 148 and 175. A new row should
+            // continue that step and may need the group height of 206 raised.
+            this.emVU86hXR1B.Location = new System.Drawing.Point(214, 175);
+            // Entry fields get a 2-pixel margin on all sides, while labels get margin only left
+            // and right. This keeps labels tight vertically against their rows.
+            this.emVU86hXR1B.Margin = new System.Windows.Forms.Padding(2);
+            this.emVU86hXR1B.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177216);
+            this.emVU86hXR1B.Size = new System.Drawing.Size(90, 22);
+            this.emVU86hXR1B.TabIndex = 123;
+            // Right alignment keeps the decimal amounts in every row lined up at the same edge.
+            this.emVU86hXR1B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.AFoU8mlooYe.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.AFoU8mlooYe.Location = new System.Drawing.Point(214, 148);
+            this.AFoU8mlooYe.Margin = new System.Windows.Forms.Padding(2);
+            this.AFoU8mlooYe.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177240);
+            this.AFoU8mlooYe.Size = new System.Drawing.Size(90, 22);
+            this.AFoU8mlooYe.TabIndex = 122;
+            this.AFoU8mlooYe.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // With AutoSize on, the label resizes to its text at runtime. The Size set below is
+            // only the starting value, so the right edge at 210 holds only while the text width
+            // matches it.
+            this.aAvU8BuQuIZ.AutoSize = true;
+            this.aAvU8BuQuIZ.BackColor = System.Drawing.Color.Transparent;
+            this.aAvU8BuQuIZ.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            // Each label's x plus its width comes to 210, leaving a 4-pixel gap before the fields
+            // at 214. For example, 153 + 57 = 210 and 19 + 191 = 210. Text that changes a label's
+            // width needs its x moved by the same amount to keep the right edge at 210.
+            this.aAvU8BuQuIZ.Location = new System.Drawing.Point(153, 176);
+            // A transparent back colour lets the group box's background show through behind the
+            // AutoSize label text.
+            this.aAvU8BuQuIZ.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.aAvU8BuQuIZ.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(176352);
+            this.aAvU8BuQuIZ.Size = new System.Drawing.Size(57, 16);
+            this.aAvU8BuQuIZ.TabIndex = 121;
+            this.aAvU8BuQuIZ.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177286);
+            this.GudU8C897F8.AutoSize = true;
+            this.GudU8C897F8.BackColor = System.Drawing.Color.Transparent;
+            this.GudU8C897F8.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.GudU8C897F8.Location = new System.Drawing.Point(101, 152);
+            this.GudU8C897F8.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.GudU8C897F8.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(176394);
+            this.GudU8C897F8.Size = new System.Drawing.Size(109, 16);
+            this.GudU8C897F8.TabIndex = 120;
+            this.GudU8C897F8.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177308);
+            this.NYeU8VIE4pb.AutoSize = true;
+            this.NYeU8VIE4pb.BackColor = System.Drawing.Color.Transparent;
+            this.NYeU8VIE4pb.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.NYeU8VIE4pb.Location = new System.Drawing.Point(69, 75);
+            this.NYeU8VIE4pb.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.NYeU8VIE4pb.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(176854);
+            this.NYeU8VIE4pb.Size = new System.Drawing.Size(141, 16);
+            this.NYeU8VIE4pb.TabIndex = 119;
+            this.NYeU8VIE4pb.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(176904);
+            this.r7VU8NYtsrc.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.r7VU8NYtsrc.Location = new System.Drawing.Point(214, 73);
+            this.r7VU8NYtsrc.Margin = new System.Windows.Forms.Padding(2);
+            this.r7VU8NYtsrc.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177354);
+            this.r7VU8NYtsrc.Size = new System.Drawing.Size(90, 22);
+            this.r7VU8NYtsrc.TabIndex = 1;
+            this.r7VU8NYtsrc.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.JLbU8yc2ghT.AutoSize = true;
+            this.JLbU8yc2ghT.BackColor = System.Drawing.Color.Transparent;
+            this.JLbU8yc2ghT.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.JLbU8yc2ghT.Location = new System.Drawing.Point(84, 51);
+            this.JLbU8yc2ghT.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.JLbU8yc2ghT.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177406);
+            this.JLbU8yc2ghT.Size = new System.Drawing.Size(126, 16);
+            this.JLbU8yc2ghT.TabIndex = 93;
+            this.JLbU8yc2ghT.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177456);
+            this.bGkU8fyJBco.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.bGkU8fyJBco.Location = new System.Drawing.Point(214, 123);
+            this.bGkU8fyJBco.Margin = new System.Windows.Forms.Padding(2);
+            this.bGkU8fyJBco.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177504);
+            this.bGkU8fyJBco.Size = new System.Drawing.Size(90, 22);
+            this.bGkU8fyJBco.TabIndex = 2;
+            this.bGkU8fyJBco.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.IfgU8RplCIn.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.IfgU8RplCIn.Location = new System.Drawing.Point(214, 48);
+            this.IfgU8RplCIn.Margin = new System.Windows.Forms.Padding(2);
+            this.IfgU8RplCIn.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177584);
+            this.IfgU8RplCIn.Size = new System.Drawing.Size(90, 22);
+            // Within the group, Tab moves by TabIndex from lowest to highest, so this field at
+            // index 0 receives focus first. The other fields follow by their own TabIndex values.
+            this.IfgU8RplCIn.TabIndex = 0;
+            this.IfgU8RplCIn.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.NHDU8LJmiN3.AutoSize = true;
+            this.NHDU8LJmiN3.BackColor = System.Drawing.Color.Transparent;
+            this.NHDU8LJmiN3.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.NHDU8LJmiN3.Location = new System.Drawing.Point(19, 126);
+            this.NHDU8LJmiN3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.NHDU8LJmiN3.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(176602);
+            this.NHDU8LJmiN3.Size = new System.Drawing.Size(191, 16);
+            this.NHDU8LJmiN3.TabIndex = 99;
+            this.NHDU8LJmiN3.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(176672);
+            this.ImJU81uTvEw.AutoSize = true;
+            this.ImJU81uTvEw.BackColor = System.Drawing.Color.Transparent;
+            this.ImJU81uTvEw.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.ImJU81uTvEw.Location = new System.Drawing.Point(85, 98);
+            this.ImJU81uTvEw.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.ImJU81uTvEw.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(176742);
+            this.ImJU81uTvEw.Size = new System.Drawing.Size(125, 16);
+            this.ImJU81uTvEw.TabIndex = 97;
+            this.ImJU81uTvEw.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177612);
+            this.gORU8XalEyl.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.gORU8XalEyl.Location = new System.Drawing.Point(214, 98);
+            this.gORU8XalEyl.Margin = new System.Windows.Forms.Padding(2);
+            this.gORU8XalEyl.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177656);
+            this.gORU8XalEyl.Size = new System.Drawing.Size(90, 22);
+            this.gORU8XalEyl.TabIndex = 1;
+            this.gORU8XalEyl.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // This field and the ones after it are not inside the group, so their coordinates are
+            // measured from the panel's top-left corner.
+            this.j22U87pjLkI.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            // The hidden fields on the right share x=552 and width 90, so they end at 642, inside
+            // the panel width of 658.
+            this.j22U87pjLkI.Location = new System.Drawing.Point(552, 110);
+            this.j22U87pjLkI.Margin = new System.Windows.Forms.Padding(2);
+            this.j22U87pjLkI.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177720);
+            this.j22U87pjLkI.Size = new System.Drawing.Size(90, 22);
+            this.j22U87pjLkI.TabIndex = 7;
+            this.j22U87pjLkI.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // This field starts hidden. It is still placed and sized, so showing it at runtime
+            // needs no layout code, just Visible = true.
+            this.j22U87pjLkI.Visible = false;
+            this.U3DU8cqlJl9.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.U3DU8cqlJl9.Location = new System.Drawing.Point(552, 83);
+            this.U3DU8cqlJl9.Margin = new System.Windows.Forms.Padding(2);
+            this.U3DU8cqlJl9.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177756);
+            this.U3DU8cqlJl9.Size = new System.Drawing.Size(90, 22);
+            this.U3DU8cqlJl9.TabIndex = 6;
+            this.U3DU8cqlJl9.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.U3DU8cqlJl9.Visible = false;
+            this.bxBU83EAwSy.AutoSize = true;
+            this.bxBU83EAwSy.BackColor = System.Drawing.Color.Transparent;
+            this.bxBU83EAwSy.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.bxBU83EAwSy.Location = new System.Drawing.Point(540, 122);
+            this.bxBU83EAwSy.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.bxBU83EAwSy.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(166036);
+            this.bxBU83EAwSy.Size = new System.Drawing.Size(83, 16);
+            this.bxBU83EAwSy.TabIndex = 111;
+            this.bxBU83EAwSy.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(166074);
+            this.bxBU83EAwSy.Visible = false;
+            this.YJaU8PY2bYQ.AutoSize = true;
+            this.YJaU8PY2bYQ.BackColor = System.Drawing.Color.Transparent;
+            this.YJaU8PY2bYQ.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.YJaU8PY2bYQ.Location = new System.Drawing.Point(567, 97);
+            this.YJaU8PY2bYQ.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.YJaU8PY2bYQ.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(166110);
+            this.YJaU8PY2bYQ.Size = new System.Drawing.Size(56, 16);
+            this.YJaU8PY2bYQ.TabIndex = 117;
+            this.YJaU8PY2bYQ.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(166140);
+            this.YJaU8PY2bYQ.Visible = false;
+            this.xQTU8iISFE4.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.xQTU8iISFE4.Location = new System.Drawing.Point(552, 31);
+            this.xQTU8iISFE4.Margin = new System.Windows.Forms.Padding(2);
+            this.xQTU8iISFE4.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177782);
+            this.xQTU8iISFE4.Size = new System.Drawing.Size(90, 22);
+            this.xQTU8iISFE4.TabIndex = 4;
+            this.xQTU8iISFE4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.xQTU8iISFE4.Visible = false;
+            this.jKLU8KkMl42.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.jKLU8KkMl42.Location = new System.Drawing.Point(552, 5);
+            this.jKLU8KkMl42.Margin = new System.Windows.Forms.Padding(2);
+            this.jKLU8KkMl42.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177810);
+            this.jKLU8KkMl42.Size = new System.Drawing.Size(90, 22);
+            this.jKLU8KkMl42.TabIndex = 3;
+            this.jKLU8KkMl42.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.jKLU8KkMl42.Visible = false;
+            this.jJeU8nqt81T.AutoSize = true;
+            this.jJeU8nqt81T.BackColor = System.Drawing.Color.Transparent;
+            this.jJeU8nqt81T.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.jJeU8nqt81T.Location = new System.Drawing.Point(560, 49);
+            this.jJeU8nqt81T.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.jJeU8nqt81T.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(166164);
+            this.jJeU8nqt81T.Size = new System.Drawing.Size(63, 16);
+            this.jJeU8nqt81T.TabIndex = 107;
+            this.jJeU8nqt81T.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(166194);
+            this.jJeU8nqt81T.Visible = false;
+            this.KC9U8HBM0RW.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.KC9U8HBM0RW.Location = new System.Drawing.Point(552, 57);
+            this.KC9U8HBM0RW.Margin = new System.Windows.Forms.Padding(2);
+            this.KC9U8HBM0RW.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(176338);
+            this.KC9U8HBM0RW.Size = new System.Drawing.Size(90, 22);
+            this.KC9U8HBM0RW.TabIndex = 5;
+            this.KC9U8HBM0RW.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.KC9U8HBM0RW.Visible = false;
+            this.mmkU8xGu8CY.AutoSize = true;
+            this.mmkU8xGu8CY.BackColor = System.Drawing.Color.Transparent;
+            this.mmkU8xGu8CY.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            // The labels at the right end at 548, giving the same 4-pixel gap before the fields at
+            // 552. For example, 342 + 206 = 548 and 503 + 45 = 548.
+            this.mmkU8xGu8CY.Location = new System.Drawing.Point(342, 13);
+            this.mmkU8xGu8CY.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.mmkU8xGu8CY.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(175244);
+            this.mmkU8xGu8CY.Size = new System.Drawing.Size(206, 16);
+            this.mmkU8xGu8CY.TabIndex = 126;
+            this.mmkU8xGu8CY.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(175294);
+            this.mmkU8xGu8CY.Visible = false;
+            this.V7wU8FtomjL.AutoSize = true;
+            this.V7wU8FtomjL.BackColor = System.Drawing.Color.Transparent;
+            this.V7wU8FtomjL.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.V7wU8FtomjL.Location = new System.Drawing.Point(503, 61);
+            this.V7wU8FtomjL.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.V7wU8FtomjL.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(176482);
+            this.V7wU8FtomjL.Size = new System.Drawing.Size(45, 16);
+            this.V7wU8FtomjL.TabIndex = 125;
+            this.V7wU8FtomjL.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(176498);
+            this.V7wU8FtomjL.Visible = false;
+            this.OyMU8pDOKQy.AutoSize = true;
+            this.OyMU8pDOKQy.BackColor = System.Drawing.Color.Transparent;
+            this.OyMU8pDOKQy.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.OyMU8pDOKQy.Location = new System.Drawing.Point(465, 110);
+            this.OyMU8pDOKQy.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.OyMU8pDOKQy.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(175368);
+            this.OyMU8pDOKQy.Size = new System.Drawing.Size(83, 16);
+            this.OyMU8pDOKQy.TabIndex = 124;
+            // This label reuses the text key of bxBU83EAwSy, so both labels show the same caption.
+            // Changing the key in one place does not change the other.
+            this.OyMU8pDOKQy.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(166074);
+            this.OyMU8pDOKQy.Visible = false;
+            this.LV1U89JnIoy.AutoSize = true;
+            this.LV1U89JnIoy.BackColor = System.Drawing.Color.Transparent;
+            this.LV1U89JnIoy.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LV1U89JnIoy.Location = new System.Drawing.Point(492, 85);
+            this.LV1U89JnIoy.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.LV1U89JnIoy.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(175402);
+            this.LV1U89JnIoy.Size = new System.Drawing.Size(56, 16);
+            this.LV1U89JnIoy.TabIndex = 127;
+            // This label shares its text key with YJaU8PY2bYQ.
+            this.LV1U89JnIoy.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(166140);
+            this.LV1U89JnIoy.Visible = false;
+            this.q5qU8MS8Nw0.AutoSize = true;
+            this.q5qU8MS8Nw0.BackColor = System.Drawing.Color.Transparent;
+            this.q5qU8MS8Nw0.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.q5qU8MS8Nw0.Location = new System.Drawing.Point(485, 37);
+            this.q5qU8MS8Nw0.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.q5qU8MS8Nw0.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(175426);
+            this.q5qU8MS8Nw0.Size = new System.Drawing.Size(63, 16);
+            this.q5qU8MS8Nw0.TabIndex = 123;
+            // This label shares its text key with jJeU8nqt81T.
+            this.q5qU8MS8Nw0.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(166194);
+            this.q5qU8MS8Nw0.Visible = false;
+            // 
+            // UCPersoanaRetineri
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            // These ten controls go straight onto the user control, not into the group. Because of
+            // that they keep their own coordinates relative to the panel and ignore the group's
+            // bounds.
+            this.Controls.Add(this.KC9U8HBM0RW);
+            this.Controls.Add(this.U3DU8cqlJl9);
+            this.Controls.Add(this.j22U87pjLkI);
+            this.Controls.Add(this.xQTU8iISFE4);
+            this.Controls.Add(this.jKLU8KkMl42);
+            this.Controls.Add(this.mmkU8xGu8CY);
+            this.Controls.Add(this.V7wU8FtomjL);
+            this.Controls.Add(this.OyMU8pDOKQy);
+            this.Controls.Add(this.LV1U89JnIoy);
+            this.Controls.Add(this.q5qU8MS8Nw0);
+            // The group is added after the ten hidden controls, so it gets the highest index and
+            // sits lowest in the z-order. It does not overlap them, because it ends at x=328 and
+            // they start at x=342, so the order only matters if they are moved.
+            this.Controls.Add(this.gbAlteVenituri);
+            this.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(177898);
+            // The width of 658 is the smallest that holds the right-hand fields: 552 + 90 = 642,
+            // plus a margin. The height of 230 covers the group's bottom edge at 3 + 206 = 209.
+            this.Size = new System.Drawing.Size(658, 230);
+            // ResumeLayout(false) lifts the layout suspension without laying out at once.
+            // PerformLayout on the next line then runs a single pass over all twelve children
+            // together, instead of one pass per child.
+            this.gbAlteVenituri.ResumeLayout(false);
+            this.gbAlteVenituri.PerformLayout();
+            // The Load handler is attached only after every property and child is set. When it
+            // runs on first display, it sees the finished layout and the hidden fields already in
+            // place.
+            this.Load += new System.EventHandler(this.KcFU8QErLG3);
+            // The user control itself is laid out last, so the group box's final size is known
+            // when the outer pass positions it.
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+    }
+}

@@ -1,0 +1,142 @@
+using System.Windows.Forms;
+using Compute;
+
+namespace WinSal.Controls {
+    public partial class UCValoriRealizate : UserControl {
+        /// <summary>
+        /// Snapshot from TakeHash at the last save; FormContentWasChanged compares against it, so
+        /// it stays null until RefreshAfterSave runs.
+        /// </summary>
+        private string currentHashValue;
+
+        public void SetProcenti(Compute.StatPlataDetaliiRow spdRow) {
+            // The worked-time field shows days before version 49, hours plus leave-of-absence
+            // hours before 61, and from 61 on also adds the free and telework hours; the label
+            // text and position follow the same split.
+            if ((int)ApplicationVersion.VersionNumber < 49) {
+                OXdL5froVZ.DecimalValue = (decimal)spdRow.Pontaj.ZileLucrate;
+                zPfLI1IQQ0.Text = StaticStrings.NrZile;
+                zPfLI1IQQ0.Location = new System.Drawing.Point(103, zPfLI1IQQ0.Location.Y);
+            }
+            else if ((int)ApplicationVersion.VersionNumber < 61) {
+                OXdL5froVZ.DecimalValue = (decimal)(spdRow.Pontaj.OreLucrate + spdRow.Pontaj.OreInvoiri);
+                zPfLI1IQQ0.Text = StaticStrings.NrOre;
+                zPfLI1IQQ0.Location = new System.Drawing.Point(104, zPfLI1IQQ0.Location.Y);
+            }
+            else {
+                OXdL5froVZ.DecimalValue = (decimal)(spdRow.Pontaj.OreLucrate + spdRow.Pontaj.OreInvoiri + spdRow.Pontaj.OreLibereMECS + spdRow.Pontaj.OreTelemunca);
+                zPfLI1IQQ0.Text = StaticStrings.NrOreLucrate2;
+                zPfLI1IQQ0.Location = new System.Drawing.Point(1, zPfLI1IQQ0.Location.Y);
+            }
+            AaXLbKLjaq.DecimalValue = spdRow.IndemnizatieConducerePr.Value;
+            bwGLtxp8RQ.DecimalValue = spdRow.IndemnizatieInvatamentSpecialPr.Value;
+            RC6LvdT3yg.DecimalValue = spdRow.GradatieMeritPr.Value;
+            MZUq0MEPxR.DecimalValue = spdRow.SporPracticaPedagogicaPr.Value;
+            MVmqwopGP5.DecimalValue = decimal.Zero;
+            RxCL11KHVa.DecimalValue = spdRow.AuditPr.Value;
+            sA5LU8kh8w.DecimalValue = spdRow.IndemnizatieZoneIzolatePr.Value;
+            narLSAkC92.DecimalValue = spdRow.SporTitluDoctorPr.Value;
+            // Uses SporTitluDoctor when it is above zero, otherwise falls back to
+            // SporTitluDoctorOUG20, so a zero or negative first value is never shown.
+            aekLBV2b3E.DecimalValue = spdRow.SporTitluDoctor.Value > decimal.Zero ? spdRow.SporTitluDoctor.Value : spdRow.SporTitluDoctorOUG20.Value;
+            sh91QgjBAy.DecimalValue = spdRow.ControlFinanciarPreventivPr.Value;
+            vaq1DLpRqJ.DecimalValue = spdRow.SporComplexitatePr.Value;
+            // This control may be absent, so it is only filled when present.
+            if (IVa1WXQYrP != null)
+                IVa1WXQYrP.DecimalValue = spdRow.SporArt16L153_2022Pr.Value;
+            TGHqbNyeGu.DecimalValue = spdRow.SporNevazatoriPr.Value;
+            YyE1OvCfkg.DecimalValue = spdRow.SporModelPr.Value;
+            ak512hBetl.DecimalValue = spdRow.SporDepozitDeCartePr.Value;
+            yBHLA2nXU4.DecimalValue = spdRow.IndemnizatieDirigentiePr.Value;
+            jo6LYdGiS3.DecimalValue = spdRow.SporStabilitatePr.Value;
+            p9SqzPe4pH.DecimalValue = spdRow.SporConditiiPericuloasePr.Value;
+            jqQqdU6wUI.DecimalValue = spdRow.SporPredareSimultanaPr.Value;
+            xmSL8noOnG.DecimalValue = spdRow.SporVechimeInMuncaPr.Value;
+            // These rates may be unset and show as zero, while the rates above read Value directly
+            // and throw on a null.
+            KuBLuY4pYA.DecimalValue = spdRow.SporNeuropsihicPr.GetValueOrDefault();
+            Dd5LkKhfoU.DecimalValue = spdRow.SporLegea490Pe2004Pr.GetValueOrDefault();
+            CYf1LuEqwL.DecimalValue = spdRow.SporPenitenciarPr.GetValueOrDefault();
+            olK1xsYEyU.DecimalValue = spdRow.SporSuprasNeuroPr.GetValueOrDefault();
+            BjK1ikP80p.DecimalValue = spdRow.SporMajorareHG325Pr.GetValueOrDefault();
+            // Sets the same field as above a second time, now with zero for a null rate.
+            vaq1DLpRqJ.DecimalValue = spdRow.SporComplexitatePr.GetValueOrDefault();
+            if (OWG1IKIqsJ != null) {
+                OWG1IKIqsJ.DecimalValue = spdRow.SporStresPersMedicalPr;
+                V4X1soK0Mv.DecimalValue = spdRow.SporStresPersMedicalRealizat;
+            }
+        }
+
+        public void SetZileCM(Compute.StatPlataDetaliiRow spdRow) {
+            // The flag is forced on while the sick-leave fields are filled and then restored to
+            // its earlier value, so nested calls keep the caller's state.
+            bool lastValSave = B2bqUFnhyj;
+            B2bqUFnhyj = true;
+            nh3LJP4tGw.DecimalValue = spdRow.ZileFdSalarii.Value;
+            // Each benefit shown is the base amount plus its calculation difference.
+            kuELa4ras6.DecimalValue = spdRow.IndemnizatieFdSalarii.Value + spdRow.DifCalculIndemnFdSal.Value;
+            y3fqeCbNp3.DecimalValue = spdRow.ZileFNUASS.Value;
+            WObq4CLedo.DecimalValue = spdRow.IndemnizatieFNUASS.Value + spdRow.DifCalculIndemnFNUASS.Value;
+            JjYqspHARZ.DecimalValue = spdRow.ZileFAAMBP.Value;
+            JIhqZdwVrc.DecimalValue = spdRow.IndemnizatieFAAMBP.Value + spdRow.DifCalculIndemnFAAMBP.Value;
+            B2bqUFnhyj = lastValSave;
+        }
+
+        public bool ValidationPassed() {
+            bool valid = true;
+            WTCL0U9Tmq.Clear();
+            WTCL0U9Tmq.BlinkStyle = ErrorBlinkStyle.NeverBlink;
+            // Only a negative audit fee fails; zero passes.
+            if (zm11EFG4vy.DecimalValue < decimal.Zero) {
+                WTCL0U9Tmq.SetError(zm11EFG4vy, StaticStrings.TaxaAuditInCreste);
+                valid = false;
+            }
+            return valid;
+        }
+
+        public void MedicalValidation(ref int cmUnitate, ref int cmAsig) {
+            // Casting to int drops the fractional part, so an amount such as 12.75 is returned as
+            // 12.
+            cmUnitate = (int)nh3LJP4tGw.DecimalValue;
+            cmAsig = (int)kuELa4ras6.DecimalValue;
+        }
+
+        public void MedicalValidationSetErrorProvider(int cmUnitate, int cmAsig) {
+            // Any nonzero value gets an error mark; ValidationPassed clears all marks first, so it
+            // must run before this.
+            if (cmUnitate != 0) {
+                WTCL0U9Tmq.SetError(nh3LJP4tGw, Utils.Errors.EDSD_0111);
+            }
+            if (cmAsig != 0) {
+                WTCL0U9Tmq.SetError(kuELa4ras6, Utils.Errors.EDSD_0112);
+            }
+        }
+
+        public void HideDetails() {
+            OOALw5o65D.Visible = false;
+        }
+
+        public void EnableDetails() {
+            kuELa4ras6.ReadOnly = false;
+            WObq4CLedo.ReadOnly = false;
+            JIhqZdwVrc.ReadOnly = false;
+        }
+
+        public bool FormContentWasChanged() {
+            // A hash differing from the saved snapshot, including a null snapshot before the first
+            // save, counts as a change.
+            return string.Compare(currentHashValue, TakeHash()) != 0;
+        }
+
+        public void RefreshAfterSave() {
+            currentHashValue = TakeHash();
+        }
+
+        protected override void Dispose(bool disposing) {
+            if (disposing && M5vqnrRQwE != null) {
+                M5vqnrRQwE.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using System.Drawing;
+using System.Resources;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+
+namespace WinSal.Controls
+{
+	public partial class UCValoriRealizate : UserControl
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void InitializeComponent_2_00()
+		{
+			this.InitializeComponent_1_19();
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void InitializeComponent_1_19()
+		{
+			this.InitializeComponent_1_18_04();
+			this.zPfLI1IQQ0.Location = new Point(103, 48);
+			this.zPfLI1IQQ0.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101218);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void InitializeComponent_2_02_03()
+		{
+			this.InitializeComponent_2_02();
+		}
+	}
+}

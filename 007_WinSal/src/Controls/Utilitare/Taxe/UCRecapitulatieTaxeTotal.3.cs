@@ -1,0 +1,226 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using WinSal.Classes.Core.UI;
+using WinSal.Controls.Utilitare.Taxe;
+using WinSal.Controls.WindowsControls;
+using Compute;
+using WinSal.Classes.DataMapper.Taxe;
+using WinSal.Classes.Core.Taxe;
+using WinSal.Forms.MdiChilds.Utilitare.Taxe;
+using WinSal.Classes.Core.Nomenclatures;
+using WinSal.Classes.Core.StatePersonal;
+using WinSal.Classes.Core.StatPlata.ValorRealizate;
+
+namespace WinSal.Controls.Utilitare.Taxe
+{
+    public partial class UCRecapitulatieTaxeTotal : UserControl
+    {
+        #region Methods
+        public List<TaxePrintRow> GetTaxeBySursaFinantare(List<TaxeRow> taxe)
+        {
+            List<TaxePrintRow> result = new List<TaxePrintRow>();
+            // Rows are built only when a funding source is selected and no education level is; in
+            // every other case the method returns an empty list.
+            if (lXxUmqyE4QA > 0 && d6OUmL7oxuX == 0)
+            {
+                TaxePrintRow row = new TaxePrintRow();
+                for (int i = 0; i < taxe.Count; i++)
+                {
+                    // The first tax row with education category 0 becomes the unclassified row.
+                    // Only one is taken, because the loop breaks after adding it, and its category
+                    // name is left blank.
+                    if (taxe[i].CategorieInvatamantId.Value == 0)
+                    {
+                        row = TaxePrintRow.FromTaxeRow(taxe[i], PerspectiveHelper.CurrentScoalaPerspectiveRow.CodScoala);
+                        row.Data = PerspectiveHelper.CurrentScoalaPerspectiveRow.LunaAn.ToString(Rh_Strings.Luna);
+                        row.CodScoala = PerspectiveHelper.CurrentScoalaPerspectiveRow.CodScoala;
+                        // This check always passes inside the outer condition, so the funding
+                        // source name is always looked up here.
+                        row.SursaFinantare = lXxUmqyE4QA > 0 ? NomSursaFinantareManager.ExtractSursaFinantareName(lXxUmqyE4QA, PerspectiveHelper.AllNomSurseFinantareList) : Rh_Strings.Gol;
+                        row.IdNivelInvatamant = taxe[i].CategorieInvatamantId.Value;
+                        row.CategorieDeInvatamant = Rh_Strings.Gol; ;
+                        // Category 0 is passed so that the payment details are filled for the
+                        // unclassified level.
+                        StatPlataDetaliiManager.FillTaxePrintRow(row, tgUUmXDM2rK, lXxUmqyE4QA, 0);
+                        ValoriRealizateManager.FillTaxePrintRow(row, tgUUmXDM2rK, lXxUmqyE4QA);
+                        result.Add(row);
+                        break;
+                    }
+                }
+
+                // Rows follow the order of the category list, not the order of the tax list, and
+                // there is at most one row per category.
+                foreach (var item in PerspectiveHelper.AllCategInvatamantWithSpecialCategList)
+                {
+                    bool valid = false;
+                    for (int i = 0; i < taxe.Count; i++)
+                    {
+                        // A category counts only if some tax row carries both the selected funding
+                        // source and this category.
+                        if (taxe[i].IdNomSursaFinantare == lXxUmqyE4QA)
+                        {
+                            if (taxe[i].CategorieInvatamantId == item.Value)
+                            {
+                                valid = true;
+                                break;
+                            }
+                        }
+                    }
+
+                    // When no tax row qualifies for a category, that category gets no print row at
+                    // all, not a blank one.
+                    if (valid)
+                    {
+                        row = new TaxePrintRow();
+                        foreach (var itemTaxe in taxe)
+                        {
+                            // The matching row is chosen by category alone, without checking the
+                            // funding source again. If several tax rows share the category, the
+                            // first one wins.
+                            if (itemTaxe.CategorieInvatamantId.Value == item.Value)
+                            {
+                                row = TaxePrintRow.FromTaxeRow(itemTaxe, PerspectiveHelper.CurrentScoalaPerspectiveRow.CodScoala);
+                                row.Data = PerspectiveHelper.CurrentScoalaPerspectiveRow.LunaAn.ToString(Rh_Strings.Luna);
+                                row.CodScoala = PerspectiveHelper.CurrentScoalaPerspectiveRow.CodScoala;
+                                row.SursaFinantare = lXxUmqyE4QA > 0 ? NomSursaFinantareManager.ExtractSursaFinantareName(lXxUmqyE4QA, PerspectiveHelper.AllNomSurseFinantareList) : Rh_Strings.Gol;
+                                row.IdNivelInvatamant = itemTaxe.CategorieInvatamantId.Value;
+                                row.CategorieDeInvatamant = item.Value > 0 ? NomCategorieInvatamantManager.ExtractCategorieInvatamantName(item.Value, PerspectiveHelper.AllCategInvatamantWithSpecialCategList) : Rh_Strings.Gol;
+                                StatPlataDetaliiManager.FillTaxePrintRow(row, tgUUmXDM2rK, lXxUmqyE4QA, item.Value);
+                                ValoriRealizateManager.FillTaxePrintRow(row, tgUUmXDM2rK, lXxUmqyE4QA);
+                                result.Add(row);
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+            return result;
+        }
+
+        #region GridView
+        public void LoadDataSourceGrid()
+        {
+            List<AjutorDecesRow> source = new List<AjutorDecesRow>();
+
+            // The aid list is reloaded for the current pay statement on every call, replacing the
+            // cached list.
+            rKqUmCBsRof = new AjutorDecesManager().Search(PerspectiveHelper.CurrentStatPlataRow.IDStatPlata, null, null);
+
+            hXNUB4eubW3.Rows.Clear();
+            // When either filter is set, records are filtered by funding source only. If only a
+            // level is set, the funding source id is 0, so only records with source 0 remain.
+            if (lXxUmqyE4QA != 0 || d6OUmL7oxuX != 0)
+            {
+                source = rKqUmCBsRof.FindAll(x => x.SurseFinantareId == lXxUmqyE4QA);
+            }
+            else
+            {
+                source.AddRange(rKqUmCBsRof);
+            }
+
+            // The displayed total covers only the filtered records, for example pensions of 100
+            // and 250 show 350.
+            xq8UmIihsJg.DecimalValue = source.Sum(x => x.Pensie);
+            foreach (var item in source)
+            {
+                hXNUB4eubW3.Rows.Add(item.IdAjutorDeces,
+                                        item.NumePrenumeBeneficiar,
+                                        item.NumePrenumePersoanaDecedata
+                                        );
+            }
+
+            // The two controls are enabled when rows exist but are never disabled here, so they
+            // stay enabled after a later empty load.
+            if (hXNUB4eubW3.Rows.Count > 0)
+            {
+                zn6UBIVqlD3.Enabled = true;
+                tsXUBkuXl7e.Enabled = true;
+            }
+        }
+        #endregion
+
+        private void ValidateDecimalText(DecimalTextBox decimalTextBox, string isNullMsg, string notIntMsg)
+        {
+            if (string.IsNullOrEmpty(decimalTextBox.Text.Trim()))
+            {
+                s7JUmlmio6a.AddError(decimalTextBox, isNullMsg);
+                V0ZUmKrGZDX.SetToolTip(decimalTextBox, isNullMsg);
+            }
+            else
+            {
+                int intVal;
+                // Line breaks and dots are stripped before parsing, so "1.000" parses as 1000.
+                // Text with a decimal comma or any other character fails and is flagged.
+                if (int.TryParse(decimalTextBox.Text.Replace(Environment.NewLine, "").Replace(".", ""), out intVal))
+                {
+                    // Negative whole numbers are rejected with the same message as text that is
+                    // not a number.
+                    if (intVal < 0)
+                    {
+                        s7JUmlmio6a.AddError(decimalTextBox, notIntMsg);
+                        V0ZUmKrGZDX.SetToolTip(decimalTextBox, notIntMsg);
+                    }
+                }
+                else
+                {
+                    s7JUmlmio6a.AddError(decimalTextBox, notIntMsg);
+                    V0ZUmKrGZDX.SetToolTip(decimalTextBox, notIntMsg);
+                }
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && O37Umi8Qbry != null)
+            {
+                O37Umi8Qbry.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+        #endregion
+
+        #region Properties
+        public int IdNomSurseFinantare { get => lXxUmqyE4QA; set => lXxUmqyE4QA = value; }
+        public Dictionary<int, List<int>> SurseFinantareNivelInvatamantList { get => YPBUmPcKNsA; set => YPBUmPcKNsA = value; }
+        public int IdNomNivelInvatamantId { get => d6OUmL7oxuX; set => d6OUmL7oxuX = value; }
+        public int TaxeId { get => ArVUm1Wt2Hu; set => ArVUm1Wt2Hu = value; }
+        /// <summary>
+        /// The getter truncates the decimal toward zero, so 12.9 becomes 12.
+        /// </summary>
+        public int TotalPlataVarsamintePersHandicap { get => (int)ve3Umz2kZHY.DecimalValue; set => ve3Umz2kZHY.DecimalValue = value; }
+        public int StatPlataId { get => tgUUmXDM2rK; set => tgUUmXDM2rK = value; }
+        public decimal VarsaminteHandicap { get => ve3Umz2kZHY.DecimalValue; set => ve3Umz2kZHY.DecimalValue = value; }
+        public decimal AjutorDeces { get => xq8UmIihsJg.DecimalValue; set => xq8UmIihsJg.DecimalValue = value; }
+        public decimal DiferentaCASHJ_Oct2014Sept2015 { get => kvpUBo5af7a.DecimalValue; set => kvpUBo5af7a.DecimalValue = value; }
+        public decimal DiferentaCASHJ_LunaCurenta { get => gfFUBTVb7ER.DecimalValue; set => gfFUBTVb7ER.DecimalValue = value; }
+        public decimal DiferentaContributii { get => rGGUCSEMJQQ.DecimalValue; set => rGGUCSEMJQQ.DecimalValue = value; }
+        public decimal DiferentaImpozit { get => cqgUBzocbSO.DecimalValue; set => cqgUBzocbSO.DecimalValue = value; }
+        public bool IsTotal
+        {
+            // The getter reads a different control than the setter changes, so reading this value
+            // does not have to return the last value set.
+            get => abvUBueeo0o.Visible;
+            set
+            {
+                DDEUBZ2FfFB.Visible = value;
+                iAhUCUNvOIe.Visible = value;
+                if (!value)
+                {
+                    // In the non-total layout the grid stretches to the right edge of the hidden
+                    // panel. Its height is set to the current bottom coordinate, not to the
+                    // current height.
+                    hXNUB4eubW3.Size = new Size((DDEUBZ2FfFB.Right - hXNUB4eubW3.Left), hXNUB4eubW3.Bottom);
+                }
+                else
+                {
+                    // In the total layout the grid stops 6 pixels before the panel that is shown.
+                    hXNUB4eubW3.Size = new Size(DDEUBZ2FfFB.Left - 6, hXNUB4eubW3.Bottom);
+                }
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,31 @@
+using System.Windows.Forms;
+using Compute;
+using EduSAL.DataAccessLayer.DataSet;
+using WinSal.Classes;
+using ABSA;
+using WinSal.Classes.DataMapper;
+using EduSAL.DataAccessLayer.Classes;
+
+namespace WinSal.Controls.Utilitare.Taxe
+{
+    public partial class UCRecapitulatieTaxeTotal : UserControl
+    {
+        /// <summary>
+        /// Rows pass only when IDStatPlataIncadrare is 0 and the funding source matches exactly, so
+        /// a zero lXxUmqyE4QA matches only rows with funding source 0.
+        /// </summary>
+        private bool FilterStatPlataDetaliiSursaFinantareRows(StatPlataDetaliiSursaFinantareRow row)
+        {
+            return row.IDStatPlataIncadrare == 0 && row.IdNomSursaFinantare == lXxUmqyE4QA;
+        }
+
+        /// <summary>
+        /// Zero in either field disables that filter, so both zero keeps every death-benefit row.
+        /// </summary>
+        private bool FilterAjutoareDeces(WinSal.Classes.DataMapper.Taxe.AjutorDecesRow row)
+        {
+            return (lXxUmqyE4QA == 0 || row.IdSursaFinantare == lXxUmqyE4QA) &&
+                   (d6OUmL7oxuX == 0 || row.IdNivelInvatamant == d6OUmL7oxuX);
+        }
+    }
+}

@@ -1,0 +1,253 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
+using WinSal.Classes.Core.d_112.v1_18.DataMapper;
+using WinSal.Classes.Core.d_112.v1_18;
+using WinSal.Classes.UI;
+using WinSalUtils;
+
+namespace WinSal.Controls.d_112.v1_18
+{
+    public partial class UC_112_Anexa1_1_Angajator_1_18 : UserControl
+    {
+        private void ReadFormDataF(declaratieUnica_1_18 b)
+        {
+            b.angajator.angajatorF1 = new AngajatorF1Type
+            {
+                F1_suma = TextBoxStr(uLdUH4YakrH)
+            };
+            // The array length equals the grid row count, so an empty grid yields a zero-length
+            // array rather than null; each row's Index places it at the same position in the
+            // array.
+            b.angajator.angajatorF2 = new AngajatorF2Type[YNaUxUYDooU.Rows.Count];
+            if (YNaUxUYDooU.Rows.Count > 0)
+            {
+                foreach (DataGridViewRow dataRow in YNaUxUYDooU.Rows)
+                {
+                    // Every cell is read with ToString, so each row needs a value in all three
+                    // columns; an empty cell makes Value null and throws here.
+                    b.angajator.angajatorF2[dataRow.Index] = new AngajatorF2Type
+                    {
+                        F2_id = dataRow.Cells[0].Value.ToString(),
+                        F2_cif = dataRow.Cells[1].Value.ToString(),
+                        F2_suma = dataRow.Cells[2].Value.ToString()
+                    };
+                }
+            }
+        }
+
+        /// <summary>
+        /// The grids are rebuilt on every call, and Columns.Clear drops any rows and columns from
+        /// an earlier call before the columns are added again.
+        /// </summary>
+        public void SetFormData(Declaratie112Edusal_1_18 dUnicaEdusal, int statPlataId)
+        {
+            declaratieUnica_1_18 d = dUnicaEdusal.dUnica;
+            dUKUPzTHSZA = statPlataId;
+            DataGridViewManager.ApplyGridStyle(VjOUHWdIIii);
+            VjOUHWdIIii.ReadOnly = false;
+            VjOUHWdIIii.EditMode = DataGridViewEditMode.EditOnEnter;
+            VjOUHWdIIii.Columns.Clear();
+            // The tax code column is created with different flags than the document number column,
+            // while the two date columns share flags different from both.
+            WinSalUtils.Util.AddColumn(VjOUHWdIIii, @"Cod impozit/ taxa", @"Cod Impozit/Taxa", 250, false, true);
+            WinSalUtils.Util.AddColumn(VjOUHWdIIii, @"Numar document", @"Numar document", 250, true, true);
+            WinSalUtils.Util.AddColumn(VjOUHWdIIii, @"Data document", @"Data document", 250, true, false);
+            WinSalUtils.Util.AddColumn(VjOUHWdIIii, @"Data scadenta", @"Data scadenta", 250, true, false);
+
+            DataGridViewManager.ApplyGridStyle(YNaUxUYDooU);
+            YNaUxUYDooU.ReadOnly = false;
+            YNaUxUYDooU.EditMode = DataGridViewEditMode.EditOnEnter;
+            YNaUxUYDooU.Columns.Clear();
+            // The three columns are added in the order ID, CIF, Suma, which is the cell order 0,
+            // 1, 2 that ReadFormDataF reads back.
+            WinSalUtils.Util.AddColumn(YNaUxUYDooU, @"id", @"ID", 30, true, true);
+            WinSalUtils.Util.AddColumn(YNaUxUYDooU, @"CIF", @"CIF", 250, true, true);
+            WinSalUtils.Util.AddColumn(YNaUxUYDooU, @"Suma", @"Suma", 250, true, false);
+            // Employer fields are filled only when the return already has an employer section;
+            // otherwise the controls keep their current contents.
+            if (d.angajator != null)
+            {
+                SetFormData(d.angajator);
+            }
+        }
+
+        public void ReadFormData(Declaratie112Edusal_1_18 declaratieUnica)
+        {
+            declaratieUnica_1_18 b = declaratieUnica.dUnica;
+            // This assumes angajator already exists on the return; the contact fields are
+            // overwritten on every read, with empty boxes giving null.
+            b.angajator.adrSoc = TextBoxStr(AL1UxrjUuoe);
+            b.angajator.telSoc = TextBoxStr(SXSUxYWqA7o);
+            b.angajator.rgCom = TextBoxStr(K12Ux6GNgV7);
+            b.angajator.faxSoc = TextBoxStr(iwhUxvv2WTF);
+            b.angajator.mailSoc = TextBoxStr(LryUx2xA00b);
+            if (!string.IsNullOrEmpty(zosUxlE5FDk.Text))
+            {
+                // The Specified flag is set only when a rate was typed, so an empty box leaves the
+                // rate unflagged and its earlier value untouched.
+                b.angajator.tRiscSpecified = true;
+                // double.Parse uses the current culture, so the decimal separator typed must match
+                // the machine's settings; text that does not parse throws and stops the whole
+                // read.
+                b.angajator.tRisc = double.Parse(zosUxlE5FDk.Text.Trim());
+            }
+            if (RwGUxOev3MI.SelectedIndex > -1)
+            {
+                // SelectedValue must hold the exact name of a Str_casaAngListSType member; any
+                // other string makes Enum.Parse throw.
+                b.angajator.casaAng = (Str_casaAngListSType)Enum.Parse(typeof(Str_casaAngListSType), RwGUxOev3MI.SelectedValue.ToString());
+            }
+            // The checkbox becomes "1" when checked and "0" when not, so this field is always set.
+            b.angajator.dat = Convert.ToInt16(NIRUxJPfhEV.Checked).ToString();
+            // Each section builder replaces its whole section object, so a value left empty on
+            // screen clears whatever the return held before.
+            Kn8UP94vx5o(b);
+            gBPUPMyitwl(b);
+            ReadFormDataD(b);
+            ReadFormDataE(b);
+            ReadFormDataF(b);
+        }
+
+        private void ReadFormDataE(declaratieUnica_1_18 b)
+        {
+            ReadFormDataE1(b);
+            ReadFormDataE2(b);
+            ReadFormDataE3(b);
+            ReadFormDataE4(b);
+        }
+
+        private void ReadFormDataE1(declaratieUnica_1_18 b)
+        {
+            b.angajator.angajatorE1 = new AngajatorE1Type
+            {
+                E1_baza = TextBoxStr(uTwUnbTWHEM),
+                E1_ct = TextBoxStr(SC3UnDSnoQ9),
+                E1_venit = TextBoxStr(s7IUnop10ZM)
+            };
+        }
+
+        private void ReadFormDataE2(declaratieUnica_1_18 b)
+        {
+            b.angajator.angajatorE2 = new AngajatorE2Type
+            {
+                E2_11 = TextBoxStr(BJVUH2AEMi7),
+                E2_21 = TextBoxStr(wSAUHtmscLK),
+                E2_31 = TextBoxStr(sRZUHSP6YXT),
+                E2_41 = TextBoxStr(ocnUn5uBkdY),
+                E2_51 = TextBoxStr(Rp7UnkBlcUg),
+
+                E2_12 = TextBoxStr(aP9UHaK309d),
+                E2_22 = TextBoxStr(FjVUHv0xxYH),
+                E2_32 = TextBoxStr(lLeUnzGkbB1),
+                E2_42 = TextBoxStr(A9cUnWgrhmg),
+                E2_52 = TextBoxStr(G9DUnsZ8kfL),
+
+                E2_14 = TextBoxStr(is8UHrG70oE),
+                E2_24 = TextBoxStr(ir6UH8hCCXm),
+                E2_34 = TextBoxStr(m0UUndKoKej),
+                E2_44 = TextBoxStr(fycUneerIs1),
+                E2_54 = TextBoxStr(SgAUnZleRPf),
+
+                E2_16 = TextBoxStr(LIxUHQdb9Ci),
+                E2_26 = TextBoxStr(opLUHAZfAk0),
+                E2_36 = TextBoxStr(iZEUnwumOtT),
+                E2_46 = TextBoxStr(F9JUn4ImQMY),
+                E2_56 = TextBoxStr(e4qUnuDmdpO),
+
+                E2_66 = TextBoxStr(aBKUngi3tgv),
+
+                E2_7 = TextBoxStr(okqUHNoxH1U),
+
+                E2_8 = TextBoxStr(LISUHV5vHGG),
+                E2_9 = TextBoxStr(KU1UHCaqNd9),
+                E2_10 = TextBoxStr(fylUHGdIG0c),
+
+                E2_110 = TextBoxStr(FenUHlnUeZx),
+                E2_120 = TextBoxStr(leEUHEaBmBs),
+                E2_130 = TextBoxStr(WiPUHJUHOc7)
+            };
+        }
+
+        private void ReadFormDataE3(declaratieUnica_1_18 b)
+        {
+            b.angajator.angajatorE3 = new AngajatorE3Type
+            {
+                E3_11 = TextBoxStr(fUaUHgRAU3D),
+                E3_12 = TextBoxStr(peEUHTNDAgq),
+                E3_13 = TextBoxStr(XrYUHowADyY),
+                E3_14 = TextBoxStr(UCYUHbK8EDn),
+
+                E3_21 = TextBoxStr(CjEUHMOOX4m),
+                E3_22 = TextBoxStr(MCAUH9oYTBf),
+                E3_23 = TextBoxStr(s4ZUHpD0jKS),
+                E3_24 = TextBoxStr(kFfUHFGRPXE),
+
+                E3_31 = TextBoxStr(JCkUHHUL4g8),
+                E3_32 = TextBoxStr(TLkUHn6FTwP),
+                E3_33 = TextBoxStr(U8wUHKqirm0),
+                E3_34 = TextBoxStr(CgIUHiYcPkH),
+
+                E3_41 = TextBoxStr(PIlUH39jVyO),
+                E3_42 = TextBoxStr(FuMUHcqRXJj),
+                E3_43 = TextBoxStr(eXNUH7EMjSZ),
+                E3_44 = TextBoxStr(UxEUHXqv3Mk),
+
+                E3_total = TextBoxStr(DLyUH1IsZV3),
+                E3_suma = TextBoxStr(nksUHLe1lAA)
+            };
+        }
+
+        private void ReadFormDataE4(declaratieUnica_1_18 b)
+        {
+            b.angajator.angajatorE4 = new AngajatorE4Type
+            {
+                E4_aj_nr = TextBoxStr(uu4Un6gQV0G),
+                E4_aj_suma = TextBoxStr(H6uUnGWIlPm)
+            };
+        }
+
+        private void ReadFormDataC6(declaratieUnica_1_18 x)
+        {
+            x.angajator.angajatorC6 = new AngajatorC6Type
+            {
+                C6_baza = AkkUnaIoo5s.Text,
+                C6_ct = sVyUnrByHkh.Text
+            };
+        }
+
+        private void ReadFormDataC7(declaratieUnica_1_18 x)
+        {
+            x.angajator.angajatorC7 = new AngajatorC7Type
+            {
+                C7_baza = TextBoxStr(IKOUnQWMABZ),
+                C7_ct = TextBoxStr(D82UnYdexxh)
+            };
+        }
+
+        private void ReadFormDataD(declaratieUnica_1_18 x)
+        {
+            x.angajator.angajatorD = new AngajatorDType
+            {
+                D1 = TextBoxStr(ttCUnHZflw7),
+                D2 = TextBoxStr(JXpUnKVZ2wc),
+                D3 = string.IsNullOrEmpty(TextBoxStr(LkKUnPdP2hg)) ? 0 : double.Parse(TextBoxStr(LkKUnPdP2hg)),
+                D4 = TextBoxStr(MwNUncVI6o1)
+            };
+        }
+
+        /// <summary>
+        /// Both overloads turn empty text into null, so an untouched box leaves the matching field
+        /// of the return null instead of an empty string.
+        /// </summary>
+        private string TextBoxStr(UCTextBoxNumeric d)
+        {
+            return !string.IsNullOrEmpty(d.Text) ? d.Text : null;
+        }
+
+        private string TextBoxStr(TextBox d)
+        {
+            return !string.IsNullOrEmpty(d.Text) ? d.Text : null;
+        }
+    }
+}

@@ -1,0 +1,412 @@
+using EduPayOUG48;
+using System;
+using System.Windows.Forms;
+using WinSalUtils;
+using WinSal.Classes;
+using WinSal.Classes.UI;
+using WinSal.Classes.Core;
+using WinSal.Classes.Core.d_112.v2_13;
+using WinSal.Classes.Core.d_112.v2_13.DataMapper;
+
+namespace WinSal.Controls.d_112.v2_13
+{
+    public partial class UC_112_Anexa1_1_Angajator_2_13 : UserControl
+    {
+        #region C2,3,4
+        /// <summary>
+        /// Builds a new C2 section from the text boxes each time, so no value from an earlier read
+        /// is kept.
+        /// </summary>
+        private void C2Fill(declaratieUnica_2_13 b)
+        {
+
+            b.angajator.angajatorC2 = new AngajatorC2Type()
+            {
+                C2_11 = TextBoxNullable(vgCAarTi7Vl),
+                C2_21 = TextBoxNullable(mE0AaEBK1v1),
+                C2_31 = TextBoxNullable(WEUAaHbvDyM),
+                C2_41 = TextBoxNullable(EGwAa3ESPgS),
+                C2_51 = TextBoxNullable(LvZAaLntVUL),
+                C2_12 = TextBoxNullable(dRrAaQMmlrN),
+                C2_22 = TextBoxNullable(gUqAaOsds1r),
+                C2_32 = TextBoxNullable(ENjAan8iPUe),
+                C2_42 = TextBoxNullable(HYwAac1KGge),
+                C2_52 = TextBoxNullable(p4NAaq86XPI),
+                C2_13 = TextBoxNullable(MsXAaYs0A1i),
+                C2_14 = TextBoxNullable(igAAatrCMvE),
+                C2_24 = TextBoxNullable(qGCAaJZsW4F),
+                C2_34 = TextBoxNullable(NcRAaK0HP8D),
+                C2_44 = TextBoxNullable(RWDAa7bY2Sl),
+                C2_54 = TextBoxNullable(RUaAaRuHTIA),
+                C2_15 = TextBoxNullable(p2eAavI05tS),
+                C2_16 = TextBoxNullable(R0IAa8M4bqe),
+                C2_26 = TextBoxNullable(Ma7AahSxjvK),
+                C2_36 = TextBoxNullable(phaAaiVKYqS),
+                C2_46 = TextBoxNullable(UlHAaX8BfN0),
+                C2_56 = TextBoxNullable(gmvAafIp7jk),
+                C2_T6 = TextBoxNullable(lZOAaN66mcR),
+                C2_10 = TextBoxNullable(W8AAaDcQLYA),
+                C2_140 = TextBoxNullable(tU7AaMADmgG)
+
+            };
+        }
+
+
+        /// <summary>
+        /// Rebuilds C3 from its grid of four by four fields, plus the total and the sum. Empty
+        /// boxes become null.
+        /// </summary>
+        private void C3Fill(declaratieUnica_2_13 b)
+        {
+            b.angajator.angajatorC3 = new AngajatorC3Type()
+            {
+                C3_11 = TextBoxNullable(lxjA28WIpHk),
+                C3_12 = TextBoxNullable(pbSA2A07TJJ),
+                C3_13 = TextBoxNullable(QgqA2UNg8TC),
+                C3_14 = TextBoxNullable(iMhA2SJKUm9),
+
+
+                C3_21 = TextBoxNullable(KtcAadp0Wp2),
+                C3_22 = TextBoxNullable(hMAAawo4hxI),
+                C3_23 = TextBoxNullable(VgkAa097dlH),
+                C3_24 = TextBoxNullable(xwxAa5urcDp),
+
+
+                C3_31 = TextBoxNullable(UWUAaeiPnBv),
+                C3_32 = TextBoxNullable(JkQAa4iET2p),
+                C3_33 = TextBoxNullable(vYfAaI7KVol),
+                C3_34 = TextBoxNullable(TPTAak0polA),
+
+                C3_41 = TextBoxNullable(C2BA2hbgEuA),
+                C3_42 = TextBoxNullable(LE1A22wu9c5),
+                C3_43 = TextBoxNullable(qRpA2aLJCX3),
+                C3_44 = TextBoxNullable(X2yA2rNoHdT),
+
+                C3_total = TextBoxNullable(w89A2Yl5tRp),
+                C3_suma = TextBoxNullable(tpUA2tZJnl9)
+            };
+        }
+
+
+        /// <summary>
+        /// Replaces C4 with the base and amount fields. Empty boxes become null.
+        /// </summary>
+        private void C4Fill(declaratieUnica_2_13 b)
+        {
+            b.angajator.angajatorC4 = new AngajatorC4Type()
+            {
+                C4_baza = TextBoxNullable(dGcArVjI297),
+                C4_ct = TextBoxNullable(Qt4AJHQ0pj3)
+            };
+        }
+
+        #endregion
+
+        #region D - Angajator
+        private void D1Fill(declaratieUnica_2_13 b)
+        {
+            // D2 keeps the empty-to-null rule, but D3 is a number, so an empty box becomes 0.
+            b.angajator.angajatorD = new AngajatorDType()
+            {
+                D2 = TextBoxNullable(jVRA2HjPWWF),
+                D3 = string.IsNullOrEmpty(Yi3A2KtHUyA.Text) ? 0 : Double.Parse(Yi3A2KtHUyA.Text)
+            };
+        }
+        #endregion
+
+        #region E1 - E2 - E3
+        /// <summary>
+        /// Fills sections E1, E2 and E3, then calls E4F, which writes nothing.
+        /// </summary>
+        private void E2Fill(declaratieUnica_2_13 b)
+        {
+
+            E1(b);
+
+            E2(b);
+
+            E3(b);
+
+            E4F(b);
+        }
+
+        /// <summary>
+        /// Rebuilds E1 from its base and income fields.
+        /// </summary>
+        private void E1(declaratieUnica_2_13 b)
+        {
+            b.angajator.angajatorE1 = new AngajatorE1Type()
+            {
+                E1_baza = TextBoxNullable(IZOA2TmULfO),
+                E1_venit = TextBoxNullable(atXA2gFlEYc)
+            };
+        }
+        /// <summary>
+        /// Rebuilds E2 wholesale from the form fields.
+        /// </summary>
+        private void E2(declaratieUnica_2_13 b)
+        {
+            b.angajator.angajatorE2 = new AngajatorE2Type()
+            {
+                E2_11 = TextBoxNullable(zayAhJI1tuV),
+                E2_21 = TextBoxNullable(favAhQGyhHI),
+                E2_31 = TextBoxNullable(bUOAhAC4yww),
+                E2_41 = TextBoxNullable(FhSA2w2qT7o),
+                E2_51 = TextBoxNullable(Mj7A24dEK5Z),
+                E2_12 = TextBoxNullable(CCwAhhumBRB),
+                E2_22 = TextBoxNullable(GLEAhYJmN3A),
+                E2_32 = TextBoxNullable(jBVAhUcxIrJ),
+                E2_42 = TextBoxNullable(FfvA20jU2ur),
+                E2_52 = TextBoxNullable(rt7A2IvFMda),
+                E2_14 = TextBoxNullable(yRPAh2AoKRO),
+                E2_24 = TextBoxNullable(Nk8Ahtfj8ys),
+                E2_34 = TextBoxNullable(NGOAhSuMjgG),
+                E2_44 = TextBoxNullable(ucOA25Ao8Hx),
+                E2_54 = TextBoxNullable(p8PA2kdZlPS),
+                E2_16 = TextBoxNullable(K0KAha0Dox2),
+                E2_26 = TextBoxNullable(HcvAhv07HnW),
+                E2_36 = TextBoxNullable(yPqA2zJ2nx9),
+                E2_46 = TextBoxNullable(yNMA2Wt2Lpy),
+                E2_56 = TextBoxNullable(Nf1A2scKc0k),
+                E2_66 = TextBoxNullable(UvuA2uD390e),
+                E2_140 = TextBoxNullable(Fa0AhE2rRxK)
+
+
+            };
+        }
+        /// <summary>
+        /// Rebuilds E3 from its grid of four by four fields, plus the total and the sum.
+        /// </summary>
+        private void E3(declaratieUnica_2_13 b)
+        {
+            b.angajator.angajatorE3 = new AngajatorE3Type()
+            {
+                E3_11 = TextBoxNullable(WAeAhuANJPY),
+                E3_12 = TextBoxNullable(u1EAhjGIKja),
+                E3_13 = TextBoxNullable(tR0AhgYe6tY),
+                E3_14 = TextBoxNullable(NOyAhTu47b3),
+                E3_21 = TextBoxNullable(g0ZAhb2qQSy),
+                E3_22 = TextBoxNullable(oXSAhDZNtjZ),
+                E3_23 = TextBoxNullable(yZvAhMLdoYR),
+                E3_24 = TextBoxNullable(U3oAh911icc),
+                E3_31 = TextBoxNullable(lBoAhFsO26h),
+                E3_32 = TextBoxNullable(ggQAhxwoRvr),
+                E3_33 = TextBoxNullable(YnMAhHjwhiX),
+                E3_34 = TextBoxNullable(ziXAhnHgDr7),
+                E3_41 = TextBoxNullable(mbyAhiPYiQQ),
+                E3_42 = TextBoxNullable(ldMAhPHiO9V),
+                E3_43 = TextBoxNullable(C7iAh3W9GBC),
+                E3_44 = TextBoxNullable(PdyAhc5AciX),
+                E3_total = TextBoxNullable(aJyAh7DFCdH),
+                E3_suma = TextBoxNullable(aHJAhXpKOdo)
+            };
+
+
+        }
+
+
+
+
+
+        private void E4F(declaratieUnica_2_13 b)
+        {
+
+        }
+        #endregion
+
+        /// <summary>
+        /// F1 comes from three text boxes, and F2 has one entry per row of its grid.
+        /// </summary>
+        private void F1F2Fill(declaratieUnica_2_13 b)
+        {
+            b.angajator.angajatorF1 = new AngajatorF1Type()
+            {
+                F1_suma = TextBoxNullable(swwAhWWIGSL),
+                F1_suma_ded = TextBoxNullable(kmVAJpwQY44),
+                F1_deplata = TextBoxNullable(BTJAJxWRnSa)
+            };
+
+            // The array has one slot per grid row and each row writes to its own Index. With zero
+            // rows the result is an empty array, not null.
+            b.angajator.angajatorF2 = new AngajatorF2Type[wvDAJ8x0gTV.Rows.Count];
+            if (wvDAJ8x0gTV.Rows.Count > 0)
+            {
+                foreach(DataGridViewRow item in wvDAJ8x0gTV.Rows)
+                {
+                    // Every row needs all three cells filled, since each Value is turned into a
+                    // string directly.
+                    b.angajator.angajatorF2[item.Index] = new AngajatorF2Type()
+                    {
+                        F2_id = item.Cells[0].Value.ToString(),
+                        F2_cif = item.Cells[1].Value.ToString(),
+                        F2_suma = item.Cells[2].Value.ToString()
+                    };
+                }
+            }
+        }
+
+        private void oldGFill(declaratieUnica_2_13 b)
+        {
+            // Cleared first, so a grid that is empty or has no first-column value leaves G null
+            // instead of keeping data from an earlier read.
+            b.angajator.angajatorG = null;
+            // Only the first row is copied into G. Any further rows are left out of the
+            // declaration here.
+            if (Vq5AJnYc55h.Rows.Count > 0 && Vq5AJnYc55h.Rows[0].Cells[0].Value != null)
+            {
+                b.angajator.angajatorG = new AngajatorGType();
+
+                b.angajator.angajatorG.cnp_d = Vq5AJnYc55h.Rows[0].Cells[0].Value.ToString();
+                b.angajator.angajatorG.den_d = Vq5AJnYc55h.Rows[0].Cells[1].Value.ToString();
+                b.angajator.angajatorG.nr_act_d = Vq5AJnYc55h.Rows[0].Cells[2].Value.ToString();
+                // The stored date is parsed with the current culture, then rewritten in the
+                // declaration's fixed date pattern.
+                b.angajator.angajatorG.data_d = DateTime.Parse(Vq5AJnYc55h.Rows[0].Cells[3].Value.ToString()).ToString(declaratieUnica_2_13.const_PatternData);
+                b.angajator.angajatorG.cnp_b = Vq5AJnYc55h.Rows[0].Cells[4].Value.ToString();
+                b.angajator.angajatorG.den_b = Vq5AJnYc55h.Rows[0].Cells[5].Value.ToString();
+                b.angajator.angajatorG.cuantum_d = Vq5AJnYc55h.Rows[0].Cells[6].Value.ToString();
+            }
+        }
+
+
+        /// <summary>
+        /// Returns the field text, or null when it is empty, so an untouched numeric field becomes
+        /// null rather than an empty string.
+        /// </summary>
+        private string TextBoxNullable(UCTextBoxNumeric b)
+        {
+            if (!String.IsNullOrEmpty(b.Text))
+            {
+                return b.Text;
+            }
+            else
+            {
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Same empty-to-null rule as the numeric overload, for plain text boxes.
+        /// </summary>
+        private string TextBoxNullable(TextBox b)
+        {
+            if (!String.IsNullOrEmpty(b.Text))
+            {
+                return b.Text;
+            }
+            else
+            {
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Shows the row count and the total of column 6 of the G grid. When the grid is empty,
+        /// both labels keep their previous text.
+        /// </summary>
+        private void SetTextDeduceriAngajat()
+        {
+            if(Vq5AJnYc55h.Rows.Count > 0)
+            {
+                decimal _suma = 0;
+                foreach(DataGridViewRow row in Vq5AJnYc55h.Rows)
+                {
+                    // Each row's column 6 must hold a value that decimal.Parse accepts, or the
+                    // whole total throws. For example, rows of 150 and 200.5 give a count of 2 and
+                    // a total of 350.5.
+                    _suma = _suma + decimal.Parse(row.Cells[6].Value.ToString());
+                }
+
+                SdrArfQPrbF.Text = Vq5AJnYc55h.Rows.Count.ToString();
+                sprAryycvko.Text = _suma.ToString();
+            }
+        }
+
+        /// <summary>
+        /// SetFormData - Invokes useful methods furfilling load
+        /// of data
+        /// </summary>
+        /// <param name="dUnicaEdusal"></param>
+        /// <param name="statPlataId"></param>
+        public void SetFormData(Declaratie112Edusal_2_13 dUnicaEdusal, int statPlataId)
+        {
+            declaratieUnica_2_13 b = dUnicaEdusal.dUnica;
+            // The declaration and the pay statement id are kept on the control for later use.
+            Js1Artk8Xc5 = dUnicaEdusal;
+            ed2ArYtrRGc = statPlataId;
+
+            // This grid gets columns here but is not read by any method in this class.
+            DataGridViewManager.ApplyGridStyle(H5rAh0VHaeP);
+            H5rAh0VHaeP.ReadOnly = false;
+            H5rAh0VHaeP.EditMode = DataGridViewEditMode.EditOnEnter;
+            // Columns are cleared before they are added, so calling SetFormData again does not
+            // duplicate them.
+            H5rAh0VHaeP.Columns.Clear();
+            Util.AddColumn(H5rAh0VHaeP, "F2_id", "F2_id", 250, false, true);
+            Util.AddColumn(H5rAh0VHaeP, "F2_cif", "F2_cif", 250, true, true);
+            Util.AddColumn(H5rAh0VHaeP, "F2_suma", "F2_suma", 250, true, false);
+            Util.AddColumn(H5rAh0VHaeP, "F2_", "F2_", 250, true, false);
+
+            DataGridViewManager.ApplyGridStyle(wvDAJ8x0gTV);
+            wvDAJ8x0gTV.ReadOnly = false;
+            wvDAJ8x0gTV.EditMode = DataGridViewEditMode.EditOnEnter;
+            wvDAJ8x0gTV.Columns.Clear();
+            // Column order must match the cell indexes 0 to 2 that F1F2Fill reads.
+            Util.AddColumn(wvDAJ8x0gTV, "F2_id", "F2_id", 30, true, true);
+            Util.AddColumn(wvDAJ8x0gTV, "F2_cif", "F2_cif", 250, true, true);
+            Util.AddColumn(wvDAJ8x0gTV, "F2_suma", "F2_suma", 250, true, false);
+
+            DataGridViewManager.ApplyGridStyle(Vq5AJnYc55h);
+            Vq5AJnYc55h.ReadOnly = false;
+            Vq5AJnYc55h.EditMode = DataGridViewEditMode.EditOnEnter;
+            Vq5AJnYc55h.Columns.Clear();
+            // Column order must match the cell indexes 0 to 6 that oldGFill reads.
+            Util.AddColumn(Vq5AJnYc55h, "G1_CNP_declarare", "G1_CNP_declarare", 30, true, true);
+            Util.AddColumn(Vq5AJnYc55h, "G1_den_declarare", "G1_den_declarare", 250, true, true);
+            Util.AddColumn(Vq5AJnYc55h, "G1_nr_act", "G1_nr_act", 250, true, true);
+            Util.AddColumn(Vq5AJnYc55h, "G1_data_act", "G1_data_act", 250, true, true);
+            Util.AddColumn(Vq5AJnYc55h, "G1_CNP_beneficiar", "G1_CNP_beneficiar", 250, true, true);
+            Util.AddColumn(Vq5AJnYc55h, "G1_den_beneficiar", "G1_den_declarare", 250, true, true);
+            Util.AddColumn(Vq5AJnYc55h, "G1_cuantumCAM", "G1_cuantumCAM", 250, true, true);
+
+            // Fields are only filled when the declaration already has employer data. Otherwise the
+            // grids stay set up but empty.
+            if (b.angajator != null)
+            {
+                SetFormData(b.angajator);
+            }
+        }
+
+        /// <summary>
+        /// ReadFormData - reads data from angajator
+        /// </summary>
+        /// <param name="declaratieUnica"></param>
+        public void ReadFormData(Declaratie112Edusal_2_13 declaratieUnica)
+        {
+            // Assumes dUnica.angajator already exists, because every line below writes into it.
+            declaratieUnica.dUnica.angajator.adrSoc = TextBoxNullable(oCAAJ2Nl41W);
+            declaratieUnica.dUnica.angajator.telSoc = TextBoxNullable(uuvAJrnpJ2w);
+            declaratieUnica.dUnica.angajator.rgCom = TextBoxNullable(wmGAJBBAobX);
+            declaratieUnica.dUnica.angajator.faxSoc = TextBoxNullable(ApQAJYAfkAY);
+            declaratieUnica.dUnica.angajator.mailSoc = TextBoxNullable(S1SAJJommff);
+            // With no selection, casaAng keeps whatever value it already had.
+            if (RlqAJlqIrKT.SelectedIndex > -1)
+            {
+                // The selected value's text must equal an enum member name. Enum.Parse throws
+                // otherwise.
+                declaratieUnica.dUnica.angajator.casaAng = (Str_casaAngListSType)Enum.Parse(typeof(Str_casaAngListSType), RlqAJlqIrKT.SelectedValue.ToString());
+            }
+            // The checkbox becomes "1" when checked and "0" when not.
+            declaratieUnica.dUnica.angajator.datCAM = Convert.ToInt16(ugTAJEVHuNq.Checked).ToString();
+
+            // Each Fill call replaces its own section object, so the order matters only in that
+            // every section is rebuilt from the current controls.
+            iK8AQjjBlDn(declaratieUnica.dUnica);
+            uDpAQuagt1R(declaratieUnica.dUnica);
+            D1Fill(declaratieUnica.dUnica);
+            E2Fill(declaratieUnica.dUnica);
+            F1F2Fill(declaratieUnica.dUnica);
+            oldGFill(declaratieUnica.dUnica);
+        }
+    }
+}

@@ -1,0 +1,406 @@
+using System;
+using System.Data;
+using System.ComponentModel;
+using System.Linq;
+using System.Windows.Forms;
+using WinSalUtils;
+using WinSal.Classes.UI;
+using WinSal.Classes.Core.d_112.v2_21;
+using WinSal.Classes.Core.d_112.v2_21.DataMapper;
+using WinSal.Controls;
+using WinSal.Controls.d_112.v2_21;
+
+namespace WinSal.Controls.d_112.v2_21
+{
+    public partial class UC_112_Anexa1_1_Angajator_2_21 : UserControl
+    {
+        #region set data on form
+        /// <summary>
+        /// Stores the declaration and the pay-statement id, rebuilds the three grids' columns, then
+        /// fills the fields from the employer section. The columns are cleared before they are
+        /// added, so calling this again does not duplicate them.
+        /// </summary>
+        public void SetFormData(Declaratie112Brametec_2_21 dUnicaBrametec, int statPlataId)
+        {
+            var declaratieUnica = dUnicaBrametec.dUnica;
+            putA3RPaFab = dUnicaBrametec;
+            yOXA3qyjPHq = statPlataId;
+
+            DataGridViewManager.ApplyGridStyle(xewAnGx5oKG);
+            xewAnGx5oKG.ReadOnly = false;
+            // EditOnEnter opens a cell for editing as soon as it gets focus, so entries can be
+            // typed without a double-click.
+            xewAnGx5oKG.EditMode = DataGridViewEditMode.EditOnEnter;
+            xewAnGx5oKG.Columns.Clear();
+            Util.AddColumn(xewAnGx5oKG, "idSdr", "Serie şi Număr", 250, false, true);
+            Util.AddColumn(xewAnGx5oKG, "salRetrasB", "Salariat Retras", 250, true, true);
+            Util.AddColumn(xewAnGx5oKG, "indM", "Indemnizaţie sociale Med", 250, true, false);
+            Util.AddColumn(xewAnGx5oKG, "contrb", "Contribuţia individuală CAS", 250, true, false);
+
+            DataGridViewManager.ApplyGridStyle(QxSAnywleOG);
+            QxSAnywleOG.ReadOnly = false;
+            QxSAnywleOG.EditMode = DataGridViewEditMode.EditOnEnter;
+            QxSAnywleOG.Columns.Clear();
+            Util.AddColumn(QxSAnywleOG, "id", "Nr. Crt.", 30, true, true);
+            Util.AddColumn(QxSAnywleOG, "Cif", "Cif", 250, true, true);
+            Util.AddColumn(QxSAnywleOG, "Suma", "Suma", 250, true, false);
+
+            DataGridViewManager.ApplyGridStyle(nxNAnWmaLlo);
+            nxNAnWmaLlo.ReadOnly = false;
+            nxNAnWmaLlo.EditMode = DataGridViewEditMode.EditOnEnter;
+            nxNAnWmaLlo.Columns.Clear();
+            Util.AddColumn(nxNAnWmaLlo, "nr_act_d", "Ser# & Nr", 30, true, true);
+            Util.AddColumn(nxNAnWmaLlo, "otrZY6W0CLsJWuhxbQ", "Data", 250, true, true);
+            Util.AddColumn(nxNAnWmaLlo, "cnp_b18RTLMJZVGIWKZXH8", "CNP/C.F.", 250, true, true);
+            Util.AddColumn(nxNAnWmaLlo, "Kta4lmnbsChakPFSkX", "Nume sau denumire", 250, true, true);
+            Util.AddColumn(nxNAnWmaLlo, "XYLxGBCBBkQVirVQlA", "CNP/C.F.", 250, true, true);
+            Util.AddColumn(nxNAnWmaLlo, "data_d", "Data", 250, true, true);
+            Util.AddColumn(nxNAnWmaLlo, "cuantum_d", "Cuantum", 250, true, true);
+
+            // The employer section can be absent on a new declaration. In that case the fields
+            // keep whatever they already show.
+            if (declaratieUnica.angajator != null)
+                SetFormData(declaratieUnica.angajator);
+        }
+
+        #endregion
+
+        #region read data from form
+        /// <summary>
+        /// This requires dUnica.angajator to be non-null. Every sub-section below is written
+        /// straight into it.
+        /// </summary>
+        public void ReadFormData(Declaratie112Brametec_2_21 declaratieUnica)
+        {
+            declaratieUnica.dUnica.angajator.adrSoc = GetValueOrNull(XTcAn7TVLxA);
+            declaratieUnica.dUnica.angajator.telSoc = GetValueOrNull(VSuAn1GWAFI);
+            declaratieUnica.dUnica.angajator.rgCom = GetValueOrNull(j4SAnFI83pD);
+            declaratieUnica.dUnica.angajator.faxSoc = GetValueOrNull(xEaAnq8vhZE);
+            declaratieUnica.dUnica.angajator.mailSoc = GetValueOrNull(i2sAn3BUO9r);
+
+            // The house field is set only when an item is selected; with no selection it keeps its
+            // previous value. Enum.Parse throws if the selected value is not a member name of
+            // Str_casaAngListSType.
+            if (eRFAnKBy6Ej.SelectedIndex > -1)
+                declaratieUnica.dUnica.angajator.casaAng = (Str_casaAngListSType)Enum.Parse(typeof(Str_casaAngListSType), eRFAnKBy6Ej.SelectedValue.ToString());
+
+            // The checkbox state goes through Int16 to give "1" when checked and "0" when
+            // unchecked. It is always written, never left null.
+            declaratieUnica.dUnica.angajator.datCAM = Convert.ToInt16(OXLAnivFpJp.Checked).ToString();
+            // The flag field always receives this fixed text, whatever the checkbox state.
+            declaratieUnica.dUnica.angajator.bifa_CAM = "bifa_CAM";
+
+            // Each call below replaces its own sub-object of angajator, so the order between them
+            // does not matter.
+            b0PA3YloQJ4(declaratieUnica.dUnica);
+            QOaA3Qm0uom(declaratieUnica.dUnica);
+            PopulateAngajatorD(declaratieUnica.dUnica);
+            PopulateAngajatorE(declaratieUnica.dUnica);
+            PopulateAngajatorF(declaratieUnica.dUnica);
+            PopulateAngajatorG(declaratieUnica.dUnica);
+        }
+        #endregion
+
+        /// <summary>
+        /// Metoda - populeaza informatiile Angajator C.2
+        /// </summary>
+        /// <param name="_dUnica">Obiect de tip declaratieUnica</param>
+        void PopulateAngajatorC2(declaratieUnica_2_21 _dUnica)
+        {
+            // A new object is built on every read, replacing the earlier one. Any box left empty
+            // becomes null, so that element is left unset in the return.
+            _dUnica.angajator.angajatorC2 = new AngajatorC2Type
+            {
+                C2_11 = GetValueOrNull(Kv6AP1GJ7Ba),
+                C2_21 = GetValueOrNull(dJNAPiGXZaR),
+                C2_31 = GetValueOrNull(QEIAP5ZIs0E),
+                C2_41 = GetValueOrNull(jxDAPkHWR8f),
+                C2_51 = GetValueOrNull(CixAPgnXJrr),
+                C2_12 = GetValueOrNull(SorAPLiS5ek),
+                C2_22 = GetValueOrNull(QmRAPPCVjry),
+                C2_32 = GetValueOrNull(bcBAPWCCkwl),
+                C2_42 = GetValueOrNull(kCBAPsZFVL5),
+                C2_52 = GetValueOrNull(kxqAPTJowaU),
+                C2_13 = GetValueOrNull(X5kAPq4R9xd),
+                C2_14 = GetValueOrNull(H5gAPRYxrqo),
+                C2_24 = GetValueOrNull(hHXAP3P9qkB),
+                C2_34 = GetValueOrNull(OkYAPedEduX),
+                C2_44 = GetValueOrNull(dkeAPZKYgAy),
+                C2_54 = GetValueOrNull(MstAPohGODB),
+                C2_15 = GetValueOrNull(z0dAPfkoq40),
+                C2_16 = GetValueOrNull(DtXAPyDm35M),
+                C2_26 = GetValueOrNull(WOqAPc9F4xK),
+                C2_36 = GetValueOrNull(vFmAP41tI8R),
+                C2_46 = GetValueOrNull(rOZAPuWKq1L),
+                C2_56 = GetValueOrNull(orVAPbv5wXa),
+                C2_T6 = GetValueOrNull(X1XAPMGxx8A),
+                C2_10 = GetValueOrNull(b7eAiUdfuap),
+                C2_140 = GetValueOrNull(J67AiSgkZxC)
+            };
+        }
+
+        /// <summary>
+        /// Metoda - populeaza informatiile Angajator C.3
+        /// </summary>
+        /// <param name="_dUnica">Obiect de tip declaratieUnica</param>
+        void PopulateAngajatorC3(declaratieUnica_2_21 _dUnica)
+        {
+            _dUnica.angajator.angajatorC3 = new AngajatorC3Type
+            {
+                C3_11 = GetValueOrNull(x4OAiyNEksd),
+                C3_12 = GetValueOrNull(G6yAiNjJjZw),
+                C3_13 = GetValueOrNull(efxAiVYfimh),
+                C3_14 = GetValueOrNull(vFDAiCT4YQI),
+                C3_21 = GetValueOrNull(QnbAim97Igp),
+                C3_22 = GetValueOrNull(S4TAi6u05DW),
+                C3_23 = GetValueOrNull(yqaAiGeA5QG),
+                C3_24 = GetValueOrNull(DBkAilcxkTf),
+                C3_31 = GetValueOrNull(bKQAiOAZRsd),
+                C3_32 = GetValueOrNull(sTKAiJYuECj),
+                C3_33 = GetValueOrNull(qNIAiheFdPE),
+                C3_34 = GetValueOrNull(rXrAi2nagJn),
+                C3_41 = GetValueOrNull(hEXAicVubBB),
+                C3_42 = GetValueOrNull(wJ2Ai79aZji),
+                C3_43 = GetValueOrNull(aqfAiXj72n4),
+                C3_44 = GetValueOrNull(XCEAi1aKNiI),
+                C3_total = GetValueOrNull(gRcAiqM6OsO),
+                C3_suma = GetValueOrNull(tS7AiRnQ8gm)
+            };
+        }
+
+        /// <summary>
+        /// Metoda - populeaza informatiile Angajator C.4
+        /// </summary>
+        /// <param name="_dUnica">Obiect de tip declaratieUnica</param>
+        void PopulateAngajatorC4(declaratieUnica_2_21 _dUnica)
+        {
+            _dUnica.angajator.angajatorC4 = new AngajatorC4Type
+            {
+                C4_baza = GetValueOrNull(xd5A39F8sL2),
+                C4_ct = GetValueOrNull(RAsAn5O05pT)
+            };
+        }
+
+        /// <summary>
+        /// Metoda - populeaza informatiile Angajator D
+        /// </summary>
+        /// <param name="_dUnica">Obiect de tip declaratieUnica</param>
+        void PopulateAngajatorD(declaratieUnica_2_21 _dUnica)
+        {
+            _dUnica.angajator.angajatorD = new AngajatorDType
+            {
+                D2 = GetValueOrNull(hJZAi50nvaM),
+                D3 = string.IsNullOrEmpty(GetValueOrNull(L4jAie5Zhps)) ? 0 : double.Parse(GetValueOrNull(L4jAie5Zhps))
+            };
+
+        }
+
+        /// <summary>
+        /// Metoda - populeaza informatiile Angajator E
+        /// </summary>
+        /// <param name="_dUnica">Obiect de tip declaratieUnica</param>
+        void PopulateAngajatorE(declaratieUnica_2_21 _dUnica)
+        {
+            // Each E sub-section is rebuilt independently from its own boxes.
+            PopulateAngajatorE1(_dUnica);
+            PopulateAngajatorE2(_dUnica);
+            PopulateAngajatorE3(_dUnica);
+            PopulateAngajatorE4(_dUnica);
+        }
+        /// <summary>
+        /// Metoda - populeaza informatiile Angajator E.1 - TVA
+        /// </summary>
+        /// <param name="_dUnica">Obiect de tip declaratieUnica</param>
+        void PopulateAngajatorE1(declaratieUnica_2_21 _dUnica)
+        {
+            _dUnica.angajator.angajatorE1 = new AngajatorE1Type
+            {
+                E1_baza = GetValueOrNull(sj9AKvILZQp),
+                E1_venit = GetValueOrNull(JXJAKtTIy7c)
+            };
+        }
+
+        /// <summary>
+        /// Metoda - populeaza informatiile Angajator E.2 - Sume pentru subordonatii din institutiile publice - MMPS
+        /// </summary>
+        /// <param name="_dUnica">Obiect de tip declaratieUnica</param>
+        void PopulateAngajatorE2(declaratieUnica_2_21 _dUnica)
+        {
+            _dUnica.angajator.angajatorE2 = new AngajatorE2Type
+            {
+                E2_11 = GetValueOrNull(UBWAK3SNmVj),
+                E2_21 = GetValueOrNull(tJtAKLPIPFe),
+                E2_31 = GetValueOrNull(r64AKNb5SU4),
+                E2_41 = GetValueOrNull(RkhAK69SW7U),
+                E2_51 = GetValueOrNull(t2WAKJaedRp),
+                E2_12 = GetValueOrNull(I3HAKcvq1HB),
+                E2_22 = GetValueOrNull(SVsAKqXB7Z6),
+                E2_32 = GetValueOrNull(o51AKVgh9TN),
+                E2_42 = GetValueOrNull(MI9AKGJbBCF),
+                E2_52 = GetValueOrNull(zpMAKhb9815),
+                E2_14 = GetValueOrNull(LWZAK7sR18Q),
+                E2_24 = GetValueOrNull(SJEAKRHjXTg),
+                E2_34 = GetValueOrNull(jS4AKCBLmn7),
+                E2_44 = GetValueOrNull(k0SAKlXTGco),
+                E2_54 = GetValueOrNull(ddNAK271rPs),
+                E2_16 = GetValueOrNull(bwOAKXSe2xc),
+                E2_26 = GetValueOrNull(K8aAKfER5y4),
+                E2_36 = GetValueOrNull(U5jAKButo3b),
+                E2_46 = GetValueOrNull(yKKAKED0T2B),
+                E2_56 = GetValueOrNull(sJ1AKa5ksCb),
+                E2_66 = GetValueOrNull(JQLAKQwZeef),
+                E2_140 = GetValueOrNull(JtcAKib4GEl)
+            };
+        }
+
+        /// <summary>
+        /// Metoda - populeaza informatiile Angajator E.3 - Sume pentru subordonatii din institutii medicale private cu finantare publica integrala - MS
+        /// </summary>
+        /// <param name="_dUnica">Obiect de tip declaratieUnica</param>
+        void PopulateAngajatorE3(declaratieUnica_2_21 _dUnica)
+        {
+            _dUnica.angajator.angajatorE3 = new AngajatorE3Type
+            {
+                E3_11 = GetValueOrNull(BhnAnQjmORP),
+                E3_12 = GetValueOrNull(PAfAnYdy5q6),
+                E3_13 = GetValueOrNull(rkgAntYSeu4),
+                E3_14 = GetValueOrNull(Qs0Anvlx3Zs),
+                E3_21 = GetValueOrNull(BN0AnAH5ntC),
+                E3_22 = GetValueOrNull(wvVAnUcCngd),
+                E3_23 = GetValueOrNull(FfbAnS4xlBO),
+                E3_24 = GetValueOrNull(NMpAKzyyYVu),
+                E3_31 = GetValueOrNull(T1yAKw04HGX),
+                E3_32 = GetValueOrNull(jLJAK04cS6c),
+                E3_33 = GetValueOrNull(ePBAK5F0nv1),
+                E3_34 = GetValueOrNull(cceAKWgV5Ef),
+                E3_41 = GetValueOrNull(dnCAK41pOk3),
+                E3_42 = GetValueOrNull(FjJAKIyCo0W),
+                E3_43 = GetValueOrNull(cJQAKk3tcuj),
+                E3_44 = GetValueOrNull(A37AKsPMa0c),
+                E3_total = GetValueOrNull(R5dAKZeUpYi),
+                E3_suma = GetValueOrNull(oxZAKu7tTsG)
+            };
+        }
+
+        /// <summary>
+        /// Metoda - populeaza informatiile Angajator E.4 - Sume pentru salariatii nerezidenti -  MMPS.
+        /// </summary>
+        /// <param name="_dUnica">Obiect de tip declaratieUnica</param>
+        void PopulateAngajatorE4(declaratieUnica_2_21 _dUnica)
+        {
+        }
+
+        #region Sume reprezentand diferenta de contributie
+        /// <summary>
+        /// Metoda - populeaza informatiile Angajator F.1 si F.2
+        /// </summary>
+        /// <param name="_dUnica">Obiect de tip declaratieUnica</param>
+        void PopulateAngajatorF(declaratieUnica_2_21 _dUnica)
+        {
+            _dUnica.angajator.angajatorF1 = new AngajatorF1Type
+            {
+                F1_suma = GetValueOrNull(J9bAnE4t9wi),
+                F1_suma_ded = GetValueOrNull(u6IAndNWlZZ),
+                F1_deplata = GetValueOrNull(Ml3An0EVNiE)
+            };
+
+            // The array is sized to the grid's row count and filled by row.Index, so row n of the
+            // grid always lands at position n. With no rows the result is an empty array, not
+            // null.
+            _dUnica.angajator.angajatorF2 = new AngajatorF2Type[QxSAnywleOG.Rows.Count];
+            if (QxSAnywleOG.Rows.Count > 0)
+            {
+                foreach (var row in QxSAnywleOG.Rows.Cast<DataGridViewRow>())
+                {
+                    // All three cells are read with ToString, so each row is expected to have a
+                    // value in every cell.
+                    _dUnica.angajator.angajatorF2[row.Index] = new AngajatorF2Type
+                    {
+                        F2_id = row.Cells[0].Value.ToString(),
+                        F2_cif = row.Cells[1].Value.ToString(),
+                        F2_suma = row.Cells[2].Value.ToString()
+                    };
+                }
+            }
+        }
+
+        #endregion
+
+        #region Angajator - Date despre unele concedii de ingrijire copil
+
+        /// <summary>
+        /// Metoda - populeaza informatiile Angajator G
+        /// </summary>
+        /// <param name="_dUnica">Obiect de tip declaratieUnica</param>
+        void PopulateAngajatorG(declaratieUnica_2_21 _dUnica)
+        {
+            // The G section is cleared first. When the grid has no usable row, the return then
+            // carries no G section instead of one left over from an earlier read.
+            _dUnica.angajator.angajatorG = null;
+
+            // Only the first grid row is copied. The section is created only when that row's first
+            // cell holds a value, which lets an empty new-row line count as "no data".
+            if (nxNAnWmaLlo.Rows.Count > 0 && nxNAnWmaLlo.Rows[0].Cells[0].Value != null)
+            {
+                _dUnica.angajator.angajatorG = new AngajatorGType();
+
+                _dUnica.angajator.angajatorG.cnp_d = nxNAnWmaLlo.Rows[0].Cells[0].Value.ToString();
+                _dUnica.angajator.angajatorG.den_d = nxNAnWmaLlo.Rows[0].Cells[1].Value.ToString();
+                _dUnica.angajator.angajatorG.nr_act_d = nxNAnWmaLlo.Rows[0].Cells[2].Value.ToString();
+                // The date cell's text is parsed with the current culture and written back in
+                // yyyy-MM-dd form, with a four-digit year and two-digit month and day.
+                _dUnica.angajator.angajatorG.data_d = DateTime.Parse(nxNAnWmaLlo.Rows[0].Cells[3].Value.ToString()).ToString("yyyy-MM-dd");
+                _dUnica.angajator.angajatorG.cnp_b = nxNAnWmaLlo.Rows[0].Cells[4].Value.ToString();
+                _dUnica.angajator.angajatorG.den_b = nxNAnWmaLlo.Rows[0].Cells[5].Value.ToString();
+                _dUnica.angajator.angajatorG.cuantum_d = nxNAnWmaLlo.Rows[0].Cells[6].Value.ToString();
+            }
+        }
+        #endregion
+
+        #region helper Method
+        /// <summary>
+        /// Helper method - returneaza null daca parametru este gol
+        /// </summary>
+        /// <param name="b">Controlul din care se citeste valoarea</param>
+        string GetValueOrNull(UCTextBoxNumeric b)
+        {
+            // Empty text returns null so the matching field is left unset. Text made only of
+            // spaces is not empty and is passed through as it stands.
+            return !string.IsNullOrEmpty(b.Text) ? b.Text : null;
+        }
+
+        /// <summary>
+        /// Helper method - returneaza null daca parametru este gol
+        /// </summary>
+        /// <param name="b">Controlul din care se citeste valoarea</param>
+        string GetValueOrNull(TextBox b)
+        {
+            // Same rule as the numeric overload, for plain text boxes.
+            return !string.IsNullOrEmpty(b.Text) ? b.Text : null;
+        }
+
+        void ComputeTotalsG()
+        {
+            // With no rows nothing is recomputed, and the count and total boxes keep their earlier
+            // text.
+            if (nxNAnWmaLlo.Rows.Count > 0)
+            {
+                decimal suma = 0;
+                foreach (var row in nxNAnWmaLlo.Rows.Cast<DataGridViewRow>())
+                {
+                    // Column 6 of every row is summed as decimal. For example, amounts 150.50 and
+                    // 200 give 350.50. A null or non-numeric cell makes the parse throw.
+                    suma = suma + decimal.Parse(row.Cells[6].Value.ToString());
+                }
+
+                // The count is every row in the grid, including a row whose amount is zero.
+                oV7A3brdJr0.Text = nxNAnWmaLlo.Rows.Count.ToString();
+                uKoA3DT2Eel.Text = suma.ToString();
+            }
+
+        }
+
+        #endregion
+
+    }
+}

@@ -1,0 +1,20 @@
+using Compute;
+using EduPayOUG48;
+using System.Windows.Forms;
+
+namespace WinSal.Controls.d_112.v2_30
+{
+	public partial class UC_112_Anexa1_1_Angajator_2_30 : UserControl
+	{
+		/// <summary>
+		/// Runs once per process, before first use of the type, so every instance shares one
+		/// rounding helper.
+		/// </summary>
+		static UC_112_Anexa1_1_Angajator_2_30()
+		{
+			// Decimal count is read once here; later changes to the working setting are not picked
+			// up.
+			JR1AWe7EA2n = new DecimalManager(B7FA22BF_C694_45DB_B28F_02D44A837E0A.WorkingNumberOfDecimals());
+		}
+	}
+}

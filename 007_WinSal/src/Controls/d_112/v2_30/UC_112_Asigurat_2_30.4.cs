@@ -1,0 +1,269 @@
+namespace WinSal.Controls.d_112.v2_30
+{
+    using Compute;
+    using BrameTec.DataAccessLayer;
+    using BrameTecCommon.Classes.FarmPortal;
+    using System;
+    using System.Data;
+    using System.Linq;
+    using System.Windows.Forms;
+    using WinSal;
+    using WinSal.Classes;
+    using WinSal.Classes.Core;
+    using WinSal.Classes.Core.Configuration;
+    using WinSal.Classes.Core.d_112.v1_0;
+    using WinSal.Classes.Core.d_112.v2_30;
+    using WinSal.Classes.Core.UI;
+    using WinSal.Classes.Db;
+    using WinSal.Classes.Extensions;
+    using WinSal.Classes.FarmPortalServices;
+    using WinSal.Forms.d_112.v2_30;
+
+    public partial class UC_112_Asigurat_2_30 : UserControl
+    {
+        private void ValidateData()
+        {
+            // Errors from an earlier run are cleared first, so ErrorCount reflects only this pass.
+            wsY8UqkEMhQ.RemoveErrors();
+
+            //Validare date obligatorii
+            if (rfL8UksRktA.Enabled && string.IsNullOrEmpty(this.rfL8UksRktA.Text))
+            {
+                wsY8UqkEMhQ.AddError(rfL8UksRktA, "Completați \"CNP/CUI/Pașaport angajator\"!");
+            }
+            if (this.KoO8UZWvRas.Enabled && string.IsNullOrEmpty(this.KoO8UZWvRas.Text))
+            {
+                wsY8UqkEMhQ.AddError(this.KoO8UZWvRas, "Completați \"CNP/CUI/Pașaport angajator\"!");
+            }
+            if (this.rc78UjZHLBO.Enabled && string.IsNullOrEmpty(this.rc78UjZHLBO.Text))
+            {
+                wsY8UqkEMhQ.AddError(this.rc78UjZHLBO, "Completați \"CNP/CUI/Pașaport angajator\"!");
+            }
+            if (this.uSK8UTAnQNw.Enabled  && string.IsNullOrEmpty(this.uSK8UTAnQNw.Text))
+            {
+                wsY8UqkEMhQ.AddError(this.uSK8UTAnQNw, "Completați \"CNP/CUI/Pașaport angajator\"!");
+            }
+            if (this.xJf8UxJmQdj.Enabled && string.IsNullOrEmpty(this.xJf8UxJmQdj.Text))
+            {
+                wsY8UqkEMhQ.AddError(this.xJf8UxJmQdj, "Completați \"CNP/CUI/Pașaport angajator\"!");
+            }
+
+            // The first tab whose checks fail is the one shown, so each later check only sets
+            // errorPage while it is still null; this line keeps the mandatory-field tab ahead of
+            // the rest.
+            TabPage errorPage = (wsY8UqkEMhQ.ErrorCount > 0) ? Oem8veV73QX : null;
+
+            ////Validare date structurate
+
+            decimal venitNetPentruCalculImpozitNeangajat;
+            decimal plataNetaNeasigurat = 0;
+
+            if (ui68vowKY2V.Enabled)
+            {
+                if (ui68vowKY2V.SelectedValue == 0)
+                {
+                    wsY8UqkEMhQ.AddError(this.ui68vowKY2V, "Selectați \"Document de identitate\"!");
+                }
+                if (this.IG888uGfA8p.SelectedIndex < 0)
+                {
+                    wsY8UqkEMhQ.AddError(IG888uGfA8p, "Selectați SUPLIMENT venit (baza lunara) !");
+                }
+                
+                if (this.RfU88gN2aoB.SelectedIndex < 0)
+                {
+                    wsY8UqkEMhQ.AddError(this.RfU88gN2aoB, "Selectați \"Funcția care determină desfășurarea activitartii (sesuală ori independentă)\"");
+                }
+                if (ecu88kTQDPS.SelectedValue.ToString() == "Alege")
+                {
+                    wsY8UqkEMhQ.AddError(this.ecu88kTQDPS, "Selectați \"Categorie asigurare completa\"");
+                }
+                
+                // The CNP is not required when document type 18 is selected.
+                if (bAl8U00iu71.Text =="" && ui68vowKY2V.SelectedValue != 18)
+                {
+                    wsY8UqkEMhQ.AddError(this.bAl8U00iu71, "Completați \"CNP\"!");
+                }
+
+                // Text that does not parse counts as zero instead of failing validation.
+                if (!decimal.TryParse(iFn8vtcZC9N.Text, out plataNetaNeasigurat))
+                {
+                    plataNetaNeasigurat = 0;
+                }
+
+                errorPage = (errorPage != null) ? errorPage : (wsY8UqkEMhQ.ErrorCount > 0) ? qCO8vWUdpEN : null;
+            }
+            else
+            {
+                //Validare OP
+                if (this.emu88zFXbS4.Rows.Count == 0)
+                {
+                    this.emu88zFXbS4.Focus();
+                    // An insured person with no payment order cannot be saved; focus moves to the
+                    // grid first so the user lands on it after the message.
+                    throw new WinSal.Classes.BrameTecException("Asiguratul nu are nici un OP. Adăugați cel puțin un OP in grila");
+                }
+
+                if (this.pVn8v8NIYSQ.Rows.Count == 0)
+                {
+                    var nrZileCONBrameTec = Compute.ComputeUtil.SafeParseInt(this.oSl8AIqc5oo.Text);
+                    var nrZileCON = Compute.ComputeUtil.SafeParseInt(xbr8AknXHjW.Text);
+
+                    pVn8v8NIYSQ.Focus();
+
+                    // Medical-leave days with no matching leave days on the other field only warn,
+                    // because such leave must be entered in its own editor; it does not block
+                    // saving.
+                    if (nrZileCON>0 && nrZileCONBrameTec == 0)
+                    {
+                        BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Warning, "Asiguratul nu are nici o concediu medical. Nr. zile CONBrameTec reprezinta motiv rupere activitate. Pentru a adăuga un CON acesta trebuie intocmit in modul editare CONBrameTec si apoi reintrodus in modul de editare 112",
+                            "CONBrameTec");
+                    }
+                    else if (!emu88zFXbS4.Rows.Where(x => x.Cells[14].Value.ToString() == OpAsiguratItem2_30.CODE_CONEDUSAL).Any())
+                    {
+                        //Validare CON
+                        throw new WinSal.Classes.BrameTecException("Asiguratul nu are nici un CON. Adăugați cel puțin un CON in grila");
+                    }
+                }
+                venitNetPentruCalculImpozitNeangajat = Asigurat.Impozit;
+
+                errorPage = (errorPage != null) ? errorPage : (wsY8UqkEMhQ.ErrorCount > 0) ? c4j8v5eXHvD : null;
+            }
+
+            //Bifă de validitate; utilă daca OP-urile ori detaliile veniturilor net realizate lipsesc
+            var flagSuccess = true;
+
+            //Se resetează valoarea stocată, de obicei aceasta va fi suprascrisă 
+            venitNetPentruCalculImpozitNeangajat = 0M;
+            // Only visible sub-forms are validated, and every one of them runs even after one
+            // fails, because &= does not short-circuit, so each can report its own errors.
+            foreach (var macheta in omB8vOeDSwu.Controls.Where(x => x.Visible, false).ToList())
+            {
+                flagSuccess &= macheta.Validate();
+            }
+
+            errorPage = (errorPage != null) ? errorPage : (!flagSuccess) ? yTK8vdOpaE0 : null;
+
+            var flagSuccessDetasare = xmA8vI6kAJX.ValidateData();
+
+            errorPage = (errorPage != null) ? errorPage : (!flagSuccessDetasare) ? Hme8vz8Xfta : null;
+
+            if (errorPage != null)
+            {
+                GUJ8v41Vaj9.SelectedTab = errorPage;
+            }
+
+            // Errors from the error provider, the sub-forms and the secondment section are
+            // combined into one exception, which SaveData shows to the user; nothing is saved
+            // while any of them is set.
+            if ((wsY8UqkEMhQ.ErrorCount > 0) || !flagSuccess || !flagSuccessDetasare)
+            {
+                throw new WinSal.Classes.BrameTecException(ErrorCodes.EDSD_0005);
+            }
+        }
+
+        /// <summary>
+        /// These overloads swallow any exception thrown while setting Enabled, so a combo that
+        /// cannot be toggled keeps its current state without stopping the caller.
+        /// </summary>
+        private void SetComboReadOnly(UCDropDownList combo, bool enabled)
+        {
+            try
+            {
+                combo.Enabled = enabled;
+            }
+            catch
+            {
+            }
+        }
+
+        private void SetComboReadOnly(UCDropDownListMultiLine combo, bool enabled)
+        {
+            try
+            {
+                combo.Enabled = enabled;
+            }
+            catch
+            {
+            }
+        }
+
+        private void SetComboReadOnly(UCObjectDropDownList combo, bool enabled)
+        {
+            try
+            {
+                combo.Enabled = enabled;
+            }
+            catch
+            {
+            }
+        }
+
+        public void SaveData()
+        {
+            try
+            {
+                // Validation signals failure only by throwing, so a failed check skips the save,
+                // the snapshot update and the dialog close, and the user stays in the form.
+                ValidateData();
+
+                var asig = ReadFormData();
+
+                //Se transmite asiguratul cu wrapper la formular
+                this.Tag = asig;
+
+                //Se stochează eventualele modificări dintre starea initială și cea ulterioara editarii, utilizator
+                LXD8U7d14qD = XmlManager.ToXML<AsiguratType>(asig.Asigurat, true, true);
+
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Success,
+                    "Datele au fost salvate!", "Atenție!");
+
+                // The parent is cast to FrmAsigurat_2_30 without a check; hosting this control in
+                // any other parent throws, and the general catch below reports it as a save error.
+                this.Parent.Tag = this.Tag;
+                ((FrmAsigurat_2_30)this.Parent).DialogResult = DialogResult.OK;
+                ((FrmAsigurat_2_30)this.Parent).Close();
+            }
+            catch (BrameTecException eEx)
+            {
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Error,
+                    "Eroare", eEx);
+            }
+            catch (Exception eGen)
+            {
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Error,
+                    "Eroare", new Exception("Eroare la salvare date formular!", eGen));
+                WinSalUtils.Util.LogMessage(eGen);
+            }
+        }
+
+        public bool FormWasModified()
+        {
+            //Se salvează doar daca butonul este activ
+            if (M5R88e8hi31.Enabled)
+            {
+                 var eduItem = this.ReadFormData();
+
+                //Se compară XML-uri
+                var xml = XmlManager.ToXML<AsiguratType>(eduItem.Asigurat, true, true);
+                // Ordinal comparison of the serialized XML means any difference, including one in
+                // formatting, counts as a change.
+                if (string.Compare(LXD8U7d14qD, xml) != 0)
+                {
+                    return true;
+                }
+            }
+
+            return false;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (dBO8U3MrgCo != null))
+            {
+                dBO8U3MrgCo.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+    }
+}

@@ -1,0 +1,6 @@
+namespace WinSal.ESFSignature
+{
+    class WordUtils
+    {
+    }
+}

@@ -1,0 +1,138 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using WinSal.Classes.Core.PresentationModel;
+using WinSal.Classes.Core.PresentationModel.Models;
+using EduSal.DataAccessLayer;
+using Edusal.BusinessLogic;
+using System.Windows.Forms;
+using WinSal.Classes.Core;
+using WinSal.Forms.HJ.BusinessLogic;
+
+namespace WinSal.Forms.HJ.PresentationLogic
+{
+    public partial class HJEditDosarModel : SaveEnabledModel, IEditingItemModel<HJ_DosarRow>
+    {
+        void SaveLogic()
+        {
+
+            C9Pvglhj3Jp.Numar = Numar.Text.Trim();
+            C9Pvglhj3Jp.NumarDosar = NumarDosar.Text.Trim();
+            C9Pvglhj3Jp.NullableDataSentinta = DataSentinta.Value;
+            C9Pvglhj3Jp.NullableDataComunicareSentinta = DataComunicareSentinta.Value;
+            C9Pvglhj3Jp.NullableDataPunereInPlata = DataPunereInPlata.Value;
+            C9Pvglhj3Jp.IDTipPlata = TipPlata.Selected.Id;
+            // IDMotiv is always saved as 0, whatever the form shows.
+            C9Pvglhj3Jp.IDMotiv = 0;
+            C9Pvglhj3Jp.BazaLegala = (BazaLegala.Text??"").Trim();
+            C9Pvglhj3Jp.ComentariuMotiv = (Comments.Text??"").Trim();
+            C9Pvglhj3Jp.IDReclamant = TipReclamant.Selected.Id;
+            C9Pvglhj3Jp.AparatInInstanta = AparatInInstanta.Selected.Id;
+            C9Pvglhj3Jp.Recurs = Recurs.Selected.Id;
+            C9Pvglhj3Jp.ActualizareInflatie = ActualizareCuInflatia.Checked;
+            C9Pvglhj3Jp.DataStartTitlu = DataStartTitlu;
+            C9Pvglhj3Jp.DataSfarsitTitlu = DataSfarsitTitlu;
+            C9Pvglhj3Jp.ValoareTitlu = ValoareTitlu;
+            // The button Tag works as a three-state flag: null means not set, and a bool means
+            // set. A Tag that is null or not a bool saves as false.
+            C9Pvglhj3Jp.DePlata = BtnTitlu.Tag is bool ? (bool)BtnTitlu.Tag : false;
+            C9Pvglhj3Jp.Inchis = BtnPlati.Tag is bool ? (bool)BtnPlati.Tag : false;
+            // An empty Recuperat saves as 0, and any fractional part is truncated by the int cast.
+            C9Pvglhj3Jp.Recuperat = (int)Recuperat.Value.GetValueOrDefault();
+            C9Pvglhj3Jp.ComentariuRecuperat = ComentariuRecuperat.Text;
+            C9Pvglhj3Jp.DeRecuperat = DeRecuperat;
+            HJ_TipPlataRow tipPlata;
+
+            // TipPlataAsString is updated only when the selected id is found, otherwise the
+            // previous text stays.
+            if (Q0RvgmTtlLM.TryGetValue(C9Pvglhj3Jp.IDTipPlata, out tipPlata))
+            {
+                C9Pvglhj3Jp.TipPlataAsString = tipPlata.Text;
+            }
+            // .Value.Value throws if any of these amount fields is empty, which stops the save
+            // partway through.
+            C9Pvglhj3Jp.Dobanda = Dobanda.Value.Value;
+            C9Pvglhj3Jp.DobandaNecesarPlata = DobandaNecesarPlata.Value.Value;
+            C9Pvglhj3Jp.IDTipDobandaLegala = TipDobandaLegala.Selected.Id;
+
+            C9Pvglhj3Jp.DiferentaSalarialaAnterior = DiferentaSalarialaAnterior.Value.Value;
+            C9Pvglhj3Jp.InflatieAnterior = InflatieAnterior.Value.Value;
+            C9Pvglhj3Jp.ContributiiAngajatorAnterioare = ContributiiAngajatorAnterioare.Value.Value;
+            C9Pvglhj3Jp.DiferentaSalariala2017 = DiferentaSalariala2017.Value.Value;
+            C9Pvglhj3Jp.InflatieAnterior2017 = InflatieAnterior2017.Value.Value;
+            C9Pvglhj3Jp.InflatieNecesarPlata2018 = InflatieNecesarPlata2018.Value.Value;
+            C9Pvglhj3Jp.DataDocDeblocarePlata = DataDocDeblocarePlata.Value;
+            C9Pvglhj3Jp.NrDocDeblocarePlata =NrDocDeblocarePlata.Text;
+
+        }
+
+        void AddInput()
+        {
+            var inputs = new List<EditorModel>();
+            inputs.Add(Numar);
+            inputs.Add(DataSentinta);
+            inputs.Add(DataComunicareSentinta);
+            inputs.Add(TipPlata);
+            inputs.Add(Comments);
+            inputs.Add(TipReclamant);
+            inputs.Add(AparatInInstanta);
+            inputs.Add(Recurs);
+            inputs.Add(Dobanda);
+
+            // Titlu and Plati block each other. Each button is enabled only while its own list is
+            // empty and the other button's Tag is still null. The listed models are the sources
+            // whose changes re-run the rule.
+            BtnTitlu.AddLogic(b => b.Enabled, () => ListaPerioadeSiSume.Count == 0 && BtnPlati.Tag == null, this, ListaPerioadeSiSume, BtnPlati);
+            BtnPlati.AddLogic(b => b.Enabled, () => ListaPlatiEfectuate.Count == 0 && BtnTitlu.Tag == null, this, ListaPlatiEfectuate, BtnTitlu);
+            
+            BtnDeletePerioadaSiSuma.AddLogic(b => b.Enabled, () => ListaPerioadeSiSume.SelectedItemsCount > 0, BtnTitlu, ListaPerioadeSiSume, this);
+            BtnModificaPerioadaSiSuma.AddLogic(b => b.Enabled, () => ListaPerioadeSiSume.SelectedItemsCount == 1, BtnTitlu, ListaPerioadeSiSume, this);
+            BtnAddPerioadaSiSuma.AddLogic(b => b.Enabled, () => BtnTitlu.Tag == null, BtnTitlu, this);
+
+            BtnStergePlataEfectuata.AddLogic(b => b.Enabled, () => ListaPlatiEfectuate.SelectedItemsCount > 0, BtnPlati, ListaPlatiEfectuate, this);
+            BtnModificaPlataEfectuata.AddLogic(b => b.Enabled, () => ListaPlatiEfectuate.SelectedItemsCount == 1, BtnPlati, ListaPlatiEfectuate, this);
+            BtnAddPlataEfectuata.AddLogic(b => b.Enabled, () => BtnPlati.Tag == null, this, BtnPlati, ListaPlatiEfectuate);
+            // The inflation option applies only to TipPlata 2 and only when at least one period
+            // exists.
+            ActualizareCuInflatia.AddLogic(c => c.Enabled, () => TipPlata.Id == 2 && ListaPerioadeSiSume.Count > 0, TipPlata, ListaPerioadeSiSume);
+            // Recuperat and its comment can be edited only after both the title and the payments
+            // flags have been set.
+            Recuperat.AddLogic(d => d.Enabled, () => BtnPlati.Tag != null && BtnTitlu.Tag != null, this, BtnPlati, BtnTitlu);
+            ComentariuRecuperat.AddLogic(t => t.Enabled, () => BtnPlati.Tag != null && BtnTitlu.Tag != null, this, BtnPlati, BtnTitlu);
+
+             BtnTipareste.AddLogic(b => b.Enabled, () => BtnTitlu.Tag != null, this, BtnTitlu);
+        }
+
+        void BackupLogic()
+        {
+            ActualizareCuInflatia.AddLogic(c => c.Checked, () => TipPlata.Id == 2, TipPlata);
+            // ValoareTitlu counts the periods whose month is outside 2018; it is a count, not a
+            // sum of amounts. Example: periods 2017-11, 2017-12 and 2018-01 give 2.
+            this.AddModelLogic(b => b.ValoareTitlu, () => ListaPerioadeSiSume.Count(a => a.Luna.Value.Year != 2018), ListaPerioadeSiSume);
+            // The start and end dates are taken from the first and last list entries, so this
+            // relies on the list being ordered by month. An empty list gives null.
+            this.AddModelLogic(b => b.DataStartTitlu, () => ListaPerioadeSiSume.Count > 0 ? ListaPerioadeSiSume[0].Luna.Value : (DateTime?)null);
+            this.AddModelLogic(b => b.DataSfarsitTitlu, () => ListaPerioadeSiSume.Count > 0 ? ListaPerioadeSiSume[ListaPerioadeSiSume.Count - 1].Luna.Value : (DateTime?)null);
+            // The total paid is shown with the date of the first payment, and the remaining amount
+            // below uses the last payment. Both choices depend on the list order.
+            this.AddModelLogic(b => b.PlatiTitlu, () => ListaPlatiEfectuate.Count > 0 ? AppGeneralUtils.GetFormatedSumForRom(ListaPlatiEfectuate.Sum(a => a.Suma)) + " / " +  String.Format("{0:d}",ListaPlatiEfectuate[0].DataPlata) : "", ListaPlatiEfectuate);
+            this.AddModelLogic(b => b.DePlatitLaLunaInCurs, () =>
+            {
+                if (ListaPerioadeSiSume.Count > 0 && ListaPlatiEfectuate.Count > 0)
+                {
+                    // Luna and DataPlata are read with .Value, so an entry without a month or a
+                    // date throws while this is evaluated.
+                    var primaPerioada = ListaPerioadeSiSume[0].Luna.Value;
+                    var ultimaPlata = ListaPlatiEfectuate[ListaPlatiEfectuate.Count - 1].DataPlata.Value;
+                    var rez = StatisticCalc.CalculeazaValoareRestanta(ListaPerioadeSiSume.Sum(a => a.Suma), ListaPlatiEfectuate.Sum(a => a.Suma), primaPerioada, ultimaPlata);
+                    // A zero or negative remainder shows nothing. Otherwise the amount is shown as
+                    // due in the month after the last payment, for example a last payment in
+                    // March/2024 gives April/2024.
+                    if (rez >0)
+                    return rez.ToString("n")+" in luna "+ultimaPlata.AddMonths(1).ToString("MMMM/yyyy"); 
+                }
+                return "";
+            }, ListaPerioadeSiSume, ListaPlatiEfectuate, this);
+        } 
+    }
+}

@@ -1,0 +1,322 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+using WinSal.Classes.Core.PresentationModel.Models;
+
+using WinSal.Classes.Core.PersoaneIntretinere.UI;
+using WinSal.Classes.DataMapper.CM;
+using WinSal.Classes.DataMapper.Nomenclatures;
+using WinSal.Classes.Nomenclatures.UI;
+using WinSal.Classes.Core.CertificateMedicale;
+
+using WinSal.Classes.Core.Nomenclatures;
+using WinSal.Classes.Core;
+using Compute.Base;
+using Compute.Row;
+using Compute;
+
+using WinSal.Classes.DataMapper.CM.Managers;
+
+using Compute.Other;
+using EdusalPdfSignLibrary;
+
+using WinSal.Classes.DataMapper.Statistica;
+using WinSal.Forms.Cabinet;
+
+using WinSal.Classes.Core.StatisticaLog;
+using WinSal.Classes.Core.Statistica;
+
+
+using App_Resources;
+using EduSal.DataAccess.Helpers;
+
+
+namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
+{
+    public partial class PersoaneDetaliiCMModel : SaveEnabledModel, IPersoaneDetaliiCMModel
+    {
+        private void ProcentIndemnizatieDiferite(List<Compute.Row.StatPlata.CertificateMedicaleRow> certificateMedicalePrecedentesPana202508)
+        {
+            if (UserLoginInfo.Instance().Stare == OperationState.View)
+            {
+                return;
+            }
+
+            var lunaDeLucru = UserLoginInfo.Instance().LunaAn;
+            DateTime dtDeLaPerioadaSchimbarePrag = new DateTime(lunaDeLucru.AddMonths(1).Year, lunaDeLucru.AddMonths(1).Month, 1);
+            // If any certificate in the list for this id starts before the first day of the month
+            // after the working month, the differences are not recomputed.
+            var verificareContinuare = certificateMedicalePrecedentesPana202508.FindAll(certificat => certificat.IdCertificat == bmZ8pdsTvbc.PersoanaId && certificat.PerioadaDeLa < dtDeLaPerioadaSchimbarePrag);
+            if (verificareContinuare.Count > 0)
+            {
+                return;
+            }
+            bool validareIndemnizatiaCamin = CboCodIndemnizatie.Selected.CodIndemnizatie == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198496);
+
+            // Differences are only computed from this threshold on; the check below on the same
+            // value uses 219, which this early return already makes always true.
+            if ((int)UserLoginInfo.Instance().hpb() < 220)
+            {
+                return;
+            }
+
+
+            // The banded percentage for the whole series is applied retroactively to every earlier
+            // certificate in the loop below.
+            int procentIndemnizatiaDeBaza = (int)CalculProcentIndemnizatieDiferente(CboCodIndemnizatie.Selected);
+            int? idCMParinte = 0;
+            bool tipCMCuContinuare = RGTipCertificat.Selected == QBt8pwq9mQZ;
+
+            bool tipCMCuContinuareSelected = (CboPerioadaDeReferinta.Selected != null && CboPerioadaDeReferinta.Selected.IdCertificat > 0);
+            // For a continuation of this code, the parent must already exist in the list and start
+            // before the working month; otherwise no difference is computed.
+            if (validareIndemnizatiaCamin && tipCMCuContinuare && tipCMCuContinuareSelected)
+            {
+                idCMParinte = CboPerioadaDeReferinta.Selected.IdCertificat;
+                var perioadaCMParinte = certificateMedicalePrecedentesPana202508.FirstOrDefault(c => c.IdCertificat == idCMParinte);
+                if (perioadaCMParinte == null || perioadaCMParinte.PerioadaDeLa >= UserLoginInfo.Instance().LunaAn)
+                {
+                    return;
+                }
+            }
+            var certificateMedicaleACopil = certificateMedicalePrecedentesPana202508.FindAll(copii => copii.IdCertificat != bmZ8pdsTvbc.PersoanaId);
+
+            decimal sumaZileFNUASS = 0;
+            decimal sumaZileFdSal = 0;
+            decimal sumaZileAMBP = 0;
+
+            foreach (var certificatCopii in certificateMedicaleACopil)
+            {
+                // Each term is the amount at the recomputed percentage, rounded to whole units
+                // with halves away from zero, minus the amount already paid, so it can be negative
+                // when the new percentage is lower.
+                sumaZileFNUASS += Math.Round((certificatCopii.MediaZilnica.Value * certificatCopii.ZileFNUASS * procentIndemnizatiaDeBaza / 100), 0, MidpointRounding.AwayFromZero) - certificatCopii.IndemnizatieFNUASS.Value;
+                sumaZileFdSal += Math.Round((certificatCopii.MediaZilnica.Value * certificatCopii.ZileFdSal * procentIndemnizatiaDeBaza / 100), 0, MidpointRounding.AwayFromZero) - certificatCopii.IndemnnizatieFdSalarii.Value;
+                sumaZileAMBP += Math.Round((certificatCopii.MediaZilnica.Value * certificatCopii.ZileFAMBP * procentIndemnizatiaDeBaza / 100), 0, MidpointRounding.AwayFromZero) - certificatCopii.IndemnizatieFAMBP.Value;
+            }
+
+            WUL8FKNRbGE();
+            var primulCertificatDinSerie = certificateMedicalePrecedentesPana202508
+                .FindAll(c => c.CodIndemnizatie == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198496))
+                .OrderBy(c => c.PerioadaDeLa)
+                .FirstOrDefault();
+
+            // Differences are written only when the series' first certificate is the one on
+            // screen, starts in or after the working month and is flagged as a continuation; in
+            // every other case the difference fields keep whatever they held.
+            if ((int)UserLoginInfo.Instance().hpb() >= 219 && primulCertificatDinSerie != null && primulCertificatDinSerie.PerioadaDeLa >= UserLoginInfo.Instance().LunaAn
+                                           && primulCertificatDinSerie.PerioadaDeLa == DtDeLa.Value.Value && primulCertificatDinSerie.Continuare)
+            {
+
+                DecDifIndemnizatieFondSalarii.Value = sumaZileFdSal;
+                DecDifIndemnizatieFNUASS.Value = sumaZileFNUASS;
+                DecDifIndemnizatieFAAMBP.Value = sumaZileAMBP;
+            }
+
+        }
+        public decimal CalculProcentIndemnizatieDiferente(TipuriCMRow tipCM)
+        {
+            // In view mode nothing is recalculated and zero is returned, so callers must not treat
+            // zero as a real percentage there.
+            if (UserLoginInfo.Instance().Stare == OperationState.View)
+            {
+                return decimal.Zero;
+            }
+
+            // Without both dates and a selected code the series length cannot be measured, so the
+            // nomenclature percentage is returned unchanged.
+            if (DtDeLa.Value == null || DtPanLa.Value == null || CboCodIndemnizatie.Selected == null)
+            {
+                return tipCM.Procent;
+            }
+
+            int temp = 0;
+            bool incepeCMDupa202508 = false;
+            // Only certificates starting on or after 1 August 2025 use the day-banded percentage;
+            // earlier ones keep the percentage from the nomenclature.
+            if (DtDeLa.Value >= new DateTime(2025, 08, 01))
+            {
+                incepeCMDupa202508 = true;
+
+            }
+
+
+
+            decimal procentind = tipCM.Procent;
+            if (RGTipCertificat.Selected == QBt8pwq9mQZ && CboPerioadaDeReferinta.Selected != null && CboPerioadaDeReferinta.Selected.IdCertificat > 0)
+            {
+                Compute.Row.StatPlata.CertificateMedicaleRow cmRow = new Compute.Row.StatPlata.CertificateMedicaleRow();
+                temp = CboPerioadaDeReferinta.Selected.IdCertificat;
+                if (temp > 0)
+                {
+                    cmRow = new WinSal.Classes.Core.CertificateMedicale.CertificateMedicaleManager().Select(temp);
+                }
+                // For a continuation, the start date that decides the banded regime is the parent
+                // certificate's, not the one typed on the screen, so a continuation of a series
+                // started before August 2025 keeps the plain percentage.
+                incepeCMDupa202508 = (cmRow != null && cmRow.PerioadaDeLa != null && cmRow.PerioadaDeLa >= new DateTime(2025, 08, 01));
+            }
+
+
+            if ((int)UserLoginInfo.Instance().hpb() >= 199 && CboCodIndemnizatie.Selected != null && incepeCMDupa202508)
+            {
+                if (bmZ8pdsTvbc.CertificatMedical != null && bmZ8pdsTvbc.CertificatMedical.IdCertificat > 0)
+                {
+                    temp = bmZ8pdsTvbc.CertificatMedical.IdCertificat;
+                }
+                List<Compute.Row.StatPlata.CertificateMedicaleRow> lstCertificateAcelasiAngajatCuIndemnizatie = new List<Compute.Row.StatPlata.CertificateMedicaleRow>();
+                if (RGTipCertificat.Selected == QBt8pwq9mQZ && CboPerioadaDeReferinta.Selected != null && CboPerioadaDeReferinta.Selected.IdCertificat > 0)
+                {
+                    temp = CboPerioadaDeReferinta.Selected.IdCertificat;
+                    lstCertificateAcelasiAngajatCuIndemnizatie = new CertificateMedicaleManager().SearchWithNoJoin(temp);
+
+                    // The search returns the certificates linked to the parent; the parent itself
+                    // is added so its own days count toward the series total.
+                    lstCertificateAcelasiAngajatCuIndemnizatie.Add(new CertificateMedicaleManager().Select(temp));
+                }
+                else
+                {
+                    lstCertificateAcelasiAngajatCuIndemnizatie = new CertificateMedicaleManager().SearchWithNoJoin(temp);
+
+                }
+                temp = 0;
+                if (
+                   CboCodIndemnizatie.Selected.CodIndemnizatie == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198496)
+                   || lstCertificateAcelasiAngajatCuIndemnizatie.Any(c => c.CodIndemnizatie == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198496)))
+                {
+                    foreach (var certificat in lstCertificateAcelasiAngajatCuIndemnizatie)
+                    {
+                        // The certificate being edited is skipped here because its days are added
+                        // from the date pickers below; counting it from the list as well would
+                        // count its days twice.
+                        if (bmZ8pdsTvbc.CertificatMedical.IdCertificat != certificat.IdCertificat)
+                            temp = temp + (certificat.PerioadaPanaLa.Value - certificat.PerioadaDeLa.Value).Days + 1;
+                    }
+                    if (DtDeLa.Value != null && DtPanLa.Value != null)
+                    {
+                        temp = temp + ((DtPanLa.Value - DtDeLa.Value).Value.Days + 1);
+                    }
+                    // Day bands: 1 to 7 days gives 55, 8 to 14 gives 65, 15 or more gives 75. A
+                    // total of zero or less leaves the nomenclature percentage. Example: a linked
+                    // certificate of 5 days plus a current one of 4 days makes 9 days, so 65.
+                    if (temp <= 7 && temp > 0)
+                    {
+                        procentind = 55;
+                    }
+                    if (temp >= 8 && temp <= 14)
+                    {
+                        procentind = 65;
+                    }
+                    if (temp >= 15)
+                    {
+                        procentind = 75;
+                    }
+                }
+            }
+            N3k8pZRZJs4 = procentind;
+            ProcentIndemnizatie = Ewa8FCL4pLC(CboCodIndemnizatie.Selected);
+            return N3k8pZRZJs4;
+        }
+
+
+        private bool CodContagioasaEnabled() => lTn8FX31loo();
+
+        private NomCmTipBoliRow CodContagioasaSelectat() => lTn8FX31loo() ? CboCodContagioasa.Selected : null;
+
+        private bool CodUrgentaEnabled() => Aha8F7xIWSM();
+
+        private NomCmTipBoliRow CodUrgentaSelectat() => Aha8F7xIWSM() ? CboCodUrgenta.Selected : null;
+
+        private string CodDiagnosticText() => b5M8FciTrTF() ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361208) : DecCodDiagnostic.Text;
+
+        private bool ConditiaAEnabled() => Grt8FVVolLb();
+
+        private bool ConditiaBEnabled() => BUI8FNCxeyY();
+
+        private bool ConditiaAVisible() => Grt8FVVolLb();
+
+        private bool ConditiaBVisible() => BUI8FNCxeyY();
+
+        private string ObtineTextCalculat() => pAI8F3ZEfQs();
+
+        private bool CNPCopilEnabled() => CboCodIndemnizatie.Selected != null && CboCodIndemnizatie.Selected.CNPCopil;
+
+        /// <summary>
+        /// The child's id number is only passed on when the selected code requires it, so stale
+        /// text from a previous code is dropped.
+        /// </summary>
+        private string CNPCopilText() => (CboCodIndemnizatie.Selected != null && CboCodIndemnizatie.Selected.CNPCopil) ? TxtCNPCopil.Text : "";
+
+        private bool EsteCMContinuare() => RGTipCertificat.Selected == QBt8pwq9mQZ;
+
+        private string SerieCMInitialText()
+        {
+            if (RGTipCertificat.Selected == QBt8pwq9mQZ)
+            {
+                // The field is disabled as a side effect of reading its text, and nothing here
+                // enables it again.
+                TxtSerieCMInitial.Enabled = false;
+            }
+            // For a continuation the initial series comes from the chosen reference period when
+            // one is picked, otherwise from what the user typed; for any other type it is empty.
+            return (RGTipCertificat.Selected != QBt8pwq9mQZ) ? "" : ((CboPerioadaDeReferinta.Selected != null && !CboPerioadaDeReferinta.Selected.IsEmpty) ? CboPerioadaDeReferinta.Selected.Serie : TxtSerieCMInitial.Text);
+        }
+
+        private string NumarCMInitialText()
+        {
+            if (RGTipCertificat.Selected == QBt8pwq9mQZ)
+            {
+                TxtNumarCMInitial.Enabled = false;
+            }
+            return (RGTipCertificat.Selected != QBt8pwq9mQZ) ? "" : ((CboPerioadaDeReferinta.Selected != null && !CboPerioadaDeReferinta.Selected.IsEmpty) ? CboPerioadaDeReferinta.Selected.Numar : TxtNumarCMInitial.Text);
+        }
+
+        /// <summary>
+        /// When the chosen reference id has no entry in cmAnteriorContinuare, the previous series
+        /// is shown empty rather than falling back to the typed text.
+        /// </summary>
+        private string SerieCMAnteriorText() => (RGTipCertificat.Selected != QBt8pwq9mQZ) ? string.Empty : ((CboPerioadaDeReferinta.Selected == null || CboPerioadaDeReferinta.Selected.IsEmpty) ? TxtSerieCMAnterior.Text : (cmAnteriorContinuare.ContainsKey(CboPerioadaDeReferinta.Selected.IdCertificat) ? cmAnteriorContinuare[CboPerioadaDeReferinta.Selected.IdCertificat].Serie : string.Empty));
+        private string NumarCMAnteriorText() => (RGTipCertificat.Selected != QBt8pwq9mQZ) ? "" : ((CboPerioadaDeReferinta.Selected == null || CboPerioadaDeReferinta.Selected.IsEmpty) ? TxtNumarCMAnterior.Text : (cmAnteriorContinuare.ContainsKey(CboPerioadaDeReferinta.Selected.IdCertificat) ? cmAnteriorContinuare[CboPerioadaDeReferinta.Selected.IdCertificat].Numar : ""));
+        /// <summary>
+        /// The initial and previous fields are editable only for a continuation with no reference
+        /// period picked, because otherwise their values come from the picked certificate.
+        /// </summary>
+        private bool SerieCMInitialEnabled() => ((CboPerioadaDeReferinta.Selected == null || CboPerioadaDeReferinta.Selected.IsEmpty) && RGTipCertificat.Selected == QBt8pwq9mQZ);
+
+        private bool NumarCMInitialEnabled() => ((CboPerioadaDeReferinta.Selected == null || CboPerioadaDeReferinta.Selected.IsEmpty) && RGTipCertificat.Selected == QBt8pwq9mQZ);
+
+        private bool SerieCMAnteriorEnabled() => ((CboPerioadaDeReferinta.Selected == null || CboPerioadaDeReferinta.Selected.IsEmpty) && RGTipCertificat.Selected == QBt8pwq9mQZ);
+
+        private bool NumarCMAnteriorEnabled() => ((CboPerioadaDeReferinta.Selected == null || CboPerioadaDeReferinta.Selected.IsEmpty) && RGTipCertificat.Selected == QBt8pwq9mQZ);
+
+        /// <summary>
+        /// The reference period is ignored only for the bPQ8p0OF00q type; every other type passes
+        /// the selection through.
+        /// </summary>
+        private Compute.Row.StatPlata.CertificateMedicaleRow PerioadaDeReferintaSelectata() => (RGTipCertificat.Selected != bPQ8p0OF00q) ? CboPerioadaDeReferinta.Selected : null;
+
+        private string ProcentIndemnizatieText() => (CboCodIndemnizatie.Selected != null) ? CalculProcentIndemnizatie(CboCodIndemnizatie.Selected).ToString() : string.Empty;
+
+        private string ProcentIndemnizatieDescriere() => (CboCodIndemnizatie.Selected != null) ? Ewa8FCL4pLC(CboCodIndemnizatie.Selected) : "";
+
+        private void OnDateModificate(Dictionary<string, object> parametri)
+        {
+            XRb8Ff9pGcB();
+        }
+
+        private void AdaugaCodContagioasa(NomCmTipBoliRow tipBoala) => CboCodContagioasa.DataSource.Add(tipBoala);
+        private void AdaugaCodContagioasaIzolare(NomCmTipBoliRow tipBoala) => CboCodContagioasa.DataSource.Add(tipBoala);
+        /// <summary>
+        /// A certificate belongs to the current payroll when its StatPlataId equals the payroll id
+        /// held by bmZ8pdsTvbc.
+        /// </summary>
+        private bool EsteDinStatPlataCurent(Compute.Row.StatPlata.CertificateMedicaleRow certificat) => certificat.StatPlataId == bmZ8pdsTvbc.IDStatPlata;
+        /// <summary>
+        /// Only the date part is compared, so a time of day stored on either value does not matter.
+        /// DtDeLa must hold a value here.
+        /// </summary>
+        private bool EsteZiLiberaLaDataDeLa(Compute.NomCalendarZileLibereRow ziLibera) => ziLibera.DataZiLibera.Date == DtDeLa.Value.Value.Date;
+        private bool EstePersoanaFaraSursaFinantare(Compute.StatPlataDetaliiSursaFinantareRow detaliu) => detaliu.IDPersoana == bmZ8pdsTvbc.PersoanaId && detaliu.IdNomSursaFinantare == 0;
+    }
+}

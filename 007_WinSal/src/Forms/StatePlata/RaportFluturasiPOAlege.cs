@@ -1,0 +1,1144 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using WinSal.Controls;
+using WinSal.Classes;
+using WinSal.Classes.DataMapper.StatePersonal;
+using WinSal.Classes.Core.StatePersonal;
+using WinSal.Classes.DataMapper.Global;
+using WinSal.Classes.Core.Avans;
+using iTextSharp.text;
+using iTextSharp.text.pdf;
+using WinSal.Classes.Core.StatPlata;
+using System.Data;
+using System.Drawing;
+using WinSal.Forms.Reports;
+using WinSal.Properties;
+using System.IO;
+using Microsoft.Reporting.WinForms;
+using Compute;
+
+namespace WinSal.Forms.StatePlata
+{
+    public partial class RaportFluturasiPOAlege : FrmEdusal
+    {
+        /// <summary>
+        /// One entry of the staff list, taken either from a payment statement detail row or from an
+        /// advance statement row. IdDetaliu holds the row id of whichever source it came from, so
+        /// it is only comparable within one source. Because this is a struct, FirstOrDefault on a
+        /// list of it returns a zeroed value rather than null.
+        /// </summary>
+        public struct PersoanaFluturasi
+        {
+            public int IdDetaliu;
+            public int IdPersoana;
+            public string Nume;
+            public string Prenume;
+            public string CNP;
+            /// <summary>
+            /// True when the detail row has hourly-paid hours, counting both hour kinds. Only such
+            /// people get a slip in the PO-only generation.
+            /// </summary>
+            public bool arePO;
+        }
+
+        /// <summary>
+        /// Rebuilt on every call to IncarcaPersoane. It holds the current source list before the
+        /// name and CNP filters are applied.
+        /// </summary>
+        List<PersoanaFluturasi> listaPersoane = new List<PersoanaFluturasi>();
+        /// <summary>
+        /// After the first load this holds only the hourly-paid people, one entry per IdPersoana.
+        /// The people without hours are added to it first and then replaced.
+        /// </summary>
+        List<PersoanaFluturasi> persoanePlata = new List<PersoanaFluturasi>();
+        List<PersoanaFluturasi> persoaneCuPO = new List<PersoanaFluturasi>();
+        List<PersoanaFluturasi> persoaneAvans = new List<PersoanaFluturasi>();
+        List<PersoanaFluturasi> persoaneFiltrate = new List<PersoanaFluturasi>();
+        List<PersoanaFluturasi> persoaneAfisate = new List<PersoanaFluturasi>();
+        /// <summary>
+        /// People of the correction statement. In IncarcaPersoane, when the payment statement type
+        /// is not 1, only people whose IdPersoana appears here are shown.
+        /// </summary>
+        List<PersoanaFluturasi> persoaneRectificativ = new List<PersoanaFluturasi>();
+        StatePlataRow statPlataCurent = null;
+        StateAvansRow statAvansCurent = null;
+        TipStat tipStat = TipStat.PCO;
+        UIVersion versiune;
+        bool primaIncarcare = true;
+        ReportViewer reportViewer;
+        RaportLoading raportLoading;
+        List<ReportEngineStream.FluturasImage> fluturasi = null;
+        int idStat;
+        Document documentPdf;
+        string caleFisier;
+        string definitieRaport;
+        /// <summary>
+        /// Filled when Generate is clicked and passed to the data source. The worker reads it on
+        /// its own thread.
+        /// </summary>
+        List<int> idPersoaneSelectate = new List<int>();
+        /// <summary>
+        /// Left edge of the next slip image, in PDF points. It switches between the two columns
+        /// after every image.
+        /// </summary>
+        float pozitieX = 15;
+        /// <summary>
+        /// Height already used in each of the two columns, measured from the top. Both start at 15,
+        /// which equals the document margin.
+        /// </summary>
+        float[] inaltimiOcupate = { 15, 15 };
+        int coloanaCurenta = 0;
+        /// <summary>
+        /// Per-column flag saying that the next image in that column opens a new page. It keeps the
+        /// two columns from each starting a separate page.
+        /// </summary>
+        bool[] paginaNoua = { false, false };
+        string numeFisier = string.Empty;
+        /// <summary>
+        /// Row height in points, used to turn a slip's row count into an image height. It is set to
+        /// 22 for PCO and 24 for COWD in DoWork.
+        /// </summary>
+        int inaltimeRand = 22;
+        /// <summary>
+        /// Once set by Generate, IncarcaPersoane stops rebuilding the visible list. It rereads the
+        /// statement and keeps only the ticked people who have hourly hours.
+        /// </summary>
+        bool doarPO;
+
+        /// <summary>
+        /// Constructor implicit
+        /// </summary>
+        private RaportFluturasiPOAlege()
+        {
+            InitializeComponent();
+        }
+  
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        /// <param name="version">Versiunea modului</param>
+        public RaportFluturasiPOAlege(UIVersion version): this()
+        {
+            // seteaza dimensiunea
+            ComboBoxDimensiune.SelectedIndex = 0;
+            
+            // Seteaza versiunea modului
+            versiune = version;
+        }
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        /// <param name="version">Versiunea interfetei moludului</param>
+        /// <param name="_statPlataCurent">Statul de plata curent</param>
+        /// <param name="_statAvansCurent">Statul de avans curent</param>
+        public RaportFluturasiPOAlege(UIVersion version, StatePlataRow _statPlataCurent, StateAvansRow _statAvansCurent) : this(version)
+        {
+            this.statPlataCurent = _statPlataCurent;
+            this.statAvansCurent = _statAvansCurent;
+            this.persoaneAfisate = new List<PersoanaFluturasi>();
+        }
+
+        /// <summary>
+        /// Override la ProcessCmdKey.
+        /// </summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            // Escape closes the dialog. It also returns true so the key is not processed further.
+            if (msg.WParam.ToInt32() == (int)Keys.Escape)
+            {
+                this.Close();
+                return true;
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
+        /// <summary>
+        /// Evenimentul de la Load al formei.
+        /// </summary>
+        /// <param name="sender">Sender</param>
+        /// <param name="e">Parametri</param>
+        private void RaportFluturasiPOAlege_Load(Object sender, EventArgs e)
+        {
+            // Without a payment statement only the advance list exists, so the advance mode is
+            // forced on and locked.
+            if (statPlataCurent == null)
+            {
+                this.CheckBoxStatAvans.Checked = true;
+                this.CheckBoxStatAvans.Enabled = false;
+            }
+            else
+            {
+                // Advance mode can be offered only when an advance statement exists and the
+                // payment statement is not of the PCO type.
+                if (statAvansCurent == null || statPlataCurent.TipStatPlata == (int)(TipStat.PCO))
+                {
+                    this.CheckBoxStatAvans.Checked = false;
+                    this.CheckBoxStatAvans.Enabled = false;
+                }
+                else
+                {
+                    this.CheckBoxStatAvans.Checked = false;
+                    this.CheckBoxStatAvans.Enabled = true;
+                }
+
+                // tipStat is still its initial PCO value here. Correction people are therefore
+                // loaded only for PCO statements.
+                if (statPlataCurent.TipStatPlata == (int)tipStat)
+                {
+                    var managerDetalii = new StatPlataDetaliiManager();
+                    foreach (var detaliu in managerDetalii.SearchForRectificativ(EduSalContext.Current.IdStatPersonal, GetIdStatPlata(EduSalContext.CurrentStatPlata), null, null, null, null, true))
+                    {
+                        var persoana = new PersoanaFluturasi();
+                        persoana.IdDetaliu = detaliu.IDStatPlataDetalii;
+                        persoana.IdPersoana = detaliu.IDPersoana;
+                        persoana.Nume = detaliu.Nume;
+                        persoana.Prenume = detaliu.Prenume;
+                        persoana.CNP = detaliu.CNP;
+                        persoana.arePO = detaliu.NumarOrePlataCuOra + detaliu.NumarOrePlataCuOraMinoritati > 0;
+
+                        this.persoaneRectificativ.Add(persoana);
+                    }
+                }
+            }
+
+            // primaIncarcare is still true, so this first call reads both statements from the
+            // database.
+            IncarcaPersoane(String.Empty, String.Empty);
+
+            // Everything starts ticked, matching the designer default of the select-all box.
+            for (int i = 0; i < this.CheckedListBoxPersoane.Items.Count; i++)
+            {
+                this.CheckedListBoxPersoane.SetItemChecked(i, true);
+            }
+        }
+
+        /// <summary>
+        /// Handler pentru evenimentul ItemCheck al CheckedListBox-ului.
+        /// </summary>
+        /// <param name="sender">Sender</param>
+        /// <param name="e">Parametri</param>
+        private void CheckedListBoxPersoane_ItemCheck(object sender, ItemCheckEventArgs e)
+        {
+            // The handlers are detached so that setting the two select boxes below does not tick
+            // or untick the whole list again.
+            this.CheckBoxSelecteazaTot.CheckedChanged -= new System.EventHandler(this.CheckBoxSelecteazaTot_CheckedChanged);
+            this.CheckBoxDeselecteazaTot.CheckedChanged -= new System.EventHandler(this.CheckBoxDeselecteazaTot_CheckedChanged);
+
+            // ItemCheck fires before the state changes, so CheckedItems.Count still shows the old
+            // count. A count of 1 with NewValue Unchecked means the last ticked item is being
+            // cleared.
+            if (this.CheckedListBoxPersoane.CheckedItems.Count == 1 && e.NewValue == CheckState.Unchecked)
+            {
+                this.CheckBoxSelecteazaTot.Checked = false;
+                this.CheckBoxDeselecteazaTot.Checked = true;
+            }
+
+            // A count of Items.Count - 1 with NewValue Checked means this tick completes the list.
+            if (this.CheckedListBoxPersoane.CheckedItems.Count == (this.CheckedListBoxPersoane.Items.Count - 1) && e.NewValue == CheckState.Checked)
+            {
+                this.CheckBoxSelecteazaTot.Checked = true;
+                this.CheckBoxDeselecteazaTot.Checked = false;
+            }
+            else if (this.CheckedListBoxPersoane.CheckedItems.Count > 0 || e.NewValue == CheckState.Checked)
+            {
+                // This excludes the last-item-cleared case handled above, so it keeps both boxes
+                // off only for partial selections.
+                if (this.CheckedListBoxPersoane.CheckedItems.Count != 1 || e.NewValue != CheckState.Unchecked)
+                {
+                    this.CheckBoxSelecteazaTot.Checked = false;
+                    this.CheckBoxDeselecteazaTot.Checked = false;
+                }
+            }
+
+            // The handlers are attached again on every path. Returning before this line would
+            // leave the select boxes inert.
+            this.CheckBoxSelecteazaTot.CheckedChanged += new System.EventHandler(this.CheckBoxSelecteazaTot_CheckedChanged);
+            this.CheckBoxDeselecteazaTot.CheckedChanged += new System.EventHandler(this.CheckBoxDeselecteazaTot_CheckedChanged);
+        }
+
+        /// <summary>
+        /// Handler pentru evenimentul CheckedChanged al CheckBoxSelecteazaTot.
+        /// </summary>
+        /// <param name="sender">Sender</param>
+        /// <param name="e">Parametri</param>
+        private void CheckBoxSelecteazaTot_CheckedChanged(object sender, EventArgs e)
+        {
+            if (this.CheckBoxSelecteazaTot.Checked)
+            {
+                this.CheckBoxDeselecteazaTot.Checked = false;
+                // SetItemChecked raises ItemCheck for every item. That handler then updates the
+                // two select boxes.
+                for (int i = 0; i < this.CheckedListBoxPersoane.Items.Count; i++)
+                {
+                    this.CheckedListBoxPersoane.SetItemChecked(i, true);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Handler pentru evenimentul CheckedChanged al CheckBoxDeselecteazaTot.
+        /// </summary>
+        /// <param name="sender">Sender</param>
+        /// <param name="e">Parametri</param>
+        private void CheckBoxDeselecteazaTot_CheckedChanged(object sender, EventArgs e)
+        {
+            if (this.CheckBoxDeselecteazaTot.Checked)
+            {
+                this.CheckBoxSelecteazaTot.Checked = false;
+                for (int i = 0; i < this.CheckedListBoxPersoane.Items.Count; i++)
+                {
+                    this.CheckedListBoxPersoane.SetItemChecked(i, false);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Handler pentru evenimentul CheckedChanged al CheckBoxStatAvans.
+        /// </summary>
+        /// <param name="sender">Sender</param>
+        /// <param name="e">Parametri</param>
+        private void CheckBoxStatAvans_CheckedChanged(object sender, EventArgs e)
+        {
+            // Switching the source changes the report type and reloads the list from the lists
+            // cached by the first load. The database is not queried again.
+            if (this.CheckBoxStatAvans.Checked)
+                tipStat = TipStat.COWD;
+            else
+                tipStat = TipStat.PCO;
+            IncarcaPersoane(this.TextBoxNume.Text, this.TextBoxCNP.Text);
+        }
+
+        /// <summary>
+        /// Handler pentru evenimentul KeyPress al SalTextBox-urilor.
+        /// </summary>
+        /// <param name="sender">Sender</param>
+        /// <param name="e">Parametri</param>
+        private void TextBoxCautare_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            // Enter is swallowed so it does not reach the form's default handling.
+            if (e.KeyChar == (char)Keys.Enter)
+                e.Handled = true;
+        }
+
+        /// <summary>
+        /// Handler pentru evenimentul TextBoxTextChanged al SalTextBox-urilor.
+        /// </summary>
+        /// <param name="sender">Sender</param>
+        /// <param name="e">Parametri</param>
+        private void TextBoxCautare_TextBoxTextChanged(object sender, EventArgs e)
+        {
+            // Every keystroke in either search box refilters the list from the cached lists.
+            this.CheckedListBoxPersoane.Items.Clear();
+            IncarcaPersoane(this.TextBoxNume.Text, this.TextBoxCNP.Text);
+        }
+
+        /// <summary>
+        /// Incarca si filtreaza lista persoanelor.
+        /// </summary>
+        /// <param name="nume">Nume si prenume cautat</param>
+        /// <param name="cnp">CNP cautat</param>
+        private void IncarcaPersoane(string nume, string cnp)
+        {
+            // The list is always rebuilt. The database lists below are filled only once, guarded
+            // by primaIncarcare.
+            listaPersoane = new List<PersoanaFluturasi>();
+
+            if (this.primaIncarcare)
+            {
+                this.CheckedListBoxPersoane.Items.Clear();
+                this.listaPersoane = new List<PersoanaFluturasi>();
+
+                var schema = new PersoaneSchema();
+                var coloane = new List<DBColumn>();
+                coloane.Add(new DBColumn(
+                                        schema.Nume.ColumnName,
+                                        new WinSal.Classes.DataMapper.Global.SqlConvertor.StringToSqlConvertor(true, false),
+                                        0));
+                coloane.Add(new DBColumn(
+                                        schema.Prenume.ColumnName,
+                                        new WinSal.Classes.DataMapper.Global.SqlConvertor.StringToSqlConvertor(true, false),
+                                        0));
+
+                if (statPlataCurent != null)
+                {
+                    var managerDetalii = new StatPlataDetaliiManager();
+                    // GetIdStatPlata throws if a PCO statement has no difference statement id.
+                    foreach (var detaliu in managerDetalii.SearchForFluturasiPCO(GetIdStatPlata(statPlataCurent), null, string.Empty, string.Empty, coloane, null))
+                    {
+                        var persoana = new PersoanaFluturasi();
+                        persoana.IdDetaliu = detaliu.IDStatPlataDetalii;
+                        persoana.IdPersoana = detaliu.IDPersoana;
+                        persoana.Nume = detaliu.Nume;
+                        persoana.Prenume = detaliu.Prenume;
+                        persoana.CNP = detaliu.CNP;
+
+                        // arePO k contine numar ore cu ora sau OTM
+
+                        persoana.arePO = detaliu.NumarOrePlataCuOra + detaliu.NumarOrePlataCuOraMinoritati > 0;
+
+                        // The split by hours decides which list each person lands in. Only
+                        // persoaneCuPO survives into persoanePlata below.
+                        if (persoana.arePO)
+                            this.persoaneCuPO.Add(persoana);
+                        else
+                            this.persoanePlata.Add(persoana);
+                    }
+
+                    // A person can have several detail rows. The first row per IdPersoana is kept.
+                    var persoaneUnice = this.persoaneCuPO.GroupBy(x => x.IdPersoana).Select(s => s.First()).Distinct().ToList();
+                    this.persoanePlata = persoaneUnice;
+                }
+
+                if (statAvansCurent != null)
+                {
+                    StateAvansPersoaneManager managerAvans = new StateAvansPersoaneManager();
+                    foreach (var persoanaAvans in managerAvans.Search(statAvansCurent.IDStatAvans, null, string.Empty, string.Empty, coloane, null))
+                    {
+                        var persoana = new PersoanaFluturasi();
+                        persoana.IdDetaliu = persoanaAvans.IDStatAvansPersoane;
+                        persoana.IdPersoana = persoanaAvans.IDPersoana;
+                        persoana.Nume = persoanaAvans.Nume;
+                        persoana.Prenume = persoanaAvans.Prenume;
+                        persoana.CNP = persoanaAvans.CNP;
+                        this.persoaneAvans.Add(persoana);
+                    }
+                }
+
+
+                // Cleared here so that later filter changes reuse the lists loaded above.
+                this.primaIncarcare = false;
+            }
+
+            // This branch is entered only after Generate is clicked. It rereads the payment
+            // statement, even in advance mode, and returns before the list box is touched.
+            if (this.doarPO)
+            {
+                this.persoaneFiltrate.Clear();
+                this.persoaneAfisate.Clear();
+                this.listaPersoane = new List<PersoanaFluturasi>();
+
+                var schemaPO = new PersoaneSchema();
+                var coloanePO = new List<DBColumn>();
+                coloanePO.Add(new DBColumn(
+                                        schemaPO.Nume.ColumnName,
+                                        new WinSal.Classes.DataMapper.Global.SqlConvertor.StringToSqlConvertor(true, false),
+                                        0));
+                coloanePO.Add(new DBColumn(
+                                        schemaPO.Prenume.ColumnName,
+                                        new WinSal.Classes.DataMapper.Global.SqlConvertor.StringToSqlConvertor(true, false),
+                                        0));
+
+                var managerDetaliiPO = new StatPlataDetaliiManager();
+                foreach (var detaliu in managerDetaliiPO.SearchForFluturasiPCO(GetIdStatPlata(statPlataCurent), null, string.Empty, string.Empty, coloanePO, null))
+                {
+                    // Only these two employment types are kept. The values are compared as they
+                    // stand.
+                    if (detaliu.TipIncadrare == 4 || detaliu.TipIncadrare == 2)
+                    {
+                        var persoana = new PersoanaFluturasi();
+                        persoana.IdDetaliu = detaliu.IDStatPlataDetalii;
+                        persoana.IdPersoana = detaliu.IDPersoana;
+                        persoana.Nume = detaliu.Nume;
+                        persoana.Prenume = detaliu.Prenume;
+                        persoana.CNP = detaliu.CNP;
+                        persoana.arePO = (detaliu.NumarOrePlataCuOra + detaliu.NumarOrePlataCuOraMinoritati) > 0;
+
+                        // arePO k contine numar ore cu ora sau OTM
+
+                        if (persoana.arePO)
+                            this.listaPersoane.Add(persoana);
+                    }
+                }
+
+                // eliminare duplicate
+
+                var persoaneUnicePO = this.listaPersoane.GroupBy(x => x.IdPersoana).Select(s => s.First()).Distinct().ToList();
+                this.persoanePlata = persoaneUnicePO;
+
+                var numeSelectate = new List<string>();
+
+                // Ticked items are matched back to people by their upper-case "Nume Prenume" text.
+                // Two people with the same name collapse into one entry, because a repeated text
+                // is skipped.
+                foreach (var element in CheckedListBoxPersoane.CheckedItems)
+                {
+
+                    if (!numeSelectate.Contains(element.ToString()))
+                    {
+                        numeSelectate.Add(element.ToString());
+
+                        // variabia k va contine pers. selectate
+
+                        var persoanaSelectata = this.listaPersoane.FirstOrDefault(p => String.Format("{0} {1}", p.Nume.ToUpper(), p.Prenume.ToUpper()) == element.ToString());
+                        // If no person matches the text, a zeroed struct is added. Its arePO is
+                        // false, so Generate drops it.
+                        this.persoaneAfisate.Add(persoanaSelectata);
+                    }
+                }
+
+                return;
+            }
+
+            // Source list chosen by the advance checkbox. Both lists were cached by the first
+            // load.
+            if (!this.CheckBoxStatAvans.Checked)
+            {
+                for (int i = 0; i < persoanePlata.Count; i++)
+                {
+                    this.listaPersoane.Add(persoanePlata[i]);
+                }
+            }
+            else
+            {
+                for (int i = 0; i < this.persoaneAvans.Count; i++)
+                {
+                    this.listaPersoane.Add(persoaneAvans[i]);
+                }
+            }
+
+            this.persoaneFiltrate.Clear();
+
+            foreach (var persoana in listaPersoane)
+            {
+                string numeComplet = String.Format("{0} {1}", persoana.Nume.ToUpper(), persoana.Prenume.ToUpper());
+
+                bool include = true;
+
+                // Filters are case-insensitive prefixes on "NUME PRENUME" and on the CNP. Both
+                // must match when both are filled, and an empty filter matches everyone.
+                if (!String.IsNullOrEmpty(nume))
+                {
+                    if (numeComplet.StartsWith(nume.ToUpper()) & include)
+                    {
+                        if (!String.IsNullOrEmpty(cnp))
+                        {
+                            if (persoana.CNP.StartsWith(cnp.ToUpper()) & include)
+                                    this.persoaneFiltrate.Add(persoana);
+                        }
+                        else if (include)
+                            this.persoaneFiltrate.Add(persoana);
+                    }
+                }
+                else if (!String.IsNullOrEmpty(cnp.ToUpper()))
+                {
+                    if (persoana.CNP.StartsWith(cnp) && include)
+                            this.persoaneFiltrate.Add(persoana);
+                }
+                else if (include)
+                    this.persoaneFiltrate.Add(persoana);
+            }
+
+            // The list box and persoaneAfisate are refilled together, so index i of the list box
+            // is person i of persoaneAfisate.
+            this.CheckedListBoxPersoane.Items.Clear();
+            this.persoaneAfisate.Clear();
+
+            if (!this.CheckBoxStatAvans.Checked)
+            {
+
+                // For payment statement type 1 the filtered people are listed as they are. For
+                // other types only the people also present on the correction statement are listed.
+                if (this.statPlataCurent.TipStatPlata == 1)
+                {
+                    foreach (var persoana in this.persoaneFiltrate)
+                    {
+                        string text = String.Format("{0} {1}", persoana.Nume.ToUpper(), persoana.Prenume.ToUpper());
+                        this.CheckedListBoxPersoane.Items.Add(text, true);
+                        this.persoaneAfisate.Add(persoana);
+                    }
+                }
+                else
+                {
+                    foreach (var persoana in this.persoaneFiltrate)
+                    {
+                        foreach (var persoanaRectificativ in this.persoaneRectificativ)
+                        {
+                            if (persoana.IdPersoana == persoanaRectificativ.IdPersoana)
+                            {
+                                string text = String.Format("{0} {1}", persoana.Nume, persoana.Prenume);
+                                this.CheckedListBoxPersoane.Items.Add(text, true);
+                                this.persoaneAfisate.Add(persoana);
+                                // The break adds each filtered person at most once, even if they
+                                // appear several times on the correction statement.
+                                break;
+                            }
+                        }
+                    }
+                }
+            }
+            else
+            {
+                foreach (var persoana in this.persoaneFiltrate)
+                {
+                    string text = String.Format("{0} {1}", persoana.Nume.ToUpper(), persoana.Prenume.ToUpper());
+                    this.CheckedListBoxPersoane.Items.Add(text, true);
+                    this.persoaneAfisate.Add(persoana);
+                }
+            }
+        }
+
+        /// <summary>
+        /// For PCO statements the details live on the linked difference statement. StatDiferenteId
+        /// must have a value, or .Value throws InvalidOperationException.
+        /// </summary>
+        private int GetIdStatPlata(StatePlataRow statPlata)
+        {
+            if (statPlata.TipStatPlata == (int)TipStat.PCO) // pentru statul pentru diferente
+                return statPlata.StatDiferenteId.Value;
+
+            return statPlata.IDStatPlata;
+        }
+
+        /// <summary>
+        /// In advance mode the id is the advance statement's. Otherwise it is the payment statement
+        /// id resolved as above.
+        /// </summary>
+        private int GetIdStat(StatePlataRow pSelectedState)
+        {
+            if (CheckBoxStatAvans.Checked)
+                return statAvansCurent.IDStatAvans;
+
+            return GetIdStatPlata(pSelectedState);
+        }
+
+        /// <summary>
+        /// The worker starts before the modal progress dialog is shown. ShowDialog then blocks here
+        /// until the dialog is closed from RunWorkerCompleted or by the user.
+        /// </summary>
+        private void GenereazaRaport()
+        {
+            try
+            {
+                // Needed so the report can load images referenced by path.
+                reportViewer.LocalReport.EnableExternalImages = true;
+                this.BackgroundWorkerRaport.RunWorkerAsync(reportViewer);
+                raportLoading = new RaportLoading();
+                raportLoading.SetSteps(Resources.MessageGeneratingReport);
+                raportLoading.EventClose += new System.EventHandler(RaportLoading_EventClose);
+                raportLoading.ShowDialog();
+                System.Windows.Forms.Application.DoEvents();
+            }
+            catch (EduSalException ex)
+            {
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.ERROR, Resources.EduSalMessageBoxTitleEroare, ex);
+                WinSalUtils.Util.LogMessage(ex);
+                this.Close();
+            }
+            catch (Exception ex)
+            {
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.ERROR, Resources.EduSalMessageBoxTitleEroare, new Exception(Resources.Error_GeneralPrintError, ex));
+                WinSalUtils.Util.LogMessage(ex);
+                this.Close();
+            }
+        }
+
+        /// <summary>
+        /// Picks the report layout for the module version. Several versions share the layout of the
+        /// first version in their group, and unlisted versions fall back to the newest layout. For
+        /// EduSal2 and EduSal6 definitieRaport keeps its previous value.
+        /// </summary>
+        private void IncarcaDefinitieRaport(UIVersion pVersion)
+        {
+            if (tipStat == TipStat.PCO)
+            {
+                switch (pVersion)
+                {
+                    case UIVersion.EduSal2:
+                    case UIVersion.EduSal6:
+                        {
+                            break;
+                        }
+                    case UIVersion.EduSal8:
+                        {
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal8, ReportEngine.ReportKeys["FluturasiPO"]);
+                            break;
+                        }
+                    case UIVersion.EduSal12:
+                        {
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal12, ReportEngine.ReportKeys["FluturasiPO"]);
+                            break;
+                        }
+                    case UIVersion.EduSal16:
+                        {
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal16, ReportEngine.ReportKeys["FluturasiPO"]);
+                            break;
+                        }
+                    case UIVersion.EduSal17:
+                    case UIVersion.EduSal22:
+                    case UIVersion.EduSal24:
+                        {
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal17, ReportEngine.ReportKeys["FluturasiPO"]);
+                            break;
+                        }
+                    case UIVersion.EduSal25:
+                    case UIVersion.EduSal27:
+                    case UIVersion.EduSal30:
+                        {
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal25, ReportEngine.ReportKeys["FluturasiPO"]);
+                            break;
+                        }
+                    case UIVersion.EduSal32:
+                        {
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal32, ReportEngine.ReportKeys["FluturasiPO"]);
+                            break;
+                        }
+                    case UIVersion.EduSal36:
+                    case UIVersion.EduSal40:
+                    case UIVersion.EduSal48:
+                        {
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal36, ReportEngine.ReportKeys["FluturasiPO"]);
+                            break;
+                        }
+                    case UIVersion.EduSal49:
+                    case UIVersion.EduSal50:
+                    case UIVersion.EduSal51:
+                    case UIVersion.EduSal52:
+                    case UIVersion.EduSal53:
+                    case UIVersion.EduSal54:
+                    case UIVersion.EduSal55:
+                    case UIVersion.EduSal56:
+                    case UIVersion.EduSal57:
+                        {
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal49, ReportEngine.ReportKeys["FluturasiPO"]);
+                            break;
+                        }
+                    case UIVersion.EduSal58:
+                    case UIVersion.EduSal61:
+                    case UIVersion.EduSal62:
+                    case UIVersion.EduSal63:
+                    case UIVersion.EduSal64:
+                    case UIVersion.EduSal65:
+                    case UIVersion.EduSal66:
+                    case UIVersion.EduSal68:
+                    case UIVersion.EduSal69:
+                    case UIVersion.EduSal70:
+                        {
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal58, ReportEngine.ReportKeys["FluturasiPO"]);
+                            break;
+                        }
+                    case UIVersion.EduSal71:
+                    case UIVersion.EduSal77:
+                        {
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal71, ReportEngine.ReportKeys["FluturasiPO"]);
+                            break;
+                        }
+                    case UIVersion.EduSal79:
+                    case UIVersion.EduSal81:
+                    case UIVersion.EduSal82:
+                        {
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal79, ReportEngine.ReportKeys["FluturasiPO"]);
+                            break;
+                        }
+                    case UIVersion.EduSal84:
+                    case UIVersion.EduSal85:
+                    case UIVersion.EduSal86:
+                    case UIVersion.EduSal90:
+                    case UIVersion.EduSal95:
+                        { 
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal84, ReportEngine.ReportKeys["FluturasiPO"]);
+                            break;
+                        }
+                    case UIVersion.EduSal100:
+                    case UIVersion.EduSal103:
+                    case UIVersion.EduSal106:
+                    case UIVersion.EduSal107:
+                    case UIVersion.EduSal112:
+                        {
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal100, ReportEngine.ReportKeys["FluturasiPO"]);
+                            break;
+                        }
+                    case UIVersion.EduSal113:
+                    case UIVersion.EduSal115:
+                        {
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal113, ReportEngine.ReportKeys["FluturasiPO"]);
+                            break;
+                        }
+                    case UIVersion.EduSal116:
+                    case UIVersion.EduSal118:
+                        {
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal116, ReportEngine.ReportKeys["FluturasiPO"]);
+                            break;
+                        }
+                    case UIVersion.EduSal121:
+                        {
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal121, ReportEngine.ReportKeys["FluturasiPO"]);
+                            break;
+                        }
+                    case UIVersion.EduSal125:
+                    case UIVersion.EduSal126:
+                    case UIVersion.EduSal127:
+                        {
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal125, ReportEngine.ReportKeys["FluturasiPO"]);
+                            break;
+                        }
+                    case UIVersion.EduSal128:
+                    case UIVersion.EduSal133:
+                    case UIVersion.EduSal135:
+                    case UIVersion.EduSal140:
+                        {
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal128, ReportEngine.ReportKeys["FluturasiPO"]);
+                            break;
+                        }
+                    case UIVersion.EduSal142:
+                    case UIVersion.EduSal143:
+                    case UIVersion.EduSal144:
+                    case UIVersion.EduSal145:
+                        {
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal142, ReportEngine.ReportKeys["FluturasiPO"]);
+                            break;
+                        }
+                    case UIVersion.EduSal146:
+                    case UIVersion.EduSal147:
+                    case UIVersion.EduSal148:
+                    case UIVersion.EduSal149:
+                    case UIVersion.EduSal150:
+                    case UIVersion.EduSal151:
+                        {
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal146, ReportEngine.ReportKeys["FluturasiPO"]);
+                            break;
+                        }
+                    case UIVersion.EduSal152:
+                    case UIVersion.EduSal153:
+                    case UIVersion.EduSal154:
+                        {
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal152, ReportEngine.ReportKeys["FluturasiPO"]);
+                            break;
+                        }
+                    case UIVersion.EduSal155:
+                    case UIVersion.EduSal156:
+                    case UIVersion.EduSal157:
+                        {
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal155, ReportEngine.ReportKeys["FluturasiPO"]);
+                            break;
+                        }
+                    case UIVersion.EduSal158:
+                    case UIVersion.EduSal159:
+                    case UIVersion.EduSal160:
+                    case UIVersion.EduSal161:
+                    case UIVersion.EduSal162:
+                        {
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal158, ReportEngine.ReportKeys["FluturasiPO"]);
+                            break;
+                        }
+                    case UIVersion.EduSal163:
+
+                    case UIVersion.EduSal164:
+
+                    case UIVersion.EduSal165:
+
+                    case UIVersion.EduSal166:
+
+                    case UIVersion.EduSal167:
+
+                    case UIVersion.EduSal168:
+
+                    case UIVersion.EduSal169:
+
+                    case UIVersion.EduSal170:
+
+                    case UIVersion.EduSal171:
+
+                    case UIVersion.EduSal172:
+
+                    case UIVersion.EduSal173:
+
+                    case UIVersion.EduSal174:
+
+                    case UIVersion.EduSal175:
+
+                    case UIVersion.EduSal176:
+                        {
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal163, ReportEngine.ReportKeys["FluturasiPO"]);
+                            break;
+                        }
+                    case UIVersion.EduSal177:
+                    case UIVersion.EduSal178:
+                        {
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal177, ReportEngine.ReportKeys["FluturasiPO"]);
+                            break;
+                        }
+                    default:
+                        {
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal177, ReportEngine.ReportKeys["FluturasiPO"]);
+                            break;
+                        }
+                }
+            }
+            else if (tipStat == TipStat.COWD)
+            {
+                // The advance layout has none for versions up to EduSal27. From EduSal30 to
+                // EduSal48 it uses the EduSal30 layout, and everything else uses the EduSal49
+                // layout.
+                switch (pVersion)
+                {
+                    case UIVersion.EduSal2:
+                    case UIVersion.EduSal6:
+                    case UIVersion.EduSal8:
+                    case UIVersion.EduSal12:
+                    case UIVersion.EduSal16:
+                    case UIVersion.EduSal17:
+                    case UIVersion.EduSal22:
+                    case UIVersion.EduSal24:
+                    case UIVersion.EduSal25:
+                    case UIVersion.EduSal27:
+                        {
+                            break;
+                        }
+                    case UIVersion.EduSal30:
+                    case UIVersion.EduSal32:
+                    case UIVersion.EduSal36:
+                    case UIVersion.EduSal40:
+                    case UIVersion.EduSal48:
+                        {
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal30, ReportEngine.ReportKeys["FluturasiPOCO"]);
+                            break;
+                        }
+                    case UIVersion.EduSal41:
+                    case UIVersion.EduSal42:
+                    case UIVersion.EduSal43:
+                    case UIVersion.EduSal44:
+                    case UIVersion.EduSal45:
+                    case UIVersion.EduSal46:
+                    case UIVersion.EduSal47:
+                    case UIVersion.EduSal49:
+                    case UIVersion.EduSal50:
+                    case UIVersion.EduSal51:
+                    case UIVersion.EduSal52:
+                    case UIVersion.EduSal53:
+                    case UIVersion.EduSal54:
+                    case UIVersion.EduSal55:
+                    case UIVersion.EduSal56:
+                    case UIVersion.EduSal57:
+                    default:
+                        {
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal49, ReportEngine.ReportKeys["FluturasiPOCO"]);
+                            break;
+                        }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Runs on the worker thread. It loads the slip data, renders each slip to an image and
+        /// lays the images two per row into the PDF.
+        /// </summary>
+        private void BackgroundWorkerRaport_DoWork(object sender, System.ComponentModel.DoWorkEventArgs e)
+        {
+            var dataSource = new WinSal.Classes.Core.StatPlata.FluturasiPODataSource();
+
+            if (tipStat == TipStat.PCO)
+            {
+                // The file name chosen here is reused by DeschideDocumentPdf and by the completion
+                // message. It therefore must be set before the document is opened.
+                numeFisier = doarPO ? Resources.FluturasiPORaportDoarPO : "FluturasiPO";
+                inaltimeRand = 22;
+                fluturasi = dataSource.GetRaportFluturasi(idStat, this.idPersoaneSelectate, CheckBoxIdentificatorUnic.Checked, doarPO);
+            }
+            else if (tipStat == TipStat.COWD)
+            {
+                numeFisier = "FluturasiPOCO";
+                inaltimeRand = 24;
+                fluturasi = dataSource.GetRaportFluturasiCO(idStat, this.idPersoaneSelectate, CheckBoxIdentificatorUnic.Checked);
+            }
+
+            // PO-only generation always uses a fixed layout and ignores the module version.
+            if (doarPO)
+                definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal152, ReportEngine.ReportKeys["FluturasiPODoarOrePO"]);
+            else
+                this.IncarcaDefinitieRaport(versiune);
+
+            ReportViewer viewer = e.Argument as ReportViewer;
+            using (StringReader reader = new StringReader(this.definitieRaport))
+            {
+                viewer.LocalReport.LoadReportDefinition(reader);
+            }
+
+            // The LicenseName parameter exists only in layouts from EduSal17 on. That is why it is
+            // set only for those versions.
+            if (versiune >= UIVersion.EduSal17)
+            {
+                viewer.LocalReport.SetParameters(new ReportParameter[] { new ReportParameter("LicenseName", "Orizontal", true) });
+            }
+            // Horizontal offset of the slip inside the rendered image. It is slightly larger for
+            // the advance layout.
+            int leftPosition = CheckBoxStatAvans.Checked ? 25 : 22;
+            DeschideDocumentPdf();
+
+            // Entry 0 holds the table shared by every slip and is bound as "PCO_CO" each time.
+            // Slips start at index 1, so Count - 1 slips are produced.
+            for (int i = 1; i < fluturasi.Count; i++)
+            {
+                DataTable concediuTable = fluturasi[0].Data;
+                DataTable semnaturaTable = fluturasi[i].Data;
+                viewer.LocalReport.DataSources.Clear();
+                viewer.LocalReport.DataSources.Add(new Microsoft.Reporting.WinForms.ReportDataSource("PCO_CO", concediuTable));
+                viewer.LocalReport.DataSources.Add(new Microsoft.Reporting.WinForms.ReportDataSource("Semnaturi", semnaturaTable));
+                // The viewer refresh is done in ProgressChanged, on the UI thread.
+                BackgroundWorkerRaport.ReportProgress(i, viewer);
+
+                System.Drawing.Image img = ReportEngineStream.FluturasToImage(viewer, fluturasi[i].Size, leftPosition);
+                // Image height in points is (rows + 10) * row height. For example, 20 rows at 22
+                // give 30 * 22 = 660.
+                float y = (fluturasi[i].Size + 10) * inaltimeRand;
+                AdaugaImagine(img, y);
+            }
+
+            InchideDocumentPdf();
+        }
+
+        /// <summary>
+        /// Runs on the UI thread. The total number of steps excludes the shared entry 0.
+        /// </summary>
+        void BackgroundWorkerRaport_ProgressChanged(object sender, System.ComponentModel.ProgressChangedEventArgs e)
+        {
+            ReportViewer viewer = (ReportViewer)e.UserState;
+            viewer.RefreshReport();
+            raportLoading.SetSteps(fluturasi.Count - 1, e.ProgressPercentage);
+        }
+
+        private void BackgroundWorkerRaport_RunWorkerCompleted(object sender, System.ComponentModel.RunWorkerCompletedEventArgs e)
+        {
+            // Close is skipped after cancellation, because the user's close already closed the
+            // form.
+            if (e.Cancelled)
+                return;
+
+            this.Close();
+
+            EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.INFO, Resources.TitleDialogPDFGenerate, string.Format(Resources.TaskPDFCompleted, System.Windows.Forms.Application.StartupPath, numeFisier));
+            // The completion message is modal, so the progress dialog is forced closed only after
+            // it is dismissed.
+            raportLoading.ForceClose();
+            Application.DoEvents();
+        }
+
+        private void RaportLoading_EventClose(object sender, System.EventArgs e)
+        {
+            this.Close();
+            Application.DoEvents();
+            // This only requests cancellation. RunWorkerCompleted then sees Cancelled only if
+            // DoWork honoured the request.
+            this.BackgroundWorkerRaport.CancelAsync();
+        }
+
+        private void DeschideDocumentPdf()
+        {
+            // The PDF goes next to the executable. FileMode.Create overwrites an earlier file, and
+            // FileShare.None makes the call fail if the file is open elsewhere.
+            caleFisier = String.Format(@"{0}/{1}", System.Windows.Forms.Application.StartupPath, numeFisier);
+            FileStream file = new FileStream(caleFisier, FileMode.Create, FileAccess.Write, FileShare.None);
+
+            //A4 full page
+
+            documentPdf = new Document(PageSize.A4, 15, 15, 15, 15);
+            // The writer owns the stream. Closing the document in InchideDocumentPdf also releases
+            // the file.
+            PdfWriter.GetInstance(documentPdf, file);
+            documentPdf.Open();
+        }
+
+        private void AdaugaImagine(System.Drawing.Image imgSource, float heigth)
+        {
+            // Half the usable width: (595 - 45) / 2 = 275 points on A4. The second column
+            // therefore starts at 275 + 30 = 305.
+            float mijloc = (PageSize.A4.Width - 45) / 2;
+            float scala = 0.45f;
+
+            // PDF y is measured from the bottom. A4_LANDSCAPE.Height equals the A4 width, 595
+            // points. For example, 660 * 0.45 = 297, and 595 - 297 - 15 = 283.
+            float y = PageSize.A4_LANDSCAPE.Height - heigth * scala - inaltimiOcupate[coloanaCurenta];
+
+            // A slip that would end below the 15-point margin starts a new page. A new page is
+            // opened only if the other column has not already opened one for this row, and both
+            // columns restart at the top.
+            if (y < 15)
+            {
+                if (!paginaNoua[(1 - this.coloanaCurenta)])
+                    paginaNoua[coloanaCurenta] = true;
+                inaltimiOcupate[coloanaCurenta] = 15;
+                inaltimiOcupate[1 - this.coloanaCurenta] = 15;
+                y = PageSize.A4_LANDSCAPE.Height - heigth * scala - inaltimiOcupate[coloanaCurenta];
+            }
+            else
+                paginaNoua[coloanaCurenta] = false;
+
+            if (paginaNoua[coloanaCurenta] == true)
+                documentPdf.NewPage();
+
+            iTextSharp.text.Image imgPDF = iTextSharp.text.Image.GetInstance(imgSource, System.Drawing.Imaging.ImageFormat.Jpeg);
+
+            //Set image size and position as desired
+
+            imgPDF.ScalePercent(scala * 100f);
+            imgPDF.SetAbsolutePosition(pozitieX, y);
+
+            //Add image to Pdf document
+
+            documentPdf.Add(imgPDF);
+            // Only the current column grows, so each column tracks its own height.
+            inaltimiOcupate[coloanaCurenta] += heigth * scala;
+
+            if (coloanaCurenta == 0)
+                pozitieX = mijloc + 30;
+            else if (coloanaCurenta == 1)
+                pozitieX = 15;
+
+            // Columns alternate 0, 1, 0, 1, regardless of height.
+            coloanaCurenta++;
+            coloanaCurenta %= 2;
+        }
+
+        private void InchideDocumentPdf()
+        {
+            documentPdf.Close();
+        }
+
+        /// <summary>
+        /// Face load-ul help-provider-ului.
+        /// </summary>
+        public override void LoadHelp()
+        {
+            WinSalUtils.Util.SetHelp(HelpProviderMain, this, Resources.StatePlataFluturasi_Propriu);
+        }
+
+        /// <summary>
+        /// Genereaza fluturasii pentru persoanele selectate.
+        /// </summary>
+        private void ButtonGenereaza_Click(Object sender, EventArgs e)
+        {
+            var persoaneSelectate = new List<PersoanaFluturasi>();
+            // Set before the reload so IncarcaPersoane takes the PO-only branch. In that branch
+            // persoaneAfisate holds the ticked people with hours.
+            doarPO = true;
+            this.IncarcaPersoane(TextBoxNume.Text, TextBoxCNP.Text);
+            persoaneAfisate.ForEach(x => {
+                // Zeroed entries for unmatched names have arePO false and are dropped here.
+                if (x.arePO)
+                    persoaneSelectate.Add(x);
+            });
+
+            // A new off-screen viewer is created for each generation. The worker loads the report
+            // definition into it.
+            reportViewer = new ReportViewer();
+            reportViewer.Dock = DockStyle.Fill;
+            reportViewer.Location = new System.Drawing.Point(0, 0);
+            reportViewer.Name = "viewer";
+            reportViewer.Size = new System.Drawing.Size(961, 636);
+            reportViewer.TabIndex = 1;
+
+            idStat = GetIdStat(statPlataCurent);
+            // Nothing to print: no file is created and the worker is not started.
+            if (persoaneSelectate.Count == 0)
+            {
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.INFO, Resources.FluturasiPORaport, Resources.FluturasiPOFaraDate);
+                return;
+            }
+            // The ids are added to the list kept across clicks before the worker starts.
+            persoaneSelectate.ForEach(persoana => this.idPersoaneSelectate.Add(persoana.IdPersoana));
+            GenereazaRaport();
+        }
+    }
+}

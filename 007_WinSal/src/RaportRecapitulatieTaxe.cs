@@ -1,0 +1,467 @@
+#region
+
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using Compute;
+using Microsoft.Reporting.WinForms;
+using WinSal.Classes.Core.StatePersonal;
+using WinSal.Classes.Core.Taxe;
+using WinSal.Forms.Reports;
+
+#endregion
+
+namespace WinSal
+{
+    /// <summary>
+    /// Tax summary report split by education level. Older layouts need six detail tables, newer
+    /// ones (V90 and up) take a single detail table.
+    /// </summary>
+    public class RaportRecapitulatieTaxeSursaFinantare : RaportTemplate
+    {
+        List<TaxePrintRow> printItemsLocal;
+        bool esteDiferente;
+
+
+        public DataTable SourceDetaliiPrimar;
+        public DataTable SourceDetaliiGimnazial;
+        public DataTable SourceDetaliiLiceal;
+        public DataTable SourceDetaliiProfesional;
+        public DataTable SourceDetaliiPostliceal;
+
+        private System.ComponentModel.IContainer components;
+
+        #region CTOR
+
+        /// <summary>
+        /// The rows are copied into a new list, so later changes to the caller's list do not change
+        /// what this report prints.
+        /// </summary>
+        public RaportRecapitulatieTaxeSursaFinantare(List<TaxePrintRow> printItem, bool _esteDiferente)
+        {
+            InitializeComponent();
+            printItemsLocal = new List<TaxePrintRow>();
+            foreach (TaxePrintRow row in printItem)
+                printItemsLocal.Add(row);
+
+            esteDiferente = _esteDiferente;
+        }
+
+        #endregion
+
+        #region Reports
+
+        /// <summary>
+        /// Every version listed here shares the V0 layout. Any version not listed, including
+        /// versions added later, falls back to the V90 layout.
+        /// </summary>
+        public override void OnSetRDLC(UIVersion version)
+        {
+            this.Version = version;
+
+            switch (this.Version)
+            {
+                case UIVersion.V2:
+                case UIVersion.V6:
+                case UIVersion.V8:
+                case UIVersion.V12:
+                case UIVersion.V16:
+                case UIVersion.V17:
+                case UIVersion.V22:
+                case UIVersion.V24:
+                case UIVersion.V25:
+                case UIVersion.V27:
+                case UIVersion.V30:
+                case UIVersion.V32:
+                case UIVersion.V36:
+                case UIVersion.V40:
+                case UIVersion.V48:
+                case UIVersion.V49:
+                case UIVersion.V52:
+                case UIVersion.V53:
+                case UIVersion.V54:
+                case UIVersion.V55:
+                case UIVersion.V56:
+                case UIVersion.V57:
+                case UIVersion.V58:
+                case UIVersion.V61:
+                case UIVersion.V62:
+                case UIVersion.V63:
+                case UIVersion.V64:
+                case UIVersion.V65:
+                case UIVersion.V66:
+                case UIVersion.V68:
+                case UIVersion.V69:
+                case UIVersion.V70:
+                case UIVersion.V71:
+                case UIVersion.V77:
+                case UIVersion.V79:
+                case UIVersion.V81:
+                case UIVersion.V82:
+                case UIVersion.V84:
+                case UIVersion.V85:
+                case UIVersion.V86:
+
+                    this.RDLCString =
+                        Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.V0,
+                            Compute.ReportEngine.ReportKeys["RecapitulatieTaxe"]);
+                    break;
+
+
+                default:
+                    this.RDLCString =
+                        Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.V90,
+                            Compute.ReportEngine.ReportKeys["RecapitulatieTaxe"]);
+                    break;
+            }
+        }
+
+
+
+        /// <summary>
+        /// The master table always comes from the first print row, so the list must hold at least
+        /// one row or indexing throws.
+        /// </summary>
+        public override void OnLoadDataSources()
+        {
+            SituatieRecapitulativaManager m = new SituatieRecapitulativaManager();
+            SourceMaster = m.GetRaportTaxe(printItemsLocal[0], esteDiferente, false);
+
+
+            // This check must match the one in OnReportLoadDataSources and the layout picked in
+            // OnSetRDLC, or the data sources will not match the datasets the RDLC expects.
+            if (Version >= UIVersion.V90)
+            {
+                SourceDetalii = m.GetRaportTaxeDetalii_2_10(printItemsLocal);
+            }
+            else
+            {
+                // Versions before V90 read the rows by position. Index 0 is the overall row, and 1
+                // to 5 are primary, gymnasium, high school, vocational and post-secondary. The
+                // list needs at least six rows in that order, or the indexing throws.
+                SourceDetalii = m.GetRaportTaxeDetalii(printItemsLocal[0]);
+                SourceDetaliiPrimar = m.GetRaportTaxeDetalii(printItemsLocal[1]);
+                SourceDetaliiGimnazial = m.GetRaportTaxeDetalii(printItemsLocal[2]);
+                SourceDetaliiLiceal = m.GetRaportTaxeDetalii(printItemsLocal[3]);
+                SourceDetaliiProfesional = m.GetRaportTaxeDetalii(printItemsLocal[4]);
+                SourceDetaliiPostliceal = m.GetRaportTaxeDetalii(printItemsLocal[5]);
+
+            }
+        }
+
+        public override void OnReportLoadParameters()
+        {
+            // This is needed so the report can show images referenced by path instead of embedded
+            // ones.
+            this.ReportViewerRaport.LocalReport.EnableExternalImages = true;
+        }
+
+        public override void OnReportLoadDataSources()
+        {
+            // The sources are cleared first so a reload does not add a second source with the same
+            // name.
+            ReportViewerRaport.LocalReport.DataSources.Clear();
+            ReportViewerRaport.LocalReport.DataSources.Add(new ReportDataSource("SituatieRecapitulativaDt", SourceMaster));
+            
+            if (Version >= UIVersion.V90)
+            {
+                ReportViewerRaport.LocalReport.DataSources.Add(new ReportDataSource("SituatieRecapitulativaDetaliiDt", SourceDetalii));
+            }
+            else
+            {
+                // The names with suffixes _1 to _6 must match the dataset names in the pre-V90
+                // RDLC and follow the same order as the print rows.
+                ReportViewerRaport.LocalReport.DataSources.Add(new ReportDataSource("SituatieRecapitulativaDetaliiDt_1", SourceDetalii));
+                ReportViewerRaport.LocalReport.DataSources.Add(new ReportDataSource("SituatieRecapitulativaDetaliiDt_2", SourceDetaliiPrimar));
+                ReportViewerRaport.LocalReport.DataSources.Add(new ReportDataSource("SituatieRecapitulativaDetaliiDt_3", SourceDetaliiGimnazial));
+                ReportViewerRaport.LocalReport.DataSources.Add(new ReportDataSource("SituatieRecapitulativaDetaliiDt_4", SourceDetaliiLiceal));
+                ReportViewerRaport.LocalReport.DataSources.Add(new ReportDataSource("SituatieRecapitulativaDetaliiDt_5", SourceDetaliiProfesional));
+                ReportViewerRaport.LocalReport.DataSources.Add(new ReportDataSource("SituatieRecapitulativaDetaliiDt_6", SourceDetaliiPostliceal));
+
+            }
+
+
+
+        }
+
+        #endregion
+
+        #region Parameters
+
+        /// <summary>
+        /// An empty or null text keeps the default window title.
+        /// </summary>
+        public void SetParameters(string text, int idStat)
+        {
+            IdStat = idStat;
+
+            if (!String.IsNullOrEmpty(text))
+                this.Text = text;
+        }
+
+        #endregion
+
+        #region Dispose&Init
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            // 
+            // RaportRecapitulatieTaxeSursaFinantare
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(961, 636);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.Name = "RaportRecapitulatieTaxeSursaFinantare";
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Recapitulatie taxe";
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+    }
+
+    /// <summary>
+    /// Staff-by-function pay statement. Versions are grouped so that each group shares one RDLC
+    /// layout.
+    /// </summary>
+    public class RaportStatFunctii : RaportStatTemplate<PersoaneRow>
+    {
+        private System.ComponentModel.IContainer components;
+
+        private void InitializeComponent()
+        {
+            this.SuspendLayout();
+            // 
+            // RaportStatPersonal
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(961, 636);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.Name = "RaportStatPersonal";
+            this.ShowInTaskbar = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Stat Func?ii";
+            this.ResumeLayout(false);
+
+        }
+
+        #region DomainOverride
+
+        public override void OnSetRDLC(UIVersion version)
+        {
+            this.Version = version;
+
+            switch (this.Version)
+            {
+                case UIVersion.V49:
+                case UIVersion.V50:
+                case UIVersion.V51:
+                case UIVersion.V52:
+                case UIVersion.V53:
+                case UIVersion.V54:
+                case UIVersion.V55:
+                case UIVersion.V56:
+                case UIVersion.V57:
+                    this.RDLCString =
+                        Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.V49,
+                            Compute.ReportEngine.ReportKeys["StatFunctii"]);
+                    break;
+                case UIVersion.V58:
+                case UIVersion.V61:
+                case UIVersion.V62:
+                case UIVersion.V63:
+                case UIVersion.V64:
+                case UIVersion.V65:
+                case UIVersion.V66:
+                case UIVersion.V68:
+                case UIVersion.V69:
+                case UIVersion.V70:
+                    this.RDLCString =
+                        Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.V58,
+                            Compute.ReportEngine.ReportKeys["StatFunctii"]);
+                    break;
+                case UIVersion.V71:
+                case UIVersion.V77:
+                case UIVersion.V79:
+                case UIVersion.V81:
+                case UIVersion.V82:
+                    this.RDLCString =
+                        Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.V71,
+                            Compute.ReportEngine.ReportKeys["StatFunctii"]);
+                    break;
+
+                case UIVersion.V84:
+                case UIVersion.V85:
+                case UIVersion.V86:
+                case UIVersion.V90:
+                case UIVersion.V95:
+                case UIVersion.V100:
+                case UIVersion.V103:
+                case UIVersion.V106:
+                case UIVersion.V107:
+                case UIVersion.V112:
+                    this.RDLCString =
+                        Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.V84,
+                            Compute.ReportEngine.ReportKeys["StatFunctii"]);
+                    break;
+                case UIVersion.V113:
+                case UIVersion.V115:
+                case UIVersion.V116:
+                    this.RDLCString =
+                        Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.V113,
+                            Compute.ReportEngine.ReportKeys["StatFunctii"]);
+                    break;
+                case UIVersion.V118:
+                    this.RDLCString =
+                        Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.V118,
+                            Compute.ReportEngine.ReportKeys["StatFunctii"]);
+                    break;
+                case UIVersion.V121:
+                case UIVersion.V125:
+                case UIVersion.V126:
+                case UIVersion.V127:
+                case UIVersion.V128:
+                case UIVersion.V133:
+                case UIVersion.V135:
+                case UIVersion.V140:
+                case UIVersion.V141:
+                case UIVersion.V142:
+                case UIVersion.V143:
+                case UIVersion.V146:
+                case UIVersion.V147:
+                case UIVersion.V148:
+                case UIVersion.V149:
+                case UIVersion.V150:
+                case UIVersion.V151:
+
+                    this.RDLCString =
+                        Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.V121,
+                            Compute.ReportEngine.ReportKeys["StatFunctii"]);
+                    break;
+                case UIVersion.V2:
+                case UIVersion.V6:
+                case UIVersion.V8:
+                case UIVersion.V12:
+                case UIVersion.V16:
+                case UIVersion.V17:
+                case UIVersion.V22:
+                case UIVersion.V24:
+                case UIVersion.V30:
+                case UIVersion.V32:
+                case UIVersion.V36:
+                case UIVersion.V40:
+                case UIVersion.V48:
+                    // These older versions load no layout here, so RDLCString keeps whatever value
+                    // it already had.
+                    break;
+                // Versions not listed, including newer ones, use the V152 layout.
+                default:
+                    this.RDLCString =
+                        Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.V152,
+                            Compute.ReportEngine.ReportKeys["StatFunctii"]);
+                    break;
+            }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region CTOR
+        public RaportStatFunctii()
+        {
+            this.Text = "Stat Func?ii";
+            isPersonal = true;
+
+        }
+        #endregion
+
+
+        WinSal.Classes.UIManager.StatPersonalAsPdfmanager pdfManager;
+
+        #endregion
+
+        protected override System.Data.DataTable IncarcaMaster(int idSursaFinantare)
+        {
+            StatePersonalManager manager = new StatePersonalManager();
+            StatePersonalRow statmanager = WinSal.Global.SessionManager.CurrentStatePersonal;
+            return manager.GetRaportStatPersonal(statmanager, idSursaFinantare);
+        }
+
+        /// <summary>
+        /// countSurseFinantare ends up as 1 only when the statement has exactly one funding source
+        /// overall and the first detail row belongs to the Buget source. In every other case it is
+        /// 0.
+        /// </summary>
+        protected override DataTable IncarcaDetalii(DateTime dataStat, out int countSurseFinantare)
+        {
+            StatPersonalClassBusines sp = new StatPersonalClassBusines();
+            var result = sp.StatPersonalFunctiiList(this.Version, WinSal.Global.SessionManager.CurrentStatePersonal.IdStatPersonal, surseFinantare, categoriiAngajare, persoane, StatPersonalReportType.Functii, null);
+            // This count uses an empty filter, while the out value is counted with the selected
+            // sources. Only the unfiltered count decides which branch runs, so the filtered result
+            // is always overwritten.
+            var count = sp.CountSursaFinantareStat(Global.SessionManager.CurrentStatePersonal.IdStatPersonal,
+                new List<int>());
+            countSurseFinantare =
+                sp.CountSursaFinantareStat(Global.SessionManager.CurrentStatePersonal.IdStatPersonal, surseFinantare);
+            if (count == 1)
+            {
+                if (result.Rows.Count > 0)
+                {
+                    // The ids are compared as text, so the column must hold the same text form as
+                    // the enum's ToString.
+                    if (result.Rows[0]["IdSursaFinantare"].ToString() != ComputeUtil.SurseFinantareId.Buget.ToString())
+                    {
+                        countSurseFinantare = 0;
+                    }
+                    else
+                        countSurseFinantare = 1;
+                }
+            }
+            else
+                countSurseFinantare = 0;
+
+            return result;
+            
+        }
+
+        protected override string CreateCodControl()
+        {
+            StatePersonalManager manager = new StatePersonalManager();
+            // Only the first selected funding source is used, so at least one must be selected.
+            return manager.GetCodControl(surseFinantare[0]);
+        }
+
+        protected override void SeteazaSurse(DataTable dtMaster, DataTable dtDetalii)
+        {
+            // The base call runs first, and the two datasets below are then added to whatever
+            // sources it registers.
+            base.SeteazaSurse(dtMaster, dtDetalii);
+            this.ReportViewerRaport.LocalReport.DataSources.Add(new ReportDataSource("StatFunctiiMasterDt", dtMaster));
+            this.ReportViewerRaport.LocalReport.DataSources.Add(new ReportDataSource("StatFunctiiDetaliiDt", dtDetalii));
+        }
+
+    }
+}

@@ -1,0 +1,72 @@
+using System.CodeDom.Compiler;
+using System.Resources;
+using System.Runtime.CompilerServices;
+using System.Data;
+using Compute;
+
+namespace WinSal.Resources
+{
+	internal partial class ErrorMessages
+	{
+		/// <summary>
+		/// Each property looks up one localized error text from the assembly's resources.
+		/// ResourceManager.GetString returns null when no entry matches the key, so callers must
+		/// handle a null result rather than expect an exception.
+		/// </summary>
+		internal static string EDSD_3416
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				// The key and culture lookup pattern is the same for every EDSD_ property below.
+				// Only the argument passed to pI0jXTjhaWD differs.
+				return ResourceManager.GetString(uQEMrYOIJnQeq0kDjid.ptUBTxOfo5OVQxBx77M.pI0jXTjhaWD(81856), If79kuqAdn);
+			}
+		}
+
+		internal static string EDSD_3417
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return ResourceManager.GetString(uQEMrYOIJnQeq0kDjid.ptUBTxOfo5OVQxBx77M.pI0jXTjhaWD(81878), If79kuqAdn);
+			}
+		}
+
+		internal static string EDSD_3418
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return ResourceManager.GetString(uQEMrYOIJnQeq0kDjid.ptUBTxOfo5OVQxBx77M.pI0jXTjhaWD(81900), If79kuqAdn);
+			}
+		}
+
+		internal static string EDSD_3419
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return ResourceManager.GetString(uQEMrYOIJnQeq0kDjid.ptUBTxOfo5OVQxBx77M.pI0jXTjhaWD(81922), If79kuqAdn);
+			}
+		}
+
+		internal static string EDSD_3420
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return ResourceManager.GetString(uQEMrYOIJnQeq0kDjid.ptUBTxOfo5OVQxBx77M.pI0jXTjhaWD(81944), If79kuqAdn);
+			}
+		}
+
+		internal static string EDSD_3421
+		{
+			[MethodImpl(MethodImplOptions.NoInlining)]
+			get
+			{
+				return ResourceManager.GetString(uQEMrYOIJnQeq0kDjid.ptUBTxOfo5OVQxBx77M.pI0jXTjhaWD(81966), If79kuqAdn);
+			}
+		}
+	}
+}

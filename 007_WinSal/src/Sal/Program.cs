@@ -1,0 +1,70 @@
+using System;
+using System.Windows.Forms;
+using System.Globalization;
+using System.Threading;
+
+using WinSal;
+using Compute;
+using WinSal.Classes.Core.Communication.AutoUpdate;
+using WinSal.Classes.Core.MultiSDF;
+using WinSal.Classes.UI;
+
+namespace Sal
+{
+    static class Program
+    {
+        public static bool restartService = false;
+        public static DateTime restartServiceTime = DateTime.Today;
+        public static string serviceName = string.Empty;
+        internal static bool serviceRestarted = false;
+
+        /// <summary>
+        /// The main entry point for the application.
+        /// </summary>
+        [STAThread]
+        static void Main(string[] args)
+        {
+            // Culture is set before anything else so dates and numbers are parsed with ro-RO rules
+            // from the start.
+            SelneRia.Cache.RunningCultureName = new CultureInfo("ro-RO");
+            Thread.CurrentThread.CurrentCulture = SelneRia.Cache.RunningCulture;
+            Thread.CurrentThread.CurrentUICulture = SelneRia.Cache.RunningCulture;
+
+            Aplicatie.SetTipEroareLaAplicatie(Aplicatie.EROARE_MOD_MESAJ_STIVA);
+
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+
+            ComputeUtil.ApplicationStartupPath = Application.StartupPath;
+
+            FormState.ContinutDateOnMainTitle.SetControlDateText();
+
+            string multiSDFManagerServerName = string.Empty;
+            string multiSDFManagerDatabaseName = string.Empty;
+            string multiSDFManagerUserName = string.Empty;
+
+            // Server, database and user are taken only when exactly three arguments are passed;
+            // otherwise all three stay empty.
+            if (args != null && args.Length == 3)
+            {
+                multiSDFManagerServerName = args[0];
+                multiSDFManagerDatabaseName = args[1];
+                multiSDFManagerUserName = args[2];
+            }
+
+            // When an update is installed the method returns and the application does not start.
+            if (AutoUpdateManager.CheckAndInstallNewVersion(false, string.Empty, string.Empty, string.Empty))
+            {
+                return;
+            }
+
+            // The main window opens only when the startup step succeeds for the given server,
+            // database and user.
+            if (MultiSDFManager.RunAppStartUp(multiSDFManagerServerName, multiSDFManagerDatabaseName, multiSDFManagerUserName))
+            {
+                Application.Run(new FormState());
+            }
+
+        }
+    }
+}

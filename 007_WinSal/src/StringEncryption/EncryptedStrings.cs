@@ -1,0 +1,26 @@
+using System;
+using System.Security.Cryptography;
+using System.Text;
+
+namespace StringEncryption {
+  internal class EncryptedStrings {
+
+    /// <summary>
+    /// Derives the AES key on every call from the SHA-512 hash of KEY in UTF-16. It then decrypts
+    /// the base64 entry at id in ECB mode and decodes it as UTF-16.
+    /// </summary>
+    public static string Get(int id) {
+      using (var sha512 = SHA512.Create()) {
+        var hashedBytes = sha512.ComputeHash(UnicodeEncoding.Unicode.GetBytes(UnkssData.UnkssData.KEY));
+        var base64 = Convert.ToBase64String(hashedBytes);
+        var aes = new AesCryptoServiceProvider {
+          Key = Convert.FromBase64String(base64),
+          Mode = CipherMode.ECB,
+          Padding = PaddingMode.PKCS7,
+        };
+        var decoded = Convert.FromBase64String(UnkssData.UnkssData.STRINGS[id]);
+        return UnicodeEncoding.Unicode.GetString(aes.CreateDecryptor().TransformFinalBlock(decoded, 0, decoded.Length));
+      }
+    }
+  }
+}

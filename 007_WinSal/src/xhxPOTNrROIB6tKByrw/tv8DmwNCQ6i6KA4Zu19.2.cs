@@ -1,0 +1,434 @@
+#pragma warning disable 1591
+#region Imports
+
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using Compute;
+using WinSal;
+using WinSal.Classes;
+using WinSal.Classes.Core;
+using WinSal.Classes.Core.SystemParameters;
+using WinSal.Classes.Core.Stat;
+using WinSal.Classes.Core.PersoaneIntretinere;
+using WinSal.Classes.Core.StatePersonal;
+using WinSal.Classes.Core.Nomenclatures;
+using WinSal.Classes.Core.Avans;
+using WinSal.Classes.DataMapper.Global;
+using WinSal.Classes.DataMapper.StatePersonal;
+using WinSal.Classes.DataMapper.SystemParameters;
+using WinSal.Classes.DataMapper.VechimeInMunca;
+using WinSal.Controls.Persoana;
+using WinSalUtils;
+
+#endregion
+
+namespace xhxPOTNrROIB6tKByrw
+{
+	internal partial class tv8DmwNCQ6i6KA4Zu19
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void wuotyJxVbSn(int idPersoana, decimal totalDrepturiCumul, IDataAccess dataAccess)
+		{
+			// This sets the cumulative total for one person only; the value is formatted by the
+			// column's ToSqlUpdate.
+			string text = "UPDATE " + NQityIKmaup.TableName + " SET " + NQityIKmaup.TotalDrepturiCumul.ToSqlUpdate(totalDrepturiCumul).ToString() + " where " + NQityIKmaup.IDPersoana.ColumnName + "=" + idPersoana;
+			dataAccess.ExecuteNonQuery(text);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void gdhtyOteQ8H(PersoaneRow persoana, bool skipNewVersion)
+		{
+			StatePersonalRow statPersonal = new StatePersonalManager().Select(persoana.IDStatPersonal);
+			List<StatePlataVersiuneRow> list = new StatePlataVersiuneManager().wigtROA0BZR(persoana.IDStatPersonal);
+			TotalNormeManager totalNormeManager = TotalNormeManager.Init(0, 0, TipStatPlataDetaliuEnum.Pontaj);
+			ISqlWrapper sqlWrapper = null;
+			try
+			{
+				// The status and version list are read before the transaction opens. The
+				// versioning decision uses their state from before the insert.
+				sqlWrapper = GvCspS8TvxeGotUOgWm.JGB7pJ8fg0l2EkOEUQl.FylttWPcbpB();
+				sqlWrapper.BeginTransaction();
+				DataAccess dataAccess = new DataAccess(sqlWrapper);
+				// The insert comes first because it sets persoana.IDPersoana, and the totals
+				// update below depends on that ID.
+				QCqtyl8mLPF(persoana, dataAccess);
+				// A new "in work" version is started only for statements in states 2 to 5, and
+				// only when the caller does not ask to skip it. Other states are edited in place.
+				if (!skipNewVersion && (statPersonal.Stare == 3 || statPersonal.Stare == 4 || statPersonal.Stare == 2 || statPersonal.Stare == 5))
+				{
+					new StatePersonalManager().NewVersion(statPersonal, Util.StatusStat.InLucru, dataAccess);
+					new StatePlataVersiuneManager().lebtRaWUAU0(list, dataAccess);
+				}
+				totalNormeManager.UpdateTotals(persoana.ToStatDePlataDetalii(), false, dataAccess);
+				sqlWrapper.CommitTransaction();
+			}
+			catch (Exception)
+			{
+				// Any failure rolls back the insert, the versioning and the totals together, then
+				// rethrows.
+				sqlWrapper.RollBackTransaction();
+				throw;
+			}
+			finally
+			{
+				sqlWrapper.CloseConnection();
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void vw0tyEuO5Q9(PersoaneRow persoana, IDataAccess dataAccess, bool skipNewVersion)
+		{
+			// This does the same as gdhtyOteQ8H but inside the caller's transaction. Committing
+			// and rolling back are left to the caller.
+			StatePersonalRow statPersonal = new StatePersonalManager().Select(persoana.IDStatPersonal);
+			List<StatePlataVersiuneRow> list = new StatePlataVersiuneManager().wigtROA0BZR(persoana.IDStatPersonal);
+			TotalNormeManager totalNormeManager = TotalNormeManager.Init(0, 0, TipStatPlataDetaliuEnum.Pontaj);
+			QCqtyl8mLPF(persoana, dataAccess);
+			if (!skipNewVersion && (statPersonal.Stare == 3 || statPersonal.Stare == 4 || statPersonal.Stare == 2 || statPersonal.Stare == 5))
+			{
+				new StatePersonalManager().NewVersion(statPersonal, Util.StatusStat.InLucru, dataAccess);
+				new StatePlataVersiuneManager().lebtRaWUAU0(list, dataAccess);
+			}
+			totalNormeManager.UpdateTotals(persoana.ToStatDePlataDetalii(), false, dataAccess);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void QCqtyl8mLPF(PersoaneRow persoana, IDataAccess dataAccess)
+		{
+			// The generated key is written back into the row so later steps in the same
+			// transaction can refer to the new person.
+			persoana.IDPersoana = (int)dataAccess.Insert(NQityIKmaup, persoana, ReasonOperation.PersonalCreate).Value;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void lAYtyGmTsKO(PersoaneRow persoana, ITableSchema schema, IDataAccess dataAccess)
+		{
+			persoana.IDPersoana = (int)dataAccess.Insert(schema, persoana).Value;
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void TfXty6y4VLE(PersoaneRow persoana, IDataAccess dataAccess)
+		{
+			dataAccess.Update(NQityIKmaup, persoana, ReasonOperation.PersonalEdit);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void Y02tymDKeLx(PersoaneRow persoana, ITableSchema schema, IDataAccess dataAccess)
+		{
+			dataAccess.Update(schema, persoana, ReasonOperation.PersonalEdit);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void SAStyBI742n(int idPersoana, int ordineAfisare)
+		{
+			string sql = $"UPDATE {NQityIKmaup.TableName} SET {NQityIKmaup.OrdineAfisareStat.ColumnName} = {ordineAfisare} WHERE {NQityIKmaup.IDPersoana.ColumnName} = {idPersoana}";
+			DataAccess dataAccess = new DataAccess(GvCspS8TvxeGotUOgWm.JGB7pJ8fg0l2EkOEUQl.FylttWPcbpB());
+			dataAccess.ExecuteNonQuery(sql);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void AsRtyCKhkYD(PersoaneRow oldPersoana, PersoaneRow persoana, StatNewVersionManager newVersionManager, StatAvansSyncManager avansSyncManager)
+		{
+			StatePersonalRow statPersonal = new StatePersonalManager().Select(persoana.IDStatPersonal);
+			List<PersoaneIntretinereRow> lstPersoaneIntretinere = new List<PersoaneIntretinereRow>();
+			List<StatePlataVersiuneRow> list = new StatePlataVersiuneManager().wigtROA0BZR(persoana.IDStatPersonal);
+			TotalNormeManager totalNormeManager = TotalNormeManager.Init(persoana.IDPersoana, 0, TipStatPlataDetaliuEnum.Pontaj);
+			ISqlWrapper sqlWrapper = null;
+			try
+			{
+				sqlWrapper = GvCspS8TvxeGotUOgWm.JGB7pJ8fg0l2EkOEUQl.FylttWPcbpB();
+				sqlWrapper.BeginTransaction();
+				DataAccess dataAccess = new DataAccess(sqlWrapper);
+				// Advance details are rebuilt from the old GUID before the person row is saved. If
+				// the user declines the versioning question, nothing below runs and the whole edit
+				// rolls back.
+				y8QtyqJQ407(persoana, null, oldPersoana.PersoanaGuid, dataAccess);
+				foreach (PersoaneIntretinereRow persoaneIntretinereRow in lstPersoaneIntretinere)
+				{
+					new PersoaneIntretinereManager().Update(persoaneIntretinereRow, dataAccess);
+				}
+				PersoaneSchema persoaneSchema = new PersoaneSchema();
+				dataAccess.Update(persoaneSchema, persoana);
+				// The statement version is started after the person update and before the payment
+				// fields and totals are recomputed, so those are written into the new version.
+				newVersionManager.NewVersion(dataAccess);
+				StatPlataDetaliiManager.UpdatePlataFields(persoana, dataAccess);
+				totalNormeManager.UpdateTotals(persoana.ToStatDePlataDetalii(), false, dataAccess);
+				// Advance synchronisation is optional. A null manager skips it.
+				if (avansSyncManager != null)
+				{
+					avansSyncManager.Sync(dataAccess);
+				}
+				sqlWrapper.CommitTransaction();
+			}
+			catch (Exception)
+			{
+				sqlWrapper.RollBackTransaction();
+				throw;
+			}
+			finally
+			{
+				sqlWrapper.CloseConnection();
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void P9rtyVJBUew(int idPersoana, string comentariu, IDataAccess dataAccess)
+		{
+			string text = "UPDATE " + NQityIKmaup.TableName + " SET " + NQityIKmaup.comentariu.ToSqlUpdate(comentariu).ToString() + " where " + NQityIKmaup.IDPersoana.ColumnName + "=" + idPersoana;
+			dataAccess.ExecuteNonQuery(text);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void DXAtyNWqlJ1(int idPersoana, int idModPlata, int idStat)
+		{
+			ISqlWrapper sqlWrapper = null;
+			try
+			{
+				sqlWrapper = GvCspS8TvxeGotUOgWm.JGB7pJ8fg0l2EkOEUQl.FylttWPcbpB();
+				sqlWrapper.BeginTransaction();
+				DataAccess dataAccess = new DataAccess(sqlWrapper);
+				// The new payment mode is stored first, then the person is reloaded to rebuild
+				// advance details in the same transaction.
+				v3jtyyDUBGs(idPersoana, idModPlata, idStat, dataAccess);
+				PersoaneRow persoaneRow = new tv8DmwNCQ6i6KA4Zu19().kXttNTyjmZg(idPersoana, null);
+				List<StatPlataDetaliiRow> lstStatPlata = new StatePlataIncadrariManager().SearchWithNoJoin(idPersoana, null, null, TipStatPlataDetaliuEnum.Incadrare);
+				// The reloaded row is given the new mode in memory so the advance rebuild uses it
+				// whatever the reload returned.
+				persoaneRow.IdNomModPlata = idModPlata;
+				y8QtyqJQ407(persoaneRow, lstStatPlata, persoaneRow.PersoanaGuid, dataAccess);
+				sqlWrapper.CommitTransaction();
+			}
+			catch (Exception)
+			{
+				if (sqlWrapper != null)
+				{
+					sqlWrapper.RollBackTransaction();
+				}
+				throw;
+			}
+			finally
+			{
+				sqlWrapper.CloseConnection();
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void v3jtyyDUBGs(int idPersoana, int idModPlata, int idStat, DataAccess dataAccess)
+		{
+			string sql = string.Concat("UPDATE ", NQityIKmaup.TableName, " SET ", NQityIKmaup.IdNomModPlata.ToSqlUpdate(idModPlata), " where ", NQityIKmaup.IDPersoana.ColumnName, "=", idPersoana);
+			dataAccess.ExecuteNonQuery(sql);
+			// Payment details are changed only for a positive statement ID. With 0 or less, only
+			// the person column is updated.
+			if (idStat > 0)
+			{
+				new StatPlataDetaliiManager().UpdateModPlata(idPersoana, idModPlata, idStat, dataAccess);
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void l5ftyfWQ3Kl(int idPersoana, bool alerta, IDataAccess dataAccess)
+		{
+			string text = "UPDATE " + NQityIKmaup.TableName + " SET " + NQityIKmaup.Alerta.ToSqlUpdate(alerta).ToString() + " where " + NQityIKmaup.IDPersoana.ColumnName + "=" + idPersoana;
+			dataAccess.ExecuteNonQuery(text);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void utRtyRLEe01(int idPersoana, int numarPersoane, IDataAccess dataAccess)
+		{
+			string text = "UPDATE " + NQityIKmaup.TableName + " SET " + NQityIKmaup.NumarPersoaneInIntretinere.ToSqlUpdate(numarPersoane).ToString() + " where " + NQityIKmaup.IDPersoana.ColumnName + "=" + idPersoana;
+			dataAccess.ExecuteNonQuery(text);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void y8QtyqJQ407(PersoaneRow persoana, List<StatPlataDetaliiRow> statPlataDetalii, Guid persoanaGuid, DataAccess dataAccess)
+		{
+			StateAvansPersoaneManager stateAvansPersoaneManager = new StateAvansPersoaneManager();
+			// The person's advance rows are found by PersoanaGuid, not by ID. Callers pass the
+			// GUID of the stored person, so a row whose other fields are being edited still
+			// matches its existing advance records.
+			List<StateAvansPersoaneRow> list = stateAvansPersoaneManager.Search(null, null, null, null, null, persoanaGuid);
+			StateAvansRow stateAvansRow = new StateAvansManager().SelectWorkingItem(persoana.IDStatPersonal);
+			new StateAvansDetaliiManager();
+			foreach (StateAvansPersoaneRow stateAvansPersoaneRow in list)
+			{
+				// Advance rows in state 5 are left as they are and are never rebuilt.
+				if (stateAvansPersoaneRow.Stare == 5)
+				{
+					continue;
+				}
+				List<StateAvansDetaliiRow> list2 = StateAvansDetaliiManager.Search(new StateAvansDetaliiFilter
+				{
+					IDStatAvansPersoane = stateAvansPersoaneRow.IDStatAvansPersoane
+				}, true);
+				// One detail row is kept per LunaCO month, the last one read. The rebuild runs
+				// once per month even when several advance types share that month.
+				Dictionary<DateTime, StateAvansDetaliiRow> dictionary = new Dictionary<DateTime, StateAvansDetaliiRow>();
+				foreach (StateAvansDetaliiRow stateAvansDetaliiRow in list2)
+				{
+					dictionary[stateAvansDetaliiRow.LunaCO] = stateAvansDetaliiRow;
+				}
+				List<StateAvansDetaliiRow> list3 = new List<StateAvansDetaliiRow>();
+				foreach (KeyValuePair<DateTime, StateAvansDetaliiRow> kvp in dictionary)
+				{
+					// Working days come from the detail's own month. The recomputed amounts use
+					// the current processing month (LunaAn) together with the stored NrZile.
+					int nrZileLucratoare = NomCalendarZileLibereManager.GetNrZileLucratoare(kvp.Key);
+					int nrZile = kvp.Value.NrZile;
+					List<StateAvansDetaliiRow> collection = new tv8DmwNCQ6i6KA4Zu19().ab4tNDCru92(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.rZWQp1s5YXL().LunaAn, persoana, statPlataDetalii, nrZile, nrZileLucratoare);
+					foreach (StateAvansDetaliiRow stateAvansDetaliiRow2 in collection)
+					{
+						// The new rows take Index, LunaCO and Activ from the existing detail, so
+						// position, month and active flag stay the same; only the computed values
+						// change.
+						stateAvansDetaliiRow2.Index = kvp.Value.Index;
+						stateAvansDetaliiRow2.LunaCO = kvp.Value.LunaCO;
+						stateAvansDetaliiRow2.Activ = kvp.Value.Activ;
+					}
+					list3.AddRange(collection);
+				}
+				// A rebuild counts as a change when the row count differs, or when a new (LunaCO,
+				// IDNomTipAvans) pair is missing from the stored rows. Changed amounts alone with
+				// the same pairs are not a change, and that person is skipped.
+				bool flag = list3.Count != list2.Count;
+				if (!flag)
+				{
+					using (List<StateAvansDetaliiRow>.Enumerator enumerator3 = list3.GetEnumerator())
+					{
+						while (enumerator3.MoveNext())
+						{
+							StateAvansDetaliiRow item2 = enumerator3.Current;
+							if (list2.Count((StateAvansDetaliiRow item) => item.LunaCO == item2.LunaCO && item.IDNomTipAvans == item2.IDNomTipAvans) == 0)
+							{
+								flag = true;
+								break;
+							}
+						}
+					}
+				}
+				if (!flag)
+				{
+					continue;
+				}
+				// The user is asked only when a working advance statement exists and its state is
+				// neither 5 nor 1. In those states, or with no statement, details are updated
+				// without a new version. The prompt shows the next version number, VersiuneCurenta
+				// + 1; for example, 3 shows as 4.
+				if (stateAvansRow != null && stateAvansRow.Stare != 5 && stateAvansRow.Stare != 1)
+				{
+					string text = string.Format(LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_3048, (stateAvansRow.VersiuneCurenta + 1).ToString(), string.Empty);
+					if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0269_HEADER, text) == DialogResult.No)
+					{
+						// When the user declines, this exception aborts the caller's transaction.
+						// SkipMessage stops a second error dialog from appearing after the
+						// question.
+						throw new EduSalException
+						{
+							SkipMessage = true
+						};
+					}
+					new StateAvansManager().NewVersion(stateAvansRow, Util.StatusStat.InLucru, dataAccess);
+				}
+				// This runs only for changed persons and replaces their advance details with the
+				// rebuilt list inside the caller's transaction.
+				StateAvansPersoaneManager.Update(stateAvansPersoaneRow, list3, dataAccess);
+			}
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void VRctyLVnAvX(PersoaneRow persoana, DateTime dataCalcul, IDataAccess dataAccess)
+		{
+			bool? postVacant = persoana.PostVacant;
+			// Vacant or reserved posts get no seniority record; an unset (null) flag counts as
+			// false.
+			if (postVacant.HasValue && postVacant.GetValueOrDefault())
+			{
+				return;
+			}
+			bool? postRezervat = persoana.PostRezervat;
+			if (postRezervat.HasValue && postRezervat.GetValueOrDefault())
+			{
+				return;
+			}
+			SetareGeneralaRow setareGeneralaRow = new SetareGeneralaManager().Select();
+			// The period runs from the hiring date to the leaving date with no suspension.
+			// DataAngajare must be set, because .Value throws on null. An open-ended PanaLa is
+			// passed as is.
+			VechimeInMuncaRow row = new VechimeInMuncaRow
+			{
+				Angajator = setareGeneralaRow.DenumireScoala,
+				DeLa = persoana.DataAngajare.Value,
+				PanaLa = persoana.DataPlecare,
+				PersoanaGuid = persoana.PersoanaGuid,
+				SuspendareAni = 0,
+				SuspendareLuni = 0,
+				SuspendareZile = 0,
+				IsVechimeInInvatamant = true,
+				ReadOnly = true
+			};
+			VechimeItem vechimeItem = mEdcXH8xFTY1cphvPrs.cuQ0Bn8WLjLJTpWOnn5.UeftQXrhLyH(new List<VechimeInMuncaRow>
+			{
+				row
+			}, dataCalcul);
+			persoana.VechimeNeintrAni = vechimeItem.Ani;
+			persoana.VechimeNeintrLuni = vechimeItem.Luni;
+			persoana.VechimeNeintrZile = vechimeItem.Zile;
+			VechimeItem vechimeItem2 = mEdcXH8xFTY1cphvPrs.cuQ0Bn8WLjLJTpWOnn5.UeftQXrhLyH(new List<VechimeInMuncaRow>
+			{
+				row
+			}, dataCalcul);
+			persoana.VechimeInvatamantNeintrAni = vechimeItem2.Ani;
+			persoana.VechimeInvatamantNeintrLuni = vechimeItem2.Luni;
+			persoana.VechimeInvatamantNeintrZile = vechimeItem2.Zile;
+			// The computed values are saved on the person only after the seniority row itself is
+			// stored.
+			new mEdcXH8xFTY1cphvPrs.cuQ0Bn8WLjLJTpWOnn5().gCntQcHRdu5(row, dataAccess);
+			TfXty6y4VLE(persoana, dataAccess);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void FQNty13u8hs(PersoaneRow persoana, ITableSchema schema, DateTime dataCalcul, IDataAccess dataAccess)
+		{
+			bool? postVacant = persoana.PostVacant;
+			if (postVacant.HasValue && postVacant.GetValueOrDefault())
+			{
+				return;
+			}
+			bool? postRezervat = persoana.PostRezervat;
+			if (postRezervat.HasValue && postRezervat.GetValueOrDefault())
+			{
+				return;
+			}
+			SetareGeneralaRow setareGeneralaRow = new SetareGeneralaManager().Select();
+			new VechimeInMuncaRow
+			{
+				Angajator = setareGeneralaRow.DenumireScoala,
+				DeLa = persoana.DataAngajare.Value,
+				PanaLa = persoana.DataPlecare,
+				PersoanaGuid = persoana.PersoanaGuid,
+				SuspendareAni = 0,
+				SuspendareLuni = 0,
+				SuspendareZile = 0,
+				IsVechimeInInvatamant = true,
+				ReadOnly = true
+			};
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public int Nt5tyXDS0yN(int idPersoana, bool option)
+		{
+			PersoaneRow persoaneRow = w3utNoaHQ6V(idPersoana);
+			return OCkty7EymTj(persoaneRow, option);
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public int OCkty7EymTj(PersoaneRow persoana, bool option)
+		{
+			// The third argument is always false on this path.
+			return dgmtyc1UTBK(persoana, option, false);
+		}
+	}
+}
