@@ -1,34 +1,76 @@
 #!/usr/bin/env python3
-"""Rewrites build/Excluded.props: every .cs file of the program's folders that is not in the
-given list of compiling files is listed out under "does not compile yet". Groups other than
-that one (twins, other versions, left out) are kept as they stand.
-usage: exclusions.py FIXPOINT_OUTPUT  (the `compiles: PATH` lines of the errors tool)"""
-import os, re, sys
+"""Finds which files of the program's folders compile, with the errors tool in ../shared/tools.
+
+  exclusions.py --write            every file is tried afresh; the ones that do not compile are
+                                   written to build/Excluded.props under "does not compile yet"
+  exclusions.py PATH... [OPTIONS]  the build as it stands plus the files below PATH; OPTIONS go to
+                                   the errors tool (--fixpoint, --files K, --codes K, --out FILE)
+
+Files in the other groups of Excluded.props (twins, other versions, left out) are never tried,
+nor those listed in the extra files named by $EXTRA_EXCLUSIONS (lines "reason<TAB>path")."""
+import glob, os, re, subprocess, sys, tempfile
 top = os.path.dirname(os.path.dirname(os.path.abspath(__file__)))
 props = os.path.join(top, "build", "Excluded.props")
 FOLDERS = ["001_EduSalDataAccessLayer", "003_EduPayOUG48", "004_Compute", "005_Dorledor", "006_DorleDor", "007_WinSal"]
-compiles = set()
-for line in open(sys.argv[1], encoding="utf-8"):
-    if line.startswith("compiles: "):
-        compiles.add(os.path.relpath(os.path.abspath(line[10:].strip()), top))
-text = open(props, encoding="utf-8").read() if os.path.exists(props) else ""
-groups = {}  # reason -> [paths]
-order = []
-for m in re.finditer(r'<ItemGroup Label="([^"]*)">(.*?)</ItemGroup>', text, re.S):
-    groups[m.group(1)] = re.findall(r'Remove="([^"]+)"', m.group(2))
-    order.append(m.group(1))
-other = {p for k, v in groups.items() if k != "does not compile yet" for p in v}
-prev = set(groups.get("does not compile yet", []))
-every = sorted(os.path.relpath(os.path.join(d, f), top) for F in FOLDERS for d, _, fs in os.walk(os.path.join(top, F)) for f in fs if f.endswith(".cs"))
-# a file that was in the build stays in; one listed out comes in once it compiles
-groups["does not compile yet"] = [p for p in every if p in prev and p not in compiles and p not in other] if prev or len(sys.argv) > 2 \
-    else [p for p in every if p not in compiles and p not in other]
-if "does not compile yet" not in order: order.insert(0, "does not compile yet")
-out = ["<Project>", "  <!-- Files of the program's folders that are not built, one line each, grouped by why. -->"]
+NOT_YET = "does not compile yet"
+
+def read_groups():
+    text = open(props, encoding="utf-8").read() if os.path.exists(props) else ""
+    return {m.group(1): re.findall(r'Remove="([^"]+)"', m.group(2))
+            for m in re.finditer(r'<ItemGroup Label="([^"]*)">(.*?)</ItemGroup>', text, re.S)}
+
+groups = read_groups()
+extra = {}
+for f in os.environ.get("EXTRA_EXCLUSIONS", "").split():
+    for f2 in glob.glob(f):
+        for line in open(f2, encoding="utf-8"):
+            if "\t" in line:
+                reason, path = line.rstrip("\n").split("\t", 1)
+                extra.setdefault(reason, []).append(os.path.relpath(os.path.abspath(os.path.join(top, path)), top))
+kept_out = {p for k, v in list(groups.items()) + list(extra.items()) if k != NOT_YET for p in v}
+every = sorted(os.path.relpath(os.path.join(d, f), top) for F in FOLDERS
+               for d, _, fs in os.walk(os.path.join(top, F)) for f in fs if f.endswith(".cs"))
+write = "--write" in sys.argv
+args = [a for a in sys.argv[1:] if a != "--write"]
+paths = [a for a in args if not a.startswith("--") and (os.path.exists(a)) and not (args.index(a) > 0 and args[args.index(a) - 1] in ("--files", "--codes", "--out"))]
+opts = [a for a in args if a not in paths]
+if write:
+    removed, tried = set(every), [p for p in every if p not in kept_out]
+else:
+    removed = set(groups.get(NOT_YET, [])) | kept_out
+    roots = [os.path.relpath(os.path.abspath(p), top) for p in paths]
+    tried = [p for p in removed - kept_out if any(p == r or p.startswith(r.rstrip("/") + "/") for r in roots)]
+
+csproj = open(os.path.join(top, "WinSal.csproj"), encoding="utf-8").read()
+csproj = re.sub(r'(Include|Project)="([^"]+)"', lambda m: f'{m.group(1)}="{";".join(os.path.join(top, x) if not os.path.isabs(x) and ("/" in x) else x for x in m.group(2).split(";"))}"', csproj)
+tmp = tempfile.mkdtemp(prefix="exclusions-")
+with open(os.path.join(tmp, "Excluded.props"), "w") as f:
+    f.write("<Project><ItemGroup>\n" + "".join(f'<Compile Remove="{os.path.join(top, p)}" />\n' for p in sorted(removed)) + "</ItemGroup></Project>\n")
+csproj = csproj.replace(os.path.join(top, "build/Excluded.props"), os.path.join(tmp, "Excluded.props"))
+open(os.path.join(tmp, "P.csproj"), "w").write(csproj)
+listf = os.path.join(tmp, "tried")
+cmd = ["bash", os.path.join(top, "..", "shared", "tools", "errors", "errors"), "P.csproj"]
+for p in tried:
+    cmd += ["--add", os.path.join(top, p)]
+cmd += (["--fixpoint"] if write else []) + opts
+out = subprocess.run(cmd, cwd=tmp, capture_output=True, text=True)
+if not write:
+    sys.stdout.write(out.stdout.replace(tmp + "/", "").replace("../../.." + top, "").replace(top + "/", ""))
+    sys.stderr.write(out.stderr)
+    sys.exit(out.returncode)
+compiles = {os.path.relpath(os.path.abspath(os.path.join(tmp, l[10:].strip())), top) for l in out.stdout.splitlines() if l.startswith("compiles: ")}
+if out.returncode != 0 or not compiles:
+    sys.exit("errors tool failed:\n" + out.stdout[-3000:] + out.stderr[-3000:])
+groups[NOT_YET] = [p for p in every if p not in compiles and p not in kept_out]
+for k, v in extra.items():
+    if k != NOT_YET:
+        groups[k] = sorted(set(groups.get(k, [])) | set(v))
+order = [NOT_YET] + sorted(k for k in groups if k != NOT_YET)
+lines = ["<Project>", "  <!-- Files of the program's folders that are not built, one line each, grouped by why. -->"]
 for k in order:
-    out.append(f'  <ItemGroup Label="{k}">')
-    out += [f'    <Compile Remove="{p}" />' for p in groups[k]]
-    out.append("  </ItemGroup>")
-out.append("</Project>")
-open(props, "w", encoding="utf-8").write("\n".join(out) + "\n")
-print(f"{len(groups['does not compile yet'])} files listed as not compiling yet")
+    lines.append(f'  <ItemGroup Label="{k}">')
+    lines += [f'    <Compile Remove="{p}" />' for p in groups[k]]
+    lines.append("  </ItemGroup>")
+lines.append("</Project>")
+open(props, "w", encoding="utf-8").write("\n".join(lines) + "\n")
+print(f"{len(compiles)} files compile; {len(groups[NOT_YET])} listed as not compiling yet")
