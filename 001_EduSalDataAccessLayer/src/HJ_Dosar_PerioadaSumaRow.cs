@@ -56,6 +56,15 @@ namespace EduSal.DataAccessLayer
         }
     }
         
+        /// <summary>
+        /// The period's month under the name the case edit screen sorts and keys its list by.
+        /// </summary>
+        public System.DateTime Data { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    get {
+            return this.lunaAn;
+        }
+    }
+        
         [DataMember()]
         public decimal VenitBrutInitial { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     get {

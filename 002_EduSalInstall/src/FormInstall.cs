@@ -93,8 +93,8 @@ namespace EduSalInstall
     #endregion Constants
 
     /// <summary>
-    /// Entries are referenced by position elsewhere. [0] names the shortcuts, [3] triggers removal
-    /// of the Resources folder on rollback, and [5] is looked for in Resources on uninstall.
+    /// Entries are referenced by position elsewhere. [0] names the shortcuts, [14] (Help.chm)
+    /// triggers removal of the Resources folder on rollback and is looked for in Resources on uninstall.
     /// Reordering changes which files those are. itextsharp.dll is listed twice, so it is copied
     /// twice and takes two progress steps.
     /// </summary>
@@ -1093,7 +1093,7 @@ namespace EduSalInstall
 
         if (Directory.Exists(Path.Combine(installedPath, Constants.RESOURCE_DIR_NAME)))
         {
-          deletedFiles.Add(Path.Combine(Path.Combine(installedPath, Constants.RESOURCE_DIR_NAME), _fisereDeInstalat[5].FileName));
+          deletedFiles.Add(Path.Combine(Path.Combine(installedPath, Constants.RESOURCE_DIR_NAME), _fisereDeInstalat[14].FileName));
         }
 
         // The shortcut name is the full entry name plus ".lnk", e.g. "EduSal.exe.lnk".
@@ -1170,9 +1170,9 @@ namespace EduSalInstall
         try
         {
           File.Delete(file);
-          // Removing the file named by entry 3 also removes Resources. Directory.Delete is not
+          // Removing the file named by entry 14 (Help.chm) also removes Resources. Directory.Delete is not
           // recursive here, so a non-empty folder throws and counts as a failed delete.
-          if (file.EndsWith(_fisereDeInstalat[3].FileName))
+          if (file.EndsWith(_fisereDeInstalat[14].FileName))
           {
             Directory.Delete(Path.Combine(root, Constants.RESOURCE_DIR_NAME));
           }

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using EduSal.DataAccessLayer;
-using EduSal.TypeAdapters;
-using EduSal.BusinessObjects;
 using System.Runtime.CompilerServices;
 using static Compute.ComputeUtil;
 

@@ -1,5 +1,4 @@
 using EduSal.DataAccessLayer;
-using EduSal.DataAccessLayer.Constants;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;

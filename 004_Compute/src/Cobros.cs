@@ -1,5 +1,4 @@
 using System;
-using WinSal.BusinessLayer.Interfaces;
 
 namespace Compute
 {

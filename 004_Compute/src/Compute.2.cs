@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using EduSal.DataAccessLayer.DataSet;
 using Compute.Row.StatPlata;
 namespace Compute
 {

@@ -298,6 +298,14 @@ public enum UIVersion
     Ver2_48 = 222,
     Ver2_48_1 = 223,
     Ver2_48_2 = 224,
+    /// <summary>
+    /// Product editions that callers compare the current version against. GetUIVersionByDate
+    /// never returns them, and they sit above every dated version.
+    /// </summary>
+    Lite = 1001,
+    DEMO = 1002,
+    EnhancedLicensing = 1003,
+    eClasic = 1004,
 };
 
 /// <summary>

@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using EduSalDAL.Data.SalaryComputeDataSetTableAdapters;
-using EduSalDAL.Data;
 using System.Runtime.CompilerServices;
-using EduSalDAL;
 
 namespace Compute
 {

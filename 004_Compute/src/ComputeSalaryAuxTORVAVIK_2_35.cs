@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using EduSal.DataAccessLayer.TableAdapters;
-using EduSal.Common;
 using System.Runtime.CompilerServices;
 
 namespace Compute

@@ -1,11 +1,5 @@
 using System;
-using Common.Taxe;
-using EduSal.DataAccessLayer.DataSets;
-using EduSal.DataAccessLayer.MonthContainer;
-using EduSal.DataAccessLayer.ServiceTorvavik;
 using Compute.Row.StatPlata;
-using EduSal.BusinessLogic;
-using DorleDor.Common.Util;
 using DorleDor.Common;
 
 namespace Compute

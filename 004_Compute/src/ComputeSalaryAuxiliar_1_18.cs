@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
-using EduSal.Common.CalcBaseSalarialaFunctiiNoi;
 using EduSal.DataAccessLayer;
-using EduSal.DataAccessLayer.Dictionary;
-using EduSal.DataAccessLayer.PontajDataSetTableAdapters;
 
 namespace Compute
 {

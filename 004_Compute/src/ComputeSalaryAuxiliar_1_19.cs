@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 
-using EduSal.Layers.DataAccessLayer;
 using DorleDor.Common;
 using System.Data.SqlTypes;
 

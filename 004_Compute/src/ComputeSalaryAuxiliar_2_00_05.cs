@@ -1,5 +1,3 @@
-using EduSal.BusinessLogicLayer;
-using EduSal.Data;
 using EduSal.DataAccessLayer;
 
 namespace Compute

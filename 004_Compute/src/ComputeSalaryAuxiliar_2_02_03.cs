@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using EduSal.Objects;
 using EduSal.DataAccessLayer;
 
 namespace Compute

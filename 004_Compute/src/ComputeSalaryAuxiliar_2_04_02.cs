@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Linq;
-using Ca.SelveRo.EduPay;
-using EduSalary.BusinessLogic;
 
 namespace Compute
 {

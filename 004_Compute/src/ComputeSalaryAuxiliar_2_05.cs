@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Runtime.CompilerServices;
 using DorleDor.Common;
-using EduPay;
 
 namespace Compute
 {

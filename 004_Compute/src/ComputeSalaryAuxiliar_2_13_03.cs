@@ -1,4 +1,3 @@
-using EduSal.Business.ComputeBase;
 using System.Runtime.CompilerServices;
 
 namespace Compute

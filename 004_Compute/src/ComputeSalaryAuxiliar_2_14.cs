@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using Compute.Row.Cadrue;
 using Compute.Row.StatPlata;
 using System.Collections.Generic;
 using Compute.Row.Nomenclatoare;

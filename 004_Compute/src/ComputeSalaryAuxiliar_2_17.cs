@@ -1,7 +1,4 @@
 using System;
-using HelperLibrary2;
-using HelperLibrary2.DataSetSalariuTableAdapters;
-using HelperLibrary2.PontajDataSetTableAdapters;
 using System.Runtime.CompilerServices;
 
 namespace Compute

@@ -1,8 +1,6 @@
 using System;
-using EduSal.DataAccessLayer.DataSetSalarizareTableAdapters;
 using System.Collections.Generic;
 using ComputeMathProxies = Compute.MathProxies.MathProxies_2_11_1;
-using Compute.MathProxies;
 using Noms = Compute.Tables.Nomenclatoare.Noms;
 using PlafonareContributiiArgs = Compute.Requests.Internal.PlafonareContributiiArgs;
 

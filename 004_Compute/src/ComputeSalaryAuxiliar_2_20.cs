@@ -1,7 +1,5 @@
 namespace Compute
 {
-    using EduSalTables.DataSetSalariuTableAdapters;
-    using EduSalTables.ParameterTableAdapters;
     using System;
     using System.Data.SqlClient;
     using System.Linq;

@@ -1,6 +1,5 @@
 namespace Compute
 {
-    using DataAccessLayer;
     using System.Runtime.CompilerServices;
 
     public class ComputeSalaryAuxiliar_2_24 : ComputeSalaryAuxiliar_2_23

@@ -1,5 +1,4 @@
 using System;
-using EduSal.BusinessObjects;
 using System.Data.SqlClient;
 using EduSal.DataAccessLayer;
 using System.Runtime.CompilerServices;

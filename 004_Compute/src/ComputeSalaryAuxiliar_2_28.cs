@@ -1,7 +1,5 @@
-using EduSal.CommonPoco.DataContext;
 
 
-using EduSal.CommonPoco.DataRepository;
 
 using System;
 

@@ -1,7 +1,4 @@
 using System.Runtime.CompilerServices;
-using EduSalComun;
-using EduSal.BusinessEntities;
-using EduSalLib;
 
 namespace Compute
 {

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Collections.Generic;
 
 using EduSal.DataAccessLayer;
-using EduSal.DataAccessLayer.dsPlataTableAdapters;
 
 using DorleDor.Common;
 

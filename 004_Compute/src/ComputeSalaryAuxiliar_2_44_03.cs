@@ -1,14 +1,8 @@
 namespace Compute
 {
     using System;
-    using PontajSal.Era;
-    using CafDataSetFacturiTableAdapters;
-    using Caf;
-    using EduComputeDataSetTemp;
-    using EduComputeDataSetTempTableAdapters;
     using DorleDor.Common;
 	using System.Runtime.CompilerServices;
-    using ControllerSal;
 	using EduSal.DataAccessLayer;
 
     public class ComputeSalaryAuxiliar_2_44_03 : ComputeSalaryAuxiliar_2_43_02

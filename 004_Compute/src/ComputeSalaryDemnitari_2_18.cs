@@ -1,6 +1,5 @@
 using System;
 using EduSal.DataAccessLayer;
-using EduSal.DataAccessLayer.AppDataSetTableAdapters;
 using DorleDor.Common;
 using System.Runtime.CompilerServices;
 

@@ -1,4 +1,3 @@
-using EduSal.BusinessObjects;
 using System.Runtime.CompilerServices;
 
 namespace Compute

@@ -1,15 +1,6 @@
 using EduSal.DataAccessLayer;
-using EduSal.BusinessEntities;
 using Compute.Pontaj;
-using Compute.DataAccessLayer;
-using Compute.Exceptions;
-using EduSal.StorProc;
 using System.Data.SqlClient;
-using Compute.EduPayIntegration;
-using Compute.Retineri;
-using Compute.EduPayDAL;
-using Compute.SalModels;
-using DorleDor.Common.PluginLaw;
 
 namespace Compute
 {

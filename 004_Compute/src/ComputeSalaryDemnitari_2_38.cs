@@ -1,9 +1,5 @@
 using System;
 using EduSal.DataAccessLayer;
-using EduSal.DataAccessLayer.EduSalTableAdapters;
-using EduSal.Module.Legi;
-using EduSal.Module.ParametriDeCalcul;
-using EduSal.BusinessLogicLayer;
 using System.Runtime.CompilerServices;
 
 namespace Compute

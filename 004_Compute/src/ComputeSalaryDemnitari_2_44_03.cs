@@ -1,13 +1,6 @@
 using System;
-using EduCommon;
 using System.Data.SqlClient;
-using EduUtils;
-using EduPay.BugetColectie.Statistica;
-using EduPay.BugetColectie.Calcul.SalarizarePersonal;
-using EduCommon.Resources;
-using EduCalcul.CalculIncasari;
 using EduSal.DataAccessLayer;
-using EduCalcul.CalculContributii;
 using System.Runtime.CompilerServices;
 
 namespace Compute

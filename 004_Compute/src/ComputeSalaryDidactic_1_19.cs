@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using DorleDor.Common.Utilities;
 using EduSal.DataAccessLayer;
 using System.Runtime.CompilerServices;
 

@@ -1,13 +1,8 @@
 using System;
 
-using Common;
 
-using DataAccessLayer.Salarizare.Dataset.StatPlata.DsStatPlataTableAdapters;
-using DataAccessLayer.Salarizare.Dataset.StatPlata;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using DataAccessLayer.Salarizare.Dataset;
-using DataAccessLayer;
 
 namespace Compute
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using EduSal.DataAccessLayer.Data;
 using EduSal.DataAccessLayer;
 
 namespace Compute {

@@ -1,8 +1,6 @@
 using System;
 using System.Security.Cryptography;
-using EduSal.BusinessLogicLayer;
 using EduSal.DataAccessLayer;
-using EduSal.DataAccessLayer.StructTableAdapters;
 using System.Runtime.CompilerServices;
 
 namespace Compute

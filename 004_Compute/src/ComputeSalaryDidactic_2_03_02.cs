@@ -3,16 +3,7 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 
 using EduSal.DataAccessLayer;
-using EduSal.DataAccessLayer.NomenclatoareCalculTableAdapters;
-using EduSal.DataAccessLayer.CalculTableAdapters;
-using EduSal.DataAccessLayer.ClasePreCalculTableAdapters;
 
-using EduSal.Business;
-using EduSal.Business.Salarii;
-using EduSal.Business.Stocari;
-using EduSal.Business.Stocari._2_0_3_1_2;
-using EduSal.Business.Salarii._2_0_1_2;
-using EduSal.Business.Salarii._2_0_3_1_2; 
 using System.Runtime.CompilerServices;
 
 namespace Compute

@@ -1,10 +1,4 @@
 using System;
-using ixmelix.dbot2.EduSal;
-using ixmelix.dbot2.EduSal.Nomenclatoare;
-using ixmelix.dbot2.EduSal.Salarii;
-using ixmelix.dbot2.EduSal.Sporuri.PreinTipuri;
-using EduSal.Sporuri.PreinTipuri;
-using EduSal.Mutari;
 
 namespace Compute
 {

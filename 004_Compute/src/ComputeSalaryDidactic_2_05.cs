@@ -1,9 +1,4 @@
 using System;
-using DataAccessLayer;
-using DataAccessLayer.SalariiDataSetTableAdapters;
-using EduSal.BusinessLogic.Compute;
-using EduSal.BusinessLogic.Compute.Colectiv;
-using EduSal.BusinessLogic.Statistici;
 
 namespace Compute
 {

@@ -1,4 +1,3 @@
-using Common;
 using Compute.Row.StatPlata;
 using System;
 using System.Collections.Generic;

@@ -2,8 +2,6 @@ namespace Compute
 {
 	using System;
     using EduSal.DataAccessLayer;
-    using DataStructures;
-    using EduSal.Tools;
     using System.Runtime.CompilerServices;
 
 	public partial class ComputeSalaryDidactic_2_11 : ComputeSalaryDidactic_2_10, IComputeOUG20, IComputeL250, IComputeL153, IComputeL2022

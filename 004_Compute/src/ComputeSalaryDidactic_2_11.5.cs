@@ -1,9 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using EduData.EntityLayer;
-using EduData.DataAccessLayer;
-using Edu.Plati;
-using Edu.Plati.Cons;
 
 namespace Compute
 {

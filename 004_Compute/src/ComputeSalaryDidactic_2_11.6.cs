@@ -1,16 +1,7 @@
-using DataAccess;
 using System;
 using System.Runtime.CompilerServices;
-using EduGeneralSal;
-using ActDB;
-using EduDateUtils;
-using EduRefGrilePerNiveleRefacut;
-using EduUtils;
-using DataAccess.Schema;
 using static EduSalLib.CP_Mesaje;
 using static ComputeInc;
-using DataAccess.Utils;
-using EduSalLib;
 using EduSal.DataAccessLayer;
 
 namespace Compute
@@ -21,16 +12,8 @@ namespace Compute
     /// salariuPunctDeReferintaPentru2022. The second group is reclassified staff (Reincadrare).
     /// Every other row keeps the value already on the row, or the base class result.
     /// </summary>
-    public class ComputeSalaryDidactic_2_11 : ComputeSalaryDidactic_2_10, IComputeOUG20, IComputeL250, IComputeL153, IComputeL2022
+    public partial class ComputeSalaryDidactic_2_11 : ComputeSalaryDidactic_2_10, IComputeOUG20, IComputeL250, IComputeL153, IComputeL2022
     {
-        /// <summary>
-        /// Reference amount for the grid salary test. While it is null, the lifted &lt;= comparison
-        /// is false, so no row falls into the first group.
-        /// </summary>
-        protected decimal? salariuPunctDeReferintaPentru2022;
-
-        public bool SporuriLegea250 { get; set; }
-
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void SalariuBazaRealizat(StatPlataDetaliiRow sp, ref decimal BCSporL490, ref bool aplicaProcMajOUG103)
         {

@@ -9,7 +9,7 @@ namespace Compute
     /// salariuPunctDeReferintaPentru2022. Otherwise it keeps the inherited OUG20/OUG103 results and
     /// applies the 2018 unit raise to them.
     /// </summary>
-    public class ComputeSalaryDidactic_2_11 : ComputeSalaryDidactic_2_10, IComputeOUG20, IComputeL250, IComputeL153, IComputeL2022
+    public partial class ComputeSalaryDidactic_2_11 : ComputeSalaryDidactic_2_10, IComputeOUG20, IComputeL250, IComputeL153, IComputeL2022
     {
         /// <summary>
         /// Starts at 0, so the "&gt; 0 &amp;&amp; &lt;= reference" test in the overrides can never

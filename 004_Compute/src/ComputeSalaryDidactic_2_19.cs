@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 
-using DorleDor.Common.Utils;
-using Conta.Utils.Params;
 using EduSal.DataAccessLayer;
 using Compute;
-using Att;
 using System.Runtime.CompilerServices;
 
 namespace Compute

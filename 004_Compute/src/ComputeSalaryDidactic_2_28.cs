@@ -1,7 +1,6 @@
 using System;
 
 using EduSal.DataAccessLayer;
-using EduPay;
 
 namespace Compute
 {

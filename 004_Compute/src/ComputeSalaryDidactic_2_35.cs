@@ -1,7 +1,5 @@
 using System;
 using System.Linq;
-using EduSal.Business.DataAccessLayer;
-using EduSal.Business.Entities;
 using static Compute.ComputeSalary_2_11;
 using System.Runtime.CompilerServices;
 

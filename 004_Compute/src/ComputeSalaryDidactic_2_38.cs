@@ -1,11 +1,7 @@
-using EduSal.BusinessObjects.Helpers;
-using Compute.BusinessObject;
-using EduSal.BusinessObjects.NationalDB.Structures.Salariu;
 using System.Linq;
 using Compute;
 using System.Runtime.CompilerServices;
 using System;
-using EduSal.BusinessObjects.NationalDB.TableAdapters.SalariuTableAdapters;
 
 namespace Compute
 {

@@ -4,8 +4,6 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 
 using EduSal.DataAccessLayer;
-using EduSal.DataAccessLayer.DataSetPlatiTableAdapters;
-using EduSal.DataAccessLayer.DataSetTemeiTableAdapters;
 
 namespace Compute {
   public class ComputeSalaryDidactic_2_42_03 : ComputeSalaryDidactic_2_39, IComputeOUG57 {

@@ -1,7 +1,6 @@
 using System;
 using EduSal.DataAccessLayer;
 using System.Collections.Generic;
-using CalculStatUtils;
 
 namespace Compute
 {

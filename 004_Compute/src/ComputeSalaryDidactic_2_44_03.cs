@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 using EduSal.DataAccessLayer;
-using EduSal.DataAccessLayer.StatPlata;
 using DorleDor.Common;
-using DorleDor.Common.Collections;
-using EduSal.DataAccessLayer.Nomenclatoare.ContracteDeMunca;
 
 
 namespace Compute

@@ -1,6 +1,4 @@
 using System;
-using EduSal.DataAccessLayer.DataSet;
-using EduSal.DataAccessLayer.DataTable;
 using Compute.Row.StatPlata;
 namespace Compute
 {

@@ -1,15 +1,8 @@
 using System;
 using System.Linq;
 using EduSal.DataAccessLayer;
-using EduSal.DataAccessLayer.DataSetPontajTableAdapters;
-using EduSal.DataAccessLayer.DataSetSalariiTableAdapters;
 using LC = EduSal.BusinessLogicLayer.Localization;
 using NomArray = EduSal.BusinessLogicLayer.NomenclatorArrays;
-using Compute.Retineri;
-using Compute.Sporuri.Proportionale;
-using Compute.Sporuri.Absolute;
-using Compute.Sporuri.Medii;
-using EduPay.Core;
 using System.Runtime.CompilerServices;
 
 namespace Compute

@@ -3,11 +3,6 @@ namespace Compute
 	using System;
 	using System.Collections.Generic;
 
-	using Edu.Ro.Data;
-	using Edu.Ro.Data.Types;
-	using Edu.Ro.Data.Extensions;
-	using Edu.Ro.Business;
-	using Edu.Ro.BusinessException;
 	
 	/*versiune Functionari Publici 21 */
 	public class ComputeSalaryFunctionariPublici_2_20 : ComputeSalaryFunctionariPublici_2_19, IComputeItemExtended_2_20 

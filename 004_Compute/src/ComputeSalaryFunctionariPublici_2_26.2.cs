@@ -1,6 +1,5 @@
 namespace Compute
 {
-    using DataAccessLayer;
     using System.Runtime.CompilerServices;
 
     public class ComputeSalaryFunctionariPublici_2_26 : ComputeSalaryFunctionariPublici_2_24

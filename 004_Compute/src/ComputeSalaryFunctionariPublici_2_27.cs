@@ -2,7 +2,6 @@
 using System;
 using System.Collections.Generic;
 using EduSal.DataAccessLayer;
-using EduPay.Utils;
 using System.Runtime.CompilerServices;
 
 namespace Compute

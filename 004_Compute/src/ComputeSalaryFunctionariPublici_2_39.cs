@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
-using EduSal.BusinessLogic;
 using EduSal.DataAccessLayer;
-using EduSal.Domain;
 namespace Compute
 {
   public class ComputeSalaryFunctionariPublici_2_39 : ComputeSalaryFunctionariPublici_2_38, IComputeOUG57

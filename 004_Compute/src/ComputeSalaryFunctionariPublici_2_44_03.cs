@@ -1,4 +1,3 @@
-using EduPay;
 using System;
 using System.Data.SqlClient;
 namespace Compute

@@ -1,11 +1,6 @@
 using System;
 
 using EduSal.DataAccessLayer;
-using EduSal.DataAccessLayer.AbsentaTableAdapters;
-using EduSal.DataAccessLayer.StatPersTableAdapters;
-using EduSal.DataAccessLayer.StatPlataTableAdapters;
-using EduSal.DataAccessLayer.EvenimenteTableAdapters;
-using Common;
 
 namespace Compute
 {

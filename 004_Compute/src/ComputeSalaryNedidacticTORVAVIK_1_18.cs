@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using EduSal.DataAccessLayer;
-using EduSal.Utilities;
 
 namespace Compute
 {

@@ -1,6 +1,4 @@
 using System.Xml.Serialization;
-using EduSal.DataProvider;
-using EduSal.DataProvider.Compute_SP;
 using System.Runtime.CompilerServices;
 
 namespace Compute

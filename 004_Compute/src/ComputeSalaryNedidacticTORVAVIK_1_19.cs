@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Linq;
-using Common;
-using PontajDataSetTableAdapters;
-using StatPlataTableAdapters;
 
 namespace Compute
 {

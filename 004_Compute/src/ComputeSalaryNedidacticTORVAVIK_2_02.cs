@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
-using EduSal.BusinessLogicLayer;
-using EduSal.Data;
 using EduSal.DataAccessLayer;
-using EduSal.Server.BusinessLogicLayer;
 
 namespace Compute
 {

@@ -1,6 +1,4 @@
-using EduSal.BusinessLayer;
 using EduSal.DataAccessLayer;
-using DorleDorCommonClasses;
 
 
 

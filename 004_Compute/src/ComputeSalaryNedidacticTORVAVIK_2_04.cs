@@ -1,4 +1,3 @@
-using EduSal.DataAccessLayer.DataAccessObject;
 using System;
 
 namespace Compute

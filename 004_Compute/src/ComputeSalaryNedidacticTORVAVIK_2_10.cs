@@ -8,10 +8,8 @@ using System.Data.SqlTypes;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 
-using Compute.DataAccessLayer;
 using Compute.Row.StatPlata;
 
-using DorleDor.Common.Enum;
 #endregion
 
 namespace Compute

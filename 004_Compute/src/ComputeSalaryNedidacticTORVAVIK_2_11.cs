@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using EduSal.DataAccessLayer;
-using EduSal.StaticClasses;
-using EduSal.Classes;
-using EduSal.Common;
 using System.Runtime.CompilerServices;
 
 namespace Compute

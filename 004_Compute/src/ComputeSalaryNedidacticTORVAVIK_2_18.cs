@@ -1,4 +1,3 @@
-using EduPayAPI.Core.General;
 
 namespace Compute
 {

@@ -1,6 +1,5 @@
 namespace Compute
 {
-    using DataAccessLayer;
     using System.Runtime.CompilerServices;
 
     public class ComputeSalaryNedidacticTORVAVIK_2_26 : ComputeSalaryNedidacticTORVAVIK_2_24

@@ -1,7 +1,5 @@
-using EduSal.BusinessLogicLayer;
 using System;
 using EduSal.DataAccessLayer;
-using EduSal.DataAccessLayer.DSSalaryCalculusTableAdapters;
 using System.Runtime.CompilerServices;
 
 namespace Compute

@@ -1,13 +1,11 @@
 using System;
 using System.Linq;
-using EduSal.DataAccessLayer.Salarii2011_2012;
 using System.Data.Sql;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
 using System.Runtime.Serialization.Json;
 using System.Security.Cryptography;
 using DorleDor.Common;
-using DorleDor.Common.SalaryData.StatusTypes;
 
 namespace Compute
 {

@@ -1,9 +1,7 @@
 using System;
-using EduPay.BusinessObjects;
 using DorleDor.Common;
 using System.Runtime.CompilerServices;
 using EduSal.DataAccessLayer;
-using EduSal.Shared.Entity;
 
 namespace Compute
 {

@@ -1,9 +1,6 @@
 using System;
 
-using Common;
 using EduSal.DataAccessLayer;
-using EduSal.DataAccessLayer.StatPersTableAdapters;
-using EduSal.DataAccessLayer.StatPlataTableAdapters;
 
 namespace Compute
 {

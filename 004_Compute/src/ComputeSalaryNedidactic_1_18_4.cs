@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using EduSal.DataProvider;
 using System.Runtime.CompilerServices;
 
 namespace Compute

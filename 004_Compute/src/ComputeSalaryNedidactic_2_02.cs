@@ -1,8 +1,5 @@
 using System;
-using EduSal.BusinessLogicLayer;
-using EduSal.Data;
 using EduSal.DataAccessLayer;
-using EduSal.Server.BusinessLogicLayer;
 
 namespace Compute
 {

@@ -5,7 +5,6 @@ using System;
 
 using System.Data.SqlClient;
 
-using Compute.HistoryPay;
 
 
 

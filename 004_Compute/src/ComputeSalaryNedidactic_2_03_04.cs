@@ -1,4 +1,3 @@
-using eduSal.DataAccessLayer;
 
 namespace Compute
 {

@@ -1,5 +1,4 @@
 using System;
-using EduSal.DataAccessLayer.DSPlatiTableAdapters;
 
 namespace Compute
 {

@@ -1,4 +1,3 @@
-using EduSal.DataAccessLayer.TableAdapters;
 using DorleDor.Common;
 
 namespace Compute

@@ -1,6 +1,4 @@
 using Compute.Row;
-using Compute.Row.PreluareData;
-using Common;
 using System.Runtime.CompilerServices;
 
 namespace Compute

@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Compute.Common;
 using EduSal.DataAccessLayer;
 using DM = EduSal.DataAccessLayer.DataMapper;
-using Compute.Cache;
 using Compute.Row.StatPlata;
-using Compute.DataMapper;
 
 namespace Compute
 {

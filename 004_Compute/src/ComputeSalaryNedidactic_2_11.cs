@@ -5,16 +5,7 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Runtime.Remoting.Messaging;
 
-using DataBaseLog;
-using EmployeeData;
-using EmployeeConcepts;
-using EmployeeConcepts.Maps;
-using Concepts.Maps;
-using Contracts;
-using Contracts.Maps;
 
-using Portocale.Commons2.Helpers;
-using Commons.Computations;
 using AccordState = Compute.StatPlataDetaliiRow.AccordStateEnum;
 
 namespace Compute

@@ -3,10 +3,8 @@ using System.Data.SqlClient;
 
 using EduSal.DataAccessLayer;
 using DataAccessLayerBal = EduSal.DataAccessLayer;
-using EduSal.BusinessLogicLayer;
 
 using DorleDor.Common;
-using DorleDor.Common.HoursComputation;
 
 namespace Compute
 {

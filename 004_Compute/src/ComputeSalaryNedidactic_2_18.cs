@@ -1,5 +1,4 @@
 using System;
-using EduPayAPI.Core.General;
 
 namespace Compute
 {

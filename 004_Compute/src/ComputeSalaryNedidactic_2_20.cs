@@ -1,6 +1,5 @@
 namespace Compute
 {
-    using EduSal.Common;
     using EduSal.DataAccessLayer;
     using System;
     using System.Runtime.CompilerServices;

@@ -1,6 +1,5 @@
 namespace Compute
 {
-    using DataAccessLayer;
     using System.Runtime.CompilerServices;
 
     public class ComputeSalaryNedidactic_2_26 : ComputeSalaryNedidactic_2_24

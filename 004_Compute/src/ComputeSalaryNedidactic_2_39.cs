@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using EduSal.DataAccessLayer.ComputeSalDataSetTableAdapters;
 using EduSal.DataAccessLayer;
-using Common;
 using System.Runtime.CompilerServices;
 
 namespace Compute

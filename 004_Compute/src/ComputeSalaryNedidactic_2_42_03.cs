@@ -1,5 +1,3 @@
-using DorleDor.Common.ContainerData;
-using EduSal.DataAccessLayer.EduSal.DataSetSalariiTableAdapters;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;

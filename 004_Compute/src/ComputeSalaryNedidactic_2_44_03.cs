@@ -1,5 +1,3 @@
-using EduSal.BusinessLogic.Util;
-using EduSal.Interfaces;
 using System;
 using System.Runtime.CompilerServices;
 using DayOfWeek = EduSal.Interfaces.DayOfWeek;

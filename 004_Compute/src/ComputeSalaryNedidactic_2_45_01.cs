@@ -1,5 +1,4 @@
 using System;
-using BrameTec.DataAccessLayer;
 using System.Runtime.CompilerServices;
 
 namespace Compute

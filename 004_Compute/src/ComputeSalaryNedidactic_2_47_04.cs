@@ -2,11 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using EduSal.DataAccessLayer;
-using EduSal.DataAccessLayer.AbsentaTableAdapters;
-using EduSal.DataAccessLayer.StatPersTableAdapters;
-using EduSal.DataAccessLayer.StatPlataTableAdapters;
-using EduSal.DataAccessLayer.EvenimenteTableAdapters;
-using Common;
 
 namespace Compute
 {

@@ -1,9 +1,6 @@
 using System;
 using System.Linq;
 
-using Util;
-using DataAccessLayer;
-using Common.ShimEliminator;
 
 namespace Compute
 {

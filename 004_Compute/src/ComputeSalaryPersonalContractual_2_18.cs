@@ -1,4 +1,3 @@
-using DorleDor.Common.Data.DataTransferObjects;
 using System;
 using System.Linq;
 using System.Xml.Serialization;

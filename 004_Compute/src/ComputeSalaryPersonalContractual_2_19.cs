@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using mojar = EduSal.DataAccessLayer;
-using Edu.Common;
-using Edu.Common.Helpers;
-using Edu.Common.Types;
 using DorleDor.Common;
 
 namespace Compute

@@ -1,5 +1,3 @@
-using EduSal.Business.Entities;
-using EduSal.Business.Helpers;
 using System;
 using System.Runtime.CompilerServices;
 

@@ -1,6 +1,5 @@
 namespace Compute
 {
-    using DataAccessLayer;
     using System.Runtime.CompilerServices;
 
     public class ComputeSalaryPersonalContractual_2_26 : ComputeSalaryPersonalContractual_2_24, IComputeItemExtended_2_20

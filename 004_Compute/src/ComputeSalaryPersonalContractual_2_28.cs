@@ -1,12 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 
-using EduSal.BusinessLogicLayer;
 using EduSal.DataAccessLayer;
-using EduSal.DataAccessLayer.BusinessObjects;
-using EduSalTools;
-using EduSalTools.Message;
-using EduSal.DataAccessLayer.DSSalaryCalculusTableAdapters;
 using System.Runtime.CompilerServices;
 
 namespace Compute

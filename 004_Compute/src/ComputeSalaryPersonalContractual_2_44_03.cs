@@ -1,6 +1,4 @@
 using System;
-using EduSal.BusinessLogicLayer.Exceptions;
-using EduSal.BusinessLogicLayer.Salaries;
 using System.Runtime.CompilerServices;
 
 namespace Compute

@@ -2,21 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 
-using EduSal.Persistance;
-using EduSal.Persistance.Helpers;
 
-using EduSal.DataModels;
-using EduSal.DataModels.StatPlata;
-using EduSal.DataModels.StatPlata.Scriptor;
-using EduSal.DataModels.Util;
 
-using EduSal.BusinessLogic;
-using EduSal.BusinessLogic.Config;
-using EduSal.BusinessLogic.Context;
-using EduSal.BusinessLogic.Exceptions;
-using EduSal.BusinessLogic.Common;
-using EduSal.BusinessLogic.Statistica;
-using EduSal.BusinessLogic.Statistica.Personal.Plata;
 
 namespace Compute
 {

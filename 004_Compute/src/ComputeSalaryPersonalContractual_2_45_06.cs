@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using EduSal;
 using EduSal.DataAccessLayer;
-using Common;
-using EduSal.Common;
 
 namespace Compute
 {

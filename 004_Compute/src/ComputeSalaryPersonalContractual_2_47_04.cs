@@ -1,6 +1,5 @@
 namespace Compute
 {
-    using DataAccessLayer;
     using EduSal.DataAccessLayer;
     using System;
     using System.Collections.Generic;

@@ -2,9 +2,6 @@ using System;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using ComputeUtil = DorleDor.Common.ComputeUtil;
-using DorleDor.Common.ConstValues;
-using EduSal.DataAccessLayer.EduStatPlataSalariiDataSetTableAdapters;
-using DorleDor.Common.Util;
 
 namespace Compute
 {

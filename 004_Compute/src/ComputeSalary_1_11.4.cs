@@ -1,8 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using BrameTec.BusinessLogicLayer;
-using BrameTec.DataAccessLayer;
-using Common;
 
 namespace Compute
 {

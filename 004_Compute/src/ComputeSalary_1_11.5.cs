@@ -1,9 +1,4 @@
-using DorleDor.Common.Helpers;
-using EduSal.BusinessLayer;
-using EduSal.BusinessLayer.Clase.CaseObjects;
 using EduSal.DataAccessLayer;
-using EduSal.BusinessLayer.Clase;
-using log4net;
 using System.Runtime.CompilerServices;
 
 namespace Compute

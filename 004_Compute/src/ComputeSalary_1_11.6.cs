@@ -1,5 +1,4 @@
 using DorleDor.Common;
-using EduSal.DataAccessLayer.Target;
 using System;
 using System.Runtime.CompilerServices;
 

@@ -1,11 +1,6 @@
 using System.Data.SqlClient;
-using Safemode.DataSet;
 using EduSal.DataAccessLayer;
-using SafeModeAddons.Computations;
 using System.Runtime.CompilerServices;
-using SalaryQueueProcessor;
-using FasterReader;
-using EduSal.BusinessLogicLayer;
 using DorleDor.Common;
 
 namespace Compute

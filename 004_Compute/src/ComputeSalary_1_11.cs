@@ -1,5 +1,3 @@
-using EduPay;
-using Data_Access;
 
 namespace Compute
 {

@@ -1,10 +1,6 @@
 using System;
 using System.Data;
-using Edulicense.Implementation;
-using Edulicense;
 using System.Data.SqlClient;
-using DorleDor.Common.Implementation;
-using DorleDor.Common.Implementation.Compute;
 using Compute;
 namespace Compute {
   public partial class ComputeSalary_1_12 {

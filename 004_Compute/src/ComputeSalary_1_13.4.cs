@@ -2,12 +2,7 @@ using System;
 using System.Data.SqlClient;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
-using EduSal.BusinessLogic;
-using EduSal.BusinessLogic.COM;
-using Core.Types;
-using EduSal.BusinessLogic.Helpers;
 using EduSal.DataAccessLayer;
-using EduSal.CalculationControllers;
 
 namespace Compute
 {

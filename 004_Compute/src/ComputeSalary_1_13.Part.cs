@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using Compute.Common;
 using EduSal.DataAccessLayer;
 
 namespace Compute

@@ -3,17 +3,10 @@ using System.Collections.Generic;
 
 using EduSal.DataAccessLayer;
 
-using DorleDor.Common.DAL;
-using DorleDor.Common.Exceptions;
-using DorleDor.Common.Models;
 using DorleDor.Common;
 
 using Compute.Row;
 using Compute.Row.StatPlata;
-using Compute.Row.ConfigurariSalarii;
-using Compute.Row.Contracte;
-using Compute.Row.Intrari;
-using Compute.Row.Organizare;
 
 
 namespace Compute

@@ -1,6 +1,5 @@
 using System;
 using DorleDor.Common;
-using EduSal.Utilities;
 using System.Xml.Serialization;
 
 namespace Compute

@@ -2,7 +2,6 @@ namespace Compute
 {
     using System;
     using System.Runtime.CompilerServices;
-    using NorvoVel.EduSal.DataAccessLayer;
 
     /// <summary>
     /// Calcul 2.14

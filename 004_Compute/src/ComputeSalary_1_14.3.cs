@@ -1,8 +1,4 @@
 using System;
-using EduSal.BusinessLogic;
-using EduSal.BusinessLogic.Personal;
-using EduSal.DataAccessLayer.DataSet;
-using EduSal.Utils;
 
 namespace Compute
 {

@@ -1,5 +1,4 @@
 using System;
-using EduSal.Business.Interfaces;
 using EduSal.DataAccessLayer;
 using System.Runtime.CompilerServices;
 

@@ -1,13 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 
-using EduSal.BusinessLogic;
-using EduSal.BusinessLogic.Enums;
-using EduSal.BusinessLogic.ImportExport;
-using EduSal.Common;
 using EduSal.DataAccessLayer;
-using EduSal.DataAccessLayer.PlataTableAdapters;
-using EduSal.DataAccessLayer.StatisticaTableAdapters;
 
 namespace Compute
 {

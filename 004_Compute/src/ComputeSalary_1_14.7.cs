@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Runtime.CompilerServices;
 using DorleDor.Common;
-using EduSal.DataAccessLayer.Records;
 
 namespace Compute
 {

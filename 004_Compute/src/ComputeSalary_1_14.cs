@@ -1,20 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Common.Data24;
-using Functions;
-using Medica.Collections;
-using Common.Data;
 using System.Timers;
-using Common;
-using Common.EventObjects;
-using DataAccessLayer.DL.Common;
-using DataAccessLayer.DL.Statistica;
-using eDataAccessLayer.DL.Common;
-using eDataAccessLayer.DL.Statistica;
-using Compute.Row.Info;
-using Compute.Row.State;
-using Compute.Framework;
-using DataAccessLayer.DL.User;
 
 namespace Compute {
 	public partial class ComputeSalary_1_14 : IComputeItem {

@@ -1,15 +1,11 @@
 using System;
-using EduSal.DataAccessLayer.EduSal;
 using System.Data.SqlClient;
-using EduSal.StatPlataDataAccessLayer;
 using EduSal.DataAccessLayer;
 
 namespace Compute
 {
-    public class ComputeSalary_1_15 : IComputeItem, IComputeItemExtended
+    public partial class ComputeSalary_1_15 : IComputeItem, IComputeItemExtended
     {
-        public decimal PlafonareSalMinim850 { get; set; }
-
         private void CalculeazaSalariu(StatPlataDetaliiRow d)
         {
             #region Start compute

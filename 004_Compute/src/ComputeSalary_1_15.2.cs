@@ -1,6 +1,4 @@
 using System;
-using DataAccessLayer;
-using SoldeRa.StatPlata.DDL;
 
 namespace Compute
 {

@@ -13,12 +13,11 @@ namespace Compute
     /// the row, or an InvalidOperationException is thrown partway through and leaves the row
     /// half-updated.
     /// </summary>
-    public class ComputeSalary_1_15 : IComputeItem, IComputeItemExtended
+    public partial class ComputeSalary_1_15 : IComputeItem, IComputeItemExtended
     {
 
         public bool IsStatPersonal { get; set; }
         public ParametriCalculRow ParametriDeCalcul { get; set; }
-        public decimal PlafonareSalMinim850 { get; set; }
 
         void IComputeItem.ComputeStatPlataDetalii(StatPlataDetaliiRow d)
         {

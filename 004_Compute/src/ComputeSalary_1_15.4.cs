@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using SalariatiDAL;
 using Compute.Row.StatPlata;
 using EduSal.DataAccessLayer;
 

@@ -3,8 +3,6 @@
 using System;
 using System.Runtime.CompilerServices;
 
-using SalarizareUtil;
-using eldeTra.EduProUtils;
 
 #endregion
 

@@ -1,5 +1,4 @@
 using System;
-using EdIS.ClassConfiguration;
 using Compute;
 
 namespace Compute

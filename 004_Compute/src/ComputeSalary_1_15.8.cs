@@ -3,16 +3,12 @@
 
 using System;
 using System.Collections.Generic;
-using Pelveno.Logging;
-using Pelveno.Base.DataRep;
-using BelveVel.Common.Exceptions;
 
 namespace Compute
 {
     //Toate datele de la salariati cu toate sporurile
     using EsteFunctieDeBaza = SharedBelveVel.enums.EsteFunctieDeBaza;
     using StatPlataDetaliiRow = BelveVel.DataAccessLayer.DSStatPlata.T_StatPlataDetaliiRow;
-    using BelveVel.DataAccessLayer;
 
     public partial class ComputeSalary_1_15 : IComputeItem, IComputeItemExtended
     {

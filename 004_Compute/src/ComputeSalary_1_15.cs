@@ -3,10 +3,8 @@ namespace Compute
 	using System.Collections.Generic;
 	using System.Runtime;
 	
-	using EduSal.BusinessLayer;
 	using EduSal.DataAccessLayer;
 	using Constant = Common.Constants;
-	using Common;
 	using Compute.Row.StatPlata;
 	
 	public partial class ComputeSalary_1_15 : IComputeItem, IComputeItemExtended

@@ -10,8 +10,6 @@ namespace Compute
 {
     public partial class ComputeSalary_1_15_10 : IComputeItem, IComputeItemExtended
     {
-	private ParametriCalculRow parametriCalcul;
-        
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void CalculeazaContributii(StatPlataDetaliiRow sp, decimal venitBrutTotal, decimal permiseCalatorieTotal,
             decimal vouchere, decimal sumaLegea85, decimal hj2017, int pNrZileLucratoareLuna, bool esteTabTotal)

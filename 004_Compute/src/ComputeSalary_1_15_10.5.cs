@@ -1,13 +1,6 @@
 using System;
 using System.Collections.Generic;
-using DomainEntities.Plata;
-using Persistence.Implementation;
-using Persistence.Plati;
-using Persistence.Resources;
 using System.Runtime.CompilerServices;
-using DataAccessLayer;
-using EduPay.DataAccessLayer;
-using DorleDor.Common.Enums;
 
 namespace Compute
 {

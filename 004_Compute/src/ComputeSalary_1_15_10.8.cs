@@ -1,10 +1,6 @@
 using System;
 using System.IO.Compression;
 using System.Data.SqlClient;
-using EduSal.BusinessLogicLayer;
-using EduSal.BusinessLogicLayer.EduSalDataSet;
-using EduSal.BusinessLogicLayer.EduSalDataSetTableAdapters;
-using EduSal.BusinessLogicLayer.PontajDataSetTableAdapters;
 using EduSal.DataAccessLayer;
 using System.Security.Cryptography;
 using System.Runtime.CompilerServices;

@@ -1,6 +1,5 @@
 using DorleDor.Common;
 using System;
-using DataAccess;
 using System.Runtime.CompilerServices;
 using EduSal.DataAccessLayer;
 

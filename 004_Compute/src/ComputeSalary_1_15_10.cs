@@ -1,14 +1,6 @@
 using System.Collections.Generic;
-using Solution.Base;
-using Compute.Base;
-using Compute.Logic;
 using System.Data.SqlClient;
-using EduSal.DataAccessLayer.Row;
-using Common;
-using Base;
-using EduPay.DataAccessLayer.Row;
 using Compute.Row.StatPlata;
-using EduPay.DataAccessLayer.Bll;
 
 namespace Compute
 {

@@ -1,6 +1,4 @@
 using System;
-using DorleDor.Common.Log;
-using EdusalDataAccessLayer.Calculate;
 
 namespace Compute
 {

@@ -1,6 +1,5 @@
 using DorleDor.Common;
 using System.Runtime.CompilerServices;
-using DataAccess;
 using EduSal.DataAccessLayer;
 
 namespace Compute

@@ -1,15 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 
-using BrameTec.BusinessLog;
-using BrameTec.BusinessLog.Modules;
-using BusinessLogic_v31;
-using BrameTec.BusinessLogic.Modules;
-using BrameTec.Common.DataAccessLayer;
-using BrameTec.Common.Interfaces;
-using BrameTec.Common.Modules;
-using BrameTec.Common.Resources;
-using BrameTec.DataAccessLayer;
 
 namespace Compute
 {

@@ -1,15 +1,8 @@
 using System.Data.SqlClient;
 using System.Runtime.CompilerServices;
 using DorleDor.Common;
-using DorleDor.Common.Enums.SalaryComputation;
-using EduSal.BusinessObjects.StatPlata;
-using EduSal.DataAccessLayer.ComputationData;
 using System.Security.Principal;
 using System.Xml.Serialization;
-using EduSal.BusinessObjects.Evidente;
-using EduSal.DataAccessLayer.StatPlata;
-using ComputationData.DataAccessLayer.StatPlata;
-using EduSal.DataAccessLayer.Evidente;
 
 namespace Compute
 {

@@ -2,22 +2,7 @@ using System;
 using System.Data.SqlClient;
 using System.Transactions;
 
-using iSalPrel.Biz;
-using iSalPrel;
 
-using Iesi.Collections;
-using NHibernate;
-using NHibernate.Metadata;
-using NHibernate.Cfg;
-using NHibernate.Expression;
-using NHibernate.Type;
-using NHibernate.Engine;
-using EduSal.Business_Objects;
-using EduSal.BusinessLogicLayer;
-using EduSal.BusinessLogicLayer.Business_Objects;
-using EduSal.DataAccessLayer.iSalPrelDataSetTableAdapters;
-using EduSal.Reports.DataSets;
-using EduSalServices.iSalPrel;
 using static iSalPrel.Biz.iSalPrelException;
 using static System.Net.Mime.MediaTypeNames;
 using System.Runtime.CompilerServices;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using Transports;
 using System.Diagnostics.CodeAnalysis;
 namespace Compute
 {

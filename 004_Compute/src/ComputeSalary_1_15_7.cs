@@ -1,14 +1,8 @@
 using System;
 using System.Collections.Generic;
 
-using Crypto;
-using Utils;
-using Types;
-using Types.DataAccess;
 using EduSal.DataAccessLayer;
 using Compute.Row;
-using Compute.Row.Allocations;
-using Compute.Row.PayTables;
 
 using Compute.Row.StatPlata;
 

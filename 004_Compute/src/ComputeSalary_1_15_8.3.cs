@@ -1,5 +1,4 @@
 using System;
-using DorleDor.Common.Entities;
 using System.Runtime.CompilerServices;
 using Compute;
 

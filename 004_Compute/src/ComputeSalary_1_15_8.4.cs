@@ -1,10 +1,5 @@
 using System;
-using EduSysApplication;
 using System.Data.SqlClient;
-using EduSys.Data;
-using EduSysIntegration;
-using Common.PersonalizedMessageBox;
-using SSL.BusinessLogic.Domain.StaticValue;
  
  
 namespace Compute

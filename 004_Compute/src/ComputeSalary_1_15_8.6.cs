@@ -1,8 +1,6 @@
 using System;
 using System.Security.Policy;
 using EduSal.DataAccessLayer;
-using EduSal.DataAccessLayer.ContabilitateTableAdapters;
-using EduSal.DataAccessLayer.EduSalDataSetTableAdapters;
 using DorleDor.Common;
 
 namespace Compute

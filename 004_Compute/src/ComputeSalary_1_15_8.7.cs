@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using EduPay.Data;
-using Service;
 
 namespace Compute
 {

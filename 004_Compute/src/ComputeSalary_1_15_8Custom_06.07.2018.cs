@@ -3,8 +3,6 @@ namespace Compute
     using System;
     using System.Collections.Generic;
     using System.Linq;
-    using EduPay.DataAccessLayer;
-    using EduPay.CommonEdu;
     using DorleDor.Common;
     using Compute.Row.StatPlata;
 	using System.Runtime.CompilerServices;

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Compute.Row.StatPlata;
-using Tools.Statistica.OreLucrate;
-using EduSal.DataAccessLayer.Tables.StatPlata;
-using EduSal.DataAccessLayer.Telderen;
 
 namespace Compute
 {

@@ -1,11 +1,5 @@
 using System;
-using DataAccessLayer;
-using APIConfig;
 using static BrameTec.Data.Constants;
-using Common;
-using Common.DataAccessLayer;
-using EduHumanResources;
-using EduHumanResources.StatePayroll;
 
 namespace Compute
 {

@@ -1,11 +1,5 @@
 using System.Runtime.CompilerServices;
 
-using ContractsModel;
-using Common;
-using Common.Data;
-using Common.Hr;
-using Common.LengthConverter;
-using Common.Compute.Attendance;
 
 namespace Compute
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using EduSal.BusinessLogicLayer;
 using EduSal.DataAccessLayer;
 using System.Runtime.CompilerServices;
 

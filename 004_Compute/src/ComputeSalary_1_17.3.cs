@@ -1,6 +1,5 @@
 namespace Compute {
     public partial class ComputeSalary_1_17 : IComputeItem, IComputeItemExtended {
-        protected System.Nullable<decimal> _oreLucrate;
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private decimal CalculeazaProcent25(StatPlataDetaliiRow row) {
             decimal totalCuvenit = row.SalariuTarifarNormat.Value + row.IndemnizatieConducereCuvenit.Value + row.SporStabilitateCuvenit.Value + row.IndemnizatieInvatamentSpecialCuvenit.Value + row.GradatieMeritCuvenit.Value;

@@ -1,15 +1,8 @@
 using EduSal.DataAccessLayer;
-using Edusal.DataAccessLayer.EduSAL;
 using System;
 using System.CodeDom;
-using Edusal.DataAccessLayer;
-using DorleDor.Common.Extensions;
 using System.Data.SqlClient;
 using DorleDor.Common;
-using DorleDor.CLC.Old;
-using DorleDor.Common.Connections;
-using DorleDor.Design;
-using DorleDor.Common.Enums;
 
 namespace Compute
 {

@@ -1,7 +1,5 @@
-using DataLayer;
 
 using System.Runtime.CompilerServices;
-using Common;
 
 namespace Compute
 {

@@ -1,4 +1,3 @@
-using PetaPoco;
 using System;
 using System.Security.Cryptography;
 

@@ -1,4 +1,3 @@
-using EduSal.Backend;
 using System;
 using System.Runtime.CompilerServices;
 namespace Compute

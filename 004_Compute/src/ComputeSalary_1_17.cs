@@ -1,18 +1,8 @@
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using Compute.SalariatNomenclator;
-using Compute.Row.Realizari;
-using ReportServer.Compute;
-using Scripting.BindingExpression;
-using EduSal.Business;
 using Language = Scripting.BindingExpression.Language;
-using Compute.Additionals;
-using Compute.Additionals.Exceptions;
 using System.Linq.Expressions;
-using Compute.Row.Additionals;
 using Compute.Row.StatPlata;
-using Compute.Logging;
-using Compute.Row.Salarizare;
 
 namespace Compute
 {

@@ -1,11 +1,7 @@
 using System;
 using System.Data.SqlClient;
 
-using EduSal.BusinessLogicTier;
-using EduSal.BusinessLogicTier.Security;
-using EduSal.BusinessLogicTier.Util;
 using EduSal.DataAccessLayer;
-using EduSal.ObjectContextManager;
 
 namespace Compute
 {

@@ -1,5 +1,4 @@
 using System;
-using eduSal.DataAccessLayer;
 
 namespace Compute
 {

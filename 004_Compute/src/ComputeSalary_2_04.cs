@@ -1,4 +1,3 @@
-using XmlClassesExtended;
 using System;
 using System.Security.Principal;
 using DorleDor.Common;

@@ -1,6 +1,4 @@
 using System;
-using PaafCommon;
-using EduPayBusinessLayer;
 namespace Compute
 {
     /// <summary>

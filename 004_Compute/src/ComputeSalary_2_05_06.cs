@@ -1,5 +1,4 @@
 using System;
-using EduSal.DataAccessLayer.TableAdapters;
 
 namespace Compute
 {

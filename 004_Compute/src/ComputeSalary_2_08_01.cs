@@ -1,6 +1,4 @@
-using Common;
 using Compute.Row;
-using Compute.Row.PreluareData;
 using System.Runtime.CompilerServices;
 
 namespace Compute

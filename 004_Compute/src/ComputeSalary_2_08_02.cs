@@ -1,7 +1,5 @@
 using System;
-using Common;
 using Compute.Row;
-using Compute.Row.PreluareData;
 using System.Runtime.CompilerServices;
 
 namespace Compute

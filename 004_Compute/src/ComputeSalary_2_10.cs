@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using Compute;
-using Compute.NomModelConstants;
 using Compute.Pontaj;
 using Compute.Row.StatPlata;
-using Compute.Row.Idc;
 
 namespace Compute
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using DorleDor.Common;
-using Compute.Shared;
 
 namespace Compute
 {

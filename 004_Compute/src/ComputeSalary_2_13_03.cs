@@ -1,5 +1,4 @@
 using System;
-using EduSal.Business.ComputeBase;
 using System.Runtime.CompilerServices;
 
 namespace Compute

@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Compute.Row.StatPlata;
 using DorleDor.Common;
-using EduSal.DataAccessLayer.DataSets;
-using EduSal.DataAccessLayer.DataTables;
-using EduSal.DataAccessLayer.TableAdapters;
-using EduSal.Interface.Compute;
 
 namespace Compute
 {

@@ -1,14 +1,8 @@
 using System;
 using System.Linq;
-using EduSal.DataAccessLayer.DataSetSalarizareTableAdapters;
 using System.Collections.Generic;
 using ComputeMathProxies = Compute.MathProxies.MathProxies_2_10;
-using Compute.MathProxies;
 using Noms = Compute.Tables.Nomenclatoare.Noms;
-using Compute.Requests.Internal;
-using Compute.Requests.External.Request;
-using Compute.Requests.Internal.PeCentruRequest;
-using Compute.Row.Pontaj;
 using Compute.Row.StatPlata;
 
 namespace Compute

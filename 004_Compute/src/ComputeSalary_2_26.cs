@@ -1,5 +1,4 @@
 using System;
-using EduSal.BusinessObjects;
 using DorleDor.Common;
 using System.Runtime.CompilerServices;
 

@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using EduSalComun;
-using EduSal.BusinessEntities;
 using System.Linq.Expressions;
 
 namespace Compute

@@ -1,12 +1,7 @@
 using System;
 using System.Collections.Generic;
 using EduSal.DataAccessLayer;
-using EduSal.BusinessEntities;
 using Compute.Pontaj;
-using Compute.DataAccessLayer;
-using Compute.Exceptions;
-using EduSal.StorProc;
-using Compute.Retineri;
 
 namespace Compute
 {

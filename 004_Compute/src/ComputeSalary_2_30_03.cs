@@ -1,5 +1,4 @@
 using EduSal.DataAccessLayer;
-using EduSal.DataAccessLayer.dsPlataTableAdapters;
 
 using DorleDor.Common;
 

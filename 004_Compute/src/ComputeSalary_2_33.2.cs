@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using DataAccessLayer;
 using System.Runtime.CompilerServices;
 using DorleDor.Common;
 

@@ -1,5 +1,4 @@
 using EduSal.DataAccessLayer;
-using EduSal.DataAccessLayer.BusinessObjects;
 using DorleDor.Common;
 
 namespace Compute

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Compute.Pontaj;
 using Compute.Row.StatPlata;
-using Compute.Row.StatPlata.StatPlataDetalii;
 using Compute.Sender;
 
 // ======= ======= ======= ======= ======= ======= ======= ======= 

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 
 using Compute.Enums;
-using Compute.Log;
 using Compute.Pontaj;
 using Compute.Row.StatPlata;
 using DorleDor.Common;

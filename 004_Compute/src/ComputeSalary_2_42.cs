@@ -1,5 +1,4 @@
 using DorleDor.Common;
-using EduSalDataAccessLayer;
 using System;
 using System.Linq;
 

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using EduPay.DataAccessLayer.Anexe;
-using EduStrings;
 using Compute.Row.StatPlata;
 
 namespace Compute

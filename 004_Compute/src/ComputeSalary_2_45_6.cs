@@ -3,25 +3,13 @@ using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
 
-using Common.Taxe;
 
-using DorleDor.Common.Util;
 
-using EduSal.DataAccessLayer.Entity;
 using EduSal.DataAccessLayer;
-using EduSal.DataAccessLayer.MonthContainer;
 
-using EduSal.DataAccessLayer.ListCache;
-using Common;
 
-using EduSal.BusinessLogic;
-using EduSal.BusinessLogic.Helpers;
-using EduSal.BusinessLogic.InitSituatiePlata;
 
-using EduSal.DataAccessLayer.ReadSettings;
 using Compute.Row.StatPlata;
-using EduSal.DataAccessLayer.DataSets.StatPlataDataSetTableAdapters;
-using EduSal.BusinessLogic.Periodic;
 
 namespace Compute
 {

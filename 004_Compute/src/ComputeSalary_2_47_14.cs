@@ -3,14 +3,8 @@ namespace Compute
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using EduSal.Helpers;
-using EduSal.BusinessLogicLayer;
 using EduSal.DataAccessLayer;
-using EduSal.ReportsLayer;
-using Logica;
 using Compute.Pontaj;
-using Utils;
-using Compute.Common;
 
 public class ComputeSalary_2_47_14 : ComputeSalary_2_47_04
 {

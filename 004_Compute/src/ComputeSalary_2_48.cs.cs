@@ -1,9 +1,7 @@
 using Compute;
 using Compute.Pontaj;
-using Compute.Row.NomenclatoareCalcul;
 using Compute.Row.StatPlata;
 using Compute.Sender;
-using SecurityManager;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using EduSal.DataAccessLayer;
 using System.Data;
-using EduSal.Logic.DataSetSalarii.DataSetSalariiTableAdapters;
 using Compute.Managers;
 using System.Data.SqlClient;
 

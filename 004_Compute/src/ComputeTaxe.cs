@@ -1,9 +1,5 @@
 using System;
 using System.Collections.Generic;
-using EduSal.BusinessLayer;
-using EduSal.Common;
-using EduSal.Infrastructure.AppInfrastructure.Format;
-using EduSalUI.TableAdapters;
 using System.Runtime.CompilerServices;
 
 namespace Compute

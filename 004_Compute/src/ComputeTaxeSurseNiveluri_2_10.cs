@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
-using Common;
 using Compute.Row;
-using Compute.Row.PreluareData;
 using Compute.Row.StatPlata;
 using System.Runtime.CompilerServices;
 

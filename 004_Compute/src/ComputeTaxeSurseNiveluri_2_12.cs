@@ -1,6 +1,4 @@
 using System.Data.SqlClient;
-using EduPayFramework.ExceptionHandling;
-using EduPayFramework.Common.Logging;
 
 namespace Compute
 {

@@ -4,9 +4,6 @@ namespace Compute
 	using System.Collections;
 	using System.Collections.Generic;
 	using System.Linq;
-	using Remotting.Row;
-	using Remotting.Row.StatPlata;
-	using Remotting.Service;
 	
 	/// <summary>
 	/// Per-period contribution calculator that splits each base into the regular part, charged at

@@ -1,7 +1,4 @@
 using mojar = EduSal.DataAccessLayer;
-using Edu.Common;
-using Edu.Common.Helpers;
-using Edu.Common.Types;
 using DorleDor.Common;
 
 namespace Compute

@@ -5,8 +5,6 @@ namespace Compute
     using System.Linq;
     using System.Runtime.CompilerServices;
     using DorleDor.Common;
-    using Compute.Nomenclatoare;
-    using EDUSAL.DataAccessLayer;
 
     /// <summary>
     /// Payroll contribution calculator for one level of the class chain; overrides only the CAS,

@@ -1,6 +1,5 @@
 namespace Compute
 {
-    using DataAccessLayer;
     using System.Runtime.CompilerServices;
 
     public class ComputeTaxeSurseNiveluri_2_26 : ComputeTaxeSurseNiveluri_2_24

@@ -1,7 +1,4 @@
 using System.Runtime.CompilerServices;
-using Utils.Common;
-using Common;
-using DorleDor.Common.Metadata;
 
 namespace Compute
 {

@@ -3,15 +3,10 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data.SqlClient;
 using System.Linq;
-using Compute.Diagnostic;
 
 using EduSal.DataAccessLayer;
-using Compute.Table.NomDataSet;
 using Compute.Row.StatPlata;
-using Compute.Table.StatPlata;
 
-using Compute.Table.Administrare;
-using Compute.Table.StatPlata.Drepturi;
 
 namespace Compute
 {

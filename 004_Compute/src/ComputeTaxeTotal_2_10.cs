@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using Common;
 using Compute.Row;
-using Compute.Row.PreluareData;
 using Compute.Row.StatPlata;
 using System.Runtime.CompilerServices;
 

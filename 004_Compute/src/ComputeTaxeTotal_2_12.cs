@@ -1,5 +1,3 @@
-using EduPayFramework.ExceptionHandling;
-using EduPayFramework.Common.Logging;
 
 namespace Compute
 {

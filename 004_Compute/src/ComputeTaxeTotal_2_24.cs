@@ -1,13 +1,9 @@
 namespace Compute {
     using System;
     using System.Collections.Generic;
-    using Compute.Data;
-    using Compute.DataSalarii;
     using Compute.Pontaj;
     using Compute.Row;
     using Compute.Row.StatPlata;
-    using ZennoVex.Common.Xml;
-    using EduSal.Utilities;
     
     
     /// <summary>

@@ -1,6 +1,5 @@
 namespace Compute
 {
-    using DataAccessLayer;
     using System.Runtime.CompilerServices;
 
     public class ComputeTaxeTotal_2_26 : ComputeTaxeTotal_2_24

@@ -1,7 +1,4 @@
 using System;
-using Utils.Common;
-using Common;
-using DorleDor.Common.Metadata;
 
 namespace Compute
 {

@@ -1,8 +1,5 @@
 using System.Globalization;
 using System.Xml.Serialization;
-using DatabaseServices;
-using DatabaseServices.BusinessObject;
-using Common.Utilities;
 
 using EduSal.DataAccessLayer;
 

@@ -14,10 +14,11 @@ namespace Compute
         [XmlIgnore]
         public Decimal? IndemnizatieConcediuOdihna
         {
-            get => rYtBkuYkVO ?? Decimal.Zero;
+            get => _indemnizatieConcediuOdihna ?? Decimal.Zero;
 
-            set => rYtBkuYkVO = value;
+            set => _indemnizatieConcediuOdihna = value;
         }
+        private Decimal? _indemnizatieConcediuOdihna;
 
         public string IndemnizatieConcediuOdihnaAsString
         {
@@ -37,10 +38,11 @@ namespace Compute
         [XmlIgnore]
         public Decimal? IndemnizatieConcediuOdihnaArt30
         {
-            get => sYYBYGF4B3 ?? Decimal.Zero;
+            get => _indemnizatieConcediuOdihnaArt30 ?? Decimal.Zero;
 
-            set => sYYBYGF4B3 = value;
+            set => _indemnizatieConcediuOdihnaArt30 = value;
         }
+        private Decimal? _indemnizatieConcediuOdihnaArt30;
 
         public string IndemnizatieConcediuOdihnaArt30AsString
         {
@@ -53,10 +55,11 @@ namespace Compute
         [XmlIgnore]
         public Decimal? ZileConcediuOdihnaEvenSpec
         {
-            get => X0dB9euaJ6 ?? Decimal.Zero;
+            get => _zileConcediuOdihnaEvenSpec ?? Decimal.Zero;
 
-            set => X0dB9euaJ6 = value;
+            set => _zileConcediuOdihnaEvenSpec = value;
         }
+        private Decimal? _zileConcediuOdihnaEvenSpec;
 
         public string ZileConcediuOdihnaEvSpecAsString
         {
@@ -70,10 +73,11 @@ namespace Compute
         [XmlIgnore]
         public Decimal? IndemnizatieConcediuOdihnaEvSpec
         {
-            get => eEPBlSVSXO ?? Decimal.Zero;
+            get => _indemnizatieConcediuOdihnaEvSpec ?? Decimal.Zero;
 
-            set => eEPBlSVSXO = value;
+            set => _indemnizatieConcediuOdihnaEvSpec = value;
         }
+        private Decimal? _indemnizatieConcediuOdihnaEvSpec;
 
         public string IndemnizatieConcediuOdihnaEvSpecAsString
         {
@@ -87,10 +91,11 @@ namespace Compute
         [XmlIgnore]
         public Decimal? ZileConcediuDeStudii
         {
-            get => COjBO9ye5c ?? Decimal.Zero;
+            get => _zileConcediuDeStudii ?? Decimal.Zero;
 
-            set => COjBO9ye5c = value;
+            set => _zileConcediuDeStudii = value;
         }
+        private Decimal? _zileConcediuDeStudii;
 
         public string ZileConcediuStudiiAsString
         {
@@ -108,6 +113,7 @@ namespace Compute
 
             set => KEIBJMjZro = value;
         }
+        private Decimal? KEIBJMjZro;
 
         public string IndemnizatieConcediuStudiiAsString
         {
@@ -121,10 +127,11 @@ namespace Compute
         [XmlIgnore]
         public Decimal? SalariuGrilaNormaCompleta
         {
-            get => lgqBKb32iv ?? Decimal.Zero;
+            get => _salariuGrilaNormaCompleta ?? Decimal.Zero;
 
-            set => lgqBKb32iv = value;
+            set => _salariuGrilaNormaCompleta = value;
         }
+        private Decimal? _salariuGrilaNormaCompleta;
 
         public string SalariuGrilaAsString
         {
@@ -138,10 +145,11 @@ namespace Compute
         [XmlIgnore]
         public Decimal? SalariuGrilaNormaCompletaOUG20
         {
-            get => fQEBnYPg3R ?? Decimal.Zero;
+            get => _salariuGrilaNormaCompletaOUG20 ?? Decimal.Zero;
 
-            set => fQEBnYPg3R = value;
+            set => _salariuGrilaNormaCompletaOUG20 = value;
         }
+        private Decimal? _salariuGrilaNormaCompletaOUG20;
 
         public string SalariuGrilaOUG20AsString
         {
@@ -168,10 +176,11 @@ namespace Compute
         /// </summary>
         public Decimal? SalariuGrilaNormaCompletaL250
         {
-            get => YiUBRuA3Ls ?? Decimal.Zero;
+            get => _salariuGrilaNormaCompletaL250 ?? Decimal.Zero;
 
-            set => YiUBRuA3Ls = value;
+            set => _salariuGrilaNormaCompletaL250 = value;
         }
+        private Decimal? _salariuGrilaNormaCompletaL250;
 
         public string SalariuGrilaL250AsString
         {
@@ -197,10 +206,11 @@ namespace Compute
         /// </summary>
         public Decimal? SalariuGrilaNormaCompletaL2022
         {
-            get => qgoBqHnCsu ?? Decimal.Zero;
+            get => _salariuGrilaNormaCompletaL2022 ?? Decimal.Zero;
 
-            set => qgoBqHnCsu = value;
+            set => _salariuGrilaNormaCompletaL2022 = value;
         }
+        private Decimal? _salariuGrilaNormaCompletaL2022;
 
         public string SalariuGrilaL2022AsString
         {
@@ -218,18 +228,20 @@ namespace Compute
         {
             // There is no zero default here, so an unset value stays null. No AsString property
             // formats it.
-            get => CBjBwl1Ina;
+            get => _salariuTarifarNormatL153;
 
-            set => CBjBwl1Ina = value;
+            set => _salariuTarifarNormatL153 = value;
         }
+        private Decimal? _salariuTarifarNormatL153;
 
         [XmlIgnore]
         public Decimal? SalariuTarifarNormat
         {
-            get => JvdBQM2lES ?? Decimal.Zero;
+            get => _salariuTarifarNormat ?? Decimal.Zero;
 
-            set => JvdBQM2lES = value;
+            set => _salariuTarifarNormat = value;
         }
+        private Decimal? _salariuTarifarNormat;
 
         public string SalariuTarifarNormatAsString
         {
@@ -243,10 +255,11 @@ namespace Compute
         [XmlIgnore]
         public Decimal? SalariuTarifarNormatOUG20
         {
-            get => HrMB58f5wp ?? Decimal.Zero;
+            get => _salariuTarifarNormatOUG20 ?? Decimal.Zero;
 
-            set => HrMB58f5wp = value;
+            set => _salariuTarifarNormatOUG20 = value;
         }
+        private Decimal? _salariuTarifarNormatOUG20;
 
         public string SalariuTarifarNormatOUG20AsString
         {
@@ -272,10 +285,11 @@ namespace Compute
         /// </summary>
         public Decimal? SalariuTarifarNormatL250
         {
-            get => iOYBo7Yikc ?? Decimal.Zero;
+            get => _salariuTarifarNormatL250 ?? Decimal.Zero;
 
-            set => iOYBo7Yikc = value;
+            set => _salariuTarifarNormatL250 = value;
         }
+        private Decimal? _salariuTarifarNormatL250;
 
         public string SalariuTarifarNormatL250AsString
         {
@@ -301,10 +315,11 @@ namespace Compute
         /// </summary>
         public Decimal? SalariuTarifarNormatL2022
         {
-            get => NLdBTj23kd ?? Decimal.Zero;
+            get => _salariuTarifarNormatL2022 ?? Decimal.Zero;
 
-            set => NLdBTj23kd = value;
+            set => _salariuTarifarNormatL2022 = value;
         }
+        private Decimal? _salariuTarifarNormatL2022;
 
         public string SalariuTarifarNormatL2022AsString
         {
@@ -320,10 +335,11 @@ namespace Compute
         [XmlIgnore]
         public Decimal? OreNoapte
         {
-            get => yopB4ySCTL ?? Decimal.Zero;
+            get => _oreNoapte ?? Decimal.Zero;
 
-            set => yopB4ySCTL = value;
+            set => _oreNoapte = value;
         }
+        private Decimal? _oreNoapte;
 
         public string OreNoapteAsString
         {
@@ -337,10 +353,11 @@ namespace Compute
         [XmlIgnore]
         public Decimal? SporNoapte
         {
-            get => CkBBSo1jiF ?? Decimal.Zero;
+            get => _sporNoapte ?? Decimal.Zero;
 
-            set => CkBBSo1jiF = value;
+            set => _sporNoapte = value;
         }
+        private Decimal? _sporNoapte;
 
         public string SporNoapteAsString
         {
@@ -354,10 +371,11 @@ namespace Compute
         [XmlIgnore]
         public Decimal? CumulPlataCuOraRealizat
         {
-            get => rDaB0AxOMK ?? Decimal.Zero;
+            get => _cumulPlataCuOraRealizat ?? Decimal.Zero;
 
-            set => rDaB0AxOMK = value;
+            set => _cumulPlataCuOraRealizat = value;
         }
+        private Decimal? _cumulPlataCuOraRealizat;
 
         public string CumulPlataCuOraAsString
         {
@@ -371,10 +389,11 @@ namespace Compute
         [XmlIgnore]
         public Decimal? SporStabilitatePr
         {
-            get => uO7BcMBnMB ?? Decimal.Zero;
+            get => _sporStabilitatePr ?? Decimal.Zero;
 
-            set => uO7BcMBnMB = value;
+            set => _sporStabilitatePr = value;
         }
+        private Decimal? _sporStabilitatePr;
 
         public string SporStabilitatePrAsString
         {
@@ -402,10 +421,11 @@ namespace Compute
         [XmlIgnore]
         public Decimal? SporStabilitate
         {
-            get => QfVBzW98pp ?? Decimal.Zero;
+            get => _sporStabilitate ?? Decimal.Zero;
 
-            set => QfVBzW98pp = value;
+            set => _sporStabilitate = value;
         }
+        private Decimal? _sporStabilitate;
 
         public string SporStabilitateAsString
         {
@@ -427,10 +447,11 @@ namespace Compute
         [XmlIgnore]
         public Decimal? IndemnizatieConducerePr
         {
-            get => Etg2yWsb9b ?? Decimal.Zero;
+            get => _indemnizatieConducerePr ?? Decimal.Zero;
 
-            set => Etg2yWsb9b = value;
+            set => _indemnizatieConducerePr = value;
         }
+        private Decimal? _indemnizatieConducerePr;
 
         public string IndemnizatieConducerePrAsString
         {
@@ -452,10 +473,11 @@ namespace Compute
         [XmlIgnore]
         public Decimal? IndemnizatieConducere
         {
-            get => oOq2rk84Ww ?? Decimal.Zero;
+            get => _indemnizatieConducere ?? Decimal.Zero;
 
-            set => oOq2rk84Ww = value;
+            set => _indemnizatieConducere = value;
         }
+        private Decimal? _indemnizatieConducere;
 
         public string IndemnizatieConducereAsString
         {
@@ -477,10 +499,11 @@ namespace Compute
         [XmlIgnore]
         public Decimal? SporNeuropsihicPr
         {
-            get => goW2ew5lp6 ?? Decimal.Zero;
+            get => _sporNeuropsihicPr ?? Decimal.Zero;
 
-            set => goW2ew5lp6 = value;
+            set => _sporNeuropsihicPr = value;
         }
+        private Decimal? _sporNeuropsihicPr;
 
         public string SporNeuropsihicPrAsString
         {
@@ -502,10 +525,11 @@ namespace Compute
         [XmlIgnore]
         public Decimal? SporNeuropsihic
         {
-            get => dRe2NQbLum ?? Decimal.Zero;
+            get => _sporNeuropsihic ?? Decimal.Zero;
 
-            set => dRe2NQbLum = value;
+            set => _sporNeuropsihic = value;
         }
+        private Decimal? _sporNeuropsihic;
 
         public string SporNeuropsihicAsString
         {
@@ -527,10 +551,11 @@ namespace Compute
         [XmlIgnore]
         public Decimal? IndemnizatieInvatamentSpecialPr
         {
-            get => B9u2ILybXb ?? Decimal.Zero;
+            get => _indemnizatieInvatamentSpecialPr ?? Decimal.Zero;
 
-            set => B9u2ILybXb = value;
+            set => _indemnizatieInvatamentSpecialPr = value;
         }
+        private Decimal? _indemnizatieInvatamentSpecialPr;
 
         public string IndemnizatieInvatamentSpecialPrAsString
         {
@@ -552,10 +577,11 @@ namespace Compute
         [XmlIgnore]
         public Decimal? IndemnizatieInvatamentSpecial
         {
-            get => Fpp2VQHqF0 ?? Decimal.Zero;
+            get => _indemnizatieInvatamentSpecial ?? Decimal.Zero;
 
-            set => Fpp2VQHqF0 = value;
+            set => _indemnizatieInvatamentSpecial = value;
         }
+        private Decimal? _indemnizatieInvatamentSpecial;
 
         public string IndemnizatieInvatamentSpecialAsString
         {
@@ -577,10 +603,11 @@ namespace Compute
         [XmlIgnore]
         public Decimal? GradatieMeritPr
         {
-            get => tC52dXPnuO ?? Decimal.Zero;
+            get => _gradatieMeritPr ?? Decimal.Zero;
 
-            set => tC52dXPnuO = value;
+            set => _gradatieMeritPr = value;
         }
+        private Decimal? _gradatieMeritPr;
 
         public string GradatieMeritPrAsString
         {
@@ -602,10 +629,11 @@ namespace Compute
         [XmlIgnore]
         public Decimal? GradatieMerit
         {
-            get => E1C2xYBOiK ?? Decimal.Zero;
+            get => _gradatieMerit ?? Decimal.Zero;
 
-            set => E1C2xYBOiK = value;
+            set => _gradatieMerit = value;
         }
+        private Decimal? _gradatieMerit;
 
         public string GradatieMeritAsString
         {
@@ -627,10 +655,11 @@ namespace Compute
         [XmlIgnore]
         public Decimal? GradatieMeritCompensatii
         {
-            get => qDL26OVHtI ?? Decimal.Zero;
+            get => _gradatieMeritCompensatii ?? Decimal.Zero;
 
-            set => qDL26OVHtI = value;
+            set => _gradatieMeritCompensatii = value;
         }
+        private Decimal? _gradatieMeritCompensatii;
 
         public string GradatieMeritCompensatiiAsString
         {

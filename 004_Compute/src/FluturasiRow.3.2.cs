@@ -6,7 +6,8 @@ namespace Compute {
         // Sporuri
 
         [XmlIgnore]
-        public decimal? SporVechimeInMunca { [MethodImpl(MethodImplOptions.NoInlining)] get => Ow3mFScxbU ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => Ow3mFScxbU = value; }
+        public decimal? SporVechimeInMunca { [MethodImpl(MethodImplOptions.NoInlining)] get => _sporVechimeInMunca ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => _sporVechimeInMunca = value; }
+        private decimal? _sporVechimeInMunca;
         /// <summary>
         /// For non-teaching staff (IsNedidactic) the amount is replaced by the fixed text that the
         /// Pr-only columns show, so the number is never printed. The empty setter lets
@@ -19,60 +20,76 @@ namespace Compute {
         /// 0.
         /// </summary>
         [XmlIgnore]
-        public decimal? SporVechimeInMuncaPr { [MethodImpl(MethodImplOptions.NoInlining)] get => mLlmyUdqf1 ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => mLlmyUdqf1 = value; }
+        public decimal? SporVechimeInMuncaPr { [MethodImpl(MethodImplOptions.NoInlining)] get => _sporVechimeInMuncaPr ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => _sporVechimeInMuncaPr = value; }
+        private decimal? _sporVechimeInMuncaPr;
         public string SporVechimeInMuncaPrAsString { [MethodImpl(MethodImplOptions.NoInlining)] get => !IsNedidactic ? DecimalManager.DecimalToString10(SporVechimeInMuncaPr, CurrentCulture) : sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(44328); [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [XmlIgnore]
-        public decimal? IndemnizatieZoneIzolatePr { [MethodImpl(MethodImplOptions.NoInlining)] get => ElEmWULumf ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => ElEmWULumf = value; }
+        public decimal? IndemnizatieZoneIzolatePr { [MethodImpl(MethodImplOptions.NoInlining)] get => _indemnizatieZoneIzolatePr ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => _indemnizatieZoneIzolatePr = value; }
+        private decimal? _indemnizatieZoneIzolatePr;
         /// <summary>
         /// Unlike the seniority and audit columns, this amount is shown for non-teaching staff too.
         /// </summary>
         public string IndemnizatieZoneIzolatePrAsString { [MethodImpl(MethodImplOptions.NoInlining)] get => DecimalManager.DecimalToString10(IndemnizatieZoneIzolatePr, CurrentCulture); [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [XmlIgnore]
-        public decimal? IndemnizatieZoneIzolate { [MethodImpl(MethodImplOptions.NoInlining)] get => Vtpm8tqEQ8 ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => Vtpm8tqEQ8 = value; }
+        public decimal? IndemnizatieZoneIzolate { [MethodImpl(MethodImplOptions.NoInlining)] get => _indemnizatieZoneIzolate ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => _indemnizatieZoneIzolate = value; }
+        private decimal? _indemnizatieZoneIzolate;
         public string IndemnizatieZoneIzolateAsString { [MethodImpl(MethodImplOptions.NoInlining)] get => DecimalManager.DecimalToString10(IndemnizatieZoneIzolate, CurrentCulture); [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [XmlIgnore]
-        public decimal? SporTitluDoctorPr { [MethodImpl(MethodImplOptions.NoInlining)] get => xFCmfcoDI6 ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => xFCmfcoDI6 = value; }
+        public decimal? SporTitluDoctorPr { [MethodImpl(MethodImplOptions.NoInlining)] get => _sporTitluDoctorPr ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => _sporTitluDoctorPr = value; }
+        private decimal? _sporTitluDoctorPr;
         public string SporTitluDoctorPrAsString { [MethodImpl(MethodImplOptions.NoInlining)] get => DecimalManager.DecimalToString10(SporTitluDoctorPr, CurrentCulture); [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [XmlIgnore]
-        public decimal? SporTitluDoctor { [MethodImpl(MethodImplOptions.NoInlining)] get => LrRmwCccAl ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => LrRmwCccAl = value; }
+        public decimal? SporTitluDoctor { [MethodImpl(MethodImplOptions.NoInlining)] get => _sporTitluDoctor ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => _sporTitluDoctor = value; }
+        private decimal? _sporTitluDoctor;
         public string SporTitluDoctorAsString { [MethodImpl(MethodImplOptions.NoInlining)] get => DecimalManager.DecimalToString10(SporTitluDoctor, CurrentCulture); [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [XmlIgnore]
-        public decimal? SporPracticaPedagogicaPr { [MethodImpl(MethodImplOptions.NoInlining)] get => GpqmOliMGr ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => GpqmOliMGr = value; }
+        public decimal? SporPracticaPedagogicaPr { [MethodImpl(MethodImplOptions.NoInlining)] get => _sporPracticaPedagogicaPr ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => _sporPracticaPedagogicaPr = value; }
+        private decimal? _sporPracticaPedagogicaPr;
         public string SporPracticaPedagogicaPrAsString { [MethodImpl(MethodImplOptions.NoInlining)] get => DecimalManager.DecimalToString10(SporPracticaPedagogicaPr, CurrentCulture); [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [XmlIgnore]
-        public decimal? SporPracticaPedagogica { [MethodImpl(MethodImplOptions.NoInlining)] get => dI5mSgqvEs ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => dI5mSgqvEs = value; }
+        public decimal? SporPracticaPedagogica { [MethodImpl(MethodImplOptions.NoInlining)] get => _sporPracticaPedagogica ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => _sporPracticaPedagogica = value; }
+        private decimal? _sporPracticaPedagogica;
         public string SporPracticaPedagogicaAsString { [MethodImpl(MethodImplOptions.NoInlining)] get => DecimalManager.DecimalToString10(SporPracticaPedagogica, CurrentCulture); [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [XmlIgnore]
-        public decimal? SporConditiiPericuloasePr { [MethodImpl(MethodImplOptions.NoInlining)] get => m3BmC50STT ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => m3BmC50STT = value; }
+        public decimal? SporConditiiPericuloasePr { [MethodImpl(MethodImplOptions.NoInlining)] get => _sporConditiiPericuloasePr ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => _sporConditiiPericuloasePr = value; }
+        private decimal? _sporConditiiPericuloasePr;
         public string SporConditiiPericuloasePrAsString { [MethodImpl(MethodImplOptions.NoInlining)] get => DecimalManager.DecimalToString10(SporConditiiPericuloasePr, CurrentCulture); [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [XmlIgnore]
-        public decimal? SporConditiiPericuloase { [MethodImpl(MethodImplOptions.NoInlining)] get => i71mpE7XTK ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => i71mpE7XTK = value; }
+        public decimal? SporConditiiPericuloase { [MethodImpl(MethodImplOptions.NoInlining)] get => _sporConditiiPericuloase ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => _sporConditiiPericuloase = value; }
+        private decimal? _sporConditiiPericuloase;
         public string SporConditiiPericuloaseAsString { [MethodImpl(MethodImplOptions.NoInlining)] get => DecimalManager.DecimalToString10(SporConditiiPericuloase, CurrentCulture); [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [XmlIgnore]
-        public decimal? SporPredareSimultanaPr { [MethodImpl(MethodImplOptions.NoInlining)] get => jeZmoIbsAP ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => jeZmoIbsAP = value; }
+        public decimal? SporPredareSimultanaPr { [MethodImpl(MethodImplOptions.NoInlining)] get => _sporPredareSimultanaPr ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => _sporPredareSimultanaPr = value; }
+        private decimal? _sporPredareSimultanaPr;
         public string SporPredareSimultanaPrAsString { [MethodImpl(MethodImplOptions.NoInlining)] get => DecimalManager.DecimalToString10(SporPredareSimultanaPr, CurrentCulture); [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [XmlIgnore]
-        public decimal? SporPredareSimultana { [MethodImpl(MethodImplOptions.NoInlining)] get => tpgmD23DZ1 ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => tpgmD23DZ1 = value; }
+        public decimal? SporPredareSimultana { [MethodImpl(MethodImplOptions.NoInlining)] get => _sporPredareSimultana ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => _sporPredareSimultana = value; }
+        private decimal? _sporPredareSimultana;
         public string SporPredareSimultanaAsString { [MethodImpl(MethodImplOptions.NoInlining)] get => DecimalManager.DecimalToString10(SporPredareSimultana, CurrentCulture); [MethodImpl(MethodImplOptions.NoInlining)] set { } }
 
         [XmlIgnore]
-        public decimal? AuditPr { [MethodImpl(MethodImplOptions.NoInlining)] get => E1DmHNQOdS ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => E1DmHNQOdS = value; }
+        public decimal? AuditPr { [MethodImpl(MethodImplOptions.NoInlining)] get => _auditPr ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => _auditPr = value; }
+        private decimal? _auditPr;
         /// <summary>
         /// Audit amounts are hidden for non-teaching staff in the same way as the seniority bonus.
         /// </summary>
         public string AuditPrAsString { [MethodImpl(MethodImplOptions.NoInlining)] get => !IsNedidactic ? DecimalManager.DecimalToString10(AuditPr, CurrentCulture) : sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(44328); [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [XmlIgnore]
-        public decimal? Audit { [MethodImpl(MethodImplOptions.NoInlining)] get => N4omKyBeG1 ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => N4omKyBeG1 = value; }
+        public decimal? Audit { [MethodImpl(MethodImplOptions.NoInlining)] get => _audit ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => _audit = value; }
+        private decimal? _audit;
         public string AuditAsString { [MethodImpl(MethodImplOptions.NoInlining)] get => !IsNedidactic ? DecimalManager.DecimalToString10(Audit, CurrentCulture) : sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(44328); [MethodImpl(MethodImplOptions.NoInlining)] set { } }
 
         [XmlIgnore]
-        public decimal? ControlFinanciarPreventivPr { [MethodImpl(MethodImplOptions.NoInlining)] get => gNJmUBgyuW ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => gNJmUBgyuW = value; }
+        public decimal? ControlFinanciarPreventivPr { [MethodImpl(MethodImplOptions.NoInlining)] get => _controlFinanciarPreventivPr ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => _controlFinanciarPreventivPr = value; }
+        private decimal? _controlFinanciarPreventivPr;
         public string ControlFinanciarPreventivPrAsString { [MethodImpl(MethodImplOptions.NoInlining)] get => DecimalManager.DecimalToString10(ControlFinanciarPreventivPr, CurrentCulture); [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [XmlIgnore]
-        public decimal? ControlFinanciarPreventiv { [MethodImpl(MethodImplOptions.NoInlining)] get => cc1mJCN2SI ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => cc1mJCN2SI = value; }
+        public decimal? ControlFinanciarPreventiv { [MethodImpl(MethodImplOptions.NoInlining)] get => _controlFinanciarPreventiv ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => _controlFinanciarPreventiv = value; }
+        private decimal? _controlFinanciarPreventiv;
         public string ControlFinanciarPreventivAsString { [MethodImpl(MethodImplOptions.NoInlining)] get => DecimalManager.DecimalToString10(ControlFinanciarPreventiv, CurrentCulture); [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [XmlIgnore]
-        public decimal? Premii { [MethodImpl(MethodImplOptions.NoInlining)] get => jtVmQdl844 ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => jtVmQdl844 = value; }
+        public decimal? Premii { [MethodImpl(MethodImplOptions.NoInlining)] get => _premii ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => _premii = value; }
+        private decimal? _premii;
         public string PremiiAsString { [MethodImpl(MethodImplOptions.NoInlining)] get => DecimalManager.DecimalToString10(Premii, CurrentCulture); [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         /// <summary>
         /// No Pr value backs this column, so it always shows the fixed text whatever the amounts
@@ -84,12 +101,16 @@ namespace Compute {
         /// </summary>
         [XmlIgnore]
         public decimal? DiminuariBrute { [MethodImpl(MethodImplOptions.NoInlining)] get => MGUmMydbgw ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => MGUmMydbgw = value; }
+        private decimal? MGUmMydbgw;
         [XmlIgnore]
-        public decimal? DiminuariBruteRealizat { [MethodImpl(MethodImplOptions.NoInlining)] get => DKvmmpOuCm ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => DKvmmpOuCm = value; }
+        public decimal? DiminuariBruteRealizat { [MethodImpl(MethodImplOptions.NoInlining)] get => _diminuariBruteRealizat ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => _diminuariBruteRealizat = value; }
+        private decimal? _diminuariBruteRealizat;
         [XmlIgnore]
-        public decimal? Diferente { [MethodImpl(MethodImplOptions.NoInlining)] get => ewWmxi535d ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => ewWmxi535d = value; }
+        public decimal? Diferente { [MethodImpl(MethodImplOptions.NoInlining)] get => _diferente ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => _diferente = value; }
+        private decimal? _diferente;
         [XmlIgnore]
-        public decimal? DiferenteRealizat { [MethodImpl(MethodImplOptions.NoInlining)] get => jWjm5Exo5l ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => jWjm5Exo5l = value; }
+        public decimal? DiferenteRealizat { [MethodImpl(MethodImplOptions.NoInlining)] get => _diferenteRealizat ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => _diferenteRealizat = value; }
+        private decimal? _diferenteRealizat;
         /// <summary>
         /// Gross reductions are folded into the differences column. The nullable sum cannot become
         /// null because all four getters turn null into zero. For example, 120 + 30 + (-50) + 0
@@ -98,22 +119,29 @@ namespace Compute {
         public string DiferenteAsString { [MethodImpl(MethodImplOptions.NoInlining)] get => DecimalManager.DecimalToString10(Diferente + DiferenteRealizat + DiminuariBrute + DiminuariBruteRealizat, CurrentCulture); [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public string DiferentePrAsString { [MethodImpl(MethodImplOptions.NoInlining)] get => sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(44328); [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [XmlIgnore]
-        public decimal? IndemnizatieExamenRealizat { [MethodImpl(MethodImplOptions.NoInlining)] get => Jium1AFsl5 ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => Jium1AFsl5 = value; }
+        public decimal? IndemnizatieExamenRealizat { [MethodImpl(MethodImplOptions.NoInlining)] get => _indemnizatieExamenRealizat ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => _indemnizatieExamenRealizat = value; }
+        private decimal? _indemnizatieExamenRealizat;
         [XmlIgnore]
         public decimal? IndemnizatieExamenCIMRealizat { [MethodImpl(MethodImplOptions.NoInlining)] get => rntmegoAqs ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => rntmegoAqs = value; }
+        private decimal? rntmegoAqs;
         [XmlIgnore]
-        public decimal? IndemnizatieHranaRealizat { [MethodImpl(MethodImplOptions.NoInlining)] get => UcEmRLL15y ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => UcEmRLL15y = value; }
+        public decimal? IndemnizatieHranaRealizat { [MethodImpl(MethodImplOptions.NoInlining)] get => _indemnizatieHranaRealizat ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => _indemnizatieHranaRealizat = value; }
+        private decimal? _indemnizatieHranaRealizat;
         [XmlIgnore]
-        public decimal? HotarariJudecatorestiRealizat { [MethodImpl(MethodImplOptions.NoInlining)] get => qvXm6qqOig ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => qvXm6qqOig = value; }
+        public decimal? HotarariJudecatorestiRealizat { [MethodImpl(MethodImplOptions.NoInlining)] get => _hotarariJudecatorestiRealizat ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => _hotarariJudecatorestiRealizat = value; }
+        private decimal? _hotarariJudecatorestiRealizat;
         /// <summary>
         /// This property and the next have no XmlIgnore, so XmlSerializer writes them as numbers.
         /// If the element is missing when reading back, the field stays null and the getter returns
         /// zero.
         /// </summary>
-        public decimal? HotarariJudecatorestiRealizat2012 { [MethodImpl(MethodImplOptions.NoInlining)] get => mQImhCEE6C ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => mQImhCEE6C = value; }
-        public decimal? HotarariJudecatorestiHG85Realizat { [MethodImpl(MethodImplOptions.NoInlining)] get => ikwmTqdnI0 ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => ikwmTqdnI0 = value; }
+        public decimal? HotarariJudecatorestiRealizat2012 { [MethodImpl(MethodImplOptions.NoInlining)] get => _hotarariJudecatorestiRealizat2012 ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => _hotarariJudecatorestiRealizat2012 = value; }
+        private decimal? _hotarariJudecatorestiRealizat2012;
+        public decimal? HotarariJudecatorestiHG85Realizat { [MethodImpl(MethodImplOptions.NoInlining)] get => _hotarariJudecatorestiHG85Realizat ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => _hotarariJudecatorestiHG85Realizat = value; }
+        private decimal? _hotarariJudecatorestiHG85Realizat;
         [XmlIgnore]
-        public decimal? HotarariJudecatoresti2017Realizat { [MethodImpl(MethodImplOptions.NoInlining)] get => BO8mr5WZvq ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => BO8mr5WZvq = value; }
+        public decimal? HotarariJudecatoresti2017Realizat { [MethodImpl(MethodImplOptions.NoInlining)] get => _hotarariJudecatoresti2017Realizat ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => _hotarariJudecatoresti2017Realizat = value; }
+        private decimal? _hotarariJudecatoresti2017Realizat;
         /// <summary>
         /// All four court-ruling amounts share one column, and none of them can be null here. For
         /// example, 200 + 0 + 50 + 10 shows 260.
@@ -125,9 +153,11 @@ namespace Compute {
         /// they can return null. Anything reading them directly must handle null.
         /// </summary>
         [XmlIgnore]
-        public decimal? OUG48SumePlata2017 { [MethodImpl(MethodImplOptions.NoInlining)] get => QegmIYq0Ue; [MethodImpl(MethodImplOptions.NoInlining)] set => QegmIYq0Ue = value; }
+        public decimal? OUG48SumePlata2017 { [MethodImpl(MethodImplOptions.NoInlining)] get => _oUG48SumePlata2017; [MethodImpl(MethodImplOptions.NoInlining)] set => _oUG48SumePlata2017 = value; }
+        private decimal? _oUG48SumePlata2017;
         [XmlIgnore]
-        public decimal? OUG48SumePlata20182021 { [MethodImpl(MethodImplOptions.NoInlining)] get => tFlmsD5x83; [MethodImpl(MethodImplOptions.NoInlining)] set => tFlmsD5x83 = value; }
+        public decimal? OUG48SumePlata20182021 { [MethodImpl(MethodImplOptions.NoInlining)] get => _oUG48SumePlata20182021; [MethodImpl(MethodImplOptions.NoInlining)] set => _oUG48SumePlata20182021 = value; }
+        private decimal? _oUG48SumePlata20182021;
         /// <summary>
         /// GetValueOrDefault counts a missing part as zero. Without it, a null in either part would
         /// make the whole sum null. For example, null and 300 show 300.
@@ -135,6 +165,7 @@ namespace Compute {
         public string OUG48AsString { [MethodImpl(MethodImplOptions.NoInlining)] get => DecimalManager.DecimalToString10(OUG48SumePlata2017.GetValueOrDefault() + OUG48SumePlata20182021.GetValueOrDefault(), CurrentCulture); [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         public string OUG48PrAsString { [MethodImpl(MethodImplOptions.NoInlining)] get => sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(44328); [MethodImpl(MethodImplOptions.NoInlining)] set { } }
         [XmlIgnore]
-        public decimal? TotalDrepturiCumul { [MethodImpl(MethodImplOptions.NoInlining)] get => WOfm9AFcWP ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => WOfm9AFcWP = value; }
+        public decimal? TotalDrepturiCumul { [MethodImpl(MethodImplOptions.NoInlining)] get => _totalDrepturiCumul ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => _totalDrepturiCumul = value; }
+        private decimal? _totalDrepturiCumul;
     }
 }

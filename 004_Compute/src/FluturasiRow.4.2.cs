@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 
-using ecranulmeu;
 
 namespace Compute
 {
@@ -23,7 +22,8 @@ namespace Compute
         /// value never goes to XML directly.
         /// </summary>
         [XmlIgnore]
-        public decimal? VenitBrut { get { return O12m2vSaL6 ?? 0m; } set { O12m2vSaL6 = value; } }
+        public decimal? VenitBrut { get { return _venitBrut ?? 0m; } set { _venitBrut = value; } }
+        private decimal? _venitBrut;
 
         public string VenitBrutAsString
         {
@@ -46,7 +46,8 @@ namespace Compute
         /// 0m, so a stored null and a stored zero look the same to callers.
         /// </summary>
         [XmlIgnore]
-        public decimal? PermiseDeCalatorieRealizat { get { return LTYmBLQdjo ?? 0m; } set { LTYmBLQdjo = value; } }
+        public decimal? PermiseDeCalatorieRealizat { get { return _permiseDeCalatorieRealizat ?? 0m; } set { _permiseDeCalatorieRealizat = value; } }
+        private decimal? _permiseDeCalatorieRealizat;
 
         /// <summary>
         /// The XML name here is PermiseDeCalatorieAsString, while the value comes from
@@ -65,7 +66,8 @@ namespace Compute
         }
 
         [XmlIgnore]
-        public decimal? Somaj { get { return DrHmg4m6QX ?? 0m; } set { DrHmg4m6QX = value; } }
+        public decimal? Somaj { get { return _somaj ?? 0m; } set { _somaj = value; } }
+        private decimal? _somaj;
 
         public string SomajAsString
         {
@@ -79,7 +81,8 @@ namespace Compute
         }
 
         [XmlIgnore]
-        public decimal? Pensie { get { return rbgm0GkDV9 ?? 0m; } set { rbgm0GkDV9 = value; } }
+        public decimal? Pensie { get { return _pensie ?? 0m; } set { _pensie = value; } }
+        private decimal? _pensie;
 
         public string PensieAsString
         {
@@ -93,7 +96,8 @@ namespace Compute
         }
 
         [XmlIgnore]
-        public decimal? Sanatate { get { return ahJmZLlYPc ?? 0m; } set { ahJmZLlYPc = value; } }
+        public decimal? Sanatate { get { return _sanatate ?? 0m; } set { _sanatate = value; } }
+        private decimal? _sanatate;
 
         public string SanatateAsString
         {
@@ -107,7 +111,8 @@ namespace Compute
         }
 
         [XmlIgnore]
-        public decimal? VenitNet { get { return Fu2mvdWNYt ?? 0m; } set { Fu2mvdWNYt = value; } }
+        public decimal? VenitNet { get { return _venitNet ?? 0m; } set { _venitNet = value; } }
+        private decimal? _venitNet;
 
         public string VenitNetAsString
         {
@@ -116,7 +121,8 @@ namespace Compute
         }
 
         [XmlIgnore]
-        public decimal? DeducerePersonala { get { return WBImjDM75r ?? 0m; } set { WBImjDM75r = value; } }
+        public decimal? DeducerePersonala { get { return _deducerePersonala ?? 0m; } set { _deducerePersonala = value; } }
+        private decimal? _deducerePersonala;
 
         public string DeducerePersonalaAsString
         {
@@ -135,9 +141,11 @@ namespace Compute
         /// field reads as 0m and is never returned as null, although the type is decimal?.
         /// </summary>
         [XmlIgnore]
-        public decimal? VenitImpozDinAlteSalarii { get { return LSmmYmb2JE ?? 0m; } set { LSmmYmb2JE = value; } }
+        public decimal? VenitImpozDinAlteSalarii { get { return _venitImpozDinAlteSalarii ?? 0m; } set { _venitImpozDinAlteSalarii = value; } }
+        private decimal? _venitImpozDinAlteSalarii;
         [XmlIgnore]
-        public decimal? VenitBrutDinSalarii { get { return dbLm7utEsO ?? 0m; } set { dbLm7utEsO = value; } }
+        public decimal? VenitBrutDinSalarii { get { return _venitBrutDinSalarii ?? 0m; } set { _venitBrutDinSalarii = value; } }
+        private decimal? _venitBrutDinSalarii;
         public string VenitImpozDinAlteSalariiAsString
         {
             get { return DecimalManager.DecimalToString10(VenitImpozDinAlteSalarii, CurrentCulture); }
@@ -155,7 +163,8 @@ namespace Compute
         }
 
         [XmlIgnore]
-        public decimal? DeducerePensieFacultativa { get { return lBAm3PkqCN ?? 0m; } set { lBAm3PkqCN = value; } }
+        public decimal? DeducerePensieFacultativa { get { return _deducerePensieFacultativa ?? 0m; } set { _deducerePensieFacultativa = value; } }
+        private decimal? _deducerePensieFacultativa;
 
 		public string DeducerePensieFacultativaAsString
 		{
@@ -170,7 +179,8 @@ namespace Compute
 		}
 
         [XmlIgnore]
-        public decimal? VenitBC { get { return NWSmkk5ydg ?? 0m; } set { NWSmkk5ydg = value; } }
+        public decimal? VenitBC { get { return _venitBC ?? 0m; } set { _venitBC = value; } }
+        private decimal? _venitBC;
 
         public string VenitBCAsString
         {
@@ -179,7 +189,8 @@ namespace Compute
         }
 
         [XmlIgnore]
-        public decimal? Impozit { get { return Paim4sFc6b ?? 0m; } set { Paim4sFc6b = value; } }
+        public decimal? Impozit { get { return _impozit ?? 0m; } set { _impozit = value; } }
+        private decimal? _impozit;
 
         public string ImpozitAsString
         {
@@ -193,7 +204,8 @@ namespace Compute
         }
 
         [XmlIgnore]
-        public decimal? VouchereVacantaRealizat { get { return HkhmbQGACR ?? 0m; } set { HkhmbQGACR = value; } }
+        public decimal? VouchereVacantaRealizat { get { return _vouchereVacantaRealizat ?? 0m; } set { _vouchereVacantaRealizat = value; } }
+        private decimal? _vouchereVacantaRealizat;
 
         /// <summary>
         /// The value comes from VouchereVacantaRealizat, but the element is exported as Voucher.
@@ -211,7 +223,8 @@ namespace Compute
         }
 
         [XmlIgnore]
-        public decimal? Avans { get { return PUGmcyeXEB ?? 0m; } set { PUGmcyeXEB = value; } }
+        public decimal? Avans { get { return _avans ?? 0m; } set { _avans = value; } }
+        private decimal? _avans;
 
         public string AvansAsString
         {
@@ -225,7 +238,8 @@ namespace Compute
         }
 
         [XmlIgnore]
-        public decimal? SalariuNet { get { return OnwmLe8Qnv ?? 0m; } set { OnwmLe8Qnv = value; } }
+        public decimal? SalariuNet { get { return _salariuNet ?? 0m; } set { _salariuNet = value; } }
+        private decimal? _salariuNet;
 
         public string SalariuNetAsString
         {
@@ -239,7 +253,8 @@ namespace Compute
         }
 
         [XmlIgnore]
-        public decimal? DeducereSindicat { get { return oN2mnZltx4 ?? 0m; } set { oN2mnZltx4 = value; } }
+        public decimal? DeducereSindicat { get { return _deducereSindicat ?? 0m; } set { _deducereSindicat = value; } }
+        private decimal? _deducereSindicat;
 
         /// <summary>
         /// The value comes from DeducereSindicat, and the element is exported under the shorter
@@ -257,7 +272,8 @@ namespace Compute
         }
 
         [XmlIgnore]
-        public decimal? SindicatMai2012 { get { return a2HmE203tE ?? 0m; } set { a2HmE203tE = value; } }
+        public decimal? SindicatMai2012 { get { return _sindicatMai2012 ?? 0m; } set { _sindicatMai2012 = value; } }
+        private decimal? _sindicatMai2012;
 
         public string SindicatMai2012AsString
         {
@@ -271,7 +287,8 @@ namespace Compute
         }
 
         [XmlIgnore]
-        public decimal? DedSindicPentruImpozit { get { return f6AmqY5BwB ?? 0m; } set { f6AmqY5BwB = value; } }
+        public decimal? DedSindicPentruImpozit { get { return _dedSindicPentruImpozit ?? 0m; } set { _dedSindicPentruImpozit = value; } }
+        private decimal? _dedSindicPentruImpozit;
 
 
 		/// <summary>
@@ -290,7 +307,8 @@ namespace Compute
 		}
 
 		[XmlIgnore]
-		public decimal? PensieAlimentara { get { return fFLmGacGTQ ?? 0m; } set { fFLmGacGTQ = value; } }
+		public decimal? PensieAlimentara { get { return _pensieAlimentara ?? 0m; } set { _pensieAlimentara = value; } }
+		private decimal? _pensieAlimentara;
 
 		public string PensieAlimentaraAsString
 		{
@@ -305,7 +323,8 @@ namespace Compute
 		}
 
 		[XmlIgnore]
-		public decimal? DeducerePensieFacultativaNedeductibila { get { return WwSmlRnGOV ?? 0m; } set { WwSmlRnGOV = value; } }
+		public decimal? DeducerePensieFacultativaNedeductibila { get { return _deducerePensieFacultativaNedeductibila ?? 0m; } set { _deducerePensieFacultativaNedeductibila = value; } }
+		private decimal? _deducerePensieFacultativaNedeductibila;
 
 		/// <summary>
 		/// This string formats DeducerePensieFacultativaNedeductibila. DeducerePensieFacultativa is
@@ -325,7 +344,8 @@ namespace Compute
 		}
 
 		[XmlIgnore]
-		public decimal? CAR { get { return wskmN9cGvi ?? 0m; } set { wskmN9cGvi = value; } }
+		public decimal? CAR { get { return _cAR ?? 0m; } set { _cAR = value; } }
+		private decimal? _cAR;
 
 		public string CARAsString
 		{
@@ -340,7 +360,8 @@ namespace Compute
 		}
 
 		[XmlIgnore]
-		public decimal? Popriri { get { return RgGmzhF1Tk ?? 0m; } set { RgGmzhF1Tk = value; } }
+		public decimal? Popriri { get { return _popriri ?? 0m; } set { _popriri = value; } }
+		private decimal? _popriri;
 
 		public string PopririAsString
 		{
@@ -359,6 +380,7 @@ namespace Compute
 		/// no XML output of its own.
 		/// </summary>
 		[XmlIgnore]
-		public decimal? AlteRetineri { get { return JSIxdlFUgu ?? 0m; } set { JSIxdlFUgu = value; } }
+		public decimal? AlteRetineri { get { return _alteRetineri ?? 0m; } set { _alteRetineri = value; } }
+		private decimal? _alteRetineri;
     }   
 }

@@ -48,14 +48,15 @@ namespace Compute
             {
                 // A missing amount reads as 0m, so callers never see null from this getter even
                 // though the type is nullable.
-                return xy6xiMM657 ?? 0m;
+                return _restDePlata ?? 0m;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                xy6xiMM657 = value;
+                _restDePlata = value;
             }
         }
+        private Nullable<decimal> _restDePlata;
 
         public string RestDePlataAsString
         {
@@ -89,14 +90,15 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return yi9xuTmQp1 ?? 0m;
+                return _restDePlataExtern ?? 0m;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                yi9xuTmQp1 = value;
+                _restDePlataExtern = value;
             }
         }
+        private Nullable<decimal> _restDePlataExtern;
 
         /// <summary>
         /// Sick-leave days paid from the salary fund. Missing values read as 0m, so the combined
@@ -108,14 +110,15 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return a3yxVdyv6d ?? 0m;
+                return _zileFdSalarii ?? 0m;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                a3yxVdyv6d = value;
+                _zileFdSalarii = value;
             }
         }
+        private Nullable<decimal> _zileFdSalarii;
 
         public string ZileFdSalariiAsString
         {
@@ -139,14 +142,15 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return z0KxXX4ERJ ?? 0m;
+                return _indemnizatieFdSalarii ?? 0m;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                z0KxXX4ERJ = value;
+                _indemnizatieFdSalarii = value;
             }
         }
+        private Nullable<decimal> _indemnizatieFdSalarii;
 
         public string IndemnizatieFdSalariiAsString
         {
@@ -170,14 +174,15 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return ba7xArhy8B ?? 0m;
+                return _zileFNUASS ?? 0m;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                ba7xArhy8B = value;
+                _zileFNUASS = value;
             }
         }
+        private Nullable<decimal> _zileFNUASS;
 
         public string ZileFNUASSAsString
         {
@@ -202,14 +207,15 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return WpKxtsPjYt ?? 0m;
+                return _indemnizatieFNUASS ?? 0m;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                WpKxtsPjYt = value;
+                _indemnizatieFNUASS = value;
             }
         }
+        private Nullable<decimal> _indemnizatieFNUASS;
 
         public string IndemnizatieFNUASSAsString
         {
@@ -233,14 +239,15 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return ENnxaORJbg ?? 0m;
+                return _zileFAAMBP ?? 0m;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                ENnxaORJbg = value;
+                _zileFAAMBP = value;
             }
         }
+        private Nullable<decimal> _zileFAAMBP;
 
         public string ZileFAAMBPAsString
         {
@@ -264,14 +271,15 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return RVpxPZINfh ?? 0m;
+                return _indemnizatieFAAMBP ?? 0m;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                RVpxPZINfh = value;
+                _indemnizatieFAAMBP = value;
             }
         }
+        private Nullable<decimal> _indemnizatieFAAMBP;
 
         public string IndemnizatieFAAMBPAsString
         {
@@ -294,14 +302,15 @@ namespace Compute
             {
                 // Unlike the other amounts here, this one has no null-to-zero fallback, so a null
                 // field stays null and reaches the formatter as null.
-                return uZ2xFowSxo;
+                return _zileCM;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                uZ2xFowSxo = value;
+                _zileCM = value;
             }
         }
+        private Nullable<decimal> _zileCM;
 
         public string ZileCMAsString
         {
@@ -358,14 +367,15 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return uVHxyjg8uU ?? 0m;
+                return _difCalculIndemnFdSal ?? 0m;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                uVHxyjg8uU = value;
+                _difCalculIndemnFdSal = value;
             }
         }
+        private Nullable<decimal> _difCalculIndemnFdSal;
 
         public string DifCalculIndemnFdSalAsString
         {
@@ -386,14 +396,15 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return UauxWqhnyD ?? 0m;
+                return _difCalculIndemnFNUASS ?? 0m;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                UauxWqhnyD = value;
+                _difCalculIndemnFNUASS = value;
             }
         }
+        private Nullable<decimal> _difCalculIndemnFNUASS;
 
         public string DifCalculIndemnFNUASSAsString
         {
@@ -414,14 +425,15 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return dyJx8SLnY7 ?? 0m;
+                return _difCalculIndemnFAAMBP ?? 0m;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                dyJx8SLnY7 = value;
+                _difCalculIndemnFAAMBP = value;
             }
         }
+        private Nullable<decimal> _difCalculIndemnFAAMBP;
 
         public string DifCalculIndemnFAAMBPAsString
         {
@@ -445,14 +457,15 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return QaJxfEiuwp;
+                return _idNomModPlata;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                QaJxfEiuwp = value;
+                _idNomModPlata = value;
             }
         }
+        private Nullable<int> _idNomModPlata;
 
         /// <summary>
         /// Worked hours, which read as 0m when unset. SalBazaRealizatPrAsString also formats this
@@ -464,14 +477,15 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return WjjxwEfVn8 ?? 0m;
+                return _oreLucrate ?? 0m;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                WjjxwEfVn8 = value;
+                _oreLucrate = value;
             }
         }
+        private Nullable<decimal> _oreLucrate;
 
         public string OreLucrateAsString
         {
@@ -492,14 +506,15 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return UVHxOt4oqn ?? 0m;
+                return _oreDidacticeEfectuateRealizat ?? 0m;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                UVHxOt4oqn = value;
+                _oreDidacticeEfectuateRealizat = value;
             }
         }
+        private Nullable<decimal> _oreDidacticeEfectuateRealizat;
 
         public string OreDidacticeEfectuateAsString
         {
@@ -525,8 +540,8 @@ namespace Compute
                 // reading it back returns N plus the minority and extra hours, so a value read
                 // here must not be fed back into this setter.
                 return kejxSn807J +
-                    jE1xCT01Rt +
-                    FPXxpGNJov;
+                    _numarOrePlataCuOraMinoritatiRealizat +
+                    _numarOrePlataCuOraSuplimentareRealizat;
             }
             // Stores the plain part alone. For example, setting 5 while the minority hours are 2
             // and the extra hours are 1 makes the getter return 8.
@@ -544,14 +559,15 @@ namespace Compute
             {
                 // The minority part is stored on its own and also counted in
                 // NumarOrePlataCuOraRealizat.
-                return jE1xCT01Rt;
+                return _numarOrePlataCuOraMinoritatiRealizat;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                jE1xCT01Rt = value;
+                _numarOrePlataCuOraMinoritatiRealizat = value;
             }
         }
+        private decimal _numarOrePlataCuOraMinoritatiRealizat;
 
         public decimal NumarOrePlataCuOraSuplimentareRealizat
         {
@@ -560,14 +576,15 @@ namespace Compute
             {
                 // The extra-hours part is stored on its own and also counted in
                 // NumarOrePlataCuOraRealizat.
-                return FPXxpGNJov;
+                return _numarOrePlataCuOraSuplimentareRealizat;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                FPXxpGNJov = value;
+                _numarOrePlataCuOraSuplimentareRealizat = value;
             }
         }
+        private decimal _numarOrePlataCuOraSuplimentareRealizat;
 
         public string OrePlataCuOraAsString
         {
@@ -636,14 +653,15 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return iTrxodUV8s ?? 0m;
+                return _salBazaRealizat ?? 0m;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                iTrxodUV8s = value;
+                _salBazaRealizat = value;
             }
         }
+        private Nullable<decimal> _salBazaRealizat;
 
         public string SalBazaRealizatAsString
         {
@@ -663,7 +681,7 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                // Formats OreLucrate, not SalBazaRealizat. The setter writes E5ZxDTxZwD, which
+                // Formats OreLucrate, not SalBazaRealizat. The setter writes _salBazaRealizatPrAsString, which
                 // this getter never reads, so an assigned value doesn't come back through this
                 // property.
                 return DecimalManager.DecimalToString10(OreLucrate, CurrentCulture);
@@ -671,9 +689,10 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                E5ZxDTxZwD = value;
+                _salBazaRealizatPrAsString = value;
             }
         }
+        private string _salBazaRealizatPrAsString;
 
         /// <summary>
         /// The percentage companion of SporLegea490Pe2004. Both read as 0m when unset and are
@@ -685,14 +704,15 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return PYBxHkKMWP ?? 0m;
+                return _sporLegea490Pe2004Pr ?? 0m;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                PYBxHkKMWP = value;
+                _sporLegea490Pe2004Pr = value;
             }
         }
+        private Nullable<decimal> _sporLegea490Pe2004Pr;
 
         [XmlIgnore]
         public Nullable<decimal> SporLegea490Pe2004
@@ -700,14 +720,15 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return ARWxKvBVxf ?? 0m;
+                return _sporLegea490Pe2004 ?? 0m;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                ARWxKvBVxf = value;
+                _sporLegea490Pe2004 = value;
             }
         }
+        private Nullable<decimal> _sporLegea490Pe2004;
 
         public string SporL490AsString
         {
@@ -741,14 +762,15 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return p9JxUf7ZLm ?? 0m;
+                return _indemnizatieDirigentie ?? 0m;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                p9JxUf7ZLm = value;
+                _indemnizatieDirigentie = value;
             }
         }
+        private Nullable<decimal> _indemnizatieDirigentie;
 
         public string IndemnizatieDirigentieAsString
         {
@@ -776,14 +798,15 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return RXRxJUKZio ?? 0m;
+                return _indemnizatieDirigentiePr ?? 0m;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                RXRxJUKZio = value;
+                _indemnizatieDirigentiePr = value;
             }
         }
+        private Nullable<decimal> _indemnizatieDirigentiePr;
 
         public string IndemnizatieDirigentiePrAsString
         {
@@ -808,14 +831,15 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return DGuxQtqykB ?? 0m;
+                return _zoneIzolateCompRealizat ?? 0m;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                DGuxQtqykB = value;
+                _zoneIzolateCompRealizat = value;
             }
         }
+        private Nullable<decimal> _zoneIzolateCompRealizat;
 
         public string ZoneIzolateCompRealizatAsString
         {
@@ -853,14 +877,15 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return jtrxM6sYX9 ?? 0m;
+                return _cFPCompRealizat ?? 0m;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                jtrxM6sYX9 = value;
+                _cFPCompRealizat = value;
             }
         }
+        private Nullable<decimal> _cFPCompRealizat;
 
         public string CFPCompRealizatAsString
         {
@@ -897,14 +922,15 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return nMaxmDCjsK ?? 0m;
+                return _indemnInvSpecialComp ?? 0m;
             }
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                nMaxmDCjsK = value;
+                _indemnInvSpecialComp = value;
             }
         }
+        private Nullable<decimal> _indemnInvSpecialComp;
 
         public string InvatamantSpecialCompAsString
         {

@@ -16,13 +16,14 @@ namespace Compute {
                 // An unset amount reads as zero, so this getter never returns null and printing or
                 // summing needs no null check. The setter still stores null, so the field itself
                 // keeps "unset" apart from zero.
-                return (decimal?)(this.E17xxIUkuQ.HasValue ? this.E17xxIUkuQ.Value : decimal.Zero);
+                return (decimal?)(this._sporNevazatori.HasValue ? this._sporNevazatori.Value : decimal.Zero);
             }
             set
             {
-                this.E17xxIUkuQ = value;              
+                this._sporNevazatori = value;              
             }
         }
+        private decimal? _sporNevazatori;
 
         public string SporNevazatoriAsString
         {
@@ -48,14 +49,15 @@ namespace Compute {
         {
             get
             {
-                return (decimal?)(this.wRIx5oxOlS.HasValue ? this.wRIx5oxOlS.Value : decimal.Zero);
+                return (decimal?)(this._sporNevazatoriPr.HasValue ? this._sporNevazatoriPr.Value : decimal.Zero);
             }
             set
             {
-                this.wRIx5oxOlS = value;
+                this._sporNevazatoriPr = value;
                 
             }
         }
+        private decimal? _sporNevazatoriPr;
 
         public string SporNevazatoriPrAsString
         {
@@ -78,14 +80,15 @@ namespace Compute {
         {
             get
             {
-                return (decimal?)(this.gwUx1VEYuy.HasValue ? this.gwUx1VEYuy.Value : decimal.Zero);
+                return (decimal?)(this._sporDepozitDeCarte.HasValue ? this._sporDepozitDeCarte.Value : decimal.Zero);
             }
             set
             {
-                this.gwUx1VEYuy = value;
+                this._sporDepozitDeCarte = value;
                 
             }
         }
+        private decimal? _sporDepozitDeCarte;
 
         public string SporDepozitDeCarteAsString
         {
@@ -108,14 +111,15 @@ namespace Compute {
         {
             get
             {
-                return (decimal?)(this.qBgxeaHrKW.HasValue ? this.qBgxeaHrKW.Value : decimal.Zero);
+                return (decimal?)(this._sporDepozitDeCartePr.HasValue ? this._sporDepozitDeCartePr.Value : decimal.Zero);
             }
             set
             {
-                this.qBgxeaHrKW = value;
+                this._sporDepozitDeCartePr = value;
                 
             }
         }
+        private decimal? _sporDepozitDeCartePr;
 
         public string SporDepozitDeCartePrAsString
         {
@@ -134,14 +138,15 @@ namespace Compute {
         {
             get
             {
-                return (decimal?)(this.ovwxRx7nH5.HasValue ? this.ovwxRx7nH5.Value : decimal.Zero);
+                return (decimal?)(this._sporModelPr.HasValue ? this._sporModelPr.Value : decimal.Zero);
             }
             set
             {
-                this.ovwxRx7nH5 = value;
+                this._sporModelPr = value;
                 
             }
         }
+        private decimal? _sporModelPr;
 
         public string SporModelPrAsString
         {
@@ -160,14 +165,15 @@ namespace Compute {
         {
             get
             {
-                return (decimal?)(this.qVox6k1IKG.HasValue ? this.qVox6k1IKG.Value : decimal.Zero);
+                return (decimal?)(this._sporModel.HasValue ? this._sporModel.Value : decimal.Zero);
             }
             set
             {
-                this.qVox6k1IKG = value;
+                this._sporModel = value;
                 
             }
         }
+        private decimal? _sporModel;
 
         public string SporModelAsString
         {
@@ -186,14 +192,15 @@ namespace Compute {
         {
             get
             {
-                return (decimal?)(this.PCvxh4C7kx.HasValue ? this.PCvxh4C7kx.Value : decimal.Zero);
+                return (decimal?)(this._sporSuprasNeuroPr.HasValue ? this._sporSuprasNeuroPr.Value : decimal.Zero);
             }
             set
             {
-                this.PCvxh4C7kx = value;
+                this._sporSuprasNeuroPr = value;
                 
             }
         }
+        private decimal? _sporSuprasNeuroPr;
 
         public string SporSuprasNeuroPrAsString
         {
@@ -212,14 +219,15 @@ namespace Compute {
         {
             get
             {
-                return (decimal?)(this.xfIxTU49nb.HasValue ? this.xfIxTU49nb.Value : decimal.Zero);
+                return (decimal?)(this._sporSuprasNeuro.HasValue ? this._sporSuprasNeuro.Value : decimal.Zero);
             }
             set
             {
-                this.xfIxTU49nb = value;
+                this._sporSuprasNeuro = value;
                 
             }
         }
+        private decimal? _sporSuprasNeuro;
 
         public string SporSuprasNeuroAsString
         {
@@ -238,14 +246,15 @@ namespace Compute {
         {
             get
             {
-                return (decimal?)(this.plNxrKNsRs.HasValue ? this.plNxrKNsRs.Value : decimal.Zero);
+                return (decimal?)(this._sporPenitenciarPr.HasValue ? this._sporPenitenciarPr.Value : decimal.Zero);
             }
             set
             {
-                this.plNxrKNsRs = value;
+                this._sporPenitenciarPr = value;
                 
             }
         }
+        private decimal? _sporPenitenciarPr;
 
         public string SporPenitenciarPrAsString
         {
@@ -263,14 +272,15 @@ namespace Compute {
         {
             get
             {
-                return (decimal?)(this.cwjxIvT91V.HasValue ? this.cwjxIvT91V.Value : decimal.Zero);
+                return (decimal?)(this._sporPenitenciar.HasValue ? this._sporPenitenciar.Value : decimal.Zero);
             }
             set
             {
-                this.cwjxIvT91V = value;
+                this._sporPenitenciar = value;
                 
             }
         }
+        private decimal? _sporPenitenciar;
 
         public string SporPenitenciarAsString
         {
@@ -290,14 +300,15 @@ namespace Compute {
             {
                 // Reads as zero when unset. Its text form is exported under
                 // MajorareSalarialaAsString.
-                return (decimal?)(this.iSOxsmKOks.HasValue ? this.iSOxsmKOks.Value : decimal.Zero);
+                return (decimal?)(this._majorareSalarialaOreLucrate.HasValue ? this._majorareSalarialaOreLucrate.Value : decimal.Zero);
             }
             set
             {
-                this.iSOxsmKOks = value;
+                this._majorareSalarialaOreLucrate = value;
                 
             }
         }
+        private decimal? _majorareSalarialaOreLucrate;
 
         /// <summary>
         /// The name differs from its source property. This is the text form of
@@ -332,14 +343,15 @@ namespace Compute {
         {
             get
             {
-                return (decimal?)(this.F8xx9MLGkK.HasValue ? this.F8xx9MLGkK.Value : decimal.Zero);
+                return (decimal?)(this._stimulenteOIPOSDRU.HasValue ? this._stimulenteOIPOSDRU.Value : decimal.Zero);
             }
             set
             {
-                this.F8xx9MLGkK = value;
+                this._stimulenteOIPOSDRU = value;
                 
             }
         }
+        private decimal? _stimulenteOIPOSDRU;
 
         public string StimulenteOIPOSDRUAsString
         {
@@ -371,13 +383,14 @@ namespace Compute {
         {
             get
             {
-                return (decimal?)(this.Y0qx2tlqbn.HasValue ? this.Y0qx2tlqbn.Value : decimal.Zero);
+                return (decimal?)(this._totalCumul.HasValue ? this._totalCumul.Value : decimal.Zero);
             }
             set
             {
-                this.Y0qx2tlqbn = value;
+                this._totalCumul = value;
             }
         }
+        private decimal? _totalCumul;
 
         public string TotalCumulAsString
         {
@@ -407,8 +420,8 @@ namespace Compute {
             {
                 // A value of 1 puts the net pay in the card column and 2 puts it in the cash
                 // column. Any other value leaves both blank, so at most one of the two is ever
-                // filled. For example, 1500.00 + 200.00 prints 1700.00 here when QaJxfEiuwp is 1.
-                if (QaJxfEiuwp == 1)
+                // filled. For example, 1500.00 + 200.00 prints 1700.00 here when _idNomModPlata is 1.
+                if (_idNomModPlata == 1)
                     return DecimalManager.DecimalToString10((decimal?)(this.RestDePlata + this.RestDePlataIndemnizatieExamen), CurrentCulture);
 
                 return string.Empty;
@@ -436,7 +449,7 @@ namespace Compute {
             {
                 // This mirrors CardAsString for the value 2, so the same sum is never printed in
                 // both columns.
-                if (QaJxfEiuwp == 2)
+                if (_idNomModPlata == 2)
                     return DecimalManager.DecimalToString10((decimal?)(this.RestDePlata + this.RestDePlataIndemnizatieExamen), CurrentCulture);
 
                 return string.Empty;
@@ -466,21 +479,22 @@ namespace Compute {
         {
             get
             {
-                return this.jCwxB9jMRE;
+                return this._iDNomCategorieAngajare;
             }
             set
             {
-                jCwxB9jMRE = value;
+                _iDNomCategorieAngajare = value;
             }
         }
+        private int? _iDNomCategorieAngajare;
 
         public string IDNomCategorieAngajareAsString
         {
             get
             {
-                // Throws InvalidOperationException when no employment category is set. jCwxB9jMRE
+                // Throws InvalidOperationException when no employment category is set. _iDNomCategorieAngajare
                 // must therefore hold a value before this row is printed or serialized.
-                return this.jCwxB9jMRE.Value.ToString();
+                return this._iDNomCategorieAngajare.Value.ToString();
             }
             set
             {
@@ -493,7 +507,7 @@ namespace Compute {
             {
                 // Only categories 3 and 4 are marked "Nedidactic". Every other category, and an
                 // unset one, gives an empty string, not null.
-                if (jCwxB9jMRE == 3 || jCwxB9jMRE == 4) return "Nedidactic";
+                if (_iDNomCategorieAngajare == 3 || _iDNomCategorieAngajare == 4) return "Nedidactic";
                 else return "";
             }
             set
@@ -507,13 +521,14 @@ namespace Compute {
         {
             get
             {
-                return (decimal?)(this.IGjxgFFVyo.HasValue ? this.IGjxgFFVyo.Value : decimal.Zero);
+                return (decimal?)(this._sindicatNedeductibil.HasValue ? this._sindicatNedeductibil.Value : decimal.Zero);
             }
             set
             {
-                this.IGjxgFFVyo = value;
+                this._sindicatNedeductibil = value;
             }
         }
+        private decimal? _sindicatNedeductibil;
 
         public string SindicatNedeductibilAsString
         {
@@ -542,13 +557,14 @@ namespace Compute {
         {
             get
             {
-                return (decimal?)(this.NNsx03SqIQ.HasValue ? this.NNsx03SqIQ.Value : decimal.Zero);
+                return (decimal?)(this._titluriExecutorii.HasValue ? this._titluriExecutorii.Value : decimal.Zero);
             }
             set
             {
-                this.NNsx03SqIQ = value;
+                this._titluriExecutorii = value;
             }
         }
+        private decimal? _titluriExecutorii;
 
         public string TitluriExecutoriiAsString
         {
@@ -577,13 +593,14 @@ namespace Compute {
         {
             get
             {
-                return (decimal?)(this.KB7xZDDQfL.HasValue ? this.KB7xZDDQfL.Value : decimal.Zero);
+                return (decimal?)(this._debite.HasValue ? this._debite.Value : decimal.Zero);
             }
             set
             {
-                this.KB7xZDDQfL = value;
+                this._debite = value;
             }
         }
+        private decimal? _debite;
 
         public string DebiteAsString
         {
@@ -612,13 +629,14 @@ namespace Compute {
         {
             get
             {
-                return (decimal?)(this.wLaxvGH2w3.HasValue ? this.wLaxvGH2w3.Value : decimal.Zero);
+                return (decimal?)(this._garantieGestionari.HasValue ? this._garantieGestionari.Value : decimal.Zero);
             }
             set
             {
-                this.wLaxvGH2w3 = value;
+                this._garantieGestionari = value;
             }
         }
+        private decimal? _garantieGestionari;
 
         public string GarantieGestionariAsString
         {
@@ -649,13 +667,14 @@ namespace Compute {
             {
                 // Reads as zero when unset, so a row with no tax adjustment formats as zero rather
                 // than an empty string.
-                return (decimal?)(this.aW5xjRVnjE.HasValue ? this.aW5xjRVnjE.Value : decimal.Zero);
+                return (decimal?)(this._regularizareImpozit.HasValue ? this._regularizareImpozit.Value : decimal.Zero);
             }
             set
             {
-                this.aW5xjRVnjE = value;
+                this._regularizareImpozit = value;
             }
         }
+        private decimal? _regularizareImpozit;
 
         public string RegularizareImpozitAsString
         {
@@ -684,13 +703,14 @@ namespace Compute {
         {
             get
             {
-                return (decimal?)(this.gHexYjQDfh.HasValue ? this.gHexYjQDfh.Value : decimal.Zero);
+                return (decimal?)(this._regularizareImpozitSumaNeta.HasValue ? this._regularizareImpozitSumaNeta.Value : decimal.Zero);
             }
             set
             {
-                this.gHexYjQDfh = value;
+                this._regularizareImpozitSumaNeta = value;
             }
         }
+        private decimal? _regularizareImpozitSumaNeta;
 
         public string RegularizareImpozitSumaNetaAsString
         {
@@ -719,13 +739,14 @@ namespace Compute {
         {
             get
             {
-                return (decimal?)(this.H7ex7GEElj.HasValue ? this.H7ex7GEElj.Value : decimal.Zero);
+                return (decimal?)(this._diferentaPlafonare.HasValue ? this._diferentaPlafonare.Value : decimal.Zero);
             }
             set
             {
-                this.H7ex7GEElj = value;
+                this._diferentaPlafonare = value;
             }
         }
+        private decimal? _diferentaPlafonare;
 
         public string DiferentaPlafonareAsString
         {
@@ -758,13 +779,14 @@ namespace Compute {
         {
             get
             {
-                return Cdwx3AkoU9;
+                return _numeGradatie;
             }
             set
             {
-                Cdwx3AkoU9 = value;
+                _numeGradatie = value;
             }
         }
+        private string _numeGradatie;
 
         public string GradatieAsString
         {
@@ -791,14 +813,15 @@ namespace Compute {
         {
             get
             {
-                return (decimal?)(this.hMwxkmQ5HR.HasValue ? this.hMwxkmQ5HR.Value : decimal.Zero);
+                return (decimal?)(this._rateBanci.HasValue ? this._rateBanci.Value : decimal.Zero);
             }
             set
             {
-                this.hMwxkmQ5HR = value;
+                this._rateBanci = value;
                 
             }
         }
+        private decimal? _rateBanci;
 
         public string RateBanciAsString
         {

@@ -1,4 +1,3 @@
-using DataAccessLayer;
 using System.Xml.Serialization;
 
 namespace Compute
@@ -16,13 +15,14 @@ namespace Compute
                 // A null backing field reads back as 0, so this getter never returns null even
                 // though the type is nullable. Assigning null still stores null, and the next read
                 // yields 0.
-                return this.B2wLHTUFAa ?? 0m;
+                return this._totalSalariuDeBaza ?? 0m;
             }
             set
             {
-                this.B2wLHTUFAa = value;
+                this._totalSalariuDeBaza = value;
             }
         }
+        private decimal? _totalSalariuDeBaza;
 
         public string TotalSalariuDeBazaAsString
         {
@@ -48,52 +48,56 @@ namespace Compute
         {
             get
             {
-                return this.BhGLpHLm6J;
+                return this._salBazaL153;
             }
             set
             {
-                this.BhGLpHLm6J = value;
+                this._salBazaL153 = value;
             }
         }
+        private decimal? _salBazaL153;
 
         [XmlIgnore]
         public bool? Reincadrare
         {
             get
             {
-                return this.bHhL1a8dFJ;
+                return this._reincadrare;
             }
             set
             {
-                this.bHhL1a8dFJ = value;
+                this._reincadrare = value;
             }
         }
+        private bool? _reincadrare;
 
         [XmlIgnore]
         public bool? EsteDocumentarist
         {
             get
             {
-                return this.TOSL8ULbjR;
+                return this._esteDocumentarist;
             }
             set
             {
-                this.TOSL8ULbjR = value;
+                this._esteDocumentarist = value;
             }
         }
+        private bool? _esteDocumentarist;
 
         [XmlIgnore]
         public decimal? ZileLibereL19
         {
             get
             {
-                return this.pX2LX6g5AR;
+                return this._zileLibereL19;
             }
             set
             {
-                this.pX2LX6g5AR = value;
+                this._zileLibereL19 = value;
             }
         }
+        private decimal? _zileLibereL19;
 
         public string ZileLibereL19AsString
         {
@@ -111,13 +115,14 @@ namespace Compute
         {
             get
             {
-                return this.JaFLh66bpp;
+                return this._indemZileLibereL19;
             }
             set
             {
-                this.JaFLh66bpp = value;
+                this._indemZileLibereL19 = value;
             }
         }
+        private decimal? _indemZileLibereL19;
 
         public string IndemZileLibereL19AsString
         {
@@ -138,13 +143,14 @@ namespace Compute
         {
             get
             {
-                return this.PPdLuqkGEO;
+                return this._normaDeBaza;
             }
             set
             {
-                this.PPdLuqkGEO = value;
+                this._normaDeBaza = value;
             }
         }
+        private decimal _normaDeBaza;
 
         public string NormaDeBazaAsString
         {
@@ -172,13 +178,14 @@ namespace Compute
         {
             get
             {
-                return this.BdgLs37Kjt;
+                return this._normaDidacticaLunara;
             }
             set
             {
-                this.BdgLs37Kjt = value;
+                this._normaDidacticaLunara = value;
             }
         }
+        private decimal _normaDidacticaLunara;
 
         public string NormaDidacticaLunaraAsString
         {
@@ -201,13 +208,14 @@ namespace Compute
         {
             get
             {
-                return this.WMRLWi6Ica;
+                return this._drepturiCuvenitePlataCuOraOUG20;
             }
             set
             {
-                this.WMRLWi6Ica = value;
+                this._drepturiCuvenitePlataCuOraOUG20 = value;
             }
         }
+        private decimal _drepturiCuvenitePlataCuOraOUG20;
 
         public string DrepturiCuvenitePCOAsString
         {
@@ -224,13 +232,14 @@ namespace Compute
         {
             get
             {
-                return this.FnkL7BFJRt;
+                return this._tarifOrarMajoratOUG20;
             }
             set
             {
-                this.FnkL7BFJRt = value;
+                this._tarifOrarMajoratOUG20 = value;
             }
         }
+        private decimal _tarifOrarMajoratOUG20;
 
         public string TarifPCOAsString
         {
@@ -248,25 +257,27 @@ namespace Compute
         {
             get
             {
-                return this.Xc9LPBpYuA;
+                return this._normaPlataCuOra;
             }
             set
             {
-                this.Xc9LPBpYuA = value;
+                this._normaPlataCuOra = value;
             }
         }
+        private decimal _normaPlataCuOra;
 
         public decimal NormaPlataCuOraMinoritati
         {
             get
             {
-                return this.chNLkFSXQB;
+                return this._normaPlataCuOraMinoritati;
             }
             set
             {
-                this.chNLkFSXQB = value;
+                this._normaPlataCuOraMinoritati = value;
             }
         }
+        private decimal _normaPlataCuOraMinoritati;
 
         public decimal salariuGrilaL250_PCO
         {
@@ -311,13 +322,14 @@ namespace Compute
         {
             get
             {
-                return this.vRALYl9UPs;
+                return this._zileTelemunca;
             }
             set
             {
-                this.vRALYl9UPs = value;
+                this._zileTelemunca = value;
             }
         }
+        private int? _zileTelemunca;
 
         public string ZileTelemuncaAsString
         {
@@ -336,13 +348,14 @@ namespace Compute
         {
             get
             {
-                return this.zqBL93gCyi;
+                return this._oreTelemunca;
             }
             set
             {
-                this.zqBL93gCyi = value;
+                this._oreTelemunca = value;
             }
         }
+        private int? _oreTelemunca;
 
         public string OreTelemuncaAsString
         {
@@ -363,13 +376,14 @@ namespace Compute
         {
             get
             {
-                return this.qGULlM8bho;
+                return this._sporStresPersMedicalPr;
             }
             set
             {
-                this.qGULlM8bho = value;
+                this._sporStresPersMedicalPr = value;
             }
         }
+        private decimal? _sporStresPersMedicalPr;
 
         public string SporStresPersMedicalPrAsString
         {
@@ -386,13 +400,14 @@ namespace Compute
         {
             get
             {
-                return this.CtfLOlioQF;
+                return this._sporStresPersMedicalRealizat;
             }
             set
             {
-                this.CtfLOlioQF = value;
+                this._sporStresPersMedicalRealizat = value;
             }
         }
+        private decimal? _sporStresPersMedicalRealizat;
 
         public string SporStresPersMedicalRealizatAsString
         {
@@ -414,13 +429,14 @@ namespace Compute
         {
             get
             {
-                return this.KUgLJJYhrm;
+                return this._sporArt16L153_2022;
             }
             set
             {
-                this.KUgLJJYhrm = value;
+                this._sporArt16L153_2022 = value;
             }
         }
+        private decimal? _sporArt16L153_2022;
 
         public string SporArt16L153_2022AsString
         {
@@ -438,13 +454,14 @@ namespace Compute
         {
             get
             {
-                return this.K5ZLKLOgkT;
+                return this._sporArt16L153_2022Pr;
             }
             set
             {
-                this.K5ZLKLOgkT = value;
+                this._sporArt16L153_2022Pr = value;
             }
         }
+        private decimal? _sporArt16L153_2022Pr;
 
         public string SporArt16L153_2022PrAsString
         {
@@ -462,13 +479,14 @@ namespace Compute
         {
             get
             {
-                return this.lpiLneGGWm;
+                return this._indemnizatieConcursPVRealizat;
             }
             set
             {
-                this.lpiLneGGWm = value;
+                this._indemnizatieConcursPVRealizat = value;
             }
         }
+        private decimal? _indemnizatieConcursPVRealizat;
 
         /// <summary>
         /// This is the text of IndemnizatieConcursPVRealizat, despite the different name.
@@ -489,13 +507,14 @@ namespace Compute
         {
             get
             {
-                return this.UrDLRmJiF9;
+                return this._zileLucrate;
             }
             set
             {
-                this.UrDLRmJiF9 = value;
+                this._zileLucrate = value;
             }
         }
+        private decimal? _zileLucrate;
 
         public string ZileLucrateAsString
         {
@@ -513,13 +532,14 @@ namespace Compute
         {
             get
             {
-                return this.SisLqu0laZ;
+                return this._zileAbsente;
             }
             set
             {
-                this.SisLqu0laZ = value;
+                this._zileAbsente = value;
             }
         }
+        private decimal? _zileAbsente;
 
         public string ZileAbsenteAsString
         {
@@ -537,13 +557,14 @@ namespace Compute
         {
             get
             {
-                return this.CsPLw1av9G;
+                return this._salariuTarifarNormatOUG57;
             }
             set
             {
-                this.CsPLw1av9G = value;
+                this._salariuTarifarNormatOUG57 = value;
             }
         }
+        private decimal? _salariuTarifarNormatOUG57;
 
         public string SalariuTarifarNormatOUG57AsString
         {
@@ -561,13 +582,14 @@ namespace Compute
         {
             get
             {
-                return this.aw7LQdelxv;
+                return this._salariuRealizatOUG57;
             }
             set
             {
-                this.aw7LQdelxv = value;
+                this._salariuRealizatOUG57 = value;
             }
         }
+        private decimal? _salariuRealizatOUG57;
 
         public string SalariuRealizatOUG57AsString
         {
@@ -585,13 +607,14 @@ namespace Compute
         {
             get
             {
-                return this.U3ML5E55op;
+                return this._salariuGrilaOUG57;
             }
             set
             {
-                this.U3ML5E55op = value;
+                this._salariuGrilaOUG57 = value;
             }
         }
+        private decimal? _salariuGrilaOUG57;
 
         public string SalariuGrilaOUG57AsString
         {
@@ -609,13 +632,14 @@ namespace Compute
         {
             get
             {
-                return this.kbLLon81s3;
+                return this._recuperareSumeOUG48;
             }
             set
             {
-                this.kbLLon81s3 = value;
+                this._recuperareSumeOUG48 = value;
             }
         }
+        private decimal? _recuperareSumeOUG48;
 
         public string RecuperareSumeOUG48AsString
         {
@@ -633,13 +657,14 @@ namespace Compute
         {
             get
             {
-                return this.lEJLTiD3Cg;
+                return this._sumeRecuperateOUG48;
             }
             set
             {
-                this.lEJLTiD3Cg = value;
+                this._sumeRecuperateOUG48 = value;
             }
         }
+        private decimal? _sumeRecuperateOUG48;
 
         public string SumeRecuperateOUG48AsString
         {
@@ -657,13 +682,14 @@ namespace Compute
         {
             get
             {
-                return this.Tw6L4YANHA;
+                return this._sporTitluDoctorCuvenit;
             }
             set
             {
-                this.Tw6L4YANHA = value;
+                this._sporTitluDoctorCuvenit = value;
             }
         }
+        private decimal? _sporTitluDoctorCuvenit;
 
         public string SporTitluDoctorCuvenitAsString
         {
@@ -681,13 +707,14 @@ namespace Compute
         {
             get
             {
-                return this.t22LS2k6Du;
+                return this._indemnizatieZoneIzolateCuvenit;
             }
             set
             {
-                this.t22LS2k6Du = value;
+                this._indemnizatieZoneIzolateCuvenit = value;
             }
         }
+        private decimal? _indemnizatieZoneIzolateCuvenit;
 
         public string IndemnizatieZoneIzolateCuvenitAsString
         {
@@ -705,13 +732,14 @@ namespace Compute
         {
             get
             {
-                return this.tGtL0t5S22;
+                return this._indemnZoneIzolateCuvenitOUG103;
             }
             set
             {
-                this.tGtL0t5S22 = value;
+                this._indemnZoneIzolateCuvenitOUG103 = value;
             }
         }
+        private decimal? _indemnZoneIzolateCuvenitOUG103;
 
         public string IndemnZoneIzolateCuvenitOUG103AsString
         {
@@ -729,13 +757,14 @@ namespace Compute
         {
             get
             {
-                return this.vOwLceMlpD;
+                return this._sporSuprasNeuroCuvenit;
             }
             set
             {
-                this.vOwLceMlpD = value;
+                this._sporSuprasNeuroCuvenit = value;
             }
         }
+        private decimal? _sporSuprasNeuroCuvenit;
 
         public string SporSuprasNeuroCuvenitAsString
         {
@@ -753,13 +782,14 @@ namespace Compute
         {
             get
             {
-                return this.CekLzUiLhv;
+                return this._sporSuprasNeuroCuvenitL153;
             }
             set
             {
-                this.CekLzUiLhv = value;
+                this._sporSuprasNeuroCuvenitL153 = value;
             }
         }
+        private decimal? _sporSuprasNeuroCuvenitL153;
 
         public string SporSuprasNeuroCuvenitL153AsString
         {
@@ -777,12 +807,13 @@ namespace Compute
         {
             get
             {
-                return this.fZ6tyt629F;
+                return this._sporConditiiPericuloaseCuvenit;
             }
             set
             {
-                this.fZ6tyt629F = value;
+                this._sporConditiiPericuloaseCuvenit = value;
             }
         }
+        private decimal? _sporConditiiPericuloaseCuvenit;
     }
 }

@@ -1,9 +1,6 @@
 using System.Xml.Serialization;
 
 using EduSal.DataAccessLayer;
-using EduSal.BusinessLogicLayer.Options;
-using EduSal.Utils;
-using Compute.Values;
 
 namespace Compute
 {
@@ -26,6 +23,7 @@ namespace Compute
             get { return SumaCONeefectuatrealizat ?? 0; }
             set { SumaCONeefectuatrealizat = value; }
         }
+        private decimal? SumaCONeefectuatrealizat;
 
         public string SumaCONeefectuatAsString
         {
@@ -39,6 +37,7 @@ namespace Compute
             get { return SporStabilitateOUG20realizat ?? 0; }
             set { SporStabilitateOUG20realizat = value; }
         }
+        private decimal? SporStabilitateOUG20realizat;
 
         [XmlIgnore]
         public decimal? IndemnizatieConducereOUG20
@@ -46,6 +45,7 @@ namespace Compute
             get { return IndemnizatieConducereOUG20realizat ?? 0; }
             set { IndemnizatieConducereOUG20realizat = value; }
         }
+        private decimal? IndemnizatieConducereOUG20realizat;
 
         [XmlIgnore]
         public decimal? IndemnizatieInvatamentSpecialOUG20
@@ -53,6 +53,7 @@ namespace Compute
             get { return IndemnizatieInvatamentSpecialOUG20realizat ?? 0; }
             set { IndemnizatieInvatamentSpecialOUG20realizat = value; }
         }
+        private decimal? IndemnizatieInvatamentSpecialOUG20realizat;
 
         [XmlIgnore]
         public decimal? GradatieMeritOUG20
@@ -60,6 +61,7 @@ namespace Compute
             get { return Gradatiemeritoug20realizat ?? 0; }
             set { Gradatiemeritoug20realizat = value; }
         }
+        private decimal? Gradatiemeritoug20realizat;
 
         [XmlIgnore]
         public decimal? IndemnizatieDirigentieOUG20
@@ -67,6 +69,7 @@ namespace Compute
             get { return Indemnizatiedirigentieoug20realizat ?? 0; }
             set { Indemnizatiedirigentieoug20realizat = value; }
         }
+        private decimal? Indemnizatiedirigentieoug20realizat;
 
         [XmlIgnore]
         public decimal? IndemnizatieDirigentieCuvenitL153
@@ -74,6 +77,7 @@ namespace Compute
             get { return Indemnizatiedirigentiecuvenitl153realizat ?? 0; }
             set { Indemnizatiedirigentiecuvenitl153realizat = value; }
         }
+        private decimal? Indemnizatiedirigentiecuvenitl153realizat;
 
         [XmlIgnore]
         public decimal? SporVechimeInMuncaOUG20
@@ -81,6 +85,7 @@ namespace Compute
             get { return Sporvechimeinmuncaoug20realizat ?? 0; }
             set { Sporvechimeinmuncaoug20realizat = value; }
         }
+        private decimal? Sporvechimeinmuncaoug20realizat;
 
         [XmlIgnore]
         public decimal? SporTitluDoctorOUG20
@@ -88,6 +93,7 @@ namespace Compute
             get { return SporTitluDoctorOUG20realizat ?? 0; }
             set { SporTitluDoctorOUG20realizat = value; }
         }
+        private decimal? SporTitluDoctorOUG20realizat;
 
         [XmlIgnore]
         public decimal? ZoneIzolateCompRealizatOUG20
@@ -95,6 +101,7 @@ namespace Compute
             get { return Zoneizolatecomprealizatoug20realizat ?? 0; }
             set { Zoneizolatecomprealizatoug20realizat = value; }
         }
+        private decimal? Zoneizolatecomprealizatoug20realizat;
 
         [XmlIgnore]
         public decimal? CFPCompRealizatOUG20
@@ -102,6 +109,7 @@ namespace Compute
             get { return CFPCompRealizatOUG20realizat ?? 0; }
             set { CFPCompRealizatOUG20realizat = value; }
         }
+        private decimal? CFPCompRealizatOUG20realizat;
 
         [XmlIgnore]
         public decimal? AuditOUG20
@@ -109,6 +117,7 @@ namespace Compute
             get { return Auditoug20realizat ?? 0; }
             set { Auditoug20realizat = value; }
         }
+        private decimal? Auditoug20realizat;
 
         #region Venituri impozabile
 
@@ -117,24 +126,28 @@ namespace Compute
             get { return PensieAsiguratePlafonat ?? 0; }
             set { PensieAsiguratePlafonat = value; }
         }
+        private decimal? PensieAsiguratePlafonat;
 
         public decimal? SanatatePlafonat
         {
             get { return SanatateAsiguratePlafonat ?? 0; }
             set { SanatateAsiguratePlafonat = value; }
         }
+        private decimal? SanatateAsiguratePlafonat;
 
         public decimal? VenitBCPlafonat
         {
             get { return VenitBCAsigPlafonat ?? 0; }
             set { VenitBCAsigPlafonat = value; }
         }
+        private decimal? VenitBCAsigPlafonat;
 
         public decimal? ImpozitPlafonat
         {
             get { return Impozitplafonatrealizat ?? 0; }
             set { Impozitplafonatrealizat = value; }
         }
+        private decimal? Impozitplafonatrealizat;
 
         #region Sporuri
 
@@ -149,6 +162,7 @@ namespace Compute
             get { return sporMajorareHG325Pr ?? 0; }
             set { sporMajorareHG325Pr = value; }
         }
+        private decimal? sporMajorareHG325Pr;
 
         /// <summary>
         /// variabila publica necesara afisarii in Fluturasi.
@@ -169,6 +183,7 @@ namespace Compute
             get { return sporMajorareHG325 ?? 0; }
             set { sporMajorareHG325 = value; }
         }
+        private decimal? sporMajorareHG325;
 
         /// <summary>
         /// variabila publica necesara afisarii in Fluturasi.
@@ -191,6 +206,7 @@ namespace Compute
             get { return sporComplexitatePR ?? 0; }
             set { sporComplexitatePR = value; }
         }
+        private decimal? sporComplexitatePR;
 
         /// <summary>
         /// variabila publica necesara afisarii in Fluturasi.
@@ -211,6 +227,7 @@ namespace Compute
             get { return sporComplexitateRealizat ?? 0; }
             set { sporComplexitateRealizat = value; }
         }
+        private decimal? sporComplexitateRealizat;
 
         /// <summary>
         /// variabila publica necesara afisarii in Fluturasi.
@@ -234,6 +251,7 @@ namespace Compute
             get { return Indemnizatie_Examencuimpozit_realizat ?? 0; }
             set { Indemnizatie_Examencuimpozit_realizat = value; }
         }
+        private decimal? Indemnizatie_Examencuimpozit_realizat;
 
         /// <summary>
         /// variabila publica necesara afisarii in Fluturasi.
@@ -286,12 +304,14 @@ namespace Compute
             get { return RestdePlataIndemnizatieExamen ?? 0; }
             set { RestdePlataIndemnizatieExamen = value; }
         }
+        private decimal? RestdePlataIndemnizatieExamen;
 
         public decimal? ImpozitIndemnizatieExamen
         {
             get { return Impozit_Indemnizatie_Examen ?? 0; }
             set { Impozit_Indemnizatie_Examen = value; }
         }
+        private decimal? Impozit_Indemnizatie_Examen;
         #endregion
 
         [XmlIgnore]
@@ -300,6 +320,7 @@ namespace Compute
             get { return dobanda_realizat ?? 0; }
             set { dobanda_realizat = value; }
         }
+        private decimal? dobanda_realizat;
 
         /// <summary>
         /// variabila publica necesara afisarii in Fluturasi.
@@ -327,6 +348,7 @@ namespace Compute
             get { return Inspectie_grad_realizat ?? 0; }
             set { Inspectie_grad_realizat = value; }
         }
+        private decimal? Inspectie_grad_realizat;
 
         /// <summary>
         /// variabila publica necesara afisarii in Fluturasi.
@@ -354,12 +376,14 @@ namespace Compute
             get { return Restplatadobanda ?? 0; }
             set { Restplatadobanda = value; }
         }
+        private decimal? Restplatadobanda;
 
         public decimal? ImpozitDobanda
         {
             get { return impozit_dobanda ?? 0; }
             set { impozit_dobanda = value; }
         }
+        private decimal? impozit_dobanda;
 
         #region SumaLegea85
         public decimal? SumaLegea85Realizat
@@ -367,6 +391,7 @@ namespace Compute
             get { return SumaLegea85realizat ?? 0; }
             set { SumaLegea85realizat = value; }
         }
+        private decimal? SumaLegea85realizat;
 
         /// <summary>
         /// variabila publica necesara afisarii in Fluturasi.
@@ -395,60 +420,70 @@ namespace Compute
             get { return PensieSumaLegea85realizat ?? 0; }
             set { PensieSumaLegea85realizat = value; }
         }
+        private decimal? PensieSumaLegea85realizat;
 
         public decimal? SanatateSumaLegea85
         {
             get { return SanatateSumaLegea85realizat ?? 0; }
             set { SanatateSumaLegea85realizat = value; }
         }
+        private decimal? SanatateSumaLegea85realizat;
 
         public decimal? SomajSumaLegea85
         {
             get { return SomajSumaLegea85realizat ?? 0; }
             set { SomajSumaLegea85realizat = value; }
         }
+        private decimal? SomajSumaLegea85realizat;
 
         public decimal? ImpozitSumaLegea85
         {
             get { return Impozitsumalegea85 ?? 0; }
             set { Impozitsumalegea85 = value; }
         }
+        private decimal? Impozitsumalegea85;
 
         public decimal? RestDePlataSumaLegea85
         {
             get { return RestdePlatasumalegea85 ?? 0; }
             set { RestdePlatasumalegea85 = value; }
         }
+        private decimal? RestdePlatasumalegea85;
 
         public decimal? PensieHJ2017
         {
             get { return PensieHJ2017realizat ?? 0; }
             set { PensieHJ2017realizat = value; }
         }
+        private decimal? PensieHJ2017realizat;
 
         public decimal? SanatateHJ2017
         {
             get { return SanatateHJ2017realizat ?? 0; }
             set { SanatateHJ2017realizat = value; }
         }
+        private decimal? SanatateHJ2017realizat;
 
         public decimal? SomajHJ2017
         {
             get { return SomajHJ2017realizat ?? 0; }
             set { SomajHJ2017realizat = value; }
         }
+        private decimal? SomajHJ2017realizat;
 
         public decimal? ImpozitHJ2017
         {
             get { return Impozithj2017realizat ?? 0; }
             set { Impozithj2017realizat = value; }
         }
+        private decimal? Impozithj2017realizat;
 
         public decimal? RestDePlataHJ2017
         {
             get { return Restdeplatahj2017realizat ?? 0; }
             set { Restdeplatahj2017realizat = value; }
         }
+        private decimal? Restdeplatahj2017realizat;
 
 
         public decimal? RestDePlataInspectieGrad
@@ -456,12 +491,14 @@ namespace Compute
             get { return Restdeplatainspectiegrad ?? 0; }
             set { Restdeplatainspectiegrad = value; }
         }
+        private decimal? Restdeplatainspectiegrad;
 
         public decimal? ImpozitInspectieGrad
         {
             get { return Impozitinspectiegrad ?? 0; }
             set { Impozitinspectiegrad = value; }
         }
+        private decimal? Impozitinspectiegrad;
         #endregion
 
 
@@ -471,6 +508,7 @@ namespace Compute
             get { return Diferenta1pe4realizat ?? 0; }
             set { Diferenta1pe4realizat = value; }
         }
+        private decimal? Diferenta1pe4realizat;
 
         /// <summary>
         /// variabila publica necesara afisarii in Fluturasi.
@@ -489,6 +527,7 @@ namespace Compute
             get { return Suma_Indemnizatie_afara ?? 0; }
             set { Suma_Indemnizatie_afara = value; }
         }
+        private decimal? Suma_Indemnizatie_afara;
 
         /// <summary>
         /// variabila publica necesara afisarii in Fluturasi.

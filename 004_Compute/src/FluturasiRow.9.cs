@@ -24,9 +24,10 @@ namespace Compute
         [XmlIgnore]
         public decimal? SporNevazatoriCuvenit
         {
-            get { return this.PJj1iwhygH; }
-            set { this.PJj1iwhygH = value; }
+            get { return this._sporNevazatoriCuvenit; }
+            set { this._sporNevazatoriCuvenit = value; }
         }
+        private decimal? _sporNevazatoriCuvenit;
 
         /// <summary>
         /// Obțin sau setez sporCuvenit pentru OUG103
@@ -36,14 +37,15 @@ namespace Compute
         {
             get
             {
-                return this.TfY1uXpPTA;
+                return this._sporNevazatoriCuvenitOUG103;
             }
 
             set
             {
-                this.TfY1uXpPTA = value;
+                this._sporNevazatoriCuvenitOUG103 = value;
             }
         }
+        private decimal? _sporNevazatoriCuvenitOUG103;
 
         /// <summary>
         /// Text form of the OUG103 bonus, formatted with CurrentCulture; the setter is empty so
@@ -70,9 +72,10 @@ namespace Compute
         [XmlIgnore]
         public decimal? IndemnizatieHranaCuvenit
         {
-            get { return this.iI11VJ9x6j; }
-            set { this.iI11VJ9x6j = value; }
+            get { return this._indemnizatieHranaCuvenit; }
+            set { this._indemnizatieHranaCuvenit = value; }
         }
+        private decimal? _indemnizatieHranaCuvenit;
 
         /// <summary>
         /// Obtine textual indemnizatia de hrana cuvenita.
@@ -90,9 +93,10 @@ namespace Compute
         [XmlIgnore]
         public decimal? SporLegea490Pe2004Cuvenit
         {
-            get { return this.QJu1XhUv7W; }
-            set { this.QJu1XhUv7W = value; }
+            get { return this._sporLegea490Pe2004Cuvenit; }
+            set { this._sporLegea490Pe2004Cuvenit = value; }
         }
+        private decimal? _sporLegea490Pe2004Cuvenit;
 
         /// <summary>
         /// Obtine textual sporul cuvenit pentru legea 490/2004
@@ -109,9 +113,10 @@ namespace Compute
         /// </summary>
         public int? TipIncadrare
         {
-            get { return this.Lpi1A3lhgG; }
-            set { this.Lpi1A3lhgG = value; }
+            get { return this._tipIncadrare; }
+            set { this._tipIncadrare = value; }
         }
+        private int? _tipIncadrare;
 
 
         /// <summary>
@@ -122,19 +127,19 @@ namespace Compute
             // Every nullable amount starts at zero rather than null, so a fresh row formats as a
             // zero amount instead of the null text.
             this.dm0MbG4xbb = 0;
-            this.iTrxodUV8s = 0;
+            this._salBazaRealizat = 0;
             // Text fields start empty, not null, so string consumers need no null check on a new
             // row.
-            this.E5ZxDTxZwD = "";
-            this.PYBxHkKMWP = 0;
-            this.ARWxKvBVxf = 0;
-            this.DGuxQtqykB = 0;
-            this.jtrxM6sYX9 = 0;
-            this.wLaxvGH2w3 = 0;
-            this.aW5xjRVnjE = 0;
-            this.gHexYjQDfh = 0;
-            this.H7ex7GEElj = 0;
-            this.Cdwx3AkoU9 = string.Empty;
+            this._salBazaRealizatPrAsString = "";
+            this._sporLegea490Pe2004Pr = 0;
+            this._sporLegea490Pe2004 = 0;
+            this._zoneIzolateCompRealizat = 0;
+            this._cFPCompRealizat = 0;
+            this._garantieGestionari = 0;
+            this._regularizareImpozit = 0;
+            this._regularizareImpozitSumaNeta = 0;
+            this._diferentaPlafonare = 0;
+            this._numeGradatie = string.Empty;
             this.jvvxNhDKuU = 0;
             this.wVSxzbuD9E = 0;
             this.V7a5nV1TOF = 0;
@@ -145,12 +150,12 @@ namespace Compute
             this.vEJ5NlwHtX = 0;
             this.e3f5z3bGRU = 0;
             this.M9o1d02ErN = 0;
-            this.PJj1iwhygH = 0;
-            this.TfY1uXpPTA = 0;
-            this.iI11VJ9x6j = 0;
-            this.QJu1XhUv7W = 0;
+            this._sporNevazatoriCuvenit = 0;
+            this._sporNevazatoriCuvenitOUG103 = 0;
+            this._indemnizatieHranaCuvenit = 0;
+            this._sporLegea490Pe2004Cuvenit = 0;
             // Employment type also starts at 0, so a new row carries type 0 until it is set.
-            this.Lpi1A3lhgG = 0;
+            this._tipIncadrare = 0;
         }
     }
 }

@@ -1,4 +1,3 @@
-using DataAccess;
 using DorleDor.Common;
 using System.Data;
 using System.Runtime.CompilerServices;

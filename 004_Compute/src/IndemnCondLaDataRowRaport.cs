@@ -1,14 +1,4 @@
 using System.Data;
-using TaxeLocale.Model.Report;
-using EduSal.Logic;
-using EduSal.BusinessLogic;
-using EduSal.BusinessLogic.Functions.Rapoarte;
-using EduSal.BusinessLogic.Model;
-using EduSal.BusinessLogic.Functions.Salarii;
-using EduSal.BusinessLogic.Functions.Rapoarte.Invatamant;
-using EduSal.BusinessLogic.Functions.Calculator;
-using EduSal.BusinessLogic.Model.Invatamant;
-using EduSal.BusinessLogic.Model.Administrare;
 using DorleDor.Common;
 
 namespace Compute

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using EduSal.DataAccessLayer.Source;
 
 namespace Compute
 {

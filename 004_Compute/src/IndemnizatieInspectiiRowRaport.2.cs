@@ -1,9 +1,7 @@
 using System.Data.SqlClient;
 using System.Data;
 using EduSal.DataAccessLayer;
-using EduSal.BusinessLogicLayer;
 using DorleDor.Common;
-using RaportPlatiLib;
 
 namespace Compute
 {

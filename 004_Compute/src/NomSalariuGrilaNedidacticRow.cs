@@ -1,5 +1,4 @@
 using System;
-using DataAccessLayer;
 using System.Collections.Generic;
 
 namespace Compute

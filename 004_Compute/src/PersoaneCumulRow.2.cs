@@ -508,6 +508,7 @@ namespace Compute
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set { idPersoanaCumul = value; }
         }
+        private int idPersoanaCumul;
 
         public int IDPersoana
         {
@@ -516,6 +517,7 @@ namespace Compute
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set { idPersoana = value; }
         }
+        private int idPersoana;
 
         /// <summary>
         /// Nullable. When null, it adds no characters to the ToStringHash fingerprint.
@@ -527,6 +529,7 @@ namespace Compute
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set { idNomCategorieAngajare = value; }
         }
+        private int? idNomCategorieAngajare;
 
         public int? IDNomFunctie
         {
@@ -535,6 +538,7 @@ namespace Compute
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set { idNomFunctie = value; }
         }
+        private int? idNomFunctie;
 
         public int? IDNomVechimeInvatamant
         {
@@ -543,6 +547,7 @@ namespace Compute
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set { idNomVechimeInvatamant = value; }
         }
+        private int? idNomVechimeInvatamant;
 
         public int? IDNomStudii
         {
@@ -551,6 +556,7 @@ namespace Compute
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             set { idNomStudii = value; }
         }
+        private int? idNomStudii;
         #endregion
     }
 }

@@ -499,16 +499,5 @@ namespace Compute
             get { return _pcoDataContract; }
             set { _pcoDataContract = value; }
         }
-
-        /// <summary>
-        /// Passed through unchanged, so this reads null when unset, like
-        /// IDNomVechimeInvatamantOUG20 and unlike the L153 and L2022 seniority ids.
-        /// </summary>
-        private int? _idNomVechimeInvatamantOUG20Anterior;
-        public int? IDNomVechimeInvatamantOUG20Anterior
-        {
-            get { return _idNomVechimeInvatamantOUG20Anterior; }
-            set { _idNomVechimeInvatamantOUG20Anterior = value; }
-        }
     }
 }

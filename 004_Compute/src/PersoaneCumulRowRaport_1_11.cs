@@ -1,7 +1,4 @@
-using EduSal.ObjectContextManager;
 
-using EduSal.BusinessLogicTier;
-using EduSal.BusinessLogicTier.Util;
 
 namespace Compute
 {

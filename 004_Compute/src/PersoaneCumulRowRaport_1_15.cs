@@ -1,11 +1,6 @@
 using System;
 using System.Data;
 using System.Runtime.CompilerServices;
-using AccountancyOnLine.Factory;
-using AccountancyOnLine.DataAccessLayer;
-using AccountancyOnLine.EntityLayer;
-using AccountancyOnLine.BusinessLogicLayer;
-using AccountancyOnLine.DataAccessLayer.PersoaneCumulDataTableAdapters;
 
   namespace Compute {
   

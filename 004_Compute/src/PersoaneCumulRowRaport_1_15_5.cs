@@ -1,11 +1,4 @@
 using System.Data;
-using EduPay.LegacyApi.Domain;
-using Utils.Net;
-using EduSal.Interfaces;
-using EduSal.Interfaces.Domain;
-using EduSal.Interfaces.Domain.Other;
-using EduSal.Interfaces.Domain.Persoane;
-using EduSal.Interfaces.Domain.Persoane.Implementation;
 using System.Runtime.CompilerServices;
 
 namespace Compute

@@ -1,6 +1,5 @@
 namespace Compute
 {
-    using EduSal.Utilitare;
     using System.Collections.Generic;
     using System.Data;
     using System.Runtime.CompilerServices;

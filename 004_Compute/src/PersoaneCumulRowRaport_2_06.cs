@@ -1,11 +1,7 @@
-using EduSal.BusinessLogicLayer;
-using EduSal.BusinessLogicLayer.Arhiva;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
-using Rapoarte;
 using System.Runtime.CompilerServices;
-using EduSal.DL;
 
 namespace Compute
 {

@@ -1,4 +1,3 @@
-using EduPayInterop;
 using System;
 using System.Data;
 

@@ -1,4 +1,3 @@
-using EduSal.BusinessEntities;
 using System;
 using System.Data;
 using System.Runtime.CompilerServices;

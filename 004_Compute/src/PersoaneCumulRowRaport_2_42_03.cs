@@ -1,5 +1,3 @@
-using EduSal.BusinessEntities;
-using Shared;
 using System.Data;
 
 namespace Compute

@@ -1,9 +1,4 @@
 using System;
-using RuntimeDataOperations;
-using EduSal.Contracts;
-using EduSal.ErrorHandling;
-using EduSal.BusinessLogic;
-using EduSal.Logging;
 
 using System.Xml.Serialization;
 using Compute.Interfaces;

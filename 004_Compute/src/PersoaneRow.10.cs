@@ -18,9 +18,10 @@ namespace Compute
             // Element codes such as "p854" are the names already used in saved files. If a code is
             // renamed, XmlSerializer ignores the old element, and files written earlier load
             // without that value.
-            get => QnZcuO59Tk;
-            set => QnZcuO59Tk = value;
+            get => _docNumireDataContract;
+            set => _docNumireDataContract = value;
         }
+        private DateTime? _docNumireDataContract;
 
         /// <summary>
         /// Gets or sets the IndemnInvSpecCuvenitDiff14
@@ -30,9 +31,10 @@ namespace Compute
         {
             // XmlIgnore keeps this value out of the saved file, so after a reload it is null. The
             // same applies to GradMeritCuvenitDiff14, although the other Diff14 amounts are saved.
-            get => oJ1cs3btTX;
-            set => oJ1cs3btTX = value;
+            get => _indemnInvSpecCuvenitDiff14;
+            set => _indemnInvSpecCuvenitDiff14 = value;
         }
+        private decimal? _indemnInvSpecCuvenitDiff14;
 
         /// <summary>
         /// Gets or sets the GradMeritCuvenitDiff14
@@ -40,9 +42,10 @@ namespace Compute
         [XmlIgnore]
         public decimal? GradMeritCuvenitDiff14
         {
-            get => XcWcWJ9tCt;
-            set => XcWcWJ9tCt = value;
+            get => _gradMeritCuvenitDiff14;
+            set => _gradMeritCuvenitDiff14 = value;
         }
+        private decimal? _gradMeritCuvenitDiff14;
 
         /// <summary>
         /// Gets or sets the SporPredSimultanaCuvenitDiff14
@@ -50,9 +53,10 @@ namespace Compute
         [XmlElement(ElementName = "p857")]
         public decimal? SporPredSimultanaCuvenitDiff14
         {
-            get => hWXc7GutYF;
-            set => hWXc7GutYF = value;
+            get => _sporPredSimultanaCuvenitDiff14;
+            set => _sporPredSimultanaCuvenitDiff14 = value;
         }
+        private decimal? _sporPredSimultanaCuvenitDiff14;
 
         /// <summary>
         /// Gets or sets the IndemnDirigCuvenitDiff14
@@ -60,9 +64,10 @@ namespace Compute
         [XmlElement(ElementName = "p858")]
         public decimal? IndemnDirigCuvenitDiff14
         {
-            get => EJncPP8QYY;
-            set => EJncPP8QYY = value;
+            get => _indemnDirigCuvenitDiff14;
+            set => _indemnDirigCuvenitDiff14 = value;
         }
+        private decimal? _indemnDirigCuvenitDiff14;
 
         /// <summary>
         /// Gets or sets the CFPCuvenitDiff14
@@ -70,9 +75,10 @@ namespace Compute
         [XmlElement(ElementName = "p859")]
         public decimal? CFPCuvenitDiff14
         {
-            get => PZrckIbhtD;
-            set => PZrckIbhtD = value;
+            get => _cFPCuvenitDiff14;
+            set => _cFPCuvenitDiff14 = value;
         }
+        private decimal? _cFPCuvenitDiff14;
 
         /// <summary>
         /// Gets or sets the PersHandicapMediu
@@ -82,9 +88,10 @@ namespace Compute
         {
             // Unlike most nullable properties here, a null backing value reads as false. Callers
             // never see null, and the element is always written with a value.
-            get => o7gcY2JBgT ?? false;
-            set => o7gcY2JBgT = value;
+            get => _persHandicapMediu ?? false;
+            set => _persHandicapMediu = value;
         }
+        private bool? _persHandicapMediu;
 
         /// <summary>
         /// Gets or sets the IdNomSursaNorma
@@ -92,9 +99,10 @@ namespace Compute
         [XmlElement(ElementName = "p861")]
         public int? IdNomSursaNorma
         {
-            get => GQPc9pXtDT;
-            set => GQPc9pXtDT = value;
+            get => _idNomSursaNorma;
+            set => _idNomSursaNorma = value;
         }
+        private int? _idNomSursaNorma;
 
         /// <summary>
         /// Gets or sets the IdMotivPlecare
@@ -102,9 +110,10 @@ namespace Compute
         [XmlElement(ElementName = "p862")]
         public int? IdMotivPlecare
         {
-            get => ddnclCQJDb;
-            set => ddnclCQJDb = value;
+            get => _idMotivPlecare;
+            set => _idMotivPlecare = value;
         }
+        private int? _idMotivPlecare;
 
         /// <summary>
         /// Gets or sets the EchivalareGradDidactic
@@ -112,9 +121,10 @@ namespace Compute
         [XmlElement(ElementName = "p863")]
         public bool? EchivalareGradDidactic
         {
-            get => kUQcOQGmOu;
-            set => kUQcOQGmOu = value;
+            get => _echivalareGradDidactic;
+            set => _echivalareGradDidactic = value;
         }
+        private bool? _echivalareGradDidactic;
 
         /// <summary>
         /// Gets or sets the NrOrdinAcordareGrad
@@ -122,9 +132,10 @@ namespace Compute
         [XmlElement(ElementName = "p864")]
         public string NrOrdinAcordareGrad
         {
-            get => vCdcJQYWBd;
-            set => vCdcJQYWBd = value;
+            get => _nrOrdinAcordareGrad;
+            set => _nrOrdinAcordareGrad = value;
         }
+        private string _nrOrdinAcordareGrad;
 
         /// <summary>
         /// Gets or sets the DataOrdinAcordareGrad
@@ -132,9 +143,10 @@ namespace Compute
         [XmlElement(ElementName = "p865")]
         public DateTime? DataOrdinAcordareGrad
         {
-            get => jP9cKq0k9d;
-            set => jP9cKq0k9d = value;
+            get => _dataOrdinAcordareGrad;
+            set => _dataOrdinAcordareGrad = value;
         }
+        private DateTime? _dataOrdinAcordareGrad;
 
         /// <summary>
         /// Gets or sets the SporStresPersMedicalPr
@@ -145,6 +157,7 @@ namespace Compute
             get => AMrcnyvqZd;
             set => AMrcnyvqZd = value;
         }
+        private decimal AMrcnyvqZd;
 
         /// <summary>
         /// Gets or sets the SporStresPersMedicalCuvenit
@@ -152,9 +165,10 @@ namespace Compute
         [XmlElement(ElementName = "p867")]
         public decimal SporStresPersMedicalCuvenit
         {
-            get => i85cRIlP0E;
-            set => i85cRIlP0E = value;
+            get => _sporStresPersMedicalCuvenit;
+            set => _sporStresPersMedicalCuvenit = value;
         }
+        private decimal _sporStresPersMedicalCuvenit;
 
         /// <summary>
         /// Gets or sets the NormaPracticaPedag
@@ -162,9 +176,10 @@ namespace Compute
         [XmlElement(ElementName = "p868")]
         public decimal NormaPracticaPedag
         {
-            get => CcjcqgSHRb;
-            set => CcjcqgSHRb = value;
+            get => _normaPracticaPedag;
+            set => _normaPracticaPedag = value;
         }
+        private decimal _normaPracticaPedag;
 
         /// <summary>
         /// Gets or sets the IdNomTipContractMunca
@@ -172,9 +187,10 @@ namespace Compute
         [XmlElement(ElementName = "p869")]
         public int IdNomTipContractMunca
         {
-            get => MOgcwMHcv9;
-            set => MOgcwMHcv9 = value;
+            get => _idNomTipContractMunca;
+            set => _idNomTipContractMunca = value;
         }
+        private int _idNomTipContractMunca;
 
         /// <summary>
         /// Gets or sets the DataIncetareContract
@@ -182,9 +198,10 @@ namespace Compute
         [XmlElement(ElementName = "p870")]
         public DateTime? DataIncetareContract
         {
-            get => fklcQDhclv;
-            set => fklcQDhclv = value;
+            get => _dataIncetareContract;
+            set => _dataIncetareContract = value;
         }
+        private DateTime? _dataIncetareContract;
 
         /// <summary>
         /// Gets or sets the NrOrdinGradatie
@@ -192,9 +209,10 @@ namespace Compute
         [XmlElement(ElementName = "p871")]
         public string NrOrdinGradatie
         {
-            get => Vu5c5XqxXv;
-            set => Vu5c5XqxXv = value;
+            get => _nrOrdinGradatie;
+            set => _nrOrdinGradatie = value;
         }
+        private string _nrOrdinGradatie;
 
         /// <summary>
         /// Gets or sets the DataOrdinGradatie
@@ -202,9 +220,10 @@ namespace Compute
         [XmlElement(ElementName = "p872")]
         public DateTime? DataOrdinGradatie
         {
-            get => B8DcoembOK;
-            set => B8DcoembOK = value;
+            get => _dataOrdinGradatie;
+            set => _dataOrdinGradatie = value;
         }
+        private DateTime? _dataOrdinGradatie;
 
         /// <summary>
         /// Gets or sets the GradatieMeritCuvenitL250OUG10
@@ -212,9 +231,10 @@ namespace Compute
         [XmlElement(ElementName = "p873")]
         public decimal GradatieMeritCuvenitL250OUG10
         {
-            get => LB5cT6Mm2c;
-            set => LB5cT6Mm2c = value;
+            get => _gradatieMeritCuvenitL250OUG10;
+            set => _gradatieMeritCuvenitL250OUG10 = value;
         }
+        private decimal _gradatieMeritCuvenitL250OUG10;
 
         /// <summary>
         /// Gets or sets the SporArt16L153_2022Pr
@@ -226,9 +246,10 @@ namespace Compute
             // properties using "?? default" in this file: false for bool? and 0 for int?. Code
             // that tests these for null will never see it, while IdNomSursaNorma, IdMotivPlecare
             // and EchivalareGradDidactic still pass null through.
-            get => CBHc4gb48W ?? default;
-            set => CBHc4gb48W = value;
+            get => _sporArt16L153_2022Pr ?? default;
+            set => _sporArt16L153_2022Pr = value;
         }
+        private decimal? _sporArt16L153_2022Pr;
 
         /// <summary>
         /// Gets or sets the SporArt16L153_2022
@@ -236,9 +257,10 @@ namespace Compute
         [XmlElement(ElementName = "p964")]
         public decimal? SporArt16L153_2022
         {
-            get => BYLcSigDPM ?? default;
-            set => BYLcSigDPM = value;
+            get => _sporArt16L153_2022 ?? default;
+            set => _sporArt16L153_2022 = value;
         }
+        private decimal? _sporArt16L153_2022;
 
         /// <summary>
         /// Gets or sets the SporArt16L153_2022_cuvenit
@@ -246,9 +268,10 @@ namespace Compute
         [XmlElement(ElementName = "p965")]
         public decimal? SporArt16L153_2022_cuvenit
         {
-            get => c56c0dG4GF ?? default;
-            set => c56c0dG4GF = value;
+            get => _sporArt16L153_2022_cuvenit ?? default;
+            set => _sporArt16L153_2022_cuvenit = value;
         }
+        private decimal? _sporArt16L153_2022_cuvenit;
 
         /// <summary>
         /// Gets or sets the SporArt16L153_2022_L153
@@ -256,9 +279,10 @@ namespace Compute
         [XmlElement(ElementName = "p966")]
         public decimal? SporArt16L153_2022_L153
         {
-            get => RAjcckbWsZ ?? default;
-            set => RAjcckbWsZ = value;
+            get => _sporArt16L153_2022_L153 ?? default;
+            set => _sporArt16L153_2022_L153 = value;
         }
+        private decimal? _sporArt16L153_2022_L153;
 
         /// <summary>
         /// Gets or sets the SporArt16L153_2022_L153_cuvenit
@@ -266,9 +290,10 @@ namespace Compute
         [XmlElement(ElementName = "p967")]
         public decimal? SporArt16L153_2022_L153_cuvenit
         {
-            get => sKCcz705cn ?? default;
-            set => sKCcz705cn = value;
+            get => _sporArt16L153_2022_L153_cuvenit ?? default;
+            set => _sporArt16L153_2022_L153_cuvenit = value;
         }
+        private decimal? _sporArt16L153_2022_L153_cuvenit;
 
         /// <summary>
         /// Gets or sets the SalariuGrilaOUG57
@@ -276,9 +301,10 @@ namespace Compute
         [XmlElement(ElementName = "p969")]
         public decimal? SalariuGrilaOUG57
         {
-            get => XC6zy5qL0t ?? default;
-            set => XC6zy5qL0t = value;
+            get => _salariuGrilaOUG57 ?? default;
+            set => _salariuGrilaOUG57 = value;
         }
+        private decimal? _salariuGrilaOUG57;
 
         /// <summary>
         /// Gets or sets the SalariuTarifarNormatOUG57
@@ -286,9 +312,10 @@ namespace Compute
         [XmlElement(ElementName = "p970")]
         public decimal? SalariuTarifarNormatOUG57
         {
-            get => ImgzrGIMk4 ?? default;
-            set => ImgzrGIMk4 = value;
+            get => _salariuTarifarNormatOUG57 ?? default;
+            set => _salariuTarifarNormatOUG57 = value;
         }
+        private decimal? _salariuTarifarNormatOUG57;
 
         /// <summary>
         /// Gets or sets the SalariuGrilaOUG57Executie
@@ -296,9 +323,10 @@ namespace Compute
         [XmlElement(ElementName = "p971")]
         public decimal? SalariuGrilaOUG57Executie
         {
-            get => zLfzeLCGqG ?? default;
-            set => zLfzeLCGqG = value;
+            get => _salariuGrilaOUG57Executie ?? default;
+            set => _salariuGrilaOUG57Executie = value;
         }
+        private decimal? _salariuGrilaOUG57Executie;
 
         /// <summary>
         /// Gets or sets the SalariuTarifarNormatOUG57Executie
@@ -306,9 +334,10 @@ namespace Compute
         [XmlElement(ElementName = "p972")]
         public decimal? SalariuTarifarNormatOUG57Executie
         {
-            get => xFazNS9c9F ?? default;
-            set => xFazNS9c9F = value;
+            get => _salariuTarifarNormatOUG57Executie ?? default;
+            set => _salariuTarifarNormatOUG57Executie = value;
         }
+        private decimal? _salariuTarifarNormatOUG57Executie;
 
         /// <summary>
         /// Gets or sets the IDNomVechimeInvatamantOUG57
@@ -316,9 +345,10 @@ namespace Compute
         [XmlElement(ElementName = "p973")]
         public int? IDNomVechimeInvatamantOUG57
         {
-            get => vkFzIsrm45 ?? default;
-            set => vkFzIsrm45 = value;
+            get => _iDNomVechimeInvatamantOUG57 ?? default;
+            set => _iDNomVechimeInvatamantOUG57 = value;
         }
+        private int? _iDNomVechimeInvatamantOUG57;
 
         /// <summary>
         /// Gets or sets the DinArhiva
@@ -328,9 +358,10 @@ namespace Compute
         {
             // This flag and ValabilDeLa are never written to XML. A record read back from a file
             // has DinArhiva false and ValabilDeLa null unless other code sets them.
-            get => N8VzVm2757;
-            set => N8VzVm2757 = value;
+            get => _dinArhiva;
+            set => _dinArhiva = value;
         }
+        private bool _dinArhiva;
 
         /// <summary>
         /// Gets or sets the ValabilDeLa
@@ -338,9 +369,10 @@ namespace Compute
         [XmlIgnore]
         public DateTime? ValabilDeLa
         {
-            get => CYczdy8DWV;
-            set => CYczdy8DWV = value;
+            get => _valabilDeLa;
+            set => _valabilDeLa = value;
         }
+        private DateTime? _valabilDeLa;
 
         /// <summary>
         /// Gets or sets the LiderSindicatOMed
@@ -348,9 +380,10 @@ namespace Compute
         [XmlElement(ElementName = "p974")]
         public bool? LiderSindicatOMed
         {
-            get => REpzxFW2HL ?? default;
-            set => REpzxFW2HL = value;
+            get => _liderSindicatOMed ?? default;
+            set => _liderSindicatOMed = value;
         }
+        private bool? _liderSindicatOMed;
 
         /// <summary>
         /// Gets or sets the NumarClaseNormaPracticaPedagogica
@@ -358,9 +391,10 @@ namespace Compute
         [XmlElement(ElementName = "p975")]
         public int? NumarClaseNormaPracticaPedagogica
         {
-            get => aNJz67OlWf ?? default;
-            set => aNJz67OlWf = value;
+            get => _numarClaseNormaPracticaPedagogica ?? default;
+            set => _numarClaseNormaPracticaPedagogica = value;
         }
+        private int? _numarClaseNormaPracticaPedagogica;
 
         /// <summary>
         /// Gets or sets the LiderSindicatOMEC
@@ -368,9 +402,10 @@ namespace Compute
         [XmlElement(ElementName = "p976")]
         public string LiderSindicatOMEC
         {
-            get => Ae1zDlmPmq;
-            set => Ae1zDlmPmq = value;
+            get => _liderSindicatOMEC;
+            set => _liderSindicatOMEC = value;
         }
+        private string _liderSindicatOMEC;
 
         /// <summary>
         /// Gets or sets the PostRezervat
@@ -380,9 +415,10 @@ namespace Compute
         {
             // This element is saved as "f977", not with the "p" prefix used elsewhere. Files
             // already written depend on that exact name.
-            get => LuVzir8JEZ ?? default;
-            set => LuVzir8JEZ = value;
+            get => _postRezervat ?? default;
+            set => _postRezervat = value;
         }
+        private bool? _postRezervat;
 
         /// <summary>
         /// Gets or sets the CoordonatorPracticaPedagogica
@@ -390,9 +426,10 @@ namespace Compute
         [XmlElement(ElementName = "p978")]
         public bool? CoordonatorPracticaPedagogica
         {
-            get => drLzAJPpEA ?? default;
-            set => drLzAJPpEA = value;
+            get => _coordonatorPracticaPedagogica ?? default;
+            set => _coordonatorPracticaPedagogica = value;
         }
+        private bool? _coordonatorPracticaPedagogica;
 
         /// <summary>
         /// Initializes a new instance of the <see cref="PersoaneRow"/> class.
@@ -434,10 +471,10 @@ namespace Compute
             nqOcyGnavA = 0m;
             // This backs LiderSindicatOMEC. Starting it empty rather than null makes XmlSerializer
             // write an empty element for new records instead of omitting it.
-            Ae1zDlmPmq = "";
+            _liderSindicatOMEC = "";
             // This backs PostRezervat. Setting it to false here makes the stored value non-null
             // from the start, which matches what the getter returns when it is unset.
-            LuVzir8JEZ = false;
+            _postRezervat = false;
         }
     }
 }

@@ -1,7 +1,5 @@
 using System;
-using Compute.ClasaSintetica;
 using Compute.Interfaces;
-using Compute.Utilities;
 
 namespace Compute
 {

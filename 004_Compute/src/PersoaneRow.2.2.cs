@@ -1,8 +1,4 @@
 using Compute.Interfaces;
-using EduSal.CommonLibrary.Interfaces;
-using EduSal.DataAccessLayer.Interfaces;
-using EduSal.LogLibrary;
-using EduSal.Types;
 using System.Runtime.CompilerServices;
 
 namespace Compute

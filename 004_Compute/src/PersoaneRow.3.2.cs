@@ -1,13 +1,7 @@
 using EduSal.DataAccessLayer;
 using System.Runtime.CompilerServices;
 using Compute;
-using Eduadmin.Caldavio.Salarii;
 using Compute.Interfaces;
-using Compute.Netilizari;
-using EduSal.SalariuElement;
-using Compute.Personal.Data;
-using Compute.RestClient.Dto;
-using Compute.WebService.Responses;
 
 namespace Compute
 {

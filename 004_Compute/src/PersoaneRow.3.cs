@@ -1,14 +1,7 @@
-using EduSal.Languages;
-using InfoPers;
 using System.Linq.Expressions;
 using System.Data.SqlClient;
-using BL.CL;
-using EduSal.ProcedureManager;
-using Subordonati;
-using RevisionMT;
 using System.Security.Cryptography;
 using EduSal.DataAccessLayer;
-using CoreFinance;
 using System.Globalization;
 using System.Data.SqlTypes;
 using Compute.Interfaces;

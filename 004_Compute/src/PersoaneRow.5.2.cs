@@ -4,7 +4,6 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Text;
 using System.Xml.Serialization;
-using EduSalData.Nomenclatoare;
 
 namespace Compute
 {
@@ -119,10 +118,10 @@ namespace Compute
 				}
 			}
 
-			// Leadership codes 6, 7, 11 and 12 need an L250 salary once the UI version is L250 or
-			// later, unless the record is a reincadrare.
+			// Leadership codes 6, 7, 11 and 12 need an L250 salary once the UI version is Ver2_06 (the
+			// first with the L250 grid) or later, unless the record is a reincadrare.
 			if ((IdNomFunctieConducere == 6 || IdNomFunctieConducere == 7 ||
-			     IdNomFunctieConducere == 11 || IdNomFunctieConducere == 12) && SalariuGrilaNormaCompletaL250 == 0 && (int)version >= (int)UIVersion.L250 && Reincadrare == false)
+			     IdNomFunctieConducere == 11 || IdNomFunctieConducere == 12) && SalariuGrilaNormaCompletaL250 == 0 && (int)version >= (int)UIVersion.Ver2_06 && Reincadrare == false)
 			{
 				sb.AppendLine("Lipseste salariul valabil pentru noul regim de suspendare");
 			}
@@ -270,6 +269,7 @@ namespace Compute
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set { _idPersoana = value; }
 		}
+		private int _idPersoana;
 
 		[XmlElement(ElementName = "f2")]
 		public int IDStatPersonal
@@ -280,6 +280,7 @@ namespace Compute
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set { _idStatPersonal = value; }
 		}
+		private int _idStatPersonal;
 
 		[XmlElement(ElementName = "f3")]
 		public String CodAngajat
@@ -290,6 +291,7 @@ namespace Compute
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set { _codAngajat = value; }
 		}
+		private String _codAngajat;
 
 		[XmlElement(ElementName = "f4")]
 		public String Nume
@@ -300,6 +302,7 @@ namespace Compute
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set { _nume = value; }
 		}
+		private String _nume;
 
 		[XmlElement(ElementName = "f5")]
 		public String Prenume
@@ -310,6 +313,7 @@ namespace Compute
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set { _prenume = value; }
 		}
+		private String _prenume;
 
 		[XmlElement(ElementName = "f6")]
 		public int? IDNomFunctie
@@ -320,6 +324,7 @@ namespace Compute
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set { _idNomFunctie = value; }
 		}
+		private int? _idNomFunctie;
 
 		[XmlElement(ElementName = "f7")]
 		public int? IDNomGradDidactic
@@ -330,6 +335,7 @@ namespace Compute
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set { _idNomGradDidactic = value; }
 		}
+		private int? _idNomGradDidactic;
 
 		[XmlElement(ElementName = "f8")]
 		public int? IDNomVechimeInvatamant
@@ -340,6 +346,7 @@ namespace Compute
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set { _idNomVechimeInvatamant = value; }
 		}
+		private int? _idNomVechimeInvatamant;
 
 		[XmlElement(ElementName = "f9")]
 		public int? IDNomStudii
@@ -350,6 +357,7 @@ namespace Compute
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set { _idNomStudii = value; }
 		}
+		private int? _idNomStudii;
 
 		[XmlElement(ElementName = "f10")]
 		public String CNP
@@ -360,6 +368,7 @@ namespace Compute
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set { _cnp = value; }
 		}
+		private String _cnp;
 
 		[XmlElement(ElementName = "f11")]
 		public decimal? NormaDidacticaLunara
@@ -372,6 +381,7 @@ namespace Compute
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set { _normaDidacticaLunara = value; }
 		}
+		private decimal? _normaDidacticaLunara;
 
 		[XmlElement(ElementName = "f12")]
 		public decimal? SalariuGrilaNormaCompleta
@@ -382,6 +392,7 @@ namespace Compute
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set { _salariuGrilaNormaCompleta = value; }
 		}
+		private decimal? _salariuGrilaNormaCompleta;
 
 		[XmlElement(ElementName = "f13")]
 		public decimal? IndemnizatieConducerePr
@@ -392,6 +403,7 @@ namespace Compute
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set { _indemnizatieConducerePr = value; }
 		}
+		private decimal? _indemnizatieConducerePr;
 
 		[XmlElement(ElementName = "f14")]
 		public decimal? IndemnizatieInvatamentSpecialPr
@@ -402,6 +414,7 @@ namespace Compute
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set { _indemnizatieInvatamentSpecialPr = value; }
 		}
+		private decimal? _indemnizatieInvatamentSpecialPr;
 
 		[XmlElement(ElementName = "f15")]
 		public decimal? GradatieMeritPr
@@ -412,6 +425,7 @@ namespace Compute
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set { _gradatieMeritPr = value; }
 		}
+		private decimal? _gradatieMeritPr;
 
 		[XmlElement(ElementName = "f16")]
 		public decimal? IndemnizatieDirigentiePr
@@ -422,6 +436,7 @@ namespace Compute
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set { _indemnizatieDirigentiePr = value; }
 		}
+		private decimal? _indemnizatieDirigentiePr;
 
 		[XmlElement(ElementName = "f17")]
 		public decimal? SporStabilitatePr
@@ -432,6 +447,7 @@ namespace Compute
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set { _sporStabilitatePr = value; }
 		}
+		private decimal? _sporStabilitatePr;
 
 		[XmlElement(ElementName = "f18")]
 		public decimal? SporVechimeInMuncaPr
@@ -442,6 +458,7 @@ namespace Compute
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set { _sporVechimeInMuncaPr = value; }
 		}
+		private decimal? _sporVechimeInMuncaPr;
 
 		[XmlElement(ElementName = "f19")]
 		public decimal? IndemnizatieZoneIzolatePr
@@ -452,6 +469,7 @@ namespace Compute
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set { _indemnizatieZoneIzolatePr = value; }
 		}
+		private decimal? _indemnizatieZoneIzolatePr;
 
 		[XmlElement(ElementName = "f20")]
 		public decimal? SporTitluDoctorPr
@@ -462,6 +480,7 @@ namespace Compute
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set { _sporTitluDoctorPr = value; }
 		}
+		private decimal? _sporTitluDoctorPr;
 
 		[XmlElement(ElementName = "f21")]
 		public decimal? SporConditiiPericuloasePr
@@ -472,6 +491,7 @@ namespace Compute
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set { _sporConditiiPericuloasePr = value; }
 		}
+		private decimal? _sporConditiiPericuloasePr;
 
 		[XmlElement(ElementName = "f22")]
 		public decimal? SporPredareSimultanaPr
@@ -482,6 +502,7 @@ namespace Compute
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set { _sporPredareSimultanaPr = value; }
 		}
+		private decimal? _sporPredareSimultanaPr;
 
 		[XmlElement(ElementName = "f23")]
 		public decimal? ControlFinanciarPreventivPr
@@ -492,6 +513,7 @@ namespace Compute
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set { _controlFinanciarPreventivPr = value; }
 		}
+		private decimal? _controlFinanciarPreventivPr;
 
 		[XmlElement(ElementName = "f24")]
 		public decimal? MajorareSalariala
@@ -502,6 +524,7 @@ namespace Compute
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set { _majorareSalariala = value; }
 		}
+		private decimal? _majorareSalariala;
 
 		[XmlElement(ElementName = "f25")]
 		public decimal? SporNevazatoriPr
@@ -512,6 +535,7 @@ namespace Compute
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set { _sporNevazatoriPr = value; }
 		}
+		private decimal? _sporNevazatoriPr;
 
 		[XmlElement(ElementName = "f26")]
 		public decimal? CAR
@@ -522,6 +546,7 @@ namespace Compute
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set { _car = value; }
 		}
+		private decimal? _car;
 
 		/// <summary>
 		/// Reads as 0 when unset, which makes unset rows indistinguishable from rows explicitly
@@ -536,6 +561,7 @@ namespace Compute
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set { _ordineAfisareStat = value; }
 		}
+		private int? _ordineAfisareStat;
 
 		[XmlElement(ElementName = "f28")]
 		public int? NumarPersoaneInIntretinere
@@ -546,6 +572,7 @@ namespace Compute
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set { _numarPersoaneInIntretinere = value; }
 		}
+		private int? _numarPersoaneInIntretinere;
 
 		[XmlElement(ElementName = "f29")]
 		public int? IDNomPensionar
@@ -556,6 +583,7 @@ namespace Compute
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set { _idNomPensionar = value; }
 		}
+		private int? _idNomPensionar;
 
 		[XmlElement(ElementName = "f30")]
 		public int? IDNomScutireImpozit
@@ -566,6 +594,7 @@ namespace Compute
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set { _idNomScutireImpozit = value; }
 		}
+		private int? _idNomScutireImpozit;
 
 		[XmlElement(ElementName = "f31")]
 		public int? IDNomCategorieAngajare
@@ -576,6 +605,7 @@ namespace Compute
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set { _idNomCategorieAngajare = value; }
 		}
+		private int? _idNomCategorieAngajare;
 
 		[XmlElement(ElementName = "f32")]
 		public DateTime? DataAngajare
@@ -586,6 +616,7 @@ namespace Compute
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set { _dataAngajare = value; }
 		}
+		private DateTime? _dataAngajare;
 
 		public String DataAngajareAsText
 		{
@@ -597,16 +628,6 @@ namespace Compute
 					return String.Empty;
 				return ((DateTime)DataAngajare).ToString("dd.MM.yyyy");
 			}
-		}
-
-		[XmlElement(ElementName = "f33")]
-		public DateTime? DataPlecare
-		{
-			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return _dataPlecare; }
-
-			[MethodImpl(MethodImplOptions.NoInlining)]
-			set { _dataPlecare = value; }
 		}
 
 	}

@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using Compute.Interfaces;
 using DorleDor.Common;
-using EduSData;
 
 namespace Compute
 {

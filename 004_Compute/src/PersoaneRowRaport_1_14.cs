@@ -1,6 +1,5 @@
 using System.Data;
 
-using EduSal.BusinessLogicLayer;
 using System.Runtime.CompilerServices;
 
 

@@ -1,4 +1,3 @@
-using DorleDor.Common.DataAccess;
 using System.Data;
 
 namespace Compute

@@ -6,12 +6,7 @@ using System.Runtime.CompilerServices;
 
 using EduSal;
 using EduSal.DataAccessLayer;
-using DorleDor.Common.Core;
-using WebApp.DataAccessLayer.Nomenclator;
-using System.Linq.Dynamic;
 using DorleDor.Common;
-using EduSyst.Business;
-using DorleDor.Common.Tools;
 
 namespace Compute
 {

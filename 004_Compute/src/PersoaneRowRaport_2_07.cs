@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Runtime.CompilerServices;
-using EduSal.BusinessLogicLayer;
 
 namespace Compute
 {

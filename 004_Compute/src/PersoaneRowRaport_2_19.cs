@@ -1,6 +1,5 @@
 using EduSal.DataAccessLayer;
 using System.Data;
-using DorleDor.Common.Helpers;
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

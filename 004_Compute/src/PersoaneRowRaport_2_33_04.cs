@@ -2,7 +2,6 @@ namespace Compute
 {
     using System.Data;
     using Compute.Extensions;
-    using EduSal.Web.Quarter1;
 
     /// <summary>
     /// Report row for a person; extends the 2.27 layout with the new bonuses and a tax-exemption

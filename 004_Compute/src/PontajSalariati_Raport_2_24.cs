@@ -1,12 +1,5 @@
 using System.Data;
 using EduSal.DataAccessLayer;
-using NorviTo.Framework.Library;
-using NorviTo.Framework.DAL;
-using NorviTo.Framework.Security;
-using NorviTo.Framework.Reporting;
-using NorviTo.Framework.Common;
-using NorviTo.Library.CYTERIO;
-using RomSal.BusinessLayer.HierarchySupport;
 using System.Runtime.CompilerServices;
 
 namespace Compute

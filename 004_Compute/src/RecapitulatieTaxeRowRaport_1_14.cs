@@ -1,8 +1,6 @@
-using EduSal.Obiecte;
 using System.Data;
 using System.Runtime.CompilerServices;
 using EduSal.DataAccessLayer;
-using EduSal.Utile;
 
 namespace Compute
 {

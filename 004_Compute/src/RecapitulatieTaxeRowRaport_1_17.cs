@@ -1,8 +1,6 @@
 using System.Data;
-using EduSal.Entities;
 using System.Data.SqlClient;
 using System.Diagnostics.CodeAnalysis;
-using Common.DataAccess;
 
 namespace Compute
 {

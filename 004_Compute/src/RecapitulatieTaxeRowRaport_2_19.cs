@@ -1,13 +1,8 @@
 using System.Data;
 using System.Runtime.CompilerServices;
 using EduSal.DataAccessLayer;
-using EduSal.DataAccessLayer.Infrastructura;
-using EduSal.DataAccessLayer.Utilitare;
-using EduSal.Entities.Infrastructura;
-using EduSal.Entities.Utilitare;
 using DorleDor.Common;
 using Compute;
-using EduSal.Entities;
 
 namespace Compute
 {

@@ -1,4 +1,3 @@
-using EduSal.DataAccess;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,9 +1,6 @@
 using System;
 
 using System.Data;
-using EduSal.BusinessLogicTier;
-using EduSal.BusinessLogicTier.Util;
-using EduSal.ObjectContextManager;
 
 namespace Compute
 {

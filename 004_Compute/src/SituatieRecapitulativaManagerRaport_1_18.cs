@@ -1,8 +1,6 @@
 using System.Data;
 using System.Data.SqlClient;
 using EduSal.DataAccessLayer;
-using EduSal.TypeAdapters;
-using EduSal.BusinessObjects;
 using System.Runtime.CompilerServices;
 
 namespace Compute

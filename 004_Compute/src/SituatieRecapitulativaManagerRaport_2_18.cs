@@ -1,4 +1,3 @@
-using EduSal.DataAccessLayer.Source;
 using System.Data;
 
 namespace Compute

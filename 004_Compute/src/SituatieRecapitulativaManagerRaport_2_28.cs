@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 
 using EduSal.DataAccessLayer;
 
-using EduPay;
 
 namespace Compute
 {

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using Compute;
 using Compute.Managers;
-using Compute.Nom;
 
 namespace Compute
 {

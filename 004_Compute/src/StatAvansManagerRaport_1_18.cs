@@ -1,9 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
-using EduSal.BusinessModule;
 using System.Collections.Generic;
-using EduSal.DataAccessLayer.DataModelClasses;
 
 namespace Compute
 {

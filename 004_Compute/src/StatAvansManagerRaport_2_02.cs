@@ -4,12 +4,7 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Data;
 using Compute.Managers;
-using DataAccessLayer;
-using EduSal.Common;
 using EduSal.DataAccessLayer;
-using EduSal.BusinessObjects;
-using EduSal.BusinessManagers;
-using EduSal.Managers;
 
 namespace Compute
 {

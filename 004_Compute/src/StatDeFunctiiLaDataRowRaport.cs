@@ -1,11 +1,4 @@
 using System.Data;
-using EduSal.Logic;
-using EduSal.BusinessLogic.Functions.Rapoarte;
-using EduSal.BusinessLogic.Model;
-using EduSal.BusinessLogic.Functions.Salarii;
-using EduSal.BusinessLogic.Functions.Rapoarte.Invatamant;
-using EduSal.BusinessLogic.Functions.Calculator;
-using EduSal.BusinessLogic;
 using DorleDor.Common;
 
 namespace Compute

@@ -5,8 +5,6 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Threading;
 using Compute.Managers;
-using Compute.UserWS;
-using EduPay;
 using DorleDor.Common;
 using EduSal.DataAccessLayer;
 

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using Compute.Managers;
-using EduSal.Business.Managers;
-using EduSal.Business.Rows;
 using System.Runtime.CompilerServices;
 
 namespace Compute

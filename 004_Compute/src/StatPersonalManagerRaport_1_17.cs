@@ -1,4 +1,3 @@
-using Compute.Utils;
 using System;
 using System.Collections.Generic;
 using System.Linq;

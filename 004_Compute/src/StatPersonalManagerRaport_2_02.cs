@@ -6,7 +6,6 @@ namespace Compute
     using System.Linq;
     using System.Resources;
     using System.Runtime.CompilerServices;
-    using ComputePermission;
 
     /// <summary>
     /// Report rows for payroll staff statements. Rows are built in input order, then sorted and

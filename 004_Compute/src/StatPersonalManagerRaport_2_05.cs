@@ -1,9 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
-using EduPay;
 using DorleDor.Common;
-using EduPay.Managers;
 using Compute.Managers;
 using System.Collections.Generic;
 

@@ -4,9 +4,6 @@ using System.Data;
 using System.Linq;
 using System.Runtime.CompilerServices;
 
-using EduSal.Business.Entities;
-using Compute.Db.Managers;
-using EduSal.Business.Utils;
 
 namespace Compute
 {

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using System.Data.SqlClient;
-using BrameTec.BusinessLogicLayer.Managers;
-using BrameTec.BusinessLogicLayer.Collections.Managers;
 using Compute.Managers;
 using System.Runtime.CompilerServices;
 

@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data.SqlClient;
 using System.Data;
-using EduSal.Business.Managers;
-using EduSal.Business;
 using Compute.Managers;
-using Compute.Common;
 using System.Runtime.CompilerServices;
 
 namespace Compute

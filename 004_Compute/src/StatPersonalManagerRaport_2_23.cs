@@ -1,10 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using EduSal.Business;
-using EduSal.Business.Compute;
-using EduSal.Business.Compute.Rapoarte;
-using EduSal.Business.Compute.Managers;
 using System.Data;
 using System.Xml.Serialization;
 using Compute;

@@ -1,12 +1,8 @@
-using Compute.DataAccessLayer.ModelInfoSys;
-using Compute.DataAccessLayer.ModelDat;
-using Compute.Managers.DataProvider;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using Compute.Managers;
-using Compute.Managers.DtoAdapters;
 using System.Runtime.CompilerServices;
 
 namespace Compute

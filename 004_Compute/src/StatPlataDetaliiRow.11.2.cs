@@ -1,10 +1,7 @@
 using System.Collections.Generic;
 using System.Globalization;
 
-using EduSal.ValueObjects;
 using EduSal.DataAccessLayer;
-using EduSal.Helpers;
-using EduCommon.Service;
 using Compute.Interfaces;
 using System.Data.SqlClient;
 using System.Runtime.CompilerServices;

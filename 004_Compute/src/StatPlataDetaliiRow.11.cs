@@ -1,7 +1,5 @@
 using System.Xml.Serialization;
-using Week.Utils;
 using EduSal.DataAccessLayer;
-using Common;
 using Compute.Interfaces;
 using System.Globalization;
 

@@ -3,7 +3,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Compute.Interfaces;
-using EduSal.DataAccessLayer.DataAccess.DataAccessHelpers;
 
 #endregion
 

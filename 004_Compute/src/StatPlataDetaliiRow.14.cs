@@ -1,7 +1,5 @@
-using Common;
 using System.Runtime.CompilerServices;
 using Compute.Interfaces;
-using Model.CalcObjects;
 
 namespace Compute
 {

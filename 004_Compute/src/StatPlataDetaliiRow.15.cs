@@ -143,12 +143,12 @@ namespace Compute
                 (this.IDNomVechimeInvatamantOUG20 == 0 || this.IDNomVechimeInvatamantOUG20 == 12) && this.Reincadrare == false)
                 result.AppendLine("Categoria angajarii OUG20/1998 impune ca un angajat cu functie didactica auxiliara (nu Functie fara predare) sa aiba trecut si salariul OUG20/1998");
 
-            // This rule applies only from UIVersion.MinuitVersionWithSalariuGrilaL250 on and only
+            // This rule applies only from UIVersion.Ver2_06 (the first with the L250 grid) on and only
             // when Reincadrare is false. Rows checked under older versions skip it.
             if ((this.IdNomFunctieConducere == 6 || this.IdNomFunctieConducere == 7 ||
                 this.IdNomFunctieConducere == 11 || this.IdNomFunctieConducere == 12) &&
                 this.SalariuGrilaNormaCompletaL250 == 0 &&
-                version >= UIVersion.MinuitVersionWithSalariuGrilaL250 && this.Reincadrare == false)
+                version >= UIVersion.Ver2_06 && this.Reincadrare == false)
                 result.AppendLine("Functia de conducere impune salariu grila (L250/2017)");
 
             return result.ToString();
@@ -164,6 +164,9 @@ namespace Compute
             return false;
         }
 
+        /// <summary>
+        /// Warning categories; _None is the default value of the enum.
+        /// </summary>
         public enum Avertizare { _None, Sindicat, PensieFacultativa };
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -1,8 +1,3 @@
-using Compute.Framework;
-using EduSal.Common;
-using EduSal.Business.Entities;
-using EduSal.Business.Entities.Pontaj;
-using EduSal.Framework;
 using System.Runtime.CompilerServices;
 
 namespace Compute

@@ -264,6 +264,7 @@ namespace Compute
                 this._isStatPlataDetaliu = value;
             }
         }
+        private bool _isStatPlataDetaliu;
 
         [XmlElement(ElementName="p2")]
         public int IDStatPlataDetalii
@@ -279,6 +280,7 @@ namespace Compute
                 this._idStatPlataDetalii = value;
             }
         }
+        private int _idStatPlataDetalii;
 
         [XmlElement(ElementName="p3")]
         public int IDStatPlata
@@ -294,6 +296,7 @@ namespace Compute
                 this._idStatPlata = value;
             }
         }
+        private int _idStatPlata;
 
         [XmlElement(ElementName="p4")]
         public string CodAngajat
@@ -309,6 +312,7 @@ namespace Compute
                 this._codAngajat = value;
             }
         }
+        private string _codAngajat;
 
         [XmlElement(ElementName="p5")]
         public int IDPersoana
@@ -324,6 +328,7 @@ namespace Compute
                 this._idPersoana = value;
             }
         }
+        private int _idPersoana;
 
         [XmlElement(ElementName="p6")]
         public string Nume
@@ -354,6 +359,7 @@ namespace Compute
                 this._prenume = value;
             }
         }
+        private string _prenume;
 
         [XmlElement(ElementName="p8")]
         public int? IDNomFunctie
@@ -369,6 +375,7 @@ namespace Compute
                 this._idNomFunctie = value;
             }
         }
+        private int? _idNomFunctie;
 
         [XmlElement(ElementName="p9")]
         public int? IDNomGradDidactic
@@ -384,6 +391,7 @@ namespace Compute
                 this._idNomGradDidactic = value;
             }
         }
+        private int? _idNomGradDidactic;
 
         [XmlElement(ElementName="p10")]
         public int? IDNomVechimeInvatamant
@@ -399,6 +407,7 @@ namespace Compute
                 this._idNomVechimeInvatamant = value;
             }
         }
+        private int? _idNomVechimeInvatamant;
 
         [XmlElement(ElementName="p11")]
         public int? IDNomStudii
@@ -414,6 +423,7 @@ namespace Compute
                 this._idNomStudii = value;
             }
         }
+        private int? _idNomStudii;
 
         [XmlElement(ElementName="p12")]
         public string CNP
@@ -429,6 +439,7 @@ namespace Compute
                 this._cnp = value;
             }
         }
+        private string _cnp;
 
         [XmlElement(ElementName="p13")]
         public decimal? NormaDidacticaLunara
@@ -448,6 +459,7 @@ namespace Compute
                 this._normaDidacticaLunara = value;
             }
         }
+        private decimal? _normaDidacticaLunara;
 
         [XmlElement(ElementName="p14")]
         public decimal? SalariuGrilaNormaCompleta
@@ -463,6 +475,7 @@ namespace Compute
                 this._salariuGrilaNormaCompleta = value;
             }
         }
+        private decimal? _salariuGrilaNormaCompleta;
 
         [XmlElement(ElementName="p15")]
         public decimal? SalariuTarifarNormat
@@ -478,6 +491,7 @@ namespace Compute
                 this._salariuTarifarNormat = value;
             }
         }
+        private decimal? _salariuTarifarNormat;
 
         [XmlElement(ElementName="p17")]
         public decimal? SalariuRealizat
@@ -493,6 +507,7 @@ namespace Compute
                 this._salariuRealizat = value;
             }
         }
+        private decimal? _salariuRealizat;
 
         [XmlElement(ElementName="p18")]
         public decimal? IndemnizatieConducerePr
@@ -508,6 +523,7 @@ namespace Compute
                 this._indemnizatieConducerePr = value;
             }
         }
+        private decimal? _indemnizatieConducerePr;
 
         [XmlElement(ElementName="p19")]
         public decimal? IndemnizatieConducere
@@ -523,6 +539,7 @@ namespace Compute
                 this._indemnizatieConducere = value;
             }
         }
+        private decimal? _indemnizatieConducere;
 
         [XmlElement(ElementName="p20")]
         public decimal? IndemnizatieInvatamentSpecialPr
@@ -538,6 +555,7 @@ namespace Compute
                 this._indemnizatieInvatamentSpecialPr = value;
             }
         }
+        private decimal? _indemnizatieInvatamentSpecialPr;
 
         [XmlElement(ElementName="p21")]
         public decimal? IndemnizatieInvatamentSpecial
@@ -553,6 +571,7 @@ namespace Compute
                 this._indemnizatieInvatamentSpecial = value;
             }
         }
+        private decimal? _indemnizatieInvatamentSpecial;
 
         [XmlElement(ElementName="p22")]
         public decimal? GradatieMeritPr
@@ -568,6 +587,7 @@ namespace Compute
                 this._gradatieMeritPr = value;
             }
         }
+        private decimal? _gradatieMeritPr;
 
         [XmlElement(ElementName="p23")]
         public decimal? GradatieMerit
@@ -583,6 +603,7 @@ namespace Compute
                 this._gradatieMerit = value;
             }
         }
+        private decimal? _gradatieMerit;
 
         [XmlElement(ElementName="p24")]
         public decimal? IndemnizatieDirigentiePr
@@ -598,6 +619,7 @@ namespace Compute
                 this._indemnizatieDirigentiePr = value;
             }
         }
+        private decimal? _indemnizatieDirigentiePr;
 
         [XmlElement(ElementName="p25")]
         public decimal? IndemnizatieDirigentie
@@ -613,6 +635,7 @@ namespace Compute
                 this._indemnizatieDirigentie = value;
             }
         }
+        private decimal? _indemnizatieDirigentie;
 
         [XmlElement(ElementName="p26")]
         public decimal? SporStabilitatePr
@@ -628,5 +651,6 @@ namespace Compute
                 this._sporStabilitatePr = value;
             }
         }
+        private decimal? _sporStabilitatePr;
     }
 }

@@ -5,7 +5,6 @@ using System.Xml;
 using System.Xml.Serialization;
 
 using EduSal.DataAccessLayer;
-using EduSal.DataAccessLayer.Entities;
 using Compute.Interfaces;
 
 namespace Compute {
@@ -44,8 +43,6 @@ namespace Compute {
 		private decimal? _venitBrut;
 		private decimal? _somaj;
 		private decimal? _pensie;
-		private decimal? _sanatate;
-		private decimal? _venitNet;
 		private decimal? _deducerePersonala;
 		private decimal? _sindicat;
 		private decimal? _sindicatNedeductibil;

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using Compute.Interfaces;
 using Compute.Row;
 using Compute.Row.StatPlata;
-using Extra.CDP.Util;
 
 namespace Compute
 {
@@ -26,6 +25,7 @@ namespace Compute
             get { return ZileFdSalFNUAS ?? 0; }
             set { ZileFdSalFNUAS = value; }
         }
+        private int? ZileFdSalFNUAS;
 
         [XmlElement(ElementName = "p194")]
         public int? ZileFdSalFAMBP
@@ -33,6 +33,7 @@ namespace Compute
             get { return ZileFdSalFAMB ?? 0; }
             set { ZileFdSalFAMB = value; }
         }
+        private int? ZileFdSalFAMB;
 
         [XmlElement(ElementName = "p195")]
         public decimal? TotalCumul
@@ -40,6 +41,7 @@ namespace Compute
             get { return SumaCumulTotalPerLuna ?? 0; }
             set { SumaCumulTotalPerLuna = value; }
         }
+        private decimal? SumaCumulTotalPerLuna;
 
         [XmlElement(ElementName = "p196")]
         public bool? UpdateSporNoaptePrevizionat
@@ -49,6 +51,7 @@ namespace Compute
             get { return UpdateSporNoaptePrevizionatValue ?? true; }
             set { UpdateSporNoaptePrevizionatValue = value; }
         }
+        private bool? UpdateSporNoaptePrevizionatValue;
 
         [XmlElement(ElementName = "p197")]
         public bool? HasSporNoaptePrevizionat
@@ -56,6 +59,7 @@ namespace Compute
             get { return SePrevedeSporNoaptePrevizionatValue ?? false; }
             set { SePrevedeSporNoaptePrevizionatValue = value; }
         }
+        private bool? SePrevedeSporNoaptePrevizionatValue;
 
         [XmlElement(ElementName = "p198")]
         public bool? CalculeazaDeducere
@@ -63,6 +67,7 @@ namespace Compute
             get { return CalculeazaDeduceri ?? false; }
             set { CalculeazaDeduceri = value; }
         }
+        private bool? CalculeazaDeduceri;
 
         [XmlElement(ElementName = "p199")]
         public string PersoanaHash
@@ -72,6 +77,7 @@ namespace Compute
             get { return PersHash; }
             set { PersHash = value; }
         }
+        private string PersHash;
 
         [XmlElement(ElementName = "p200")]
         public decimal? NormaDeBazaTotal
@@ -79,6 +85,7 @@ namespace Compute
             get { return NormaBaza ?? 0; }
             set { NormaBaza = value; }
         }
+        private decimal? NormaBaza;
 
         [XmlElement(ElementName = "p201")]
         public decimal? NormaCumulTotal
@@ -100,6 +107,7 @@ namespace Compute
             get { return this.SemnalAtentiei ?? false; }
             set { this.SemnalAtentiei = value; }
         }
+        private bool? SemnalAtentiei;
 
         [XmlElement(ElementName = "p204")]
         public bool? VechimeNeintrerupta
@@ -109,6 +117,7 @@ namespace Compute
             get { return this.VechimeNeintreruptaValue.GetValueOrDefault(true); }
             set { this.VechimeNeintreruptaValue = value; }
         }
+        private bool? VechimeNeintreruptaValue;
 
         [XmlElement(ElementName = "p205")]
         public bool? EstePeLunaPrecedenta
@@ -116,6 +125,7 @@ namespace Compute
             get { return this.LunaPrec ?? false; }
             set { this.LunaPrec = value; }
         }
+        private bool? LunaPrec;
 
         /// <summary>
         /// Read-only, so XmlSerializer skips it. It is parsed from SalariuGrila on every read, and
@@ -128,6 +138,7 @@ namespace Compute
                 return ComputeUtil.SafeParseInt(this.SalariuGrila);
             }
         }
+        private int? SalariuGrila;
 
         public int? SalariuGrilaOUG20Int
         {
@@ -136,6 +147,7 @@ namespace Compute
                 return ComputeUtil.SafeParseInt(this.SalariuGrilaOUG20);
             }
         }
+        private int? SalariuGrilaOUG20;
 
         [XmlElement(ElementName = "p207")]
         public int IDStatPlataValoriRealizate
@@ -143,6 +155,7 @@ namespace Compute
             get { return this.IDStatPlataRealizateValori; }
             set { this.IDStatPlataRealizateValori = value; }
         }
+        private int IDStatPlataRealizateValori;
 
         [XmlElement(ElementName = "p208")]
         public int IDStatPlataContributii
@@ -150,6 +163,7 @@ namespace Compute
             get { return this.IDStatPlataContr; }
             set { this.IDStatPlataContr = value; }
         }
+        private int IDStatPlataContr;
 
         [XmlElement(ElementName = "p209")]
         public int TipIncadrare
@@ -157,6 +171,7 @@ namespace Compute
             get { return this.TipIncad; }
             set { this.TipIncad = value; }
         }
+        private int TipIncad;
 
         [XmlElement(ElementName = "p210")]
         public decimal? IndemnizatieExamen
@@ -165,6 +180,7 @@ namespace Compute
             get { return this.IndemnizExamen.GetValueOrDefault(); }
             set { this.IndemnizExamen = value; }
         }
+        private decimal? IndemnizExamen;
       
         [XmlElement(ElementName = "p211")]
         public int IDStatPlataIncadrare
@@ -172,6 +188,7 @@ namespace Compute
             get { return this.IDStatPlataIncadr; }
             set { this.IDStatPlataIncadr = value; }
         }
+        private int IDStatPlataIncadr;
 
         [XmlElement(ElementName = "p212")]
         public decimal? NumarOrePlataCuOraRealizat
@@ -179,6 +196,7 @@ namespace Compute
             get { return NrOrePlataCuOraRealiz.GetValueOrDefault(); }
             set { NrOrePlataCuOraRealiz = value; }
         }
+        private decimal? NrOrePlataCuOraRealiz;
 
         [XmlElement(ElementName = "p213")]
         public int RaportIDPersoana
@@ -194,6 +212,7 @@ namespace Compute
             get { return IdSursaFinantare; }
             set { IdSursaFinantare = value; }
         }
+        private int? IdSursaFinantare;
 
         [XmlElement(ElementName = "p215")]
         public decimal? TitluriExecutorii
@@ -201,6 +220,7 @@ namespace Compute
             get { return this.SumaInstExecutRetinute.GetValueOrDefault(); }
             set { SumaInstExecutRetinute = value; }
         }
+        private decimal? SumaInstExecutRetinute;
 
         [XmlElement(ElementName = "p216")]
         public decimal? Debite
@@ -208,6 +228,7 @@ namespace Compute
             get { return this.SumaInstituitiiRetinute.GetValueOrDefault(); }
             set { SumaInstituitiiRetinute = value; }
         }
+        private decimal? SumaInstituitiiRetinute;
 
         [XmlElement(ElementName = "p217")]
         public decimal? MajorareSalarialaPersonal
@@ -215,6 +236,7 @@ namespace Compute
             get { return this.MzpValoare.GetValueOrDefault(); }
             set { this.MzpValoare = value; }
         }
+        private decimal? MzpValoare;
 
         [XmlElement(ElementName = "p218")]
         public string Clasa
@@ -222,6 +244,7 @@ namespace Compute
             get { return ClasaSal; }
             set { ClasaSal = value; }
         }
+        private string ClasaSal;
 
         /// <summary>
         /// Not written to XML, so after deserialization it holds whatever the backing field starts
@@ -233,6 +256,7 @@ namespace Compute
             get { return this.IncadrareGuidValue; }
             set { this.IncadrareGuidValue = value; }
         }
+        private Guid IncadrareGuidValue;
 
         [XmlElement(ElementName = "p219")]
         public decimal? Salariu2011
@@ -240,6 +264,7 @@ namespace Compute
             get { return this.CompMaiMic2011 ?? 0; }
             set { this.CompMaiMic2011 = value; }
         }
+        private decimal? CompMaiMic2011;
 
         [XmlElement(ElementName = "p220")]
         public decimal? SporNoapte2010
@@ -247,6 +272,7 @@ namespace Compute
             get { return this.CompMaiMic2010 ?? 0; }
             set { this.CompMaiMic2010 = value; }
         }
+        private decimal? CompMaiMic2010;
 
         [XmlIgnore]
         public decimal? MaxMajorareSalariala
@@ -256,6 +282,7 @@ namespace Compute
             get { return this.MaxMajorareSalarială; }
             set { this.MaxMajorareSalarială = value; }
         }
+        private decimal? MaxMajorareSalarială;
 
         [XmlIgnore]
         public bool? UpdateSporPredareSimultana
@@ -263,6 +290,7 @@ namespace Compute
             get { return this.UpdateSporPredareSimultanaValue ?? true; }
             set { this.UpdateSporPredareSimultanaValue = value; }
         }
+        private bool? UpdateSporPredareSimultanaValue;
 
         [XmlIgnore]
         public decimal? MaxSporPredateSimultana
@@ -270,6 +298,7 @@ namespace Compute
             get { return this.MaxSporuPredareSimultana; }
             set { this.MaxSporuPredareSimultana = value; }
         }
+        private decimal? MaxSporuPredareSimultana;
 
         [XmlElement(ElementName = "p221")]
         public decimal? GarantieGestionari
@@ -277,6 +306,7 @@ namespace Compute
             get { return this.GarantieGestionariValue.GetValueOrDefault(); }
             set { this.GarantieGestionariValue = value; }
         }
+        private decimal? GarantieGestionariValue;
 
         [XmlElement(ElementName = "p222")]
         public decimal? RegularizareImpozit
@@ -284,6 +314,7 @@ namespace Compute
             get { return this.RegularizareImpozitValue.GetValueOrDefault(); }
             set { this.RegularizareImpozitValue = value; }
         }
+        private decimal? RegularizareImpozitValue;
 
         [XmlElement(ElementName = "p223")]
         public decimal? DeducereSindicat
@@ -291,6 +322,7 @@ namespace Compute
             get { return this.DeducereSindicala ?? 0; }
             set { this.DeducereSindicala = value; }
         }
+        private decimal? DeducereSindicala;
 
         /// <summary>
         /// This has neither XmlElement nor XmlIgnore, so XmlSerializer writes it under its property
@@ -301,6 +333,7 @@ namespace Compute
             get { return this.DiferentaPlafonareImpozit ?? 0; }
             set { this.DiferentaPlafonareImpozit = value; }
         }
+        private decimal? DiferentaPlafonareImpozit;
 
         [XmlElement(ElementName = "p224")]
         public decimal? VenitImpozDinAlteSalarii
@@ -308,6 +341,7 @@ namespace Compute
             get { return this.VenitImpozitDinAlteSalarii ?? 0; }
             set { this.VenitImpozitDinAlteSalarii = value; }
         }
+        private decimal? VenitImpozitDinAlteSalarii;
 
         [XmlElement(ElementName = "p230")]
         public decimal? DedSindicPentruImpozit
@@ -315,6 +349,7 @@ namespace Compute
             get { return this.DeducereSindicVenitImpozitDinAlteSalarii ?? 0; }
             set { this.DeducereSindicVenitImpozitDinAlteSalarii = value; }
         }
+        private decimal? DeducereSindicVenitImpozitDinAlteSalarii;
 
         [XmlElement(ElementName = "p231")]
         public decimal? IndemnInvSpecialComp
@@ -322,6 +357,7 @@ namespace Compute
             get { return this.IndemnInvSpecComp ?? 0; }
             set { this.IndemnInvSpecComp = value; }
         }
+        private decimal? IndemnInvSpecComp;
 
         [XmlElement(ElementName = "p232")]
         public int? CategorieInvatamantId
@@ -333,6 +369,7 @@ namespace Compute
             get { return IdCategorieInvSpecial ?? this.IdNomCategorieInvatamant; }
             set { this.IdCategorieInvSpecial = value; }
         }
+        private int? IdCategorieInvSpecial;
 
         [XmlElement(ElementName = "p233")]
         public int? VechimeNeintrAni
@@ -340,6 +377,7 @@ namespace Compute
             get { return this.VechimeNeintrAni1 ?? 0; }
             set { this.VechimeNeintrAni1 = value; }
         }
+        private int? VechimeNeintrAni1;
 
         [XmlElement(ElementName = "p234")]
         public int? VechimeNeintrLuni
@@ -347,6 +385,7 @@ namespace Compute
             get { return this.VechimeNeintrLuni1 ?? 0; }
             set { this.VechimeNeintrLuni1 = value; }
         }
+        private int? VechimeNeintrLuni1;
 
         [XmlElement(ElementName = "p235")]
         public int? VechimeNeintrZile
@@ -354,6 +393,7 @@ namespace Compute
             get { return this.VechimeNeintrZile1 ?? 0; }
             set { this.VechimeNeintrZile1 = value; }
         }
+        private int? VechimeNeintrZile1;
 
         /// <summary>
         /// Ignored by XML and defaulting to true, so every deserialized row reads true until the
@@ -365,6 +405,7 @@ namespace Compute
             get { return this.UpdateVenitImpozitDinAlteSalarii ?? true; }
             set { this.UpdateVenitImpozitDinAlteSalarii = value; }
         }
+        private bool? UpdateVenitImpozitDinAlteSalarii;
 
         /// <summary>
         /// Both lists have no default and stay null until assigned. XmlSerializer writes them under
@@ -380,6 +421,7 @@ namespace Compute
             get { return this.CompMaiMicSporNevazatori2011 ?? 0; }
             set { this.CompMaiMicSporNevazatori2011 = value; }
         }
+        private decimal? CompMaiMicSporNevazatori2011;
 
         [XmlElement(ElementName = "p246")]
         public decimal? SporNevazatoriCuvenit2011
@@ -387,6 +429,7 @@ namespace Compute
             get { return this.CompMaiMaareSporNevazatori2011 ?? 0; }
             set { this.CompMaiMaareSporNevazatori2011 = value; }
         }
+        private decimal? CompMaiMaareSporNevazatori2011;
 
         [XmlElement(ElementName = "p247")]
         public bool? UpdateSporNevazatori
@@ -396,6 +439,7 @@ namespace Compute
             get { return this.UpdateSporNevazatoriValue ?? true; }
             set { this.UpdateSporNevazatoriValue = value; }
         }
+        private bool? UpdateSporNevazatoriValue;
 
         [XmlIgnore]
         public decimal? MaxSporNevazatori
@@ -403,6 +447,7 @@ namespace Compute
             get { return this.MaxSporNevazatoriValue; }
             set { this.MaxSporNevazatoriValue = value; }
         }
+        private decimal? MaxSporNevazatoriValue;
 
         [XmlElement(ElementName = "p248")]
         public decimal? SporConditiiPericuloasePr2011
@@ -410,6 +455,7 @@ namespace Compute
             get { return this.CompMaiMicSpCondPericuloase2011 ?? 0; }
             set { this.CompMaiMicSpCondPericuloase2011 = value; }
         }
+        private decimal? CompMaiMicSpCondPericuloase2011;
 
         [XmlElement(ElementName = "p249")]
         public decimal? SporConditiiPericuloaseCuvenit2011
@@ -417,6 +463,7 @@ namespace Compute
             get { return this.CompMaiMareSpCondPericuloase2011 ?? 0; }
             set { this.CompMaiMareSpCondPericuloase2011 = value; }
         }
+        private decimal? CompMaiMareSpCondPericuloase2011;
 
         [XmlElement(ElementName = "p250")]
         public bool? UpdateSporConditiiPericuloase
@@ -424,13 +471,15 @@ namespace Compute
             get { return this.UpdateSporCondPericuloaseValue ?? true; }
             set { this.UpdateSporCondPericuloaseValue = value; }
         }
+        private bool? UpdateSporCondPericuloaseValue;
 
         [XmlIgnore]
         public decimal? MaxSporConditiiPericuloase
         {
             get { return this.MaxSporCondPericuloase; }
             set { this.MaxSporCondPericuloase = value; }
-        }      
+        }
+        private decimal? MaxSporCondPericuloase;      
     
         [XmlElement(ElementName = "p251")]
         public decimal? ControlFinanciarPreventivPr2011
@@ -438,6 +487,7 @@ namespace Compute
             get { return this.CompMaiMicCFP2011 ?? 0; }
             set { this.CompMaiMicCFP2011 = value; }
         }
+        private decimal? CompMaiMicCFP2011;
 
         [XmlElement(ElementName = "p252")]
         public decimal? ControlFinanciarPreventivCuvenit2011
@@ -445,6 +495,7 @@ namespace Compute
             get { return this.CompMaiMareCFP2011 ?? 0; }
             set { this.CompMaiMareCFP2011 = value; }
         }
+        private decimal? CompMaiMareCFP2011;
 
         [XmlElement(ElementName = "p253")]
         public bool? UpdateControlFinanciarPreventiv
@@ -452,5 +503,6 @@ namespace Compute
             get { return this.UpdateCFPValue ?? true; }
             set { this.UpdateCFPValue = value; }
         }
+        private bool? UpdateCFPValue;
     }
 }

@@ -8,8 +8,6 @@ using Compute.Pontaj;
 
 namespace Compute
 {
-    using EduSal.BusinessLogic;
-    using EduSal.Business;
     using Compute.Row;
     using Compute.Row.StatPlata;
 

@@ -37,6 +37,7 @@ namespace Compute
             get { return _idNomGradatie2011 ?? 0; }
             set { _idNomGradatie2011 = value; }
         }
+        private int? _idNomGradatie2011;
 
 
         /// <summary>
@@ -48,6 +49,7 @@ namespace Compute
             get { return _copiat ?? false; }
             set { _copiat = value; }
         }
+        private bool? _copiat;
 
         [XmlElement(ElementName = "p256")]
         public decimal? DiferenteRealizat
@@ -55,6 +57,7 @@ namespace Compute
             get { return _diferenteRealizat ?? 0m; }
             set { _diferenteRealizat = value; }
         }
+        private decimal? _diferenteRealizat;
 
         [XmlElement(ElementName = "p257")]
         public decimal? DiminuariBruteRealizat
@@ -62,6 +65,7 @@ namespace Compute
             get { return _diminuariBruteRealizat ?? 0m; }
             set { _diminuariBruteRealizat = value; }
         }
+        private decimal? _diminuariBruteRealizat;
 
         [XmlElement(ElementName = "p258")]
         public decimal? HotarariJudecatorestiRealizat
@@ -69,6 +73,7 @@ namespace Compute
             get { return _hotarariJudecatorestiRealizat ?? 0m; }
             set { _hotarariJudecatorestiRealizat = value; }
         }
+        private decimal? _hotarariJudecatorestiRealizat;
 
         [XmlElement(ElementName = "p259")]
         public decimal? RegularizareImpozitSumaNeta
@@ -76,6 +81,7 @@ namespace Compute
             get { return _regularizareImpozitSumaNeta ?? 0m; }
             set { _regularizareImpozitSumaNeta = value; }
         }
+        private decimal? _regularizareImpozitSumaNeta;
 
         [XmlElement(ElementName = "p260")]
         public int? IDNomFunctie2011
@@ -83,6 +89,7 @@ namespace Compute
             get { return _idNomFunctie2011 ?? 0; }
             set { _idNomFunctie2011 = value; }
         }
+        private int? _idNomFunctie2011;
 
 
         [XmlElement(ElementName = "p261")]
@@ -91,6 +98,7 @@ namespace Compute
             get { return _salariuTarifarNormat2011 ?? 0m; }
             set { _salariuTarifarNormat2011 = value; }
         }
+        private decimal? _salariuTarifarNormat2011;
 
 
         /// <summary>
@@ -109,6 +117,7 @@ namespace Compute
             get { return _rateBanci ?? 0m; }
             set { _rateBanci = value; }
         }
+        private decimal? _rateBanci;
 
         /// <summary>
         /// Sindicat Mai 2012
@@ -119,6 +128,7 @@ namespace Compute
             get { return _sindicatMai2012 ?? 0m; }
             set { _sindicatMai2012 = value; }
         }
+        private decimal? _sindicatMai2012;
 
 
         /// <summary>
@@ -151,6 +161,7 @@ namespace Compute
             get { return _idNomStatutPersoane ?? 0; }
             set { _idNomStatutPersoane = value; }
         }
+        private int? _idNomStatutPersoane;
 
         [XmlElement(ElementName = "p300")]
         public decimal? MaxNoaptePrevizionat
@@ -158,6 +169,7 @@ namespace Compute
             get { return _maxNoaptePrevizionat ?? 0m; }
             set { _maxNoaptePrevizionat = value; }
         }
+        private decimal? _maxNoaptePrevizionat;
 
         [XmlElement(ElementName = "p301")]
         public decimal? CoeficientGradatie
@@ -165,6 +177,7 @@ namespace Compute
             get { return _coeficientGradatie ?? 0m; }
             set { _coeficientGradatie = value; }
         }
+        private decimal? _coeficientGradatie;
 
         [XmlElement(ElementName = "p302")]
         public bool? PostVacant
@@ -172,6 +185,7 @@ namespace Compute
             get { return _postVacant ?? false; }
             set { _postVacant = value; }
         }
+        private bool? _postVacant;
 
 
         [XmlElement(ElementName = "p312")]
@@ -180,6 +194,7 @@ namespace Compute
             get { return _hotarariJudecatorestiRealizat2012 ?? 0m; }
             set { _hotarariJudecatorestiRealizat2012 = value; }
         }
+        private decimal? _hotarariJudecatorestiRealizat2012;
 
         [XmlElement(ElementName = "p313")]
         public bool? UpdateOrePlataCuOra
@@ -189,6 +204,7 @@ namespace Compute
             get { return _updateOrePlataCuOra ?? true; }
             set { _updateOrePlataCuOra = value; }
         }
+        private bool? _updateOrePlataCuOra;
 
         [XmlElement(ElementName = "p314")]
         public decimal? PermiseDeCalatorieRealizat
@@ -196,6 +212,7 @@ namespace Compute
             get { return _permiseDeCalatorieRealizat ?? 0m; }
             set { _permiseDeCalatorieRealizat = value; }
         }
+        private decimal? _permiseDeCalatorieRealizat;
 
 
         [XmlElement(ElementName = "p315")]
@@ -204,6 +221,7 @@ namespace Compute
             get { return _dirigentieNormaIntreaga ?? false; }
             set { _dirigentieNormaIntreaga = value; }
         }
+        private bool? _dirigentieNormaIntreaga;
 
 
         /// <summary>
@@ -219,6 +237,7 @@ namespace Compute
             get { return _sumaCONeefectuatRealizat ?? 0m; }
             set { _sumaCONeefectuatRealizat = value; }
         }
+        private decimal? _sumaCONeefectuatRealizat;
 
         /// <summary>
         /// Vechimea in Invatamant (Neintretinuta)
@@ -232,6 +251,7 @@ namespace Compute
             get { return _vechimeInvatamantNeintrAni ?? 0; }
             set { _vechimeInvatamantNeintrAni = value; }
         }
+        private int? _vechimeInvatamantNeintrAni;
 
         /// <summary>
         /// Vechimea in Invatamant (Neintretinuta)
@@ -242,6 +262,7 @@ namespace Compute
             get { return _vechimeInvatamantNeintrLuni ?? 0; }
             set { _vechimeInvatamantNeintrLuni = value; }
         }
+        private int? _vechimeInvatamantNeintrLuni;
 
         /// <summary>
         /// Vechimea in Invatamant (Neintretinuta)
@@ -252,6 +273,7 @@ namespace Compute
             get { return _vechimeInvatamantNeintrZile ?? 0; }
             set { _vechimeInvatamantNeintrZile = value; }
         }
+        private int? _vechimeInvatamantNeintrZile;
 
         /// <summary>
         /// Data Suspendarii
@@ -265,6 +287,7 @@ namespace Compute
             get { return _peRectificativ ?? false; }
             set { _peRectificativ = value; }
         }
+        private bool? _peRectificativ;
 
         /// <summary>
         /// Data Reactivarii
@@ -282,6 +305,7 @@ namespace Compute
             get { return _indemnizatieConcediuOdihnaEvSpec ?? 0m; }
             set { _indemnizatieConcediuOdihnaEvSpec = value; }
         }
+        private decimal? _indemnizatieConcediuOdihnaEvSpec;
 
         /// <summary>
         /// SporNeuropsihicPr
@@ -292,6 +316,7 @@ namespace Compute
             get { return _sporNeuropsihicPr ?? 0m; }
             set { _sporNeuropsihicPr = value; }
         }
+        private decimal? _sporNeuropsihicPr;
 
         /// <summary>
         /// SporNeuropsihic
@@ -302,6 +327,7 @@ namespace Compute
             get { return _sporNeuropsihic ?? 0m; }
             set { _sporNeuropsihic = value; }
         }
+        private decimal? _sporNeuropsihic;
 
         /// <summary>
         /// SporNeuropsihicCuvenit
@@ -312,6 +338,7 @@ namespace Compute
             get { return _sporNeuropsihicCuvenit ?? 0m; }
             set { _sporNeuropsihicCuvenit = value; }
         }
+        private decimal? _sporNeuropsihicCuvenit;
 
         /// <summary>
         /// SporLegea490Pe2004Pr
@@ -322,6 +349,7 @@ namespace Compute
             get { return _sporLegea490Pe2004Pr ?? 0m; }
             set { _sporLegea490Pe2004Pr = value; }
         }
+        private decimal? _sporLegea490Pe2004Pr;
 
         /// <summary>
         /// SporLegea490Pe2004Cuvenit
@@ -332,6 +360,7 @@ namespace Compute
             get { return _sporLegea490Pe2004Cuvenit ?? 0m; }
             set { _sporLegea490Pe2004Cuvenit = value; }
         }
+        private decimal? _sporLegea490Pe2004Cuvenit;
 
         /// <summary>
         /// SporLegea490Pe2004
@@ -342,6 +371,7 @@ namespace Compute
             get { return _sporLegea490Pe2004 ?? 0m; }
             set { _sporLegea490Pe2004 = value; }
         }
+        private decimal? _sporLegea490Pe2004;
 
 
         /// <summary>
@@ -388,6 +418,7 @@ namespace Compute
                 get { return _clasaInvSpec ?? 0; }
                 set { _clasaInvSpec = value; }
             }
+            private int? _clasaInvSpec;
 
             [XmlElement(ElementName = "f502")]
             public int? ClasaGradMerit
@@ -395,6 +426,7 @@ namespace Compute
                 get { return _clasaGradMerit ?? 0; }
                 set { _clasaGradMerit = value; }
             }
+            private int? _clasaGradMerit;
 
             [XmlElement(ElementName = "f503")]
             public int? ClasaDirig
@@ -402,6 +434,7 @@ namespace Compute
                 get { return _clasaDirig ?? 0; }
                 set { _clasaDirig = value; }
             }
+            private int? _clasaDirig;
 
             [XmlElement(ElementName = "f504")]
             public int? ClasaPredSimult
@@ -409,6 +442,7 @@ namespace Compute
                 get { return _clasaPredSimult ?? 0; }
                 set { _clasaPredSimult = value; }
             }
+            private int? _clasaPredSimult;
 
             #endregion
 
@@ -422,6 +456,7 @@ namespace Compute
                 get { return _salBazaOUG103 ?? 0m; }
                 set { _salBazaOUG103 = value; }
             }
+            private decimal? _salBazaOUG103;
 
             [XmlElement(ElementName = "f506")]
             public decimal? SalBaza284
@@ -429,6 +464,7 @@ namespace Compute
                 get { return _salBaza284 ?? 0m; }
                 set { _salBaza284 = value; }
             }
+            private decimal? _salBaza284;
 
             [XmlElement(ElementName = "f507")]
             public decimal? SalBazaPrMajorare
@@ -436,6 +472,7 @@ namespace Compute
                 get { return _salBazaPrMajorare ?? 0m; }
                 set { _salBazaPrMajorare = value; }
             }
+            private decimal? _salBazaPrMajorare;
 
             [XmlElement(ElementName = "f508")]
             public decimal? SalBazaMajorat
@@ -443,6 +480,7 @@ namespace Compute
                 get { return _salBazaMajorat ?? 0m; }
                 set { _salBazaMajorat = value; }
             }
+            private decimal? _salBazaMajorat;
 
             [XmlElement(ElementName = "f509")]
             public bool? OUG_103_2013
@@ -452,6 +490,7 @@ namespace Compute
                 get { return _oug_103_2013 ?? false; }
                 set { _oug_103_2013 = value; }
             }
+            private bool? _oug_103_2013;
 
             [XmlElement(ElementName = "f510")]
             public decimal? IndemnZoneIzolateCuvenitOUG103
@@ -459,6 +498,7 @@ namespace Compute
                 get { return _indemnZoneIzolateCuvenitOUG103 ?? 0m; }
                 set { _indemnZoneIzolateCuvenitOUG103 = value; }
             }
+            private decimal? _indemnZoneIzolateCuvenitOUG103;
 
             [XmlElement(ElementName = "f511")]
             public decimal? SporPractPedagCuvenitOUG103
@@ -466,6 +506,7 @@ namespace Compute
                 get { return _sporPractPedagCuvenitOUG103 ?? 0m; }
                 set { _sporPractPedagCuvenitOUG103 = value; }
             }
+            private decimal? _sporPractPedagCuvenitOUG103;
 
             [XmlElement(ElementName = "f512")]
             public decimal? SporCondPericCuvenitOUG103
@@ -473,6 +514,7 @@ namespace Compute
                 get { return _sporCondPericCuvenitOUG103 ?? 0m; }
                 set { _sporCondPericCuvenitOUG103 = value; }
             }
+            private decimal? _sporCondPericCuvenitOUG103;
 
             [XmlElement(ElementName = "f513")]
             public decimal? SporNevazatoriCuvenitOUG103
@@ -480,6 +522,7 @@ namespace Compute
                 get { return _sporNevazatoriCuvenitOUG103 ?? 0m; }
                 set { _sporNevazatoriCuvenitOUG103 = value; }
             }
+            private decimal? _sporNevazatoriCuvenitOUG103;
 
             [XmlElement(ElementName = "f514")]
             public decimal? MajorareSalarialaOUG103

@@ -1,18 +1,11 @@
 using System.Xml.Serialization;
-using MetaData;
 using Microsoft.Win32; 
 using System.Windows;
 using EduSal.DataAccessLayer;
-using Compute.Common;
 using System.Security.Cryptography;
 using System.Web;
 using System.Web.UI;
-using EduSalGestionare;
-using ROSAL;
 using Compute.Interfaces;
-using CommonFunctions;
-using CommonSal;
-using EduSal.Text.Templates;
 
 namespace Compute
 {
@@ -79,8 +72,6 @@ namespace Compute
 		/// survive a save/load round trip. The same holds for every property built on the "?? 0" or
 		/// "?? false" pattern.
 		/// </summary>
-		[XmlElement(ElementName = "f514")]
-        public decimal? MajorareSalarialaOUG103 { get { return _majorareSalarialaOUG103 ?? 0; } set { _majorareSalarialaOUG103 = value; } }
 		[XmlElement(ElementName = "f516")]
         public decimal? TarifOrarMajorat { get { return _tarifOrarMajorat ?? 0; } set { _tarifOrarMajorat = value; } }
 		[XmlElement(ElementName = "f517")]

@@ -1,11 +1,5 @@
-using EduSal.Print;
 using System.Xml.Serialization;
-using EduSal.Semantics.Definitions;
-using EduSal.Print.Xls.Interfaces;
-using EduSal.Services.Hubs.SalariiContracte.Definitions;
-using EduSal.Services.Hubs.SalariiContracte;
 using System.Collections.Generic;
-using EduSal.Semantics;
 
 namespace Compute
 {

@@ -2,8 +2,6 @@ namespace Compute
 {
     #region Using Directives
 
-    using DorleDor.Common.Contracts;
-    using EduSal.BusinessObjects;
     using System;
     using System.Collections.Generic;
     using System.Data.SqlTypes;

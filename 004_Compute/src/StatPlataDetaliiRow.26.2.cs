@@ -20,13 +20,14 @@ namespace Compute
                 // XmlSerializer ever see null here. An unset amount is saved as an explicit 0 and
                 // reads back as 0, so after a reload "not set" can no longer be told apart from
                 // zero.
-                return this.wLy9M0Rrec.HasValue ? this.wLy9M0Rrec.Value : 0M;
+                return this._indemnizatieHranaCuvenit.HasValue ? this._indemnizatieHranaCuvenit.Value : 0M;
             }
             set
             {
-                this.wLy9M0Rrec = value;
+                this._indemnizatieHranaCuvenit = value;
             }
         }
+        private System.Nullable<decimal> _indemnizatieHranaCuvenit;
 
         [XmlElement(ElementName = "p840")]
         public System.Nullable<bool> UpdateIndemnizatieHrana
@@ -35,13 +36,14 @@ namespace Compute
             {
                 // The flag collapses the same way. Null reads as false and is saved as false, so
                 // after a save and reload the backing value is false rather than null.
-                return this.WsT9mC1mjB.HasValue ? this.WsT9mC1mjB.Value : false;
+                return this._updateIndemnizatieHrana.HasValue ? this._updateIndemnizatieHrana.Value : false;
             }
             set
             {
-                this.WsT9mC1mjB = value;
+                this._updateIndemnizatieHrana = value;
             }
         }
+        private System.Nullable<bool> _updateIndemnizatieHrana;
 
         [XmlElement(ElementName = "p841")]
         public System.Nullable<decimal> SporComplexitatePr
@@ -50,351 +52,378 @@ namespace Compute
             {
                 // GetValueOrDefault gives the same result as the HasValue/Value form used by some
                 // neighbours: null becomes 0M. Swapping one form for the other changes nothing.
-                return this.IiU9xuVf2c.GetValueOrDefault();
+                return this._sporComplexitatePr.GetValueOrDefault();
             }
             set
             {
-                this.IiU9xuVf2c = value;
+                this._sporComplexitatePr = value;
             }
         }
+        private System.Nullable<decimal> _sporComplexitatePr;
 
         [XmlElement(ElementName = "p842")]
         public System.Nullable<decimal> SporComplexitateCuvenit
         {
             get
             {
-                return this.dqF95Xi3cM.GetValueOrDefault();
+                return this._sporComplexitateCuvenit.GetValueOrDefault();
             }
             set
             {
-                this.dqF95Xi3cM = value;
+                this._sporComplexitateCuvenit = value;
             }
         }
+        private System.Nullable<decimal> _sporComplexitateCuvenit;
 
         [XmlElement(ElementName = "p843")]
         public System.Nullable<decimal> SporComplexitateCuvenitL153
         {
             get
             {
-                return this.jXV919Gn0s.GetValueOrDefault();
+                return this._sporComplexitateCuvenitL153.GetValueOrDefault();
             }
             set
             {
-                this.jXV919Gn0s = value;
+                this._sporComplexitateCuvenitL153 = value;
             }
         }
+        private System.Nullable<decimal> _sporComplexitateCuvenitL153;
 
         [XmlElement(ElementName = "p844")]
         public System.Nullable<decimal> SporComplexitateRealizat
         {
             get
             {
-                return this.khU9e2mSIo.GetValueOrDefault();
+                return this._sporComplexitateRealizat.GetValueOrDefault();
             }
             set
             {
-                this.khU9e2mSIo = value;
+                this._sporComplexitateRealizat = value;
             }
         }
+        private System.Nullable<decimal> _sporComplexitateRealizat;
 
         [XmlElement(ElementName = "p845")]
         public System.Nullable<decimal> Diferenta1Pe4Realizat
         {
             get
             {
-                return this.mal9R7P0Rl.HasValue ? this.mal9R7P0Rl.Value : 0M;
+                return this._diferenta1Pe4Realizat.HasValue ? this._diferenta1Pe4Realizat.Value : 0M;
             }
             set
             {
-                this.mal9R7P0Rl = value;
+                this._diferenta1Pe4Realizat = value;
             }
         }
+        private System.Nullable<decimal> _diferenta1Pe4Realizat;
 
         [XmlElement(ElementName = "p846")]
         public System.Nullable<decimal> SalariuGrilaNormaCompletaOUG20Executie
         {
             get
             {
-                return this.dVV96Kv36P.GetValueOrDefault();
+                return this._salariuGrilaNormaCompletaOUG20Executie.GetValueOrDefault();
             }
             set
             {
-                this.dVV96Kv36P = value;
+                this._salariuGrilaNormaCompletaOUG20Executie = value;
             }
         }
+        private System.Nullable<decimal> _salariuGrilaNormaCompletaOUG20Executie;
 
         [XmlElement(ElementName = "p847")]
         public System.Nullable<decimal> SalariuTarifarNormatOUG20Executie
         {
             get
             {
-                return this.smC9hTMxyF.GetValueOrDefault();
+                return this._salariuTarifarNormatOUG20Executie.GetValueOrDefault();
             }
             set
             {
-                this.smC9hTMxyF = value;
+                this._salariuTarifarNormatOUG20Executie = value;
             }
         }
+        private System.Nullable<decimal> _salariuTarifarNormatOUG20Executie;
 
         [XmlElement(ElementName = "p848")]
         public System.Nullable<decimal> SalariuGrilaNormaCompletaL250Executie
         {
             get
             {
-                return this.eLD9T0Evxe.GetValueOrDefault();
+                return this._salariuGrilaNormaCompletaL250Executie.GetValueOrDefault();
             }
             set
             {
-                this.eLD9T0Evxe = value;
+                this._salariuGrilaNormaCompletaL250Executie = value;
             }
         }
+        private System.Nullable<decimal> _salariuGrilaNormaCompletaL250Executie;
 
         [XmlElement(ElementName = "p849")]
         public System.Nullable<decimal> SalariuTarifarNormatL250Executie
         {
             get
             {
-                return this.U0v9rXxCa8.GetValueOrDefault();
+                return this._salariuTarifarNormatL250Executie.GetValueOrDefault();
             }
             set
             {
-                this.U0v9rXxCa8 = value;
+                this._salariuTarifarNormatL250Executie = value;
             }
         }
+        private System.Nullable<decimal> _salariuTarifarNormatL250Executie;
 
         [XmlElement(ElementName = "p850")]
         public System.Nullable<decimal> SalariuGrilaNormaCompletaL2022Executie
         {
             get
             {
-                return this.yAf9IPI0A1.GetValueOrDefault();
+                return this._salariuGrilaNormaCompletaL2022Executie.GetValueOrDefault();
             }
             set
             {
-                this.yAf9IPI0A1 = value;
+                this._salariuGrilaNormaCompletaL2022Executie = value;
             }
         }
+        private System.Nullable<decimal> _salariuGrilaNormaCompletaL2022Executie;
 
         [XmlElement(ElementName = "p851")]
         public System.Nullable<decimal> SalariuTarifarNormatL2022Executie
         {
             get
             {
-                return this.OAL9sJ2aZC.GetValueOrDefault();
+                return this._salariuTarifarNormatL2022Executie.GetValueOrDefault();
             }
             set
             {
-                this.OAL9sJ2aZC = value;
+                this._salariuTarifarNormatL2022Executie = value;
             }
         }
+        private System.Nullable<decimal> _salariuTarifarNormatL2022Executie;
 
         [XmlElement(ElementName = "p852")]
         public System.Nullable<bool> EsteDocumentarist
         {
             get
             {
-                return this.I8599oec90.GetValueOrDefault();
+                return this._esteDocumentarist.GetValueOrDefault();
             }
             set
             {
-                this.I8599oec90 = value;
+                this._esteDocumentarist = value;
             }
         }
+        private System.Nullable<bool> _esteDocumentarist;
 
         [XmlElement(ElementName = "p853")]
         public System.Nullable<decimal> IndemnizatieAfaraUnitatiiRealizat
         {
             get
             {
-                return this.Cjw92rpQwO.HasValue ? this.Cjw92rpQwO.Value : 0M;
+                return this._indemnizatieAfaraUnitatiiRealizat.HasValue ? this._indemnizatieAfaraUnitatiiRealizat.Value : 0M;
             }
             set
             {
-                this.Cjw92rpQwO = value;
+                this._indemnizatieAfaraUnitatiiRealizat = value;
             }
         }
+        private System.Nullable<decimal> _indemnizatieAfaraUnitatiiRealizat;
 
         [XmlElement(ElementName = "p854")]
         public System.Nullable<decimal> HotarariJudecatoresti2017Realizat
         {
             get
             {
-                return this.T2v9B7Z0ok.HasValue ? this.T2v9B7Z0ok.Value : 0M;
+                return this._hotarariJudecatoresti2017Realizat.HasValue ? this._hotarariJudecatoresti2017Realizat.Value : 0M;
             }
             set
             {
-                this.T2v9B7Z0ok = value;
+                this._hotarariJudecatoresti2017Realizat = value;
             }
         }
+        private System.Nullable<decimal> _hotarariJudecatoresti2017Realizat;
 
         [XmlElement(ElementName = "p855")]
         public System.Nullable<decimal> PensieHJ2017
         {
             get
             {
-                return this.LtR9gsSwcp.GetValueOrDefault();
+                return this._pensieHJ2017.GetValueOrDefault();
             }
             set
             {
-                this.LtR9gsSwcp = value;
+                this._pensieHJ2017 = value;
             }
         }
+        private System.Nullable<decimal> _pensieHJ2017;
 
         [XmlElement(ElementName = "p856")]
         public System.Nullable<decimal> SanatateHJ2017
         {
             get
             {
-                return this.t0890vZu9l.GetValueOrDefault();
+                return this._sanatateHJ2017.GetValueOrDefault();
             }
             set
             {
-                this.t0890vZu9l = value;
+                this._sanatateHJ2017 = value;
             }
         }
+        private System.Nullable<decimal> _sanatateHJ2017;
 
         [XmlElement(ElementName = "p857")]
         public System.Nullable<decimal> SomajHJ2017
         {
             get
             {
-                return this.IZs9ZcaZ97.GetValueOrDefault();
+                return this._somajHJ2017.GetValueOrDefault();
             }
             set
             {
-                this.IZs9ZcaZ97 = value;
+                this._somajHJ2017 = value;
             }
         }
+        private System.Nullable<decimal> _somajHJ2017;
 
         [XmlElement(ElementName = "p858")]
         public System.Nullable<decimal> ImpozitHJ2017
         {
             get
             {
-                return this.CuZ9vMXRh7.GetValueOrDefault();
+                return this._impozitHJ2017.GetValueOrDefault();
             }
             set
             {
-                this.CuZ9vMXRh7 = value;
+                this._impozitHJ2017 = value;
             }
         }
+        private System.Nullable<decimal> _impozitHJ2017;
 
         [XmlElement(ElementName = "p859")]
         public System.Nullable<decimal> RestDePlataHJ2017
         {
             get
             {
-                return this.J1T9jGqeDc.GetValueOrDefault();
+                return this._restDePlataHJ2017.GetValueOrDefault();
             }
             set
             {
-                this.J1T9jGqeDc = value;
+                this._restDePlataHJ2017 = value;
             }
         }
+        private System.Nullable<decimal> _restDePlataHJ2017;
 
         [XmlElement(ElementName = "p860")]
         public System.Nullable<decimal> IndemnizatieExamenCIMRealizat
         {
             get
             {
-                return this.G0w9YpfigR.GetValueOrDefault();
+                return this._indemnizatieExamenCIMRealizat.GetValueOrDefault();
             }
             set
             {
-                this.G0w9YpfigR = value;
+                this._indemnizatieExamenCIMRealizat = value;
             }
         }
+        private System.Nullable<decimal> _indemnizatieExamenCIMRealizat;
 
         [XmlElement(ElementName = "p861")]
         public System.Nullable<decimal> PensieIndemnizatieExamenCIM
         {
             get
             {
-                return this.bui97gIby4.GetValueOrDefault();
+                return this._pensieIndemnizatieExamenCIM.GetValueOrDefault();
             }
             set
             {
-                this.bui97gIby4 = value;
+                this._pensieIndemnizatieExamenCIM = value;
             }
         }
+        private System.Nullable<decimal> _pensieIndemnizatieExamenCIM;
 
         [XmlElement(ElementName = "p862")]
         public System.Nullable<decimal> SanatateIndemnizatieExamenCIM
         {
             get
             {
-                return this.UIF938GvD6.GetValueOrDefault();
+                return this._sanatateIndemnizatieExamenCIM.GetValueOrDefault();
             }
             set
             {
-                this.UIF938GvD6 = value;
+                this._sanatateIndemnizatieExamenCIM = value;
             }
         }
+        private System.Nullable<decimal> _sanatateIndemnizatieExamenCIM;
 
         [XmlElement(ElementName = "p863")]
         public System.Nullable<decimal> SomajIndemnizatieExamenCIM
         {
             get
             {
-                return this.vQ79kf5y6d.GetValueOrDefault();
+                return this._somajIndemnizatieExamenCIM.GetValueOrDefault();
             }
             set
             {
-                this.vQ79kf5y6d = value;
+                this._somajIndemnizatieExamenCIM = value;
             }
         }
+        private System.Nullable<decimal> _somajIndemnizatieExamenCIM;
 
         [XmlElement(ElementName = "p864")]
         public System.Nullable<decimal> ImpozitIndemnizatieExamenCIM
         {
             get
             {
-                return this.zuA94wb6YH.GetValueOrDefault();
+                return this._impozitIndemnizatieExamenCIM.GetValueOrDefault();
             }
             set
             {
-                this.zuA94wb6YH = value;
+                this._impozitIndemnizatieExamenCIM = value;
             }
         }
+        private System.Nullable<decimal> _impozitIndemnizatieExamenCIM;
 
         [XmlElement(ElementName = "p865")]
         public System.Nullable<decimal> RestDePlataIndemnizatieExamenCIM
         {
             get
             {
-                return this.JLc9bgQ5uY.GetValueOrDefault();
+                return this._restDePlataIndemnizatieExamenCIM.GetValueOrDefault();
             }
             set
             {
-                this.JLc9bgQ5uY = value;
+                this._restDePlataIndemnizatieExamenCIM = value;
             }
         }
+        private System.Nullable<decimal> _restDePlataIndemnizatieExamenCIM;
 
         [XmlElement(ElementName = "p866")]
         public string DocNumireNrContract
         {
             get
             {
-                return this.cc19cRxG5L;
+                return this._docNumireNrContract;
             }
             set
             {
-                this.cc19cRxG5L = value;
+                this._docNumireNrContract = value;
             }
         }
+        private string _docNumireNrContract;
 
         [XmlElement(ElementName = "p867")]
         public System.Nullable<System.DateTime> DocNumireDataContract
         {
             get
             {
-                return this.PER9LiTpZS;
+                return this._docNumireDataContract;
             }
             set
             {
-                this.PER9LiTpZS = value;
+                this._docNumireDataContract = value;
             }
         }
+        private System.Nullable<System.DateTime> _docNumireDataContract;
 
         [XmlElement(ElementName = "p868")]
         public System.Nullable<decimal> IndemnInvSpecCuvenitDiff14
@@ -405,130 +434,140 @@ namespace Compute
                 // through a save and reload. C# lifted arithmetic makes any sum that includes a
                 // null Diff14 value null as well, so totals over these members need their own null
                 // handling.
-                return this.FQE9nuPWGy;
+                return this._indemnInvSpecCuvenitDiff14;
             }
             set
             {
-                this.FQE9nuPWGy = value;
+                this._indemnInvSpecCuvenitDiff14 = value;
             }
         }
+        private System.Nullable<decimal> _indemnInvSpecCuvenitDiff14;
 
         [XmlElement(ElementName = "p869")]
         public System.Nullable<decimal> GradMeritCuvenitDiff14
         {
             get
             {
-                return this.dpn9EOf2r2;
+                return this._gradMeritCuvenitDiff14;
             }
             set
             {
-                this.dpn9EOf2r2 = value;
+                this._gradMeritCuvenitDiff14 = value;
             }
         }
+        private System.Nullable<decimal> _gradMeritCuvenitDiff14;
 
         [XmlElement(ElementName = "p870")]
         public System.Nullable<decimal> SporPredSimultanaCuvenitDiff14
         {
             get
             {
-                return this.B6c9qAhNyg;
+                return this._sporPredSimultanaCuvenitDiff14;
             }
             set
             {
-                this.B6c9qAhNyg = value;
+                this._sporPredSimultanaCuvenitDiff14 = value;
             }
         }
+        private System.Nullable<decimal> _sporPredSimultanaCuvenitDiff14;
 
         [XmlElement(ElementName = "p871")]
         public System.Nullable<decimal> IndemnDirigCuvenitDiff14
         {
             get
             {
-                return this.hhb9Gr7Qug;
+                return this._indemnDirigCuvenitDiff14;
             }
             set
             {
-                this.hhb9Gr7Qug = value;
+                this._indemnDirigCuvenitDiff14 = value;
             }
         }
+        private System.Nullable<decimal> _indemnDirigCuvenitDiff14;
 
         [XmlElement(ElementName = "p872")]
         public System.Nullable<decimal> CFPCuvenitDiff14
         {
             get
             {
-                return this.sLJ9lMpvrM;
+                return this._cFPCuvenitDiff14;
             }
             set
             {
-                this.sLJ9lMpvrM = value;
+                this._cFPCuvenitDiff14 = value;
             }
         }
+        private System.Nullable<decimal> _cFPCuvenitDiff14;
 
         [XmlElement(ElementName = "p873")]
         public System.Nullable<bool> PersHandicapMediu
         {
             get
             {
-                return this.OIg9NtoG3w.HasValue ? this.OIg9NtoG3w.Value : false;
+                return this._persHandicapMediu.HasValue ? this._persHandicapMediu.Value : false;
             }
             set
             {
-                this.OIg9NtoG3w = value;
+                this._persHandicapMediu = value;
             }
         }
+        private System.Nullable<bool> _persHandicapMediu;
 
         [XmlElement(ElementName = "p874")]
         public decimal IndemZileLibereL19
         {
             get
             {
-                return this.M2X9zGJGb2;
+                return this._indemZileLibereL19;
             }
             set
             {
-                this.M2X9zGJGb2 = value;
+                this._indemZileLibereL19 = value;
             }
         }
+        private decimal _indemZileLibereL19;
 
         [XmlElement(ElementName = "p875")]
         public System.Nullable<int> IdNomSursaNorma
         {
             get
             {
-                return this.CS02ddr0mx;
+                return this._idNomSursaNorma;
             }
             set
             {
-                this.CS02ddr0mx = value;
+                this._idNomSursaNorma = value;
             }
         }
+        private System.Nullable<int> _idNomSursaNorma;
 
         [XmlElement(ElementName = "p876")]
         public decimal ZileCONeefectuat
         {
             get
             {
-                return this.E8f2iuk8uN;
+                return this._zileCONeefectuat;
             }
             set
             {
-                this.E8f2iuk8uN = value;
+                this._zileCONeefectuat = value;
             }
         }
+        private decimal _zileCONeefectuat;
 
         [XmlElement(ElementName = "p877")]
         public System.Nullable<int> IdMotivPlecare
         {
             get
             {
-                return this.P3t2u25Jwu;
+                return this._idMotivPlecare;
             }
             set
             {
-                this.P3t2u25Jwu = value;
+                this._idMotivPlecare = value;
             }
         }
+        private System.Nullable<int> _idMotivPlecare;
 
         [XmlElement(ElementName = "p878")]
         public System.Nullable<bool> EchivalareGradDidactic
@@ -538,156 +577,168 @@ namespace Compute
                 // This also returns the raw nullable, so there are three states (true, false,
                 // unset), and code testing it must handle null. The same holds for IdNomSursaNorma
                 // and IdMotivPlecare.
-                return this.LD82VV0623;
+                return this._echivalareGradDidactic;
             }
             set
             {
-                this.LD82VV0623 = value;
+                this._echivalareGradDidactic = value;
             }
         }
+        private System.Nullable<bool> _echivalareGradDidactic;
 
         [XmlElement(ElementName = "p879")]
         public string NrOrdinAcordareGrad
         {
             get
             {
-                return this.t9S2XwybZ7;
+                return this._nrOrdinAcordareGrad;
             }
             set
             {
-                this.t9S2XwybZ7 = value;
+                this._nrOrdinAcordareGrad = value;
             }
         }
+        private string _nrOrdinAcordareGrad;
 
         [XmlElement(ElementName = "p880")]
         public System.Nullable<System.DateTime> DataOrdinAcordareGrad
         {
             get
             {
-                return this.u2J2A446b0;
+                return this._dataOrdinAcordareGrad;
             }
             set
             {
-                this.u2J2A446b0 = value;
+                this._dataOrdinAcordareGrad = value;
             }
         }
+        private System.Nullable<System.DateTime> _dataOrdinAcordareGrad;
 
         [XmlElement(ElementName = "p881")]
         public decimal SporStresPersMedicalPr
         {
             get
             {
-                return this.Q9g2t6Vgcv;
+                return this._sporStresPersMedicalPr;
             }
             set
             {
-                this.Q9g2t6Vgcv = value;
+                this._sporStresPersMedicalPr = value;
             }
         }
+        private decimal _sporStresPersMedicalPr;
 
         [XmlElement(ElementName = "p882")]
         public decimal SporStresPersMedicalCuvenit
         {
             get
             {
-                return this.e212a6xmCP;
+                return this._sporStresPersMedicalCuvenit;
             }
             set
             {
-                this.e212a6xmCP = value;
+                this._sporStresPersMedicalCuvenit = value;
             }
         }
+        private decimal _sporStresPersMedicalCuvenit;
 
         [XmlElement(ElementName = "p883")]
         public decimal SporStresPersMedicalRealizat
         {
             get
             {
-                return this.AjX2PSRNG8;
+                return this._sporStresPersMedicalRealizat;
             }
             set
             {
-                this.AjX2PSRNG8 = value;
+                this._sporStresPersMedicalRealizat = value;
             }
         }
+        private decimal _sporStresPersMedicalRealizat;
 
         [XmlElement(ElementName = "p884")]
         public decimal NormaPracticaPedag
         {
             get
             {
-                return this.pua2FOt4Y9;
+                return this._normaPracticaPedag;
             }
             set
             {
-                this.pua2FOt4Y9 = value;
+                this._normaPracticaPedag = value;
             }
         }
+        private decimal _normaPracticaPedag;
 
         [XmlElement(ElementName = "p885")]
         public int IdNomTipContractMunca
         {
             get
             {
-                return this.hQc2yEDEV5;
+                return this._idNomTipContractMunca;
             }
             set
             {
-                this.hQc2yEDEV5 = value;
+                this._idNomTipContractMunca = value;
             }
         }
+        private int _idNomTipContractMunca;
 
         [XmlElement(ElementName = "p886")]
         public System.Nullable<System.DateTime> DataIncetareContract
         {
             get
             {
-                return this.NPe2W5WY9F;
+                return this._dataIncetareContract;
             }
             set
             {
-                this.NPe2W5WY9F = value;
+                this._dataIncetareContract = value;
             }
         }
+        private System.Nullable<System.DateTime> _dataIncetareContract;
 
         [XmlElement(ElementName = "p887")]
         public string NrOrdinGradatie
         {
             get
             {
-                return this.Cv2280dPsr;
+                return this._nrOrdinGradatie;
             }
             set
             {
-                this.Cv2280dPsr = value;
+                this._nrOrdinGradatie = value;
             }
         }
+        private string _nrOrdinGradatie;
 
         [XmlElement(ElementName = "p888")]
         public System.Nullable<System.DateTime> DataOrdinGradatie
         {
             get
             {
-                return this.vr42fVxZAC;
+                return this._dataOrdinGradatie;
             }
             set
             {
-                this.vr42fVxZAC = value;
+                this._dataOrdinGradatie = value;
             }
         }
+        private System.Nullable<System.DateTime> _dataOrdinGradatie;
 
         [XmlElement(ElementName = "p889")]
         public decimal GradatieMeritCuvenitL250OUG10
         {
             get
             {
-                return this.CRj2wdhEZO;
+                return this._gradatieMeritCuvenitL250OUG10;
             }
             set
             {
-                this.CRj2wdhEZO = value;
+                this._gradatieMeritCuvenitL250OUG10 = value;
             }
         }
+        private decimal _gradatieMeritCuvenitL250OUG10;
 
         /// <summary>
         /// XmlIgnore keeps this out of the saved XML. A deserialized row gets DinArhiva only from
@@ -698,13 +749,14 @@ namespace Compute
         {
             get
             {
-                return this.FjD2O5ShrP;
+                return this._dinArhiva;
             }
             set
             {
-                this.FjD2O5ShrP = value;
+                this._dinArhiva = value;
             }
         }
+        private bool _dinArhiva;
 
         /// <summary>
         /// Also excluded from XML. ValabilDeLa is lost on save and has to be assigned again after
@@ -715,12 +767,13 @@ namespace Compute
         {
             get
             {
-                return this.wTW2Snwp8m;
+                return this._valabilDeLa;
             }
             set
             {
-                this.wTW2Snwp8m = value;
+                this._valabilDeLa = value;
             }
         }
+        private System.Nullable<System.DateTime> _valabilDeLa;
     }
 }

@@ -1,4 +1,3 @@
-using EduSal.Entities;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 
@@ -11,11 +10,6 @@ namespace Compute
 	{
 
 
-		/// <summary>
-		/// Warning categories; _None is the default value of the enum.
-		/// </summary>
-		public enum Avertizare { _None, Sindicat, PensieFacultativa }
-
 
 		[XmlElement(ElementName = "p950")]
 		public decimal? OUG48SumePlata2017
@@ -23,31 +17,35 @@ namespace Compute
 			// Nullable properties coalesce on read, so a getter never returns null even when the
 			// backing value is null. The XmlSerializer therefore always writes an element with 0
 			// rather than omitting it or marking it nil, and a round trip turns null into 0.
-			get { return B5c2Ce79nu ?? 0.0m; }
-			set { B5c2Ce79nu = value; }
+			get { return _oUG48SumePlata2017 ?? 0.0m; }
+			set { _oUG48SumePlata2017 = value; }
 		}
+		private decimal? _oUG48SumePlata2017;
 
 
 		[XmlElement(ElementName = "p951")]
 		public decimal? OUG48Inflatia2017
 		{
-			get { return x5G2pJkLTE ?? 0.0m; }
-			set { x5G2pJkLTE = value; }
+			get { return _oUG48Inflatia2017 ?? 0.0m; }
+			set { _oUG48Inflatia2017 = value; }
 		}
+		private decimal? _oUG48Inflatia2017;
 
         [XmlElement(ElementName = "p952")]
         public decimal? OUG48SumePlata20182021
         {
-            get { return M3q2oivSfq ?? 0.0m; }
-            set { M3q2oivSfq = value; }
+            get { return _oUG48SumePlata20182021 ?? 0.0m; }
+            set { _oUG48SumePlata20182021 = value; }
         }
+        private decimal? _oUG48SumePlata20182021;
 
         [XmlElement(ElementName = "p953")]
         public decimal? OUG48Inflatia20182021
         {
-            get { return zhM2DvMfZC ?? 0.0m; }
-            set { zhM2DvMfZC = value; }
+            get { return _oUG48Inflatia20182021 ?? 0.0m; }
+            set { _oUG48Inflatia20182021 = value; }
         }
+        private decimal? _oUG48Inflatia20182021;
 
 		/// <summary>
 		/// Unlike the neighbouring amounts, this one and the next two are non-nullable, so they
@@ -56,53 +54,60 @@ namespace Compute
 		[XmlElement(ElementName = "p954")]
 		public decimal HotarariJudecatoresti2017Inflatia
 		{
-			get { return Fg62HjgaKv; }
-			set { Fg62HjgaKv = value; }
+			get { return _hotarariJudecatoresti2017Inflatia; }
+			set { _hotarariJudecatoresti2017Inflatia = value; }
 		}
+		private decimal _hotarariJudecatoresti2017Inflatia;
 
 		[XmlElement(ElementName = "p955")]
 		public decimal HotarariJudecatorestiInflatia
 		{
-			get { return eXp2KroVWT; }
-			set { eXp2KroVWT = value; }
+			get { return _hotarariJudecatorestiInflatia; }
+			set { _hotarariJudecatorestiInflatia = value; }
 		}
+		private decimal _hotarariJudecatorestiInflatia;
 
 		[XmlElement(ElementName = "p956")]
 		public decimal SumaLegea85Inflatia
 		{
-			get { return MNm2UyLsmG; }
-			set { MNm2UyLsmG = value; }
+			get { return _sumaLegea85Inflatia; }
+			set { _sumaLegea85Inflatia = value; }
 		}
+		private decimal _sumaLegea85Inflatia;
 
 
 
 		[XmlElement(ElementName = "E3_71")]
 		public decimal? DeducereAsigurareVoluntaraSanatate
 		{
-			get { return l3D2JLFfEG ?? 0.0m; }
-			set { l3D2JLFfEG = value; }
+			get { return _deducereAsigurareVoluntaraSanatate ?? 0.0m; }
+			set { _deducereAsigurareVoluntaraSanatate = value; }
 		}
+		private decimal? _deducereAsigurareVoluntaraSanatate;
 
 		[XmlElement(ElementName = "E3_76")]
 		public decimal? DeducereAbonamentefacilitatisportive
 		{
-			get { return hdN2QoD8GT ?? 0.0m; }
-			set { hdN2QoD8GT = value; }
+			get { return _deducereAbonamentefacilitatisportive ?? 0.0m; }
+			set { _deducereAbonamentefacilitatisportive = value; }
 		}
+		private decimal? _deducereAbonamentefacilitatisportive;
 
 		[XmlElement(ElementName = "E3_77")]
 		public decimal? DeducereHranaAngajatiProprii
 		{
-			get { return GTK2M9oyJ5 ?? 0.0m; }
-			set { GTK2M9oyJ5 = value; }
+			get { return _deducereHranaAngajatiProprii ?? 0.0m; }
+			set { _deducereHranaAngajatiProprii = value; }
 		}
+		private decimal? _deducereHranaAngajatiProprii;
 
 		[XmlElement(ElementName = "E3_79")]
 		public decimal? DeducereCazareContravaloareChirii
 		{
-			get { return twN2mPopv2 ?? 0.0m; }
-			set { twN2mPopv2 = value; }
+			get { return _deducereCazareContravaloareChirii ?? 0.0m; }
+			set { _deducereCazareContravaloareChirii = value; }
 		}
+		private decimal? _deducereCazareContravaloareChirii;
 
 		/// <summary>
 		/// Kept out of XML, so it is lost on any serialize and deserialize cycle and must be
@@ -111,90 +116,102 @@ namespace Compute
 		[XmlIgnore]
 		public decimal OUG48SumaD112
 		{
-			get { return jO02xE3FF5; }
-			set { jO02xE3FF5 = value; }
+			get { return _oUG48SumaD112; }
+			set { _oUG48SumaD112 = value; }
 		}
+		private decimal _oUG48SumaD112;
 
 		[XmlElement(ElementName = "p957")]
 		public decimal? DeducereSuplimentara
 		{
-			get { return rYs25nfYO3 ?? 0.0m; }
-			set { rYs25nfYO3 = value; }
+			get { return _deducereSuplimentara ?? 0.0m; }
+			set { _deducereSuplimentara = value; }
 		}
+		private decimal? _deducereSuplimentara;
 
 		[XmlElement(ElementName = "p958")]
 		public decimal? DeducerePeBazadeVenitsiVarsta
 		{
-			get { return tan21bv8bT ?? 0.0m; }
-			set { tan21bv8bT = value; }
+			get { return _deducerePeBazadeVenitsiVarsta ?? 0.0m; }
+			set { _deducerePeBazadeVenitsiVarsta = value; }
 		}
+		private decimal? _deducerePeBazadeVenitsiVarsta;
 
 		[XmlElement(ElementName = "p959")]
 		public decimal? Deducere200ContributieSanatate
 		{
-			get { return WHY2eG0Pv1 ?? 0.0m; }
-			set { WHY2eG0Pv1 = value; }
+			get { return _deducere200ContributieSanatate ?? 0.0m; }
+			set { _deducere200ContributieSanatate = value; }
 		}
+		private decimal? _deducere200ContributieSanatate;
 
 		[XmlElement(ElementName = "p960")]
 		public decimal? Deducere200ContributiePensie
 		{
-			get { return Rou2RDAeYe ?? 0.0m; }
-			set { Rou2RDAeYe = value; }
+			get { return _deducere200ContributiePensie ?? 0.0m; }
+			set { _deducere200ContributiePensie = value; }
 		}
+		private decimal? _deducere200ContributiePensie;
 
 		[XmlElement(ElementName = "p961")]
 		public decimal? Deducere200ContributieImpozit
 		{
-			get { return rFO26l8Ug6 ?? 0.0m; }
-			set { rFO26l8Ug6 = value; }
+			get { return _deducere200ContributieImpozit ?? 0.0m; }
+			set { _deducere200ContributieImpozit = value; }
 		}
+		private decimal? _deducere200ContributieImpozit;
 
 		[XmlElement(ElementName = "p962")]
 		public decimal? Deducere200ContributieCAM
 		{
-			get { return FoM2hICf0g ?? 0.0m; }
-			set { FoM2hICf0g = value; }
+			get { return _deducere200ContributieCAM ?? 0.0m; }
+			set { _deducere200ContributieCAM = value; }
 		}
+		private decimal? _deducere200ContributieCAM;
 
 
 		[XmlElement(ElementName = "p963")]
 		public decimal? SporArt16L153_2022Pr
 		{
-			get { return ocE2TDSguu ?? 0.0m; }
-			set { ocE2TDSguu = value; }
+			get { return _sporArt16L153_2022Pr ?? 0.0m; }
+			set { _sporArt16L153_2022Pr = value; }
 		}
+		private decimal? _sporArt16L153_2022Pr;
 
 
 		[XmlElement(ElementName = "p964")]
 		public decimal? SporArt16L153_2022
 		{
-			get { return tUQ2rQv11Q ?? 0.0m; }
-			set { tUQ2rQv11Q = value; }
+			get { return _sporArt16L153_2022 ?? 0.0m; }
+			set { _sporArt16L153_2022 = value; }
 		}
+		private decimal? _sporArt16L153_2022;
 
 
 		[XmlElement(ElementName = "p965")]
 		public decimal? SporArt16L153_2022_cuvenit
 		{
-			get { return DdW2ITIWH2 ?? 0.0m; }
-			set { DdW2ITIWH2 = value; }
+			get { return _sporArt16L153_2022_cuvenit ?? 0.0m; }
+			set { _sporArt16L153_2022_cuvenit = value; }
 		}
+		private decimal? _sporArt16L153_2022_cuvenit;
 
 
 		[XmlElement(ElementName = "p966")]
 		public decimal? SporArt16L153_2022_L153
 		{
-			get { return srJ2shlhUS ?? 0.0m; }
-			set { srJ2shlhUS = value; }
+			get { return _sporArt16L153_2022_L153 ?? 0.0m; }
+			set { _sporArt16L153_2022_L153 = value; }
 		}
+		private decimal? _sporArt16L153_2022_L153;
 
 		[XmlElement(ElementName = "p967")]
 		public decimal? SporArt16L153_2022_L153_cuvenit
 		{
-			get { return juU29Qp9yA ?? 0.0m; }
-			set { juU29Qp9yA = value; }
+			get { return _sporArt16L153_2022_L153_cuvenit ?? 0.0m; }
+			set { _sporArt16L153_2022_L153_cuvenit = value; }
 		}
+		private decimal? _sporArt16L153_2022_L153_cuvenit;
 
 
 		/// <summary>
@@ -203,47 +220,53 @@ namespace Compute
 		/// </summary>
 		public List<RequestFormItem> RetineriDeduceri
 		{
-			get { return cq822GLqtr; }
-			set { cq822GLqtr = value; }
+			get { return _retineriDeduceri; }
+			set { _retineriDeduceri = value; }
 		}
+		private List<RequestFormItem> _retineriDeduceri;
 
 		[XmlElement(ElementName = "p968")]
 		public decimal? IndemnizatieConcursPVRealizat
 		{
-			get { return dRn2BWqWaX ?? 0.0m; }
-			set { dRn2BWqWaX = value; }
+			get { return _indemnizatieConcursPVRealizat ?? 0.0m; }
+			set { _indemnizatieConcursPVRealizat = value; }
 		}
+		private decimal? _indemnizatieConcursPVRealizat;
 
 		[XmlElement(ElementName = "p969")]
 		public decimal? SalariuGrilaOUG57
 		{
-			get { return nPq2g08mnT ?? 0.0m; }
-			set { nPq2g08mnT = value; }
+			get { return _salariuGrilaOUG57 ?? 0.0m; }
+			set { _salariuGrilaOUG57 = value; }
 		}
+		private decimal? _salariuGrilaOUG57;
 
 
 		[XmlElement(ElementName = "p970")]
 		public decimal? SalariuTarifarNormatOUG57
 		{
-			get { return orh20HOg07 ?? 0.0m; }
-			set { orh20HOg07 = value; }
+			get { return _salariuTarifarNormatOUG57 ?? 0.0m; }
+			set { _salariuTarifarNormatOUG57 = value; }
 		}
+		private decimal? _salariuTarifarNormatOUG57;
 
 
 		[XmlElement(ElementName = "p971")]
 		public decimal? SalariuGrilaOUG57Executie
 		{
-			get { return VeO2ZRDsuy ?? 0.0m; }
-			set { VeO2ZRDsuy = value; }
+			get { return _salariuGrilaOUG57Executie ?? 0.0m; }
+			set { _salariuGrilaOUG57Executie = value; }
 		}
+		private decimal? _salariuGrilaOUG57Executie;
 
 
 		[XmlElement(ElementName = "p972")]
 		public decimal? SalariuTarifarNormatOUG57Executie
 		{
-			get { return jRU2v3lEr7 ?? 0.0m; }
-			set { jRU2v3lEr7 = value; }
+			get { return _salariuTarifarNormatOUG57Executie ?? 0.0m; }
+			set { _salariuTarifarNormatOUG57Executie = value; }
 		}
+		private decimal? _salariuTarifarNormatOUG57Executie;
 
 
 		[XmlElement(ElementName = "p973")]
@@ -251,9 +274,10 @@ namespace Compute
 		{
 			// A missing nomenclature ID reads as 0, so code looking it up must treat 0 as "none"
 			// rather than as a real key.
-			get { return LqU2jk0jAT ?? 0; }
-			set { LqU2jk0jAT = value; }
+			get { return _iDNomVechimeInvatamantOUG57 ?? 0; }
+			set { _iDNomVechimeInvatamantOUG57 = value; }
 		}
+		private int? _iDNomVechimeInvatamantOUG57;
 
 
 		[XmlElement(ElementName = "p974")]
@@ -261,9 +285,10 @@ namespace Compute
 		{
 			// A null flag reads as false, so "not recorded" and "not a union leader" cannot be
 			// told apart after reading.
-			get { return nE02YhyBUk ?? false; }
-			set { nE02YhyBUk = value; }
+			get { return _liderSindicatOMed ?? false; }
+			set { _liderSindicatOMed = value; }
 		}
+		private bool? _liderSindicatOMed;
 
 
 		/// <summary>
@@ -306,9 +331,10 @@ namespace Compute
 		[XmlElement(ElementName = "p975")]
 		public decimal? RecuperareSumeOUG48
 		{
-			get { return aA227HpCII ?? 0.0m; }
-			set { aA227HpCII = value; }
+			get { return _recuperareSumeOUG48 ?? 0.0m; }
+			set { _recuperareSumeOUG48 = value; }
 		}
+		private decimal? _recuperareSumeOUG48;
 
 
 		[XmlElement(ElementName = "p976")]
@@ -317,9 +343,10 @@ namespace Compute
 			// A stored null reads back as 1, not 0, so a missing class count acts as a single
 			// class; callers that divide by it never see zero from null, though an explicit 0 is
 			// returned as set.
-			get { return fk023qLKVf ?? 1; }
-			set { fk023qLKVf = value; }
+			get { return _numarClaseNormaPracticaPedagogica ?? 1; }
+			set { _numarClaseNormaPracticaPedagogica = value; }
 		}
+		private int? _numarClaseNormaPracticaPedagogica;
 
 		[XmlElement(ElementName = "p981")]
 		public decimal? DifCalculIndemnFdSal
@@ -345,8 +372,9 @@ namespace Compute
         [XmlElement(ElementName = "p984")]
         public bool? CoordonatorPracticaPedagogica
         {
-            get { return act2kAMYDg ?? false; }
-			set { act2kAMYDg = value; }
+            get { return _coordonatorPracticaPedagogica ?? false; }
+			set { _coordonatorPracticaPedagogica = value; }
         }
+        private bool? _coordonatorPracticaPedagogica;
     }
 }

@@ -1,5 +1,3 @@
-using EduSal.Helpers;
-using EduSal.Model.Settings;
 using EduSal.DataAccessLayer;
 
 namespace Compute {

@@ -1,4 +1,3 @@
-using EduSal.Entities;
 using System.Globalization;
 using System.Runtime.CompilerServices;
 

@@ -212,7 +212,7 @@ namespace Compute
 				dManager.DecimalToString14(DeducereSindicat) + "." +
 				dManager.DecimalToString14(VenitImpozDinAlteSalarii) + "." +
 				dManager.DecimalToString14(RegularizareImpozitSumaNeta) + "." +
-				this.OIg9NtoG3w.ToString() + ".";
+				this._persHandicapMediu.ToString() + ".";
 		}
 	}
 }

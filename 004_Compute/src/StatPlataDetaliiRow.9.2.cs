@@ -1,6 +1,5 @@
 using System;
 using Compute.Pontaj;
-using Interfaces;
 using System.Globalization;
 using System.Runtime.CompilerServices;
 using Compute.Interfaces;

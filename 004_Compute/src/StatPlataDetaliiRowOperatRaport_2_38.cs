@@ -1,5 +1,4 @@
 using Compute.Row.StatPlata;
-using Compute.Row.Nomenclator;
 
 namespace Compute
 {

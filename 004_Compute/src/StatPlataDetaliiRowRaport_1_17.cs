@@ -1,6 +1,4 @@
 using System;
-using RaportAscii;
-using WorkingDaysForStatistica;
 namespace Compute
 {
     public class StatPlataDetaliiRowRaport_1_17

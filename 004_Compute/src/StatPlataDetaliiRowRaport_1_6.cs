@@ -1,7 +1,4 @@
 using System.Data;
-using Compute.Businness;
-using EduSal.DataAccessLayer.Rapoarte;
-using EduSal.BusinnessLogic;
 using EduSal.DataAccessLayer;
 using System.Runtime.CompilerServices;
 

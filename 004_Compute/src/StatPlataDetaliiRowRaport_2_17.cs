@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using ProceseGenerale;
-using AbstractDataAccess.DataAccess;
 using System.Runtime.CompilerServices;
 
 namespace Compute

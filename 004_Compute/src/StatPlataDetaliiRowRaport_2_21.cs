@@ -1,5 +1,3 @@
-using EduScoala.Pontaj;
-using EduPay.RaportPontaj.Orar.DatasetRaportPontajTableAdapters;
 using System.Data;
 using System.Runtime.CompilerServices;
 

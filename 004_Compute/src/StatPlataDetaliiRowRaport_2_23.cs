@@ -1,11 +1,6 @@
-using EduSalProps;
 using System.Data;
-using Common;
-using EDUCommon;
 using System.Data.SqlClient;
-using EduStatistica.DataSetSalariiTableAdapters;
 using System.Transactions;
-using DataAccessLayer;
 using System.Runtime.CompilerServices;
 
 namespace Compute

@@ -1,7 +1,5 @@
 using System.Data;
 using System.Runtime.CompilerServices;
-using DorleDor.Common.Metadata;
-using Utils.Common;
 
 namespace Compute
 {

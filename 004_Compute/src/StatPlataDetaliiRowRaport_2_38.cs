@@ -1,6 +1,5 @@
 using System.Data;
 using System.Linq;
-using Univers;
 using Compute.Row.StatPlata;
 
 namespace Compute

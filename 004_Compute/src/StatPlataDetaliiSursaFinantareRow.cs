@@ -1,5 +1,3 @@
-using Edusal.Modules.StudenT.HrStar.Db.Data;
-using Edusal.Modules.StudenT.Mesages;
 
 namespace Compute
 {

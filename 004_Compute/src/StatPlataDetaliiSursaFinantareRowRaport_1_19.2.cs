@@ -8,13 +8,7 @@ using System.Xml.Schema;
 using System.Security;
 using EduSal.DataAccessLayer;
 using System.Security.Cryptography;
-using EduSal.DataAccessLayer.Context;
-using EduSal.DataAccessLayer.DataSet;
 using DorleDor.Common;
-using EduSal.DataAccessLayer.Provider;
-using EduSal.DataAccessLayer.AppCode;
-using EduSal.DataAccessLayer.Enum;
-using EduSal.DataAccessLayer.Caching;
 
 namespace Compute
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Data;
-using EDUCommon.Data;
 using System.Data.SqlTypes;
 using EduSal.DataAccessLayer;
 

@@ -1,7 +1,5 @@
 using System.Data;
-using EduSalComun;
 using System.Runtime.CompilerServices;
-using EduSal.BusinessEntities;
 
 namespace Compute
 {

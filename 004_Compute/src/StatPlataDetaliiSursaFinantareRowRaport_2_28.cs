@@ -1,8 +1,5 @@
 using System.Data;
 using System.Runtime.CompilerServices;
-using Utils.Common;
-using Common;
-using DorleDor.Common.Metadata;
 
 namespace Compute
 {

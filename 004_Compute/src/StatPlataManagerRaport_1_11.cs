@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data;
-using DorleDor.Common.Enums;
 using System.Runtime.CompilerServices;
 
 namespace Compute

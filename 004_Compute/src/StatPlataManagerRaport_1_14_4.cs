@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using Common;
 using Compute;
 using Compute.Managers;
 using System.Runtime.CompilerServices;

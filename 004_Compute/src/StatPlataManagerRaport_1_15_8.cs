@@ -4,11 +4,7 @@ using System.Linq;
 using EduSal.DataAccessLayer;
 using System.Data.SqlClient;
 using System.Data;
-using Compute.Reports;
-using EduSal.DataAccessLayer.Helpers;
-using EduSal.DataAccessLayer.Unchanged;
 using System.Runtime.CompilerServices;
-using Compute.Speciale;
 
 namespace Compute
 {

@@ -3,20 +3,10 @@ using System.Collections.Generic;
 using System.Text;
 using System.Data;
 using System.Linq;
-using EduSal.BusinessLogicLayer;
-using EduSal.Common;
-using EduSal.BusinessEntities;
 
-using EduPay.BL.Managers;
-using EduPay.BE;
-using EduPay.BL;
-using EduPay.BL.Rows;
-using EduPay.DAL;
 using DorleDor.Common;
 
 using Compute;
-using Compute.Masa;
-using Compute.Module;
 using Compute.Managers;
 using System.Runtime.CompilerServices;
 

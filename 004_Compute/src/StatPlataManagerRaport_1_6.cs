@@ -4,10 +4,7 @@ using System.Linq;
 using System.Data;
 
 using DorleDor.Common;
-using EduSal.ExceptionsSystem;
 using EduSal.DataAccessLayer;
-using Compute.Collections;
-using Compute.Collections.Helpers;
 using Attr = Compute.Collections.Attributes;
 
 namespace Compute

@@ -5,10 +5,6 @@ using System.Data;
 using DorleDor.Common;
 using System.Runtime.CompilerServices;
 using Compute.Managers;
-using ComputeCommon.Interfaces;
-using ComputeCommon.Managers;
-using EduSal.Computation;
-using Compute.DataAccess;
 
 namespace Compute
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using EduSal.DataAccessLayer;
 using System.Data;
-using EduSal.Logic.DataSetSalarii.DataSetSalariiTableAdapters;
 using Compute.Managers;
 using System.Data.SqlClient;
 

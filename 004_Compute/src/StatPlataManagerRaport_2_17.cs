@@ -4,8 +4,6 @@ using System.Linq;
 using System.Data;
 using Compute.Managers;
 using System.Xml.Serialization;
-using DataAccessLayer;
-using Compute.RaportParams;
 using System.Runtime.CompilerServices;
 
 namespace Compute

@@ -1,6 +1,5 @@
 namespace Compute
 {
-    using EduPay;
     using System;
     using System.Data;
     using System.Runtime.CompilerServices;

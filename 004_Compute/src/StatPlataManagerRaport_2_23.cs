@@ -1,4 +1,3 @@
-using EduSal.Exceptions;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data;
-using Common.DataAccessLayer;
-using Common;
 using Compute.Managers;
 
 namespace Compute

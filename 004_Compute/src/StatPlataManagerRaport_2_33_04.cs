@@ -1,18 +1,11 @@
-using Common;
 using Compute.Managers;
 using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using EduSal.DataAccessLayer;
-using EduSal.DataAccessLayer.Common;
 using System.Data.SqlClient;
 using System.Runtime.CompilerServices;
-using EduSal.DataAccessLayer.Rows;
-using EduSal.DataAccessLayer.Base;
-using EduSal.DataAccessLayer.Filters;
-using Common.DataAccessUtils;
-using EduSal.DataAccessLayer.DatabaseConfig;
 
 namespace Compute
 {

@@ -2,10 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Data;
-using EduPay.Entity;
-using Lormevex.Report.School;
-using Lormevex.Global;
-using Lormevex.SchoolReport.CoreReport;
 using System.Runtime.CompilerServices;
 using Compute.Managers;
 

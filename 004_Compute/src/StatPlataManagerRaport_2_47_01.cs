@@ -6,7 +6,6 @@ using DorleDor.Common;
 using Compute.Managers;
 using Compute.Row;
 using Compute.Row.StatPlata;
-using Compute.JournalTransfer;
 using System.Runtime.CompilerServices;
 
 namespace Compute

@@ -1,5 +1,4 @@
 using System;
-using VMTaxe.DataAccessLayer;
 using EduSal.DataAccessLayer;
 
 namespace Compute

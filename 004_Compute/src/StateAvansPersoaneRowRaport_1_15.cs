@@ -1,6 +1,5 @@
 using System.Data;
 using System.Data.SqlClient;
-using EduSal.BusinessLayer;
 using EduSal.DataAccessLayer;
 
 namespace Compute

@@ -1,10 +1,8 @@
-using EduUtil;
 using System.Collections.Generic;
 using System.Data;
 using EduSal.DataAccessLayer;
 using DorleDor.Common;
 using System.Windows.Forms;
-using EduComponents;
 using System.Runtime.CompilerServices;
 namespace Compute
 {

@@ -1,7 +1,5 @@
 using System.Data;
 using System.Data.SqlClient;
-using EduSal.Entities;
-using ComputeLib;
 using EduSal.DataAccessLayer;
 namespace Compute
 {

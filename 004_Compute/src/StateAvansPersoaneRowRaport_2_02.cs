@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Data;
-using Common;
 
 namespace Compute
 {

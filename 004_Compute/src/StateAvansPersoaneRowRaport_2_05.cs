@@ -4,11 +4,7 @@ using System.Data.SqlClient;
 using System.Data;
 using System.Runtime.CompilerServices;
 
-using MOCS;
-using DataAccessLayer;
-using OutMessageCollectors;
 using System.Data.Linq;
-using BrameTec.Repositories;
 
 namespace Compute
 {

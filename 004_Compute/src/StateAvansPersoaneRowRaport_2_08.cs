@@ -2,10 +2,8 @@
 using System.Collections.Generic;
 using System.Data;
 using System.Runtime.CompilerServices;
-using EduSal.DataAccess;
 namespace Compute
 {
-    using EduSal.DataAccess;
     public class StateAvansPersoaneRowRaport_2_08
     {
         [MethodImpl(MethodImplOptions.NoInlining)]

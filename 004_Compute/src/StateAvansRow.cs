@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Edusal.Modules.StudenT.HrStar.Db.Data;
 using System.Globalization;
-using EduSal.Constants.DataConstants;
 
 namespace Compute
 {

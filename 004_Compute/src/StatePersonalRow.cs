@@ -1,6 +1,4 @@
 using System;
-using Edusal.Modules.StudenT.HrStar.Db.Data;
-using EduSal.Constants.DataConstants;
 
 namespace Compute
 {

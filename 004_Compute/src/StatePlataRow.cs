@@ -1,7 +1,5 @@
 using System;
-using Edusal.Modules.StudenT.HrStar.Db.Data;
 using System.Xml.Serialization;
-using EduSal.Constants.DataConstants;
 
 namespace Compute
 {

@@ -1,10 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using EDU.DataAccessData.DataAccess.Tables;
-using EDU.DataAccessData.EDU_DATA_ACCESS;
-using EDU.DataAccessData.Interfaces;
-using EDU.AppSpecific;
-using EDU.DataAccessData.Interfaces.Base;
 
 namespace Compute
 {

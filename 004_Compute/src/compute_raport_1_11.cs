@@ -1,8 +1,6 @@
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.Common;
-using Common;
-using DataAccessLayer;
 
 namespace Compute
 {

@@ -2,8 +2,6 @@ using System.Data.SqlClient;
 using System.Data.OleDb;
 using Compute;
 using Compute.Managers;
-using Compute.Data.MSSQL;
-using Compute.Data;
 
 
 namespace EduSal.DataAccessLayer.HJ

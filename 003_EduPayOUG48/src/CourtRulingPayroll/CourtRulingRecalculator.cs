@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DorleDor.Common.DomainEntities;
-using EduPayOUG48.AppConfig;
+using static EduPayOUG48.AppConfig;
 using EduPayOUG48.Entities;
 using EduPayOUG48.Entities.DomainEntities;
 using EduPayOUG48.Services;

@@ -5,7 +5,7 @@ using System.Globalization;
 using System.Resources;
 using System.Runtime.CompilerServices;
 
-namespace Resources
+namespace Localization
 {
   [GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "16.0.0.0")]
   [DebuggerNonUserCode]
@@ -25,9 +25,9 @@ namespace Resources
       [MethodImpl(MethodImplOptions.NoInlining)]
       get
       {
-        if (Resources.ResourceStrings.resourceManager == null)
-          Resources.ResourceStrings.resourceManager = new ResourceManager("Resources.ResourceStrings", typeof (Resources.ResourceStrings).Assembly);
-        return Resources.ResourceStrings.resourceManager;
+        if (Localization.ResourceStrings.resourceManager == null)
+          Localization.ResourceStrings.resourceManager = new ResourceManager("Localization.ResourceStrings", typeof (Localization.ResourceStrings).Assembly);
+        return Localization.ResourceStrings.resourceManager;
       }
     }
 
@@ -37,12 +37,12 @@ namespace Resources
       [MethodImpl(MethodImplOptions.NoInlining)]
       get
       {
-        return Resources.ResourceStrings.resourceCulture;
+        return Localization.ResourceStrings.resourceCulture;
       }
       [MethodImpl(MethodImplOptions.NoInlining)]
       set
       {
-        Resources.ResourceStrings.resourceCulture = value;
+        Localization.ResourceStrings.resourceCulture = value;
       }
     }
 
@@ -51,7 +51,7 @@ namespace Resources
       [MethodImpl(MethodImplOptions.NoInlining)]
       get
       {
-        return Resources.ResourceStrings.ResourceManager.GetString(ResourceKeys.AJ9qtO1BUC(23628), Resources.ResourceStrings.resourceCulture);
+        return Localization.ResourceStrings.ResourceManager.GetString(ResourceKeys.AJ9qtO1BUC(23628), Localization.ResourceStrings.resourceCulture);
       }
     }
   }

@@ -12,13 +12,89 @@ namespace WinSal
 	/// Modal message dialog built only through the static Show overloads; each call creates a new
 	/// form and blocks until the user closes it.
 	/// </summary>
-	public class EduSalMessageBox2 : Form
+	public class EduSalMessageBox : Form
 	{
+		/// <summary>
+		/// Only three kinds of message are shown: Info, Confirm and Error. The callers name them in
+		/// many ways; every other name stands for one of the three.
+		/// </summary>
 		public enum TipMesaj
 		{
 			Info,
 			Confirm,
-			Error
+			Error,
+			Informare = Info,
+			Informatie = Info,
+			informatie = Info,
+			informatii = Info,
+			informare = Info,
+			info = Info,
+			INF = Info,
+			INFO = Info,
+			INFORMATIE = Info,
+			Information = Info,
+			MesajInformativ = Info,
+			Mesaj = Info,
+			Nota = Info,
+			Notificare = Info,
+			OK = Info,
+			Ok = Info,
+			Operatie = Info,
+			Succes = Info,
+			Success = Info,
+			Valid = Info,
+			Simplu = Info,
+			Atentie = Info,
+			ATENTIE = Info,
+			AtentieString = Info,
+			Atentionare = Info,
+			ATENTIONARE = Info,
+			AtentionareTest = Info,
+			Alertentiune = Info,
+			Avertisment = Info,
+			AVERTISMENT = Info,
+			Avertizare = Info,
+			Exclamatie = Info,
+			MesajAtentie = Info,
+			Warning = Info,
+			WARNING = Info,
+			Edusal_Warning = Info,
+			ActualizarePersonalizata = Info,
+			CentralTipIcon = Info,
+			TipSalesMessage = Info,
+			confirm = Confirm,
+			Confirmare = Confirm,
+			MesajConfirmare = Confirm,
+			Intrebare = Confirm,
+			intrebare = Confirm,
+			INTREBARE = Confirm,
+			INTREB = Confirm,
+			INTERROGARE = Confirm,
+			Question = Confirm,
+			question = Confirm,
+			AvertIntrebare = Confirm,
+			OkAnulareIntrebare = Confirm,
+			WarningYesNo = Confirm,
+			YesNo = Confirm,
+			DA = Confirm,
+			DA_NU = Confirm,
+			DaNu = Confirm,
+			da_nu = Confirm,
+			yebes = Confirm,
+			Eroare = Error,
+			eroare = Error,
+			EROARE = Error,
+			error = Error,
+			ERROR = Error,
+			mtError = Error,
+			Edusal_Error = Error,
+			EroareSalvare = Error,
+			MesajEroare = Error,
+			Critic = Error,
+			critic = Error,
+			Critica = Error,
+			KritikHata = Error,
+			Fatal = Error
 		}
 
 		private IContainer components;
@@ -38,7 +114,7 @@ namespace WinSal
 		private EdusalButton BtnCopy;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private EduSalMessageBox2()
+		protected EduSalMessageBox()
 		{
 			InitializeComponent();
 		}
@@ -49,6 +125,25 @@ namespace WinSal
 			// Wrapping the text in EduSalException means an Error message takes the compact layout
 			// with no details box.
 			return Show(tipMesaj, caption, new EduSalException(mesaj));
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static DialogResult Show(TipMesaj tipMesaj, string mesaj)
+		{
+			return Show(tipMesaj, "", mesaj);
+		}
+
+		/// <summary>
+		/// With addDOt the message ends in a full stop, unless it already ends in a punctuation mark.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static DialogResult Show(TipMesaj tipMesaj, string caption, string mesaj, bool addDOt)
+		{
+			if (addDOt && mesaj != null && !mesaj.TrimEnd().EndsWith(".") && !mesaj.TrimEnd().EndsWith("?") && !mesaj.TrimEnd().EndsWith("!"))
+			{
+				mesaj = mesaj.TrimEnd() + ".";
+			}
+			return Show(tipMesaj, caption, mesaj);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -66,7 +161,7 @@ namespace WinSal
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static DialogResult Show(TipMesaj tipMesaj, string caption, Exception exceptie, bool bringToFront, string DAButtonText, string NUButtonText)
 		{
-			EduSalMessageBox2 eduSalMessageBox = new EduSalMessageBox2();
+			EduSalMessageBox eduSalMessageBox = new EduSalMessageBox();
 			eduSalMessageBox.Text = caption;
 			eduSalMessageBox.label1.Text = exceptie.Message;
 			if (bringToFront)
@@ -229,7 +324,7 @@ namespace WinSal
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private void InitializeComponent()
 		{
-			ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof(EduSalMessageBox2));
+			ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof(EduSalMessageBox));
 			pictureBox1 = new PictureBox();
 			label1 = new Label();
 			richTextBox1 = new RichTextBox();

@@ -1,5 +1,4 @@
 using System;
-using CommonLayer;
 
 namespace Compute.BusinessEntities
 {

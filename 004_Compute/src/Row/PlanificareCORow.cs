@@ -1,13 +1,8 @@
 using System;
 using System.Linq;
 using System.Xml.Serialization;
-using EduSal.DataAccessLayer.SQLServer;
 
-using Common.Data;
 using Compute.Row.CO;
-using Common.Helpers;
-using Common;
-using Compute.DA.AccesDB;
 
 namespace Compute.Row
 {

@@ -6,7 +6,6 @@ using System.IO;
 using System.Runtime.Serialization;
 using System.Security.Cryptography;
 using System.Collections.Generic;
-using EduSal.BusinessLogic;
 using EduSal.DataAccessLayer;
 
 namespace Compute.Sender 

@@ -6,7 +6,6 @@ using System.Xml;
 using System.Text;
 using System.Security.Cryptography;
 using System.Collections.Generic;
-using EduSal.BusinessLogic;
 
 namespace Compute.Sender
 {

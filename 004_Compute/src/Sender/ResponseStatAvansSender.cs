@@ -6,7 +6,6 @@ using System.IO;
 using System.Xml;
 using System.Text;
 using System.Security.Cryptography;
-using EduSal.BusinessLogic;
 
 namespace Compute.Sender
 {

@@ -25,6 +25,9 @@ namespace WinSal.Classes
 
             // Verbatim string, so backslashes need no escaping, unlike the paths above.
             BACUP_DIRECTORY = Util.GetExecutingPath() + @"\Edupay\Bac";
+
+            // Holds, on its first line, the code of the school opened last (MultiSDFManager).
+            CALCULATOR_SDF = Util.GetExecutingPath() + "\\Edupay\\calculator.sdf";
           
         }
 
@@ -44,6 +47,8 @@ namespace WinSal.Classes
         public static readonly string DATABASE_DEFAULT_FILENAME;
         public static readonly string DATABASE_NEW_SCHOOL_FILENAME;
         public static string DATABASE_TMP_FILENAME;
+        public static readonly string CALCULATOR_SDF;
+        public const string STR_EMPTY = "";
         /// <summary>
         /// Placeholders take the database file path and the password; with Encrypt=TRUE the file
         /// opens only with the matching password.

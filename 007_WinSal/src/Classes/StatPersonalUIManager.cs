@@ -96,9 +96,9 @@ namespace WinSal.Classes
                 // The notice is shown only when the answer invalidates the current version and at
                 // least one rejection is already recorded for this roster. It is informational,
                 // and processing continues after it.
-                if ((sPersResponse.Personal.VersiuneCurenta == ProxyCurrentData.ProxyStatPersonal.VersiuneCurenta) &&
+                if ((sPersResponse.Personal.VersiuneCurenta == Globals.GetStatPersonal().VersiuneCurenta) &&
                     (sPersResponse.Personal.Stare == (int)StatusStat.Invalidat) &&
-                    (new StatePersonalManager().CountNrRespingeri(ProxyCurrentData.ProxyStatPersonal.ObjectGuid)) > 0)
+                    (new StatePersonalManager().CountNrRespingeri(Globals.GetStatPersonal().ObjectGuid)) > 0)
                     {
                     EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Info,
                                 Mesaje.EDSD_0286_HEADER,
@@ -110,7 +110,7 @@ namespace WinSal.Classes
                 string errorMessage = string.Format(Mesaje.EDSD_0254, versRow.Versiune);
 
                 if ((sPersResponse.Personal.Stare == (int)StatusStat.Validat) &&
-                    (versRow.Versiune == ProxyCurrentData.ProxyStatPersonal.VersiuneCurenta))
+                    (versRow.Versiune == Globals.GetStatPersonal().VersiuneCurenta))
                 {
                     // Sums are checked only when the answer validates the current version and the
                     // caller asks for it. Any mismatch throws before the status is stored, so a
@@ -160,17 +160,17 @@ namespace WinSal.Classes
                 // The status, comments and validation details are stored for the version in
                 // versRow even when it is not the current one. Only the return value is limited to
                 // the current version.
-                new StatePersonalManager().UpdateStatus(ProxyCurrentData.ProxyStatPersonal.IdStatPersonal,
+                new StatePersonalManager().UpdateStatus(Globals.GetStatPersonal().IdStatPersonal,
                     (StatusStat)sPersResponse.Personal.Stare,
                     TipTrimitere.Online,
                     versRow.Versiune, sPersResponse.Personal.Comentarii);
 
-                StatPersonalDetaliiValidareManager.Insert(ProxyCurrentData.ProxyStatPersonal.IdStatPersonal,
+                StatPersonalDetaliiValidareManager.Insert(Globals.GetStatPersonal().IdStatPersonal,
                                         versRow.Versiune, sPersResponse.Detalii, sPersResponse.Personal.Comentarii);
 
                 // For an older version the new state is stored, but the caller gets the version's
                 // previous state back.
-                if (versRow.Versiune == ProxyCurrentData.ProxyStatPersonal.VersiuneCurenta)
+                if (versRow.Versiune == Globals.GetStatPersonal().VersiuneCurenta)
                 {
                     return sPersResponse.Personal.Stare;
                 }
@@ -197,7 +197,7 @@ namespace WinSal.Classes
             dgvPersoane.AddColumn(v.comentariu, v.comentariu.ColumnName);
             // Newer UI versions add a tooltip to the three norm total columns; the columns
             // themselves are the same in both branches.
-            if(ProxyCurrentData.GetUIVersion() >= UIVersion.UIVersion_1_92)
+            if(Globals.GetUIVersion() >= UIVersion.UIVersion_1_92)
             {
                 dgvPersoane.AddColumn(v.NormaDeBazaTotal, v.NormaDeBazaTotal.ColumnName, true, 50
                     , Mesaje.EDSD_0024_TOOLTIP);
@@ -294,12 +294,12 @@ namespace WinSal.Classes
             List<StatPlataDetaliiRow> incadrari = new List<StatPlataDetaliiRow>();
             // With no roster loaded the grid is bound to an empty list, which clears it, while the
             // sort state is still updated.
-            if (ProxyCurrentData.ProxyStatPersonal != null)
+            if (Globals.GetStatPersonal() != null)
             {
                 // The assignment rows for the whole roster are read once and then split per person
                 // below, instead of querying the database once per employee.
                 incadrari = new StatePlataIncadrariManager().SearchWithNoJoinUI(null, null,
-                    ProxyCurrentData.ProxyStatPersonal.IdStatPersonal, TipStatPlataDetaliuEnum.Incadrare);
+                    Globals.GetStatPersonal().IdStatPersonal, TipStatPlataDetaliuEnum.Incadrare);
 
                 DBColumn.OrderByDirectionType sDir = DBColumn.OrderByDirectionType.Asc;
                 if (!sortAsc)
@@ -366,7 +366,7 @@ namespace WinSal.Classes
                     sortColumns.Add(new DBColumn(pers.Prenume.ColumnName, new StringToSqlConvertor(true)));
                 }
                 var manager = new WinSal.Classes.Core.StatePersonal.PersoaneManager();
-                lstPers = manager.SearchUI(ProxyCurrentData.ProxyStatPersonal.IdStatPersonal, tbFiltruNume.Text, tbFiltruCNP.Text, null,
+                lstPers = manager.SearchUI(Globals.GetStatPersonal().IdStatPersonal, tbFiltruNume.Text, tbFiltruCNP.Text, null,
                     sortColumns, PersoaneSchema.LoadType.Partial);
                 for (int i = 0; i < lstPers.Count; i++)
                 {
@@ -403,10 +403,10 @@ namespace WinSal.Classes
             {
                 DateTime dtStartProcessing = DateTime.Now;
                 StatPersonalDetaliiEditManager manager = StatPersonalDetaliiEditManager.InitNew(postVacant,
-                    ProxyCurrentData.ProxyStatPersonal,
-                    ProxyCurrentData.ProxyStatPlata,
-                    ProxyCurrentData.ProxyParametriCalcul,
-                    ProxyCurrentData.ProxyParametriSistem,
+                    Globals.GetStatPersonal(),
+                    Globals.GetStatPlata(),
+                    Globals.GetParametriCalcul(),
+                    SelneRia.Cache.RunningCulture,
                     postRezervat);
 
                 // Vacancy takes precedence over reserved when both flags are true.
@@ -485,7 +485,7 @@ namespace WinSal.Classes
                         FrmPersoaneImporta f = new FrmPersoaneImporta(
                             new Classes.Core.StatePersonal.PersoaneManagerImportExtern(
                             ExternalSdfManager.Init(ofd.FileName),
-                            ProxyCurrentData.ProxyStatPersonal
+                            Globals.GetStatPersonal()
                             ),
                             ofd.FileName,
                             true);
@@ -528,19 +528,19 @@ namespace WinSal.Classes
                 // The calculation parameters are reloaded for the roster's month when the L284
                 // coefficients are missing or empty, so the edit form always gets a populated
                 // list.
-                if (ProxyCurrentData.ProxyParametriCalcul.CoeficientiL284 == null ||
-                    ProxyCurrentData.ProxyParametriCalcul.CoeficientiL284.Count == 0)
+                if (Globals.GetParametriCalcul().CoeficientiL284 == null ||
+                    Globals.GetParametriCalcul().CoeficientiL284.Count == 0)
                 {
-                    ProxyCurrentData.ProxyParametriCalcul =
-                        new ParametriCalculManager().Select(ProxyCurrentData.ProxyStatPersonal.LunaAn.Month,
-                        ProxyCurrentData.ProxyStatPersonal.LunaAn.Year);
+                    Globals.SetParametriCalcul(
+                        new ParametriCalculManager().Select(Globals.GetStatPersonal().LunaAn.Month,
+                        Globals.GetStatPersonal().LunaAn.Year));
                 }
 
                 StatPersonalDetaliiEditManager manager = StatPersonalDetaliiEditManager.Init(IDPersoana,
-                    ProxyCurrentData.ProxyStatPersonal,
-                    ProxyCurrentData.ProxyStatPlata,
-                    ProxyCurrentData.ProxyParametriCalcul,
-                    ProxyCurrentData.ProxyParametriSistem);
+                    Globals.GetStatPersonal(),
+                    Globals.GetStatPlata(),
+                    Globals.GetParametriCalcul(),
+                    SelneRia.Cache.RunningCulture);
 
                 // The starting form mode comes from the person's vacancy or reserved flags; a null
                 // flag counts as false.
@@ -549,18 +549,18 @@ namespace WinSal.Classes
                     FrmPersoanaState.PostRezervatAdaugare : 
                     FrmPersoanaState.PersoanaAdaugare));
                 
-                if (ProxyCurrentData.ProxyStatPersonal != null)
+                if (Globals.GetStatPersonal() != null)
                 {
                     // An open payroll, other than a county placement record, puts the form into
                     // "in progress" mode. Otherwise a closed roster opens read-only as closed. The
                     // payroll check comes first, so it wins when both apply.
-                    if (ProxyCurrentData.ProxyStatPlata != null &&
-                        ProxyCurrentData.ProxyStatPlata.TipStatPlata != (int)TipStatPlata.ProcesVerbalIncadrareJudet &&
-                        ProxyCurrentData.ProxyStatPlata.Stare != (int)Status.Inchis)
+                    if (Globals.GetStatPlata() != null &&
+                        Globals.GetStatPlata().TipStatPlata != (int)TipStatPlata.ProcesVerbalIncadrareJudet &&
+                        Globals.GetStatPlata().Stare != (int)Status.Inchis)
                     {
                         frmPersoanaStat = FrmPersoanaState.PersoanaInLucru;
                     }
-                    else if (ProxyCurrentData.ProxyStatPersonal.Stare == (int)StatusStat.Inchis)
+                    else if (Globals.GetStatPersonal().Stare == (int)StatusStat.Inchis)
                     {
                         frmPersoanaStat = FrmPersoanaState.StatPersonalInchis;
                     }
@@ -593,16 +593,16 @@ namespace WinSal.Classes
                 
                 // A person hired before the roster month cannot be removed; only people hired in
                 // or after that month can.
-                if ((DateTime)dgvPersoane.CurrentRow.Cells[personSchema.DataAngajare.ColumnName].Value < ProxyCurrentData.ProxyStatPersonal.LunaAn)
+                if ((DateTime)dgvPersoane.CurrentRow.Cells[personSchema.DataAngajare.ColumnName].Value < Globals.GetStatPersonal().LunaAn)
                 {
                     throw new EduSalException(Mesaje.EDSD_0274);
                 }
                 // Removing from a roster that is no longer unvalidated creates a new version. The
                 // user is told the next version number (current + 1) and can cancel.
-                if (ProxyCurrentData.ProxyStatPersonal.Stare != (int)StatusStat.Nevalidat)
+                if (Globals.GetStatPersonal().Stare != (int)StatusStat.Nevalidat)
                 {
                     if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Question, Mesaje.EDSD_0269_HEADER,
-                        string.Format(Mesaje.EDSD_0269, ProxyCurrentData.ProxyStatPersonal.VersiuneCurenta + 1, Environment.NewLine))
+                        string.Format(Mesaje.EDSD_0269, Globals.GetStatPersonal().VersiuneCurenta + 1, Environment.NewLine))
                         != DialogResult.OK)
                     {
                         return;
@@ -623,7 +623,7 @@ namespace WinSal.Classes
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Info, Mesaje.EDSD_0271_HEADER, Mesaje.EDSD_0271);
                 // The roster is reloaded after the removal, because its state and version may have
                 // changed.
-                ProxyCurrentData.ProxyStatPersonal = new StatePersonalManager().Select(ProxyCurrentData.ProxyStatPersonal.IdStatPersonal);
+                Globals.SetStatPersonal(new StatePersonalManager().Select(Globals.GetStatPersonal().IdStatPersonal));
                 FillGridFromDatabase();
             }
             catch (EduSalException eex)
@@ -639,18 +639,18 @@ namespace WinSal.Classes
 
         public void Tiparire(Form parentForm)
         {
-            if (ProxyCurrentData.ProxyStatPersonal != null)
+            if (Globals.GetStatPersonal() != null)
             {
                 System.Windows.Forms.Form rsp = null;
                 // UI version 1.6 has its own report picker; every other version uses the general
                 // one, which is given the version number.
-                switch (ProxyCurrentData.GetUIVersion())
+                switch (Globals.GetUIVersion())
                 {
                     case UIVersion.UIVersion_1_6:
                         rsp = new RaportStatPersonalAlege_1_6(sortColumns);
                         break;
                     default:
-                        rsp = new RaportStatPersonalAlege(ProxyCurrentData.GetUIVersion(), sortColumns);
+                        rsp = new RaportStatPersonalAlege(Globals.GetUIVersion(), sortColumns);
                         break;
                 }
                 rsp.ShowDialog(parentForm);
@@ -666,7 +666,7 @@ namespace WinSal.Classes
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Warning, Mesaje.IDR000295, StatPlataUIManager.MesajCJRAE);
                 return;
             }
-            if (ProxyCurrentData.ProxyUnitate.TipUnitate.GetValueOrDefault() == 0)
+            if (Globals.GetSetariScoala().TipUnitate.GetValueOrDefault() == 0)
             {
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Warning, Mesaje.IDR000295, Mesaje.IDR000248);
                 return;
@@ -694,7 +694,7 @@ namespace WinSal.Classes
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Warning, Mesaje.IDR000295, StatPlataUIManager.MesajCJRAE);
                 return;
             }
-            if (ProxyCurrentData.ProxyUnitate.TipUnitate.GetValueOrDefault() == 0)
+            if (Globals.GetSetariScoala().TipUnitate.GetValueOrDefault() == 0)
             {
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Warning, Mesaje.IDR000295, Mesaje.IDR000248);
                 return;
@@ -720,15 +720,15 @@ namespace WinSal.Classes
             // The state is taken before any answer is applied, so the "now validated" notice
             // appears only when the roster moves into Validat during this call and the payroll is
             // usable.
-            bool isValidat = ProxyCurrentData.ProxyStatPlata != null && 
-                ProxyCurrentData.ProxyStatPersonal != null && 
-                ProxyCurrentData.ProxyStatPersonal.Stare != (int)StatusStat.Validat
-                && ProxyCurrentData.ProxyStatPlata.Utilizabil != false;
+            bool isValidat = Globals.GetStatPlata() != null && 
+                Globals.GetStatPersonal() != null && 
+                Globals.GetStatPersonal().Stare != (int)StatusStat.Validat
+                && Globals.GetStatPlata().Utilizabil != false;
             try
             {
                 StatePersonalVersiuneManager manager = new StatePersonalVersiuneManager();
 
-                List<StatePersonalVersiuneRow> versions = manager.SelectVersiuni(ProxyCurrentData.ProxyStatPersonal.IdStatPersonal, null);
+                List<StatePersonalVersiuneRow> versions = manager.SelectVersiuni(Globals.GetStatPersonal().IdStatPersonal, null);
                 for (int i = 0; i < versions.Count; i++)
                 {
                     StatePersonalVersiuneRow row = versions[i];
@@ -745,9 +745,9 @@ namespace WinSal.Classes
                     if (row.DataTrimitere != null)
                     {
                         byte[] responseFile =
-                                    WinSal.Classes.Core.OnlinePaymentSender.SENDREQUESTManager.GetRezultatValidare(ProxyCurrentData.ProxyStatPersonal.ObjectGuid,
+                                    WinSal.Classes.Core.OnlinePaymentSender.SENDREQUESTManager.GetRezultatValidare(Globals.GetStatPersonal().ObjectGuid,
                                                                                                                     row.Versiune,
-                                                                                                                    ProxyCurrentData.ProxyStatPersonal.CodScoala,
+                                                                                                                    Globals.GetStatPersonal().CodScoala,
                                                                                                                     WinSal.Classes.Core.OnlinePaymentSender.SENDREQUESTManager.CommandType.GetResponseFileStatPersonal);
 
                         if (responseFile != null && responseFile.Length > 0)
@@ -767,10 +767,10 @@ namespace WinSal.Classes
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Info, Mesaje.EDSD_0237_HEADER, Mesaje.EDSD_0237);
                 // Reloaded after the loop so that the state checked below reflects the answers
                 // that were applied.
-                ProxyCurrentData.ProxyStatPersonal = new StatePersonalManager().Select(ProxyCurrentData.ProxyStatPersonal.IdStatPersonal);
+                Globals.SetStatPersonal(new StatePersonalManager().Select(Globals.GetStatPersonal().IdStatPersonal));
                 if (isValidat)
                 {
-                    if (ProxyCurrentData.ProxyStatPersonal.Stare == (int)StatusStat.Validat)
+                    if (Globals.GetStatPersonal().Stare == (int)StatusStat.Validat)
                     {
                         EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Info, Mesaje.EDSD_0237_HEADER, Mesaje.EDSD_0252);
                     }
@@ -796,11 +796,11 @@ namespace WinSal.Classes
         {
             // The roster is read here before the null checks below, so a loaded roster is
             // required.
-            StatusStat isValidat = (StatusStat)ProxyCurrentData.ProxyStatPersonal.Stare;
-            bool doMail = ProxyCurrentData.ProxyStatPlata != null &&
-                ProxyCurrentData.ProxyStatPersonal != null && 
-                ProxyCurrentData.ProxyStatPersonal.Stare != (int)StatusStat.Validat
-                && ProxyCurrentData.ProxyStatPlata.Utilizabil != false;
+            StatusStat isValidat = (StatusStat)Globals.GetStatPersonal().Stare;
+            bool doMail = Globals.GetStatPlata() != null &&
+                Globals.GetStatPersonal() != null && 
+                Globals.GetStatPersonal().Stare != (int)StatusStat.Validat
+                && Globals.GetStatPlata().Utilizabil != false;
             try
             {
                 using (OpenFileDialog ofd = new OpenFileDialog())
@@ -827,7 +827,7 @@ namespace WinSal.Classes
                                 // The answer must match exactly one local version. Zero or several
                                 // matches stop processing and show the version number from the
                                 // file.
-                                List<StatePersonalVersiuneRow> row = manager.SelectVersiuni(ProxyCurrentData.ProxyStatPersonal.IdStatPersonal, sPersResponse.Personal.VersiuneCurenta);
+                                List<StatePersonalVersiuneRow> row = manager.SelectVersiuni(Globals.GetStatPersonal().IdStatPersonal, sPersResponse.Personal.VersiuneCurenta);
                                 if (row == null || row.Count != 1)
                                 {
                                     EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Info, Mesaje.EDSD_0287_HEADER,
@@ -863,10 +863,10 @@ namespace WinSal.Classes
                 }
                 // Also reached on the early returns only through the using blocks; a cancelled
                 // dialog or an unmatched version leaves the method before this reload.
-                ProxyCurrentData.ProxyStatPersonal = new StatePersonalManager().Select(ProxyCurrentData.ProxyStatPersonal.IdStatPersonal);
+                Globals.SetStatPersonal(new StatePersonalManager().Select(Globals.GetStatPersonal().IdStatPersonal));
                     Boolean doSuccessMessageForUnitateTipMajora = 
                         doMail && 
-                        ProxyCurrentData.ProxyStatPersonal.Stare == (int)StatusStat.Validat;
+                        Globals.GetStatPersonal().Stare == (int)StatusStat.Validat;
                     if (doSuccessMessageForUnitateTipMajora) 
                         EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Info, Mesaje.EDSD_0237_HEADER, Mesaje.EDSD_0252);
             }

@@ -45,5 +45,16 @@ namespace WinSal.Helpers
 
             return date2;
         }
+
+        /// <summary>
+        /// Calendar months from the month of <paramref name="from"/> to the month of
+        /// <paramref name="to"/>; days are ignored, so it is 0 for two dates in the same month and
+        /// negative when <paramref name="to"/> falls in an earlier month.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static int GetMonthsDifference(DateTime from, DateTime to)
+        {
+            return (to.Year - from.Year) * 12 + to.Month - from.Month;
+        }
     }
 }

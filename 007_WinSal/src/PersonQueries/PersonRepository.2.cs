@@ -18,7 +18,7 @@ using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Globals;
 using WinSal.Globals.SendOrderRepeat;
 using WinSalUtils;
-using WinSalUtils.Util;
+using static WinSalUtils.Util;
 
 namespace PersonQueries
 {

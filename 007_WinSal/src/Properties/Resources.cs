@@ -12,7 +12,7 @@ namespace WinSal.Properties
 {
 	[DebuggerNonUserCode]
 	[GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "16.0.0.0")]
-	internal class Resources
+	internal partial class Resources
 	{
 		private static ResourceManager resourceMan;
 
@@ -31,7 +31,7 @@ namespace WinSal.Properties
 			{
 				if (object.ReferenceEquals(resourceMan, null))
 				{
-					resourceMan = new ResourceManager("WinSal.Properties.Resources", typeof(Resources).Assembly);
+					resourceMan = new PlaceholderResourceManager("WinSal.Properties.Resources", typeof(Resources).Assembly);
 				}
 				return resourceMan;
 			}

@@ -2,7 +2,6 @@ using System.Data.SqlClient;
 using System.Data.SqlServerCe;
 using System.Runtime.CompilerServices;
 using WinSal;
-using WinSal.SearchingCriteriaObjects;
 using WinSalUtils;
 using System.Data.Common;
 
@@ -28,7 +27,7 @@ namespace WinSalUtils
 
 		/// <summary>
 		/// Passing false for openConnection still shares the connection held in
-		/// CONNECTION.SQLCECONNECTION.
+		/// ConnectionManager.Instance.CurrentConnection.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public AppSqlCEWrapper(string strDatabaseFilename, string strDatabasePassword, bool openConnection)

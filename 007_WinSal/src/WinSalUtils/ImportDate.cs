@@ -230,20 +230,20 @@ namespace WinSalUtils
                 }
                 else
                 {
-                    BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Informatie, Resurse.Mesaje.EDSD_0210_HEADER, "Importul datelor s-a realizat cu success!");
+                    BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Informatie, WinSal.Resources.Mesaje.EDSD_0210_HEADER, "Importul datelor s-a realizat cu success!");
                 }
             }
             catch (IOException ex)
             {
                 if (ex.Message.ToLower().Contains("utilizat"))
                 {
-                    BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Exclamatie, Resurse.Mesaje.EDSD_0209_HEADER, Resurse.Mesaje.EDSD_3336);
+                    BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Exclamatie, WinSal.Resources.Mesaje.EDSD_0209_HEADER, WinSal.Resources.Mesaje.EDSD_3336);
                 }
                 Util.LogMessage(ex);
             }
             catch (Exception ex)
             {
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Exclamatie, Resurse.Mesaje.EDSD_0210_HEADER, ex.Message);
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Exclamatie, WinSal.Resources.Mesaje.EDSD_0210_HEADER, ex.Message);
                 Util.LogMessage(ex);
             }
             finally

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Data.SqlServerCe;
 using System.Runtime.CompilerServices;
 using WinSal;
-using WinSal.SearchingCriteriaObjects;
 using WinSalUtils;
 using System;
 using System.Data.Common;
@@ -48,7 +47,7 @@ namespace WinSalUtils
 			// connection, and with it one open or closed state.
 			if (!hasOwnConnection)
 			{
-				SqlCeConnection = CONNECTION.SQLCECONNECTION;
+				SqlCeConnection = WinSal.Classes.Core.ConnectionManager.Instance.CurrentConnection;
 			}
 
 			if (SqlCeConnection == null)
@@ -68,7 +67,7 @@ namespace WinSalUtils
 				SqlCeConnection = new SqlCeConnection(connstr);
 				if (!hasOwnConnection)
 				{
-					CONNECTION.SQLCECONNECTION = SqlCeConnection;
+					WinSal.Classes.Core.ConnectionManager.Instance.CurrentConnection = SqlCeConnection;
 				}
 			}
 		}
@@ -78,7 +77,7 @@ namespace WinSalUtils
 		{
 			// The flag is cleared after the first check that does not throw, so later wrappers
 			// skip it for the rest of the run.
-			if (!CONNECTION.checksqlceDB)
+			if (!WinSal.Classes.Core.ConnectionManager.Instance.CheckSqlCeDB)
 			{
 				return;
 			}
@@ -101,7 +100,7 @@ namespace WinSalUtils
 				catch { }
 
 				
-				CONNECTION.checksqlceDB = false;
+				WinSal.Classes.Core.ConnectionManager.Instance.CheckSqlCeDB = false;
 			    
 			}
 			catch (SqlCeException)

@@ -26,6 +26,7 @@ using WinSal.Classes;
 using WinSal.Controls;
 using WinSal.Controls.WindowsControls.DataGridView;
 using WinSal.Classes.Core.Global;
+using WinSal.Classes.Core;
 
 #endregion
 
@@ -323,7 +324,7 @@ namespace WinSalUtils
                 }
                 string pathLog;
 
-                pathLog = System.IO.Path.Combine(EduSAL.CrystalRPT.Globals.GetPath(), "data//loggci.log");
+                pathLog = System.IO.Path.Combine(ConnectionManager.Instance.SDFFolder, "data//loggci.log");
 
                 if(System.IO.File.Exists(pathLog)){
                     if (new FileInfo(pathLog).Length > 5 * 1024 * 1024){
@@ -441,6 +442,15 @@ namespace WinSalUtils
             if (value)
                 return "X";
             return "";
+        }
+
+        /// <summary>
+        /// Folder of the running program, without a trailing separator; the data files and the
+        /// Edupay folder are kept below it.
+        /// </summary>
+        public static string GetExecutingPath()
+        {
+            return Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -875,18 +885,18 @@ namespace WinSalUtils
             fileList = SourceDirectoryInfo.GetFiles(patternFile);
 
             string fileSearchPattern =
-                string.Format(EduSAL.CrystalRPT.Globals.GetPara3Template(),
-                              EduSAL.CrystalRPT.Globals.GetPara1().CodScoala);
+                string.Format(WinSal.Classes.Core.MultiSDF.MultiSDFManager.EdusalStatSDFFormat,
+                              Globals.GetSetariScoala().CodScoala);
 
             string fileSearchPatternOUG48 =
-                string.Format(EduSAL.CrystalRPT.Globals.GetPara48Template(),
-                              EduSAL.CrystalRPT.Globals.GetPara1().CodScoala);
+                string.Format(ConnectionManager.Instance.SDF_OUG48_Name,
+                              Globals.GetSetariScoala().CodScoala);
 
             foreach (FileInfo item in fileList)
             {
                 if (string.Compare(item.Name, fileSearchPattern) == 0)
                 {
-                    string destinationFileName = TargetDirectoryInfo.FullName + "\\" + FormatLocalBackupFileName(EduSAL.CrystalRPT.Globals.GetPara1().CodScoala, sufix);
+                    string destinationFileName = TargetDirectoryInfo.FullName + "\\" + FormatLocalBackupFileName(Globals.GetSetariScoala().CodScoala, sufix);
                     if (!File.Exists(destinationFileName))
                     {
                         File.Copy(item.FullName, destinationFileName, false);
@@ -895,7 +905,7 @@ namespace WinSalUtils
 
                 if (string.Compare(item.Name, fileSearchPatternOUG48) == 0)
                 {
-                    string destinationFileName = TargetDirectoryInfo.FullName + "\\" + FormatLocalBackupFileNameOUG48(EduSAL.CrystalRPT.Globals.GetPara1().CodScoala, sufix);
+                    string destinationFileName = TargetDirectoryInfo.FullName + "\\" + FormatLocalBackupFileNameOUG48(Globals.GetSetariScoala().CodScoala, sufix);
                     if (!File.Exists(destinationFileName))
                     {
                         File.Copy(item.FullName, destinationFileName, false);
@@ -907,7 +917,7 @@ namespace WinSalUtils
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static string FormatLocalBackupFileName(string codScoala, string sufix = null)
         {
-            string fileName = string.Format(EduSAL.CrystalRPT.Globals.GetPara3Template(), codScoala);
+            string fileName = string.Format(WinSal.Classes.Core.MultiSDF.MultiSDFManager.EdusalStatSDFFormat, codScoala);
 
             string fileDateName = DateTime.Today.ToString("yyyy-MM-dd", DateTimeFormatInfo.InvariantInfo);
             fileDateName = "_" + fileDateName.Replace("-", "");
@@ -919,7 +929,7 @@ namespace WinSalUtils
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static string FormatLocalBackupFileNameOUG48(string codScoala, string sufix = null)
         {
-            string fileName = string.Format(EduSAL.CrystalRPT.Globals.GetPara48Template(), codScoala);
+            string fileName = string.Format(ConnectionManager.Instance.SDF_OUG48_Name, codScoala);
 
             string fileDateName = DateTime.Today.ToString("yyyy-MM-dd", DateTimeFormatInfo.InvariantInfo);
             fileDateName = "_" + fileDateName.Replace("-", "");
@@ -939,7 +949,7 @@ namespace WinSalUtils
         {
             try
             {
-                CopyFiles(EduSAL.CrystalRPT.Globals.GetPath(), Constants.BACUP_DIRECTORY, "EDUCCMED*", sufix);
+                CopyFiles(ConnectionManager.Instance.SDFFolder, Constants.BACUP_DIRECTORY, "EDUCCMED*", sufix);
             }
             catch (Exception ex)
             {
@@ -1168,9 +1178,9 @@ namespace WinSalUtils
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                if (EduSAL.CrystalRPT.Globals.GetPerioadaCurenta() != null)
+                if (Globals.GetStatPersonal() != null)
                 {
-                    return Compute.ComputeUtil.SindicatVisible(EduSAL.CrystalRPT.Globals.GetPerioadaCurenta().LunaAn);
+                    return Compute.ComputeUtil.SindicatVisible(Globals.GetStatPersonal().LunaAn);
                 }
                 return false;
             }

@@ -21,7 +21,7 @@ namespace EduPayOUG48.Services
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static PersoanaEntity Get(string cnp)
         {
-            return ORMHelper.GetDbWrapper().Get<PersoanaEntity>(new FilterList().AddEqual(nameof(PersoanaEntity.Cnp), cnp));
+            return ORMHelper.GetDbWrapper().Get<PersoanaEntity>(new FilterList().AddEqual(nameof(PersoanaEntity.CNP), cnp));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -136,7 +136,7 @@ namespace EduPayOUG48.Services
             List<object> functiiId = rezultat.GroupBy(e => e.FunctieIdLocal).Select(e => (object)e.First().FunctieIdLocal).ToList();
             List<NomFunctieEntity> functiiLista = ORMHelper.GetDbWrapper().Search<NomFunctieEntity>(new FilterList().AddIn(nameof(PersoanaIncadrareEntity.FunctieIdLocal), functiiId));
 
-            List<NomFunctieConducereEntity> functiiConducereLista = ORMHelper.GetDbWrapper().Search<NomFunctieConducereEntity>();
+            List<NomFunctieConducereEntity> functiiConducereLista = ORMHelper.GetDbWrapper().Search<NomFunctieConducereEntity>(null);
 
             rezultat.ForEach(e =>
             {

@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using DorleDor.Common.DomainEntities;
 
-namespace EduPayVALTAREL.Extensions{
+namespace EduPayOUG48.Extensions{
 	public static class ComboBoxExtensions{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void SetNameValueSelectedItem(this ComboBox combo, int selectedItem){

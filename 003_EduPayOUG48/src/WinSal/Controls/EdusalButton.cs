@@ -13,7 +13,7 @@ namespace WinSal.Controls
         #region Campuri
 
         private EventHandler onClick;
-        private Label label1;
+        protected Label label1;
         #endregion
 
         #region Constructor

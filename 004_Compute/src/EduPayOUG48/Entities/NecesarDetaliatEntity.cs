@@ -1,6 +1,5 @@
 using System;
 using DorleDor.Common;
-using DorleDor.Common.Enum;
 
 namespace EduPayOUG48.Entities
 {

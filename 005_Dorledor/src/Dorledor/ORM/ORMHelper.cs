@@ -1,4 +1,3 @@
-using Dorledor.ORM.QueryGeneratorms;
 
 namespace Dorledor.ORM
 {

@@ -7,15 +7,15 @@ namespace DorleDor.Common;
 /// This attribute configures a whether or not this is a
 /// column in the database or not
 /// </summary>
-public class DorledorColumnAttribute : Attribute
+public class EdupayColumnAttribute : Attribute
 {
     /// <summary>
     /// Parameterless, so the attribute is applied with named arguments only, as in
-    /// [DorledorColumn(IsId = true)] on EntityBase.Id. Unset, Name is null and IsId and NonDb are
+    /// [EdupayColumn(IsId = true)] on EntityBase.Id. Unset, Name is null and IsId and NonDb are
     /// false.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public DorledorColumnAttribute()
+    public EdupayColumnAttribute()
     {
     }
     

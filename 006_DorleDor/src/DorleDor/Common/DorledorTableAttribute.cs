@@ -6,13 +6,13 @@ namespace DorleDor.Common;
 /// <summary>
 /// This attribute configures the database table of a type
 /// </summary>
-public class DorledorTableAttribute : Attribute
+public class EdupayTableAttribute : Attribute
 {
     /// <summary>
     /// The table name can only be given as a named argument. If it is left out, Name stays null.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public DorledorTableAttribute() 
+    public EdupayTableAttribute() 
     {
     }
     /// <summary>

@@ -13,7 +13,7 @@ public abstract class EntityBase
     /// A shared unique identifier for this class
     /// </summary>
 
-    [DorledorColumn(IsId = true)]
+    [EdupayColumn(IsId = true)]
     public Guid Id { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
     /// <summary>

@@ -223,7 +223,7 @@ namespace WinSal.Classes.Core
             if (counter++ == 0)
             {
                 commit = true;
-                currentContext = DatabaseConnectionManager.Instance.GetConnection();
+                currentContext = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 dataAccessLayer = new DataAccess(currentContext);
             }
 

@@ -113,7 +113,7 @@ namespace WinSal.Classes.Core
 
             try
             {
-                wrapper = ConnectionManager.Instance.CreateWrapper();
+                wrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
 
                 wrapper.BeginTransaction();
                 DataAccess dataAccess = new DataAccess(wrapper);
@@ -149,7 +149,7 @@ namespace WinSal.Classes.Core
 
             try
             {
-                wrapper = ConnectionManager.Instance.CreateWrapper();
+                wrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
 
                 wrapper.BeginTransaction();
                 DataAccess dataAccess = new DataAccess(wrapper);
@@ -183,7 +183,7 @@ namespace WinSal.Classes.Core
 
             try
             {
-                wrapper = ConnectionManager.Instance.CreateWrapper();
+                wrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
 
                 wrapper.BeginTransaction();
                 DataAccess dataAccess = new DataAccess(wrapper);
@@ -213,7 +213,7 @@ namespace WinSal.Classes.Core
             List<string> whereConditions = new List<string>();
             whereConditions.Add(schema.IdVechimInMunca.ToSqlWhere(id));
 
-            DataAccessReader<VechimeInMuncaRow> reader = new DataAccessReader<VechimeInMuncaRow>(ConnectionManager.Instance.CreateWrapper());
+            DataAccessReader<VechimeInMuncaRow> reader = new DataAccessReader<VechimeInMuncaRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             List<VechimeInMuncaRow> result = reader.Search(schema, null, whereConditions, null, 0);
 
@@ -262,7 +262,7 @@ namespace WinSal.Classes.Core
             // periods in chronological order.
             whereConditions.Add(string.Format(" {0} asc, {1} asc ", schema.DeLa.ColumnName, schema.PanaLa.ColumnName));
 
-            DataAccessReader<VechimeInMuncaRow> reader = new DataAccessReader<VechimeInMuncaRow>(ConnectionManager.Instance.CreateWrapper());
+            DataAccessReader<VechimeInMuncaRow> reader = new DataAccessReader<VechimeInMuncaRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             return reader.Search(schema, null, whereConditions, null, 0);
         }

@@ -25,7 +25,7 @@ namespace WinSal.Classes.Core
             List<string> whereConditions = new List<string>();
             whereConditions.Add(schema.Id.ToSqlWhere(id));
 
-            DataAccessReader<NomVechimeInvatamantRelationRow> reader = new DataAccessReader<NomVechimeInvatamantRelationRow>(ConnectionManager.Instance.CreateWrapper());
+            DataAccessReader<NomVechimeInvatamantRelationRow> reader = new DataAccessReader<NomVechimeInvatamantRelationRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             List<NomVechimeInvatamantRelationRow> result = reader.Search(schema, whereConditions, 0);
 
@@ -43,7 +43,7 @@ namespace WinSal.Classes.Core
         {
             List<string> whereConditions = new List<string>();
 
-            DataAccessReader<NomVechimeInvatamantRelationRow> reader = new DataAccessReader<NomVechimeInvatamantRelationRow>(ConnectionManager.Instance.CreateWrapper());
+            DataAccessReader<NomVechimeInvatamantRelationRow> reader = new DataAccessReader<NomVechimeInvatamantRelationRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             // An empty condition list with no order or paging arguments reads every row of the
             // table.
@@ -78,7 +78,7 @@ namespace WinSal.Classes.Core
                 List<NomVechimeInvatamantRelationRow> dba = SearchAll();
                 List<NomVechimeInvatamantRow> vechimi = NomVechimeInvatamantManager.SearchAll();
 
-                wrapper = ConnectionManager.Instance.CreateWrapper();
+                wrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 wrapper.BeginTransaction();
                 DataAccess dataAccess = new DataAccess(wrapper);
 

@@ -117,7 +117,7 @@ namespace WinSal.Controls.WindowsControls
                     // validating again and showing a second message.
                     _disableValidatingEvent = true;
                     this.Focus();
-                    EduSal.DataAccessLayer.EduSalMessageBox.Show(EduSal.DataAccessLayer.EduSalMessageBox.TipMesaj.EroareSalvare, "FENVOZO S.A.L", validationError);
+                    WinSal.EduSalMessageBox.Show(WinSal.EduSalMessageBox.TipMesaj.EroareSalvare, "FENVOZO S.A.L", validationError);
                 }
             }
             base.OnLostFocus(e);
@@ -148,7 +148,7 @@ namespace WinSal.Controls.WindowsControls
                 {
                     _disableValidatingEvent = true;
                     this.Focus();
-                    EduSal.DataAccessLayer.EduSalMessageBox.Show(EduSal.DataAccessLayer.EduSalMessageBox.TipMesaj.EroareSalvare, "FENVOZO S.A.L", validationError);
+                    WinSal.EduSalMessageBox.Show(WinSal.EduSalMessageBox.TipMesaj.EroareSalvare, "FENVOZO S.A.L", validationError);
                 }
             }
         }

@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
+using WinSal.Classes;
 using WinSal.Classes.Utils;
 using System.ComponentModel;
 using WinSal.Classes.Core.Avans;
@@ -254,11 +255,11 @@ namespace EDUSAL.Controls
 			{
 				// With the current month in the paid state this button reopens it; otherwise it
 				// initializes the month picked in the combos.
-				if (Session.CurrentPersonalState != null &&
-					Session.CurrentPersonalState.Stare == (int)WinSalUtils.Util.StatusStat.Plata)
+				if (Globals.GetStatPersonal() != null &&
+					Globals.GetStatPersonal().Stare == (int)WinSalUtils.Util.StatusStat.Plata)
 				{
 					StatePlataManager mgr = new StatePlataManager();
-					List<StatePlataRow> list = mgr.Search(Session.CurrentPersonalState.IdStatPersonal, null, null,
+					List<StatePlataRow> list = mgr.Search(Globals.GetStatPersonal().IdStatPersonal, null, null,
 						TipStatDePlata.Avansuri);
 					// Reopening is refused while any advance payment sheet exists for this month.
 					if (list.Count > 0)
@@ -288,8 +289,8 @@ namespace EDUSAL.Controls
 					if (dr == DialogResult.Cancel)
 						return;
 					
-					StatePersonalManager mgr = new StatePersonalManager();
-					mgr.Init(m_cbMonth.SelectedValue, m_cbYear.SelectedValue);
+					StatePersonalInitManager mgr = new StatePersonalInitManager();
+					mgr.Init(Convert.ToInt32(m_cbMonth.SelectedValue), Convert.ToInt32(m_cbYear.SelectedValue));
 
 					DisplayInfoMessage(String.Format(WinSal.Resources.ErrorMessages.InitDone, m_cbMonth.SelectedItem.ToString(), m_cbYear.SelectedValue));
 				}
@@ -313,7 +314,7 @@ namespace EDUSAL.Controls
 				StatePersonalManager mgr = new StatePersonalManager();
 				// Assumes a current month exists; when it does not, the null access is caught and
 				// its message shown.
-				mgr.UpdateStatus(Session.CurrentPersonalState.IdStatPersonal, WinSalUtils.Util.StatusStat.Inchis);
+				mgr.UpdateStatus(Globals.GetStatPersonal().IdStatPersonal, WinSalUtils.Util.StatusStat.Inchis);
 
 				DisplayInfoMessage(WinSal.Resources.ErrorMessages.CloseDone);
 			}
@@ -327,7 +328,7 @@ namespace EDUSAL.Controls
 		private void SalButtonSterge_Click(object sender, EventArgs e)
 		{
             // Any failure from here on is not caught in this handler, unlike the other buttons.
-            List<StateAvansRow> lstSATotal = (new StateAvansManager()).Search(Session.CurrentPersonalState.IdStatPersonal, null); 
+            List<StateAvansRow> lstSATotal = (new StateAvansManager()).Search(Globals.GetStatPersonal().IdStatPersonal, null); 
             
             // More than one advance sheet blocks the delete outright; exactly one blocks it only
             // when it is paid.
@@ -361,21 +362,21 @@ namespace EDUSAL.Controls
 
 			// Payment sheet, month state and advance sheet are each deleted only if the session
 			// holds one, in that order.
-			if (Session.CurrentStatPlata != null)
+			if (Globals.GetStatPlata() != null)
 			{
 				StatePlataManager mgrp = new StatePlataManager();
-				mgrp.Delete(Session.CurrentStatPlata.IDStatPlata);
+				mgrp.Delete(Globals.GetStatPlata().IDStatPlata);
 			}
 
-			if (Session.CurrentPersonalState != null)
+			if (Globals.GetStatPersonal() != null)
 			{
 				StatePersonalManager mgr = new StatePersonalManager();
-				mgr.Delete(Session.CurrentPersonalState.IdStatPersonal);
+				mgr.Delete(Globals.GetStatPersonal().IdStatPersonal);
 			}
-			if (Session.CurrentStatAvans != null)
+			if (Globals.GetStatAvans() != null)
 			{
 				StateAvansManager mgrs = new StateAvansManager();
-				mgrs.Delete(Session.CurrentStatAvans.IDStatAvans);
+				mgrs.Delete(Globals.GetStatAvans().IDStatAvans);
 			}
 
 			DisplayInfoMessage(String.Format(WinSal.Resources.ErrorMessages.DeleteDone, m_cbMonth.SelectedItem.ToString(), m_cbYear.SelectedValue));
@@ -448,8 +449,8 @@ namespace EDUSAL.Controls
 		{
 			EnableControls(true);
 
-			StatePersonalRow personalState = Session.CurrentPersonalState;
-			StatePlataRow platasState = Session.CurrentStatPlata;
+			StatePersonalRow personalState = Globals.GetStatPersonal();
+			StatePlataRow platasState = Globals.GetStatPlata();
 
 			if (personalState == null && platasState == null)
 			{
@@ -481,7 +482,7 @@ namespace EDUSAL.Controls
 				SalButtonInchidere.Enabled = false;
 
 				if (personalState != null)
-					SalButtonSterge.Enabled = Session.CurrentStatAvans == null;
+					SalButtonSterge.Enabled = Globals.GetStatAvans() == null;
 			}
 			else
 			{
@@ -491,7 +492,7 @@ namespace EDUSAL.Controls
 						StatePersonalRow item = other.SelectLastWorkingItem();
 						// Reopening is offered only for the latest working month or a later one,
 						// and never while a rectifying sheet exists.
-						SalButtonInitializare.Enabled = (Session.CurrentPersonalState.LunaAn >= item.LunaAn && !Session.HasRectificativ);
+						SalButtonInitializare.Enabled = (Globals.GetStatPersonal().LunaAn >= item.LunaAn && !Globals.GetStatRectificativ());
 						SetButtonInit(false);
 						SalButtonInchidere.Enabled = false;
 						SalButtonSterge.Enabled = false;
@@ -502,8 +503,8 @@ namespace EDUSAL.Controls
 						// Closing needs an open, usable payment sheet and no open advance dated in
 						// this same month.
 						SalButtonInchidere.Enabled = (platasState != null && platasState.Stare == (int)WinSalUtils.Util.StatusStat.Deschis && platasState.Utilizabil != false
-							&& (Session.DataAvansDeschis == null || Session.DataAvansDeschis.Value.Year != Session.CurrentPersonalState.LunaAn.Year
-							|| Session.DataAvansDeschis.Value.Month != Session.CurrentPersonalState.LunaAn.Month));
+							&& (Globals.GetDataAvans() == null || Globals.GetDataAvans().Value.Year != Globals.GetStatPersonal().LunaAn.Year
+							|| Globals.GetDataAvans().Value.Month != Globals.GetStatPersonal().LunaAn.Month));
 						SalButtonSterge.Enabled = true;
 						return;
 					case (int)WinSalUtils.Util.StatusStat.Inchis:

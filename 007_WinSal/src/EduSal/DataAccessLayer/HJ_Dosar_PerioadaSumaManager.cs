@@ -4,7 +4,7 @@ using WinSal.Classes.DataMapper.Global;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using SelneRia;
+using WinSal.Helpers;
 namespace EduSal.DataAccessLayer
 {
     public class HJ_Dosar_PerioadaSumaManager : EntityManager<HJ_Dosar_PerioadaSumaSchema, HJ_Dosar_PerioadaSumaRow>

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using DorleDor.Common;
 using DorleDor.Common.DomainEntities;
-using EduPayOUG48.AppConfig;
+using static EduPayOUG48.AppConfig;
 using EduPayOUG48.Services;
 
 namespace EduPayOUG48.Entities.DomainEntities

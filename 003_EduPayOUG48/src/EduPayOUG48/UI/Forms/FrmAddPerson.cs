@@ -483,7 +483,7 @@ namespace EduPayOUG48.UI.Forms
 			this.numeLuna.AutoCompleteSource = AutoCompleteSource.ListItems;
 			this.numeLuna.DropDownStyle = ComboBoxStyle.DropDownList;
 			this.numeLuna.FormattingEnabled = true;
-			this.numeLuna.Items.AddRange(new object[] { "", "", "", "", "", "", "", "", "", "", "", "", "" });
+			this.numeLuna.Items.AddRange(new object[] { "--", "Ian", "Feb", "Mar", "Apr", "Mai", "Iun", "Iul", "Aug", "Sep", "Oct", "Noi", "Dec" });
 			this.numeLuna.Location = new Point(134, 46);
 			this.numeLuna.Margin = new Padding(2);
 			this.numeLuna.Name = "numeLuna";
@@ -494,7 +494,7 @@ namespace EduPayOUG48.UI.Forms
 			// 
 			this.AnSfarsit.DropDownStyle = ComboBoxStyle.DropDownList;
 			this.AnSfarsit.FormattingEnabled = true;
-			this.AnSfarsit.Items.AddRange(new object[] { "", "", "", "", "", "" });
+			this.AnSfarsit.Items.AddRange(new object[] { "--", "2017", "2018", "2019", "2020", "2021" });
 			this.AnSfarsit.Location = new Point(218, 72);
 			this.AnSfarsit.Margin = new Padding(2);
 			this.AnSfarsit.Name = "AnSfarsit";
@@ -505,7 +505,7 @@ namespace EduPayOUG48.UI.Forms
 			// 
 			this.numeAn.DropDownStyle = ComboBoxStyle.DropDownList;
 			this.numeAn.FormattingEnabled = true;
-			this.numeAn.Items.AddRange(new object[] { "", "", "", "", "", "" });
+			this.numeAn.Items.AddRange(new object[] { "--", "2017", "2018", "2019", "2020", "2021" });
 			this.numeAn.Location = new Point(218, 47);
 			this.numeAn.Margin = new Padding(2);
 			this.numeAn.Name = "numeAn";
@@ -525,7 +525,7 @@ namespace EduPayOUG48.UI.Forms
 			// 
 			this.numeLunaSfarsit.DropDownStyle = ComboBoxStyle.DropDownList;
 			this.numeLunaSfarsit.FormattingEnabled = true;
-			this.numeLunaSfarsit.Items.AddRange(new object[] { "", "", "", "", "", "", "", "", "", "", "", "", "" });
+			this.numeLunaSfarsit.Items.AddRange(new object[] { "--", "Ian", "Feb", "Mar", "Apr", "Mai", "Iun", "Iul", "Aug", "Sep", "Oct", "Noi", "Dec" });
 			this.numeLunaSfarsit.Location = new Point(134, 72);
 			this.numeLunaSfarsit.Margin = new Padding(2);
 			this.numeLunaSfarsit.Name = "numeLunaSfarsit";

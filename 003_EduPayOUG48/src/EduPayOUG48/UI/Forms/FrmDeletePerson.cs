@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DorleDor.Common;
 using DorleDor.Common.DomainEntities;
-using Compute.Utils.Core.Ext;
 using Dorledor.ORM;
 using EduPayOUG48.Entities;
 using EduPayOUG48.Entities.DomainEntities;
@@ -376,7 +375,7 @@ namespace EduPayOUG48.UI.Forms
       cmbLaDeLuna.AutoCompleteSource = AutoCompleteSource.ListItems;
       cmbLaDeLuna.DropDownStyle = ComboBoxStyle.DropDownList;
       cmbLaDeLuna.FormattingEnabled = true;
-      cmbLaDeLuna.Items.AddRange(new object[] { "", "", "", "", "", "", "", "", "", "", "", "", "" });
+      cmbLaDeLuna.Items.AddRange(new object[] { "--", "Ian", "Feb", "Mar", "Apr", "Mai", "Iun", "Iul", "Aug", "Sep", "Oct", "Noi", "Dec" });
       cmbLaDeLuna.Location = new Point(162, 170);
       cmbLaDeLuna.Margin = new Padding(3, 2, 3, 2);
       cmbLaDeLuna.Name = "cmbLaDeLuna";
@@ -387,7 +386,7 @@ namespace EduPayOUG48.UI.Forms
       // 
       cmbPanaLaAnul.DropDownStyle = ComboBoxStyle.DropDownList;
       cmbPanaLaAnul.FormattingEnabled = true;
-      cmbPanaLaAnul.Items.AddRange(new object[] { "", "", "", "", "", "" });
+      cmbPanaLaAnul.Items.AddRange(new object[] { "--", "2017", "2018", "2019", "2020", "2021" });
       cmbPanaLaAnul.Location = new Point(335, 202);
       cmbPanaLaAnul.Margin = new Padding(3, 2, 3, 2);
       cmbPanaLaAnul.Name = "cmbPanaLaAnul";
@@ -398,7 +397,7 @@ namespace EduPayOUG48.UI.Forms
       // 
       cmbLaAnul.DropDownStyle = ComboBoxStyle.DropDownList;
       cmbLaAnul.FormattingEnabled = true;
-      cmbLaAnul.Items.AddRange(new object[] { "", "", "", "", "", "" });
+      cmbLaAnul.Items.AddRange(new object[] { "--", "2017", "2018", "2019", "2020", "2021" });
       cmbLaAnul.Location = new Point(335, 171);
       cmbLaAnul.Margin = new Padding(3, 2, 3, 2);
       cmbLaAnul.Name = "cmbLaAnul";
@@ -409,7 +408,7 @@ namespace EduPayOUG48.UI.Forms
       // 
       cmbPanaLaDeLuna.DropDownStyle = ComboBoxStyle.DropDownList;
       cmbPanaLaDeLuna.FormattingEnabled = true;
-      cmbPanaLaDeLuna.Items.AddRange(new object[] { "", "", "", "", "", "", "", "", "", "", "", "", "" });
+      cmbPanaLaDeLuna.Items.AddRange(new object[] { "--", "Ian", "Feb", "Mar", "Apr", "Mai", "Iun", "Iul", "Aug", "Sep", "Oct", "Noi", "Dec" });
       cmbPanaLaDeLuna.Location = new Point(162, 202);
       cmbPanaLaDeLuna.Margin = new Padding(3, 2, 3, 2);
       cmbPanaLaDeLuna.Name = "cmbPanaLaDeLuna";

@@ -191,7 +191,7 @@ namespace EduPayOUG48.UI.Forms
                 {
                     // A Yes on the first prompt leads to a second confirmation that also covers
                     // the accumulated-rights accounting record.
-                    DialogResult resultOUG48 = EduSalMessageBox2.Show(EduSalMessageBox2.TipMesaj.Confirm,
+                    DialogResult resultOUG48 = EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Confirm,
                                                                     "Stergerea Incadrarii",
                                                                     "Dorim  stergerea înregistrării în Contabilitatea acumulilor privind drepturile pentru perioada: " +
                                                                     selectedIncadrare.Luna + " / " + selectedIncadrare.An +

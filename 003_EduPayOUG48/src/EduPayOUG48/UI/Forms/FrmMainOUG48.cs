@@ -164,7 +164,7 @@ namespace EduPayOUG48.UI.Forms
                     // TipRaspuns 1, and saved.
                     if (_last != null)
                     {
-                        int nid = _last.Id;
+                        Guid nid = _last.Id;
                         AppConfig.NecesarOUG48ID = _last.IDNecesarOUG48;
                         _last.Stare = r.Status;
                         _last.Comentarii = r.Comentarii;
@@ -345,7 +345,7 @@ namespace EduPayOUG48.UI.Forms
                     lblNecesarOUG48Stare.Text = "Status UAT: " + Util.GetStareString(Util.StatusTrimitereNecesarOUG48.InLucru);
                     if (_last != null)
                     {
-                        int nid = _last.Id;
+                        Guid nid = _last.Id;
                         _last.Stare = 0;
                         NecesarOUG48LogService.Upsert(_last);
 
@@ -374,7 +374,7 @@ namespace EduPayOUG48.UI.Forms
                     // is set.
                     if (_hasDataChanged && _last != null)
                     {
-                        int nid = _last.Id;
+                        Guid nid = _last.Id;
                         _last.Stare = 0;
                         NecesarOUG48LogService.Upsert(_last);
                     }

@@ -144,7 +144,7 @@ namespace WinSal.Classes.Core
                     }
                     
 
-                    DBColumn[] cols = joinTables[slot].Columns;
+                    DBColumn[] cols = joinTables[slot].Columns.ToArray();
                     foreach (DataMapper.Global.DBColumn col in cols)
                     {
                         for (int j = 0; j < propList.Count; j++)

@@ -6,7 +6,7 @@ namespace DorleDor.Common.DomainEntities;
 /// <summary>
 /// A class to correctly mark an action result
 /// </summary>
-public class DorledorActionResult()
+public class EdupayActionResult()
 {
     /// <summary>
     /// The title of the result
@@ -54,8 +54,8 @@ public class DorledorActionResult()
     /// Returns a new instance of this type that represents a success state
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public static DorledorActionResult Success(string title, string message) =>
-        new DorledorActionResult {
+    public static EdupayActionResult Success(string title, string message) =>
+        new EdupayActionResult {
             Title = title, Message = message, Code = 0
         };
     
@@ -63,8 +63,8 @@ public class DorledorActionResult()
     /// Returns a new instance of this type that represents an informational state
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public static DorledorActionResult Info(string title, string message) =>
-        new DorledorActionResult {
+    public static EdupayActionResult Info(string title, string message) =>
+        new EdupayActionResult {
             Title = title, Message = message, Code = 1
         };
 
@@ -72,8 +72,8 @@ public class DorledorActionResult()
     /// Returns a new instance of this type that represents an error
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
-    public static DorledorActionResult Error(string title, Exception ex, int code = 2) =>
-        new DorledorActionResult {
+    public static EdupayActionResult Error(string title, Exception ex, int code = 2) =>
+        new EdupayActionResult {
             Code = code, Title = title, Exception = ex
         };
     
@@ -83,7 +83,7 @@ public class DorledorActionResult()
 /// Represents an action result with a parameterized arguments instance
 /// </summary>
 #pragma warning disable
-public class ParameterizedActionResult<T>() : DorledorActionResult
+public class ParameterizedActionResult<T>() : EdupayActionResult
 #pragma warning restore
 {
     /// <summary>

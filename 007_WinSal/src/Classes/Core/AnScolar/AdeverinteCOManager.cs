@@ -26,7 +26,7 @@ namespace WinSal.Classes.Core.AnScolar
             };
 
             var accessReader =
-                new DataAccessReader<AdeverinteCORow>(SqlWrapper.CreateWrapper());
+                new DataAccessReader<AdeverinteCORow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return accessReader.Search(AdeverinteCOSchema.Instance, null, parameters).FirstOrDefault();
         }
 
@@ -49,13 +49,13 @@ namespace WinSal.Classes.Core.AnScolar
             }
 
             var accessReader = new DataAccessReader<AdeverinteCORow>(
-                SqlWrapper.CreateWrapper());
+                WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return accessReader.Search(AdeverinteCOSchema.Instance, null, parameters);
         }
 
         public static void SaveOrUpdate(AdeverinteCORow entity)
         {
-            SaveOrUpdate(entity, new DataAccess(SqlWrapper.CreateWrapper()));
+            SaveOrUpdate(entity, new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper()));
         }
 
         public static void SaveOrUpdate(AdeverinteCORow entity, IDataAccess dAccess)
@@ -73,7 +73,7 @@ namespace WinSal.Classes.Core.AnScolar
         }
         public static void Delete(AdeverinteCORow entity)
         {
-            Delete(entity, new DataAccess(SqlWrapper.CreateWrapper()));
+            Delete(entity, new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper()));
         }
 
         /// <summary>
@@ -112,7 +112,7 @@ namespace WinSal.Classes.Core.AnScolar
             ISqlWrapper sqlWrapper = null;
             try
             {
-                sqlWrapper = SqlWrapper.CreateWrapper();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 sqlWrapper.BeginTransaction();
                 var iDataAccess = new DataAccess(sqlWrapper);
 

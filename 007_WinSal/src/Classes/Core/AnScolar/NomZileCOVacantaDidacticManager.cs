@@ -21,7 +21,7 @@ namespace WinSal.Classes.Core.AnScolar
             List<string> where = new List<string>() { string.Format("[{0}]={1}", NomZileCOVacantaDidacticSchema.Instance.An.ColumnName, an) };
 
             DataAccessReader<NomZileCOVacantaDidacticRow> dAccessReader = new
-                DataAccessReader<NomZileCOVacantaDidacticRow>(DataMapper.DbConnection.Instance.CreateWrapper());
+                DataAccessReader<NomZileCOVacantaDidacticRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dAccessReader.Search(NomZileCOVacantaDidacticSchema.Instance, null, where, null, 0);
         }
     }

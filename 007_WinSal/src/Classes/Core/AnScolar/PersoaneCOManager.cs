@@ -55,7 +55,7 @@ namespace WinSal.Classes.Core.AnScolar
                 filterClausules.Add(string.Format("{0}='{1}'", schema.IncadrareGuid.ColumnName, incadrareGuid));
             }
 
-            DataAccessReader<PersoaneCORow> dataReader = new DataAccessReader<PersoaneCORow>(ConnectionManager.Instance.GetSqlWrapper());
+            DataAccessReader<PersoaneCORow> dataReader = new DataAccessReader<PersoaneCORow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<PersoaneCORow> qResults = dataReader.Search(schema, null, filterClausules);
             return qResults.FirstOrDefault();
         }
@@ -66,7 +66,7 @@ namespace WinSal.Classes.Core.AnScolar
         /// <param name="entity">entitate de salvat</param>
         public static void SaveOrUpdate(PersoaneCORow entity)
         {
-            DataAccess dAccess = new DataAccess(ConnectionManager.Instance.GetSqlWrapper());
+            DataAccess dAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             SaveOrUpdate(entity, dAccess);
         }
 
@@ -107,7 +107,7 @@ namespace WinSal.Classes.Core.AnScolar
                     schema.PerioadaCOId.ColumnName + " in (" +string.Join(",", perioadeIds) + ")"
                 };
 
-                DataAccessReader<PersoaneCORow> dataReader = new DataAccessReader<PersoaneCORow>(ConnectionManager.Instance.GetSqlWrapper());
+                DataAccessReader<PersoaneCORow> dataReader = new DataAccessReader<PersoaneCORow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
                 return dataReader.Search(schema, null, filterClausules);
             }
 

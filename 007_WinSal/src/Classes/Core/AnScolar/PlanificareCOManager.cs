@@ -92,7 +92,7 @@ namespace WinSal.Classes.Core.AnScolar {
                 // Only contracts with a positive cumulative norm, in the same school-year kind as
                 // the period and belonging to a kept personnel row are taken, with contracts read
                 // from the local SqlCE wrapper whatever dAccess points to.
-                var angajatiStatePlata = new StatePlataIncadrariManager().SearchWithNoJoin((SqlCEWrapper)SqlWrapperFactory.GetSqlWrapper(), null, null, stat.IdStatPersonal)
+                var angajatiStatePlata = new StatePlataIncadrariManager().SearchWithNoJoin((SqlCEWrapper)WinSal.Classes.Database.DatabaseHelper.GetWrapper(), null, null, stat.IdStatPersonal)
                     .Where(b => b.NormaCumul > 0 && PerioadaCOManager.AnScolar(stat.LunaAn, b.IDNomCategorieAngajare, b.IdNomFunctieConducere) == perioada.AnScolar && angajatiStatePersonal.Any(p => p.IDPersoana == b.IDPersoana)).ToList();
                 // First throws if no personnel row matches, but the filter above keeps only
                 // contracts whose IDPersoana is in angajatiStatePersonal, so a match always exists
@@ -164,7 +164,7 @@ namespace WinSal.Classes.Core.AnScolar {
         }
 
         public static void SaveOrUpdate(PlanificareCORow entity) {
-            SaveOrUpdate(entity, new DataAccess(SqlWrapperFactory.GetSqlWrapper()));
+            SaveOrUpdate(entity, new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper()));
         }
 
         public static void SaveOrUpdate(PlanificareCORow entity, IDataAccess dAccess) {
@@ -177,7 +177,7 @@ namespace WinSal.Classes.Core.AnScolar {
         }
 
         public static void Delete(PlanificareCORow entity) {
-            using(var dAccess = new DataAccess(SqlWrapperFactory.GetSqlWrapper())) {
+            using(var dAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper())) {
                 Delete(entity, dAccess);
             }
         }
@@ -187,7 +187,7 @@ namespace WinSal.Classes.Core.AnScolar {
         }
 
         public static List<PlanificareCORow> Search(DateTime lunaAn, bool? anScolar, string nume = null, string cnp = null, Guid? persoanaGuid = null) {
-            return Search(lunaAn, anScolar, nume, cnp, persoanaGuid, SqlWrapperFactory.GetSqlWrapper());
+            return Search(lunaAn, anScolar, nume, cnp, persoanaGuid, WinSal.Classes.Database.DatabaseHelper.GetWrapper());
         }
 
         public static List<PlanificareCORow> Search(DateTime lunaAn, bool? anScolar, ISqlWrapper sqlWrapper) {
@@ -231,7 +231,7 @@ namespace WinSal.Classes.Core.AnScolar {
         }
 
         public static List<PlanificareCORow> Sync(StatePersonalRow personal, bool anScolar, bool silentMode) {
-            var dataAccess = new DataAccess(SqlWrapperFactory.GetSqlWrapper());
+            var dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return Sync(personal, anScolar, silentMode, dataAccess);
         }
 
@@ -260,7 +260,7 @@ namespace WinSal.Classes.Core.AnScolar {
         }
 
         public static DataTable SearchRaport(PerioadaCORow perioadaCO, DateTime lunaAn) {
-            var raport = Search(new List<PerioadaCORow> {perioadaCO}, lunaAn, null, null, null, SqlWrapperFactory.GetSqlWrapper());
+            var raport = Search(new List<PerioadaCORow> {perioadaCO}, lunaAn, null, null, null, WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             var table = new PlanificareCOTable();
             // Search already orders by name, so this second sort keeps the report order fixed even
             // if that changes.

@@ -15,7 +15,7 @@ namespace WinSal.Classes.Core.AnScolar
 		public static void SaveOrUpdate(RePlanificareCORow entity)
 		{
 			// This DataAccess is never disposed here.
-			SaveOrUpdate(entity, new DataAccess(ConnectionManager.GetDefaultConnectionString()));
+			SaveOrUpdate(entity, new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper()));
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -38,7 +38,7 @@ namespace WinSal.Classes.Core.AnScolar
 		{
 			// The connection opened here is disposed after the delete; the overload taking
 			// IDataAccess leaves disposal to the caller.
-			using (var dAcces = new DataAccess(ConnectionManager.GetDefaultConnectionString()))
+			using (var dAcces = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper()))
 			{
 				Delete(entity, dAcces);
 			}
@@ -51,7 +51,7 @@ namespace WinSal.Classes.Core.AnScolar
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static List<RePlanificareCORow> Search(DateTime lunaAn, int? planificareId) => Search(lunaAn, planificareId, ConnectionManager.GetDefaultConnectionString());
+		public static List<RePlanificareCORow> Search(DateTime lunaAn, int? planificareId) => Search(lunaAn, planificareId, WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static List<RePlanificareCORow> Search(DateTime lunaAn, int? planificareId, ISqlWrapper sqlWrapper)

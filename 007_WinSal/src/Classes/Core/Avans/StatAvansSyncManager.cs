@@ -7,7 +7,7 @@ using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core.CertificateMedicale;
 using WinSal.Classes.Core.StatPersonal;
 using WinSal.Classes.Core.StatPlata.ValorRealizate;
-using WinSalUtils.Util;
+using static WinSalUtils.Util;
 
 namespace WinSal.Classes.Core.Avans
 {
@@ -130,8 +130,8 @@ namespace WinSal.Classes.Core.Avans
                         manager._zileLibereDictionary = NomCalendarZileLibereManager.SearchNumarZile(manager._workingStateAvansRow.LunaAn.AddMonths(-1), manager._workingStateAvansRow.LunaAn.AddMonths(4));
                         manager._computeHelper = ComputeHelper.GetComputeItem(manager._workingStateAvansRow.LunaAn, parametriCalcul);
                         manager._computeHelper.CertificateMedicale = new CertificateMedicaleManager().Search2(persoanaRow.IDPersoana);
-                        manager._computeHelper.TipUnitate = EnvironmentVariables.LocalSession.TipUnitate;
-                        manager._computeHelper.CategorieUnitate = EnvironmentVariables.LocalSession.GetCategorieUnitate();
+                        manager._computeHelper.TipUnitate = Globals.TipUnitate;
+                        manager._computeHelper.CategorieUnitate = Globals.GetIdCategorieScoala();
 
                         return manager;
                     }
@@ -184,7 +184,7 @@ namespace WinSal.Classes.Core.Avans
         public void Sync(IDataAccess dAcess)
         {
             StateAvansPersoaneManager avansPersManager = new StateAvansPersoaneManager();
-            DecimalManager decimalManager = new DecimalManager(EnvironmentVariables.LocalSession.GetNrDecimaleSalariu());
+            DecimalManager decimalManager = new DecimalManager(SelneRia.Cache.RunningCulture);
 
             bool invalidateAvansPlata = false;
             foreach (StateAvansPersoaneRow avansPersRow in _avansPersonae)

@@ -41,16 +41,16 @@ namespace WinSal.Classes.Core.Avans
 
             var sql = string.Format("{0} {1} {2} and {3}", sel, from, where, fil);
 
-            var access = new DataAccess(GlobalInfo.WSPool.GetConnection());
+            var access = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             return access.ExecuteQuery(sql);
         }
 
         public string GetCodControl(StateAvansRow avans, int idSursaFinantare)
         {
-            UIVersion appVersion = AppVersion.GetUIVersionByDate(GlobalInfo.CrrState.LunaAn);
+            UIVersion appVersion = AppVersion.GetUIVersionByDate(Globals.GetStatPersonal().LunaAn);
             var avansPersoaneManager = new StateAvansPersoaneManager();
-            var signs = avansPersoaneManager.GetRaportStatAvansDetalii(appVersion, GlobalInfo.CrrState.IdStatPersonal, avans.IDStatAvans, new List<int> { idSursaFinantare }, null, null);
+            var signs = avansPersoaneManager.GetRaportStatAvansDetalii(appVersion, Globals.GetStatPersonal().IdStatPersonal, avans.IDStatAvans, new List<int> { idSursaFinantare }, null, null);
 
             decimal suma = 0;
             foreach (var semnatura in signs.Rows)
@@ -107,7 +107,7 @@ namespace WinSal.Classes.Core.Avans
             var join = GetStateAvansJoinContainer();
             StateAvansVersiuneSchema StateAvansVersiuneSchema = new StateAvansVersiuneSchema(); 
 
-            DataAccessReader<StateAvansRow> access = new DataAccessReader<StateAvansRow>(GlobalInfo.WSPool.GetConnection());
+            DataAccessReader<StateAvansRow> access = new DataAccessReader<StateAvansRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // Several advances can match; the first row returned by the search is used, and null
             // means none exists.
             List<StateAvansRow> result =  access.Search(schema, join , filter, null, 0);
@@ -128,7 +128,7 @@ namespace WinSal.Classes.Core.Avans
 
             StateAvansVersiuneSchema StateAvansVersiuneSchema = new StateAvansVersiuneSchema(); 
 
-            DataAccessReader<StateAvansRow> access = new DataAccessReader<StateAvansRow>(GlobalInfo.WSPool.GetConnection());
+            DataAccessReader<StateAvansRow> access = new DataAccessReader<StateAvansRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<StateAvansRow> result = access.Search(schema, join, filter, null, 0);
             if (result.Count > 0)
             {
@@ -149,7 +149,7 @@ namespace WinSal.Classes.Core.Avans
 
             StateAvansVersiuneSchema StateAvansVersiuneSchema = new StateAvansVersiuneSchema(); 
 
-            DataAccessReader<StateAvansRow> access = new DataAccessReader<StateAvansRow>(GlobalInfo.WSPool.GetConnection());
+            DataAccessReader<StateAvansRow> access = new DataAccessReader<StateAvansRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<StateAvansRow> result = access.Search(schema, join, filter, null, 0);
             if (result.Count > 0)
             {
@@ -170,7 +170,7 @@ namespace WinSal.Classes.Core.Avans
 
             StateAvansVersiuneSchema StateAvansVersiuneSchema = new StateAvansVersiuneSchema(); 
 
-            DataAccessReader<StateAvansRow> access = new DataAccessReader<StateAvansRow>(GlobalInfo.WSPool.GetConnection());
+            DataAccessReader<StateAvansRow> access = new DataAccessReader<StateAvansRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<StateAvansRow> result = access.Search(schema, join, filter, null, 0);
             if (result.Count > 0)
             {
@@ -184,7 +184,7 @@ namespace WinSal.Classes.Core.Avans
 
         public List<StateAvansRow> Search()
         {
-            DataAccessReader<StateAvansRow> access = new DataAccessReader<StateAvansRow>(GlobalInfo.WSPool.GetConnection());
+            DataAccessReader<StateAvansRow> access = new DataAccessReader<StateAvansRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return access.Search(schema);
         }
 
@@ -206,7 +206,7 @@ namespace WinSal.Classes.Core.Avans
 
             var join = GetStateAvansJoinContainer();
 
-            DataAccessReader<StateAvansRow> access = new DataAccessReader<StateAvansRow>(GlobalInfo.WSPool.GetConnection());
+            DataAccessReader<StateAvansRow> access = new DataAccessReader<StateAvansRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return access.Search(schema,join, filter, null, 0);
         }
 
@@ -215,7 +215,7 @@ namespace WinSal.Classes.Core.Avans
             List<string> filter = new List<string>();
             filter.Add(StateAvansPersoaneSchema.IDStatAvans.ToSqlWhere(IDStatAvans));
 
-            DataAccessReader<StateAvansPersoaneRow> access = new DataAccessReader<StateAvansPersoaneRow>(GlobalInfo.WSPool.GetConnection());
+            DataAccessReader<StateAvansPersoaneRow> access = new DataAccessReader<StateAvansPersoaneRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return access.Search(StateAvansPersoaneSchema, filter, 0);
         }
 
@@ -286,7 +286,7 @@ namespace WinSal.Classes.Core.Avans
             ISqlWrapper wrapper = null;
             try
             {
-                wrapper = GlobalInfo.WSPool.GetConnection();
+                wrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 wrapper.BeginTransaction();
                 var access = new DataAccess(wrapper);
 
@@ -331,7 +331,7 @@ namespace WinSal.Classes.Core.Avans
             ISqlWrapper wrapper = null;
             try
             {
-                wrapper = GlobalInfo.WSPool.GetConnection();
+                wrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 wrapper.BeginTransaction();
                 DataAccess access = new DataAccess(wrapper);
                 spRow.VersiuneCurenta = 1;
@@ -366,7 +366,7 @@ namespace WinSal.Classes.Core.Avans
 
         public void Update(StateAvansRow row)
         {
-            DataAccess access = new DataAccess(GlobalInfo.WSPool.GetConnection());
+            DataAccess access = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             Update(row, access);
         }
 
@@ -389,7 +389,7 @@ namespace WinSal.Classes.Core.Avans
 
             try
             {
-                wrapper = GlobalInfo.WSPool.GetConnection();
+                wrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 wrapper.BeginTransaction();
                 var access = new DataAccess(wrapper);
                 Insert(newRow, access);
@@ -460,14 +460,14 @@ namespace WinSal.Classes.Core.Avans
 
                 var avPersoane = new StateAvansPersoaneManager().Search(_idStatAvans);
                 StatPlataDetaliiSyncManager detManager = null;
-                var plata = new StatePlataManager().SelectWorkingItem(GlobalInfo.CrrState.IdStatPersonal);
+                var plata = new StatePlataManager().SelectWorkingItem(Globals.GetStatPersonal().IdStatPersonal);
                 StatePlataDetaliiEntityHolder statePlataDetaliiEntityHolder = null;
                 // Payment details are synced only when a working payment run exists for the same
                 // month and year as the advance and the current state is of the Plata250 type. In
                 // every other case detManager stays null and closing only changes the advance and
                 // its version.
                 if (plata != null && (plata.LunaAn.Month == avansRow.DataAvans.Month && plata.LunaAn.Year == avansRow.DataAvans.Year
-                    && GlobalInfo.GetCurrentState() != null && GlobalInfo.GetCurrentState().TipStatPlata == (int)TipStatDePlata.Plata250))
+                    && Globals.GetStatPlata() != null && Globals.GetStatPlata().TipStatPlata == (int)TipStatDePlata.Plata250))
                 {
                     //IT IS Plata 
                     var avansPersoane = new StateAvansPersoaneManager().Search(_idStatAvans, null, null, null, null);
@@ -478,7 +478,7 @@ namespace WinSal.Classes.Core.Avans
                     }
                     // Order sync is requested only for a usable state whose status code is 2, 3 or
                     // 4.
-                    bool isOPSync = GlobalInfo.GetCurrentState().Utilizabil != false && (GlobalInfo.GetCurrentState().Stare == 3 || GlobalInfo.GetCurrentState().Stare == 4 || GlobalInfo.GetCurrentState().Stare == 2);
+                    bool isOPSync = Globals.GetStatPlata().Utilizabil != false && (Globals.GetStatPlata().Stare == 3 || Globals.GetStatPlata().Stare == 4 || Globals.GetStatPlata().Stare == 2);
                     detManager = new StatPlataDetaliiSyncManager();
                     // The payment details are read before the transaction is opened; only the
                     // write further down runs inside it.
@@ -488,7 +488,7 @@ namespace WinSal.Classes.Core.Avans
 
                 // Reads and validation happen before the connection is taken, so a missing or
                 // non-approved advance fails without a transaction being opened.
-                wrapper = GlobalInfo.WSPool.GetConnection();
+                wrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 wrapper.BeginTransaction();
                 
                 Util.NextStep(this, frmAsyncProgress, TextConstants.Writing, 20);
@@ -508,7 +508,7 @@ namespace WinSal.Classes.Core.Avans
 
                 // update hash
                 var oldHash = avansRow.AvansHash;
-                var newHash = avansRow.GetHashAsString(avPersoane, GlobalInfo.SystemSettings);
+                var newHash = avansRow.GetHashAsString(avPersoane, SelneRia.Cache.RunningCulture);
                 // The payment details are written only when the recomputed hash differs from the
                 // stored one; an unchanged hash skips the sync and only moves the progress to 99.
                 // The new hash itself is not saved here.
@@ -554,7 +554,7 @@ namespace WinSal.Classes.Core.Avans
         public void Deschide(int idStatAvans)
         {
             // Reopening is refused while the current payroll state is closed.
-            if (GlobalInfo.CrrState.Stare == (int)StatusStat.Inchis)
+            if (Globals.GetStatPersonal().Stare == (int)StatusStat.Inchis)
             {
                 throw new EduSalException(TextConstants.StatInchisaNuSePoateDeschideAvans);
             }
@@ -589,7 +589,7 @@ namespace WinSal.Classes.Core.Avans
             ISqlWrapper wrapper = null;
             try
             {
-                wrapper = GlobalInfo.WSPool.GetConnection();
+                wrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 wrapper.BeginTransaction();
                 var access = new DataAccess(wrapper);
                 if (avVersions != null && avVersions.Count > 0)
@@ -600,7 +600,7 @@ namespace WinSal.Classes.Core.Avans
                     avVersions[0].Stare = (int)StatusStat.Aprobat;
                     new StateAvansVersiuneManager().Update(avVersions[0], access);
                     // update hash
-                    LastStat.AvansHash = LastStat.GetHashAsString(avPersoane, GlobalInfo.SystemSettings);
+                    LastStat.AvansHash = LastStat.GetHashAsString(avPersoane, SelneRia.Cache.RunningCulture);
                     Update(LastStat, access);
                 }
                 wrapper.CommitTransaction();
@@ -631,7 +631,7 @@ namespace WinSal.Classes.Core.Avans
             ISqlWrapper wrapper = null;
             try
             {
-                wrapper = GlobalInfo.WSPool.GetConnection();
+                wrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 wrapper.BeginTransaction();
                 var access = new DataAccess(wrapper);
                 NewVersion(wkItem, newStatus, access);
@@ -671,13 +671,13 @@ namespace WinSal.Classes.Core.Avans
         {
             Dictionary<int, int> lstAvOpToBeOpen = new Dictionary<int, int>();
 
-            var wkItemLast = new StateAvansManager().SelectWorkingItemLast(GlobalInfo.CrrState.IdStatPersonal);
+            var wkItemLast = new StateAvansManager().SelectWorkingItemLast(Globals.GetStatPersonal().IdStatPersonal);
             // With no advance at all there is nothing to check, so creation may go ahead.
             if (wkItemLast == null)
                 return true;
 
             var manager = new WinSal.Classes.Core.OP.OPManager();
-            string cacheDate = GlobalInfo.GetCurrentState().LunaAn.ToString("MM.yyyy");
+            string cacheDate = Globals.GetStatPlata().LunaAn.ToString("MM.yyyy");
             // The history check is skipped for the -1 id; the order search and people search below
             // still run with it.
             if (wkItemLast.IDStatAvans != -1)
@@ -723,7 +723,7 @@ namespace WinSal.Classes.Core.Avans
             if (checkLunaUrmatoare && fullMatch == 0)
             {
                 DateTime lunaAvans = new DateTime(wkItemLast.DataAvans.Year, wkItemLast.DataAvans.Month, 1);
-                DateTime curState = new DateTime(GlobalInfo.CrrState.LunaAn.Year, GlobalInfo.CrrState.LunaAn.Month, 1);
+                DateTime curState = new DateTime(Globals.GetStatPersonal().LunaAn.Year, Globals.GetStatPersonal().LunaAn.Month, 1);
                 if (lunaAvans > curState)
                 {
                     return true;

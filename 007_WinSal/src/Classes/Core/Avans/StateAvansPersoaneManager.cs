@@ -16,7 +16,7 @@ using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Classes.DataMapper.StatePersonal.Schema;
 using WinSal.Classes.Reports;
 using WinSalUtils;
-using WinSalUtils.Util;
+using static WinSalUtils.Util;
 using WinSal.Classes.Core.Avans;
 #endregion Using Directives
 

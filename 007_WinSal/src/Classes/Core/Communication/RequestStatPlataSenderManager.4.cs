@@ -22,10 +22,10 @@ namespace WinSal.Classes.Core.Communication
 		/// </summary>
 		private static void validareDataAccident(RequestStatPlataSender requestStatPlataSender, List<StatPlataDetaliiSursaFinantareRow> listSiruriPlata, Dictionary<int, PersoanaContainer> listaPersoane, List<CertificateMedicaleRow> certificateMedicale)
 		{
-			if (AppSettings.StatPlata.LunaAn.Year != 2019)
+			if (Globals.GetStatPlata().LunaAn.Year != 2019)
 				return;
 
-			if (AppSettings.StatPlata.LunaAn.Month != 01)
+			if (Globals.GetStatPlata().LunaAn.Month != 01)
 				return;
 
 			var builder = new StringBuilder();
@@ -120,10 +120,10 @@ namespace WinSal.Classes.Core.Communication
 		private static void validareDataDiabet(RequestStatPlataSender requestStatPlataSender, List<StatPlataDetaliiSursaFinantareRow> listSiruriPlata, Dictionary<int, PersoanaContainer> listaPersoane, List<CertificateMedicaleRow> certificateMedicale)
 		{
 			// Only runs for February 2019.
-			if (AppSettings.StatPlata.LunaAn.Year != 2019)
+			if (Globals.GetStatPlata().LunaAn.Year != 2019)
 				return;
 
-			if (AppSettings.StatPlata.LunaAn.Month != 02)
+			if (Globals.GetStatPlata().LunaAn.Month != 02)
 				return;
 
 			var builder = new StringBuilder();
@@ -217,10 +217,10 @@ namespace WinSal.Classes.Core.Communication
 		private static void validareDataMuncaInceputa(RequestStatPlataSender requestStatPlataSender, List<StatPlataDetaliiSursaFinantareRow> listSiruriPlata, Dictionary<int, PersoanaContainer> listaPersoane, List<CertificateMedicaleRow> certificateMedicale)
 		{
 			// Only runs for April 2019.
-			if (AppSettings.StatPlata.LunaAn.Year != 2019)
+			if (Globals.GetStatPlata().LunaAn.Year != 2019)
 				return;
 
-			if (AppSettings.StatPlata.LunaAn.Month != 04)
+			if (Globals.GetStatPlata().LunaAn.Month != 04)
 				return;
 
 			var builder = new StringBuilder();
@@ -307,10 +307,10 @@ namespace WinSal.Classes.Core.Communication
 		private static void validareDataAutomateMall(RequestStatPlataSender requestStatPlataSender, List<StatPlataDetaliiSursaFinantareRow> listSiruriPlata, Dictionary<int, PersoanaContainer> listaPersoane, List<CertificateMedicaleRow> certificateMedicale)
 		{
 			// Only runs for May 2019.
-			if (AppSettings.StatPlata.LunaAn.Year != 2019)
+			if (Globals.GetStatPlata().LunaAn.Year != 2019)
 				return;
 
-			if (AppSettings.StatPlata.LunaAn.Month != 05)
+			if (Globals.GetStatPlata().LunaAn.Month != 05)
 				return;
 
 			var builder = new StringBuilder();

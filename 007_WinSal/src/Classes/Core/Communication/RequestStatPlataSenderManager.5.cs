@@ -36,7 +36,7 @@ using WinSal.Classes.UI;
 using WinSal.Classes.UI.Secretariat;
 using WinSal.Forms.Pontaj;
 using WinSal.Forms.StatePlata;
-using WinSalUtils.Util;
+using static WinSalUtils.Util;
 using static WinSal.EduSalMessageBox;
 
 namespace WinSal.Classes.Core.Communication

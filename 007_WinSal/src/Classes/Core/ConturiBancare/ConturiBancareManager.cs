@@ -151,7 +151,7 @@ namespace WinSal.Classes.Core.ConturiBancare
 
         public void Update(ConturiBancareRow contBancarRow)
         {
-            DataAccess wrapper = new DataAccess(ConnectionFactory.GetSqlWrapper());
+            DataAccess wrapper = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             this.Update(contBancarRow, wrapper);
         }
@@ -163,7 +163,7 @@ namespace WinSal.Classes.Core.ConturiBancare
 
         public void Insert(ConturiBancareRow newContBancarRow)
         {
-            DataAccess wrapper = new DataAccess(ConnectionFactory.GetSqlWrapper());
+            DataAccess wrapper = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             this.Insert(newContBancarRow, wrapper);
         }
 
@@ -187,7 +187,7 @@ namespace WinSal.Classes.Core.ConturiBancare
 
             try
             {
-                wrapper = ConnectionFactory.GetSqlWrapper();
+                wrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 wrapper.BeginTransaction();
 
                 DataAccess dacc = new DataAccess(wrapper);
@@ -243,7 +243,7 @@ namespace WinSal.Classes.Core.ConturiBancare
                 fieldsCondition.Add(this.contBancarSchema.AreContColector.ToSqlWhere((Boolean)colector));
             }
 
-            DataAccessReader<ConturiBancareRow> reader = new DataAccessReader<ConturiBancareRow>(ConnectionFactory.GetSqlWrapper());
+            DataAccessReader<ConturiBancareRow> reader = new DataAccessReader<ConturiBancareRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(this.contBancarSchema, fieldsCondition, 0);
         }
 
@@ -266,7 +266,7 @@ namespace WinSal.Classes.Core.ConturiBancare
             
             #endregion
 
-            DataAccessReader<WinSal.Compute.ConturiBancareRow> reader = new DataAccessReader<ConturiBancareRow>(ConnectionFactory.GetSqlWrapper());
+            DataAccessReader<WinSal.Compute.ConturiBancareRow> reader = new DataAccessReader<ConturiBancareRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             return reader.Search(this.contBancarSchema, this.GetSearchJoin(personSchema), fieldsCondition, null, 0);
         }
@@ -276,7 +276,7 @@ namespace WinSal.Classes.Core.ConturiBancare
             List<String> fieldsCondition = new List<String>();
             fieldsCondition.Add(this.contBancarSchema.IdContBancar.ToSqlWhere(idContBancar));
 
-            DataAccessReader<ConturiBancareRow> reader = new DataAccessReader<ConturiBancareRow>(ConnectionFactory.GetSqlWrapper());
+            DataAccessReader<ConturiBancareRow> reader = new DataAccessReader<ConturiBancareRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<ConturiBancareRow> contBancarRow = reader.Search(this.contBancarSchema, this.GetSearchJoin(), fieldsCondition, null, 0);
 
             // Zero or several matches both count as not found.

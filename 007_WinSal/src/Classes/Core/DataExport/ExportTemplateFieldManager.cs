@@ -20,7 +20,7 @@ namespace WinSal.Classes.Core.DataExport
 
         public Object Search()
         {
-            DataAccessListReader<Int32> dataAccessListReader = new DataAccessListReader<int>(ConnectionFactory.GetSqlWrapper());
+            DataAccessListReader<Int32> dataAccessListReader = new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // Returns the field list ordered by field order, keyed by the field id, for use as a
             // nomenclature source.
             return dataAccessListReader.Search(exportTemplateFieldSchema, exportTemplateFieldSchema.FieldOrder, exportTemplateFieldSchema.IdTemplateField, exportTemplateFieldSchema.FieldOrder.ColumnName);
@@ -36,7 +36,7 @@ namespace WinSal.Classes.Core.DataExport
                 fieldsCondition.Add(exportTemplateFieldSchema.TemplateId.ToSqlWhere(idTemplate));
             }
 
-            DataAccessReader<ExportTemplateFieldRow> reader = new DataAccessReader<ExportTemplateFieldRow>(ConnectionFactory.GetSqlWrapper());
+            DataAccessReader<ExportTemplateFieldRow> reader = new DataAccessReader<ExportTemplateFieldRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(exportTemplateFieldSchema, fieldsCondition, 0);
         }
 
@@ -46,7 +46,7 @@ namespace WinSal.Classes.Core.DataExport
 
             listCondition.Add(exportTemplateFieldSchema.IdTemplateField.ToSqlWhere(idField));
 
-            DataAccessReader<ExportTemplateFieldRow> fieldReader = new DataAccessReader<ExportTemplateFieldRow>(ConnectionFactory.GetSqlWrapper());
+            DataAccessReader<ExportTemplateFieldRow> fieldReader = new DataAccessReader<ExportTemplateFieldRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<ExportTemplateFieldRow> fieldList = fieldReader.Search(exportTemplateFieldSchema, listCondition, 0);
 
             // Both zero matches and more than one match are treated as an error, so callers always
@@ -83,7 +83,7 @@ namespace WinSal.Classes.Core.DataExport
 
             try
             {
-                wrapper = ConnectionFactory.GetSqlWrapper();
+                wrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 // The delete runs in its own transaction on a fresh connection, not inside any
                 // caller transaction.
                 wrapper.BeginTransaction();
@@ -124,7 +124,7 @@ namespace WinSal.Classes.Core.DataExport
 
             try
             {
-                wrapper = ConnectionFactory.GetSqlWrapper();
+                wrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 wrapper.BeginTransaction();
 
                 DataAccess dAccess = new DataAccess(wrapper);

@@ -44,7 +44,7 @@ namespace WinSal.Classes.Core.ExceptiiScoala
             List<string> where = new List<string> { Schema.Id.ToSqlWhere(id) };
 
             DataAccessReader<ExceptiiScoalaRow> dAccessReader = new
-                DataAccessReader<ExceptiiScoalaRow>(DataMapper.DbConnection.Instance.CreateWrapper());
+                DataAccessReader<ExceptiiScoalaRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             List<ExceptiiScoalaRow> lst = dAccessReader.Search(Schema, where, 0);
 
@@ -82,7 +82,7 @@ namespace WinSal.Classes.Core.ExceptiiScoala
                 where.Add("[" + Schema.Active.ColumnName + "]='" + (active.GetValueOrDefault() ? "1" : "0") + "'");
             }
 
-            DataAccessReader<ExceptiiScoalaRow> dAccessReader = new DataAccessReader<ExceptiiScoalaRow>(DataMapper.DbConnection.Instance.CreateWrapper());
+            DataAccessReader<ExceptiiScoalaRow> dAccessReader = new DataAccessReader<ExceptiiScoalaRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dAccessReader.Search(Schema, null, where, null, 0);
         }
 
@@ -131,7 +131,7 @@ namespace WinSal.Classes.Core.ExceptiiScoala
                 // The local snapshot is read before the transaction begins, so rows inserted
                 // during this pass are not matched against later rows in the same file.
                 List<ExceptiiScoalaRow> localAll = SearchInternal();
-                cmd = DataMapper.DbConnection.Instance.CreateWrapper();
+                cmd = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 cmd.BeginTransaction();
 
                 DataAccess dAccess = new DataAccess(cmd);
@@ -217,7 +217,7 @@ namespace WinSal.Classes.Core.ExceptiiScoala
             }
 
             DataAccessReader<ExceptiiScoalaRow> dAccessReader = new
-                DataAccessReader<ExceptiiScoalaRow>(DataMapper.DbConnection.Instance.CreateWrapper());
+                DataAccessReader<ExceptiiScoalaRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dAccessReader.Search(Schema, null, where, null, 0);
         }
 

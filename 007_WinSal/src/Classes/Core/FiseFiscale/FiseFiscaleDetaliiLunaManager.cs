@@ -49,14 +49,14 @@ namespace WinSal.Classes.Core.FiseFiscale
             // not the plain column.
             string sqlQuery = string.Format("select {0} from {1} {2} {4}", fffColumns, fromClause, order, orderColumn, orderColumns);
 
-            DataAccess dac = new DataAccess(SqlWrapperProvider.Instance.GetSqlWrapper());
+            DataAccess dac = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dac.ExecuteQuery(sqlQuery);
         }
      
 
         public void Insert(FiseFiscaleDetaliiLunaRow newRow)
         {
-            DataAccess dataAccess = new DataAccess(SqlWrapperProvider.Instance.GetSqlWrapper());
+            DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             Insert(newRow, dataAccess);
         }
 
@@ -72,7 +72,7 @@ namespace WinSal.Classes.Core.FiseFiscale
 
         public void Update(FiseFiscaleDetaliiLunaRow newRow)
         {
-            DataAccess dataAccess = new DataAccess(SqlWrapperProvider.Instance.GetSqlWrapper());
+            DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             Update(newRow, dataAccess);
         }
 
@@ -118,7 +118,7 @@ namespace WinSal.Classes.Core.FiseFiscale
             }
 
 
-            DataAccessReader<FiseFiscaleDetaliiLunaRow> dataAccessReader = new DataAccessReader<FiseFiscaleDetaliiLunaRow>(SqlWrapperProvider.Instance.GetSqlWrapper());
+            DataAccessReader<FiseFiscaleDetaliiLunaRow> dataAccessReader = new DataAccessReader<FiseFiscaleDetaliiLunaRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dataAccessReader.Search(tableSchema, joinConditions, whereConditions, null, 0);
 
         }
@@ -130,7 +130,7 @@ namespace WinSal.Classes.Core.FiseFiscale
         public FiseFiscaleDetaliiLunaRow Select(int fisaFiscalaDetaliiLunaId)
         {
             List<string> whereConditions = new List<string>() { tableSchema.IdFisaFiscalaDetaliuLuna.ToSqlWhere(fisaFiscalaDetaliiLunaId) };
-            DataAccessReader<FiseFiscaleDetaliiLunaRow> dataAccessReader = new DataAccessReader<FiseFiscaleDetaliiLunaRow>(SqlWrapperProvider.Instance.GetSqlWrapper());
+            DataAccessReader<FiseFiscaleDetaliiLunaRow> dataAccessReader = new DataAccessReader<FiseFiscaleDetaliiLunaRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<FiseFiscaleDetaliiLunaRow> listRows = dataAccessReader.Search(tableSchema, whereConditions, 0);
             if (listRows.Count == 0)
             {

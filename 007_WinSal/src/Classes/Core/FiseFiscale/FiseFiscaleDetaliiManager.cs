@@ -14,7 +14,7 @@ namespace WinSal.Classes.Core.FiseFiscale
 
         public void Insert(FiseFiscaleDetaliiRow newRow)
         {
-            DataAccess dataAccess = new DataAccess(SqlWrapperProvider.Instance.GetSqlWrapper());
+            DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             Insert(newRow, dataAccess);
         }
 
@@ -30,7 +30,7 @@ namespace WinSal.Classes.Core.FiseFiscale
 
         public void Update(FiseFiscaleDetaliiRow newRow)
         {
-            DataAccess dataAccess = new DataAccess(SqlWrapperProvider.Instance.GetSqlWrapper());
+            DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             Update(newRow, dataAccess);
 
         }
@@ -62,7 +62,7 @@ namespace WinSal.Classes.Core.FiseFiscale
             {
                 whereConditions.Add(tableSchema.FisaFiscalaId.ColumnName + "=" + fisaFiscalaId.Value);
             }
-            DataAccessReader<FiseFiscaleDetaliiRow> dataAccessReader = new DataAccessReader<FiseFiscaleDetaliiRow>(SqlWrapperProvider.Instance.GetSqlWrapper());
+            DataAccessReader<FiseFiscaleDetaliiRow> dataAccessReader = new DataAccessReader<FiseFiscaleDetaliiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dataAccessReader.Search(tableSchema, whereConditions, 0);
 
         }
@@ -76,7 +76,7 @@ namespace WinSal.Classes.Core.FiseFiscale
         {
 
             List<string> whereConditions = new List<string>() { tableSchema.IdFisaFiscalaDetaliu.ToSqlWhere(fisaFiscalaDetaliiId) };
-            DataAccessReader<FiseFiscaleDetaliiRow> dataAccessReader = new DataAccessReader<FiseFiscaleDetaliiRow>(SqlWrapperProvider.Instance.GetSqlWrapper());
+            DataAccessReader<FiseFiscaleDetaliiRow> dataAccessReader = new DataAccessReader<FiseFiscaleDetaliiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<FiseFiscaleDetaliiRow> listRows = dataAccessReader.Search(tableSchema, whereConditions, 0);
             if (listRows.Count == 0)
             {

@@ -14,7 +14,7 @@ namespace WinSal.Classes.Core.FiseFiscale
 
         public void Insert(FiseFiscaleDetaliiPersIntretinereRow newRow)
         {
-            DataAccess dataAccess = new DataAccess(SqlWrapperProvider.Instance.GetSqlWrapper());
+            DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             Insert(newRow, dataAccess);
         }
 
@@ -29,7 +29,7 @@ namespace WinSal.Classes.Core.FiseFiscale
 
         public void Update(FiseFiscaleDetaliiPersIntretinereRow newRow)
         {
-            DataAccess dataAccess = new DataAccess(SqlWrapperProvider.Instance.GetSqlWrapper());
+            DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             Update(newRow, dataAccess);
         }
 
@@ -54,7 +54,7 @@ namespace WinSal.Classes.Core.FiseFiscale
         /// </summary>
         public void Delete(int fisaFiscalaDetaliuId)
         {
-            DataAccess dataAccess = new DataAccess(SqlWrapperProvider.Instance.GetSqlWrapper());
+            DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             dataAccess.Delete(tableSchema.TableName, tableSchema.IdFisaFiscalaDetaliuPersIntretinere.ColumnName, fisaFiscalaDetaliuId);
 
         }
@@ -86,7 +86,7 @@ namespace WinSal.Classes.Core.FiseFiscale
             }
 
 
-            DataAccessReader<FiseFiscaleDetaliiPersIntretinereRow> dataAccessReader = new DataAccessReader<FiseFiscaleDetaliiPersIntretinereRow>(Classes.SqlWrapperProvider.Instance.GetSqlWrapper());
+            DataAccessReader<FiseFiscaleDetaliiPersIntretinereRow> dataAccessReader = new DataAccessReader<FiseFiscaleDetaliiPersIntretinereRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dataAccessReader.Search(tableSchema, joinConditions, whereConditions,null, 0);
 
         }
@@ -98,7 +98,7 @@ namespace WinSal.Classes.Core.FiseFiscale
         {
 
             List<string> whereConditions = new List<string>() { tableSchema.IdFisaFiscalaDetaliuPersIntretinere.ToSqlWhere(fisaFiscalaDetaliipersIntretinereId) };
-            DataAccessReader<FiseFiscaleDetaliiPersIntretinereRow> dataAccessReader = new DataAccessReader<FiseFiscaleDetaliiPersIntretinereRow>(Classes.SqlWrapperProvider.Instance.GetSqlWrapper());
+            DataAccessReader<FiseFiscaleDetaliiPersIntretinereRow> dataAccessReader = new DataAccessReader<FiseFiscaleDetaliiPersIntretinereRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<FiseFiscaleDetaliiPersIntretinereRow> listRows = dataAccessReader.Search(tableSchema, whereConditions, 0);
             if (listRows.Count == 0)
             {

@@ -20,7 +20,7 @@ namespace WinSal.Classes.Core.FiseFiscale
             ISqlWrapper sqlWrapper = null;
             try
             {
-                sqlWrapper = SqlWrapperProvider.Instance.GetSqlWrapper();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 sqlWrapper.BeginTransaction();
                 IDataAccess dataAccess = new DataAccess(sqlWrapper);
                 if(detaliu.IdFisaFiscalaDetaliu>0)
@@ -73,7 +73,7 @@ namespace WinSal.Classes.Core.FiseFiscale
             ISqlWrapper sqlWrapper = null;
             try
             {
-                sqlWrapper = SqlWrapperProvider.Instance.GetSqlWrapper();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 sqlWrapper.BeginTransaction();
                 IDataAccess dataAccess = new DataAccess(sqlWrapper);
                 Delete(fisaFiscalaDetaliId, dataAccess);

@@ -41,7 +41,7 @@ namespace WinSal.Classes.Core.Forms
             {
                 clause.Add("UPPER(" + this.schema.Name.ColumnName + ") LIKE '%" + likeName.Replace("'", "") + "%'");
             }
-            DataAccessReader<FormFieldNomenclaturesRow> dar = new DataAccessReader<FormFieldNomenclaturesRow>(Globals.DB.GetWrapper());
+            DataAccessReader<FormFieldNomenclaturesRow> dar = new DataAccessReader<FormFieldNomenclaturesRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<FormFieldNomenclaturesRow> result = dar.Search(this.schema, null, clause, orderByColumns, default(int), top);
             return result;
         }
@@ -50,7 +50,7 @@ namespace WinSal.Classes.Core.Forms
         {
             if (this.Search(newItem.FieldIdentityId, newItem.Name, null, 1).Count == 0)
             {
-                DataAccess dAccess = new DataAccess(Globals.DB.GetWrapper());
+                DataAccess dAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
                 this.Insert(newItem, dAccess);
             }
         }

@@ -165,7 +165,7 @@ namespace WinSal.Classes.Core.Forms
                 whereCondition.Add(fieldsSchema.FieldIdentity.ToSqlWhere(fieldIdentityId.Value));
             }
 
-            var dataAccessReader = new DataAccessReader<FormFieldsRow>(WinConstants.WSqlConnection.GetSqlWrapper());
+            var dataAccessReader = new DataAccessReader<FormFieldsRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<FormFieldsRow> lFormsRows = dataAccessReader.Search(fieldsSchema, null, whereCondition, null, 0);
 
             return lFormsRows;
@@ -179,7 +179,7 @@ namespace WinSal.Classes.Core.Forms
         public List<FormFieldsRow> Search(FormFieldsFilter filter)
         {
             return DataAccessReader2.Search<FormFieldsRow>(FormFieldsSchema.INSTANCE.TableName, null, filter, null,
-                WinConstants.WSqlConnection.GetSqlWrapper());
+                WinSal.Classes.Database.DatabaseHelper.GetWrapper());
         }
     }
 }

@@ -49,7 +49,7 @@ namespace WinSal.Classes.Core.Forms
             // Results are always ordered by SectionOrder, so callers get a stable section layout.
             orderBy.Add(formsSchema.SectionOrder);
 
-            var dataAccessReader = new DataAccessReader<FormsRow>(WinConstants.WSqlConnection.GetSqlWrapper());
+            var dataAccessReader = new DataAccessReader<FormsRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<FormsRow> lFormsRows = dataAccessReader.Search(formsSchema, null, whereCondition, orderBy, 0);
 
             return lFormsRows;

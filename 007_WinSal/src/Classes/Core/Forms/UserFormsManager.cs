@@ -117,7 +117,7 @@ namespace WinSal.Classes.Core.Forms
                 // Each call opens its own wrapper, so the form row, its values and the new
                 // staff-list version commit or roll back together. A caller's open transaction is
                 // not joined.
-                sqlWrapper = WinConstants.WSqlConnection.GetSqlWrapper();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
 
                 //creeaza conexiunea pentru tranzactie
                 sqlWrapper.BeginTransaction();
@@ -177,7 +177,7 @@ namespace WinSal.Classes.Core.Forms
             ISqlWrapper sqlWrapper = null;
             try
             {
-                sqlWrapper = WinConstants.WSqlConnection.GetSqlWrapper();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
 
                 //creeaza conexiunea pentru tranzactie
                 sqlWrapper.BeginTransaction();
@@ -231,7 +231,7 @@ namespace WinSal.Classes.Core.Forms
             ISqlWrapper sqlWrapper = null;
             try
             {
-                sqlWrapper = WinConstants.WSqlConnection.GetSqlWrapper();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
 
                 //creeaza conexiunea pentru tranzactie
                 sqlWrapper.BeginTransaction();
@@ -310,7 +310,7 @@ namespace WinSal.Classes.Core.Forms
 
             List<UserFormsRow> forms = DataAccessReader2.Search<UserFormsRow>(UserFormsSchema.INSTANCE.TableName,
                 new[] { formsJoin, joinColJOINSTATE },
-                null, rowFilter, formCols, WinConstants.WSqlConnection.GetSqlWrapper());
+                null, rowFilter, formCols, WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             //culege numele formularelor
             FillFormNames(forms);

@@ -9,7 +9,7 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Compute;
 using EduPayOUG48;
-using EduSal.DataAccessLayer.DAL.DB;
+using WinSal.Classes.Database;
 using WinSal.Classes.Core.Forms;
 using WinSal.Classes.Core.Groups;
 using WinSal.Classes.Core.Nomenclatures;
@@ -79,13 +79,13 @@ namespace WinSal.Classes.Core.MultiSDF
         /// <returns></returns>
         private static bool UpdateDatabase()
         {
-            if (DatabaseManager.OpenConnection() == false)
+            if (DatabaseHelper.Connect() == false)
             {
                 // Daca se produce o eroare la deschiderea bazei de date
                 return false;
             }
 
-            if (Util.GetDBVersion(DatabaseManager.DbContext.SqlWrapper) == false)
+            if (Util.GetDBVersion(DatabaseHelper.GetWrapper()) == false)
             {
                 // Daca se produce o eroare la verificarea versiunii bazei de date
                 return false;
@@ -116,26 +116,26 @@ namespace WinSal.Classes.Core.MultiSDF
                 // current DATABASE_FILENAME.
                 ConnectionManager.Instance.CurrentConnection = null;
 
-                ConnectionManager.Instance.SetareGenerala = new SetareGeneralaManager().Select();
+                Globals.SetSetariScoala(new SetareGeneralaManager().Select());
 
                 // formatari din nomenclatoare   
-                ConnectionManager.Instance.NomSurseFinantare = new NomSursaFinantareManager().GetAll();
-                ConnectionManager.Instance.NomCategoriiAngajare = new NomCategorieAngajareManager().GetAllRows();
+                Globals.SetSurseFinantare(new NomSursaFinantareManager().GetAll());
+                Globals.SetCategoriiAngajare(new NomCategorieAngajareManager().GetAllRows());
 
 
-                ConnectionManager.Instance.NomCategoriiInvatamant = new NomCategorieInvatamantManager().GetAllRows();
-                ConnectionManager.Instance.NomTipuriAlteDrepturi = new TipAlteDrepturiManager().SearchForLookup().ToList();
-                ConnectionManager.Instance.NomCategoriiInvatamantList = new NomCategorieInvatamantManager().GetAll();
+                Globals.SetCategoriiInvatamant(new NomCategorieInvatamantManager().GetAllRows());
+                Globals.SetTipuriAlteDrepturi(new TipAlteDrepturiManager().SearchForLookup().ToList());
+                Globals.SetCategoriiInvatamantList(new NomCategorieInvatamantManager().GetAll());
 
-                var forms = new FormsManager().Search(FormsManager.FormsSectionEnum.RetineriSiDeduceri);
-                ConnectionManager.Instance.FormsRetineriSiDeduceri = forms;
+                var forms = new FormsManager().Search(FormsManager.FormsSectionEnum.RetineriSiDeduceri, null, null);
+                Globals.SetFormsRetineriSiDeduceri(forms);
 
-                ConnectionManager.Instance.NomFormatDecimalList = new NomFormatManager().GetDecimalFormats();
-                ConnectionManager.Instance.NomFormatDateTimeList = new NomFormatManager().GetDateTimeFormats();
-                ConnectionManager.Instance.Align = new NomFormatManager().GetAlignTypes();
+                Globals.SetFormatDecimal(new NomFormatManager().GetDecimalFormats());
+                Globals.SetFormatDateTime(new NomFormatManager().GetDateTimeFormats());
+                Globals.Align = new NomFormatManager().GetAlignTypes();
 
                 // Salvam normele didactice din nomenclator, intr-un dictionar cheie-valoare (1 = 18, 2 = 20, etc)
-                ConnectionManager.Instance.NormaDidacticaLunara = new NomNormaDidacticaLunaraManager().SearchAll().GroupBy(c => c.NomNormaDidacticaLunaraValue).Select(c => c.Last())
+                Globals.NormaDidacticaLunara = new NomNormaDidacticaLunaraManager().SearchAll().GroupBy(c => c.NomNormaDidacticaLunaraValue).Select(c => c.Last())
                 .Distinct().ToList().ToDictionary(c => c.NomNormaDidacticaLunaraValue, c => c.NormaPlafon);
 
                 // Only the 12/2017 parameters are loaded. If that row is missing, the ComputeUtil
@@ -170,6 +170,10 @@ namespace WinSal.Classes.Core.MultiSDF
         /// <returns></returns>
         public static bool RunAppStartUp(string codScoala, string username, string password)
         {
+            // The database password must be handed to the cryptography layer before any wrapper
+            // is created.
+            DatabaseHelper.InitializeDatabaseAccess();
+
             LoadSDFuri();
 
             if (string.IsNullOrEmpty(codScoala) == true)
@@ -286,7 +290,7 @@ namespace WinSal.Classes.Core.MultiSDF
                 // Action:
                 // new sdf created from template database
                 //
-                DatabaseManager.CreateNewSDF();
+                DatabaseHelper.CreateTempDatabase();
 
                 // If the template step produced no temporary file, the method skips to the finally
                 // block and returns null.
@@ -303,7 +307,7 @@ namespace WinSal.Classes.Core.MultiSDF
 
                     // A failed open returns null, but the finally block still runs, so the
                     // filename is restored and the temporary copy is deleted.
-                    if (DatabaseManager.OpenConnection() == false)
+                    if (DatabaseHelper.Connect() == false)
                     {
                         return null;
                     }
@@ -312,7 +316,7 @@ namespace WinSal.Classes.Core.MultiSDF
                     ResetConnection();
 
                     // Se reincarca SetareGenerala datele despre versiunea bazei de date
-                    ConnectionManager.Instance.SetareGenerala = new SetareGeneralaManager().Select_Base();
+                    Globals.SetSetariScoala(new SetareGeneralaManager().Select_Base());
 
                     var frmConectareNouSDF = new FrmConectare(Constants.STR_EMPTY, Constants.STR_EMPTY, Constants.STR_EMPTY,
                         true, false, false, closeApp);
@@ -321,7 +325,7 @@ namespace WinSal.Classes.Core.MultiSDF
                     {
                         // The school code comes from SetareGenerala, which the login dialog fills
                         // in.
-                        CurrentSDF = ConnectionManager.Instance.SetareGenerala.CodScoala;
+                        CurrentSDF = Globals.GetSetariScoala().CodScoala;
 
                         // Facem update daca e necesar
                         if (UpdateDatabase() == false)
@@ -403,17 +407,17 @@ namespace WinSal.Classes.Core.MultiSDF
             try
             {
                 // Deschidem conexiunea (DATABASE_FILENAME)
-                if (DatabaseManager.OpenConnection() == false)
+                if (DatabaseHelper.Connect() == false)
                 {
                     return null;
                 }
 
                 // Se reincarca setari generale ...
-                ConnectionManager.Instance.SetareGenerala = new SetareGeneralaManager().Select_Base();
+                Globals.SetSetariScoala(new SetareGeneralaManager().Select_Base());
                 // A database with no general settings or an empty school code cannot be named, so
                 // it is rejected before any update runs.
-                if(ConnectionManager.Instance.SetareGenerala == null 
-                    || string.IsNullOrEmpty(ConnectionManager.Instance.SetareGenerala.CodScoala) == true)
+                if(Globals.GetSetariScoala() == null 
+                    || string.IsNullOrEmpty(Globals.GetSetariScoala().CodScoala) == true)
                 {
                     return null;
                 }
@@ -427,7 +431,7 @@ namespace WinSal.Classes.Core.MultiSDF
                 // Resetam connectia pentru a permite mutarea bazei de date
                 ResetConnection();
 
-                string codScoala = ConnectionManager.Instance.SetareGenerala.CodScoala;
+                string codScoala = Globals.GetSetariScoala().CodScoala;
                 string dbFilename = string.Format(ConnectionManager.Instance.SDF_NEW_SCHOOL_Name,
                     ConnectionManager.Instance.SDFFolder, codScoala);
                 // An existing file for this school code aborts the import before the move. The
@@ -527,10 +531,10 @@ namespace WinSal.Classes.Core.MultiSDF
             {
                 // Silent mode skips the login, so the school code is written straight into the
                 // loaded settings. This needs SetareGenerala to be non-null already.
-                ConnectionManager.Instance.SetareGenerala.CodScoala = codScoala;
+                Globals.GetSetariScoala().CodScoala = codScoala;
             }
 
-            CurrentSDF = ConnectionManager.Instance.SetareGenerala.CodScoala;
+            CurrentSDF = Globals.GetSetariScoala().CodScoala;
             // The name format must match the existence check above, or the check tests a different
             // file from the one that gets opened.
             Constants.DATABASE_FILENAME = string.Format(ConnectionManager.Instance.SDF_NAME, ConnectionManager.Instance.SDFFolder, string.Format(EdusalStatSDFFormat, CurrentSDF));
@@ -544,7 +548,7 @@ namespace WinSal.Classes.Core.MultiSDF
             //
             // Set functiile Auxiliare -> TORVAVIK
             //
-            nomItems = new NomSalariuGrilaNedidacticManager().SearchAsDataSource();
+            nomItems = new NomSalariuGrilaNedidacticManager().SearchAsDataSource(null, null, null, null, null, null, null);
             List<string> funcAux = ComputeSalarySettings.FunctiiAuxTORVAVIKNames;
             // FunctiiAuxTORVAVIK keeps the grid row ids whose NomFunctie equals one of the names in
             // FunctiiAuxTORVAVIKNames exactly, with case counting. A name that matches no grid item
@@ -671,7 +675,7 @@ namespace WinSal.Classes.Core.MultiSDF
         /// <returns></returns>
         public static bool CheckUpdates()
         {
-            return CheckUpdates(DatabaseManager.DbContext.SqlWrapper, Constants.DATABASE_FILENAME);
+            return CheckUpdates(DatabaseHelper.GetWrapper(), Constants.DATABASE_FILENAME);
         }
 
         /// <summary>
@@ -697,7 +701,7 @@ namespace WinSal.Classes.Core.MultiSDF
                 Application.DoEvents();
 
                 // Configureaza folderul pentru stocarea datelor specifice OUG48
-                if (!AppConfig.Configure(ConnectionManager.Instance.SDFFolder, ConnectionManager.Instance.SetareGenerala.CodScoala, new OUG48Service()))
+                if (!AppConfig.Configure(ConnectionManager.Instance.SDFFolder, Globals.GetSetariScoala().CodScoala, new OUG48Service()))
                 {
                     fupdater.Close();
                     EduSalMessageBox.Show(

@@ -29,7 +29,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 		/// <returns></returns>
         public object Search()
         {
-            DataAccessListReader<Int32> dataAccess = new DataAccessListReader<Int32>(Core.GlobalObjects.CrtConnection.GetSqlWrapper());
+            DataAccessListReader<Int32> dataAccess = new DataAccessListReader<Int32>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // Selection list keyed by the integer IDNomCAS and ordered by Denumire. CodDenumire
             // below is keyed by the string CodCasa instead, hence the String type argument.
             return dataAccess.Search(tableSchema, tableSchema.Denumire, tableSchema.IDNomCAS, tableSchema.Denumire.ColumnName);
@@ -42,7 +42,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         /// <returns></returns>
         public object CodDenumire()
         {
-            DataAccessListReader<String> dataAccess = new DataAccessListReader<String>(Core.GlobalObjects.CrtConnection.GetSqlWrapper());
+            DataAccessListReader<String> dataAccess = new DataAccessListReader<String>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dataAccess.Search(tableSchema, tableSchema.Denumire, tableSchema.CodCasa, tableSchema.Denumire.ColumnName);
         }
 
@@ -67,7 +67,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             if (cod != null)
                 whereClause.Add("LOWER(" + tableSchema.CodCasa.ColumnName + ") = '" + cod.ToLower().Replace("'", "''") + "'");
 
-            DataAccessReader<NomCASRow> dataAccess = new DataAccessReader<NomCASRow>(Core.GlobalObjects.CrtConnection.GetSqlWrapper());
+            DataAccessReader<NomCASRow> dataAccess = new DataAccessReader<NomCASRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dataAccess.Search(tableSchema, whereClause, 0);
         }
 
@@ -79,7 +79,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         public NomCASRow TrySelect(Int32 IDNomCAS)
         {
             List<string> param = new List<string> { tableSchema.IDNomCAS.ToSqlWhere(IDNomCAS) };
-            DataAccessReader<NomCASRow> dataAccess = new DataAccessReader<NomCASRow>(Core.GlobalObjects.CrtConnection.GetSqlWrapper());
+            DataAccessReader<NomCASRow> dataAccess = new DataAccessReader<NomCASRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<NomCASRow> searchResult = dataAccess.Search(tableSchema, param, 0);
             // Returns null both when the id is absent and when more than one row matches, so
             // callers cannot tell these cases apart.
@@ -115,7 +115,7 @@ namespace WinSal.Classes.Core.Nomenclatures
                 throw new EduSalException(Global.Messages.EngineMessage.GetMessageByID(Global.Base.EngineMessageID.EDSD_3250));
             }
 
-            DataAccess dataAccess = new DataAccess(Core.GlobalObjects.CrtConnection.GetSqlWrapper());
+            DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             decimal? id = dataAccess.Insert(tableSchema, newRow);
             // The key comes back as decimal. When it is returned, it is written back onto newRow
             // so the caller sees the stored id.
@@ -139,7 +139,7 @@ namespace WinSal.Classes.Core.Nomenclatures
                 throw new EduSalException(Global.Messages.EngineMessage.GetMessageByID(Global.Base.EngineMessageID.EDSD_3250));
             }
 
-            DataAccess dataAccess = new DataAccess(Core.GlobalObjects.CrtConnection.GetSqlWrapper());
+            DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             dataAccess.Update(tableSchema, newRow);
         }
 
@@ -152,7 +152,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             WinSalUtils.ISqlWrapper sqlWrapper = null;
             try
             {
-                sqlWrapper = Core.GlobalObjects.CrtConnection.GetSqlWrapper();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 // The delete runs in its own transaction on this wrapper. Any failure rolls it
                 // back and rethrows, and the connection is closed in every case through finally.
                 sqlWrapper.BeginTransaction();

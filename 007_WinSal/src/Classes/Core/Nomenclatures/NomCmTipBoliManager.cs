@@ -44,7 +44,7 @@ namespace WinSal.Classes.Core.Nomenclatures {
                 // or 0.
                 searchCriteria.Add("tbl." + tableSchema.ImpuneMasuraIzolarii.ColumnName + "=" + impuneMasuraIzolarii);
             }
-            DataAccessReader<NomCmTipBoliRow> reader = new DataAccessReader<NomCmTipBoliRow>(DataAccess.GetWrapper());
+            DataAccessReader<NomCmTipBoliRow> reader = new DataAccessReader<NomCmTipBoliRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             return reader.Search(tableSchema, null, searchCriteria, null);
 

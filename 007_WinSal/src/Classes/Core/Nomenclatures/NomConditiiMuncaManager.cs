@@ -22,7 +22,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         public object Search()
         {
             NomConditiiMuncaSchema nomTable = new NomConditiiMuncaSchema();
-            DataAccessListReader<Int32> dataAccess = new DataAccessListReader<Int32>(Core.GlobalObjects.CrtConnection.GetSqlWrapper());
+            DataAccessListReader<Int32> dataAccess = new DataAccessListReader<Int32>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dataAccess.Search(nomTable, nomTable.ConditiiMunca, nomTable.IDConditiiMunca);
         }
 	}

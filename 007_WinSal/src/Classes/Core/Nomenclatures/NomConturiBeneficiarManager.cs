@@ -26,7 +26,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 
         public object SearchWithNull()
         {
-            var reader = new DataAccessListReader<int>(UtilsGeneral.GetWrapper());
+            var reader = new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             var list = reader.Search(_schema, _schema.NumeBeneficiar, _schema.IdContBeneficiar);
 
             // The blank item with value 0 goes first so a combo can show "no account"; 0 must
@@ -74,13 +74,13 @@ namespace WinSal.Classes.Core.Nomenclatures
                 whereParts.Add(" WHERE " + _schema.IdContBeneficiar.ColumnName + " <> " + skipId.Value);
             }
 
-            var reader = new DataAccessReader<NomConturiBeneficiarRow>(UtilsGeneral.GetWrapper());
+            var reader = new DataAccessReader<NomConturiBeneficiarRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(_schema, null, whereParts, null, 0, top);
         }
 
         public List<NomConturiBeneficiarRow> SearchAllAndEmpty()
         {
-            var reader = new DataAccessReader<NomConturiBeneficiarRow>(UtilsGeneral.GetWrapper());
+            var reader = new DataAccessReader<NomConturiBeneficiarRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             // The empty row is put in front of the result, so a grid always starts with a blank
             // row (id 0), even when the read gives null.
@@ -111,7 +111,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         {
             var whereParts = new List<string> { _schema.IdContBeneficiar.ToSqlWhere(idContBeneficiar) };
 
-            var reader = new DataAccessReader<NomConturiBeneficiarRow>(UtilsGeneral.GetWrapper());
+            var reader = new DataAccessReader<NomConturiBeneficiarRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             var result = reader.Search(_schema, whereParts, 0);
 
             if (result.Count != 1)
@@ -136,7 +136,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 
         public void Insert(NomConturiBeneficiarRow newRow)
         {
-            DataAccess access = new DataAccess(UtilsGeneral.GetWrapper());
+            DataAccess access = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // The key comes back as decimal and is narrowed to int; a key above int.MaxValue
             // throws OverflowException in Convert.ToInt32.
             decimal? newDecimal = access.Insert(_schema, newRow);
@@ -149,7 +149,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 
         public void Update(NomConturiBeneficiarRow newRow)
         {
-            DataAccess access = new DataAccess(UtilsGeneral.GetWrapper());
+            DataAccess access = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             access.Update(_schema, newRow);
         }
 
@@ -172,7 +172,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             ISqlWrapper sqlWrapper = null;
             try
             {
-                sqlWrapper = UtilsGeneral.GetWrapper();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 sqlWrapper.BeginTransaction();
 
                 DataAccess access = new DataAccess(sqlWrapper);

@@ -16,7 +16,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         public object Search()
         {
             NomGradDidacticSchema schema = new NomGradDidacticSchema();
-            DataAccessListReader<int> reader = new DataAccessListReader<int>(SalUtils.getSqlWrapper());
+            DataAccessListReader<int> reader = new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // The last argument is the id column's name, so items come ordered by id, as far as
             // the reader applies it.
             return reader.Search(schema, schema.NomGradDidacticValue, schema.IDNomGradDidactic, schema.IDNomGradDidactic.ColumnName);
@@ -26,7 +26,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         public List<NomGradDidacticRow> SearchAll()
         {
             NomGradDidacticSchema schema = new NomGradDidacticSchema();
-            DataAccessReader<NomGradDidacticRow> reader = new DataAccessReader<NomGradDidacticRow>(SalUtils.getSqlWrapper());
+            DataAccessReader<NomGradDidacticRow> reader = new DataAccessReader<NomGradDidacticRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // Null criteria read every grade; the local schema created above is left unused.
             return reader.Search(tc_GradDidactic, null, 0);            
         }
@@ -39,7 +39,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         {
             List<string> sql = new List<string>();
             sql.Add(tc_GradDidactic.IDNomGradDidactic.ToSqlWhere(IDNomCAS));
-            DataAccessReader<NomGradDidacticRow> reader = new DataAccessReader<NomGradDidacticRow>(SalUtils.getSqlWrapper());
+            DataAccessReader<NomGradDidacticRow> reader = new DataAccessReader<NomGradDidacticRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<NomGradDidacticRow> list = reader.Search(tc_GradDidactic, sql, 0);
             if (list.Count != 1)
             {

@@ -35,7 +35,7 @@ namespace WinSal.Classes.Core.Nomenclatures
                     + data + "' OR " + tc_NormaDidacticaLunara.PanaLa.ColumnName + " IS NULL";
             }
 
-            DataAccessReader<decimal> reader = new DataAccessListReader<decimal>(SalUtils.getSqlWrapper());
+            DataAccessReader<decimal> reader = new DataAccessListReader<decimal>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(tc_NormaDidacticaLunara, tc_NormaDidacticaLunara.NomNormaDidacticaLunaraValue, null, tc_NormaDidacticaLunara.NomNormaDidacticaLunaraValue, tc_NormaDidacticaLunara.NomNormaDidacticaLunaraValue.ColumnName, sqlWhere);            
         }
 
@@ -55,7 +55,7 @@ namespace WinSal.Classes.Core.Nomenclatures
                 };
             }
 
-            DataAccessReader<NomNormaDidacticaLunaraRow> reader = new DataAccessReader<NomNormaDidacticaLunaraRow>(SalUtils.getSqlWrapper());
+            DataAccessReader<NomNormaDidacticaLunaraRow> reader = new DataAccessReader<NomNormaDidacticaLunaraRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // The third argument is 1 here but 0 in the other managers.
             return reader.Search(tc_NormaDidacticaLunara, sqlCriterias, 1).ToList();
         }
@@ -66,7 +66,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         public NomNormaDidacticaLunaraRow TrySelect(int idPK)
         {
             List<string> sql = new List<string>{ tc_NormaDidacticaLunara.IDNomNormaDidacticaLunara.ToSqlWhere(idPK)};
-            DataAccessReader<NomNormaDidacticaLunaraRow> reader = new DataAccessReader<NomNormaDidacticaLunaraRow>(SalUtils.getSqlWrapper());
+            DataAccessReader<NomNormaDidacticaLunaraRow> reader = new DataAccessReader<NomNormaDidacticaLunaraRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<NomNormaDidacticaLunaraRow> list = reader.Search(tc_NormaDidacticaLunara, sql, 1);
             if (list.Count != 1)
             {

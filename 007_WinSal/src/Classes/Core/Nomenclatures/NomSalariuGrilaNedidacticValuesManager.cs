@@ -144,7 +144,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 
             //IMPORTANT! Trebuie sa facem asa deoarece bindingul in grid se face doar pe setul de coloane calificat "tabel."
             List<DBColumn> columns = new List<DBColumn>{ (new NomSalariuGrilaNedidacticSchema().NomFunctie),(new NomSalariuGrilaNedidacticSchema().NomStudii) };
-            DataAccessReader<NomSalariuGrilaNedidacticRow> reader = new DataAccessReader<NomSalariuGrilaNedidacticRow>(DataAccess.GetWrapper());
+            DataAccessReader<NomSalariuGrilaNedidacticRow> reader = new DataAccessReader<NomSalariuGrilaNedidacticRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(table, joinTables, searchCriteria, columns);
         }
 
@@ -203,7 +203,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             ISqlWrapper wrapper = null;
             try
             {
-                wrapper = DataAccess.GetWrapper();
+                wrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 wrapper.BeginTransaction();
                 DataAccess dAccess = new DataAccess(wrapper);
 
@@ -261,7 +261,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         public object Search()
         {
             NomSalariuGrilaNedidacticSchema nomSchema = new NomSalariuGrilaNedidacticSchema();
-            DataAccessListReader<int> reader = new DataAccessListReader<int>(DataAccess.GetWrapper());
+            DataAccessListReader<int> reader = new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(nomSchema, nomSchema.NomFunctie, nomSchema.IDNomSalariuGrilaNedidactic);
         }
 

@@ -13,7 +13,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 
         public List<NomStudiiRow> GetAll()
         {
-            DataAccessReader<NomStudiiRow> reader = new DataAccessReader<NomStudiiRow>(SalUtils.getSqlWrapper());
+            DataAccessReader<NomStudiiRow> reader = new DataAccessReader<NomStudiiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // Null criteria read the whole table.
             return reader.Search(tc_Studii, null, 0);
         }
@@ -21,7 +21,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         public object Search()
         {
             NomStudiiSchema schema = new NomStudiiSchema();
-            DataAccessListReader<int> reader = new DataAccessListReader<int>(SalUtils.getSqlWrapper());
+            DataAccessListReader<int> reader = new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(schema, schema.NomStudiiCode, schema.IDNomStudii);
         }
 
@@ -33,7 +33,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         {
             NomStudiiSchema schema = new NomStudiiSchema();
             int return_value = 0;
-            DataAccessListReader<int> reader = new DataAccessListReader<int>(SalUtils.getSqlWrapper());
+            DataAccessListReader<int> reader = new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<ListItemRow<int>> list = reader.Search(schema, schema.NomStudiiCode, schema.IDNomStudii);
             for (int i = 0; i < list.Count; i++)
             {
@@ -57,7 +57,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         public object SearchDidactic()
         {
             NomStudiiSchema schema = new NomStudiiSchema();
-            DataAccessListReader<int> reader = new DataAccessListReader<int>(SalUtils.getSqlWrapper());
+            DataAccessListReader<int> reader = new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<ListItemRow<int>> list = reader.Search(schema, schema.NomStudiiCode, schema.IDNomStudii);
             for (int i = 0; i < list.Count; i++)
             {
@@ -75,7 +75,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         {
             List<string> sql = new List<string>();
             sql.Add(tc_Studii.IDNomStudii.ToSqlWhere(IDNomCAS));
-            DataAccessReader<NomStudiiRow> reader = new DataAccessReader<NomStudiiRow>(SalUtils.getSqlWrapper());
+            DataAccessReader<NomStudiiRow> reader = new DataAccessReader<NomStudiiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<NomStudiiRow> list = reader.Search(tc_Studii, sql, 0);
             if (list.Count != 1)
             {

@@ -21,7 +21,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 
         public object Search()
         {
-            DataAccessListReader<int> dalr = new DataAccessListReader<int>(UtilsGeneral.GetWrapper());
+            DataAccessListReader<int> dalr = new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // The fourth argument is the id column, given here as the sort column, so the list
             // comes back in id order.
             return dalr.Search(_schema, _schema.CategorieInvatamant, _schema.IdNomCategorieInvatamant, _schema.IdNomCategorieInvatamant.ColumnName);
@@ -29,7 +29,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 
         public List<INomRow> GetAllRows()
         {
-            var reader = new DataAccessReader<NomCategorieInvatamantRow>(UtilsGeneral.GetWrapper());
+            var reader = new DataAccessReader<NomCategorieInvatamantRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return ToINomRows(reader.Search(_schema, (List<string>)null, 0));
         }
 
@@ -47,7 +47,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 
         public List<NomCategorieInvatamantRow> GetAll()
         {
-            var reader = new DataAccessReader<NomCategorieInvatamantRow>(UtilsGeneral.GetWrapper());
+            var reader = new DataAccessReader<NomCategorieInvatamantRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             var result = reader.Search(_schema, (List<string>)null, 0);
             return result;
         }
@@ -60,7 +60,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         {
             var whereParts = new List<string> { _schema.IdNomCategorieInvatamant.ToSqlWhere(idNomSursaFinantare) };
 
-            var reader = new DataAccessReader<NomCategorieInvatamantRow>(UtilsGeneral.GetWrapper());
+            var reader = new DataAccessReader<NomCategorieInvatamantRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             var result = reader.Search(_schema, whereParts, 0);
 
             if (result.Count != 1)
@@ -103,7 +103,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         {
             NomObligatiiPlata112Schema _schema = new NomObligatiiPlata112Schema();
 
-            DataAccessListReader<int> dalr = new DataAccessListReader<int>(UtilsGeneral.GetWrapper());
+            DataAccessListReader<int> dalr = new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dalr.Search(_schema, _schema.Explicatie, _schema.IDNom);
         }
         public NomObligatiiPlata112Row Select(int idNom)
@@ -114,7 +114,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             List<NomObligatiiPlata112Row> list;
 
 
-            DataAccessReader<NomObligatiiPlata112Row> reader = new DataAccessReader<NomObligatiiPlata112Row>(UtilsGeneral.GetWrapper());
+            DataAccessReader<NomObligatiiPlata112Row> reader = new DataAccessReader<NomObligatiiPlata112Row>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             list = reader.Search(_schema, whereParts, 0);
 
             // With no matching row, list[0] throws ArgumentOutOfRangeException. With several
@@ -133,7 +133,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             List<string> whereParts = new List<string> { _schema.Valoare.ToSqlWhere(valoare) };
             List<NomObligatiiPlata112Row> list;
 
-            DataAccessReader<NomObligatiiPlata112Row> reader = new DataAccessReader<NomObligatiiPlata112Row>(UtilsGeneral.GetWrapper());
+            DataAccessReader<NomObligatiiPlata112Row> reader = new DataAccessReader<NomObligatiiPlata112Row>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             list = reader.Search(_schema, whereParts, 0);
 
             return list[0];
@@ -145,7 +145,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 
             List<NomObligatiiPlata112Row> list;
 
-            DataAccessReader<NomObligatiiPlata112Row> reader = new DataAccessReader<NomObligatiiPlata112Row>(UtilsGeneral.GetWrapper());
+            DataAccessReader<NomObligatiiPlata112Row> reader = new DataAccessReader<NomObligatiiPlata112Row>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // An empty filter list gives every row.
             list = reader.Search(_schema, new List<string>(), 0);
             return list;
@@ -170,7 +170,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 
         public object Search()
         {
-            DataAccessListReader<int> dalr = new DataAccessListReader<int>(UtilsGeneral.GetWrapper());
+            DataAccessListReader<int> dalr = new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dalr.Search(_schema, _schema.Explicatie, _schema.IdNomScutire112);
         }
 
@@ -178,7 +178,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         {
             var whereParts = new List<string> { _schema.IdNomScutire112.ToSqlWhere(id) };
 
-            var reader = new DataAccessReader<NomScutiri112Row>(UtilsGeneral.GetWrapper());
+            var reader = new DataAccessReader<NomScutiri112Row>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             var result = reader.Search(_schema, whereParts, 0);
 
             // The same error code as the teaching-category lookup, so the code alone does not tell

@@ -22,7 +22,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         {
             // List of insured-person types, keyed by IdNomTipAsigurat and showing TipAsigurat.
             NomTipAsiguratSchema tableSchema = new NomTipAsiguratSchema();
-            DataAccessListReader<Int32> dataAccess = new DataAccessListReader<Int32>(Core.GlobalObjects.CrtConnection.GetSqlWrapper());
+            DataAccessListReader<Int32> dataAccess = new DataAccessListReader<Int32>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dataAccess.Search(tableSchema, tableSchema.TipAsigurat, tableSchema.IdNomTipAsigurat);
         }
 
@@ -33,7 +33,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         public List<NomTipAsiguratRow> SearchAll()
         {
             NomTipAsiguratSchema tableSchema = new NomTipAsiguratSchema();
-            DataAccessReader<NomTipAsiguratRow> dataAccess = new DataAccessReader<NomTipAsiguratRow>(Core.GlobalObjects.CrtConnection.GetSqlWrapper());
+            DataAccessReader<NomTipAsiguratRow> dataAccess = new DataAccessReader<NomTipAsiguratRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // Passes null as the where list, unlike the other managers which pass an empty list.
             return dataAccess.Search(tableSchema, null, 0);
         }
@@ -48,7 +48,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             NomTipAsiguratSchema tableSchema = new NomTipAsiguratSchema();
 
             List<string> param = new List<string> { tableSchema.IdNomTipAsigurat.ToSqlWhere(idNomTipAsigurat) };
-            DataAccessReader<NomTipAsiguratRow> dataAccess = new DataAccessReader<NomTipAsiguratRow>(Core.GlobalObjects.CrtConnection.GetSqlWrapper());
+            DataAccessReader<NomTipAsiguratRow> dataAccess = new DataAccessReader<NomTipAsiguratRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<NomTipAsiguratRow> rows = dataAccess.Search(tableSchema, param, 0);
             // Assumes at least one row matches. An unknown id makes rows[0] throw
             // ArgumentOutOfRangeException, not the EDSD_3236 message the other Select methods use.

@@ -57,7 +57,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 			// Select expects exactly one row for the id. Zero rows or duplicate rows both raise
 			// the EDSD_3236 message rather than picking one.
 			List<string> param = new List<string> {tableSchema.IDTipSalariat.ToSqlWhere(id)};
-			DataAccessReader<NomTipSalariatRow> dataAccess = new DataAccessReader<NomTipSalariatRow>(Core.GlobalObjects.CrtConnection.GetSqlWrapper());
+			DataAccessReader<NomTipSalariatRow> dataAccess = new DataAccessReader<NomTipSalariatRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 			List<NomTipSalariatRow> searchResult = dataAccess.Search(tableSchema, param, 0);
 
 			if (searchResult.Count != 1)
@@ -73,7 +73,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 		/// <returns></returns>
         public List<NomTipSalariatRow> SelectAll()
         {
-            DataAccessReader<NomTipSalariatRow> dataAccess = new DataAccessReader<NomTipSalariatRow>(Core.GlobalObjects.CrtConnection.GetSqlWrapper());
+            DataAccessReader<NomTipSalariatRow> dataAccess = new DataAccessReader<NomTipSalariatRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // An empty where list means no filter, so all rows are read. Search sorts them by
             // OrdineAfisare afterwards.
             return dataAccess.Search(tableSchema, new List<string>(), 0);

@@ -47,7 +47,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             ISqlWrapper sqlWrapper = null;
             try
             {
-                sqlWrapper = SalUtils.getSqlWrapper();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 sqlWrapper.BeginTransaction();
                 DataAccess dataAccess = new DataAccess(sqlWrapper);
                 for (int i = 0; i < list.Count; i++)
@@ -88,7 +88,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             {
                 sqlCriterias.Add(schema.TipTaxa.ColumnName + "=" + (int)tipTaxa);
             }
-            DataAccessReader<NomTipTaxaRow> reader = new DataAccessReader<NomTipTaxaRow>(SalUtils.getSqlWrapper());
+            DataAccessReader<NomTipTaxaRow> reader = new DataAccessReader<NomTipTaxaRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(schema, sqlCriterias, 0);
         }
     }

@@ -26,7 +26,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         public object Search()
         {
             NomVechimeInvatamantSchema schema = new NomVechimeInvatamantSchema();
-            DataAccessListReader<int> reader = new DataAccessListReader<int>(SalUtils.getSqlWrapper());
+            DataAccessListReader<int> reader = new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(schema, schema.NomVechimeInvatamantValue, schema.IDNomVechimeInvatamant);
         }
        
@@ -38,7 +38,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         {
             List<string> sqlCriterias = new List<string>();
             sqlCriterias.Add(tc_NomVechimeInvatamant.TipLegislatie.ToSqlWhere((int)tip));
-            DataAccessReader<NomVechimeInvatamantRow> reader = new DataAccessReader<NomVechimeInvatamantRow>(SalUtils.getSqlWrapper());
+            DataAccessReader<NomVechimeInvatamantRow> reader = new DataAccessReader<NomVechimeInvatamantRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(tc_NomVechimeInvatamant, sqlCriterias, 0);
         }
 
@@ -48,7 +48,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         public static List<NomVechimeInvatamantRow> SearchAll()
         {
             List<string> sqlCriterias = new List<string>();
-            DataAccessReader<NomVechimeInvatamantRow> reader = new DataAccessReader<NomVechimeInvatamantRow>(SalUtils.getSqlWrapper());
+            DataAccessReader<NomVechimeInvatamantRow> reader = new DataAccessReader<NomVechimeInvatamantRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(tc_NomVechimeInvatamant, sqlCriterias, 0);
         }
 
@@ -59,7 +59,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             // Matches any row with bit 2 set; Amandoua is passed as {1} but the format never uses
             // it. Example: 6 & 2 = 2, so it matches.
             sqlCriterias.Add(string.Format("({0} & {2})={2}", tc_NomVechimeInvatamant.TipLegislatie.ColumnName, (int)Type.Amandoua, (int)Type.Legea63));
-            DataAccessReader<NomVechimeInvatamantRow> reader = new DataAccessReader<NomVechimeInvatamantRow>(SalUtils.getSqlWrapper());
+            DataAccessReader<NomVechimeInvatamantRow> reader = new DataAccessReader<NomVechimeInvatamantRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(tc_NomVechimeInvatamant, sqlCriterias, 0);
         }
 
@@ -69,7 +69,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             List<string> sqlCriterias = new List<string>();            
             // Matches any row with bit 4 set; as above, the Amandoua argument is not used.
             sqlCriterias.Add(string.Format("({0} & {2})={2}", tc_NomVechimeInvatamant.TipLegislatie.ColumnName, (int)Type.Amandoua, (int)Type.OUG20));
-            DataAccessReader<NomVechimeInvatamantRow> reader = new DataAccessReader<NomVechimeInvatamantRow>(SalUtils.getSqlWrapper());
+            DataAccessReader<NomVechimeInvatamantRow> reader = new DataAccessReader<NomVechimeInvatamantRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(tc_NomVechimeInvatamant, sqlCriterias, 0);
         }
 
@@ -79,14 +79,14 @@ namespace WinSal.Classes.Core.Nomenclatures
             List<string> sqlCriterias = new List<string>();
             // Matches any row with bit 8 set, for example 8 or 10.
             sqlCriterias.Add(string.Format("({0} & {1})={1}", tc_NomVechimeInvatamant.TipLegislatie.ColumnName, (int)Type.Legea153));
-            DataAccessReader<NomVechimeInvatamantRow> reader = new DataAccessReader<NomVechimeInvatamantRow>(SalUtils.getSqlWrapper());
+            DataAccessReader<NomVechimeInvatamantRow> reader = new DataAccessReader<NomVechimeInvatamantRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<NomVechimeInvatamantRow> lst_return = reader.Search(tc_NomVechimeInvatamant, sqlCriterias, 0);
 
             sqlCriterias = new List<string>();
             // Adds the rows with ids 7 and 8 no matter what flags they carry; a row with bit 8 set
             // and one of these ids is returned twice.
             sqlCriterias.Add(string.Format("{0} IN (7,8)",tc_NomVechimeInvatamant.IDNomVechimeInvatamant.ColumnName));
-            DataAccessReader<NomVechimeInvatamantRow> reader1 = new DataAccessReader<NomVechimeInvatamantRow>(SalUtils.getSqlWrapper());
+            DataAccessReader<NomVechimeInvatamantRow> reader1 = new DataAccessReader<NomVechimeInvatamantRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<NomVechimeInvatamantRow> lst154 = reader1.Search(tc_NomVechimeInvatamant, sqlCriterias, 0);
             lst_return.AddRange(lst154);
             return lst_return;
@@ -98,7 +98,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         public NomVechimeInvatamantRow Select(int IDNomCAS)
         {
             List<string> sql = new List<string>{ tc_NomVechimeInvatamant.IDNomVechimeInvatamant.ToSqlWhere(IDNomCAS)};
-            DataAccessReader<NomVechimeInvatamantRow> reader = new DataAccessReader<NomVechimeInvatamantRow>(SalUtils.getSqlWrapper());
+            DataAccessReader<NomVechimeInvatamantRow> reader = new DataAccessReader<NomVechimeInvatamantRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<NomVechimeInvatamantRow> list = reader.Search(tc_NomVechimeInvatamant, sql, 0);
             if (list.Count != 1)
             {

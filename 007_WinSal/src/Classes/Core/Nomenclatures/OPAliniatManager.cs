@@ -70,7 +70,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         public object Search()
         {
             DataAccessListReader<int> dataAccessReader =
-               new DataAccessListReader<int>(ConnectionFactories.CurrentConnectionFactory.GetSqlWrapper());
+               new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             var searchIterator =
                dataAccessReader.Search(OPAliniatSchema,
@@ -84,7 +84,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         public List<OPAliniateRow> GetAll()
         {
             DataAccessReader<OPAliniateRow> dataAccessReader =
-               new DataAccessReader<OPAliniateRow>(ConnectionFactories.CurrentConnectionFactory.GetSqlWrapper());
+               new DataAccessReader<OPAliniateRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             var result = dataAccessReader.Search(OPAliniatSchema);
 
@@ -101,10 +101,10 @@ namespace WinSal.Classes.Core.Nomenclatures
 
             // This reader is created but never used.
             DataAccessReader<OPCategoriePlataRow> dataAccessReader2 =
-               new DataAccessReader<OPCategoriePlataRow>(ConnectionFactories.CurrentConnectionFactory.GetSqlWrapper());
+               new DataAccessReader<OPCategoriePlataRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             DataAccessReader<OPAliniateRow> dataAccessReader =
-               new DataAccessReader<OPAliniateRow>(ConnectionFactories.CurrentConnectionFactory.GetSqlWrapper());
+               new DataAccessReader<OPAliniateRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             var searchList = dataAccessReader.Search(OPAliniatSchema, restrictions);
 

@@ -44,7 +44,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         public object Search()
         {
             DataAccessListReader<int> dataAccessReader =
-               new DataAccessListReader<int>(ConnectionFactories.CurrentConnectionFactory.GetSqlWrapper());
+               new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             // The id column is used both as the value and as the fourth argument.
             var searchIterator =
@@ -59,7 +59,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         public List<OPCategoriePlataRow> GetAll()
         {
             DataAccessReader<OPCategoriePlataRow> dataAccessReader =
-               new DataAccessReader<OPCategoriePlataRow>(ConnectionFactories.CurrentConnectionFactory.GetSqlWrapper());
+               new DataAccessReader<OPCategoriePlataRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             var result = dataAccessReader.Search(OPCategoriePlataSchema);
 
@@ -76,7 +76,7 @@ namespace WinSal.Classes.Core.Nomenclatures
                new List<string>() { OPCategoriePlataSchema.IDOpCategoriePlata.ToSqlWhere(iDOPCategoriePlata) };
 
             DataAccessReader<OPCategoriePlataRow> dataAccessReader =
-               new DataAccessReader<OPCategoriePlataRow>(ConnectionFactories.CurrentConnectionFactory.GetSqlWrapper());
+               new DataAccessReader<OPCategoriePlataRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             var searchList = dataAccessReader.Search(OPCategoriePlataSchema, restrictions);
 

@@ -38,7 +38,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         {
             TipAlteDrepturiSchema tipAlteDASchema = TipAlteDrepturiSchema.Instance;
 
-            DataAccessReader<NomTipAlteDrepturiRow> dataAccess = new DataAccessReader<NomTipAlteDrepturiRow>(ConnectionFactories.CurrentConnectionFactory.GetSqlWrapper());
+            DataAccessReader<NomTipAlteDrepturiRow> dataAccess = new DataAccessReader<NomTipAlteDrepturiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             return dataAccess.Search(tipAlteDASchema);
         }
@@ -80,7 +80,7 @@ namespace WinSal.Classes.Core.Nomenclatures
                 };
 
 
-            DataAccessReader<NomTipAlteDrepturiRow> dataAccess = new DataAccessReader<NomTipAlteDrepturiRow>(ConnectionFactories.CurrentConnectionFactory.GetSqlWrapper());
+            DataAccessReader<NomTipAlteDrepturiRow> dataAccess = new DataAccessReader<NomTipAlteDrepturiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             // Zero is passed as the row limit here, while the single-row lookups pass 2.
             return dataAccess.Search(tipAlteDASchema, restrictions, 0, columnValuesRestrictions);
@@ -99,7 +99,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 
         public void SaveOrUpdate(NomTipAlteDrepturiRow row)
         {
-            SaveOrUpdate(row, new DataAccess(ConnectionFactories.CurrentConnectionFactory.GetSqlWrapper()));
+            SaveOrUpdate(row, new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper()));
         }
 
         /// <summary>
@@ -132,7 +132,7 @@ namespace WinSal.Classes.Core.Nomenclatures
                 };
 
             var dataAccessReader =
-                new DataAccessReader<NomTipAlteDrepturiRow>(ConnectionFactories.CurrentConnectionFactory.GetSqlWrapper());
+                new DataAccessReader<NomTipAlteDrepturiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // At most two rows are fetched, which is enough to tell a unique match from a
             // duplicate.
             var searchList = dataAccessReader.Search(tipAlteDASchema, restrictions, 2);
@@ -158,7 +158,7 @@ namespace WinSal.Classes.Core.Nomenclatures
                 };
 
             var dataAccessReader =
-                new DataAccessReader<NomTipAlteDrepturiRow>(ConnectionFactories.CurrentConnectionFactory.GetSqlWrapper());
+                new DataAccessReader<NomTipAlteDrepturiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             var searchList = dataAccessReader.Search(tipAlteDASchema, restrictions, 2);
 
             if (searchList.Count != 1)
@@ -181,7 +181,7 @@ namespace WinSal.Classes.Core.Nomenclatures
                 };
 
             var dataAccessReader =
-                new DataAccessReader<NomTipAlteDrepturiRow>(ConnectionFactories.CurrentConnectionFactory.GetSqlWrapper());
+                new DataAccessReader<NomTipAlteDrepturiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             var searchList = dataAccessReader.Search(tipAlteDASchema, restrictions, 2);
 
             if (searchList.Count != 1)
@@ -198,7 +198,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         /// </summary>
         public void Delete(NomTipAlteDrepturiRow row)
         {
-            DataAccess dataAccess = new DataAccess(ConnectionFactories.CurrentConnectionFactory.GetSqlWrapper());
+            DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             // The out argument overwrites the row parameter with the reloaded record, or with null
             // when the lookup fails.

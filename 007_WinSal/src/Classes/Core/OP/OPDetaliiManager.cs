@@ -45,7 +45,7 @@ namespace WinSal.Classes.Core.OP
             List<string> where = new List<string>();
             where.Add(opSchema.IdNomSursaFinantare.ToSqlWhere(idSursaFinantare));
 
-            DataAccessReader<OPDetaliiRow> reader = new DataAccessReader<OPDetaliiRow>(UserManager.DataAccessFactory.GetSqlWrapper());
+            DataAccessReader<OPDetaliiRow> reader = new DataAccessReader<OPDetaliiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<Compute.OPDetaliiRow> list = reader.Search(opDetSchema, joins, where, null, 0);
 
             // With no orders for this financing source yet, numbering starts at 1.
@@ -117,7 +117,7 @@ namespace WinSal.Classes.Core.OP
             ISqlWrapper dataAccessProvider = null;
             try
             {
-                dataAccessProvider = UserManager.DataAccessFactory.GetSqlWrapper();
+                dataAccessProvider = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 // Insert runs inside its own transaction. If it fails, the transaction is rolled
                 // back and the exception is rethrown. The connection is always closed afterwards.
                 dataAccessProvider.BeginTransaction();
@@ -153,7 +153,7 @@ namespace WinSal.Classes.Core.OP
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Update(Compute.OPDetaliiRow row)
         {
-            DataAccess access = new DataAccess(UserManager.DataAccessFactory.GetSqlWrapper());
+            DataAccess access = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             access.Update(_table, row);
         }
 
@@ -178,7 +178,7 @@ namespace WinSal.Classes.Core.OP
             ISqlWrapper sqlWrapper = null;
             try
             {
-                sqlWrapper = UserManager.DataAccessFactory.GetSqlWrapper();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 sqlWrapper.BeginTransaction();
 
                 DataAccess access = new DataAccess(sqlWrapper);
@@ -226,7 +226,7 @@ namespace WinSal.Classes.Core.OP
                 where.Add(String.Format("{0} = {1}", _table.IDOPCentralizator.ColumnName, idCentralizatorOp.Value));
             }
 
-            DataAccessReader<Compute.OPDetaliiRow> reader = new DataAccessReader<Compute.OPDetaliiRow>(UserManager.DataAccessFactory.GetSqlWrapper());
+            DataAccessReader<Compute.OPDetaliiRow> reader = new DataAccessReader<Compute.OPDetaliiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<Compute.OPDetaliiRow> list = reader.Search(_table, GetOpDetaliiJoin(), where, orderBy, 0);
 
             UpdateData(list);
@@ -278,7 +278,7 @@ namespace WinSal.Classes.Core.OP
                 statPersSchema.LunaAn.ColumnName,
                 lunaAn.Year, lunaAn.Month));
 
-            DataAccessReader<Compute.OPDetaliiRow> reader = new DataAccessReader<Compute.OPDetaliiRow>(UserManager.DataAccessFactory.GetSqlWrapper());
+            DataAccessReader<Compute.OPDetaliiRow> reader = new DataAccessReader<Compute.OPDetaliiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(_table, joins, where, null, 0);
         }
 
@@ -286,7 +286,7 @@ namespace WinSal.Classes.Core.OP
         public Compute.OPDetaliiRow Select(int Id)
         {
             List<string> where = new List<string>() { _table.IDOPDetaliu.ToSqlWhere(Id) };
-            DataAccessReader<Compute.OPDetaliiRow> reader = new DataAccessReader<Compute.OPDetaliiRow>(UserManager.DataAccessFactory.GetSqlWrapper());
+            DataAccessReader<Compute.OPDetaliiRow> reader = new DataAccessReader<Compute.OPDetaliiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<Compute.OPDetaliiRow> list = reader.Search(_table, where, 0);
 
             if (list.Count > 0)
@@ -403,7 +403,7 @@ namespace WinSal.Classes.Core.OP
                 _table.NumarOrdinPlata
             };
 
-            DataAccessReader<Compute.OPDetaliiRow> reader = new DataAccessReader<Compute.OPDetaliiRow>(UserManager.DataAccessFactory.GetSqlWrapper());
+            DataAccessReader<Compute.OPDetaliiRow> reader = new DataAccessReader<Compute.OPDetaliiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<Compute.OPDetaliiRow> list = reader.Search(_table, GetOpDetaliiJoinRaport(), where, orderBy, 0);
 
             #region Sort new

@@ -14,7 +14,7 @@ using WinSal.Classes.DataMapper.Global;
 using WinSalUtils;
 using System.Data;
 using WinSal.Classes.Core.StatPlata.ValorRealizate;
-using WinSalUtils.Util;
+using static WinSalUtils.Util;
 using WinSal.Classes.Core.Avans;
 using WinSal.Config;
 

@@ -166,7 +166,7 @@ namespace WinSal.Classes.Core.OP
             }
 
             var reader = new DataAccessReader<OpDetaliiNegativeRow>(
-                GlobalHelper.GetSqlWrapper());
+                WinSal.Classes.Database.DatabaseHelper.GetWrapper());
                 
             List<OpDetaliiNegativeRow> retVal = reader.Search(
                 this.mSchema as ITableSchema,

@@ -117,7 +117,7 @@ namespace WinSal.Classes.Core.OP
             var stinseGroupedByDetNegCentraliz = SearchNestinseGroupedByDetNegative(idOpCentraliztor);
             
             // Luam conexiunea
-            WinSalUtils.ISqlWrapper connection = GlobalHelper.GetSqlWrapper();
+            WinSalUtils.ISqlWrapper connection = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
 
             try
             {
@@ -210,7 +210,7 @@ namespace WinSal.Classes.Core.OP
             }
 
             var reader = new DataAccessReader<OpDetaliiNegativeStinseRow>(
-                GlobalHelper.GetSqlWrapper());
+                WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             
             List<OpDetaliiNegativeStinseRow> retVal = reader.Search(
                 this.mSchema as ITableSchema,

@@ -88,7 +88,7 @@ namespace WinSal.Classes.Core.Pontaj
         {
             // Each call opens its own data access from the current wrapper, so this save does not
             // join a caller's transaction. Use Upsert with a shared IDataAccess for that.
-            DataAccess dAcess = new DataAccess(SqlWrapperProvider.Current.GetSqlWrapper());
+            DataAccess dAcess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             if (pontajRow.IdPontaj == 0)
             {
@@ -183,7 +183,7 @@ namespace WinSal.Classes.Core.Pontaj
             if (statPlataId.HasValue)
                 criterias.Add(" a." + schema.StatPlataId.ColumnName + " = " + statPlataId.Value);
 
-            DataAccessReader<Compute.Pontaj.PontajRow> serviceReader = new DataAccessReader<Compute.Pontaj.PontajRow>(SqlWrapperProvider.Current.GetSqlWrapper());
+            DataAccessReader<Compute.Pontaj.PontajRow> serviceReader = new DataAccessReader<Compute.Pontaj.PontajRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return serviceReader.Search(schema, null, criterias, null, 0);
         }
         /// <summary>

@@ -33,7 +33,7 @@ namespace WinSal.Classes.Core.Revisal
             WinSalUtils.ISqlWrapper sqlWrapper = null;
             try
             {
-                sqlWrapper = Utilitare.Instance.GetSqlWrapper();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 sqlWrapper.BeginTransaction();
                 DataAccess da = new DataAccess(sqlWrapper);
 
@@ -75,7 +75,7 @@ namespace WinSal.Classes.Core.Revisal
             WinSalUtils.ISqlWrapper sqlWrapper = null;
             try
             {
-                sqlWrapper = Utilitare.Instance.GetSqlWrapper();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 sqlWrapper.BeginTransaction();
                 DataAccess da = new DataAccess(sqlWrapper);
 
@@ -112,7 +112,7 @@ namespace WinSal.Classes.Core.Revisal
 
             try
             {
-                sqlWrapper = Utilitare.Instance.GetSqlWrapper();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 sqlWrapper.BeginTransaction();
                 DataAccess da = new DataAccess(sqlWrapper);
 
@@ -153,7 +153,7 @@ namespace WinSal.Classes.Core.Revisal
             List<string> screteri = new List<string>();
             screteri.Add(this._schema.IdContract.ToSqlWhere(contractId));
 
-            DataAccessReader<PersoaneContracteRow> dataReader = new DataAccessReader<PersoaneContracteRow>(Utilitare.Instance.GetSqlWrapper());
+            DataAccessReader<PersoaneContracteRow> dataReader = new DataAccessReader<PersoaneContracteRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<PersoaneContracteRow> returnList = dataReader.Search(this._schema, null, screteri, null, 0);
 
             if (returnList.Count != 1)
@@ -179,10 +179,10 @@ namespace WinSal.Classes.Core.Revisal
                 crit.Add(this._schema.PersoanaGuid.ToSqlWhere(persoanaGuid.Value));
             }
 
-            DataAccessReader<PersoaneContracteRow> dataReader = new DataAccessReader<PersoaneContracteRow>(Utilitare.Instance.GetSqlWrapper());
+            DataAccessReader<PersoaneContracteRow> dataReader = new DataAccessReader<PersoaneContracteRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<PersoaneContracteRow> returnList = dataReader.Search(this._schema, null, crit, null, 0);
 
-            DataAccessReader<ContractDrepturiLunareRow> drepturiReader = new DataAccessReader<ContractDrepturiLunareRow>(Utilitare.Instance.GetSqlWrapper());
+            DataAccessReader<ContractDrepturiLunareRow> drepturiReader = new DataAccessReader<ContractDrepturiLunareRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<ContractDrepturiLunareRow> drepturiList = drepturiReader.Search(drepturiLunareSchema, null, crit, null, 0);
 
             // Each contract gets the first entitlements row with a matching IdContract. Contracts

@@ -16,7 +16,7 @@ using WinSal.Classes.Core.PersoaneIntretinere;
 using WinSal.Classes.Core.CM;
 using WinSal.Classes.Core.CertificateMedicale;
 using WinSalUtils;
-using WinSalUtils.Util;
+using static WinSalUtils.Util;
 
 namespace WinSal.Classes.Core.Stage
 {

@@ -990,7 +990,7 @@ namespace WinSal.Classes.Core.StatPlata
 
                 // The connection is opened only after validation, so a refused sync never starts a
                 // transaction.
-                conn = SqlWrapperFactory.GetSqlWrapper();
+                conn = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
 
                 conn.BeginTransaction();
 

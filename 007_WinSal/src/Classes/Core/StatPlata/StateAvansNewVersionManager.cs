@@ -50,7 +50,7 @@ namespace WinSal.Classes.Core.StatPlata
             ISqlWrapper sqlWrapper = null;
             try
             {
-                sqlWrapper = ConnectionManager.Instance.Create();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 sqlWrapper.BeginTransaction();
 
                 DataAccess dataAccess = new DataAccess(sqlWrapper);

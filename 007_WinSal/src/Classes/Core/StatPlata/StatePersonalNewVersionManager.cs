@@ -1,7 +1,7 @@
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.Context;
 using Compute;
-using WinSalUtils.Util;
+using static WinSalUtils.Util;
 using WinSal.Classes.DataMapper.StatePersonal;
 using WinSalUtils;
 
@@ -55,7 +55,7 @@ namespace WinSal.Classes.Core.StatPlata
             ISqlWrapper sqlWrapper = null;
             try
             {
-                sqlWrapper = ConnectionManager.Instance.Create();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 sqlWrapper.BeginTransaction();
 
                 DataAccess dataAccess = new DataAccess(sqlWrapper);

@@ -16,7 +16,7 @@ namespace WinSal.Classes.Core.StatePersonal
 [MethodImpl(MethodImplOptions.NoInlining)]
 public List<StatPlataDetaliiSursaFinantareRow> SearchCheltuieliRaport(int idStatPlata, TipStatPlataDetaliuEnum tipStatPlata)
 {
-    var sqlWrapper = DatabaseContext.Current.GetSqlWrapper();
+    var sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
 
     var statePlataSchema = new StatePlataSchema();
     var statePersonalSchema = new StatePersonalSchema();
@@ -63,7 +63,7 @@ public List<StatPlataDetaliiSursaFinantareRow> SearchCheltuieliRaport(int idStat
     var dt1 = DateTime.Now;
 
     var stateSursaFinantareList = new DataAccessReader<StatPlataDetaliiSursaFinantareRow>(
-    				 DatabaseContext.Current.GetSqlWrapper())
+    				 WinSal.Classes.Database.DatabaseHelper.GetWrapper())
     			.Search(statePlataValoriRealizateSchema, GetCheltuieliJoins(statePlataValoriRealizateSchema), whereConditions, allColumns);
 
     // Elapsed time covers both the query and the detail fill.
@@ -90,13 +90,13 @@ public List<StatPlataDetaliiSursaFinantareRow> SearchCheltuieliRaport(int idStat
     // The same filters are built again and run with the study joins; this second list only
     // supplies NomStudiiCode per assignment for rows whose employment category is not 1.
     var stateSursaFinantareListNomStudii = new DataAccessReader<StatPlataDetaliiSursaFinantareRow>(
-    DatabaseContext.Current.GetSqlWrapper())
+    WinSal.Classes.Database.DatabaseHelper.GetWrapper())
                 .Search(statePlataValoriRealizateSchema, GetNomStudiiJoins(statePlataValoriRealizateSchema), whereConditions, allColumns);
 
     FillSursaFinantareDetails(idStatPlata, stateSursaFinantareListNomStudii);
 
     var stateSursaFinantareListClone =  new List<StatPlataDetaliiRow>();
-    var statPlataDetaliiReader = new DataAccessReader<StatPlataDetaliiRow>(DatabaseContext.Current.GetSqlWrapper());
+    var statPlataDetaliiReader = new DataAccessReader<StatPlataDetaliiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
     // Payment methods are read only for type 2 statements; for other types the list stays empty
     // and IdNomModPlata is left as loaded.

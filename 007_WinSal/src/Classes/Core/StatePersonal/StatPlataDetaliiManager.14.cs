@@ -75,7 +75,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 // Advances are read from the currently selected global pay statement, not from
                 // idStatPlata.
                 avansuri =
-                    new ValoriRealizateManager().SearchWithIncadrareaPrincipala(Globals.StatDePlataCurenta.IDStatPlata, null);
+                    new ValoriRealizateManager().SearchWithIncadrareaPrincipala(Globals.GetStatPlata().IDStatPlata, null);
 
                 if (surse != null && surse.Count > 0)
                 {
@@ -127,7 +127,7 @@ namespace WinSal.Classes.Core.StatePersonal
         {
             List<NotaCalculCMRow> lucratoare = new List<NotaCalculCMRow>();
             // Persons come from the global staff statement, not from one tied to idStatPlata.
-            List<PersoaneRow> userRows = new PersoaneManager().Search(null, Globals.StatDePersonal.IdStatPersonal, null);
+            List<PersoaneRow> userRows = new PersoaneManager().Search(null, Globals.GetStatPersonal().IdStatPersonal, null);
 
             WinSal.Classes.Core.CertificateMedicale.CertificateMedicaleManager cmm = new WinSal.Classes.Core.CertificateMedicale.CertificateMedicaleManager();
             List<CertificateMedicaleRow> certCM = cmm.Search2(null, idStatPlata);
@@ -215,8 +215,8 @@ namespace WinSal.Classes.Core.StatePersonal
             // earlier on the first of the following month. Example: with LunaAn = 2024-03-01 and
             // luni12 true, the window is 2023-04-01 to 2024-03-31, so it covers twelve whole
             // months.
-            DateTime perioadaStart = Globals.StatDePersonal.LunaAn.AddMonths(1).AddYears(-years);
-            DateTime perioadaStop = Globals.StatDePersonal.LunaAn.AddMonths(1).AddDays(-1);
+            DateTime perioadaStart = Globals.GetStatPersonal().LunaAn.AddMonths(1).AddYears(-years);
+            DateTime perioadaStop = Globals.GetStatPersonal().LunaAn.AddMonths(1).AddDays(-1);
 
             List<AdeverintaCMRow> lista = new List<AdeverintaCMRow>();
             List<PersoaneRow> userRows = new PersoaneManager().Search(null, idStatPersonal, null);
@@ -309,9 +309,9 @@ namespace WinSal.Classes.Core.StatePersonal
                                                     cminfo[cm.CodIndemnizatie] += nrZile;
 
                                                 //codul diagnosticului si seria si nr. CM sunt cele aferente perioadei tot mai noi aflate aici
-                                                if (cm.PerioadaDeLa.Value.Year == Globals.StatDePersonal.LunaAn.Year &&
-                                                    (cm.PerioadaDeLa.Value.Month == Globals.StatDePersonal.LunaAn.Month || 
-                                                    cm.PerioadaDeLa.Value.Month == Globals.StatDePersonal.LunaAn.Month - 1))
+                                                if (cm.PerioadaDeLa.Value.Year == Globals.GetStatPersonal().LunaAn.Year &&
+                                                    (cm.PerioadaDeLa.Value.Month == Globals.GetStatPersonal().LunaAn.Month || 
+                                                    cm.PerioadaDeLa.Value.Month == Globals.GetStatPersonal().LunaAn.Month - 1))
                                                 {
                                                     adeverinta.CodDiagnostic = cm.CodDiagnostic;
                                                     adeverinta.PerioadaPanaLa = cm.PerioadaPanaLa.Value;

@@ -17,7 +17,7 @@ namespace WinSal.Classes.Core.StatePersonal
 		/// </summary>
 		public StatPlataDetaliiManager()
 		{
-			FQ0tNAnP9je = new StatePlataDetaliiSchema();
+			_statePlataDetaliiSchema = new StatePlataDetaliiSchema();
 		}
 
 		public partial struct RaportVenit
@@ -56,7 +56,7 @@ namespace WinSal.Classes.Core.StatePersonal
 			// Joins staff on IDPersoana. The select list here matches the staff fields that
 			// SetAdData copies by hand, plus comentariu and TotalDrepturiCumul, which it does not
 			// copy.
-			JoinContainer joinSP = new JoinContainer(sp_p.TableName, FQ0tNAnP9je.IDPersoana.ColumnName, sp_p.IDPersoana.ColumnName, "INNER", "StatPlataDetalii->Persoane");
+			JoinContainer joinSP = new JoinContainer(sp_p.TableName, _statePlataDetaliiSchema.IDPersoana.ColumnName, sp_p.IDPersoana.ColumnName, "INNER", "StatPlataDetalii->Persoane");
 			joinSP.AddSelectColumn(sp_p.Nume);
 			joinSP.AddSelectColumn(sp_p.Prenume);
 			joinSP.AddSelectColumn(sp_p.CNP);
@@ -90,7 +90,7 @@ namespace WinSal.Classes.Core.StatePersonal
 			StatePlataIncadrariSchema sp_incad = new StatePlataIncadrariSchema();
 			// The assignment joins are keyed on the IDPersoana column of the details schema held
 			// by this manager, not on sp_sal.
-			myJoins.AddRange(StatePlataIncadrariManager.GetIncadrariContainerRaport(sp_incad, FQ0tNAnP9je.IDPersoana.ColumnName));
+			myJoins.AddRange(StatePlataIncadrariManager.GetIncadrariContainerRaport(sp_incad, _statePlataDetaliiSchema.IDPersoana.ColumnName));
 
 			NomSursaFinantareSchema sp_sur_fin = new NomSursaFinantareSchema();
 			JoinContainer sur_fin = new JoinContainer(sp_sur_fin.TableName, sp_sal.IdNomSursaFinantare.ColumnName, sp_sur_fin.IdNomSursaFinantare.ColumnName, "inner");
@@ -151,7 +151,7 @@ namespace WinSal.Classes.Core.StatePersonal
 			PersoaneSchema sp_p = new PersoaneSchema();
 
 			StatePlataIncadrariSchema sp_incad = new StatePlataIncadrariSchema();
-			myJoins.AddRange(StatePlataIncadrariManager.GetIncadrariContainerRaport(sp_incad, FQ0tNAnP9je.IDPersoana.ColumnName));
+			myJoins.AddRange(StatePlataIncadrariManager.GetIncadrariContainerRaport(sp_incad, _statePlataDetaliiSchema.IDPersoana.ColumnName));
 
 			NomSursaFinantareSchema sp_sur_fin = new NomSursaFinantareSchema();
 			JoinContainer sur_fin = new JoinContainer(sp_sur_fin.TableName, sp_sal.IdNomSursaFinantare.ColumnName, sp_sur_fin.IdNomSursaFinantare.ColumnName, "inner");
@@ -175,7 +175,7 @@ namespace WinSal.Classes.Core.StatePersonal
 		{
 			List<JoinContainer> myJoins = new List<JoinContainer>();
 			PersoaneSchema sp_p = new PersoaneSchema();
-			JoinContainer joinSP = new JoinContainer(sp_p.TableName, FQ0tNAnP9je.IDPersoana.ColumnName, sp_p.IDPersoana.ColumnName, "INNER", "StatPlataDetalii->Persoane");
+			JoinContainer joinSP = new JoinContainer(sp_p.TableName, _statePlataDetaliiSchema.IDPersoana.ColumnName, sp_p.IDPersoana.ColumnName, "INNER", "StatPlataDetalii->Persoane");
 			joinSP.AddSelectColumn(sp_p.Nume);
 			joinSP.AddSelectColumn(sp_p.Prenume);
 			joinSP.AddSelectColumn(sp_p.CNP);
@@ -205,7 +205,7 @@ namespace WinSal.Classes.Core.StatePersonal
 			myJoins.Add(spManager);
 
 			StatePlataIncadrariSchema sp_incad = new StatePlataIncadrariSchema();
-			myJoins.AddRange(StatePlataIncadrariManager.GetIncadrariContainerRaport(sp_incad, FQ0tNAnP9je.IDPersoana.ColumnName));
+			myJoins.AddRange(StatePlataIncadrariManager.GetIncadrariContainerRaport(sp_incad, _statePlataDetaliiSchema.IDPersoana.ColumnName));
 
 			NomSursaFinantareSchema sp_sur_fin = new NomSursaFinantareSchema();
 			JoinContainer sur_fin = new JoinContainer(sp_sur_fin.TableName, sp_sal.IdNomSursaFinantare.ColumnName, sp_sur_fin.IdNomSursaFinantare.ColumnName, "inner");
@@ -262,7 +262,7 @@ namespace WinSal.Classes.Core.StatePersonal
 		{
 			List<JoinContainer> myJoins = new List<JoinContainer>();
 			StatePlataIncadrariSchema sp_incad = new StatePlataIncadrariSchema();
-			myJoins.AddRange(StatePlataIncadrariManager.GetIncadrariContainerRaport(sp_incad, FQ0tNAnP9je.IDPersoana.ColumnName));
+			myJoins.AddRange(StatePlataIncadrariManager.GetIncadrariContainerRaport(sp_incad, _statePlataDetaliiSchema.IDPersoana.ColumnName));
 
 			NomSursaFinantareSchema sp_sur_fin = new NomSursaFinantareSchema();
 			JoinContainer sur_fin = new JoinContainer(sp_sur_fin.TableName, sp_sal.IdNomSursaFinantare.ColumnName, sp_sur_fin.IdNomSursaFinantare.ColumnName, "inner");

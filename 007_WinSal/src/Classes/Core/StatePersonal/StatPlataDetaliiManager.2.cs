@@ -297,11 +297,11 @@ namespace WinSal.Classes.Core.StatePersonal
         {
             List<string> filterList = new List<string>
             {
-                String.Format("{0} = {1}", FQ0tNAnP9je.IDStatPlataDetalii.ColumnName, statplataDetaliiId)
+                String.Format("{0} = {1}", _statePlataDetaliiSchema.IDStatPlataDetalii.ColumnName, statplataDetaliiId)
             };
 
             var reader = new DataAccessReader<StatPlataDetaliiRow>(Environment.Instance().GetSqlInstanceWrapper());
-            List<StatPlataDetaliiRow> rows = reader.Search(FQ0tNAnP9je, filterList);
+            List<StatPlataDetaliiRow> rows = reader.Search(_statePlataDetaliiSchema, filterList);
             // Anything other than exactly one row, meaning none or duplicates, throws, so rows[0]
             // below is always the single match.
             if (rows.Count != 1)
@@ -360,7 +360,7 @@ namespace WinSal.Classes.Core.StatePersonal
             {
                 // The name and CNP filters are added only when idStatPlata is given. Without it,
                 // nume and cnp have no effect on this search.
-                filterList.Add(string.Format("{0} = {1}", FQ0tNAnP9je.IDStatPlata.ColumnName, idStatPlata));
+                filterList.Add(string.Format("{0} = {1}", _statePlataDetaliiSchema.IDStatPlata.ColumnName, idStatPlata));
 
                 // The contributions table is also restricted to the same stat plata, so joined
                 // contributions cannot come from another one.
@@ -387,7 +387,7 @@ namespace WinSal.Classes.Core.StatePersonal
             // filters above refer to by schema.
             List<JoinContainer> joinCont = GetJoins(svrSchema, spContSchema, statePlataIncSchema);
             var reader = new DataAccessReader<StatPlataDetaliiRow>(Environment.Instance().GetSqlInstanceWrapper());
-            return reader.Search(FQ0tNAnP9je, joinCont, filterList, orderByColumn);
+            return reader.Search(_statePlataDetaliiSchema, joinCont, filterList, orderByColumn);
 
         }
 
@@ -405,11 +405,11 @@ namespace WinSal.Classes.Core.StatePersonal
         public List<StatPlataDetaliiRow> Search(int statPersonalId, int idStatPlata, int? idPersoana, string nume, string cnp, List<DBColumn> orderByColumn, bool isTotal)
         {
             List<string> filterList = new List<string> {
-                string.Format("{0} = {1}", FQ0tNAnP9je.IDStatPlata.ColumnName, idStatPlata)
+                string.Format("{0} = {1}", _statePlataDetaliiSchema.IDStatPlata.ColumnName, idStatPlata)
             };
 
             var reader = new DataAccessReader<StatPlataDetaliiRow>(Environment.Instance().GetSqlInstanceWrapper());
-            List<StatPlataDetaliiRow> detalii = reader.Search(FQ0tNAnP9je, null, filterList, orderByColumn);
+            List<StatPlataDetaliiRow> detalii = reader.Search(_statePlataDetaliiSchema, null, filterList, orderByColumn);
             // Filtering runs before any filling, so rows removed for the name, CNP or stat
             // personal criteria are never filled. The fill steps that follow work only on the rows
             // kept in detalii.
@@ -437,12 +437,12 @@ namespace WinSal.Classes.Core.StatePersonal
         public List<StatPlataDetaliiRow> SearchForD112(int statPersonalId, int idStatPlata, int? idPersoana, string nume, string cnp, List<DBColumn> orderByColumn, bool isTotal)
         {
             List<string> filterList = new List<string> {
-                string.Format("{0} = {1}", FQ0tNAnP9je.IDStatPlata.ColumnName, idStatPlata)
-                , string.Format("{0} <> 1000", FQ0tNAnP9je.IdNomTipSalariat.ColumnName)
+                string.Format("{0} = {1}", _statePlataDetaliiSchema.IDStatPlata.ColumnName, idStatPlata)
+                , string.Format("{0} <> 1000", _statePlataDetaliiSchema.IdNomTipSalariat.ColumnName)
             };
 
             var reader = new DataAccessReader<StatPlataDetaliiRow>(Environment.Instance().GetSqlInstanceWrapper());
-            List<StatPlataDetaliiRow> detalii = reader.Search(FQ0tNAnP9je, null, filterList, orderByColumn);
+            List<StatPlataDetaliiRow> detalii = reader.Search(_statePlataDetaliiSchema, null, filterList, orderByColumn);
             FilterPersoaneAndSearchIndesirables(detalii, statPersonalId, nume, cnp);
             SearchAndFillIncadrari(detalii, idStatPlata, idPersoana, TipStatPlataDetaliuEnum.Plata);
 
@@ -470,11 +470,11 @@ namespace WinSal.Classes.Core.StatePersonal
         public List<StatPlataDetaliiRow> SearchForRectificativ(int statPersonalId, int idStatPlata, int? idPersoana, string nume, string cnp, List<DBColumn> orderByColumn, bool isTotal)
         {
             List<string> filterList = new List<string> {
-                string.Format("{0} = {1}", FQ0tNAnP9je.IDStatPlata.ColumnName, idStatPlata)
+                string.Format("{0} = {1}", _statePlataDetaliiSchema.IDStatPlata.ColumnName, idStatPlata)
             };
 
             var reader = new DataAccessReader<StatPlataDetaliiRow>(Environment.Instance().GetSqlInstanceWrapper());
-            List<StatPlataDetaliiRow> detalii = reader.Search(FQ0tNAnP9je, null, filterList, orderByColumn);
+            List<StatPlataDetaliiRow> detalii = reader.Search(_statePlataDetaliiSchema, null, filterList, orderByColumn);
             // In rectification the person filter comes from the rectification person search
             // instead of the one used for the normal stat.
             FilterPersoaneRectificativ(detalii, statPersonalId, nume, cnp);
@@ -493,12 +493,12 @@ namespace WinSal.Classes.Core.StatePersonal
             string cnp, List<DBColumn> orderByColumn, bool isTotal)
         {
             List<string> filterList = new List<string> {
-                string.Format("{0} = {1}", FQ0tNAnP9je.IDStatPlata.ColumnName, idStatPlata)
+                string.Format("{0} = {1}", _statePlataDetaliiSchema.IDStatPlata.ColumnName, idStatPlata)
 
             };
 
             var reader = new DataAccessReader<StatPlataDetaliiRow>(Environment.Instance().GetSqlInstanceWrapper());
-            List<StatPlataDetaliiRow> detalii = reader.Search(FQ0tNAnP9je, null, filterList, orderByColumn);
+            List<StatPlataDetaliiRow> detalii = reader.Search(_statePlataDetaliiSchema, null, filterList, orderByColumn);
             // Rows whose person is not found by the rectification search are removed here, before
             // the fill steps.
             FilterPersoaneRectificativ(detalii, statPersonalId, nume, cnp);
@@ -530,14 +530,14 @@ namespace WinSal.Classes.Core.StatePersonal
             List<string> filterList = new List<string>();
             if (idStatPlata.HasValue)
             {
-                filterList.Add(string.Format("{0} = {1}", FQ0tNAnP9je.IDStatPlata.ColumnName, idStatPlata));
+                filterList.Add(string.Format("{0} = {1}", _statePlataDetaliiSchema.IDStatPlata.ColumnName, idStatPlata));
                 // As in Search, name and CNP apply only together with idStatPlata.
                 filterList.Add(persoaneSchema.Nume.ToSqlWhere(nume));
                 filterList.Add(persoaneSchema.CNP.ToSqlWhere(cnp));
             }
             if (persoanaGuid.HasValue)
             {
-                filterList.Add("WITH" + FQ0tNAnP9je.PersoanaGuid.ColumnName + "='" + persoanaGuid.Value.ToString() + "'");
+                filterList.Add("WITH" + _statePlataDetaliiSchema.PersoanaGuid.ColumnName + "='" + persoanaGuid.Value.ToString() + "'");
             }
 
             List<JoinContainer> joinCont = new List<JoinContainer> { GetJoinContainer(persoaneSchema) };
@@ -565,21 +565,21 @@ namespace WinSal.Classes.Core.StatePersonal
 
             if (idstatplata.HasValue)
             {
-                filterList.Add(FQ0tNAnP9je.IDStatPlata.ToSqlWhere(idstatplata.Value));
+                filterList.Add(_statePlataDetaliiSchema.IDStatPlata.ToSqlWhere(idstatplata.Value));
             }
             if (idPersoana.HasValue)
             {
-                filterList.Add(FQ0tNAnP9je.IDPersoana.ToSqlWhere(idPersoana.Value));
+                filterList.Add(_statePlataDetaliiSchema.IDPersoana.ToSqlWhere(idPersoana.Value));
             }
             if (persoanaGuid.HasValue)
             {
-                filterList.Add(FQ0tNAnP9je.PersoanaGuid.ToSqlWhere(persoanaGuid.Value));
+                filterList.Add(_statePlataDetaliiSchema.PersoanaGuid.ToSqlWhere(persoanaGuid.Value));
             }
 
             var reader = new DataAccessReader<StatPlataDetaliiRow>(Environment.Instance().GetSqlInstanceWrapper());
             // No join and no ordering are used, so only the detail table's own columns come back,
             // in the order the reader returns them.
-            return reader.Search(FQ0tNAnP9je, null, filterList, null);
+            return reader.Search(_statePlataDetaliiSchema, null, filterList, null);
         }
 
         /// <summary>
@@ -595,18 +595,18 @@ namespace WinSal.Classes.Core.StatePersonal
 
             if (idstatplata.HasValue)
             {
-                filterList.Add(FQ0tNAnP9je.IDStatPlata.ToSqlWhere(idstatplata.Value));
+                filterList.Add(_statePlataDetaliiSchema.IDStatPlata.ToSqlWhere(idstatplata.Value));
             }
             if (persoanaGuid.HasValue)
             {
-                filterList.Add("WITH" + FQ0tNAnP9je.PersoanaGuid.ColumnName + "='" + persoanaGuid.Value + "'");
+                filterList.Add("WITH" + _statePlataDetaliiSchema.PersoanaGuid.ColumnName + "='" + persoanaGuid.Value + "'");
             }
 
             // GetJoinContainer is called without a schema here, unlike SearchUI.
             List<JoinContainer> joinCont = new List<JoinContainer> { GetJoinContainer() };
 
             var reader = new DataAccessReader<StatPlataDetaliiRow>(Environment.Instance().GetSqlInstanceWrapper());
-            return reader.Search(FQ0tNAnP9je, joinCont, filterList, null);
+            return reader.Search(_statePlataDetaliiSchema, joinCont, filterList, null);
 
         }
 
@@ -625,21 +625,21 @@ namespace WinSal.Classes.Core.StatePersonal
 
             if (idstatplata.HasValue)
             {
-                filterList.Add(FQ0tNAnP9je.IDStatPlata.ToSqlWhere(idstatplata.Value));
+                filterList.Add(_statePlataDetaliiSchema.IDStatPlata.ToSqlWhere(idstatplata.Value));
             }
             if (idPersoana.HasValue)
             {
-                filterList.Add("WITH" + FQ0tNAnP9je.IDPersoana.ColumnName + "='" + idPersoana.Value + "'");
+                filterList.Add("WITH" + _statePlataDetaliiSchema.IDPersoana.ColumnName + "='" + idPersoana.Value + "'");
             }
             if (persoanaGuid.HasValue)
             {
-                filterList.Add("WITH" + FQ0tNAnP9je.PersoanaGuid.ColumnName + "='" + persoanaGuid.Value + "'");
+                filterList.Add("WITH" + _statePlataDetaliiSchema.PersoanaGuid.ColumnName + "='" + persoanaGuid.Value + "'");
             }
 
             List<JoinContainer> joinCont = new List<JoinContainer> { GetJoinContainer() };
 
             var reader = new DataAccessReader<StatPlataDetaliiRow>(Environment.Instance().GetSqlInstanceWrapper());
-            return reader.Search(FQ0tNAnP9je, joinCont, filterList, null);
+            return reader.Search(_statePlataDetaliiSchema, joinCont, filterList, null);
         }
     }
 }

@@ -29,7 +29,7 @@ namespace WinSal.Classes.Core.StatePersonal
             // Name and CNP are always added as filters. Only the statement id is optional here.
             if (idstatplata.HasValue)
             {
-                statementPredicates.Add(FQ0tNAnP9je.IDStatPlata.ToSqlWhere(idstatplata.Value));
+                statementPredicates.Add(_statePlataDetaliiSchema.IDStatPlata.ToSqlWhere(idstatplata.Value));
             }
 
             List<TableSchemes.Global.JoinContainer> joins = new List<TableSchemes.Global.JoinContainer>
@@ -39,7 +39,7 @@ namespace WinSal.Classes.Core.StatePersonal
 
             DataAccessReader<Compute.StatPlataDetaliiRow> dal = new DataAccessReader<StatPlataDetaliiRow>(DBConectionCreator.CurrentSQLWrapper);
 
-            return dal.Search(FQ0tNAnP9je, joins, statementPredicates,
+            return dal.Search(_statePlataDetaliiSchema, joins, statementPredicates,
                                                                      orderByColumn);
         }
 
@@ -53,7 +53,7 @@ namespace WinSal.Classes.Core.StatePersonal
             // persoanaGuid alone ignores nume and cnp.
             if (idStatPlata.HasValue)
             {
-                statementPredicates.Add(string.Format("{0}={1}", FQ0tNAnP9je.IDStatPlata.ColumnName, idStatPlata));
+                statementPredicates.Add(string.Format("{0}={1}", _statePlataDetaliiSchema.IDStatPlata.ColumnName, idStatPlata));
                 statementPredicates.Add(persoane.Nume.ToSqlWhere(nume));
                 statementPredicates.Add(persoane.CNP.ToSqlWhere(cnp));
             }
@@ -62,7 +62,7 @@ namespace WinSal.Classes.Core.StatePersonal
             // all statements.
             if (persoanaGuid != null)
             {
-                statementPredicates.Add(FQ0tNAnP9je.PersoanaGuid.ColumnName + "=" + "'" + persoanaGuid.Value.ToString() + "'");
+                statementPredicates.Add(_statePlataDetaliiSchema.PersoanaGuid.ColumnName + "=" + "'" + persoanaGuid.Value.ToString() + "'");
             }
 
             List<TableSchemes.Global.JoinContainer> joins = new List<TableSchemes.Global.JoinContainer>
@@ -70,8 +70,8 @@ namespace WinSal.Classes.Core.StatePersonal
                 GetPersoaneJoinContainer(persoane)
             };
 
-            // This search reads from the UI schema and not from FQ0tNAnP9je. The filter columns
-            // are taken from FQ0tNAnP9je, so the two schemas must share the column names
+            // This search reads from the UI schema and not from _statePlataDetaliiSchema. The filter columns
+            // are taken from _statePlataDetaliiSchema, so the two schemas must share the column names
             // IDStatPlata and PersoanaGuid.
             TableSchemes.StatePersonal.StatePlataDetaliiUISchema _statPlataDetaliiSchema = new TableSchemes.StatePersonal.StatePlataDetaliiUISchema();
 
@@ -89,14 +89,14 @@ namespace WinSal.Classes.Core.StatePersonal
             List<string> statementPredicates = new List<string>();
             if (idStatPlata.HasValue)
             {
-                statementPredicates.Add($"{FQ0tNAnP9je.IDStatPlata.ColumnName}={idStatPlata}");
+                statementPredicates.Add($"{_statePlataDetaliiSchema.IDStatPlata.ColumnName}={idStatPlata}");
                 statementPredicates.Add(persoane.Nume.ToSqlWhere(nume));
                 statementPredicates.Add(persoane.CNP.ToSqlWhere(cnp));
             }
 
             if (persoanaGuid != null)
             {
-                statementPredicates.Add($"{FQ0tNAnP9je.PersoanaGuid.ColumnName}='{persoanaGuid.Value.ToString()}'");
+                statementPredicates.Add($"{_statePlataDetaliiSchema.PersoanaGuid.ColumnName}='{persoanaGuid.Value.ToString()}'");
             }
 
             List<TableSchemes.Global.JoinContainer> joins = new List<TableSchemes.Global.JoinContainer>
@@ -107,7 +107,7 @@ namespace WinSal.Classes.Core.StatePersonal
             // This LEFT join makes the incadrari columns available. The filter on TipIncadrare
             // then drops every detail row that has no matching incadrari row, so in effect the
             // join behaves as an INNER join.
-            TableSchemes.Global.JoinContainer joinContainer = new TableSchemes.Global.JoinContainer(stateInca.TableName, FQ0tNAnP9je.IDPersoana.ColumnName, stateInca.IDPersoana.ColumnName, "LEFT", "");
+            TableSchemes.Global.JoinContainer joinContainer = new TableSchemes.Global.JoinContainer(stateInca.TableName, _statePlataDetaliiSchema.IDPersoana.ColumnName, stateInca.IDPersoana.ColumnName, "LEFT", "");
             joinContainer.AddSelectColumn(stateInca.NumarOrePlataCuOra);
             joinContainer.AddSelectColumn(stateInca.NumarOrePlataCuOraMinoritati);
             joinContainer.AddSelectColumn(stateInca.TipIncadrare);
@@ -163,7 +163,7 @@ namespace WinSal.Classes.Core.StatePersonal
 
             // The INNER join on IDPersoana drops every detail row that has no person record.
             TableSchemes.Global.JoinContainer joinContainer = new TableSchemes.Global.JoinContainer(
-                       persoane.TableName, FQ0tNAnP9je.IDPersoana.ColumnName, persoane.IDPersoana.ColumnName, "INNER", "");
+                       persoane.TableName, _statePlataDetaliiSchema.IDPersoana.ColumnName, persoane.IDPersoana.ColumnName, "INNER", "");
             joinContainer.AddSelectColumn(persoane.Nume);
             joinContainer.AddSelectColumn(persoane.Prenume);
             joinContainer.AddSelectColumn(persoane.CNP);
@@ -195,7 +195,7 @@ namespace WinSal.Classes.Core.StatePersonal
             // The incadrari joins are keyed on the person column of the detail table. The valori
             // realizate joins are then keyed on the incadrari person column, so they depend on the
             // incadrari joins coming first in the list.
-            TableSchemes.Global.JoinContainer[] incaContainer = StatePlataIncadrariManager.GetIncadrariContainer(stateInca, FQ0tNAnP9je.IDPersoana.ColumnName);
+            TableSchemes.Global.JoinContainer[] incaContainer = StatePlataIncadrariManager.GetIncadrariContainer(stateInca, _statePlataDetaliiSchema.IDPersoana.ColumnName);
             joins.AddRange(incaContainer);
 
             TableSchemes.Global.JoinContainer[] valReaContainer =
@@ -220,7 +220,7 @@ namespace WinSal.Classes.Core.StatePersonal
                                     AND {0}.{4} = {5} 
                                     AND {0}.{6} IS null
                                )", new object[]{  stateInca.TableName, stateInca.IDStatPlata.ColumnName,
-                                        FQ0tNAnP9je.IDStatPlata.ColumnName, stateInca.TipIncadrare.ColumnName,  (int)TypeTipIncadrare.ReducereProcent, valRealizateSchema.TableName, valRealizateSchema.IDStatPlata.ColumnName});
+                                        _statePlataDetaliiSchema.IDStatPlata.ColumnName, stateInca.TipIncadrare.ColumnName,  (int)TypeTipIncadrare.ReducereProcent, valRealizateSchema.TableName, valRealizateSchema.IDStatPlata.ColumnName});
             return notNullOfIncrad_Javre;
         }
         #endregion
@@ -234,14 +234,14 @@ namespace WinSal.Classes.Core.StatePersonal
         {
             // The new identity returned by the insert is written back into the row, so callers can
             // use IDStatPlataDetalii straight after the call.
-            plataRow.IDStatPlataDetalii = (int)dAcess.Insert(FQ0tNAnP9je, plataRow);
+            plataRow.IDStatPlataDetalii = (int)dAcess.Insert(_statePlataDetaliiSchema, plataRow);
         }
 
         public void Insert(StatPlataDetaliiRow plataRow, IDataAccess dAcess)
         {
             // The insert is given up to 10 retries. InsertNewItem passes no retry count.
             int noRetries = 10;
-            plataRow.IDStatPlataDetalii = (int)dAcess.Insert(FQ0tNAnP9je, plataRow, noRetries);
+            plataRow.IDStatPlataDetalii = (int)dAcess.Insert(_statePlataDetaliiSchema, plataRow, noRetries);
         }
 
         /// <summary>
@@ -251,21 +251,21 @@ namespace WinSal.Classes.Core.StatePersonal
         /// <param name="dAcess">Provider</param>
         public void Delete(int idStatPlataDetalii, IDataAccess dAcess)
         {
-            dAcess.Delete(FQ0tNAnP9je.TableName, FQ0tNAnP9je.IDStatPlataDetalii.ColumnName, idStatPlataDetalii);
+            dAcess.Delete(_statePlataDetaliiSchema.TableName, _statePlataDetaliiSchema.IDStatPlataDetalii.ColumnName, idStatPlataDetalii);
         }
 
         public void DeleteByStatPlataAndPersoana(int statPlataId, int persoanaId, IDataAccess dAcess)
         {
             // This removes every detail row of one person within one statement, whether that is
             // zero, one or several rows.
-            string query = $"DELETE FROM {FQ0tNAnP9je.TableName} WHERE {FQ0tNAnP9je.IDStatPlata.ColumnName}= {statPlataId} AND {FQ0tNAnP9je.IDPersoana.ColumnName}= {persoanaId}";
+            string query = $"DELETE FROM {_statePlataDetaliiSchema.TableName} WHERE {_statePlataDetaliiSchema.IDStatPlata.ColumnName}= {statPlataId} AND {_statePlataDetaliiSchema.IDPersoana.ColumnName}= {persoanaId}";
             dAcess.ExecuteNonQuery(query);
         }
 
         public void DeleteByStatPlata(int statPlataId, IDataAccess dAcess)
         {
             // This removes every detail row of the statement.
-            string query = $"DELETE FROM {FQ0tNAnP9je.TableName} WHERE {FQ0tNAnP9je.IDStatPlata.ColumnName}= {statPlataId}";
+            string query = $"DELETE FROM {_statePlataDetaliiSchema.TableName} WHERE {_statePlataDetaliiSchema.IDStatPlata.ColumnName}= {statPlataId}";
             dAcess.ExecuteNonQuery(query);
         }
 
@@ -326,9 +326,9 @@ namespace WinSal.Classes.Core.StatePersonal
         {
             // The comment value is formatted by ToSqlUpdate. The row is matched by its own id
             // only.
-            string sqlCmd = "update " + FQ0tNAnP9je.TableName + " set [ObservatiiDetaliiInspector] = "
-            + FQ0tNAnP9je.ObservatiiDetaliiInspector.ToSqlUpdate(comment) +
-            " WHERE " + FQ0tNAnP9je.IDStatPlataDetalii.ColumnName + "=" + idStatPlataDetalii;
+            string sqlCmd = "update " + _statePlataDetaliiSchema.TableName + " set [ObservatiiDetaliiInspector] = "
+            + _statePlataDetaliiSchema.ObservatiiDetaliiInspector.ToSqlUpdate(comment) +
+            " WHERE " + _statePlataDetaliiSchema.IDStatPlataDetalii.ColumnName + "=" + idStatPlataDetalii;
 
             dAcess.ExecuteNonQuery(sqlCmd);
         }
@@ -346,11 +346,11 @@ namespace WinSal.Classes.Core.StatePersonal
             // becomes [a]]b].
             string safeFieldName = (fieldName ?? string.Empty).Replace("]", "]]");
 
-            var sqlCmd = "update " + FQ0tNAnP9je.TableName + " set [" + safeFieldName + "] = @param1 where " + FQ0tNAnP9je.IDStatPlata.ColumnName + " = @idstatplata and "+ FQ0tNAnP9je.IDPersoana.ColumnName + " = @idpersoana ";
+            var sqlCmd = "update " + _statePlataDetaliiSchema.TableName + " set [" + safeFieldName + "] = @param1 where " + _statePlataDetaliiSchema.IDStatPlata.ColumnName + " = @idstatplata and "+ _statePlataDetaliiSchema.IDPersoana.ColumnName + " = @idpersoana ";
 
             // string.Format is applied to sqlCmd. Any { or } in the field name makes it throw a
             // FormatException. The Sindicat argument fills no placeholder.
-            dAcess.ExecuteNonQuery(string.Format(sqlCmd, FQ0tNAnP9je.Sindicat.ColumnName), param);
+            dAcess.ExecuteNonQuery(string.Format(sqlCmd, _statePlataDetaliiSchema.Sindicat.ColumnName), param);
         }
 
         public static void UpdatePlataFields(PersoaneRow persoana, DataAccess dAcess)
@@ -434,10 +434,10 @@ namespace WinSal.Classes.Core.StatePersonal
                   UPDATE {0}
                   SET {1} = {2}
                   WHERE {3} = {4}",
-                     FQ0tNAnP9je.TableName,
+                     _statePlataDetaliiSchema.TableName,
                      new TableSchemes.StatePersonal.StatePlataDetaliiSchema().NumarPersoaneInIntretinere.ColumnName,
                      nrPersoaneIntretinere,
-                     FQ0tNAnP9je.IDPersoana.ColumnName,
+                     _statePlataDetaliiSchema.IDPersoana.ColumnName,
                      idPersoana);
 
             dAccess.ExecuteNonQuery(statement);
@@ -445,10 +445,10 @@ namespace WinSal.Classes.Core.StatePersonal
 
         public void UpdateNumarPersoaneIntretinere(int persoanaId, int statPlataId, int nrPers, IDataAccess dAcess)
         {
-            string sqlCmd = "update " + FQ0tNAnP9je.TableName + " set [NumarPersoaneInIntretinere] = "
+            string sqlCmd = "update " + _statePlataDetaliiSchema.TableName + " set [NumarPersoaneInIntretinere] = "
                 + new TableSchemes.StatePersonal.StatePlataDetaliiSchema().NumarPersoaneInIntretinere.ToSqlUpdate(nrPers) +
-                " WHERE " + FQ0tNAnP9je.IDPersoana.ColumnName + "=" + persoanaId +
-            " and " + FQ0tNAnP9je.IDStatPlata.ColumnName + "=" + statPlataId;
+                " WHERE " + _statePlataDetaliiSchema.IDPersoana.ColumnName + "=" + persoanaId +
+            " and " + _statePlataDetaliiSchema.IDStatPlata.ColumnName + "=" + statPlataId;
 
             dAcess.ExecuteNonQuery(sqlCmd);
         }
@@ -460,7 +460,7 @@ namespace WinSal.Classes.Core.StatePersonal
                   UPDATE {0}
                   SET {1} = {2}
                   WHERE {3} = {4}",
-                     FQ0tNAnP9je.TableName,
+                     _statePlataDetaliiSchema.TableName,
                      new TableSchemes.StatePersonal.StatePlataDetaliiSchema().IdNomModPlata.ColumnName,
                      idNomModPlata,
                      new TableSchemes.StatePersonal.StatePlataDetaliiSchema().IDStatPlataDetalii.ColumnName,

@@ -28,34 +28,34 @@ namespace WinSal.Classes.Core.StatePersonal
             switch (versiune)
             {
                 case UIVersion.S1_6:
-                    dt = StatPlataManagerRaport_1_6.GetRaportCentralizatorStatPlata(list, ContextAplicatie.GetContextCurent());
+                    dt = StatPlataManagerRaport_1_6.GetRaportCentralizatorStatPlata(list, Globals.GetSurseFinantare());
                     break;
                 case UIVersion.S1_11:
-                    dt = StatPlataManagerRaport_1_11.GetRaportCentralizatorStatPlata(list, ContextAplicatie.GetContextCurent());
+                    dt = StatPlataManagerRaport_1_11.GetRaportCentralizatorStatPlata(list, Globals.GetSurseFinantare());
                     break;
                 case UIVersion.S1_13:
-                    dt = StatPlataManagerRaport_1_13.GetCentralizatorStatPlata(list, ContextAplicatie.GetContextCurent());
+                    dt = StatPlataManagerRaport_1_13.GetCentralizatorStatPlata(list, Globals.GetSurseFinantare());
                     break;
                 case UIVersion.S1_14:
-                    dt = StatPlataManagerRaport_1_14.GetCentralizatorStatPlata(list, ContextAplicatie.GetContextCurent());
+                    dt = StatPlataManagerRaport_1_14.GetCentralizatorStatPlata(list, Globals.GetSurseFinantare());
                     break;
                 case UIVersion.S1_14_4:
-                    dt = StatPlataManagerRaport_1_14_4.GetCentralizatorStatPlata(list, ContextAplicatie.GetContextCurent());
+                    dt = StatPlataManagerRaport_1_14_4.GetCentralizatorStatPlata(list, Globals.GetSurseFinantare());
                     break;
                 case UIVersion.S1_15:
-                    dt = StatPlataManagerRaport_1_15.GetCentralizatorStatPlata(list, ContextAplicatie.GetContextCurent());
+                    dt = StatPlataManagerRaport_1_15.GetCentralizatorStatPlata(list, Globals.GetSurseFinantare());
                     break;
                 case UIVersion.S1_15_5:
                 case UIVersion.S1_15_5_3:
-                    dt = StatPlataManagerRaport_1_15_5.GetCentralizatorStatPlata(list, ContextAplicatie.GetContextCurent());
+                    dt = StatPlataManagerRaport_1_15_5.GetCentralizatorStatPlata(list, Globals.GetSurseFinantare());
                     break;
                 case UIVersion.S1_15_8:
                 case UIVersion.S1_15_8_2:
                 case UIVersion.S1_15_8_5:
-                    dt = StatPlataManagerRaport_1_15_8.GetCentralizatorStatPlata(list, ContextAplicatie.GetContextCurent());
+                    dt = StatPlataManagerRaport_1_15_8.GetCentralizatorStatPlata(list, Globals.GetSurseFinantare());
                     break;
                 case UIVersion.S1_17:
-                    dt = StatPlataManagerRaport_1_17.GetCentralizatorStatPlata(list, ContextAplicatie.GetContextCurent());
+                    dt = StatPlataManagerRaport_1_17.GetCentralizatorStatPlata(list, Globals.GetSurseFinantare());
                     break;
                 case UIVersion.S1_19:
                 case UIVersion.S1_21:
@@ -69,7 +69,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 case UIVersion.S1_24_13:
                 case UIVersion.S1_24_14:
                 case UIVersion.S1_24_15:
-                    dt = StatPlataManagerRaport_1_19.GetCentralizatorStatPlata(list, ContextAplicatie.GetContextCurent());
+                    dt = StatPlataManagerRaport_1_19.GetCentralizatorStatPlata(list, Globals.GetSurseFinantare());
                     break;
                 case UIVersion.S2_0_1:
                 case UIVersion.S2_0_2:
@@ -80,19 +80,19 @@ namespace WinSal.Classes.Core.StatePersonal
                 case UIVersion.S2_0_5_0:
                 case UIVersion.S2_0_5_1:
                 case UIVersion.S2_0_5_2:
-                    dt = StatPlataManagerRaport_2_02.GetCentralizatorStatPlata(list, ContextAplicatie.GetContextCurent());
+                    dt = StatPlataManagerRaport_2_02.GetCentralizatorStatPlata(list, Globals.GetSurseFinantare());
                     break;
                 case UIVersion.S2_0_5_3:
                 case UIVersion.S2_0_5_8_1:
                 case UIVersion.S2_0_5_8_2:
                 case UIVersion.S2_0_5_9:
-                    dt = StatPlataManagerRaport_2_05.GetCentralizatorStatPlata(list, ContextAplicatie.GetContextCurent());
+                    dt = StatPlataManagerRaport_2_05.GetCentralizatorStatPlata(list, Globals.GetSurseFinantare());
                     break;
                 case UIVersion.S2_0_6:
                 case UIVersion.S2_0_6_2:
                 case UIVersion.S2_0_6_3:
                 case UIVersion.S2_0_6_4:
-                    dt = StatPlataManagerRaport_2_08.GetCentralizatorStatPlata(list, ContextAplicatie.GetContextCurent());
+                    dt = StatPlataManagerRaport_2_08.GetCentralizatorStatPlata(list, Globals.GetSurseFinantare());
                     break;
                 case UIVersion.S2_0_10:
                 case UIVersion.S2_0_10_9:
@@ -104,23 +104,23 @@ namespace WinSal.Classes.Core.StatePersonal
                 case UIVersion.S2_0_10_26:
                 case UIVersion.S2_0_10_28:
                 case UIVersion.S2_0_10_29:
-                    dt = StatPlataManagerRaport_2_17.GetCentralizatorStatPlata(list, ContextAplicatie.GetContextCurent());
+                    dt = StatPlataManagerRaport_2_17.GetCentralizatorStatPlata(list, Globals.GetSurseFinantare());
                     break;
                 case UIVersion.S2_0_10_31:
-                    dt = StatPlataManagerRaport_2_19.GetCentralizatorStatPlata(list, ContextAplicatie.GetContextCurent());
+                    dt = StatPlataManagerRaport_2_19.GetCentralizatorStatPlata(list, Globals.GetSurseFinantare());
                     break;
                 case UIVersion.S2_0_11:
                 case UIVersion.S2_0_12_5:
                 case UIVersion.S2_0_12_6:
                     // From S2_0_11 onward the layout also receives the selected workplaces, so
                     // locuriMunca must be supplied for these versions. Earlier layouts ignore it.
-                    dt = StatPlataManagerRaport_2_20.GetCentralizatorStatPlata(list, ContextAplicatie.GetContextCurent(), locuriMunca);
+                    dt = StatPlataManagerRaport_2_20.GetCentralizatorStatPlata(list, Globals.GetSurseFinantare(), locuriMunca);
                     break;
                 case UIVersion.S2_0_12_7:
                 case UIVersion.S2_0_12_8:
                 case UIVersion.S2_0_12_13:
                 case UIVersion.S2_0_12_15:
-                    dt = StatPlataManagerRaport_2_23.GetCentralizatorStatPlata(list, ContextAplicatie.GetContextCurent(), locuriMunca);
+                    dt = StatPlataManagerRaport_2_23.GetCentralizatorStatPlata(list, Globals.GetSurseFinantare(), locuriMunca);
                     break;
                 case UIVersion.S2_0_12_20:
                 case UIVersion.S2_0_12_21:
@@ -131,7 +131,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 case UIVersion.S2_0_12_26:
                     // From S2_0_12_20 onward the persons list is passed as well. Both locuriMunca
                     // and persons reach the layout unchanged.
-                    dt = StatPlataManagerRaport_2_27.GetCentralizatorStatPlata(list, ContextAplicatie.GetContextCurent(), locuriMunca, persons);
+                    dt = StatPlataManagerRaport_2_27.GetCentralizatorStatPlata(list, Globals.GetSurseFinantare(), locuriMunca, persons);
                     break;
                 case UIVersion.S2_0_12_27:
                 case UIVersion.S2_0_12_28:
@@ -150,7 +150,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 case UIVersion.S2_0_12_40:
                 case UIVersion.S2_0_12_41:
                 case UIVersion.S2_0_12_42:
-                    dt = StatPlataManagerRaport_2_38.GetCentralizatorStatPlata(list, ContextAplicatie.GetContextCurent(), locuriMunca, persons);
+                    dt = StatPlataManagerRaport_2_38.GetCentralizatorStatPlata(list, Globals.GetSurseFinantare(), locuriMunca, persons);
                     break;
 
                 // Unlisted versions, including ones added after this switch, use the same 2_38
@@ -158,7 +158,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 // which versions are known to use it.
                 default:
 
-                    dt = StatPlataManagerRaport_2_38.GetCentralizatorStatPlata(list, ContextAplicatie.GetContextCurent(), locuriMunca, persons);
+                    dt = StatPlataManagerRaport_2_38.GetCentralizatorStatPlata(list, Globals.GetSurseFinantare(), locuriMunca, persons);
                     break;
             }
 
@@ -657,8 +657,8 @@ namespace WinSal.Classes.Core.StatePersonal
             // StatDiferenteId rather than the requested idStat. Value throws
             // InvalidOperationException if that reference is null, so a type 2 statement must
             // always carry it.
-            if (ContextAplicatie.GetStatPlataCurent().TipStatPlata == 2)
-                idStat = ContextAplicatie.GetStatPlataCurent().StatDiferenteId.Value;
+            if (Globals.GetStatPlata().TipStatPlata == 2)
+                idStat = Globals.GetStatPlata().StatDiferenteId.Value;
 
             List<StatPlataDetaliiSursaFinantareRow> list = SearchRaport(idStat, TipStatPlataDetaliuEnum.Standard);
 
@@ -703,12 +703,12 @@ namespace WinSal.Classes.Core.StatePersonal
                 case UIVersion.S2_0_5_0:
                 case UIVersion.S2_0_5_1:
                 case UIVersion.S2_0_5_2:
-                    dt = StatPlataManagerRaport_1_15_5.GetRaportHotarariJudecatoresti(list, ContextAplicatie.GetContextCurent());
+                    dt = StatPlataManagerRaport_1_15_5.GetRaportHotarariJudecatoresti(list, Globals.GetSurseFinantare());
                     break;
                 // Versions from S2_0_5_3 onward, and any not listed above, use the 2_05 layout for
                 // court-ordered deductions.
                 default:
-                    dt = StatPlataManagerRaport_2_05.GetRaportHotarariJudecatoresti(list, ContextAplicatie.GetContextCurent());
+                    dt = StatPlataManagerRaport_2_05.GetRaportHotarariJudecatoresti(list, Globals.GetSurseFinantare());
                     break;
             }
 

@@ -21,7 +21,7 @@ using WinSal.Classes.DataMapper.Taxe;
 using WinSal.Classes.UI;
 using WinSal.Classes.UI.AsyncRunner;
 using WinSalUtils;
-using WinSalUtils.Util;
+using static WinSalUtils.Util;
 using System.Linq;
 
 namespace WinSal.Classes.Core.StatePersonal

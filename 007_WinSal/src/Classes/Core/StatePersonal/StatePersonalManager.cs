@@ -7,7 +7,7 @@ using WinSal.Classes.DataMapper.Scoala;
 using WinSal.Classes.DataMapper.PersonalDoc;
 using Compute;
 using WinSalUtils;
-using WinSalUtils.Util;
+using static WinSalUtils.Util;
 using WinSal.Classes.DataMapper.Global;
 using System.Data;
 

@@ -62,12 +62,12 @@ namespace WinSal.Classes.Core.StatePersonal
         /// </summary>
         public static void Insert(int statPersonalId, int idStatPlata, int version, List<StatePlataDetaliiValidareRow> newRows)
         {
-            Insert(statPersonalId, idStatPlata, version, newRows, new DataAccess(SqlWrapperProvider.Current.GetSqlWrapper()));
+            Insert(statPersonalId, idStatPlata, version, newRows, new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper()));
         }
 
         public List<StatePlataDetaliiValidareRow> Search(int statPlataVersionId)
         {
-            DataAccessReader<StatePlataVersiuneRow> dataAccess = new DataAccessReader<StatePlataVersiuneRow>(SqlWrapperProvider.Current.GetSqlWrapper());
+            DataAccessReader<StatePlataVersiuneRow> dataAccess = new DataAccessReader<StatePlataVersiuneRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             StatePlataDetaliiValidareSchema statePlataDetaliiValidareSchema = new StatePlataDetaliiValidareSchema();
             PersoaneSchema personaleSchema = new PersoaneSchema();
             // The join to the persons table exists only to return each person's CodAngajat
@@ -79,13 +79,13 @@ namespace WinSal.Classes.Core.StatePersonal
             // Filters on the version id alone, so every person's row for that version is returned.
             liWhereClauses.Add(statePlataDetaliiValidareSchema.IDStatPlataVersiune.ToSqlWhere(statPlataVersionId));
 
-            DataAccessReader<StatePlataDetaliiValidareRow> statePlataDetaliiValidareReader = new DataAccessReader<StatePlataDetaliiValidareRow>(SqlWrapperProvider.Current.GetSqlWrapper());
+            DataAccessReader<StatePlataDetaliiValidareRow> statePlataDetaliiValidareReader = new DataAccessReader<StatePlataDetaliiValidareRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return statePlataDetaliiValidareReader.Search(statePlataDetaliiValidareSchema, liJoins, liWhereClauses);
         }
 
         public StatePlataDetaliiValidareRow Search(int statPlataId, int version, int IDPersoana)
         {
-            DataAccessReader<StatePlataDetaliiValidareRow> statePlataDetaliiValidareReader = new DataAccessReader<StatePlataDetaliiValidareRow>(SqlWrapperProvider.Current.GetSqlWrapper());
+            DataAccessReader<StatePlataDetaliiValidareRow> statePlataDetaliiValidareReader = new DataAccessReader<StatePlataDetaliiValidareRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             StatePlataDetaliiValidareSchema statePlataDetaliiValidareSchema = new StatePlataDetaliiValidareSchema();
             StatePlataVersiuniSchema statePlataVersiuneSchema = new StatePlataVersiuniSchema();
             List<string> liWhereClausules = new List<string>();

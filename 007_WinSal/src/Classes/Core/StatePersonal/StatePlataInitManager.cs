@@ -270,7 +270,7 @@ namespace WinSal.Classes.Core.StatePersonal
 
                 valuesReport.ComputeItem = ComputeHelper.GetComputeItem(valuesReport.StatPersonal.LunaAn, new ParametriCalculManager().Select(valuesReport.StatPersonal.LunaAn.Month, valuesReport.StatPersonal.LunaAn.Year));
 
-                sqlWrapper = PayConnection.GetConnection();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 IDataAccess dataAccess = new DataAccess(sqlWrapper);
 
                 // The month strategy runs on the open connection before the transaction starts, so

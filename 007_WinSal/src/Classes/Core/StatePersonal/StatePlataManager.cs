@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 
 using WinSalUtils;
-using WinSalUtils.Util;
+using static WinSalUtils.Util;
 using WinSal.Classes.DataMapper;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.Avans;

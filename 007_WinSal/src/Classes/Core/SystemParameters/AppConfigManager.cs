@@ -14,21 +14,21 @@ namespace WinSal.Classes.Core.SystemParameters
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Insert(AppConfigRow appConfigRow)
         {
-            DataAccess dataAccess = new DataAccess(DataAccessFactory.Instance.getSqlWrapper());
+            DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             dataAccess.Insert(_schema, appConfigRow);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Update(AppConfigRow appConfigRow)
         {
-            DataAccess dataAccess = new DataAccess(DataAccessFactory.Instance.getSqlWrapper());
+            DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             dataAccess.Update(_schema, appConfigRow);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void UpSert(AppConfigRow paramGeneraliRow)
         {
-            if (Select(paramGeneraliRow.AppConfigKey, DataAccessFactory.Instance.getSqlWrapper()) != null)
+            if (Select(paramGeneraliRow.AppConfigKey, WinSal.Classes.Database.DatabaseHelper.GetWrapper()) != null)
             {
                 Update(paramGeneraliRow);
             }
@@ -41,7 +41,7 @@ namespace WinSal.Classes.Core.SystemParameters
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<AppConfigRow> Select()
         {
-            DataAccessReader<AppConfigRow> appConfigRowReader = new DataAccessReader<AppConfigRow>(DataAccessFactory.Instance.getSqlWrapper());
+            DataAccessReader<AppConfigRow> appConfigRowReader = new DataAccessReader<AppConfigRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return appConfigRowReader.Search(_schema);
         }
 

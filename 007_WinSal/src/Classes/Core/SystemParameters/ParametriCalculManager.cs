@@ -29,7 +29,7 @@ namespace WinSal.Classes.Core.SystemParameters
                 $"{_parametriCalculSchema.An.ColumnName} = {an}",
             };
 
-            List<ParametriCalculRow> parametriCalculRowList = new DataAccessReader<ParametriCalculRow>(DataAccessFactory.Instance.getSqlWrapper()).Search(_parametriCalculSchema, conditions);
+            List<ParametriCalculRow> parametriCalculRowList = new DataAccessReader<ParametriCalculRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper()).Search(_parametriCalculSchema, conditions);
             if (parametriCalculRowList.Count > 0)
             {
                 parametriCalculRowList[0].CoeficientiL284 = new NomCoefL84Manager().Search();
@@ -41,7 +41,7 @@ namespace WinSal.Classes.Core.SystemParameters
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<ParametriCalculRow> Search()
         {
-            return new DataAccessReader<ParametriCalculRow>(DataAccessFactory.Instance.getSqlWrapper()).Search(_parametriCalculSchema);
+            return new DataAccessReader<ParametriCalculRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper()).Search(_parametriCalculSchema);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -54,7 +54,7 @@ namespace WinSal.Classes.Core.SystemParameters
             ISqlWrapper sqlWrapper = null;
             try
             {
-                sqlWrapper = DataAccessFactory.Instance.getSqlWrapper();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 sqlWrapper.BeginTransaction();
                 var dataAccess = new DataAccess(sqlWrapper);
 

@@ -13,14 +13,14 @@ namespace WinSal.Classes.Core.SystemParameters
         {
             ParametriGeneraliRow row = Select();
             paramGeneraliRow.IdParametru = row.IdParametru;
-            DataAccess dataAccess = new DataAccess(DataAccessFactory.Instance.getSqlWrapper());
+            DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             dataAccess.Update(_schema, paramGeneraliRow);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         void Insert(ParametriGeneraliRow paramGeneraliRow)
         {
-            DataAccess dataAccess = new DataAccess(DataAccessFactory.Instance.getSqlWrapper());
+            DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             var insertResult = dataAccess.Insert(_schema, paramGeneraliRow);
             if (insertResult != null)
                 paramGeneraliRow.IdParametru = (int)insertResult.Value;
@@ -38,7 +38,7 @@ namespace WinSal.Classes.Core.SystemParameters
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ParametriGeneraliRow Select()
         {
-            var dataAccessReader = new DataAccessReader<ParametriGeneraliRow>(DataAccessFactory.Instance.getSqlWrapper());
+            var dataAccessReader = new DataAccessReader<ParametriGeneraliRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             var paramGeneraliList = dataAccessReader.Search(_schema);
             if (paramGeneraliList.Count > 0)
             {

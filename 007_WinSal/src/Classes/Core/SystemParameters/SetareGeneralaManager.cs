@@ -20,14 +20,14 @@ namespace WinSal.Classes.Core.SystemParameters
         {
             SetareGeneralaRow oldSetareGeneralaRow = Select();
             setareGeneralaRow.IDSetareGenerala = oldSetareGeneralaRow.IDSetareGenerala;
-            DataAccess dataAccess = new DataAccess(DataAccessFactory.Instance.getSqlWrapper());
+            DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             dataAccess.Update(_setareGeneralaSchema, setareGeneralaRow);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void Insert(SetareGeneralaRow setareGeneralaRow)
         {
-            DataAccess dataAccess = new DataAccess(DataAccessFactory.Instance.getSqlWrapper());
+            DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             var insertResult = dataAccess.Insert(_setareGeneralaSchema, setareGeneralaRow);
             if (insertResult != null)
                 setareGeneralaRow.IDSetareGenerala = (int)insertResult.Value;
@@ -49,7 +49,7 @@ namespace WinSal.Classes.Core.SystemParameters
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void UpdateBaseData(SetareGeneralaRow setareRow)
         {
-            DataAccess dataAccess = new DataAccess(DataAccessFactory.Instance.getSqlWrapper());
+            DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             dataAccess.Update(new SetareGeneralaSchema_Base(), setareRow);
         }
         
@@ -61,7 +61,7 @@ namespace WinSal.Classes.Core.SystemParameters
             
             if(setareGenerala != null && setareGenerala.CodScoala==sirues)
             { 
-                 DataAccess dataAccess = new DataAccess(DataAccessFactory.Instance.getSqlWrapper());
+                 DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
                  setareGenerala.Parola = parola;
                  dataAccess.Update(new SetareGeneralaSchema_Base(), setareGenerala);
                  return true;
@@ -74,7 +74,7 @@ namespace WinSal.Classes.Core.SystemParameters
 
         public SetareGeneralaRow Select()
         {
-            return Select((SqlCEWrapper)DataAccessFactory.Instance.getSqlWrapper());
+            return Select((SqlCEWrapper)WinSal.Classes.Database.DatabaseHelper.GetWrapper());
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -108,7 +108,7 @@ namespace WinSal.Classes.Core.SystemParameters
         [MethodImpl(MethodImplOptions.NoInlining)]
         public SetareGeneralaRow Select_Base()
         {
-            var dataAccessReader = new DataAccessReader<SetareGeneralaRow>(DataAccessFactory.Instance.getSqlWrapper());
+            var dataAccessReader = new DataAccessReader<SetareGeneralaRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<SetareGeneralaRow> setareGeneralaList = dataAccessReader.Search(new SetareGeneralaSchema_Base());
             return setareGeneralaList.Count > 0 ? setareGeneralaList[0] : null;
         }
@@ -131,7 +131,7 @@ namespace WinSal.Classes.Core.SystemParameters
             joinTabela.Add(joinTabel);
 
 
-            DataAccessReader<SetareGeneralaRow> readerSetareImport = new DataAccessReader<SetareGeneralaRow>(DataAccessFactory.Instance.getSqlWrapper());
+            DataAccessReader<SetareGeneralaRow> readerSetareImport = new DataAccessReader<SetareGeneralaRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<SetareGeneralaRow> setareGeneralaList = readerSetareImport.Search(schemaWith_File_Version_2_5_5, joinTabela);
             return setareGeneralaList.Count > 0 ? setareGeneralaList[0] : null;
 
@@ -154,7 +154,7 @@ namespace WinSal.Classes.Core.SystemParameters
             joinTabela.Add(joinTabel);
 
 
-            DataAccessReader<SetareGeneralaRow> readerSetareImport = new DataAccessReader<SetareGeneralaRow>(DataAccessFactory.Instance.getSqlWrapper());
+            DataAccessReader<SetareGeneralaRow> readerSetareImport = new DataAccessReader<SetareGeneralaRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<SetareGeneralaRow> setareGeneralaList = readerSetareImport.Search(_setareGeneralaSchema, joinTabela);
             return setareGeneralaList.Count > 0 ? setareGeneralaList[0] : null;
 

@@ -23,7 +23,7 @@ namespace WinSal.Classes.Core.SystemParameters
         
         private void Insert(SetariZileScoalaLunaraRow row)
         {
-            Insert(row, new DataAccess(SqlWrapperProvider.Current.GetSqlWrapper()));
+            Insert(row, new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper()));
         }
 
         private void Insert(SetariZileScoalaLunaraRow row, IDataAccess dataAccess)
@@ -39,7 +39,7 @@ namespace WinSal.Classes.Core.SystemParameters
 
         private void Update(SetariZileScoalaLunaraRow row)
         {
-            Update(row, new DataAccess(SqlWrapperProvider.Current.GetSqlWrapper()));
+            Update(row, new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper()));
         }
 
         private void Update(SetariZileScoalaLunaraRow row, IDataAccess dataAccess)
@@ -87,7 +87,7 @@ namespace WinSal.Classes.Core.SystemParameters
         /// <returns>SetariZileScoalaLunaraRow </returns>
         public SetariZileScoalaLunaraRow Select()
         {
-            DataAccessReader<SetariZileScoalaLunaraRow> dataReader = new DataAccessReader<SetariZileScoalaLunaraRow>(SqlWrapperProvider.Current.GetSqlWrapper());
+            DataAccessReader<SetariZileScoalaLunaraRow> dataReader = new DataAccessReader<SetariZileScoalaLunaraRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<SetariZileScoalaLunaraRow> rows = dataReader.Search(schema, null, 0);
 
             if (rows.Count > 0)
@@ -113,7 +113,7 @@ namespace WinSal.Classes.Core.SystemParameters
             sqlCriterias.Add(" and DATEPART(YEAR," + schema.Data.ColumnName + ") = " + data.Year);
             sqlCriterias.Add(" and DATEPART(MONTH," + schema.Data.ColumnName + ") = " + data.Month);
 
-            DataAccessReader<SetariZileScoalaLunaraRow> dataReader = new DataAccessReader<SetariZileScoalaLunaraRow>(SqlWrapperProvider.Current.GetSqlWrapper());
+            DataAccessReader<SetariZileScoalaLunaraRow> dataReader = new DataAccessReader<SetariZileScoalaLunaraRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<SetariZileScoalaLunaraRow> rows = dataReader.Search(schema, sqlCriterias, 0);
             
             if (rows.Count > 0)
@@ -142,7 +142,7 @@ namespace WinSal.Classes.Core.SystemParameters
             sqlCriterias.Add(" and " + schema.Data.ColumnName + " >= '" + dataInceputLuna.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'");
             sqlCriterias.Add(" and " + schema.Data.ColumnName + " <= '" + dataSfarsitLuna.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'");
 
-            DataAccessReader<SetariZileScoalaLunaraRow> dataReader = new DataAccessReader<SetariZileScoalaLunaraRow>(SqlWrapperProvider.Current.GetSqlWrapper());
+            DataAccessReader<SetariZileScoalaLunaraRow> dataReader = new DataAccessReader<SetariZileScoalaLunaraRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<SetariZileScoalaLunaraRow> setariZileScoalaLunara = dataReader.Search(schema, sqlCriterias, 0);
 
             Dictionary<DateTime, Int32> r = new Dictionary<DateTime, Int32>();
@@ -166,7 +166,7 @@ namespace WinSal.Classes.Core.SystemParameters
             List<string> sqlCriterias = new List<string>();
             sqlCriterias.Add(" and DATEPART(YEAR," + schema.Data.ColumnName + ") = " + an);
 
-            DataAccessReader<SetariZileScoalaLunaraRow> dataReader = new DataAccessReader<SetariZileScoalaLunaraRow>(SqlWrapperProvider.Current.GetSqlWrapper());
+            DataAccessReader<SetariZileScoalaLunaraRow> dataReader = new DataAccessReader<SetariZileScoalaLunaraRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dataReader.Search(schema, sqlCriterias, 0);
         }
     }

@@ -22,7 +22,7 @@ namespace WinSal.Classes.Core.Taxe
         {
             try
             {
-                DataAccess dAccess = new DataAccess(ConnectionManager.CreateSqlWrapper());
+                DataAccess dAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
                 // An id above zero means the row is already stored; zero or negative ids are
                 // inserted and receive the generated key.
                 if (ajutorDecesRow.IdAjutorDeces > 0)
@@ -50,7 +50,7 @@ namespace WinSal.Classes.Core.Taxe
 
         public void Delete(int idAjutorDeces)
         {
-            DataAccess dAccess = new DataAccess(ConnectionManager.CreateSqlWrapper());
+            DataAccess dAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             Delete(idAjutorDeces, dAccess);
         }
 
@@ -80,7 +80,7 @@ namespace WinSal.Classes.Core.Taxe
         {
             // Filters on the primary key, so at most one row is expected; null means no match.
             List<string> whereList = new List<string> { _ajutorDecesSchema.IdAjutorDeces.ToSqlWhere(taxaId) };
-            var reader = new DataAccessReader<AjutorDecesRow>(ConnectionManager.CreateSqlWrapper());
+            var reader = new DataAccessReader<AjutorDecesRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             List<AjutorDecesRow> rows = reader.Search(_ajutorDecesSchema, whereList, 0);
             if (rows.Count > 0)
@@ -106,7 +106,7 @@ namespace WinSal.Classes.Core.Taxe
             if (categorieiInvatamantId != null)
                 whereList.Add(_ajutorDecesSchema.IdNivelInvatamant.ToSqlWhere((int)categorieiInvatamantId));
 
-            var reader = new DataAccessReader<AjutorDecesRow>(ConnectionManager.CreateSqlWrapper());
+            var reader = new DataAccessReader<AjutorDecesRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(_ajutorDecesSchema, JoinAll(), whereList, null, 0);
         }
 

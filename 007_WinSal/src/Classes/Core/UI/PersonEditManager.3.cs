@@ -37,7 +37,7 @@ namespace WinSal.Classes.Core.UI
 
             // Below setting 71 only the min and max for the date of change are filled. Every other
             // slot, hourly pay included, stays 0 for directors.
-            if (Convert.ToInt32(Session.Instance.hashCoeef()) < 71)
+            if (Convert.ToInt32(Globals.GetUIVersion()) < 71)
             {
                 NomSalariuGrilaNedidacticRow nom = new NomSalariuGrilaNedidacticValuesManager().Search(Convert.ToInt32(coefOreID), dateModif, false);
                 // Convert.ToUInt32 rounds the decimal to the nearest whole number and throws
@@ -55,7 +55,7 @@ namespace WinSal.Classes.Core.UI
                 NomSalariuGrilaNedidacticRow nomSalariuGrilaNedidactic;
                 // From setting 71 up to 120 the grid is read at the mFdtrgrAV63 reference date,
                 // keeping the real min and max.
-                if (Convert.ToInt32(Session.Instance.hashCoeef()) < 121)
+                if (Convert.ToInt32(Globals.GetUIVersion()) < 121)
                 {
                     nomSalariuGrilaNedidactic = new NomSalariuGrilaNedidacticValuesManager().Search(Convert.ToInt32(coefOreID), mFdtrgrAV63, false);
                     if (coefOreID != 0)
@@ -96,27 +96,27 @@ namespace WinSal.Classes.Core.UI
                 mReturn[2] = mReturn[1];
                 mReturn[3] = mReturn[1];
 
-                if (Convert.ToInt32(Session.Instance.hashCoeef()) >= 158)
+                if (Convert.ToInt32(Globals.GetUIVersion()) >= 158)
                 {
                     // Rounds up after the 10% raise. For example, 4,501 × 1.1 = 4,951.1, which
                     // becomes 4,952.
                     mReturn[3] = Math.Ceiling(mReturn[3] * (decimal)1.1);
                 }
 
-                if (Convert.ToInt32(Session.Instance.hashCoeef()) >= 84)
+                if (Convert.ToInt32(Globals.GetUIVersion()) >= 84)
                 {
                     // Category 8 is passed for directors. The first ceiling runs before the 10%
                     // raise, so the value can be rounded up twice. For example, 30.2 becomes 31,
                     // then 34.1 becomes 35.
                     mReturn[4] = CalculPlataOra(8, coefOreID, salariuGrilaValue, orePlataCuXOra, grdValue, fromConcDidactic, dateCalcul);
                     mReturn[4] = Math.Ceiling(mReturn[4]);
-                    if (Convert.ToInt32(Session.Instance.hashCoeef()) >= 158)
+                    if (Convert.ToInt32(Globals.GetUIVersion()) >= 158)
                     {
                         mReturn[4] = Math.Ceiling(mReturn[4] * (decimal)1.1);
                     }
                 }
 
-                if (Convert.ToInt32(Session.Instance.hashCoeef()) >= 163)
+                if (Convert.ToInt32(Globals.GetUIVersion()) >= 163)
                 {
                     // Uses the base grid value. If the management branch below runs, it moves this
                     // value into slot 10 and overwrites slot 9 with the management grid value.
@@ -132,12 +132,12 @@ namespace WinSal.Classes.Core.UI
                     // This lookup is keyed by unit type, teaching time and the studies of the row
                     // chosen above, at the uyHtrZO5fRe date and the grid version.
                     NomSalariuGrilaConducereRow cond = new NomSalariuGrilaConducereValuesManager()
-                        .Search(Session.Instance.conduc().TipUnitate.ToString(),
+                        .Search(Globals.GetSetariScoala().TipUnitate.ToString(),
                         TimpInvatamantWithoutSecondaryStudii.ToString(), nomSalariuGrilaNedidactic.NomStudii, uyHtrZO5fRe, false, (int)wVersion);
 
                     mReturn[5] = Convert.ToUInt32(cond.NomSalariuGrilaConducereValue);
 
-                    if (Convert.ToInt32(Session.Instance.hashCoeef()) >= 163)
+                    if (Convert.ToInt32(Globals.GetUIVersion()) >= 163)
                     {
                         mReturn[10] = new NomSalariuGrilaOug57ValuesManager().GetValueGrila(((int)EnumCatGradule.DIR_EXEC)
                       .ToString(), yearCategory.ToString(), null, manualSalary.ToString(), null, dateModif, salariuGrilaValue.ToString());
@@ -214,7 +214,7 @@ namespace WinSal.Classes.Core.UI
         {
 
             decimal[] mReturn = new decimal[11];
-            if (Convert.ToInt32(Session.Instance.hashCoeef()) < 71)
+            if (Convert.ToInt32(Globals.GetUIVersion()) < 71)
             {
                 NomSalariuGrilaNedidacticRow nom = new NomSalariuGrilaNedidacticValuesManager().Search(Convert.ToInt32(coefORe), dateModif, false);
                 mReturn[0] = Convert.ToUInt32(nom.NomSalariuGrilMin);
@@ -232,7 +232,7 @@ namespace WinSal.Classes.Core.UI
                 mReturn[1] = Convert.ToUInt32(nomSalariuGrilaNedidacticTemp.NomSalariuGrilMax);
                 mReturn[2] = mReturn[1];
                 mReturn[3] = mReturn[1];
-                if (Convert.ToInt32(Session.Instance.hashCoeef()) >= 84)
+                if (Convert.ToInt32(Globals.GetUIVersion()) >= 84)
                 {
                     // This category-5 hourly value is always replaced at the end of the method by
                     // the category-7 value, so it does not reach the caller.
@@ -240,7 +240,7 @@ namespace WinSal.Classes.Core.UI
                     mReturn[4] = Math.Ceiling(mReturn[4]);
                 }
 
-                if (Convert.ToInt32(Session.Instance.hashCoeef()) >= 163)
+                if (Convert.ToInt32(Globals.GetUIVersion()) >= 163)
                 {
                     mReturn[9] = new NomSalariuGrilaOug57ValuesManager().GetValueGrila(((int)EnumCatGradule.prof_titular)
               .ToString(), yearCategory.ToString(), null, manualSalary.ToString(), null, dateModif, salariuValue.ToString());
@@ -252,12 +252,12 @@ namespace WinSal.Classes.Core.UI
                 if (withGradDidactic(TimpInvatamantButWithoutSecondary, 26))
                 {
                     cond = new NomSalariuGrilaConducereValuesManager()
-                        .Search(Session.Instance.conduc().TipUnitate.ToString(),
+                        .Search(Globals.GetSetariScoala().TipUnitate.ToString(),
                         TimpInvatamantButWithoutSecondary.ToString(), nomSalariuGrilaNedidacticTemp.NomStudii, uyHtrZO5fRe, false, (int)wVersion);
 
                     mReturn[5] = Convert.ToUInt32(cond.NomSalariuGrilaConducereValue);
 
-                    if (Convert.ToInt32(Session.Instance.hashCoeef()) >= 163)
+                    if (Convert.ToInt32(Globals.GetUIVersion()) >= 163)
                     {
                         mReturn[10] = new NomSalariuGrilaOug57ValuesManager().GetValueGrila(((int)EnumCatGradule.prof_titular)
               .ToString(), yearCategory.ToString(), null, manualSalary.ToString(), null, dateModif, salariuValue.ToString());
@@ -323,7 +323,7 @@ namespace WinSal.Classes.Core.UI
             bool? fromConcDidactic, DateTime? dateCalcul, int? academicTitl, int manualSalary, int yearCategory)
         {
             decimal[] mReturn = new decimal[11];
-            if (Convert.ToInt32(Session.Instance.hashCoeef()) < 71)
+            if (Convert.ToInt32(Globals.GetUIVersion()) < 71)
             {
                 NomSalariuGrilaNedidacticRow nom = new NomSalariuGrilaNedidacticValuesManager().Search(Convert.ToInt32(coefOreId), dateModif, false);
                 mReturn[0] = Convert.ToUInt32(nom.NomSalariuGrilMin);
@@ -340,7 +340,7 @@ namespace WinSal.Classes.Core.UI
                 mReturn[2] = mReturn[1];
                 mReturn[3] = mReturn[1];
 
-                if (Convert.ToInt32(Session.Instance.hashCoeef()) >= 84)
+                if (Convert.ToInt32(Globals.GetUIVersion()) >= 84)
                 {
                     // Category 6 is also recomputed at the end, so this block changes nothing in
                     // the result.
@@ -348,7 +348,7 @@ namespace WinSal.Classes.Core.UI
                     mReturn[4] = Math.Ceiling(mReturn[4]);
                 }
 
-                if (Convert.ToInt32(Session.Instance.hashCoeef()) >= 163)
+                if (Convert.ToInt32(Globals.GetUIVersion()) >= 163)
                 {
                     mReturn[9] = new NomSalariuGrilaOug57ValuesManager().GetValueGrila(6
                      .ToString(), yearCategory.ToString(), null, manualSalary.ToString(), null, dateModif, salariuGrilaValue.ToString());
@@ -357,12 +357,12 @@ namespace WinSal.Classes.Core.UI
                 if (withGradDidactic(TimpInvatamantButWithoutSecondarStudii, 29))
                 {
                     NomSalariuGrilaConducereRow cond = new NomSalariuGrilaConducereValuesManager()
-                        .Search(Session.Instance.conduc().TipUnitate.ToString(),
+                        .Search(Globals.GetSetariScoala().TipUnitate.ToString(),
                         TimpInvatamantButWithoutSecondarStudii.ToString(), nomSalariuGrilaNedidactic.NomStudii, uyHtrZO5fRe, false, (int)wVersion);
 
                     mReturn[5] = Convert.ToUInt32(cond.NomSalariuGrilaConducereValue);
 
-                    if (Convert.ToInt32(Session.Instance.hashCoeef()) >= 163)
+                    if (Convert.ToInt32(Globals.GetUIVersion()) >= 163)
                     {
                         mReturn[10] = new NomSalariuGrilaOug57ValuesManager().GetValueGrila(6
                      .ToString(), yearCategory.ToString(), null, manualSalary.ToString(), null, dateModif, salariuGrilaValue.ToString());

@@ -36,16 +36,16 @@ namespace WinSal.Classes.Core.UI
                 // of 5-day weeks. Example: norm 0.5, monthly norm 18 gives 2.25 per week; with 21
                 // school days, ceiling(21/5)=5, so 11.25, rounded up to 12.
                 calculNormaPCODidacticLunareMaximal = detRow.NormaPlataCuOra * detRow.NormaDidacticaLunara.Value / 4m;
-                if ((int)GlobalVars.TipAn >= 133 && (int)GlobalVars.TipAn < 149 && detRow.IDNomFunctie == 13 || GlobalVars.LunaActiva.LunaAn.Month == 6 && GlobalVars.LunaActiva.LunaAn.Year == 2019)
+                if ((int)Globals.GetUIVersion() >= 133 && (int)Globals.GetUIVersion() < 149 && detRow.IDNomFunctie == 13 || Globals.GetStatPersonal().LunaAn.Month == 6 && Globals.GetStatPersonal().LunaAn.Year == 2019)
                 {
                     // In this branch the week count comes from working days, not school days.
                     // Because && binds tighter than ||, the TipAn range and function 13 must all
                     // hold together, while the June 2019 month qualifies alone.
-                    calculNormaPCODidacticLunareMaximal *= Math.Ceiling(Convert.ToDecimal(GlobalVars.NrZileLucratoare) / 5);
+                    calculNormaPCODidacticLunareMaximal *= Math.Ceiling(Convert.ToDecimal(Globals.NrZileLucratoare) / 5);
                 }
                 else
                 {
-                    ExceptiiScoalaRow exceptie = ExceptiiScoalaManager.SearchActive(GlobalVars.LunaActiva.LunaAn, TipExceptieScoalaEnum.NormaMaximaNormatorLunaOctombrie).FirstOrDefault();
+                    ExceptiiScoalaRow exceptie = ExceptiiScoalaManager.SearchActive(Globals.GetStatPersonal().LunaAn, TipExceptieScoalaEnum.NormaMaximaNormatorLunaOctombrie).FirstOrDefault();
                     // When no active exception exists, the floor is 0 and the school-day count
                     // from the helper is used unchanged.
                     int nrZileScoalaPentruNormatorMax = (exceptie?.MaxValue) ?? 0;
@@ -77,9 +77,9 @@ namespace WinSal.Classes.Core.UI
                 // Same formula as MaxNrOrePCO but with the minority-section norm. Unlike the main
                 // cap, no school exception is consulted for the day count.
                 calculNormaPCODidacticLunareMaximal = detRow.NormaPlataCuOraMinoritati * detRow.NormaDidacticaLunara.Value / 4m;
-                if ((int)GlobalVars.TipAn >= 133 && (int)GlobalVars.TipAn < 149 && detRow.IDNomFunctie == 13 || GlobalVars.LunaActiva.LunaAn.Month == 6 && GlobalVars.LunaActiva.LunaAn.Year == 2019)
+                if ((int)Globals.GetUIVersion() >= 133 && (int)Globals.GetUIVersion() < 149 && detRow.IDNomFunctie == 13 || Globals.GetStatPersonal().LunaAn.Month == 6 && Globals.GetStatPersonal().LunaAn.Year == 2019)
                 {
-                    calculNormaPCODidacticLunareMaximal *= Math.Ceiling(Convert.ToDecimal(GlobalVars.NrZileLucratoare) / 5);
+                    calculNormaPCODidacticLunareMaximal *= Math.Ceiling(Convert.ToDecimal(Globals.NrZileLucratoare) / 5);
                 }
                 else
                 {
@@ -99,7 +99,7 @@ namespace WinSal.Classes.Core.UI
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void ValidateTotalPCO(StatPlataDetaliiRow detRow, int idTipContract, Dictionary<string, string> returnResult)
         {
-            if ((int)GlobalVars.TipAn < 90)
+            if ((int)Globals.GetUIVersion() < 90)
             {
                 return;
             }
@@ -110,9 +110,9 @@ namespace WinSal.Classes.Core.UI
 
             // Example: 8 hours per day and 21 working days allow 168 hours. 170 hours gives 21.25
             // days, which is over the limit.
-            if ((detRow.NumarOrePlataCuOra + detRow.NumarOrePlataCuOraMinoritati + detRow.NumarOrePlataCuOraSuplimentare) / orePeZi > GlobalVars.NrZileLucratoare)
+            if ((detRow.NumarOrePlataCuOra + detRow.NumarOrePlataCuOraMinoritati + detRow.NumarOrePlataCuOraSuplimentare) / orePeZi > Globals.NrZileLucratoare)
             {
-                string validationResultMessage = string.Format(Properties.Resources.EDSD_5281, orePeZi * GlobalVars.NrZileLucratoare);
+                string validationResultMessage = string.Format(Properties.Resources.EDSD_5281, orePeZi * Globals.NrZileLucratoare);
 
                 // One message is set on all three hour fields, because no single field can be
                 // singled out as the cause.
@@ -129,7 +129,7 @@ namespace WinSal.Classes.Core.UI
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void ValidateNormaPCO(StatPlataDetaliiRow detRow, Dictionary<string, string> returnResult)
         {
-            if ((int)GlobalVars.TipAn < 113)
+            if ((int)Globals.GetUIVersion() < 113)
             {
                 decimal normaPlataCuOra = detRow.NormaPlataCuOra;
                 decimal r = detRow.NormaDidacticaLunara.Value;
@@ -148,7 +148,7 @@ namespace WinSal.Classes.Core.UI
                     returnResult[TextConstants.PlataSecundara] = string.Format(Properties.Resources.EDSD_4708, normaMaxNM);
                 }
             }
-            else if ((int)GlobalVars.TipAn < 126)
+            else if ((int)Globals.GetUIVersion() < 126)
             {
                 decimal r = detRow.NormaDidacticaLunara.Value;
                 decimal factor_Runtime = detRow.NormaPlataCuOra;
@@ -187,7 +187,7 @@ namespace WinSal.Classes.Core.UI
                 }
             }
 
-            if ((int)GlobalVars.TipAn >= 206)
+            if ((int)Globals.GetUIVersion() >= 206)
             {
                 bool isAsigurareSocialaDeStat = detRow.IdNomSursaFinantare == 2;
                 // For TipAn 206 and later, reason 18 is accepted only with funding source 2.
@@ -268,7 +268,7 @@ namespace WinSal.Classes.Core.UI
                 }
             }
 
-            if ((int)GlobalVars.TipAn >= 113 && detRow.NumarOrePlataCuOra + detRow.NumarOrePlataCuOraMinoritati > decimal.Zero)
+            if ((int)Globals.GetUIVersion() >= 113 && detRow.NumarOrePlataCuOra + detRow.NumarOrePlataCuOraMinoritati > decimal.Zero)
             {
                 if (detRow.Reincadrare == true)
                 {
@@ -304,15 +304,15 @@ namespace WinSal.Classes.Core.UI
         private void ValidateSalariuGrila(StatPlataDetaliiRow detRow, Dictionary<string, string> returnResult)
         {
             int maxVal = MaximumSalariuGrilaOUG20;
-            if (detRow.SalariuGrilaNormaCompleta <= 0m && (int)GlobalVars.TipAn < 71)
+            if (detRow.SalariuGrilaNormaCompleta <= 0m && (int)Globals.GetUIVersion() < 71)
             {
                 returnResult[TextConstants.SalariuGrila] = Properties.Resources.EDSD_5850;
             }
-            else if (((detRow.IDNomCategorieAngajare == 1) || (detRow.IDNomCategorieAngajare == 2)) && (detRow.SalariuGrilaNormaCompletaOUG20 <= 0m && (((int)GlobalVars.TipAn >= 71) && ((int)GlobalVars.TipAn < 79))))
+            else if (((detRow.IDNomCategorieAngajare == 1) || (detRow.IDNomCategorieAngajare == 2)) && (detRow.SalariuGrilaNormaCompletaOUG20 <= 0m && (((int)Globals.GetUIVersion() >= 71) && ((int)Globals.GetUIVersion() < 79))))
             {
                 returnResult[TextConstants.SalariuGrilaOUG20] = Properties.Resources.EDSD_5850;
             }
-            else if (((detRow.IDNomCategorieAngajare == 1) || (detRow.IDNomCategorieAngajare == 2)) && (detRow.SalariuGrilaNormaCompletaOUG20.GetValueOrDefault() > maxVal && (((int)GlobalVars.TipAn >= 79) && ((int)GlobalVars.TipAn < 163))))
+            else if (((detRow.IDNomCategorieAngajare == 1) || (detRow.IDNomCategorieAngajare == 2)) && (detRow.SalariuGrilaNormaCompletaOUG20.GetValueOrDefault() > maxVal && (((int)Globals.GetUIVersion() >= 79) && ((int)Globals.GetUIVersion() < 163))))
             {
                 returnResult[TextConstants.SalariuGrilaOUG20] = Properties.Resources.EDSD_5741 + MaximumSalariuGrilaOUG20.ToString();
             }
@@ -338,9 +338,9 @@ namespace WinSal.Classes.Core.UI
                             returnResult[TextConstants.SalariuGrila] = string.Format(Properties.Resources.EDSD_3112, 0, (int)minmax[0]);
                         }
                     }
-                    if (((int)GlobalVars.TipAn >= 71) && (detRow.SalariuGrilaNormaCompletaOUG20 > minmax[2]))
+                    if (((int)Globals.GetUIVersion() >= 71) && (detRow.SalariuGrilaNormaCompletaOUG20 > minmax[2]))
                     {
-                        if (((int)GlobalVars.TipAn >= 79) && (detRow.SalariuGrilaNormaCompletaL250 > minmax[3]))
+                        if (((int)Globals.GetUIVersion() >= 79) && (detRow.SalariuGrilaNormaCompletaL250 > minmax[3]))
                         {
                             decimal salariuGrilaAnteriorL250 = GetSalariuGrilaAnteriorL250();
                             // This stores into minmax[2], which is also read by the OUG20 check
@@ -351,7 +351,7 @@ namespace WinSal.Classes.Core.UI
                                 returnResult[TextConstants.SalariuMetodologie.LSalariuCategoria.NormaCompleta.OUG20] = string.Format(Properties.Resources.EDSD_3416, (int)minmax[3]);
                             }
                         }
-                        if ((int)GlobalVars.TipAn < 163)
+                        if ((int)Globals.GetUIVersion() < 163)
                         {
                             if ((minmax[2] > decimal.Zero) && (detRow.SalariuGrilaNormaCompletaOUG20 > minmax[2]))
                             {
@@ -408,7 +408,7 @@ namespace WinSal.Classes.Core.UI
 
             // The null-conditional operators make this condition false, not throw, when there is
             // no active legality or month.
-            if ((int)GlobalVars.TipAn >= 115 && ((GlobalVars.ActiveLegalitate?.TipStatPlata == 2) || GlobalVars.LunaActiva?.LunaAn > new DateTime(2017, 12, 31)))
+            if ((int)Globals.GetUIVersion() >= 115 && ((Globals.GetStatPlata()?.TipStatPlata == 2) || Globals.GetStatPersonal()?.LunaAn > new DateTime(2017, 12, 31)))
             {
                 if (detRow.IDNomCategorieAngajare.GetValueOrDefault() == 1 || detRow.IDNomCategorieAngajare.GetValueOrDefault() == 2 || detRow.IDNomCategorieAngajare.GetValueOrDefault() == 3 || detRow.IDNomCategorieAngajare.GetValueOrDefault() == 4 || detRow.IDNomCategorieAngajare.GetValueOrDefault() == 8)
                 {

@@ -39,7 +39,7 @@ namespace WinSal.Classes.DataMapper.Forms
         {
             get
             {
-                return "FormFields";
+                return "Edusal_FormFields";
             }
         }
 

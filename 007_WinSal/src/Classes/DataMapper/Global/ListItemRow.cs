@@ -1,6 +1,4 @@
-using Compute.Providers;
 using Compute;
-using WinSal.Core;
 using System.Runtime.CompilerServices;
 
 namespace WinSal.Classes.DataMapper.Global
@@ -8,7 +6,7 @@ namespace WinSal.Classes.DataMapper.Global
     /// <summary>
     /// Represents one row of a ComboBoxItem
     /// </summary>
-    public class ListItemRow<T> : Compute.Managers.IListItemRow<T>
+    public class ListItemRow<T> : Compute.Managers.IListItemRow<T>, Compute.Managers.IListItemRow
     {
         /// <summary>
         /// The object to represent the text and value for the combobox item

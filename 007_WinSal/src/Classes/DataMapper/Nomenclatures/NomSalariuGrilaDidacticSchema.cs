@@ -1,5 +1,6 @@
 using System;
 using WinSal.Classes.DataMapper.Global;
+using SqlConvertor = WinSal.Classes.DataMapper.Global.SqlConvertor;
 
 namespace WinSal.Classes.DataMapper.Nomenclatures
 {

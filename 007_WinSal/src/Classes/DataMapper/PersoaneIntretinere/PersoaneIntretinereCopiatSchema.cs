@@ -5,7 +5,7 @@ using WinSal.Classes.DataMapper.Global.SqlConvertor;
 namespace WinSal.Classes.DataMapper.PersoaneIntretinere
 {
     /// <summary>
-    /// Maps the links between a copy and a dependent person in dbo.PersoaneIntretinereCopiat; each
+    /// Maps the links between a copy and a dependent person in PersoaneIntretinereCopiat; each
     /// new row is a PersoaneIntretinereCopiatRow.
     /// </summary>
     public class PersoaneIntretinereCopiatSchema : ITableSchema
@@ -17,7 +17,7 @@ namespace WinSal.Classes.DataMapper.PersoaneIntretinere
         {
             get
             {
-                return "dbo.PersoaneIntretinereCopiat";
+                return "PersoaneIntretinereCopiat";
             }
         }
 

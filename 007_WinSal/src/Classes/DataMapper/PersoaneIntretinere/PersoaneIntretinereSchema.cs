@@ -5,7 +5,7 @@ using WinSal.Classes.DataMapper.Global.SqlConvertor;
 namespace WinSal.Classes.DataMapper.PersoaneIntretinere
 {
     /// <summary>
-    /// Full mapping of dbo.PersoaneIntretinere with the payroll links and deduction flags; each new
+    /// Full mapping of PersoaneIntretinere with the payroll links and deduction flags; each new
     /// row is a PersoaneIntretinereRow.
     /// </summary>
     public class PersoaneIntretinereSchema : ITableSchema
@@ -27,7 +27,7 @@ namespace WinSal.Classes.DataMapper.PersoaneIntretinere
         {
             get
             {
-                return "dbo.PersoaneIntretinere";
+                return "PersoaneIntretinere";
             }
         }
 

@@ -5,7 +5,7 @@ using WinSal.Classes.DataMapper.Global.SqlConvertor;
 namespace WinSal.Classes.DataMapper.PersoaneIntretinere
 {
     /// <summary>
-    /// A second mapping of dbo.PersoaneIntretinere that builds the same PersoaneIntretinereRow as
+    /// A second mapping of PersoaneIntretinere that builds the same PersoaneIntretinereRow as
     /// PersoaneIntretinereSchema, so a change to either column set must still fit that row type.
     /// </summary>
     public class PersoaneIntretinereStatPlataSchema : ITableSchema
@@ -25,7 +25,7 @@ namespace WinSal.Classes.DataMapper.PersoaneIntretinere
         {
             get
             {
-                return "dbo.PersoaneIntretinere";
+                return "PersoaneIntretinere";
             }
         }
 

@@ -4,7 +4,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
 	using WinSal.Classes.DataMapper.Global;
 	using WinSal.Classes.DataMapper.Global.SqlConvertor;
 	/// <summary>
-	/// Table schema for Persoane table
+	/// Table schema for EduSal_Persoane table
 	/// </summary>
 	public partial class PersoaneUISchema : ITableSchema
 	{
@@ -67,7 +67,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
 		{
 			get
 			{
-				return "Persoane";
+				return "EduSal_Persoane";
 			}
 		}
 		/// <summary>

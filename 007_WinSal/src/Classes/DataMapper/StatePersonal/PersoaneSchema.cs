@@ -6,7 +6,7 @@ using Compute;
 namespace WinSal.Classes.DataMapper.StatePersonal
 {
 	/// <summary>
-	/// Maps the Persoane table. Every public field describes one column, and the name string given
+	/// Maps the EduSal_Persoane table. Every public field describes one column, and the name string given
 	/// to each DBColumn is the same as the field name. A new column therefore needs a field here, a
 	/// construction line in the constructor and a matching member on PersoaneRow, which RowType and
 	/// NewRow point to.
@@ -406,7 +406,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
 		/// </summary>
 		public string TableName
 		{
-			get { return "Persoane"; }
+			get { return "EduSal_Persoane"; }
 		}
 
 		/// <summary>

@@ -9,7 +9,7 @@ using WinSal.Classes.DataMapper.Global.Enum;
 namespace WinSal.Classes.DataMapper.StatePersonal
 {
 	/// <summary>
-	/// Schema for the Persoane table: one public DBColumn field per column, all built in the
+	/// Schema for the EduSal_Persoane table: one public DBColumn field per column, all built in the
 	/// constructor, plus the row type and table name that the ITableSchema contract asks for.
 	/// </summary>
 	public class PersoaneSchema_2_1:ITableSchema
@@ -56,7 +56,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
 		
 			get
 			{
-				return "Persoane";
+				return "EduSal_Persoane";
 			}
 		}
 

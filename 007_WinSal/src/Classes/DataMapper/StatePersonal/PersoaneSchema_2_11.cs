@@ -340,7 +340,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
 		/// </summary>
 		public String TableName
 		{
-			get { return "dbo.Persoane"; } 
+			get { return "EduSal_Persoane"; } 
 		} 
 
 		/// <summary>

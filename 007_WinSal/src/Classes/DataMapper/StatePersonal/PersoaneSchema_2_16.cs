@@ -2,6 +2,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
 {
 	using Compute; 
 	using WinSal.Classes.DataMapper.Global;
+	using SqlConvertor = WinSal.Classes.DataMapper.Global.SqlConvertor;
 
 	#region CLASS: PersoaneSchema_2_16
 	/// <summary>

@@ -645,7 +645,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
         {
             get
             {
-                return "Personal";
+                return "EduSal_Persoane";
             }
         }
         #endregion

@@ -27,7 +27,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
                         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
                         get
                         {
-                                return "Personal";
+                                return "EduSal_Persoane";
                         }
                 }
 

@@ -2,7 +2,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
 {
 	
 	/// <summary>
-	/// This class maps the Persoane table, one row per staff entry. Each public DBColumn field
+	/// This class maps the EduSal_Persoane table, one row per staff entry. Each public DBColumn field
 	/// pairs a column name with the converter that reads and writes its SQL value. The fields are
 	/// assigned only in the constructor, so an instance is usable only once it has been
 	/// constructed.
@@ -18,7 +18,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
 			// The table name is fixed, and every column below is resolved against it.
 			get
 			{
-				return "Persoane";
+				return "EduSal_Persoane";
 			}
 		}
 

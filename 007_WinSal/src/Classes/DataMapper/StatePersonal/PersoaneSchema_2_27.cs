@@ -7,7 +7,7 @@ using Compute;
 namespace WinSal.Classes.DataMapper.StatePersonal
 {
     /// <summary>
-    /// Column map for the "Persoane" table. Each public field is one column, built once in the
+    /// Column map for the "EduSal_Persoane" table. Each public field is one column, built once in the
     /// constructor. Every field is assigned there, so none is null after construction. Each column
     /// pairs the database name with a value convertor, so a field and its convertor have to be
     /// changed together.
@@ -360,7 +360,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
         /// The fixed table name given through ITableSchema. Renaming the table in the database
         /// means changing this string, since none of the columns carries the table name.
         /// </summary>
-        public string TableName { get { return "Persoane"; } }
+        public string TableName { get { return "EduSal_Persoane"; } }
         /// <summary>
         /// Returns a fresh, empty PersoaneRow each call, so callers never share a row instance
         /// between reads.

@@ -6,7 +6,7 @@ using WinSal.Classes.DataMapper.Global.SqlConvertor;
 namespace WinSal.Classes.DataMapper.StatePersonal
 {
 	/// <summary>
-	/// Column map for the Personal.Persoane table. Each public field describes one column, and the
+	/// Column map for the EduSal_Persoane table. Each public field describes one column, and the
 	/// constructor builds them all. Callers reach a column through the field, so renaming a field
 	/// breaks those callers even if the column name string stays the same.
 	/// </summary>
@@ -244,7 +244,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
 		/// </summary>
 		public string TableName
 		{
-			get { return "Personal.Persoane"; }
+			get { return "EduSal_Persoane"; }
 		}
 	
 		/// <summary>

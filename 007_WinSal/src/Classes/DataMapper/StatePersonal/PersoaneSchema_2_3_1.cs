@@ -286,7 +286,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                return "Personal_si_state";
+                return "EduSal_Persoane";
             }
         }
 

@@ -262,7 +262,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
         /// exactly.
         /// </summary>
         public string TableName =>
-            "Personal";
+            "EduSal_Persoane";
 
         /// <summary>
         /// Returns a new, empty PersoaneRow on every call. Callers get a fresh instance and never a

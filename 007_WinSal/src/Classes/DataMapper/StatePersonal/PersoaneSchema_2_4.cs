@@ -11,7 +11,7 @@ using System.Windows.Forms;
 namespace WinSal.Classes.DataMapper.StatePersonal
 {
     /// <summary>
-    /// Maps each column of the "Persoane" table to a DBColumn. Each column pairs its stored name
+    /// Maps each column of the "EduSal_Persoane" table to a DBColumn. Each column pairs its stored name
     /// with a convertor for its value type. The stored name is the string literal, not the field
     /// name, and the two sometimes differ. Every public field is assigned once in the constructor,
     /// so a column added as a field but not assigned there stays null.
@@ -284,7 +284,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
         /// </summary>
         public string TableName
         {
-            get { return "Persoane"; }
+            get { return "EduSal_Persoane"; }
         }
 
         /// <summary>

@@ -314,7 +314,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
 		{
 			// NoInlining keeps the JIT from inlining this getter into its callers.
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			get { return "Personal_Personal";}
+			get { return "EduSal_Persoane";}
 		}
 
 		/// <summary>

@@ -7,7 +7,7 @@ using SqlConvertor = WinSal.Classes.DataMapper.Global.SqlConvertor;
 namespace WinSal.Classes.DataMapper.StatePersonal
 {
     /// <summary>
-    /// Maps the Persoane table: one public DBColumn field per stored column, all built in the
+    /// Maps the EduSal_Persoane table: one public DBColumn field per stored column, all built in the
     /// constructor. Each field name matches its column string, so renaming a field leaves the
     /// stored column name unchanged, and changing a string breaks reads and writes of that column.
     /// </summary>
@@ -31,7 +31,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
         {
             get
             {
-                return "Persoane";
+                return "EduSal_Persoane";
             }
         }
         /// <summary>

@@ -414,7 +414,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
 		{
 			get
 			{
-				return "Personal";
+				return "EduSal_Persoane";
 			}
 		}
 

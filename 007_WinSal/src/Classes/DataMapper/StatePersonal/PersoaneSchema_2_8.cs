@@ -11,7 +11,7 @@ using WinSal.Classes.DataMapper.CommonTables;
 namespace WinSal.Classes.DataMapper.StatePersonal
 {
         /// <summary>
-        /// Describes the Persoane table for the data mapper. TableName, RowType and NewRow have to
+        /// Describes the EduSal_Persoane table for the data mapper. TableName, RowType and NewRow have to
         /// stay consistent with each other. NewRow must create an instance of the exact type that
         /// RowType reports, so change the two together.
         /// </summary>
@@ -34,7 +34,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
                 // This literal is the only place the table name is given. The column names in the
                 // constructor are plain literals too, so renaming the table in the database means
                 // updating both places.
-                get { return "Persoane"; }
+                get { return "EduSal_Persoane"; }
             }
 
 

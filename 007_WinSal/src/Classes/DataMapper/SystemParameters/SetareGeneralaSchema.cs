@@ -1,4 +1,5 @@
 using WinSal.Classes.DataMapper.Global;
+using SqlConvertor = WinSal.Classes.DataMapper.Global.SqlConvertor;
 
 namespace WinSal.Classes.DataMapper.SystemParameters
 {

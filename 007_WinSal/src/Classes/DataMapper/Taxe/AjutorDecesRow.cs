@@ -2,7 +2,7 @@
 namespace WinSal.Classes.DataMapper.Taxe
 {
 	/// <summary>
-	/// One row of tblResAjutoareDeces plus display fields. Nume, Prenume, Persoana and CNP have no
+	/// One row of EduSal_AjutorDeces plus display fields. Nume, Prenume, Persoana and CNP have no
 	/// column in AjutorDecesSchema.
 	/// </summary>
 	public class AjutorDecesRow

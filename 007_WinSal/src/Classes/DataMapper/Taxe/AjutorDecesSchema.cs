@@ -6,7 +6,7 @@ namespace WinSal.Classes.DataMapper.Taxe
 	using WinSal.Classes.DataMapper.Global.SqlConvertor;
 	
 	/// <summary>
-	/// Maps AjutorDecesRow to tblResAjutoareDeces. Field names match the row's property names, so
+	/// Maps AjutorDecesRow to EduSal_AjutorDeces. Field names match the row's property names, so
 	/// renaming one side alone breaks the pairing.
 	/// </summary>
 	public class AjutorDecesSchema : ITableSchema
@@ -32,7 +32,7 @@ namespace WinSal.Classes.DataMapper.Taxe
 		public DBColumn Cuantum;
 		public string TableName
 		{
-			get { return "tblResAjutoareDeces"; }
+			get { return "EduSal_AjutorDeces"; }
 		}
 
 		/// <summary>

@@ -93,7 +93,7 @@ namespace WinSal.Classes.DataMapper.Taxe
         /// The SQL table name used for every column below. Changing it moves the whole mapping to a
         /// different table.
         /// </summary>
-        public string TableName { get { return "StatPlataDetaliiTaxe"; } }
+        public string TableName { get { return "EduSal_Taxe"; } }
 
         public object NewRow() { return new TaxeRow(); }
 

@@ -62,28 +62,28 @@ namespace EduSAL.Raports.RaportClasses
             retrieveCols.Add(ps.Prenume);
             // Each lookup list is read in full once, and every person is then matched against it
             // by a linear scan. The cost grows with persons times list length.
-            var ncatache = new DataAccessReader<NomCategorieAngajareRow>(ConnectionManager.GetSqlWrapper());
+            var ncatache = new DataAccessReader<NomCategorieAngajareRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             var lstNcaRws = ncatache.Search(ncas);
-            var nsfache = new DataAccessReader<NomSursaFinantareRow>(ConnectionManager.GetSqlWrapper());
+            var nsfache = new DataAccessReader<NomSursaFinantareRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             var lstNsfRws = nsfache.Search(nsfs);
-            var ncisaches = new DataAccessReader<NomCategorieInvatamantRow>(ConnectionManager.GetSqlWrapper());
+            var ncisaches = new DataAccessReader<NomCategorieInvatamantRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             var lstNcisRws = ncisaches.Search(ncis);
-            var pers = new DataAccessReader<Compute.PersoaneRow>(ConnectionManager.GetSqlWrapper());
+            var pers = new DataAccessReader<Compute.PersoaneRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // Only display order, last name and first name are requested as extra columns. The
             // person fields read below must therefore come from what the reader returns by
             // default.
             var lstPersRws = pers.Search(ps, (List<JoinContainer>)null, where, retrieveCols);
-            var nfache = new DataAccessReader<NomFunctieRow>(ConnectionManager.GetSqlWrapper());
+            var nfache = new DataAccessReader<NomFunctieRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             var lstNfRws = nfache.Search(nfs);
-            var nfcache = new DataAccessReader<NomFunctieConducereRow>(ConnectionManager.GetSqlWrapper());
+            var nfcache = new DataAccessReader<NomFunctieConducereRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             var lstNfcRws = nfcache.Search(nfcs);
-            var nsgnache = new DataAccessReader<Compute.NomSalariuGrilaNedidacticRow>(ConnectionManager.GetSqlWrapper());
+            var nsgnache = new DataAccessReader<Compute.NomSalariuGrilaNedidacticRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             var lstNsgnRws = nsgnache.Search(nsgns);
-            var nssache = new DataAccessReader<NomStudiiRow>(ConnectionManager.GetSqlWrapper());
+            var nssache = new DataAccessReader<NomStudiiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             var lstNssRws = nssache.Search(nss);
-            var ngdache = new DataAccessReader<NomGradDidacticRow>(ConnectionManager.GetSqlWrapper());
+            var ngdache = new DataAccessReader<NomGradDidacticRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             var lstNgdRw = ngdache.Search(ngds);
-            var nvisache = new DataAccessReader<NomVechimeInvatamantRow>(ConnectionManager.GetSqlWrapper());
+            var nvisache = new DataAccessReader<NomVechimeInvatamantRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             var lstNvisRws = nvisache.Search(nvis);
 
             // A null activ, like false, returns every person found by the where clause without
@@ -374,7 +374,7 @@ order by p.{0}, p.{1}
 {3}
 ", query, joins, where, orderBy);
 
-            var cnn = new DataAccess(ConnectionManager.GetSqlWrapper());
+            var cnn = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             DataTable dataTable = cnn.ExecuteQuery(sql);
             var lstVechime = new List<Compute.PersoaneVechimeRowRaport>();
             foreach (DataRow row in dataTable.Rows)
@@ -488,7 +488,7 @@ order by p.{0}, p.{1}
 {3}
 ", query, joins, where, orderBy);
 
-            var cnn = new DataAccess(ConnectionManager.GetSqlWrapper());
+            var cnn = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             DataTable dataTable = cnn.ExecuteQuery(sql);
             var lstVechime = new List<Compute.PersoaneVechimeRowRaport>();
             foreach (DataRow row in dataTable.Rows)
@@ -593,7 +593,7 @@ and pi.{2} = {3}
 {2}
 ", selectCols, fromText, whereText);
 
-            var cnn = new DataAccess(ConnectionManager.GetSqlWrapper());
+            var cnn = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             DataTable dataTable = cnn.ExecuteQuery(cmdText);
             // The result keeps the query's row order, since no order by is given.
             var lstReceti = new List<Compute.PersoaneIntretinereCopiatRowRaport>();

@@ -1,10 +1,5 @@
 using System;
 using Compute;
-using WinSal.Classes.Core.BusinessEvents;
-using WinSal.Classes.Core.Common;
-using WinSal.Classes.Core.DBConfigurations;
-using WinSal.Classes.Core.LE;
-using WinSal.Classes.Core.Loggers;
 using WinSal.Classes.Utils;
 
 namespace WinSal.Classes.Core.Scoli

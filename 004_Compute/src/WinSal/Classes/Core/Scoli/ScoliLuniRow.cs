@@ -2,12 +2,6 @@ using System;
 using System.Data.SqlClient;
 
 using Compute;
-using WinSal.Classes.Core.DBConfigurations;
-using WinSal.Classes.Core.JobProcess;
-using WinSal.Managers;
-using WinSal.Controls.CustomControls;
-using WinSal.Classes.Core.Utils;
-using WinSal.Classes.Core.Loggers;
 using WinSal.Classes.Utils;
 
 namespace WinSal.Classes.Core.Scoli

@@ -228,6 +228,15 @@ namespace WinSal.Classes.DataMapper.Global
                 ColConfig = ColumnConfigAttribute.FromProperty(pInfo),
 				PropertyToGetSetValue = new SQLProperty().Init(type, pInfo) };
 		}
+		public static DBColumn FromProperty(PropertyInfo pInfo)
+		{
+			return FromProperty(pInfo, pInfo.Name);
+		}
+		public static DBColumn FromProperty(PropertyInfo pInfo, string colName)
+		{
+			// The type the property was read from is the row type.
+			return FromProperty(pInfo.ReflectedType, pInfo, colName);
+		}
 		public static DBColumn FromConfigAttribute<T>(string colName, ColumnConfigAttribute colAttribute)
 		{
 			// Looks up the public methods GetCellValue and SetCellValue on T by name. If T has no

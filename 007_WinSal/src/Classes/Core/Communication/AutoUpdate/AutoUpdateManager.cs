@@ -136,13 +136,13 @@ namespace WinSal.Classes.Core.Communication.AutoUpdate
         {
             try
             {
-                using (var conn = WebServiceConnection.Login())
+                using (var conn = WinSal.Communication.WebServiceClient.Login())
                 {
-                    var packageAvailableResponse = WebServiceConnection.CheckAppVersion(conn);
+                    var packageAvailableResponse = WinSal.Communication.WebServiceClient.CheckAppVersion(conn);
                     if (packageAvailableResponse.NewVersionRequired)
                     {
-                        var pack = WebServiceConnection.GetAutoUpdatePackage(
-                            new Compute.Sender.Request.GetAutoUpdatePackageRequest(ClientAppContext.GetClientVersion().CodScoala,
+                        var pack = WinSal.Communication.WebServiceClient.GetAutoUpdatePackage(
+                            new Compute.Sender.Request.GetAutoUpdatePackageRequest(Globals.GetSetariScoala().CodScoala,
                                 packageAvailableResponse.OperationToken), conn);
                         IOUtils.CreateDirectory(AutoUpdateFolderLocalPath);
                         TryDeleteFile();

@@ -46,7 +46,7 @@ namespace WinSal.Classes.Core.OP.Init
         {
             List<sal.OPRow> lOPs = new List<sal.OPRow>();
             List<sal.OPRow> temp = new OPManager().SearchForAvans(stateAvans.IDStatAvans, null);
-            foreach (sal.Managers.IListItemRow<int> fsfItem in AppState.AppContext.GetSurseFinantare())
+            foreach (sal.Managers.IListItemRow<int> fsfItem in Globals.GetSurseFinantare())
             {
                 bool isFSFExists = false;
                 foreach (var opLitm in temp)
@@ -128,12 +128,12 @@ namespace WinSal.Classes.Core.OP.Init
             this.LoadPersoane(opRow);
 
             List<sal.OPDetaliiRow> details = new List<sal.OPDetaliiRow>();
-            for (int catIntItem = 0; catIntItem < AppState.AppContext.GetCategoriiInvatamant().Count; catIntItem++)
+            for (int catIntItem = 0; catIntItem < Globals.GetCategoriiInvatamant().Count; catIntItem++)
             {
                 // A new dictionary per category, so payee lines are never merged across
                 // categories.
                 Dictionary<string, sal.OPDetaliiRow> dict = new Dictionary<string, sal.OPDetaliiRow>();
-                int nomCatInv = ((sal.Managers.IListItemRow<int>)AppState.AppContext.GetCategoriiInvatamant()[catIntItem]).Value;
+                int nomCatInv = ((sal.Managers.IListItemRow<int>)Globals.GetCategoriiInvatamant()[catIntItem]).Value;
 
                 foreach (sal.StateAvansDetaliiRow row in lStateAvansDet.FindAll(delegate(sal.StateAvansDetaliiRow r)
                 {

@@ -112,7 +112,7 @@ namespace WinSal.Classes.Core.OP.Init
 
                 // A connection and transaction are opened only after orders exist. When the list
                 // is empty nothing is written.
-                sqlw = DataAccessUtils.GetSqlWrapper();
+                sqlw = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 sqlw.BeginTransaction();
 
                 DataAccess dao = new DataAccess(sqlw);

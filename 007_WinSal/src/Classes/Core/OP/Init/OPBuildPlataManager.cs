@@ -6,7 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using WinSal.Classes.Constants;
+using static WinSal.Classes.Constants;
 using WinSal.Classes.Core.ConturiBancare;
 using WinSal.Classes.Core.Forms;
 using WinSal.Classes.Core.Nomenclatures;

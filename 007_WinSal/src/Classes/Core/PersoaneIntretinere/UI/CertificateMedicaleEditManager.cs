@@ -129,7 +129,7 @@ namespace WinSal.Classes.Core.PersoaneIntretinere.UI
                 // returns false with cancel false.
                 if (newHash != InitialHashContainer.DetaliiPersoanaHash)
                 {
-                    sqlWrapper = Globals.EnglobedObjectFactory.CreateSqlDataWrapper();
+                    sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                     sqlWrapper.BeginTransaction();
                     DataAccess dataAccess = new DataAccess(sqlWrapper);
 
@@ -294,7 +294,7 @@ namespace WinSal.Classes.Core.PersoaneIntretinere.UI
                 masterEditManager.EdusalFlowManager.OnBeforeSave(EdusalFlowManager.ItemModifiedTypeEnum.PlataInvalidataHash, ref cancel);
                 if (!cancel)
                 {
-                    sqlWrapper = Globals.EnglobedObjectFactory.CreateSqlDataWrapper();
+                    sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                     sqlWrapper.BeginTransaction();
                     DataAccess dataAccess = new DataAccess(sqlWrapper);
 

@@ -1508,7 +1508,7 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
             try
             {
 
-                edusalConn = DBConnectionManager.GetEdusalConnection();
+                edusalConn = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
 
                 edusalConn.BeginTransaction();
 

@@ -15,6 +15,7 @@ using System.Text.RegularExpressions;
 using WinSal.Classes.Core.StatPlata.ValorRealizate;
 using WinSal.Classes.UI;
 using WinSalUtils;
+using WinSal.Resources;
 
 namespace WinSal.Classes.Core.StatPlata.Detalii
 {
@@ -73,7 +74,7 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
             WinSalUtils.ISqlWrapper wrapper = null;
             try
             {
-                wrapper = SqlWrapperFactory.CreateWrapper();
+                wrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 wrapper.BeginTransaction();
                 DataAccess dAcess = new DataAccess(wrapper);
 
@@ -87,8 +88,8 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
                 detRow.IDPersoana = person.IDPersoana;
                 detRow.IDStatPlata = sPlata.IDStatPlata;
                 // A new entry starts with every working day of the month marked as worked.
-                detRow.Pontaj.ZileLucratoareInLuna = AppSession.NrZileLucratoare;
-                detRow.Pontaj.ZileLucrate = AppSession.NrZileLucratoare;
+                detRow.Pontaj.ZileLucratoareInLuna = Globals.NrZileLucratoare;
+                detRow.Pontaj.ZileLucrate = Globals.NrZileLucratoare;
                 new StatPlataDetaliiManager().Insert(detRow, dAcess);
 
 
@@ -97,8 +98,8 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
                 // The value 2 marks this row as the main assignment.
                 incadrareDetRow.TipIncadrare = 2; //Principala
                 incadrareDetRow.IDStatPlata = sPlata.IDStatPlata;
-                incadrareDetRow.Pontaj.ZileLucratoareInLuna = AppSession.NrZileLucratoare;
-                incadrareDetRow.Pontaj.ZileLucrate = AppSession.NrZileLucratoare;
+                incadrareDetRow.Pontaj.ZileLucratoareInLuna = Globals.NrZileLucratoare;
+                incadrareDetRow.Pontaj.ZileLucrate = Globals.NrZileLucratoare;
                 incadrareDetRow.IdNomCategorieInvatamant = 1;
 
                 new StatePlataIncadrariManager().Insert(incadrareDetRow, dAcess);
@@ -132,8 +133,8 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
                 IComputeItem ComputeItem = ComputeHelper.GetComputeItem(sPlata.LunaAn, parametriDeCalcul);
 
                 ComputeItem.CertificateMedicale = new WinSal.Classes.Core.CertificateMedicale.CertificateMedicaleManager().Search2(incadrareDetRow.IDPersoana, incadrareDetRow.IDStatPlata);
-                ComputeItem.TipUnitate = AppSession.TipUnitate;
-                ComputeItem.CategorieUnitate = AppSession.GetCategorieUnitate();
+                ComputeItem.TipUnitate = Globals.TipUnitate;
+                ComputeItem.CategorieUnitate = Globals.GetIdCategorieScoala();
                 ComputeItem.ComputeSalary(incadrareDetRow, sPlata.NrZileLucratoare);
 
                 wrapper.CommitTransaction();
@@ -394,7 +395,7 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
             _statDetaliu.StatPersonalId = editedpersRow.IDStatPersonal;
             // This overwrites the value set just above, so the current personal statement's id is
             // what is kept.
-            _statDetaliu.StatPersonalId = AppSession.GetStatPersonalCurent().IdStatPersonal;
+            _statDetaliu.StatPersonalId = Globals.GetStatPersonal().IdStatPersonal;
             // A duplicate CNP or employee code sets cancel, and the method returns before any
             // transaction is opened.
             ValidateExitingCnpAndCodAngajat(editedpersRow.CNP, editedpersRow.CodAngajat, _statDetaliu, ref cancel);
@@ -405,7 +406,7 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
 
             try
             {
-                wrapper = SqlWrapperFactory.CreateWrapper();
+                wrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 wrapper.BeginTransaction();
                 DataAccess dAcess = new DataAccess(wrapper);
                 StatPlataDetaliiSaveManager durBloc = StatPlataDetaliiSaveManager.Init(_statDetaliu.IDPersoana, _statDetaliu.IDStatPlata, _incadrareaPrincipala, _vRealizContainer);
@@ -435,7 +436,7 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
                     if (this.IsNewRecord)
                     {
                         //se insereaza cand se salveaza pt prima data, din cauza avansurilor
-                        persMgr.UpdateMonthAsNewRectif(editedPerson, AppSession.GetStatPersonalCurent().LunaAn, dAcess);
+                        persMgr.UpdateMonthAsNewRectif(editedPerson, Globals.GetStatPersonal().LunaAn, dAcess);
                     }
 
                     _statDetaliu.Updated = true;   //for update sync
@@ -588,7 +589,7 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
 
                 try
                 {
-                    wrapper = SqlWrapperFactory.CreateWrapper();
+                    wrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                     wrapper.BeginTransaction();
 
                     DataAccess dAcess = new DataAccess(wrapper);
@@ -693,7 +694,7 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
                        
             // The detail row updated here belongs to the current pay statement in the session, not
             // necessarily to this entry's statement.
-            new WinSal.Classes.Core.StatePersonal.StatPlataDetaliiManager().UpdateNumarPersoaneIntretinere(_statDetaliu.IDPersoana, AppSession.GetStatPlataCurent().IDStatPlata, nrPersoaneIntretinere, dAcess);                                                                                                                                      
+            new WinSal.Classes.Core.StatePersonal.StatPlataDetaliiManager().UpdateNumarPersoaneIntretinere(_statDetaliu.IDPersoana, Globals.GetStatPlata().IDStatPlata, nrPersoaneIntretinere, dAcess);                                                                                                                                      
         }
         #endregion
 
@@ -765,8 +766,8 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
 
             statManager.ComputeItem = ComputeHelper.GetComputeItem(sPersonal.LunaAn, parametriDeCalcul);
             statManager.ComputeItem.CertificateMedicale  = new WinSal.Classes.Core.CertificateMedicale.CertificateMedicaleManager().Search2(statManager.StatDetaliu.IDPersoana, statManager.StatDetaliu.IDStatPlata);
-            statManager.ComputeItem.TipUnitate = AppSession.TipUnitate;
-            statManager.ComputeItem.CategorieUnitate = AppSession.GetCategorieUnitate();
+            statManager.ComputeItem.TipUnitate = Globals.TipUnitate;
+            statManager.ComputeItem.CategorieUnitate = Globals.GetIdCategorieScoala();
            
            
 
@@ -842,7 +843,7 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
                         }
                         else
                         {
-                            Compute.BusinessEntities.CONeefectuatEntity coNeefectuatCalc = WinSal.Classes.Core.AnScolar.PersoaneCOManager.CalculCoNeefectuat(detRow, incadrare, AppSession.GetStatPlataCurent().LunaAn, incadrare.Pontaj);
+                            Compute.BusinessEntities.CONeefectuatEntity coNeefectuatCalc = WinSal.Classes.Core.AnScolar.PersoaneCOManager.CalculCoNeefectuat(detRow, incadrare, Globals.GetStatPlata().LunaAn, incadrare.Pontaj);
                             // With zero entitled days, any unused leave row is reported. When days
                             // are entitled, booking more days than entitled is reported in either
                             // direction.
@@ -871,8 +872,8 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
             decimal valHGSum85 = vrMgr.GetSumHG85(detRow.IDPersoana);
             // The limit applies only for month indexes from 113 to 127, and only when the sum is
             // positive.
-            if((int)AppSession.GetLunaCurenta() >= 113 && 
-               (int)AppSession.GetLunaCurenta() < 128 &&
+            if((int)Globals.GetUIVersion() >= 113 && 
+               (int)Globals.GetUIVersion() < 128 &&
                valHGSum85 > 0)
             {
                 returnResult["IndemnizatieHrana"] = string.Format("Indemnizația de hrană și Indemnizația suplimentară de hrană nu pot depăși 1600 lei per an (hotărârie localizată pentru 2012 si 2013; luna curentă- {0})", 1600);
@@ -1136,8 +1137,8 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
                 returnResult[nameof(detRow.AlteRetineri)] = String.Format(MesajeValidare.EDSD_0098, 0, maxValue);
             }
 
-            if (AppSession.GetStatPlataCurent() != null) {
-                if ( AppSession.GetStatPlataCurent().TipStatPlata == 2)
+            if (Globals.GetStatPlata() != null) {
+                if ( Globals.GetStatPlata().TipStatPlata == 2)
                 {
                     if (detRow.SindicatMai2012 != null && detRow.SindicatMai2012 > 0)
                     {
@@ -1186,8 +1187,8 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
 
         private void ValidateVenituriMinusCAS(WinSal.Classes.DataMapper.StatePlata.ValoriRealizate.ValoriRealizateContainer vrContainer, Dictionary<string, string> returnResult)
         {
-            decimal cMinSal = AppSession.GetParametriCalcul().SalariulMinimPeEconomie;
-            if ((int)AppSession.GetLunaCurenta() >= 146)
+            decimal cMinSal = Globals.GetParametriCalcul().SalariulMinimPeEconomie;
+            if ((int)Globals.GetUIVersion() >= 146)
                 cMinSal = WinSal.Classes.Core.SystemParameters.ParametriCalculManager.SelectForLastMonthOfYear(2019).SalariulMinimPeEconomie;
 
             // The food allowance is capped at a sixth of the minimum wage, prorated by days
@@ -1329,7 +1330,7 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
             // a whole number. For example, 4000 gives 1200. The raise must also be funded from
             // funding source 4 or 5. Earlier months compare it with the values stored on the
             // person.
-            if ((int)AppSession.GetLunaCurenta() >= 163)//OUG 57
+            if ((int)Globals.GetUIVersion() >= 163)//OUG 57
             {
                 if (detRow.MajorareSalariala > Math.Round(((decimal)detRow.SalariuTarifarNormatOUG57 * 0.30M), 0, MidpointRounding.AwayFromZero))
                 {

@@ -209,7 +209,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
             //nomenclatoare
             NomFunctieManager _funcMan = new NomFunctieManager();
             // The functions are read for the month of the current staff statement.
-            List<NomFunctieRow> _funcAll = _funcMan.SearchAll(SessionData.CurrentStatPersonal.LunaAn);
+            List<NomFunctieRow> _funcAll = _funcMan.SearchAll(Globals.GetStatPersonal().LunaAn);
 
             NomSalariuGrilaNedidacticManager _funcNedidMan = new NomSalariuGrilaNedidacticManager();
             List<NomSalariuGrilaNedidacticRow> _funcNedid = _funcNedidMan.SearchAsDataSource();
@@ -548,7 +548,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
             // The amounts come from the current session pay statement. The sum is 0 when there are
             // no matching entries.
             return new WinSal.Classes.Core.StatePlata.AlteDrepturi.AlteDrepturiManager()
-                .Search(SessionData.CurrentStatPlata.IDStatPlata, idPersoana)
+                .Search(Globals.GetStatPlata().IDStatPlata, idPersoana)
                 .Where(x => x.IdNomTipAlteDrepturi == (int)WinSal.DataAccesLayer.NomenclatureGenerator.NomTipAlteDrepturi.TiRetineriHJ_85).Select(b => b.Suma).Sum();
         }
 
@@ -557,7 +557,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
 		public List<AlteDrepturiRow> GetCONeefectuat(int idPersoana)
         {
             return new WinSal.Classes.Core.StatePlata.AlteDrepturi.AlteDrepturiManager()
-                .Search(SessionData.CurrentStatPlata.IDStatPlata, idPersoana)
+                .Search(Globals.GetStatPlata().IDStatPlata, idPersoana)
                 .Where(x => x.IdNomTipAlteDrepturi == (int)WinSal.DataAccesLayer.NomenclatureGenerator.NomTipAlteDrepturi.CONeefectuat).
                 ToList();
         }
@@ -569,9 +569,9 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
         {
             //Determinam statplata care are o suma voucher vacanta
             var statPlata = new WinSal.Classes.Core.StatePersonal.StatePersonalManager().
-                Search(null, SessionData.CurrentStatPersonal.LunaAn.Year);
+                Search(null, Globals.GetStatPersonal().LunaAn.Year);
             var angajatStatPlata = new WinSal.Classes.Core.StatePersonal.StatePlataManager().
-                Search(null, null, SessionData.CurrentStatPersonal.LunaAn.Year);
+                Search(null, null, Globals.GetStatPersonal().LunaAn.Year);
             // Vouchers are loaded for all pay statements of the person and then filtered by
             // statement id in the loop.
             var _alteDrepturisList = new WinSal.Classes.Core.StatePlata.AlteDrepturi.AlteDrepturiManager().
@@ -603,7 +603,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
             // The timesheet argument is not used in the sum; only the session pay statement and
             // the person count.
             return new WinSal.Classes.Core.StatePlata.AlteDrepturi.AlteDrepturiManager()
-                .Search(SessionData.CurrentStatPlata.IDStatPlata, idPersoana)
+                .Search(Globals.GetStatPlata().IDStatPlata, idPersoana)
                 .Where(x => x.IdNomTipAlteDrepturi == (int)WinSal.DataAccesLayer.NomenclatureGenerator.NomTipAlteDrepturi.Alimentari).Select(b => b.Suma).Sum();
         }
 
@@ -1304,7 +1304,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
             // The pay statements of the current staff statement are sorted newest first, so index
             // 0 is the newest.
             var list = new WinSal.Classes.Core.StatePersonal.StatePlataManager()
-                .SearchOrderByDesc(SessionData.CurrentStatPersonal.IdStatPersonal);
+                .SearchOrderByDesc(Globals.GetStatPersonal().IdStatPersonal);
             // With no pay statement the method returns null rather than an empty list, so callers
             // must check for null.
             if (list.Count == 0)

@@ -32,7 +32,7 @@ namespace WinSal.Classes.Core.StatePersonal.Init
             {
                 // Recomputing first refreshes SporTitluDoctorCuvenit, which then caps the doctor
                 // bonus below; without it the cap would be stale.
-                cSalary.ComputeSalary(itemToCompute, WinSal.Classes.Config.AppSettings.NrZileLucratoare);
+                cSalary.ComputeSalary(itemToCompute, Globals.NrZileLucratoare);
 
                 itemToCompute.SporTitluDoctorCompensatii =
                         IncrementAutoUpdateComputeItemAwayFromZero(
@@ -60,7 +60,7 @@ namespace WinSal.Classes.Core.StatePersonal.Init
                 itemToCompute.UpdateControlFinanciarPreventiv == false ||
                 itemToCompute.UpdateSporNevazatori == false)
             {
-                cSalary.ComputeSalary(itemToCompute, WinSal.Classes.Config.AppSettings.NrZileLucratoare);
+                cSalary.ComputeSalary(itemToCompute, Globals.NrZileLucratoare);
 
                 itemToCompute.SporConditiiPericuloaseCuvenit =
                         IncrementAutoUpdateComputeItemAwayFromZero(

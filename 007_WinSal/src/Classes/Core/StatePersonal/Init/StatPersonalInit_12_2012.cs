@@ -32,7 +32,7 @@ namespace WinSal.Classes.Core.StatePersonal.Init
             {
                 // Recomputing first refreshes SporTitluDoctorCuvenit, which then caps the doctor
                 // bonus below; without it the cap would be stale.
-                cSalary.ComputeSalary(itemToCompute, WinSal.Classes.Config.AppSettings.NrZileLucratoare);
+                cSalary.ComputeSalary(itemToCompute, Globals.NrZileLucratoare);
 
                 itemToCompute.SporTitluDoctorCompensatii =
                         IncrementAutoUpdateComputeItemAwayFromZero(
@@ -61,7 +61,7 @@ namespace WinSal.Classes.Core.StatePersonal.Init
                 itemToCompute.UpdateSporNevazatori == false)
             {
                 // Recomputing first refreshes the Max fields that cap the bonuses below.
-                cSalary.ComputeSalary(itemToCompute, WinSal.Classes.Config.AppSettings.NrZileLucratoare);
+                cSalary.ComputeSalary(itemToCompute, Globals.NrZileLucratoare);
 
                 itemToCompute.SporConditiiPericuloaseCuvenit =
                         IncrementAutoUpdateComputeItemAwayFromZero(

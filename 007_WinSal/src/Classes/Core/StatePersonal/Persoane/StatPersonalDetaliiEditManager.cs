@@ -32,6 +32,7 @@ using WinSal.Classes.Core.Sporuri.UI;
 using WinSal.Classes.Core.FunctiiConducere;
 using WinSal.Classes.Core.Avans;
 using WinSal.Classes.Core.Stat;
+using WinSal.Resources;
 
 namespace WinSal.Classes.Core.StatePersonal.Persoane
 {

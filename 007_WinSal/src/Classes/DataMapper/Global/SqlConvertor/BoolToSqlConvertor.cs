@@ -115,6 +115,13 @@ namespace WinSal.Classes.DataMapper.Global.SqlConvertor
 
 
 
+        /// <summary>
+        /// Without an argument the column is not nullable.
+        /// </summary>
+        public BoolToSqlConvertor() : this(false)
+        {
+        }
+
         public BoolToSqlConvertor(bool nullable)
              : base(nullable, false)
         {

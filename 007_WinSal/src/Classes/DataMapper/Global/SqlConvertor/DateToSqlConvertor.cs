@@ -10,6 +10,13 @@ namespace WinSal.Classes.DataMapper.Global.SqlConvertor
    /// </summary>
    public class DateToSqlConvertor : BaseSqlConvertor
    {
+       /// <summary>
+       /// Without an argument the column is not nullable.
+       /// </summary>
+       public DateToSqlConvertor() : this(false)
+       {
+       }
+
        public DateToSqlConvertor(bool nullable)
            : base(nullable, false)
        {

@@ -29,12 +29,12 @@ namespace WinSal.Classes.DataMapper.Global.SqlConvertor
                 {
                     // The helper's output is pasted raw, so it must yield a valid SQL numeric
                     // literal.
-                    return " AND " + columnName + "=" + CoreUtil.DecimalRomanianToEnglish((decimal)nullableDec);
+                    return " AND " + columnName + "=" + Util.DecimalRomanianToEnglish((decimal)nullableDec);
                 }
             }
             else
             {
-                return " AND " + columnName + "=" + CoreUtil.DecimalRomanianToEnglish((decimal)value);
+                return " AND " + columnName + "=" + Util.DecimalRomanianToEnglish((decimal)value);
             }
         }
 
@@ -52,14 +52,14 @@ namespace WinSal.Classes.DataMapper.Global.SqlConvertor
                 }
                 else
                 {
-                    valueAsString = CoreUtil.DecimalRomanianToEnglish((decimal)nullableDec);
+                    valueAsString = Util.DecimalRomanianToEnglish((decimal)nullableDec);
                 }
                 return ", " + columnName + "=" + valueAsString;
 
             }
             else
             {
-                return ", " + columnName + "=" + CoreUtil.DecimalRomanianToEnglish((decimal)value);
+                return ", " + columnName + "=" + Util.DecimalRomanianToEnglish((decimal)value);
             }
         }
 
@@ -72,7 +72,7 @@ namespace WinSal.Classes.DataMapper.Global.SqlConvertor
                 decimal? nullableDec = (decimal?)value;
                 if (nullableDec.HasValue)
                 {
-                    return CoreUtil.DecimalRomanianToEnglish((decimal)nullableDec);
+                    return Util.DecimalRomanianToEnglish((decimal)nullableDec);
                 }
                 else
                 {
@@ -83,7 +83,7 @@ namespace WinSal.Classes.DataMapper.Global.SqlConvertor
             }
             else
             {
-                return CoreUtil.DecimalRomanianToEnglish((decimal)value);
+                return Util.DecimalRomanianToEnglish((decimal)value);
             }
 
         }
@@ -100,6 +100,13 @@ namespace WinSal.Classes.DataMapper.Global.SqlConvertor
                 decimal value = (decimal)valueAsObject;
                 return new SqlCeParameter(parameterName, value) { SqlDbType = SqlDbType.Decimal };
             }
+        }
+
+        /// <summary>
+        /// Without an argument the column is not nullable.
+        /// </summary>
+        public DecimalToSqlConvertor() : this(false)
+        {
         }
 
         public DecimalToSqlConvertor(bool nullable)

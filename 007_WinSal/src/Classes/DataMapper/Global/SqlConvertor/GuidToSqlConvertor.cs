@@ -11,6 +11,13 @@ namespace WinSal.Classes.DataMapper.Global.SqlConvertor
     /// </summary>
     public class GuidToSqlConvertor : BaseSqlConvertor
     {
+        /// <summary>
+        /// Without an argument the column is not nullable.
+        /// </summary>
+        public GuidToSqlConvertor() : this(false)
+        {
+        }
+
         public GuidToSqlConvertor(bool nullable)
             : base(nullable, false)
         {

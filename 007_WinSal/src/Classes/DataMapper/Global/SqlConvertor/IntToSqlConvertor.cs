@@ -10,6 +10,13 @@ namespace WinSal.Classes.DataMapper.Global.SqlConvertor
     /// </summary>
     public class IntToSqlConvertor : BaseSqlConvertor
     {
+        /// <summary>
+        /// Without an argument the column is not nullable.
+        /// </summary>
+        public IntToSqlConvertor() : this(false)
+        {
+        }
+
         public IntToSqlConvertor(bool nullable) : base(nullable, false) {}
 
         public override object FromSql(object sqlValue)

@@ -31,12 +31,12 @@ namespace WinSal.Classes.DataMapper.Global.SqlConvertor
                 {
                     // Goes through the Romanian-to-English helper so the literal does not use the
                     // local decimal separator.
-                    return " AND " + columnName + "=" + CoreUtil.LongDecimalRomanianToEnglish((decimal)nullableDec);
+                    return " AND " + columnName + "=" + Util.LongDecimalRomanianToEnglish((decimal)nullableDec);
                 }
             }
             else
             {
-                return " AND " + columnName + "=" + CoreUtil.LongDecimalRomanianToEnglish((decimal)value);
+                return " AND " + columnName + "=" + Util.LongDecimalRomanianToEnglish((decimal)value);
             }
         }
 
@@ -56,14 +56,14 @@ namespace WinSal.Classes.DataMapper.Global.SqlConvertor
                 }
                 else
                 {
-                    valueAsString = CoreUtil.LongDecimalRomanianToEnglish((decimal)nullableDec);
+                    valueAsString = Util.LongDecimalRomanianToEnglish((decimal)nullableDec);
                 }
                 return ", " + columnName + "=" + valueAsString;
 
             }
             else
             {
-                return ", " + columnName + "=" + CoreUtil.LongDecimalRomanianToEnglish((decimal)value);
+                return ", " + columnName + "=" + Util.LongDecimalRomanianToEnglish((decimal)value);
             }
         }
 
@@ -76,7 +76,7 @@ namespace WinSal.Classes.DataMapper.Global.SqlConvertor
                 decimal? nullableDec = (decimal?)value;
                 if (nullableDec.HasValue)
                 {
-                    return CoreUtil.LongDecimalRomanianToEnglish((decimal)nullableDec);
+                    return Util.LongDecimalRomanianToEnglish((decimal)nullableDec);
                 }
                 else
                 {
@@ -86,7 +86,7 @@ namespace WinSal.Classes.DataMapper.Global.SqlConvertor
             else
             {
                 // Insert returns only the literal; the caller supplies column order and commas.
-                return CoreUtil.LongDecimalRomanianToEnglish((decimal)value);
+                return Util.LongDecimalRomanianToEnglish((decimal)value);
             }
         }
 
@@ -96,6 +96,13 @@ namespace WinSal.Classes.DataMapper.Global.SqlConvertor
             // BigInt typing means fractional parts are not carried by this parameter type.
             sqlParam.SqlDbType =  System.Data.SqlDbType.BigInt;
             return sqlParam;
+        }
+
+        /// <summary>
+        /// Without an argument the column is not nullable.
+        /// </summary>
+        public LongDecimalToSqlConvertor() : this(false)
+        {
         }
 
         public LongDecimalToSqlConvertor(bool nullable)

@@ -12,6 +12,13 @@ namespace WinSal.Classes.DataMapper.Global.SqlConvertor
         /// Prefix LIKE matching by default; pass false to compare with equals.
         /// </summary>
         bool likeFilter = true;
+        /// <summary>
+        /// Without an argument the column is not nullable.
+        /// </summary>
+        public StringToSqlConvertor() : this(false)
+        {
+        }
+
         public StringToSqlConvertor(bool nullable)
             : this(nullable, true)
         {

@@ -358,7 +358,7 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
                 ISqlWrapper sqlWrapper = null;
                 try
                 {
-                    sqlWrapper = SqlWrapperFactory.GetSqlWrapper();
+                    sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                     sqlWrapper.BeginTransaction();
 
                     var dAccess = new DataAccess(sqlWrapper);                    
@@ -469,7 +469,7 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
             ISqlWrapper sqlWrapper = null;
             try
             {
-                sqlWrapper = SqlWrapperFactory.GetSqlWrapper();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 sqlWrapper.BeginTransaction();
 
                 var da = new DataAccess(sqlWrapper);

@@ -2,7 +2,7 @@ using Compute;
 using WinSal.Classes.Core.Stat;
 using WinSal.Classes.Core.UI;
 using WinSal.Classes.UI.FrmPersoaneEditNS;
-using WinSal.Classes.UI.FrmPersoaneEditNS.EdusalFlowManager;
+using static WinSal.Classes.UI.FrmPersoaneEditNS.EdusalFlowManager;
 
 namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
 {

@@ -5,7 +5,7 @@ using WinSal.Classes.Core.Stat;
 using WinSal.Classes.Core.StatPlata.ValorRealizate;
 using WinSal.Classes.Core.UI;
 using WinSal.Classes.UI.FrmPersoaneEditNS;
-using WinSal.Classes.UI.FrmPersoaneEditNS.EdusalFlowManager;
+using static WinSal.Classes.UI.FrmPersoaneEditNS.EdusalFlowManager;
 using WinSalUtils;
 
 namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
