@@ -351,6 +351,12 @@ namespace Compute
 
         }
 
+        /// <summary>Hidden text: gives back its key in brackets (see WinSal.HiddenStrings.HiddenString).</summary>
+        public static string GetString(int key)
+        {
+            return global::WinSal.HiddenStrings.HiddenString.Key(key);
+        }
+
         public static string DecimalRomanianToEnglish(decimal number)
         {
             // ToString uses the current culture, and swapping ',' for '.' turns 12,5 into 12.5.

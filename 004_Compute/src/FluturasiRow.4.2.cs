@@ -34,10 +34,10 @@ namespace Compute
         }
         public string VenitBrutPrAsString
         {
-            // Every Pr string property returns the same shared Statics.estecuprocent value
-            // converted with ToString(). The value does not depend on this row or on the amount
-            // next to it, and it is converted without CurrentCulture.
-            get { return (Statics.estecuprocent).ToString(); }
+            // Every Pr string property returns the same shared text (string 44328, as in the other
+            // Pr string properties of this row). The value does not depend on this row or on the
+            // amount next to it, and it is converted without CurrentCulture.
+            get { return StringTable.Get(44328); }
             set { }
         }
 
@@ -61,7 +61,7 @@ namespace Compute
         }
         public string PermiseDeCalatoriePrAsString
         {
-            get { return (Statics.estecuprocent).ToString();  }
+            get { return StringTable.Get(44328);  }
             set { }
         }
 
@@ -76,7 +76,7 @@ namespace Compute
         }
         public string SomajPrAsString
         {
-            get { return (Statics.estecuprocent).ToString();  }
+            get { return StringTable.Get(44328);  }
             set { }
         }
 
@@ -91,7 +91,7 @@ namespace Compute
         }
         public string PensiePrAsString
         {
-            get { return (Statics.estecuprocent).ToString(); }
+            get { return StringTable.Get(44328); }
             set { }
         }
 
@@ -106,7 +106,7 @@ namespace Compute
         }
         public string SanatatePrAsString
         {
-            get { return (Statics.estecuprocent).ToString(); }
+            get { return StringTable.Get(44328); }
             set { }    
         }
 
@@ -132,7 +132,7 @@ namespace Compute
 
         public string DeducerePersonalaPrAsString
         {
-            get { return (Statics.estecuprocent).ToString();  }
+            get { return StringTable.Get(44328);  }
             set { }
         }
 
@@ -152,7 +152,7 @@ namespace Compute
             set { }
         }
         /// <summary>
-        /// Unlike the other Pr strings, this one does not return the shared Statics.estecuprocent
+        /// Unlike the other Pr strings, this one does not return the shared string 44328
         /// value. It formats VenitBrutDinSalarii, so the XML element named for this field carries a
         /// separate amount.
         /// </summary>
@@ -174,7 +174,7 @@ namespace Compute
 
 		public string DeducerePensieFacultativaPrAsString
 		{
-			get { return (Statics.estecuprocent).ToString();  }
+			get { return StringTable.Get(44328);  }
 			set { }
 		}
 
@@ -199,7 +199,7 @@ namespace Compute
         }
         public string ImpozitPrAsString
         {
-            get { return (Statics.estecuprocent).ToString(); }
+            get { return StringTable.Get(44328); }
             set { }
         }
 
@@ -218,7 +218,7 @@ namespace Compute
         }
         public string VoucherPrAsString
         {
-            get { return (Statics.estecuprocent).ToString();  }
+            get { return StringTable.Get(44328);  }
             set { }
         }
 
@@ -233,7 +233,7 @@ namespace Compute
         }
         public string AvansPrAsString
         {
-            get { return (Statics.estecuprocent).ToString();  }
+            get { return StringTable.Get(44328);  }
             set { }
         }
 
@@ -248,7 +248,7 @@ namespace Compute
         }
         public string SalariuNetPrAsString
         {
-            get { return (Statics.estecuprocent).ToString();  }
+            get { return StringTable.Get(44328);  }
             set { }
         }
 
@@ -267,7 +267,7 @@ namespace Compute
         }
         public string SindicatPrAsString
         {
-            get { return (Statics.estecuprocent).ToString();  }
+            get { return StringTable.Get(44328);  }
             set { }
         }
 
@@ -282,7 +282,7 @@ namespace Compute
         }
         public string SindicatMai2012PrAsString
         {
-            get { return (Statics.estecuprocent).ToString();  }
+            get { return StringTable.Get(44328);  }
             set { }
         }
 
@@ -302,7 +302,7 @@ namespace Compute
 		}
 		public string DeducereSindicatPlafonatPrAsString
 		{
-			get { return (Statics.estecuprocent).ToString();  }
+			get { return StringTable.Get(44328);  }
 			set { }
 		}
 
@@ -318,7 +318,7 @@ namespace Compute
 
 		public string PensieAlimentaraPrAsString
 		{
-			get { return (Statics.estecuprocent).ToString();  }
+			get { return StringTable.Get(44328);  }
 			set { }
 		}
 
@@ -339,7 +339,7 @@ namespace Compute
 
 		public string PensieFacultativaPrAsString
 		{
-			get { return (Statics.estecuprocent).ToString();  }
+			get { return StringTable.Get(44328);  }
 			set { }
 		}
 
@@ -355,7 +355,7 @@ namespace Compute
 
 		public string CARPrAsString
 		{
-			get { return (Statics.estecuprocent).ToString();  }
+			get { return StringTable.Get(44328);  }
 			set { }
 		}
 
@@ -371,7 +371,7 @@ namespace Compute
 
 		public string PopririPrAsString
 		{
-			get { return (Statics.estecuprocent).ToString();  }
+			get { return StringTable.Get(44328);  }
 			set { }
 		}
 

@@ -539,7 +539,7 @@ namespace Compute
                 // Sums three fields, but the setter writes only the first. Assigning N and then
                 // reading it back returns N plus the minority and extra hours, so a value read
                 // here must not be fed back into this setter.
-                return kejxSn807J +
+                return _numarOrePlataCuOraRealizat +
                     _numarOrePlataCuOraMinoritatiRealizat +
                     _numarOrePlataCuOraSuplimentareRealizat;
             }
@@ -548,9 +548,10 @@ namespace Compute
             [MethodImpl(MethodImplOptions.NoInlining)]
             set
             {
-                kejxSn807J = value;
+                _numarOrePlataCuOraRealizat = value;
             }
         }
+        private decimal _numarOrePlataCuOraRealizat;
 
         public decimal NumarOrePlataCuOraMinoritatiRealizat
         {

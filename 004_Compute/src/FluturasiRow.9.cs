@@ -126,7 +126,7 @@ namespace Compute
         {
             // Every nullable amount starts at zero rather than null, so a fresh row formats as a
             // zero amount instead of the null text.
-            this.dm0MbG4xbb = 0;
+            this._salariuTarifarNormatL153 = 0;
             this._salBazaRealizat = 0;
             // Text fields start empty, not null, so string consumers need no null check on a new
             // row.
@@ -142,14 +142,14 @@ namespace Compute
             this._numeGradatie = string.Empty;
             this.jvvxNhDKuU = 0;
             this.wVSxzbuD9E = 0;
-            this.V7a5nV1TOF = 0;
-            this.kCx5EQdjtn = 0;
-            this.Qc65q0ZpP5 = 0;
-            this.NyP5Gu09oG = 0;
-            this.hPq5lTOE6U = 0;
-            this.vEJ5NlwHtX = 0;
-            this.e3f5z3bGRU = 0;
-            this.M9o1d02ErN = 0;
+            this._recuperareSumeOUG48 = 0;
+            this._sumeRecuperateOUG48 = 0;
+            this._sporTitluDoctorCuvenit = 0;
+            this._indemnizatieZoneIzolateCuvenit = 0;
+            this._indemnZoneIzolateCuvenitOUG103 = 0;
+            this._sporSuprasNeuroCuvenit = 0;
+            this._sporSuprasNeuroCuvenitL153 = 0;
+            this._sporConditiiPericuloaseCuvenit = 0;
             this._sporNevazatoriCuvenit = 0;
             this._sporNevazatoriCuvenitOUG103 = 0;
             this._indemnizatieHranaCuvenit = 0;

@@ -144,7 +144,7 @@ namespace Compute
             row.SalariuNet = 0;
             row.SalariuRealizat = 0;
             row.SalariuRealizatOUG20 = 0;
-            row.SalariuGrilaNormaCompleta = this.SalariuGrilaNormaCompleta;
+            row.SalariuGrilaNormaCompleta = this.SalariuGrila;
             row.SalariuGrilaNormaCompletaOUG20 = this.SalariuGrilaNormaCompletaOUG20;
             row.SalariuGrilaNormaCompletaL250 = this.SalariuGrilaNormaCompletaL250;
             row.SalariuTarifarNormat = this.SalariuTarifarNormat;
@@ -243,11 +243,11 @@ namespace Compute
             {
                 // If CloneForPlata has not run on this record, these snapshot fields still hold
                 // whatever they held before, and the row carries those values.
-                row.SporPracticaPedagogicaCuvenit = this.SporPracticaPedagogicaCuvenitPlataPontaj;
-                row.SporPracticaPedagogicaPr = this.SporPracticaPedagogicaPrPlataPontaj;
-                row.UpdatePracticaPedagogicaCuvenit = this.UpdatePracticaPedagogicaCuvenitPlataPontaj;
-                row.NumarOrePlataCuOra = this.NumarOrePlataCuOraPlataPontaj;
-                row.NumarOrePlataCuOraMinoritati = this.NumarOrePlataCuOraMinoritatiPlataPontaj;
+                row.SporPracticaPedagogicaCuvenit = this.sporPracticaPedagogicaCuvenitPlataPontaj;
+                row.SporPracticaPedagogicaPr = this.sporPracticaPedagogicaPrPlataPontaj;
+                row.UpdatePracticaPedagogicaCuvenit = this.updatePracticaPedagogicaCuvenitPlataPontaj;
+                row.NumarOrePlataCuOra = this.numarOrePlataCuOraPlataPontaj;
+                row.NumarOrePlataCuOraMinoritati = this.numarOrePlataCuOraMinoritatiPlataPontaj;
                 // The contract number and date come from the live fields in both branches. Only
                 // the practice bonus and the hourly counts differ between the two row types.
                 row.PCONumarContract = this.PCONumarContract;
@@ -411,58 +411,58 @@ namespace Compute
                 idNomVechimeInvatamant,
                 idNomStudii,
                 hashField02,
-                hashField03,
-                idNomEsteFunctieDeBaza,
-                plafonatLaSalariuMinim,
+                IdNomGradatie,
+                IDNomEsteFunctieDeBaza,
+                PlafonatLaSalariuMinim,
                 hashField04,
-                normaDeBaza,
+                NormaDeBaza,
                 this.NormaPracticaPedag,
-                esteCM,
-                esteOIPOSDRU,
-                normaDegrevare,
-                normaPlataCuOra,
-                normaCumul,
-                hashField05,
+                _esteCM,
+                _esteOIPOSDRU,
+                NormaDegrevare,
+                NormaPlataCuOra,
+                NormaCumul,
+                _indemnizatieConducerePr,
                 hashField06,
-                salariuGrilaNormaCompleta,
+                _salariuGrila,
                 hashField07,
                 hashField08,
-                hashField09,
-                hashField10,
-                hashField11,
-                hashField12,
-                indemnizatieInvatamentSpecialCompensatii,
-                hashField13,
-                hashField14,
-                hashField15,
-                hashField16,
-                hashField17,
-                sporPracticaPedagogicaPr,
-                hashField18,
-                hashField19,
-                hashField20,
-                hashField21,
-                auditCompensatii,
-                hashField22,
+                _sporNeuropsihicPr,
+                _sporLegea490Pe2004Pr,
+                _stimulenteOIPOSDRUCuvenit,
+                _indemnizatieInvatamentSpecialPr,
+                _indemnizatieInvatamentSpecialCompensatii,
+                _gradatieMeritPr,
+                _indemnizatieDirigentiePr,
+                _sporStabilitatePr,
+                _sporVechimeInMuncaPr,
+                _indemnizatieZoneIzolatePr,
+                _sporPracticaPedagogicaPr,
+                _sporConditiiPericuloasePr,
+                _sporPredareSimultanaPr,
+                _controlFinanciarPreventivPr,
+                _auditPr,
+                _auditCompensatii,
+                _sporNevazatoriPr,
                 hashField23,
-                hashField24,
-                numarOrePlataCuOra,
-                sporNoapte,
-                majorareSalariala,
-                estePeLunaPrecedenta,
-                sporPracticaPedagogicaCuvenit,
-                pentruDirector,
-                conditiiPericuloaseBazaLegala,
-                totalDrepturiPlataCuOra,
-                drepturiCuvenite,
-                oreEfectuateInCumul,
+                _sporNeuropsihicCuvenit,
+                NumarOrePlataCuOra,
+                _sporNoapte,
+                _majorareSalariala,
+                EstePeLunaPrecedenta,
+                _sporPracticaPedagogicaCuvenit,
+                PentruDirector,
+                _conditiiPericuloaseBazaLegala,
+                _totalDrepturiPlataCuOra,
+                _drepturiCuvenite,
+                _oreEfectuateInCumul,
                 sporPracticaPedagogicaPrPlataPontaj,
-                sporModelPr,
-                sporModelCuvenit,
-                sporDepozitDeCartePr,
-                sporDepozitDeCarteCuvenit,
-                sporPenitenciarPr,
-                sporPenitenciarCuvenit,
+                _sporModelPr,
+                _sporModelCuvenit,
+                _sporDepozitDeCartePr,
+                _sporDepozitDeCarteCuvenit,
+                _sporPenitenciarPr,
+                _sporPenitenciarCuvenit,
                 numarOrePlataCuOraPlataPontaj,
                 numarOrePlataCuOraMinoritatiPlataPontaj
             });
@@ -487,12 +487,19 @@ namespace Compute
             // counterparts. Reassigning the live fields later leaves these as they are, so a
             // recalculation after month close does not change what a PlataAltaIncadrare row
             // receives. This must run before ToStatDePlataDetalii is asked for that row type.
-            sporPracticaPedagogicaCuvenitPlataPontaj = sporPracticaPedagogicaCuvenit;
-            sporPracticaPedagogicaPrPlataPontaj = sporPracticaPedagogicaPr;
-            updatePracticaPedagogicaCuvenitPlataPontaj = updatePracticaPedagogicaCuvenit;
-            numarOrePlataCuOraPlataPontaj = numarOrePlataCuOra;
-            numarOrePlataCuOraMinoritatiPlataPontaj = numarOrePlataCuOraMinoritati;
+            sporPracticaPedagogicaCuvenitPlataPontaj = _sporPracticaPedagogicaCuvenit;
+            sporPracticaPedagogicaPrPlataPontaj = _sporPracticaPedagogicaPr;
+            updatePracticaPedagogicaCuvenitPlataPontaj = _updatePracticaPedagogicaCuvenit;
+            numarOrePlataCuOraPlataPontaj = NumarOrePlataCuOra;
+            numarOrePlataCuOraMinoritatiPlataPontaj = NumarOrePlataCuOraMinoritati;
         }
+
+        // PlataPontaj snapshot taken by CloneForPlata; read by ToStatDePlataDetalii and ToStringHash.
+        private decimal? sporPracticaPedagogicaCuvenitPlataPontaj;
+        private decimal? sporPracticaPedagogicaPrPlataPontaj;
+        private bool? updatePracticaPedagogicaCuvenitPlataPontaj;
+        private decimal numarOrePlataCuOraPlataPontaj;
+        private decimal numarOrePlataCuOraMinoritatiPlataPontaj;
         #endregion
 
         #region Proprietati

@@ -66,9 +66,9 @@ namespace Compute
         /// </summary>
         public string Functie
         {
-            // A null _idNomFunctieDidactica counts as 0, so only an explicit value of 1 selects
+            // A null IDNomCategorieAngajare counts as 0, so only an explicit value of 1 selects
             // NomFunctieValue. Any other value, or none, falls back to NomFunctie.
-            get { return ((_idNomFunctieDidactica.GetValueOrDefault() == 1) ? NomFunctieValue : NomFunctie); }
+            get { return ((IDNomCategorieAngajare.GetValueOrDefault() == 1) ? NomFunctieValue : NomFunctie); }
         }
         /// <summary>
         /// These four loads are plain decimals, so they start at 0 with no separate unset state.

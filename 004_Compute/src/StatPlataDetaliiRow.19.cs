@@ -90,16 +90,18 @@ namespace Compute
         [XmlElement(ElementName = "p201")]
         public decimal? NormaCumulTotal
         {
-            get { return NormaCumul ?? 0; }
-            set { NormaCumul = value; }
+            get { return _normaCumulTotal ?? 0; }
+            set { _normaCumulTotal = value; }
         }
+        private decimal? _normaCumulTotal;
 
         [XmlElement(ElementName = "p202")]
         public decimal? NormaPlataCuOraTotal
         {
-            get { return NormaPlataCuOra ?? 0; }
-            set { NormaPlataCuOra = value; }
+            get { return _normaPlataCuOraTotal ?? 0; }
+            set { _normaPlataCuOraTotal = value; }
         }
+        private decimal? _normaPlataCuOraTotal;
 
         [XmlElement(ElementName = "p203")]
         public bool? Alerta

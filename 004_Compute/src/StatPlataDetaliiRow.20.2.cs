@@ -170,9 +170,9 @@ namespace Compute
         decimal? _SporDepozitDeCarte = null;
 
         /// <summary>
-        /// Picks which of two stored names stands for the job. Only a _SursaFunctie of exactly 1
+        /// Picks which of two stored names stands for the job. Only an IDNomCategorieAngajare of exactly 1
         /// selects NomFunctieValue; null and every other value select NomFunctie. The setter uses
-        /// the same test, so a value set here reads back only while _SursaFunctie stays on the same
+        /// the same test, so a value set here reads back only while IDNomCategorieAngajare stays on the same
         /// side of that test. Changing it afterwards shows the other field. This property is
         /// XmlIgnore, so neither name reaches the report through it.
         /// </summary>
@@ -182,7 +182,7 @@ namespace Compute
             get
             {
                 // Null is read as 0 here, so an unset source behaves like any value other than 1.
-                if ((_SursaFunctie ?? 0) == 1)
+                if ((IDNomCategorieAngajare ?? 0) == 1)
                 {
                     return NomFunctieValue;
                 }
@@ -192,7 +192,7 @@ namespace Compute
             {
                 // Writes only the field the getter would read at this moment; the other name is
                 // left as it was.
-                if ((_SursaFunctie ?? 0) == 1)
+                if ((IDNomCategorieAngajare ?? 0) == 1)
                 {
                     NomFunctieValue = value;
                 }

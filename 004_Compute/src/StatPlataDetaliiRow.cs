@@ -307,9 +307,10 @@ namespace Compute
         private Decimal? _sporPastrareLimba;
         private String _functieID;
         /// <summary>
-        /// Separate from _guid: assigning either leaves the other as it was.
+        /// Separate from _guid: assigning either leaves the other as it was. Null until assigned;
+        /// ItemGuid then hands out a fresh Guid on each read.
         /// </summary>
-        private Guid _itemGuid;
+        private Guid? _itemGuid;
         private Decimal? _CASSCond5;
         private Decimal? _regresMinus;
         private Decimal? _regresPlus;
@@ -373,8 +374,7 @@ namespace Compute
         /// </summary>
         private long _numarLung;
         /// <summary>
-        /// Nullable, so null can mark a row with no origin identifier, which _guid and _itemGuid
-        /// cannot do.
+        /// Nullable, so null can mark a row with no origin identifier, which _guid cannot do.
         /// </summary>
         private Guid? _guidOrigine;
         private String _taraInLuni;

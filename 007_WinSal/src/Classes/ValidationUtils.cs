@@ -8,6 +8,7 @@ using SalLibrary.Utils;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Controls;
+using WinSal.Resources;
 
 namespace WinSal.Classes
 {
@@ -54,7 +55,7 @@ namespace WinSal.Classes
                 // Checks run in order: length, digits only, numeric parse, then check digit. The
                 // first failure decides the message.
                 if (throwException)
-                    throw new BrameTecException(String.Format(Messages.EDSD_0026, cnp.Length));
+                    throw new BrameTecException(String.Format(Mesaje.EDSD_0026, cnp.Length));
                 else
                     return false;
 
@@ -66,7 +67,7 @@ namespace WinSal.Classes
                 // Compares against '0' to '9' directly, so only ASCII digits pass and other
                 // Unicode digits are rejected.
                 if (throwException)
-                    throw new BrameTecException(Messages.EDSD_0027);
+                    throw new BrameTecException(Mesaje.EDSD_0027);
                 else
                     return false;
             }
@@ -349,7 +350,7 @@ namespace WinSal.Classes
                 }
                 if (DecimalManager.DecimalParseExact(textbox.Text, EnUtil.GetNumberFormat()) == 0 && textbox.Text.Trim() == "-")
                 {
-                    errorProvider.SetError(textbox, Messages.EDSD_3145);
+                    errorProvider.SetError(textbox, Mesaje.EDSD_3145);
                     isValidForm = false;
                 }
             }

@@ -1,5 +1,6 @@
 namespace WinSal.Communication
 {
+    using WinSal.Classes;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
@@ -45,7 +46,7 @@ namespace WinSal.Communication
 
         public void UploadHJ()
         {
-            if (EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.rZWQp1s5YXL() == null)
+            if (Globals.GetStatPersonal() == null)
             {
                 throw new WinSal.Classes.EduSalException(NoActiveDataMessage);
             }
@@ -169,7 +170,7 @@ namespace WinSal.Communication
 
         public void CheckHJStatus()
         {
-            if (EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.rZWQp1s5YXL() == null)
+            if (Globals.GetStatPersonal() == null)
             {
                 throw new WinSal.Classes.EduSalException(NoActiveDataMessage);
             }
@@ -193,7 +194,7 @@ namespace WinSal.Communication
 
                 iRet = new Message();
                 byte[] response = null;
-                iRet = fUploader.GetLastHJStatus(version, EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.rZWQp1s5YXL().CodScoala, out response);
+                iRet = fUploader.GetLastHJStatus(version, Globals.GetStatPersonal().CodScoala, out response);
                 if (iRet.ErrorCode == ErrorCodes.OK)
                 {
                     ProcessHJResponse(response);
@@ -413,7 +414,7 @@ namespace WinSal.Communication
             package.Persoane = persoane;
             package.PlatiEfectuate = platiEfectuate;
             package.Version = new HJ_VersionManager().GetCurrentVersion();
-            package.CodScoala = EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.rZWQp1s5YXL().CodScoala;
+            package.CodScoala = Globals.GetStatPersonal().CodScoala;
             return package;
         }
 
@@ -644,13 +645,13 @@ namespace WinSal.Communication
                 // separate SaveNomenclatorVersion call is made for this type.
                 new WinSal.Classes.Core.SystemParameters.ParametriCalculManager().UpsertByLunaAn(serverSend.ParametriGenerali, serverSend.VersiuneParametriGenerali);
 
-                var currentLunaAn = EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY();
+                var currentLunaAn = Globals.GetParametriCalcul();
 
                 // If the server sent parameters for the current working month, they are also
                 // pushed into the active settings at once. Other months only reach the database.
                 var crtParamCalc = serverSend.ParametriGenerali.FirstOrDefault(x => x.Luna == currentLunaAn.Luna && x.An == currentLunaAn.An);
                 if (crtParamCalc != null)
-                    EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.UB2Qp4HAh48(crtParamCalc);
+                    Globals.SetParametriCalcul(crtParamCalc);
 
                 return true;
             }
@@ -989,7 +990,7 @@ namespace WinSal.Communication
 
                 // The active month may be null when no working data is open. The search then runs
                 // without a month.
-                var crtActiveMonth = EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.rZWQp1s5YXL()?.LunaAn;
+                var crtActiveMonth = Globals.GetStatPersonal()?.LunaAn;
 
                 // Types active for the month are inactivated before the server list is inserted,
                 // so only the new list stays active. Rows are kept rather than deleted.
@@ -1164,7 +1165,7 @@ namespace WinSal.Communication
         {
             // Starts an upload with chunk number 1. The returned tag identifies the upload for the
             // later chunks and for UploadFileDone.
-            Message iRet = fUploader.UploadAnyFileType(file, EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.eIlQpZly3hI().CodScoala, fileId, 1, fileType, string.Empty);
+            Message iRet = fUploader.UploadAnyFileType(file, Globals.GetSetariScoala().CodScoala, fileId, 1, fileType, string.Empty);
 
             // Unlike the chunk and finish calls, a disabled service is an error here, so nothing
             // is uploaded without the first part.
@@ -1179,7 +1180,7 @@ namespace WinSal.Communication
 
         public static string UploadFileChunk(FileUploader fUploader, byte[] file, string returnTag, int chunkNo, UploadFileType fileType)
         {
-            Message iRet = fUploader.UploadAnyFileTypeChunk(file, EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.eIlQpZly3hI().CodScoala, returnTag, chunkNo, fileType);
+            Message iRet = fUploader.UploadAnyFileTypeChunk(file, Globals.GetSetariScoala().CodScoala, returnTag, chunkNo, fileType);
             if (iRet.ErrorCode != ErrorCodes.OK && iRet.ErrorCode != ErrorCodes.Disabled)
             {
                 throw new WinSal.Classes.EduSalException(iRet.TextMessage, false);
@@ -1190,7 +1191,7 @@ namespace WinSal.Communication
 
         public static void UploadFileDone(FileUploader fUploader, string returnTag)
         {
-            Message iRet = fUploader.UploadAnyFileAsyncDone(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.eIlQpZly3hI().CodScoala, returnTag);
+            Message iRet = fUploader.UploadAnyFileAsyncDone(Globals.GetSetariScoala().CodScoala, returnTag);
             if (iRet.ErrorCode != ErrorCodes.OK && iRet.ErrorCode != ErrorCodes.Disabled)
             {
                 throw new WinSal.Classes.EduSalException(iRet.TextMessage, false);
@@ -1203,7 +1204,7 @@ namespace WinSal.Communication
             {
                 bool required = false;
 
-                Message iRet = fUploader.BackUpRequired(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.eIlQpZly3hI().CodScoala, fileType, out required);
+                Message iRet = fUploader.BackUpRequired(Globals.GetSetariScoala().CodScoala, fileType, out required);
                 // The server has no file for this school, which means a backup is needed.
                 if (iRet.ErrorCode == ErrorCodes.FileNotFound)
                 {
@@ -1222,7 +1223,7 @@ namespace WinSal.Communication
         {
             Message iRet;
             long size;
-            iRet = fUploader.GetFileSize(fileId, EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.eIlQpZly3hI().CodScoala, fileType, out size);
+            iRet = fUploader.GetFileSize(fileId, Globals.GetSetariScoala().CodScoala, fileType, out size);
             if (iRet.ErrorCode != ErrorCodes.OK && iRet.ErrorCode != ErrorCodes.Disabled)
             {
                 throw new WinSal.Classes.EduSalException(iRet.TextMessage, false);
@@ -1234,7 +1235,7 @@ namespace WinSal.Communication
         {
             int realBytes = 0;
             Message iRet;
-            iRet = fUploader.DownloadAnyFileTypeChunk(fileId, EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.eIlQpZly3hI().CodScoala, fileType, chunkNumber, chunkSize, out fileContents, out realBytes);
+            iRet = fUploader.DownloadAnyFileTypeChunk(fileId, Globals.GetSetariScoala().CodScoala, fileType, chunkNumber, chunkSize, out fileContents, out realBytes);
             if (iRet.ErrorCode != ErrorCodes.OK && iRet.ErrorCode != ErrorCodes.Disabled)
             {
                 throw new WinSal.Classes.EduSalException(iRet.TextMessage, false);
@@ -1248,7 +1249,7 @@ namespace WinSal.Communication
         {
             int linkedFileId = 0;
 
-            Message iRet = Login().GetLinkedFileId(fileId, EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.eIlQpZly3hI().CodScoala, out linkedFileId);
+            Message iRet = Login().GetLinkedFileId(fileId, Globals.GetSetariScoala().CodScoala, out linkedFileId);
             if (iRet.ErrorCode != ErrorCodes.OK && iRet.ErrorCode != ErrorCodes.Disabled)
             {
                 throw new WinSal.Classes.EduSalException(iRet.TextMessage, false);
@@ -1260,7 +1261,7 @@ namespace WinSal.Communication
         {
             FileUploader fuploader = Login();
             byte[] schoolFilesBinary = null;
-            Message iRet = fuploader.GetSchoolUploadedFiles(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.eIlQpZly3hI().CodScoala, UploadFileType.SDFFile, out schoolFilesBinary);
+            Message iRet = fuploader.GetSchoolUploadedFiles(Globals.GetSetariScoala().CodScoala, UploadFileType.SDFFile, out schoolFilesBinary);
             if (iRet.ErrorCode != ErrorCodes.OK && iRet.ErrorCode != ErrorCodes.Disabled)
             {
                 throw new WinSal.Classes.EduSalException(iRet.TextMessage, false);
@@ -1310,7 +1311,7 @@ namespace WinSal.Communication
 
         private static FileUploader CreateUploader()
         {
-            return BuildUploader(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.eIlQpZly3hI().CodScoala.Trim(), EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.eIlQpZly3hI().Parola);
+            return BuildUploader(Globals.GetSetariScoala().CodScoala.Trim(), Globals.GetSetariScoala().Parola);
         }
 
         private static FileUploader CreateUploader(string codScoala, string parola)
@@ -1444,7 +1445,7 @@ namespace WinSal.Communication
             // Sets a process-wide flag: TLS 1.0 and 1.2 are added and SSL 3 is removed. Other
             // protocols already enabled stay on.
             ServicePointManager.SecurityProtocol = (ServicePointManager.SecurityProtocol | SecurityProtocolType.Tls | SecurityProtocolType.Tls12) & ~SecurityProtocolType.Ssl3;
-            fuploader.Url = EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.eIlQpZly3hI().WebServiceURL.Trim();
+            fuploader.Url = Globals.GetSetariScoala().WebServiceURL.Trim();
             // Timeout in milliseconds: 60 × 60 × 1000 = 3,600,000, which is one hour, so large
             // transfers are not cut off.
             fuploader.Timeout = 60 * 60 * 1000;
@@ -1808,7 +1809,7 @@ namespace WinSal.Communication
             fUploader.SecuredWebServiceHeaderValue.WSOperation = "CheckAppVersion";
 
             // The version sent is that of the calling assembly, not of this one.
-            CheckAppVersionRequest request = new CheckAppVersionRequest(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.eIlQpZly3hI().CodScoala, System.Reflection.Assembly.GetCallingAssembly().GetName().Version);
+            CheckAppVersionRequest request = new CheckAppVersionRequest(Globals.GetSetariScoala().CodScoala, System.Reflection.Assembly.GetCallingAssembly().GetName().Version);
 
             Message msg = fUploader.ExecuteOperation(XmlManager.ToBinary(request), out byte[] binResp);
 
@@ -1838,7 +1839,7 @@ namespace WinSal.Communication
                 // arrived.
                 EndBinaryOperation(new EndBinaryOperationRequest()
                 {
-                    CodScoala = EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.eIlQpZly3hI().CodScoala,
+                    CodScoala = Globals.GetSetariScoala().CodScoala,
                     OperationToken = request.OperationToken
                 }, fUploader);
                 return response;
@@ -1849,7 +1850,7 @@ namespace WinSal.Communication
         {
             // The school code encoded as UTF-8 is the request body for list operations that need
             // no other input.
-            byte[] bcodScoala = System.Text.Encoding.UTF8.GetBytes(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.eIlQpZly3hI().CodScoala);
+            byte[] bcodScoala = System.Text.Encoding.UTF8.GetBytes(Globals.GetSetariScoala().CodScoala);
             return ExecuteListOperation<T>(operation, bcodScoala, fUploader);
         }
 
@@ -1897,7 +1898,7 @@ namespace WinSal.Communication
         {
             FileUploader fUploader = Login();
 
-            fUploader.DownloadNewsLetter(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.eIlQpZly3hI().CodScoala, chunkNo, out byte[] fileContents);
+            fUploader.DownloadNewsLetter(Globals.GetSetariScoala().CodScoala, chunkNo, out byte[] fileContents);
             return fileContents;
         }
 

@@ -38,7 +38,7 @@ namespace WinSal.Controls
             this.lblRow01.TabIndex = 109;
             this.lblRow01.Text = EncodedStrings.Table.Get(99778);
             // This control gets only a location, name, size and TabIndex here. It is never added
-            // to grpValues or to this control's own Controls collection below, so these settings
+            // to gboxValori or to this control's own Controls collection below, so these settings
             // alone do not put it on screen.
             this.detachedControl.Location = new System.Drawing.Point(0, 0);
             this.detachedControl.Name = EncodedStrings.Table.Get(100462);
@@ -184,128 +184,128 @@ namespace WinSal.Controls
             // WinForms puts controls at the front of the z-order in the order they are added:
             // index 0 is drawn on top. Where controls overlap, such as pnlEdit with its
             // neighbours, reordering these Add calls changes which one covers the other.
-            this.grpValues.Controls.Add(this.txtRow25Col1);
-            this.grpValues.Controls.Add(this.txtRow25Col2);
-            this.grpValues.Controls.Add(this.lblRow25);
-            this.grpValues.Controls.Add(this.lblRow05);
-            this.grpValues.Controls.Add(this.txtRow05Col2);
-            this.grpValues.Controls.Add(this.txtRow05Col1);
-            this.grpValues.Controls.Add(this.txtRow24Col1);
-            this.grpValues.Controls.Add(this.txtRow24Col2);
-            this.grpValues.Controls.Add(this.txtRow04Col2);
-            this.grpValues.Controls.Add(this.txtRow04Col1);
-            this.grpValues.Controls.Add(this.lblRow04);
-            this.grpValues.Controls.Add(this.lblRow24);
-            this.grpValues.Controls.Add(this.txtRightRow6);
-            this.grpValues.Controls.Add(this.lblRightRow6);
-            this.grpValues.Controls.Add(this.txtRow07Col1);
-            this.grpValues.Controls.Add(this.txtRow07Col2);
-            this.grpValues.Controls.Add(this.lblRow07);
-            this.grpValues.Controls.Add(this.txtRightRow3);
-            this.grpValues.Controls.Add(this.lblRightRow3);
-            this.grpValues.Controls.Add(this.txtRightRow4);
-            this.grpValues.Controls.Add(this.lblRightRow4);
-            this.grpValues.Controls.Add(this.txtRightRow2);
-            this.grpValues.Controls.Add(this.txtRightRow5);
-            this.grpValues.Controls.Add(this.txtHiddenRowCol2);
-            this.grpValues.Controls.Add(this.lblHiddenRow);
-            this.grpValues.Controls.Add(this.lblRightRow5);
-            this.grpValues.Controls.Add(this.txtHiddenRowCol1);
-            this.grpValues.Controls.Add(this.lblRightRow1);
-            this.grpValues.Controls.Add(this.txtRow23Col2);
-            this.grpValues.Controls.Add(this.lblRightRow2);
-            this.grpValues.Controls.Add(this.lblRow23);
-            this.grpValues.Controls.Add(this.txtRightRow1);
-            this.grpValues.Controls.Add(this.txtRow23Col1);
-            this.grpValues.Controls.Add(this.txtRow20Col2);
-            this.grpValues.Controls.Add(this.lblRow20);
-            this.grpValues.Controls.Add(this.txtRow20Col1);
-            this.grpValues.Controls.Add(this.txtRow15Col2);
-            this.grpValues.Controls.Add(this.lblRow15);
-            this.grpValues.Controls.Add(this.txtRow15Col1);
-            this.grpValues.Controls.Add(this.txtRow11Col1);
-            this.grpValues.Controls.Add(this.txtRow11Col2);
-            this.grpValues.Controls.Add(this.lblRow11);
-            // pnlEdit is added into grpValues here. Its own child controls are added further down,
+            this.gboxValori.Controls.Add(this.txtRow25Col1);
+            this.gboxValori.Controls.Add(this.txtRow25Col2);
+            this.gboxValori.Controls.Add(this.lblRow25);
+            this.gboxValori.Controls.Add(this.lblRow05);
+            this.gboxValori.Controls.Add(this.txtRow05Col2);
+            this.gboxValori.Controls.Add(this.txtRow05Col1);
+            this.gboxValori.Controls.Add(this.txtRow24Col1);
+            this.gboxValori.Controls.Add(this.txtRow24Col2);
+            this.gboxValori.Controls.Add(this.txtRow04Col2);
+            this.gboxValori.Controls.Add(this.txtRow04Col1);
+            this.gboxValori.Controls.Add(this.lblRow04);
+            this.gboxValori.Controls.Add(this.lblRow24);
+            this.gboxValori.Controls.Add(this.txtRightRow6);
+            this.gboxValori.Controls.Add(this.lblRightRow6);
+            this.gboxValori.Controls.Add(this.txtRow07Col1);
+            this.gboxValori.Controls.Add(this.txtRow07Col2);
+            this.gboxValori.Controls.Add(this.lblRow07);
+            this.gboxValori.Controls.Add(this.txtRightRow3);
+            this.gboxValori.Controls.Add(this.lblRightRow3);
+            this.gboxValori.Controls.Add(this.txtRightRow4);
+            this.gboxValori.Controls.Add(this.lblRightRow4);
+            this.gboxValori.Controls.Add(this.txtRightRow2);
+            this.gboxValori.Controls.Add(this.txtRightRow5);
+            this.gboxValori.Controls.Add(this.txtHiddenRowCol2);
+            this.gboxValori.Controls.Add(this.lblHiddenRow);
+            this.gboxValori.Controls.Add(this.lblRightRow5);
+            this.gboxValori.Controls.Add(this.txtHiddenRowCol1);
+            this.gboxValori.Controls.Add(this.lblRightRow1);
+            this.gboxValori.Controls.Add(this.txtRow23Col2);
+            this.gboxValori.Controls.Add(this.lblRightRow2);
+            this.gboxValori.Controls.Add(this.lblRow23);
+            this.gboxValori.Controls.Add(this.txtRightRow1);
+            this.gboxValori.Controls.Add(this.txtRow23Col1);
+            this.gboxValori.Controls.Add(this.txtRow20Col2);
+            this.gboxValori.Controls.Add(this.lblRow20);
+            this.gboxValori.Controls.Add(this.txtRow20Col1);
+            this.gboxValori.Controls.Add(this.txtRow15Col2);
+            this.gboxValori.Controls.Add(this.lblRow15);
+            this.gboxValori.Controls.Add(this.txtRow15Col1);
+            this.gboxValori.Controls.Add(this.txtRow11Col1);
+            this.gboxValori.Controls.Add(this.txtRow11Col2);
+            this.gboxValori.Controls.Add(this.lblRow11);
+            // pnlEdit is added into gboxValori here. Its own child controls are added further down,
             // so the panel carries them along with its location.
-            this.grpValues.Controls.Add(this.pnlEdit);
-            this.grpValues.Controls.Add(this.txtMidRow3Col1);
-            this.grpValues.Controls.Add(this.txtRow22Col2);
-            this.grpValues.Controls.Add(this.lblMidRow3);
-            this.grpValues.Controls.Add(this.lblRow22);
-            this.grpValues.Controls.Add(this.txtRow22Col1);
-            this.grpValues.Controls.Add(this.txtMidRow3Col2);
-            this.grpValues.Controls.Add(this.txtRow21Col2);
-            this.grpValues.Controls.Add(this.lblRow21);
-            this.grpValues.Controls.Add(this.txtRow21Col1);
-            this.grpValues.Controls.Add(this.txtRow18Col2);
-            this.grpValues.Controls.Add(this.lblRow18);
-            this.grpValues.Controls.Add(this.txtRow18Col1);
-            this.grpValues.Controls.Add(this.txtRow13Col1);
-            this.grpValues.Controls.Add(this.txtRow17Col1);
-            this.grpValues.Controls.Add(this.txtRow19Col1);
-            this.grpValues.Controls.Add(this.txtRow12Col1);
-            this.grpValues.Controls.Add(this.txtRow16Col1);
-            this.grpValues.Controls.Add(this.txtRow10Col1);
-            this.grpValues.Controls.Add(this.txtRow09Col1);
-            this.grpValues.Controls.Add(this.txtRow08Col1);
-            this.grpValues.Controls.Add(this.txtRow06Col1);
-            this.grpValues.Controls.Add(this.txtRow02Col1);
-            this.grpValues.Controls.Add(this.txtMidRow2Col2);
-            this.grpValues.Controls.Add(this.txtMidRow1Col2);
-            this.grpValues.Controls.Add(this.txtRow01Col2);
-            this.grpValues.Controls.Add(this.txtRow14Col2);
-            this.grpValues.Controls.Add(this.txtRow13Col2);
-            this.grpValues.Controls.Add(this.txtRow17Col2);
-            this.grpValues.Controls.Add(this.txtRow19Col2);
-            this.grpValues.Controls.Add(this.txtRow12Col2);
-            this.grpValues.Controls.Add(this.txtRow16Col2);
-            this.grpValues.Controls.Add(this.txtRow10Col2);
-            this.grpValues.Controls.Add(this.txtRow09Col2);
-            this.grpValues.Controls.Add(this.txtRow08Col2);
-            this.grpValues.Controls.Add(this.txtRow06Col2);
-            this.grpValues.Controls.Add(this.txtRow03Col2);
-            this.grpValues.Controls.Add(this.txtRow02Col2);
-            this.grpValues.Controls.Add(this.lblRow14);
-            this.grpValues.Controls.Add(this.txtRow14Col1);
-            this.grpValues.Controls.Add(this.lblRow10);
-            this.grpValues.Controls.Add(this.lblRow13);
-            this.grpValues.Controls.Add(this.lblRow02);
-            this.grpValues.Controls.Add(this.lblRow12);
-            this.grpValues.Controls.Add(this.lblRow16);
-            this.grpValues.Controls.Add(this.lblRow17);
-            this.grpValues.Controls.Add(this.lblRow19);
-            this.grpValues.Controls.Add(this.lblRow03);
-            this.grpValues.Controls.Add(this.lblMidRow2);
-            this.grpValues.Controls.Add(this.lblRow08);
-            this.grpValues.Controls.Add(this.txtMidRow2Col1);
-            this.grpValues.Controls.Add(this.txtRow03Col1);
-            this.grpValues.Controls.Add(this.lblMidRow1);
-            this.grpValues.Controls.Add(this.txtMidRow1Col1);
-            this.grpValues.Controls.Add(this.lblRow06);
-            this.grpValues.Controls.Add(this.lblRow01);
-            this.grpValues.Controls.Add(this.lblRow09);
-            this.grpValues.Controls.Add(this.txtRow01Col1);
+            this.gboxValori.Controls.Add(this.pnlEdit);
+            this.gboxValori.Controls.Add(this.txtMidRow3Col1);
+            this.gboxValori.Controls.Add(this.txtRow22Col2);
+            this.gboxValori.Controls.Add(this.lblMidRow3);
+            this.gboxValori.Controls.Add(this.lblRow22);
+            this.gboxValori.Controls.Add(this.txtRow22Col1);
+            this.gboxValori.Controls.Add(this.txtMidRow3Col2);
+            this.gboxValori.Controls.Add(this.txtRow21Col2);
+            this.gboxValori.Controls.Add(this.lblRow21);
+            this.gboxValori.Controls.Add(this.txtRow21Col1);
+            this.gboxValori.Controls.Add(this.txtRow18Col2);
+            this.gboxValori.Controls.Add(this.lblRow18);
+            this.gboxValori.Controls.Add(this.txtRow18Col1);
+            this.gboxValori.Controls.Add(this.txtRow13Col1);
+            this.gboxValori.Controls.Add(this.txtRow17Col1);
+            this.gboxValori.Controls.Add(this.txtRow19Col1);
+            this.gboxValori.Controls.Add(this.txtRow12Col1);
+            this.gboxValori.Controls.Add(this.txtRow16Col1);
+            this.gboxValori.Controls.Add(this.txtRow10Col1);
+            this.gboxValori.Controls.Add(this.txtRow09Col1);
+            this.gboxValori.Controls.Add(this.txtRow08Col1);
+            this.gboxValori.Controls.Add(this.txtRow06Col1);
+            this.gboxValori.Controls.Add(this.txtRow02Col1);
+            this.gboxValori.Controls.Add(this.txtMidRow2Col2);
+            this.gboxValori.Controls.Add(this.txtMidRow1Col2);
+            this.gboxValori.Controls.Add(this.txtRow01Col2);
+            this.gboxValori.Controls.Add(this.txtRow14Col2);
+            this.gboxValori.Controls.Add(this.txtRow13Col2);
+            this.gboxValori.Controls.Add(this.txtRow17Col2);
+            this.gboxValori.Controls.Add(this.txtRow19Col2);
+            this.gboxValori.Controls.Add(this.txtRow12Col2);
+            this.gboxValori.Controls.Add(this.txtRow16Col2);
+            this.gboxValori.Controls.Add(this.txtRow10Col2);
+            this.gboxValori.Controls.Add(this.txtRow09Col2);
+            this.gboxValori.Controls.Add(this.txtRow08Col2);
+            this.gboxValori.Controls.Add(this.txtRow06Col2);
+            this.gboxValori.Controls.Add(this.txtRow03Col2);
+            this.gboxValori.Controls.Add(this.txtRow02Col2);
+            this.gboxValori.Controls.Add(this.lblRow14);
+            this.gboxValori.Controls.Add(this.txtRow14Col1);
+            this.gboxValori.Controls.Add(this.lblRow10);
+            this.gboxValori.Controls.Add(this.lblRow13);
+            this.gboxValori.Controls.Add(this.lblRow02);
+            this.gboxValori.Controls.Add(this.lblRow12);
+            this.gboxValori.Controls.Add(this.lblRow16);
+            this.gboxValori.Controls.Add(this.lblRow17);
+            this.gboxValori.Controls.Add(this.lblRow19);
+            this.gboxValori.Controls.Add(this.lblRow03);
+            this.gboxValori.Controls.Add(this.lblMidRow2);
+            this.gboxValori.Controls.Add(this.lblRow08);
+            this.gboxValori.Controls.Add(this.txtMidRow2Col1);
+            this.gboxValori.Controls.Add(this.txtRow03Col1);
+            this.gboxValori.Controls.Add(this.lblMidRow1);
+            this.gboxValori.Controls.Add(this.txtMidRow1Col1);
+            this.gboxValori.Controls.Add(this.lblRow06);
+            this.gboxValori.Controls.Add(this.lblRow01);
+            this.gboxValori.Controls.Add(this.lblRow09);
+            this.gboxValori.Controls.Add(this.txtRow01Col1);
             // Dock Fill makes the group box track the control's size. The explicit Size 930x600
             // below only matters until docking lays it out.
-            this.grpValues.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gboxValori.Dock = System.Windows.Forms.DockStyle.Fill;
             // The group box uses a different font key, at 9 pt bold, for its caption. Children
             // that set their own Font, as every label and field here does, do not inherit it.
-            this.grpValues.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9F, System.Drawing.FontStyle.Bold);
+            this.gboxValori.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9F, System.Drawing.FontStyle.Bold);
             // These three flags belong to the group box's own type and are all set false for this
             // screen.
-            this.grpValues.IsStatAvansComenzi = false;
-            this.grpValues.IsStatPersonalComenzi = false;
-            this.grpValues.IsStatPlataComenzi = false;
-            this.grpValues.Location = new System.Drawing.Point(0, 0);
-            this.grpValues.Name = EncodedStrings.Table.Get(95098);
+            this.gboxValori.IsStatAvansComenzi = false;
+            this.gboxValori.IsStatPersonalComenzi = false;
+            this.gboxValori.IsStatPlataComenzi = false;
+            this.gboxValori.Location = new System.Drawing.Point(0, 0);
+            this.gboxValori.Name = EncodedStrings.Table.Get(95098);
             // A top padding of 42 keeps docked content below the caption. The fields themselves
             // are placed absolutely, starting at y = 37 or 38.
-            this.grpValues.Padding = new System.Windows.Forms.Padding(3, 42, 3, 3);
-            this.grpValues.Size = new System.Drawing.Size(930, 600);
-            this.grpValues.TabIndex = 0;
-            this.grpValues.TabStop = false;
-            this.grpValues.Text = EncodedStrings.Table.Get(30322);
+            this.gboxValori.Padding = new System.Windows.Forms.Padding(3, 42, 3, 3);
+            this.gboxValori.Size = new System.Drawing.Size(930, 600);
+            this.gboxValori.TabIndex = 0;
+            this.gboxValori.TabStop = false;
+            this.gboxValori.Text = EncodedStrings.Table.Get(30322);
             // Row 05 sits at y = 128 to 131, between rows 04 (y = 105) and 06 (y = 150). Its
             // TabIndex values 8 and 9 follow the same per-row pattern.
             this.lblRow05.AutoSize = true;
@@ -591,7 +591,7 @@ namespace WinSal.Controls
             0});
             this.txtHiddenRowCol2.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             // This pair and its label stay hidden. Code can still read and write their values,
-            // because Visible false does not remove a control from grpValues.
+            // because Visible false does not remove a control from gboxValori.
             this.txtHiddenRowCol2.Location = new System.Drawing.Point(810, 386);
             this.txtHiddenRowCol2.Margin = new System.Windows.Forms.Padding(2);
             this.txtHiddenRowCol2.MaxLength = 11;
@@ -934,7 +934,7 @@ namespace WinSal.Controls
             this.pnlEdit.Controls.Add(this.lblPanelRow2Left);
             this.pnlEdit.Controls.Add(this.lblPanelRow2Right);
             // The panel spans x = 402 to 757 and y = 151 to 237. Its child locations below are
-            // relative to the panel, not to grpValues.
+            // relative to the panel, not to gboxValori.
             this.pnlEdit.Location = new System.Drawing.Point(402, 151);
             this.pnlEdit.Name = EncodedStrings.Table.Get(13682);
             this.pnlEdit.Size = new System.Drawing.Size(355, 86);
@@ -2236,21 +2236,21 @@ namespace WinSal.Controls
             // depends on this scaling to keep its spacing.
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            // grpValues is the only direct child of this control, and everything else sits inside
+            // gboxValori is the only direct child of this control, and everything else sits inside
             // it or inside pnlEdit.
-            this.Controls.Add(this.grpValues);
+            this.Controls.Add(this.gboxValori);
             this.Name = EncodedStrings.Table.Get(99866);
             this.Size = new System.Drawing.Size(930, 600);
             // Layout is resumed innermost-last: the group box first, then the panel, then this
             // control. PerformLayout forces one pass now that all children and positions are in
             // place.
-            this.grpValues.ResumeLayout(false);
-            this.grpValues.PerformLayout();
+            this.gboxValori.ResumeLayout(false);
+            this.gboxValori.PerformLayout();
             this.pnlEdit.ResumeLayout(false);
             this.pnlEdit.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).EndInit();
             // Passing false skips an immediate layout of this control. The next natural layout
-            // applies the docking of grpValues.
+            // applies the docking of gboxValori.
             this.ResumeLayout(false);
         }
     }

@@ -21,159 +21,159 @@ namespace WinSal.Controls
 			InitializeComponent_Common();
 
 			// PanelLoadAsync gets only a default placement here and no parent in this method; it
-			// is not added to pnlRessources and stays out of the layout built below.
+			// is not added to gboxValori and stays out of the layout built below.
 			this.PanelLoadAsync.Location = new System.Drawing.Point(0, 0);
 			this.PanelLoadAsync.Name = "PanelLoadAsync";
 			this.PanelLoadAsync.Size = new System.Drawing.Size(100, 23);
 			this.PanelLoadAsync.TabIndex = 0;
 
-			// The order of Controls.Add sets the z-order inside pnlRessources: controls added
+			// The order of Controls.Add sets the z-order inside gboxValori: controls added
 			// earlier sit on top of later ones where they overlap. Reordering these calls can hide
 			// a field behind a label.
-			this.pnlRessources.Controls.Add(this.TotalDdNoiERev);
-			this.pnlRessources.Controls.Add(this.lblTotalDdNoiERev);
-			this.pnlRessources.Controls.Add(this.nrDCAPlataBugetNecitInRev);
-			this.pnlRessources.Controls.Add(this.nrDCAPlataBugetNecitIn);
-			this.pnlRessources.Controls.Add(this.lbNrDCAPlataBugetNecitIn);
-			this.pnlRessources.Controls.Add(this.sumaNecitInRev5017);
-			this.pnlRessources.Controls.Add(this.lbSumaNecitIn5017);
-			this.pnlRessources.Controls.Add(this.numDCACASSInRev);
-			this.pnlRessources.Controls.Add(this.numDCASSInRev);
-			this.pnlRessources.Controls.Add(this.lbNumDCASSInRev);
-			this.pnlRessources.Controls.Add(this.sumaAsigSANInRev);
-			this.pnlRessources.Controls.Add(this.lbSumaAsigSANInRev);
-			this.pnlRessources.Controls.Add(this.numDCAASInRev);
-			this.pnlRessources.Controls.Add(this.lbNumDCAASInRev);
-			this.pnlRessources.Controls.Add(this.contAngAsigSANInRev);
-			this.pnlRessources.Controls.Add(this.contorSAN);
-			this.pnlRessources.Controls.Add(this.lbContorSan);
-			this.pnlRessources.Controls.Add(this.sumaCAS);
-			this.pnlRessources.Controls.Add(this.lbSumaCAS);
-			this.pnlRessources.Controls.Add(this.sumaCASS);
-			this.pnlRessources.Controls.Add(this.lbSumaCASS);
-			this.pnlRessources.Controls.Add(this.lbVal128);
-			this.pnlRessources.Controls.Add(this.numVal128B);
-			this.pnlRessources.Controls.Add(this.nrDCASANampozIn);
-			this.pnlRessources.Controls.Add(this.nrCASIn);
-			this.pnlRessources.Controls.Add(this.numVal38D);
-			this.pnlRessources.Controls.Add(this.nrDCASANampozInRev);
-			this.pnlRessources.Controls.Add(this.numVal105A);
-			this.pnlRessources.Controls.Add(this.lbVal105);
-			this.pnlRessources.Controls.Add(this.lbNrCASIn);
-			this.pnlRessources.Controls.Add(this.nrDCAASInRev);
-			this.pnlRessources.Controls.Add(this.lbNrDCAASInRev);
-			this.pnlRessources.Controls.Add(this.nrDCASSINRev);
-			this.pnlRessources.Controls.Add(this.nrDCASSIN);
-			this.pnlRessources.Controls.Add(this.lbNrDCASSIN);
-			this.pnlRessources.Controls.Add(this.txtOUGHGEronateRev);
-			this.pnlRessources.Controls.Add(this.lbOUGHGEronate);
-			this.pnlRessources.Controls.Add(this.plataOUGRev);
-			this.pnlRessources.Controls.Add(this.plataOUGControl);
-			this.pnlRessources.Controls.Add(this.plataHGNERev);
-			this.pnlRessources.Controls.Add(this.nrDCASANInRev);
-			this.pnlRessources.Controls.Add(this.nrDCAImpozitNecitIn);
-			this.pnlRessources.Controls.Add(this.lbNrdcaImpozitNecitIn);
-			this.pnlRessources.Controls.Add(this.sumaImpozitNecitIn);
-			this.pnlRessources.Controls.Add(this.lbSumaImpozitNecitIn);
-			this.pnlRessources.Controls.Add(this.nrDCAImpozitRev);
-			this.pnlRessources.Controls.Add(this.nrDCAImpozitIn);
-			this.pnlRessources.Controls.Add(this.lbNrCASInRev);
-			this.pnlRessources.Controls.Add(this.lbNrDCAImpozitIn);
-			this.pnlRessources.Controls.Add(this.nrCASInRev);
-			this.pnlRessources.Controls.Add(this.numVal572A);
-			this.pnlRessources.Controls.Add(this.numVal484B);
-			this.pnlRessources.Controls.Add(this.lbVal484);
-			this.pnlRessources.Controls.Add(this.numVal484A);
-			this.pnlRessources.Controls.Add(this.numVal374B);
-			this.pnlRessources.Controls.Add(this.lbNrDCASANIn);
-			this.pnlRessources.Controls.Add(this.numVal374A);
-			this.pnlRessources.Controls.Add(this.numVal262A);
-			this.pnlRessources.Controls.Add(this.numVal262B);
-			this.pnlRessources.Controls.Add(this.lbVal262);
+			this.gboxValori.Controls.Add(this.TotalDdNoiERev);
+			this.gboxValori.Controls.Add(this.lblTotalDdNoiERev);
+			this.gboxValori.Controls.Add(this.nrDCAPlataBugetNecitInRev);
+			this.gboxValori.Controls.Add(this.nrDCAPlataBugetNecitIn);
+			this.gboxValori.Controls.Add(this.lbNrDCAPlataBugetNecitIn);
+			this.gboxValori.Controls.Add(this.sumaNecitInRev5017);
+			this.gboxValori.Controls.Add(this.lbSumaNecitIn5017);
+			this.gboxValori.Controls.Add(this.numDCACASSInRev);
+			this.gboxValori.Controls.Add(this.numDCASSInRev);
+			this.gboxValori.Controls.Add(this.lbNumDCASSInRev);
+			this.gboxValori.Controls.Add(this.sumaAsigSANInRev);
+			this.gboxValori.Controls.Add(this.lbSumaAsigSANInRev);
+			this.gboxValori.Controls.Add(this.numDCAASInRev);
+			this.gboxValori.Controls.Add(this.lbNumDCAASInRev);
+			this.gboxValori.Controls.Add(this.contAngAsigSANInRev);
+			this.gboxValori.Controls.Add(this.contorSAN);
+			this.gboxValori.Controls.Add(this.lbContorSan);
+			this.gboxValori.Controls.Add(this.sumaCAS);
+			this.gboxValori.Controls.Add(this.lbSumaCAS);
+			this.gboxValori.Controls.Add(this.sumaCASS);
+			this.gboxValori.Controls.Add(this.lbSumaCASS);
+			this.gboxValori.Controls.Add(this.lbVal128);
+			this.gboxValori.Controls.Add(this.numVal128B);
+			this.gboxValori.Controls.Add(this.nrDCASANampozIn);
+			this.gboxValori.Controls.Add(this.nrCASIn);
+			this.gboxValori.Controls.Add(this.numVal38D);
+			this.gboxValori.Controls.Add(this.nrDCASANampozInRev);
+			this.gboxValori.Controls.Add(this.numVal105A);
+			this.gboxValori.Controls.Add(this.lbVal105);
+			this.gboxValori.Controls.Add(this.lbNrCASIn);
+			this.gboxValori.Controls.Add(this.nrDCAASInRev);
+			this.gboxValori.Controls.Add(this.lbNrDCAASInRev);
+			this.gboxValori.Controls.Add(this.nrDCASSINRev);
+			this.gboxValori.Controls.Add(this.nrDCASSIN);
+			this.gboxValori.Controls.Add(this.lbNrDCASSIN);
+			this.gboxValori.Controls.Add(this.txtOUGHGEronateRev);
+			this.gboxValori.Controls.Add(this.lbOUGHGEronate);
+			this.gboxValori.Controls.Add(this.plataOUGRev);
+			this.gboxValori.Controls.Add(this.plataOUGControl);
+			this.gboxValori.Controls.Add(this.plataHGNERev);
+			this.gboxValori.Controls.Add(this.nrDCASANInRev);
+			this.gboxValori.Controls.Add(this.nrDCAImpozitNecitIn);
+			this.gboxValori.Controls.Add(this.lbNrdcaImpozitNecitIn);
+			this.gboxValori.Controls.Add(this.sumaImpozitNecitIn);
+			this.gboxValori.Controls.Add(this.lbSumaImpozitNecitIn);
+			this.gboxValori.Controls.Add(this.nrDCAImpozitRev);
+			this.gboxValori.Controls.Add(this.nrDCAImpozitIn);
+			this.gboxValori.Controls.Add(this.lbNrCASInRev);
+			this.gboxValori.Controls.Add(this.lbNrDCAImpozitIn);
+			this.gboxValori.Controls.Add(this.nrCASInRev);
+			this.gboxValori.Controls.Add(this.numVal572A);
+			this.gboxValori.Controls.Add(this.numVal484B);
+			this.gboxValori.Controls.Add(this.lbVal484);
+			this.gboxValori.Controls.Add(this.numVal484A);
+			this.gboxValori.Controls.Add(this.numVal374B);
+			this.gboxValori.Controls.Add(this.lbNrDCASANIn);
+			this.gboxValori.Controls.Add(this.numVal374A);
+			this.gboxValori.Controls.Add(this.numVal262A);
+			this.gboxValori.Controls.Add(this.numVal262B);
+			this.gboxValori.Controls.Add(this.lbVal262);
 			// panelDetalii is added in the middle of the list, so its z-order sits between the
 			// field groups around it; its own children are added later, in the panelDetalii
 			// section.
-			this.pnlRessources.Controls.Add(this.panelDetalii);
-			this.pnlRessources.Controls.Add(this.mskVal186C);
-			this.pnlRessources.Controls.Add(this.numVal550B);
-			this.pnlRessources.Controls.Add(this.lbVal186);
-			this.pnlRessources.Controls.Add(this.lbVal550);
-			this.pnlRessources.Controls.Add(this.numVal550A);
-			this.pnlRessources.Controls.Add(this.numVal186D);
-			this.pnlRessources.Controls.Add(this.numVal506B);
-			this.pnlRessources.Controls.Add(this.lbVal506);
-			this.pnlRessources.Controls.Add(this.numVal506A);
-			this.pnlRessources.Controls.Add(this.numVal440B);
-			this.pnlRessources.Controls.Add(this.lbVal440);
-			this.pnlRessources.Controls.Add(this.numVal440A);
-			this.pnlRessources.Controls.Add(this.numVal306A);
-			this.pnlRessources.Controls.Add(this.numVal418A);
-			this.pnlRessources.Controls.Add(this.numVal462A);
-			this.pnlRessources.Controls.Add(this.numVal284A);
-			this.pnlRessources.Controls.Add(this.numVal396A);
-			this.pnlRessources.Controls.Add(this.numVal240A);
-			this.pnlRessources.Controls.Add(this.numVal218A);
-			this.pnlRessources.Controls.Add(this.numVal196A);
-			this.pnlRessources.Controls.Add(this.numVal150A);
-			this.pnlRessources.Controls.Add(this.numVal60A);
-			this.pnlRessources.Controls.Add(this.numVal164D);
-			this.pnlRessources.Controls.Add(this.numVal141D);
-			this.pnlRessources.Controls.Add(this.numVal38B);
-			this.pnlRessources.Controls.Add(this.numVal328B);
-			this.pnlRessources.Controls.Add(this.numVal306B);
-			this.pnlRessources.Controls.Add(this.nrDCASANIn);
-			this.pnlRessources.Controls.Add(this.numVal462B);
-			this.pnlRessources.Controls.Add(this.numVal284B);
-			this.pnlRessources.Controls.Add(this.numVal396B);
-			this.pnlRessources.Controls.Add(this.numVal240B);
-			this.pnlRessources.Controls.Add(this.numVal218B);
-			this.pnlRessources.Controls.Add(this.numVal196B);
-			this.pnlRessources.Controls.Add(this.numVal150B);
-			this.pnlRessources.Controls.Add(this.numVal82B);
-			this.pnlRessources.Controls.Add(this.numVal60B);
-			this.pnlRessources.Controls.Add(this.lbVal328);
-			this.pnlRessources.Controls.Add(this.numVal328A);
-			this.pnlRessources.Controls.Add(this.plataHGControl);
-			this.pnlRessources.Controls.Add(this.plataHGRev);
-			this.pnlRessources.Controls.Add(this.plataHGE);
-			this.pnlRessources.Controls.Add(this.lbPlataHGE);
-			this.pnlRessources.Controls.Add(this.lbPlataORD);
-			this.pnlRessources.Controls.Add(this.plataORD);
-			this.pnlRessources.Controls.Add(this.numAcord);
-			this.pnlRessources.Controls.Add(this.lbNumarAcord);
-			this.pnlRessources.Controls.Add(this.dtpData);
-			this.pnlRessources.Controls.Add(this.lbData5);
-			this.pnlRessources.Controls.Add(this.nrdcaCASrev);
-			this.pnlRessources.Controls.Add(this.numVal82A);
-			this.pnlRessources.Controls.Add(this.lblNrdcaCASrev);
-			this.pnlRessources.Controls.Add(this.SumaCASSrev);
-			this.pnlRessources.Controls.Add(this.lbSumaCASSrev);
-			this.pnlRessources.Controls.Add(this.nrdcaCASSrev);
-			this.pnlRessources.Controls.Add(this.lbNrdcaCASSrev);
-			this.pnlRessources.Controls.Add(this.nrDcaImpozitRev);
+			this.gboxValori.Controls.Add(this.panelDetalii);
+			this.gboxValori.Controls.Add(this.mskVal186C);
+			this.gboxValori.Controls.Add(this.numVal550B);
+			this.gboxValori.Controls.Add(this.lbVal186);
+			this.gboxValori.Controls.Add(this.lbVal550);
+			this.gboxValori.Controls.Add(this.numVal550A);
+			this.gboxValori.Controls.Add(this.numVal186D);
+			this.gboxValori.Controls.Add(this.numVal506B);
+			this.gboxValori.Controls.Add(this.lbVal506);
+			this.gboxValori.Controls.Add(this.numVal506A);
+			this.gboxValori.Controls.Add(this.numVal440B);
+			this.gboxValori.Controls.Add(this.lbVal440);
+			this.gboxValori.Controls.Add(this.numVal440A);
+			this.gboxValori.Controls.Add(this.numVal306A);
+			this.gboxValori.Controls.Add(this.numVal418A);
+			this.gboxValori.Controls.Add(this.numVal462A);
+			this.gboxValori.Controls.Add(this.numVal284A);
+			this.gboxValori.Controls.Add(this.numVal396A);
+			this.gboxValori.Controls.Add(this.numVal240A);
+			this.gboxValori.Controls.Add(this.numVal218A);
+			this.gboxValori.Controls.Add(this.numVal196A);
+			this.gboxValori.Controls.Add(this.numVal150A);
+			this.gboxValori.Controls.Add(this.numVal60A);
+			this.gboxValori.Controls.Add(this.numVal164D);
+			this.gboxValori.Controls.Add(this.numVal141D);
+			this.gboxValori.Controls.Add(this.numVal38B);
+			this.gboxValori.Controls.Add(this.numVal328B);
+			this.gboxValori.Controls.Add(this.numVal306B);
+			this.gboxValori.Controls.Add(this.nrDCASANIn);
+			this.gboxValori.Controls.Add(this.numVal462B);
+			this.gboxValori.Controls.Add(this.numVal284B);
+			this.gboxValori.Controls.Add(this.numVal396B);
+			this.gboxValori.Controls.Add(this.numVal240B);
+			this.gboxValori.Controls.Add(this.numVal218B);
+			this.gboxValori.Controls.Add(this.numVal196B);
+			this.gboxValori.Controls.Add(this.numVal150B);
+			this.gboxValori.Controls.Add(this.numVal82B);
+			this.gboxValori.Controls.Add(this.numVal60B);
+			this.gboxValori.Controls.Add(this.lbVal328);
+			this.gboxValori.Controls.Add(this.numVal328A);
+			this.gboxValori.Controls.Add(this.plataHGControl);
+			this.gboxValori.Controls.Add(this.plataHGRev);
+			this.gboxValori.Controls.Add(this.plataHGE);
+			this.gboxValori.Controls.Add(this.lbPlataHGE);
+			this.gboxValori.Controls.Add(this.lbPlataORD);
+			this.gboxValori.Controls.Add(this.plataORD);
+			this.gboxValori.Controls.Add(this.numAcord);
+			this.gboxValori.Controls.Add(this.lbNumarAcord);
+			this.gboxValori.Controls.Add(this.dtpData);
+			this.gboxValori.Controls.Add(this.lbData5);
+			this.gboxValori.Controls.Add(this.nrdcaCASrev);
+			this.gboxValori.Controls.Add(this.numVal82A);
+			this.gboxValori.Controls.Add(this.lblNrdcaCASrev);
+			this.gboxValori.Controls.Add(this.SumaCASSrev);
+			this.gboxValori.Controls.Add(this.lbSumaCASSrev);
+			this.gboxValori.Controls.Add(this.nrdcaCASSrev);
+			this.gboxValori.Controls.Add(this.lbNrdcaCASSrev);
+			this.gboxValori.Controls.Add(this.nrDcaImpozitRev);
 			// Fill docking sizes the panel to the whole user control, so the 963x600 size set
 			// further down is overridden once layout runs.
-			this.pnlRessources.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.gboxValori.Dock = System.Windows.Forms.DockStyle.Fill;
 			// The font family name is resolved at run time from a string table by index; the same
 			// index is shared by the panel title font, and the bold 9pt style applies only where a
 			// child does not set its own font.
-			this.pnlRessources.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f, System.Drawing.FontStyle.Bold);
+			this.gboxValori.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f, System.Drawing.FontStyle.Bold);
 			// These three flags belong to the panel type and are all switched off for this screen;
 			// the shown code does not read them.
-			this.pnlRessources.IsStatAvansComenzi = false;
-			this.pnlRessources.IsStatPersonalComenzi = false;
-			this.pnlRessources.IsStatPlataComenzi = false;
-			this.pnlRessources.Location = new System.Drawing.Point(0, 0);
-			this.pnlRessources.Name = "pnlRessources";
+			this.gboxValori.IsStatAvansComenzi = false;
+			this.gboxValori.IsStatPersonalComenzi = false;
+			this.gboxValori.IsStatPlataComenzi = false;
+			this.gboxValori.Location = new System.Drawing.Point(0, 0);
+			this.gboxValori.Name = "pnlRessources";
 			// The top padding of 42 leaves room for the panel header, so docked children start
 			// below it; absolutely placed children ignore padding.
-			this.pnlRessources.Padding = new System.Windows.Forms.Padding(3, 42, 3, 3);
-			this.pnlRessources.Size = new System.Drawing.Size(963, 600);
-			this.pnlRessources.TabIndex = 0;
-			this.pnlRessources.TabStop = false;
+			this.gboxValori.Padding = new System.Windows.Forms.Padding(3, 42, 3, 3);
+			this.gboxValori.Size = new System.Drawing.Size(963, 600);
+			this.gboxValori.TabIndex = 0;
+			this.gboxValori.TabStop = false;
 			// A single space rather than an empty string gives the panel a caption that draws as
 			// blank.
-			this.pnlRessources.Text = " ";
+			this.gboxValori.Text = " ";
 			// 
 			// TotalDdNoiERev
 			// 
@@ -1316,7 +1316,7 @@ namespace WinSal.Controls
 			this.panelDetalii.Controls.Add(this.lbPanel2A);
 			this.panelDetalii.Controls.Add(this.lbPanel2B);
 			// panelDetalii sits at 388,218 with size 355x86, which covers up to x 743 and y 304;
-			// fields placed in that region on pnlRessources would be hidden behind or overlap it.
+			// fields placed in that region on gboxValori would be hidden behind or overlap it.
 			this.panelDetalii.Location = new System.Drawing.Point(388, 218);
 			this.panelDetalii.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13682);
 			this.panelDetalii.Size = new System.Drawing.Size(355, 86);
@@ -1330,7 +1330,7 @@ namespace WinSal.Controls
             0,
             0});
 			this.numPanel1A.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			// Child positions in this panel are relative to panelDetalii, not pnlRessources. The A
+			// Child positions in this panel are relative to panelDetalii, not gboxValori. The A
 			// boxes are 45 wide at x 115 and the B boxes 50 wide at x 275, so the three rows form
 			// two narrow columns.
 			this.numPanel1A.Location = new System.Drawing.Point(115, 4);
@@ -2638,8 +2638,8 @@ namespace WinSal.Controls
 			// with, and all pixel positions above grow in proportion when the system font is
 			// larger.
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-			// The user control holds only pnlRessources; everything else is reached through it.
-			this.Controls.Add(this.pnlRessources);
+			// The user control holds only gboxValori; everything else is reached through it.
+			this.Controls.Add(this.gboxValori);
 			this.Name = "UCValoriRealizate";
 			// Same size as the docked panel, so the design view and the run-time layout start from
 			// the same 963x600 area.
@@ -2647,15 +2647,15 @@ namespace WinSal.Controls
 			// Layout resumes on the outer panel first, then on panelDetalii, then on the control
 			// itself. Each ResumeLayout(false) only lifts the suspension, and PerformLayout then
 			// applies the pending docking and anchoring in one pass.
-			this.pnlRessources.ResumeLayout(false);
-			this.pnlRessources.PerformLayout();
+			this.gboxValori.ResumeLayout(false);
+			this.gboxValori.PerformLayout();
 			// The inner panel must leave layout suspension too, or its three pairs keep their
 			// unadjusted positions.
 			this.panelDetalii.ResumeLayout(false);
 			this.panelDetalii.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.lbNrDcaImpozitRev)).EndInit();
 			// The control's own layout resumes last, after all children are settled, so docking of
-			// pnlRessources is computed against final child sizes.
+			// gboxValori is computed against final child sizes.
 			this.ResumeLayout(false);
 
 		}

@@ -57,6 +57,18 @@ namespace WinSal.Resources {
             }
         }
 
+        internal static string EDSD_0005_HEADER {
+            get {
+                return ResourceManager.GetString("EDSD_0005_HEADER", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0007 {
+            get {
+                return ResourceManager.GetString("EDSD_0007", resourceCulture);
+            }
+        }
+
         internal static string EDSD_0012_STATUS {
             get {
                 return ResourceManager.GetString("EDSD_0012_STATUS", resourceCulture);
@@ -69,9 +81,87 @@ namespace WinSal.Resources {
             }
         }
 
+        internal static string EDSD_0019 {
+            get {
+                return ResourceManager.GetString("EDSD_0019", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0021 {
+            get {
+                return ResourceManager.GetString("EDSD_0021", resourceCulture);
+            }
+        }
+
         internal static string EDSD_0024_TOOLTIP {
             get {
                 return ResourceManager.GetString("EDSD_0024_TOOLTIP", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0026 {
+            get {
+                return ResourceManager.GetString("EDSD_0026", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0027 {
+            get {
+                return ResourceManager.GetString("EDSD_0027", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0032 {
+            get {
+                return ResourceManager.GetString("EDSD_0032", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0033 {
+            get {
+                return ResourceManager.GetString("EDSD_0033", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0034 {
+            get {
+                return ResourceManager.GetString("EDSD_0034", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0042 {
+            get {
+                return ResourceManager.GetString("EDSD_0042", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0043 {
+            get {
+                return ResourceManager.GetString("EDSD_0043", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0045 {
+            get {
+                return ResourceManager.GetString("EDSD_0045", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0046 {
+            get {
+                return ResourceManager.GetString("EDSD_0046", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0048 {
+            get {
+                return ResourceManager.GetString("EDSD_0048", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0048m5 {
+            get {
+                return ResourceManager.GetString("EDSD_0048m5", resourceCulture);
             }
         }
 
@@ -81,9 +171,27 @@ namespace WinSal.Resources {
             }
         }
 
+        internal static string EDSD_0093 {
+            get {
+                return ResourceManager.GetString("EDSD_0093", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0099 {
+            get {
+                return ResourceManager.GetString("EDSD_0099", resourceCulture);
+            }
+        }
+
         internal static string EDSD_0102 {
             get {
                 return ResourceManager.GetString("EDSD_0102", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0105 {
+            get {
+                return ResourceManager.GetString("EDSD_0105", resourceCulture);
             }
         }
 
@@ -108,6 +216,12 @@ namespace WinSal.Resources {
         internal static string EDSD_0126_HEADER {
             get {
                 return ResourceManager.GetString("EDSD_0126_HEADER", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0137 {
+            get {
+                return ResourceManager.GetString("EDSD_0137", resourceCulture);
             }
         }
 
@@ -138,6 +252,24 @@ namespace WinSal.Resources {
         internal static string EDSD_0157_HEADER {
             get {
                 return ResourceManager.GetString("EDSD_0157_HEADER", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0161_HEADER {
+            get {
+                return ResourceManager.GetString("EDSD_0161_HEADER", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0196 {
+            get {
+                return ResourceManager.GetString("EDSD_0196", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0197 {
+            get {
+                return ResourceManager.GetString("EDSD_0197", resourceCulture);
             }
         }
 
@@ -207,6 +339,12 @@ namespace WinSal.Resources {
             }
         }
 
+        internal static string EDSD_0232_HEADER {
+            get {
+                return ResourceManager.GetString("EDSD_0232_HEADER", resourceCulture);
+            }
+        }
+
         internal static string EDSD_0233 {
             get {
                 return ResourceManager.GetString("EDSD_0233", resourceCulture);
@@ -264,6 +402,12 @@ namespace WinSal.Resources {
         internal static string EDSD_0242 {
             get {
                 return ResourceManager.GetString("EDSD_0242", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0242_HEADER {
+            get {
+                return ResourceManager.GetString("EDSD_0242_HEADER", resourceCulture);
             }
         }
 
@@ -471,6 +615,18 @@ namespace WinSal.Resources {
             }
         }
 
+        internal static string EDSD_0283 {
+            get {
+                return ResourceManager.GetString("EDSD_0283", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0285 {
+            get {
+                return ResourceManager.GetString("EDSD_0285", resourceCulture);
+            }
+        }
+
         internal static string EDSD_0286 {
             get {
                 return ResourceManager.GetString("EDSD_0286", resourceCulture);
@@ -561,6 +717,42 @@ namespace WinSal.Resources {
             }
         }
 
+        internal static string EDSD_18358 {
+            get {
+                return ResourceManager.GetString("EDSD_18358", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_18360 {
+            get {
+                return ResourceManager.GetString("EDSD_18360", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_18361 {
+            get {
+                return ResourceManager.GetString("EDSD_18361", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_19559 {
+            get {
+                return ResourceManager.GetString("EDSD_19559", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_23623 {
+            get {
+                return ResourceManager.GetString("EDSD_23623", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_26287 {
+            get {
+                return ResourceManager.GetString("EDSD_26287", resourceCulture);
+            }
+        }
+
         internal static string EDSD_3034 {
             get {
                 return ResourceManager.GetString("EDSD_3034", resourceCulture);
@@ -591,9 +783,93 @@ namespace WinSal.Resources {
             }
         }
 
+        internal static string EDSD_3059 {
+            get {
+                return ResourceManager.GetString("EDSD_3059", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3060 {
+            get {
+                return ResourceManager.GetString("EDSD_3060", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3061 {
+            get {
+                return ResourceManager.GetString("EDSD_3061", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3062 {
+            get {
+                return ResourceManager.GetString("EDSD_3062", resourceCulture);
+            }
+        }
+
         internal static string EDSD_3063 {
             get {
                 return ResourceManager.GetString("EDSD_3063", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3145 {
+            get {
+                return ResourceManager.GetString("EDSD_3145", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3189 {
+            get {
+                return ResourceManager.GetString("EDSD_3189", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3194 {
+            get {
+                return ResourceManager.GetString("EDSD_3194", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3195 {
+            get {
+                return ResourceManager.GetString("EDSD_3195", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3196 {
+            get {
+                return ResourceManager.GetString("EDSD_3196", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3235 {
+            get {
+                return ResourceManager.GetString("EDSD_3235", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3236 {
+            get {
+                return ResourceManager.GetString("EDSD_3236", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3240 {
+            get {
+                return ResourceManager.GetString("EDSD_3240", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3244 {
+            get {
+                return ResourceManager.GetString("EDSD_3244", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3245 {
+            get {
+                return ResourceManager.GetString("EDSD_3245", resourceCulture);
             }
         }
 
@@ -606,6 +882,54 @@ namespace WinSal.Resources {
         internal static string EDSD_3296 {
             get {
                 return ResourceManager.GetString("EDSD_3296", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3307 {
+            get {
+                return ResourceManager.GetString("EDSD_3307", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3308 {
+            get {
+                return ResourceManager.GetString("EDSD_3308", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3309 {
+            get {
+                return ResourceManager.GetString("EDSD_3309", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3310 {
+            get {
+                return ResourceManager.GetString("EDSD_3310", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3319 {
+            get {
+                return ResourceManager.GetString("EDSD_3319", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3320 {
+            get {
+                return ResourceManager.GetString("EDSD_3320", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3325 {
+            get {
+                return ResourceManager.GetString("EDSD_3325", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3327 {
+            get {
+                return ResourceManager.GetString("EDSD_3327", resourceCulture);
             }
         }
 
@@ -645,6 +969,120 @@ namespace WinSal.Resources {
             }
         }
 
+        internal static string EDSD_3391 {
+            get {
+                return ResourceManager.GetString("EDSD_3391", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3392 {
+            get {
+                return ResourceManager.GetString("EDSD_3392", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3393 {
+            get {
+                return ResourceManager.GetString("EDSD_3393", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3394 {
+            get {
+                return ResourceManager.GetString("EDSD_3394", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3395 {
+            get {
+                return ResourceManager.GetString("EDSD_3395", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3396 {
+            get {
+                return ResourceManager.GetString("EDSD_3396", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3397 {
+            get {
+                return ResourceManager.GetString("EDSD_3397", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3398 {
+            get {
+                return ResourceManager.GetString("EDSD_3398", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_5379 {
+            get {
+                return ResourceManager.GetString("EDSD_5379", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_5380 {
+            get {
+                return ResourceManager.GetString("EDSD_5380", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_5391 {
+            get {
+                return ResourceManager.GetString("EDSD_5391", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_5673 {
+            get {
+                return ResourceManager.GetString("EDSD_5673", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_5680 {
+            get {
+                return ResourceManager.GetString("EDSD_5680", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_5683 {
+            get {
+                return ResourceManager.GetString("EDSD_5683", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_5684 {
+            get {
+                return ResourceManager.GetString("EDSD_5684", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_5685 {
+            get {
+                return ResourceManager.GetString("EDSD_5685", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_5687 {
+            get {
+                return ResourceManager.GetString("EDSD_5687", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_5691 {
+            get {
+                return ResourceManager.GetString("EDSD_5691", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_LiderSindicat {
+            get {
+                return ResourceManager.GetString("EDSD_LiderSindicat", resourceCulture);
+            }
+        }
+
         internal static string EROARE_VALIDARI {
             get {
                 return ResourceManager.GetString("EROARE_VALIDARI", resourceCulture);
@@ -657,12 +1095,6 @@ namespace WinSal.Resources {
             }
         }
 
-        internal static string ErrorManager {
-            get {
-                return ResourceManager.GetString("ErrorManager", resourceCulture);
-            }
-        }
-
         internal static string IDR000248 {
             get {
                 return ResourceManager.GetString("IDR000248", resourceCulture);
@@ -672,30 +1104,6 @@ namespace WinSal.Resources {
         internal static string IDR000295 {
             get {
                 return ResourceManager.GetString("IDR000295", resourceCulture);
-            }
-        }
-
-        internal static string LegendaEdu {
-            get {
-                return ResourceManager.GetString("LegendaEdu", resourceCulture);
-            }
-        }
-
-        internal static string MesajeDialog {
-            get {
-                return ResourceManager.GetString("MesajeDialog", resourceCulture);
-            }
-        }
-
-        internal static string MesajeText {
-            get {
-                return ResourceManager.GetString("MesajeText", resourceCulture);
-            }
-        }
-
-        internal static string MesajeValidare {
-            get {
-                return ResourceManager.GetString("MesajeValidare", resourceCulture);
             }
         }
 
@@ -723,10 +1131,5 @@ namespace WinSal.Resources {
             }
         }
 
-        internal static string Texte {
-            get {
-                return ResourceManager.GetString("Texte", resourceCulture);
-            }
-        }
     }
 }

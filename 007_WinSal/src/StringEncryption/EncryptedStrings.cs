@@ -24,3 +24,14 @@ namespace StringEncryption {
     }
   }
 }
+
+namespace UnkssData {
+  /// <summary>
+  /// The key and the encrypted texts EncryptedStrings reads are not in the checkout; they stay
+  /// absent, so EncryptedStrings.Get fails at run time.
+  /// </summary>
+  internal static class UnkssData {
+    internal static readonly string KEY = string.Empty;
+    internal static readonly string[] STRINGS = new string[0];
+  }
+}

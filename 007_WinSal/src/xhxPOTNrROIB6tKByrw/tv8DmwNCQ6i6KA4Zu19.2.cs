@@ -278,7 +278,7 @@ namespace xhxPOTNrROIB6tKByrw
 					// the current processing month (LunaAn) together with the stored NrZile.
 					int nrZileLucratoare = NomCalendarZileLibereManager.GetNrZileLucratoare(kvp.Key);
 					int nrZile = kvp.Value.NrZile;
-					List<StateAvansDetaliiRow> collection = new tv8DmwNCQ6i6KA4Zu19().ab4tNDCru92(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.rZWQp1s5YXL().LunaAn, persoana, statPlataDetalii, nrZile, nrZileLucratoare);
+					List<StateAvansDetaliiRow> collection = new tv8DmwNCQ6i6KA4Zu19().ab4tNDCru92(Globals.GetStatPersonal().LunaAn, persoana, statPlataDetalii, nrZile, nrZileLucratoare);
 					foreach (StateAvansDetaliiRow stateAvansDetaliiRow2 in collection)
 					{
 						// The new rows take Index, LunaCO and Activ from the existing detail, so

@@ -1,3 +1,4 @@
+using WinSal.Classes;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -62,7 +63,7 @@ namespace xhxPOTNrROIB6tKByrw
 					decimal value;
 					// Picks which grid salary column feeds the report. Whichever column is chosen
 					// must be non-null, because .Value throws otherwise.
-					if ((int)EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.hpDQpqf0kWq() >= 71)
+					if ((int)Globals.GetUIVersion() >= 71)
 					{
 						decimal? salariuGrilaNormaCompletaOUG = pers.SalariuGrilaNormaCompletaOUG20;
 						value = salariuGrilaNormaCompletaOUG.Value;
@@ -164,7 +165,7 @@ namespace xhxPOTNrROIB6tKByrw
 					statDeFunctiiLaDataRowRaport5.VechimeInvatamant = persI.NomVechimeInvatamantValue;
 					StatDeFunctiiLaDataRowRaport statDeFunctiiLaDataRowRaport8 = statDeFunctiiLaDataRowRaport5;
 					decimal value2;
-					if ((int)EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.hpDQpqf0kWq() >= 71)
+					if ((int)Globals.GetUIVersion() >= 71)
 					{
 						decimal? salariuGrilaNormaCompletaOUG = persI.SalariuGrilaNormaCompletaOUG20;
 						value2 = salariuGrilaNormaCompletaOUG.Value;

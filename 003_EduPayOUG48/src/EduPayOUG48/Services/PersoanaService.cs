@@ -134,7 +134,7 @@ namespace EduPayOUG48.Services
             // Distinct function ids let all names load in one IN query instead of one query per
             // record.
             List<object> functiiId = rezultat.GroupBy(e => e.FunctieIdLocal).Select(e => (object)e.First().FunctieIdLocal).ToList();
-            List<NomFunctieEntity> functiiLista = ORMHelper.GetDbWrapper().Search<NomFunctieEntity>(new FilterList().AddIn(nameof(PersoanaIncadrareEntity.FunctieIdLocal), functiiId));
+            List<NomFunctieEntity> functiiLista = ORMHelper.GetDbWrapper().Search<NomFunctieEntity>(new FilterList().AddIn(nameof(NomFunctieEntity.Id), functiiId));
 
             List<NomFunctieConducereEntity> functiiConducereLista = ORMHelper.GetDbWrapper().Search<NomFunctieConducereEntity>(null);
 

@@ -9,7 +9,7 @@ namespace DorleDor.Common
     public static class XMLHelper
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static T DeserializeContent<T>(string content)
+        public static T DeserializeContent<T>(this string content)
         {
             var serializer = new XmlSerializer(typeof(T));
             using (var stringReader = new StringReader(content))
@@ -21,7 +21,7 @@ namespace DorleDor.Common
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static string ToXml<T>(T content)
+        public static string ToXml<T>(this T content)
         {
             var stringBuilder = new StringBuilder();
             var serializer = new XmlSerializer(typeof(T));

@@ -38,7 +38,7 @@ namespace WinSal.BusinessLogic.Management
             // non-corrective rows match the id.
             if (peRectificativ.HasValue)
                 wheres.Add(persoaneSchema.PeRectificativ.ToSqlWhere(peRectificativ));
-            DataAccessReader<PersoaneRow> daReader = new DataAccessReader<PersoaneRow>(SqlCeContext.ConnectionWrapper);
+            DataAccessReader<PersoaneRow> daReader = new DataAccessReader<PersoaneRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<PersoaneRow> persoane = daReader.Search(persoaneSchema, null, wheres, null);
 
             // Both zero matches and duplicate matches are treated as an error; the caller never
@@ -71,7 +71,7 @@ namespace WinSal.BusinessLogic.Management
             wheres.Add(persoaneSchema.IDStatPersonal.ToSqlWhere(SalSession.CurrentStatePersonal.IdStatPersonal));
             if (peRectificativ.HasValue)
                 wheres.Add(persoaneSchema.PeRectificativ.ToSqlWhere(peRectificativ));
-            DataAccessReader<PersoaneRow> daReader = new DataAccessReader<PersoaneRow>(SqlCeContext.ConnectionWrapper);
+            DataAccessReader<PersoaneRow> daReader = new DataAccessReader<PersoaneRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<PersoaneRow> persoane = daReader.Search(persoaneSchema, null, wheres, null);
 
             // Unlike GetPersonaByID this throws a plain Exception, so callers catching only
@@ -90,7 +90,7 @@ namespace WinSal.BusinessLogic.Management
         public List<PersoaneRow> GetAllPersoane()
         {
             PersoaneSchema persoaneSchema = new PersoaneSchema();
-            DataAccessReader<PersoaneRow> daReader = new DataAccessReader<PersoaneRow>(SqlCeContext.ConnectionWrapper);
+            DataAccessReader<PersoaneRow> daReader = new DataAccessReader<PersoaneRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // No filters are passed, so every row in the table is returned, across all
             // StatPersonal records and corrective periods.
             List<PersoaneRow> persoane = daReader.Search(persoaneSchema, null, null, null);
@@ -119,7 +119,7 @@ namespace WinSal.BusinessLogic.Management
         /// <returns>lista de PersoaneRow</returns>
         public List<PersoaneRow> GetPersoaneforCnp(string cnp, DateTime? dataangajare)
         {
-            return GetPersoaneforCnp(SqlCeContext.ConnectionWrapper, cnp, dataangajare);
+            return GetPersoaneforCnp(WinSal.Classes.Database.DatabaseHelper.GetWrapper(), cnp, dataangajare);
         }
 
         /// <summary>
@@ -229,7 +229,7 @@ namespace WinSal.BusinessLogic.Management
                 wheres.Add("(" + persoaneSchema.DataPlecare.ColumnName + " is null or " + persoaneSchema.DataPlecare.ColumnName + ">=" + dataangajare.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) + ")");
             }
 
-            DataAccessReader<PersoaneRow> daReader = new DataAccessReader<PersoaneRow>(SqlCeContext.ConnectionWrapper);
+            DataAccessReader<PersoaneRow> daReader = new DataAccessReader<PersoaneRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<PersoaneRow> persoane = daReader.Search(persoaneSchema, null, wheres, reqList, (int)loadType);
             AdreseMgr mgr = new AdreseMgr();
             // All addresses are loaded once and matched in memory, so the cost grows with persons
@@ -313,7 +313,7 @@ namespace WinSal.BusinessLogic.Management
                 wheres.Add("(" + persoaneSchema.DataPlecare.ColumnName + " is null or " + persoaneSchema.DataPlecare.ColumnName + ">=" + dataAngajare.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) + ")");
             }
 
-            DataAccessReader<PersoaneRow> daReader = new DataAccessReader<PersoaneRow>(SqlCeContext.ConnectionWrapper);
+            DataAccessReader<PersoaneRow> daReader = new DataAccessReader<PersoaneRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<PersoaneRow> persoane = daReader.Search(persoaneSchema, null, wheres, reqList, (int)loadType);
             return persoane;
         }
@@ -365,7 +365,7 @@ namespace WinSal.BusinessLogic.Management
                 wheres.Add("(" + persoaneSchema.DataPlecare.ColumnName + " is null or " + persoaneSchema.DataPlecare.ColumnName + ">=" + dataAngajare.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) + ")");
             }
 
-            DataAccessReader<PersoaneRow> daReader = new DataAccessReader<PersoaneRow>(SqlCeContext.ConnectionWrapper);
+            DataAccessReader<PersoaneRow> daReader = new DataAccessReader<PersoaneRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<PersoaneRow> persoane = daReader.Search(persoaneSchema, null, wheres, reqList, (int)loadType);
 
             return persoane;
@@ -398,7 +398,7 @@ namespace WinSal.BusinessLogic.Management
                 wheres.Add("(" + persoaneSchema.DataPlecare.ColumnName + " is null or " + persoaneSchema.DataPlecare.ColumnName + ">=" + dataAngajare.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture) + ")");
             }
 
-            DataAccessReader<PersoaneRow> daReader = new DataAccessReader<PersoaneRow>(SqlCeContext.ConnectionWrapper);
+            DataAccessReader<PersoaneRow> daReader = new DataAccessReader<PersoaneRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<PersoaneRow> persoane = daReader.Search(persoaneSchema, null, wheres, reqList, (int)loadType);
             return persoane;
         }
@@ -422,7 +422,7 @@ namespace WinSal.BusinessLogic.Management
                 wheres.Add(persoaneSchema.CodAngajat.ColumnName + " =" + "'" + codAngajat.Replace("'", "''") + "'");
             if (guid.HasValue)
                 wheres.Add(persoaneSchema.PersoanaGuid.ToSqlWhere(guid.Value));
-            DataAccessReader<PersoaneRow> daReader = new DataAccessReader<PersoaneRow>(SqlCeContext.ConnectionWrapper);
+            DataAccessReader<PersoaneRow> daReader = new DataAccessReader<PersoaneRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<PersoaneRow> persoane = daReader.Search(persoaneSchema, null, wheres, null);
             return persoane;
         }

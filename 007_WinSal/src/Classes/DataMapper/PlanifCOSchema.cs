@@ -1,10 +1,8 @@
 using System;
 using WinSal.Classes.DataMapper.Global;
-using WinSal.Classes.ExceptionHandler;
 using WinSal.Classes;
 using WinSal.Classes.DataMapper.Global.SqlConvertor;
 using Compute.Row;
-using WinSal.Classes.DataMapper.Global.Table;
 
 namespace WinSal.Classes.DataMapper
 {

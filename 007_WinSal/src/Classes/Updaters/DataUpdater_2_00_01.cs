@@ -3,7 +3,6 @@ using System.Linq;
 
 using WinSal.Classes.Core;
 using WinSal.Classes.Core.StatePersonal;
-using WinSal.Classes.DataAccess.StatePersonal;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.StatePersonal;
 

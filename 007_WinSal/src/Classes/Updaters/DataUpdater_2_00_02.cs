@@ -4,7 +4,6 @@ using System.Linq;
 
 using WinSal.Classes.Core;
 using WinSal.Classes.Core.StatePersonal;
-using WinSal.Classes.DataAccess.StatePersonal;
 using WinSal.Classes.DataMapper.StatePersonal;
 
 namespace WinSal.Classes.Updaters

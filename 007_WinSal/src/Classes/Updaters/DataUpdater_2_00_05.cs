@@ -5,13 +5,11 @@ using System.Text;
 using Compute;
 using WinSal.Classes.Core;
 using WinSal.Classes.Core.Forms;
-using WinSal.Classes.Core.NomCommon;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.Core.StatePersonal.Init;
 using WinSal.Classes.Core.SystemParameters;
 using WinSal.Classes.DataMapper.Forms;
 using WinSal.Classes.DataMapper.Global;
-using WinSal.Classes.DataMapper.NomCommon;
 using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Classes.DataMapper.SystemParameters;
 

@@ -7,12 +7,7 @@ using Compute;
 using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.SystemParameters;
-using WinSal.Classes.BusinessLogic.Core;
 using WinSal.Classes.Core.StatePersonal.Init;
-using WinSal.Classes.BusinessLogic.StatePersonal;
-using WinSal.Classes.Databases;
-using WinSal.Model.StatePersonal.OUG8313;
-using WinSal.Classes.DataMapper.StatePersonal.OUG_83_13;
 
 namespace WinSal.Classes.Updaters
 {    

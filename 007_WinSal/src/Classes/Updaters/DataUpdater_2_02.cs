@@ -5,14 +5,7 @@ using WinSal.Classes.Core.SystemParameters;
 using Compute;
 using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Classes.DataMapper.Global;
-using WinSal.Classes.BusinessLogic.Core;
 using WinSal.Classes.Core.StatePersonal.Init;
-using WinSal.Classes.BusinessLogic.StatePersonal;
-using WinSal.Classes.Databases;
-using WinSal.Model.StatePersonal.OUG8313;
-using WinSal.Classes.DataMapper.StatePersonal.OUG_83_13;
-using WinSal.Model.StatePersonal;
-using WinSal.View.FormsComponents;
 
 namespace WinSal.Classes.Updaters
 {

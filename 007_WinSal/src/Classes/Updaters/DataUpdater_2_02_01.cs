@@ -1,11 +1,9 @@
 using WinSal.Classes.Core;
-using DataAccess_Net;
 using WinSal.Classes.DataMapper.Global;
 using EduSAL;
 using EduSal.DataAccessLayer;
 using System.Data.SqlServerCe;
 using SqlEmbededCEMigration;
-using EduSal.DataAccessLayer.Updater;
 
 namespace WinSal.Classes.Updaters
 {

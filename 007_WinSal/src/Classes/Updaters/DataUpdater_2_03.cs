@@ -3,14 +3,10 @@ using System.Collections.Generic;
 using WinSal.Classes.Core;
 using WinSal.Classes.DataMapper.StatePersonal;
 using EduSal.DataAccessLayer;
-using EduSal.DataAccessLayer.DataObject;
 using Compute;
 using System.Data.SqlServerCe;
-using EduSal.DataAccessLayer.Enums;
 using WinSal.Classes.DataMapper;
-using Resurse;
 using WinSal.Classes.DataMapper.Global;
-using DataAccess_Net;
 
 
 namespace WinSal.Classes.Updaters

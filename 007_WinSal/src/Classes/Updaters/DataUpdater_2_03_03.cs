@@ -6,7 +6,6 @@ using Compute;
 using EduSal.DataAccessLayer;
 using WinSal.Classes.DataMapper;
 using WinSal.Classes.DataMapper.Global;
-using DataAccess_Net;
 
 
 namespace WinSal.Classes.Updaters

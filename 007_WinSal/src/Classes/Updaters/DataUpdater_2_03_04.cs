@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using WinSal.Classes.Core;
 using Compute;
 using EduSal.DataAccessLayer;
-using Resurse;
 using WinSal.Classes.DataMapper.Global;
-using DataAccess_Net;
 using WinSal.Classes.DataMapper;
 using WinSal.Classes.DataMapper.StatePersonal;
 

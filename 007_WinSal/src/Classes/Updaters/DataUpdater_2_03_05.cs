@@ -4,7 +4,6 @@ using WinSal.Classes.DataMapper.StatePersonal;
 
 using Compute;
 
-using WinSal.Classes.Helpers;
 
 namespace WinSal.Classes.Updaters
 {

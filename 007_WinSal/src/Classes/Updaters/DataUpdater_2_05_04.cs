@@ -3,10 +3,8 @@ using WinSal.Classes.Core;
 using WinSal.Classes.Core.Nomenclatures;
 using Compute;
 using WinSal.Classes.DataMapper;
-using WinSal.Classes.Core.Payrolls;
 using System.Data.SqlServerCe;
 using WinSal.Classes.DataMapper.Global;
-using WinSal.Classes.DataMapper.Payrolls;
 using WinSal.Classes.DataMapper.StatePersonal;
 
 namespace WinSal.Classes.Updaters

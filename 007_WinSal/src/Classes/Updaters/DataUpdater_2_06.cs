@@ -3,10 +3,7 @@ using System.Collections.Generic;
 
 using WinSal.Classes.Core;
 using WinSal.Classes.DataMapper.StatePersonal;
-using WinSal.Classes.Core.Database;
 using WinSal.Classes.Core.UI;
-using WinSal.Classes.DataMapper.Executor;
-using WinSal.Classes.Core.Logica;
 using WinSal.Classes.Core.Nomenclatures;
 
 namespace WinSal.Classes.Updaters

@@ -1,5 +1,4 @@
 using WinSal.Classes.Core;
-using WinSal.BuildConfig;
 
 namespace WinSal.Classes.Updaters
 {

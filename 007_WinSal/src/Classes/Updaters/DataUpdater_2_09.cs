@@ -4,11 +4,7 @@ using WinSal.Classes.DataMapper.StatePersonal;
 using PersShema2_8 = WinSal.Classes.DataMapper.StatePersonal.PersoaneSchema_2_8;
 using StatShema2_8 = WinSal.Classes.DataMapper.StatePersonal.StatePlataIncadrariSchema_2_8;
 using WinSal.Classes.Core;
-using WinSal.Forms.StatePersonal.StateTesting;
-using WinSal.Classes.BusinessLogic;
 using EduSal.DataAccessLayer;
-using WinSal.Classes.GenericForms;
-using WinSal.Classes.DataMapperTyped.StatePersonal;
 
 namespace WinSal.Classes.Updaters
 {

@@ -5,7 +5,6 @@ using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Classes.Core;
 using System.Linq;
 using WinSal.Classes.Core.UI;
-using WinSal.Classes.Config;
 
 namespace WinSal.Classes.Updaters
 {

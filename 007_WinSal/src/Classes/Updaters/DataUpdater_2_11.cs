@@ -6,9 +6,7 @@ using Compute;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Classes.Core.UI;
-using WinSal.Classes.Config;
 using WinSal.Classes.Core.SystemParameters;
-using Compute.ManualPrimii;
 
 #endregion
 

@@ -5,14 +5,8 @@ using WinSal.Classes.Core;
 using WinSal.Classes.Core.UI;
 using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Classes.DataMapper.Global;
-using EduSal.DataAccessLayer.Statistics.Global.DataSQLiteStatistics;
 using WinSal.Classes.Core.SystemParameters;
-using WinSal.Classes.Core.Extensions;
-using EduSal.DataAccessLayer.Statistics.Module21;
 using WinSal.Classes.DataMapper.Global;
-using EduSal.DataAccessLayer.Statistics.Global;
-using EduSal.DataAccessLayer.Statistics.StatePersonal;
-using WinSal.Classes.Config;
 
 namespace WinSal.Classes.Updaters
 {

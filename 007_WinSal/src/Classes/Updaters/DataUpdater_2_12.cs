@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Linq;
 using Compute;
-using WinSal.Classes.Config;
 using WinSal.Classes.Core;
 using WinSal.Classes.Core.SystemParameters;
 using WinSal.Classes.Core.UI;

@@ -1,6 +1,5 @@
 using Compute;
 using System;
-using WinSal.Classes.Config;
 using WinSal.Classes.Core;
 using WinSal.Classes.Core.SystemParameters;
 using WinSal.Classes.Core.UI;

@@ -1,6 +1,5 @@
 using System;
 using Compute;
-using WinSal.Classes.Config;
 using WinSal.Classes.Core;
 
 namespace WinSal.Classes.Updaters

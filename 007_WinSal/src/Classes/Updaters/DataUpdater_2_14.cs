@@ -5,7 +5,6 @@ using Compute;
 using WinSal.Classes.Core.UI;
 using System.Collections;
 using WinSal.Classes.Core.SystemParameters;
-using WinSal.Classes.Config;
 
 namespace WinSal.Classes.Updaters
 {

@@ -4,7 +4,6 @@ using System.Linq;
 using Compute;
 using System.Collections;
 using WinSal.Classes.Core.SystemParameters;
-using WinSal.Classes.Config;
 
 namespace WinSal.Classes.Updaters
 {

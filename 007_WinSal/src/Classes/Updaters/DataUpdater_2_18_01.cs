@@ -3,7 +3,6 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Collections.Generic;
-using WinSal.Classes.Config;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Classes.Core.Nomenclatures;

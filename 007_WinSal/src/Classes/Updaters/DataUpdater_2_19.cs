@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using WinSal.Classes.Config;
 using WinSal.Classes.Core;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core.SystemParameters;
@@ -9,7 +8,6 @@ using WinSal.Classes.Core.UI;
 using WinSal.Classes.DataMapper;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.StatePersonal;
-using WinSal.Classes.SQLCommands;
 
 namespace WinSal.Classes.Updaters
 {

@@ -2,11 +2,9 @@ using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Classes.Core;
 using Compute;
 using WinSal.Classes.Core.Nomenclatures;
-using WinSal.Classes.DAL;
 using System.Runtime.CompilerServices;
 using WinSal.Classes.Core.UI;
 using WinSal.Classes.Core.SystemParameters;
-using WinSal.Classes.Config;
 
 namespace WinSal.Classes.Updaters
 {

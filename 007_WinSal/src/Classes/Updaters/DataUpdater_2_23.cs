@@ -1,6 +1,5 @@
 using System;
 using Compute;
-using WinSal.Classes.Config;
 using WinSal.Classes.Core;
 using WinSal.Classes.Core.UI;
 using WinSal.Classes.DataMapper.Global;

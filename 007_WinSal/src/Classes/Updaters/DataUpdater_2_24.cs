@@ -4,7 +4,6 @@ namespace WinSal.Classes.Updaters
     using System;
     using System.Data;
     using System.Runtime.CompilerServices;
-    using WinSal.Classes.Config;
     using WinSal.Classes.Core;
     using WinSal.Classes.Core.SystemParameters;
     using WinSal.Classes.Core.UI;

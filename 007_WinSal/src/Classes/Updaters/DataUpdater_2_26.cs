@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using WinSal.Classes;
 using WinSal.Classes.Core;
-using WinSal.Classes.Data;
 using Compute;
 using WinSal.Classes.DataMapper.StatePersonal;
 using System.Data;

@@ -1,4 +1,3 @@
-using Compute.ComputeExceptions;
 
 namespace WinSal.Classes.Updaters
 {

@@ -1,8 +1,6 @@
 using System;
 using Compute;
 using WinSal.Classes.Core;
-using WinSal.Classes.Module;
-using WinSal.DataAccess;
 using WinSalDataAccess48.WinSal.DataAccess;
 
 namespace WinSal.Classes.Updaters

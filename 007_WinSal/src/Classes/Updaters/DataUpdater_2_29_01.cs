@@ -1,7 +1,5 @@
 using Compute;
 using WinSal.Classes.Core;
-using WinSal.Classes.Module;
-using WinSal.DataAccess;
 using WinSalDataAccess48.WinSal.DataAccess;
 
 namespace WinSal.Classes.Updaters

@@ -1,9 +1,5 @@
 using Compute;
-using WinSal.Classes.Module;
-using WinSal.DataAccess;
 using WinSalDataAccess48.WinSal.DataAccess;
-using Compute.Config;
-using WinSal.BunkerServices;
 using WinSal.Classes.Core;
 
 namespace WinSal.Classes.Updaters

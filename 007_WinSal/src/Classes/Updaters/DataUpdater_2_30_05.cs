@@ -6,13 +6,9 @@ using WinSal.Classes.Core;
 using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Classes.DataMapper.SystemParameters;
 using WinSal.Classes.DataMapper.CertificateMedicale;
-using WinSal.Classes.DataMapper.Dispozitie;
 
 using WinSal.Classes.Core.CM;
-using WinSal.Classes.Core.Dispozitie;
 using WinSal.Classes.Core.StatPlata;
-using WinSal.Classes.Core.Salarii;
-using WinSal.Classes.Core.Contracte;
 using WinSal.Classes.Core.SystemParameters;
 
 

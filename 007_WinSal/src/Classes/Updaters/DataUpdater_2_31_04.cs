@@ -1,18 +1,9 @@
 using WinSal.Classes.Core;
-using WinSal.Classes.DataMapper.SsdDataBase;
 using WinSal.Classes.DataMapper.SystemParameters;
-using WinSal.Classes.DataMapper.Dispozitie;
-using WinSal.Classes.DataMapper.RetineriSocProf;
 using WinSal.Classes.DataMapper.StatePersonal;
-using WinSal.Classes.DataMapper.SsdDisp;
-using WinSal.Classes.DataMapper.DeclaratiiCnas;
-using WinSal.Classes.DataMapper.RetineriOtherPP;
 
-using WinSal.Interfaces;
 
-using WinSal.Classes.Core.SsdDisp;
 using WinSal.Classes.Core.SystemParameters;
-using WinSal.Classes.Core.Dispozitie;
 
 
 

@@ -7,10 +7,8 @@ using WinSal.Classes.Core.AnScolar;
 using Compute;
 using Compute.Row;
 using WinSal.Classes.Core.StatePersonal;
-using WinSal.Classes.Core.Personal;
 using WinSal.Classes.Core.Pontaj;
 using Compute.Pontaj;
-using Compute.Pontaj.Write;
 
 namespace WinSal.Classes.Updaters
 {

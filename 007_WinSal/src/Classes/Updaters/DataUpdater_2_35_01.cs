@@ -3,16 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 
 using WinSal.Classes.Core;
-using WinSal.Classes.Core.Auth;
-using WinSal.Classes.Core.NavMan;
 using System.Data;
 using WinSal.Classes.Core.AnScolar;
 using Compute.Row.CO;
-using Compute.Row.Salarii;
 using Compute.Pontaj;
-using Compute.Organisation;
 using WinSal.Classes.Core.Pontaj;
-using Compute.Nomenclatures;
 using WinSal.Classes.Core.Nomenclatures;
 
 namespace WinSal.Classes.Updaters

@@ -1,10 +1,7 @@
 using System;
 using System.Linq;
 using WinSal.Classes.Core;
-using WinSal.Classes.Core.Auth;
-using WinSal.Classes.Core.NavMan;
 using System.Data;
-using Compute.Nomenclatures;
 using WinSal.Classes.Core.Nomenclatures;
 
 namespace WinSal.Classes.Updaters

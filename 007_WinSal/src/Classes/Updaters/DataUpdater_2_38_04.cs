@@ -2,13 +2,11 @@ using Compute.Row.StatPlata;
 using Compute.Sender;
 using EduPayOUG48.Entities;
 using EduSal.DataAccessLayer;
-using Operations;
 using System.Collections.Generic;
 using System.Linq;
 using WinSal.Classes.Core;
 using WinSal.Classes.DataMapper;
 using WinSal.Classes.DataMapper.Nomenclatures.Row;
-using WinSal.Classes.Systemm;
 
 namespace WinSal.Classes.Updaters
 {

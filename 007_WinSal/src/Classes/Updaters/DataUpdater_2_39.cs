@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using Compute;
 using Compute.Helpers;
-using HJExtensions;
 using WinSal.Classes.Core;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.DataMapper.Global;

@@ -4,17 +4,10 @@ using System.Linq;
 using System.Text;
 using Compute;
 using Compute.Enums;
-using Db.Data.DataTypes.FilterData;
-using Winsal.DataAccessLayer.Schema;
 using WinSal.Classes.Core;
-using WinSal.Classes.Core.AbstractClasses;
-using WinSal.Classes.Core.Calculator;
-using WinSal.Classes.Core.Functions;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.DataMapper.Global;
-using WinSal.Classes.DataMapper.LiquidationsSG;
 using WinSal.Classes.DataMapper.Nomenclatures;
-using WinSal.UserControls.Appconfig;
 
 namespace WinSal.Classes.Updaters
 {

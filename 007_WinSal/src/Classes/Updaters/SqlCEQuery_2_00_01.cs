@@ -1,6 +1,4 @@
 using WinSal.Classes;
-using WinSal.Classes.Core.Modules;
-using WinSal.Classes.DataMapper.Global.SqlCE;
 
 namespace WinSal.Classes.Updaters
 {

@@ -1,4 +1,3 @@
-using WinSal.Classes.BusinessLogic.Core;
 using WinSal.Classes.Core;
 
 namespace WinSal.Classes.Updaters

@@ -2,14 +2,7 @@ using System.Data.SqlServerCe;
 using System.Net.Configuration;
 using System.Windows.Forms;
 using Compute;
-using Compute.CatalogManager;
-using Compute.Gestiune;
-using Compute.PluginModel;
-using Compute.Sal;
 using EduSal.DataAccessLayer;
-using EduSal.DataAccessLayer.EduSal;
-using WinSal.Classes.Connection;
-using WinSal.Classes.Saving;
 
 namespace WinSal.Classes.Updaters
 {

@@ -1,17 +1,11 @@
 using System.Security.Cryptography;
 using System.Windows.Forms;
-using WinSal.Classes.Config;
 using WinSal.Classes.Core;
 using SelneRia;
 using System.Runtime.CompilerServices;
-using EduSAL.forms;
-using WinSal.Classes.DataMapper.STPartener;
-using WinSal.Classes.DataMapper.Schema.STPartener;
-using WinSal.ActivitatiExtrascolare;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core.SystemParameters;
 using WinSal.Classes.Core.StatePersonal;
-using WinSal.EvaluareDescriptiva;
 using System.Data.SqlServerCe;
 
 namespace WinSal.Classes.Updaters

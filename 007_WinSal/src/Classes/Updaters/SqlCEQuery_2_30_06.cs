@@ -1,6 +1,5 @@
 using WinSal.Classes.Core;
 using WinSal.Classes.DataMapper.CertificateMedicale;
-using WinSal.Classes.DataMapper.Dispozitie;
 
 
 namespace WinSal.Classes.Updaters

@@ -1,8 +1,6 @@
 using System.Linq;
 
 using WinSal.Classes.Core;
-using WinSal.Classes.DataMapper.Dispozitie;
-using WinSal.Classes.Core.SsdDisp;
 
 
 

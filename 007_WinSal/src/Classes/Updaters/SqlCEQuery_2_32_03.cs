@@ -1,12 +1,8 @@
 using Compute;
 using WinSal.Classes.Core;
-using WinSal.Classes.DataMapper.Base;
 using WinSal.Classes.DataMapper.CertificateMedicale;
 using WinSal.Classes.DataMapper.StatePersonal;
-using WinSal.Classes.Core.DataAccessGeneric;
 using Compute.Row.StatPlata;
-using WinSal.Classes.DataMapper.Dispozitie;
-using Compute.Salaries;
 
 
 namespace WinSal.Classes.Updaters

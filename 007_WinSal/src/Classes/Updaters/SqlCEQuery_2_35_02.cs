@@ -1,5 +1,4 @@
 using WinSal.Classes.Core;
-using CoreLib;
 using WinSal.Classes.DataMapper;
 
 namespace WinSal.Classes.Updaters

@@ -1,6 +1,5 @@
 using System.Linq;
 using WinSal.Classes.Core;
-using CoreLib;
 using WinSal.Classes.DataMapper;
 
 namespace WinSal.Classes.Updaters

@@ -1,7 +1,6 @@
 using WinSal.Classes.Core;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.DataMapper.Nomenclatures;
-using WinSal.Classes.Core.Settings;
 using Compute;
 
 namespace WinSal.Classes.Updaters

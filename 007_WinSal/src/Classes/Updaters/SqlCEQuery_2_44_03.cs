@@ -1,4 +1,3 @@
-using WinSal.Classes.Core.Settings;
 namespace WinSal.Classes.Updaters
 {
 	public class SqlCEQuery_2_44_03 : SqlCEQuery

@@ -5,11 +5,8 @@ using System.Text;
 using WinSal.Classes.Core;
 using WinSal.Classes.DataMapper.StatePersonal;
 using Compute;
-using WinSal.Classes.SpecifiedSchema;
 using WinSal.Classes.DataMapper.Global;
 using EduSal.DataAccessLayer;
-using WinSal.Classes.Core.DataObjects;
-using WinSal.Classes.SpecifiedSchema.Raport;
 
 namespace WinSal.Classes.Updaters
 {

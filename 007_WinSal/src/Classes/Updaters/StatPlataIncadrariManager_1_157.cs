@@ -5,7 +5,6 @@ using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.DataMapper.StatePersonal;
 using Compute;
 using WinSal.Classes.Core.StatPlata;
-using WinSal.Classes.DataMapper.Global.Sql;
 using System.Windows.Forms;
 using WinSal.Classes.Updaters;
 

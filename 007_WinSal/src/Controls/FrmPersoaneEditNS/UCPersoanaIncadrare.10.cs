@@ -62,104 +62,104 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.LblBaseForCass.TabIndex = 152;
             this.LblBaseForCass.Text = "Baza pentru CASS";
             // 
-            // FraIncadrare
+            // grpIncadrare
             // 
-            this.FraIncadrare.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.grpIncadrare.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            // Every field added here becomes a child of FraIncadrare. The Location values below
+            // Every field added here becomes a child of grpIncadrare. The Location values below
             // are relative to this frame, not to the user control.
-            this.FraIncadrare.Controls.Add(this.TxtSocialSecurityCode);
-            this.FraIncadrare.Controls.Add(this.TxtDataContractFin);
-            this.FraIncadrare.Controls.Add(this.TxtMedicalDataFin);
-            this.FraIncadrare.Controls.Add(this.CboTimpLucru);
-            this.FraIncadrare.Controls.Add(this.LblTimpLucru);
-            this.FraIncadrare.Controls.Add(this.LblSalIstoric);
-            this.FraIncadrare.Controls.Add(this.TxtCASS);
-            this.FraIncadrare.Controls.Add(this.TxtCAS);
-            this.FraIncadrare.Controls.Add(this.CboGrupaMunca);
-            this.FraIncadrare.Controls.Add(this.CboTipDurataContract);
-            this.FraIncadrare.Controls.Add(this.ChkSuntAsigHandicap);
-            this.FraIncadrare.Controls.Add(this.RdbDispGHSNormal);
-            this.FraIncadrare.Controls.Add(this.TxtNrIdContractEd);
-            this.FraIncadrare.Controls.Add(this.LblMunca);
-            this.FraIncadrare.Controls.Add(this.ChkCor);
-            this.FraIncadrare.Controls.Add(this.txtDataFactFin);
-            this.FraIncadrare.Controls.Add(this.LblManualConducereInch);
-            this.FraIncadrare.Controls.Add(this.LblNrIdContractEd);
-            this.FraIncadrare.Controls.Add(this.LblDataIdContractEd);
-            this.FraIncadrare.Controls.Add(this.LblAlteVenituri);
-            this.FraIncadrare.Controls.Add(this.TxtGrupaCampus);
-            this.FraIncadrare.Controls.Add(this.LblBank);
-            this.FraIncadrare.Controls.Add(this.CmdFpConIncetar);
-            this.FraIncadrare.Controls.Add(this.TxtNrRegCom);
-            this.FraIncadrare.Controls.Add(this.LblCoeficientProgresie);
-            this.FraIncadrare.Controls.Add(this.cboCategorie);
-            this.FraIncadrare.Controls.Add(this.DeliverySummary);
-            this.FraIncadrare.Controls.Add(this.LblOrdConducere);
-            this.FraIncadrare.Controls.Add(this.TxtNrCrtEd);
-            this.FraIncadrare.Controls.Add(this.TxtSyntaxaSalariu);
-            this.FraIncadrare.Controls.Add(this.ChkBlocareSalarizare);
-            this.FraIncadrare.Controls.Add(this.ChkPrintInPontaj);
-            this.FraIncadrare.Controls.Add(this.chkPastrezAct);
-            this.FraIncadrare.Controls.Add(this.LblRaportClasificareConMdc);
-            this.FraIncadrare.Controls.Add(this.cboAgentEconom);
-            this.FraIncadrare.Controls.Add(this.LblOnorific);
-            this.FraIncadrare.Controls.Add(this.DtpTerminareContract);
-            this.FraIncadrare.Controls.Add(this.LblCOR);
-            this.FraIncadrare.Controls.Add(this.lblSalDeBaza);
-            this.FraIncadrare.Controls.Add(this.LblNumeComj);
-            this.FraIncadrare.Controls.Add(this.LblCheckProm);
-            this.FraIncadrare.Controls.Add(this.LblTarifOrar);
-            this.FraIncadrare.Controls.Add(this.cboLogaritm);
-            this.FraIncadrare.Controls.Add(this.LblAdaos);
-            this.FraIncadrare.Controls.Add(this.LblTerminareDetasare);
-            this.FraIncadrare.Controls.Add(this.CmdfpManageComplemSalDetasare);
-            this.FraIncadrare.Controls.Add(this.CmdFpConDetasare);
-            this.FraIncadrare.Controls.Add(this.LblDataRezultat);
-            this.FraIncadrare.Controls.Add(this.TxtDataRezultat);
-            this.FraIncadrare.Controls.Add(this.LblDataCesFinCtrMdc);
-            this.FraIncadrare.Controls.Add(this.txtDocsFin);
-            this.FraIncadrare.Controls.Add(this.TxtNrBuletin);
-            this.FraIncadrare.Controls.Add(this.LblPlatitorSanatate);
-            this.FraIncadrare.Controls.Add(this.LblCriteriuCalcul);
-            this.FraIncadrare.Controls.Add(this.TxtBaseForCass);
-            this.FraIncadrare.Controls.Add(this.TxtOrdonatorCredite);
-            this.FraIncadrare.Controls.Add(this.LblFunctie);
-            this.FraIncadrare.Controls.Add(this.LblInceputDetasare);
-            this.FraIncadrare.Controls.Add(this.txtDataFactExod);
-            this.FraIncadrare.Controls.Add(this.CmdfaManageFinancialActions);
-            this.FraIncadrare.Controls.Add(this.LblManualConducereDatasa);
-            this.FraIncadrare.Controls.Add(this.TxtBaseForCas);
-            this.FraIncadrare.Controls.Add(this.chkCandidEd);
-            this.FraIncadrare.Controls.Add(this.TxtBaseForCassValue);
-            this.FraIncadrare.Controls.Add(this.cboCOR);
-            this.FraIncadrare.Controls.Add(this.LblTipcontract);
-            this.FraIncadrare.Controls.Add(this.cboFunctie1);
-            this.FraIncadrare.Controls.Add(this.LblCoeficientConM4);
-            this.FraIncadrare.Controls.Add(this.cboTipContract);
-            this.FraIncadrare.Controls.Add(this.LblCtrMuncaMan);
-            this.FraIncadrare.Controls.Add(this.CboTermination);
-            this.FraIncadrare.Controls.Add(this.CboSursaAngajare);
-            this.FraIncadrare.Controls.Add(this.TxtCOR);
-            this.FraIncadrare.Controls.Add(this.label194);
-            this.FraIncadrare.Controls.Add(this.TxtNumeComj);
-            this.FraIncadrare.Controls.Add(this.cboCateg0);
+            this.grpIncadrare.Controls.Add(this.TxtSocialSecurityCode);
+            this.grpIncadrare.Controls.Add(this.TxtDataContractFin);
+            this.grpIncadrare.Controls.Add(this.TxtMedicalDataFin);
+            this.grpIncadrare.Controls.Add(this.CboTimpLucru);
+            this.grpIncadrare.Controls.Add(this.LblTimpLucru);
+            this.grpIncadrare.Controls.Add(this.LblSalIstoric);
+            this.grpIncadrare.Controls.Add(this.TxtCASS);
+            this.grpIncadrare.Controls.Add(this.TxtCAS);
+            this.grpIncadrare.Controls.Add(this.CboGrupaMunca);
+            this.grpIncadrare.Controls.Add(this.CboTipDurataContract);
+            this.grpIncadrare.Controls.Add(this.ChkSuntAsigHandicap);
+            this.grpIncadrare.Controls.Add(this.RdbDispGHSNormal);
+            this.grpIncadrare.Controls.Add(this.TxtNrIdContractEd);
+            this.grpIncadrare.Controls.Add(this.LblMunca);
+            this.grpIncadrare.Controls.Add(this.ChkCor);
+            this.grpIncadrare.Controls.Add(this.txtDataFactFin);
+            this.grpIncadrare.Controls.Add(this.LblManualConducereInch);
+            this.grpIncadrare.Controls.Add(this.LblNrIdContractEd);
+            this.grpIncadrare.Controls.Add(this.LblDataIdContractEd);
+            this.grpIncadrare.Controls.Add(this.LblAlteVenituri);
+            this.grpIncadrare.Controls.Add(this.TxtGrupaCampus);
+            this.grpIncadrare.Controls.Add(this.LblBank);
+            this.grpIncadrare.Controls.Add(this.CmdFpConIncetar);
+            this.grpIncadrare.Controls.Add(this.TxtNrRegCom);
+            this.grpIncadrare.Controls.Add(this.LblCoeficientProgresie);
+            this.grpIncadrare.Controls.Add(this.cboCategorie);
+            this.grpIncadrare.Controls.Add(this.DeliverySummary);
+            this.grpIncadrare.Controls.Add(this.LblOrdConducere);
+            this.grpIncadrare.Controls.Add(this.TxtNrCrtEd);
+            this.grpIncadrare.Controls.Add(this.TxtSyntaxaSalariu);
+            this.grpIncadrare.Controls.Add(this.ChkBlocareSalarizare);
+            this.grpIncadrare.Controls.Add(this.ChkPrintInPontaj);
+            this.grpIncadrare.Controls.Add(this.chkPastrezAct);
+            this.grpIncadrare.Controls.Add(this.LblRaportClasificareConMdc);
+            this.grpIncadrare.Controls.Add(this.cboAgentEconom);
+            this.grpIncadrare.Controls.Add(this.LblOnorific);
+            this.grpIncadrare.Controls.Add(this.DtpTerminareContract);
+            this.grpIncadrare.Controls.Add(this.LblCOR);
+            this.grpIncadrare.Controls.Add(this.lblSalDeBaza);
+            this.grpIncadrare.Controls.Add(this.LblNumeComj);
+            this.grpIncadrare.Controls.Add(this.LblCheckProm);
+            this.grpIncadrare.Controls.Add(this.LblTarifOrar);
+            this.grpIncadrare.Controls.Add(this.cboLogaritm);
+            this.grpIncadrare.Controls.Add(this.LblAdaos);
+            this.grpIncadrare.Controls.Add(this.LblTerminareDetasare);
+            this.grpIncadrare.Controls.Add(this.CmdfpManageComplemSalDetasare);
+            this.grpIncadrare.Controls.Add(this.CmdFpConDetasare);
+            this.grpIncadrare.Controls.Add(this.LblDataRezultat);
+            this.grpIncadrare.Controls.Add(this.TxtDataRezultat);
+            this.grpIncadrare.Controls.Add(this.LblDataCesFinCtrMdc);
+            this.grpIncadrare.Controls.Add(this.txtDocsFin);
+            this.grpIncadrare.Controls.Add(this.TxtNrBuletin);
+            this.grpIncadrare.Controls.Add(this.LblPlatitorSanatate);
+            this.grpIncadrare.Controls.Add(this.LblCriteriuCalcul);
+            this.grpIncadrare.Controls.Add(this.TxtBaseForCass);
+            this.grpIncadrare.Controls.Add(this.TxtOrdonatorCredite);
+            this.grpIncadrare.Controls.Add(this.LblFunctie);
+            this.grpIncadrare.Controls.Add(this.LblInceputDetasare);
+            this.grpIncadrare.Controls.Add(this.txtDataFactExod);
+            this.grpIncadrare.Controls.Add(this.CmdfaManageFinancialActions);
+            this.grpIncadrare.Controls.Add(this.LblManualConducereDatasa);
+            this.grpIncadrare.Controls.Add(this.TxtBaseForCas);
+            this.grpIncadrare.Controls.Add(this.chkCandidEd);
+            this.grpIncadrare.Controls.Add(this.TxtBaseForCassValue);
+            this.grpIncadrare.Controls.Add(this.cboCOR);
+            this.grpIncadrare.Controls.Add(this.LblTipcontract);
+            this.grpIncadrare.Controls.Add(this.cboFunctie1);
+            this.grpIncadrare.Controls.Add(this.LblCoeficientConM4);
+            this.grpIncadrare.Controls.Add(this.cboTipContract);
+            this.grpIncadrare.Controls.Add(this.LblCtrMuncaMan);
+            this.grpIncadrare.Controls.Add(this.CboTermination);
+            this.grpIncadrare.Controls.Add(this.CboSursaAngajare);
+            this.grpIncadrare.Controls.Add(this.TxtCOR);
+            this.grpIncadrare.Controls.Add(this.label194);
+            this.grpIncadrare.Controls.Add(this.TxtNumeComj);
+            this.grpIncadrare.Controls.Add(this.cboCateg0);
             // The frame font is bold, but each child sets its own regular Tahoma font below, so
             // only children without an explicit font inherit the bold one.
-            this.FraIncadrare.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
-            this.FraIncadrare.IsStatAvansComenzi = false;
-            this.FraIncadrare.IsStatPersonalComenzi = false;
-            this.FraIncadrare.IsStatPlataComenzi = false;
-            this.FraIncadrare.Location = new System.Drawing.Point(0, 0);
-            this.FraIncadrare.Name = "FraIncadrare";
+            this.grpIncadrare.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+            this.grpIncadrare.IsStatAvansComenzi = false;
+            this.grpIncadrare.IsStatPersonalComenzi = false;
+            this.grpIncadrare.IsStatPlataComenzi = false;
+            this.grpIncadrare.Location = new System.Drawing.Point(0, 0);
+            this.grpIncadrare.Name = "FraIncadrare";
             // The 42-pixel top padding reserves the frame's header band. That is why no child's
             // Location.Y is smaller than about 46, apart from the labels that sit in the band.
-            this.FraIncadrare.Padding = new System.Windows.Forms.Padding(3, 42, 3, 3);
-            this.FraIncadrare.Size = new System.Drawing.Size(820, 440);
-            this.FraIncadrare.TabIndex = 0;
-            this.FraIncadrare.TabStop = false;
-            this.FraIncadrare.Text = "Date contractuale";
+            this.grpIncadrare.Padding = new System.Windows.Forms.Padding(3, 42, 3, 3);
+            this.grpIncadrare.Size = new System.Drawing.Size(820, 440);
+            this.grpIncadrare.TabIndex = 0;
+            this.grpIncadrare.TabStop = false;
+            this.grpIncadrare.Text = "Date contractuale";
             // 
             // TxtSocialSecurityCode
             // 
@@ -1387,7 +1387,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Controls.Add(this.FraIncadrare);
+            this.Controls.Add(this.grpIncadrare);
             this.Name = "UCPersoanaIncadrare";
             this.Size = new System.Drawing.Size(823, 443);
             // Load is wired last, after every control is configured, so the handler sees the
@@ -1395,8 +1395,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.Load += new System.EventHandler(this.UCPersoanaIncadrare_Load);
             // ResumeLayout(false) followed by PerformLayout applies the frame's pending layout
             // once, instead of recalculating after each of the many Controls.Add calls.
-            this.FraIncadrare.ResumeLayout(false);
-            this.FraIncadrare.PerformLayout();
+            this.grpIncadrare.ResumeLayout(false);
+            this.grpIncadrare.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.ContainerFocusProvider)).EndInit();
             // The outer layout resumes last, after the frame is laid out, so the user control
             // arranges a child that already has its final size.

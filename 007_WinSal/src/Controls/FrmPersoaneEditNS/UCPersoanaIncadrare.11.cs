@@ -18,7 +18,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
             // Positions in this block are relative to this control's client area, since label4 is
-            // not added to grpClasificari here.
+            // not added to grpIncadrare here.
             label4.Location = new System.Drawing.Point(518, 186);
             label4.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             label4.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145002);
@@ -42,122 +42,122 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
             // Anchored on all four sides, the group box grows and shrinks with the control. The
             // children keep their default top-left anchoring, so they hold their pixel positions
             // instead of stretching.
-            grpClasificari.Anchor = System.Windows.Forms.AnchorStyles.Top
+            grpIncadrare.Anchor = System.Windows.Forms.AnchorStyles.Top
                 | System.Windows.Forms.AnchorStyles.Bottom
                 | System.Windows.Forms.AnchorStyles.Left
                 | System.Windows.Forms.AnchorStyles.Right;
             // Add order sets z-order: the first control added sits in front of later ones wherever
             // their bounds overlap.
-            grpClasificari.Controls.Add(label43);
-            grpClasificari.Controls.Add(cmbElementAsigurare4);
-            grpClasificari.Controls.Add(mcOreNemotAlte);
-            grpClasificari.Controls.Add(mcOreMotBaza);
-            grpClasificari.Controls.Add(label14);
-            grpClasificari.Controls.Add(cmbCodParteneriatSocial);
-            grpClasificari.Controls.Add(chkValidatesPensar);
-            grpClasificari.Controls.Add(cmbElementAsigurare3);
-            grpClasificari.Controls.Add(label6);
-            grpClasificari.Controls.Add(mcOreMotAlte);
-            grpClasificari.Controls.Add(lblSporConditiiDeosebiteCalendar);
-            grpClasificari.Controls.Add(mcOreNemotBaza);
-            grpClasificari.Controls.Add(mcOreNu);
-            grpClasificari.Controls.Add(label47);
-            grpClasificari.Controls.Add(mcOreSup150);
-            grpClasificari.Controls.Add(mcOreSup100);
-            grpClasificari.Controls.Add(cmbElementAsigurare2);
-            grpClasificari.Controls.Add(label29);
-            grpClasificari.Controls.Add(label28);
-            grpClasificari.Controls.Add(mblsalincadLbl);
-            grpClasificari.Controls.Add(mcSalArí);
-            grpClasificari.Controls.Add(label48);
-            grpClasificari.Controls.Add(cmbOfFunc);
-            grpClasificari.Controls.Add(lblOfFunctii);
-            grpClasificari.Controls.Add(label46);
-            grpClasificari.Controls.Add(mcWorkedDaysIn1Week);
-            grpClasificari.Controls.Add(label31);
-            grpClasificari.Controls.Add(label19);
-            grpClasificari.Controls.Add(mcZileAvizMedicalAnCurent);
-            grpClasificari.Controls.Add(label26);
-            grpClasificari.Controls.Add(mcOreNoapteCalendarLucr);
-            grpClasificari.Controls.Add(label40);
-            grpClasificari.Controls.Add(chkCMUrgenta);
-            grpClasificari.Controls.Add(cmbValoareDrepturi);
-            grpClasificari.Controls.Add(lblConditiiMunca);
-            grpClasificari.Controls.Add(chkOrdin);
-            grpClasificari.Controls.Add(mcSporioanalatePontaj);
-            grpClasificari.Controls.Add(label39);
-            grpClasificari.Controls.Add(cmbVMedicinaMunciiInterval);
-            grpClasificari.Controls.Add(label22);
-            grpClasificari.Controls.Add(label13);
-            grpClasificari.Controls.Add(OreNoapte);
-            grpClasificari.Controls.Add(rtESI);
-            grpClasificari.Controls.Add(chkLucreaza);
-            grpClasificari.Controls.Add(label25);
-            grpClasificari.Controls.Add(radioNumarPeRol);
-            grpClasificari.Controls.Add(label24);
-            grpClasificari.Controls.Add(cmbTextuallyRisc);
-            grpClasificari.Controls.Add(label36);
-            grpClasificari.Controls.Add(cmbCASMV);
-            grpClasificari.Controls.Add(label35);
-            grpClasificari.Controls.Add(label42);
-            grpClasificari.Controls.Add(label10);
-            grpClasificari.Controls.Add(label32);
-            grpClasificari.Controls.Add(label37);
-            grpClasificari.Controls.Add(cmbCodOrF);
-            grpClasificari.Controls.Add(label8);
-            grpClasificari.Controls.Add(label17);
-            grpClasificari.Controls.Add(mcDaysInWeek);
-            grpClasificari.Controls.Add(mcOre);
-            grpClasificari.Controls.Add(label2);
-            grpClasificari.Controls.Add(label5);
-            grpClasificari.Controls.Add(label33);
-            grpClasificari.Controls.Add(mcOreCalendarSupl);
-            grpClasificari.Controls.Add(mcDepEvidentaComenzilor);
-            grpClasificari.Controls.Add(label41);
-            grpClasificari.Controls.Add(label34);
-            grpClasificari.Controls.Add(mcZileAvizMedicalLunaCurenta);
-            grpClasificari.Controls.Add(mcVenitIndexat);
-            grpClasificari.Controls.Add(label44);
-            grpClasificari.Controls.Add(label27);
-            grpClasificari.Controls.Add(mcZileCO);
-            grpClasificari.Controls.Add(mcZileBaza);
-            grpClasificari.Controls.Add(label30);
+            grpIncadrare.Controls.Add(label43);
+            grpIncadrare.Controls.Add(cmbElementAsigurare4);
+            grpIncadrare.Controls.Add(mcOreNemotAlte);
+            grpIncadrare.Controls.Add(mcOreMotBaza);
+            grpIncadrare.Controls.Add(label14);
+            grpIncadrare.Controls.Add(cmbCodParteneriatSocial);
+            grpIncadrare.Controls.Add(chkValidatesPensar);
+            grpIncadrare.Controls.Add(cmbElementAsigurare3);
+            grpIncadrare.Controls.Add(label6);
+            grpIncadrare.Controls.Add(mcOreMotAlte);
+            grpIncadrare.Controls.Add(lblSporConditiiDeosebiteCalendar);
+            grpIncadrare.Controls.Add(mcOreNemotBaza);
+            grpIncadrare.Controls.Add(mcOreNu);
+            grpIncadrare.Controls.Add(label47);
+            grpIncadrare.Controls.Add(mcOreSup150);
+            grpIncadrare.Controls.Add(mcOreSup100);
+            grpIncadrare.Controls.Add(cmbElementAsigurare2);
+            grpIncadrare.Controls.Add(label29);
+            grpIncadrare.Controls.Add(label28);
+            grpIncadrare.Controls.Add(mblsalincadLbl);
+            grpIncadrare.Controls.Add(mcSalArí);
+            grpIncadrare.Controls.Add(label48);
+            grpIncadrare.Controls.Add(cmbOfFunc);
+            grpIncadrare.Controls.Add(lblOfFunctii);
+            grpIncadrare.Controls.Add(label46);
+            grpIncadrare.Controls.Add(mcWorkedDaysIn1Week);
+            grpIncadrare.Controls.Add(label31);
+            grpIncadrare.Controls.Add(label19);
+            grpIncadrare.Controls.Add(mcZileAvizMedicalAnCurent);
+            grpIncadrare.Controls.Add(label26);
+            grpIncadrare.Controls.Add(mcOreNoapteCalendarLucr);
+            grpIncadrare.Controls.Add(label40);
+            grpIncadrare.Controls.Add(chkCMUrgenta);
+            grpIncadrare.Controls.Add(cmbValoareDrepturi);
+            grpIncadrare.Controls.Add(lblConditiiMunca);
+            grpIncadrare.Controls.Add(chkOrdin);
+            grpIncadrare.Controls.Add(mcSporioanalatePontaj);
+            grpIncadrare.Controls.Add(label39);
+            grpIncadrare.Controls.Add(cmbVMedicinaMunciiInterval);
+            grpIncadrare.Controls.Add(label22);
+            grpIncadrare.Controls.Add(label13);
+            grpIncadrare.Controls.Add(OreNoapte);
+            grpIncadrare.Controls.Add(rtESI);
+            grpIncadrare.Controls.Add(chkLucreaza);
+            grpIncadrare.Controls.Add(label25);
+            grpIncadrare.Controls.Add(radioNumarPeRol);
+            grpIncadrare.Controls.Add(label24);
+            grpIncadrare.Controls.Add(cmbTextuallyRisc);
+            grpIncadrare.Controls.Add(label36);
+            grpIncadrare.Controls.Add(cmbCASMV);
+            grpIncadrare.Controls.Add(label35);
+            grpIncadrare.Controls.Add(label42);
+            grpIncadrare.Controls.Add(label10);
+            grpIncadrare.Controls.Add(label32);
+            grpIncadrare.Controls.Add(label37);
+            grpIncadrare.Controls.Add(cmbCodOrF);
+            grpIncadrare.Controls.Add(label8);
+            grpIncadrare.Controls.Add(label17);
+            grpIncadrare.Controls.Add(mcDaysInWeek);
+            grpIncadrare.Controls.Add(mcOre);
+            grpIncadrare.Controls.Add(label2);
+            grpIncadrare.Controls.Add(label5);
+            grpIncadrare.Controls.Add(label33);
+            grpIncadrare.Controls.Add(mcOreCalendarSupl);
+            grpIncadrare.Controls.Add(mcDepEvidentaComenzilor);
+            grpIncadrare.Controls.Add(label41);
+            grpIncadrare.Controls.Add(label34);
+            grpIncadrare.Controls.Add(mcZileAvizMedicalLunaCurenta);
+            grpIncadrare.Controls.Add(mcVenitIndexat);
+            grpIncadrare.Controls.Add(label44);
+            grpIncadrare.Controls.Add(label27);
+            grpIncadrare.Controls.Add(mcZileCO);
+            grpIncadrare.Controls.Add(mcZileBaza);
+            grpIncadrare.Controls.Add(label30);
             // mcOreCM is added near the end of the list, so it sits behind mcWorkedDaysIn1Week,
             // whose bounds it nearly matches (820,273 against 820,275).
-            grpClasificari.Controls.Add(mcOreCM);
-            grpClasificari.Controls.Add(chkPensie);
-            grpClasificari.Controls.Add(mcOreCO);
-            grpClasificari.Controls.Add(cmbLocMunca);
-            grpClasificari.Controls.Add(lblOreCM);
-            grpClasificari.Controls.Add(cmbBrutNetMode);
-            grpClasificari.Controls.Add(lblOreCO);
-            grpClasificari.Controls.Add(cmbModAngajareTax);
-            grpClasificari.Controls.Add(label9);
-            grpClasificari.Controls.Add(cmbStare);
-            grpClasificari.Controls.Add(cmbMeserie);
-            grpClasificari.Controls.Add(cmbCategoriiClaseMunca);
-            grpClasificari.Controls.Add(label7);
-            grpClasificari.Controls.Add(cmbElementAsigurare1);
-            grpClasificari.Controls.Add(cmbNumarGrupCAS);
+            grpIncadrare.Controls.Add(mcOreCM);
+            grpIncadrare.Controls.Add(chkPensie);
+            grpIncadrare.Controls.Add(mcOreCO);
+            grpIncadrare.Controls.Add(cmbLocMunca);
+            grpIncadrare.Controls.Add(lblOreCM);
+            grpIncadrare.Controls.Add(cmbBrutNetMode);
+            grpIncadrare.Controls.Add(lblOreCO);
+            grpIncadrare.Controls.Add(cmbModAngajareTax);
+            grpIncadrare.Controls.Add(label9);
+            grpIncadrare.Controls.Add(cmbStare);
+            grpIncadrare.Controls.Add(cmbMeserie);
+            grpIncadrare.Controls.Add(cmbCategoriiClaseMunca);
+            grpIncadrare.Controls.Add(label7);
+            grpIncadrare.Controls.Add(cmbElementAsigurare1);
+            grpIncadrare.Controls.Add(cmbNumarGrupCAS);
             // This bold font is the group box's own. Every child below gets an explicit regular
             // 9.75 pt font, so the bold applies only to the caption.
-            grpClasificari.Font = new System.Drawing.Font(
+            grpIncadrare.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604),
                 9F, System.Drawing.FontStyle.Bold);
             // These three flags are set false explicitly, so no statistics-driven behaviour of the
             // group box is on at start-up.
-            grpClasificari.IsStatAvansComenzi = false;
-            grpClasificari.IsStatPersonalComenzi = false;
-            grpClasificari.IsStatPlataComenzi = false;
-            grpClasificari.Location = new System.Drawing.Point(0, 0);
-            grpClasificari.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145118);
+            grpIncadrare.IsStatAvansComenzi = false;
+            grpIncadrare.IsStatPersonalComenzi = false;
+            grpIncadrare.IsStatPlataComenzi = false;
+            grpIncadrare.Location = new System.Drawing.Point(0, 0);
+            grpIncadrare.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145118);
             // The 42-pixel top padding only moves docked or layout-managed children. Children
             // placed with Location ignore it.
-            grpClasificari.Padding = new System.Windows.Forms.Padding(3, 42, 3, 3);
-            grpClasificari.Size = new System.Drawing.Size(997, 448);
-            grpClasificari.TabIndex = 0;
-            grpClasificari.TabStop = false;
-            grpClasificari.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(29972);
+            grpIncadrare.Padding = new System.Windows.Forms.Padding(3, 42, 3, 3);
+            grpIncadrare.Size = new System.Drawing.Size(997, 448);
+            grpIncadrare.TabIndex = 0;
+            grpIncadrare.TabStop = false;
+            grpIncadrare.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(29972);
 
             label14.AutoSize = true;
             label14.BackColor = System.Drawing.Color.Transparent;
@@ -1530,7 +1530,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
             // ratio of the runtime font to that base.
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Controls.Add(grpClasificari);
+            this.Controls.Add(grpIncadrare);
             this.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151724);
             this.Size = new System.Drawing.Size(1000, 451);
             // The Load handler is attached last, after all children exist. It therefore runs
@@ -1538,8 +1538,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
             this.Load += new System.EventHandler(UCPersoanaIncadrare_Load);
             // Layout of the group box resumes first, without an immediate pass. PerformLayout then
             // runs one pass over all children at once, instead of one per property change.
-            grpClasificari.ResumeLayout(false);
-            grpClasificari.PerformLayout();
+            grpIncadrare.ResumeLayout(false);
+            grpIncadrare.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.validationProvider)).EndInit();
             // The outer control resumes last, so its own layout runs after the group box has
             // settled.

@@ -18,7 +18,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
             // label and check box below that sets it.
             this.labelSuplimentar1.BackColor = System.Drawing.Color.Transparent;
             // The trailing ((byte)(0)) is the GDI character set. Every child here sets 9.75pt
-            // regular explicitly, so none of them inherits the 9pt bold font set on panel3.
+            // regular explicitly, so none of them inherits the 9pt bold font set on grpIncadrare.
             this.labelSuplimentar1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             // Sits at the same height band as the grid column captions (y 186 to 207). It is
             // placed right of the fifth grid column at x 443 to 523.
@@ -46,135 +46,135 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
             this.labelSuplimentar2.TabIndex = 152;
             this.labelSuplimentar2.Text = "";
             // 
-            // panel3
+            // grpIncadrare
             // 
-            this.panel3.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
+            this.grpIncadrare.Anchor = (System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right);
             // Add order sets z-order: the control added first sits on top. Where two children
             // overlap, such as cbRand4 and cBEnumCanalRecrutareCandidat, the earlier one in this
             // list is drawn above the later one.
-            this.panel3.Controls.Add(this.cbDreapta15);
-            this.panel3.Controls.Add(this.labelDreapta15);
-            this.panel3.Controls.Add(this.txtExtra);
-            this.panel3.Controls.Add(this.labelExtra);
-            this.panel3.Controls.Add(this.dtpExtra);
-            this.panel3.Controls.Add(this.label1srcBioDenumire);
-            this.panel3.Controls.Add(this.labelColoana5);
-            this.panel3.Controls.Add(this.cbGrila4);
-            this.panel3.Controls.Add(this.txtGrilaCalculat5);
-            this.panel3.Controls.Add(this.txtGrilaValoare5);
-            this.panel3.Controls.Add(this.label1);
-            this.panel3.Controls.Add(this.cmbZBarNume);
-            this.panel3.Controls.Add(this.chkOptiune4);
-            this.panel3.Controls.Add(this.cbGrila3);
-            this.panel3.Controls.Add(this.labelValoareNumerica);
-            this.panel3.Controls.Add(this.numValoare);
-            this.panel3.Controls.Add(this.labelColoana4);
-            this.panel3.Controls.Add(this.txtGrilaCalculat4);
-            this.panel3.Controls.Add(this.txtGrilaValoare4);
-            this.panel3.Controls.Add(this.labelColoana3);
-            this.panel3.Controls.Add(this.txtGrilaCalculat3);
-            this.panel3.Controls.Add(this.txtGrilaValoare3);
-            this.panel3.Controls.Add(this.cbGrila2);
-            this.panel3.Controls.Add(this.labelColoana2);
-            this.panel3.Controls.Add(this.labelColoana1);
-            this.panel3.Controls.Add(this.txtGrilaCalculat2);
-            this.panel3.Controls.Add(this.txtGrilaValoare2);
-            this.panel3.Controls.Add(this.ucPersoanaLegata);
-            this.panel3.Controls.Add(this.cbDreapta13);
-            this.panel3.Controls.Add(this.labelDreapta13);
-            this.panel3.Controls.Add(this.labelDreapta14);
-            this.panel3.Controls.Add(this.numDreapta10);
-            this.panel3.Controls.Add(this.labelDreapta10);
-            this.panel3.Controls.Add(this.chkOptiune3);
-            this.panel3.Controls.Add(this.numDreapta5);
-            this.panel3.Controls.Add(this.labelDreapta5);
-            this.panel3.Controls.Add(this.numDreapta9);
-            this.panel3.Controls.Add(this.labelDreapta9);
-            this.panel3.Controls.Add(this.chkDreapta2);
-            this.panel3.Controls.Add(this.cbDreapta18);
-            this.panel3.Controls.Add(this.labelDreapta18);
-            this.panel3.Controls.Add(this.chkDreapta1);
-            this.panel3.Controls.Add(this.numDreapta3);
-            this.panel3.Controls.Add(this.labelDreapta3);
+            this.grpIncadrare.Controls.Add(this.cbDreapta15);
+            this.grpIncadrare.Controls.Add(this.labelDreapta15);
+            this.grpIncadrare.Controls.Add(this.txtExtra);
+            this.grpIncadrare.Controls.Add(this.labelExtra);
+            this.grpIncadrare.Controls.Add(this.dtpExtra);
+            this.grpIncadrare.Controls.Add(this.label1srcBioDenumire);
+            this.grpIncadrare.Controls.Add(this.labelColoana5);
+            this.grpIncadrare.Controls.Add(this.cbGrila4);
+            this.grpIncadrare.Controls.Add(this.txtGrilaCalculat5);
+            this.grpIncadrare.Controls.Add(this.txtGrilaValoare5);
+            this.grpIncadrare.Controls.Add(this.label1);
+            this.grpIncadrare.Controls.Add(this.cmbZBarNume);
+            this.grpIncadrare.Controls.Add(this.chkOptiune4);
+            this.grpIncadrare.Controls.Add(this.cbGrila3);
+            this.grpIncadrare.Controls.Add(this.labelValoareNumerica);
+            this.grpIncadrare.Controls.Add(this.numValoare);
+            this.grpIncadrare.Controls.Add(this.labelColoana4);
+            this.grpIncadrare.Controls.Add(this.txtGrilaCalculat4);
+            this.grpIncadrare.Controls.Add(this.txtGrilaValoare4);
+            this.grpIncadrare.Controls.Add(this.labelColoana3);
+            this.grpIncadrare.Controls.Add(this.txtGrilaCalculat3);
+            this.grpIncadrare.Controls.Add(this.txtGrilaValoare3);
+            this.grpIncadrare.Controls.Add(this.cbGrila2);
+            this.grpIncadrare.Controls.Add(this.labelColoana2);
+            this.grpIncadrare.Controls.Add(this.labelColoana1);
+            this.grpIncadrare.Controls.Add(this.txtGrilaCalculat2);
+            this.grpIncadrare.Controls.Add(this.txtGrilaValoare2);
+            this.grpIncadrare.Controls.Add(this.ucPersoanaLegata);
+            this.grpIncadrare.Controls.Add(this.cbDreapta13);
+            this.grpIncadrare.Controls.Add(this.labelDreapta13);
+            this.grpIncadrare.Controls.Add(this.labelDreapta14);
+            this.grpIncadrare.Controls.Add(this.numDreapta10);
+            this.grpIncadrare.Controls.Add(this.labelDreapta10);
+            this.grpIncadrare.Controls.Add(this.chkOptiune3);
+            this.grpIncadrare.Controls.Add(this.numDreapta5);
+            this.grpIncadrare.Controls.Add(this.labelDreapta5);
+            this.grpIncadrare.Controls.Add(this.numDreapta9);
+            this.grpIncadrare.Controls.Add(this.labelDreapta9);
+            this.grpIncadrare.Controls.Add(this.chkDreapta2);
+            this.grpIncadrare.Controls.Add(this.cbDreapta18);
+            this.grpIncadrare.Controls.Add(this.labelDreapta18);
+            this.grpIncadrare.Controls.Add(this.chkDreapta1);
+            this.grpIncadrare.Controls.Add(this.numDreapta3);
+            this.grpIncadrare.Controls.Add(this.labelDreapta3);
             // cbRand4 is added before cBEnumCanalRecrutareCandidat and nearly covers the same
             // rectangle: (119,110) 281x20 against (120,111) 280x20. If both were made visible,
             // cbRand4 would be drawn on top.
-            this.panel3.Controls.Add(this.cbRand4);
-            this.panel3.Controls.Add(this.labelSuma);
-            this.panel3.Controls.Add(this.labelObservatii);
-            this.panel3.Controls.Add(this.txtSuma);
-            this.panel3.Controls.Add(this.txtObservatii);
-            this.panel3.Controls.Add(this.CbImprimaIaLocCalcul);
-            this.panel3.Controls.Add(this.labelDreapta7);
-            this.panel3.Controls.Add(this.chkOptiune2);
-            this.panel3.Controls.Add(this.labelRand7);
-            this.panel3.Controls.Add(this.cbDreapta16);
-            this.panel3.Controls.Add(this.labelDreapta1);
-            this.panel3.Controls.Add(this.cbDreapta17);
-            this.panel3.Controls.Add(this.labelRand6);
-            this.panel3.Controls.Add(this.labelDreapta16);
-            this.panel3.Controls.Add(this.labelGrilaTip);
-            this.panel3.Controls.Add(this.labelDreapta17);
-            this.panel3.Controls.Add(this.labelGrilaValori);
-            this.panel3.Controls.Add(this.cbRand5);
-            this.panel3.Controls.Add(this.labelRand3);
-            this.panel3.Controls.Add(this.labelRand5);
+            this.grpIncadrare.Controls.Add(this.cbRand4);
+            this.grpIncadrare.Controls.Add(this.labelSuma);
+            this.grpIncadrare.Controls.Add(this.labelObservatii);
+            this.grpIncadrare.Controls.Add(this.txtSuma);
+            this.grpIncadrare.Controls.Add(this.txtObservatii);
+            this.grpIncadrare.Controls.Add(this.CbImprimaIaLocCalcul);
+            this.grpIncadrare.Controls.Add(this.labelDreapta7);
+            this.grpIncadrare.Controls.Add(this.chkOptiune2);
+            this.grpIncadrare.Controls.Add(this.labelRand7);
+            this.grpIncadrare.Controls.Add(this.cbDreapta16);
+            this.grpIncadrare.Controls.Add(this.labelDreapta1);
+            this.grpIncadrare.Controls.Add(this.cbDreapta17);
+            this.grpIncadrare.Controls.Add(this.labelRand6);
+            this.grpIncadrare.Controls.Add(this.labelDreapta16);
+            this.grpIncadrare.Controls.Add(this.labelGrilaTip);
+            this.grpIncadrare.Controls.Add(this.labelDreapta17);
+            this.grpIncadrare.Controls.Add(this.labelGrilaValori);
+            this.grpIncadrare.Controls.Add(this.cbRand5);
+            this.grpIncadrare.Controls.Add(this.labelRand3);
+            this.grpIncadrare.Controls.Add(this.labelRand5);
             // txtGrilaValoare1 is added later than txtGrilaValoare2..5 but sits in its own column.
             // Add order here has no layout effect other than z-order.
-            this.panel3.Controls.Add(this.txtGrilaValoare1);
-            this.panel3.Controls.Add(this.numDreapta8);
-            this.panel3.Controls.Add(this.labelRand2);
-            this.panel3.Controls.Add(this.labelDreapta8);
-            this.panel3.Controls.Add(this.labelGrilaCalculat);
-            this.panel3.Controls.Add(this.numDreapta6);
-            this.panel3.Controls.Add(this.txtGrilaCalculat1);
-            this.panel3.Controls.Add(this.labelDreapta6);
-            this.panel3.Controls.Add(this.labelRand1);
-            this.panel3.Controls.Add(this.numDreapta4);
-            this.panel3.Controls.Add(this.txtAscuns);
-            this.panel3.Controls.Add(this.labelDreapta4);
-            this.panel3.Controls.Add(this.labelAscuns);
-            this.panel3.Controls.Add(this.numDreapta2);
-            this.panel3.Controls.Add(this.numDreapta1);
-            this.panel3.Controls.Add(this.labelDreapta2);
+            this.grpIncadrare.Controls.Add(this.txtGrilaValoare1);
+            this.grpIncadrare.Controls.Add(this.numDreapta8);
+            this.grpIncadrare.Controls.Add(this.labelRand2);
+            this.grpIncadrare.Controls.Add(this.labelDreapta8);
+            this.grpIncadrare.Controls.Add(this.labelGrilaCalculat);
+            this.grpIncadrare.Controls.Add(this.numDreapta6);
+            this.grpIncadrare.Controls.Add(this.txtGrilaCalculat1);
+            this.grpIncadrare.Controls.Add(this.labelDreapta6);
+            this.grpIncadrare.Controls.Add(this.labelRand1);
+            this.grpIncadrare.Controls.Add(this.numDreapta4);
+            this.grpIncadrare.Controls.Add(this.txtAscuns);
+            this.grpIncadrare.Controls.Add(this.labelDreapta4);
+            this.grpIncadrare.Controls.Add(this.labelAscuns);
+            this.grpIncadrare.Controls.Add(this.numDreapta2);
+            this.grpIncadrare.Controls.Add(this.numDreapta1);
+            this.grpIncadrare.Controls.Add(this.labelDreapta2);
             // txtDreapta11 and txtDreapta12 sit almost exactly on numDreapta10 and cbDreapta13:
             // (744,266) against (744,268), and (744,291) against (744,296). Their hidden state
             // keeps the pairs from showing together.
-            this.panel3.Controls.Add(this.txtDreapta11);
-            this.panel3.Controls.Add(this.chkOptiune1);
-            this.panel3.Controls.Add(this.txtDreapta12);
-            this.panel3.Controls.Add(this.cbRand3);
-            this.panel3.Controls.Add(this.labelDreapta11);
-            this.panel3.Controls.Add(this.cbRand2);
-            this.panel3.Controls.Add(this.labelDreapta12);
-            this.panel3.Controls.Add(this.cbRand1);
-            this.panel3.Controls.Add(this.labelRand4);
-            this.panel3.Controls.Add(this.cbDreapta7);
-            this.panel3.Controls.Add(this.cBEnumCanalRecrutareCandidat);
-            this.panel3.Controls.Add(this.cbRand6);
-            this.panel3.Controls.Add(this.labelAvertizareGrila);
-            this.panel3.Controls.Add(this.cbGrila1);
-            this.panel3.Controls.Add(this.cbRand7);
+            this.grpIncadrare.Controls.Add(this.txtDreapta11);
+            this.grpIncadrare.Controls.Add(this.chkOptiune1);
+            this.grpIncadrare.Controls.Add(this.txtDreapta12);
+            this.grpIncadrare.Controls.Add(this.cbRand3);
+            this.grpIncadrare.Controls.Add(this.labelDreapta11);
+            this.grpIncadrare.Controls.Add(this.cbRand2);
+            this.grpIncadrare.Controls.Add(this.labelDreapta12);
+            this.grpIncadrare.Controls.Add(this.cbRand1);
+            this.grpIncadrare.Controls.Add(this.labelRand4);
+            this.grpIncadrare.Controls.Add(this.cbDreapta7);
+            this.grpIncadrare.Controls.Add(this.cBEnumCanalRecrutareCandidat);
+            this.grpIncadrare.Controls.Add(this.cbRand6);
+            this.grpIncadrare.Controls.Add(this.labelAvertizareGrila);
+            this.grpIncadrare.Controls.Add(this.cbGrila1);
+            this.grpIncadrare.Controls.Add(this.cbRand7);
             // Panel font is 9pt bold. Only controls that do not set their own font, including the
             // panel caption, use it.
-            this.panel3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold);
+            this.grpIncadrare.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold);
             // The three IsStat...Comenzi flags are properties of the panel's own type. They are
             // all set false here.
-            this.panel3.IsStatAvansComenzi = false;
-            this.panel3.IsStatPersonalComenzi = false;
-            this.panel3.IsStatPlataComenzi = false;
-            this.panel3.Location = new System.Drawing.Point(0, 0);
-            this.panel3.Name = "panel3";
+            this.grpIncadrare.IsStatAvansComenzi = false;
+            this.grpIncadrare.IsStatPersonalComenzi = false;
+            this.grpIncadrare.IsStatPlataComenzi = false;
+            this.grpIncadrare.Location = new System.Drawing.Point(0, 0);
+            this.grpIncadrare.Name = "panel3";
             // The 42 px top padding keeps docked or laid-out content below the caption area.
             // Explicitly placed children ignore padding, and the first row starts at y 30 to 38.
-            this.panel3.Padding = new System.Windows.Forms.Padding(3, 42, 3, 3);
-            this.panel3.Size = new System.Drawing.Size(997, 448);
-            this.panel3.TabIndex = 0;
-            this.panel3.TabStop = false;
+            this.grpIncadrare.Padding = new System.Windows.Forms.Padding(3, 42, 3, 3);
+            this.grpIncadrare.Size = new System.Drawing.Size(997, 448);
+            this.grpIncadrare.TabIndex = 0;
+            this.grpIncadrare.TabStop = false;
             // The only caption text fixed in this layout besides "Nume angajator", "Vizibil BIO"
             // and the check box text. Most other captions are blank here and must be filled at run
             // time.
-            this.panel3.Text = "Date personalizate Incadrare";
+            this.grpIncadrare.Text = "Date personalizate Incadrare";
             // 
             // txtExtra
             // 
@@ -1774,7 +1774,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Controls.Add(this.panel3);
+            this.Controls.Add(this.grpIncadrare);
             this.Name = "UCPersoanaIncadrare";
             this.Size = new System.Drawing.Size(1000, 451);
             // The load handler runs once, when the control is first shown, after all the layout
@@ -1782,8 +1782,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
             this.Load += new System.EventHandler(this.UCPersoanaIncadrare_Load);
             // Layout was suspended for the panel. ResumeLayout(false) skips the pending layout
             // pass, then PerformLayout applies it once, after all children and anchors are set.
-            this.panel3.ResumeLayout(false);
-            this.panel3.PerformLayout();
+            this.grpIncadrare.ResumeLayout(false);
+            this.grpIncadrare.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.tabOrderManager)).EndInit();
             // Resumes layout for the user control itself last, after its children are complete.
             this.ResumeLayout(false);

@@ -20,72 +20,72 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // ErrProvider has to exist before its container can be set.
             ErrProvider.ContainerControl = this;
             //
-            this.GrbMasa.Controls.Add(this.LblPerCaSal);
-            this.GrbMasa.Controls.Add(this.TxtPerCaSal);
-            this.GrbMasa.Controls.Add(this.LblInvalid);
-            this.GrbMasa.Controls.Add(this.TxtMunca);
-            this.GrbMasa.Controls.Add(this.LblPensionar);
-            this.GrbMasa.Controls.Add(this.LblStaj);
-            this.GrbMasa.Controls.Add(this.LblSporMarire);
-            this.GrbMasa.Controls.Add(this.TxtSpor);
-            this.GrbMasa.Controls.Add(this.LblSporSpec);
-            this.GrbMasa.Controls.Add(this.TxtGrad);
-            this.GrbMasa.Controls.Add(this.LblSporNeimpozabil);
-            this.GrbMasa.Controls.Add(this.TxtGen);
-            this.GrbMasa.Controls.Add(this.TxtAvEc);
-            this.GrbMasa.Controls.Add(this.LblMentiune);
-            this.GrbMasa.Controls.Add(this.TxtMentiune);
-            this.GrbMasa.Controls.Add(this.LblGrad);
-            this.GrbMasa.Controls.Add(this.TxtInc1_2);
-            this.GrbMasa.Controls.Add(this.LblBaza);
-            this.GrbMasa.Controls.Add(this.TxtFoSoc);
-            this.GrbMasa.Controls.Add(this.LblSimpatii);
-            this.GrbMasa.Controls.Add(this.TxtSimpatii);
-            this.GrbMasa.Controls.Add(this.LblOrdonGen);
-            this.GrbMasa.Controls.Add(this.TxtIndEduc);
-            this.GrbMasa.Controls.Add(this.LblIndEduc);
-            this.GrbMasa.Controls.Add(this.TxtSimpatiiAngajat);
-            this.GrbMasa.Controls.Add(this.LblSimpatiiAngajat);
-            this.GrbMasa.Controls.Add(this.TxtSimpatiiAngajator);
-            this.GrbMasa.Controls.Add(this.LblModalitatePlata);
-            this.GrbMasa.Controls.Add(this.TxtFaraBaza);
-            this.GrbMasa.Controls.Add(this.LblFaraBaza);
-            this.GrbMasa.Controls.Add(this.TxtZileFaraBaza);
-            this.GrbMasa.Controls.Add(this.LblCAS);
-            this.GrbMasa.Controls.Add(this.TxtSalNegociat);
-            this.GrbMasa.Controls.Add(this.LblSalariuOUG);
-            this.GrbMasa.Controls.Add(this.TxtBaza);
-            this.GrbMasa.Controls.Add(this.TxtIVT_IA);
-            this.GrbMasa.Controls.Add(this.LblBursaPropusa);
-            this.GrbMasa.Controls.Add(this.TxtIndemnizatieAngajat);
-            this.GrbMasa.Controls.Add(this.LblIndemnizatieAngajat);
-            this.GrbMasa.Controls.Add(this.TxtBursaPrivat);
-            this.GrbMasa.Controls.Add(this.LblBursaPrivat);
-            this.GrbMasa.Controls.Add(this.TxtBursaEfectiv);
+            this.groupBoxPontaj.Controls.Add(this.LblPerCaSal);
+            this.groupBoxPontaj.Controls.Add(this.TxtPerCaSal);
+            this.groupBoxPontaj.Controls.Add(this.LblInvalid);
+            this.groupBoxPontaj.Controls.Add(this.TxtMunca);
+            this.groupBoxPontaj.Controls.Add(this.LblPensionar);
+            this.groupBoxPontaj.Controls.Add(this.LblStaj);
+            this.groupBoxPontaj.Controls.Add(this.LblSporMarire);
+            this.groupBoxPontaj.Controls.Add(this.TxtSpor);
+            this.groupBoxPontaj.Controls.Add(this.LblSporSpec);
+            this.groupBoxPontaj.Controls.Add(this.TxtGrad);
+            this.groupBoxPontaj.Controls.Add(this.LblSporNeimpozabil);
+            this.groupBoxPontaj.Controls.Add(this.TxtGen);
+            this.groupBoxPontaj.Controls.Add(this.TxtAvEc);
+            this.groupBoxPontaj.Controls.Add(this.LblMentiune);
+            this.groupBoxPontaj.Controls.Add(this.TxtMentiune);
+            this.groupBoxPontaj.Controls.Add(this.LblGrad);
+            this.groupBoxPontaj.Controls.Add(this.TxtInc1_2);
+            this.groupBoxPontaj.Controls.Add(this.LblBaza);
+            this.groupBoxPontaj.Controls.Add(this.TxtFoSoc);
+            this.groupBoxPontaj.Controls.Add(this.LblSimpatii);
+            this.groupBoxPontaj.Controls.Add(this.TxtSimpatii);
+            this.groupBoxPontaj.Controls.Add(this.LblOrdonGen);
+            this.groupBoxPontaj.Controls.Add(this.TxtIndEduc);
+            this.groupBoxPontaj.Controls.Add(this.LblIndEduc);
+            this.groupBoxPontaj.Controls.Add(this.TxtSimpatiiAngajat);
+            this.groupBoxPontaj.Controls.Add(this.LblSimpatiiAngajat);
+            this.groupBoxPontaj.Controls.Add(this.TxtSimpatiiAngajator);
+            this.groupBoxPontaj.Controls.Add(this.LblModalitatePlata);
+            this.groupBoxPontaj.Controls.Add(this.TxtFaraBaza);
+            this.groupBoxPontaj.Controls.Add(this.LblFaraBaza);
+            this.groupBoxPontaj.Controls.Add(this.TxtZileFaraBaza);
+            this.groupBoxPontaj.Controls.Add(this.LblCAS);
+            this.groupBoxPontaj.Controls.Add(this.TxtSalNegociat);
+            this.groupBoxPontaj.Controls.Add(this.LblSalariuOUG);
+            this.groupBoxPontaj.Controls.Add(this.TxtBaza);
+            this.groupBoxPontaj.Controls.Add(this.TxtIVT_IA);
+            this.groupBoxPontaj.Controls.Add(this.LblBursaPropusa);
+            this.groupBoxPontaj.Controls.Add(this.TxtIndemnizatieAngajat);
+            this.groupBoxPontaj.Controls.Add(this.LblIndemnizatieAngajat);
+            this.groupBoxPontaj.Controls.Add(this.TxtBursaPrivat);
+            this.groupBoxPontaj.Controls.Add(this.LblBursaPrivat);
+            this.groupBoxPontaj.Controls.Add(this.TxtBursaEfectiv);
             // Fill docking makes the group box follow the size of the user control. The two share
             // the 767x350 design size on line 854, so none of the absolute positions inside are
             // clipped at design size.
-            this.GrbMasa.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.groupBoxPontaj.Dock = System.Windows.Forms.DockStyle.Fill;
             // The group box font is 9 pt bold, and children inherit it unless they set their own.
             // Every label and box below therefore sets 9.75 pt regular explicitly; without that
             // setting a child would render bold.
-            this.GrbMasa.Font = new Font("Microsoft Sans Serif", 9.0f, FontStyle.Bold);
-            this.GrbMasa.IsStatAvansComenzi = false;
-            this.GrbMasa.IsStatPersonalComenzi = false;
-            this.GrbMasa.IsStatPlataComenzi = false;
-            this.GrbMasa.Location = new System.Drawing.Point(0, 0);
-            this.GrbMasa.Name = "GrbMasa";
+            this.groupBoxPontaj.Font = new Font("Microsoft Sans Serif", 9.0f, FontStyle.Bold);
+            this.groupBoxPontaj.IsStatAvansComenzi = false;
+            this.groupBoxPontaj.IsStatPersonalComenzi = false;
+            this.groupBoxPontaj.IsStatPlataComenzi = false;
+            this.groupBoxPontaj.Location = new System.Drawing.Point(0, 0);
+            this.groupBoxPontaj.Name = "GrbMasa";
             // The top padding of 42 leaves room under the group box caption. The children are
             // placed at absolute points, and the first row starts just below that band at y=45
             // (TxtSimpatii) and y=46 (TxtSalNegociat). If this value changes, the rows must move
             // with it.
-            this.GrbMasa.Padding = new System.Windows.Forms.Padding(3, 42, 3, 3);
-            this.GrbMasa.Size = new System.Drawing.Size(767, 350);
-            this.GrbMasa.TabIndex = 0;
+            this.groupBoxPontaj.Padding = new System.Windows.Forms.Padding(3, 42, 3, 3);
+            this.groupBoxPontaj.Size = new System.Drawing.Size(767, 350);
+            this.groupBoxPontaj.TabIndex = 0;
             // A group box is only a container, so it is taken out of tab order and focus passes
             // straight to its boxes.
-            this.GrbMasa.TabStop = false;
-            this.GrbMasa.Text = "Masa de lucru";
+            this.groupBoxPontaj.TabStop = false;
+            this.groupBoxPontaj.Text = "Masa de lucru";
             // 
             // LblPerCaSal
             // 
@@ -915,7 +915,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             // The group box is the only direct child of the user control. Every label and box
             // lives inside it.
-            this.Controls.Add(this.GrbMasa);
+            this.Controls.Add(this.groupBoxPontaj);
             // Name matches the class name, so designer-generated lookups by name resolve to this
             // control.
             this.Name = "UCPersoanaPontaj";
@@ -925,8 +925,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // Layout of the group box was suspended while about forty children were added and
             // placed. Passing false resumes it without an immediate pass, and the PerformLayout on
             // the next line then runs a single pass for the whole group.
-            this.GrbMasa.ResumeLayout(false);
-            this.GrbMasa.PerformLayout();
+            this.groupBoxPontaj.ResumeLayout(false);
+            this.groupBoxPontaj.PerformLayout();
             // The outer control resumes last, so the group box is already laid out when the user
             // control docks it.
             this.ResumeLayout(false);

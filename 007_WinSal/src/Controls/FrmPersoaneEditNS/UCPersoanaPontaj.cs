@@ -14,39 +14,39 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.OBoUUp0AYsH.ContainerControl = this;
 			// Controls.Add puts the first-added control at index 0, the top of the z-order. This
 			// order decides which control draws on top where bounds touch.
-			this.SNfUULWdfKJ.Controls.Add(this.LIhUUD7wuwv);
-			this.SNfUULWdfKJ.Controls.Add(this.weQUUbraQEK);
-			this.SNfUULWdfKJ.Controls.Add(this.z2XUU9fCy1O);
-			this.SNfUULWdfKJ.Controls.Add(this.nMIUUMNL4ij);
-			this.SNfUULWdfKJ.Controls.Add(this.sIoUU17tmgV);
-			this.SNfUULWdfKJ.Controls.Add(this.xR7UUX9QVqp);
-			this.SNfUULWdfKJ.Controls.Add(this.SR9UU7SCEsB);
-			this.SNfUULWdfKJ.Controls.Add(this.F1BUUcrFkbf);
-			this.SNfUULWdfKJ.Controls.Add(this.BxDUU3t3jim);
-			this.SNfUULWdfKJ.Controls.Add(this.iFvUUPrIqoR);
-			this.SNfUULWdfKJ.Controls.Add(this.DZsUUioXJ0M);
-			this.SNfUULWdfKJ.Controls.Add(this.pFiUUK1kYyC);
-			this.SNfUULWdfKJ.Controls.Add(this.FIRUUnNh3UP);
-			this.SNfUULWdfKJ.Controls.Add(this.eewUUHbnV5R);
-			this.SNfUULWdfKJ.Controls.Add(this.M4EUUx3JlMu);
-			this.SNfUULWdfKJ.Controls.Add(this.XJLUUFpFBWs);
+			this.groupBoxPontaj.Controls.Add(this.LIhUUD7wuwv);
+			this.groupBoxPontaj.Controls.Add(this.weQUUbraQEK);
+			this.groupBoxPontaj.Controls.Add(this.z2XUU9fCy1O);
+			this.groupBoxPontaj.Controls.Add(this.nMIUUMNL4ij);
+			this.groupBoxPontaj.Controls.Add(this.sIoUU17tmgV);
+			this.groupBoxPontaj.Controls.Add(this.xR7UUX9QVqp);
+			this.groupBoxPontaj.Controls.Add(this.SR9UU7SCEsB);
+			this.groupBoxPontaj.Controls.Add(this.F1BUUcrFkbf);
+			this.groupBoxPontaj.Controls.Add(this.BxDUU3t3jim);
+			this.groupBoxPontaj.Controls.Add(this.iFvUUPrIqoR);
+			this.groupBoxPontaj.Controls.Add(this.DZsUUioXJ0M);
+			this.groupBoxPontaj.Controls.Add(this.pFiUUK1kYyC);
+			this.groupBoxPontaj.Controls.Add(this.FIRUUnNh3UP);
+			this.groupBoxPontaj.Controls.Add(this.eewUUHbnV5R);
+			this.groupBoxPontaj.Controls.Add(this.M4EUUx3JlMu);
+			this.groupBoxPontaj.Controls.Add(this.XJLUUFpFBWs);
 			// Docked to fill, the frame tracks the user control's size. Its 767x275 design size
 			// matches the size set on the control at the end.
-			this.SNfUULWdfKJ.Dock = DockStyle.Fill;
+			this.groupBoxPontaj.Dock = DockStyle.Fill;
 			// The frame's caption is bold at 9 pt. Each child sets its own 9.75 pt regular font,
 			// so none of them inherits the bold.
-			this.SNfUULWdfKJ.Font = new System.Drawing.Font(EncodedStrings.Get(13604), 9f, System.Drawing.FontStyle.Bold);
+			this.groupBoxPontaj.Font = new System.Drawing.Font(EncodedStrings.Get(13604), 9f, System.Drawing.FontStyle.Bold);
 			// These three flags are turned off for this frame. Leaving any of them on changes the
 			// frame's behaviour through its own code, not through anything set here.
-			this.SNfUULWdfKJ.IsStatAvansComenzi = false;
-			this.SNfUULWdfKJ.IsStatPersonalComenzi = false;
-			this.SNfUULWdfKJ.IsStatPlataComenzi = false;
-			this.SNfUULWdfKJ.Location = new System.Drawing.Point(0, 0);
-			this.SNfUULWdfKJ.Name = EncodedStrings.Get(168754);
-			this.SNfUULWdfKJ.Size = new System.Drawing.Size(767, 275);
-			this.SNfUULWdfKJ.TabIndex = 1;
-			this.SNfUULWdfKJ.TabStop = false;
-			this.SNfUULWdfKJ.Text = EncodedStrings.Get(130846);
+			this.groupBoxPontaj.IsStatAvansComenzi = false;
+			this.groupBoxPontaj.IsStatPersonalComenzi = false;
+			this.groupBoxPontaj.IsStatPlataComenzi = false;
+			this.groupBoxPontaj.Location = new System.Drawing.Point(0, 0);
+			this.groupBoxPontaj.Name = EncodedStrings.Get(168754);
+			this.groupBoxPontaj.Size = new System.Drawing.Size(767, 275);
+			this.groupBoxPontaj.TabIndex = 1;
+			this.groupBoxPontaj.TabStop = false;
+			this.groupBoxPontaj.Text = EncodedStrings.Get(130846);
 			this.LIhUUD7wuwv.AutoSize = true;
 			this.LIhUUD7wuwv.BackColor = System.Drawing.Color.Transparent;
 			this.LIhUUD7wuwv.Font = new System.Drawing.Font(EncodedStrings.Get(4422), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -305,14 +305,14 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			base.AutoScaleMode = AutoScaleMode.Font;
 			// The frame is added last, after its children are already inside it, so they join the
 			// control tree in a single step.
-			base.Controls.Add(this.SNfUULWdfKJ);
+			base.Controls.Add(this.groupBoxPontaj);
 			base.Name = EncodedStrings.Get(168796);
 			base.Size = new System.Drawing.Size(767, 275);
 			((System.ComponentModel.ISupportInitialize)this.OBoUUp0AYsH).EndInit();
 			// Layout was held while dozens of properties changed. Passing false skips an immediate
 			// pass, and PerformLayout then runs exactly one pass for the frame's children.
-			this.SNfUULWdfKJ.ResumeLayout(false);
-			this.SNfUULWdfKJ.PerformLayout();
+			this.groupBoxPontaj.ResumeLayout(false);
+			this.groupBoxPontaj.PerformLayout();
 			// The outer control resumes after the frame, so the frame is already laid out when the
 			// parent lays it out.
 			base.ResumeLayout(false);

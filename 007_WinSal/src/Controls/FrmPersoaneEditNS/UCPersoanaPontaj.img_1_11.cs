@@ -40,7 +40,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 		private int stateValue4;
 		private int stateValue5;
 		private System.ComponentModel.IContainer components;
-		private SalGroupBox grpZile;
+		private SalGroupBox groupBoxPontaj;
 		private System.Windows.Forms.Label lblRand1;
 		private DecimalTextBox txtRand1;
 		private System.Windows.Forms.Label lblRand6;
@@ -148,7 +148,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         {
             this.components = new System.ComponentModel.Container();
             this.errorProvider = new System.Windows.Forms.ErrorProvider(this.components);
-            this.grpZile = new WinSal.Controls.WindowsControls.SalGroupBox();
+            this.groupBoxPontaj = new WinSal.Controls.WindowsControls.SalGroupBox();
             this.salGroupBox1 = new WinSal.Controls.WindowsControls.SalGroupBox();
             this.label18 = new System.Windows.Forms.Label();
             this.label16 = new System.Windows.Forms.Label();
@@ -199,7 +199,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.txtRand2 = new WinSal.Controls.WindowsControls.DecimalTextBox();
             this.textBox2 = new System.Windows.Forms.TextBox();
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).BeginInit();
-            this.grpZile.SuspendLayout();
+            this.groupBoxPontaj.SuspendLayout();
             this.salGroupBox1.SuspendLayout();
             this.SuspendLayout();
         }
@@ -215,33 +215,33 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			// validation can draw its icons next to the day fields.
 			this.errorProvider.ContainerControl = this;
 
-			// Only the six label and field pairs are added to grpZile. The other controls made in
+			// Only the six label and field pairs are added to groupBoxPontaj. The other controls made in
 			// InitializeComponent_Common are created but never placed in this layout, so they do
 			// not appear on screen.
-			this.grpZile.Controls.Add(this.lblRand1);
-			this.grpZile.Controls.Add(this.txtRand1);
-			this.grpZile.Controls.Add(this.lblRand6);
-			this.grpZile.Controls.Add(this.txtRand6);
-			this.grpZile.Controls.Add(this.lblRand5);
-			this.grpZile.Controls.Add(this.txtRand5);
-			this.grpZile.Controls.Add(this.lblRand4);
-			this.grpZile.Controls.Add(this.txtRand4);
-			this.grpZile.Controls.Add(this.lblRand3);
-			this.grpZile.Controls.Add(this.txtRand3);
-			this.grpZile.Controls.Add(this.lblRand2);
-			this.grpZile.Controls.Add(this.txtRand2);
+			this.groupBoxPontaj.Controls.Add(this.lblRand1);
+			this.groupBoxPontaj.Controls.Add(this.txtRand1);
+			this.groupBoxPontaj.Controls.Add(this.lblRand6);
+			this.groupBoxPontaj.Controls.Add(this.txtRand6);
+			this.groupBoxPontaj.Controls.Add(this.lblRand5);
+			this.groupBoxPontaj.Controls.Add(this.txtRand5);
+			this.groupBoxPontaj.Controls.Add(this.lblRand4);
+			this.groupBoxPontaj.Controls.Add(this.txtRand4);
+			this.groupBoxPontaj.Controls.Add(this.lblRand3);
+			this.groupBoxPontaj.Controls.Add(this.txtRand3);
+			this.groupBoxPontaj.Controls.Add(this.lblRand2);
+			this.groupBoxPontaj.Controls.Add(this.txtRand2);
 			// The group fills the whole user control, and both are sized 767 by 267, so the group
 			// box is the only visible content.
-			this.grpZile.Dock = DockStyle.Fill;
-			this.grpZile.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f, FontStyle.Bold);
-			this.grpZile.IsStatPersonalComenzi = false;
-			this.grpZile.IsStatPlataComenzi = false;
-			this.grpZile.Location = new Point(0, 0);
-			this.grpZile.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(168754);
-			this.grpZile.Size = new Size(767, 267);
-			this.grpZile.TabIndex = 1;
-			this.grpZile.TabStop = false;
-			this.grpZile.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(130846);
+			this.groupBoxPontaj.Dock = DockStyle.Fill;
+			this.groupBoxPontaj.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9f, FontStyle.Bold);
+			this.groupBoxPontaj.IsStatPersonalComenzi = false;
+			this.groupBoxPontaj.IsStatPlataComenzi = false;
+			this.groupBoxPontaj.Location = new Point(0, 0);
+			this.groupBoxPontaj.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(168754);
+			this.groupBoxPontaj.Size = new Size(767, 267);
+			this.groupBoxPontaj.TabIndex = 1;
+			this.groupBoxPontaj.TabStop = false;
+			this.groupBoxPontaj.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(130846);
 
 			this.lblRand1.AutoSize = true;
 			this.lblRand1.BackColor = Color.Transparent;
@@ -368,15 +368,15 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			// positions and sizes grow with the system font instead of staying fixed.
 			this.AutoScaleDimensions = new SizeF(6F, 13F);
 			this.AutoScaleMode = AutoScaleMode.Font;
-			this.Controls.Add(this.grpZile);
+			this.Controls.Add(this.groupBoxPontaj);
 			this.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(168776);
 			this.Size = new Size(767, 267);
 			((System.ComponentModel.ISupportInitialize)(this.errorProvider)).EndInit();
 			// Layout is resumed without an immediate pass, and then PerformLayout runs once for
 			// the group, so the docked group and its children are arranged a single time after
 			// every property has been set.
-			this.grpZile.ResumeLayout(false);
-			this.grpZile.PerformLayout();
+			this.groupBoxPontaj.ResumeLayout(false);
+			this.groupBoxPontaj.PerformLayout();
 			this.ResumeLayout(false);
 		}
 

@@ -19,7 +19,7 @@ namespace WinSal.Forms.d_112
         /// <summary>
         /// The person is handed to the inner control, which tracks its own modifications.
         /// </summary>
-        public FrmAsigurat(AsiguratBrameTecItem asiguratItem)
+        public FrmAsigurat(AsiguratEduSALItem asiguratItem)
             : this()
         {
             this._UC_112_FrmAsigurat1.Asigurat = asiguratItem;

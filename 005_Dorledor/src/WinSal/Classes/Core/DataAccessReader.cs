@@ -52,6 +52,18 @@ namespace WinSal.Classes.Core
             return Search(tableSchema, joinTables, filter, orderByColumns, loadType, null);
         }
 
+        public List<T> Search(DataMapper.Global.ITableSchema tableSchema, List<JoinContainer> joinTables,
+            List<string> filter)
+        {
+            return Search(tableSchema, joinTables, filter, null, 0);
+        }
+
+        public List<T> Search(DataMapper.Global.ITableSchema tableSchema, List<JoinContainer> joinTables,
+            List<string> filter, List<DBColumn> orderByColumns)
+        {
+            return Search(tableSchema, joinTables, filter, orderByColumns, 0);
+        }
+
         public object SearchAsObject(DataMapper.Global.ITableSchema tableSchema, List<string> filter, int loadType)
         {
             return Search(tableSchema, null, filter, null, loadType, null, _sqlWrapper);

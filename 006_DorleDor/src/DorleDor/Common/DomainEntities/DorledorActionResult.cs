@@ -60,6 +60,15 @@ public class EdupayActionResult()
         };
     
     /// <summary>
+    /// A success state with no title or message to show
+    /// </summary>
+    [MethodImpl(MethodImplOptions.NoInlining)]
+    public static EdupayActionResult Success() =>
+        new EdupayActionResult {
+            Code = 0
+        };
+
+    /// <summary>
     /// Returns a new instance of this type that represents an informational state
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]

@@ -25,7 +25,7 @@ namespace WinSal.Classes.Core.Avans
         //-------------------------------------------------------
         public List<StateAvansDeletedRow> GetAll()
         {
-            DataAccessReader<StateAvansDeletedRow> reader = new DataAccessReader<StateAvansDeletedRow>(Settings.SqlWrapper);
+            DataAccessReader<StateAvansDeletedRow> reader = new DataAccessReader<StateAvansDeletedRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // Reads every logged row with no filter.
             return reader.Search(schema, null, 0);
         }
@@ -48,7 +48,7 @@ namespace WinSal.Classes.Core.Avans
                 searchSql.Add(string.Format("{0} = {1}", schema.Sended.ColumnName, sended.Value ? 1 : 0));
             }
 
-            DataAccessReader<StateAvansDeletedRow> reader = new DataAccessReader<StateAvansDeletedRow>(Settings.SqlWrapper);
+            DataAccessReader<StateAvansDeletedRow> reader = new DataAccessReader<StateAvansDeletedRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search((ITableSchema)schema, null, searchSql, null, 0);
         }
 
@@ -56,7 +56,7 @@ namespace WinSal.Classes.Core.Avans
         //-------------------------------------------------------
         public void Insert(StateAvansDeletedRow pRow, DataAccess dAcess)
         {
-            DataAccess dAccessAvans = new DataAccess(Settings.SqlWrapper);
+            DataAccess dAccessAvans = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // Uses the caller's data access so the log row is written inside the caller's
             // transaction; the returned key is stored back on the row.
             pRow.IdStateAvansDeleted = (int)(dAcess.Insert(schema, pRow)).Value;
@@ -66,7 +66,7 @@ namespace WinSal.Classes.Core.Avans
         //-------------------------------------------------------
         public void Update(StateAvansDeletedRow row)
         {
-            DataAccess dAccessPosta = new DataAccess(Settings.SqlWrapper);
+            DataAccess dAccessPosta = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             dAccessPosta.Update(schema, row);
         }
 
@@ -90,7 +90,7 @@ namespace WinSal.Classes.Core.Avans
                                                 WHERE {2} in ({3})",
                                                 schema.TableName, schema.Sended.ColumnName, schema.IdStateAvansDeleted.ColumnName, idsAvans);
 
-                DataAccess dAccessPosta = new DataAccess(Settings.SqlWrapper);
+                DataAccess dAccessPosta = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
                 dAccessPosta.ExecuteNonQuery(sqlCmd);
             }
         }

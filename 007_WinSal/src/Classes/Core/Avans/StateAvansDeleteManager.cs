@@ -73,7 +73,7 @@ namespace WinSal.Classes.Core.Avans
             ISqlWrapper dacess = null;
             try
             {
-                dacess = Settings.SqlWrapper;
+                dacess = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 // All deletions and the log insert run in one transaction, so a failure leaves the
                 // statement intact.
                 dacess.BeginTransaction();

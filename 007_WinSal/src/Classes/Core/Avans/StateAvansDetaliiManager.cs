@@ -79,7 +79,7 @@ namespace WinSal.Classes.Core.Avans
 
          public void Update(StateAvansDetaliiRow row)
         {
-            DataAccess dAccess = new DataAccess(OperatiiGenerale.GetWin2PayConnection());
+            DataAccess dAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             Update(row, dAccess);
         }
 
@@ -97,7 +97,7 @@ namespace WinSal.Classes.Core.Avans
             ISqlWrapper con = null;
             try
             {
-                con = OperatiiGenerale.GetWin2PayConnection();
+                con = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 con.BeginTransaction();
                 DataAccess dAccess = new DataAccess(con);
                 dAccess.Delete(sDet.TableName, sDet.IDStatAvansDetalii.ColumnName, id);
@@ -144,7 +144,7 @@ namespace WinSal.Classes.Core.Avans
             { 
                 sDet.IDStatAvansDetalii.ToSqlWhere(idStatAvans)
             };
-            DataAccessReader<StateAvansDetaliiRow> dr = new DataAccessReader<StateAvansDetaliiRow>(OperatiiGenerale.GetWin2PayConnection());
+            DataAccessReader<StateAvansDetaliiRow> dr = new DataAccessReader<StateAvansDetaliiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // Throws when no row matches the id, because element 0 is read without a count check.
             return dr.Search(sDet, whereClause, 0)[0];
         }
@@ -189,7 +189,7 @@ namespace WinSal.Classes.Core.Avans
                 where.Add("(MONTH(" + this.sDet.LunaCO.ColumnName + ") = " + lunaCO.Value.Month + ")");
 
             }
-            DataAccessReader<StateAvansDetaliiRow> dr = new DataAccessReader<StateAvansDetaliiRow>(OperatiiGenerale.GetWin2PayConnection());
+            DataAccessReader<StateAvansDetaliiRow> dr = new DataAccessReader<StateAvansDetaliiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dr.Search(sDet, LoadDataForListApp(mSta, mStaV, mPersAvans), where, orderByColumn, 0);
         }
 
@@ -242,7 +242,7 @@ namespace WinSal.Classes.Core.Avans
             }
 
             return DataAccessReader2.Search<StateAvansDetaliiRow>("StateAvansDetalii", null, children, null,
-              detFilter, null, null, true, OperatiiGenerale.GetWin2PayConnection());
+              detFilter, null, null, true, WinSal.Classes.Database.DatabaseHelper.GetWrapper());
         }
 
         /// <summary>

@@ -45,7 +45,7 @@ namespace WinSal.Classes.Core.Avans
                     throw new System.Exception(Errors.EDSD_3281);
 
                 //Update comment
-                DataAccess dAccess = new DataAccess(OperatiiGenerale.GetWin2PayConnection());
+                DataAccess dAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
                 StateAvansDetaliiValidareSchema detS = new StateAvansDetaliiValidareSchema();
                 for (int i = 0; i < newRows.Count; i++)
                 {
@@ -68,7 +68,7 @@ namespace WinSal.Classes.Core.Avans
         }
         public List<StateAvansPersoaneValidareRow> Search(int statPlataVersionId)
         {
-            DataAccessReader<StateAvansVersiuneRow> dr = new DataAccessReader<StateAvansVersiuneRow>(OperatiiGenerale.GetWin2PayConnection());
+            DataAccessReader<StateAvansVersiuneRow> dr = new DataAccessReader<StateAvansVersiuneRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             //Selecting values
             StateAvansDetaliiValidareSchema detS = new StateAvansDetaliiValidareSchema();
@@ -82,7 +82,7 @@ namespace WinSal.Classes.Core.Avans
             List<JoinContainer> joins = new List<JoinContainer>() { join };
             List<string> where = new List<string>();
             where.Add(detS.IDStatAvansVersiune.ToSqlWhere(statPlataVersionId));
-            DataAccessReader<StateAvansPersoaneValidareRow> drp = new DataAccessReader<StateAvansPersoaneValidareRow>(OperatiiGenerale.GetWin2PayConnection());
+            DataAccessReader<StateAvansPersoaneValidareRow> drp = new DataAccessReader<StateAvansPersoaneValidareRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return drp.Search(detS, joins, where, null, 0);
         }
 
@@ -92,7 +92,7 @@ namespace WinSal.Classes.Core.Avans
         /// </summary>
         public StateAvansPersoaneValidareRow Search(int statPlataId, int version, int IDPersoana)
         {
-            DataAccessReader<StateAvansPersoaneValidareRow> dr = new DataAccessReader<StateAvansPersoaneValidareRow>(OperatiiGenerale.GetWin2PayConnection());
+            DataAccessReader<StateAvansPersoaneValidareRow> dr = new DataAccessReader<StateAvansPersoaneValidareRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             //Selecting values
             StateAvansDetaliiValidareSchema detS = new StateAvansDetaliiValidareSchema();
@@ -105,7 +105,7 @@ namespace WinSal.Classes.Core.Avans
             JoinContainer join = new JoinContainer(mSt.TableName, detS.IDStatAvansVersiune.ColumnName, mSt.IDStatAvansVersiune.ColumnName, EDialectSql.Implicit, EJoinDialect.Inner);
 
             List<JoinContainer> joins = new List<JoinContainer>() { join };
-            DataAccessReader<StateAvansPersoaneValidareRow> drp = new DataAccessReader<StateAvansPersoaneValidareRow>(OperatiiGenerale.GetWin2PayConnection());
+            DataAccessReader<StateAvansPersoaneValidareRow> drp = new DataAccessReader<StateAvansPersoaneValidareRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<StateAvansPersoaneValidareRow> res = drp.Search(detS, joins, where, null, 0);
             if (res.Count == 1)
                 return res[0];

@@ -83,7 +83,7 @@ namespace WinSal.Classes.Core.Avans
         public StateAvansPersoaneRow Select(int avansPersId)
         {
             var list = new List<string>() { StateAvansPersoane.IDStatAvansPersoane.ToSqlWhere(avansPersId) };
-            var dAccess = new DataAccessReader<StateAvansPersoaneRow>(DataProviderFactory.CreateDBWrapper());
+            var dAccess = new DataAccessReader<StateAvansPersoaneRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             var result = dAccess.Search(StateAvansPersoane, GetStateSelectJoins(), list, null);
 
             // Expects exactly one match on the primary key. An unknown id leaves the list empty,
@@ -156,7 +156,7 @@ namespace WinSal.Classes.Core.Avans
                 // through the version join.
                 wheres.Add(String.Format("{0} != {1}", avansVersionSchema.Stare.ColumnName, (int)notStatus));
             }
-            DataAccessReader<StateAvansPersoaneRow> dAccess = new DataAccessReader<StateAvansPersoaneRow>(DataProviderFactory.CreateDBWrapper());
+            DataAccessReader<StateAvansPersoaneRow> dAccess = new DataAccessReader<StateAvansPersoaneRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dAccess.Search(StateAvansPersoane, GetStateSelectJoins(), wheres, orderByColumn);
         }
 
@@ -189,7 +189,7 @@ namespace WinSal.Classes.Core.Avans
             ISqlWrapper sqlWrapper = null;
             try
             {
-                sqlWrapper = DataProviderFactory.CreateDBWrapper();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 sqlWrapper.BeginTransaction();
                 var dAccess = new DataAccess(sqlWrapper);
                 // A new person row always starts with payment method id 1, whatever the caller
@@ -215,7 +215,7 @@ namespace WinSal.Classes.Core.Avans
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Update(StateAvansPersoaneRow row)
         {
-            var dAccess = new DataAccess(DataProviderFactory.CreateDBWrapper());
+            var dAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             Update(row, dAccess);
         }
 
@@ -240,7 +240,7 @@ namespace WinSal.Classes.Core.Avans
             bool rezultat = false;
             try
             {
-                sqlWrapper = DataProviderFactory.CreateDBWrapper();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 sqlWrapper.BeginTransaction();
                 var lstAvans = new StateAvansManager().Search(idStatPersonal);
                 foreach (var avansRow in lstAvans)
@@ -307,7 +307,7 @@ namespace WinSal.Classes.Core.Avans
             ISqlWrapper sqlWrapper = null;
             try
             {
-                sqlWrapper = DataProviderFactory.CreateDBWrapper();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 sqlWrapper.BeginTransaction();
                 var dAccess = new DataAccess(sqlWrapper);
                 // Details go first so that no detail row is left pointing at a person row that no
@@ -343,7 +343,7 @@ namespace WinSal.Classes.Core.Avans
             ISqlWrapper sqlWrapper = null;
             try
             {
-                sqlWrapper = DataProviderFactory.CreateDBWrapper();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 sqlWrapper.BeginTransaction();
                 var dAccess = new DataAccess(sqlWrapper);
                 DeleteAvansDetaliu(idStatAvansPersoane, dAccess);
@@ -374,7 +374,7 @@ namespace WinSal.Classes.Core.Avans
             bool rezultat = false;
             try
             {
-                sqlWrapper = DataProviderFactory.CreateDBWrapper();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 sqlWrapper.BeginTransaction();
                 var lstAvans = new StateAvansManager().Search(idStatPersonal);
                 foreach (var avansRow in lstAvans)
@@ -441,7 +441,7 @@ namespace WinSal.Classes.Core.Avans
             ISqlWrapper sqlWrapper = null;
             try
             {
-                sqlWrapper = DataProviderFactory.CreateDBWrapper();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 sqlWrapper.BeginTransaction();
                 DataAccess dAccess = new DataAccess(sqlWrapper);
                 Update(row, avansList, dAccess);
@@ -652,7 +652,7 @@ namespace WinSal.Classes.Core.Avans
             List<StateAvansPersoaneRow> persoane = new List<StateAvansPersoaneRow>();
             // Person data comes from the staff list in the current context, not from an argument.
             // A detail whose Guid has no match keeps only ids and amounts.
-            var personal = new PersoaneManager().SearchPersona(CurrentContext.CurentStatPersonalContext.IdStatPersonal);
+            var personal = new PersoaneManager().SearchPersona(Globals.GetStatPersonal().IdStatPersonal);
             foreach (var detaliu in detalii.FindAll(detaliu => detaliu != null && (idSursaFinantare == 0 || detaliu.IdNomSursaFinantare == idSursaFinantare)))
             {
                 if (persoane.FirstOrDefault(person => person != null && person.IDStatAvansPersoane == detaliu.IDStatAvansPersoane) == null)
@@ -907,7 +907,7 @@ namespace WinSal.Classes.Core.Avans
             if (surseFinantare.Count > 0)
                 query += String.Format(" AND {0} IN ({1})", persoaneSchema.IdNomSursaFinantare.ColumnName, idsSelected);
 
-            var dAccess = new DataAccess(DataProviderFactory.CreateDBWrapper());
+            var dAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             var dsResult = dAccess.ExecuteQuery(query);
             // Any result shape other than one row, or a column that does not parse as an integer,
             // gives 0.

@@ -35,11 +35,11 @@ namespace WinSal.Classes.Core.Communication
         private Compute.Sender.RequestStatPersonalSender CreateRequestStatPersonalSender(IAsyncRunner sender, int idStatPersonal)
         {
             //Step 1 = 25 %
-            RequestStatPersonalSender request = new RequestStatPersonalSender(idStatPersonal, Util.VersiuneAplicatie().ToString(), WinSal.Classes.User.CurrentUser.Current.CodFiscal);
+            RequestStatPersonalSender request = new RequestStatPersonalSender(idStatPersonal, Util.VersiuneAplicatie().ToString(), Globals.GetSetariScoala().CodFiscal);
             var managerStatePersonal = new StatePersonalManager();
             PersoaneSchema managerPersonal = new PersoaneSchema();
             var managerPlataIncadrariManager = new StatePlataIncadrariManager();
-            request.CodScoala = User.CurrentUser.Current.CodScoala;
+            request.CodScoala = Globals.GetSetariScoala().CodScoala;
             request.Personal = managerStatePersonal.Select(idStatPersonal);
             request.Detalii = managerPersonal.Load(idStatPersonal, null, null, null, PersoaneSchema.LoadType.Partial);
           
@@ -70,7 +70,7 @@ namespace WinSal.Classes.Core.Communication
             {
                 // Any post validation message stops the whole send; empty employee codes are
                 // collected first and reported together.
-                if (!string.IsNullOrEmpty(p.RowIsNotValidAllIncadrari(false, User.CurrentUser.hpDQpqf0kWq()).Trim()))
+                if (!string.IsNullOrEmpty(p.RowIsNotValidAllIncadrari(false, Globals.GetUIVersion()).Trim()))
                 {
                     throw new Classes.EduSalException(Resources.Images.Resources.EDSD_3070);
                 }
@@ -139,7 +139,7 @@ namespace WinSal.Classes.Core.Communication
         private static void CheckIntentie(RequestStatPersonalSender request)
         {
             // Skipped for the unit type at index 1 of TipuriUnitateFaraMajorare.
-            if (User.CurrentUser.TipUnitate != ComputeSalary_2_11.TipuriUnitateFaraMajorare[1])
+            if (Globals.TipUnitate != ComputeSalary_2_11.TipuriUnitateFaraMajorare[1])
             {
                 var intentieNeindeplinitaStr = new StringBuilder();
                 // Keyed by IDPersoana so a person with several bad posts is listed only once; a
@@ -233,7 +233,7 @@ namespace WinSal.Classes.Core.Communication
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void CheckFunctieConducerePlataCuOra(RequestStatPersonalSender request)
         {
-            if (User.CurrentUser.rZWQp1s5YXL().LunaAn >= new DateTime(2022, 1, 1))
+            if (Globals.GetStatPersonal().LunaAn >= new DateTime(2022, 1, 1))
             {
                 Dictionary<int, string> persoaneError = new Dictionary<int, string>();
 
@@ -366,7 +366,7 @@ namespace WinSal.Classes.Core.Communication
 
             // Schools on the HG325 code list skip this check. Other schools fail for any non-MEN
             // row or post with a HG325 percentage.
-            if (!ComputeSalary_2_17.CodScoalaMajorareHG325.Contains(User.CurrentUser.rZWQp1s5YXL().CodScoala))
+            if (!ComputeSalary_2_17.CodScoalaMajorareHG325.Contains(Globals.GetStatPersonal().CodScoala))
             {
                 foreach (var persoane in request.Detalii)
                 {
@@ -398,7 +398,7 @@ namespace WinSal.Classes.Core.Communication
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void CheckPrimaO8406(RequestStatPersonalSender request)
         {
-            if (User.CurrentUser.TipUnitate == ComputeSalary_2_11.UnitateTORVAVIK && User.CurrentUser.rZWQp1s5YXL().LunaAn >= new DateTime(2019, 8, 1))
+            if (Globals.TipUnitate == ComputeSalary_2_11.UnitateTORVAVIK && Globals.GetStatPersonal().LunaAn >= new DateTime(2019, 8, 1))
             {
                 HashSet<string> cnpCheck = new HashSet<string>();
 
@@ -437,7 +437,7 @@ namespace WinSal.Classes.Core.Communication
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void CheckSporulCoducere(RequestStatPersonalSender request)
         {
-            if (User.CurrentUser.rZWQp1s5YXL().LunaAn >= new DateTime(2021, 1, 1))
+            if (Globals.GetStatPersonal().LunaAn >= new DateTime(2021, 1, 1))
             {
                 // Keeps CNPs that appear on more than one non-vacant, non-reserved row.
                 // PostRezervat is read with .Value, so a null value here throws instead of
@@ -485,7 +485,7 @@ namespace WinSal.Classes.Core.Communication
         {
             if ((int)WinSal.Classes.User.CurrentUser.hpDQpqf0kWq() >= 112)
             {
-                if (User.CurrentUser.Current.TipAplicatie == ComputeSalary_2_11.UnitateCJRAE)
+                if (Globals.GetSetariScoala().TipAplicatie == ComputeSalary_2_11.UnitateCJRAE)
                 {
                     Dictionary<int, string> Dictionarypersoane = new Dictionary<int, string>();
 
@@ -518,7 +518,7 @@ namespace WinSal.Classes.Core.Communication
             if ((int)WinSal.Classes.User.CurrentUser.hpDQpqf0kWq() >= 113)
             {
 
-                if (User.CurrentUser.Current.IdCategorieScoala == 1)
+                if (Globals.GetSetariScoala().IdCategorieScoala == 1)
                 {
                     Dictionary<int, string> Dictionarypersoane = new Dictionary<int, string>();
 
@@ -560,7 +560,7 @@ namespace WinSal.Classes.Core.Communication
             Dictionary<int, string> persoaneGradatie = new Dictionary<int, string>();
             // The prompt only appears when the current month is exactly dataAplicarii, set in the
             // static constructor.
-            if (User.CurrentUser.rZWQp1s5YXL().LunaAn == dataAplicarii)
+            if (Globals.GetStatPersonal().LunaAn == dataAplicarii)
             {
                 foreach (var persoane in request.Detalii)
                 {
@@ -609,7 +609,7 @@ namespace WinSal.Classes.Core.Communication
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void ValidateStatePersonal(RequestStatPersonalSender request)
         {
-            var decimalManager = new Compute.DecimalManager(User.CurrentUser.nMIQ9xtEmKV());
+            var decimalManager = new Compute.DecimalManager(SelneRia.Cache.RunningCulture);
             var settings = new SetareGeneralaManager().SelectWithJoin();
             if (settings != null)
             {
@@ -667,10 +667,10 @@ namespace WinSal.Classes.Core.Communication
                         writer.BaseStream.Write(buffer, 0, buffer.Length);
                     }
                     var managerStatePersonal = new StatePersonalManager();
-                    managerStatePersonal.UpdateStatusAsSent(User.CurrentUser.rZWQp1s5YXL().IdStatPersonal, request.ServerId, Util.TipTrimitere.File);
+                    managerStatePersonal.UpdateStatusAsSent(Globals.GetStatPersonal().IdStatPersonal, request.ServerId, Util.TipTrimitere.File);
                     EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Info, Resources.Images.Resources.EDSD_0258_HEADER, Resources.Images.Resources.EDSD_0258);
                     // Reloads the statement so the in-memory status matches the database.
-                    User.CurrentUser.f7tQpX5I2l1(new StatePersonalManager().Select(User.CurrentUser.rZWQp1s5YXL().IdStatPersonal));
+                    Globals.SetStatPersonal(new StatePersonalManager().Select(Globals.GetStatPersonal().IdStatPersonal));
                 }
             }
         }
@@ -685,7 +685,7 @@ namespace WinSal.Classes.Core.Communication
                 //Step 01 = 10 %
                 Util.NextStep(this, asyncContext, Resources.Images.Resources.EDSD_3071, 10);
                 // 1 Creare request
-                asyncContext.AsyncResultTag = CreateRequestStatPersonalSender(asyncContext, User.CurrentUser.rZWQp1s5YXL().IdStatPersonal);
+                asyncContext.AsyncResultTag = CreateRequestStatPersonalSender(asyncContext, Globals.GetStatPersonal().IdStatPersonal);
                 // The user declined the merit confirmation, so nothing is sent and the result
                 // stays Cancel.
                 if (asyncContext.AsyncResultCode == AsyncResultCodeEnum.Cancel)
@@ -700,8 +700,8 @@ namespace WinSal.Classes.Core.Communication
                 //Step 04 = 95 %
                 Util.NextStep(this, asyncContext, Resources.Images.Resources.EDSD_3073, 95);
                 StatePersonalManager sManager = new StatePersonalManager();
-                sManager.UpdateStatusAsSent(User.CurrentUser.rZWQp1s5YXL().IdStatPersonal, ((Compute.Sender.RequestStatPersonalSender)asyncContext.AsyncResultTag).ServerId, Util.TipTrimitere.Online);
-                User.CurrentUser.f7tQpX5I2l1(new StatePersonalManager().Select(User.CurrentUser.rZWQp1s5YXL().IdStatPersonal));
+                sManager.UpdateStatusAsSent(Globals.GetStatPersonal().IdStatPersonal, ((Compute.Sender.RequestStatPersonalSender)asyncContext.AsyncResultTag).ServerId, Util.TipTrimitere.Online);
+                Globals.SetStatPersonal(new StatePersonalManager().Select(Globals.GetStatPersonal().IdStatPersonal));
                 //Step 04 = 100 %
                 Util.NextStep(this, asyncContext, Resources.Images.Resources.EDSD_3074, 100);
                 // Gives the user a moment to see 100% before the dialog closes.
@@ -745,7 +745,7 @@ namespace WinSal.Classes.Core.Communication
                 //Step 01 = 30 %
                 Util.NextStep(this, asyncContext, Resources.Images.Resources.EDSD_3071, 30);
                 // 1 Creare request
-                asyncContext.AsyncResultTag = CreateRequestStatPersonalSender(asyncContext, User.CurrentUser.rZWQp1s5YXL().IdStatPersonal);
+                asyncContext.AsyncResultTag = CreateRequestStatPersonalSender(asyncContext, Globals.GetStatPersonal().IdStatPersonal);
                 if (asyncContext.AsyncResultCode == AsyncResultCodeEnum.Cancel)
                 {
                     return;

@@ -295,7 +295,7 @@ namespace WinSal.Classes.Core.Communication
         private static void CheckMaxOrePlataCuOra(Compute.Sender.RequestStatPlataSender requestSender, Dictionary<int, PersoanaContainer> PersoaneDictionary, DateTime currentLuna)
         {
             // The overtime cap applies only to months from January 2016 onward.
-            if (EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.rZWQp1s5YXL().LunaAn < new DateTime(2016, 1, 1))
+            if (Globals.GetStatPersonal().LunaAn < new DateTime(2016, 1, 1))
                 return;
 
             StringBuilder sb = new StringBuilder();
@@ -327,7 +327,7 @@ namespace WinSal.Classes.Core.Communication
         {
             // Skipped while the value returned here is below 113. The same gate style, with other
             // thresholds, appears in the checks below.
-            if ((int)EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.hpDQpqf0kWq() < 113)
+            if ((int)Globals.GetUIVersion() < 113)
                 return;
 
             StringBuilder sb = new StringBuilder();
@@ -365,7 +365,7 @@ namespace WinSal.Classes.Core.Communication
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void CheckMaxZilePlataCuOra(Compute.Sender.RequestStatPlataSender requestSender, Dictionary<int, PersoanaContainer> PersoaneDictionary, DateTime currentLuna)
         {
-            if ((int)EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.hpDQpqf0kWq() < 126)
+            if ((int)Globals.GetUIVersion() < 126)
                 return;
 
             StringBuilder sb = new StringBuilder();
@@ -382,7 +382,7 @@ namespace WinSal.Classes.Core.Communication
                     // not exceed the working days of the month. A contract type that maps to zero
                     // hours would throw here.
                     decimal maximum = (r.NumarOrePlataCuOra + r.NumarOrePlataCuOraMinoritati + r.NumarOrePlataCuOraSuplimentare) / tipContractToOre;
-                    if (maximum > EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.NrZileLucratoare)
+                    if (maximum > Globals.NrZileLucratoare)
                     {
                         sb.Append(PersoaneDictionary.ContainsKey(r.IDPersoana) ? PersoaneDictionary[r.IDPersoana].NumePrenume : "*");
                         vn.Add(r.IDPersoana);
@@ -427,7 +427,7 @@ namespace WinSal.Classes.Core.Communication
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void CheckAlteDrepturiNepermise(Compute.Sender.RequestStatPlataSender requestSender, Dictionary<int, PersoanaContainer> PersoaneDictionary)
         {
-            if ((int)EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.hpDQpqf0kWq() < 100)
+            if ((int)Globals.GetUIVersion() < 100)
                 return;
 
             StringBuilder sb = new StringBuilder();
@@ -438,7 +438,7 @@ namespace WinSal.Classes.Core.Communication
                     // Type 3 is rejected only while the value checked is below 128, whereas types
                     // 8 and 9 are always rejected. A person is added once for each offending row,
                     // so the same name can appear more than once.
-                    if ((tip.IdNomTipAlteDrepturi == 3 && (int)EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.hpDQpqf0kWq() < 128) || (tip.IdNomTipAlteDrepturi == 8 || tip.IdNomTipAlteDrepturi == 9))
+                    if ((tip.IdNomTipAlteDrepturi == 3 && (int)Globals.GetUIVersion() < 128) || (tip.IdNomTipAlteDrepturi == 8 || tip.IdNomTipAlteDrepturi == 9))
                     {
                         sb.Append(PersoaneDictionary.ContainsKey(r.IDPersoana) ? PersoaneDictionary[r.IDPersoana].NumePrenume : "*");
                     }
@@ -453,9 +453,8 @@ namespace WinSal.Classes.Core.Communication
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void CheckIndemnizatieInstruire(Compute.Sender.RequestStatPlataSender requestSender, Dictionary<int, PersoanaContainer> PersoaneDictionary)
         {
-            var gst = EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS;
             // Units of the UnitateMEN type are exempt, and the check runs only from 116 onward.
-            if (gst.TipUnitate == Compute.ComputeSalary_2_18.UnitateMEN || (int)EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.hpDQpqf0kWq() < 116)
+            if (Globals.TipUnitate == Compute.ComputeSalary_2_18.UnitateMEN || (int)Globals.GetUIVersion() < 116)
                 return;
 
             StringBuilder sb = new StringBuilder();

@@ -19,7 +19,7 @@ namespace WinSal.Classes.Core.Communication
         {
             // Each check returns early on older versions, so the version threshold decides whether
             // the rule applies at all.
-            if ((int)SystemInfo.VersiuneCurenta < 100)
+            if ((int)Globals.GetUIVersion() < 100)
                 return;
             StringBuilder strDuplicate = new StringBuilder();
             StringBuilder strNeplecati = new StringBuilder();
@@ -62,7 +62,7 @@ namespace WinSal.Classes.Core.Communication
         }
         private static void ValidareIndemnizatieHranaNormaRedusa(RequestStatPlataSender sender, Dictionary<int, PersoanaContainer> personaConteinerLookdup)
         {
-            if ((int)SystemInfo.VersiuneCurenta < 121)
+            if ((int)Globals.GetUIVersion() < 121)
                 return;
             // Keyed by person, so several rows for one person give a single entry, and the last
             // name written wins.
@@ -71,7 +71,7 @@ namespace WinSal.Classes.Core.Communication
             decimal salariulMinimPeEconomie = ParametriCalcul.Instance.SalariulMinimPeEconomie;
             // From version 146 the limit uses the minimum wage of the last month of 2019, not the
             // current calculation parameter.
-            if ((int)SystemInfo.VersiuneCurenta >= 146)
+            if ((int)Globals.GetUIVersion() >= 146)
                 salariulMinimPeEconomie = ParametriCalculManager.SelectForLastMonthOfYear(2019).SalariulMinimPeEconomie;
             foreach (var valoareRealizata in sender.ValoriRealizate.Where(p => p.IsIndemnizatieHranaNull() == false && p.IndemnizatieHrana > 0))
             {
@@ -108,10 +108,10 @@ namespace WinSal.Classes.Core.Communication
         }
         private static void ValidareRandOreFurnizoareProgramDecrenut(RequestStatPlataSender sender, Dictionary<int, PersoanaContainer> personaConteinerLookdup)
         {
-            if ((int)SystemInfo.VersiuneCurenta < 107)
+            if ((int)Globals.GetUIVersion() < 107)
                 return;
             // Runs only for school codes listed in CodScoalaCJRAE.
-            if (!ComputeSalary_2_11.CodScoalaCJRAE.Contains(SystemInfo.Instance.CodScoala))
+            if (!ComputeSalary_2_11.CodScoalaCJRAE.Contains(Globals.GetSetariScoala().CodScoala))
                 return;
             StringBuilder str = new StringBuilder();
             foreach (StatPlataDetaliiRow spd in sender.Detalii)
@@ -126,7 +126,7 @@ namespace WinSal.Classes.Core.Communication
         }
         private static void ValidareMarcaJudetIncadrare(RequestStatPlataSender sender, Dictionary<int, PersoanaContainer> personaConteinerLookdup)
         {
-            if ((int)SystemInfo.VersiuneCurenta < 27)
+            if ((int)Globals.GetUIVersion() < 27)
                 return;
             StringBuilder str = new StringBuilder();
             // Flags a wrong county identifier taken over, or one that differs from the integration
@@ -151,7 +151,7 @@ namespace WinSal.Classes.Core.Communication
             // types accept it here, and the other checks are skipped for that row.
             if (spd.RestDePlata < 0)
             {
-                if (SystemInfo.Instance.TipStatPlata == 1)
+                if (Globals.GetStatPlata().TipStatPlata == 1)
                     exceptie = true;
             }
             else
@@ -181,7 +181,7 @@ namespace WinSal.Classes.Core.Communication
         }
         private static void ValidatorColonaVenitNetScadAc(RequestStatPlataSender sender, Dictionary<int, PersoanaContainer> personaConteinerLookdup)
         {
-            if ((int)SystemInfo.VersiuneCurenta < 90)
+            if ((int)Globals.GetUIVersion() < 90)
                 return;
             StringBuilder str = new StringBuilder();
             List<int> personeCuSomaj = new List<int>();
@@ -222,7 +222,7 @@ namespace WinSal.Classes.Core.Communication
             List<int> idPersoaneIntalniteAcopy = new List<int>();
             if (cmlist.Count > 0)
             {
-                PontajStatPlataSyncManager manager = new PontajStatPlataSyncManager(ZileLucrateManager.Init(SystemInfo.Instance.LunaAn.Year, SystemInfo.Instance.LunaAn.Month));
+                PontajStatPlataSyncManager manager = new PontajStatPlataSyncManager(ZileLucrateManager.Init(Globals.GetStatPersonal().LunaAn.Year, Globals.GetStatPersonal().LunaAn.Month));
                 foreach (var row in rows)
                 {
                     if (!idPersoaneIntalniteAcopy.Contains(row.IDPersoana))

@@ -36,6 +36,7 @@ using WinSal.Classes.UI;
 using WinSal.Classes.UI.Secretariat;
 using WinSal.Forms.Pontaj;
 using WinSal.Forms.StatePlata;
+using WinSal.Resources;
 using static WinSalUtils.Util;
 using static WinSal.EduSalMessageBox;
 
@@ -55,7 +56,7 @@ namespace WinSal.Classes.Core.Communication
             List<CertificateMedicaleRow> lstCertificateMed)
         {
             // This check applies only to June 2019.
-            if (ConfigurariGenerale.NomAn.LunaAn.Month != 6 || ConfigurariGenerale.NomAn.LunaAn.Year != 2019)
+            if (Globals.GetStatPersonal().LunaAn.Month != 6 || Globals.GetStatPersonal().LunaAn.Year != 2019)
                 return;
 
             StringBuilder msg = new StringBuilder();
@@ -154,8 +155,8 @@ namespace WinSal.Classes.Core.Communication
             )
         {
             // The check runs only for the month and year passed in.
-            if (ConfigurariGenerale.NomAn.LunaAn.Month != luna ||
-                ConfigurariGenerale.NomAn.LunaAn.Year != an)
+            if (Globals.GetStatPersonal().LunaAn.Month != luna ||
+                Globals.GetStatPersonal().LunaAn.Year != an)
                 return;
 
             int nrZileLucratoare = ValidariCustomHelper.NrZileScoala();
@@ -232,7 +233,7 @@ namespace WinSal.Classes.Core.Communication
         private static void VerificaNormeCumulateTORVAVIK(RequestStatPlataSender req)
         {
             // Applies only to TORVAVIK units, from August 2019 on.
-            if (ConfigurariGenerale.TipUnitate != ComputeSalary_2_11.UnitateTORVAVIK || ConfigurariGenerale.NomAn.LunaAn < new DateTime(2019, 8, 1))
+            if (Globals.TipUnitate != ComputeSalary_2_11.UnitateTORVAVIK || Globals.GetStatPersonal().LunaAn < new DateTime(2019, 8, 1))
                 return;
 
             var cnpProcesate = new HashSet<string>();
@@ -287,7 +288,7 @@ namespace WinSal.Classes.Core.Communication
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void VerificaNormaLucrariNormale_GHG152_2022(RequestStatPlataSender req, Dictionary<int, RequestStatPlataSenderManager.PersoanaContainer> dictPersoane)
         {
-            if (ConfigurariGenerale.NomAn.LunaAn < new DateTime(2023, 2, 1))
+            if (Globals.GetStatPersonal().LunaAn < new DateTime(2023, 2, 1))
                 return;
 
             // This sum is shared across all persons, not reset per person. A person with several
@@ -363,7 +364,7 @@ namespace WinSal.Classes.Core.Communication
             string numeFisier = "StatePlata.edsd";
             // For a supplementary statement, the dialog title, default file name and message
             // argument change.
-            if (ConfigurariGenerale.StatPlataCurenta.TipStatPlata == ConstanteComune.TipStatSuplimetar)
+            if (Globals.GetStatPlata().TipStatPlata == ConstanteComune.TipStatSuplimetar)
             {
                 numePrenumePers = "suplimentara";
                 sectiunea = "Calcul stat plată suplimentar";
@@ -389,9 +390,9 @@ namespace WinSal.Classes.Core.Communication
 
                     // The statement is marked as sent only after the file has been written and the
                     // dialog was confirmed. Cancelling leaves the status unchanged.
-                    new StatePlataManager().UpdateStatusAsTrimis(ConfigurariGenerale.StatPlataCurenta.IDStatPlata, request.ServerId, TipTrimitere.File);
+                    new StatePlataManager().UpdateStatusAsTrimis(Globals.GetStatPlata().IDStatPlata, request.ServerId, TipTrimitere.File);
 
-                    EduSalMessageBox.Show(TipMesaj.Informatie, string.Format(UiMesaje.EDSD_0242_HEADER, numePrenumePers), string.Format(UiMesaje.EDSD_0242, numePrenumePers));
+                    EduSalMessageBox.Show(TipMesaj.Informatie, string.Format(Mesaje.EDSD_0242_HEADER, numePrenumePers), string.Format(Mesaje.EDSD_0242, numePrenumePers));
                 }
             }
         }
@@ -406,9 +407,9 @@ namespace WinSal.Classes.Core.Communication
             {
                 // The summary needs a current statement. Without one, the user is warned and no
                 // form opens.
-                if (ConfigurariGenerale.StatPlataCurenta == null)
+                if (Globals.GetStatPlata() == null)
                 {
-                    EduSalMessageBox.Show(TipMesaj.Avertizare, UiMesaje.EDSD_0126_HEADER, string.Format(UiMesaje.EDSD_3189, UiEtichete.TotalPlataSalariiBrut));
+                    EduSalMessageBox.Show(TipMesaj.Avertizare, Mesaje.EDSD_0126_HEADER, string.Format(Mesaje.EDSD_3189, UiEtichete.TotalPlataSalariiBrut));
                     return;
                 }
                 FrmRecapitulatieTaxeTotal.ShowDialog(true);
@@ -463,7 +464,7 @@ namespace WinSal.Classes.Core.Communication
         {
             // July and August 2019 allow no hours at all, so any hour paid in those months is
             // flagged.
-            if (ConfigurariGenerale.NomAn.LunaAn.Year == 2019 && (ConfigurariGenerale.NomAn.LunaAn.Month == 7 || ConfigurariGenerale.NomAn.LunaAn.Month == 8))
+            if (Globals.GetStatPersonal().LunaAn.Year == 2019 && (Globals.GetStatPersonal().LunaAn.Month == 7 || Globals.GetStatPersonal().LunaAn.Month == 8))
                 return 0; /*V2.13.13 PCO nu se permite iuli-aug 2019*/
 
             // Example: normaPlataCuOra 1 and normaDidactica 18 give 18 / 4 = 4.5 hours per week,
@@ -475,8 +476,8 @@ namespace WinSal.Classes.Core.Communication
             {
                 // June 2019 uses the general working-day count instead of the school-day count and
                 // its exceptions.
-                if (ConfigurariGenerale.NomAn.LunaAn.Month == 6 && ConfigurariGenerale.NomAn.LunaAn.Year == 2019)
-                    return Math.Ceiling(oreMaxime * Math.Ceiling(Convert.ToDecimal(ConfigurariGenerale.NrZileLucratoare) / 5));
+                if (Globals.GetStatPersonal().LunaAn.Month == 6 && Globals.GetStatPersonal().LunaAn.Year == 2019)
+                    return Math.Ceiling(oreMaxime * Math.Ceiling(Convert.ToDecimal(Globals.NrZileLucratoare) / 5));
 
                 //V 2.31.8 ==> exceptie Nr zile lucrat => trebuie facut control - 2 zile scoala in iun2019 (35) => max (35, totalZBil)
                 int nrZileDeControlatAcesta = ValidariCustomHelper.NrZileScoala();
@@ -492,7 +493,7 @@ namespace WinSal.Classes.Core.Communication
 
             // Reached only from HG_2023 onward for the DirectorCasaCorpul function, which is
             // limited by the general working-day count.
-            return Math.Ceiling(oreMaxime * Math.Ceiling(Convert.ToDecimal(ConfigurariGenerale.NrZileLucratoare) / 5));
+            return Math.Ceiling(oreMaxime * Math.Ceiling(Convert.ToDecimal(Globals.NrZileLucratoare) / 5));
         }
     }
 }

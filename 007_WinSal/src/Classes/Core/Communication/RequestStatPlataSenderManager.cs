@@ -29,6 +29,7 @@ using WinSal.Classes.DataMapper.SystemParameters;
 using WinSal.Classes.UI;
 using WinSal.Classes.Updaters;
 using WinSalUtils;
+using WinSal.Resources;
 
 namespace WinSal.Classes.Core.Communication
 {
@@ -65,7 +66,7 @@ namespace WinSal.Classes.Core.Communication
 			// TipStatPlata 2 marks a differences statement; only then is a linked StatDiferenteId
 			// followed and its values loaded into rs.StatDiferente.
 			bool flag = rs.StatPlata.TipStatPlata == 2;
-			Util.NextStep(this, runner, TranslationConstants.EDSD_3194, 15);
+			Util.NextStep(this, runner, Mesaje.EDSD_3194, 15);
 			RequestStatPlataSenderManager.ExceptiiScoalaActive = ExceptiiScoalaManager.SearchActive(rs.StatPlata.LunaAn, TipExceptieScoalaEnum.OrarDeVara);
 			LoadValoriRealizate(rs, rs.StatPlata.IDStatPersonal, idStatPlata, dictionary, verificari, flag, rs.StatPlata.LunaAn, recapitulatieCompleta);
 			LoadAlteDrepturi(rs, idStatPlata);
@@ -106,7 +107,7 @@ namespace WinSal.Classes.Core.Communication
 			g6ntxOYNhjV(rs, dictionary);
 			dZ6txE7CD2Q(rs, dictionary);
 			VdUtxl7bJs4(rs, dictionary);
-			Util.NextStep(this, runner, TranslationConstants.EDSD_3195, 20);
+			Util.NextStep(this, runner, Mesaje.EDSD_3195, 20);
 			L6qtxAlkqdj(rs, idStatPlata, dictionary);
 			// When a differences statement is linked, its own statement and realized values are
 			// loaded without checks (verificari false), using the month of the main statement and
@@ -114,7 +115,7 @@ namespace WinSal.Classes.Core.Communication
 			if (flag && rs.StatPlata.StatDiferenteId.HasValue)
 			{
 				rs.StatDiferente = new RequestStatPlataSender();
-				Util.NextStep(this, runner, TranslationConstants.EDSD_3196, 25);
+				Util.NextStep(this, runner, Mesaje.EDSD_3196, 25);
 				RequestStatPlataSender statDiferente = rs.StatDiferente;
 				int? statDiferenteId = rs.StatPlata.StatDiferenteId;
 				LoadStatPlata(statDiferente, statDiferenteId.Value, guidStatPersonal);
@@ -206,7 +207,7 @@ namespace WinSal.Classes.Core.Communication
 			bool flag2 = setareGeneralaRow == null || setareGeneralaRow.IdCategorieScoala.GetValueOrDefault() == 0;
 			if (flag2)
 			{
-				throw new EduSalException(TranslationConstants.EDSD_5680);
+				throw new EduSalException(Mesaje.EDSD_5680);
 			}
 		}
 
@@ -214,11 +215,11 @@ namespace WinSal.Classes.Core.Communication
 		private static string GetSistemOperare()
 		{
 			string result = string.Empty;
-			ManagementObjectSearcher managementObjectSearcher = new ManagementObjectSearcher(TranslationConstants.EDSD_5683);
+			ManagementObjectSearcher managementObjectSearcher = new ManagementObjectSearcher(Mesaje.EDSD_5683);
 			foreach (ManagementBaseObject managementBaseObject in managementObjectSearcher.Get())
 			{
 				ManagementObject managementObject = (ManagementObject)managementBaseObject;
-				result = managementObject[TranslationConstants.EDSD_5685].ToString();
+				result = managementObject[Mesaje.EDSD_5685].ToString();
 				break;
 			}
 			return result;
@@ -232,7 +233,7 @@ namespace WinSal.Classes.Core.Communication
 			{
 				// The system query is only attempted when this service is running; otherwise a
 				// fixed text is sent.
-				using (ServiceController serviceController = new ServiceController(TranslationConstants.EDSD_5687))
+				using (ServiceController serviceController = new ServiceController(Mesaje.EDSD_5687))
 				{
 					bool flag = serviceController.Status == ServiceControllerStatus.Running;
 					if (flag)
@@ -248,7 +249,7 @@ namespace WinSal.Classes.Core.Communication
 			catch (Exception e)
 			{
 				Util.Log(e);
-				text = TranslationConstants.EDSD_5691 + e.GetType().FullName;
+				text = Mesaje.EDSD_5691 + e.GetType().FullName;
 			}
 			request.OtherInfo = new RequestCurrentSystemInfoItem();
 			request.OtherInfo.SistemOperare = text;
@@ -288,7 +289,7 @@ namespace WinSal.Classes.Core.Communication
 				Dictionary<int, RequestStatPlataSenderManager.PersoanaContainer> dictionary2 = dictionary;
 				int iDPersoana = statPlataDetaliiRow.IDPersoana;
 				RequestStatPlataSenderManager.PersoanaContainer persoanaContainer = new RequestStatPlataSenderManager.PersoanaContainer();
-				persoanaContainer.NumePrenume = TranslationConstants.EDSD_5380 + statPlataDetaliiRow.Nume + TranslationConstants.EDSD_5380 + statPlataDetaliiRow.Prenume + sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(313106);
+				persoanaContainer.NumePrenume = Mesaje.EDSD_5380 + statPlataDetaliiRow.Nume + Mesaje.EDSD_5380 + statPlataDetaliiRow.Prenume + sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(313106);
 				persoanaContainer.PersoanaGuid = statPlataDetaliiRow.PersoanaGuid;
 				persoanaContainer.TotalRetineriMaster = computeItem.GetTotalRetineri(statPlataDetaliiRow);
 				decimal? venitBrutDinSalarii = statPlataDetaliiRow.VenitBrutDinSalarii;
@@ -406,11 +407,11 @@ namespace WinSal.Classes.Core.Communication
 			bool flag10 = flag2 || flag3;
 			if (flag10)
 			{
-				string text = TranslationConstants.EDSD_5391;
+				string text = Mesaje.EDSD_5391;
 				bool flag11 = !flag2;
 				if (flag11)
 				{
-					text = TranslationConstants.EDSD_5391;
+					text = Mesaje.EDSD_5391;
 				}
 				else
 				{
@@ -431,7 +432,7 @@ namespace WinSal.Classes.Core.Communication
 				}
 				// Nothing after this point runs when the check fails: the tax recap and the later
 				// checks are skipped.
-				throw new EduSalException(TranslationConstants.EDSD_5673 + text + TranslationConstants.EDSD_5684 + stringBuilder.ToString());
+				throw new EduSalException(Mesaje.EDSD_5673 + text + Mesaje.EDSD_5684 + stringBuilder.ToString());
 			}
 			RequestStatPlataSenderManager.whHtxXKX0m9(list, request.Detalii);
 			RequestStatPlataSenderManager.Dc3tx7rRFZr(request.Incadrari, request.Detalii);
@@ -490,7 +491,7 @@ namespace WinSal.Classes.Core.Communication
 							}
 							// Amounts are cast to int, which truncates decimals toward zero; e.g.
 							// 1234.99 is sent as 1234.
-							bool flag4 = alteDrepturiContext.RC3rfDBVvPg.TipAlteDrepturiKey == TranslationConstants.EDSD_5379;
+							bool flag4 = alteDrepturiContext.RC3rfDBVvPg.TipAlteDrepturiKey == Mesaje.EDSD_5379;
 							if (flag4)
 							{
 								sumePlatiteEntity.Sume2017 = (int)alteDrepturiContext.RC3rfDBVvPg.SumaContributii.GetValueOrDefault();

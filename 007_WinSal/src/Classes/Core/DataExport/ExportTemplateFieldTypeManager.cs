@@ -14,7 +14,7 @@ namespace WinSal.Classes.Core.DataExport
 
         public List<ExportTemplateFieldTypeRow> Search()
         {
-            var reader = new DataAccessReader<ExportTemplateFieldTypeRow>(DatabaseConnections.ActiveConnection.SqlWrapper);
+            var reader = new DataAccessReader<ExportTemplateFieldTypeRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // No conditions are passed, so every field type is returned.
             return reader.Search(this._objSchema);
         }

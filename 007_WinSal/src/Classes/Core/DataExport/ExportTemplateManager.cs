@@ -23,7 +23,7 @@ namespace WinSal.Classes.Core.DataExport
                 this._objSchema.IdTemplate.ToSqlWhere(templateId)
             };
 
-            var reader = new DataAccessReader<ExportTemplateRow>(DatabaseConnections.ActiveConnection.SqlWrapper);
+            var reader = new DataAccessReader<ExportTemplateRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             var returnList = reader.Search(this._objSchema,null,conditions,null,0);
             if (returnList.Count == 1)
@@ -48,7 +48,7 @@ namespace WinSal.Classes.Core.DataExport
                 condition.Add(this._objSchema.TemplateName.ToSqlWhere(nume));
             }
 
-            var reader = new DataAccessReader<ExportTemplateRow>(DatabaseConnections.ActiveConnection.SqlWrapper);
+            var reader = new DataAccessReader<ExportTemplateRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(this._objSchema,condition);
         }
 
@@ -100,7 +100,7 @@ namespace WinSal.Classes.Core.DataExport
             ISqlWrapper cm = null;
             try
             {
-                cm = DatabaseConnections.ActiveConnection.SqlWrapper;
+                cm = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 cm.BeginTransaction();
                 DataAccess dAcess = new DataAccess(cm);
 
@@ -154,7 +154,7 @@ namespace WinSal.Classes.Core.DataExport
             ISqlWrapper cm = null;
             try
             {
-                cm = DatabaseConnections.ActiveConnection.SqlWrapper;
+                cm = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 cm.BeginTransaction();
                 DataAccess dAcess = new DataAccess(cm);
 
@@ -233,7 +233,7 @@ namespace WinSal.Classes.Core.DataExport
             ISqlWrapper cm = null;
             try
             {
-                cm = DatabaseConnections.ActiveConnection.SqlWrapper;
+                cm = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 cm.BeginTransaction();
                 DataAccess dAcess = new DataAccess(cm);
                 // The template row and its fields are deleted in one transaction.

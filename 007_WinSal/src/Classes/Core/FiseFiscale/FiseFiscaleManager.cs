@@ -4,6 +4,7 @@ using WinSal.Classes.DataMapper.FiseFiscale;
 using WinSal.Classes.DataMapper;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.Global.Query;
+using WinSal.Resources;
 
 namespace WinSal.Classes.Core.FiseFiscale
 {
@@ -23,7 +24,7 @@ namespace WinSal.Classes.Core.FiseFiscale
             // An id that matches no row raises an error instead of returning null.
             if (rows.Count == 0)
             {
-                throw new EduSalException(Resurse.String.EDSD_3235);
+                throw new EduSalException(Mesaje.EDSD_3235);
             }
 
             return rows[0];
@@ -49,7 +50,7 @@ namespace WinSal.Classes.Core.FiseFiscale
             // error.
             if (this.Search(newRow.An).Count > 0)
             {
-                throw new EduSalException(string.Format(Resurse.String.EDSD_3240, newRow.An));
+                throw new EduSalException(string.Format(Mesaje.EDSD_3240, newRow.An));
             }
 
             var dal = new DataAccess(sqlServerConnectionFactory.GetInstance().GetSqlServerConnection());

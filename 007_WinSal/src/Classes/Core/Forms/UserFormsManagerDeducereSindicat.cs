@@ -10,6 +10,7 @@ using WinSal.Classes;
 using WinSal.Classes.Core.Triggers;
 using WinSal.Classes.DataMapper.Triggers.OperationTriggers;
 using WinSal.Classes.Core.StatePlata;
+using WinSal.Resources;
 
 namespace WinSal.Classes.Core.Forms
 {
@@ -196,7 +197,7 @@ namespace WinSal.Classes.Core.Forms
              foreach (var item in list)
              {
                  if (item.UserFormId != userForm.IdUserForm)
-                     throw new EduSalException(Messages.EDSD_3245);
+                     throw new EduSalException(Mesaje.EDSD_3245);
              }
          
         }
@@ -312,7 +313,7 @@ namespace WinSal.Classes.Core.Forms
             // A person may have only one such form per period; any match other than the form being
             // edited is a duplicate.
             if ((listaFormulare.Count == 1 && listaFormulare[0].UserFormId != userForm.IdUserForm)||(listaFormulare.Count > 1))
-                throw new EduSalException(string.Format(Messages.EDSD_3244, periodFV.ToString(Messages.STR_T_5067)));
+                throw new EduSalException(string.Format(Mesaje.EDSD_3244, periodFV.ToString(Messages.STR_T_5067)));
 
             ExistaFormularAsemanator(userForm, formValuesList);
 

@@ -11,14 +11,12 @@ using Compute;
 using EduPayOUG48;
 using WinSal.Classes.Database;
 using WinSal.Classes.Core.Forms;
-using WinSal.Classes.Core.Groups;
 using WinSal.Classes.Core.Nomenclatures;
-using WinSal.Classes.Core.Schools;
 using WinSal.Classes.Core.SystemParameters;
 using WinSal.Classes.Core.UOG48;
-using WinSal.Classes.DataMapper.Groups;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.Updaters;
+using WinSal.Resources;
 using WinSalUtils;
 
 #endregion
@@ -155,7 +153,7 @@ namespace WinSal.Classes.Core.MultiSDF
                 // The original exception is wrapped with an empty message, so the dialog shows the
                 // inner error.
                 EduSalMessageBox.Show(
-                    EduSalMessageBox.TipMesaj.Eroare, Nomenclatures.EDSD_0161_HEADER, new Exception("", ex));
+                    EduSalMessageBox.TipMesaj.Eroare, Mesaje.EDSD_0161_HEADER, new Exception("", ex));
                 Util.LogMessage(ex);
                 return false;
             }
@@ -366,7 +364,7 @@ namespace WinSal.Classes.Core.MultiSDF
             catch (Exception ex)
             {
                 EduSalMessageBox.Show(
-                    EduSalMessageBox.TipMesaj.Eroare, Nomenclatures.EDSD_0161_HEADER, new Exception("", ex));
+                    EduSalMessageBox.TipMesaj.Eroare, Mesaje.EDSD_0161_HEADER, new Exception("", ex));
                 Util.LogMessage(ex);
             }
             finally
@@ -461,13 +459,13 @@ namespace WinSal.Classes.Core.MultiSDF
             catch (EduSalException ex)
             {
                 EduSalMessageBox.Show(
-                    EduSalMessageBox.TipMesaj.Eroare, Nomenclatures.EDSD_0161_HEADER, ex);
+                    EduSalMessageBox.TipMesaj.Eroare, Mesaje.EDSD_0161_HEADER, ex);
                 Util.LogMessage(ex);
             }
             catch (Exception ex)
             {
                 EduSalMessageBox.Show(
-                    EduSalMessageBox.TipMesaj.Eroare, Nomenclatures.EDSD_0161_HEADER, new Exception("", ex));
+                    EduSalMessageBox.TipMesaj.Eroare, Mesaje.EDSD_0161_HEADER, new Exception("", ex));
                 Util.LogMessage(ex);
             }
             finally
@@ -694,7 +692,7 @@ namespace WinSal.Classes.Core.MultiSDF
                 if (fupdater.RunUpdaters() == false)
                 {
                     fupdater.Close();
-                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Nomenclatures.EDSD_0161_HEADER,
+                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Mesaje.EDSD_0161_HEADER,
                         "An error occured during updates !");
                     return false;
                 }
@@ -705,7 +703,7 @@ namespace WinSal.Classes.Core.MultiSDF
                 {
                     fupdater.Close();
                     EduSalMessageBox.Show(
-                        EduSalMessageBox.TipMesaj.Eroare, Nomenclatures.EDSD_0161_HEADER, "An error occured during updates !");
+                        EduSalMessageBox.TipMesaj.Eroare, Mesaje.EDSD_0161_HEADER, "An error occured during updates !");
                     return false;
                 }
                 fupdater.Close();

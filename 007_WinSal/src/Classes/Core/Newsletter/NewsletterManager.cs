@@ -22,7 +22,7 @@ namespace WinSal.Classes.Core.Newsletter
 
         public void Insert(NewsletterRow newsRow)
         {
-            DataAccess dAccess = new DataAccess(SqlWrapper.FactoryDatasetSynchronization());
+            DataAccess dAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             dAccess.Insert(newsletterSchema, newsRow);
         }
 
@@ -70,7 +70,7 @@ namespace WinSal.Classes.Core.Newsletter
             };
              
 
-            DataAccessReader<NewsletterRow> dataReader = new DataAccessReader<NewsletterRow>(SqlWrapper.FactoryDatasetSynchronization());
+            DataAccessReader<NewsletterRow> dataReader = new DataAccessReader<NewsletterRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             return dataReader.Search(newsletterSchema, null, colCond, orderBy, 0, top);
 
@@ -84,7 +84,7 @@ namespace WinSal.Classes.Core.Newsletter
             string query = string.Format(@"UPDATE {0}
                            SET {1}= 1", newsletterSchema.TableName, newsletterSchema.Readed.ColumnName);
 
-            DataAccess dAccess = new DataAccess(SqlWrapper.FactoryDatasetSynchronization());
+            DataAccess dAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             dAccess.ExecuteNonQuery(query);
         }
 
@@ -93,7 +93,7 @@ namespace WinSal.Classes.Core.Newsletter
             string query = string.Format(@"DELETE FROM {0}
                  WHERE {1} = {2}", newsletterSchema.TableName, newsletterSchema.ID_EduSal_Newsletter.ColumnName, IDNewsletter);
 
-            DataAccess dAccess = new DataAccess(SqlWrapper.FactoryDatasetSynchronization());
+            DataAccess dAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             dAccess.ExecuteNonQuery(query);
         }
     }

@@ -32,14 +32,14 @@ namespace WinSal.Classes.Core.Nomenclatures
         [MethodImpl(MethodImplOptions.NoInlining)]
         public object Search()
         {
-            DataAccessListReader<int> dReader = new DataAccessListReader<int>(DbInstance.Build(DbInstance.EDu_Sal));
+            DataAccessListReader<int> dReader = new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dReader.Search(TableSchema, TableSchema.NumeBanca, TableSchema.IdBanca);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public object SearchWithNull()
         {
-            DataAccessListReader<int> dReader = new DataAccessListReader<int>(DbInstance.Build(DbInstance.EDu_Sal));
+            DataAccessListReader<int> dReader = new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<ListItemRow<int>> dt = dReader.Search(TableSchema, TableSchema.NumeBanca, TableSchema.IdBanca);
             // Puts an empty-text entry with id 0 at the top so a combo box can show "no bank".
             // Callers must treat 0 as no selection, not as a real bank id.
@@ -104,14 +104,14 @@ namespace WinSal.Classes.Core.Nomenclatures
             }
 
 
-            DataAccessReader<NomBanciRow> dReader = new DataAccessReader<NomBanciRow>(DbInstance.Build(DbInstance.EDu_Sal));
+            DataAccessReader<NomBanciRow> dReader = new DataAccessReader<NomBanciRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dReader.Search(TableSchema, lstSqlWhere, 1);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<NomBanciRow> SearchAll()
         {
-            DataAccessReader<NomBanciRow> dReader = new DataAccessReader<NomBanciRow>(DbInstance.Build(DbInstance.EDu_Sal));
+            DataAccessReader<NomBanciRow> dReader = new DataAccessReader<NomBanciRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dReader.Search(TableSchema, null, 1);
         }
 
@@ -121,7 +121,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             List<string> whereList = new List<string>() {
 				TableSchema.IdBanca.ToSqlWhere(idBanca)
 			};
-            DataAccessReader<NomBanciRow> dReader = new DataAccessReader<NomBanciRow>(DbInstance.Build(DbInstance.EDu_Sal));
+            DataAccessReader<NomBanciRow> dReader = new DataAccessReader<NomBanciRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             //Must be only 1
             List<NomBanciRow> results = dReader.Search(TableSchema, whereList, 1);
 
@@ -165,7 +165,7 @@ namespace WinSal.Classes.Core.Nomenclatures
                 }
             }
 
-            DataAccess dAccess = new DataAccess(DbInstance.Build(DbInstance.EDu_Sal));
+            DataAccess dAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             decimal? id = dAccess.Insert(TableSchema, newRow);
 
             if (id != null)
@@ -220,7 +220,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             {
                 throw new EduSalException("Codul plţitorului trebuie sa fie unic!");
             }
-            DataAccess dAccess = new DataAccess(DbInstance.Build(DbInstance.EDu_Sal));
+            DataAccess dAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             dAccess.Update(TableSchema, newRow);
         }
 
@@ -238,7 +238,7 @@ namespace WinSal.Classes.Core.Nomenclatures
                 // Select runs before the transaction opens and throws for an unknown id, so a
                 // missing bank fails without starting anything.
                 NomBanciRow existingBancaRow = Select(idBanca);
-                sqlInstance = DbInstance.Build(DbInstance.EDu_Sal);
+                sqlInstance = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 sqlInstance.BeginTransaction();
 
                 ConturiBancareManager conturiMngr = new ConturiBancareManager();

@@ -273,7 +273,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         {
             var nomSchema = new NomCalendarZileLibereSchema();
             // Year items are read ordered by year, so equal years come next to each other.
-            var yearList = new DataAccessListReader<int>(SqlAccess.Current).Search(
+            var yearList = new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper()).Search(
                 nomSchema,
                 nomSchema.AnZiLibera,
                 nomSchema.IdNomCalendarZileLibere,
@@ -310,7 +310,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         {
             // Passing null for both values returns every holiday row in the table.
             var whereList = this.GetWhereList(an, month);
-            var reader = new DataAccessReader<NomCalendarZileLibereRow>(SqlAccess.Current);
+            var reader = new DataAccessReader<NomCalendarZileLibereRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(this.dbSchema, null, whereList, null, 0);
         }
 
@@ -382,7 +382,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             ISqlWrapper ownCurrentDbContext = null;
             try
             {
-                ownCurrentDbContext = SqlAccess.Current;
+                ownCurrentDbContext = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 // The row upserts and the version change are committed together, so a failure
                 // leaves neither the rows nor the year's version changed.
                 ownCurrentDbContext.BeginTransaction();

@@ -15,7 +15,7 @@ namespace WinSal.Classes.Core.Nomenclatures {
         public object Search() {
             NomCodBICSchema _schema = new NomCodBICSchema();
 
-            DataAccessListReader<int> oDAR = new DataAccessListReader<int>(SqlHelper.CreateDataAccess);
+            DataAccessListReader<int> oDAR = new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             // The last argument passes the CodBIC column name, so this list is ordered by the code
             // itself.
@@ -23,7 +23,7 @@ namespace WinSal.Classes.Core.Nomenclatures {
         }
         //*******************************************************************
         public List<NomCodBICRow> GetAll() {
-            DataAccessReader<NomCodBICRow> oDAR = new DataAccessReader<NomCodBICRow>(SqlHelper.CreateDataAccess);
+            DataAccessReader<NomCodBICRow> oDAR = new DataAccessReader<NomCodBICRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // Null filters and CodBIC as the single order column, so this returns every code
             // sorted by BIC.
             return oDAR.Search(uSchema, null, null, new List<DBColumn> { uSchema.CodBIC }, 1);
@@ -34,7 +34,7 @@ namespace WinSal.Classes.Core.Nomenclatures {
                 uSchema.IDNomBIC.ToSqlWhere(IDNomBIC)
             };
 
-            DataAccessReader<NomCodBICRow> oDAR = new DataAccessReader<NomCodBICRow>(SqlHelper.CreateDataAccess);
+            DataAccessReader<NomCodBICRow> oDAR = new DataAccessReader<NomCodBICRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // Matches IDNomBIC, so normally at most one row is expected.
             List<NomCodBICRow> list = oDAR.Search(uSchema, _where, 1);
 

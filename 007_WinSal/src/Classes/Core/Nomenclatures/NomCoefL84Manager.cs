@@ -21,7 +21,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         /// </summary>
         public List<NomCoefL84Row> Search()
 		{
-			var dar = new DataAccessReader<NomCoefL84Row>(WinSalGlobals.SqlWrapper);
+			var dar = new DataAccessReader<NomCoefL84Row>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 			return dar.Search(_schema, null, (int)MarkRowsType.All);
 		}
 

@@ -16,7 +16,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 		public object Search()
 		{
 			var schemaNom = new NomConditiiSpecialeSchema();
-			return new DataAccessListReader<int>(Wconn.MakeWconn()).Search(schemaNom, schemaNom.NomConditiiSpecialeValue, schemaNom.IDNomConditiiSpeciale);
+			return new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper()).Search(schemaNom, schemaNom.NomConditiiSpecialeValue, schemaNom.IDNomConditiiSpeciale);
 		}
 	}
 }

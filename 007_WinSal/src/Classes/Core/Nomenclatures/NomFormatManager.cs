@@ -16,7 +16,7 @@ namespace WinSal.Classes.Core.Nomenclatures {
         public object Search() {
             // Returns the formats as list items keyed by IdFormat with Nume as the display text,
             // for drop-downs.
-            DataAccessListReader<int> oDAR = new DataAccessListReader<int>(SqlHelper.CreateDataAccess);
+            DataAccessListReader<int> oDAR = new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return (oDAR.Search(_schema, _schema.Nume, _schema.IdFormat));
         }
         //*******************************************************************
@@ -30,7 +30,7 @@ namespace WinSal.Classes.Core.Nomenclatures {
             // Date formats are ordered by Nume.
             List<DBColumn> _columns = new List<DBColumn> {_schema.Nume};
 
-            DataAccessReader<NomFormatRow> oDAR = new DataAccessReader<NomFormatRow>(SqlHelper.CreateDataAccess);
+            DataAccessReader<NomFormatRow> oDAR = new DataAccessReader<NomFormatRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return oDAR.Search(_schema, null, _where, _columns, 1);
         }
         //*******************************************************************
@@ -42,7 +42,7 @@ namespace WinSal.Classes.Core.Nomenclatures {
 
             List<DBColumn> _columns = new List<DBColumn> {_schema.Nume};
 
-            DataAccessReader<NomFormatRow> oDAR = new DataAccessReader<NomFormatRow>(SqlHelper.CreateDataAccess);
+            DataAccessReader<NomFormatRow> oDAR = new DataAccessReader<NomFormatRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return oDAR.Search(_schema, null, _where, _columns, 1);
         }
         //*******************************************************************
@@ -56,12 +56,12 @@ namespace WinSal.Classes.Core.Nomenclatures {
             // than by name.
             List<DBColumn> _columns = new List<DBColumn> {_schema.IdFormat};
 
-            DataAccessReader<NomFormatRow> oDAR = new DataAccessReader<NomFormatRow>(SqlHelper.CreateDataAccess);
+            DataAccessReader<NomFormatRow> oDAR = new DataAccessReader<NomFormatRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return oDAR.Search(_schema, null, _where, _columns, 1);
         }
         //*******************************************************************
         public List<NomFormatRow> SearchAll() {
-            DataAccessReader<NomFormatRow> oDAR = new DataAccessReader<NomFormatRow>(SqlHelper.CreateDataAccess);
+            DataAccessReader<NomFormatRow> oDAR = new DataAccessReader<NomFormatRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return oDAR.Search(_schema, null, 1);
         }
 
@@ -72,7 +72,7 @@ namespace WinSal.Classes.Core.Nomenclatures {
                 _schema.IdFormat.ToSqlWhere(idBanca)
             };
 
-            DataAccessReader<NomFormatRow> oDAR = new DataAccessReader<NomFormatRow>(SqlHelper.CreateDataAccess);
+            DataAccessReader<NomFormatRow> oDAR = new DataAccessReader<NomFormatRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<NomFormatRow> list = oDAR.Search(_schema, _where, 0);
 
             // Returns null both when no row matches and when more than one does, so callers cannot

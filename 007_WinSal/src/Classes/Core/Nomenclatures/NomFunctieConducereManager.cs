@@ -17,7 +17,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 
 		public object Search()
 		{
-			return new DataAccessListReader<int>(Wconn.MakeWconn()).Search(this.dataSchema, this.dataSchema.FunctieConducere, this.dataSchema.IdNomFunctieConducere, this.dataSchema.FunctieConducere.ColumnName);
+			return new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper()).Search(this.dataSchema, this.dataSchema.FunctieConducere, this.dataSchema.IdNomFunctieConducere, this.dataSchema.FunctieConducere.ColumnName);
 		}
 
 		/// <summary>
@@ -27,12 +27,12 @@ namespace WinSal.Classes.Core.Nomenclatures
 		public object Search(int idCategorie)
 		{
 			string filtru = string.Format("{0} = {1}", this.dataSchema.IdNomCategorie.ColumnName, idCategorie);
-			return new DataAccessListReader<int>(Wconn.MakeWconn()).Search(this.dataSchema, this.dataSchema.FunctieConducere, null, this.dataSchema.IdNomFunctieConducere, this.dataSchema.FunctieConducere.ColumnName, filtru);
+			return new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper()).Search(this.dataSchema, this.dataSchema.FunctieConducere, null, this.dataSchema.IdNomFunctieConducere, this.dataSchema.FunctieConducere.ColumnName, filtru);
 		}
 
 		public List<NomFunctieConducereRow> SearchAll()
 		{
-			var reader = new DataAccessReader<NomFunctieConducereRow>(Wconn.MakeWconn());
+			var reader = new DataAccessReader<NomFunctieConducereRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 			return reader.Search(this.dataSchema, null);
 		}
 
@@ -43,7 +43,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 		public NomFunctieConducereRow Select(int idNomTipPersInactiva)
 		{
 			List<string> filtre = new List<string> { this.dataSchema.IdNomFunctieConducere.ToSqlWhere(idNomTipPersInactiva) };
-			var reader = new DataAccessReader<NomFunctieConducereRow>(Wconn.MakeWconn());
+			var reader = new DataAccessReader<NomFunctieConducereRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 			List<NomFunctieConducereRow> rows = reader.Search(this.dataSchema, filtre);
 
 			if (rows.Count != 1)

@@ -20,7 +20,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         public object Search()
         {
             var schema = new NomFunctieSchema();
-            var manager = new DataAccessListReader<int>(DatabaseConnections.ActiveConnection.SqlWrapper);
+            var manager = new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return manager.Search(schema, schema.NomFunctieValue, schema.IDNomFunctie, schema.NomFunctieValue.ColumnName);
         }
 
@@ -50,7 +50,7 @@ namespace WinSal.Classes.Core.Nomenclatures
                 _nomFunctieSchema.IDNomFunctie.ToSqlWhere(IDNomCAS),
             };
 
-            var manager = new DataAccessReader<NomFunctieRow>(DatabaseConnections.ActiveConnection.SqlWrapper);
+            var manager = new DataAccessReader<NomFunctieRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<NomFunctieRow> returnList = manager.Search(_nomFunctieSchema, conditiiSelect, 1);
 
             if (returnList.Count != 1)
@@ -74,7 +74,7 @@ namespace WinSal.Classes.Core.Nomenclatures
                 string.Format("(('{0}' >= {1} OR {1} is null) AND (('{0}' <= {2} OR {2} is null)))", data.ToString("yyyy-MM-dd"), _nomFunctieSchema.DataInceput.ColumnName, _nomFunctieSchema.DataSfarsit.ColumnName),
             };
 
-            DataAccessReader<NomFunctieRow> reader = new DataAccessReader<NomFunctieRow>(DatabaseConnections.ActiveConnection.SqlWrapper);
+            DataAccessReader<NomFunctieRow> reader = new DataAccessReader<NomFunctieRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(_nomFunctieSchema, conditiiSelect, 1);
         }
     }

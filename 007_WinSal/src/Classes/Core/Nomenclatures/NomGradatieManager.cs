@@ -13,7 +13,7 @@ namespace WinSal.Classes.Core.Nomenclatures {
         //*******************************************************************
         public List<NomGradatieRow> Search() {
             // Returns every level with no filter and no explicit order.
-            DataAccessReader<NomGradatieRow> oDAR = new DataAccessReader<NomGradatieRow>(SqlHelper.CreateDataAccess);
+            DataAccessReader<NomGradatieRow> oDAR = new DataAccessReader<NomGradatieRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return oDAR.Search(oSchema, null, 0);
         }
         //*******************************************************************
@@ -32,7 +32,7 @@ namespace WinSal.Classes.Core.Nomenclatures {
 
             List<DBColumn> _columns = new List<DBColumn> {oSchema.IdGradatie};
 
-            DataAccessReader<NomGradatieRow> oDAR = new DataAccessReader<NomGradatieRow>(SqlHelper.CreateDataAccess);
+            DataAccessReader<NomGradatieRow> oDAR = new DataAccessReader<NomGradatieRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return oDAR.Search(oSchema, null, _where, _columns, 0);
         }
 

@@ -15,7 +15,7 @@ namespace WinSal.Classes.Core.Nomenclatures {
         //*******************************************************************
 
         public object Search() {
-            DataAccessListReader<int> oDAR = new DataAccessListReader<int>(SqlHelper.CreateDataAccess);
+            DataAccessListReader<int> oDAR = new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // List items are keyed by IdJudet and show NumeJudet as text.
             return (oDAR.Search(_schema, _schema.NumeJudet, _schema.IdJudet));
         }
@@ -37,7 +37,7 @@ namespace WinSal.Classes.Core.Nomenclatures {
                 _schema.CodJudet.ToSqlWhere(cod)
             };
 
-            DataAccessReader<NomJudetRow> oDAR = new DataAccessReader<NomJudetRow>(SqlHelper.CreateDataAccess);
+            DataAccessReader<NomJudetRow> oDAR = new DataAccessReader<NomJudetRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<NomJudetRow> list = oDAR.Search(_schema, _where, 0);
 
             // Returns null when there are no matches, and also when there are several matches.

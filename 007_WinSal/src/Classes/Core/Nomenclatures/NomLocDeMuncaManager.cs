@@ -43,7 +43,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         [MethodImpl(MethodImplOptions.NoInlining)]
         public object Search()
         {
-            var reader = new DataAccessListReader<int>(SqlAccess.Current);
+            var reader = new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // The reference date is the current user's working month when credentials exist, and
             // today otherwise.
             var date = CredentialsManager.Current != null ? CredentialsManager.Current.LunaAn : DateTime.Today;
@@ -62,7 +62,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<NomLocDeMuncaRow> SearchAll()
         {
-            var reader = new DataAccessReader<NomLocDeMuncaRow>(SqlAccess.Current);
+            var reader = new DataAccessReader<NomLocDeMuncaRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(this.dbSchema,  null, 0);
         }
 
@@ -95,7 +95,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         public NomLocDeMuncaRow TrySelect(int idPK)
         {
             var whereList = new List<string> { this.dbSchema.IdLocDeMunca.ToSqlWhere(idPK) };
-            var reader = new DataAccessReader<NomLocDeMuncaRow>(SqlAccess.Current);
+            var reader = new DataAccessReader<NomLocDeMuncaRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             var persoane = reader.Search(this.dbSchema, whereList, 0);
             // Zero matches and more than one match both count as not found.

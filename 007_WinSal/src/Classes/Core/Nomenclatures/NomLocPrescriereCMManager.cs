@@ -19,7 +19,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         public object Search()
         {
             NomLocPrescriereCMSchema tbl = new NomLocPrescriereCMSchema();
-            DataAccessListReader<int> dReader = new DataAccessListReader<int>(DbInstance.Build(DbInstance.EDu_Sal));
+            DataAccessListReader<int> dReader = new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dReader.Search(tbl, tbl.LocPrescriere, tbl.IdLocPrescriere);
         }
 

@@ -13,7 +13,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 		public object Search()
 		{
 			var schemaNom = new NomModPlataSchema();
-			return new DataAccessListReader<int>(Wconn.MakeWconn()).Search(schemaNom, schemaNom.ModPlata, schemaNom.IDModPlata);
+			return new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper()).Search(schemaNom, schemaNom.ModPlata, schemaNom.IDModPlata);
 		}
 	}
 }

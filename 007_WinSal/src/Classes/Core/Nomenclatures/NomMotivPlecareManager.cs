@@ -5,6 +5,7 @@ using WinSal.Classes.Core.Global;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.DataMapper.Nomenclatures.Row.Motiv;
 using WinSal.DataMapper.Work;
+using WinSal.Resources;
 
 namespace WinSal.Classes.Core.Nomenclatures
 {
@@ -29,7 +30,7 @@ public class NomMotivPlecareManager : INomenclature {
 
             List<NomMotivPlecareRow> lista=reader.Search(schema, list);
 
-            if (lista.Count!= 1) throw new Exception(Messages.EDSD_3236);
+            if (lista.Count!= 1) throw new Exception(Mesaje.EDSD_3236);
 
             return lista[0];
 

@@ -20,7 +20,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 		/// </summary>
 		public object Search()
 		{
-			var reader = new DataAccessListReader<int>(Wconn.MakeWconn());
+			var reader = new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 			return reader.Search(this.dataSchema, this.dataSchema.NomMotivScutireValue, this.dataSchema.IDNomMotivScutire);
 		}
 
@@ -30,7 +30,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 		public NomMotivScutireRow Select(int id)
 		{
 			List<string> filtre = new List<string> { this.dataSchema.IDNomMotivScutire.ToSqlWhere(id) };
-			var reader = new DataAccessReader<NomMotivScutireRow>(Wconn.MakeWconn());
+			var reader = new DataAccessReader<NomMotivScutireRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 			List<NomMotivScutireRow> rows = reader.Search(this.dataSchema, filtre);
 
 			if (rows.Count != 1)

@@ -23,14 +23,14 @@ namespace WinSal.Classes.Core.Nomenclatures
 		/// </summary>
 		public object Search()
 		{
-			DataAccessListReader<int> IdlrObj = new DataAccessListReader<int>(WinSalGlobals.SqlWrapper);
+			DataAccessListReader<int> IdlrObj = new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 			return IdlrObj.Search(_schema, _schema.MotivScutire, _schema.IdMotivScutire);
 		}
 
 		public NomMotivScutireOG4Row Select(int id)
 		{
 			var whe = new List<string> { _schema.IdMotivScutire.ToSqlWhere(id) };
-			var dar = new DataAccessReader<NomMotivScutireOG4Row>(WinSalGlobals.SqlWrapper);
+			var dar = new DataAccessReader<NomMotivScutireOG4Row>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 			// Marked rows are included, so retired reasons still resolve for existing records.
 			var rows = dar.Search(_schema, whe, (int)MarkRowsType.All);
 			// Throws when the id is missing or duplicated rather than returning null.

@@ -25,14 +25,14 @@ namespace WinSal.Classes.Core.Nomenclatures
 		/// </summary>
 		public object Search()
 		{
-			DataAccessListReader<int> IdlrObj = new DataAccessListReader<int>(WinSalGlobals.SqlWrapper);
+			DataAccessListReader<int> IdlrObj = new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 			return IdlrObj.Search(_schema, _schema.IDNomNormaDidacticaLunara, _schema.IDNomFunctie);
 		}
 
 		
 		public List<NomNormaDidacticaLunaraFunctieRow> SearchAll()
 		{
-			var dar = new DataAccessReader<NomNormaDidacticaLunaraFunctieRow>(WinSalGlobals.SqlWrapper);
+			var dar = new DataAccessReader<NomNormaDidacticaLunaraFunctieRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 			return dar.Search(_schema, null, (int)MarkRowsType.Unmarked);
 		}
 
@@ -40,7 +40,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 		public NomNormaDidacticaLunaraFunctieRow TrySelect(int idPK)
 		{
 			var wtm = new List<string> { _schema.IdNormaDidacticaLunaraFunctie.ToSqlWhere(idPK)};
-			var dar = new DataAccessReader<NomNormaDidacticaLunaraFunctieRow>(WinSalGlobals.SqlWrapper);
+			var dar = new DataAccessReader<NomNormaDidacticaLunaraFunctieRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 			var rows = dar.Search(_schema, wtm, (int)MarkRowsType.All);
 			// Zero or several matches both yield null, so a duplicated key is treated like a
 			// missing one.

@@ -18,13 +18,13 @@ namespace WinSal.Classes.Core.Nomenclatures
 		   new NomOreNormaZilnicaSchema();
 		public object Search()
 		{
-			return new DataAccessListReader<int>(Wconn.MakeWconn()).Search(this.dataSchema, this.dataSchema.OraNormaZilnica, this.dataSchema.IDOraNormaZilnica);
+			return new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper()).Search(this.dataSchema, this.dataSchema.OraNormaZilnica, this.dataSchema.IDOraNormaZilnica);
 		}
 
 		public object GetOre()
 		{
 			// Both the text and the key are the hour value itself, with no id involved.
-			return new DataAccessListReader<string>(Wconn.MakeWconn()).Search(this.dataSchema, this.dataSchema.OraNormaZilnica, this.dataSchema.OraNormaZilnica);
+			return new DataAccessListReader<string>(WinSal.Classes.Database.DatabaseHelper.GetWrapper()).Search(this.dataSchema, this.dataSchema.OraNormaZilnica, this.dataSchema.OraNormaZilnica);
 		}
 
 		/// <summary>
@@ -34,7 +34,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 		/// </summary>
 		public int GetValue(int idNomOreNormaZilnica)
 		{
-			var db = Wconn.MakeWconn();
+			var db = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
 			List<string> filters = new List<string> { "where " + this.dataSchema.IDOraNormaZilnica.ColumnName + "=" + idNomOreNormaZilnica + " " };
 			var reader = new DataAccessReader<NomOreNormaZilnicaRow>(db);
 			List<NomOreNormaZilnicaRow> rows1 = reader.Search(this.dataSchema, filters);
@@ -43,7 +43,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 
 		public List<NomOreNormaZilnicaRow> SearchAll()
 		{
-			var reader = new DataAccessReader<NomOreNormaZilnicaRow>(Wconn.MakeWconn());
+			var reader = new DataAccessReader<NomOreNormaZilnicaRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 			return reader.Search(this.dataSchema, null);
 		  
 		}

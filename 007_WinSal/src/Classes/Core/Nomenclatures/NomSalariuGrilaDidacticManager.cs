@@ -114,7 +114,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             NomSalariuGrilaDidacticSchema tbl = new NomSalariuGrilaDidacticSchema();
             List<string> lstSqlWhere = new List<string>();
             lstSqlWhere = GetFields(IdFunctie, IdGradDidactic, IdStudii, IdVechimeInvatamant, IdSporVechimeMunca, salariuGrilaValue);
-            DataAccessReader<NomSalariuGrilaDidacticRow> dReader = new DataAccessReader<NomSalariuGrilaDidacticRow>(DbInstance.Build(DbInstance.EDu_Sal));
+            DataAccessReader<NomSalariuGrilaDidacticRow> dReader = new DataAccessReader<NomSalariuGrilaDidacticRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // The joinTables argument is not passed to the reader here, so SearchWithJoin returns
             // the same columns as SearchAsDataSource.
             return dReader.Search(TableSchema, null, lstSqlWhere, null, 0);

@@ -12,7 +12,7 @@ namespace WinSal.Classes.Core.Nomenclatures {
             // keeping one in a field.
             NomSporVechimeInMuncaSchema _schema = new NomSporVechimeInMuncaSchema();
 
-            DataAccessListReader<int> oDAR = new DataAccessListReader<int>(SqlHelper.CreateDataAccess);
+            DataAccessListReader<int> oDAR = new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             // List items are keyed by IDNomSporVechimeInMunca and show NomSporVechimeInMuncaValue
             // as text.
@@ -24,7 +24,7 @@ namespace WinSal.Classes.Core.Nomenclatures {
             NomSporVechimeInMuncaSchema _schema = new NomSporVechimeInMuncaSchema();
 
             //dataReader
-            DataAccessReader<NomSporVechimeInMuncaRow> oDAR = new DataAccessReader<NomSporVechimeInMuncaRow>(SqlHelper.CreateDataAccess);
+            DataAccessReader<NomSporVechimeInMuncaRow> oDAR = new DataAccessReader<NomSporVechimeInMuncaRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return oDAR.Search(_schema, null, 0);
         }
         //*******************************************************************
@@ -36,7 +36,7 @@ namespace WinSal.Classes.Core.Nomenclatures {
                 _schema.IDNomSporVechimeInMunca.ToSqlWhere(idNomTipAsigurat)
             };
 
-            DataAccessReader<NomSporVechimeInMuncaRow> oDAR = new DataAccessReader<NomSporVechimeInMuncaRow>(SqlHelper.CreateDataAccess);
+            DataAccessReader<NomSporVechimeInMuncaRow> oDAR = new DataAccessReader<NomSporVechimeInMuncaRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<NomSporVechimeInMuncaRow> list = oDAR.Search(_schema, _where, 0);
 
             // Takes the first row without checking the count, so an id with no match makes this

@@ -44,7 +44,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         public object Search()
         {
             // Returns a display list of names keyed by id, ordered by the Ordine column.
-            return new DataAccessListReader<int>(SqlAccess.Current).Search(
+            return new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper()).Search(
                 this.dbSchema, this.dbSchema.Nume, this.dbSchema.IdStatuPersoana, this.dbSchema.Ordine.ColumnName);
         }
 
@@ -54,7 +54,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<NomStatutPersoanaRow> SearchAll()
         {
-            var reader = new DataAccessReader<NomStatutPersoanaRow>(SqlAccess.Current);
+            var reader = new DataAccessReader<NomStatutPersoanaRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // Sorted in memory by Ordine so that the order matches the display list.
             return reader.Search(this.dbSchema, null, 0).OrderBy(x => x.Ordine).ToList();
         }
@@ -69,7 +69,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         public NomStatutPersoanaRow TrySelect(int idPK)
         {
             var whereList = new List<string> { this.dbSchema.IdStatuPersoana.ToSqlWhere(idPK) };
-            var reader = new DataAccessReader<NomStatutPersoanaRow>(SqlAccess.Current);
+            var reader = new DataAccessReader<NomStatutPersoanaRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             var persoane = reader.Search(this.dbSchema, whereList, 0);
             // Zero matches and more than one match both count as not found.

@@ -20,18 +20,18 @@ namespace WinSal.Classes.Core.Nomenclatures
 
 		public object Search()
 		{
-			return new DataAccessListReader<int>(Wconn.MakeWconn()).Search(this.dataSchema, this.dataSchema.SursaFinantare, this.dataSchema.IdNomSursaFinantare, this.dataSchema.IdNomSursaFinantare.ColumnName);
+			return new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper()).Search(this.dataSchema, this.dataSchema.SursaFinantare, this.dataSchema.IdNomSursaFinantare, this.dataSchema.IdNomSursaFinantare.ColumnName);
 		}
 
 		public List<NomSursaFinantareRow> SearchAll()
 		{
-			var reader = new DataAccessReader<NomSursaFinantareRow>(Wconn.MakeWconn());
+			var reader = new DataAccessReader<NomSursaFinantareRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 			return reader.Search(this.dataSchema, null);
 		}
 
 		public List<INomRow> GetAll()
 		{
-			var reader = new DataAccessReader<NomSursaFinantareRow>(Wconn.MakeWconn());
+			var reader = new DataAccessReader<NomSursaFinantareRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 			return ToINomRows(reader.Search(this.dataSchema, null));
 		}
 
@@ -72,7 +72,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 		public NomSursaFinantareRow Select(int idNomSursaFinantare)
 		{
 			List<string> filtre = new List<string> { this.dataSchema.IdNomSursaFinantare.ToSqlWhere(idNomSursaFinantare) };
-			var reader = new DataAccessReader<NomSursaFinantareRow>(Wconn.MakeWconn());
+			var reader = new DataAccessReader<NomSursaFinantareRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 			List<NomSursaFinantareRow> rows = reader.Search(this.dataSchema, filtre);
 
 			if (rows.Count != 1)

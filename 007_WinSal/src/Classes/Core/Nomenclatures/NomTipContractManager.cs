@@ -20,24 +20,24 @@ namespace WinSal.Classes.Core.Nomenclatures
 		/// </summary>
 		public object Search2()
 		{
-			return new DataAccessListReader<string>(Wconn.MakeWconn()).Search(this.dataSchema, this.dataSchema.Valoare, this.dataSchema.TipContract);
+			return new DataAccessListReader<string>(WinSal.Classes.Database.DatabaseHelper.GetWrapper()).Search(this.dataSchema, this.dataSchema.Valoare, this.dataSchema.TipContract);
 		}
 
 		public object Search()
 		{
-			return new DataAccessListReader<int>(Wconn.MakeWconn()).Search(this.dataSchema, this.dataSchema.Valoare, this.dataSchema.IDTipContract);
+			return new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper()).Search(this.dataSchema, this.dataSchema.Valoare, this.dataSchema.IDTipContract);
 		}
 
 		public List<NomTipContractRow> SearchAll()
 		{
-			var reader = new DataAccessReader<NomTipContractRow>(Wconn.MakeWconn());
+			var reader = new DataAccessReader<NomTipContractRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 			return reader.Search(this.dataSchema, null);
 		}
 
 		public NomTipContractRow Select(int id)
 		{
 			List<string> filtre = new List<string> { this.dataSchema.IDTipContract.ToSqlWhere(id) };
-			var reader = new DataAccessReader<NomTipContractRow>(Wconn.MakeWconn());
+			var reader = new DataAccessReader<NomTipContractRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 			List<NomTipContractRow> rows = reader.Search(this.dataSchema, filtre);
 
 			if (rows.Count != 1)

@@ -19,7 +19,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         public object Search()
         {
             NomTipDiagnosticCMSchema tbl = new NomTipDiagnosticCMSchema();
-            DataAccessListReader<int> dReader = new DataAccessListReader<int>(DbInstance.Build(DbInstance.EDu_Sal));
+            DataAccessListReader<int> dReader = new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dReader.Search(tbl, tbl.TipDiagnostic, tbl.IdTipDiagnostic);
         }
     }

@@ -17,7 +17,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 
 		public object Search()
 		{
-			return new DataAccessListReader<int>(Wconn.MakeWconn()).Search(this.dataSchema, this.dataSchema.TipPersInactiva, this.dataSchema.IdNomTipPersInactiva, this.dataSchema.TipPersInactiva.ColumnName);
+			return new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper()).Search(this.dataSchema, this.dataSchema.TipPersInactiva, this.dataSchema.IdNomTipPersInactiva, this.dataSchema.TipPersInactiva.ColumnName);
 		}
 
 		/// <summary>
@@ -26,7 +26,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 		/// </summary>
 		public static List<NomTipPersInactivaRow> GetAll()
 		{
-			var reader = new DataAccessReader<NomTipPersInactivaRow>(Wconn.MakeWconn());
+			var reader = new DataAccessReader<NomTipPersInactivaRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 			return reader.Search(NomTipPersInactivaSchema.Instance, new List<string>());
 		}
 
@@ -36,7 +36,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 		public NomTipPersInactivaRow Select(int idNomTipPersInactiva)
 		{
 			List<string> filtre = new List<string> { this.dataSchema.IdNomTipPersInactiva.ToSqlWhere(idNomTipPersInactiva) };
-			var reader = new DataAccessReader<NomTipPersInactivaRow>(Wconn.MakeWconn());
+			var reader = new DataAccessReader<NomTipPersInactivaRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 			List<NomTipPersInactivaRow> rows = reader.Search(this.dataSchema, filtre);
 
 			if (rows.Count != 1)

@@ -25,7 +25,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 		public object Search()
 		{
 			NomTipScutireImpozitSchema sch = new NomTipScutireImpozitSchema();
-			var list = new DataAccessListReader<int>(WinSalGlobals.SqlWrapper).Search(sch, sch.TipScutireImpozit, sch.IdTipScutireImpozit, sch.TipScutireImpozit.ColumnName);
+			var list = new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper()).Search(sch, sch.TipScutireImpozit, sch.IdTipScutireImpozit, sch.TipScutireImpozit.ColumnName);
 			// From the EDU_HR edition upward, only entries with key below 2 are offered.
 			if (WinSalGlobals.Edition >= Edition.EDU_HR)
 				list.RemoveAll(x => x.Value >= 2);
@@ -36,7 +36,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 		
 		public List<NomTipScutireImpozitRow> GetAll()
 		{
-			var dar = new DataAccessReader<NomTipScutireImpozitRow>(WinSalGlobals.SqlWrapper);
+			var dar = new DataAccessReader<NomTipScutireImpozitRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 			// Unmarked rows only, sorted by TipScutireImpozit.
 			return dar.Search(_schema, null, null, new List<DBColumn>{_schema.TipScutireImpozit}, (int)MarkRowsType.Unmarked);
 		}
@@ -44,7 +44,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 		public NomTipScutireImpozitRow Select(int IDNomBIC)
 		{
 			var whe = new List<string> { _schema.IdTipScutireImpozit.ToSqlWhere(IDNomBIC) };
-			var dar = new DataAccessReader<NomTipScutireImpozitRow>(WinSalGlobals.SqlWrapper);
+			var dar = new DataAccessReader<NomTipScutireImpozitRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 			var rows = dar.Search(_schema, whe, (int)MarkRowsType.Unmarked);
 			// Only unmarked rows are searched, so a marked id throws here just like an unknown
 			// one.

@@ -14,7 +14,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 
         public void UpSert(VersiuniNomenclatoareRow versiuneRow)
         {
-            var dAcess = new DataAccess(DatabaseConnections.ActiveConnection.SqlWrapper);
+            var dAcess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             this.UpSert(versiuneRow, dAcess);
         }
@@ -67,7 +67,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             }
 
 
-            DataAccessReader<VersiuniNomenclatoareRow> reader = new DataAccessReader<VersiuniNomenclatoareRow>(DatabaseConnections.ActiveConnection.SqlWrapper);
+            DataAccessReader<VersiuniNomenclatoareRow> reader = new DataAccessReader<VersiuniNomenclatoareRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<VersiuniNomenclatoareRow> returnData = reader.Search(_versiuniNomenclatoareSchema, conditiiSelect);
 
             if (returnData.Count > 0)
@@ -88,7 +88,7 @@ namespace WinSal.Classes.Core.Nomenclatures
                 string.Format("{0} = {1}", this._versiuniNomenclatoareSchema.TipNomenclator.ColumnName, tipNom),
             };
 
-            DataAccessReader<VersiuniNomenclatoareRow> reader = new DataAccessReader<VersiuniNomenclatoareRow>(DatabaseConnections.ActiveConnection.SqlWrapper);
+            DataAccessReader<VersiuniNomenclatoareRow> reader = new DataAccessReader<VersiuniNomenclatoareRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(_versiuniNomenclatoareSchema, conditiiSelect);
         }
     }

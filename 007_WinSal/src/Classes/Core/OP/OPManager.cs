@@ -73,7 +73,7 @@ namespace WinSal.Classes.Core.OP
                 personalinvFinalid = new StatePlataManager().SelectByStatDeDiferente(sRow.IDStatPlata).IDStatPlata;
                 diferenta = true;
             }
-            PlataGenerareOP generator = new PlataGenerareOP(sRow.IDStatPersonal, LocalData.GetScoala().CodFiscal, LocalData.GetScoala().DenumireScoala, LocalData.GetCurrentLunaAn().LunaAn);
+            PlataGenerareOP generator = new PlataGenerareOP(sRow.IDStatPersonal, Globals.GetSetariScoala().CodFiscal, Globals.GetSetariScoala().DenumireScoala, Globals.GetStatPersonal().LunaAn);
             List<OPDetaliiRow> detailsForValidate = generator.GenerareDetaliiOP(scoalaId, row, personalinvFinalid, taxe, diferenta);
 
             ValidationOP(row, detailsForValidate, newOpDetalii);
@@ -90,7 +90,7 @@ namespace WinSal.Classes.Core.OP
                 throw new Classes.EduSalException("Avansul trebuie sa fie in stare confirmata !");
             }
 
-            AvansGenerareOP generator = new AvansGenerareOP(sRow.IdStatPersonal, LocalData.GetScoala().CodFiscal, LocalData.GetScoala().DenumireScoala, LocalData.GetCurrentLunaAn().LunaAn);
+            AvansGenerareOP generator = new AvansGenerareOP(sRow.IdStatPersonal, Globals.GetSetariScoala().CodFiscal, Globals.GetSetariScoala().DenumireScoala, Globals.GetStatPersonal().LunaAn);
             List<OPDetaliiRow> detailsForValidate = generator.GetDetalii(row);
 
             ValidationOP(row, detailsForValidate, newOpDetails);
@@ -271,7 +271,7 @@ namespace WinSal.Classes.Core.OP
             listOfJoins.Add(jcSf);
             JoinContainer jcSP = new JoinContainer(sSchema.TableName, _schema.IdStatPlata.ColumnName, sSchema.IDStatPlata.ColumnName, GlobalVariables.OP_Rows_AliasId, "left");
             listOfJoins.Add(jcSP);
-            DataAccessReader<OPRowExtended> dr = new DataAccessReader<OPRowExtended>(WinSalDataInterface.GetNewWrapper());
+            DataAccessReader<OPRowExtended> dr = new DataAccessReader<OPRowExtended>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dr.Search(new OPSchemaExtended(), listOfJoins, sClause);
         }
 
@@ -290,7 +290,7 @@ namespace WinSal.Classes.Core.OP
             jcSf.AddSelectColumn(sfSchema.SursaFinantare);
             List<JoinContainer> listOfJoins = new List<JoinContainer>();
             listOfJoins.Add(jcSf);
-            DataAccessReader<OPRow> dr = new DataAccessReader<OPRow>(WinSalDataInterface.GetNewWrapper());
+            DataAccessReader<OPRow> dr = new DataAccessReader<OPRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dr.Search(_schema, listOfJoins, sClause);
         }
 
@@ -309,7 +309,7 @@ namespace WinSal.Classes.Core.OP
             jcSf.AddSelectColumn(sfSchema.SursaFinantare);
             List<JoinContainer> listOfJoins = new List<JoinContainer>();
             listOfJoins.Add(jcSf);
-            DataAccessReader<OPRow> dr = new DataAccessReader<OPRow>(WinSalDataInterface.GetNewWrapper());
+            DataAccessReader<OPRow> dr = new DataAccessReader<OPRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dr.Search(_schema, listOfJoins, sClause);
         }
 
@@ -326,7 +326,7 @@ namespace WinSal.Classes.Core.OP
             jcSf.AddSelectColumn(sfSchema.SursaFinantare);
             List<JoinContainer> listOfJoins = new List<JoinContainer>();
             listOfJoins.Add(jcSf);
-            DataAccessReader<OPRow> dr = new DataAccessReader<OPRow>(WinSalDataInterface.GetNewWrapper());
+            DataAccessReader<OPRow> dr = new DataAccessReader<OPRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<OPRow> returnList = dr.Search(_schema, listOfJoins, sClause);
 
             if (returnList.Count == 1)
@@ -404,7 +404,7 @@ namespace WinSal.Classes.Core.OP
             ISqlWrapper conn = null;
             try
             {
-                conn = WinSalDataInterface.GetNewWrapper();
+                conn = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 conn.BeginTransaction();
                 DataAccess da = new DataAccess(conn);
                 foreach (var item in opDetaliiList)
@@ -518,7 +518,7 @@ namespace WinSal.Classes.Core.OP
             ISqlWrapper conn = null;
             try
             {
-                conn = WinSalDataInterface.GetNewWrapper();
+                conn = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 conn.BeginTransaction();
                 DataAccess da = new DataAccess(conn);
 
@@ -569,8 +569,8 @@ namespace WinSal.Classes.Core.OP
             var opDet = new OPDetaliiManager().Search(opRow.IDOPCentralizator);
 
             // efectuez din nou generarea de OP
-            LocalScoala scoalaLocal = LocalData.GetScoala();
-            LocalMonth localMonth = LocalData.GetCurrentLunaAn();
+            LocalScoala scoalaLocal = Globals.GetSetariScoala();
+            LocalMonth localMonth = Globals.GetStatPersonal();
             if (opDet.Count == 0)
             {
                 throw new Classes.EduSalException("Nu exista inregistrari pentru acest ordin de plata");
@@ -636,7 +636,7 @@ namespace WinSal.Classes.Core.OP
             ISqlWrapper conn = null;
             try
             {
-                conn = WinSalDataInterface.GetNewWrapper();
+                conn = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 conn.BeginTransaction();
                 DataAccess da = new DataAccess(conn);
                 // Only the first five format arguments are used. The VersiuneOP column name is
@@ -689,7 +689,7 @@ namespace WinSal.Classes.Core.OP
         public void UpdateAsSent(int iDOPCentralizator, long serverId)
         {
             string opUpdateString = String.Format("update {0} set {1} = 1 where {2} = {3} and {4} = {5}", _schema.TableName, _schema.TrimisLaServer.ColumnName, _schema.IDOPCentralizator.ColumnName, iDOPCentralizator, _schema.OPServerId.ColumnName, serverId);
-            DataAccess da = new DataAccess(WinSalDataInterface.GetNewWrapper());
+            DataAccess da = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             da.ExecuteNonQuery(opUpdateString);
         }
 
@@ -732,7 +732,7 @@ select
     ,'{9}' [DataPlatii]
     ,{10} [TrimisLaServer]";
             object[] vals = new object[11];
-            vals[0] = LocalData.GetCurrentLunaAn().LunaAn.ToString("yyyyMM");
+            vals[0] = Globals.GetStatPersonal().LunaAn.ToString("yyyyMM");
             // The issue month is filled only when an overridden date is set; otherwise it is left
             // empty.
             vals[1] = LocalData.GetOverridenDate() != null ? opRow.DataEmitere.ToString("yyyyMM") : "";
@@ -743,10 +743,10 @@ select
             vals[6] = opRow.IdNomSursaFinantare;
             vals[7] = opRow.TipOP == (int)Compute.TipOp.Plata ? "Salarii" : "Avans";
             vals[8] = TipOp.Plata;
-            vals[9] = opRow.TipOP == (int)Compute.TipOp.Plata ? string.Format("01{0}", LocalData.GetCurrentLunaAn().LunaAn.ToString("yyyyMM")) : string.Format("01{0}", (LocalData.GetOverridenDate() != null ? dateOfPayment.ToString("yyyyMM") : ""));
+            vals[9] = opRow.TipOP == (int)Compute.TipOp.Plata ? string.Format("01{0}", Globals.GetStatPersonal().LunaAn.ToString("yyyyMM")) : string.Format("01{0}", (LocalData.GetOverridenDate() != null ? dateOfPayment.ToString("yyyyMM") : ""));
             vals[10] = (opRow.OPServerId.HasValue && opRow.OPServerId.Value > 0) ? 1 : 0;
             string innerSelect = string.Format(selectQuery, vals);
-            DataAccess da = new DataAccess(WinSalDataInterface.GetNewWrapper());
+            DataAccess da = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             DataTable dt = da.ExecuteQuery(innerSelect);
             // The control code is written into a ControlElectronic column, which this query does
             // not define.

@@ -106,7 +106,7 @@ namespace WinSal.Classes.Core.PersoaneIntretinere
             ISqlWrapper sqlWrapper = null;
             try
             {
-                sqlWrapper = DataAccessFactory.Instance.Wrapper;
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 sqlWrapper.BeginTransaction();
 
                 DataAccess dAccess = new DataAccess(sqlWrapper);
@@ -167,7 +167,7 @@ namespace WinSal.Classes.Core.PersoaneIntretinere
             ISqlWrapper sqlWrapper = null;
             try
             {
-                sqlWrapper = DataAccessFactory.Instance.Wrapper;
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 sqlWrapper.BeginTransaction();
 
                 DataAccess dAccess = new DataAccess(sqlWrapper);
@@ -228,7 +228,7 @@ namespace WinSal.Classes.Core.PersoaneIntretinere
             ISqlWrapper sqlWrapper = null;
             try
             {
-                sqlWrapper = DataAccessFactory.Instance.Wrapper;
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 sqlWrapper.BeginTransaction();
 
                 DataAccess dAccess = new DataAccess(sqlWrapper);
@@ -305,7 +305,7 @@ namespace WinSal.Classes.Core.PersoaneIntretinere
                 whereClauses.Add(m_persIntretinereSchema.TableName + "." + m_persIntretinereSchema.StatPlataId.ColumnName + " = " + statPlataId.Value);
 
             DataAccessReader<Compute.PersoaneIntretinereRow> dataReader = 
-                new DataAccessReader<Compute.PersoaneIntretinereRow>(DataAccessFactory.Instance.Wrapper);
+                new DataAccessReader<Compute.PersoaneIntretinereRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dataReader.Search(m_persIntretinereSchema, PrepareJoinForIntretinere(pSchema), whereClauses, null, LockMode.NoLock);
         }
         
@@ -331,7 +331,7 @@ namespace WinSal.Classes.Core.PersoaneIntretinere
             // given year.
             whereClauses.Add(spSchema.LunaAn.ColumnName + "= 12" + " and Year(" + spSchema.DataSfarsitAdministrativ.ColumnName +") = " + an);
 
-            DataAccessReader<Compute.PersoaneIntretinereRow> dataReader = new DataAccessReader<Compute.PersoaneIntretinereRow>(DataAccessFactory.Instance.Wrapper);
+            DataAccessReader<Compute.PersoaneIntretinereRow> dataReader = new DataAccessReader<Compute.PersoaneIntretinereRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dataReader.Search(m_persIntretinereSchema, joinList, whereClauses, null, LockMode.NoLock);
         }
         
@@ -341,7 +341,7 @@ namespace WinSal.Classes.Core.PersoaneIntretinere
             whereClauses.Add(m_persIntretinereSchema.IdPersoanaIntretinere.ToSqlWhere(idPersIntretinere));
 
             DataAccessReader<Compute.PersoaneIntretinereRow> dataReader = 
-                new DataAccessReader<Compute.PersoaneIntretinereRow>(DataAccessFactory.Instance.Wrapper);
+                new DataAccessReader<Compute.PersoaneIntretinereRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<Compute.PersoaneIntretinereRow> rows = dataReader.Search(m_persIntretinereSchema, whereClauses, LockMode.NoLock);
             // Exactly one row is expected. Both zero and several matches throw the same message.
             if (rows.Count != 1)

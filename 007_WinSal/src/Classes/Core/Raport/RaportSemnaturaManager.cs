@@ -30,13 +30,13 @@ namespace WinSal.Classes.Core.Raport
             if (index != null)
                 colCond.Add(rs.Index.ColumnName + " = " + index);
 
-            DataAccessReader<RaportSemnaturaRow> dar = new DataAccessReader<RaportSemnaturaRow>(SqlWrapper.FactoryDatasetSynchronization());
+            DataAccessReader<RaportSemnaturaRow> dar = new DataAccessReader<RaportSemnaturaRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dar.Search(rs, colCond);
         }
 
         public List<RaportSemnaturaRow> GetAll()
         {
-            DataAccessReader<RaportSemnaturaRow> dar = new DataAccessReader<RaportSemnaturaRow>(SqlWrapper.FactoryDatasetSynchronization());
+            DataAccessReader<RaportSemnaturaRow> dar = new DataAccessReader<RaportSemnaturaRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dar.Search(rs);
         }
 
@@ -50,7 +50,7 @@ namespace WinSal.Classes.Core.Raport
                 rs.IdRaportSemnatura.ColumnName + " = " + raportSemnaturaId
             };
 
-            DataAccessReader<RaportSemnaturaRow> dar = new DataAccessReader<RaportSemnaturaRow>(SqlWrapper.FactoryDatasetSynchronization());
+            DataAccessReader<RaportSemnaturaRow> dar = new DataAccessReader<RaportSemnaturaRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<RaportSemnaturaRow> semnaturi = dar.Search(rs, colCond);
 
             if (semnaturi.Count == 0)
@@ -61,13 +61,13 @@ namespace WinSal.Classes.Core.Raport
 
         public void Update(RaportSemnaturaRow semnatura)
         {
-            DataAccess dAccess = new DataAccess(SqlWrapper.FactoryDatasetSynchronization());
+            DataAccess dAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             dAccess.Update(rs, semnatura);
         }
 
         public void Insert(RaportSemnaturaRow semnatura)
         {
-            DataAccess dAccess = new DataAccess(SqlWrapper.FactoryDatasetSynchronization());
+            DataAccess dAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             semnatura.IdRaportSemnatura = (int)dAccess.Insert(rs, semnatura);
         }
 
@@ -85,7 +85,7 @@ namespace WinSal.Classes.Core.Raport
 
         public void Delete(int semnaturaId)
         {
-            DataAccess dAccess = new DataAccess(SqlWrapper.FactoryDatasetSynchronization());
+            DataAccess dAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             dAccess.Delete(rs.TableName, rs.IdRaportSemnatura.ColumnName, semnaturaId);
         }
 
@@ -94,7 +94,7 @@ namespace WinSal.Classes.Core.Raport
         /// </summary>
         public void Delete(TipRaportEnum tipRaport, int tipSemnatura)
         {
-            DataAccess dAccess = new DataAccess(SqlWrapper.FactoryDatasetSynchronization());
+            DataAccess dAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             string query = "DELETE FROM " + rs.TableName + 
                             " WHERE " + rs.Raport.ColumnName + " = " + (int)tipRaport +
                             " AND " + rs.TipSemnatar.ColumnName + " = " + tipSemnatura;

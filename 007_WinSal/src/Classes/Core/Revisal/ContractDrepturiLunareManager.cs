@@ -40,7 +40,7 @@ namespace WinSal.Classes.Core.Revisal
         public ContractDrepturiLunareRow SelectDrepturiLunare(int contractId)
         {
             List<string> where = new List<string>() { sContractDrepturi.IdContract.ToSqlWhere(contractId) };
-            DataAccessReader<ContractDrepturiLunareRow> dr = new DataAccessReader<ContractDrepturiLunareRow>(OperatiiGenerale.GetWin2PayConnection());
+            DataAccessReader<ContractDrepturiLunareRow> dr = new DataAccessReader<ContractDrepturiLunareRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // Reads at most one row, so if there are duplicates for a contract only one is
             // returned.
             List<ContractDrepturiLunareRow> rows = dr.Search(new ContractDrepturiLunareSchema(), null, where, null, 1);

@@ -221,13 +221,13 @@ namespace WinSal.Classes.Core.StatPlata
             // other run types.
             if (this.Fluturasi.Count < 1)
             {
-                var message = Messages.EDSD_3319;
+                var message = Mesaje.EDSD_3319;
 
                 if (spRow.TipStatPlata == (int)TipuriStatPlata.Salarii)
                 {
-                    message = Messages.EDSD_3320;
+                    message = Mesaje.EDSD_3320;
                 }
-                throw new EduSalException(message, Messages.EDSD_0232_HEADER);
+                throw new EduSalException(message, Mesaje.EDSD_0232_HEADER);
             }
         }
 

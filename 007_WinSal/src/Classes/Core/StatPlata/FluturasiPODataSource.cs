@@ -233,25 +233,25 @@ namespace WinSal.Classes.Core.StatPlata
             }
             
             StatPlataDetaliiManager manager = new StatPlataDetaliiManager();
-            List<StatPlataDetaliiRow> diferenteList = manager.SearchWithNoJoin(ConfigurationManagerWinSal.GetStatPlataCurenta().IDStatPlata, null, null);
+            List<StatPlataDetaliiRow> diferenteList = manager.SearchWithNoJoin(Globals.GetStatPlata().IDStatPlata, null, null);
 
             PontajManager pontajManager = new PontajManager();
-            List<PontajRow> listaPontaje = pontajManager.Search(ConfigurationManagerWinSal.GetStatPlataCurenta().IDStatPlata, null);
+            List<PontajRow> listaPontaje = pontajManager.Search(Globals.GetStatPlata().IDStatPlata, null);
 
             PontajManager originalPontajManager = new PontajManager();
-            List<PontajRow> listaPontajeOriginale = originalPontajManager.Search(ConfigurationManagerWinSal.GetStatPlataCurenta().ParentId.GetValueOrDefault(), null);
+            List<PontajRow> listaPontajeOriginale = originalPontajManager.Search(Globals.GetStatPlata().ParentId.GetValueOrDefault(), null);
 
             UserFormsFilter filter1 = new UserFormsFilter
             {
-                StatPlataId = ConfigurationManagerWinSal.GetStatPlataCurenta().IDStatPlata
+                StatPlataId = Globals.GetStatPlata().IDStatPlata
             };
             List<UserFormsRow> f1a = new UserFormsManager().Search(filter1);
 
             // This is a difference run only when the current payroll is of the Diferente type and
             // this data source is built for its StatDiferenteId. In that case each form uses
             // DiffTotal, falling back to Total when DiffTotal is null.
-            bool esteDiferenta = ConfigurationManagerWinSal.GetStatPlataCurenta().TipStatPlata == (int)EnumTipStatPlata.Diferente &&
-                                 this._IdStatPlata == ConfigurationManagerWinSal.GetStatPlataCurenta().StatDiferenteId;
+            bool esteDiferenta = Globals.GetStatPlata().TipStatPlata == (int)EnumTipStatPlata.Diferente &&
+                                 this._IdStatPlata == Globals.GetStatPlata().StatDiferenteId;
 
             foreach (var fluturasiRow in this._Fluturasi)
             {
@@ -327,7 +327,7 @@ namespace WinSal.Classes.Core.StatPlata
                         // include telework and the day fields are copied one by one. The
                         // comparison uses the raw enum number, so reordering the SetareLuna values
                         // would change this branch.
-                        if ((int) ConfigurationManagerWinSal.GetSetareLuna() < 49)
+                        if ((int) Globals.GetUIVersion() < 49)
                         {
                             fluturasiRow.OreLucrate =
                                 row.ZileLucrate + row.OreInvoiri + row.OreLibereMECS;
@@ -362,7 +362,7 @@ namespace WinSal.Classes.Core.StatPlata
                         // The timesheet of the parent payroll (ParentId) is subtracted from the
                         // current one, so each slip shows only the change. When there is no
                         // parent, GetValueOrDefault passes 0 to the search.
-                        if ((int) ConfigurationManagerWinSal.GetSetareLuna() < 49)
+                        if ((int) Globals.GetUIVersion() < 49)
                         {
                             fluturasiRow.OreLucrate = fluturasiRow.OreLucrate - (row.ZileLucrate + row.OreInvoiri +
                                                                                  row.OreLibereMECS);
@@ -491,7 +491,7 @@ namespace WinSal.Classes.Core.StatPlata
         /// </summary>
         public void Manage_2_10()
         {
-            if ((int) ConfigurationManagerWinSal.GetSetareLuna() < 100)
+            if ((int) Globals.GetUIVersion() < 100)
             {
                 foreach (FluturasiRow fluturas in this._Fluturasi)
                 {
@@ -846,63 +846,63 @@ namespace WinSal.Classes.Core.StatPlata
 
             string denumireScoala =
                 (String.IsNullOrEmpty(setareGenerala.DenumireScoala)) ? String.Empty : setareGenerala.DenumireScoala;
-            var lunaAn = ConfigurationManagerWinSal.GetPerioadaCurenta().LunaAn;
+            var lunaAn = Globals.GetStatPersonal().LunaAn;
             string lunaAnStr = lunaAn.ToString(Constants.General.SHORT_FORMAT_DATE_YEAR);
             // The school name, not the school code, is passed as codScoala.
-            FluturasiPODataSource dataSource = new FluturasiPODataSource(idStatPlata, denumireScoala, ConfigurationManagerWinSal.NrZileLucratoare, ConfigurationManagerWinSal.GetPerioadaCurenta().LunaAn, fluturasiAnexa);
+            FluturasiPODataSource dataSource = new FluturasiPODataSource(idStatPlata, denumireScoala, Globals.NrZileLucratoare, Globals.GetStatPersonal().LunaAn, fluturasiAnexa);
             dataSource.Init(persoane);
             dataSource.Manage_1_11();
 
-            if ((int)ConfigurationManagerWinSal.GetSetareLuna() >= (int)SetareLuna.Decembrie2017)
+            if ((int)Globals.GetUIVersion() >= (int)SetareLuna.Decembrie2017)
             {
                 dataSource.Manage_2_5();
             }
 
-            if ((int)ConfigurationManagerWinSal.GetSetareLuna() >= (int)SetareLuna.Martie2018)
+            if ((int)Globals.GetUIVersion() >= (int)SetareLuna.Martie2018)
             {
                 dataSource.Manage_2_8();
             }
 
-            if ((int)ConfigurationManagerWinSal.GetSetareLuna() >= (int)SetareLuna.Februarie2018)
+            if ((int)Globals.GetUIVersion() >= (int)SetareLuna.Februarie2018)
             {
                 dataSource.Manage_2_10();
             }
-            if ((int)ConfigurationManagerWinSal.GetSetareLuna() >= (int)SetareLuna.Mai2018)
+            if ((int)Globals.GetUIVersion() >= (int)SetareLuna.Mai2018)
             {
                 dataSource.Manage_2_17();
             }
 
-            if ((int)ConfigurationManagerWinSal.GetSetareLuna() >= (int)SetareLuna.Iunie2018)
+            if ((int)Globals.GetUIVersion() >= (int)SetareLuna.Iunie2018)
             {
                 dataSource.Manage_2_20();
             }
 
-            if ((int)ConfigurationManagerWinSal.GetSetareLuna() >= (int)SetareLuna.Septembrie2018)
+            if ((int)Globals.GetUIVersion() >= (int)SetareLuna.Septembrie2018)
             {
                 dataSource.Manage_2_22();
             }
 
-            if ((int)ConfigurationManagerWinSal.GetSetareLuna() >= (int)SetareLuna.Martie2019)
+            if ((int)Globals.GetUIVersion() >= (int)SetareLuna.Martie2019)
             {
                 dataSource.Manage_2_30();
             }
 
-            if ((int)ConfigurationManagerWinSal.GetSetareLuna() >= (int)SetareLuna.Iunie2019)
+            if ((int)Globals.GetUIVersion() >= (int)SetareLuna.Iunie2019)
             {
                 dataSource.Manage_2_30_5();
             }
 
-            if ((int)ConfigurationManagerWinSal.GetSetareLuna() >= (int)SetareLuna.Septembrie2020)
+            if ((int)Globals.GetUIVersion() >= (int)SetareLuna.Septembrie2020)
             {
                 dataSource.Manage_2_38();
             }
 
-            if ((int)ConfigurationManagerWinSal.GetSetareLuna() >= (int)SetareLuna.Noiembrie2020)
+            if ((int)Globals.GetUIVersion() >= (int)SetareLuna.Noiembrie2020)
             {
                 dataSource.Manage_2_39();
             }
 
-            if ((int)ConfigurationManagerWinSal.GetSetareLuna() >= (int)SetareLuna.Decembrie2021)
+            if ((int)Globals.GetUIVersion() >= (int)SetareLuna.Decembrie2021)
             {
                 dataSource.Manage_2_42_1(idStatPlata);
             }
@@ -913,7 +913,7 @@ namespace WinSal.Classes.Core.StatPlata
 
             // From Iunie2019, the 1/4 difference is folded into SalariuRealizatOUG20 and then
             // cleared. The .Value calls throw if any of these nullable fields is null.
-            if ((int)ConfigurationManagerWinSal.GetSetareLuna() >= (int)SetareLuna.Iunie2019)
+            if ((int)Globals.GetUIVersion() >= (int)SetareLuna.Iunie2019)
             {
                 foreach (var fluturasiRow in fluturasiRows)
                 {
@@ -926,7 +926,7 @@ namespace WinSal.Classes.Core.StatPlata
                 }
             }
 
-            if ((int)ConfigurationManagerWinSal.GetSetareLuna() >= (int)SetareLuna.Noiembrie2020)
+            if ((int)Globals.GetUIVersion() >= (int)SetareLuna.Noiembrie2020)
             {
                 // From Noiembrie2020, the OUG57 grid overrides the tariff set just above. Gross
                 // pay, contributions, tax, net pay and their text forms are then zeroed, so those
@@ -1086,9 +1086,9 @@ namespace WinSal.Classes.Core.StatPlata
             string denumireScoala =
                 (String.IsNullOrEmpty(setareGenerala.DenumireScoala)) ? String.Empty : setareGenerala.DenumireScoala;
 
-            string lunaAnStr = ConfigurationManagerWinSal.GetPerioadaCurenta().LunaAn.ToString(Constants.General.SHORT_FORMAT_DATE_YEAR);
+            string lunaAnStr = Globals.GetStatPersonal().LunaAn.ToString(Constants.General.SHORT_FORMAT_DATE_YEAR);
 
-            WinSal.Classes.Core.Avans.FluturasiCODataSource dataSource = new WinSal.Classes.Core.Avans.FluturasiCODataSource(idStatPlata, denumireScoala, ConfigurationManagerWinSal.NrZileLucratoare, ConfigurationManagerWinSal.GetPerioadaCurenta().LunaAn);
+            WinSal.Classes.Core.Avans.FluturasiCODataSource dataSource = new WinSal.Classes.Core.Avans.FluturasiCODataSource(idStatPlata, denumireScoala, Globals.NrZileLucratoare, Globals.GetStatPersonal().LunaAn);
 
             dataSource.Init(persoane);
 

@@ -280,7 +280,7 @@ namespace WinSal.Classes.Core.StatePersonal
             objJoinNomCategorieAngajare.AddSelectColumn(objNomCategorieAngajare.NomCategorieAngajareValue);
             myjoins.Add(objJoinNomCategorieAngajare);
 
-            DataAccessReader<PersoaneCumulRow> dataReader = new DataAccessReader<PersoaneCumulRow>(DBSingleton.GetDBConnection());
+            DataAccessReader<PersoaneCumulRow> dataReader = new DataAccessReader<PersoaneCumulRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dataReader.Search(pPersoaneCumulSchema, myjoins, _whereValues, orderByColumns, 0);
         }
 
@@ -314,7 +314,7 @@ namespace WinSal.Classes.Core.StatePersonal
             objJoinNomCategorieAngajare.AddSelectColumn(objNomCategorieAngajare.NomCategorieAngajareValue);
             myjoins.Add(objJoinNomCategorieAngajare);
 
-            DataAccessReader<PersoaneCumulRow> dataReader = new DataAccessReader<PersoaneCumulRow>(DBSingleton.GetDBConnection());
+            DataAccessReader<PersoaneCumulRow> dataReader = new DataAccessReader<PersoaneCumulRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dataReader.Search(pPersoaneCumulSchema, myjoins, _whereValues);
         }
 
@@ -363,7 +363,7 @@ namespace WinSal.Classes.Core.StatePersonal
             //asc order by
             List<DataMapper.Global.DBColumn> pOrderByColumns = new List<DataMapper.Global.DBColumn>() { objPersoaneSchema.OrdineAfisareStat, objPersoaneSchema.Nume, objPersoaneSchema.Prenume };
             //searched results
-            DataAccessReader<PersoaneCumulRow> dataReader1 = new DataAccessReader<PersoaneCumulRow>(DBSingleton.GetDBConnection());
+            DataAccessReader<PersoaneCumulRow> dataReader1 = new DataAccessReader<PersoaneCumulRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<PersoaneCumulRow> myRows = dataReader1.Search(objPersoaneCumulSchema, GetJoinForGetSearchWithOrder(), _whereValues, pOrderByColumns);
 
             // The list is rebuilt rather than reused because the first pass added the StatPlata
@@ -396,7 +396,7 @@ namespace WinSal.Classes.Core.StatePersonal
             #endregion
             //add join for Studii
             List<PersoaneCumulRow> myRowsStudii;
-            DataAccessReader<PersoaneCumulRow> dataReader2 = new DataAccessReader<PersoaneCumulRow>(DBSingleton.GetDBConnection());
+            DataAccessReader<PersoaneCumulRow> dataReader2 = new DataAccessReader<PersoaneCumulRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // Second pass over the same filters but with GetJoinForSearch, which reaches NomStudii
             // through the left-joined grid table (alias PLEFTJOIN) instead of through this table's
             // own IDNomStudii. Its filters carry no StatPlata or Master condition, so it can
@@ -463,7 +463,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 whereCondition.Add(GetWhereMasterColumn(false));
                 List<DataMapper.Global.DBColumn> pOrderByColumns = new List<DataMapper.Global.DBColumn>() { objPSchema.OrdineAfisareStat, objPSchema.Nume, objPSchema.Prenume };
                 //executam cautarea pentru luna anterioara
-                DataAccessReader<PersoaneCumulRow> dataReader1 = new DataAccessReader<PersoaneCumulRow>(DBSingleton.GetDBConnection());
+                DataAccessReader<PersoaneCumulRow> dataReader1 = new DataAccessReader<PersoaneCumulRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
                 List<PersoaneCumulRow> myRows = dataReader1.Search(objPCschema, GetJoinsForGetSearchWithOrderForPrint(), whereCondition, pOrderByColumns);
 
                 number = myRows.Count;
@@ -482,7 +482,7 @@ namespace WinSal.Classes.Core.StatePersonal
             List<string> whereConditions = new List<string>();
             whereConditions.Add(pPersoaneCumulSchema.IDPersoanaCumul.ToSqlWhere(persoanaCumulId));
 
-            DataAccessReader<PersoaneCumulRow> dataReader = new DataAccessReader<PersoaneCumulRow>(DBSingleton.GetDBConnection());
+            DataAccessReader<PersoaneCumulRow> dataReader = new DataAccessReader<PersoaneCumulRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             List<PersoaneCumulRow> r = dataReader.Search(pPersoaneCumulSchema, null, whereConditions);
             if (r.Count != 1)
@@ -541,7 +541,7 @@ namespace WinSal.Classes.Core.StatePersonal
 
             List<DataMapper.Global.DBColumn> pOrderByColumns = new List<DataMapper.Global.DBColumn>() { pPersoaneCumulSchema.IDPersoanaCumul };
             pOrderByColumns[0].OrderByDirection = DataMapper.Global.DBColumn.OrderByDirectionType.ASC;
-            DataAccessReader<PersoaneCumulRow> dataReader = new DataAccessReader<PersoaneCumulRow>(DBSingleton.GetDBConnection());
+            DataAccessReader<PersoaneCumulRow> dataReader = new DataAccessReader<PersoaneCumulRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dataReader.Search(pPersoaneCumulSchema, objJoins, _whereValues, pOrderByColumns);
         }
         #endregion
@@ -557,7 +557,7 @@ namespace WinSal.Classes.Core.StatePersonal
             ISqlWrapper mySqlWrapper = null;
             try
             {
-                mySqlWrapper = DBSingleton.GetDBConnection();
+                mySqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 mySqlWrapper.BeginTransaction();
                 objDAccess = new DataAccess(mySqlWrapper);
 
@@ -581,7 +581,7 @@ namespace WinSal.Classes.Core.StatePersonal
             // connection closes, so the read sees the new row. This update runs outside that
             // transaction, so if it fails the inserted row stays in place.
             decimal total = GetTotalCumulByPersoana(pCumulRow.IDPersoana, pCumulRow.StatPlataID);
-            new PersoaneTotalCumulManager().Update(pCumulRow.IDPersoana, total, new DataAccess(DBSingleton.GetDBConnection()));
+            new PersoaneTotalCumulManager().Update(pCumulRow.IDPersoana, total, new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper()));
         }
 
         /// <summary>
@@ -614,7 +614,7 @@ namespace WinSal.Classes.Core.StatePersonal
             ISqlWrapper mySqlWrapper = null;
             try
             {
-                mySqlWrapper = DBSingleton.GetDBConnection();
+                mySqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 mySqlWrapper.BeginTransaction();
                 DataAccess dAcess = new DataAccess(mySqlWrapper);
                 dAcess.Update(pPersoaneCumulSchema, pRow);
@@ -633,7 +633,7 @@ namespace WinSal.Classes.Core.StatePersonal
 
             // The total is read from IDPersoana and StatPlataID as they stand on the updated row.
             decimal total = GetTotalCumulByPersoana(pRow.IDPersoana, pRow.StatPlataID);
-            new PersoaneTotalCumulManager().Update(pRow.IDPersoana, total, new DataAccess(DBSingleton.GetDBConnection()));
+            new PersoaneTotalCumulManager().Update(pRow.IDPersoana, total, new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper()));
         }
 
         /// <summary>
@@ -652,7 +652,7 @@ namespace WinSal.Classes.Core.StatePersonal
         public static void Delete(int persoanaCumulId)
         {
             DataMapper.StatePersonal.PersoaneCumulSchema objPersoaneCumulSchema = new DataMapper.StatePersonal.PersoaneCumulSchema();
-            DataAccess dAcess = new DataAccess(DBSingleton.GetDBConnection());
+            DataAccess dAcess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             dAcess.Delete(objPersoaneCumulSchema.TableName, objPersoaneCumulSchema.IDPersoanaCumul.ColumnName, persoanaCumulId);
         }
 

@@ -1,37 +1,13 @@
 using System;
 using WinSal.Classes.Core.StatePersonal.Init;
-using WinSal.Classes.Core.StatePersonal.Init.StatePersonaleJanuary2018;
-using WinSal.Classes.Core.StatePersonal.Init.StatePersonaleMarch2018;
-using WinSal.Classes.Core.StatePersonal.Init.StatePersonaleApril2018;
-using WinSal.Classes.Core.StatePersonal.Init.StatePersonaleMay2018;
-using WinSal.Classes.Core.StatePersonal.Init.StatePersonaleJune2018;
-using WinSal.Classes.Core.StatePersonal.Init.StatePersonaleJuly2018;
-using WinSal.Classes.Core.StatePersonal.Init.StatePersonaleAugust2018;
-using WinSal.Classes.Core.StatePersonal.Init.StatePersonaleSeptember2018;
-using WinSal.Classes.Core.StatePersonal.Init.StatePersonaleOctober2018;
-using WinSal.Classes.Core.StatePersonal.Init.StatePersonaleNovember2018;
-using WinSal.Classes.Core.StatePersonal.Init.StatePersonaleDecember2018;
-using WinSal.Classes.Core.StatePersonal.Init.StatePersonaleDefault;
-using WinSal.Classes.Core.StatePersonal.Init.StatePersonale2019.January;
-using WinSal.Classes.Core.StatePersonal.Init.StatePersonale2019.February;
-using WinSal.Classes.Core.StatePersonal.Init.StatePersonale2019.March;
-using WinSal.Classes.Core.StatePersonal.Init.StatePersonale2019.May;
-using WinSal.Classes.Core.StatePersonal.Init.StatePersonale2019.June;
-using WinSal.Classes.Core.StatePersonal.Init.StatePersonale2019.July;
-using WinSal.Classes.Core.StatePersonal.Init.StatePersonale2019.November;
-using WinSal.Classes.Core.StatePersonal.Init.StatePersonale2020.January;
-using WinSal.Classes.Core.StatePersonal.Init.StatePersonale2020.March;
-using WinSal.Classes.Core.StatePersonal.Init.StatePersonale2020.July;
-using WinSal.Classes.Core.StatePersonal.Init.StatePersonale2020.August;
-using WinSal.Classes.Core.StatePersonal.Init.StatePersonale2020.December;
-using WinSal.Classes.Core.StatePersonal.Init.StatePersonale2021.January;
-using WinSal.Classes.Core.StatePersonal.Init.StatePersonaleIulie2023;
+using WinSal.Classes.Core.StatePersonal.Init.Custom;
+using EduSAL.BS.StatPlati.StatPersonalCustomInit;
 
 namespace WinSal.Classes.Core.StatePersonal
 {
     /// <summary>
     /// Picks the month-specific setup rules for a pay period from its year and month. Any year or
-    /// month without its own class falls back to StatePersonaleDefault, so a result is always
+    /// month without its own class falls back to InitNoStartDate, so a result is always
     /// returned.
     /// </summary>
     public class StatPersonalCustomInitManager
@@ -43,29 +19,29 @@ namespace WinSal.Classes.Core.StatePersonal
             switch (lunaAn.Month)
             {
                 case 1:
-                    return new StatePersonaleJanuary2018();
+                    return new StatPersonalInit201801();
                 case 3:
-                    return new StatePersonaleMarch2018();
+                    return new StatPersonalInit201803();
                 case 4:
-                    return new StatePersonaleApril2018();
+                    return new StatPersonalInit201804();
                 case 5:
-                    return new StatePersonaleMay2018();
+                    return new StatPersonalInit201805();
                 case 6:
-                    return new StatePersonaleJune2018();
+                    return new SalariuModifications.Luna2018_06.SporNegociere();
                 case 7:
-                    return new StatePersonaleJuly2018();
+                    return new SalariuModifications.Luna2018_07.SetGrile();
                 case 8:
-                    return new StatePersonaleAugust2018();
+                    return new SalariuModifications.Luna2018_08.SetGrile();
                 case 9:
-                    return new StatePersonaleSeptember2018();
+                    return new SalariuModifications.Luna2018_09.SetGrile();
                 case 10:
-                    return new StatePersonaleOctober2018();
+                    return new SalariuModifications.Luna2018_10.SetGrile();
                 case 11:
-                    return new StatePersonaleNovember2018();
+                    return new SalariuModifications.Luna2018_11.SetGrile();
                 case 12:
-                    return new StatePersonaleDecember2018();
+                    return new SalariuModifications.Luna2018_12.SetGrila();
                 default:
-                    return new StatePersonaleDefault();
+                    return new App.Init.Unset.InitNoStartDate();
             }
         }
 
@@ -75,21 +51,21 @@ namespace WinSal.Classes.Core.StatePersonal
             switch (lunaAn.Month)
             {
                 case 1:
-                    return new StatePersonale2019January();
+                    return new SalariuModifications.Luna2019_01.SetGrila();
                 case 2:
-                    return new StatePersonale2019February();
+                    return new SalariuModifications.Luna2019_02.SetGrile();
                 case 3:
-                    return new StatePersonale2019March();
+                    return new CustomInit_2019_03();
                 case 5:
-                    return new StatePersonale2019May();
+                    return new CustomInit_2019_05();
                 case 6:
-                    return new StatePersonale2019June();
+                    return new CustomInit_2019_06();
                 case 7:
-                    return new StatePersonale2019July();
+                    return new CustomInit_2019_07();
                 case 11:
-                    return new StatePersonale2019November();
+                    return new StatPersonalInitNov2019();
                 default:
-                    return new StatePersonaleDefault();
+                    return new App.Init.Unset.InitNoStartDate();
             }
         }
 
@@ -100,17 +76,17 @@ namespace WinSal.Classes.Core.StatePersonal
             switch (lunaAn.Month)
             {
                 case 1:
-                    return new StatePersonale2020January();
+                    return new App.Init.Jan2020.InitJan2020();
                 case 3:
-                    return new StatePersonale2020March();
+                    return new PersonalStateMarch.MarchStateInit();
                 case 7:
-                    return new StatePersonale2020July();
+                    return new App.Init.Jul2020.InitJul2020();
                 case 8:
-                    return new StatePersonale2020August();
+                    return new StatPersonalInitAug2020();
                 case 12:
-                    return new StatePersonale2020December();
+                    return new StatPersonalInitDec2020();
                 default:
-                    return new StatePersonaleDefault();
+                    return new App.Init.Unset.InitNoStartDate();
             }
         }
 
@@ -120,22 +96,22 @@ namespace WinSal.Classes.Core.StatePersonal
             switch (lunaAn.Month)
             {
                 case 1:
-                    return new StatePersonale2021January();
+                    return new StatPersonalInitJan2021();
                 default:
-                    return new StatePersonaleDefault();
+                    return new App.Init.Unset.InitNoStartDate();
             }
         }
 
         static IStatPersonalCustomInit GetManager2023(DateTime lunaAn)
         {
-            // Month 6 of 2023 maps to StatePersonaleIulie2023. Keep the class and the month number
+            // Month 6 of 2023 maps to CustomInit_2023_06. Keep the class and the month number
             // in step if either one changes.
             switch (lunaAn.Month)
             {
                 case 6:
-                    return new StatePersonaleIulie2023();
+                    return new CustomInit_2023_06();
                 default:
-                    return new StatePersonaleDefault();
+                    return new App.Init.Unset.InitNoStartDate();
             }
         }
 
@@ -156,7 +132,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 case 2023:
                     return GetManager2023(lunaAn);
                 default:
-                    return new StatePersonaleDefault();
+                    return new App.Init.Unset.InitNoStartDate();
             }
 
         }

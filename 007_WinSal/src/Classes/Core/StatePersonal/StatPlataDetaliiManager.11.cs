@@ -27,12 +27,12 @@ public List<StatPlataDetaliiSursaFinantareRow> SearchCheltuieliRaport(int idStat
     var nomStudiiSchema = new NomStudiiSchema();
     var nomSalariusGrilaNedidacticSchema = new NomSalariuGrilaNedidacticSchema();
 
-    var ufFilter =new UserFormsFilter { StatPlataId = SessionContext.Current.GetStatPlataCurent().IDStatPlata };
+    var ufFilter =new UserFormsFilter { StatPlataId = Globals.GetStatPlata().IDStatPlata };
     var forms = new UserFormsManager().Search(ufFilter);
 
     // Difference amounts are used only when the current statement has type 2 and the requested
     // statement is its linked differences statement; otherwise the plain totals are summed.
-    bool isDiferente = SessionContext.Current.GetStatPlataCurent().TipStatPlata == 2 && idStatPlata == SessionContext.Current.GetStatPlataCurent().StatDiferenteId;
+    bool isDiferente = Globals.GetStatPlata().TipStatPlata == 2 && idStatPlata == Globals.GetStatPlata().StatDiferenteId;
 
     var dataReaderNomStudii = new DataAccessReader<NomStudiiRow>(sqlWrapper);
     var allStudies = dataReaderNomStudii.Search(nomStudiiSchema);
@@ -100,24 +100,24 @@ public List<StatPlataDetaliiSursaFinantareRow> SearchCheltuieliRaport(int idStat
 
     // Payment methods are read only for type 2 statements; for other types the list stays empty
     // and IdNomModPlata is left as loaded.
-    if (SessionContext.Current.GetStatPlataCurent().TipStatPlata == 2)
+    if (Globals.GetStatPlata().TipStatPlata == 2)
     {
         var whereConditionsStPlata = new List<string>();
 
         // Filters on the current statement id, not on idStatPlata, so a differences statement
         // takes its payment methods from the current statement.
-        whereConditionsStPlata.Add(string.Format("{0} = {1}", statePlataDetaliiSchema.IDStatPlata.ColumnName, SessionContext.Current.GetStatPlataCurent().IDStatPlata));
+        whereConditionsStPlata.Add(string.Format("{0} = {1}", statePlataDetaliiSchema.IDStatPlata.ColumnName, Globals.GetStatPlata().IDStatPlata));
         stateSursaFinantareListClone = statPlataDetaliiReader.Search(statePlataDetaliiSchema, null, whereConditionsStPlata, null);
     }
     foreach (var stLine in stateSursaFinantareList)
     {
-        for (int idx = 0; idx < SessionContext.Current.GetCategoriiInvatamant().Count; idx++)
+        for (int idx = 0; idx < Globals.GetCategoriiInvatamant().Count; idx++)
         {
             // Throws if CategorieInvatamantId is null. A row whose category is not in the session
             // list keeps its default order value and sorts with that value.
-            if (stLine.CategorieInvatamantId.Value == SessionContext.Current.GetCategoriiInvatamant()[idx].IdNomCategorieInvatamant)
+            if (stLine.CategorieInvatamantId.Value == Globals.GetCategoriiInvatamant()[idx].IdNomCategorieInvatamant)
             {
-                stLine.OrdineCategorieInvatamant = SessionContext.Current.GetCategoriiInvatamant()[idx].Ordine;
+                stLine.OrdineCategorieInvatamant = Globals.GetCategoriiInvatamant()[idx].Ordine;
 
                 break;
             }

@@ -12,14 +12,14 @@ namespace WinSal.Classes.Core.StatePersonal
     /// Builds cash payment lists for a pay statement (SearchCashRaport) or an advance statement
     /// (SearchCashAvansRaport); each call reloads its data, and nothing is cached between calls.
     /// </summary>
-    public class StatPlataDetaliiManager
+    public partial class StatPlataDetaliiManager
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public List<CashRow> SearchCashRaport(int idStatPlata, List<INomRow> surse, List<INomRow> niveluri)
         {
             // The person list always comes from the current personnel statement, whatever
             // idStatPlata or idStat is passed in.
-            List<PersoaneRow> listTeachers = new PersoaneManager().Search(null, ProductionVersion.CurrentStatPersonal().IdStatPersonal);
+            List<PersoaneRow> listTeachers = new PersoaneManager().Search(null, Globals.GetStatPersonal().IdStatPersonal);
 
             ValoriRealizateManager valoriRealizateManager = new ValoriRealizateManager();
             List<StatPlataDetaliiSursaFinantareRow> listDetalii = valoriRealizateManager.SearchWithIncadrareaPrincipala(idStatPlata);
@@ -30,11 +30,11 @@ namespace WinSal.Classes.Core.StatePersonal
             // For a Model II statement, the payment mode comes from the current statement's rows,
             // matched by person, and overrides the mode on the rows loaded for idStatPlata. The
             // first match per person is used.
-            if (ProductionVersion.CurrentStatPlata() != null && ProductionVersion.CurrentStatPlata().TipStatPlata == (int)TipStatPlata.ModelII)
+            if (Globals.GetStatPlata() != null && Globals.GetStatPlata().TipStatPlata == (int)TipStatPlata.ModelII)
             {
                 // This repeats the check of the enclosing if, so the value here is always the
                 // current statement's ID.
-                int idStatPlataModelII = ProductionVersion.CurrentStatPlata() != null && ProductionVersion.CurrentStatPlata().TipStatPlata == (int)TipStatPlata.ModelII ? ProductionVersion.CurrentStatPlata().IDStatPlata : 0;
+                int idStatPlataModelII = Globals.GetStatPlata() != null && Globals.GetStatPlata().TipStatPlata == (int)TipStatPlata.ModelII ? Globals.GetStatPlata().IDStatPlata : 0;
                 ValoriRealizateManager valoriRealizateManager2 = new ValoriRealizateManager();
                 List<StatPlataDetaliiSursaFinantareRow> listDetalii2 = valoriRealizateManager2.SearchWithIncadrareaPrincipala(idStatPlataModelII);
                 for (int i = 0; i < listDetalii.Count; i++)
@@ -65,7 +65,7 @@ namespace WinSal.Classes.Core.StatePersonal
 
                         // For Model I, the payment mode comes from the person record. For Model
                         // II, the mode set above is kept.
-                        if (ProductionVersion.CurrentStatPlata().TipStatPlata == (int)TipStatPlata.ModelI)
+                        if (Globals.GetStatPlata().TipStatPlata == (int)TipStatPlata.ModelI)
                         {
                             row.IdNomModPlata = profesor.IdNomModPlata;
                         }
@@ -88,7 +88,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 }
 
                 //idNomSursaFinantare
-                foreach (INomRow surs in ProductionVersion.SurseFinantare())
+                foreach (INomRow surs in Globals.GetSurseFinantare())
                 {
                     if (row.IdNomSursaFinantare == surs.Value)
                     {
@@ -98,7 +98,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 }
 
                 //idNomNivelInvatamant
-                foreach (INomRow nivel in ProductionVersion.CategoriiInvatamant())
+                foreach (INomRow nivel in Globals.GetCategoriiInvatamant())
                 {
                     if (row.CategorieInvatamantId == nivel.Value)
                     {
@@ -273,7 +273,7 @@ namespace WinSal.Classes.Core.StatePersonal
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public List<CashRow> SearchCashAvansRaport(int idStat, List<INomRow> surse, List<INomRow> niveluri)
         {
-            List<PersoaneRow> listPersoane = new PersoaneManager().Search(null, ProductionVersion.CurrentStatPersonal().IdStatPersonal);
+            List<PersoaneRow> listPersoane = new PersoaneManager().Search(null, Globals.GetStatPersonal().IdStatPersonal);
 
             List<StateAvansPersoaneRow> listAvans = new StateAvansPersoaneManager().Search(idStat);
 
@@ -361,7 +361,7 @@ namespace WinSal.Classes.Core.StatePersonal
                         }
 
                         //idNomSursaFinantare
-                        foreach (INomRow source in ProductionVersion.SurseFinantare())
+                        foreach (INomRow source in Globals.GetSurseFinantare())
                         {
                             // A 0 source means a general total and takes the label set above. The
                             // check sits inside the loop, so it runs only when SurseFinantare is
@@ -379,7 +379,7 @@ namespace WinSal.Classes.Core.StatePersonal
                         }
 
                         //idNomNivelInvatamant
-                        foreach (INomRow categ in ProductionVersion.CategoriiInvatamant())
+                        foreach (INomRow categ in Globals.GetCategoriiInvatamant())
                         {
                                 // Same rule for the level label: 0 keeps the general-total text,
                                 // and an empty CategoriiInvatamant leaves the label unset.

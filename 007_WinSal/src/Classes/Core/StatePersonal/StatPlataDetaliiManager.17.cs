@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Compute;
-using EnU2sXGfHEGr2kZWjnZ;
 using sBr59fqZl5vQoBePYge;
 using xhxPOTNrROIB6tKByrw;
 using WinSal.Classes.Core.Nomenclatures;
@@ -75,7 +74,7 @@ namespace WinSal.Classes.Core.StatePersonal
                             break;
                         }
                     }
-                    foreach (INomRow sursa in LbHPntGiC8mQFghafoS.EorQpwrM1yP())
+                    foreach (INomRow sursa in Globals.GetSurseFinantare())
                     {
                         valoare = rand.IdNomSursaFinantare;
                         int idSursa = sursa.Value;
@@ -268,8 +267,8 @@ namespace WinSal.Classes.Core.StatePersonal
                 ParametriCalculRow parametriLuna = ParametriCalculManager.ExtractByLunaAn(pentruLuna.Month, pentruLuna.Year, parametri);
                 IComputeItem computeItem = ComputeHelper.GetComputeItem(pentruLuna, parametriLuna);
                 computeItem.CertificateMedicale = new CertificateMedicaleManager().Search2(all[i].IDPersoana, all[i].IDStatPlata);
-                computeItem.TipUnitate = LbHPntGiC8mQFghafoS.TipUnitate;
-                computeItem.CategorieUnitate = LbHPntGiC8mQFghafoS.X00QpgYmmSb();
+                computeItem.TipUnitate = Globals.TipUnitate;
+                computeItem.CategorieUnitate = Globals.GetIdCategorieScoala();
                 StatPlataDetaliiSursaFinantareRow rand = new StatPlataDetaliiSursaFinantareRow();
                 // The list's own row is cleared and then reused, not copied, so the caller's list
                 // is changed in place.

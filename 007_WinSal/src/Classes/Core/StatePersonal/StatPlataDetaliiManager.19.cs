@@ -43,7 +43,7 @@ namespace WinSal.Classes.Core.StatePersonal
         /// collection, so setting a property on such a copy leaves the stored value unchanged;
         /// write the whole value back.
         /// </summary>
-        public struct RaportVenit
+        public partial struct RaportVenit
         {
             public decimal VenitBrut { get; set; }
 

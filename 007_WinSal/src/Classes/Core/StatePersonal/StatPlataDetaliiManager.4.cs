@@ -14,7 +14,7 @@ using WinSal.Classes.DataMapper;
 
 namespace WinSal.Classes.Core.StatePersonal
 {
-    public class StatPlataDetaliiManager
+    public partial class StatPlataDetaliiManager
     {
         StatePlataDetaliiSchema DetaliiSchema = new StatePlataDetaliiSchema();
         

@@ -46,23 +46,23 @@ namespace WinSal.Classes.Core.StatePersonal
             // switch versiune
             switch (versiune)
             {
-                // Each case asks ReportContextProvider.GetContext() for the context itself. Only
-                // one case runs per call, so the context is fetched once per report.
-                case (UIVersion)2: dt = Compute.StatPlataManagerRaport_1_6.GetRaportStatPlataDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, persons); break;
-                case (UIVersion)6: dt = Compute.StatPlataManagerRaport_1_11.GetRaportStatPlataDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, persons); break;
-                case (UIVersion)8: dt = Compute.StatPlataManagerRaport_1_13.GetRaportStatPlataDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, persons); break;
-                case (UIVersion)12: dt = Compute.StatPlataManagerRaport_1_14.GetRaportStatPlataDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, persons); break;
-                case (UIVersion)16: dt = Compute.StatPlataManagerRaport_1_14_4.GetRaportStatPlataDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, persons); break;
-                case (UIVersion)17: dt = Compute.StatPlataManagerRaport_1_15.GetRaportStatPlataDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, persons); break;
+                // Each case asks Globals.GetSurseFinantare() for the funding sources itself. Only
+                // one case runs per call, so the list is fetched once per report.
+                case (UIVersion)2: dt = Compute.StatPlataManagerRaport_1_6.GetRaportStatPlataDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, persons); break;
+                case (UIVersion)6: dt = Compute.StatPlataManagerRaport_1_11.GetRaportStatPlataDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, persons); break;
+                case (UIVersion)8: dt = Compute.StatPlataManagerRaport_1_13.GetRaportStatPlataDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, persons); break;
+                case (UIVersion)12: dt = Compute.StatPlataManagerRaport_1_14.GetRaportStatPlataDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, persons); break;
+                case (UIVersion)16: dt = Compute.StatPlataManagerRaport_1_14_4.GetRaportStatPlataDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, persons); break;
+                case (UIVersion)17: dt = Compute.StatPlataManagerRaport_1_15.GetRaportStatPlataDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, persons); break;
                 case (UIVersion)22:
-                case (UIVersion)24: dt = Compute.StatPlataManagerRaport_1_15_5.GetRaportStatPlataDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, persons); break;
+                case (UIVersion)24: dt = Compute.StatPlataManagerRaport_1_15_5.GetRaportStatPlataDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, persons); break;
                 case (UIVersion)25:
-                case (UIVersion)27: dt = Compute.StatPlataManagerRaport_1_15_8.GetRaportStatPlataDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, persons); break;
+                case (UIVersion)27: dt = Compute.StatPlataManagerRaport_1_15_8.GetRaportStatPlataDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, persons); break;
                 case (UIVersion)30:
                 case (UIVersion)32:
                 case (UIVersion)36:
                 case (UIVersion)40:
-                case (UIVersion)48: dt = Compute.StatPlataManagerRaport_1_17.GetRaportStatPlataDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, persons); break;
+                case (UIVersion)48: dt = Compute.StatPlataManagerRaport_1_17.GetRaportStatPlataDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, persons); break;
                 case (UIVersion)49:
                 case (UIVersion)50:
                 case (UIVersion)51:
@@ -71,7 +71,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 case (UIVersion)54:
                 case (UIVersion)55:
                 case (UIVersion)56:
-                case (UIVersion)57: dt = Compute.StatPlataManagerRaport_1_19.GetRaportStatPlataDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, persons); break;
+                case (UIVersion)57: dt = Compute.StatPlataManagerRaport_1_19.GetRaportStatPlataDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, persons); break;
                 case (UIVersion)58:
                 case (UIVersion)61:
                 case (UIVersion)63:
@@ -80,36 +80,36 @@ namespace WinSal.Classes.Core.StatePersonal
                 case (UIVersion)66:
                 case (UIVersion)68:
                 case (UIVersion)69:
-                case (UIVersion)70: dt = Compute.StatPlataManagerRaport_2_02.GetRaportStatPlataDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, persons); break;
+                case (UIVersion)70: dt = Compute.StatPlataManagerRaport_2_02.GetRaportStatPlataDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, persons); break;
                 case (UIVersion)71:
                 case (UIVersion)77:
                 case (UIVersion)79:
-                case (UIVersion)81: dt = Compute.StatPlataManagerRaport_2_05.GetRaportStatPlataDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, persons); break;
+                case (UIVersion)81: dt = Compute.StatPlataManagerRaport_2_05.GetRaportStatPlataDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, persons); break;
                 case (UIVersion)82:
                 case (UIVersion)84:
                 case (UIVersion)85:
-                case (UIVersion)86: dt = Compute.StatPlataManagerRaport_2_08.GetRaportStatPlataDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, persons); break;
+                case (UIVersion)86: dt = Compute.StatPlataManagerRaport_2_08.GetRaportStatPlataDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, persons); break;
                 case (UIVersion)113:
                 case (UIVersion)115:
                 // From this group on, the layouts also receive locuriMunca, which defaults to null
                 // when the caller leaves it out. Layouts chosen for versions below 113 never see
                 // the workplace filter, so it has no effect for them.
-                case (UIVersion)116: dt = Compute.StatPlataManagerRaport_2_18.GetRaportStatPlataDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, persons, locuriMunca); break;
-                case (UIVersion)118: dt = Compute.StatPlataManagerRaport_2_19.GetRaportStatPlataDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, persons, locuriMunca); break;
+                case (UIVersion)116: dt = Compute.StatPlataManagerRaport_2_18.GetRaportStatPlataDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, persons, locuriMunca); break;
+                case (UIVersion)118: dt = Compute.StatPlataManagerRaport_2_19.GetRaportStatPlataDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, persons, locuriMunca); break;
                 case (UIVersion)121:
                 case (UIVersion)125:
-                case (UIVersion)126: dt = Compute.StatPlataManagerRaport_2_20.GetRaportStatPlataDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, persons, locuriMunca); break;
-                case (UIVersion)127: dt = Compute.StatPlataManagerRaport_2_23.GetRaportStatPlataDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, persons, locuriMunca); break;
+                case (UIVersion)126: dt = Compute.StatPlataManagerRaport_2_20.GetRaportStatPlataDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, persons, locuriMunca); break;
+                case (UIVersion)127: dt = Compute.StatPlataManagerRaport_2_23.GetRaportStatPlataDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, persons, locuriMunca); break;
                 case (UIVersion)128:
                 case (UIVersion)133:
-                case (UIVersion)135: dt = Compute.StatPlataManagerRaport_2_24.GetRaportStatPlataDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, persons, locuriMunca); break;
-                case (UIVersion)140: dt = Compute.StatPlataManagerRaport_2_27.GetRaportStatPlataDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, persons, locuriMunca); break;
+                case (UIVersion)135: dt = Compute.StatPlataManagerRaport_2_24.GetRaportStatPlataDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, persons, locuriMunca); break;
+                case (UIVersion)140: dt = Compute.StatPlataManagerRaport_2_27.GetRaportStatPlataDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, persons, locuriMunca); break;
                 case (UIVersion)142:
                 case (UIVersion)143:
                 case (UIVersion)144:
                 case (UIVersion)145:
-                case (UIVersion)146: dt = Compute.StatPlataManagerRaport_2_28.GetRaportStatPlataDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, persons, locuriMunca); break;
-                case (UIVersion)147: dt = Compute.StatPlataManagerRaport_2_33_04.GetRaportStatPlataDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, persons, locuriMunca); break;
+                case (UIVersion)146: dt = Compute.StatPlataManagerRaport_2_28.GetRaportStatPlataDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, persons, locuriMunca); break;
+                case (UIVersion)147: dt = Compute.StatPlataManagerRaport_2_33_04.GetRaportStatPlataDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, persons, locuriMunca); break;
                 case (UIVersion)148:
                 case (UIVersion)149:
                 case (UIVersion)150:
@@ -124,7 +124,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 case (UIVersion)159:
                 case (UIVersion)160:
                 case (UIVersion)161:
-                case (UIVersion)162: dt = Compute.StatPlataManagerRaport_2_38.GetRaportStatPlataDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, persons, locuriMunca); break;
+                case (UIVersion)162: dt = Compute.StatPlataManagerRaport_2_38.GetRaportStatPlataDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, persons, locuriMunca); break;
                 case (UIVersion)163:
                 case (UIVersion)164:
                 case (UIVersion)165:
@@ -158,7 +158,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 case (UIVersion)194:
                 case (UIVersion)195:
                 case (UIVersion)196:
-                case (UIVersion)197: dt = Compute.StatPlataManagerRaport_2_39.GetRaportStatPlataDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, persons, locuriMunca); break;
+                case (UIVersion)197: dt = Compute.StatPlataManagerRaport_2_39.GetRaportStatPlataDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, persons, locuriMunca); break;
                 case (UIVersion)198:
                 case (UIVersion)199:
                 case (UIVersion)201:
@@ -166,16 +166,16 @@ namespace WinSal.Classes.Core.StatePersonal
                 case (UIVersion)203:
                 case (UIVersion)204:
                 case (UIVersion)205:
-                case (UIVersion)206: dt = Compute.StatPlataManagerRaport_2_45_05.GetRaportStatPlataDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, persons, locuriMunca); break;
+                case (UIVersion)206: dt = Compute.StatPlataManagerRaport_2_45_05.GetRaportStatPlataDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, persons, locuriMunca); break;
                 case (UIVersion)207:
                 case (UIVersion)208:
                 case (UIVersion)209:
-                case (UIVersion)210: dt = Compute.StatPlataManagerRaport_2_47_01.GetRaportStatPlataDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, persons, locuriMunca); break;
+                case (UIVersion)210: dt = Compute.StatPlataManagerRaport_2_47_01.GetRaportStatPlataDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, persons, locuriMunca); break;
                 // Any version not listed falls here and gets the 2_47_01 layout. That covers
                 // versions above 210, and also gaps inside the listed ranges: 90 to 112, 193 and
                 // 200, for example. Adding a version that needs an older layout means listing it
                 // explicitly above.
-                default: dt = Compute.StatPlataManagerRaport_2_47_01.GetRaportStatPlataDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, persons, locuriMunca); break;
+                default: dt = Compute.StatPlataManagerRaport_2_47_01.GetRaportStatPlataDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, persons, locuriMunca); break;
             }
             // The table returned is whatever the selected layout built from statPlata and the
             // filters. No filtering happens in this method itself.
@@ -201,12 +201,12 @@ namespace WinSal.Classes.Core.StatePersonal
             // switch versiune
             switch (versiune)
             {
-                case (UIVersion)8: dt = Compute.StatPlataManagerRaport_1_13.GetRaportStatPlataCheltuieliDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, categoriiInvatamant, persons); break;
-                case (UIVersion)12: dt = Compute.StatPlataManagerRaport_1_14.GetRaportStatPlataCheltuieliDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, categoriiInvatamant, persons); break;
-                case (UIVersion)16: dt = Compute.StatPlataManagerRaport_1_14_4.GetRaportStatPlataCheltuieliDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, categoriiInvatamant, persons); break;
-                case (UIVersion)17: dt = Compute.StatPlataManagerRaport_1_15.GetRaportStatPlataCheltuieliDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, categoriiInvatamant, persons); break;
+                case (UIVersion)8: dt = Compute.StatPlataManagerRaport_1_13.GetRaportStatPlataCheltuieliDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, categoriiInvatamant, persons); break;
+                case (UIVersion)12: dt = Compute.StatPlataManagerRaport_1_14.GetRaportStatPlataCheltuieliDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, categoriiInvatamant, persons); break;
+                case (UIVersion)16: dt = Compute.StatPlataManagerRaport_1_14_4.GetRaportStatPlataCheltuieliDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, categoriiInvatamant, persons); break;
+                case (UIVersion)17: dt = Compute.StatPlataManagerRaport_1_15.GetRaportStatPlataCheltuieliDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, categoriiInvatamant, persons); break;
                 case (UIVersion)22:
-                case (UIVersion)24: dt = Compute.StatPlataManagerRaport_1_15_5.GetRaportStatPlataCheltuieliDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, categoriiInvatamant, persons); break;
+                case (UIVersion)24: dt = Compute.StatPlataManagerRaport_1_15_5.GetRaportStatPlataCheltuieliDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, categoriiInvatamant, persons); break;
                 case (UIVersion)25:
                 case (UIVersion)27: 
                 case (UIVersion)30:
@@ -215,7 +215,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 case (UIVersion)40:
                 // Versions 30 to 48 keep the 1_15_8 expense layout, while the detail report moves
                 // them to 1_17.
-                case (UIVersion)48: dt = Compute.StatPlataManagerRaport_1_15_8.GetRaportStatPlataCheltuieliDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, categoriiInvatamant, persons); break;
+                case (UIVersion)48: dt = Compute.StatPlataManagerRaport_1_15_8.GetRaportStatPlataCheltuieliDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, categoriiInvatamant, persons); break;
                 case (UIVersion)49: 
                 case (UIVersion)50: 
                 case (UIVersion)51: 
@@ -224,7 +224,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 case (UIVersion)54: 
                 case (UIVersion)55: 
                 case (UIVersion)56: 
-                case (UIVersion)57: dt = Compute.StatPlataManagerRaport_1_19.GetRaportStatPlataCheltuieliDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, categoriiInvatamant, persons); break;
+                case (UIVersion)57: dt = Compute.StatPlataManagerRaport_1_19.GetRaportStatPlataCheltuieliDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, categoriiInvatamant, persons); break;
                 case (UIVersion)58:
                 case (UIVersion)61:
                 case (UIVersion)63:
@@ -233,15 +233,15 @@ namespace WinSal.Classes.Core.StatePersonal
                 case (UIVersion)66:
                 case (UIVersion)68:
                 case (UIVersion)69:
-                case (UIVersion)70: dt = Compute.StatPlataManagerRaport_2_02.GetRaportStatPlataCheltuieliDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, categoriiInvatamant, persons); break;
+                case (UIVersion)70: dt = Compute.StatPlataManagerRaport_2_02.GetRaportStatPlataCheltuieliDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, categoriiInvatamant, persons); break;
                 case (UIVersion)71:
                 case (UIVersion)77:
                 case (UIVersion)79:
-                case (UIVersion)81: dt = Compute.StatPlataManagerRaport_2_05.GetRaportStatPlataCheltuieliDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, categoriiInvatamant, persons); break;
+                case (UIVersion)81: dt = Compute.StatPlataManagerRaport_2_05.GetRaportStatPlataCheltuieliDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, categoriiInvatamant, persons); break;
                 case (UIVersion)82:
                 case (UIVersion)84:
                 case (UIVersion)85:
-                case (UIVersion)86: dt = Compute.StatPlataManagerRaport_2_08.GetRaportStatPlataCheltuieliDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, categoriiInvatamant, persons); break;
+                case (UIVersion)86: dt = Compute.StatPlataManagerRaport_2_08.GetRaportStatPlataCheltuieliDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, categoriiInvatamant, persons); break;
                 // Versions 90 to 112 have an expense layout (2_17) but no listed detail layout. In
                 // the detail report these versions reach the default.
                 case (UIVersion)90:
@@ -254,11 +254,11 @@ namespace WinSal.Classes.Core.StatePersonal
                 case (UIVersion)113:
                 case (UIVersion)115:
                 // Versions 113, 115 and 116 use 2_17 here but 2_18 in the detail report.
-                case (UIVersion)116: dt = Compute.StatPlataManagerRaport_2_17.GetRaportStatPlataCheltuieliDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, categoriiInvatamant, persons); break;
-                case (UIVersion)118: dt = Compute.StatPlataManagerRaport_2_19.GetRaportStatPlataCheltuieliDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, categoriiInvatamant, persons); break;
+                case (UIVersion)116: dt = Compute.StatPlataManagerRaport_2_17.GetRaportStatPlataCheltuieliDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, categoriiInvatamant, persons); break;
+                case (UIVersion)118: dt = Compute.StatPlataManagerRaport_2_19.GetRaportStatPlataCheltuieliDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, categoriiInvatamant, persons); break;
                 case (UIVersion)121:
                 case (UIVersion)125:
-                case (UIVersion)126: dt = Compute.StatPlataManagerRaport_2_20.GetRaportStatPlataCheltuieliDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, categoriiInvatamant, persons); break;
+                case (UIVersion)126: dt = Compute.StatPlataManagerRaport_2_20.GetRaportStatPlataCheltuieliDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, categoriiInvatamant, persons); break;
                 // Version 127 uses the 2_23 layout together with 128, 133 and 135 here. In the
                 // detail report, 127 has 2_23 alone and 128, 133 and 135 use 2_24. The two
                 // switches group versions differently, so a change to one does not carry over to
@@ -266,14 +266,14 @@ namespace WinSal.Classes.Core.StatePersonal
                 case (UIVersion)127:
                 case (UIVersion)128:
                 case (UIVersion)133:
-                case (UIVersion)135: dt = Compute.StatPlataManagerRaport_2_23.GetRaportStatPlataCheltuieliDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, categoriiInvatamant, persons); break;
-                case (UIVersion)140: dt = Compute.StatPlataManagerRaport_2_27.GetRaportStatPlataCheltuieliDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, categoriiInvatamant, persons); break;
+                case (UIVersion)135: dt = Compute.StatPlataManagerRaport_2_23.GetRaportStatPlataCheltuieliDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, categoriiInvatamant, persons); break;
+                case (UIVersion)140: dt = Compute.StatPlataManagerRaport_2_27.GetRaportStatPlataCheltuieliDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, categoriiInvatamant, persons); break;
                 case (UIVersion)142:
                 case (UIVersion)143:
                 case (UIVersion)144:
                 case (UIVersion)145:
-                case (UIVersion)146: dt = Compute.StatPlataManagerRaport_2_28.GetRaportStatPlataCheltuieliDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, categoriiInvatamant, persons); break;
-                case (UIVersion)147: dt = Compute.StatPlataManagerRaport_2_33_04.GetRaportStatPlataCheltuieliDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, categoriiInvatamant, persons); break;
+                case (UIVersion)146: dt = Compute.StatPlataManagerRaport_2_28.GetRaportStatPlataCheltuieliDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, categoriiInvatamant, persons); break;
+                case (UIVersion)147: dt = Compute.StatPlataManagerRaport_2_33_04.GetRaportStatPlataCheltuieliDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, categoriiInvatamant, persons); break;
                 case (UIVersion)148:
                 case (UIVersion)149:
                 case (UIVersion)150:
@@ -288,13 +288,13 @@ namespace WinSal.Classes.Core.StatePersonal
                 case (UIVersion)159:
                 case (UIVersion)160:
                 case (UIVersion)161:
-                case (UIVersion)162: dt = Compute.StatPlataManagerRaport_2_38.GetRaportStatPlataCheltuieliDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, categoriiInvatamant, persons); break;
+                case (UIVersion)162: dt = Compute.StatPlataManagerRaport_2_38.GetRaportStatPlataCheltuieliDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, categoriiInvatamant, persons); break;
                 case (UIVersion)163:
                 case (UIVersion)164:
                 case (UIVersion)165:
                 case (UIVersion)166:
                 case (UIVersion)167:
-                case (UIVersion)168: dt = Compute.StatPlataManagerRaport_2_39.GetRaportStatPlataCheltuieliDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, categoriiInvatamant, persons); break;
+                case (UIVersion)168: dt = Compute.StatPlataManagerRaport_2_39.GetRaportStatPlataCheltuieliDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, categoriiInvatamant, persons); break;
                 // Versions 2 and 6 have no expense layout. The method then returns the empty
                 // DataTable created above, with no columns and no rows, so callers must accept an
                 // empty table for these versions.
@@ -302,7 +302,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 case (UIVersion)6: break;
                 // This default uses the 2_39 layout, not 2_47_01 as in the detail report. Versions
                 // 169 to 210 are not listed here, so they all get 2_39 for the expense report.
-                default: dt = Compute.StatPlataManagerRaport_2_39.GetRaportStatPlataCheltuieliDetalii(statPlata, ReportContextProvider.GetContext(), surseFinantare, categoriiAngajare, categoriiInvatamant, persons); break;
+                default: dt = Compute.StatPlataManagerRaport_2_39.GetRaportStatPlataCheltuieliDetalii(statPlata, Globals.GetSurseFinantare(), surseFinantare, categoriiAngajare, categoriiInvatamant, persons); break;
             }
             // The returned table is never null on the paths shown: it is either the layout's table
             // or the empty one created above.

@@ -18,6 +18,7 @@ using WinSal.Classes.Core.CertificateMedicale;
 using WinSal.Classes.Core.SystemParameters;
 using WinSal.Classes.DataMapper.StatePersonal;
 using WinSalUtils;
+using WinSal.Resources;
 
 namespace WinSal.Classes.Core.StatePersonal
 	{
@@ -143,7 +144,7 @@ namespace WinSal.Classes.Core.StatePersonal
 			{
 			if (local != null)
 				{
-				Util.NextStep(this,asyncRunner , MessageResources.EDSD_3307, 10);
+				Util.NextStep(this,asyncRunner , Mesaje.EDSD_3307, 10);
 								
 				StatePlataRow previousStatPlata = new StatePlataManager().SelectWorkingItem(local.IdStatPersonal, TipStatDePlata.Salarii);
                 //trigger warning this year if the locked state has clicked Work Op but hasn't closed the op yet
@@ -154,12 +155,12 @@ namespace WinSal.Classes.Core.StatePersonal
                 // requires state 5 and that the target is exactly one month after the working
                 // sheet, so months cannot be skipped.
                 if (local.LunaAn.Year == _year && local.LunaAn.Month == _month)
-					throw new Exception(MessageResources.EDSD_3308);
+					throw new Exception(Mesaje.EDSD_3308);
 				// Example: a working sheet for May 2026 in state 5 allows only June 2026; anything
 				// else throws with the month names in the message.
 				if ((local.Stare != 5) || !(local.LunaAn.AddMonths(1).Year == _year && local.LunaAn.AddMonths(1).Month == _month))
 					throw new Exception(String.Format(
-						MessageResources.EDSD_0285 ,
+						Mesaje.EDSD_0285 ,
 						currentDate.ToString("MMM", new CultureInfo(EncodedStrings.Get(6794778))),
                         currentDate.AddMonths(-1).ToString("MMM", new CultureInfo(EncodedStrings.Get(6794778)))));
 				//fill local load class maps with appropiate data from previous month our main target is to avoid N+1 t-sql querry
@@ -599,7 +600,7 @@ namespace WinSal.Classes.Core.StatePersonal
 			try
 				{
 
-				Util.NextStep(this, asyncRunner, MessageResources.EDSD_3309, 5);
+				Util.NextStep(this, asyncRunner, Mesaje.EDSD_3309, 5);
 				DateTime currentDate = new DateTime(_year, _month, 1);
 
                 // Previous Date
@@ -711,7 +712,7 @@ namespace WinSal.Classes.Core.StatePersonal
 					new StateAvansManager().Update(localAvans, dataAccess);
 					}
                     
-                Util.NextStep(this, asyncRunner, MessageResources.EDSD_3310, 100);
+                Util.NextStep(this, asyncRunner, Mesaje.EDSD_3310, 100);
 				_sqlWrap.CommitTransaction();
 				Util.SetAsyncReturnMessage(AsyncResultCodeEnum.Sucess, null, asyncRunner);
 				}

@@ -52,7 +52,7 @@ namespace WinSal.Classes.Core.StatePersonal
             string query = string.Format(@"select T_1.nume, T_1.numeneot, T_1.prenume, T_1.prenneot, T_1.VechimeLuniANT, T_1.StabilitateLuni, T_1.llmcodfunctie, T_1.LMCodIndex
 , T_1.IDPers, case when T_1.JustificationCauseCode is not null and T_1.JustificationCauseCode<>'' then '(*' else '' end as tip
                                                            from ({0}) T_1 where ISNULL(T_1.orecalendar, 0) > 0", contQuery);
-            DataAccess dAcces = new DataAccess(WinSalFactory.GetDataHelper());
+            DataAccess dAcces = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dAcces.ExecuteQuery(query);
         }
 
@@ -76,7 +76,7 @@ namespace WinSal.Classes.Core.StatePersonal
 , T_1.IDPers, case when T_1.JustificationCauseCode is not null and T_1.JustificationCauseCode<>'' then '(*' else '' end as tip
                                                            from ({0}) T_1 where ISNULL(T_1.orecalendar, 0) > 0", contQuery);
 
-            DataAccess dAcces = new DataAccess(WinSalFactory.GetDataHelper());
+            DataAccess dAcces = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dAcces.ExecuteQuery(query);
         }
 
@@ -127,7 +127,7 @@ order by ii.numeneot", row.IdStatPersonal, row.CodScoala, row.Stare, row.LunaAn.
 , T_1.IDPers, case when T_1.JustificationCauseCode is not null and T_1.JustificationCauseCode<>'' then '(*' else '' end as tip
                                                            from ({0}) T_1 where ISNULL(T_1.orecalendar, 0) > 0", contQuery);
            
-           DataAccess dAcces = new DataAccess(WinSalFactory.GetDataHelper());
+           DataAccess dAcces = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
            return dAcces.ExecuteQuery(query);
         }
 
@@ -146,7 +146,7 @@ t.{0} LunaAn, v.{1} Stare, {2} CPlatitor", sp.LunaAn.ColumnName, spv.Stare.Colum
             string cont4 = string.Format(@"ORDER BY {0}", spv.Versiune.ColumnName);
 
             string query = string.Format(@"{0} {1} {2} {3}", cont, cont2, cont3, cont4);
-            DataAccess dAcces = new DataAccess(WinSalFactory.GetDataHelper());
+            DataAccess dAcces = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dAcces.ExecuteQuery(query);
         }
 
@@ -263,7 +263,7 @@ t.{0} LunaAn, v.{1} Stare, {2} CPlatitor", sp.LunaAn.ColumnName, spv.Stare.Colum
             ISqlWrapper connection = null;
             try
             {
-                connection = WinSalFactory.GetDataHelper();
+                connection = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 //atomic inceput
                 connection.BeginTransaction();
                 DataAccess dAccess = new DataAccess(connection);
@@ -338,7 +338,7 @@ t.{0} LunaAn, v.{1} Stare, {2} CPlatitor", sp.LunaAn.ColumnName, spv.Stare.Colum
             ISqlWrapper connection = null;
             try
             {
-                connection = WinSalFactory.GetDataHelper();
+                connection = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 //atomic inceput
                 connection.BeginTransaction();
                 DataAccess dAccess = new DataAccess(connection);
@@ -431,7 +431,7 @@ t.{0} LunaAn, v.{1} Stare, {2} CPlatitor", sp.LunaAn.ColumnName, spv.Stare.Colum
 
         public void Update(Compute.StatePersonalRow newRow)
         {
-            DataAccess dAcess = new DataAccess(WinSalFactory.GetDataHelper());
+            DataAccess dAcess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             this.Update(newRow, dAcess);
         }
 
@@ -449,7 +449,7 @@ t.{0} LunaAn, v.{1} Stare, {2} CPlatitor", sp.LunaAn.ColumnName, spv.Stare.Colum
             DataAccess dAcces = null;
             try
             {
-                connection = WinSalFactory.GetDataHelper();
+                connection = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 dAcces = new DataAccess(connection);
                 connection.BeginTransaction();
 
@@ -568,7 +568,7 @@ t.{0} LunaAn, v.{1} Stare, {2} CPlatitor", sp.LunaAn.ColumnName, spv.Stare.Colum
             }
             List<JoinContainer> lstJoins = this.GetJoinConditions(m_schema);
             List<DBColumn> lstOrdBy = this.GetOrderByReplacement(m_schema);
-            DataAccessReader<Compute.StatePersonalRow> reader = new DataAccessReader<Compute.StatePersonalRow>(WinSalFactory.GetDataHelper());
+            DataAccessReader<Compute.StatePersonalRow> reader = new DataAccessReader<Compute.StatePersonalRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(m_schema, lstJoins, lstSchemaJcs, lstOrdBy, 1, top);
         }
 
@@ -587,7 +587,7 @@ t.{0} LunaAn, v.{1} Stare, {2} CPlatitor", sp.LunaAn.ColumnName, spv.Stare.Colum
                 @"    AND " + m_schema.LunaAn.ColumnName + " BETWEEN '" + from.ToString("yyyy-MM-dd HH:mm:ss") + "' AND '" + to.ToString("yyyy-MM-dd HH:mm:ss") + "' ",
             };
 
-            DataAccessReader<Compute.StatePersonalRow> reader = new DataAccessReader<Compute.StatePersonalRow>(WinSalFactory.GetDataHelper());
+            DataAccessReader<Compute.StatePersonalRow> reader = new DataAccessReader<Compute.StatePersonalRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(m_schema, null, schemaJcs, this.GetOrderByReplacement(m_schema), 1);
         }
 
@@ -619,7 +619,7 @@ t.{0} LunaAn, v.{1} Stare, {2} CPlatitor", sp.LunaAn.ColumnName, spv.Stare.Colum
         public Compute.StatePersonalRow Select(int statPersoanalId)
         {
             List<string> lstSchemaJcs = new List<string>() { "    AND " + m_schema.IdStatPersonal.ColumnName + " = " + statPersoanalId };
-            DataAccessReader<Compute.StatePersonalRow> reader = new DataAccessReader<Compute.StatePersonalRow>(WinSalFactory.GetDataHelper());
+            DataAccessReader<Compute.StatePersonalRow> reader = new DataAccessReader<Compute.StatePersonalRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<Compute.StatePersonalRow> list = reader.Search(m_schema, lstSchemaJcs, 0);
             // Both zero and several matching rows throw. The row that is returned already carries
             // the state and comments of its current version.
@@ -651,7 +651,7 @@ t.{0} LunaAn, v.{1} Stare, {2} CPlatitor", sp.LunaAn.ColumnName, spv.Stare.Colum
             join.AddSelectColumn(joinTable.Stare);
             List<JoinContainer> lstJoin = new List<JoinContainer>() { join };
 
-            DataAccess dAccess = new DataAccess(WinSalFactory.GetDataHelper());
+            DataAccess dAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dAccess.SelectCount(schema, lstJoin, lstSchemaJcs);
         }
 
@@ -677,7 +677,7 @@ t.{0} LunaAn, v.{1} Stare, {2} CPlatitor", sp.LunaAn.ColumnName, spv.Stare.Colum
             List<JoinContainer> lstJoins = this.GetJoinConditions(m_schema);
             List<DBColumn> lstOrdBy = this.GetOrderByReplacement(m_schema);
             
-            DataAccessReader<Compute.StatePersonalRow> reader = new DataAccessReader<Compute.StatePersonalRow>(WinSalFactory.GetDataHelper());
+            DataAccessReader<Compute.StatePersonalRow> reader = new DataAccessReader<Compute.StatePersonalRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(m_schema, lstJoins, lstSchemaJcs, lstOrdBy, 1, null);
 
         }

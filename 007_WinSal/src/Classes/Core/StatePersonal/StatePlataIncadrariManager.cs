@@ -467,7 +467,7 @@ namespace WinSal.Classes.Core.StatePersonal
             // A missing id throws, so callers never receive null from Select.
             if (rows.Count != 1)
             {
-                throw new Exception(Resurse.EDSD_3236);
+                throw new Exception(Mesaje.EDSD_3236);
             }
             // Timesheets are fetched by person only, with the statement id passed as null. Every
             // timesheet of that person is loaded, then matched to this row by IncadrareId.

@@ -16,6 +16,7 @@ using System.Data;
 using System.Runtime.CompilerServices;
 using WinSal.Classes.DataMapper.StatePersonal;
 using Compute.Row.StatPlata;
+using WinSal.Resources;
 
 namespace WinSal.Classes.Core.StatePersonal
 {
@@ -44,7 +45,7 @@ namespace WinSal.Classes.Core.StatePersonal
             string where = string.Format("WHERE [sp].[{0}] = {1}", statePlataSchema.IDStatPlata.ColumnName, idStatPlata);
             string order = string.Format("ORDER BY spv.{0}", statePlataVersiuniSchema.Versiune.ColumnName);
             string sqlQuery = string.Format("Select {0} from [{1}] as [sp] {2} {3} {4}", columns, statePlataSchema.TableName, join, where, order);
-            DataAccess dataAccess = new DataAccess(SqlWrapper.GetInstance());
+            DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dataAccess.ExecuteQuery(sqlQuery);
         }
 
@@ -64,7 +65,7 @@ namespace WinSal.Classes.Core.StatePersonal
             string where = string.Format("WHERE [sp].[{0}] = {1}", statePlataSchema.IDStatPlata.ColumnName, idStatPlata);
             string order = string.Format("ORDER BY spv.{0}", statePlataVersiuniSchema.Versiune.ColumnName);
             string sqlQuery = string.Format("Select {0} from [{1}] as [sp] {2} {3} {4}", columns, statePlataSchema.TableName, join, where, order);
-            DataAccess dataAccess = new DataAccess(SqlWrapper.GetInstance());
+            DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dataAccess.ExecuteQuery(sqlQuery);
         }
 
@@ -84,7 +85,7 @@ namespace WinSal.Classes.Core.StatePersonal
             string where = string.Format("WHERE [sp].[{0}] = {1}", statePlataSchema.IDStatPlata.ColumnName, idStatPlata);
             string order = string.Format("ORDER BY spv.{0}", statePlataVersiuniSchema.Versiune.ColumnName);
             string sqlQuery = string.Format("Select {0} from [{1}] as [sp] {2} {3} {4}", columns, statePlataSchema.TableName, join, where, order);
-            DataAccess dataAccess = new DataAccess(SqlWrapper.GetInstance());
+            DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dataAccess.ExecuteQuery(sqlQuery);
         }
 
@@ -100,7 +101,7 @@ namespace WinSal.Classes.Core.StatePersonal
             string order = string.Format("ORDER BY spv.{0}", statAvansVersiuneSchema.Versiune.ColumnName);
 
             string sqlQuery = string.Format("Select {0} from [{1}] as [sp] {2} {3} {4}", columns, statAvansSchema.TableName, join, where, order);
-            DataAccess dataAccess = new DataAccess(SqlWrapper.GetInstance());
+            DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dataAccess.ExecuteQuery(sqlQuery);
         }
 
@@ -120,7 +121,7 @@ namespace WinSal.Classes.Core.StatePersonal
             string where = string.Format("WHERE [sp].[{0}] = {1}", statePlataSchema.IDStatPlata.ColumnName, idStatPlata);
             string order = string.Format("ORDER BY spv.{0}", statePlataVersiuniSchema.Versiune.ColumnName);
             string sqlQuery = string.Format("Select {0} from [{1}] as [sp] {2} {3} {4}", columns, statePlataSchema.TableName, join, where, order);
-            DataAccess dataAccess = new DataAccess(SqlWrapper.GetInstance());
+            DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dataAccess.ExecuteQuery(sqlQuery);
         }
 
@@ -145,7 +146,7 @@ namespace WinSal.Classes.Core.StatePersonal
             // not restrict the rows returned.
             string sqlQuery = String.Format("Select {0} from [{1}] as [sp] {2} {3}", columns, statePlataSchema.TableName, join, order);
 
-            DataAccess dataAccess = new DataAccess(SqlWrapper.GetInstance());
+            DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dataAccess.ExecuteQuery(sqlQuery);
         }
 
@@ -166,7 +167,7 @@ namespace WinSal.Classes.Core.StatePersonal
             string where = string.Format("WHERE [sp].[{0}] = {1}", statePlataSchema.IDStatPlata.ColumnName, idStatPlata);
             string order = string.Format("ORDER BY spv.{0}", statePlataVersiuniSchema.Versiune.ColumnName);
             string sqlQuery = string.Format("Select {0} from [{1}] as [sp] {2} {3} {4}", columns, statePlataSchema.TableName, join, where, order);
-            DataAccess cda = new DataAccess(SqlWrapper.GetInstance());
+            DataAccess cda = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             DataTable stateTable = cda.ExecuteQuery(sqlQuery);
             // Only the first row's state is checked and overwritten; an empty result makes Rows[0]
             // throw before this point.
@@ -259,7 +260,7 @@ namespace WinSal.Classes.Core.StatePersonal
             overAllSql = string.Format("SELECT SUM({0})  as {0} FROM {1} {2}", what, join1, where1);
 
 
-            DataAccess da = new DataAccess(SqlWrapper.GetInstance());
+            DataAccess da = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             System.Data.DataTable statPlata = da.ExecuteQuery(overAllSql);
             // SUM yields NULL when no rows match, so a DBNull result is reported as 0 rather than
             // cast.
@@ -408,7 +409,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 where.Add(schema.TipStatPlata.ToSqlWhere((int)tipStat.Value));
             where.Add(schema.IDStatPlata.ToSqlMax());//daca mai sunt N random cu acleasi selectii, ar trebui luat si-l pe ultimul
             List<JoinContainer> joins = AddJoin(schema);
-            DataAccessReader<StatePlataRow> dar = new DataAccessReader<StatePlataRow>(SqlWrapper.GetInstance());
+            DataAccessReader<StatePlataRow> dar = new DataAccessReader<StatePlataRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<StatePlataRow> items = dar.Search(schema, joins, where, null, 0, 1);
             if (items.Count == 1)
                 return items[0];
@@ -429,7 +430,7 @@ namespace WinSal.Classes.Core.StatePersonal
             List<string> where = new List<string>() { schema.IDStatPersonal.ToSqlWhere(statPersonalId), schemaVersiune.Stare.ToSqlWhere(5),schema.TipStatPlata.ToSqlWhere(3) };
             where.Add(schema.IDStatPlata.ToSqlMax());//daca mai sunt N random cu acleasi selectii, ar trebui luat si-l pe ultimul
             List<JoinContainer> joins = AddJoin(schema);
-            DataAccessReader<StatePlataRow> dar = new DataAccessReader<StatePlataRow>(SqlWrapper.GetInstance());
+            DataAccessReader<StatePlataRow> dar = new DataAccessReader<StatePlataRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<StatePlataRow> items = dar.Search(schema, joins, where, null, 0, 1);
             if (items.Count == 1)
                 return items[0];
@@ -465,7 +466,7 @@ namespace WinSal.Classes.Core.StatePersonal
             where.Add("ORDER BY " + schema.IDStatPlata.ColumnName + " " + orderByIdDir + " ");
 
             List<JoinContainer> joins = AddJoin(schema);
-            DataAccessReader<StatePlataRow> dar = new DataAccessReader<StatePlataRow>(SqlWrapper.GetInstance());
+            DataAccessReader<StatePlataRow> dar = new DataAccessReader<StatePlataRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dar.Search(schema, joins, where, null, 0, top);
         }
 
@@ -479,7 +480,7 @@ namespace WinSal.Classes.Core.StatePersonal
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<StatePlataRow> Search(DateTime? lunaAn, TipStatDePlata? tipStat, int? an)
         {
-            return Search((SqlCEWrapper)SqlWrapper.GetInstance(), lunaAn, tipStat, an);
+            return Search((SqlCEWrapper)WinSal.Classes.Database.DatabaseHelper.GetWrapper(), lunaAn, tipStat, an);
         }
 
         /// <summary>
@@ -535,12 +536,12 @@ namespace WinSal.Classes.Core.StatePersonal
             StatePlataSchema schema = new StatePlataSchema();
             List<string> where = new List<string>() { schema.IDStatPlata.ToSqlWhere(idStatPlata) };
             List<JoinContainer> joins = AddJoin(schema);
-            DataAccessReader<StatePlataRow> dar = new DataAccessReader<StatePlataRow>(SqlWrapper.GetInstance());
+            DataAccessReader<StatePlataRow> dar = new DataAccessReader<StatePlataRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<StatePlataRow> items = dar.Search(schema, joins, where, null, 0, 1);
             if (items.Count == 1)
                 return items[0];
             // A missing id throws an exception instead of returning null.
-            throw new Exception(Messages.EDSD_3236);
+            throw new Exception(Mesaje.EDSD_3236);
         }
 
         /// <summary>
@@ -554,11 +555,11 @@ namespace WinSal.Classes.Core.StatePersonal
             StatePlataSchema schema = new StatePlataSchema();
             List<string> where = new List<string>() { schema.StatDiferenteId.ToSqlWhere(statDiferenteId) };
             List<JoinContainer> joins = this.AddJoin(schema);
-            DataAccessReader<StatePlataRow> dar = new DataAccessReader<StatePlataRow>(SqlWrapper.GetInstance());
+            DataAccessReader<StatePlataRow> dar = new DataAccessReader<StatePlataRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<StatePlataRow> items = dar.Search(schema, joins, where, null, 0, 1);
             if (items.Count == 1)
                 return items[0];
-            throw new Exception(Messages.EDSD_3236);
+            throw new Exception(Mesaje.EDSD_3236);
         }
 
         /// <summary>
@@ -584,7 +585,7 @@ namespace WinSal.Classes.Core.StatePersonal
             List<string> where = new List<string>() {_statePlataSchema.IDStatPersonal.ToSqlWhere(sPersonal.IdStatPersonal) };
             if (tipStat.HasValue)
                 where.Add(_statePlataSchema.TipStatPlata.ToSqlWhere((int)tipStat.Value));
-            DataAccessReader<StatePlataRow> dar = new DataAccessReader<StatePlataRow>(SqlWrapper.GetInstance());
+            DataAccessReader<StatePlataRow> dar = new DataAccessReader<StatePlataRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // No joins are made here, so the month and server id are copied from sPersonal
             // afterwards.
             List<StatePlataRow> items = dar.Search(_statePlataSchema, null, where, null, 0);
@@ -610,7 +611,7 @@ namespace WinSal.Classes.Core.StatePersonal
             {
                 List<string> where = new List<string>() { _statePlataSchema.IDStatPersonal.ToSqlWhere(sPersonal[0].IdStatPersonal) };
                 where.Add(_statePlataSchema.TipStatPlata.ToSqlWhere((int)tipStat));
-                DataAccessReader<StatePlataRow> dar = new DataAccessReader<StatePlataRow>(SqlWrapper.GetInstance());
+                DataAccessReader<StatePlataRow> dar = new DataAccessReader<StatePlataRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
                 List<StatePlataRow> items = dar.Search(_statePlataSchema, null, where, null, 0);
                 AddPersonal(items, sPersonal[0]);
                 return items;
@@ -635,7 +636,7 @@ namespace WinSal.Classes.Core.StatePersonal
                                                             pSchema.LunaAn.ColumnName + "]<=  '" + to.ToString(Context.SQLDateFormat) + " ' " };
             List<JoinContainer> joins = AddJoin(_statePlataSchema);
             List<DBColumn> orderColumns = new List<DBColumn>() { _statePlataSchema.IDStatPlata };
-            DataAccessReader<StatePlataRow> dar = new DataAccessReader<StatePlataRow>(SqlWrapper.GetInstance());
+            DataAccessReader<StatePlataRow> dar = new DataAccessReader<StatePlataRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dar.Search(_statePlataSchema, joins, where, orderColumns);
         }
 
@@ -679,7 +680,7 @@ namespace WinSal.Classes.Core.StatePersonal
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void UpdateStatePlataAnterioare(Dictionary<int, int> statePlataAnterioare)
         {
-            DataAccess dataAccess = new DataAccess(SqlWrapper.GetInstance());
+            DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             UpdateStatePlataAnterioare(statePlataAnterioare, dataAccess);
         }
 
@@ -768,7 +769,7 @@ namespace WinSal.Classes.Core.StatePersonal
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void UpdateStatus(int idStatPlata, StatusStat newStatus, TipTrimitere commMethod, int? version, string comment, string controlCode)
         {
-            DataAccess cda = new DataAccess(SqlWrapper.GetInstance());
+            DataAccess cda = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             UpdateStatus(idStatPlata, newStatus, commMethod, version, comment, controlCode, cda);
         }
 
@@ -805,7 +806,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 version = spr.VersiuneCurenta;
             List<StatePlataVersiuneRow> statPlataVersiuneRows = stvm.SelectVersiuniPlata(spr.IDStatPlata, version.Value);
             if (statPlataVersiuneRows == null || statPlataVersiuneRows.Count == 0)
-                throw new Exception(String.Format(Messages.EDSD_3325, version.Value));
+                throw new Exception(String.Format(Mesaje.EDSD_3325, version.Value));
 
             // When several rows share a version, the last one returned is the one that gets
             // updated.
@@ -867,7 +868,7 @@ namespace WinSal.Classes.Core.StatePersonal
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Update(StatePlataRow spRow)
         {
-            DataAccess dataAccess = new DataAccess(SqlWrapper.GetInstance());
+            DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             Update(spRow, dataAccess);
         }
 
@@ -884,7 +885,7 @@ namespace WinSal.Classes.Core.StatePersonal
             StatePlataVersiuneManager stavm = new StatePlataVersiuneManager();
             List<StatePlataVersiuneRow> statPlataVersiuni = stavm.SelectVersiuniPlata(spRow.IDStatPlata, spRow.VersiuneCurenta);
             if (statPlataVersiuni == null || statPlataVersiuni.Count == 0)
-                throw new Exception(String.Format(Messages.EDSD_3325, spRow.VersiuneCurenta));
+                throw new Exception(String.Format(Mesaje.EDSD_3325, spRow.VersiuneCurenta));
             // All three fields are set on the last row of the current version before the
             // transaction starts, so they are stored together with the server id.
             statPlataVersiuni[statPlataVersiuni.Count - 1].Stare = (int)StatusStat.Trimis;
@@ -894,7 +895,7 @@ namespace WinSal.Classes.Core.StatePersonal
             ISqlWrapper sqlWrapper = null;
             try
             {
-                sqlWrapper = SqlWrapper.GetInstance();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 // The version update and the server id update either commit together or are rolled
                 // back together.
                 sqlWrapper.BeginTransaction();
@@ -954,11 +955,11 @@ namespace WinSal.Classes.Core.StatePersonal
             // Only a rejected statement that is still marked usable can be closed. Any other
             // statement raises EduSalException.
             if (spl == null || spl.Stare != (int)StatusStat.Respins || spl.Utilizabil == false)
-                throw new EduSalException(Messages.EDSD_0283);
+                throw new EduSalException(Mesaje.EDSD_0283);
             StatePlataVersiuneManager svm = new StatePlataVersiuneManager();
             List<StatePlataVersiuneRow> vs = svm.SelectVersiuniPlata(spl.IDStatPlata, spl.VersiuneCurenta);
             if (vs == null || vs.Count == 0)
-                throw new Exception(Messages.EDSD_3327);
+                throw new Exception(Mesaje.EDSD_3327);
             StatePlataCloseManager cmanag = StatePlataCloseManager.Init(spl);
             cmanag.CloseStatPlata();
         }

@@ -105,9 +105,9 @@ namespace WinSal.Classes.Core.Taxe
             // On a difference statement (type 2) the details are matched by person against the
             // current statement, and each person's payment mode is copied from there. The Card and
             // Numerar totals split the remaining pay by that mode.
-            if (AppCache.GetStatPlataCurenta().TipStatPlata == 2)
+            if (Globals.GetStatPlata().TipStatPlata == 2)
             {
-                List<StatPlataDetaliiSursaFinantareRow> allDetailsFaraDG = allValuesManager.SearchWithIncadrareaPrincipala(AppCache.GetStatPlataCurenta().IDStatPlata, idSursaFinantare);
+                List<StatPlataDetaliiSursaFinantareRow> allDetailsFaraDG = allValuesManager.SearchWithIncadrareaPrincipala(Globals.GetStatPlata().IDStatPlata, idSursaFinantare);
                 for (int i = 0; i < allDetails.Count; i++)
                 {
                     for (int j = 0; j < allDetailsFaraDG.Count; j++)
@@ -126,9 +126,9 @@ namespace WinSal.Classes.Core.Taxe
             List<TaxeRow> taxeAll = new List<TaxeRow>();
             // Tax rows are gathered for every cached education level. The level filter given to
             // the caller is applied later, inside InitRaport.
-            for (int i = 0; i < AppCache.GetCategoriiInvatamant().Count; i++)
+            for (int i = 0; i < Globals.GetCategoriiInvatamant().Count; i++)
             {
-                List<TaxeRow> taxe = new TaxeManager().Search(idStatPlata, idSursaFinantare, AppCache.GetCategoriiInvatamant()[i].Value);
+                List<TaxeRow> taxe = new TaxeManager().Search(idStatPlata, idSursaFinantare, Globals.GetCategoriiInvatamant()[i].Value);
                 taxeAll.AddRange(taxe);
             }
 
@@ -187,7 +187,7 @@ namespace WinSal.Classes.Core.Taxe
 
         public System.Data.DataTable GetRaportTaxeDetalii(TaxePrintRow printItem)
         {
-            DecimalManager decMan = new DecimalManager(AppCache.GetSetariZecimale());
+            DecimalManager decMan = new DecimalManager(SelneRia.Cache.RunningCulture);
             string szQuery = string.Format (
     @"IF EXISTS (SELECT NAME FROM SYSOBJECTS WHERE [NAME] = 'WS_RAPORT_TAXE_DETALII' AND [XTYPE] = 'P')
         DROP PROCEDURE WS_RAPORT_TAXE_DETALII"
@@ -216,7 +216,7 @@ namespace WinSal.Classes.Core.Taxe
         /// </summary>
         public System.Data.DataTable GetRaportTaxeDetalii_2_10(List<TaxePrintRow> printItemList)
         {            
-            DecimalManager decMan = new DecimalManager(AppCache.GetSetariZecimale());
+            DecimalManager decMan = new DecimalManager(SelneRia.Cache.RunningCulture);
             DataAccess da = new DataAccess(DalBase.GetConnectionString());
             System.Data.DataTable dt = null;
 
@@ -237,7 +237,7 @@ namespace WinSal.Classes.Core.Taxe
             @"IF EXISTS (SELECT NAME FROM SYSOBJECTS WHERE [NAME] = 'WS_RAPORT_TAXE_DETALII' AND [XTYPE] = 'P')
                 DROP PROCEDURE WS_RAPORT_TAXE_DETALII"
                         , printItem.IdNivelInvatamant
-                        , AppCache.GetCategoriiInvatamant().FirstOrDefault(x => x.Value == printItem.IdNivelInvatamant).Text
+                        , Globals.GetCategoriiInvatamant().FirstOrDefault(x => x.Value == printItem.IdNivelInvatamant).Text
 
                         , decMan.DecimalToString10(printItem.ContIndPensie)
                         , decMan.DecimalToString10(printItem.ContIndPensie)
@@ -305,7 +305,7 @@ namespace WinSal.Classes.Core.Taxe
             // Separate instance that holds the school and month data. It is used for every recap
             // built below.
             SituatieRecapitulativaManager situatie = new SituatieRecapitulativaManager(idStatPlata, AppCache.GetSetariGenerale().CodScoala,
-                AppCache.GetSetariGenerale().DenumireScoala, AppCache.GetStatPlataCurenta().NrZileLucratoare, AppCache.GetLunaCurenta().LunaAn);
+                AppCache.GetSetariGenerale().DenumireScoala, Globals.GetStatPlata().NrZileLucratoare, AppCache.GetLunaCurenta().LunaAn);
             return GetRecapitulatii(valRealizate, taxe, situatie);
         }
 
@@ -426,7 +426,7 @@ namespace WinSal.Classes.Core.Taxe
                     surse.Add(taxa.IdNomSursaFinantare);
             }
 
-            foreach (INomRow sursa in AppCache.GetSurseFinantare())
+            foreach (INomRow sursa in Globals.GetSurseFinantare())
             {
                 if (!surse.Contains(sursa.Value))
                     continue;
@@ -435,7 +435,7 @@ namespace WinSal.Classes.Core.Taxe
                 // source throws when Value is read.
                 List<StatPlataDetaliiSursaFinantareRow> detaliiSursa = valRealizate.FindAll(x => x.IDStatPlataIncadrare == 0 && x.IdNomSursaFinantare.Value == sursa.Value);
                 List<TaxeRow> taxeSursa = new List<TaxeRow>();
-                foreach (INomRow categorie in AppCache.GetCategoriiInvatamant())
+                foreach (INomRow categorie in Globals.GetCategoriiInvatamant())
                 {
                     foreach (TaxeRow taxa in taxe)
                     {
@@ -453,7 +453,7 @@ namespace WinSal.Classes.Core.Taxe
                 recapitulatieSursa.CategorieInvatamantId = decimal.Zero;
                 recapitulatii.Add(recapitulatieSursa);
 
-                foreach (INomRow categorie in AppCache.GetCategoriiInvatamant())
+                foreach (INomRow categorie in Globals.GetCategoriiInvatamant())
                 {
                     foreach (TaxeRow taxa in taxe)
                     {
@@ -549,11 +549,11 @@ namespace WinSal.Classes.Core.Taxe
             RecapitulatieTaxeRow report = new RecapitulatieTaxeRow();
             Dictionary<int, TaxeRow> taxeIF = new Dictionary<int, TaxeRow>();
 
-            UserFormsFilter filter = new UserFormsFilter() { StatPlataId = AppCache.GetStatPlataCurenta().IDStatPlata };
+            UserFormsFilter filter = new UserFormsFilter() { StatPlataId = Globals.GetStatPlata().IDStatPlata };
             List<UserFormsRow> forms = new UserFormsManager().Search(filter);
 
             //--->Pt. statul de diferente verificam daca se foloseste ActualValue sau DiffValue in Total
-            bool esteSumeDG = AppCache.GetStatPlataCurenta().TipStatPlata == 2 && this.idStatPlataOrig == AppCache.GetStatPlataCurenta().StatDiferenteId;
+            bool esteSumeDG = Globals.GetStatPlata().TipStatPlata == 2 && this.idStatPlataOrig == Globals.GetStatPlata().StatDiferenteId;
 
             foreach (StatPlataDetaliiSursaFinantareRow data in allDetails)
             {

@@ -19,6 +19,7 @@ using WinSal.Classes.Core.FactoryClasses;
 using WinSal.Classes.Core.StatPlata.Incadrari.UI;
 using WinSal.Classes.Core.ConturiBancare.UI;
 using WinSal.Classes.Core.PersoaneIntretinere.UI;
+using WinSal.Resources;
 
 namespace WinSal.Classes.Core.UI {
 	public abstract partial class PersonEditManager {
@@ -222,18 +223,18 @@ namespace WinSal.Classes.Core.UI {
 			if (detRow.SporVechimeInMuncaPr < 0m || detRow.SporVechimeInMuncaPr > (decimal)MaximumPercentage) {
 				// Errors are keyed by field, so a later check on the same field overwrites this
 				// message instead of adding a second one.
-				returnResult[EduSalConstantsUtil.Sporvechimeinmuncapr] = String.Format(LocalMessages.EDSD_0048, MaximumPercentage);
+				returnResult[EduSalConstantsUtil.Sporvechimeinmuncapr] = String.Format(Mesaje.EDSD_0048, MaximumPercentage);
 			}
 
 			if (detRow.IndemnizatieDirigentiePr > 0m) {
 				if (detRow.IDNomCategorieAngajare != 1) {
-					returnResult[EduSalConstantsUtil.Indemnizatiedirigentiepr] = LocalMessages.EDSD_0196;
+					returnResult[EduSalConstantsUtil.Indemnizatiedirigentiepr] = Mesaje.EDSD_0196;
 				}
 			}
 
 			if (detRow.IndemnizatieZoneIzolatePr > 0m) {
 				if (detRow.IDNomCategorieAngajare != 1) {
-					returnResult[EduSalConstantsUtil.Indemnizatiezoneizolatepr] = LocalMessages.EDSD_0197;
+					returnResult[EduSalConstantsUtil.Indemnizatiezoneizolatepr] = Mesaje.EDSD_0197;
 				}
 			}
 
@@ -273,7 +274,7 @@ namespace WinSal.Classes.Core.UI {
 				// or its minimum equivalent; any other value reports both bounds.
 				if (detRow.SporVechimeInMuncaPr != nomGradatie.SporVechimeInMuncaEchivalent) {
 					if (detRow.SporVechimeInMuncaPr != nomGradatie.MinSporVechimeInMuncaEchivalent) {
-						returnResult[EduSalConstantsUtil.Sporvechimeinmuncapr] = String.Format(LocalMessages.EDSD_0048m5, nomGradatie.MinSporVechimeInMuncaEchivalent, nomGradatie.SporVechimeInMuncaEchivalent);
+						returnResult[EduSalConstantsUtil.Sporvechimeinmuncapr] = String.Format(Mesaje.EDSD_0048m5, nomGradatie.MinSporVechimeInMuncaEchivalent, nomGradatie.SporVechimeInMuncaEchivalent);
 					}
 				}
 
@@ -290,10 +291,10 @@ namespace WinSal.Classes.Core.UI {
 									// If the previous step is the last entry, there is no next
 									// step to move to. The row gets a separate error, and the loop
 									// stops before reading past the end of the list.
-									if (i == (nomGradatieList.Count - 1)) { returnResult[EduSalConstantsUtil.IdNomGradatie2011] = String.Format(LocalMessages.EDSD_0042, nomGradatie2011.NumeGradatie); break; }
+									if (i == (nomGradatieList.Count - 1)) { returnResult[EduSalConstantsUtil.IdNomGradatie2011] = String.Format(Mesaje.EDSD_0042, nomGradatie2011.NumeGradatie); break; }
 									NomGradatieRow gradatieUrmatoare = nomGradatieList[i + 1];
 									if (gradatieUrmatoare.IdGradatie != detRow.IdNomGradatie) {
-										returnResult[EduSalConstantsUtil.IdNomGradatie2011] = String.Format(LocalMessages.EDSD_0043, nomGradatie2011.NumeGradatie, gradatieUrmatoare.NumeGradatie);
+										returnResult[EduSalConstantsUtil.IdNomGradatie2011] = String.Format(Mesaje.EDSD_0043, nomGradatie2011.NumeGradatie, gradatieUrmatoare.NumeGradatie);
 									}
 									break;
 								}
@@ -310,7 +311,7 @@ namespace WinSal.Classes.Core.UI {
 
 				// validari juridice sporuri
 				if (detRow.SporNoapte2010 > detRow.MaxNoaptePrevizionat) {
-					returnResult[EduSalConstantsUtil.SporNoapte2010] = String.Format(LocalMessages.EDSD_0045, Convert.ToInt32(detRow.MaxNoaptePrevizionat));
+					returnResult[EduSalConstantsUtil.SporNoapte2010] = String.Format(Mesaje.EDSD_0045, Convert.ToInt32(detRow.MaxNoaptePrevizionat));
 				}
 
 				if (detRow.IDNomCategorieAngajare == 3) {
@@ -321,7 +322,7 @@ namespace WinSal.Classes.Core.UI {
 			}
 			else {
 				if (detRow.SporNoaptePrevizionat > detRow.MaxNoaptePrevizionat) {
-					returnResult[EduSalConstantsUtil.SporNoaptePrevizionat] = String.Format(LocalMessages.EDSD_0045, Convert.ToInt32(detRow.MaxNoaptePrevizionat));
+					returnResult[EduSalConstantsUtil.SporNoaptePrevizionat] = String.Format(Mesaje.EDSD_0045, Convert.ToInt32(detRow.MaxNoaptePrevizionat));
 				}
 			}
 
@@ -329,7 +330,7 @@ namespace WinSal.Classes.Core.UI {
 			// separate night limit is also enforced.
 			if (Convert.ToInt32(EduSalConfig.GetVersiuneProgram()) >= 84) {
 				if (detRow.SporNoaptePrevizionatL153 > detRow.MaxNoaptePrevizionatL153) {
-					returnResult[EduSalConstantsUtil.SporNoaptePrevizionatL153] = String.Format(LocalMessages.EDSD_0045, Convert.ToInt32(detRow.MaxNoaptePrevizionatL153));
+					returnResult[EduSalConstantsUtil.SporNoaptePrevizionatL153] = String.Format(Mesaje.EDSD_0045, Convert.ToInt32(detRow.MaxNoaptePrevizionatL153));
 				}
 			}
 
@@ -337,19 +338,19 @@ namespace WinSal.Classes.Core.UI {
 			// rather than treated as zero.
 			if (detRow.MaxSporPredateSimultana != null) {
 				if (detRow.SporPredareSimultanaCuvenit > detRow.MaxSporPredateSimultana) {
-					returnResult[EduSalConstantsUtil.SporPredareSimultanaCuvenit] = String.Format(LocalMessages.EDSD_0046, DecimalManager.DecimalToString10(detRow.MaxSporPredateSimultana, CInfo));
+					returnResult[EduSalConstantsUtil.SporPredareSimultanaCuvenit] = String.Format(Mesaje.EDSD_0046, DecimalManager.DecimalToString10(detRow.MaxSporPredateSimultana, CInfo));
 				}
 			}
 
 			if(detRow.MaxSporNevazatori != null) {
 				if (detRow.SporNevazatoriCuvenit > detRow.MaxSporNevazatori) {
-					returnResult[EduSalConstantsUtil.SporNevazatoriCuvenit] = String.Format(LocalMessages.EDSD_0046, DecimalManager.DecimalToString10(detRow.MaxSporNevazatori, CInfo));
+					returnResult[EduSalConstantsUtil.SporNevazatoriCuvenit] = String.Format(Mesaje.EDSD_0046, DecimalManager.DecimalToString10(detRow.MaxSporNevazatori, CInfo));
 				}
 			}
 
 			if (detRow.MaxSporConditiiPericuloase != null) {
 				if (detRow.SporConditiiPericuloaseCuvenit > detRow.MaxSporConditiiPericuloase.Value) {
-					returnResult[EduSalConstantsUtil.SporConditiiPericuloaseCuvenit] = String.Format(LocalMessages.EDSD_0046, DecimalManager.DecimalToString10(detRow.MaxSporConditiiPericuloase, CInfo));
+					returnResult[EduSalConstantsUtil.SporConditiiPericuloaseCuvenit] = String.Format(Mesaje.EDSD_0046, DecimalManager.DecimalToString10(detRow.MaxSporConditiiPericuloase, CInfo));
 				}
 			}
 
@@ -367,7 +368,7 @@ namespace WinSal.Classes.Core.UI {
 				}
 				
 				if (detRow.SporConditiiPericuloaseCuvenit > maxSporConditiiPericuloase) {
-					returnResult[EduSalConstantsUtil.SporConditiiPericuloaseCuvenit] = String.Format(LocalMessages.EDSD_0046, DecimalManager.DecimalToString10(maxSporConditiiPericuloase, CInfo));
+					returnResult[EduSalConstantsUtil.SporConditiiPericuloaseCuvenit] = String.Format(Mesaje.EDSD_0046, DecimalManager.DecimalToString10(maxSporConditiiPericuloase, CInfo));
 				}
 			}
 
@@ -375,8 +376,8 @@ namespace WinSal.Classes.Core.UI {
 			// null here.
 			if (detRow.PersHandicapMediu.Value) {
 				if (detRow.IdTipScutireImpozit.Value == 1) {
-					returnResult[EduSalConstantsUtil.PersHandicapMediu] = String.Format(LocalMessages.EDSD_0137);
-					returnResult[EduSalConstantsUtil.PersHandicapGrad3] = String.Format(LocalMessages.EDSD_0139);
+					returnResult[EduSalConstantsUtil.PersHandicapMediu] = String.Format(Mesaje.EDSD_0137);
+					returnResult[EduSalConstantsUtil.PersHandicapGrad3] = String.Format(Mesaje.EDSD_0139);
 				}
 			}
 
@@ -385,7 +386,7 @@ namespace WinSal.Classes.Core.UI {
 				// it. It applies from program version 200 on.
 				if (detRow.LiderSindicatOMed.GetValueOrDefault() && detRow.LiderSindicatOMEC == String.Empty) {
 					// Pentru angajatii lideri de sindicat care primesc acest spor este obligatoriu completarea campului 'Sindicat'
-					returnResult[EduSalConstantsUtil.LiderSindicatOMed] = String.Format(LocalMessages.EDSD_LiderSindicat);
+					returnResult[EduSalConstantsUtil.LiderSindicatOMed] = String.Format(Mesaje.EDSD_LiderSindicat);
 				}
 			}
 		}
@@ -401,7 +402,7 @@ namespace WinSal.Classes.Core.UI {
 
 				if (!String.IsNullOrEmpty(pString)) {
 					EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Warning,
-										  LocalMessages.EDSD_0005_HEADER,
+										  Mesaje.EDSD_0005_HEADER,
 										  pString);
 					// cancel is only ever set to true here, never reset, so a cancel already
 					// raised by an earlier caller is kept.

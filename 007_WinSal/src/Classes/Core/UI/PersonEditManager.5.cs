@@ -24,7 +24,7 @@ namespace WinSal.Classes.Core.UI
                 // For category 1 rows the chosen seniority must have a relation under regime L153.
                 // If it does not, the same message goes on all three seniority fields so that each
                 // one shows it.
-                if (EnviromentSetting.GetVersiuneLegislatie() >= VersiuneLegislatie.Versiunea154 && !Enumerable.Any(NomVechimeInvatamantRelationManager.GetAllRelations(), (u) => u.GuidId == row.IDNomVechimeInvatamant && u.Regim == RelationRowType.L153))
+                if (Globals.GetUIVersion() >= VersiuneLegislatie.Versiunea154 && !Enumerable.Any(NomVechimeInvatamantRelationManager.GetAllRelations(), (u) => u.GuidId == row.IDNomVechimeInvatamant && u.Regim == RelationRowType.L153))
                 {
                     dictEroriValidariRow["IDNomVechimeInEducatie"] = DeploymentConstants.MsgDDVechimeInEducatieInv;
                     dictEroriValidariRow["IDNomVechimeInEducatieOUG20"] = DeploymentConstants.MsgDDVechimeInEducatieInv;
@@ -34,10 +34,10 @@ namespace WinSal.Classes.Core.UI
 
             // From version 154 on, only the category 1 relation check above applies; the checks
             // against the previous month and the earlier values are skipped.
-            if (EnviromentSetting.GetVersiuneLegislatie() >= VersiuneLegislatie.Versiunea154)
+            if (Globals.GetUIVersion() >= VersiuneLegislatie.Versiunea154)
                 return;
 
-            if (EnviromentSetting.GetVersiuneLegislatie() >= VersiuneLegislatie.Versiunea103)
+            if (Globals.GetUIVersion() >= VersiuneLegislatie.Versiunea103)
             {
                 if(row.IDNomCategorieAngajare == 1) //DD
                 {
@@ -45,7 +45,7 @@ namespace WinSal.Classes.Core.UI
                     // Reference values come from the previous month's statement. With no statement
                     // found, idStat stays 0; if the lookups then return nothing, both reference
                     // values stay 0 and the comparisons below are skipped.
-                    var luna = EnviromentSetting.Instance.LunaAn.AddMonths(-1);
+                    var luna = Globals.GetStatPersonal().LunaAn.AddMonths(-1);
 
                     var stateExecutie = new StatePersonalManager().Search(luna.Month, luna.Year);
 
@@ -106,7 +106,7 @@ namespace WinSal.Classes.Core.UI
             }
 
             // The propagation checks are skipped for CSALR units. They run when no unit is set.
-            if (EnviromentSetting.Instance.Unit == null || EnviromentSetting.Instance.Unit.TipStatPlata != StatPlataDetaliiRow.TipStatePlata.CSALR)
+            if (Globals.GetStatPlata() == null || Globals.GetStatPlata().TipStatPlata != StatPlataDetaliiRow.TipStatePlata.CSALR)
             {
                 // A higher seniority than the earlier value is an error when the L153 seniority
                 // did not change with it.
@@ -148,7 +148,7 @@ namespace WinSal.Classes.Core.UI
             {
                 dictEroriValidariRow["NormaDegrevare"] = DeploymentConstants.EDSD_3425;
             }
-            else if (row.NormaDegrevare > 0 && row.IDNomCategorieAngajare == 1 && EnviromentSetting.TipUnitate == ComputeSalary_2_11.UnitateCJRAE)
+            else if (row.NormaDegrevare > 0 && row.IDNomCategorieAngajare == 1 && Globals.TipUnitate == ComputeSalary_2_11.UnitateCJRAE)
             {
                 // CJRAE units must have both the contract number and the contract date for a
                 // relief fraction in category 1.
@@ -174,7 +174,7 @@ namespace WinSal.Classes.Core.UI
                 dictEroriValidariRow["NormaCumul"] = DeploymentConstants.EDSD_3017;
             }
 
-            if(EnviromentSetting.GetVersiuneLegislatie() >= VersiuneLegislatie.Versiunea163)
+            if(Globals.GetUIVersion() >= VersiuneLegislatie.Versiunea163)
             {
                 // Value throws if either grid salary is null. Both values being 0 puts the same
                 // message on both fields.
@@ -188,7 +188,7 @@ namespace WinSal.Classes.Core.UI
 
             // This cap applies only from version 187 up to, but not including, 206. From 206 the
             // rule below replaces it.
-            if(EnviromentSetting.GetVersiuneLegislatie() >= VersiuneLegislatie.Versiunea187 && EnviromentSetting.GetVersiuneLegislatie() < VersiuneLegislatie.Versiunea206)
+            if(Globals.GetUIVersion() >= VersiuneLegislatie.Versiunea187 && Globals.GetUIVersion() < VersiuneLegislatie.Versiunea206)
             {
                 if (row.SporPracticaPedagogicaPr.Value > 0)
                 {
@@ -227,7 +227,7 @@ namespace WinSal.Classes.Core.UI
 
             }
 
-            if (EnviromentSetting.GetVersiuneLegislatie() >= VersiuneLegislatie.Versiunea206)
+            if (Globals.GetUIVersion() >= VersiuneLegislatie.Versiunea206)
             {
                 if (row.SporPracticaPedagogicaPr.Value > 0)
                 {
@@ -347,7 +347,7 @@ namespace WinSal.Classes.Core.UI
                 dictEroriValidariRow["NormaCumul"] = msg;
                 dictEroriValidariRow["NormaPlataCuOra"] = msg;
             }
-            else if (EnviromentSetting.GetVersiuneLegislatie() < VersiuneLegislatie.Versiunea77 && row.NormaCumul > 0)
+            else if (Globals.GetUIVersion() < VersiuneLegislatie.Versiunea77 && row.NormaCumul > 0)
             {
                 if (row.IDNomCategorieAngajare == 1)
                 {
@@ -378,7 +378,7 @@ namespace WinSal.Classes.Core.UI
                 dictEroriValidariRow["NormaDegrevare"] = msg;
             }
 
-            if (EnviromentSetting.GetVersiuneLegislatie() >= VersiuneLegislatie.Versiunea203)
+            if (Globals.GetUIVersion() >= VersiuneLegislatie.Versiunea203)
             {
                 if (row.PostRezervat == true)
                 {

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using WinSal.Classes.Core.ExceptiiScoala;
 using WinSal.Classes.Core.SystemParameters;
-using static EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS;
 using static LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41;
 using static sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82;
 
@@ -25,16 +24,16 @@ namespace WinSal.Classes.Core.UI
                 var totalsal = (decimal)0.3 * b.SalariuGrilaNormaCompleta.Value;
                 if (b.IDNomCategorieAngajare == 1)
                 {
-                    // hpDQpqf0kWq() is compared as an integer threshold throughout; higher values
+                    // Globals.GetUIVersion() is compared as an integer threshold throughout; higher values
                     // select a later salary basis, so the order of these checks matters (the 163
                     // test is only reached when the 84 reclassification test fails).
-                    if ((int)hpDQpqf0kWq() >= 79)
+                    if ((int)Globals.GetUIVersion() >= 79)
                     {
                         // Reclassified staff take the L153 grid salary from threshold 84 on, ahead
                         // of the 163 branch, even when 163 is also reached.
-                        if ((int)hpDQpqf0kWq() >= 84 && b.Reincadrare == true)
+                        if ((int)Globals.GetUIVersion() >= 84 && b.Reincadrare == true)
                                 totalsal = (decimal)0.3 * b.SalariuGrilaNormaCompletaL153.Value;
-                        else if ((int)hpDQpqf0kWq() >= 163)
+                        else if ((int)Globals.GetUIVersion() >= 163)
                             totalsal = (decimal)0.3 * b.SalariuTarifarNormatOUG57.Value;
                         else
                             totalsal = (decimal)0.3 * b.SalariuGrilaNormaCompletaOUG20.Value;
@@ -42,13 +41,13 @@ namespace WinSal.Classes.Core.UI
                 }
                 else if (b.IDNomCategorieAngajare == 2)
                 {
-                    if ((int)hpDQpqf0kWq() >= 79)
+                    if ((int)Globals.GetUIVersion() >= 79)
                     {
                         // Same order as category 1, but the L153 and OUG20 bases are scaled by
                         // 1.25 × 1.2 (1.5 overall); the OUG57 basis is not scaled.
-                        if ((int)hpDQpqf0kWq() >= 84 && b.Reincadrare == true)
+                        if ((int)Globals.GetUIVersion() >= 84 && b.Reincadrare == true)
                             totalsal = (decimal)0.3 * b.SalariuGrilaNormaCompletaL153.Value * (decimal)1.25 * (decimal)1.2;
-                        else if ((int)hpDQpqf0kWq() >= 163)
+                        else if ((int)Globals.GetUIVersion() >= 163)
                             totalsal = (decimal)0.3 * b.SalariuTarifarNormatOUG57.Value;
                         else
                             totalsal = (decimal)0.3 * b.SalariuGrilaNormaCompletaOUG20.Value * (decimal)1.25 * (decimal)1.2;
@@ -60,7 +59,7 @@ namespace WinSal.Classes.Core.UI
                 {
                         // Category 3 has no 79 threshold; its fallback chain multiplies to about
                         // 1.24 of the grid salary (0.75 × 1.15 × 1.08 × 1.074 × 1.12 × 1.15).
-                        if ((int)hpDQpqf0kWq() >= 84 && b.Reincadrare == true)
+                        if ((int)Globals.GetUIVersion() >= 84 && b.Reincadrare == true)
                             totalsal = (decimal)0.3 * b.SalariuGrilaNormaCompletaL153.Value;
                         else
                             totalsal = (decimal)0.3 * b.SalariuGrilaNormaCompleta.Value * (decimal)0.75 * (decimal)1.15 * (decimal)1.08 * (decimal)1.074 * (decimal)1.12 * (decimal)1.15;
@@ -73,7 +72,7 @@ namespace WinSal.Classes.Core.UI
                 {
                     // The OIPOSDRU flag only changes the last factor (1.10 instead of 1.15); a
                     // null flag is treated as false.
-                    if ((int)hpDQpqf0kWq() >= 84 && b.Reincadrare == true)
+                    if ((int)Globals.GetUIVersion() >= 84 && b.Reincadrare == true)
                             totalsal = (decimal)0.3 * b.SalariuGrilaNormaCompletaL153.Value;
                     else if (b.EsteOIPOSDRU != null && (bool)b.EsteOIPOSDRU)
                         totalsal = (decimal)0.3 * b.SalariuGrilaNormaCompleta.Value * (decimal)0.75 * (decimal)1.15 * (decimal)1.08 * (decimal)1.074 * (decimal)1.10;
@@ -87,22 +86,22 @@ namespace WinSal.Classes.Core.UI
 
                     // The L153 raise is checked against the same cap and writes the same key, so
                     // only one message remains if both exceed it.
-                    if ((int)hpDQpqf0kWq() >= 84 && b.MajorareSalarialaL153 > totalsal) 
+                    if ((int)Globals.GetUIVersion() >= 84 && b.MajorareSalarialaL153 > totalsal) 
                         e[X6rr9Nv6Sw7(132352)] = string.Format(EDSD_0307, Convert.ToInt32(totalsal));
             }
             // Hourly pay checks apply only below threshold 118; the upper limit applies to both
             // hourly fields whatever the period, while the negative checks depend on threshold 71.
-            if ((int)hpDQpqf0kWq() < 118 &&
-                ((int)hpDQpqf0kWq() < 71 && b.DrepturiCuvenitePlataCuOra < decimal.Zero ||
+            if ((int)Globals.GetUIVersion() < 118 &&
+                ((int)Globals.GetUIVersion() < 71 && b.DrepturiCuvenitePlataCuOra < decimal.Zero ||
                  b.DrepturiCuvenitePlataCuOra > maxPlataCuOra ||
-                 (int)hpDQpqf0kWq() >= 71 && b.DrepturiCuvenitePlataCuOraOUG20 < decimal.Zero ||
+                 (int)Globals.GetUIVersion() >= 71 && b.DrepturiCuvenitePlataCuOraOUG20 < decimal.Zero ||
                  b.DrepturiCuvenitePlataCuOraOUG20 > maxPlataCuOra))
             {
                 e[X6rr9Nv6Sw7(134992)] = EDSD_3109 + ValMaxSalPrimeAjutoare;
             }
             // From threshold 163 only funding sources 4 and 5 are accepted; a missing source is
             // handled by the next check.
-            if ((int)hpDQpqf0kWq() >= 163 && b.IdNomSursaFinantareMajSalariala.HasValue && b.IdNomSursaFinantareMajSalariala.Value != 4 && b.IdNomSursaFinantareMajSalariala.Value != 5)
+            if ((int)Globals.GetUIVersion() >= 163 && b.IdNomSursaFinantareMajSalariala.HasValue && b.IdNomSursaFinantareMajSalariala.Value != 4 && b.IdNomSursaFinantareMajSalariala.Value != 5)
             {
                 e[X6rr9Nv6Sw7(132504)] = X6rr9Nv6Sw7(6752626);
             }
@@ -144,7 +143,7 @@ namespace WinSal.Classes.Core.UI
                 if (b.SporLegea490Pe2004Pr > cMaxLeg2004)
                     e[X6rr9Nv6Sw7(137842)] = EDSD_3408;
             }
-            else if ((int)hpDQpqf0kWq() >= 163 && !eIlQpZly3hI().CodScoala.Equals(X6rr9Nv6Sw7(164060)) &&
+            else if ((int)Globals.GetUIVersion() >= 163 && !Globals.GetSetariScoala().CodScoala.Equals(X6rr9Nv6Sw7(164060)) &&
                      b.IDNomCategorieAngajare != 7 && 
                      b.IDNomCategorieAngajare != 6 && 
                      b.IDNomCategorieAngajare != 5 && 
@@ -153,7 +152,7 @@ namespace WinSal.Classes.Core.UI
                 e[X6rr9Nv6Sw7(137842)] = EDSD_3409;
             }
             // Runs last and overwrites any message set above for the same key.
-            if (b.SporLegea490Pe2004Pr > cMaxLeg2004_202101 && (int)hpDQpqf0kWq() >= 199)
+            if (b.SporLegea490Pe2004Pr > cMaxLeg2004_202101 && (int)Globals.GetUIVersion() >= 199)
                 e[X6rr9Nv6Sw7(137842)] = X6rr9Nv6Sw7(6752972);
         }
 
@@ -165,7 +164,7 @@ namespace WinSal.Classes.Core.UI
             // the first message, and categories other than 1 and 2 get EDSD_3418.
             if (b.SporPenitenciarPr > decimal.Zero)
                 if (b.IDNomCategorieAngajare == 1 || b.IDNomCategorieAngajare == 2)
-                    if (!ExceptiiScoalaManager.IsCNPException(TipExceptieScoalaEnum.SporDrepturiPenitenciar_337_2005, b.CNP, rZWQp1s5YXL().LunaAn))
+                    if (!ExceptiiScoalaManager.IsCNPException(TipExceptieScoalaEnum.SporDrepturiPenitenciar_337_2005, b.CNP, Globals.GetStatPersonal().LunaAn))
                         e[X6rr9Nv6Sw7(137522)] = X6rr9Nv6Sw7(6753084);
                     else
                     {
@@ -190,7 +189,7 @@ namespace WinSal.Classes.Core.UI
             // The stress allowance is allowed only for CNPs listed as exceptions for the payroll
             // month.
             if (b.SporStresPersMedicalPr > decimal.Zero)
-                if (!ExceptiiScoalaManager.IsCNPException(TipExceptieScoalaEnum.SporStres7_2011modOMS4446_2016, b.CNP, rZWQp1s5YXL().LunaAn))
+                if (!ExceptiiScoalaManager.IsCNPException(TipExceptieScoalaEnum.SporStres7_2011modOMS4446_2016, b.CNP, Globals.GetStatPersonal().LunaAn))
                     e[X6rr9Nv6Sw7(164416)] = X6rr9Nv6Sw7(6753084);
         }
 
@@ -246,9 +245,9 @@ namespace WinSal.Classes.Core.UI
             if (b.IDNomEsteFunctieDeBaza == EsteFunctieDeBaza.Nu || b.NormaCumul > decimal.Zero)
                 norm = 0;
 
-            var minsal = n9BQpI6STQY().SalariulMinimPeEconomie;
+            var minsal = Globals.GetParametriCalcul().SalariulMinimPeEconomie;
             // From threshold 146 the minimum wage is frozen at the last month of 2019.
-            if ((int)hpDQpqf0kWq() >= 146)
+            if ((int)Globals.GetUIVersion() >= 146)
                 minsal = ParametriCalculManager.SelectForLastMonthOfYear(2019).SalariulMinimPeEconomie;
 
             // Limit is norm × minimum wage / 6 + 1, e.g. norm 1 and 3000 gives 501.

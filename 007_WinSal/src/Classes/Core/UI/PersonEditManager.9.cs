@@ -7,6 +7,7 @@ using WinSal.Classes.Core.Nomenclatures;
 using Compute;
 using WinSal.Classes;
 using WinSal.Classes.DataMapper.Nomenclatures;
+using WinSal.Resources;
 
 namespace WinSal.Classes.Core.UI
 {
@@ -23,16 +24,16 @@ namespace WinSal.Classes.Core.UI
             // name alike.
             if (string.IsNullOrEmpty(detRow.CodAngajat) || detRow.CodAngajat.Trim().Length == 0)
             {
-                returnResult[ResTranslation.EDSD_Co00054] = ResDocumente.EDSD_0019;
+                returnResult[ResTranslation.EDSD_Co00054] = Mesaje.EDSD_0019;
             }
 
             if (string.IsNullOrEmpty(detRow.Nume) || detRow.Nume.Trim().Length == 0)
             {
-                returnResult[ResTranslation.EDSD_Co00055] = ResDocumente.EDSD_0021;
+                returnResult[ResTranslation.EDSD_Co00055] = Mesaje.EDSD_0021;
             }
             if (string.IsNullOrEmpty(detRow.Prenume) || detRow.Prenume.Trim().Length == 0)
             {
-                returnResult[ResTranslation.EDSD_Co00056] = ResDocumente.EDSD_0021;
+                returnResult[ResTranslation.EDSD_Co00056] = Mesaje.EDSD_0021;
             }
             // Identity, date and grade checks below apply only to staff in real posts; vacant and
             // reserved posts skip them.
@@ -41,7 +42,7 @@ namespace WinSal.Classes.Core.UI
 
                 // Verificari pentru persoane care nu sunt in posturi vacante
                 List<PersoaneRow> alternativ = new PersoaneManager()
-                    .SelectByFilter(LunaCurenta.LunaCurentaAfisare().IdStatPersonal, null, detRow.CNP)
+                    .SelectByFilter(Globals.GetStatPersonal().IdStatPersonal, null, detRow.CNP)
                     .Where(t => t.DataPlecare == null || t.DataPlecare >= LunaAn).ToList();
 
 
@@ -71,9 +72,9 @@ namespace WinSal.Classes.Core.UI
                     // Only from month-version 219: in July and August, a didactic employee
                     // (category 1, salary type 1) is rejected if the same personal code already
                     // has a grade row from 1 June of that year under a different employee code.
-                    if ((int)LunaCurenta.VersiuneLuna() >= 219)
+                    if ((int)Globals.GetUIVersion() >= 219)
                     {
-                        if (LunaCurenta.LunaCurentaAfisare().LunaAn.Month == 7 || LunaCurenta.LunaCurentaAfisare().LunaAn.Month == 8)
+                        if (Globals.GetStatPersonal().LunaAn.Month == 7 || Globals.GetStatPersonal().LunaAn.Month == 8)
                         {
                             if (detRow.IDNomCategorieAngajare == 1 && detRow.IdNomTipSalariat == 1)
                             {
@@ -85,7 +86,7 @@ namespace WinSal.Classes.Core.UI
                                     // The second lookup uses the personal code from the first
                                     // result, not detRow.CNP. A match on the current employee code
                                     // is ignored, so only another record triggers the message.
-                                    if (manager.SelectGradeByCNP(pers[0].CNP, new DateTime(LunaCurenta.LunaCurentaAfisare().LunaAn.Year, 6, 1)).FindAll(t => t.CodAngajat != detRow.CodAngajat).Count > 0)
+                                    if (manager.SelectGradeByCNP(pers[0].CNP, new DateTime(Globals.GetStatPersonal().LunaAn.Year, 6, 1)).FindAll(t => t.CodAngajat != detRow.CodAngajat).Count > 0)
                                     {
                                         returnResult[ResTranslation.EDSD_Co00079] = String.Format(ResTranslation.EDSD_Co00081, detRow.CNP);
                                     }
@@ -99,7 +100,7 @@ namespace WinSal.Classes.Core.UI
 
                 if (detRow.DataAngajare == null)
                 {
-                    returnResult[ResTranslation.EDSD_Co00057] = string.Format(ResDocumente.EDSD_3059, ResDocumente.EDSD_3398);
+                    returnResult[ResTranslation.EDSD_Co00057] = string.Format(Mesaje.EDSD_3059, Mesaje.EDSD_3398);
                 }
                 else if (detRow.Copiat == false)
                 {
@@ -122,15 +123,15 @@ namespace WinSal.Classes.Core.UI
                     // checks skip comparing against it.
                     if (!(detRow.DataPlecare.Value.Month == this.HF1trIJ0smH.Month && detRow.DataPlecare.Value.Year == this.HF1trIJ0smH.Year))
                     {
-                        returnResult[ResTranslation.EDSD_Co00069] = ResDocumente.EDSD_0268;
+                        returnResult[ResTranslation.EDSD_Co00069] = Mesaje.EDSD_0268;
                         dataPlecareValida = false;
                     }
                 
                     // From January 2020 a leaving reason is required. Both null and 0 count as
                     // missing.
-                    if (detRow.IdMotivPlecare.GetValueOrDefault() == 0 && LunaCurenta.LunaCurentaAfisare().LunaAn >= new DateTime(2020, 1, 1))
+                    if (detRow.IdMotivPlecare.GetValueOrDefault() == 0 && Globals.GetStatPersonal().LunaAn >= new DateTime(2020, 1, 1))
                     {
-                        returnResult[ResTranslation.EDSD_Co00089] = String.Format(ResDocumente.EDSD_3059, ResTranslation.EDSD_Co00090);
+                        returnResult[ResTranslation.EDSD_Co00089] = String.Format(Mesaje.EDSD_3059, ResTranslation.EDSD_Co00090);
                     }
                 }
                 
@@ -143,15 +144,15 @@ namespace WinSal.Classes.Core.UI
                     {
                         if (!(detRow.DataSuspendarii.Value.Month == this.HF1trIJ0smH.Month && detRow.DataSuspendarii.Value.Year == this.HF1trIJ0smH.Year))
                         {
-                            returnResult[ResTranslation.EDSD_Co00045] = ResDocumente.EDSD_3391;
+                            returnResult[ResTranslation.EDSD_Co00045] = Mesaje.EDSD_3391;
                         }
                         else if (detRow.DataSuspendarii.Value < detRow.DataAngajare)
                         {
-                            returnResult[ResTranslation.EDSD_Co00045] = ResDocumente.EDSD_3392;
+                            returnResult[ResTranslation.EDSD_Co00045] = Mesaje.EDSD_3392;
                         }
                         else if (detRow.DataPlecare.HasValue && dataPlecareValida && detRow.DataSuspendarii > detRow.DataPlecare)
                         {
-                            returnResult[ResTranslation.EDSD_Co00045] = ResDocumente.EDSD_3393;
+                            returnResult[ResTranslation.EDSD_Co00045] = Mesaje.EDSD_3393;
                         }
                     }
                 }
@@ -159,7 +160,7 @@ namespace WinSal.Classes.Core.UI
                 {
                     if (detRow.PersInactiva == true)
                     {
-                        returnResult[ResTranslation.EDSD_Co00045] = ResDocumente.EDSD_3394;
+                        returnResult[ResTranslation.EDSD_Co00045] = Mesaje.EDSD_3394;
                     }
                 } 
 
@@ -171,15 +172,15 @@ namespace WinSal.Classes.Core.UI
                     {
                         if (!(detRow.DataReactivarii.Value.Month == this.HF1trIJ0smH.Month && detRow.DataReactivarii.Value.Year == this.HF1trIJ0smH.Year))
                         {
-                            returnResult[ResTranslation.EDSD_Co00044] = ResDocumente.EDSD_3395;
+                            returnResult[ResTranslation.EDSD_Co00044] = Mesaje.EDSD_3395;
                         }
                         else if (detRow.DataReactivarii.Value < detRow.DataAngajare)
                         {
-                            returnResult[ResTranslation.EDSD_Co00044] = ResDocumente.EDSD_3396;
+                            returnResult[ResTranslation.EDSD_Co00044] = Mesaje.EDSD_3396;
                         }
                         else if (dataPlecareValida && detRow.DataPlecare != null && detRow.DataReactivarii > detRow.DataPlecare)
                         {
-                            returnResult[ResTranslation.EDSD_Co00044] = ResDocumente.EDSD_3397;
+                            returnResult[ResTranslation.EDSD_Co00044] = Mesaje.EDSD_3397;
                         }
                     }
 
@@ -191,7 +192,7 @@ namespace WinSal.Classes.Core.UI
                     // if the value is null.
                     if (!detRow.PersInactiva.Value && detRow.SuspendatDinLunaPrecedenta)
                     {
-                        returnResult[ResTranslation.EDSD_Co00044] = ResDocumente.EDSD_3398;
+                        returnResult[ResTranslation.EDSD_Co00044] = Mesaje.EDSD_3398;
                     }
                 }
 
@@ -199,18 +200,18 @@ namespace WinSal.Classes.Core.UI
                     // Numar persoane intretinere
                     if (detRow.NumarPersoaneInIntretinere == null)
                     {
-                        returnResult[ResTranslation.EDSD_Co00004] = ResDocumente.EDSD_0032;
+                        returnResult[ResTranslation.EDSD_Co00004] = Mesaje.EDSD_0032;
                     }
                 }
                 {
                     // Ordine stat
                     if (detRow.OrdineAfisareStat == null)
                     {
-                        returnResult[ResTranslation.EDSD_Co00026] = ResDocumente.EDSD_0034;
+                        returnResult[ResTranslation.EDSD_Co00026] = Mesaje.EDSD_0034;
                     }
                     else if (detRow.OrdineAfisareStat < 0 || detRow.OrdineAfisareStat > 9999)
                     {
-                        returnResult[ResTranslation.EDSD_Co00026] = ResDocumente.EDSD_0033;
+                        returnResult[ResTranslation.EDSD_Co00026] = Mesaje.EDSD_0033;
                     }
                 }
                 {
@@ -224,7 +225,7 @@ namespace WinSal.Classes.Core.UI
                         {
                             if (detRow.EchivalareGradDidactic == null)
                             {
-                                returnResult[ResTranslation.EDSD_Co00067] = String.Format(ResDocumente.EDSD_3060);
+                                returnResult[ResTranslation.EDSD_Co00067] = String.Format(Mesaje.EDSD_3060);
                             }
                             else
                             {
@@ -232,11 +233,11 @@ namespace WinSal.Classes.Core.UI
                                 {
                                     if (string.IsNullOrEmpty(detRow.NrOrdinAcordareGrad))
                                     {
-                                        returnResult[ResTranslation.EDSD_Co00068] = String.Format(ResDocumente.EDSD_3061);
+                                        returnResult[ResTranslation.EDSD_Co00068] = String.Format(Mesaje.EDSD_3061);
                                     }
                                     if (detRow.DataOrdinAcordareGrad == null)
                                     {
-                                        returnResult[ResTranslation.EDSD_Co00152] = String.Format(ResDocumente.EDSD_3062);
+                                        returnResult[ResTranslation.EDSD_Co00152] = String.Format(Mesaje.EDSD_3062);
                                     }
                                 }
                             }
@@ -247,7 +248,7 @@ namespace WinSal.Classes.Core.UI
                     // The check uses a strict "after 1 Sep 2021", so September 2021 itself is not
                     // affected. Because of the null-conditional, the block is skipped when there
                     // is no current month.
-                    if (LunaCurenta.LunaCurentaAfisare()?.LunaAn > new DateTime(2021, 9, 1))
+                    if (Globals.GetStatPersonal()?.LunaAn > new DateTime(2021, 9, 1))
                     {
                         // Statut 3, salary types 4, 18 and 1000, and vacant posts may have no
                         // contract type. Values 0 and below count as unset.
@@ -259,9 +260,9 @@ namespace WinSal.Classes.Core.UI
                         {
                             returnResult[ResTranslation.EDSD_Co00151] = ResTranslation.EDSD_Co00324;
                         }
-                        else if (detRow.IdNomTipContractMunca == 1 && detRow.DataIncetareContract < LunaCurenta.LunaCurentaAfisare().LunaAn)
+                        else if (detRow.IdNomTipContractMunca == 1 && detRow.DataIncetareContract < Globals.GetStatPersonal().LunaAn)
                         {
-                            returnResult[ResTranslation.EDSD_Co00151] = String.Format(ResTranslation.EDSD_Co00325, LunaCurenta.LunaCurentaAfisare().LunaAn);
+                            returnResult[ResTranslation.EDSD_Co00151] = String.Format(ResTranslation.EDSD_Co00325, Globals.GetStatPersonal().LunaAn);
                         }
                     }
 
@@ -270,7 +271,7 @@ namespace WinSal.Classes.Core.UI
                     {
                         // The merit-bonus order number and date are required only from February
                         // 2022, and only when the percentage is above zero.
-                        if (LunaCurenta.LunaCurentaAfisare()?.LunaAn >= new DateTime(2022, 2, 1))
+                        if (Globals.GetStatPersonal()?.LunaAn >= new DateTime(2022, 2, 1))
                         {
                             // Mesaj pentru atunci cand persoana are Procent gradatie atunci verifica daca nr ordin gradatie si data sunt completate
                             if (detRow.GradatieMeritPr != null && detRow.GradatieMeritPr > 0)
@@ -304,14 +305,14 @@ namespace WinSal.Classes.Core.UI
                 // Norma cumul
                 if (detRow.IDNomCategorieAngajare == 1 && detRow.NormaCumul > 0)
                 {
-                    returnResult[ResTranslation.EDSD_Co00046] = string.Format(ResDocumente.EDSD_0105);
+                    returnResult[ResTranslation.EDSD_Co00046] = string.Format(Mesaje.EDSD_0105);
                 }
             }
             {
                 // Categorie invatamant
                 if (detRow.CategorieInvatamantId == null || detRow.CategorieInvatamantId == 0)
                 {
-                    returnResult[ResTranslation.EDSD_Co00049] = ResDocumente.EDSD_0099;
+                    returnResult[ResTranslation.EDSD_Co00049] = Mesaje.EDSD_0099;
                 }
             }
             {
@@ -321,7 +322,7 @@ namespace WinSal.Classes.Core.UI
                 // all.
                 if (detRow.IDNomStatutPersoane.GetValueOrDefault() == 0 || (stat != null && stat.Nume == ResTranslation.EDSD_Co00063))
                 {
-                    returnResult[ResTranslation.EDSD_Co00051] = ResDocumente.EDSD_0093;
+                    returnResult[ResTranslation.EDSD_Co00051] = Mesaje.EDSD_0093;
                 }
             }
             {
@@ -332,14 +333,14 @@ namespace WinSal.Classes.Core.UI
                     // code throws if that category is null.
                     if (detRow.IdNomCategorieInvatamant.Value != 8)
                     {
-                        returnResult[ResTranslation.EDSD_Co00078] = ResDocumente.EDSD_0007; 
+                        returnResult[ResTranslation.EDSD_Co00078] = Mesaje.EDSD_0007; 
                     }
                 }
             }
             {
                 // Both version blocks below apply the same union-leader rule and write the same
                 // key, so from version 206 on it simply runs twice with the same result.
-                if ((int)LunaCurenta.VersiuneLuna() >= 201)
+                if ((int)Globals.GetUIVersion() >= 201)
                 {
                     // Select is called with 0 when no alert reason is set; the row it returns is
                     // used without a null check.
@@ -352,7 +353,7 @@ namespace WinSal.Classes.Core.UI
                     }
                 }
 
-                if ((int)LunaCurenta.VersiuneLuna() >= 206)
+                if ((int)Globals.GetUIVersion() >= 206)
                 {
                     if (new NomMotivAlertaRSManager().Select(detRow.IdMotivAlertaRS.GetValueOrDefault()).MotivAlertaRS.Trim() == ResTranslation.EDSD_Co00060)
                     {

@@ -97,7 +97,7 @@ namespace WinSal.Classes.Core.UI
         public static decimal[] GetSalariuGrila(SalariuGrilaObj obj, Nullable<bool> reIncadrare, Nullable<System.DateTime> dataAngajare, UIVersion uiVersion, Nullable<int> tipUnitate, int idNomStudiiNonDid, int idNomFctNonDidOUG57)
         {
             // Uses the current working month as the reference date.
-            return GetSalariuGrila(obj, ComputeContext.Current.GetLunaCurenta().LunaAn, reIncadrare, dataAngajare, uiVersion, tipUnitate, idNomStudiiNonDid, idNomFctNonDidOUG57);
+            return GetSalariuGrila(obj, Globals.GetStatPersonal().LunaAn, reIncadrare, dataAngajare, uiVersion, tipUnitate, idNomStudiiNonDid, idNomFctNonDidOUG57);
         }
 
 
@@ -117,7 +117,7 @@ namespace WinSal.Classes.Core.UI
             // The unit type passed to the lookup is always the current unit's, not the tipUnitate
             // argument.
             var grila =
-                CalculeazaGrila(obj, lunaAn, reIncadrare, dataAngajare, uiVersion, ComputeContext.Current.GetUnitate().TipUnitate, idNomStudiiNonDid, idNomFctNonDidOUG57);
+                CalculeazaGrila(obj, lunaAn, reIncadrare, dataAngajare, uiVersion, Globals.GetSetariScoala().TipUnitate, idNomStudiiNonDid, idNomFctNonDidOUG57);
 
             // On re-employment every value except L153, L2022 and the two OUG57 values is cleared,
             // so only the newer pay laws remain; otherwise only L153 is cleared.
@@ -151,8 +151,8 @@ namespace WinSal.Classes.Core.UI
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static Compute.Row.StatPlata.GrilaRow GetSalariuGrilaAsRow(SalariuGrilaObj obj, DateTime lunaAn, Nullable<bool> reIncadrare, System.Nullable<System.DateTime> dataAngajare)
         {
-            var uiVersion = ComputeContext.Current.GetUIVersion();
-            var tipUnitate = ComputeContext.Current.GetUnitate().TipUnitate;
+            var uiVersion = Globals.GetUIVersion();
+            var tipUnitate = Globals.GetSetariScoala().TipUnitate;
 
             // Passing 0 for both non-teaching study and OUG57 job ids means these are not
             // selected; reIncadrare does not clear any value in this path, unlike GetSalariuGrila.
@@ -364,7 +364,7 @@ namespace WinSal.Classes.Core.UI
 
             if (persoaneRow != null)
             {
-                DateTime lunaAnPrecedenta = ComputeContext.Current.GetLunaCurenta().LunaAn.AddMonths(-1);
+                DateTime lunaAnPrecedenta = Globals.GetStatPersonal().LunaAn.AddMonths(-1);
 
                 var manager = new WinSal.Classes.Core.StatePersonal.StatePersonalManager();
                 var listSp = manager.Search(lunaAnPrecedenta.Month, lunaAnPrecedenta.Year);
@@ -482,7 +482,7 @@ namespace WinSal.Classes.Core.UI
                 result[IndexL63Min] = Convert.ToUInt32(grilaRow.NomSalariuGrilaNormaCompletaValue);
                 result[IndexL63Max] = result[IndexL63Min];
 
-                if ((int)ComputeContext.Current.GetUIVersion() < 79)
+                if ((int)Globals.GetUIVersion() < 79)
                 {
                     ConducereIndex = 2;
                 }
@@ -539,7 +539,7 @@ namespace WinSal.Classes.Core.UI
                         result[IndexOUG20] = Convert.ToUInt32(row.NomSalariuGrilaNormaCompletaValue);
                     }
 
-                   if ((int)ComputeContext.Current.GetUIVersion() >= 84)
+                   if ((int)Globals.GetUIVersion() >= 84)
                    {
                        // L153 exists only from UI version 84 and is rounded up to a whole amount,
                        // e.g. 3210.2 becomes 3211.
@@ -547,7 +547,7 @@ namespace WinSal.Classes.Core.UI
                        result[IndexL153] = Math.Ceiling(result[IndexL153]);
                    }
                     
-                    if ((int)ComputeContext.Current.GetUIVersion() >= 163)
+                    if ((int)Globals.GetUIVersion() >= 163)
                     {
                         // From UI version 163 the OUG57 value is read from its own grid at the
                         // reference date; for leadership staff it is overwritten further down.
@@ -588,14 +588,14 @@ namespace WinSal.Classes.Core.UI
                    // ConducereIndex is 2 (OUG20) before UI version 79 and 3 (L250) from 79 on, so
                    // the leadership grid value overwrites whichever slot that version uses.
                    result[ConducereIndex] = Convert.ToUInt32(new NomSalariuGrilaConducereValuesManager()
-                        .Search(ComputeContext.Current.GetUnitate().TipUnitate.ToString(),
+                        .Search(Globals.GetSetariScoala().TipUnitate.ToString(),
                                                idFunctieConducere.ToString(),
                                                idGradDidactic.ToString(),
                                                 (dataReferinta),
                                                (false),
                                                (int?)null).NomSalariuGrilaConducereValue);
 
-                   if((int)ComputeContext.Current.GetUIVersion() >= 158)
+                   if((int)Globals.GetUIVersion() >= 158)
                    {
                        // From UI version 158 the leadership value is raised by 10% and rounded up,
                        // e.g. 4321 becomes ceiling(4753.1) = 4754; the execution value gets the
@@ -608,7 +608,7 @@ namespace WinSal.Classes.Core.UI
                    // L2022 for leadership staff comes from the leadership grid at the 2022 date,
                    // filtered by the 2022 grid version.
                    result[IndexL2022] = Convert.ToUInt32(new NomSalariuGrilaConducereValuesManager()
-                       .Search(ComputeContext.Current.GetUnitate().TipUnitate.ToString(),
+                       .Search(Globals.GetSetariScoala().TipUnitate.ToString(),
                                               idFunctieConducere.ToString(),
                                               idGradDidactic.ToString(),
                                               (PersonEditManager.DataGrila2022),
@@ -627,7 +627,7 @@ namespace WinSal.Classes.Core.UI
                    // reference date.
                    result[IndexL2022Executie] = Convert.ToUInt32(r4.NomSalariuGrilaNormaCompletaValue);
 
-                   if ((int)ComputeContext.Current.GetUIVersion() >= 163)
+                   if ((int)Globals.GetUIVersion() >= 163)
                    {
                        result[IndexOUG57Executie] = new WinSal.Classes.Core.Nomenclatures.NomSalariuGrilaOug57ValuesManager().GetValueGrila(((int)CA.DIDACTIC).ToString(),
                         idFunctieDid.ToString(), idStudii.ToString(),
@@ -658,7 +658,7 @@ namespace WinSal.Classes.Core.UI
 
                    result[ConducereIndex] = Convert.ToUInt32(r11.NomSalariuGrilaNormaCompletaValue);
 
-                   if ((int)ComputeContext.Current.GetUIVersion() >= 158)
+                   if ((int)Globals.GetUIVersion() >= 158)
                    {
                        // The same 10% raise with rounding up as for leadership staff, applied only
                        // to the slot chosen by ConducereIndex.
@@ -696,7 +696,7 @@ namespace WinSal.Classes.Core.UI
                        result[IndexL2022] = Convert.ToUInt32(r22.NomSalariuGrilaNormaCompletaValue);
                    }
 
-                   if ((int)ComputeContext.Current.GetUIVersion() >= 163)
+                   if ((int)Globals.GetUIVersion() >= 163)
                    {
                        result[IndexOUG57] = new WinSal.Classes.Core.Nomenclatures.NomSalariuGrilaOug57ValuesManager().GetValueGrila(((int)CA.DIDACTIC).ToString(),
                         idFunctieDid.ToString(), idStudii.ToString(),

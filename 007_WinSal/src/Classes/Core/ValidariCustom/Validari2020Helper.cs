@@ -37,8 +37,8 @@ namespace WinSal.Classes.Core.ValidariCustom
         public static bool PermiteOrePCO()
         {
             //liceele de seara si cele cu modul 
-            if (Manager.LunaDeLucru.LunaAn.Month == (int)LunaCalendarEnum.Iulie ||
-                Manager.LunaDeLucru.LunaAn.Month == (int)LunaCalendarEnum.August)
+            if (Globals.GetStatPersonal().LunaAn.Month == (int)LunaCalendarEnum.Iulie ||
+                Globals.GetStatPersonal().LunaAn.Month == (int)LunaCalendarEnum.August)
             {
                 return false;
             }
@@ -51,8 +51,8 @@ namespace WinSal.Classes.Core.ValidariCustom
         public static bool PermiteOrePCOMinoritati()
         {
             //liceele de seara si cele cu modul 
-            if (Manager.LunaDeLucru.LunaAn.Month == (int)LunaCalendarEnum.Iulie ||
-                Manager.LunaDeLucru.LunaAn.Month == (int)LunaCalendarEnum.August)
+            if (Globals.GetStatPersonal().LunaAn.Month == (int)LunaCalendarEnum.Iulie ||
+                Globals.GetStatPersonal().LunaAn.Month == (int)LunaCalendarEnum.August)
             {
                 return false;
             }
@@ -68,8 +68,8 @@ namespace WinSal.Classes.Core.ValidariCustom
         public static bool PermiteOreSuplim()
 		{
 			//luna iulie este luna de vacanta pentru liceelele de seara si cele care lucreaza in module de cursuri (conform curriculum)
-			if (Manager.LunaDeLucru.LunaAn.Month == (int)LunaCalendarEnum.Iulie ||
-				Manager.LunaDeLucru.LunaAn.Month == (int)LunaCalendarEnum.August)
+			if (Globals.GetStatPersonal().LunaAn.Month == (int)LunaCalendarEnum.Iulie ||
+				Globals.GetStatPersonal().LunaAn.Month == (int)LunaCalendarEnum.August)
 			{
 				// Unlike 2019, exempt units and exception schools also get no overtime in July or
 				// August.
@@ -97,7 +97,7 @@ namespace WinSal.Classes.Core.ValidariCustom
         {
             // An exempt unit type counts exactly 18 school days in June, overriding the value
             // computed for the unit. Other units and months use that value.
-            if (Manager.LunaDeLucru.LunaAn.Month == (int)LunaCalendarEnum.Iunie && UnitateCuExceptieLaPlataCuOraSuplIunie())
+            if (Globals.GetStatPersonal().LunaAn.Month == (int)LunaCalendarEnum.Iunie && UnitateCuExceptieLaPlataCuOraSuplIunie())
             {
                 return 18;
             }

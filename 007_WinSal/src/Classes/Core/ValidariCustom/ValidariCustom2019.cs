@@ -15,7 +15,7 @@ namespace WinSal.Classes.Core.ValidariCustom
 	#region Validari2019Helper
 	/// <summary>
 	/// Year-2019 rules for summer months. Every check reads the working month from
-	/// Manager.LunaDeLucru, not from the lunaAn argument.
+	/// Globals.GetStatPersonal(), not from the lunaAn argument.
 	/// </summary>
 	public static class Validari2019Helper
 	{
@@ -26,8 +26,8 @@ namespace WinSal.Classes.Core.ValidariCustom
 		{
 			// Only July and August are validated. Any other working month passes without looking
 			// at the payroll.
-			if (Manager.LunaDeLucru.LunaAn.Month == (int)LunaCalendarEnum.Iulie ||
-				Manager.LunaDeLucru.LunaAn.Month == (int)LunaCalendarEnum.August)
+			if (Globals.GetStatPersonal().LunaAn.Month == (int)LunaCalendarEnum.Iulie ||
+				Globals.GetStatPersonal().LunaAn.Month == (int)LunaCalendarEnum.August)
 			{
 				ValidateOreCu20Plus(sender, persoane, lunaAn);
 			}
@@ -43,7 +43,7 @@ namespace WinSal.Classes.Core.ValidariCustom
 			// added only for August.
 			bool requestEroor = Validari2019Helper.UnitateCuExceptieLaPlataCuOraSuplIulie();
 
-			if (Manager.LunaDeLucru.LunaAn.Month == (int)LunaCalendarEnum.August)
+			if (Globals.GetStatPersonal().LunaAn.Month == (int)LunaCalendarEnum.August)
 			{
 				requestEroor = requestEroor || Validari2019Helper.ScoalaCuExceptieLaPlataCuOraSupl();
 			}
@@ -146,8 +146,8 @@ namespace WinSal.Classes.Core.ValidariCustom
         public static bool PermiteOrePCO()
         {
             //liceele de seara si cele cu modul 
-            if (Manager.LunaDeLucru.LunaAn.Month == (int)LunaCalendarEnum.Iulie ||
-                Manager.LunaDeLucru.LunaAn.Month == (int)LunaCalendarEnum.August)
+            if (Globals.GetStatPersonal().LunaAn.Month == (int)LunaCalendarEnum.Iulie ||
+                Globals.GetStatPersonal().LunaAn.Month == (int)LunaCalendarEnum.August)
             {
                 // Hourly pay is refused in July and August for every unit, whatever its
                 // exemptions.
@@ -162,8 +162,8 @@ namespace WinSal.Classes.Core.ValidariCustom
         public static bool PermiteOrePCOMinoritati()
         {
             //liceele de seara si cele cu modul 
-            if (Manager.LunaDeLucru.LunaAn.Month == (int)LunaCalendarEnum.Iulie ||
-                Manager.LunaDeLucru.LunaAn.Month == (int)LunaCalendarEnum.August)
+            if (Globals.GetStatPersonal().LunaAn.Month == (int)LunaCalendarEnum.Iulie ||
+                Globals.GetStatPersonal().LunaAn.Month == (int)LunaCalendarEnum.August)
             {
                 return false;
             }
@@ -179,14 +179,14 @@ namespace WinSal.Classes.Core.ValidariCustom
 		public static bool PermiteOreSuplim()
 		{
 			//luna iulie este luna de vacanta pentru liceelele de seara si cele care lucreaza in module de cursuri (conform curriculum)
-			if (Manager.LunaDeLucru.LunaAn.Month == (int)LunaCalendarEnum.Iulie)
+			if (Globals.GetStatPersonal().LunaAn.Month == (int)LunaCalendarEnum.Iulie)
 			{                
 				// In July only the unit-type exemption counts. The school-code exemption is
 				// ignored this month.
 				return Validari2019Helper.UnitateCuExceptieLaPlataCuOraSuplIulie();
 			}
 			//luna 8 este lunga iunie pentru unitateile care au exceptii la plata cu ora suplimentara
-			else if (Manager.LunaDeLucru.LunaAn.Month == (int)LunaCalendarEnum.August)
+			else if (Globals.GetStatPersonal().LunaAn.Month == (int)LunaCalendarEnum.August)
 			{
 				// This must match the condition in ValidateOreCu20Plus, so that the months and
 				// units that allow overtime are the ones exempt from rejection.
@@ -204,8 +204,8 @@ namespace WinSal.Classes.Core.ValidariCustom
             // treat null as "no restriction", which is different from an empty list.
             List<NomMotivSuplimentarEnum> motiveAcceptate = new List<NomMotivSuplimentarEnum>();
 
-            if (Manager.LunaDeLucru.LunaAn.Month == (int)LunaCalendarEnum.Iulie ||
-                Manager.LunaDeLucru.LunaAn.Month == (int)LunaCalendarEnum.August)
+            if (Globals.GetStatPersonal().LunaAn.Month == (int)LunaCalendarEnum.Iulie ||
+                Globals.GetStatPersonal().LunaAn.Month == (int)LunaCalendarEnum.August)
             {
                 if (Validari2019Helper.UnitateCuExceptieLaPlataCuOraSuplIulie())
                 {
@@ -213,7 +213,7 @@ namespace WinSal.Classes.Core.ValidariCustom
                     motiveAcceptate.Add(NomMotivSuplimentarEnum.CA_18);
                 }
 
-                if (Manager.LunaDeLucru.LunaAn.Month == (int)LunaCalendarEnum.August && Validari2019Helper.ScoalaCuExceptieLaPlataCuOraSupl())
+                if (Globals.GetStatPersonal().LunaAn.Month == (int)LunaCalendarEnum.August && Validari2019Helper.ScoalaCuExceptieLaPlataCuOraSupl())
                 {
                     // CA_20 is accepted only in August, and only for the two exception school
                     // codes. A unit matching both exemptions gets both reasons.
@@ -245,11 +245,11 @@ namespace WinSal.Classes.Core.ValidariCustom
         {
             // Years other than 2019 and 2020 run no payroll check. Validari2020Helper's check is
             // empty, so in practice only 2019 rejects anything.
-            if (Manager.LunaDeLucru.LunaAn.Year == 2019)
+            if (Globals.GetStatPersonal().LunaAn.Year == 2019)
             {
                 Validari2019Helper.CheckStatePlataSender(sender, persoane, lunaAn);
             }
-            else if (Manager.LunaDeLucru.LunaAn.Year == 2020)
+            else if (Globals.GetStatPersonal().LunaAn.Year == 2020)
             {
                 Validari2020Helper.CheckStatePlataSender(sender, persoane, lunaAn);
             }
@@ -262,7 +262,7 @@ namespace WinSal.Classes.Core.ValidariCustom
             System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool PermiteOrePCO()
         {
-            switch (Manager.LunaDeLucru.LunaAn.Year)
+            switch (Globals.GetStatPersonal().LunaAn.Year)
             {
                 case 2019: return Validari2019Helper.PermiteOrePCO();
                 case 2020: return Validari2020Helper.PermiteOrePCO();
@@ -276,7 +276,7 @@ namespace WinSal.Classes.Core.ValidariCustom
             System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool PermiteOrePCOMinoritati()
         {
-            switch (Manager.LunaDeLucru.LunaAn.Year)
+            switch (Globals.GetStatPersonal().LunaAn.Year)
             {
                 case 2019: return Validari2019Helper.PermiteOrePCOMinoritati();
                 case 2020: return Validari2020Helper.PermiteOrePCOMinoritati();
@@ -292,7 +292,7 @@ namespace WinSal.Classes.Core.ValidariCustom
             System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static bool PermiteOreSuplim()
 		{
-			switch (Manager.LunaDeLucru.LunaAn.Year)
+			switch (Globals.GetStatPersonal().LunaAn.Year)
             {
                 case 2019: return Validari2019Helper.PermiteOreSuplim();
                 case 2020: return Validari2020Helper.PermiteOreSuplim(); 
@@ -306,11 +306,11 @@ namespace WinSal.Classes.Core.ValidariCustom
             System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static List<NomMotivSuplimentarEnum> MotiveAcceptateOreSuplimnetare()
         {
-            if (Manager.LunaDeLucru.LunaAn.Year == 2019)
+            if (Globals.GetStatPersonal().LunaAn.Year == 2019)
             {
                 return Validari2019Helper.MotiveAcceptateOreSuplimnetare();
             }
-            else if (Manager.LunaDeLucru.LunaAn.Year == 2020)
+            else if (Globals.GetStatPersonal().LunaAn.Year == 2020)
             {
                 return Validari2020Helper.MotiveAcceptateOreSuplimnetare();
             }
@@ -328,11 +328,11 @@ namespace WinSal.Classes.Core.ValidariCustom
         {
             // For 2019 and years without a helper, the day count always comes from the unit type's
             // own monthly value.
-            if (Manager.LunaDeLucru.LunaAn.Year == 2020)
+            if (Globals.GetStatPersonal().LunaAn.Year == 2020)
             {
                 return Validari2020Helper.NrZileScoala();
             }
-            else if (Manager.LunaDeLucru.LunaAn.Year == 2021)
+            else if (Globals.GetStatPersonal().LunaAn.Year == 2021)
             {
                 return Validari2021Helper.NrZileScoala();
             }

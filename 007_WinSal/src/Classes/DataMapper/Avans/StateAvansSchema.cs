@@ -2,7 +2,6 @@
 using System;
 using Compute;
 using WinSal.Classes.DataMapper.Global;
-using WinSal.Classes.DataMapper.Global.SqlBuilder;
 using WinSal.Classes.DataMapper.Global.SqlConvertor;
 
 #endregion

@@ -1,7 +1,6 @@
 #region
 using System;
 using WinSal.Classes.DataMapper.Global;
-using WinSal.Classes.DataMapper.Global.SqlBuilder;
 using WinSal.Classes.DataMapper.Global.SqlConvertor;
 
 #endregion

@@ -12,7 +12,7 @@ namespace WinSal.Classes.DataMapper.DataExport
     /// ExportTemplateFieldRow must be serializable too.
     /// </summary>
     [Serializable]
-	public class ExportTemplateRow : BaseRow
+	public class ExportTemplateRow : Global.BaseRow
 	{
 		#region Fields
 		private int _idTemplate;

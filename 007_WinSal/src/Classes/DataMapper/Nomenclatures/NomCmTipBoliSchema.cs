@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using WinSal.DatabaseGeneralLayer;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.Global.SqlConvertor;
 using Compute;

@@ -1,6 +1,5 @@
 namespace WinSal.Classes.DataMapper.Nomenclatures
 {
-	using CES.SAL.Utilities;	
   using WinSal.Classes.DataMapper.Global;
   using WinSal.Classes.DataMapper.Global.SqlConvertor;
 

@@ -1,6 +1,7 @@
 using System;
 
 using WinSal.Classes.DataMapper.Global;
+using WinSal.Classes.DataMapper.Global.SqlConvertor;
 
 
 namespace WinSal.Classes.DataMapper.Nomenclatures

@@ -1,12 +1,4 @@
-using WinSal.Classes.Nomenclatures;
-using WinSal.Classes.Global;
-using WinSal.Classes.Connector;
-using WinSal.Classes.Connector.SelectOptions;
-using WinSal.Classes.Connector.StoredProcedures;
 using WinSal.Classes.DataMapper.Global;
-using WinSal.Classes.DataMapper.Global.SQLCommands;
-using WinSal.Classes.DataMapper.Global.SQLOperations;
-using WinSal.Classes.DataMapper.Global.SQLOperators;
 using WinSal.Classes;
 namespace WinSal.Classes.DataMapper.Nomenclatures
 {

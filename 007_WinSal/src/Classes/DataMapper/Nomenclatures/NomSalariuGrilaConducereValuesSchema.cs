@@ -2,7 +2,6 @@ using System;
 using Compute;
 
 using WinSal.Classes.DataMapper.Global;
-using WinSal.Classes.DataMapper.Global.DataAccess;
 using WinSal.Classes.DataMapper.Global.SqlConvertor;
 
 namespace WinSal.Classes.DataMapper.Nomenclatures {

@@ -2,7 +2,6 @@ using System;
 
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.Global.SqlConvertor;
-using WinSal.Classes.DataMapper.Nomenclatures.Criteria;
 
 
 

@@ -1,7 +1,6 @@
 using System;
 
 using WinSal.Classes.DataMapper.Global;
-using WinSal.Classes.DataMapper.Global.DataAccess;
 using WinSal.Classes.DataMapper.Global.SqlConvertor;
 
 namespace WinSal.Classes.DataMapper.Nomenclatures {

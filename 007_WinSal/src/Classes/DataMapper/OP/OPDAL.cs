@@ -1,17 +1,12 @@
 using System;
 
-using WinSal.Classes.Oracle.DataProvider;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.Global.SqlConvertor;
-using WinSal.Classes.DataMapper.Global.Controls.C1TextBoxCtrl;
-using WinSal.Classes.DataMapper.Global.BusinessObject;
 using Connection = WinSal.Classes.Oracle.DataProvider.ConnectionControl.Connection;
 using System.Data.SqlClient;
 using WinSal.Classes.DataMapper.SystemParameters;
 using System.Data.SqlServerCe;
 using Compute;
-using Edusal.DataAccessLayer;
-using Library;
 using System.Windows.Forms;
 
 namespace WinSal.Classes.DataMapper.OP

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using WinSalUtils;
 using WinSal.Classes.DataMapper.Global;
-using WinSal.Classes.DataMapper.Table;
 
 namespace WinSal.Classes.DataMapper.OP
 {

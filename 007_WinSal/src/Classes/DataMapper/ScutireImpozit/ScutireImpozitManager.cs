@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using WinSal.Classes;
 using WinSal.Classes.Core;
-using WinSal.Classes.Core.Wrappers;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.ScutireImpozit;
 using WinSal.Properties;

@@ -1,6 +1,5 @@
 using System;
 using Compute;
-using WinSal.Classes.DataUtils;
 namespace WinSal.Classes.DataMapper.StatePersonal
 {
     /// <summary>

@@ -3,16 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using WinSalUtils;
 using WinSal.Classes.DataMapper.StatePersonal;
-using WinSal.Classes.Core.Util;
 using WinSal.Classes.DataMapper.Nomenclatures;
-using WinSal.Classes.DataMapper.Personal;
 using WinSal.Classes.DataMapper.Global;
-using WinSal.Classes.DataMapper.Persoana;
 using WinSal.Classes.Core;
 using System.Runtime.CompilerServices;
 using Compute;
-using WinSal.Classes.DataMapper.Programator;
-using WinSal.Classes.DataMapper.Procurementzi;
 using EduSal.DataAccessLayer;
 using WinSal.DataAccessLayer;
 

@@ -1,10 +1,8 @@
 using System;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.Global.SqlConvertor;
-using WinSal.Classes.DataMapper.Global.IORow;
 using Compute;
 
-using WinSal.Classes.DataMapper.Global.Enum;
 
 namespace WinSal.Classes.DataMapper.StatePersonal
 {

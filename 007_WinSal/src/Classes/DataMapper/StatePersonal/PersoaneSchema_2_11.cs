@@ -1,12 +1,6 @@
 using System;
 using WinSal.Classes.DataMapper.Global;
-using WinSal.Classes.DataMapper.Connection;
-using WinSal.Classes.DataMapper.Compiler;
-using WinSal.Classes.DataMapper.LINQ;
-using WinSal.Classes.DataMapper.ObjectRelation;
-using WinSal.Classes.DataMapper.DBRelation;
 using WinSal.Classes.DataMapper.Global.SqlConvertor;
-using WinSal.Classes.DataMapper.Global.SqlParameterSource;
 
 
 #pragma warning disable 618, 649, 675

@@ -543,8 +543,8 @@ namespace WinSal.Classes.DataMapper.StatePersonal
 		IdNomFunctieConducere = new WinSal.Classes.DataMapper.Global.DBColumn(Protection.StringTable.Get(6691790), new WinSal.Classes.DataMapper.Global.SqlConvertor.IntToSqlConvertor(true), 0 );
 		// Of all the columns, only this one and the next pass LoadType.All. Every other column
 		// passes 0, which is LoadType.Partial.
-		IdNomSursaFinantare = new WinSal.Classes.DataMapper.Global.DBColumn(Protection.StringTable.Get(31248), new WinSal.Classes.DataMapper.Global.SqlConvertor.IntToSqlConvertor(true), LoadType.All );
-		IdNomCategorieInvatamant = new WinSal.Classes.DataMapper.Global.DBColumn(Protection.StringTable.Get(6691836), new WinSal.Classes.DataMapper.Global.SqlConvertor.IntToSqlConvertor(true), LoadType.All );
+		IdNomSursaFinantare = new WinSal.Classes.DataMapper.Global.DBColumn(Protection.StringTable.Get(31248), new WinSal.Classes.DataMapper.Global.SqlConvertor.IntToSqlConvertor(true), (int)LoadType.All );
+		IdNomCategorieInvatamant = new WinSal.Classes.DataMapper.Global.DBColumn(Protection.StringTable.Get(6691836), new WinSal.Classes.DataMapper.Global.SqlConvertor.IntToSqlConvertor(true), (int)LoadType.All );
 		SporModelPr = new WinSal.Classes.DataMapper.Global.DBColumn(Protection.StringTable.Get(6691888), new WinSal.Classes.DataMapper.Global.SqlConvertor.DecimalToSqlConvertor(true), 0 );
 		SporModelCuvenit = new WinSal.Classes.DataMapper.Global.DBColumn(Protection.StringTable.Get(6691914), new WinSal.Classes.DataMapper.Global.SqlConvertor.DecimalToSqlConvertor(true), 0 );
 		SporDepozitDeCartePr = new WinSal.Classes.DataMapper.Global.DBColumn(Protection.StringTable.Get(6691950), new WinSal.Classes.DataMapper.Global.SqlConvertor.DecimalToSqlConvertor(true), 0 );

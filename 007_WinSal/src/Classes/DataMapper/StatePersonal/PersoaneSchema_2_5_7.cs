@@ -11,26 +11,25 @@ namespace WinSal.Classes.DataMapper.StatePersonal
 	/// <summary>
 	/// PersoaneSchema_2_5_7 maps one employee record of the Personal table. Each public DBColumn
 	/// field gives the SQL column name, the convertor used to turn values to SQL, whether null is
-	/// allowed and, where given, the default and key or auto-increment flags. The field name
+	/// allowed and, where given, the default and key or skip-on-update flags. The field name
 	/// matches the column name string in every case, so renaming one without the other splits the
 	/// C# name from the database column.
 	/// </summary>
 	public class PersoaneSchema_2_5_7 : ITableSchema
 	{
 		// Fields
-		public DBColumn IDPersoana = new DBColumn("IDPersoana", new IntToSqlConvertor(IsNullable: false), DefaultValue: 0, IsPrimaryKey: true, IsAutoIncrement: true);
+		public DBColumn IDPersoana = new DBColumn("IDPersoana", new IntToSqlConvertor(nullable: false), loadType: 0, identity: true, skipOnUpdate: true);
 		/// <summary>
-		/// IDStatPersonal is non-nullable with default 0 and is flagged auto-increment but not
+		/// IDStatPersonal is non-nullable with default 0 and is flagged skip-on-update but not
 		/// primary key, so it is not part of the row identity.
 		/// </summary>
-		public DBColumn IDStatPersonal = new DBColumn("IDStatPersonal", new IntToSqlConvertor(IsNullable: false), DefaultValue: 0, IsPrimaryKey: false, IsAutoIncrement: true);
+		public DBColumn IDStatPersonal = new DBColumn("IDStatPersonal", new IntToSqlConvertor(nullable: false), loadType: 0, identity: false, skipOnUpdate: true);
 		/// <summary>
-		/// The named argument IsUnicode false is given only for CodAngajat. Every other string
-		/// column passes only the nullable flag.
+		/// CodAngajat, like every other string column, passes only the nullable flag.
 		/// </summary>
-		public DBColumn CodAngajat = new DBColumn("CodAngajat", new StringToSqlConvertor(IsNullable: true, IsUnicode: false));
+		public DBColumn CodAngajat = new DBColumn("CodAngajat", new StringToSqlConvertor(nullable: true));
 		/// <summary>
-		/// A single bool argument to a convertor is its IsNullable flag, as the named form on
+		/// A single bool argument to a convertor is its nullable flag, as the named form on
 		/// CodAngajat shows. Here true means the column accepts null.
 		/// </summary>
 		public DBColumn Nume = new DBColumn("Nume", new StringToSqlConvertor(true));
@@ -70,7 +69,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
 		/// <summary>
 		/// Activ and EsteCM are non-nullable, so every row must carry a value for them.
 		/// </summary>
-		public DBColumn Activ = new DBColumn("Activ", new BoolToSqlConvertor(IsNullable: false));
+		public DBColumn Activ = new DBColumn("Activ", new BoolToSqlConvertor(nullable: false));
 		/// <summary>
 		/// IDNomEsteFunctieDeBaza is one of the few lookup ids passed false, so it must never be
 		/// null, unlike the other IDNom columns.
@@ -84,7 +83,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
 		public DBColumn CoeficientNormare = new DBColumn("CoeficientNormare", new LongDecimalToSqlConvertor(false));
 		public DBColumn NormaDeBaza = new DBColumn("NormaDeBaza", new LongDecimalToSqlConvertor(false));
 		public DBColumn NormaDegrevare = new DBColumn("NormaDegrevare", new LongDecimalToSqlConvertor(false));
-		public DBColumn EsteCM = new DBColumn("EsteCM", new BoolToSqlConvertor(IsNullable: false));
+		public DBColumn EsteCM = new DBColumn("EsteCM", new BoolToSqlConvertor(nullable: false));
 		public DBColumn NormaPlataCuOra = new DBColumn("NormaPlataCuOra", new LongDecimalToSqlConvertor(false));
 		public DBColumn NormaCumul = new DBColumn("NormaCumul", new LongDecimalToSqlConvertor(false));
 		public DBColumn NumarOrePlataCuOra = new DBColumn("NumarOrePlataCuOra", new LongDecimalToSqlConvertor(false));
@@ -119,11 +118,11 @@ namespace WinSal.Classes.DataMapper.StatePersonal
 		public DBColumn AuditCompensatii = new DBColumn("AuditCompensatii", new DecimalToSqlConvertor(true));
 		public DBColumn SporNoaptePrevizionat = new DBColumn("SporNoaptePrevizionat", new DecimalToSqlConvertor(true));
 		/// <summary>
-		/// PersoanaGuid is nullable and takes the named form of the key flags: DefaultValue 0, not
-		/// a primary key, IsAutoIncrement true. Changing these flags changes how the column is
-		/// grouped with the other auto-increment columns.
+		/// PersoanaGuid is nullable and takes the named form of the key flags: loadType 0, not
+		/// a primary key, skipOnUpdate true. Changing these flags changes how the column is
+		/// grouped with the other skip-on-update columns.
 		/// </summary>
-		public DBColumn PersoanaGuid = new DBColumn("PersoanaGuid", new GuidToSqlConvertor(true), DefaultValue: 0, IsPrimaryKey: false, IsAutoIncrement: true);
+		public DBColumn PersoanaGuid = new DBColumn("PersoanaGuid", new GuidToSqlConvertor(true), loadType: 0, identity: false, skipOnUpdate: true);
 		public DBColumn IdNomTipSalariat = new DBColumn("IdNomTipSalariat", new IntToSqlConvertor(true));
 		public DBColumn IdNomTipContract = new DBColumn("IdNomTipContract", new IntToSqlConvertor(true));
 		public DBColumn IdNomCJAS = new DBColumn("IdNomCJAS", new IntToSqlConvertor(true));
@@ -133,7 +132,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
 		public DBColumn UpdateSporTitluDoctor = new DBColumn("UpdateSporTitluDoctor", new BoolToSqlConvertor(true));
 		public DBColumn UpdateSporInvSpecial = new DBColumn("UpdateSporInvSpecial", new BoolToSqlConvertor(true));
 		public DBColumn PlafonatLaSalariuMinim = new DBColumn("PlafonatLaSalariuMinim", new BoolToSqlConvertor(true));
-		public DBColumn TotalDrepturiCumul = new DBColumn("TotalDrepturiCumul", new DecimalToSqlConvertor(true), DefaultValue: 0, IsPrimaryKey: false, IsAutoIncrement: true);
+		public DBColumn TotalDrepturiCumul = new DBColumn("TotalDrepturiCumul", new DecimalToSqlConvertor(true), loadType: 0, identity: false, skipOnUpdate: true);
 		public DBColumn SalBazaCuvenit = new DBColumn("SalBazaCuvenit", new DecimalToSqlConvertor(true));
 		public DBColumn SalBazaRealizat = new DBColumn("SalBazaRealizat", new DecimalToSqlConvertor(true));
 		public DBColumn SporPracticaPedagogicaCuvenit = new DBColumn("SporPracticaPedagogicaCuvenit", new DecimalToSqlConvertor(true));
@@ -180,14 +179,14 @@ namespace WinSal.Classes.DataMapper.StatePersonal
 		public DBColumn CalculeazaDeducere = new DBColumn("CalculeazaDeducere", new BoolToSqlConvertor(true));
 		/// <summary>
 		/// The positional arguments follow the named form used on IDPersoana: default value 0,
-		/// IsPrimaryKey false, IsAutoIncrement true. A column flagged this way has the same flags
-		/// as IDStatPersonal and TotalDrepturiCumul, so any code that treats auto-increment columns
+		/// identity false, skipOnUpdate true. A column flagged this way has the same flags
+		/// as IDStatPersonal and TotalDrepturiCumul, so any code that treats skip-on-update columns
 		/// differently treats all of these alike.
 		/// </summary>
 		public DBColumn NormaDeBazaTotal = new DBColumn("NormaDeBazaTotal", new LongDecimalToSqlConvertor(false), 0, false, true);
 		/// <summary>
 		/// This total has the same flags as NormaDeBazaTotal: non-nullable, default 0, not a key,
-		/// flagged auto-increment.
+		/// flagged skip-on-update.
 		/// </summary>
 		public DBColumn NormaCumulTotal = new DBColumn("NormaCumulTotal", new LongDecimalToSqlConvertor(false), 0, false, true);
 		public DBColumn NormaPlataCuOraTotal = new DBColumn("NormaPlataCuOraTotal", new LongDecimalToSqlConvertor(false), 0, false, true);
@@ -207,7 +206,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
 		public DBColumn UpdateSporPredareSimultana = new DBColumn("UpdateSporPredareSimultana", new BoolToSqlConvertor(true));
 		/// <summary>
 		/// Copiat, PostVacant and PeRectificativ are nullable bools that still carry the default-0,
-		/// non-key, auto-increment flags.
+		/// non-key, skip-on-update flags.
 		/// </summary>
 		public DBColumn Copiat = new DBColumn("Copiat", new BoolToSqlConvertor(true), 0, false, true);
 		/// <summary>
@@ -239,8 +238,8 @@ namespace WinSal.Classes.DataMapper.StatePersonal
 		public DBColumn ObservatiiScoala = new DBColumn("ObservatiiScoala", new StringToSqlConvertor(true));
 		public DBColumn IDNomStatutPersoane = new DBColumn("IDNomStatutPersoane", new IntToSqlConvertor(true));
 		public DBColumn PostVacant = new DBColumn("PostVacant", new BoolToSqlConvertor(true), 0, false, true);
-		public DBColumn DataSuspendarii = new DBColumn("DataSuspendarii", new DateToSqlConvertor(IsNullable: true));
-		public DBColumn DataReactivarii = new DBColumn("DataReactivarii", new DateToSqlConvertor(IsNullable: true));
+		public DBColumn DataSuspendarii = new DBColumn("DataSuspendarii", new DateToSqlConvertor(nullable: true));
+		public DBColumn DataReactivarii = new DBColumn("DataReactivarii", new DateToSqlConvertor(nullable: true));
 		public DBColumn PeRectificativ = new DBColumn("PeRectificativ", new BoolToSqlConvertor(true), 0, false, true);
 		public DBColumn IdStatPlataRectificativ = new DBColumn("IdStatPlataRectificativ", new IntToSqlConvertor(true));
 		public DBColumn UpdateOrePlataCuOra = new DBColumn("UpdateOrePlataCuOra", new BoolToSqlConvertor(true));
@@ -302,14 +301,14 @@ namespace WinSal.Classes.DataMapper.StatePersonal
 		/// NormaRedusa, StimulenteOIPOSDRUCuvenit and ProcentMajorare are non-nullable, so inserts
 		/// must supply them.
 		/// </summary>
-		public DBColumn NormaRedusa = new DBColumn("NormaRedusa", new BoolToSqlConvertor(IsNullable: false));
-		public DBColumn StimulenteOIPOSDRUCuvenit = new DBColumn("StimulenteOIPOSDRUCuvenit", new DecimalToSqlConvertor(IsNullable: false));
-		public DBColumn ProcentMajorare = new DBColumn("ProcentMajorare", new DecimalToSqlConvertor(IsNullable: false));
+		public DBColumn NormaRedusa = new DBColumn("NormaRedusa", new BoolToSqlConvertor(nullable: false));
+		public DBColumn StimulenteOIPOSDRUCuvenit = new DBColumn("StimulenteOIPOSDRUCuvenit", new DecimalToSqlConvertor(nullable: false));
+		public DBColumn ProcentMajorare = new DBColumn("ProcentMajorare", new DecimalToSqlConvertor(nullable: false));
 		public DBColumn SalBazaOUG83 = new DBColumn("SalBazaOUG83", new DecimalToSqlConvertor(true));
 		/// <summary>
 		/// UpdateMajorareSalariala201503 is non-nullable, unlike most of the other Update flags.
 		/// </summary>
-		public DBColumn UpdateMajorareSalariala201503 = new DBColumn("UpdateMajorareSalariala201503", new BoolToSqlConvertor(IsNullable: false));
+		public DBColumn UpdateMajorareSalariala201503 = new DBColumn("UpdateMajorareSalariala201503", new BoolToSqlConvertor(nullable: false));
 		public DBColumn TarifOrarMajoratAnterior = new DBColumn("TarifOrarMajoratAnterior", new DecimalToSqlConvertor(true));
 		public DBColumn IndemnizatieZoneIzolatePrAnterior = new DBColumn("IndemnizatieZoneIzolatePrAnterior", new DecimalToSqlConvertor(true));
 		public DBColumn SporConditiiPericuloasePrAnterior = new DBColumn("SporConditiiPericuloasePrAnterior", new DecimalToSqlConvertor(true));
@@ -343,24 +342,24 @@ namespace WinSal.Classes.DataMapper.StatePersonal
 		public DBColumn DiferentaSporNoapteCuvenitAnterior = new DBColumn("DiferentaSporNoapteCuvenitAnterior", new DecimalToSqlConvertor(true));
 		public DBColumn DiferentaOUGCuvenitAnterior = new DBColumn("DiferentaOUGCuvenitAnterior", new DecimalToSqlConvertor(true));
 		public DBColumn SporLegea490Pe2004PrAnterior = new DBColumn("SporLegea490Pe2004PrAnterior", new DecimalToSqlConvertor(true));
-		public DBColumn UpdateMajorareSalariala201512 = new DBColumn("UpdateMajorareSalariala201512", new BoolToSqlConvertor(IsNullable: false));
+		public DBColumn UpdateMajorareSalariala201512 = new DBColumn("UpdateMajorareSalariala201512", new BoolToSqlConvertor(nullable: false));
 		/// <summary>
 		/// The minority hourly-pay columns are non-nullable long decimals, the same as the main
 		/// NormaPlataCuOra group.
 		/// </summary>
 		public DBColumn NormaPlataCuOraMinoritati = new DBColumn("NormaPlataCuOraMinoritati", new LongDecimalToSqlConvertor(false));
-		public DBColumn UpdateOrePlataCuOraMinoritati = new DBColumn("UpdateOrePlataCuOraMinoritati", new BoolToSqlConvertor(IsNullable: false));
+		public DBColumn UpdateOrePlataCuOraMinoritati = new DBColumn("UpdateOrePlataCuOraMinoritati", new BoolToSqlConvertor(nullable: false));
 		public DBColumn NumarOrePlataCuOraMinoritati = new DBColumn("NumarOrePlataCuOraMinoritati", new LongDecimalToSqlConvertor(false));
 		/// <summary>
 		/// This total has the same flags as the other norm totals: default 0, not a key, flagged
-		/// auto-increment.
+		/// skip-on-update.
 		/// </summary>
 		public DBColumn NormaPlataCuOraMinoritatiTotal = new DBColumn("NormaPlataCuOraMinoritatiTotal", new LongDecimalToSqlConvertor(false), 0, false, true);
 		/// <summary>
 		/// EsteOIPOSDRU and the two supplementary-hours columns below are non-nullable.
 		/// </summary>
-		public DBColumn EsteOIPOSDRU = new DBColumn("EsteOIPOSDRU", new BoolToSqlConvertor(IsNullable: false));
-		public DBColumn UpdateOrePlataCuOraSuplimentare = new DBColumn("UpdateOrePlataCuOraSuplimentare", new BoolToSqlConvertor(IsNullable: false));
+		public DBColumn EsteOIPOSDRU = new DBColumn("EsteOIPOSDRU", new BoolToSqlConvertor(nullable: false));
+		public DBColumn UpdateOrePlataCuOraSuplimentare = new DBColumn("UpdateOrePlataCuOraSuplimentare", new BoolToSqlConvertor(nullable: false));
 		public DBColumn NumarOrePlataCuOraSuplimentare = new DBColumn("NumarOrePlataCuOraSuplimentare", new LongDecimalToSqlConvertor(false));
 		/// <summary>
 		/// This total has the same flags as the other norm totals.

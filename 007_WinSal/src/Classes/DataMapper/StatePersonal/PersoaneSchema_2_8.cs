@@ -4,7 +4,6 @@ using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.Global.SqlConvertor;
 
 
-using WinSal.Classes.DataMapper.CommonTables;
 
 
 

@@ -1,8 +1,6 @@
 using System;
 using System.Data.SqlTypes;
 
-using WinSal.Classes.DataAccess;
-using WinSal.Exceptions;
 using WinSalUtils;
 
 

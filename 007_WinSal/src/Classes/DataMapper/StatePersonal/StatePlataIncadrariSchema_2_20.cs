@@ -3,13 +3,10 @@ using System.Security.Cryptography;
 using System.Runtime.CompilerServices;
 using Microsoft.Win32;
 using Compute;
-using WinSal.Classes.MiscUtil.Global;
-using WinSal.Types;
 using WinSal;
 using WinSal.Classes.DataMapper;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.Global.SqlConvertor;
-using WinSal.Classes.MiscUtil;
 
 namespace WinSal.Classes.DataMapper.StatePersonal
 {

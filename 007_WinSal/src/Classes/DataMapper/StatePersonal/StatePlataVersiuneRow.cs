@@ -2,8 +2,6 @@ using System;
 using System.Data.SqlTypes;
 
 using WinSal.Classes;
-using WinSal.Classes.DataAccess;
-using WinSal.Exceptions;
 using WinSalUtils;
 
 namespace WinSal.Classes.DataMapper.StatePersonal

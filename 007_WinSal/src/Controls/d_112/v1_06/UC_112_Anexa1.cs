@@ -35,7 +35,7 @@ namespace WinSal.Controls.d_112.v1_06
 
         }
 
-        public void SetFormData(Declaratie112Brametec_1_06 dUnicaBrametec)
+        public void SetFormData(Declaratie112Edusal_1_06 dUnicaBrametec)
         {
             declaratieUnica_1_06 declaratieUnica = dUnicaBrametec.dUnica;
 
@@ -96,7 +96,7 @@ namespace WinSal.Controls.d_112.v1_06
             lblTotalSuma.Text = total.ToString();
         }
 
-        public void ReadFormData(Declaratie112Brametec_1_06 declaratieUnica)
+        public void ReadFormData(Declaratie112Edusal_1_06 declaratieUnica)
         {
             List<AngajatorAType> list = new List<AngajatorAType>();
 

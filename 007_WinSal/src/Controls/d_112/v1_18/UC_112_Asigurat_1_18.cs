@@ -51,7 +51,7 @@ using WinSal.Classes.UI;
 
         // Variabile legate de validarea datelor introduse in formular.
         private bool IsNonNumber;
-        private AsiguratType rpt;
+        private AsiguratType asigurat;
         private bool IsInitialized = true;
 
         // Variabile ce se vor folosi la calcularea veniturilor salariatilor

@@ -58,9 +58,9 @@ namespace WinSal.Controls.d_112.v1_18
         }
 
         /// <summary>
-        /// Sets the form's data using the received <c>Declaratie112Brametec_1_18</c> instance.
+        /// Sets the form's data using the received <c>Declaratie112Edusal_1_18</c> instance.
         /// </summary>
-        public void SetFormData(Declaratie112Brametec_1_18 dUnicaBrametec)
+        public void SetFormData(Declaratie112Edusal_1_18 dUnicaBrametec)
         {
             var declaratieUnica = dUnicaBrametec.dUnica;
 
@@ -91,9 +91,9 @@ namespace WinSal.Controls.d_112.v1_18
         }
 
         /// <summary>
-        /// Makes all necessary modifications to the received instance of <c>Declaratie112Brametec_1_18</c> so it can be sent to be written in the file.
+        /// Makes all necessary modifications to the received instance of <c>Declaratie112Edusal_1_18</c> so it can be sent to be written in the file.
         /// </summary>
-        public void ReadFormData(Declaratie112Brametec_1_18 declaratieUnica)
+        public void ReadFormData(Declaratie112Edusal_1_18 declaratieUnica)
         {
             declaratieUnica.dUnica.an_r = txtAnDeRaportare.Text;
             declaratieUnica.dUnica.luna_r = lunaDeRaportare.ToString();

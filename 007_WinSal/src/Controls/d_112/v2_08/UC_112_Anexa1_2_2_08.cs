@@ -22,7 +22,7 @@ namespace WinSal.Controls.d_112.v2_08
 {
     /// <summary>
     /// Panel for the insured-employee list of annex 1. Each grid row carries its
-    /// AsiguratBrameTecItem_2_08 in Tag, and the print, save and edit code all read the data from
+    /// AsiguratEduSALItem_2_08 in Tag, and the print, save and edit code all read the data from
     /// there, not from the cells.
     /// </summary>
     public class UC_112_Anexa1_2_2_08 : UserControl
@@ -233,7 +233,7 @@ namespace WinSal.Controls.d_112.v2_08
             {
                 if ((bool)((DataGridViewCheckBoxCell)dataGridViewAsigurati.Rows[i].Cells[Localization.Messages.EDSD_0132_5_COLUMN]).Value == true)
                 {
-                    maAsigurat.Add(((AsiguratBrameTecItem_2_08)dataGridViewAsigurati.Rows[i].Tag).Asigurat);
+                    maAsigurat.Add(((AsiguratEduSALItem_2_08)dataGridViewAsigurati.Rows[i].Tag).Asigurat);
                 }
             }
             maAsigurat.Sort(new Comparison<AsiguratType>(CompareAsigurat));
@@ -298,7 +298,7 @@ namespace WinSal.Controls.d_112.v2_08
                 {
                     if (frmAsigurat.ShowDialog() == DialogResult.OK)
                     {
-                        AsiguratBrameTecItem_2_08 asBrameTecItem = (AsiguratBrameTecItem_2_08)frmAsigurat.Tag;
+                        AsiguratEduSALItem_2_08 asBrameTecItem = (AsiguratEduSALItem_2_08)frmAsigurat.Tag;
                         DataGridViewRow row = new DataGridViewRow();
                         row.Tag = asBrameTecItem;
                         // The cells must follow the column order set in the constructor: id,
@@ -348,7 +348,7 @@ namespace WinSal.Controls.d_112.v2_08
                     // The index is saved before the dialog, so the same row can be reselected and
                     // scrolled into view afterwards.
                     int index = dataGridViewAsigurati.CurrentRow.Index;
-                    FrmAsigurat_2_08 frmAsigurat = new FrmAsigurat_2_08((AsiguratBrameTecItem_2_08)dataGridViewAsigurati.CurrentRow.Tag);
+                    FrmAsigurat_2_08 frmAsigurat = new FrmAsigurat_2_08((AsiguratEduSALItem_2_08)dataGridViewAsigurati.CurrentRow.Tag);
                     if (frmAsigurat.ShowDialog() == DialogResult.OK)
                     {
                         // Only the Tag is replaced. Saving and printing read the Tag, not the cell
@@ -440,12 +440,12 @@ namespace WinSal.Controls.d_112.v2_08
         /// Replaces the whole grid with the declaration's list. Loaded rows start unticked, which
         /// matches the initial state of the select-none box.
         /// </summary>
-        public void SetFormData(Declaratie112Brametec_2_08 dUnicaBrametec)
+        public void SetFormData(Declaratie112Edusal_2_08 dUnicaBrametec)
         {
             dataGridViewAsigurati.Rows.Clear();
-            foreach (AsiguratBrameTecItem_2_08 item in dUnicaBrametec.listaAsigurati)
+            foreach (AsiguratEduSALItem_2_08 item in dUnicaBrametec.listaAsigurati)
             {
-                AsiguratBrameTecItem_2_08 item1 = item;
+                AsiguratEduSALItem_2_08 item1 = item;
                 dataGridViewAsigurati.Rows.Add(
                    new object[] { item1.Asigurat.idAsig, item1.Asigurat.numeAsig, item1.Asigurat.prenAsig, item1.Asigurat.cnpAsig, false }
                 );
@@ -459,14 +459,14 @@ namespace WinSal.Controls.d_112.v2_08
         /// Rebuilds both the XML array and the item list from the grid. Both follow grid order, so
         /// index i refers to the same employee in each, and an empty grid yields an empty array.
         /// </summary>
-        public void ReadFormData(Declaratie112Brametec_2_08 declaratieUnica)
+        public void ReadFormData(Declaratie112Edusal_2_08 declaratieUnica)
         {
             declaratieUnica.dUnica.asigurat = new AsiguratType[dataGridViewAsigurati.Rows.Count];
-            declaratieUnica.listaAsigurati = new List<AsiguratBrameTecItem_2_08>();
+            declaratieUnica.listaAsigurati = new List<AsiguratEduSALItem_2_08>();
             for (int i = 0; i < dataGridViewAsigurati.Rows.Count; i++)
             {
-                declaratieUnica.dUnica.asigurat[i] = ((AsiguratBrameTecItem_2_08)dataGridViewAsigurati.Rows[i].Tag).Asigurat;
-                declaratieUnica.listaAsigurati.Add((AsiguratBrameTecItem_2_08)dataGridViewAsigurati.Rows[i].Tag);
+                declaratieUnica.dUnica.asigurat[i] = ((AsiguratEduSALItem_2_08)dataGridViewAsigurati.Rows[i].Tag).Asigurat;
+                declaratieUnica.listaAsigurati.Add((AsiguratEduSALItem_2_08)dataGridViewAsigurati.Rows[i].Tag);
             }
         }
 

@@ -140,7 +140,7 @@ namespace WinSal.Controls.d_112.v2_08
         /// Incarca datele asiguratului in controalele UC
         /// </summary>
         /// <param name="item"></param>
-        private void FillAsigurat(AsiguratBrameTecItem_2_08 item)
+        private void FillAsigurat(AsiguratEduSALItem_2_08 item)
         {
             // Keeps the insured person and tax in fields, because every fillSection method reads
             // m_asig instead of taking a parameter.
@@ -409,7 +409,7 @@ namespace WinSal.Controls.d_112.v2_08
         #endregion
 
         #region Asigurat sectiunea A
-        private void fillSectionA(AsiguratBrameTecItem_2_08 item)
+        private void fillSectionA(AsiguratEduSALItem_2_08 item)
         {
 
             if (m_asig.asiguratA != null)

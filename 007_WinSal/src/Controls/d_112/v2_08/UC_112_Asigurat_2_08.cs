@@ -28,7 +28,7 @@ namespace WinSal.Controls.d_112.v2_08
         /// </summary>
         private List<UC_112_AsiguratE3_2_08> _asiguratE3 = new List<UC_112_AsiguratE3_2_08>();
         private bool _denabled;
-        private AsiguratType _denType;
+        private AsiguratType m_asig;
         private bool _isInit = true;
         public int NrZileLuc = 0x15;
         public int NrZileCalen = 0x1f;

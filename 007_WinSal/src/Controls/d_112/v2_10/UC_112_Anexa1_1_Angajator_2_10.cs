@@ -37,7 +37,7 @@ namespace WinSal.Controls.d_112.v2_10
         /// <summary>
         /// Mapare campuri.
         /// </summary>
-        private Declaratie112Brametec_2_10 objMapper;
+        private Declaratie112Edusal_2_10 objMapper;
 
         private IContainer components;
         private SalGroupBox groupBox1;

@@ -37,7 +37,7 @@ namespace WinSal.Controls.d_112.v2_10
         /// verifica event de tastatura: numeric
         /// </summary>
         private bool eventKeyPress = false; // determines keypress event
-        private AsiguratType TipAsigurat;
+        private AsiguratType dataAsigurat;
         private bool status = true;
 
         /// <summary>

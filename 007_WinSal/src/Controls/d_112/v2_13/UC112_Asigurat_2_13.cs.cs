@@ -212,7 +212,7 @@ namespace WinSal.Controls.d_112.v2_13
 
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private AsiguratBrameTecItem_2_13 ReadFormData()
+        private AsiguratEduSALItem_2_13 ReadFormData()
         {
             // Builds a new record from the screen on every call. SaveData and FormWasModified both
             // depend on this, so calling it must not change the control.
@@ -286,7 +286,7 @@ namespace WinSal.Controls.d_112.v2_13
             ReadFormData_E2(asig);
             ReadFormData_E3(asig);
 
-            Asigurat = new WinSal.Classes.Core.d_112.v2_13.DataMapper.AsiguratBrameTecItem_2_13(asig);
+            Asigurat = new WinSal.Classes.Core.d_112.v2_13.DataMapper.AsiguratEduSALItem_2_13(asig);
             // ValPentruBSal is 1 only when status index 0 or 1 is selected, and 0 for any higher
             // index.
             Asigurat.ValPentruBSal = (cbStAsig.SelectedIndex < 2) ? 1 : 0;
@@ -625,7 +625,7 @@ namespace WinSal.Controls.d_112.v2_13
                 ValidateData();
 
 
-                AsiguratBrameTecItem_2_13 asig = ReadFormData();
+                AsiguratEduSALItem_2_13 asig = ReadFormData();
 
                 this.Tag = asig;
                 // The saved XML becomes the baseline that FormWasModified compares against.

@@ -20,10 +20,10 @@ namespace WinSal.Controls.d_112.v2_13
     public partial class UC_112_Asigurat_2_13 : UserControl
     {
         private readonly ErrorManager errorManager = new ErrorManager();
-        public AsiguratBrameTecItem_2_13 Asigurat;
+        public AsiguratEduSALItem_2_13 Asigurat;
         private List<UC_112_AsiguratE3_2_13> lstAsigE3 = new List<UC_112_AsiguratE3_2_13>();
         private bool nonNumberEntered;
-        private AsiguratType tip;
+        private AsiguratType _asigurat;
         private bool isNew = true;
         public int NrZileLuc = 21;
         public int NrZileCalen = 31;
@@ -250,7 +250,7 @@ namespace WinSal.Controls.d_112.v2_13
             salButton8.Click += new System.EventHandler(salButton8_Click);
         }
 
-        public UC_112_Asigurat_2_13(AsiguratBrameTecItem_2_13 asig)
+        public UC_112_Asigurat_2_13(AsiguratEduSALItem_2_13 asig)
             : this()
         {
             Asigurat = asig;

@@ -20,7 +20,7 @@ namespace WinSal.Controls.d_112.v2_14
         private int RowCount = 0;
         private bool ControlsLoaded = false;
         public event Report112EventHandler OnShowReport;
-        private Declaratie112Brametec_2_14 declaratie;
+        private Declaratie112Edusal_2_14 declaratie;
 
         private IContainer components;
         private SalGroupBox groupBox1;

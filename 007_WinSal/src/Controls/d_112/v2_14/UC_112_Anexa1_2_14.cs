@@ -31,7 +31,7 @@ namespace WinSal.Controls.d_112.v2_14
     }
 
     // Public
-    public void SetFormData(Declaratie112Brametec_2_14 dUnicaBrametec)
+    public void SetFormData(Declaratie112Edusal_2_14 dUnicaBrametec)
     {
       declaratieUnica_2_14 dUnica = dUnicaBrametec.dUnica;
       // Consideram ca nu avem creante fiscale a unor taxe comunale. 
@@ -105,7 +105,7 @@ namespace WinSal.Controls.d_112.v2_14
       lbTotalPlata.Text = sumaPlata.ToString();
     }
 
-    public void ReadFormData(Declaratie112Brametec_2_14 declaratieUnica)
+    public void ReadFormData(Declaratie112Edusal_2_14 declaratieUnica)
     {
       List<AngajatorAType> angajatorA = new List<AngajatorAType>();
       for (int row = 0; row < dgDetalii.Rows.Count; row++)

@@ -224,9 +224,9 @@ namespace WinSal.Controls.d_112.v2_14
             {
                 if ((bool)((DataGridViewCheckBoxCell)this.gridAsigurati.Rows[index].Cells[this.GetSelectedColumnName()]).Value)
                 {
-                    // Every row's Tag holds an AsiguratBrameTecItem_2_13, set in AddAsigurat,
+                    // Every row's Tag holds an AsiguratEduSALItem_2_13, set in AddAsigurat,
                     // EditAsigurat and SetFormData.
-                    asiguratiSelectati.Add(((AsiguratBrameTecItem_2_13)this.gridAsigurati.Rows[index].Tag).Asigurat);
+                    asiguratiSelectati.Add(((AsiguratEduSALItem_2_13)this.gridAsigurati.Rows[index].Tag).Asigurat);
                 }
             }
 
@@ -289,11 +289,11 @@ namespace WinSal.Controls.d_112.v2_14
             {
                 // A null item opens the dialog for a new employee; on OK the dialog returns the
                 // filled item in its Tag.
-                using (var frmAsigurat = new FrmAsigurat_2_14((AsiguratBrameTecItem_2_13)null))
+                using (var frmAsigurat = new FrmAsigurat_2_14((AsiguratEduSALItem_2_13)null))
                 {
                     if (frmAsigurat.ShowDialog() == DialogResult.OK)
                     {
-                        AsiguratBrameTecItem_2_13 item = (AsiguratBrameTecItem_2_13)frmAsigurat.Tag;
+                        AsiguratEduSALItem_2_13 item = (AsiguratEduSALItem_2_13)frmAsigurat.Tag;
                         // The item stays in the row Tag; printing and ReadFormData take their data
                         // from it, not from the cells.
                         DataGridViewRow dataGridViewRow = new DataGridViewRow { Tag = item };
@@ -348,7 +348,7 @@ namespace WinSal.Controls.d_112.v2_14
                     // The index is kept so the same row can be selected and scrolled back into
                     // view after the dialog closes.
                     int selRow = this.gridAsigurati.CurrentRow.Index;
-                    var frmAsigurat = new FrmAsigurat_2_14((AsiguratBrameTecItem_2_13)this.gridAsigurati.CurrentRow.Tag);
+                    var frmAsigurat = new FrmAsigurat_2_14((AsiguratEduSALItem_2_13)this.gridAsigurati.CurrentRow.Tag);
                     if (frmAsigurat.ShowDialog() == DialogResult.OK)
                     {
                         // Only the Tag is replaced; the displayed cells are not rewritten here.
@@ -440,7 +440,7 @@ namespace WinSal.Controls.d_112.v2_14
         /// Replaces all rows with the declaration's employees. Loaded rows start unselected, so
         /// printing stays disabled until the user selects some.
         /// </summary>
-        public void SetFormData(Declaratie112Brametec_2_14 dUnicaBrametec)
+        public void SetFormData(Declaratie112Edusal_2_14 dUnicaBrametec)
         {
             this.gridAsigurati.Rows.Clear();
 
@@ -458,14 +458,14 @@ namespace WinSal.Controls.d_112.v2_14
         /// Rebuilds both the array and the list from the row Tags in grid order, so entry i of each
         /// refers to the same employee. With no rows both are empty, not null.
         /// </summary>
-        public void ReadFormData(Declaratie112Brametec_2_14 declaratieUnica)
+        public void ReadFormData(Declaratie112Edusal_2_14 declaratieUnica)
         {
             declaratieUnica.dUnica.asigurat = new AsiguratType[this.gridAsigurati.Rows.Count];
-            declaratieUnica.listaAsigurati = new List<AsiguratBrameTecItem_2_13>();
+            declaratieUnica.listaAsigurati = new List<AsiguratEduSALItem_2_13>();
             for (int i = 0; i < this.gridAsigurati.Rows.Count; i++)
             {
-                declaratieUnica.dUnica.asigurat[i] = ((AsiguratBrameTecItem_2_13)this.gridAsigurati.Rows[i].Tag).Asigurat;
-                declaratieUnica.listaAsigurati.Add((AsiguratBrameTecItem_2_13)this.gridAsigurati.Rows[i].Tag);
+                declaratieUnica.dUnica.asigurat[i] = ((AsiguratEduSALItem_2_13)this.gridAsigurati.Rows[i].Tag).Asigurat;
+                declaratieUnica.listaAsigurati.Add((AsiguratEduSALItem_2_13)this.gridAsigurati.Rows[i].Tag);
             }
         }
         #endregion

@@ -30,7 +30,7 @@ namespace WinSal.Controls.d_112.v2_14
 
         private bool suppressKeyPress;
 
-        private AsiguratType _tipAsigurat;
+        private AsiguratType _asigurat;
 
         private bool firstLoad = true;
 

@@ -20,7 +20,7 @@ namespace WinSal.Controls.d_112.v2_21
         /// fills the fields from the employer section. The columns are cleared before they are
         /// added, so calling this again does not duplicate them.
         /// </summary>
-        public void SetFormData(Declaratie112Brametec_2_21 dUnicaBrametec, int statPlataId)
+        public void SetFormData(Declaratie112Edusal_2_21 dUnicaBrametec, int statPlataId)
         {
             var declaratieUnica = dUnicaBrametec.dUnica;
             putA3RPaFab = dUnicaBrametec;
@@ -70,7 +70,7 @@ namespace WinSal.Controls.d_112.v2_21
         /// This requires dUnica.angajator to be non-null. Every sub-section below is written
         /// straight into it.
         /// </summary>
-        public void ReadFormData(Declaratie112Brametec_2_21 declaratieUnica)
+        public void ReadFormData(Declaratie112Edusal_2_21 declaratieUnica)
         {
             declaratieUnica.dUnica.angajator.adrSoc = GetValueOrNull(XTcAn7TVLxA);
             declaratieUnica.dUnica.angajator.telSoc = GetValueOrNull(VSuAn1GWAFI);

@@ -37,7 +37,7 @@ namespace WinSal.Controls.d_112.v2_21
             dataGridView1.Columns["codOblig"].Visible = false;
         }
 
-        public void SetFormData(Declaratie112Brametec_2_21 dUnicaBrametec)
+        public void SetFormData(Declaratie112Edusal_2_21 dUnicaBrametec)
         {
             declaratieUnica_2_21 dUnica = dUnicaBrametec.dUnica;
 
@@ -99,7 +99,7 @@ namespace WinSal.Controls.d_112.v2_21
             lblSumaPlata.Text = total.ToString();
         }
 
-        public void ReadFormData(Declaratie112Brametec_2_21 declaratieUnica)
+        public void ReadFormData(Declaratie112Edusal_2_21 declaratieUnica)
         {
             List<AngajatorAType> aT = new List<AngajatorAType>();
             for (int i = 0; i < dataGridView1.Rows.Count; i++)

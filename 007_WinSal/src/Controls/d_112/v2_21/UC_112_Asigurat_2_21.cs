@@ -21,10 +21,10 @@ namespace WinSal.Controls.d_112.v2_21
     public partial class UC_112_Asigurat_2_21 : UserControl
     {
         private readonly ErrorManager errorManager = new ErrorManager();
-        public AsiguratBrameTecItem_2_21 Asigurat;
+        public AsiguratEduSALItem_2_21 Asigurat;
         private List<UC_112_AsiguratE3_2_21> E3s = new List<UC_112_AsiguratE3_2_21>();
         private bool checkKeyPressedNotNumeric = false;
-        private AsiguratType TipAsigurat;
+        private AsiguratType sectiuneaAsig;
         private bool setdefaultValues = true;
         public int NrZileLuc = 21;
         public int NrZileCalen = 31;
@@ -248,7 +248,7 @@ namespace WinSal.Controls.d_112.v2_21
             salButton8.Click += new EventHandler(salButton8_Click);
         }
 
-        public UC_112_Asigurat_2_21(AsiguratBrameTecItem_2_21 asig) : this()
+        public UC_112_Asigurat_2_21(AsiguratEduSALItem_2_21 asig) : this()
         {
             Asigurat = asig;
         }

@@ -25,7 +25,7 @@ namespace WinSal.Controls.d_112.v2_25
         /// into the declaration form's controls
         /// </summary>
         /// <param name="dUnicaBrametec">declaration object containing the mapped data for the declaration form</param>
-        public void SetFormData(Declaratie112Brametec_2_25 dUnicaBrametec, Int32 statPlataId)
+        public void SetFormData(Declaratie112Edusal_2_25 dUnicaBrametec, Int32 statPlataId)
         {
             declaratieUnica_2_25 declaratieUnica = dUnicaBrametec.dUnica;
             // The declaration and payment-statement id are kept so that later reads and
@@ -87,7 +87,7 @@ namespace WinSal.Controls.d_112.v2_25
         /// Function responsible for identification of the control values of the declaration form into the declarationUnica object
         /// </summary>
         /// <param name="declaratieUnica">declaration object containing the declaration form controls values</param>
-        public void ReadFormData(Declaratie112Brametec_2_25 declaratieUnica)
+        public void ReadFormData(Declaratie112Edusal_2_25 declaratieUnica)
         {
 
             // ReadFormData expects dUnica.angajator to exist already; SetFormData only fills the

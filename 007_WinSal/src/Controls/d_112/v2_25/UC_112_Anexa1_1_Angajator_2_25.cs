@@ -30,7 +30,7 @@ namespace WinSal.Controls.d_112.v2_25
 
         private bool _isLoaded;
 
-        private Declaratie112Brametec_2_25 _declaratie;
+        private Declaratie112Edusal_2_25 _declaratie;
 
         private int _index;
 

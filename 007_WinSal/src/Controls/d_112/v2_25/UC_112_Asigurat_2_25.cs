@@ -30,13 +30,13 @@ namespace WinSal.Controls.d_112.v2_25
     {
         private readonly ErrorManager ErrorManager = new ErrorManager();
 
-        public AsiguratBrameTecItem_2_25 Asigurat;
+        public AsiguratEduSALItem_2_25 Asigurat;
 
         private List<UC_112_AsiguratE3_2_25> _uc_4walls = new List<UC_112_AsiguratE3_2_25>();
 
         private bool IsNumberKey;
 
-        private AsiguratType _asiguratType;
+        private AsiguratType asigurat;
 
         private bool _eduLoading = true;
 
@@ -265,7 +265,7 @@ namespace WinSal.Controls.d_112.v2_25
             btnChangeAsigType.Click += btnChangeAsigType_Click;
         }
 
-        public UC_112_Asigurat_2_25(AsiguratBrameTecItem_2_25 asig)
+        public UC_112_Asigurat_2_25(AsiguratEduSALItem_2_25 asig)
             : this()
         {
             Asigurat = asig;

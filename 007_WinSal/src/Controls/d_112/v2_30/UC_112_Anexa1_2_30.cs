@@ -28,7 +28,7 @@ namespace WinSal.Controls.d_112.v2_30
             dataGridView1.Columns["A_codOblig2"].Visible = false;
         }
 
-        public void SetFormData(Declaratie112Brametec_2_30 dUnicaBrametec)
+        public void SetFormData(Declaratie112Edusal_2_30 dUnicaBrametec)
         {
             declaratieUnica_2_30 declaratieUnica = dUnicaBrametec.dUnica;
             dataGridView1.Rows.Clear();
@@ -102,7 +102,7 @@ namespace WinSal.Controls.d_112.v2_30
 
         }
 
-        public void ReadFormData(Declaratie112Brametec_2_30 declaratieUnica)
+        public void ReadFormData(Declaratie112Edusal_2_30 declaratieUnica)
         {
             List<AngajatorAType> angajatorAs = new List<AngajatorAType>();
             for (int i = 0; i < dataGridView1.Rows.Count; i++)

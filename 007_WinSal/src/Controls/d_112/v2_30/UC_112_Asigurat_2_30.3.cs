@@ -18,7 +18,7 @@ namespace WinSal.Controls.d_112.v2_30 {
         /// selector ui68vowKY2V is enabled: when it is, section A is read; otherwise sections B1 to
         /// B4 and D are read. Sections C, E1, E2, E3 and the secondment annex are always read.
         /// </summary>
-        private AsiguratBrameTecItem_2_30 ReadFormData() {
+        private AsiguratEduSALItem_2_30 ReadFormData() {
             AsiguratType asigurat = new AsiguratType();
 
             asigurat.idAsig = this.rfL8UksRktA.Text;
@@ -87,7 +87,7 @@ namespace WinSal.Controls.d_112.v2_30 {
             // Copied as shown, without recalculating it from the E3 blocks here.
             asigurat.Timp_E3 = JYh8vshl2oc.Text;
 
-            this.Asigurat = new AsiguratBrameTecItem_2_30(asigurat);
+            this.Asigurat = new AsiguratEduSALItem_2_30(asigurat);
 
             // Selected indices 0 and 1 give 1, and every other index gives 0. SelectedIndex is -1
             // when nothing is selected, so that case also gives 1.

@@ -48,7 +48,7 @@ namespace WinSal.Controls.d_112.v2_30
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void SetFormData(Declaratie112Brametec_2_30 dUnicaBrametec)
+        public void SetFormData(Declaratie112Edusal_2_30 dUnicaBrametec)
         {
             // The return's data is read through dUnica; dUnicaBrametec must not be null.
             declaratieUnica_2_30 d112 = dUnicaBrametec.dUnica;
@@ -71,7 +71,7 @@ namespace WinSal.Controls.d_112.v2_30
             this.TextBox11.Text = d112.angajator.caenC.ToString().Replace("_", "");
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void ReadFormData(Declaratie112Brametec_2_30 declaratieUnica)
+        public void ReadFormData(Declaratie112Edusal_2_30 declaratieUnica)
         {
             // AngajatorType
             declaratieUnica.dUnica.angajator = new AngajatorType();

@@ -28,7 +28,7 @@ namespace WinSal.Forms.d_112.v1_06
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public FrmAsigurat(AsiguratBrameTecItem_1_6 asig) : this()
+        public FrmAsigurat(AsiguratEduSALItem_1_6 asig) : this()
         {
             this.UC_112_FrmAsigurat1.Asigurat = asig;
             // A null item sets the flag to false; any other item sets it to true.

@@ -28,7 +28,7 @@ namespace WinSal.Forms.d_112.v2_30
         private readonly int statPlataId;
         private int declarationId;
 
-        private Declaratie112Brametec_2_30 declarationRow;
+        private Declaratie112Edusal_2_30 declarationRow;
 
         private String initialString;
 
@@ -70,7 +70,7 @@ namespace WinSal.Forms.d_112.v2_30
         }
 
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Usage", "CA2214:DoNotCallOverridableMethodsInConstructors")]
-        public FrmDeclaratia112_2_30(int statPlataId, Declaratie112Brametec_2_30 declaratieUnica, int declaratieId)
+        public FrmDeclaratia112_2_30(int statPlataId, Declaratie112Edusal_2_30 declaratieUnica, int declaratieId)
             : this()
         {
             // The fields are assigned after this() has run, but the controls are not filled until
@@ -283,7 +283,7 @@ namespace WinSal.Forms.d_112.v2_30
                 // The insured list is emptied before refilling, so the payroll data replaces the
                 // list instead of being added to it. Other sections keep what the user typed,
                 // because they come from ReadFormData.
-                declarationRow.listaAsigurati = new List<AsiguratBrameTecItem_2_30>();
+                declarationRow.listaAsigurati = new List<AsiguratEduSALItem_2_30>();
                 Declaratia112Manager_2_30.FillDeclaratieUnica(declarationRow, statPlataId);
 
                 // The refilled data is pushed back into every control, not only the annex 1.2
@@ -346,10 +346,10 @@ namespace WinSal.Forms.d_112.v2_30
             this.SetFormData(declarationRow);
         }
 
-        private Declaratie112Brametec_2_30 ReadFormData()
+        private Declaratie112Edusal_2_30 ReadFormData()
         {
             // A new object is built on every call, so a read never mixes with earlier state.
-            Declaratie112Brametec_2_30 dUnicaBrametec = new Declaratie112Brametec_2_30(new declaratieUnica_2_30());
+            Declaratie112Edusal_2_30 dUnicaBrametec = new Declaratie112Edusal_2_30(new declaratieUnica_2_30());
 
             // Every control writes its own section into the same object, and they run in this
             // order.
@@ -362,7 +362,7 @@ namespace WinSal.Forms.d_112.v2_30
             return dUnicaBrametec;
         }
 
-        private void SetFormData(Declaratie112Brametec_2_30 dUnicaBrametec)
+        private void SetFormData(Declaratie112Edusal_2_30 dUnicaBrametec)
         {
             // The write order here differs from the read order in ReadFormData. Annex 1.2 is set
             // last.

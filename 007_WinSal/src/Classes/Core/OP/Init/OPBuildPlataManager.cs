@@ -103,7 +103,7 @@ namespace WinSal.Classes.Core.OP.Init
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void GroupTaxeData(List<OPDetaliiRow> detalii, int idNomSursa)
         {
-            foreach (INomRow nivel in SessionContext.GetNiveleInvatamant())
+            foreach (INomRow nivel in Globals.GetCategoriiInvatamant())
             {
                 // One employer-tax row per funding source and education level. A level with no row
                 // produces no tax orders.
@@ -339,7 +339,7 @@ namespace WinSal.Classes.Core.OP.Init
             // the total must be positive. For a differences statement (type 2) the total only has
             // to be non-zero, so a negative gross still yields a positive share through the
             // absolute values.
-            if ((SessionContext.GetStatPlataCurenta().TipStatPlata == 1 && total > decimal.Zero && value > decimal.Zero) || (SessionContext.GetStatPlataCurenta().TipStatPlata == 2 && total != decimal.Zero && value > decimal.Zero))
+            if ((Globals.GetStatPlata().TipStatPlata == 1 && total > decimal.Zero && value > decimal.Zero) || (Globals.GetStatPlata().TipStatPlata == 2 && total != decimal.Zero && value > decimal.Zero))
             {
                 // Example: value 250 against a total of 3000 gives 8.33, which rounds to 8. A
                 // value of 20 against 3000 gives 0.67, which is under 1 and becomes 0.

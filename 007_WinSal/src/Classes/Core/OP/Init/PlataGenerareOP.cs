@@ -421,7 +421,7 @@ namespace WinSal.Classes.Core.OP.Init
             decimal val2Pay = Math.Min(valorRancheu, remainToPayVal);
             // On a type 2 sheet each call takes the whole remaining amount, so the first component
             // gets all of it and the later lines get 0.
-            if (UserSetup.LocalRehReading.GetCurrentPaysheetInfo().TipStatPlata == 2)
+            if (Globals.GetStatPlata().TipStatPlata == 2)
             {
                 // in cazul statelor secundare, refacem restul de plata dupa fiecare item, deoarece decontarea nu se face pe incadrari ci pe total.
                 val2Pay = remainToPayVal;
@@ -502,7 +502,7 @@ namespace WinSal.Classes.Core.OP.Init
         private void CalcMapGeneratePlatiToBugetAndPublicServices(Dictionary<int, List<OPNivelInvatamantRow>> nivelInvatMap,
             List<OPDetaliiRow> otherDetList, int sfId, List<TaxeRow> taxeList)
         {
-            foreach (INomRow catInv in UserSetup.LocalRehReading.GetIncadrareInvatamant())
+            foreach (INomRow catInv in Globals.GetCategoriiInvatamant())
             {
                 if (nivelInvatMap.ContainsKey(catInv.Value))
                 {
@@ -618,9 +618,9 @@ namespace WinSal.Classes.Core.OP.Init
             }
 
             AsyncProgressBarManager progBarMng = new AsyncProgressBarManager(20,
-                90, UserSetup.LocalRehReading.GetSurseFinantare().Count);
+                90, Globals.GetSurseFinantare().Count);
             existingOpList = new OPManager().SearchForPlata(idStatPentruRetineri, null);
-            foreach (INomRow sursaFin in UserSetup.LocalRehReading.GetSurseFinantare())
+            foreach (INomRow sursaFin in Globals.GetSurseFinantare())
             {
                 if (!existingSfIds.Contains(sursaFin.Value)) continue;
 
@@ -716,14 +716,14 @@ namespace WinSal.Classes.Core.OP.Init
             if (resetAloc)//avem categorii de invatamant cu sume eronate
             {
                 ValoriRealizateManager VRHmanager = new ValoriRealizateManager();
-                dpList = VRHmanager.SearchWithIncPrincip(statPersonalId, UserSetup.LocalRehReading.GetCurrentPaysheetInfo().IDStatPlata, opRow.IdNomSursaFinantare);
+                dpList = VRHmanager.SearchWithIncPrincip(statPersonalId, Globals.GetStatPlata().IDStatPlata, opRow.IdNomSursaFinantare);
             }
             // On a correcting sheet, each person's payment method is taken from the current pay
             // sheet, so card or cash follows the latest choice.
             if (esteRectificativ)
             {
                 ValoriRealizateManager VRHmanager = new ValoriRealizateManager();
-                List<StatPlataDetaliiSursaFinantareRow> dpListMod = VRHmanager.SearchWithIncPrincip(statPersonalId, UserSetup.LocalRehReading.GetCurrentPaysheetInfo().IDStatPlata, opRow.IdNomSursaFinantare);
+                List<StatPlataDetaliiSursaFinantareRow> dpListMod = VRHmanager.SearchWithIncPrincip(statPersonalId, Globals.GetStatPlata().IDStatPlata, opRow.IdNomSursaFinantare);
                 for (int i = 0; i < dpList.Count; i++)
                 {
                     for (int j = 0; j < dpListMod.Count; j++)
@@ -1122,8 +1122,8 @@ namespace WinSal.Classes.Core.OP.Init
         /// </summary>
         private decimal GetItemPr(decimal item, decimal itemBaza)
         {
-            if ((UserSetup.LocalRehReading.GetCurrentPaysheetInfo().TipStatPlata == 1 && itemBaza > 0 && item > 0) ||
-                (UserSetup.LocalRehReading.GetCurrentPaysheetInfo().TipStatPlata == 2 && itemBaza != 0m && item != 0))
+            if ((Globals.GetStatPlata().TipStatPlata == 1 && itemBaza > 0 && item > 0) ||
+                (Globals.GetStatPlata().TipStatPlata == 2 && itemBaza != 0m && item != 0))
             {
                 decimal val = item / itemBaza * 100;
                 if (val > 0)
@@ -1162,9 +1162,9 @@ namespace WinSal.Classes.Core.OP.Init
         private void GenerarePlatiByCategorie(Dictionary<int, OPNivelInvatamantRow> nivelInvatMap,
                 List<OPDetaliiRow> allOPDetaliiList, int idNomSf, OPCategoriePlataManager.CodCategorieEnum catPlata)
         {
-            for (int i = 0; i < UserSetup.LocalRehReading.GetIncadrareInvatamant().Count; i++)
+            for (int i = 0; i < Globals.GetCategoriiInvatamant().Count; i++)
             {
-                int idCatInv = UserSetup.LocalRehReading.GetIncadrareInvatamant()[i].Value;
+                int idCatInv = Globals.GetCategoriiInvatamant()[i].Value;
                 if (!nivelInvatMap.ContainsKey(idCatInv)) continue;
                 OPNivelInvatamantRow nivInv = nivelInvatMap[idCatInv];
                 List<OPDetaliiRow> plataBuget = new List<OPDetaliiRow>();
@@ -1369,7 +1369,7 @@ namespace WinSal.Classes.Core.OP.Init
                                 Constants.FIELD_PERS_BENEFICIARY_FISCAL_CODE, true).FieldValue;
                 }
                 opRow.Suma = formRow.Total;
-                if (UserSetup.LocalRehReading.GetCurrentPaysheetInfo() != null && UserSetup.LocalRehReading.GetCurrentPaysheetInfo().TipStatPlata == 2)
+                if (Globals.GetStatPlata() != null && Globals.GetStatPlata().TipStatPlata == 2)
                 {
                     // On a type 2 sheet, form 10 pays only its difference total, and falls back to
                     // the full total when there is no difference.

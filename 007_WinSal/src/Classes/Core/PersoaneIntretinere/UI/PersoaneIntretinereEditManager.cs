@@ -5,6 +5,7 @@ using Compute;
 using WinSalUtils;
 using WinSal.Classes.UI.FrmPersoaneEditNS;
 using WinSal.Classes;
+using WinSal.Resources;
 
 namespace WinSal.Classes.Core.PersoaneIntretinere.UI
 {
@@ -180,17 +181,17 @@ namespace WinSal.Classes.Core.PersoaneIntretinere.UI
 
             if (string.IsNullOrEmpty(PersoanaIntretinere.Nume))
             {
-                valuesInError["tbPInNume"] = string.Format(EduSalStrings.EDSD_3059, EduSalStrings.EDSD_18358);
+                valuesInError["tbPInNume"] = string.Format(Mesaje.EDSD_3059, Mesaje.EDSD_18358);
             }
 
             if (string.IsNullOrEmpty(PersoanaIntretinere.Prenume))
             {
-                valuesInError["tbPInPrenume"] = string.Format(EduSalStrings.EDSD_3059, EduSalStrings.EDSD_18361);
+                valuesInError["tbPInPrenume"] = string.Format(Mesaje.EDSD_3059, Mesaje.EDSD_18361);
             }
 
             if (string.IsNullOrEmpty(PersoanaIntretinere.CNP))
             {
-                valuesInError["tbPInCnp"] = string.Format(EduSalStrings.EDSD_3059, EduSalStrings.EDSD_18360);
+                valuesInError["tbPInCnp"] = string.Format(Mesaje.EDSD_3059, Mesaje.EDSD_18360);
             }
             else
             {
@@ -198,7 +199,7 @@ namespace WinSal.Classes.Core.PersoaneIntretinere.UI
                 // formed one reports just the format error.
                 if (!ValidationUtils.ValideazaCNP(PersoanaIntretinere.CNP, false))
                 {
-                    valuesInError["tbPInCnp"] = EduSalStrings.EDSD_23623;
+                    valuesInError["tbPInCnp"] = Mesaje.EDSD_23623;
                 }
                 else
                 {
@@ -213,7 +214,7 @@ namespace WinSal.Classes.Core.PersoaneIntretinere.UI
 
             if (PersoanaIntretinere.IdNomTipAsigurat <= 0)
             {
-                valuesInError["cmbxPInTipAsigurat"] = string.Format(EduSalStrings.EDSD_3059, EduSalStrings.EDSD_19559);
+                valuesInError["cmbxPInTipAsigurat"] = string.Format(Mesaje.EDSD_3059, Mesaje.EDSD_19559);
             }
 
             // An end date is optional, but when given it may not be earlier than the month being
@@ -221,7 +222,7 @@ namespace WinSal.Classes.Core.PersoaneIntretinere.UI
             if (PersoanaIntretinere.PerioadaPanaLa != null &&
                 PersoanaIntretinere.PerioadaPanaLa < MasterEditManager.LunaAn)
             {
-                valuesInError["dtPInPerioadaPanaLa"] = EduSalStrings.EDSD_26287;
+                valuesInError["dtPInPerioadaPanaLa"] = Mesaje.EDSD_26287;
             }
 
             return valuesInError;

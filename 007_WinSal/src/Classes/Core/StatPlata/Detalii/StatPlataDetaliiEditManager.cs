@@ -221,7 +221,7 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
             // compute step and the detail row must see the same list.
             manager.ComputeItem = ComputeHelper.GetComputeItem(sPersonal.LunaAn, parametriDeCalcul);
             manager.ComputeItem.CertificateMedicale = new CertificateMedicaleManager().Search2(manager.StatDetaliu.IDPersoana, manager.StatDetaliu.IDStatPlata);
-            manager.ComputeItem.TipUnitate = LocalPropertyCollection.TipUnitate;
+            manager.ComputeItem.TipUnitate = Globals.TipUnitate;
             manager.ComputeItem.CategorieUnitate = LocalPropertyCollection.GetCategorieUnitate();
             manager.StatDetaliu.CertificateMedicale = manager.ComputeItem.CertificateMedicale;
 
@@ -231,7 +231,7 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
             // The worked-days manager uses the session month, not sPersonal.LunaAn. The two are
             // expected to be the same month.
             manager._persoanaZileLucrateManager = new PontajStatPlataSyncManager(
-                LocalPropertyCollection.GetSession().LunaAn,
+                Globals.GetStatPersonal().LunaAn,
                 dataAngajareValabilitate,
                 manager.StatDetaliu.DataPlecare,
                 manager.StatDetaliu.DataSuspendarii,
@@ -471,7 +471,7 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
             // OUG57 net income, rounded half away from zero. For example, 2345 gives 703.5, which
             // rounds to 704. The raise funding source, when set, must be 4 or 5. Older versions
             // instead cap each raise at its personal counterpart.
-            if ((int)LocalPropertyCollection.GetVersiuneLegislativa() >= 163)
+            if ((int)Globals.GetUIVersion() >= 163)
             {
                 var majorareNeconditionata = detRow.MajorareSalariala;
                 var prevVenitNetOUG57 = detRow.SalariuTarifarNormatOUG57;
@@ -565,9 +565,9 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
                     {
                         returnResult[Constants.CtrlCONeefectuat] = mesaj;
                     }
-                    else if ((int)LocalPropertyCollection.GetVersiuneLegislativa() < 194)
+                    else if ((int)Globals.GetUIVersion() < 194)
                     {
-                        var coEntity = PersoaneCOManager.CalculCoNeefectuat(detaliiRow, incadrareRow, LocalPropertyCollection.GetStatPlataCurent().LunaAn, incadrareRow.Pontaj);
+                        var coEntity = PersoaneCOManager.CalculCoNeefectuat(detaliiRow, incadrareRow, Globals.GetStatPlata().LunaAn, incadrareRow.Pontaj);
                         if (coEntity.TotalZileCONeefectuate == 0)
                         {
                             returnResult[Constants.CtrlCONeefectuat] = Constants.NuExistaZileCONeefectuate;
@@ -593,8 +593,8 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
             decimal sumaHG85 = new ValoriRealizateManager().GetSumHG85(detaliiRow.IDPersoana);
             // Between legislative versions 113 and 127, any positive HG85 sum is reported, with
             // 1600 in the message.
-            if ((int)LocalPropertyCollection.GetVersiuneLegislativa() >= 113
-                && (int)LocalPropertyCollection.GetVersiuneLegislativa() < 128
+            if ((int)Globals.GetUIVersion() >= 113
+                && (int)Globals.GetUIVersion() < 128
                 && sumaHG85 > decimal.Zero)
             {
                 returnResult[Constants.CtrlVenitBrut] = string.Format(Constants.SumaHG85DepasestePlafonulFormat, ValMaxCOBenef);
@@ -987,7 +987,7 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
             // Only on the initial statement, a positive union fee must not exceed 1% of gross:
             // realised gross, plus gross from other salaries, plus court rulings, rounded half
             // away from zero. For example, 4550 gives 45.5, which rounds to 46.
-            if (LocalPropertyCollection.GetStatPlataCurent() != null && LocalPropertyCollection.GetStatPlataCurent().TipStatPlata == 1)
+            if (Globals.GetStatPlata() != null && Globals.GetStatPlata().TipStatPlata == 1)
             {
                 if (totalDetRow.SindicatMai2012 > decimal.Zero)
                 {
@@ -1032,7 +1032,7 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
         private void ValidateValoriRealizate(StatPlataDetaliiRow detaliiRow, ValoriRealizateContainer container, Dictionary<string, string> returnResult)
         {
             decimal salariulMinim = LocalPropertyCollection.GetParametriCalcul().SalariulMinimPeEconomie;
-            if ((int)LocalPropertyCollection.GetVersiuneLegislativa() >= 146)
+            if ((int)Globals.GetUIVersion() >= 146)
             {
                 salariulMinim = ParametriCalculManager.SelectForLastMonthOfYear(2019).SalariulMinimPeEconomie;
             }
@@ -1145,7 +1145,7 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
                     // Before legislative version 100, capped contributions are compared with gross
                     // income. Otherwise, for employee types other than 18 and 1000, all
                     // contributions and taxes are compared with all incomes.
-                    if (totalPlafonat.HasValue && totalPlafonat.Value > decimal.Zero && (int)LocalPropertyCollection.GetVersiuneLegislativa() < 100)
+                    if (totalPlafonat.HasValue && totalPlafonat.Value > decimal.Zero && (int)Globals.GetUIVersion() < 100)
                     {
                         if (totalPlafonat.Value > incadrare.VenitBrut)
                         {
@@ -1667,8 +1667,8 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
                 || incadrare.NormaCumul > decimal.Zero)
                 {
                     showMsgInvalidarePlanif = true;
-                    var existingPlanificare = WinSal.Classes.Core.AnScolar.PlanificareCOManager.Search(LocalPropertyCollection.GetSession().LunaAn, null, null, null, null).Where(p => p.PersoanaGuid == _statDetaliu.PersoanaGuid).ToList().FirstOrDefault(b => b.BelongTo(incadrare, _statDetaliu.PersoanaGuid));
-                    existingPlanificare.SetValueByMonth(LocalPropertyCollection.GetSession().LunaAn.Month, valZile.ZileConcediuDeOdihna);
+                    var existingPlanificare = WinSal.Classes.Core.AnScolar.PlanificareCOManager.Search(Globals.GetStatPersonal().LunaAn, null, null, null, null).Where(p => p.PersoanaGuid == _statDetaliu.PersoanaGuid).ToList().FirstOrDefault(b => b.BelongTo(incadrare, _statDetaliu.PersoanaGuid));
+                    existingPlanificare.SetValueByMonth(Globals.GetStatPersonal().LunaAn.Month, valZile.ZileConcediuDeOdihna);
                     existingPlanificare.Valid = false;
                     WinSal.Classes.Core.AnScolar.PlanificareCOManager.SaveOrUpdate(existingPlanificare);
                 }
@@ -1692,7 +1692,7 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
             DateTime? dataAngajareValabilitate = _statDetaliu.ValabilDeLa ?? _statDetaliu.DataAngajare;
 
             var condSync = new PontajStatPlataSyncManager(
-                LocalPropertyCollection.GetSession().LunaAn,
+                Globals.GetStatPersonal().LunaAn,
                 dataAngajareValabilitate,
                 _statDetaliu.DataPlecare,
                 _statDetaliu.DataSuspendarii,

@@ -151,9 +151,9 @@ namespace WinSal.Classes.Core.d_112.v1_18
             string tipAsigurat = ((int)asigDecl.D_9 + 1).ToString();
             int numarD16 = intManager.IntParseExact(asigDecl.D_16);
             int numarD15 = intManager.IntParseExact(asigDecl.D_15);
-            decimal sumaD21 = YAPQV6yTubu.DecimalParseExact(asigDecl.D_21);
-            decimal sumaD20 = YAPQV6yTubu.DecimalParseExact(asigDecl.D_20);
-            decimal sumaD14 = YAPQV6yTubu.DecimalParseExact(asigDecl.D_14);
+            decimal sumaD21 = _decimalManager.DecimalParseExact(asigDecl.D_21);
+            decimal sumaD20 = _decimalManager.DecimalParseExact(asigDecl.D_20);
+            decimal sumaD14 = _decimalManager.DecimalParseExact(asigDecl.D_14);
             // The branches return early, so an insured type is counted in at most one C2 row. Only
             // row 1 takes the D_14 amount (C2_13); rows 2 to 5 take only the count, D_16, D_15 and
             // D_21.
@@ -170,9 +170,9 @@ namespace WinSal.Classes.Core.d_112.v1_18
                 dUnica.angajator.angajatorC2.C2_14 =
                     (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_14) + numarD15).ToString();
                 dUnica.angajator.angajatorC2.C2_15 =
-                    YAPQV6yTubu.DecimalToString10(YAPQV6yTubu.DecimalParseExact(dUnica.angajator.angajatorC2.C2_15) + sumaD20);
+                    _decimalManager.DecimalToString10(_decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_15) + sumaD20);
                 dUnica.angajator.angajatorC2.C2_16 =
-                    YAPQV6yTubu.DecimalToString10(YAPQV6yTubu.DecimalParseExact(dUnica.angajator.angajatorC2.C2_16) + sumaD21);
+                    _decimalManager.DecimalToString10(_decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_16) + sumaD21);
                 return;
             }
             if (bRwQVtMqqeb.Contains(tipAsigurat))
@@ -184,7 +184,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
                 dUnica.angajator.angajatorC2.C2_24 =
                     (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_24) + numarD15).ToString();
                 dUnica.angajator.angajatorC2.C2_26 =
-                    YAPQV6yTubu.DecimalToString10(YAPQV6yTubu.DecimalParseExact(dUnica.angajator.angajatorC2.C2_26) + sumaD21);
+                    _decimalManager.DecimalToString10(_decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_26) + sumaD21);
                 return;
             }
             if (WeSQVY7xjiR.Contains(tipAsigurat))
@@ -196,7 +196,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
                 dUnica.angajator.angajatorC2.C2_34 =
                     (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_34) + numarD15).ToString();
                 dUnica.angajator.angajatorC2.C2_36 =
-                    YAPQV6yTubu.DecimalToString10(YAPQV6yTubu.DecimalParseExact(dUnica.angajator.angajatorC2.C2_36) + sumaD21);
+                    _decimalManager.DecimalToString10(_decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_36) + sumaD21);
                 return;
             }
             if (VhFQVQLbnIr.Contains(tipAsigurat))
@@ -208,7 +208,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
                 dUnica.angajator.angajatorC2.C2_44 =
                     (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_44) + numarD15).ToString();
                 dUnica.angajator.angajatorC2.C2_46 =
-                    YAPQV6yTubu.DecimalToString10(YAPQV6yTubu.DecimalParseExact(dUnica.angajator.angajatorC2.C2_46) + sumaD21);
+                    _decimalManager.DecimalToString10(_decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_46) + sumaD21);
                 return;
             }
             if (hwoQVrlPRo9.Contains(tipAsigurat))
@@ -220,7 +220,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
                 dUnica.angajator.angajatorC2.C2_54 =
                     (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_54) + numarD15).ToString();
                 dUnica.angajator.angajatorC2.C2_56 =
-                    YAPQV6yTubu.DecimalToString10(YAPQV6yTubu.DecimalParseExact(dUnica.angajator.angajatorC2.C2_56) + sumaD21);
+                    _decimalManager.DecimalToString10(_decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_56) + sumaD21);
             }
         }
 
@@ -232,7 +232,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
             if (rTaxe != null)
             {
                 AngajatorC3Type angajatorC = dUnica.angajator.angajatorC3;
-                DecimalManager decimalManager = YAPQV6yTubu;
+                DecimalManager decimalManager = _decimalManager;
                 decimal? bazaCalcul = rTaxe.BazaCalculAjutoareDeces;
                 // The payroll master row for the declaration's month and year must exist, because
                 // its average wage is read directly from it.
@@ -252,7 +252,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
                 }
                 angajatorC.C3_aj_nr = decimalManager.DecimalToString10(numarAjutoare);
                 dUnica.angajator.angajatorC3.C3_aj_suma =
-                    YAPQV6yTubu.DecimalToString10(rTaxe.BazaCalculAjutoareDeces);
+                    _decimalManager.DecimalToString10(rTaxe.BazaCalculAjutoareDeces);
             }
         }
 
@@ -361,11 +361,11 @@ namespace WinSal.Classes.Core.d_112.v1_18
                 YcdQCDNPwvM(dUnica, intM, ref concedii1, ref concedii2, ref concedii3, ref concedii4, ref concedii5, ref concedii6, ref concedii7, ref concedii8, ref concedii9, ref concedii10, ref concedii11, ref concedii12, ref concedii13, ref concedii14, ref concedii15, ref concedii16, aUnic);
                 totalValPentruBSal += aUnic.ValPentruBSal;
             }
-            totalAsigurat.C3_13 = YAPQV6yTubu.DecimalParseExact(dUnica.angajator.angajatorC3.C3_13);
-            totalAsigurat.C3_14 = YAPQV6yTubu.DecimalParseExact(dUnica.angajator.angajatorC3.C3_14);
+            totalAsigurat.C3_13 = _decimalManager.DecimalParseExact(dUnica.angajator.angajatorC3.C3_13);
+            totalAsigurat.C3_14 = _decimalManager.DecimalParseExact(dUnica.angajator.angajatorC3.C3_14);
             // C3_13 and C3_14 above read angajatorC3 without a null check, so this guard cannot
             // help when C3 is missing.
-            totalAsigurat.C3_aj_suma = ((dUnica.angajator.angajatorC3 != null) ? YAPQV6yTubu.DecimalParseExact(dUnica.angajator.angajatorC3.C3_aj_suma) : decimal.Zero);
+            totalAsigurat.C3_aj_suma = ((dUnica.angajator.angajatorC3 != null) ? _decimalManager.DecimalParseExact(dUnica.angajator.angajatorC3.C3_aj_suma) : decimal.Zero);
             OE1QCPfLLP4(totalAsigurat, dUnica);
             // The gross salary returned here is also passed to the sick-leave fund calculation
             // further down.
@@ -381,8 +381,8 @@ namespace WinSal.Classes.Core.d_112.v1_18
             e81QCiuUqoY(dUnica, impozitAsigurati);
             dUnicaEdusal.dUnica.angajator.angajatorC6 = new AngajatorC6Type
             {
-                C6_baza = YAPQV6yTubu.DecimalToString10(bazaC6),
-                C6_ct = YAPQV6yTubu.DecimalToString10(Math.Round(bazaC6 * procentCasBaza,MidpointRounding.AwayFromZero))
+                C6_baza = _decimalManager.DecimalToString10(bazaC6),
+                C6_ct = _decimalManager.DecimalToString10(Math.Round(bazaC6 * procentCasBaza,MidpointRounding.AwayFromZero))
             };
             // The risk-fund amount is worked out only when the declaration's dat field equals
             // 45070; in every other case it is zero. The value that ADatorat06 held before this
@@ -393,19 +393,19 @@ namespace WinSal.Classes.Core.d_112.v1_18
             // Each health amount is rounded on its own with Math.Round's default banker's
             // rounding, unlike the away-from-zero rounding used elsewhere in this method.
             totalAsigurat.ADatorat24 = Math.Round(totalAsigurat.C3_14 * statPlataMasterRow.ProcentSanatate) + Math.Round(totalAsigurat.E3_14 * statPlataMasterRow.ProcentSanatate);
-            dUnica.angajator.angajatorC1.C1_5 = YAPQV6yTubu.DecimalToString10(sumaC1_5);
+            dUnica.angajator.angajatorC1.C1_5 = _decimalManager.DecimalToString10(sumaC1_5);
             // C1_6 is the death-aid amount minus what C1_t3 and E1_ct already cover, and it never
             // goes below zero. For example, 500 - (300 + 100) gives 100, while 500 - 600 gives 0.
-            dUnica.angajator.angajatorC1.C1_6 = YAPQV6yTubu.DecimalToString10(Math.Max(totalAsigurat.C3_aj_suma - (totalAsigurat.C1_t3 + totalAsigurat.E1_ct), decimal.Zero));
+            dUnica.angajator.angajatorC1.C1_6 = _decimalManager.DecimalToString10(Math.Max(totalAsigurat.C3_aj_suma - (totalAsigurat.C1_t3 + totalAsigurat.E1_ct), decimal.Zero));
             decimal sumaC1_7 = totalAsigurat.C3_suma + totalAsigurat.E3_suma + Math.Round(totalAsigurat.C3_14 * fondConcediiMedicale, MidpointRounding.AwayFromZero) + Math.Round(totalAsigurat.E3_14 * fondConcediiMedicale, MidpointRounding.AwayFromZero) + totalAsigurat.ADatorat24;
             // ADatorat06 is taken off the C1_7 sum, and the result stops at zero. For example, 800
             // - 300 gives 500, while 200 - 300 gives 0.
             sumaC1_7 = ((sumaC1_7 > totalAsigurat.ADatorat06) ? (sumaC1_7 - totalAsigurat.ADatorat06) : decimal.Zero);
-            dUnica.angajator.angajatorC1.C1_7 = YAPQV6yTubu.DecimalToString10(sumaC1_7);
+            dUnica.angajator.angajatorC1.C1_7 = _decimalManager.DecimalToString10(sumaC1_7);
             dUnica.angajator.angajatorC7 = new AngajatorC7Type
             {
-                C7_baza = YAPQV6yTubu.DecimalToString10(bazaC7),
-                C7_ct = YAPQV6yTubu.DecimalToString10(Math.Round(bazaC7 * 0.0025m, MidpointRounding.AwayFromZero))
+                C7_baza = _decimalManager.DecimalToString10(bazaC7),
+                C7_ct = _decimalManager.DecimalToString10(Math.Round(bazaC7 * 0.0025m, MidpointRounding.AwayFromZero))
             };
         }
 
@@ -440,7 +440,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
             // F1 adds SumaReportata10 over the kept details; with no matches the sum is zero.
             dUnica.angajator.angajatorF1 = new AngajatorF1Type
             {
-                F1_suma = YAPQV6yTubu.DecimalToString10(detalii.Sum(StatPlataDetaliiModelRow => StatPlataDetaliiModelRow.SumaReportata10))
+                F1_suma = _decimalManager.DecimalToString10(detalii.Sum(StatPlataDetaliiModelRow => StatPlataDetaliiModelRow.SumaReportata10))
             };
         }
 
@@ -466,8 +466,8 @@ namespace WinSal.Classes.Core.d_112.v1_18
             // kept while looping.
             dUnica.angajator.angajatorB.B_sanatate = dUnica.asigurat.Length.ToString();
             dUnica.angajator.angajatorB.B_pensie = nrPensie.ToString();
-            dUnica.angajator.angajatorB.B_brutSalarii = YAPQV6yTubu.DecimalToString10(brutSalarii);
-            dUnica.angajator.angajatorB.B_sal = YAPQV6yTubu.DecimalToString10((decimal)totalValPentruBSal);
+            dUnica.angajator.angajatorB.B_brutSalarii = _decimalManager.DecimalToString10(brutSalarii);
+            dUnica.angajator.angajatorB.B_sal = _decimalManager.DecimalToString10((decimal)totalValPentruBSal);
             return brutSalarii;
         }
     }

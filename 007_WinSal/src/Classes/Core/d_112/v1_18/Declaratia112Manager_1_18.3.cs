@@ -46,23 +46,23 @@ namespace WinSal.Classes.Core.d_112.v1_18 {
                         adjustedA13 += a13;
                 }
             }
-            declaration.angajator.angajatorC1.C1_11 = YAPQV6yTubu.DecimalToString10(new decimal?(c1_11));
-            declaration.angajator.angajatorC1.C1_12 = YAPQV6yTubu.DecimalToString10(new decimal?(c1_12));
-            declaration.angajator.angajatorC1.C1_13 = YAPQV6yTubu.DecimalToString10(new decimal?(c1_13));
+            declaration.angajator.angajatorC1.C1_11 = _decimalManager.DecimalToString10(new decimal?(c1_11));
+            declaration.angajator.angajatorC1.C1_12 = _decimalManager.DecimalToString10(new decimal?(c1_12));
+            declaration.angajator.angajatorC1.C1_13 = _decimalManager.DecimalToString10(new decimal?(c1_13));
             totalT1 = c1_11 + c1_21 + c1_31;
-            declaration.angajator.angajatorC1.C1_21 = YAPQV6yTubu.DecimalToString10(new decimal?(c1_21));
-            declaration.angajator.angajatorC1.C1_22 = YAPQV6yTubu.DecimalToString10(new decimal?(c1_22));
-            declaration.angajator.angajatorC1.C1_23 = YAPQV6yTubu.DecimalToString10(new decimal?(c1_23));
-            declaration.angajator.angajatorC1.C1_31 = YAPQV6yTubu.DecimalToString10(new decimal?(c1_31));
-            declaration.angajator.angajatorC1.C1_32 = YAPQV6yTubu.DecimalToString10(new decimal?(c1_32));
-            declaration.angajator.angajatorC1.C1_33 = YAPQV6yTubu.DecimalToString10(new decimal?(c1_33));
-            declaration.angajator.angajatorC1.C1_41 = YAPQV6yTubu.DecimalToString10(new decimal?(c1_41));
-            declaration.angajator.angajatorC1.C1_42 = YAPQV6yTubu.DecimalToString10(new decimal?(c1_42));
-            declaration.angajator.angajatorC1.C1_43 = YAPQV6yTubu.DecimalToString10(new decimal?(c1_43));
+            declaration.angajator.angajatorC1.C1_21 = _decimalManager.DecimalToString10(new decimal?(c1_21));
+            declaration.angajator.angajatorC1.C1_22 = _decimalManager.DecimalToString10(new decimal?(c1_22));
+            declaration.angajator.angajatorC1.C1_23 = _decimalManager.DecimalToString10(new decimal?(c1_23));
+            declaration.angajator.angajatorC1.C1_31 = _decimalManager.DecimalToString10(new decimal?(c1_31));
+            declaration.angajator.angajatorC1.C1_32 = _decimalManager.DecimalToString10(new decimal?(c1_32));
+            declaration.angajator.angajatorC1.C1_33 = _decimalManager.DecimalToString10(new decimal?(c1_33));
+            declaration.angajator.angajatorC1.C1_41 = _decimalManager.DecimalToString10(new decimal?(c1_41));
+            declaration.angajator.angajatorC1.C1_42 = _decimalManager.DecimalToString10(new decimal?(c1_42));
+            declaration.angajator.angajatorC1.C1_43 = _decimalManager.DecimalToString10(new decimal?(c1_43));
             totalT = c1_13 + c1_23 + c1_33;
-            declaration.angajator.angajatorC1.C1_T1 = YAPQV6yTubu.DecimalToString10(new decimal?(totalT1));
-            declaration.angajator.angajatorC1.C1_T2 = YAPQV6yTubu.DecimalToString10(new decimal?(c1_12 + c1_22 + c1_32));
-            declaration.angajator.angajatorC1.C1_T = YAPQV6yTubu.DecimalToString10(new decimal?(totalT));
+            declaration.angajator.angajatorC1.C1_T1 = _decimalManager.DecimalToString10(new decimal?(totalT1));
+            declaration.angajator.angajatorC1.C1_T2 = _decimalManager.DecimalToString10(new decimal?(c1_12 + c1_22 + c1_32));
+            declaration.angajator.angajatorC1.C1_T = _decimalManager.DecimalToString10(new decimal?(totalT));
             // The cap is 5 × the average wage × count1. With count1 = 0 the cap is zero, so any
             // positive base yields zero, while a negative base passes through unchanged.
             decimal cap1 = 5M * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().SalariulMediuPeEconomie * (decimal)count1;
@@ -83,10 +83,10 @@ namespace WinSal.Classes.Core.d_112.v1_18 {
             decimal base4 = c1_41 + c1_42 - c1_43;
             decimal capped4 = Math.Min(cap3, base4) * rate3;
             decimal amount4 = Math.Round(capped4, MidpointRounding.AwayFromZero);
-            declaration.angajator.angajatorC1.C1_T3 = YAPQV6yTubu.DecimalToString10(new decimal?(amount1 + amount2 + amount3 + amount4));
+            declaration.angajator.angajatorC1.C1_T3 = _decimalManager.DecimalToString10(new decimal?(amount1 + amount2 + amount3 + amount4));
             // The value is parsed back from the string just written, so totals hold exactly what
             // the declaration shows.
-            totals.C1_t3 = declaration.angajator.angajatorC1 == null ? 0M : YAPQV6yTubu.DecimalParseExact(declaration.angajator.angajatorC1.C1_T3);
+            totals.C1_t3 = declaration.angajator.angajatorC1 == null ? 0M : _decimalManager.DecimalParseExact(declaration.angajator.angajatorC1.C1_T3);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -94,66 +94,66 @@ namespace WinSal.Classes.Core.d_112.v1_18 {
             // This total reads C2_16 through C2_56 as they already stand on the declaration.
             // C2_26, C2_36, C2_46 and C2_56 are overwritten from the parameters only further down,
             // so they do not feed into C2_T6.
-            declaration.angajator.angajatorC2.C2_T6 = YAPQV6yTubu.DecimalToString10(new decimal?(YAPQV6yTubu.DecimalParseExact(declaration.angajator.angajatorC2.C2_16) + YAPQV6yTubu.DecimalParseExact(declaration.angajator.angajatorC2.C2_26) + YAPQV6yTubu.DecimalParseExact(declaration.angajator.angajatorC2.C2_36) + YAPQV6yTubu.DecimalParseExact(declaration.angajator.angajatorC2.C2_46) + YAPQV6yTubu.DecimalParseExact(declaration.angajator.angajatorC2.C2_56)));
+            declaration.angajator.angajatorC2.C2_T6 = _decimalManager.DecimalToString10(new decimal?(_decimalManager.DecimalParseExact(declaration.angajator.angajatorC2.C2_16) + _decimalManager.DecimalParseExact(declaration.angajator.angajatorC2.C2_26) + _decimalManager.DecimalParseExact(declaration.angajator.angajatorC2.C2_36) + _decimalManager.DecimalParseExact(declaration.angajator.angajatorC2.C2_46) + _decimalManager.DecimalParseExact(declaration.angajator.angajatorC2.C2_56)));
             // B_sanatate × 12 × factor is capped at cap before the rate is applied. For example,
             // 1000 × 12 × 1 with a cap of 10000 uses 10000.
-            decimal healthAmount = Math.Round(Math.Min(cap, YAPQV6yTubu.DecimalParseExact(declaration.angajator.angajatorB.B_sanatate) * 12M * factor) * rate, MidpointRounding.AwayFromZero);
-            declaration.angajator.angajatorC2.C2_7 = YAPQV6yTubu.DecimalToString10(new decimal?(healthAmount));
-            decimal c3Amount = Math.Round(YAPQV6yTubu.DecimalParseExact(declaration.angajator.angajatorC3.C3_14) * rate, MidpointRounding.AwayFromZero);
-            declaration.angajator.angajatorC2.C2_8 = YAPQV6yTubu.DecimalToString10(new decimal?(c3Amount));
+            decimal healthAmount = Math.Round(Math.Min(cap, _decimalManager.DecimalParseExact(declaration.angajator.angajatorB.B_sanatate) * 12M * factor) * rate, MidpointRounding.AwayFromZero);
+            declaration.angajator.angajatorC2.C2_7 = _decimalManager.DecimalToString10(new decimal?(healthAmount));
+            decimal c3Amount = Math.Round(_decimalManager.DecimalParseExact(declaration.angajator.angajatorC3.C3_14) * rate, MidpointRounding.AwayFromZero);
+            declaration.angajator.angajatorC2.C2_8 = _decimalManager.DecimalToString10(new decimal?(c3Amount));
             decimal totalDue = healthAmount + c3Amount;
-            declaration.angajator.angajatorC2.C2_9 = YAPQV6yTubu.DecimalToString10(new decimal?(totalDue));
-            decimal totalT6 = YAPQV6yTubu.DecimalParseExact(declaration.angajator.angajatorC2.C2_T6);
+            declaration.angajator.angajatorC2.C2_9 = _decimalManager.DecimalToString10(new decimal?(totalDue));
+            decimal totalT6 = _decimalManager.DecimalParseExact(declaration.angajator.angajatorC2.C2_T6);
             declaration.angajator.angajatorC2.C2_10 = declaration.angajator.angajatorC2.C2_T6;
             // The smaller of the amount due and C2_T6 is offset. The rest of the amount due goes
             // to C2_120, and any excess of C2_T6 goes to C2_130. For example, 100 due against 40
             // gives 40, 60 and 0.
             decimal offset = Math.Min(totalDue, totalT6);
-            declaration.angajator.angajatorC2.C2_110 = YAPQV6yTubu.DecimalToString10(new decimal?(offset));
+            declaration.angajator.angajatorC2.C2_110 = _decimalManager.DecimalToString10(new decimal?(offset));
             decimal remaining = totalDue - offset >= 0M ? totalDue - offset : 0M;
-            declaration.angajator.angajatorC2.C2_120 = YAPQV6yTubu.DecimalToString10(new decimal?(remaining));
+            declaration.angajator.angajatorC2.C2_120 = _decimalManager.DecimalToString10(new decimal?(remaining));
             decimal surplus = totalT6 >= totalDue ? totalT6 - totalDue : 0M;
-            declaration.angajator.angajatorC2.C2_130 = YAPQV6yTubu.DecimalToString10(new decimal?(surplus));
-            declaration.angajator.angajatorC2.C2_21 = YAPQV6yTubu.DecimalToString10(new decimal?(c2_21));
-            declaration.angajator.angajatorC2.C2_22 = YAPQV6yTubu.DecimalToString10(new decimal?(c2_22));
-            declaration.angajator.angajatorC2.C2_24 = YAPQV6yTubu.DecimalToString10(new decimal?(c2_24));
-            declaration.angajator.angajatorC2.C2_26 = YAPQV6yTubu.DecimalToString10(new decimal?(c2_26));
-            declaration.angajator.angajatorC2.C2_31 = YAPQV6yTubu.DecimalToString10(new decimal?(c2_31));
-            declaration.angajator.angajatorC2.C2_32 = YAPQV6yTubu.DecimalToString10(new decimal?(c2_32));
-            declaration.angajator.angajatorC2.C2_34 = YAPQV6yTubu.DecimalToString10(new decimal?(c2_34));
-            declaration.angajator.angajatorC2.C2_36 = YAPQV6yTubu.DecimalToString10(new decimal?(c2_36));
-            declaration.angajator.angajatorC2.C2_41 = YAPQV6yTubu.DecimalToString10(new decimal?(c2_41));
-            declaration.angajator.angajatorC2.C2_42 = YAPQV6yTubu.DecimalToString10(new decimal?(c2_42));
-            declaration.angajator.angajatorC2.C2_44 = YAPQV6yTubu.DecimalToString10(new decimal?(c2_44));
-            declaration.angajator.angajatorC2.C2_46 = YAPQV6yTubu.DecimalToString10(new decimal?(c2_46));
-            declaration.angajator.angajatorC2.C2_51 = YAPQV6yTubu.DecimalToString10(new decimal?(c2_51));
-            declaration.angajator.angajatorC2.C2_52 = YAPQV6yTubu.DecimalToString10(new decimal?(c2_52));
-            declaration.angajator.angajatorC2.C2_54 = YAPQV6yTubu.DecimalToString10(new decimal?(c2_54));
-            declaration.angajator.angajatorC2.C2_56 = YAPQV6yTubu.DecimalToString10(new decimal?(c2_56));
+            declaration.angajator.angajatorC2.C2_130 = _decimalManager.DecimalToString10(new decimal?(surplus));
+            declaration.angajator.angajatorC2.C2_21 = _decimalManager.DecimalToString10(new decimal?(c2_21));
+            declaration.angajator.angajatorC2.C2_22 = _decimalManager.DecimalToString10(new decimal?(c2_22));
+            declaration.angajator.angajatorC2.C2_24 = _decimalManager.DecimalToString10(new decimal?(c2_24));
+            declaration.angajator.angajatorC2.C2_26 = _decimalManager.DecimalToString10(new decimal?(c2_26));
+            declaration.angajator.angajatorC2.C2_31 = _decimalManager.DecimalToString10(new decimal?(c2_31));
+            declaration.angajator.angajatorC2.C2_32 = _decimalManager.DecimalToString10(new decimal?(c2_32));
+            declaration.angajator.angajatorC2.C2_34 = _decimalManager.DecimalToString10(new decimal?(c2_34));
+            declaration.angajator.angajatorC2.C2_36 = _decimalManager.DecimalToString10(new decimal?(c2_36));
+            declaration.angajator.angajatorC2.C2_41 = _decimalManager.DecimalToString10(new decimal?(c2_41));
+            declaration.angajator.angajatorC2.C2_42 = _decimalManager.DecimalToString10(new decimal?(c2_42));
+            declaration.angajator.angajatorC2.C2_44 = _decimalManager.DecimalToString10(new decimal?(c2_44));
+            declaration.angajator.angajatorC2.C2_46 = _decimalManager.DecimalToString10(new decimal?(c2_46));
+            declaration.angajator.angajatorC2.C2_51 = _decimalManager.DecimalToString10(new decimal?(c2_51));
+            declaration.angajator.angajatorC2.C2_52 = _decimalManager.DecimalToString10(new decimal?(c2_52));
+            declaration.angajator.angajatorC2.C2_54 = _decimalManager.DecimalToString10(new decimal?(c2_54));
+            declaration.angajator.angajatorC2.C2_56 = _decimalManager.DecimalToString10(new decimal?(c2_56));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void FillSectionC3(WinSal.Classes.Core.d_112.v1_18.DataMapper.TotaluriAsigurat_1_18 totals, declaratieUnica_1_18 declaration) {
-            declaration.angajator.angajatorC3.C3_suma = YAPQV6yTubu.DecimalToString10(new decimal?(totals.C3_suma));
-            declaration.angajator.angajatorC3.C3_total = YAPQV6yTubu.DecimalToString10(new decimal?(totals.C3_total));
+            declaration.angajator.angajatorC3.C3_suma = _decimalManager.DecimalToString10(new decimal?(totals.C3_suma));
+            declaration.angajator.angajatorC3.C3_total = _decimalManager.DecimalToString10(new decimal?(totals.C3_total));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static void FillSectionC4(declaratieUnica_1_18 declaration, decimal exemptAmount) => declaration.angajator.angajatorC4.C4_scutitaSo = YAPQV6yTubu.DecimalToString10(new decimal?(exemptAmount));
+        private static void FillSectionC4(declaratieUnica_1_18 declaration, decimal exemptAmount) => declaration.angajator.angajatorC4.C4_scutitaSo = _decimalManager.DecimalToString10(new decimal?(exemptAmount));
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void FillSectionD(declaratieUnica_1_18 declaration, decimal d1, decimal d2, decimal d3, decimal d4) {
-            declaration.angajator.angajatorD.D1 = YAPQV6yTubu.DecimalToString10(new decimal?(d1));
-            declaration.angajator.angajatorD.D2 = YAPQV6yTubu.DecimalToString10(new decimal?(d2));
+            declaration.angajator.angajatorD.D1 = _decimalManager.DecimalToString10(new decimal?(d1));
+            declaration.angajator.angajatorD.D2 = _decimalManager.DecimalToString10(new decimal?(d2));
             // D3 is stored as a double, unlike the other D fields, which are formatted strings.
             declaration.angajator.angajatorD.D3 = System.Convert.ToDouble(d3);
-            declaration.angajator.angajatorD.D4 = YAPQV6yTubu.DecimalToString10(new decimal?(d4));
+            declaration.angajator.angajatorD.D4 = _decimalManager.DecimalToString10(new decimal?(d4));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void FillSectionE1(WinSal.Classes.Core.d_112.v1_18.DataMapper.TotaluriAsigurat_1_18 totals, declaratieUnica_1_18 declaration, decimal salary, decimal rate, decimal count, decimal income, decimal baseAmount, decimal deduction) {
-            declaration.angajator.angajatorE1.E1_venit = YAPQV6yTubu.DecimalToString10(new decimal?(income));
-            declaration.angajator.angajatorE1.E1_baza = YAPQV6yTubu.DecimalToString10(new decimal?(baseAmount));
+            declaration.angajator.angajatorE1.E1_venit = _decimalManager.DecimalToString10(new decimal?(income));
+            declaration.angajator.angajatorE1.E1_baza = _decimalManager.DecimalToString10(new decimal?(baseAmount));
             // The cap is count × 5 × salary. For example, count 2 and salary 5000 give 50000.
             decimal cap = count * 5M * salary;
             decimal contribution = (income - deduction) * rate + baseAmount * rate;
@@ -165,7 +165,7 @@ namespace WinSal.Classes.Core.d_112.v1_18 {
             // one.
             decimal result = ratio > 1M ? Math.Round(contribution, MidpointRounding.AwayFromZero) : Math.Round(contribution * ratio, MidpointRounding.AwayFromZero);
             totals.E1_ct = result;
-            declaration.angajator.angajatorE1.E1_ct = YAPQV6yTubu.DecimalToString10(new decimal?(result));
+            declaration.angajator.angajatorE1.E1_ct = _decimalManager.DecimalToString10(new decimal?(result));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -179,20 +179,20 @@ namespace WinSal.Classes.Core.d_112.v1_18 {
                 decimal a13 = decimal.Parse(item.A.A_13);
                 decimal minimumForDays = Math.Round(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().SalariulMinimPeEconomie * a8 / (decimal)EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ().NrZileLucratoare);
                 AsiguratAType sectionA = item.A;
-                pensionCount += YAPQV6yTubu.DecimalParseExact(sectionA.A_14) > 0M ? 1 : 0;
-                totalA20 += YAPQV6yTubu.DecimalParseExact(sectionA.A_20);
+                pensionCount += _decimalManager.DecimalParseExact(sectionA.A_14) > 0M ? 1 : 0;
+                totalA20 += _decimalManager.DecimalParseExact(sectionA.A_20);
                 // This category contributes zero for A_11, both to the flagged income and to the
                 // amount due.
-                decimal a11 = sectionA.A_1 == "Detașati în grup cu NEROMÂNI" ? 0M : YAPQV6yTubu.DecimalParseExact(sectionA.A_11);
+                decimal a11 = sectionA.A_1 == "Detașati în grup cu NEROMÂNI" ? 0M : _decimalManager.DecimalParseExact(sectionA.A_11);
                 int previousCount = unemploymentCount;
                 // A_2 is compared with a capitalised "Da", while the other flags use "da".
                 int increment = item.Asigurat.asigSO == "da" && sectionA.A_2 == "Da" && (sectionA.A_1 == "da" || sectionA.A_1 == "Șomer") ? 1 : 0;
                 unemploymentCount = previousCount + increment;
                 flaggedIncome += isFlagged && sectionA.A_1 != "Detașat cu cetățean român" ? a11 : 0M;
-                totals.Pensie += YAPQV6yTubu.DecimalParseExact(sectionA.A_14);
-                totals.Sanatate += YAPQV6yTubu.DecimalParseExact(sectionA.A_12);
-                totals.Somaj += item.Asigurat.asigSO == "da" && (sectionA.A_1 == "da" || sectionA.A_1 == "Șomer") ? YAPQV6yTubu.DecimalParseExact(sectionA.A_10) : 0M;
-                totalA9 += item.Asigurat.asigSO == "da" && (sectionA.A_1 == "da" || sectionA.A_1 == "Șomer") ? YAPQV6yTubu.DecimalParseExact(sectionA.A_9) : 0M;
+                totals.Pensie += _decimalManager.DecimalParseExact(sectionA.A_14);
+                totals.Sanatate += _decimalManager.DecimalParseExact(sectionA.A_12);
+                totals.Somaj += item.Asigurat.asigSO == "da" && (sectionA.A_1 == "da" || sectionA.A_1 == "Șomer") ? _decimalManager.DecimalParseExact(sectionA.A_10) : 0M;
+                totalA9 += item.Asigurat.asigSO == "da" && (sectionA.A_1 == "da" || sectionA.A_1 == "Șomer") ? _decimalManager.DecimalParseExact(sectionA.A_9) : 0M;
 
                 if ((int)EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.hpDQpqf0kWq() >= 85) {
                     bool excluded = !mTUQVE67U6R.ContainsKey(int.Parse(item.Asigurat.idAsig)) || mTUQVE67U6R[int.Parse(item.Asigurat.idAsig)] > 1;
@@ -205,7 +205,7 @@ namespace WinSal.Classes.Core.d_112.v1_18 {
                         ? a11
                         : 0M;
 
-                totalA5 += YAPQV6yTubu.DecimalParseExact(sectionA.A_5);
+                totalA5 += _decimalManager.DecimalParseExact(sectionA.A_5);
                 int healthIncrement = item.Asigurat.asigCI == "da" && sectionA.A_1 == "da" || sectionA.A_1 == "Șomer cu indemnizație" || sectionA.A_1 == "Șomer" ? 1 : 0;
                 healthCount += healthIncrement;
             }
@@ -231,16 +231,16 @@ namespace WinSal.Classes.Core.d_112.v1_18 {
                 if (asiguratB1Type.asiguratB11 != null) {
                     foreach (AsiguratB11Type asiguratB11Type in asiguratB1Type.asiguratB11) {
                         if (asiguratB11Type != null) {
-                            totalB11_41 += YAPQV6yTubu.DecimalParseExact(asiguratB11Type.B11_41);
-                            totalB11_42 += YAPQV6yTubu.DecimalParseExact(asiguratB11Type.B11_42);
-                            totalB11_43 += YAPQV6yTubu.DecimalParseExact(asiguratB11Type.B11_43);
-                            decimal b11_3 = YAPQV6yTubu.DecimalParseExact(asiguratB11Type.B11_3);
+                            totalB11_41 += _decimalManager.DecimalParseExact(asiguratB11Type.B11_41);
+                            totalB11_42 += _decimalManager.DecimalParseExact(asiguratB11Type.B11_42);
+                            totalB11_43 += _decimalManager.DecimalParseExact(asiguratB11Type.B11_43);
+                            decimal b11_3 = _decimalManager.DecimalParseExact(asiguratB11Type.B11_3);
                             flaggedIncome += isFlagged && asiguratB11Type.B11_1 == "Șomer cu indemnizație" ? b11_3 : 0M;
                             noSpecialCase = noSpecialCase && asiguratB11Type.B11_1 != "Șomer cu indemnizație";
                             // This uses the current C3_13 and C3_14 on totals, so the result
                             // depends on those being filled before this method runs.
                             totals.ADatorat13 += asiguratB11Type.B11_1 == "Șomer cu indemnizație" ? totals.C3_13 - totals.C3_14 - b11_3 : 0M;
-                            b11Total += YAPQV6yTubu.DecimalParseExact(asiguratB11Type.B11_2);
+                            b11Total += _decimalManager.DecimalParseExact(asiguratB11Type.B11_2);
                         }
                     }
                 }
@@ -256,9 +256,9 @@ namespace WinSal.Classes.Core.d_112.v1_18 {
             if (item.B2 == null)
                 return;
             AsiguratB2Type asiguratB2 = item.B2;
-            totalB2_5 += YAPQV6yTubu.DecimalParseExact(asiguratB2.B2_5);
-            totalB2_6 += YAPQV6yTubu.DecimalParseExact(asiguratB2.B2_6);
-            totalB2_7 += YAPQV6yTubu.DecimalParseExact(asiguratB2.B2_7);
+            totalB2_5 += _decimalManager.DecimalParseExact(asiguratB2.B2_5);
+            totalB2_6 += _decimalManager.DecimalParseExact(asiguratB2.B2_6);
+            totalB2_7 += _decimalManager.DecimalParseExact(asiguratB2.B2_7);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -268,19 +268,19 @@ namespace WinSal.Classes.Core.d_112.v1_18 {
             AsiguratB3Type asiguratB3Type = item.B3;
             // Only the first of B3_1, B3_2 and B3_3 that is positive receives B3_7. If none is
             // positive, B3_7 is not added anywhere.
-            if (YAPQV6yTubu.DecimalParseExact(asiguratB3Type.B3_1) > 0M)
-                totalB3_1 += YAPQV6yTubu.DecimalParseExact(asiguratB3Type.B3_7);
-            else if (YAPQV6yTubu.DecimalParseExact(asiguratB3Type.B3_2) > 0M)
-                totalB3_2 += YAPQV6yTubu.DecimalParseExact(asiguratB3Type.B3_7);
-            else if (YAPQV6yTubu.DecimalParseExact(asiguratB3Type.B3_3) > 0M)
-                totalB3_3 += YAPQV6yTubu.DecimalParseExact(asiguratB3Type.B3_7);
-            totalB3_9 += YAPQV6yTubu.DecimalParseExact(asiguratB3Type.B3_9);
-            totals.C3_suma += YAPQV6yTubu.DecimalParseExact(asiguratB3Type.B3_9);
+            if (_decimalManager.DecimalParseExact(asiguratB3Type.B3_1) > 0M)
+                totalB3_1 += _decimalManager.DecimalParseExact(asiguratB3Type.B3_7);
+            else if (_decimalManager.DecimalParseExact(asiguratB3Type.B3_2) > 0M)
+                totalB3_2 += _decimalManager.DecimalParseExact(asiguratB3Type.B3_7);
+            else if (_decimalManager.DecimalParseExact(asiguratB3Type.B3_3) > 0M)
+                totalB3_3 += _decimalManager.DecimalParseExact(asiguratB3Type.B3_7);
+            totalB3_9 += _decimalManager.DecimalParseExact(asiguratB3Type.B3_9);
+            totals.C3_suma += _decimalManager.DecimalParseExact(asiguratB3Type.B3_9);
             // C3_total adds B3_10 on top of the same B3_9 that goes into C3_suma.
-            totals.C3_total += YAPQV6yTubu.DecimalParseExact(asiguratB3Type.B3_9) + YAPQV6yTubu.DecimalParseExact(asiguratB3Type.B3_10);
-            decimal b3_12 = YAPQV6yTubu.DecimalParseExact(asiguratB3Type.B3_12);
+            totals.C3_total += _decimalManager.DecimalParseExact(asiguratB3Type.B3_9) + _decimalManager.DecimalParseExact(asiguratB3Type.B3_10);
+            decimal b3_12 = _decimalManager.DecimalParseExact(asiguratB3Type.B3_12);
             // The amount is rounded per item before it is added to ADatorat06.
-            decimal due06 = Math.Round(YAPQV6yTubu.DecimalParseExact(asiguratB3Type.B3_6) * rate / (decimal)qZhQVleYLP3, MidpointRounding.AwayFromZero);
+            decimal due06 = Math.Round(_decimalManager.DecimalParseExact(asiguratB3Type.B3_6) * rate / (decimal)qZhQVleYLP3, MidpointRounding.AwayFromZero);
             flaggedIncome += isFlagged ? b3_12 : 0M;
             totals.ADatorat06 += due06;
             totals.ADatorat13 += b3_12;
@@ -291,23 +291,23 @@ namespace WinSal.Classes.Core.d_112.v1_18 {
             if (item.B4 == null)
                 return;
             AsiguratB4Type asiguratB4Type = item.B4;
-            totalB4_6 += YAPQV6yTubu.DecimalParseExact(asiguratB4Type.B4_6);
+            totalB4_6 += _decimalManager.DecimalParseExact(asiguratB4Type.B4_6);
             // The non-short-circuit & evaluates both operands. The count rises only when B4_8 is
             // positive and no B1.1 entry had the "Șomer cu indemnizație" type.
-            pensionCount += YAPQV6yTubu.DecimalParseExact(asiguratB4Type.B4_8) > 0M & noSpecialCase ? 1 : 0;
-            decimal b4_5 = YAPQV6yTubu.DecimalParseExact(asiguratB4Type.B4_5);
+            pensionCount += _decimalManager.DecimalParseExact(asiguratB4Type.B4_8) > 0M & noSpecialCase ? 1 : 0;
+            decimal b4_5 = _decimalManager.DecimalParseExact(asiguratB4Type.B4_5);
             flaggedIncome += isFlagged ? b4_5 : 0M;
-            totals.Pensie += YAPQV6yTubu.DecimalParseExact(asiguratB4Type.B4_8);
-            totals.Sanatate += YAPQV6yTubu.DecimalParseExact(asiguratB4Type.B4_6);
+            totals.Pensie += _decimalManager.DecimalParseExact(asiguratB4Type.B4_8);
+            totals.Sanatate += _decimalManager.DecimalParseExact(asiguratB4Type.B4_6);
             // Unemployment amounts from B4 are taken only if some B1 entry had type "da" or
             // "Șomer".
             if (item.Asigurat.asigSO == "da" & hasEmployment) {
-                totals.Somaj += YAPQV6yTubu.DecimalParseExact(asiguratB4Type.B4_4);
-                totalB4_3 += YAPQV6yTubu.DecimalParseExact(asiguratB4Type.B4_3);
+                totals.Somaj += _decimalManager.DecimalParseExact(asiguratB4Type.B4_4);
+                totalB4_3 += _decimalManager.DecimalParseExact(asiguratB4Type.B4_3);
             }
             totals.ADatorat13 += b4_5;
-            totalB4_14 += YAPQV6yTubu.DecimalParseExact(asiguratB4Type.B4_14);
-            decimal b4_2 = YAPQV6yTubu.DecimalParseExact(asiguratB4Type.B4_2);
+            totalB4_14 += _decimalManager.DecimalParseExact(asiguratB4Type.B4_14);
+            decimal b4_2 = _decimalManager.DecimalParseExact(asiguratB4Type.B4_2);
             // The result is rounded per item with default half-to-even rounding. For example, a
             // salary of 3000 over 20 working days with b4_2 of 5 gives 750.
             totalMinimum += Math.Round(salary / (decimal)EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ().NrZileLucratoare * b4_2);

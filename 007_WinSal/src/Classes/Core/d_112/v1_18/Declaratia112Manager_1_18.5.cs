@@ -108,14 +108,14 @@ namespace WinSal.Classes.Core.d_112.v1_18
             }
 
             asig.A_6 =
-                YAPQV6yTubu.DecimalToString10(totalOreLucCorespTotOre);
-            asig.A_7 = YAPQV6yTubu.DecimalToString10((oreSaptAbs) * coefConversie);
-            asig.A_8 = YAPQV6yTubu.DecimalToString10(oreSaptPlataCuOra);
+                _decimalManager.DecimalToString10(totalOreLucCorespTotOre);
+            asig.A_7 = _decimalManager.DecimalToString10((oreSaptAbs) * coefConversie);
+            asig.A_8 = _decimalManager.DecimalToString10(oreSaptPlataCuOra);
             if (b.Somaj > 0)
             {
                 // The unemployment base leaves out FNUASS and FAAMBP allowances but, unlike A_20,
                 // keeps wage-fund allowances.
-                asig.A_9 = YAPQV6yTubu.DecimalToString10((b.Somaj > 0)? ((b.VenitBrut.Value + b.OUG48SumaD112 + b.PermiseDeCalatorieRealizat) - b.IndemnizatieFNUASS.Value - b.IndemnizatieFAAMBP.Value): decimal.Zero);
+                asig.A_9 = _decimalManager.DecimalToString10((b.Somaj > 0)? ((b.VenitBrut.Value + b.OUG48SumaD112 + b.PermiseDeCalatorieRealizat) - b.IndemnizatieFNUASS.Value - b.IndemnizatieFAAMBP.Value): decimal.Zero);
                 // Convert.ToInt32 re-parses the formatted base, so A_9 must be an integer string.
                 // The amount is never below 1 when Somaj is positive.
                 var A10Value = Math.Round(Convert.ToInt32(asig.A_9) * SalariiContext.MonStatP().ProcentSomaj, 0,
@@ -130,7 +130,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
 
             // The A_11 base feeds both health (A_12) and pension (A_14). It has the same makeup as
             // A_9, but is filled even when Somaj is zero.
-            asig.A_11 = YAPQV6yTubu.DecimalToString10((b.VenitBrut + b.OUG48SumaD112) + b.PermiseDeCalatorieRealizat  - b.IndemnizatieFNUASS - b.IndemnizatieFAAMBP);
+            asig.A_11 = _decimalManager.DecimalToString10((b.VenitBrut + b.OUG48SumaD112) + b.PermiseDeCalatorieRealizat  - b.IndemnizatieFNUASS - b.IndemnizatieFAAMBP);
 
             var A12Value = Math.Round(Convert.ToInt32(asig.A_11) * SalariiContext.MonStatP().ProcentSanatate, 0,
                 MidpointRounding.AwayFromZero);
@@ -140,7 +140,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
             var A14Value =
                 Math.Round(Convert.ToInt32(asig.A_11) * SalariiContext.MonStatP().ProcentCAS, 0, MidpointRounding.AwayFromZero);
             asig.A_14 = A14Value.ToString();
-            asig.A_20 = YAPQV6yTubu.DecimalToString10((b.VenitBrut.Value + b.OUG48SumaD112 + b.PermiseDeCalatorieRealizat) - b.IndemnizatieFdSalarii.Value - b.IndemnizatieFNUASS.Value - b.IndemnizatieFAAMBP.Value);
+            asig.A_20 = _decimalManager.DecimalToString10((b.VenitBrut.Value + b.OUG48SumaD112 + b.PermiseDeCalatorieRealizat) - b.IndemnizatieFdSalarii.Value - b.IndemnizatieFNUASS.Value - b.IndemnizatieFAAMBP.Value);
             return asig;
         }
 
@@ -187,13 +187,13 @@ namespace WinSal.Classes.Core.d_112.v1_18
             }
 
             _asiguratB1Type.B1_6 =
-                YAPQV6yTubu.DecimalToString10(zileLucr);
+                _decimalManager.DecimalToString10(zileLucr);
             _asiguratB1Type.B1_7 =
-                YAPQV6yTubu.DecimalToString10((zileA) * oreConversie);
+                _decimalManager.DecimalToString10((zileA) * oreConversie);
             // B1_15 turns the hours back into days. Integer division truncates, and oreConversie
             // must be non-zero when e > 0.
             _asiguratB1Type.B1_15 = e > 0
-                ? YAPQV6yTubu.DecimalToString10(zileLucr / oreConversie)
+                ? _decimalManager.DecimalToString10(zileLucr / oreConversie)
                 : "";
             // Types 7 and 25 with no worked hours leave B1_10 empty when coAfectatFNUASS is 1.
             if (coAfectatFNUASS == 1 && zileLucr == 0 &&
@@ -203,7 +203,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
             }
             else
             {
-                _asiguratB1Type.B1_10 = YAPQV6yTubu.DecimalToString10(
+                _asiguratB1Type.B1_10 = _decimalManager.DecimalToString10(
                     (b.VenitBrut.Value + b.OUG48SumaD112 + b.PermiseDeCalatorieRealizat.Value) -
                     b.IndemnizatieFNUASS.Value - b.IndemnizatieFAAMBP.Value);
             }
@@ -264,12 +264,12 @@ namespace WinSal.Classes.Core.d_112.v1_18
 
             // Output order differs from the case numbers: B2_3/B2_6 take condition 3, and
             // B2_4/B2_7 take condition 2.
-            _b2.B2_2 = YAPQV6yTubu.DecimalToString10(lucr1); //B2_2
-            _b2.B2_3 = YAPQV6yTubu.DecimalToString10(lucr3); //B2_3
-            _b2.B2_4 = YAPQV6yTubu.DecimalToString10(lucr2); //B2_4
-            _b2.B2_5 = YAPQV6yTubu.DecimalToString10(venit1); //B2_5
-            _b2.B2_6 = YAPQV6yTubu.DecimalToString10(venit3); //B2_6
-            _b2.B2_7 = YAPQV6yTubu.DecimalToString10(venit2); //B2_7
+            _b2.B2_2 = _decimalManager.DecimalToString10(lucr1); //B2_2
+            _b2.B2_3 = _decimalManager.DecimalToString10(lucr3); //B2_3
+            _b2.B2_4 = _decimalManager.DecimalToString10(lucr2); //B2_4
+            _b2.B2_5 = _decimalManager.DecimalToString10(venit1); //B2_5
+            _b2.B2_6 = _decimalManager.DecimalToString10(venit3); //B2_6
+            _b2.B2_7 = _decimalManager.DecimalToString10(venit2); //B2_7
 
             return _b2;
         }

@@ -35,29 +35,29 @@ namespace WinSal.Classes.Core.d_112.v1_18
 
             AsiguratB3Type item = new AsiguratB3Type();
 
-            item.B3_1 = YAPQV6yTubu.DecimalToString10(zileIncapacitateMuncaFNUASSLeiMarfa);
-            item.B3_2 = YAPQV6yTubu.DecimalToString10(zileIncapacitateMuncaFAAMBPFsalMarfa);
-            item.B3_3 = YAPQV6yTubu.DecimalToString10(zileIncapacitateMuncaFNUASSFsalMarfa);
-            item.B3_4 = YAPQV6yTubu.DecimalToString10(persoana.ZileFAAMBP);
+            item.B3_1 = _decimalManager.DecimalToString10(zileIncapacitateMuncaFNUASSLeiMarfa);
+            item.B3_2 = _decimalManager.DecimalToString10(zileIncapacitateMuncaFAAMBPFsalMarfa);
+            item.B3_3 = _decimalManager.DecimalToString10(zileIncapacitateMuncaFNUASSFsalMarfa);
+            item.B3_4 = _decimalManager.DecimalToString10(persoana.ZileFAAMBP);
             item.B3_5 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
 
-            item.B3_6 = YAPQV6yTubu.DecimalToString10(persoana.TotalZileFNUASS);
+            item.B3_6 = _decimalManager.DecimalToString10(persoana.TotalZileFNUASS);
             var totalZileFNUASS = persoana.TotalZileFNUASS;
             // Base equals days × 0.35 × the configured average wage, divided by qZhQVleYLP3,
             // rounded half away from zero. Example: 10 days, wage 5000 and a divisor of 21 give 10
             // × 0.35 × 5000 / 21 = 833.33, stored as 833. The cast throws if TotalZileFNUASS is
             // null.
             var bazaFNUASS = Math.Round((decimal)totalZileFNUASS * 0.35m * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().SalariulMediuPeEconomie / qZhQVleYLP3, MidpointRounding.AwayFromZero);
-            item.B3_7 = YAPQV6yTubu.DecimalToString10(bazaFNUASS);
+            item.B3_7 = _decimalManager.DecimalToString10(bazaFNUASS);
 
-            item.B3_8 = YAPQV6yTubu.DecimalToString10((decimal?)(persoana.ZileFAAMBP + persoana.ZileFdSalFAMBP));
+            item.B3_8 = _decimalManager.DecimalToString10((decimal?)(persoana.ZileFAAMBP + persoana.ZileFdSalFAMBP));
 
             decimal? indemnizatieFAAMBP = persoana.IndemnizatieFAAMBP;
             // Casting the nullable allowance throws InvalidOperationException when
             // IndemnizatieFAAMBP is null, unlike B3_13 below, which falls back to 0.
             decimal indemnizatieAccAmplBoala = (decimal)indemnizatieFAAMBP;
 
-            item.B3_9 = YAPQV6yTubu.DecimalToString10(indemnizatieAccAmplBoala);
+            item.B3_9 = _decimalManager.DecimalToString10(indemnizatieAccAmplBoala);
 
             decimal totalIndemnizatmAlteOri = 0;
             decimal totalIndemnizIncapBoalObst = 0;
@@ -69,15 +69,15 @@ namespace WinSal.Classes.Core.d_112.v1_18
                 totalIndemnizIncapBoalObst += cm.TipCM == 1 ? (decimal)(cm.IndemnnizatieFdSalarii ?? 0) : 0;
             }
 
-            item.B3_10 = YAPQV6yTubu.DecimalToString10(totalIndemnizatmAlteOri);
+            item.B3_10 = _decimalManager.DecimalToString10(totalIndemnizatmAlteOri);
 
             // B3_11 sums the rounded FNUASS base, the FAAMBP allowance and the type 2 allowances,
             // so it depends on bazaFNUASS being rounded first.
-            item.B3_11 = YAPQV6yTubu.DecimalToString10(bazaFNUASS + indemnizatieAccAmplBoala + totalIndemnizatmAlteOri);
-            item.B3_12 = YAPQV6yTubu.DecimalToString10(totalIndemnizIncapBoalObst);
+            item.B3_11 = _decimalManager.DecimalToString10(bazaFNUASS + indemnizatieAccAmplBoala + totalIndemnizatmAlteOri);
+            item.B3_12 = _decimalManager.DecimalToString10(totalIndemnizIncapBoalObst);
 
             decimal? indemnizatieFNUASS = persoana.IndemnizatieFNUASS;
-            item.B3_13 = YAPQV6yTubu.DecimalToString10(indemnizatieFNUASS ?? 0);
+            item.B3_13 = _decimalManager.DecimalToString10(indemnizatieFNUASS ?? 0);
 
             return item;
         }
@@ -101,8 +101,8 @@ namespace WinSal.Classes.Core.d_112.v1_18
             {
                 if ((itemB1[i].B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070)) | itemB1[i].B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195884))
                 {
-                    decimal B4_3_TotalBaza_B1_10 = YAPQV6yTubu.DecimalParseExact(itemB1[i].B1_10);
-                    B4_2_IndemnizatiePtS501 += YAPQV6yTubu.DecimalParseExact(itemB1[i].B1_9);
+                    decimal B4_3_TotalBaza_B1_10 = _decimalManager.DecimalParseExact(itemB1[i].B1_10);
+                    B4_2_IndemnizatiePtS501 += _decimalManager.DecimalParseExact(itemB1[i].B1_9);
                     B4_3_TotalBaza += B4_3_TotalBaza_B1_10;
                     // The contribution is recomputed from this row's base alone and overwrites the
                     // previous value, so when several rows match, B4_4 holds only the last one's
@@ -117,42 +117,42 @@ namespace WinSal.Classes.Core.d_112.v1_18
 
 
                     // Assigned rather than added, so B4_14 reflects only the last matching B1 row.
-                    B4_14_CASFNUASSIUIktS501 = YAPQV6yTubu.DecimalParseExact(itemB1[i].B1_5);
+                    B4_14_CASFNUASSIUIktS501 = _decimalManager.DecimalParseExact(itemB1[i].B1_5);
                 }
             }
 
 
-            B4_1_CuiIndemnizatieFNUASS = YAPQV6yTubu.DecimalParseExact(itemB2.B2_2) + YAPQV6yTubu.DecimalParseExact(itemB2.B2_3) + YAPQV6yTubu.DecimalParseExact(itemB2.B2_4);
+            B4_1_CuiIndemnizatieFNUASS = _decimalManager.DecimalParseExact(itemB2.B2_2) + _decimalManager.DecimalParseExact(itemB2.B2_3) + _decimalManager.DecimalParseExact(itemB2.B2_4);
             B4_5_IndemnizatieIncapBoalSiAX +=
-                YAPQV6yTubu.DecimalParseExact(itemB2.B2_5) + YAPQV6yTubu.DecimalParseExact(itemB2.B2_6) + YAPQV6yTubu.DecimalParseExact(itemB2.B2_7);
+                _decimalManager.DecimalParseExact(itemB2.B2_5) + _decimalManager.DecimalParseExact(itemB2.B2_6) + _decimalManager.DecimalParseExact(itemB2.B2_7);
             // This reads the already formatted B3_7 string back, so the value must survive
             // DecimalToString10 followed by DecimalParseExact.
-            B4_7_CuiStagiulDeCotizare += YAPQV6yTubu.DecimalParseExact(itemB3.B3_7);
+            B4_7_CuiStagiulDeCotizare += _decimalManager.DecimalParseExact(itemB3.B3_7);
 
-            item.B4_1 = YAPQV6yTubu.DecimalToString10(B4_1_CuiIndemnizatieFNUASS);
-            item.B4_2 = YAPQV6yTubu.DecimalToString10(B4_2_IndemnizatiePtS501);
-            item.B4_3 = YAPQV6yTubu.DecimalToString10(B4_3_TotalBaza);
-            item.B4_4 = YAPQV6yTubu.DecimalToString10(B4_4_CASIndemnizatieFNUASS);
-            item.B4_5 = YAPQV6yTubu.DecimalToString10(B4_5_IndemnizatieIncapBoalSiAX);
+            item.B4_1 = _decimalManager.DecimalToString10(B4_1_CuiIndemnizatieFNUASS);
+            item.B4_2 = _decimalManager.DecimalToString10(B4_2_IndemnizatiePtS501);
+            item.B4_3 = _decimalManager.DecimalToString10(B4_3_TotalBaza);
+            item.B4_4 = _decimalManager.DecimalToString10(B4_4_CASIndemnizatieFNUASS);
+            item.B4_5 = _decimalManager.DecimalToString10(B4_5_IndemnizatieIncapBoalSiAX);
 
             decimal B4_6 = B4_5_IndemnizatieIncapBoalSiAX * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentSanatate;
             // The same minimum-of-one rule as B4_4 applies to the health contribution.
             if ((B4_6 > 0 && B4_6 < 1) == true)
                 B4_6 = 1;
-            item.B4_6 = YAPQV6yTubu.DecimalToString10(Math.Round(B4_6, MidpointRounding.AwayFromZero));
+            item.B4_6 = _decimalManager.DecimalToString10(Math.Round(B4_6, MidpointRounding.AwayFromZero));
 
 
             // The contribution base adds the B2 allowances to the B3_7 base before the CAS
             // percentage is applied.
             B4_7_CuiStagiulDeCotizare = B4_5_IndemnizatieIncapBoalSiAX + B4_7_CuiStagiulDeCotizare;
-            item.B4_7 = YAPQV6yTubu.DecimalToString10(B4_7_CuiStagiulDeCotizare);
+            item.B4_7 = _decimalManager.DecimalToString10(B4_7_CuiStagiulDeCotizare);
 
             B4_8_CASStagiulDeCotizare = B4_7_CuiStagiulDeCotizare * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentCAS;
             if ((B4_8_CASStagiulDeCotizare < 1 && B4_8_CASStagiulDeCotizare > 0) == true)
                 B4_8_CASStagiulDeCotizare = 1;
-            item.B4_8 = YAPQV6yTubu.DecimalToString10(Math.Round(B4_8_CASStagiulDeCotizare, MidpointRounding.AwayFromZero));
+            item.B4_8 = _decimalManager.DecimalToString10(Math.Round(B4_8_CASStagiulDeCotizare, MidpointRounding.AwayFromZero));
 
-            item.B4_14 = YAPQV6yTubu.DecimalToString10(B4_14_CASFNUASSIUIktS501);
+            item.B4_14 = _decimalManager.DecimalToString10(B4_14_CASFNUASSIUIktS501);
 
             return item;
         }

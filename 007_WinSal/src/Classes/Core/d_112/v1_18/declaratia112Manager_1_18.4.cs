@@ -68,30 +68,30 @@ namespace WinSal.Classes.Core.d_112.v1_18
                         if (sectiuneD.D_9 == Str_codBoalaSType.Item07 || sectiuneD.D_9 == Str_codBoalaSType.Item10)
                         {
                             nrBoala0710 += decimal.One;
-                            sumaD16Boala0710 += YAPQV6yTubu.DecimalParseExact(sectiuneD.D_16);
-                            sumaD15Boala0710 += YAPQV6yTubu.DecimalParseExact(sectiuneD.D_15);
-                            sumaD21Boala0710 += YAPQV6yTubu.DecimalParseExact(sectiuneD.D_21);
+                            sumaD16Boala0710 += _decimalManager.DecimalParseExact(sectiuneD.D_16);
+                            sumaD15Boala0710 += _decimalManager.DecimalParseExact(sectiuneD.D_15);
+                            sumaD21Boala0710 += _decimalManager.DecimalParseExact(sectiuneD.D_21);
                         }
                         else if (sectiuneD.D_9 == Str_codBoalaSType.Item08)
                         {
                             nrBoala08 += decimal.One;
-                            sumaD16Boala08 += YAPQV6yTubu.DecimalParseExact(sectiuneD.D_16);
-                            sumaD15Boala08 += YAPQV6yTubu.DecimalParseExact(sectiuneD.D_15);
-                            sumaD21Boala08 += YAPQV6yTubu.DecimalParseExact(sectiuneD.D_21);
+                            sumaD16Boala08 += _decimalManager.DecimalParseExact(sectiuneD.D_16);
+                            sumaD15Boala08 += _decimalManager.DecimalParseExact(sectiuneD.D_15);
+                            sumaD21Boala08 += _decimalManager.DecimalParseExact(sectiuneD.D_21);
                         }
                         else if (sectiuneD.D_9 == Str_codBoalaSType.Item09)
                         {
                             nrBoala09 += decimal.One;
-                            sumaD16Boala09 += YAPQV6yTubu.DecimalParseExact(sectiuneD.D_16);
-                            sumaD15Boala09 += YAPQV6yTubu.DecimalParseExact(sectiuneD.D_15);
-                            sumaD21Boala09 += YAPQV6yTubu.DecimalParseExact(sectiuneD.D_21);
+                            sumaD16Boala09 += _decimalManager.DecimalParseExact(sectiuneD.D_16);
+                            sumaD15Boala09 += _decimalManager.DecimalParseExact(sectiuneD.D_15);
+                            sumaD21Boala09 += _decimalManager.DecimalParseExact(sectiuneD.D_21);
                         }
                         else if (sectiuneD.D_9 == Str_codBoalaSType.Item15)
                         {
                             nrBoala15 += decimal.One;
-                            sumaD16Boala15 += YAPQV6yTubu.DecimalParseExact(sectiuneD.D_16);
-                            sumaD15Boala15 += YAPQV6yTubu.DecimalParseExact(sectiuneD.D_15);
-                            sumaD21Boala15 += YAPQV6yTubu.DecimalParseExact(sectiuneD.D_21);
+                            sumaD16Boala15 += _decimalManager.DecimalParseExact(sectiuneD.D_16);
+                            sumaD15Boala15 += _decimalManager.DecimalParseExact(sectiuneD.D_15);
+                            sumaD21Boala15 += _decimalManager.DecimalParseExact(sectiuneD.D_21);
                         }
                     }
                 }
@@ -252,12 +252,12 @@ namespace WinSal.Classes.Core.d_112.v1_18
                 Int_asigTypeCSType[] tipuriPensie = new Int_asigTypeCSType[] { Int_asigTypeCSType.Item2, Int_asigTypeCSType.Item10, Int_asigTypeCSType.Item11, Int_asigTypeCSType.Item13, Int_asigTypeCSType.Item14, Int_asigTypeCSType.Item15 };
                 AsiguratCType sectiuneC = asigurat.C;
 
-                decimal valoareC8 = YAPQV6yTubu.DecimalParseExact(sectiuneC.C_8);
-                decimal valoareC4 = YAPQV6yTubu.DecimalParseExact(sectiuneC.C_4);
-                decimal valoareC5 = YAPQV6yTubu.DecimalParseExact(sectiuneC.C_5);
+                decimal valoareC8 = _decimalManager.DecimalParseExact(sectiuneC.C_8);
+                decimal valoareC4 = _decimalManager.DecimalParseExact(sectiuneC.C_4);
+                decimal valoareC5 = _decimalManager.DecimalParseExact(sectiuneC.C_5);
 
-                totaluri.Pensie += tipuriPensie.Contains(sectiuneC.C_1) ? YAPQV6yTubu.DecimalParseExact(sectiuneC.C_11) : decimal.Zero;
-                totaluri.Sanatate += sectiuneC.C_1 == Int_asigTypeCSType.Item14 || sectiuneC.C_1 == Int_asigTypeCSType.Item19 ? YAPQV6yTubu.DecimalParseExact(sectiuneC.C_11) : decimal.Zero;
+                totaluri.Pensie += tipuriPensie.Contains(sectiuneC.C_1) ? _decimalManager.DecimalParseExact(sectiuneC.C_11) : decimal.Zero;
+                totaluri.Sanatate += sectiuneC.C_1 == Int_asigTypeCSType.Item14 || sectiuneC.C_1 == Int_asigTypeCSType.Item19 ? _decimalManager.DecimalParseExact(sectiuneC.C_11) : decimal.Zero;
                 totaluri.ADatorat13 += sectiuneC.C_1 == Int_asigTypeCSType.Item14 || sectiuneC.C_1 == Int_asigTypeCSType.Item19 ? valoareC8 : decimal.Zero;
                 // Counts pensioners of type Item17 or Item18 only when asigSO equals
                 // tLlQVv3HPQm[0].
@@ -272,14 +272,14 @@ namespace WinSal.Classes.Core.d_112.v1_18
                 // Item17 or Item18 below never matches and totalC19Asigurati gains nothing here.
                 if (sectiuneC.C_1 == Int_asigTypeCSType.Item2 || sectiuneC.C_1 == Int_asigTypeCSType.Item13 || sectiuneC.C_1 == Int_asigTypeCSType.Item14)
                 {
-                    totalC19Asigurati += sectiuneC.C_1 == Int_asigTypeCSType.Item15 || sectiuneC.C_1 == Int_asigTypeCSType.Item17 || sectiuneC.C_1 == Int_asigTypeCSType.Item18 ? YAPQV6yTubu.DecimalParseExact(sectiuneC.C_19) : decimal.Zero;
+                    totalC19Asigurati += sectiuneC.C_1 == Int_asigTypeCSType.Item15 || sectiuneC.C_1 == Int_asigTypeCSType.Item17 || sectiuneC.C_1 == Int_asigTypeCSType.Item18 ? _decimalManager.DecimalParseExact(sectiuneC.C_19) : decimal.Zero;
                     // Each person's C_5 is scaled by both factors and divided by the month's
                     // working days, then rounded before summing. With C_5 = 100, factors 1 and 1
                     // and 20 working days, 100 / 20 = 5 is added.
                     totalCalculat += Math.Round((valoareC5 * factorA * factorB) / (decimal)(InstanceEnv.Current.GetContext().NrZileLucratoare)); 
                 }
-                totalC19Tip15 += sectiuneC.C_1 == Int_asigTypeCSType.Item15 ? YAPQV6yTubu.DecimalParseExact(sectiuneC.C_19) : decimal.Zero;
-                totalC19Tip1718 += sectiuneC.C_1 == Int_asigTypeCSType.Item17 || sectiuneC.C_1 == Int_asigTypeCSType.Item18 ? YAPQV6yTubu.DecimalParseExact(sectiuneC.C_19) : decimal.Zero;
+                totalC19Tip15 += sectiuneC.C_1 == Int_asigTypeCSType.Item15 ? _decimalManager.DecimalParseExact(sectiuneC.C_19) : decimal.Zero;
+                totalC19Tip1718 += sectiuneC.C_1 == Int_asigTypeCSType.Item17 || sectiuneC.C_1 == Int_asigTypeCSType.Item18 ? _decimalManager.DecimalParseExact(sectiuneC.C_19) : decimal.Zero;
             }
 
         }

@@ -128,9 +128,9 @@ namespace WinSal.Classes.Core.d_112.v2_08
             string tipAsigurat = ((int)asiguratD.D_9 + 1).ToString();
             int d16 = intManager.IntParseExact(asiguratD.D_16);
             int d15 = intManager.IntParseExact(asiguratD.D_15);
-            decimal d21 = No9Y564dOpO.DecimalParseExact(asiguratD.D_21);
-            decimal d20 = No9Y564dOpO.DecimalParseExact(asiguratD.D_20);
-            decimal d14 = No9Y564dOpO.DecimalParseExact(asiguratD.D_14);
+            decimal d21 = _DecimalManager.DecimalParseExact(asiguratD.D_21);
+            decimal d20 = _DecimalManager.DecimalParseExact(asiguratD.D_20);
+            decimal d14 = _DecimalManager.DecimalParseExact(asiguratD.D_14);
             if (N1SY5vaLybx.Contains(tipAsigurat))
             {
                 dUnica.angajator.angajatorC2.C2_11 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_11) + 1).ToString();
@@ -139,9 +139,9 @@ namespace WinSal.Classes.Core.d_112.v2_08
                     .ToString();
                 dUnica.angajator.angajatorC2.C2_14 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_14) + d15).ToString();
                 dUnica.angajator.angajatorC2.C2_15 =
-                    No9Y564dOpO.DecimalToString10(No9Y564dOpO.DecimalParseExact(dUnica.angajator.angajatorC2.C2_15) + d20);
+                    _DecimalManager.DecimalToString10(_DecimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_15) + d20);
                 dUnica.angajator.angajatorC2.C2_16 =
-                    No9Y564dOpO.DecimalToString10(No9Y564dOpO.DecimalParseExact(dUnica.angajator.angajatorC2.C2_16) + d21);
+                    _DecimalManager.DecimalToString10(_DecimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_16) + d21);
             }
 
             else if (PQpY5tRpP9g.Contains(tipAsigurat))
@@ -150,7 +150,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
                 dUnica.angajator.angajatorC2.C2_22 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_22) + d16).ToString();
                 dUnica.angajator.angajatorC2.C2_24 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_24) + d15).ToString();
                 dUnica.angajator.angajatorC2.C2_26 =
-                    No9Y564dOpO.DecimalToString10(No9Y564dOpO.DecimalParseExact(dUnica.angajator.angajatorC2.C2_26) + d21);
+                    _DecimalManager.DecimalToString10(_DecimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_26) + d21);
             }
 
             else if (FZlY5YT6U7v.Contains(tipAsigurat))
@@ -159,7 +159,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
                 dUnica.angajator.angajatorC2.C2_32 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_32) + d16).ToString();
                 dUnica.angajator.angajatorC2.C2_34 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_34) + d15).ToString();
                 dUnica.angajator.angajatorC2.C2_36 =
-                    No9Y564dOpO.DecimalToString10(No9Y564dOpO.DecimalParseExact(dUnica.angajator.angajatorC2.C2_36) + d21);
+                    _DecimalManager.DecimalToString10(_DecimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_36) + d21);
             }
 
             else if (AKFY5Q4fLPN.Contains(tipAsigurat))
@@ -168,7 +168,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
                 dUnica.angajator.angajatorC2.C2_42 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_42) + d16).ToString();
                 dUnica.angajator.angajatorC2.C2_44 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_44) + d15).ToString();
                 dUnica.angajator.angajatorC2.C2_46 =
-                    No9Y564dOpO.DecimalToString10(No9Y564dOpO.DecimalParseExact(dUnica.angajator.angajatorC2.C2_46) + d21);
+                    _DecimalManager.DecimalToString10(_DecimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_46) + d21);
             }
 
             else if (IESY5rgetQs.Contains(tipAsigurat))
@@ -177,7 +177,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
                 dUnica.angajator.angajatorC2.C2_52 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_52) + d16).ToString();
                 dUnica.angajator.angajatorC2.C2_54 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_54) + d15).ToString();
                 dUnica.angajator.angajatorC2.C2_56 =
-                    No9Y564dOpO.DecimalToString10(No9Y564dOpO.DecimalParseExact(dUnica.angajator.angajatorC2.C2_56) + d21);
+                    _DecimalManager.DecimalToString10(_DecimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_56) + d21);
             }
         }
 
@@ -191,8 +191,8 @@ namespace WinSal.Classes.Core.d_112.v2_08
             if (ajutoare.Count > 0)
             {
                 var total = ajutoare.Sum(ajutor => ajutor.Valoare);
-                dUnica.angajator.angajatorC3.C3_aj_nr = No9Y564dOpO.DecimalToString10(ajutoare.Count);
-                dUnica.angajator.angajatorC3.C3_aj_suma = No9Y564dOpO.DecimalToString10(total);
+                dUnica.angajator.angajatorC3.C3_aj_nr = _DecimalManager.DecimalToString10(ajutoare.Count);
+                dUnica.angajator.angajatorC3.C3_aj_suma = _DecimalManager.DecimalToString10(total);
             }
         }
 
@@ -281,11 +281,11 @@ namespace WinSal.Classes.Core.d_112.v2_08
             // after those methods and before FillAngajatorB and the C1 totals that read them.
             // C3_13 and C3_14 are read from angajatorC3 without the null check used for
             // C3_aj_suma.
-            totalAsigurat.C3_13 = No9Y564dOpO.DecimalParseExact(dUnica.angajator.angajatorC3.C3_13);
-            totalAsigurat.C3_14 = No9Y564dOpO.DecimalParseExact(dUnica.angajator.angajatorC3.C3_14);
+            totalAsigurat.C3_13 = _DecimalManager.DecimalParseExact(dUnica.angajator.angajatorC3.C3_13);
+            totalAsigurat.C3_14 = _DecimalManager.DecimalParseExact(dUnica.angajator.angajatorC3.C3_14);
             totalAsigurat.C3_aj_suma = dUnica.angajator.angajatorC3 == null
                 ? decimal.Zero
-                : No9Y564dOpO.DecimalParseExact(dUnica.angajator.angajatorC3.C3_aj_suma);
+                : _DecimalManager.DecimalParseExact(dUnica.angajator.angajatorC3.C3_aj_suma);
             cWmYWPfr1Wm(totalAsigurat, dUnica);
             decimal brutSalarii = FillAngajatorB(totalAsigurat, dUnica, brut1, brut2, brut3, brutDeducere, nrCnp,
                 nrSanatate, nrPensie, totalPentruBSal);
@@ -304,8 +304,8 @@ namespace WinSal.Classes.Core.d_112.v2_08
             PRdYWiPhP6M(dUnica, bazaContributie);
             dUnicaEdusal.dUnica.angajator.angajatorC6 = new AngajatorC6Type
             {
-                C6_baza = No9Y564dOpO.DecimalToString10(bazaC6),
-                C6_ct = No9Y564dOpO.DecimalToString10(Math.Round(bazaC6 * procentSomaj, MidpointRounding.AwayFromZero))
+                C6_baza = _DecimalManager.DecimalToString10(bazaC6),
+                C6_ct = _DecimalManager.DecimalToString10(Math.Round(bazaC6 * procentSomaj, MidpointRounding.AwayFromZero))
             };
             
             // Only a declaration dated exactly 1 October 2023 gets a risk-fund amount here; any
@@ -326,10 +326,10 @@ namespace WinSal.Classes.Core.d_112.v2_08
             totalAsigurat.ADatorat24 = Math.Round(totalAsigurat.C3_14 * Db.Get().n9BQpI6STQY().ProcentSanatate)
                                        + Math.Round(totalAsigurat.E3_14 * Db.Get().n9BQpI6STQY().ProcentSanatate);
 
-            dUnica.angajator.angajatorC1.C1_5 = No9Y564dOpO.DecimalToString10(valoareC1_5);
+            dUnica.angajator.angajatorC1.C1_5 = _DecimalManager.DecimalToString10(valoareC1_5);
             // C1_6 is the death-aid total not covered by C1_t3 and E1_ct, floored at zero.
             // Example: aid 3000 against 1000 + 500 gives 1500.
-            dUnica.angajator.angajatorC1.C1_6 = No9Y564dOpO.DecimalToString10(Math.Max(
+            dUnica.angajator.angajatorC1.C1_6 = _DecimalManager.DecimalToString10(Math.Max(
                 totalAsigurat.C3_aj_suma - (totalAsigurat.C1_t3 + totalAsigurat.E1_ct), decimal.Zero));
 
             // C1_7 adds the indemnity totals from the C3 and E3 sections, the medical-leave fund
@@ -344,12 +344,12 @@ namespace WinSal.Classes.Core.d_112.v2_08
             // larger than the indemnity total gives 0 rather than a negative C1_7. Example: 1200
             // against 1500 gives 0; 1500 against 1200 gives 300.
             sumaC1_7 = sumaC1_7 > totalAsigurat.ADatorat06 ? sumaC1_7 - totalAsigurat.ADatorat06 : decimal.Zero;
-            dUnica.angajator.angajatorC1.C1_7 = No9Y564dOpO.DecimalToString10(sumaC1_7);
+            dUnica.angajator.angajatorC1.C1_7 = _DecimalManager.DecimalToString10(sumaC1_7);
 
             dUnica.angajator.angajatorC7 = new AngajatorC7Type
             {
-                C7_baza = No9Y564dOpO.DecimalToString10(bazaC7),
-                C7_ct = No9Y564dOpO.DecimalToString10(Math.Round(bazaC7 * 0.0025m, MidpointRounding.AwayFromZero))
+                C7_baza = _DecimalManager.DecimalToString10(bazaC7),
+                C7_ct = _DecimalManager.DecimalToString10(Math.Round(bazaC7 * 0.0025m, MidpointRounding.AwayFromZero))
             };
         }
 
@@ -381,7 +381,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
             // F1 holds the income tax of the remaining rows only; if no row matches, it holds 0.
             dUnica.angajator.angajatorF1 = new AngajatorF1Type
             {
-                F1_suma = No9Y564dOpO.DecimalToString10(
+                F1_suma = _DecimalManager.DecimalToString10(
                     detalii.Sum(detaliu => detaliu.ImpozitVenit))
             };
         }
@@ -397,8 +397,8 @@ namespace WinSal.Classes.Core.d_112.v2_08
             dUnica.angajator.angajatorB.B_cnp = nrCnp.ToString();
             dUnica.angajator.angajatorB.B_sanatate = nrSanatate.ToString();
             dUnica.angajator.angajatorB.B_pensie = nrPensie.ToString();
-            dUnica.angajator.angajatorB.B_brutSalarii = No9Y564dOpO.DecimalToString10(brutSalarii);
-            dUnica.angajator.angajatorB.B_sal = No9Y564dOpO.DecimalToString10(totalPentruBSal);
+            dUnica.angajator.angajatorB.B_brutSalarii = _DecimalManager.DecimalToString10(brutSalarii);
+            dUnica.angajator.angajatorB.B_sal = _DecimalManager.DecimalToString10(totalPentruBSal);
             return brutSalarii;
         }
     }

@@ -63,23 +63,23 @@ namespace WinSal.Classes.Core.d_112.v2_08
                     }
                 }
             }
-            _D112.angajator.angajatorC1.C1_11 = No9Y564dOpO.DecimalToString10(c1_11);
-            _D112.angajator.angajatorC1.C1_12 = No9Y564dOpO.DecimalToString10(c1_12);
-            _D112.angajator.angajatorC1.C1_13 = No9Y564dOpO.DecimalToString10(c1_13);
+            _D112.angajator.angajatorC1.C1_11 = _DecimalManager.DecimalToString10(c1_11);
+            _D112.angajator.angajatorC1.C1_12 = _DecimalManager.DecimalToString10(c1_12);
+            _D112.angajator.angajatorC1.C1_13 = _DecimalManager.DecimalToString10(c1_13);
             totalT1 = c1_11 + c1_21 + c1_31;
-            _D112.angajator.angajatorC1.C1_21 = No9Y564dOpO.DecimalToString10(c1_21);
-            _D112.angajator.angajatorC1.C1_22 = No9Y564dOpO.DecimalToString10(c1_22);
-            _D112.angajator.angajatorC1.C1_23 = No9Y564dOpO.DecimalToString10(c1_23);
-            _D112.angajator.angajatorC1.C1_31 = No9Y564dOpO.DecimalToString10(c1_31);
-            _D112.angajator.angajatorC1.C1_32 = No9Y564dOpO.DecimalToString10(c1_32);
-            _D112.angajator.angajatorC1.C1_33 = No9Y564dOpO.DecimalToString10(c1_33);
-            _D112.angajator.angajatorC1.C1_41 = No9Y564dOpO.DecimalToString10(c1_41);
-            _D112.angajator.angajatorC1.C1_42 = No9Y564dOpO.DecimalToString10(c1_42);
-            _D112.angajator.angajatorC1.C1_43 = No9Y564dOpO.DecimalToString10(c1_43);
+            _D112.angajator.angajatorC1.C1_21 = _DecimalManager.DecimalToString10(c1_21);
+            _D112.angajator.angajatorC1.C1_22 = _DecimalManager.DecimalToString10(c1_22);
+            _D112.angajator.angajatorC1.C1_23 = _DecimalManager.DecimalToString10(c1_23);
+            _D112.angajator.angajatorC1.C1_31 = _DecimalManager.DecimalToString10(c1_31);
+            _D112.angajator.angajatorC1.C1_32 = _DecimalManager.DecimalToString10(c1_32);
+            _D112.angajator.angajatorC1.C1_33 = _DecimalManager.DecimalToString10(c1_33);
+            _D112.angajator.angajatorC1.C1_41 = _DecimalManager.DecimalToString10(c1_41);
+            _D112.angajator.angajatorC1.C1_42 = _DecimalManager.DecimalToString10(c1_42);
+            _D112.angajator.angajatorC1.C1_43 = _DecimalManager.DecimalToString10(c1_43);
             totalT = c1_13 + c1_23 + c1_33;
-            _D112.angajator.angajatorC1.C1_T1 = No9Y564dOpO.DecimalToString10(totalT1);
-            _D112.angajator.angajatorC1.C1_T2 = No9Y564dOpO.DecimalToString10(c1_12 + c1_22 + c1_32);
-            _D112.angajator.angajatorC1.C1_T = No9Y564dOpO.DecimalToString10(totalT);
+            _D112.angajator.angajatorC1.C1_T1 = _DecimalManager.DecimalToString10(totalT1);
+            _D112.angajator.angajatorC1.C1_T2 = _DecimalManager.DecimalToString10(c1_12 + c1_22 + c1_32);
+            _D112.angajator.angajatorC1.C1_T = _DecimalManager.DecimalToString10(totalT);
 
             // Each cap is five times the average wage per insured person in its group. If the
             // group count is zero, the cap is zero, so that group's relief can be no more than
@@ -109,10 +109,10 @@ namespace WinSal.Classes.Core.d_112.v2_08
             ajustare4 = Math.Min(plafon3, ajustare4) * rata3;
             ajustare4 = Math.Round(ajustare4, MidpointRounding.AwayFromZero);
 
-            _D112.angajator.angajatorC1.C1_T3 = No9Y564dOpO.DecimalToString10(ajustare1 + ajustare2 + ajustare3 + ajustare4);
+            _D112.angajator.angajatorC1.C1_T3 = _DecimalManager.DecimalToString10(ajustare1 + ajustare2 + ajustare3 + ajustare4);
             // The relief total is read back from its formatted string, so the value kept in the
             // totals matches what was written.
-            totaluriAsigurat.C1_t3 = _D112.angajator.angajatorC1 == null ? 0 : No9Y564dOpO.DecimalParseExact(_D112.angajator.angajatorC1.C1_T3);
+            totaluriAsigurat.C1_t3 = _D112.angajator.angajatorC1 == null ? 0 : _DecimalManager.DecimalParseExact(_D112.angajator.angajatorC1.C1_T3);
         }
 
         private static void FillAngajatorC2(declaratieUnica_2_08 _D112, decimal datRataCass10, decimal datVenitCass50, decimal pensPer65Ani, decimal nrPensionatiLimitaStrans, decimal somajScAg, decimal somajScAn,
@@ -122,84 +122,84 @@ namespace WinSal.Classes.Core.d_112.v2_08
             // C2_T6 is built from C2_16 through C2_56 as they stand when this method is entered.
             // Those fields are overwritten further down, so this total reflects values set before
             // the call, not the parameters passed to it.
-            _D112.angajator.angajatorC2.C2_T6 = No9Y564dOpO.DecimalToString10(No9Y564dOpO.DecimalParseExact(_D112.angajator.angajatorC2.C2_16) +
-             No9Y564dOpO.DecimalParseExact(_D112.angajator.angajatorC2.C2_26) +
-             No9Y564dOpO.DecimalParseExact(_D112.angajator.angajatorC2.C2_36) +
-             No9Y564dOpO.DecimalParseExact(_D112.angajator.angajatorC2.C2_46) +
-             No9Y564dOpO.DecimalParseExact(_D112.angajator.angajatorC2.C2_56));
+            _D112.angajator.angajatorC2.C2_T6 = _DecimalManager.DecimalToString10(_DecimalManager.DecimalParseExact(_D112.angajator.angajatorC2.C2_16) +
+             _DecimalManager.DecimalParseExact(_D112.angajator.angajatorC2.C2_26) +
+             _DecimalManager.DecimalParseExact(_D112.angajator.angajatorC2.C2_36) +
+             _DecimalManager.DecimalParseExact(_D112.angajator.angajatorC2.C2_46) +
+             _DecimalManager.DecimalParseExact(_D112.angajator.angajatorC2.C2_56));
             // The health base is capped at _limita before the rate is applied, then rounded away
             // from zero. For example, 2 * 12 * 100 = 2400; with a limit of 2000 and a rate of 0.1,
             // the result is 200.
-            decimal cssdata = Math.Round(Math.Min(_limita, No9Y564dOpO.DecimalParseExact(_D112.angajator.angajatorB.B_sanatate) * 12 * datVenitCass50) * datRataCass10, MidpointRounding.AwayFromZero);
-            _D112.angajator.angajatorC2.C2_7 = No9Y564dOpO.DecimalToString10(cssdata);
+            decimal cssdata = Math.Round(Math.Min(_limita, _DecimalManager.DecimalParseExact(_D112.angajator.angajatorB.B_sanatate) * 12 * datVenitCass50) * datRataCass10, MidpointRounding.AwayFromZero);
+            _D112.angajator.angajatorC2.C2_7 = _DecimalManager.DecimalToString10(cssdata);
             // This reads C3_14, so FillAngajatorC3 alone does not set it; the value must already
             // be present when this runs.
-            decimal css = Math.Round(No9Y564dOpO.DecimalParseExact(_D112.angajator.angajatorC3.C3_14) * datRataCass10, MidpointRounding.AwayFromZero);
-            _D112.angajator.angajatorC2.C2_8 = No9Y564dOpO.DecimalToString10(css);
+            decimal css = Math.Round(_DecimalManager.DecimalParseExact(_D112.angajator.angajatorC3.C3_14) * datRataCass10, MidpointRounding.AwayFromZero);
+            _D112.angajator.angajatorC2.C2_8 = _DecimalManager.DecimalToString10(css);
             var cs = cssdata + css;
-            _D112.angajator.angajatorC2.C2_9 = No9Y564dOpO.DecimalToString10(cs);
-            var cur = No9Y564dOpO.DecimalParseExact(_D112.angajator.angajatorC2.C2_T6);
+            _D112.angajator.angajatorC2.C2_9 = _DecimalManager.DecimalToString10(cs);
+            var cur = _DecimalManager.DecimalParseExact(_D112.angajator.angajatorC2.C2_T6);
             // C2_10 copies the string already formatted for C2_T6 instead of formatting it again.
             _D112.angajator.angajatorC2.C2_10 = _D112.angajator.angajatorC2.C2_T6;
             // C2_110 is the part that can be offset, the smaller of the amount due and the credit.
             // C2_120 and C2_130 are the non-negative remainders on each side, so at most one of
             // them is greater than zero.
             var cor = Math.Min(cs, cur);
-            _D112.angajator.angajatorC2.C2_110 = No9Y564dOpO.DecimalToString10(cor);
+            _D112.angajator.angajatorC2.C2_110 = _DecimalManager.DecimalToString10(cor);
             var cs1 = (cs - cor) >= 0 ? (cs - cor) : 0;
-            _D112.angajator.angajatorC2.C2_120 = No9Y564dOpO.DecimalToString10(cs1);
+            _D112.angajator.angajatorC2.C2_120 = _DecimalManager.DecimalToString10(cs1);
             var cs2 = (cur >= cs) ? (cur - cs) : 0;
-            _D112.angajator.angajatorC2.C2_130 = No9Y564dOpO.DecimalToString10(cs2);
+            _D112.angajator.angajatorC2.C2_130 = _DecimalManager.DecimalToString10(cs2);
 
 
-            _D112.angajator.angajatorC2.C2_21 = No9Y564dOpO.DecimalToString10(pensPer65Ani);
-            _D112.angajator.angajatorC2.C2_22 = No9Y564dOpO.DecimalToString10(nrPensionatiLimitaStrans);
-            _D112.angajator.angajatorC2.C2_24 = No9Y564dOpO.DecimalToString10(somajScAg);
+            _D112.angajator.angajatorC2.C2_21 = _DecimalManager.DecimalToString10(pensPer65Ani);
+            _D112.angajator.angajatorC2.C2_22 = _DecimalManager.DecimalToString10(nrPensionatiLimitaStrans);
+            _D112.angajator.angajatorC2.C2_24 = _DecimalManager.DecimalToString10(somajScAg);
 
-            _D112.angajator.angajatorC2.C2_26 = No9Y564dOpO.DecimalToString10(somajScAn);
+            _D112.angajator.angajatorC2.C2_26 = _DecimalManager.DecimalToString10(somajScAn);
 
 
-            _D112.angajator.angajatorC2.C2_31 = No9Y564dOpO.DecimalToString10(undAc);
-            _D112.angajator.angajatorC2.C2_32 = No9Y564dOpO.DecimalToString10(pensWithLimAnB85);
-            _D112.angajator.angajatorC2.C2_34 = No9Y564dOpO.DecimalToString10(prelTBB2A);
-            _D112.angajator.angajatorC2.C2_36 = No9Y564dOpO.DecimalToString10(prelTBB2);
+            _D112.angajator.angajatorC2.C2_31 = _DecimalManager.DecimalToString10(undAc);
+            _D112.angajator.angajatorC2.C2_32 = _DecimalManager.DecimalToString10(pensWithLimAnB85);
+            _D112.angajator.angajatorC2.C2_34 = _DecimalManager.DecimalToString10(prelTBB2A);
+            _D112.angajator.angajatorC2.C2_36 = _DecimalManager.DecimalToString10(prelTBB2);
 
-            _D112.angajator.angajatorC2.C2_41 = No9Y564dOpO.DecimalToString10(ajSomajInv);
+            _D112.angajator.angajatorC2.C2_41 = _DecimalManager.DecimalToString10(ajSomajInv);
 
-            _D112.angajator.angajatorC2.C2_42 = No9Y564dOpO.DecimalToString10(dilatConc);
-            _D112.angajator.angajatorC2.C2_44 = No9Y564dOpO.DecimalToString10(dilationareB2);
-            _D112.angajator.angajatorC2.C2_46 = No9Y564dOpO.DecimalToString10(dilationareB3limita);
-            _D112.angajator.angajatorC2.C2_51 = No9Y564dOpO.DecimalToString10(ajIndemnAccidentMP);
-            _D112.angajator.angajatorC2.C2_52 = No9Y564dOpO.DecimalToString10(locReMuncDetasatCas);
-            _D112.angajator.angajatorC2.C2_54 = No9Y564dOpO.DecimalToString10(alteVenCasDatorataPentruFunctionari);
-            _D112.angajator.angajatorC2.C2_56 = No9Y564dOpO.DecimalToString10(dilationareB3);
+            _D112.angajator.angajatorC2.C2_42 = _DecimalManager.DecimalToString10(dilatConc);
+            _D112.angajator.angajatorC2.C2_44 = _DecimalManager.DecimalToString10(dilationareB2);
+            _D112.angajator.angajatorC2.C2_46 = _DecimalManager.DecimalToString10(dilationareB3limita);
+            _D112.angajator.angajatorC2.C2_51 = _DecimalManager.DecimalToString10(ajIndemnAccidentMP);
+            _D112.angajator.angajatorC2.C2_52 = _DecimalManager.DecimalToString10(locReMuncDetasatCas);
+            _D112.angajator.angajatorC2.C2_54 = _DecimalManager.DecimalToString10(alteVenCasDatorataPentruFunctionari);
+            _D112.angajator.angajatorC2.C2_56 = _DecimalManager.DecimalToString10(dilationareB3);
         }
 
         private static void FillAngajatorC3(DataMapper.TotaluriAsigurat_2_08 totaluriAsigurat, declaratieUnica_2_08 _D112)
         {
-            _D112.angajator.angajatorC3.C3_suma = No9Y564dOpO.DecimalToString10(totaluriAsigurat.C3_suma);
-            _D112.angajator.angajatorC3.C3_total = No9Y564dOpO.DecimalToString10(totaluriAsigurat.C3_total);
+            _D112.angajator.angajatorC3.C3_suma = _DecimalManager.DecimalToString10(totaluriAsigurat.C3_suma);
+            _D112.angajator.angajatorC3.C3_total = _DecimalManager.DecimalToString10(totaluriAsigurat.C3_total);
         }
 
         private static void FillAngajatorC4(declaratieUnica_2_08 _D112, decimal scutitaSo)
         {
-            _D112.angajator.angajatorC4.C4_scutitaSo = No9Y564dOpO.DecimalToString10(scutitaSo);
+            _D112.angajator.angajatorC4.C4_scutitaSo = _DecimalManager.DecimalToString10(scutitaSo);
         }
 
         private static void AngajatorD(declaratieUnica_2_08 _D112, decimal cas, decimal cci, decimal somaj, decimal fond)
         {
-            _D112.angajator.angajatorD.D1 = No9Y564dOpO.DecimalToString10(cas);
-            _D112.angajator.angajatorD.D2 = No9Y564dOpO.DecimalToString10(cci);
+            _D112.angajator.angajatorD.D1 = _DecimalManager.DecimalToString10(cas);
+            _D112.angajator.angajatorD.D2 = _DecimalManager.DecimalToString10(cci);
             // D3 is stored as a double, unlike the other D lines, which are formatted strings.
             _D112.angajator.angajatorD.D3 = Convert.ToDouble(somaj);
-            _D112.angajator.angajatorD.D4 = No9Y564dOpO.DecimalToString10(fond);
+            _D112.angajator.angajatorD.D4 = _DecimalManager.DecimalToString10(fond);
         }
 
         private static void FillAngajatorE(DataMapper.TotaluriAsigurat_2_08 totaluriAsigurat, declaratieUnica_2_08 _D112, decimal dilatoriu, decimal rataDG, decimal _E1AnIN, decimal venit, decimal baza, decimal ned)
         {
             //E1
-            _D112.angajator.angajatorE1.E1_venit = No9Y564dOpO.DecimalToString10(venit);
-            _D112.angajator.angajatorE1.E1_baza = No9Y564dOpO.DecimalToString10(baza);
+            _D112.angajator.angajatorE1.E1_venit = _DecimalManager.DecimalToString10(venit);
+            _D112.angajator.angajatorE1.E1_baza = _DecimalManager.DecimalToString10(baza);
             // The reduced-hours amount is _E1AnIN times 5 times the dilatoriu factor, and it is
             // compared against the sum of income and base.
             decimal nrOreDiminuat = _E1AnIN * 5 * dilatoriu;
@@ -221,7 +221,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
             {
                 totaluriAsigurat.E1_ct = Math.Round(cam, MidpointRounding.AwayFromZero);
             }
-            _D112.angajator.angajatorE1.E1_ct = No9Y564dOpO.DecimalToString10(totaluriAsigurat.E1_ct);
+            _D112.angajator.angajatorE1.E1_ct = _DecimalManager.DecimalToString10(totaluriAsigurat.E1_ct);
         }
 
         /// <summary>
@@ -242,15 +242,15 @@ namespace WinSal.Classes.Core.d_112.v2_08
                 decimal dVcmStage = Math.Round(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().SalariulMinimPeEconomie * zileA8 / EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ().NrZileLucratoare);
 
                 AsiguratAType tA = angajatorSAL.A;
-                nrAsiguratiCas = nrAsiguratiCas + (No9Y564dOpO.DecimalParseExact(tA.A_14) > 0 ? 1 : 0);
-                venitA13 = venitA13 + No9Y564dOpO.DecimalParseExact(tA.A_13);
-                decimal bazaA11 = No9Y564dOpO.DecimalParseExact(tA.A_11);
+                nrAsiguratiCas = nrAsiguratiCas + (_DecimalManager.DecimalParseExact(tA.A_14) > 0 ? 1 : 0);
+                venitA13 = venitA13 + _DecimalManager.DecimalParseExact(tA.A_13);
+                decimal bazaA11 = _DecimalManager.DecimalParseExact(tA.A_11);
                 nrAsiguratiSomaj = nrAsiguratiSomaj + (angajatorSAL.Asigurat.asigSO == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) && tA.A_2 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688) && (tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195884) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195890) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432736) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(25200) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198736) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198764) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198792) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361088) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432768) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361104) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432800) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432808)) ? 1 : 0);
                 bazaA11Ag = bazaA11Ag + (isBp && tA.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432768) ? bazaA11 : 0);
-                totaluriAsigurat.Pensie += No9Y564dOpO.DecimalParseExact(tA.A_14);
-                totaluriAsigurat.Sanatate += No9Y564dOpO.DecimalParseExact(tA.A_12);
-                totaluriAsigurat.Somaj += angajatorSAL.Asigurat.asigSO == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) && (tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195890) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432736) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(25200) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198736) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198764) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198792) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361088) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432768) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361104) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432800) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432808)) ? No9Y564dOpO.DecimalParseExact(tA.A_10) : 0;
-                somajA9 = somajA9 + (angajatorSAL.Asigurat.asigSO == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) && tA.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026) && tA.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195884) && tA.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(153600) && tA.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432724) && tA.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432730) ? No9Y564dOpO.DecimalParseExact(tA.A_9) : 0);
+                totaluriAsigurat.Pensie += _DecimalManager.DecimalParseExact(tA.A_14);
+                totaluriAsigurat.Sanatate += _DecimalManager.DecimalParseExact(tA.A_12);
+                totaluriAsigurat.Somaj += angajatorSAL.Asigurat.asigSO == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) && (tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195890) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432736) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(25200) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198736) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198764) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198792) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361088) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432768) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361104) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432800) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432808)) ? _DecimalManager.DecimalParseExact(tA.A_10) : 0;
+                somajA9 = somajA9 + (angajatorSAL.Asigurat.asigSO == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) && tA.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026) && tA.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195884) && tA.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(153600) && tA.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432724) && tA.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432730) ? _DecimalManager.DecimalParseExact(tA.A_9) : 0);
                 // Above the same threshold of 85, the base added to ADatorat13 is raised to the
                 // prorated minimum under the same rules as in FillAngajatorC1. Below it, records
                 // of one code add nothing.
@@ -275,7 +275,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
                 {
                     totaluriAsigurat.ADatorat13 += tA.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432730) ? bazaA11 : 0;
                 }
-                oreA5 = oreA5 + No9Y564dOpO.DecimalParseExact(tA.A_5);
+                oreA5 = oreA5 + _DecimalManager.DecimalParseExact(tA.A_5);
                 nrAsiguratiCI = nrAsiguratiCI + (angajatorSAL.Asigurat.asigCI == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) && tA.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432768) ? 1 : 0);
             }
             return isBp;
@@ -307,17 +307,17 @@ namespace WinSal.Classes.Core.d_112.v2_08
                         {
                             if (asiguratB11 != null)
                             {
-                                dedusB11 += No9Y564dOpO.DecimalParseExact(asiguratB11.B11_41);
-                                bazaBfsB11 += No9Y564dOpO.DecimalParseExact(asiguratB11.B11_42);
-                                chBFS += No9Y564dOpO.DecimalParseExact(asiguratB11.B11_43);
-                                decimal cas2021 = No9Y564dOpO.DecimalParseExact(asiguratB11.B11_3);
+                                dedusB11 += _DecimalManager.DecimalParseExact(asiguratB11.B11_41);
+                                bazaBfsB11 += _DecimalManager.DecimalParseExact(asiguratB11.B11_42);
+                                chBFS += _DecimalManager.DecimalParseExact(asiguratB11.B11_43);
+                                decimal cas2021 = _DecimalManager.DecimalParseExact(asiguratB11.B11_3);
                                 somajScAn += (isB && tB1.B1_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195890) && tB1.B1_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(153600) && asiguratB11.B11_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026) ? cas2021 : 0);
                                 pensLimAn = pensLimAn && asiguratB11.B11_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026);
                                 // For matching B11 codes, ADatorat13 is increased by C3_13 minus
                                 // C3_14 minus the B11 amount. It therefore depends on C3 totals
                                 // that were filled in earlier.
                                 totaluriAsigurat.ADatorat13 += asiguratB11.B11_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026) ? totaluriAsigurat.C3_13 - totaluriAsigurat.C3_14 - cas2021 : 0;
-                                veniAji += No9Y564dOpO.DecimalParseExact(asiguratB11.B11_2);
+                                veniAji += _DecimalManager.DecimalParseExact(asiguratB11.B11_2);
                             }
                         }
                     }
@@ -339,9 +339,9 @@ namespace WinSal.Classes.Core.d_112.v2_08
                 AsiguratB2Type tB2 = angajatorSAL.B2;
 
                 //B2
-                baza = baza + No9Y564dOpO.DecimalParseExact(tB2.B2_5);
-                cas = cas + No9Y564dOpO.DecimalParseExact(tB2.B2_6);
-                cass = cass + No9Y564dOpO.DecimalParseExact(tB2.B2_7);
+                baza = baza + _DecimalManager.DecimalParseExact(tB2.B2_5);
+                cas = cas + _DecimalManager.DecimalParseExact(tB2.B2_6);
+                cass = cass + _DecimalManager.DecimalParseExact(tB2.B2_7);
             }
         }
     }

@@ -33,7 +33,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
             bCvY5E2Glhw = new Dictionary<int, int>();
             KYaY5l4Z97L = 0;
 
-            No9Y564dOpO = new DecimalManager(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.nMIQ9xtEmKV());
+            _DecimalManager = new DecimalManager(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.nMIQ9xtEmKV());
             // The year and month come from the same source the declaration uses, so the
             // working-day count matches the period being declared; it is computed once, when the
             // type is first used.
@@ -202,16 +202,16 @@ namespace WinSal.Classes.Core.d_112.v2_08
                 AsiguratB3Type b3 = item.B3;
                 // Only the first of B3_1, B3_2 and B3_3 that is positive decides which total
                 // receives B3_7, so one B3 row never adds to two of them.
-                if (No9Y564dOpO.DecimalParseExact(b3.B3_1) > 0) asiguratB3_7_suma += No9Y564dOpO.DecimalParseExact(b3.B3_7);
-                else if (No9Y564dOpO.DecimalParseExact(b3.B3_2) > 0) asiguratB3_8_suma += No9Y564dOpO.DecimalParseExact(b3.B3_7);
-                else if (No9Y564dOpO.DecimalParseExact(b3.B3_3) > 0) asiguratB3_10_suma += No9Y564dOpO.DecimalParseExact(b3.B3_7);
+                if (_DecimalManager.DecimalParseExact(b3.B3_1) > 0) asiguratB3_7_suma += _DecimalManager.DecimalParseExact(b3.B3_7);
+                else if (_DecimalManager.DecimalParseExact(b3.B3_2) > 0) asiguratB3_8_suma += _DecimalManager.DecimalParseExact(b3.B3_7);
+                else if (_DecimalManager.DecimalParseExact(b3.B3_3) > 0) asiguratB3_10_suma += _DecimalManager.DecimalParseExact(b3.B3_7);
 
-                asiguratB3_9_suma += No9Y564dOpO.DecimalParseExact(b3.B3_9);
-                totaluriAsigurat112.C3_suma += No9Y564dOpO.DecimalParseExact(b3.B3_9);
+                asiguratB3_9_suma += _DecimalManager.DecimalParseExact(b3.B3_9);
+                totaluriAsigurat112.C3_suma += _DecimalManager.DecimalParseExact(b3.B3_9);
                 // C3_total takes B3_9 plus B3_10, while C3_suma takes only B3_9.
-                totaluriAsigurat112.C3_total += No9Y564dOpO.DecimalParseExact(b3.B3_9) + No9Y564dOpO.DecimalParseExact(b3.B3_10);
+                totaluriAsigurat112.C3_total += _DecimalManager.DecimalParseExact(b3.B3_9) + _DecimalManager.DecimalParseExact(b3.B3_10);
 
-                decimal fbs = No9Y564dOpO.DecimalParseExact(b3.B3_12);
+                decimal fbs = _DecimalManager.DecimalParseExact(b3.B3_12);
                 // The B3_12 amount goes into the B3_6 total only when the leave days were checked
                 // as correct, but it is always added to ADatorat13.
                 asiguratB3_6_suma += zileCMCorecte ? fbs : 0;
@@ -219,7 +219,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
                 // KYaY5l4Z97L is the working-day count set in the static constructor; if the
                 // working-days lookup returned an empty list it stays 0 and this division throws,
                 // so a month with no working days cannot be totalled here.
-                totaluriAsigurat112.ADatorat06 += Math.Round((No9Y564dOpO.DecimalParseExact(b3.B3_6) * baza) / KYaY5l4Z97L, MidpointRounding.AwayFromZero);
+                totaluriAsigurat112.ADatorat06 += Math.Round((_DecimalManager.DecimalParseExact(b3.B3_6) * baza) / KYaY5l4Z97L, MidpointRounding.AwayFromZero);
                 totaluriAsigurat112.ADatorat13 += fbs;
             }
         }
@@ -232,24 +232,24 @@ namespace WinSal.Classes.Core.d_112.v2_08
                 AsiguratB4Type b4 = item.B4;
                 // Counts insured persons, not amounts: one per item with a positive B4_8 whose
                 // unemployment leave days are correct.
-                zileAsigurat += No9Y564dOpO.DecimalParseExact(b4.B4_8) > 0 && somajCMCorect ? 1 : 0;
-                decimal zileasigurat = No9Y564dOpO.DecimalParseExact(b4.B4_5);
+                zileAsigurat += _DecimalManager.DecimalParseExact(b4.B4_8) > 0 && somajCMCorect ? 1 : 0;
+                decimal zileasigurat = _DecimalManager.DecimalParseExact(b4.B4_5);
                 asiguratB4_6_suma += zileCMCorecte ? zileasigurat : 0;
 
-                totaluriAsigurat112.Pensie += No9Y564dOpO.DecimalParseExact(b4.B4_8);
-                totaluriAsigurat112.Sanatate += No9Y564dOpO.DecimalParseExact(b4.B4_6);
+                totaluriAsigurat112.Pensie += _DecimalManager.DecimalParseExact(b4.B4_8);
+                totaluriAsigurat112.Sanatate += _DecimalManager.DecimalParseExact(b4.B4_6);
                 // Unemployment and the B4_8 total only take persons whose asigSO still has the
                 // default value, which also excludes people turned over by a full month of leave.
                 if (item.Asigurat.asigSO == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) && aplicaSomaj)
-                    totaluriAsigurat112.Somaj += No9Y564dOpO.DecimalParseExact(b4.B4_4);
+                    totaluriAsigurat112.Somaj += _DecimalManager.DecimalParseExact(b4.B4_4);
 
                 if (item.Asigurat.asigSO == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) && aplicaB4_7)
-                    asiguratB4_8_suma += No9Y564dOpO.DecimalParseExact(b4.B4_3);
+                    asiguratB4_8_suma += _DecimalManager.DecimalParseExact(b4.B4_3);
 
                 totaluriAsigurat112.ADatorat13 += zileasigurat;
-                asiguratB4_15_suma += No9Y564dOpO.DecimalParseExact(b4.B4_14);
+                asiguratB4_15_suma += _DecimalManager.DecimalParseExact(b4.B4_14);
 
-                decimal fga = No9Y564dOpO.DecimalParseExact(b4.B4_2);
+                decimal fga = _DecimalManager.DecimalParseExact(b4.B4_2);
                 // Daily base times the B4_2 days; with baza 3000, 20 working days and B4_2 of 5,
                 // this adds 750. Math.Round uses banker's rounding here, unlike the away-from-zero
                 // rounding in the B3 totals.
@@ -274,12 +274,12 @@ namespace WinSal.Classes.Core.d_112.v2_08
                 };
 
                 AsiguratCType c = item.C;
-                decimal campul8 = No9Y564dOpO.DecimalParseExact(c.C_8);
-                decimal campul4 = No9Y564dOpO.DecimalParseExact(c.C_4);
-                decimal campul5 = No9Y564dOpO.DecimalParseExact(c.C_5);
+                decimal campul8 = _DecimalManager.DecimalParseExact(c.C_8);
+                decimal campul4 = _DecimalManager.DecimalParseExact(c.C_4);
+                decimal campul5 = _DecimalManager.DecimalParseExact(c.C_5);
 
-                totaluriAsigurat112.Pensie += pensie.Contains(c.C_1) ? No9Y564dOpO.DecimalParseExact(c.C_11) : 0;
-                totaluriAsigurat112.Sanatate += c.C_1 == Int_asigTypeCSType.Item14 ? No9Y564dOpO.DecimalParseExact(c.C_11) : 0;
+                totaluriAsigurat112.Pensie += pensie.Contains(c.C_1) ? _DecimalManager.DecimalParseExact(c.C_11) : 0;
+                totaluriAsigurat112.Sanatate += c.C_1 == Int_asigTypeCSType.Item14 ? _DecimalManager.DecimalParseExact(c.C_11) : 0;
 
                 asiguratB1_7_suma += item.Asigurat.asigSO == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) && c.C_1 == Int_asigTypeCSType.Item17 ? 1 : 0;
                 asiguratB1_11_suma += item.Asigurat.asigCI == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) && (c.C_1 == Int_asigTypeCSType.Item2 || c.C_1 == Int_asigTypeCSType.Item11) && campul8 + campul4 > 0 ? 1 : 0;
@@ -290,12 +290,12 @@ namespace WinSal.Classes.Core.d_112.v2_08
                 // Item17 test always adds 0.
                 if (c.C_1 == Int_asigTypeCSType.Item2 || c.C_1 == Int_asigTypeCSType.Item13 || c.C_1 == Int_asigTypeCSType.Item14)
                 {
-                    asiguratB1_15_suma += c.C_1 == Int_asigTypeCSType.Item15 || c.C_1 == Int_asigTypeCSType.Item17 ? No9Y564dOpO.DecimalParseExact(c.C_19) : 0;
+                    asiguratB1_15_suma += c.C_1 == Int_asigTypeCSType.Item15 || c.C_1 == Int_asigTypeCSType.Item17 ? _DecimalManager.DecimalParseExact(c.C_19) : 0;
                     // With campul5 of 2, baza 3000, osn 1 and 20 working days, this adds 300.
                     asiguratB1_16_suma += Math.Round(((campul5 * baza) * osn) / EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ().NrZileLucratoare);
                 }
-                asiguratB1_17_suma += c.C_1 == Int_asigTypeCSType.Item15 ? No9Y564dOpO.DecimalParseExact(c.C_19) : 0;
-                asiguratB1_18_suma += c.C_1 == Int_asigTypeCSType.Item17 ? No9Y564dOpO.DecimalParseExact(c.C_19) : 0;
+                asiguratB1_17_suma += c.C_1 == Int_asigTypeCSType.Item15 ? _DecimalManager.DecimalParseExact(c.C_19) : 0;
+                asiguratB1_18_suma += c.C_1 == Int_asigTypeCSType.Item17 ? _DecimalManager.DecimalParseExact(c.C_19) : 0;
             }
         }
 
@@ -317,30 +317,30 @@ namespace WinSal.Classes.Core.d_112.v2_08
                         if (rand.D_9 == Str_codBoalaSType.Item07 || rand.D_9 == Str_codBoalaSType.Item10)
                         {
                             sumaZileConcedioi += 1;
-                            sumaZileConcediiBrut += No9Y564dOpO.DecimalParseExact(rand.D_16);
-                            sumaZileConcediiNeto += No9Y564dOpO.DecimalParseExact(rand.D_15);
-                            sumaConcediiIndemnityOficiuAL += No9Y564dOpO.DecimalParseExact(rand.D_21);
+                            sumaZileConcediiBrut += _DecimalManager.DecimalParseExact(rand.D_16);
+                            sumaZileConcediiNeto += _DecimalManager.DecimalParseExact(rand.D_15);
+                            sumaConcediiIndemnityOficiuAL += _DecimalManager.DecimalParseExact(rand.D_21);
                         }
                         else if (rand.D_9 == Str_codBoalaSType.Item08)
                         {
                             sumaCO += 1;
-                            sumaBruteCO += No9Y564dOpO.DecimalParseExact(rand.D_16);
-                            sumaNetoCO += No9Y564dOpO.DecimalParseExact(rand.D_15);
-                            sumaIndemnityOficiu += No9Y564dOpO.DecimalParseExact(rand.D_21);
+                            sumaBruteCO += _DecimalManager.DecimalParseExact(rand.D_16);
+                            sumaNetoCO += _DecimalManager.DecimalParseExact(rand.D_15);
+                            sumaIndemnityOficiu += _DecimalManager.DecimalParseExact(rand.D_21);
                         }
                         else if (rand.D_9 == Str_codBoalaSType.Item09)
                         {
                             sumaZileSarcina += 1;
-                            sumaZileSarcinaBrut += No9Y564dOpO.DecimalParseExact(rand.D_16);
-                            sumaZileSarcinaNeto += No9Y564dOpO.DecimalParseExact(rand.D_15);
-                            sumaIndemnitySarcina += No9Y564dOpO.DecimalParseExact(rand.D_21);
+                            sumaZileSarcinaBrut += _DecimalManager.DecimalParseExact(rand.D_16);
+                            sumaZileSarcinaNeto += _DecimalManager.DecimalParseExact(rand.D_15);
+                            sumaIndemnitySarcina += _DecimalManager.DecimalParseExact(rand.D_21);
                         }
                         else if (rand.D_9 == Str_codBoalaSType.Item15)
                         {
                             sumaZileAccidenta += 1;
-                            sumaZileAccidentaBrut += No9Y564dOpO.DecimalParseExact(rand.D_16);
-                            sumaZileAccidentaNeto += No9Y564dOpO.DecimalParseExact(rand.D_15);
-                            sumaIndemnityAccidenta += No9Y564dOpO.DecimalParseExact(rand.D_21);
+                            sumaZileAccidentaBrut += _DecimalManager.DecimalParseExact(rand.D_16);
+                            sumaZileAccidentaNeto += _DecimalManager.DecimalParseExact(rand.D_15);
+                            sumaIndemnityAccidenta += _DecimalManager.DecimalParseExact(rand.D_21);
                         }
                     }
                 }

@@ -87,9 +87,9 @@ namespace WinSal.Classes.Core.d_112.v2_08
                 else
                     ore_lucrate = totalZileNelucrate * oreCuCa5;
             }
-            asigurat_A.A_6 = No9Y564dOpO.DecimalToString10(ore_lucrate);
-            asigurat_A.A_7 = No9Y564dOpO.DecimalToString10(zileNelucrate * oreCuCa5);
-            asigurat_A.A_8 = No9Y564dOpO.DecimalToString10(totalZileLucrate);
+            asigurat_A.A_6 = _DecimalManager.DecimalToString10(ore_lucrate);
+            asigurat_A.A_7 = _DecimalManager.DecimalToString10(zileNelucrate * oreCuCa5);
+            asigurat_A.A_8 = _DecimalManager.DecimalToString10(totalZileLucrate);
             
             decimal? salariuT = 0;
             // Unemployment contribution applies only to non-pensioners and to employee types
@@ -105,7 +105,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
                 salariuT = stat.VenitBrut.Value + stat.OUG48SumaD112 + stat.PermiseDeCalatorieRealizat
                          - stat.IndemnizatieFNUASS.Value - stat.IndemnizatieFAAMBP.Value;
             }
-            asigurat_A.A_9 = No9Y564dOpO.DecimalToString10(salariuT);
+            asigurat_A.A_9 = _DecimalManager.DecimalToString10(salariuT);
             if (salariuT > 0) {
                 decimal B33 = Math.Round(salariuT.Value * StatCustomer.GetInfo().ProcentSomaj, 0, MidpointRounding.AwayFromZero);
                 // A positive base always gives a contribution of at least 1, even when the
@@ -116,11 +116,11 @@ namespace WinSal.Classes.Core.d_112.v2_08
                 asigurat_A.A_10 = LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("5Bspt2", 22688);
             // The health base is zero for the one employee type compared here; every other type
             // gets gross pay less the FNUASS and FAAMBP allowances.
-            asigurat_A.A_11 = No9Y564dOpO.DecimalToString10(asigurat_A.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432768) ? stat.VenitBrut + stat.OUG48SumaD112 + stat.PermiseDeCalatorieRealizat - stat.IndemnizatieFNUASS - stat.IndemnizatieFAAMBP : 0);
+            asigurat_A.A_11 = _DecimalManager.DecimalToString10(asigurat_A.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432768) ? stat.VenitBrut + stat.OUG48SumaD112 + stat.PermiseDeCalatorieRealizat - stat.IndemnizatieFNUASS - stat.IndemnizatieFAAMBP : 0);
             // A_11 is parsed back with Convert.ToInt32, so DecimalToString10 must produce a
             // whole-number string. A fractional string here would throw FormatException.
             asigurat_A.A_12 = Math.Round(Convert.ToInt32(asigurat_A.A_11) * StatCustomer.GetInfo().ProcentSanatate, 0, MidpointRounding.AwayFromZero).ToString();
-            asigurat_A.A_13 = No9Y564dOpO.DecimalToString10(asigurat_A.A_1 == LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("zvZeIO", 125026) || asigurat_A.A_1 == LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("jS9NME", 361096) ||
+            asigurat_A.A_13 = _DecimalManager.DecimalToString10(asigurat_A.A_1 == LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("zvZeIO", 125026) || asigurat_A.A_1 == LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("jS9NME", 361096) ||
                                                             asigurat_A.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361104) || asigurat_A.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432808) ? 0 : D);
             asigurat_A.A_14 = Math.Round(Convert.ToInt32(asigurat_A.A_11) * StatCustomer.GetInfo().ProcentCAS, 0, MidpointRounding.AwayFromZero).ToString();
 
@@ -162,12 +162,12 @@ namespace WinSal.Classes.Core.d_112.v2_08
                 ore_lucrate = (stat.Pontaj.ZileLucrate + stat.Pontaj.ZileInvoiri + stat.Pontaj.ZileLibereMECS + stat.Pontaj.ZileConcediuDeOdihna + stat.Pontaj.ZileConcediuDeOdihnaEvSpec + stat.Pontaj.ZileConcediuDeStudii
                                + (int)stat.ZileFdSalarii.Value) * oreCuCa5;
             }
-            asigurat_B1.B1_6 = No9Y564dOpO.DecimalToString10(ore_lucrate);
-            asigurat_B1.B1_7 = No9Y564dOpO.DecimalToString10((zileNelucrate) * oreCuCa5);
+            asigurat_B1.B1_6 = _DecimalManager.DecimalToString10(ore_lucrate);
+            asigurat_B1.B1_7 = _DecimalManager.DecimalToString10((zileNelucrate) * oreCuCa5);
             // Integer division turns worked hours back into whole days; B1_15 is computed only
             // when ore is positive and otherwise gets its default string. oreCuCa5 must be
             // non-zero here, or the division throws. Example: 168 hours at 8 per day gives 21.
-            asigurat_B1.B1_15 = ore > 0 ? No9Y564dOpO.DecimalToString10(ore_lucrate / oreCuCa5) : LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("5Bspt2", 22688);
+            asigurat_B1.B1_15 = ore > 0 ? _DecimalManager.DecimalToString10(ore_lucrate / oreCuCa5) : LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("5Bspt2", 22688);
 
             // cond 1 suspendareNormal - nu completam B1_10
             if (suspendareNormal == 1 && ore_lucrate == 0 &&
@@ -187,7 +187,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
                 // The Nullable sum is cast to decimal, so a null in any of these fields throws
                 // InvalidOperationException.
                 decimal SalariuT33 = (decimal)(stat.VenitBrut + stat.OUG48SumaD112 + stat.PermiseDeCalatorieRealizat - stat.IndemnizatieFNUASS - stat.IndemnizatieFAAMBP);
-                asigurat_B1.B1_10 = No9Y564dOpO.DecimalToString10(SalariuT33);
+                asigurat_B1.B1_10 = _DecimalManager.DecimalToString10(SalariuT33);
             }
             return asigurat_B1;
         }
@@ -226,12 +226,12 @@ namespace WinSal.Classes.Core.d_112.v2_08
             // The output fields are not in the same order as the locals: B2_3 and B2_6 take the
             // case 3 values, and B2_4 and B2_7 take the case 2 values.
             return new AsiguratB2Type {
-                B2_2 = No9Y564dOpO.DecimalToString10(zile6),
-                B2_3 = No9Y564dOpO.DecimalToString10(zile10),
-                B2_4 = No9Y564dOpO.DecimalToString10(zile8),
-                B2_5 = No9Y564dOpO.DecimalToString10(zile7),
-                B2_6 = No9Y564dOpO.DecimalToString10(zile11),
-                B2_7 = No9Y564dOpO.DecimalToString10(zile9)
+                B2_2 = _DecimalManager.DecimalToString10(zile6),
+                B2_3 = _DecimalManager.DecimalToString10(zile10),
+                B2_4 = _DecimalManager.DecimalToString10(zile8),
+                B2_5 = _DecimalManager.DecimalToString10(zile7),
+                B2_6 = _DecimalManager.DecimalToString10(zile11),
+                B2_7 = _DecimalManager.DecimalToString10(zile9)
             };
         }
     }

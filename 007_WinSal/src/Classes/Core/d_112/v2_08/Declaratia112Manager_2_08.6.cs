@@ -40,21 +40,21 @@ namespace WinSal.Classes.Core.d_112.v2_08
                 }
             }
             var asigurat = new AsiguratB3Type();
-            asigurat.B3_1 = No9Y564dOpO.DecimalToString10(TotalZileFdSal);
-            asigurat.B3_2 = No9Y564dOpO.DecimalToString10(TotalZileFAAMBP);
-            asigurat.B3_3 = No9Y564dOpO.DecimalToString10(TotalZileFNUASS);
-            asigurat.B3_4 = No9Y564dOpO.DecimalToString10(selectedRow.ZileFAAMBP);
+            asigurat.B3_1 = _DecimalManager.DecimalToString10(TotalZileFdSal);
+            asigurat.B3_2 = _DecimalManager.DecimalToString10(TotalZileFAAMBP);
+            asigurat.B3_3 = _DecimalManager.DecimalToString10(TotalZileFNUASS);
+            asigurat.B3_4 = _DecimalManager.DecimalToString10(selectedRow.ZileFAAMBP);
             // B3_5
             asigurat.B3_5 = X6rr9Nv6Sw7(22688);
-            asigurat.B3_6 = No9Y564dOpO.DecimalToString10(selectedRow.TotalZileFNUASS);
+            asigurat.B3_6 = _DecimalManager.DecimalToString10(selectedRow.TotalZileFNUASS);
             // Allowance is 35% of the average economy-wide salary per unit of KYaY5l4Z97L, per
             // FNUASS day, rounded half away from zero. Example: 10 days, salary 4000, divisor 20
             // gives 10 * 0.35 * 4000 / 20 = 700. Throws if TotalZileFNUASS is null.
             var valB36 = Math.Round(selectedRow.TotalZileFNUASS.Value * 0.35M * LbHPntGiC8mQFghafoS.n9BQpI6STQY().SalariulMediuPeEconomie / KYaY5l4Z97L, MidpointRounding.AwayFromZero);
-            asigurat.B3_7 = No9Y564dOpO.DecimalToString10(valB36);
-            asigurat.B3_8 = No9Y564dOpO.DecimalToString10(selectedRow.ZileFAAMBP + selectedRow.ZileFdSalFAMBP);
+            asigurat.B3_7 = _DecimalManager.DecimalToString10(valB36);
+            asigurat.B3_8 = _DecimalManager.DecimalToString10(selectedRow.ZileFAAMBP + selectedRow.ZileFdSalFAMBP);
             decimal valB39 = (decimal)selectedRow.IndemnizatieFAAMBP;
-            asigurat.B3_9 = No9Y564dOpO.DecimalToString10(valB39);
+            asigurat.B3_9 = _DecimalManager.DecimalToString10(valB39);
             decimal valB310 = 0, valB312 = 0;
             // Only certificates lying fully inside the row's period are counted; one crossing
             // either boundary is ignored. Throws if any of the four dates is null.
@@ -65,12 +65,12 @@ namespace WinSal.Classes.Core.d_112.v2_08
                 valB310 += row.TipCM == 2 ? (row.IndemnnizatieFdSalarii ?? 0) : 0;
                 valB312 += row.TipCM == 1 ? (row.IndemnnizatieFdSalarii ?? 0) : 0;
             }
-            asigurat.B3_10 = No9Y564dOpO.DecimalToString10(valB310);
+            asigurat.B3_10 = _DecimalManager.DecimalToString10(valB310);
             // B3_11 totals the computed allowance, the FAAMBP allowance and the type 2
             // employer-paid amount.
-            asigurat.B3_11 = No9Y564dOpO.DecimalToString10(valB36 + valB39 + valB310);
-            asigurat.B3_12 = No9Y564dOpO.DecimalToString10(valB312);
-            asigurat.B3_13 = No9Y564dOpO.DecimalToString10(selectedRow.IndemnizatieFNUASS ?? 0);
+            asigurat.B3_11 = _DecimalManager.DecimalToString10(valB36 + valB39 + valB310);
+            asigurat.B3_12 = _DecimalManager.DecimalToString10(valB312);
+            asigurat.B3_13 = _DecimalManager.DecimalToString10(selectedRow.IndemnizatieFNUASS ?? 0);
             return asigurat;
         }
 
@@ -88,8 +88,8 @@ namespace WinSal.Classes.Core.d_112.v2_08
             {
                 if (itemB1[i].B1_1 == X6rr9Nv6Sw7(45070) || itemB1[i].B1_1 == X6rr9Nv6Sw7(195884))
                 {
-                    valB411 = No9Y564dOpO.DecimalParseExact(itemB1[i].B1_10);
-                    valB41 += No9Y564dOpO.DecimalParseExact(itemB1[i].B1_9);
+                    valB411 = _DecimalManager.DecimalParseExact(itemB1[i].B1_10);
+                    valB41 += _DecimalManager.DecimalParseExact(itemB1[i].B1_9);
                     valB43 += valB411;
                     valB44 = valB411 * LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentSomaj;
                     // A positive product under 1 is raised to 1 before rounding, so a tiny base
@@ -98,34 +98,34 @@ namespace WinSal.Classes.Core.d_112.v2_08
                     if (valB44 < 1 && valB44 > 0)
                         valB44 = 1;
                     valB44 = Math.Round(valB44, MidpointRounding.AwayFromZero);
-                    valb4_1 = No9Y564dOpO.DecimalParseExact(itemB1[i].B1_5);
+                    valb4_1 = _DecimalManager.DecimalParseExact(itemB1[i].B1_5);
                 }
 
             }
 
             // B4_1 and B4_5 each sum three B2 amounts, parsed back from the strings already
             // written in B2.
-            valB1State = No9Y564dOpO.DecimalParseExact(itemB2.B2_2) + No9Y564dOpO.DecimalParseExact(itemB2.B2_3) + No9Y564dOpO.DecimalParseExact(itemB2.B2_4);
-            valB412 += No9Y564dOpO.DecimalParseExact(itemB2.B2_5) + No9Y564dOpO.DecimalParseExact(itemB2.B2_6) + No9Y564dOpO.DecimalParseExact(itemB2.B2_7);
-            valB48 += No9Y564dOpO.DecimalParseExact(itemB3.B3_7);
+            valB1State = _DecimalManager.DecimalParseExact(itemB2.B2_2) + _DecimalManager.DecimalParseExact(itemB2.B2_3) + _DecimalManager.DecimalParseExact(itemB2.B2_4);
+            valB412 += _DecimalManager.DecimalParseExact(itemB2.B2_5) + _DecimalManager.DecimalParseExact(itemB2.B2_6) + _DecimalManager.DecimalParseExact(itemB2.B2_7);
+            valB48 += _DecimalManager.DecimalParseExact(itemB3.B3_7);
 
-            itemB4.B4_1 = No9Y564dOpO.DecimalToString10(valB1State);
-            itemB4.B4_2 = No9Y564dOpO.DecimalToString10(valB41);
-            itemB4.B4_3 = No9Y564dOpO.DecimalToString10(valB43);
-            itemB4.B4_4 = No9Y564dOpO.DecimalToString10(valB44);
-            itemB4.B4_5 = No9Y564dOpO.DecimalToString10(valB412);
+            itemB4.B4_1 = _DecimalManager.DecimalToString10(valB1State);
+            itemB4.B4_2 = _DecimalManager.DecimalToString10(valB41);
+            itemB4.B4_3 = _DecimalManager.DecimalToString10(valB43);
+            itemB4.B4_4 = _DecimalManager.DecimalToString10(valB44);
+            itemB4.B4_5 = _DecimalManager.DecimalToString10(valB412);
             valCASSatsuBaza = valB412 * LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentSanatate;
             if (valCASSatsuBaza > 0 && valCASSatsuBaza < 1)
                 valCASSatsuBaza = 1;
-            itemB4.B4_6 = No9Y564dOpO.DecimalToString10(Math.Round(valCASSatsuBaza, MidpointRounding.AwayFromZero));
+            itemB4.B4_6 = _DecimalManager.DecimalToString10(Math.Round(valCASSatsuBaza, MidpointRounding.AwayFromZero));
             // The CAS base adds the B3_7 allowance to the B4_5 base.
             decimal valB47 = valB412 + valB48;
-            itemB4.B4_7 = No9Y564dOpO.DecimalToString10(valB47);
+            itemB4.B4_7 = _DecimalManager.DecimalToString10(valB47);
             valcasSatsuBaza = valB47 * LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentCAS;
             if (valcasSatsuBaza < 1 && valcasSatsuBaza > 0)
                 valcasSatsuBaza = 1;
-            itemB4.B4_8 = No9Y564dOpO.DecimalToString10(Math.Round(valcasSatsuBaza, MidpointRounding.AwayFromZero));
-            itemB4.B4_14 = No9Y564dOpO.DecimalToString10(valb4_1);
+            itemB4.B4_8 = _DecimalManager.DecimalToString10(Math.Round(valcasSatsuBaza, MidpointRounding.AwayFromZero));
+            itemB4.B4_14 = _DecimalManager.DecimalToString10(valb4_1);
             return itemB4;
         }
 

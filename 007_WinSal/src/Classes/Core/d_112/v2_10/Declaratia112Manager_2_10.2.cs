@@ -15,9 +15,9 @@ namespace WinSal.Classes.Core.d_112.v2_10
             string tipContract = ((int)asiguratD.D_9 + 1).ToString();
             int d16 = intManager.IntParseExact(asiguratD.D_16);
             int d15 = intManager.IntParseExact(asiguratD.D_15);
-            decimal d21 = leSQrvCIs4E.DecimalParseExact(asiguratD.D_21);
-            decimal d20 = leSQrvCIs4E.DecimalParseExact(asiguratD.D_20);
-            decimal d14 = leSQrvCIs4E.DecimalParseExact(asiguratD.D_14);
+            decimal d21 = _decimalManager.DecimalParseExact(asiguratD.D_21);
+            decimal d20 = _decimalManager.DecimalParseExact(asiguratD.D_20);
+            decimal d14 = _decimalManager.DecimalParseExact(asiguratD.D_14);
 
             // The first set that contains the code wins and the rest are skipped; a code in none
             // of the sets adds nothing.
@@ -31,8 +31,8 @@ namespace WinSal.Classes.Core.d_112.v2_10
                 // before d14 is added.
                 dUnica.angajator.angajatorC2.C2_13 = (Convert.ToDecimal(intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_13)) + d14).ToString();
                 dUnica.angajator.angajatorC2.C2_14 = (Convert.ToInt32(intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_14)) + d15).ToString();
-                dUnica.angajator.angajatorC2.C2_15 = leSQrvCIs4E.DecimalToString10(leSQrvCIs4E.DecimalParseExact(dUnica.angajator.angajatorC2.C2_15) + d20);
-                dUnica.angajator.angajatorC2.C2_16 = leSQrvCIs4E.DecimalToString10(leSQrvCIs4E.DecimalParseExact(dUnica.angajator.angajatorC2.C2_16) + d21);
+                dUnica.angajator.angajatorC2.C2_15 = _decimalManager.DecimalToString10(_decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_15) + d20);
+                dUnica.angajator.angajatorC2.C2_16 = _decimalManager.DecimalToString10(_decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_16) + d21);
                 return;
             }
             if (R2CQQ4olxw4.Contains(tipContract))
@@ -40,7 +40,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
                 dUnica.angajator.angajatorC2.C2_21 = (Convert.ToInt32(intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_21)) + 1).ToString();
                 dUnica.angajator.angajatorC2.C2_22 = (Convert.ToInt32(intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_22)) + d16).ToString();
                 dUnica.angajator.angajatorC2.C2_24 = (Convert.ToInt32(intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_24)) + d15).ToString();
-                dUnica.angajator.angajatorC2.C2_26 = leSQrvCIs4E.DecimalToString10(leSQrvCIs4E.DecimalParseExact(dUnica.angajator.angajatorC2.C2_26) + d21);
+                dUnica.angajator.angajatorC2.C2_26 = _decimalManager.DecimalToString10(_decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_26) + d21);
                 return;
             }
             if (u3fQQeRYPNo.Contains(tipContract))
@@ -48,7 +48,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
                 dUnica.angajator.angajatorC2.C2_31 = (Convert.ToInt32(intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_31)) + 1).ToString();
                 dUnica.angajator.angajatorC2.C2_32 = (Convert.ToInt32(intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_32)) + d16).ToString();
                 dUnica.angajator.angajatorC2.C2_34 = (Convert.ToInt32(intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_34)) + d15).ToString();
-                dUnica.angajator.angajatorC2.C2_36 = leSQrvCIs4E.DecimalToString10(leSQrvCIs4E.DecimalParseExact(dUnica.angajator.angajatorC2.C2_36) + d21);
+                dUnica.angajator.angajatorC2.C2_36 = _decimalManager.DecimalToString10(_decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_36) + d21);
                 return;
             }
             if (KwHQQW9jYPQ.Contains(tipContract))
@@ -56,7 +56,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
                 dUnica.angajator.angajatorC2.C2_41 = (Convert.ToInt32(intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_41)) + 1).ToString();
                 dUnica.angajator.angajatorC2.C2_42 = (Convert.ToInt32(intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_42)) + d16).ToString();
                 dUnica.angajator.angajatorC2.C2_44 = (Convert.ToInt32(intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_44)) + d15).ToString();
-                dUnica.angajator.angajatorC2.C2_46 = leSQrvCIs4E.DecimalToString10(leSQrvCIs4E.DecimalParseExact(dUnica.angajator.angajatorC2.C2_46) + d21);
+                dUnica.angajator.angajatorC2.C2_46 = _decimalManager.DecimalToString10(_decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_46) + d21);
                 return;
             }
             if (CB2QQ51uPoe.Contains(tipContract))
@@ -64,7 +64,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
                 dUnica.angajator.angajatorC2.C2_51 = (Convert.ToInt32(intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_51)) + 1).ToString();
                 dUnica.angajator.angajatorC2.C2_52 = (Convert.ToInt32(intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_52)) + d16).ToString();
                 dUnica.angajator.angajatorC2.C2_54 = (Convert.ToInt32(intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_54)) + d15).ToString();
-                dUnica.angajator.angajatorC2.C2_56 = leSQrvCIs4E.DecimalToString10(leSQrvCIs4E.DecimalParseExact(dUnica.angajator.angajatorC2.C2_56) + d21);
+                dUnica.angajator.angajatorC2.C2_56 = _decimalManager.DecimalToString10(_decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_56) + d21);
                 return;
             }
         }
@@ -76,7 +76,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
             List<WinSal.Classes.DataMapper.Taxe.AjutorDecesRow> ajutoare = new Taxe.AjutorDecesManager().Search(Identifiers.LoggedUser.GetCurrentOrSelectedEmployeeStatPlata().IDStatPlata, null, null);
             if (ajutoare.Count > 0)
             {
-                dUnica.angajator.angajatorC3.C3_suma = leSQrvCIs4E.DecimalToString10(ajutoare.Count);
+                dUnica.angajator.angajatorC3.C3_suma = _decimalManager.DecimalToString10(ajutoare.Count);
             }
         }
 
@@ -245,9 +245,9 @@ namespace WinSal.Classes.Core.d_112.v2_10
             // C3_13 and C3_14 are read from the declaration as filled before this method, not from
             // the loop; C3_aj_suma allows a null angajatorC3, but the two lines above already
             // dereference it.
-            totalAsigurat.C3_13 = leSQrvCIs4E.DecimalParseExact(dUnica.angajator.angajatorC3.C3_13);
-            totalAsigurat.C3_14 = leSQrvCIs4E.DecimalParseExact(dUnica.angajator.angajatorC3.C3_14);
-            totalAsigurat.C3_aj_suma = dUnica.angajator.angajatorC3 == null ? 0 : leSQrvCIs4E.DecimalParseExact(dUnica.angajator.angajatorC3.C3_suma);
+            totalAsigurat.C3_13 = _decimalManager.DecimalParseExact(dUnica.angajator.angajatorC3.C3_13);
+            totalAsigurat.C3_14 = _decimalManager.DecimalParseExact(dUnica.angajator.angajatorC3.C3_14);
+            totalAsigurat.C3_aj_suma = dUnica.angajator.angajatorC3 == null ? 0 : _decimalManager.DecimalParseExact(dUnica.angajator.angajatorC3.C3_suma);
 
             // C3 is written before B and C1 because FillAngajatorB uses C3_13 and C3_14.
             FillAngajatorC3(totalAsigurat, dUnica);
@@ -297,7 +297,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
             // a mode rounds halves to even, unlike the other amounts here.
             totalAsigurat.ADatorat24 = Math.Round(totalAsigurat.C3_14 * Identifiers.LoggedUser.GetCurrentUtilizator().ProcentSanatate) + Math.Round(totalAsigurat.E3_14 * Identifiers.LoggedUser.GetCurrentUtilizator().ProcentSanatate);
 
-            dUnica.angajator.angajatorC1.C1_5 = leSQrvCIs4E.DecimalToString10(c1_5);
+            dUnica.angajator.angajatorC1.C1_5 = _decimalManager.DecimalToString10(c1_5);
 
             decimal contributieC1_7 = totalAsigurat.C3_suma + totalAsigurat.E3_suma
                 + Math.Round(totalAsigurat.C3_14 * fondConcediiMedicale, MidpointRounding.AwayFromZero)
@@ -306,7 +306,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
             // The amount due is reduced by ADatorat06 and never goes below zero, e.g. 800 due less
             // 1000 gives 0.
             contributieC1_7 = contributieC1_7 > totalAsigurat.ADatorat06 ? contributieC1_7 - totalAsigurat.ADatorat06 : 0;
-            dUnica.angajator.angajatorC1.C1_7 = leSQrvCIs4E.DecimalToString10(contributieC1_7);
+            dUnica.angajator.angajatorC1.C1_7 = _decimalManager.DecimalToString10(contributieC1_7);
         }
 
 
@@ -339,7 +339,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
             }
 
             // Sum over a nullable column skips nulls; .Value on the result throws if it is null.
-            dUnica.angajator.angajatorF1 = new AngajatorF1Type { F1_suma = leSQrvCIs4E.DecimalToString10(details.Sum(a => a.CALRetinere).Value) };
+            dUnica.angajator.angajatorF1 = new AngajatorF1Type { F1_suma = _decimalManager.DecimalToString10(details.Sum(a => a.CALRetinere).Value) };
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -353,9 +353,9 @@ namespace WinSal.Classes.Core.d_112.v2_10
             dUnica.angajator.angajatorB.B_cnp = cnp.ToString();
             dUnica.angajator.angajatorB.B_sanatate = sanatate.ToString();
             dUnica.angajator.angajatorB.B_pensie = pensie.ToString();
-            dUnica.angajator.angajatorB.B_brutSalarii = leSQrvCIs4E.DecimalToString10(ded_p);
+            dUnica.angajator.angajatorB.B_brutSalarii = _decimalManager.DecimalToString10(ded_p);
             // salariiSum is an int sum of ValPentruBSal and is shown as a decimal.
-            dUnica.angajator.angajatorB.B_sal = leSQrvCIs4E.DecimalToString10(((decimal)(salariiSum)));
+            dUnica.angajator.angajatorB.B_sal = _decimalManager.DecimalToString10(((decimal)(salariiSum)));
             return ded_p;
         }
 
@@ -405,25 +405,25 @@ namespace WinSal.Classes.Core.d_112.v2_10
                 }
             }
 
-            dUnica.angajator.angajatorC1.C1_11 = leSQrvCIs4E.DecimalToString10(c1_11);
-            dUnica.angajator.angajatorC1.C1_12 = leSQrvCIs4E.DecimalToString10(c1_12);
-            dUnica.angajator.angajatorC1.C1_13 = leSQrvCIs4E.DecimalToString10(c1_13);
+            dUnica.angajator.angajatorC1.C1_11 = _decimalManager.DecimalToString10(c1_11);
+            dUnica.angajator.angajatorC1.C1_12 = _decimalManager.DecimalToString10(c1_12);
+            dUnica.angajator.angajatorC1.C1_13 = _decimalManager.DecimalToString10(c1_13);
 
             totalT1 = c1_11 + c1_21 + c1_31;
 
-            dUnica.angajator.angajatorC1.C1_21 = leSQrvCIs4E.DecimalToString10(c1_21);
-            dUnica.angajator.angajatorC1.C1_22 = leSQrvCIs4E.DecimalToString10(c1_22);
-            dUnica.angajator.angajatorC1.C1_23 = leSQrvCIs4E.DecimalToString10(c1_23);
+            dUnica.angajator.angajatorC1.C1_21 = _decimalManager.DecimalToString10(c1_21);
+            dUnica.angajator.angajatorC1.C1_22 = _decimalManager.DecimalToString10(c1_22);
+            dUnica.angajator.angajatorC1.C1_23 = _decimalManager.DecimalToString10(c1_23);
 
-            dUnica.angajator.angajatorC1.C1_31 = leSQrvCIs4E.DecimalToString10(c1_31);
-            dUnica.angajator.angajatorC1.C1_32 = leSQrvCIs4E.DecimalToString10(c1_32);
-            dUnica.angajator.angajatorC1.C1_33 = leSQrvCIs4E.DecimalToString10(c1_33);
+            dUnica.angajator.angajatorC1.C1_31 = _decimalManager.DecimalToString10(c1_31);
+            dUnica.angajator.angajatorC1.C1_32 = _decimalManager.DecimalToString10(c1_32);
+            dUnica.angajator.angajatorC1.C1_33 = _decimalManager.DecimalToString10(c1_33);
 
             totalT = c1_13 + c1_23 + c1_33;
 
-            dUnica.angajator.angajatorC1.C1_T1 = leSQrvCIs4E.DecimalToString10(totalT1);
-            dUnica.angajator.angajatorC1.C1_T2 = leSQrvCIs4E.DecimalToString10(c1_12 + c1_22 + c1_32);
-            dUnica.angajator.angajatorC1.C1_T = leSQrvCIs4E.DecimalToString10(totalT);
+            dUnica.angajator.angajatorC1.C1_T1 = _decimalManager.DecimalToString10(totalT1);
+            dUnica.angajator.angajatorC1.C1_T2 = _decimalManager.DecimalToString10(c1_12 + c1_22 + c1_32);
+            dUnica.angajator.angajatorC1.C1_T = _decimalManager.DecimalToString10(totalT);
 
             // The cap is five average wages per insured person, e.g. average 5000 and 10 insured
             // gives 250000; the lower of cap and base is multiplied by the rate.
@@ -452,72 +452,72 @@ namespace WinSal.Classes.Core.d_112.v2_10
             diffAlte = Math.Min(plafonSpeciale, diffAlte) * procentSpeciale;
             diffAlte = Math.Round(diffAlte, MidpointRounding.AwayFromZero);
 
-            dUnica.angajator.angajatorC1.C1_T3 = leSQrvCIs4E.DecimalToString10(diffNormale + diffDeosebite + diffSpeciale + diffAlte);
+            dUnica.angajator.angajatorC1.C1_T3 = _decimalManager.DecimalToString10(diffNormale + diffDeosebite + diffSpeciale + diffAlte);
 
             // The value is read back from the string just written, so it carries the formatting of
             // DecimalToString10.
-            totalAsigurat.C1_t3 = dUnica.angajator.angajatorC1 == null ? 0 : leSQrvCIs4E.DecimalParseExact(dUnica.angajator.angajatorC1.C1_T3);
+            totalAsigurat.C1_t3 = dUnica.angajator.angajatorC1 == null ? 0 : _decimalManager.DecimalParseExact(dUnica.angajator.angajatorC1.C1_T3);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void FillAngajatorC2(declaratieUnica_2_10 dUnica, decimal fondConcediiMedicale, decimal salariulMinim, decimal c2_21, decimal c2_22, decimal c2_24, decimal c2_26, decimal c2_31, decimal c2_32, decimal c2_34, decimal c2_36, decimal c2_41, decimal c2_42, decimal c2_44, decimal c2_46, decimal c2_51, decimal c2_52, decimal c2_54, decimal c2_56, decimal brutSalarii)
         {
             // C2_T6 adds the amounts from all five contract-type sections as they are at this
             // point; it is computed before the per-type lines below are overwritten.
-            dUnica.angajator.angajatorC2.C2_T6 = leSQrvCIs4E.DecimalToString10(leSQrvCIs4E.DecimalParseExact(dUnica.angajator.angajatorC2.C2_16) + leSQrvCIs4E.DecimalParseExact(dUnica.angajator.angajatorC2.C2_26) + leSQrvCIs4E.DecimalParseExact(dUnica.angajator.angajatorC2.C2_36) + leSQrvCIs4E.DecimalParseExact(dUnica.angajator.angajatorC2.C2_46) + leSQrvCIs4E.DecimalParseExact(dUnica.angajator.angajatorC2.C2_56));
+            dUnica.angajator.angajatorC2.C2_T6 = _decimalManager.DecimalToString10(_decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_16) + _decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_26) + _decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_36) + _decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_46) + _decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_56));
 
-            leSQrvCIs4E.DecimalParseExact(dUnica.angajator.angajatorC2.C2_T6);
+            _decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_T6);
             // C2_10 and C2_140 both repeat the C2_T6 total.
             dUnica.angajator.angajatorC2.C2_10 = dUnica.angajator.angajatorC2.C2_T6;
             dUnica.angajator.angajatorC2.C2_140 = dUnica.angajator.angajatorC2.C2_10;
 
             // These lines overwrite whatever AddAsiguratDToAngajatorC2 added to C2 with the loop
             // totals.
-            dUnica.angajator.angajatorC2.C2_21 = leSQrvCIs4E.DecimalToString10(c2_21);
-            dUnica.angajator.angajatorC2.C2_22 = leSQrvCIs4E.DecimalToString10(c2_22);
-            dUnica.angajator.angajatorC2.C2_24 = leSQrvCIs4E.DecimalToString10(c2_24);
-            dUnica.angajator.angajatorC2.C2_26 = leSQrvCIs4E.DecimalToString10(c2_26);
+            dUnica.angajator.angajatorC2.C2_21 = _decimalManager.DecimalToString10(c2_21);
+            dUnica.angajator.angajatorC2.C2_22 = _decimalManager.DecimalToString10(c2_22);
+            dUnica.angajator.angajatorC2.C2_24 = _decimalManager.DecimalToString10(c2_24);
+            dUnica.angajator.angajatorC2.C2_26 = _decimalManager.DecimalToString10(c2_26);
 
-            dUnica.angajator.angajatorC2.C2_31 = leSQrvCIs4E.DecimalToString10(c2_31);
-            dUnica.angajator.angajatorC2.C2_32 = leSQrvCIs4E.DecimalToString10(c2_32);
-            dUnica.angajator.angajatorC2.C2_34 = leSQrvCIs4E.DecimalToString10(c2_34);
-            dUnica.angajator.angajatorC2.C2_36 = leSQrvCIs4E.DecimalToString10(c2_36);
+            dUnica.angajator.angajatorC2.C2_31 = _decimalManager.DecimalToString10(c2_31);
+            dUnica.angajator.angajatorC2.C2_32 = _decimalManager.DecimalToString10(c2_32);
+            dUnica.angajator.angajatorC2.C2_34 = _decimalManager.DecimalToString10(c2_34);
+            dUnica.angajator.angajatorC2.C2_36 = _decimalManager.DecimalToString10(c2_36);
 
-            dUnica.angajator.angajatorC2.C2_41 = leSQrvCIs4E.DecimalToString10(c2_41);
-            dUnica.angajator.angajatorC2.C2_42 = leSQrvCIs4E.DecimalToString10(c2_42);
-            dUnica.angajator.angajatorC2.C2_44 = leSQrvCIs4E.DecimalToString10(c2_44);
-            dUnica.angajator.angajatorC2.C2_46 = leSQrvCIs4E.DecimalToString10(c2_46);
+            dUnica.angajator.angajatorC2.C2_41 = _decimalManager.DecimalToString10(c2_41);
+            dUnica.angajator.angajatorC2.C2_42 = _decimalManager.DecimalToString10(c2_42);
+            dUnica.angajator.angajatorC2.C2_44 = _decimalManager.DecimalToString10(c2_44);
+            dUnica.angajator.angajatorC2.C2_46 = _decimalManager.DecimalToString10(c2_46);
 
-            dUnica.angajator.angajatorC2.C2_51 = leSQrvCIs4E.DecimalToString10(c2_51);
-            dUnica.angajator.angajatorC2.C2_52 = leSQrvCIs4E.DecimalToString10(c2_52);
-            dUnica.angajator.angajatorC2.C2_54 = leSQrvCIs4E.DecimalToString10(c2_54);
-            dUnica.angajator.angajatorC2.C2_56 = leSQrvCIs4E.DecimalToString10(c2_56);
+            dUnica.angajator.angajatorC2.C2_51 = _decimalManager.DecimalToString10(c2_51);
+            dUnica.angajator.angajatorC2.C2_52 = _decimalManager.DecimalToString10(c2_52);
+            dUnica.angajator.angajatorC2.C2_54 = _decimalManager.DecimalToString10(c2_54);
+            dUnica.angajator.angajatorC2.C2_56 = _decimalManager.DecimalToString10(c2_56);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void FillAngajatorC3(TotaluriAsigurat_2_10 totalAsigurat, declaratieUnica_2_10 dUnica)
         {
-            dUnica.angajator.angajatorC3.C3_suma = leSQrvCIs4E.DecimalToString10(totalAsigurat.C3_suma);
-            dUnica.angajator.angajatorC3.C3_total = leSQrvCIs4E.DecimalToString10(totalAsigurat.C3_total);
+            dUnica.angajator.angajatorC3.C3_suma = _decimalManager.DecimalToString10(totalAsigurat.C3_suma);
+            dUnica.angajator.angajatorC3.C3_total = _decimalManager.DecimalToString10(totalAsigurat.C3_total);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void FillAngajatorC4(declaratieUnica_2_10 dUnica, decimal baza, decimal contributie)
         {
-            dUnica.angajator.angajatorC4.C4_baza = leSQrvCIs4E.DecimalToString10(baza);
-            dUnica.angajator.angajatorC4.C4_ct = leSQrvCIs4E.DecimalToString10(contributie);
+            dUnica.angajator.angajatorC4.C4_baza = _decimalManager.DecimalToString10(baza);
+            dUnica.angajator.angajatorC4.C4_ct = _decimalManager.DecimalToString10(contributie);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void FillAngajatorD(declaratieUnica_2_10 dUnica, decimal d1, decimal d2, decimal d3, decimal d4)
         {
-            dUnica.angajator.angajatorD.D2 = leSQrvCIs4E.DecimalToString10(d2);
+            dUnica.angajator.angajatorD.D2 = _decimalManager.DecimalToString10(d2);
             // D3 holds a double, unlike the string fields beside it.
             dUnica.angajator.angajatorD.D3 = System.Convert.ToDouble((d3));
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void FillAngajatorE1(TotaluriAsigurat_2_10 totalAsigurat, declaratieUnica_2_10 dUnica, decimal salariulMediu, decimal procentCAS, decimal nrAsigurati, decimal venit, decimal baza, decimal scadere)
         {
-            dUnica.angajator.angajatorE1.E1_venit = leSQrvCIs4E.DecimalToString10(venit);
-            dUnica.angajator.angajatorE1.E1_baza = leSQrvCIs4E.DecimalToString10(baza);
+            dUnica.angajator.angajatorE1.E1_venit = _decimalManager.DecimalToString10(venit);
+            dUnica.angajator.angajatorE1.E1_baza = _decimalManager.DecimalToString10(baza);
 
 
             // The cap is five average wages per insured person; here the count comes from d3.

@@ -39,7 +39,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
             if (item.A != null)
             {
                 // decimal.Parse uses the current culture and throws on an empty or malformed A_8
-                // or A_13, unlike the leSQrvCIs4E parsing used below.
+                // or A_13, unlike the _decimalManager parsing used below.
                 decimal nH = decimal.Parse(item.A.A_8); // normHours
                 decimal nH2 = decimal.Parse(item.A.A_13);
                 // coRon prorates the national minimum wage by A_8 over the month's working days
@@ -47,9 +47,9 @@ namespace WinSal.Classes.Core.d_112.v2_10
                 // NrZileLucratoare is 0.
                 decimal coRon = Math.Round(EdupayConfiguration.GetUICompanyInfo().SalariulMinimPeEconomie * nH / EdupayConfiguration.GetUITimesheet().NrZileLucratoare);
                 AsiguratAType A = item.A;
-                nrao += leSQrvCIs4E.DecimalParseExact(A.A_14) > 0 ? 1 : 0;
-                new_baza += leSQrvCIs4E.DecimalParseExact(A.A_13);
-                decimal nA1 = leSQrvCIs4E.DecimalParseExact(A.A_11);
+                nrao += _decimalManager.DecimalParseExact(A.A_14) > 0 ? 1 : 0;
+                new_baza += _decimalManager.DecimalParseExact(A.A_13);
+                decimal nA1 = _decimalManager.DecimalParseExact(A.A_11);
                 // The function-count increment requires asigSO = "1", A_2 = "02" and an A_1 in the
                 // listed set. An empty A_1 is accepted here but not in the matching B1 list.
                 nrFN += (item.Asigurat.asigSO == "1" && A.A_2 == "02"
@@ -58,18 +58,18 @@ namespace WinSal.Classes.Core.d_112.v2_10
                 // Category "14" is excluded from both the CO sum and the CO headcount below, so
                 // the two stay consistent.
                 new_CO += (isCI && (A.A_1 != "14") ? nA1 : 0);
-                tc.Pensie = tc.Pensie + leSQrvCIs4E.DecimalParseExact(A.A_14);
-                tc.Sanatate = tc.Sanatate + leSQrvCIs4E.DecimalParseExact(A.A_12);
+                tc.Pensie = tc.Pensie + _decimalManager.DecimalParseExact(A.A_14);
+                tc.Sanatate = tc.Sanatate + _decimalManager.DecimalParseExact(A.A_12);
                 tc.Somaj = tc.Somaj + 0;
-                baza_at_brut = baza_at_brut + leSQrvCIs4E.DecimalParseExact(A.A_5);
-                tc.C4_baza = tc.C4_baza + leSQrvCIs4E.DecimalParseExact(A.A_5);
+                baza_at_brut = baza_at_brut + _decimalManager.DecimalParseExact(A.A_5);
+                tc.C4_baza = tc.C4_baza + _decimalManager.DecimalParseExact(A.A_5);
                 // Only categories "1" and "4" are eligible for the minimum-based floor below.
                 var all_category = A.A_1 == "1" || A.A_1 == "4" ? true : false; // employee category
                 // An employee counts as achieved when their id is missing from kghQrUPA61R or maps
                 // to a value above 1. Only ids present with a value of 1 or less count as not
                 // achieved.
                 bool achieved_asiguratit = !kghQrUPA61R.ContainsKey(int.Parse(item.Asigurat.idAsig)) || kghQrUPA61R[int.Parse(item.Asigurat.idAsig)] > 1;
-                decimal nA11 = leSQrvCIs4E.DecimalParseExact(A.A_11);
+                decimal nA11 = _decimalManager.DecimalParseExact(A.A_11);
                 decimal baza_14;
                 // The minimum-based floor applies only to categories "1" and "4" with a positive
                 // A_11 for a not-achieved employee. Because achieved_asiguratit must be false
@@ -122,9 +122,9 @@ namespace WinSal.Classes.Core.d_112.v2_10
                             if (childB11 != null)
                             {
                                 new_CO += 0;
-                                new_rmmb += leSQrvCIs4E.DecimalParseExact(childB11.B11_42);
-                                new_baza += leSQrvCIs4E.DecimalParseExact(childB11.B11_43);
-                                decimal nB11_3 = leSQrvCIs4E.DecimalParseExact(childB11.B11_3);
+                                new_rmmb += _decimalManager.DecimalParseExact(childB11.B11_42);
+                                new_baza += _decimalManager.DecimalParseExact(childB11.B11_43);
+                                decimal nB11_3 = _decimalManager.DecimalParseExact(childB11.B11_3);
 
                                 // The deductible sum takes B11_3 only for CI employees on a child
                                 // coded "52", and only when the parent B1 is not "2" or "60".
@@ -148,9 +148,9 @@ namespace WinSal.Classes.Core.d_112.v2_10
             if (T2.B2 != null)
             {
                 AsiguratB2Type B2 = T2.B2;
-                new_CO += leSQrvCIs4E.DecimalParseExact(B2.B2_5);
-                baza_at_co += leSQrvCIs4E.DecimalParseExact(B2.B2_6);
-                nC4 += leSQrvCIs4E.DecimalParseExact(B2.B2_7);
+                new_CO += _decimalManager.DecimalParseExact(B2.B2_5);
+                baza_at_co += _decimalManager.DecimalParseExact(B2.B2_6);
+                nC4 += _decimalManager.DecimalParseExact(B2.B2_7);
             }
         }
 
@@ -163,29 +163,29 @@ namespace WinSal.Classes.Core.d_112.v2_10
                 AsiguratB3Type B3 = T2.B3;
                 // Only the first positive field among B3_1, B3_2 and B3_3 receives B3_7, in that
                 // order of priority. B3_9 is added regardless.
-                if (leSQrvCIs4E.DecimalParseExact(B3.B3_1) > 0)
+                if (_decimalManager.DecimalParseExact(B3.B3_1) > 0)
                 {
-                    sumaB3_1 += leSQrvCIs4E.DecimalParseExact(B3.B3_7);
+                    sumaB3_1 += _decimalManager.DecimalParseExact(B3.B3_7);
                 }
-                else if (leSQrvCIs4E.DecimalParseExact(B3.B3_2) > 0)
+                else if (_decimalManager.DecimalParseExact(B3.B3_2) > 0)
                 {
-                    sumaB3_2 += leSQrvCIs4E.DecimalParseExact(B3.B3_7);
+                    sumaB3_2 += _decimalManager.DecimalParseExact(B3.B3_7);
                 }
-                else if (leSQrvCIs4E.DecimalParseExact(B3.B3_3) > 0)
+                else if (_decimalManager.DecimalParseExact(B3.B3_3) > 0)
                 {
-                    sumaB3_3 += leSQrvCIs4E.DecimalParseExact(B3.B3_7);
+                    sumaB3_3 += _decimalManager.DecimalParseExact(B3.B3_7);
                 }
-                sumaB3_9 += leSQrvCIs4E.DecimalParseExact(B3.B3_9);
-                tc.C3_suma += leSQrvCIs4E.DecimalParseExact(B3.B3_9);
+                sumaB3_9 += _decimalManager.DecimalParseExact(B3.B3_9);
+                tc.C3_suma += _decimalManager.DecimalParseExact(B3.B3_9);
                 // C3_total adds B3_10 on top of the B3_9 that C3_suma receives.
-                tc.C3_total += leSQrvCIs4E.DecimalParseExact(B3.B3_9) + leSQrvCIs4E.DecimalParseExact(B3.B3_10);
-                decimal nB3_12 = leSQrvCIs4E.DecimalParseExact(B3.B3_12);
+                tc.C3_total += _decimalManager.DecimalParseExact(B3.B3_9) + _decimalManager.DecimalParseExact(B3.B3_10);
+                decimal nB3_12 = _decimalManager.DecimalParseExact(B3.B3_12);
                 new_CO += isCI ? nB3_12 : 0;
                 // pTbQrAuwBCR is the working-day count set in the static constructor, and it stays
                 // 0 when the calendar returns no working days. In that case this division throws
                 // DivideByZeroException. Example: B3_6 = 5, rmmb = 4000 and 22 days give 909.09,
                 // which rounds to 909.
-                tc.ADatorat06 += Math.Round(leSQrvCIs4E.DecimalParseExact(B3.B3_6) * rmmb / pTbQrAuwBCR, MidpointRounding.AwayFromZero);
+                tc.ADatorat06 += Math.Round(_decimalManager.DecimalParseExact(B3.B3_6) * rmmb / pTbQrAuwBCR, MidpointRounding.AwayFromZero);
                 tc.ADatorat13 += nB3_12;
             }
         }
@@ -197,15 +197,15 @@ namespace WinSal.Classes.Core.d_112.v2_10
             if (T2.B4 != null)
             {
                 AsiguratB4Type B4 = T2.B4;
-                nrao += leSQrvCIs4E.DecimalParseExact(B4.B4_8) > 0 && countPensie ? 1 : 0;
-                decimal nB4_5 = leSQrvCIs4E.DecimalParseExact(B4.B4_5);
+                nrao += _decimalManager.DecimalParseExact(B4.B4_8) > 0 && countPensie ? 1 : 0;
+                decimal nB4_5 = _decimalManager.DecimalParseExact(B4.B4_5);
                 new_CO += isCI ? nB4_5 : 0;
-                tc.Pensie += leSQrvCIs4E.DecimalParseExact(B4.B4_8);
-                tc.Sanatate += leSQrvCIs4E.DecimalParseExact(B4.B4_6);
-                baza_at_brut += leSQrvCIs4E.DecimalParseExact(B4.B4_14);
-                tc.C4_baza += leSQrvCIs4E.DecimalParseExact(B4.B4_14);
+                tc.Pensie += _decimalManager.DecimalParseExact(B4.B4_8);
+                tc.Sanatate += _decimalManager.DecimalParseExact(B4.B4_6);
+                baza_at_brut += _decimalManager.DecimalParseExact(B4.B4_14);
+                tc.C4_baza += _decimalManager.DecimalParseExact(B4.B4_14);
                 tc.ADatorat13 += nB4_5;
-                decimal nB4_2 = leSQrvCIs4E.DecimalParseExact(B4.B4_2);
+                decimal nB4_2 = _decimalManager.DecimalParseExact(B4.B4_2);
                 // new_rmmb gains rmmb per working day times the B4_2 days. Example: 4000 / 20 × 5
                 // gives 1000. It throws if NrZileLucratoare is 0.
                 new_rmmb += Math.Round(rmmb / EdupayConfiguration.GetUITimesheet().NrZileLucratoare * nB4_2);
@@ -225,13 +225,13 @@ namespace WinSal.Classes.Core.d_112.v2_10
                     Int_asigTypeCSType.Item13, Int_asigTypeCSType.Item14, Int_asigTypeCSType.Item15
                 };
                 AsiguratCType C = T2.C;
-                decimal nC_8 = leSQrvCIs4E.DecimalParseExact(C.C_8);
-                decimal nC_4 = leSQrvCIs4E.DecimalParseExact(C.C_4);
-                decimal nC_5 = leSQrvCIs4E.DecimalParseExact(C.C_5);
+                decimal nC_8 = _decimalManager.DecimalParseExact(C.C_8);
+                decimal nC_4 = _decimalManager.DecimalParseExact(C.C_4);
+                decimal nC_5 = _decimalManager.DecimalParseExact(C.C_5);
                 // The pension total takes C_11 for the types in pensieTypes. Type 14 also adds the
                 // same C_11 to the health total below, so it is counted in both.
-                tc.Pensie += pensieTypes.Contains(C.C_1) ? leSQrvCIs4E.DecimalParseExact(C.C_11) : 0;
-                tc.Sanatate += C.C_1 == Int_asigTypeCSType.Item14 ? leSQrvCIs4E.DecimalParseExact(C.C_11) : 0;
+                tc.Pensie += pensieTypes.Contains(C.C_1) ? _decimalManager.DecimalParseExact(C.C_11) : 0;
+                tc.Sanatate += C.C_1 == Int_asigTypeCSType.Item14 ? _decimalManager.DecimalParseExact(C.C_11) : 0;
                 nrFN += (T2.Asigurat.asigSO == "1" && C.C_1 == Int_asigTypeCSType.Item17) ? 1 : 0;
                 nrCO += (T2.Asigurat.asigCI == "1"
                          && (C.C_1 == Int_asigTypeCSType.Item2 || C.C_1 == Int_asigTypeCSType.Item11)
@@ -243,13 +243,13 @@ namespace WinSal.Classes.Core.d_112.v2_10
                     // This branch only runs for types 2, 13 or 14, so the condition for 15 or 17
                     // is never true and sumaC_19 never grows. The C_19 amounts for 15 and 17 are
                     // gathered separately below.
-                    sumaC_19 += (C.C_1 == Int_asigTypeCSType.Item15 || C.C_1 == Int_asigTypeCSType.Item17) ? leSQrvCIs4E.DecimalParseExact(C.C_19) : 0;
+                    sumaC_19 += (C.C_1 == Int_asigTypeCSType.Item15 || C.C_1 == Int_asigTypeCSType.Item17) ? _decimalManager.DecimalParseExact(C.C_19) : 0;
                     // bazaC_5 prorates rmmb × factor by C_5 days over the working days. Example:
                     // 10 × 4000 × 1 / 20 gives 2000.
                     bazaC_5 += Math.Round(nC_5 * rmmb * factor / EdupayConfiguration.GetUITimesheet().NrZileLucratoare);
                 }
-                sumaC15 += C.C_1 == Int_asigTypeCSType.Item15 ? leSQrvCIs4E.DecimalParseExact(C.C_19) : 0;
-                sumaC17 += C.C_1 == Int_asigTypeCSType.Item17 ? leSQrvCIs4E.DecimalParseExact(C.C_19) : 0;
+                sumaC15 += C.C_1 == Int_asigTypeCSType.Item15 ? _decimalManager.DecimalParseExact(C.C_19) : 0;
+                sumaC17 += C.C_1 == Int_asigTypeCSType.Item17 ? _decimalManager.DecimalParseExact(C.C_19) : 0;
             }
         }
 
@@ -275,30 +275,30 @@ namespace WinSal.Classes.Core.d_112.v2_10
                         if (D.D_9 == Str_codBoalaSType.Item07 || D.D_9 == Str_codBoalaSType.Item10)
                         {
                             nr07 += 1;
-                            sumaD16_07 += leSQrvCIs4E.DecimalParseExact(D.D_16);
-                            sumaD15_07 += leSQrvCIs4E.DecimalParseExact(D.D_15);
-                            sumaD21_07 += leSQrvCIs4E.DecimalParseExact(D.D_21);
+                            sumaD16_07 += _decimalManager.DecimalParseExact(D.D_16);
+                            sumaD15_07 += _decimalManager.DecimalParseExact(D.D_15);
+                            sumaD21_07 += _decimalManager.DecimalParseExact(D.D_21);
                         }
                         else if (D.D_9 == Str_codBoalaSType.Item08)
                         {
                             nr08 += 1;
-                            sumaD16_08 += leSQrvCIs4E.DecimalParseExact(D.D_16);
-                            sumaD15_08 += leSQrvCIs4E.DecimalParseExact(D.D_15);
-                            sumaD21_08 += leSQrvCIs4E.DecimalParseExact(D.D_21);
+                            sumaD16_08 += _decimalManager.DecimalParseExact(D.D_16);
+                            sumaD15_08 += _decimalManager.DecimalParseExact(D.D_15);
+                            sumaD21_08 += _decimalManager.DecimalParseExact(D.D_21);
                         }
                         else if (D.D_9 == Str_codBoalaSType.Item09)
                         {
                             nr09 += 1;
-                            sumaD16_09 += leSQrvCIs4E.DecimalParseExact(D.D_16);
-                            sumaD15_09 += leSQrvCIs4E.DecimalParseExact(D.D_15);
-                            sumaD21_09 += leSQrvCIs4E.DecimalParseExact(D.D_21);
+                            sumaD16_09 += _decimalManager.DecimalParseExact(D.D_16);
+                            sumaD15_09 += _decimalManager.DecimalParseExact(D.D_15);
+                            sumaD21_09 += _decimalManager.DecimalParseExact(D.D_21);
                         }
                         else if (D.D_9 == Str_codBoalaSType.Item15)
                         {
                             nr15 += 1;
-                            sumaD16_15 += leSQrvCIs4E.DecimalParseExact(D.D_16);
-                            sumaD15_15 += leSQrvCIs4E.DecimalParseExact(D.D_15);
-                            sumaD21_15 += leSQrvCIs4E.DecimalParseExact(D.D_21);
+                            sumaD16_15 += _decimalManager.DecimalParseExact(D.D_16);
+                            sumaD15_15 += _decimalManager.DecimalParseExact(D.D_15);
+                            sumaD21_15 += _decimalManager.DecimalParseExact(D.D_21);
                         }
                     }
                 }
@@ -325,7 +325,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
             // The value stays 0 when the calendar yields a null or empty list of working days,
             // which would make later divisions by it throw.
             pTbQrAuwBCR = 0;
-            leSQrvCIs4E = new Compute.DecimalManager(EdupayConfiguration.GetUIBankerRounding());
+            _decimalManager = new Compute.DecimalManager(EdupayConfiguration.GetUIBankerRounding());
             int an = EdupayConfiguration.GetUIWorkingMonth().LunaAn.Year;
             int luna = EdupayConfiguration.GetUIWorkingMonth().LunaAn.Month;
             List<Compute.NomCalendarZileLibereRow> zileLibere = new NomCalendarZileLibereManager().Search(an, luna);

@@ -109,13 +109,13 @@ namespace WinSal.Classes.Core.d_112.v2_10
             }
 
 
-            asigB1.B1_6 = leSQrvCIs4E.DecimalToString10(zileLucrateCuOre);
+            asigB1.B1_6 = _decimalManager.DecimalToString10(zileLucrateCuOre);
 
-            asigB1.B1_7 = leSQrvCIs4E.DecimalToString10(zileNeRealizate * zileDePlata);
+            asigB1.B1_7 = _decimalManager.DecimalToString10(zileNeRealizate * zileDePlata);
 
             // This divides the hours back by the same multiplier, so 168 / 8 gives 21 days.
             asigB1.B1_15 = tipCodAsigurari > 0
-                       ? leSQrvCIs4E.DecimalToString10(zileLucrateCuOre / zileDePlata)
+                       ? _decimalManager.DecimalToString10(zileLucrateCuOre / zileDePlata)
                        : "";
 
             // For the listed types, B1_10 stays empty in the first month of activity when no hours
@@ -136,7 +136,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
             else
             {
                 // Unlike B1_5, this amount includes OUG48SumaD112 and keeps its decimals.
-                asigB1.B1_10 = leSQrvCIs4E.DecimalToString10(
+                asigB1.B1_10 = _decimalManager.DecimalToString10(
                                             detaliu.VenitBrut.Value +
                                             detaliu.OUG48SumaD112 +
                                             detaliu.PermiseDeCalatorieRealizat.Value -
@@ -182,12 +182,12 @@ namespace WinSal.Classes.Core.d_112.v2_10
 
             return new AsiguratB2Type
             {
-                B2_2 = leSQrvCIs4E.DecimalToString10(b2_2),
-                B2_3 = leSQrvCIs4E.DecimalToString10(b2_3),
-                B2_4 = leSQrvCIs4E.DecimalToString10(b2_4),
-                B2_5 = leSQrvCIs4E.DecimalToString10(b2_5),
-                B2_6 = leSQrvCIs4E.DecimalToString10(b2_6),
-                B2_7 = leSQrvCIs4E.DecimalToString10(b2_7),
+                B2_2 = _decimalManager.DecimalToString10(b2_2),
+                B2_3 = _decimalManager.DecimalToString10(b2_3),
+                B2_4 = _decimalManager.DecimalToString10(b2_4),
+                B2_5 = _decimalManager.DecimalToString10(b2_5),
+                B2_6 = _decimalManager.DecimalToString10(b2_6),
+                B2_7 = _decimalManager.DecimalToString10(b2_7),
             };
         }
 
@@ -215,19 +215,19 @@ namespace WinSal.Classes.Core.d_112.v2_10
             }
 
             AsiguratB3Type itemB3 = new AsiguratB3Type();
-            itemB3.B3_1 = leSQrvCIs4E.DecimalToString10(b3_1);
-            itemB3.B3_2 = leSQrvCIs4E.DecimalToString10(b3_3);
-            itemB3.B3_3 = leSQrvCIs4E.DecimalToString10(b3_2);
+            itemB3.B3_1 = _decimalManager.DecimalToString10(b3_1);
+            itemB3.B3_2 = _decimalManager.DecimalToString10(b3_3);
+            itemB3.B3_3 = _decimalManager.DecimalToString10(b3_2);
             // B3_4 uses only the FAAMBP days paid by the fund, while B3_8 also adds the
             // employer-paid FAAMBP days.
-            itemB3.B3_4 = leSQrvCIs4E.DecimalToString10(detaliu.ZileFAAMBP);
+            itemB3.B3_4 = _decimalManager.DecimalToString10(detaliu.ZileFAAMBP);
             itemB3.B3_5 = "";
-            itemB3.B3_6 = leSQrvCIs4E.DecimalToString10(detaliu.TotalZileFNUASS);
-            itemB3.B3_7 = leSQrvCIs4E.DecimalToString10(detaliu.IndemnizatieFNUASS.Value + detaliu.IndemnizatieFdSalariiFNUASS.Value);
-            itemB3.B3_8 = leSQrvCIs4E.DecimalToString10((detaliu.ZileFAAMBP + detaliu.ZileFdSalFAMBP));
+            itemB3.B3_6 = _decimalManager.DecimalToString10(detaliu.TotalZileFNUASS);
+            itemB3.B3_7 = _decimalManager.DecimalToString10(detaliu.IndemnizatieFNUASS.Value + detaliu.IndemnizatieFdSalariiFNUASS.Value);
+            itemB3.B3_8 = _decimalManager.DecimalToString10((detaliu.ZileFAAMBP + detaliu.ZileFdSalFAMBP));
             var b3_9 = detaliu.IndemnizatieFAAMBP.Value;
 
-            itemB3.B3_9 = leSQrvCIs4E.DecimalToString10(b3_9);
+            itemB3.B3_9 = _decimalManager.DecimalToString10(b3_9);
 
             var b3_10 = 0m;
             var b3_12 = 0m;
@@ -239,11 +239,11 @@ namespace WinSal.Classes.Core.d_112.v2_10
                 b3_12 += item.TipCM == 1 ? item.IndemnnizatieFdSalarii ?? decimal.Zero : decimal.Zero;
             }
 
-            itemB3.B3_10 = leSQrvCIs4E.DecimalToString10(b3_10);
+            itemB3.B3_10 = _decimalManager.DecimalToString10(b3_10);
             // B3_11 adds the FAAMBP allowance to the employer-paid amounts from the certificates.
-            itemB3.B3_11 = leSQrvCIs4E.DecimalToString10(b3_9 + b3_10);
-            itemB3.B3_12 = leSQrvCIs4E.DecimalToString10(b3_12);
-            itemB3.B3_13 = leSQrvCIs4E.DecimalToString10(detaliu.IndemnizatieFNUASS ?? decimal.Zero);
+            itemB3.B3_11 = _decimalManager.DecimalToString10(b3_9 + b3_10);
+            itemB3.B3_12 = _decimalManager.DecimalToString10(b3_12);
+            itemB3.B3_13 = _decimalManager.DecimalToString10(detaliu.IndemnizatieFNUASS ?? decimal.Zero);
             return itemB3;
         }
 
@@ -254,10 +254,10 @@ namespace WinSal.Classes.Core.d_112.v2_10
 
             // These strings are read back from sections B2 and B3, so they must stay in the format
             // written by DecimalToString10.
-            decimal b2_5 = leSQrvCIs4E.DecimalParseExact(itemB2.B2_5);
-            decimal b2_6 = leSQrvCIs4E.DecimalParseExact(itemB2.B2_6);
-            decimal b2_7 = leSQrvCIs4E.DecimalParseExact(itemB2.B2_7);
-            decimal b3_6 = leSQrvCIs4E.DecimalParseExact(itemB3.B3_6);
+            decimal b2_5 = _decimalManager.DecimalParseExact(itemB2.B2_5);
+            decimal b2_6 = _decimalManager.DecimalParseExact(itemB2.B2_6);
+            decimal b2_7 = _decimalManager.DecimalParseExact(itemB2.B2_7);
+            decimal b3_6 = _decimalManager.DecimalParseExact(itemB3.B3_6);
 
             decimal b4_2 = 0, b4_3 = 0, b4_4 = 0, b4_22 = 0, b4_24 = 0;
 
@@ -270,8 +270,8 @@ namespace WinSal.Classes.Core.d_112.v2_10
                 // but B4_4 and B4_22 keep the value from the last match.
                 if (itemB1[i].B1_1 == "1112000000000" || itemB1[i].B1_1 == "1114020000000")
                 {
-                    decimal b4_2x = leSQrvCIs4E.DecimalParseExact(itemB1[i].B1_10);
-                    b4_2 += leSQrvCIs4E.DecimalParseExact(itemB1[i].B1_9);
+                    decimal b4_2x = _decimalManager.DecimalParseExact(itemB1[i].B1_10);
+                    b4_2 += _decimalManager.DecimalParseExact(itemB1[i].B1_9);
 
                     // B4_3
                     b4_3 += b4_2x;
@@ -283,21 +283,21 @@ namespace WinSal.Classes.Core.d_112.v2_10
 
                     b4_4 = Math.Round(b4_4, MidpointRounding.AwayFromZero);
 
-                    b4_22 = leSQrvCIs4E.DecimalParseExact(itemB1[i].B1_5);
+                    b4_22 = _decimalManager.DecimalParseExact(itemB1[i].B1_5);
                 }
             }
 
-            var T1BI26_B4_5 = leSQrvCIs4E.DecimalParseExact(itemB2.B2_2) + leSQrvCIs4E.DecimalParseExact(itemB2.B2_3) + leSQrvCIs4E.DecimalParseExact(itemB2.B2_4);
-            var tempb4_5 = leSQrvCIs4E.DecimalParseExact(itemB2.B2_5) + leSQrvCIs4E.DecimalParseExact(itemB2.B2_6) +
-                               leSQrvCIs4E.DecimalParseExact(itemB2.B2_7);
+            var T1BI26_B4_5 = _decimalManager.DecimalParseExact(itemB2.B2_2) + _decimalManager.DecimalParseExact(itemB2.B2_3) + _decimalManager.DecimalParseExact(itemB2.B2_4);
+            var tempb4_5 = _decimalManager.DecimalParseExact(itemB2.B2_5) + _decimalManager.DecimalParseExact(itemB2.B2_6) +
+                               _decimalManager.DecimalParseExact(itemB2.B2_7);
             // The FNUASS allowances (B3_7) feed both the total base in B4_7 and the capped pension
             // part of B4_8.
-            b4_24 += leSQrvCIs4E.DecimalParseExact(itemB3.B3_7);
+            b4_24 += _decimalManager.DecimalParseExact(itemB3.B3_7);
 
-            itemB4.B4_1 = leSQrvCIs4E.DecimalToString10(T1BI26_B4_5);
-            itemB4.B4_2 = leSQrvCIs4E.DecimalToString10(b4_2);
-            itemB4.B4_3 = leSQrvCIs4E.DecimalToString10(b4_3);
-            itemB4.B4_5 = leSQrvCIs4E.DecimalToString10(tempb4_5);
+            itemB4.B4_1 = _decimalManager.DecimalToString10(T1BI26_B4_5);
+            itemB4.B4_2 = _decimalManager.DecimalToString10(b4_2);
+            itemB4.B4_3 = _decimalManager.DecimalToString10(b4_3);
+            itemB4.B4_5 = _decimalManager.DecimalToString10(tempb4_5);
             //B4.6
             var tempb4_6 = tempb4_5 * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentSanatate;
             // Only the first row for this person with financing source 0 is used. The loop stops
@@ -317,10 +317,10 @@ namespace WinSal.Classes.Core.d_112.v2_10
             // away from zero.
             if (tempb4_6 > 0 && tempb4_6 < 1) tempb4_6 = 1;
 
-            itemB4.B4_6 = leSQrvCIs4E.DecimalToString10(Math.Round(tempb4_6, MidpointRounding.AwayFromZero));
+            itemB4.B4_6 = _decimalManager.DecimalToString10(Math.Round(tempb4_6, MidpointRounding.AwayFromZero));
             //B4.7
             var tempB4_7 = tempb4_5 + b4_24;
-            itemB4.B4_7 = leSQrvCIs4E.DecimalToString10(tempB4_7);
+            itemB4.B4_7 = _decimalManager.DecimalToString10(tempB4_7);
 
             //B4.8
             var tempb4_8 = 0m;
@@ -354,10 +354,10 @@ namespace WinSal.Classes.Core.d_112.v2_10
             // away from zero.
             if (tempb4_8 < 1 && tempb4_8 > 0) tempb4_8 = 1;
 
-            itemB4.B4_8 = leSQrvCIs4E.DecimalToString10(Math.Round(tempb4_8, MidpointRounding.AwayFromZero));
+            itemB4.B4_8 = _decimalManager.DecimalToString10(Math.Round(tempb4_8, MidpointRounding.AwayFromZero));
 
             //B4.14
-            itemB4.B4_14 = leSQrvCIs4E.DecimalToString10(b4_22);
+            itemB4.B4_14 = _decimalManager.DecimalToString10(b4_22);
 
             return itemB4;
         }

@@ -312,22 +312,22 @@ namespace WinSal.Classes.Core.d_112.v2_10
                 }
             }
 
-            asigurat_A.A_6 = leSQrvCIs4E.DecimalToString10((decimal)campA7);
-            asigurat_A.A_7 = leSQrvCIs4E.DecimalToString10((decimal)(zile * oreNormaLucruSPC));
-            asigurat_A.A_8 = leSQrvCIs4E.DecimalToString10(oreRef);
+            asigurat_A.A_6 = _decimalManager.DecimalToString10((decimal)campA7);
+            asigurat_A.A_7 = _decimalManager.DecimalToString10((decimal)(zile * oreNormaLucruSPC));
+            asigurat_A.A_8 = _decimalManager.DecimalToString10(oreRef);
 
             // pr.IDNomPensionar.Value throws when the value is null, although asigSO accepts null.
-            asigurat_A.A_9 = leSQrvCIs4E.DecimalToString10(pr.IDNomPensionar.Value == 2 || asigurat_A.A_1 == "NU" || asigurat_A.A_1 == "311" || asigurat_A.A_1 == "260" || asigurat_A.A_1 == "1" 
+            asigurat_A.A_9 = _decimalManager.DecimalToString10(pr.IDNomPensionar.Value == 2 || asigurat_A.A_1 == "NU" || asigurat_A.A_1 == "311" || asigurat_A.A_1 == "260" || asigurat_A.A_1 == "1" 
                 || asigurat_A.A_1 == "131" || asigurat_A.A_1 == "360" || asigurat_A.A_1 == "258" || asigurat_A.A_1 == "259" || asigurat_A.A_1 == "361"? 
                 (decimal?)0 : pr.VenitBrut.Value + pr.OUG48SumaD112 + pr.PermiseDeCalatorieRealizat - pr.IndemnizatieFNUASS.Value - pr.IndemnizatieFAAMBP.Value);
 
-            asigurat_A.A_11 = leSQrvCIs4E.DecimalToString10(asigurat_A.A_1 == "27" || asigurat_A.A_1 == "127" || asigurat_A.A_1 == "5" || asigurat_A.A_1 == "870" 
+            asigurat_A.A_11 = _decimalManager.DecimalToString10(asigurat_A.A_1 == "27" || asigurat_A.A_1 == "127" || asigurat_A.A_1 == "5" || asigurat_A.A_1 == "870" 
                 || asigurat_A.A_1 == "263"? 
                 0 :
                 pr.VenitBrut.Value + pr.OUG48SumaD112 + pr.PermiseDeCalatorieRealizat.Value - pr.IndemnizatieFNUASS.Value - pr.IndemnizatieFAAMBP.Value
             );
 
-            asigurat_A.A_13 = leSQrvCIs4E.DecimalToString10(asigurat_A.A_1 == "NU" || asigurat_A.A_1 == "27" || asigurat_A.A_1 == "127" || asigurat_A.A_1 == "360" || asigurat_A.A_1 == "5"
+            asigurat_A.A_13 = _decimalManager.DecimalToString10(asigurat_A.A_1 == "NU" || asigurat_A.A_1 == "27" || asigurat_A.A_1 == "127" || asigurat_A.A_1 == "360" || asigurat_A.A_1 == "5"
                 || asigurat_A.A_1 == "262" || asigurat_A.A_1 == "263" ? 0 : Math.Min(VenitBrutIng, VenitBrut_SalariulBrutCuPrime));
             foreach (StatPlataDetaliiSursaFinantareRow detaliiSursaFinantareRow in ListaAsigurati_SursaFinantare)
             {
@@ -344,13 +344,13 @@ namespace WinSal.Classes.Core.d_112.v2_10
                         // capped amounts exist. With no source-0 row, A_12 and A_14 stay unset.
                         if ((detaliiSursaFinantareRow.SanatatePlafonat + detaliiSursaFinantareRow.PensiePlafonat) > 0)
                         {
-                            asigurat_A.A_12 = leSQrvCIs4E.DecimalToString10(CASS + detaliiSursaFinantareRow.SanatateDiferenta);
-                            asigurat_A.A_14 = leSQrvCIs4E.DecimalToString10(CAS + detaliiSursaFinantareRow.PensieDiferenta);
+                            asigurat_A.A_12 = _decimalManager.DecimalToString10(CASS + detaliiSursaFinantareRow.SanatateDiferenta);
+                            asigurat_A.A_14 = _decimalManager.DecimalToString10(CAS + detaliiSursaFinantareRow.PensieDiferenta);
                         }
                         else
                         {
-                            asigurat_A.A_12 = leSQrvCIs4E.DecimalToString10(CASS);
-                            asigurat_A.A_14 = leSQrvCIs4E.DecimalToString10(CAS);
+                            asigurat_A.A_12 = _decimalManager.DecimalToString10(CASS);
+                            asigurat_A.A_14 = _decimalManager.DecimalToString10(CAS);
                         }
 
                         break;

@@ -80,9 +80,9 @@ namespace WinSal.Classes.Core.d_112.v2_13
             string valueTip = ((int)asiguratD.D_9 + 1).ToString();
             int Tip_ZL = intManager.IntParseExact(asiguratD.D_16);
             int totalD_15 = intManager.IntParseExact(asiguratD.D_15);
-            decimal totalD_21 = uOstulVTfhJ.DecimalParseExact(asiguratD.D_21);
-            decimal totalD_20 = uOstulVTfhJ.DecimalParseExact(asiguratD.D_20);
-            decimal totalD_14 = uOstulVTfhJ.DecimalParseExact(asiguratD.D_14);
+            decimal totalD_21 = decimalManager.DecimalParseExact(asiguratD.D_21);
+            decimal totalD_20 = decimalManager.DecimalParseExact(asiguratD.D_20);
+            decimal totalD_14 = decimalManager.DecimalParseExact(asiguratD.D_14);
             // Only the first group fills columns 13, 15 and 16. The other groups fill 1, 2, 4 and
             // 6.
             if (Enumerable.Contains<string>(VdstuAInjPO, valueTip))
@@ -91,29 +91,29 @@ namespace WinSal.Classes.Core.d_112.v2_13
                 dUnica.angajator.angajatorC2.C2_12 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_12) + Tip_ZL).ToString();
                 dUnica.angajator.angajatorC2.C2_13 = ((decimal)intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_13) + totalD_14).ToString();
                 dUnica.angajator.angajatorC2.C2_14 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_14) + totalD_15).ToString();
-                dUnica.angajator.angajatorC2.C2_15 = uOstulVTfhJ.DecimalToString10(new decimal?(uOstulVTfhJ.DecimalParseExact(dUnica.angajator.angajatorC2.C2_15) + totalD_20));
-                dUnica.angajator.angajatorC2.C2_16 = uOstulVTfhJ.DecimalToString10(new decimal?(uOstulVTfhJ.DecimalParseExact(dUnica.angajator.angajatorC2.C2_16) + totalD_21));
+                dUnica.angajator.angajatorC2.C2_15 = decimalManager.DecimalToString10(new decimal?(decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_15) + totalD_20));
+                dUnica.angajator.angajatorC2.C2_16 = decimalManager.DecimalToString10(new decimal?(decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_16) + totalD_21));
             }
             else if (Enumerable.Contains<string>(OW6tu8ZeJ26, valueTip))
             {
                 dUnica.angajator.angajatorC2.C2_21 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_21) + 1).ToString();
                 dUnica.angajator.angajatorC2.C2_22 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_22) + Tip_ZL).ToString();
                 dUnica.angajator.angajatorC2.C2_24 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_24) + totalD_15).ToString();
-                dUnica.angajator.angajatorC2.C2_26 = uOstulVTfhJ.DecimalToString10(new decimal?(uOstulVTfhJ.DecimalParseExact(dUnica.angajator.angajatorC2.C2_26) + totalD_21));
+                dUnica.angajator.angajatorC2.C2_26 = decimalManager.DecimalToString10(new decimal?(decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_26) + totalD_21));
             }
             else if (Enumerable.Contains<string>(it5tuviciok, valueTip))
             {
                 dUnica.angajator.angajatorC2.C2_31 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_31) + 1).ToString();
                 dUnica.angajator.angajatorC2.C2_32 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_32) + Tip_ZL).ToString();
                 dUnica.angajator.angajatorC2.C2_34 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_34) + totalD_15).ToString();
-                dUnica.angajator.angajatorC2.C2_36 = uOstulVTfhJ.DecimalToString10(new decimal?(uOstulVTfhJ.DecimalParseExact(dUnica.angajator.angajatorC2.C2_36) + totalD_21));
+                dUnica.angajator.angajatorC2.C2_36 = decimalManager.DecimalToString10(new decimal?(decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_36) + totalD_21));
             }
             else if (Enumerable.Contains<string>(iactutc8jMC, valueTip))
             {
                 dUnica.angajator.angajatorC2.C2_41 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_41) + 1).ToString();
                 dUnica.angajator.angajatorC2.C2_42 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_42) + Tip_ZL).ToString();
                 dUnica.angajator.angajatorC2.C2_44 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_44) + totalD_15).ToString();
-                dUnica.angajator.angajatorC2.C2_46 = uOstulVTfhJ.DecimalToString10(new decimal?(uOstulVTfhJ.DecimalParseExact(dUnica.angajator.angajatorC2.C2_46) + totalD_21));
+                dUnica.angajator.angajatorC2.C2_46 = decimalManager.DecimalToString10(new decimal?(decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_46) + totalD_21));
             }
             else
             {
@@ -123,7 +123,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
                 dUnica.angajator.angajatorC2.C2_51 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_51) + 1).ToString();
                 dUnica.angajator.angajatorC2.C2_52 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_52) + Tip_ZL).ToString();
                 dUnica.angajator.angajatorC2.C2_54 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_54) + totalD_15).ToString();
-                dUnica.angajator.angajatorC2.C2_56 = uOstulVTfhJ.DecimalToString10(new decimal?(uOstulVTfhJ.DecimalParseExact(dUnica.angajator.angajatorC2.C2_56) + totalD_21));
+                dUnica.angajator.angajatorC2.C2_56 = decimalManager.DecimalToString10(new decimal?(decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_56) + totalD_21));
             }
         }
 
@@ -136,7 +136,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
             {
                 // C3_suma is overwritten with the count of death-aid rows, not a sum of amounts.
                 // Nothing changes when the list is empty.
-                dUnica.angajator.angajatorC3.C3_suma = uOstulVTfhJ.DecimalToString10(new decimal?((decimal)ajutorDecesList.Count));
+                dUnica.angajator.angajatorC3.C3_suma = decimalManager.DecimalToString10(new decimal?((decimal)ajutorDecesList.Count));
             }
         }
 
@@ -242,10 +242,10 @@ namespace WinSal.Classes.Core.d_112.v2_13
             }
             // Reads the C3 totals after the per-person loop. FillAngajatorB and the C1_7 step
             // below depend on these totals.
-            totalAsigurat.C3_13 = uOstulVTfhJ.DecimalParseExact(dUnica.angajator.angajatorC3.C3_13);
-            totalAsigurat.C3_14 = uOstulVTfhJ.DecimalParseExact(dUnica.angajator.angajatorC3.C3_14);
+            totalAsigurat.C3_13 = decimalManager.DecimalParseExact(dUnica.angajator.angajatorC3.C3_13);
+            totalAsigurat.C3_14 = decimalManager.DecimalParseExact(dUnica.angajator.angajatorC3.C3_14);
             totalAsigurat.C3_aj_suma = dUnica.angajator.angajatorC3 == null ? 0M :
-                uOstulVTfhJ.DecimalParseExact(dUnica.angajator.angajatorC3.C3_suma);
+                decimalManager.DecimalParseExact(dUnica.angajator.angajatorC3.C3_suma);
             // Must run before FillAngajatorB, which uses totalAsigurat.C3_13 and C3_14.
             SumAnexa2C3(totalAsigurat, dUnica);
             decimal brutSalarii = FillAngajatorB(totalAsigurat, dUnica, brutPart1, brutPart2, brutPart3, brutDeducere, nrAsiguratiCnp, nrAsiguratiSanatate, nrAsiguratiPensie, totalValPentruBSal);
@@ -269,13 +269,13 @@ namespace WinSal.Classes.Core.d_112.v2_13
             // Each health share is rounded separately, with Math.Round's default midpoint-to-even
             // rule.
             totalAsigurat.ADatorat24 = System.Math.Round(totalAsigurat.C3_14 * WorkContext.GetConstante().ProcentSanatate) + System.Math.Round(totalAsigurat.E3_14 * WorkContext.GetConstante().ProcentSanatate);
-            dUnica.angajator.angajatorC1.C1_5 = uOstulVTfhJ.DecimalToString10(new decimal?(bazaC1_5));
+            dUnica.angajator.angajatorC1.C1_5 = decimalManager.DecimalToString10(new decimal?(bazaC1_5));
             // Sums the leave amounts and leave-fund shares of the C3 and E3 sections, plus
             // ADatorat24. Each fund share is rounded before it is added.
             decimal totalC1_7 = totalAsigurat.C3_suma + totalAsigurat.E3_suma + System.Math.Round(totalAsigurat.C3_14 * FondConcediiMedicale, MidpointRounding.AwayFromZero) + System.Math.Round(totalAsigurat.E3_14 * FondConcediiMedicale, MidpointRounding.AwayFromZero) + totalAsigurat.ADatorat24;
             // C1_7 never goes negative. When ADatorat06 covers it, the result is zero.
             totalC1_7 = totalC1_7 > totalAsigurat.ADatorat06 ? totalC1_7 - totalAsigurat.ADatorat06 : Decimal.Zero;
-            dUnica.angajator.angajatorC1.C1_7 = uOstulVTfhJ.DecimalToString10(new decimal?(totalC1_7));
+            dUnica.angajator.angajatorC1.C1_7 = decimalManager.DecimalToString10(new decimal?(totalC1_7));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -302,7 +302,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
             }
             dUnica.angajator.angajatorF1 = new AngajatorF1Type()
             {
-                F1_suma = uOstulVTfhJ.DecimalToString10(new decimal?(list.Sum<Compute.StatPlataDetaliiRow>(r => r.IndemnizatieSAnIncapacitatePlataAngajator).Value))
+                F1_suma = decimalManager.DecimalToString10(new decimal?(list.Sum<Compute.StatPlataDetaliiRow>(r => r.IndemnizatieSAnIncapacitatePlataAngajator).Value))
             };
         }
 
@@ -315,8 +315,8 @@ namespace WinSal.Classes.Core.d_112.v2_13
             dUnica.angajator.angajatorB.B_cnp = nrAsiguratiCnp.ToString();
             dUnica.angajator.angajatorB.B_sanatate = nrAsiguratiSanatate.ToString();
             dUnica.angajator.angajatorB.B_pensie = nrAsiguratiPensie.ToString();
-            dUnica.angajator.angajatorB.B_brutSalarii = uOstulVTfhJ.DecimalToString10(new decimal?(BrutSalarii));
-            dUnica.angajator.angajatorB.B_sal = uOstulVTfhJ.DecimalToString10(new decimal?((decimal)totalValPentruBSal));
+            dUnica.angajator.angajatorB.B_brutSalarii = decimalManager.DecimalToString10(new decimal?(BrutSalarii));
+            dUnica.angajator.angajatorB.B_sal = decimalManager.DecimalToString10(new decimal?((decimal)totalValPentruBSal));
             return BrutSalarii;
         }
 
@@ -357,22 +357,22 @@ namespace WinSal.Classes.Core.d_112.v2_13
                 else
                     totalA13Ajustat += sumaA13Ajustata;
             }
-            dUnica.angajator.angajatorC1.C1_11 = uOstulVTfhJ.DecimalToString10(new decimal?(bazaC1_11));
-            dUnica.angajator.angajatorC1.C1_12 = uOstulVTfhJ.DecimalToString10(new decimal?(bazaC1_12));
-            dUnica.angajator.angajatorC1.C1_13 = uOstulVTfhJ.DecimalToString10(new decimal?(bazaC1_13));
+            dUnica.angajator.angajatorC1.C1_11 = decimalManager.DecimalToString10(new decimal?(bazaC1_11));
+            dUnica.angajator.angajatorC1.C1_12 = decimalManager.DecimalToString10(new decimal?(bazaC1_12));
+            dUnica.angajator.angajatorC1.C1_13 = decimalManager.DecimalToString10(new decimal?(bazaC1_13));
             // T1 sums the first-column bases of the three categories, and T sums the third-column
             // bases.
             totalC1_T1 = bazaC1_11 + bazaC1_21 + bazaC1_31;
-            dUnica.angajator.angajatorC1.C1_21 = uOstulVTfhJ.DecimalToString10(new decimal?(bazaC1_21));
-            dUnica.angajator.angajatorC1.C1_22 = uOstulVTfhJ.DecimalToString10(new decimal?(bazaC1_22));
-            dUnica.angajator.angajatorC1.C1_23 = uOstulVTfhJ.DecimalToString10(new decimal?(bazaC1_23));
-            dUnica.angajator.angajatorC1.C1_31 = uOstulVTfhJ.DecimalToString10(new decimal?(bazaC1_31));
-            dUnica.angajator.angajatorC1.C1_32 = uOstulVTfhJ.DecimalToString10(new decimal?(bazaC1_32));
-            dUnica.angajator.angajatorC1.C1_33 = uOstulVTfhJ.DecimalToString10(new decimal?(bazaC1_33));
+            dUnica.angajator.angajatorC1.C1_21 = decimalManager.DecimalToString10(new decimal?(bazaC1_21));
+            dUnica.angajator.angajatorC1.C1_22 = decimalManager.DecimalToString10(new decimal?(bazaC1_22));
+            dUnica.angajator.angajatorC1.C1_23 = decimalManager.DecimalToString10(new decimal?(bazaC1_23));
+            dUnica.angajator.angajatorC1.C1_31 = decimalManager.DecimalToString10(new decimal?(bazaC1_31));
+            dUnica.angajator.angajatorC1.C1_32 = decimalManager.DecimalToString10(new decimal?(bazaC1_32));
+            dUnica.angajator.angajatorC1.C1_33 = decimalManager.DecimalToString10(new decimal?(bazaC1_33));
             totalC1_T = bazaC1_13 + bazaC1_23 + bazaC1_33;
-            dUnica.angajator.angajatorC1.C1_T1 = uOstulVTfhJ.DecimalToString10(new decimal?(totalC1_T1));
-            dUnica.angajator.angajatorC1.C1_T2 = uOstulVTfhJ.DecimalToString10(new decimal?(bazaC1_12 + bazaC1_22 + bazaC1_32));
-            dUnica.angajator.angajatorC1.C1_T = uOstulVTfhJ.DecimalToString10(new decimal?(totalC1_T));
+            dUnica.angajator.angajatorC1.C1_T1 = decimalManager.DecimalToString10(new decimal?(totalC1_T1));
+            dUnica.angajator.angajatorC1.C1_T2 = decimalManager.DecimalToString10(new decimal?(bazaC1_12 + bazaC1_22 + bazaC1_32));
+            dUnica.angajator.angajatorC1.C1_T = decimalManager.DecimalToString10(new decimal?(totalC1_T));
             decimal plafonNormale = 5M * WorkContext.GetConstante().SalariulMediuPeEconomie * (decimal)nrAsigurati;
             // The normal-conditions base swaps each person's declared A_13 for its adjusted value.
             // Removing totalA13 and adding totalA13Ajustat changes only the raised amounts.
@@ -395,10 +395,10 @@ namespace WinSal.Classes.Core.d_112.v2_13
             // The extra base uses the special-conditions cap and rate.
             casExtra = System.Math.Min(plafonSpeciale, casExtra) * procentCasSpeciale;
             casExtra = System.Math.Round(casExtra, MidpointRounding.AwayFromZero);
-            dUnica.angajator.angajatorC1.C1_T3 = uOstulVTfhJ.DecimalToString10(new decimal?(casNormale + casDeosebite + casSpeciale + casExtra));
+            dUnica.angajator.angajatorC1.C1_T3 = decimalManager.DecimalToString10(new decimal?(casNormale + casDeosebite + casSpeciale + casExtra));
             // The value is read back from the formatted string, so the total uses the same
             // rounding that was written to the form.
-            totalAsigurat.C1_t3 = dUnica.angajator.angajatorC1 == null ? 0M : uOstulVTfhJ.DecimalParseExact(dUnica.angajator.angajatorC1.C1_T3);
+            totalAsigurat.C1_t3 = dUnica.angajator.angajatorC1 == null ? 0M : decimalManager.DecimalParseExact(dUnica.angajator.angajatorC1.C1_T3);
         }
     }
 }

@@ -27,44 +27,44 @@ namespace WinSal.Classes.Core.d_112.v2_13
             decimal pvidL, decimal suportPersonal, decimal indemnizatie, decimal sanatateT3)
         {
             // Calculează câmpurile
-            DD.angajator.angajatorC2.C2_T6 = uOstulVTfhJ.DecimalToString10((uOstulVTfhJ.DecimalParseExact(DD.angajator.angajatorC2.C2_16) +
-                                   uOstulVTfhJ.DecimalParseExact(DD.angajator.angajatorC2.C2_26) +
-                                   uOstulVTfhJ.DecimalParseExact(DD.angajator.angajatorC2.C2_36) +
-                                   uOstulVTfhJ.DecimalParseExact(DD.angajator.angajatorC2.C2_46) +
-                                   uOstulVTfhJ.DecimalParseExact(DD.angajator.angajatorC2.C2_56)));
+            DD.angajator.angajatorC2.C2_T6 = decimalManager.DecimalToString10((decimalManager.DecimalParseExact(DD.angajator.angajatorC2.C2_16) +
+                                   decimalManager.DecimalParseExact(DD.angajator.angajatorC2.C2_26) +
+                                   decimalManager.DecimalParseExact(DD.angajator.angajatorC2.C2_36) +
+                                   decimalManager.DecimalParseExact(DD.angajator.angajatorC2.C2_46) +
+                                   decimalManager.DecimalParseExact(DD.angajator.angajatorC2.C2_56)));
             // C2_10 and C2_140 copy the formatted total string as it is, so all three fields
             // always hold the same text.
             DD.angajator.angajatorC2.C2_10 = DD.angajator.angajatorC2.C2_T6;
             DD.angajator.angajatorC2.C2_140 = DD.angajator.angajatorC2.C2_10;
-            DD.angajator.angajatorC2.C2_21 = uOstulVTfhJ.DecimalToString10(pensieD2);
-            DD.angajator.angajatorC2.C2_22 = uOstulVTfhJ.DecimalToString10(pensieD3);
-            DD.angajator.angajatorC2.C2_24 = uOstulVTfhJ.DecimalToString10(sanatateD6);
-            DD.angajator.angajatorC2.C2_26 = uOstulVTfhJ.DecimalToString10(sanatateD7);
-            DD.angajator.angajatorC2.C2_31 = uOstulVTfhJ.DecimalToString10(CASD13);
-            DD.angajator.angajatorC2.C2_32 = uOstulVTfhJ.DecimalToString10(CASD14);
-            DD.angajator.angajatorC2.C2_34 = uOstulVTfhJ.DecimalToString10(CASSD21);
-            DD.angajator.angajatorC2.C2_36 = uOstulVTfhJ.DecimalToString10(CASSD22);
-            DD.angajator.angajatorC2.C2_41 = uOstulVTfhJ.DecimalToString10(asiguratoriID26);
-            DD.angajator.angajatorC2.C2_42 = uOstulVTfhJ.DecimalToString10(asiguratoriID27);
-            DD.angajator.angajatorC2.C2_44 = uOstulVTfhJ.DecimalToString10(asiguratoriID28);
-            DD.angajator.angajatorC2.C2_46 = uOstulVTfhJ.DecimalToString10(brutR5asigTotal);
-            DD.angajator.angajatorC2.C2_51 = uOstulVTfhJ.DecimalToString10(reducere);
-            DD.angajator.angajatorC2.C2_52 = uOstulVTfhJ.DecimalToString10(pvidL);
-            DD.angajator.angajatorC2.C2_54 = uOstulVTfhJ.DecimalToString10(suportPersonal);
-            DD.angajator.angajatorC2.C2_56 = uOstulVTfhJ.DecimalToString10(indemnizatie);
+            DD.angajator.angajatorC2.C2_21 = decimalManager.DecimalToString10(pensieD2);
+            DD.angajator.angajatorC2.C2_22 = decimalManager.DecimalToString10(pensieD3);
+            DD.angajator.angajatorC2.C2_24 = decimalManager.DecimalToString10(sanatateD6);
+            DD.angajator.angajatorC2.C2_26 = decimalManager.DecimalToString10(sanatateD7);
+            DD.angajator.angajatorC2.C2_31 = decimalManager.DecimalToString10(CASD13);
+            DD.angajator.angajatorC2.C2_32 = decimalManager.DecimalToString10(CASD14);
+            DD.angajator.angajatorC2.C2_34 = decimalManager.DecimalToString10(CASSD21);
+            DD.angajator.angajatorC2.C2_36 = decimalManager.DecimalToString10(CASSD22);
+            DD.angajator.angajatorC2.C2_41 = decimalManager.DecimalToString10(asiguratoriID26);
+            DD.angajator.angajatorC2.C2_42 = decimalManager.DecimalToString10(asiguratoriID27);
+            DD.angajator.angajatorC2.C2_44 = decimalManager.DecimalToString10(asiguratoriID28);
+            DD.angajator.angajatorC2.C2_46 = decimalManager.DecimalToString10(brutR5asigTotal);
+            DD.angajator.angajatorC2.C2_51 = decimalManager.DecimalToString10(reducere);
+            DD.angajator.angajatorC2.C2_52 = decimalManager.DecimalToString10(pvidL);
+            DD.angajator.angajatorC2.C2_54 = decimalManager.DecimalToString10(suportPersonal);
+            DD.angajator.angajatorC2.C2_56 = decimalManager.DecimalToString10(indemnizatie);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void GenerarePersoaneFizice_Section3_TotalAport3(TotaluriAsigurat_2_13 TA, declaratieUnica_2_13 DD)
         {
-            DD.angajator.angajatorC3.C3_suma = uOstulVTfhJ.DecimalToString10(TA.C3_suma);
-            DD.angajator.angajatorC3.C3_total = uOstulVTfhJ.DecimalToString10(TA.C3_total);
+            DD.angajator.angajatorC3.C3_suma = decimalManager.DecimalToString10(TA.C3_suma);
+            DD.angajator.angajatorC3.C3_total = decimalManager.DecimalToString10(TA.C3_total);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void GenerarePersoaneFizice_Section4_Contribtii(declaratieUnica_2_13 DD, decimal bazaC4, decimal contribC4)
         {
-            DD.angajator.angajatorC4.C4_baza = uOstulVTfhJ.DecimalToString10(bazaC4);
-            DD.angajator.angajatorC4.C4_ct = uOstulVTfhJ.DecimalToString10(contribC4);
+            DD.angajator.angajatorC4.C4_baza = decimalManager.DecimalToString10(bazaC4);
+            DD.angajator.angajatorC4.C4_ct = decimalManager.DecimalToString10(contribC4);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -74,15 +74,15 @@ namespace WinSal.Classes.Core.d_112.v2_13
             decimal _undeE,
             decimal _undeF)
         {
-            DD.angajator.angajatorD.D2 = uOstulVTfhJ.DecimalToString10(_undeC);
+            DD.angajator.angajatorD.D2 = decimalManager.DecimalToString10(_undeC);
             // Unlike the other fields, D3 is stored as a double rather than as a formatted string.
             DD.angajator.angajatorD.D3 = Convert.ToDouble(_undeE);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void GenerarePersoaneFizice_Section_E1(TotaluriAsigurat_2_13 TA, declaratieUnica_2_13 DD, decimal baza_veniturilor, decimal cas_cuvenit, decimal bruteMasaSalariala, decimal veniturileAngajator, decimal bazaCalc, decimal sumaBoalaCorectii)
         {
-            DD.angajator.angajatorE1.E1_venit = uOstulVTfhJ.DecimalToString10(veniturileAngajator);
-            DD.angajator.angajatorE1.E1_baza = uOstulVTfhJ.DecimalToString10(bazaCalc);
+            DD.angajator.angajatorE1.E1_venit = decimalManager.DecimalToString10(veniturileAngajator);
+            DD.angajator.angajatorE1.E1_baza = decimalManager.DecimalToString10(bazaCalc);
 
             // The cap on pondere means the contribution is scaled only when venitCalc does not
             // exceed the combined base. For example, veniturileAngajator 1000, sumaBoalaCorectii
@@ -102,7 +102,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
             ref decimal baza_veniturilor, ref decimal venitulASocial,
             ref decimal bruteMasaSalariala,
             ref int nrAngajatiImpozitMinim, ref int nrAngajatiSomajService, ref int nrAngajatiRomaniTotal,
-            AsiguratBrameTecItem_2_13 ai)
+            AsiguratEduSALItem_2_13 ai)
         {
             // The result is returned even when ai.A is null, so callers get the asigCI flag
             // whether or not section A exists.
@@ -119,9 +119,9 @@ namespace WinSal.Classes.Core.d_112.v2_13
 
                 AsiguratAType AD = ai.A;
                 // variabilele de salariați luați din secțiunea A
-                nrAngajatiSomajService = nrAngajatiSomajService + (uOstulVTfhJ.DecimalParseExact(AD.A_14) > 0 ? 1 : 0);
-                venitulASocial = venitulASocial + uOstulVTfhJ.DecimalParseExact(AD.A_13);
-                decimal venitBrutSalariu = uOstulVTfhJ.DecimalParseExact(AD.A_11);
+                nrAngajatiSomajService = nrAngajatiSomajService + (decimalManager.DecimalParseExact(AD.A_14) > 0 ? 1 : 0);
+                venitulASocial = venitulASocial + decimalManager.DecimalParseExact(AD.A_13);
+                decimal venitBrutSalariu = decimalManager.DecimalParseExact(AD.A_11);
 
                 nrAngajatiImpozitMinim = nrAngajatiImpozitMinim + (
                     (ai.Asigurat.asigSO == "02") &&
@@ -142,11 +142,11 @@ namespace WinSal.Classes.Core.d_112.v2_13
                 baza_veniturilor = baza_veniturilor + ((nuEstePersAsigurata && AD.A_1 != "27") ?
                                             venitBrutSalariu : 0);
 
-                TA.Pensie += uOstulVTfhJ.DecimalParseExact(AD.A_14);
-                TA.Sanatate += uOstulVTfhJ.DecimalParseExact(AD.A_12);
+                TA.Pensie += decimalManager.DecimalParseExact(AD.A_14);
+                TA.Sanatate += decimalManager.DecimalParseExact(AD.A_12);
                 TA.Somaj += 0.0m;
-                bruteMasaSalariala = bruteMasaSalariala + uOstulVTfhJ.DecimalParseExact(AD.A_5);
-                TA.C4_baza += uOstulVTfhJ.DecimalParseExact(AD.A_5);
+                bruteMasaSalariala = bruteMasaSalariala + decimalManager.DecimalParseExact(AD.A_5);
+                TA.C4_baza += decimalManager.DecimalParseExact(AD.A_5);
 
                 bool perioadaIntreagaLucrata = (AD.A_1 == "02" || AD.A_1 == "15");
                 // A person counts as excluded when their id is absent from the dictionary or
@@ -180,7 +180,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void ProcessB1(TotaluriAsigurat_2_13 TA,
             decimal venitMinEco, ref decimal baza_veniturilor, ref decimal bruteMasaSalariala, ref decimal venitB11_43, ref decimal venitulASocial, ref int nrAngajatiSomajService, ref int nrAngajatiREASS,
-            AsiguratBrameTecItem_2_13 ai, bool preiaVenitB11, out bool zileConcedGarantat, out bool esteSomeri, out bool nuEsteDetasatBDouaSec301)
+            AsiguratEduSALItem_2_13 ai, bool preiaVenitB11, out bool zileConcedGarantat, out bool esteSomeri, out bool nuEsteDetasatBDouaSec301)
         {
             zileConcedGarantat = true;
             esteSomeri = false;
@@ -225,10 +225,10 @@ namespace WinSal.Classes.Core.d_112.v2_13
                         {
                             if (B11 != null)
                             {
-                                bruteMasaSalariala = bruteMasaSalariala + uOstulVTfhJ.DecimalParseExact(B11.B11_42);
-                                venitB11_43 = venitB11_43 + uOstulVTfhJ.DecimalParseExact(B11.B11_43);
+                                bruteMasaSalariala = bruteMasaSalariala + decimalManager.DecimalParseExact(B11.B11_42);
+                                venitB11_43 = venitB11_43 + decimalManager.DecimalParseExact(B11.B11_43);
 
-                                decimal venitulSomerului02 = uOstulVTfhJ.DecimalParseExact(B11.B11_3);
+                                decimal venitulSomerului02 = decimalManager.DecimalParseExact(B11.B11_3);
 
                                 // Unemployment income from B11_3 is added only when preiaVenitB11
                                 // is set, the B11 line is type "2", and B1_1 is neither "14" nor
@@ -255,19 +255,19 @@ namespace WinSal.Classes.Core.d_112.v2_13
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private static void ProcessB2(ref decimal B2_5, ref decimal B2_6, ref decimal B2_7, AsiguratBrameTecItem_2_13 ai)
+        private static void ProcessB2(ref decimal B2_5, ref decimal B2_6, ref decimal B2_7, AsiguratEduSALItem_2_13 ai)
         {
             if (ai.B2 != null)
             {
                 AsiguratB2Type B2 = ai.B2;
-                B2_5 = B2_5 + uOstulVTfhJ.DecimalParseExact(B2.B2_5);
-                B2_6 = B2_6 + uOstulVTfhJ.DecimalParseExact(B2.B2_6);
-                B2_7 = B2_7 + uOstulVTfhJ.DecimalParseExact(B2.B2_7);
+                B2_5 = B2_5 + decimalManager.DecimalParseExact(B2.B2_5);
+                B2_6 = B2_6 + decimalManager.DecimalParseExact(B2.B2_6);
+                B2_7 = B2_7 + decimalManager.DecimalParseExact(B2.B2_7);
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private static void ProcessB3(TotaluriAsigurat_2_13 TA, decimal venitMinEco, ref decimal venitulASocial, ref decimal brut2, ref decimal brut3, ref decimal brut4, ref decimal brut1, AsiguratBrameTecItem_2_13 ai, bool preiaVenitB11)
+        private static void ProcessB3(TotaluriAsigurat_2_13 TA, decimal venitMinEco, ref decimal venitulASocial, ref decimal brut2, ref decimal brut3, ref decimal brut4, ref decimal brut1, AsiguratEduSALItem_2_13 ai, bool preiaVenitB11)
         {
             if (ai.B3 != null)
             {
@@ -276,37 +276,37 @@ namespace WinSal.Classes.Core.d_112.v2_13
                 // Only the first of B3_1, B3_2 and B3_3 that is positive receives B3_7. When none
                 // is positive, B3_7 is not added anywhere, although B3_9 and B3_10 are still
                 // totalled below.
-                if (uOstulVTfhJ.DecimalParseExact(B3.B3_1) > 0)
+                if (decimalManager.DecimalParseExact(B3.B3_1) > 0)
                 {
-                    brut2 = brut2 + uOstulVTfhJ.DecimalParseExact(B3.B3_7);
+                    brut2 = brut2 + decimalManager.DecimalParseExact(B3.B3_7);
                 }
-                else if (uOstulVTfhJ.DecimalParseExact(B3.B3_2) > 0)
+                else if (decimalManager.DecimalParseExact(B3.B3_2) > 0)
                 {
-                    brut3 = brut3 + uOstulVTfhJ.DecimalParseExact(B3.B3_7);
+                    brut3 = brut3 + decimalManager.DecimalParseExact(B3.B3_7);
                 }
-                else if (uOstulVTfhJ.DecimalParseExact(B3.B3_3) > 0)
+                else if (decimalManager.DecimalParseExact(B3.B3_3) > 0)
                 {
-                    brut4 = brut4 + uOstulVTfhJ.DecimalParseExact(B3.B3_7);
+                    brut4 = brut4 + decimalManager.DecimalParseExact(B3.B3_7);
                 }
 
-                brut1 = brut1 + uOstulVTfhJ.DecimalParseExact(B3.B3_9);
-                TA.C3_suma += uOstulVTfhJ.DecimalParseExact(B3.B3_9);
+                brut1 = brut1 + decimalManager.DecimalParseExact(B3.B3_9);
+                TA.C3_suma += decimalManager.DecimalParseExact(B3.B3_9);
                 // C3_total includes B3_10, while C3_suma and brut1 take only B3_9.
-                TA.C3_total += uOstulVTfhJ.DecimalParseExact(B3.B3_9) +
-                               uOstulVTfhJ.DecimalParseExact(B3.B3_10);
+                TA.C3_total += decimalManager.DecimalParseExact(B3.B3_9) +
+                               decimalManager.DecimalParseExact(B3.B3_10);
 
-                decimal venitulB3 = uOstulVTfhJ.DecimalParseExact(B3.B3_12);
+                decimal venitulB3 = decimalManager.DecimalParseExact(B3.B3_12);
 
                 venitulASocial += (preiaVenitB11 ? venitulB3 : 0.0m);
                 // B3_6 is scaled by venitMinEco and rounded away from zero. A zero divisor here
                 // throws DivideByZeroException.
-                TA.ADatorat06 += Math.Round(uOstulVTfhJ.DecimalParseExact(B3.B3_6) * venitMinEco / PfotuON9KVJ, MidpointRounding.AwayFromZero);
+                TA.ADatorat06 += Math.Round(decimalManager.DecimalParseExact(B3.B3_6) * venitMinEco / PfotuON9KVJ, MidpointRounding.AwayFromZero);
                 TA.ADatorat13 += venitulB3;
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private static void ProcessB4(TotaluriAsigurat_2_13 TA, decimal venitMinEco, ref decimal venitulASocial, ref decimal venitMinimPensionari, ref decimal bazaCalc, ref int nrPensionariCuProcedura, ref int nrPensionariTotal, AsiguratBrameTecItem_2_13 ai, bool preiaVenitB11, bool zileConcedGarantat, bool nuEsteDetasat02, bool estePensionarViitor)
+        private static void ProcessB4(TotaluriAsigurat_2_13 TA, decimal venitMinEco, ref decimal venitulASocial, ref decimal venitMinimPensionari, ref decimal bazaCalc, ref int nrPensionariCuProcedura, ref int nrPensionariTotal, AsiguratEduSALItem_2_13 ai, bool preiaVenitB11, bool zileConcedGarantat, bool nuEsteDetasat02, bool estePensionarViitor)
         {
             if (ai.B4 != null)
             {
@@ -314,17 +314,17 @@ namespace WinSal.Classes.Core.d_112.v2_13
 
                 // A pensioner is counted only if B4_8 is positive and no B11 line of type "2" was
                 // seen for that person in ProcessB1.
-                nrPensionariCuProcedura = nrPensionariCuProcedura + ((uOstulVTfhJ.DecimalParseExact(B4.B4_8) > 0) && (zileConcedGarantat) ? 1 : 0);
-                decimal C13B4 = uOstulVTfhJ.DecimalParseExact(B4.B4_5);
+                nrPensionariCuProcedura = nrPensionariCuProcedura + ((decimalManager.DecimalParseExact(B4.B4_8) > 0) && (zileConcedGarantat) ? 1 : 0);
+                decimal C13B4 = decimalManager.DecimalParseExact(B4.B4_5);
                 venitulASocial += (preiaVenitB11) ? C13B4 : 0.0m;
 
-                TA.Pensie += uOstulVTfhJ.DecimalParseExact(B4.B4_8);
-                TA.Sanatate += uOstulVTfhJ.DecimalParseExact(B4.B4_6);
-                bazaCalc = bazaCalc + uOstulVTfhJ.DecimalParseExact(B4.B4_14);
-                TA.C4_baza += uOstulVTfhJ.DecimalParseExact(B4.B4_14);
+                TA.Pensie += decimalManager.DecimalParseExact(B4.B4_8);
+                TA.Sanatate += decimalManager.DecimalParseExact(B4.B4_6);
+                bazaCalc = bazaCalc + decimalManager.DecimalParseExact(B4.B4_14);
+                TA.C4_baza += decimalManager.DecimalParseExact(B4.B4_14);
                 TA.ADatorat13 += C13B4;
 
-                decimal v2 = uOstulVTfhJ.DecimalParseExact(B4.B4_2);
+                decimal v2 = decimalManager.DecimalParseExact(B4.B4_2);
                 // The minimum for pensioners is prorated per working day by B4_2. For example,
                 // 3000 / 20 * 5 = 750. The rounding is to the nearest value, with ties going to
                 // even.
@@ -338,7 +338,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
             ref decimal somaj_13, ref decimal sanatate_14, ref decimal sanatateAviz_15,
             ref decimal pensie_2, ref decimal sanatate_6,
             ref decimal cas_21, ref decimal cas_22, ref decimal sanatate_17,
-            AsiguratBrameTecItem_2_13 ai)
+            AsiguratEduSALItem_2_13 ai)
         {
             if (ai.C != null)
             {
@@ -347,10 +347,10 @@ namespace WinSal.Classes.Core.d_112.v2_13
 
                 AsiguratCType C = ai.C;
 
-                decimal c8 = uOstulVTfhJ.DecimalParseExact(C.C_8); decimal c4 = uOstulVTfhJ.DecimalParseExact(C.C_4); decimal c5 = uOstulVTfhJ.DecimalParseExact(C.C_5);
-                TA.Pensie += (tipuriContracteFaraSoar.Contains(C.C_1) ? uOstulVTfhJ.DecimalParseExact(C.C_11) : 0.0m);
+                decimal c8 = decimalManager.DecimalParseExact(C.C_8); decimal c4 = decimalManager.DecimalParseExact(C.C_4); decimal c5 = decimalManager.DecimalParseExact(C.C_5);
+                TA.Pensie += (tipuriContracteFaraSoar.Contains(C.C_1) ? decimalManager.DecimalParseExact(C.C_11) : 0.0m);
 
-                TA.Sanatate += (C.C_1 == Int_asigTypeCSType.Item14 ? uOstulVTfhJ.DecimalParseExact(C.C_11) : 0.0m);
+                TA.Sanatate += (C.C_1 == Int_asigTypeCSType.Item14 ? decimalManager.DecimalParseExact(C.C_11) : 0.0m);
 
                 somaj_13 = somaj_13 + ((
                                     (ai.Asigurat.asigSO == "02") &&
@@ -378,7 +378,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
                 {
                     sanatate_6 = sanatate_6 + (
                                         (C.C_1 == Int_asigTypeCSType.Item15 || C.C_1 == Int_asigTypeCSType.Item17) ?
-                                        uOstulVTfhJ.DecimalParseExact(C.C_19) : 0.0m);
+                                        decimalManager.DecimalParseExact(C.C_19) : 0.0m);
 
                     cas_21 = cas_21 + Math.Round(c5 * venitMinEco * cas_cuvenit / DateFiscale.PERIOADA_CURENTA.NrZileLucratoare);
                 }
@@ -386,10 +386,10 @@ namespace WinSal.Classes.Core.d_112.v2_13
                 // cas_22 takes C_19 only for Item15 contracts, and sanatate_17 takes it only for
                 // Item17.
                 cas_22 = cas_22 + ((C.C_1 == Int_asigTypeCSType.Item15) ?
-                                        uOstulVTfhJ.DecimalParseExact(C.C_19) : 0.0m);
+                                        decimalManager.DecimalParseExact(C.C_19) : 0.0m);
 
                 sanatate_17 = sanatate_17 + ((C.C_1 == Int_asigTypeCSType.Item17) ?
-                                        uOstulVTfhJ.DecimalParseExact(C.C_19) : 0.0m);
+                                        decimalManager.DecimalParseExact(C.C_19) : 0.0m);
             }
         }
 
@@ -402,7 +402,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
            ref decimal countAngajatCuBoala08, ref decimal brutAngajatCuBoala08, ref decimal dif2014_cciAngajatCuBoala08, ref decimal sanatateAngajatCuBoala08,
            ref decimal countAngajatCuBoala09, ref decimal brutAngajatCuBoala09, ref decimal dif2014_cciAngajatCuBoala09, ref decimal sanatateAngajatCuBoala09,
            ref decimal countAngajatCuBoala15, ref decimal brutAngajatCuBoala15, ref decimal dif2014_cciAngajatCuBoala15, ref decimal sanatateAngajatCuBoala15,
-            AsiguratBrameTecItem_2_13 ai)
+            AsiguratEduSALItem_2_13 ai)
         {
             // ai.D is read without a null check, so it must be a non-null list even when it is
             // empty.
@@ -421,33 +421,33 @@ namespace WinSal.Classes.Core.d_112.v2_13
                         if ((D.D_9 == Str_codBoalaSType.Item07) || (D.D_9 == Str_codBoalaSType.Item10))
                         {
                             countAngajatCuBoala07 = countAngajatCuBoala07 + 1M;
-                            brutAngajatCuBoala07 = brutAngajatCuBoala07 + uOstulVTfhJ.DecimalParseExact(D.D_16);
-                            dif2014_cciAngajatCuBoala07 = dif2014_cciAngajatCuBoala07 + uOstulVTfhJ.DecimalParseExact(D.D_15);
-                            sanatateAngajatCuBoala07 = sanatateAngajatCuBoala07 + uOstulVTfhJ.DecimalParseExact(D.D_21);
+                            brutAngajatCuBoala07 = brutAngajatCuBoala07 + decimalManager.DecimalParseExact(D.D_16);
+                            dif2014_cciAngajatCuBoala07 = dif2014_cciAngajatCuBoala07 + decimalManager.DecimalParseExact(D.D_15);
+                            sanatateAngajatCuBoala07 = sanatateAngajatCuBoala07 + decimalManager.DecimalParseExact(D.D_21);
                         }
                         //08
                         else if (D.D_9 == Str_codBoalaSType.Item08)
                         {
                             countAngajatCuBoala08 = countAngajatCuBoala08 + 1M;
-                            brutAngajatCuBoala08 = brutAngajatCuBoala08 + uOstulVTfhJ.DecimalParseExact(D.D_16);
-                            dif2014_cciAngajatCuBoala08 = dif2014_cciAngajatCuBoala08 + uOstulVTfhJ.DecimalParseExact(D.D_15);
-                            sanatateAngajatCuBoala08 = sanatateAngajatCuBoala08 + uOstulVTfhJ.DecimalParseExact(D.D_21);
+                            brutAngajatCuBoala08 = brutAngajatCuBoala08 + decimalManager.DecimalParseExact(D.D_16);
+                            dif2014_cciAngajatCuBoala08 = dif2014_cciAngajatCuBoala08 + decimalManager.DecimalParseExact(D.D_15);
+                            sanatateAngajatCuBoala08 = sanatateAngajatCuBoala08 + decimalManager.DecimalParseExact(D.D_21);
                         }
                         //09
                         else if (D.D_9 == Str_codBoalaSType.Item09)
                         {
                             countAngajatCuBoala09 = countAngajatCuBoala09 + 1M;
-                            brutAngajatCuBoala09 = brutAngajatCuBoala09 + uOstulVTfhJ.DecimalParseExact(D.D_16);
-                            dif2014_cciAngajatCuBoala09 = dif2014_cciAngajatCuBoala09 + uOstulVTfhJ.DecimalParseExact(D.D_15);
-                            sanatateAngajatCuBoala09 = sanatateAngajatCuBoala09 + uOstulVTfhJ.DecimalParseExact(D.D_21);
+                            brutAngajatCuBoala09 = brutAngajatCuBoala09 + decimalManager.DecimalParseExact(D.D_16);
+                            dif2014_cciAngajatCuBoala09 = dif2014_cciAngajatCuBoala09 + decimalManager.DecimalParseExact(D.D_15);
+                            sanatateAngajatCuBoala09 = sanatateAngajatCuBoala09 + decimalManager.DecimalParseExact(D.D_21);
                         }
                         //15
                         else if (D.D_9 == Str_codBoalaSType.Item15)
                         {
                             countAngajatCuBoala15 = countAngajatCuBoala15 + 1M;
-                            brutAngajatCuBoala15 = brutAngajatCuBoala15 + uOstulVTfhJ.DecimalParseExact(D.D_16);
-                            dif2014_cciAngajatCuBoala15 = dif2014_cciAngajatCuBoala15 + uOstulVTfhJ.DecimalParseExact(D.D_15);
-                            sanatateAngajatCuBoala15 = sanatateAngajatCuBoala15 + uOstulVTfhJ.DecimalParseExact(D.D_21);
+                            brutAngajatCuBoala15 = brutAngajatCuBoala15 + decimalManager.DecimalParseExact(D.D_16);
+                            dif2014_cciAngajatCuBoala15 = dif2014_cciAngajatCuBoala15 + decimalManager.DecimalParseExact(D.D_15);
+                            sanatateAngajatCuBoala15 = sanatateAngajatCuBoala15 + decimalManager.DecimalParseExact(D.D_21);
                         }
                     }
                 }

@@ -31,10 +31,11 @@ namespace WinSal.Classes.Core.d_112.v2_13
         #region Constructors
 
         /// <summary>
-        /// Runs once per type, before first use, so nrZile reflects the pontaj month current at
-        /// that moment; later changes to WorkContext.Current.PontajLunaCurenta are not picked up.
+        /// Runs once per type, before first use (from the static constructor), so nrZile reflects
+        /// the pontaj month current at that moment; later changes to
+        /// WorkContext.Current.PontajLunaCurenta are not picked up.
         /// </summary>
-        static Declaratia112Manager_2_13()
+        private static void InitNrZile()
         {
             DateTime d = WorkContext.Current.PontajLunaCurenta.LunaAn;
             List<NomCalendarZileLibereRow> zileLibereRowList = new NomCalendarZileLibereManager().Search(d.Year, d.Month);

@@ -96,23 +96,23 @@ namespace WinSal.Classes.Core.d_112.v2_13
 					(int)detalii.ZileFdSalarii.Value) * oreZi;
 			}
 
-			asigB1.A_6 = uOstulVTfhJ.DecimalToString10(nrOre);
+			asigB1.A_6 = decimalManager.DecimalToString10(nrOre);
 
-			asigB1.A_7 = uOstulVTfhJ.DecimalToString10(zileAbsente * oreZi);
+			asigB1.A_7 = decimalManager.DecimalToString10(zileAbsente * oreZi);
 
-			asigB1.A_8 = uOstulVTfhJ.DecimalToString10(zileLucrate);
+			asigB1.A_8 = decimalManager.DecimalToString10(zileLucrate);
 
 			// A_9 is forced to zero for pension status 2 and for the listed insured types.
 			if (detalii.IDNomPensionar.Value != 2 && !(asigB1.A_1 == "12101315" || asigB1.A_1 == "110503" || asigB1.A_1 == "1060403" || asigB1.A_1 == "1020402" || asigB1.A_1 == "12101294" || asigB1.A_1 == "1020401" || asigB1.A_1 == "12101293" || asigB1.A_1 == "12101282")) 
-				asigB1.A_9 = uOstulVTfhJ.DecimalToString10(detalii.VenitBrut.Value + detalii.OUG48SumaD112 + detalii.PermiseDeCalatorieRealizat - detalii.IndemnizatieFNUASS.Value - detalii.IndemnizatieFAAMBP.Value);
+				asigB1.A_9 = decimalManager.DecimalToString10(detalii.VenitBrut.Value + detalii.OUG48SumaD112 + detalii.PermiseDeCalatorieRealizat - detalii.IndemnizatieFNUASS.Value - detalii.IndemnizatieFAAMBP.Value);
 			else
-				asigB1.A_9 = uOstulVTfhJ.DecimalToString10((Decimal)0);
+				asigB1.A_9 = decimalManager.DecimalToString10((Decimal)0);
 
-			asigB1.A_11 = uOstulVTfhJ.DecimalToString10(!(asigB1.A_1 == "1110401" || asigB1.A_1 == "110503" || asigB1.A_1 == "1060403" || asigB1.A_1 == "12101293" || asigB1.A_1 == "12101282" || asigB1.A_1 == "1020401" || asigB1.A_1 == "1020402" || asigB1.A_1 == "12101316" || asigB1.A_1 == "12101299") ? detalii.VenitBrut.Value + detalii.OUG48SumaD112 + detalii.PermiseDeCalatorieRealizat.Value - detalii.IndemnizatieFNUASS.Value - detalii.IndemnizatieFAAMBP.Value : 0);
+			asigB1.A_11 = decimalManager.DecimalToString10(!(asigB1.A_1 == "1110401" || asigB1.A_1 == "110503" || asigB1.A_1 == "1060403" || asigB1.A_1 == "12101293" || asigB1.A_1 == "12101282" || asigB1.A_1 == "1020401" || asigB1.A_1 == "1020402" || asigB1.A_1 == "12101316" || asigB1.A_1 == "12101299") ? detalii.VenitBrut.Value + detalii.OUG48SumaD112 + detalii.PermiseDeCalatorieRealizat.Value - detalii.IndemnizatieFNUASS.Value - detalii.IndemnizatieFAAMBP.Value : 0);
 			
 			// A_13 is the smaller of the cap and the rounded total gross, or zero for the listed
 			// types.
-			asigB1.A_13 = uOstulVTfhJ.DecimalToString10(asigB1.A_1 == "12101246" || asigB1.A_1 == "12101253" || asigB1.A_1 == "12101315" || asigB1.A_1 == "12101254" 
+			asigB1.A_13 = decimalManager.DecimalToString10(asigB1.A_1 == "12101246" || asigB1.A_1 == "12101253" || asigB1.A_1 == "12101315" || asigB1.A_1 == "12101254" 
 				 || asigB1.A_1 == "12101349" || asigB1.A_1 == "12101316" || asigB1.A_1 == "12101356" ? 0 : Math.Min(plafonCas, venitBrutTotal));
 			
 			foreach (Compute.StatPlataDetaliiSursaFinantareRow item in surseFinantare)
@@ -131,13 +131,13 @@ namespace WinSal.Classes.Core.d_112.v2_13
 					// top of the computed contributions.
 					if (item.SanatatePlafonat + item.PensiePlafonat > 0)
 					{
-						asigB1.A_12 = uOstulVTfhJ.DecimalToString10(contSanatAsigurat + item.SanatateDiferenta);
-						asigB1.A_14 = uOstulVTfhJ.DecimalToString10(pensieAsigurat + item.PensieDiferenta);
+						asigB1.A_12 = decimalManager.DecimalToString10(contSanatAsigurat + item.SanatateDiferenta);
+						asigB1.A_14 = decimalManager.DecimalToString10(pensieAsigurat + item.PensieDiferenta);
 						break;
 					}
 
-					asigB1.A_12 = uOstulVTfhJ.DecimalToString10(contSanatAsigurat);
-					asigB1.A_14 = uOstulVTfhJ.DecimalToString10(pensieAsigurat);
+					asigB1.A_12 = decimalManager.DecimalToString10(contSanatAsigurat);
+					asigB1.A_14 = decimalManager.DecimalToString10(pensieAsigurat);
 					break;
 				}
 			}
@@ -188,13 +188,13 @@ namespace WinSal.Classes.Core.d_112.v2_13
 					detalii.Pontaj.ZileConcediuDeOdihna + detalii.Pontaj.ZileConcediuDeOdihnaEvSpec + detalii.Pontaj.ZileConcediuDeStudii) + 
 					(int)detalii.ZileFdSalarii.Value)* idx2;
 
-			asigB1.B1_6 = uOstulVTfhJ.DecimalToString10(nrOre);
+			asigB1.B1_6 = decimalManager.DecimalToString10(nrOre);
 			
-			asigB1.B1_7 = uOstulVTfhJ.DecimalToString10(zileAbsente * idx2);
+			asigB1.B1_7 = decimalManager.DecimalToString10(zileAbsente * idx2);
 			
 			// Uses integer division, so 60 h at 8 h/day reports 7 days. The field is "-" when
 			// contract hours are zero.
-			asigB1.B1_15 = oreNorma > 0 ? uOstulVTfhJ.DecimalToString10(nrOre / idx2) : "-";
+			asigB1.B1_15 = oreNorma > 0 ? decimalManager.DecimalToString10(nrOre / idx2) : "-";
 
 			// "-" is written only under calculation mode 1, with zero hours, for the listed types.
 			// In all other cases the full gross less the FNUASS and FAAMBP indemnities is written.
@@ -203,7 +203,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
 				asigB1.B1_1 == "12101062" || asigB1.B1_1 == "12101350"))
 				asigB1.B1_10 = "-";
 			else
-				asigB1.B1_10 = uOstulVTfhJ.DecimalToString10(detalii.VenitBrut.Value + detalii.OUG48SumaD112 + 
+				asigB1.B1_10 = decimalManager.DecimalToString10(detalii.VenitBrut.Value + detalii.OUG48SumaD112 + 
 					detalii.PermiseDeCalatorieRealizat.Value - detalii.IndemnizatieFNUASS.Value 
 					- detalii.IndemnizatieFAAMBP.Value);
 
@@ -244,12 +244,12 @@ namespace WinSal.Classes.Core.d_112.v2_13
 			}
 
 			return new AsiguratB2Type { 
-				B2_2 = uOstulVTfhJ.DecimalToString10(zileNormale),
-				B2_3 = uOstulVTfhJ.DecimalToString10(zileSpeciale),
-				B2_4 = uOstulVTfhJ.DecimalToString10(zileDeosebite),
-				B2_5 = uOstulVTfhJ.DecimalToString10(venitNormale),
-				B2_6 = uOstulVTfhJ.DecimalToString10(venitSpeciale),
-				B2_7 = uOstulVTfhJ.DecimalToString10(venitDeosebite)
+				B2_2 = decimalManager.DecimalToString10(zileNormale),
+				B2_3 = decimalManager.DecimalToString10(zileSpeciale),
+				B2_4 = decimalManager.DecimalToString10(zileDeosebite),
+				B2_5 = decimalManager.DecimalToString10(venitNormale),
+				B2_6 = decimalManager.DecimalToString10(venitSpeciale),
+				B2_7 = decimalManager.DecimalToString10(venitDeosebite)
 			};
 		}
 	}

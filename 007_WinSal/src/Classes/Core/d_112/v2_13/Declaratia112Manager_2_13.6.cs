@@ -57,15 +57,15 @@ namespace WinSal.Classes.Core.d_112.v2_13
             }
             var sectiuneB3 = new AsiguratB3Type
             {
-                B3_1 = uOstulVTfhJ.DecimalToString10(zileNormale),
-                B3_2 = uOstulVTfhJ.DecimalToString10(zileDeosebite),
-                B3_3 = uOstulVTfhJ.DecimalToString10(zileSpeciale),
-                B3_4 = uOstulVTfhJ.DecimalToString10(detaliu.ZileFAAMBP),
+                B3_1 = decimalManager.DecimalToString10(zileNormale),
+                B3_2 = decimalManager.DecimalToString10(zileDeosebite),
+                B3_3 = decimalManager.DecimalToString10(zileSpeciale),
+                B3_4 = decimalManager.DecimalToString10(detaliu.ZileFAAMBP),
                 B3_5 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688),
-                B3_6 = uOstulVTfhJ.DecimalToString10(detaliu.TotalZileFNUASS),
-                B3_7 = uOstulVTfhJ.DecimalToString10(detaliu.IndemnizatieFNUASS.Value + detaliu.IndemnizatieFdSalariiFNUASS.Value),
-                B3_8 = uOstulVTfhJ.DecimalToString10(detaliu.ZileFAAMBP + detaliu.ZileFdSalFAMBP),
-                B3_9 = uOstulVTfhJ.DecimalToString10(detaliu.IndemnizatieFAAMBP.Value)
+                B3_6 = decimalManager.DecimalToString10(detaliu.TotalZileFNUASS),
+                B3_7 = decimalManager.DecimalToString10(detaliu.IndemnizatieFNUASS.Value + detaliu.IndemnizatieFdSalariiFNUASS.Value),
+                B3_8 = decimalManager.DecimalToString10(detaliu.ZileFAAMBP + detaliu.ZileFdSalFAMBP),
+                B3_9 = decimalManager.DecimalToString10(detaliu.IndemnizatieFAAMBP.Value)
             };
             decimal continuareTip2 = 0;
             decimal continuareTip1 = 0;
@@ -76,11 +76,11 @@ namespace WinSal.Classes.Core.d_112.v2_13
                 continuareTip2 += certificat.TipCM == 2 ? certificat.IndemnnizatieFdSalarii ?? 0 : 0;
                 continuareTip1 += certificat.TipCM == 1 ? certificat.IndemnnizatieFdSalarii ?? 0 : 0;
             }
-            sectiuneB3.B3_10 = uOstulVTfhJ.DecimalToString10(continuareTip2);
+            sectiuneB3.B3_10 = decimalManager.DecimalToString10(continuareTip2);
             // B3_11 adds the type-2 continuation amount to the FAAMBP benefit.
-            sectiuneB3.B3_11 = uOstulVTfhJ.DecimalToString10(detaliu.IndemnizatieFAAMBP.Value + continuareTip2);
-            sectiuneB3.B3_12 = uOstulVTfhJ.DecimalToString10(continuareTip1);
-            sectiuneB3.B3_13 = uOstulVTfhJ.DecimalToString10(detaliu.IndemnizatieFNUASS ?? 0);
+            sectiuneB3.B3_11 = decimalManager.DecimalToString10(detaliu.IndemnizatieFAAMBP.Value + continuareTip2);
+            sectiuneB3.B3_12 = decimalManager.DecimalToString10(continuareTip1);
+            sectiuneB3.B3_13 = decimalManager.DecimalToString10(detaliu.IndemnizatieFNUASS ?? 0);
             return sectiuneB3;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -88,8 +88,8 @@ namespace WinSal.Classes.Core.d_112.v2_13
         {
             // B4 is derived from the already filled B2 and B3 sections, so those must be completed
             // first; their strings are parsed back with the same exact format used to write them.
-            decimal brutOficial = uOstulVTfhJ.DecimalParseExact(itemB2.B2_5) + uOstulVTfhJ.DecimalParseExact(itemB2.B2_6) + uOstulVTfhJ.DecimalParseExact(itemB2.B2_7);
-            decimal venitAnual = uOstulVTfhJ.DecimalParseExact(itemB3.B3_6);
+            decimal brutOficial = decimalManager.DecimalParseExact(itemB2.B2_5) + decimalManager.DecimalParseExact(itemB2.B2_6) + decimalManager.DecimalParseExact(itemB2.B2_7);
+            decimal venitAnual = decimalManager.DecimalParseExact(itemB3.B3_6);
 
             decimal itemB3_B3_7d = 0;
 
@@ -103,8 +103,8 @@ namespace WinSal.Classes.Core.d_112.v2_13
             {
                 if (venitSalarial.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) || venitSalarial.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195884))
                 {
-                    var itemB3_B3_8d = uOstulVTfhJ.DecimalParseExact(venitSalarial.B1_10);
-                    B4_2d = B4_2d + uOstulVTfhJ.DecimalParseExact(venitSalarial.B1_9);
+                    var itemB3_B3_8d = decimalManager.DecimalParseExact(venitSalarial.B1_10);
+                    B4_2d = B4_2d + decimalManager.DecimalParseExact(venitSalarial.B1_9);
                     B4_3d = B4_3d + itemB3_B3_8d;
 
                     // A positive amount under one is raised to one before rounding, so a tiny base
@@ -116,20 +116,20 @@ namespace WinSal.Classes.Core.d_112.v2_13
 
                     somaj = Math.Round(somaj, MidpointRounding.AwayFromZero);
 
-                    salbaz = uOstulVTfhJ.DecimalParseExact(venitSalarial.B1_5);
+                    salbaz = decimalManager.DecimalParseExact(venitSalarial.B1_5);
 
                 }
             }
-            B4_1d = uOstulVTfhJ.DecimalParseExact(itemB2.B2_2) + uOstulVTfhJ.DecimalParseExact(itemB2.B2_3) + uOstulVTfhJ.DecimalParseExact(itemB2.B2_4);
-            B4_5d = B4_5d + uOstulVTfhJ.DecimalParseExact(itemB2.B2_5) + uOstulVTfhJ.DecimalParseExact(itemB2.B2_6) + uOstulVTfhJ.DecimalParseExact(itemB2.B2_7);
-            itemB3_B3_7d = itemB3_B3_7d + uOstulVTfhJ.DecimalParseExact(itemB3.B3_7);
+            B4_1d = decimalManager.DecimalParseExact(itemB2.B2_2) + decimalManager.DecimalParseExact(itemB2.B2_3) + decimalManager.DecimalParseExact(itemB2.B2_4);
+            B4_5d = B4_5d + decimalManager.DecimalParseExact(itemB2.B2_5) + decimalManager.DecimalParseExact(itemB2.B2_6) + decimalManager.DecimalParseExact(itemB2.B2_7);
+            itemB3_B3_7d = itemB3_B3_7d + decimalManager.DecimalParseExact(itemB3.B3_7);
 
             AsiguratB4Type asiguratB4Type = new AsiguratB4Type();
 
-            asiguratB4Type.B4_1 = uOstulVTfhJ.DecimalToString10(B4_1d);
-            asiguratB4Type.B4_2 = uOstulVTfhJ.DecimalToString10(B4_2d);
-            asiguratB4Type.B4_3 = uOstulVTfhJ.DecimalToString10(B4_3d);
-            asiguratB4Type.B4_5 = uOstulVTfhJ.DecimalToString10(B4_5d);
+            asiguratB4Type.B4_1 = decimalManager.DecimalToString10(B4_1d);
+            asiguratB4Type.B4_2 = decimalManager.DecimalToString10(B4_2d);
+            asiguratB4Type.B4_3 = decimalManager.DecimalToString10(B4_3d);
+            asiguratB4Type.B4_5 = decimalManager.DecimalToString10(B4_5d);
 
             // Health contribution starts from the B4_5 base; the capped difference from the main
             // financing source (IdNomSursaFinantare 0) is added only when that person's row shows
@@ -151,12 +151,12 @@ namespace WinSal.Classes.Core.d_112.v2_13
             if (B4_10d > 0 && B4_10d < 1)
                 B4_10d = 1;
 
-            asiguratB4Type.B4_6 = uOstulVTfhJ.DecimalToString10(Math.Round(B4_10d, MidpointRounding.AwayFromZero));
+            asiguratB4Type.B4_6 = decimalManager.DecimalToString10(Math.Round(B4_10d, MidpointRounding.AwayFromZero));
 
             // B4_7 is the B4_5 base plus the B3_7 total benefit amount.
             B4_7d = B4_5d + itemB3_B3_7d;
 
-            asiguratB4Type.B4_7 = uOstulVTfhJ.DecimalToString10(B4_7d);
+            asiguratB4Type.B4_7 = decimalManager.DecimalToString10(B4_7d);
 
             // Pension contribution has two parts: the full rate on the B2_5 to B2_7 base, plus the
             // rate on the B3_7 benefits capped by a limit derived from the annual-day figure.
@@ -224,14 +224,14 @@ namespace WinSal.Classes.Core.d_112.v2_13
 
             if (aplicaPlafonare)
             {
-                asiguratB4Type.B4_8 = uOstulVTfhJ.DecimalToString10(Math.Round(itemB4CAS, MidpointRounding.AwayFromZero));
+                asiguratB4Type.B4_8 = decimalManager.DecimalToString10(Math.Round(itemB4CAS, MidpointRounding.AwayFromZero));
             }
             else
             {
-                asiguratB4Type.B4_8 = uOstulVTfhJ.DecimalToString10(Math.Round(itemB3_B3_7d2 + B4_10v2_itemB3_B3_7d, MidpointRounding.AwayFromZero));
+                asiguratB4Type.B4_8 = decimalManager.DecimalToString10(Math.Round(itemB3_B3_7d2 + B4_10v2_itemB3_B3_7d, MidpointRounding.AwayFromZero));
             }
 
-            asiguratB4Type.B4_14 = uOstulVTfhJ.DecimalToString10(salbaz);
+            asiguratB4Type.B4_14 = decimalManager.DecimalToString10(salbaz);
 
             return asiguratB4Type;
         }

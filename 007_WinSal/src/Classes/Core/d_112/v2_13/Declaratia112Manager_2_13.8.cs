@@ -67,6 +67,8 @@ namespace WinSal.Classes.Core.d_112.v2_13
             foreach (NomTipContractRow row in tipContracte)
                 ROQtuC7ZsHU[row.IDTipContract] = row.TipContract;
             #endregion
+
+            InitNrZile();
         }
 
         public Declaratia112Manager_2_13()

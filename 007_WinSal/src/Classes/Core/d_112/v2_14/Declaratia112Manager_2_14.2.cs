@@ -290,9 +290,9 @@ namespace WinSal.Classes.Core.d_112.v2_14
             string tipAsigurat = ((int)asiguratD.D_9 + 1).ToString();
             int d16 = intManager.IntParseExact(asiguratD.D_16);
             int d15 = intManager.IntParseExact(asiguratD.D_15);
-            decimal sumaD21 = aGGYSEQFxQZ.DecimalParseExact(asiguratD.D_21);
-            decimal sumaD20 = aGGYSEQFxQZ.DecimalParseExact(asiguratD.D_20);
-            decimal sumaD14 = aGGYSEQFxQZ.DecimalParseExact(asiguratD.D_14);
+            decimal sumaD21 = m_decimalManager.DecimalParseExact(asiguratD.D_21);
+            decimal sumaD20 = m_decimalManager.DecimalParseExact(asiguratD.D_20);
+            decimal sumaD14 = m_decimalManager.DecimalParseExact(asiguratD.D_14);
             // The first matching group wins and returns, so a type listed in several groups is
             // added only once; a type in no group leaves C2 unchanged.
             if (System.Linq.Enumerable.Contains<string>((System.Collections.Generic.IEnumerable<string>)hLGYSUYA6oA, tipAsigurat))
@@ -303,8 +303,8 @@ namespace WinSal.Classes.Core.d_112.v2_14
                 // stored here by an earlier person breaks the next parse.
                 declaratie.angajator.angajatorC2.C2_13 = ((decimal)intManager.IntParseExact(declaratie.angajator.angajatorC2.C2_13) + sumaD14).ToString();
                 declaratie.angajator.angajatorC2.C2_14 = (intManager.IntParseExact(declaratie.angajator.angajatorC2.C2_14) + d15).ToString();
-                declaratie.angajator.angajatorC2.C2_15 = aGGYSEQFxQZ.DecimalToString10(new System.Nullable<decimal>(aGGYSEQFxQZ.DecimalParseExact(declaratie.angajator.angajatorC2.C2_15) + sumaD20));
-                declaratie.angajator.angajatorC2.C2_16 = aGGYSEQFxQZ.DecimalToString10(new System.Nullable<decimal>(aGGYSEQFxQZ.DecimalParseExact(declaratie.angajator.angajatorC2.C2_16) + sumaD21));
+                declaratie.angajator.angajatorC2.C2_15 = m_decimalManager.DecimalToString10(new System.Nullable<decimal>(m_decimalManager.DecimalParseExact(declaratie.angajator.angajatorC2.C2_15) + sumaD20));
+                declaratie.angajator.angajatorC2.C2_16 = m_decimalManager.DecimalToString10(new System.Nullable<decimal>(m_decimalManager.DecimalParseExact(declaratie.angajator.angajatorC2.C2_16) + sumaD21));
                 return;
             }
             if (System.Linq.Enumerable.Contains<string>((System.Collections.Generic.IEnumerable<string>)th9YSAIt69k, tipAsigurat))
@@ -314,7 +314,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
                 // Groups two to five have no fields 3 and 5, so D_14 and D_20 are added only for
                 // the first group.
                 declaratie.angajator.angajatorC2.C2_24 = (intManager.IntParseExact(declaratie.angajator.angajatorC2.C2_24) + d15).ToString();
-                declaratie.angajator.angajatorC2.C2_26 = aGGYSEQFxQZ.DecimalToString10(new System.Nullable<decimal>(aGGYSEQFxQZ.DecimalParseExact(declaratie.angajator.angajatorC2.C2_26) + sumaD21));
+                declaratie.angajator.angajatorC2.C2_26 = m_decimalManager.DecimalToString10(new System.Nullable<decimal>(m_decimalManager.DecimalParseExact(declaratie.angajator.angajatorC2.C2_26) + sumaD21));
                 return;
             }
             if (System.Linq.Enumerable.Contains<string>((System.Collections.Generic.IEnumerable<string>)nE2YS8KcFBB, tipAsigurat))
@@ -322,7 +322,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
                 declaratie.angajator.angajatorC2.C2_31 = (intManager.IntParseExact(declaratie.angajator.angajatorC2.C2_31) + 1).ToString();
                 declaratie.angajator.angajatorC2.C2_32 = (intManager.IntParseExact(declaratie.angajator.angajatorC2.C2_32) + d16).ToString();
                 declaratie.angajator.angajatorC2.C2_34 = (intManager.IntParseExact(declaratie.angajator.angajatorC2.C2_34) + d15).ToString();
-                declaratie.angajator.angajatorC2.C2_36 = aGGYSEQFxQZ.DecimalToString10(new System.Nullable<decimal>(aGGYSEQFxQZ.DecimalParseExact(declaratie.angajator.angajatorC2.C2_36) + sumaD21));
+                declaratie.angajator.angajatorC2.C2_36 = m_decimalManager.DecimalToString10(new System.Nullable<decimal>(m_decimalManager.DecimalParseExact(declaratie.angajator.angajatorC2.C2_36) + sumaD21));
                 return;
             }
             if (System.Linq.Enumerable.Contains<string>((System.Collections.Generic.IEnumerable<string>)jx7YSvCsCyD, tipAsigurat))
@@ -330,7 +330,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
                 declaratie.angajator.angajatorC2.C2_41 = (intManager.IntParseExact(declaratie.angajator.angajatorC2.C2_41) + 1).ToString();
                 declaratie.angajator.angajatorC2.C2_42 = (intManager.IntParseExact(declaratie.angajator.angajatorC2.C2_42) + d16).ToString();
                 declaratie.angajator.angajatorC2.C2_44 = (intManager.IntParseExact(declaratie.angajator.angajatorC2.C2_44) + d15).ToString();
-                declaratie.angajator.angajatorC2.C2_46 = aGGYSEQFxQZ.DecimalToString10(new System.Nullable<decimal>(aGGYSEQFxQZ.DecimalParseExact(declaratie.angajator.angajatorC2.C2_46) + sumaD21));
+                declaratie.angajator.angajatorC2.C2_46 = m_decimalManager.DecimalToString10(new System.Nullable<decimal>(m_decimalManager.DecimalParseExact(declaratie.angajator.angajatorC2.C2_46) + sumaD21));
                 return;
             }
             if (System.Linq.Enumerable.Contains<string>((System.Collections.Generic.IEnumerable<string>)kfCYStivQEg, tipAsigurat))
@@ -338,7 +338,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
                 declaratie.angajator.angajatorC2.C2_51 = (intManager.IntParseExact(declaratie.angajator.angajatorC2.C2_51) + 1).ToString();
                 declaratie.angajator.angajatorC2.C2_52 = (intManager.IntParseExact(declaratie.angajator.angajatorC2.C2_52) + d16).ToString();
                 declaratie.angajator.angajatorC2.C2_54 = (intManager.IntParseExact(declaratie.angajator.angajatorC2.C2_54) + d15).ToString();
-                declaratie.angajator.angajatorC2.C2_56 = aGGYSEQFxQZ.DecimalToString10(new System.Nullable<decimal>(aGGYSEQFxQZ.DecimalParseExact(declaratie.angajator.angajatorC2.C2_56) + sumaD21));
+                declaratie.angajator.angajatorC2.C2_56 = m_decimalManager.DecimalToString10(new System.Nullable<decimal>(m_decimalManager.DecimalParseExact(declaratie.angajator.angajatorC2.C2_56) + sumaD21));
             }
         }
 
@@ -352,7 +352,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
             System.Collections.Generic.List<WinSal.Classes.DataMapper.Taxe.AjutorDecesRow> ajutoareDeces = new WinSal.Classes.Core.Taxe.AjutorDecesManager().Search(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ().IDStatPlata, default(System.Nullable<int>), default(System.Nullable<int>));
             if (ajutoareDeces.Count > 0)
             {
-                declaratie.angajator.angajatorC3.C3_suma = aGGYSEQFxQZ.DecimalToString10(new System.Nullable<decimal>((decimal)ajutoareDeces.Count));
+                declaratie.angajator.angajatorC3.C3_suma = m_decimalManager.DecimalToString10(new System.Nullable<decimal>((decimal)ajutoareDeces.Count));
             }
         }
 
@@ -510,9 +510,9 @@ namespace WinSal.Classes.Core.d_112.v2_14
             }
             // C3 must already be filled, since C3_13 and C3_14 are parsed without a null check
             // while C3_suma below does have one.
-            totalAsigurat.C3_13 = aGGYSEQFxQZ.DecimalParseExact(dUnica.angajator.angajatorC3.C3_13);
-            totalAsigurat.C3_14 = aGGYSEQFxQZ.DecimalParseExact(dUnica.angajator.angajatorC3.C3_14);
-            totalAsigurat.C3_aj_suma = dUnica.angajator.angajatorC3 == null ? decimal.Zero : aGGYSEQFxQZ.DecimalParseExact(dUnica.angajator.angajatorC3.C3_suma);
+            totalAsigurat.C3_13 = m_decimalManager.DecimalParseExact(dUnica.angajator.angajatorC3.C3_13);
+            totalAsigurat.C3_14 = m_decimalManager.DecimalParseExact(dUnica.angajator.angajatorC3.C3_14);
+            totalAsigurat.C3_aj_suma = dUnica.angajator.angajatorC3 == null ? decimal.Zero : m_decimalManager.DecimalParseExact(dUnica.angajator.angajatorC3.C3_suma);
             tJ9tz7hUkR2(totalAsigurat, dUnica);
             // FillAngajatorB must run after C3_13 and C3_14 are copied into the totals, because
             // brutSalarii uses them.
@@ -532,14 +532,14 @@ namespace WinSal.Classes.Core.d_112.v2_14
             // The health share is rounded separately for C3_14 and E3_14 with Math.Round's default
             // banker's rounding, unlike the away-from-zero rounding used elsewhere.
             totalAsigurat.ADatorat24 = System.Math.Round(totalAsigurat.C3_14 * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentSanatate) + System.Math.Round(totalAsigurat.E3_14 * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentSanatate);
-            dUnica.angajator.angajatorC1.C1_5 = aGGYSEQFxQZ.DecimalToString10(new System.Nullable<decimal>(totalC1_5));
+            dUnica.angajator.angajatorC1.C1_5 = m_decimalManager.DecimalToString10(new System.Nullable<decimal>(totalC1_5));
             // The total due sums C3 and E3 amounts, the medical leave fund on both FAMBP bases and
             // the health share, then subtracts ADatorat06.
             totalDePlata = totalAsigurat.C3_suma + totalAsigurat.E3_suma + System.Math.Round(totalAsigurat.C3_14 * fondConcedii, System.MidpointRounding.AwayFromZero) + System.Math.Round(totalAsigurat.E3_14 * fondConcedii, System.MidpointRounding.AwayFromZero) + totalAsigurat.ADatorat24;
             // The total never goes negative; if ADatorat06 is equal or larger, zero is written to
             // C1_7.
             totalDePlata = totalDePlata > totalAsigurat.ADatorat06 ? totalDePlata - totalAsigurat.ADatorat06 : decimal.Zero;
-            dUnica.angajator.angajatorC1.C1_7 = aGGYSEQFxQZ.DecimalToString10(new System.Nullable<decimal>(totalDePlata));
+            dUnica.angajator.angajatorC1.C1_7 = m_decimalManager.DecimalToString10(new System.Nullable<decimal>(totalDePlata));
         }
 
         /// <summary>
@@ -570,7 +570,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
             }
             dUnica.angajator.angajatorF1 = new AngajatorF1Type()
             {
-                F1_suma = aGGYSEQFxQZ.DecimalToString10(new System.Nullable<decimal>(detaliiRows.Sum((System.Func<Compute.StatPlataDetaliiRow, System.Nullable<decimal>>)((row) =>
+                F1_suma = m_decimalManager.DecimalToString10(new System.Nullable<decimal>(detaliiRows.Sum((System.Func<Compute.StatPlataDetaliiRow, System.Nullable<decimal>>)((row) =>
                 {
                     decimal valGrafMed;
                     valGrafMed = default(decimal);
@@ -598,8 +598,8 @@ namespace WinSal.Classes.Core.d_112.v2_14
             declaratie.angajator.angajatorB.B_cnp = numarCnp.ToString();
             declaratie.angajator.angajatorB.B_sanatate = numarSanatate.ToString();
             declaratie.angajator.angajatorB.B_pensie = numarPensie.ToString();
-            declaratie.angajator.angajatorB.B_brutSalarii = aGGYSEQFxQZ.DecimalToString10(new System.Nullable<decimal>(brutSalarii));
-            declaratie.angajator.angajatorB.B_sal = aGGYSEQFxQZ.DecimalToString10(new System.Nullable<decimal>((decimal)numarBSal));
+            declaratie.angajator.angajatorB.B_brutSalarii = m_decimalManager.DecimalToString10(new System.Nullable<decimal>(brutSalarii));
+            declaratie.angajator.angajatorB.B_sal = m_decimalManager.DecimalToString10(new System.Nullable<decimal>((decimal)numarBSal));
             return brutSalarii;
         }
     }

@@ -58,23 +58,23 @@ namespace WinSal.Classes.Core.d_112.v2_14
                 }
 
             }
-            d.angajator.angajatorC1.C1_11 = aGGYSEQFxQZ.DecimalToString10(dc_46_1);
-            d.angajator.angajatorC1.C1_12 = aGGYSEQFxQZ.DecimalToString10(dc_56_1);
-            d.angajator.angajatorC1.C1_13 = aGGYSEQFxQZ.DecimalToString10(dc_ASB);
+            d.angajator.angajatorC1.C1_11 = m_decimalManager.DecimalToString10(dc_46_1);
+            d.angajator.angajatorC1.C1_12 = m_decimalManager.DecimalToString10(dc_56_1);
+            d.angajator.angajatorC1.C1_13 = m_decimalManager.DecimalToString10(dc_ASB);
                         
             totalAsigurat = dc_46_1 + dc_ASD + dc_39;
-            d.angajator.angajatorC1.C1_21 = aGGYSEQFxQZ.DecimalToString10(dc_ASD);
-            d.angajator.angajatorC1.C1_22 = aGGYSEQFxQZ.DecimalToString10(dc_19);
-            d.angajator.angajatorC1.C1_23 = aGGYSEQFxQZ.DecimalToString10(dc_29);
+            d.angajator.angajatorC1.C1_21 = m_decimalManager.DecimalToString10(dc_ASD);
+            d.angajator.angajatorC1.C1_22 = m_decimalManager.DecimalToString10(dc_19);
+            d.angajator.angajatorC1.C1_23 = m_decimalManager.DecimalToString10(dc_29);
 
-            d.angajator.angajatorC1.C1_31 = aGGYSEQFxQZ.DecimalToString10(dc_39);
-            d.angajator.angajatorC1.C1_32 = aGGYSEQFxQZ.DecimalToString10(dc_49);
-            d.angajator.angajatorC1.C1_33 = aGGYSEQFxQZ.DecimalToString10(dc_59);
+            d.angajator.angajatorC1.C1_31 = m_decimalManager.DecimalToString10(dc_39);
+            d.angajator.angajatorC1.C1_32 = m_decimalManager.DecimalToString10(dc_49);
+            d.angajator.angajatorC1.C1_33 = m_decimalManager.DecimalToString10(dc_59);
 
             totalTotal = dc_ASB + dc_29 + dc_59;
-            d.angajator.angajatorC1.C1_T1 = aGGYSEQFxQZ.DecimalToString10(totalAsigurat);
-            d.angajator.angajatorC1.C1_T2 = aGGYSEQFxQZ.DecimalToString10(dc_56_1 + dc_19 + dc_49);
-            d.angajator.angajatorC1.C1_T = aGGYSEQFxQZ.DecimalToString10(totalTotal);
+            d.angajator.angajatorC1.C1_T1 = m_decimalManager.DecimalToString10(totalAsigurat);
+            d.angajator.angajatorC1.C1_T2 = m_decimalManager.DecimalToString10(dc_56_1 + dc_19 + dc_49);
+            d.angajator.angajatorC1.C1_T = m_decimalManager.DecimalToString10(totalTotal);
             decimal alocatie_asigurat_cass = 5 * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().SalariulMediuPeEconomie * asigCass;
             // dc_27 holds the raw A_13 sum and dc_39RCM the floored sum, so their difference adds
             // only the amount raised by the floor.
@@ -101,10 +101,10 @@ namespace WinSal.Classes.Core.d_112.v2_14
             total4 = Math.Min(alocatie_asigurat_fambp, total4) * dc_36_1;
             total4 = Math.Round(total4, MidpointRounding.AwayFromZero);
 
-            d.angajator.angajatorC1.C1_T3 = aGGYSEQFxQZ.DecimalToString10(total + total2 + total3 + total4);
+            d.angajator.angajatorC1.C1_T3 = m_decimalManager.DecimalToString10(total + total2 + total3 + total4);
             // The total is read back from the string just written, so totaluriAngajator holds
             // exactly the value stored in the declaration.
-            totaluriAngajator.C1_t3 = (d.angajator.angajatorC1 == null ? 0 : aGGYSEQFxQZ.DecimalParseExact(d.angajator.angajatorC1.C1_T3));
+            totaluriAngajator.C1_t3 = (d.angajator.angajatorC1 == null ? 0 : m_decimalManager.DecimalParseExact(d.angajator.angajatorC1.C1_T3));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -113,53 +113,53 @@ namespace WinSal.Classes.Core.d_112.v2_14
             // C2_T6 sums the C2_x6 fields as they stand on entry, before this method overwrites
             // C2_26, C2_36, C2_46 and C2_56 below. Moving these assignments above this line would
             // change C2_T6.
-            declaratia112.angajator.angajatorC2.C2_T6 = aGGYSEQFxQZ.DecimalToString10(
-                aGGYSEQFxQZ.DecimalParseExact(declaratia112.angajator.angajatorC2.C2_16) +
-                aGGYSEQFxQZ.DecimalParseExact(declaratia112.angajator.angajatorC2.C2_26) +
-                aGGYSEQFxQZ.DecimalParseExact(declaratia112.angajator.angajatorC2.C2_36) +
-                aGGYSEQFxQZ.DecimalParseExact(declaratia112.angajator.angajatorC2.C2_46) +
-                aGGYSEQFxQZ.DecimalParseExact(declaratia112.angajator.angajatorC2.C2_56));
-            decimal declaratia112_angajator_angajatorC2_C2_T3 = aGGYSEQFxQZ.DecimalParseExact(declaratia112.angajator.angajatorC2.C2_T6);
+            declaratia112.angajator.angajatorC2.C2_T6 = m_decimalManager.DecimalToString10(
+                m_decimalManager.DecimalParseExact(declaratia112.angajator.angajatorC2.C2_16) +
+                m_decimalManager.DecimalParseExact(declaratia112.angajator.angajatorC2.C2_26) +
+                m_decimalManager.DecimalParseExact(declaratia112.angajator.angajatorC2.C2_36) +
+                m_decimalManager.DecimalParseExact(declaratia112.angajator.angajatorC2.C2_46) +
+                m_decimalManager.DecimalParseExact(declaratia112.angajator.angajatorC2.C2_56));
+            decimal declaratia112_angajator_angajatorC2_C2_T3 = m_decimalManager.DecimalParseExact(declaratia112.angajator.angajatorC2.C2_T6);
             // C2_10 and C2_140 copy the C2_T6 string, so all three always hold the same text.
             declaratia112.angajator.angajatorC2.C2_10 = declaratia112.angajator.angajatorC2.C2_T6;
             declaratia112.angajator.angajatorC2.C2_140 = declaratia112.angajator.angajatorC2.C2_10;
-            declaratia112.angajator.angajatorC2.C2_41 = aGGYSEQFxQZ.DecimalToString10(val_2);
-            declaratia112.angajator.angajatorC2.C2_42 = aGGYSEQFxQZ.DecimalToString10(c_spoPlus);
-            declaratia112.angajator.angajatorC2.C2_44 = aGGYSEQFxQZ.DecimalToString10(c_spoMinus);
-            declaratia112.angajator.angajatorC2.C2_46 = aGGYSEQFxQZ.DecimalToString10(val_3);
-            declaratia112.angajator.angajatorC2.C2_51 = aGGYSEQFxQZ.DecimalToString10(val_21);
-            declaratia112.angajator.angajatorC2.C2_21 = aGGYSEQFxQZ.DecimalToString10(val_14);
-            declaratia112.angajator.angajatorC2.C2_22 = aGGYSEQFxQZ.DecimalToString10(val_17);
-            declaratia112.angajator.angajatorC2.C2_24 = aGGYSEQFxQZ.DecimalToString10(val_22);
-            declaratia112.angajator.angajatorC2.C2_26 = aGGYSEQFxQZ.DecimalToString10(val_25);
-            declaratia112.angajator.angajatorC2.C2_31 = aGGYSEQFxQZ.DecimalToString10(val_29);
-            declaratia112.angajator.angajatorC2.C2_32 = aGGYSEQFxQZ.DecimalToString10(val_34);
-            declaratia112.angajator.angajatorC2.C2_34 = aGGYSEQFxQZ.DecimalToString10(val_37);
-            declaratia112.angajator.angajatorC2.C2_36 = aGGYSEQFxQZ.DecimalToString10(val_42);
-            declaratia112.angajator.angajatorC2.C2_52 = aGGYSEQFxQZ.DecimalToString10(val_45);
-            declaratia112.angajator.angajatorC2.C2_54 = aGGYSEQFxQZ.DecimalToString10(val_51);
-            declaratia112.angajator.angajatorC2.C2_56 = aGGYSEQFxQZ.DecimalToString10(val_57);
+            declaratia112.angajator.angajatorC2.C2_41 = m_decimalManager.DecimalToString10(val_2);
+            declaratia112.angajator.angajatorC2.C2_42 = m_decimalManager.DecimalToString10(c_spoPlus);
+            declaratia112.angajator.angajatorC2.C2_44 = m_decimalManager.DecimalToString10(c_spoMinus);
+            declaratia112.angajator.angajatorC2.C2_46 = m_decimalManager.DecimalToString10(val_3);
+            declaratia112.angajator.angajatorC2.C2_51 = m_decimalManager.DecimalToString10(val_21);
+            declaratia112.angajator.angajatorC2.C2_21 = m_decimalManager.DecimalToString10(val_14);
+            declaratia112.angajator.angajatorC2.C2_22 = m_decimalManager.DecimalToString10(val_17);
+            declaratia112.angajator.angajatorC2.C2_24 = m_decimalManager.DecimalToString10(val_22);
+            declaratia112.angajator.angajatorC2.C2_26 = m_decimalManager.DecimalToString10(val_25);
+            declaratia112.angajator.angajatorC2.C2_31 = m_decimalManager.DecimalToString10(val_29);
+            declaratia112.angajator.angajatorC2.C2_32 = m_decimalManager.DecimalToString10(val_34);
+            declaratia112.angajator.angajatorC2.C2_34 = m_decimalManager.DecimalToString10(val_37);
+            declaratia112.angajator.angajatorC2.C2_36 = m_decimalManager.DecimalToString10(val_42);
+            declaratia112.angajator.angajatorC2.C2_52 = m_decimalManager.DecimalToString10(val_45);
+            declaratia112.angajator.angajatorC2.C2_54 = m_decimalManager.DecimalToString10(val_51);
+            declaratia112.angajator.angajatorC2.C2_56 = m_decimalManager.DecimalToString10(val_57);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         static void CompleteazaSectiuneaC3(DataMapper.TotaluriAsigurat_2_13 totaluriAngajator, WinSal.Classes.Core.d_112.v2_14.declaratieUnica_2_14 declaratia112)
         {
-            declaratia112.angajator.angajatorC3.C3_suma = aGGYSEQFxQZ.DecimalToString10(totaluriAngajator.C3_suma);
-            declaratia112.angajator.angajatorC3.C3_total = aGGYSEQFxQZ.DecimalToString10(totaluriAngajator.C3_total);
+            declaratia112.angajator.angajatorC3.C3_suma = m_decimalManager.DecimalToString10(totaluriAngajator.C3_suma);
+            declaratia112.angajator.angajatorC3.C3_total = m_decimalManager.DecimalToString10(totaluriAngajator.C3_total);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         static void CompleteazaSectiuneaC4(WinSal.Classes.Core.d_112.v2_14.declaratieUnica_2_14 d, decimal val_3, decimal val_4)
         {
-            d.angajator.angajatorC4.C4_baza = aGGYSEQFxQZ.DecimalToString10(val_3);
-            d.angajator.angajatorC4.C4_ct = aGGYSEQFxQZ.DecimalToString10(val_4);
+            d.angajator.angajatorC4.C4_baza = m_decimalManager.DecimalToString10(val_3);
+            d.angajator.angajatorC4.C4_ct = m_decimalManager.DecimalToString10(val_4);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         static void CompleteazaSectiuneaD(WinSal.Classes.Core.d_112.v2_14.declaratieUnica_2_14 declaratia112, decimal val_9, decimal val_29, decimal calculGlobalRegularisare, decimal val_33)
         {
             #region Regularizare
-            declaratia112.angajator.angajatorD.D2 = aGGYSEQFxQZ.DecimalToString10(val_29);
+            declaratia112.angajator.angajatorD.D2 = m_decimalManager.DecimalToString10(val_29);
             // D3 is stored as a double, unlike the decimal strings in the other fields.
             declaratia112.angajator.angajatorD.D3 = Convert.ToDouble(calculGlobalRegularisare);
             #endregion
@@ -173,8 +173,8 @@ namespace WinSal.Classes.Core.d_112.v2_14
         static void CalculeazaSectiuneaE1(DataMapper.TotaluriAsigurat_2_13 totaluriAngajator, declaratieUnica_2_14 d, decimal totalZileContract, decimal totalZile, decimal nrAsigurati, decimal val_5_1, decimal val_9, decimal val_12)
         {
             #region Sectiunea E
-            d.angajator.angajatorE1.E1_venit = aGGYSEQFxQZ.DecimalToString10(val_5_1);
-            d.angajator.angajatorE1.E1_baza = aGGYSEQFxQZ.DecimalToString10(val_9);
+            d.angajator.angajatorE1.E1_venit = m_decimalManager.DecimalToString10(val_5_1);
+            d.angajator.angajatorE1.E1_baza = m_decimalManager.DecimalToString10(val_9);
             // nrz is five per insured person multiplied by the contract days. When proc comes out
             // above 1, the full amount impo is used without scaling.
             decimal nrz = nrAsigurati * 5 * totalZileContract;
@@ -198,7 +198,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
         /// returns modelB so that the B-section methods can reuse it.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        static bool ProceseazaSectiuneaA(DataMapper.TotaluriAsigurat_2_13 totaluriAngajator, ref decimal val_4, ref decimal val_5, ref decimal val_9, ref int c_nrAsigCass, ref int val_11, ref int c_nrAsigSomaj, DataMapper.AsiguratBrameTecItem_2_13 asig)
+        static bool ProceseazaSectiuneaA(DataMapper.TotaluriAsigurat_2_13 totaluriAngajator, ref decimal val_4, ref decimal val_5, ref decimal val_9, ref int c_nrAsigCass, ref int val_11, ref int c_nrAsigSomaj, DataMapper.AsiguratEduSALItem_2_13 asig)
         {
             // Whether asigCI equals the first code decides model B. Model B in turn controls which
             // CASS amounts are added to val_4, val_11 and val_10_1 in the later sections.
@@ -211,9 +211,9 @@ namespace WinSal.Classes.Core.d_112.v2_14
                 decimal.Parse(asig.A.A_13);
                 decimal venitMinim = Math.Round(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().SalariulMinimPeEconomie  * zileLucrate / (decimal)EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ().NrZileLucratoare);
                 AsiguratAType val_1 = asig.A;
-                val_11 = val_11 + (aGGYSEQFxQZ.DecimalParseExact(val_1.A_14) > 0 ? 1 : 0);
-                val_5 = val_5 + aGGYSEQFxQZ.DecimalParseExact(val_1.A_13);
-                decimal cass = aGGYSEQFxQZ.DecimalParseExact(val_1.A_11);
+                val_11 = val_11 + (m_decimalManager.DecimalParseExact(val_1.A_14) > 0 ? 1 : 0);
+                val_5 = val_5 + m_decimalManager.DecimalParseExact(val_1.A_13);
+                decimal cass = m_decimalManager.DecimalParseExact(val_1.A_11);
                 #region Calcul CASS
                 // The person is counted as owing CASS only when asigSO and A_2 match and A_1 is
                 // one of the listed codes. At most 1 is added per section A.
@@ -234,11 +234,11 @@ namespace WinSal.Classes.Core.d_112.v2_14
                 // A_1 equal to one listed code is left out of val_4 even under model B.
                 val_4 = val_4 + (modelB && val_1.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432768) ? cass : 0);
                 #endregion
-                totaluriAngajator.Pensie = totaluriAngajator.Pensie + aGGYSEQFxQZ.DecimalParseExact(val_1.A_14);
-                totaluriAngajator.Sanatate = totaluriAngajator.Sanatate + aGGYSEQFxQZ.DecimalParseExact(val_1.A_12);
+                totaluriAngajator.Pensie = totaluriAngajator.Pensie + m_decimalManager.DecimalParseExact(val_1.A_14);
+                totaluriAngajator.Sanatate = totaluriAngajator.Sanatate + m_decimalManager.DecimalParseExact(val_1.A_12);
                 totaluriAngajator.Somaj = totaluriAngajator.Somaj+0;
-                val_9 = val_9 + aGGYSEQFxQZ.DecimalParseExact(val_1.A_5);
-                totaluriAngajator.C4_baza = totaluriAngajator.C4_baza + aGGYSEQFxQZ.DecimalParseExact(val_1.A_5);
+                val_9 = val_9 + m_decimalManager.DecimalParseExact(val_1.A_5);
+                totaluriAngajator.C4_baza = totaluriAngajator.C4_baza + m_decimalManager.DecimalParseExact(val_1.A_5);
                 bool AuSpcCode = !hnJYShXBQ8u.ContainsKey(int.Parse(asig.Asigurat.idAsig)) || hnJYShXBQ8u[int.Parse(asig.Asigurat.idAsig)] > 1;
                 bool AuValidA1A8 = val_1.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) || val_1.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432736);
                 decimal val_17 = 0;
@@ -266,7 +266,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
         /// false when B1 is empty.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        static void ProceseazaSectiuneaB1(DataMapper.TotaluriAsigurat_2_13 totaluriAngajator, decimal totalTemporar, ref decimal val_4, ref decimal val_5, ref decimal val_9, ref decimal val_11, ref int c_nrAsigCass, ref int c_nrAsigSomaj, DataMapper.AsiguratBrameTecItem_2_13 asig, bool modelB, out bool noSocialOldAge, out bool multiSPO, out bool spo)
+        static void ProceseazaSectiuneaB1(DataMapper.TotaluriAsigurat_2_13 totaluriAngajator, decimal totalTemporar, ref decimal val_4, ref decimal val_5, ref decimal val_9, ref decimal val_11, ref int c_nrAsigCass, ref int c_nrAsigSomaj, DataMapper.AsiguratEduSALItem_2_13 asig, bool modelB, out bool noSocialOldAge, out bool multiSPO, out bool spo)
         {
             noSocialOldAge = true;
             spo = false;
@@ -316,9 +316,9 @@ namespace WinSal.Classes.Core.d_112.v2_14
                         {
                             if (val_25 != null)
                             {
-                                val_5 = val_5 + aGGYSEQFxQZ.DecimalParseExact(val_25.B11_42);
-                                val_9 = val_9 + aGGYSEQFxQZ.DecimalParseExact(val_25.B11_43);
-                                decimal val_3 = aGGYSEQFxQZ.DecimalParseExact(val_25.B11_3);
+                                val_5 = val_5 + m_decimalManager.DecimalParseExact(val_25.B11_42);
+                                val_9 = val_9 + m_decimalManager.DecimalParseExact(val_25.B11_43);
+                                decimal val_3 = m_decimalManager.DecimalParseExact(val_25.B11_3);
                                 val_11 = val_11 + (modelB && val_2.B1_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195890)
                                  && val_2.B1_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(153600)
                                  && val_25.B11_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026) ? val_3 : 0);
@@ -336,72 +336,72 @@ namespace WinSal.Classes.Core.d_112.v2_14
             }
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
-        static void ProceseazaSectiuneaB2(ref decimal totalZile, ref decimal totalZileFeriate, ref decimal totalConcediuMedical, DataMapper.AsiguratBrameTecItem_2_13 asig)
+        static void ProceseazaSectiuneaB2(ref decimal totalZile, ref decimal totalZileFeriate, ref decimal totalConcediuMedical, DataMapper.AsiguratEduSALItem_2_13 asig)
         {
             if (asig.B2 != null)
             {
                 AsiguratB2Type val_2 = asig.B2;
                 // Adds day counts from B2. A person without B2 leaves all three totals unchanged.
-                totalZile = totalZile + aGGYSEQFxQZ.DecimalParseExact(val_2.B2_5);
-                totalZileFeriate = totalZileFeriate + aGGYSEQFxQZ.DecimalParseExact(val_2.B2_6);
-                totalConcediuMedical = totalConcediuMedical + aGGYSEQFxQZ.DecimalParseExact(val_2.B2_7);
+                totalZile = totalZile + m_decimalManager.DecimalParseExact(val_2.B2_5);
+                totalZileFeriate = totalZileFeriate + m_decimalManager.DecimalParseExact(val_2.B2_6);
+                totalConcediuMedical = totalConcediuMedical + m_decimalManager.DecimalParseExact(val_2.B2_7);
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        static void ProceseazaSectiuneaB3(DataMapper.TotaluriAsigurat_2_13 totaluriAngajator, decimal totalZileContract, ref decimal val_10_1, ref decimal val_5_1, ref decimal val_5_2, ref decimal val_5_3, ref decimal val_10, DataMapper.AsiguratBrameTecItem_2_13 asig, bool modelB)
+        static void ProceseazaSectiuneaB3(DataMapper.TotaluriAsigurat_2_13 totaluriAngajator, decimal totalZileContract, ref decimal val_10_1, ref decimal val_5_1, ref decimal val_5_2, ref decimal val_5_3, ref decimal val_10, DataMapper.AsiguratEduSALItem_2_13 asig, bool modelB)
         {
             if (asig.B3 != null)
             {
                 AsiguratB3Type val_2 = asig.B3;
                 // Only the first positive field among B3_1, B3_2 and B3_3 receives B3_7. If none
                 // is positive, B3_7 is dropped, while B3_9 and the totals below are still added.
-                if (aGGYSEQFxQZ.DecimalParseExact(val_2.B3_1) > 0)
+                if (m_decimalManager.DecimalParseExact(val_2.B3_1) > 0)
                 {
-                    val_5_1 = val_5_1 + aGGYSEQFxQZ.DecimalParseExact(val_2.B3_7);
+                    val_5_1 = val_5_1 + m_decimalManager.DecimalParseExact(val_2.B3_7);
                 }
-                else if (aGGYSEQFxQZ.DecimalParseExact(val_2.B3_2) > 0)
+                else if (m_decimalManager.DecimalParseExact(val_2.B3_2) > 0)
                 {
-                    val_5_2 = val_5_2 + aGGYSEQFxQZ.DecimalParseExact(val_2.B3_7);
+                    val_5_2 = val_5_2 + m_decimalManager.DecimalParseExact(val_2.B3_7);
                 }
-                else if (aGGYSEQFxQZ.DecimalParseExact(val_2.B3_3) > 0)
+                else if (m_decimalManager.DecimalParseExact(val_2.B3_3) > 0)
                 {
-                    val_5_3 = val_5_3 + aGGYSEQFxQZ.DecimalParseExact(val_2.B3_7);
+                    val_5_3 = val_5_3 + m_decimalManager.DecimalParseExact(val_2.B3_7);
                 }
-                val_10 = val_10 + aGGYSEQFxQZ.DecimalParseExact(val_2.B3_9);
-                totaluriAngajator.C3_suma = totaluriAngajator.C3_suma + aGGYSEQFxQZ.DecimalParseExact(val_2.B3_9);
+                val_10 = val_10 + m_decimalManager.DecimalParseExact(val_2.B3_9);
+                totaluriAngajator.C3_suma = totaluriAngajator.C3_suma + m_decimalManager.DecimalParseExact(val_2.B3_9);
                 // C3_total includes B3_10 on top of the B3_9 amount that is also added to C3_suma.
-                totaluriAngajator.C3_total = totaluriAngajator.C3_total + aGGYSEQFxQZ.DecimalParseExact(val_2.B3_9) + aGGYSEQFxQZ.DecimalParseExact(val_2.B3_10);
-                decimal cass = aGGYSEQFxQZ.DecimalParseExact(val_2.B3_12);
+                totaluriAngajator.C3_total = totaluriAngajator.C3_total + m_decimalManager.DecimalParseExact(val_2.B3_9) + m_decimalManager.DecimalParseExact(val_2.B3_10);
+                decimal cass = m_decimalManager.DecimalParseExact(val_2.B3_12);
                 val_10_1 = val_10_1 + (modelB ? cass : 0);
                 // B3_6 is prorated by contract days over nr3YSJ56oay and rounded half away from
                 // zero, one person at a time.
-                totaluriAngajator.ADatorat06 = totaluriAngajator.ADatorat06 + System.Math.Round(aGGYSEQFxQZ.DecimalParseExact(val_2.B3_6) * totalZileContract / (decimal)nr3YSJ56oay, MidpointRounding.AwayFromZero);
+                totaluriAngajator.ADatorat06 = totaluriAngajator.ADatorat06 + System.Math.Round(m_decimalManager.DecimalParseExact(val_2.B3_6) * totalZileContract / (decimal)nr3YSJ56oay, MidpointRounding.AwayFromZero);
                 totaluriAngajator.ADatorat13 = totaluriAngajator.ADatorat13 + cass;
             }
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        static void ProceseazaSectiuneaB4(DataMapper.TotaluriAsigurat_2_13 totaluriAngajator, decimal totalZileContract, ref decimal val_4, ref decimal val_9, ref decimal val_9_2, ref int val_11, ref int c_nrAsigCass, DataMapper.AsiguratBrameTecItem_2_13 asig, bool modelB, bool multiSPO, bool noSocialOldAge, bool spo)
+        static void ProceseazaSectiuneaB4(DataMapper.TotaluriAsigurat_2_13 totaluriAngajator, decimal totalZileContract, ref decimal val_4, ref decimal val_9, ref decimal val_9_2, ref int val_11, ref int c_nrAsigCass, DataMapper.AsiguratEduSALItem_2_13 asig, bool modelB, bool multiSPO, bool noSocialOldAge, bool spo)
         {
             if (asig.B4 != null)
             {
                 AsiguratB4Type val_2 = asig.B4;
                 // A person is counted only when B4_8 is positive and the last B1 entry set
                 // multiSPO.
-                val_11 = val_11 + (aGGYSEQFxQZ.DecimalParseExact(val_2.B4_8) > 0 && multiSPO ? 1 : 0);
+                val_11 = val_11 + (m_decimalManager.DecimalParseExact(val_2.B4_8) > 0 && multiSPO ? 1 : 0);
                 #region Calcul CASS
-                decimal cassBoala = aGGYSEQFxQZ.DecimalParseExact(val_2.B4_5);
+                decimal cassBoala = m_decimalManager.DecimalParseExact(val_2.B4_5);
                 val_4 = val_4 + (modelB ? cassBoala : 0);
                 #endregion
-                totaluriAngajator.Pensie = totaluriAngajator.Pensie + aGGYSEQFxQZ.DecimalParseExact(val_2.B4_8);
-                totaluriAngajator.Sanatate = totaluriAngajator.Sanatate + aGGYSEQFxQZ.DecimalParseExact(val_2.B4_6);
-                val_9_2 = val_9_2 + aGGYSEQFxQZ.DecimalParseExact(val_2.B4_14);
-                totaluriAngajator.C4_baza = totaluriAngajator.C4_baza + aGGYSEQFxQZ.DecimalParseExact(val_2.B4_14);
+                totaluriAngajator.Pensie = totaluriAngajator.Pensie + m_decimalManager.DecimalParseExact(val_2.B4_8);
+                totaluriAngajator.Sanatate = totaluriAngajator.Sanatate + m_decimalManager.DecimalParseExact(val_2.B4_6);
+                val_9_2 = val_9_2 + m_decimalManager.DecimalParseExact(val_2.B4_14);
+                totaluriAngajator.C4_baza = totaluriAngajator.C4_baza + m_decimalManager.DecimalParseExact(val_2.B4_14);
                 // cassBoala always goes into ADatorat13, but it goes into val_4 only under model
                 // B.
                 totaluriAngajator.ADatorat13 = totaluriAngajator.ADatorat13 + cassBoala;
-                decimal val_28 = aGGYSEQFxQZ.DecimalParseExact(val_2.B4_2);
+                decimal val_28 = m_decimalManager.DecimalParseExact(val_2.B4_2);
                 // B4_2 is scaled by contract days over the month's working days. For example, 15
                 // of 20 days with B4_2 = 2000 gives 1500. Default rounding applies.
                 val_9 = val_9 + System.Math.Round(totalZileContract / (decimal)EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ().NrZileLucratoare * val_28);

@@ -27,13 +27,13 @@ namespace WinSal.Classes.Core.d_112.v2_14
       {
         Int_asigTypeCSType[] tipuriPensie = new[] { Int_asigTypeCSType.Item2, Int_asigTypeCSType.Item10, Int_asigTypeCSType.Item11, Int_asigTypeCSType.Item13, Int_asigTypeCSType.Item14, Int_asigTypeCSType.Item15 };
         AsiguratCType sectiuneC = asigurat.C;
-        decimal valoareC8 = Declaratia112Manager_2_14.aGGYSEQFxQZ.DecimalParseExact(sectiuneC.C_8);
-        decimal valoareC4 = Declaratia112Manager_2_14.aGGYSEQFxQZ.DecimalParseExact(sectiuneC.C_4);
-        decimal valoareC5 = Declaratia112Manager_2_14.aGGYSEQFxQZ.DecimalParseExact(sectiuneC.C_5);
+        decimal valoareC8 = Declaratia112Manager_2_14.m_decimalManager.DecimalParseExact(sectiuneC.C_8);
+        decimal valoareC4 = Declaratia112Manager_2_14.m_decimalManager.DecimalParseExact(sectiuneC.C_4);
+        decimal valoareC5 = Declaratia112Manager_2_14.m_decimalManager.DecimalParseExact(sectiuneC.C_5);
         // The pension total adds C_11 only for the six insured types listed above.
-        totaluri.Pensie += (Enumerable.Contains(tipuriPensie, sectiuneC.C_1) ? Declaratia112Manager_2_14.aGGYSEQFxQZ.DecimalParseExact(sectiuneC.C_11) : decimal.Zero);
+        totaluri.Pensie += (Enumerable.Contains(tipuriPensie, sectiuneC.C_1) ? Declaratia112Manager_2_14.m_decimalManager.DecimalParseExact(sectiuneC.C_11) : decimal.Zero);
         // The health total adds C_11 only for type Item14.
-        totaluri.Sanatate += (sectiuneC.C_1 == Int_asigTypeCSType.Item14 ? Declaratia112Manager_2_14.aGGYSEQFxQZ.DecimalParseExact(sectiuneC.C_11) : decimal.Zero);
+        totaluri.Sanatate += (sectiuneC.C_1 == Int_asigTypeCSType.Item14 ? Declaratia112Manager_2_14.m_decimalManager.DecimalParseExact(sectiuneC.C_11) : decimal.Zero);
         nrAsiguratiSO += ((asigurat.Asigurat.asigSO == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) && sectiuneC.C_1 == Int_asigTypeCSType.Item17) ? 1 : 0);
         // An employee is counted only for types Item2 or Item11 with a positive C_8 + C_4.
         nrAsiguratiCI += ((asigurat.Asigurat.asigCI == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) && (sectiuneC.C_1 == Int_asigTypeCSType.Item2 || sectiuneC.C_1 == Int_asigTypeCSType.Item11) && valoareC8 + valoareC4 > decimal.Zero) ? 1 : 0);
@@ -42,15 +42,15 @@ namespace WinSal.Classes.Core.d_112.v2_14
         totalC8 += (sectiuneC.C_1 == Int_asigTypeCSType.Item2 ? valoareC8 : decimal.Zero);
         if (sectiuneC.C_1 == Int_asigTypeCSType.Item2 || sectiuneC.C_1 == Int_asigTypeCSType.Item13 || sectiuneC.C_1 == Int_asigTypeCSType.Item14)
         {
-          totalC19 += (sectiuneC.C_1 == Int_asigTypeCSType.Item15 || sectiuneC.C_1 == Int_asigTypeCSType.Item17) ? Declaratia112Manager_2_14.aGGYSEQFxQZ.DecimalParseExact(sectiuneC.C_19) : decimal.Zero;
+          totalC19 += (sectiuneC.C_1 == Int_asigTypeCSType.Item15 || sectiuneC.C_1 == Int_asigTypeCSType.Item17) ? Declaratia112Manager_2_14.m_decimalManager.DecimalParseExact(sectiuneC.C_19) : decimal.Zero;
           // Rounding is per employee, and Math.Round on decimal rounds half to even. For example,
           // C_5 = 3000 with both coefficients 1 and 21 working days gives 142.857..., which rounds
           // to 143. The working-day count must be nonzero.
           totalProportional += Math.Round(valoareC5 * coeficient1 * coeficient2 / EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ().NrZileLucratoare);
         }
         // The C_19 totals are kept separately for types 15 and 17, outside the main-type block.
-        totalC19Tip15 += (sectiuneC.C_1 == Int_asigTypeCSType.Item15 ? Declaratia112Manager_2_14.aGGYSEQFxQZ.DecimalParseExact(sectiuneC.C_19) : decimal.Zero);
-        totalC19Tip17 += (sectiuneC.C_1 == Int_asigTypeCSType.Item17 ? Declaratia112Manager_2_14.aGGYSEQFxQZ.DecimalParseExact(sectiuneC.C_19) : decimal.Zero);
+        totalC19Tip15 += (sectiuneC.C_1 == Int_asigTypeCSType.Item15 ? Declaratia112Manager_2_14.m_decimalManager.DecimalParseExact(sectiuneC.C_19) : decimal.Zero);
+        totalC19Tip17 += (sectiuneC.C_1 == Int_asigTypeCSType.Item17 ? Declaratia112Manager_2_14.m_decimalManager.DecimalParseExact(sectiuneC.C_19) : decimal.Zero);
       }
     }
 
@@ -70,30 +70,30 @@ namespace WinSal.Classes.Core.d_112.v2_14
             if (certificat.D_9 == Str_codBoalaSType.Item07 || certificat.D_9 == Str_codBoalaSType.Item10)
             {
               nrCod07 += decimal.One;
-              sumaD16Cod07 += Declaratia112Manager_2_14.aGGYSEQFxQZ.DecimalParseExact(certificat.D_16);
-              sumaD15Cod07 += Declaratia112Manager_2_14.aGGYSEQFxQZ.DecimalParseExact(certificat.D_15);
-              sumaD21Cod07 += Declaratia112Manager_2_14.aGGYSEQFxQZ.DecimalParseExact(certificat.D_21);
+              sumaD16Cod07 += Declaratia112Manager_2_14.m_decimalManager.DecimalParseExact(certificat.D_16);
+              sumaD15Cod07 += Declaratia112Manager_2_14.m_decimalManager.DecimalParseExact(certificat.D_15);
+              sumaD21Cod07 += Declaratia112Manager_2_14.m_decimalManager.DecimalParseExact(certificat.D_21);
             }
             else if (certificat.D_9 == Str_codBoalaSType.Item08)
             {
               nrCod08 += decimal.One;
-              sumaD16Cod08 += Declaratia112Manager_2_14.aGGYSEQFxQZ.DecimalParseExact(certificat.D_16);
-              sumaD15Cod08 += Declaratia112Manager_2_14.aGGYSEQFxQZ.DecimalParseExact(certificat.D_15);
-              sumaD21Cod08 += Declaratia112Manager_2_14.aGGYSEQFxQZ.DecimalParseExact(certificat.D_21);
+              sumaD16Cod08 += Declaratia112Manager_2_14.m_decimalManager.DecimalParseExact(certificat.D_16);
+              sumaD15Cod08 += Declaratia112Manager_2_14.m_decimalManager.DecimalParseExact(certificat.D_15);
+              sumaD21Cod08 += Declaratia112Manager_2_14.m_decimalManager.DecimalParseExact(certificat.D_21);
             }
             else if (certificat.D_9 == Str_codBoalaSType.Item09)
             {
               nrCod09 += decimal.One;
-              sumaD16Cod09 += Declaratia112Manager_2_14.aGGYSEQFxQZ.DecimalParseExact(certificat.D_16);
-              sumaD15Cod09 += Declaratia112Manager_2_14.aGGYSEQFxQZ.DecimalParseExact(certificat.D_15);
-              sumaD21Cod09 += Declaratia112Manager_2_14.aGGYSEQFxQZ.DecimalParseExact(certificat.D_21);
+              sumaD16Cod09 += Declaratia112Manager_2_14.m_decimalManager.DecimalParseExact(certificat.D_16);
+              sumaD15Cod09 += Declaratia112Manager_2_14.m_decimalManager.DecimalParseExact(certificat.D_15);
+              sumaD21Cod09 += Declaratia112Manager_2_14.m_decimalManager.DecimalParseExact(certificat.D_21);
             }
             else if (certificat.D_9 == Str_codBoalaSType.Item15)
             {
               nrCod15 += decimal.One;
-              sumaD16Cod15 += Declaratia112Manager_2_14.aGGYSEQFxQZ.DecimalParseExact(certificat.D_16);
-              sumaD15Cod15 += Declaratia112Manager_2_14.aGGYSEQFxQZ.DecimalParseExact(certificat.D_15);
-              sumaD21Cod15 += Declaratia112Manager_2_14.aGGYSEQFxQZ.DecimalParseExact(certificat.D_21);
+              sumaD16Cod15 += Declaratia112Manager_2_14.m_decimalManager.DecimalParseExact(certificat.D_16);
+              sumaD15Cod15 += Declaratia112Manager_2_14.m_decimalManager.DecimalParseExact(certificat.D_15);
+              sumaD21Cod15 += Declaratia112Manager_2_14.m_decimalManager.DecimalParseExact(certificat.D_21);
             }
           }
         }
@@ -119,7 +119,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
       // This stays 0 when the working-day lookup returns null or an empty list.
       nr3YSJ56oay = 0;
       // The decimal parser used by all the totals is built once, for the life of the type.
-      aGGYSEQFxQZ = new Compute.DecimalManager(global::H2SJ43jvZF78Ey0bQ7RHcqdcRVXImMjuTYSQEgflFRvIkWnVg1Y88IEyCyvKJ3TQ7EN3A7.LbHPntGiC8mQFghafoS.nMIQ9xtEmKV());
+      m_decimalManager = new Compute.DecimalManager(global::H2SJ43jvZF78Ey0bQ7RHcqdcRVXImMjuTYSQEgflFRvIkWnVg1Y88IEyCyvKJ3TQ7EN3A7.LbHPntGiC8mQFghafoS.nMIQ9xtEmKV());
       // The year and month come from the same LunaAn value. They are read in two separate calls.
       int an = global::H2SJ43jvZF78Ey0bQ7RHcqdcRVXImMjuTYSQEgflFRvIkWnVg1Y88IEyCyvKJ3TQ7EN3A7.LbHPntGiC8mQFghafoS.rZWQp1s5YXL().LunaAn.Year;
       int luna = global::H2SJ43jvZF78Ey0bQ7RHcqdcRVXImMjuTYSQEgflFRvIkWnVg1Y88IEyCyvKJ3TQ7EN3A7.LbHPntGiC8mQFghafoS.rZWQp1s5YXL().LunaAn.Month;

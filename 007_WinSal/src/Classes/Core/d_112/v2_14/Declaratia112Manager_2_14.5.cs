@@ -138,12 +138,12 @@ namespace WinSal.Classes.Core.d_112.v2_14
                     oreSuplimentare = oreLucrate * oreNormale;
                 }
             }
-            asigurat.A_6 = aGGYSEQFxQZ.DecimalToString10(oreSuplimentare);
-            asigurat.A_7 = aGGYSEQFxQZ.DecimalToString10((oreAbsente * oreNormale));
-            asigurat.A_8 = aGGYSEQFxQZ.DecimalToString10(oreTarif);
+            asigurat.A_6 = m_decimalManager.DecimalToString10(oreSuplimentare);
+            asigurat.A_7 = m_decimalManager.DecimalToString10((oreAbsente * oreNormale));
+            asigurat.A_8 = m_decimalManager.DecimalToString10(oreTarif);
             // IDNomPensionar must have a value, because .Value throws on null. Pensioners of type
             // 2 and the listed salaried types report zero.
-            asigurat.A_9 = aGGYSEQFxQZ.DecimalToString10(
+            asigurat.A_9 = m_decimalManager.DecimalToString10(
                 rd.IDNomPensionar.Value == 2 ||
                 asigurat.A_1 == Str._ce8b38da05a2c51f1298eee9b0a87a778b51cf39 ||
                 asigurat.A_1 == Str._0bacb6364ce433c993c48c276b45f58e4f2f8b13 ||
@@ -159,7 +159,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
                 rd.PermiseDeCalatorieRealizat -
                 rd.IndemnizatieFNUASS.Value - rd.IndemnizatieFAAMBP.Value
                 );
-            asigurat.A_11 = aGGYSEQFxQZ.DecimalToString10(
+            asigurat.A_11 = m_decimalManager.DecimalToString10(
                 asigurat.A_1 == Str._9653aa84b244000a800e1ba5fb19ebbefae8c1da ||
                 asigurat.A_1 == Str._cf42a5a49df57142e6cfa36906ba8c297dbb7fcf ||
                 asigurat.A_1 == Str._f71f2223c35631eb6ac64e30dd0c863fc38e4155 ||
@@ -171,7 +171,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
                 rd.IndemnizatieFAAMBP.Value);
             // The reported contribution base is the smaller of the uncapped base and the cap,
             // except for the listed types, which report zero.
-            asigurat.A_13 = aGGYSEQFxQZ.DecimalToString10(
+            asigurat.A_13 = m_decimalManager.DecimalToString10(
                 asigurat.A_1 == Str._ce8b38da05a2c51f1298eee9b0a87a778b51cf39 ||
                 asigurat.A_1 == Str._9653aa84b244000a800e1ba5fb19ebbefae8c1da ||
                 asigurat.A_1 == Str._cf42a5a49df57142e6cfa36906ba8c297dbb7fcf ||
@@ -198,13 +198,13 @@ namespace WinSal.Classes.Core.d_112.v2_14
                         // funding row is added on top of the computed contribution.
                         if (scf.SanatatePlafonat + scf.PensiePlafonat > 0)
                         {
-                            asigurat.A_12 = aGGYSEQFxQZ.DecimalToString10(asig_so + scf.SanatateDiferenta);
-                            asigurat.A_14 = aGGYSEQFxQZ.DecimalToString10(asig_pen + scf.PensieDiferenta);
+                            asigurat.A_12 = m_decimalManager.DecimalToString10(asig_so + scf.SanatateDiferenta);
+                            asigurat.A_14 = m_decimalManager.DecimalToString10(asig_pen + scf.PensieDiferenta);
                         }
                         else
                         {
-                            asigurat.A_12 = aGGYSEQFxQZ.DecimalToString10(asig_so);
-                            asigurat.A_14 = aGGYSEQFxQZ.DecimalToString10(asig_pen);
+                            asigurat.A_12 = m_decimalManager.DecimalToString10(asig_so);
+                            asigurat.A_14 = m_decimalManager.DecimalToString10(asig_pen);
                         }
                         break;
                     }
@@ -265,12 +265,12 @@ namespace WinSal.Classes.Core.d_112.v2_14
                 oreSuplimentare = oreLucr * oreNormale;
             }
 
-            asigurat.B1_6 = aGGYSEQFxQZ.DecimalToString10(oreSuplimentare);
-            asigurat.B1_7 = aGGYSEQFxQZ.DecimalToString10((oreAbsente * oreNormale));
+            asigurat.B1_6 = m_decimalManager.DecimalToString10(oreSuplimentare);
+            asigurat.B1_7 = m_decimalManager.DecimalToString10((oreAbsente * oreNormale));
             // Whole days worked: the worked hours divided back by the hours per day, truncated
             // toward zero. With 168 hours at 8 per day this gives 21. A non-zero key with
             // oreNormale of zero throws DivideByZeroException.
-            asigurat.B1_15 = key > 0 ? aGGYSEQFxQZ.DecimalToString10((int)(oreSuplimentare / oreNormale)) : Str._2b0849dadd368d5645dc70f9793fd125ca9729b1; //numarul de zile muncite
+            asigurat.B1_15 = key > 0 ? m_decimalManager.DecimalToString10((int)(oreSuplimentare / oreNormale)) : Str._2b0849dadd368d5645dc70f9793fd125ca9729b1; //numarul de zile muncite
             // When zl is 1 and no hours were worked, the listed types leave B1_10 empty. Every
             // other case reports the income base.
             if (zl == 1 && oreSuplimentare == 0)
@@ -290,7 +290,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
                 }
                 else
                 {
-                    asigurat.B1_10 = aGGYSEQFxQZ.DecimalToString10(rd.VenitBrut.Value + rd.OUG48SumaD112 +
+                    asigurat.B1_10 = m_decimalManager.DecimalToString10(rd.VenitBrut.Value + rd.OUG48SumaD112 +
                                                               rd.PermiseDeCalatorieRealizat.Value -
                                                               rd.IndemnizatieFNUASS.Value -
                                                               rd.IndemnizatieFAAMBP.Value);
@@ -298,7 +298,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
             }
             else
             {
-                asigurat.B1_10 = aGGYSEQFxQZ.DecimalToString10(rd.VenitBrut.Value + rd.OUG48SumaD112 +
+                asigurat.B1_10 = m_decimalManager.DecimalToString10(rd.VenitBrut.Value + rd.OUG48SumaD112 +
                                                       rd.PermiseDeCalatorieRealizat.Value -
                                                       rd.IndemnizatieFNUASS.Value -
                                                       rd.IndemnizatieFAAMBP.Value);
@@ -365,12 +365,12 @@ namespace WinSal.Classes.Core.d_112.v2_14
 
             AsiguratB2Type asig2Type = new AsiguratB2Type
             {
-                B2_2 = aGGYSEQFxQZ.DecimalToString10(ZileodihnaOdihna),
-                B2_3 = aGGYSEQFxQZ.DecimalToString10(zile_concediu_indemnizatie),
-                B2_4 = aGGYSEQFxQZ.DecimalToString10(Zilecfs),
-                B2_5 = aGGYSEQFxQZ.DecimalToString10(Zileconcediu),
-                B2_6 = aGGYSEQFxQZ.DecimalToString10(venit_baza_boli_profesionale),
-                B2_7 = aGGYSEQFxQZ.DecimalToString10(accidente_de_munca),
+                B2_2 = m_decimalManager.DecimalToString10(ZileodihnaOdihna),
+                B2_3 = m_decimalManager.DecimalToString10(zile_concediu_indemnizatie),
+                B2_4 = m_decimalManager.DecimalToString10(Zilecfs),
+                B2_5 = m_decimalManager.DecimalToString10(Zileconcediu),
+                B2_6 = m_decimalManager.DecimalToString10(venit_baza_boli_profesionale),
+                B2_7 = m_decimalManager.DecimalToString10(accidente_de_munca),
             };
             return asig2Type;
         }

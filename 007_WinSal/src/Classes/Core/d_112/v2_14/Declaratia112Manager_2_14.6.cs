@@ -37,19 +37,19 @@ namespace WinSal.Classes.Core.d_112.v2_14
             }
 
             AsiguratB3Type asigurat = new AsiguratB3Type();
-            asigurat.B3_1 = aGGYSEQFxQZ.DecimalToString10(fnuass);
-            asigurat.B3_2 = aGGYSEQFxQZ.DecimalToString10(faambp);
-            asigurat.B3_3 = aGGYSEQFxQZ.DecimalToString10(fsal);
-            asigurat.B3_4 = aGGYSEQFxQZ.DecimalToString10(detaliu.ZileFAAMBP);
+            asigurat.B3_1 = m_decimalManager.DecimalToString10(fnuass);
+            asigurat.B3_2 = m_decimalManager.DecimalToString10(faambp);
+            asigurat.B3_3 = m_decimalManager.DecimalToString10(fsal);
+            asigurat.B3_4 = m_decimalManager.DecimalToString10(detaliu.ZileFAAMBP);
             asigurat.B3_5 = "0";
-            asigurat.B3_6 = aGGYSEQFxQZ.DecimalToString10(detaliu.TotalZileFNUASS);
+            asigurat.B3_6 = m_decimalManager.DecimalToString10(detaliu.TotalZileFNUASS);
             // These .Value reads throw if either allowance is null, unlike B3_13 which defaults to
             // 0.
             total = detaliu.IndemnizatieFNUASS.Value + detaliu.IndemnizatieFdSalariiFNUASS.Value;
-            asigurat.B3_7 = aGGYSEQFxQZ.DecimalToString10(total);
-            asigurat.B3_8 = aGGYSEQFxQZ.DecimalToString10(detaliu.ZileFAAMBP + (decimal?)detaliu.ZileFdSalFAMBP);
+            asigurat.B3_7 = m_decimalManager.DecimalToString10(total);
+            asigurat.B3_8 = m_decimalManager.DecimalToString10(detaliu.ZileFAAMBP + (decimal?)detaliu.ZileFdSalFAMBP);
             totalDiferenta = detaliu.IndemnizatieFAAMBP.Value;
-            asigurat.B3_9 = aGGYSEQFxQZ.DecimalToString10(totalDiferenta);
+            asigurat.B3_9 = m_decimalManager.DecimalToString10(totalDiferenta);
             decimal concTotalZTBoalaAngajator = 0;
             decimal concTotalZTPostnatalAngajator = 0;
 
@@ -61,11 +61,11 @@ namespace WinSal.Classes.Core.d_112.v2_14
                 // suma boala angajator
                 concTotalZTBoalaAngajator += (cmx.TipCM == (int)TipuriCM.Boala ? (cmx.IndemnnizatieFdSalarii ?? 0) : 0);
             }
-            asigurat.B3_10 = aGGYSEQFxQZ.DecimalToString10(concTotalZTPostnatalAngajator);
+            asigurat.B3_10 = m_decimalManager.DecimalToString10(concTotalZTPostnatalAngajator);
             // B3_11 adds the postnatal employer amount to the FAAMBP allowance from B3_9.
-            asigurat.B3_11 = aGGYSEQFxQZ.DecimalToString10(totalDiferenta + concTotalZTPostnatalAngajator);
-            asigurat.B3_12 = aGGYSEQFxQZ.DecimalToString10(concTotalZTBoalaAngajator);
-            asigurat.B3_13 = aGGYSEQFxQZ.DecimalToString10(detaliu.IndemnizatieFNUASS ?? 0);
+            asigurat.B3_11 = m_decimalManager.DecimalToString10(totalDiferenta + concTotalZTPostnatalAngajator);
+            asigurat.B3_12 = m_decimalManager.DecimalToString10(concTotalZTBoalaAngajator);
+            asigurat.B3_13 = m_decimalManager.DecimalToString10(detaliu.IndemnizatieFNUASS ?? 0);
 
             return asigurat;
         }
@@ -86,10 +86,10 @@ namespace WinSal.Classes.Core.d_112.v2_14
         {
             AsiguratB4Type itemb4 = new AsiguratB4Type();
 
-            decimal valB21 = aGGYSEQFxQZ.DecimalParseExact(itemB2.B2_5);
-            decimal valB22 = aGGYSEQFxQZ.DecimalParseExact(itemB2.B2_6);
-            decimal valB23 = aGGYSEQFxQZ.DecimalParseExact(itemB2.B2_7);
-            decimal valB31 = aGGYSEQFxQZ.DecimalParseExact(itemB3.B3_6);
+            decimal valB21 = m_decimalManager.DecimalParseExact(itemB2.B2_5);
+            decimal valB22 = m_decimalManager.DecimalParseExact(itemB2.B2_6);
+            decimal valB23 = m_decimalManager.DecimalParseExact(itemB2.B2_7);
+            decimal valB31 = m_decimalManager.DecimalParseExact(itemB3.B3_6);
 
             decimal indemnizatiiB3 = 0;
             decimal somajSalariat = 0;
@@ -106,8 +106,8 @@ namespace WinSal.Classes.Core.d_112.v2_14
                 // two accumulate.
                 if ((element.B1_1 == "8.10.1" || element.B1_1 == "8.10.2"))
                 {
-                    venituri = aGGYSEQFxQZ.DecimalParseExact(element.B1_10);
-                    somajSalariat += aGGYSEQFxQZ.DecimalParseExact(element.B1_9);
+                    venituri = m_decimalManager.DecimalParseExact(element.B1_10);
+                    somajSalariat += m_decimalManager.DecimalParseExact(element.B1_9);
                     somajAngajator += venituri;
                     // A positive result below 1 is raised to 1 before rounding, so a nonzero
                     // contribution never rounds down to 0.
@@ -115,23 +115,23 @@ namespace WinSal.Classes.Core.d_112.v2_14
                     if (somajAngajatorReal < 1 && somajAngajatorReal > 0)
                         somajAngajatorReal = 1;
                     somajAngajatorReal = Math.Round(somajAngajatorReal, MidpointRounding.AwayFromZero);
-                    somajCASS = aGGYSEQFxQZ.DecimalParseExact(element.B1_5);
+                    somajCASS = m_decimalManager.DecimalParseExact(element.B1_5);
                 }
             }
 
             // B4_1 is the sum of the B2_2 to B2_4 amounts.
-            itemb4.B4_1 = aGGYSEQFxQZ.DecimalToString10(aGGYSEQFxQZ.DecimalParseExact(itemB2.B2_2) + aGGYSEQFxQZ.DecimalParseExact(itemB2.B2_3) + aGGYSEQFxQZ.DecimalParseExact(itemB2.B2_4));
-            itemb4.B4_2 = aGGYSEQFxQZ.DecimalToString10(somajSalariat);
-            itemb4.B4_3 = aGGYSEQFxQZ.DecimalToString10(somajAngajator);
+            itemb4.B4_1 = m_decimalManager.DecimalToString10(m_decimalManager.DecimalParseExact(itemB2.B2_2) + m_decimalManager.DecimalParseExact(itemB2.B2_3) + m_decimalManager.DecimalParseExact(itemB2.B2_4));
+            itemb4.B4_2 = m_decimalManager.DecimalToString10(somajSalariat);
+            itemb4.B4_3 = m_decimalManager.DecimalToString10(somajAngajator);
 
             #region sanatate
 
             // b41
-            asiguratB41 += aGGYSEQFxQZ.DecimalParseExact(itemB2.B2_5) + aGGYSEQFxQZ.DecimalParseExact(itemB2.B2_6) + aGGYSEQFxQZ.DecimalParseExact(itemB2.B2_7);
-            itemb4.B4_5 = aGGYSEQFxQZ.DecimalToString10(asiguratB41);
+            asiguratB41 += m_decimalManager.DecimalParseExact(itemB2.B2_5) + m_decimalManager.DecimalParseExact(itemB2.B2_6) + m_decimalManager.DecimalParseExact(itemB2.B2_7);
+            itemb4.B4_5 = m_decimalManager.DecimalToString10(asiguratB41);
 
             //b31
-            indemnizatiiB3 += aGGYSEQFxQZ.DecimalParseExact(itemB3.B3_7);
+            indemnizatiiB3 += m_decimalManager.DecimalParseExact(itemB3.B3_7);
 
             decimal sanatateAngajator = (asiguratB41) * CtlgPrm.CurrentConstants.ProcentSanatate;
             // Only the first Venituri row of this person is used, because of the break. Its health
@@ -154,13 +154,13 @@ namespace WinSal.Classes.Core.d_112.v2_14
             {
                 sanatateAngajator = 1;
             }
-            itemb4.B4_6 = aGGYSEQFxQZ.DecimalToString10(Math.Round(sanatateAngajator, MidpointRounding.AwayFromZero));
+            itemb4.B4_6 = m_decimalManager.DecimalToString10(Math.Round(sanatateAngajator, MidpointRounding.AwayFromZero));
 
             #endregion
 
             // suma creante
             decimal totalCreante = asiguratB41 + indemnizatiiB3;
-            itemb4.B4_7 = aGGYSEQFxQZ.DecimalToString10(totalCreante);
+            itemb4.B4_7 = m_decimalManager.DecimalToString10(totalCreante);
 
             #region pensii
 
@@ -247,13 +247,13 @@ namespace WinSal.Classes.Core.d_112.v2_14
             }
 
             if (coduriCutareAngajator == true)
-                itemb4.B4_8 = aGGYSEQFxQZ.DecimalToString10(Math.Round(pensieAngajatorComuta, MidpointRounding.AwayFromZero));
+                itemb4.B4_8 = m_decimalManager.DecimalToString10(Math.Round(pensieAngajatorComuta, MidpointRounding.AwayFromZero));
             else
-                itemb4.B4_8 = aGGYSEQFxQZ.DecimalToString10(Math.Round(pensieAngajator + pensieAngajator2 + pensieAngajatorPlafonataDiferenta, MidpointRounding.AwayFromZero));
+                itemb4.B4_8 = m_decimalManager.DecimalToString10(Math.Round(pensieAngajator + pensieAngajator2 + pensieAngajatorPlafonataDiferenta, MidpointRounding.AwayFromZero));
 
             #endregion
 
-            itemb4.B4_14 = aGGYSEQFxQZ.DecimalToString10(somajCASS);
+            itemb4.B4_14 = m_decimalManager.DecimalToString10(somajCASS);
             return itemb4;
         }
 

@@ -87,18 +87,18 @@ public partial class Declaratia112Manager_2_21
 				val = num18 * num10;
 			}
 		}
-		asiguratAType.A_6 = aISYO1VDIGn.DecimalToString10((decimal)val);
-		asiguratAType.A_7 = aISYO1VDIGn.DecimalToString10((decimal)(num8 * num10));
-		asiguratAType.A_8 = aISYO1VDIGn.DecimalToString10(num5);
+		asiguratAType.A_6 = decimalManager.DecimalToString10((decimal)val);
+		asiguratAType.A_7 = decimalManager.DecimalToString10((decimal)(num8 * num10));
+		asiguratAType.A_8 = decimalManager.DecimalToString10(num5);
 		// A_9 is zero for pensioner code 2 and the listed employee types. Otherwise, it is income
 		// plus OUG48 and passes, minus the two allowances. The salary-fund allowance stays in.
-		asiguratAType.A_9 = aISYO1VDIGn.DecimalToString10((statPlataDetaliiRow.IDNomPensionar.Value != 2 && asiguratAType.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026) && asiguratAType.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195890) && asiguratAType.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(153600) && asiguratAType.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432724) && asiguratAType.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361080) && asiguratAType.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361096) && asiguratAType.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432776) && asiguratAType.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432784) && asiguratAType.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432792)) ? (statPlataDetaliiRow.VenitBrut.Value + statPlataDetaliiRow.OUG48SumaD112 + statPlataDetaliiRow.PermiseDeCalatorieRealizat - statPlataDetaliiRow.IndemnizatieFNUASS.Value - statPlataDetaliiRow.IndemnizatieFAAMBP.Value) : 0m);
+		asiguratAType.A_9 = decimalManager.DecimalToString10((statPlataDetaliiRow.IDNomPensionar.Value != 2 && asiguratAType.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026) && asiguratAType.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195890) && asiguratAType.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(153600) && asiguratAType.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432724) && asiguratAType.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361080) && asiguratAType.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361096) && asiguratAType.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432776) && asiguratAType.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432784) && asiguratAType.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432792)) ? (statPlataDetaliiRow.VenitBrut.Value + statPlataDetaliiRow.OUG48SumaD112 + statPlataDetaliiRow.PermiseDeCalatorieRealizat - statPlataDetaliiRow.IndemnizatieFNUASS.Value - statPlataDetaliiRow.IndemnizatieFAAMBP.Value) : 0m);
 		// A_11 is the contribution base for the rates below. It is zero for the listed employee
 		// types.
-		asiguratAType.A_11 = aISYO1VDIGn.DecimalToString10((asiguratAType.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195884) && asiguratAType.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432730) && asiguratAType.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361104) && asiguratAType.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432816) && asiguratAType.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6830298)) ? (statPlataDetaliiRow.VenitBrut.Value + statPlataDetaliiRow.OUG48SumaD112 + statPlataDetaliiRow.PermiseDeCalatorieRealizat.Value - statPlataDetaliiRow.IndemnizatieFNUASS.Value - statPlataDetaliiRow.IndemnizatieFAAMBP.Value) : 0m);
+		asiguratAType.A_11 = decimalManager.DecimalToString10((asiguratAType.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195884) && asiguratAType.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432730) && asiguratAType.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361104) && asiguratAType.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432816) && asiguratAType.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6830298)) ? (statPlataDetaliiRow.VenitBrut.Value + statPlataDetaliiRow.OUG48SumaD112 + statPlataDetaliiRow.PermiseDeCalatorieRealizat.Value - statPlataDetaliiRow.IndemnizatieFNUASS.Value - statPlataDetaliiRow.IndemnizatieFAAMBP.Value) : 0m);
 		// A_13 is the smaller of the cap and the rounded income, or zero for the listed employee
 		// types. For example, an income of 35000 against a cap of 30000 reports 30000.
-		asiguratAType.A_13 = aISYO1VDIGn.DecimalToString10((asiguratAType.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026) || asiguratAType.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195884) || asiguratAType.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432730) || asiguratAType.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361096) || asiguratAType.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361104) || asiguratAType.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432808) || asiguratAType.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6830298)) ? 0m : Math.Min(num, num2));
+		asiguratAType.A_13 = decimalManager.DecimalToString10((asiguratAType.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026) || asiguratAType.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195884) || asiguratAType.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432730) || asiguratAType.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361096) || asiguratAType.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361104) || asiguratAType.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432808) || asiguratAType.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6830298)) ? 0m : Math.Min(num, num2));
 		foreach (StatPlataDetaliiSursaFinantareRow statPlataDetaliiSursaFinantareRow in statPlataDetaliiSursaFinantareRows)
 		{
 			// Only the first row for this person with funding source 0 is used, and the break
@@ -117,13 +117,13 @@ public partial class Declaratia112Manager_2_21
 			// without the stored differences.
 			if (num24.GetValueOrDefault() > num25 && num24.HasValue)
 			{
-				asiguratAType.A_12 = aISYO1VDIGn.DecimalToString10(num22 + statPlataDetaliiSursaFinantareRow.SanatateDiferenta);
-				asiguratAType.A_14 = aISYO1VDIGn.DecimalToString10(num23 + statPlataDetaliiSursaFinantareRow.PensieDiferenta);
+				asiguratAType.A_12 = decimalManager.DecimalToString10(num22 + statPlataDetaliiSursaFinantareRow.SanatateDiferenta);
+				asiguratAType.A_14 = decimalManager.DecimalToString10(num23 + statPlataDetaliiSursaFinantareRow.PensieDiferenta);
 			}
 			else
 			{
-				asiguratAType.A_12 = aISYO1VDIGn.DecimalToString10(num22);
-				asiguratAType.A_14 = aISYO1VDIGn.DecimalToString10(num23);
+				asiguratAType.A_12 = decimalManager.DecimalToString10(num22);
+				asiguratAType.A_14 = decimalManager.DecimalToString10(num23);
 			}
 			break;
 		}
@@ -159,11 +159,11 @@ public partial class Declaratia112Manager_2_21
 		{
 			num5 = (statPlataDetaliiRow.Pontaj.ZileLucrate + statPlataDetaliiRow.Pontaj.ZileInvoiri + statPlataDetaliiRow.Pontaj.ZileLibereMECS + statPlataDetaliiRow.Pontaj.ZileConcediuDeOdihna + statPlataDetaliiRow.Pontaj.ZileConcediuDeOdihnaEvSpec + statPlataDetaliiRow.Pontaj.ZileConcediuDeStudii + (int)statPlataDetaliiRow.ZileFdSalarii.Value) * num4;
 		}
-		asiguratB1Type.B1_6 = aISYO1VDIGn.DecimalToString10((decimal)num5);
-		asiguratB1Type.B1_7 = aISYO1VDIGn.DecimalToString10((decimal)(num3 * num4));
+		asiguratB1Type.B1_6 = decimalManager.DecimalToString10((decimal)num5);
+		asiguratB1Type.B1_7 = decimalManager.DecimalToString10((decimal)(num3 * num4));
 		// Integer division recovers days from hours. For example, 168 hours at 8 hours per day
 		// gives 21.
-		asiguratB1Type.B1_15 = (numarOreMaximZi > 0) ? aISYO1VDIGn.DecimalToString10((decimal)(num5 / num4)) : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+		asiguratB1Type.B1_15 = (numarOreMaximZi > 0) ? decimalManager.DecimalToString10((decimal)(num5 / num4)) : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
 		// For declaration type 1 with no worked hours, the listed employee types get the fixed
 		// default text instead of an income amount.
 		if (tipDeclaratie == 1 && num5 == 0 && (asiguratB1Type.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) || asiguratB1Type.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(5208002) || asiguratB1Type.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026) || asiguratB1Type.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195890) || asiguratB1Type.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(153600) || asiguratB1Type.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432724) || asiguratB1Type.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361080) || asiguratB1Type.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361096) || asiguratB1Type.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432776) || asiguratB1Type.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432784) || asiguratB1Type.B1_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432792)))
@@ -172,7 +172,7 @@ public partial class Declaratia112Manager_2_21
 		}
 		else
 		{
-			asiguratB1Type.B1_10 = aISYO1VDIGn.DecimalToString10(statPlataDetaliiRow.VenitBrut.Value + statPlataDetaliiRow.OUG48SumaD112 + statPlataDetaliiRow.PermiseDeCalatorieRealizat.Value - statPlataDetaliiRow.IndemnizatieFNUASS.Value - statPlataDetaliiRow.IndemnizatieFAAMBP.Value);
+			asiguratB1Type.B1_10 = decimalManager.DecimalToString10(statPlataDetaliiRow.VenitBrut.Value + statPlataDetaliiRow.OUG48SumaD112 + statPlataDetaliiRow.PermiseDeCalatorieRealizat.Value - statPlataDetaliiRow.IndemnizatieFNUASS.Value - statPlataDetaliiRow.IndemnizatieFAAMBP.Value);
 		}
 		return asiguratB1Type;
 	}
@@ -211,12 +211,12 @@ public partial class Declaratia112Manager_2_21
 		// code 3 fills B2_3 and B2_6.
 		return new AsiguratB2Type
 		{
-			B2_2 = aISYO1VDIGn.DecimalToString10(num2),
-			B2_3 = aISYO1VDIGn.DecimalToString10(num6),
-			B2_4 = aISYO1VDIGn.DecimalToString10(num4),
-			B2_5 = aISYO1VDIGn.DecimalToString10(num3),
-			B2_6 = aISYO1VDIGn.DecimalToString10(num7),
-			B2_7 = aISYO1VDIGn.DecimalToString10(num5)
+			B2_2 = decimalManager.DecimalToString10(num2),
+			B2_3 = decimalManager.DecimalToString10(num6),
+			B2_4 = decimalManager.DecimalToString10(num4),
+			B2_5 = decimalManager.DecimalToString10(num3),
+			B2_6 = decimalManager.DecimalToString10(num7),
+			B2_7 = decimalManager.DecimalToString10(num5)
 		};
 	}
 }

@@ -82,9 +82,9 @@ namespace WinSal.Classes.Core.d_112.v2_21
             string tipConcediu = ((int)asigurat.D_9 + 1).ToString();
             int zileLucr = intManager.IntParseExact(asigurat.D_16);
             int nrPers = intManager.IntParseExact(asigurat.D_15);
-            decimal indExp = aISYO1VDIGn.DecimalParseExact(asigurat.D_21);
-            decimal indFambp = aISYO1VDIGn.DecimalParseExact(asigurat.D_20);
-            decimal indSca = aISYO1VDIGn.DecimalParseExact(asigurat.D_14);
+            decimal indExp = decimalManager.DecimalParseExact(asigurat.D_21);
+            decimal indFambp = decimalManager.DecimalParseExact(asigurat.D_20);
+            decimal indSca = decimalManager.DecimalParseExact(asigurat.D_14);
 
             if (HD3YOlZHenQ.Contains(tipConcediu))
             {
@@ -95,8 +95,8 @@ namespace WinSal.Classes.Core.d_112.v2_21
                 // only.
                 dUnica.angajator.angajatorC2.C2_13 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_13) + indSca).ToString();
                 dUnica.angajator.angajatorC2.C2_14 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_14) + nrPers).ToString();
-                dUnica.angajator.angajatorC2.C2_15 = aISYO1VDIGn.DecimalToString10(aISYO1VDIGn.DecimalParseExact(dUnica.angajator.angajatorC2.C2_15) + indFambp);
-                dUnica.angajator.angajatorC2.C2_16 = aISYO1VDIGn.DecimalToString10(aISYO1VDIGn.DecimalParseExact(dUnica.angajator.angajatorC2.C2_16) + indExp);
+                dUnica.angajator.angajatorC2.C2_15 = decimalManager.DecimalToString10(decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_15) + indFambp);
+                dUnica.angajator.angajatorC2.C2_16 = decimalManager.DecimalToString10(decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_16) + indExp);
 
 
             }
@@ -105,7 +105,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
                 dUnica.angajator.angajatorC2.C2_21 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_21) + 1).ToString();
                 dUnica.angajator.angajatorC2.C2_22 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_22) + zileLucr).ToString();
                 dUnica.angajator.angajatorC2.C2_24 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_24) + nrPers).ToString();
-                dUnica.angajator.angajatorC2.C2_26 = aISYO1VDIGn.DecimalToString10(aISYO1VDIGn.DecimalParseExact(dUnica.angajator.angajatorC2.C2_26) + indExp);
+                dUnica.angajator.angajatorC2.C2_26 = decimalManager.DecimalToString10(decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_26) + indExp);
 
             }
             else if (rG5YO6545oE.Contains(tipConcediu))
@@ -113,7 +113,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
                 dUnica.angajator.angajatorC2.C2_31 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_31) + 1).ToString();
                 dUnica.angajator.angajatorC2.C2_32 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_32) + zileLucr).ToString();
                 dUnica.angajator.angajatorC2.C2_34 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_34) + nrPers).ToString();
-                dUnica.angajator.angajatorC2.C2_36 = aISYO1VDIGn.DecimalToString10(aISYO1VDIGn.DecimalParseExact(dUnica.angajator.angajatorC2.C2_36) + indExp);
+                dUnica.angajator.angajatorC2.C2_36 = decimalManager.DecimalToString10(decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_36) + indExp);
 
             }
             else if (z8OYOmny9cX.Contains(tipConcediu))
@@ -121,7 +121,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
                 dUnica.angajator.angajatorC2.C2_41 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_41) + 1).ToString();
                 dUnica.angajator.angajatorC2.C2_42 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_42) + zileLucr).ToString();
                 dUnica.angajator.angajatorC2.C2_44 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_44) + nrPers).ToString();
-                dUnica.angajator.angajatorC2.C2_46 = aISYO1VDIGn.DecimalToString10(aISYO1VDIGn.DecimalParseExact(dUnica.angajator.angajatorC2.C2_46) + indExp);
+                dUnica.angajator.angajatorC2.C2_46 = decimalManager.DecimalToString10(decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_46) + indExp);
 
             }
             else if (e1MYOBpE5Pc.Contains(tipConcediu))
@@ -129,7 +129,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
                 dUnica.angajator.angajatorC2.C2_51 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_51) + 1).ToString();
                 dUnica.angajator.angajatorC2.C2_52 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_52) + zileLucr).ToString();
                 dUnica.angajator.angajatorC2.C2_54 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_54) + nrPers).ToString();
-                dUnica.angajator.angajatorC2.C2_56 = aISYO1VDIGn.DecimalToString10(aISYO1VDIGn.DecimalParseExact(dUnica.angajator.angajatorC2.C2_56) + indExp);
+                dUnica.angajator.angajatorC2.C2_56 = decimalManager.DecimalToString10(decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_56) + indExp);
             }
         }
 
@@ -141,7 +141,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
                 // When any death-aid records exist, C3_suma is replaced by their count, discarding
                 // the sum built from the certificates. This must therefore run after the
                 // certificate totals are filled.
-                dUnica.angajator.angajatorC3.C3_suma = aISYO1VDIGn.DecimalToString10(ajutorDecesList.Count);
+                dUnica.angajator.angajatorC3.C3_suma = decimalManager.DecimalToString10(ajutorDecesList.Count);
             }
         }
 
@@ -219,9 +219,9 @@ namespace WinSal.Classes.Core.d_112.v2_21
 
             // These C3 values come from the certificate pass and must already hold numeric text
             // when this runs.
-            totalAsigurat.C3_13 = aISYO1VDIGn.DecimalParseExact(dUnica.angajator.angajatorC3.C3_13);
-            totalAsigurat.C3_14 = aISYO1VDIGn.DecimalParseExact(dUnica.angajator.angajatorC3.C3_14);
-            totalAsigurat.C3_aj_suma = dUnica.angajator.angajatorC3 != null ? aISYO1VDIGn.DecimalParseExact(dUnica.angajator.angajatorC3.C3_suma) : 0;
+            totalAsigurat.C3_13 = decimalManager.DecimalParseExact(dUnica.angajator.angajatorC3.C3_13);
+            totalAsigurat.C3_14 = decimalManager.DecimalParseExact(dUnica.angajator.angajatorC3.C3_14);
+            totalAsigurat.C3_aj_suma = dUnica.angajator.angajatorC3 != null ? decimalManager.DecimalParseExact(dUnica.angajator.angajatorC3.C3_suma) : 0;
             FillDeclaratoB(totalAsigurat, dUnica);
             decimal brutSalarii = CalcDeclaratoB(totalAsigurat, dUnica, venitBrut, diferentaSalariuMinim, diferentaDeRecuperat, sumaExclusaDinBrut, nrCnp, nrSanatate, nrPensie, nrSal);
             CalcAnexa1Sect1(totalAsigurat, dUnica, procentCasConditiiNormale, procentCasConditiiDeosebite, procentCasConditiiSpeciale, sumaC1_11, sumaC1_12, sumaC1_13, sumaC1_21, sumaC1_22, sumaC1_23, sumaC1_31, sumaC1_32, sumaC1_33, sumaSuplimentara1, sumaSuplimentara2, sumaSuplimentara3, numarConditiiNormale, numarConditiiDeosebite, numarConditiiSpeciale, out decimal totalC1_T1, out decimal totalC1_T);
@@ -252,7 +252,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
             totalAsigurat.ADatorat24 = Math.Round(totalAsigurat.C3_14 * EduTables.Instance.TariiLunaCurenta.ProcentSanatate)
                                         + Math.Round(totalAsigurat.E3_14 * EduTables.Instance.TariiLunaCurenta.ProcentSanatate);
 
-            dUnica.angajator.angajatorC1.C1_5 = aISYO1VDIGn.DecimalToString10(totalC1_5);
+            dUnica.angajator.angajatorC1.C1_5 = decimalManager.DecimalToString10(totalC1_5);
 
             // Each fund share is rounded on its own before being added. So C3_14 and E3_14 can
             // each move by up to half a unit, rather than the total being rounded once.
@@ -263,7 +263,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
             // of 150 gives 0, not -30.
             adatorat24 = adatorat24 > totalAsigurat.ADatorat06 ? adatorat24 - totalAsigurat.ADatorat06 : 0;
 
-            dUnica.angajator.angajatorC1.C1_7 = aISYO1VDIGn.DecimalToString10(adatorat24);
+            dUnica.angajator.angajatorC1.C1_7 = decimalManager.DecimalToString10(adatorat24);
         }
 
         public static void FillAnexa11SpecificData(int statPlataId, declaratieUnica_2_21 dUnica)
@@ -295,7 +295,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
 
             dUnica.angajator.angajatorF1 = new AngajatorF1Type
             {
-                F1_suma = aISYO1VDIGn.DecimalToString10(lStatePlataDetalii.Sum(x => x.ContributieAsiguratorieMunca).Value)
+                F1_suma = decimalManager.DecimalToString10(lStatePlataDetalii.Sum(x => x.ContributieAsiguratorieMunca).Value)
             };
         }
 
@@ -312,8 +312,8 @@ namespace WinSal.Classes.Core.d_112.v2_21
             dUnica.angajator.angajatorB.B_sanatate = nrSanatate.ToString();
             dUnica.angajator.angajatorB.B_pensie = nrPensie.ToString();
 
-            dUnica.angajator.angajatorB.B_brutSalarii = aISYO1VDIGn.DecimalToString10(brutSalarii);
-            dUnica.angajator.angajatorB.B_sal = aISYO1VDIGn.DecimalToString10(nrSal);
+            dUnica.angajator.angajatorB.B_brutSalarii = decimalManager.DecimalToString10(brutSalarii);
+            dUnica.angajator.angajatorB.B_sal = decimalManager.DecimalToString10(nrSal);
             return brutSalarii;
         }
 
@@ -368,24 +368,24 @@ namespace WinSal.Classes.Core.d_112.v2_21
                 }
             }
 
-            dUnica.angajator.angajatorC1.C1_11 = aISYO1VDIGn.DecimalToString10(sumaC1_11);
-            dUnica.angajator.angajatorC1.C1_12 = aISYO1VDIGn.DecimalToString10(sumaC1_12);
-            dUnica.angajator.angajatorC1.C1_13 = aISYO1VDIGn.DecimalToString10(sumaC1_13);
+            dUnica.angajator.angajatorC1.C1_11 = decimalManager.DecimalToString10(sumaC1_11);
+            dUnica.angajator.angajatorC1.C1_12 = decimalManager.DecimalToString10(sumaC1_12);
+            dUnica.angajator.angajatorC1.C1_13 = decimalManager.DecimalToString10(sumaC1_13);
 
             totalC1_T1 = sumaC1_11 + sumaC1_21 + sumaC1_31;
-            dUnica.angajator.angajatorC1.C1_21 = aISYO1VDIGn.DecimalToString10(sumaC1_21);
-            dUnica.angajator.angajatorC1.C1_22 = aISYO1VDIGn.DecimalToString10(sumaC1_22);
-            dUnica.angajator.angajatorC1.C1_23 = aISYO1VDIGn.DecimalToString10(sumaC1_23);
+            dUnica.angajator.angajatorC1.C1_21 = decimalManager.DecimalToString10(sumaC1_21);
+            dUnica.angajator.angajatorC1.C1_22 = decimalManager.DecimalToString10(sumaC1_22);
+            dUnica.angajator.angajatorC1.C1_23 = decimalManager.DecimalToString10(sumaC1_23);
 
-            dUnica.angajator.angajatorC1.C1_31 = aISYO1VDIGn.DecimalToString10(sumaC1_31);
-            dUnica.angajator.angajatorC1.C1_32 = aISYO1VDIGn.DecimalToString10(sumaC1_32);
-            dUnica.angajator.angajatorC1.C1_33 = aISYO1VDIGn.DecimalToString10(sumaC1_33);
+            dUnica.angajator.angajatorC1.C1_31 = decimalManager.DecimalToString10(sumaC1_31);
+            dUnica.angajator.angajatorC1.C1_32 = decimalManager.DecimalToString10(sumaC1_32);
+            dUnica.angajator.angajatorC1.C1_33 = decimalManager.DecimalToString10(sumaC1_33);
 
             totalC1_T = sumaC1_13 + sumaC1_23 + sumaC1_33;
 
-            dUnica.angajator.angajatorC1.C1_T1 = aISYO1VDIGn.DecimalToString10(totalC1_T1);
-            dUnica.angajator.angajatorC1.C1_T2 = aISYO1VDIGn.DecimalToString10(sumaC1_12 + sumaC1_22 + sumaC1_32);
-            dUnica.angajator.angajatorC1.C1_T = aISYO1VDIGn.DecimalToString10(totalC1_T);
+            dUnica.angajator.angajatorC1.C1_T1 = decimalManager.DecimalToString10(totalC1_T1);
+            dUnica.angajator.angajatorC1.C1_T2 = decimalManager.DecimalToString10(sumaC1_12 + sumaC1_22 + sumaC1_32);
+            dUnica.angajator.angajatorC1.C1_T = decimalManager.DecimalToString10(totalC1_T);
 
             //Conditii normale
             decimal cassRetainedDiffC11 = 5 * EduTables.Instance.TariiLunaCurenta.SalariulMediuPeEconomie * numarConditiiNormale;
@@ -415,9 +415,9 @@ namespace WinSal.Classes.Core.d_112.v2_21
             diferentaSuplimentara = Math.Min(cassRetainedDiffC13, diferentaSuplimentara) * procentCasConditiiSpeciale;
             diferentaSuplimentara = Math.Round(diferentaSuplimentara, MidpointRounding.AwayFromZero);
 
-            dUnica.angajator.angajatorC1.C1_T3 = aISYO1VDIGn.DecimalToString10(diferentaConditiiNormale + diferentaConditiiDeosebite + diferentaConditiiSpeciale + diferentaSuplimentara);
+            dUnica.angajator.angajatorC1.C1_T3 = decimalManager.DecimalToString10(diferentaConditiiNormale + diferentaConditiiDeosebite + diferentaConditiiSpeciale + diferentaSuplimentara);
 
-            totalAsigurat.C1_t3 = dUnica.angajator.angajatorC1 == null ? 0 : aISYO1VDIGn.DecimalParseExact(dUnica.angajator.angajatorC1.C1_T3);
+            totalAsigurat.C1_t3 = dUnica.angajator.angajatorC1 == null ? 0 : decimalManager.DecimalParseExact(dUnica.angajator.angajatorC1.C1_T3);
         }
     }
 }

@@ -14,46 +14,46 @@ namespace WinSal.Classes.Core.d_112.v2_21
             // C2_T6 is built from the C2_16, C2_26, C2_36, C2_46 and C2_56 values already on the
             // declaration, before the lines below overwrite C2_26 to C2_56 with the new arguments.
             // Moving this line below them would change the total.
-            declaratieUnica_2_21.angajator.angajatorC2.C2_T6 = aISYO1VDIGn.DecimalToString10(new decimal?((aISYO1VDIGn.DecimalParseExact(declaratieUnica_2_21.angajator.angajatorC2.C2_16) + aISYO1VDIGn.DecimalParseExact(declaratieUnica_2_21.angajator.angajatorC2.C2_26) + aISYO1VDIGn.DecimalParseExact(declaratieUnica_2_21.angajator.angajatorC2.C2_36) + aISYO1VDIGn.DecimalParseExact(declaratieUnica_2_21.angajator.angajatorC2.C2_46)) + aISYO1VDIGn.DecimalParseExact(declaratieUnica_2_21.angajator.angajatorC2.C2_56)));
-            aISYO1VDIGn.DecimalParseExact(declaratieUnica_2_21.angajator.angajatorC2.C2_T6);
+            declaratieUnica_2_21.angajator.angajatorC2.C2_T6 = decimalManager.DecimalToString10(new decimal?((decimalManager.DecimalParseExact(declaratieUnica_2_21.angajator.angajatorC2.C2_16) + decimalManager.DecimalParseExact(declaratieUnica_2_21.angajator.angajatorC2.C2_26) + decimalManager.DecimalParseExact(declaratieUnica_2_21.angajator.angajatorC2.C2_36) + decimalManager.DecimalParseExact(declaratieUnica_2_21.angajator.angajatorC2.C2_46)) + decimalManager.DecimalParseExact(declaratieUnica_2_21.angajator.angajatorC2.C2_56)));
+            decimalManager.DecimalParseExact(declaratieUnica_2_21.angajator.angajatorC2.C2_T6);
             // C2_10 and C2_140 both copy the formatted C2_T6 string, so all three always hold the
             // same text.
             declaratieUnica_2_21.angajator.angajatorC2.C2_10 = declaratieUnica_2_21.angajator.angajatorC2.C2_T6;
             declaratieUnica_2_21.angajator.angajatorC2.C2_140 = declaratieUnica_2_21.angajator.angajatorC2.C2_10;
-            declaratieUnica_2_21.angajator.angajatorC2.C2_21 = aISYO1VDIGn.DecimalToString10(new decimal?(decimal_21));
-            declaratieUnica_2_21.angajator.angajatorC2.C2_22 = aISYO1VDIGn.DecimalToString10(new decimal?(decimal_22));
-            declaratieUnica_2_21.angajator.angajatorC2.C2_24 = aISYO1VDIGn.DecimalToString10(new decimal?(decimal_24));
-            declaratieUnica_2_21.angajator.angajatorC2.C2_26 = aISYO1VDIGn.DecimalToString10(new decimal?(decimal_26));
-            declaratieUnica_2_21.angajator.angajatorC2.C2_31 = aISYO1VDIGn.DecimalToString10(new decimal?(decimal_31));
-            declaratieUnica_2_21.angajator.angajatorC2.C2_32 = aISYO1VDIGn.DecimalToString10(new decimal?(decimal_32));
-            declaratieUnica_2_21.angajator.angajatorC2.C2_34 = aISYO1VDIGn.DecimalToString10(new decimal?(decimal_34));
-            declaratieUnica_2_21.angajator.angajatorC2.C2_36 = aISYO1VDIGn.DecimalToString10(new decimal?(decimal_36));
-            declaratieUnica_2_21.angajator.angajatorC2.C2_41 = aISYO1VDIGn.DecimalToString10(new decimal?(decimal_41));
-            declaratieUnica_2_21.angajator.angajatorC2.C2_42 = aISYO1VDIGn.DecimalToString10(new decimal?(decimal_42));
-            declaratieUnica_2_21.angajator.angajatorC2.C2_44 = aISYO1VDIGn.DecimalToString10(new decimal?(decimal_44));
-            declaratieUnica_2_21.angajator.angajatorC2.C2_46 = aISYO1VDIGn.DecimalToString10(new decimal?(decimal_46));
-            declaratieUnica_2_21.angajator.angajatorC2.C2_51 = aISYO1VDIGn.DecimalToString10(new decimal?(decimal_51));
-            declaratieUnica_2_21.angajator.angajatorC2.C2_52 = aISYO1VDIGn.DecimalToString10(new decimal?(decimal_52));
-            declaratieUnica_2_21.angajator.angajatorC2.C2_54 = aISYO1VDIGn.DecimalToString10(new decimal?(decimal_54));
-            declaratieUnica_2_21.angajator.angajatorC2.C2_56 = aISYO1VDIGn.DecimalToString10(new decimal?(decimal_56));
+            declaratieUnica_2_21.angajator.angajatorC2.C2_21 = decimalManager.DecimalToString10(new decimal?(decimal_21));
+            declaratieUnica_2_21.angajator.angajatorC2.C2_22 = decimalManager.DecimalToString10(new decimal?(decimal_22));
+            declaratieUnica_2_21.angajator.angajatorC2.C2_24 = decimalManager.DecimalToString10(new decimal?(decimal_24));
+            declaratieUnica_2_21.angajator.angajatorC2.C2_26 = decimalManager.DecimalToString10(new decimal?(decimal_26));
+            declaratieUnica_2_21.angajator.angajatorC2.C2_31 = decimalManager.DecimalToString10(new decimal?(decimal_31));
+            declaratieUnica_2_21.angajator.angajatorC2.C2_32 = decimalManager.DecimalToString10(new decimal?(decimal_32));
+            declaratieUnica_2_21.angajator.angajatorC2.C2_34 = decimalManager.DecimalToString10(new decimal?(decimal_34));
+            declaratieUnica_2_21.angajator.angajatorC2.C2_36 = decimalManager.DecimalToString10(new decimal?(decimal_36));
+            declaratieUnica_2_21.angajator.angajatorC2.C2_41 = decimalManager.DecimalToString10(new decimal?(decimal_41));
+            declaratieUnica_2_21.angajator.angajatorC2.C2_42 = decimalManager.DecimalToString10(new decimal?(decimal_42));
+            declaratieUnica_2_21.angajator.angajatorC2.C2_44 = decimalManager.DecimalToString10(new decimal?(decimal_44));
+            declaratieUnica_2_21.angajator.angajatorC2.C2_46 = decimalManager.DecimalToString10(new decimal?(decimal_46));
+            declaratieUnica_2_21.angajator.angajatorC2.C2_51 = decimalManager.DecimalToString10(new decimal?(decimal_51));
+            declaratieUnica_2_21.angajator.angajatorC2.C2_52 = decimalManager.DecimalToString10(new decimal?(decimal_52));
+            declaratieUnica_2_21.angajator.angajatorC2.C2_54 = decimalManager.DecimalToString10(new decimal?(decimal_54));
+            declaratieUnica_2_21.angajator.angajatorC2.C2_56 = decimalManager.DecimalToString10(new decimal?(decimal_56));
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void SetAngajatorC3(DataMapper.TotaluriAsigurat_2_21 totaluriAsigurat_2_21, declaratieUnica_2_21 declaratieUnica_2_21)
         {
             // C3 totals are copied from the per-person accumulators filled in ProcessSectiuneaB3.
-            declaratieUnica_2_21.angajator.angajatorC3.C3_suma = aISYO1VDIGn.DecimalToString10(new decimal?(totaluriAsigurat_2_21.C3_suma));
-            declaratieUnica_2_21.angajator.angajatorC3.C3_total = aISYO1VDIGn.DecimalToString10(new decimal?(totaluriAsigurat_2_21.C3_total));
+            declaratieUnica_2_21.angajator.angajatorC3.C3_suma = decimalManager.DecimalToString10(new decimal?(totaluriAsigurat_2_21.C3_suma));
+            declaratieUnica_2_21.angajator.angajatorC3.C3_total = decimalManager.DecimalToString10(new decimal?(totaluriAsigurat_2_21.C3_total));
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void SetAngajatorC4(declaratieUnica_2_21 declaratieUnica_2_21, decimal decimal_C4, decimal decimal_E1)
         {
-            declaratieUnica_2_21.angajator.angajatorC4.C4_baza = aISYO1VDIGn.DecimalToString10(new decimal?(decimal_C4));
-            declaratieUnica_2_21.angajator.angajatorC4.C4_ct = aISYO1VDIGn.DecimalToString10(new decimal?(decimal_E1));
+            declaratieUnica_2_21.angajator.angajatorC4.C4_baza = decimalManager.DecimalToString10(new decimal?(decimal_C4));
+            declaratieUnica_2_21.angajator.angajatorC4.C4_ct = decimalManager.DecimalToString10(new decimal?(decimal_E1));
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void SetAngajatorD(declaratieUnica_2_21 declaratieUnica_2_21, decimal B11_13, decimal decimal_D2, decimal decimal_B11_3, decimal B11_1)
         {
-            declaratieUnica_2_21.angajator.angajatorD.D2 = aISYO1VDIGn.DecimalToString10(new decimal?(decimal_D2));
+            declaratieUnica_2_21.angajator.angajatorD.D2 = decimalManager.DecimalToString10(new decimal?(decimal_D2));
             // D3 is written as a double converted from the decimal sum, while the other fields are
             // written as formatted strings.
             declaratieUnica_2_21.angajator.angajatorD.D3 = Convert.ToDouble(decimal_B11_3);
@@ -61,8 +61,8 @@ namespace WinSal.Classes.Core.d_112.v2_21
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void SetAngajatorE1(DataMapper.TotaluriAsigurat_2_21 totaluriAsigurat_2_21, declaratieUnica_2_21 declaratieUnica_2_21, decimal decimal_F2, decimal decimal_B14, decimal decimal_13, decimal decimal_E1, decimal decimal_F1, decimal decimal_B13)
         {
-            declaratieUnica_2_21.angajator.angajatorE1.E1_venit = aISYO1VDIGn.DecimalToString10(new decimal?(decimal_E1));
-            declaratieUnica_2_21.angajator.angajatorE1.E1_baza = aISYO1VDIGn.DecimalToString10(new decimal?(decimal_F1));
+            declaratieUnica_2_21.angajator.angajatorE1.E1_venit = decimalManager.DecimalToString10(new decimal?(decimal_E1));
+            declaratieUnica_2_21.angajator.angajatorE1.E1_baza = decimalManager.DecimalToString10(new decimal?(decimal_F1));
             // decimal_13 * 5 * F2 is the numerator of the ratio. A zero F2 or decimal_13 makes
             // E1_ct 0.
             decimal d = decimal_13 * new decimal(5) * decimal_F2;
@@ -77,7 +77,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
             totaluriAsigurat_2_21.E1_ct = ((num2 <= decimal.One) ? Math.Round(num * num2, MidpointRounding.AwayFromZero) : Math.Round(num, MidpointRounding.AwayFromZero));
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static bool ProcessSectiuneaA(DataMapper.TotaluriAsigurat_2_21 totaluriAsigurat_2_21, ref decimal decimal_F2, ref decimal decimal_f1, ref decimal decimal_C4, ref int int_nrA, ref int int_nrB1, ref int int_nrC, DataMapper.AsiguratBrameTecItem_2_21 asiguratBrameTecItem_2_21)
+        private static bool ProcessSectiuneaA(DataMapper.TotaluriAsigurat_2_21 totaluriAsigurat_2_21, ref decimal decimal_F2, ref decimal decimal_f1, ref decimal decimal_C4, ref int int_nrA, ref int int_nrB1, ref int int_nrC, DataMapper.AsiguratEduSALItem_2_21 asiguratBrameTecItem_2_21)
         {
             // The return value tells the caller whether asigCI is "Pers". It is returned even when
             // section A is absent.
@@ -93,20 +93,20 @@ namespace WinSal.Classes.Core.d_112.v2_21
                 decimal num2 = Math.Round(DataClass.OutDeduceriOUG().SalariulMinimPeEconomie * num / (decimal)DataClass.OutSettings().NrZileLucratoare);
                 AsiguratAType a_ = asiguratBrameTecItem_2_21.A;
                 // This counts the person once for B1 when the A section has a positive A_14.
-                int_nrB1 += ((aISYO1VDIGn.DecimalParseExact(a_.A_14) > decimal.Zero) ? 1 : 0);
-                decimal_f1 += aISYO1VDIGn.DecimalParseExact(a_.A_13);
-                decimal num3 = aISYO1VDIGn.DecimalParseExact(a_.A_11);
+                int_nrB1 += ((decimalManager.DecimalParseExact(a_.A_14) > decimal.Zero) ? 1 : 0);
+                decimal_f1 += decimalManager.DecimalParseExact(a_.A_13);
+                decimal num3 = decimalManager.DecimalParseExact(a_.A_11);
                 // This counts the person toward nrA only for "Pens" persons whose A_2 is Item01
                 // and whose A_1 is in the listed code set.
                 int_nrA += ((asiguratBrameTecItem_2_21.Asigurat.asigSO == "Pens" && a_.A_2 == NrCrtConcediuOdihnaSType.Item01 && (a_.A_1 == "ORA_905" || a_.A_1 == "ORA_910" || a_.A_1 == "ORA_186" || a_.A_1 == "ORA_117" || a_.A_1 == "ORA_250" || a_.A_1 == "ORA_1133" || a_.A_1 == "ORA_1133_20210325" || a_.A_1 == "ORA_1133_T" || a_.A_1 == "ORA_1133_U" || a_.A_1 == "OUG217_2022" || a_.A_1 == "OUG217_2022_Int" || a_.A_1 == "OUG217_2022_Noapte" || a_.A_1 == "OUG217_2022_Wknd")) ? 1 : 0);
                 // F2 takes A_11 only for persons whose asigCI is "Pers", and never for the ORA_117
                 // code.
                 decimal_F2 += ((flag && a_.A_1 != "ORA_117") ? num3 : decimal.Zero);
-                totaluriAsigurat_2_21.Pensie += aISYO1VDIGn.DecimalParseExact(a_.A_14);
-                totaluriAsigurat_2_21.Sanatate += aISYO1VDIGn.DecimalParseExact(a_.A_12);
+                totaluriAsigurat_2_21.Pensie += decimalManager.DecimalParseExact(a_.A_14);
+                totaluriAsigurat_2_21.Sanatate += decimalManager.DecimalParseExact(a_.A_12);
                 totaluriAsigurat_2_21.Somaj += decimal.Zero;
-                decimal_C4 += aISYO1VDIGn.DecimalParseExact(a_.A_5);
-                totaluriAsigurat_2_21.C4_baza += aISYO1VDIGn.DecimalParseExact(a_.A_5);
+                decimal_C4 += decimalManager.DecimalParseExact(a_.A_5);
+                totaluriAsigurat_2_21.C4_baza += decimalManager.DecimalParseExact(a_.A_5);
                 bool flag2 = a_.A_1 == "ORA_905" || a_.A_1 == "ORA_250";
                 // flag3 is true when the person's id is missing from C1BYORPPhgg or maps to a
                 // count above 1. The prorated minimum floor below applies only when flag3 is
@@ -122,7 +122,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
             return flag;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static void ProcessSectiuneaB1(DataMapper.TotaluriAsigurat_2_21 totaluriAsigurat_2_21, decimal decimal_6, ref decimal decimal_F2, ref decimal decimal_12, ref decimal decimal_B13, ref decimal decimal_14, ref int int_nrB1, ref int int_nrC, DataMapper.AsiguratBrameTecItem_2_21 asiguratBrameTecItem_2_21, bool bool_8, out bool bool_0, out bool bool_3, out bool bool_7)
+        private static void ProcessSectiuneaB1(DataMapper.TotaluriAsigurat_2_21 totaluriAsigurat_2_21, decimal decimal_6, ref decimal decimal_F2, ref decimal decimal_12, ref decimal decimal_B13, ref decimal decimal_14, ref int int_nrB1, ref int int_nrC, DataMapper.AsiguratEduSALItem_2_21 asiguratBrameTecItem_2_21, bool bool_8, out bool bool_0, out bool bool_3, out bool bool_7)
         {
             // The out flags get their defaults first, so a person with no B1 rows returns bool_0 =
             // true and false for the others.
@@ -156,9 +156,9 @@ namespace WinSal.Classes.Core.d_112.v2_21
                     if (aSI2 != null)
                     {
                         decimal_F2 += decimal.Zero;
-                        decimal_12 += aISYO1VDIGn.DecimalParseExact(aSI2.B11_42);
-                        decimal_B13 += aISYO1VDIGn.DecimalParseExact(aSI2.B11_43);
-                        decimal num2 = aISYO1VDIGn.DecimalParseExact(aSI2.B11_3);
+                        decimal_12 += decimalManager.DecimalParseExact(aSI2.B11_42);
+                        decimal_B13 += decimalManager.DecimalParseExact(aSI2.B11_43);
+                        decimal num2 = decimalManager.DecimalParseExact(aSI2.B11_3);
                         // decimal_14 takes B11_3 only when bool_8 holds, the B1 code is neither
                         // ORA_223 nor ORA_117, and the B11 code is OUG158_2005.
                         decimal_14 += ((bool_8 && aSI.B1_1 != "ORA_223" && aSI.B1_1 != "ORA_117" && aSI2.B11_1 == "OUG158_2005") ? num2 : decimal.Zero);
@@ -174,79 +174,79 @@ namespace WinSal.Classes.Core.d_112.v2_21
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static void ProcessSectiuneaB2(ref decimal decimal_C1, ref decimal decimal_C1___144, ref decimal decimal_7, DataMapper.AsiguratBrameTecItem_2_21 asiguratBrameTecItem_2_21)
+        private static void ProcessSectiuneaB2(ref decimal decimal_C1, ref decimal decimal_C1___144, ref decimal decimal_7, DataMapper.AsiguratEduSALItem_2_21 asiguratBrameTecItem_2_21)
         {
             if (asiguratBrameTecItem_2_21.B2 != null)
             {
                 AsiguratB2Type b = asiguratBrameTecItem_2_21.B2;
-                decimal_C1 += aISYO1VDIGn.DecimalParseExact(b.B2_5);
-                decimal_C1___144 += aISYO1VDIGn.DecimalParseExact(b.B2_6);
-                decimal_7 += aISYO1VDIGn.DecimalParseExact(b.B2_7);
+                decimal_C1 += decimalManager.DecimalParseExact(b.B2_5);
+                decimal_C1___144 += decimalManager.DecimalParseExact(b.B2_6);
+                decimal_7 += decimalManager.DecimalParseExact(b.B2_7);
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static void ProcessSectiuneaB3(DataMapper.TotaluriAsigurat_2_21 totaluriAsigurat_2_21, decimal decimal_6, ref decimal decimal_f1, ref decimal decimal_12, ref decimal decimal_B13, ref decimal decimal_15, ref decimal decimal_17, DataMapper.AsiguratBrameTecItem_2_21 asiguratBrameTecItem_2_21, bool bool_3)
+        private static void ProcessSectiuneaB3(DataMapper.TotaluriAsigurat_2_21 totaluriAsigurat_2_21, decimal decimal_6, ref decimal decimal_f1, ref decimal decimal_12, ref decimal decimal_B13, ref decimal decimal_15, ref decimal decimal_17, DataMapper.AsiguratEduSALItem_2_21 asiguratBrameTecItem_2_21, bool bool_3)
         {
             if (asiguratBrameTecItem_2_21.B3 != null)
             {
                 AsiguratB3Type b = asiguratBrameTecItem_2_21.B3;
                 // The B3_7 amount goes to exactly one bucket. A positive B3_1 wins, then B3_2,
                 // then B3_3. If none is positive, it is added to no bucket.
-                if (aISYO1VDIGn.DecimalParseExact(b.B3_1) > decimal.Zero)
+                if (decimalManager.DecimalParseExact(b.B3_1) > decimal.Zero)
                 {
-                    decimal_12 += aISYO1VDIGn.DecimalParseExact(b.B3_7);
+                    decimal_12 += decimalManager.DecimalParseExact(b.B3_7);
                 }
                 else
                 {
-                    if (aISYO1VDIGn.DecimalParseExact(b.B3_2) > decimal.Zero)
+                    if (decimalManager.DecimalParseExact(b.B3_2) > decimal.Zero)
                     {
-                        decimal_B13 += aISYO1VDIGn.DecimalParseExact(b.B3_7);
+                        decimal_B13 += decimalManager.DecimalParseExact(b.B3_7);
                     }
-                    else if (aISYO1VDIGn.DecimalParseExact(b.B3_3) > decimal.Zero)
+                    else if (decimalManager.DecimalParseExact(b.B3_3) > decimal.Zero)
                     {
-                        decimal_15 += aISYO1VDIGn.DecimalParseExact(b.B3_7);
+                        decimal_15 += decimalManager.DecimalParseExact(b.B3_7);
                     }
                 }
                 // B3_9 feeds decimal_17 and C3_suma whatever branch was taken above. C3_total also
                 // adds B3_10.
-                decimal_17 += aISYO1VDIGn.DecimalParseExact(b.B3_9);
-                totaluriAsigurat_2_21.C3_suma += aISYO1VDIGn.DecimalParseExact(b.B3_9);
-                totaluriAsigurat_2_21.C3_total += aISYO1VDIGn.DecimalParseExact(b.B3_9) + aISYO1VDIGn.DecimalParseExact(b.B3_10);
-                decimal num = aISYO1VDIGn.DecimalParseExact(b.B3_12);
+                decimal_17 += decimalManager.DecimalParseExact(b.B3_9);
+                totaluriAsigurat_2_21.C3_suma += decimalManager.DecimalParseExact(b.B3_9);
+                totaluriAsigurat_2_21.C3_total += decimalManager.DecimalParseExact(b.B3_9) + decimalManager.DecimalParseExact(b.B3_10);
+                decimal num = decimalManager.DecimalParseExact(b.B3_12);
                 // B3_12 counts toward f1 only when bool_3 was set by the person's last B1 row. It
                 // is always added to ADatorat13.
                 decimal_f1 += (bool_3 ? num : decimal.Zero);
                 // This rounds half away from zero, unlike the default half-to-even Math.Round used
                 // elsewhere. Example: B3_6 = 3, decimal_6 = 4050 and a divisor of 21 give 578.57,
                 // which becomes 579.
-                totaluriAsigurat_2_21.ADatorat06 += Math.Round(aISYO1VDIGn.DecimalParseExact(b.B3_6) * decimal_6 / (decimal)iJVYOq1GYow, MidpointRounding.AwayFromZero);
+                totaluriAsigurat_2_21.ADatorat06 += Math.Round(decimalManager.DecimalParseExact(b.B3_6) * decimal_6 / (decimal)iJVYOq1GYow, MidpointRounding.AwayFromZero);
                 totaluriAsigurat_2_21.ADatorat13 += num;
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static void ProcessSectiuneaB4(DataMapper.TotaluriAsigurat_2_21 totaluriAsigurat_2_21, decimal decimal_6, ref decimal decimal_F2, ref decimal decimal_G2, ref decimal decimal_C4, ref int int_nrB4, ref int int_nrC, DataMapper.AsiguratBrameTecItem_2_21 asiguratBrameTecItem_2_21, bool bool_3, bool bool_4, bool bool_0, bool bool_7)
+        private static void ProcessSectiuneaB4(DataMapper.TotaluriAsigurat_2_21 totaluriAsigurat_2_21, decimal decimal_6, ref decimal decimal_F2, ref decimal decimal_G2, ref decimal decimal_C4, ref int int_nrB4, ref int int_nrC, DataMapper.AsiguratEduSALItem_2_21 asiguratBrameTecItem_2_21, bool bool_3, bool bool_4, bool bool_0, bool bool_7)
         {
             if (asiguratBrameTecItem_2_21.B4 != null)
             {
                 AsiguratB4Type b = asiguratBrameTecItem_2_21.B4;
                 // This counts toward nrB4 only when B4_8 is positive and bool_4 is set.
-                int_nrB4 += ((aISYO1VDIGn.DecimalParseExact(b.B4_8) > decimal.Zero && bool_4) ? 1 : 0);
-                decimal num = aISYO1VDIGn.DecimalParseExact(b.B4_5);
+                int_nrB4 += ((decimalManager.DecimalParseExact(b.B4_8) > decimal.Zero && bool_4) ? 1 : 0);
+                decimal num = decimalManager.DecimalParseExact(b.B4_5);
                 // B4_5 goes into F2 only when bool_3 holds, but always into ADatorat13.
                 decimal_F2 += (bool_3 ? num : decimal.Zero);
-                totaluriAsigurat_2_21.Pensie += aISYO1VDIGn.DecimalParseExact(b.B4_8);
-                totaluriAsigurat_2_21.Sanatate += aISYO1VDIGn.DecimalParseExact(b.B4_6);
-                decimal_C4 += aISYO1VDIGn.DecimalParseExact(b.B4_14);
-                totaluriAsigurat_2_21.C4_baza += aISYO1VDIGn.DecimalParseExact(b.B4_14);
+                totaluriAsigurat_2_21.Pensie += decimalManager.DecimalParseExact(b.B4_8);
+                totaluriAsigurat_2_21.Sanatate += decimalManager.DecimalParseExact(b.B4_6);
+                decimal_C4 += decimalManager.DecimalParseExact(b.B4_14);
+                totaluriAsigurat_2_21.C4_baza += decimalManager.DecimalParseExact(b.B4_14);
                 totaluriAsigurat_2_21.ADatorat13 += num;
-                decimal d = aISYO1VDIGn.DecimalParseExact(b.B4_2);
+                decimal d = decimalManager.DecimalParseExact(b.B4_2);
                 // This prorates decimal_6 by B4_2 days. Example: 4050 / 20 * 5 = 1012.5, and
                 // default rounding gives 1012.
                 decimal_G2 += Math.Round(decimal_6 / (decimal)DataClass.OutSettings().NrZileLucratoare * d);
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static void ProcessSectiuneaC(DataMapper.TotaluriAsigurat_2_21 totaluriAsigurat_2_21, decimal decimal_6, decimal decimal_7, ref decimal decimal_X2, ref decimal decimal_D2, ref decimal decimal_E2, ref decimal decimal_B13, ref decimal decimal_G2, ref decimal decimal_15, ref decimal decimal_17, ref decimal decimal_C17, DataMapper.AsiguratBrameTecItem_2_21 asiguratBrameTecItem_2_21)
+        private static void ProcessSectiuneaC(DataMapper.TotaluriAsigurat_2_21 totaluriAsigurat_2_21, decimal decimal_6, decimal decimal_7, ref decimal decimal_X2, ref decimal decimal_D2, ref decimal decimal_E2, ref decimal decimal_B13, ref decimal decimal_G2, ref decimal decimal_15, ref decimal decimal_17, ref decimal decimal_C17, DataMapper.AsiguratEduSALItem_2_21 asiguratBrameTecItem_2_21)
         {
             if (asiguratBrameTecItem_2_21.C != null)
             {
@@ -261,11 +261,11 @@ namespace WinSal.Classes.Core.d_112.v2_21
                     Int_asigTypeCSType.Item15
                 };
                 AsiguratCType c_ = asiguratBrameTecItem_2_21.C;
-                decimal num = aISYO1VDIGn.DecimalParseExact(c_.C_8);
-                decimal num2 = aISYO1VDIGn.DecimalParseExact(c_.C_4);
-                decimal num3 = aISYO1VDIGn.DecimalParseExact(c_.C_5);
-                totaluriAsigurat_2_21.Pensie += (array.Contains(c_.C_1) ? aISYO1VDIGn.DecimalParseExact(c_.C_11) : decimal.Zero);
-                totaluriAsigurat_2_21.Sanatate += ((c_.C_1 == Int_asigTypeCSType.Item14) ? aISYO1VDIGn.DecimalParseExact(c_.C_11) : decimal.Zero);
+                decimal num = decimalManager.DecimalParseExact(c_.C_8);
+                decimal num2 = decimalManager.DecimalParseExact(c_.C_4);
+                decimal num3 = decimalManager.DecimalParseExact(c_.C_5);
+                totaluriAsigurat_2_21.Pensie += (array.Contains(c_.C_1) ? decimalManager.DecimalParseExact(c_.C_11) : decimal.Zero);
+                totaluriAsigurat_2_21.Sanatate += ((c_.C_1 == Int_asigTypeCSType.Item14) ? decimalManager.DecimalParseExact(c_.C_11) : decimal.Zero);
                 decimal_X2 += (decimal)((asiguratBrameTecItem_2_21.Asigurat.asigSO == "Pens" && c_.C_1 == Int_asigTypeCSType.Item17) ? 1 : 0);
                 // This counts a "Pens"-insured person of type Item2 or Item11 only when C_8 + C_4
                 // is positive.
@@ -277,17 +277,17 @@ namespace WinSal.Classes.Core.d_112.v2_21
                 // 202.
                 if (c_.C_1 == Int_asigTypeCSType.Item2 || c_.C_1 == Int_asigTypeCSType.Item13 || c_.C_1 == Int_asigTypeCSType.Item14)
                 {
-                    decimal_G2 += ((c_.C_1 == Int_asigTypeCSType.Item15 || c_.C_1 == Int_asigTypeCSType.Item17) ? aISYO1VDIGn.DecimalParseExact(c_.C_19) : decimal.Zero);
+                    decimal_G2 += ((c_.C_1 == Int_asigTypeCSType.Item15 || c_.C_1 == Int_asigTypeCSType.Item17) ? decimalManager.DecimalParseExact(c_.C_19) : decimal.Zero);
                     decimal_15 += Math.Round(num3 * decimal_6 * decimal_7 / (decimal)DataClass.OutSettings().NrZileLucratoare);
                 }
                 // C_19 goes to decimal_17 for Item15 and to decimal_C17 for Item17, whatever the
                 // earlier branch did.
-                decimal_17 += ((c_.C_1 == Int_asigTypeCSType.Item15) ? aISYO1VDIGn.DecimalParseExact(c_.C_19) : decimal.Zero);
-                decimal_C17 += ((c_.C_1 == Int_asigTypeCSType.Item17) ? aISYO1VDIGn.DecimalParseExact(c_.C_19) : decimal.Zero);
+                decimal_17 += ((c_.C_1 == Int_asigTypeCSType.Item15) ? decimalManager.DecimalParseExact(c_.C_19) : decimal.Zero);
+                decimal_C17 += ((c_.C_1 == Int_asigTypeCSType.Item17) ? decimalManager.DecimalParseExact(c_.C_19) : decimal.Zero);
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static void ProcessSectiuneaD(declaratieUnica_2_21 declaratieUnica_2_21, IntManager pIntManager_0, ref decimal decimal_D2, ref decimal decimal_B11_3, ref decimal decimal_42, ref decimal decimal_44, ref decimal decimal_46, ref decimal decimal_R20, ref decimal decimal_R22, ref decimal decimal_R24, ref decimal decimal_R30, ref decimal decimal_R32, ref decimal decimal_R34, ref decimal decimal_R40, ref decimal decimal_R42, ref decimal decimal_R44, ref decimal decimal_R50, ref decimal decimal_R52, DataMapper.AsiguratBrameTecItem_2_21 asiguratBrameTecItem_2_21)
+        private static void ProcessSectiuneaD(declaratieUnica_2_21 declaratieUnica_2_21, IntManager pIntManager_0, ref decimal decimal_D2, ref decimal decimal_B11_3, ref decimal decimal_42, ref decimal decimal_44, ref decimal decimal_46, ref decimal decimal_R20, ref decimal decimal_R22, ref decimal decimal_R24, ref decimal decimal_R30, ref decimal decimal_R32, ref decimal decimal_R34, ref decimal decimal_R40, ref decimal decimal_R42, ref decimal decimal_R44, ref decimal decimal_R50, ref decimal decimal_R52, DataMapper.AsiguratEduSALItem_2_21 asiguratBrameTecItem_2_21)
         {
             if (asiguratBrameTecItem_2_21.D.Count <= 0)
             {
@@ -306,30 +306,30 @@ namespace WinSal.Classes.Core.d_112.v2_21
                     if (d_.D_9 == Str_codBoalaSType.Item07 || d_.D_9 == Str_codBoalaSType.Item10)
                     {
                         decimal_D2 += decimal.One;
-                        decimal_B11_3 += aISYO1VDIGn.DecimalParseExact(d_.D_16);
-                        decimal_42 += aISYO1VDIGn.DecimalParseExact(d_.D_15);
-                        decimal_44 += aISYO1VDIGn.DecimalParseExact(d_.D_21);
+                        decimal_B11_3 += decimalManager.DecimalParseExact(d_.D_16);
+                        decimal_42 += decimalManager.DecimalParseExact(d_.D_15);
+                        decimal_44 += decimalManager.DecimalParseExact(d_.D_21);
                     }
                     else if (d_.D_9 == Str_codBoalaSType.Item08)
                     {
                         decimal_46 += decimal.One;
-                        decimal_R20 += aISYO1VDIGn.DecimalParseExact(d_.D_16);
-                        decimal_R22 += aISYO1VDIGn.DecimalParseExact(d_.D_15);
-                        decimal_R24 += aISYO1VDIGn.DecimalParseExact(d_.D_21);
+                        decimal_R20 += decimalManager.DecimalParseExact(d_.D_16);
+                        decimal_R22 += decimalManager.DecimalParseExact(d_.D_15);
+                        decimal_R24 += decimalManager.DecimalParseExact(d_.D_21);
                     }
                     else if (d_.D_9 == Str_codBoalaSType.Item09)
                     {
                         decimal_R30 += decimal.One;
-                        decimal_R32 += aISYO1VDIGn.DecimalParseExact(d_.D_16);
-                        decimal_R34 += aISYO1VDIGn.DecimalParseExact(d_.D_15);
-                        decimal_R40 += aISYO1VDIGn.DecimalParseExact(d_.D_21);
+                        decimal_R32 += decimalManager.DecimalParseExact(d_.D_16);
+                        decimal_R34 += decimalManager.DecimalParseExact(d_.D_15);
+                        decimal_R40 += decimalManager.DecimalParseExact(d_.D_21);
                     }
                     else if (d_.D_9 == Str_codBoalaSType.Item15)
                     {
                         decimal_R42 += decimal.One;
-                        decimal_R44 += aISYO1VDIGn.DecimalParseExact(d_.D_16);
-                        decimal_R50 += aISYO1VDIGn.DecimalParseExact(d_.D_15);
-                        decimal_R52 += aISYO1VDIGn.DecimalParseExact(d_.D_21);
+                        decimal_R44 += decimalManager.DecimalParseExact(d_.D_16);
+                        decimal_R50 += decimalManager.DecimalParseExact(d_.D_15);
+                        decimal_R52 += decimalManager.DecimalParseExact(d_.D_21);
                     }
                 }
             }

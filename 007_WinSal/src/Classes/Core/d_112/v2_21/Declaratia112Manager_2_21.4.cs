@@ -36,7 +36,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
             C1BYORPPhgg = new Dictionary<int, int>();
             // Stays 0 when the calendar lookup returns null or no working days for the month.
             iJVYOq1GYow = 0;
-            aISYO1VDIGn = new Compute.DecimalManager(LocalSession.RoundingDecimals);
+            decimalManager = new Compute.DecimalManager(LocalSession.RoundingDecimals);
             DateTime dateTime = LocalSession.SessionAgent.LunaAn;
             int year = dateTime.Year;
             dateTime = LocalSession.SessionAgent.LunaAn;

@@ -47,15 +47,15 @@ namespace WinSal.Classes.Core.d_112.v2_21
 
             AsiguratB3Type itemB3 = new AsiguratB3Type
             {
-                B3_1 = aISYO1VDIGn.DecimalToString10(zileCMI),
-                B3_2 = aISYO1VDIGn.DecimalToString10(zileCMIAccident),
-                B3_3 = aISYO1VDIGn.DecimalToString10(proLuna),
-                B3_4 = aISYO1VDIGn.DecimalToString10(detaliu.ZileFAAMBP),
+                B3_1 = decimalManager.DecimalToString10(zileCMI),
+                B3_2 = decimalManager.DecimalToString10(zileCMIAccident),
+                B3_3 = decimalManager.DecimalToString10(proLuna),
+                B3_4 = decimalManager.DecimalToString10(detaliu.ZileFAAMBP),
                 B3_5 = "4021",
-                B3_6 = aISYO1VDIGn.DecimalToString10(detaliu.TotalZileFNUASS),
-                B3_7 = aISYO1VDIGn.DecimalToString10(detaliu.IndemnizatieFNUASS.Value + detaliu.IndemnizatieFdSalariiFNUASS.Value),
-                B3_8 = aISYO1VDIGn.DecimalToString10(detaliu.ZileFAAMBP + detaliu.ZileFdSalFAMBP),
-                B3_9 = aISYO1VDIGn.DecimalToString10(detaliu.IndemnizatieFAAMBP.Value),
+                B3_6 = decimalManager.DecimalToString10(detaliu.TotalZileFNUASS),
+                B3_7 = decimalManager.DecimalToString10(detaliu.IndemnizatieFNUASS.Value + detaliu.IndemnizatieFdSalariiFNUASS.Value),
+                B3_8 = decimalManager.DecimalToString10(detaliu.ZileFAAMBP + detaliu.ZileFdSalFAMBP),
+                B3_9 = decimalManager.DecimalToString10(detaliu.IndemnizatieFAAMBP.Value),
             };
 
             decimal indemLuna = 0;
@@ -70,11 +70,11 @@ namespace WinSal.Classes.Core.d_112.v2_21
                 indemProLuna = indemProLuna + (item.TipCM == 1 ? item.IndemnnizatieFdSalarii ?? 0 : 0);
             }
 
-            itemB3.B3_10 = aISYO1VDIGn.DecimalToString10(indemLuna);
+            itemB3.B3_10 = decimalManager.DecimalToString10(indemLuna);
             // B3_11 is the FAAMBP allowance plus indemLuna. For example, 120 + 80 gives 200.
-            itemB3.B3_11 = aISYO1VDIGn.DecimalToString10(indemAccident + indemLuna);
-            itemB3.B3_12 = aISYO1VDIGn.DecimalToString10(indemProLuna);
-            itemB3.B3_13 = aISYO1VDIGn.DecimalToString10(detaliu.IndemnizatieFNUASS ?? 0);
+            itemB3.B3_11 = decimalManager.DecimalToString10(indemAccident + indemLuna);
+            itemB3.B3_12 = decimalManager.DecimalToString10(indemProLuna);
+            itemB3.B3_13 = decimalManager.DecimalToString10(detaliu.IndemnizatieFNUASS ?? 0);
 
             return itemB3;
         }
@@ -106,11 +106,11 @@ namespace WinSal.Classes.Core.d_112.v2_21
             // sections must be filled before this call.
             AsiguratB4Type itemB4 = new AsiguratB4Type();
 
-            decimal bazaCassStat = aISYO1VDIGn.DecimalParseExact(itemB2.B2_5);
-            decimal bazaCassAngajator = aISYO1VDIGn.DecimalParseExact(itemB2.B2_6);
-            decimal bazaCassAngajat = aISYO1VDIGn.DecimalParseExact(itemB2.B2_7);
+            decimal bazaCassStat = decimalManager.DecimalParseExact(itemB2.B2_5);
+            decimal bazaCassAngajator = decimalManager.DecimalParseExact(itemB2.B2_6);
+            decimal bazaCassAngajat = decimalManager.DecimalParseExact(itemB2.B2_7);
 
-            decimal bazaIntersticiu = aISYO1VDIGn.DecimalParseExact(itemB3.B3_6);
+            decimal bazaIntersticiu = decimalManager.DecimalParseExact(itemB3.B3_6);
             decimal sumaCASIntersiti = decimal.Zero;
             decimal totalIntersitiu = 0;
             decimal sumaSomaj = decimal.Zero;
@@ -124,9 +124,9 @@ namespace WinSal.Classes.Core.d_112.v2_21
                 // every match, but baza keeps only the B1_5 of the last match.
                 if (itemB1[i].B1_1 == "CicSomajInt" || itemB1[i].B1_1 == "SlarijatSomaj")
                 {
-                    decimal numarZileCalculate = aISYO1VDIGn.DecimalParseExact(itemB1[i].B1_10);
+                    decimal numarZileCalculate = decimalManager.DecimalParseExact(itemB1[i].B1_10);
 
-                    sumaCASIntersiti = sumaCASIntersiti + aISYO1VDIGn.DecimalParseExact(itemB1[i].B1_9);
+                    sumaCASIntersiti = sumaCASIntersiti + decimalManager.DecimalParseExact(itemB1[i].B1_9);
 
                     totalIntersitiu = totalIntersitiu + numarZileCalculate;
 
@@ -141,20 +141,20 @@ namespace WinSal.Classes.Core.d_112.v2_21
                     }
 
                     sumaSomaj = Math.Round(sumaSomaj, MidpointRounding.AwayFromZero);
-                    baza = aISYO1VDIGn.DecimalParseExact(itemB1[i].B1_5);
+                    baza = decimalManager.DecimalParseExact(itemB1[i].B1_5);
                 }
             }
 
-            decimal sumaCass = aISYO1VDIGn.DecimalParseExact(itemB2.B2_2) + aISYO1VDIGn.DecimalParseExact(itemB2.B2_3) + aISYO1VDIGn.DecimalParseExact(itemB2.B2_4);
+            decimal sumaCass = decimalManager.DecimalParseExact(itemB2.B2_2) + decimalManager.DecimalParseExact(itemB2.B2_3) + decimalManager.DecimalParseExact(itemB2.B2_4);
             // Despite its name, totalZileIntersiti is the sum of the three CASS bases B2_5, B2_6
             // and B2_7, the same inputs used by procentCas.
-            totalZileIntersiti = totalZileIntersiti + aISYO1VDIGn.DecimalParseExact(itemB2.B2_5) + aISYO1VDIGn.DecimalParseExact(itemB2.B2_6) + aISYO1VDIGn.DecimalParseExact(itemB2.B2_7);
-            totalIndemnizatie = totalIndemnizatie + aISYO1VDIGn.DecimalParseExact(itemB3.B3_7);
+            totalZileIntersiti = totalZileIntersiti + decimalManager.DecimalParseExact(itemB2.B2_5) + decimalManager.DecimalParseExact(itemB2.B2_6) + decimalManager.DecimalParseExact(itemB2.B2_7);
+            totalIndemnizatie = totalIndemnizatie + decimalManager.DecimalParseExact(itemB3.B3_7);
 
-            itemB4.B4_1 = aISYO1VDIGn.DecimalToString10(sumaCass);
-            itemB4.B4_2 = aISYO1VDIGn.DecimalToString10(sumaCASIntersiti);
-            itemB4.B4_3 = aISYO1VDIGn.DecimalToString10(totalIntersitiu);
-            itemB4.B4_5 = aISYO1VDIGn.DecimalToString10(totalZileIntersiti);
+            itemB4.B4_1 = decimalManager.DecimalToString10(sumaCass);
+            itemB4.B4_2 = decimalManager.DecimalToString10(sumaCASIntersiti);
+            itemB4.B4_3 = decimalManager.DecimalToString10(totalIntersitiu);
+            itemB4.B4_5 = decimalManager.DecimalToString10(totalZileIntersiti);
 
             // Health is the percentage applied to the B2 bases. The capped difference is then
             // added from the same person's row with IdNomSursaFinantare 0. The break means only
@@ -179,8 +179,8 @@ namespace WinSal.Classes.Core.d_112.v2_21
                 sumaSanatate = 1;
             }
 
-            itemB4.B4_6 = aISYO1VDIGn.DecimalToString10(Math.Round(sumaSanatate, MidpointRounding.AwayFromZero));
-            itemB4.B4_7 = aISYO1VDIGn.DecimalToString10(totalZileIntersiti + totalIndemnizatie);
+            itemB4.B4_6 = decimalManager.DecimalToString10(Math.Round(sumaSanatate, MidpointRounding.AwayFromZero));
+            itemB4.B4_7 = decimalManager.DecimalToString10(totalZileIntersiti + totalIndemnizatie);
             decimal procentCas = (bazaCassStat + bazaCassAngajator + bazaCassAngajat) * Client.TConfigCalcul.GetSingleRow().ProcentCAS;
             decimal procentCasIntersitiu = totalIndemnizatie * Client.TConfigCalcul.GetSingleRow().ProcentCAS;
             // This cap scales a fixed amount by the share of working days covered. For example,
@@ -276,15 +276,15 @@ namespace WinSal.Classes.Core.d_112.v2_21
             // CAS is added, and the below-1 floor is not applied.
             if (isCMCU)
             {
-                itemB4.B4_8 = aISYO1VDIGn.DecimalToString10(Math.Round(sumaPensie, MidpointRounding.AwayFromZero));
+                itemB4.B4_8 = decimalManager.DecimalToString10(Math.Round(sumaPensie, MidpointRounding.AwayFromZero));
             }
             else
             {
-                itemB4.B4_8 = aISYO1VDIGn.DecimalToString10(Math.Round(procentCas + procentCasIntersitiu + sumaPensiePlafonat, MidpointRounding.AwayFromZero));
+                itemB4.B4_8 = decimalManager.DecimalToString10(Math.Round(procentCas + procentCasIntersitiu + sumaPensiePlafonat, MidpointRounding.AwayFromZero));
             }
 
             // B4_14 is the B1_5 base of the last matching B1 entry, or 0 when none matched.
-            itemB4.B4_14 = aISYO1VDIGn.DecimalToString10(baza);
+            itemB4.B4_14 = decimalManager.DecimalToString10(baza);
             return itemB4;
         }
 

@@ -142,9 +142,9 @@ private static void CompleteazaC2DinAsiguratD(
             string categorie = ((int)asiguratD.D_9 + 1).ToString();
             int valD16 = intManager.IntParseExact(asiguratD.D_16);
             int valD15 = intManager.IntParseExact(asiguratD.D_15);
-            decimal valD21 = ufZYqkwOrWf.DecimalParseExact(asiguratD.D_21);
-            decimal valD20 = ufZYqkwOrWf.DecimalParseExact(asiguratD.D_20);
-            decimal valD14 = ufZYqkwOrWf.DecimalParseExact(asiguratD.D_14);
+            decimal valD21 = decimalManager.DecimalParseExact(asiguratD.D_21);
+            decimal valD20 = decimalManager.DecimalParseExact(asiguratD.D_20);
+            decimal valD14 = decimalManager.DecimalParseExact(asiguratD.D_14);
 
             // Only the first category receives C2_13, C2_15 and the D_14/D_20 values, and the
             // second category adds no count row. A category in no set is ignored.
@@ -156,35 +156,35 @@ private static void CompleteazaC2DinAsiguratD(
                 // the next asigurat.
                 dUnica.angajator.angajatorC2.C2_13 = ((decimal)intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_13) + valD14).ToString();
                 dUnica.angajator.angajatorC2.C2_14 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_14) + valD15).ToString();
-                dUnica.angajator.angajatorC2.C2_15 = ufZYqkwOrWf.DecimalToString10(ufZYqkwOrWf.DecimalParseExact(dUnica.angajator.angajatorC2.C2_15) + valD20);
-                dUnica.angajator.angajatorC2.C2_16 = ufZYqkwOrWf.DecimalToString10(ufZYqkwOrWf.DecimalParseExact(dUnica.angajator.angajatorC2.C2_16) + valD21);
+                dUnica.angajator.angajatorC2.C2_15 = decimalManager.DecimalToString10(decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_15) + valD20);
+                dUnica.angajator.angajatorC2.C2_16 = decimalManager.DecimalToString10(decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_16) + valD21);
             }
             else if (nkPYqpy76fD.Contains(categorie))
             {
                 dUnica.angajator.angajatorC2.C2_22 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_22) + valD16).ToString();
                 dUnica.angajator.angajatorC2.C2_24 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_24) + valD15).ToString();
-                dUnica.angajator.angajatorC2.C2_26 = ufZYqkwOrWf.DecimalToString10(ufZYqkwOrWf.DecimalParseExact(dUnica.angajator.angajatorC2.C2_26) + valD21);
+                dUnica.angajator.angajatorC2.C2_26 = decimalManager.DecimalToString10(decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_26) + valD21);
             }
             else if (UeGYq9e4Vsc.Contains(categorie))
             {
                 dUnica.angajator.angajatorC2.C2_31 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_31) + 1).ToString();
                 dUnica.angajator.angajatorC2.C2_32 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_32) + valD16).ToString();
                 dUnica.angajator.angajatorC2.C2_34 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_34) + valD15).ToString();
-                dUnica.angajator.angajatorC2.C2_36 = ufZYqkwOrWf.DecimalToString10(ufZYqkwOrWf.DecimalParseExact(dUnica.angajator.angajatorC2.C2_36) + valD21);
+                dUnica.angajator.angajatorC2.C2_36 = decimalManager.DecimalToString10(decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_36) + valD21);
             }
             else if (DFYYqMqwT20.Contains(categorie))
             {
                 dUnica.angajator.angajatorC2.C2_41 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_41) + 1).ToString();
                 dUnica.angajator.angajatorC2.C2_42 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_42) + valD16).ToString();
                 dUnica.angajator.angajatorC2.C2_44 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_44) + valD15).ToString();
-                dUnica.angajator.angajatorC2.C2_46 = ufZYqkwOrWf.DecimalToString10(ufZYqkwOrWf.DecimalParseExact(dUnica.angajator.angajatorC2.C2_46) + valD21);
+                dUnica.angajator.angajatorC2.C2_46 = decimalManager.DecimalToString10(decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_46) + valD21);
             }
             else if (zFvYqDuMqTI.Contains(categorie))
             {
                 dUnica.angajator.angajatorC2.C2_51 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_51) + 1).ToString();
                 dUnica.angajator.angajatorC2.C2_52 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_52) + valD16).ToString();
                 dUnica.angajator.angajatorC2.C2_54 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_54) + valD15).ToString();
-                dUnica.angajator.angajatorC2.C2_56 = ufZYqkwOrWf.DecimalToString10(ufZYqkwOrWf.DecimalParseExact(dUnica.angajator.angajatorC2.C2_56) + valD21);
+                dUnica.angajator.angajatorC2.C2_56 = decimalManager.DecimalToString10(decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_56) + valD21);
             }
         }
 
@@ -205,7 +205,7 @@ private static void CompleteazaC2DinAsiguratD(
             // overwritten with the count.
             if (ajutoareDeces.Count > 0)
             {
-                dUnica.angajator.angajatorC3.C3_suma = ufZYqkwOrWf.DecimalToString10((decimal)ajutoareDeces.Count);
+                dUnica.angajator.angajatorC3.C3_suma = decimalManager.DecimalToString10((decimal)ajutoareDeces.Count);
             }
         }
         #region Completeaza anexa 1 si 1.1
@@ -293,9 +293,9 @@ private static void CompleteazaC2DinAsiguratD(
             // These reads require that angajatorC3 was already filled, through
             // CompleteazaC3DinCertificateMedicale, before this method runs. The null check on the
             // next line comes after C3 has already been dereferenced here.
-            totalAsigurat.C3_13 = ufZYqkwOrWf.DecimalParseExact(dUnica.angajator.angajatorC3.C3_13);
-            totalAsigurat.C3_14 = ufZYqkwOrWf.DecimalParseExact(dUnica.angajator.angajatorC3.C3_14);
-            totalAsigurat.C3_aj_suma = dUnica.angajator.angajatorC3 == null ? 0 : ufZYqkwOrWf.DecimalParseExact(dUnica.angajator.angajatorC3.C3_suma);
+            totalAsigurat.C3_13 = decimalManager.DecimalParseExact(dUnica.angajator.angajatorC3.C3_13);
+            totalAsigurat.C3_14 = decimalManager.DecimalParseExact(dUnica.angajator.angajatorC3.C3_14);
+            totalAsigurat.C3_aj_suma = dUnica.angajator.angajatorC3 == null ? 0 : decimalManager.DecimalParseExact(dUnica.angajator.angajatorC3.C3_suma);
             zxtYqY9olX2(totalAsigurat, dUnica);
 
             #region calcul pontaj Anexa 11 romanian
@@ -323,7 +323,7 @@ private static void CompleteazaC2DinAsiguratD(
             // rounding used elsewhere. For example 12.5 rounds to 12.
             totalAsigurat.ADatorat24 = Math.Round(totalAsigurat.C3_14 * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentSanatate) +
                                             Math.Round(totalAsigurat.E3_14 * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentSanatate);
-            dUnica.angajator.angajatorC1.C1_5 = ufZYqkwOrWf.DecimalToString10(c1_5);
+            dUnica.angajator.angajatorC1.C1_5 = decimalManager.DecimalToString10(c1_5);
             // The fund share is rounded separately on C3_14 and E3_14 before adding, so each part
             // rounds on its own.
             var c3_suma = totalAsigurat.C3_suma +
@@ -334,7 +334,7 @@ private static void CompleteazaC2DinAsiguratD(
             // The amount is clamped at 0, so when ADatorat06 exceeds the sum, C1_7 is 0 rather
             // than negative.
             c3_suma = (c3_suma > totalAsigurat.ADatorat06) ? (c3_suma - totalAsigurat.ADatorat06) : 0;
-            dUnica.angajator.angajatorC1.C1_7 = ufZYqkwOrWf.DecimalToString10(c3_suma);
+            dUnica.angajator.angajatorC1.C1_7 = decimalManager.DecimalToString10(c3_suma);
             #endregion
             #endregion
         }
@@ -361,10 +361,10 @@ private static decimal CompleteazaSectiuneaB(
             dUnica.angajator.angajatorB.B_cnp = nrCnp.ToString();
             dUnica.angajator.angajatorB.B_sanatate = nrSanatate.ToString();
             dUnica.angajator.angajatorB.B_pensie = nrPensie.ToString();
-            dUnica.angajator.angajatorB.B_brutSalarii = ufZYqkwOrWf.DecimalToString10(brutSalarii);
+            dUnica.angajator.angajatorB.B_brutSalarii = decimalManager.DecimalToString10(brutSalarii);
             // The salary count is written through the decimal formatter, so it follows the same
             // string format as the amounts.
-            dUnica.angajator.angajatorB.B_sal = ufZYqkwOrWf.DecimalToString10(nrSalarii);
+            dUnica.angajator.angajatorB.B_sal = decimalManager.DecimalToString10(nrSalarii);
 
             return brutSalarii;
         }
@@ -445,22 +445,22 @@ private static void CompleteazaSectiuneaC1(
                 }
             }
 
-            dUnica.angajator.angajatorC1.C1_11 = ufZYqkwOrWf.DecimalToString10(c1_11);
-            dUnica.angajator.angajatorC1.C1_12 = ufZYqkwOrWf.DecimalToString10(c1_12);
-            dUnica.angajator.angajatorC1.C1_13 = ufZYqkwOrWf.DecimalToString10(c1_13);
+            dUnica.angajator.angajatorC1.C1_11 = decimalManager.DecimalToString10(c1_11);
+            dUnica.angajator.angajatorC1.C1_12 = decimalManager.DecimalToString10(c1_12);
+            dUnica.angajator.angajatorC1.C1_13 = decimalManager.DecimalToString10(c1_13);
             // totalT1 and totalT are returned to the caller, which uses them in the ADatorat06
             // formula.
             totalT1 = c1_11 + c1_21 + c1_31;
-            dUnica.angajator.angajatorC1.C1_21 = ufZYqkwOrWf.DecimalToString10(c1_21);
-            dUnica.angajator.angajatorC1.C1_22 = ufZYqkwOrWf.DecimalToString10(c1_22);
-            dUnica.angajator.angajatorC1.C1_23 = ufZYqkwOrWf.DecimalToString10(c1_23);
-            dUnica.angajator.angajatorC1.C1_31 = ufZYqkwOrWf.DecimalToString10(c1_31);
-            dUnica.angajator.angajatorC1.C1_32 = ufZYqkwOrWf.DecimalToString10(c1_32);
-            dUnica.angajator.angajatorC1.C1_33 = ufZYqkwOrWf.DecimalToString10(c1_33);
+            dUnica.angajator.angajatorC1.C1_21 = decimalManager.DecimalToString10(c1_21);
+            dUnica.angajator.angajatorC1.C1_22 = decimalManager.DecimalToString10(c1_22);
+            dUnica.angajator.angajatorC1.C1_23 = decimalManager.DecimalToString10(c1_23);
+            dUnica.angajator.angajatorC1.C1_31 = decimalManager.DecimalToString10(c1_31);
+            dUnica.angajator.angajatorC1.C1_32 = decimalManager.DecimalToString10(c1_32);
+            dUnica.angajator.angajatorC1.C1_33 = decimalManager.DecimalToString10(c1_33);
             totalT = c1_13 + c1_23 + c1_33;
-            dUnica.angajator.angajatorC1.C1_T1 = ufZYqkwOrWf.DecimalToString10(totalT1);
-            dUnica.angajator.angajatorC1.C1_T2 = ufZYqkwOrWf.DecimalToString10(c1_12 + c1_22 + c1_32);
-            dUnica.angajator.angajatorC1.C1_T = ufZYqkwOrWf.DecimalToString10(totalT);
+            dUnica.angajator.angajatorC1.C1_T1 = decimalManager.DecimalToString10(totalT1);
+            dUnica.angajator.angajatorC1.C1_T2 = decimalManager.DecimalToString10(c1_12 + c1_22 + c1_32);
+            dUnica.angajator.angajatorC1.C1_T = decimalManager.DecimalToString10(totalT);
 
             // The cap is 5 average wages times the headcount passed in, applied before the
             // percentage. With 0 insured the cap is 0, so al5 becomes 0 whatever the sums are.
@@ -494,11 +494,11 @@ private static void CompleteazaSectiuneaC1(
 
             // C1_T3 sums the four separately rounded amounts, so it can differ by a unit from
             // rounding the total once.
-            dUnica.angajator.angajatorC1.C1_T3 = ufZYqkwOrWf.DecimalToString10(al5 + al15 + al25 + al25_cond_deosebita);
+            dUnica.angajator.angajatorC1.C1_T3 = decimalManager.DecimalToString10(al5 + al15 + al25 + al25_cond_deosebita);
 
             // The total is re-read from the string just written, so it carries the same formatting
             // as the declaration field.
-            totalAsigurat.C1_t3 = dUnica.angajator.angajatorC1 == null ? 0 : ufZYqkwOrWf.DecimalParseExact(dUnica.angajator.angajatorC1.C1_T3);
+            totalAsigurat.C1_t3 = dUnica.angajator.angajatorC1 == null ? 0 : decimalManager.DecimalParseExact(dUnica.angajator.angajatorC1.C1_T3);
         }
 
         #endregion

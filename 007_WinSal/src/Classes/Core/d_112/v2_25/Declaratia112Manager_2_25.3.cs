@@ -17,54 +17,54 @@ private static void CreateAngajatorC2(declaratieUnica_2_25 declaratie, decimal r
     // C2_T6 is summed from the C2_16/26/36/46/56 values already on the declaration, before the
     // parameters below overwrite C2_26, C2_36, C2_46 and C2_56. Moving this line after those
     // assignments would change the total to use the new values.
-    declaratie.angajator.angajatorC2.C2_T6 = ufZYqkwOrWf.DecimalToString10(ufZYqkwOrWf.DecimalParseExact(declaratie.angajator.angajatorC2.C2_16) + ufZYqkwOrWf.DecimalParseExact(declaratie.angajator.angajatorC2.C2_26) + ufZYqkwOrWf.DecimalParseExact(declaratie.angajator.angajatorC2.C2_36) + ufZYqkwOrWf.DecimalParseExact(declaratie.angajator.angajatorC2.C2_46) + ufZYqkwOrWf.DecimalParseExact(declaratie.angajator.angajatorC2.C2_56));
+    declaratie.angajator.angajatorC2.C2_T6 = decimalManager.DecimalToString10(decimalManager.DecimalParseExact(declaratie.angajator.angajatorC2.C2_16) + decimalManager.DecimalParseExact(declaratie.angajator.angajatorC2.C2_26) + decimalManager.DecimalParseExact(declaratie.angajator.angajatorC2.C2_36) + decimalManager.DecimalParseExact(declaratie.angajator.angajatorC2.C2_46) + decimalManager.DecimalParseExact(declaratie.angajator.angajatorC2.C2_56));
     // C2_10 and C2_140 receive the same total as C2_T6, so all three always match when the method
     // returns.
     declaratie.angajator.angajatorC2.C2_10 = declaratie.angajator.angajatorC2.C2_T6;
     declaratie.angajator.angajatorC2.C2_140 = declaratie.angajator.angajatorC2.C2_10;
-    declaratie.angajator.angajatorC2.C2_22 = ufZYqkwOrWf.DecimalToString10(c2_22);
-    declaratie.angajator.angajatorC2.C2_24 = ufZYqkwOrWf.DecimalToString10(c2_24);
-    declaratie.angajator.angajatorC2.C2_26 = ufZYqkwOrWf.DecimalToString10(c2_26);
-    declaratie.angajator.angajatorC2.C2_31 = ufZYqkwOrWf.DecimalToString10(c2_31);
-    declaratie.angajator.angajatorC2.C2_32 = ufZYqkwOrWf.DecimalToString10(c2_32);
-    declaratie.angajator.angajatorC2.C2_34 = ufZYqkwOrWf.DecimalToString10(c2_34);
-    declaratie.angajator.angajatorC2.C2_36 = ufZYqkwOrWf.DecimalToString10(c2_36);
-    declaratie.angajator.angajatorC2.C2_41 = ufZYqkwOrWf.DecimalToString10(c2_41);
-    declaratie.angajator.angajatorC2.C2_42 = ufZYqkwOrWf.DecimalToString10(c2_42);
-    declaratie.angajator.angajatorC2.C2_44 = ufZYqkwOrWf.DecimalToString10(c2_44);
-    declaratie.angajator.angajatorC2.C2_46 = ufZYqkwOrWf.DecimalToString10(c2_46);
-    declaratie.angajator.angajatorC2.C2_51 = ufZYqkwOrWf.DecimalToString10(c2_51);
-    declaratie.angajator.angajatorC2.C2_52 = ufZYqkwOrWf.DecimalToString10(c2_52);
-    declaratie.angajator.angajatorC2.C2_54 = ufZYqkwOrWf.DecimalToString10(c2_54);
-    declaratie.angajator.angajatorC2.C2_56 = ufZYqkwOrWf.DecimalToString10(c2_56);
+    declaratie.angajator.angajatorC2.C2_22 = decimalManager.DecimalToString10(c2_22);
+    declaratie.angajator.angajatorC2.C2_24 = decimalManager.DecimalToString10(c2_24);
+    declaratie.angajator.angajatorC2.C2_26 = decimalManager.DecimalToString10(c2_26);
+    declaratie.angajator.angajatorC2.C2_31 = decimalManager.DecimalToString10(c2_31);
+    declaratie.angajator.angajatorC2.C2_32 = decimalManager.DecimalToString10(c2_32);
+    declaratie.angajator.angajatorC2.C2_34 = decimalManager.DecimalToString10(c2_34);
+    declaratie.angajator.angajatorC2.C2_36 = decimalManager.DecimalToString10(c2_36);
+    declaratie.angajator.angajatorC2.C2_41 = decimalManager.DecimalToString10(c2_41);
+    declaratie.angajator.angajatorC2.C2_42 = decimalManager.DecimalToString10(c2_42);
+    declaratie.angajator.angajatorC2.C2_44 = decimalManager.DecimalToString10(c2_44);
+    declaratie.angajator.angajatorC2.C2_46 = decimalManager.DecimalToString10(c2_46);
+    declaratie.angajator.angajatorC2.C2_51 = decimalManager.DecimalToString10(c2_51);
+    declaratie.angajator.angajatorC2.C2_52 = decimalManager.DecimalToString10(c2_52);
+    declaratie.angajator.angajatorC2.C2_54 = decimalManager.DecimalToString10(c2_54);
+    declaratie.angajator.angajatorC2.C2_56 = decimalManager.DecimalToString10(c2_56);
 }
 
 [MethodImpl(MethodImplOptions.NoInlining)]
 private static void CreateAngajatorC3(DataMapper.TotaluriAsigurat_2_25 tasigurat, declaratieUnica_2_25 declaratie)
 {
-    declaratie.angajator.angajatorC3.C3_suma = ufZYqkwOrWf.DecimalToString10(tasigurat.C3_suma);
-    declaratie.angajator.angajatorC3.C3_total = ufZYqkwOrWf.DecimalToString10(tasigurat.C3_total);
+    declaratie.angajator.angajatorC3.C3_suma = decimalManager.DecimalToString10(tasigurat.C3_suma);
+    declaratie.angajator.angajatorC3.C3_total = decimalManager.DecimalToString10(tasigurat.C3_total);
 }
 
 [MethodImpl(MethodImplOptions.NoInlining)]
 private static void CreateAngajatorC4(declaratieUnica_2_25 declaratie, decimal coreC4_baza, decimal coreC4_ct)
 {
-    declaratie.angajator.angajatorC4.C4_baza = ufZYqkwOrWf.DecimalToString10(coreC4_baza);
-    declaratie.angajator.angajatorC4.C4_ct = ufZYqkwOrWf.DecimalToString10(coreC4_ct);
+    declaratie.angajator.angajatorC4.C4_baza = decimalManager.DecimalToString10(coreC4_baza);
+    declaratie.angajator.angajatorC4.C4_ct = decimalManager.DecimalToString10(coreC4_ct);
 }
 
 [MethodImpl(MethodImplOptions.NoInlining)]
 private static void CreateAngajatorD(declaratieUnica_2_25 declaratie, decimal corD1, decimal coreD2, decimal d3, decimal coreD3)
 {
-    declaratie.angajator.angajatorD.D2 = ufZYqkwOrWf.DecimalToString10(coreD2);
+    declaratie.angajator.angajatorD.D2 = decimalManager.DecimalToString10(coreD2);
     declaratie.angajator.angajatorD.D3 = Convert.ToDouble(d3);
 }
 
 [MethodImpl(MethodImplOptions.NoInlining)]
 private static void CreateAngajatorE1(DataMapper.TotaluriAsigurat_2_25 tasigurat, declaratieUnica_2_25 declaratie, decimal coreD3, decimal coreD2, decimal cdv, decimal cbv, decimal cds, decimal cbs)
 {
-    declaratie.angajator.angajatorE1.E1_venit = ufZYqkwOrWf.DecimalToString10(cbv);
-    declaratie.angajator.angajatorE1.E1_baza = ufZYqkwOrWf.DecimalToString10(cds);
+    declaratie.angajator.angajatorE1.E1_venit = decimalManager.DecimalToString10(cbv);
+    declaratie.angajator.angajatorE1.E1_baza = decimalManager.DecimalToString10(cds);
     // nz is a ratio: cdv*5*coreD3 divided by the combined base cbv+cds. With cdv=2, coreD3=0.1,
     // cbv=800 and cds=200, nx=1, so nz=0.001.
     decimal nx = cdv * 5 * coreD3;
@@ -93,10 +93,10 @@ private static bool ProceseazaAsiguratA(DataMapper.TotaluriAsigurat_2_25 tasigur
         AsiguratAType asigA = itemA.A;
         // An insured person adds to the C2_36 count only when A_14 is strictly positive. Zero or
         // negative values add nothing.
-        if ((ufZYqkwOrWf.DecimalParseExact(asigA.A_14) > 0) == true)
+        if ((decimalManager.DecimalParseExact(asigA.A_14) > 0) == true)
             c2_36++;
-        coreC2_10 += ufZYqkwOrWf.DecimalParseExact(asigA.A_13);
-        decimal cav = ufZYqkwOrWf.DecimalParseExact(asigA.A_11);
+        coreC2_10 += decimalManager.DecimalParseExact(asigA.A_13);
+        decimal cav = decimalManager.DecimalParseExact(asigA.A_11);
         // This adds at most one to the c2_140 count per insured. It requires asigSO and A_2 to
         // both be "1" and A_1 to be one of the listed codes.
         c2_140 = c2_140 + ((itemA.Asigurat.asigSO == "1") && (asigA.A_2 == "1")
@@ -106,11 +106,11 @@ private static bool ProceseazaAsiguratA(DataMapper.TotaluriAsigurat_2_25 tasigur
           || (asigA.A_1 == "1_3") || (asigA.A_1 == "24_1") || (asigA.A_1 == "24_3")) ? 1 : 0);
         // C4 base collects A_11 only for persons with asigCI "1" whose A_1 is not "1_1".
         coreC4_baza += normalVenitC1 && asigA.A_1 != "1_1" ? cav : decimal.Zero;
-        tasigurat.Pensie += ufZYqkwOrWf.DecimalParseExact(asigA.A_14);
-        tasigurat.Sanatate += ufZYqkwOrWf.DecimalParseExact(asigA.A_12);
+        tasigurat.Pensie += decimalManager.DecimalParseExact(asigA.A_14);
+        tasigurat.Sanatate += decimalManager.DecimalParseExact(asigA.A_12);
 
-        d3 += ufZYqkwOrWf.DecimalParseExact(asigA.A_5);
-        tasigurat.C4_baza += ufZYqkwOrWf.DecimalParseExact(asigA.A_5);
+        d3 += decimalManager.DecimalParseExact(asigA.A_5);
+        tasigurat.C4_baza += decimalManager.DecimalParseExact(asigA.A_5);
         bool notInShareBoard = asigA.A_1 == "1" || asigA.A_1 == "24";
         // An idAsig missing from the dictionary counts as true, as does a stored value above 1.
         // int.Parse throws if idAsig is not an integer.
@@ -153,9 +153,9 @@ private static void ProceseazaAsiguratB1(DataMapper.TotaluriAsigurat_2_25 tasigu
                 foreach (AsiguratB11Type b11 in b1.asiguratB11)
                     if (b11 != null)
                     {
-                        coreD3 += ufZYqkwOrWf.DecimalParseExact(b11.B11_42);
-                        coreC4_baza += ufZYqkwOrWf.DecimalParseExact(b11.B11_43);
-                        decimal b11_celeva = ufZYqkwOrWf.DecimalParseExact(b11.B11_3);
+                        coreD3 += decimalManager.DecimalParseExact(b11.B11_42);
+                        coreC4_baza += decimalManager.DecimalParseExact(b11.B11_43);
+                        decimal b11_celeva = decimalManager.DecimalParseExact(b11.B11_3);
                         // Only B11 rows with B11_1 "0" add B11_3 to C2_30, and only when asigCI is
                         // "1" and B1_1 is neither "16" nor "6".
                         coreC2_30 += (normalVenitC1 && b1.B1_1 != "16" && b1.B1_1 != "6" && b11.B11_1 == "0") ? b11_celeva : decimal.Zero;
@@ -176,9 +176,9 @@ private static void ProceseazaAsiguratB2(ref decimal coreC2_30, ref decimal d3, 
     if (itemA.B2 != null)
     {
         AsiguratB2Type asigurat = itemA.B2;
-        coreC2_30 += ufZYqkwOrWf.DecimalParseExact(asigurat.B2_5);
-        d3 += ufZYqkwOrWf.DecimalParseExact(asigurat.B2_6);
-        coreC2_10 += ufZYqkwOrWf.DecimalParseExact(asigurat.B2_7);
+        coreC2_30 += decimalManager.DecimalParseExact(asigurat.B2_5);
+        d3 += decimalManager.DecimalParseExact(asigurat.B2_6);
+        coreC2_10 += decimalManager.DecimalParseExact(asigurat.B2_7);
     }
 }
 
@@ -190,20 +190,20 @@ private static void ProceseazaAsiguratB3(DataMapper.TotaluriAsigurat_2_25 tasigu
         AsiguratB3Type cb3 = itemA.B3;
         // Only the first positive field among B3_1, B3_2 and B3_3 decides which day total receives
         // B3_7. The others are ignored even if positive.
-        if (ufZYqkwOrWf.DecimalParseExact(cb3.B3_1) > 0)
-            tZileMaternitate += ufZYqkwOrWf.DecimalParseExact(cb3.B3_7);
-        else if (ufZYqkwOrWf.DecimalParseExact(cb3.B3_2) > 0)
-            tZileConcediuMedical += ufZYqkwOrWf.DecimalParseExact(cb3.B3_7);
-        else if (ufZYqkwOrWf.DecimalParseExact(cb3.B3_3) > 0)
-            tZileAlteConcedii += ufZYqkwOrWf.DecimalParseExact(cb3.B3_7);
-        t43legalaBugetSandatate += ufZYqkwOrWf.DecimalParseExact(cb3.B3_9);
-        tasigurat.C3_suma += ufZYqkwOrWf.DecimalParseExact(cb3.B3_9);
-        tasigurat.C3_total += ufZYqkwOrWf.DecimalParseExact(cb3.B3_9) + ufZYqkwOrWf.DecimalParseExact(cb3.B3_10);
-        decimal val14 = ufZYqkwOrWf.DecimalParseExact(cb3.B3_12);
+        if (decimalManager.DecimalParseExact(cb3.B3_1) > 0)
+            tZileMaternitate += decimalManager.DecimalParseExact(cb3.B3_7);
+        else if (decimalManager.DecimalParseExact(cb3.B3_2) > 0)
+            tZileConcediuMedical += decimalManager.DecimalParseExact(cb3.B3_7);
+        else if (decimalManager.DecimalParseExact(cb3.B3_3) > 0)
+            tZileAlteConcedii += decimalManager.DecimalParseExact(cb3.B3_7);
+        t43legalaBugetSandatate += decimalManager.DecimalParseExact(cb3.B3_9);
+        tasigurat.C3_suma += decimalManager.DecimalParseExact(cb3.B3_9);
+        tasigurat.C3_total += decimalManager.DecimalParseExact(cb3.B3_9) + decimalManager.DecimalParseExact(cb3.B3_10);
+        decimal val14 = decimalManager.DecimalParseExact(cb3.B3_12);
         tZilePensionat += normalVenitC1 ? val14 : decimal.Zero;
         // B3_6 is scaled by tPermCrescator over the class divisor and rounded half away from zero,
         // so the divisor must not be zero.
-        tasigurat.ADatorat06 += Math.Round(ufZYqkwOrWf.DecimalParseExact(cb3.B3_6) * tPermCrescator / cbbYqZtDFWG, MidpointRounding.AwayFromZero);
+        tasigurat.ADatorat06 += Math.Round(decimalManager.DecimalParseExact(cb3.B3_6) * tPermCrescator / cbbYqZtDFWG, MidpointRounding.AwayFromZero);
         tasigurat.ADatorat13 += val14;
     }
 }
@@ -215,15 +215,15 @@ private static void ProceseazaAsiguratB4(DataMapper.TotaluriAsigurat_2_25 tasigu
     {
         // A B4 record counts toward nrIesiriLaPensie only when B4_8 is positive and no B11 row
         // earlier had B11_1 "0".
-        AsiguratB4Type b4 = itemA.B4; nrIesiriLaPensie += (ufZYqkwOrWf.DecimalParseExact(b4.B4_8) > 0) && sansaAccesibilitateBilete ? 1 : 0;
-        decimal B4_venitImpozabil = ufZYqkwOrWf.DecimalParseExact(b4.B4_5);
+        AsiguratB4Type b4 = itemA.B4; nrIesiriLaPensie += (decimalManager.DecimalParseExact(b4.B4_8) > 0) && sansaAccesibilitateBilete ? 1 : 0;
+        decimal B4_venitImpozabil = decimalManager.DecimalParseExact(b4.B4_5);
         coreC2_30 += normalVenitC1 ? B4_venitImpozabil : decimal.Zero;// if normalVenitC1 is 1, B4_venitImpozabil gets added to coreC2_30 else 0 is added.
-        tasigurat.Pensie += ufZYqkwOrWf.DecimalParseExact(b4.B4_8);
-        tasigurat.Sanatate += ufZYqkwOrWf.DecimalParseExact(b4.B4_6);
-        coreC4_baza += ufZYqkwOrWf.DecimalParseExact(b4.B4_14);
-        tasigurat.C4_baza += ufZYqkwOrWf.DecimalParseExact(b4.B4_14);
+        tasigurat.Pensie += decimalManager.DecimalParseExact(b4.B4_8);
+        tasigurat.Sanatate += decimalManager.DecimalParseExact(b4.B4_6);
+        coreC4_baza += decimalManager.DecimalParseExact(b4.B4_14);
+        tasigurat.C4_baza += decimalManager.DecimalParseExact(b4.B4_14);
         tasigurat.ADatorat13 += B4_venitImpozabil;
-        decimal val2b = ufZYqkwOrWf.DecimalParseExact(b4.B4_2);
+        decimal val2b = decimalManager.DecimalParseExact(b4.B4_2);
         // B4_2 days are converted at tPermCrescator per working day and rounded to even. A month
         // with zero working days makes this throw.
         tZileConcediuCombustibil += Math.Round(tPermCrescator / DLSalary.GetLunaDeLucru().NrZileLucratoare * val2b);
@@ -237,13 +237,13 @@ private static void ProceseazaAsiguratC(DataMapper.TotaluriAsigurat_2_25 tasigur
     {
         Int_asigTypeCSType[] cuConcediuFaraPlata = new Int_asigTypeCSType[] { Int_asigTypeCSType.Item2, Int_asigTypeCSType.Item10, Int_asigTypeCSType.Item11, Int_asigTypeCSType.Item13, Int_asigTypeCSType.Item14, Int_asigTypeCSType.Item15 };
         AsiguratCType asigC = itemA.C;
-        decimal c11 = ufZYqkwOrWf.DecimalParseExact(asigC.C_8);
-        decimal c13 = ufZYqkwOrWf.DecimalParseExact(asigC.C_4);
-        decimal c14 = ufZYqkwOrWf.DecimalParseExact(asigC.C_5);
+        decimal c11 = decimalManager.DecimalParseExact(asigC.C_8);
+        decimal c13 = decimalManager.DecimalParseExact(asigC.C_4);
+        decimal c14 = decimalManager.DecimalParseExact(asigC.C_5);
         // B4 and C both add to Pensie and Sanatate. C adds C_11 to Pensie only for the listed C_1
         // types, and to Sanatate only for Item14.
-        tasigurat.Pensie += cuConcediuFaraPlata.Contains(asigC.C_1) ? ufZYqkwOrWf.DecimalParseExact(asigC.C_11) : decimal.Zero;
-        tasigurat.Sanatate += asigC.C_1 == Int_asigTypeCSType.Item14 ? ufZYqkwOrWf.DecimalParseExact(asigC.C_11) : decimal.Zero;
+        tasigurat.Pensie += cuConcediuFaraPlata.Contains(asigC.C_1) ? decimalManager.DecimalParseExact(asigC.C_11) : decimal.Zero;
+        tasigurat.Sanatate += asigC.C_1 == Int_asigTypeCSType.Item14 ? decimalManager.DecimalParseExact(asigC.C_11) : decimal.Zero;
         coreC2_20 += itemA.Asigurat.asigSO == "1" && asigC.C_1 == Int_asigTypeCSType.Item17 ? 1 : 0;
         nrAsiguratiCuVenitC += itemA.Asigurat.asigCI == "1" && (asigC.C_1 == Int_asigTypeCSType.Item2 || asigC.C_1 == Int_asigTypeCSType.Item11) && (c11 + c13 > 0) ? 1 : 0;
         nrAsiguratiC += asigC.C_1 == Int_asigTypeCSType.Item2 || asigC.C_1 == Int_asigTypeCSType.Item13 || asigC.C_1 == Int_asigTypeCSType.Item14 ? 1 : 0;
@@ -253,13 +253,13 @@ private static void ProceseazaAsiguratC(DataMapper.TotaluriAsigurat_2_25 tasigur
         {
             // Entry into this block requires C_1 to be Item2, 13 or 14, so the Item15/Item17 test
             // here can never match, and this line always adds zero.
-            t43legalaBugetSandatate += asigC.C_1 == Int_asigTypeCSType.Item15 || asigC.C_1 == Int_asigTypeCSType.Item17 ? ufZYqkwOrWf.DecimalParseExact(asigC.C_19) : decimal.Zero;
+            t43legalaBugetSandatate += asigC.C_1 == Int_asigTypeCSType.Item15 || asigC.C_1 == Int_asigTypeCSType.Item17 ? decimalManager.DecimalParseExact(asigC.C_19) : decimal.Zero;
             // The C2_33 value is C_5 times mrValid times tPermCrescator over the working days,
             // rounded to even.
             coreC2_33 += Math.Round(c14 * mrValid * tPermCrescator / DLSalary.GetLunaDeLucru().NrZileLucratoare);
         }
-        coreC2_34 += asigC.C_1 == Int_asigTypeCSType.Item15 ? ufZYqkwOrWf.DecimalParseExact(asigC.C_19) : decimal.Zero;
-        asfC5_b3 += asigC.C_1 == Int_asigTypeCSType.Item17 ? ufZYqkwOrWf.DecimalParseExact(asigC.C_19) : decimal.Zero;
+        coreC2_34 += asigC.C_1 == Int_asigTypeCSType.Item15 ? decimalManager.DecimalParseExact(asigC.C_19) : decimal.Zero;
+        asfC5_b3 += asigC.C_1 == Int_asigTypeCSType.Item17 ? decimalManager.DecimalParseExact(asigC.C_19) : decimal.Zero;
     }
 }
 
@@ -279,30 +279,30 @@ private static void ProceseazaAsiguratD(declaratieUnica_2_25 declaratie, IntMana
                 if (asigD.D_9 == Str_codBoalaSType.Item07 || asigD.D_9 == Str_codBoalaSType.Item10)
                 {
                     d5 = d5 + decimal.One;
-                    d22 = d22 + ufZYqkwOrWf.DecimalParseExact(asigD.D_16);
-                    asfD3 = asfD3 + ufZYqkwOrWf.DecimalParseExact(asigD.D_15);
-                    asfD5 = asfD5 + ufZYqkwOrWf.DecimalParseExact(asigD.D_21);
+                    d22 = d22 + decimalManager.DecimalParseExact(asigD.D_16);
+                    asfD3 = asfD3 + decimalManager.DecimalParseExact(asigD.D_15);
+                    asfD5 = asfD5 + decimalManager.DecimalParseExact(asigD.D_21);
                 }
                 else if (asigD.D_9 == Str_codBoalaSType.Item08)
                 {
                     d52 = d52 + decimal.One;
-                    d21 = d21 + ufZYqkwOrWf.DecimalParseExact(asigD.D_16);
-                    asfD4 = asfD4 + ufZYqkwOrWf.DecimalParseExact(asigD.D_15);
-                    asfD6 = asfD6 + ufZYqkwOrWf.DecimalParseExact(asigD.D_21);
+                    d21 = d21 + decimalManager.DecimalParseExact(asigD.D_16);
+                    asfD4 = asfD4 + decimalManager.DecimalParseExact(asigD.D_15);
+                    asfD6 = asfD6 + decimalManager.DecimalParseExact(asigD.D_21);
                 }
                 else if (asigD.D_9 == Str_codBoalaSType.Item09)
                 {
                     asfD5_1 = asfD5_1 + decimal.One;
-                    d111 = d111 + ufZYqkwOrWf.DecimalParseExact(asigD.D_16);
-                    d112 = d112 + ufZYqkwOrWf.DecimalParseExact(asigD.D_15);
-                    asfD3_1 = asfD3_1 + ufZYqkwOrWf.DecimalParseExact(asigD.D_21);
+                    d111 = d111 + decimalManager.DecimalParseExact(asigD.D_16);
+                    d112 = d112 + decimalManager.DecimalParseExact(asigD.D_15);
+                    asfD3_1 = asfD3_1 + decimalManager.DecimalParseExact(asigD.D_21);
                 }
                 else if (asigD.D_9 == Str_codBoalaSType.Item15)
                 {
                     asfD4_1 = asfD4_1 + decimal.One;
-                    d131 = d131 + ufZYqkwOrWf.DecimalParseExact(asigD.D_16);
-                    d132 = d132 + ufZYqkwOrWf.DecimalParseExact(asigD.D_15);
-                    asfD5_2 = asfD5_2 + ufZYqkwOrWf.DecimalParseExact(asigD.D_21);
+                    d131 = d131 + decimalManager.DecimalParseExact(asigD.D_16);
+                    d132 = d132 + decimalManager.DecimalParseExact(asigD.D_15);
+                    asfD5_2 = asfD5_2 + decimalManager.DecimalParseExact(asigD.D_21);
                 }
             }
         }

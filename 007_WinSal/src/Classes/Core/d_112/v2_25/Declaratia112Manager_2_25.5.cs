@@ -131,12 +131,12 @@ namespace WinSal.Classes.Core.d_112.v2_25
                 }
             }
 
-            asigurat.A_6 = ufZYqkwOrWf.DecimalToString10(CASsiImpozitZileCAS);
-            asigurat.A_7 = ufZYqkwOrWf.DecimalToString10((currOreAbsente * normaZi));
-            asigurat.A_8 = ufZYqkwOrWf.DecimalToString10(NumarOreEfectiveMunca);
+            asigurat.A_6 = decimalManager.DecimalToString10(CASsiImpozitZileCAS);
+            asigurat.A_7 = decimalManager.DecimalToString10((currOreAbsente * normaZi));
+            asigurat.A_8 = decimalManager.DecimalToString10(NumarOreEfectiveMunca);
             // The base is zeroed for pensioner code 2 and for the listed employee types; for
             // everyone else it is gross pay minus the health and accident allowances.
-            asigurat.A_9 = ufZYqkwOrWf.DecimalToString10((currentStatPlataDetalii.IDNomPensionar.Value != 2
+            asigurat.A_9 = decimalManager.DecimalToString10((currentStatPlataDetalii.IDNomPensionar.Value != 2
                                                                         && !asigurat.A_1.Equals("125026")
                                                                         && !asigurat.A_1.Equals("195890")
                                                                         && !asigurat.A_1.Equals("153600")
@@ -148,7 +148,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
                                                                         && !asigurat.A_1.Equals("432792")
                                                                         ) ? (currentStatPlataDetalii.VenitBrut.Value + currentStatPlataDetalii.OUG48SumaD112 + currentStatPlataDetalii.PermiseDeCalatorieRealizat - currentStatPlataDetalii.IndemnizatieFNUASS.Value - currentStatPlataDetalii.IndemnizatieFAAMBP.Value) : 0);
 
-            asigurat.A_11 = ufZYqkwOrWf.DecimalToString10((!asigurat.A_1.Equals("195884")
+            asigurat.A_11 = decimalManager.DecimalToString10((!asigurat.A_1.Equals("195884")
                                                                         && !asigurat.A_1.Equals("432730")
                                                                         && !asigurat.A_1.Equals("361104")
                                                                         && !asigurat.A_1.Equals("432816")
@@ -157,7 +157,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
 
             // The listed types report a capped base of zero; every other type reports the lesser
             // of the cap and the gross income.
-            asigurat.A_13 = ufZYqkwOrWf.DecimalToString10(asigurat.A_1.Equals("125026")
+            asigurat.A_13 = decimalManager.DecimalToString10(asigurat.A_1.Equals("125026")
                                                                     || asigurat.A_1.Equals("195884")
                                                                     || asigurat.A_1.Equals("432730")
                                                                     || asigurat.A_1.Equals("361096")
@@ -181,13 +181,13 @@ namespace WinSal.Classes.Core.d_112.v2_25
                     // stored for this financing source are added to the computed contributions.
                     if ((bsff.SanatatePlafonat + bsff.PensiePlafonat) > 0)
                     {
-                        asigurat.A_12 = ufZYqkwOrWf.DecimalToString10((rata_sanatate + bsff.SanatateDiferenta));
-                        asigurat.A_14 = ufZYqkwOrWf.DecimalToString10((rata_pensie + bsff.PensieDiferenta));
+                        asigurat.A_12 = decimalManager.DecimalToString10((rata_sanatate + bsff.SanatateDiferenta));
+                        asigurat.A_14 = decimalManager.DecimalToString10((rata_pensie + bsff.PensieDiferenta));
                     }
                     else
                     {
-                        asigurat.A_12 = ufZYqkwOrWf.DecimalToString10(rata_sanatate);
-                        asigurat.A_14 = ufZYqkwOrWf.DecimalToString10(rata_pensie);
+                        asigurat.A_12 = decimalManager.DecimalToString10(rata_sanatate);
+                        asigurat.A_14 = decimalManager.DecimalToString10(rata_pensie);
                     }
                     break;
                 }
@@ -252,13 +252,13 @@ namespace WinSal.Classes.Core.d_112.v2_25
                 zileCAS = (zileLucrateCuDrepturi + (Int32)currentStatPlataDetalii.ZileFdSalarii) * normaZi;
             }
 
-            asiguratB1.B1_6 = ufZYqkwOrWf.DecimalToString10(zileCAS);
-            asiguratB1.B1_7 = ufZYqkwOrWf.DecimalToString10((currOreAbsente * normaZi));
+            asiguratB1.B1_6 = decimalManager.DecimalToString10(zileCAS);
+            asiguratB1.B1_7 = decimalManager.DecimalToString10((currOreAbsente * normaZi));
 
             // Hours are converted back to days by integer division, so any remainder is dropped.
             // The oreZi check does not guard against normaZi being 0 when the norm comes from the
             // contract.
-            asiguratB1.B1_15 = (oreZi > 0) ? (ufZYqkwOrWf.DecimalToString10((zileCAS / normaZi))) : "";
+            asiguratB1.B1_15 = (oreZi > 0) ? (decimalManager.DecimalToString10((zileCAS / normaZi))) : "";
 
             // In standard 1, the listed types with no hours return with an empty income field and
             // skip the base computation below.
@@ -289,7 +289,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
             } 
             else
             {
-                asiguratB1.B1_10 = ufZYqkwOrWf.DecimalToString10((currentStatPlataDetalii.VenitBrut.Value + currentStatPlataDetalii.OUG48SumaD112 + currentStatPlataDetalii.PermiseDeCalatorieRealizat.Value - currentStatPlataDetalii.IndemnizatieFNUASS.Value - currentStatPlataDetalii.IndemnizatieFAAMBP.Value));
+                asiguratB1.B1_10 = decimalManager.DecimalToString10((currentStatPlataDetalii.VenitBrut.Value + currentStatPlataDetalii.OUG48SumaD112 + currentStatPlataDetalii.PermiseDeCalatorieRealizat.Value - currentStatPlataDetalii.IndemnizatieFNUASS.Value - currentStatPlataDetalii.IndemnizatieFAAMBP.Value));
             }
 
 
@@ -337,12 +337,12 @@ namespace WinSal.Classes.Core.d_112.v2_25
             return new AsiguratB2Type()
             {
                 #region B2_2-B2_7
-                B2_2 = ufZYqkwOrWf.DecimalToString10((normal_nr_zile_asig_ang)),
-                B2_3 = ufZYqkwOrWf.DecimalToString10((susp_nr_zile_asig_ang)),
-                B2_4 = ufZYqkwOrWf.DecimalToString10((susp_nr_zile_asig)),
-                B2_5 = ufZYqkwOrWf.DecimalToString10((normal_baza_asig_ang)),
-                B2_6 = ufZYqkwOrWf.DecimalToString10((susp_baza_asig_ang)),
-                B2_7 = ufZYqkwOrWf.DecimalToString10((susp_baza_asig))
+                B2_2 = decimalManager.DecimalToString10((normal_nr_zile_asig_ang)),
+                B2_3 = decimalManager.DecimalToString10((susp_nr_zile_asig_ang)),
+                B2_4 = decimalManager.DecimalToString10((susp_nr_zile_asig)),
+                B2_5 = decimalManager.DecimalToString10((normal_baza_asig_ang)),
+                B2_6 = decimalManager.DecimalToString10((susp_baza_asig_ang)),
+                B2_7 = decimalManager.DecimalToString10((susp_baza_asig))
                 #endregion
             };
         }

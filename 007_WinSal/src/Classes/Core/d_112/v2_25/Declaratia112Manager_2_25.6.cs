@@ -61,19 +61,19 @@ namespace WinSal.Classes.Core.d_112.v2_25
 
 			return new AsiguratB3Type
 			{
-				B3_1 = ufZYqkwOrWf.DecimalToString10(B3_1CNAS),
-				B3_2 = ufZYqkwOrWf.DecimalToString10(B3_3FNUASS),
-				B3_3 = ufZYqkwOrWf.DecimalToString10(B3_2Angajator),
-				B3_4 = ufZYqkwOrWf.DecimalToString10(angajatStatPlataDetalii.ZileFAAMBP),
+				B3_1 = decimalManager.DecimalToString10(B3_1CNAS),
+				B3_2 = decimalManager.DecimalToString10(B3_3FNUASS),
+				B3_3 = decimalManager.DecimalToString10(B3_2Angajator),
+				B3_4 = decimalManager.DecimalToString10(angajatStatPlataDetalii.ZileFAAMBP),
 				B3_5 = "-",
-				B3_6 = ufZYqkwOrWf.DecimalToString10(angajatStatPlataDetalii.TotalZileFNUASS),
-				B3_7 = ufZYqkwOrWf.DecimalToString10(angajatStatPlataDetalii.IndemnizatieFNUASS.Value + angajatStatPlataDetalii.IndemnizatieFdSalariiFNUASS.Value),
-				B3_8 = ufZYqkwOrWf.DecimalToString10(angajatStatPlataDetalii.ZileFAAMBP + angajatStatPlataDetalii.ZileFdSalFAMBP),
-				B3_9 = ufZYqkwOrWf.DecimalToString10(indemnizatieFAAMBP),
-				B3_10 = ufZYqkwOrWf.DecimalToString10(indemnizatieTipCM2),
-				B3_11 = ufZYqkwOrWf.DecimalToString10(indemnizatieFAAMBP + indemnizatieTipCM2),
-				B3_12 = ufZYqkwOrWf.DecimalToString10(indemnizatieTipCM1),
-				B3_13 = ufZYqkwOrWf.DecimalToString10(angajatStatPlataDetalii.IndemnizatieFNUASS ?? 0)
+				B3_6 = decimalManager.DecimalToString10(angajatStatPlataDetalii.TotalZileFNUASS),
+				B3_7 = decimalManager.DecimalToString10(angajatStatPlataDetalii.IndemnizatieFNUASS.Value + angajatStatPlataDetalii.IndemnizatieFdSalariiFNUASS.Value),
+				B3_8 = decimalManager.DecimalToString10(angajatStatPlataDetalii.ZileFAAMBP + angajatStatPlataDetalii.ZileFdSalFAMBP),
+				B3_9 = decimalManager.DecimalToString10(indemnizatieFAAMBP),
+				B3_10 = decimalManager.DecimalToString10(indemnizatieTipCM2),
+				B3_11 = decimalManager.DecimalToString10(indemnizatieFAAMBP + indemnizatieTipCM2),
+				B3_12 = decimalManager.DecimalToString10(indemnizatieTipCM1),
+				B3_13 = decimalManager.DecimalToString10(angajatStatPlataDetalii.IndemnizatieFNUASS ?? 0)
 			};
 		}
 		#endregion
@@ -86,9 +86,9 @@ namespace WinSal.Classes.Core.d_112.v2_25
 		{
 			AsiguratB4Type ret = new AsiguratB4Type();
 			// B4
-			decimal cas = ufZYqkwOrWf.DecimalParseExact(itemB2.B2_5) + ufZYqkwOrWf.DecimalParseExact(itemB2.B2_6) + ufZYqkwOrWf.DecimalParseExact(itemB2.B2_7);
+			decimal cas = decimalManager.DecimalParseExact(itemB2.B2_5) + decimalManager.DecimalParseExact(itemB2.B2_6) + decimalManager.DecimalParseExact(itemB2.B2_7);
 			// zile indemnizatie FNUASS
-			decimal zileFNUASS = ufZYqkwOrWf.DecimalParseExact(itemB3.B3_6);
+			decimal zileFNUASS = decimalManager.DecimalParseExact(itemB3.B3_6);
 			// indemnizatii
 			decimal indemnizatii = 0;
 			// baza CAS
@@ -117,8 +117,8 @@ namespace WinSal.Classes.Core.d_112.v2_25
 				{
 					// B1_10 is both the unemployment base added up here and the base for the due
 					// amount below.
-					decimal vBaza = ufZYqkwOrWf.DecimalParseExact(b1.B1_10); // somaj
-					impSalarii += ufZYqkwOrWf.DecimalParseExact(b1.B1_9); // impozit
+					decimal vBaza = decimalManager.DecimalParseExact(b1.B1_10); // somaj
+					impSalarii += decimalManager.DecimalParseExact(b1.B1_9); // impozit
 					somaj += vBaza; // somaj
 					// The due amount is overwritten, not accumulated. If several rows match, only
 					// the last one survives.
@@ -134,24 +134,24 @@ namespace WinSal.Classes.Core.d_112.v2_25
 					scadenta = Math.Round(scadenta, 0, MidpointRounding.AwayFromZero);
 
 					// Like the due amount, B4_14 keeps the B1_5 value of the last matching row.
-					B4_14 = ufZYqkwOrWf.DecimalParseExact(b1.B1_5);
+					B4_14 = decimalManager.DecimalParseExact(b1.B1_5);
 				}
 			}
 
 			// The pension base is the sum of B2_2..B2_4, while the health base and the cas amount
 			// above both come from B2_5..B2_7.
-			bazaCAS = ufZYqkwOrWf.DecimalParseExact(itemB2.B2_2) + ufZYqkwOrWf.DecimalParseExact(itemB2.B2_3) + ufZYqkwOrWf.DecimalParseExact(itemB2.B2_4);
-			bazaSanatate += ufZYqkwOrWf.DecimalParseExact(itemB2.B2_5) + ufZYqkwOrWf.DecimalParseExact(itemB2.B2_6) + ufZYqkwOrWf.DecimalParseExact(itemB2.B2_7);
-			indemnizatii += ufZYqkwOrWf.DecimalParseExact(itemB3.B3_7);
+			bazaCAS = decimalManager.DecimalParseExact(itemB2.B2_2) + decimalManager.DecimalParseExact(itemB2.B2_3) + decimalManager.DecimalParseExact(itemB2.B2_4);
+			bazaSanatate += decimalManager.DecimalParseExact(itemB2.B2_5) + decimalManager.DecimalParseExact(itemB2.B2_6) + decimalManager.DecimalParseExact(itemB2.B2_7);
+			indemnizatii += decimalManager.DecimalParseExact(itemB3.B3_7);
 
 			// cas
-			ret.B4_1 = ufZYqkwOrWf.DecimalToString10(bazaCAS);
+			ret.B4_1 = decimalManager.DecimalToString10(bazaCAS);
 			// impozit
-			ret.B4_2 = ufZYqkwOrWf.DecimalToString10(impSalarii);
+			ret.B4_2 = decimalManager.DecimalToString10(impSalarii);
 			// somaj
-			ret.B4_3 = ufZYqkwOrWf.DecimalToString10(somaj);
+			ret.B4_3 = decimalManager.DecimalToString10(somaj);
 			// baza sanatate
-			ret.B4_5 = ufZYqkwOrWf.DecimalToString10(bazaSanatate);
+			ret.B4_5 = decimalManager.DecimalToString10(bazaSanatate);
 			// sanatate
 			sanatate = bazaSanatate * ConfigurareManager.ConfigurareCurenta.ProcentSanatate;
 			// Only the row of the same person with financing source 0 contributes the capped
@@ -177,10 +177,10 @@ namespace WinSal.Classes.Core.d_112.v2_25
 
 			// The health contribution is rounded only when written. The unrounded value is not
 			// reused.
-			ret.B4_6 = ufZYqkwOrWf.DecimalToString10(Math.Round(sanatate, 0, MidpointRounding.AwayFromZero));
+			ret.B4_6 = decimalManager.DecimalToString10(Math.Round(sanatate, 0, MidpointRounding.AwayFromZero));
 			// total baza
 			totalBaza = bazaSanatate + indemnizatii;
-			ret.B4_7 = ufZYqkwOrWf.DecimalToString10(totalBaza);
+			ret.B4_7 = decimalManager.DecimalToString10(totalBaza);
 
 			// pensie neplafonata
 			decimal pensie = (cas) * ConfigurareManager.ConfigurareCurenta.ProcentCAS;
@@ -280,15 +280,15 @@ namespace WinSal.Classes.Core.d_112.v2_25
 			// of pension, indemnity pension and difference.
 			if (pensieCuIncapacitateProvizorie == true)
 			{
-				ret.B4_8 = ufZYqkwOrWf.DecimalToString10(Math.Round(pensiePlafonat, MidpointRounding.AwayFromZero));
+				ret.B4_8 = decimalManager.DecimalToString10(Math.Round(pensiePlafonat, MidpointRounding.AwayFromZero));
 			}
 			else
 			{
-				ret.B4_8 = ufZYqkwOrWf.DecimalToString10(Math.Round(pensie + pensieSoc + pensieDiferenta, MidpointRounding.AwayFromZero));
+				ret.B4_8 = decimalManager.DecimalToString10(Math.Round(pensie + pensieSoc + pensieDiferenta, MidpointRounding.AwayFromZero));
 			}
 
 			// scadent FNUASS
-			ret.B4_14 = ufZYqkwOrWf.DecimalToString10(B4_14);
+			ret.B4_14 = decimalManager.DecimalToString10(B4_14);
 
 			return ret;
 		}

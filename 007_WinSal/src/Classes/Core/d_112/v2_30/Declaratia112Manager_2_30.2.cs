@@ -97,12 +97,12 @@ namespace WinSal.Classes.Core.d_112.v2_30
             string codFundPens = (((int)drec111.D_9+1)).ToString();
             int zStat = intManager.IntParseExact(drec111.D_16);
             int zCorUB = intManager.IntParseExact(drec111.D_15);
-            decimal baza = r12YD2gBH4W.DecimalParseExact(drec111.D_21);
+            decimal baza = decimalManager.DecimalParseExact(drec111.D_21);
             // The results are discarded; these calls only check that D_21a and D_20a parse.
-            r12YD2gBH4W.DecimalParseExact(drec111.D_21a);
-            decimal suma = r12YD2gBH4W.DecimalParseExact(drec111.D_20);
-            r12YD2gBH4W.DecimalParseExact(drec111.D_20a);
-            decimal ssasc = r12YD2gBH4W.DecimalParseExact(drec111.D_14);
+            decimalManager.DecimalParseExact(drec111.D_21a);
+            decimal suma = decimalManager.DecimalParseExact(drec111.D_20);
+            decimalManager.DecimalParseExact(drec111.D_20a);
+            decimal ssasc = decimalManager.DecimalParseExact(drec111.D_14);
 
             // The buckets are checked in order, and an insured person is counted in the first
             // matching one only. A code in no set changes nothing except the C2_155/156
@@ -113,8 +113,8 @@ namespace WinSal.Classes.Core.d_112.v2_30
                 decl.angajator.angajatorC2.C2_12 = (intManager.IntParseExact(decl.angajator.angajatorC2.C2_12)+zStat).ToString();
                 decl.angajator.angajatorC2.C2_13 = (intManager.IntParseExact(decl.angajator.angajatorC2.C2_13)+ssasc).ToString();
                 decl.angajator.angajatorC2.C2_14 = (intManager.IntParseExact(decl.angajator.angajatorC2.C2_14)+zCorUB).ToString();
-                decl.angajator.angajatorC2.C2_15 = r12YD2gBH4W.DecimalToString10(r12YD2gBH4W.DecimalParseExact(decl.angajator.angajatorC2.C2_15) + suma);
-                decl.angajator.angajatorC2.C2_16 = r12YD2gBH4W.DecimalToString10(r12YD2gBH4W.DecimalParseExact(decl.angajator.angajatorC2.C2_16) + baza);
+                decl.angajator.angajatorC2.C2_15 = decimalManager.DecimalToString10(decimalManager.DecimalParseExact(decl.angajator.angajatorC2.C2_15) + suma);
+                decl.angajator.angajatorC2.C2_16 = decimalManager.DecimalToString10(decimalManager.DecimalParseExact(decl.angajator.angajatorC2.C2_16) + baza);
             }
 
             else if (DaTYMdc9Z1Z.Contains(codFundPens))
@@ -123,8 +123,8 @@ namespace WinSal.Classes.Core.d_112.v2_30
                 decl.angajator.angajatorC2.C2_22 =(intManager.IntParseExact(decl.angajator.angajatorC2.C2_22)+zStat).ToString();
                 decl.angajator.angajatorC2.C2_23 =(intManager.IntParseExact(decl.angajator.angajatorC2.C2_23)+ssasc).ToString();
                 decl.angajator.angajatorC2.C2_24 =(intManager.IntParseExact(decl.angajator.angajatorC2.C2_24)+zCorUB).ToString();
-                decl.angajator.angajatorC2.C2_25 = r12YD2gBH4W.DecimalToString10(r12YD2gBH4W.DecimalParseExact(decl.angajator.angajatorC2.C2_25) + suma);
-                decl.angajator.angajatorC2.C2_26 = r12YD2gBH4W.DecimalToString10(r12YD2gBH4W.DecimalParseExact(decl.angajator.angajatorC2.C2_26) + baza);
+                decl.angajator.angajatorC2.C2_25 = decimalManager.DecimalToString10(decimalManager.DecimalParseExact(decl.angajator.angajatorC2.C2_25) + suma);
+                decl.angajator.angajatorC2.C2_26 = decimalManager.DecimalToString10(decimalManager.DecimalParseExact(decl.angajator.angajatorC2.C2_26) + baza);
             }
 
             else if (g0lYMza8XRH.Contains(codFundPens))
@@ -133,7 +133,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
                 // This group has no _3 or _5 columns, so ssasc and suma are not added for it.
                 decl.angajator.angajatorC2.C2_32 =(intManager.IntParseExact(decl.angajator.angajatorC2.C2_32)+zStat).ToString();
                 decl.angajator.angajatorC2.C2_34 =(intManager.IntParseExact(decl.angajator.angajatorC2.C2_34)+zCorUB).ToString();
-                decl.angajator.angajatorC2.C2_36 = r12YD2gBH4W.DecimalToString10(r12YD2gBH4W.DecimalParseExact(decl.angajator.angajatorC2.C2_36) + baza);
+                decl.angajator.angajatorC2.C2_36 = decimalManager.DecimalToString10(decimalManager.DecimalParseExact(decl.angajator.angajatorC2.C2_36) + baza);
             }
 
             else if (yypYDSFIDpI.Contains(codFundPens))
@@ -141,7 +141,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
                 decl.angajator.angajatorC2.C2_41 =(intManager.IntParseExact(decl.angajator.angajatorC2.C2_41)+1).ToString();
                 decl.angajator.angajatorC2.C2_42 =(intManager.IntParseExact(decl.angajator.angajatorC2.C2_42)+zStat).ToString();
                 decl.angajator.angajatorC2.C2_44 =(intManager.IntParseExact(decl.angajator.angajatorC2.C2_44)+zCorUB).ToString();
-                decl.angajator.angajatorC2.C2_46 = r12YD2gBH4W.DecimalToString10(r12YD2gBH4W.DecimalParseExact(decl.angajator.angajatorC2.C2_46) + baza);
+                decl.angajator.angajatorC2.C2_46 = decimalManager.DecimalToString10(decimalManager.DecimalParseExact(decl.angajator.angajatorC2.C2_46) + baza);
             }
 
             else if (codFundPens == "21")
@@ -149,7 +149,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
                 decl.angajator.angajatorC2.C2_41a =(intManager.IntParseExact(decl.angajator.angajatorC2.C2_41a)+1).ToString();
                 decl.angajator.angajatorC2.C2_42a =(intManager.IntParseExact(decl.angajator.angajatorC2.C2_42a)+zStat).ToString();
                 decl.angajator.angajatorC2.C2_44a =(intManager.IntParseExact(decl.angajator.angajatorC2.C2_44a)+zCorUB).ToString();
-                decl.angajator.angajatorC2.C2_46a = r12YD2gBH4W.DecimalToString10(r12YD2gBH4W.DecimalParseExact(decl.angajator.angajatorC2.C2_46a) + baza);
+                decl.angajator.angajatorC2.C2_46a = decimalManager.DecimalToString10(decimalManager.DecimalParseExact(decl.angajator.angajatorC2.C2_46a) + baza);
             }
 
             else if (CUSYDUZfkyp.Contains(codFundPens))
@@ -157,7 +157,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
                 decl.angajator.angajatorC2.C2_51 =(intManager.IntParseExact(decl.angajator.angajatorC2.C2_51)+1).ToString();
                 decl.angajator.angajatorC2.C2_52 =(intManager.IntParseExact(decl.angajator.angajatorC2.C2_52)+zStat).ToString();
                 decl.angajator.angajatorC2.C2_54 =(intManager.IntParseExact(decl.angajator.angajatorC2.C2_54)+zCorUB).ToString();
-                decl.angajator.angajatorC2.C2_56 = r12YD2gBH4W.DecimalToString10(r12YD2gBH4W.DecimalParseExact(decl.angajator.angajatorC2.C2_56) + baza);
+                decl.angajator.angajatorC2.C2_56 = decimalManager.DecimalToString10(decimalManager.DecimalParseExact(decl.angajator.angajatorC2.C2_56) + baza);
             }
 
             // C2_155 and C2_156 are only reparsed and rewritten, which normalises their text
@@ -175,7 +175,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
                 // C3_suma is set to the number of death-aid records, not to an amount. If this
                 // runs before AdaugaCertificateMedicaleC3 recomputes C3_suma, the value is
                 // overwritten.
-                decl.angajator.angajatorC3.C3_suma = r12YD2gBH4W.DecimalToString10((decimal)smdbnr.Count);
+                decl.angajator.angajatorC3.C3_suma = decimalManager.DecimalToString10((decimal)smdbnr.Count);
             }
         }
 
@@ -269,9 +269,9 @@ namespace WinSal.Classes.Core.d_112.v2_30
             }
             // These read C3 before the null check on the next line, so a null angajatorC3 throws
             // here first.
-            totalAsigurat.C3_13 = r12YD2gBH4W.DecimalParseExact(decl.angajator.angajatorC3.C3_13);
-            totalAsigurat.C3_14 = r12YD2gBH4W.DecimalParseExact(decl.angajator.angajatorC3.C3_14);
-            totalAsigurat.C3_aj_suma = decl.angajator.angajatorC3 == null ? 0 : r12YD2gBH4W.DecimalParseExact(decl.angajator.angajatorC3.C3_suma);
+            totalAsigurat.C3_13 = decimalManager.DecimalParseExact(decl.angajator.angajatorC3.C3_13);
+            totalAsigurat.C3_14 = decimalManager.DecimalParseExact(decl.angajator.angajatorC3.C3_14);
+            totalAsigurat.C3_aj_suma = decl.angajator.angajatorC3 == null ? 0 : decimalManager.DecimalParseExact(decl.angajator.angajatorC3.C3_suma);
             GayYMyqjrFl(totalAsigurat, decl);
             DateTime _dtl1 = CompanyCurentInfo.GetCurrentStatPlata().LunaAn;
             // The period runs from LunaAn to the last day of that month; a LunaAn of Mar 1 gives
@@ -305,7 +305,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
             // Each product is rounded on its own using Math.Round's default banker's rounding,
             // unlike the away-from-zero rounding used elsewhere.
             totalAsigurat.ADatorat24 = Math.Round(totalAsigurat.C3_14 * CompanyCurentInfo.GetCurrentCompanyInfo().ProcentSanatate) + Math.Round(totalAsigurat.E3_14 * CompanyCurentInfo.GetCurrentCompanyInfo().ProcentSanatate);
-            decl.angajator.angajatorC1.C1_5 = r12YD2gBH4W.DecimalToString10(sumaC1_5);
+            decl.angajator.angajatorC1.C1_5 = decimalManager.DecimalToString10(sumaC1_5);
 
             // The gross amount due is the allowance sums, plus the leave-fund share of the column
             // 4 allowances, plus the health amount.
@@ -313,7 +313,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
             // The risk amount is subtracted, but the result never goes below zero. Example: pp 300
             // with ADatorat06 400 gives 0.
             pp = pp > totalAsigurat.ADatorat06 ? pp - totalAsigurat.ADatorat06 : 0;
-            decl.angajator.angajatorC1.C1_7 = r12YD2gBH4W.DecimalToString10(pp);
+            decl.angajator.angajatorC1.C1_7 = decimalManager.DecimalToString10(pp);
         }
         #endregion
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -349,8 +349,8 @@ namespace WinSal.Classes.Core.d_112.v2_30
             decl.angajator.angajatorB.B_cnp = nrCnp.ToString();
             decl.angajator.angajatorB.B_sanatate = nrSanatate.ToString();
             decl.angajator.angajatorB.B_pensie = nrPensie.ToString();
-            decl.angajator.angajatorB.B_brutSalarii = r12YD2gBH4W.DecimalToString10(b);
-            decl.angajator.angajatorB.B_sal = r12YD2gBH4W.DecimalToString10((decimal)valoriBSalarii);
+            decl.angajator.angajatorB.B_brutSalarii = decimalManager.DecimalToString10(b);
+            decl.angajator.angajatorB.B_sal = decimalManager.DecimalToString10((decimal)valoriBSalarii);
 
             return b;
         }

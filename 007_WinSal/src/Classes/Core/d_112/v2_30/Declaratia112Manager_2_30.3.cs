@@ -86,22 +86,22 @@ namespace WinSal.Classes.Core.d_112.v2_30
             totalA13Ajustat += venitA13;
           }
         }
-        declaratie.angajator.angajatorC1.C1_11 = r12YD2gBH4W.DecimalToString10(c1_11);
-        declaratie.angajator.angajatorC1.C1_12 = r12YD2gBH4W.DecimalToString10(c1_12);
-        declaratie.angajator.angajatorC1.C1_13 = r12YD2gBH4W.DecimalToString10(c1_13);
+        declaratie.angajator.angajatorC1.C1_11 = decimalManager.DecimalToString10(c1_11);
+        declaratie.angajator.angajatorC1.C1_12 = decimalManager.DecimalToString10(c1_12);
+        declaratie.angajator.angajatorC1.C1_13 = decimalManager.DecimalToString10(c1_13);
         // Column totals are returned through out parameters so the caller can use them without
         // parsing the strings written into the declaration.
         totalColoana1 = c1_11 + c1_21 + c1_31;
-        declaratie.angajator.angajatorC1.C1_21 = r12YD2gBH4W.DecimalToString10(c1_21);
-        declaratie.angajator.angajatorC1.C1_22 = r12YD2gBH4W.DecimalToString10(c1_22);
-        declaratie.angajator.angajatorC1.C1_23 = r12YD2gBH4W.DecimalToString10(c1_23);
-        declaratie.angajator.angajatorC1.C1_31 = r12YD2gBH4W.DecimalToString10(c1_31);
-        declaratie.angajator.angajatorC1.C1_32 = r12YD2gBH4W.DecimalToString10(c1_32);
-        declaratie.angajator.angajatorC1.C1_33 = r12YD2gBH4W.DecimalToString10(c1_33);
+        declaratie.angajator.angajatorC1.C1_21 = decimalManager.DecimalToString10(c1_21);
+        declaratie.angajator.angajatorC1.C1_22 = decimalManager.DecimalToString10(c1_22);
+        declaratie.angajator.angajatorC1.C1_23 = decimalManager.DecimalToString10(c1_23);
+        declaratie.angajator.angajatorC1.C1_31 = decimalManager.DecimalToString10(c1_31);
+        declaratie.angajator.angajatorC1.C1_32 = decimalManager.DecimalToString10(c1_32);
+        declaratie.angajator.angajatorC1.C1_33 = decimalManager.DecimalToString10(c1_33);
         totalColoana3 = c1_13 + c1_23 + c1_33;
-        declaratie.angajator.angajatorC1.C1_T1 = r12YD2gBH4W.DecimalToString10(totalColoana1);
-        declaratie.angajator.angajatorC1.C1_T2 = r12YD2gBH4W.DecimalToString10(c1_12 + c1_22 + c1_32);
-        declaratie.angajator.angajatorC1.C1_T = r12YD2gBH4W.DecimalToString10(totalColoana3);
+        declaratie.angajator.angajatorC1.C1_T1 = decimalManager.DecimalToString10(totalColoana1);
+        declaratie.angajator.angajatorC1.C1_T2 = decimalManager.DecimalToString10(c1_12 + c1_22 + c1_32);
+        declaratie.angajator.angajatorC1.C1_T = decimalManager.DecimalToString10(totalColoana3);
         decimal plafonNormale = 5 * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().SalariulMediuPeEconomie * nrAsiguratiNormale;
         // The normal-conditions base swaps the declared A_13 total for the minimum-adjusted total.
         // For example, 10000 + 500 - 0 - 3000 + 3200 gives 10700.
@@ -116,10 +116,10 @@ namespace WinSal.Classes.Core.d_112.v2_30
         decimal contributieSpeciale = System.Math.Round(System.Math.Min(plafonSpeciale, (c1_31 + c1_32 - c1_33)) * cotaSpeciale, MidpointRounding.AwayFromZero);
         // The supplementary base uses the special-conditions cap and rate, not separate ones.
         decimal contributieSuplimentara = System.Math.Round(System.Math.Min(plafonSpeciale, (suplim1 + suplim2 - suplim3)) * cotaSpeciale, MidpointRounding.AwayFromZero);
-        declaratie.angajator.angajatorC1.C1_T3 = r12YD2gBH4W.DecimalToString10(contributieNormale + contributieDeosebite + contributieSpeciale + contributieSuplimentara);
+        declaratie.angajator.angajatorC1.C1_T3 = decimalManager.DecimalToString10(contributieNormale + contributieDeosebite + contributieSpeciale + contributieSuplimentara);
         // The total is read back from the string just written, so it carries the same formatting
         // and precision that DecimalToString10 applied.
-        totaluri.C1_t3 = (declaratie.angajator.angajatorC1 == null) ? (decimal)0 : r12YD2gBH4W.DecimalParseExact(declaratie.angajator.angajatorC1.C1_T3);
+        totaluri.C1_t3 = (declaratie.angajator.angajatorC1 == null) ? (decimal)0 : decimalManager.DecimalParseExact(declaratie.angajator.angajatorC1.C1_T3);
     }
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     private static void CompleteazaSectiuneaC2(declaratieUnica_2_30 declaratie, decimal c2Neutilizat1, decimal c2Neutilizat2, decimal c2Neutilizat3, decimal c2_22, decimal c2_24, decimal c2_26, decimal c2_31, decimal c2_32, decimal c2_34, decimal c2_36, decimal c2_41, decimal c2_42, decimal c2_44, decimal c2_46, decimal c2_51, decimal c2_52, decimal c2_54, decimal c2_56, decimal c2Neutilizat4, decimal c2_111, decimal c2_112, decimal c2_113, decimal c2_114, decimal c2_115, decimal c2_116, decimal c2_211, decimal c2_212, decimal c2_213, decimal c2_214, decimal c2_215, decimal c2_216, decimal c2_41a, decimal c2_42a, decimal c2_44a, decimal c2_46a, decimal c2_155, decimal c2_156)
@@ -127,78 +127,78 @@ namespace WinSal.Classes.Core.d_112.v2_30
         // C2_T6 is computed from the C2 values already in the declaration, before the parameters
         // below overwrite C2_26, C2_36, C2_46, C2_46a and C2_56. If this statement is moved below
         // those assignments, the total will change.
-        declaratie.angajator.angajatorC2.C2_T6 = r12YD2gBH4W.DecimalToString10(
-            r12YD2gBH4W.DecimalParseExact(declaratie.angajator.angajatorC2.C2_16) +
-            r12YD2gBH4W.DecimalParseExact(declaratie.angajator.angajatorC2.C2_26) +
-            r12YD2gBH4W.DecimalParseExact(declaratie.angajator.angajatorC2.C2_36) +
-            r12YD2gBH4W.DecimalParseExact(declaratie.angajator.angajatorC2.C2_46) +
-            r12YD2gBH4W.DecimalParseExact(declaratie.angajator.angajatorC2.C2_46a) +
-            r12YD2gBH4W.DecimalParseExact(declaratie.angajator.angajatorC2.C2_56)
+        declaratie.angajator.angajatorC2.C2_T6 = decimalManager.DecimalToString10(
+            decimalManager.DecimalParseExact(declaratie.angajator.angajatorC2.C2_16) +
+            decimalManager.DecimalParseExact(declaratie.angajator.angajatorC2.C2_26) +
+            decimalManager.DecimalParseExact(declaratie.angajator.angajatorC2.C2_36) +
+            decimalManager.DecimalParseExact(declaratie.angajator.angajatorC2.C2_46) +
+            decimalManager.DecimalParseExact(declaratie.angajator.angajatorC2.C2_46a) +
+            decimalManager.DecimalParseExact(declaratie.angajator.angajatorC2.C2_56)
         );
         // C2_10 and C2_140 are copied from the total, so all three always hold the same value.
         declaratie.angajator.angajatorC2.C2_10 = declaratie.angajator.angajatorC2.C2_T6;
         declaratie.angajator.angajatorC2.C2_140 = declaratie.angajator.angajatorC2.C2_10;
-        declaratie.angajator.angajatorC2.C2_22 = r12YD2gBH4W.DecimalToString10(c2_22);
-        declaratie.angajator.angajatorC2.C2_24 = r12YD2gBH4W.DecimalToString10(c2_24);
-        declaratie.angajator.angajatorC2.C2_26 = r12YD2gBH4W.DecimalToString10(c2_26);
-        declaratie.angajator.angajatorC2.C2_31 = r12YD2gBH4W.DecimalToString10(c2_31);
-        declaratie.angajator.angajatorC2.C2_32 = r12YD2gBH4W.DecimalToString10(c2_32);
-        declaratie.angajator.angajatorC2.C2_34 = r12YD2gBH4W.DecimalToString10(c2_34);
-        declaratie.angajator.angajatorC2.C2_36 = r12YD2gBH4W.DecimalToString10(c2_36);
-        declaratie.angajator.angajatorC2.C2_41 = r12YD2gBH4W.DecimalToString10(c2_41);
-        declaratie.angajator.angajatorC2.C2_42 = r12YD2gBH4W.DecimalToString10(c2_42);
-        declaratie.angajator.angajatorC2.C2_44 = r12YD2gBH4W.DecimalToString10(c2_44);
-        declaratie.angajator.angajatorC2.C2_46 = r12YD2gBH4W.DecimalToString10(c2_46);
-        declaratie.angajator.angajatorC2.C2_51 = r12YD2gBH4W.DecimalToString10(c2_51);
-        declaratie.angajator.angajatorC2.C2_52 = r12YD2gBH4W.DecimalToString10(c2_52);
-        declaratie.angajator.angajatorC2.C2_54 = r12YD2gBH4W.DecimalToString10(c2_54);
-        declaratie.angajator.angajatorC2.C2_56 = r12YD2gBH4W.DecimalToString10(c2_56);
+        declaratie.angajator.angajatorC2.C2_22 = decimalManager.DecimalToString10(c2_22);
+        declaratie.angajator.angajatorC2.C2_24 = decimalManager.DecimalToString10(c2_24);
+        declaratie.angajator.angajatorC2.C2_26 = decimalManager.DecimalToString10(c2_26);
+        declaratie.angajator.angajatorC2.C2_31 = decimalManager.DecimalToString10(c2_31);
+        declaratie.angajator.angajatorC2.C2_32 = decimalManager.DecimalToString10(c2_32);
+        declaratie.angajator.angajatorC2.C2_34 = decimalManager.DecimalToString10(c2_34);
+        declaratie.angajator.angajatorC2.C2_36 = decimalManager.DecimalToString10(c2_36);
+        declaratie.angajator.angajatorC2.C2_41 = decimalManager.DecimalToString10(c2_41);
+        declaratie.angajator.angajatorC2.C2_42 = decimalManager.DecimalToString10(c2_42);
+        declaratie.angajator.angajatorC2.C2_44 = decimalManager.DecimalToString10(c2_44);
+        declaratie.angajator.angajatorC2.C2_46 = decimalManager.DecimalToString10(c2_46);
+        declaratie.angajator.angajatorC2.C2_51 = decimalManager.DecimalToString10(c2_51);
+        declaratie.angajator.angajatorC2.C2_52 = decimalManager.DecimalToString10(c2_52);
+        declaratie.angajator.angajatorC2.C2_54 = decimalManager.DecimalToString10(c2_54);
+        declaratie.angajator.angajatorC2.C2_56 = decimalManager.DecimalToString10(c2_56);
         // The 111 to 216 rows are written only when this value exceeds 149. Otherwise they keep
         // whatever they already held.
         if ((int)EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.hpDQpqf0kWq() > 149)
         {
-            declaratie.angajator.angajatorC2.C2_111 = r12YD2gBH4W.DecimalToString10(c2_111);
-            declaratie.angajator.angajatorC2.C2_112 = r12YD2gBH4W.DecimalToString10(c2_112);
-            declaratie.angajator.angajatorC2.C2_113 = r12YD2gBH4W.DecimalToString10(c2_113);
-            declaratie.angajator.angajatorC2.C2_114 = r12YD2gBH4W.DecimalToString10(c2_114);
-            declaratie.angajator.angajatorC2.C2_115 = r12YD2gBH4W.DecimalToString10(c2_115);
-            declaratie.angajator.angajatorC2.C2_116 = r12YD2gBH4W.DecimalToString10(c2_116);
-            declaratie.angajator.angajatorC2.C2_211 = r12YD2gBH4W.DecimalToString10(c2_211);
-            declaratie.angajator.angajatorC2.C2_212 = r12YD2gBH4W.DecimalToString10(c2_212);
-            declaratie.angajator.angajatorC2.C2_213 = r12YD2gBH4W.DecimalToString10(c2_213);
-            declaratie.angajator.angajatorC2.C2_214 = r12YD2gBH4W.DecimalToString10(c2_214);
-            declaratie.angajator.angajatorC2.C2_215 = r12YD2gBH4W.DecimalToString10(c2_215);
-            declaratie.angajator.angajatorC2.C2_216 = r12YD2gBH4W.DecimalToString10(c2_216);
+            declaratie.angajator.angajatorC2.C2_111 = decimalManager.DecimalToString10(c2_111);
+            declaratie.angajator.angajatorC2.C2_112 = decimalManager.DecimalToString10(c2_112);
+            declaratie.angajator.angajatorC2.C2_113 = decimalManager.DecimalToString10(c2_113);
+            declaratie.angajator.angajatorC2.C2_114 = decimalManager.DecimalToString10(c2_114);
+            declaratie.angajator.angajatorC2.C2_115 = decimalManager.DecimalToString10(c2_115);
+            declaratie.angajator.angajatorC2.C2_116 = decimalManager.DecimalToString10(c2_116);
+            declaratie.angajator.angajatorC2.C2_211 = decimalManager.DecimalToString10(c2_211);
+            declaratie.angajator.angajatorC2.C2_212 = decimalManager.DecimalToString10(c2_212);
+            declaratie.angajator.angajatorC2.C2_213 = decimalManager.DecimalToString10(c2_213);
+            declaratie.angajator.angajatorC2.C2_214 = decimalManager.DecimalToString10(c2_214);
+            declaratie.angajator.angajatorC2.C2_215 = decimalManager.DecimalToString10(c2_215);
+            declaratie.angajator.angajatorC2.C2_216 = decimalManager.DecimalToString10(c2_216);
         }
         // The "a" rows are filled only for months from June 2022 onward.
         if (EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.rZWQp1s5YXL().LunaAn >= new DateTime(2022, 6, 1))
         {
-            declaratie.angajator.angajatorC2.C2_41a = r12YD2gBH4W.DecimalToString10(c2_41a);
-            declaratie.angajator.angajatorC2.C2_42a = r12YD2gBH4W.DecimalToString10(c2_42a);
-            declaratie.angajator.angajatorC2.C2_44a = r12YD2gBH4W.DecimalToString10(c2_44a);
-            declaratie.angajator.angajatorC2.C2_46a = r12YD2gBH4W.DecimalToString10(c2_46a);
+            declaratie.angajator.angajatorC2.C2_41a = decimalManager.DecimalToString10(c2_41a);
+            declaratie.angajator.angajatorC2.C2_42a = decimalManager.DecimalToString10(c2_42a);
+            declaratie.angajator.angajatorC2.C2_44a = decimalManager.DecimalToString10(c2_44a);
+            declaratie.angajator.angajatorC2.C2_46a = decimalManager.DecimalToString10(c2_46a);
         }
 
         // Rows 155 and 156 are filled only for months from July 2026 onward.
         if (EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.rZWQp1s5YXL().LunaAn >= new DateTime(2026, 7, 1))
         {
-            declaratie.angajator.angajatorC2.C2_155 = r12YD2gBH4W.DecimalToString10(c2_155);
-            declaratie.angajator.angajatorC2.C2_156 = r12YD2gBH4W.DecimalToString10(c2_156);
+            declaratie.angajator.angajatorC2.C2_155 = decimalManager.DecimalToString10(c2_155);
+            declaratie.angajator.angajatorC2.C2_156 = decimalManager.DecimalToString10(c2_156);
         }
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     private static void CompleteazaSectiuneaC3(WinSal.Classes.Core.d_112.v2_30.DataMapper.TotaluriAsigurat_2_30 totaluri, declaratieUnica_2_30 declaratie)
     {
-        declaratie.angajator.angajatorC3.C3_suma = r12YD2gBH4W.DecimalToString10(totaluri.C3_suma);
-        declaratie.angajator.angajatorC3.C3_total = r12YD2gBH4W.DecimalToString10(totaluri.C3_total);
+        declaratie.angajator.angajatorC3.C3_suma = decimalManager.DecimalToString10(totaluri.C3_suma);
+        declaratie.angajator.angajatorC3.C3_total = decimalManager.DecimalToString10(totaluri.C3_total);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     private static void CompleteazaSectiuneaC4(declaratieUnica_2_30 declaratie, decimal baza, decimal contributie)
     {
-        declaratie.angajator.angajatorC4.C4_baza = r12YD2gBH4W.DecimalToString10(baza);
-        declaratie.angajator.angajatorC4.C4_ct = r12YD2gBH4W.DecimalToString10(contributie);
+        declaratie.angajator.angajatorC4.C4_baza = decimalManager.DecimalToString10(baza);
+        declaratie.angajator.angajatorC4.C4_ct = decimalManager.DecimalToString10(contributie);
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -206,15 +206,15 @@ namespace WinSal.Classes.Core.d_112.v2_30
     {
         // Only D2 and D3 are written. D3 is stored as a double, so it does not go through the
         // string formatting used for the other fields.
-        declaratie.angajator.angajatorD.D2 = r12YD2gBH4W.DecimalToString10(d2);
+        declaratie.angajator.angajatorD.D2 = decimalManager.DecimalToString10(d2);
         declaratie.angajator.angajatorD.D3 = (double)d3;
     }
 
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     private static void CompleteazaSectiuneaE1(WinSal.Classes.Core.d_112.v2_30.DataMapper.TotaluriAsigurat_2_30 totaluri, declaratieUnica_2_30 declaratie, decimal salariuMediu, decimal cota, decimal nrAsigurati, decimal venit, decimal baza, decimal venitScutit)
     {
-        declaratie.angajator.angajatorE1.E1_venit = r12YD2gBH4W.DecimalToString10(venit);
-        declaratie.angajator.angajatorE1.E1_baza = r12YD2gBH4W.DecimalToString10(baza);
+        declaratie.angajator.angajatorE1.E1_venit = decimalManager.DecimalToString10(venit);
+        declaratie.angajator.angajatorE1.E1_baza = decimalManager.DecimalToString10(baza);
         // The cap is five average wages per insured person.
         decimal plafon = nrAsigurati * 5 * salariuMediu;
         decimal contributie = (venit - venitScutit) * cota + baza * cota;
@@ -233,25 +233,25 @@ namespace WinSal.Classes.Core.d_112.v2_30
         if ((item).A != null)
         {
             // A missing or unparsable A_8 counts as zero days, so no minimum-wage raise can apply.
-            decimal zileLucrate = r12YD2gBH4W.DecimalParse((item).A.A_8) ?? 0;
+            decimal zileLucrate = decimalManager.DecimalParse((item).A.A_8) ?? 0;
             decimal salariuMinimProportional = System.Math.Round(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().SalariulMinimPeEconomie * zileLucrate/ (decimal)EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ().NrZileLucratoare);
             var sectiuneaA = (item).A;
-            nrAsiguratiPensie = nrAsiguratiPensie + ((r12YD2gBH4W.DecimalParse(sectiuneaA.A_14) ?? 0) > 0 ? 1 : 0);
+            nrAsiguratiPensie = nrAsiguratiPensie + ((decimalManager.DecimalParse(sectiuneaA.A_14) ?? 0) > 0 ? 1 : 0);
             // The supplementary amount A_13S is added together with A_13.
-            totalA13 = totalA13 + ((r12YD2gBH4W.DecimalParse(sectiuneaA.A_13) ?? 0) + (r12YD2gBH4W.DecimalParse(sectiuneaA.A_13S) ?? 0));
-            decimal venitA11 = r12YD2gBH4W.DecimalParse(sectiuneaA.A_11) ?? 0;
+            totalA13 = totalA13 + ((decimalManager.DecimalParse(sectiuneaA.A_13) ?? 0) + (decimalManager.DecimalParse(sectiuneaA.A_13S) ?? 0));
+            decimal venitA11 = decimalManager.DecimalParse(sectiuneaA.A_11) ?? 0;
             // Each person with section A adds at most one to the SO count, and only when the SO
             // flag, the A_2 value and an allowed A_1 category all match.
             nrAsiguratiSO = nrAsiguratiSO + (((item).Asigurat.asigSO == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070)) && sectiuneaA.A_2 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688)) && (sectiuneaA.A_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070)) || WinSal.Classes.Core._112.D112Helper.IsSalariatStudSupVechimePesteUnAn(sectiuneaA.A_1) || sectiuneaA.A_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195884)) || sectiuneaA.A_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195890)) || sectiuneaA.A_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432736)) || sectiuneaA.A_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(25200)) || sectiuneaA.A_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198736)) || sectiuneaA.A_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198764)) || sectiuneaA.A_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198792)) || sectiuneaA.A_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361088)) || sectiuneaA.A_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432768)) || sectiuneaA.A_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361104)) || sectiuneaA.A_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432776)) || sectiuneaA.A_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432800)) || sectiuneaA.A_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432808)))) ? 1 : 0);
             totalVenitCI = totalVenitCI + (areCI && sectiuneaA.A_1 != (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432768)) ? venitA11 : 0);
-            totaluri.Pensie += (r12YD2gBH4W.DecimalParse(sectiuneaA.A_14) ?? 0);
-            totaluri.Sanatate += (r12YD2gBH4W.DecimalParse(sectiuneaA.A_12) ?? 0);
+            totaluri.Pensie += (decimalManager.DecimalParse(sectiuneaA.A_14) ?? 0);
+            totaluri.Sanatate += (decimalManager.DecimalParse(sectiuneaA.A_12) ?? 0);
             totaluri.Somaj += 0;
-            totaluri.SanatateDiferenta += (r12YD2gBH4W.DecimalParse(sectiuneaA.A_12D) ?? 0);
-            totaluri.PensieDiferenta += (r12YD2gBH4W.DecimalParse(sectiuneaA.A_14D) ?? 0);
-            totalA5 = totalA5 + (r12YD2gBH4W.DecimalParse(sectiuneaA.A_5) ?? 0);
+            totaluri.SanatateDiferenta += (decimalManager.DecimalParse(sectiuneaA.A_12D) ?? 0);
+            totaluri.PensieDiferenta += (decimalManager.DecimalParse(sectiuneaA.A_14D) ?? 0);
+            totalA5 = totalA5 + (decimalManager.DecimalParse(sectiuneaA.A_5) ?? 0);
             // A_5 feeds both the caller's total and the C4 base.
-            totaluri.C4_baza += (r12YD2gBH4W.DecimalParse(sectiuneaA.A_5) ?? 0);
+            totaluri.C4_baza += (decimalManager.DecimalParse(sectiuneaA.A_5) ?? 0);
             bool esteSalariatNormal = sectiuneaA.A_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070)) || sectiuneaA.A_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432736)) || WinSal.Classes.Core._112.D112Helper.IsSalariatStudSupVechimePesteUnAn(sectiuneaA.A_1);
             bool contractMultiplu = !LYvYDQT6K1E.ContainsKey(int.Parse((item).Asigurat.idAsig)) || LYvYDQT6K1E[int.Parse((item).Asigurat.idAsig)] > 1;
             // This follows the same minimum-wage raise rule as section C1, but it uses A_11 and a
@@ -314,7 +314,7 @@ private static void CumuleazaSectiuneaB1(ref decimal totalB1_16, ref int nrAsigu
 
 			// DecimalParseExact is used here, unlike the nullable DecimalParse, so B1_16 is
 			// expected to be present on every row.
-			totalB1_16 += r12YD2gBH4W.DecimalParseExact(rand.B1_16);
+			totalB1_16 += decimalManager.DecimalParseExact(rand.B1_16);
 		}
 	}
 }
@@ -329,11 +329,11 @@ private static void CumuleazaSectiuneaB2(ref decimal totalB2_5, ref decimal tota
 
 		// B2_5S is optional and counts as zero when missing. B2_5, B2_6 and B2_7 are parsed
 		// strictly.
-		totalB2_5 += r12YD2gBH4W.DecimalParseExact(sectiuneaB2.B2_5) +
-							  (r12YD2gBH4W.DecimalParse(sectiuneaB2.B2_5S) ?? 0);
+		totalB2_5 += decimalManager.DecimalParseExact(sectiuneaB2.B2_5) +
+							  (decimalManager.DecimalParse(sectiuneaB2.B2_5S) ?? 0);
 
-		totalB2_6 += r12YD2gBH4W.DecimalParseExact(sectiuneaB2.B2_6);
-		totalB2_7 += r12YD2gBH4W.DecimalParseExact(sectiuneaB2.B2_7);
+		totalB2_6 += decimalManager.DecimalParseExact(sectiuneaB2.B2_6);
+		totalB2_7 += decimalManager.DecimalParseExact(sectiuneaB2.B2_7);
 	}
 }
   }

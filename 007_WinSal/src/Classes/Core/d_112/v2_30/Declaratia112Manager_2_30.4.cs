@@ -28,19 +28,19 @@ namespace WinSal.Classes.Core.d_112.v2_30
                 // positive, then B3_2 positive, then B3_3 positive. A row matching none of them
                 // adds nothing to the three case totals, but B3_9, B3_10 and B3_12 below are still
                 // accumulated.
-                if (r12YD2gBH4W.DecimalParseExact(b3.B3_1) > 0M && r12YD2gBH4W.DecimalParseExact(b3.B3_6) > 0M)
-                    totalB3_7Cazul1 = totalB3_7Cazul1 + (r12YD2gBH4W.DecimalParseExact(b3.B3_7) + r12YD2gBH4W.DecimalParseExact(b3.B3_7S));
-                else if (r12YD2gBH4W.DecimalParseExact(b3.B3_2) > 0M)
-                    totalB3_7Cazul2 = totalB3_7Cazul2 + r12YD2gBH4W.DecimalParseExact(b3.B3_7);
+                if (decimalManager.DecimalParseExact(b3.B3_1) > 0M && decimalManager.DecimalParseExact(b3.B3_6) > 0M)
+                    totalB3_7Cazul1 = totalB3_7Cazul1 + (decimalManager.DecimalParseExact(b3.B3_7) + decimalManager.DecimalParseExact(b3.B3_7S));
+                else if (decimalManager.DecimalParseExact(b3.B3_2) > 0M)
+                    totalB3_7Cazul2 = totalB3_7Cazul2 + decimalManager.DecimalParseExact(b3.B3_7);
                 else
                 {
-                    if (r12YD2gBH4W.DecimalParseExact(b3.B3_3) > 0M)
-                        totalB3_7Cazul3 = totalB3_7Cazul3 + r12YD2gBH4W.DecimalParseExact(b3.B3_7);
+                    if (decimalManager.DecimalParseExact(b3.B3_3) > 0M)
+                        totalB3_7Cazul3 = totalB3_7Cazul3 + decimalManager.DecimalParseExact(b3.B3_7);
                 }
-                totalB3_9 = totalB3_9 + r12YD2gBH4W.DecimalParseExact(b3.B3_9);
-                totaluri.C3_suma += r12YD2gBH4W.DecimalParseExact(b3.B3_9);
-                totaluri.C3_total += r12YD2gBH4W.DecimalParseExact(b3.B3_9) + r12YD2gBH4W.DecimalParseExact(b3.B3_10);
-                decimal b3_12 = r12YD2gBH4W.DecimalParseExact(b3.B3_12);
+                totalB3_9 = totalB3_9 + decimalManager.DecimalParseExact(b3.B3_9);
+                totaluri.C3_suma += decimalManager.DecimalParseExact(b3.B3_9);
+                totaluri.C3_total += decimalManager.DecimalParseExact(b3.B3_9) + decimalManager.DecimalParseExact(b3.B3_10);
+                decimal b3_12 = decimalManager.DecimalParseExact(b3.B3_12);
                 // ADatorat13 always receives B3_12, while the running total takes it only when
                 // includeB3_12 is set.
                 totalB3_12 = totalB3_12 + (includeB3_12 ? b3_12 : 0M);
@@ -48,7 +48,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
                 // days, rounded per insured person with halves away from zero. For example, B3_6 =
                 // 10, reference 3000 and 20 working days gives 10 * 3000 / 20 = 1500. If the
                 // static constructor found no working days, the divisor keeps its initial value.
-                totaluri.ADatorat06 = totaluri.ADatorat06 + Math.Round(r12YD2gBH4W.DecimalParseExact(b3.B3_6) * valoareReferinta / (decimal)JCAYDrp5F1I, MidpointRounding.AwayFromZero);
+                totaluri.ADatorat06 = totaluri.ADatorat06 + Math.Round(decimalManager.DecimalParseExact(b3.B3_6) * valoareReferinta / (decimal)JCAYDrp5F1I, MidpointRounding.AwayFromZero);
                 totaluri.ADatorat13 = totaluri.ADatorat13 + b3_12;
             }
         }
@@ -61,20 +61,20 @@ namespace WinSal.Classes.Core.d_112.v2_30
                 AsiguratB4Type b4 = asigurat.B4;
                 // This counts people with a positive B4_8, not amounts, and only when numaraB4_8
                 // is set.
-                numarB4_8 = numarB4_8 + (r12YD2gBH4W.DecimalParseExact(b4.B4_8) > 0M && numaraB4_8 ? 1 : 0);
-                decimal b4_5 = r12YD2gBH4W.DecimalParseExact(b4.B4_5);
+                numarB4_8 = numarB4_8 + (decimalManager.DecimalParseExact(b4.B4_8) > 0M && numaraB4_8 ? 1 : 0);
+                decimal b4_5 = decimalManager.DecimalParseExact(b4.B4_5);
                 totalB4_5 = totalB4_5 + (includeB4_5 ? b4_5 : 0M);
                 // Pension sums B4_8, B4_20 and B4_28. The C section adds more pension for some
                 // categories, so AcumuleazaC adds to the same total.
-                totaluri.Pensie += r12YD2gBH4W.DecimalParseExact(b4.B4_8) + r12YD2gBH4W.DecimalParseExact(b4.B4_20) + r12YD2gBH4W.DecimalParseExact(b4.B4_28);
-                totaluri.Sanatate += r12YD2gBH4W.DecimalParseExact(b4.B4_6);
-                totaluri.PensieDiferenta += r12YD2gBH4W.DecimalParseExact(b4.B4_8D);
-                totaluri.SanatateDiferenta += r12YD2gBH4W.DecimalParseExact(b4.B4_6D);
-                totalB4_14 = totalB4_14 + r12YD2gBH4W.DecimalParseExact(b4.B4_14);
-                totaluri.C4_baza += r12YD2gBH4W.DecimalParseExact(b4.B4_14);
+                totaluri.Pensie += decimalManager.DecimalParseExact(b4.B4_8) + decimalManager.DecimalParseExact(b4.B4_20) + decimalManager.DecimalParseExact(b4.B4_28);
+                totaluri.Sanatate += decimalManager.DecimalParseExact(b4.B4_6);
+                totaluri.PensieDiferenta += decimalManager.DecimalParseExact(b4.B4_8D);
+                totaluri.SanatateDiferenta += decimalManager.DecimalParseExact(b4.B4_6D);
+                totalB4_14 = totalB4_14 + decimalManager.DecimalParseExact(b4.B4_14);
+                totaluri.C4_baza += decimalManager.DecimalParseExact(b4.B4_14);
                 // ADatorat13 always takes B4_5, whatever includeB4_5 says.
                 totaluri.ADatorat13 = totaluri.ADatorat13 + b4_5;
-                decimal b4_2 = r12YD2gBH4W.DecimalParseExact(b4.B4_2);
+                decimal b4_2 = decimalManager.DecimalParseExact(b4.B4_2);
                 // The reference value is divided by the working days before multiplying by B4_2,
                 // and Math.Round without a mode uses banker's rounding. For example, 3000 / 22 * 5
                 // = 681.82 rounds to 682. Changing the order of operations or the rounding mode
@@ -93,13 +93,13 @@ namespace WinSal.Classes.Core.d_112.v2_30
                     Int_asigTypeCSType.Item13, Int_asigTypeCSType.Item14, Int_asigTypeCSType.Item15
                 };
                 AsiguratCType c = asigurat.C;
-                decimal c_8 = r12YD2gBH4W.DecimalParseExact(c.C_8);
-                decimal c_4 = r12YD2gBH4W.DecimalParseExact(c.C_4);
-                decimal c_5 = r12YD2gBH4W.DecimalParseExact(c.C_5);
+                decimal c_8 = decimalManager.DecimalParseExact(c.C_8);
+                decimal c_4 = decimalManager.DecimalParseExact(c.C_4);
+                decimal c_5 = decimalManager.DecimalParseExact(c.C_5);
                 // Only the categories in categoriiPensie add C_11 to pension. Item14 also adds the
                 // same C_11 to health.
-                totaluri.Pensie += categoriiPensie.Contains(c.C_1) ? r12YD2gBH4W.DecimalParseExact(c.C_11) : 0M;
-                totaluri.Sanatate += c.C_1 == Int_asigTypeCSType.Item14 ? r12YD2gBH4W.DecimalParseExact(c.C_11) : 0M;
+                totaluri.Pensie += categoriiPensie.Contains(c.C_1) ? decimalManager.DecimalParseExact(c.C_11) : 0M;
+                totaluri.Sanatate += c.C_1 == Int_asigTypeCSType.Item14 ? decimalManager.DecimalParseExact(c.C_11) : 0M;
                 numarSO = numarSO + ((asigurat.Asigurat.asigSO == "1" && c.C_1 == Int_asigTypeCSType.Item17) ? 1 : 0);
                 // CI counts only when the person is flagged CI, is in category Item2 or Item11,
                 // and has a positive C_8 + C_4.
@@ -111,13 +111,13 @@ namespace WinSal.Classes.Core.d_112.v2_30
                     // This runs inside a block entered only for Item2, Item13 or Item14, so the
                     // Item15 and Item17 test here never matches. totalC_19Special therefore never
                     // grows.
-                    totalC_19Special = totalC_19Special + ((c.C_1 == Int_asigTypeCSType.Item15 || c.C_1 == Int_asigTypeCSType.Item17) ? r12YD2gBH4W.DecimalParseExact(c.C_19) : 0M);
+                    totalC_19Special = totalC_19Special + ((c.C_1 == Int_asigTypeCSType.Item15 || c.C_1 == Int_asigTypeCSType.Item17) ? decimalManager.DecimalParseExact(c.C_19) : 0M);
                     // The proportional amount is C_5 * reference * factor / working days, rounded
                     // with banker's rounding. For example, 4 * 3000 * 1 / 20 = 600.
                     totalC_5Proportional = totalC_5Proportional + Math.Round(c_5 * valoareReferinta * factor / (decimal)EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ().NrZileLucratoare);
                 }
-                totalC_19Item15 = totalC_19Item15 + ((c.C_1 == Int_asigTypeCSType.Item15) ? r12YD2gBH4W.DecimalParseExact(c.C_19) : 0M);
-                totalC_19Item17 = totalC_19Item17 + ((c.C_1 == Int_asigTypeCSType.Item17) ? r12YD2gBH4W.DecimalParseExact(c.C_19) : 0M);
+                totalC_19Item15 = totalC_19Item15 + ((c.C_1 == Int_asigTypeCSType.Item15) ? decimalManager.DecimalParseExact(c.C_19) : 0M);
+                totalC_19Item17 = totalC_19Item17 + ((c.C_1 == Int_asigTypeCSType.Item17) ? decimalManager.DecimalParseExact(c.C_19) : 0M);
             }
         }
 
@@ -136,64 +136,64 @@ namespace WinSal.Classes.Core.d_112.v2_30
                     if (asigurat.C == null || asigurat.C.C_1 != Int_asigTypeCSType.Item2)
                     {
                         iN5YMmODq0t(declaratie, concediu, intManager);
-                        sumaD20a = sumaD20a + r12YD2gBH4W.DecimalParseExact(concediu.D_20a);
-                        sumaD21a = sumaD21a + r12YD2gBH4W.DecimalParseExact(concediu.D_21a);
+                        sumaD20a = sumaD20a + decimalManager.DecimalParseExact(concediu.D_20a);
+                        sumaD21a = sumaD21a + decimalManager.DecimalParseExact(concediu.D_21a);
                         // Codes 07 and 10 share one group, and code 07 is also totalled on its
                         // own. A code-07 row is therefore counted in both numar0710 and numar07.
                         if (concediu.D_9 == Str_codBoalaSType.Item07 || concediu.D_9 == Str_codBoalaSType.Item10)
                         {
                             numar0710 = numar0710 + decimal.One;
-                            sumaD16_0710 = sumaD16_0710 + r12YD2gBH4W.DecimalParseExact(concediu.D_16);
-                            sumaD15_0710 = sumaD15_0710 + r12YD2gBH4W.DecimalParseExact(concediu.D_15);
-                            sumaD21_0710 = sumaD21_0710 + r12YD2gBH4W.DecimalParseExact(concediu.D_21);
+                            sumaD16_0710 = sumaD16_0710 + decimalManager.DecimalParseExact(concediu.D_16);
+                            sumaD15_0710 = sumaD15_0710 + decimalManager.DecimalParseExact(concediu.D_15);
+                            sumaD21_0710 = sumaD21_0710 + decimalManager.DecimalParseExact(concediu.D_21);
                             if (concediu.D_9 == Str_codBoalaSType.Item07)
                             {
                                 numar07 = numar07 + decimal.One;
-                                sumaD16_07 = sumaD16_07 + r12YD2gBH4W.DecimalParseExact(concediu.D_16);
-                                sumaD14_07 = sumaD14_07 + r12YD2gBH4W.DecimalParseExact(concediu.D_14);
-                                sumaD15_07 = sumaD15_07 + r12YD2gBH4W.DecimalParseExact(concediu.D_15);
-                                sumaD20_07 = sumaD20_07 + r12YD2gBH4W.DecimalParseExact(concediu.D_20);
-                                sumaD21_07 = sumaD21_07 + r12YD2gBH4W.DecimalParseExact(concediu.D_21);
+                                sumaD16_07 = sumaD16_07 + decimalManager.DecimalParseExact(concediu.D_16);
+                                sumaD14_07 = sumaD14_07 + decimalManager.DecimalParseExact(concediu.D_14);
+                                sumaD15_07 = sumaD15_07 + decimalManager.DecimalParseExact(concediu.D_15);
+                                sumaD20_07 = sumaD20_07 + decimalManager.DecimalParseExact(concediu.D_20);
+                                sumaD21_07 = sumaD21_07 + decimalManager.DecimalParseExact(concediu.D_21);
                             }
                         }
                         else if (concediu.D_9 == Str_codBoalaSType.Item08)
                         {
                             numar08 = numar08 + decimal.One;
-                            sumaD16_08 = sumaD16_08 + r12YD2gBH4W.DecimalParseExact(concediu.D_16);
-                            sumaD15_08 = sumaD15_08 + r12YD2gBH4W.DecimalParseExact(concediu.D_15);
-                            sumaD21_08 = sumaD21_08 + r12YD2gBH4W.DecimalParseExact(concediu.D_21);
+                            sumaD16_08 = sumaD16_08 + decimalManager.DecimalParseExact(concediu.D_16);
+                            sumaD15_08 = sumaD15_08 + decimalManager.DecimalParseExact(concediu.D_15);
+                            sumaD21_08 = sumaD21_08 + decimalManager.DecimalParseExact(concediu.D_21);
                         }
                         else if (concediu.D_9 == Str_codBoalaSType.Item09 || concediu.D_9 == Str_codBoalaSType.Item91 || concediu.D_9 == Str_codBoalaSType.Item92)
                         {
                             numar09 = numar09 + decimal.One;
-                            sumaD16_09 = sumaD16_09 + r12YD2gBH4W.DecimalParseExact(concediu.D_16);
-                            sumaD15_09 = sumaD15_09 + r12YD2gBH4W.DecimalParseExact(concediu.D_15);
-                            sumaD21_09 = sumaD21_09 + r12YD2gBH4W.DecimalParseExact(concediu.D_21);
+                            sumaD16_09 = sumaD16_09 + decimalManager.DecimalParseExact(concediu.D_16);
+                            sumaD15_09 = sumaD15_09 + decimalManager.DecimalParseExact(concediu.D_15);
+                            sumaD21_09 = sumaD21_09 + decimalManager.DecimalParseExact(concediu.D_21);
                         }
                         else if (concediu.D_9 == Str_codBoalaSType.Item17)
                         {
                             numar17 = numar17 + decimal.One;
-                            sumaD16_17 = sumaD16_17 + r12YD2gBH4W.DecimalParseExact(concediu.D_16);
-                            sumaD15_17 = sumaD15_17 + r12YD2gBH4W.DecimalParseExact(concediu.D_15);
-                            sumaD21_17 = sumaD21_17 + r12YD2gBH4W.DecimalParseExact(concediu.D_21);
+                            sumaD16_17 = sumaD16_17 + decimalManager.DecimalParseExact(concediu.D_16);
+                            sumaD15_17 = sumaD15_17 + decimalManager.DecimalParseExact(concediu.D_15);
+                            sumaD21_17 = sumaD21_17 + decimalManager.DecimalParseExact(concediu.D_21);
                         }
                         else if (concediu.D_9 == Str_codBoalaSType.Item15)
                         {
                             numar15 = numar15 + decimal.One;
-                            sumaD16_15 = sumaD16_15 + r12YD2gBH4W.DecimalParseExact(concediu.D_16);
-                            sumaD15_15 = sumaD15_15 + r12YD2gBH4W.DecimalParseExact(concediu.D_15);
-                            sumaD21_15 = sumaD21_15 + r12YD2gBH4W.DecimalParseExact(concediu.D_21);
+                            sumaD16_15 = sumaD16_15 + decimalManager.DecimalParseExact(concediu.D_16);
+                            sumaD15_15 = sumaD15_15 + decimalManager.DecimalParseExact(concediu.D_15);
+                            sumaD21_15 = sumaD21_15 + decimalManager.DecimalParseExact(concediu.D_21);
                         }
                         else if ((concediu.D_9 == Str_codBoalaSType.Item05 && concediu.D_12 == "0"
                                && DateTime.Parse(concediu.D_5) <= DateTime.Parse("2020/03/04"))
                             || (concediu.D_9 == Str_codBoalaSType.Item51 && DateTime.Parse(concediu.D_5) >= DateTime.Parse("2018/10/21")))
                         {
                             numar05 = numar05 + decimal.One;
-                            sumaD16_05 = sumaD16_05 + r12YD2gBH4W.DecimalParseExact(concediu.D_16);
-                            sumaD14_05 = sumaD14_05 + r12YD2gBH4W.DecimalParseExact(concediu.D_14);
-                            sumaD15_05 = sumaD15_05 + r12YD2gBH4W.DecimalParseExact(concediu.D_15);
-                            sumaD20_05 = sumaD20_05 + r12YD2gBH4W.DecimalParseExact(concediu.D_20);
-                            sumaD21_05 = sumaD21_05 + r12YD2gBH4W.DecimalParseExact(concediu.D_21);
+                            sumaD16_05 = sumaD16_05 + decimalManager.DecimalParseExact(concediu.D_16);
+                            sumaD14_05 = sumaD14_05 + decimalManager.DecimalParseExact(concediu.D_14);
+                            sumaD15_05 = sumaD15_05 + decimalManager.DecimalParseExact(concediu.D_15);
+                            sumaD20_05 = sumaD20_05 + decimalManager.DecimalParseExact(concediu.D_20);
+                            sumaD21_05 = sumaD21_05 + decimalManager.DecimalParseExact(concediu.D_21);
                         }
                     }
                 }

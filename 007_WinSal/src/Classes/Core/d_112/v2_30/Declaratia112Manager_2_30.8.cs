@@ -62,7 +62,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
             // The three branches move the rounded calculation differences between the two funds
             // according to which ones have days. When both funds have days, each keeps its own
             // difference. When neither has days, both differences stay 0.
-            if (r12YD2gBH4W.DecimalParseExact(asiguratD.D_14a) > 0 && r12YD2gBH4W.DecimalParseExact(asiguratD.D_15a) > 0)
+            if (decimalManager.DecimalParseExact(asiguratD.D_14a) > 0 && decimalManager.DecimalParseExact(asiguratD.D_15a) > 0)
             {
                 difCalculIndemFdSalarii = Math.Round(angajatCm.DifCalculIndemnFdSal.Value, 0, MidpointRounding.AwayFromZero);
                 difCalculIndemFdSalarii1 = Math.Round(angajatCm.DifCalculIndemnFdSal.Value, 0, MidpointRounding.AwayFromZero);
@@ -71,24 +71,24 @@ namespace WinSal.Classes.Core.d_112.v2_30
             }
             // Only the salary fund has days, so the FNUASS difference is merged into the salary
             // fund. For example, 10.4 + 5.3 = 15.7 rounds to 16.
-            if (r12YD2gBH4W.DecimalParseExact(asiguratD.D_14a) > 0 && r12YD2gBH4W.DecimalParseExact(asiguratD.D_15a) == 0)
+            if (decimalManager.DecimalParseExact(asiguratD.D_14a) > 0 && decimalManager.DecimalParseExact(asiguratD.D_15a) == 0)
             {
                 difCalculIndemFdSalarii = Math.Round(angajatCm.DifCalculIndemnFdSal.Value + angajatCm.DifCalculIndemnFNUASS.Value, 0, MidpointRounding.AwayFromZero);
                 difCalculIndemFdSalarii1 = Math.Round(angajatCm.DifCalculIndemnFdSal.Value + angajatCm.DifCalculIndemnFNUASS.Value, 0, MidpointRounding.AwayFromZero);
             }
             // Only FNUASS has days, so the salary fund difference is merged into FNUASS, mirroring
             // the branch above.
-            if (r12YD2gBH4W.DecimalParseExact(asiguratD.D_14a) == 0 && r12YD2gBH4W.DecimalParseExact(asiguratD.D_15a) > 0)
+            if (decimalManager.DecimalParseExact(asiguratD.D_14a) == 0 && decimalManager.DecimalParseExact(asiguratD.D_15a) > 0)
             {
                 difCalculIndemFNUASS = Math.Round(angajatCm.DifCalculIndemnFNUASS.Value + angajatCm.DifCalculIndemnFdSal.Value, 0, MidpointRounding.AwayFromZero);
                 difCalculIndemFNUASS1 = Math.Round(angajatCm.DifCalculIndemnFNUASS.Value + angajatCm.DifCalculIndemnFdSal.Value, 0, MidpointRounding.AwayFromZero);
             }
 
 
-            asiguratD.D_20 = r12YD2gBH4W.DecimalToString10(angajatCm.IndemnnizatieFdSalarii + difCalculIndemFdSalarii);
-            asiguratD.D_20a = r12YD2gBH4W.DecimalToString10(difCalculIndemFdSalarii1);
-            asiguratD.D_21a = r12YD2gBH4W.DecimalToString10(difCalculIndemFNUASS1);
-            asiguratD.D_21 = r12YD2gBH4W.DecimalToString10(angajatCm.IndemnizatieFNUASS + difCalculIndemFNUASS);
+            asiguratD.D_20 = decimalManager.DecimalToString10(angajatCm.IndemnnizatieFdSalarii + difCalculIndemFdSalarii);
+            asiguratD.D_20a = decimalManager.DecimalToString10(difCalculIndemFdSalarii1);
+            asiguratD.D_21a = decimalManager.DecimalToString10(difCalculIndemFNUASS1);
+            asiguratD.D_21 = decimalManager.DecimalToString10(angajatCm.IndemnizatieFNUASS + difCalculIndemFNUASS);
             if (!string.IsNullOrEmpty(angajatCm.SerieCMInitial))
                 asiguratD.D_3 = angajatCm.SerieCMInitial;
             if (!string.IsNullOrEmpty(angajatCm.NumarCMInitial))

@@ -208,8 +208,8 @@ namespace WinSal.Classes.Core.d_112.v2_30
 						asigurat.E3_1221 = ((int)Math.Round(Convert.ToDecimal(row.DeducerePeBazadeVenitsiVarsta.Value))).ToString();
 						asigurat.E3_1222 = ((int)Math.Round(Convert.ToDecimal(row.DeducereSuplimentara.Value))).ToString();
 						asigurat.E3_121 = ((int)Math.Round(Convert.ToDecimal(row.DeducerePersonala.Value))).ToString();
-						asigurat.E3_122 = r12YD2gBH4W.DecimalToString10(Convert.ToInt32(asigurat.E3_1221) + Convert.ToInt32(asigurat.E3_1222));
-						asigurat.E3_12 = r12YD2gBH4W.DecimalToString10(Convert.ToInt32(asigurat.E3_121) + Convert.ToInt32(asigurat.E3_122));
+						asigurat.E3_122 = decimalManager.DecimalToString10(Convert.ToInt32(asigurat.E3_1221) + Convert.ToInt32(asigurat.E3_1222));
+						asigurat.E3_12 = decimalManager.DecimalToString10(Convert.ToInt32(asigurat.E3_121) + Convert.ToInt32(asigurat.E3_122));
 					}
 				}
 			}
@@ -222,31 +222,31 @@ namespace WinSal.Classes.Core.d_112.v2_30
 			asiguratPrincipal.E3_19 = "0";
 			asiguratPrincipal.E3_21 = "0";
 			asiguratPrincipal.E3_22 = "0";
-			asiguratPrincipal.E3_67 = r12YD2gBH4W.DecimalToString10(row.DeducerePensieFacultativa);
+			asiguratPrincipal.E3_67 = decimalManager.DecimalToString10(row.DeducerePensieFacultativa);
 
 			if (lunaAn >= new DateTime(2023, 1, 1))
 			{
 				asiguratPrincipal.E3_62 = "0";
 				asiguratPrincipal.E3_68 = "0";
-				asiguratPrincipal.E3_71 = r12YD2gBH4W.DecimalToString10(row.DeducereAsigurareVoluntaraSanatate.Value);
-				asiguratPrincipal.E3_76 = r12YD2gBH4W.DecimalToString10(row.DeducereAbonamentefacilitatisportive.Value);
-				asiguratPrincipal.E3_77 = r12YD2gBH4W.DecimalToString10(row.DeducereHranaAngajatiProprii.Value);
-				asiguratPrincipal.E3_78 = r12YD2gBH4W.DecimalToString10(row.DeducereCazareContravaloareChirii.Value);
+				asiguratPrincipal.E3_71 = decimalManager.DecimalToString10(row.DeducereAsigurareVoluntaraSanatate.Value);
+				asiguratPrincipal.E3_76 = decimalManager.DecimalToString10(row.DeducereAbonamentefacilitatisportive.Value);
+				asiguratPrincipal.E3_77 = decimalManager.DecimalToString10(row.DeducereHranaAngajatiProprii.Value);
+				asiguratPrincipal.E3_78 = decimalManager.DecimalToString10(row.DeducereCazareContravaloareChirii.Value);
 				asiguratPrincipal.E3_79 = "0";
-				asiguratPrincipal.E3_69 = r12YD2gBH4W.DecimalToString10(row.DeducereAsigurareVoluntaraSanatate.Value + row.DeducereAbonamentefacilitatisportive.Value + row.DeducereHranaAngajatiProprii.Value + row.DeducereCazareContravaloareChirii.Value);
+				asiguratPrincipal.E3_69 = decimalManager.DecimalToString10(row.DeducereAsigurareVoluntaraSanatate.Value + row.DeducereAbonamentefacilitatisportive.Value + row.DeducereHranaAngajatiProprii.Value + row.DeducereCazareContravaloareChirii.Value);
 			}
 
 			// From 2024 on, E3_90 sums the optional deductions. It reads E3_68 and E3_71, which
 			// are set only from 2023 on, so this order must be kept.
 			if (lunaAn >= new DateTime(2024, 1, 1))
 			{
-				asiguratPrincipal.E3_90 = r12YD2gBH4W.DecimalToString10(
-					r12YD2gBH4W.DecimalParseExact(asiguratPrincipal.E3_67)
-					+ r12YD2gBH4W.DecimalParseExact(asiguratPrincipal.E3_68)
-					+ r12YD2gBH4W.DecimalParseExact(asiguratPrincipal.E3_71)
-					+ r12YD2gBH4W.DecimalParseExact(asiguratPrincipal.E3_76)
-					+ r12YD2gBH4W.DecimalParseExact(asiguratPrincipal.E3_77)
-					+ r12YD2gBH4W.DecimalParseExact(asiguratPrincipal.E3_78));
+				asiguratPrincipal.E3_90 = decimalManager.DecimalToString10(
+					decimalManager.DecimalParseExact(asiguratPrincipal.E3_67)
+					+ decimalManager.DecimalParseExact(asiguratPrincipal.E3_68)
+					+ decimalManager.DecimalParseExact(asiguratPrincipal.E3_71)
+					+ decimalManager.DecimalParseExact(asiguratPrincipal.E3_76)
+					+ decimalManager.DecimalParseExact(asiguratPrincipal.E3_77)
+					+ decimalManager.DecimalParseExact(asiguratPrincipal.E3_78));
 			}
 
 			if (lunaAn >= new DateTime(2024, 4, 1))

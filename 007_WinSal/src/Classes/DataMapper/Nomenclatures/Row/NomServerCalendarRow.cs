@@ -1,6 +1,5 @@
 using System;
 using System.Data.SqlServerCe;
-using WinSal.Classes.DataMapper.SqlCe;
 
 namespace WinSal.Classes.DataMapper.Nomenclatures.Row
 {

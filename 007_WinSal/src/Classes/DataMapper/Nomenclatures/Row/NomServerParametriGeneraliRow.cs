@@ -1,5 +1,4 @@
 using System.Data.SqlServerCe;
-using WinSal.Classes.DataMapper.SqlCe;
 
 namespace WinSal.Classes.DataMapper.Nomenclatures.Row
 {

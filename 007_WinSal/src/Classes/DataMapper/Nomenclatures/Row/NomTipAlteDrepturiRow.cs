@@ -1,5 +1,4 @@
 using System;
-using Compute.Gen;
 using Compute.Managers;
 using WinSal.Classes;
 using WinSal.Classes.DataMapper.Global;

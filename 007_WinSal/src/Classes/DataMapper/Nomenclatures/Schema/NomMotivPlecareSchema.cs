@@ -1,9 +1,7 @@
 using System;
 using WinSal;
-using Compute.Gen;
 using WinSal.Classes;
 using WinSal.Classes.DataMapper.Nomenclatures.Row.Motiv;
-using WinSal.Classes.Resources;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.Global.SqlConvertor;
 using WinSal.Classes.Utils;

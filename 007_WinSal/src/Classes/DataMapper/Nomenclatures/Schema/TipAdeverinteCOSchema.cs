@@ -1,8 +1,5 @@
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.Global.SqlConvertor;
-using WinSal.Classes.DataMapper.Global.Builder.Select;
-using WinSal.Classes.DataMapper.Nomenclatures.Criteria;
-using WinSal.Classes.DataMapper.Nomenclatures.RowCollection;
 using WinSal.Classes.DataMapper.Nomenclatures.Row;
 
 namespace WinSal.Classes.DataMapper.Nomenclatures.Schema

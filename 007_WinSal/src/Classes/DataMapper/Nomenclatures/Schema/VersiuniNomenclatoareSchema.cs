@@ -1,10 +1,8 @@
 using System;
-using Compute.Gen;
 using Compute.Managers;
 using WinSal;
 using WinSal.Classes;
 using WinSal.Classes.DataMapper.Nomenclatures.Row;
-using WinSal.Classes.Resources;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.Global.SqlConvertor;
 using WinSal.Classes.Utils;
@@ -44,7 +42,7 @@ namespace WinSal.Classes.DataMapper.Nomenclatures.Schema
 		public VersiuniNomenclatoareSchema () {
 			// NomID is the key and an identity column, so the database assigns its value; the 0
 			// passed here matches the other columns of this schema.
-			NomID = new DBColumn("NomID", new IntToSqlConvertor(false), 0, isKeyColumn: true, isIdentity: true);
+			NomID = new DBColumn("NomID", new IntToSqlConvertor(false), 0, true, true);
 			TipNomenclator = new DBColumn("TipNomenclator", new IntToSqlConvertor(false), 0);
 			Versiune = new DBColumn("Versiune", new IntToSqlConvertor(false), 0);
 			// An is the only nullable column here, matching the int? An property on

@@ -76,35 +76,35 @@ namespace Compute.Operatii.BD.StatePersonal {
             // Each nomenclature table is read in full, once per call, and matched in memory by a
             // linear scan. The cost per person grows with the size of each table. Each reader gets
             // its own connection from GetOleDbConnection.
-            var DataAccessNomCategorieAngajare = new DataAccessReader<NomCategorieAngajareRow>(Functions.GetOleDbConnection());
+            var DataAccessNomCategorieAngajare = new DataAccessReader<NomCategorieAngajareRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<NomCategorieAngajareRow> CategorieAngajareRow = DataAccessNomCategorieAngajare.Search(NomCategorieAngajare, null, 0);
 
-            var DataAccessNomSursaFinantare = new DataAccessReader<NomSursaFinantareRow>(Functions.GetOleDbConnection());
+            var DataAccessNomSursaFinantare = new DataAccessReader<NomSursaFinantareRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<NomSursaFinantareRow> SursaFinantareRow = DataAccessNomSursaFinantare.Search(NomSursaFinantare, null, 0);
 
-            var DataAccessNomCategorieInvatamant = new DataAccessReader<NomCategorieInvatamantRow>(Functions.GetOleDbConnection());
+            var DataAccessNomCategorieInvatamant = new DataAccessReader<NomCategorieInvatamantRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<NomCategorieInvatamantRow> CategorieInvatamantRow = DataAccessNomCategorieInvatamant.Search(NomCategorieInvatamant, null, 0);
 
-            var DataAccessPersoane = new DataAccessReader<Compute.PersoaneRow>(Functions.GetOleDbConnection());
+            var DataAccessPersoane = new DataAccessReader<Compute.PersoaneRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<Compute.PersoaneRow> PersoaneRow = DataAccessPersoane.Search(Persoane, null, search_expressions, order_by, 0);
 
-            var DataAccessNomFunctie = new DataAccessReader<NomFunctieRow>(Functions.GetOleDbConnection());
+            var DataAccessNomFunctie = new DataAccessReader<NomFunctieRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<NomFunctieRow> FunctieRow = DataAccessNomFunctie.Search(NomFunctie, null, 0);
 
-            var DataAccessNomFunctieConducere = new DataAccessReader<NomFunctieConducereRow>(Functions.GetOleDbConnection());
+            var DataAccessNomFunctieConducere = new DataAccessReader<NomFunctieConducereRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<NomFunctieConducereRow> FunctieConducereRow = DataAccessNomFunctieConducere.Search(NomFunctieConducere, null, 0);
 
 
-            var DataAccessNomSalariuGrilaNedidactic = new DataAccessReader<Compute.NomSalariuGrilaNedidacticRow>(Functions.GetOleDbConnection());
+            var DataAccessNomSalariuGrilaNedidactic = new DataAccessReader<Compute.NomSalariuGrilaNedidacticRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<Compute.NomSalariuGrilaNedidacticRow> SalariuGrilaNedidacticRow = DataAccessNomSalariuGrilaNedidactic.Search(NomSalariuGrilaNedidactic, null, 0);
 
-            var DataAccessNomStudii = new DataAccessReader<NomStudiiRow>(Functions.GetOleDbConnection());
+            var DataAccessNomStudii = new DataAccessReader<NomStudiiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<NomStudiiRow> StudiiRow = DataAccessNomStudii.Search(NomStudii, null, 0);
 
-            var DataAccessNomGradDidactic = new DataAccessReader<NomGradDidacticRow>(Functions.GetOleDbConnection());
+            var DataAccessNomGradDidactic = new DataAccessReader<NomGradDidacticRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<NomGradDidacticRow> GradDidacticRow = DataAccessNomGradDidactic.Search(NomGradDidactic, null, 0);
 
-            var DataAccessNomVechimeInvatamant = new DataAccessReader<NomVechimeInvatamantRow>(Functions.GetOleDbConnection());
+            var DataAccessNomVechimeInvatamant = new DataAccessReader<NomVechimeInvatamantRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<NomVechimeInvatamantRow> VechimeInvatamantRow = DataAccessNomVechimeInvatamant.Search(NomVechimeInvatamant, null, 0);
 
 
@@ -328,7 +328,7 @@ namespace Compute.Operatii.BD.StatePersonal {
                 WhereFilter,
                 OrderBy);
 
-            DataAccess DataAccessBroker = new DataAccess(Functions.GetOleDbConnection());
+            DataAccess DataAccessBroker = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             DataTable dt = DataAccessBroker.ExecuteQuery(sql);
             List<PersoaneVechimeRowRaport> PersoaneList = new List<PersoaneVechimeRowRaport>();
 
@@ -413,7 +413,7 @@ namespace Compute.Operatii.BD.StatePersonal {
                 WhereFilter,
                 OrderBy);
 
-            DataAccess DataAccessBroker = new DataAccess(Functions.GetOleDbConnection());
+            DataAccess DataAccessBroker = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             DataTable dt = DataAccessBroker.ExecuteQuery(sql);
             List<PersoaneVechimeRowRaport> PersoaneList = new List<PersoaneVechimeRowRaport>();
 
@@ -504,7 +504,7 @@ namespace Compute.Operatii.BD.StatePersonal {
                 Tables,
                 WhereFilter);
 
-            DataAccess DataAccessBroker = new DataAccess(Functions.GetOleDbConnection());
+            DataAccess DataAccessBroker = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             DataTable dt = DataAccessBroker.ExecuteQuery(sql);
             List<PersoaneIntretinereCopiatRowRaport> PersoaneIntretinereCopiatList = new List<PersoaneIntretinereCopiatRowRaport>();
 

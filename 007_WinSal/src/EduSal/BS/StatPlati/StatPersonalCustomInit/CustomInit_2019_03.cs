@@ -1,3 +1,4 @@
+using WinSal.Classes;
 using System;
 using System.Collections.Generic;
 using Compute;
@@ -32,7 +33,7 @@ namespace EduSAL.BS.StatPlati.StatPersonalCustomInit
             row.IdNomFunctieConducere.HasValue == true ? row.IdNomFunctieConducere.Value : 0,
             row.Reincadrare.Value, row.EsteOIPOSDRU.Value, row.IDNomScutireImpozit.HasValue == true ? row.IDNomScutireImpozit.Value : 2),
             LunaAn, row.Reincadrare, row.DataAngajare,
-            EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.hpDQpqf0kWq(), EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.eIlQpZly3hI().TipUnitate,
+            Globals.GetUIVersion(), Globals.GetSetariScoala().TipUnitate,
             row.IDNomStudii.Value, row.ComputeIDNomFunctieOUG57.Value);
 
             // Only categories 1, 2, 3, 4 and 8 take the base salary from rx[0]; other categories

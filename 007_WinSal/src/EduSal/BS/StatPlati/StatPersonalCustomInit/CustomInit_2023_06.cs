@@ -1,3 +1,4 @@
+using WinSal.Classes;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -43,7 +44,7 @@ namespace EduSAL.BS.StatPlati.StatPersonalCustomInit
                 // Keeps only grids valid on LunaAn; a null PanaLa means open-ended.
                 grileOug57 = WinSal.Classes.Core.Nomenclatures.NomSalariuGrilaOug57ValuesManager.SearchAll().Where(X => X.DeLa <= LunaAn && (X.PanaLa == null || X.PanaLa >= LunaAn)).ToList();
                 // Management grids are filtered by the unit type of the current unit, not by date.
-                grileOug57Conducere = WinSal.Classes.Core.Nomenclatures.NomSalariuGrilaOug57ConducereValuesManager.List().Where(X => X.IDNomTipUnitate == EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.eIlQpZly3hI().TipUnitate).ToList();
+                grileOug57Conducere = WinSal.Classes.Core.Nomenclatures.NomSalariuGrilaOug57ConducereValuesManager.List().Where(X => X.IDNomTipUnitate == Globals.GetSetariScoala().TipUnitate).ToList();
                 functiiNonDid = new WinSal.Classes.Core.Nomenclatures.NomFunctieNonDidManager().SearchAll();
 
                 grileNedidactic = new WinSal.Classes.Core.Nomenclatures.NomSalariuGrilaNedidacticManager().SearchAsDataSource(null, null, null, null, null, null, null);

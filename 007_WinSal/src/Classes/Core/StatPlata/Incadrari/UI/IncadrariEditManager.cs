@@ -207,7 +207,7 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
         {
             // Looks up the existing period record before deciding. Both the update branch and the
             // delete branch need it.
-            PerioadaAngajareCumulRow item = AnScolar.PerioadaAngajareCumulManager.Get(SesiuneCurenta.GetStatPersonalCurent().IdStatPersonal, detRow.IncadrareGuid);
+            PerioadaAngajareCumulRow item = AnScolar.PerioadaAngajareCumulManager.Get(Globals.GetStatPersonal().IdStatPersonal, detRow.IncadrareGuid);
             // A period record is kept only while NormaCumul is greater than 0 and a hire date is
             // set. In any other case the existing record is deleted, and item can be null at that
             // point.
@@ -218,7 +218,7 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
                     // Reuses the loaded record if there is one. Otherwise it creates one keyed by
                     // the current staff-plan id and the assignment guid, which is the same key
                     // Init reads with.
-                    item = item ?? new PerioadaAngajareCumulRow { StatPersonalId = SesiuneCurenta.GetStatPersonalCurent().IdStatPersonal, IncadrareGuid = detRow.IncadrareGuid};
+                    item = item ?? new PerioadaAngajareCumulRow { StatPersonalId = Globals.GetStatPersonal().IdStatPersonal, IncadrareGuid = detRow.IncadrareGuid};
                     item.DataAngajare = detRow.DataAngajare.Value;
                     item.DataPlecare = detRow.DataPlecare;
                     AnScolar.PerioadaAngajareCumulManager.SaveOrUpdate(item, (IDataAccess)dAcess);
@@ -607,7 +607,7 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
             {
                 returnResult["NormaDegrevare"] = Resources.EDSD_0184;
             }
-            else if (detRow.NormaDegrevare > 0 && detRow.IDNomCategorieAngajare == (int)CategorieAngajareEnum.ProfesorPredare && SesiuneCurenta.TipUnitate == ComputeSalary_2_11.UnitateCJRAE
+            else if (detRow.NormaDegrevare > 0 && detRow.IDNomCategorieAngajare == (int)CategorieAngajareEnum.ProfesorPredare && Globals.TipUnitate == ComputeSalary_2_11.UnitateCJRAE
                     && (string.IsNullOrEmpty(detRow.DocNumireNrContract) || !detRow.DocNumireDataContract.HasValue))
             {
                 returnResult["NormaDegrevare"] = Resources.EDSD_6438;
@@ -638,7 +638,7 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
 
             // Legislation version 163 and later: if both grid salaries are 0, both fields get the
             // same error.
-            if ((int)SesiuneCurenta.GetVersiuneLegislatie() >= 163)
+            if ((int)Globals.GetUIVersion() >= 163)
             {
                 if (detRow.SalariuGrilaOUG57.Value == 0)
                 {
@@ -652,7 +652,7 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
 
             // Versions 187 up to but not including 206 use a fixed map from bonus percent to
             // hours. Any percent not listed leaves pMax at 0, so any practice load above 0 fails.
-            if ((int)SesiuneCurenta.GetVersiuneLegislatie() >= 187 && (int)SesiuneCurenta.GetVersiuneLegislatie() < 206)
+            if ((int)Globals.GetUIVersion() >= 187 && (int)Globals.GetUIVersion() < 206)
             {
                 if (detRow.SporPracticaPedagogicaPr.Value > 0)
                 {
@@ -689,7 +689,7 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
                 }
             }
 
-            if ((int)SesiuneCurenta.GetVersiuneLegislatie() >= 206)
+            if ((int)Globals.GetUIVersion() >= 206)
             {
                 if (detRow.SporPracticaPedagogicaPr.Value > 0)
                 {
@@ -772,7 +772,7 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
                 string eroareMsg = "La norma cumul nu se poate adauga si plata cu ora";
                 returnResult["NormaCumul"] = returnResult["NormaPlataCuOra"] = eroareMsg;
             }
-            else if ((int)SesiuneCurenta.GetVersiuneLegislatie() < 77 && detRow.NormaCumul > 0 && detRow.IDNomCategorieAngajare == (int)CategorieAngajareEnum.ProfesorPredare)
+            else if ((int)Globals.GetUIVersion() < 77 && detRow.NormaCumul > 0 && detRow.IDNomCategorieAngajare == (int)CategorieAngajareEnum.ProfesorPredare)
             {
                 string eroareMsg = Resources.EDSD_1072;
                 returnResult["NormaCumul"] = eroareMsg;
@@ -815,7 +815,7 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
             decimal pco;
             // The hour limit depends on legislation version. Before 113 it is load × monthly hours
             // × 1.25, rounded up. For example, 0.5 × 18 × 1.25 = 11.25 gives 12.
-            if ((int)SesiuneCurenta.GetVersiuneLegislatie() < 113)
+            if ((int)Globals.GetUIVersion() < 113)
             {                
                 pco = Math.Ceiling(detRow.NormaPlataCuOra * detRow.NormaDidacticaLunara.Value * 1.25m);
                 if (detRow.NumarOrePlataCuOra > pco)
@@ -829,19 +829,19 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
                     returnResult["NumarOrePlataCuOraMinoritati"] =  String.Format(Resources.EDSD_1086, pco);
                 }
             }
-            else if ((int)SesiuneCurenta.GetVersiuneLegislatie() < 126)
+            else if ((int)Globals.GetUIVersion() < 126)
             {
                 // For versions 113 up to 126 the limit is scaled by the working days over 20. For
                 // example, 9 hours with 22 days gives 9.9, which rounds up to 10.
                 pco = Math.Ceiling(detRow.NormaPlataCuOra * detRow.NormaDidacticaLunara.Value);
-                pco = Math.Ceiling(pco * SesiuneCurenta.GetZileLucratoareLuna() / 20m);
+                pco = Math.Ceiling(pco * Globals.NrZileLucratoare / 20m);
                 if (detRow.NumarOrePlataCuOra > pco)
                 {
                     returnResult["NumarOrePlataCuOra"] = String.Format(Resources.EDSD_1086, pco);
                 }
 
                 pco = Math.Ceiling(detRow.NormaPlataCuOraMinoritati * detRow.NormaDidacticaLunara.Value);
-                pco = Math.Ceiling(pco * SesiuneCurenta.GetZileLucratoareLuna() / 20m);
+                pco = Math.Ceiling(pco * Globals.NrZileLucratoare / 20m);
                 if (detRow.NumarOrePlataCuOraMinoritati > pco)
                 {
                     returnResult["NumarOrePlataCuOraMinoritati"] = String.Format(Resources.EDSD_1086, pco);
@@ -960,7 +960,7 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
 
             // For version 113 and later, any hourly hours need contract data. A reassignment needs
             // only a number, and a missing number returns at once.
-            if ((int)SesiuneCurenta.GetVersiuneLegislatie() >= 113 && (detRow.NumarOrePlataCuOra + detRow.NumarOrePlataCuOraMinoritati) > 0)
+            if ((int)Globals.GetUIVersion() >= 113 && (detRow.NumarOrePlataCuOra + detRow.NumarOrePlataCuOraMinoritati) > 0)
             {
                 if (detRow.Reincadrare == true)
                 {

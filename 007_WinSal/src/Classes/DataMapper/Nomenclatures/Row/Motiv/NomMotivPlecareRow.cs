@@ -1,4 +1,3 @@
-using Compute.Gen;
 using WinSal.Classes;
 using WinSal.Classes.DataMapper.Global;
 using System.Data.SqlServerCe;

@@ -7,7 +7,7 @@ using System.Text;
 using System.Xml;
 using System.Xml.Serialization;
 
-namespace SolnoVo.Classes.Core.d_112.v2_13;
+namespace WinSal.Classes.Core.d_112.v2_13;
 
 [Serializable]
 [DebuggerStepThrough]

@@ -1,4 +1,4 @@
-namespace SolnoVo.Classes.Core.d_112.v2_13 {
+namespace WinSal.Classes.Core.d_112.v2_13 {
     using System.Xml.Serialization;
     
     

@@ -4,7 +4,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Text;
 
-namespace SolnoVo.Classes.Core.d_112.v2_25 {
+namespace WinSal.Classes.Core.d_112.v2_25 {
 
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]

@@ -1,9 +1,9 @@
-namespace SolnoVo.Classes.Core.d_112.v2_21.DataMapper {
+namespace WinSal.Classes.Core.d_112.v2_21.DataMapper {
 
     /// <summary>
     /// Reprezinta un asigurat cu toate campurile va inclusiv cele nefolosite
     /// </summary>
-    public class AsiguratBrameTecItem_2_21 {
+    public class AsiguratEduSALItem_2_21 {
 
         #region Public Members
 
@@ -29,7 +29,7 @@ namespace SolnoVo.Classes.Core.d_112.v2_21.DataMapper {
         /// <summary>
         /// asigurat must not be null, since its members are read right away.
         /// </summary>
-        public AsiguratBrameTecItem_2_21(AsiguratType asigurat) {
+        public AsiguratEduSALItem_2_21(AsiguratType asigurat) {
             // B1 and D start as empty lists, so they are never null even when the source arrays
             // are. E3 has no such default and stays null when asiguratE3 is null.
             B1 = new System.Collections.Generic.List<AsiguratB1Type>();
@@ -74,19 +74,19 @@ namespace SolnoVo.Classes.Core.d_112.v2_21.DataMapper {
     /// <summary>
     /// Reprezinta o declaratie 112
     /// </summary>
-    public class Declaratie112Brametec_2_21 {
+    public class Declaratie112Edusal_2_21 {
 
         #region Public Members
 
         public DataMapper.declaratieUnica_2_21 dUnica;
 
-        public System.Collections.Generic.List<AsiguratBrameTecItem_2_21> listaAsigurati;
+        public System.Collections.Generic.List<AsiguratEduSALItem_2_21> listaAsigurati;
 
         #endregion Public Members
 
-        public Declaratie112Brametec_2_21(DataMapper.declaratieUnica_2_21 d112) {
+        public Declaratie112Edusal_2_21(DataMapper.declaratieUnica_2_21 d112) {
             dUnica = d112;
-            listaAsigurati = new System.Collections.Generic.List<AsiguratBrameTecItem_2_21>();
+            listaAsigurati = new System.Collections.Generic.List<AsiguratEduSALItem_2_21>();
             // A declaration with no asigurat elements gives an empty listaAsigurati rather than
             // null.
             if (d112.asigurat == null) {
@@ -95,7 +95,7 @@ namespace SolnoVo.Classes.Core.d_112.v2_21.DataMapper {
 
             // Items keep the order of the asigurat elements in the declaration.
             foreach (DataMapper.AsiguratType asigurat in d112.asigurat) {
-                listaAsigurati.Add(new AsiguratBrameTecItem_2_21(asigurat));
+                listaAsigurati.Add(new AsiguratEduSALItem_2_21(asigurat));
             }
         }
     }

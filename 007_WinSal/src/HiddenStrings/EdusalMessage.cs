@@ -1,0 +1,11 @@
+// Hidden-string lookup the program's files call as EdusalMessage.getMessage(n).
+// The texts are not in the checkout: every member gives back its key in brackets
+// through WinSal.HiddenStrings.HiddenString and interprets nothing else.
+
+internal static class EdusalMessage
+{
+    internal static string getMessage(int key)
+    {
+        return global::WinSal.HiddenStrings.HiddenString.Key(key);
+    }
+}

@@ -1,0 +1,24 @@
+// Hidden-string lookup the program's files call as StringLookup.ResourceKeyLookup.GetString/X6rr9Nv6Sw7/GetKey(n); GetKey gives a resource name.
+// The texts are not in the checkout: every member gives back its key in brackets
+// through WinSal.HiddenStrings.HiddenString and interprets nothing else.
+
+namespace StringLookup
+{
+    internal static class ResourceKeyLookup
+    {
+        internal static string GetString(int key)
+        {
+            return global::WinSal.HiddenStrings.HiddenString.Key(key);
+        }
+
+        internal static string X6rr9Nv6Sw7(int key)
+        {
+            return global::WinSal.HiddenStrings.HiddenString.Key(key);
+        }
+
+        internal static string GetKey(int key)
+        {
+            return global::WinSal.HiddenStrings.HiddenString.Key(key);
+        }
+    }
+}

@@ -1,0 +1,22 @@
+// Hidden-string lookup the program's files call as StringProtection.StringDecoder.Decode(n) and StringProtection.StringTable.Get(n).
+// The texts are not in the checkout: every member gives back its key in brackets
+// through WinSal.HiddenStrings.HiddenString and interprets nothing else.
+
+namespace StringProtection
+{
+    internal static class StringDecoder
+    {
+        internal static string Decode(int key)
+        {
+            return global::WinSal.HiddenStrings.HiddenString.Key(key);
+        }
+    }
+
+    internal static class StringTable
+    {
+        internal static string Get(int key)
+        {
+            return global::WinSal.HiddenStrings.HiddenString.Key(key);
+        }
+    }
+}
