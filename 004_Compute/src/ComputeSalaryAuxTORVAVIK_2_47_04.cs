@@ -35,7 +35,7 @@ namespace Compute
             this.codScoala = codScoala;
 		}
 
-        protected virtual void ComputeSporuriLegeVeche(EduSal.DataAccessLayer.StatPlataDetaliiRow sp, int nrZileLucratoareLuna)
+        protected virtual void ComputeSporuriLegeVeche(StatPlataDetaliiRow sp, int nrZileLucratoareLuna)
         {
             (new ComputeSalaryAuxTORVAVIK_2_38(this.ParCalcul)).Compute(sp, nrZileLucratoareLuna);
         }
@@ -45,7 +45,7 @@ namespace Compute
         /// salary, and the Law 250 flag is off. CheckConditions2022 runs first so those fields are
         /// set before they are read.
         /// </summary>
-        protected virtual bool SporuriLegeVecheIsL153(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        protected virtual bool SporuriLegeVecheIsL153(StatPlataDetaliiRow sp)
         {
             this.CheckConditions2022(sp);
 
@@ -59,7 +59,7 @@ namespace Compute
 		/// contributions on VenitBrut. Any exception is logged and returns -1; success returns 0. A
 		/// failure partway leaves sp partly updated.
 		/// </summary>
-		public override decimal Compute(EduSal.DataAccessLayer.StatPlataDetaliiRow sp, int nrZileLucratoareLuna)
+		public override decimal Compute(StatPlataDetaliiRow sp, int nrZileLucratoareLuna)
 		{
 			try{
                 // Runs the older ComputeSalaryAuxTORVAVIK_2_38 over the same row first, so the steps
@@ -79,7 +79,7 @@ namespace Compute
             return 0;
         }
 
-        protected virtual void ComputeDrepturiLunare(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        protected virtual void ComputeDrepturiLunare(StatPlataDetaliiRow sp)
         {
             // The form-teacher allowance and Diferenta1Pe4 are zeroed for this category, so values
             // left by the older computation do not carry into the totals.
@@ -111,7 +111,7 @@ namespace Compute
             TotalDrepturiCuvenite(sp);
         }
 
-        protected virtual void ComputeValoriRealizate(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        protected virtual void ComputeValoriRealizate(StatPlataDetaliiRow sp)
         {
             SalariuRealizat(sp);
             IndemnizatieInvatamantSpecialRealizat(sp);
@@ -135,7 +135,7 @@ namespace Compute
 
         #region Overriden methods from Base Computer Class
 
-        public override void SporTitluDoctorCuvenit(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public override void SporTitluDoctorCuvenit(StatPlataDetaliiRow sp)
         {
             sp.SporTitluDoctorCuvenit = decimal.Zero;
             sp.SporTitluDoctorCuvenitL153 = decimal.Zero;
@@ -156,7 +156,7 @@ namespace Compute
             }
         }
 
-        public override void SporTitluDoctorRealizat(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public override void SporTitluDoctorRealizat(StatPlataDetaliiRow sp)
         {
             base.SporTitluDoctorRealizat(sp);
         }

@@ -26,13 +26,13 @@ namespace Compute
             this.codScoala = codScoala;
 		}
 
-        protected virtual void ComputeSporuriLegeVeche(EduSal.DataAccessLayer.StatPlataDetaliiRow sp, int nrZileLucratoareLuna)
+        protected virtual void ComputeSporuriLegeVeche(StatPlataDetaliiRow sp, int nrZileLucratoareLuna)
         {
             (new ComputeSalaryDemnitari_2_38(this.ParCalcul)).Compute(sp, nrZileLucratoareLuna);
         }
 
         // Se calculeaza drepturile salariale stabilite conform legii 
-        public override decimal Compute(EduSal.DataAccessLayer.StatPlataDetaliiRow sp, int nrZileLucratoareLuna)
+        public override decimal Compute(StatPlataDetaliiRow sp, int nrZileLucratoareLuna)
         {
 			try{
                 
@@ -112,7 +112,7 @@ namespace Compute
         /// Same rule as in the other categories, but CheckConditions2022 is not called first, so it
         /// relies on fields already set.
         /// </summary>
-        protected virtual bool SporuriLegeVecheIsL153(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        protected virtual bool SporuriLegeVecheIsL153(StatPlataDetaliiRow sp)
         {
             return sp.SalariuGrilaNormaCompletaL2022 > 0
                 && sp.SalariuGrilaNormaCompletaL2022 <= this.salariuPunctDeReferintaPentru2022
@@ -121,7 +121,7 @@ namespace Compute
 
         #region Overriden methods from Base Computer Class
 
-        public override void ComputeDrepturiLunare(EduSal.DataAccessLayer.StatPlataDetaliiRow sp, ref decimal? drepturiCuveniteNeplafonat, ref decimal IndemnInvSpecGradMerit)
+        public override void ComputeDrepturiLunare(StatPlataDetaliiRow sp, ref decimal? drepturiCuveniteNeplafonat, ref decimal IndemnInvSpecGradMerit)
         {
             base.ComputeDrepturiLunare(sp, ref drepturiCuveniteNeplafonat, ref IndemnInvSpecGradMerit);
             // Runs after the base, so its OUG57 result replaces the one copied at the start of
@@ -130,13 +130,13 @@ namespace Compute
             SporNevazatoriCuvenit(sp);
         }
 
-        public override void ComputeValoriRealizate(EduSal.DataAccessLayer.StatPlataDetaliiRow sp, decimal? drepturiCuveniteNeplafonat, decimal IndemnInvSpecGradMerit)
+        public override void ComputeValoriRealizate(StatPlataDetaliiRow sp, decimal? drepturiCuveniteNeplafonat, decimal IndemnInvSpecGradMerit)
         {
             base.ComputeValoriRealizate(sp, drepturiCuveniteNeplafonat, IndemnInvSpecGradMerit);
             SporNevazatoriRealizat(sp);
         }
 
-        public override void SporTitluDoctorCuvenit(EduSal.DataAccessLayer.StatPlataDetaliiRow sp, decimal invSpecAux)
+        public override void SporTitluDoctorCuvenit(StatPlataDetaliiRow sp, decimal invSpecAux)
         {
             sp.SporTitluDoctorCuvenit = decimal.Zero;
             sp.SporTitluDoctorCuvenitL153 = decimal.Zero;
@@ -156,7 +156,7 @@ namespace Compute
         }
 
         //  Se calculeaza spor titlu doctor - in functie de timpul lucrat
-        public override void SporTitluDoctorRealizat(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public override void SporTitluDoctorRealizat(StatPlataDetaliiRow sp)
         {
             base.SporTitluDoctorRealizat(sp);
             // #1540 - NU modificam sporul... Se termina in nomenc.civile

@@ -27,7 +27,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static bool AceleasiConditiiFataDeLunaPrecedenta(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public static bool AceleasiConditiiFataDeLunaPrecedenta(StatPlataDetaliiRow sp)
         {
             decimal clasa;
             // A class that does not parse, including null or empty, counts as 0. So an unparsable
@@ -73,7 +73,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void ComputeDrepturiLunare(EduSal.DataAccessLayer.StatPlataDetaliiRow sp, ref decimal? drepturiCuveniteNeplafonat, ref decimal IndemnInvSpecGradMerit)
+        public override void ComputeDrepturiLunare(StatPlataDetaliiRow sp, ref decimal? drepturiCuveniteNeplafonat, ref decimal IndemnInvSpecGradMerit)
         {
             bool esteFunctieDeBaza = (sp.IDNomEsteFunctieDeBaza == (int)EsteFunctieDeBaza.Da);
             bool estePlafonat = (esteFunctieDeBaza && sp.PlafonatLaSalariuMinim.GetValueOrDefault());
@@ -171,7 +171,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void SporStabilitateGrila(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public override void SporStabilitateGrila(StatPlataDetaliiRow sp)
         {
             // Regraded staff have no grid stability bonus. SporStabGrila is still read as 0 in the
             // sum at 95, so it must not be left null.
@@ -186,7 +186,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void IndemnizatieInvatamantSpecialCuvenit(EduSal.DataAccessLayer.StatPlataDetaliiRow sp, ref decimal invSpecAux)
+        public override void IndemnizatieInvatamantSpecialCuvenit(StatPlataDetaliiRow sp, ref decimal invSpecAux)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -199,7 +199,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void IndemnizatieConducereCuvenit(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public override void IndemnizatieConducereCuvenit(StatPlataDetaliiRow sp)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -212,7 +212,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void SporNeuropsihicCuvenit(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public override void SporNeuropsihicCuvenit(StatPlataDetaliiRow sp)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -225,7 +225,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void SporStabilitateCuvenit(EduSal.DataAccessLayer.StatPlataDetaliiRow sp, decimal invSpecAux)
+        public override void SporStabilitateCuvenit(StatPlataDetaliiRow sp, decimal invSpecAux)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -238,7 +238,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void GradatieMeritCuvenit(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public override void GradatieMeritCuvenit(StatPlataDetaliiRow sp)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -251,7 +251,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void IndemnizatieDirigentieCuvenit(EduSal.DataAccessLayer.StatPlataDetaliiRow sp, decimal IndCondInvSpecGradMerit)
+        public override void IndemnizatieDirigentieCuvenit(StatPlataDetaliiRow sp, decimal IndCondInvSpecGradMerit)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -264,7 +264,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void IndemnizatieZoneIzolateCuvenit(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public override void IndemnizatieZoneIzolateCuvenit(StatPlataDetaliiRow sp)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -277,7 +277,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void SporPracticaPedagogicaCuvenit(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public override void SporPracticaPedagogicaCuvenit(StatPlataDetaliiRow sp)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -290,7 +290,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void SporVechimeInMuncaCuvenit(EduSal.DataAccessLayer.StatPlataDetaliiRow sp, decimal invSpecAux)
+        public override void SporVechimeInMuncaCuvenit(StatPlataDetaliiRow sp, decimal invSpecAux)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -303,7 +303,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void SporTitluDoctorCuvenit(EduSal.DataAccessLayer.StatPlataDetaliiRow sp, decimal invSpecAux)
+        public override void SporTitluDoctorCuvenit(StatPlataDetaliiRow sp, decimal invSpecAux)
         {
             // Zeroed for everyone, regraded or not. The doctorate bonus is paid only through
             // SporTitluDoctorCuvenitL153.
@@ -312,7 +312,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void SporConditiiPericuloaseCuvenit(EduSal.DataAccessLayer.StatPlataDetaliiRow sp, decimal invSpecAux)
+        public override void SporConditiiPericuloaseCuvenit(StatPlataDetaliiRow sp, decimal invSpecAux)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -325,7 +325,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void SporPredareSimultanaCuvenit(EduSal.DataAccessLayer.StatPlataDetaliiRow sp, decimal invSpecAux)
+        public override void SporPredareSimultanaCuvenit(StatPlataDetaliiRow sp, decimal invSpecAux)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -338,7 +338,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void AuditCuvenit(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public override void AuditCuvenit(StatPlataDetaliiRow sp)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -351,7 +351,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void ControlFinanciarPreventivCuvenit(EduSal.DataAccessLayer.StatPlataDetaliiRow sp, decimal invSpecAux)
+        public override void ControlFinanciarPreventivCuvenit(StatPlataDetaliiRow sp, decimal invSpecAux)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -364,7 +364,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void SporNevazatoriCuvenit(EduSal.DataAccessLayer.StatPlataDetaliiRow sp, decimal invSpecAux)
+        public override void SporNevazatoriCuvenit(StatPlataDetaliiRow sp, decimal invSpecAux)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -377,7 +377,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void SporModelCuvenit(EduSal.DataAccessLayer.StatPlataDetaliiRow sp, decimal invSpecAux)
+        public override void SporModelCuvenit(StatPlataDetaliiRow sp, decimal invSpecAux)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -390,7 +390,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void SporDepozitCarteCuvenit(EduSal.DataAccessLayer.StatPlataDetaliiRow sp, decimal invSpecAux)
+        public override void SporDepozitCarteCuvenit(StatPlataDetaliiRow sp, decimal invSpecAux)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -403,7 +403,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void SporLegea490Pe2004Cuvenit(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public override void SporLegea490Pe2004Cuvenit(StatPlataDetaliiRow sp)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -416,7 +416,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void SporStabilitateGrilaOUG20(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public override void SporStabilitateGrilaOUG20(StatPlataDetaliiRow sp)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -429,7 +429,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void SporStabilitateCuvenitOUG20(EduSal.DataAccessLayer.StatPlataDetaliiRow sp, decimal invSpecAuxOUG20)
+        public override void SporStabilitateCuvenitOUG20(StatPlataDetaliiRow sp, decimal invSpecAuxOUG20)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -442,7 +442,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void IndemnizatieConducereCuvenitOUG20(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public override void IndemnizatieConducereCuvenitOUG20(StatPlataDetaliiRow sp)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -455,7 +455,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void SporNeuropsihicCuvenitOUG20(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public override void SporNeuropsihicCuvenitOUG20(StatPlataDetaliiRow sp)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -468,7 +468,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void IndemnizatieInvatamentSpecialCuvenitOUG20(EduSal.DataAccessLayer.StatPlataDetaliiRow sp, ref decimal invSpecAuxOUG20)
+        public override void IndemnizatieInvatamentSpecialCuvenitOUG20(StatPlataDetaliiRow sp, ref decimal invSpecAuxOUG20)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -481,7 +481,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void GradatieMeritCuvenitOUG20(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public override void GradatieMeritCuvenitOUG20(StatPlataDetaliiRow sp)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -494,7 +494,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void IndemnizatieDirigentieCuvenitOUG20(EduSal.DataAccessLayer.StatPlataDetaliiRow sp, decimal IndCondInvSpecGradMeritOUG20)
+        public override void IndemnizatieDirigentieCuvenitOUG20(StatPlataDetaliiRow sp, decimal IndCondInvSpecGradMeritOUG20)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -507,7 +507,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void SporVechimeInMuncaCuvenitOUG20(EduSal.DataAccessLayer.StatPlataDetaliiRow sp, decimal invSpecAuxOUG20)
+        public override void SporVechimeInMuncaCuvenitOUG20(StatPlataDetaliiRow sp, decimal invSpecAuxOUG20)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -520,7 +520,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void IndemnizatieInvatamentSpecialCompensatiiOUG20(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public override void IndemnizatieInvatamentSpecialCompensatiiOUG20(StatPlataDetaliiRow sp)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -533,7 +533,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void ControlFinanciarPreventivCompensatiiOUG20(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public override void ControlFinanciarPreventivCompensatiiOUG20(StatPlataDetaliiRow sp)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -546,7 +546,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void AuditCompensatiiOUG20(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public override void AuditCompensatiiOUG20(StatPlataDetaliiRow sp)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -559,7 +559,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void IndemnizatieZoneIzolateCompensatiiOUG20(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public override void IndemnizatieZoneIzolateCompensatiiOUG20(StatPlataDetaliiRow sp)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -572,7 +572,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void SporTitluDoctorCompensatiiOUG20(EduSal.DataAccessLayer.StatPlataDetaliiRow sp, decimal invSpecAuxOUG20)
+        public override void SporTitluDoctorCompensatiiOUG20(StatPlataDetaliiRow sp, decimal invSpecAuxOUG20)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -585,7 +585,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void SalariuBazaOUG83(EduSal.DataAccessLayer.StatPlataDetaliiRow sp, bool estePlafonat)
+        public override void SalariuBazaOUG83(StatPlataDetaliiRow sp, bool estePlafonat)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -598,7 +598,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void SalariuBazaOUG20(EduSal.DataAccessLayer.StatPlataDetaliiRow sp, bool estePlafonat)
+        public override void SalariuBazaOUG20(StatPlataDetaliiRow sp, bool estePlafonat)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -647,7 +647,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void DrepturiCuvenitePCOOUG20(EduSal.DataAccessLayer.StatPlataDetaliiRow sp, decimal IndCondInvSpecGradMeritOUG20)
+        public override void DrepturiCuvenitePCOOUG20(StatPlataDetaliiRow sp, decimal IndCondInvSpecGradMeritOUG20)
         {
 
             if (sp.Reincadrare.GetValueOrDefault())
@@ -705,7 +705,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void DrepturiCuvenitePCO(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public override void DrepturiCuvenitePCO(StatPlataDetaliiRow sp)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -734,13 +734,13 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void SporPenitenciarCuvenit(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public override void SporPenitenciarCuvenit(StatPlataDetaliiRow sp)
         {
             sp.SporPenitenciarCuvenit = 0;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void SalariuTarifarNormatL153(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public virtual void SalariuTarifarNormatL153(StatPlataDetaliiRow sp)
         {
             // For example 4000 × 0.5 normare = 2000. A null grid or coefficient makes the result
             // null and .Value throws.
@@ -749,19 +749,19 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void SporNeuropsihicCuvenitL153(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public virtual void SporNeuropsihicCuvenitL153(StatPlataDetaliiRow sp)
         {
             sp.SporNeuropsihicCuvenitL153 = 0;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void SporSuprasNeuroCuvenitL153(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public virtual void SporSuprasNeuroCuvenitL153(StatPlataDetaliiRow sp)
         {
             sp.SporSuprasNeuroCuvenitL153 = 0;
         }
    
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void IndemnizatieInvatamantSpecialCuvenitL153(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public virtual void IndemnizatieInvatamantSpecialCuvenitL153(StatPlataDetaliiRow sp)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -776,7 +776,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void GradatieMeritCuvenitL153(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public virtual void GradatieMeritCuvenitL153(StatPlataDetaliiRow sp)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -795,7 +795,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void IndemnizatieDirigentieCuvenitL153(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public virtual void IndemnizatieDirigentieCuvenitL153(StatPlataDetaliiRow sp)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -815,7 +815,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void SporPredareSimultanaCuvenitL153(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public virtual void SporPredareSimultanaCuvenitL153(StatPlataDetaliiRow sp)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -837,7 +837,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void SporTitluDoctorCuvenitL153(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public virtual void SporTitluDoctorCuvenitL153(StatPlataDetaliiRow sp)
         {
             if (sp.CoeficientNormare > decimal.Zero)
             {
@@ -854,7 +854,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void IndemnizatieZoneIzolateCuvenitL153(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public virtual void IndemnizatieZoneIzolateCuvenitL153(StatPlataDetaliiRow sp)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -870,7 +870,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void SporPracticaPedagogicaCuvenitL153(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public virtual void SporPracticaPedagogicaCuvenitL153(StatPlataDetaliiRow sp)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -884,7 +884,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void SporCondPericCuvenitL153(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public virtual void SporCondPericCuvenitL153(StatPlataDetaliiRow sp)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -898,13 +898,13 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void ControlFinanciarPreventivCuvenitL153(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public virtual void ControlFinanciarPreventivCuvenitL153(StatPlataDetaliiRow sp)
         {
             sp.ControlFinanciarPreventivCuvenitL153 = 0;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void SporNoaptePrevizionatL153(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public virtual void SporNoaptePrevizionatL153(StatPlataDetaliiRow sp)
         {
             // Regraded staff with a planned night bonus get 25% of a base. When SalBazaOUG83 is
             // below PlafonareSalMinim1268 the base is that threshold, otherwise
@@ -947,7 +947,7 @@ namespace Compute
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void SporLegea490Pe2004CuvenitL153(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public virtual void SporLegea490Pe2004CuvenitL153(StatPlataDetaliiRow sp)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -961,7 +961,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void SporNevazatoriCuvenitL153(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public virtual void SporNevazatoriCuvenitL153(StatPlataDetaliiRow sp)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -975,7 +975,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void SporPenitenciarCuvenitL153(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public virtual void SporPenitenciarCuvenitL153(StatPlataDetaliiRow sp)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -989,13 +989,13 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void MajorareSalarialaL153(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public virtual void MajorareSalarialaL153(StatPlataDetaliiRow sp)
         {
             //nothing
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void SalariuBazaL153(EduSal.DataAccessLayer.StatPlataDetaliiRow sp, bool estePlafonat)
+        public virtual void SalariuBazaL153(StatPlataDetaliiRow sp, bool estePlafonat)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -1020,7 +1020,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void L153(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public virtual void L153(StatPlataDetaliiRow sp)
         {
             // Percentages compound here. For example 2000 × 1.10 × 1.25 × 1.05 × 1.00 = 2887.5,
             // which rounds to 2888. A null in any factor makes .Value throw.
@@ -1042,7 +1042,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void ComputeValoriRealizate(EduSal.DataAccessLayer.StatPlataDetaliiRow sp, decimal? drepturiCuveniteNeplafonat, decimal IndemnInvSpecGradMerit)
+        public override void ComputeValoriRealizate(StatPlataDetaliiRow sp, decimal? drepturiCuveniteNeplafonat, decimal IndemnInvSpecGradMerit)
         {
             bool esteFunctieDeBaza = (sp.IDNomEsteFunctieDeBaza == (int)EsteFunctieDeBaza.Da);
             bool estePlafonat = (esteFunctieDeBaza && sp.PlafonatLaSalariuMinim.GetValueOrDefault());
@@ -1134,7 +1134,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void SalariuRealizat(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public override void SalariuRealizat(StatPlataDetaliiRow sp)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -1150,7 +1150,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void SalariuBazaRealizat(EduSal.DataAccessLayer.StatPlataDetaliiRow sp, ref decimal BCSporL490, ref bool aplicaProcMajOUG103)
+        public override void SalariuBazaRealizat(StatPlataDetaliiRow sp, ref decimal BCSporL490, ref bool aplicaProcMajOUG103)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -1262,7 +1262,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void MajorareSalarialaRealizat(EduSal.DataAccessLayer.StatPlataDetaliiRow sp, bool aplicaProcMajOUG103)
+        public override void MajorareSalarialaRealizat(StatPlataDetaliiRow sp, bool aplicaProcMajOUG103)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -1285,7 +1285,7 @@ namespace Compute
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void IndemnizatieCORealizat(EduSal.DataAccessLayer.StatPlataDetaliiRow sp, decimal? drepturiCuveniteNeplafonat)
+        public override void IndemnizatieCORealizat(StatPlataDetaliiRow sp, decimal? drepturiCuveniteNeplafonat)
         {
             sp.IndemnizatieConcediuOdihna = 0;
             sp.IndemnizatieConcediuOdihnaEvSpec = 0;
@@ -1338,7 +1338,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public override void NormaDidacticaLunara(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public override void NormaDidacticaLunara(StatPlataDetaliiRow sp)
         {
             // Reset first, so a zero norm leaves 0.
             sp.CumulPlataCuOra = 0;
@@ -1395,7 +1395,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void SporNeuropsihicL153Realizat(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public virtual void SporNeuropsihicL153Realizat(StatPlataDetaliiRow sp)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -1404,7 +1404,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void IndemnizatieInvatamantSpecialL153Realizat(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public virtual void IndemnizatieInvatamantSpecialL153Realizat(StatPlataDetaliiRow sp)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -1414,7 +1414,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void GradatieMeritL153Realizat(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public virtual void GradatieMeritL153Realizat(StatPlataDetaliiRow sp)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -1424,7 +1424,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void IndemnizatieDirigentieL153Realizat(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public virtual void IndemnizatieDirigentieL153Realizat(StatPlataDetaliiRow sp)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -1434,7 +1434,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void SporPredareSimultanaL153Realizat(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public virtual void SporPredareSimultanaL153Realizat(StatPlataDetaliiRow sp)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -1444,7 +1444,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void SporTitluDoctorL153Realizat(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public virtual void SporTitluDoctorL153Realizat(StatPlataDetaliiRow sp)
         {
             // Not gated by Reincadrare, so every row gets the L153 doctorate amount prorated by
             // hours.
@@ -1453,7 +1453,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void IndemnizatieZoneIzolateL153Realizat(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public virtual void IndemnizatieZoneIzolateL153Realizat(StatPlataDetaliiRow sp)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -1463,7 +1463,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void SporPracticaPedagogicaL153Realizat(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public virtual void SporPracticaPedagogicaL153Realizat(StatPlataDetaliiRow sp)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -1473,7 +1473,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void SporCondPericL153Realizat(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public virtual void SporCondPericL153Realizat(StatPlataDetaliiRow sp)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -1483,7 +1483,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void ControlFinanciarPreventivL153Realizat(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public virtual void ControlFinanciarPreventivL153Realizat(StatPlataDetaliiRow sp)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -1493,7 +1493,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void SporLegea490Pe2004L153Realizat(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public virtual void SporLegea490Pe2004L153Realizat(StatPlataDetaliiRow sp)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -1503,7 +1503,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void SporNoapteRealizatL153Realizat(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public virtual void SporNoapteRealizatL153Realizat(StatPlataDetaliiRow sp)
         {
             // Realized night bonus is always 0 here. It runs after SporNoapteRealizat and
             // overwrites its result.
@@ -1511,7 +1511,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void SporNevazatoriL153Realizat(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public virtual void SporNevazatoriL153Realizat(StatPlataDetaliiRow sp)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -1521,7 +1521,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void SporPenitenciarL153Realizat(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public virtual void SporPenitenciarL153Realizat(StatPlataDetaliiRow sp)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -1537,13 +1537,13 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void MajorareSalarialaRealizatL153Realizat(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public virtual void MajorareSalarialaRealizatL153Realizat(StatPlataDetaliiRow sp)
         {
             //nothing
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public virtual void SalariuRealizatL153(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public virtual void SalariuRealizatL153(StatPlataDetaliiRow sp)
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
@@ -1553,7 +1553,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected override decimal? DidacticDrepturiCuvenite(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        protected override decimal? DidacticDrepturiCuvenite(StatPlataDetaliiRow sp)
         {
             // Regraded total is the L153 base plus the L153 allowances and salary increase. A null
             // in any of them makes the result null.
@@ -1574,7 +1574,7 @@ namespace Compute
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        protected override bool AreAceleasiConditiiFataDeLunaPrecedenta(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        protected override bool AreAceleasiConditiiFataDeLunaPrecedenta(StatPlataDetaliiRow sp)
         {
             // Routes the instance check to this class's static rule, so the increases allowed at
             // 43 apply to callers of this override.

@@ -23,12 +23,12 @@ namespace Compute
             this.codScoala = codScoala;
 		}
 
-        protected virtual void ComputeSporuriLegeVeche(EduSal.DataAccessLayer.StatPlataDetaliiRow sp, int nrZileLucratoareLuna)
+        protected virtual void ComputeSporuriLegeVeche(StatPlataDetaliiRow sp, int nrZileLucratoareLuna)
         {
             (new ComputeSalaryDidactic_2_38(this.ParCalcul)).Compute(sp, nrZileLucratoareLuna);
         }
 
-        protected virtual bool SporuriLegeVecheIsL153(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        protected virtual bool SporuriLegeVecheIsL153(StatPlataDetaliiRow sp)
         {
             // Must run before the comparisons so the 2022 grid and reference values are current.
             this.CheckConditions2022(sp);
@@ -39,7 +39,7 @@ namespace Compute
         }
 
         // Se calculeaza drepturile salariale stabilite conform legii 
-        public override decimal Compute(EduSal.DataAccessLayer.StatPlataDetaliiRow sp, int nrZileLucratoareLuna)
+        public override decimal Compute(StatPlataDetaliiRow sp, int nrZileLucratoareLuna)
         {
 			try{
                 
@@ -61,7 +61,7 @@ namespace Compute
             return 0;
         }
         
-        protected virtual void ComputeDrepturiLunare(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        protected virtual void ComputeDrepturiLunare(StatPlataDetaliiRow sp)
         {
             // Management functions 2, 3 and 5 lose the isolated-area and penitentiary bonuses.
             // Clearing them before the entitlements keeps them out of TotalDrepturiCuvenite.
@@ -92,7 +92,7 @@ namespace Compute
             DrepturiCuvenitePCO(sp);
         }
 
-        protected virtual void ComputeValoriRealizate(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        protected virtual void ComputeValoriRealizate(StatPlataDetaliiRow sp)
         {
             // The base earned values are computed first. The overrides below then recompute and
             // overwrite them, starting from Diferenta1Pe4 = 0.
@@ -123,7 +123,7 @@ namespace Compute
             sp.NumarOrePlataCuOraSuplimentare = Math.Round(sp.NumarOrePlataCuOraSuplimentare, 0, MidpointRounding.AwayFromZero);
         }
 
-        public override void SporTitluDoctorCuvenit(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public override void SporTitluDoctorCuvenit(StatPlataDetaliiRow sp)
         {
             sp.SporTitluDoctorCuvenit = decimal.Zero;
             sp.SporTitluDoctorCuvenitL153 = decimal.Zero;
@@ -141,7 +141,7 @@ namespace Compute
         }
 
         //  Se calculeaza spor titlu doctor - in functie de timpul lucrat
-        public override void SporTitluDoctorRealizat(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public override void SporTitluDoctorRealizat(StatPlataDetaliiRow sp)
         {
             base.SporTitluDoctorRealizat(sp);
             // #1540 - NU modificam sporul... Se termina in nomenc.civile

@@ -337,7 +337,7 @@ namespace Compute
         /// OUG 133 - 2021 partea Cod Art 30
         /// </summary>
         /// <param name="sp"></param>
-        public virtual void ComputeBazaSanatateCOArt30(EduSal.DataAccessLayer.StatPlataDetaliiRow sp)
+        public virtual void ComputeBazaSanatateCOArt30(StatPlataDetaliiRow sp)
         {
             // Result of the OUG 133/2021 base for Art. 30 rest leave. It stays 0 when the guard
             // below fails.

@@ -7,8 +7,6 @@ using System.Collections.Generic;
 namespace Compute
 {
     //Toate datele de la salariati cu toate sporurile
-    using EsteFunctieDeBaza = SharedBelveVel.enums.EsteFunctieDeBaza;
-    using StatPlataDetaliiRow = BelveVel.DataAccessLayer.DSStatPlata.T_StatPlataDetaliiRow;
 
     public partial class ComputeSalary_1_15 : IComputeItem, IComputeItemExtended
     {

@@ -15,7 +15,7 @@ namespace Compute
         /// amounts read earlier rounded fields, so the steps must keep this order.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void CalculeazaDrepturiLunare(EduSal.DataAccessLayer.StatPlataDetaliiRow d, ref decimal? drepturiCuvenite, ref decimal indemnizatiiPlataCuOra)
+        private void CalculeazaDrepturiLunare(StatPlataDetaliiRow d, ref decimal? drepturiCuvenite, ref decimal indemnizatiiPlataCuOra)
         {
             // The minimum-wage floor applies only to the employee's base position, and a null flag
             // counts as not capped.

@@ -1,3 +1,5 @@
+using System.IO;
+
 namespace WinSal.Classes.Updaters
 {
     /// <summary>
@@ -27,6 +29,25 @@ namespace WinSal.Classes.Updaters
         public abstract string Query
         {
             get;
+        }
+
+        /// <summary>
+        /// The text of the SQL script embedded in the program under resourceName; string.Empty
+        /// when the program holds no such script.
+        /// </summary>
+        public static string GetQueryFromResource(string resourceName)
+        {
+            using (Stream stream = typeof(SqlCEQuery).Assembly.GetManifestResourceStream(resourceName))
+            {
+                if (stream == null)
+                {
+                    return string.Empty;
+                }
+                using (StreamReader reader = new StreamReader(stream))
+                {
+                    return reader.ReadToEnd();
+                }
+            }
         }
     }
 }

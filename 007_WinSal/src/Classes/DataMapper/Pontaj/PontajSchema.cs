@@ -93,7 +93,7 @@ namespace WinSal.Classes.DataMapper.Pontaj
         /// </summary>
         public virtual object NewRow()
         {
-            return new PontajRow();
+            return new Compute.Pontaj.PontajRow();
         }
 
         /// <summary>
@@ -103,7 +103,7 @@ namespace WinSal.Classes.DataMapper.Pontaj
         {
             get
             {
-                return typeof(PontajRow);
+                return typeof(Compute.Pontaj.PontajRow);
             }
         }
 

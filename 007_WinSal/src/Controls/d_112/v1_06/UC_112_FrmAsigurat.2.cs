@@ -172,13 +172,5 @@ namespace WinSal.Controls.d_112.v1_06
             return false;
         }
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && Qml8OItonCW != null)
-            {
-                Qml8OItonCW.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

@@ -526,13 +526,5 @@ namespace WinSal.Controls.d_112.v1_18
             return false;
         }
         #endregion
-         protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

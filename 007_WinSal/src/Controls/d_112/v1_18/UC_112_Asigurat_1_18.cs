@@ -79,7 +79,6 @@ using WinSal.Classes.UI;
 
         #region Controale
 
-        private IContainer components;
         private SalGroupBox grpSectiune01;
         private UCObjectDropDownList cmbAsigAngCarCon;
         private Label lblCamp01;

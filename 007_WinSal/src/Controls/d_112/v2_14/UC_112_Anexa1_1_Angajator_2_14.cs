@@ -22,7 +22,6 @@ namespace WinSal.Controls.d_112.v2_14
         public event Report112EventHandler OnShowReport;
         private Declaratie112Edusal_2_14 declaratie;
 
-        private IContainer components;
         private SalGroupBox groupBox1;
         private Label label1;
         private UCTextBoxNumeric txtNumeric1;

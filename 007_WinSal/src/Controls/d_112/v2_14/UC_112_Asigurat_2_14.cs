@@ -46,7 +46,6 @@ namespace WinSal.Controls.d_112.v2_14
         string initialransparatRate = string.Empty;
         decimal SumaScutire1 = 0;
 
-        private System.ComponentModel.IContainer components;
         private SalGroupBox salGroupBox1;
         private UCObjectDropDownList cboCAS;
         private Label label1;
@@ -95,7 +94,6 @@ namespace WinSal.Controls.d_112.v2_14
         private Label label24;
         private UCTextBoxNumeric numeric5;
         private SalGroupBox salGroupBox4;
-        private Label label25;
         private Label label26;
         private Label label27;
         private Label label28;
@@ -118,7 +116,6 @@ namespace WinSal.Controls.d_112.v2_14
         private Label label39;
         private Label label40;
         private Label label41;
-        private Label label42;
         private Label label43;
         private UCTextBoxNumeric numeric12;
         private UCTextBoxNumeric numeric13;
@@ -138,7 +135,6 @@ namespace WinSal.Controls.d_112.v2_14
         private Label label46;
         private Label label47;
         private Label label48;
-        private Label label49;
         private Label label50;
         private Label label51;
         private Label label52;
@@ -154,14 +150,8 @@ namespace WinSal.Controls.d_112.v2_14
         private UCTextBoxNumeric numeric33;
         private Label label54;
         private Label label55;
-        private Label label56;
-        private Label label57;
         private SalGroupBox salGroupBox5;
-        private Label label58;
-        private Label label59;
-        private Label label60;
         private Label label61;
-        private Label label62;
         private UCTextBoxNumeric numeric34;
         private UCTextBoxNumeric numeric35;
         private UCTextBoxNumeric numeric36;
@@ -170,7 +160,6 @@ namespace WinSal.Controls.d_112.v2_14
         private Label label63;
         private Label label64;
         private Label label65;
-        private Label label66;
         private Label label67;
         private UCTextBoxNumeric numeric39;
         private UCTextBoxNumeric numeric40;
@@ -180,9 +169,6 @@ namespace WinSal.Controls.d_112.v2_14
         private UCTextBoxNumeric numeric44;
         private UCTextBoxNumeric numeric45;
         private UCTextBoxNumeric numeric46;
-        private Label label68;
-        private Label label69;
-        private Label label70;
         private Label label71;
         private SalGroupBox salGroupBox6;
         private UCObjectDropDownList cboTipContract;
@@ -205,52 +191,30 @@ namespace WinSal.Controls.d_112.v2_14
         private SalButton salButton7;
         private SalButton salButton8;
         private DataGridView dgvEsalonare;
-        private Label label72;
         private UCTextBoxNumeric numeric47;
         private SalButton salButton9;
         private SalButton salButton10;
-        private Label label73;
-        private Label label74;
         private SalGroupBox salGroupBox7;
         private SalGroupBox salGroupBox8;
         private SalGroupBox salGroupBox9;
         private SalGroupBox salGroupBox10;
-        private Label label75;
-        private Label label76;
-        private Label label77;
-        private Label label78;
         private UCTextBoxNumeric numeric48;
         private UCTextBoxNumeric numeric49;
         private UCTextBoxNumeric numeric50;
         private UCTextBoxNumeric numeric51;
         private UCTextBoxNumeric numeric52;
         private UCTextBoxNumeric numeric53;
-        private Label label79;
-        private Label label80;
-        private Label label81;
-        private Label label82;
         private UCTextBoxNumeric numeric54;
         private UCTextBoxNumeric numeric55;
-        private Label label83;
-        private Label label84;
-        private Label label85;
         private UCTextBoxNumeric numeric56;
         private UCTextBoxNumeric numeric57;
         private UCTextBoxNumeric numeric58;
-        private Label label86;
-        private Label label87;
         private SalButton salButton11;
-        private Label label88;
         private UCTextBoxNumeric numeric59;
-        private Label label89;
         private UCTextBoxNumeric numeric60;
-        private Label label90;
         private UCTextBoxNumeric numeric61;
         private UCDropDownListMultiLine cboTipSalariat;
-        private UC_112_AsiguratE3_2_14 ucAsiguratE3;
         private UCObjectDropDownList cboTipScutireImpozit;
-        private Label label91;
-        private Label label92;
         private CheckBox checkBox2;
 
         public UC_112_Asigurat_2_14()

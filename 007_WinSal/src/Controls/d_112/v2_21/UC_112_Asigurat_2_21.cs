@@ -35,7 +35,6 @@ namespace WinSal.Controls.d_112.v2_21
         private string origintalXml = string.Empty;
         private decimal ImpozitB6;
 
-        private IContainer components;
         private SalGroupBox salGroupBox1;
         private UCObjectDropDownList ddlCasSanatate;
         private Label label1;
