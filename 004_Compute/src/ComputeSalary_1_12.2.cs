@@ -35,7 +35,7 @@ namespace Compute {
         rand.SalariuTarifarNormat = Math.Round(rand.SalariuTarifarNormat.Value, 0, MidpointRounding.AwayFromZero);
         // Salary is prorated by days worked: 3000 * 15 / 21 = 2142.86, which rounds to 2143. A
         // zileLucratoare of 0 throws here.
-        rand.SalariuRealizat = rand.SalariuTarifarNormat.Value * this.zileLucrate.Value / zileLucratoare;
+        rand.SalariuRealizat = rand.SalariuTarifarNormat.Value * this._oreLucrate.Value / zileLucratoare;
         // rounding to the nearest RON for SalariuRealizat
         rand.SalariuRealizat = Math.Round(rand.SalariuRealizat.Value, 0, MidpointRounding.AwayFromZero);
         rand.IndemnizatieInvatamentSpecialCuvenit = (rand.IndemnizatieInvatamentSpecialPr.Value / 100) * rand.SalariuTarifarNormat.Value;
@@ -141,10 +141,10 @@ namespace Compute {
           // - in cazul in care salariatul a lucrat perioade incadrate in norma intreaga+cumul norme si perioade
           // sub norma, majorarea poate avea o valoarea calculata cu norma de la inceput pana la final, si o valoarea
           // calculata pe perioada lucrata la norma intreaga si una pe perioada lucrata sub norma.
-          if (rand.MajorareSalariala.HasValue && this.zileLucrate.HasValue) {
+          if (rand.MajorareSalariala.HasValue && this._oreLucrate.HasValue) {
             // The increase is divided by working days before multiplying. For example, 300 / 21 *
             // 15 = 214.29, which rounds to 214.
-            rand.MajorareSalarialaOreLucrate = (rand.MajorareSalariala.Value / zileLucratoare) * this.zileLucrate.Value;
+            rand.MajorareSalarialaOreLucrate = (rand.MajorareSalariala.Value / zileLucratoare) * this._oreLucrate.Value;
             rand.MajorareSalarialaOreLucrate = Math.Round(rand.MajorareSalarialaOreLucrate.Value, 0, MidpointRounding.AwayFromZero);
           }
           #endregion
@@ -184,7 +184,7 @@ namespace Compute {
         rand.ZoneIzolateCompRealizat = 0;
         // The doctorate allowance is prorated from the stored compensation value, not from the
         // percentage.
-        rand.SporTitluDoctor = ((rand.SporTitluDoctorCompensatii / zileLucratoare) * this.zileLucrate);
+        rand.SporTitluDoctor = ((rand.SporTitluDoctorCompensatii / zileLucratoare) * this._oreLucrate);
         // rounding to the nearest RON for SporTitluDoctor
         rand.SporTitluDoctor = Math.Round(rand.SporTitluDoctor.Value, 0, MidpointRounding.AwayFromZero);
         rand.SporPracticaPedagogica = 0;
@@ -200,8 +200,8 @@ namespace Compute {
         rand.CFPCompRealizat = 0;
         // The guards skip proration for 0 days, which leaves CFPCompRealizat at 0.
         if (zileLucratoare > 0) {
-          if (this.zileLucrate > 0) {
-            rand.CFPCompRealizat = ((rand.ControlFinanciarPreventivCompensatii / zileLucratoare) * this.zileLucrate);
+          if (this._oreLucrate > 0) {
+            rand.CFPCompRealizat = ((rand.ControlFinanciarPreventivCompensatii / zileLucratoare) * this._oreLucrate);
             if (rand.CFPCompRealizat != null) {
               // rounding to the nearest RON for CFPCompRealizat
               rand.CFPCompRealizat = Math.Round(rand.CFPCompRealizat.Value, 0, MidpointRounding.AwayFromZero);
@@ -210,17 +210,17 @@ namespace Compute {
         }
         rand.Audit = 0;
         // No guard here: a zileLucratoare of 0 throws.
-        rand.Audit = rand.Audit + ((rand.AuditCompensatii / zileLucratoare) * this.zileLucrate);
+        rand.Audit = rand.Audit + ((rand.AuditCompensatii / zileLucratoare) * this._oreLucrate);
         // rounding to the nearest RON for Audit
         rand.Audit = Math.Round(rand.Audit.Value, MidpointRounding.AwayFromZero);
         rand.SalBazaRealizat = 0;
         // cazul lucratorilor cu cel putin 1 zi lucrata 
-        if (this.zileLucrate > 0) {
+        if (this._oreLucrate > 0) {
           decimal SalBazaRealizat1 = ((rand.SalariuRealizat.Value + rand.SporStabilitate.Value)) + rand.IndemnizatieConducere.Value + rand.IndemnizatieInvatamentSpecial.Value + rand.GradatieMerit.Value + rand.IndemnizatieDirigentie.Value + rand.SporVechimeInMunca.Value + rand.ZoneIzolateCompRealizat.Value + rand.SporTitluDoctor.Value + rand.CFPCompRealizat.Value + rand.Audit.Value;
           // The prorated entitled base is compared with the sum of realized components, and the
           // larger one is kept. Realized base pay is therefore never below SalBazaCuvenit *
-          // zileLucrate / zileLucratoare.
-          rand.SalBazaRealizat = ((rand.SalBazaCuvenit / zileLucratoare) * this.zileLucrate);
+          // _oreLucrate / zileLucratoare.
+          rand.SalBazaRealizat = ((rand.SalBazaCuvenit / zileLucratoare) * this._oreLucrate);
           rand.SalBazaRealizat = Math.Max(rand.SalBazaRealizat.Value, SalBazaRealizat1);
           // rounding to the nearest RON
           rand.SalBazaRealizat = Math.Round(rand.SalBazaRealizat.Value, MidpointRounding.AwayFromZero);

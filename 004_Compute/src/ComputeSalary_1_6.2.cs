@@ -29,10 +29,10 @@ namespace Compute{
 				detalii.SalariuTarifarNormat = detalii.SalariuGrilaNormaCompleta.Value * detalii.CoeficientNormare;
 				detalii.SalariuTarifarNormat = Math.Round(detalii.SalariuTarifarNormat.Value, 0, MidpointRounding.AwayFromZero);
 
-				// zileLucrate is a class field, not a parameter. nrZile of zero throws
+				// _oreLucrate is a class field, not a parameter. nrZile of zero throws
 				// DivideByZeroException here, and the catch turns that into -1. Example: 3000 * 15
 				// / 20 = 2250.
-				detalii.SalariuRealizat = detalii.SalariuTarifarNormat.Value * zileLucrate.Value / nrZile;
+				detalii.SalariuRealizat = detalii.SalariuTarifarNormat.Value * _oreLucrate.Value / nrZile;
 				detalii.SalariuRealizat = Math.Round(detalii.SalariuRealizat.Value, 0, MidpointRounding.AwayFromZero);
 
 				detalii.IndemnizatieInvatamentSpecialCuvenit = detalii.IndemnizatieInvatamentSpecialPr.Value / 100 * detalii.SalariuTarifarNormat.Value;
@@ -151,8 +151,8 @@ namespace Compute{
 
 				// MajorareSalarialaOreLucrate is only assigned when both values exist and nrZile
 				// is positive. Otherwise it keeps its previous value, which then feeds VenitBrut.
-				if (nrZile > 0 && detalii.MajorareSalariala.HasValue && zileLucrate.HasValue) {
-					detalii.MajorareSalarialaOreLucrate = detalii.MajorareSalariala.Value / nrZile * zileLucrate.Value;
+				if (nrZile > 0 && detalii.MajorareSalariala.HasValue && _oreLucrate.HasValue) {
+					detalii.MajorareSalarialaOreLucrate = detalii.MajorareSalariala.Value / nrZile * _oreLucrate.Value;
 					detalii.MajorareSalarialaOreLucrate = Math.Round(detalii.MajorareSalarialaOreLucrate.Value, 0, MidpointRounding.AwayFromZero);
 				}
 
@@ -194,7 +194,7 @@ namespace Compute{
 
 				// The doctorate bonus is a prorated share of the compensation amount, not a
 				// percentage of realized pay.
-				detalii.SporTitluDoctor = detalii.SporTitluDoctorCompensatii / nrZile * zileLucrate;
+				detalii.SporTitluDoctor = detalii.SporTitluDoctorCompensatii / nrZile * _oreLucrate;
 				detalii.SporTitluDoctor = Math.Round(detalii.SporTitluDoctor.Value, 0, MidpointRounding.AwayFromZero);
 
 				detalii.SporPracticaPedagogica = 0m;
@@ -214,27 +214,27 @@ namespace Compute{
 				}
 
 				detalii.CFPCompRealizat = 0m;
-				if (nrZile > 0 && zileLucrate > 0m) {
-					detalii.CFPCompRealizat = detalii.ControlFinanciarPreventivCompensatii / nrZile * zileLucrate;
+				if (nrZile > 0 && _oreLucrate > 0m) {
+					detalii.CFPCompRealizat = detalii.ControlFinanciarPreventivCompensatii / nrZile * _oreLucrate;
 					if (detalii.CFPCompRealizat.HasValue) {
 						detalii.CFPCompRealizat = Math.Round(detalii.CFPCompRealizat.Value, 0, MidpointRounding.AwayFromZero);
 					}
 				}
 
 				detalii.Audit = 0m;
-				detalii.Audit = detalii.Audit + detalii.AuditCompensatii / nrZile * zileLucrate;
+				detalii.Audit = detalii.Audit + detalii.AuditCompensatii / nrZile * _oreLucrate;
 				// This overload rounds to a whole number, the same as passing 0 decimals.
 				detalii.Audit = Math.Round(detalii.Audit.Value, MidpointRounding.AwayFromZero);
 
 				detalii.SalBazaRealizat = 0m;
-				if (zileLucrate > 0m) {
+				if (_oreLucrate > 0m) {
 					decimal? totalRealizat = detalii.SalariuRealizat + detalii.SporStabilitate + detalii.IndemnizatieConducere
 						+ detalii.IndemnizatieInvatamentSpecial + detalii.GradatieMerit + detalii.IndemnizatieDirigentie
 						+ detalii.SporVechimeInMunca + detalii.ZoneIzolateCompRealizat + detalii.SporTitluDoctor
 						+ detalii.CFPCompRealizat + detalii.Audit;
 					// The realized base is the larger of two amounts: the prorated entitled base,
 					// which carries the minimum-wage floor, or the sum of the realized parts.
-					detalii.SalBazaRealizat = detalii.SalBazaCuvenit / nrZile * zileLucrate;
+					detalii.SalBazaRealizat = detalii.SalBazaCuvenit / nrZile * _oreLucrate;
 					detalii.SalBazaRealizat = Math.Max(detalii.SalBazaRealizat.Value, totalRealizat.Value);
 					detalii.SalBazaRealizat = Math.Round(detalii.SalBazaRealizat.Value, MidpointRounding.AwayFromZero);
 				}

@@ -5,6 +5,7 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using WinSal.Classes;
 using WinSal.Controls;
+using Keys = WinSal.HiddenStrings.Keys;
 
 namespace WinSal
 {

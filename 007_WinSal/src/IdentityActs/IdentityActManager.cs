@@ -25,7 +25,7 @@ namespace IdentityActs
             ISqlWrapper sqlWrapper = null;
             try
             {
-                sqlWrapper = CurrentConfigInstance.GetCurrentConfigInstance().GetSQLWrapper();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
 
                 sqlWrapper.BeginTransaction();
                 DataAccess dataAcess = new DataAccess(sqlWrapper);
@@ -59,7 +59,7 @@ namespace IdentityActs
             ISqlWrapper sqlWrapper = null;
             try
             {
-                sqlWrapper = CurrentConfigInstance.GetCurrentConfigInstance().GetSQLWrapper();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
 
                 sqlWrapper.BeginTransaction();
                 DataAccess dataAcess = new DataAccess(sqlWrapper);
@@ -89,7 +89,7 @@ namespace IdentityActs
             ISqlWrapper sqlWrapper = null;
             try
             {
-                sqlWrapper = CurrentConfigInstance.GetCurrentConfigInstance().GetSQLWrapper();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
 
                 sqlWrapper.BeginTransaction();
                 DataAccess dataAcess = new DataAccess(sqlWrapper);
@@ -124,7 +124,7 @@ namespace IdentityActs
 
             sqlFilters.Add(_dbSchema.IdAct.ToSqlWhere(id));
 
-            DataAccessReader<ActIdentitateRow> dataAccess = new DataAccessReader<ActIdentitateRow>(CurrentConfigInstance.GetCurrentConfigInstance().GetSQLWrapper());
+            DataAccessReader<ActIdentitateRow> dataAccess = new DataAccessReader<ActIdentitateRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<ActIdentitateRow> matches = dataAccess.Search(_dbSchema, null, sqlFilters, null, 0);
 
             // Throws when no row matches and also when more than one row matches.
@@ -147,7 +147,7 @@ namespace IdentityActs
                 sqlFilters.Add(String.Format("{0} = '{1}'", _dbSchema.PersoanaGuid.ColumnName, persoanaGuid.Value));
             }
 
-            DataAccessReader<ActIdentitateRow> dataAccess = new DataAccessReader<ActIdentitateRow>(CurrentConfigInstance.GetCurrentConfigInstance().GetSQLWrapper());
+            DataAccessReader<ActIdentitateRow> dataAccess = new DataAccessReader<ActIdentitateRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dataAccess.Search(_dbSchema, null, sqlFilters, null, 0);
         }
         #endregion

@@ -51,6 +51,12 @@ public class EdupayActionResult()
     public bool IsError() => Code > 1;
 
     /// <summary>
+    /// A standard message, asked for by a hidden key: the text is not in the checkout, so the key
+    /// comes back in brackets (WinSal.HiddenStrings.HiddenString).
+    /// </summary>
+    public static string StandardMessageNumber(int key) => global::WinSal.HiddenStrings.HiddenString.Key(key);
+
+    /// <summary>
     /// Returns a new instance of this type that represents a success state
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]

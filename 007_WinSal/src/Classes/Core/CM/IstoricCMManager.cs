@@ -47,7 +47,7 @@ namespace WinSal.Classes.Core.CM
                 }
             }
 
-            DataAccess dAccess = new DataAccess(DbSettings.GetSqlWrapperEduSal());
+            DataAccess dAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             Update(istCMRow, dAccess);
         }
 
@@ -66,7 +66,7 @@ namespace WinSal.Classes.Core.CM
                 throw new EduSalException(ErrorCodes.EDSD_3202);
             }
 
-            DataAccess dAccess = new DataAccess(DbSettings.GetSqlWrapperEduSal());
+            DataAccess dAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             Insert(newIstCMRow, dAccess);
         }
@@ -111,7 +111,7 @@ namespace WinSal.Classes.Core.CM
             ISqlWrapper sqlWrapper = null;
             try
             {
-                sqlWrapper = DbSettings.GetSqlWrapperEduSal();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 // All rows of the month go in one transaction, so a failure part way leaves both
                 // fund rows in place.
                 sqlWrapper.BeginTransaction();
@@ -323,7 +323,7 @@ namespace WinSal.Classes.Core.CM
             ISqlWrapper sqlWrapper = null;
             try
             {
-                sqlWrapper = DbSettings.GetSqlWrapperEduSal();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 sqlWrapper.BeginTransaction();
 
                 this.Preluare(statPlataRow, istoricCMExistent, incadrari, detalii, valRealizate, tipuriContract, new DataAccess(sqlWrapper));
@@ -385,7 +385,7 @@ namespace WinSal.Classes.Core.CM
 
             whereSql.Add("(" + schema.Luna.ColumnName + " IS NOT NULL)");
 
-            DataAccessReader<IstoricCMRow> reader = new DataAccessReader<IstoricCMRow>(DbSettings.GetSqlWrapperEduSal());
+            DataAccessReader<IstoricCMRow> reader = new DataAccessReader<IstoricCMRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             return reader.Search(
                 schema,
@@ -400,7 +400,7 @@ namespace WinSal.Classes.Core.CM
         {
             List<string> whereSql = new List<string> { schema.IdIstoric.ToSqlWhere(idIstoricCM) };
 
-            DataAccessReader<IstoricCMRow> reader = new DataAccessReader<IstoricCMRow>(DbSettings.GetSqlWrapperEduSal());
+            DataAccessReader<IstoricCMRow> reader = new DataAccessReader<IstoricCMRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             List<IstoricCMRow> idLast4Digits = reader.Search(schema, whereSql);
 

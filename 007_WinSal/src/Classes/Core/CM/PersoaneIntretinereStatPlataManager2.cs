@@ -38,7 +38,7 @@ namespace WinSal.Classes.Core.CM
 
             orderBy[0].OrderByDirection = DBColumn.OrderByDirectionType.Asc;
 
-            DataAccessReader<PersoaneIntretinereRow> reader = new DataAccessReader<PersoaneIntretinereRow>(DbSettings.GetSqlWrapperEduSal());
+            DataAccessReader<PersoaneIntretinereRow> reader = new DataAccessReader<PersoaneIntretinereRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             return reader.Search(schema, null, whereSql, orderBy);
         }
@@ -47,7 +47,7 @@ namespace WinSal.Classes.Core.CM
         {
             List<string> whereSql = new List<string> { schema.IdPersoanaIntretinere.ToSqlWhere(idPersIntretinere) };
 
-            DataAccessReader<PersoaneIntretinereRow> reader = new DataAccessReader<PersoaneIntretinereRow>(DbSettings.GetSqlWrapperEduSal());
+            DataAccessReader<PersoaneIntretinereRow> reader = new DataAccessReader<PersoaneIntretinereRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             List<PersoaneIntretinereRow> idLast4Digits = reader.Search(schema, whereSql);
 

@@ -17,7 +17,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         {
             Nom112JustificariSchema schema = new Nom112JustificariSchema();
 
-            var dataReader = new DataAccessListReader<int>(WsWrapperFactory.NewWrapper());
+            var dataReader = new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dataReader.Search(schema, schema.Justificare, schema.IDNom);
         }
 
@@ -30,7 +30,7 @@ namespace WinSal.Classes.Core.Nomenclatures
                         schema.IDNom.ToSqlWhere(idNom)
                     };
 
-            DataAccessReader<Nom112JustificariRow> da = new DataAccessReader<Nom112JustificariRow>(WsWrapperFactory.NewWrapper());
+            DataAccessReader<Nom112JustificariRow> da = new DataAccessReader<Nom112JustificariRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             var rows = da.Search(schema, where);
 
             // No count check here: an id with no match makes rows[0] throw an index error rather
@@ -50,7 +50,7 @@ namespace WinSal.Classes.Core.Nomenclatures
                         schema.Cod.ToSqlWhere(valoare)
                     };
 
-            DataAccessReader<Nom112JustificariRow> da = new DataAccessReader<Nom112JustificariRow>(WsWrapperFactory.NewWrapper());
+            DataAccessReader<Nom112JustificariRow> da = new DataAccessReader<Nom112JustificariRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             var rows = da.Search(schema, where);
 
             return rows[0];
@@ -60,7 +60,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         {
             Nom112JustificariSchema schema = new Nom112JustificariSchema();
 
-            DataAccessReader<Nom112JustificariRow> da = new DataAccessReader<Nom112JustificariRow>(WsWrapperFactory.NewWrapper());
+            DataAccessReader<Nom112JustificariRow> da = new DataAccessReader<Nom112JustificariRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             var rows = da.Search(schema, new List<string>());
 
             return rows;

@@ -134,7 +134,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         public List<NomCalendarZileVacantaRow> Search(int? an, int? month)
         {
             var where = GetClauseQuery(an, month);
-            var dr = new DataAccessReader<NomCalendarZileVacantaRow>(WsWrapperFactory.NewWrapper());
+            var dr = new DataAccessReader<NomCalendarZileVacantaRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             var rows = dr.Search(nNomCalendarZileVacantaSchema, null, where, null);
             return rows;
         }
@@ -143,7 +143,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         {
             NomCalendarZileVacantaSchema schema = new NomCalendarZileVacantaSchema();
 
-            var dataReader = new DataAccessListReader<int>(WsWrapperFactory.NewWrapper());
+            var dataReader = new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // Rows come sorted by the year column, which the de-duplication below relies on.
             var rows = dataReader.Search(schema, schema.AnZiVacanta, schema.IdNomCalendarZileVacanta, schema.AnZiVacanta.ColumnName);
 

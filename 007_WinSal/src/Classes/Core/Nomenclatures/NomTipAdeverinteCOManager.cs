@@ -15,7 +15,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         /// </summary>
         public static List<NomTipAdeverintaCORow> SearchAll()
         {
-            DataAccessReader<NomTipAdeverintaCORow> dar = new DataAccessReader<NomTipAdeverintaCORow>(db.Wrapper);
+            DataAccessReader<NomTipAdeverintaCORow> dar = new DataAccessReader<NomTipAdeverintaCORow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dar.Search(TipAdeverinteCOSchema.Instance);
         }
     }

@@ -15,7 +15,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         /// </summary>
         public object Search()
         {
-            DataAccessListReader<int> dalr = new DataAccessListReader<int>(db.Wrapper);
+            DataAccessListReader<int> dalr = new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dalr.Search(NomTipContractMuncaSchema.Instance, NomTipContractMuncaSchema.Instance.Valoare, NomTipContractMuncaSchema.Instance.Id);
         }
     }

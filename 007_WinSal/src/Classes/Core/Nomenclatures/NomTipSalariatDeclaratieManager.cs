@@ -34,7 +34,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             {
                 schema.IdTipSalariatDeclaratie.ToSqlWhere(id)
             };
-            var rows = new DataAccessReader<NomTipSalariatDeclaratieRow>(WsWrapperFactory.NewWrapper()).Search(schema, where);
+            var rows = new DataAccessReader<NomTipSalariatDeclaratieRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper()).Search(schema, where);
             // Both zero and several matches are treated as failure; callers get exactly one row or
             // an exception.
             if (rows.Count != 1)
@@ -45,7 +45,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 
         public List<NomTipSalariatDeclaratieRow> SelectAll()
         {
-            var dataReader = new DataAccessReader<NomTipSalariatDeclaratieRow>(WsWrapperFactory.NewWrapper());
+            var dataReader = new DataAccessReader<NomTipSalariatDeclaratieRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dataReader.Search(schema, new List<string>());
         }
     }

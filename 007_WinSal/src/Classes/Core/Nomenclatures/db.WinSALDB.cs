@@ -162,7 +162,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             List<string> filters = AddFilterConditions(schema, IdCategorieAngajare, idFunctie, idGradDidactic, idStudii,
                 idVechimeInvatamant, lunaAn, dataInceput, dataSfarsit);
 
-            DataAccessReader<NomSalariuGrilaOug57Row> dar = new DataAccessReader<NomSalariuGrilaOug57Row>(db.Wrapper);
+            DataAccessReader<NomSalariuGrilaOug57Row> dar = new DataAccessReader<NomSalariuGrilaOug57Row>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dar.Search(NomSalariuGrilaOug57ValuesManager.schema, joinList, filters);
         }
 
@@ -254,7 +254,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             List<string> filters = AddFilterConditions(schema, IdCategorieAngajare.ToString(), idFunctie.ToString(), idGradDidactic.ToString(), idStudii.ToString(),
                 idVechimeInvatamant.ToString(), lunaAn, null, null);
 
-            DataAccessReader<NomSalariuGrilaOug57Row> dar = new DataAccessReader<NomSalariuGrilaOug57Row>(db.Wrapper);
+            DataAccessReader<NomSalariuGrilaOug57Row> dar = new DataAccessReader<NomSalariuGrilaOug57Row>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<NomSalariuGrilaOug57Row> rows = dar.Search(NomSalariuGrilaOug57ValuesManager.schema, joinList, filters);
 
 
@@ -299,7 +299,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         /// </summary>
         public static List<NomSalariuGrilaOug57Row> SearchAll()
         {
-            DataAccessReader<NomSalariuGrilaOug57Row> dar = new DataAccessReader<NomSalariuGrilaOug57Row>(db.Wrapper);
+            DataAccessReader<NomSalariuGrilaOug57Row> dar = new DataAccessReader<NomSalariuGrilaOug57Row>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dar.Search(NomSalariuGrilaOug57ValuesManager.schema, NomSalariuGrilaOug57ValuesManager.GetJoinList());
         }
         #endregion

@@ -67,15 +67,15 @@ namespace WinSal.Classes.Core.StatPlata
             var incadrare = (SetareGeneralaRow)new SetareGeneralaManager().Select();
             var codScoala = string.IsNullOrEmpty(incadrare.DenumireScoala) ? string.Empty : incadrare.DenumireScoala;
 
-            var lunaAn = StatePlataWinSal.StatePlata.LunaAn.ToString("yyyy-MM-dd");
+            var lunaAn = Globals.GetStatPlata().LunaAn.ToString("yyyy-MM-dd");
 
 
             FluturasiDataSource m = new FluturasiDataSource
                                         (
                                             idStatPlata, 
                                             codScoala,
-                                            StatePlataWinSal.StatePlata.NrZileLucratoare,
-                                            StatePlataWinSal.StatePlata.LunaAn, 
+                                            Globals.GetStatPlata().NrZileLucratoare,
+                                            Globals.GetStatPlata().LunaAn, 
                                             fluturasiAnexa
                                         );
 
@@ -248,15 +248,15 @@ namespace WinSal.Classes.Core.StatPlata
             var incadrare = (SetareGeneralaRow)new SetareGeneralaManager().Select();
             var codScoala = string.IsNullOrEmpty(incadrare.DenumireScoala) ? string.Empty : incadrare.DenumireScoala;
 
-            var lunaAn = StatePlataWinSal.StatePlata.LunaAn.ToString("yyyy-MM-dd");
+            var lunaAn = Globals.GetStatPlata().LunaAn.ToString("yyyy-MM-dd");
 
 
             FluturasiCODataSource m = new FluturasiCODataSource
                                         (
                                             idStatPlata,
                                             codScoala,
-                                            StatePlataWinSal.StatePlata.NrZileLucratoare,
-                                            StatePlataWinSal.StatePlata.LunaAn
+                                            Globals.GetStatPlata().NrZileLucratoare,
+                                            Globals.GetStatPlata().LunaAn
                                         );
 
             m.Init(persoane);

@@ -172,14 +172,14 @@ namespace WinSal.Classes.Core.StatPlata
             var detaliiManager = new StatPlataDetaliiManager();
             // Timesheets are read for the current module's pay run, not for _idStatPlata, so both
             // must refer to the same run.
-            var detalii = detaliiManager.SearchWithNoJoin(ModulStatPlataRow.GetStatPlataCurenta().IDStatPlata, null, null);
+            var detalii = detaliiManager.SearchWithNoJoin(Globals.GetStatPlata().IDStatPlata, null, null);
 
             var pontajManager = new PontajManager();
-            var currentPontaj = pontajManager.Search(ModulStatPlataRow.GetStatPlataCurenta().IDStatPlata, (int?)null);
+            var currentPontaj = pontajManager.Search(Globals.GetStatPlata().IDStatPlata, (int?)null);
 
             var pontajManager1 = new PontajManager();
             // With no parent run, id 0 is searched, and no subtraction is expected to match.
-            var previousPontaj = pontajManager1.Search(ModulStatPlataRow.GetStatPlataCurenta().ParentId ?? 0, (int?)null);
+            var previousPontaj = pontajManager1.Search(Globals.GetStatPlata().ParentId ?? 0, (int?)null);
 
             foreach (var fRow in Fluturasi)
             {
@@ -382,9 +382,9 @@ namespace WinSal.Classes.Core.StatPlata
 
             string denumireScoala = string.IsNullOrEmpty(setariGenerale.DenumireScoala) ? string.Empty : setariGenerale.DenumireScoala;             
 
-            string lunaAn = ModulStatPlataRow.Instance.LunaAn.ToString("MM/");
+            string lunaAn = Globals.GetStatPlata().LunaAn.ToString("MM/");
 
-            FluturasiIndemnizatieCODataSource ds = new FluturasiIndemnizatieCODataSource(idStatPlata, denumireScoala, ModulStatPlataRow.NrZileLucratoare, ModulStatPlataRow.Instance.LunaAn);
+            FluturasiIndemnizatieCODataSource ds = new FluturasiIndemnizatieCODataSource(idStatPlata, denumireScoala, Globals.NrZileLucratoare, Globals.GetStatPlata().LunaAn);
 
             ds.Init(persoane);
 

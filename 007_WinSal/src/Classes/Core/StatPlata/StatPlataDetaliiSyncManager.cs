@@ -151,7 +151,7 @@ namespace WinSal.Classes.Core.StatPlata
             this.newVersion = newVersion;
 
             StatPlataDetailsContainer data = new StatPlataDetailsContainer();
-            data.LunaAn = EduSalContext.GetCurrentStatPersonal().LunaAn;
+            data.LunaAn = Globals.GetStatPersonal().LunaAn;
             data.StatPlata = new StatePlataManager().Select(statPlataId);
             data.StatPersonal = new StatePersonalManager().Select(data.StatPlata.IDStatPersonal);
             // People are ordered by id.
@@ -177,8 +177,8 @@ namespace WinSal.Classes.Core.StatPlata
             data.AdeverinteCO = AdeverinteCOManager.Search(data.StatPlata.LunaAn, null);
             data.ComputeItem = ComputeHelper.GetComputeItem(data.StatPersonal.LunaAn);
             data.ComputeItem.CertificateMedicale = new CertificateMedicaleManager().Search2(null, data.StatPlata.IDStatPlata);
-            data.ComputeItem.TipUnitate = EduSalContext.TipUnitate;
-            data.ComputeItem.CategorieUnitate = EduSalContext.GetCategorieUnitate();
+            data.ComputeItem.TipUnitate = Globals.TipUnitate;
+            data.ComputeItem.CategorieUnitate = Globals.GetIdCategorieScoala();
 
             return data;
         }
@@ -219,7 +219,7 @@ namespace WinSal.Classes.Core.StatPlata
         /// </summary>
         private void CheckAnyChanges(StatPlataDetailsContainer data)
         {
-            CultureInfo locale = EduSalContext.GetCurrentCulture();
+            CultureInfo locale = SelneRia.Cache.RunningCulture;
             statPlataSyncByPerson = new StatPlataSyncByPersonContainer();
 
             foreach (PersoaneRow persoana in data.Personal)
@@ -626,7 +626,7 @@ namespace WinSal.Classes.Core.StatPlata
                 SavePontaj(data, pairComputedRows.ComputeRowEntity, da);
                 // The hash is stored after the update so the next sync can compare it in
                 // CheckAnyChanges; storing it earlier would keep a hash for unsaved values.
-                pairComputedRows.ComputeRowEntity.PersoanaHash = pairComputedRows.ComputeRowEntity.GetHashForSync(EduSalContext.GetCurrentCulture());
+                pairComputedRows.ComputeRowEntity.PersoanaHash = pairComputedRows.ComputeRowEntity.GetHashForSync(SelneRia.Cache.RunningCulture);
                 _statePlataIncadrariManager.UpdateHash(pairComputedRows.ComputeRowEntity, da);
 
                 // Contributions and realised values of the person are deleted before being
@@ -722,7 +722,7 @@ namespace WinSal.Classes.Core.StatPlata
                         }
                         // The new contract gets its hash before saving, so HasChanged compares
                         // against it on the next sync.
-                        incadrarePIAPP.PersoanaHash = incadrarePIAPP.GetHashForSync(EduSalContext.GetCurrentCulture());
+                        incadrarePIAPP.PersoanaHash = incadrarePIAPP.GetHashForSync(SelneRia.Cache.RunningCulture);
 
                         incadrarePIAPP.IDStatPlata = this.statPlataId;
                         // The personal salary raises are taken from the contract's own raise
@@ -883,7 +883,7 @@ namespace WinSal.Classes.Core.StatPlata
                         StatPlataDetaliiRow row = p.ToStatDePlataDetalii();
                         DateTime? minDate = p.DataAngajare;
                         DateTime? maxDate = p.DataPlecare;
-                        StatPlataDetaliiRow.GetMinDateAndMaxDate(row, EduSalContext.GetCurrentStatPersonal().LunaAn, ref minDate, ref maxDate);
+                        StatPlataDetaliiRow.GetMinDateAndMaxDate(row, Globals.GetStatPersonal().LunaAn, ref minDate, ref maxDate);
                         // A person is checked only when at least one bound of the employment
                         // period is known for the statement's month.
                         if (minDate.HasValue || maxDate.HasValue)

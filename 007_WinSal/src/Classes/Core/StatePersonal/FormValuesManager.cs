@@ -247,7 +247,7 @@ namespace WinSal.Classes.Core.StatePersonal
             }
 
             return DataAccessReader2.Search<UserFormValuesRow>(fromTable, extraColList, null, null, filter,
-                                                                    extraFilterColumns, null, true, CurrentConfigInstance.GetCurrentConfigInstance().GetSQLWrapper());
+                                                                    extraFilterColumns, null, true, WinSal.Classes.Database.DatabaseHelper.GetWrapper());
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -36,9 +36,9 @@ namespace WinSal.Classes.Core.StatePersonal
             #region Verificare angajare iulie-august
             // The summer re-hire check applies only from version 219 onward and only when the
             // working month is July or August.
-            if ((int)GeneralSettings.GetVersiune() >= 219)
+            if ((int)Globals.GetUIVersion() >= 219)
             {
-                if (GeneralSettings.L.LunaAn.Month == 7 || GeneralSettings.L.LunaAn.Month == 8)
+                if (Globals.GetStatPersonal().LunaAn.Month == 7 || Globals.GetStatPersonal().LunaAn.Month == 8)
                 {
                     // Only employees with employment category 1 and employee type 1 are checked; a
                     // missing value counts as 0 and skips the check.
@@ -50,7 +50,7 @@ namespace WinSal.Classes.Core.StatePersonal
                         // first-time employee costs one query.
                         if (persoaneCnp != null && persoaneCnp.Count > 0)
                         {
-                            List<PersoaneRow> persoaneIunie = persMgr.SearchByCnp(persoanaRow.CNP, new DateTime(GeneralSettings.L.LunaAn.Year, 6, 1));
+                            List<PersoaneRow> persoaneIunie = persMgr.SearchByCnp(persoanaRow.CNP, new DateTime(Globals.GetStatPersonal().LunaAn.Year, 6, 1));
                             // Rejects the employee when a record with the same CNP, category and
                             // type left in June of the same year, for example leaving in June 2023
                             // and being imported into July 2023.
@@ -59,7 +59,7 @@ namespace WinSal.Classes.Core.StatePersonal
                                 && p.IdNomTipSalariat.GetValueOrDefault() == 1
                                 && p.DataPlecare.HasValue
                                 && p.DataPlecare.Value.Month == 6
-                                && p.DataPlecare.Value.Year == GeneralSettings.L.LunaAn.Year).Count > 0)
+                                && p.DataPlecare.Value.Year == Globals.GetStatPersonal().LunaAn.Year).Count > 0)
                             {
                                 throw new EduSalException(string.Format("Persoana cu CNP-ul {0} nu poate fi importata", persoanaRow.CNP));
                             }
@@ -133,8 +133,8 @@ namespace WinSal.Classes.Core.StatePersonal
                 Compute.IComputeItem computeItem = ComputeHelper.GetComputeItem(wrkItem.LunaAn, parametru);
                 computeItem.CertificateMedicale = new CertificateMedicale.CertificateMedicaleManager().Search2(PersRow.IDPersoana);
                
-                computeItem.TipUnitate = GeneralSettings.TipUnitate;
-                computeItem.CategorieUnitate = GeneralSettings.GetCategorieUnitate();
+                computeItem.TipUnitate = Globals.TipUnitate;
+                computeItem.CategorieUnitate = Globals.GetIdCategorieScoala();
 
                 var detaliu = this.PersRow.ToStatDePlataDetalii();
 

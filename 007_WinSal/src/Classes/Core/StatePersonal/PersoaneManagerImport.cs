@@ -147,7 +147,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 // current month or later.
                 if (wrkItem.DataSfarsit != null)
                 {
-                    if (wrkItem.DataSfarsit != null && wrkItem.DataSfarsit >= GeneralSettings.L.LunaAn)
+                    if (wrkItem.DataSfarsit != null && wrkItem.DataSfarsit >= Globals.GetStatPersonal().LunaAn)
                     {
                         wrkItem.IdPersoana = pContainer.PersRow.IDPersoana;
                         cBncMng.Insert(wrkItem,  dAcess);
@@ -167,7 +167,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 // still valid in the current month.
                 if (wrkItem.PerioadaPanaLa != null)
                 {
-                    if (wrkItem.PerioadaPanaLa != null && wrkItem.PerioadaPanaLa >= GeneralSettings.L.LunaAn)
+                    if (wrkItem.PerioadaPanaLa != null && wrkItem.PerioadaPanaLa >= Globals.GetStatPersonal().LunaAn)
                     {
                         wrkItem.IdPersoana = pContainer.PersRow.IDPersoana;
                         personIntrMgr.Insert(wrkItem,  dAcess);

@@ -38,7 +38,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 throw new Exception(SpatialStringsDB.EDSD_3311);
             }
 
-            DataAccess da = new DataAccess(AppDelegate.Instance.GetCommonSqlWrapper());
+            DataAccess da = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             StatePersonalManager stateManager = new StatePersonalManager();
             StatePersonalRow state = stateManager.Select(idStatPersonal);
             PersoaneManager pHelper = new PersoaneManager();
@@ -245,7 +245,7 @@ namespace WinSal.Classes.Core.StatePersonal
         public List<StatePersonalDetaliiValidareRow> Search(int statPersonalId, int? version)
         {
             // Only the first version row found is used.
-            DataAccessReader<StatePersonalVersiuneRow> daReader = new DataAccessReader<StatePersonalVersiuneRow>(AppDelegate.Instance.GetCommonSqlWrapper());
+            DataAccessReader<StatePersonalVersiuneRow> daReader = new DataAccessReader<StatePersonalVersiuneRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             StatePersonalDetaliiValidareSchema schema = new StatePersonalDetaliiValidareSchema();
             StatePersonalVersiuneSchema sSchema = new StatePersonalVersiuneSchema();
 
@@ -271,7 +271,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 List<JoinContainer> jList = new List<JoinContainer>();
                 jList.Add(jPersoana);
 
-                DataAccessReader<StatePersonalDetaliiValidareRow> daReaderValidare = new DataAccessReader<StatePersonalDetaliiValidareRow>(AppDelegate.Instance.GetCommonSqlWrapper());
+                DataAccessReader<StatePersonalDetaliiValidareRow> daReaderValidare = new DataAccessReader<StatePersonalDetaliiValidareRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
                 return daReaderValidare.Search(schema, jList, wheres, null, 0);
             }
 
@@ -287,7 +287,7 @@ namespace WinSal.Classes.Core.StatePersonal
         /// <returns></returns>
         public StatePersonalDetaliiValidareRow Search(int statPersonalId, int version, int IDPersoana)
         {
-            DataAccessReader<StatePersonalVersiuneRow> daReader = new DataAccessReader<StatePersonalVersiuneRow>(AppDelegate.Instance.GetCommonSqlWrapper());
+            DataAccessReader<StatePersonalVersiuneRow> daReader = new DataAccessReader<StatePersonalVersiuneRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             StatePersonalDetaliiValidareSchema schema = new StatePersonalDetaliiValidareSchema();
             StatePersonalVersiuneSchema sSchema = new StatePersonalVersiuneSchema();
 
@@ -304,7 +304,7 @@ namespace WinSal.Classes.Core.StatePersonal
             List<JoinContainer> jList = new List<JoinContainer>();
             jList.Add(jPersoana);
 
-            DataAccessReader<StatePersonalDetaliiValidareRow> daReaderValidare = new DataAccessReader<StatePersonalDetaliiValidareRow>(AppDelegate.Instance.GetCommonSqlWrapper());
+            DataAccessReader<StatePersonalDetaliiValidareRow> daReaderValidare = new DataAccessReader<StatePersonalDetaliiValidareRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<StatePersonalDetaliiValidareRow> rows = daReaderValidare.Search(schema, jList, wheres, null, 0);
             // Returns null when there are no matches or when there is more than one.
             if (rows.Count == 1)

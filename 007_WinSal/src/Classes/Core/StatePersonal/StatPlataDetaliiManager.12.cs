@@ -180,13 +180,13 @@ public partial class StatPlataDetaliiManager
     {
       List<UserFormValuesRow> UserFormValues = new FormValuesManager().SearchAll(idStatPlata);
       List<UserFormsRow> userForms = new UserFormsManager().Search(new UserFormsFilter() { StatPlataId = idStatPlata });
-      List<PersoaneRow> personalInfo = new SearchDac().SearchDepartments(null, Context.StatPersonal.IdStatPersonal, null);
+      List<PersoaneRow> personalInfo = new SearchDac().SearchDepartments(null, Globals.GetStatPersonal().IdStatPersonal, null);
       List<FormsRow> formsList = new FormsManager().Search(null, null, null);
       List<RetinereRow> retList = new List<RetinereRow>();
       foreach (var form in userForms)
       {
         // On a current payment statement, read-only forms are left out.
-        if (Context.StatPlata.TipStatPlata == (int)TipStatPlataEnum.Curent && form.ReadOnly)
+        if (Globals.GetStatPlata().TipStatPlata == (int)TipStatPlataEnum.Curent && form.ReadOnly)
           continue;
         // Only forms that have saved values are counted. Forms with no value row are dropped even
         // if they have a Total.

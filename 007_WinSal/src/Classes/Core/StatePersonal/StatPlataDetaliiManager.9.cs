@@ -60,7 +60,7 @@ namespace WinSal.Classes.Core.StatePersonal
 
             // Staff are filtered by the staff list selected in the session, not by idStatPlata. A
             // funding row whose person is outside that list keeps no name, CNP or display order.
-            lWhere.Add(string.Format("{0}={1}", persoane.IDStatPersonal.ColumnName, UNS_WC.Instance.CrtPerson.IdStatPersonal));
+            lWhere.Add(string.Format("{0}={1}", persoane.IDStatPersonal.ColumnName, Globals.GetStatPersonal().IdStatPersonal));
             DataAccessReader<PersoaneRow> reader = new DataAccessReader<PersoaneRow>(sqlWrapper);
             persoaneRow = reader.Search(persoane, lWhere);
 
@@ -87,11 +87,11 @@ namespace WinSal.Classes.Core.StatePersonal
             // For a differences statement the details of the session's current statement are also
             // read. Their payment method later replaces the one taken from idStatPlata, which may
             // be a different statement.
-            if (UNS_WC.Instance.CrtStPlata.TipStatPlata == (int) TipStatPlata.Diferente)
+            if (Globals.GetStatPlata().TipStatPlata == (int) TipStatPlata.Diferente)
             {
                 lWhere = new List<string>();
                 lWhere.Add(string.Format("{0}={1}", statePlataDetalii.IDStatPlata.ColumnName,
-                                         UNS_WC.Instance.CrtStPlata.IDStatPlata));
+                                         Globals.GetStatPlata().IDStatPlata));
                 statePlataDetaliiDataForDiff = readerStateTraditionale.Search(statePlataDetalii, null, lWhere);
             }
 
@@ -147,7 +147,7 @@ namespace WinSal.Classes.Core.StatePersonal
             // User forms are selected by the session's current statement id, not by idStatPlata,
             // so both must refer to the same statement for the deductions to match.
             UserFormsFilter formFilter = new UserFormsFilter();
-            formFilter.StatPlataId = UNS_WC.Instance.CrtStPlata.IDStatPlata;
+            formFilter.StatPlataId = Globals.GetStatPlata().IDStatPlata;
             
             List<UserFormsRow> dataUserFrom = new UserFormsManager().Search(formFilter);
 
@@ -158,7 +158,7 @@ namespace WinSal.Classes.Core.StatePersonal
             // Differences amounts are used only when the session holds a differences statement and
             // idStatPlata is its differences statement id. In every other case the plain form
             // totals are used.
-            bool diferente = UNS_WC.Instance.CrtStPlata.TipStatPlata == (int)TipStatPlata.Diferente && idStatPlata == UNS_WC.Instance.CrtStPlata.StatDiferenteId;
+            bool diferente = Globals.GetStatPlata().TipStatPlata == (int)TipStatPlata.Diferente && idStatPlata == Globals.GetStatPlata().StatDiferenteId;
 
             // Each employment term gets the first timesheet entry with its id, and later matches
             // are ignored. Terms without a matching entry keep Pontaj as loaded.
@@ -650,7 +650,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 // From 2011 on, the seniority label is overwritten by the one for
                 // IDNomVechimeInvatamantOUG20 when that id is set. This step must stay after the
                 // plain seniority lookup.
-                if (UNS_WC.Instance.StatePersonalAn >= 2011)
+                if (Globals.GetStatPersonal().LunaAn.Year >= 2011)
                 {
                     if (((StatPlataDetaliiRow)datavalues).IDNomVechimeInvatamantOUG20 != null)
                     {

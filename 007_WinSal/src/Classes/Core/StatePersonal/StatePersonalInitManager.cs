@@ -410,9 +410,9 @@ namespace WinSal.Classes.Core.StatePersonal
             {
             StatPlataDetaliiRow line = persoane.ToStatDePlataDetalii();
             customInit.BeforeComputeItem(line, computeItem);
-            computeItem.TipUnitate = UnitateContext.TipUnitate;
-            computeItem.CategorieUnitate = UnitateContext.GetCategorieUnitate();
-            computeItem.ComputeSalary(line, UnitateContext.NrZileLucratoare);
+            computeItem.TipUnitate = Globals.TipUnitate;
+            computeItem.CategorieUnitate = Globals.GetIdCategorieScoala();
+            computeItem.ComputeSalary(line, Globals.NrZileLucratoare);
             persoane.CopyFromStatDePlataDetalii(line);
             }
 		
@@ -449,7 +449,7 @@ namespace WinSal.Classes.Core.StatePersonal
 
             // Here the salary is computed before the custom hook and again after it, so the stored
             // values include any changes the hook made.
-            computeItem.ComputeSalary(row, UnitateContext.NrZileLucratoare);
+            computeItem.ComputeSalary(row, Globals.NrZileLucratoare);
             customInit.BeforeComputeItem(row, computeItem);
 
             // Sets the alert on the staff row once, on the first line that has an alert.
@@ -464,7 +464,7 @@ namespace WinSal.Classes.Core.StatePersonal
             }
 
                 #region more Prelucration
-                computeItem.ComputeSalary(row, UnitateContext.NrZileLucratoare);
+                computeItem.ComputeSalary(row, Globals.NrZileLucratoare);
 				
                 // Compatibility HG 1/2017 for previous month
                 row.IdNomFunctieConducereAnterioara = row.IdNomFunctieConducere;
@@ -617,7 +617,7 @@ namespace WinSal.Classes.Core.StatePersonal
 
 				Util.StatusStat stat = Util.StatusStat.InLucru;
 				
-				StatePersonalRow resultStatePersonal = new StatePersonalRow(_month, _year, UnitateContext.GetUnitate().CodScoala);
+				StatePersonalRow resultStatePersonal = new StatePersonalRow(_month, _year, Globals.GetSetariScoala().CodScoala);
 				DateTime firstStatePersonalDate = new DateTime(resultStatePersonal.LunaAn.Year, resultStatePersonal.LunaAn.Month, 1);
 
 				bool avansAlocat = false;

@@ -42,7 +42,7 @@ namespace WinSal.Classes.Core.StatePersonal
 
             // Opens access on the common SQL wrapper. Use the overload that takes an access object
             // to join a caller's existing access.
-            DataAccess access = new DataAccess(AppDelegate.Instance.GetCommonSqlWrapper());
+            DataAccess access = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             this.Insert(stare, access);
         }
 
@@ -84,7 +84,7 @@ namespace WinSal.Classes.Core.StatePersonal
             // not be relied on.
             List<DBColumn> selects = new List<DBColumn> { schema.Versiune };
 
-            DataAccessReader<StatePersonalVersiuneRow> daReader = new DataAccessReader<StatePersonalVersiuneRow>(AppDelegate.Instance.GetCommonSqlWrapper());
+            DataAccessReader<StatePersonalVersiuneRow> daReader = new DataAccessReader<StatePersonalVersiuneRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             // The final argument 1 is passed as the limit here, where the ordered search passes 0,
             // so callers get at most the one row this reader returns.
@@ -119,7 +119,7 @@ namespace WinSal.Classes.Core.StatePersonal
             List<DBColumn> orderBy = new List<DBColumn>();
             orderBy.Add(idVersiuneColumn);
 
-            DataAccessReader<StatePersonalVersiuneRow> daReader = new DataAccessReader<StatePersonalVersiuneRow>(AppDelegate.Instance.GetCommonSqlWrapper());
+            DataAccessReader<StatePersonalVersiuneRow> daReader = new DataAccessReader<StatePersonalVersiuneRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             return daReader.Search(schema, null, wheres, orderBy, 0);
         }

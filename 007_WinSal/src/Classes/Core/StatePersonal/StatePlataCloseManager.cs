@@ -96,7 +96,7 @@ namespace WinSal.Classes.Core.StatePersonal
 			{
 				IstoricCMManager icmM = new IstoricCMManager();
 				//get the connection
-				conn = DbWrapper.GetDb();
+				conn = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
 				//begin the transaction
 				conn.BeginTransaction();
 				DataAccess dAcess = new DataAccess(conn);

@@ -116,7 +116,7 @@ namespace WinSal.Classes.Core.StatePersonal
 			try
 			{
 				//get the connection
-				conn = DbWrapper.GetDb();
+				conn = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
 				//begin the transaction
 				conn.BeginTransaction();
 				DataAccess dAcess = new DataAccess(conn);

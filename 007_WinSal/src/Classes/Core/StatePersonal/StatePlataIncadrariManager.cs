@@ -272,7 +272,7 @@ namespace WinSal.Classes.Core.StatePersonal
             ISqlWrapper sqlWrapper = null;
             try
             {
-                sqlWrapper = DBManager.Instance.GetSecondarySqlWrapper();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 sqlWrapper.BeginTransaction();
                 DataAccess dataAccess = new DataAccess(sqlWrapper);
                 Insert(spRow, dataAccess);
@@ -377,7 +377,7 @@ namespace WinSal.Classes.Core.StatePersonal
             ISqlWrapper sqlWrapper = null;
             try
             {
-                sqlWrapper = DBManager.Instance.GetSecondarySqlWrapper();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 sqlWrapper.BeginTransaction();
                 DataAccess dataAccess = new DataAccess(sqlWrapper);
 
@@ -460,7 +460,7 @@ namespace WinSal.Classes.Core.StatePersonal
             List<JoinContainer> joins = new List<JoinContainer> { personaJc };
             
             DataAccessReader<StatPlataDetaliiRow> dAcess =
-                new DataAccessReader<StatPlataDetaliiRow>(DBManager.Instance.GetSecondarySqlWrapper());
+                new DataAccessReader<StatPlataDetaliiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // At most one row is requested, so the count check below only tells a found row from a
             // missing one.
             List<StatPlataDetaliiRow> rows = dAcess.Search(_schema, joins, whereConds, null, 0, 1);
@@ -494,7 +494,7 @@ namespace WinSal.Classes.Core.StatePersonal
             }
 
             DataAccessReader<StatPlataDetaliiRow> dAcess =
-                new DataAccessReader<StatPlataDetaliiRow>(DBManager.Instance.GetSecondarySqlWrapper());
+                new DataAccessReader<StatPlataDetaliiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // First pass: the studies code comes from the assignment's own IDNomStudii.
             List<StatPlataDetaliiRow> rows = dAcess.Search(_schema, CreateJoinsSearchRaport(), whereConds);
 
@@ -507,7 +507,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 whereConds.Add(_schema.TipIncadrare.ToSqlWhere((int)tipIncadrare.Value));
             }
             DataAccessReader<StatPlataDetaliiRow> dAcess1 =
-                new DataAccessReader<StatPlataDetaliiRow>(DBManager.Instance.GetSecondarySqlWrapper());
+                new DataAccessReader<StatPlataDetaliiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // Second pass: the studies code comes through the grid join, and is used only to
             // overwrite NomStudii below.
             List<StatPlataDetaliiRow> rows1 = dAcess1.Search(_schema, CreateJoinsSearchRaportNuEducatori(), whereConds);
@@ -591,7 +591,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 whereConds.Add(_schema.IDStatPlata.ToSqlWhere(idStatPlata.Value));
             }
             DataAccessReader<StatPlataDetaliiRow> dAcess =
-                new DataAccessReader<StatPlataDetaliiRow>(DBManager.Instance.GetSecondarySqlWrapper());
+                new DataAccessReader<StatPlataDetaliiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<StatPlataDetaliiRow> rows = dAcess.Search(_schema, null, whereConds, null, 0);
             // Several matches can exist, but only the first one returned is used.
             if (rows != null && rows.Count > 0)
@@ -611,7 +611,7 @@ namespace WinSal.Classes.Core.StatePersonal
         public List<StatPlataDetaliiRow> SearchWithNoJoin(int? persoanaId, int? statPlataId, int? statPersonalId,
             TipStatPlataDetaliuEnum? tipIncadrare)
         {
-            return SearchWithNoJoin(DBManager.Instance.GetSecondarySqlWrapper(), persoanaId, statPlataId, statPersonalId, tipIncadrare);
+            return SearchWithNoJoin(WinSal.Classes.Database.DatabaseHelper.GetWrapper(), persoanaId, statPlataId, statPersonalId, tipIncadrare);
         }
 
 
@@ -672,7 +672,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 whereConds.Add(_schema.StatPersonalId.ToSqlWhere(statPersonalId.Value));
             }
             DataAccessReader<StatPlataDetaliiRow> dAcess =
-                new DataAccessReader<StatPlataDetaliiRow>(DBManager.Instance.GetSecondarySqlWrapper());
+                new DataAccessReader<StatPlataDetaliiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<StatPlataDetaliiRow> rows = dAcess.Search(_schema, whereConds);
             return rows;
         }
@@ -702,7 +702,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 whereConds.Add(_schema.StatPersonalId.ToSqlWhere(statPersonalId.Value));
             }
             DataAccessReader<StatPlataDetaliiRow> dAcess =
-                new DataAccessReader<StatPlataDetaliiRow>(DBManager.Instance.GetSecondarySqlWrapper());
+                new DataAccessReader<StatPlataDetaliiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<StatPlataDetaliiRow> rows = dAcess.Search(new StatPlataIncadrariUISchema(), whereConds);
             return rows;
         }
@@ -710,7 +710,7 @@ namespace WinSal.Classes.Core.StatePersonal
         public List<StatPlataDetaliiRow> SearchWithNoJoinAndPontaj(int? persoanaId, int? statPlataId, int? statPersonalId,
             TipStatPlataDetaliuEnum? tipIncadrare)
         {
-            return SearchWithNoJoinAndPontaj(DBManager.Instance.GetSecondarySqlWrapper(), persoanaId, statPlataId, statPersonalId, tipIncadrare);
+            return SearchWithNoJoinAndPontaj(WinSal.Classes.Database.DatabaseHelper.GetWrapper(), persoanaId, statPlataId, statPersonalId, tipIncadrare);
         }
 
         /// <summary>

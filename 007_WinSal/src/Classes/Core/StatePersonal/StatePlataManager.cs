@@ -226,7 +226,7 @@ namespace WinSal.Classes.Core.StatePersonal
             // statPlata, so the two must refer to the same month.
             string codControl
                 = Compute.Crypt.ValidatedData.CreateCodControlForPlata(
-                    SDKCache.GetStatePersonalInfo().CodScoala, SDKCache.GetStatePersonalInfo().LunaAn, statPlata.Guid, statPlata.VersiuneCurenta, idSursaFinantare, valoareneta.ToString());
+                    Globals.GetStatPersonal().CodScoala, Globals.GetStatPersonal().LunaAn, statPlata.Guid, statPlata.VersiuneCurenta, idSursaFinantare, valoareneta.ToString());
             return codControl;
         }
 
@@ -351,10 +351,10 @@ namespace WinSal.Classes.Core.StatePersonal
             StatePersonalManager spM = new StatePersonalManager();
             // The personal statement is set back to Aprobat before the first payroll version of
             // the statement is given state 3.
-            spM.UpdateStatus(SDKCache.GetStatePersonalInfo().IdStatPersonal, StatusStat.Aprobat);
+            spM.UpdateStatus(Globals.GetStatPersonal().IdStatPersonal, StatusStat.Aprobat);
 
             StatePlataVersiuneManager spvm = new StatePlataVersiuneManager();
-            List<StatePlataVersiuneRow> spvs = spvm.SelectVersiuniPlata(SDKCache.GetStatePersonalInfo().IdStatPersonal, SDKCache.GetStatePlataInfo().IDStatPlata, TipStatDePlata.Normal, null);
+            List<StatePlataVersiuneRow> spvs = spvm.SelectVersiuniPlata(Globals.GetStatPersonal().IdStatPersonal, Globals.GetStatPlata().IDStatPlata, TipStatDePlata.Normal, null);
             if (spvs.Count > 0)
             {
                 // Only the first returned version is changed, and only when at least one exists.

@@ -22,7 +22,7 @@ namespace WinSal.Classes.Core.StatePersonal
 		}
 		internal void Update(StatePlataVersiuneRow spRow)
 		{
-			this.Update(spRow, new DataAccess(DbWrapper.GetDb()));
+			this.Update(spRow, new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper()));
 		}
 		internal void Update(StatePlataVersiuneRow spRow, IDataAccess dAcess)
 		{
@@ -36,7 +36,7 @@ namespace WinSal.Classes.Core.StatePersonal
 		internal void UpdateWithId0(int m_statPlataId)
 		{
 			List<StatePlataVersiuneRow> rowList = Search(m_statPlataId, null);
-			DataAccess dAccess = new DataAccess(DbWrapper.GetDb());
+			DataAccess dAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 			Update(rowList, dAccess);
 		}
 		internal void Update(List<StatePlataVersiuneRow> rowList, IDataAccess dAcess)
@@ -74,7 +74,7 @@ namespace WinSal.Classes.Core.StatePersonal
 				lWhereCond.Add(schema.Versiune.ToSqlWhere(version.Value));
 			}
 
-			DataAccessReader<StatePlataVersiuneRow> statePlataVersiuneTable = new DataAccessReader<StatePlataVersiuneRow>(DbWrapper.GetDb());
+			DataAccessReader<StatePlataVersiuneRow> statePlataVersiuneTable = new DataAccessReader<StatePlataVersiuneRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 			return statePlataVersiuneTable.Search(schema, null, lWhereCond, null, 0);
 		}
 
@@ -113,7 +113,7 @@ namespace WinSal.Classes.Core.StatePersonal
 			List<DBColumn> dbColList = new List<DBColumn>();
 			dbColList.Add(dbCol);
 
-			DataAccessReader<StatePlataVersiuneRow> statePlataVersiuneTable = new DataAccessReader<StatePlataVersiuneRow>(DbWrapper.GetDb());
+			DataAccessReader<StatePlataVersiuneRow> statePlataVersiuneTable = new DataAccessReader<StatePlataVersiuneRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 			return statePlataVersiuneTable.Search(vSchema, jcList, lWhereCond, dbColList, 0);
 		}
 
@@ -133,7 +133,7 @@ namespace WinSal.Classes.Core.StatePersonal
 			List<JoinContainer> jcList = new List<JoinContainer>();
 			jcList.Add(jc);
 
-			DataAccessReader<StatePlataVersiuneRow> statePlataVersiuneTable = new DataAccessReader<StatePlataVersiuneRow>(DbWrapper.GetDb());
+			DataAccessReader<StatePlataVersiuneRow> statePlataVersiuneTable = new DataAccessReader<StatePlataVersiuneRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 			List<StatePlataVersiuneRow> spvRowList = statePlataVersiuneTable.Search(vSchema, jcList, lWhereCond, null, 0);
 			return spvRowList;
 		}

@@ -22,7 +22,7 @@ namespace WinSal.Classes.Core.SystemParameters
         /// </summary>
         private void InsertSetariNormaLucratoareLunara(SetariNormaLucratoareLunaraRow setariNormaLucratoareLunara)
         {
-            DataAccess dataAccess = new DataAccess(DBWrapper.NewWrapper());
+            DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             decimal? id = dataAccess.Insert(schemaSetariNormaLucratoareLunara, setariNormaLucratoareLunara);
 
             if (id != null)
@@ -41,7 +41,7 @@ namespace WinSal.Classes.Core.SystemParameters
             SetariNormaLucratoareLunaraRow row = this.Search(setariNormaLucratoareLunara.Data);
             setariNormaLucratoareLunara.IdNorma = row.IdNorma;
 
-            DataAccess dataAccess = new DataAccess(DBWrapper.NewWrapper());
+            DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             dataAccess.Update(schemaSetariNormaLucratoareLunara, setariNormaLucratoareLunara);
         }
 
@@ -72,7 +72,7 @@ namespace WinSal.Classes.Core.SystemParameters
         /// </summary>
         public SetariNormaLucratoareLunaraRow Select()
         {
-            DataAccessReader<SetariNormaLucratoareLunaraRow> accessReader = new DataAccessReader<SetariNormaLucratoareLunaraRow>(DBWrapper.NewWrapper());
+            DataAccessReader<SetariNormaLucratoareLunaraRow> accessReader = new DataAccessReader<SetariNormaLucratoareLunaraRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<SetariNormaLucratoareLunaraRow> setariNormaLucratoareLunara = accessReader.Search(schemaSetariNormaLucratoareLunara, null, 0);
 
             if (setariNormaLucratoareLunara.Count > 0)
@@ -95,7 +95,7 @@ namespace WinSal.Classes.Core.SystemParameters
             lstConditions.Add(" AND DATEPART(month, [" + schemaSetariNormaLucratoareLunara.Data.ColumnName +
                 "]) = '" + date.Month + "' ");
 
-            DataAccessReader<SetariNormaLucratoareLunaraRow> accessReader = new DataAccessReader<SetariNormaLucratoareLunaraRow>(DBWrapper.NewWrapper());
+            DataAccessReader<SetariNormaLucratoareLunaraRow> accessReader = new DataAccessReader<SetariNormaLucratoareLunaraRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<SetariNormaLucratoareLunaraRow> setariNormaLucratoareLunara = accessReader.Search(schemaSetariNormaLucratoareLunara, lstConditions, 0);
 
             if (setariNormaLucratoareLunara.Count > 0)
@@ -128,7 +128,7 @@ namespace WinSal.Classes.Core.SystemParameters
             lstConditions.Add(" AND [" + schemaSetariNormaLucratoareLunara.Data.ColumnName + "] <= " +
                 "CONVERT(DATETIME, '" + lastMonthRealDate.ToString("dd/MM/yyyy") + "', 103) ");
 
-            DataAccessReader<SetariNormaLucratoareLunaraRow> accessReader = new DataAccessReader<SetariNormaLucratoareLunaraRow>(DBWrapper.NewWrapper());
+            DataAccessReader<SetariNormaLucratoareLunaraRow> accessReader = new DataAccessReader<SetariNormaLucratoareLunaraRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<SetariNormaLucratoareLunaraRow> setariNormaLucratoareLunara = accessReader.Search(schemaSetariNormaLucratoareLunara, lstConditions, 0);
 
             Dictionary<DateTime, int> result = new Dictionary<DateTime, int>();
@@ -153,7 +153,7 @@ namespace WinSal.Classes.Core.SystemParameters
             lstConditions.Add(" AND DATEPART(year, [" + schemaSetariNormaLucratoareLunara.Data.ColumnName +
                 "]) = '" + year + "' ");
 
-            DataAccessReader<SetariNormaLucratoareLunaraRow> accessReader = new DataAccessReader<SetariNormaLucratoareLunaraRow>(DBWrapper.NewWrapper());
+            DataAccessReader<SetariNormaLucratoareLunaraRow> accessReader = new DataAccessReader<SetariNormaLucratoareLunaraRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             return (accessReader.Search(schemaSetariNormaLucratoareLunara, lstConditions, 0));
         }

@@ -354,9 +354,9 @@ namespace WinSal.Classes.Core.Taxe {
     /// </summary>
     public static IComputeTaxeItem GetComputeTaxeHelper(bool total) {
       if (total) {
-        return ComputeTaxe.InitComputeTotalItem(DBPath.Instance.LunaAn, Parametri.GetTaxeIndex(),ParametriCalculManager.SelectForLastMonthOfYear(2017));
+        return ComputeTaxe.InitComputeTotalItem(Globals.GetStatPersonal().LunaAn, Parametri.GetTaxeIndex(),ParametriCalculManager.SelectForLastMonthOfYear(2017));
       }
-      return ComputeTaxe.InitComputeSurseNiveluriItem(DBPath.Instance.LunaAn, Parametri.GetTaxeIndex(), ParametriCalculManager.SelectForLastMonthOfYear(2017));
+      return ComputeTaxe.InitComputeSurseNiveluriItem(Globals.GetStatPersonal().LunaAn, Parametri.GetTaxeIndex(), ParametriCalculManager.SelectForLastMonthOfYear(2017));
     }
     internal void InsertTaxe(TaxeRow taxeRow, DataAccess dAccess) {
       // When no id comes back, IdTaxa keeps its previous value.
@@ -376,7 +376,7 @@ namespace WinSal.Classes.Core.Taxe {
     public void Upsert(int statPlataId, List<TaxeRow> totalTaxe, StatPlataNewVersionManager newVersionManager,bool isMasterInsert) {
             ISqlWrapper sqlWrapper = null;
             try {
-                sqlWrapper = DBPath.Instance.NewConnection();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 sqlWrapper.BeginTransaction();
                 DataAccess dAccess = new DataAccess(sqlWrapper);
                 if (isMasterInsert) {
@@ -416,7 +416,7 @@ namespace WinSal.Classes.Core.Taxe {
     public void Upsert(int statPlataId, List<TaxeRow> totalTaxe, StatPlataNewVersionManager newVersionManager) {
         ISqlWrapper sqlWrapper = null;
         try {
-            sqlWrapper = DBPath.Instance.NewConnection();
+            sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
             sqlWrapper.BeginTransaction();
             DataAccess dAccess = new DataAccess(sqlWrapper);
             // Replaces every row of the sheet. All rows are inserted anew and receive new IdTaxa
@@ -451,7 +451,7 @@ namespace WinSal.Classes.Core.Taxe {
           existingTaxeRow = Select(taxeRow.IdTaxa);
         } catch (EduSalException) {
         }
-        DataAccess da = new DataAccess(DBPath.Instance.NewConnection());
+        DataAccess da = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
         if (existingTaxeRow != null) {
           UpdateTaxe(taxeRow, da);
         } else {
@@ -469,7 +469,7 @@ namespace WinSal.Classes.Core.Taxe {
     public TaxeRow Select(int taxaId) {
       List<String> whereList = new List<string>();
       whereList.Add(taxeSchema.IdTaxa.ToSqlWhere(taxaId));
-      DataAccessReader<TaxeRow> reader = new DataAccessReader<TaxeRow>(DBPath.Instance.NewConnection());
+      DataAccessReader<TaxeRow> reader = new DataAccessReader<TaxeRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
       List<TaxeRow> resultList = reader.Search(taxeSchema, whereList, 0);
       if (resultList.Count > 0) {
         return resultList[0];
@@ -483,7 +483,7 @@ namespace WinSal.Classes.Core.Taxe {
       List<String> whereList = new List<string>();
       whereList.Add(taxeSchema.IdTaxa.ToSqlWhere(taxaId));
       whereList.Add(taxeSchema.IdNomSursaFinantare.ToSqlWhere(idSursaFinantare));
-      DataAccessReader<TaxeRow> reader = new DataAccessReader<TaxeRow>(DBPath.Instance.NewConnection());
+      DataAccessReader<TaxeRow> reader = new DataAccessReader<TaxeRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
       List<TaxeRow> resultList = reader.Search(taxeSchema, whereList, 0);
       if (resultList.Count > 0) {
         return resultList[0];
@@ -502,7 +502,7 @@ namespace WinSal.Classes.Core.Taxe {
       if (categorieiInvatamantId != null) {
         whereList.Add(taxeSchema.CategorieInvatamantId.ToSqlWhere(categorieiInvatamantId.Value));
       }
-      DataAccessReader<TaxeRow> reader = new DataAccessReader<TaxeRow>(DBPath.Instance.NewConnection());
+      DataAccessReader<TaxeRow> reader = new DataAccessReader<TaxeRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
       return reader.Search(taxeSchema, whereList, 0);
     }
     public void DeleteByStatPlata(int statPlataId, IDataAccess dAccess) {

@@ -40,7 +40,7 @@ namespace WinSal.Classes.Core.UI
             get
             {
                 DateTime need_2022_date = new DateTime(2018, 8, 31);
-                if (WinSalUtil.LunaAnLucru < need_2022_date)
+                if (Globals.GetStatPersonal().LunaAn < need_2022_date)
                 {
                     return VersiuneGrile2022.PanaLa_201809;
                 }
@@ -79,7 +79,7 @@ namespace WinSal.Classes.Core.UI
         {
             // The function id is passed twice, and idNomCategorieAngajare must be non-null, since
             // .Value throws on null.
-            decimal[] result = GetSalariuGrila(new SalariuGrilaObj(incadrareGuid, VersiuneCurenta, idNomCategorieAngajare.Value, idNomFunctie ?? 0, idNomFunctie ?? 0, idNomStudii ?? 0, idNomGradDidactic ?? 0, idNomVechimeInInvatamantL63 ?? 0, idNomVechimeInInvatamantOUG20 ?? 0, idNomVechimeInInvatamantL153 ?? 0, idGradatie ?? 0, coeficientL153 ?? 0, idNomFunctieConducere ?? 0, reincadrare, oiPosdru, idScutireImpozit, idNomVechimeInvatamantOUG57), reincadrare, dataAngajare, ComputeUtil.ProcessingTime, WinSalUtil.TipUnitate, idNomStudiiNonDid, idNomFctNonDidOUG57);
+            decimal[] result = GetSalariuGrila(new SalariuGrilaObj(incadrareGuid, VersiuneCurenta, idNomCategorieAngajare.Value, idNomFunctie ?? 0, idNomFunctie ?? 0, idNomStudii ?? 0, idNomGradDidactic ?? 0, idNomVechimeInInvatamantL63 ?? 0, idNomVechimeInInvatamantOUG20 ?? 0, idNomVechimeInInvatamantL153 ?? 0, idGradatie ?? 0, coeficientL153 ?? 0, idNomFunctieConducere ?? 0, reincadrare, oiPosdru, idScutireImpozit, idNomVechimeInvatamantOUG57), reincadrare, dataAngajare, ComputeUtil.ProcessingTime, Globals.GetSetariScoala().TipUnitate, idNomStudiiNonDid, idNomFctNonDidOUG57);
             // Before processing time 71, teaching staff (category 1) whose seniority is
             // interrupted have the grid maximum reduced by the 15% allowance when the seniority
             // code is above 3. The guard result[1] > -1 leaves the -1 "no value" marker untouched.
@@ -152,7 +152,7 @@ namespace WinSal.Classes.Core.UI
                     // default or the alternative grid chosen by s.
                     if (SuntDiferite(n, 38))
                     {
-                        NomSalariuGrilConducereValue = new NomSalariuGrilaConducereValuesManager().Search(WinSalUtil.TipUnitate.ToString(), n.ToString(), NomSalariuGrilValue.NomStudii, uyHtrZO5fRe, false, (int)x);
+                        NomSalariuGrilConducereValue = new NomSalariuGrilaConducereValuesManager().Search(Globals.GetSetariScoala().TipUnitate.ToString(), n.ToString(), NomSalariuGrilValue.NomStudii, uyHtrZO5fRe, false, (int)x);
                         cm[5] = Convert.ToUInt32(NomSalariuGrilConducereValue.NomSalariuGrilaConducereValue);
                         // On the management path cm[9] holds the management OUG57 value, and the
                         // execution grid value moves to cm[10].
@@ -216,7 +216,7 @@ namespace WinSal.Classes.Core.UI
             // economy-wide minimum times m instead.
             if ((int)ComputeUtil.ProcessingTime >= 90)
             {
-                if (b == 7) { sm = Math.Ceiling(WinSalUtil.SalariulMinimPeEconomie * Convert.ToDecimal(m)); }
+                if (b == 7) { sm = Math.Ceiling(Globals.GetParametriCalcul().SalariulMinimPeEconomie * Convert.ToDecimal(m)); }
                 else
                 {
                     decimal Percent = 0;
@@ -234,7 +234,7 @@ namespace WinSal.Classes.Core.UI
                         // The two flags differ only for categories other than 2: at version 95 the
                         // unit type is checked against the whole exclusion list, and from 100 only
                         // against its first entry.
-                        bool majorareVersiune95 = (b == 2 && !functieFaraMajorare) || (b != 2 && !global::Compute.ComputeSalary_2_11.TipuriUnitateFaraMajorare.Contains(WinSalUtil.TipUnitate.Value)); var majorareVersiune100 = (b == 2 && !functieFaraMajorare) || (b != 2 && WinSalUtil.TipUnitate != global::Compute.ComputeSalary_2_11.TipuriUnitateFaraMajorare[0]);
+                        bool majorareVersiune95 = (b == 2 && !functieFaraMajorare) || (b != 2 && !global::Compute.ComputeSalary_2_11.TipuriUnitateFaraMajorare.Contains(Globals.GetSetariScoala().TipUnitate.Value)); var majorareVersiune100 = (b == 2 && !functieFaraMajorare) || (b != 2 && Globals.GetSetariScoala().TipUnitate != global::Compute.ComputeSalary_2_11.TipuriUnitateFaraMajorare[0]);
                         if (majorareVersiune95 && (int)ComputeUtil.ProcessingTime == 95 || majorareVersiune100 && (int)ComputeUtil.ProcessingTime >= 100)
                         {
                             // The extra 20% applies only to categories 1 and 2, and is rounded

@@ -38,3 +38,11 @@ global using frmMAINSbfrmPage1AsigSbfrmSectiuneaESbfrmSectiuneaE2 = WinSal.Class
 global using frmMAINSbfrmPage1AsigSbfrmSectiuneaESbfrmSectiuneaE3 = WinSal.Classes.Core.d_112.v2_30.frmMAINSbfrmPage1AsigSbfrmSectiuneaESbfrmSectiuneaE3;
 global using frmMAINSbfrmPage1AsigSbfrmAllPlus = WinSal.Classes.Core.d_112.v2_30.frmMAINSbfrmPage1AsigSbfrmAllPlus;
 global using frmMAINSrbl2 = WinSal.Classes.Core.d_112.v2_21.frmMAINSrbl2;
+
+// The first format (namespace WinSal.Classes.Core.d_112 and v1_06) names four of these lists
+// differently; its callers parse the same member names ("Item" + code, the CNAS codes, the
+// sick-leave codes 01-15), so they take the lists above.
+global using CasaSType = WinSal.Classes.Core.d_112.v2_30.Str_casaAngListSType;
+global using CodIndemnizatieSType = WinSal.Classes.Core.d_112.v2_30.Str_codBoalaSType;
+global using CodObligSType = WinSal.Classes.Core.d_112.v2_21.Str_A_cod_obligListSType;
+global using CodBugetarSType = WinSal.Classes.Core.d_112.v2_21.Str_A_codBugetarListSType;

@@ -1,15 +1,15 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using SolnoVo.Classes.Core;
-using SolnoVo.Classes.Core.Nomenclatures;
-using SolnoVo.Classes.DataMapper.StatePersonal;
-using SolnoVo.Classes.DataMapper;
-using SolnoVo.Classes.DataMapper.Nomenclatures;
+using WinSal.Classes.Core;
+using WinSal.Classes.Core.Nomenclatures;
+using WinSal.Classes.DataMapper.StatePersonal;
+using WinSal.Classes.DataMapper;
+using WinSal.Classes.DataMapper.Nomenclatures;
 using Compute;
-using SolnoVo.Classes.Core.UI;
+using WinSal.Classes.Core.UI;
 
-namespace SolnoVo.Classes.Updaters
+namespace WinSal.Classes.Updaters
 {
     public class DataUpdater_2_05_01 : DataUpdater
     {

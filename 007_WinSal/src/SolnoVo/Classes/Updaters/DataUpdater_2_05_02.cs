@@ -1,7 +1,7 @@
 using System.Data.SqlServerCe;
-using SolnoVo.Classes.Core;
+using WinSal.Classes.Core;
 
-namespace SolnoVo.Classes.Updaters
+namespace WinSal.Classes.Updaters
 {
     /// <summary>
     /// Nothing is migrated in code for this version; the work is done by the SQL text of the

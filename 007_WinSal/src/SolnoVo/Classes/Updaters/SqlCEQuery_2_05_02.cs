@@ -1,4 +1,4 @@
-namespace SolnoVo.Classes.Updaters
+namespace WinSal.Classes.Updaters
 {
     public class SqlCEQuery_2_05_02 : SqlCEQuery
     {

@@ -1,12 +1,12 @@
-namespace SolnoVo.Controls.FrmPersoaneEditNS
+namespace WinSal.Controls.FrmPersoaneEditNS
 {
     using System;
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using SolnoVo.Classes.Core.UI;
-    using SolnoVo.Classes.UI;
-    using SolnoVo.Classes.UI.FrmPersoaneEditNS;
+    using WinSal.Classes.Core.UI;
+    using WinSal.Classes.UI;
+    using WinSal.Classes.UI.FrmPersoaneEditNS;
 
     /// <summary>
     /// Stacks the main assignment panel above the extra assignments panel and forwards calls to
@@ -62,13 +62,13 @@ namespace SolnoVo.Controls.FrmPersoaneEditNS
             this.ucPersAlteIncadrari1.SetControlState(frmPersoaneState);
         }
 
-        public void SetFormData(SolnoVo.Classes.Core.UI.PersonEditManager spdRow)
+        public void SetFormData(WinSal.Classes.Core.UI.PersonEditManager spdRow)
         {
             this.ucIncadrari1.SetFormData(spdRow);
             this.ucPersAlteIncadrari1.SetFormData(spdRow);
         }
 
-        public void ReadFormData(SolnoVo.Classes.Core.UI.PersonEditManager row)
+        public void ReadFormData(WinSal.Classes.Core.UI.PersonEditManager row)
         {
             this.ucIncadrari1.ReadFormData(row);
             this.ucPersAlteIncadrari1.ReadFormData(row);
@@ -106,8 +106,8 @@ namespace SolnoVo.Controls.FrmPersoaneEditNS
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            this.ucIncadrari1 = new SolnoVo.Controls.FrmPersoaneEditNS.UCPersoanaIncadrare();
-            this.ucPersAlteIncadrari1 = new SolnoVo.Controls.FrmPersoaneEditNS.UCPersAlteIncadrari();
+            this.ucIncadrari1 = new WinSal.Controls.FrmPersoaneEditNS.UCPersoanaIncadrare();
+            this.ucPersAlteIncadrari1 = new WinSal.Controls.FrmPersoaneEditNS.UCPersAlteIncadrari();
             this.SuspendLayout();
             // 
             // ucIncadrari1

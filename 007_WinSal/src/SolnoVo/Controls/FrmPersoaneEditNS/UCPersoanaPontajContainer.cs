@@ -1,4 +1,4 @@
-namespace SolnoVo.Controls.FrmPersoaneEditNS
+namespace WinSal.Controls.FrmPersoaneEditNS
 {
     using System;
     using System.Collections.Generic;
@@ -7,11 +7,11 @@ namespace SolnoVo.Controls.FrmPersoaneEditNS
     using System.Linq;
     using System.Windows.Forms;
     using Compute;
-    using SolnoVo.Classes.Core;
-    using SolnoVo.Classes.Core.Pontaj;
-    using SolnoVo.Classes.Core.StatPlata.Detalii;
-    using SolnoVo.Classes.UI;
-    using SolnoVo.Classes.UI.FrmPersoaneEditNS;
+    using WinSal.Classes.Core;
+    using WinSal.Classes.Core.Pontaj;
+    using WinSal.Classes.Core.StatPlata.Detalii;
+    using WinSal.Classes.UI;
+    using WinSal.Classes.UI.FrmPersoaneEditNS;
 
     /// <summary>
     /// Hosts one attendance tab per assignment that gets its own sheet, plus the medical leave
@@ -231,7 +231,7 @@ namespace SolnoVo.Controls.FrmPersoaneEditNS
         /// next, then tabs are updated or added, and names are set last so the numbering follows
         /// final positions.
         /// </summary>
-        public void SetFormData(SolnoVo.Classes.Core.UI.PersonEditManager editDate)
+        public void SetFormData(WinSal.Classes.Core.UI.PersonEditManager editDate)
         {
             var pontajStat = ((StatPlataDetaliiEditManager)editDate).PersZileLucrateManager;
             // The manager is built once with the month's first day and the hiring date. Later
@@ -268,7 +268,7 @@ namespace SolnoVo.Controls.FrmPersoaneEditNS
         /// Nothing is read back, certificates included, while no tab exists. Tab 0 is taken to be
         /// the main assignment.
         /// </summary>
-        public void ReadFormData(SolnoVo.Classes.Core.UI.PersonEditManager editDate)
+        public void ReadFormData(WinSal.Classes.Core.UI.PersonEditManager editDate)
         {
             if (tabPontaj.TabPages.Count > 0)
             {

@@ -138,7 +138,7 @@ namespace WinSal.Classes.Core.PersoaneIntretinere.UI
                     if (cmRow.PerioadaDeLa.Value.Month == LunaAn.Month && cmRow.PerioadaDeLa.Value.Year == LunaAn.Year)
                     {
                         cmMan.ValidateCMPeriod(cmRow, LunaAn, masterEditManager.NormaLunara);
-                        cmMan.ValidateCM(cmRow, LunaAn, FrmPersoaneEditCore.NrZileLucratoare, masterEditManager.Incadrarea.IDStatPlataIncadrare);
+                        cmMan.ValidateCM(cmRow, LunaAn, Globals.NrZileLucratoare, masterEditManager.Incadrarea.IDStatPlataIncadrare);
 
                         NomCalendarZileLibereManager calendarzLMan = new NomCalendarZileLibereManager();
                         var zileLibere = calendarzLMan.Search(cmRow.PerioadaDeLa.Value.Year, cmRow.PerioadaDeLa.Value.Month);
@@ -190,8 +190,8 @@ namespace WinSal.Classes.Core.PersoaneIntretinere.UI
                         // The payroll detail's CM days are recomputed and saved only when the
                         // whole certificate lies inside the payroll month, from its first day to
                         // its last day.
-                        if (FrmPersoaneEditCore.LunaAn <= cmRow.PerioadaDeLa.Value &&
-                                FrmPersoaneEditCore.LunaAn.AddMonths(1).AddDays(-1) >= cmRow.PerioadaPanaLa.Value)
+                        if (Globals.GetStatPersonal().LunaAn <= cmRow.PerioadaDeLa.Value &&
+                                Globals.GetStatPersonal().LunaAn.AddMonths(1).AddDays(-1) >= cmRow.PerioadaPanaLa.Value)
                         {
                             int totalZileCmPentruLuna;
                             cmMan.FillTotalZileCM(row, 0, out totalZileCmPentruLuna);
@@ -329,8 +329,8 @@ namespace WinSal.Classes.Core.PersoaneIntretinere.UI
         public int[] GetZileCM(DateTime? _sDate, DateTime? _endDate, int zileFdSalarii, int tipCm, bool zileCalendaristice, int? idCmInitial)
         {
             Classes.Core.Pontaj.ZileLucrateManager zILMan = Classes.Core.Pontaj.ZileLucrateManager.Init(
-                FrmPersoaneEditCore.LunaAn.Year,
-                FrmPersoaneEditCore.LunaAn.Month,
+                Globals.GetStatPersonal().LunaAn.Year,
+                Globals.GetStatPersonal().LunaAn.Month,
                 zileCalendaristice);
 
             if (idCmInitial != null && idCmInitial.Value > 0)
@@ -536,14 +536,14 @@ namespace WinSal.Classes.Core.PersoaneIntretinere.UI
 
             // The employment-date bounds are checked only when no earlier error was found and the
             // certificate starts in or after the payroll month. A null bound is not checked.
-            if (retVal.Count == 0 && cmRow.PerioadaDeLa >= FrmPersoaneEditCore.LunaAn)
+            if (retVal.Count == 0 && cmRow.PerioadaDeLa >= Globals.GetStatPersonal().LunaAn)
             {
                 var statPlataDetaliiManager = new StatPlataDetaliiManager();
 
                 List<StatPlataDetaliiRow> saRows = statPlataDetaliiManager.Select(((IContBancarAndPersIntretinereContainer)masterEditManager).ContainerId, null);
                 DateTime? firstIncadrareDate = null;
                 DateTime? lastIncadrareDate = null;
-                StatPlataDetaliiRow.GetMinDateAndMaxDate(saRows, FrmPersoaneEditCore.LunaAn, ref firstIncadrareDate, ref lastIncadrareDate);
+                StatPlataDetaliiRow.GetMinDateAndMaxDate(saRows, Globals.GetStatPersonal().LunaAn, ref firstIncadrareDate, ref lastIncadrareDate);
 
                 if (firstIncadrareDate != null && cmRow.PerioadaDeLa < firstIncadrareDate)
                     retVal["cmDeLaaol"] = "Certificatul medical pentru luna de plata trebuie sa inceapa dupa data incadrarii!";

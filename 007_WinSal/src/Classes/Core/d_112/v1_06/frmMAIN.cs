@@ -165,8 +165,8 @@ namespace WinSal.Classes.Core.d_112.v1_06
 		{
 			//VARIABILE
 			frmMAINVariabile fMAINVariabile = new frmMAINVariabile();
-			fMAINVariabile.tfNZL = EduPayCommon.Models.ConstantsManager.NrZileLucratoare.ToString();
-			fMAINVariabile.tfNZC = EduPayCommon.Models.ConstantsManager.GetNZC().ToString();
+			fMAINVariabile.tfNZL = Globals.NrZileLucratoare.ToString();
+			fMAINVariabile.tfNZC = DateTime.DaysInMonth(Globals.GetStatPersonal().LunaAn.Year, Globals.GetStatPersonal().LunaAn.Month).ToString();
 			fMAINVariabile.S_oug85 = "0";
 			fMAINVariabile.S_plcomp = "0";
 			Variabile = new frmMAINVariabile[]{fMAINVariabile};
@@ -290,7 +290,7 @@ namespace WinSal.Classes.Core.d_112.v1_06
 				
 				
 				frmMAINSbfrmPage1AsigSfmButoane fMAINsbfrmPage1AsigSfmButoaneOld = new frmMAINSbfrmPage1AsigSfmButoane();
-				fMAINsbfrmPage1AsigSfmButoaneOld.tfNZL = EduPayCommon.Models.ConstantsManager.NrZileLucratoare.ToString();
+				fMAINsbfrmPage1AsigSfmButoaneOld.tfNZL = Globals.NrZileLucratoare.ToString();
 				fMAINsbfrmPage1AsigSfmButoaneOld.flag = "1";
 				bool foundAsigurat = false;
 				foreach(object D_item in d.Items)

@@ -53,8 +53,8 @@ namespace WinSal.Classes.Core.d_112.v1_18
         void setVariabile()
         {
             var var = new WinSal.Classes.Core.d_112.v1_18.frmMAINVariabile();
-            var.tfNZL = WinSal.DataAccessLayer.iDalManager.CurrentDal.NrZileLucratoare.ToString();
-            var.tfNZC = WinSal.DataAccessLayer.iDalManager.CurrentDal.ZileCalendaristice().ToString();
+            var.tfNZL = Globals.NrZileLucratoare.ToString();
+            var.tfNZC = DateTime.DaysInMonth(Globals.GetStatPersonal().LunaAn.Year, Globals.GetStatPersonal().LunaAn.Month).ToString();
             var.S_oug85 = "0";
             var.S_plcomp = "0";
             this.Variabile = new WinSal.Classes.Core.d_112.v1_18.frmMAINVariabile[] { var };
@@ -162,7 +162,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
                 }
                 this.sbfrmPage1Asig[i].sfmDateIdentif = new WinSal.Classes.Core.d_112.v1_18.frmMAINSbfrmPage1AsigSfmDateIdentif[] { sfmIdentif };
                 var sfmButoane = new frmMAINSbfrmPage1AsigSfmButoane();
-                sfmButoane.tfNZL = WinSal.DataAccessLayer.iDalManager.CurrentDal.NrZileLucratoare.ToString();
+                sfmButoane.tfNZL = Globals.NrZileLucratoare.ToString();
                 sfmButoane.flag = "1";
                 sfmButoane.rbl2 = new WinSal.Classes.Core.d_112.v1_18.frmMAINSrbl2();
                 sfmButoane.rbl2.rbA = "0";

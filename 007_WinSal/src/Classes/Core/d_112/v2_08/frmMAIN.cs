@@ -138,8 +138,8 @@ public class frmMAIN {
     private void LoadVariabile()
     {
         frmMAINVariabile variabile = new frmMAINVariabile();
-        variabile.tfNZL = BaseProgram.EvenimenteZilnice.LunaCurenta.NrZileLucratoare.ToString();
-        variabile.tfNZC = BaseProgram.EvenimenteZilnice.LunaCurenta.NrZileCalendaristice().ToString();
+        variabile.tfNZL = Globals.NrZileLucratoare.ToString();
+        variabile.tfNZC = DateTime.DaysInMonth(Globals.GetStatPersonal().LunaAn.Year, Globals.GetStatPersonal().LunaAn.Month).ToString();
         variabile.S_oug85 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
         variabile.S_plcomp = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
         Variabile = new frmMAINVariabile[] { variabile };
@@ -252,7 +252,7 @@ public class frmMAIN {
             sbfrmPage1Asig[z].sfmDateIdentif = new frmMAINSbfrmPage1AsigSfmDateIdentif[] { sfmDateIdentif };
 
             frmMAINSbfrmPage1AsigSfmButoane sfmButoane = new frmMAINSbfrmPage1AsigSfmButoane();
-            sfmButoane.tfNZL = BaseProgram.EvenimenteZilnice.LunaCurenta.NrZileLucratoare.ToString();
+            sfmButoane.tfNZL = Globals.NrZileLucratoare.ToString();
             sfmButoane.flag = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070);
             sfmButoane.rbl2 = new frmMAINSrbl2();
             sfmButoane.rbl2.rbA = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);

@@ -55,7 +55,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void LoadVariabile()
         {
-            this.Variabile = new frmMAINVariabile[] { new frmMAINVariabile { tfNZL=LunaLucru.Current.NrZileLucratoare.ToString(), tfNZC=LunaLucru.Current.GetNrZileCalendaristice().ToString(), S_oug85="0", S_plcomp="0" } };
+            this.Variabile = new frmMAINVariabile[] { new frmMAINVariabile { tfNZL=Globals.NrZileLucratoare.ToString(), tfNZC=DateTime.DaysInMonth(Globals.GetStatPersonal().LunaAn.Year, Globals.GetStatPersonal().LunaAn.Month).ToString(), S_oug85="0", S_plcomp="0" } };
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -161,7 +161,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
                 }
                 this.sbfrmPage1Asig[i].sfmDateIdentif = new frmMAINSbfrmPage1AsigSfmDateIdentif[] { item };
                 frmMAINSbfrmPage1AsigSfmButoane butoane = new frmMAINSbfrmPage1AsigSfmButoane {
-                    tfNZL = LunaLucru.Current.NrZileLucratoare.ToString(),
+                    tfNZL = Globals.NrZileLucratoare.ToString(),
                     flag = 1.ToString(),
                     rbl2 = new frmMAINSrbl2()
                 };

@@ -122,8 +122,8 @@ namespace WinSal.Classes.Core.d_112.v2_13 {
         private void loadVariabile()
         {
             frmMAINVariabile v = new frmMAINVariabile();
-            v.tfNZL = MelsalorBusiness.clsCurrentCompany.NrZileLucratoare.ToString();
-            v.tfNZC = MelsalorBusiness.clsCurrentCompany.GetZileLucratoare().ToString();
+            v.tfNZL = Globals.NrZileLucratoare.ToString();
+            v.tfNZC = DateTime.DaysInMonth(Globals.GetStatPersonal().LunaAn.Year, Globals.GetStatPersonal().LunaAn.Month).ToString();
             v.S_oug85 = string.Empty;
             v.S_plcomp = string.Empty;
 
@@ -263,7 +263,7 @@ namespace WinSal.Classes.Core.d_112.v2_13 {
                 frmMAINSbfrmPage1AsigSfmButoane Butoane = new frmMAINSbfrmPage1AsigSfmButoane();
                 frmMAINSbfrmPage1AsigSbfrmSectiuneaE SectiuneaE = new frmMAINSbfrmPage1AsigSbfrmSectiuneaE();
 
-                Butoane.tfNZL = MelsalorBusiness.clsCurrentCompany.NrZileLucratoare.ToString();
+                Butoane.tfNZL = Globals.NrZileLucratoare.ToString();
                 Butoane.flag = "0";
                 Butoane.rbl2 = new frmMAINSrbl2();
 

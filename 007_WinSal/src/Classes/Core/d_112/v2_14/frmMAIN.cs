@@ -127,8 +127,8 @@ namespace WinSal.Classes.Core.d_112.v2_14 {
         private void LoadVals() {
             frmMAINVariabile mv = new frmMAINVariabile();
 
-            mv.tfNZL = Zenmelin.Logic.Declaratii.Declaratia112v2_15.HolidayDays.NrZileLucratoare.ToString();
-            mv.tfNZC = Zenmelin.Logic.Declaratii.Declaratia112v2_15.HolidayDays.Total.ToString();
+            mv.tfNZL = Globals.NrZileLucratoare.ToString();
+            mv.tfNZC = DateTime.DaysInMonth(Globals.GetStatPersonal().LunaAn.Year, Globals.GetStatPersonal().LunaAn.Month).ToString();
             mv.S_oug85 = "0";
             mv.S_plcomp = "0";
 
@@ -237,7 +237,7 @@ namespace WinSal.Classes.Core.d_112.v2_14 {
                 this.sbfrmPage1Asig[i].sfmDateIdentif = new frmMAINSbfrmPage1AsigSfmDateIdentif[] { sfmDateIdentif };
 
                 frmMAINSbfrmPage1AsigSfmButoane sfmButoane = new frmMAINSbfrmPage1AsigSfmButoane();
-                sfmButoane.tfNZL = Zenmelin.Logic.Declaratii.Declaratia112v2_15.HolidayDays.NrZileLucratoare.ToString();
+                sfmButoane.tfNZL = Globals.NrZileLucratoare.ToString();
                 sfmButoane.flag = "1";
                 sfmButoane.rbl2 = new frmMAINSrbl2();
                 sfmButoane.rbl2.rbA = "0";

@@ -145,8 +145,8 @@ namespace WinSal.Classes.Core.d_112.v2_21
         void LoadVariables()
         {
             frmMAINVariabile fv = new frmMAINVariabile();
-            fv.tfNZL = ConexiuneBD.Instance.NrZileLucratoare.ToString();//, numar zile lucratoare
-            fv.tfNZC = ConexiuneBD.Instance.GetNrZileCalendaristice().ToString();//, numar zile calendaristice
+            fv.tfNZL = Globals.NrZileLucratoare.ToString();//, numar zile lucratoare
+            fv.tfNZC = DateTime.DaysInMonth(Globals.GetStatPersonal().LunaAn.Year, Globals.GetStatPersonal().LunaAn.Month).ToString();//, numar zile calendaristice
             fv.S_oug85 = "0";
             fv.S_plcomp = "0";
             Variabile = new frmMAINVariabile[] { fv };
@@ -260,7 +260,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
                 sbfrmPage1Asig[k].sfmDateIdentif = new frmMAINSbfrmPage1AsigSfmDateIdentif[] { _frmMAINSbfrmPage1AsigSfmDateIdentif };
 
                 frmMAINSbfrmPage1AsigSfmButoane _frmMAINSbfrmPage1AsigSfmButoane = new frmMAINSbfrmPage1AsigSfmButoane();
-                _frmMAINSbfrmPage1AsigSfmButoane.tfNZL = ConexiuneBD.Instance.NrZileLucratoare.ToString();
+                _frmMAINSbfrmPage1AsigSfmButoane.tfNZL = Globals.NrZileLucratoare.ToString();
                 _frmMAINSbfrmPage1AsigSfmButoane.flag = "A";
                 _frmMAINSbfrmPage1AsigSfmButoane.rbl2 = new frmMAINSrbl2();
                 _frmMAINSbfrmPage1AsigSfmButoane.rbl2.rbA = "0";

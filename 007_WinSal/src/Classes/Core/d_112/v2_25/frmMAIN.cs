@@ -13,8 +13,6 @@ using System.Runtime.CompilerServices;
 using Compute;
 using System.Globalization;
 using System.Security.Cryptography;
-using WinSal.Classes.DataAccessLayer;
-using EduSal.BusinessLogicLayer;
 using WinSal.Classes.Core.d_112.v2_25;
 
 
@@ -171,8 +169,8 @@ namespace WinSal.Classes.Core.d_112.v2_25
         {
             frmMAINVariabile var = new frmMAINVariabile();
 
-            var.tfNZL = (new Turns.DataLayer.LunaCurentaDataAccess().NrZileLucratoare).ToString();
-            var.tfNZC = (new Turns.DataLayer.LunaCurentaDataAccess().NrzileCalendaristice()).ToString();
+            var.tfNZL = Globals.NrZileLucratoare.ToString();
+            var.tfNZC = DateTime.DaysInMonth(Globals.GetStatPersonal().LunaAn.Year, Globals.GetStatPersonal().LunaAn.Month).ToString();
             var.S_oug85 = "A";
             var.S_plcomp = "A";
 
@@ -321,7 +319,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
 
                 frmMAINSbfrmPage1AsigSfmButoane sfmButoane = new frmMAINSbfrmPage1AsigSfmButoane();
 
-                sfmButoane.tfNZL = (new Turns.DataLayer.LunaCurentaDataAccess().NrZileLucratoare).ToString();
+                sfmButoane.tfNZL = Globals.NrZileLucratoare.ToString();
                 sfmButoane.flag = "A";
                 sfmButoane.rbl2 = new frmMAINSrbl2();
                 sfmButoane.rbl2.rbA = "A";

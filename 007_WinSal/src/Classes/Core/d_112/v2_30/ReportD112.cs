@@ -5,7 +5,6 @@ using System.Xml.Schema;
 using System.ComponentModel;
 using System.Diagnostics;
 using EduSAL;
-using EduSAL.DataAccessLayer;
 
 
 namespace WinSal.Classes.Core.d_112.v2_30

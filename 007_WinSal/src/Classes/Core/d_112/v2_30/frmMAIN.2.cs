@@ -9,10 +9,6 @@ using System.Xml.Serialization;
 using WinSal.Classes;
 using WinSal.Classes.Core;
 using WinSal.Classes.Core.d_112.v2_30;
-using WinSal.Classes.Core.d_30.v2_30;
-using WinSal.Classes.Core.d_40.v2_30;
-using WinSal.Classes.Core.Itext7;
-using WinSal.Classes.Library.Asigurat;
 
 namespace WinSal.Classes.Core.d_112.v2_30
 {

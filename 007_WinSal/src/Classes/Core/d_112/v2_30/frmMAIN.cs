@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
-using SAL.Classes.Common;
 using System.Globalization;
 using Compute;
 namespace WinSal.Classes.Core.d_112.v2_30
@@ -26,8 +25,8 @@ namespace WinSal.Classes.Core.d_112.v2_30
         [MethodImpl(MethodImplOptions.NoInlining)] private void InitVariabile()
         {
             frmMAINVariabile variabile = new frmMAINVariabile();
-            variabile.tfNZL = ParametriLuna.Curenta.NrZileLucratoare.ToString();
-            variabile.tfNZC = ParametriLuna.Curenta.NrZileCalendaristice().ToString();
+            variabile.tfNZL = Globals.NrZileLucratoare.ToString();
+            variabile.tfNZC = DateTime.DaysInMonth(Globals.GetStatPersonal().LunaAn.Year, Globals.GetStatPersonal().LunaAn.Month).ToString();
             variabile.S_oug85 = "0";
             variabile.S_plcomp = "0";
             Variabile = new frmMAINVariabile[1];
@@ -168,7 +167,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
                 sbfrmPage1Asig[i].sfmDateIdentif[0] = dDD;
 
                 frmMAINSbfrmPage1AsigSfmButoane oButoane = new frmMAINSbfrmPage1AsigSfmButoane();
-                oButoane.tfNZL = ParametriLuna.Curenta.NrZileLucratoare.ToString(); oButoane.flag = "1";
+                oButoane.tfNZL = Globals.NrZileLucratoare.ToString(); oButoane.flag = "1";
                 oButoane.rbl2 = new frmMAINSrbl2();
                 oButoane.rbl2.rbA = oButoane.rbl2.rbB = oButoane.rbl2.rbC = "0";
                 bool flg = false;

@@ -3,11 +3,11 @@ using System.Collections.Generic;
 using System.Linq;
 using Compute;
 using EduSal.DataAccessLayer;
-using SolnoVo.Classes.Core.StatePersonal;
-using SolnoVo.Classes.DataMapper.Triggers.OperationTriggers;
-using SolnoVo.Classes.Core.Triggers;
+using WinSal.Classes.Core.StatePersonal;
+using WinSal.Classes.DataMapper.Triggers.OperationTriggers;
+using WinSal.Classes.Core.Triggers;
 
-namespace SolnoVo.Classes.Core.Forms
+namespace WinSal.Classes.Core.Forms
 {
     public class UserFormsManagerSindicat2012 : UserFormsManager
     {

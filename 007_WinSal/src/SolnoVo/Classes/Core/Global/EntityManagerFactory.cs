@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using EduSal.DataAccessLayer;
-using SolnoVo.Classes.DataMapper;
+using WinSal.Classes.DataMapper;
 
-namespace SolnoVo.Classes.Core.Global
+namespace WinSal.Classes.Core.Global
 {
     /// <summary>
     /// Maps each row type to the concrete classes that derive, at any depth, from BaseSchema of

@@ -1,6 +1,6 @@
 using System;
 
-namespace SolnoVo.Classes.Core.Global
+namespace WinSal.Classes.Core.Global
 {
     /// <summary>
     /// Event arguments carrying one arbitrary object for the handler to cast.

@@ -1,9 +1,9 @@
 using System;
-using SolnoVo.Classes.DataMapper.Global;
-using SolnoVo.Classes.DataMapper.Global.SqlConvertor;
+using WinSal.Classes.DataMapper.Global;
+using WinSal.Classes.DataMapper.Global.SqlConvertor;
 using Compute;
 
-namespace SolnoVo.Classes.DataMapper.StatePersonal
+namespace WinSal.Classes.DataMapper.StatePersonal
 {
     /// <summary>
     /// Describes the staff table for the data mapper. Each public DBColumn field pairs a column

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Transactions;
 
-using Edusal.Classes.Core.Calc.WinForm;
 
 namespace WinSal.Classes.Core.d_112.v2_08.DataMapper
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 
-using Edusal.Classes.Core.Calc.WinForm;
 using Compute;
 
 

@@ -1,6 +1,5 @@
 using System;
 
-using Edusal.Classes.Core.Calc.WinForm;
 using Compute;
 
 namespace WinSal.Classes.Core.d_112.v2_08.DataMapper

@@ -7,17 +7,17 @@ using System.Windows.Forms;
 using Compute;
 using Compute.Managers;
 using Compute.Row.StatPlata;
-using SolnoVo.Classes.Core;
-using SolnoVo.Classes.Core.PresentationModel;
-using SolnoVo.Classes.Core.PresentationModel.Models;
-using SolnoVo.Classes.Core.StatePlata.AlteDrepturi;
-using SolnoVo.Classes.Core.StatPlata.Detalii;
-using SolnoVo.Classes.Core.UI;
-using SolnoVo.Classes.UI;
-using SolnoVo.Classes.UI.FrmPersoaneEditNS;
-using SolnoVo.Controls.Persoane.PersoanaAlteDrepturi.UI;
+using WinSal.Classes.Core;
+using WinSal.Classes.Core.PresentationModel;
+using WinSal.Classes.Core.PresentationModel.Models;
+using WinSal.Classes.Core.StatePlata.AlteDrepturi;
+using WinSal.Classes.Core.StatPlata.Detalii;
+using WinSal.Classes.Core.UI;
+using WinSal.Classes.UI;
+using WinSal.Classes.UI.FrmPersoaneEditNS;
+using WinSal.Controls.Persoane.PersoanaAlteDrepturi.UI;
 
-namespace SolnoVo.Controls.Persoane.PersoanaAlteDrepturi.PresentationLogic
+namespace WinSal.Controls.Persoane.PersoanaAlteDrepturi.PresentationLogic
 {
 	public class AlteDrepturiModel : AreaModel, IPersonControl
 	{
@@ -248,9 +248,9 @@ namespace SolnoVo.Controls.Persoane.PersoanaAlteDrepturi.PresentationLogic
 				// Copies the row again, so the grid holds an instance that is separate from the
 				// one the dialog's model still references.
 				row = (row.Clone() as AlteDrepturiRow);
-				Dictionary<int, string> niveluri = NomCache.Instance.GetNiveleInvatamant().ToDictionary((INomRow n) => ((IListItemRow<int>)n).Value, (INomRow n) => ((IListItemRow<int>)n).Text);
-				Dictionary<int, string> tipuri = NomCache.Instance.GetTipuriAlteDrepturi().ToDictionary((INomRow n) => ((IListItemRow<int>)n).Value, (INomRow n) => ((IListItemRow<int>)n).Text);
-				Dictionary<int, string> surse = NomCache.Instance.GetSurseFinantare().ToDictionary((INomRow n) => ((IListItemRow<int>)n).Value, (INomRow n) => ((IListItemRow<int>)n).Text);
+				Dictionary<int, string> niveluri = Globals.GetCategoriiInvatamant().ToDictionary((INomRow n) => ((IListItemRow<int>)n).Value, (INomRow n) => ((IListItemRow<int>)n).Text);
+				Dictionary<int, string> tipuri = Globals.GetTipuriAlteDrepturi().ToDictionary((INomRow n) => ((IListItemRow<int>)n).Value, (INomRow n) => ((IListItemRow<int>)n).Text);
+				Dictionary<int, string> surse = Globals.GetSurseFinantare().ToDictionary((INomRow n) => ((IListItemRow<int>)n).Value, (INomRow n) => ((IListItemRow<int>)n).Text);
 				FillDisplayValues(row, niveluri, tipuri, surse);
 				int index = -1;
 				if (!isNew) {
@@ -344,9 +344,9 @@ namespace SolnoVo.Controls.Persoane.PersoanaAlteDrepturi.PresentationLogic
 				if (common != alteDrepturi.Count || common != GrdAlteDrepturi.DataSource.Count) {
 					GrdAlteDrepturi.DataSource.Clear();
 					if (alteDrepturi != null) {
-						Dictionary<int, string> niveluri = NomCache.Instance.GetNiveleInvatamant().ToDictionary((INomRow n) => ((IListItemRow<int>)n).Value, (INomRow n) => ((IListItemRow<int>)n).Text);
-						Dictionary<int, string> tipuri = NomCache.Instance.GetTipuriAlteDrepturi().ToDictionary((INomRow n) => ((IListItemRow<int>)n).Value, (INomRow n) => ((IListItemRow<int>)n).Text);
-						Dictionary<int, string> surse = NomCache.Instance.GetSurseFinantare().ToDictionary((INomRow n) => ((IListItemRow<int>)n).Value, (INomRow n) => ((IListItemRow<int>)n).Text);
+						Dictionary<int, string> niveluri = Globals.GetCategoriiInvatamant().ToDictionary((INomRow n) => ((IListItemRow<int>)n).Value, (INomRow n) => ((IListItemRow<int>)n).Text);
+						Dictionary<int, string> tipuri = Globals.GetTipuriAlteDrepturi().ToDictionary((INomRow n) => ((IListItemRow<int>)n).Value, (INomRow n) => ((IListItemRow<int>)n).Text);
+						Dictionary<int, string> surse = Globals.GetSurseFinantare().ToDictionary((INomRow n) => ((IListItemRow<int>)n).Value, (INomRow n) => ((IListItemRow<int>)n).Text);
 						foreach (AlteDrepturiRow row in alteDrepturi) {
 							FillDisplayValues(row, niveluri, tipuri, surse);
 							GrdAlteDrepturi.DataSource.Add(row);

@@ -78,13 +78,13 @@ namespace WinSal.Classes.Core.d_112.v2_21.DataMapper {
 
         #region Public Members
 
-        public DataMapper.declaratieUnica_2_21 dUnica;
+        public declaratieUnica_2_21 dUnica;
 
         public System.Collections.Generic.List<AsiguratEduSALItem_2_21> listaAsigurati;
 
         #endregion Public Members
 
-        public Declaratie112Edusal_2_21(DataMapper.declaratieUnica_2_21 d112) {
+        public Declaratie112Edusal_2_21(declaratieUnica_2_21 d112) {
             dUnica = d112;
             listaAsigurati = new System.Collections.Generic.List<AsiguratEduSALItem_2_21>();
             // A declaration with no asigurat elements gives an empty listaAsigurati rather than
@@ -94,7 +94,7 @@ namespace WinSal.Classes.Core.d_112.v2_21.DataMapper {
             }
 
             // Items keep the order of the asigurat elements in the declaration.
-            foreach (DataMapper.AsiguratType asigurat in d112.asigurat) {
+            foreach (AsiguratType asigurat in d112.asigurat) {
                 listaAsigurati.Add(new AsiguratEduSALItem_2_21(asigurat));
             }
         }
