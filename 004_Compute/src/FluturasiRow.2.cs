@@ -109,11 +109,11 @@ namespace Compute
         [XmlIgnore]
         public Decimal? IndemnizatieConcediuDeStudii
         {
-            get => KEIBJMjZro ?? Decimal.Zero;
+            get => _indemnizatieConcediuDeStudii ?? Decimal.Zero;
 
-            set => KEIBJMjZro = value;
+            set => _indemnizatieConcediuDeStudii = value;
         }
-        private Decimal? KEIBJMjZro;
+        private Decimal? _indemnizatieConcediuDeStudii;
 
         public string IndemnizatieConcediuStudiiAsString
         {

@@ -100,8 +100,8 @@ namespace Compute {
         /// Gross reductions have no column of their own and appear only inside DiferenteAsString.
         /// </summary>
         [XmlIgnore]
-        public decimal? DiminuariBrute { [MethodImpl(MethodImplOptions.NoInlining)] get => MGUmMydbgw ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => MGUmMydbgw = value; }
-        private decimal? MGUmMydbgw;
+        public decimal? DiminuariBrute { [MethodImpl(MethodImplOptions.NoInlining)] get => _diminuariBrute ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => _diminuariBrute = value; }
+        private decimal? _diminuariBrute;
         [XmlIgnore]
         public decimal? DiminuariBruteRealizat { [MethodImpl(MethodImplOptions.NoInlining)] get => _diminuariBruteRealizat ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => _diminuariBruteRealizat = value; }
         private decimal? _diminuariBruteRealizat;
@@ -122,8 +122,8 @@ namespace Compute {
         public decimal? IndemnizatieExamenRealizat { [MethodImpl(MethodImplOptions.NoInlining)] get => _indemnizatieExamenRealizat ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => _indemnizatieExamenRealizat = value; }
         private decimal? _indemnizatieExamenRealizat;
         [XmlIgnore]
-        public decimal? IndemnizatieExamenCIMRealizat { [MethodImpl(MethodImplOptions.NoInlining)] get => rntmegoAqs ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => rntmegoAqs = value; }
-        private decimal? rntmegoAqs;
+        public decimal? IndemnizatieExamenCIMRealizat { [MethodImpl(MethodImplOptions.NoInlining)] get => _indemnizatieExamenCIMRealizat ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => _indemnizatieExamenCIMRealizat = value; }
+        private decimal? _indemnizatieExamenCIMRealizat;
         [XmlIgnore]
         public decimal? IndemnizatieHranaRealizat { [MethodImpl(MethodImplOptions.NoInlining)] get => _indemnizatieHranaRealizat ?? decimal.Zero; [MethodImpl(MethodImplOptions.NoInlining)] set => _indemnizatieHranaRealizat = value; }
         private decimal? _indemnizatieHranaRealizat;

@@ -154,10 +154,10 @@ namespace Compute
         [XmlElement(ElementName = "p866")]
         public decimal SporStresPersMedicalPr
         {
-            get => AMrcnyvqZd;
-            set => AMrcnyvqZd = value;
+            get => _sporStresPersMedicalPr;
+            set => _sporStresPersMedicalPr = value;
         }
-        private decimal AMrcnyvqZd;
+        private decimal _sporStresPersMedicalPr;
 
         /// <summary>
         /// Gets or sets the SporStresPersMedicalCuvenit

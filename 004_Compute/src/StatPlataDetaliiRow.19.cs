@@ -140,7 +140,6 @@ namespace Compute
                 return ComputeUtil.SafeParseInt(this.SalariuGrila);
             }
         }
-        private int? SalariuGrila;
 
         public int? SalariuGrilaOUG20Int
         {
@@ -149,7 +148,6 @@ namespace Compute
                 return ComputeUtil.SafeParseInt(this.SalariuGrilaOUG20);
             }
         }
-        private int? SalariuGrilaOUG20;
 
         [XmlElement(ElementName = "p207")]
         public int IDStatPlataValoriRealizate

@@ -7,24 +7,18 @@ using System.Windows.Forms;
 
 using WinSal.Classes;
 using WinSalUtils;
-using Compute.Data;
 using WinSal.Forms.Reports;
-using Compute.Formulas.MetodaEnunt;
 using Compute;
-using WinSal.Classes.DataMapper.SpecialeSalarizare;
 using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Classes.DataMapper;
 using WinSal.Classes.DataMapper.Global;
 using Dorledor.ORM;
 using WinSal.Forms;
-using WinSal.Forms.StatePersonal;
 using WinSal.Classes.Core.CM;
-using WinSal.Forms.CM;
 using WinSal.Classes.DataMapper.Forms;
 using WinSal.Controls;
 using WinSal.Controls.Reports;
 using WinSal.Forms.Reports;
-using WinSalUtils.Localization;
 
 namespace WinSal
 {

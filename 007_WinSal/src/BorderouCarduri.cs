@@ -1,5 +1,4 @@
 using Compute;
-using EduSal.DataAccessLayer.StatePersonal;
 using Microsoft.Reporting.WinForms;
 using System;
 using System.Collections.Generic;
@@ -9,7 +8,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Resources;
-using WinSal.Session;
 
 namespace WinSal
 {

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using Compute;
-using Compute.Core.Datasources.Manager;
 using WinSal.Classes.Core.DataExport;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core.Raport;

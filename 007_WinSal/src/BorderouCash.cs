@@ -8,14 +8,11 @@ using System.Drawing;
 using System.Collections.Generic;
 using Microsoft.Reporting.WinForms;
 using Compute;
-using Compute.Drives;
-using Compute.Web;
 using WinSalUtils;
 using WinSal.Forms;
 using WinSal.Forms.Reports;
 using WinSal.Classes.Core.Global;
 using WinSal.Classes.Core.StatePersonal;
-using WinSalUtils.Controls;
 
 namespace WinSal
 {

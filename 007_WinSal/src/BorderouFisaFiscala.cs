@@ -6,11 +6,8 @@ using System.IO;
 using System.Windows.Forms;
 using Compute;
 using Microsoft.Reporting.WinForms;
-using EduPayUtils;
 using WinSal.Classes.Core.FiseFiscale;
-using WinSal.Classes.DataAccessLayer.FisaFiscala;
 using WinSal.Classes.DataMapper;
-using WinSal.Classes.DataMapper.FisaFiscala;
 using WinSal.Forms.Reports;
 
 namespace WinSal

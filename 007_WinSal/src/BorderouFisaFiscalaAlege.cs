@@ -3,10 +3,6 @@ using System.Drawing;
 using Compute;
 using Microsoft.Reporting.WinForms;
 using WinSal.Classes.Core.Raport;
-using WinSal.Forms.EvidenteMapari.Includerecuperari;
-using WinSal.Forms.Rapoarte;
-using WinSal.Forms.Reports.RaportFisaFiscalaDetalii;
-using WinSal.HelpFiles;
 
 namespace WinSal
 {

@@ -7,8 +7,6 @@ using WinSal.Classes.Core.Forms;
 using WinSal.Classes.DataMapper.Forms;
 using WinSal.Controls.Reports;
 using WinSal.Forms.Reports;
-using WinSal.Sesiune;
-using WinSalDataAccessLayer.Core.Logs;
 using WinSalUtils;
 using static Compute.ComputeUtil;
 using System.Data;

@@ -7,8 +7,6 @@ using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 using WinSal.Classes.Core.StatePersonal;
 using Compute;
-using WinSal.Nomenclatoare;
-using WinSal.Compute;
 using WinSalUtils;
 
 namespace WinSal

@@ -5,11 +5,7 @@ using System.Data;
 using System.Drawing;
 using Microsoft.Reporting.WinForms;
 using Compute;
-using Compute.Drives;
-using Compute.Web;
-using EdusalPdfSignLibrary.UnitManager;
 using WinSalUtils;
-using WinSalUtils.Controls;
 using WinSal.Forms.Reports;
 using WinSal.Classes.Core.Global;
 

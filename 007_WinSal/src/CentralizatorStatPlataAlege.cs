@@ -2,10 +2,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data;
 using Compute;
-using Compute.Drives;
-using Compute.Web;
 using WinSalUtils;
-using WinSalUtils.Controls;
 using WinSal.Forms.Reports;
 
 namespace WinSal

@@ -1,11 +1,5 @@
-using Edu.HRServer.XTemplate;
-using EduSal.BLL.ContestRatare;
-using EduSal.BLL.Raport;
-using EduSal.BLL.Search;
-using EduSal.BLL.VeniSalariu;
 using System.Data.SqlClient;
 using System.Collections.Generic;
-using EduSalPdfSignLibrary;
 
 namespace WinSal
 {
@@ -18,10 +12,6 @@ namespace WinSal
 	using WinSal.Classes.Core.Raport;
     using System.IO;
     using Microsoft.Reporting.WinForms;
-    using EduSal.BLL.AvansCtVenit;
-    using EduSal.BLL.Alocatie;
-    using EduSal.BLL;
-    using EduSal.BLL.SecurityAccess;
     using System.Security;
 
     /// <summary>

@@ -3,7 +3,6 @@ using System.Data;
 using EduSal.DataAccessLayer;
 using WinSal.Classes.DataMapper;
 using WinSal.Classes.UI;
-using WinSal.Classes.XMLTypes;
 using Compute;
 
 namespace WinSal

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Compute;
 using EduSal.DataAccessLayer;
 using Microsoft.Reporting.WinForms;
-using WinSal.Classes.DAL.Reports;
 using WinSal.Classes.DataMapper.Raport;
 using WinSal.Forms.Reports;
 using WinSalUtils;

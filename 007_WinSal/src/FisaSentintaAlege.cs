@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Compute;
 using WinSal.Classes;
 using WinSal.Forms.Reports;
-using WinSal.Utils;
 
 namespace WinSal
 {

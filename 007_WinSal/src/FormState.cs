@@ -10,22 +10,13 @@ using System.Windows.Forms;
 using WinSal;
 using WinSal.Classes;
 using WinSal.Classes.Core.Avans;
-using WinSal.Classes.Core.ExcelImport;
-using WinSal.Classes.Core.IO.Mailing;
-using WinSal.Classes.Core.ProgramareCO;
-using WinSal.Classes.Core.Rapoarte;
-using WinSal.Classes.Core.Setari;
 using WinSal.Classes.Core.StatePersonal;
-using WinSal.Classes.Core.UpdateByVersion;
 using WinSal.Classes.Core.Nomenclatures;
 using global::WinSal.Controls;
-using WinSal.Classes.Core.IO.Mailing.Templates.Setari;
 using WinSal.Controls.MainFrame.ManagementulSalarizarii;
 using WinSal.Controls.MainFrame.GestiuneaPersonalului;
-using WinSal.Classes.Core.IO.Updater;
 using EDUSAL.Controls;
 using WinSal.Controls.MainFrame.SetariGenerale;
-using WinSal.Classes.Core.Mentenanta;
 using WinSal.Classes.Core.SystemParameters;
 using WinSal.Forms;
 
@@ -41,6 +32,17 @@ namespace WinSal
         /// </summary>
         bool _blocareRefresh = true;
         #endregion
+        /// <summary>
+        /// Dates shown by the main window's controls follow the program's culture; Program.Main
+        /// calls this once, after it has set the culture and before any window is built.
+        /// </summary>
+        public static class ContinutDateOnMainTitle
+        {
+            public static void SetControlDateText()
+            {
+                Application.CurrentCulture = SelneRia.Cache.RunningCulture;
+            }
+        }
         #region "BaseClass"
         #region "Constructor"
         public FormState()
@@ -122,8 +124,8 @@ namespace WinSal
             // mantainDate is false, so the month selector follows the working staff statement
             // loaded from the data.
             LoadWorkingItems(false);
-            SetariNotifier.Subscribe(SetariNotifier_Changed);
-            SetariNotifier.Start();
+            WinSal.Communication.WebServiceClient.GeneralSettingsLoaded += SetariNotifier_Changed;
+            WinSal.Communication.WebServiceClient.StartNomenclatureUpdater();
             UpdateByVersion();
             ucStatPersonal.DataBind();
             ucStatPlata.DataBind();
@@ -234,8 +236,8 @@ namespace WinSal
             ucActualizare.DataBind();
             // Subscribe and Start are called again for the newly opened file. They are also called
             // once in OnLoad.
-            SetariNotifier.Subscribe(SetariNotifier_Changed);
-            SetariNotifier.Start();
+            WinSal.Communication.WebServiceClient.GeneralSettingsLoaded += SetariNotifier_Changed;
+            WinSal.Communication.WebServiceClient.StartNomenclatureUpdater();
 
             bool _hasRedAlert = false;
             // Unlike start-up, the risk rate is checked here only for a newly created file, and
@@ -540,7 +542,7 @@ namespace WinSal
         private WinSal.Controls.SalTabPage tabPageManagementulSalarizarii;
         private WinSal.Controls.SalTabControl tabControlManagementulSalarizarii;
         private WinSal.Controls.SalTabPage tabPageStatPlata;
-        private WinSal.Controls.MainFrame.ManagementulSalarizarii.UCStatPlata ucStatPlata;
+        private WinSal.Controls.UCStatPlata ucStatPlata;
         private WinSal.Controls.SalTabPage tabPageStatAvans;
         private WinSal.Controls.UCStatAvans ucStatAvans;
         private WinSal.Controls.SalTabPage tabPageSentinteJudecatoresti;
@@ -553,7 +555,7 @@ namespace WinSal
         private WinSal.Controls.SalTabPage tabPageGestiuneaPersonalului;
         private WinSal.Controls.SalTabControl tabControlGestiuneaPersonalului;
         private WinSal.Controls.SalTabPage tabPageStatPersonal;
-        private WinSal.Controls.MainFrame.GestiuneaPersonalului.UCStatPersonal ucStatPersonal;
+        private WinSal.Controls.UCStatPersonal ucStatPersonal;
         private WinSal.Controls.SalTabPage tabPageUtilitareGP;
         private WinSal.Controls.MainFrame.GestiuneaPersonalului.UCUtilitareGP ucUtilitareGP;
         private WinSal.Controls.SalTabPage tabPageActualizare;
@@ -632,13 +634,13 @@ namespace WinSal
             this.tabPageGestiuneaPersonalului = new WinSal.Controls.SalTabPage();
             this.tabControlGestiuneaPersonalului = new WinSal.Controls.SalTabControl();
             this.tabPageStatPersonal = new WinSal.Controls.SalTabPage();
-            this.ucStatPersonal = new WinSal.Controls.MainFrame.GestiuneaPersonalului.UCStatPersonal();
+            this.ucStatPersonal = new WinSal.Controls.UCStatPersonal();
             this.tabPageUtilitareGP = new WinSal.Controls.SalTabPage();
             this.ucUtilitareGP = new WinSal.Controls.MainFrame.GestiuneaPersonalului.UCUtilitareGP();
             this.tabPageManagementulSalarizarii = new WinSal.Controls.SalTabPage();
             this.tabControlManagementulSalarizarii = new WinSal.Controls.SalTabControl();
             this.tabPageStatPlata = new WinSal.Controls.SalTabPage();
-            this.ucStatPlata = new WinSal.Controls.MainFrame.ManagementulSalarizarii.UCStatPlata();
+            this.ucStatPlata = new WinSal.Controls.UCStatPlata();
             this.tabPageStatAvans = new WinSal.Controls.SalTabPage();
             this.ucStatAvans = new WinSal.Controls.UCStatAvans();
             this.tabPageSentinteJudecatoresti = new WinSal.Controls.SalTabPage();

@@ -12,7 +12,6 @@ namespace WinSal
     using WinSal.Classes;
     using WinSal.Classes.Core;
     using WinSal.Classes.Core.Global;
-    using WinSal.Classes.Core.NomenclatoareSal;
     using WinSal.Classes.Core.StatePersonal;
     using WinSal.Classes.DataMapper.StatePersonal;
     using WinSal.Classes.UI;
@@ -20,7 +19,6 @@ namespace WinSal
     using WinSal.Properties;
     using WinSal.Resources;
     using WinSalUtils;
-    using WinSalUtils.DataMapper;
 
     public class FrmPersoaneCumulDetalii : Form
     {

@@ -5,29 +5,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using Compute;
-using Edusal.DataAccessLayer;
 using EDUSAL.Controls;
-using Edusal.DataAccessLayer.Classes.Administration.FondOrarRealizat;
-using Edusal.DataAccessLayer.Classes.Administration.StatisticiOrarLunar;
-using Edusal.DataAccessLayer.Classes.Administration.StatisticiOrarLunar.Report;
-using EduSal.DataAccessLayer.Classes.Administration.DevizBugetar;
-using EduSal.DataAccessLayer.Classes.Administration.GestiuneaPersonalului.OreAutoCOP;
-using EduSal.DataAccessLayer.Classes.Administration.Sabloane;
-using WinSal.Classes.Core.DevizBugetar;
-using WinSal.Classes.Core.ExportSsem;
-using WinSal.Classes.Core.Import;
-using WinSal.Classes.Core.LiquidityFlows;
 using WinSal.Classes.Core.StatePersonal;
-using WinSal.Classes.Core.Statistici;
-using WinSal.Classes.Core.StomCalcul;
-using WinSal.Classes.Core.Utils;
-using WinSal.Classes.Core.Validare;
-using WinSal.Common.Data;
-using WinSal.Common.Data.SmartCard;
-using WinSal.Enum;
-using WinSal.Forms.StatePersonal;
-using WinSal.Forms.StatePersonal.GestiuneaPersonalului;
-using WinSal.Forms.StatisticiOrarLunar;
 #endregion
 namespace WinSal
 {

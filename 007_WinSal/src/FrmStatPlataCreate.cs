@@ -8,16 +8,13 @@ using System.Windows.Forms;
 using System.IO;
 using SelneRia;
 using WinSal.Classes.Core;
-using WinSal.Classes.Core.Carti;
 using WinSal.Classes;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core.Pontaj;
 using WinSal.Classes.Utils;
-using WinSal.Common.Utils;
 using WinSal.Forms;
 using Compute;
 using WinSal.Controls;
-using EdupayORM;
 
 namespace WinSal
 {

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Compute;
 using EduSal.DataAccessLayer;
-using WinSal.Classes.DAL.Reports;
 using WinSal.Forms.Reports;
 using WinSalUtils;
 using System.Collections.Generic;

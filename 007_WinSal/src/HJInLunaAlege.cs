@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using Compute;
-using Dorledor.ORM.Rapoarte;
 using WinSal.Classes;
 using WinSal.Controls.Reports;
 using WinSal.Forms.Reports;

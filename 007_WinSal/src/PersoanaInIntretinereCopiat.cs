@@ -1,4 +1,3 @@
-using Edu.HRServer.Report;
 
 namespace WinSal
 {

@@ -7,7 +7,6 @@ namespace WinSal
 
 	using WinSalUtils;
 	using WinSal.Classes.Core.Raport;
-    using EduSal.BLL.Validation;
     using Microsoft.Reporting.WinForms;
 
     /// <summary>

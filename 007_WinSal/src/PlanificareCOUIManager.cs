@@ -1,9 +1,7 @@
-using Compute.Entity;
 using Compute.Enums;
 using Compute.Extensions;
 using Compute.Row;
 using Compute.Row.CO;
-using Dorledor.ORM.SQLServer;
 using SelneRia;
 using System;
 using System.Collections.Generic;
@@ -13,7 +11,6 @@ using System.Linq;
 using System.Windows.Forms;
 using WinSal.Classes.Core.AnScolar;
 using WinSal.Classes.DataMapper;
-using WinSal.Classes.Extensions;
 using WinSal.Classes.UI;
 using WinSal.Controls;
 using WinSalUtils;

@@ -8,7 +8,6 @@ using WinSal.Classes.Core.StatePersonal;
 using WinSal.Forms.Reports;
 using WinSal.Classes.Core;
 using WinSal.Classes.DataMapper.Global;
-using WinSal.Forms.Tester;
 using WinSal.Classes.DataMapper;
 
 namespace WinSal

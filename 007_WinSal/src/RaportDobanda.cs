@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Compute;
-using WinSal.Classes.Core.Persoane;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Forms.Reports;
 

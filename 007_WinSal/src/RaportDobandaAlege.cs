@@ -3,7 +3,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Compute;
-using WinSal.Classes.Core.Persoane;
 using WinSal.Classes.Core.Raport;
 using WinSal.Forms.Reports;
 

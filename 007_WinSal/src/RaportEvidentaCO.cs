@@ -4,7 +4,6 @@ using System.Data;
 using Compute;
 using Microsoft.Reporting.WinForms;
 using WinSal.Classes.Core.StatePersonal;
-using WinSal.Configuration;
 
 namespace WinSal
 {

@@ -4,32 +4,13 @@ using System.ComponentModel;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Compute.Row.Core;
-using WinSal.Classes.DataMapper.Core;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.Core;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core.Raport;
-using WinSal.Classes.Core.Statistici;
-using WinSal.Classes.Core.StatPersonal;
-using WinSal.Classes.Messages;
-using WinSal.Classes.Messages.Nomenclatures;
-using WinSal.Classes.Nomenclatures;
-using WinSal.Classes.Nomenclatures.Statistici;
-using WinSal.ControllerWebServices;
-using WinSal.Controls.Buttons;
-using WinSal.Controls.DataGrid;
 using WinSal.Controls.Forms;
-using WinSal.Enums;
-using WinSal.Enums.RI;
 using WinSal.Classes.DataMapper.Raport;
 using WinSal.Forms.Reports;
-using WinSal.Classes.Reporting;
-using WinSal.Controls.ReportViewer;
-using WinSal.Forms.Providers;
-using WinSal.FunctiiSalariu.Asistent;
-using WinSal.Forms.ControlForms;
-using WinSal.Source.Data;
 
 namespace WinSal
 {

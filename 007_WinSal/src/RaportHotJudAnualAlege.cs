@@ -4,16 +4,11 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Compute;
-using Compute.App;
-using WinSal.Base;
 using WinSal.Classes.Core.Pontaj;
-using WinSal.Classes.Core.Session;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.Core.Raport;
 using WinSalUtils;
 using SalSession = WinSal.Classes.Core.Session.Session;
-using WinSal.Classes.Core.LocalitatiTerritorialCAEN;
-using WinSal.ExportHartaSistem;
 using EduSAL;
 
 namespace WinSal

@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
-using WinSal.Classes.Core.LucruComponent;
 using Compute;
 namespace WinSal
 {

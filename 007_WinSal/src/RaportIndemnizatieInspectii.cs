@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 using System.Data;
 
-using WinSal.Session;
 using WinSal.Forms.Reports;
 using Compute;
 using System.Data.SqlClient;
@@ -11,7 +10,6 @@ using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.Core;
 using System.Runtime.CompilerServices;
 
-using WinSal.Runtime;
 
 namespace WinSal
 {

@@ -5,7 +5,6 @@ using System.Data;
 
 using WinSal.Classes.Core.Raport;
 using WinSal.Forms.Reports;
-using WinSal.Runtime;
 using System.Runtime.CompilerServices;
 
 namespace WinSal

@@ -4,7 +4,6 @@ using Compute;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Forms.Reports;
 using Microsoft.Reporting.WinForms;
-using WinSal.Classes.Common;
 using System.Data;
 
 namespace WinSal

@@ -6,7 +6,6 @@ using Compute;
 using WinSal.Classes;
 using WinSal.Classes.Core.Raport;
 using WinSal.Classes.Core.StatePersonal;
-using WinSal.Classes.DataTypes.BusinessLogic.CerereComanda;
 using WinSal.Controls.Reports;
 using WinSal.Forms.Reports;
 using WinSalUtils;

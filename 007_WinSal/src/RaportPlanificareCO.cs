@@ -5,7 +5,6 @@ using Compute;
 using Microsoft.Reporting.WinForms;
 using Compute.Row.CO;
 using WinSal.Classes.Core.AnScolar;
-using WinSal.Configuration;
 
 namespace WinSal
 {

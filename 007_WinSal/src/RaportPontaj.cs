@@ -8,7 +8,6 @@ using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Classes.Core.Raport;
 
 using Compute;
-using Compute.Domain.DataMapper.Nomenclatures;
 using WinSal.Forms.Reports;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.DataMapper.Nomenclatures;

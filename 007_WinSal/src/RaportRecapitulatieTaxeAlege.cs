@@ -7,8 +7,6 @@ namespace WinSal
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using WinSal.Classes.Core.Taxa;
-    using WinSal.Classes.Core.Yeild;
     using WinSal.Controls;
     using WinSal.Forms.Reports;
     using WinSalUtils;

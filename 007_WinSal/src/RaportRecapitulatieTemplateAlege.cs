@@ -7,7 +7,6 @@ using System.ComponentModel;
 using WinSal.Classes;
 using System.Linq;
 using WinSal.Classes.DataMapper.Global;
-using WinSal.Classes.DataMapper.Common;
 using WinSal.Classes.DataMapper.Nomenclatures;
 
 namespace WinSal

@@ -6,7 +6,6 @@ using EduSal.DataAccessLayer;
 using WinSal.Classes.Core;
 using WinSal.Classes.Core.Avans;
 using WinSal.Forms.Reports;
-using WinSal.DataAccessLayer.Global;
 using WinSal.Classes.Core.Nomenclatures;
 using System.Data;
 

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Forms.Reports;
-using WinSalUtils.LocalDataEngine.Xml;
 using KeyValueObject = Compute.KeyValueObject;
 using PersoaneRow = Compute.PersoaneRow;
 

@@ -7,12 +7,9 @@ using System.Windows.Forms;
 using WinSalUtils;
 using Microsoft.Reporting.WinForms;
 using Compute;
-using Compute.StatePersonal;
-using Compute.Alocari;
 using WinSal.Forms.Reports;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.DataMapper.StatePersonal;
-using SelneRia.Contract;
 using WinSal.Classes.Core;
 using OnBarcode.Barcode;
 

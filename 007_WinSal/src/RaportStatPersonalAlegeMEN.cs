@@ -8,12 +8,9 @@ using Microsoft.Reporting.WinForms;
 
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.StatePersonal;
-using WinSal.Classes.DataMapper.UnitateOrganizatorica;
 
 using WinSal.Forms.Reports;
-using WinSal.Forms.Utils;
 
-using WinSalUtils.Controls.WinSalGrid;
 
 using Compute;
 

@@ -10,7 +10,6 @@ using WinSalUtils;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.DataMapper.StatePersonal;
 
-using WinSal.Forms.Utils;
 using WinSal.Forms.Reports;
 
 using Compute;

@@ -3,19 +3,10 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Data.Sql;
 using System.Collections.Generic;
-using WinSal.Classes.Core.Functionar;
-using WinSal.Classes.Core.LegalPerson;
-using WinSal.Classes.Core.Person;
 
 using WinSal.Classes.DataMapper.Global;
-using WinSal.Classes.DataMapper.PersonalDataManagement.Row;
-using WinSal.Classes.DataMapper.Generic;
-using WinSalUtils.Controls;
-using WinSal.Classes.Core.Norma;
 using Compute;
 using WinSal.Classes.Core;
-using WinSal.Classes.DataMapper.Global.Tunnel;
-using WinSal.Classes.DataMapper.Global.Tunnel.Row;
 using WinSal.Classes.Core.StatePersonal;
 using System.Data.SqlServerCe;
 namespace WinSal

@@ -1,5 +1,4 @@
 using Compute;
-using EduSALCommon.Classes;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -8,7 +8,6 @@ using Compute;
 using WinSal.Classes.Core;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.Core.Taxe;
-using WinSal.Classes.DataMapper.Categories;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Forms.Reports;
 using WinSalUtils;

@@ -7,8 +7,6 @@ using WinSal;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.Core.Taxe;
 using WinSal.Forms.Reports;
-using WinSal.Sesiune;
-using WinSalDataAccessLayer.Core.Logs;
 using WinSalUtils;
 using static Compute.ComputeUtil;
 

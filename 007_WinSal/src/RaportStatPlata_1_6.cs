@@ -6,11 +6,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Forms.Reports;
-using Compute.Core;
 using Compute;
 using DorleDor.Common;
 using WinSalUtils;
-using EdusalPdfSignLibrary;
 using System.IO;
 using Microsoft.Reporting.WinForms;
 

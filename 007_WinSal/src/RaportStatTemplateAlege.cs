@@ -1,16 +1,11 @@
 #pragma warning disable 108
 using Compute;
-using Compute.CoreTypes;
-using Compute.Data;
 using Compute.Managers;
-using Compute.RaportStat;
 using WinSal.Classes;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.DataMapper;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.Nomenclatures;
-using WinSal.Classes.FiltraPersoane;
-using WinSal.Classes.FiltraPersoane.Bugetare;
 using WinSal.Forms.Reports;
 using System;
 using System.Collections.Generic;

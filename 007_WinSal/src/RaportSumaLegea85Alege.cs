@@ -4,7 +4,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Compute;
-using WinSal.BusinessLogicLayer;
 using WinSal.Classes;
 using WinSal.Classes.Core.Raport;
 using WinSal.Controls;

@@ -10,7 +10,6 @@ using System.Xml.Serialization;
 using WinSalUtils;
 using System.ComponentModel;
 using System.Drawing.Drawing2D;
-using EduSalBarcode;
 
 namespace WinSal
 {

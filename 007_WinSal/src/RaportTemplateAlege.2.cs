@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using WinSal.Classes;
 using WinSal.Classes.Core;
-using WinSal.Classes.Core.Compute;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Properties;

@@ -9,7 +9,6 @@ using WinSal.Classes.DataMapper.Raport;
 using WinSal.Controls;
 using WinSal.Forms;
 using WinSal.Forms.Reports;
-using WinSal.HelpFiles;
 using WinSal.Properties;
 using Compute;
 

@@ -4,14 +4,12 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
-using WinSal.BusinessLogicLayer;
 using WinSal.Classes.Core.Raport;
 using Compute;
 using WinSalUtils;
 using WinSal.Forms.Reports;
 using WinSal.Classes;
 using WinSal.Classes.Core.StatePersonal;
-using WinSal.Classes.Core.Scoala;
 
 namespace WinSal
 {

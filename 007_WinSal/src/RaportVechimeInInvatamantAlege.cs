@@ -8,7 +8,6 @@ using WinSal.Forms.Reports;
 using WinSal.Classes;
 using WinSal.Classes.Core.Raport;
 using WinSalUtils;
-using WinSal.BusinessLogicLayer;
 
 namespace WinSal
 {

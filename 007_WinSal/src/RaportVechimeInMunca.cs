@@ -7,7 +7,6 @@ using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.DataMapper;
 using WinSal.Forms.Reports;
 using Microsoft.Reporting.WinForms;
-using WinSal.Classes.Common;
 
 namespace WinSal
 {

@@ -9,7 +9,6 @@ using WinSal.Forms.Reports;
 using WinSal.Classes.Core.Raport;
 using WinSalUtils;
 using WinSal.Controls.Reports;
-using WinSal.Classes.Common;
 
 namespace WinSal
 {

@@ -4,26 +4,22 @@ using System.IO;
 using System.Windows.Forms;
 using System.Data;
 using System.Linq;
-using WinSal.Classes.DataMapper.HJP.Reports;
 using EduSal.DataAccessLayer;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core.PresentationModel;
-using WinSal.Classes.DataMapper.Global.DBColumn;
+using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.Global.SqlConvertor;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Forms.HJ;
 using WinSal.Forms.HJ.PresentationLogic;
 using WinSal.Classes;
-using WinSal.Classes.Enums;
-using WinSal.Forms.HJI.UILogic;
 using WinSal.Controls;
-using WinSal.Classes.Core.Reports;
 using WinSal.Forms.HJ.Reports;
 using WinSal.Forms.HJ.UILogic;
 using WinSal.Forms.Reports.HJ;
-using WinSal.HJUtils.Export;
 using WinSal.Classes.Core.Communication.AutoUpdate;
 using WinSalUtils;
+using WinSal.Resources;
 
 namespace WinSal
 {
@@ -114,16 +110,16 @@ namespace WinSal
 
             List<string> options = new List<string>
                                        {
-                                           EduSAL.EDSD_3411,
-                                           EduSAL.EDSD_3412,
+                                           Mesaje.EDSD_3411,
+                                           Mesaje.EDSD_3412,
                                        };
             answer = GenericEnum<RaspunsOptiune>.ToObject(
                 WinSalMessBoxOptions.Show(
                     WinSalMessBoxOptions.TipMesaj.Confirm,
-                    EduSAL.EDSD_3862,
-                    EduSAL.EDSD_22824,
-                    EduSAL.EDSD_22848,
-                    EduSAL.EDSD_3886,
+                    Mesaje.EDSD_3862,
+                    Mesaje.EDSD_22824,
+                    Mesaje.EDSD_22848,
+                    Mesaje.EDSD_3886,
                     options.ToArray()
                 )
             );
@@ -233,14 +229,14 @@ namespace WinSal
             newrow.Prenume = personRow.Prenume;
             newrow.CNP = personRow.CNP;
 
-            Compute.INomRow category = EduSalQueries.GetNomCategorieAngajare().First(x => x.Value == personRow.IDNomCategorieAngajare);
+            Compute.INomRow category = Globals.GetCategoriiAngajare().First(x => x.Value == personRow.IDNomCategorieAngajare);
             if (category != null)
             {
                 newrow.CategorieAngajareAsString = category.Text;
             }
             // Category 1 takes its function text from the function nomenclature. Every other
             // category builds it from the non-teaching salary grid plus the studies level.
-            NomCategorieAngajareRow currentCategory = EduSalQueries.GetNomCategorieAngajare().OfType<NomCategorieAngajareRow>().First(x => x.IDNomCategorieAngajare == 1);
+            NomCategorieAngajareRow currentCategory = Globals.GetCategoriiAngajare().OfType<NomCategorieAngajareRow>().First(x => x.IDNomCategorieAngajare == 1);
 
             // DataAngajare and IDNomCategorieAngajare must be set on the source person, because
             // .Value throws when they are null.
@@ -350,9 +346,9 @@ namespace WinSal
             columnOrdered = _indexColumn;
 
             List<HJ_PersoanaRow> rows = new List<HJ_PersoanaRow>();
-            OrderByDirectionType directionType = OrderByDirectionType.ASC;
+            DBColumn.OrderByDirectionType directionType = DBColumn.OrderByDirectionType.ASC;
             if (!ascending)
-                directionType = OrderByDirectionType.DESC;
+                directionType = DBColumn.OrderByDirectionType.DESC;
             // An index outside 1 to 11 leaves this column with an empty name.
             DBColumn columnOrder = new DBColumn(string.Empty, null);
             // The order list is shared through Util, so it is cleared on every load to stop keys
@@ -425,7 +421,7 @@ namespace WinSal
             Model = new HJReportExportA1Model();
             Model.LoadDosare(dosareList);
             // If there is no current unit, the code stays null instead of throwing.
-            Model.DenumireUnitateInvatamant = EduSalQueries.GetUnitateCurenta()?.CodScoala;
+            Model.DenumireUnitateInvatamant = Globals.GetSetariScoala()?.CodScoala;
             // Produces text of the form "1/dd/MM/yyyy", with the number fixed at 1 and today's
             // date.
             Model.NumarData = string.Format("{0}/{1}", 1, DateTime.Now.ToString("dd/MM/yyyy"));
@@ -471,13 +467,13 @@ namespace WinSal
             }
             catch (EduSalException exceptionToHandle)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, EduSAL.EDSD_0124_HEADER, exceptionToHandle);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, Mesaje.EDSD_0124_HEADER, exceptionToHandle);
                 return;
             }
             catch (Exception exceptionToHandle)
             {
                 Util.LogMessage(exceptionToHandle);
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, EduSAL.EDSD_0124_HEADER, new Exception(EduSAL.EDSD_0124, exceptionToHandle));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, Mesaje.EDSD_0124_HEADER, new Exception(Mesaje.EDSD_0124, exceptionToHandle));
                 return;
             }
             finally
@@ -528,13 +524,13 @@ namespace WinSal
             }
 
             // Printing needs current calculation options. Without them, nothing opens.
-            if (EduSalQueries.GetOptiuniCalculCurente() == null)
+            if (Globals.GetStatPlata() == null)
                 return;
-            int idStatPlata = EduSalQueries.GetOptiuniCalculCurente().IDStatPlata;
-            int idStatPlataDiferente = EduSalQueries.GetOptiuniCalculCurente().StatDiferenteId;
+            int idStatPlata = Globals.GetStatPlata().IDStatPlata;
+            int idStatPlataDiferente = Globals.GetStatPlata().StatDiferenteId.GetValueOrDefault();
 
             Form secondaryForm = null;
-            Compute.UIVersion version = EduSalQueries.GetUIVersion();
+            Compute.UIVersion version = Globals.GetUIVersion();
             // The listed UI versions open no month chooser, and all others open HJInLunaAlege for
             // the current version.
             switch (version)
@@ -555,7 +551,7 @@ namespace WinSal
                 case (Compute.UIVersion)40:
                     break;
                 default:
-                    secondaryForm = new HJInLunaAlege(EduSalQueries.GetUIVersion());
+                    secondaryForm = new HJInLunaAlege(Globals.GetUIVersion());
                     break;
             }
             if (secondaryForm != null)
@@ -664,7 +660,7 @@ namespace WinSal
                 using (OpenFileDialog openFileDialog = new OpenFileDialog())
                 {
 
-                    openFileDialog.Title = EduSAL.EDSD_3795;
+                    openFileDialog.Title = Mesaje.EDSD_3795;
                     openFileDialog.Multiselect = false;
                     openFileDialog.Filter = "Settlement files (*.zip)|*.zip|All Files|*.*";
                     openFileDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
@@ -677,7 +673,7 @@ namespace WinSal
                     // An empty file is rejected before it is handed to the import.
                     if (settlementBytes.Length == 0)
                     {
-                        throw new EduSalException(EduSAL.EDSD_3880_HEADER);
+                        throw new EduSalException(Mesaje.EDSD_3880_HEADER);
                     }
                     EdsLogic.ComunicareBaremAJOFM comunicareBaremAjofm = new EdsLogic.ComunicareBaremAJOFM();
                     comunicareBaremAjofm.ImportaFisierOffline(settlementBytes);
@@ -730,7 +726,7 @@ namespace WinSal
                 return;
             }
 
-            Compute.UIVersion currentUIVersion = EduSalQueries.GetUIVersion();
+            Compute.UIVersion currentUIVersion = Globals.GetUIVersion();
             // The same list plus 49 skips the annex chooser. For all other versions the chooser is
             // opened with VersiuneAnexaA1, not with the current version.
             switch (currentUIVersion)

@@ -27,7 +27,7 @@ namespace WinSal
     /// <summary>
     /// Drives the salary advance statement screen. It fills and sorts the employee grid, and runs
     /// the statement actions: create, close, reopen, delete, employee edits, printing, sending and
-    /// importing responses. It shares state with the rest of the app through MainForm.GlobalInfo.
+    /// importing responses. It shares state with the rest of the app through Globals.
     /// </summary>
     public class StatAvansUIManager : IUIManager
     {
@@ -118,17 +118,17 @@ namespace WinSal
 
             // Cleared first, so it stays null when there is no working statement or when that
             // statement is closed.
-            MainForm.GlobalInfo.WorkingDataAvans = null;
+            Globals.SetDataAvans(null);
 
             //get working item
-            MainForm.GlobalInfo.WorkingItemAvans = manager.SelectWorkingItem(MainForm.GlobalInfo.WorkingPersonalAndagajat.IdStatPersonal);
-            if (MainForm.GlobalInfo.WorkingItemAvans != null)
+            Globals.SetStatAvans(manager.SelectWorkingItem(Globals.GetStatPersonal().IdStatPersonal));
+            if (Globals.GetStatAvans() != null)
             {
                 // Only a statement that is not closed exposes its date as the working advance
                 // date.
-                if (MainForm.GlobalInfo.WorkingItemAvans.Stare != (int)WinSalUtils.Util.StatusStat.Inchis)
+                if (Globals.GetStatAvans().Stare != (int)WinSalUtils.Util.StatusStat.Inchis)
                 {
-                    MainForm.GlobalInfo.WorkingDataAvans = MainForm.GlobalInfo.WorkingItemAvans.DataAvans;
+                    Globals.SetDataAvans(Globals.GetStatAvans().DataAvans);
                 }
             }
         }
@@ -140,8 +140,8 @@ namespace WinSal
         public static void FillAvansuriClosedPeLuna(ref ComboBox combo, int idStatPersonal)
         {
             StateAvansManager manager = new StateAvansManager();
-            StateAvansRow[] avansuri = manager.Search(idStatPersonal, null);
-            foreach (StateAvansRow item in avansuri)
+            List<Compute.StateAvansRow> avansuri = manager.Search(idStatPersonal, null);
+            foreach (Compute.StateAvansRow item in avansuri)
             {
                 if (item.Stare == (int)Util.StatusStat.Inchis)
                 {
@@ -196,7 +196,7 @@ namespace WinSal
             List<StateAvansPersoaneRow> items = new List<StateAvansPersoaneRow>();
             // With no working statement, the grid is bound to an empty list and NrSalariati
             // becomes 0.
-            if (MainForm.GlobalInfo.WorkingItemAvans != null)
+            if (Globals.GetStatAvans() != null)
             {
                 DBColumn.OrderByDirectionType orderType = DBColumn.OrderByDirectionType.ASC;
                 if (!ascending)
@@ -255,7 +255,7 @@ namespace WinSal
                 StateAvansPersoaneManager abonamentManager = new StateAvansPersoaneManager();
                 // The name and CNP filter boxes are applied in the database query, not on the
                 // bound list.
-                items = abonamentManager.Search(MainForm.GlobalInfo.WorkingItemAvans.IDStatAvans, null, m_tbFiltruNume.Text, m_tbFiltruCNP.Text, m_newOrderColumns);
+                items = abonamentManager.Search(Globals.GetStatAvans().IDStatAvans, null, m_tbFiltruNume.Text, m_tbFiltruCNP.Text, m_newOrderColumns);
             }
 
             m_dgvStatePlata.DataSource = items;
@@ -266,8 +266,8 @@ namespace WinSal
         public void FillAvansuriPeLuna(ref ComboBox combo, int idStatPersonal)
         {
             StateAvansManager manager = new StateAvansManager();
-            StateAvansRow[] avansuri = manager.Search(idStatPersonal, null);
-            foreach (StateAvansRow item in avansuri)
+            List<Compute.StateAvansRow> avansuri = manager.Search(idStatPersonal, null);
+            foreach (Compute.StateAvansRow item in avansuri)
             {
                 combo.Items.Add(item);
             }
@@ -287,8 +287,8 @@ namespace WinSal
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
                     Compute.StateAvansRow state = new Compute.StateAvansRow(frm.Data);
-                    state.IdStatPersonal = MainForm.GlobalInfo.WorkingPersonalAndagajat.IdStatPersonal;
-                    state.CodScoala = MainForm.GlobalInfo.WorkingUnitOfWork.CodScoala;
+                    state.IdStatPersonal = Globals.GetStatPersonal().IdStatPersonal;
+                    state.CodScoala = Globals.GetSetariScoala().CodScoala;
                     StateAvansManager manager = new StateAvansManager();
                     manager.Init(state);
                     WinSal.EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.info, EduSAL.DataAccessLayer.LanguageUtils.Instance.GetString("IDS_3050_HEADER"), EduSAL.DataAccessLayer.LanguageUtils.Instance.GetString("IDS_3037"));
@@ -308,9 +308,9 @@ namespace WinSal
                 // Asks for confirmation first. Nothing happens without a working statement.
                 if (WinSal.EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.confirm, EduSAL.DataAccessLayer.LanguageUtils.Instance.GetString("IDS_3339"), EduSAL.DataAccessLayer.LanguageUtils.Instance.GetString("IDS_3340")) == DialogResult.Yes)
                 {
-                    if (MainForm.GlobalInfo.WorkingItemAvans != null)
+                    if (Globals.GetStatAvans() != null)
                     {
-                        StateAvansDeleteManager deleteManager = StateAvansDeleteManager.Init(MainForm.GlobalInfo.WorkingItemAvans.IDStatAvans);
+                        StateAvansDeleteManager deleteManager = StateAvansDeleteManager.Init(Globals.GetStatAvans().IDStatAvans);
                         deleteManager.Delete();
                         WinSal.EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.info, EduSAL.DataAccessLayer.LanguageUtils.Instance.GetString("IDS_3061_HEADER"), EduSAL.DataAccessLayer.LanguageUtils.Instance.GetString("IDS_3061"));
                     }
@@ -341,9 +341,9 @@ namespace WinSal
                 {
 
                     StateAvansManager manager = new StateAvansManager();
-                    manager.Inchide(MainForm.GlobalInfo.WorkingItemAvans.IDStatAvans, frm.Data);
+                    manager.Inchide(Globals.GetStatAvans().IDStatAvans, frm.Data);
                     WinSal.EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.info, EduSAL.DataAccessLayer.LanguageUtils.Instance.GetString("IDS_3343"), EduSAL.DataAccessLayer.LanguageUtils.Instance.GetString("IDS_3344"));
-                    MainForm.GlobalInfo.WorkingDataAvans = null;
+                    Globals.SetDataAvans(null);
                 }
             }
             catch (Exception ex)
@@ -362,11 +362,11 @@ namespace WinSal
                     return;
 
                 StateAvansManager manager = new StateAvansManager();
-                manager.Deschide(MainForm.GlobalInfo.WorkingItemAvans.IDStatAvans);
+                manager.Deschide(Globals.GetStatAvans().IDStatAvans);
                 WinSal.EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.info, EduSAL.DataAccessLayer.LanguageUtils.Instance.GetString("IDS_3343"), EduSAL.DataAccessLayer.LanguageUtils.Instance.GetString("IDS_3347"));
                 // After reopening, the working advance date is restored from the statement,
                 // mirroring InchideAvans.
-                MainForm.GlobalInfo.WorkingDataAvans = MainForm.GlobalInfo.WorkingItemAvans.DataAvans;
+                Globals.SetDataAvans(Globals.GetStatAvans().DataAvans);
             }
             catch (EduSalException ex)
             {
@@ -390,12 +390,12 @@ namespace WinSal
             try
             {
                 StateAvansPersoaneManager manager = new StateAvansPersoaneManager();
-                StateAvansPersoaneRow personaAvansRow = new StateAvansPersoaneRow(MainForm.GlobalInfo.WorkingItemAvans.IDStatAvans);
+                StateAvansPersoaneRow personaAvansRow = new StateAvansPersoaneRow(Globals.GetStatAvans().IDStatAvans);
                 manager.Insert(personaAvansRow, true);
 
                 using (FrmAvansPersoane frm = new FrmAvansPersoane(personaAvansRow))
                 {
-                    frm.DataAvans = MainForm.GlobalInfo.WorkingItemAvans.DataAvans;
+                    frm.DataAvans = Globals.GetStatAvans().DataAvans;
 
                     DialogResult result = frm.ShowDialog();
                     if (result == DialogResult.OK)
@@ -413,7 +413,7 @@ namespace WinSal
                     // are kept even on cancel.
                     if (result == DialogResult.Cancel && !frm.IsEditMode)
                     {
-                        manager.DeleteNew(personaAvansRow.IDStatAvansPersoane, MainForm.GlobalInfo.WorkingItemAvans.IDStatAvans);
+                        manager.DeleteNew(personaAvansRow.IDStatAvansPersoane, Globals.GetStatAvans().IDStatAvans);
                     }
                 }
             }
@@ -453,7 +453,7 @@ namespace WinSal
                 using (FrmAvansPersoane frm = new FrmAvansPersoane(personaAvans))
                 {
                     frm.IsEditMode = true;
-                    frm.DataAvans = MainForm.GlobalInfo.WorkingItemAvans.DataAvans;
+                    frm.DataAvans = Globals.GetStatAvans().DataAvans;
 
                     DialogResult result = frm.ShowDialog();
                     if (result == DialogResult.OK)
@@ -484,9 +484,9 @@ namespace WinSal
                 {
                     // When the statement is not open, an extra confirmation is shown first. Its
                     // message is formatted with the next version number (current version + 1).
-                    if (MainForm.GlobalInfo.WorkingItemAvans.Stare != (int)WinSalUtils.Util.StatusStat.Deschis)
+                    if (Globals.GetStatAvans().Stare != (int)WinSalUtils.Util.StatusStat.Deschis)
                     {
-                        if (WinSal.EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.confirm, EduSAL.DataAccessLayer.LanguageUtils.Instance.GetString("IDS_3048_HEADER"), string.Format(EduSAL.DataAccessLayer.LanguageUtils.Instance.GetString("IDS_3048"), MainForm.GlobalInfo.WorkingItemAvans.VersiuneCurenta + 1, System.Environment.NewLine)) == DialogResult.No)
+                        if (WinSal.EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.confirm, EduSAL.DataAccessLayer.LanguageUtils.Instance.GetString("IDS_3048_HEADER"), string.Format(EduSAL.DataAccessLayer.LanguageUtils.Instance.GetString("IDS_3048"), Globals.GetStatAvans().VersiuneCurenta + 1, System.Environment.NewLine)) == DialogResult.No)
                         {
                             return;
                         }
@@ -498,7 +498,7 @@ namespace WinSal
                     {
                         int idStatAvansPersoane = (int)m_dgvStatePlata.SelectedRows[0].Cells[0].Value;
                         StateAvansPersoaneManager manager = new StateAvansPersoaneManager();
-                        manager.Delete(idStatAvansPersoane, MainForm.GlobalInfo.WorkingItemAvans.IDStatAvans);
+                        manager.Delete(idStatAvansPersoane, Globals.GetStatAvans().IDStatAvans);
                         this.FillGridFromDatabase();
                     }
                 }
@@ -529,27 +529,13 @@ namespace WinSal
                 return;
 
             Form frm = null;
-            if (MainForm.GlobalInfo.WorkingItemAvans != null)
+            if (Globals.GetStatAvans() != null)
             {
-                switch (MainForm.GlobalInfo.HomeUIType)
+                switch (Globals.GetUIVersion())
                 {
-                    case Compute.UIVersion.j_MEN_EM_CJ:
-                    case Compute.UIVersion.n_MEN_EM_CJ:
-                    case Compute.UIVersion.c_qMEN_EM_CJ:
-                    case Compute.UIVersion.cc_qMEN_EM_CJ:
-                    case Compute.UIVersion.k_MEN_EM_CJ:
-                    case Compute.UIVersion.k_qMEN_EM_CJ:
-                    case Compute.UIVersion.l_MEN_EM_CJ:
-                    case Compute.UIVersion.l_qMEN_EM_CJ:
-                    case Compute.UIVersion.v_MEN_EM_CJ:
-                    case Compute.UIVersion.v_qMEN_EM_CJ:
-                    case Compute.UIVersion.bc_qMEN_EM_CJ:
-                    case Compute.UIVersion.bc_MEN_EM_CJ:
-                        frm = new RaportStatAvansAlege(MainForm.GlobalInfo.HomeUIType, MainForm.GlobalInfo.WorkingItemAvans.IDStatAvans, m_newOrderColumns);
-                        break;
                     default:
                         {
-                            frm = new RaportStatAvansAlege(MainForm.GlobalInfo.HomeUIType, MainForm.GlobalInfo.WorkingItemAvans.IDStatAvans, m_newOrderColumns);
+                            frm = new RaportStatAvansAlege(Globals.GetUIVersion(), Globals.GetStatAvans().IDStatAvans, m_newOrderColumns);
                             break;
                         }
                 }
@@ -606,7 +592,7 @@ namespace WinSal
         {
             try
             {
-                List<StateAvansVersiuneRow> versRows = new StateAvansVersiuneManager().Search(MainForm.GlobalInfo.WorkingItemAvans.IDStatAvans, null);
+                List<StateAvansVersiuneRow> versRows = new StateAvansVersiuneManager().Search(Globals.GetStatAvans().IDStatAvans, null);
 
                 foreach (StateAvansVersiuneRow versRow in versRows)
                 {
@@ -616,7 +602,7 @@ namespace WinSal
                         // Versions that were never sent have nothing to download.
                         if (versRow.DataTrimitere != null)
                         {
-                            byte[] senderBin = Compute.Sender.SenderUtils.DownloadBinaryVersiune(MainForm.GlobalInfo.WorkingItemAvans.Guid, versRow.Versiune, MainForm.GlobalInfo.WorkingPersonalAndagajat.CodScoala, (SoapService.SenderType)Util.TipTrimitere.Online);
+                            byte[] senderBin = Compute.Sender.SenderUtils.DownloadBinaryVersiune(Globals.GetStatAvans().Guid, versRow.Versiune, Globals.GetStatPersonal().CodScoala, (SoapService.SenderType)Util.TipTrimitere.Online);
                             // An empty or missing download means no response yet, and that version
                             // is skipped.
                             if (senderBin != null && senderBin.Length > 0)
@@ -677,14 +663,14 @@ namespace WinSal
 
                             // The response must belong to the working statement, matched by Guid.
                             // Otherwise it is rejected.
-                            if (response.StatAvans == null || response.StatAvans.Guid != MainForm.GlobalInfo.WorkingItemAvans.Guid)
+                            if (response.StatAvans == null || response.StatAvans.Guid != Globals.GetStatAvans().Guid)
                             {
                                 throw new EduSalException(EduSAL.DataAccessLayer.LanguageUtils.Instance.GetString("IDS_3040"));
                             }
 
                             // Exactly one local version must match the response's version number.
                             // Zero or several matches are both rejected.
-                            List<StateAvansVersiuneRow> versRows = new StateAvansVersiuneManager().Search(MainForm.GlobalInfo.WorkingItemAvans.IDStatAvans, response.StatAvans.VersiuneCurenta);
+                            List<StateAvansVersiuneRow> versRows = new StateAvansVersiuneManager().Search(Globals.GetStatAvans().IDStatAvans, response.StatAvans.VersiuneCurenta);
                             if (versRows == null || versRows.Count != 1)
                             {
                                 throw new EduSalException(string.Format(EduSAL.DataAccessLayer.LanguageUtils.Instance.GetString("IDS_3041"), response.StatAvans.VersiuneCurenta));
@@ -698,7 +684,7 @@ namespace WinSal
 
                                 // Reloaded so the in-memory statement reflects the status just
                                 // written.
-                                MainForm.GlobalInfo.WorkingItemAvans = new StateAvansManager().SelectWorkingItem(MainForm.GlobalInfo.WorkingPersonalAndagajat.IdStatPersonal);
+                                Globals.SetStatAvans(new StateAvansManager().SelectWorkingItem(Globals.GetStatPersonal().IdStatPersonal));
                                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.info, EduSAL.DataAccessLayer.LanguageUtils.Instance.GetString("IDS_3042_HEADER"), EduSAL.DataAccessLayer.LanguageUtils.Instance.GetString("IDS_3042"));
                             }
                             else
@@ -747,9 +733,9 @@ namespace WinSal
             if (sAvansResponse.StatAvans != null && sAvansResponse.StatAvans.Stare != versRow.Stare)
             {
                 StateAvansManager manager = new StateAvansManager();
-                manager.UpdateStatus(MainForm.GlobalInfo.WorkingItemAvans.IDStatAvans, (Util.StatusStat)sAvansResponse.StatAvans.Stare, responseType, sAvansResponse.StatAvans.VersiuneCurenta, sAvansResponse.StatAvans.Comentarii);
+                manager.UpdateStatus(Globals.GetStatAvans().IDStatAvans, (Util.StatusStat)sAvansResponse.StatAvans.Stare, responseType, sAvansResponse.StatAvans.VersiuneCurenta, sAvansResponse.StatAvans.Comentarii);
 
-                StateAvansDetaliiValidareManager.Insert(MainForm.GlobalInfo.WorkingItemAvans.IDStatAvans, sAvansResponse.StatAvans.VersiuneCurenta, sAvansResponse.Detalii);
+                StateAvansDetaliiValidareManager.Insert(Globals.GetStatAvans().IDStatAvans, sAvansResponse.StatAvans.VersiuneCurenta, sAvansResponse.Detalii);
 
                 return sAvansResponse.StatAvans.Stare;
             }
@@ -764,13 +750,13 @@ namespace WinSal
         {
             try
             {
-                List<StateAvansVersiuneRow> versRows = new StateAvansVersiuneManager().Search(MainForm.GlobalInfo.WorkingItemAvans.IDStatAvans, null);
+                List<StateAvansVersiuneRow> versRows = new StateAvansVersiuneManager().Search(Globals.GetStatAvans().IDStatAvans, null);
 
                 foreach (StateAvansVersiuneRow versRow in versRows)
                 {
                     if (versRow.Stare == (int)Util.StatusStat.Deschis || versRow.Stare == (int)Util.StatusStat.Respins || versRow.Stare == (int)Util.StatusStat.Trimis || versRow.DataTrimitere != null)
                     {
-                        Compute.Sender.SenderUtils.DeleteBinary(MainForm.GlobalInfo.WorkingItemAvans.Guid, versRow.Versiune, MainForm.GlobalInfo.WorkingPersonalAndagajat.CodScoala, MainForm.GlobalInfo.WorkingItemAvans.AvansServerId);
+                        Compute.Sender.SenderUtils.DeleteBinary(Globals.GetStatAvans().Guid, versRow.Versiune, Globals.GetStatPersonal().CodScoala, Globals.GetStatAvans().AvansServerId);
                     }
                 }
             }

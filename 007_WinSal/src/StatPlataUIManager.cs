@@ -22,8 +22,6 @@ using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Controls;
 using WinSal.Classes.UI;
 using WinSalUtils;
-using WinSalUtils.Util;
-using WinSal.Classes.Core.StatePersonal.InfoSuplimentare;
 using WinSal.Classes.Core.Communication;
 
 namespace WinSal

@@ -149,17 +149,17 @@ namespace WinSal.Classes
         {
             // The limit counts the grid rows now shown. With NrMaximIncadrari at 3 and three rows
             // listed, adding is refused; a limit of 1 gets its own singular message.
-            if (Settings.SetariGenerale.NrMaximIncadrari <= Count)
+            if (Globals.GetSetariScoala().NrMaximIncadrari <= Count)
             {
                 String msg;
 
-                if (Settings.SetariGenerale.NrMaximIncadrari == 1)
+                if (Globals.GetSetariScoala().NrMaximIncadrari == 1)
                 {
                     msg = ErrorMessages.NrMaximUnaIncadrari;
                 }
                 else
                 {
-                    msg = string.Format(ErrorMessages.TooManyIncadrari, Settings.SetariGenerale.NrMaximIncadrari);
+                    msg = string.Format(ErrorMessages.TooManyIncadrari, Globals.GetSetariScoala().NrMaximIncadrari);
                 }
                 WinSalMessBox.Show(WinSalMessBox.TipMesaj.Info, ErrorMessages.TooManyIncadrariTitle, msg);
                 return false;

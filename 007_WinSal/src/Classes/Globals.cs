@@ -192,14 +192,6 @@ namespace WinSal.Classes
             mTipuriAlteDrepturi = b;
         }
 
-        public static bool EsteDreptPermis(INomRow b)
-        {
-            // Throws InvalidCastException for any row that is not a NomTipAlteDrepturiRow. Every
-            // other key is always allowed; key 129670 is allowed only when the unit type equals
-            // UnitateMEN.
-            return ((WinSal.Classes.DataMapper.Nomenclatures.Row.NomTipAlteDrepturiRow)b).Key != 129670 || TipUnitate == ComputeSalary_2_18.UnitateMEN;
-        }
-
         private static List<NomCategorieInvatamantRow> mCategoriiInvatamantList;
         public static List<NomCategorieInvatamantRow> GetCategoriiInvatamantList()
         {

@@ -22,7 +22,7 @@ namespace WinSal.Classes {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("WinSal.Classes.ResTranslation", typeof(ResTranslation).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::WinSal.Properties.PlaceholderResourceManager("WinSal.Classes.ResTranslation", typeof(ResTranslation).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;

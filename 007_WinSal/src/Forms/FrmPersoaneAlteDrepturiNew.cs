@@ -12,14 +12,10 @@ using Compute.Row.StatPlata;
 using EduPayOUG48.Entities;
 using EduPayOUG48.Services;
 using Dorledor.ORM.Common;
-using Dorledor.ORM.Logic;
 using WinSal.Classes;
-using WinSal.Classes.Adnotari;
 using WinSal.Classes.Core.AnScolar;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.Core.StatePlata.AlteDrepturi;
-using WinSal.Classes.DataMapper.Nomenclatures.ListItem;
-using WinSal.Classes.DataMapper.Nomenclatures.Nomenclature;
 using WinSal.Classes.DataMapper.Nomenclatures.Row;
 using WinSal.Classes.UI;
 
@@ -191,7 +187,7 @@ namespace WinSal.Forms
                 ddlTipAlteDrepturi.SelectedIndexChanged += this.ddlTipAlteDrepturi_SelectedIndexChanged;
                 // Status 5 of the current payroll blocks saving. The && keeps OK disabled if
                 // KalculCONecet already turned it off.
-                OK.Enabled = OK.Enabled && !(GenericClass.GetStatCurent().Stare == 5);
+                OK.Enabled = OK.Enabled && !(Globals.GetStatPlata().Stare == 5);
                 // Baseline for change detection. OK_Click and FormClosing compare against this
                 // string.
                 initData = SerializeEntityToString(Entity);
@@ -229,17 +225,17 @@ namespace WinSal.Forms
 
         private void LoadComboBoxes()
         {
-            GenericClass.GeNomenclatureData().TipAlteDrepturi.ForEach(b =>
+            Globals.GetTipuriAlteDrepturi().ForEach(b =>
             {
                 // DREPTURI_RESTANTE is offered only to units of type UnitateMEN. Every other type
                 // is always listed.
                 if ((((NomTipAlteDrepturiRow) b).Key != @"DREPTURI_RESTANTE") ||
-                    GenericClass.StaticVariables.TipUnitate == ComputeSalary_2_18.UnitateMEN)
+                    Globals.TipUnitate == ComputeSalary_2_18.UnitateMEN)
                     ddlTipAlteDrepturi.AddItem(((IListItemRow<int>) b).Text, ((IListItemRow<int>) b).Value, b);
             });
 
-            GenericClass.GeNomenclatureData().SursaFinantare.ForEach(b => { ddlSursaFinantare.AddItem(((IListItemRow<int>) b).Text, ((IListItemRow<int>) b).Value, b); });
-            GenericClass.GeNomenclatureData().NivelInvatamant.ForEach(b => { ddlNivelInvatamant.AddItem(((IListItemRow<int>) b).Text, ((IListItemRow<int>) b).Value, b); });
+            Globals.GetSurseFinantare().ForEach(b => { ddlSursaFinantare.AddItem(((IListItemRow<int>) b).Text, ((IListItemRow<int>) b).Value, b); });
+            Globals.GetCategoriiInvatamant().ForEach(b => { ddlNivelInvatamant.AddItem(((IListItemRow<int>) b).Text, ((IListItemRow<int>) b).Value, b); });
             // Read by the type-change handler to tell loading from user selection.
             _comboBoxesLoaded = true;
         }
@@ -253,10 +249,10 @@ namespace WinSal.Forms
             NomTipAlteDrepturiRow tip = ddlTipAlteDrepturi.SelectedTag as NomTipAlteDrepturiRow;
             if (GenericClass.StaticVariables.ActivMachetaOUG57_2018_CO && tip?.Key == @"RECUP_CO_NEFECT")
             {
-                this._entityCalcul = PersoaneCOManager.CalculCoNeefectuat(Entity.PersoanaId, GenericClass.GetStatCurent());
+                this._entityCalcul = PersoaneCOManager.CalculCoNeefectuat(Entity.PersoanaId, Globals.GetStatPlata());
                 // Below 194 the computed totals are shown directly and none of the pro-rata
                 // adjustments below run.
-                if (GenericClass.StaticVariables.an < 194)
+                if ((int)Globals.GetUIVersion() < 194)
                 {
                     txtZileCOEfectuate.DecimalValue = this._entityCalcul.ZileCOEfectuate;
                     txtZileCONeefectuat.DecimalValue = this._entityCalcul.TotalZileCONeefectuate;
@@ -271,8 +267,8 @@ namespace WinSal.Forms
 
                     // Both bounds are built from the year of the current payroll month. The names
                     // do not fix the year.
-                    DateTime data01092017 = new DateTime(GenericClass.GetStatCurent().LunaAn.Year, 09, 01);
-                    DateTime data31122017 = new DateTime(GenericClass.GetStatCurent().LunaAn.Year, 12, 31);
+                    DateTime data01092017 = new DateTime(Globals.GetStatPlata().LunaAn.Year, 09, 01);
+                    DateTime data31122017 = new DateTime(Globals.GetStatPlata().LunaAn.Year, 12, 31);
 
                     if (_persOldStatPlataDetalii.IDNomCategorieAngajare.GetValueOrDefault() == (int)ComputeSalary_2_18.CategorieAngajare.SALARIAT)
                     {
@@ -288,9 +284,9 @@ namespace WinSal.Forms
                         }
                     }
 
-                    DateTime data01092018 = new DateTime(GenericClass.GetStatCurent().LunaAn.Year - 1, 09, 01);
-                    DateTime data31122018 = new DateTime(GenericClass.GetStatCurent().LunaAn.Year - 1, 12, 31);
-                    DateTime data01012019 = new DateTime(GenericClass.GetStatCurent().LunaAn.Year, 01, 01);
+                    DateTime data01092018 = new DateTime(Globals.GetStatPlata().LunaAn.Year - 1, 09, 01);
+                    DateTime data31122018 = new DateTime(Globals.GetStatPlata().LunaAn.Year - 1, 12, 31);
+                    DateTime data01012019 = new DateTime(Globals.GetStatPlata().LunaAn.Year, 01, 01);
 
                     if (_persOldStatPlataDetalii.IDNomCategorieAngajare.GetValueOrDefault() == (int)ComputeSalary_2_18.CategorieAngajare.SALARIAT)
                     {
@@ -299,7 +295,7 @@ namespace WinSal.Forms
                             // This branch applies only when the leaving date and the current
                             // payroll month both fall on or after 1 Jan of the current payroll
                             // year. It overrides the value chosen in the block above.
-                            if (this._entityCalcul.DataPlecare.Value >= data01012019 && GenericClass.GetStatCurent().LunaAn >= data01012019)
+                            if (this._entityCalcul.DataPlecare.Value >= data01012019 && Globals.GetStatPlata().LunaAn >= data01012019)
                             {
                                 // The pro-rata window starts on the later of the hire date and 1
                                 // Sep of the previous year. Someone hired in November therefore
@@ -414,7 +410,7 @@ namespace WinSal.Forms
                 // Layout is suspended for the duration of the search. The finally block resumes it
                 // even when the search throws.
                 this.SuspendLayout();
-                return SumePlataService.Search(new FilterList().AddEqual(@"CNP", _persOldStatPlataDetalii.CNP).AddEqual(@"LunaAn", GenericClass.GetStatCurent().LunaAn));
+                return SumePlataService.Search(new FilterList().AddEqual(@"CNP", _persOldStatPlataDetalii.CNP).AddEqual(@"LunaAn", Globals.GetStatPlata().LunaAn));
             }
             finally
             {
@@ -554,12 +550,12 @@ namespace WinSal.Forms
             else
             {
                 var persoanaDataRecalc =
-                    new StatPlataDetaliiManager().SearchWithPersoana(GenericClass.GetStatCurent().IDStatPlata, null)
+                    new StatPlataDetaliiManager().SearchWithPersoana(Globals.GetStatPlata().IDStatPlata, null)
                         .FirstOrDefault(p => p.IDPersoana == Entity.PersoanaId);
 
                 // Other non-vacant posts of the same CNP with a higher IDPersoana in the current
                 // staff list block the allocation of days.
-                var posturi = new PersoaneManager().SearchPersoane(GenericClass.GetStatCurent().IDStatPersonal, null,
+                var posturi = new PersoaneManager().SearchPersoane(Globals.GetStatPlata().IDStatPersonal, null,
                         persoanaDataRecalc.CNP)
                     .Where(p => p.IDPersoana > persoanaDataRecalc.IDPersoana && !p.PostVacant.GetValueOrDefault())
                     .ToList();
@@ -575,7 +571,7 @@ namespace WinSal.Forms
                 {
                     var dataPotrivita =
                         new StatePlataIncadrariManager().SearchWithNoJoin(Entity.PersoanaId,
-                            GenericClass.GetStatCurent().IDStatPlata, null, TipStatPlataDetaliuEnum.Incadrare)
+                            Globals.GetStatPlata().IDStatPlata, null, TipStatPlataDetaliuEnum.Incadrare)
                             .First();
 
                     if (!PersoaneCOManager.PermiteCONeefectuat(persoanaDataRecalc, dataPotrivita,
@@ -663,7 +659,7 @@ namespace WinSal.Forms
 
             // If the payroll has no CO entitlement yet and any sum is still recoverable, CO must
             // be added first.
-            if (new AlteDrepturiManager().Search(GenericClass.GetStatCurent().IDStatPlata, Entity.PersoanaId)
+            if (new AlteDrepturiManager().Search(Globals.GetStatPlata().IDStatPlata, Entity.PersoanaId)
                     .Count(p => p.TipAlteDrepturiKey == @"CO") == 0)
             {
                 if (altedrepturilist.Count(p => p.SumeDeRecuperat != 0) > 0)
@@ -926,7 +922,7 @@ namespace WinSal.Forms
                 // The RECUP_CO_NEFECT_NETRECUTA limit is 1600, or 800 when an >= 200. It is
                 // enforced only when an >= 180.
                 var flwcheck = 1600;
-                if (GenericClass.StaticVariables.an >= 200)
+                if ((int)Globals.GetUIVersion() >= 200)
                     flwcheck = 800;
 
                 // A zero Suma is an error only when the box is editable. For RECUP_CO_NEFECT the
@@ -949,7 +945,7 @@ namespace WinSal.Forms
 
                             break;
                         case @"RECUP_CO_NFT_NETRECUTA":
-                            if ((suma < 0 || suma > flwcheck) && GenericClass.StaticVariables.an >= 180)
+                            if ((suma < 0 || suma > flwcheck) && (int)Globals.GetUIVersion() >= 180)
                             {
                                 errorProvider.SetError(txtSuma, "Câmpul " + GetLabelText(lblSuma) + " e invalid. Valoare valabila un întreg de la 0 la " + flwcheck);
                                 isvalid = false;
@@ -1212,7 +1208,7 @@ namespace WinSal.Forms
             UitesteSectiiDupaTip();
             // OK is re-enabled from the payroll status alone. KalculCONecet must run after this,
             // because it may disable OK again for the new type.
-            OK.Enabled = !(GenericClass.GetStatCurent().Stare == 5);
+            OK.Enabled = !(Globals.GetStatPlata().Stare == 5);
             KalculCONecet();
             // Zeroes the contribution, difference and recovered boxes, so switching type discards
             // amounts computed for the previous type.

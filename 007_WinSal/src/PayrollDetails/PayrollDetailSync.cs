@@ -4,10 +4,8 @@ using System.Linq;
 using WinSal.Classes.Core.UI;
 using WinSal.Classes.Core.StatePersonal;
 using Compute;
-using Dorledor.ORM.Classes.Core;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using WinSal.Classes.Core.Factories;
 
 namespace PayrollDetails
 {

@@ -3,7 +3,6 @@ using Compute;
 using System.Data;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using WinSal.Classes.DataMapper.Reporting;
 using WinSal.Classes.Core.Nomenclatures;
 
 namespace PersonalReports {

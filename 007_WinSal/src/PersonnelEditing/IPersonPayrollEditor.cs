@@ -5,8 +5,6 @@ using WinSal;
 using System.Windows.Forms;
 using WinSal.Classes.Core;
 using Compute;
-using Edusal.DataSets.AngajatiTableAdapters;
-using WinSal.Messages;
 using WinSal.Controls;
 
 namespace PersonnelEditing

@@ -22,7 +22,7 @@ namespace WinSal.Resources {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("WinSal.Resources.Mesaje", typeof(Mesaje).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::WinSal.Properties.PlaceholderResourceManager("WinSal.Resources.Mesaje", typeof(Mesaje).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;
@@ -216,6 +216,12 @@ namespace WinSal.Resources {
         internal static string EDSD_0126_HEADER {
             get {
                 return ResourceManager.GetString("EDSD_0126_HEADER", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0127 {
+            get {
+                return ResourceManager.GetString("EDSD_0127", resourceCulture);
             }
         }
 

@@ -22,7 +22,7 @@ namespace WinSal.Resources {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("WinSal.Resources.MesajeValidare", typeof(MesajeValidare).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::WinSal.Properties.PlaceholderResourceManager("WinSal.Resources.MesajeValidare", typeof(MesajeValidare).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;

@@ -40,7 +40,7 @@ namespace WinSal.Resources
 			{
 				if (resourceMan == null)
 				{
-					resourceMan = new ResourceManager("WinSal.Resources.Templates112_1_06", typeof(Templates112_1_06).Assembly);
+					resourceMan = new global::WinSal.Properties.PlaceholderResourceManager("WinSal.Resources.Templates112_1_06", typeof(Templates112_1_06).Assembly);
 				}
 				return resourceMan;
 			}

@@ -40,7 +40,7 @@ namespace WinSal.Resources
 			{
 				if (resourceMan == null)
 				{
-					resourceMan = new ResourceManager("WinSal.Resources.Templates112_2_08", typeof(Templates112_2_08).Assembly);
+					resourceMan = new global::WinSal.Properties.PlaceholderResourceManager("WinSal.Resources.Templates112_2_08", typeof(Templates112_2_08).Assembly);
 				}
 				return resourceMan;
 			}

@@ -40,7 +40,7 @@ namespace WinSal.Resources
 			{
 				if (resourceMan == null)
 				{
-					resourceMan = new ResourceManager("WinSal.Resources.Templates112_2_10", typeof(Templates112_2_10).Assembly);
+					resourceMan = new global::WinSal.Properties.PlaceholderResourceManager("WinSal.Resources.Templates112_2_10", typeof(Templates112_2_10).Assembly);
 				}
 				return resourceMan;
 			}

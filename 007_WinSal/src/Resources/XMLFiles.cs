@@ -40,7 +40,7 @@ namespace WinSal.Resources
 			{
 				if (resourceMan == null)
 				{
-					resourceMan = new ResourceManager("WinSal.Resources.XMLFiles", typeof(XMLFiles).Assembly);
+					resourceMan = new global::WinSal.Properties.PlaceholderResourceManager("WinSal.Resources.XMLFiles", typeof(XMLFiles).Assembly);
 				}
 				return resourceMan;
 			}

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using DorleDor.Common;
-using WinSal.Classes.Core.ConcediiMedicale;
 using WinSal.Classes.Core.PersoaneIntretinere;
 using WinSalUtils;
 

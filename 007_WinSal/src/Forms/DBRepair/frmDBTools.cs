@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data.SqlServerCe;
 using System.IO;
-using EduSal.ORM.SQLCE;
 
 namespace WinSal.Forms.DBRepair
 {

@@ -10,6 +10,7 @@ using WinSal.Controls;
 using WinSal.Controls.Utilitare;
 using WinSal.Resources;
 using WinSalUtils;
+using WinSal.Classes;
 using WinSal.Properties;
 
 namespace WinSal.Forms.FormPersoane
@@ -93,7 +94,7 @@ namespace WinSal.Forms.FormPersoane
                 }
                 else if (OperationType == FrmPersoanaState.StatRectificativInLucru)
                 {
-                    DateTime LunaAn = CommonState.CurrentStatPlata.LunaAn;
+                    DateTime LunaAn = Globals.GetStatPlata().LunaAn;
                     if (previousRow != null)
                     {
                         this.dtValabilDela.Value = previousRow.PerioadaDeLa;
@@ -248,12 +249,12 @@ namespace WinSal.Forms.FormPersoane
                 this.mHashCurent = GetPersoaneProtectieRow().GetHashCode();
                 return;
             }
-            if (CommonState.LoadFromHistory)
+            if (Globals.LoadFromHistory)
                 person = new WinSal.Classes.Core.CM.PersoaneIntretinereStatPlataManager().Select(PersoanaIntretinereId.Value);
             else
                 person = new WinSal.Classes.Core.PersoaneIntretinere.PersoaneIntretinereManager().Select(PersoanaIntretinereId.Value);
 
-            previousRow = CommonState.LoadFromHistory ? new PersoaneIntretinereStatPlataManager().Select(PersoanaIntretinereId.Value) : new PersoaneIntretinereManager().Select(PersoanaIntretinereId.Value);
+            previousRow = Globals.LoadFromHistory ? new PersoaneIntretinereStatPlataManager().Select(PersoanaIntretinereId.Value) : new PersoaneIntretinereManager().Select(PersoanaIntretinereId.Value);
 
             //set values
             txtNume.Text = person.Nume;
@@ -263,7 +264,7 @@ namespace WinSal.Forms.FormPersoane
             if (person.PerioadaDeLa != null)
             {
                 dtValabilDela.Value = person.PerioadaDeLa;
-                if (person.PerioadaDeLa < CommonState.CurrentPersonalState.LunaAn)
+                if (person.PerioadaDeLa < Globals.GetStatPersonal().LunaAn)
                 {
                     this.dataexpirata = true;
                 }
@@ -372,7 +373,7 @@ namespace WinSal.Forms.FormPersoane
 
             if (dataexpirata == false && dtValabilDela.ValidateDateTimeGetError().Length == 0 && dtValabilDela.Value != null)
             {
-                if (dtValabilDela.Value < (DateTime)CommonState.CurrentPersonalState.LunaAn)
+                if (dtValabilDela.Value < (DateTime)Globals.GetStatPersonal().LunaAn)
                 {
                     SalErrorProviderPersProtectie.SetError(dtValabilDela, "Data de început a valabilității nu poate fi mai mică decât luna curentă!");
                     ddlTipAsigurat.Focus();
@@ -381,7 +382,7 @@ namespace WinSal.Forms.FormPersoane
             }
             if (dtValabilPanala.ValidateDateTimeGetError().Length == 0 && dtValabilPanala.Value != null)
             {
-                if (dtValabilPanala.Value < (DateTime)CommonState.CurrentPersonalState.LunaAn.AddMonths(-1))
+                if (dtValabilPanala.Value < (DateTime)Globals.GetStatPersonal().LunaAn.AddMonths(-1))
                 {
                     SalErrorProviderPersProtectie.SetError(dtValabilPanala, "Data sfârșit a valabilității nu poate fi mai mică decât luna anterioară!");
                     ddlTipAsigurat.Focus();
@@ -413,10 +414,10 @@ namespace WinSal.Forms.FormPersoane
                 return;
 
             var mng = new PersoaneIntretinereManager();
-            var lstDetaliiPersWI = mng.Search(null, txtCNP.Text, CommonState.CurrentPersonalState.LunaAn);
+            var lstDetaliiPersWI = mng.Search(null, txtCNP.Text, Globals.GetStatPersonal().LunaAn);
 
             var mngPers = new PersoaneManager();
-            var lstPersoaneWI = mngPers.Search(CommonState.CurrentPersonalState.IdStatPersonal, null, txtCNP.Text);
+            var lstPersoaneWI = mngPers.Search(Globals.GetStatPersonal().IdStatPersonal, null, txtCNP.Text);
 
             if (!PersoanaIntretinereId.HasValue)
             {
@@ -479,16 +480,16 @@ namespace WinSal.Forms.FormPersoane
                 new PersoaneIntretinereManager().Update(row);
                 PersoaneManager frm = new PersoaneManager();
                 var obj = frm.Select(row.PersoanaGuid);
-                var valueFromSelect = new PersoaneIntretinereManager().SearchCount(row.PersoanaGuid, CommonState.CurrentPersonalState.LunaAn, null);
+                var valueFromSelect = new PersoaneIntretinereManager().SearchCount(row.PersoanaGuid, Globals.GetStatPersonal().LunaAn, null);
                 if (!PersonInsert)
                     if (OperationType != FrmPersoanaState.StatRectificativInLucru)
-                        if (valueFromSelect != obj.NumarPersoaneInIntretinere && CommonState.CurrentStatPlata != null && (CommonState.CurrentStatPlata.Utilizabil ?? true))
+                        if (valueFromSelect != obj.NumarPersoaneInIntretinere && Globals.GetStatPlata() != null && (Globals.GetStatPlata().Utilizabil ?? true))
                         {
                             if (OperationType == FrmPersoanaState.StatPlataInLucru)
                             {
-                                if (CommonState.CurrentStatPlata.Stare != 1)
+                                if (Globals.GetStatPlata().Stare != 1)
                                 {
-                                    if (WinSalMessBox.Show(WinSalMessBox.TipMesaj.Confirm, ErrorMessages.hvl, String.Format(ErrorMessages.hyg, CommonState.CurrentStatPlata.VersiuneCurenta + 1, Environment.NewLine), "&Da", "&Nu") != System.Windows.Forms.DialogResult.OK)
+                                    if (WinSalMessBox.Show(WinSalMessBox.TipMesaj.Confirm, ErrorMessages.hvl, String.Format(ErrorMessages.hyg, Globals.GetStatPlata().VersiuneCurenta + 1, Environment.NewLine), "&Da", "&Nu") != System.Windows.Forms.DialogResult.OK)
                                     {
                                         new PersoaneIntretinereManager().Update(previousRow);
                                         return true;
@@ -510,16 +511,16 @@ namespace WinSal.Forms.FormPersoane
                 new PersoaneIntretinereManager().Insert(row);
                 PersoaneManager frm = new PersoaneManager();
                 var obj = frm.Select(row.PersoanaGuid);
-                var valueFromSelect = new PersoaneIntretinereManager().SearchCount(row.PersoanaGuid, CommonState.CurrentPersonalState.LunaAn, null);
+                var valueFromSelect = new PersoaneIntretinereManager().SearchCount(row.PersoanaGuid, Globals.GetStatPersonal().LunaAn, null);
                 if (!PersonInsert)
                     if (OperationType != FrmPersoanaState.StatRectificativInLucru)
-                        if (valueFromSelect != obj.NumarPersoaneInIntretinere && CommonState.CurrentStatPlata != null && (CommonState.CurrentStatPlata.Utilizabil ?? true))
+                        if (valueFromSelect != obj.NumarPersoaneInIntretinere && Globals.GetStatPlata() != null && (Globals.GetStatPlata().Utilizabil ?? true))
                         {
                             if (OperationType == FrmPersoanaState.StatPlataInLucru)
                             {
-                                if (CommonState.CurrentStatPlata.Stare != 1)
+                                if (Globals.GetStatPlata().Stare != 1)
                                 {
-                                    if (WinSalMessBox.Show(WinSalMessBox.TipMesaj.Confirm, ErrorMessages.hvl, String.Format(ErrorMessages.hyg, CommonState.CurrentStatPlata.VersiuneCurenta + 1, Environment.NewLine), "&Da", "&Nu") != System.Windows.Forms.DialogResult.OK)
+                                    if (WinSalMessBox.Show(WinSalMessBox.TipMesaj.Confirm, ErrorMessages.hvl, String.Format(ErrorMessages.hyg, Globals.GetStatPlata().VersiuneCurenta + 1, Environment.NewLine), "&Da", "&Nu") != System.Windows.Forms.DialogResult.OK)
                                     {
                                         new PersoaneIntretinereManager().Delete(row.IdPersoanaIntretinere);
                                         return true;

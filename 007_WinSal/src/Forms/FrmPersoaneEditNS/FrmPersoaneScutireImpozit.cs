@@ -124,7 +124,7 @@ namespace WinSal.Forms.FrmPersoaneEditNS
             // taken at load or last save; answering No cancels the close, so read-only dialogs
             // never ask.
             if (btnSalveaza.Enabled && ReadFormData().GetFullHashAsString() != _savedContent &&
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, Resurse.Resurse.MESAJ_PERSOANA_MODIF, Resurse.Resurse.EduSal) == DialogResult.No)
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, Resurse.MESAJ_PERSOANA_MODIF, Resurse.EduSal) == DialogResult.No)
             {
                 e.Cancel = true;
             }
@@ -148,7 +148,7 @@ namespace WinSal.Forms.FrmPersoaneEditNS
             {
                 if (!ValidateData())
                 {
-                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resurse.Resurse.MESAJ_SCUTIRI_IMPOZIT_ELMENTE, Resurse.Resurse.EduSal);
+                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resurse.MESAJ_SCUTIRI_IMPOZIT_ELMENTE, Resurse.EduSal);
                     return;
                 }
 
@@ -173,12 +173,12 @@ namespace WinSal.Forms.FrmPersoaneEditNS
             }
             catch (EduSalException dbEx)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resurse.Resurse.MESAJ_SCUTIRI_IMPOZIT_SAVE, dbEx);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resurse.MESAJ_SCUTIRI_IMPOZIT_SAVE, dbEx);
             }
             catch (Exception ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resurse.Resurse.MESAJ_SCUTIRI_IMPOZIT_SAVE,
-                                       new Exception(Resurse.Resurse.MESAJ_SCUTIRI_IMPOZIT_NESALVAT, ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resurse.MESAJ_SCUTIRI_IMPOZIT_SAVE,
+                                       new Exception(Resurse.MESAJ_SCUTIRI_IMPOZIT_NESALVAT, ex));
                 WinSalUtils.Util.LogMessage(ex);
             }
         }
@@ -266,19 +266,19 @@ namespace WinSal.Forms.FrmPersoaneEditNS
             // empty even when Permanent is off.
             if (String.IsNullOrEmpty(tbNr.Text))
             {
-                gMErrors.SetError(tbNr, Resurse.Resurse.MESAJ_SCUTIRI_IMPOZIT_NR_CERTIF);
+                gMErrors.SetError(tbNr, Resurse.MESAJ_SCUTIRI_IMPOZIT_NR_CERTIF);
                 b = false;
             }
 
             if (!ucCalendar.Value.HasValue)
             {
-                gMErrors.SetError(ucCalendar, Resurse.Resurse.MESAJ_SCUTIRI_IMPOZIT_DATA_CERTIF);
+                gMErrors.SetError(ucCalendar, Resurse.MESAJ_SCUTIRI_IMPOZIT_DATA_CERTIF);
                 b = false;
             }
 
             if (!ucCalDeLa.Value.HasValue)
             {
-                gMErrors.SetError(ucCalDeLa, Resurse.Resurse.MESAJ_SCUTIRI_IMPOZIT_DE_LA);
+                gMErrors.SetError(ucCalDeLa, Resurse.MESAJ_SCUTIRI_IMPOZIT_DE_LA);
                 b = false;
             }
 

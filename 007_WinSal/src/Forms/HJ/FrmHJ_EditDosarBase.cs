@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using WinSal.Classes.Core.PresentationModel.Views;
 using WinSal.Classes.Utils;
 using WinSal.Controls;
-using WinSal.Delegates;
 using WinSal.Forms.HJ.CustomControls;
 using WinSal.Forms.HJ.PresentationLogic;
 

@@ -1,12 +1,7 @@
 using WinSal.Classes.Core.PresentationModel.Views;
-using WinSal.Controls.SalHelpers;
 using WinSal.Controls.Utilitare;
-using WinSal.DataAccessLayer.Models;
 using WinSal.Forms.HJ.PresentationLogic;
-using EduSal.Classes.Core.Models;
-using Edusal.Classes.Core.Models;
 using WinSal.Classes.Core;
-using Edusal.Classes.Core.PresentationModel;
 
 namespace WinSal.Forms.HJ
 {

@@ -5,6 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using WinSal.Classes;
 using WinSal.Classes.Core;
 using Compute.Row;
 using Compute;
@@ -104,12 +105,12 @@ namespace WinSal.Forms.Utilitare
 
         private void InitForm()
         {
-            if ((int)RuntimeSession.Session.Luna >= 194 && RuntimeSession.Session.StatPlata != null)
+            if ((int)Globals.GetUIVersion() >= 194 && Globals.GetStatPlata() != null)
             {
                 // Assumes the person exists in the current staff list; persoana is used without a
                 // null check.
-                var persoana = new PersoaneManager().Search(RuntimeSession.Session.StatPersonal.IdStatPersonal, null, RowEdit.CNP).FirstOrDefault();
-                var incadrari = new StatePlataIncadrariManager().SearchWithNoJoinWithCategorieAndFunctie(persoana.IDPersoana, RuntimeSession.Session.StatPlata.IDStatPlata, null, null)
+                var persoana = new PersoaneManager().Search(Globals.GetStatPersonal().IdStatPersonal, null, RowEdit.CNP).FirstOrDefault();
+                var incadrari = new StatePlataIncadrariManager().SearchWithNoJoinWithCategorieAndFunctie(persoana.IDPersoana, Globals.GetStatPlata().IDStatPlata, null, null)
                     .FindAll(x => x.IdNomCategorieInvatamant.GetValueOrDefault() == 6 && x.NormaLunara + x.NormaCumul + x.NormaDeBaza > 0 && x.CoeficientNormare > 0);
                 // A matching employment record also switches off the per-month and September
                 // limits in ValidareInput.
@@ -129,7 +130,7 @@ namespace WinSal.Forms.Utilitare
             SetMonthValues(InceputAnDidactic1, "_1");
             SetMonthValues(InceputAnDidactic2, "_2");
 
-            var luna = RuntimeSession.Session.StatPersonal;
+            var luna = Globals.GetStatPersonal();
             // Editing is allowed only when the processing month falls inside the leave period and
             // the month is in one of the listed open states.
             var esteLunaCurenta = luna.LunaAn >= PerioadaCO.DataInceput && luna.LunaAn <= PerioadaCO.DataSfarsit && (luna.Stare == Compute.StateLuna.Initializare || luna.Stare == Compute.StateLuna.CalculPreliminar || luna.Stare == Compute.StateLuna.ValidarePreliminara || luna.Stare == Compute.StateLuna.CalculFinal);
@@ -165,7 +166,7 @@ namespace WinSal.Forms.Utilitare
             // This reason is offered only in the same case that sets
             // isStatPlataDatasuspendariiRequired. ValidareInput rejects it otherwise, in case a
             // stored value selects it.
-            if (isStatPlataDatasuspendariiRequired && (int) RuntimeSession.Session.Luna >=194)
+            if (isStatPlataDatasuspendariiRequired && (int) Globals.GetUIVersion() >=194)
             {
                 ddlMotiv.AddItem("Alte motive (EDC-194)", 6);
             }
@@ -179,7 +180,7 @@ namespace WinSal.Forms.Utilitare
         private void SetFormData()
         {
 
-            totalCOFromPersonalSI = RowEdit.GetPValue(RuntimeSession.Session.StatPersonal.LunaAn.Month);
+            totalCOFromPersonalSI = RowEdit.GetPValue(Globals.GetStatPersonal().LunaAn.Month);
             RowEdit.ComputeTotalCO();
             txtTotalCO.SetInt32Value(RowEdit.TotalCO);
             txtCOCfContract.SetInt32Value(RowEdit.COCfContract);
@@ -195,7 +196,7 @@ namespace WinSal.Forms.Utilitare
 
             // Loads any re-planning document already saved for this row in the current month, so
             // reopening the form shows it again.
-            var row = RePlanificareCOManager.Search(RuntimeSession.Session.StatPersonal.LunaAn, RowEdit.Id).FirstOrDefault();
+            var row = RePlanificareCOManager.Search(Globals.GetStatPersonal().LunaAn, RowEdit.Id).FirstOrDefault();
             if (row!=null)
             {
                 ddlMotiv.SelectedValue = row.MotivReplanificare;
@@ -269,7 +270,7 @@ namespace WinSal.Forms.Utilitare
                     var i2 = Math.Min(pontaje[i].GetInt32Value(), pontaje2[i].GetInt32Value());
                     var i1 = Math.Max((int)pontaje[i].Tag, (int)pontaje2[i].Tag);
 
-                    if ((DateTime)planificari[i].Tag == RuntimeSession.Session.StatPersonal.LunaAn)
+                    if ((DateTime)planificari[i].Tag == Globals.GetStatPersonal().LunaAn)
                     {
                         // For the month being processed, days that overlap medical certificates
                         // are taken off the limit, never going below 0. For example, a limit of 5
@@ -294,7 +295,7 @@ namespace WinSal.Forms.Utilitare
                         }
                     }
 
-                    if (RuntimeSession.Session.StatPersonal.LunaAn == new DateTime(2024, 9, 1) && i == 0 && planificari[i].GetInt32Value() > 5 && !isStatPlataDatasuspendariiRequired)
+                    if (Globals.GetStatPersonal().LunaAn == new DateTime(2024, 9, 1) && i == 0 && planificari[i].GetInt32Value() > 5 && !isStatPlataDatasuspendariiRequired)
                     {
                         errorProvider.SetError(planificari[i], "Vacanta luna Septembrie de maxim 5 zile conform Adev. 17276");
                         valid = false;
@@ -320,12 +321,12 @@ namespace WinSal.Forms.Utilitare
             // Both total checks run only when the month-by-month checks passed, so a month error
             // never also shows a total error. The first check caps the plan at TotalCO. The second
             // catches a plan that is under TotalCO while still below the accumulated floors.
-            if (valid && total1 > txtTotalCO.GetInt32Value() && RuntimeSession.Session.StatPersonal.LunaAn != new DateTime(2024, 9, 1))
+            if (valid && total1 > txtTotalCO.GetInt32Value() && Globals.GetStatPersonal().LunaAn != new DateTime(2024, 9, 1))
             {
                 errorProvider.SetError(txtPlanificate, $"Intrat in functie dupa inceputul anului, trebuie planificat maxim {txtTotalCO.GetInt32Value()}");
                 valid = false;
             }
-            else if (valid && txtTotalCO.GetInt32Value() > total1 && total1 < totalp && RuntimeSession.Session.StatPersonal.LunaAn != new DateTime(2024, 9, 1))
+            else if (valid && txtTotalCO.GetInt32Value() > total1 && total1 < totalp && Globals.GetStatPersonal().LunaAn != new DateTime(2024, 9, 1))
             {
                 var val = Math.Min(txtTotalCO.GetInt32Value(), totalp);
                 errorProvider.SetError(txtPlanificate, $"Nu se pot planifica toate zilele, st.pl. validata nu permite peste {val} lei");
@@ -335,7 +336,7 @@ namespace WinSal.Forms.Utilitare
             // The re-planning document is demanded only when the current month's planned days do
             // not exceed the value saved for that month when the form opened
             // (totalCOFromPersonalSI).
-            if (RechemareRequired && totalzp <= totalCOFromPersonalSI && RuntimeSession.Session.StatPersonal.LunaAn != new DateTime(2024, 11, 1))
+            if (RechemareRequired && totalzp <= totalCOFromPersonalSI && Globals.GetStatPersonal().LunaAn != new DateTime(2024, 11, 1))
             {
                 if (ddlMotiv.SelectedIndex <= 0)
                 {
@@ -346,7 +347,7 @@ namespace WinSal.Forms.Utilitare
                 {
                     // Assumes the person is found by CNP and matching PersoanaGuid; FirstOrDefault
                     // returning null would throw here.
-                    var valcheck = new PersoaneManager().Search(RuntimeSession.Session.StatPersonal.IdStatPersonal, null, RowEdit.CNP).FirstOrDefault(x => x.PersoanaGuid == RowEdit.PersoanaGuid).DataSuspendarii;
+                    var valcheck = new PersoaneManager().Search(Globals.GetStatPersonal().IdStatPersonal, null, RowEdit.CNP).FirstOrDefault(x => x.PersoanaGuid == RowEdit.PersoanaGuid).DataSuspendarii;
                     if (!valcheck.HasValue)
                     {
                         errorProvider.SetError(ddlMotiv, "Datasuspendarii obligatorie la motivul suspendari!");
@@ -427,10 +428,10 @@ namespace WinSal.Forms.Utilitare
             if (totalCOFromPersonalDI < 0)
             {
                 totalCOFromPersonalDI = 0;
-                if (RuntimeSession.Session.StatPlata != null)
+                if (Globals.GetStatPlata() != null)
                 {
                     var manager = new CertificateMedicaleManager();
-                    var certif = manager.Search2(null, RuntimeSession.Session.StatPlata.IDStatPlata, RowEdit.PersoanaGuid);
+                    var certif = manager.Search2(null, Globals.GetStatPlata().IDStatPlata, RowEdit.PersoanaGuid);
                     totalCOFromPersonalDI = (int)certif.Sum(x => x.NumarZileSuprapuseCO);
                 }
             }
@@ -450,9 +451,9 @@ namespace WinSal.Forms.Utilitare
                 // Checks before writing anything whether the payroll needs a new version, and lets
                 // the user cancel while nothing has been changed yet.
                 StatPlataNewVersionManager nv = null;
-                if (RuntimeSession.Session.StatPlata != null)
+                if (Globals.GetStatPlata() != null)
                 {
-                    nv = StatPlataNewVersionManager.Init(RuntimeSession.Session.StatPlata.IDStatPlata, false, true);
+                    nv = StatPlataNewVersionManager.Init(Globals.GetStatPlata().IDStatPlata, false, true);
                     if (nv.NewVersionRequired() && EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Question, "Planificare CO Didactic", "Salvarea va avea efect doar dupa ce recalculati statul de plata! Doriti sa continuati?") == System.Windows.Forms.DialogResult.No)
                     {
                         return;
@@ -463,7 +464,7 @@ namespace WinSal.Forms.Utilitare
 
                 // Reuses the existing re-planning row for this month, or creates one. It is saved
                 // every time, even with reason 0, so that there is one row per plan per month.
-                var replan = RePlanificareCOManager.Search(RuntimeSession.Session.StatPersonal.LunaAn, RowEdit.Id).FirstOrDefault() ?? new RePlanificareCORow() { PlanificareId = RowEdit.Id, LunaAdaugare = RuntimeSession.Session.StatPersonal.LunaAn, InsTimeStamp = DateTime.Now };
+                var replan = RePlanificareCOManager.Search(Globals.GetStatPersonal().LunaAn, RowEdit.Id).FirstOrDefault() ?? new RePlanificareCORow() { PlanificareId = RowEdit.Id, LunaAdaugare = Globals.GetStatPersonal().LunaAn, InsTimeStamp = DateTime.Now };
                 replan.MotivReplanificare = ddlMotiv.SelectedValue;
                 replan.NrDocReplanificare = txtNrDoc.Text;
                 replan.DataDocReplanificare = udtDataDoc.DateTimeValue;
@@ -479,23 +480,23 @@ namespace WinSal.Forms.Utilitare
                     udtDataDoc.DateTimeValue = replan.DataDocReplanificare;
                 }
 
-                if (RuntimeSession.Session.StatPlata != null)
+                if (Globals.GetStatPlata() != null)
                 {
-                    var spd = new StatPlataDetaliiManager().SearchWithPersoana(RuntimeSession.Session.StatPlata.IDStatPlata, RowEdit.PersoanaGuid).FirstOrDefault();
+                    var spd = new StatPlataDetaliiManager().SearchWithPersoana(Globals.GetStatPlata().IDStatPlata, RowEdit.PersoanaGuid).FirstOrDefault();
                     if (spd != null)
                     {
                         var pontajManager = new PontajManager();
                         // Only timesheets of the plan's employment are updated, or the main
                         // employment when the plan has none. They receive the days planned for the
                         // current month.
-                        pontajManager.Search(RuntimeSession.Session.StatPlata.IDStatPlata, spd.IDPersoana).Where(b => (RowEdit.IncadrareGuid.HasValue && RowEdit.IncadrareGuid == b.IncadrareGuid) || (RowEdit.IncadrareGuid == null && b.EsteIncadrareaPrincipala)).ToList().ForEach(p =>
+                        pontajManager.Search(Globals.GetStatPlata().IDStatPlata, spd.IDPersoana).Where(b => (RowEdit.IncadrareGuid.HasValue && RowEdit.IncadrareGuid == b.IncadrareGuid) || (RowEdit.IncadrareGuid == null && b.EsteIncadrareaPrincipala)).ToList().ForEach(p =>
                         {
-                            p.ZileConcediuDeOdihna = RowEdit.GetPValue(RuntimeSession.Session.StatPersonal.LunaAn.Month);
+                            p.ZileConcediuDeOdihna = RowEdit.GetPValue(Globals.GetStatPersonal().LunaAn.Month);
                             pontajManager.Update(p, transaction);
                         });
                         // Pay is recomputed only after the timesheets are updated, so the new
                         // leave days are included.
-                        new StatPlataComputeManager().Compute(RuntimeSession.Session.StatPersonal, RuntimeSession.Session.StatPlata, spd.IDPersoana, RuntimeSession.Session.DataSourceEdu);
+                        new StatPlataComputeManager().Compute(Globals.GetStatPersonal(), Globals.GetStatPlata(), spd.IDPersoana, RuntimeSession.Session.DataSourceEdu);
                     }
 
                 }

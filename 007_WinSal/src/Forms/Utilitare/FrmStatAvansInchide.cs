@@ -4,8 +4,6 @@ namespace WinSal.Forms.Utilitare
 	using System.Drawing;
 	using System.ComponentModel;
 	using System.Windows.Forms;
-	using WinSal.Entitati;
-	using WinSal.Resurse;
 
     /// <summary>
     /// Summary description for FrmStatAvansInchide.

@@ -5,9 +5,7 @@ using WinSal.Classes;
 using WinSal.Classes.Core;
 using WinSal.Classes.Core.OP;
 using WinSal.Classes.DataMapper.OP;
-using WinSal.Classes.Filters;
 using WinSal.Classes.UI;
-using WinSal.Common;
 using WinSal.Controls;
 using Compute;
 
@@ -90,7 +88,7 @@ namespace WinSal.Forms.Utilitare
 				if (!ok)
 				{
 					// Nothing is saved when any row fails validation.
-					EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resurse.FrmSumeDeRecuperat_CancelB_Click, WinSal.Classes.Resurse.EDSD_0005);
+					EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resurse.FrmSumeDeRecuperat_CancelB_Click, WinSal.Resources.Mesaje.EDSD_0005);
 					return;
 				}				
 				

@@ -1,11 +1,8 @@
 #region EduSal
 using Compute;
-using EduSAL.ORM;
 using System;
 using System.Windows.Forms;
 using WinSal.Classes.Core.OP;
-using WinSal.Classes.Core.STAT;
-using WinSal.Forms.UserControl;
 using static Compute.Constants;
 #endregion
 

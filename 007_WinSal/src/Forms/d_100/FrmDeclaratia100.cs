@@ -8,6 +8,7 @@ using WinSalUtils;
 using WinSal.Classes.Core.d_100;
 using WinSal.Classes.Core.d_100.DataMapper;
 using WinSal.Classes;
+using WinSal.Resources;
 using WinSal.Controls.d_100;
 using StatusStat = WinSalUtils.Util.StatusStat;
 
@@ -66,7 +67,7 @@ namespace WinSal.Forms.d_100
             }
             catch (Exception ex)
             {
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Critica, Language.EDSD_0126_HEADER, Language.EDSD_0126_MSG);
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Critica, Mesaje.EDSD_0126_HEADER, Mesaje.EDSD_0126);
                 Util.LogMessage(ex);
                 Close();
             }
@@ -90,7 +91,7 @@ namespace WinSal.Forms.d_100
                     // counts as an unsaved change.
                     if (String.Compare(ReadFormData().D100.ToXml(), _lastXml) != 0)
                     {
-                        if (BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Intrebare, Language.EDSD_0257_HEADER, string.Format(Language.EDSD_0257, Environment.NewLine)) == DialogResult.No)
+                        if (BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Intrebare, Mesaje.EDSD_0257_HEADER, string.Format(Mesaje.EDSD_0257, Environment.NewLine)) == DialogResult.No)
                             e.Cancel = true;
                     }
                 }
@@ -123,11 +124,11 @@ namespace WinSal.Forms.d_100
             }
             catch (BrameTecException ex)
             {
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Critica, Language.EDSD_0126_HEADER, ex);
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Critica, Mesaje.EDSD_0126_HEADER, ex);
             }
             catch (Exception ex)
             {
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Critica, Language.EDSD_0126_HEADER, new Exception("Declaratia nu a putut fi salvata", ex));
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Critica, Mesaje.EDSD_0126_HEADER, new Exception("Declaratia nu a putut fi salvata", ex));
                 Util.LogMessage(ex);
             }
         }
@@ -183,11 +184,11 @@ namespace WinSal.Forms.d_100
             }
             catch (BrameTecException ex)
             {
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Critica, Language.EDSD_0126_HEADER, ex);
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Critica, Mesaje.EDSD_0126_HEADER, ex);
             }
             catch (Exception ex)
             {
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Critica, Language.EDSD_0126_HEADER, new Exception("Declaratia nu a putut fi exportata", ex));
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Critica, Mesaje.EDSD_0126_HEADER, new Exception("Declaratia nu a putut fi exportata", ex));
                 Util.LogMessage(ex);
             }
         }
@@ -200,11 +201,11 @@ namespace WinSal.Forms.d_100
             }
             catch (BrameTecException ex)
             {
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Critica, Language.EDSD_0126_HEADER, ex);
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Critica, Mesaje.EDSD_0126_HEADER, ex);
             }
             catch (Exception ex)
             {
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Critica, Language.EDSD_0126_HEADER, new Exception("Declaratia nu a putut fi exportata", ex));
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Critica, Mesaje.EDSD_0126_HEADER, new Exception("Declaratia nu a putut fi exportata", ex));
                 Util.LogMessage(ex);
             }
         }
@@ -220,11 +221,11 @@ namespace WinSal.Forms.d_100
             }
             catch (BrameTecException ex)
             {
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Critica, Language.EDSD_0126_HEADER, ex);
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Critica, Mesaje.EDSD_0126_HEADER, ex);
             }
             catch (Exception ex)
             {
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Critica, Language.EDSD_0126_HEADER, new Exception("Declaratia nu a putut fi exportata", ex));
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Critica, Mesaje.EDSD_0126_HEADER, new Exception("Declaratia nu a putut fi exportata", ex));
                 Util.LogMessage(ex);
             }
         }
@@ -332,7 +333,7 @@ namespace WinSal.Forms.d_100
             isValid = this.ucDateAngajator.FormIsValid() & isValid;
             isValid = this.ucPerioadaRaportare.FormIsValid() & isValid;
             if (!isValid)
-                throw new BrameTecException(Language.EDSD_0005);
+                throw new BrameTecException(Mesaje.EDSD_0005);
         }
         #endregion
 
@@ -341,12 +342,12 @@ namespace WinSal.Forms.d_100
 
         public override void LoadHelp()
         {
-            string fileHelpFileD100 = Path.Combine(Application.StartupPath, Language.EDSD_0127);
+            string fileHelpFileD100 = Path.Combine(Application.StartupPath, Mesaje.EDSD_0127);
             bool exists = File.Exists(fileHelpFileD100);
         }
         private void clickOnHelpButton(object sender, EventArgs e)
         {
-            string fileHelpFileD100 = Path.Combine(Application.StartupPath, Language.EDSD_0127);
+            string fileHelpFileD100 = Path.Combine(Application.StartupPath, Mesaje.EDSD_0127);
             bool exists = File.Exists(fileHelpFileD100);
         }
         #endregion

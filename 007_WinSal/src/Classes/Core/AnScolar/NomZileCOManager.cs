@@ -45,7 +45,7 @@ namespace WinSal.Classes.Core.AnScolar
 
             List<string> Where = conditions;
 
-            DataAccessReader<NomZileCORow> Dar = new DataAccessReader<NomZileCORow>(Config.MemorySql);
+            DataAccessReader<NomZileCORow> Dar = new DataAccessReader<NomZileCORow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             return Dar.Search(NomZileCOSchema, null, Where).Sum(a => a.ZileCO);
         }

@@ -14,7 +14,7 @@ namespace WinSal.Classes.Core.AnScolar
 
         public static void SaveOrUpdate(PerioadaAngajareCumulRow entity)
         {
-            var dAccess = new DataAccess(Config.MemorySql);
+            var dAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             SaveOrUpdate(entity, dAccess);
         }
 
@@ -39,7 +39,7 @@ namespace WinSal.Classes.Core.AnScolar
                     , PerioadaAngajareCumulSchema.StatPersonalId.ColumnName
                     , statPersonalId),
                 };
-            DataAccessReader<PerioadaAngajareCumulRow> Dar = new DataAccessReader<PerioadaAngajareCumulRow>(Config.MemorySql);
+            DataAccessReader<PerioadaAngajareCumulRow> Dar = new DataAccessReader<PerioadaAngajareCumulRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return Dar.Search(PerioadaAngajareCumulSchema, null, Where);
         }
 
@@ -80,7 +80,7 @@ namespace WinSal.Classes.Core.AnScolar
                     , PerioadaAngajareCumulSchema.StatPersonalId.ColumnName
                     , statPersonalId),
                 };
-            DataAccessReader<PerioadaAngajareCumulRow> Dar = new DataAccessReader<PerioadaAngajareCumulRow>(Config.MemorySql);
+            DataAccessReader<PerioadaAngajareCumulRow> Dar = new DataAccessReader<PerioadaAngajareCumulRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return Dar.Search(PerioadaAngajareCumulSchema, null, Where).FirstOrDefault();
         }
     }

@@ -28,7 +28,7 @@ namespace WinSal.Classes.Core.Avans
         {
             // The parameterless constructor is the one XmlSerializer uses, so the number culture
             // for the rows is set here; the other constructor does not set it.
-            Compute.FluturasiRow.CurrentCulture = Settings.NrFormat;
+            Compute.FluturasiRow.CurrentCulture = SelneRia.Cache.RunningCulture;
         }
 
         //---------------------------------------------------------------------------------------------
@@ -77,7 +77,7 @@ namespace WinSal.Classes.Core.Avans
                     row.IDNomCategorieAngajareAsString = Row.IDNomCategorieAngajare;
                     // Resolves the category code to its display text; if no entry matches, the
                     // text stays unset.
-                    foreach (var item in Settings.NomCategoriiAngajare())
+                    foreach (var item in Globals.GetCategoriiAngajare())
                     {
                         if (item.Value == row.IDNomCategorieAngajareAsString)
                         {
@@ -103,7 +103,7 @@ namespace WinSal.Classes.Core.Avans
                             row.SalariuTarifarNormat = p.SalariuTarifarNormat;
                             // From month index 163 onward the grid salary comes from
                             // SalariuGrilaOUG57, before it from SalariuGrilaNormaCompletaL2022.
-                            if ((int)Settings.Luna >= 163)
+                            if ((int)Globals.GetUIVersion() >= 163)
                                 row.SalariuGrilaNormaCompleta = p.SalariuGrilaOUG57;
                             else
                                 row.SalariuGrilaNormaCompleta = p.SalariuGrilaNormaCompletaL2022;

@@ -504,7 +504,7 @@ namespace WinSal.Classes.Core.Avans
                 case UIVersion.Version_2_0_2_8: 
                 {
                     List<StateAvansPersoaneRow> lstAvansPers = SearchRaport(idStatAvans, surseFinantare[0]);
-                    result = StatAvansManagerRaport_1_11.GetRaportStatAvansDetalii(persoane, lstAvansPers, CurrentContext.CurentAnGmContext.AnValue, 
+                    result = StatAvansManagerRaport_1_11.GetRaportStatAvansDetalii(persoane, lstAvansPers, Globals.GetSurseFinantare(), 
                                                                                 surseFinantare, categoriiAngajare, persons);
                 }
                 break;
@@ -512,7 +512,7 @@ namespace WinSal.Classes.Core.Avans
                 case UIVersion.Version_2_0_2_12: 
                 {
                     List<StateAvansPersoaneRow> lstAvansPers = SearchRaport(idStatAvans, surseFinantare[0]);
-                    result = StatAvansManagerRaport_1_14.GetRaportStatAvansDetalii(persoane, lstAvansPers, CurrentContext.CurentAnGmContext.AnValue, 
+                    result = StatAvansManagerRaport_1_14.GetRaportStatAvansDetalii(persoane, lstAvansPers, Globals.GetSurseFinantare(), 
                                                                                 surseFinantare, categoriiAngajare, persons); 
                 }
                 break;
@@ -526,7 +526,7 @@ namespace WinSal.Classes.Core.Avans
                 case UIVersion.Version_2_0_2_30: 
                 {
                     List<StateAvansPersoaneRow> lstAvansPers = SearchRaport(idStatAvans, surseFinantare[0]);
-                    result = StatAvansManagerRaport_1_15.GetRaportStatAvansDetalii(persoane, lstAvansPers, CurrentContext.CurentAnGmContext.AnValue, 
+                    result = StatAvansManagerRaport_1_15.GetRaportStatAvansDetalii(persoane, lstAvansPers, Globals.GetSurseFinantare(), 
                                                                             surseFinantare, categoriiAngajare, persons);
                 }
                 break;
@@ -534,7 +534,7 @@ namespace WinSal.Classes.Core.Avans
                 case UIVersion.Version_2_0_2_32:
                 {
                     List<StateAvansPersoaneRow> lstAvansPers = SearchRaport(idStatAvans, surseFinantare[0]);
-                    result = StatAvansManagerRaport_1_17.GetRaportStatAvansDetalii(persoane, lstAvansPers, CurrentContext.CurentAnGmContext.AnValue, 
+                    result = StatAvansManagerRaport_1_17.GetRaportStatAvansDetalii(persoane, lstAvansPers, Globals.GetSurseFinantare(), 
                                                                               surseFinantare, categoriiAngajare, persons);
                 }
                 break;
@@ -543,7 +543,7 @@ namespace WinSal.Classes.Core.Avans
                 case UIVersion.Version_2_0_2_48:
                 {
                     List<StateAvansPersoaneRow> lstAvansPers = SearchRaport(idStatAvans, surseFinantare[0]);
-                    result = StatAvansManagerRaport_1_18.GetRaportStatAvansDetalii(persoane, lstAvansPers, CurrentContext.CurentAnGmContext.AnValue, 
+                    result = StatAvansManagerRaport_1_18.GetRaportStatAvansDetalii(persoane, lstAvansPers, Globals.GetSurseFinantare(), 
                                                                               surseFinantare, categoriiAngajare, persons);
                 }
                 break;
@@ -559,7 +559,7 @@ namespace WinSal.Classes.Core.Avans
                 case UIVersion.Version_2_0_2_57:
                 {
                     List<StateAvansPersoaneRow> lstAvansPers = SearchRaport(idStatAvans, surseFinantare[0]);
-                    result = StatAvansManagerRaport_1_19.GetRaportStatAvansDetalii(persoane, lstAvansPers, CurrentContext.CurentAnGmContext.AnValue, 
+                    result = StatAvansManagerRaport_1_19.GetRaportStatAvansDetalii(persoane, lstAvansPers, Globals.GetSurseFinantare(), 
                                                                             surseFinantare, categoriiAngajare, persons);
                 }
                 break;
@@ -569,7 +569,7 @@ namespace WinSal.Classes.Core.Avans
                 default:
                     {
                         var listStateAvansPersoane = SearchRaport(idStatAvans, surseFinantare[0]);
-                        result = StatAvansManagerRaport_2_02.GetRaportStatAvansDetalii(persoane, listStateAvansPersoane, CurrentContext.CurentAnGmContext.AnValue,
+                        result = StatAvansManagerRaport_2_02.GetRaportStatAvansDetalii(persoane, listStateAvansPersoane, Globals.GetSurseFinantare(),
                                                                             surseFinantare, null, categoriiAngajare, persons);
                     }
                     break;
@@ -620,7 +620,7 @@ namespace WinSal.Classes.Core.Avans
                     {
                         var listStateAvansPersoane = SearchNiveluriRaport(idStatAvans, surseFinantare, niveluriInvatamant, persoane);
                         result = StatAvansManagerRaport_2_02.GetRaportStatAvansNiveluriDetalii(persoane, detaliiPlataStat, listStateAvansPersoane, 
-                                                                                CurrentContext.CurentAnGmContext.AnValue, CurrentContext.CurentAnGmContext.LunaValue,
+                                                                                Globals.GetSurseFinantare(), CurrentContext.CurentAnGmContext.LunaValue,
                                                                                 surseFinantare, niveluriInvatamant, categoriiAngajare, persons);
                     }
                     break;

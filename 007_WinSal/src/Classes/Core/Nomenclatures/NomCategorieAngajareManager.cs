@@ -37,7 +37,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         {
             NomCategorieAngajareSchema schema = new NomCategorieAngajareSchema();
 
-            DataAccessListReader<int> reader = new DataAccessListReader<int>(WinSalUtils.SqlConnectionManager.Instance.SqlWrap);
+            DataAccessListReader<int> reader = new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<ListItemRow<int>> list = reader.Search(schema, schema.NomCategorieAngajareValue, schema.IDNomCategorieAngajare);
             list.RemoveAt(0);
             return list;
@@ -50,7 +50,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         public NomCategorieAngajareRow GetNedidacticTORVAVIK()
         {
             NomCategorieAngajareSchema schema = new NomCategorieAngajareSchema();
-            DataAccessReader<NomCategorieAngajareRow> reader = new DataAccessReader<NomCategorieAngajareRow>(WinSalUtils.SqlConnectionManager.Instance.SqlWrap);
+            DataAccessReader<NomCategorieAngajareRow> reader = new DataAccessReader<NomCategorieAngajareRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<string> whereList = new List<string>();
             whereList.Add(schema.NomCategorieAngajareCod.ToSqlWhere("01"));
 
@@ -61,7 +61,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         {
             NomCategorieAngajareSchema schema = new NomCategorieAngajareSchema();
 
-            DataAccessListReader<int> reader = new DataAccessListReader<int>(WinSalUtils.SqlConnectionManager.Instance.SqlWrap);
+            DataAccessListReader<int> reader = new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(schema, schema.NomCategorieAngajareValue, schema.IDNomCategorieAngajare);
         }
 
@@ -70,7 +70,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         /// </summary>
         private List<NomCategorieAngajareRow> SearchImplXXX(IDataAccess dAccess, int? iDNomCategorieAngajare, string nomCategorieAngajareValue)
         {
-            DataAccessReader<NomCategorieAngajareRow> reader = new DataAccessReader<NomCategorieAngajareRow>(WinSalUtils.SqlConnectionManager.Instance.SqlWrap);
+            DataAccessReader<NomCategorieAngajareRow> reader = new DataAccessReader<NomCategorieAngajareRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(schema);
         }
         
@@ -84,7 +84,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 		/// </summary>
 		public static List<NomCategorieAngajareRow> List()
         {
-            DataAccessReader<NomCategorieAngajareRow> reader = new DataAccessReader<NomCategorieAngajareRow>(WinSalUtils.SqlConnectionManager.Instance.SqlWrap);
+            DataAccessReader<NomCategorieAngajareRow> reader = new DataAccessReader<NomCategorieAngajareRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(NomCategorieAngajareSchema.Instane);
         }
 
@@ -122,7 +122,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             List<string> whereList = new List<string>();
             whereList.Add(schema.IDNomCategorieAngajare.ToSqlWhere(IDNomCAS));
 
-            DataAccessReader<NomCategorieAngajareRow> reader = new DataAccessReader<NomCategorieAngajareRow>(WinSalUtils.SqlConnectionManager.Instance.SqlWrap);
+            DataAccessReader<NomCategorieAngajareRow> reader = new DataAccessReader<NomCategorieAngajareRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<NomCategorieAngajareRow> rows = reader.Search(schema, whereList);
 
             if (rows.Count != 1)

@@ -29,7 +29,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 
             where.Add(this.m_Schema.IdCategorieScoala.ToSqlWhere(id));
 
-            DataAccessReader<WinSal.Classes.DataMapper.Nomenclatures.NomCategorieScoalaRow> reader = new DataAccessReader<DataMapper.Nomenclatures.NomCategorieScoalaRow>(Data.SqlConnectionManager.Instance.GetSqlConnection());
+            DataAccessReader<WinSal.Classes.DataMapper.Nomenclatures.NomCategorieScoalaRow> reader = new DataAccessReader<DataMapper.Nomenclatures.NomCategorieScoalaRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<DataMapper.Nomenclatures.NomCategorieScoalaRow> result = reader.Search(this.m_Schema, where, 0);
 
             // Zero matches and duplicate ids both count as failures, so a caller only ever gets a
@@ -42,7 +42,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 
         public List<WinSal.Classes.DataMapper.Nomenclatures.NomCategorieScoalaRow> SelectAll()
         {
-            DataAccessReader<WinSal.Classes.DataMapper.Nomenclatures.NomCategorieScoalaRow> reader = new DataAccessReader<DataMapper.Nomenclatures.NomCategorieScoalaRow>(Data.SqlConnectionManager.Instance.GetSqlConnection());
+            DataAccessReader<WinSal.Classes.DataMapper.Nomenclatures.NomCategorieScoalaRow> reader = new DataAccessReader<DataMapper.Nomenclatures.NomCategorieScoalaRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // An empty where list applies no filter and returns every category; the 0 is passed
             // the same way as in Select.
             return reader.Search(this.m_Schema, new List<string>(),0);

@@ -25,7 +25,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 
             NomEsteFunctieDeBazaSchema schema = new NomEsteFunctieDeBazaSchema();
             
-            DataAccessReader<NomEsteFunctieDeBazaRow> reader = new DataAccessReader<NomEsteFunctieDeBazaRow>(WinSalUtils.SqlConnectionManager.Instance.SqlWrap);
+            DataAccessReader<NomEsteFunctieDeBazaRow> reader = new DataAccessReader<NomEsteFunctieDeBazaRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(schema);
         }
 
@@ -37,7 +37,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         {
             NomEsteFunctieDeBazaSchema schema = new NomEsteFunctieDeBazaSchema();
 
-            DataAccessListReader<int> reader = new DataAccessListReader<int>(WinSalUtils.SqlConnectionManager.Instance.SqlWrap);
+            DataAccessListReader<int> reader = new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(schema, schema.NomEsteFunctieDeBazaValue, schema.IDNomEsteFunctieDeBaza);
         }
 

@@ -35,7 +35,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         /// </summary>
         public object SearchByValue()
         {
-            DataAccessListReader<string> reader = new DataAccessListReader<string>(WinSalUtils.SqlConnectionManager.Instance.SqlWrap);
+            DataAccessListReader<string> reader = new DataAccessListReader<string>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(schema, schema.NomPensionarValue, schema.NomPensionarValue);
         }
 
@@ -44,13 +44,13 @@ namespace WinSal.Classes.Core.Nomenclatures
         /// </summary>
         private object SearchImpl(IDataAccess dAccess, int? iDNomPensionar, string nomPensionarValue)
         {
-            DataAccessListReader<int> reader = new DataAccessListReader<int>(WinSalUtils.SqlConnectionManager.Instance.SqlWrap);
+            DataAccessListReader<int> reader = new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(schema, schema.NomPensionarValue, schema.IDNomPensionar);
         }
 
         public List<NomPensionarRow> SearchAll()
         {
-            DataAccessReader<NomPensionarRow> reader = new DataAccessReader<NomPensionarRow>(WinSalUtils.SqlConnectionManager.Instance.SqlWrap);
+            DataAccessReader<NomPensionarRow> reader = new DataAccessReader<NomPensionarRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(schema);
         }
 
@@ -67,7 +67,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             List<string> whereList = new List<string>();
             whereList.Add(schema.IDNomPensionar.ToSqlWhere(id));
 
-            DataAccessReader<NomPensionarRow> reader = new DataAccessReader<NomPensionarRow>(WinSalUtils.SqlConnectionManager.Instance.SqlWrap);
+            DataAccessReader<NomPensionarRow> reader = new DataAccessReader<NomPensionarRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<NomPensionarRow> rows = reader.Search(schema, whereList);
 
             if (rows.Count != 1)

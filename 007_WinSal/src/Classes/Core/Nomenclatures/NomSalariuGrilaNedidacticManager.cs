@@ -57,7 +57,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         {
             List<string> whereList = SearchQuery(iDNomSalariuGrilaNedidactic, nomFunctie, idStudii, idGradatie, IdCategorieAngajare, nomSalariuGrilMin, nomSalariuGrilMax);
 
-            DataAccessReader<NomSalariuGrilaNedidacticRow> reader = new DataAccessReader<NomSalariuGrilaNedidacticRow>(WinSalUtils.SqlConnectionManager.Instance.SqlWrap);
+            DataAccessReader<NomSalariuGrilaNedidacticRow> reader = new DataAccessReader<NomSalariuGrilaNedidacticRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             return reader.Search(schema, jcfList, whereList);
         }
@@ -110,7 +110,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         {
             List<string> whereList = new List<string>();
             whereList.Add(schema.IDNomSalariuGrilaNedidactic.ToSqlWhere(idNomFunctieNedid));
-            DataAccessReader<NomSalariuGrilaNedidacticRow> reader = new DataAccessReader<NomSalariuGrilaNedidacticRow>(WinSalUtils.SqlConnectionManager.Instance.SqlWrap);
+            DataAccessReader<NomSalariuGrilaNedidacticRow> reader = new DataAccessReader<NomSalariuGrilaNedidacticRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             // The limit of 1 is passed to the reader, so the more-than-one branch below only fires
             // if the reader returns more rows than that limit.

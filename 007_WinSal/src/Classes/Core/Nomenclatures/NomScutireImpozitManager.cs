@@ -26,7 +26,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         {
             NomScutireImpozitSchema schema = new NomScutireImpozitSchema();
 
-            DataAccessListReader<int> reader = new DataAccessListReader<int>(WinSalUtils.SqlConnectionManager.Instance.SqlWrap);
+            DataAccessListReader<int> reader = new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(schema, schema.NomScutireImpozitValue, schema.IDNomScutireImpozit);
         }
 
@@ -34,7 +34,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         {
             NomScutireImpozitSchema schema = new NomScutireImpozitSchema();
 
-            DataAccessReader<NomScutireImpozitRow> reader = new DataAccessReader<NomScutireImpozitRow>(WinSalUtils.SqlConnectionManager.Instance.SqlWrap);
+            DataAccessReader<NomScutireImpozitRow> reader = new DataAccessReader<NomScutireImpozitRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(schema);
         }
 

@@ -24,12 +24,12 @@ namespace WinSal.Classes.Core.Nomenclatures
 		public object Search()
 		{
             NomSporTitluDoctorSchema sch = new NomSporTitluDoctorSchema();
-			return new DataAccessListReader<int>(WinSalUtils.WinSalGlobals.SqlWrapper).Search(sch, sch.NomSporTitluDoctorValue, sch.IDNomSporTitluDoctor, sch.IDNomSporTitluDoctor.ColumnName);
+			return new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper()).Search(sch, sch.NomSporTitluDoctorValue, sch.IDNomSporTitluDoctor, sch.IDNomSporTitluDoctor.ColumnName);
 		}
 		public List<NomSporTitluDoctorRow> SearchAll()
 		{
             var schem = new NomSporTitluDoctorSchema();
-            var dar = new DataAccessReader<NomSporTitluDoctorRow>(WinSalUtils.WinSalGlobals.SqlWrapper);
+            var dar = new DataAccessReader<NomSporTitluDoctorRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // Includes marked rows, so date-based callers may also see them.
             return dar.Search(_schema, null, (int)MarkRowsType.All);
 		}

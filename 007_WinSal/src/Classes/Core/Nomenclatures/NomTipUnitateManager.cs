@@ -12,7 +12,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 
         public object Search()
         {
-            DataAccessListReader<int> lr = new DataAccessListReader<int>(Data.SqlConnectionManager.Instance.GetSqlConnection());
+            DataAccessListReader<int> lr = new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // Display text and sort column are both TipUnitate, with IdTipUnitate as the value,
             // unlike the id order of the category list.
             return lr.Search(this.m_Schema, this.m_Schema.TipUnitate, this.m_Schema.IdTipUnitate, this.m_Schema.TipUnitate.ColumnName);
@@ -20,7 +20,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 
         public List<WinSal.Classes.DataMapper.Nomenclatures.NomTipUnitateRow> SearchAll()
         {
-            DataAccessReader<WinSal.Classes.DataMapper.Nomenclatures.NomTipUnitateRow> reader = new DataAccessReader<WinSal.Classes.DataMapper.Nomenclatures.NomTipUnitateRow>(Data.SqlConnectionManager.Instance.GetSqlConnection());
+            DataAccessReader<WinSal.Classes.DataMapper.Nomenclatures.NomTipUnitateRow> reader = new DataAccessReader<WinSal.Classes.DataMapper.Nomenclatures.NomTipUnitateRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // Rows come back ordered by TipUnitate, so SearchAllActive keeps name order after
             // filtering.
             return reader.Search(this.m_Schema, null, null, new List<WinSal.Classes.DataMapper.Global.DBColumn>() { this.m_Schema.TipUnitate }, 0);
@@ -42,7 +42,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 
             where.Add(this.m_Schema.IdTipUnitate.ToSqlWhere(id));
 
-            DataAccessReader<WinSal.Classes.DataMapper.Nomenclatures.NomTipUnitateRow> reader = new DataAccessReader<DataMapper.Nomenclatures.NomTipUnitateRow>(Data.SqlConnectionManager.Instance.GetSqlConnection());
+            DataAccessReader<WinSal.Classes.DataMapper.Nomenclatures.NomTipUnitateRow> reader = new DataAccessReader<DataMapper.Nomenclatures.NomTipUnitateRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<DataMapper.Nomenclatures.NomTipUnitateRow> result = reader.Search(this.m_Schema, where, 0);
 
             // A missing or duplicated id throws instead of returning null.

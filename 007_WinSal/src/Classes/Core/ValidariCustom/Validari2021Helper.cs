@@ -8,7 +8,7 @@ namespace WinSal.Classes.Core.ValidariCustom
         public static int NrZileScoala()
         {
             //pentru luna Iulie incepand cu anul 2021 vor fi lucratori 12 zile 
-            if (StatPlataCurenta.LunaAn.Month == 7)
+            if (Globals.GetStatPersonal().LunaAn.Month == 7)
             {
                 return 12;
             }
@@ -18,9 +18,9 @@ namespace WinSal.Classes.Core.ValidariCustom
         public static bool PermiteOrePCO()
         {
             //pentru luna Iulie sa permita salvarea de OreConcediuOdihna ( pentru PCO platit in avans) daca s-a declarat exceptie
-            if (StatPlataCurenta.LunaAn.Month == 7)
+            if (Globals.GetStatPersonal().LunaAn.Month == 7)
             {
-                return ExceptiiScoalaManager.IsSchoolException(TipExceptieScoalaEnum.ExceptieSurplusOreIvPentruCats30Zile, StatPlataCurenta.LunaAn);
+                return ExceptiiScoalaManager.IsSchoolException(TipExceptieScoalaEnum.ExceptieSurplusOreIvPentruCats30Zile, Globals.GetStatPersonal().LunaAn);
             }
             return true;
         }
@@ -28,9 +28,9 @@ namespace WinSal.Classes.Core.ValidariCustom
         public static bool PermiteOrePCOMinoritati()
         {
             //pentru luna Iulie sa permita salvarea de OreConcediuOdihna ( pentru PCO platit in avans) daca s-a declarat exceptie
-            if (StatPlataCurenta.LunaAn.Month == 7)
+            if (Globals.GetStatPersonal().LunaAn.Month == 7)
             {
-                return ExceptiiScoalaManager.IsSchoolException(TipExceptieScoalaEnum.ExceptieSurplusOreIvPentruCats30Zile, StatPlataCurenta.LunaAn);
+                return ExceptiiScoalaManager.IsSchoolException(TipExceptieScoalaEnum.ExceptieSurplusOreIvPentruCats30Zile, Globals.GetStatPersonal().LunaAn);
             }
             return true;
         }
@@ -38,9 +38,9 @@ namespace WinSal.Classes.Core.ValidariCustom
         public static bool PermiteOreSuplim()
         {
             //pentru luna Iulie sa permita salvarea de ore suplimentare daca s-a declarat exceptie
-            if (StatPlataCurenta.LunaAn.Month == 7)
+            if (Globals.GetStatPersonal().LunaAn.Month == 7)
             {
-                return ExceptiiScoalaManager.IsSchoolException(TipExceptieScoalaEnum.ExceptieSurplusOreIvPentruCats30Zile, StatPlataCurenta.LunaAn);
+                return ExceptiiScoalaManager.IsSchoolException(TipExceptieScoalaEnum.ExceptieSurplusOreIvPentruCats30Zile, Globals.GetStatPersonal().LunaAn);
             }
             return true;
         }

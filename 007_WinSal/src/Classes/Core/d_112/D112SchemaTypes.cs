@@ -2,7 +2,8 @@
 // sick-leave codes, co-insured type, insured type, section E codes) are generated in only one or
 // two of the format folders, though every format from 1.18 on uses them. A format whose own
 // namespace declares one of them uses its own (its namespace is searched first); the others use
-// these, taken from the newest format that declares each.
+// these, taken from the newest format that declares each. (2.14's copies of the first four are
+// twins of the 2.30 ones, which are the fuller, and stay out of the build.)
 global using Str_contractTypeSType = WinSal.Classes.Core.d_112.v2_30.Str_contractTypeSType;
 global using Str_casaAngListSType = WinSal.Classes.Core.d_112.v2_30.Str_casaAngListSType;
 global using Str_codBoalaSType = WinSal.Classes.Core.d_112.v2_30.Str_codBoalaSType;

@@ -453,7 +453,7 @@ namespace WinSal.Controls.d_112.v1_06
 
             decimal contributie = 0;
             if (aGQ8GOwFCAm.Checked)
-                contributie = Math.Round((Convert.ToInt32(Pya8ECxiHKH.Text) * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentSomaj));
+                contributie = Math.Round((Convert.ToInt32(Pya8ECxiHKH.Text) * WinSal.Classes.Globals.GetParametriCalcul().ProcentSomaj));
 
             snc8EBdWJOJ.Text = contributie.ToString();
         }
@@ -465,13 +465,13 @@ namespace WinSal.Controls.d_112.v1_06
         private void BazaA20_KeyUp(object sender, KeyEventArgs e)
         {
             j0X8EmAgy7M.Text = O558EVPIh97.Text;
-            Ynx8E6ACfED.Text = Math.Round((Convert.ToInt32(j0X8EmAgy7M.Text) * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentSanatate)).ToString();
+            Ynx8E6ACfED.Text = Math.Round((Convert.ToInt32(j0X8EmAgy7M.Text) * WinSal.Classes.Globals.GetParametriCalcul().ProcentSanatate)).ToString();
         }
 
         private void BazaSanatate_KeyUp(object sender, KeyEventArgs e)
         {
             O558EVPIh97.Text = j0X8EmAgy7M.Text;
-            Ynx8E6ACfED.Text = Math.Round((Convert.ToInt32(j0X8EmAgy7M.Text) * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentSanatate)).ToString();
+            Ynx8E6ACfED.Text = Math.Round((Convert.ToInt32(j0X8EmAgy7M.Text) * WinSal.Classes.Globals.GetParametriCalcul().ProcentSanatate)).ToString();
         }
 
         private void btnAddB1_Click(object sender, EventArgs e)

@@ -337,7 +337,7 @@ namespace WinSal.Controls.d_112.v2_13
 
         #region ***       Verificari       ***
 
-        private void UC_112_Anexa1_1_Angajator_2_13_ShowMessageError(Control control, string text)
+        private void ManageError(Control control, string text)
         {
             // The message is attached to the control, focus moves to it, and a tag is set on the
             // error provider for other code to read.

@@ -390,7 +390,7 @@ namespace WinSal.Controls.d_112.v2_14
                 // such as "1500.50" fails here. The key handlers only let digits through typed
                 // keys; pasted text is not filtered. Example: base 1000 at a rate of 0.005 gives
                 // Math.Round(5.000) = 5.
-                contributieSomaj = Math.Round(Convert.ToInt32(txtBazaSomaj.Text) * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentSomaj);
+                contributieSomaj = Math.Round(Convert.ToInt32(txtBazaSomaj.Text) * WinSal.Classes.Globals.GetParametriCalcul().ProcentSomaj);
             }
             txtContributieSomaj.Text = contributieSomaj.ToString();
         }
@@ -403,13 +403,13 @@ namespace WinSal.Controls.d_112.v2_14
             // Unlike the unemployment handler, there is no empty-text guard here. Clearing the box
             // leaves "" in txtBazaSanatate and Convert.ToInt32 throws. Math.Round on a decimal
             // uses banker's rounding: 2.5 becomes 2 and 3.5 becomes 4.
-            txtContributieSanatate.Text = Math.Round(Convert.ToInt32(txtBazaSanatate.Text) * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentSanatate).ToString();
+            txtContributieSanatate.Text = Math.Round(Convert.ToInt32(txtBazaSanatate.Text) * WinSal.Classes.Globals.GetParametriCalcul().ProcentSanatate).ToString();
         }
 
         private void BazaSanatate_KeyUp(object sender, KeyEventArgs e)
         {
             txtBazaCalcul.Text = txtBazaSanatate.Text;
-            txtContributieSanatate.Text = Math.Round(Convert.ToInt32(txtBazaSanatate.Text) * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentSanatate).ToString();
+            txtContributieSanatate.Text = Math.Round(Convert.ToInt32(txtBazaSanatate.Text) * WinSal.Classes.Globals.GetParametriCalcul().ProcentSanatate).ToString();
         }
 
         private void AddB1_Click(object sender, EventArgs e)

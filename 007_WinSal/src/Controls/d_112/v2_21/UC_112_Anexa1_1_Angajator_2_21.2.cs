@@ -288,14 +288,14 @@ namespace WinSal.Controls.d_112.v2_21
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void SetEroare(Control control, string mesaj)
+        private void SetError(Control control, string mesaj)
         {
-            errorProvider1.SetError(control, mesaj);
+            errorProvider.SetError(control, mesaj);
             // Focus goes to the failing field so the user lands on the error.
             control.Focus();
             // The tag records that at least one error was set; it is a string, so callers have to
             // compare it with "true" as text.
-            errorProvider1.Tag = "true";
+            errorProvider.Tag = "true";
         }
 
         /// <summary>

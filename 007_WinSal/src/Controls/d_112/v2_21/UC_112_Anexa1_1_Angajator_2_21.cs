@@ -287,7 +287,7 @@ namespace WinSal.Controls.d_112.v2_21
         private SalButton btnModificaAnexa1_6;
         private SalButton salButton2;
         private DataGridView dtSediiSec;
-        private ErrorProvider errorProvider1;
+        private ErrorProvider errorProvider;
         private SalGroupBox salGroupBox6;
         private TextBox textBox1;
         private Label label103;

@@ -279,7 +279,7 @@ namespace WinSal.Controls.d_112.v2_25
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private void SetValidationError(Control control, string mesaj)
+        private void SetFieldError(Control control, string mesaj)
         {
             // The message is also kept in the provider's Tag so other code can read the last
             // error, and focus moves to the offending control.

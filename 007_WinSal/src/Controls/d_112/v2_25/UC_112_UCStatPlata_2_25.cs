@@ -1,6 +1,5 @@
 namespace WinSal.Controls.d_112.v2_25
 {
-    using EnU2sXGfHEGr2kZWjnZ;
     using System;
     using System.Collections.Generic;
     using System.ComponentModel;
@@ -146,9 +145,9 @@ namespace WinSal.Controls.d_112.v2_25
                     // Types 4, 5 and 8 get an error when the period year is before the threshold
                     // year, or is that year with a month of 9 or less. From month 10 of that year
                     // onward they are accepted.
-                    if ((LbHPntGiC8mQFghafoS.rZWQp1s5YXL().LunaAn.Year != 0x7e1) || (LbHPntGiC8mQFghafoS.rZWQp1s5YXL().LunaAn.Month <= 9))
+                    if ((WinSal.Classes.Globals.GetStatPersonal().LunaAn.Year != 0x7e1) || (WinSal.Classes.Globals.GetStatPersonal().LunaAn.Month <= 9))
                     {
-                        if (LbHPntGiC8mQFghafoS.rZWQp1s5YXL().LunaAn.Year <= 0x7e1)
+                        if (WinSal.Classes.Globals.GetStatPersonal().LunaAn.Year <= 0x7e1)
                         {
                             this.SetError(this.ddlTipRectificare, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(0x48072));
                             flag = false;

@@ -198,7 +198,7 @@ namespace WinSal.Controls.d_112.v2_30
             // controls' contents are dropped even if the user typed into them. Both branches must
             // list the same shared fields, or the shared fields would differ between the two
             // paths.
-            if ((int)EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.hpDQpqf0kWq() > 149)
+            if ((int)WinSal.Classes.Globals.GetUIVersion() > 149)
             {
                 declaratie.angajator.angajatorC2 = new WinSal.Classes.Core.d_112.v2_30.AngajatorC2Type
                     {
@@ -281,7 +281,7 @@ namespace WinSal.Controls.d_112.v2_30
             // just assigned. It must stay after the assignment, or the fields would be written
             // onto an object that is then replaced. Periods before the cutoff month leave these
             // four fields unset.
-            if (EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.rZWQp1s5YXL().LunaAn >= new System.DateTime(2022, 6, 1))
+            if (WinSal.Classes.Globals.GetStatPersonal().LunaAn >= new System.DateTime(2022, 6, 1))
             {
                 declaratie.angajator.angajatorC2.C2_41a = this.GetNumericValue(this.nMw8S8kqB25);
                 declaratie.angajator.angajatorC2.C2_42a = this.GetNumericValue(this.WYf8SAb1bhi);

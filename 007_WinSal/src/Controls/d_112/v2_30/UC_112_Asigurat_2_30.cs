@@ -50,7 +50,7 @@ namespace WinSal.Controls.d_112.v2_30
         /// the key code or modifiers on its own.
         /// </summary>
         private Boolean keyValidate;
-        private AsiguratType asigTemp;
+        private AsiguratType asigurat;
         /// <summary>
         /// Starts true; nothing in view changes or reads it.
         /// </summary>

@@ -1,5 +1,4 @@
 using System;
-using WinSal.Classes.Core.d_205.Common;
 using WinSal.Classes.Core;
 using WinSal.Classes.Core.d_205.v2_20;
 

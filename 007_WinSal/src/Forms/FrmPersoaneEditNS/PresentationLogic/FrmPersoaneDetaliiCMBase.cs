@@ -1,7 +1,5 @@
 using Dorledor.ORM;
 using WinSal.Classes;
-using Dorledor.ORM.EF;
-using WinSal.Classes.Students;
 
 namespace WinSal.Forms.FrmPersoaneEditNS.PresentationLogic
 {

@@ -1,13 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using WinSal.Classes.Core.UI.HJ;
 using EduSal.DataAccessLayer;
 using WinSal.Classes.Core.PresentationModel;
 using WinSal.Classes.Core.PresentationModel.Models;
-using WinSal.Classes.Core.PresentationModel.Queries;
-using WinSal.Classes.Core.Forms.Selectors.List;
-using EduSal.DataAccessLayer.Consts;
 using SelneRia;
 
 namespace WinSal.Forms.HJ.PresentationLogic

@@ -4,10 +4,8 @@ using System.Linq;
 using WinSal.Classes.Core.PresentationModel;
 using WinSal.Classes.Core.PresentationModel.Models;
 using EduSal.DataAccessLayer;
-using Edusal.BusinessLogic;
 using System.Windows.Forms;
 using WinSal.Classes.Core;
-using WinSal.Forms.HJ.BusinessLogic;
 
 namespace WinSal.Forms.HJ.PresentationLogic
 {

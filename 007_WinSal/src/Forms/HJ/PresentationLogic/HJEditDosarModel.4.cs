@@ -3,18 +3,11 @@ using System.Collections.Generic;
 using BrameTec.Utilities;
 using WinSal.Classes.Core.PresentationModel;
 using WinSal.Classes.Core.PresentationModel.Models;
-using WinSal.Classes.Core.SimplePresentationModel;
 using BrameTec.DataAccessLayer;
 using System.Linq;
 using BrameTec.BusinessLogic;
-using WinSal.Classes.Core.Attachments.Hybrid;
-using WinSal.Forms.PresentationLogic.Print;
 using Ro.Brametec.BusinessLogic.HJ.Print;
 using Itenso.TimePeriod;
-using EduPayOUG48.DataAccessLayer;
-using WinSal.Classes.Core.HJ.Fisiere;
-using WinSal.Classes.Core.PresentationModel.Models.Hybrid;
-using WinSal.Classes.Core.JsonSerialization;
 using WinSal.Classes.Core;
 using WinSalUtilities;
 

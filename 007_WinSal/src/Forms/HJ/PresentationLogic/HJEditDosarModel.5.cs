@@ -8,18 +8,11 @@ using EduSal.DataAccessLayer;
 using EduSal.DataAccessLayer.HJ;
 using WinSal.Classes.Core.PresentationModel.Models;
 using WinSal.Classes.Utils;
-using EduSAL.ReportsGenerationLogic;
-using EduSal.BusinessLogicLayer.AdevarValidareModels;
-using EduSal.BusinessLogicLayer;
-using EduSal.BusinessLogicLayer.Hibernate;
 using EdusalSigningLibrary;
 using System.Management;
 using System.ServiceProcess;
 using WinSal.Forms.HJ.UILogic;
-using WinSal.Classes.SessionManagement;
-using WinSal.Classes.UserManagement;
 using Org.BouncyCastle.Security;
-using WinSal.Classes.Core.DataAccessLayer;
 
 namespace WinSal.Forms.HJ.PresentationLogic
 {

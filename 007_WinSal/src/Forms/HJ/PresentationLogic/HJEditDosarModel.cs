@@ -5,10 +5,7 @@ using EduSal.DataAccessLayer;
 using System.Linq;
 using OnBarcode.Barcode;
 using WinSal.Classes.Core.PresentationModel;
-using WinSal.Classes.Core.PresentationModel.Forms;
 using EduSal.DataAccessLayer.HJ;
-using WinSal.Classes.Core.ReportsBase;
-using WinSAL.Forms.HJ.Reports;
 using WinSal.Forms.HJ.Reports;
 using Compute;
 

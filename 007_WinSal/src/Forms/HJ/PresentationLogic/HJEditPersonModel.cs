@@ -6,8 +6,6 @@ using WinSal.Classes.Core.PresentationModel.Models;
 using WinSal.Classes.Core.PresentationModel;
 using WinSal.Classes.Utils;
 using WinSal.Classes.Core.DataAccess;
-using EduPayOUG48.PresentationLogic.HJ;
-using EduPayOUG48.PresentationLogic.FP;
 using EduPay.OUG48.FT;
 
 namespace WinSal.Forms.HJ.PresentationLogic

@@ -8,9 +8,6 @@ using WinSal.Classes.Core.PresentationModel;
 using WinSal.Classes.Core.PresentationModel.Models;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.Utils;
-using WinSal.Classes.Utils.Base;
-using WinSal.Classes.Utils.DbExpressions;
-using WinSal.Classes.Utils.RowFilter;
 
 namespace WinSal.Forms.HJ.PresentationLogic
 {
@@ -46,6 +43,14 @@ namespace WinSal.Forms.HJ.PresentationLogic
         
         private Dictionary<int, NomCategorieAngajareRow> categorieAngajari
             = new Dictionary<int, NomCategorieAngajareRow>();
+
+        /// <summary>
+        /// For the staff statement of the working month.
+        /// </summary>
+        public SelectHJPersonModel(bool fromHistory, Guid? alreadySelectedPersonGuid)
+            : this(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, fromHistory, alreadySelectedPersonGuid)
+        {
+        }
 
         public SelectHJPersonModel(int idStatPersonal, bool fromHistory, Guid? alreadySelectedPersonGuid)
         {

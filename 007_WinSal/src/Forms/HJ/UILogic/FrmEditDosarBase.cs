@@ -9,7 +9,7 @@ namespace WinSal.Forms.HJ.UILogic
     /// Non-generic base that closes the generic form over HJEditDosarModel, so the designer can
     /// open subclasses of it.
     /// </summary>
-    public class FrmEditDosarBase : BrameTecPMSaveEnabledForm<HJEditDosarModel>
+    public class FrmEditDosarBase : EduSalPMSaveEnabledForm<HJEditDosarModel>
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public FrmEditDosarBase()

@@ -7,7 +7,6 @@ namespace WinSal.Forms.HJ.UILogic
     using System.Windows.Forms;
     using System.Linq.Expressions;
     using WinSal.Classes;
-    using WinSal.Classes.Core.Providers;
     using WinSal.Classes.Core.PresentationModel.Views;
     using WinSal.Controls;
     using WinSal.Controls.WindowsControls;
@@ -51,11 +50,11 @@ namespace WinSal.Forms.HJ.UILogic
             base.OnBindToModel();
             // The calendar starts with a null Value, so the month stays empty until the model
             // supplies one.
-            this.AddBinding<EditHJPerioadaSiSumaModel>(this.lblLuna, this.ucCalendar, p => p.Luna);
-            this.AddBinding<EditHJPerioadaSiSumaModel>(this.lblVenitBrutInitial, this.txtVenitBrutInitial, p => p.VenitBrutInitial);
-            this.AddBinding<EditHJPerioadaSiSumaModel>(this.lblVenitBrutRecalculat, this.txtVenitBrutRecalculat, p => p.VenitBrutRecalculat);
-            this.AddBinding<EditHJPerioadaSiSumaModel>(this.lblTitluExecutoriu, this.txtTitluExecutoriu, p => p.TitluExecutoriu);
-            this.AddBinding<EditHJPerioadaSiSumaModel>(this.lblProcentIndexare, this.txtProcentIndexare, p => p.ProcentIndexare);
+            this.AddBinding(this.lblLuna, this.ucCalendar, p => p.Luna);
+            this.AddBinding(this.lblVenitBrutInitial, this.txtVenitBrutInitial, p => p.VenitBrutInitial);
+            this.AddBinding(this.lblVenitBrutRecalculat, this.txtVenitBrutRecalculat, p => p.VenitBrutRecalculat);
+            this.AddBinding(this.lblTitluExecutoriu, this.txtTitluExecutoriu, p => p.TitluExecutoriu);
+            this.AddBinding(this.lblProcentIndexare, this.txtProcentIndexare, p => p.ProcentIndexare);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

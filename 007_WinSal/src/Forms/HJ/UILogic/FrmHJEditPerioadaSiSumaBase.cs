@@ -9,7 +9,7 @@ namespace WinSal.Forms.HJ.UILogic
     /// Non-generic intermediate class closing the generic base over EditHJPerioadaSiSumaModel,
     /// which lets the designer load the derived form.
     /// </summary>
-    public class FrmHJEditPerioadaSiSumaBase : BrameTecPMSaveEnabledForm<EditHJPerioadaSiSumaModel>
+    public class FrmHJEditPerioadaSiSumaBase : EduSalPMSaveEnabledForm<EditHJPerioadaSiSumaModel>
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public FrmHJEditPerioadaSiSumaBase()

@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using WinSal.Classes.Core.PresentationModel.Views;
 using WinSal.Classes.Utils;
 using WinSal.Controls;
-using WinSal.Data.DataBaseClasses;
-using WinSal.Forms.Common.Backup.DownloadBackupFile;
 using WinSal.Forms.HJ.CustomControls;
 using WinSal.Forms.HJ.PresentationLogic;
 using WinSal.Forms.HJ.Reports;

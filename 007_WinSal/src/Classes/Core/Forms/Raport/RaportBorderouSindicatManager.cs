@@ -56,7 +56,7 @@ namespace WinSal.Classes.Core.Forms.Raport
 
             this.nomenclatorListForTipSindicat = new FormFieldNomenclaturesManager().Search(1, null, null, null);
             this.nomenclatorListForTipFormular = new FormFieldNomenclaturesManager().Search(6, null, null, null);
-            this.personalList = (new PersoaneManager()).SearchPersoane(StatPlataCurenta.IdStatPersonal, null, null, null, null, PersoaneSchema.LoadType.Partial, null);
+            this.personalList = (new PersoaneManager()).SearchPersoane(Globals.GetStatPersonal().IdStatPersonal, null, null, null, null, PersoaneSchema.LoadType.Partial, null);
             this.valoriRealizateList = (new WinSal.Classes.Core.StatPlata.ValorRealizate.ValoriRealizateManager()).SearchWithNoJoinAndContributii(null, idStatPlata, null, 0, 0);
             this.statPlataContributiiList = new WinSal.Classes.Core.StatPlata.ValorRealizate.StatPlataContributiiManager().Search(null, idStatPlata);
         }
@@ -103,9 +103,9 @@ namespace WinSal.Classes.Core.Forms.Raport
             //Daca raportul este pentru luna curenta incarca deducerea sindicala pentru impozit
             if (tipFormular.HasValue)
             {
-                if (tipFormular.Value.Month == StatPlataCurenta.LunaAn.Month)
+                if (tipFormular.Value.Month == Globals.GetStatPersonal().LunaAn.Month)
                 {
-                    if (tipFormular.Value.Year == StatPlataCurenta.LunaAn.Year)
+                    if (tipFormular.Value.Year == Globals.GetStatPersonal().LunaAn.Year)
                     {
                         foreach (var perProp in valoriRealizateList)
                         {
@@ -234,7 +234,7 @@ namespace WinSal.Classes.Core.Forms.Raport
 
                     if (ufRow.FormId == 10)
                     {
-                        var dedImpozit = ParseUserFormDataUltForRaport(ufRow, StatPlataCurenta.LunaAn, rowSindicat);
+                        var dedImpozit = ParseUserFormDataUltForRaport(ufRow, Globals.GetStatPersonal().LunaAn, rowSindicat);
                         rowSindicat["FontFinantare"] = "Automat";
                         if(ufRow.ReadOnly)
                         {

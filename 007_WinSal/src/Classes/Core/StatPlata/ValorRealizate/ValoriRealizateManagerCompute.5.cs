@@ -108,11 +108,11 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
 
             // The three checks run in order, so the last matching one wins: up to 193 gives 200,
             // above 193 gives 300, and from 219 on it returns to 200.
-            if (HJ_UIT_StateA_Personal.Config.CurrentConfig.GetLuna() <= 193)
+            if ((int)Globals.GetUIVersion() <= 193)
                 deducerePersoanaHandicap = 200;
-            if (HJ_UIT_StateA_Personal.Config.CurrentConfig.GetLuna() > 193)
+            if ((int)Globals.GetUIVersion() > 193)
                 deducerePersoanaHandicap = 300;
-            if (HJ_UIT_StateA_Personal.Config.CurrentConfig.GetLuna() >= 219)
+            if ((int)Globals.GetUIVersion() >= 219)
                 deducerePersoanaHandicap = 200;                
 
             // All four Deducere200 fields are set only for a basic job with NormaDeBaza exactly 1
@@ -126,9 +126,9 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
                         // is compared with the ceiling, and the ceiling itself moves from 4300 to
                         // 4600 at that same point.
                         decimal? salariuJustific = salariu;
-                        if (HJ_UIT_StateA_Personal.Config.CurrentConfig.GetLuna() >= 219)
+                        if ((int)Globals.GetUIVersion() >= 219)
                             salariuJustific -= incadrare.IndemnizatieHranaRealizat;
-                        if (salariuJustific < (HJ_UIT_StateA_Personal.Config.CurrentConfig.GetLuna() < 219 ? 4300 : 4600))
+                        if (salariuJustific < ((int)Globals.GetUIVersion() < 219 ? 4300 : 4600))
                         {
                             // The same prorated amount goes into CAM, pension and health, and into
                             // tax only when CalculeazaDeducere is true. Example: a value of 300

@@ -36,7 +36,7 @@ namespace WinSal.Classes.Core._112.Anexe
         {
             get
             {
-                return Templates.Anexa_112_;
+                return Templates112_2_10.Anexa_1_2;
             }
         }
 

@@ -24,7 +24,7 @@ namespace WinSal.Classes.Core._112.Anexe
 
         public string XsltTemplate
         {
-            get { return Templates.Anexa_4_5_xslt; }
+            get { return Templates112_2_10.Anexa_4_5; }
         }
 
         public string Xml

@@ -1,4 +1,3 @@
-using WinSal.Classes.Resources;
 using WinSal.Classes.Utils;
 using WinSal.Resources;
 
@@ -30,7 +29,7 @@ namespace WinSal.Classes.Core.d_112.Anexe
 
         public string XsltTemplate
         {
-            get { return Anexy_112_v1_06.Anexa_1_1; }
+            get { return Templates112_1_06.Anexa_1_1; }
         }
     }
 }

@@ -1,4 +1,3 @@
-using WinSal.Classes.Resources;
 using WinSal.Classes.Utils;
 using WinSal.Resources;
 
@@ -27,7 +26,7 @@ namespace WinSal.Classes.Core.d_112.Anexe
         public string XsltTemplate
         {
             // Reads the 1_18 template set, not the 1_06 one.
-            get { return Anexy_112_v1_18.Anexa_1_1; }
+            get { return Templates112_1_18.Anexa_1_1; }
         }
     }
 }

@@ -41,7 +41,7 @@ namespace WinSal.Classes.Core.d_112.Anexe
         public string XsltTemplate {
             [MethodImpl(MethodImplOptions.NoInlining)]
             get {
-                return Properties.Resources.Anexa_1_1;
+                return WinSal.Resources.Templates112_2_08.Anexa_1_1;
             }
         }
     }

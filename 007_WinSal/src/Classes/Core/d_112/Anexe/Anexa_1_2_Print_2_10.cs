@@ -1,6 +1,6 @@
 using System;
 using EduSAL;
-using WinSal.Classes.Business;
+using WinSal.Resources;
 using WinSal.Classes.Utils;
 
 namespace WinSal.Classes.Core.d_112.Anexe
@@ -30,7 +30,7 @@ namespace WinSal.Classes.Core.d_112.Anexe
 
         public string XsltTemplate
         {
-            get { return XsltTemplates.Anexa_1_2; }
+            get { return Templates112_2_10.Anexa_1_2; }
         }
 
         public string Xml

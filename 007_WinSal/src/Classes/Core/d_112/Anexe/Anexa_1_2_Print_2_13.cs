@@ -22,7 +22,7 @@ namespace WinSal.Classes.Core.d_112.Anexe
 
         public string ReportTitle => "Anexa I.2 Amortizarea imobilizarilor";
 
-        public string XsltTemplate => Localizare.XsltTemplates.Anexa_1_2;
+        public string XsltTemplate => WinSal.Resources.Templates112_2_10.Anexa_1_2;
 
         public string Xml
         {

@@ -10,7 +10,7 @@ namespace WinSal.Classes.Core.d_112.v1_18 {
         private static void FillSectionC1(WinSal.Classes.Core.d_112.v1_18.DataMapper.TotaluriAsigurat_1_18 totals, declaratieUnica_1_18 declaration, decimal rate1, decimal rate2, decimal rate3, decimal c1_11, decimal c1_12, decimal c1_13, decimal c1_21, decimal c1_22, decimal c1_23, decimal c1_31, decimal c1_32, decimal c1_33, decimal c1_41, decimal c1_42, decimal c1_43, int count1, int count2, int count3, out decimal totalT1, out decimal totalT) {
             decimal deductedA20 = 0M;
             decimal adjustedA13 = 0M;
-            if ((int)EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.hpDQpqf0kWq() >= 85) {
+            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 85) {
                 foreach (AsiguratType asiguratType in declaration.asigurat) {
                     // int.Parse throws on a non-numeric id, which aborts the whole fill instead of
                     // skipping the person.
@@ -34,7 +34,7 @@ namespace WinSal.Classes.Core.d_112.v1_18 {
                     // used for contributions below. For example, a minimum wage of 3000, a8 of 10
                     // and 20 working days give 1500. A working-day count of zero throws
                     // DivideByZeroException.
-                    decimal minimumForDays = Math.Round(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().SalariulMinimPeEconomie * a8 / (decimal)EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ().NrZileLucratoare);
+                    decimal minimumForDays = Math.Round(WinSal.Classes.Globals.GetParametriCalcul().SalariulMinimPeEconomie * a8 / (decimal)WinSal.Classes.Globals.GetStatPlata().NrZileLucratoare);
                     // A person counts as excluded when their id is absent from the map or is
                     // mapped to a value above 1.
                     bool excluded = !mTUQVE67U6R.ContainsKey(idAsig) || mTUQVE67U6R[int.Parse(asiguratType.idAsig)] > 1;
@@ -65,18 +65,18 @@ namespace WinSal.Classes.Core.d_112.v1_18 {
             declaration.angajator.angajatorC1.C1_T = _decimalManager.DecimalToString10(new decimal?(totalT));
             // The cap is 5 × the average wage × count1. With count1 = 0 the cap is zero, so any
             // positive base yields zero, while a negative base passes through unchanged.
-            decimal cap1 = 5M * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().SalariulMediuPeEconomie * (decimal)count1;
+            decimal cap1 = 5M * WinSal.Classes.Globals.GetParametriCalcul().SalariulMediuPeEconomie * (decimal)count1;
             // For example, c1_11 = 10000, c1_12 = 500, c1_13 = 200, deductedA20 = 300 and
             // adjustedA13 = 1000 give a base of 11000. That base is then compared with cap1.
             decimal base1 = c1_11 + c1_12 - c1_13 - deductedA20 + adjustedA13;
             decimal capped1 = Math.Min(cap1, base1) * rate1;
             // AwayFromZero rounds 12.5 to 13 and -12.5 to -13.
             decimal amount1 = Math.Round(capped1, MidpointRounding.AwayFromZero);
-            decimal cap2 = 5M * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().SalariulMediuPeEconomie * (decimal)count2;
+            decimal cap2 = 5M * WinSal.Classes.Globals.GetParametriCalcul().SalariulMediuPeEconomie * (decimal)count2;
             decimal base2 = c1_21 + c1_22 - c1_23;
             decimal capped2 = Math.Min(cap2, base2) * rate2;
             decimal amount2 = Math.Round(capped2, MidpointRounding.AwayFromZero);
-            decimal cap3 = 5M * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().SalariulMediuPeEconomie * (decimal)count3;
+            decimal cap3 = 5M * WinSal.Classes.Globals.GetParametriCalcul().SalariulMediuPeEconomie * (decimal)count3;
             decimal base3 = c1_31 + c1_32 - c1_33;
             decimal capped3 = Math.Min(cap3, base3) * rate3;
             decimal amount3 = Math.Round(capped3, MidpointRounding.AwayFromZero);
@@ -177,7 +177,7 @@ namespace WinSal.Classes.Core.d_112.v1_18 {
                 // DecimalParseExact calls used for the other fields.
                 decimal a8 = decimal.Parse(item.A.A_8);
                 decimal a13 = decimal.Parse(item.A.A_13);
-                decimal minimumForDays = Math.Round(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().SalariulMinimPeEconomie * a8 / (decimal)EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ().NrZileLucratoare);
+                decimal minimumForDays = Math.Round(WinSal.Classes.Globals.GetParametriCalcul().SalariulMinimPeEconomie * a8 / (decimal)WinSal.Classes.Globals.GetStatPlata().NrZileLucratoare);
                 AsiguratAType sectionA = item.A;
                 pensionCount += _decimalManager.DecimalParseExact(sectionA.A_14) > 0M ? 1 : 0;
                 totalA20 += _decimalManager.DecimalParseExact(sectionA.A_20);
@@ -194,7 +194,7 @@ namespace WinSal.Classes.Core.d_112.v1_18 {
                 totals.Somaj += item.Asigurat.asigSO == "da" && (sectionA.A_1 == "da" || sectionA.A_1 == "Șomer") ? _decimalManager.DecimalParseExact(sectionA.A_10) : 0M;
                 totalA9 += item.Asigurat.asigSO == "da" && (sectionA.A_1 == "da" || sectionA.A_1 == "Șomer") ? _decimalManager.DecimalParseExact(sectionA.A_9) : 0M;
 
-                if ((int)EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.hpDQpqf0kWq() >= 85) {
+                if ((int)WinSal.Classes.Globals.GetUIVersion() >= 85) {
                     bool excluded = !mTUQVE67U6R.ContainsKey(int.Parse(item.Asigurat.idAsig)) || mTUQVE67U6R[int.Parse(item.Asigurat.idAsig)] > 1;
                     // The pro-rated minimum replaces A_11 only when the person is not excluded and
                     // has days in A_8. Types outside the listed set add nothing.
@@ -310,7 +310,7 @@ namespace WinSal.Classes.Core.d_112.v1_18 {
             decimal b4_2 = _decimalManager.DecimalParseExact(asiguratB4Type.B4_2);
             // The result is rounded per item with default half-to-even rounding. For example, a
             // salary of 3000 over 20 working days with b4_2 of 5 gives 750.
-            totalMinimum += Math.Round(salary / (decimal)EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ().NrZileLucratoare * b4_2);
+            totalMinimum += Math.Round(salary / (decimal)WinSal.Classes.Globals.GetStatPlata().NrZileLucratoare * b4_2);
         }
     }
 }

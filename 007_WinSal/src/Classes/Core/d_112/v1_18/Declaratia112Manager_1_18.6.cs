@@ -47,7 +47,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
             // rounded half away from zero. Example: 10 days, wage 5000 and a divisor of 21 give 10
             // × 0.35 × 5000 / 21 = 833.33, stored as 833. The cast throws if TotalZileFNUASS is
             // null.
-            var bazaFNUASS = Math.Round((decimal)totalZileFNUASS * 0.35m * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().SalariulMediuPeEconomie / qZhQVleYLP3, MidpointRounding.AwayFromZero);
+            var bazaFNUASS = Math.Round((decimal)totalZileFNUASS * 0.35m * WinSal.Classes.Globals.GetParametriCalcul().SalariulMediuPeEconomie / qZhQVleYLP3, MidpointRounding.AwayFromZero);
             item.B3_7 = _decimalManager.DecimalToString10(bazaFNUASS);
 
             item.B3_8 = _decimalManager.DecimalToString10((decimal?)(persoana.ZileFAAMBP + persoana.ZileFdSalFAMBP));
@@ -107,7 +107,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
                     // The contribution is recomputed from this row's base alone and overwrites the
                     // previous value, so when several rows match, B4_4 holds only the last one's
                     // contribution, while B4_2 and B4_3 accumulate across all matching rows.
-                    B4_4_CASIndemnizatieFNUASS = B4_3_TotalBaza_B1_10 * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentSomaj;
+                    B4_4_CASIndemnizatieFNUASS = B4_3_TotalBaza_B1_10 * WinSal.Classes.Globals.GetParametriCalcul().ProcentSomaj;
                     // A positive contribution below one is raised to one before rounding, so any
                     // nonzero base yields at least 1; zero or negative values pass through
                     // unchanged. Example: 0.4 becomes 1, while 2.5 rounds to 3.
@@ -135,7 +135,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
             item.B4_4 = _decimalManager.DecimalToString10(B4_4_CASIndemnizatieFNUASS);
             item.B4_5 = _decimalManager.DecimalToString10(B4_5_IndemnizatieIncapBoalSiAX);
 
-            decimal B4_6 = B4_5_IndemnizatieIncapBoalSiAX * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentSanatate;
+            decimal B4_6 = B4_5_IndemnizatieIncapBoalSiAX * WinSal.Classes.Globals.GetParametriCalcul().ProcentSanatate;
             // The same minimum-of-one rule as B4_4 applies to the health contribution.
             if ((B4_6 > 0 && B4_6 < 1) == true)
                 B4_6 = 1;
@@ -147,7 +147,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
             B4_7_CuiStagiulDeCotizare = B4_5_IndemnizatieIncapBoalSiAX + B4_7_CuiStagiulDeCotizare;
             item.B4_7 = _decimalManager.DecimalToString10(B4_7_CuiStagiulDeCotizare);
 
-            B4_8_CASStagiulDeCotizare = B4_7_CuiStagiulDeCotizare * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentCAS;
+            B4_8_CASStagiulDeCotizare = B4_7_CuiStagiulDeCotizare * WinSal.Classes.Globals.GetParametriCalcul().ProcentCAS;
             if ((B4_8_CASStagiulDeCotizare < 1 && B4_8_CASStagiulDeCotizare > 0) == true)
                 B4_8_CASStagiulDeCotizare = 1;
             item.B4_8 = _decimalManager.DecimalToString10(Math.Round(B4_8_CASStagiulDeCotizare, MidpointRounding.AwayFromZero));

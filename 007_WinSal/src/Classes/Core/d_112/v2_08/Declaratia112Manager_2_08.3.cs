@@ -19,7 +19,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
             decimal ajustare1, ajustare2, ajustare3, ajustare4;
             // The per-employee adjustment runs only when this value is at least 85. Otherwise both
             // totals stay zero and have no net effect in the first relief line below.
-            if ((int)EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.hpDQpqf0kWq() >= 85)
+            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 85)
             {
                 foreach (AsiguratType asigurat in _D112.asigurat)
                 {
@@ -43,7 +43,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
                     // The minimum base is the minimum wage prorated by days worked, rounded to
                     // whole units with banker's rounding (the Math.Round default). For example,
                     // 3000 * 10 / 20 gives 1500.
-                    decimal bazaMinima = Math.Round(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().SalariulMinimPeEconomie * zileA8 / EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ().NrZileLucratoare);
+                    decimal bazaMinima = Math.Round(WinSal.Classes.Globals.GetParametriCalcul().SalariulMinimPeEconomie * zileA8 / WinSal.Classes.Globals.GetStatPlata().NrZileLucratoare);
                     // An employee with no entry in bCvY5E2Glhw is treated the same as one whose
                     // entry is greater than 1, so only an entry of 1 or less allows the minimum
                     // base to be applied.
@@ -84,7 +84,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
             // Each cap is five times the average wage per insured person in its group. If the
             // group count is zero, the cap is zero, so that group's relief can be no more than
             // zero.
-            decimal plafon1 = 5 * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().SalariulMediuPeEconomie * nrAsigurati1;
+            decimal plafon1 = 5 * WinSal.Classes.Globals.GetParametriCalcul().SalariulMediuPeEconomie * nrAsigurati1;
             // The shortfall against the minimum base is added to row 1 by removing the raw total
             // and adding back the adjusted one. For example, raw 1200 and adjusted 1500 add 300.
             ajustare1 = c1_11 + c1_12 - c1_13 - totalA13 + totalA13Ajustat;
@@ -95,12 +95,12 @@ namespace WinSal.Classes.Core.d_112.v2_08
             // rounded values and may differ from rounding the overall sum.
             ajustare1 = Math.Round(ajustare1, MidpointRounding.AwayFromZero);
 
-            decimal plafon2 = 5 * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().SalariulMediuPeEconomie * nrAsigurati2;
+            decimal plafon2 = 5 * WinSal.Classes.Globals.GetParametriCalcul().SalariulMediuPeEconomie * nrAsigurati2;
             ajustare2 = c1_21 + c1_22 - c1_23;
             ajustare2 = Math.Min(plafon2, ajustare2) * rata2;
             ajustare2 = Math.Round(ajustare2, MidpointRounding.AwayFromZero);
 
-            decimal plafon3 = 5 * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().SalariulMediuPeEconomie * nrAsigurati3;
+            decimal plafon3 = 5 * WinSal.Classes.Globals.GetParametriCalcul().SalariulMediuPeEconomie * nrAsigurati3;
             ajustare3 = c1_31 + c1_32 - c1_33;
             ajustare3 = Math.Min(plafon3, ajustare3) * rata3;
             ajustare3 = Math.Round(ajustare3, MidpointRounding.AwayFromZero);
@@ -239,7 +239,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
                 decimal.Parse(angajatorSAL.A.A_13);
                 // This uses the same prorated minimum base as FillAngajatorC1, rounded with the
                 // default banker's rounding.
-                decimal dVcmStage = Math.Round(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().SalariulMinimPeEconomie * zileA8 / EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ().NrZileLucratoare);
+                decimal dVcmStage = Math.Round(WinSal.Classes.Globals.GetParametriCalcul().SalariulMinimPeEconomie * zileA8 / WinSal.Classes.Globals.GetStatPlata().NrZileLucratoare);
 
                 AsiguratAType tA = angajatorSAL.A;
                 nrAsiguratiCas = nrAsiguratiCas + (_DecimalManager.DecimalParseExact(tA.A_14) > 0 ? 1 : 0);
@@ -254,7 +254,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
                 // Above the same threshold of 85, the base added to ADatorat13 is raised to the
                 // prorated minimum under the same rules as in FillAngajatorC1. Below it, records
                 // of one code add nothing.
-                if ((int)EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.hpDQpqf0kWq() >= 85)
+                if ((int)WinSal.Classes.Globals.GetUIVersion() >= 85)
                 {
                     bool esteCmStatutDPind = tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432736);
                     // A missing entry counts as after the period, so no minimum is applied for

@@ -37,8 +37,8 @@ namespace WinSal.Classes.Core.d_112.v2_08
             // The year and month come from the same source the declaration uses, so the
             // working-day count matches the period being declared; it is computed once, when the
             // type is first used.
-            int year = EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.rZWQp1s5YXL().LunaAn.Year;
-            int month = EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.rZWQp1s5YXL().LunaAn.Month;
+            int year = WinSal.Classes.Globals.GetStatPersonal().LunaAn.Year;
+            int month = WinSal.Classes.Globals.GetStatPersonal().LunaAn.Month;
             List<NomCalendarZileLibereRow> zileLibere =
                 new NomCalendarZileLibereManager().Search(year, month);
             List<int> lucrate = ZileLucrateManager.GetZileLucratoare(year, month, null, null, zileLibere);
@@ -51,8 +51,8 @@ namespace WinSal.Classes.Core.d_112.v2_08
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void CompleteazaAsigurati(Declaratie112Edusal_2_08 declaratie112EduSAL2_08, List<StatPlataDetaliiRow> lstSalariati, List<AlteDrepturiRow> lstDrepturi, List<StatPlataDetaliiSursaFinantareRow> lstSursaFinantare, IEnumerable<CertificateMedicaleRow> lstCertificateLuna, int zileLucratoareEngine)
         {
-            List<SumePlataPersoana> sumePlataPersoana = SumePlataService.GetSumePlataPeLuna(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.rZWQp1s5YXL().LunaAn.Year,
-                EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.rZWQp1s5YXL().LunaAn.Month);
+            List<SumePlataPersoana> sumePlataPersoana = SumePlataService.GetSumePlataPeLuna(WinSal.Classes.Globals.GetStatPersonal().LunaAn.Year,
+                WinSal.Classes.Globals.GetStatPersonal().LunaAn.Month);
 
             for (int i = 0; i < lstSalariati.Count; i++)
             {
@@ -163,7 +163,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
                     // When the medical-leave days add up to at least the month's working days,
                     // asigSO is overwritten after section B was built, so sections B1 to B4 keep
                     // the value computed before this change.
-                    if (zileCM >= EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.NrZileLucratoare)
+                    if (zileCM >= WinSal.Classes.Globals.NrZileLucratoare)
                     {
                         asigurat.asigSO = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026);
                     }
@@ -253,7 +253,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
                 // Daily base times the B4_2 days; with baza 3000, 20 working days and B4_2 of 5,
                 // this adds 750. Math.Round uses banker's rounding here, unlike the away-from-zero
                 // rounding in the B3 totals.
-                asiguratB4_7_suma += Math.Round(baza / EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ().NrZileLucratoare * fga);
+                asiguratB4_7_suma += Math.Round(baza / WinSal.Classes.Globals.GetStatPlata().NrZileLucratoare * fga);
             }
         }
 
@@ -292,7 +292,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
                 {
                     asiguratB1_15_suma += c.C_1 == Int_asigTypeCSType.Item15 || c.C_1 == Int_asigTypeCSType.Item17 ? _DecimalManager.DecimalParseExact(c.C_19) : 0;
                     // With campul5 of 2, baza 3000, osn 1 and 20 working days, this adds 300.
-                    asiguratB1_16_suma += Math.Round(((campul5 * baza) * osn) / EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ().NrZileLucratoare);
+                    asiguratB1_16_suma += Math.Round(((campul5 * baza) * osn) / WinSal.Classes.Globals.GetStatPlata().NrZileLucratoare);
                 }
                 asiguratB1_17_suma += c.C_1 == Int_asigTypeCSType.Item15 ? _DecimalManager.DecimalParseExact(c.C_19) : 0;
                 asiguratB1_18_suma += c.C_1 == Int_asigTypeCSType.Item17 ? _DecimalManager.DecimalParseExact(c.C_19) : 0;

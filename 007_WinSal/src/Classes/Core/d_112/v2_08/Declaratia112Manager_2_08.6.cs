@@ -50,7 +50,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
             // Allowance is 35% of the average economy-wide salary per unit of KYaY5l4Z97L, per
             // FNUASS day, rounded half away from zero. Example: 10 days, salary 4000, divisor 20
             // gives 10 * 0.35 * 4000 / 20 = 700. Throws if TotalZileFNUASS is null.
-            var valB36 = Math.Round(selectedRow.TotalZileFNUASS.Value * 0.35M * LbHPntGiC8mQFghafoS.n9BQpI6STQY().SalariulMediuPeEconomie / KYaY5l4Z97L, MidpointRounding.AwayFromZero);
+            var valB36 = Math.Round(selectedRow.TotalZileFNUASS.Value * 0.35M * WinSal.Classes.Globals.GetParametriCalcul().SalariulMediuPeEconomie / KYaY5l4Z97L, MidpointRounding.AwayFromZero);
             asigurat.B3_7 = _DecimalManager.DecimalToString10(valB36);
             asigurat.B3_8 = _DecimalManager.DecimalToString10(selectedRow.ZileFAAMBP + selectedRow.ZileFdSalFAMBP);
             decimal valB39 = (decimal)selectedRow.IndemnizatieFAAMBP;
@@ -91,7 +91,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
                     valB411 = _DecimalManager.DecimalParseExact(itemB1[i].B1_10);
                     valB41 += _DecimalManager.DecimalParseExact(itemB1[i].B1_9);
                     valB43 += valB411;
-                    valB44 = valB411 * LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentSomaj;
+                    valB44 = valB411 * WinSal.Classes.Globals.GetParametriCalcul().ProcentSomaj;
                     // A positive product under 1 is raised to 1 before rounding, so a tiny base
                     // never yields a zero contribution; zero stays zero. Example: base 20 at a
                     // rate of 0.005 gives 0.1, reported as 1.
@@ -114,14 +114,14 @@ namespace WinSal.Classes.Core.d_112.v2_08
             itemB4.B4_3 = _DecimalManager.DecimalToString10(valB43);
             itemB4.B4_4 = _DecimalManager.DecimalToString10(valB44);
             itemB4.B4_5 = _DecimalManager.DecimalToString10(valB412);
-            valCASSatsuBaza = valB412 * LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentSanatate;
+            valCASSatsuBaza = valB412 * WinSal.Classes.Globals.GetParametriCalcul().ProcentSanatate;
             if (valCASSatsuBaza > 0 && valCASSatsuBaza < 1)
                 valCASSatsuBaza = 1;
             itemB4.B4_6 = _DecimalManager.DecimalToString10(Math.Round(valCASSatsuBaza, MidpointRounding.AwayFromZero));
             // The CAS base adds the B3_7 allowance to the B4_5 base.
             decimal valB47 = valB412 + valB48;
             itemB4.B4_7 = _DecimalManager.DecimalToString10(valB47);
-            valcasSatsuBaza = valB47 * LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentCAS;
+            valcasSatsuBaza = valB47 * WinSal.Classes.Globals.GetParametriCalcul().ProcentCAS;
             if (valcasSatsuBaza < 1 && valcasSatsuBaza > 0)
                 valcasSatsuBaza = 1;
             itemB4.B4_8 = _DecimalManager.DecimalToString10(Math.Round(valcasSatsuBaza, MidpointRounding.AwayFromZero));

@@ -275,7 +275,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
 
                     // B4_3
                     b4_3 += b4_2x;
-                    b4_4 = b4_2x * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentSomaj;
+                    b4_4 = b4_2x * WinSal.Classes.Globals.GetParametriCalcul().ProcentSomaj;
 
                     // Any positive contribution below 1 is raised to 1 before rounding, so 0.4
                     // becomes 1. A value of 12.5 rounds away from zero to 13.
@@ -299,7 +299,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
             itemB4.B4_3 = _decimalManager.DecimalToString10(b4_3);
             itemB4.B4_5 = _decimalManager.DecimalToString10(tempb4_5);
             //B4.6
-            var tempb4_6 = tempb4_5 * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentSanatate;
+            var tempb4_6 = tempb4_5 * WinSal.Classes.Globals.GetParametriCalcul().ProcentSanatate;
             // Only the first row for this person with financing source 0 is used. The loop stops
             // there whether or not a difference is added.
             foreach (StatPlataDetaliiSursaFinantareRow row in valoriRealizate)
@@ -326,8 +326,8 @@ namespace WinSal.Classes.Core.d_112.v2_10
             var tempb4_8 = 0m;
             // The full pension rate applies to gross pay across the three working-condition
             // columns.
-            decimal tempb4_8_1 = (b2_5 + b2_6 + b2_7) * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentCAS;
-            decimal tempb4_8_2 = b4_24 * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentCAS;
+            decimal tempb4_8_1 = (b2_5 + b2_6 + b2_7) * WinSal.Classes.Globals.GetParametriCalcul().ProcentCAS;
+            decimal tempb4_8_2 = b4_24 * WinSal.Classes.Globals.GetParametriCalcul().ProcentCAS;
             // This caps the pension contribution on sick-leave allowances. The cap is 35% of the
             // average salary, prorated by sick days over working days, times the pension rate. For
             // example, 5 sick days in a 20-day month use a quarter of that base.

@@ -10,7 +10,6 @@ namespace WinSal.Classes.Core.d_112.v2_10
     using Compute.Row.StatPlata;
     using EduPayOUG48.Entities.DomainEntities;
     using EduPayOUG48.Services;
-    using EnU2sXGfHEGr2kZWjnZ;
     using WinSal.Classes.Core.d_112.v2_10.DataMapper;
     using WinSal.Classes.DataMapper.Nomenclatures.Row;
 
@@ -66,7 +65,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
             // A person with no entry gets zero.
             var listaRubrica04 =
                 EduPayOUG48.Services.SumePlataService.GetSumePlataPeLuna(
-                    LbHPntGiC8mQFghafoS.rZWQp1s5YXL().LunaAn.Year, LbHPntGiC8mQFghafoS.rZWQp1s5YXL().LunaAn.Month);
+                    WinSal.Classes.Globals.GetStatPersonal().LunaAn.Year, WinSal.Classes.Globals.GetStatPersonal().LunaAn.Month);
 
             for (int i = 0; i < ListaAsigurati.Count; i++)
             {
@@ -180,7 +179,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
                     // When the FAMBP plus FNUASS days reach the working days of the month, asigSO
                     // is switched to "NU". For example, 21 leave days against 21 working days
                     // gives "NU". B1 was already built with the earlier value.
-                    if (totalConcedii >= LbHPntGiC8mQFghafoS.NrZileLucratoare)
+                    if (totalConcedii >= WinSal.Classes.Globals.NrZileLucratoare)
                         asiguratType.asigSO = "NU";
                 }
 
@@ -218,7 +217,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
         {
             // The income cap is 5 times the average economy salary, rounded to units. A_13 uses
             // the smaller of this cap and the gross pay.
-            decimal VenitBrutIng = System.Math.Round(5 * LbHPntGiC8mQFghafoS.n9BQpI6STQY().SalariulMediuPeEconomie, 0, MidpointRounding.AwayFromZero);
+            decimal VenitBrutIng = System.Math.Round(5 * WinSal.Classes.Globals.GetParametriCalcul().SalariulMediuPeEconomie, 0, MidpointRounding.AwayFromZero);
             decimal VenitBrut_SalariulBrutCuPrime = System.Math.Round(pr.VenitBrut.Value + pr.OUG48SumaD112 + pr.PermiseDeCalatorieRealizat.Value, 0, MidpointRounding.AwayFromZero);
 
             decimal oreRef = 0;
@@ -337,8 +336,8 @@ namespace WinSal.Classes.Core.d_112.v2_10
                     {
                         // Contributions are recomputed from the A_11 base at the configured rates.
                         // Convert.ToInt32 requires A_11 to be a whole-number string.
-                        decimal CASS = System.Math.Round(Convert.ToInt32(asigurat_A.A_11) * LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentSanatate, 0, MidpointRounding.AwayFromZero);
-                        decimal CAS = System.Math.Round(Convert.ToInt32(asigurat_A.A_11) * LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentCAS, 0, MidpointRounding.AwayFromZero);
+                        decimal CASS = System.Math.Round(Convert.ToInt32(asigurat_A.A_11) * WinSal.Classes.Globals.GetParametriCalcul().ProcentSanatate, 0, MidpointRounding.AwayFromZero);
+                        decimal CAS = System.Math.Round(Convert.ToInt32(asigurat_A.A_11) * WinSal.Classes.Globals.GetParametriCalcul().ProcentCAS, 0, MidpointRounding.AwayFromZero);
 
                         // Same rule as in the list pass: the differences are added only when
                         // capped amounts exist. With no source-0 row, A_12 and A_14 stay unset.

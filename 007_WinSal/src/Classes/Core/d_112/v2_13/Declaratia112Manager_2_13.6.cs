@@ -109,7 +109,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
 
                     // A positive amount under one is raised to one before rounding, so a tiny base
                     // never reports zero; for example 40 * 0.005 = 0.2 becomes 1.
-                    somaj = itemB3_B3_8d * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentSomaj;
+                    somaj = itemB3_B3_8d * WinSal.Classes.Globals.GetParametriCalcul().ProcentSomaj;
 
                     if (somaj < 1 && somaj > 0)
                         somaj = 1;
@@ -134,7 +134,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
             // Health contribution starts from the B4_5 base; the capped difference from the main
             // financing source (IdNomSursaFinantare 0) is added only when that person's row shows
             // a capped value, and the loop stops at the first such row.
-            B4_10d = B4_5d * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentSanatate;
+            B4_10d = B4_5d * WinSal.Classes.Globals.GetParametriCalcul().ProcentSanatate;
 
             foreach (var sf in valoriRealizate)
             {
@@ -160,9 +160,9 @@ namespace WinSal.Classes.Core.d_112.v2_13
 
             // Pension contribution has two parts: the full rate on the B2_5 to B2_7 base, plus the
             // rate on the B3_7 benefits capped by a limit derived from the annual-day figure.
-            itemB3_B3_7d2 = brutOficial * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentCAS;
+            itemB3_B3_7d2 = brutOficial * WinSal.Classes.Globals.GetParametriCalcul().ProcentCAS;
 
-            var B4_10v2_itemB3_B3_7d = itemB3_B3_7d * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentCAS;
+            var B4_10v2_itemB3_B3_7d = itemB3_B3_7d * WinSal.Classes.Globals.GetParametriCalcul().ProcentCAS;
 
             // Cap on the benefit part; for example with 10 days out of 20 working days it is
             // SalMediu_2017_12 * 0.35 * 0.5 * ProcentPensie_2017_12. pNrZileLucratoareLuna must
@@ -176,7 +176,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
             bool aplicaPlafonare = false;
 
 
-            var versiune = EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.hpDQpqf0kWq();
+            var versiune = WinSal.Classes.Globals.GetUIVersion();
 
             // From version 107 capping applies only when a new certificate has one of the three
             // listed indemnity codes, or a continuation certificate began before

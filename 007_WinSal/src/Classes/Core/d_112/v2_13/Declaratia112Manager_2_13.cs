@@ -271,7 +271,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
 			// Records are looked up by the IDStatPlata of the object returned by that static call,
 			// not by the id passed to CompleteazaAngajator. The two arguments passed as null put
 			// no further limit on the search.
-			foreach (WinSal.Classes.DataMapper.Taxe.AjutorDecesRow item in new Classes.Core.Taxe.AjutorDecesManager().Search(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ().IDStatPlata, null, null))
+			foreach (WinSal.Classes.DataMapper.Taxe.AjutorDecesRow item in new Classes.Core.Taxe.AjutorDecesManager().Search(WinSal.Classes.Globals.GetStatPlata().IDStatPlata, null, null))
 			{
 				AngajatorGType angajatorGType = new AngajatorGType
 				{

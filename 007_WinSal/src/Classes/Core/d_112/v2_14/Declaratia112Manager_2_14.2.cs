@@ -349,7 +349,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void FillAjutorDecesSuma(declaratieUnica_2_14 declaratie)
         {
-            System.Collections.Generic.List<WinSal.Classes.DataMapper.Taxe.AjutorDecesRow> ajutoareDeces = new WinSal.Classes.Core.Taxe.AjutorDecesManager().Search(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ().IDStatPlata, default(System.Nullable<int>), default(System.Nullable<int>));
+            System.Collections.Generic.List<WinSal.Classes.DataMapper.Taxe.AjutorDecesRow> ajutoareDeces = new WinSal.Classes.Core.Taxe.AjutorDecesManager().Search(WinSal.Classes.Globals.GetStatPlata().IDStatPlata, default(System.Nullable<int>), default(System.Nullable<int>));
             if (ajutoareDeces.Count > 0)
             {
                 declaratie.angajator.angajatorC3.C3_suma = m_decimalManager.DecimalToString10(new System.Nullable<decimal>((decimal)ajutoareDeces.Count));
@@ -377,16 +377,16 @@ namespace WinSal.Classes.Core.d_112.v2_14
         {
             declaratieUnica_2_14 dUnica = dUnicaEdusal.dUnica;
             totalAsigurat = new WinSal.Classes.Core.d_112.v2_14.DataMapper.TotaluriAsigurat_2_13();
-            decimal procentSomaj = EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentSomaj;
+            decimal procentSomaj = WinSal.Classes.Globals.GetParametriCalcul().ProcentSomaj;
             // The risk rate is stored as a percentage; e.g. 0.5 becomes 0.005. TarifDeRisc must
             // have a value or .Value throws.
-            decimal tarifRisc = EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.eIlQpZly3hI().TarifDeRisc.Value / new decimal(100);
-            decimal salariulMediu = EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().SalariulMediuPeEconomie;
-            decimal procentCasNormale = EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentCASConditiiNormale;
-            decimal fondConcedii = EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().FondConcediiMedicale;
-            decimal procentCasDeosebite = EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentCASConditiiDeosebite;
-            decimal procentCasSpeciale = EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentCASConditiiSpeciale;
-            decimal salariulMinim = EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().SalariulMinimPeEconomie;
+            decimal tarifRisc = WinSal.Classes.Globals.GetSetariScoala().TarifDeRisc.Value / new decimal(100);
+            decimal salariulMediu = WinSal.Classes.Globals.GetParametriCalcul().SalariulMediuPeEconomie;
+            decimal procentCasNormale = WinSal.Classes.Globals.GetParametriCalcul().ProcentCASConditiiNormale;
+            decimal fondConcedii = WinSal.Classes.Globals.GetParametriCalcul().FondConcediiMedicale;
+            decimal procentCasDeosebite = WinSal.Classes.Globals.GetParametriCalcul().ProcentCASConditiiDeosebite;
+            decimal procentCasSpeciale = WinSal.Classes.Globals.GetParametriCalcul().ProcentCASConditiiSpeciale;
+            decimal salariulMinim = WinSal.Classes.Globals.GetParametriCalcul().SalariulMinimPeEconomie;
             IntManager intManager = new IntManager(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.nMIQ9xtEmKV());
             decimal brutAsigurati;
             brutAsigurati = default(decimal);
@@ -521,7 +521,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
             prBtzX1AV9h(dUnica, fondConcedii, salariulMinim, c2Total01, c2Total02, c2Total03, c2Total04, c2Total05, c2Total06, c2Total07, c2Total08, c2Total09, c2Total10, c2Total11, c2Total12, c2Total13, c2Total14, c2Total15, c2Total16, brutSalarii);
             // The work insurance contribution is rounded half away from zero to whole units; e.g.
             // base 10,050 at 2.25% gives 226.125, written as 226.
-            contributieCam = System.Math.Round(bazaCam * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentContributieAsiguratorieMunca, System.MidpointRounding.AwayFromZero);
+            contributieCam = System.Math.Round(bazaCam * WinSal.Classes.Globals.GetParametriCalcul().ProcentContributieAsiguratorieMunca, System.MidpointRounding.AwayFromZero);
             FqItzcQkR5I(dUnica, bazaCam, contributieCam);
             // The accident risk amount is computed only when datCAM equals the value returned for
             // this key; otherwise it is zero. It adds the existing ADatorat06 to the risk base
@@ -531,7 +531,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
             XrRtzPLK3Hr(totalAsigurat, dUnica, salariulMediu, procentCasNormale, sumaE3, sumaE5, sumaE6, sumaE8);
             // The health share is rounded separately for C3_14 and E3_14 with Math.Round's default
             // banker's rounding, unlike the away-from-zero rounding used elsewhere.
-            totalAsigurat.ADatorat24 = System.Math.Round(totalAsigurat.C3_14 * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentSanatate) + System.Math.Round(totalAsigurat.E3_14 * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentSanatate);
+            totalAsigurat.ADatorat24 = System.Math.Round(totalAsigurat.C3_14 * WinSal.Classes.Globals.GetParametriCalcul().ProcentSanatate) + System.Math.Round(totalAsigurat.E3_14 * WinSal.Classes.Globals.GetParametriCalcul().ProcentSanatate);
             dUnica.angajator.angajatorC1.C1_5 = m_decimalManager.DecimalToString10(new System.Nullable<decimal>(totalC1_5));
             // The total due sums C3 and E3 amounts, the medical leave fund on both FAMBP bases and
             // the health share, then subtracts ADatorat06.

@@ -40,7 +40,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
                 // The floor is prorated by days worked over the working days in the month. For
                 // example, a minimum wage of 3000 with 10 of 20 days gives 1500, rounded to a
                 // whole unit with the default banker's rounding.
-                decimal minSal = Math.Round(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().SalariulMinimPeEconomie  * A_8 / (decimal)EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ().NrZileLucratoare);
+                decimal minSal = Math.Round(WinSal.Classes.Globals.GetParametriCalcul().SalariulMinimPeEconomie  * A_8 / (decimal)WinSal.Classes.Globals.GetStatPlata().NrZileLucratoare);
                 // A missing entry in hnJYShXBQ8u counts the same as a value above 1, and both
                 // disable the minimum-wage floor.
                 bool AuSpcCode = !hnJYShXBQ8u.ContainsKey(idAsig) || hnJYShXBQ8u[int.Parse(asigurat.idAsig)] > 1;
@@ -75,7 +75,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
             d.angajator.angajatorC1.C1_T1 = m_decimalManager.DecimalToString10(totalAsigurat);
             d.angajator.angajatorC1.C1_T2 = m_decimalManager.DecimalToString10(dc_56_1 + dc_19 + dc_49);
             d.angajator.angajatorC1.C1_T = m_decimalManager.DecimalToString10(totalTotal);
-            decimal alocatie_asigurat_cass = 5 * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().SalariulMediuPeEconomie * asigCass;
+            decimal alocatie_asigurat_cass = 5 * WinSal.Classes.Globals.GetParametriCalcul().SalariulMediuPeEconomie * asigCass;
             // dc_27 holds the raw A_13 sum and dc_39RCM the floored sum, so their difference adds
             // only the amount raised by the floor.
             decimal total = dc_46_1 + dc_56_1 - dc_ASB - dc_27 + dc_39RCM;
@@ -87,11 +87,11 @@ namespace WinSal.Classes.Core.d_112.v2_14
             // Each component is rounded to whole units on its own before the four are added. The
             // C1_T3 total can therefore differ from rounding the sum once.
             total = Math.Round(total, MidpointRounding.AwayFromZero);
-            decimal alocatie_asigurat_somaj = 5 * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().SalariulMediuPeEconomie  * asigSomaj;
+            decimal alocatie_asigurat_somaj = 5 * WinSal.Classes.Globals.GetParametriCalcul().SalariulMediuPeEconomie  * asigSomaj;
             decimal total2 = dc_ASD + dc_19 - dc_29;
             total2 = Math.Min(alocatie_asigurat_somaj, total2) * dc_26_1;
             total2 = Math.Round(total2, MidpointRounding.AwayFromZero);
-            decimal alocatie_asigurat_fambp = 5 * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().SalariulMediuPeEconomie  * asigFambp;
+            decimal alocatie_asigurat_fambp = 5 * WinSal.Classes.Globals.GetParametriCalcul().SalariulMediuPeEconomie  * asigFambp;
             decimal total3 = dc_39 + dc_49 - dc_59;
             total3 = Math.Min(alocatie_asigurat_fambp, total3) * dc_36_1;
             total3 = Math.Round(total3, MidpointRounding.AwayFromZero);
@@ -209,7 +209,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
                 // The parsed value is discarded, so this line only makes a malformed A_13 throw
                 // here.
                 decimal.Parse(asig.A.A_13);
-                decimal venitMinim = Math.Round(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().SalariulMinimPeEconomie  * zileLucrate / (decimal)EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ().NrZileLucratoare);
+                decimal venitMinim = Math.Round(WinSal.Classes.Globals.GetParametriCalcul().SalariulMinimPeEconomie  * zileLucrate / (decimal)WinSal.Classes.Globals.GetStatPlata().NrZileLucratoare);
                 AsiguratAType val_1 = asig.A;
                 val_11 = val_11 + (m_decimalManager.DecimalParseExact(val_1.A_14) > 0 ? 1 : 0);
                 val_5 = val_5 + m_decimalManager.DecimalParseExact(val_1.A_13);
@@ -404,7 +404,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
                 decimal val_28 = m_decimalManager.DecimalParseExact(val_2.B4_2);
                 // B4_2 is scaled by contract days over the month's working days. For example, 15
                 // of 20 days with B4_2 = 2000 gives 1500. Default rounding applies.
-                val_9 = val_9 + System.Math.Round(totalZileContract / (decimal)EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ().NrZileLucratoare * val_28);
+                val_9 = val_9 + System.Math.Round(totalZileContract / (decimal)WinSal.Classes.Globals.GetStatPlata().NrZileLucratoare * val_28);
             }
         }
     }

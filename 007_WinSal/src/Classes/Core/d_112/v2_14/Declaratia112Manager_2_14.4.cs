@@ -46,7 +46,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
           // Rounding is per employee, and Math.Round on decimal rounds half to even. For example,
           // C_5 = 3000 with both coefficients 1 and 21 working days gives 142.857..., which rounds
           // to 143. The working-day count must be nonzero.
-          totalProportional += Math.Round(valoareC5 * coeficient1 * coeficient2 / EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ().NrZileLucratoare);
+          totalProportional += Math.Round(valoareC5 * coeficient1 * coeficient2 / WinSal.Classes.Globals.GetStatPlata().NrZileLucratoare);
         }
         // The C_19 totals are kept separately for types 15 and 17, outside the main-type block.
         totalC19Tip15 += (sectiuneC.C_1 == Int_asigTypeCSType.Item15 ? Declaratia112Manager_2_14.m_decimalManager.DecimalParseExact(sectiuneC.C_19) : decimal.Zero);
@@ -121,8 +121,8 @@ namespace WinSal.Classes.Core.d_112.v2_14
       // The decimal parser used by all the totals is built once, for the life of the type.
       m_decimalManager = new Compute.DecimalManager(global::H2SJ43jvZF78Ey0bQ7RHcqdcRVXImMjuTYSQEgflFRvIkWnVg1Y88IEyCyvKJ3TQ7EN3A7.LbHPntGiC8mQFghafoS.nMIQ9xtEmKV());
       // The year and month come from the same LunaAn value. They are read in two separate calls.
-      int an = global::H2SJ43jvZF78Ey0bQ7RHcqdcRVXImMjuTYSQEgflFRvIkWnVg1Y88IEyCyvKJ3TQ7EN3A7.LbHPntGiC8mQFghafoS.rZWQp1s5YXL().LunaAn.Year;
-      int luna = global::H2SJ43jvZF78Ey0bQ7RHcqdcRVXImMjuTYSQEgflFRvIkWnVg1Y88IEyCyvKJ3TQ7EN3A7.LbHPntGiC8mQFghafoS.rZWQp1s5YXL().LunaAn.Month;
+      int an = WinSal.Classes.Globals.GetStatPersonal().LunaAn.Year;
+      int luna = WinSal.Classes.Globals.GetStatPersonal().LunaAn.Month;
       WinSal.Classes.Core.Nomenclatures.NomCalendarZileLibereManager manager = new WinSal.Classes.Core.Nomenclatures.NomCalendarZileLibereManager();
       // Free days for the declared month are passed in so they are excluded from the working-day
       // list.
@@ -268,7 +268,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
           // Days from every certificate count here, including the types kept out of section D.
           // Once they reach the month's working days, asigSO is overridden, but only after B1 has
           // been built from the earlier value.
-          if (zileCertificate >= EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.NrZileLucratoare)
+          if (zileCertificate >= WinSal.Classes.Globals.NrZileLucratoare)
             asigurat.asigSO = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026);
         }
         asigurat.asiguratC = icjtzTyKitv();

@@ -12,7 +12,7 @@ public partial class Declaratia112Manager_2_21
 	{
 		// Income cap is five times the average economy wage, rounded to whole units. For example,
 		// an average of 6000 gives a cap of 30000, which A_13 uses.
-		decimal num = Math.Round(5m * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().SalariulMediuPeEconomie, 0, MidpointRounding.AwayFromZero);
+		decimal num = Math.Round(5m * WinSal.Classes.Globals.GetParametriCalcul().SalariulMediuPeEconomie, 0, MidpointRounding.AwayFromZero);
 		// Rounded income used only against the cap. It includes the OUG48 amount and travel passes
 		// but does not subtract any allowances.
 		decimal num2 = Math.Round(statPlataDetaliiRow.VenitBrut.Value + statPlataDetaliiRow.OUG48SumaD112 + statPlataDetaliiRow.PermiseDeCalatorieRealizat.Value, 0, MidpointRounding.AwayFromZero);
@@ -109,8 +109,8 @@ public partial class Declaratia112Manager_2_21
 			}
 			// A_11 is parsed back from its text, so it must hold an integer. Each contribution is
 			// rounded to whole units, half away from zero.
-			decimal num22 = Math.Round((decimal)Convert.ToInt32(asiguratAType.A_11) * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentSanatate, 0, MidpointRounding.AwayFromZero);
-			decimal num23 = Math.Round((decimal)Convert.ToInt32(asiguratAType.A_11) * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentCAS, 0, MidpointRounding.AwayFromZero);
+			decimal num22 = Math.Round((decimal)Convert.ToInt32(asiguratAType.A_11) * WinSal.Classes.Globals.GetParametriCalcul().ProcentSanatate, 0, MidpointRounding.AwayFromZero);
+			decimal num23 = Math.Round((decimal)Convert.ToInt32(asiguratAType.A_11) * WinSal.Classes.Globals.GetParametriCalcul().ProcentCAS, 0, MidpointRounding.AwayFromZero);
 			decimal? num24 = statPlataDetaliiSursaFinantareRow.SanatatePlafonat + statPlataDetaliiSursaFinantareRow.PensiePlafonat;
 			decimal num25 = default(decimal);
 			// A null sum counts as not positive. In that case, the plain contributions are written

@@ -199,7 +199,7 @@ private static void CompleteazaC2DinAsiguratD(
         {
             // Only the death-aid count for the current pay statement is used. Neither the amounts
             // nor the other search filters are applied.
-            List<WinSal.Classes.DataMapper.Taxe.AjutorDecesRow> ajutoareDeces = new AjutorDecesManager().Search(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ().IDStatPlata, null, null);
+            List<WinSal.Classes.DataMapper.Taxe.AjutorDecesRow> ajutoareDeces = new AjutorDecesManager().Search(WinSal.Classes.Globals.GetStatPlata().IDStatPlata, null, null);
 
             // With no death-aid rows, C3_suma keeps whatever value it had. Otherwise it is
             // overwritten with the count.
@@ -240,16 +240,16 @@ private static void CompleteazaC2DinAsiguratD(
             totalAsigurat = new TotaluriAsigurat_2_25();
             
             #region constante necesare
-            decimal procentSomaj = EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentSomaj;
+            decimal procentSomaj = WinSal.Classes.Globals.GetParametriCalcul().ProcentSomaj;
             // TarifDeRisc is stored as a percent, so it is divided by 100. For example 0.5 becomes
             // 0.005. A null value throws.
-            decimal tarifDeRisc = EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.eIlQpZly3hI().TarifDeRisc.Value / 100;
-            decimal salariulMediuPeEconomie = EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().SalariulMediuPeEconomie;
-            decimal ProcentCASConditiiNormale = EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentCASConditiiNormale;
-            decimal FondConcediiMedicale = EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().FondConcediiMedicale;
-            decimal ProcentCASConditiiDeosebite = EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentCASConditiiDeosebite;
-            decimal ProcentCASConditiiSpeciale = EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentCASConditiiSpeciale;
-            decimal salariulMinimPeEconomie = EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().SalariulMinimPeEconomie;
+            decimal tarifDeRisc = WinSal.Classes.Globals.GetSetariScoala().TarifDeRisc.Value / 100;
+            decimal salariulMediuPeEconomie = WinSal.Classes.Globals.GetParametriCalcul().SalariulMediuPeEconomie;
+            decimal ProcentCASConditiiNormale = WinSal.Classes.Globals.GetParametriCalcul().ProcentCASConditiiNormale;
+            decimal FondConcediiMedicale = WinSal.Classes.Globals.GetParametriCalcul().FondConcediiMedicale;
+            decimal ProcentCASConditiiDeosebite = WinSal.Classes.Globals.GetParametriCalcul().ProcentCASConditiiDeosebite;
+            decimal ProcentCASConditiiSpeciale = WinSal.Classes.Globals.GetParametriCalcul().ProcentCASConditiiSpeciale;
+            decimal salariulMinimPeEconomie = WinSal.Classes.Globals.GetParametriCalcul().SalariulMinimPeEconomie;
 
             IntManager anCurent = new IntManager(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.nMIQ9xtEmKV());
             #endregion
@@ -309,7 +309,7 @@ private static void CompleteazaC2DinAsiguratD(
             tO8YqtqJtiN(dUnica, FondConcediiMedicale, salariulMinimPeEconomie, valB1, valB2, valB3, valB4, valB5, valB6, valB7, valB8, valB9, valB10, valB11, valB12, valB13, valB14, valB15, valB16, bsalarii);
             // CAM is rounded half away from zero on the accumulated base. Example: a base of 10000
             // at 0.0225 gives 225.
-            cam = Math.Round(bazaCAM * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentContributieAsiguratorieMunca, MidpointRounding.AwayFromZero);
+            cam = Math.Round(bazaCAM * WinSal.Classes.Globals.GetParametriCalcul().ProcentContributieAsiguratorieMunca, MidpointRounding.AwayFromZero);
             igMYqQtpMGh(dUnica, bazaCAM, cam);
             #endregion
 
@@ -321,8 +321,8 @@ private static void CompleteazaC2DinAsiguratD(
             aUqYqawmF0d(totalAsigurat, dUnica, salariulMediuPeEconomie, ProcentCASConditiiNormale, valCM3, valCM5, valCM6, valCM8);
             // Math.Round without a mode uses banker's rounding here, unlike the AwayFromZero
             // rounding used elsewhere. For example 12.5 rounds to 12.
-            totalAsigurat.ADatorat24 = Math.Round(totalAsigurat.C3_14 * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentSanatate) +
-                                            Math.Round(totalAsigurat.E3_14 * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().ProcentSanatate);
+            totalAsigurat.ADatorat24 = Math.Round(totalAsigurat.C3_14 * WinSal.Classes.Globals.GetParametriCalcul().ProcentSanatate) +
+                                            Math.Round(totalAsigurat.E3_14 * WinSal.Classes.Globals.GetParametriCalcul().ProcentSanatate);
             dUnica.angajator.angajatorC1.C1_5 = decimalManager.DecimalToString10(c1_5);
             // The fund share is rounded separately on C3_14 and E3_14 before adding, so each part
             // rounds on its own.
@@ -427,7 +427,7 @@ private static void CompleteazaSectiuneaC1(
                 // Prorates the minimum wage by the days in A_8 over the working days of the pay
                 // statement. Example: minimum 4050, 11 days of 22 gives 2025. A zero
                 // NrZileLucratoare throws a divide-by-zero here.
-                decimal salbr = Math.Round((EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().SalariulMinimPeEconomie * _13) / EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ().NrZileLucratoare);
+                decimal salbr = Math.Round((WinSal.Classes.Globals.GetParametriCalcul().SalariulMinimPeEconomie * _13) / WinSal.Classes.Globals.GetStatPlata().NrZileLucratoare);
                 // An id missing from wsRYqufK5ax, or mapped to a count above 1, never gets the
                 // minimum-base floor below.
                 bool isNotAsigVenit = (!wsRYqufK5ax.ContainsKey(id) || wsRYqufK5ax[int.Parse(asigurat.idAsig)] > 1);
@@ -464,7 +464,7 @@ private static void CompleteazaSectiuneaC1(
 
             // The cap is 5 average wages times the headcount passed in, applied before the
             // percentage. With 0 insured the cap is 0, so al5 becomes 0 whatever the sums are.
-            decimal al5_anual = 5 * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().SalariulMediuPeEconomie * nrAsiguratiNormale;
+            decimal al5_anual = 5 * WinSal.Classes.Globals.GetParametriCalcul().SalariulMediuPeEconomie * nrAsiguratiNormale;
             // The normal-conditions base swaps the A_13 total for bazaCalcul, so rows raised to
             // the prorated minimum contribute the raised amount.
             decimal al5 = c1_12 + c1_11 - c1_13 - totalA13 + bazaCalcul;
@@ -473,19 +473,19 @@ private static void CompleteazaSectiuneaC1(
             al5 = (Math.Min(al5_anual, al5)) * procentNormale;
             al5 = Math.Round(al5, MidpointRounding.AwayFromZero);
 
-            decimal al15_anual = 5 * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().SalariulMediuPeEconomie * nrAsiguratiDeosebite;
+            decimal al15_anual = 5 * WinSal.Classes.Globals.GetParametriCalcul().SalariulMediuPeEconomie * nrAsiguratiDeosebite;
             decimal al15 = c1_21 + c1_22 - c1_23;
             al15 = (Math.Min(al15_anual, al15)) * procentDeosebite;
             al15 = Math.Round(al15, MidpointRounding.AwayFromZero);
 
-            decimal al25_anual = 5 * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().SalariulMediuPeEconomie * nrAsiguratiSpeciale;
+            decimal al25_anual = 5 * WinSal.Classes.Globals.GetParametriCalcul().SalariulMediuPeEconomie * nrAsiguratiSpeciale;
             decimal al25 = c1_31 + c1_32 - c1_33;
             al25 = (Math.Min(al25_anual, al25)) * procentSpeciale;
             al25 = Math.Round(al25, MidpointRounding.AwayFromZero);
 
             // This cap and the percentage both use the special-conditions count and rate, not the
             // deosebite ones.
-            decimal al15_anual_90 = 5 * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().SalariulMediuPeEconomie * nrAsiguratiSpeciale;
+            decimal al15_anual_90 = 5 * WinSal.Classes.Globals.GetParametriCalcul().SalariulMediuPeEconomie * nrAsiguratiSpeciale;
             // c1_41..c1_43 reach this method only as arguments, and the caller initialises them to
             // 0 and passes none by ref, so this term is 0 unless that changes.
             decimal al25_cond_deosebita = c1_41 + c1_42 - c1_43;

@@ -25,10 +25,10 @@ namespace WinSal.Classes.Core.d_112.v2_30
 		public Declaratia112Row Select(int idDeclaratie)
 		{
 			List<string> strClause = new List<string>();
-			strClause.Add(jd6YDa8ipBH.IdDeclaratie.ToSqlWhere(idDeclaratie));
+			strClause.Add(schema.IdDeclaratie.ToSqlWhere(idDeclaratie));
 
 			DataAccessReader<Declaratia112Row> dataReader = new DataAccessReader<Declaratia112Row>(DataAccessUtils.GetSqlWrapper());
-			List<Declaratia112Row> cls = dataReader.Search(jd6YDa8ipBH, strClause, 0);
+			List<Declaratia112Row> cls = dataReader.Search(schema, strClause, 0);
 
 			// Anything other than exactly one row, including none, throws; Update and Delete rely
 			// on this to reject unknown ids.
@@ -44,17 +44,17 @@ namespace WinSal.Classes.Core.d_112.v2_30
 		public List<Declaratia112Row> Search(int statPlataId)
 		{
 			List<string> strClause = new List<string>();
-			strClause.Add(jd6YDa8ipBH.StatPlataId.ToSqlWhere(statPlataId));
+			strClause.Add(schema.StatPlataId.ToSqlWhere(statPlataId));
 
 			DataAccessReader<Declaratia112Row> dataReader = new DataAccessReader<Declaratia112Row>(DataAccessUtils.GetSqlWrapper());
-			return dataReader.Search(jd6YDa8ipBH, strClause, 0);
+			return dataReader.Search(schema, strClause, 0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<Declaratia112Row> GetAll()
 		{
 			DataAccessReader<Declaratia112Row> dataReader = new DataAccessReader<Declaratia112Row>(DataAccessUtils.GetSqlWrapper());
-			return dataReader.Search(jd6YDa8ipBH, null, 0);
+			return dataReader.Search(schema, null, 0);
 		}
 
 
@@ -70,14 +70,14 @@ namespace WinSal.Classes.Core.d_112.v2_30
 			Declaratia112Row origRow = Select(declRow.IdDeclaratie);			
 
 			DataAccess dataAccess = new DataAccess(DataAccessUtils.GetSqlWrapper());
-			dataAccess.Update(jd6YDa8ipBH, declRow);
+			dataAccess.Update(schema, declRow);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Insert(Declaratia112Row declNewRow)
 		{
 			DataAccess dataAccess = new DataAccess(DataAccessUtils.GetSqlWrapper());
-			decimal? decId = dataAccess.Insert(jd6YDa8ipBH, declNewRow);
+			decimal? decId = dataAccess.Insert(schema, declNewRow);
 
 			// The generated id is written back so the caller's row can be updated or deleted
 			// later.
@@ -99,7 +99,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
 				wrapper.BeginTransaction();
 
 				DataAccess dataAccess = new DataAccess(wrapper);
-				dataAccess.Delete(jd6YDa8ipBH.TableName, jd6YDa8ipBH.IdDeclaratie.ColumnName, idDeclaratie);
+				dataAccess.Delete(schema.TableName, schema.IdDeclaratie.ColumnName, idDeclaratie);
 
 				wrapper.CommitTransaction();
 			}
@@ -135,7 +135,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
 					wrapper.BeginTransaction();
 
 					DataAccess dataAccess = new DataAccess(wrapper);
-					dataAccess.Delete(jd6YDa8ipBH.TableName, jd6YDa8ipBH.IdDeclaratie.ColumnName, regularizariList[0].IdDeclaratie);
+					dataAccess.Delete(schema.TableName, schema.IdDeclaratie.ColumnName, regularizariList[0].IdDeclaratie);
 
 					wrapper.CommitTransaction();
 				}

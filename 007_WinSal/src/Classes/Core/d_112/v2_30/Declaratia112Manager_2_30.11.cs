@@ -28,7 +28,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
   {
     public Declaratia112Manager_2_30()
     {
-      jd6YDa8ipBH = new Declaratia112Schema();
+      schema = new Declaratia112Schema();
     }
 
     private static void ComputeDeclaratieInfo(int statPlataId, declaratieUnica_2_30 d112)
@@ -203,24 +203,24 @@ namespace WinSal.Classes.Core.d_112.v2_30
     [MethodImpl(MethodImplOptions.NoInlining)]
     private static void InitCaches()
     {
-      Declaratia112Manager_2_30.EaYYDhEnrG3 = new Dictionary<int, short>();
-      Declaratia112Manager_2_30.CqvYDJ5RXiI = new Dictionary<int, TipuriCMRow>();
-      Declaratia112Manager_2_30.Yw7YDO2ydZU = new Dictionary<int, int>();
-      Declaratia112Manager_2_30.yB3YDE8qGyA = new Dictionary<int, NomCASRow>();
-      Declaratia112Manager_2_30.zQCYDl9IsCF = new Dictionary<int, string>();
+      Declaratia112Manager_2_30.MapareShort = new Dictionary<int, short>();
+      Declaratia112Manager_2_30.TipuriCM = new Dictionary<int, TipuriCMRow>();
+      Declaratia112Manager_2_30.MapareInt2 = new Dictionary<int, int>();
+      Declaratia112Manager_2_30.NomCAS = new Dictionary<int, NomCASRow>();
+      Declaratia112Manager_2_30.MapareString = new Dictionary<int, string>();
       // Pensioner codes are stored as short. short.Parse throws on a non-numeric or out-of-range
       // code, which aborts the whole load.
       foreach (NomPensionarRow nomPensionarRow in new NomPensionarManager().SearchAll())
-        Declaratia112Manager_2_30.EaYYDhEnrG3[nomPensionarRow.IDNomPensionar] = short.Parse(nomPensionarRow.NomPensionarCode);
+        Declaratia112Manager_2_30.MapareShort[nomPensionarRow.IDNomPensionar] = short.Parse(nomPensionarRow.NomPensionarCode);
       foreach (TipuriCMRow tipuriCmRow in new WinSal.Classes.Core.CM.TipuriCMManager().SearchAll())
-        Declaratia112Manager_2_30.CqvYDJ5RXiI[tipuriCmRow.IdTip] = tipuriCmRow;
+        Declaratia112Manager_2_30.TipuriCM[tipuriCmRow.IdTip] = tipuriCmRow;
       // The daily norm hours text must be an integer, otherwise int.Parse throws.
       foreach (NomOreNormaZilnicaRow oreNormaZilnicaRow in new NomOreNormaZilnicaManager().SearchAll())
-        Declaratia112Manager_2_30.Yw7YDO2ydZU[oreNormaZilnicaRow.IDOreNormaZilnica] = int.Parse(oreNormaZilnicaRow.OreNormaZilnica);
+        Declaratia112Manager_2_30.MapareInt2[oreNormaZilnicaRow.IDOreNormaZilnica] = int.Parse(oreNormaZilnicaRow.OreNormaZilnica);
       foreach (NomCASRow allRow in new NomCASManager().Search((string) null, (string) null))
-        Declaratia112Manager_2_30.yB3YDE8qGyA[allRow.IDNomCAS] = allRow;
+        Declaratia112Manager_2_30.NomCAS[allRow.IDNomCAS] = allRow;
       foreach (NomTipContractRow nomTipContractRow in new NomTipContractManager().SearchAll())
-        Declaratia112Manager_2_30.zQCYDl9IsCF[nomTipContractRow.IDTipContract] = nomTipContractRow.TipContract;
+        Declaratia112Manager_2_30.MapareString[nomTipContractRow.IDTipContract] = nomTipContractRow.TipContract;
     }
 
     /// <summary>
@@ -228,9 +228,9 @@ namespace WinSal.Classes.Core.d_112.v2_30
     /// </summary>
     private static short GetPensionarCode(int? pensionarId)
     {
-      if (!pensionarId.HasValue || !Declaratia112Manager_2_30.EaYYDhEnrG3.ContainsKey(pensionarId.Value))
+      if (!pensionarId.HasValue || !Declaratia112Manager_2_30.MapareShort.ContainsKey(pensionarId.Value))
         return 0;
-      return Declaratia112Manager_2_30.EaYYDhEnrG3[pensionarId.Value];
+      return Declaratia112Manager_2_30.MapareShort[pensionarId.Value];
     }
 
     /// <summary>
@@ -238,9 +238,9 @@ namespace WinSal.Classes.Core.d_112.v2_30
     /// </summary>
     private static int GetOreNormaZilnica(int? oreNormaZilnicaId)
     {
-      if (!oreNormaZilnicaId.HasValue || !Declaratia112Manager_2_30.Yw7YDO2ydZU.ContainsKey(oreNormaZilnicaId.Value))
+      if (!oreNormaZilnicaId.HasValue || !Declaratia112Manager_2_30.MapareInt2.ContainsKey(oreNormaZilnicaId.Value))
         return 0;
-      return Declaratia112Manager_2_30.Yw7YDO2ydZU[oreNormaZilnicaId.Value];
+      return Declaratia112Manager_2_30.MapareInt2[oreNormaZilnicaId.Value];
     }
 
     /// <summary>
@@ -248,9 +248,9 @@ namespace WinSal.Classes.Core.d_112.v2_30
     /// </summary>
     private static NomCASRow FindNomCAS(int? casaId)
     {
-      if (!casaId.HasValue || !Declaratia112Manager_2_30.yB3YDE8qGyA.ContainsKey(casaId.Value))
+      if (!casaId.HasValue || !Declaratia112Manager_2_30.NomCAS.ContainsKey(casaId.Value))
         return null;
-      return Declaratia112Manager_2_30.yB3YDE8qGyA[casaId.Value];
+      return Declaratia112Manager_2_30.NomCAS[casaId.Value];
     }
 
     /// <summary>
@@ -258,9 +258,9 @@ namespace WinSal.Classes.Core.d_112.v2_30
     /// </summary>
     private static string GetNomTipContract(int? nomTipContractId)
     {
-      if (!nomTipContractId.HasValue || !Declaratia112Manager_2_30.zQCYDl9IsCF.ContainsKey(nomTipContractId.Value))
+      if (!nomTipContractId.HasValue || !Declaratia112Manager_2_30.MapareString.ContainsKey(nomTipContractId.Value))
         return null;
-      return Declaratia112Manager_2_30.zQCYDl9IsCF[nomTipContractId.Value];
+      return Declaratia112Manager_2_30.MapareString[nomTipContractId.Value];
     }
   }
 }

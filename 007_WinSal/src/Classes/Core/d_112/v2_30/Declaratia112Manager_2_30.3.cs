@@ -70,10 +70,10 @@ namespace WinSal.Classes.Core.d_112.v2_30
           // The minimum wage is prorated by days worked over the month's working days and rounded
           // to whole units with banker's rounding, since no MidpointRounding is given. For
           // example, a minimum of 3000 with 10 of 21 working days gives 1428.57, rounded to 1429.
-          decimal salariuMinimProportional = System.Math.Round(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().SalariulMinimPeEconomie * zileA8 / (decimal)EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ().NrZileLucratoare);
-          // A person missing from LYvYDQT6K1E counts as having multiple contracts, just like a
+          decimal salariuMinimProportional = System.Math.Round(WinSal.Classes.Globals.GetParametriCalcul().SalariulMinimPeEconomie * zileA8 / (decimal)WinSal.Classes.Globals.GetStatPlata().NrZileLucratoare);
+          // A person missing from MapareInt1 counts as having multiple contracts, just like a
           // count above one, so neither case is raised to the minimum.
-          var contractMultiplu = !LYvYDQT6K1E.ContainsKey(idAsig) || LYvYDQT6K1E[int.Parse((asigurat).idAsig)] > 1;
+          var contractMultiplu = !MapareInt1.ContainsKey(idAsig) || MapareInt1[int.Parse((asigurat).idAsig)] > 1;
           // Income is raised to the prorated minimum only when days worked are non-zero, the
           // person is in the normal category, has a single contract and has positive income.
           // Otherwise the declared income is kept as it is.
@@ -102,7 +102,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
         declaratie.angajator.angajatorC1.C1_T1 = decimalManager.DecimalToString10(totalColoana1);
         declaratie.angajator.angajatorC1.C1_T2 = decimalManager.DecimalToString10(c1_12 + c1_22 + c1_32);
         declaratie.angajator.angajatorC1.C1_T = decimalManager.DecimalToString10(totalColoana3);
-        decimal plafonNormale = 5 * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().SalariulMediuPeEconomie * nrAsiguratiNormale;
+        decimal plafonNormale = 5 * WinSal.Classes.Globals.GetParametriCalcul().SalariulMediuPeEconomie * nrAsiguratiNormale;
         // The normal-conditions base swaps the declared A_13 total for the minimum-adjusted total.
         // For example, 10000 + 500 - 0 - 3000 + 3200 gives 10700.
         decimal bazaNormale = (c1_11 + c1_12 - c1_13) - totalA13 + totalA13Ajustat;
@@ -110,9 +110,9 @@ namespace WinSal.Classes.Core.d_112.v2_30
         // category. When the count is zero the cap is zero, so that category contributes nothing.
         // Rounding is to whole units, away from zero.
         decimal contributieNormale = System.Math.Round(System.Math.Min(plafonNormale, bazaNormale) * cotaNormale, MidpointRounding.AwayFromZero);
-        decimal plafonDeosebite = 5 * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().SalariulMediuPeEconomie * nrAsiguratiDeosebite;
+        decimal plafonDeosebite = 5 * WinSal.Classes.Globals.GetParametriCalcul().SalariulMediuPeEconomie * nrAsiguratiDeosebite;
         decimal contributieDeosebite = System.Math.Round(System.Math.Min(plafonDeosebite, (c1_21 + c1_22 - c1_23)) * cotaDeosebite, MidpointRounding.AwayFromZero);
-        decimal plafonSpeciale = 5 * EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().SalariulMediuPeEconomie * nrAsiguratiSpeciale;
+        decimal plafonSpeciale = 5 * WinSal.Classes.Globals.GetParametriCalcul().SalariulMediuPeEconomie * nrAsiguratiSpeciale;
         decimal contributieSpeciale = System.Math.Round(System.Math.Min(plafonSpeciale, (c1_31 + c1_32 - c1_33)) * cotaSpeciale, MidpointRounding.AwayFromZero);
         // The supplementary base uses the special-conditions cap and rate, not separate ones.
         decimal contributieSuplimentara = System.Math.Round(System.Math.Min(plafonSpeciale, (suplim1 + suplim2 - suplim3)) * cotaSpeciale, MidpointRounding.AwayFromZero);
@@ -155,7 +155,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
         declaratie.angajator.angajatorC2.C2_56 = decimalManager.DecimalToString10(c2_56);
         // The 111 to 216 rows are written only when this value exceeds 149. Otherwise they keep
         // whatever they already held.
-        if ((int)EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.hpDQpqf0kWq() > 149)
+        if ((int)WinSal.Classes.Globals.GetUIVersion() > 149)
         {
             declaratie.angajator.angajatorC2.C2_111 = decimalManager.DecimalToString10(c2_111);
             declaratie.angajator.angajatorC2.C2_112 = decimalManager.DecimalToString10(c2_112);
@@ -171,7 +171,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
             declaratie.angajator.angajatorC2.C2_216 = decimalManager.DecimalToString10(c2_216);
         }
         // The "a" rows are filled only for months from June 2022 onward.
-        if (EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.rZWQp1s5YXL().LunaAn >= new DateTime(2022, 6, 1))
+        if (WinSal.Classes.Globals.GetStatPersonal().LunaAn >= new DateTime(2022, 6, 1))
         {
             declaratie.angajator.angajatorC2.C2_41a = decimalManager.DecimalToString10(c2_41a);
             declaratie.angajator.angajatorC2.C2_42a = decimalManager.DecimalToString10(c2_42a);
@@ -180,7 +180,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
         }
 
         // Rows 155 and 156 are filled only for months from July 2026 onward.
-        if (EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.rZWQp1s5YXL().LunaAn >= new DateTime(2026, 7, 1))
+        if (WinSal.Classes.Globals.GetStatPersonal().LunaAn >= new DateTime(2026, 7, 1))
         {
             declaratie.angajator.angajatorC2.C2_155 = decimalManager.DecimalToString10(c2_155);
             declaratie.angajator.angajatorC2.C2_156 = decimalManager.DecimalToString10(c2_156);
@@ -234,7 +234,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
         {
             // A missing or unparsable A_8 counts as zero days, so no minimum-wage raise can apply.
             decimal zileLucrate = decimalManager.DecimalParse((item).A.A_8) ?? 0;
-            decimal salariuMinimProportional = System.Math.Round(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.n9BQpI6STQY().SalariulMinimPeEconomie * zileLucrate/ (decimal)EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ().NrZileLucratoare);
+            decimal salariuMinimProportional = System.Math.Round(WinSal.Classes.Globals.GetParametriCalcul().SalariulMinimPeEconomie * zileLucrate/ (decimal)WinSal.Classes.Globals.GetStatPlata().NrZileLucratoare);
             var sectiuneaA = (item).A;
             nrAsiguratiPensie = nrAsiguratiPensie + ((decimalManager.DecimalParse(sectiuneaA.A_14) ?? 0) > 0 ? 1 : 0);
             // The supplementary amount A_13S is added together with A_13.
@@ -253,7 +253,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
             // A_5 feeds both the caller's total and the C4 base.
             totaluri.C4_baza += (decimalManager.DecimalParse(sectiuneaA.A_5) ?? 0);
             bool esteSalariatNormal = sectiuneaA.A_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070)) || sectiuneaA.A_1 == (sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432736)) || WinSal.Classes.Core._112.D112Helper.IsSalariatStudSupVechimePesteUnAn(sectiuneaA.A_1);
-            bool contractMultiplu = !LYvYDQT6K1E.ContainsKey(int.Parse((item).Asigurat.idAsig)) || LYvYDQT6K1E[int.Parse((item).Asigurat.idAsig)] > 1;
+            bool contractMultiplu = !MapareInt1.ContainsKey(int.Parse((item).Asigurat.idAsig)) || MapareInt1[int.Parse((item).Asigurat.idAsig)] > 1;
             // This follows the same minimum-wage raise rule as section C1, but it uses A_11 and a
             // different set of normal categories.
             decimal venitDatorat = zileLucrate != 0 && esteSalariatNormal && !contractMultiplu && venitA11 > 0 ? (venitA11 > salariuMinimProportional ? venitA11 : salariuMinimProportional) : venitA11;

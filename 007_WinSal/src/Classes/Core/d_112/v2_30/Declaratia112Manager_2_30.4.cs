@@ -48,7 +48,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
                 // days, rounded per insured person with halves away from zero. For example, B3_6 =
                 // 10, reference 3000 and 20 working days gives 10 * 3000 / 20 = 1500. If the
                 // static constructor found no working days, the divisor keeps its initial value.
-                totaluri.ADatorat06 = totaluri.ADatorat06 + Math.Round(decimalManager.DecimalParseExact(b3.B3_6) * valoareReferinta / (decimal)JCAYDrp5F1I, MidpointRounding.AwayFromZero);
+                totaluri.ADatorat06 = totaluri.ADatorat06 + Math.Round(decimalManager.DecimalParseExact(b3.B3_6) * valoareReferinta / (decimal)ValoareStatica, MidpointRounding.AwayFromZero);
                 totaluri.ADatorat13 = totaluri.ADatorat13 + b3_12;
             }
         }
@@ -79,7 +79,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
                 // and Math.Round without a mode uses banker's rounding. For example, 3000 / 22 * 5
                 // = 681.82 rounds to 682. Changing the order of operations or the rounding mode
                 // changes the totals.
-                totalB4_2Proportional = totalB4_2Proportional + Math.Round(valoareReferinta / (decimal)EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ().NrZileLucratoare * b4_2);
+                totalB4_2Proportional = totalB4_2Proportional + Math.Round(valoareReferinta / (decimal)WinSal.Classes.Globals.GetStatPlata().NrZileLucratoare * b4_2);
             }
         }
 
@@ -114,7 +114,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
                     totalC_19Special = totalC_19Special + ((c.C_1 == Int_asigTypeCSType.Item15 || c.C_1 == Int_asigTypeCSType.Item17) ? decimalManager.DecimalParseExact(c.C_19) : 0M);
                     // The proportional amount is C_5 * reference * factor / working days, rounded
                     // with banker's rounding. For example, 4 * 3000 * 1 / 20 = 600.
-                    totalC_5Proportional = totalC_5Proportional + Math.Round(c_5 * valoareReferinta * factor / (decimal)EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ().NrZileLucratoare);
+                    totalC_5Proportional = totalC_5Proportional + Math.Round(c_5 * valoareReferinta * factor / (decimal)WinSal.Classes.Globals.GetStatPlata().NrZileLucratoare);
                 }
                 totalC_19Item15 = totalC_19Item15 + ((c.C_1 == Int_asigTypeCSType.Item15) ? decimalManager.DecimalParseExact(c.C_19) : 0M);
                 totalC_19Item17 = totalC_19Item17 + ((c.C_1 == Int_asigTypeCSType.Item17) ? decimalManager.DecimalParseExact(c.C_19) : 0M);
@@ -208,15 +208,18 @@ namespace WinSal.Classes.Core.d_112.v2_30
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         static Declaratia112Manager_2_30()
         {
-            int an = EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.rZWQp1s5YXL().LunaAn.Year;
-            int luna = EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.rZWQp1s5YXL().LunaAn.Month;
+            // The nomenclature caches that GetPensionarCode, GetOreNormaZilnica, FindNomCAS and
+            // GetNomTipContract read are built once here, as the 2.13 format does.
+            InitCaches();
+            int an = WinSal.Classes.Globals.GetStatPersonal().LunaAn.Year;
+            int luna = WinSal.Classes.Globals.GetStatPersonal().LunaAn.Month;
             List<NomCalendarZileLibereRow> zileLibere = new NomCalendarZileLibereManager().Search(an, luna);
             List<int> zileLucratoare = ZileLucrateManager.GetZileLucratoare(an, luna, null, null, zileLibere);
             // If the month has no working days or the lookup returns null, the field keeps its
             // prior value. This prevents a zero divisor from coming from here.
             if (zileLucratoare != null && zileLucratoare.Count > 0)
             {
-                JCAYDrp5F1I = zileLucratoare.Count;
+                ValoareStatica = zileLucratoare.Count;
             }
         }
     }

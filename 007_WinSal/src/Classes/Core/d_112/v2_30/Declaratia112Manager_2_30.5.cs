@@ -234,7 +234,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
 
                         foreach (var cmLunaCurenta in concLuna)
                         {
-                            var tipCertMedical = dictTipCM[cmLunaCurenta.IdTipCM];
+                            var tipCertMedical = TipuriCM[cmLunaCurenta.IdTipCM];
                             // Certificates with legislation codes 00016, 00017 and 00018 never
                             // produce a section D row.
                             if (tipCertMedical.CodMedicalLegislatie != "00016" && tipCertMedical.CodMedicalLegislatie != "00017" && tipCertMedical.CodMedicalLegislatie != "00018")

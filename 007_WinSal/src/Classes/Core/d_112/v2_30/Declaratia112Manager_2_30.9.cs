@@ -1,6 +1,5 @@
 using Compute;
 using Compute.Row.StatPlata;
-using EnU2sXGfHEGr2kZWjnZ;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -15,7 +14,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static List<AsiguratE3Type> GenereazaAsiguratiE3(StatPlataDetaliiRow row, List<AlteDrepturiRow> alteDrepturi, List<StatPlataDetaliiSursaFinantareRow> detaliiSurseFinantare, bool isOriginala, string cnp, int zileCalendaristicePerioada)
 		{
-			var lunaAn = LbHPntGiC8mQFghafoS.rZWQp1s5YXL().LunaAn;
+			var lunaAn = WinSal.Classes.Globals.GetStatPersonal().LunaAn;
 			var parametri = ParametriCalculManager.ExtractByLunaAn(lunaAn.Month, lunaAn.Year, new ParametriCalculManager().Search());
 
 			var drepturiCumulate = new SortedList<int, AlteDrepturiRow>();
@@ -319,7 +318,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
 			// null days-off entry counts as zero.
 			asiguratE3Eweden.E3_9 = (cass - int.Parse(asiguratVouchereVacanta?.E3_9 ?? "0")).ToString();
 
-			if (LbHPntGiC8mQFghafoS.rZWQp1s5YXL().LunaAn < new DateTime(2022, 6, 1))
+			if (WinSal.Classes.Globals.GetStatPersonal().LunaAn < new DateTime(2022, 6, 1))
 			{
 				asiguratE3Eweden.E3_10 = "0";
 				asiguratE3Eweden.E3_60 = Convert.ToInt32(voucherEweden).ToString();

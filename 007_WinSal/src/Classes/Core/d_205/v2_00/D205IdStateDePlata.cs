@@ -1,5 +1,4 @@
 using System;
-using WinSal.Classes.Core.v2_00;
 
 namespace WinSal.Classes.Core.d_205.v2_00
 {

@@ -1,28 +1,10 @@
 using System.Collections.Generic;
 using WinSal.Classes.Core.PresentationModel;
-using Compute.Row.Intretinere;
 using Compute.Row.StatPlata;
 using WinSal.Classes.Core.PresentationModel.Models;
-using WinSal.Classes.Core.ModelPersSalariat;
-using WinSal.Classes.Core.ModelDateCalcul;
-using WinSal.Classes.Core.PrintAdeverinte.Models;
-using WinSal.Classes.Core.PersoaneIntretinere.Models;
 using WinSal.Localization;
-using WinSal.Classes.HelperFunctions;
-using Compute.Row.Types;
-using WinSal.Classes.Core.PresentationModel.Events;
-using WinSal.Forms.PersSalariat.Dialog.PresentationLogic;
-using Compute.Row.Schema;
-using WinSal.Forms.Dialog.PresentationLogic;
 using Compute.Row;
-using WinSal.Classes.Core.SQL.Sync;
-using WinSal.Forms.Persoane.PersoaneDetaliiCM.Control;
-using Compute.Classes.CM;
-using Compute.Main.CM;
-using Compute.Main.CM.Types;
 using Dorledor.ORM.Common;
-using Compute.DataAccesLayer;
-using WinSal.Classes.Core.GeneralSettings;
 using WinSal.Classes.Core.PersoaneIntretinere.UI;
 
 namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic {
@@ -34,10 +16,10 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic {
         /// </summary>
         public ButtonModel BtnRecalculDifCM {
             get {
-                return QjO89nyihQ6;
+                return _btnRecalculDifCM;
             }
             private set {
-                QjO89nyihQ6 = value;
+                _btnRecalculDifCM = value;
             }
         }
 
@@ -49,15 +31,15 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic {
 
             // Fields get empty instances first, so they are never null even when the manager holds
             // no certificate.
-            IR48pWRJjti = new CertificateMedicaleRow();
-            VL28p5AjE3t = new List<CertificateMedicaleRow>();
+            activeRow = new CertificateMedicaleRow();
+            existingRows = new List<CertificateMedicaleRow>();
 
-            bPQ8p0OF00q = new RadioGroupItem() { Text = Localizare.DaNu };
-            QBt8pwq9mQZ = new RadioGroupItem() { Text = Localizare.NuDa };
+            rbGroupItemTipCMInitial = new RadioGroupItem() { Text = Localizare.DaNu };
+            rbGroupItemTipCMContinuare = new RadioGroupItem() { Text = Localizare.NuDa };
 
             cmAnteriorContinuare = new Dictionary<int, CertificateMedicaleRow>();
 
-            this.bmZ8pdsTvbc = manager;
+            this.editManager = manager;
             CertificateMedicaleRow certificateMedicale = manager.CertificatMedical;
             
             // The manager may hold no certificate; DataId is then left unset rather than read from
@@ -68,7 +50,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic {
             
             // Stored after the certificate is read; it depends only on the caller and never on the
             // certificate's contents.
-            aC68pujSuJd = readOnly;
+            this.readOnly = readOnly;
 
             
 }

@@ -3,11 +3,9 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
   using System.Collections.Generic;
   using Compute;
   using Compute.Row.StatPlata;
-  using EduSal.BusinessLogicLayer;
   using EduSal.DataAccessLayer;
   using WinSal.Classes.DataMapper.Nomenclatures;
   using WinSal.Classes.Core.PresentationModel.Models;
-  using WinSal.Classes.DataMapper.Helpers;
   using OperationBase = WinSal.Forms.Persoane.PersoaneDetaliiCM.DataAccessLogic.CM.PersoaneDetaliiCMOperation;
 
   public partial class PersoaneDetaliiCMModel : SaveEnabledModel, IPersoaneDetaliiCMModel
@@ -66,7 +64,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
       AddModelLogic(m => m.ProcentIndemnizatie, () => ProcentIndemnizatie, CboCodIndemnizatie);
       // Seeds the percentage from the current indemnity code before the text logic below is
       // registered. With no code selected it starts at 0.
-      procentIndemnizatie = CboCodIndemnizatie.Selected != null ? CalculProcentIndemnizatie(CboCodIndemnizatie.Selected) : 0;
+      procentCalcul = CboCodIndemnizatie.Selected != null ? CalculProcentIndemnizatie(CboCodIndemnizatie.Selected) : 0;
       AddModelLogic(m => m.ProcentIndemnizatie, ProcentIndemnizatieText, CboCodIndemnizatie);
       // Computed bases, averages and indemnity amounts stay read-only, so only the recalculation
       // buttons change them.

@@ -6,20 +6,17 @@ using System.Text;
 using WinSal.Classes.Core.PresentationModel;
 using WinSal.Classes.Core.PresentationModel.Models;
 using WinSal.Classes.DataMapper.Nomenclatures;
-using WinSal.Classes.Core.PersoaneIntretinere.UI.Fereastra;
 using System.Text.RegularExpressions;
 using WinSal.Classes.Core.PersoaneIntretinere.UI;
 using Compute.Row.StatPlata;
 using WinSal.Classes.Utils;
 using Compute;
 using WinSal.Classes;
-using WinSal.Classes.CustomException;
 using System.Windows.Forms;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.Core;
 using WinSal.Classes.UI.FrmPersoaneEditNS;
 using WinSalUtils;
-using Compute.Loaders;
 
 namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
 {
@@ -53,9 +50,9 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
             base.OnAfterSave();
             // After a successful save, DataId takes the certificate's id so that later operations
             // refer to the stored record.
-            if (certMedEditManager.CertificatMedical != null)
+            if (editManager.CertificatMedical != null)
             {
-                DataId = certMedEditManager.CertificatMedical.IdCertificat;
+                DataId = editManager.CertificatMedical.IdCertificat;
             }
 
             var saveMessage = new EduSalMessage()
@@ -74,7 +71,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
             }
 
             // Called before the president-signature prompt. Its return value is not used here.
-            certMedEditManager.HasAvailableCmDays(DataId.Value);
+            editManager.HasAvailableCmDays(DataId.Value);
 
             // The confirmation is asked only when editing a certificate that is not a copy and the
             // extra save checks do not pass. The answer is handed to HasConfirmedPresedintee, and
@@ -168,7 +165,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
 
                 // Only the month of DtDeLa is compared, truncated to day 1. Any start date in a
                 // month after GetBaseLunaAn() is rejected, whatever its day.
-                if (!hasErrorDate && firstDateOfMonth > certMedEditManager.GetBaseLunaAn())
+                if (!hasErrorDate && firstDateOfMonth > editManager.GetBaseLunaAn())
                 {
                     DtDeLa.Failed(Resource.DateValidationConcediuMedicalAllowedMonth);
                 }
@@ -208,7 +205,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
                         DateTime? endDate = null;
 
                         var statPlataDetaliiManager = new StatPlataDetaliiManager();
-                        StatPlataDetaliiRow.GetMinDateAndMaxDate(statPlataDetaliiManager.Select(((IContBancarAndPersIntretinereContainer)certMedEditManager.MasterEditManager).ContainerId),
+                        StatPlataDetaliiRow.GetMinDateAndMaxDate(statPlataDetaliiManager.Select(((IContBancarAndPersIntretinereContainer)editManager.MasterEditManager).ContainerId),
                             ConfigurationStateSingleton.Instance.Luna.LunaAn,
                             ref startDate,
                             ref endDate);
@@ -263,7 +260,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
                 }
 
             }
-            var selectedPersoana = new PersoaneDal().Select(certMedEditManager.CertificatMedical.PersoanaGuid);
+            var selectedPersoana = new PersoaneDal().Select(editManager.CertificatMedical.PersoanaGuid);
             if (selectedPersoana != null)
             {
                 // A collaborator contract may not carry the Sarcina indemnity. The check is made
@@ -401,8 +398,8 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
 
                 // Codes containing Sarcina or Ingrijiere show an informational notice about the
                 // salary percentage. This notice does not stop the save.
-                bool showErrorSalaryPercentCheck = certMedEditManager.CertificatMedical.CodIndemnizatie.Contains(CodIndemnizatie.Sarcina) ||
-                certMedEditManager.CertificatMedical.CodIndemnizatie.Contains(CodIndemnizatie.Ingrijiere);
+                bool showErrorSalaryPercentCheck = editManager.CertificatMedical.CodIndemnizatie.Contains(CodIndemnizatie.Sarcina) ||
+                editManager.CertificatMedical.CodIndemnizatie.Contains(CodIndemnizatie.Ingrijiere);
 
                 if(showErrorSalaryPercentCheck)
                 {
@@ -418,7 +415,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
 
                     // eroareZileConcediuMedical is not used. Only the returned flag decides
                     // whether the save succeeded.
-                    bool onSaveSucces = certMedEditManager.Save(out eroareZileConcediuMedical);
+                    bool onSaveSucces = editManager.Save(out eroareZileConcediuMedical);
 
                     return onSaveSucces;
                 }

@@ -6,7 +6,6 @@ using WinSal.Classes.Core.CertificateMedicale;
 using WinSal.Classes.Core.CM;
 using WinSal.Classes.Core.PersoaneIntretinere.UI;
 using WinSal.Classes.Core.PresentationModel;
-using WinSal.Classes.Core.PresentationModel.Builders;
 using WinSal.Classes.Core.PresentationModel.Models;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.Utils;
@@ -14,18 +13,8 @@ using WinWord = Microsoft.Office.Interop.Word;
 using Word = Compute.FileUtils.WordUtils;
 using Compute;
 using Compute.Row.StatPlata;
-using WinSal.Classes.Core.NomNomenclatures;
-using WinSal.Classes.Core.PontajS;
-using WinSal.Classes.Core.PontajS.CompletariePontajS;
-using WinSal.Forms.CalcularePontaj.PontajDispozitie;
-using WinSal.Classes.Core.Compense;
-using WinSal.Classes.Core.Persoana;
-using WinSal.Classes.Core.Persoana.PersoanaManager;
-using WinSal.Classes.Core.PontajS.PontajDispozitieEditManager;
 using WinSal.Classes.Core.StatePersonal;
 using CM;
-using WinSal.Classes.Core.CalcularePontaj;
-using WinSal.Classes.Core.PersoaneIntretinere.PersoaneIntretinereWiew;
 
 namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
 {
@@ -63,14 +52,14 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
                     CboCodContagioasa.DataSource.Clear();
                     if (CboCodIndemnizatie.Selected.CodIndemnizatie == FirebirdConstants.FBmSAL.INDEMNIZATIE_PES_18_BOLILE_URG)
                     {
-                        t6U8pe68yxr.Where(v => v.CodMedicalCM == 2 && v.Id == 16).ToList().ForEach(v =>
+                        cm_tip_boliList.Where(v => v.CodMedicalCM == 2 && v.Id == 16).ToList().ForEach(v =>
                         {
                             CboCodContagioasa.DataSource.Add(v);
                         });
                     }
                     else
                     {
-                        t6U8pe68yxr.Where(v => v.CodMedicalCM != 2).ToList().ForEach(v =>
+                        cm_tip_boliList.Where(v => v.CodMedicalCM != 2).ToList().ForEach(v =>
                         {
                             CboCodContagioasa.DataSource.Add(v);
                         });
@@ -149,7 +138,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
 
             var procent55 = cm.Procent;
 
-            if (RGTipCertificat.Selected == QBt8pwq9mQZ && CboPerioadaDeReferinta.Selected != null && CboPerioadaDeReferinta.Selected.IdCertificat > 0)
+            if (RGTipCertificat.Selected == rbGroupItemTipCMContinuare && CboPerioadaDeReferinta.Selected != null && CboPerioadaDeReferinta.Selected.IdCertificat > 0)
             {
                 var cmAnterior = new CertificateMedicaleRow();
                 idcodcmModif = CboPerioadaDeReferinta.Selected.IdCertificat;
@@ -167,14 +156,14 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
             // 2025.
             if (ptEdit.Current.LunaAn >= ConstPontajDispozitie.DATA_ACTIVARII_DISPOZITIEI_158 && CboCodIndemnizatie.Selected != null && iscalculdata_1_aug_2025)
             {
-                if (bmZ8pdsTvbc.CertificatMedical != null && bmZ8pdsTvbc.CertificatMedical.IdCertificat > 0)
-                    idcodcmModif = bmZ8pdsTvbc.CertificatMedical.IdCertificat;
+                if (editManager.CertificatMedical != null && editManager.CertificatMedical.IdCertificat > 0)
+                    idcodcmModif = editManager.CertificatMedical.IdCertificat;
 
                 List<CertificateMedicaleRow> listaCertificateMedicaleRows = new List<CertificateMedicaleRow>();
 
                 // When continuing, the referenced certificate itself is added to the list of its
                 // continuations so that its own 55% days are counted too.
-                if (RGTipCertificat.Selected == QBt8pwq9mQZ && CboPerioadaDeReferinta.Selected != null && CboPerioadaDeReferinta.Selected.IdCertificat > 0)
+                if (RGTipCertificat.Selected == rbGroupItemTipCMContinuare && CboPerioadaDeReferinta.Selected != null && CboPerioadaDeReferinta.Selected.IdCertificat > 0)
                 {
                     idcodcmModif = CboPerioadaDeReferinta.Selected.IdCertificat;
                     listaCertificateMedicaleRows = new CertificateMedicaleManager().SearchWithNoJoin(idcodcmModif);
@@ -194,7 +183,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
                         // Days already counted on other continuation certificates at 55%; the
                         // certificate being edited is skipped so its old stored period is not
                         // added twice.
-                        if (bmZ8pdsTvbc.CertificatMedical.IdCertificat != cmModif.IdCertificat)
+                        if (editManager.CertificatMedical.IdCertificat != cmModif.IdCertificat)
 
                             numarZileExistenta += ((TimeSpan)(cmModif.PerioadaPanaLa.Value - cmModif.PerioadaDeLa.Value)).Days + 1;
                     }
@@ -227,20 +216,20 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
                 // The day bands apply only to the ICCMI code; every other code keeps the
                 // percentage of its type even when earlier certificates were paid at 55.
                 if (CboCodIndemnizatie.Selected.CodIndemnizatie != FirebirdConstants.FBmSAL.INDEMNIZATIE_PES_18_ICCMI)
-                    N3k8pZRZJs4 = cm.Procent;
+                    procentCalcul = cm.Procent;
                 else
-                    N3k8pZRZJs4 = procent55;
+                    procentCalcul = procent55;
 
                 ProcentIndemnizatie = GetTooltip(CboCodIndemnizatie.Selected);
 
-                return N3k8pZRZJs4;
+                return procentCalcul;
             }
 
             // Outside the 158 rule procent55 still holds the type's percentage.
-            N3k8pZRZJs4 = procent55;
+            procentCalcul = procent55;
             ProcentIndemnizatie = GetTooltip(CboCodIndemnizatie.Selected);
 
-            return N3k8pZRZJs4;
+            return procentCalcul;
         }
 
         /// <summary>
@@ -251,7 +240,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
         {
             // The percentage is computed before the fields are filled, so PopulateFields and
             // InitializeEditing see the new value.
-            N3k8pZRZJs4 = CalculProcentIndemnizatie(CboCodIndemnizatie.Selected);
+            procentCalcul = CalculProcentIndemnizatie(CboCodIndemnizatie.Selected);
 
             if (b != null)
                 PopulateFields(b);
@@ -268,7 +257,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
         {
             int idpers = -1;
             int idstat = -1;
-            bool continua = RGTipCertificat.Selected == QBt8pwq9mQZ;
+            bool continua = RGTipCertificat.Selected == rbGroupItemTipCMContinuare;
 
             // Earlier certificates are searched 18 months back by default and 180 months back for
             // ICCMI, BOLILE_URG and HG_MT_9.
@@ -295,8 +284,8 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
                     // never used as a fallback.
                     DateTime dto = DtDeLa.Value ?? ptEdit.Current.LunaAn.AddMonths(1).AddDays(-1);
 
-                    List<CertificateMedicaleRow> lstcm = new CertificateMedicaleManager().Search2(idpers, idstat, bmZ8pdsTvbc.PersoanaGuid,
-                        ptEdit.Current.LunaAn.AddMonths(-cNoOfMonths), dto, bmZ8pdsTvbc.CertificatMedical.IdCertificat);
+                    List<CertificateMedicaleRow> lstcm = new CertificateMedicaleManager().Search2(idpers, idstat, editManager.PersoanaGuid,
+                        ptEdit.Current.LunaAn.AddMonths(-cNoOfMonths), dto, editManager.CertificatMedical.IdCertificat);
                     if (lstcm.Count > 0)
                         lstcm = lstcm.OrderByDescending(x => x.PerioadaDeLa).ToList();
 
@@ -366,8 +355,8 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
 
                         // An existing reference is selected again when it is in the list;
                         // otherwise the selection is null, not the empty entry.
-                        if (bmZ8pdsTvbc.CertificatMedical.CertificatReferintaId != null)
-                            CboPerioadaDeReferinta.Selected = CboPerioadaDeReferinta.DataSource.FirstOrDefault(x => x.IdCertificat == bmZ8pdsTvbc.CertificatMedical.CertificatReferintaId.Value);
+                        if (editManager.CertificatMedical.CertificatReferintaId != null)
+                            CboPerioadaDeReferinta.Selected = CboPerioadaDeReferinta.DataSource.FirstOrDefault(x => x.IdCertificat == editManager.CertificatMedical.CertificatReferintaId.Value);
                         else
                             CboPerioadaDeReferinta.Selected = CboPerioadaDeReferinta.DataSource[0];
                     }
@@ -386,7 +375,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
             if (CboCodIndemnizatie.Selected != null)
                 cmr.CodIndemnizatie = CboCodIndemnizatie.Selected.CodIndemnizatie;
             cmr.IdTipCM = 0;
-            cmr.Continuare = RGTipCertificat.Selected == QBt8pwq9mQZ;
+            cmr.Continuare = RGTipCertificat.Selected == rbGroupItemTipCMContinuare;
             if (cmr.Continuare)
             {
                 if (CboPerioadaDeReferinta.Selected != null)
@@ -404,13 +393,13 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
 
             // True only when code, continuation flag, reference and the four ordinance day counts
             // all match the initial certificate; IdTipCM is not compared.
-            if (this.IR48pWRJjti.CodIndemnizatie == cmr.CodIndemnizatie &&
-               this.IR48pWRJjti.CertificatReferintaId == cmr.CertificatReferintaId &&
-               this.IR48pWRJjti.Continuare == cmr.Continuare &&
-               this.IR48pWRJjti.ZileFdSalFNUASS == cmr.ZileFdSalFNUASS &&
-               this.IR48pWRJjti.ZileFNUASS == cmr.ZileFNUASS &&
-               this.IR48pWRJjti.ZileFdSalFAMBP == cmr.ZileFdSalFAMBP &&
-               this.IR48pWRJjti.ZileFAMBP == cmr.ZileFAMBP
+            if (this.activeRow.CodIndemnizatie == cmr.CodIndemnizatie &&
+               this.activeRow.CertificatReferintaId == cmr.CertificatReferintaId &&
+               this.activeRow.Continuare == cmr.Continuare &&
+               this.activeRow.ZileFdSalFNUASS == cmr.ZileFdSalFNUASS &&
+               this.activeRow.ZileFNUASS == cmr.ZileFNUASS &&
+               this.activeRow.ZileFdSalFAMBP == cmr.ZileFdSalFAMBP &&
+               this.activeRow.ZileFAMBP == cmr.ZileFAMBP
                )
                 return true;
 
@@ -425,13 +414,13 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
         {
             get
             {
-                return this.xNG8pkoeSXS;
+                return this.zonaCertificatInitialEnabled;
             }
             set
             {
-                if (this.xNG8pkoeSXS != value)
+                if (this.zonaCertificatInitialEnabled != value)
                 {
-                    this.xNG8pkoeSXS = value;
+                    this.zonaCertificatInitialEnabled = value;
                     this.InvokePropertyChangedEvent(WinSal.Classes.Utils.ReflectionHelper.GetPropertyName<PersoaneDetaliiCMModel>(this,
                         p => (object)p.ZonaCertificatInitialEnabled));
                 }
@@ -443,7 +432,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
         {
             base.OnEditorGotFocus(editorModel);
             if (isEditorToRecalculate(editorModel))
-                pg489HyRn2f = ((DecimalModel)editorModel).Value;
+                valoareLaIntrareInEditor = ((DecimalModel)editorModel).Value;
         }
 
         private bool isEditorOrdonanta(IEditorModel b)
@@ -466,7 +455,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
             DateTime lunaPontajDeLucru = new DateTime(ptEdit.Current.LunaAn.AddMonths(1).Year, ptEdit.Current.LunaAn.AddMonths(1).Month, 1);
             // Skips the recalculation while any continuation certificate is open-ended or ended
             // less than 90 days before that date.
-            if (VL28p5AjE3t.FindAll(x => x.Continuare == true && (x.PerioadaPanaLa == null ||
+            if (existingRows.FindAll(x => x.Continuare == true && (x.PerioadaPanaLa == null ||
                 x.PerioadaPanaLa < lunaPontajDeLucru && (lunaPontajDeLucru - x.PerioadaPanaLa.Value).TotalDays <= 90)).Count > 0)
                 return;
 

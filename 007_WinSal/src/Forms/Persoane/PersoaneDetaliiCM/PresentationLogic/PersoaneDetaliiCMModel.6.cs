@@ -7,7 +7,6 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
     using WinSal.Classes.Utils;
     using WinSal.Classes.Core.PresentationModel;
     using WinSal.Classes.Core.PresentationModel.Models;
-    using WinSal.Classes.Core.StatPlataMediatori;
     using WinSal.Classes.Core.CertificateMedicale;
     using WinSal.Classes.Core.Nomenclatures;
     using WinSal.Classes.Core.PersoaneIntretinere.UI;
@@ -35,7 +34,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
             this.DtDataAcordarii.Value = null;
             this.DtDataAviz.Value = null;
             this.SetSumeZileFrDoc_005E();
-            this.ManageCertificatMedical(this.bmZ8pdsTvbc.CertificatMedical);
+            this.ManageCertificatMedical(this.editManager.CertificatMedical);
             return true;
         }
         [IgnoreInHash]
@@ -43,13 +42,13 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
         {
             get
             {
-                return iTo89x2ma6F;
+                return numarZileLucratoare;
             }
             set
             {
-                if (iTo89x2ma6F != value)
+                if (numarZileLucratoare != value)
                 {
-                    iTo89x2ma6F = value;
+                    numarZileLucratoare = value;
                     this.InvokePropertyChangedEvent(ReflectionHelper.GetPropertyName<PersoaneDetaliiCMModel>(this, (PersoaneDetaliiCMModel m) => m.NumarZileLucratoare));
                 }
             }
@@ -76,7 +75,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
         {
             // This flag stays raised while the controls are filled from the row and is lowered
             // before the tracked copy below is updated.
-            this.csE8pjb5ep6 = true;
+            this.isEditing = true;
             DecimalManager dm = new DecimalManager(AppConstants.GetCurrency());
             this.DtDeLa.Value = cm.PerioadaDeLa;
             this.DtPanLa.Value = cm.PerioadaPanaLa;
@@ -92,11 +91,11 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
             }
             if (cm.Continuare)
             {
-                this.RGTipCertificat.Selected = this.QBt8pwq9mQZ;
+                this.RGTipCertificat.Selected = this.rbGroupItemTipCMContinuare;
             }
             else
             {
-                this.RGTipCertificat.Selected = this.bPQ8p0OF00q;
+                this.RGTipCertificat.Selected = this.rbGroupItemTipCMInitial;
             }
             // Initial and previous series and numbers are loaded only for continuations. The
             // reference combo is filled first so the saved reference can be matched in it.
@@ -140,7 +139,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
                     if (row.CodIndemnizatie == "05")
                     {
                         this.CboCodContagioasa.DataSource.Clear();
-                        this.t6U8pe68yxr.Where(t => t.Denumire.Trim().ToLower().Contains("boli")).ToList().ForEach(t => this.CboCodContagioasa.DataSource.Add(t));
+                        this.cm_tip_boliList.Where(t => t.Denumire.Trim().ToLower().Contains("boli")).ToList().ForEach(t => this.CboCodContagioasa.DataSource.Add(t));
                     }
                     NomCmTipBoliRow codContagioasa = this.CboCodContagioasa.DataSource.FirstOrDefault(cd => cd.CODE == cm.CodContagioasa);
                     if (codContagioasa != null)
@@ -167,16 +166,16 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
             this.DecDifIndemnizatieFondSalarii.Value = cm.DifCalculIndemnFdSal;
             this.DecDifIndemnizatieFNUASS.Value = cm.DifCalculIndemnFNUASS;
             this.DecDifIndemnizatieFAAMBP.Value = cm.DifCalculIndemnFAAMBP;
-            this.csE8pjb5ep6 = false;
+            this.isEditing = false;
             // The tracked copy keeps the loaded type code, continuation flag, reference and day
             // split, so later edits can be compared with what was loaded.
-            this.IR48pWRJjti.CodIndemnizatie = codIndGolire;
-            this.IR48pWRJjti.Continuare = bmZ8pdsTvbc.CertificatMedical.Continuare;
-            this.IR48pWRJjti.CertificatReferintaId = bmZ8pdsTvbc.CertificatMedical.CertificatReferintaId;
-            this.IR48pWRJjti.ZileFdSalFNUASS = bmZ8pdsTvbc.CertificatMedical.ZileFdSalFNUASS;
-            this.IR48pWRJjti.ZileFNUASS = bmZ8pdsTvbc.CertificatMedical.ZileFNUASS;
-            this.IR48pWRJjti.ZileFdSalFAMBP = bmZ8pdsTvbc.CertificatMedical.ZileFdSalFAMBP;
-            this.IR48pWRJjti.ZileFAMBP = bmZ8pdsTvbc.CertificatMedical.ZileFAMBP;
+            this.activeRow.CodIndemnizatie = codIndGolire;
+            this.activeRow.Continuare = editManager.CertificatMedical.Continuare;
+            this.activeRow.CertificatReferintaId = editManager.CertificatMedical.CertificatReferintaId;
+            this.activeRow.ZileFdSalFNUASS = editManager.CertificatMedical.ZileFdSalFNUASS;
+            this.activeRow.ZileFNUASS = editManager.CertificatMedical.ZileFNUASS;
+            this.activeRow.ZileFdSalFAMBP = editManager.CertificatMedical.ZileFdSalFAMBP;
+            this.activeRow.ZileFAMBP = editManager.CertificatMedical.ZileFAMBP;
             int? certId = 0;
             // Certificates whose period starts on or after 1 August 2025 use the newer difference
             // recalculation; a null start date leaves the flag false.
@@ -184,7 +183,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
             // For a continued certificate, the start date of the referenced initial certificate
             // decides the rule instead of this certificate's own date. A referenced row that
             // cannot be loaded turns the flag off.
-            if ((this.RGTipCertificat.Selected == this.QBt8pwq9mQZ) && (this.CboPerioadaDeReferinta.Selected != null) && (this.CboPerioadaDeReferinta.Selected.IdCertificat > 0))
+            if ((this.RGTipCertificat.Selected == this.rbGroupItemTipCMContinuare) && (this.CboPerioadaDeReferinta.Selected != null) && (this.CboPerioadaDeReferinta.Selected.IdCertificat > 0))
             {
                 CertificateMedicaleRow cmInitial = new CertificateMedicaleRow();
                 certId = this.CboPerioadaDeReferinta.Selected.IdCertificat;
@@ -199,27 +198,27 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
             // list keeps whatever it held before.
             if ((AppConstants.GetNomTip() >= 199) && (this.CboCodIndemnizatie.Selected != null) && _eCMBTFNUASS)
             {
-                if ((this.bmZ8pdsTvbc.CertificatMedical != null) && (this.bmZ8pdsTvbc.CertificatMedical.IdCertificat > 0))
+                if ((this.editManager.CertificatMedical != null) && (this.editManager.CertificatMedical.IdCertificat > 0))
                 {
-                    certId = this.bmZ8pdsTvbc.CertificatMedical.IdCertificat;
+                    certId = this.editManager.CertificatMedical.IdCertificat;
                 }
                 // For a continuation the search is keyed on the referenced certificate, and that
                 // certificate is added to the list by hand so it is part of the set.
-                if ((this.RGTipCertificat.Selected == this.QBt8pwq9mQZ) && (this.CboPerioadaDeReferinta.Selected != null) && (this.CboPerioadaDeReferinta.Selected.IdCertificat > 0))
+                if ((this.RGTipCertificat.Selected == this.rbGroupItemTipCMContinuare) && (this.CboPerioadaDeReferinta.Selected != null) && (this.CboPerioadaDeReferinta.Selected.IdCertificat > 0))
                 {
                     certId = this.CboPerioadaDeReferinta.Selected.IdCertificat;
-                    this.VL28p5AjE3t = new CertificateMedicaleManager().SearchWithNoJoin(certId);
-                    this.VL28p5AjE3t.Add(new CertificateMedicaleManager().Select(certId.Value));
+                    this.existingRows = new CertificateMedicaleManager().SearchWithNoJoin(certId);
+                    this.existingRows.Add(new CertificateMedicaleManager().Select(certId.Value));
                 }
                 else
                 {
-                    this.VL28p5AjE3t = new CertificateMedicaleManager().SearchWithNoJoin(certId);
+                    this.existingRows = new CertificateMedicaleManager().SearchWithNoJoin(certId);
                 }
                 var TipuriCM = new TipuriCMManager().SearchAll();
                 // Only certificates lying wholly inside August 2025 get their allowance code
                 // filled in from the leave types; an unknown type id gives an empty code rather
                 // than null.
-                this.VL28p5AjE3t.FindAll(t => t.PerioadaDeLa >= new DateTime(2025, 8, 1) && t.PerioadaPanaLa <= new DateTime(2025, 8, 31)).ForEach(
+                this.existingRows.FindAll(t => t.PerioadaDeLa >= new DateTime(2025, 8, 1) && t.PerioadaPanaLa <= new DateTime(2025, 8, 31)).ForEach(
                     delegate (CertificateMedicaleRow t)
                     {
                         t.CodIndemnizatie = TipuriCM.Where(x => x.IdTip == t.IdTipCM).FirstOrDefault()?.CodIndemnizatie ?? string.Empty;
@@ -228,8 +227,8 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
             // The difference fields and the recalculation button appear only from nomenclature
             // version 219 on, only for continued certificates, and only when at least one related
             // certificate falls inside August 2025.
-            if ((AppConstants.GetNomTip() >= 219) && (this.VL28p5AjE3t != null) &&
-                this.VL28p5AjE3t.Any(c => c.PerioadaDeLa >= new DateTime(2025, 8, 1) && c.PerioadaPanaLa <= new DateTime(2025, 8, 31)) && this.RGTipCertificat.Selected == this.QBt8pwq9mQZ)
+            if ((AppConstants.GetNomTip() >= 219) && (this.existingRows != null) &&
+                this.existingRows.Any(c => c.PerioadaDeLa >= new DateTime(2025, 8, 1) && c.PerioadaPanaLa <= new DateTime(2025, 8, 31)) && this.RGTipCertificat.Selected == this.rbGroupItemTipCMContinuare)
             {
                 this.DecDifIndemnizatieFondSalarii.Visible = true;
                 this.DecDifIndemnizatieFNUASS.Visible = true;
@@ -261,7 +260,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
         /// </summary>
         private void GetDataFromModel()
         {
-            CertificateMedicaleRow certificatMedical = this.bmZ8pdsTvbc.CertificatMedical;
+            CertificateMedicaleRow certificatMedical = this.editManager.CertificatMedical;
             if (this.DtDeLa.Value.HasValue)
             {
                 certificatMedical.PerioadaDeLa = new DateTime?(this.DtDeLa.Value.Value.Date);
@@ -272,108 +271,108 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
             }
             // This reads PerioadaDeLa.Value without a check, so a start date must already be set
             // here, either from the form or from earlier data.
-            List<NomCalendarZileLibereRow> calendarRows = new NomCalendarZileLibereManager().Search(new int?(this.bmZ8pdsTvbc.CertificatMedical.PerioadaDeLa.Value.Year), new int?(this.bmZ8pdsTvbc.CertificatMedical.PerioadaDeLa.Value.Month));
-            CertificateMedicaleRow row = this.bmZ8pdsTvbc.CertificatMedical;
+            List<NomCalendarZileLibereRow> calendarRows = new NomCalendarZileLibereManager().Search(new int?(this.editManager.CertificatMedical.PerioadaDeLa.Value.Year), new int?(this.editManager.CertificatMedical.PerioadaDeLa.Value.Month));
+            CertificateMedicaleRow row = this.editManager.CertificatMedical;
             // The first day counts as a day to subtract only when it is a working day, that is not
             // in the month's holiday calendar and not a Saturday or Sunday. For example, a
             // certificate starting on a Monday that is not a holiday gives true.
-            row.ZiDeScazut = (((calendarRows.Count(t => t.Data == this.bmZ8pdsTvbc.CertificatMedical.PerioadaDeLa.Value.Date)) <= 0) && (this.bmZ8pdsTvbc.CertificatMedical.PerioadaDeLa.Value.Date.DayOfWeek != DayOfWeek.Saturday)) && (this.bmZ8pdsTvbc.CertificatMedical.PerioadaDeLa.Value.Date.DayOfWeek != DayOfWeek.Sunday);
+            row.ZiDeScazut = (((calendarRows.Count(t => t.Data == this.editManager.CertificatMedical.PerioadaDeLa.Value.Date)) <= 0) && (this.editManager.CertificatMedical.PerioadaDeLa.Value.Date.DayOfWeek != DayOfWeek.Saturday)) && (this.editManager.CertificatMedical.PerioadaDeLa.Value.Date.DayOfWeek != DayOfWeek.Sunday);
             // The type id is reset to 0 first, so with no leave type selected the row is saved
             // with no type.
-            this.bmZ8pdsTvbc.CertificatMedical.IdTipCM = 0;
+            this.editManager.CertificatMedical.IdTipCM = 0;
             if (this.CboCodIndemnizatie.Selected != null)
             {
                 TipuriCMRow row2 = this.CboCodIndemnizatie.Selected;
-                this.bmZ8pdsTvbc.CertificatMedical.IdTipCM = row2.IdTip;
-                this.bmZ8pdsTvbc.CertificatMedical.TipCM = row2.TipCM;
-                this.bmZ8pdsTvbc.CertificatMedical.CodIndemnizatie = row2.CodIndemnizatie;
+                this.editManager.CertificatMedical.IdTipCM = row2.IdTip;
+                this.editManager.CertificatMedical.TipCM = row2.TipCM;
+                this.editManager.CertificatMedical.CodIndemnizatie = row2.CodIndemnizatie;
             }
-            this.bmZ8pdsTvbc.CertificatMedical.ZileFdSalFNUASS = GetZileFinal(this.DecOrdonanta158_FondSalarii);
-            this.bmZ8pdsTvbc.CertificatMedical.ZileFdSalFAMBP = GetZileFinal(this.DecOrdonanta346_FondSalarii);
-            this.bmZ8pdsTvbc.CertificatMedical.ZileFNUASS = GetZileFinal(this.DecOrdonanta158_ZileFNUASS);
-            this.bmZ8pdsTvbc.CertificatMedical.ZileFAMBP = GetZileFinal(this.DecOrdonanta346_ZileFAAMBP);
-            this.bmZ8pdsTvbc.CertificatMedical.Continuare = this.RGTipCertificat.Selected == this.QBt8pwq9mQZ;
+            this.editManager.CertificatMedical.ZileFdSalFNUASS = GetZileFinal(this.DecOrdonanta158_FondSalarii);
+            this.editManager.CertificatMedical.ZileFdSalFAMBP = GetZileFinal(this.DecOrdonanta346_FondSalarii);
+            this.editManager.CertificatMedical.ZileFNUASS = GetZileFinal(this.DecOrdonanta158_ZileFNUASS);
+            this.editManager.CertificatMedical.ZileFAMBP = GetZileFinal(this.DecOrdonanta346_ZileFAAMBP);
+            this.editManager.CertificatMedical.Continuare = this.RGTipCertificat.Selected == this.rbGroupItemTipCMContinuare;
             // A certificate that is not a continuation has its initial and previous references set
             // to null, so no link to another certificate is kept.
-            if (this.bmZ8pdsTvbc.CertificatMedical.Continuare)
+            if (this.editManager.CertificatMedical.Continuare)
             {
                 if (this.CboPerioadaDeReferinta.Selected != null)
                 {
-                    this.bmZ8pdsTvbc.CertificatMedical.CertificatReferintaId = new int?(this.CboPerioadaDeReferinta.Selected.IdCertificat);
+                    this.editManager.CertificatMedical.CertificatReferintaId = new int?(this.CboPerioadaDeReferinta.Selected.IdCertificat);
                 }
-                this.bmZ8pdsTvbc.CertificatMedical.SerieCMInitial = this.TxtSerieCMInitial.Text;
-                this.bmZ8pdsTvbc.CertificatMedical.NumarCMInitial = this.TxtNumarCMInitial.Text;
-                this.bmZ8pdsTvbc.CertificatMedical.SerieCMAnterior = this.TxtSerieCMAnterior.Text;
-                this.bmZ8pdsTvbc.CertificatMedical.NumarCMAnterior = this.TxtNumarCMAnterior.Text;
+                this.editManager.CertificatMedical.SerieCMInitial = this.TxtSerieCMInitial.Text;
+                this.editManager.CertificatMedical.NumarCMInitial = this.TxtNumarCMInitial.Text;
+                this.editManager.CertificatMedical.SerieCMAnterior = this.TxtSerieCMAnterior.Text;
+                this.editManager.CertificatMedical.NumarCMAnterior = this.TxtNumarCMAnterior.Text;
             }
             else
             {
-                this.bmZ8pdsTvbc.CertificatMedical.SerieCMInitial = null;
-                this.bmZ8pdsTvbc.CertificatMedical.NumarCMInitial = null;
-                this.bmZ8pdsTvbc.CertificatMedical.SerieCMAnterior = null;
-                this.bmZ8pdsTvbc.CertificatMedical.NumarCMAnterior = null;
-                this.bmZ8pdsTvbc.CertificatMedical.CertificatReferintaId = null;
+                this.editManager.CertificatMedical.SerieCMInitial = null;
+                this.editManager.CertificatMedical.NumarCMInitial = null;
+                this.editManager.CertificatMedical.SerieCMAnterior = null;
+                this.editManager.CertificatMedical.NumarCMAnterior = null;
+                this.editManager.CertificatMedical.CertificatReferintaId = null;
             }
-            this.bmZ8pdsTvbc.CertificatMedical.Numar = this.TxtNumar.Text;
-            this.bmZ8pdsTvbc.CertificatMedical.Serie = this.TxtSerie.Text;
-            this.bmZ8pdsTvbc.CertificatMedical.DataAcordare = this.DtDataAcordarii.Value;
-            this.bmZ8pdsTvbc.CertificatMedical.DataAviz = this.DtDataAviz.Value;
-            this.bmZ8pdsTvbc.CertificatMedical.NrAvizMedicExpert = this.TxtNumarAvizMedicExpert.Text;
+            this.editManager.CertificatMedical.Numar = this.TxtNumar.Text;
+            this.editManager.CertificatMedical.Serie = this.TxtSerie.Text;
+            this.editManager.CertificatMedical.DataAcordare = this.DtDataAcordarii.Value;
+            this.editManager.CertificatMedical.DataAviz = this.DtDataAviz.Value;
+            this.editManager.CertificatMedical.NrAvizMedicExpert = this.TxtNumarAvizMedicExpert.Text;
             if (this.CboLocPrescriereCarteDeMunca.Selected != null)
             {
-                this.bmZ8pdsTvbc.CertificatMedical.IdNomPrescriereCM = new int?(this.CboLocPrescriereCarteDeMunca.Selected.Value);
+                this.editManager.CertificatMedical.IdNomPrescriereCM = new int?(this.CboLocPrescriereCarteDeMunca.Selected.Value);
             }
             else
             {
-                this.bmZ8pdsTvbc.CertificatMedical.IdNomPrescriereCM = null;
+                this.editManager.CertificatMedical.IdNomPrescriereCM = null;
             }
-            this.bmZ8pdsTvbc.CertificatMedical.NumarZileSuprapuseCO = this.NumarZileSuprapuseCO.Value ?? 0;
-            this.bmZ8pdsTvbc.CertificatMedical.CodDiagnostic = this.DecCodDiagnostic.Text;
+            this.editManager.CertificatMedical.NumarZileSuprapuseCO = this.NumarZileSuprapuseCO.Value ?? 0;
+            this.editManager.CertificatMedical.CodDiagnostic = this.DecCodDiagnostic.Text;
             // Child CNP, emergency code and contagious code are first set to empty. They get a
             // value only when the selected type asks for that field and a choice exists.
-            this.bmZ8pdsTvbc.CertificatMedical.CNPCopil = string.Empty;
-            this.bmZ8pdsTvbc.CertificatMedical.CodUrgenta = string.Empty;
-            this.bmZ8pdsTvbc.CertificatMedical.CodContagioasa = string.Empty;
+            this.editManager.CertificatMedical.CNPCopil = string.Empty;
+            this.editManager.CertificatMedical.CodUrgenta = string.Empty;
+            this.editManager.CertificatMedical.CodContagioasa = string.Empty;
             if (this.CboCodIndemnizatie.Selected != null)
             {
                 TipuriCMRow tipCm = this.CboCodIndemnizatie.Selected;
                 if (tipCm.CNPCopil)
                 {
-                    this.bmZ8pdsTvbc.CertificatMedical.CNPCopil = this.TxtCNPCopil.Text;
+                    this.editManager.CertificatMedical.CNPCopil = this.TxtCNPCopil.Text;
                 }
                 if (tipCm.CodUrgenta && (this.CboCodUrgenta.Selected != null))
                 {
-                    this.bmZ8pdsTvbc.CertificatMedical.CodUrgenta = this.CboCodUrgenta.Selected.CODE;
+                    this.editManager.CertificatMedical.CodUrgenta = this.CboCodUrgenta.Selected.CODE;
                 }
                 if (tipCm.CodContagioasa && (this.CboCodContagioasa.Selected != null))
                 {
-                    this.bmZ8pdsTvbc.CertificatMedical.CodContagioasa = this.CboCodContagioasa.Selected.CODE;
+                    this.editManager.CertificatMedical.CodContagioasa = this.CboCodContagioasa.Selected.CODE;
                 }
             }
             if (this.CboTipDiagnostic.Selected != null)
             {
-                this.bmZ8pdsTvbc.CertificatMedical.IdNomDiagnostic = this.CboTipDiagnostic.Selected.Value;
+                this.editManager.CertificatMedical.IdNomDiagnostic = this.CboTipDiagnostic.Selected.Value;
             }
-            this.bmZ8pdsTvbc.CertificatMedical.BazaCalcul = this.DecBazaCalculCM.Value;
+            this.editManager.CertificatMedical.BazaCalcul = this.DecBazaCalculCM.Value;
             // The base-day value must not be empty here; its fractional part is dropped.
-            this.bmZ8pdsTvbc.CertificatMedical.ZileBazaCalcul = new int?((int)this.DecZileBazaCalculCM.Value.Value);
-            this.bmZ8pdsTvbc.CertificatMedical.MediaZilnica = this.DecMediaZilnica.Value;
-            this.bmZ8pdsTvbc.CertificatMedical.IndemnnizatieFdSalarii = this.DecIndemnizatieFondSalarii.Value;
-            this.bmZ8pdsTvbc.CertificatMedical.IndemnizatieFNUASS = this.DecIndemnizatieFNUASS.Value;
-            this.bmZ8pdsTvbc.CertificatMedical.IndemnizatieFAMBP = this.DecIndemnizatieFAAMBP.Value;
-            this.bmZ8pdsTvbc.CertificatMedical.ZiScazutaFondSalarii = new int?(this.G8O8p4sVq4i);
-            this.bmZ8pdsTvbc.CertificatMedical.ZiScazutaFNUASS = new int?(this.KGo8pIyUdQQ);
-            this.bmZ8pdsTvbc.CertificatMedical.Procent = new decimal?(this.CalculProcentIndemnizatie(this.CboCodIndemnizatie.Selected));
-            this.bmZ8pdsTvbc.CertificatMedical.DifCalculIndemnFdSal = this.DecDifIndemnizatieFondSalarii.Value;
-            this.bmZ8pdsTvbc.CertificatMedical.DifCalculIndemnFNUASS = this.DecDifIndemnizatieFNUASS.Value;
-            this.bmZ8pdsTvbc.CertificatMedical.DifCalculIndemnFAAMBP = this.DecDifIndemnizatieFAAMBP.Value;
+            this.editManager.CertificatMedical.ZileBazaCalcul = new int?((int)this.DecZileBazaCalculCM.Value.Value);
+            this.editManager.CertificatMedical.MediaZilnica = this.DecMediaZilnica.Value;
+            this.editManager.CertificatMedical.IndemnnizatieFdSalarii = this.DecIndemnizatieFondSalarii.Value;
+            this.editManager.CertificatMedical.IndemnizatieFNUASS = this.DecIndemnizatieFNUASS.Value;
+            this.editManager.CertificatMedical.IndemnizatieFAMBP = this.DecIndemnizatieFAAMBP.Value;
+            this.editManager.CertificatMedical.ZiScazutaFondSalarii = new int?(this.ziScazutaFondSalarii);
+            this.editManager.CertificatMedical.ZiScazutaFNUASS = new int?(this.ziScazutaFNUASS);
+            this.editManager.CertificatMedical.Procent = new decimal?(this.CalculProcentIndemnizatie(this.CboCodIndemnizatie.Selected));
+            this.editManager.CertificatMedical.DifCalculIndemnFdSal = this.DecDifIndemnizatieFondSalarii.Value;
+            this.editManager.CertificatMedical.DifCalculIndemnFNUASS = this.DecDifIndemnizatieFNUASS.Value;
+            this.editManager.CertificatMedical.DifCalculIndemnFAAMBP = this.DecDifIndemnizatieFAAMBP.Value;
             // The current certificate is removed before it is added again, so the related list
             // holds it once, at the end, with the values just read from the form.
-            if (this.VL28p5AjE3t.Contains(bmZ8pdsTvbc.CertificatMedical))
+            if (this.existingRows.Contains(editManager.CertificatMedical))
             {
-                VL28p5AjE3t.Remove(bmZ8pdsTvbc.CertificatMedical);
+                existingRows.Remove(editManager.CertificatMedical);
             }
-            VL28p5AjE3t.Add(bmZ8pdsTvbc.CertificatMedical);
+            existingRows.Add(editManager.CertificatMedical);
         }
         #endregion
     }

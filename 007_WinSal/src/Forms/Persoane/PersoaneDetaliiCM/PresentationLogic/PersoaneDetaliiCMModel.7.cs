@@ -29,7 +29,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
             var listTipuriCM = tipuriCMManager.Search(null, EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.rZWQp1s5YXL().LunaAn);
             // The details are filled for the certificate's start month, or for the current month
             // when there is no certificate.
-            TipuriCMManager.FillDetails(listTipuriCM, bmZ8pdsTvbc.CertificatMedical?.PerioadaDeLa ?? EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.rZWQp1s5YXL().LunaAn);
+            TipuriCMManager.FillDetails(listTipuriCM, editManager.CertificatMedical?.PerioadaDeLa ?? EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.rZWQp1s5YXL().LunaAn);
             CboCodIndemnizatie.DataSource.Clear();
             foreach (var tip in listTipuriCM)
             {
@@ -39,7 +39,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
             // CIMCA types are never offered. CCM types go to the emergency list, and the other
             // types go to the contagious list only when they do not require isolation.
             var allTipBoli = new NomCmTipBoliManager().Search().Where(item => item.NomCmTipBoliType != NomCmTipBoliType.CIMCA);
-            t6U8pe68yxr = allTipBoli;
+            cm_tip_boliList = allTipBoli;
             CboCodUrgenta.DataSource.Clear();
             CboCodContagioasa.DataSource.Clear();
             foreach (var tip in allTipBoli)
@@ -71,8 +71,8 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
             // The certificate type choice always has exactly these two options.
             var areCertif = RGTipCertificat.DataSource;
             areCertif.Clear();
-            areCertif.Add(bPQ8p0OF00q);
-            areCertif.Add(QBt8pwq9mQZ);
+            areCertif.Add(rbGroupItemTipCMInitial);
+            areCertif.Add(rbGroupItemTipCMContinuare);
         }
         private void UpdateComboCodIndemnizatie()
         {
@@ -84,7 +84,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
             {
                 // The percentage is computed before the days because the allowance calculation
                 // uses both.
-                N3k8pZRZJs4 = CalculProcentIndemnizatie(CboCodIndemnizatie.Selected);
+                procentCalcul = CalculProcentIndemnizatie(CboCodIndemnizatie.Selected);
                 CalcZileLucratoare(CboCodIndemnizatie.Selected);
             }
         }
@@ -93,15 +93,15 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
             // Nothing is recalculated while the state is 5.
             if (EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ().Stare == 5)
                 return;
-            if (!csE8pjb5ep6)
+            if (!isEditing)
             {
                 // For this code combined with this contagious-disease code, 31 fund-paid days
                 // replace the configured number.
                 int zilePlatiteDinFS = cm.CodIndemnizatie == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198600) && CboCodContagioasa.Selected != null && CboCodContagioasa.Selected.CODE == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(360388) ? 31 : cm.ZilePlatiteDinFS;
-                var idCertificatMedical = RGTipCertificat.Selected == QBt8pwq9mQZ && CboPerioadaDeReferinta.Selected != null ? CboPerioadaDeReferinta.Selected.IdCertificat : (int?)null;
+                var idCertificatMedical = RGTipCertificat.Selected == rbGroupItemTipCMContinuare && CboPerioadaDeReferinta.Selected != null ? CboPerioadaDeReferinta.Selected.IdCertificat : (int?)null;
 
                 var zile = new[] { 0, 0 };
-                zile = bmZ8pdsTvbc.GetZileCM(DtDeLa.Value, DtPanLa.Value, zilePlatiteDinFS, cm.TipCM,
+                zile = editManager.GetZileCM(DtDeLa.Value, DtPanLa.Value, zilePlatiteDinFS, cm.TipCM,
                     cm.ZileCalendaristice,
                     idCertificatMedical);
                 bool isConceduCopil = cm.CodIndemnizatie == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198522) ||
@@ -128,8 +128,8 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
                 bool isSpitalDeZi = CboLocPrescriereCarteDeMunca.Selected.Value == 2;
 
                 //Vizualizez sau retin Zilele Lucratoare platite de FS
-                G8O8p4sVq4i = 0;
-                KGo8pIyUdQQ = 0;
+                ziScazutaFondSalarii = 0;
+                ziScazutaFNUASS = 0;
                 if (DtDeLa.Value == null)
                     return;
 
@@ -143,46 +143,46 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
                 // 5} becomes {2, 5}, and {0, 4} becomes {0, 3}.
                 if (dataRevizuirecm.Value >= new DateTime(2026, 2, 1) && dataRevizuirecm.Value < new DateTime(2026, 6, 1) && !isConceduCopil)
                 {
-                    zile = bmZ8pdsTvbc.GetZileCM(DtDeLa.Value.Value, DtPanLa.Value, zilePlatiteDinFS, cm.TipCM,
+                    zile = editManager.GetZileCM(DtDeLa.Value.Value, DtPanLa.Value, zilePlatiteDinFS, cm.TipCM,
                         cm.ZileCalendaristice,
                         idCertificatMedical);
 
                     if (zile[0] > 0)
                     {
-                        G8O8p4sVq4i = 1;
-                        KGo8pIyUdQQ = 0;
+                        ziScazutaFondSalarii = 1;
+                        ziScazutaFNUASS = 0;
                     }
                     if (zile[1] > 0 && zile[0] == 0)
                     {
-                        G8O8p4sVq4i = 0;
-                        KGo8pIyUdQQ = 1;
+                        ziScazutaFondSalarii = 0;
+                        ziScazutaFNUASS = 1;
                     }
 
-                    zile[0] -= G8O8p4sVq4i;
-                    zile[1] -= KGo8pIyUdQQ;
+                    zile[0] -= ziScazutaFondSalarii;
+                    zile[1] -= ziScazutaFNUASS;
                 }
                 // From 1 June 2026 the same one-day removal applies, but only when the certificate
-                // type is not QBt8pwq9mQZ, the code is not in the second code list, and the
+                // type is not rbGroupItemTipCMContinuare, the code is not in the second code list, and the
                 // prescription place value is not 2. The second list is the first list plus
                 // further codes.
-                if (dataRevizuirecm.Value >= new DateTime(2026, 6, 1) && RGTipCertificat.Selected != QBt8pwq9mQZ && !isConceduAccidentar && !isSpitalDeZi)
+                if (dataRevizuirecm.Value >= new DateTime(2026, 6, 1) && RGTipCertificat.Selected != rbGroupItemTipCMContinuare && !isConceduAccidentar && !isSpitalDeZi)
                 {
-                    zile = bmZ8pdsTvbc.GetZileCM(DtDeLa.Value.Value, DtPanLa.Value, zilePlatiteDinFS, cm.TipCM,
+                    zile = editManager.GetZileCM(DtDeLa.Value.Value, DtPanLa.Value, zilePlatiteDinFS, cm.TipCM,
                         cm.ZileCalendaristice,
                         idCertificatMedical);
                     if (zile[0] > 0)
                     {
-                        G8O8p4sVq4i = 1;
-                        KGo8pIyUdQQ = 0;
+                        ziScazutaFondSalarii = 1;
+                        ziScazutaFNUASS = 0;
                     }
                     if (zile[1] > 0 && zile[0] == 0)
                     {
-                        KGo8pIyUdQQ = 1;
+                        ziScazutaFNUASS = 1;
                         zilePlatiteDinFS = 0;
                     }
 
-                    zile[0] -= G8O8p4sVq4i;
-                    zile[1] -= KGo8pIyUdQQ;
+                    zile[0] -= ziScazutaFondSalarii;
+                    zile[1] -= ziScazutaFNUASS;
                 }
                 // Type 1 fills the ordinance 158 fields and type 2 the ordinance 346 fields. Each
                 // type zeroes the other pair, so only one pair holds values.
@@ -241,10 +241,10 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
 
                     var dataString = DtDeLa.Value;
                     var aniCalculDate = (DateTime)dataString;
-                    // For certificate type QBt8pwq9mQZ, the start date and type are taken from the
+                    // For certificate type rbGroupItemTipCMContinuare, the start date and type are taken from the
                     // reference certificate. The calculation stops if no reference certificate is
                     // chosen.
-                    if (RGTipCertificat.Selected == QBt8pwq9mQZ)
+                    if (RGTipCertificat.Selected == rbGroupItemTipCMContinuare)
                     {
                         if (CboPerioadaDeReferinta.Selected == null || CboPerioadaDeReferinta.Selected.IdCertificat == 0)
                             return;
@@ -257,7 +257,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
                     var monthCalculDate = aniCalculDate.AddMonths(-12);
                     var monthCalc = aniCalculDate;
                     //calcul pentru ani dinaintea datei certificatului
-                    var istoricCM = new IstoricCMManager().Search(bmZ8pdsTvbc.PersoanaGuid, null, aniCalculDate,
+                    var istoricCM = new IstoricCMManager().Search(editManager.PersoanaGuid, null, aniCalculDate,
                             monthCalculDate,
                             tipCM, 6)
                         .ToList();
@@ -338,15 +338,15 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
                             // 453.75, giving 454.
                             valIndemnizatieFS =
                                 Math.Round(
-                                    venitBaza * fs * N3k8pZRZJs4 /
+                                    venitBaza * fs * procentCalcul /
                                     100, MidpointRounding.AwayFromZero);
                             valIndemnizatieFNUASS =
                                 Math.Round(
-                                    venitBaza * fnu * N3k8pZRZJs4 /
+                                    venitBaza * fnu * procentCalcul /
                                     100, MidpointRounding.AwayFromZero);
                             valIndemnizatieFAAMBP =
                                 Math.Round(
-                                    venitBaza * aamb * N3k8pZRZJs4 /
+                                    venitBaza * aamb * procentCalcul /
                                     100, MidpointRounding.AwayFromZero);
                         }
                         else
@@ -370,7 +370,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
                             if (coduriVenitBrut.Contains(codIndemnizatie))
                             {
                                 var sumaVenitBrutCM = new ValoriRealizateManager()
-                                    .SearchWithIncPrincipAndPersoana(bmZ8pdsTvbc.StatPersonalId, bmZ8pdsTvbc.IDStatPlata, null)
+                                    .SearchWithIncPrincipAndPersoana(editManager.StatPersonalId, editManager.IDStatPlata, null)
                                     .Where(x => x.LunaAn == DtDeLa.Value.Value.Date)
                                     .ToList()
                                     .FirstOrDefault();
@@ -391,15 +391,15 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
                             decimal fnu = DecOrdonanta158_ZileFNUASS.Enabled ? DecOrdonanta158_ZileFNUASS.Value.GetValueOrDefault() : decimal.Zero;
                             valIndemnizatieFS =
                                 Math.Round(
-                                    venitBaza * fs * N3k8pZRZJs4 /
+                                    venitBaza * fs * procentCalcul /
                                     100, MidpointRounding.AwayFromZero);
                             valIndemnizatieFNUASS =
                                 Math.Round(
-                                    venitBaza * fnu * N3k8pZRZJs4 /
+                                    venitBaza * fnu * procentCalcul /
                                     100, MidpointRounding.AwayFromZero);
                             valIndemnizatieFAAMBP =
                                 Math.Round(
-                                    venitBaza * aamb * N3k8pZRZJs4 /
+                                    venitBaza * aamb * procentCalcul /
                                     100, MidpointRounding.AwayFromZero);
                         }
                     }
@@ -445,7 +445,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
             if (DtDeLa.Value != null)
             {
                 var consideredData = (DateTime)DtDeLa.Value;
-                if (RGTipCertificat.Selected == QBt8pwq9mQZ)
+                if (RGTipCertificat.Selected == rbGroupItemTipCMContinuare)
                 {
                     if (CboPerioadaDeReferinta.Selected.ToString() == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361200))
                         return false;
@@ -454,7 +454,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
                     tipCM = (IstoricCMManager.TipIstoricCM)CboPerioadaDeReferinta.Selected.TipCM;
                 }
                 var monthCalculDate = consideredData.AddYears(-1);
-                var istoricCM = new IstoricCMManager().Search(bmZ8pdsTvbc.PersoanaGuid, null, consideredData, monthCalculDate,
+                var istoricCM = new IstoricCMManager().Search(editManager.PersoanaGuid, null, consideredData, monthCalculDate,
                             tipCM, 12).ToList();
 
                 if (tipCM == IstoricCMManager.TipIstoricCM.FNUASS)

@@ -7,29 +7,20 @@ using WinSal.Classes.Core.PresentationModel.Models;
 using WinSal.Classes.Core.PersoaneIntretinere.UI;
 using WinSal.Classes.DataMapper.CM;
 using WinSal.Classes.DataMapper.Nomenclatures;
-using WinSal.Classes.Nomenclatures.UI;
 using WinSal.Classes.Core.CertificateMedicale;
 
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core;
-using Compute.Base;
 using Compute.Row;
 using Compute;
 
-using WinSal.Classes.DataMapper.CM.Managers;
 
-using Compute.Other;
 using EdusalPdfSignLibrary;
 
-using WinSal.Classes.DataMapper.Statistica;
-using WinSal.Forms.Cabinet;
 
-using WinSal.Classes.Core.StatisticaLog;
-using WinSal.Classes.Core.Statistica;
 
 
 using App_Resources;
-using EduSal.DataAccess.Helpers;
 
 
 namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
@@ -47,7 +38,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
             DateTime dtDeLaPerioadaSchimbarePrag = new DateTime(lunaDeLucru.AddMonths(1).Year, lunaDeLucru.AddMonths(1).Month, 1);
             // If any certificate in the list for this id starts before the first day of the month
             // after the working month, the differences are not recomputed.
-            var verificareContinuare = certificateMedicalePrecedentesPana202508.FindAll(certificat => certificat.IdCertificat == bmZ8pdsTvbc.PersoanaId && certificat.PerioadaDeLa < dtDeLaPerioadaSchimbarePrag);
+            var verificareContinuare = certificateMedicalePrecedentesPana202508.FindAll(certificat => certificat.IdCertificat == editManager.PersoanaId && certificat.PerioadaDeLa < dtDeLaPerioadaSchimbarePrag);
             if (verificareContinuare.Count > 0)
             {
                 return;
@@ -66,7 +57,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
             // certificate in the loop below.
             int procentIndemnizatiaDeBaza = (int)CalculProcentIndemnizatieDiferente(CboCodIndemnizatie.Selected);
             int? idCMParinte = 0;
-            bool tipCMCuContinuare = RGTipCertificat.Selected == QBt8pwq9mQZ;
+            bool tipCMCuContinuare = RGTipCertificat.Selected == rbGroupItemTipCMContinuare;
 
             bool tipCMCuContinuareSelected = (CboPerioadaDeReferinta.Selected != null && CboPerioadaDeReferinta.Selected.IdCertificat > 0);
             // For a continuation of this code, the parent must already exist in the list and start
@@ -80,7 +71,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
                     return;
                 }
             }
-            var certificateMedicaleACopil = certificateMedicalePrecedentesPana202508.FindAll(copii => copii.IdCertificat != bmZ8pdsTvbc.PersoanaId);
+            var certificateMedicaleACopil = certificateMedicalePrecedentesPana202508.FindAll(copii => copii.IdCertificat != editManager.PersoanaId);
 
             decimal sumaZileFNUASS = 0;
             decimal sumaZileFdSal = 0;
@@ -144,7 +135,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
 
 
             decimal procentind = tipCM.Procent;
-            if (RGTipCertificat.Selected == QBt8pwq9mQZ && CboPerioadaDeReferinta.Selected != null && CboPerioadaDeReferinta.Selected.IdCertificat > 0)
+            if (RGTipCertificat.Selected == rbGroupItemTipCMContinuare && CboPerioadaDeReferinta.Selected != null && CboPerioadaDeReferinta.Selected.IdCertificat > 0)
             {
                 Compute.Row.StatPlata.CertificateMedicaleRow cmRow = new Compute.Row.StatPlata.CertificateMedicaleRow();
                 temp = CboPerioadaDeReferinta.Selected.IdCertificat;
@@ -161,12 +152,12 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
 
             if ((int)UserLoginInfo.Instance().hpb() >= 199 && CboCodIndemnizatie.Selected != null && incepeCMDupa202508)
             {
-                if (bmZ8pdsTvbc.CertificatMedical != null && bmZ8pdsTvbc.CertificatMedical.IdCertificat > 0)
+                if (editManager.CertificatMedical != null && editManager.CertificatMedical.IdCertificat > 0)
                 {
-                    temp = bmZ8pdsTvbc.CertificatMedical.IdCertificat;
+                    temp = editManager.CertificatMedical.IdCertificat;
                 }
                 List<Compute.Row.StatPlata.CertificateMedicaleRow> lstCertificateAcelasiAngajatCuIndemnizatie = new List<Compute.Row.StatPlata.CertificateMedicaleRow>();
-                if (RGTipCertificat.Selected == QBt8pwq9mQZ && CboPerioadaDeReferinta.Selected != null && CboPerioadaDeReferinta.Selected.IdCertificat > 0)
+                if (RGTipCertificat.Selected == rbGroupItemTipCMContinuare && CboPerioadaDeReferinta.Selected != null && CboPerioadaDeReferinta.Selected.IdCertificat > 0)
                 {
                     temp = CboPerioadaDeReferinta.Selected.IdCertificat;
                     lstCertificateAcelasiAngajatCuIndemnizatie = new CertificateMedicaleManager().SearchWithNoJoin(temp);
@@ -190,7 +181,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
                         // The certificate being edited is skipped here because its days are added
                         // from the date pickers below; counting it from the list as well would
                         // count its days twice.
-                        if (bmZ8pdsTvbc.CertificatMedical.IdCertificat != certificat.IdCertificat)
+                        if (editManager.CertificatMedical.IdCertificat != certificat.IdCertificat)
                             temp = temp + (certificat.PerioadaPanaLa.Value - certificat.PerioadaDeLa.Value).Days + 1;
                     }
                     if (DtDeLa.Value != null && DtPanLa.Value != null)
@@ -214,9 +205,9 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
                     }
                 }
             }
-            N3k8pZRZJs4 = procentind;
+            procentCalcul = procentind;
             ProcentIndemnizatie = Ewa8FCL4pLC(CboCodIndemnizatie.Selected);
-            return N3k8pZRZJs4;
+            return procentCalcul;
         }
 
 
@@ -248,11 +239,11 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
         /// </summary>
         private string CNPCopilText() => (CboCodIndemnizatie.Selected != null && CboCodIndemnizatie.Selected.CNPCopil) ? TxtCNPCopil.Text : "";
 
-        private bool EsteCMContinuare() => RGTipCertificat.Selected == QBt8pwq9mQZ;
+        private bool EsteCMContinuare() => RGTipCertificat.Selected == rbGroupItemTipCMContinuare;
 
         private string SerieCMInitialText()
         {
-            if (RGTipCertificat.Selected == QBt8pwq9mQZ)
+            if (RGTipCertificat.Selected == rbGroupItemTipCMContinuare)
             {
                 // The field is disabled as a side effect of reading its text, and nothing here
                 // enables it again.
@@ -260,41 +251,41 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
             }
             // For a continuation the initial series comes from the chosen reference period when
             // one is picked, otherwise from what the user typed; for any other type it is empty.
-            return (RGTipCertificat.Selected != QBt8pwq9mQZ) ? "" : ((CboPerioadaDeReferinta.Selected != null && !CboPerioadaDeReferinta.Selected.IsEmpty) ? CboPerioadaDeReferinta.Selected.Serie : TxtSerieCMInitial.Text);
+            return (RGTipCertificat.Selected != rbGroupItemTipCMContinuare) ? "" : ((CboPerioadaDeReferinta.Selected != null && !CboPerioadaDeReferinta.Selected.IsEmpty) ? CboPerioadaDeReferinta.Selected.Serie : TxtSerieCMInitial.Text);
         }
 
         private string NumarCMInitialText()
         {
-            if (RGTipCertificat.Selected == QBt8pwq9mQZ)
+            if (RGTipCertificat.Selected == rbGroupItemTipCMContinuare)
             {
                 TxtNumarCMInitial.Enabled = false;
             }
-            return (RGTipCertificat.Selected != QBt8pwq9mQZ) ? "" : ((CboPerioadaDeReferinta.Selected != null && !CboPerioadaDeReferinta.Selected.IsEmpty) ? CboPerioadaDeReferinta.Selected.Numar : TxtNumarCMInitial.Text);
+            return (RGTipCertificat.Selected != rbGroupItemTipCMContinuare) ? "" : ((CboPerioadaDeReferinta.Selected != null && !CboPerioadaDeReferinta.Selected.IsEmpty) ? CboPerioadaDeReferinta.Selected.Numar : TxtNumarCMInitial.Text);
         }
 
         /// <summary>
         /// When the chosen reference id has no entry in cmAnteriorContinuare, the previous series
         /// is shown empty rather than falling back to the typed text.
         /// </summary>
-        private string SerieCMAnteriorText() => (RGTipCertificat.Selected != QBt8pwq9mQZ) ? string.Empty : ((CboPerioadaDeReferinta.Selected == null || CboPerioadaDeReferinta.Selected.IsEmpty) ? TxtSerieCMAnterior.Text : (cmAnteriorContinuare.ContainsKey(CboPerioadaDeReferinta.Selected.IdCertificat) ? cmAnteriorContinuare[CboPerioadaDeReferinta.Selected.IdCertificat].Serie : string.Empty));
-        private string NumarCMAnteriorText() => (RGTipCertificat.Selected != QBt8pwq9mQZ) ? "" : ((CboPerioadaDeReferinta.Selected == null || CboPerioadaDeReferinta.Selected.IsEmpty) ? TxtNumarCMAnterior.Text : (cmAnteriorContinuare.ContainsKey(CboPerioadaDeReferinta.Selected.IdCertificat) ? cmAnteriorContinuare[CboPerioadaDeReferinta.Selected.IdCertificat].Numar : ""));
+        private string SerieCMAnteriorText() => (RGTipCertificat.Selected != rbGroupItemTipCMContinuare) ? string.Empty : ((CboPerioadaDeReferinta.Selected == null || CboPerioadaDeReferinta.Selected.IsEmpty) ? TxtSerieCMAnterior.Text : (cmAnteriorContinuare.ContainsKey(CboPerioadaDeReferinta.Selected.IdCertificat) ? cmAnteriorContinuare[CboPerioadaDeReferinta.Selected.IdCertificat].Serie : string.Empty));
+        private string NumarCMAnteriorText() => (RGTipCertificat.Selected != rbGroupItemTipCMContinuare) ? "" : ((CboPerioadaDeReferinta.Selected == null || CboPerioadaDeReferinta.Selected.IsEmpty) ? TxtNumarCMAnterior.Text : (cmAnteriorContinuare.ContainsKey(CboPerioadaDeReferinta.Selected.IdCertificat) ? cmAnteriorContinuare[CboPerioadaDeReferinta.Selected.IdCertificat].Numar : ""));
         /// <summary>
         /// The initial and previous fields are editable only for a continuation with no reference
         /// period picked, because otherwise their values come from the picked certificate.
         /// </summary>
-        private bool SerieCMInitialEnabled() => ((CboPerioadaDeReferinta.Selected == null || CboPerioadaDeReferinta.Selected.IsEmpty) && RGTipCertificat.Selected == QBt8pwq9mQZ);
+        private bool SerieCMInitialEnabled() => ((CboPerioadaDeReferinta.Selected == null || CboPerioadaDeReferinta.Selected.IsEmpty) && RGTipCertificat.Selected == rbGroupItemTipCMContinuare);
 
-        private bool NumarCMInitialEnabled() => ((CboPerioadaDeReferinta.Selected == null || CboPerioadaDeReferinta.Selected.IsEmpty) && RGTipCertificat.Selected == QBt8pwq9mQZ);
+        private bool NumarCMInitialEnabled() => ((CboPerioadaDeReferinta.Selected == null || CboPerioadaDeReferinta.Selected.IsEmpty) && RGTipCertificat.Selected == rbGroupItemTipCMContinuare);
 
-        private bool SerieCMAnteriorEnabled() => ((CboPerioadaDeReferinta.Selected == null || CboPerioadaDeReferinta.Selected.IsEmpty) && RGTipCertificat.Selected == QBt8pwq9mQZ);
+        private bool SerieCMAnteriorEnabled() => ((CboPerioadaDeReferinta.Selected == null || CboPerioadaDeReferinta.Selected.IsEmpty) && RGTipCertificat.Selected == rbGroupItemTipCMContinuare);
 
-        private bool NumarCMAnteriorEnabled() => ((CboPerioadaDeReferinta.Selected == null || CboPerioadaDeReferinta.Selected.IsEmpty) && RGTipCertificat.Selected == QBt8pwq9mQZ);
+        private bool NumarCMAnteriorEnabled() => ((CboPerioadaDeReferinta.Selected == null || CboPerioadaDeReferinta.Selected.IsEmpty) && RGTipCertificat.Selected == rbGroupItemTipCMContinuare);
 
         /// <summary>
-        /// The reference period is ignored only for the bPQ8p0OF00q type; every other type passes
+        /// The reference period is ignored only for the rbGroupItemTipCMInitial type; every other type passes
         /// the selection through.
         /// </summary>
-        private Compute.Row.StatPlata.CertificateMedicaleRow PerioadaDeReferintaSelectata() => (RGTipCertificat.Selected != bPQ8p0OF00q) ? CboPerioadaDeReferinta.Selected : null;
+        private Compute.Row.StatPlata.CertificateMedicaleRow PerioadaDeReferintaSelectata() => (RGTipCertificat.Selected != rbGroupItemTipCMInitial) ? CboPerioadaDeReferinta.Selected : null;
 
         private string ProcentIndemnizatieText() => (CboCodIndemnizatie.Selected != null) ? CalculProcentIndemnizatie(CboCodIndemnizatie.Selected).ToString() : string.Empty;
 
@@ -309,14 +300,14 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
         private void AdaugaCodContagioasaIzolare(NomCmTipBoliRow tipBoala) => CboCodContagioasa.DataSource.Add(tipBoala);
         /// <summary>
         /// A certificate belongs to the current payroll when its StatPlataId equals the payroll id
-        /// held by bmZ8pdsTvbc.
+        /// held by editManager.
         /// </summary>
-        private bool EsteDinStatPlataCurent(Compute.Row.StatPlata.CertificateMedicaleRow certificat) => certificat.StatPlataId == bmZ8pdsTvbc.IDStatPlata;
+        private bool EsteDinStatPlataCurent(Compute.Row.StatPlata.CertificateMedicaleRow certificat) => certificat.StatPlataId == editManager.IDStatPlata;
         /// <summary>
         /// Only the date part is compared, so a time of day stored on either value does not matter.
         /// DtDeLa must hold a value here.
         /// </summary>
         private bool EsteZiLiberaLaDataDeLa(Compute.NomCalendarZileLibereRow ziLibera) => ziLibera.DataZiLibera.Date == DtDeLa.Value.Value.Date;
-        private bool EstePersoanaFaraSursaFinantare(Compute.StatPlataDetaliiSursaFinantareRow detaliu) => detaliu.IDPersoana == bmZ8pdsTvbc.PersoanaId && detaliu.IdNomSursaFinantare == 0;
+        private bool EstePersoanaFaraSursaFinantare(Compute.StatPlataDetaliiSursaFinantareRow detaliu) => detaliu.IDPersoana == editManager.PersoanaId && detaliu.IdNomSursaFinantare == 0;
     }
 }

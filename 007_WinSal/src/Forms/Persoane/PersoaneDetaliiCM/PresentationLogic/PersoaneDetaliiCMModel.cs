@@ -11,65 +11,13 @@ using WinSal.Classes;
 using WinSal.Classes.Core.PresentationModel;
 using WinSal.Classes.Core.PresentationModel.Models;
 using WinSal.Classes.Core.PersoaneIntretinere.UI;
-using WinSal.Classes.StatPlata;
 using Compute;
 using WinSal.Classes.DataMapper.Nomenclatures;
-using WinSal.Classes.DataMapper.StatPlata.PersoanePeLuni;
-using Compute.Row.StatPlata.PersoanePeLuni;
-using WinSal.Classes.DataMapper.StatPlata.FluturasiSalarii;
-using WinSal.Classes.DataMapper.SistemIndexare;
-using WinSal.DataAccessLayer.Data;
-using WinSal.Classes.DataMapper.StatPlata.Adaugari;
-using WinSal.Classes.DataMapper.StatPlata.Retineri;
-using WinSal.Classes.DataMapper.Organizare;
-using WinSal.Classes.DataMapper.StatPlata;
 using Compute.Row.StatPlata;
 #endregion
 
 namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
 {
-    // The model is updated by the controller and is read by the view for rendering.
-    public interface IPersoaneDetaliiCMModel
-    {
-        TextModel TxtTotalZileCM { get; }
-        TextModel TxtNumar { get; }
-        TextModel TxtSerie { get; }
-        ComboModel<TipuriCMRow> CboCodIndemnizatie { get; }
-        ComboModel<NomCmTipBoliRow> CboCodUrgenta { get; }
-        ComboModel<NomCmTipBoliRow> CboCodContagioasa { get; }
-        DateTimeModel DtDeLa { get; }
-        DateTimeModel DtPanLa { get; }
-        DateTimeModel DtDataAcordarii { get; }
-        DateTimeModel DtDataAviz { get; }
-        TextModel TxtNumarAvizMedicExpert { get; }
-        ItemRowComboModel CboLocPrescriereCarteDeMunca { get; }
-        TextModel TxtCNPCopil { get; }
-        TextModel DecCodDiagnostic { get; }
-        ItemRowComboModel CboTipDiagnostic { get; }
-        NumericModel NumarZileSuprapuseCO { get; }
-        RadioGroupModel RGTipCertificat { get; }
-        ComboModel<CertificateMedicaleRow> CboPerioadaDeReferinta { get; }
-        TextModel TxtSerieCMInitial { get; }
-        TextModel TxtNumarCMInitial { get; }
-        TextModel TxtSerieCMAnterior { get; }
-        TextModel TxtNumarCMAnterior { get; }
-        DecimalModel DecOrdonanta158_FondSalarii { get; }
-        DecimalModel DecOrdonanta346_FondSalarii { get; }
-        DecimalModel DecOrdonanta158_ZileFNUASS { get; }
-        DecimalModel DecOrdonanta346_ZileFAAMBP { get; }
-        ButtonModel BtnRecalculZileCM { get; }
-        DecimalModel DecBazaCalculCM { get; }
-        DecimalModel DecZileBazaCalculCM { get; }
-        DecimalModel DecMediaZilnica { get; }
-        DecimalModel DecIndemnizatieFondSalarii { get; }
-        DecimalModel DecIndemnizatieFNUASS { get; }
-        DecimalModel DecIndemnizatieFAAMBP { get; }
-        ButtonModel BtnRecalculCM { get; }
-        DecimalModel DecDifIndemnizatieFondSalarii { get; }
-        DecimalModel DecDifIndemnizatieFAAMBP { get; }
-        DecimalModel DecDifIndemnizatieFNUASS { get; }
-    }
-
     // This is the concrete model of the Model-View-Presenter design pattern
     public partial class PersoaneDetaliiCMModel : SaveEnabledModel, IPersoaneDetaliiCMModel
     {
@@ -82,6 +30,27 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
         /// Counted in months, unlike the minimum above it, which is counted in days.
         /// </summary>
         public static int MinimLuniCotizateFAAMBP = 6;
+        /// <summary>
+        /// Set from the constructor: whether the dialog may only show the certificate.
+        /// </summary>
+        private bool readOnly;
+        private ButtonModel _btnRecalculDifCM;
+        private bool zonaCertificatInitialEnabled;
+        private string numarZileLucratoare;
+        private string procentIndemnizatie;
+        /// <summary>
+        /// The indemnity percentage the amounts are calculated with.
+        /// </summary>
+        private decimal procentCalcul;
+        /// <summary>
+        /// Days taken off the salary fund and off FNUASS, stored on the certificate when it is saved.
+        /// </summary>
+        private int ziScazutaFondSalarii;
+        private int ziScazutaFNUASS;
+        /// <summary>
+        /// The value an ordinance editor held when it got the focus.
+        /// </summary>
+        private decimal? valoareLaIntrareInEditor;
         private bool showErrors;
         private bool isEditing;
         private decimal sumaCalculata;

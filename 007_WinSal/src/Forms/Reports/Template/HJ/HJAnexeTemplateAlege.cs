@@ -1,23 +1,15 @@
 using System.Data;
 using System.Windows.Forms;
-using Compute.Msg;
-using Edusal.Configuration;
-using Edusal.DataAccessLayer;
 using Compute;
 using Compute.Enums;
 using WinSal.Controls;
 using WinSal.Controls.WindowsControls;
 using System;
 using System.Collections.Generic;
-using Compute.Classes;
-using Compute.CurrentSession;
 using EduSal.DataAccessLayer;
-using Edusal.ORM;
 using EdusalDataAccessLayer;
 using System.Linq;
 using WinSal.Classes;
-using WinSal.Forms.CommonForms;
-using WinSal.Forms.Reports.Archives;
 
 namespace WinSal.Forms.Reports.Template.HJ
 {

@@ -1,3 +1,4 @@
+using WinSal.Classes;
 using System;
 using System.Collections.Generic;
 using System.Globalization;

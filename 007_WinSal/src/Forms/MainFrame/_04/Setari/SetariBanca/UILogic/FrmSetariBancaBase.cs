@@ -1,8 +1,5 @@
 using System.Windows.Forms;
-using WinSal.Classes.Infrastructure.StructureMap;
-using WinSal.Classes.Core.PresentationModel.Services.Interfaces;
 using WinSal.Classes.Core.PresentationModel.Views;
-using WinSal.Classes.Core.ValueTypes.Nomenclators;
 using WinSal.Forms.MainFrame._04.Setari.SetariBanca.PresentationLogic;
 using System.Runtime.CompilerServices;
 

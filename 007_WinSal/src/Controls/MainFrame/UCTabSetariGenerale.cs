@@ -1,0 +1,198 @@
+using System;
+using System.Globalization;
+using System.Windows.Forms;
+using EDUSAL.Controls;
+using WinSal.Classes;
+using WinSal.Classes.Core.MultiSDF;
+using WinSal.Classes.Core.SystemParameters;
+using WinSal.Classes.DataMapper.SystemParameters;
+
+namespace WinSal.Controls.MainFrame.SetariGenerale
+{
+    /// <summary>
+    /// Tab "Setări generale": the school's settings (SetareGenerala row). Saving a new school code
+    /// renames the data file (MultiSDFManager.ChangeSDF) and raises SDFChanged with an SDFEventArgs,
+    /// so the header lists the data files again.
+    /// </summary>
+    public class UCTabSetariGenerale : UserControl
+    {
+        public event EventHandler SDFChanged;
+
+        /// <summary>
+        /// Set when a field is edited and cleared by Reload and by a save.
+        /// </summary>
+        private bool _modificat;
+        private bool _incarcare;
+
+        public UCTabSetariGenerale()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// The risk rate (percent) for work accidents and occupational diseases lies between 0.15
+        /// and 0.85.
+        /// </summary>
+        public bool ValidareTarifDeRisc(decimal tarifDeRisc)
+        {
+            return tarifDeRisc >= 0.15m && tarifDeRisc <= 0.85m;
+        }
+
+        /// <summary>
+        /// The school's SIIIR code has 10 digits.
+        /// </summary>
+        public bool ValidareCodSIIIR(string codSIIIR)
+        {
+            if (codSIIIR == null || codSIIIR.Length != 10) return false;
+            foreach (char c in codSIIIR)
+            {
+                if (!char.IsDigit(c)) return false;
+            }
+            return true;
+        }
+
+        public void Reload()
+        {
+            _incarcare = true;
+            SetareGeneralaRow setari = Globals.GetSetariScoala();
+            if (setari != null)
+            {
+                txtDenumireScoala.Text = setari.DenumireScoala;
+                txtCodScoala.Text = setari.CodScoala;
+                txtCodFiscal.Text = setari.CodFiscal;
+                txtCodSIIIR.Text = setari.CodSIIIR;
+                txtTarifDeRisc.Text = setari.TarifDeRisc.HasValue ? setari.TarifDeRisc.Value.ToString(CultureInfo.CurrentCulture) : string.Empty;
+                txtUtilizator.Text = setari.Utilizator;
+                txtWebServiceURL.Text = setari.WebServiceURL;
+            }
+            _incarcare = false;
+            _modificat = false;
+        }
+
+        /// <summary>
+        /// While its tab is shown, Enter saves the settings.
+        /// </summary>
+        public void SetAcceptButton(bool accept)
+        {
+            Form form = FindForm();
+            if (form != null)
+            {
+                form.AcceptButton = accept ? btnSalveaza : null;
+            }
+        }
+
+        /// <summary>
+        /// True when there are unsaved changes and the user chooses to stay on the tab.
+        /// </summary>
+        public bool UserCanceledTabSelection()
+        {
+            if (!_modificat) return false;
+            return MessageBox.Show(this, "Modificările nu au fost salvate. Părăsiţi pagina fără salvare?", "Setări generale",
+                MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No;
+        }
+
+        private void Camp_TextChanged(object sender, EventArgs e)
+        {
+            if (!_incarcare) _modificat = true;
+        }
+
+        private void btnSalveaza_Click(object sender, EventArgs e)
+        {
+            decimal tarifDeRisc = 0;
+            bool areTarif = txtTarifDeRisc.Text.Trim().Length > 0;
+            if (areTarif && (!decimal.TryParse(txtTarifDeRisc.Text.Trim(), NumberStyles.Number, CultureInfo.CurrentCulture, out tarifDeRisc) || !ValidareTarifDeRisc(tarifDeRisc)))
+            {
+                MessageBox.Show(this, "Tariful de risc trebuie să fie între 0,15 şi 0,85.", "Setări generale", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            if (txtCodSIIIR.Text.Trim().Length > 0 && !ValidareCodSIIIR(txtCodSIIIR.Text.Trim()))
+            {
+                MessageBox.Show(this, "Codul SIIIR are 10 cifre.", "Setări generale", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            try
+            {
+                SetareGeneralaManager manager = new SetareGeneralaManager();
+                SetareGeneralaRow setari = manager.Select() ?? new SetareGeneralaRow();
+                string codScoalaVechi = setari.CodScoala;
+                setari.DenumireScoala = txtDenumireScoala.Text.Trim();
+                setari.CodScoala = txtCodScoala.Text.Trim();
+                setari.CodFiscal = txtCodFiscal.Text.Trim();
+                setari.CodSIIIR = txtCodSIIIR.Text.Trim();
+                setari.TarifDeRisc = areTarif ? (decimal?)tarifDeRisc : null;
+                setari.Utilizator = txtUtilizator.Text.Trim();
+                setari.WebServiceURL = txtWebServiceURL.Text.Trim();
+                manager.UpSert(setari);
+                Globals.SetSetariScoala(setari);
+                _modificat = false;
+
+                // A new school code gives the data file a new name.
+                if (!string.IsNullOrEmpty(codScoalaVechi) && string.Compare(codScoalaVechi, setari.CodScoala) != 0)
+                {
+                    MultiSDFManager.ChangeSDF(setari.CodScoala);
+                    if (SDFChanged != null)
+                    {
+                        SDFChanged(this, new SDFEventArgs(true, false));
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(this, ex.Message, "Setări generale", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        #region Componente
+        private TableLayoutPanel tabel;
+        private TextBox txtDenumireScoala;
+        private TextBox txtCodScoala;
+        private TextBox txtCodFiscal;
+        private TextBox txtCodSIIIR;
+        private TextBox txtTarifDeRisc;
+        private TextBox txtUtilizator;
+        private TextBox txtWebServiceURL;
+        private SalButton btnSalveaza;
+
+        private TextBox NewField(string eticheta, int maxLength)
+        {
+            Label label = new Label();
+            label.Text = eticheta;
+            label.AutoSize = true;
+            label.Anchor = AnchorStyles.Left;
+            TextBox text = new TextBox();
+            text.Width = 350;
+            if (maxLength > 0) text.MaxLength = maxLength;
+            text.TextChanged += new EventHandler(Camp_TextChanged);
+            tabel.Controls.Add(label);
+            tabel.Controls.Add(text);
+            return text;
+        }
+
+        private void InitializeComponent()
+        {
+            tabel = new TableLayoutPanel();
+            tabel.ColumnCount = 2;
+            tabel.AutoSize = true;
+            tabel.Location = new System.Drawing.Point(10, 10);
+            txtDenumireScoala = NewField("Denumire unitate", 0);
+            txtCodScoala = NewField("Cod unitate", 0);
+            txtCodFiscal = NewField("Cod fiscal", 10);
+            txtCodSIIIR = NewField("Cod SIIIR", 10);
+            txtTarifDeRisc = NewField("Tarif de risc (%)", 10);
+            txtUtilizator = NewField("Utilizator", 0);
+            txtWebServiceURL = NewField("Adresa serviciului web", 0);
+
+            btnSalveaza = new SalButton();
+            btnSalveaza.Text = "Salvează";
+            btnSalveaza.AutoSize = true;
+            btnSalveaza.Click += new EventHandler(btnSalveaza_Click);
+            tabel.Controls.Add(new Label());
+            tabel.Controls.Add(btnSalveaza);
+
+            Controls.Add(tabel);
+            Name = "UCTabSetariGenerale";
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,59 @@
+using System;
+using System.Windows.Forms;
+using WinSal.Controls.Setari;
+
+namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
+{
+    /// <summary>
+    /// Tab "Setări MS": the salary settings controls of Controls/Setari, one page each. Reload reads
+    /// them all again (after the month or the data file changed).
+    /// </summary>
+    public class UCTabSetariMS : UserControl
+    {
+        public UCTabSetariMS()
+        {
+            InitializeComponent();
+        }
+
+        public void Reload()
+        {
+            ucParametriGenerali.LoadFormData();
+            ucSalariuGrila.LoadFormData();
+            ucTipuriCM.LoadFormData();
+            ucDataExportTemplates.LoadFormData();
+        }
+
+        #region Componente
+        private TabControl tabControlSetari;
+        private UCParametriGenerali ucParametriGenerali;
+        private UCSalariuGrila ucSalariuGrila;
+        private UCTipuriCM ucTipuriCM;
+        private UCDataExportTemplates ucDataExportTemplates;
+
+        private void AddPage(string text, Control control)
+        {
+            TabPage page = new TabPage(text);
+            page.AutoScroll = true;
+            control.Dock = DockStyle.Fill;
+            page.Controls.Add(control);
+            tabControlSetari.TabPages.Add(page);
+        }
+
+        private void InitializeComponent()
+        {
+            tabControlSetari = new TabControl();
+            tabControlSetari.Dock = DockStyle.Fill;
+            ucParametriGenerali = new UCParametriGenerali();
+            ucSalariuGrila = new UCSalariuGrila();
+            ucTipuriCM = new UCTipuriCM();
+            ucDataExportTemplates = new UCDataExportTemplates();
+            AddPage("Parametri generali", ucParametriGenerali);
+            AddPage("Salarii de încadrare", ucSalariuGrila);
+            AddPage("Tipuri concedii medicale", ucTipuriCM);
+            AddPage("Şabloane export", ucDataExportTemplates);
+            Controls.Add(tabControlSetari);
+            Name = "UCTabSetariMS";
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,140 @@
+using System;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using WinSal.Classes;
+using WinSal.Classes.Core.Taxe;
+using WinSal.Controls.Utilitare.Taxe;
+
+namespace WinSal.Forms.StatePlata
+{
+    /// <summary>
+    /// The tax recap of the current payroll, in total (funding source 0): the amounts due and
+    /// paid, edited in UCRecapitulatieTaxeTotal and saved through TaxeManager.
+    /// </summary>
+    public class FrmRecapitulatieTaxeTotal : FrmEdusal
+    {
+        private UCRecapitulatieTaxeTotal ucRecapitulatie;
+        private Panel panelButoane;
+        private Button btnSalveaza;
+        private Button btnInchide;
+
+        /// <summary>
+        /// Shows the recap for the current payroll; laTrimitere when it is opened while the payroll
+        /// is being sent.
+        /// </summary>
+        public static DialogResult ShowDialog(bool laTrimitere)
+        {
+            using (FrmRecapitulatieTaxeTotal frm = new FrmRecapitulatieTaxeTotal(laTrimitere))
+            {
+                return frm.ShowDialog();
+            }
+        }
+
+        private FrmRecapitulatieTaxeTotal(bool laTrimitere)
+        {
+            InitializeComponent();
+            if (laTrimitere)
+            {
+                Text = Text + " - verificare înainte de trimitere";
+            }
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            try
+            {
+                int idStatPlata = Globals.GetStatPlata().IDStatPlata;
+                ucRecapitulatie.StatPlataId = idStatPlata;
+                var taxe = new TaxeManager().Search(idStatPlata, 0, null).FirstOrDefault();
+                if (taxe != null)
+                {
+                    ucRecapitulatie.SetFormData(taxe);
+                }
+                ucRecapitulatie.LoadDataSourceGrid();
+            }
+            catch (Exception ex)
+            {
+                WinSalUtils.Util.LogMessage(ex);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Text, ex);
+            }
+        }
+
+        private void btnSalveaza_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (!ucRecapitulatie.ValidateFormData())
+                {
+                    return;
+                }
+                new TaxeManager().Upsert(ucRecapitulatie.ReadFormData());
+                DialogResult = DialogResult.OK;
+                Close();
+            }
+            catch (Exception ex)
+            {
+                WinSalUtils.Util.LogMessage(ex);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Text, ex);
+            }
+        }
+
+        private void btnInchide_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void InitializeComponent()
+        {
+            this.ucRecapitulatie = new UCRecapitulatieTaxeTotal();
+            this.panelButoane = new Panel();
+            this.btnSalveaza = new Button();
+            this.btnInchide = new Button();
+            this.panelButoane.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // ucRecapitulatie
+            // 
+            this.ucRecapitulatie.Dock = DockStyle.Fill;
+            this.ucRecapitulatie.Name = "ucRecapitulatie";
+            // 
+            // panelButoane
+            // 
+            this.panelButoane.Controls.Add(this.btnSalveaza);
+            this.panelButoane.Controls.Add(this.btnInchide);
+            this.panelButoane.Dock = DockStyle.Bottom;
+            this.panelButoane.Height = 44;
+            // 
+            // btnSalveaza
+            // 
+            this.btnSalveaza.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            this.btnSalveaza.Location = new Point(720, 8);
+            this.btnSalveaza.Name = "btnSalveaza";
+            this.btnSalveaza.Size = new Size(120, 28);
+            this.btnSalveaza.Text = "Salvează";
+            this.btnSalveaza.Click += new EventHandler(this.btnSalveaza_Click);
+            // 
+            // btnInchide
+            // 
+            this.btnInchide.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+            this.btnInchide.Location = new Point(850, 8);
+            this.btnInchide.Name = "btnInchide";
+            this.btnInchide.Size = new Size(120, 28);
+            this.btnInchide.Text = "Închide";
+            this.btnInchide.Click += new EventHandler(this.btnInchide_Click);
+            // 
+            // FrmRecapitulatieTaxeTotal
+            // 
+            this.ClientSize = new Size(984, 661);
+            this.Controls.Add(this.ucRecapitulatie);
+            this.Controls.Add(this.panelButoane);
+            this.MinimizeBox = false;
+            this.Name = "FrmRecapitulatieTaxeTotal";
+            this.StartPosition = FormStartPosition.CenterParent;
+            this.Text = "Recapitulație taxe";
+            this.panelButoane.ResumeLayout(false);
+            this.ResumeLayout(false);
+        }
+    }
+}
