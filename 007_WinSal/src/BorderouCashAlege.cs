@@ -10,6 +10,7 @@ using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Controls.Reports;
 using WinSal.Forms.Reports;
 using WinSalUtils;
+using WinSal.Classes;
 
 namespace WinSal
 {
@@ -76,9 +77,9 @@ namespace WinSal
             comboAvansuri.Items.Clear();
             // Without a current personal statement the combo stays empty and both advance controls
             // stay disabled.
-            if (Program.SessionContext.CurrentStatPersonalRow != null)
+            if (Globals.GetStatPersonal() != null)
             {
-                StatAvansUIManager.FillAvansuriClosedPeLuna(ref comboAvansuri, Program.SessionContext.CurrentStatPersonalRow.IdStatPersonal);
+                StatAvansUIManager.FillAvansuriClosedPeLuna(ref comboAvansuri, Globals.GetStatPersonal().IdStatPersonal);
                 if (comboAvansuri.Items.Count > 0)
                 {
                     // The combo is pre-selected on its last entry, so the advance box is only
@@ -89,7 +90,7 @@ namespace WinSal
                 }
             }
 
-            if (Program.SessionContext.CurrentStatPlataRow == null)
+            if (Globals.GetStatPlata() == null)
             {
                 // With no current pay statement only an advance report can be produced, so the box
                 // is forced on and locked and the combo is opened for the choice.
@@ -210,7 +211,7 @@ namespace WinSal
         private void ManageFilters()
         {
             checkedListSurse.Items.Clear();
-            foreach (var item in Program.SessionContext.NomSrcFinantareList)
+            foreach (var item in Globals.GetSurseFinantare())
             {
                 checkedListSurse.Items.Add(item, true);
             }
@@ -230,12 +231,12 @@ namespace WinSal
         {
             get
             {
-                if (Program.SessionContext.CurrentStatPlataRow == null) return 0;
-                if (Program.SessionContext.CurrentStatPlataRow.TipStatPlata == 2)
+                if (Globals.GetStatPlata() == null) return 0;
+                if (Globals.GetStatPlata().TipStatPlata == 2)
                 {
                     // Value throws if a type 2 statement carries no StatDiferenteId, so such a row
                     // must always have one set.
-                    return Program.SessionContext.CurrentStatPlataRow.StatDiferenteId.Value;
+                    return Globals.GetStatPlata().StatDiferenteId.Value;
                 }
                 return IdStat;
             }
@@ -426,20 +427,20 @@ namespace WinSal
             Classes.Core.StatePersonal.StatePlataManager manager = new WinSal.Classes.Core.StatePersonal.StatePlataManager();
             // Requires a current pay statement and personal statement in the session; either being
             // null throws here.
-            SourceMaster = manager.GetRaportStatPlata(Program.SessionContext.CurrentStatPlataRow.IDStatPlata, 0);
+            SourceMaster = manager.GetRaportStatPlata(Globals.GetStatPlata().IDStatPlata, 0);
 
             Classes.Core.StatePersonal.StatPlataDetaliiManager manager2 = new WinSal.Classes.Core.StatePersonal.StatPlataDetaliiManager();
             // Details are read for the year of the current personal statement's month, not of the
             // statement passed in.
-            SourceDetalii = manager2.GetRaportBorderouCMDetalii(UIVersion.Basic, IdStat, Program.SessionContext.CurrentStatPersonalRow.LunaAn.Year);
+            SourceDetalii = manager2.GetRaportBorderouCMDetalii(UIVersion.Basic, IdStat, Globals.GetStatPersonal().LunaAn.Year);
         }
 
         public override void OnReportLoadParameters()
         {
             // A null or empty school name becomes an empty string, so the parameter is never null.
-            string scoala = !string.IsNullOrEmpty(Program.SessionContext.CurrentScoalaRow.DenumireScoala) ? Program.SessionContext.CurrentScoalaRow.DenumireScoala : string.Empty;
-            string codScoala = Program.SessionContext.CurrentStatPersonalRow.CodScoala;
-            string codFiscal = Program.SessionContext.CurrentScoalaRow.CodFiscal;
+            string scoala = !string.IsNullOrEmpty(Globals.GetSetariScoala().DenumireScoala) ? Globals.GetSetariScoala().DenumireScoala : string.Empty;
+            string codScoala = Globals.GetStatPersonal().CodScoala;
+            string codFiscal = Globals.GetSetariScoala().CodFiscal;
             // Assumes SourceMaster has at least one row with a numeric StatId; an empty master
             // table throws before any parameter is set.
             string status = Compute.StatusText.GetTextFromStatus(int.Parse(SourceMaster.Rows[0]["StatId"].ToString()));

@@ -10,6 +10,7 @@ using WinSal.Classes.Core.StatePersonal;
 using WinSal.Forms.Reports;
 
 using Compute;
+using WinSal.Classes;
 
 namespace WinSal
 {
@@ -55,14 +56,14 @@ namespace WinSal
                 // statement.
                 DataTable dt = StatePlataManager.GetRaportStatPlata(idStatPlata, ComputeUtil.NoSursaFinantare);
 
-                string denumireScoala = !string.IsNullOrEmpty(Context.SetariGenerale.DenumireScoala) ? Context.SetariGenerale.DenumireScoala : string.Empty;
-                string codSIRUES = Context.CurrentPersonalState.CodScoala; 
-                string codFiscal = Context.SetariGenerale.CodFiscal;
+                string denumireScoala = !string.IsNullOrEmpty(Globals.GetSetariScoala().DenumireScoala) ? Globals.GetSetariScoala().DenumireScoala : string.Empty;
+                string codSIRUES = Globals.GetStatPersonal().CodScoala; 
+                string codFiscal = Globals.GetSetariScoala().CodFiscal;
                 // Reads only row 0; an empty result throws and falls through to the error handler,
                 // which closes the form.
                 string codControl = dt.Rows[0]["CodControl"].ToString();
                 int stare = int.Parse(dt.Rows[0]["NomStatPlataStatusValue"].ToString());
-                int numarZileLucratoare = Context.NrZileLucratoare;
+                int numarZileLucratoare = Globals.NrZileLucratoare;
                 string strStare = StatusText.GetTextFromStatus(stare);
                 bool afiseazaCod = false;
 

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 using WinSalUtils;
 using WinSal.Classes.Core.StatePersonal;
+using WinSal.Classes;
 
 namespace WinSal
 {
@@ -37,16 +38,16 @@ namespace WinSal
 					currPlataID, Compute.ComputeUtil.NoSursaFinantare);
 
 				string numeScoala = 
-					!string.IsNullOrEmpty(AppState.SetariGenerale.DenumireScoala) 
-					? AppState.SetariGenerale.DenumireScoala : string.Empty;
+					!string.IsNullOrEmpty(Globals.GetSetariScoala().DenumireScoala) 
+					? Globals.GetSetariScoala().DenumireScoala : string.Empty;
 
-				string codSiruesCurent = AppState.CurrentPersonalState.CodScoala;
-				string codFiscalCurent = AppState.SetariGenerale.CodFiscal;
+				string codSiruesCurent = Globals.GetStatPersonal().CodScoala;
+				string codFiscalCurent = Globals.GetSetariScoala().CodFiscal;
 
 				//Build BarCode
 				string barCode = dtStatPlata.Rows[0]["CodControl"].ToString();
 				Int32 stareStat = Int32.Parse(dtStatPlata.Rows[0]["NomStatPlataStatusValue"].ToString());
-				Int32 noZileLucrate = AppState.NrZileLucratoare;
+				Int32 noZileLucrate = Globals.NrZileLucratoare;
 				string stareText = Compute.StatusText.GetTextFromStatus(stareStat);
 
 				Boolean genereazaBarCod = false;

@@ -1,5 +1,6 @@
 using System.Data.SqlClient;
 using System.Collections.Generic;
+using WinSal.Classes;
 
 namespace WinSal
 {
@@ -74,11 +75,11 @@ namespace WinSal
 		public override void OnReportLoadParameters()
 		{
             // CORE-10188
-            string denumireScoala = !string.IsNullOrEmpty(LocalProperties.ParamLocal.DenumireScoala) ? LocalProperties.ParamLocal.DenumireScoala : string.Empty;
+            string denumireScoala = !string.IsNullOrEmpty(Globals.GetSetariScoala().DenumireScoala) ? Globals.GetSetariScoala().DenumireScoala : string.Empty;
 
-            string codScoala = LocalProperties.SessionUser.CodScoala;
+            string codScoala = Globals.GetStatPersonal().CodScoala;
 
-            string codFiscal = LocalProperties.ParamLocal.CodFiscal;
+            string codFiscal = Globals.GetSetariScoala().CodFiscal;
 
             string barcodeValue = string.Empty;
 
@@ -86,7 +87,7 @@ namespace WinSal
             // or a non-numeric status throws here.
             int status = int.Parse(SourceMaster.Rows[0]["Status"].ToString());
 
-            int nrZile = LocalProperties.NrZileLucratoare;
+            int nrZile = Globals.NrZileLucratoare;
             string statusText = Compute.StatusText.GetTextFromStatus(status);
             bool ipAlocati = false;
             if (status == (int)Compute.StatusCentralizator.Adeverit || status == (int)Compute.StatusCentralizator.VenitAprobat) 

@@ -38,8 +38,8 @@ namespace WinSal
         public FrmStatPlataCreate()
 		{
             InitializeComponent();
-            int anCalendarCurent = Session.Luna.LunaAn.Year;
-            int lunaCalendarCurenta = Session.Luna.LunaAn.Month;
+            int anCalendarCurent = Globals.GetStatPersonal().LunaAn.Year;
+            int lunaCalendarCurenta = Globals.GetStatPersonal().LunaAn.Month;
             var libere = new NomCalendarZileLibereManager().Search(anCalendarCurent, lunaCalendarCurenta);
 
             var zileLucrate = ZileLucrateManager.GetZileLucratoare(anCalendarCurent, lunaCalendarCurenta, null, null, libere);

@@ -1,3 +1,4 @@
+using WinSal.Classes;
 
 namespace WinSal
 {
@@ -50,7 +51,7 @@ namespace WinSal
 		{
 			StatePersonalManager manager = new StatePersonalManager();
 			// The master row supplies the status read later in OnReportLoadParameters.
-			SourceMaster = manager.GetRaportPersoaneIntretinereCopiat(LocalProperties.SessionUser); // le ia dupa luna raportarii
+			SourceMaster = manager.GetRaportPersoaneIntretinereCopiat(Globals.GetStatPersonal()); // le ia dupa luna raportarii
 			int idStatPlataPrefix = 0;
 
 			// The prefix id is used only when the prefix pay statement is of category
@@ -63,7 +64,7 @@ namespace WinSal
             PersoaneIntretinereManager detaliiManager = new PersoaneIntretinereManager();
             // The UI version is derived from the session's month and year, not from the form's
             // version.
-            SourceDetalii = detaliiManager.GetPersoaneIntretinereCopiat(Compute.AppVersion.GetUIVersionByDate(LocalProperties.SessionUser.LunaAn), IdStat, idStatPlataPrefix);
+            SourceDetalii = detaliiManager.GetPersoaneIntretinereCopiat(Compute.AppVersion.GetUIVersionByDate(Globals.GetStatPersonal().LunaAn), IdStat, idStatPlataPrefix);
 		}
 		#endregion
 
@@ -74,11 +75,11 @@ namespace WinSal
 		public override void OnReportLoadParameters()
 		{
             // CORE-10188
-            string denumireScoala = !string.IsNullOrEmpty(LocalProperties.ParamLocal.DenumireScoala) ? LocalProperties.ParamLocal.DenumireScoala : string.Empty;
+            string denumireScoala = !string.IsNullOrEmpty(Globals.GetSetariScoala().DenumireScoala) ? Globals.GetSetariScoala().DenumireScoala : string.Empty;
 
-            string codScoala = LocalProperties.SessionUser.CodScoala;
+            string codScoala = Globals.GetStatPersonal().CodScoala;
 
-			string codFiscal = LocalProperties.ParamLocal.CodFiscal;
+			string codFiscal = Globals.GetSetariScoala().CodFiscal;
 			
             // Needs at least one master row with a numeric Status, or parsing throws.
             int status = int.Parse(SourceMaster.Rows[0]["Status"].ToString());

@@ -14,6 +14,7 @@ using WinSal.Classes.DataMapper;
 using WinSal.Classes.UI;
 using WinSal.Controls;
 using WinSalUtils;
+using WinSal.Classes;
 
 namespace WinSal
 {
@@ -120,9 +121,9 @@ namespace WinSal
 			this.rbtnAnScolar.Text = "An Scolar";
 			this.rbtnAnCalend.Text = "An Calendaristic";
 			this.btnGenerate.Text = "Generare Planificar\u0103 CO";
-			if (WinSalState.AnLunaActiva != null)
+			if (Globals.GetStatPersonal() != null)
 			{
-				List<PerioadaCORow> list = PerioadaCOManager.Search(WinSalState.AnLunaActiva.LunaAn, null);
+				List<PerioadaCORow> list = PerioadaCOManager.Search(Globals.GetStatPersonal().LunaAn, null);
 				// If Search returns more than one period of the same type, only the first one is
 				// used.
 				this.PerioadaCOAnScolar = list.FirstOrDefault((PerioadaCORow b) => b.AnScolar);
@@ -135,7 +136,7 @@ namespace WinSal
 			this.rbtnAnCalend.Enabled = (this.PerioadaCOAnCalend != null);
 			// Generation is offered only for an open active month, the same rule that turns delete
 			// into "Blocat".
-			this.btnGenerate.Visible = (WinSalState.AnLunaActiva != null && WinSalState.AnLunaActiva.Stare != LunaState.Blocata);
+			this.btnGenerate.Visible = (Globals.GetStatPersonal() != null && Globals.GetStatPersonal().Stare != (int)Util.StatusStat.Inchis);
 			this.FillGridFromDatabase();
 		}
 		public void InitializeGridView()
@@ -222,7 +223,7 @@ namespace WinSal
 		}
 		public void FillGridFromDatabase()
 		{
-			if (WinSalState.AnLunaActiva == null)
+			if (Globals.GetStatPersonal() == null)
 			{
 				// With no active month, the grid gets an empty list instead of null, so the
 				// columns stay and the "Removable" lookup in DataBindingComplete finds no rows to
@@ -232,14 +233,14 @@ namespace WinSal
 			}
 			// Search already filters by period type and the two text filters. The BelongTo check
 			// then drops rows that do not belong to the active month.
-			SortableBindingList<PlanificareCORow> dataSource = new SortableBindingList<PlanificareCORow>(PlanificareCOManager.Search(WinSalState.AnLunaActiva.LunaAn, this.rbtnAnScolar.Checked, this.tbFiltruNume.Text, this.tbFiltruCNP.Text, null).Where((PlanificareCORow b) => b.BelongTo(WinSalState.AnLunaActiva.LunaAn)).ToList());
+			SortableBindingList<PlanificareCORow> dataSource = new SortableBindingList<PlanificareCORow>(PlanificareCOManager.Search(Globals.GetStatPersonal().LunaAn, this.rbtnAnScolar.Checked, this.tbFiltruNume.Text, this.tbFiltruCNP.Text, null).Where((PlanificareCORow b) => b.BelongTo(Globals.GetStatPersonal().LunaAn)).ToList());
 			this.dgvPlanificareCO.DataSource = dataSource;
 		}
 		private void DgvPlanificareCO_DataBindingCompleteEventHandler(object sender, DataGridViewBindingCompleteEventArgs e)
 		{
 			// Row deletion is allowed only when there is an active month that is not locked. Every
 			// row starts with this value, and the category check below may override it per row.
-			string value = (WinSalState.AnLunaActiva != null && WinSalState.AnLunaActiva.Stare != LunaState.Blocata) ? "Delete" : "Blocat";
+			string value = (Globals.GetStatPersonal() != null && Globals.GetStatPersonal().Stare != (int)Util.StatusStat.Inchis) ? "Delete" : "Blocat";
 			for (int i = 0; i < this.dgvPlanificareCO.Rows.Count; i++)
 			{
 				this.dgvPlanificareCO.Rows[i].Cells["Removable"].Value = value;
@@ -259,7 +260,7 @@ namespace WinSal
 				// September or October; outside those months the button shows "Blocat" even for an
 				// open month. This runs after the lock text has been written, so it can only
 				// tighten the rule, never loosen it.
-				if (this.dgvPlanificareCO.Rows[i].DataBoundItem is PlanificareCORow && ((PlanificareCORow)this.dgvPlanificareCO.Rows[i].DataBoundItem).CategorieAngajareId == 1 && WinSalState.AnLunaActiva.LunaAn.Month != 9 && WinSalState.AnLunaActiva.LunaAn.Month != 10)
+				if (this.dgvPlanificareCO.Rows[i].DataBoundItem is PlanificareCORow && ((PlanificareCORow)this.dgvPlanificareCO.Rows[i].DataBoundItem).CategorieAngajareId == 1 && Globals.GetStatPersonal().LunaAn.Month != 9 && Globals.GetStatPersonal().LunaAn.Month != 10)
 				{
 					this.dgvPlanificareCO.Rows[i].Cells["Removable"].Value = "Blocat";
 				}

@@ -10,6 +10,7 @@ using Compute;
 
 using WinSal.Classes.Core.StatePersonal;
 using System.Collections.Generic;
+using WinSal.Classes;
 
 namespace WinSal
 {
@@ -86,10 +87,10 @@ namespace WinSal
 
         public override void OnReportLoadParameters()
         {
-            string numeScoala = (!string.IsNullOrEmpty(GlobalObjects.ProjectManager.CurrentProject.DenumireScoala)) ? GlobalObjects.ProjectManager.CurrentProject.DenumireScoala : string.Empty;
-            string codUnitate = GlobalObjects.CurrentStateManager.CurentState.CodScoala;
+            string numeScoala = (!string.IsNullOrEmpty(Globals.GetSetariScoala().DenumireScoala)) ? Globals.GetSetariScoala().DenumireScoala : string.Empty;
+            string codUnitate = Globals.GetStatPersonal().CodScoala;
 
-            string codFiscal = GlobalObjects.ProjectManager.CurrentProject.CodFiscal;
+            string codFiscal = Globals.GetSetariScoala().CodFiscal;
             string complementaryMessage = StatusText.GetTextFromStatus(OperareStateStatus.None);
 
             // Turned on so the layout can load images from outside the report.

@@ -9,6 +9,7 @@ using WinSal.Forms.Reports;
 using WinSal.Classes.Core;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper;
+using WinSal.Classes;
 
 namespace WinSal
 {
@@ -174,7 +175,7 @@ namespace WinSal
 
             // Statements of type 2 get " complementar" added to the window title; any other type
             // keeps the plain title.
-            this.Text += SesiuneLucru.Context.GetStatPlataCurent().TipStatPlata == 2 ? " complementar" : "";
+            this.Text += Globals.GetStatPlata().TipStatPlata == 2 ? " complementar" : "";
         }
 
         /// <summary>
@@ -331,7 +332,7 @@ namespace WinSal
             #region UpdatareCodControl
             // Always uses the v12 rule for the control code, whatever version is set, and only the
             // first selected financing source; an empty surseFinantare throws here.
-            return new StatePlataManager().GetCodControl(Compute.UIVersion.v12, SesiuneLucru.Context.GetStatPlataCurent(), surseFinantare[0]);
+            return new StatePlataManager().GetCodControl(Compute.UIVersion.v12, Globals.GetStatPlata(), surseFinantare[0]);
             #endregion
         }
 
@@ -464,7 +465,7 @@ namespace WinSal
             // The master row always comes from the session's current payment statement with source
             // 0, while the details use IdStat, so the two can differ if IdStat was set to another
             // statement.
-            SourceMaster = statePlataManager.GetRaportStatPlata(SesiuneLucru.Context.GetStatPlataCurent().IDStatPlata, 0);
+            SourceMaster = statePlataManager.GetRaportStatPlata(Globals.GetStatPlata().IDStatPlata, 0);
 
             StatPlataDetaliiManager statPlataDetaliiManager = new StatPlataDetaliiManager();
             SourceDetalii = statPlataDetaliiManager.GetRaportContributiiPlafonateDetalii(SesiuneLucru.Context.GetVersiune(), IdStat);
@@ -472,9 +473,9 @@ namespace WinSal
 
         public override void OnReportLoadParameters()
         {
-            String DenumireScoala = SesiuneLucru.Context.GetUnitate().DenumireScoala != null ? SesiuneLucru.Context.GetUnitate().DenumireScoala : string.Empty;
-            String Cod = SesiuneLucru.Context.GetScoala().CodScoala;
-            String CodFiscal = SesiuneLucru.Context.GetUnitate().CodFiscal;
+            String DenumireScoala = Globals.GetSetariScoala().DenumireScoala != null ? Globals.GetSetariScoala().DenumireScoala : string.Empty;
+            String Cod = Globals.GetSetariScoala().CodScoala;
+            String CodFiscal = Globals.GetSetariScoala().CodFiscal;
             // Reads iRevisal from the first master row; an empty master table, a null value or a
             // non-number throws here.
             String statNrStr = Compute.StatusText.GetTextFromStatus(int.Parse(SourceMaster.Rows[0]["iRevisal"].ToString()));

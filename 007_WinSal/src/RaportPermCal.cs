@@ -7,6 +7,7 @@ using WinSalUtils;
 using WinSal.Classes.Core;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Forms.Reports;
+using WinSal.Classes;
 
 namespace WinSal
 {
@@ -109,15 +110,15 @@ namespace WinSal
             this.SourceMaster = manStatState.GetRaportStatPlata(GenerareStatIndividuala.StatPlataCurent().IDStatPlata, 0);
             var manStatePlataDetalii = new StatPlataDetaliiManager();
             // Details are filtered by the session month and IdStat, so IdStat must be set first.
-            this.SourceDetalii = manStatePlataDetalii.GetRaportPermiseCalatorieDetalii(Session.Optiuni().Luna, this.IdStat);
+            this.SourceDetalii = manStatePlataDetalii.GetRaportPermiseCalatorieDetalii(Globals.GetStatPersonal().LunaAn, this.IdStat);
 
         }
 
         public override void OnReportLoadParameters()
         {
-            string numeScoala = !String.IsNullOrEmpty(Session.ScoalaCurenta.DenumireScoala) ? (Session.ScoalaCurenta.DenumireScoala) : String.Empty;
-            string codScoala = Session.Optiuni().CodScoala;
-            string cif = Session.ScoalaCurenta.CodFiscal;
+            string numeScoala = !String.IsNullOrEmpty(Globals.GetSetariScoala().DenumireScoala) ? (Globals.GetSetariScoala().DenumireScoala) : String.Empty;
+            string codScoala = Globals.GetSetariScoala().CodScoala;
+            string cif = Globals.GetSetariScoala().CodFiscal;
             // Needs at least one master row with a numeric Status; an empty result or a
             // non-numeric Status throws here.
             string tip = Compute.StatusText.GetTextFromStatus(Int32.Parse(this.SourceMaster.Rows[0]["Status"].ToString()));

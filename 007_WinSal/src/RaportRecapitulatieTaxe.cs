@@ -11,6 +11,7 @@ using Microsoft.Reporting.WinForms;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.Core.Taxe;
 using WinSal.Forms.Reports;
+using WinSal.Classes;
 
 #endregion
 
@@ -406,7 +407,7 @@ namespace WinSal
         protected override System.Data.DataTable IncarcaMaster(int idSursaFinantare)
         {
             StatePersonalManager manager = new StatePersonalManager();
-            StatePersonalRow statmanager = WinSal.Global.SessionManager.CurrentStatePersonal;
+            StatePersonalRow statmanager = WinSal.Global.Globals.GetStatPersonal();
             return manager.GetRaportStatPersonal(statmanager, idSursaFinantare);
         }
 
@@ -418,14 +419,14 @@ namespace WinSal
         protected override DataTable IncarcaDetalii(DateTime dataStat, out int countSurseFinantare)
         {
             StatPersonalClassBusines sp = new StatPersonalClassBusines();
-            var result = sp.StatPersonalFunctiiList(this.Version, WinSal.Global.SessionManager.CurrentStatePersonal.IdStatPersonal, surseFinantare, categoriiAngajare, persoane, StatPersonalReportType.Functii, null);
+            var result = sp.StatPersonalFunctiiList(this.Version, WinSal.Global.Globals.GetStatPersonal().IdStatPersonal, surseFinantare, categoriiAngajare, persoane, StatPersonalReportType.Functii, null);
             // This count uses an empty filter, while the out value is counted with the selected
             // sources. Only the unfiltered count decides which branch runs, so the filtered result
             // is always overwritten.
-            var count = sp.CountSursaFinantareStat(Global.SessionManager.CurrentStatePersonal.IdStatPersonal,
+            var count = sp.CountSursaFinantareStat(Global.Globals.GetStatPersonal().IdStatPersonal,
                 new List<int>());
             countSurseFinantare =
-                sp.CountSursaFinantareStat(Global.SessionManager.CurrentStatePersonal.IdStatPersonal, surseFinantare);
+                sp.CountSursaFinantareStat(Global.Globals.GetStatPersonal().IdStatPersonal, surseFinantare);
             if (count == 1)
             {
                 if (result.Rows.Count > 0)

@@ -7,6 +7,7 @@ using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Forms.Reports;
 using KeyValueObject = Compute.KeyValueObject;
 using PersoaneRow = Compute.PersoaneRow;
+using WinSal.Classes;
 
 namespace WinSal
 {
@@ -25,7 +26,7 @@ namespace WinSal
         {
             StatPersonalClassBusines st = new StatPersonalClassBusines();
             ListPersoane = st.GetPersoaneForStatPersonal(
-                WinSal.Global.SessionManager.CurrentStatePersonal.IdStatPersonal,
+                WinSal.Global.Globals.GetStatPersonal().IdStatPersonal,
                 nume, cnp, null, _coloaneOrdonare, PersoaneSchema.LoadType.Partial);
             foreach (PersoaneRow row in ListPersoane)
             {

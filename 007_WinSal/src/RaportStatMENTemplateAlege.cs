@@ -59,7 +59,7 @@ namespace WinSal
 
 			// Versions v12, v22 and v33 use a compact layout without the signature box. All other
 			// versions let the signer function be edited.
-			switch (SesiuneLucru.GetUIVersion())
+			switch (Globals.GetUIVersion())
 			{
 				case UIVersion.v12:
 				case UIVersion.v22:
@@ -143,7 +143,7 @@ namespace WinSal
 			Text = titlu;
 			this.titluEroare = titluEroare;
 
-			switch (SesiuneLucru.GetUIVersion())
+			switch (Globals.GetUIVersion())
 			{
 				case UIVersion.v12:
 				case UIVersion.v22:
@@ -206,7 +206,7 @@ namespace WinSal
 			this.raport = this.TipRaport;
 			this.semnatar = this.TipSemnatar;
 			base.OnBeforeLoad();
-			if (SesiuneLucru.GetUIVersion() < UIVersion.v50)
+			if (Globals.GetUIVersion() < UIVersion.v50)
 			{
 				semnaturaContribStateBox.Enabled = false;
 				semnatarOrdonator.Disable = true;
@@ -546,7 +546,7 @@ namespace WinSal
 
 			NomLocDeMuncaManager mgr = new NomLocDeMuncaManager();
 			// Without a current session month, today is used to pick the active workplaces.
-			listaLocuriDeMunca = mgr.SearchAllActive(SesiuneLucru.GetLunaCurenta()?.LunaAn ?? DateTime.Today);
+			listaLocuriDeMunca = mgr.SearchAllActive(Globals.GetStatPersonal()?.LunaAn ?? DateTime.Today);
 			foreach (var locDeMunca in listaLocuriDeMunca)
 			{
 				rchk_lstBx_locMunca.Items.Add(locDeMunca.Nume, true);
@@ -638,7 +638,7 @@ namespace WinSal
 
 			// A chosen month earlier than the current session month is refused.
 			if (ShowPentruLuna && PentruLunaChecked
-				&& PentruLunaData < SesiuneLucru.GetLunaCurenta().LunaAn)
+				&& PentruLunaData < Globals.GetStatPersonal().LunaAn)
             {
 				BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Atentionare, titluEroare, "Nu se pot genera rapoarte pentru o lună din trecut după căderea salarizării! Selectați altă lună.");
 				return false;
@@ -690,7 +690,7 @@ namespace WinSal
 			get
 			{
 				if (!dtp_luna_de_raportat.Visible)
-                    return SesiuneLucru.GetLunaCurenta().LunaAn;
+                    return Globals.GetStatPersonal().LunaAn;
                 return dtp_luna_de_raportat.Value;
 			}
 		}

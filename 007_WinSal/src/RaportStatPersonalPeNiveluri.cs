@@ -11,6 +11,7 @@ using Microsoft.Reporting.WinForms;
 using Compute;
 
 using WinSal.Classes.Core.StatePersonal;
+using WinSal.Classes;
 
 namespace WinSal
 {
@@ -159,7 +160,7 @@ namespace WinSal
         protected override DataTable IncarcaMaster(int idSursaFinantare)
         {
             StatePersonalManager spManager = new StatePersonalManager();
-            StatePersonalRow row = GlobalObjects.CurrentStateManager.CurentState;
+            StatePersonalRow row = Globals.GetStatPersonal();
 
             return spManager.GetRaportStatPersonal(row, idSursaFinantare);
         }
@@ -172,14 +173,14 @@ namespace WinSal
         {
             AngajatiStatePersonalManager asManager = new AngajatiStatePersonalManager();
 
-            DataTable tableDetalii = asManager.GetRaportStatPersonalPeNiveluri(Version, GlobalObjects.CurrentStateManager.CurentState.IdStatPersonal,
+            DataTable tableDetalii = asManager.GetRaportStatPersonalPeNiveluri(Version, Globals.GetStatPersonal().IdStatPersonal,
                 surseFinantare, niveluriInvatamant, categoriiAngajare, null, persoane, StatPersonalReportType.Normal, null);
 
             // An empty list counts the work points across all funding sources; the next call
             // counts only the selected sources.
-            int count = asManager.CountPuncteDeLucruWithSurseDifitrikt(GlobalObjects.CurrentStateManager.CurentState.IdStatPersonal, new List<int>());
+            int count = asManager.CountPuncteDeLucruWithSurseDifitrikt(Globals.GetStatPersonal().IdStatPersonal, new List<int>());
             // This value is always replaced below, so only count decides the result.
-            countSurseFinantare = asManager.CountPuncteDeLucruWithSurseDifitrikt(GlobalObjects.CurrentStateManager.CurentState.IdStatPersonal, surseFinantare);
+            countSurseFinantare = asManager.CountPuncteDeLucruWithSurseDifitrikt(Globals.GetStatPersonal().IdStatPersonal, surseFinantare);
 
             // Only when the table has exactly one work point can the output be 1; more than one,
             // or none, gives 0.

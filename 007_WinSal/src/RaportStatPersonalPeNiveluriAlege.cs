@@ -12,6 +12,7 @@ using
     WinSal.Classes.Core.StatePersonal;
 using WinSal.Forms.Reports;
 using WinSalUtils;
+using WinSal.Classes;
 
 namespace WinSal
 {
@@ -34,7 +35,7 @@ namespace WinSal
             AngajatiStatePersonalManager statePM = new AngajatiStatePersonalManager();
 
             //Incarca persoanele din baza de date si le adauga la checked list box-ul care permite selectia lor
-            ListPersoane = statePM.LoadPersoane(GlobalObjects.CurrentStateManager.CurentState.IdStatPersonal, nume, cnp, null, _coloaneOrdonare, WinSal.Classes.DataMapper.StatePersonal.PersoaneSchema.LoadType.Partial);
+            ListPersoane = statePM.LoadPersoane(Globals.GetStatPersonal().IdStatPersonal, nume, cnp, null, _coloaneOrdonare, WinSal.Classes.DataMapper.StatePersonal.PersoaneSchema.LoadType.Partial);
 
             string printText;
             bool checkedItem;

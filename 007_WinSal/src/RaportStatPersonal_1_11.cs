@@ -1,3 +1,4 @@
+using WinSal.Classes;
 namespace WinSal
 {
     using System;
@@ -29,7 +30,7 @@ namespace WinSal
         {
             StatePersonalManager statPersonalManager = new StatePersonalManager();
 
-            StatePersonalRow currentStatePersonal = AppSettings.CurrentPersonalState;
+            StatePersonalRow currentStatePersonal = Globals.GetStatPersonal();
             DataTable statMaster = statPersonalManager.GetRaportStatPersonal(currentStatePersonal, id_nom_surse_finantare);
             return statMaster;
 
@@ -47,13 +48,13 @@ namespace WinSal
 
             StatePersonalDetaliiManagerV_1_7_1 StatPersonalDetaliiManager = new StatePersonalDetaliiManagerV_1_7_1();
 
-            DataTable statDetalii = StatPersonalDetaliiManager.GetRaportPersonalDetalii(AppVersion.GetUIVersionByDate(dataStat), AppSettings.CurrentPersonalState.IdStatPersonal, (List<int>)_id_nom_surse_finantare, (List<int>)_id_nom_status_plata, _personalFilter);
+            DataTable statDetalii = StatPersonalDetaliiManager.GetRaportPersonalDetalii(AppVersion.GetUIVersionByDate(dataStat), Globals.GetStatPersonal().IdStatPersonal, (List<int>)_id_nom_surse_finantare, (List<int>)_id_nom_status_plata, _personalFilter);
 
             // An empty list counts funding sources across the whole staff list, with no filter by
             // selection.
-            int numarSurseFinantareStatPersonal = StatPersonalDetaliiManager.GetCountSursaFinantareByPersonal(AppSettings.CurrentPersonalState.IdStatPersonal, new List<int>());
+            int numarSurseFinantareStatPersonal = StatPersonalDetaliiManager.GetCountSursaFinantareByPersonal(Globals.GetStatPersonal().IdStatPersonal, new List<int>());
 
-            numarSurseFinantare = StatPersonalDetaliiManager.GetCountSursaFinantareByPersonal(AppSettings.CurrentPersonalState.IdStatPersonal, _id_nom_surse_finantare);
+            numarSurseFinantare = StatPersonalDetaliiManager.GetCountSursaFinantareByPersonal(Globals.GetStatPersonal().IdStatPersonal, _id_nom_surse_finantare);
 
             if (numarSurseFinantareStatPersonal == 1)
             {

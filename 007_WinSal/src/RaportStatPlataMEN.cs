@@ -12,6 +12,7 @@ using WinSal.Classes.DataMapper.Global;
 using WinSal.Forms.Reports;
 using WinSalUtils;
 using Microsoft.Reporting.WinForms;
+using WinSal.Classes;
 
 namespace WinSal
 {
@@ -32,7 +33,7 @@ namespace WinSal
             isPersonal = false;
             // A company whose TipStatPlata is 2 gets the amending-statement suffix appended to the
             // window title.
-            Text += Context.CurrentFirma.TipStatPlata == 2 ? Nomen.StatModificativa : "";
+            Text += Globals.GetStatPlata().TipStatPlata == 2 ? Nomen.StatModificativa : "";
         }
 
         public override void OnSetRDLC(UIVersion version)
@@ -215,7 +216,7 @@ namespace WinSal
         {
             // Indexes surseFinantare[0] with no count check, so at least one funding source must
             // be selected before this runs.
-            return new StatePlataManager().GetCodControl(UIVersion.RDLCVersion12, Context.CurrentFirma, surseFinantare[0]);
+            return new StatePlataManager().GetCodControl(UIVersion.RDLCVersion12, Globals.GetStatPlata(), surseFinantare[0]);
         }
 
         /// <summary>

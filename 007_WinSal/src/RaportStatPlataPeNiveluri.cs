@@ -9,6 +9,7 @@ using WinSal.Classes.Core.Taxe;
 using WinSal.Forms.Reports;
 using WinSalUtils;
 using static Compute.ComputeUtil;
+using WinSal.Classes;
 
 namespace WinSal
 {
@@ -26,7 +27,7 @@ namespace WinSal
         {
             // A pay slip of type 2 gets "(concedii medicale)" added to the title; any other type
             // leaves the suffix empty.
-            this.Text = string.Format("Stat de plata pe niveluri {0}", SesiuneLucru.GetStatPlataCurent().TipStatPlata == 2 ? "(concedii medicale)" : "");
+            this.Text = string.Format("Stat de plata pe niveluri {0}", Globals.GetStatPlata().TipStatPlata == 2 ? "(concedii medicale)" : "");
         }
         #region RaportStatTemplate
 
@@ -241,7 +242,7 @@ namespace WinSal
             // This indexes surseFinantare[0], so at least one funding source must be selected. The
             // control code is always built with the RepPersonalSursa version, whatever
             // this.Version is.
-            return manager.GetCodControl(Compute.UIVersion.RepPersonalSursa, SesiuneLucru.GetStatPlataCurent(), this.surseFinantare[0]);
+            return manager.GetCodControl(Compute.UIVersion.RepPersonalSursa, Globals.GetStatPlata(), this.surseFinantare[0]);
         }
         #endregion RaportStatTemplate
 

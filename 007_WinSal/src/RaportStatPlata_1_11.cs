@@ -8,6 +8,7 @@ using WinSal.Classes.Core.Taxe;
 using WinSalUtils;
 
 using Compute;
+using WinSal.Classes;
 
 namespace WinSal
 {
@@ -98,7 +99,7 @@ namespace WinSal
         protected override string CreateCodControl()
         {
             // Assumes at least one funding source is selected; an empty list throws here.
-            return new StatePlataManager().GetCodControl(Context.CurrentStatPlata, lstSurseFinantareID[0]);
+            return new StatePlataManager().GetCodControl(Globals.GetStatPlata(), lstSurseFinantareID[0]);
         }
 
         protected override void SeteazaSurse(DataTable dtMaster, DataTable dtDetalii)

@@ -8,6 +8,7 @@ using Microsoft.Reporting.WinForms;
 using WinSal.Classes.Core;
 using WinSal.Classes.Core.StatePersonal;
 using WinSalUtils;
+using WinSal.Classes;
 
 namespace WinSal
 {
@@ -101,18 +102,18 @@ namespace WinSal
             StatePlataManager manager = new StatePlataManager();
             // The master comes from the company's current IDStatPlata with source 0, not from
             // IdStat, while the detail rows use IdStat.
-            SourceMaster = manager.GetRaportStatPlata(Context.CurrentFirma.IDStatPlata, 0);
+            SourceMaster = manager.GetRaportStatPlata(Globals.GetStatPlata().IDStatPlata, 0);
 
             StatPlataDetaliiManager managerDetalii = new StatPlataDetaliiManager();
-            // The details use Context.CurrentVersion, not the Version chosen in OnSetRDLC.
-            SourceDetalii = managerDetalii.GetRaportSumaLegea85Detalii(Context.CurrentVersion, IdStat);
+            // The details use Globals.GetUIVersion(), not the Version chosen in OnSetRDLC.
+            SourceDetalii = managerDetalii.GetRaportSumaLegea85Detalii(Globals.GetUIVersion(), IdStat);
         }
 
         public override void OnReportLoadParameters()
         {
-            string denumireScoala = !string.IsNullOrEmpty(Context.ConfigSql.DenumireScoala) ? Context.ConfigSql.DenumireScoala : string.Empty;
-            string codScoala = Context.CurrentScoala.CodScoala;
-            string codFiscal = Context.ConfigSql.CodFiscal;
+            string denumireScoala = !string.IsNullOrEmpty(Globals.GetSetariScoala().DenumireScoala) ? Globals.GetSetariScoala().DenumireScoala : string.Empty;
+            string codScoala = Globals.GetSetariScoala().CodScoala;
+            string codFiscal = Globals.GetSetariScoala().CodFiscal;
             // Reads row 0 of the master, so the master must have at least one row and a numeric
             // status, or this throws.
             string status = StatusText.GetTextFromStatus(int.Parse(SourceMaster.Rows[0]["status"].ToString()));

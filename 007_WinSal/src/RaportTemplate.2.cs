@@ -1,3 +1,4 @@
+using WinSal.Classes;
 namespace WinSal
 {
     using System;
@@ -78,14 +79,14 @@ namespace WinSal
                  int numarSurseFinantare;
                  this._statDetalii = IncarcaDetalii(dataRaport, out numarSurseFinantare);
 
-                string denumireScoala =  !String.IsNullOrEmpty(AppSettings.SetariGenerale.DenumireScoala) ? AppSettings.SetariGenerale.DenumireScoala : String.Empty;
-				string codSIRUES = AppSettings.CurrentPersonalState.CodScoala;
+                string denumireScoala =  !String.IsNullOrEmpty(Globals.GetSetariScoala().DenumireScoala) ? Globals.GetSetariScoala().DenumireScoala : String.Empty;
+				string codSIRUES = Globals.GetStatPersonal().CodScoala;
 				string codControl = this.CreateCodControl();
-				string codFiscal = AppSettings.SetariGenerale.CodFiscal;
+				string codFiscal = Globals.GetSetariScoala().CodFiscal;
                 // The status is parsed from its text form and written back as an int, so the
                 // report sees a numeric value whatever type the source column has.
                 int stare_int = Int32.Parse(this._statMaster.Rows[0]["NomStatPlataStatusValue"].ToString());
-                int numarZileLucratoare = AppSettings.NrZileLucratoare;
+                int numarZileLucratoare = Globals.NrZileLucratoare;
                 string stare = StatusText.GetTextFromStatus(stare_int);
 
                 bool drawBarCode = false;

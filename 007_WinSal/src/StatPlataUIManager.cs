@@ -23,6 +23,7 @@ using WinSal.Controls;
 using WinSal.Classes.UI;
 using WinSalUtils;
 using WinSal.Classes.Core.Communication;
+using WinSal.Resources;
 
 namespace WinSal
 {
@@ -92,7 +93,7 @@ namespace WinSal
                 string sumsError = string.Format("Statul de plată, versiunea {0}, NU se poate valida. Incercati regenerarea statului de plata.", versRow.Versiune);
                 // Sums are checked only when the response reports state 3 for the version
                 // currently in use, and only when the caller asks for it.
-                if (sPlataResponse.StatPlata.Stare == 3 && versRow.Versiune == SesiuneLucru.GetStatPlataCurenta().VersiuneCurenta)
+                if (sPlataResponse.StatPlata.Stare == 3 && versRow.Versiune == Globals.GetStatPlata().VersiuneCurenta)
                 {
                     if (sPlataResponse.StatPlata.Utilizabil != false && checkSums)
                     {
@@ -145,9 +146,9 @@ namespace WinSal
                 {
                     conn.BeginTransaction();
                 
-                    new StatePlataManager().UpdateStatus(SesiuneLucru.GetStatPlataCurenta().IDStatPlata, (StatusStat) sPlataResponse.StatPlata.Stare, responseType, sPlataResponse.StatPlata.VersiuneCurenta, sPlataResponse.StatPlata.Comentarii, sPlataResponse.StatPlata.CodControl, _DA);
+                    new StatePlataManager().UpdateStatus(Globals.GetStatPlata().IDStatPlata, (Util.StatusStat) sPlataResponse.StatPlata.Stare, responseType, sPlataResponse.StatPlata.VersiuneCurenta, sPlataResponse.StatPlata.Comentarii, sPlataResponse.StatPlata.CodControl, _DA);
                     
-                    StatePlataDetaliiValidareManager.Insert(SesiuneLucru.GetStatPlataCurenta().IDStatPersonal, SesiuneLucru.GetStatPlataCurenta().IDStatPlata, sPlataResponse.StatPlata.VersiuneCurenta, sPlataResponse.Detalii, _DA);
+                    StatePlataDetaliiValidareManager.Insert(Globals.GetStatPlata().IDStatPersonal, Globals.GetStatPlata().IDStatPlata, sPlataResponse.StatPlata.VersiuneCurenta, sPlataResponse.Detalii, _DA);
                     
                     var intretinut = sPlataResponse.StatePlataPeLuni;
                     if (intretinut != null)
@@ -204,7 +205,7 @@ namespace WinSal
             dgvStatePlata.AddColumn(schemaPersoane.DataPlecare, "Data plec.", true, 80);
 
             dgvStatePlata.AddColumn(schemaDetalii.ObservatiiDetaliiInspector, "Observatii");
-            if (SesiuneLucru.GetVersiuneUI() >= UIVersion.V_1_9_2_0)
+            if (Globals.GetUIVersion() >= UIVersion.V_1_9_2_0)
             {
                 dgvStatePlata.AddColumn(schemaDetalii.NormaDeBazaTotal, "Norma DB", true, 50, "c2");
                 dgvStatePlata.AddColumn(schemaDetalii.NormaCumulTotal, "Norma Cumul", true, 50, "c2");
@@ -293,14 +294,14 @@ namespace WinSal
             // With no current statement the grid is bound to an empty list rather than left
             // showing old rows.
             List<StatPlataDetaliiRow> statPlataDetalii = new List<StatPlataDetaliiRow>();
-            if (SesiuneLucru.GetStatPlataCurenta() != null)
+            if (Globals.GetStatPlata() != null)
             {
                 #region Order by column
 
-                Classes.DataMapper.Global.DBColumn.OrderByDirectionType sortDirection = DBColumn.OrderByDirectionType.Ascending;
+                Classes.DataMapper.Global.DBColumn.OrderByDirectionType sortDirection = DBColumn.OrderByDirectionType.ASC;
                 if (!ascending)
                 {
-                    sortDirection = DBColumn.OrderByDirectionType.Descending;
+                    sortDirection = DBColumn.OrderByDirectionType.DESC;
                 }
 
                 Classes.DataMapper.Global.DBColumn orderByColumn = new Classes.DataMapper.Global.DBColumn(String.Empty, null, 0);
@@ -362,7 +363,7 @@ namespace WinSal
 
                 StatPlataDetaliiManager statPlataDetaliManager = new StatPlataDetaliiManager();
                 // The name and CNP box texts are passed through as filters on every reload.
-                statPlataDetalii = statPlataDetaliManager.SearchUI(SesiuneLucru.GetStatPlataCurenta().IDStatPlata, null, tbFiltruNume.Text, tbFiltruCNP.Text, Util.ColoaneOrderStatPlata, null);
+                statPlataDetalii = statPlataDetaliManager.SearchUI(Globals.GetStatPlata().IDStatPlata, null, tbFiltruNume.Text, tbFiltruCNP.Text, Util.ColoaneOrderStatPlata, null);
             }
             dgvStatePlata.DataSource = statPlataDetalii;
         }
@@ -383,7 +384,7 @@ namespace WinSal
             try
             {
                 DateTime dtShow = DateTime.Now;
-                StatRectificativDetaliiEditManager persoanaManager = StatRectificativDetaliiEditManager.InitNew(SesiuneLucru.GetStatPersonalCurent(), SesiuneLucru.GetStatPlataCurenta(), SesiuneLucru.GetDateSuplimentare(), SesiuneLucru.GetSetariUnitate());
+                StatRectificativDetaliiEditManager persoanaManager = StatRectificativDetaliiEditManager.InitNew(Globals.GetStatPersonal(), Globals.GetStatPlata(), SesiuneLucru.GetDateSuplimentare(), Globals.GetSetariScoala());
                 FrmPersoanaState state = FrmPersoanaState.PersoanaRectificativInLucru;
 
                 FrmPersoaneEditStatRectificativ frmPersoaneEdit = new FrmPersoaneEditStatRectificativ(persoanaManager, state, dtShow);
@@ -391,7 +392,7 @@ namespace WinSal
 
                 // The insert is committed after the dialog closes. A null id means nothing was
                 // added, so the grid is left as it is.
-                int? insertedIdStatDetalii = persoanaManager.CommitInsertedItem(SesiuneLucru.GetStatPlataCurenta().IDStatPlata);
+                int? insertedIdStatDetalii = persoanaManager.CommitInsertedItem(Globals.GetStatPlata().IDStatPlata);
 
                 if (insertedIdStatDetalii != null)
                 {
@@ -432,7 +433,7 @@ namespace WinSal
                 return;
             }
 
-            if (SesiuneLucru.GetUnitateCurenta().TipUnitate.HasValue == false || SesiuneLucru.GetUnitateCurenta().TipUnitate == 0)
+            if (Globals.GetSetariScoala().TipUnitate.HasValue == false || Globals.GetSetariScoala().TipUnitate == 0)
             {
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, "Modificare persoana", "Unitatea nu este Liceu.");
                 return;
@@ -452,27 +453,27 @@ namespace WinSal
                 int index = this.dgvStatePlata.CurrentRow.Index;
                 FrmPersoanaState state = FrmPersoanaState.StatPlataInLucru;
                 bool peRectificativ = false;
-                if (SesiuneLucru.GetStatPlataCurenta() != null)
+                if (Globals.GetStatPlata() != null)
                 {
-                    if (SesiuneLucru.GetStatPlataCurenta().Utilizabil == false)
+                    if (Globals.GetStatPlata().Utilizabil == false)
                     {
                         state = FrmPersoanaState.StatPlataNeutilizabil;
                     }
-                    else if (SesiuneLucru.GetStatPlataCurenta().Stare == 5)
+                    else if (Globals.GetStatPlata().Stare == 5)
                     {
                         PersoaneSchema schemaPersoane = new PersoaneSchema();
                         peRectificativ = (bool)dgvStatePlata.CurrentRow.Cells[schemaPersoane.PeRectificativ.ColumnName].Value;
 
                         if (peRectificativ)
                         {
-                            state = SesiuneLucru.GetStatPlataCurenta().TipStatPlata == 2 ? FrmPersoanaState.PersoanaRectificativInLucru : FrmPersoanaState.StatPlataInchis;
+                            state = Globals.GetStatPlata().TipStatPlata == 2 ? FrmPersoanaState.PersoanaRectificativInLucru : FrmPersoanaState.StatPlataInchis;
                         }
                         else
                         {
-                            state = SesiuneLucru.GetStatPlataCurenta().TipStatPlata == 2 ? FrmPersoanaState.StatPlataRectificativInLucru : FrmPersoanaState.StatPlataInchis;
+                            state = Globals.GetStatPlata().TipStatPlata == 2 ? FrmPersoanaState.StatPlataRectificativInLucru : FrmPersoanaState.StatPlataInchis;
                         }
                     }
-                    else if (SesiuneLucru.GetStatPlataCurenta().TipStatPlata == 2)
+                    else if (Globals.GetStatPlata().TipStatPlata == 2)
                     {
                         PersoaneSchema schemaPersoane = new PersoaneSchema();
                         peRectificativ = (bool)dgvStatePlata.CurrentRow.Cells[schemaPersoane.PeRectificativ.ColumnName].Value;
@@ -489,11 +490,11 @@ namespace WinSal
 
                 // An advance for the same month and year that is not in state 5 makes the form
                 // read-only, whatever state was chosen above.
-                if (SesiuneLucru.GetAvansCurent() != null)
+                if (Globals.GetStatAvans() != null)
                 {
-                    if (SesiuneLucru.GetAvansCurent().DataAvans.Year == SesiuneLucru.GetStatPlataCurenta().LunaAn.Year)
+                    if (Globals.GetStatAvans().DataAvans.Year == Globals.GetStatPlata().LunaAn.Year)
                     {
-                        if (SesiuneLucru.GetAvansCurent().DataAvans.Month == SesiuneLucru.GetStatPlataCurenta().LunaAn.Month && SesiuneLucru.GetAvansCurent().Stare != 5)
+                        if (Globals.GetStatAvans().DataAvans.Month == Globals.GetStatPlata().LunaAn.Month && Globals.GetStatAvans().Stare != 5)
                         {
                             if (peRectificativ)
                             {
@@ -512,14 +513,14 @@ namespace WinSal
                 // ordinary statement editor.
                 if (state == FrmPersoanaState.PersoanaRectificativInLucru || state == FrmPersoanaState.PersoanaRectificativInchis || state == FrmPersoanaState.StatPlataRectificativInLucru || state == FrmPersoanaState.PersoanaRectificativNeutilizabil)
                 {
-                    StatRectificativDetaliiEditManager persoanaManager = StatRectificativDetaliiEditManager.Init(idSelectat.Value, SesiuneLucru.GetStatPersonalCurent(), SesiuneLucru.GetStatPlataCurenta(), SesiuneLucru.GetDateSuplimentare(), SesiuneLucru.GetSetariUnitate());
+                    StatRectificativDetaliiEditManager persoanaManager = StatRectificativDetaliiEditManager.Init(idSelectat.Value, Globals.GetStatPersonal(), Globals.GetStatPlata(), SesiuneLucru.GetDateSuplimentare(), Globals.GetSetariScoala());
 
                     FrmPersoaneEditStatRectificativ frmPersoaneEdit = new FrmPersoaneEditStatRectificativ(persoanaManager, state, dtShow);
                     frmPersoaneEdit.ShowDialog();
                 }
                 else
                 {
-                    StatPlataDetaliiEditManager persoanaManager = StatPlataDetaliiEditManager.Init(idSelectat.Value, SesiuneLucru.GetStatPersonalCurent(), SesiuneLucru.GetStatPlataCurenta(), SesiuneLucru.GetDateSuplimentare(), SesiuneLucru.GetSetariUnitate());
+                    StatPlataDetaliiEditManager persoanaManager = StatPlataDetaliiEditManager.Init(idSelectat.Value, Globals.GetStatPersonal(), Globals.GetStatPlata(), SesiuneLucru.GetDateSuplimentare(), Globals.GetSetariScoala());
 
                     FrmPersoaneEditStatPlata frmPersoaneEdit = new FrmPersoaneEditStatPlata(persoanaManager, state, dtShow);
                     frmPersoaneEdit.ShowDialog();
@@ -546,7 +547,7 @@ namespace WinSal
         /// </summary>
         public bool GenerateFromStatePersonal()
         {
-            if (SesiuneLucru.GetStatPersonalCurent() == null)
+            if (Globals.GetStatPersonal() == null)
             {
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Mesaje.EDSD_0247_HEADER, "Generarea statului de plata nu se poate efectua deoarece nu exista un stat de personal.");
                 return false;
@@ -560,10 +561,10 @@ namespace WinSal
 
                 if (result == DialogResult.OK)
                 {
-                    StatePlataRow newStatePlata = new StatePlataInitManager().Init(SesiuneLucru.GetStatPersonalCurent().IdStatPersonal, frmStatPlata.ZileLucratoare, TipStatDePlata.CuStateAnterioare);
+                    StatePlataRow newStatePlata = new StatePlataInitManager().Init(Globals.GetStatPersonal().IdStatPersonal, frmStatPlata.ZileLucratoare, TipStatDePlata.CuStateAnterioare);
                     if (newStatePlata != null)
                     {
-                        SesiuneLucru.SetStatPlataCurenta(newStatePlata);
+                        Globals.SetStatPlata(newStatePlata);
                         EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Succes, Mesaje.EDSD_0248_HEADER, Mesaje.EDSD_0248);
                         return true;
                     }
@@ -584,13 +585,13 @@ namespace WinSal
                 return;
             }
 
-            if (SesiuneLucru.GetStatPlataCurenta() != null)
+            if (Globals.GetStatPlata() != null)
             {
-                int idStatPlata = SesiuneLucru.GetStatPlataCurenta().IDStatPlata;
-                int? statDiferenteId = SesiuneLucru.GetStatPlataCurenta().StatDiferenteId;
+                int idStatPlata = Globals.GetStatPlata().IDStatPlata;
+                int? statDiferenteId = Globals.GetStatPlata().StatDiferenteId;
                 Form frm = null;
 
-                switch (SesiuneLucru.GetVersiuneUI())
+                switch (Globals.GetUIVersion())
                 {
                     case UIVersion.V_1_6_1_0:
                         frm = new RaportStatPlataAlege_1_6(idStatPlata, Util.ColoaneOrderStatPlata);
@@ -608,10 +609,10 @@ namespace WinSal
                     case UIVersion.V_1_11_0_0:
                     case UIVersion.V_1_11_1_0:
                     case UIVersion.V_1_12_1_1:
-                        frm = new RaportStatPlataAlege(SesiuneLucru.GetVersiuneUI(), idStatPlata, statDiferenteId, Util.ColoaneOrderStatPlata);
+                        frm = new RaportStatPlataAlege(Globals.GetUIVersion(), idStatPlata, statDiferenteId, Util.ColoaneOrderStatPlata);
                         break;
                     default:
-                        frm = new RaportStatPlataAlege(SesiuneLucru.GetVersiuneUI(), idStatPlata, statDiferenteId, Util.ColoaneOrderStatPlata);
+                        frm = new RaportStatPlataAlege(Globals.GetUIVersion(), idStatPlata, statDiferenteId, Util.ColoaneOrderStatPlata);
                         break;
                 }
                 if (frm != null)
@@ -623,9 +624,9 @@ namespace WinSal
 
         public void ExportToCSV(string saveFilePath)
         {
-            if (SesiuneLucru.GetStatPlataCurenta() != null)
+            if (Globals.GetStatPlata() != null)
             {
-                ImportExport.Export(SesiuneLucru.GetStatPlataCurenta().IDStatPlata, saveFilePath);
+                ImportExport.Export(Globals.GetStatPlata().IDStatPlata, saveFilePath);
             }
         }
 
@@ -646,7 +647,7 @@ namespace WinSal
                 return;
             }
 
-            if (SesiuneLucru.GetUnitateCurenta().TipUnitate.HasValue == false || SesiuneLucru.GetUnitateCurenta().TipUnitate == 0)
+            if (Globals.GetSetariScoala().TipUnitate.HasValue == false || Globals.GetSetariScoala().TipUnitate == 0)
             {
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, "Generare stat plata", "Unitatea nu este Liceu.");
                 return;
@@ -680,7 +681,7 @@ namespace WinSal
                 return;
             }
 
-            if (SesiuneLucru.GetUnitateCurenta().TipUnitate.HasValue == false || SesiuneLucru.GetUnitateCurenta().TipUnitate == 0)
+            if (Globals.GetSetariScoala().TipUnitate.HasValue == false || Globals.GetSetariScoala().TipUnitate == 0)
             {
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, "Generare stat plata", "Unitatea nu este Liceu.");
                 return;
@@ -708,26 +709,26 @@ namespace WinSal
         public void RaspunsOnline()
         {
             string rectificativ = string.Empty;
-            if(SesiuneLucru.GetStatPlataCurenta().TipStatPlata == 2) { rectificativ = "rectificativului pentru "; }
+            if(Globals.GetStatPlata().TipStatPlata == 2) { rectificativ = "rectificativului pentru "; }
             
             try
             {
-                List<StatePlataVersiuneRow> versiuniStatPlata = new StatePlataVersiuneManager().GetVersiuni(SesiuneLucru.GetStatPlataCurenta().IDStatPlata, null);
+                List<StatePlataVersiuneRow> versiuniStatPlata = new StatePlataVersiuneManager().GetVersiuni(Globals.GetStatPlata().IDStatPlata, null);
                 for(int i = 0; i < versiuniStatPlata.Count; i++)
                 {
                     StatePlataVersiuneRow ver = versiuniStatPlata[i];
                     // For October 2021 only: if the current version is in state 5 but flagged
                     // unusable, the flag is set back to usable both in the database and in the
                     // session.
-                    if (SesiuneLucru.GetStatPlataCurenta().LunaAn == new DateTime(2021, 10, 1))
+                    if (Globals.GetStatPlata().LunaAn == new DateTime(2021, 10, 1))
                     {
-                        if (ver.Versiune == SesiuneLucru.GetStatPlataCurenta().VersiuneCurenta && SesiuneLucru.GetStatPlataCurenta().Stare == 5)
+                        if (ver.Versiune == Globals.GetStatPlata().VersiuneCurenta && Globals.GetStatPlata().Stare == 5)
                         {
                             if(ver.Utilizabil == false)
                             {
                                 ver.Utilizabil = true;
                                 new StatePlataVersiuneManager().Update(ver);
-                                SesiuneLucru.GetStatPlataCurenta().Utilizabil = true; 
+                                Globals.GetStatPlata().Utilizabil = true; 
                             }
                         }
                     }
@@ -736,7 +737,7 @@ namespace WinSal
                     {
                         if (ver.DataTrimitere.HasValue)
                         {
-                            byte[] responseBytes = ResponseManager.GetResponse(SesiuneLucru.GetStatPlataCurenta().Guid, ver.Versiune, SesiuneLucru.GetStatPersonalCurent().CodScoala, ResponseManager.TipAnalizaRaspuns.Verificare);
+                            byte[] responseBytes = ResponseManager.GetResponse(Globals.GetStatPlata().Guid, ver.Versiune, Globals.GetStatPersonal().CodScoala, ResponseManager.TipAnalizaRaspuns.Verificare);
 
                             // An empty or null response means the service has no answer yet, and
                             // the version is skipped without an error.
@@ -779,7 +780,7 @@ namespace WinSal
         public void RaspunsOffline()
         {
             string rectificativ = string.Empty;
-            if (SesiuneLucru.GetStatPlataCurenta().TipStatPlata == 2) { rectificativ = "rectificativului pentru "; }
+            if (Globals.GetStatPlata().TipStatPlata == 2) { rectificativ = "rectificativului pentru "; }
             try
             {
                 using (OpenFileDialog openFileDialog1 = new OpenFileDialog())
@@ -804,12 +805,12 @@ namespace WinSal
                         {
                             ResponseStatPlataSender sPlataResponse = ResponseStatPlataSender.FromBinary(responseFromFile);
 
-                            if (sPlataResponse.StatPlata == null || sPlataResponse.StatPlata.Guid != SesiuneLucru.GetStatPlataCurenta().Guid)
+                            if (sPlataResponse.StatPlata == null || sPlataResponse.StatPlata.Guid != Globals.GetStatPlata().Guid)
                             {
                                 throw new EduSalException(Mesaje.EDSD_0294);
                             }
 
-                            List<StatePlataVersiuneRow> versiuniStatPlata = new StatePlataVersiuneManager().GetVersiuni(SesiuneLucru.GetStatPlataCurenta().IDStatPlata, sPlataResponse.StatPlata.VersiuneCurenta);
+                            List<StatePlataVersiuneRow> versiuniStatPlata = new StatePlataVersiuneManager().GetVersiuni(Globals.GetStatPlata().IDStatPlata, sPlataResponse.StatPlata.VersiuneCurenta);
                             if(versiuniStatPlata == null || versiuniStatPlata.Count == 0)
                             {
                                 throw new EduSalException(string.Format(Mesaje.EDSD_0276, sPlataResponse.StatPlata.VersiuneCurenta));
@@ -916,9 +917,9 @@ namespace WinSal
                     "808712411311"
                 };
 
-                if (SesiuneLucru.GetStatPersonalCurent().LunaAn.Month == 3 && SesiuneLucru.GetStatPersonalCurent().LunaAn.Year == 2019)
+                if (Globals.GetStatPersonal().LunaAn.Month == 3 && Globals.GetStatPersonal().LunaAn.Year == 2019)
                 {
-                    if (cjraeUATsPermit.Contains(SesiuneLucru.GetStatPersonalCurent().CodScoala))
+                    if (cjraeUATsPermit.Contains(Globals.GetStatPersonal().CodScoala))
                     {
                         int restPlataRepartRealiz = 0;
 

@@ -55,6 +55,27 @@ namespace WinSal.Classes
         /// </summary>
         public const string CONNECTION_STRING_TEMPLATE = "Data Source='{0}';Password={1};Encrypt=TRUE;";
 
+        /// <summary>
+        /// SQL text the convertors write for a null value, for the current date and for a new GUID.
+        /// </summary>
+        public const string NullValuSQL = "NULL";
+        public const string CurrentDateSQL = "GETDATE()";
+        public const string NewUniqueIdentifierSQL = "NEWID()";
+
+        /// <summary>
+        /// Keys of the database version rows in tmp_tbl_AppConfig (Util.GetDBVersion, FormUpdater).
+        /// </summary>
+        public const string APPCONFIG_VERSION_MAJ = "APPCONFIG_VERSION_MAJ";
+        public const string APPCONFIG_VERSION_MIN = "APPCONFIG_VERSION_MIN";
+        public const string APPCONFIG_VERSION_BUILD = "APPCONFIG_VERSION_BUILD";
+
+        public const string OLD_DBVERSION_ERRORMESSAGE = "The database version could not be read.";
+        /// <summary>
+        /// {0}.{1} the program's version, {2}.{3} the database's.
+        /// </summary>
+        public const string INVALID_DBVERSION_ERRORMESSAGE = "The program (version {0}.{1}) cannot open a database of version {2}.{3}.";
+        public const string INVALID_DBVERSION_CAPTION = "Database version";
+
 
         public static Color CuloareFundal;
 

@@ -6,6 +6,7 @@ using WinSal.Classes;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSalUtils;
+using WinSal.Resources;
 
 namespace WinSal.Forms
 {

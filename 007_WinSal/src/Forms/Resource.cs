@@ -4,7 +4,7 @@ namespace WinSal {
     
     /// <summary>
     ///   Strongly-typed access to the Resource string resources (Resource.resx); one property per resource name the code reads.
-    ///   The .resx itself is not in the checkout, so every lookup gives null.
+    ///   The .resx itself is not in the checkout, so every lookup gives the resource name in brackets.
     /// </summary>
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -23,7 +23,7 @@ namespace WinSal {
         internal static global::System.Resources.ResourceManager ResourceManager {
             get {
                 if (object.ReferenceEquals(resourceMan, null)) {
-                    global::System.Resources.ResourceManager temp = new global::System.Resources.ResourceManager("WinSal.Resource", typeof(Resource).Assembly);
+                    global::System.Resources.ResourceManager temp = new global::WinSal.Properties.PlaceholderResourceManager("WinSal.Resource", typeof(Resource).Assembly);
                     resourceMan = temp;
                 }
                 return resourceMan;

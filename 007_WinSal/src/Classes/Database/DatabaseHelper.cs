@@ -91,7 +91,7 @@ namespace WinSal.Classes.Database {
             {
                 // The user sees a fixed message rather than the exception text; the real cause
                 // goes only to the log.
-                WinSal.EduSalMessageBox.Show(WinSal.EduSalMessageBox.TipMesaj.KritikHata, WinSal.Localization.Messages.EDSD_0161_HEADER, new Exception(WinSal.Localization.Messages.EDSD_3333));
+                WinSal.EduSalMessageBox.Show(WinSal.EduSalMessageBox.TipMesaj.KritikHata, WinSal.Resources.Mesaje.EDSD_0161_HEADER, new Exception(WinSal.Resources.Mesaje.EDSD_3333));
                 WinSalUtils.Util.LogMessage(ex);
                 return false;                
             }
@@ -118,7 +118,7 @@ namespace WinSal.Classes.Database {
                 }
                 // Reached only when the current password fails and no old password could be
                 // migrated; Connect catches this and reports it as a critical error.
-                throw new Exception(WinSal.Localization.Messages.EDSD_3332);
+                throw new Exception(WinSal.Resources.Mesaje.EDSD_3332);
             }
         }
 
@@ -134,7 +134,7 @@ namespace WinSal.Classes.Database {
                 // file is left for Connect to detect.
                 if (!System.IO.File.Exists(WinSal.Classes.Constants.DATABASE_FILENAME))
                 {
-                    throw new WinSal.Classes.EduSalException(WinSal.Localization.Messages.EDSD_3334);
+                    throw new WinSal.Classes.EduSalException(WinSal.Resources.Mesaje.EDSD_3334);
                 }
                 
                 return true;

@@ -29,15 +29,15 @@ namespace WinSal.Controls.d_112
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(UC_112_Anexa1_1_Angajator));
-            this.WorkingGroupBox = new WinSalUtils.SalGroupBox();
-            this.SalGroupBoxAngajatiOptiuni = new WinSalUtils.SalGroupBox();
-            this.SalButtonCautare = new WinSalUtils.SalButton();
+            this.WorkingGroupBox = new WinSal.Controls.SalGroupBox();
+            this.SalGroupBoxAngajatiOptiuni = new WinSal.Controls.SalGroupBox();
+            this.SalButtonCautare = new WinSal.Controls.SalButton();
             this.LabelTip = new WinSalUtils.SalLabel();
             this.ComboCauta = new System.Windows.Forms.ComboBox();
-            this.SalButtonStergeAngj = new WinSalUtils.SalButton();
-            this.SalButtonAdaugareAngj = new WinSalUtils.SalButton();
-            this.SalButtonModificareAngj = new WinSalUtils.SalButton();
-            this.SalButtonAdaugSalariati = new WinSalUtils.SalButton();
+            this.SalButtonStergeAngj = new WinSal.Controls.SalButton();
+            this.SalButtonAdaugareAngj = new WinSal.Controls.SalButton();
+            this.SalButtonModificareAngj = new WinSal.Controls.SalButton();
+            this.SalButtonAdaugSalariati = new WinSal.Controls.SalButton();
             this.dataGridView1 = new System.Windows.Forms.DataGridView();
             this.numeAngajator = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.CNP = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -255,18 +255,18 @@ namespace WinSal.Controls.d_112
 
         #endregion
 
-        private WinSalUtils.SalGroupBox WorkingGroupBox;
+        private WinSal.Controls.SalGroupBox WorkingGroupBox;
         private System.Windows.Forms.DataGridView dataGridView1;
-        private WinSalUtils.SalGroupBox SalGroupBoxAngajatiOptiuni;
-        private WinSalUtils.SalButton SalButtonModificareAngj;
-        private WinSalUtils.SalButton SalButtonAdaugareAngj;
-        private WinSalUtils.SalButton SalButtonStergeAngj;
-        private WinSalUtils.SalButton SalButtonAdaugSalariati;
+        private WinSal.Controls.SalGroupBox SalGroupBoxAngajatiOptiuni;
+        private WinSal.Controls.SalButton SalButtonModificareAngj;
+        private WinSal.Controls.SalButton SalButtonAdaugareAngj;
+        private WinSal.Controls.SalButton SalButtonStergeAngj;
+        private WinSal.Controls.SalButton SalButtonAdaugSalariati;
         private System.Windows.Forms.DataGridViewTextBoxColumn numeAngajator;
         private System.Windows.Forms.DataGridViewTextBoxColumn CNP;
         private System.Windows.Forms.DataGridViewTextBoxColumn idAngajator;
         private System.Windows.Forms.ComboBox ComboCauta;
         private WinSalUtils.SalLabel LabelTip;
-        private WinSalUtils.SalButton SalButtonCautare;
+        private WinSal.Controls.SalButton SalButtonCautare;
     }
 }

@@ -29,11 +29,11 @@ namespace WinSal.Controls.d_112
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(UC_112_Anexa1_2));
-            this.salGroupBox1 = new WinSalUtils.SalGroupBox();
-            this.SalGroupBoxAngajatiOptiuni = new WinSalUtils.SalGroupBox();
-            this.SalButtonStergeAsig = new WinSalUtils.SalButton();
-            this.SalButtonAdaugareAsig = new WinSalUtils.SalButton();
-            this.SalButtonModificareAsig = new WinSalUtils.SalButton();
+            this.salGroupBox1 = new WinSal.Controls.SalGroupBox();
+            this.SalGroupBoxAngajatiOptiuni = new WinSal.Controls.SalGroupBox();
+            this.SalButtonStergeAsig = new WinSal.Controls.SalButton();
+            this.SalButtonAdaugareAsig = new WinSal.Controls.SalButton();
+            this.SalButtonModificareAsig = new WinSal.Controls.SalButton();
             this.dataGridView1 = new System.Windows.Forms.DataGridView();
             this.salGroupBox1.SuspendLayout();
             this.SalGroupBoxAngajatiOptiuni.SuspendLayout();
@@ -159,12 +159,12 @@ namespace WinSal.Controls.d_112
 
         #endregion
 
-        private WinSalUtils.SalGroupBox salGroupBox1;
+        private WinSal.Controls.SalGroupBox salGroupBox1;
         private System.Windows.Forms.DataGridView dataGridView1;
-        private WinSalUtils.SalGroupBox SalGroupBoxAngajatiOptiuni;
-        private WinSalUtils.SalButton SalButtonStergeAsig;
-        private WinSalUtils.SalButton SalButtonAdaugareAsig;
-        private WinSalUtils.SalButton SalButtonModificareAsig;
+        private WinSal.Controls.SalGroupBox SalGroupBoxAngajatiOptiuni;
+        private WinSal.Controls.SalButton SalButtonStergeAsig;
+        private WinSal.Controls.SalButton SalButtonAdaugareAsig;
+        private WinSal.Controls.SalButton SalButtonModificareAsig;
 
     }
 }

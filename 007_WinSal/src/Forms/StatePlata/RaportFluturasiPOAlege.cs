@@ -638,7 +638,7 @@ namespace WinSal.Forms.StatePlata
         /// <summary>
         /// Picks the report layout for the module version. Several versions share the layout of the
         /// first version in their group, and unlisted versions fall back to the newest layout. For
-        /// EduSal2 and EduSal6 definitieRaport keeps its previous value.
+        /// Ver1_06 and Ver1_11 definitieRaport keeps its previous value.
         /// </summary>
         private void IncarcaDefinitieRaport(UIVersion pVersion)
         {
@@ -646,275 +646,268 @@ namespace WinSal.Forms.StatePlata
             {
                 switch (pVersion)
                 {
-                    case UIVersion.EduSal2:
-                    case UIVersion.EduSal6:
+                    case UIVersion.Ver1_06:
+                    case UIVersion.Ver1_11:
                         {
                             break;
                         }
-                    case UIVersion.EduSal8:
+                    case UIVersion.Ver1_13:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal8, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver1_13, ReportEngine.ReportKeys["FluturasiPO"]);
                             break;
                         }
-                    case UIVersion.EduSal12:
+                    case UIVersion.Ver1_14:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal12, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver1_14, ReportEngine.ReportKeys["FluturasiPO"]);
                             break;
                         }
-                    case UIVersion.EduSal16:
+                    case UIVersion.Ver1_14_04:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal16, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver1_14_04, ReportEngine.ReportKeys["FluturasiPO"]);
                             break;
                         }
-                    case UIVersion.EduSal17:
-                    case UIVersion.EduSal22:
-                    case UIVersion.EduSal24:
+                    case UIVersion.Ver1_15:
+                    case UIVersion.Ver1_15_05:
+                    case UIVersion.Ver1_15_07:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal17, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver1_15, ReportEngine.ReportKeys["FluturasiPO"]);
                             break;
                         }
-                    case UIVersion.EduSal25:
-                    case UIVersion.EduSal27:
-                    case UIVersion.EduSal30:
+                    case UIVersion.Ver1_15_08:
+                    case UIVersion.Ver1_15_10:
+                    case UIVersion.Ver1_16:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal25, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver1_15_08, ReportEngine.ReportKeys["FluturasiPO"]);
                             break;
                         }
-                    case UIVersion.EduSal32:
+                    case UIVersion.Ver1_17:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal32, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver1_17, ReportEngine.ReportKeys["FluturasiPO"]);
                             break;
                         }
-                    case UIVersion.EduSal36:
-                    case UIVersion.EduSal40:
-                    case UIVersion.EduSal48:
+                    case UIVersion.Ver1_18:
+                    case UIVersion.Ver1_18_04:
+                    case UIVersion.Ver1_18_12:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal36, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver1_18, ReportEngine.ReportKeys["FluturasiPO"]);
                             break;
                         }
-                    case UIVersion.EduSal49:
-                    case UIVersion.EduSal50:
-                    case UIVersion.EduSal51:
-                    case UIVersion.EduSal52:
-                    case UIVersion.EduSal53:
-                    case UIVersion.EduSal54:
-                    case UIVersion.EduSal55:
-                    case UIVersion.EduSal56:
-                    case UIVersion.EduSal57:
+                    case UIVersion.Ver1_19:
+                    case UIVersion.Ver1_19_01:
+                    case UIVersion.Ver1_19_02:
+                    case UIVersion.Ver2_00:
+                    case UIVersion.Ver2_00_01:
+                    case UIVersion.Ver2_00_02:
+                    case UIVersion.Ver2_00_05:
+                    case UIVersion.Ver2_00_06:
+                    case UIVersion.Ver2_01:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal49, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver1_19, ReportEngine.ReportKeys["FluturasiPO"]);
                             break;
                         }
-                    case UIVersion.EduSal58:
-                    case UIVersion.EduSal61:
-                    case UIVersion.EduSal62:
-                    case UIVersion.EduSal63:
-                    case UIVersion.EduSal64:
-                    case UIVersion.EduSal65:
-                    case UIVersion.EduSal66:
-                    case UIVersion.EduSal68:
-                    case UIVersion.EduSal69:
-                    case UIVersion.EduSal70:
+                    case UIVersion.Ver2_02:
+                    case UIVersion.Ver2_02_03:
+                    case UIVersion.Ver2_03:
+                    case UIVersion.Ver2_03_01:
+                    case UIVersion.Ver2_03_02:
+                    case UIVersion.Ver2_03_03:
+                    case UIVersion.Ver2_03_04:
+                    case UIVersion.Ver2_04:
+                    case UIVersion.Ver2_04_01:
+                    case UIVersion.Ver2_04_02:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal58, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_02, ReportEngine.ReportKeys["FluturasiPO"]);
                             break;
                         }
-                    case UIVersion.EduSal71:
-                    case UIVersion.EduSal77:
+                    case UIVersion.Ver2_05:
+                    case UIVersion.Ver2_05_06:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal71, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_05, ReportEngine.ReportKeys["FluturasiPO"]);
                             break;
                         }
-                    case UIVersion.EduSal79:
-                    case UIVersion.EduSal81:
-                    case UIVersion.EduSal82:
+                    case UIVersion.Ver2_06:
+                    case UIVersion.Ver2_06_02:
+                    case UIVersion.Ver2_07:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal79, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_06, ReportEngine.ReportKeys["FluturasiPO"]);
                             break;
                         }
-                    case UIVersion.EduSal84:
-                    case UIVersion.EduSal85:
-                    case UIVersion.EduSal86:
-                    case UIVersion.EduSal90:
-                    case UIVersion.EduSal95:
+                    case UIVersion.Ver2_08:
+                    case UIVersion.Ver2_08_01:
+                    case UIVersion.Ver2_08_02:
+                    case UIVersion.Ver2_10:
+                    case UIVersion.Ver2_11:
                         { 
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal84, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_08, ReportEngine.ReportKeys["FluturasiPO"]);
                             break;
                         }
-                    case UIVersion.EduSal100:
-                    case UIVersion.EduSal103:
-                    case UIVersion.EduSal106:
-                    case UIVersion.EduSal107:
-                    case UIVersion.EduSal112:
+                    case UIVersion.Ver2_12:
+                    case UIVersion.Ver2_13:
+                    case UIVersion.Ver2_13_3:
+                    case UIVersion.Ver2_14:
+                    case UIVersion.Ver2_16:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal100, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_12, ReportEngine.ReportKeys["FluturasiPO"]);
                             break;
                         }
-                    case UIVersion.EduSal113:
-                    case UIVersion.EduSal115:
+                    case UIVersion.Ver2_17:
+                    case UIVersion.Ver2_17_2:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal113, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_17, ReportEngine.ReportKeys["FluturasiPO"]);
                             break;
                         }
-                    case UIVersion.EduSal116:
-                    case UIVersion.EduSal118:
+                    case UIVersion.Ver2_18:
+                    case UIVersion.Ver2_19:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal116, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_18, ReportEngine.ReportKeys["FluturasiPO"]);
                             break;
                         }
-                    case UIVersion.EduSal121:
+                    case UIVersion.Ver2_20:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal121, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_20, ReportEngine.ReportKeys["FluturasiPO"]);
                             break;
                         }
-                    case UIVersion.EduSal125:
-                    case UIVersion.EduSal126:
-                    case UIVersion.EduSal127:
+                    case UIVersion.Ver2_21:
+                    case UIVersion.Ver2_22:
+                    case UIVersion.Ver2_23:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal125, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_21, ReportEngine.ReportKeys["FluturasiPO"]);
                             break;
                         }
-                    case UIVersion.EduSal128:
-                    case UIVersion.EduSal133:
-                    case UIVersion.EduSal135:
-                    case UIVersion.EduSal140:
+                    case UIVersion.Ver2_24:
+                    case UIVersion.Ver2_25:
+                    case UIVersion.Ver2_26:
+                    case UIVersion.Ver2_27:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal128, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_24, ReportEngine.ReportKeys["FluturasiPO"]);
                             break;
                         }
-                    case UIVersion.EduSal142:
-                    case UIVersion.EduSal143:
-                    case UIVersion.EduSal144:
-                    case UIVersion.EduSal145:
+                    case UIVersion.Ver2_28:
+                    case UIVersion.Ver2_29:
+                    case UIVersion.Ver2_29_3:
+                    case UIVersion.Ver2_29_4:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal142, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_28, ReportEngine.ReportKeys["FluturasiPO"]);
                             break;
                         }
-                    case UIVersion.EduSal146:
-                    case UIVersion.EduSal147:
-                    case UIVersion.EduSal148:
-                    case UIVersion.EduSal149:
-                    case UIVersion.EduSal150:
-                    case UIVersion.EduSal151:
+                    case UIVersion.Ver2_30:
+                    case UIVersion.Ver2_30_3:
+                    case UIVersion.Ver2_30_5:
+                    case UIVersion.Ver2_31_4:
+                    case UIVersion.Ver2_31_6:
+                    case UIVersion.Ver2_32:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal146, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_30, ReportEngine.ReportKeys["FluturasiPO"]);
                             break;
                         }
-                    case UIVersion.EduSal152:
-                    case UIVersion.EduSal153:
-                    case UIVersion.EduSal154:
+                    case UIVersion.Ver2_33:
+                    case UIVersion.Ver2_33_1:
+                    case UIVersion.Ver2_33_4:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal152, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_33, ReportEngine.ReportKeys["FluturasiPO"]);
                             break;
                         }
-                    case UIVersion.EduSal155:
-                    case UIVersion.EduSal156:
-                    case UIVersion.EduSal157:
+                    case UIVersion.Ver2_35:
+                    case UIVersion.Ver2_35_2:
+                    case UIVersion.Ver2_35_5:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal155, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_35, ReportEngine.ReportKeys["FluturasiPO"]);
                             break;
                         }
-                    case UIVersion.EduSal158:
-                    case UIVersion.EduSal159:
-                    case UIVersion.EduSal160:
-                    case UIVersion.EduSal161:
-                    case UIVersion.EduSal162:
+                    case UIVersion.Ver2_38:
+                    case UIVersion.Ver2_38_01:
+                    case UIVersion.Ver2_38_03:
+                    case UIVersion.Ver2_38_7:
+                    case UIVersion.Ver2_38_9:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal158, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_38, ReportEngine.ReportKeys["FluturasiPO"]);
                             break;
                         }
-                    case UIVersion.EduSal163:
+                    case UIVersion.Ver2_39:
 
-                    case UIVersion.EduSal164:
+                    case UIVersion.Ver2_39_1:
 
-                    case UIVersion.EduSal165:
+                    case UIVersion.Ver2_39_2:
 
-                    case UIVersion.EduSal166:
+                    case UIVersion.Ver2_39_3:
 
-                    case UIVersion.EduSal167:
+                    case UIVersion.Ver2_39_4:
 
-                    case UIVersion.EduSal168:
+                    case UIVersion.Ver2_39_5:
 
-                    case UIVersion.EduSal169:
+                    case UIVersion.Ver2_39_6:
 
-                    case UIVersion.EduSal170:
+                    case UIVersion.Ver2_40:
 
-                    case UIVersion.EduSal171:
+                    case UIVersion.Ver2_40_1:
 
-                    case UIVersion.EduSal172:
+                    case UIVersion.Ver2_40_2:
 
-                    case UIVersion.EduSal173:
+                    case UIVersion.Ver2_41:
 
-                    case UIVersion.EduSal174:
+                    case UIVersion.Ver2_41_1:
 
-                    case UIVersion.EduSal175:
+                    case UIVersion.Ver2_41_2:
 
-                    case UIVersion.EduSal176:
+                    case UIVersion.Ver2_41_3:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal163, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_39, ReportEngine.ReportKeys["FluturasiPO"]);
                             break;
                         }
-                    case UIVersion.EduSal177:
-                    case UIVersion.EduSal178:
+                    case UIVersion.Ver2_42:
+                    case UIVersion.Ver2_42_1:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal177, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_42, ReportEngine.ReportKeys["FluturasiPO"]);
                             break;
                         }
                     default:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal177, ReportEngine.ReportKeys["FluturasiPO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_42, ReportEngine.ReportKeys["FluturasiPO"]);
                             break;
                         }
                 }
             }
             else if (tipStat == TipStat.COWD)
             {
-                // The advance layout has none for versions up to EduSal27. From EduSal30 to
-                // EduSal48 it uses the EduSal30 layout, and everything else uses the EduSal49
+                // The advance layout has none for versions up to Ver1_15_10. From Ver1_16 to
+                // Ver1_18_12 it uses the Ver1_16 layout, and everything else uses the Ver1_19
                 // layout.
                 switch (pVersion)
                 {
-                    case UIVersion.EduSal2:
-                    case UIVersion.EduSal6:
-                    case UIVersion.EduSal8:
-                    case UIVersion.EduSal12:
-                    case UIVersion.EduSal16:
-                    case UIVersion.EduSal17:
-                    case UIVersion.EduSal22:
-                    case UIVersion.EduSal24:
-                    case UIVersion.EduSal25:
-                    case UIVersion.EduSal27:
+                    case UIVersion.Ver1_06:
+                    case UIVersion.Ver1_11:
+                    case UIVersion.Ver1_13:
+                    case UIVersion.Ver1_14:
+                    case UIVersion.Ver1_14_04:
+                    case UIVersion.Ver1_15:
+                    case UIVersion.Ver1_15_05:
+                    case UIVersion.Ver1_15_07:
+                    case UIVersion.Ver1_15_08:
+                    case UIVersion.Ver1_15_10:
                         {
                             break;
                         }
-                    case UIVersion.EduSal30:
-                    case UIVersion.EduSal32:
-                    case UIVersion.EduSal36:
-                    case UIVersion.EduSal40:
-                    case UIVersion.EduSal48:
+                    case UIVersion.Ver1_16:
+                    case UIVersion.Ver1_17:
+                    case UIVersion.Ver1_18:
+                    case UIVersion.Ver1_18_04:
+                    case UIVersion.Ver1_18_12:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal30, ReportEngine.ReportKeys["FluturasiPOCO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver1_16, ReportEngine.ReportKeys["FluturasiPOCO"]);
                             break;
                         }
-                    case UIVersion.EduSal41:
-                    case UIVersion.EduSal42:
-                    case UIVersion.EduSal43:
-                    case UIVersion.EduSal44:
-                    case UIVersion.EduSal45:
-                    case UIVersion.EduSal46:
-                    case UIVersion.EduSal47:
-                    case UIVersion.EduSal49:
-                    case UIVersion.EduSal50:
-                    case UIVersion.EduSal51:
-                    case UIVersion.EduSal52:
-                    case UIVersion.EduSal53:
-                    case UIVersion.EduSal54:
-                    case UIVersion.EduSal55:
-                    case UIVersion.EduSal56:
-                    case UIVersion.EduSal57:
+                    case UIVersion.Ver1_19:
+                    case UIVersion.Ver1_19_01:
+                    case UIVersion.Ver1_19_02:
+                    case UIVersion.Ver2_00:
+                    case UIVersion.Ver2_00_01:
+                    case UIVersion.Ver2_00_02:
+                    case UIVersion.Ver2_00_05:
+                    case UIVersion.Ver2_00_06:
+                    case UIVersion.Ver2_01:
                     default:
                         {
-                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal49, ReportEngine.ReportKeys["FluturasiPOCO"]);
+                            definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver1_19, ReportEngine.ReportKeys["FluturasiPOCO"]);
                             break;
                         }
                 }
@@ -946,7 +939,7 @@ namespace WinSal.Forms.StatePlata
 
             // PO-only generation always uses a fixed layout and ignores the module version.
             if (doarPO)
-                definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.EduSal152, ReportEngine.ReportKeys["FluturasiPODoarOrePO"]);
+                definitieRaport = ReportEngineStream.GetRDLCString(UIVersion.Ver2_33, ReportEngine.ReportKeys["FluturasiPODoarOrePO"]);
             else
                 this.IncarcaDefinitieRaport(versiune);
 
@@ -956,9 +949,9 @@ namespace WinSal.Forms.StatePlata
                 viewer.LocalReport.LoadReportDefinition(reader);
             }
 
-            // The LicenseName parameter exists only in layouts from EduSal17 on. That is why it is
+            // The LicenseName parameter exists only in layouts from Ver1_15 on. That is why it is
             // set only for those versions.
-            if (versiune >= UIVersion.EduSal17)
+            if (versiune >= UIVersion.Ver1_15)
             {
                 viewer.LocalReport.SetParameters(new ReportParameter[] { new ReportParameter("LicenseName", "Orizontal", true) });
             }

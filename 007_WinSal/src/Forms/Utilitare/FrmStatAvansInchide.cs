@@ -4,6 +4,7 @@ namespace WinSal.Forms.Utilitare
 	using System.Drawing;
 	using System.ComponentModel;
 	using System.Windows.Forms;
+	using WinSal.Resources;
 
     /// <summary>
     /// Summary description for FrmStatAvansInchide.

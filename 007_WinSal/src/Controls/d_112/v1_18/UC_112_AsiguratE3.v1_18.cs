@@ -544,10 +544,10 @@ namespace WinSal.Controls.d_112.v1_18
             this.btnSterge.BackgroundImage = (Image)resources.GetObject("btnSterge.BackgroundImage");
             this.btnSterge.BackgroundImageLayout = ImageLayout.Stretch;
             this.btnSterge.DialogResult = DialogResult.None;
-            this.btnSterge.ImagineClicked = Resources.icon_inchide_02;
-            this.btnSterge.ImagineDisable = Resources.icon_inchide_03;
-            this.btnSterge.ImagineEnter = Resources.icon_inchide_02;
-            this.btnSterge.ImagineNormal = Resources.icon_inchide_01;
+            this.btnSterge.ImagineClicked = Properties.Resources.icon_inchide_02;
+            this.btnSterge.ImagineDisable = Properties.Resources.icon_inchide_03;
+            this.btnSterge.ImagineEnter = Properties.Resources.icon_inchide_02;
+            this.btnSterge.ImagineNormal = Properties.Resources.icon_inchide_01;
             this.btnSterge.Location = new Point(485, 3);
             this.btnSterge.MinimumSize = new Size(16, 10);
             this.btnSterge.Name = "btnSterge";

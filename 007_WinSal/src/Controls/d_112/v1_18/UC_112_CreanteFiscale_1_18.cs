@@ -52,7 +52,7 @@ namespace WinSal.Controls.d_112.v1_18
         {
             if (keyData == Keys.Escape)
             {
-                if (EduSal.EduSalMessageBox.Show(EduSal.EduSalMessageBox.TipMesaj.Intrebare, Resources.EDSD_0257_HEADER, string.Format(Resources.EDSD_0257, Environment.NewLine)) == DialogResult.Yes)
+                if (WinSal.EduSalMessageBox.Show(WinSal.EduSalMessageBox.TipMesaj.Intrebare, Resources.EDSD_0257_HEADER, string.Format(Resources.EDSD_0257, Environment.NewLine)) == DialogResult.Yes)
                 {
                     ((FrmCreanteFiscale_1_18)Parent).DialogResult = DialogResult.Cancel;
                     ((FrmCreanteFiscale_1_18)Parent).Close();
@@ -104,7 +104,7 @@ namespace WinSal.Controls.d_112.v1_18
         {
             // The confirmation is only asked while saving is enabled. Answering No keeps the
             // dialog open.
-            if (btnSalveaza.Enabled && EduSal.EduSalMessageBox.Show(EduSal.EduSalMessageBox.TipMesaj.Intrebare, Resources.EDSD_0257_HEADER, string.Format(Resources.EDSD_0257, Environment.NewLine)) == DialogResult.No)
+            if (btnSalveaza.Enabled && WinSal.EduSalMessageBox.Show(WinSal.EduSalMessageBox.TipMesaj.Intrebare, Resources.EDSD_0257_HEADER, string.Format(Resources.EDSD_0257, Environment.NewLine)) == DialogResult.No)
             {
                 return;
             }
@@ -206,19 +206,19 @@ namespace WinSal.Controls.d_112.v1_18
 
                 ((FrmCreanteFiscale_1_18)Parent).Tag = this.ReadFormData();
 
-                EduSal.EduSalMessageBox.Show(EduSal.EduSalMessageBox.TipMesaj.Informare, Resources.EDSD_0117, Resources.EDSD_0090);
+                WinSal.EduSalMessageBox.Show(WinSal.EduSalMessageBox.TipMesaj.Informare, Resources.EDSD_0117, Resources.EDSD_0090);
                 ((FrmCreanteFiscale_1_18)Parent).DialogResult = DialogResult.OK;
                 ((FrmCreanteFiscale_1_18)Parent).Close();
 
             }
             catch (EduSalException eex)
             {
-                EduSal.EduSalMessageBox.Show(EduSal.EduSalMessageBox.TipMesaj.Eroare, Resources.EDSD_0005, eex);
+                WinSal.EduSalMessageBox.Show(WinSal.EduSalMessageBox.TipMesaj.Eroare, Resources.EDSD_0005, eex);
                 return;
             }
             catch (Exception ex)
             {
-                EduSal.EduSalMessageBox.Show(EduSal.EduSalMessageBox.TipMesaj.Eroare, Resources.EDSD_0005, new Exception(Resources.EDSD_0008, ex));
+                WinSal.EduSalMessageBox.Show(WinSal.EduSalMessageBox.TipMesaj.Eroare, Resources.EDSD_0005, new Exception(Resources.EDSD_0008, ex));
                 WinSalUtils.Util.LogMessage(ex);
                 return;
             }

@@ -187,10 +187,10 @@ namespace WinSal.Controls.d_112.v2_08
             this.btnModificaObligatie.BackgroundImage = (Image) manager.GetObject("btnModificaObligatie.BackgroundImage");
             this.btnModificaObligatie.BackgroundImageLayout = ImageLayout.Stretch;
             this.btnModificaObligatie.DialogResult = DialogResult.None;
-            this.btnModificaObligatie.ImagineClicked = Resources.icon_modificare_02;
-            this.btnModificaObligatie.ImagineDisable = Resources.icon_modificare_02;
-            this.btnModificaObligatie.ImagineEnter = Resources.icon_modificare_02;
-            this.btnModificaObligatie.ImagineNormal = Resources.icon_modificare_02;
+            this.btnModificaObligatie.ImagineClicked = Properties.Resources.icon_modificare_02;
+            this.btnModificaObligatie.ImagineDisable = Properties.Resources.icon_modificare_02;
+            this.btnModificaObligatie.ImagineEnter = Properties.Resources.icon_modificare_02;
+            this.btnModificaObligatie.ImagineNormal = Properties.Resources.icon_modificare_02;
             this.btnModificaObligatie.Location = new Point(6, 0x2d);
             this.btnModificaObligatie.MinimumSize = new Size(0x75, 0x1c);
             this.btnModificaObligatie.Name = "btnModificaObligatie";

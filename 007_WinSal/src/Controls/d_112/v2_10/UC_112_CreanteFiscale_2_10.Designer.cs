@@ -39,9 +39,9 @@ namespace WinSal.Controls.d_112.v2_10
             this.A_deductibilTextBox = new System.Windows.Forms.MaskedTextBox();
             this.A_plataTextBox = new System.Windows.Forms.MaskedTextBox();
             this.grdVenitItemLabel = new System.Windows.Forms.Label();
-            this.A_codOblig_2_10UCDDList = new WinSal.Controls.d_112.v2_10.UCDropDownList();
-            this.bOK = new WinSal.Forms.SalButton();
-            this.bCancel = new WinSal.Forms.SalButton();
+            this.A_codOblig_2_10UCDDList = new WinSal.Controls.UCDropDownList();
+            this.bOK = new WinSal.Controls.SalButton();
+            this.bCancel = new WinSal.Controls.SalButton();
             this.SuspendLayout();
             // 
             // cdocument1LabelTitlu
@@ -213,8 +213,8 @@ namespace WinSal.Controls.d_112.v2_10
 
         #endregion
 
-        private WinSal.Forms.SalButton bOK;
-        private WinSal.Forms.SalButton bCancel;
+        private WinSal.Controls.SalButton bOK;
+        private WinSal.Controls.SalButton bCancel;
         private System.Windows.Forms.Label cdocument1LabelTitlu;
         private System.Windows.Forms.Label cdocument1LabelTitlu1;
         private System.Windows.Forms.Label cdocument1LabelTitlu2;

@@ -29,27 +29,27 @@ namespace WinSal.Controls.d_112.v2_13
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(UC_112_AsiguratE3_2_13));
-            this.grpSectiuneaE = new WinSal.SalGroupBox();
+            this.grpSectiuneaE = new WinSal.Controls.SalGroupBox();
             this.lblSalariatiContract = new System.Windows.Forms.Label();
             this.calE3_5 = new WinSal.Controls.Utilitare.UCCalendar();
             this.calE3_6 = new WinSal.Controls.Utilitare.UCCalendar();
-            this.btnInchide = new WinSal.SalButton();
+            this.btnInchide = new WinSal.Controls.SalButton();
             this.cmbE3_3 = new System.Windows.Forms.ComboBox();
-            this.ddlE3_7 = new WinSal.UCObjectDropDownList();
+            this.ddlE3_7 = new WinSal.Controls.UCObjectDropDownList();
             this.cmbE3_4 = new System.Windows.Forms.ComboBox();
-            this.ddlE3_2 = new WinSal.UCObjectDropDownList();
+            this.ddlE3_2 = new WinSal.Controls.UCObjectDropDownList();
             this.cmbE3_1 = new System.Windows.Forms.ComboBox();
             this.lblE3_16 = new System.Windows.Forms.Label();
             this.lblE3_15 = new System.Windows.Forms.Label();
-            this.txtE3_16 = new WinSal.UCTextBoxNumeric();
-            this.txtE3_15 = new WinSal.UCTextBoxNumeric();
-            this.txtE3_8 = new WinSal.UCTextBoxNumeric();
-            this.txtE3_14 = new WinSal.UCTextBoxNumeric();
-            this.txtE3_13 = new WinSal.UCTextBoxNumeric();
-            this.txtE3_12 = new WinSal.UCTextBoxNumeric();
-            this.txtE3_11 = new WinSal.UCTextBoxNumeric();
-            this.txtE3_10 = new WinSal.UCTextBoxNumeric();
-            this.txtE3_9 = new WinSal.UCTextBoxNumeric();
+            this.txtE3_16 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtE3_15 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtE3_8 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtE3_14 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtE3_13 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtE3_12 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtE3_11 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtE3_10 = new WinSal.Controls.UCTextBoxNumeric();
+            this.txtE3_9 = new WinSal.Controls.UCTextBoxNumeric();
             this.lblE3_14 = new System.Windows.Forms.Label();
             this.lblE3_13 = new System.Windows.Forms.Label();
             this.lblE3_12 = new System.Windows.Forms.Label();
@@ -65,7 +65,7 @@ namespace WinSal.Controls.d_112.v2_13
             this.lblE3_2 = new System.Windows.Forms.Label();
             this.lblE3_1 = new System.Windows.Forms.Label();
             this.lblE3_18 = new System.Windows.Forms.Label();
-            this.txtE3_18 = new WinSal.UCTextBoxNumeric();
+            this.txtE3_18 = new WinSal.Controls.UCTextBoxNumeric();
             this.grpSectiuneaE.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -567,7 +567,7 @@ namespace WinSal.Controls.d_112.v2_13
 
         #endregion
 
-        private WinSal.SalGroupBox grpSectiuneaE;
+        private WinSal.Controls.SalGroupBox grpSectiuneaE;
         private UCTextBoxNumeric txtE3_16;
         private UCTextBoxNumeric txtE3_15;
         private UCTextBoxNumeric txtE3_8;
@@ -592,11 +592,11 @@ namespace WinSal.Controls.d_112.v2_13
         private System.Windows.Forms.Label lblE3_2;
         private System.Windows.Forms.Label lblE3_1;
         private System.Windows.Forms.ComboBox cmbE3_1;
-        private WinSal.UCObjectDropDownList ddlE3_2;
+        private WinSal.Controls.UCObjectDropDownList ddlE3_2;
         private System.Windows.Forms.ComboBox cmbE3_4;
-        private WinSal.UCObjectDropDownList ddlE3_7;
+        private WinSal.Controls.UCObjectDropDownList ddlE3_7;
         private System.Windows.Forms.ComboBox cmbE3_3;
-        private WinSal.SalButton btnInchide;
+        private WinSal.Controls.SalButton btnInchide;
         private WinSal.Controls.Utilitare.UCCalendar calE3_5;
         private WinSal.Controls.Utilitare.UCCalendar calE3_6;
         private System.Windows.Forms.Label lblE3_16;

@@ -475,7 +475,7 @@ namespace WinSal.Controls.d_112.v2_30
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private string GetNumericValue(WinSalUtils.UCTextBoxNumeric textBox)
+        private string GetNumericValue(WinSal.Controls.UCTextBoxNumeric textBox)
         {
             // An empty box maps to null, not to an empty string, so callers can tell "not entered"
             // from a value. Whitespace is not trimmed and passes through as is.

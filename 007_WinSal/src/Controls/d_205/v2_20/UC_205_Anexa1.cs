@@ -404,7 +404,7 @@ namespace WinSal.Controls.d_205.v2_20
             this.SaveFileDialogExcel = new System.Windows.Forms.SaveFileDialog();
             this.uC_205_Sectiunea21 = new WinSal.Controls.d_205.v2_20.UC_205_Sectiunea2();
             this.uC_205_Sectiunea31 = new WinSal.Controls.d_205.v2_20.UC_205_Sectiunea3();
-            this.btnSAL_AddTableSectiunea4 = new WinSal.SalButton();
+            this.btnSAL_AddTableSectiunea4 = new WinSal.Controls.SalButton();
             ((System.ComponentModel.ISupportInitialize)(this.ErrorControl)).BeginInit();
             this.PanelSectiunea4.SuspendLayout();
             this.SuspendLayout();

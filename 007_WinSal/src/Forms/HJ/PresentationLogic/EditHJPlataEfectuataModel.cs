@@ -14,6 +14,7 @@ using WinSal.Classes.Core.StatePersonal;
 using Compute;
 using WinSal.Classes.Core.StatePlata.AlteDrepturi;
 using SelneRia;
+using WinSal.Helpers;
 
 namespace WinSal.Forms.HJ.PresentationLogic
 {

@@ -10,6 +10,7 @@ using Ro.Brametec.BusinessLogic.HJ.Print;
 using Itenso.TimePeriod;
 using WinSal.Classes.Core;
 using WinSalUtilities;
+using EduSal.DataAccessLayer;
 
 namespace WinSal.Forms.HJ.PresentationLogic
 {

@@ -43,10 +43,6 @@ namespace WinSal.Classes.Core.Communication.AutoUpdate
                                 AutoRunEsfPath = AutoRunEsfFilePath
                             };
 
-                            //Daca acest flag nu este true, pe metoda dispose de la WinSalMain se executa un 'Environment.Exit', cauzand un crash 
-                            //    cand se executa Application.Exit, ducand la pierderea valorii hardId, si astfel pe callback-ul de la DHagent la metoda DevicePendingClosed, comparatia hardId esueaza, lasand stic-ul cinesc in ram
-                            WinSalMain.AppExited = true;
-
                             // inchid aplicatia
                             Application.Exit();
 

@@ -37,7 +37,7 @@ namespace WinSal.Classes.Core.d_112.v1_18 {
                     decimal minimumForDays = Math.Round(WinSal.Classes.Globals.GetParametriCalcul().SalariulMinimPeEconomie * a8 / (decimal)WinSal.Classes.Globals.GetStatPlata().NrZileLucratoare);
                     // A person counts as excluded when their id is absent from the map or is
                     // mapped to a value above 1.
-                    bool excluded = !mTUQVE67U6R.ContainsKey(idAsig) || mTUQVE67U6R[int.Parse(asiguratType.idAsig)] > 1;
+                    bool excluded = !_indexMap.ContainsKey(idAsig) || _indexMap[int.Parse(asiguratType.idAsig)] > 1;
                     // a13 is raised to the pro-rated minimum only for A_1 types 1 or 8, with
                     // nonzero days, that are not excluded. Every other person keeps their own a13.
                     if (a8 != 0M && isEligibleType && !excluded)
@@ -195,7 +195,7 @@ namespace WinSal.Classes.Core.d_112.v1_18 {
                 totalA9 += item.Asigurat.asigSO == "da" && (sectionA.A_1 == "da" || sectionA.A_1 == "Șomer") ? _decimalManager.DecimalParseExact(sectionA.A_9) : 0M;
 
                 if ((int)WinSal.Classes.Globals.GetUIVersion() >= 85) {
-                    bool excluded = !mTUQVE67U6R.ContainsKey(int.Parse(item.Asigurat.idAsig)) || mTUQVE67U6R[int.Parse(item.Asigurat.idAsig)] > 1;
+                    bool excluded = !_indexMap.ContainsKey(int.Parse(item.Asigurat.idAsig)) || _indexMap[int.Parse(item.Asigurat.idAsig)] > 1;
                     // The pro-rated minimum replaces A_11 only when the person is not excluded and
                     // has days in A_8. Types outside the listed set add nothing.
                     decimal dueAmount = sectionA.A_1 == "da" || sectionA.A_1 == "Șomer cu indemnizație" || sectionA.A_1 == "Șomer" || sectionA.A_1 == "Misionar/Pastor înregistrat" || sectionA.A_1 == "Pensionar refugiat" || sectionA.A_1 == "Student/Doctorand partener asociații" || sectionA.A_1 == "Al3TeleMunca" ? (!excluded && a8 > 0M ? (a11 > minimumForDays ? a11 : minimumForDays) : a11) : 0M;

@@ -27,9 +27,9 @@ namespace WinSal.Classes.Core.d_112.v1_18
         public Declaratia112Row Select(int idDeclaratie)
         {
             // Select requires exactly one stored row; zero or several both throw.
-            List<string> lWhere = new List<string> { jxtQVGPUpym.IdDeclaratie.ToSqlWhere(idDeclaratie) };
+            List<string> lWhere = new List<string> { _schema.IdDeclaratie.ToSqlWhere(idDeclaratie) };
             DataAccessReader<Declaratia112Row> dataReader = new DataAccessReader<Declaratia112Row>(SAL.GetSqlWrapper());
-            List<Declaratia112Row> rows = dataReader.Search(jxtQVGPUpym, lWhere, 0);
+            List<Declaratia112Row> rows = dataReader.Search(_schema, lWhere, 0);
 
             if (rows.Count != 1)
             {
@@ -42,16 +42,16 @@ namespace WinSal.Classes.Core.d_112.v1_18
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<Declaratia112Row> Search(int statPlataId)
         {
-            List<string> lWhere = new List<string> { jxtQVGPUpym.StatPlataId.ToSqlWhere(statPlataId) };
+            List<string> lWhere = new List<string> { _schema.StatPlataId.ToSqlWhere(statPlataId) };
             DataAccessReader<Declaratia112Row> dataReader = new DataAccessReader<Declaratia112Row>(SAL.GetSqlWrapper());
-            return dataReader.Search(jxtQVGPUpym, lWhere, 0);
+            return dataReader.Search(_schema, lWhere, 0);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<Declaratia112Row> GetAll()
         {
             DataAccessReader<Declaratia112Row> dataReader = new DataAccessReader<Declaratia112Row>(SAL.GetSqlWrapper());
-            return dataReader.Search(jxtQVGPUpym, null, 0);
+            return dataReader.Search(_schema, null, 0);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -68,14 +68,14 @@ namespace WinSal.Classes.Core.d_112.v1_18
             // write.
             Select(declRow.IdDeclaratie);
             DataAccess da = new DataAccess(SAL.GetSqlWrapper());
-            da.Update(jxtQVGPUpym, declRow);
+            da.Update(_schema, declRow);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Insert(Declaratia112Row declNewRow)
         {
             DataAccess da = new DataAccess(SAL.GetSqlWrapper());
-            decimal? id = da.Insert(jxtQVGPUpym, declNewRow);
+            decimal? id = da.Insert(_schema, declNewRow);
             // The id is set only when the insert returns one; otherwise the row keeps its previous
             // id.
             if (id != null)
@@ -96,7 +96,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
 
                 sqlWrapper.BeginTransaction();
                 DataAccess da = new DataAccess(sqlWrapper);
-                da.Delete(jxtQVGPUpym.TableName, jxtQVGPUpym.IdDeclaratie.ColumnName, idDeclaratie);
+                da.Delete(_schema.TableName, _schema.IdDeclaratie.ColumnName, idDeclaratie);
                 sqlWrapper.CommitTransaction();
             }
             catch (Exception)

@@ -20,7 +20,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
     {
         public Declaratia112Manager_1_18()
         {
-            jxtQVGPUpym = new Declaratia112Schema();
+            _schema = new Declaratia112Schema();
         }
 
         private static void FillDeclaratie(int idStatPlata, Declaratie112Edusal_1_18 declaratie)
@@ -52,11 +52,11 @@ namespace WinSal.Classes.Core.d_112.v1_18
 
         private static void LoadNomenclatures()
         {
-            VcrQVmZG9UP = new Dictionary<int, short>();
-            FPvQVBM3nhg = new Dictionary<int, TipuriCMRow>();
-            dPWQVCi8f5U = new Dictionary<int, int>();
-            s4HQVV5yml2 = new Dictionary<int, NomCASRow>();
-            LrFQVNrElsF = new Dictionary<int, string>();
+            _shortValues = new Dictionary<int, short>();
+            _tipuriCM = new Dictionary<int, TipuriCMRow>();
+            _intValues = new Dictionary<int, int>();
+            _nomCas = new Dictionary<int, NomCASRow>();
+            _stringValues = new Dictionary<int, string>();
 
             // Repeated ids overwrite earlier entries instead of throwing, so the last row read
             // wins.
@@ -64,25 +64,25 @@ namespace WinSal.Classes.Core.d_112.v1_18
             {
                 // The pensioner code is parsed to short, so a code that is empty or not numeric
                 // throws here and stops loading the lists.
-                VcrQVmZG9UP[pensionar.IDNomPensionar] = short.Parse(pensionar.NomPensionarCode);
+                _shortValues[pensionar.IDNomPensionar] = short.Parse(pensionar.NomPensionarCode);
             }
             foreach (TipuriCMRow tipCM in new TipuriCMManager().SearchAll())
             {
-                FPvQVBM3nhg[tipCM.IdTip] = tipCM;
+                _tipuriCM[tipCM.IdTip] = tipCM;
             }
             foreach (NomOreNormaZilnicaRow oreNorma in new NomOreNormaZilnicaManager().SearchAll())
             {
                 // The daily hours value is stored as text and parsed to int; a non-numeric entry
                 // throws.
-                dPWQVCi8f5U[oreNorma.IDOreNormaZilnica] = int.Parse(oreNorma.OreNormaZilnica);
+                _intValues[oreNorma.IDOreNormaZilnica] = int.Parse(oreNorma.OreNormaZilnica);
             }
             foreach (NomCASRow cas in new NomCASManager().Search((string)null, (string)null))
             {
-                s4HQVV5yml2[cas.IDNomCAS] = cas;
+                _nomCas[cas.IDNomCAS] = cas;
             }
             foreach (NomTipContractRow tipContract in new NomTipContractManager().SearchAll())
             {
-                LrFQVNrElsF[tipContract.IDTipContract] = tipContract.TipContract;
+                _stringValues[tipContract.IDTipContract] = tipContract.TipContract;
             }
         }
 
@@ -91,20 +91,20 @@ namespace WinSal.Classes.Core.d_112.v1_18
         /// </summary>
         private static short GetPensionarCode(int? id)
         {
-            if (!id.HasValue || !VcrQVmZG9UP.ContainsKey(id.Value))
+            if (!id.HasValue || !_shortValues.ContainsKey(id.Value))
             {
                 return 0;
             }
-            return VcrQVmZG9UP[id.Value];
+            return _shortValues[id.Value];
         }
 
         private static int GetOreNormaZilnica(int? id)
         {
-            if (!id.HasValue || !dPWQVCi8f5U.ContainsKey(id.Value))
+            if (!id.HasValue || !_intValues.ContainsKey(id.Value))
             {
                 return 0;
             }
-            return dPWQVCi8f5U[id.Value];
+            return _intValues[id.Value];
         }
 
         /// <summary>
@@ -112,20 +112,20 @@ namespace WinSal.Classes.Core.d_112.v1_18
         /// </summary>
         private static NomCASRow GetNomCAS(int? id)
         {
-            if (!id.HasValue || !s4HQVV5yml2.ContainsKey(id.Value))
+            if (!id.HasValue || !_nomCas.ContainsKey(id.Value))
             {
                 return null;
             }
-            return s4HQVV5yml2[id.Value];
+            return _nomCas[id.Value];
         }
 
         private static string GetTipContract(int? id)
         {
-            if (!id.HasValue || !LrFQVNrElsF.ContainsKey(id.Value))
+            if (!id.HasValue || !_stringValues.ContainsKey(id.Value))
             {
                 return null;
             }
-            return LrFQVNrElsF[id.Value];
+            return _stringValues[id.Value];
         }
     }
 }

@@ -183,8 +183,8 @@ namespace WinSal.Classes.Core.d_112.v1_18
                     {
 
                         ZileLucrate = ZileLucrate + cm.ZileFAMBP + cm.ZileFNUASS;
-                        // Throws when a certificate's type id is missing from FPvQVBM3nhg.
-                        TipuriCMRow tipCM = FPvQVBM3nhg[cm.IdTipCM];
+                        // Throws when a certificate's type id is missing from _tipuriCM.
+                        TipuriCMRow tipCM = _tipuriCM[cm.IdTipCM];
                         // Certificates whose legislative code equals tLlQVv3HPQm[2], [3] or [4]
                         // still count toward the days above but get no section D entry.
                         if (tipCM.CodMedicalLegislatie != Declaratia112Manager_1_18.tLlQVv3HPQm[2] && tipCM.CodMedicalLegislatie != Declaratia112Manager_1_18.tLlQVv3HPQm[3] && tipCM.CodMedicalLegislatie != Declaratia112Manager_1_18.tLlQVv3HPQm[4])
@@ -236,7 +236,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
                 });
                 // Stores the exemption reason per payroll-detail id, with 0 when none is set. A
                 // repeated id overwrites the earlier entry.
-                mTUQVE67U6R[GetPersoaneBrut[IndexGetPersoaneBrut].IDStatPlataDetalii] = GetPersoaneBrut[IndexGetPersoaneBrut].IdNomMotivScutireOG4.GetValueOrDefault();
+                _indexMap[GetPersoaneBrut[IndexGetPersoaneBrut].IDStatPlataDetalii] = GetPersoaneBrut[IndexGetPersoaneBrut].IdNomMotivScutireOG4.GetValueOrDefault();
             }
         }
         /// <summary>

@@ -44,10 +44,10 @@ namespace WinSal.Classes.Core.d_112.v2_08
                     // whole units with banker's rounding (the Math.Round default). For example,
                     // 3000 * 10 / 20 gives 1500.
                     decimal bazaMinima = Math.Round(WinSal.Classes.Globals.GetParametriCalcul().SalariulMinimPeEconomie * zileA8 / WinSal.Classes.Globals.GetStatPlata().NrZileLucratoare);
-                    // An employee with no entry in bCvY5E2Glhw is treated the same as one whose
+                    // An employee with no entry in _indexCache is treated the same as one whose
                     // entry is greater than 1, so only an entry of 1 or less allows the minimum
                     // base to be applied.
-                    bool esteDupaPerioada = !bCvY5E2Glhw.ContainsKey(idAsig) || bCvY5E2Glhw[int.Parse(asigurat.idAsig)] > 1;
+                    bool esteDupaPerioada = !_indexCache.ContainsKey(idAsig) || _indexCache[int.Parse(asigurat.idAsig)] > 1;
                     // Only eligible codes with days worked, an entry of 1 or less and a positive
                     // base are raised to the minimum base. Every other record keeps its declared
                     // base.
@@ -259,7 +259,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
                     bool esteCmStatutDPind = tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) || tA.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432736);
                     // A missing entry counts as after the period, so no minimum is applied for
                     // that employee.
-                    bool esteCmAsigDupaPerioada = !bCvY5E2Glhw.ContainsKey(int.Parse(angajatorSAL.Asigurat.idAsig)) || bCvY5E2Glhw[int.Parse(angajatorSAL.Asigurat.idAsig)] > 1;
+                    bool esteCmAsigDupaPerioada = !_indexCache.ContainsKey(int.Parse(angajatorSAL.Asigurat.idAsig)) || _indexCache[int.Parse(angajatorSAL.Asigurat.idAsig)] > 1;
                     decimal jInpP = 0;
                     if (zileA8 != 0 && esteCmStatutDPind && !esteCmAsigDupaPerioada && bazaA11 > 0)
                     {

@@ -30,7 +30,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
             RGLY5huJ3Vl = new string[0];
             E0GY5JeTIFl = new string[0];
             m4DY5O6xs6f = new string[2] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195884) };
-            bCvY5E2Glhw = new Dictionary<int, int>();
+            _indexCache = new Dictionary<int, int>();
             KYaY5l4Z97L = 0;
 
             _DecimalManager = new DecimalManager(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.nMIQ9xtEmKV());
@@ -138,9 +138,9 @@ namespace WinSal.Classes.Core.d_112.v2_08
                         // Both funding parts of each certificate count toward the leave-day total,
                         // including certificates whose code is excluded from section D below.
                         zileCM += cm.ZileFAMBP + cm.ZileFNUASS;
-                        // Every certificate type id must be present in s2kY5BtOe6s, otherwise the
+                        // Every certificate type id must be present in _cacheTipuriCM, otherwise the
                         // dictionary lookup throws.
-                        TipuriCMRow tipCM = s2kY5BtOe6s[cm.IdTipCM];
+                        TipuriCMRow tipCM = _cacheTipuriCM[cm.IdTipCM];
                         if (tipCM.CodMedicalLegislatie != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198522) && tipCM.CodMedicalLegislatie != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198548) && tipCM.CodMedicalLegislatie != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198574))
                         {
                             AsiguratDType rand = GetAsiguratD(cm);
@@ -190,7 +190,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
 
                 // Keyed by pay-slip detail id, so a repeated id overwrites the earlier entry; a
                 // missing exemption reason is stored as 0.
-                bCvY5E2Glhw[angajat.IDStatPlataDetalii] = angajat.IdNomMotivScutireOG4 ?? 0;
+                _indexCache[angajat.IDStatPlataDetalii] = angajat.IdNomMotivScutireOG4 ?? 0;
             }
         }
 

@@ -148,10 +148,10 @@ namespace WinSal.Classes.Core.d_112.v2_08
             // The lookups are rebuilt from scratch on every call. A duplicate id keeps the last
             // row, and Parse throws if a pensioner code or daily-norm hours value is not numeric.
             KgOY5mMqEJg = new Dictionary<int, Int16>();
-            s2kY5BtOe6s = new Dictionary<int, TipuriCMRow>();
-            xGfY5CHxfVk = new Dictionary<int, int>();
-            fjWY5VIfksI = new Dictionary<int, NomCASRow>();
-            kBIY5NaeR7D = new Dictionary<int, string>();
+            _cacheTipuriCM = new Dictionary<int, TipuriCMRow>();
+            _cacheIntregi = new Dictionary<int, int>();
+            _cacheNomCAS = new Dictionary<int, NomCASRow>();
+            _cacheTexte = new Dictionary<int, string>();
 
             foreach (NomPensionarRow row in new NomPensionarManager().SearchAll())
             {
@@ -160,22 +160,22 @@ namespace WinSal.Classes.Core.d_112.v2_08
 
             foreach (TipuriCMRow row in new TipuriCMManager().SearchAll())
             {
-                s2kY5BtOe6s[row.IdTip] = row;
+                _cacheTipuriCM[row.IdTip] = row;
             }
 
             foreach (NomOreNormaZilnicaRow row in new NomOreNormaZilnicaManager().SearchAll())
             {
-                xGfY5CHxfVk[row.IDOreNormaZilnica] = int.Parse(row.OreNormaZilnica);
+                _cacheIntregi[row.IDOreNormaZilnica] = int.Parse(row.OreNormaZilnica);
             }
 
             foreach (NomCASRow row in new NomCASManager().Search((string)null, (string)null))
             {
-                fjWY5VIfksI[row.IDNomCAS] = row;
+                _cacheNomCAS[row.IDNomCAS] = row;
             }
 
             foreach (NomTipContractRow row in new NomTipContractManager().SearchAll())
             {
-                kBIY5NaeR7D[row.IDTipContract] = row.TipContract;
+                _cacheTexte[row.IDTipContract] = row.TipContract;
             }
         }
 
@@ -192,31 +192,31 @@ namespace WinSal.Classes.Core.d_112.v2_08
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static int SafeParseReferinteOreNormaZilnica(int? value)
         {
-            if ((value == null) || (!xGfY5CHxfVk.ContainsKey(value.Value)))
+            if ((value == null) || (!_cacheIntregi.ContainsKey(value.Value)))
             {
                 return 0;
             }
-            return xGfY5CHxfVk[value.Value];
+            return _cacheIntregi[value.Value];
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static NomCASRow SafeParseCasStatus(int? value)
         {
             // A null or unknown id gives null, so callers must check for it.
-            if ((value == null) || (!fjWY5VIfksI.ContainsKey(value.Value)))
+            if ((value == null) || (!_cacheNomCAS.ContainsKey(value.Value)))
             {
                 return null;
             }
-            return fjWY5VIfksI[value.Value];
+            return _cacheNomCAS[value.Value];
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static string SafeParseDictionarAngajarePeDurataNedeterminata(int? value)
         {
-            if ((value == null) || (!kBIY5NaeR7D.ContainsKey(value.Value)))
+            if ((value == null) || (!_cacheTexte.ContainsKey(value.Value)))
             {
                 return null;
             }
-            return kBIY5NaeR7D[value.Value];
+            return _cacheTexte[value.Value];
         }
         #endregion
 

@@ -439,10 +439,10 @@ namespace WinSal.Classes.Core.d_112.v2_10
         {
             List<string> whereClause = new List<string>();
 
-            whereClause.Add(SfnQr8LyapC.IdDeclaratie.ToSqlWhere(idDeclaratie));
+            whereClause.Add(_c112Schema.IdDeclaratie.ToSqlWhere(idDeclaratie));
 
             DataAccessReader<Declaratia112Row> declaratia112Reader = new DataAccessReader<Declaratia112Row>(DataAccess.GetDataWrapper());
-            List<Declaratia112Row> queryResult = declaratia112Reader.Search(SfnQr8LyapC, whereClause, 0);
+            List<Declaratia112Row> queryResult = declaratia112Reader.Search(_c112Schema, whereClause, 0);
 
             // Exactly one row must match the id. Zero or several matches throw.
             if (queryResult.Count != 1)
@@ -458,10 +458,10 @@ namespace WinSal.Classes.Core.d_112.v2_10
         {
             List<string> whereClause = new List<string>();
 
-            whereClause.Add(SfnQr8LyapC.StatPlataId.ToSqlWhere(statPlataId));
+            whereClause.Add(_c112Schema.StatPlataId.ToSqlWhere(statPlataId));
 
             DataAccessReader<Declaratia112Row> declaratia112Reader = new DataAccessReader<Declaratia112Row>(DataAccess.GetDataWrapper());
-            List<Declaratia112Row> queryResult = declaratia112Reader.Search(SfnQr8LyapC, whereClause, 0);
+            List<Declaratia112Row> queryResult = declaratia112Reader.Search(_c112Schema, whereClause, 0);
 
             return queryResult;
         }
@@ -470,7 +470,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
         public List<Declaratia112Row> GetAll()
         {
             DataAccessReader<Declaratia112Row> declaratia112Reader = new DataAccessReader<Declaratia112Row>(DataAccess.GetDataWrapper());
-            List<Declaratia112Row> queryResult = declaratia112Reader.Search(SfnQr8LyapC, null, 0);
+            List<Declaratia112Row> queryResult = declaratia112Reader.Search(_c112Schema, null, 0);
 
             return queryResult;
         }
@@ -490,7 +490,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
 
             DataAccess dataAccess = new DataAccess(DataAccess.GetDataWrapper());
 
-            dataAccess.Update(SfnQr8LyapC, declRow);
+            dataAccess.Update(_c112Schema, declRow);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -498,7 +498,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
         {
             DataAccess dataAccess = new DataAccess(DataAccess.GetDataWrapper());
 
-            decimal? primaryKeyValue = dataAccess.Insert(SfnQr8LyapC, declNewRow);
+            decimal? primaryKeyValue = dataAccess.Insert(_c112Schema, declNewRow);
 
             // The generated key is copied back onto the row only when the insert returns one.
             if (primaryKeyValue != null)
@@ -520,7 +520,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
 
                 DataAccess dataAccess = new DataAccess(sqlWrapper);
 
-                dataAccess.Delete(SfnQr8LyapC.TableName, SfnQr8LyapC.IdDeclaratie.ColumnName, idDeclaratie);
+                dataAccess.Delete(_c112Schema.TableName, _c112Schema.IdDeclaratie.ColumnName, idDeclaratie);
 
                 sqlWrapper.CommitTransaction();
             }

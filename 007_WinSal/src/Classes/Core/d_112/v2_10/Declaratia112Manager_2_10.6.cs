@@ -298,19 +298,19 @@ namespace WinSal.Classes.Core.d_112.v2_10
 
         private static void FillServiceMaps()
         {
-            nmGQrthdW57 = new Dictionary<int, short>();
-            QIYQrYdALRO = new Dictionary<int, TipuriCMRow>();
+            _dicCMTipFinantarePrincipala = new Dictionary<int, short>();
+            _dicTipCM = new Dictionary<int, TipuriCMRow>();
             XEvQrQF23CR = new Dictionary<int, int>();
             tULQrrev2CD = new Dictionary<int, NomCASRow>();
-            hRgQra1WAnX = new Dictionary<int, string>();
+            _dicIDJudet = new Dictionary<int, string>();
 
             List<NomPensionarRow> initPensionari = new NomPensionarManager().SearchAll();
             foreach (var cm in initPensionari)
-                nmGQrthdW57[cm.IDNomPensionar] = Int16.Parse(cm.NomPensionarCode);
+                _dicCMTipFinantarePrincipala[cm.IDNomPensionar] = Int16.Parse(cm.NomPensionarCode);
 
             var tipsCMList = new CM.TipuriCMManager().SearchAll();
             foreach (var cm in tipsCMList)
-                QIYQrYdALRO[cm.IdTip] = cm;
+                _dicTipCM[cm.IdTip] = cm;
 
             var oresNorma = new NomOreNormaZilnicaManager().SearchAll();
             foreach (var oreNorma in oresNorma)
@@ -322,16 +322,16 @@ namespace WinSal.Classes.Core.d_112.v2_10
 
             List<NomTipContractRow> tipContracte = new NomTipContractManager().SearchAll();
             foreach (var item in tipContracte)
-                hRgQra1WAnX[item.IDTipContract] = item.TipContract;
+                _dicIDJudet[item.IDTipContract] = item.TipContract;
         }
 
         private static Int16 GetNomPensionarCodeFromMap(int? IDNomPensionar)
         {
             // An ID that is null or not in the map yields 0 instead of throwing.
-            if (IDNomPensionar == null || !nmGQrthdW57.ContainsKey(IDNomPensionar.Value))
+            if (IDNomPensionar == null || !_dicCMTipFinantarePrincipala.ContainsKey(IDNomPensionar.Value))
                 return 0;
 
-            return nmGQrthdW57[IDNomPensionar.Value];
+            return _dicCMTipFinantarePrincipala[IDNomPensionar.Value];
         }
 
         private static int GetOreNormaZilniceCodeFromMap(int? IDOreNormaZilnice)
@@ -353,15 +353,15 @@ namespace WinSal.Classes.Core.d_112.v2_10
 
         private static string GetTipContractFromMap(int? IDTipContract)
         {
-            if (IDTipContract == null || !hRgQra1WAnX.ContainsKey(IDTipContract.Value))
+            if (IDTipContract == null || !_dicIDJudet.ContainsKey(IDTipContract.Value))
                 return null;
 
-            return hRgQra1WAnX[IDTipContract.Value];
+            return _dicIDJudet[IDTipContract.Value];
         }
 
         public Declaratia112Manager_2_10()
         {
-            SfnQr8LyapC = new WinSal.Classes.DataMapper.d_112.Declaratia112Schema();
+            _c112Schema = new WinSal.Classes.DataMapper.d_112.Declaratia112Schema();
         }
     }
 }

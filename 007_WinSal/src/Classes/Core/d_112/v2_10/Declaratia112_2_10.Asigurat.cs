@@ -154,7 +154,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
                     foreach (CertificateMedicaleRow cm in cmsOk)
                     {
                         totalConcedii += cm.ZileFAMBP + cm.ZileFNUASS;
-                        var txCm = QIYQrYdALRO[cm.IdTipCM];
+                        var txCm = _dicTipCM[cm.IdTipCM];
                         // Certificate types 07.2, 06.2 and 01.1 get no section D entry. Every
                         // other certificate adds one entry each.
                         if (txCm.CodMedicalLegislatie != "07.2" && txCm.CodMedicalLegislatie != "06.2" && txCm.CodMedicalLegislatie != "01.1")

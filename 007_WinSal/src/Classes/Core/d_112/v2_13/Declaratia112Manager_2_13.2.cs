@@ -348,7 +348,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
                 // An insured person counts as having a single contract only when present in the
                 // map with a value of at most 1. Missing from the map or above 1 means no minimum
                 // top-up.
-                bool faraContractUnic = !B3ltuJftEQX.ContainsKey(idAsig) || B3ltuJftEQX[int.Parse(asigurat.idAsig)] > 1;
+                bool faraContractUnic = !intMap.ContainsKey(idAsig) || intMap[int.Parse(asigurat.idAsig)] > 1;
                 // The A_13 amount is raised to the prorated minimum only for types 1 or 8 with
                 // worked days, a single contract and a positive amount. Every other case adds the
                 // declared amount unchanged.

@@ -152,8 +152,8 @@ namespace WinSal.Classes.Core.d_112.v2_13
                 // A person counts as excluded when their id is absent from the dictionary or
                 // appears there with a value above 1. int.Parse throws if idAsig is not an integer
                 // string.
-                bool esteExclus = !B3ltuJftEQX.ContainsKey(int.Parse(ai.Asigurat.idAsig)) || 
-                                  B3ltuJftEQX[int.Parse(ai.Asigurat.idAsig)] > 1;
+                bool esteExclus = !intMap.ContainsKey(int.Parse(ai.Asigurat.idAsig)) || 
+                                  intMap[int.Parse(ai.Asigurat.idAsig)] > 1;
 
                 decimal venitDatorat;
                 // The prorated minimum is used only when all four conditions hold: a non-zero A_8,

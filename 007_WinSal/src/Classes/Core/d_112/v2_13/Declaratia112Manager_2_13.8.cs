@@ -29,43 +29,43 @@ namespace WinSal.Classes.Core.d_112.v2_13
         /// </summary>
         static Declaratia112Manager_2_13()
         {
-            QOEtuGUJMgI = new Dictionary<int, short>();
-            WLgtu6OF6Ot = new Dictionary<int, Compute.TipuriCMRow>();
-            sdXtumesCuq = new Dictionary<int, int>();
-            XwJtuB3frEC = new Dictionary<int, NomCASRow>();
-            ROQtuC7ZsHU = new Dictionary<int, string>();
+            shortMap = new Dictionary<int, short>();
+            tipuriCM = new Dictionary<int, Compute.TipuriCMRow>();
+            intMap2 = new Dictionary<int, int>();
+            nomCAS = new Dictionary<int, NomCASRow>();
+            stringMap = new Dictionary<int, string>();
             
             #region cache nomenclator Pensionar
             // A later row with the same ID overwrites an earlier one. A non-numeric code makes
             // short.Parse throw.
             var noms = new NomPensionarManager().SearchAll();
             foreach (NomPensionarRow row in noms)
-                QOEtuGUJMgI[row.IDNomPensionar] = short.Parse(row.NomPensionarCode);
+                shortMap[row.IDNomPensionar] = short.Parse(row.NomPensionarCode);
             #endregion
 
             #region cache nomenclator TipCM
             var tips = new TipuriCMManager().SearchAll();
             foreach(Compute.TipuriCMRow row in tips)
-                WLgtu6OF6Ot[row.IdTip] = row;
+                tipuriCM[row.IdTip] = row;
             #endregion
 
             #region cache nomenclator OreNormaZilnica
             var oreSmen = new NomOreNormaZilnicaManager().SearchAll();
             foreach (NomOreNormaZilnicaRow row in oreSmen)
-                sdXtumesCuq[row.IDOreNormaZilnica] = int.Parse(row.OreNormaZilnica);
+                intMap2[row.IDOreNormaZilnica] = int.Parse(row.OreNormaZilnica);
             #endregion
 
             #region cache nomenclator NomCAS
             // Passing two nulls loads every NomCAS row, not a filtered subset.
             var cas = new NomCASManager().Search((string)null, (string)null);
             foreach (NomCASRow row in cas)
-                XwJtuB3frEC[row.IDNomCAS] = row;
+                nomCAS[row.IDNomCAS] = row;
             #endregion
 
             #region cache nomenclator TipContract
             var tipContracte = new NomTipContractManager().SearchAll();
             foreach (NomTipContractRow row in tipContracte)
-                ROQtuC7ZsHU[row.IDTipContract] = row.TipContract;
+                stringMap[row.IDTipContract] = row.TipContract;
             #endregion
 
             InitNrZile();
@@ -73,7 +73,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
 
         public Declaratia112Manager_2_13()
         {
-            hFjtuEifrYe = new Declaratia112Schema();
+            schema = new Declaratia112Schema();
         }
         #endregion
 
@@ -259,7 +259,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
         static short FetchIPensionar(int? keyIDNomPensionar)
         {
             // A missing or null key yields 0, which cannot be told apart from a real code of 0.
-            return !keyIDNomPensionar.HasValue || !QOEtuGUJMgI.ContainsKey(keyIDNomPensionar.Value) ? (short)0 : QOEtuGUJMgI[keyIDNomPensionar.Value];
+            return !keyIDNomPensionar.HasValue || !shortMap.ContainsKey(keyIDNomPensionar.Value) ? (short)0 : shortMap[keyIDNomPensionar.Value];
         }
 		
 		/// <summary>
@@ -267,7 +267,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
         /// </summary>
         static int FetchCFOreNormaZilnica(int? keyIDOreNormaZilnica)
         {
-            return !keyIDOreNormaZilnica.HasValue || !sdXtumesCuq.ContainsKey(keyIDOreNormaZilnica.Value) ? (int)0 : sdXtumesCuq[keyIDOreNormaZilnica.Value];
+            return !keyIDOreNormaZilnica.HasValue || !intMap2.ContainsKey(keyIDOreNormaZilnica.Value) ? (int)0 : intMap2[keyIDOreNormaZilnica.Value];
         }
 
         /// <summary>
@@ -276,7 +276,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
         static WinSal.Classes.DataMapper.Nomenclatures.Row.NomCASRow FetchNomCASCAS(int? keyIDNomCAS)
         {
             // Returns null for a null or unknown ID, so callers must check the result.
-            return !keyIDNomCAS.HasValue || !XwJtuB3frEC.ContainsKey(keyIDNomCAS.Value) ? null : XwJtuB3frEC[keyIDNomCAS.Value];
+            return !keyIDNomCAS.HasValue || !nomCAS.ContainsKey(keyIDNomCAS.Value) ? null : nomCAS[keyIDNomCAS.Value];
         }
 
         /// <summary>
@@ -284,7 +284,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
         /// </summary>
         static string TipContract4IDContract(int? keyIDTipContract)
         {
-            return !keyIDTipContract.HasValue || !ROQtuC7ZsHU.ContainsKey(keyIDTipContract.Value) ? null : ROQtuC7ZsHU[keyIDTipContract.Value];
+            return !keyIDTipContract.HasValue || !stringMap.ContainsKey(keyIDTipContract.Value) ? null : stringMap[keyIDTipContract.Value];
         }
 
 

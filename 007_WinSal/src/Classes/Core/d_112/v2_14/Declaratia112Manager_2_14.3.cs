@@ -41,14 +41,14 @@ namespace WinSal.Classes.Core.d_112.v2_14
                 // example, a minimum wage of 3000 with 10 of 20 days gives 1500, rounded to a
                 // whole unit with the default banker's rounding.
                 decimal minSal = Math.Round(WinSal.Classes.Globals.GetParametriCalcul().SalariulMinimPeEconomie  * A_8 / (decimal)WinSal.Classes.Globals.GetStatPlata().NrZileLucratoare);
-                // A missing entry in hnJYShXBQ8u counts the same as a value above 1, and both
+                // A missing entry in m_taxaSindicale counts the same as a value above 1, and both
                 // disable the minimum-wage floor.
-                bool AuSpcCode = !hnJYShXBQ8u.ContainsKey(idAsig) || hnJYShXBQ8u[int.Parse(asigurat.idAsig)] > 1;
+                bool AuSpcCode = !m_taxaSindicale.ContainsKey(idAsig) || m_taxaSindicale[int.Parse(asigurat.idAsig)] > 1;
 
                 if (A_8 != 0 && A1Valid != false && AuSpcCode != true && dc_37_1 > 0)
                 {
                     // The minimum-wage floor applies only when days were worked, A_1 is 1 or 8, an
-                    // entry in hnJYShXBQ8u exists for the id and is at most 1, and the amount is
+                    // entry in m_taxaSindicale exists for the id and is at most 1, and the amount is
                     // positive. Every other case adds the declared amount unchanged.
                     dc_39RCM += ((dc_37_1 > minSal) ? dc_37_1 : minSal);
                 }
@@ -239,7 +239,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
                 totaluriAngajator.Somaj = totaluriAngajator.Somaj+0;
                 val_9 = val_9 + m_decimalManager.DecimalParseExact(val_1.A_5);
                 totaluriAngajator.C4_baza = totaluriAngajator.C4_baza + m_decimalManager.DecimalParseExact(val_1.A_5);
-                bool AuSpcCode = !hnJYShXBQ8u.ContainsKey(int.Parse(asig.Asigurat.idAsig)) || hnJYShXBQ8u[int.Parse(asig.Asigurat.idAsig)] > 1;
+                bool AuSpcCode = !m_taxaSindicale.ContainsKey(int.Parse(asig.Asigurat.idAsig)) || m_taxaSindicale[int.Parse(asig.Asigurat.idAsig)] > 1;
                 bool AuValidA1A8 = val_1.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) || val_1.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432736);
                 decimal val_17 = 0;
 

@@ -115,7 +115,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
       hoCYSrUnjNP = new string[0];
       i1GYSahOiRK = new string[0];
       jMyYS2KpOKH = new string[] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195884) };
-      hnJYShXBQ8u = new Dictionary<int, int>();
+      m_taxaSindicale = new Dictionary<int, int>();
       // This stays 0 when the working-day lookup returns null or an empty list.
       nr3YSJ56oay = 0;
       // The decimal parser used by all the totals is built once, for the life of the type.
@@ -245,7 +245,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
             // Days are added before the type filter below, so excluded certificate types still
             // count toward the total.
             zileCertificate += certificat.ZileFAMBP + certificat.ZileFNUASS;
-            Compute.TipuriCMRow tipCertificat = XCJYSGoyvYG[certificat.IdTipCM];
+            Compute.TipuriCMRow tipCertificat = _tipuriCMCurent[certificat.IdTipCM];
             // Certificates with these three legal codes get no section D entry.
             if (tipCertificat.CodMedicalLegislatie != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198522) && tipCertificat.CodMedicalLegislatie != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198548) && tipCertificat.CodMedicalLegislatie != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198574))
             {
@@ -289,7 +289,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
         declaratie.listaAsigurati.Add(item);
         // Entries are keyed by payroll detail id, and a later entry with the same id overwrites an
         // earlier one. A missing reason is stored as 0.
-        hnJYShXBQ8u[detaliu.IDStatPlataDetalii] = detaliu.IdNomMotivScutireOG4.GetValueOrDefault();
+        m_taxaSindicale[detaliu.IDStatPlataDetalii] = detaliu.IdNomMotivScutireOG4.GetValueOrDefault();
       }
     }
     #endregion

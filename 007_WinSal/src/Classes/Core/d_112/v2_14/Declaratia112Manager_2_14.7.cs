@@ -357,10 +357,10 @@ namespace WinSal.Classes.Core.d_112.v2_14
     public Declaratia112Row Select(int idDeclaratie)
     {
       List<string> whereStrings = new List<string>();
-      whereStrings.Add(tkjYSOXgEfC.IdDeclaratie.ToSqlWhere(idDeclaratie));
+      whereStrings.Add(m_schema.IdDeclaratie.ToSqlWhere(idDeclaratie));
 
       DataAccessReader<Declaratia112Row> reader = new DataAccessReader<Declaratia112Row>(DataAccessSectionSql.DataAccessWrapper_EduSal());
-      List<Declaratia112Row> list = reader.Search(tkjYSOXgEfC, whereStrings, 0);
+      List<Declaratia112Row> list = reader.Search(m_schema, whereStrings, 0);
 
       // Throws both when the declaration is missing and when more than one row matches.
       if (list.Count != 1)
@@ -375,17 +375,17 @@ namespace WinSal.Classes.Core.d_112.v2_14
     public List<Declaratia112Row> Search(int statPlataId)
     {
       List<string> whereStrings = new List<string>();
-      whereStrings.Add(tkjYSOXgEfC.StatPlataId.ToSqlWhere(statPlataId));
+      whereStrings.Add(m_schema.StatPlataId.ToSqlWhere(statPlataId));
 
       DataAccessReader<Declaratia112Row> reader = new DataAccessReader<Declaratia112Row>(DataAccessSectionSql.DataAccessWrapper_EduSal());
-      return reader.Search(tkjYSOXgEfC, whereStrings, 0);
+      return reader.Search(m_schema, whereStrings, 0);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public List<Declaratia112Row> GetAll()
     {
       DataAccessReader<Declaratia112Row> reader = new DataAccessReader<Declaratia112Row>(DataAccessSectionSql.DataAccessWrapper_EduSal());
-      return reader.Search(tkjYSOXgEfC, null, 0);
+      return reader.Search(m_schema, null, 0);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -400,14 +400,14 @@ namespace WinSal.Classes.Core.d_112.v2_14
       // Called only for its check: it throws before the update if the declaration does not exist.
       this.Select(declRow.IdDeclaratie);
       DataAccess da = new DataAccess(DataAccessSectionSql.DataAccessWrapper_EduSal());
-      da.Update(tkjYSOXgEfC, declRow);
+      da.Update(m_schema, declRow);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void Insert(Declaratia112Row declNewRow)
     {
       DataAccess da = new DataAccess(DataAccessSectionSql.DataAccessWrapper_EduSal());
-      decimal? id = da.Insert(tkjYSOXgEfC, declNewRow);
+      decimal? id = da.Insert(m_schema, declNewRow);
       // The id is assigned only when the insert returns one; otherwise IdDeclaratie keeps its
       // previous value.
       if (id != null)
@@ -429,7 +429,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
         da.BeginTransaction();
 
         DataAccess cda = new DataAccess(da);
-        cda.Delete(tkjYSOXgEfC.TableName, tkjYSOXgEfC.IdDeclaratie.ColumnName,
+        cda.Delete(m_schema.TableName, m_schema.IdDeclaratie.ColumnName,
             idDeclaratie);
 
         da.CommitTransaction();

@@ -18,7 +18,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
         #region Constructors
         public Declaratia112Manager_2_14()
         {
-            this.tkjYSOXgEfC = new Declaratia112Schema();
+            this.m_schema = new Declaratia112Schema();
         }
         #endregion
 
@@ -219,30 +219,30 @@ namespace WinSal.Classes.Core.d_112.v2_14
         /// </summary>
         private static void LoadCaches()
         {
-            WRsYSl8emYM = new Dictionary<int, short>();
-            XCJYSGoyvYG = new Dictionary<int, TipuriCMRow>();
-            fcaYS65S9WF = new Dictionary<int, int>();
-            LUbYSmdvYef = new Dictionary<int, WinSal.Classes.DataMapper.Nomenclatures.Row.NomCASRow>();
+            m_pensionariMunca = new Dictionary<int, short>();
+            _tipuriCMCurent = new Dictionary<int, TipuriCMRow>();
+            m_associatedCnpCode = new Dictionary<int, int>();
+            m_casuriCurent = new Dictionary<int, WinSal.Classes.DataMapper.Nomenclatures.Row.NomCASRow>();
             foreach (NomPensionarRow row in new NomPensionarManager().SearchAll())
             {
-                WRsYSl8emYM[row.IDNomPensionar] = short.Parse(row.NomPensionarCode);
+                m_pensionariMunca[row.IDNomPensionar] = short.Parse(row.NomPensionarCode);
             }
             foreach (TipuriCMRow row in new WinSal.Classes.Core.CM.TipuriCMManager().SearchAll())
             {
-                XCJYSGoyvYG[row.IdTip] = row;
+                _tipuriCMCurent[row.IdTip] = row;
             }
             foreach (Classes.DataMapper.Nomenclatures.NomOreNormaZilnicaRow row in new Classes.Core.Nomenclatures.NomOreNormaZilnicaManager().SearchAll())
             {
-                fcaYS65S9WF[row.IDOreNormaZilnica] = int.Parse(row.OreNormaZilnica);
+                m_associatedCnpCode[row.IDOreNormaZilnica] = int.Parse(row.OreNormaZilnica);
             }
             foreach (WinSal.Classes.DataMapper.Nomenclatures.Row.NomCASRow cass in new NomCASManager().Search(null, null))
             {
-                LUbYSmdvYef[cass.IDNomCAS] = cass;
+                m_casuriCurent[cass.IDNomCAS] = cass;
             }
-            iODYSBgciSt = new Dictionary<int, string>();
+            m_codRegistruCurent = new Dictionary<int, string>();
             foreach (NomTipContractRow rowContract in new WinSal.Classes.Core.Nomenclatures.NomTipContractManager().SearchAll())
             {                
-                iODYSBgciSt[rowContract.IDTipContract] = rowContract.TipContract;
+                m_codRegistruCurent[rowContract.IDTipContract] = rowContract.TipContract;
             }
         }
 
@@ -252,13 +252,13 @@ namespace WinSal.Classes.Core.d_112.v2_14
         /// </summary>
         private static short PensionaryCodeForId(int? nomPensionarID)
         {
-            if (nomPensionarID == null || !WRsYSl8emYM.ContainsKey(nomPensionarID.Value))
+            if (nomPensionarID == null || !m_pensionariMunca.ContainsKey(nomPensionarID.Value))
             {
                 return (short)0;
             }
             else
             {
-                return WRsYSl8emYM[nomPensionarID.Value];
+                return m_pensionariMunca[nomPensionarID.Value];
             }
         }
 
@@ -267,13 +267,13 @@ namespace WinSal.Classes.Core.d_112.v2_14
         /// </summary>
         private static int OreNormaZilnicaForId(int? nomOreNormaZilnic)
         {
-            if (nomOreNormaZilnic == null || !fcaYS65S9WF.ContainsKey(nomOreNormaZilnic.Value))
+            if (nomOreNormaZilnic == null || !m_associatedCnpCode.ContainsKey(nomOreNormaZilnic.Value))
             {
                 return 0;
             }
             else
             {
-                return fcaYS65S9WF[nomOreNormaZilnic.Value];
+                return m_associatedCnpCode[nomOreNormaZilnic.Value];
             }
         }
 
@@ -282,13 +282,13 @@ namespace WinSal.Classes.Core.d_112.v2_14
         /// </summary>
         private static WinSal.Classes.DataMapper.Nomenclatures.Row.NomCASRow NomCASForId(int? idNomCAS)
         {
-            if (idNomCAS == null || !LUbYSmdvYef.ContainsKey(idNomCAS.Value))
+            if (idNomCAS == null || !m_casuriCurent.ContainsKey(idNomCAS.Value))
             {
                 return null;
             }
             else
             {
-                return LUbYSmdvYef[idNomCAS.Value];
+                return m_casuriCurent[idNomCAS.Value];
             }
         }
 
@@ -297,13 +297,13 @@ namespace WinSal.Classes.Core.d_112.v2_14
         /// </summary>
         private static string Tipcontractname(int? tipContractID)
         {
-            if (tipContractID == null || !iODYSBgciSt.ContainsKey(tipContractID.Value))
+            if (tipContractID == null || !m_codRegistruCurent.ContainsKey(tipContractID.Value))
             {
                 return null;
             }
             else
             {
-                return iODYSBgciSt[tipContractID.Value];
+                return m_codRegistruCurent[tipContractID.Value];
             }
         }
 

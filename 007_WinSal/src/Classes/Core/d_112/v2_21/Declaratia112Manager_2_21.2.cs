@@ -353,7 +353,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
 
                 // An insured person whose id is missing from the map is treated as category A, and
                 // so is one whose mapped value is above 1.
-                bool isCDinCategA = !C1BYORPPhgg.ContainsKey(idAsiguratActual) || C1BYORPPhgg[int.Parse(item.idAsig)] > 1;
+                bool isCDinCategA = !idMap.ContainsKey(idAsiguratActual) || idMap[int.Parse(item.idAsig)] > 1;
                 bool isAsig = (venitBrutAvut != 0 && isABonService != false && !isCDinCategA && venitBrutAFP > 0);
 
                 if (isAsig)

@@ -108,10 +108,10 @@ namespace WinSal.Classes.Core.d_112.v2_21
                 decimal_C4 += decimalManager.DecimalParseExact(a_.A_5);
                 totaluriAsigurat_2_21.C4_baza += decimalManager.DecimalParseExact(a_.A_5);
                 bool flag2 = a_.A_1 == "ORA_905" || a_.A_1 == "ORA_250";
-                // flag3 is true when the person's id is missing from C1BYORPPhgg or maps to a
+                // flag3 is true when the person's id is missing from idMap or maps to a
                 // count above 1. The prorated minimum floor below applies only when flag3 is
                 // false.
-                bool flag3 = !C1BYORPPhgg.ContainsKey(int.Parse(asiguratBrameTecItem_2_21.Asigurat.idAsig)) || C1BYORPPhgg[int.Parse(asiguratBrameTecItem_2_21.Asigurat.idAsig)] > 1;
+                bool flag3 = !idMap.ContainsKey(int.Parse(asiguratBrameTecItem_2_21.Asigurat.idAsig)) || idMap[int.Parse(asiguratBrameTecItem_2_21.Asigurat.idAsig)] > 1;
                 // ADatorat13 takes the larger of A_11 and the prorated minimum, but only for
                 // ORA_905 or ORA_250 rows. The row also needs a non-zero A_8, a positive A_11 and
                 // a person who is not excluded by flag3. Otherwise A_11 is added as is. Example:

@@ -33,7 +33,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
             kH8YONeIAqb = new string[0];
             U9EYOymrkdx = new string[0];
             pxNYOfwXnGW = new string[] { "mkM", "Qfo" };
-            C1BYORPPhgg = new Dictionary<int, int>();
+            idMap = new Dictionary<int, int>();
             // Stays 0 when the calendar lookup returns null or no working days for the month.
             iJVYOq1GYow = 0;
             decimalManager = new Compute.DecimalManager(LocalSession.RoundingDecimals);
@@ -180,7 +180,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
                             zileConcediu += current2.ZileFAMBP + current2.ZileFNUASS;
                             // Throws if the certificate type is missing from the lookup, which
                             // skips the employee.
-                            TipuriCMRow tipuriCMRow = s6cYO7YcHtX[current2.IdTipCM];
+                            TipuriCMRow tipuriCMRow = tipuriCMCache[current2.IdTipCM];
                             // Certificates with these three legislation codes count toward leave
                             // days but get no section D entry.
                             if (tipuriCMRow.CodMedicalLegislatie != "DT212_1_BE" && tipuriCMRow.CodMedicalLegislatie != "DT212_1_CE" && tipuriCMRow.CodMedicalLegislatie != "DT212_1_DE")
@@ -224,7 +224,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
                     // Null or 3 and above give 0; 1 and 2 give 1.
                     asiguratEduSALItem.ValPentruBSal = ((statPlataDetalii.IdNomTipSalariat == null || statPlataDetalii.IdNomTipSalariat >= 3) ? 0 : 1);
                     listaAsigurati.Add(asiguratEduSALItem);
-                    Dictionary<int, int> motiveScutire = C1BYORPPhgg;
+                    Dictionary<int, int> motiveScutire = idMap;
                     int iDStatPlataDetalii = statPlataDetalii.IDStatPlataDetalii;
                     int? idNomMotivScutireOG = statPlataDetalii.IdNomMotivScutireOG4;
                     // Keyed by the pay-detail ID, so a repeated ID overwrites the earlier entry; a

@@ -350,10 +350,10 @@ namespace WinSal.Classes.Core.d_112.v2_21
         public Declaratia112Row Select(int idDeclaratie)
         {
             List<string> where = new List<string>() { 
-                zr6YOLh7X0H.IdDeclaratie.ToSqlWhere(idDeclaratie)
+                schema.IdDeclaratie.ToSqlWhere(idDeclaratie)
             };
             DataAccessReader<Declaratia112Row> reader = new DataAccessReader<Declaratia112Row>(DataAccessMainForm.GetCurrentDataAccess());
-            List<Declaratia112Row> lst = reader.Search(zr6YOLh7X0H, where, 0);
+            List<Declaratia112Row> lst = reader.Search(schema, where, 0);
             // The id must match exactly one row. Zero rows and duplicates both throw.
             if (lst.Count != 1)
             {
@@ -371,10 +371,10 @@ namespace WinSal.Classes.Core.d_112.v2_21
         public List<Declaratia112Row> Search(int statPlataId)
         {
             List<string> where = new List<string>() { 
-                zr6YOLh7X0H.StatPlataId.ToSqlWhere(statPlataId)
+                schema.StatPlataId.ToSqlWhere(statPlataId)
             };
             DataAccessReader<Declaratia112Row> reader = new DataAccessReader<Declaratia112Row>(DataAccessMainForm.GetCurrentDataAccess());
-            return reader.Search(zr6YOLh7X0H, where, 0);
+            return reader.Search(schema, where, 0);
         }
 
         /// <summary>
@@ -385,7 +385,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
         public List<Declaratia112Row> GetAll()
         {
             DataAccessReader<Declaratia112Row> reader = new DataAccessReader<Declaratia112Row>(DataAccessMainForm.GetCurrentDataAccess());
-            return reader.Search(zr6YOLh7X0H, null, 0);
+            return reader.Search(schema, null, 0);
         }
 
         /// <summary>
@@ -406,7 +406,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
             Select(declRow.IdDeclaratie);
 
             DataAccess da = new DataAccess(DataAccessMainForm.GetCurrentDataAccess());
-            da.Update(zr6YOLh7X0H, declRow);
+            da.Update(schema, declRow);
         }
 
         /// <summary>
@@ -417,7 +417,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
         public void Insert(Declaratia112Row declNewRow)
         {
             DataAccess da_new = new DataAccess(DataAccessMainForm.GetCurrentDataAccess());
-            decimal? idkey = da_new.Insert(zr6YOLh7X0H, declNewRow);
+            decimal? idkey = da_new.Insert(schema, declNewRow);
             // The id is set only when the insert returns a key. Otherwise the row keeps its
             // previous id.
             if (idkey != null)
@@ -443,7 +443,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
                 iSqlWrapper.BeginTransaction();
                 DataAccess dataAccess = new DataAccess(iSqlWrapper);
 
-                dataAccess.Delete(zr6YOLh7X0H.TableName, zr6YOLh7X0H.IdDeclaratie.ColumnName, idDeclaratie);
+                dataAccess.Delete(schema.TableName, schema.IdDeclaratie.ColumnName, idDeclaratie);
 
 
                 iSqlWrapper.CommitTransaction();

@@ -28,7 +28,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
     {
         public Declaratia112Manager_2_21()
         {
-            zr6YOLh7X0H = new Declaratia112Schema();
+            schema = new Declaratia112Schema();
         }
 
         public static void FillAnexa1(Declaratie112Edusal_2_21 dUnicaEdusal, TotaluriAsigurat_2_21 totalAsigurat)
@@ -219,37 +219,37 @@ namespace WinSal.Classes.Core.d_112.v2_21
         {
             #region dictionary
 
-            difYOXAXbCB = new Dictionary<int, short>();
-            s6cYO7YcHtX = new Dictionary<int, TipuriCMRow>();
-            woGYOcCcDnX = new Dictionary<int, int>();
-            MQEYO3M0t3i = new Dictionary<int, WinSal.Classes.DataMapper.Nomenclatures.Row.NomCASRow>();
-            A4cYOPHWIss = new Dictionary<int, string>();
+            shortMap = new Dictionary<int, short>();
+            tipuriCMCache = new Dictionary<int, TipuriCMRow>();
+            secondIdMap = new Dictionary<int, int>();
+            nomCASCache = new Dictionary<int, WinSal.Classes.DataMapper.Nomenclatures.Row.NomCASRow>();
+            textMap = new Dictionary<int, string>();
 
             foreach (WinSal.Classes.DataMapper.Nomenclatures.NomPensionarRow pensionar in new Nomenclatures.NomPensionarManager().SearchAll())
             {
                 // short.Parse throws if a pensioner code is not numeric.
-                difYOXAXbCB[pensionar.IDNomPensionar] = short.Parse(pensionar.NomPensionarCode);
+                shortMap[pensionar.IDNomPensionar] = short.Parse(pensionar.NomPensionarCode);
             }
 
             foreach (TipuriCMRow tipCM in new CM.TipuriCMManager().SearchAll())
             {
-                s6cYO7YcHtX[tipCM.IdTip] = tipCM;
+                tipuriCMCache[tipCM.IdTip] = tipCM;
             }
 
             foreach (WinSal.Classes.DataMapper.Nomenclatures.NomOreNormaZilnicaRow oreNorma in new NomOreNormaZilnicaManager().SearchAll())
             {
                 // int.Parse throws if the daily hours value is not an integer.
-                woGYOcCcDnX[oreNorma.IDOreNormaZilnica] = int.Parse(oreNorma.OreNormaZilnica);
+                secondIdMap[oreNorma.IDOreNormaZilnica] = int.Parse(oreNorma.OreNormaZilnica);
             }
 
             foreach (WinSal.Classes.DataMapper.Nomenclatures.Row.NomCASRow cas in new Nomenclatures.NomCASManager().Search(null, null))
             {
-                MQEYO3M0t3i[cas.IDNomCAS] = cas;
+                nomCASCache[cas.IDNomCAS] = cas;
             }
 
             foreach (NomTipContractRow tip in new Nomenclatures.NomTipContractManager().SearchAll())
             {
-                A4cYOPHWIss[tip.IDTipContract] = tip.TipContract;
+                textMap[tip.IDTipContract] = tip.TipContract;
             }
             #endregion
         }
@@ -259,10 +259,10 @@ namespace WinSal.Classes.Core.d_112.v2_21
         /// </summary>
         private static short GetCodPensionar(int? idNomPensionar)
         {
-            if (idNomPensionar == null || !difYOXAXbCB.ContainsKey(idNomPensionar.Value))
+            if (idNomPensionar == null || !shortMap.ContainsKey(idNomPensionar.Value))
                 return 0;
 
-            return difYOXAXbCB[idNomPensionar.Value];
+            return shortMap[idNomPensionar.Value];
         }
 
         /// <summary>
@@ -270,10 +270,10 @@ namespace WinSal.Classes.Core.d_112.v2_21
         /// </summary>
         private static int GetOreNormaZilnica(int? id)
         {
-            if (id == null || !woGYOcCcDnX.ContainsKey(id.Value))
+            if (id == null || !secondIdMap.ContainsKey(id.Value))
                 return 0;
 
-            return woGYOcCcDnX[id.Value];
+            return secondIdMap[id.Value];
         }
 
         /// <summary>
@@ -281,10 +281,10 @@ namespace WinSal.Classes.Core.d_112.v2_21
         /// </summary>
         private static WinSal.Classes.DataMapper.Nomenclatures.Row.NomCASRow GetCas(int? id)
         {
-            if (id == null || !MQEYO3M0t3i.ContainsKey(id.Value))
+            if (id == null || !nomCASCache.ContainsKey(id.Value))
                 return null;
 
-            return MQEYO3M0t3i[id.Value];
+            return nomCASCache[id.Value];
         }
 
         /// <summary>
@@ -292,10 +292,10 @@ namespace WinSal.Classes.Core.d_112.v2_21
         /// </summary>
         private static string GetTipContract(int? id)
         {
-            if (id == null || !A4cYOPHWIss.ContainsKey(id.Value))
+            if (id == null || !textMap.ContainsKey(id.Value))
                 return null;
 
-            return A4cYOPHWIss[id.Value];
+            return textMap[id.Value];
         }
         private static void FillAngajatiiFromModelEdusal(int statPlataId, Declaratie112Edusal_2_21 Declaratie112Edusal)
         {

@@ -428,9 +428,9 @@ private static void CompleteazaSectiuneaC1(
                 // statement. Example: minimum 4050, 11 days of 22 gives 2025. A zero
                 // NrZileLucratoare throws a divide-by-zero here.
                 decimal salbr = Math.Round((WinSal.Classes.Globals.GetParametriCalcul().SalariulMinimPeEconomie * _13) / WinSal.Classes.Globals.GetStatPlata().NrZileLucratoare);
-                // An id missing from wsRYqufK5ax, or mapped to a count above 1, never gets the
+                // An id missing from intMap2, or mapped to a count above 1, never gets the
                 // minimum-base floor below.
-                bool isNotAsigVenit = (!wsRYqufK5ax.ContainsKey(id) || wsRYqufK5ax[int.Parse(asigurat.idAsig)] > 1);
+                bool isNotAsigVenit = (!intMap2.ContainsKey(id) || intMap2[int.Parse(asigurat.idAsig)] > 1);
 
                 // The floor applies only when days are non-zero, A_1 is 1 or 8, the id maps to at
                 // most 1 and the A_13 value is positive. Example: _9 = 1500 with salbr = 2025 adds

@@ -114,7 +114,7 @@ private static bool ProceseazaAsiguratA(DataMapper.TotaluriAsigurat_2_25 tasigur
         bool notInShareBoard = asigA.A_1 == "1" || asigA.A_1 == "24";
         // An idAsig missing from the dictionary counts as true, as does a stored value above 1.
         // int.Parse throws if idAsig is not an integer.
-        bool notlessThanTwoShareBoard = !wsRYqufK5ax.ContainsKey(int.Parse(itemA.Asigurat.idAsig)) || wsRYqufK5ax[int.Parse(itemA.Asigurat.idAsig)] > 1;
+        bool notlessThanTwoShareBoard = !intMap2.ContainsKey(int.Parse(itemA.Asigurat.idAsig)) || intMap2[int.Parse(itemA.Asigurat.idAsig)] > 1;
         decimal iesiriLaPensieTotala = 0;
         // The floor applies only when all of these hold: A_8 is non-zero, A_1 is "1" or "24", the
         // dictionary value is present and at most 1, and A_11 is positive. A_11 is then raised to

@@ -154,7 +154,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
                             totalZileIncapacitate += currentCert.ZileFAMBP + currentCert.ZileFNUASS;
                             // Throws when the certificate type id is absent from the lookup, which
                             // drops the employee through the catch.
-                            TipuriCMRow tipCm = W5QYq4bDW52[currentCert.IdTipCM];
+                            TipuriCMRow tipCm = tipuriCMMap[currentCert.IdTipCM];
                             // Certificates with these three codes are counted in the incapacity
                             // days but get no section D entry.
                             if (tipCm.CodMedicalLegislatie != NomCodMedicalManager.CODURI_MDRL.COD_DECIZIE_CARANTINA_INFERTILITATE &&
@@ -204,7 +204,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
                     // employee; tax is the sum of all four, e.g. 100 + 5 + 0 + 2 = 107.
                     declaratia.listaAsigurati.Add(new AsiguratEduSALItem_2_25(asigurat) { Impozit = personalCrt.Impozit.Value + personalCrt.RegularizareImpozit.Value + personalCrt.RegularizareImpozitSumaNeta.Value + personalStatPlata[i].ImpozitDiferenta.Value, ValPentruBSal = personalCrt.IdNomTipSalariat < 3 ? 1 : 0 });
                     // Stored per pay-detail id, with 0 standing for no exemption reason.
-                    wsRYqufK5ax[personalCrt.IDStatPlataDetalii] = personalCrt.IdNomMotivScutireOG4 ?? 0;
+                    intMap2[personalCrt.IDStatPlataDetalii] = personalCrt.IdNomMotivScutireOG4 ?? 0;
                 }
                 catch (Exception) { }
             }

@@ -424,31 +424,31 @@ namespace WinSal.Classes.Core.d_112.v2_25
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void InitCacheData()
         {
-            FBtYqIgWl6M = new Dictionary<int, short>();
-            W5QYq4bDW52 = new Dictionary<int, TipuriCMRow>();
-            kgXYqeNHEdR = new Dictionary<int, int>();
-            VEeYqWTrVfi = new Dictionary<int, NomCASRow>();
-            RP5Yq53Rusn = new Dictionary<int, string>();
+            shortMap = new Dictionary<int, short>();
+            tipuriCMMap = new Dictionary<int, TipuriCMRow>();
+            intMap = new Dictionary<int, int>();
+            nomCASMap = new Dictionary<int, NomCASRow>();
+            stringMap = new Dictionary<int, string>();
 
             var nps = new NomPensionarManager().SearchAll();
             foreach (var p in nps)
-                FBtYqIgWl6M[p.IDNomPensionar] = short.Parse(p.NomPensionarCode);
+                shortMap[p.IDNomPensionar] = short.Parse(p.NomPensionarCode);
 
             var tipuriCm = new TipuriCMManager().SearchAll();
             foreach (var t in tipuriCm)
-                W5QYq4bDW52[t.IdTip] = t;
+                tipuriCMMap[t.IdTip] = t;
 
             var oreNormaZilnica = new NomOreNormaZilnicaManager().SearchAll();
             foreach (var o in oreNormaZilnica)
-                kgXYqeNHEdR[o.IDOreNormaZilnica] = int.Parse(o.OreNormaZilnica);
+                intMap[o.IDOreNormaZilnica] = int.Parse(o.OreNormaZilnica);
 
             var nomsCas = new NomCASManager().Search(null, null);
             foreach (var c in nomsCas)
-                VEeYqWTrVfi[c.IDNomCAS] = c;
+                nomCASMap[c.IDNomCAS] = c;
 
             var nomsContrTips = new NomTipContractManager().SearchAll();
             foreach (var c in nomsContrTips)
-                RP5Yq53Rusn[c.IDTipContract] = c.TipContract;
+                stringMap[c.IDTipContract] = c.TipContract;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static Int16 GetNomPensionarValue(int? IDNomPensionar)
@@ -457,36 +457,36 @@ namespace WinSal.Classes.Core.d_112.v2_25
             // lookups, rather than an exception.
             if (IDNomPensionar == null)
                 return 0;
-            if (!FBtYqIgWl6M.ContainsKey(IDNomPensionar.Value))
+            if (!shortMap.ContainsKey(IDNomPensionar.Value))
                 return 0;
-            return FBtYqIgWl6M[IDNomPensionar.Value];
+            return shortMap[IDNomPensionar.Value];
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static int GetNomOreNormaZilnicaValue(int? IDNomOreNormaZilnica)
         {
             if (IDNomOreNormaZilnica == null)
                 return 0;
-            if (!kgXYqeNHEdR.ContainsKey(IDNomOreNormaZilnica.Value))
+            if (!intMap.ContainsKey(IDNomOreNormaZilnica.Value))
                 return 0;
-            return kgXYqeNHEdR[IDNomOreNormaZilnica.Value];
+            return intMap[IDNomOreNormaZilnica.Value];
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static NomCASRow GetNomCASValue(int? IDNomCAS)
         {
             if (IDNomCAS == null)
                 return null;
-            if (!VEeYqWTrVfi.ContainsKey(IDNomCAS.Value))
+            if (!nomCASMap.ContainsKey(IDNomCAS.Value))
                 return null;
-            return VEeYqWTrVfi[IDNomCAS.Value];
+            return nomCASMap[IDNomCAS.Value];
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static string GetNomTipContractValue(int? IDTipContract)
         {
             if (IDTipContract == null)
                 return null;
-            if (!RP5Yq53Rusn.ContainsKey(IDTipContract.Value))
+            if (!stringMap.ContainsKey(IDTipContract.Value))
                 return null;
-            return RP5Yq53Rusn[IDTipContract.Value];
+            return stringMap[IDTipContract.Value];
         }
         #endregion
     }
