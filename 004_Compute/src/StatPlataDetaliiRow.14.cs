@@ -155,7 +155,7 @@ namespace Compute
             ret.ControlFinanciarPreventivPr = this.ControlFinanciarPreventivPr;
             ret.AuditPr = this.AuditPr;
             ret.SporNevazatoriPr = this.SporNevazatoriPr;
-            ret.SalariuGrila = this.SalariuGrila;
+            ret.SalariuGrila = this.SalariuGrilaNormaCompleta;
             ret.SalariuGrilaNormaCompletaOUG20 = this.SalariuGrilaNormaCompletaOUG20;
             ret.SalariuGrilaNormaCompletaL250 = this.SalariuGrilaNormaCompletaL250;
             ret.SalariuGrilaNormaCompletaL2022 = this.SalariuGrilaNormaCompletaL2022;
@@ -438,5 +438,13 @@ namespace Compute
             this.Pontaj = sourceRow.Pontaj;
             this.OreNoapteRealizat = sourceRow.OreNoapteRealizat;
         }
+
+        // Realized values and cumul fields that every rendering names but none declares (lost from the
+        // tree): declared here so the reset and the copy compile; nothing else sets them.
+        private decimal? _valoareRealizata01, _valoareRealizata02, _valoareRealizata03, _valoareRealizata04, _valoareRealizata05, _valoareRealizata06, _valoareRealizata07, _valoareRealizata08, _valoareRealizata09, _valoareRealizata10, _valoareRealizata11, _valoareRealizata12, _valoareRealizata13, _valoareRealizata14, _valoareRealizata15, _valoareRealizata16, _valoareRealizata17, _valoareRealizata18, _valoareRealizata19, _valoareRealizata20, _valoareRealizata21, _valoareRealizata22, _valoareRealizata23, _valoareRealizata24, _valoareRealizata25, _valoareRealizata26, _valoareRealizata27, _valoareRealizata28, _valoareRealizata29, _valoareRealizata30, _valoareRealizata31, _valoareRealizata32, _valoareRealizata33, _valoareRealizata34;
+        private bool _indicatorRealizat;
+        private int IDPersoanaCumul;
+        private decimal NormaDeCumul;
+        private decimal? NumarOrePlataCuOraPlata, NumarOrePlataCuOraPlataMinoritati;
     }
 }

@@ -120,42 +120,42 @@ namespace Compute
         [MethodImpl(MethodImplOptions.NoInlining)]
         public StatPlataDetaliiRow()
         {
-            this._pontajRow = new Compute.Pontaj.PontajRow();
+            this.Pontaj = new Compute.Pontaj.PontajRow();
             decimal num2 = 0M;
-            this._valoare01 = new decimal?(num2);
+            this._valoare1 = new decimal?(num2);
             this._numar1 = 0;
             num2 = 0M;
-            this._valoare02 = new decimal?(num2);
+            this._valoare2 = new decimal?(num2);
             num2 = 0M;
-            this._valoare03 = new decimal?(num2);
+            this._valoare3 = new decimal?(num2);
             num2 = 0M;
-            this._valoare04 = new decimal?(num2);
+            this._valoare4 = new decimal?(num2);
             num2 = 0M;
-            this._valoare05 = new decimal?(num2);
+            this._valoare5 = new decimal?(num2);
             num2 = 0M;
-            this._valoare06 = new decimal?(num2);
+            this._valoare6 = new decimal?(num2);
             num2 = 0M;
-            this._valoare07 = new decimal?(num2);
+            this._valoare7 = new decimal?(num2);
             this._numar2 = 200;
-            this._optiune01 = true;
-            this._optiune02 = true;
-            this._optiune03 = true;
-            this._optiune04 = true;
-            this._optiune05 = true;
-            this._optiune06 = true;
-            this._optiune07 = true;
-            this._optiune08 = true;
-            this._optiune09 = true;
+            this._optiune1 = true;
+            this._optiune2 = true;
+            this._optiune3 = true;
+            this._optiune4 = true;
+            this._optiune5 = true;
+            this._optiune6 = true;
+            this._optiune7 = true;
+            this._optiune8 = true;
+            this._optiune9 = true;
             // Each new row gets its own Guid. A row built in code therefore never shares an
             // identifier with another, unless one is assigned afterwards.
             this._guid1 = Guid.NewGuid();
             num2 = 0M;
-            this._valoare08 = new decimal?(num2);
+            this._valoare8 = new decimal?(num2);
             this._optiune10 = new bool?(true);
             this._optiune11 = new bool?(true);
             this._optiune12 = new bool?(true);
             num2 = 0M;
-            this._valoare09 = new decimal?(num2);
+            this._valoare9 = new decimal?(num2);
             num2 = 0M;
             this._valoare10 = new decimal?(num2);
             num2 = 0M;
@@ -652,5 +652,10 @@ namespace Compute
             }
         }
         private decimal? _sporStabilitatePr;
+
+        // Set by the constructor only; every rendering names them but none declares them (lost from the tree).
+        private Guid _guid1, _guid2;
+        private Guid? _guidOptional;
+        private string _text1;
     }
 }

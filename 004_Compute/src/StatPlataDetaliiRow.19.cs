@@ -130,14 +130,14 @@ namespace Compute
         private bool? LunaPrec;
 
         /// <summary>
-        /// Read-only, so XmlSerializer skips it. It is parsed from SalariuGrila on every read, and
+        /// Read-only, so XmlSerializer skips it. It is parsed from SalariuGrilaNormaCompleta on every read, and
         /// nothing is stored.
         /// </summary>
         public int? SalariuGrilaInt
         {
             get
             {
-                return ComputeUtil.SafeParseInt(this.SalariuGrila);
+                return ComputeUtil.SafeParseInt(this._salariuGrilaNormaCompleta);
             }
         }
 
@@ -145,7 +145,7 @@ namespace Compute
         {
             get
             {
-                return ComputeUtil.SafeParseInt(this.SalariuGrilaOUG20);
+                return ComputeUtil.SafeParseInt(this.SalariuGrilaNormaCompletaOUG20Value);
             }
         }
 

@@ -1,6 +1,7 @@
 using System.Data;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
+using EduSal;
 using EduSal.DataAccessLayer;
 
 namespace Compute

@@ -5,7 +5,7 @@ namespace Compute
     /// <summary>
     /// Per-funding-source detail row, built on the detail row of this version.
     /// </summary>
-    public class StatPlataDetaliiSursaFinantareRowRaport_2_33_04
+    public partial class StatPlataDetaliiSursaFinantareRowRaport_2_33_04
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static DataRow ToDataRow(StatPlataDetaliiSursaFinantareRow detaliu, DataTable dt, bool niveluriInvatamant)

@@ -129,7 +129,7 @@ namespace WinSal
 				WinSalMessBox.Show(WinSalMessBox.TipMesaj.Error,
 					"Eroare",
 					"A apărut o eroare la încărcarea raportului.");
-				Util.LogMessage(ex);
+				WinSalUtils.Util.LogMessage(ex);
 				// Any load failure shows a message, logs the exception and closes the form.
 				Close();
 			}

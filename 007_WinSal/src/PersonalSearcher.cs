@@ -31,7 +31,7 @@ internal class PersonalSearcher
 			list.Add("(" + personSchema.DataAngajare.ColumnName + " <= " + dateTime.ToString("yyyy-MM-dd hh:mm:ss", CultureInfo.InvariantCulture) + ")");
 			list.Add(string.Concat("( " + personSchema.DataPlecare.ColumnName + " IS NULL OR " + personSchema.DataPlecare.ColumnName + " >= ", month.Value.ToString("yyyy-MM-dd hh:mm:ss", CultureInfo.InvariantCulture), ")"));
 		}
-		DataAccessReader<PersoaneRow> dataAccessReader = new DataAccessReader<PersoaneRow>((ISqlWrapper)vF940Wpt8RM8YZs7C6G.SsUgc3p3DCLiCjGErOV.narBCeWI3vY());
+		DataAccessReader<PersoaneRow> dataAccessReader = new DataAccessReader<PersoaneRow>((ISqlWrapper)WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 		return dataAccessReader.Search(personSchema, (List<JoinContainer>)null, list, columns, (int)loadType);
 	}
 

@@ -14,7 +14,7 @@ namespace WinSal
     /// <summary>
     /// Dialog custom pentru alegerea coloanelor de raport pentru export in Excel
     /// </summary>
-    public class RaportAlegeExcel : FrmBrametec
+    public class RaportAlegeExcel : FrmEdusal
     {
         /// <summary>
         /// Inner class for using localize text and name of column
@@ -345,10 +345,10 @@ namespace WinSal
             this.SalButtonExcel.BackgroundImage = (System.Drawing.Image)resources.GetObject("imageButtonExcel.BackgroundImage");
             this.SalButtonExcel.BackgroundImageLayout = ImageLayout.Stretch;
             this.SalButtonExcel.DialogResult = DialogResult.None;
-            this.SalButtonExcel.ImagineClicked = Resources.ExportBanci;
-            this.SalButtonExcel.ImagineDisable = Resources.ExportBanci;
-            this.SalButtonExcel.ImagineEnter = Resources.ExportBanci;
-            this.SalButtonExcel.ImagineNormal = Resources.ExportBanci;
+            this.SalButtonExcel.ImagineClicked = Properties.Resources.ExportBanci;
+            this.SalButtonExcel.ImagineDisable = Properties.Resources.ExportBanci;
+            this.SalButtonExcel.ImagineEnter = Properties.Resources.ExportBanci;
+            this.SalButtonExcel.ImagineNormal = Properties.Resources.ExportBanci;
             this.SalButtonExcel.Location = new System.Drawing.Point(270, 463);
             this.SalButtonExcel.MinimumSize = new System.Drawing.Size(50, 24);
             this.SalButtonExcel.Name = "salButtonExcel";
@@ -380,10 +380,10 @@ namespace WinSal
             this.SalButtonSus.BackgroundImage = (System.Drawing.Image)resources.GetObject("imageButtonSus.BackgroundImage");
             this.SalButtonSus.BackgroundImageLayout = ImageLayout.Stretch;
             this.SalButtonSus.DialogResult = DialogResult.None;
-            this.SalButtonSus.ImagineClicked = Resources.icon_verifica_status_02;
-            this.SalButtonSus.ImagineDisable = Resources.icon_verifica_status_02;
-            this.SalButtonSus.ImagineEnter = Resources.icon_verifica_status_02;
-            this.SalButtonSus.ImagineNormal = Resources.icon_verifica_status_02;
+            this.SalButtonSus.ImagineClicked = Properties.Resources.icon_verifica_status_02;
+            this.SalButtonSus.ImagineDisable = Properties.Resources.icon_verifica_status_02;
+            this.SalButtonSus.ImagineEnter = Properties.Resources.icon_verifica_status_02;
+            this.SalButtonSus.ImagineNormal = Properties.Resources.icon_verifica_status_02;
             this.SalButtonSus.Location = new System.Drawing.Point(270, 12);
             this.SalButtonSus.MinimumSize = new System.Drawing.Size(50, 24);
             this.SalButtonSus.Name = "salButtonSus";
@@ -401,10 +401,10 @@ namespace WinSal
             this.SalButtonJos.BackgroundImage = (System.Drawing.Image)resources.GetObject("imageButtonJos.BackgroundImage");
             this.SalButtonJos.BackgroundImageLayout = ImageLayout.Stretch;
             this.SalButtonJos.DialogResult = DialogResult.None;
-            this.SalButtonJos.ImagineClicked = Resources.icon_incarcare_raspuns_02;
-            this.SalButtonJos.ImagineDisable = Resources.icon_incarcare_raspuns_02;
-            this.SalButtonJos.ImagineEnter = Resources.icon_incarcare_raspuns_02;
-            this.SalButtonJos.ImagineNormal = Resources.icon_incarcare_raspuns_02;
+            this.SalButtonJos.ImagineClicked = Properties.Resources.icon_incarcare_raspuns_02;
+            this.SalButtonJos.ImagineDisable = Properties.Resources.icon_incarcare_raspuns_02;
+            this.SalButtonJos.ImagineEnter = Properties.Resources.icon_incarcare_raspuns_02;
+            this.SalButtonJos.ImagineNormal = Properties.Resources.icon_incarcare_raspuns_02;
             this.SalButtonJos.Location = new System.Drawing.Point(270, 48);
             this.SalButtonJos.MinimumSize = new System.Drawing.Size(50, 24);
             this.SalButtonJos.Name = "salButtonJos";

@@ -17,6 +17,14 @@ namespace WinSal
     {
         private IContainer components;
 
+        /// <summary>
+        /// The form StatAvansUIManager.Tiparire opens: the advance statement and the grid's sort order.
+        /// </summary>
+        public RaportStatAvansAlege(UIVersion version, int idStatAvans, System.Collections.Generic.List<DBColumn> coloaneOrdonare)
+            : base(version, false, idStatAvans, "Stat de avans", "Eroare", coloaneOrdonare)
+        {
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing && (components != null))

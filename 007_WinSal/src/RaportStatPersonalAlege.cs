@@ -10,6 +10,7 @@ using Compute;
 using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Classes.Utils;
 using WinSalUtils;
+using WinSal.Classes;
 
 namespace WinSal
 {
@@ -17,10 +18,19 @@ namespace WinSal
     {
         private IContainer components;
 
+        /// <summary>
+        /// The form StatPersonalUIManager.Tiparire opens for the working staff statement, with the grid's
+        /// sort order.
+        /// </summary>
+        public RaportStatPersonalAlege(UIVersion version, List<DBColumn> coloaneOrdonare)
+            : base(version, false, Globals.GetStatPersonal().IdStatPersonal, "Stat de personal", "Eroare", coloaneOrdonare)
+        {
+        }
+
         protected override void IncarcaPersoane(string nume, string cnp, List<DBColumn> _coloaneOrdonare)
         {
             InregistrariPerSporDMC _per = new InregistrariPerSporDMC();
-            ListPersoane = _per.GetListaPersoaneRaport(Punct.GetPunct().IdStatPersonal, nume, cnp, null, _coloaneOrdonare, PersoaneSchema.LoadType.Partial);
+            ListPersoane = _per.GetListaPersoaneRaport(Globals.GetStatPersonal().IdStatPersonal, nume, cnp, null, _coloaneOrdonare, PersoaneSchema.LoadType.Partial);
             // The inactive filter runs before the list box is filled. When the box is checked,
             // only inactive staff are shown and added to the report list.
             if (CheckBoxDiferente.Checked)
@@ -114,7 +124,7 @@ namespace WinSal
 
         public override void LoadHelp()
         {
-            Util.SetHelp(this.HelpProviderMain, this, "RaportStatPersonalAlege");
+            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this, "RaportStatPersonalAlege");
         }
 
         protected override void Dispose(bool disposing)

@@ -487,10 +487,10 @@ namespace WinSal
             this.btnImport.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnImport.BackgroundImage")));
             this.btnImport.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.btnImport.DialogResult = System.Windows.Forms.DialogResult.None;
-            this.btnImport.ImagineClicked = Resources.icon_tiparire_02;
-            this.btnImport.ImagineDisable = Resources.icon_tiparire_03;
-            this.btnImport.ImagineEnter = Resources.icon_tiparire_02;
-            this.btnImport.ImagineNormal = Resources.icon_tiparire_01;
+            this.btnImport.ImagineClicked = Properties.Resources.icon_tiparire_02;
+            this.btnImport.ImagineDisable = Properties.Resources.icon_tiparire_03;
+            this.btnImport.ImagineEnter = Properties.Resources.icon_tiparire_02;
+            this.btnImport.ImagineNormal = Properties.Resources.icon_tiparire_01;
             this.btnImport.Location = new System.Drawing.Point(402, 563);
             this.btnImport.MinimumSize = new System.Drawing.Size(50, 24);
             this.btnImport.Name = "btnImport";

@@ -26,6 +26,16 @@ namespace WinSal
             InitializeComponent();
         }
 
+        /// <summary>
+        /// The form StatPlataUIManager.Tiparire opens: the payment statement, its differences statement
+        /// (if any) and the grid's sort order.
+        /// </summary>
+        public RaportStatPlataAlege(UIVersion version, int idStatPlata, int? idStatDiferente, List<DBColumn> coloaneOrdonare)
+            : base(version, false, idStatPlata, idStatDiferente, "Stat de plată", "Eroare", coloaneOrdonare)
+        {
+            InitializeComponent();
+        }
+
         protected override void IncarcaPersoane(string nume, string cnp, List<DBColumn> _coloaneOrdonare)
         {
             StatPlataDetaliiManager mgr = new StatPlataDetaliiManager();

@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Microsoft.Reporting.WinForms;
 using WinSalUtils;
+using WinSal.Classes;
 using Compute;
 using System.IO;
 using WinSal.Forms.Reports;
@@ -15,7 +16,7 @@ namespace WinSal
     /// <summary>
     /// Template pentru statele de plata.
     /// </summary>
-    public partial class RaportStatTemplate<T> : RaportTemplate where T : IPersoanaRaport
+    public abstract partial class RaportStatTemplate<T> : RaportTemplate where T : IPersoanaRaport
     {
         public DataTable SourceSemnaturi2;
         public DataTable SourceSemnaturi3;
@@ -54,6 +55,21 @@ namespace WinSal
         }
         
         /// <summary>
+        /// Header rows of the statement for one funding source.
+        /// </summary>
+        protected abstract DataTable IncarcaMaster(int idSursaFinantare);
+
+        /// <summary>
+        /// Detail rows of the statement, and how many funding sources they cover.
+        /// </summary>
+        protected abstract DataTable IncarcaDetalii(DateTime dataStat, out int countSurseFinantare);
+
+        /// <summary>
+        /// Control code printed on the report (and in its barcode).
+        /// </summary>
+        protected abstract string CreateCodControl();
+
+        /// <summary>
         /// Actiune la incarcarea datelor pentru sursele de date.
         /// </summary>
         public override void OnLoadDataSources()
@@ -79,7 +95,7 @@ namespace WinSal
             // When no month is chosen, or the chosen month equals the current salary month, the
             // global print month is cleared. The row's "PentruLuna" column is only written for a
             // different month.
-            if (PentruLuna == DateTime.MinValue || base.clluna.LunaAn.Month == this.PentruLuna.Month && this.PentruLuna.Year == base.clluna.LunaAn.Year)
+            if (PentruLuna == DateTime.MinValue || Globals.GetStatPersonal().LunaAn.Month == this.PentruLuna.Month && this.PentruLuna.Year == Globals.GetStatPersonal().LunaAn.Year)
             {
                 Util.TiparireStatPlataPentruLuna = null;
             }
@@ -100,17 +116,17 @@ namespace WinSal
         public override void OnReportLoadParameters()
         {
             // The school name falls back to an empty string, so the parameter never receives null.
-            string text = (!string.IsNullOrEmpty(base.InstitData.DenumireScoala)) ? base.InstitData.DenumireScoala : string.Empty;
-            string sirutaJudet = base.clluna.CodScoala;
+            string text = (!string.IsNullOrEmpty(Globals.GetSetariScoala().DenumireScoala)) ? Globals.GetSetariScoala().DenumireScoala : string.Empty;
+            string sirutaJudet = Globals.GetStatPersonal().CodScoala;
 
             string codeControl = this.CreateCodControl();
-            string cuiScoala = base.InstitData.CodFiscal;
+            string cuiScoala = Globals.GetSetariScoala().CodFiscal;
             // The value is read back from the first header row, so SourceMaster must be loaded and
             // must not be empty.
             int sursaFinantareId = int.Parse(this.SourceMaster.Rows[0]["SursaFinantareId"].ToString());
             // The personal view takes working days from the base class. Otherwise it takes them
             // from the header row, possibly after the override made in OnLoadDataSources.
-            int zileLucratoare = this.isPersonal ? base.NrZileLucratoare : int.Parse(this.SourceMaster.Rows[0]["NrZileLucratoare"].ToString());
+            int zileLucratoare = this.isPersonal ? Globals.NrZileLucratoare : int.Parse(this.SourceMaster.Rows[0]["NrZileLucratoare"].ToString());
             string status = StatusText.GetTextFromStatus(sursaFinantareId, false, this.isPersonal);
             bool validabil = false;
             // Only funding sources 3 and 5 get a printed barcode. For the others the image
@@ -264,11 +280,11 @@ namespace WinSal
             // Vacant selects the validated-vacant report type; otherwise the default type is used.
             if (vacant)
             {
-                this.tip = StatPersonalReportType.ValidatedVacant;
+                this.tip = StatPersonalReportType.Vacant;
             }
             else
             {
-                this.tip = StatPersonalReportType.Default;
+                this.tip = StatPersonalReportType.Persons;
             }
         }
 

@@ -90,9 +90,9 @@ namespace WinSal
 
             // In these three UI versions the signatures group is hidden, and the persons list and
             // the categories list are enlarged into the freed space.
-            if ((int) Globals.GetConfigVersion() == (int) UIVersion.Varianta57 ||
-                (int) Globals.GetConfigVersion() == (int) UIVersion.VariantaSuma ||
-                (int) Globals.GetConfigVersion() == (int) UIVersion.Profit)
+            if ((int) Globals.GetUIVersion() == (int) UIVersion.Varianta57 ||
+                (int) Globals.GetUIVersion() == (int) UIVersion.VariantaSuma ||
+                (int) Globals.GetUIVersion() == (int) UIVersion.Profit)
             {
                 CheckedListBoxPersoane.Size = new Size(286, 529);
                 checkedListBoxCategorieAngajari.Location = new Point(322, 268);
@@ -180,9 +180,9 @@ namespace WinSal
             msgError = titluEroare;
 
             // Same version-specific layout as the other title constructor.
-            if ((int) Globals.GetConfigVersion() == (int) UIVersion.Varianta57 ||
-                (int) Globals.GetConfigVersion() == (int) UIVersion.VariantaSuma ||
-                (int) Globals.GetConfigVersion() == (int) UIVersion.Profit)
+            if ((int) Globals.GetUIVersion() == (int) UIVersion.Varianta57 ||
+                (int) Globals.GetUIVersion() == (int) UIVersion.VariantaSuma ||
+                (int) Globals.GetUIVersion() == (int) UIVersion.Profit)
             {
                 CheckedListBoxPersoane.Size = new Size(286, 529);
                 checkedListBoxCategorieAngajari.Location = new Point(322, 268);
@@ -251,7 +251,7 @@ namespace WinSal
             semnatar = TipSemnatar;
             base.OnBeforeLoad();
             // Config versions below 12 disable the signature lookups and Excel export.
-            if ((int) Globals.GetConfigVersion() < 12)
+            if ((int) Globals.GetUIVersion() < 12)
             {
                 groupBoxSemnaturi.Enabled = false;
                 UCLookupSemnatarSefServiciu.Disable = true;

@@ -67,6 +67,13 @@ namespace WinSal.Classes
             mStatRectificativ = b;
         }
 
+        /// <summary>
+        /// True while the screens show a payroll's own saved copies (medical certificates,
+        /// dependants) instead of the live rows of the month. Nothing in the checkout sets it,
+        /// so it stays false unless a caller does.
+        /// </summary>
+        public static bool LoadFromHistory { get; set; }
+
         private static StateAvansRow mStatAvans;
         public static StateAvansRow GetStatAvans()
         {

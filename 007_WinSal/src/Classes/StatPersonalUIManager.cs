@@ -410,8 +410,8 @@ namespace WinSal.Classes
                     postRezervat);
 
                 // Vacancy takes precedence over reserved when both flags are true.
-                FrmPersoanaState FrmPersoanaStat = postVacant ? FrmPersoanaState.PostVacantAdaugare : 
-                    (postRezervat ? FrmPersoanaState.PostRezervatAdaugare : FrmPersoanaState.PersoanaAdaugare);
+                FrmPersoanaState FrmPersoanaStat = postVacant ? FrmPersoanaState.PostVacantInLucru : 
+                    (postRezervat ? FrmPersoanaState.PostRezervatInLucru : FrmPersoanaState.PersoanaInLucru);
                 FrmPersoaneEditStatPersonal f = new FrmPersoaneEditStatPersonal(manager, FrmPersoanaStat, dtStartProcessing);
                 f.ShowDialog();
 
@@ -545,9 +545,9 @@ namespace WinSal.Classes
                 // The starting form mode comes from the person's vacancy or reserved flags; a null
                 // flag counts as false.
                 FrmPersoanaState frmPersoanaStat = (manager.DetaliiPersoana.PostVacant.GetValueOrDefault() ?
-                    FrmPersoanaState.PostVacantAdaugare : (manager.DetaliiPersoana.PostRezervat.GetValueOrDefault() ?
-                    FrmPersoanaState.PostRezervatAdaugare : 
-                    FrmPersoanaState.PersoanaAdaugare));
+                    FrmPersoanaState.PostVacantInLucru : (manager.DetaliiPersoana.PostRezervat.GetValueOrDefault() ?
+                    FrmPersoanaState.PostRezervatInLucru : 
+                    FrmPersoanaState.PersoanaInLucru));
                 
                 if (Globals.GetStatPersonal() != null)
                 {

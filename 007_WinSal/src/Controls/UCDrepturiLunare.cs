@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using WinSal.Classes.UI;
 using Compute;
-using WinSal.Code;
 
 namespace WinSal.Controls
 {

@@ -2,12 +2,10 @@ using System;
 using System.Windows.Forms;
 using Compute.Row;
 using WinSal.Classes.Core.AnScolar;
-using WinSal.Classes.Core.CorpProfDidactic;
 using WinSal.Classes.UI;
-using WinSal.Classes.UI.Filters;
-using WinSal.Common;
 using WinSal.Forms.Utilitare;
 using WinSalUtils;
+using Messages = WinSal.Resources.Mesaje;
 
 namespace WinSal.Controls
 {

@@ -61,8 +61,8 @@ namespace WinSal.Controls
 			this.TextBoxCodScoala = new System.Windows.Forms.TextBox();
 			this.LabelCodFiscal = new System.Windows.Forms.Label();
 			this.LabelUtilizator = new System.Windows.Forms.Label();
-			this.SalButtonSetariSalveaza = new WinSal.SalButton();
-			this.GroupBoxGenerale = new WinSal.SalGroupBox();
+			this.SalButtonSetariSalveaza = new WinSal.Controls.SalButton();
+			this.GroupBoxGenerale = new WinSal.Controls.SalGroupBox();
 			this.TextBoxMaximIncadrari = new System.Windows.Forms.TextBox();
 			this.LabelNrMaximIncadrari = new System.Windows.Forms.Label();
 			this.LabelWebService = new System.Windows.Forms.Label();

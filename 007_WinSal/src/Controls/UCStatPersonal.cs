@@ -9,8 +9,6 @@ using Compute;
 using WinSalUtils;
 using WinSal.Classes.Core.Versiune;
 using WinSal.Classes.DataMapper.StatePersonal;
-using WinSal.Classes.Search;
-using WinSal.Classes.Stat.Core.Personal;
 using WinSal.Classes.UI;
 using WinSal.Forms;
 

@@ -2744,7 +2744,6 @@ namespace WinSal.Controls
 		#endregion
 
 		#region fields
-		private SalGroupBox gboxValori;
 		private Label lblSpace0;
 		private System.Windows.Forms.Label lbDenFluxuriTitlu;
 		private System.Windows.Forms.Panel panelCant;

@@ -2609,7 +2609,6 @@ partial class UCValoriRealizate
 
     #endregion
 
-    private SalGroupBox gboxValori;
     private System.Windows.Forms.Panel panelSeparator;
     private WinSal.Controls.WindowsControls.DecimalTextBox txt1;
     private System.Windows.Forms.Label lbl1;

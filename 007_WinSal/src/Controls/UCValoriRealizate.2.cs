@@ -3,10 +3,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Printing;
-using WinSAL;
 using WinSal.Controls;
-using WinSAL.Forms.Views;
-using WinSAL.DBAccess;
 
 
 namespace WinSal.Controls

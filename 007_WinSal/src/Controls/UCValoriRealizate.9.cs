@@ -2,8 +2,6 @@ using System.Windows.Forms;
 using WinSal.Classes.Utils;
 using Compute;
 using WinSal.Controls.WindowsControls;
-using Edupay.Orm;
-using Edupay.Orm.Entities;
 
 namespace WinSal.Controls
 {

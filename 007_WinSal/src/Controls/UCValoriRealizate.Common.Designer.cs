@@ -1,6 +1,5 @@
 namespace WinSal.Controls
 {
-    using AccesDate;
     using Classes;
     using Classes.UI;
     using Compute;
@@ -53,7 +52,7 @@ namespace WinSal.Controls
         private Label label2;
         private IContainer components;
         private Label label3;
-        private SalGroupBox salGroupBox1;
+        private SalGroupBox gboxValori;
         private Label label4;
         private DecimalTextBox decimalTextBox1;
         private DecimalTextBox decimalTextBox2;
@@ -205,7 +204,7 @@ namespace WinSal.Controls
             this.label2 = new System.Windows.Forms.Label();
             this.components = new System.ComponentModel.Container();
             this.label3 = new System.Windows.Forms.Label();
-            this.salGroupBox1 = new SalGroupBox();
+            this.gboxValori = new SalGroupBox();
             this.label4 = new System.Windows.Forms.Label();
             this.decimalTextBox1 = new WinSal.Controls.WindowsControls.DecimalTextBox();
             this.decimalTextBox2 = new WinSal.Controls.WindowsControls.DecimalTextBox();
@@ -337,7 +336,7 @@ namespace WinSal.Controls
             this.label52 = new System.Windows.Forms.Label();
             this.decimalTextBox79 = new WinSal.Controls.WindowsControls.DecimalTextBox();
             this.salErrorProvider1 = new SalErrorProvider(this.components);
-            this.salGroupBox1.SuspendLayout();
+            this.gboxValori.SuspendLayout();
             this.panel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)this.salErrorProvider1).BeginInit();
             this.SuspendLayout();

@@ -4,11 +4,8 @@ using System.Windows.Forms;
 using WinSal;
 using System.Data.OleDb;
 using System.Data.SqlClient;
-using WinSalDataAccessLayer;
-using WinSal.EdusalExceptions;
 using System.Globalization;
 using WinSal.Controls;
-using WinSal.ConstantsNS;
 using System.Drawing.Printing;
 namespace WinSal.Controls
 {

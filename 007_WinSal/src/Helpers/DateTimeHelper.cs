@@ -56,5 +56,15 @@ namespace WinSal.Helpers
         {
             return (to.Year - from.Year) * 12 + to.Month - from.Month;
         }
+
+        /// <summary>
+        /// True when the day of <paramref name="date"/> comes after the day of
+        /// <paramref name="reference"/>; the time of day is ignored.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public static bool DateInFutureFromReference(DateTime date, DateTime reference)
+        {
+            return date.Date > reference.Date;
+        }
     }
 }

@@ -689,7 +689,7 @@ namespace WinSalUtils
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void CycleControls(Control.ControlCollection colection, string FormName)
         {
-            ResourceManager rm = new ResourceManager("HelpText." + FormName, typeof(WinSal.FormState).Assembly);
+            ResourceManager rm = new ResourceManager("HelpText." + FormName, typeof(Util).Assembly);
 
             foreach (Control appControl in colection)
             {
@@ -986,7 +986,7 @@ namespace WinSalUtils
         {
             try
             {
-                using (SqlCeEngine eng = new SqlCeEngine(string.Format(@"Data Source = {0}; Password = '{1}'", Constants.DATABASE_FILENAME, WinSal.FormState.GetPass())))
+                using (SqlCeEngine eng = new SqlCeEngine(string.Format(@"Data Source = {0}; Password = '{1}'", Constants.DATABASE_FILENAME, WinSal.Core.Cryptography.GetApplicationPassword())))
                 {
                     eng.Shrink();
                 }
@@ -1004,7 +1004,7 @@ namespace WinSalUtils
             {
                 try
                 {
-                    using (SqlCeEngine eng = new SqlCeEngine(string.Format(@"Data Source = {0}; Password = '{1}'", dbFileName, WinSal.FormState.GetPass())))
+                    using (SqlCeEngine eng = new SqlCeEngine(string.Format(@"Data Source = {0}; Password = '{1}'", dbFileName, WinSal.Core.Cryptography.GetApplicationPassword())))
                     {
                         eng.Compact(null);
                     }
@@ -1028,7 +1028,7 @@ namespace WinSalUtils
         {
             try
             {
-                using (SqlCeEngine eng = new SqlCeEngine(string.Format(@"Data Source = {0}; Password = '{1}'", dbFileName, WinSal.FormState.GetPass())))
+                using (SqlCeEngine eng = new SqlCeEngine(string.Format(@"Data Source = {0}; Password = '{1}'", dbFileName, WinSal.Core.Cryptography.GetApplicationPassword())))
                 {
                     eng.Compact(null);
                 }
@@ -1218,7 +1218,7 @@ namespace WinSalUtils
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static Versiune VersiuneDB()
         {
-            ISqlWrapper sqlWrapper = DataAccessLayer.Instance.ActiveSqlWrapper();
+            ISqlWrapper sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
             AppConfigManager manager = new AppConfigManager();
             AppConfigRow rowVersionMaj = manager.Select(Constants.APPCONFIG_VERSION_MAJ, sqlWrapper);
             AppConfigRow rowVersionMin = manager.Select(Constants.APPCONFIG_VERSION_MIN, sqlWrapper);

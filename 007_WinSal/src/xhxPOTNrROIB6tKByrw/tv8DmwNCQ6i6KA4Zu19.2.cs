@@ -34,7 +34,7 @@ namespace xhxPOTNrROIB6tKByrw
 		{
 			// This sets the cumulative total for one person only; the value is formatted by the
 			// column's ToSqlUpdate.
-			string text = "UPDATE " + NQityIKmaup.TableName + " SET " + NQityIKmaup.TotalDrepturiCumul.ToSqlUpdate(totalDrepturiCumul).ToString() + " where " + NQityIKmaup.IDPersoana.ColumnName + "=" + idPersoana;
+			string text = "UPDATE " + _persoaneSchema.TableName + " SET " + _persoaneSchema.TotalDrepturiCumul.ToSqlUpdate(totalDrepturiCumul).ToString() + " where " + _persoaneSchema.IDPersoana.ColumnName + "=" + idPersoana;
 			dataAccess.ExecuteNonQuery(text);
 		}
 
@@ -49,7 +49,7 @@ namespace xhxPOTNrROIB6tKByrw
 			{
 				// The status and version list are read before the transaction opens. The
 				// versioning decision uses their state from before the insert.
-				sqlWrapper = GvCspS8TvxeGotUOgWm.JGB7pJ8fg0l2EkOEUQl.FylttWPcbpB();
+				sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
 				sqlWrapper.BeginTransaction();
 				DataAccess dataAccess = new DataAccess(sqlWrapper);
 				// The insert comes first because it sets persoana.IDPersoana, and the totals
@@ -100,7 +100,7 @@ namespace xhxPOTNrROIB6tKByrw
 		{
 			// The generated key is written back into the row so later steps in the same
 			// transaction can refer to the new person.
-			persoana.IDPersoana = (int)dataAccess.Insert(NQityIKmaup, persoana, ReasonOperation.PersonalCreate).Value;
+			persoana.IDPersoana = (int)dataAccess.Insert(_persoaneSchema, persoana, ReasonOperation.PersonalCreate).Value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -112,7 +112,7 @@ namespace xhxPOTNrROIB6tKByrw
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void TfXty6y4VLE(PersoaneRow persoana, IDataAccess dataAccess)
 		{
-			dataAccess.Update(NQityIKmaup, persoana, ReasonOperation.PersonalEdit);
+			dataAccess.Update(_persoaneSchema, persoana, ReasonOperation.PersonalEdit);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -124,8 +124,8 @@ namespace xhxPOTNrROIB6tKByrw
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void SAStyBI742n(int idPersoana, int ordineAfisare)
 		{
-			string sql = $"UPDATE {NQityIKmaup.TableName} SET {NQityIKmaup.OrdineAfisareStat.ColumnName} = {ordineAfisare} WHERE {NQityIKmaup.IDPersoana.ColumnName} = {idPersoana}";
-			DataAccess dataAccess = new DataAccess(GvCspS8TvxeGotUOgWm.JGB7pJ8fg0l2EkOEUQl.FylttWPcbpB());
+			string sql = $"UPDATE {_persoaneSchema.TableName} SET {_persoaneSchema.OrdineAfisareStat.ColumnName} = {ordineAfisare} WHERE {_persoaneSchema.IDPersoana.ColumnName} = {idPersoana}";
+			DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 			dataAccess.ExecuteNonQuery(sql);
 		}
 
@@ -139,7 +139,7 @@ namespace xhxPOTNrROIB6tKByrw
 			ISqlWrapper sqlWrapper = null;
 			try
 			{
-				sqlWrapper = GvCspS8TvxeGotUOgWm.JGB7pJ8fg0l2EkOEUQl.FylttWPcbpB();
+				sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
 				sqlWrapper.BeginTransaction();
 				DataAccess dataAccess = new DataAccess(sqlWrapper);
 				// Advance details are rebuilt from the old GUID before the person row is saved. If
@@ -178,7 +178,7 @@ namespace xhxPOTNrROIB6tKByrw
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void P9rtyVJBUew(int idPersoana, string comentariu, IDataAccess dataAccess)
 		{
-			string text = "UPDATE " + NQityIKmaup.TableName + " SET " + NQityIKmaup.comentariu.ToSqlUpdate(comentariu).ToString() + " where " + NQityIKmaup.IDPersoana.ColumnName + "=" + idPersoana;
+			string text = "UPDATE " + _persoaneSchema.TableName + " SET " + _persoaneSchema.comentariu.ToSqlUpdate(comentariu).ToString() + " where " + _persoaneSchema.IDPersoana.ColumnName + "=" + idPersoana;
 			dataAccess.ExecuteNonQuery(text);
 		}
 
@@ -188,7 +188,7 @@ namespace xhxPOTNrROIB6tKByrw
 			ISqlWrapper sqlWrapper = null;
 			try
 			{
-				sqlWrapper = GvCspS8TvxeGotUOgWm.JGB7pJ8fg0l2EkOEUQl.FylttWPcbpB();
+				sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
 				sqlWrapper.BeginTransaction();
 				DataAccess dataAccess = new DataAccess(sqlWrapper);
 				// The new payment mode is stored first, then the person is reloaded to rebuild
@@ -219,7 +219,7 @@ namespace xhxPOTNrROIB6tKByrw
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void v3jtyyDUBGs(int idPersoana, int idModPlata, int idStat, DataAccess dataAccess)
 		{
-			string sql = string.Concat("UPDATE ", NQityIKmaup.TableName, " SET ", NQityIKmaup.IdNomModPlata.ToSqlUpdate(idModPlata), " where ", NQityIKmaup.IDPersoana.ColumnName, "=", idPersoana);
+			string sql = string.Concat("UPDATE ", _persoaneSchema.TableName, " SET ", _persoaneSchema.IdNomModPlata.ToSqlUpdate(idModPlata), " where ", _persoaneSchema.IDPersoana.ColumnName, "=", idPersoana);
 			dataAccess.ExecuteNonQuery(sql);
 			// Payment details are changed only for a positive statement ID. With 0 or less, only
 			// the person column is updated.
@@ -232,14 +232,14 @@ namespace xhxPOTNrROIB6tKByrw
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void l5ftyfWQ3Kl(int idPersoana, bool alerta, IDataAccess dataAccess)
 		{
-			string text = "UPDATE " + NQityIKmaup.TableName + " SET " + NQityIKmaup.Alerta.ToSqlUpdate(alerta).ToString() + " where " + NQityIKmaup.IDPersoana.ColumnName + "=" + idPersoana;
+			string text = "UPDATE " + _persoaneSchema.TableName + " SET " + _persoaneSchema.Alerta.ToSqlUpdate(alerta).ToString() + " where " + _persoaneSchema.IDPersoana.ColumnName + "=" + idPersoana;
 			dataAccess.ExecuteNonQuery(text);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void utRtyRLEe01(int idPersoana, int numarPersoane, IDataAccess dataAccess)
 		{
-			string text = "UPDATE " + NQityIKmaup.TableName + " SET " + NQityIKmaup.NumarPersoaneInIntretinere.ToSqlUpdate(numarPersoane).ToString() + " where " + NQityIKmaup.IDPersoana.ColumnName + "=" + idPersoana;
+			string text = "UPDATE " + _persoaneSchema.TableName + " SET " + _persoaneSchema.NumarPersoaneInIntretinere.ToSqlUpdate(numarPersoane).ToString() + " where " + _persoaneSchema.IDPersoana.ColumnName + "=" + idPersoana;
 			dataAccess.ExecuteNonQuery(text);
 		}
 
@@ -319,8 +319,8 @@ namespace xhxPOTNrROIB6tKByrw
 				// + 1; for example, 3 shows as 4.
 				if (stateAvansRow != null && stateAvansRow.Stare != 5 && stateAvansRow.Stare != 1)
 				{
-					string text = string.Format(LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_3048, (stateAvansRow.VersiuneCurenta + 1).ToString(), string.Empty);
-					if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0269_HEADER, text) == DialogResult.No)
+					string text = string.Format(WinSal.Resources.Mesaje.EDSD_3048, (stateAvansRow.VersiuneCurenta + 1).ToString(), string.Empty);
+					if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, WinSal.Resources.Mesaje.EDSD_0269_HEADER, text) == DialogResult.No)
 					{
 						// When the user declines, this exception aborts the caller's transaction.
 						// SkipMessage stops a second error dialog from appearing after the

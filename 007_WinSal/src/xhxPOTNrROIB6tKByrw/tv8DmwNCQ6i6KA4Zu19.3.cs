@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using C7d1aZpwPROsFjsteny;
 using Compute;
 using WinSal.Classes.Core;
 using WinSal.Classes.Core.StatePersonal;
@@ -412,7 +411,7 @@ namespace xhxPOTNrROIB6tKByrw
 			{
 				availableDatasFromRaport += string.Format("AND ({0} IN ({1}))", persoaneSchema.IdNomSursaFinantare.ColumnName, text);
 			}
-			DataAccess dataAccess = new DataAccess(GvCspS8TvxeGotUOgWm.JGB7pJ8fg0l2EkOEUQl.FylttWPcbpB());
+			DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 			DataTable dataTable = dataAccess.ExecuteQuery(availableDatasFromRaport);
 			// Anything other than exactly one result row counts as nothing found.
 			if (dataTable.Rows.Count == 1)

@@ -20,14 +20,14 @@ namespace xhxPOTNrROIB6tKByrw
             // person that differs.
             foreach (Compute.PersoaneRow persoana in persoane)
                 if (persoana.IDPersoana != idPersoana)
-                    return string.Format(LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_3300, persoane[0].Nume,
+                    return string.Format(WinSal.Resources.Mesaje.EDSD_3300, persoane[0].Nume,
                         persoane[0].Prenume);
 
             var manager = new PersoaneIntretinereManager();
             List<Compute.PersoaneIntretinereRow> persoaneIntretinere = manager.Search(id, null, cod, null);
             // Any dependant with this code counts as a duplicate, whoever they belong to.
             if (persoaneIntretinere.Count > 0)
-                return string.Format(LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_3301, persoaneIntretinere[0].Nume,
+                return string.Format(WinSal.Resources.Mesaje.EDSD_3301, persoaneIntretinere[0].Nume,
                     persoaneIntretinere[0].Prenume);
             return null;
         }
@@ -55,7 +55,7 @@ namespace xhxPOTNrROIB6tKByrw
             {
                 DateTime dataMinima = persoaneGasite.Min(delegate(Compute.PersoaneRow persoana) { return persoana.DataAngajare; });
                 if (incadrare.DataAngajare != dataMinima)
-                    return string.Format(LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_3304, dataMinima);
+                    return string.Format(WinSal.Resources.Mesaje.EDSD_3304, dataMinima);
             }
             else
             {
@@ -69,12 +69,12 @@ namespace xhxPOTNrROIB6tKByrw
                     if (
                         new WinSal.Classes.Core.StatePersonal.StatePersonalManager().Search(lunaPrecedenta.Month,
                             lunaPrecedenta.Year).Count > 0)
-                        return LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0267;
+                        return WinSal.Resources.Mesaje.EDSD_0267;
 
                     // When no staff list exists for the previous month, hire dates before 2
                     // January 1950 are rejected.
                     if (incadrare.DataAngajare.Value < new DateTime(1950, 1, 2))
-                        return LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0028;
+                        return WinSal.Resources.Mesaje.EDSD_0028;
                 }
             }
             // Returns an empty string when the date is valid, unlike the other checks, which
@@ -90,10 +90,10 @@ namespace xhxPOTNrROIB6tKByrw
             // The current record is excluded so it is not compared against itself.
             conditii.Add(" AND " + _persoaneSchema.IDPersoana.ColumnName + " <> " + idPersoana + "");
             conditii.Add(" AND " + _persoaneSchema.PersoanaGuid.ColumnName + " = '" + persoanaGuid + "'");
-            var reader = new WinSal.Classes.Core.DataAccessReader<Compute.PersoaneRow>(GvCspS8TvxeGotUOgWm.JGB7pJ8fg0l2EkOEUQl.FylttWPcbpB());
+            var reader = new WinSal.Classes.Core.DataAccessReader<Compute.PersoaneRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             foreach (Compute.PersoaneRow persoana in reader.Search(_persoaneSchema, null, conditii, null, 0))
                 if (string.Compare(persoana.CNP, cnp) != 0)
-                    return string.Format(LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_3303, persoana.Nume,
+                    return string.Format(WinSal.Resources.Mesaje.EDSD_3303, persoana.Nume,
                         persoana.Prenume);
 
             return null;
@@ -104,46 +104,46 @@ namespace xhxPOTNrROIB6tKByrw
         {
             var functieSchema = new WinSal.Classes.DataMapper.Nomenclatures.NomFunctieSchema();
             var functieJoin = new WinSal.Classes.DataMapper.Global.JoinContainer(functieSchema.TableName, _persoaneSchema.IDNomFunctie.ColumnName,
-                functieSchema.IDNomFunctie.ColumnName);
+                functieSchema.IDNomFunctie.ColumnName, "LEFT");
             functieJoin.AddSelectColumn(functieSchema.NomFunctieValue);
             var functieConducereSchema = new WinSal.Classes.DataMapper.Nomenclatures.NomFunctieConducereSchema();
             var functieConducereJoin = new WinSal.Classes.DataMapper.Global.JoinContainer(functieConducereSchema.TableName,
-                _persoaneSchema.IdNomFunctieConducere.ColumnName, functieConducereSchema.IdNomFunctieConducere.ColumnName);
+                _persoaneSchema.IdNomFunctieConducere.ColumnName, functieConducereSchema.IdNomFunctieConducere.ColumnName, "LEFT");
             functieConducereJoin.AddSelectColumn(functieConducereSchema.FunctieConducere);
             var grilaSchema = new WinSal.Classes.DataMapper.Nomenclatures.NomSalariuGrilaNedidacticSchema();
             // The salary grid is joined on the function id, the same column used by the function
             // join.
             var grilaJoin = new WinSal.Classes.DataMapper.Global.JoinContainer(grilaSchema.TableName, _persoaneSchema.IDNomFunctie.ColumnName,
-                grilaSchema.IDNomSalariuGrilaNedidactic.ColumnName);
+                grilaSchema.IDNomSalariuGrilaNedidactic.ColumnName, "LEFT");
             grilaJoin.AddSelectColumn(grilaSchema.NomFunctie);
             grilaJoin.AddSelectColumn(grilaSchema.NomStudii);
             var studiiSchema = new WinSal.Classes.DataMapper.Nomenclatures.NomStudiiSchema();
             var studiiJoin = new WinSal.Classes.DataMapper.Global.JoinContainer(studiiSchema.TableName, _persoaneSchema.IDNomStudii.ColumnName,
-                studiiSchema.IDNomStudii.ColumnName);
+                studiiSchema.IDNomStudii.ColumnName, "LEFT");
             studiiJoin.AddSelectColumn(studiiSchema.NomStudiiCode);
             var gradDidacticSchema = new WinSal.Classes.DataMapper.Nomenclatures.NomGradDidacticSchema();
             var gradDidacticJoin = new WinSal.Classes.DataMapper.Global.JoinContainer(gradDidacticSchema.TableName,
-                _persoaneSchema.IDNomGradDidactic.ColumnName, gradDidacticSchema.IDNomGradDidactic.ColumnName);
+                _persoaneSchema.IDNomGradDidactic.ColumnName, gradDidacticSchema.IDNomGradDidactic.ColumnName, "LEFT");
             gradDidacticJoin.AddSelectColumn(gradDidacticSchema.NomGradDidacticValue);
             var vechimeSchema = new WinSal.Classes.DataMapper.Nomenclatures.NomVechimeInvatamantSchema();
             var vechimeJoin = new WinSal.Classes.DataMapper.Global.JoinContainer(vechimeSchema.TableName,
-                _persoaneSchema.IDNomVechimeInvatamant.ColumnName, vechimeSchema.IDNomVechimeInvatamant.ColumnName);
+                _persoaneSchema.IDNomVechimeInvatamant.ColumnName, vechimeSchema.IDNomVechimeInvatamant.ColumnName, "LEFT");
             vechimeJoin.AddSelectColumn(vechimeSchema.NomVechimeInvatamantValue);
             var categorieAngajareSchema = new WinSal.Classes.DataMapper.Nomenclatures.NomCategorieAngajareSchema();
             var categorieAngajareJoin = new WinSal.Classes.DataMapper.Global.JoinContainer(categorieAngajareSchema.TableName,
-                _persoaneSchema.IDNomCategorieAngajare.ColumnName, categorieAngajareSchema.IDNomCategorieAngajare.ColumnName);
+                _persoaneSchema.IDNomCategorieAngajare.ColumnName, categorieAngajareSchema.IDNomCategorieAngajare.ColumnName, "LEFT");
             categorieAngajareJoin.AddSelectColumn(categorieAngajareSchema.NomCategorieAngajareValue);
             var sursaFinantareSchema = new WinSal.Classes.DataMapper.Nomenclatures.NomSursaFinantareSchema();
             var sursaFinantareJoin = new WinSal.Classes.DataMapper.Global.JoinContainer(sursaFinantareSchema.TableName,
-                _persoaneSchema.IdNomSursaFinantare.ColumnName, sursaFinantareSchema.IdNomSursaFinantare.ColumnName);
+                _persoaneSchema.IdNomSursaFinantare.ColumnName, sursaFinantareSchema.IdNomSursaFinantare.ColumnName, "LEFT");
             sursaFinantareJoin.AddSelectColumn(sursaFinantareSchema.SursaFinantare);
             var categorieInvatamantSchema = new WinSal.Classes.DataMapper.Nomenclatures.NomCategorieInvatamantSchema();
             var categorieInvatamantJoin = new WinSal.Classes.DataMapper.Global.JoinContainer(categorieInvatamantSchema.TableName,
-                _persoaneSchema.IdNomCategorieInvatamant.ColumnName, categorieInvatamantSchema.IdNomCategorieInvatamant.ColumnName);
+                _persoaneSchema.IdNomCategorieInvatamant.ColumnName, categorieInvatamantSchema.IdNomCategorieInvatamant.ColumnName, "LEFT");
             categorieInvatamantJoin.AddSelectColumn(categorieInvatamantSchema.CategorieInvatamant);
             var motivAlertaSchema = new WinSal.Classes.DataMapper.Nomenclatures.NomMotivAlertaRSSchema();
             var motivAlertaJoin = new WinSal.Classes.DataMapper.Global.JoinContainer(motivAlertaSchema.TableName,
-                _persoaneSchema.IdMotivAlertaRS.ColumnName, motivAlertaSchema.IdMotivAlertaRS.ColumnName);
+                _persoaneSchema.IdMotivAlertaRS.ColumnName, motivAlertaSchema.IdMotivAlertaRS.ColumnName, "LEFT");
             motivAlertaJoin.AddSelectColumn(motivAlertaSchema.MotivAlertaRS);
             return new List<WinSal.Classes.DataMapper.Global.JoinContainer>()
                    {
@@ -165,11 +165,11 @@ namespace xhxPOTNrROIB6tKByrw
         {
             var functieSchema = new WinSal.Classes.DataMapper.Nomenclatures.NomFunctieSchema();
             var functieJoin = new WinSal.Classes.DataMapper.Global.JoinContainer(functieSchema.TableName, _persoaneSchema.IDNomFunctie.ColumnName,
-                functieSchema.IDNomFunctie.ColumnName);
+                functieSchema.IDNomFunctie.ColumnName, "LEFT");
             functieJoin.AddSelectColumn(functieSchema.NomFunctieValue);
             var functieConducereSchema = new WinSal.Classes.DataMapper.Nomenclatures.NomFunctieConducereSchema();
             var functieConducereJoin = new WinSal.Classes.DataMapper.Global.JoinContainer(functieConducereSchema.TableName,
-                _persoaneSchema.IdNomFunctieConducere.ColumnName, functieConducereSchema.IdNomFunctieConducere.ColumnName);
+                _persoaneSchema.IdNomFunctieConducere.ColumnName, functieConducereSchema.IdNomFunctieConducere.ColumnName, "LEFT");
             functieConducereJoin.AddSelectColumn(functieConducereSchema.FunctieConducere);
             var grilaSchema = new WinSal.Classes.DataMapper.Nomenclatures.NomSalariuGrilaNedidacticSchema();
             var grilaJoin = new WinSal.Classes.DataMapper.Global.JoinContainer(grilaSchema.TableName, _persoaneSchema.IDNomFunctie.ColumnName,
@@ -178,32 +178,32 @@ namespace xhxPOTNrROIB6tKByrw
             grilaJoin.AddSelectColumn(grilaSchema.NomStudii);
             var studiiSchema = new WinSal.Classes.DataMapper.Nomenclatures.NomStudiiSchema();
             var studiiJoin = new WinSal.Classes.DataMapper.Global.JoinContainer(studiiSchema.TableName, grilaSchema.NomStudii.ColumnName,
-                studiiSchema.IDNomStudii.ColumnName);
+                studiiSchema.IDNomStudii.ColumnName, "LEFT");
             studiiJoin.ParentAlias = "GrileND";
             studiiJoin.AddSelectColumn(studiiSchema.NomStudiiCode);
             var gradDidacticSchema = new WinSal.Classes.DataMapper.Nomenclatures.NomGradDidacticSchema();
             var gradDidacticJoin = new WinSal.Classes.DataMapper.Global.JoinContainer(gradDidacticSchema.TableName,
-                _persoaneSchema.IDNomGradDidactic.ColumnName, gradDidacticSchema.IDNomGradDidactic.ColumnName);
+                _persoaneSchema.IDNomGradDidactic.ColumnName, gradDidacticSchema.IDNomGradDidactic.ColumnName, "LEFT");
             gradDidacticJoin.AddSelectColumn(gradDidacticSchema.NomGradDidacticValue);
             var vechimeSchema = new WinSal.Classes.DataMapper.Nomenclatures.NomVechimeInvatamantSchema();
             var vechimeJoin = new WinSal.Classes.DataMapper.Global.JoinContainer(vechimeSchema.TableName,
-                _persoaneSchema.IDNomVechimeInvatamant.ColumnName, vechimeSchema.IDNomVechimeInvatamant.ColumnName);
+                _persoaneSchema.IDNomVechimeInvatamant.ColumnName, vechimeSchema.IDNomVechimeInvatamant.ColumnName, "LEFT");
             vechimeJoin.AddSelectColumn(vechimeSchema.NomVechimeInvatamantValue);
             var categorieAngajareSchema = new WinSal.Classes.DataMapper.Nomenclatures.NomCategorieAngajareSchema();
             var categorieAngajareJoin = new WinSal.Classes.DataMapper.Global.JoinContainer(categorieAngajareSchema.TableName,
-                _persoaneSchema.IDNomCategorieAngajare.ColumnName, categorieAngajareSchema.IDNomCategorieAngajare.ColumnName);
+                _persoaneSchema.IDNomCategorieAngajare.ColumnName, categorieAngajareSchema.IDNomCategorieAngajare.ColumnName, "LEFT");
             categorieAngajareJoin.AddSelectColumn(categorieAngajareSchema.NomCategorieAngajareValue);
             var sursaFinantareSchema = new WinSal.Classes.DataMapper.Nomenclatures.NomSursaFinantareSchema();
             var sursaFinantareJoin = new WinSal.Classes.DataMapper.Global.JoinContainer(sursaFinantareSchema.TableName,
-                _persoaneSchema.IdNomSursaFinantare.ColumnName, sursaFinantareSchema.IdNomSursaFinantare.ColumnName);
+                _persoaneSchema.IdNomSursaFinantare.ColumnName, sursaFinantareSchema.IdNomSursaFinantare.ColumnName, "LEFT");
             sursaFinantareJoin.AddSelectColumn(sursaFinantareSchema.SursaFinantare);
             var categorieInvatamantSchema = new WinSal.Classes.DataMapper.Nomenclatures.NomCategorieInvatamantSchema();
             var categorieInvatamantJoin = new WinSal.Classes.DataMapper.Global.JoinContainer(categorieInvatamantSchema.TableName,
-                _persoaneSchema.IdNomCategorieInvatamant.ColumnName, categorieInvatamantSchema.IdNomCategorieInvatamant.ColumnName);
+                _persoaneSchema.IdNomCategorieInvatamant.ColumnName, categorieInvatamantSchema.IdNomCategorieInvatamant.ColumnName, "LEFT");
             categorieInvatamantJoin.AddSelectColumn(categorieInvatamantSchema.CategorieInvatamant);
             var motivAlertaSchema = new WinSal.Classes.DataMapper.Nomenclatures.NomMotivAlertaRSSchema();
             var motivAlertaJoin = new WinSal.Classes.DataMapper.Global.JoinContainer(motivAlertaSchema.TableName,
-                _persoaneSchema.IdMotivAlertaRS.ColumnName, motivAlertaSchema.IdMotivAlertaRS.ColumnName);
+                _persoaneSchema.IdMotivAlertaRS.ColumnName, motivAlertaSchema.IdMotivAlertaRS.ColumnName, "LEFT");
             motivAlertaJoin.AddSelectColumn(motivAlertaSchema.MotivAlertaRS);
             return new List<WinSal.Classes.DataMapper.Global.JoinContainer>()
                    {
@@ -271,8 +271,8 @@ namespace xhxPOTNrROIB6tKByrw
             Compute.IComputeItem computeItem = WinSal.Classes.Core.ComputeHelper.GetComputeItem(data);
             computeItem.CertificateMedicale =
                 new WinSal.Classes.Core.CertificateMedicale.CertificateMedicaleManager().Search2(detaliu.IDPersoana, null);
-            computeItem.TipUnitate = StatPlataHandler.TipUnitate;
-            computeItem.CategorieUnitate = StatPlataHandler.ObtineCategoriaUnitatii();
+            computeItem.TipUnitate = WinSal.Classes.Globals.TipUnitate;
+            computeItem.CategorieUnitate = WinSal.Classes.Globals.GetIdCategorieScoala();
             computeItem.ComputeSalary(detaliu, detaliu.Pontaj.ZileLucratoareInLuna);
             // The person's own row is always added first. The rounding corrections above rely on
             // rezultat[0] existing, which this guarantees.

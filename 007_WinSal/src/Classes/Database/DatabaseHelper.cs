@@ -148,18 +148,35 @@ namespace WinSal.Classes.Database {
 
         }
 
+        /// <summary>
+        /// Name of the embedded script (Template.sql beside this file) that creates the base tables
+        /// of a school data file, records the schema version in tmp_tbl_AppConfig and adds the
+        /// SetareGenerala row the start reads. Batches are separated by GO lines.
+        /// </summary>
+        public const string TEMPLATE_SCRIPT_RESOURCE = "WinSal.Classes.Database.Template.sql";
+
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void CreateTempDatabase()
         {
-            // An existing file is left as it is, so the embedded resource is written only when the
-            // file is missing.
+            // An existing file is left as it is, so the template is made only when the file is
+            // missing.
             if (System.IO.File.Exists(WinSal.Classes.Constants.DATABASE_TMP_FILENAME))
                 return;
-            // FileMode.Create would truncate an existing file, which the check above prevents.
-            using (System.IO.FileStream fs = new System.IO.FileStream(WinSal.Classes.Constants.DATABASE_TMP_FILENAME, System.IO.FileMode.Create, System.IO.FileAccess.Write))
+            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(WinSal.Classes.Constants.DATABASE_TMP_FILENAME));
+            using (System.Data.SqlServerCe.SqlCeEngine engine = new System.Data.SqlServerCe.SqlCeEngine(string.Format(WinSal.Classes.Constants.CONNECTION_STRING_TEMPLATE, WinSal.Classes.Constants.DATABASE_TMP_FILENAME, WinSal.Core.Cryptography.GetApplicationPassword())))
             {
-                fs.Write(WinSal.Properties.Resources.stat, 0, WinSal.Properties.Resources.stat.Length);
-                fs.Close();
+                engine.CreateDatabase();
+            }
+            // The template gets its own connection, so the shared one keeps pointing at the
+            // current school's file.
+            WinSalUtils.SqlCEWrapper wrapper = new WinSalUtils.SqlCEWrapper(WinSal.Classes.Constants.DATABASE_TMP_FILENAME, WinSal.Core.Cryptography.GetApplicationPassword(), true, true);
+            string script = WinSal.Classes.Updaters.SqlCEQuery.GetQueryFromResource(TEMPLATE_SCRIPT_RESOURCE);
+            foreach (string batch in System.Text.RegularExpressions.Regex.Split(script, @"^\s*GO\s*$", System.Text.RegularExpressions.RegexOptions.Multiline | System.Text.RegularExpressions.RegexOptions.IgnoreCase))
+            {
+                if (batch.Trim().Length > 0)
+                {
+                    wrapper.ExecuteNonQuery(batch);
+                }
             }
         }
     }

@@ -10,7 +10,6 @@ using WinSal.Classes.DataMapper.ConturiBancare;
 using WinSal.Classes.Core.ConturiBancare;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Controls.Date;
-using WinSal.Classes.DataMapper.StatAvans;
 
 namespace WinSal.Controls.DatePersoane
 {
@@ -114,12 +113,12 @@ namespace WinSal.Controls.DatePersoane
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(UCConturiBancare));
-            this.groupConcediiMedicale = new WinSal.Controls.DatePersoane.SalGroupBox();
+            this.groupConcediiMedicale = new WinSal.Controls.SalGroupBox();
             this.dataGridViewConturiBancare = new System.Windows.Forms.DataGridView();
-            this.SalGroupBoxIstoricCmComenzi = new WinSal.Controls.DatePersoane.SalGroupBox();
-            this.SalButtonStergeCm = new WinSal.Controls.DatePersoane.SalButton();
-            this.SalButtonModificareCm = new WinSal.Controls.DatePersoane.SalButton();
-            this.SalButtonAdaugareCm = new WinSal.Controls.DatePersoane.SalButton();
+            this.SalGroupBoxIstoricCmComenzi = new WinSal.Controls.SalGroupBox();
+            this.SalButtonStergeCm = new WinSal.Controls.SalButton();
+            this.SalButtonModificareCm = new WinSal.Controls.SalButton();
+            this.SalButtonAdaugareCm = new WinSal.Controls.SalButton();
             this.groupConcediiMedicale.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewConturiBancare)).BeginInit();
             this.SalGroupBoxIstoricCmComenzi.SuspendLayout();

@@ -14,7 +14,6 @@ using WinSal.Forms;
 using WinSalUtils;
 using WinSal;
 
-using WinSalKernel;
 
 using WinSal.Classes.UI.FrmPersoaneEditNS;
 

@@ -16,7 +16,6 @@ namespace WinSal.Controls.Forms
     using WinSal.Classes.UI;
     using WinSal.Classes.UI.FrmPersoaneEditNS;
     using WinSal.Properties;
-    using WinSal.Forms.Forms;
     using Compute;
     using WinSalUtils;
     
@@ -418,11 +417,11 @@ namespace WinSal.Controls.Forms
             DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
             DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
-            this.guboxCTitluInfoSup = new WinSal.SalGroupBox();
-            this.guboxActiuni = new WinSal.SalGroupBox();
-            this.btnDelete = new WinSal.SalButton();
-            this.btnEdit = new WinSal.SalButton();
-            this.btnInserare = new WinSal.SalButton();
+            this.guboxCTitluInfoSup = new WinSal.Controls.SalGroupBox();
+            this.guboxActiuni = new WinSal.Controls.SalGroupBox();
+            this.btnDelete = new WinSal.Controls.SalButton();
+            this.btnEdit = new WinSal.Controls.SalButton();
+            this.btnInserare = new WinSal.Controls.SalButton();
             this.dtgUserForms = new System.Windows.Forms.DataGridView();
             this.guboxCTitluInfoSup.SuspendLayout();
             this.guboxActiuni.SuspendLayout();

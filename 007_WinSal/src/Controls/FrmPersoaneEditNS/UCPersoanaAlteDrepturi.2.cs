@@ -6,7 +6,6 @@ using WinSal.Classes.UI;
 using WinSal.Classes.UI.FrmPersoaneEditNS;
 using WinSal.Classes.Core.StatePersonal;
 using System.Windows.Forms;
-using Edusal.Classes;
 
 namespace WinSal.Controls.FrmPersoaneEditNS
 {

@@ -9,28 +9,15 @@ namespace WinSal.Controls.FrmPersoaneEditNS
     using System.Linq;
     using System.Windows.Forms;
     using Compute;
-    using EduPayTables.DataLayer;
-    using Dorledor.ORM.Data.Implementations.Common.Enums;
-    using Dorledor.ORM.Utils.Repository;
     using global::EduSAL.CommonFunctions;
-    using WinSal.BI.TablesCE;
     using WinSal.Classes.Core;
-    using Compute.Zm;
-    using WinSal.Classes.Core.Journal;
-    using WinSal.Classes.Core.Messages;
-    using WinSal.Classes.Core.Result;
     using WinSal.Classes.Core.StatPlata.Detalii;
-    using WinSal.Classes.Core.StatPlata.Detalii.AlteDrepturi;
     using WinSal.Classes.Core.StatePersonal;
     using WinSal.Classes.Core.UI;
     using WinSal.Classes.UI;
     using WinSal.Classes.UI.FrmPersoaneEditNS;
-    using WinSal.Classes.UI.FrmPersoaneEditNS.ODP.UCPersoanaAlteDrepturi;
     using WinSal.Controls.WindowsControls;
     using WinSal.Forms;
-    using WinSal.Forms.FrmPersoaneAlteDrepturi;
-    using WinSal.BI.TablesCE.Journal;
-    using WinSal.Delegates;
 
     #endregion
 

@@ -1,24 +1,7 @@
 using WinSal.Classes.UI.FrmPersoaneEditNS;
 using WinSal.Classes.UI;
-using WinSal.Classes.Common.Settings;
-using SalPayModule;
-using SalErrorProviderModule;
 using System.Windows.Forms;
-using WinSal.Classes.Managers;
-using WinSal.Common.Classes.Localization;
-using WinSal.Reports;
-using WinSal.Common.Listing.Models.MFP2_Persoane;
-using WinSal.Common.Listing.Models.Statat.Persoane;
-using WinSal.Common.Windows.Forms;
-using WinSal.Classes.Core.Managers;
-using WinSal.BusinessLogic.PersoaneEdit.Services.MainInfo.Models;
-using WinSal.BusinessLogic.PersoaneEdit.Services.Perioda.Models.Packets;
-using WinSal.BusinessLogic.PersoaneEdit.Services.MainInfo;
-using WinSal.DataAccess.Direct.PersoaneEdit.PersoaneMainEdit.Services.MainInfo.Models;
-using WinSal.Common.Logging;
 using WinSal.Classes.Core.StatPlata.Detalii;
-using WinSal.Classes.Core.StatPlata.BusinessLogic.Detalii.Services;
-using WinSal.Classes.Core.StatPlata.Detalii.Models;
 
 namespace WinSal.Controls.FrmPersoaneEditNS
 {

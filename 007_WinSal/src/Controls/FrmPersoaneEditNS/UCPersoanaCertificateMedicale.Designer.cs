@@ -37,17 +37,17 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(UCPersoanaCertificateMedicale));
             this.backgroundWorker = new System.ComponentModel.BackgroundWorker();
-            this.groupBoxCertificate = new WinSal.Classes.UI.SalGroupBox();
+            this.groupBoxCertificate = new WinSal.Controls.SalGroupBox();
             this.dataGridViewCertificate = new System.Windows.Forms.DataGridView();
             this.contextMenuStrip = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.adaugareToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator = new System.Windows.Forms.ToolStripSeparator();
             this.modificareToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.stergereToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.groupBoxActiuni = new WinSal.Classes.UI.SalGroupBox();
-            this.buttonStergere = new WinSal.Classes.UI.SalButton();
-            this.buttonModificare = new WinSal.Classes.UI.SalButton();
-            this.buttonAdaugare = new WinSal.Classes.UI.SalButton();
+            this.groupBoxActiuni = new WinSal.Controls.SalGroupBox();
+            this.buttonStergere = new WinSal.Controls.SalButton();
+            this.buttonModificare = new WinSal.Controls.SalButton();
+            this.buttonAdaugare = new WinSal.Controls.SalButton();
             this.helpProvider = new System.Windows.Forms.HelpProvider();
             this.groupBoxCertificate.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewCertificate)).BeginInit();
@@ -254,12 +254,12 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         #endregion
 
         private System.ComponentModel.BackgroundWorker backgroundWorker;
-        private WinSal.Classes.UI.SalGroupBox groupBoxCertificate;
+        private WinSal.Controls.SalGroupBox groupBoxCertificate;
         private System.Windows.Forms.DataGridView dataGridViewCertificate;
-        private WinSal.Classes.UI.SalGroupBox groupBoxActiuni;
-        private WinSal.Classes.UI.SalButton buttonStergere;
-        private WinSal.Classes.UI.SalButton buttonModificare;
-        private WinSal.Classes.UI.SalButton buttonAdaugare;
+        private WinSal.Controls.SalGroupBox groupBoxActiuni;
+        private WinSal.Controls.SalButton buttonStergere;
+        private WinSal.Controls.SalButton buttonModificare;
+        private WinSal.Controls.SalButton buttonAdaugare;
         private System.Windows.Forms.ContextMenuStrip contextMenuStrip;
         private System.Windows.Forms.ToolStripMenuItem adaugareToolStripMenuItem;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator;

@@ -6,7 +6,7 @@ using WinSal.Controls.WindowsControls;
 
 namespace WinSal.Controls.FrmPersoaneEditNS
 {
-	public partial class UCPersoanaDatePersoana  
+	public partial class UCPersoanaDatePersoana : UserControl
 	{
 		#region [ Methods ]
 		
@@ -20,15 +20,15 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.label20 = new System.Windows.Forms.Label();
 			this.ComLocCNP = new System.Windows.Forms.TextBox();
 			this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
-			this.uctpAngajat = new WinSal.Controls.FrmPersoaneEditNS.UCTabControlDatePersoane();
-			this.gbDatePersoana = new WinSal.Controls.WindowsControls.SalGroupBox();
-			this.ComLocEmail = new WinSal.Controls.WindowsControls.UCDropDownListMultiLine();
+			this.uctpAngajat = new WinSal.Controls.Date.UCTabControlDatePersoane();
+			this.gbDatePersoana = new WinSal.Controls.SalGroupBox();
+			this.ComLocEmail = new WinSal.Controls.UCDropDownListMultiLine();
 			this.label15 = new System.Windows.Forms.Label();
 			this.dtpComDataIesire = new WinSal.Controls.Utilitare.UCCalendar();
 			this.label1 = new System.Windows.Forms.Label();
 			this.ComLocDTNoutateri = new WinSal.Controls.WindowsControls.UCDropDownListControl();
 			this.label21 = new System.Windows.Forms.Label();
-			this.ComLocLocNastere = new WinSal.Controls.WindowsControls.UCDropDownList();
+			this.ComLocLocNastere = new WinSal.Controls.UCDropDownList();
 			this.lbComEdit = new System.Windows.Forms.Label();
 			this.CbCNPInterzis = new System.Windows.Forms.CheckBox();
 			this.cbFaraCNP = new System.Windows.Forms.Label();
@@ -55,37 +55,37 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.cmbRand1Camp1 = new System.Windows.Forms.ComboBox();
 			this.lblRand1 = new System.Windows.Forms.Label();
 			this.chkCamp7 = new System.Windows.Forms.CheckBox();
-			this.cmbCamp8 = new WinSal.Controls.WindowsControls.UCDropDownList();
+			this.cmbCamp8 = new WinSal.Controls.UCDropDownList();
 			this.lblCamp8 = new System.Windows.Forms.Label();
 			this.dtpCamp4 = new WinSal.Controls.Utilitare.UCCalendar();
 			this.dtpCamp5 = new WinSal.Controls.Utilitare.UCCalendar();
 			this.lblCamp6 = new System.Windows.Forms.Label();
 			this.txtCamp6 = new System.Windows.Forms.TextBox();
 			this.lblCamp18 = new System.Windows.Forms.Label();
-			this.cmbCamp11 = new WinSal.Controls.WindowsControls.UCDropDownList();
+			this.cmbCamp11 = new WinSal.Controls.UCDropDownList();
 			this.txtCamp18 = new System.Windows.Forms.TextBox();
 			this.lblCamp11 = new System.Windows.Forms.Label();
 			this.lblCamp0 = new System.Windows.Forms.Label();
 			this.lblCamp17 = new System.Windows.Forms.Label();
 			this.lblCamp1 = new System.Windows.Forms.Label();
-			this.cmbCamp17 = new WinSal.Controls.WindowsControls.UCDropDownList();
-			this.cmbCamp16 = new WinSal.Controls.WindowsControls.UCDropDownList();
+			this.cmbCamp17 = new WinSal.Controls.UCDropDownList();
+			this.cmbCamp16 = new WinSal.Controls.UCDropDownList();
 			this.lblCamp2 = new System.Windows.Forms.Label();
 			this.lblCamp16 = new System.Windows.Forms.Label();
 			this.txtCamp3 = new System.Windows.Forms.TextBox();
 			this.lblCamp14 = new System.Windows.Forms.Label();
 			this.txtCamp0 = new System.Windows.Forms.TextBox();
-			this.cmbCamp14 = new WinSal.Controls.WindowsControls.UCDropDownList();
+			this.cmbCamp14 = new WinSal.Controls.UCDropDownList();
 			this.txtCamp2 = new System.Windows.Forms.TextBox();
-			this.cmbCamp15 = new WinSal.Controls.WindowsControls.UCDropDownList();
+			this.cmbCamp15 = new WinSal.Controls.UCDropDownList();
 			this.txtCamp1 = new System.Windows.Forms.TextBox();
 			this.lblCamp15 = new System.Windows.Forms.Label();
 			this.lblCamp5 = new System.Windows.Forms.Label();
-			this.cmbCamp13 = new WinSal.Controls.WindowsControls.UCDropDownList();
+			this.cmbCamp13 = new WinSal.Controls.UCDropDownList();
 			this.lblCamp3 = new System.Windows.Forms.Label();
 			this.lblCamp13 = new System.Windows.Forms.Label();
 			this.lblCamp4 = new System.Windows.Forms.Label();
-			this.cmbCamp10 = new WinSal.Controls.WindowsControls.UCDropDownListMultiLine();
+			this.cmbCamp10 = new WinSal.Controls.UCDropDownListMultiLine();
 			this.lblCamp10 = new System.Windows.Forms.Label();
 			this.gbDatePersoana.SuspendLayout();
 			this.SuspendLayout();
@@ -1018,7 +1018,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 		
 		private ToolTip toolTip1;
 		
-		private UCTabControlDatePersoane uctpAngajat;
+		private WinSal.Controls.Date.UCTabControlDatePersoane uctpAngajat;
 		
 		private SalGroupBox gbDatePersoana;
 		

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using Compute;
-using VersionedControls;
 using WinSal.Classes.UI.FrmPersoaneEditNS;
 
 namespace WinSal.Controls.FrmPersoaneEditNS

@@ -1,4 +1,3 @@
-using eSalary.BusinessLayer;
 using WinSal.Classes.UI.FrmPersoaneEditNS;
 using WinSal.Controls;
 using System;
@@ -6,7 +5,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using EduSal.BusinessLog.UI.FrmPersoaneEditNS;
 
 namespace WinSal.Controls.FrmPersoaneEditNS
 {

@@ -1,10 +1,8 @@
 using System.Windows.Forms;
-using Compute.Localization;
 
 using System.Data.SqlClient;
 
 using WinSal.Classes;
-using WinSal.Classes.DataBaseText;
 using WinSal.Classes.UI;
 using WinSal.Classes.UI.FrmPersoaneEditNS;
 using WinSal.Controls.WindowsControls;

@@ -1,12 +1,9 @@
 using System.Windows.Forms;
 using WinSal.Classes.UI.FrmPersoaneEditNS;
-using SalGroupBox = WinSal.SalGroupBox;
+using SalGroupBox = WinSal.Controls.SalGroupBox;
 using DorleDor.Common;
 using WinSal.Controls;
 using WinSal.Controls.WindowsControls;
-using static WinSal.vEjSTq87aftN14hthMa.WOUZSF1R9NGxLYWjmx5;
-using static WinSal.vEjSTq87aftN14hthMa.UyADJhHK1kQFRqpoXAX;
-using ЙиОВUАcnthuЮкНВшkвА;
 
 namespace WinSal.Controls.FrmPersoaneEditNS
 {

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using WinSal.Classes;
 using WinSal.Classes.Core;
-using WinSal.Classes.Core.DBCore;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.DataMapper;
 using WinSal.Classes.DataMapper.Nomenclatures;

@@ -3,11 +3,8 @@ using System.Windows.Forms;
 using Compute;
 using WinSal.Classes;
 using WinSal.Controls;
-using WinSal.Classes.Nomenclatoare;
 using WinSal.Classes.UI;
 using WinSal.Classes.UI.FrmPersoaneEditNS;
-using WinSal.WinSalControls;
-using WinSal.Classes.Util;
 
 
 namespace WinSal.Controls.FrmPersoaneEditNS

@@ -2,10 +2,8 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using WinSal.Classes;
-using DAL.Adm;
 using Compute;
 using WinSal.Classes.UI;
-using UIElements;
 using System.ServiceProcess;
 using WinSal.Properties;
 

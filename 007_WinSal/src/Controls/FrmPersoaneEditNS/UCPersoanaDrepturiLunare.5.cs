@@ -2,11 +2,9 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
-using WinSAL.Classes.Core;
 using Compute;
 
 using Settings = Compute.SettingsContainer;
-using SAL.Classes;
 using EmployeeRelatedData = Dorledor.ORM.EmployeeRelatedData;
 using VersionSettings = Dorledor.ORM.VersionSettings;
 using VersionSelector = Dorledor.ORM.VersionSelector;

@@ -1,7 +1,5 @@
 using Compute;
-using SalaryModelsLibrary;
 using System.Windows.Forms;
-using SalaryModelsLibrary.SalarizareStructuraNS;
 
 namespace WinSal.Controls.FrmPersoaneEditNS
 {

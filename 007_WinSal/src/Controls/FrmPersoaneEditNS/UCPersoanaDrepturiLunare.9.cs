@@ -5,10 +5,6 @@ using EduSal.DataAccessLayer;
 using WinSal.Classes.UI.FrmPersoaneEditNS;
 using Compute;
 using WinSal.Classes;
-using EdusalUtilities;
-using WinSal.UserControls3;
-using WinSal.UserControls5;
-using Compute.AppDAL.Models;
 
 namespace WinSal.Controls.FrmPersoaneEditNS
 {

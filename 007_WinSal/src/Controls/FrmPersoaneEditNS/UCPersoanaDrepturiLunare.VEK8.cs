@@ -1,36 +1,14 @@
 using System.Windows.Forms;
 using System.Data.SqlClient;
 using WinSal.Classes.UI.FrmPersoaneEditNS;
-using WinSal.Classes.Db;
 using WinSal;
 using WinSal.Controls.WindowsControls;
 using WinSal.Classes.UI;
-using ComputeBll.NomenclatureBuss;
 using Compute;
-using ComputeBll.PersonBuss;
-using ComputeBll.QueryBuss;
-using WinSal.Forms.QueryNS;
-using ComputeBll.RevisalBuss;
 using Dorledor.ORM;
-using ComputeBll.ActingsBuss;
-using Edusal.Common;
 using Edusal;
-using Compute.CnvrER;
-using WinSal.Controls.EditBoxSettings;
-using Compute.PxDpD.Solidaritate;
-using Compute.PxDpD.Sanatate;
 using System.Transactions;
-using Compute.PxDpD.Pensie;
-using EdusalAF.HelpBuss;
-using Edusal.Forms;
-using Edusal.Controls;
 using WinSal.Forms;
-using ComputePly;
-using ComputeBll.TimpMuncitBuss;
-using EdusalAF.Controls.PontajNS;
-using EdupayLogger;
-using EdupayPontaj;
-using EduDatePickers;
 
 namespace WinSal.Controls.FrmPersoaneEditNS
 {

@@ -5,18 +5,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using Compute;
 using WinSal.Classes.UI.FrmPersoaneEditNS;
-using WinSal.Classes.ValuesChecker;
 using WinSal.Classes;
-using WinSal.Classes.SaveRow;
 using WinSal.Classes.DataMapper.Nomenclatures;
-using WinSal.Classes.UI.ExtMath;
-using WinSal.Classes.DataMapper.Security;
 using WinSal.Classes.UI;
-using WinSal.Classes.Tabele;
 using WinSal.Classes.DataMapper;
 using WinSal.Controls.Utilitare;
 using WinSal.Controls.WindowsControls;
-using Edusal.DataAccessLayer;
 
 namespace WinSal.Controls.FrmPersoaneEditNS
 {

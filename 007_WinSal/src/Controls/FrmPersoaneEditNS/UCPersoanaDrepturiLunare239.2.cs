@@ -2,19 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using WinSal.Classes.DataMapper;
-using WinSal.Interfaces;
 using StartupMsg = Compute.Msg.Startup;
 using LoginMsg = Compute.Msg.Login;
 using System.Windows.Forms;
 using WinSal.Classes.UI;
-using WinSal.Classes.DataMapper.WageCalculator;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core;
 using WinSal.Controls.Utilitare;
-using WinSal.Classes.Core.Documents;
 using WinSal.Classes.UI.FrmPersoaneEditNS;
 using WinSal.Controls.WindowsControls;
-using WinSal.Constants;
 using WinSal.Classes.DataMapper.Nomenclatures;
 
 #pragma warning disable 1591
@@ -230,13 +226,6 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			// 25 gives 6. This relies on the list holding boxed ints in steps of 5. An item that
 			// isn't an int throws on the cast.
 			IdGradatie = (int)qVrUtJ82PTM.SelectedItem / 5 + 1;
-			vkZUvnGoTxd?.Invoke((object)this, e);
-		}
-		private void OnGradatieChanged(object sender, EventArgs e)
-		{
-			// The list must hold NomGradatieRow items. Any other item type gives null here, and
-			// reading IdGradatie then throws.
-			IdGradatie = (PJGUYv2h0NT.SelectedItem as NomGradatieRow).IdGradatie;
 			vkZUvnGoTxd?.Invoke((object)this, e);
 		}
 		/// <summary>

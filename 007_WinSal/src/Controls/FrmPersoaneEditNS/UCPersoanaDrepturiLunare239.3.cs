@@ -2,15 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Compute;
-using EduSal.BusinessLogicHelper;
 using EduSal.DataAccessLayer;
-using EduSal.UI.Forms.Persoane;
-using WinSal.Classes.Common;
-using WinSal.Classes.DB;
 using WinSal.Classes.UI;
 using WinSal.Classes.UI.FrmPersoaneEditNS;
 using WinSal.Controls.WindowsControls;
-using WinSal.Classes.Pagination;
 
 namespace WinSal.Controls.FrmPersoaneEditNS
 {

@@ -2,18 +2,13 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Compute;
-using EduSal.Util;
-using SalariatUtil;
-using SalariatUtil.UI;
 using WinSal.Classes.Core;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.DataMapper.Nomenclatures;
-using WinSal.Classes.Nomenclatures;
 using WinSal.Classes.UI;
 using WinSal.Classes.UI.FrmPersoaneEditNS;
 using WinSal.Controls.Utilitare;
 using WinSal.Controls.WindowsControls;
-using WinSal.Util;
 
 
 namespace WinSal.Controls.FrmPersoaneEditNS

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Compute;
 using WinSal.Classes;
 using WinSal.Classes.Core;
-using WinSal.Classes.Core.Validation;
 using WinSal.Classes.UI;
 using WinSal.Classes.UI.FrmPersoaneEditNS;
 using WinSal.Controls;

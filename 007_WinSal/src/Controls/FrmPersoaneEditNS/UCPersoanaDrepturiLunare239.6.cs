@@ -3,19 +3,14 @@ namespace WinSal.Controls.FrmPersoaneEditNS
     using Compute;
     using System;
     using System.Windows.Forms;
-    using WinSal.ApplicationClasses;
     using WinSal.Classes;
     using WinSal.Classes.Core.UI;
-    using WinSal.Classes.Core.UI.FrmPersoaneEditNS;
     using WinSal.Classes.DataMapper;
     using WinSal.Classes.DataMapper.Nomenclatures;
     using WinSal.Classes.UI;
     using WinSal.Classes.UI.FrmPersoaneEditNS;
-    using WinSal.Compute;
-    using WinSal.Compute.StatPlata;
     using WinSal.Controls.Utilitare;
     using WinSal.Controls.WindowsControls;
-    using WinSal.DataMapper;
 
     public partial class UCPersoanaDrepturiLunare239 : UserControl, IPersonControl
     {

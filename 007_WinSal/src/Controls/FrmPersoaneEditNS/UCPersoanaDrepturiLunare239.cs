@@ -4,20 +4,12 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using WinSal.Classes;
-using WinSal.ADO;
 using WinSal.Classes.DataMapper;
 using WinSal.Classes.DataMapper.Nomenclatures;
-using WinSal.Classes.Validations;
-using WinSal.Classes.DataMapper.LiquidationElements;
-using WinSal.Exceptions;
 using WinSal.Classes.UI;
 using WinSal.Classes.UI.FrmPersoaneEditNS;
-using WinSal.Classes.Validations.NemApp;
-using WinSal.Classes.Utilitare;
 using WinSal.Controls.Utilitare;
 using WinSal.Controls.WindowsControls;
-using WinSal.Classes.Competente;
-using WinSal.Classes.Resurse;
 
 namespace WinSal.Controls.FrmPersoaneEditNS
 {

@@ -5,14 +5,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
     using System.Data.SqlClient;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
-    using WinSal.BaseObjects.DataMapper;
     using WinSal.Classes;
-    using WinSal.Classes.Core.Enums;
     using WinSal.Classes.Core.Nomenclatures;
-    using WinSal.Classes.DataMapper.DataSet;
-    using WinSal.Classes.DataMapper.DataSet.Utility;
     using WinSal.Classes.DataMapper.Nomenclatures;
-    using WinSal.Classes.DataMapper.PersonalProperties;
     using WinSal.Classes.Utils;
     using WinSal.Controls.Utilitare;
     using WinSal.Controls.WindowsControls;

@@ -6,17 +6,12 @@ using Dorledor.ORM;
 using Microsoft.Reporting.WinForms;
 using Microsoft.SqlServer.Server;
 using WinSal.Classes;
-using WinSal.Classes.Shared;
 using WinSal.Classes.UI.FrmPersoaneEditNS;
 using System.ComponentModel;
 using System.Globalization;
 using System.Management;
 using DorleDor.Common;
-using Dorledor.ORM.DataBase;
-using Dorledor.ORM.DataBase.EdupayProcs;
 using Compute;
-using Compute.Iesiri;
-using WinSal.Localizare;
 using ReportUtilClass = WinSal.Classes.ReportUtilClass;
 
 

@@ -4,19 +4,8 @@ using System.Windows.Forms;
 using Compute;
 using WinSal.Classes;
 
-using WinSal.Classes.DBUtils;
-using WinSal.Classes.GeneralNS;
 using WinSal.Classes.UI;
 using WinSal.Classes.UI.FrmPersoaneEditNS;
-using EduSAL.Utils;
-using WinSal.Classes.DevEx;
-using WinSal.Classes.UI.MeniuFunctionareNS;
-using WinSal.Classes.UI.GeneralNS;
-using EduSAL.Utils.ValidationFieldUtils;
-using WinSal.Classes.UI.LiveUpdateNS;
-using EduSal.DataAccessLayer.New.HelpersDB;
-using WinSal.Classes.JournalizationNS;
-using EduSAL.ModalsUtils.ValidationUtils;
 
 namespace WinSal.Controls.FrmPersoaneEditNS
 {

@@ -1,7 +1,6 @@
 using System.Data.SqlClient;
 using System.Windows.Forms;
 
-using EduSAL.OtherControls;
 using Compute;
 using SharedData = WinSal.Classes.SharedData;
 using DALCommon = EduSAL.DataAccessLayer.LongOperations.Common;
@@ -11,8 +10,6 @@ using TipAmp = EduSAL.OtherControls.ctlPVAmountDetail.TipAmp;
 using System.Runtime.CompilerServices;
 using System.IO.Ports;
 using WinSal.Classes.UI.FrmPersoaneEditNS;
-using SimpleAccount.BlControls.FrmPersoaneEditNS;
-using WinSal.Controls.FrmPersoaneEditNS.CheckResult;
 using System.ServiceProcess;
 
 namespace WinSal.Controls.FrmPersoaneEditNS

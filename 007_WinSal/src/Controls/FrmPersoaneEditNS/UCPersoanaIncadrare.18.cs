@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Compute;
 using WinSal.Properties;
 using WinSalUtils;
-using EduSal.Reporting;
 
 namespace WinSal.Controls.FrmPersoaneEditNS
 {

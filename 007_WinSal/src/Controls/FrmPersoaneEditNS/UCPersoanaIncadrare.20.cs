@@ -8,10 +8,8 @@ using Compute;
 using WinSal.Classes.Core.Global;
 using WinSal.Classes.Core.Nomenclatures;
 using Util = WinSalUtils.Util;
-using WinSal.Classes.DataAccess.Common;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.UI.FrmPersoaneEditNS;
-using WinSal.Classes.UI.Forms;
 using WinSal.Controls.WindowsControls;
 
 namespace WinSal.Controls.FrmPersoaneEditNS

@@ -3,8 +3,6 @@ namespace WinSal.Controls.FrmPersoaneEditNS
     using System;
     using System.Text;
     using System.Windows.Forms;
-    using Mischel.BindingControls;
-    using StdUtilsNS;
 
 
     public partial class UCPersoanaIncadrare

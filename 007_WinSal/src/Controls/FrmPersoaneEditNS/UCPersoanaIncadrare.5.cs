@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Veltetro.SysMan;
 using EduSal;
 using WinSal.Classes.UI.FrmPersoaneEditNS;
 

@@ -1,13 +1,8 @@
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using WinSal.DetaliiIncadrare;
 using Compute;
-using WinSal.Classes.CtrlAutoComplete;
-using WinSal.Classes.PersoaneEditNS;
 using WinSal.Classes.UI.FrmPersoaneEditNS;
-using WinSal.Forms.Controls;
 using WinSal.Classes.UI;
-using DorleDor.Common.FnOrgNS;
 
 namespace WinSal.Controls.FrmPersoaneEditNS
 {

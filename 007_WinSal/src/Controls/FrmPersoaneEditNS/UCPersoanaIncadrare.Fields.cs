@@ -1,10 +1,11 @@
 using System.Windows.Forms;
+using WinSal.Classes.UI;
 using WinSal.Controls.WindowsControls;
 
 namespace WinSal.Controls.FrmPersoaneEditNS
 {
     /// <summary>
-    /// Controls that the layout pieces of UCPersoanaIncadrare create and use but that no piece declared.
+    /// Controls that the layout pieces of UCPersoanaIncadrare create and use but that no piece declares.
     /// </summary>
     public partial class UCPersoanaIncadrare
     {
@@ -67,7 +68,6 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         private WinSal.Controls.WindowsControls.DecimalTextBox decimalTextBox_ZileCOAnInitial;
         private WinSal.Controls.WindowsControls.DecimalTextBox decimalTextBox_ZileCOInitial;
         private SalErrorProvider errorProvider1;
-        private SalGroupBox grpIncadrare;
         private System.Windows.Forms.Label label_AlteSporuriConditii;
         private System.Windows.Forms.Label label_Comentariu;
         private System.Windows.Forms.Label label_concediiIzolare;
@@ -139,5 +139,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         private UCDropDownList ucDropDownList_Personal;
         private UCDropDownList ucDropDownList_Studii;
         private Label Ww4Ib9SdgA;
+        private UIVersionManager uiVersionManager;
+        private SalErrorProvider Yifk5KZ0qm;
     }
 }

@@ -4,7 +4,6 @@ using Compute;
 
 using EduSal.DataAccessLayer;
 
-using WinSAL;
 using WinSal.Classes.UI;
 using WinSal.Classes.UI.FrmPersoaneEditNS;
 

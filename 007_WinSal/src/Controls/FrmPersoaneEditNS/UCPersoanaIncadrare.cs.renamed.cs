@@ -3,22 +3,11 @@ using System.Windows.Forms;
 using System.Drawing.Text;
 using Dorledor.ORM;
 using WinSal.Classes.UI.FrmPersoaneEditNS;
-using EDUCore;
-using EDUCore.Export;
 using Microsoft.Reporting.WinForms;
 using Edusal;
 using WinSal.Controls.WindowsControls;
-using WinSal.Classes.UI.Reports;
 using WinSal.Controls;
-using WinSal.Controls.Utils;
-using Compute.UserSecurity.Permissions;
-using Compute.Utility;
-using Compute.Permissions;
-using Compute.Archiving;
 using WinSal.Classes.UI;
-using Compute.UserInterface.Forms;
-using Compute.Contracts;
-using EDUCommon.Diagnostics;
 
 namespace WinSal.Controls.FrmPersoaneEditNS
 {

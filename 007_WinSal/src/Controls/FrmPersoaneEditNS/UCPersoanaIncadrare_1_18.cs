@@ -117,7 +117,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         private System.Windows.Forms.Label lWageStatusGotCas;
         private System.Windows.Forms.TextBox txtWageStatusGotCasDesc;
         private System.Windows.Forms.TextBox textBox2;
-        private SalGroupBox fLayout3;
+        private SalGroupBox grpIncadrare;
         private WinSal.Controls.WindowsControls.DecimalTextBoxWithPlaces decimalTextBoxWithPlaces6;
         private System.Windows.Forms.Label label25;
         private System.Windows.Forms.CheckBox chkNuEstePartener;
@@ -227,7 +227,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.components = new System.ComponentModel.Container();
             this.label19 = new System.Windows.Forms.Label();
             this.label23 = new System.Windows.Forms.Label();
-            this.fLayout3 = new SalGroupBox();
+            this.grpIncadrare = new SalGroupBox();
             this.label51 = new System.Windows.Forms.Label();
             this.label52 = new System.Windows.Forms.Label();
             this.decimalTextBox16 = new WinSal.Controls.WindowsControls.DecimalTextBox();
@@ -339,10 +339,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.label50 = new System.Windows.Forms.Label();
             this.decimalTextBox14 = new WinSal.Controls.WindowsControls.DecimalTextBox();
             this.decimalTextBox15 = new WinSal.Controls.WindowsControls.DecimalTextBox();
-            // Layout of fLayout3 and of this control stays suspended, and errorProvider stays in
+            // Layout of grpIncadrare and of this control stays suspended, and errorProvider stays in
             // BeginInit, when this method returns. A matching ResumeLayout and EndInit must run
             // after the version-specific setup, or the added controls never lay out.
-            this.fLayout3.SuspendLayout();
+            this.grpIncadrare.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).BeginInit();
             this.SuspendLayout();
         }
@@ -531,10 +531,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             chkQ85.UseVisualStyleBackColor = false;
 
             // These three controls are added only in the 2_00 layout and in versions built on it.
-            // Versions up to 1_19 never show them inside fLayout3.
-            fLayout3.Controls.Add(lActLegStudii);
-            fLayout3.Controls.Add(dpActLegStudii);
-            fLayout3.Controls.Add(chkQ85);
+            // Versions up to 1_19 never show them inside grpIncadrare.
+            grpIncadrare.Controls.Add(lActLegStudii);
+            grpIncadrare.Controls.Add(dpActLegStudii);
+            grpIncadrare.Controls.Add(chkQ85);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

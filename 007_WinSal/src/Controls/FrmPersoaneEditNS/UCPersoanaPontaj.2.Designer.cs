@@ -1,15 +1,5 @@
 using System.Windows.Forms;
-using ePontajLocal.Controls;
 using EduSal.DataAccessLayer;
-using EduPayV6;
-using ePontaj.Controls;
-using WinSal.Controls.FrmPersoaneNS.UC;
-using WinSal.Forms.FrmStatePlataNS;
-using EduPayV6.Forms;
-using WinSal.Controls.FrmDecontNS;
-using WinSal.Controls.FrmPersoaneNS;
-using WinSal.Controls.NomenclatoareNS;
-using WinSal.HelperClasses;
 
 namespace WinSal.Controls.FrmPersoaneEditNS
 {

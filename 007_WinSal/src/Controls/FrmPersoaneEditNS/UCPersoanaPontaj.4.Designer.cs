@@ -7,7 +7,6 @@ using WinSal.Controls.Utilitare;
 
 namespace WinSal.Controls.FrmPersoaneEditNS
 {
-    using sBr59fqZl5vQoBePYge.iQIOwCKQ8jsq0Mr1kQM;
     
     public partial class UCPersoanaPontaj
     {

@@ -6,7 +6,6 @@ using WinSal.Classes.Core.Pontaj;
 using WinSal.Classes.UI.FrmPersoaneEditNS;
 using WinSal.Classes.Core.StatPlata.Detalii;
 using WinSal.Controls.Utilitare;
-using WinSal.Classes.Core.Persoane;
 using WinSal.Classes.Core;
 using WinSal.Classes.Utils;
 using WinSal.Classes;
@@ -14,23 +13,14 @@ using WinSal.Classes.Core.AnScolar;
 
 using WinSal.Forms.Persoane.DatePersoana;
 using System.Linq;
-using WinSal.Classes.Core.Org;
 using WinSal.Classes.UI;
-using WinSal.Classes.Core.OperatiiSpeciale;
-using WinSal.Classes.Utils.Reports;
-using WinSal.Classes.XmlReaders;
 using WinSalUtils;
 using WinSal.Forms.Reports;
 using WinSal.Classes.Core.StatPlata;
-using WinSal.Forms.Reports.OperatiiSpeciale;
-using WinSal.Classes.Core.Avansuri;
 using WinSal.DataAccessLayer;
 using Compute.Pontaj;
 using Compute;
 using WinSal.Controls.WindowsControls;
-using Compute.Core;
-using ExceptionSystem;
-using LanguageSystem;
 
 namespace WinSal.Controls.FrmPersoaneEditNS
 {

@@ -3,18 +3,9 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Compute;
 using Compute.Extensions;
-using Compute.Forms;
 using Compute.Pontaj;
-using Compute.Permission;
-using Compute.Reports;
-using Compute.Reports.GrafPontaj;
 using Compute.Row;
-using Compute.Row.Extensions;
-using Compute.Row.PontajExtensions;
-using Compute.Synchronization.HG.CRUD;
-using Compute.Synchronization.HG.ORM.QueryParams;
 using WinSal.Classes.Core.StatPlata.Detalii;
-using WinSal.Controls.EduControl;
 
 namespace WinSal.Controls.FrmPersoaneEditNS {
     public partial class UCPersoanaPontaj : UserControl {

@@ -8,16 +8,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 	using WinSal;
 	using WinSal.Classes;
 	using WinSal.Classes.Core.Pontaj;
-	using WinSal.Classes.Core.Pontaj.Detalii;
 	using WinSal.Classes.Core.StatPlata;
 	using WinSal.Classes.Core.StatPlata.Detalii;
-	using WinSal.Classes.Core.StatPlata.Detalii.Info;
-	using WinSal.Classes.Forms;
-	using WinSal.Classes.SG;
 	using WinSal.Classes.UI;
-	using WinSal.Controls.Utilitare.BoundControls;
 	using WinSal.Controls.WindowsControls;
-    using WinSal.Controls.WindowsControls.WSPanel;
 
 	public partial class UCPersoanaPontaj : UserControl
 	{
@@ -148,8 +142,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         {
             this.components = new System.ComponentModel.Container();
             this.errorProvider = new System.Windows.Forms.ErrorProvider(this.components);
-            this.groupBoxPontaj = new WinSal.Controls.WindowsControls.SalGroupBox();
-            this.salGroupBox1 = new WinSal.Controls.WindowsControls.SalGroupBox();
+            this.groupBoxPontaj = new WinSal.Controls.SalGroupBox();
+            this.salGroupBox1 = new WinSal.Controls.SalGroupBox();
             this.label18 = new System.Windows.Forms.Label();
             this.label16 = new System.Windows.Forms.Label();
             this.ucCalendar1 = new WinSal.Controls.Utilitare.UCCalendar();

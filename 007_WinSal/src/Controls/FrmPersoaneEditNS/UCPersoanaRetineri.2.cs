@@ -7,10 +7,7 @@ using WinSal.Classes.Core.StatPlata.Detalii;
 using WinSal.Classes.UI;
 using Compute;
 using EduSal.DataAccessLayer;
-using WinSal.Classes.UI.FrmPersoanaEditNS;
 using WinSal.Classes.Utils;
-using WinSal.Controls.utils;
-using WinSal.HelpWinSal;
 using WinSal.Classes.UI.FrmPersoaneEditNS;
 
 #endregion

@@ -1,4 +1,3 @@
-using EncryptedStrings;
 using System;
 using System.Drawing;
 using System.Windows.Forms;

@@ -131,7 +131,7 @@ namespace WinSal.Controls.Persoana
         {
             this.mainGroupBox = new WinSal.Controls.SalGroupBox();
             this.UCAdresaGroupBox = new WinSal.Controls.SalGroupBox();
-            this.btnActualizare = new WinSal.SalButton();
+            this.btnActualizare = new WinSal.Controls.SalButton();
             this.AdresaGB = new WinSal.Controls.SalGroupBox();
             this.lblAdresa = new System.Windows.Forms.Label();
             this.mainGroupBox.SuspendLayout();

@@ -5,7 +5,6 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using WinSal.Controls.Utilitare;
-using SalPayUtil;
 
 namespace WinSal.Controls.Persoana
 {

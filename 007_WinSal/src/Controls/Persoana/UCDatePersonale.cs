@@ -8,7 +8,6 @@ using WinSal.Classes.Core.Revisal;
 using WinSal.Classes.DataMapper.Revisal;
 using WinSal.Classes.UI;
 using WinSal.Classes.UI.FrmPersoaneEditNS;
-using WinSal.ComputeManager;
 using WinSal.Forms;
 using WinSalUtils;
 
@@ -127,10 +126,10 @@ namespace WinSal.Controls.Persoana
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(UCDatePersonale));
-            this._IDcGroupBox = new WinSal.SalGroupBox();
-            this._IDcBtnGroupBox = new WinSal.SalGroupBox();
-            this._IDcBtnModificare = new WinSal.SalButton();
-            this._IDcGroupBoxDatePersonale = new WinSal.SalGroupBox();
+            this._IDcGroupBox = new WinSal.Controls.SalGroupBox();
+            this._IDcBtnGroupBox = new WinSal.Controls.SalGroupBox();
+            this._IDcBtnModificare = new WinSal.Controls.SalButton();
+            this._IDcGroupBoxDatePersonale = new WinSal.Controls.SalGroupBox();
             this._IDcCtrlDatePersonale = new System.Windows.Forms.Label();
             this._IDcGroupBox.SuspendLayout();
             this._IDcBtnGroupBox.SuspendLayout();
@@ -233,9 +232,9 @@ namespace WinSal.Controls.Persoana
 
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.Label _IDcCtrlDatePersonale;
-        private WinSal.SalGroupBox _IDcGroupBox;
-        private WinSal.SalGroupBox _IDcGroupBoxDatePersonale;
-        private WinSal.SalGroupBox _IDcBtnGroupBox;
-        private WinSal.SalButton _IDcBtnModificare;
+        private WinSal.Controls.SalGroupBox _IDcGroupBox;
+        private WinSal.Controls.SalGroupBox _IDcGroupBoxDatePersonale;
+        private WinSal.Controls.SalGroupBox _IDcBtnGroupBox;
+        private WinSal.Controls.SalButton _IDcBtnModificare;
     }
 }

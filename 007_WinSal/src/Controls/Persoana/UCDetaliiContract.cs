@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using WinSal.Classes.DataMapper.Raport;
 using WinSal.Classes;
 using WinSal.Classes.Core.Raport;
-using WinSal.Forms.Semnaturi;
-using WinSal.Forms.Personal;
 using WinSal.Forms.Reports;
 using WinSal.Classes.UI;
 

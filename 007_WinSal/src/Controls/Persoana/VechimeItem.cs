@@ -1,4 +1,3 @@
-using WinSal.Classes.DataMapper.Persoana;
 using WinSal.Classes.UI;
 using WinSal.Controls.Persoana;
 

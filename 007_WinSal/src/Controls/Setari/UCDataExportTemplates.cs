@@ -15,7 +15,6 @@ using WinSal.Classes.Core.DataExport;
 
 using WinSal;
 using System.Collections.Generic;
-using WinSal.Controls.PersonalComponente;
 
 namespace WinSal.Controls.Setari
 {

@@ -12,7 +12,6 @@ using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.DataMapper;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.Nomenclatures;
-using WinSal.Classes.Enums;
 using WinSal.Classes.UI;
 using WinSal.Controls.Utilitare;
 using WinSal.Properties;

@@ -5,29 +5,18 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using WinSal.Classes.WebServices;
 using WinSal.Controls.Utilitare;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.DataMapper.Nomenclatures;
-using WinSal.Classes.Core.Security;
 using WinSal.Classes.Core;
-using WinSal.Classes.Core.Setari;
 using System.IO;
 using WinSal.Classes;
 using WinSalUtils;
 using WinSal.Classes.UI;
 using WinSal.Classes.DataMapper.Global;
-using WinSal.Classes.Core.Financiar;
-using WinSal.Classes.DataMapper.Financiar;
-using WinSal.Classes.DataMapper.Main;
-using WinSal.Classes.Core.Main;
 using WinSal.Properties;
-using WinSal.Classes.TextResources;
-using WinSal.Tools;
-using WinSal.Classes.UI.Factories;
-using WinSal.Controls.Administrare.Evaluare;
-using WinSal.Classes.UI.Management;
 using WinSal.Classes.DataMapper;
+using Messages = WinSal.Resources.Mesaje;
 
 namespace WinSal.Controls.Setari
 {

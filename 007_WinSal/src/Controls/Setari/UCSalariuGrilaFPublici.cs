@@ -9,8 +9,6 @@ using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.UI;
-using WinSal.Classes.WSInterface;
-using WinSal.Classes.WSInterface.Global;
 using WinSalUtils;
 using System.IO;
 

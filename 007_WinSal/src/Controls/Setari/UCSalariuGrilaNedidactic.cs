@@ -10,7 +10,6 @@ using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.UI;
 using WinSal.Controls.Utilitare;
-using WinSal.InterfataProgram;
 using WinSal.Properties;
 using WinSalUtils;
 

@@ -76,7 +76,7 @@ namespace WinSal.Controls.Setari
         {
             rbExecutie = new System.Windows.Forms.RadioButton();
             rbConducere = new System.Windows.Forms.RadioButton();
-            grpGrila = new WinSal.Controls.Setari.SalGroupBox();
+            grpGrila = new WinSal.Controls.SalGroupBox();
             pnlContent = new System.Windows.Forms.Panel();
             grpGrila.SuspendLayout();
             SuspendLayout();

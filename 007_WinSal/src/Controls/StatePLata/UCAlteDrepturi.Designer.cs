@@ -28,7 +28,7 @@ namespace WinSal.Controls.StatePLata
             this.LabelAlteRetineri = new System.Windows.Forms.Label();
             this.LabelPropriri = new System.Windows.Forms.Label();
             this.LabelGarantii = new System.Windows.Forms.Label();
-            this.groupBox4 = new WinSal.SalGroupBox();
+            this.groupBox4 = new WinSal.Controls.SalGroupBox();
             this.label4 = new System.Windows.Forms.Label();
             this.m_tbIndemnizatieExamen = new System.Windows.Forms.TextBox();
             this.cbImpozabil = new System.Windows.Forms.CheckBox();
@@ -278,7 +278,7 @@ namespace WinSal.Controls.StatePLata
             this.LabelAlteRetineri = new System.Windows.Forms.Label();
             this.LabelPropriri = new System.Windows.Forms.Label();
             this.LabelGarantii = new System.Windows.Forms.Label();
-            this.groupBox4 = new WinSal.SalGroupBox();
+            this.groupBox4 = new WinSal.Controls.SalGroupBox();
             this.label4 = new System.Windows.Forms.Label();
             this.m_tbIndemnizatieExamen = new System.Windows.Forms.TextBox();
             this.cbImpozabil = new System.Windows.Forms.CheckBox();

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using WinSal.Resources;
-using WinSal.Classes.Export;
 using Compute;
 using WinSal.Classes.UI;
 
@@ -154,7 +153,7 @@ namespace WinSal.Controls.StatePLata
             this.LabelAlteRetineri = new System.Windows.Forms.Label();
             this.LabelPropriri = new System.Windows.Forms.Label();
             this.LabelGarantii = new System.Windows.Forms.Label();
-            this.groupBox4 = new WinSal.SalGroupBox();
+            this.groupBox4 = new WinSal.Controls.SalGroupBox();
             this.label4 = new System.Windows.Forms.Label();
             this.m_tbIndemnizatieExamen = new System.Windows.Forms.TextBox();
             this.cbImpozabil = new System.Windows.Forms.CheckBox();

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using WinSal.Classes;
 using WinSal.Classes.Core.Global;
 using WinSal.Classes.Core.Nomenclatures;
-using WinSal.Forms.StatePLata;
 using WinSal.Classes.DataMapper.StatePlata.ValoriRealizate;
 
 namespace WinSal.Controls.StatePLata

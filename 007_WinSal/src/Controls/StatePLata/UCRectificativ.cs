@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using WinSal.Classes;
 using System.Data.SqlClient;
 using WinSal.Classes.Core.StatePersonal;
-using WinSal.UserManagement;
 using WinSal.Classes.Core.StatPlata;
 using WinSal.Classes.Core.Stat;
 

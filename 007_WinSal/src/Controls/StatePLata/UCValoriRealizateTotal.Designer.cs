@@ -1,4 +1,3 @@
-using Edusal.Classes;
 
 namespace WinSal.Controls.StatePLata
 {

@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows.Forms;
 using WinSal.Classes.DataMapper.StatePlata.ValoriRealizate;
 using Compute;
-using Edusal.Classes;
 
 namespace WinSal.Controls.StatePLata
 {

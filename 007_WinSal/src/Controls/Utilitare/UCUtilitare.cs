@@ -4,7 +4,6 @@ using WinSal.Classes.Core.d_112;
 using WinSal.Forms;
 using WinSal.Forms.d_112;
 using WinSal.Forms.Utilitare;
-using WinSal.Forms.Taxe;
 using WinSal.Forms.StatePlata;
 using WinSal.Properties;
 using WinSal.Resources;

@@ -1,6 +1,4 @@
 using WinSal.Classes.Core;
-using WinSal.DbHelpers;
-using WinSal.Classes.Core.Attributes;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;

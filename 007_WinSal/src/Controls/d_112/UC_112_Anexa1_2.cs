@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using OnBarcode.Barcode.WinForms;
 using WinSal.Classes;
 using WinSal.Classes.Core._112;
+using WinSal.Classes.Core.d_112;
 using WinSal.Classes.Core._112.DataMapper;
 using WinSal.Classes.UI;
 using WinSalUtils;

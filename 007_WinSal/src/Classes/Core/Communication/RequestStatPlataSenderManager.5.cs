@@ -310,7 +310,7 @@ namespace WinSal.Classes.Core.Communication
 
             // The total is compared once against 7 after the loop. If it is exceeded, every person
             // with the bonus is listed, except at the excluded institution code.
-            if (sumaNormaLucrariNormalePersoana > 7 && !ConfigurariGenerale.InstitutieNoua.CodScoala.Equals(EduSalConstants.CodInstitutiaClubulCopiilorPridemex))
+            if (sumaNormaLucrariNormalePersoana > 7 && !Globals.GetSetariScoala().CodScoala.Equals(EduSalConstants.CodInstitutiaClubulCopiilorPridemex))
                 RequestStatPlataSenderManager.AruncaEroarePersoane(procesate, @"Pentru salariații listați mai jos sporul de risc și suprasolicitare nu se poate acorda întrucât lucrul în condiții speciale de grad I are norma de lucru sub 7 ore: {0}.");
         }
 

@@ -57,11 +57,11 @@ namespace WinSal.Classes.Core.Communication
 		private RequestStatPlataSender BuildRequest(IAsyncRunner runner, int idStatPlata, Guid guidStatPersonal, bool verificari, bool recapitulatieCompleta)
 		{
 			RequestStatPlataSenderManager.iLVlmJlxSlcpDrbfY0t context = new RequestStatPlataSenderManager.iLVlmJlxSlcpDrbfY0t();
-			RequestStatPlataSender rs = new RequestStatPlataSender(Util.VersiuneAplicatie().ToString(), Program.eIlQpZly3hI().CodFiscal);
+			RequestStatPlataSender rs = new RequestStatPlataSender(Util.VersiuneAplicatie().ToString(), Globals.GetSetariScoala().CodFiscal);
 			FillDetaliiScoala(rs);
 			FillOtherInfo(rs);
-			rs.CodScoala = Program.eIlQpZly3hI().CodScoala;
-			rs.AvansuriSterse = new StatAvansDeletedManager().Search(Program.rZWQp1s5YXL().IdStatPersonal, false);
+			rs.CodScoala = Globals.GetSetariScoala().CodScoala;
+			rs.AvansuriSterse = new StatAvansDeletedManager().Search(Globals.GetStatPersonal().IdStatPersonal, false);
 			Dictionary<int, PersoanaContainer> dictionary = LoadStatPlata(rs, idStatPlata, guidStatPersonal);
 			// TipStatPlata 2 marks a differences statement; only then is a linked StatDiferenteId
 			// followed and its values loaded into rs.StatDiferente.
@@ -134,9 +134,9 @@ namespace WinSal.Classes.Core.Communication
 			// row tagged by that statement's server id, or 0 when it has none.
 			if (recapitulatieCompleta)
 			{
-				if (Program.rZWQp1s5YXL().LunaAn.Year == 2015)
+				if (Globals.GetStatPersonal().LunaAn.Year == 2015)
 				{
-					if (Program.rZWQp1s5YXL().LunaAn.Month == 2)
+					if (Globals.GetStatPersonal().LunaAn.Month == 2)
 					{
 						List<StatePersonalRow> state = new StatePersonalManager().Search(new int?(1), new int?(2015));
 						if (state != null && state.Count > 0)
@@ -166,7 +166,7 @@ namespace WinSal.Classes.Core.Communication
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private static void FillDetaliiScoala(RequestStatPlataSender request)
 		{
-			DecimalManager decimalManager = new DecimalManager(Program.nMIQ9xtEmKV());
+			DecimalManager decimalManager = new DecimalManager(SelneRia.Cache.RunningCulture);
 			SetareGeneralaRow setareGeneralaRow = new SetareGeneralaManager().SelectWithJoin();
 			bool flag = setareGeneralaRow != null;
 			if (flag)
@@ -271,15 +271,15 @@ namespace WinSal.Classes.Core.Communication
 		{
 			// request.StatPlata is read here before it is assigned below, so the month comes from
 			// whatever StatPlata the request already holds.
-			IComputeItem computeItem = ComputeHelper.GetComputeItem(request.StatPlata.LunaAn, Program.n9BQpI6STQY());
+			IComputeItem computeItem = ComputeHelper.GetComputeItem(request.StatPlata.LunaAn, Globals.GetParametriCalcul());
 			StatePlataManager statePlataManager = new StatePlataManager();
 			request.StatPlata = statePlataManager.Select(idStatPlata);
-			bool flag = Program.eIlQpZly3hI() != null;
+			bool flag = Globals.GetSetariScoala() != null;
 			if (flag)
 			{
 				// The risk tariff from the school settings replaces the stored one when settings
 				// are available.
-				request.StatPlata.TarifDeRisc = Program.eIlQpZly3hI().TarifDeRisc;
+				request.StatPlata.TarifDeRisc = Globals.GetSetariScoala().TarifDeRisc;
 			}
 			request.StatPlata.GuidStatPersonal = guidStatPersonal;
 			request.Detalii = new StatPlataDetaliiManager().SearchWithPersoana(idStatPlata, null);

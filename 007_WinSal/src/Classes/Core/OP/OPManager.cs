@@ -127,7 +127,7 @@ namespace WinSal.Classes.Core.OP
             FormatErrorString(opWithProblem, sumeNuCorespund, " nu sunt valide.", mapCategoriiPlata);
             var mapSums = ComputeMapTotalSum(newOpDetails);
             var mapSumsFinal = ComputeMapTotalSum(detailsForValidate);
-            DecimalManager dm = new DecimalManager(LocalData.GetMoneyFormat());
+            DecimalManager dm = new DecimalManager(SelneRia.Cache.RunningCulture);
             // Only categories with a positive generated total are compared. A category missing
             // from the stored side, or with a different total, is reported with its expected
             // amount.

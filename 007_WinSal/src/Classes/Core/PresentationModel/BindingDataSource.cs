@@ -30,6 +30,11 @@ namespace WinSal.Classes.Core.PresentationModel
         private event EventHandler<GenericEventArgs<BindingDataSourcePositionUpdateArgs<T>>> afterPositionUpdate;
         private event ListChangedEventHandler listChanged;
 
+        public BindingDataSource()
+            : this(new List<T>())
+        {
+        }
+
         public BindingDataSource(IList<T> source)
         {
             // Both fields point to the same BindingList. _bindingList gives access to the members

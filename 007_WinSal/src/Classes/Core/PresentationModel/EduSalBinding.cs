@@ -179,7 +179,7 @@ namespace WinSal.Classes.Core.PresentationModel
                 // Reset in finally so a throwing behavior does not leave the binding stuck as
                 // synchronizing.
                 IsSynchronizing = false;
-                if (ExecutionType == BindingExecutionType.Single)
+                if (ExecutionType == BindingExecutionType.Once)
                 {
                     // A Single binding counts as executed even when the update threw, so it never
                     // retries.
@@ -206,7 +206,7 @@ namespace WinSal.Classes.Core.PresentationModel
             var textBoxBase = Control as TextBoxBase;
             // Text properties of text boxes get a dedicated behavior; any other control or
             // property uses the default.
-            if (textBoxBase!=null && this.ControlProperty == ViewsMetadata.TextBoxBaseMetadata.Instance.Text)
+            if (textBoxBase!=null && this.ControlProperty == Views.ViewsMetadata.TextBoxBaseMetadata.Instance.Text)
             {
                 return UpdateBehaviorCore.GetTextModelFromControlBehavior();
             }

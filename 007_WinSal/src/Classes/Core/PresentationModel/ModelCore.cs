@@ -123,12 +123,12 @@ namespace WinSal.Classes.Core.PresentationModel
 				if (caption == value)
 					return;
 
-				if (!InvokePropertyChanging(PropertyMetadata.ModelCorePropertyMetadata.Instance.Caption, ref value))
+				if (!InvokePropertyChanging(Models.PropertyMetadata.ModelCorePropertyMetadata.Instance.Caption, ref value))
 					return;
 
 				caption = value;
 
-				InvokePropertyChangedEvent(PropertyMetadata.ModelCorePropertyMetadata.Instance.Caption);
+				InvokePropertyChangedEvent(Models.PropertyMetadata.ModelCorePropertyMetadata.Instance.Caption);
 			}
 		}
 
@@ -180,12 +180,12 @@ namespace WinSal.Classes.Core.PresentationModel
 					return;
 
 				// A handler may cancel the change or substitute another value.
-				if (!InvokePropertyChanging(PropertyMetadata.ModelCorePropertyMetadata.Instance.Enabled, ref value))
+				if (!InvokePropertyChanging(Models.PropertyMetadata.ModelCorePropertyMetadata.Instance.Enabled, ref value))
 					return;
 
 				enabled = value;
 
-				InvokePropertyChangedEvent(PropertyMetadata.ModelCorePropertyMetadata.Instance.Enabled);
+				InvokePropertyChangedEvent(Models.PropertyMetadata.ModelCorePropertyMetadata.Instance.Enabled);
 			}
 		}
 

@@ -92,4 +92,12 @@ namespace WinSal.Classes.Core.PresentationModel
     {
         event PropertyChangedEventHandler UIPropertyChanged;
     }
+
+    /// <summary>
+    /// What the views need of a top-level model (form or area): the IModel members and the
+    /// notification events the binding container listens to.
+    /// </summary>
+    public interface IModelCore : IModel, Models.INotificationModel
+    {
+    }
 }

@@ -120,7 +120,7 @@ namespace WinSal.Classes.Core.StatPlata
             computeII = ComputeHelper.GetComputeItem( StatPersonal.LunaAn );
             computeII.CertificateMedicale = new CertificateMedicaleManager().Search2( null, StatPlata.IDStatPlata );
             computeII.TipUnitate = Globals.TipUnitate;
-            computeII.CategorieUnitate = Context.GetCategorieUnitateEnum();
+            computeII.CategorieUnitate = Globals.GetIdCategorieScoala();
         }
 
         /// <summary>

@@ -41,7 +41,7 @@ namespace WinSal.Classes.Core.StatePersonal
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<AdeverintaVenitRow> SearchAdeverintaVenitRaport(int idStatPersonal, List<DateTime> luni)
         {
-            DecimalManager dm = new DecimalManager(GlobalControls.AppManager.DecimalsNumber);
+            DecimalManager dm = new DecimalManager(SelneRia.Cache.RunningCulture);
             StatePersonalManager lSP = new StatePersonalManager();
             List<AdeverintaVenitRow> lavr = new List<AdeverintaVenitRow>();
             List<AdeverintaVenitRow> lavrt = new List<AdeverintaVenitRow>();
@@ -324,15 +324,15 @@ namespace WinSal.Classes.Core.StatePersonal
             List<BorderouCMRow> lPI = new List<BorderouCMRow>();
 
             // Only people of the currently selected personnel state are listed.
-            List<PersoaneRow> lPe = new PersoaneManager().Search(null, WinSal.Classes.AppManager.CurrentStatePersonalRow.IdStatPersonal, null);
+            List<PersoaneRow> lPe = new PersoaneManager().Search(null, Globals.GetStatPersonal().IdStatPersonal, null);
             List<StatePlataRow> lSP = new StatePlataManager().Search(null, null, null);
             List<CertificateMedicaleRow> lCM = new WinSal.Classes.Core.CertificateMedicale.CertificateMedicaleManager().Search2(null, null);
             foreach (PersoaneRow pr in lPe)
             {
                 // The window spans twelve months and ends at the current month. For a current
                 // month of 2024-06-01 it runs from 2023-07-01 through 2024-06-01.
-                DateTime dt = AppManager.CurrentStatePersonalRow.LunaAn.AddYears(-1).AddMonths(1);
-                while (dt <= AppManager.CurrentStatePersonalRow.LunaAn)
+                DateTime dt = Globals.GetStatPersonal().LunaAn.AddYears(-1).AddMonths(1);
+                while (dt <= Globals.GetStatPersonal().LunaAn)
                 {
                     // Months are compared by their "MM.yyyy" text, so the day and time of LunaAn
                     // do not matter. A month with no statement adds no rows.

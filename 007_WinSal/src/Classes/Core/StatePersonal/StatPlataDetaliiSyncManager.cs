@@ -122,7 +122,7 @@ namespace WinSal.Classes.Core.StatePersonal
         /// </summary>
         public void SyncToStatPersonal(DataAccess da, bool recalculate)
         {
-            CultureInfo ci = c.AppCulture;
+            CultureInfo ci = SelneRia.Cache.RunningCulture;
             StatePlataIncadrariManager incdrm = new StatePlataIncadrariManager();
             StatPlataContributiiManager valctrm = new StatPlataContributiiManager();
             ValoriRealizateManager valrm = new ValoriRealizateManager(this.StatePlataR.NrZileLucratoare);
@@ -352,7 +352,7 @@ namespace WinSal.Classes.Core.StatePersonal
 
         private void FillChanged()
         {
-            CultureInfo ci = c.AppCulture;
+            CultureInfo ci = SelneRia.Cache.RunningCulture;
             this.ChangeData = new ChangesContainer();
             foreach (PersoaneRow persR in this.PersoaneS)
             {

@@ -221,7 +221,7 @@ namespace WinSal.Classes.Core.Taxe
             System.Data.DataTable dt = null;
 
             List<TaxePrintRow> orderedPrintList = new List<TaxePrintRow>();
-            List<NomCategorieInvatamantRow> orderedAllCatInvatamant = AppCache.GetNomCategoriiInvatamant().OrderBy(x => x.Ordine).ToList();
+            List<NomCategorieInvatamantRow> orderedAllCatInvatamant = Globals.GetCategoriiInvatamantList().OrderBy(x => x.Ordine).ToList();
             for (int x = 0; x < orderedAllCatInvatamant.Count; x++)
             {
                 // A level with no print item adds null, and reading its tax would throw. The
@@ -304,8 +304,8 @@ namespace WinSal.Classes.Core.Taxe
 
             // Separate instance that holds the school and month data. It is used for every recap
             // built below.
-            SituatieRecapitulativaManager situatie = new SituatieRecapitulativaManager(idStatPlata, AppCache.GetSetariGenerale().CodScoala,
-                AppCache.GetSetariGenerale().DenumireScoala, Globals.GetStatPlata().NrZileLucratoare, AppCache.GetLunaCurenta().LunaAn);
+            SituatieRecapitulativaManager situatie = new SituatieRecapitulativaManager(idStatPlata, Globals.GetSetariScoala().CodScoala,
+                Globals.GetSetariScoala().DenumireScoala, Globals.GetStatPlata().NrZileLucratoare, Globals.GetStatPersonal().LunaAn);
             return GetRecapitulatii(valRealizate, taxe, situatie);
         }
 

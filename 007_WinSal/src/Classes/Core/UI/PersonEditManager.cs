@@ -70,6 +70,21 @@ namespace WinSal.Classes.Core.UI
         #endregion Rewriting
         public const int MaximumSalariuGrilaOUG20 = 5700;
         public abstract Nullable<int> IdNomTipContract { get;}
+
+        /// <summary>
+        /// Validates the edited data; the result maps each faulty field to its message (empty when valid).
+        /// </summary>
+        public abstract Dictionary<string, string> ValidateFormdata();
+
+        /// <summary>
+        /// Saves the edited person; cancel is set when the save was given up on the way.
+        /// </summary>
+        public abstract bool Save(out bool cancel);
+
+        /// <summary>
+        /// True when the edited data differ from what was loaded.
+        /// </summary>
+        public abstract bool ItemWasModified();
         protected List<StatPlataDetaliiRow> _incadrari = null;
 
         private DateTime _lunaAnCurenta;

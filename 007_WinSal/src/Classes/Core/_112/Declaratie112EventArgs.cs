@@ -1,4 +1,4 @@
-namespace WinSal.Classes.Core._112
+namespace WinSal.Classes.Core.d_112
 {
     /// <summary>
     /// Signature for handlers raised with a Declaratia112EventArgs, following the standard sender

@@ -28,7 +28,7 @@ namespace WinSal.Classes.Core.d_112
     public class Declaratia112Manager
     {
         private static Dictionary<int, short> nomPensionari;
-        private static Dictionary<int, TipuriCMRow> tipuriCM;
+        private static Dictionary<int, Compute.TipuriCMRow> tipuriCM;
         private static Dictionary<int, int> listOreLucrate;
         private static Dictionary<int, NomCASRow> nomCas;
         private static Dictionary<int, string> nomTipContracte;
@@ -55,7 +55,7 @@ namespace WinSal.Classes.Core.d_112
         private static void Init()
         {
             nomPensionari = new Dictionary<int, short>();
-            tipuriCM = new Dictionary<int, TipuriCMRow>();
+            tipuriCM = new Dictionary<int, Compute.TipuriCMRow>();
             listOreLucrate = new Dictionary<int, int>();
             nomCas = new Dictionary<int, NomCASRow>();
             nomTipContracte = new Dictionary<int, string>();

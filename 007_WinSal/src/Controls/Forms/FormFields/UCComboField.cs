@@ -5,7 +5,6 @@ using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.Forms;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.Core.Forms;
-using Edusal.Debug;
 using Compute;
 
 namespace WinSal.Controls.Forms.FormFields

@@ -6,13 +6,8 @@ using System.Windows.Forms;
 using Compute;
 using WinSal.Classes;
 using WinSal.Classes.Core.Forms;
-using WinSal.Classes.Core.Scoate;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.DataMapper.Forms;
-using WinSal.Classes.DataMapper.Nomen;
-using WinSal.Classes.DataMapper.Users;
-using WinSal.Com.Logging;
-using WinSal.Com.SmartControl.MessageBoxes;
 using WinSal.Controls;
 using WinSalUtils;
 

@@ -11,6 +11,7 @@ using WinSal.Classes.DataMapper.Forms;
 using WinSal.Controls.Utilitare;
 using WinSal.Classes.Utils;
 using WinSal.Resources;
+using Messages = WinSal.Resources.Mesaje;
 
 namespace WinSal.Controls.Forms.FormFields
 {

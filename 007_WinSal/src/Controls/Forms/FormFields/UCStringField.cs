@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using WinSal.Classes.Core.Forms;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.DataMapper.Forms;
-using WinSal.Classes.Localization;
-using WinSal.Controls.Forms.FormFields.Interfaces;
 
 namespace WinSal.Controls.Forms.FormFields
 {

@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Windows.Forms;
 using Compute;
-using Compute.Other;
 using WinSal.Classes.Core;
 using WinSal.Classes.Core.Forms;
 using WinSal.Classes.Core.StatePersonal;

@@ -2,16 +2,12 @@ using System;
 using System.Windows.Forms;
 using WinSal.Classes.UI;
 using WinSal.Classes.UI.FrmPersoaneEditNS;
-using WinSAL.Controls;
-using WinSAL.Controls.FrmPersoaneEditNS;
 using WinSal.Classes.Core.ConturiBancare.UI;
 using WinSal.Classes.Core.UI;
 using WinSal.Forms.FrmPersoaneEditNS;
 using WinSal.Classes.DataMapper.ConturiBancare;
 using WinSal.Classes.DataMapper.Nomenclatures;
-using WinSal.Classes.DataMapper.Persoane;
 using WinSalUtils;
-using WinSAL.Forms;
 using WinSal.Classes.Core.ConturiBancare;
 
 namespace WinSal.Controls.FrmPersoaneEditNS.DatePersoane

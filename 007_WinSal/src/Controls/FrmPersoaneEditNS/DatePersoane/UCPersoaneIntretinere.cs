@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using WinSal.Classes.UI;
-using WinSAL.Controls;
-using WinSAL.Controls.FrmPersoaneEditNS;
 using WinSal.Classes.UI.FrmPersoaneEditNS;
 using WinSal.Classes.Core.PersoaneIntretinere.UI;
 using WinSal.Classes.Core.UI;
@@ -10,7 +8,6 @@ using WinSal.Classes.DataMapper.PersoaneIntretinere;
 using WinSal.Forms.FrmPersoaneEditNS;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSalUtils;
-using WinSAL.Forms;
 
 namespace WinSal.Controls.FrmPersoaneEditNS.DatePersoane
 {

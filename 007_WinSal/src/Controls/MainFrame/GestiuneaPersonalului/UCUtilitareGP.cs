@@ -1,15 +1,8 @@
 using System;
 using System.Windows.Forms;
-using Edusal.Reports;
-using Edusal.StatPersonal.Report;
-using Edusal.StatPersonal.Report.V2;
-using EduSal.Password;
-using EduSal.Reports;
-using EduSal.Report.Action.StatePlata.Salarii;
 using WinSal.Classes.DataMapper;
 using WinSal.Classes.UI;
 using WinSal.Classes.DataMapper.Global;
-using WinSal.Common;
 using WinSal.Forms.StatePlata;
 using System.Management;
 using Compute;

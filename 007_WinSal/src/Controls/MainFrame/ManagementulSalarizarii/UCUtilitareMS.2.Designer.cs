@@ -1178,7 +1178,6 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
 
         }
 
-        private HelpProvider HelpProviderMain;
         #region Variabile pentru definirea controalelor
         private SalButton buttonMesajeADRCNAS;
         private SalButton buttonCheltuieliExternalizate;

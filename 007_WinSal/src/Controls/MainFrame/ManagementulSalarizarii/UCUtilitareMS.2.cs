@@ -2,10 +2,7 @@ using Compute;
 using System;
 using System.Windows.Forms;
 using WinSal.Forms.StatePlata;
-using WinSal.Forms.StatePlata.Rapoarte;
 using WinSalUtils;
-using WinSalUtils.AnimatedIcons;
-using WinSal.Forms.RapoarteContracte;
 namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
 {
 	public partial class UCUtilitareMS : UserControl

@@ -2,11 +2,9 @@ using System;
 using System.Windows.Forms;
 
 using WinSal.Forms.Utilitare;
-using WinSal.Classes.Core.Clase;
 
 using WinSal.Classes;
 
-using ALP.NetDotNet;
 using System.ServiceProcess;
 using WinSalUtils;
 using System.Net.NetworkInformation;
@@ -20,11 +18,6 @@ using WinSal.Classes.Core.d_205.v2_20;
 using WinSal.Classes.Core.d_205.v2_00;
 using WinSal.Classes.Core._205.v2_20.DataMapper;
 using WinSal.Classes.Core._205.v2_00.DataMapper;
-using EDUPAY48Lib;
-using EdusalLocalization;
-using WinSal.Classes.Editori;
-using WinSal.Classes.StatePlata;
-using WinSal.Forms.StatePlataLuna;
 using WinSal.Classes.Core.d_112;
 using WinSal.Classes.Core.d_112.v1_06;
 using WinSal.Classes.Core.d_112.v1_06.DataMapper;

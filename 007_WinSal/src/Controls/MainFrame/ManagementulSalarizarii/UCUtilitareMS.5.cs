@@ -2,13 +2,10 @@ using System;
 using System.Windows.Forms;
 
 using Compute;
-using CustomForms;
 using EduSal.DataAccessLayer;
 using WinSal.Forms.StatePlata;
-using WinSalCommon;
 
 using WinSalUtils;
-using ReportEditor;
 
 
 namespace WinSal.Controls.MainFrame.ManagementulSalarizarii

@@ -4,10 +4,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 
 using Compute;
-using Dorledor.BusinessLayer;
-using Dorledor.Security.WinForms;
 using EduSal.DataAccessLayer;
-using SalaryData;
 using WinSal.Controls.Utilitare;
 using WinSal.Forms.StatePlata;
 

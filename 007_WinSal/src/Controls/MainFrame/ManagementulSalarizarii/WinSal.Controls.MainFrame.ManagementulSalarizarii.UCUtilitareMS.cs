@@ -1,34 +1,13 @@
 using EduSal.DataAccessLayer;
-using EduSAL.TipuriDate;
-using EduSal_WinHR;
-using EduSal.DataAccessLayer.Entities;
-using EduSAL.WinSal_Logic;
-using EduSAL.WinSal_Logic.ClaseAplicatie;
-using HJSnwfng.SOHP;
-using HJSnwfng.SOMH;
 using Microsoft.Office.Interop.Word;
 using Microsoft.Reporting.WinForms;
 using System.Data.SqlServerCe;
 using System.Windows.Forms;
-using WinSal.Common;
-using WinSal.Common.Helpers;
-using WinSal.Controls.Learning;
-using WinSal.DataAccess;
-using WinSal.DataAccessLayer.Entities;
-using WinSal.Logic;
-using WinSal.Rapoarte;
-using WinSal.Rapoarte.DataSets;
-using WinSal.TipuriDate;
-using Edusal.Utils;
-using EduSal.DataAccessLayer.Entities.CuasulPreRevolutiei;
-using WinSal.ClaseAplicatie;
-using WinSal.CustomElements;
 using NotificationData = HJSnwfng.SOMH.NotificationData;
 using ErrorData = HJSnwfng.SOMH.ErrorData;
 using StagiuData = HJSnwfng.SOMH.StagiuData;
 using DecisionData = HJSnwfng.SOMH.DecisionData;
 using CalendarData = HJSnwfng.SOHP.CalendarData;
-using WinSal.ManagerRapoarte.Utilitati;
 
 namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
 {

@@ -28,7 +28,7 @@ namespace WinSal.Controls.Persoana.Contracte
         /// </summary>
         private void InitializeComponent()
         {
-            this.salGroupBox1 = new WinSal.Controls.Persoana.SalGroupBox();
+            this.salGroupBox1 = new WinSal.Controls.SalGroupBox();
             this.SuspendLayout();
             // 
             // salGroupBox1

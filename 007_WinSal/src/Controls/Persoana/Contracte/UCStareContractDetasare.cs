@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using WinSal.Classes.DataMapper;
 using WinSal.Classes;
 using WinSal.Classes.DataMapper.Revisal;
-using WinSal.Classes.DataMapper.ReXML;
 using System.Resources;
 
 namespace WinSal.Controls.Persoana.Contracte

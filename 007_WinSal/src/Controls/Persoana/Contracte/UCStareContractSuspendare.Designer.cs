@@ -28,8 +28,8 @@ namespace WinSal.Controls.Persoana.Contracte
         /// </summary>
         private void InitializeComponent()
         {
-            this.salGroupBox1 = new WinSal.Controls.Persoana.SalGroupBox();
-            this.ddlType = new WinSal.Controls.Persoana.UCDropDownList();
+            this.salGroupBox1 = new WinSal.Controls.SalGroupBox();
+            this.ddlType = new WinSal.Controls.UCDropDownList();
             this.label5 = new System.Windows.Forms.Label();
             this.ucCalendar3 = new WinSal.Controls.Utilitare.UCCalendar();
             this.label4 = new System.Windows.Forms.Label();

@@ -55,7 +55,7 @@ namespace WinSal.Controls.Persoane.ControlsByVersion
         /// </summary>
         private void InitializeComponent() {
             components = new System.ComponentModel.Container();
-            this.groupBoxPontaj = new WinSal.Controls.WindowsControls.SalGroupBox();
+            this.groupBoxPontaj = new WinSal.Controls.SalGroupBox();
             this.label1 = new System.Windows.Forms.Label();
             this.decimalTextBox1 = new WinSal.Controls.WindowsControls.DecimalTextBox();
             this.label2 = new System.Windows.Forms.Label();

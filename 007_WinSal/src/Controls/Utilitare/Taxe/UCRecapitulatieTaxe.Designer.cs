@@ -1,6 +1,5 @@
 namespace WinSal.Controls.Utilitare.Taxe
 {
-    using WinSal.Classes.CustomControls;
 
     public partial class UCRecapitulatieTaxe
     {

@@ -8,7 +8,6 @@ namespace WinSal.Controls.Utilitare.Taxe
     using WinSal.Classes;
     using WinSal.Classes.Core.CertificateMedicale;
     using WinSal.Classes.Core.Nomenclatures;
-    using WinSal.Classes.CustomControls;
     using WinSal.Classes.DataMapper.CertificateMedicale;
     using WinSal.Classes.DataMapper.Taxe;
     using WinSal.Classes.Core.UI;

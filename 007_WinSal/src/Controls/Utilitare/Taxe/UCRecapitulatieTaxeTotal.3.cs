@@ -9,7 +9,6 @@ using WinSal.Controls.WindowsControls;
 using Compute;
 using WinSal.Classes.DataMapper.Taxe;
 using WinSal.Classes.Core.Taxe;
-using WinSal.Forms.MdiChilds.Utilitare.Taxe;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.Core.StatPlata.ValorRealizate;

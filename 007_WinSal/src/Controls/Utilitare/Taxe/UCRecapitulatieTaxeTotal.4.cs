@@ -21,9 +21,9 @@ namespace WinSal.Controls.Utilitare.Taxe
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(UCRecapitulatieTaxeTotal));
             this._toolTip = new System.Windows.Forms.ToolTip(this.components);
-            this.grbRecapitulatie = new WinSal.Controls.WindowsControls.SalGroupBox();
+            this.grbRecapitulatie = new WinSal.Controls.SalGroupBox();
             this.pnlRecapitulatie = new System.Windows.Forms.Panel();
-            this.grbDetalii = new WinSal.Controls.WindowsControls.SalGroupBox();
+            this.grbDetalii = new WinSal.Controls.SalGroupBox();
             this.txtDetaliu2 = new WinSal.Controls.WindowsControls.DecimalTextBox();
             this.txtDetaliu1 = new System.Windows.Forms.TextBox();
             this.lblDetaliu2 = new System.Windows.Forms.Label();
@@ -36,11 +36,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             this.txtRand15B = new WinSal.Controls.WindowsControls.DecimalTextBox();
             this.txtRand15D = new WinSal.Controls.WindowsControls.DecimalTextBox();
             this.lblRand15 = new System.Windows.Forms.Label();
-            this.grbLista = new WinSal.Controls.WindowsControls.SalGroupBox();
-            this.grbNavigare = new WinSal.Controls.WindowsControls.SalGroupBox();
-            this.btnAdaugare = new WinSal.Controls.WindowsControls.SalButton();
-            this.btnInchide = new WinSal.Controls.WindowsControls.SalButton();
-            this.btnModificare = new WinSal.Controls.WindowsControls.SalButton();
+            this.grbLista = new WinSal.Controls.SalGroupBox();
+            this.grbNavigare = new WinSal.Controls.SalGroupBox();
+            this.btnAdaugare = new WinSal.Controls.SalButton();
+            this.btnInchide = new WinSal.Controls.SalButton();
+            this.btnModificare = new WinSal.Controls.SalButton();
             this.dgvLista = new System.Windows.Forms.DataGridView();
             this.lblSeparator1 = new System.Windows.Forms.Label();
             this.lblSeparator2 = new System.Windows.Forms.Label();
@@ -57,7 +57,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             this.txtRand6E = new WinSal.Controls.WindowsControls.DecimalTextBox();
             this.txtRand5E = new WinSal.Controls.WindowsControls.DecimalTextBox();
             this.txtRand4E = new WinSal.Controls.WindowsControls.DecimalTextBox();
-            this.cmdTiparire = new WinSal.Controls.WindowsControls.SalButton();
+            this.cmdTiparire = new WinSal.Controls.SalButton();
             this.lblColoana1 = new System.Windows.Forms.Label();
             this.txtRand1A = new WinSal.Controls.WindowsControls.DecimalTextBox();
             this.txtRand3A = new WinSal.Controls.WindowsControls.DecimalTextBox();

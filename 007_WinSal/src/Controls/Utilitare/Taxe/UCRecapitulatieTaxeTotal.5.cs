@@ -1,10 +1,7 @@
 using System.Windows.Forms;
 using Compute;
-using EduSAL.DataAccessLayer.DataSet;
 using WinSal.Classes;
-using ABSA;
 using WinSal.Classes.DataMapper;
-using EduSAL.DataAccessLayer.Classes;
 
 namespace WinSal.Controls.Utilitare.Taxe
 {

@@ -7,10 +7,7 @@ using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.UI;
 using Compute;
 using WinSal.Classes.Core.Taxe;
-using WinSal.Classes.StandardUI;
-using WinSal.Classes.DataAccessLayer.Taxe;
 using WinSal.Controls.WindowsControls;
-using WinSal.Forms.Taxe;
 using WinSal.Classes.Core.UI;
 using WinSal.Classes.Core.StatePersonal;
 using WinSalUtils;
@@ -47,7 +44,6 @@ namespace WinSal.Controls.Utilitare.Taxe
         private string _textCurent = string.Empty;
         private Dictionary<int, List<int>> _surseFinantareNivelInvatamant;
 
-        private System.ComponentModel.IContainer components;
         private ToolTip toolTip1;
         private SalGroupBox salGroupBox1;
         private Panel panel1;

@@ -22,6 +22,7 @@ using TABLENOMType = WinSal.Classes.Nomenclatures.TABLENOMType;
 
 using WinSal.Classes.Core.d_112;
 using WinSal.Classes.Core.d_112.v1_18;
+using AsiguratType = WinSal.Classes.Core.d_112.v1_18.AsiguratType;
 using WinSal.Classes.Core.d_112.v1_18.DataMapper;
 using WinSal.Classes.Core.d_112.Anexe;
 using WinSal.Classes.Core.Nomenclatures;

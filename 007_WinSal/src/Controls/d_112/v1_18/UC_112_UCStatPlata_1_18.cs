@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using WinSal.Classes.Core.d_112.v1_18;
 using WinSal.Classes.Core.d_112.v1_18.DataMapper;
 using System.Collections.Generic;
-using WinSalUtils.Util;
+using static WinSalUtils.Util;
 using WinSal.Controls;
 
 namespace WinSal.Controls.d_112.v1_18

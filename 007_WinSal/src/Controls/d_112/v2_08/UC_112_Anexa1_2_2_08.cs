@@ -8,6 +8,7 @@ using WinSal.Classes.Core.d_112.v2_08.DataMapper;
 using WinSal.Forms.d_112.v2_08;
 using WinSal.Classes.Core.d_112;
 using WinSal.Classes.Core.d_112.v2_08;
+using AsiguratType = WinSal.Classes.Core.d_112.v2_08.AsiguratType;
 using WinSal.Classes.Core.Nomenclatures;
 using System.Collections.Generic;
 using WinSal.Classes.Core.d_112.Anexe;
@@ -325,7 +326,7 @@ namespace WinSal.Controls.d_112.v2_08
                     }
                 }
             }
-            catch (BrameTecException ex)
+            catch (EduSalException ex)
             {
                 BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.eroare, Localization.Messages.EDSD_0126_HEADER, ex);
             }
@@ -363,7 +364,7 @@ namespace WinSal.Controls.d_112.v2_08
                     }
                 }
             }
-            catch (BrameTecException ex)
+            catch (EduSalException ex)
             {
                 BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.eroare, Localization.Messages.EDSD_0126_HEADER, ex);
             }
@@ -404,7 +405,7 @@ namespace WinSal.Controls.d_112.v2_08
                     }
                 }
             }
-            catch (BrameTecException ex)
+            catch (EduSalException ex)
             {
                 BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.eroare, Localization.Messages.EDSD_0126_HEADER, ex);
             }

@@ -256,7 +256,7 @@ namespace WinSal.Controls.d_112.v2_08
 
                 BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.OK, "Stergere Co-Asigurat", "Stergerea s-a realizat cu succes.");
             }
-            catch(BrameTecException exWS)
+            catch(EduSalException exWS)
             {
                 BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Error, "Stergere Co-Asigurat", exWS);
 

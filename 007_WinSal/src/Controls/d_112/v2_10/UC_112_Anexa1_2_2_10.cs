@@ -8,6 +8,7 @@ using WinSal.Classes.Core.CM;
 using WinSal.Classes.Core.d_112;
 using WinSal.Classes.Core.d_112.Anexe;
 using WinSal.Classes.Core.d_112.v2_10;
+using AsiguratType = WinSal.Classes.Core.d_112.v2_10.AsiguratType;
 using WinSal.Classes.Core.d_112.v2_10.DataMapper;
 using WinSal.Classes.Core.Global;
 using WinSal.Classes.Core.individual;

@@ -7,7 +7,7 @@ using System.Windows.Forms;
 using WinSal.Classes.Core.d_112.v2_10;
 using WinSal.Classes.Core.d_112.v2_10.DataMapper;
 using WinSal.Classes.DataMapper.Global;
-using WinSalUtils.Util;
+using static WinSalUtils.Util;
 
 namespace WinSal.Controls.d_112.v2_10
 {

@@ -546,12 +546,12 @@ namespace WinSal.Controls.d_112.v2_13
                 if (dgvB1.Rows.Count == 0)
                 {
                     dgvB1.Focus();
-                    throw new BrameTecException("B1 - Obligatorie completarea cel putin a unui rand");
+                    throw new EduSalException("B1 - Obligatorie completarea cel putin a unui rand");
                 }
                 if (dgvD1.Rows.Count == 0)
                 {
                     dgvD1.Focus();
-                    throw new BrameTecException("D1 - Obligatorie completarea cel putin a unui rand");
+                    throw new EduSalException("D1 - Obligatorie completarea cel putin a unui rand");
                 }
                 impozit = Asigurat.Impozit;
             }
@@ -573,7 +573,7 @@ namespace WinSal.Controls.d_112.v2_13
             {
                 //In Validate error messages of the errors that occurs are set. 
                 //The exception is throw to have a method to return the validity of controls.
-                throw new BrameTecException(Forms.d_112.v2_13.Resources.EDSD_0005);
+                throw new EduSalException(Forms.d_112.v2_13.Resources.EDSD_0005);
             }
         }
 
@@ -639,7 +639,7 @@ namespace WinSal.Controls.d_112.v2_13
                 ((FrmAsigurat_2_13)this.Parent).DialogResult = System.Windows.Forms.DialogResult.OK;
                 ((FrmAsigurat_2_13)this.Parent).Close();
             }
-            catch (BrameTecException ex)
+            catch (EduSalException ex)
             {
                 // Validation exceptions are shown as they are and are not logged.
                 BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Error, WinSal.Forms.d_112.v2_13.Resources.EDSD_0044, ex);

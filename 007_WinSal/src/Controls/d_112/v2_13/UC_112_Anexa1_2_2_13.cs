@@ -13,6 +13,7 @@ namespace WinSal.Controls.d_112.v2_13
     using WinSal.Classes.Core.d_112;
     using WinSal.Classes.Core.d_112.Anexe;
     using WinSal.Classes.Core.d_112.v2_13;
+    using AsiguratType = WinSal.Classes.Core.d_112.v2_13.AsiguratType;
     using WinSal.Classes.Core.d_112.v2_13.DataMapper;
     using WinSal.Classes.Core.Nomenclatures;
     using WinSal.Classes.DataMapper.Global;

@@ -7,7 +7,6 @@ using System.Text;
 using System.Windows.Forms;
 using WinSal.Classes;
 using WinSal.Classes.Core.CM;
-using WinSal.Classes.Core.d_112;
 using WinSal.Classes.Core.d_112.Anexe;
 using WinSal.Classes.Core.d_112.v2_13;
 using WinSal.Classes.Core.Global;

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using WinSal.Classes.Core.d_112.v2_13;
 using WinSal.Classes.Core.d_112.v2_13.DataMapper;
 using WinSal.Classes.DataMapper.Global;
-using WinSalUtils.Util;
+using static WinSalUtils.Util;
 
 namespace WinSal.Controls.d_112.v2_13
 {

@@ -13,6 +13,7 @@ namespace WinSal.Controls.d_112.v2_14
     using WinSal.Classes.Core.d_112;
     using WinSal.Classes.Core.d_112.Anexe;
     using WinSal.Classes.Core.d_112.v2_14;
+    using AsiguratType = WinSal.Classes.Core.d_112.v2_14.AsiguratType;
     using WinSal.Classes.Core.d_112.v2_14.DataMapper;
     using WinSal.Classes.Core.Global;
     using WinSal.Classes.Core.Nomenclatures;
@@ -328,7 +329,7 @@ namespace WinSal.Controls.d_112.v2_14
                     }
                 }
             }
-            catch (BrameTecException ex)
+            catch (EduSalException ex)
             {
                 BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.EROARE, Exceptions.EDSD_0126_HEADER, ex);
             }
@@ -368,7 +369,7 @@ namespace WinSal.Controls.d_112.v2_14
                     }
                 }
             }
-            catch (BrameTecException ex)
+            catch (EduSalException ex)
             {
                 BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.EROARE, Exceptions.EDSD_0126_HEADER, ex);
             }
@@ -410,7 +411,7 @@ namespace WinSal.Controls.d_112.v2_14
                     }
                 }
             }
-            catch (BrameTecException ex)
+            catch (EduSalException ex)
             {
                 BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.EROARE, Exceptions.EDSD_0126_HEADER, ex);
             }

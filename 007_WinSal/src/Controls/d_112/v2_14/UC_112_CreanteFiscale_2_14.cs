@@ -218,7 +218,7 @@ namespace WinSal.Controls.d_112.v2_14
                 ((WinSal.Forms.d_112.v2_14.FrmCreanteFiscale_2_14)Parent).DialogResult = DialogResult.OK;
                 ((WinSal.Forms.d_112.v2_14.FrmCreanteFiscale_2_14)Parent).Close();
             }
-            catch (BrameTecException ex)
+            catch (EduSalException ex)
             {
                 BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, LanguageResources.EDSD_0004, ex);
             }

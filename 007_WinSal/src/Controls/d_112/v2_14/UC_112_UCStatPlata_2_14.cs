@@ -8,7 +8,7 @@ using WinSal.Classes.DataAccess.Global;
 using WinSal.Classes.DataMapper.Global;
 using System.Drawing;
 using System;
-using WinSalUtils.Util;
+using static WinSalUtils.Util;
 using System.Linq;
 using System.Data.SqlClient;
 

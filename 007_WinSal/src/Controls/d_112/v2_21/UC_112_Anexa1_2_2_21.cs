@@ -14,6 +14,7 @@ using WinSal.Classes.Core.CM;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Forms.d_112.v2_21;
 using WinSal.Classes.Core.d_112.v2_21;
+using AsiguratType = WinSal.Classes.Core.d_112.v2_21.AsiguratType;
 using WinSal.Classes.Core.d_112.v2_21.DataMapper;
 
 

@@ -8,7 +8,7 @@ using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.Core.d_112.v2_21;
 using WinSal.Classes.Core.d_112.v2_21.DataMapper;
 using AppState;
-using WinSalUtils.Util;
+using static WinSalUtils.Util;
 using RuntimeSupport;
 
 

@@ -7,6 +7,7 @@ using WinSal.Classes;
 using WinSal.Classes.Core.CM;
 using WinSal.Classes.Core.d_112;
 using WinSal.Classes.Core.d_112.v2_25;
+using AsiguratType = WinSal.Classes.Core.d_112.v2_25.AsiguratType;
 using WinSal.Classes.Core.d_112.v2_25.DataMapper;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.DataMapper.Global;

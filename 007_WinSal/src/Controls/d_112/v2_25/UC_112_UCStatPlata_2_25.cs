@@ -9,7 +9,7 @@ namespace WinSal.Controls.d_112.v2_25
     using WinSal.Classes.Core.d_112.v2_25;
     using WinSal.Classes.Core.d_112.v2_25.DataMapper;
     using WinSal.Classes.DataMapper.Global;
-    using WinSalUtils.Util;
+    using static WinSalUtils.Util;
     using zANS2WqReQHdO3DjOUW;
 
     public class UC_112_UCStatPlata_2_25 : UserControl

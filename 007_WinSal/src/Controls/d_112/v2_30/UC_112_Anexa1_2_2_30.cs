@@ -16,6 +16,7 @@ using WinSal.Classes.DataMapper.Global;
 using App_Tcs_Common.Nomenclatures;
 using WinSal.Classes.Core.d_112.Anexe;
 using WinSal.Classes.Core.d_112.v2_30;
+using AsiguratType = WinSal.Classes.Core.d_112.v2_30.AsiguratType;
 using WinSal.Classes.Core.d_112.Anexe.Validatori;
 using WinSal.Classes.Utils;
 using WinSal.Resources;

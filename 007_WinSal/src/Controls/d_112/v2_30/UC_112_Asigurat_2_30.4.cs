@@ -100,7 +100,7 @@ namespace WinSal.Controls.d_112.v2_30
                     this.emu88zFXbS4.Focus();
                     // An insured person with no payment order cannot be saved; focus moves to the
                     // grid first so the user lands on it after the message.
-                    throw new WinSal.Classes.BrameTecException("Asiguratul nu are nici un OP. Adăugați cel puțin un OP in grila");
+                    throw new WinSal.Classes.EduSalException("Asiguratul nu are nici un OP. Adăugați cel puțin un OP in grila");
                 }
 
                 if (this.pVn8v8NIYSQ.Rows.Count == 0)
@@ -121,7 +121,7 @@ namespace WinSal.Controls.d_112.v2_30
                     else if (!emu88zFXbS4.Rows.Where(x => x.Cells[14].Value.ToString() == OpAsiguratItem2_30.CODE_CONEDUSAL).Any())
                     {
                         //Validare CON
-                        throw new WinSal.Classes.BrameTecException("Asiguratul nu are nici un CON. Adăugați cel puțin un CON in grila");
+                        throw new WinSal.Classes.EduSalException("Asiguratul nu are nici un CON. Adăugați cel puțin un CON in grila");
                     }
                 }
                 venitNetPentruCalculImpozitNeangajat = Asigurat.Impozit;
@@ -157,7 +157,7 @@ namespace WinSal.Controls.d_112.v2_30
             // while any of them is set.
             if ((wsY8UqkEMhQ.ErrorCount > 0) || !flagSuccess || !flagSuccessDetasare)
             {
-                throw new WinSal.Classes.BrameTecException(ErrorCodes.EDSD_0005);
+                throw new WinSal.Classes.EduSalException(ErrorCodes.EDSD_0005);
             }
         }
 
@@ -223,7 +223,7 @@ namespace WinSal.Controls.d_112.v2_30
                 ((FrmAsigurat_2_30)this.Parent).DialogResult = DialogResult.OK;
                 ((FrmAsigurat_2_30)this.Parent).Close();
             }
-            catch (BrameTecException eEx)
+            catch (EduSalException eEx)
             {
                 BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Error,
                     "Eroare", eEx);

@@ -266,7 +266,7 @@ namespace WinSal.Forms.d_112.v1_06
                 this.DialogResult = DialogResult.OK;
 
             }
-            catch (BrameTecException ex)
+            catch (EduSalException ex)
             {
                 BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, Mesaje.MesajeValidare._0108_HEADER, ex);
             }

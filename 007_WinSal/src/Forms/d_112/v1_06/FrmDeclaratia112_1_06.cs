@@ -20,6 +20,8 @@ using WinSal.Classes.DataMapper.Nomenclatures.Row;
 using WinSal.Controls;
 using WinSal.Controls.d_112;
 using WinSal.Controls.d_112.v1_06;
+using UC_112_Anexa1 = WinSal.Controls.d_112.v1_06.UC_112_Anexa1;
+using UC_112_Anexa1_1_Angajator = WinSal.Controls.d_112.v1_06.UC_112_Anexa1_1_Angajator;
 using System.IO;
 using System.Xml;
 

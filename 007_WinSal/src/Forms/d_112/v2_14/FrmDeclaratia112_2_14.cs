@@ -9,6 +9,7 @@ using WinSal.Classes.Core.d_112;
 using WinSal.Classes.Core.d_112.Events;
 using WinSal.Classes.Core.d_112.v2_13;
 using WinSal.Classes.Core.d_112.v2_14;
+using frmMAIN = WinSal.Classes.Core.d_112.v2_14.frmMAIN;
 using WinSal.Classes.Core.d_112.v2_14.DataMapper;
 using WinSal.Classes.DataMapper.d_112;
 using WinSal.Controls.d_112;

@@ -234,7 +234,7 @@ namespace WinSal.Forms.d_112.v2_30
                 }
 
             }
-            catch (BrameTecException eex)
+            catch (EduSalException eex)
             {
                 BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, "Eroare", eex);
             }

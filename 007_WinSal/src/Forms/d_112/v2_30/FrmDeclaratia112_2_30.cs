@@ -139,7 +139,7 @@ namespace WinSal.Forms.d_112.v2_30
 
             try
             {
-                // Validation throws BrameTecException when any section is invalid, so nothing
+                // Validation throws EduSalException when any section is invalid, so nothing
                 // below runs for bad data.
                 ValidateControlContent();
                 declarationRow = ReadFormData();
@@ -168,7 +168,7 @@ namespace WinSal.Forms.d_112.v2_30
                 // session takes the Update branch.
                 this.declarationId = row.IdDeclaratie;
             }
-            catch (BrameTecException ex)
+            catch (EduSalException ex)
             {
                 BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, Mesaje.EDSD_0126_HEADER, ex);
             }
@@ -221,7 +221,7 @@ namespace WinSal.Forms.d_112.v2_30
                     }
                 }
             }
-            catch (BrameTecException ex)
+            catch (EduSalException ex)
             {
                 BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, Mesaje.EDSD_0126_HEADER, ex);
             }
@@ -263,7 +263,7 @@ namespace WinSal.Forms.d_112.v2_30
                     }
                 }
             }
-            catch (BrameTecException ex)
+            catch (EduSalException ex)
             {
                 BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, Mesaje.EDSD_0126_HEADER, ex);
             }
@@ -292,7 +292,7 @@ namespace WinSal.Forms.d_112.v2_30
 
                 BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Informatie, Resources.EDSD_0268, Resources.EDSD_0260);
             }
-            catch (BrameTecException ex)
+            catch (EduSalException ex)
             {
                 BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, Mesaje.EDSD_0126_HEADER, ex);
             }
@@ -404,7 +404,7 @@ namespace WinSal.Forms.d_112.v2_30
 
             // One exception covers all failures; callers show it and stop.
             if (isValid == false)
-                throw new BrameTecException(Mesaje.EDSD_0005);
+                throw new EduSalException(Mesaje.EDSD_0005);
         }
 
         public override void LoadHelp()

@@ -14,7 +14,7 @@ namespace WinSal.Classes.Core.PresentationModel.Bindings
         {
             this.Control = combo;
             Model = model;
-            ControlProperty = ViewsMetadata.ComboBoxMetadata.Instance.SelectedItem;
+            ControlProperty = Views.ViewsMetadata.ComboBoxMetadata.Instance.SelectedItem;
             ModelProperty = ListModelPropertyMetadata.Instance.Selected;
             var controlAccessor = new PropertyGetSetContainer()
             {

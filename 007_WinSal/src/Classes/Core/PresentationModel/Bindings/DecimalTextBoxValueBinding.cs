@@ -14,7 +14,7 @@ namespace WinSal.Classes.Core.PresentationModel.Bindings
         {
             this.Control = decimalTextBox;
             Model = decimalModel;
-            ControlProperty = ViewsMetadata.DecimalTextBoxMetadata.Instance.DecimalValue;
+            ControlProperty = Views.ViewsMetadata.DecimalTextBoxMetadata.Instance.DecimalValue;
             ModelProperty = NumericModelBasePropertyMetadata.Instance.Value;
             PropertyGetSetContainer dec = PropertyGetSetContainer.Create(this.Control, ControlProperty);
             PropertyGetSetContainer mod = new PropertyGetSetContainer()

@@ -14,7 +14,7 @@ namespace WinSal.Classes.Core.PresentationModel.Bindings
         {
             this.Control = control;
             this.Model = model;
-            this.ControlProperty = ViewsMetadata.DecimalTextBoxWithPlacesMetadata.Instance.DecimalValue;
+            this.ControlProperty = Views.ViewsMetadata.DecimalTextBoxWithPlacesMetadata.Instance.DecimalValue;
             this.ModelProperty = NumericModelBasePropertyMetadata.Instance.Value;
             PropertyGetSetContainer dec = PropertyGetSetContainer.Create(control, ControlProperty);
             PropertyGetSetContainer mod = new PropertyGetSetContainer()

@@ -10,14 +10,14 @@ namespace WinSal.Classes.Core.PresentationModel.Bindings
     /// Keeps the grid's selected row in step with the model's selected item; the control side reads
     /// the bound item of the current row.
     /// </summary>
-    public class GridViewCurrentSelectedBinding : BrameTecBinding<DataGridView, IGridModel>
+    public class GridViewCurrentSelectedBinding : EduSalBinding<DataGridView, IGridModel>
     {
         public GridViewCurrentSelectedBinding(DataGridView dataGrid, IGridModel model)
         {
             Control = dataGrid;
             Model = model;
-            ControlProperty = ViewsMetadata.DataGridViewMetadata.Instance.CurrentRow;
-            ModelProperty = PropertyMetadata.ListModelPropertyMetadata.Instance.Selected;
+            ControlProperty = Views.ViewsMetadata.DataGridViewMetadata.Instance.CurrentRow;
+            ModelProperty = Models.PropertyMetadata.ListModelPropertyMetadata.Instance.Selected;
 
             // Reads null when no row is selected, so an empty selection reaches the model as null
             // rather than the current row's item.

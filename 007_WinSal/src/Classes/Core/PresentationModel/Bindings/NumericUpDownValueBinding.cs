@@ -7,17 +7,17 @@ namespace WinSal.Classes.Core.PresentationModel.Bindings
     /// <summary>
     /// Binds a NumericUpDown value to a nullable decimal model value.
     /// </summary>
-    public class NumericUpDownValueBinding : BrameTecBinding<NumericUpDown, IDecimalModel>
+    public class NumericUpDownValueBinding : EduSalBinding<NumericUpDown, IDecimalModel>
     {
         public NumericUpDownValueBinding(NumericUpDown control, IDecimalModel model)
         {
             this.Control = control;
             this.Model = model;
-            ControlProperty = ViewsMetadata.NumericUpDownMetadata.Instance.Value;
-            ModelProperty = PropertyMetadata.NumericModelBasePropertyMetadata.Instance.Value;
+            ControlProperty = Views.ViewsMetadata.NumericUpDownMetadata.Instance.Value;
+            ModelProperty = Models.PropertyMetadata.NumericModelBasePropertyMetadata.Instance.Value;
 
             PropertyGetSetContainer controlPropertyContainer =
-                PropertyGetSetContainer.Create(control, ViewsMetadata.NumericUpDownMetadata.Instance.Value);
+                PropertyGetSetContainer.Create(control, Views.ViewsMetadata.NumericUpDownMetadata.Instance.Value);
             // A null model value is shown as 0; the setter casts straight to decimal, so the
             // control must hand back a boxed decimal.
             var modelPropertyContainer = new PropertyGetSetContainer() {

@@ -7,7 +7,7 @@ namespace WinSal.Classes.Core.PresentationModel.Bindings
     /// Binds any control property to any model property by name, with both accessors built from the
     /// property names.
     /// </summary>
-    public class SimpleBinding : BrameTecBinding<Control, object>
+    public class SimpleBinding : EduSalBinding<Control, object>
     {
         public SimpleBinding(Control ctrl, string controlProperty, object model, string modelProperty)
         {

@@ -8,7 +8,7 @@ namespace WinSal.Classes.Core.PresentationModel.Bindings
     /// <summary>
     /// Fills the drop-down list from the model's data source, set to run only once.
     /// </summary>
-    public class UCDropDownListDataSourceBinding : BrameTecBinding<UCDropDownList, IComboModel>
+    public class UCDropDownListDataSourceBinding : EduSalBinding<UCDropDownList, IComboModel>
     {
         public UCDropDownListDataSourceBinding(UCDropDownList dropDown, IComboModel model)
         {
@@ -17,11 +17,11 @@ namespace WinSal.Classes.Core.PresentationModel.Bindings
             Control = dropDown;
             Model = model;
             ControlProperty = ReflectionHelper.GetPropertyName<UCDropDownList>(ctrl => ctrl.DataSource);
-            ModelProperty = PropertyMetadata.ListModelPropertyMetadata.Instance.DataSource;
+            ModelProperty = Models.PropertyMetadata.ListModelPropertyMetadata.Instance.DataSource;
 
             // Only the model accessor is registered; the control container below is built but
             // never handed to SetControlPropertyAccessor.
-            var modelPropertyContainer = PropertyGetSetContainer.Create(model, PropertyMetadata.ListModelPropertyMetadata.Instance.DataSource);
+            var modelPropertyContainer = PropertyGetSetContainer.Create(model, Models.PropertyMetadata.ListModelPropertyMetadata.Instance.DataSource);
             SetModelPropertyAccessor(modelPropertyContainer);
 
          
@@ -45,7 +45,7 @@ namespace WinSal.Classes.Core.PresentationModel.Bindings
     /// <summary>
     /// Only the property names are set here; no accessors are registered.
     /// </summary>
-    public class UCDropDownListSelectedItemBinding : BrameTecBinding<UCDropDownList, ItemRowComboModel>
+    public class UCDropDownListSelectedItemBinding : EduSalBinding<UCDropDownList, ItemRowComboModel>
     {
         public UCDropDownListSelectedItemBinding(UCDropDownList combo, ItemRowComboModel model)
         {
@@ -53,7 +53,7 @@ namespace WinSal.Classes.Core.PresentationModel.Bindings
             Model = model;
             ControlProperty = ReflectionHelper.GetPropertyName<UCDropDownList>(ctrl => ctrl.SelectedItem);
             
-            ModelProperty = PropertyMetadata.ListModelPropertyMetadata.Instance.Selected;
+            ModelProperty = Models.PropertyMetadata.ListModelPropertyMetadata.Instance.Selected;
 
         }
 

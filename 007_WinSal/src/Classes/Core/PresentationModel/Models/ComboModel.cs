@@ -1,6 +1,5 @@
 using System;
 using System.Linq.Expressions;
-using WinSal.Classes.Core.DataLayer.DataBase;
 using WinSal.Classes.Utils;
 
 namespace WinSal.Classes.Core.PresentationModel.Models

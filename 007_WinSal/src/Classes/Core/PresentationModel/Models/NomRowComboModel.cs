@@ -1,6 +1,5 @@
 using System.Linq.Expressions;
 using Compute.Managers;
-using Compute.WinsalGlobal.Classes;
 
 namespace WinSal.Classes.Core.PresentationModel.Models
 {

@@ -47,14 +47,14 @@ namespace WinSal.Classes.Core.PresentationModel.Models
         #region IModel Members
 
 
-        public event EventHandler<Classes.Core.Utils.GenericEventArgs<EduSALDAL.EduSalMessage>> SendValidationPopErrorMessage
+        public event EventHandler<GenericEventArgs<EduSalMessage>> SendValidationPopErrorMessage
         {
             // Handlers are discarded, so subscribing is allowed but never raises anything.
             add { }
             remove { }
         }
 
-        public event EventHandler<Classes.Core.Utils.GenericEventArgs<IEditorModel>> ClearError
+        public event EventHandler<GenericEventArgs<IEditorModel>> ClearError
         {
             add { }
             remove { }

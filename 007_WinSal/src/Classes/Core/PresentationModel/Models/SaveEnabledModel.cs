@@ -444,7 +444,7 @@ namespace WinSal.Classes.Core.PresentationModel.Models
 
         protected virtual EduSalMessage CreateValidationMessage()
         {
-            return new EduSalMessage { Description = CommonTextResource.EDSD_0005, Title = this.Caption };
+            return new EduSalMessage { Description = WinSal.Resources.Mesaje.EDSD_0005, Title = this.Caption };
         }
 
         private bool ValidateEditors()

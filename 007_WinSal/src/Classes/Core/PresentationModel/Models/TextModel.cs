@@ -1,11 +1,10 @@
 namespace WinSal.Classes.Core.PresentationModel.Models
 {
     using WinSal.Classes.Core.PresentationModel;
-    using WinSal.Classes.Repository;
     using WinSal.Classes.Utils;
 
     [EditableModel]
-    public class TextModel : EditorModel, ITextEditModel
+    public class TextModel : EditorModel, ITextModel
     {
         private string text;
 

@@ -161,4 +161,32 @@ namespace WinSal.Classes.Core.PresentationModel.Models
         OnChanged = 2,
         OnLostFocus = 4
     }
+
+    /// <summary>
+    /// A button editor: its text binds like a text model and its click reaches the model.
+    /// </summary>
+    public interface IButtonModel : ITextModel, IClickableModel
+    {
+    }
+
+    /// <summary>
+    /// Numeric editor of whole numbers; null means no value.
+    /// </summary>
+    public interface INumericModel : IEditorModel, INumericModelBase<int?>
+    {
+    }
+
+    /// <summary>
+    /// Numeric editor of decimals; null means no value.
+    /// </summary>
+    public interface IDecimalModel : IEditorModel, INumericModelBase<decimal?>
+    {
+    }
+
+    /// <summary>
+    /// Radio group editor: the items are its data source, the checked item its selection.
+    /// </summary>
+    public interface IRadioGroupModel : IListModel
+    {
+    }
 }

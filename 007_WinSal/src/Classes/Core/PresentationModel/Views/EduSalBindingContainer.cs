@@ -974,9 +974,7 @@ namespace WinSal.Classes.Core.PresentationModel.Views
 
                         switch (columnInfo.ContentAlignment)
                         {
-                            // Default and Left keep the grid's default cell alignment.
-                            case ContentAlignment.Default:
-                                break;
+                            // Default (= Left) keeps the grid's default cell alignment.
                             case ContentAlignment.Left:
                                 break;
                             case ContentAlignment.Right:

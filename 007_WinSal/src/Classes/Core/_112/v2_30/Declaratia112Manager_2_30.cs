@@ -1,6 +1,6 @@
 using System.Linq;
 
-namespace WinSal.Classes.Core._112.v2_30
+namespace WinSal.Classes.Core.d_112.v2_30
 {
     /// <summary>
     /// Declaratia112 Manager 2.30
@@ -77,8 +77,8 @@ namespace WinSal.Classes.Core._112.v2_30
                 decimal zileOUGPost = sursaFinant.FirstOrDefault(y => y.EsteS48 == true)?.IndemZileLibereL19 ?? 0;
                 // Example: castedValue 5000, zileOUGPost 200, CAM deduction 100, inflation
                 // court-award amount 50 give 4650, rounded half away from zero.
-                asiguratB1.B1_5 = asiguratB1.B1_5 = r12YD2gBH4W.DecimalToString10(System.Math.Round(((castedValue - zileOUGPost) - (statPlataDetalii.Deducere200ContributieCAM ?? 0)) - statPlataDetalii.HotarariJudecatorestiInflatia, 0, System.MidpointRounding.AwayFromZero));
-                asiguratB1.B1_10 = r12YD2gBH4W.DecimalToString10(castedValue + statPlataDetalii.IndemnizatieFdSalarii.Value - statPlataDetalii.Deducere200ContributieCAM.GetValueOrDefault());
+                asiguratB1.B1_5 = asiguratB1.B1_5 = decimalManager.DecimalToString10(System.Math.Round(((castedValue - zileOUGPost) - (statPlataDetalii.Deducere200ContributieCAM ?? 0)) - statPlataDetalii.HotarariJudecatorestiInflatia, 0, System.MidpointRounding.AwayFromZero));
+                asiguratB1.B1_10 = decimalManager.DecimalToString10(castedValue + statPlataDetalii.IndemnizatieFdSalarii.Value - statPlataDetalii.Deducere200ContributieCAM.GetValueOrDefault());
             }
 
             asiguratB1.B1_8 = WinSal.Classes.Core.Constants.ProdConstants.ZeroValue;
@@ -108,13 +108,13 @@ namespace WinSal.Classes.Core._112.v2_30
 
             // B1_6 and B1_7 are day counts multiplied by the contract-type value; for example, 20
             // worked days with a multiplier of 8 give 160.
-            asiguratB1.B1_6 = r12YD2gBH4W.DecimalToString10(aux);
-            asiguratB1.B1_7 = r12YD2gBH4W.DecimalToString10((zileFNUASFd * zileSE));
+            asiguratB1.B1_6 = decimalManager.DecimalToString10(aux);
+            asiguratB1.B1_7 = decimalManager.DecimalToString10((zileFNUASFd * zileSE));
 
             // Dividing by zileSE recovers the plain day count from aux; this fails if zileSE is 0,
             // so Fara must be nonzero for that path.
             asiguratB1.B1_15 = rowNo > 0
-                ? r12YD2gBH4W.DecimalToString10(aux / zileSE)
+                ? decimalManager.DecimalToString10(aux / zileSE)
                 : WinSal.Classes.Core.Constants.ProdConstants.ZeroValue;
 
             // Only declaration format 147 and later carries B1_16 and B1_17, so older formats
@@ -158,7 +158,7 @@ namespace WinSal.Classes.Core._112.v2_30
                 asiguratB1.B1_1 != "361006" &&
                 asiguratB1.B1_1 != "6830730")
             {
-                asiguratB1.B1_10 = r12YD2gBH4W.DecimalToString10((statPlataDetalii.VenitBrut.Value + statPlataDetalii.PermiseDeCalatorieRealizat.Value + statPlataDetalii.OUG48SumaD112 -
+                asiguratB1.B1_10 = decimalManager.DecimalToString10((statPlataDetalii.VenitBrut.Value + statPlataDetalii.PermiseDeCalatorieRealizat.Value + statPlataDetalii.OUG48SumaD112 -
                                                                                                     statPlataDetalii.IndemnizatieFNUASS.Value -
                                                                                                     statPlataDetalii.IndemnizatieFAAMBP.Value -
                                                                                                     statPlataDetalii.IndemZileLibereL19
@@ -200,15 +200,15 @@ namespace WinSal.Classes.Core._112.v2_30
 
             int aux = (value.Pontaj.ZileLibereL19 * zileSE);
 
-            asiguratB1.B1_7 = r12YD2gBH4W.DecimalToString10(aux);
-            asiguratB1.B1_10 = r12YD2gBH4W.DecimalToString10(value.IndemZileLibereL19);
+            asiguratB1.B1_7 = decimalManager.DecimalToString10(aux);
+            asiguratB1.B1_10 = decimalManager.DecimalToString10(value.IndemZileLibereL19);
             asiguratB1.B1_15 = WinSal.Classes.Core.Constants.ProdConstants.ZeroValue;
 
             if (WinSal.Classes.Core._112.D112Helper.GetDeclaratie112_Versiune() >= 147)
             {
                 // In formats 147 and later, both extra fields repeat the L19 indemnity amount.
-                asiguratB1.B1_16 = r12YD2gBH4W.DecimalToString10(value.IndemZileLibereL19);
-                asiguratB1.B1_17 = r12YD2gBH4W.DecimalToString10(value.IndemZileLibereL19);
+                asiguratB1.B1_16 = decimalManager.DecimalToString10(value.IndemZileLibereL19);
+                asiguratB1.B1_17 = decimalManager.DecimalToString10(value.IndemZileLibereL19);
             }
 
             return asiguratB1;
@@ -309,12 +309,12 @@ namespace WinSal.Classes.Core._112.v2_30
             // fields stay at zero.
             var result = new AsiguratB2Type()
             {
-                B2_2 = r12YD2gBH4W.DecimalToString10(azLCPneg),
-                B2_3 = r12YD2gBH4W.DecimalToString10(azLiberePlatite),
-                B2_4 = r12YD2gBH4W.DecimalToString10(zileStagiu),
-                B2_5 = r12YD2gBH4W.DecimalToString10(azLCP),
-                B2_6 = r12YD2gBH4W.DecimalToString10(sumaLiberePlatite),
-                B2_7 = r12YD2gBH4W.DecimalToString10(zileStagiu2)
+                B2_2 = decimalManager.DecimalToString10(azLCPneg),
+                B2_3 = decimalManager.DecimalToString10(azLiberePlatite),
+                B2_4 = decimalManager.DecimalToString10(zileStagiu),
+                B2_5 = decimalManager.DecimalToString10(azLCP),
+                B2_6 = decimalManager.DecimalToString10(sumaLiberePlatite),
+                B2_7 = decimalManager.DecimalToString10(zileStagiu2)
             };
 
             return result;

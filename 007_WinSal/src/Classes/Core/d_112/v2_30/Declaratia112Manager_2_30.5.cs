@@ -11,7 +11,7 @@ using WinSal.Classes.DataMapper.Core;
 using WinSal.Classes.DataMapper.Core.ConfigTable;
 using WinSal.Classes.Core._112;
 using WinSal.Classes.Core.StatePersonal;
-using WinSalUtils.Util;
+using static WinSalUtils.Util;
 using WinSal.Classes.Core.Emergency;
 
 namespace WinSal.Classes.Core.d_112.v2_30

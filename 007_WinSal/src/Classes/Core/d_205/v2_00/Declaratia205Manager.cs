@@ -15,7 +15,7 @@ using WinSal.Classes;
 using WinSal.Classes.DataMapper.d_205;
 
 using WinSalUtils;
-using WinSalUtils.Util;
+using static WinSalUtils.Util;
 
 namespace WinSal.Classes.Core.d_205.v2_00
 {

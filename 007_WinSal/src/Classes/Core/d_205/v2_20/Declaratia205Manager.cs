@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 using System.Data;
 using System.Data.SqlServerCe;
 using WinSalUtils;
-using WinSalUtils.Util;
+using static WinSalUtils.Util;
 using WinSal.Classes.DataMapper.d_205;
 using WinSal.Classes.DataMapper.SystemParameters;
 using WinSal.Classes.Core.SystemParameters;
@@ -559,7 +559,7 @@ namespace WinSal.Classes.Core.d_205.v2_20
             // Years before 2012 are always rejected with an exception.
             if (an < 2012)
             {
-                throw new BrameTecException(string.Format("Anul {0} nu exista nirmelanuri pentru perioada aceasta in aplicatie!", an));
+                throw new EduSalException(string.Format("Anul {0} nu exista nirmelanuri pentru perioada aceasta in aplicatie!", an));
             }
 
             //se cauta o data in stat personal cu iul dat si an-ul dat
@@ -570,7 +570,7 @@ namespace WinSal.Classes.Core.d_205.v2_20
                 {
                     if (rows[0].Stare != (int)EntityStateType.Closed)
                     {
-                        throw new BrameTecException("Declaratiile pentru salariile lunari pot fi generate numai daca state de plata pentru luna curenta sunt inchise!");
+                        throw new EduSalException("Declaratiile pentru salariile lunari pot fi generate numai daca state de plata pentru luna curenta sunt inchise!");
                     }
                     return true;
                 }

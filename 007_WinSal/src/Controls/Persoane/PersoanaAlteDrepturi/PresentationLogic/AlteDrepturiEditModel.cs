@@ -10,6 +10,7 @@ using Compute;
 using WinSal.Classes.DataMapper.Nomenclatures.Row;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.Core.Nomenclatures;
+using Messages = WinSal.Resources.Mesaje;
 
 namespace WinSal.Controls.Persoane.PersoanaAlteDrepturi.PresentationLogic
 {

@@ -13,7 +13,7 @@ namespace WinSal.Controls.Persoane.PersoanaAlteDrepturi.UI
     {
         #region variabile private
         private System.ComponentModel.IContainer components;
-        private WinSal.Controls.WindowsControls.SalGroupBox grpAlteDrepturi;
+        private WinSal.Controls.SalGroupBox grpAlteDrepturi;
         private System.Windows.Forms.TextBox txtComments;
         private System.Windows.Forms.Label lblComments;
         private WinSal.Controls.WindowsControls.DecimalTextBox txtSuma;
@@ -26,8 +26,8 @@ namespace WinSal.Controls.Persoane.PersoanaAlteDrepturi.UI
         private System.Windows.Forms.ComboBox cboTipuriAlteDrepturi;
         private WinSal.Controls.WindowsControls.DropDown.UCBindableIntDropDownList cboNivelulDeInvatamant;
         private System.Windows.Forms.Label lblNivelulDeInvatamant;
-        private WinSal.Controls.WindowsControls.SalButton uCBSave;
-        private WinSal.Controls.WindowsControls.SalButton uCBClose;
+        private WinSal.Controls.SalButton uCBSave;
+        private WinSal.Controls.SalButton uCBClose;
         private WinSal.Controls.WindowsControls.DropDown.UCBindableIntDropDownList cboSursaDeFinantare;
         private System.Windows.Forms.Label lblSursaDeFinantare;
         #endregion
@@ -100,7 +100,7 @@ namespace WinSal.Controls.Persoane.PersoanaAlteDrepturi.UI
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FrmEditAlteDrepturi));
-            this.grpAlteDrepturi = new WinSal.Controls.WindowsControls.SalGroupBox();
+            this.grpAlteDrepturi = new WinSal.Controls.SalGroupBox();
             this.cboNivelulDeInvatamant = new WinSal.Controls.WindowsControls.DropDown.UCBindableIntDropDownList();
             this.lblNivelulDeInvatamant = new System.Windows.Forms.Label();
             this.txtComments = new System.Windows.Forms.TextBox();
@@ -115,8 +115,8 @@ namespace WinSal.Controls.Persoane.PersoanaAlteDrepturi.UI
             this.cboTipuriAlteDrepturi = new System.Windows.Forms.ComboBox();
             this.cboSursaDeFinantare = new WinSal.Controls.WindowsControls.DropDown.UCBindableIntDropDownList();
             this.lblSursaDeFinantare = new System.Windows.Forms.Label();
-            this.uCBSave = new WinSal.Controls.WindowsControls.SalButton();
-            this.uCBClose = new WinSal.Controls.WindowsControls.SalButton();
+            this.uCBSave = new WinSal.Controls.SalButton();
+            this.uCBClose = new WinSal.Controls.SalButton();
             this.grpAlteDrepturi.SuspendLayout();
             this.SuspendLayout();
             // 

@@ -67,7 +67,7 @@ namespace WinSal.Classes.Core.PresentationModel.Bindings.Behaviors
                 Func<object> modelGetAction = binding.ModelPropertyGetSetContainer.Get;
                 Action<object> controlSetAction = binding.ControlPropertyGetSetContainer.Set;
                 // The write-back only happens when the direction includes ControlToModel.
-                if (modelGetAction != null && controlSetAction != null && (binding.BindingDirection & BrameTecBindingDirection.ControlToModel) != 0)
+                if (modelGetAction != null && controlSetAction != null && (binding.BindingDirection & EduSalBindingDirection.ControlToModel) != 0)
                 {
                     object modelValue = modelGetAction();
                     
@@ -100,7 +100,7 @@ namespace WinSal.Classes.Core.PresentationModel.Bindings.Behaviors
 
                 Func<object> modelGetAction = binding.ModelPropertyGetSetContainer.Get;
                 Action<object> controlSetAction = binding.ControlPropertyGetSetContainer.Set;
-                if (modelGetAction != null && controlSetAction != null && (binding.BindingDirection & BrameTecBindingDirection.ControlToModel) != 0)
+                if (modelGetAction != null && controlSetAction != null && (binding.BindingDirection & EduSalBindingDirection.ControlToModel) != 0)
                 {
                     // The caret position is read before the write-back, because setting the text
                     // resets the selection.

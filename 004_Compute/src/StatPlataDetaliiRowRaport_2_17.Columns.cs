@@ -1,0 +1,91 @@
+// Names of the columns (and captions) that StatPlataManagerRaport_2_17 takes from StatPlataDetaliiRowRaport_2_17. They exist nowhere
+// else in the tree and no other version gives their values, so each member's value is its own name;
+
+namespace Compute
+{
+    public partial class StatPlataDetaliiRowRaport_2_17
+    {
+        public const string _cFieldLucratoriValoriPlafonate = "_cFieldLucratoriValoriPlafonate";
+        public const string _cColumnCaptionLucratoriValoriPlafonate = "_cColumnCaptionLucratoriValoriPlafonate";
+        public const string _cFieldLucratoriContribuiiPlafonate = "_cFieldLucratoriContribuiiPlafonate";
+        public const string _cColumnCaptionLucratoriContribuiiPlafonate = "_cColumnCaptionLucratoriContribuiiPlafonate";
+        public const string _cFieldNormaOreLunara = "_cFieldNormaOreLunara";
+        public const string _cColumnCaptionNormaOreLunara = "_cColumnCaptionNormaOreLunara";
+        public const string _cFieldOreNormaCastigate = "_cFieldOreNormaCastigate";
+        public const string _cColumnCaptionOreNormaCastigate = "_cColumnCaptionOreNormaCastigate";
+        public const string _cFieldZile2025 = "_cFieldZile2025";
+        public const string _cFieldZileBoala = "_cFieldZileBoala";
+        public const string _cColumnCaptionZileBoala = "_cColumnCaptionZileBoala";
+        public const string _cFieldZileCO = "_cFieldZileCO";
+        public const string _cColumnCaptionZileCO = "_cColumnCaptionZileCO";
+        public const string _cFieldZileBoalaApreciate = "_cFieldZileBoalaApreciate";
+        public const string _cColumnCaptionZileBoalaApreciate = "_cColumnCaptionZileBoalaApreciate";
+        public const string _cFieldZileCOApreciate = "_cFieldZileCOApreciate";
+        public const string _cColumnCaptionZileCOApreciate = "_cColumnCaptionZileCOApreciate";
+        public const string _cFieldZileImplinire = "_cFieldZileImplinire";
+        public const string _cColumnCaptionZileImplinire = "_cColumnCaptionZileImplinire";
+        public const string _cFieldZileImplinireApreciate = "_cFieldZileImplinireApreciate";
+        public const string _cColumnCaptionZileImplinireApreciate = "_cColumnCaptionZileImplinireApreciate";
+        public const string _cFieldZileConcediu = "_cFieldZileConcediu";
+        public const string _cFieldZileDobanda = "_cFieldZileDobanda";
+        public const string _cColumnCaptionZileDobanda = "_cColumnCaptionZileDobanda";
+        public const string _cFieldZileMeditatii2 = "_cFieldZileMeditatii2";
+        public const string _cColumnCaptionZileMeditatii2 = "_cColumnCaptionZileMeditatii2";
+        public const string _cFieldZileMeditatii = "_cFieldZileMeditatii";
+        public const string _cFieldZileMediu = "_cFieldZileMediu";
+        public const string _cColumnCaptionZileMediu = "_cColumnCaptionZileMediu";
+        public const string _cFieldZileModificari = "_cFieldZileModificari";
+        public const string _cColumnCaptionZileModificari = "_cColumnCaptionZileModificari";
+        public const string _cFieldOreNoapte = "_cFieldOreNoapte";
+        public const string _cColumnCaptionOreNoapte = "_cColumnCaptionOreNoapte";
+        public const string _cFieldOreSupl = "_cFieldOreSupl";
+        public const string _cColumnCaptionOreSupl = "_cColumnCaptionOreSupl";
+        public const string _cFieldOreSupl100 = "_cFieldOreSupl100";
+        public const string _cFieldOreSupl25 = "_cFieldOreSupl25";
+        public const string _cColumnCaptionOreSupl25 = "_cColumnCaptionOreSupl25";
+        public const string _cFieldOreSupl50 = "_cFieldOreSupl50";
+        public const string _cColumnCaptionOreSupl50 = "_cColumnCaptionOreSupl50";
+        public const string _cFieldOreSupl50Legala = "_cFieldOreSupl50Legala";
+        public const string _cColumnCaptionOreSupl50Legala = "_cColumnCaptionOreSupl50Legala";
+        public const string _cFieldOreSupl75 = "_cFieldOreSupl75";
+        public const string _cColumnCaptionOreSupl75 = "_cColumnCaptionOreSupl75";
+        public const string _cFieldOreSupl200 = "_cFieldOreSupl200";
+        public const string _cColumnCaptionOreSupl200 = "_cColumnCaptionOreSupl200";
+        public const string _cFieldTotalOre = "_cFieldTotalOre";
+        public const string _cFieldTotalZile = "_cFieldTotalZile";
+        public const string _cFieldSporuriLucratoriCuConditiiDeosebite13026 = "_cFieldSporuriLucratoriCuConditiiDeosebite13026";
+        public const string _cColumnCaptionSporuriLucratoriCuConditiiDeosebite13026 = "_cColumnCaptionSporuriLucratoriCuConditiiDeosebite13026";
+        public const string _cFieldVenitBrutMarire = "_cFieldVenitBrutMarire";
+        public const string _cColumnCaptionVenitBrutMarire = "_cColumnCaptionVenitBrutMarire";
+        public const string _cFieldVenitBrutMarireNetitular = "_cFieldVenitBrutMarireNetitular";
+        public const string _cColumnCaptionVenitBrutMarireNetitular = "_cColumnCaptionVenitBrutMarireNetitular";
+        public const string _cFieldSporSistemProgresiv = "_cFieldSporSistemProgresiv";
+        public const string _cColumnCaptionSporSistemProgresiv = "_cColumnCaptionSporSistemProgresiv";
+        public const string _cFieldTestCompetenta = "_cFieldTestCompetenta";
+        public const string _cColumnCaptionTestCompetenta = "_cColumnCaptionTestCompetenta";
+        public const string _cFieldPersonalITSpecializat = "_cFieldPersonalITSpecializat";
+        public const string _cColumnCaptionPersonalITSpecializat = "_cColumnCaptionPersonalITSpecializat";
+        public const string _cFieldPersonalITInformatica = "_cFieldPersonalITInformatica";
+        public const string _cColumnCaptionPersonalITInformatica = "_cColumnCaptionPersonalITInformatica";
+        public const string _cFieldProgresiv = "_cFieldProgresiv";
+        public const string _cColumnCaptionProgresiv = "_cColumnCaptionProgresiv";
+        public const string _cFieldTestDoctorat = "_cFieldTestDoctorat";
+        public const string _cColumnCaptionTestDoctorat = "_cColumnCaptionTestDoctorat";
+        public const string _cFieldCentrulCorporativZilnicAFI3184 = "_cFieldCentrulCorporativZilnicAFI3184";
+        public const string _cColumnCaptionCentrulCorporativZilnicAFI3184 = "_cColumnCaptionCentrulCorporativZilnicAFI3184";
+        public const string _cFieldFunctieIndemnizatieConducereScurtaMedie = "_cFieldFunctieIndemnizatieConducereScurtaMedie";
+        public const string _cColumnCaptionFunctieIndemnizatieConducereScurtaMedie = "_cColumnCaptionFunctieIndemnizatieConducereScurtaMedie";
+        public const string _cFieldIndemnizatieConducereScurtaMedie = "_cFieldIndemnizatieConducereScurtaMedie";
+        public const string _cColumnCaptionIndemnizatieConducereScurtaMedie = "_cColumnCaptionIndemnizatieConducereScurtaMedie";
+        public const string _cFieldLucratoriConditiiNormale199 = "_cFieldLucratoriConditiiNormale199";
+        public const string _cColumnCaptionLucratoriConditiiNormale199 = "_cColumnCaptionLucratoriConditiiNormale199";
+        public const string _cFieldAcordSindical197 = "_cFieldAcordSindical197";
+        public const string _cColumnCaptionAcordSindical197 = "_cColumnCaptionAcordSindical197";
+        public const string _cFieldMotiveziConcediu = "_cFieldMotiveziConcediu";
+        public const string _cColumnCaptionMotiveziConcediu = "_cColumnCaptionMotiveziConcediu";
+        public const string _cFieldMotiveziBoala = "_cFieldMotiveziBoala";
+        public const string _cColumnCaptionMotiveziBoala = "_cColumnCaptionMotiveziBoala";
+        public const string _cFieldTestOptiuniManual = "_cFieldTestOptiuniManual";
+        public const string _cColumnCaptionTestOptiuniManual = "_cColumnCaptionTestOptiuniManual";
+    }
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace WinSal
+{
+    /// <summary>
+    /// Marks the report loading steps whose running time is of interest.
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Method)]
+    public sealed class ShowElapseTimeAttribute : Attribute
+    {
+    }
+}
