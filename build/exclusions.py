@@ -8,7 +8,7 @@
 
 Files in the other groups of Excluded.props (twins, other versions, left out) are never tried,
 nor those listed in the extra files named by $EXTRA_EXCLUSIONS (lines "reason<TAB>path")."""
-import glob, os, re, subprocess, sys, tempfile
+import glob, html, os, re, subprocess, sys, tempfile
 top = os.path.dirname(os.path.dirname(os.path.abspath(__file__)))
 props = os.path.join(top, "build", "Excluded.props")
 FOLDERS = ["001_EduSalDataAccessLayer", "003_EduPayOUG48", "004_Compute", "005_Dorledor", "006_DorleDor", "007_WinSal"]
@@ -16,7 +16,7 @@ NOT_YET = "does not compile yet"
 
 def read_groups():
     text = open(props, encoding="utf-8").read() if os.path.exists(props) else ""
-    return {m.group(1): re.findall(r'Remove="([^"]+)"', m.group(2))
+    return {html.unescape(m.group(1)): re.findall(r'Remove="([^"]+)"', m.group(2))
             for m in re.finditer(r'<ItemGroup Label="([^"]*)">(.*?)</ItemGroup>', text, re.S)}
 
 groups = read_groups()
@@ -68,7 +68,7 @@ for k, v in extra.items():
 order = [NOT_YET] + sorted(k for k in groups if k != NOT_YET)
 lines = ["<Project>", "  <!-- Files of the program's folders that are not built, one line each, grouped by why. -->"]
 for k in order:
-    lines.append(f'  <ItemGroup Label="{k}">')
+    lines.append(f'  <ItemGroup Label="{html.escape(k)}">')
     lines += [f'    <Compile Remove="{p}" />' for p in groups[k]]
     lines.append("  </ItemGroup>")
 lines.append("</Project>")
