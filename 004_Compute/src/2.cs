@@ -15,7 +15,7 @@ namespace Compute
     /// column name, caption, type and a flag. In every attribute shown, the identifier columns have
     /// the flag false and a masked caption, while the shown columns have it true.
     /// </summary>
-    public class SumaLegea85RowRaport
+    public partial class SumaLegea85RowRaport
     {
         
         private int localIdPersoana;
@@ -272,7 +272,7 @@ namespace Compute
     /// the same identifying columns as SumaLegea85RowRaport, so both can be shown with the same
     /// person, funding and category layout.
     /// </summary>
-    public class DobandaRowRaport
+    public partial class DobandaRowRaport
     {
         
         private int localIdPersoana;

@@ -7,7 +7,7 @@ namespace Compute
 	///<Summary>
 	///Class to represent a single row in the AlimentareCard table
 	///</Summary>
-	public class AlimentareCardRow
+	public partial class AlimentareCardRow
 	{
 		/// <summary>
 		/// The export table has exactly this many template columns, Col1 to Col9. ToDataRow pads or

@@ -74,7 +74,7 @@ namespace Compute
         }
     }
 
-    public class VoucherVacantaRaport_2_12
+    public partial class VoucherVacantaRaport_2_12
     {
         /// <summary>
         /// The row takes dt's schema but is not added to it; the caller must add it. NrCrt and

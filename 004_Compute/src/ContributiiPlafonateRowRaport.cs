@@ -4,7 +4,7 @@ namespace Compute
     /// One report row per person, funding source and employment category. It compares capped and
     /// uncapped pension and health contributions.
     /// </summary>
-    public class ContributiiPlafonateRowRaport
+    public partial class ContributiiPlafonateRowRaport
     {
         /// <summary>
         /// The amounts start at zero, so a row with no contributions shows 0 rather than an unset

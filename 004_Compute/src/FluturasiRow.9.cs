@@ -157,5 +157,7 @@ namespace Compute
             // Employment type also starts at 0, so a new row carries type 0 until it is set.
             this._tipIncadrare = 0;
         }
+        // Set by the constructor only; every rendering names them but none declares them (lost from the tree).
+        private decimal? jvvxNhDKuU, wVSxzbuD9E;
     }
 }

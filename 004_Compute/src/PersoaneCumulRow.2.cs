@@ -467,6 +467,10 @@ namespace Compute
                 numarOrePlataCuOraMinoritatiPlataPontaj
             });
         }
+        // Read only by ToStringHash; every rendering names them but none declares or sets them
+        // (lost from the tree), so they add nothing to the fingerprint.
+        private int? hashField01, hashField02;
+        private decimal? hashField04, hashField06, hashField07, hashField08, hashField23;
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public string ToFullStringHash(System.Globalization.CultureInfo cInfo)

@@ -1,6 +1,6 @@
 namespace Compute
 {
-    public class PersoaneCumulRowRaport_2_05
+    public partial class PersoaneCumulRowRaport_2_05
     {
         /// <summary>
         /// Builds one report row from a single employment record. The columns written here must all

@@ -476,5 +476,11 @@ namespace Compute
             // from the start, which matches what the getter returns when it is unset.
             _postRezervat = false;
         }
+        // Set by the constructor only; every rendering names them but none declares them (lost from the tree).
+        private decimal I3QomUZ500, uJBoQTy3mi, XhLTyYSGMX, LYmTIRb1mt, CRYTRfG8r8, R09TqPStCK, Nk64bHE7kM, nqOcyGnavA;
+        private Guid bQWoPFyYjm;
+        private bool jyFoKy5HuR, V5nonumjnq, fmQoR3aFZd, lY9TKjUTa6, eryTwNWd8M, d9iT5j5Rjt, w8JSgTVYNy, wFoSaWig0Q, sMLSEWvRhw, wt9Svvymm2, zp8SMYRJtf, iuPSLfuHY2, BfH0rnGkue;
+        private int VjtTQl1QaY;
+        private string LkSS3K1UIw;
     }
 }

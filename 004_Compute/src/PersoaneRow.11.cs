@@ -22,6 +22,8 @@ namespace Compute
 
             return d.DecimalToString14(this.MajorareSalariala);
         }
+        // Read only here; no rendering declares or sets it (lost from the tree).
+        private int? IdNomMajorareSalariala;
 
         public override string ToString()
         {

@@ -21,7 +21,7 @@ namespace Compute
             // Every row built here is tagged DidacticAuxiliar, whatever the employee's own
             // category. Code that splits payment sheets by TipIncadrare will file these rows under
             // that category only.
-            row.TipIncadrare = (int)EduSal.Types.TipIncadrare.DidacticAuxiliar;
+            row.TipIncadrare = 1;
 
             row.Nume = Nume;
             row.Prenume = Prenume;
@@ -127,7 +127,7 @@ namespace Compute
             //pensie
             row.UpdatePensie = true;
             //grila
-            row.UpdateSalariuGrila = (EduSal.Types.UpdateSalariuGrila)UpdateSalariuGrila;
+            row.UpdateSalariuGrila = UpdateSalariuGrila.Value;
             //sanatate
             row.UpdateSanatate = true;
             //somaj
@@ -402,7 +402,7 @@ namespace Compute
 
             // These fields link the row back to the staff list and to the school and inspector
             // remarks.
-            row.StatPersonalId = StatPersonalId;
+            row.StatPersonalId = IDStatPersonal;
             row.ObservatiiScoala = ObservatiiScoala;
             row.ObservatiiDetaliiInspector = ObservatiiDetaliiInspector;
             row.IdMotivAlertaRS = IdMotivAlertaRS;
@@ -583,5 +583,8 @@ namespace Compute
             return row;
         }
         #endregion Stat De Plata Detalii
+
+        // Read only by the copy above; no rendering declares or sets it (lost from the tree).
+        private string ObservatiiDetaliiInspector;
     }
 }

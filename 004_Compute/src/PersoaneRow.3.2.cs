@@ -298,7 +298,7 @@ namespace Compute
             this.Copiat = spDetRow.Copiat;
             this.IDNomFunctie2011 = spDetRow.IDNomFunctie2011;
             this.SalariuTarifarNormat2011 = spDetRow.SalariuTarifarNormat2011;
-            this.StatPersonalId = spDetRow.StatPersonalId;
+            this.IDStatPersonal = spDetRow.StatPersonalId;
             this.ObservatiiScoala = spDetRow.ObservatiiScoala;
             this.IdMotivAlertaRS = spDetRow.IdMotivAlertaRS;
             this.MotivAlertaRS = spDetRow.MotivAlertaRS;
@@ -447,5 +447,8 @@ namespace Compute
             this.CoordonatorPracticaPedagogica = spDetRow.CoordonatorPracticaPedagogica;
             return this;
         }
+
+        // Set only by the copy above; no rendering declares or reads it (lost from the tree).
+        private int IDStatPlata;
     }
 }

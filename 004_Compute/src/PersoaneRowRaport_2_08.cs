@@ -12,7 +12,7 @@ namespace Compute
     /// The row is created from dt but not added to it; the caller must add it. The columns written
     /// here must exist in dt, except EchivalareGradDidactic, which is checked first.
     /// </summary>
-    public class PersoaneRowRaport_2_08
+    public partial class PersoaneRowRaport_2_08
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static DataRow ToDataRow(PersoaneRow persoana, DataTable dt)

@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 
 namespace Compute
 {
-    public class PersoaneRowRaport_2_23
+    public partial class PersoaneRowRaport_2_23
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static DataRow ToDataRow(PersoaneRow persoana, DataTable dt)

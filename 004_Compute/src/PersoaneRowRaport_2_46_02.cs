@@ -1,7 +1,7 @@
 using System.Data;
 namespace Compute
 {
-    public class PersoaneRowRaport_2_46_02
+    public partial class PersoaneRowRaport_2_46_02
     {
         /// <summary>
         /// Same as the earlier row builder, with the reserved-post flag added. PostRezervat must

@@ -35,7 +35,7 @@ namespace Compute
                     // The row is built before the funding-source name is used only because the
                     // assignment above comes first. ToDataRow reads the person after
                     // SursaFinantare is set, so this order must stay.
-                    var rowDelivery = item.ToDataRow(tableDetaliu, persoana);
+                    var rowDelivery = StateAvansPersoaneRowRaport_1_11.ToDataRow(item, tableDetaliu, persoana);
                     tableDetaliu.Rows.Add(rowDelivery);
                 }
 

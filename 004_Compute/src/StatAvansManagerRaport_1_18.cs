@@ -36,7 +36,7 @@ namespace Compute
                 persoana.SursaFinantare = surseDeFinantare.Single(d => d.Value == persoana.IdNomSursaFinantare.Value).Text;
                 // ToDataRow builds the row against this table's schema, so the columns it fills
                 // must exist in CreateRaportStatAvansDetaliiSchemaTable.
-                var row = item.ToDataRow(dt, persoana);
+                var row = StateAvansPersoaneRowRaport_1_18.ToDataRow(item, dt, persoana);
                 dt.Rows.Add(row);
             }
             

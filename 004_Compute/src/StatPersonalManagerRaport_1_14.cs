@@ -89,7 +89,7 @@ namespace Compute
                         // so the source list must hold each id exactly once.
                         persMajorare.SursaFinantare = surseDeFinantareAll.Where(d => d.Value == persMajorare.IdNomSursaFinantare.Value).Single().Text;
                         persMajorare.EsteMajorare = 1;
-                        DataRow rowMajor = persMajorare.ToDataRow(dt);
+                        DataRow rowMajor = PersoaneRowRaport_1_14.ToDataRow(persMajorare, dt);
                         dt.Rows.Add(rowMajor);
                     }
                 }
@@ -99,7 +99,7 @@ namespace Compute
                 {
                     pers.SursaFinantare = surseDeFinantareAll.Where(d => d.Value == pers.IdNomSursaFinantare.Value).Single().Text;
                     pers.EsteMajorare = 0;
-                    DataRow row = pers.ToDataRow(dt);
+                    DataRow row = PersoaneRowRaport_1_14.ToDataRow(pers, dt);
                     dt.Rows.Add(row);
                 }
                 foreach (StatPlataDetaliiRow persAltInc in persAltaIncadrare)
@@ -154,7 +154,7 @@ namespace Compute
                             // normal case below.
                             PersoaneCumulRow persMajCumRow = persMajorare.ToPersoaneCumulRow(StatPlataDetaliiRowType.PersoanaAltaIncadrare);
                             persMajCumRow.EsteMajorare = 1;
-                            DataRow rowMajor = persMajCumRow.ToDataRow(dt);
+                            DataRow rowMajor = PersoaneCumulRowRaport_1_14.ToDataRow(persMajCumRow, dt);
                             dt.Rows.Add(rowMajor);
                         }
                     }
@@ -165,7 +165,7 @@ namespace Compute
                         persAltInc.SursaFinantare = surseDeFinantareAll.Where(d => d.Value == persAltInc.IdNomSursaFinantare.Value).Single().Text;
                         PersoaneCumulRow persCumRow = persAltInc.ToPersoaneCumulRow(StatPlataDetaliiRowType.PersoanaAltaIncadrare);
                         persCumRow.EsteMajorare = 0;
-                        DataRow row = persCumRow.ToDataRow(dt);
+                        DataRow row = PersoaneCumulRowRaport_1_14.ToDataRow(persCumRow, dt);
                         dt.Rows.Add(row);
                     }
                 }

@@ -112,7 +112,7 @@ namespace Compute
                             majoratRow.SursaFinantare = surseDeFinantareAll
                                 .Single(d => d.Value == majoratRow.IdNomSursaFinantare.Value).Text;
                             majoratRow.EsteMajorare = (int)NomBoolean.Da;
-                            var row = majoratRow.ToDataRow(dt);
+                            var row = PersoaneRowRaport_1_19.ToDataRow(majoratRow, dt);
                             dt.Rows.Add(row);
                         }
                     }
@@ -125,7 +125,7 @@ namespace Compute
                     persoana.SursaFinantare = surseDeFinantareAll
                         .Single(d => d.Value == persoana.IdNomSursaFinantare.Value).Text;
                     persoana.EsteMajorare = (int)NomBoolean.Nu;
-                    var persRow = persoana.ToDataRow(dt);
+                    var persRow = PersoaneRowRaport_1_19.ToDataRow(persoana, dt);
                     dt.Rows.Add(persRow);
                 }
 
@@ -199,7 +199,7 @@ namespace Compute
                                 // layout used by the table.
                                 var pac = personRow.ToPersoaneCumulRow(StatPlataDetaliiRowType.PersoanaAltaIncadrare);
                                 pac.EsteMajorare = (int)NomBoolean.Da;
-                                var row = pac.ToDataRow(dt);
+                                var row = PersoaneCumulRowRaport_1_19.ToDataRow(pac, dt);
                                 dt.Rows.Add(row);
 
                             }
@@ -214,7 +214,7 @@ namespace Compute
 
                         var pac = persoanaAltaIncadrare.ToPersoaneCumulRow(StatPlataDetaliiRowType.PersoanaAltaIncadrare);
                         pac.EsteMajorare = (int)NomBoolean.Nu;
-                        var row = pac.ToDataRow(dt);
+                        var row = PersoaneCumulRowRaport_1_19.ToDataRow(pac, dt);
                         dt.Rows.Add(row);
                     }
                 }

@@ -166,5 +166,8 @@ namespace Compute
                 "|" + dManager.DecimalToString42(this.SporArt16L153_2022_L153_cuvenit) +
                 "|" + dManager.DecimalToString42(this.IndemnizatieConcursPVRealizat);
         }
+        // Read only by GetFunctieHash; every rendering names them but none declares or sets them
+        // (lost from the tree), so they stay at their defaults.
+        private int? OgjetikyFd, WHmI7oKBwK, o6Oeao4xeL, offeFDD7s5, s5JePGgLUU, unGsfmLwMi, xhvRWClwIB;
     }
 }

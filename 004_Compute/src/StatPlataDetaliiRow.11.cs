@@ -122,6 +122,8 @@ namespace Compute
                 return d.DecimalToString14(MajorareSalariala) + ";" + textMajorareSalariala;
             else return d.DecimalToString14(MajorareSalariala);
         }
+        // Read only here; no rendering declares or sets it (lost from the tree).
+        private string textMajorareSalariala;
 
         /// <summary>
         /// Copies the contribution, tax, deduction and net-pay amounts from contrib onto vRealiz,

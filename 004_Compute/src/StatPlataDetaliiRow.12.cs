@@ -359,7 +359,7 @@ namespace Compute
             // string.Format renders a null argument as an empty string. A row without a function
             // name or person name shows as " - " plus whichever value is present, and no exception
             // is thrown.
-            return string.Format("{0} - {1}", HrFunctii_Denumire, HrPers_Nume);
+            return string.Format("{0} - {1}", Functie, Nume);
         }
     }
 }

@@ -400,9 +400,11 @@ namespace Compute
                 // This joins the three values with slashes, for example "A/B/C". String.Format
                 // renders a null argument as empty text, so a missing county gives "A//C".
                 return String.Format("{0}/{1}/{2}",
-                    this.NumePrenume, this.Judet, this.SchemaName);
+                    this._numePrenume, this.Judet, this.SchemaName);
             }
         }
+        // Read only by LongName; no rendering declares or sets them (lost from the tree).
+        private string Judet, SchemaName;
 
         #region REIMPLEMENTARI METODE DIN COMPUTE
 

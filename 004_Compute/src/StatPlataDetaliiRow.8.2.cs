@@ -214,5 +214,10 @@ namespace Compute
 				dManager.DecimalToString14(RegularizareImpozitSumaNeta) + "." +
 				this._persHandicapMediu.ToString() + ".";
 		}
+		// Read only by the fingerprints above; every rendering names them but none declares or sets them
+		// (lost from the tree), so they stay at their defaults.
+		private decimal? ABmeDfDI2Q, AfoeBibHKR, AuZ6PPvnqJ, B0Z6ug5OWP, Dv7eRqkSkH, F0Ye7PV8XA, F6NeJj7u5V, FJZeNd5EMU, Hu965PLnu9, ICdeq8SU2R, IFuewcnVe7, IpWe1Du0aE, JsHeMYVCYw, JsQer3rw9n, KW8reI42SA, L3BesGmNO8, LCvRirkYCX, Lc7hM6Ea3T, MhrIU1W9Um, P7YevsAiXy, Qlge0SS9SR, RZaTsPHbGN, SdZIxVP1yI, Vj3ejFWXw2, VlHRuW3U5L, WGFeS2pSLN, Wfve4hMrCG, Whk6AvPCXX, X3iekmxDfQ, amH6t1bg2a, bwV6FWNoVC, eXwIb7Mg2N, ejqT8meovW, f5PeEvfiij, gPAenxZIY3, lnT6h5Cxrr, md29HKDJGW, nwL6icCaEF, pRYr1JGJVe, r58RVbRVSK, s9x9dv6T1g, sU3eZETPrT, t5Ke3cXAh5, tmiThjQXuM, vxbexa0kRG, wMNelor1x2, xYFepl8Imm, xpDehlcFbq, zTATWnC6wi, zjHeKchCZg;
+		private string Cj2hDSL0s0, PM3R5m2ACL, QHMRe1DMVl, QMBRayLVFk, Wc9Rwxpx8N, iftR8CNclk;
+		private int? xrk6GxHgV5;
 	}
 }

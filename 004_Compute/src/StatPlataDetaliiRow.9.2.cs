@@ -141,5 +141,8 @@ namespace Compute
                 dManager.DecimalToString42(this.SporPredareSimultanaCuvenit);
 
         }
+        // Read only by the fingerprints above; every rendering names them but none declares or sets them
+        // (lost from the tree), so they stay at their defaults.
+        private string bwh6ny1Ksk, eKeh1TpB8h, uNrrJoAyFV, r8STStI9fK, X8rTOaFBiu, L9nsTMcu1N;
     }
 }

@@ -9,7 +9,7 @@ namespace Compute
     /// Maps one payroll-sheet line to a report row for calculation variant "2.17"; every report row
     /// built here gets Calcul "2.17" and Cumul 0.
     /// </summary>
-    public class StatPlataDetaliiRowRaport_2_17
+    public partial class StatPlataDetaliiRowRaport_2_17
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static System.Data.DataRow ToDataRow(StatPlataDetaliiRow detaliu, System.Data.DataTable dt)

@@ -5,7 +5,7 @@ namespace Compute
     /// Extends the detail row with realised leave days and exam allowance for one funding source;
     /// every nullable getter here reports a missing value as zero.
     /// </summary>
-    public class StatPlataDetaliiSursaFinantareRow : StatPlataDetaliiRow
+    public partial class StatPlataDetaliiSursaFinantareRow : StatPlataDetaliiRow
     {
         private bool _esteIncadrareaPrincipala;
         public bool EsteIncadrareaPrincipala

@@ -5,7 +5,7 @@ using EduSal.DataAccessLayer;
 
 namespace Compute
 {
-	public class StatPlataDetaliiSursaFinantareRowRaport_2_17
+	public partial class StatPlataDetaliiSursaFinantareRowRaport_2_17
 	{
         public static DataRow ToDataRow(StatPlataDetaliiSursaFinantareRow detaliu, DataTable dt, bool niveluriInvatamant)
         {

@@ -30,7 +30,7 @@ namespace Compute
                     // nomenclature, or more than one, so one bad or duplicated nomenclature item
                     // stops the whole report.
                     item.SursaFinantare = surseDeFinantareAll.Single(x => x.Value == item.IdNomSursaFinantare.Value).Text;
-                    DataRow row = item.ToDataRow(dt);
+                    DataRow row = StatPlataDetaliiSursaFinantareRowRaport_1_11.ToDataRow(item, dt);
                     dt.Rows.Add(row);
                 }
             }
@@ -82,7 +82,7 @@ namespace Compute
                 // Same lookup as the detailed report: every entry must match exactly one
                 // nomenclature item or the report fails with an exception.
                 item.SursaFinantare = surseDeFinantareAll.Single(x => x.Value == item.IdNomSursaFinantare.Value).Text;
-                DataRow row = item.ToDataRow(dt);
+                DataRow row = StatPlataDetaliiSursaFinantareRowRaport_1_11.ToDataRow(item, dt);
                 dt.Rows.Add(row);
             }
 
@@ -126,7 +126,7 @@ namespace Compute
                 // same objects for another report afterwards sees these blank values.
                 item.IdNomSursaFinantare = 0;
                 item.SursaFinantare = string.Empty;
-                DataRow row = item.ToDataRow(dt);
+                DataRow row = StatPlataDetaliiSursaFinantareRowRaport_1_11.ToDataRow(item, dt);
                 dt.Rows.Add(row);
             }
 

@@ -43,7 +43,7 @@ namespace Compute
                     // included row therefore needs exactly one matching funding source.
                     d.SursaFinantare = surseDeFinantareAll.Single(e => e.Value == d.IdNomSursaFinantare.Value).Text;
 
-                    var row = d.ToDataRow(coloane, false);
+                    var row = StatPlataDetaliiSursaFinantareRowRaport_1_17.ToDataRow(d, coloane, false);
 
                     coloane.Rows.Add(row);
                 }
@@ -108,7 +108,7 @@ namespace Compute
 
                     // The expenses report passes true to ToDataRow, where the plain detail report
                     // passes false, so the same columns can be filled differently.
-                    var row = d.ToDataRow(coloane, true);
+                    var row = StatPlataDetaliiSursaFinantareRowRaport_1_17.ToDataRow(d, coloane, true);
 
                     coloane.Rows.Add(row);
                 }
@@ -156,7 +156,7 @@ namespace Compute
             {
                 d.SursaFinantare = surseDeFinantareAll.Single(e => e.Value == d.IdNomSursaFinantare.Value).Text;
 
-                var row = d.ToDataRow(coloane, false);
+                var row = StatPlataDetaliiSursaFinantareRowRaport_1_17.ToDataRow(d, coloane, false);
 
                 coloane.Rows.Add(row);
             }
@@ -194,7 +194,7 @@ namespace Compute
 
             foreach (var d in persoane)
             {
-                var row = d.ToDataRow(coloane, true);
+                var row = StatPlataDetaliiSursaFinantareRowRaport_1_17.ToDataRow(d, coloane, true);
 
                 coloane.Rows.Add(row);
             }

@@ -40,7 +40,7 @@ namespace Compute
                 {
                     // ToDataRow fills a row created against ret's schema. The row is not part of
                     // the table until the Add on the next line.
-                    DataRow aux = item.ToDataRow(ret);
+                    DataRow aux = StatPlataDetaliiRowRaport_1_6.ToDataRow(item, ret);
                     ret.Rows.Add(aux);
                 }
             }
@@ -71,7 +71,7 @@ namespace Compute
             // of that type throws InvalidCastException.
             foreach (StatPlataDetaliiRow item in persoane)
             {
-                DataRow aux = item.ToDataRow(ret);
+                DataRow aux = StatPlataDetaliiRowRaport_1_6.ToDataRow(item, ret);
                 ret.Rows.Add(aux);
             }
             string orderString = String.Format("NumeSalariat ASC");
@@ -101,7 +101,7 @@ namespace Compute
                 item.SursaFinantare = String.Empty;
                 // The row is built after the clearing, so columns 14 and 101 carry 0 and an empty
                 // string for every row.
-                DataRow aux = item.ToDataRow(ret);
+                DataRow aux = StatPlataDetaliiRowRaport_1_6.ToDataRow(item, ret);
                 ret.Rows.Add(aux);
             }
             string orderString = String.Format("NumeSalariat ASC");

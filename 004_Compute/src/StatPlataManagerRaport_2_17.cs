@@ -37,7 +37,7 @@ namespace Compute
                     row.SursaFinantare = surseDeFinantareAll.Single(s => s.Value == row.IdNomSursaFinantare.Value).Text;
                     // The name has to be set before conversion, otherwise the SursaFinantare
                     // column would be filled from an unset value.
-                    DataRow newRow = row.ToDataRow(dt, false);
+                    DataRow newRow = StatPlataDetaliiSursaFinantareRowRaport_2_17.ToDataRow(row, dt, false);
                     dt.Rows.Add(newRow);
                 }
             }
@@ -88,7 +88,7 @@ namespace Compute
                 if ((InList(row, surseFinantare, categoriiAngajare, categoriiInvatamant, persons)))
                 {
                     row.SursaFinantare = surseDeFinantareAll.Single(s => s.Value == row.IdNomSursaFinantare.Value).Text;
-                    DataRow newRow = row.ToDataRow(dt, false);
+                    DataRow newRow = StatPlataDetaliiSursaFinantareRowRaport_2_17.ToDataRow(row, dt, false);
                     dt.Rows.Add(newRow);
                 }
             }
@@ -123,7 +123,7 @@ namespace Compute
                 // As in the filtered reports, this throws unless exactly one funding-source entry
                 // matches the row's id.
                 row.SursaFinantare = surseDeFinantareAll.Single(s => s.Value == row.IdNomSursaFinantare.Value).Text;
-                DataRow newRow = row.ToDataRow(dt, false);
+                DataRow newRow = StatPlataDetaliiSursaFinantareRowRaport_2_17.ToDataRow(row, dt, false);
                 dt.Rows.Add(newRow);
             }
 
@@ -154,7 +154,7 @@ namespace Compute
 
             foreach (var row in persoane)
             {
-                DataRow newRow = row.ToDataRow(dt, true);
+                DataRow newRow = StatPlataDetaliiSursaFinantareRowRaport_2_17.ToDataRow(row, dt, true);
                 dt.Rows.Add(newRow);
             }
 

@@ -43,7 +43,7 @@ namespace Compute
                 d.SursaFinantare = surseDeFinantareAll.Single(x => x.Value == d.IdNomSursaFinantare.Value).Text;
 
                 // Create raport row 
-                var newRow = d.ToDataRow(data, false);
+                var newRow = StatPlataDetaliiSursaFinantareRowRaport_2_20.ToDataRow(d, data, false);
                 // Rows are added in input order. Ordering happens only in the Select that follows.
                 data.Rows.Add(newRow);
             }
@@ -107,7 +107,7 @@ namespace Compute
                 d.SursaFinantare = surseDeFinantareAll.Single(x => x.Value == d.IdNomSursaFinantare.Value).Text;
 
                 // Create raport row 
-                var newRow = d.ToDataRow(data,true);
+                var newRow = StatPlataDetaliiSursaFinantareRowRaport_2_20.ToDataRow(d, data,true);
                 data.Rows.Add(newRow);
             }
 
@@ -154,7 +154,7 @@ namespace Compute
             {
                 // The true flag matches the expense detail report, so both expense tables build
                 // rows the same way.
-                var newRow = d.ToDataRow(data, true);
+                var newRow = StatPlataDetaliiSursaFinantareRowRaport_2_20.ToDataRow(d, data, true);
                 data.Rows.Add(newRow);
             }
 
@@ -206,7 +206,7 @@ namespace Compute
                 // unknown or duplicated id throws, and the name is stored on the input row.
                 d.SursaFinantare = surseDeFinantareAll.Single(x => x.Value == d.IdNomSursaFinantare.Value).Text;
                 // Create raport row 
-                var newRow = d.ToDataRow(data, false);
+                var newRow = StatPlataDetaliiSursaFinantareRowRaport_2_20.ToDataRow(d, data, false);
                 data.Rows.Add(newRow);
             }
 

@@ -36,7 +36,7 @@ namespace Compute
                     // throws when the row has no funding source id. The text is stored on the row
                     // before ToDataRow so the SursaFinantare column is filled from it.
                     persoana.SursaFinantare = surseDeFinantareAll.Single(d => d.Value == persoana.IdNomSursaFinantare.Value).Text;
-                    var row = StatPlataDetaliiSursaFinantareRowRaport_2_33_04.ToDataRow(persoana, tbl);
+                    var row = StatPlataDetaliiSursaFinantareRowRaport_2_33_04.ToDataRow(persoana, tbl, false);
 
                     // bug fix, cauta aceasta variabila in fuctia StatPlataDetaliiSursaFinantareRowRaport.ToDataRow
                     row["SalariuNetCalculat"] = (decimal)row["SalariuNetCalculat"] + (decimal)row["Transport"];
@@ -105,7 +105,7 @@ namespace Compute
                     // Single throws on a missing or duplicate funding source id, the same as in
                     // the detail report.
                     persoana.SursaFinantare = surseDeFinantareAll.Single(d => d.Value == persoana.IdNomSursaFinantare.Value).Text;
-                    var row = StatPlataDetaliiSursaFinantareRowRaport_2_33_04.ToDataRow(persoana, tbl);
+                    var row = StatPlataDetaliiSursaFinantareRowRaport_2_33_04.ToDataRow(persoana, tbl, false);
                     tbl.Rows.Add(row);
                 }
 

@@ -35,7 +35,7 @@ namespace Compute
 					persoana.SursaFinantare = surseDeFinantareAll.Single(d => d.Value == persoana.IdNomSursaFinantare.Value).Text;
 
 					//transforma obiectul StatPlataDetaliiSursaFinantareRow in row pentru raport    
-					DataRow row = persoana.ToDataRow(table);
+					DataRow row = StatPlataDetaliiRowRaport_2_38.ToDataRow(persoana, table, false);
 
 					//calculeaza totalul brut al personei adunand totalul brut al fiecarei surse de finantarea emisa ulterior la salariu
 					row["MarcajTotalBrut"] = (decimal)row["MarcajTotalBrut"] + (decimal)row["EmisTSALARCAL"];
@@ -108,7 +108,7 @@ namespace Compute
 					persoana.SursaFinantare = surseDeFinantareAll.Single(d => d.Value == persoana.IdNomSursaFinantare.Value).Text;
 
 					//transforma obiectul StatPlataDetaliiSursaFinantareRow in row pentru raport    
-					DataRow row = persoana.ToDataRow(table);
+					DataRow row = StatPlataDetaliiRowRaport_2_38.ToDataRow(persoana, table, false);
 
 					//adauga randul la collectie
 					table.Rows.Add(row);
@@ -154,7 +154,7 @@ namespace Compute
 			foreach (StatPlataDetaliiSursaFinantareRow persoana in persoane)
 			{
 				//transforma obiectul StatPlataDetaliiSursaFinantareRow in row pentru raport    
-				DataRow row = persoana.ToDataRow(table, true);
+				DataRow row = StatPlataDetaliiRowRaport_2_38.ToDataRow(persoana, table, true);
 
 				//calculeaza totalul brut al personei adunand totalul brut al fiecarei surse de finantarea emisa ulterior la salariu
 				row["MarcajTotalBrut"] = (decimal)row["MarcajTotalBrut"] + (decimal)row["EmisTSALARCAL"];
@@ -209,7 +209,7 @@ namespace Compute
 					persoana.SursaFinantare = surseDeFinantareAll.Single(d => d.Value == persoana.IdNomSursaFinantare.Value).Text;
 
 					//transforma obiectul StatPlataDetaliiSursaFinantareRow in row pentru raport    
-					DataRow row = persoana.ToDataRow(table, true);
+					DataRow row = StatPlataDetaliiRowRaport_2_38.ToDataRow(persoana, table, true);
 
 					//adauga randul la collectie
 					table.Rows.Add(row);

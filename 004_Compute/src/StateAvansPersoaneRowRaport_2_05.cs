@@ -12,7 +12,7 @@ namespace Compute
     /// Builds report rows that combine a person's pay data with up to three months of advance or
     /// leave-compensation amounts. Some allowances are zeroed for restricted persons or positions.
     /// </summary>
-    public class StateAvansPersoaneRowRaport_2_05
+    public partial class StateAvansPersoaneRowRaport_2_05
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static DataRow ToDataRow(

@@ -12,6 +12,7 @@ using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.Core.OP;
 using Microsoft.Reporting.WinForms;
 using System.IO;
+using WinSal.Classes;
 
 namespace WinSal
 {
@@ -60,15 +61,15 @@ namespace WinSal
 			{
 				OPManager managerOP = new OPManager();
 				// The school code from the current staff list narrows the report to that school.
-				System.Data.DataTable dtOP = managerOP.GetRaportOP(idStatPlata, c.CurrentPersonalState.CodScoala);
+				System.Data.DataTable dtOP = managerOP.GetRaportOP(idStatPlata, Globals.GetStatPersonal().CodScoala);
 
 
                 OPDetaliiManager managerOPDetalii = new OPDetaliiManager();
                 System.Data.DataTable dtOPDetalii = managerOPDetalii.GetRaportOPDetalii(idStatPlata);
 
-				String unitateInvatamant = (!String.IsNullOrEmpty(c.SetariGenerale.DenumireScoala)) ? c.SetariGenerale.DenumireScoala : string.Empty;
-				String codSIRUES = c.CurrentPersonalState.CodScoala;
-				String codFiscal = c.SetariGenerale.CodFiscal;
+				String unitateInvatamant = (!String.IsNullOrEmpty(Globals.GetSetariScoala().DenumireScoala)) ? Globals.GetSetariScoala().DenumireScoala : string.Empty;
+				String codSIRUES = Globals.GetStatPersonal().CodScoala;
+				String codFiscal = Globals.GetSetariScoala().CodFiscal;
 
 				// Assumes at least one row; an empty result throws here, and the catch block then
 				// closes the form.
@@ -77,7 +78,7 @@ namespace WinSal
 				// and is handled by the catch block.
 				Int32 NomStatPlataStatusValue = Int32.Parse(dtOP.Rows[0]["NomStatPlataStatusValue"].ToString());
 
-				Int32 NumarZileLucratoare = c.NrZileLucratoare;
+				Int32 NumarZileLucratoare = Globals.NrZileLucratoare;
                 string stare = StatusText.GetTextFromStatus(NomStatPlataStatusValue);
 
                 bool isImageBarcode = false;

@@ -74,8 +74,8 @@ namespace WinSal
                 this.LoadPlataDetailRow(this._idStatPlataDetaliu.Value);
             }
             StatPlataDetaliiRow row = this.GetStatePlataDetaliiRow();
-            this._startHashPlata = row.GetHashAsString(AppContext.AppCulture);
-            this._statPlataDetaliuHash = row.GetFullHashAsString(AppContext.AppCulture);
+            this._startHashPlata = row.GetHashAsString(SelneRia.Cache.RunningCulture);
+            this._statPlataDetaliuHash = row.GetFullHashAsString(SelneRia.Cache.RunningCulture);
             this._uCIncadrarePerson.IdPersoana = new int?(this._idPersoana);
             this._uCIncadrarePerson.GetMaxSalariuGrila();
         }
@@ -117,7 +117,7 @@ namespace WinSal
         {
             plataIncadrare.IDPersoana = this._idPersoana;
             this._uCIncadrarePerson.IdPersoana = new int?(this._idPersoana);
-            string hashAsString = plataIncadrare.GetHashAsString(AppContext.AppCulture);
+            string hashAsString = plataIncadrare.GetHashAsString(SelneRia.Cache.RunningCulture);
             PersEditOnBeforeSaveEventArgs e = new PersEditOnBeforeSaveEventArgs(hashAsString, this._startHashPlata, this._okReadJustitiar, this._okReadJustitiar);
             if (this._persEditOnBeforeSave != null)
             {
@@ -128,7 +128,7 @@ namespace WinSal
                 List<StatPlataVersiuneRow> list = null;
                 if (e.InvalidatePlata)
                 {
-                    list = new StatePlataVersiuneManager().GetToInvalidate(AppContext.CurrentStatPlata.IDStatPlata, null);
+                    list = new StatePlataVersiuneManager().GetToInvalidate(WinSal.Classes.Globals.GetStatPlata().IDStatPlata, null);
                 }
                 // The entry write, the optional new version and the invalidation all commit or
                 // roll back together. On failure the transaction is rolled back and the exception
@@ -157,18 +157,18 @@ namespace WinSal
                                 // A new version is opened only when the current statement's Stare
                                 // is not 1. When Stare is 1, the entry is saved into the current
                                 // version.
-                                if (AppContext.CurrentStatPlata.Stare != 1)
+                                if (WinSal.Classes.Globals.GetStatPlata().Stare != 1)
                                 {
-                                    new StatePlataManager().NewVersion(AppContext.CurrentStatPlata, WinSalUtils.Util.StatusStat.InLucru, trans);
+                                    new StatePlataManager().NewVersion(WinSal.Classes.Globals.GetStatPlata(), WinSalUtils.Util.StatusStat.InLucru, trans);
                                 }
                                 break;
 
                             // For a personnel statement, the same Stare check is applied to the
                             // current personnel state instead of the payroll statement.
                             case FrmPersoanaState.PersoanaInLucru:
-                                if (AppContext.CurrentPersonalState.Stare != 1)
+                                if (WinSal.Classes.Globals.GetStatPersonal().Stare != 1)
                                 {
-                                    new StatePersonalManager().NewVersion(AppContext.CurrentPersonalState, WinSalUtils.Util.StatusStat.InLucru, trans);
+                                    new StatePersonalManager().NewVersion(WinSal.Classes.Globals.GetStatPersonal(), WinSalUtils.Util.StatusStat.InLucru, trans);
                                 }
                                 break;
                         }
@@ -597,7 +597,7 @@ namespace WinSal
         private void FrmPersoaneCumulDetalii_FormClosing(object sender, FormClosingEventArgs e)
         {
             StatPlataDetaliiRow row;
-            if (this._salButtonOk.Enabled && ((string.Compare((row = this.GetStatePlataDetaliiRow()).GetFullHashAsString(AppContext.AppCulture), this._statPlataDetaliuHash) != 0) && (WinSalMessBox.Show(WinSalMessBox.TipMesaj.Info, ErrorMessages.ErrorDataChangedExitValidate, string.Format(ErrorMessages.ErrorDataChangedExitMessage, Environment.NewLine), "&Da", "&Nu") == DialogResult.Cancel)))
+            if (this._salButtonOk.Enabled && ((string.Compare((row = this.GetStatePlataDetaliiRow()).GetFullHashAsString(SelneRia.Cache.RunningCulture), this._statPlataDetaliuHash) != 0) && (WinSalMessBox.Show(WinSalMessBox.TipMesaj.Info, ErrorMessages.ErrorDataChangedExitValidate, string.Format(ErrorMessages.ErrorDataChangedExitMessage, Environment.NewLine), "&Da", "&Nu") == DialogResult.Cancel)))
             {
                 e.Cancel = true;
             }
@@ -615,7 +615,7 @@ namespace WinSal
                         return;
                     }
                     StatPlataDetaliiRow row = this.GetStatePlataDetaliiRow();
-                    string hashAsString = row.GetFullHashAsString(AppContext.AppCulture);
+                    string hashAsString = row.GetFullHashAsString(SelneRia.Cache.RunningCulture);
                     if (string.Compare(this._statPlataDetaliuHash, hashAsString) != 0)
                     {
                         if (!this.OnSave_Salariat(row))
@@ -718,7 +718,7 @@ namespace WinSal
                 // The row's IsStatPlataDetaliu flag is set to the inverse of this form's
                 // _isStatPlataDetaliu field before computing.
                 row.IsStatPlataDetaliu = !this._isStatPlataDetaliu;
-                new Compute.ComputeSalary().ComputeSalaryForCurentPerson(row, AppContext.NrZileLucratoare);
+                new Compute.ComputeSalary().ComputeSalaryForCurentPerson(row, WinSal.Classes.Globals.NrZileLucratoare);
                 this.SetStatePlataDetaliiRow(row, false);
                 this.SkipUpdateAndRecalculeInviteSpecial = false;
             }

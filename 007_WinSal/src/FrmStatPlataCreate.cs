@@ -15,6 +15,7 @@ using WinSal.Classes.Utils;
 using WinSal.Forms;
 using Compute;
 using WinSal.Controls;
+using WinSal.Resources;
 
 namespace WinSal
 {
@@ -87,9 +88,9 @@ namespace WinSal
 			// Starts valid so the dialog can be closed before OK is ever pressed.
 			isValid = true;
             #region HelpContext
-            if (File.Exists(Path.Combine(Session.SDirPath, "HELP/WINSAL.chm")))
+            if (File.Exists(Path.Combine(Globals.GetApplicationPath(), "HELP/WINSAL.chm")))
             {
-                this.helpProvider.HelpNamespace = Path.Combine(Session.SDirPath, "HELP/WINSAL.chm");
+                this.helpProvider.HelpNamespace = Path.Combine(Globals.GetApplicationPath(), "HELP/WINSAL.chm");
                 WinSalUtils.Util.SetHelp(this.helpProvider, this.groupBox1, "winsalhlp.chm::/WINSAL/calcul_salarii/stat_plata/genereaza_plata.htm");
             }
             #endregion

@@ -81,7 +81,7 @@ drINC.IDNomVechimeInvatamant = X6R4YwZiXd.SelectedValue;
 drINC.IDNomVechimeInvatamantOUG20 = tdp4aLvBoi.SelectedValue;
 drINC.IDNomVechimeInvatamantL153 = COw4mLDRDc.SelectedValue;
 drINC.IDNomVechimeInvatamantL2022 = ESl4Bj7Apj.SelectedValue;
-if ((int)WinSal.Classes.Core.AppContext.AppCoreContext.Instance.hpDQpqf0kWq() >= 163) {
+if ((int)WinSal.Classes.Globals.GetUIVersion() >= 163) {
 drINC.IDNomVechimeInvatamantOUG57 = QfwI0u8wMs.SelectedValue;
 }
 drINC.IDNomStudii = ESRkHjFdo0.SelectedValue;
@@ -139,7 +139,7 @@ drINC.SalariuGrilaNormaCompletaL250Executie = yGJ417YlFo.DecimalValue;
 drINC.SalariuGrilaNormaCompletaL2022Executie = UUO4f0mgs1.DecimalValue;
 drINC.SalariuTarifarNormat2011 = drINC.SalariuTarifarNormat;
 drINC.ObservatiiScoala = sZIIaAFU6v.Text;
-if ((int)WinSal.Classes.Core.AppContext.AppCoreContext.Instance.hpDQpqf0kWq() >= 140) {
+if ((int)WinSal.Classes.Globals.GetUIVersion() >= 140) {
 drINC.DocNumireNrContract = o1RIDv2Eqj.Text;
 drINC.DocNumireDataContract = MFTIop8rLY.Value;
 }
@@ -147,27 +147,27 @@ if (EsteAltaIncadrare && tSWIjXamAP != null) {
 drINC.DataAngajare = tSWIjXamAP.Value;
 drINC.DataPlecare = aTyIuyopEs.Value;
 }
-if ((int)WinSal.Classes.Core.AppContext.AppCoreContext.Instance.hpDQpqf0kWq() >= 163) {
+if ((int)WinSal.Classes.Globals.GetUIVersion() >= 163) {
 drINC.LiderSindicatOMed = P8B4pu5cqi.Checked;
 }
-if ((int)WinSal.Classes.Core.AppContext.AppCoreContext.Instance.hpDQpqf0kWq() >= 201 && VyH4bHQDgW.SelectedItem != null) {
+if ((int)WinSal.Classes.Globals.GetUIVersion() >= 201 && VyH4bHQDgW.SelectedItem != null) {
 // The union leader text is stored only when the OMed flag is set; otherwise an empty string is
 // stored.
 drINC.LiderSindicatOMEC = (drINC.LiderSindicatOMed.GetValueOrDefault()) ? VyH4bHQDgW.SelectedItem.ToString() : "";
 }
-if ((int)WinSal.Classes.Core.AppContext.AppCoreContext.Instance.hpDQpqf0kWq() >= 163) {
+if ((int)WinSal.Classes.Globals.GetUIVersion() >= 163) {
 drINC.SalariuTarifarNormatOUG57 = Fxu489wtqI.DecimalValue;
 drINC.SalariuTarifarNormatOUG57Executie = iAoIzJBcCE.DecimalValue;
 drINC.SalariuGrilaOUG57 = vDT4AGClsH.DecimalValue;
 drINC.SalariuGrilaOUG57Executie = Ptk4S33RJr.DecimalValue;
 drINC.IDNomVechimeInvatamantOUG57 = QfwI0u8wMs.SelectedValue;
 }
-if ((int)WinSal.Classes.Core.AppContext.AppCoreContext.Instance.hpDQpqf0kWq() >= 189) {
+if ((int)WinSal.Classes.Globals.GetUIVersion() >= 189) {
 drINC.NumarClaseNormaPracticaPedagogica = tXZ4MerbrZ.SelectedValue;
 }
 // This also changes visibility: from version 206 the coordinator box is shown and saved, and below
 // it the box is hidden and its value is not read.
-if ((int)WinSal.Classes.Core.AppContext.AppCoreContext.Instance.hpDQpqf0kWq() >= 206) {
+if ((int)WinSal.Classes.Globals.GetUIVersion() >= 206) {
 BEM4og2XUL.Visible = true;
 drINC.CoordonatorPracticaPedagogica = BEM4og2XUL.Checked;
 }
@@ -175,8 +175,8 @@ else {
 BEM4og2XUL.Visible = false;
 }
 H3mszIo6Tn.ReadFormData(drINC);
-if ((int)WinSal.Classes.Core.AppContext.AppCoreContext.Instance.hpDQpqf0kWq() >= 185) {
-List<WinSal.Classes.DataMapper.ScutireImpozit.ScutireImpozitRow> scutiri = new okXgbqGZExlpZ5107mL.DHWK5FGQojrlXiNTWEE().vJktRW5kDdR(editData.PersoanaGuid, WinSal.Classes.Core.AppContext.AppCoreContext.Instance.rZWQp1s5YXL().LunaAn);
+if ((int)WinSal.Classes.Globals.GetUIVersion() >= 185) {
+List<WinSal.Classes.DataMapper.ScutireImpozit.ScutireImpozitRow> scutiri = new okXgbqGZExlpZ5107mL.DHWK5FGQojrlXiNTWEE().vJktRW5kDdR(editData.PersoanaGuid, WinSal.Classes.Globals.GetStatPersonal().LunaAn);
 // When the person has no exemption rows for the current month, any exemption order above 1 is
 // forced back to 1 in both the combo box and the record, and the user is warned.
 if (drINC.IDNomScutireImpozit > 1 && scutiri.Count == 0) {
@@ -216,13 +216,13 @@ else {
 textCiclu = arrTmpText[0].Trim();
 }
 rezIDNomFunctieOUG57 = new WinSal.Classes.Core.Nomenclatures.NomFunctieNonDidManager().SearchEqual(textCiclu.Trim());
-if ((int)WinSal.Classes.Core.AppContext.AppCoreContext.Instance.hpDQpqf0kWq() >= 163 || WinSal.Classes.Core.AppContext.AppCoreContext.Instance.BazaSimulare) {
+if ((int)WinSal.Classes.Globals.GetUIVersion() >= 163 || WinSal.Classes.Globals.GetSetariScoala().BazaSimulare) {
 Vir495VgNe.Text = rezIDNomFunctieOUG57.ToString();
 }
 }
 // For category 1 on a simulation base from version 163, the displayed code is taken from the first
 // position list rather than the derived value.
-if (GsTkPi9vi2.SelectedValue == 1 && (int)WinSal.Classes.Core.AppContext.AppCoreContext.Instance.hpDQpqf0kWq() >= 163 && WinSal.Classes.Core.AppContext.AppCoreContext.Instance.BazaSimulare) {
+if (GsTkPi9vi2.SelectedValue == 1 && (int)WinSal.Classes.Globals.GetUIVersion() >= 163 && WinSal.Classes.Globals.GetSetariScoala().BazaSimulare) {
 Vir495VgNe.Text = gjXkFfHeJf.SelectedValue.ToString();
 }
 return rezIDNomFunctieOUG57;

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using WinSal.Classes.Core.CM;
 using WinSal.Classes.UI;
 using WinSal.Classes.DataMapper.CM;
-using WinSal.Forms.Setari;
 
 namespace WinSal.Classes
 {

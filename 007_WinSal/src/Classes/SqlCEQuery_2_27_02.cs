@@ -1,3 +1,4 @@
+using WinSal.Classes.Updaters;
 using WinSal.Classes.DataMapper;
 
 namespace WinSal.Classes

@@ -4,7 +4,6 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Compute;
 using EnUtil = SalLibrary.Utils.MVUtil;
-using SalLibrary.Utils;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Controls;
@@ -27,7 +26,7 @@ namespace WinSal.Classes
                 ValideazaCNP(cnp);
                 return null;
             }
-			catch (BrameTecException ex)
+			catch (EduSalException ex)
 			{
 				return ex.Message;
 			}
@@ -55,7 +54,7 @@ namespace WinSal.Classes
                 // Checks run in order: length, digits only, numeric parse, then check digit. The
                 // first failure decides the message.
                 if (throwException)
-                    throw new BrameTecException(String.Format(Mesaje.EDSD_0026, cnp.Length));
+                    throw new EduSalException(String.Format(Mesaje.EDSD_0026, cnp.Length));
                 else
                     return false;
 
@@ -67,7 +66,7 @@ namespace WinSal.Classes
                 // Compares against '0' to '9' directly, so only ASCII digits pass and other
                 // Unicode digits are rejected.
                 if (throwException)
-                    throw new BrameTecException(Mesaje.EDSD_0027);
+                    throw new EduSalException(Mesaje.EDSD_0027);
                 else
                     return false;
             }
@@ -78,7 +77,7 @@ namespace WinSal.Classes
             if (!long.TryParse(cnp, out x))
             {
                 if (throwException)
-                    throw new BrameTecException("Cnp-ul nu este valid");
+                    throw new EduSalException("Cnp-ul nu este valid");
                 else
                     return false;
             }
@@ -100,7 +99,7 @@ namespace WinSal.Classes
             if (long.Parse(cnp.Substring(12, 1)) != cifra)
             {
                 if (throwException)
-                    throw new BrameTecException("Cnp-ul nu este valid");
+                    throw new EduSalException("Cnp-ul nu este valid");
                 else
                     return false;
             }

@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using SalLibrary.Utils;
 using WinSal.Classes.Core.Revisal;
-using WinSal.Classes.Core.Revisal.Models;
-using WinSal.Classes.DataMapper.CommonDataMapper;
 
 namespace WinSal.Classes
 {

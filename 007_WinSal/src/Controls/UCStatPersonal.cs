@@ -394,6 +394,15 @@ namespace WinSal.Controls
         }
 
         /// <summary>
+        /// Empties the name and CNP search boxes, so the grid of a newly opened data file is not filtered.
+        /// </summary>
+        public void ResetFilters()
+        {
+            m_TextBoxFiltru.Text = string.Empty;
+            m_TextBoxFiltruCNP.Text = string.Empty;
+        }
+
+        /// <summary>
         /// Every button is first set to its disabled or default state and then enabled according to
         /// the register state, so no state left from a previous call survives.
         /// </summary>

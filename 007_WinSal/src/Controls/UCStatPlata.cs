@@ -349,6 +349,23 @@ namespace WinSal.Controls
             DataGridViewStatePlata.EnableHeadersVisualStyles = false;
         }
 
+        /// <summary>
+        /// Empties the name and CNP search boxes, so the grid of a newly opened data file is not filtered.
+        /// </summary>
+        public void ResetFilters()
+        {
+            SalSearchTextBoxFiltruNume.Text = string.Empty;
+            SalSearchTextBoxFiltruCNP.Text = string.Empty;
+        }
+
+        /// <summary>
+        /// Fills the corrective-payroll selector again, for a month that has no staff statement.
+        /// </summary>
+        public void BindRectificativ()
+        {
+            UCRectificativStatPlata.DataBind();
+        }
+
         public void UpdateControls(bool filterGrid)
         {
             if (filterGrid)

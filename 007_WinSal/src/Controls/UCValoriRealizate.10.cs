@@ -29,26 +29,26 @@ namespace WinSal.Controls {
                 zPfLI1IQQ0.Location = new System.Drawing.Point(1, zPfLI1IQQ0.Location.Y);
             }
             AaXLbKLjaq.DecimalValue = spdRow.IndemnizatieConducerePr.Value;
-            bwGLtxp8RQ.DecimalValue = spdRow.IndemnizatieInvatamentSpecialPr.Value;
+            txtLeftA06.DecimalValue = spdRow.IndemnizatieInvatamentSpecialPr.Value;
             RC6LvdT3yg.DecimalValue = spdRow.GradatieMeritPr.Value;
-            MZUq0MEPxR.DecimalValue = spdRow.SporPracticaPedagogicaPr.Value;
-            MVmqwopGP5.DecimalValue = decimal.Zero;
-            RxCL11KHVa.DecimalValue = spdRow.AuditPr.Value;
+            txtBottomA2.DecimalValue = spdRow.SporPracticaPedagogicaPr.Value;
+            txtLeftA14.DecimalValue = decimal.Zero;
+            txtLeftA15.DecimalValue = spdRow.AuditPr.Value;
             sA5LU8kh8w.DecimalValue = spdRow.IndemnizatieZoneIzolatePr.Value;
             narLSAkC92.DecimalValue = spdRow.SporTitluDoctorPr.Value;
             // Uses SporTitluDoctor when it is above zero, otherwise falls back to
             // SporTitluDoctorOUG20, so a zero or negative first value is never shown.
             aekLBV2b3E.DecimalValue = spdRow.SporTitluDoctor.Value > decimal.Zero ? spdRow.SporTitluDoctor.Value : spdRow.SporTitluDoctorOUG20.Value;
-            sh91QgjBAy.DecimalValue = spdRow.ControlFinanciarPreventivPr.Value;
+            txtBottomA4.DecimalValue = spdRow.ControlFinanciarPreventivPr.Value;
             vaq1DLpRqJ.DecimalValue = spdRow.SporComplexitatePr.Value;
             // This control may be absent, so it is only filled when present.
             if (IVa1WXQYrP != null)
                 IVa1WXQYrP.DecimalValue = spdRow.SporArt16L153_2022Pr.Value;
             TGHqbNyeGu.DecimalValue = spdRow.SporNevazatoriPr.Value;
-            YyE1OvCfkg.DecimalValue = spdRow.SporModelPr.Value;
-            ak512hBetl.DecimalValue = spdRow.SporDepozitDeCartePr.Value;
+            txtBottomA6.DecimalValue = spdRow.SporModelPr.Value;
+            txtHidden2.DecimalValue = spdRow.SporDepozitDeCartePr.Value;
             yBHLA2nXU4.DecimalValue = spdRow.IndemnizatieDirigentiePr.Value;
-            jo6LYdGiS3.DecimalValue = spdRow.SporStabilitatePr.Value;
+            txtLeftA07.DecimalValue = spdRow.SporStabilitatePr.Value;
             p9SqzPe4pH.DecimalValue = spdRow.SporConditiiPericuloasePr.Value;
             jqQqdU6wUI.DecimalValue = spdRow.SporPredareSimultanaPr.Value;
             xmSL8noOnG.DecimalValue = spdRow.SporVechimeInMuncaPr.Value;
@@ -72,13 +72,13 @@ namespace WinSal.Controls {
             // its earlier value, so nested calls keep the caller's state.
             bool lastValSave = B2bqUFnhyj;
             B2bqUFnhyj = true;
-            nh3LJP4tGw.DecimalValue = spdRow.ZileFdSalarii.Value;
+            txtPanelA1.DecimalValue = spdRow.ZileFdSalarii.Value;
             // Each benefit shown is the base amount plus its calculation difference.
-            kuELa4ras6.DecimalValue = spdRow.IndemnizatieFdSalarii.Value + spdRow.DifCalculIndemnFdSal.Value;
-            y3fqeCbNp3.DecimalValue = spdRow.ZileFNUASS.Value;
-            WObq4CLedo.DecimalValue = spdRow.IndemnizatieFNUASS.Value + spdRow.DifCalculIndemnFNUASS.Value;
-            JjYqspHARZ.DecimalValue = spdRow.ZileFAAMBP.Value;
-            JIhqZdwVrc.DecimalValue = spdRow.IndemnizatieFAAMBP.Value + spdRow.DifCalculIndemnFAAMBP.Value;
+            txtPanelB1.DecimalValue = spdRow.IndemnizatieFdSalarii.Value + spdRow.DifCalculIndemnFdSal.Value;
+            txtPanelA2.DecimalValue = spdRow.ZileFNUASS.Value;
+            txtPanelB2.DecimalValue = spdRow.IndemnizatieFNUASS.Value + spdRow.DifCalculIndemnFNUASS.Value;
+            txtPanelA3.DecimalValue = spdRow.ZileFAAMBP.Value;
+            txtPanelB3.DecimalValue = spdRow.IndemnizatieFAAMBP.Value + spdRow.DifCalculIndemnFAAMBP.Value;
             B2bqUFnhyj = lastValSave;
         }
 
@@ -87,8 +87,8 @@ namespace WinSal.Controls {
             WTCL0U9Tmq.Clear();
             WTCL0U9Tmq.BlinkStyle = ErrorBlinkStyle.NeverBlink;
             // Only a negative audit fee fails; zero passes.
-            if (zm11EFG4vy.DecimalValue < decimal.Zero) {
-                WTCL0U9Tmq.SetError(zm11EFG4vy, StaticStrings.TaxaAuditInCreste);
+            if (txtRight08.DecimalValue < decimal.Zero) {
+                WTCL0U9Tmq.SetError(txtRight08, StaticStrings.TaxaAuditInCreste);
                 valid = false;
             }
             return valid;
@@ -97,29 +97,29 @@ namespace WinSal.Controls {
         public void MedicalValidation(ref int cmUnitate, ref int cmAsig) {
             // Casting to int drops the fractional part, so an amount such as 12.75 is returned as
             // 12.
-            cmUnitate = (int)nh3LJP4tGw.DecimalValue;
-            cmAsig = (int)kuELa4ras6.DecimalValue;
+            cmUnitate = (int)txtPanelA1.DecimalValue;
+            cmAsig = (int)txtPanelB1.DecimalValue;
         }
 
         public void MedicalValidationSetErrorProvider(int cmUnitate, int cmAsig) {
             // Any nonzero value gets an error mark; ValidationPassed clears all marks first, so it
             // must run before this.
             if (cmUnitate != 0) {
-                WTCL0U9Tmq.SetError(nh3LJP4tGw, Utils.Errors.EDSD_0111);
+                WTCL0U9Tmq.SetError(txtPanelA1, Utils.Errors.EDSD_0111);
             }
             if (cmAsig != 0) {
-                WTCL0U9Tmq.SetError(kuELa4ras6, Utils.Errors.EDSD_0112);
+                WTCL0U9Tmq.SetError(txtPanelB1, Utils.Errors.EDSD_0112);
             }
         }
 
         public void HideDetails() {
-            OOALw5o65D.Visible = false;
+            pnlDetails.Visible = false;
         }
 
         public void EnableDetails() {
-            kuELa4ras6.ReadOnly = false;
-            WObq4CLedo.ReadOnly = false;
-            JIhqZdwVrc.ReadOnly = false;
+            txtPanelB1.ReadOnly = false;
+            txtPanelB2.ReadOnly = false;
+            txtPanelB3.ReadOnly = false;
         }
 
         public bool FormContentWasChanged() {

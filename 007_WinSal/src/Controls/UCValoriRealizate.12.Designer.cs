@@ -187,43 +187,43 @@ namespace WinSal.Controls
             gboxValori.Controls.Add(this.OJ31V0yemx);
             gboxValori.Controls.Add(this.EiV164CxmQ);
             gboxValori.Controls.Add(this.QJJ1mOI0MN);
-            gboxValori.Controls.Add(this.Gdk1lm22FI);
-            gboxValori.Controls.Add(this.JX41GLEeMZ);
+            gboxValori.Controls.Add(this.txtRight04);
+            gboxValori.Controls.Add(this.lblRight04);
             gboxValori.Controls.Add(this.ss9qpyyuKr);
-            gboxValori.Controls.Add(this.zm11EFG4vy);
-            gboxValori.Controls.Add(this.fJb1rU0E9C);
-            gboxValori.Controls.Add(this.GkX1aEdMx1);
-            gboxValori.Controls.Add(this.oDQLd3JVxF);
-            gboxValori.Controls.Add(this.ak512hBetl);
-            gboxValori.Controls.Add(this.qTsqHr7WyF);
-            gboxValori.Controls.Add(this.n8d1h8TTCS);
-            gboxValori.Controls.Add(this.WTPqFcmSb3);
-            gboxValori.Controls.Add(this.JWL1JTDaog);
+            gboxValori.Controls.Add(this.txtRight08);
+            gboxValori.Controls.Add(this.txtHidden1);
+            gboxValori.Controls.Add(this.lblHidden);
+            gboxValori.Controls.Add(this.lblRight08);
+            gboxValori.Controls.Add(this.txtHidden2);
+            gboxValori.Controls.Add(this.lblRight01);
+            gboxValori.Controls.Add(this.txtBottomB6);
+            gboxValori.Controls.Add(this.lblRight02);
+            gboxValori.Controls.Add(this.lblBottomMid1);
             gboxValori.Controls.Add(this.W7sqxSO0dj);
-            gboxValori.Controls.Add(this.YyE1OvCfkg);
-            gboxValori.Controls.Add(this.wRJ1ttPMhD);
-            gboxValori.Controls.Add(this.F7N1YFyeYy);
-            gboxValori.Controls.Add(this.sh91QgjBAy);
-            gboxValori.Controls.Add(this.t741ATAv0L);
-            gboxValori.Controls.Add(this.nq618dH8nG);
-            gboxValori.Controls.Add(this.NDp1vaTsrS);
+            gboxValori.Controls.Add(this.txtBottomA6);
+            gboxValori.Controls.Add(this.txtBottomB4);
+            gboxValori.Controls.Add(this.lblBottom4);
+            gboxValori.Controls.Add(this.txtBottomA4);
+            gboxValori.Controls.Add(this.txtLeftB17);
+            gboxValori.Controls.Add(this.lblLeft17);
+            gboxValori.Controls.Add(this.txtLeftA17);
             gboxValori.Controls.Add(this.gFRLzPccjR);
             gboxValori.Controls.Add(this.jwq1SKXZPg);
-            gboxValori.Controls.Add(this.y021UugUc3);
-            gboxValori.Controls.Add(this.OOALw5o65D);
-            gboxValori.Controls.Add(this.r7LLxk0fBl);
+            gboxValori.Controls.Add(this.lblLeft12);
+            gboxValori.Controls.Add(this.pnlDetails);
+            gboxValori.Controls.Add(this.txtMidA08);
             gboxValori.Controls.Add(this.Xj1qMbYwSQ);
-            gboxValori.Controls.Add(this.uFmLnmuihh);
-            gboxValori.Controls.Add(this.FHcqDMfuLY);
+            gboxValori.Controls.Add(this.lblMid08);
+            gboxValori.Controls.Add(this.lblBottom5);
             gboxValori.Controls.Add(this.TGHqbNyeGu);
             gboxValori.Controls.Add(this.DBcL23d57T);
             gboxValori.Controls.Add(this.F26qoClcBd);
-            gboxValori.Controls.Add(this.xqrqTOqoUB);
+            gboxValori.Controls.Add(this.lblBottomMid3);
             gboxValori.Controls.Add(this.VKPqgpn5vO);
             gboxValori.Controls.Add(this.duGqWusVk8);
-            gboxValori.Controls.Add(this.KYkq5Mtsq5);
-            gboxValori.Controls.Add(this.MZUq0MEPxR);
-            gboxValori.Controls.Add(this.MVmqwopGP5);
+            gboxValori.Controls.Add(this.lblBottom2);
+            gboxValori.Controls.Add(this.txtBottomA2);
+            gboxValori.Controls.Add(this.txtLeftA14);
             gboxValori.Controls.Add(this.jqQqdU6wUI);
             gboxValori.Controls.Add(this.p9SqzPe4pH);
             gboxValori.Controls.Add(this.narLSAkC92);
@@ -231,8 +231,8 @@ namespace WinSal.Controls
             gboxValori.Controls.Add(this.yBHLA2nXU4);
             gboxValori.Controls.Add(this.xmSL8noOnG);
             gboxValori.Controls.Add(this.RC6LvdT3yg);
-            gboxValori.Controls.Add(this.bwGLtxp8RQ);
-            gboxValori.Controls.Add(this.jo6LYdGiS3);
+            gboxValori.Controls.Add(this.txtLeftA06);
+            gboxValori.Controls.Add(this.txtLeftA07);
             gboxValori.Controls.Add(this.TytLh7wyrq);
             gboxValori.Controls.Add(this.JguLObA03U);
             gboxValori.Controls.Add(this.iYaLED4csQ);
@@ -246,27 +246,27 @@ namespace WinSal.Controls
             gboxValori.Controls.Add(this.pvuLND6r1f);
             gboxValori.Controls.Add(this.kvKLydNIt6);
             gboxValori.Controls.Add(this.QK9LfU4y77);
-            gboxValori.Controls.Add(this.sGuLR7f3aN);
-            gboxValori.Controls.Add(this.oUWLqyRtNt);
-            gboxValori.Controls.Add(this.Hd6LLgTFp2);
-            gboxValori.Controls.Add(this.RxCL11KHVa);
-            gboxValori.Controls.Add(this.ynSLX9QLx3);
-            gboxValori.Controls.Add(this.jgiL7KEG42);
+            gboxValori.Controls.Add(this.txtLeftB02);
+            gboxValori.Controls.Add(this.txtLeftB07);
+            gboxValori.Controls.Add(this.lblLeft15);
+            gboxValori.Controls.Add(this.txtLeftA15);
+            gboxValori.Controls.Add(this.lblLeft11);
+            gboxValori.Controls.Add(this.lblLeft14);
             gboxValori.Controls.Add(this.WaPLixdx4Q);
-            gboxValori.Controls.Add(this.C94L3CH10f);
-            gboxValori.Controls.Add(this.ag8LPOrwZI);
-            gboxValori.Controls.Add(this.gsXLKttXNf);
-            gboxValori.Controls.Add(this.bFWLHANkk3);
+            gboxValori.Controls.Add(this.lblLeft13);
+            gboxValori.Controls.Add(this.lblBottom1);
+            gboxValori.Controls.Add(this.lblLeft04);
+            gboxValori.Controls.Add(this.lblBottom3);
             gboxValori.Controls.Add(this.YqYLMmMQCP);
-            gboxValori.Controls.Add(this.q8wLpiSCTs);
-            gboxValori.Controls.Add(this.TpeL9n7X8U);
+            gboxValori.Controls.Add(this.lblMid07);
+            gboxValori.Controls.Add(this.lblLeft09);
             gboxValori.Controls.Add(this.GcRLDWQONs);
             gboxValori.Controls.Add(this.AaXLbKLjaq);
-            gboxValori.Controls.Add(this.jQNLowl8T6);
+            gboxValori.Controls.Add(this.lblMid05);
             gboxValori.Controls.Add(this.XLZLgsv00n);
             gboxValori.Controls.Add(this.umnLjw6lpS);
             gboxValori.Controls.Add(this.zPfLI1IQQ0);
-            gboxValori.Controls.Add(this.iFuLetcjf5);
+            gboxValori.Controls.Add(this.lblLeft10);
             gboxValori.Controls.Add(this.OXdL5froVZ);
             gboxValori.Dock = System.Windows.Forms.DockStyle.Fill;
             gboxValori.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold);
@@ -573,43 +573,43 @@ namespace WinSal.Controls
             this.QJJ1mOI0MN.TabIndex = 196;
             this.QJJ1mOI0MN.Text = "Zi nat odihna buc.";
             // 
-            // Gdk1lm22FI
+            // txtRight04
             // 
-            this.Gdk1lm22FI.DecimalValue = new decimal(new int[] {
+            this.txtRight04.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.Gdk1lm22FI.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.Gdk1lm22FI.Location = new System.Drawing.Point(842, 110);
-            this.Gdk1lm22FI.Margin = new System.Windows.Forms.Padding(2);
-            this.Gdk1lm22FI.MaxLength = 11;
-            this.Gdk1lm22FI.MaxTextLength = 0;
-            this.Gdk1lm22FI.MaxValue = new decimal(new int[] {
+            this.txtRight04.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtRight04.Location = new System.Drawing.Point(842, 110);
+            this.txtRight04.Margin = new System.Windows.Forms.Padding(2);
+            this.txtRight04.MaxLength = 11;
+            this.txtRight04.MaxTextLength = 0;
+            this.txtRight04.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.Gdk1lm22FI.Name = "Gdk1lm22FI";
-            this.Gdk1lm22FI.ReadOnly = true;
-            this.Gdk1lm22FI.Size = new System.Drawing.Size(60, 22);
-            this.Gdk1lm22FI.SkipThousandsPlaces = false;
-            this.Gdk1lm22FI.TabIndex = 59;
-            this.Gdk1lm22FI.TabStop = false;
-            this.Gdk1lm22FI.Text = "0,00";
-            this.Gdk1lm22FI.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtRight04.Name = "Gdk1lm22FI";
+            this.txtRight04.ReadOnly = true;
+            this.txtRight04.Size = new System.Drawing.Size(60, 22);
+            this.txtRight04.SkipThousandsPlaces = false;
+            this.txtRight04.TabIndex = 59;
+            this.txtRight04.TabStop = false;
+            this.txtRight04.Text = "0,00";
+            this.txtRight04.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // JX41GLEeMZ
+            // lblRight04
             // 
-            this.JX41GLEeMZ.AutoSize = true;
-            this.JX41GLEeMZ.BackColor = System.Drawing.Color.Transparent;
-            this.JX41GLEeMZ.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.JX41GLEeMZ.Location = new System.Drawing.Point(702, 113);
-            this.JX41GLEeMZ.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.JX41GLEeMZ.Name = "JX41GLEeMZ";
-            this.JX41GLEeMZ.Size = new System.Drawing.Size(134, 16);
-            this.JX41GLEeMZ.TabIndex = 194;
-            this.JX41GLEeMZ.Text = "Zi nat.odihna part.";
+            this.lblRight04.AutoSize = true;
+            this.lblRight04.BackColor = System.Drawing.Color.Transparent;
+            this.lblRight04.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRight04.Location = new System.Drawing.Point(702, 113);
+            this.lblRight04.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblRight04.Name = "JX41GLEeMZ";
+            this.lblRight04.Size = new System.Drawing.Size(134, 16);
+            this.lblRight04.TabIndex = 194;
+            this.lblRight04.Text = "Zi nat.odihna part.";
             // 
             // ss9qpyyuKr
             // 
@@ -637,172 +637,172 @@ namespace WinSal.Controls
             this.ss9qpyyuKr.Text = "0,00";
             this.ss9qpyyuKr.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // zm11EFG4vy
+            // txtRight08
             // 
-            this.zm11EFG4vy.DecimalValue = new decimal(new int[] {
+            this.txtRight08.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.zm11EFG4vy.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.zm11EFG4vy.Location = new System.Drawing.Point(842, 159);
-            this.zm11EFG4vy.Margin = new System.Windows.Forms.Padding(2);
-            this.zm11EFG4vy.MaxLength = 11;
-            this.zm11EFG4vy.MaxTextLength = 0;
-            this.zm11EFG4vy.MaxValue = new decimal(new int[] {
+            this.txtRight08.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtRight08.Location = new System.Drawing.Point(842, 159);
+            this.txtRight08.Margin = new System.Windows.Forms.Padding(2);
+            this.txtRight08.MaxLength = 11;
+            this.txtRight08.MaxTextLength = 0;
+            this.txtRight08.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.zm11EFG4vy.Name = "zm11EFG4vy";
-            this.zm11EFG4vy.ReadOnly = true;
-            this.zm11EFG4vy.Size = new System.Drawing.Size(60, 22);
-            this.zm11EFG4vy.SkipThousandsPlaces = false;
-            this.zm11EFG4vy.TabIndex = 60;
-            this.zm11EFG4vy.TabStop = false;
-            this.zm11EFG4vy.Text = "0,00";
-            this.zm11EFG4vy.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtRight08.Name = "zm11EFG4vy";
+            this.txtRight08.ReadOnly = true;
+            this.txtRight08.Size = new System.Drawing.Size(60, 22);
+            this.txtRight08.SkipThousandsPlaces = false;
+            this.txtRight08.TabIndex = 60;
+            this.txtRight08.TabStop = false;
+            this.txtRight08.Text = "0,00";
+            this.txtRight08.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // fJb1rU0E9C
+            // txtHidden1
             // 
-            this.fJb1rU0E9C.DecimalValue = new decimal(new int[] {
+            this.txtHidden1.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.fJb1rU0E9C.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.fJb1rU0E9C.Location = new System.Drawing.Point(810, 386);
-            this.fJb1rU0E9C.Margin = new System.Windows.Forms.Padding(2);
-            this.fJb1rU0E9C.MaxLength = 11;
-            this.fJb1rU0E9C.MaxTextLength = 0;
-            this.fJb1rU0E9C.MaxValue = new decimal(new int[] {
+            this.txtHidden1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtHidden1.Location = new System.Drawing.Point(810, 386);
+            this.txtHidden1.Margin = new System.Windows.Forms.Padding(2);
+            this.txtHidden1.MaxLength = 11;
+            this.txtHidden1.MaxTextLength = 0;
+            this.txtHidden1.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.fJb1rU0E9C.Name = "fJb1rU0E9C";
-            this.fJb1rU0E9C.ReadOnly = true;
-            this.fJb1rU0E9C.Size = new System.Drawing.Size(60, 22);
-            this.fJb1rU0E9C.SkipThousandsPlaces = false;
-            this.fJb1rU0E9C.TabIndex = 191;
-            this.fJb1rU0E9C.TabStop = false;
-            this.fJb1rU0E9C.Text = "0,00";
-            this.fJb1rU0E9C.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.fJb1rU0E9C.Visible = false;
+            this.txtHidden1.Name = "fJb1rU0E9C";
+            this.txtHidden1.ReadOnly = true;
+            this.txtHidden1.Size = new System.Drawing.Size(60, 22);
+            this.txtHidden1.SkipThousandsPlaces = false;
+            this.txtHidden1.TabIndex = 191;
+            this.txtHidden1.TabStop = false;
+            this.txtHidden1.Text = "0,00";
+            this.txtHidden1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtHidden1.Visible = false;
             // 
-            // GkX1aEdMx1
+            // lblHidden
             // 
-            this.GkX1aEdMx1.AutoSize = true;
-            this.GkX1aEdMx1.BackColor = System.Drawing.Color.Transparent;
-            this.GkX1aEdMx1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.GkX1aEdMx1.Location = new System.Drawing.Point(597, 388);
-            this.GkX1aEdMx1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.GkX1aEdMx1.Name = "GkX1aEdMx1";
-            this.GkX1aEdMx1.Size = new System.Drawing.Size(136, 16);
-            this.GkX1aEdMx1.TabIndex = 192;
-            this.GkX1aEdMx1.Text = "Ore odihna felii serv.";
-            this.GkX1aEdMx1.Visible = false;
+            this.lblHidden.AutoSize = true;
+            this.lblHidden.BackColor = System.Drawing.Color.Transparent;
+            this.lblHidden.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblHidden.Location = new System.Drawing.Point(597, 388);
+            this.lblHidden.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblHidden.Name = "GkX1aEdMx1";
+            this.lblHidden.Size = new System.Drawing.Size(136, 16);
+            this.lblHidden.TabIndex = 192;
+            this.lblHidden.Text = "Ore odihna felii serv.";
+            this.lblHidden.Visible = false;
             // 
-            // oDQLd3JVxF
+            // lblRight08
             // 
-            this.oDQLd3JVxF.AutoSize = true;
-            this.oDQLd3JVxF.BackColor = System.Drawing.Color.Transparent;
-            this.oDQLd3JVxF.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.oDQLd3JVxF.Location = new System.Drawing.Point(773, 163);
-            this.oDQLd3JVxF.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.oDQLd3JVxF.Name = "oDQLd3JVxF";
-            this.oDQLd3JVxF.Size = new System.Drawing.Size(63, 16);
-            this.oDQLd3JVxF.TabIndex = 179;
-            this.oDQLd3JVxF.Text = "Invoiri ch:";
+            this.lblRight08.AutoSize = true;
+            this.lblRight08.BackColor = System.Drawing.Color.Transparent;
+            this.lblRight08.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRight08.Location = new System.Drawing.Point(773, 163);
+            this.lblRight08.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblRight08.Name = "oDQLd3JVxF";
+            this.lblRight08.Size = new System.Drawing.Size(63, 16);
+            this.lblRight08.TabIndex = 179;
+            this.lblRight08.Text = "Invoiri ch:";
             // 
-            // ak512hBetl
+            // txtHidden2
             // 
-            this.ak512hBetl.DecimalValue = new decimal(new int[] {
+            this.txtHidden2.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.ak512hBetl.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.ak512hBetl.Location = new System.Drawing.Point(737, 385);
-            this.ak512hBetl.Margin = new System.Windows.Forms.Padding(2);
-            this.ak512hBetl.MaxLength = 11;
-            this.ak512hBetl.MaxTextLength = 0;
-            this.ak512hBetl.MaxValue = new decimal(new int[] {
+            this.txtHidden2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtHidden2.Location = new System.Drawing.Point(737, 385);
+            this.txtHidden2.Margin = new System.Windows.Forms.Padding(2);
+            this.txtHidden2.MaxLength = 11;
+            this.txtHidden2.MaxTextLength = 0;
+            this.txtHidden2.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.ak512hBetl.Name = "ak512hBetl";
-            this.ak512hBetl.ReadOnly = true;
-            this.ak512hBetl.Size = new System.Drawing.Size(60, 22);
-            this.ak512hBetl.SkipThousandsPlaces = false;
-            this.ak512hBetl.TabIndex = 190;
-            this.ak512hBetl.TabStop = false;
-            this.ak512hBetl.Text = "0,00";
-            this.ak512hBetl.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.ak512hBetl.Visible = false;
+            this.txtHidden2.Name = "ak512hBetl";
+            this.txtHidden2.ReadOnly = true;
+            this.txtHidden2.Size = new System.Drawing.Size(60, 22);
+            this.txtHidden2.SkipThousandsPlaces = false;
+            this.txtHidden2.TabIndex = 190;
+            this.txtHidden2.TabStop = false;
+            this.txtHidden2.Text = "0,00";
+            this.txtHidden2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtHidden2.Visible = false;
             // 
-            // qTsqHr7WyF
+            // lblRight01
             // 
-            this.qTsqHr7WyF.AutoSize = true;
-            this.qTsqHr7WyF.BackColor = System.Drawing.Color.Transparent;
-            this.qTsqHr7WyF.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.qTsqHr7WyF.Location = new System.Drawing.Point(743, 43);
-            this.qTsqHr7WyF.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.qTsqHr7WyF.Name = "qTsqHr7WyF";
-            this.qTsqHr7WyF.Size = new System.Drawing.Size(93, 16);
-            this.qTsqHr7WyF.TabIndex = 164;
-            this.qTsqHr7WyF.Text = "Bonif. medicala";
+            this.lblRight01.AutoSize = true;
+            this.lblRight01.BackColor = System.Drawing.Color.Transparent;
+            this.lblRight01.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRight01.Location = new System.Drawing.Point(743, 43);
+            this.lblRight01.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblRight01.Name = "qTsqHr7WyF";
+            this.lblRight01.Size = new System.Drawing.Size(93, 16);
+            this.lblRight01.TabIndex = 164;
+            this.lblRight01.Text = "Bonif. medicala";
             // 
-            // n8d1h8TTCS
+            // txtBottomB6
             // 
-            this.n8d1h8TTCS.DecimalValue = new decimal(new int[] {
+            this.txtBottomB6.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.n8d1h8TTCS.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.n8d1h8TTCS.Location = new System.Drawing.Point(329, 527);
-            this.n8d1h8TTCS.Margin = new System.Windows.Forms.Padding(2);
-            this.n8d1h8TTCS.MaxLength = 11;
-            this.n8d1h8TTCS.MaxTextLength = 0;
-            this.n8d1h8TTCS.MaxValue = new decimal(new int[] {
+            this.txtBottomB6.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtBottomB6.Location = new System.Drawing.Point(329, 527);
+            this.txtBottomB6.Margin = new System.Windows.Forms.Padding(2);
+            this.txtBottomB6.MaxLength = 11;
+            this.txtBottomB6.MaxTextLength = 0;
+            this.txtBottomB6.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.n8d1h8TTCS.Name = "n8d1h8TTCS";
-            this.n8d1h8TTCS.ReadOnly = true;
-            this.n8d1h8TTCS.Size = new System.Drawing.Size(60, 22);
-            this.n8d1h8TTCS.SkipThousandsPlaces = false;
-            this.n8d1h8TTCS.TabIndex = 45;
-            this.n8d1h8TTCS.TabStop = false;
-            this.n8d1h8TTCS.Text = "0,00";
-            this.n8d1h8TTCS.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtBottomB6.Name = "n8d1h8TTCS";
+            this.txtBottomB6.ReadOnly = true;
+            this.txtBottomB6.Size = new System.Drawing.Size(60, 22);
+            this.txtBottomB6.SkipThousandsPlaces = false;
+            this.txtBottomB6.TabIndex = 45;
+            this.txtBottomB6.TabStop = false;
+            this.txtBottomB6.Text = "0,00";
+            this.txtBottomB6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // WTPqFcmSb3
+            // lblRight02
             // 
-            this.WTPqFcmSb3.AutoSize = true;
-            this.WTPqFcmSb3.BackColor = System.Drawing.Color.Transparent;
-            this.WTPqFcmSb3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.WTPqFcmSb3.Location = new System.Drawing.Point(773, 64);
-            this.WTPqFcmSb3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.WTPqFcmSb3.Name = "WTPqFcmSb3";
-            this.WTPqFcmSb3.Size = new System.Drawing.Size(62, 16);
-            this.WTPqFcmSb3.TabIndex = 162;
-            this.WTPqFcmSb3.Text = "Bonif. elev";
+            this.lblRight02.AutoSize = true;
+            this.lblRight02.BackColor = System.Drawing.Color.Transparent;
+            this.lblRight02.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRight02.Location = new System.Drawing.Point(773, 64);
+            this.lblRight02.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblRight02.Name = "WTPqFcmSb3";
+            this.lblRight02.Size = new System.Drawing.Size(62, 16);
+            this.lblRight02.TabIndex = 162;
+            this.lblRight02.Text = "Bonif. elev";
             // 
-            // JWL1JTDaog
+            // lblBottomMid1
             // 
-            this.JWL1JTDaog.AutoSize = true;
-            this.JWL1JTDaog.BackColor = System.Drawing.Color.Transparent;
-            this.JWL1JTDaog.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.JWL1JTDaog.Location = new System.Drawing.Point(175, 528);
-            this.JWL1JTDaog.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.JWL1JTDaog.Name = "JWL1JTDaog";
-            this.JWL1JTDaog.Size = new System.Drawing.Size(78, 16);
-            this.JWL1JTDaog.TabIndex = 189;
-            this.JWL1JTDaog.Text = "- sumFnCNI";
+            this.lblBottomMid1.AutoSize = true;
+            this.lblBottomMid1.BackColor = System.Drawing.Color.Transparent;
+            this.lblBottomMid1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblBottomMid1.Location = new System.Drawing.Point(175, 528);
+            this.lblBottomMid1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblBottomMid1.Name = "JWL1JTDaog";
+            this.lblBottomMid1.Size = new System.Drawing.Size(78, 16);
+            this.lblBottomMid1.TabIndex = 189;
+            this.lblBottomMid1.Text = "- sumFnCNI";
             // 
             // W7sqxSO0dj
             // 
@@ -830,159 +830,159 @@ namespace WinSal.Controls
             this.W7sqxSO0dj.Text = "0,00";
             this.W7sqxSO0dj.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // YyE1OvCfkg
+            // txtBottomA6
             // 
-            this.YyE1OvCfkg.DecimalValue = new decimal(new int[] {
+            this.txtBottomA6.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.YyE1OvCfkg.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.YyE1OvCfkg.Location = new System.Drawing.Point(256, 526);
-            this.YyE1OvCfkg.Margin = new System.Windows.Forms.Padding(2);
-            this.YyE1OvCfkg.MaxLength = 11;
-            this.YyE1OvCfkg.MaxTextLength = 0;
-            this.YyE1OvCfkg.MaxValue = new decimal(new int[] {
+            this.txtBottomA6.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtBottomA6.Location = new System.Drawing.Point(256, 526);
+            this.txtBottomA6.Margin = new System.Windows.Forms.Padding(2);
+            this.txtBottomA6.MaxLength = 11;
+            this.txtBottomA6.MaxTextLength = 0;
+            this.txtBottomA6.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.YyE1OvCfkg.Name = "YyE1OvCfkg";
-            this.YyE1OvCfkg.ReadOnly = true;
-            this.YyE1OvCfkg.Size = new System.Drawing.Size(60, 22);
-            this.YyE1OvCfkg.SkipThousandsPlaces = false;
-            this.YyE1OvCfkg.TabIndex = 44;
-            this.YyE1OvCfkg.TabStop = false;
-            this.YyE1OvCfkg.Text = "0,00";
-            this.YyE1OvCfkg.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtBottomA6.Name = "YyE1OvCfkg";
+            this.txtBottomA6.ReadOnly = true;
+            this.txtBottomA6.Size = new System.Drawing.Size(60, 22);
+            this.txtBottomA6.SkipThousandsPlaces = false;
+            this.txtBottomA6.TabIndex = 44;
+            this.txtBottomA6.TabStop = false;
+            this.txtBottomA6.Text = "0,00";
+            this.txtBottomA6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // wRJ1ttPMhD
+            // txtBottomB4
             // 
-            this.wRJ1ttPMhD.DecimalValue = new decimal(new int[] {
+            this.txtBottomB4.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.wRJ1ttPMhD.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.wRJ1ttPMhD.Location = new System.Drawing.Point(329, 461);
-            this.wRJ1ttPMhD.Margin = new System.Windows.Forms.Padding(2);
-            this.wRJ1ttPMhD.MaxLength = 11;
-            this.wRJ1ttPMhD.MaxTextLength = 0;
-            this.wRJ1ttPMhD.MaxValue = new decimal(new int[] {
+            this.txtBottomB4.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtBottomB4.Location = new System.Drawing.Point(329, 461);
+            this.txtBottomB4.Margin = new System.Windows.Forms.Padding(2);
+            this.txtBottomB4.MaxLength = 11;
+            this.txtBottomB4.MaxTextLength = 0;
+            this.txtBottomB4.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.wRJ1ttPMhD.Name = "wRJ1ttPMhD";
-            this.wRJ1ttPMhD.ReadOnly = true;
-            this.wRJ1ttPMhD.Size = new System.Drawing.Size(60, 22);
-            this.wRJ1ttPMhD.SkipThousandsPlaces = false;
-            this.wRJ1ttPMhD.TabIndex = 39;
-            this.wRJ1ttPMhD.TabStop = false;
-            this.wRJ1ttPMhD.Text = "0,00";
-            this.wRJ1ttPMhD.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtBottomB4.Name = "wRJ1ttPMhD";
+            this.txtBottomB4.ReadOnly = true;
+            this.txtBottomB4.Size = new System.Drawing.Size(60, 22);
+            this.txtBottomB4.SkipThousandsPlaces = false;
+            this.txtBottomB4.TabIndex = 39;
+            this.txtBottomB4.TabStop = false;
+            this.txtBottomB4.Text = "0,00";
+            this.txtBottomB4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // F7N1YFyeYy
+            // lblBottom4
             // 
-            this.F7N1YFyeYy.AutoSize = true;
-            this.F7N1YFyeYy.BackColor = System.Drawing.Color.Transparent;
-            this.F7N1YFyeYy.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.F7N1YFyeYy.Location = new System.Drawing.Point(186, 463);
-            this.F7N1YFyeYy.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.F7N1YFyeYy.Name = "F7N1YFyeYy";
-            this.F7N1YFyeYy.Size = new System.Drawing.Size(66, 16);
-            this.F7N1YFyeYy.TabIndex = 186;
-            this.F7N1YFyeYy.Text = "(orimare)";
+            this.lblBottom4.AutoSize = true;
+            this.lblBottom4.BackColor = System.Drawing.Color.Transparent;
+            this.lblBottom4.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblBottom4.Location = new System.Drawing.Point(186, 463);
+            this.lblBottom4.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblBottom4.Name = "F7N1YFyeYy";
+            this.lblBottom4.Size = new System.Drawing.Size(66, 16);
+            this.lblBottom4.TabIndex = 186;
+            this.lblBottom4.Text = "(orimare)";
             // 
-            // sh91QgjBAy
+            // txtBottomA4
             // 
-            this.sh91QgjBAy.DecimalValue = new decimal(new int[] {
+            this.txtBottomA4.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.sh91QgjBAy.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.sh91QgjBAy.Location = new System.Drawing.Point(256, 460);
-            this.sh91QgjBAy.Margin = new System.Windows.Forms.Padding(2);
-            this.sh91QgjBAy.MaxLength = 11;
-            this.sh91QgjBAy.MaxTextLength = 0;
-            this.sh91QgjBAy.MaxValue = new decimal(new int[] {
+            this.txtBottomA4.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtBottomA4.Location = new System.Drawing.Point(256, 460);
+            this.txtBottomA4.Margin = new System.Windows.Forms.Padding(2);
+            this.txtBottomA4.MaxLength = 11;
+            this.txtBottomA4.MaxTextLength = 0;
+            this.txtBottomA4.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.sh91QgjBAy.Name = "sh91QgjBAy";
-            this.sh91QgjBAy.ReadOnly = true;
-            this.sh91QgjBAy.Size = new System.Drawing.Size(60, 22);
-            this.sh91QgjBAy.SkipThousandsPlaces = false;
-            this.sh91QgjBAy.TabIndex = 38;
-            this.sh91QgjBAy.TabStop = false;
-            this.sh91QgjBAy.Text = "0,00";
-            this.sh91QgjBAy.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtBottomA4.Name = "sh91QgjBAy";
+            this.txtBottomA4.ReadOnly = true;
+            this.txtBottomA4.Size = new System.Drawing.Size(60, 22);
+            this.txtBottomA4.SkipThousandsPlaces = false;
+            this.txtBottomA4.TabIndex = 38;
+            this.txtBottomA4.TabStop = false;
+            this.txtBottomA4.Text = "0,00";
+            this.txtBottomA4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // t741ATAv0L
+            // txtLeftB17
             // 
-            this.t741ATAv0L.DecimalValue = new decimal(new int[] {
+            this.txtLeftB17.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.t741ATAv0L.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.t741ATAv0L.Location = new System.Drawing.Point(329, 351);
-            this.t741ATAv0L.Margin = new System.Windows.Forms.Padding(2);
-            this.t741ATAv0L.MaxLength = 11;
-            this.t741ATAv0L.MaxTextLength = 0;
-            this.t741ATAv0L.MaxValue = new decimal(new int[] {
+            this.txtLeftB17.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftB17.Location = new System.Drawing.Point(329, 351);
+            this.txtLeftB17.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftB17.MaxLength = 11;
+            this.txtLeftB17.MaxTextLength = 0;
+            this.txtLeftB17.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.t741ATAv0L.Name = "t741ATAv0L";
-            this.t741ATAv0L.ReadOnly = true;
-            this.t741ATAv0L.Size = new System.Drawing.Size(60, 22);
-            this.t741ATAv0L.SkipThousandsPlaces = false;
-            this.t741ATAv0L.TabIndex = 29;
-            this.t741ATAv0L.TabStop = false;
-            this.t741ATAv0L.Text = "0,00";
-            this.t741ATAv0L.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftB17.Name = "t741ATAv0L";
+            this.txtLeftB17.ReadOnly = true;
+            this.txtLeftB17.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftB17.SkipThousandsPlaces = false;
+            this.txtLeftB17.TabIndex = 29;
+            this.txtLeftB17.TabStop = false;
+            this.txtLeftB17.Text = "0,00";
+            this.txtLeftB17.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // nq618dH8nG
+            // lblLeft17
             // 
-            this.nq618dH8nG.AutoSize = true;
-            this.nq618dH8nG.BackColor = System.Drawing.Color.Transparent;
-            this.nq618dH8nG.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.nq618dH8nG.Location = new System.Drawing.Point(150, 353);
-            this.nq618dH8nG.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.nq618dH8nG.Name = "nq618dH8nG";
-            this.nq618dH8nG.Size = new System.Drawing.Size(102, 16);
-            this.nq618dH8nG.TabIndex = 183;
-            this.nq618dH8nG.Text = "Diurna din lege";
+            this.lblLeft17.AutoSize = true;
+            this.lblLeft17.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft17.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft17.Location = new System.Drawing.Point(150, 353);
+            this.lblLeft17.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft17.Name = "nq618dH8nG";
+            this.lblLeft17.Size = new System.Drawing.Size(102, 16);
+            this.lblLeft17.TabIndex = 183;
+            this.lblLeft17.Text = "Diurna din lege";
             // 
-            // NDp1vaTsrS
+            // txtLeftA17
             // 
-            this.NDp1vaTsrS.DecimalValue = new decimal(new int[] {
+            this.txtLeftA17.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.NDp1vaTsrS.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.NDp1vaTsrS.Location = new System.Drawing.Point(256, 350);
-            this.NDp1vaTsrS.Margin = new System.Windows.Forms.Padding(2);
-            this.NDp1vaTsrS.MaxLength = 11;
-            this.NDp1vaTsrS.MaxTextLength = 0;
-            this.NDp1vaTsrS.MaxValue = new decimal(new int[] {
+            this.txtLeftA17.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftA17.Location = new System.Drawing.Point(256, 350);
+            this.txtLeftA17.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftA17.MaxLength = 11;
+            this.txtLeftA17.MaxTextLength = 0;
+            this.txtLeftA17.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.NDp1vaTsrS.Name = "NDp1vaTsrS";
-            this.NDp1vaTsrS.ReadOnly = true;
-            this.NDp1vaTsrS.Size = new System.Drawing.Size(60, 22);
-            this.NDp1vaTsrS.SkipThousandsPlaces = false;
-            this.NDp1vaTsrS.TabIndex = 28;
-            this.NDp1vaTsrS.TabStop = false;
-            this.NDp1vaTsrS.Text = "0,00";
-            this.NDp1vaTsrS.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftA17.Name = "NDp1vaTsrS";
+            this.txtLeftA17.ReadOnly = true;
+            this.txtLeftA17.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftA17.SkipThousandsPlaces = false;
+            this.txtLeftA17.TabIndex = 28;
+            this.txtLeftA17.TabStop = false;
+            this.txtLeftA17.Text = "0,00";
+            this.txtLeftA17.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // gFRLzPccjR
             // 
@@ -1036,287 +1036,287 @@ namespace WinSal.Controls
             this.jwq1SKXZPg.Text = "0,00";
             this.jwq1SKXZPg.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // y021UugUc3
+            // lblLeft12
             // 
-            this.y021UugUc3.AutoSize = true;
-            this.y021UugUc3.BackColor = System.Drawing.Color.Transparent;
-            this.y021UugUc3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.y021UugUc3.Location = new System.Drawing.Point(95, 265);
-            this.y021UugUc3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.y021UugUc3.Name = "y021UugUc3";
-            this.y021UugUc3.Size = new System.Drawing.Size(157, 16);
-            this.y021UugUc3.TabIndex = 180;
-            this.y021UugUc3.Text = "Indemn. concediere brut";
+            this.lblLeft12.AutoSize = true;
+            this.lblLeft12.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft12.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft12.Location = new System.Drawing.Point(95, 265);
+            this.lblLeft12.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft12.Name = "y021UugUc3";
+            this.lblLeft12.Size = new System.Drawing.Size(157, 16);
+            this.lblLeft12.TabIndex = 180;
+            this.lblLeft12.Text = "Indemn. concediere brut";
             // 
-            // OOALw5o65D
+            // pnlDetails
             // 
-            this.OOALw5o65D.BackColor = System.Drawing.Color.Transparent;
-            this.OOALw5o65D.Controls.Add(this.nh3LJP4tGw);
-            this.OOALw5o65D.Controls.Add(this.kuELa4ras6);
-            this.OOALw5o65D.Controls.Add(this.W1yLrYVwR9);
-            this.OOALw5o65D.Controls.Add(this.C9PLQINjha);
-            this.OOALw5o65D.Controls.Add(this.Q6UqjHG0Wy);
-            this.OOALw5o65D.Controls.Add(this.cnNqub9Ok4);
-            this.OOALw5o65D.Controls.Add(this.y3fqeCbNp3);
-            this.OOALw5o65D.Controls.Add(this.JIhqZdwVrc);
-            this.OOALw5o65D.Controls.Add(this.WObq4CLedo);
-            this.OOALw5o65D.Controls.Add(this.JjYqspHARZ);
-            this.OOALw5o65D.Controls.Add(this.dXYqIrpk50);
-            this.OOALw5o65D.Controls.Add(this.OUBqkk8Uc3);
-            this.OOALw5o65D.Location = new System.Drawing.Point(402, 157);
-            this.OOALw5o65D.Name = "OOALw5o65D";
-            this.OOALw5o65D.Size = new System.Drawing.Size(355, 86);
-            this.OOALw5o65D.TabIndex = 62;
+            this.pnlDetails.BackColor = System.Drawing.Color.Transparent;
+            this.pnlDetails.Controls.Add(this.txtPanelA1);
+            this.pnlDetails.Controls.Add(this.txtPanelB1);
+            this.pnlDetails.Controls.Add(this.lblPanelA1);
+            this.pnlDetails.Controls.Add(this.lblPanelB1);
+            this.pnlDetails.Controls.Add(this.lblPanelB3);
+            this.pnlDetails.Controls.Add(this.lblPanelA3);
+            this.pnlDetails.Controls.Add(this.txtPanelA2);
+            this.pnlDetails.Controls.Add(this.txtPanelB3);
+            this.pnlDetails.Controls.Add(this.txtPanelB2);
+            this.pnlDetails.Controls.Add(this.txtPanelA3);
+            this.pnlDetails.Controls.Add(this.lblPanelA2);
+            this.pnlDetails.Controls.Add(this.lblPanelB2);
+            this.pnlDetails.Location = new System.Drawing.Point(402, 157);
+            this.pnlDetails.Name = "OOALw5o65D";
+            this.pnlDetails.Size = new System.Drawing.Size(355, 86);
+            this.pnlDetails.TabIndex = 62;
             // 
-            // nh3LJP4tGw
+            // txtPanelA1
             // 
-            this.nh3LJP4tGw.DecimalValue = new decimal(new int[] {
+            this.txtPanelA1.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.nh3LJP4tGw.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.nh3LJP4tGw.Location = new System.Drawing.Point(115, 4);
-            this.nh3LJP4tGw.Margin = new System.Windows.Forms.Padding(2);
-            this.nh3LJP4tGw.MaxLength = 11;
-            this.nh3LJP4tGw.MaxTextLength = 0;
-            this.nh3LJP4tGw.MaxValue = new decimal(new int[] {
+            this.txtPanelA1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtPanelA1.Location = new System.Drawing.Point(115, 4);
+            this.txtPanelA1.Margin = new System.Windows.Forms.Padding(2);
+            this.txtPanelA1.MaxLength = 11;
+            this.txtPanelA1.MaxTextLength = 0;
+            this.txtPanelA1.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.nh3LJP4tGw.Name = "nh3LJP4tGw";
-            this.nh3LJP4tGw.ReadOnly = true;
-            this.nh3LJP4tGw.Size = new System.Drawing.Size(45, 22);
-            this.nh3LJP4tGw.SkipThousandsPlaces = false;
-            this.nh3LJP4tGw.TabIndex = 0;
-            this.nh3LJP4tGw.Text = "0,00";
-            this.nh3LJP4tGw.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtPanelA1.Name = "nh3LJP4tGw";
+            this.txtPanelA1.ReadOnly = true;
+            this.txtPanelA1.Size = new System.Drawing.Size(45, 22);
+            this.txtPanelA1.SkipThousandsPlaces = false;
+            this.txtPanelA1.TabIndex = 0;
+            this.txtPanelA1.Text = "0,00";
+            this.txtPanelA1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // kuELa4ras6
+            // txtPanelB1
             // 
-            this.kuELa4ras6.DecimalValue = new decimal(new int[] {
+            this.txtPanelB1.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.kuELa4ras6.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.kuELa4ras6.Location = new System.Drawing.Point(275, 4);
-            this.kuELa4ras6.Margin = new System.Windows.Forms.Padding(2);
-            this.kuELa4ras6.MaxLength = 11;
-            this.kuELa4ras6.MaxTextLength = 0;
-            this.kuELa4ras6.MaxValue = new decimal(new int[] {
+            this.txtPanelB1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtPanelB1.Location = new System.Drawing.Point(275, 4);
+            this.txtPanelB1.Margin = new System.Windows.Forms.Padding(2);
+            this.txtPanelB1.MaxLength = 11;
+            this.txtPanelB1.MaxTextLength = 0;
+            this.txtPanelB1.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.kuELa4ras6.Name = "kuELa4ras6";
-            this.kuELa4ras6.ReadOnly = true;
-            this.kuELa4ras6.Size = new System.Drawing.Size(50, 22);
-            this.kuELa4ras6.SkipThousandsPlaces = false;
-            this.kuELa4ras6.TabIndex = 1;
-            this.kuELa4ras6.Text = "0,00";
-            this.kuELa4ras6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.kuELa4ras6.TextChanged += new System.EventHandler(this.JvYReIq8eP);
-            this.kuELa4ras6.Enter += new System.EventHandler(this.p9IRWorq6O);
+            this.txtPanelB1.Name = "kuELa4ras6";
+            this.txtPanelB1.ReadOnly = true;
+            this.txtPanelB1.Size = new System.Drawing.Size(50, 22);
+            this.txtPanelB1.SkipThousandsPlaces = false;
+            this.txtPanelB1.TabIndex = 1;
+            this.txtPanelB1.Text = "0,00";
+            this.txtPanelB1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtPanelB1.TextChanged += new System.EventHandler(this.JvYReIq8eP);
+            this.txtPanelB1.Enter += new System.EventHandler(this.p9IRWorq6O);
             // 
-            // W1yLrYVwR9
+            // lblPanelA1
             // 
-            this.W1yLrYVwR9.AutoSize = true;
-            this.W1yLrYVwR9.BackColor = System.Drawing.Color.Transparent;
-            this.W1yLrYVwR9.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.W1yLrYVwR9.Location = new System.Drawing.Point(5, 7);
-            this.W1yLrYVwR9.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.W1yLrYVwR9.Name = "W1yLrYVwR9";
-            this.W1yLrYVwR9.Size = new System.Drawing.Size(111, 16);
-            this.W1yLrYVwR9.TabIndex = 148;
-            this.W1yLrYVwR9.Text = "Vechimea >=35:";
+            this.lblPanelA1.AutoSize = true;
+            this.lblPanelA1.BackColor = System.Drawing.Color.Transparent;
+            this.lblPanelA1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblPanelA1.Location = new System.Drawing.Point(5, 7);
+            this.lblPanelA1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblPanelA1.Name = "W1yLrYVwR9";
+            this.lblPanelA1.Size = new System.Drawing.Size(111, 16);
+            this.lblPanelA1.TabIndex = 148;
+            this.lblPanelA1.Text = "Vechimea >=35:";
             // 
-            // C9PLQINjha
+            // lblPanelB1
             // 
-            this.C9PLQINjha.AutoSize = true;
-            this.C9PLQINjha.BackColor = System.Drawing.Color.Transparent;
-            this.C9PLQINjha.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.C9PLQINjha.Location = new System.Drawing.Point(165, 8);
-            this.C9PLQINjha.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.C9PLQINjha.Name = "C9PLQINjha";
-            this.C9PLQINjha.Size = new System.Drawing.Size(110, 16);
-            this.C9PLQINjha.TabIndex = 149;
-            this.C9PLQINjha.Text = "Vechimea  >5:";
+            this.lblPanelB1.AutoSize = true;
+            this.lblPanelB1.BackColor = System.Drawing.Color.Transparent;
+            this.lblPanelB1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblPanelB1.Location = new System.Drawing.Point(165, 8);
+            this.lblPanelB1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblPanelB1.Name = "C9PLQINjha";
+            this.lblPanelB1.Size = new System.Drawing.Size(110, 16);
+            this.lblPanelB1.TabIndex = 149;
+            this.lblPanelB1.Text = "Vechimea  >5:";
             // 
-            // Q6UqjHG0Wy
+            // lblPanelB3
             // 
-            this.Q6UqjHG0Wy.AutoSize = true;
-            this.Q6UqjHG0Wy.BackColor = System.Drawing.Color.Transparent;
-            this.Q6UqjHG0Wy.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.Q6UqjHG0Wy.Location = new System.Drawing.Point(165, 59);
-            this.Q6UqjHG0Wy.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.Q6UqjHG0Wy.Name = "Q6UqjHG0Wy";
-            this.Q6UqjHG0Wy.Size = new System.Drawing.Size(110, 16);
-            this.Q6UqjHG0Wy.TabIndex = 171;
-            this.Q6UqjHG0Wy.Text = "Coef.absenteism:";
+            this.lblPanelB3.AutoSize = true;
+            this.lblPanelB3.BackColor = System.Drawing.Color.Transparent;
+            this.lblPanelB3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblPanelB3.Location = new System.Drawing.Point(165, 59);
+            this.lblPanelB3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblPanelB3.Name = "Q6UqjHG0Wy";
+            this.lblPanelB3.Size = new System.Drawing.Size(110, 16);
+            this.lblPanelB3.TabIndex = 171;
+            this.lblPanelB3.Text = "Coef.absenteism:";
             // 
-            // cnNqub9Ok4
+            // lblPanelA3
             // 
-            this.cnNqub9Ok4.AutoSize = true;
-            this.cnNqub9Ok4.BackColor = System.Drawing.Color.Transparent;
-            this.cnNqub9Ok4.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.cnNqub9Ok4.Location = new System.Drawing.Point(4, 59);
-            this.cnNqub9Ok4.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.cnNqub9Ok4.Name = "cnNqub9Ok4";
-            this.cnNqub9Ok4.Size = new System.Drawing.Size(111, 16);
-            this.cnNqub9Ok4.TabIndex = 170;
-            this.cnNqub9Ok4.Text = "Corel. postsc. pag:";
+            this.lblPanelA3.AutoSize = true;
+            this.lblPanelA3.BackColor = System.Drawing.Color.Transparent;
+            this.lblPanelA3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblPanelA3.Location = new System.Drawing.Point(4, 59);
+            this.lblPanelA3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblPanelA3.Name = "cnNqub9Ok4";
+            this.lblPanelA3.Size = new System.Drawing.Size(111, 16);
+            this.lblPanelA3.TabIndex = 170;
+            this.lblPanelA3.Text = "Corel. postsc. pag:";
             // 
-            // y3fqeCbNp3
+            // txtPanelA2
             // 
-            this.y3fqeCbNp3.DecimalValue = new decimal(new int[] {
+            this.txtPanelA2.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.y3fqeCbNp3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.y3fqeCbNp3.Location = new System.Drawing.Point(115, 30);
-            this.y3fqeCbNp3.Margin = new System.Windows.Forms.Padding(2);
-            this.y3fqeCbNp3.MaxLength = 11;
-            this.y3fqeCbNp3.MaxTextLength = 0;
-            this.y3fqeCbNp3.MaxValue = new decimal(new int[] {
+            this.txtPanelA2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtPanelA2.Location = new System.Drawing.Point(115, 30);
+            this.txtPanelA2.Margin = new System.Windows.Forms.Padding(2);
+            this.txtPanelA2.MaxLength = 11;
+            this.txtPanelA2.MaxTextLength = 0;
+            this.txtPanelA2.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.y3fqeCbNp3.Name = "y3fqeCbNp3";
-            this.y3fqeCbNp3.ReadOnly = true;
-            this.y3fqeCbNp3.Size = new System.Drawing.Size(45, 22);
-            this.y3fqeCbNp3.SkipThousandsPlaces = false;
-            this.y3fqeCbNp3.TabIndex = 2;
-            this.y3fqeCbNp3.Text = "0,00";
-            this.y3fqeCbNp3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtPanelA2.Name = "y3fqeCbNp3";
+            this.txtPanelA2.ReadOnly = true;
+            this.txtPanelA2.Size = new System.Drawing.Size(45, 22);
+            this.txtPanelA2.SkipThousandsPlaces = false;
+            this.txtPanelA2.TabIndex = 2;
+            this.txtPanelA2.Text = "0,00";
+            this.txtPanelA2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // JIhqZdwVrc
+            // txtPanelB3
             // 
-            this.JIhqZdwVrc.DecimalValue = new decimal(new int[] {
+            this.txtPanelB3.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.JIhqZdwVrc.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.JIhqZdwVrc.Location = new System.Drawing.Point(275, 56);
-            this.JIhqZdwVrc.Margin = new System.Windows.Forms.Padding(2);
-            this.JIhqZdwVrc.MaxLength = 11;
-            this.JIhqZdwVrc.MaxTextLength = 0;
-            this.JIhqZdwVrc.MaxValue = new decimal(new int[] {
+            this.txtPanelB3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtPanelB3.Location = new System.Drawing.Point(275, 56);
+            this.txtPanelB3.Margin = new System.Windows.Forms.Padding(2);
+            this.txtPanelB3.MaxLength = 11;
+            this.txtPanelB3.MaxTextLength = 0;
+            this.txtPanelB3.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.JIhqZdwVrc.Name = "JIhqZdwVrc";
-            this.JIhqZdwVrc.ReadOnly = true;
-            this.JIhqZdwVrc.Size = new System.Drawing.Size(50, 22);
-            this.JIhqZdwVrc.SkipThousandsPlaces = false;
-            this.JIhqZdwVrc.TabIndex = 5;
-            this.JIhqZdwVrc.Text = "0,00";
-            this.JIhqZdwVrc.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.JIhqZdwVrc.TextChanged += new System.EventHandler(this.TDeRw7we2N);
-            this.JIhqZdwVrc.Enter += new System.EventHandler(this.pZ7Rd6opHj);
+            this.txtPanelB3.Name = "JIhqZdwVrc";
+            this.txtPanelB3.ReadOnly = true;
+            this.txtPanelB3.Size = new System.Drawing.Size(50, 22);
+            this.txtPanelB3.SkipThousandsPlaces = false;
+            this.txtPanelB3.TabIndex = 5;
+            this.txtPanelB3.Text = "0,00";
+            this.txtPanelB3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtPanelB3.TextChanged += new System.EventHandler(this.TDeRw7we2N);
+            this.txtPanelB3.Enter += new System.EventHandler(this.pZ7Rd6opHj);
             // 
-            // WObq4CLedo
+            // txtPanelB2
             // 
-            this.WObq4CLedo.DecimalValue = new decimal(new int[] {
+            this.txtPanelB2.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.WObq4CLedo.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.WObq4CLedo.Location = new System.Drawing.Point(275, 30);
-            this.WObq4CLedo.Margin = new System.Windows.Forms.Padding(2);
-            this.WObq4CLedo.MaxLength = 11;
-            this.WObq4CLedo.MaxTextLength = 0;
-            this.WObq4CLedo.MaxValue = new decimal(new int[] {
+            this.txtPanelB2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtPanelB2.Location = new System.Drawing.Point(275, 30);
+            this.txtPanelB2.Margin = new System.Windows.Forms.Padding(2);
+            this.txtPanelB2.MaxLength = 11;
+            this.txtPanelB2.MaxTextLength = 0;
+            this.txtPanelB2.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.WObq4CLedo.Name = "WObq4CLedo";
-            this.WObq4CLedo.ReadOnly = true;
-            this.WObq4CLedo.Size = new System.Drawing.Size(50, 22);
-            this.WObq4CLedo.SkipThousandsPlaces = false;
-            this.WObq4CLedo.TabIndex = 3;
-            this.WObq4CLedo.Text = "0,00";
-            this.WObq4CLedo.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.WObq4CLedo.TextChanged += new System.EventHandler(this.a6KR5T3QyB);
-            this.WObq4CLedo.Enter += new System.EventHandler(this.IASR0FWGMa);
+            this.txtPanelB2.Name = "WObq4CLedo";
+            this.txtPanelB2.ReadOnly = true;
+            this.txtPanelB2.Size = new System.Drawing.Size(50, 22);
+            this.txtPanelB2.SkipThousandsPlaces = false;
+            this.txtPanelB2.TabIndex = 3;
+            this.txtPanelB2.Text = "0,00";
+            this.txtPanelB2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtPanelB2.TextChanged += new System.EventHandler(this.a6KR5T3QyB);
+            this.txtPanelB2.Enter += new System.EventHandler(this.IASR0FWGMa);
             // 
-            // JjYqspHARZ
+            // txtPanelA3
             // 
-            this.JjYqspHARZ.DecimalValue = new decimal(new int[] {
+            this.txtPanelA3.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.JjYqspHARZ.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.JjYqspHARZ.Location = new System.Drawing.Point(115, 56);
-            this.JjYqspHARZ.Margin = new System.Windows.Forms.Padding(2);
-            this.JjYqspHARZ.MaxLength = 11;
-            this.JjYqspHARZ.MaxTextLength = 0;
-            this.JjYqspHARZ.MaxValue = new decimal(new int[] {
+            this.txtPanelA3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtPanelA3.Location = new System.Drawing.Point(115, 56);
+            this.txtPanelA3.Margin = new System.Windows.Forms.Padding(2);
+            this.txtPanelA3.MaxLength = 11;
+            this.txtPanelA3.MaxTextLength = 0;
+            this.txtPanelA3.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.JjYqspHARZ.Name = "JjYqspHARZ";
-            this.JjYqspHARZ.ReadOnly = true;
-            this.JjYqspHARZ.Size = new System.Drawing.Size(45, 22);
-            this.JjYqspHARZ.SkipThousandsPlaces = false;
-            this.JjYqspHARZ.TabIndex = 4;
-            this.JjYqspHARZ.Text = "0,00";
-            this.JjYqspHARZ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtPanelA3.Name = "JjYqspHARZ";
+            this.txtPanelA3.ReadOnly = true;
+            this.txtPanelA3.Size = new System.Drawing.Size(45, 22);
+            this.txtPanelA3.SkipThousandsPlaces = false;
+            this.txtPanelA3.TabIndex = 4;
+            this.txtPanelA3.Text = "0,00";
+            this.txtPanelA3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // dXYqIrpk50
+            // lblPanelA2
             // 
-            this.dXYqIrpk50.AutoSize = true;
-            this.dXYqIrpk50.BackColor = System.Drawing.Color.Transparent;
-            this.dXYqIrpk50.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.dXYqIrpk50.Location = new System.Drawing.Point(5, 33);
-            this.dXYqIrpk50.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.dXYqIrpk50.Name = "dXYqIrpk50";
-            this.dXYqIrpk50.Size = new System.Drawing.Size(111, 16);
-            this.dXYqIrpk50.TabIndex = 166;
-            this.dXYqIrpk50.Text = "Corectia salarial:";
+            this.lblPanelA2.AutoSize = true;
+            this.lblPanelA2.BackColor = System.Drawing.Color.Transparent;
+            this.lblPanelA2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblPanelA2.Location = new System.Drawing.Point(5, 33);
+            this.lblPanelA2.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblPanelA2.Name = "dXYqIrpk50";
+            this.lblPanelA2.Size = new System.Drawing.Size(111, 16);
+            this.lblPanelA2.TabIndex = 166;
+            this.lblPanelA2.Text = "Corectia salarial:";
             // 
-            // OUBqkk8Uc3
+            // lblPanelB2
             // 
-            this.OUBqkk8Uc3.AutoSize = true;
-            this.OUBqkk8Uc3.BackColor = System.Drawing.Color.Transparent;
-            this.OUBqkk8Uc3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.OUBqkk8Uc3.Location = new System.Drawing.Point(165, 33);
-            this.OUBqkk8Uc3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.OUBqkk8Uc3.Name = "OUBqkk8Uc3";
-            this.OUBqkk8Uc3.Size = new System.Drawing.Size(110, 16);
-            this.OUBqkk8Uc3.TabIndex = 167;
-            this.OUBqkk8Uc3.Text = "Vechimea le.<5:";
+            this.lblPanelB2.AutoSize = true;
+            this.lblPanelB2.BackColor = System.Drawing.Color.Transparent;
+            this.lblPanelB2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblPanelB2.Location = new System.Drawing.Point(165, 33);
+            this.lblPanelB2.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblPanelB2.Name = "OUBqkk8Uc3";
+            this.lblPanelB2.Size = new System.Drawing.Size(110, 16);
+            this.lblPanelB2.TabIndex = 167;
+            this.lblPanelB2.Text = "Vechimea le.<5:";
             // 
-            // r7LLxk0fBl
+            // txtMidA08
             // 
-            this.r7LLxk0fBl.Culture = new System.Globalization.CultureInfo("");
-            this.r7LLxk0fBl.DecimalValue = new decimal(new int[] {
+            this.txtMidA08.Culture = new System.Globalization.CultureInfo("");
+            this.txtMidA08.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.r7LLxk0fBl.Enabled = false;
-            this.r7LLxk0fBl.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.r7LLxk0fBl.Location = new System.Drawing.Point(564, 82);
-            this.r7LLxk0fBl.Margin = new System.Windows.Forms.Padding(2);
-            this.r7LLxk0fBl.Mask = "0,00";
-            this.r7LLxk0fBl.Name = "r7LLxk0fBl";
-            this.r7LLxk0fBl.PromptChar = '0';
-            this.r7LLxk0fBl.ShowThousandSeparator = true;
-            this.r7LLxk0fBl.Size = new System.Drawing.Size(60, 22);
-            this.r7LLxk0fBl.TabIndex = 54;
-            this.r7LLxk0fBl.TabStop = false;
-            this.r7LLxk0fBl.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.r7LLxk0fBl.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
+            this.txtMidA08.Enabled = false;
+            this.txtMidA08.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtMidA08.Location = new System.Drawing.Point(564, 82);
+            this.txtMidA08.Margin = new System.Windows.Forms.Padding(2);
+            this.txtMidA08.Mask = "0,00";
+            this.txtMidA08.Name = "r7LLxk0fBl";
+            this.txtMidA08.PromptChar = '0';
+            this.txtMidA08.ShowThousandSeparator = true;
+            this.txtMidA08.Size = new System.Drawing.Size(60, 22);
+            this.txtMidA08.TabIndex = 54;
+            this.txtMidA08.TabStop = false;
+            this.txtMidA08.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtMidA08.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
             // 
             // Xj1qMbYwSQ
             // 
@@ -1344,29 +1344,29 @@ namespace WinSal.Controls
             this.Xj1qMbYwSQ.Text = "0,00";
             this.Xj1qMbYwSQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // uFmLnmuihh
+            // lblMid08
             // 
-            this.uFmLnmuihh.AutoSize = true;
-            this.uFmLnmuihh.BackColor = System.Drawing.Color.Transparent;
-            this.uFmLnmuihh.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uFmLnmuihh.Location = new System.Drawing.Point(399, 85);
-            this.uFmLnmuihh.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.uFmLnmuihh.Name = "uFmLnmuihh";
-            this.uFmLnmuihh.Size = new System.Drawing.Size(161, 16);
-            this.uFmLnmuihh.TabIndex = 117;
-            this.uFmLnmuihh.Text = "Electricita/ele cd:";
+            this.lblMid08.AutoSize = true;
+            this.lblMid08.BackColor = System.Drawing.Color.Transparent;
+            this.lblMid08.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblMid08.Location = new System.Drawing.Point(399, 85);
+            this.lblMid08.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblMid08.Name = "uFmLnmuihh";
+            this.lblMid08.Size = new System.Drawing.Size(161, 16);
+            this.lblMid08.TabIndex = 117;
+            this.lblMid08.Text = "Electricita/ele cd:";
             // 
-            // FHcqDMfuLY
+            // lblBottom5
             // 
-            this.FHcqDMfuLY.AutoSize = true;
-            this.FHcqDMfuLY.BackColor = System.Drawing.Color.Transparent;
-            this.FHcqDMfuLY.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.FHcqDMfuLY.Location = new System.Drawing.Point(131, 507);
-            this.FHcqDMfuLY.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.FHcqDMfuLY.Name = "FHcqDMfuLY";
-            this.FHcqDMfuLY.Size = new System.Drawing.Size(121, 16);
-            this.FHcqDMfuLY.TabIndex = 176;
-            this.FHcqDMfuLY.Text = "Bonif. ore noapte:";
+            this.lblBottom5.AutoSize = true;
+            this.lblBottom5.BackColor = System.Drawing.Color.Transparent;
+            this.lblBottom5.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblBottom5.Location = new System.Drawing.Point(131, 507);
+            this.lblBottom5.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblBottom5.Name = "FHcqDMfuLY";
+            this.lblBottom5.Size = new System.Drawing.Size(121, 16);
+            this.lblBottom5.TabIndex = 176;
+            this.lblBottom5.Text = "Bonif. ore noapte:";
             // 
             // TGHqbNyeGu
             // 
@@ -1446,17 +1446,17 @@ namespace WinSal.Controls
             this.F26qoClcBd.Text = "0,00";
             this.F26qoClcBd.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // xqrqTOqoUB
+            // lblBottomMid3
             // 
-            this.xqrqTOqoUB.AutoSize = true;
-            this.xqrqTOqoUB.BackColor = System.Drawing.Color.Transparent;
-            this.xqrqTOqoUB.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.xqrqTOqoUB.Location = new System.Drawing.Point(87, 485);
-            this.xqrqTOqoUB.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.xqrqTOqoUB.Name = "xqrqTOqoUB";
-            this.xqrqTOqoUB.Size = new System.Drawing.Size(165, 16);
-            this.xqrqTOqoUB.TabIndex = 173;
-            this.xqrqTOqoUB.Text = "- verificare postsc.func.pl.";
+            this.lblBottomMid3.AutoSize = true;
+            this.lblBottomMid3.BackColor = System.Drawing.Color.Transparent;
+            this.lblBottomMid3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblBottomMid3.Location = new System.Drawing.Point(87, 485);
+            this.lblBottomMid3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblBottomMid3.Name = "xqrqTOqoUB";
+            this.lblBottomMid3.Size = new System.Drawing.Size(165, 16);
+            this.lblBottomMid3.TabIndex = 173;
+            this.lblBottomMid3.Text = "- verificare postsc.func.pl.";
             // 
             // VKPqgpn5vO
             // 
@@ -1510,69 +1510,69 @@ namespace WinSal.Controls
             this.duGqWusVk8.Text = "0,00";
             this.duGqWusVk8.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // KYkq5Mtsq5
+            // lblBottom2
             // 
-            this.KYkq5Mtsq5.AutoSize = true;
-            this.KYkq5Mtsq5.BackColor = System.Drawing.Color.Transparent;
-            this.KYkq5Mtsq5.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.KYkq5Mtsq5.Location = new System.Drawing.Point(87, 419);
-            this.KYkq5Mtsq5.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.KYkq5Mtsq5.Name = "KYkq5Mtsq5";
-            this.KYkq5Mtsq5.Size = new System.Drawing.Size(165, 16);
-            this.KYkq5Mtsq5.TabIndex = 162;
-            this.KYkq5Mtsq5.Text = "- verificare postsc.val.pl.";
+            this.lblBottom2.AutoSize = true;
+            this.lblBottom2.BackColor = System.Drawing.Color.Transparent;
+            this.lblBottom2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblBottom2.Location = new System.Drawing.Point(87, 419);
+            this.lblBottom2.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblBottom2.Name = "KYkq5Mtsq5";
+            this.lblBottom2.Size = new System.Drawing.Size(165, 16);
+            this.lblBottom2.TabIndex = 162;
+            this.lblBottom2.Text = "- verificare postsc.val.pl.";
             // 
-            // MZUq0MEPxR
+            // txtBottomA2
             // 
-            this.MZUq0MEPxR.DecimalValue = new decimal(new int[] {
+            this.txtBottomA2.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.MZUq0MEPxR.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.MZUq0MEPxR.Location = new System.Drawing.Point(256, 416);
-            this.MZUq0MEPxR.Margin = new System.Windows.Forms.Padding(2);
-            this.MZUq0MEPxR.MaxLength = 11;
-            this.MZUq0MEPxR.MaxTextLength = 0;
-            this.MZUq0MEPxR.MaxValue = new decimal(new int[] {
+            this.txtBottomA2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtBottomA2.Location = new System.Drawing.Point(256, 416);
+            this.txtBottomA2.Margin = new System.Windows.Forms.Padding(2);
+            this.txtBottomA2.MaxLength = 11;
+            this.txtBottomA2.MaxTextLength = 0;
+            this.txtBottomA2.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.MZUq0MEPxR.Name = "MZUq0MEPxR";
-            this.MZUq0MEPxR.ReadOnly = true;
-            this.MZUq0MEPxR.Size = new System.Drawing.Size(60, 22);
-            this.MZUq0MEPxR.SkipThousandsPlaces = false;
-            this.MZUq0MEPxR.TabIndex = 34;
-            this.MZUq0MEPxR.TabStop = false;
-            this.MZUq0MEPxR.Text = "0,00";
-            this.MZUq0MEPxR.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtBottomA2.Name = "MZUq0MEPxR";
+            this.txtBottomA2.ReadOnly = true;
+            this.txtBottomA2.Size = new System.Drawing.Size(60, 22);
+            this.txtBottomA2.SkipThousandsPlaces = false;
+            this.txtBottomA2.TabIndex = 34;
+            this.txtBottomA2.TabStop = false;
+            this.txtBottomA2.Text = "0,00";
+            this.txtBottomA2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // MVmqwopGP5
+            // txtLeftA14
             // 
-            this.MVmqwopGP5.DecimalValue = new decimal(new int[] {
+            this.txtLeftA14.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.MVmqwopGP5.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.MVmqwopGP5.Location = new System.Drawing.Point(256, 306);
-            this.MVmqwopGP5.Margin = new System.Windows.Forms.Padding(2);
-            this.MVmqwopGP5.MaxLength = 11;
-            this.MVmqwopGP5.MaxTextLength = 0;
-            this.MVmqwopGP5.MaxValue = new decimal(new int[] {
+            this.txtLeftA14.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftA14.Location = new System.Drawing.Point(256, 306);
+            this.txtLeftA14.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftA14.MaxLength = 11;
+            this.txtLeftA14.MaxTextLength = 0;
+            this.txtLeftA14.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.MVmqwopGP5.Name = "MVmqwopGP5";
-            this.MVmqwopGP5.ReadOnly = true;
-            this.MVmqwopGP5.Size = new System.Drawing.Size(60, 22);
-            this.MVmqwopGP5.SkipThousandsPlaces = false;
-            this.MVmqwopGP5.TabIndex = 24;
-            this.MVmqwopGP5.TabStop = false;
-            this.MVmqwopGP5.Text = "0,00";
-            this.MVmqwopGP5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftA14.Name = "MVmqwopGP5";
+            this.txtLeftA14.ReadOnly = true;
+            this.txtLeftA14.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftA14.SkipThousandsPlaces = false;
+            this.txtLeftA14.TabIndex = 24;
+            this.txtLeftA14.TabStop = false;
+            this.txtLeftA14.Text = "0,00";
+            this.txtLeftA14.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // jqQqdU6wUI
             // 
@@ -1756,57 +1756,57 @@ namespace WinSal.Controls
             this.RC6LvdT3yg.Text = "0,00";
             this.RC6LvdT3yg.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // bwGLtxp8RQ
+            // txtLeftA06
             // 
-            this.bwGLtxp8RQ.DecimalValue = new decimal(new int[] {
+            this.txtLeftA06.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.bwGLtxp8RQ.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.bwGLtxp8RQ.Location = new System.Drawing.Point(256, 150);
-            this.bwGLtxp8RQ.Margin = new System.Windows.Forms.Padding(2);
-            this.bwGLtxp8RQ.MaxLength = 11;
-            this.bwGLtxp8RQ.MaxTextLength = 0;
-            this.bwGLtxp8RQ.MaxValue = new decimal(new int[] {
+            this.txtLeftA06.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftA06.Location = new System.Drawing.Point(256, 150);
+            this.txtLeftA06.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftA06.MaxLength = 11;
+            this.txtLeftA06.MaxTextLength = 0;
+            this.txtLeftA06.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.bwGLtxp8RQ.Name = "bwGLtxp8RQ";
-            this.bwGLtxp8RQ.ReadOnly = true;
-            this.bwGLtxp8RQ.Size = new System.Drawing.Size(60, 22);
-            this.bwGLtxp8RQ.SkipThousandsPlaces = false;
-            this.bwGLtxp8RQ.TabIndex = 10;
-            this.bwGLtxp8RQ.TabStop = false;
-            this.bwGLtxp8RQ.Text = "0,00";
-            this.bwGLtxp8RQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftA06.Name = "bwGLtxp8RQ";
+            this.txtLeftA06.ReadOnly = true;
+            this.txtLeftA06.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftA06.SkipThousandsPlaces = false;
+            this.txtLeftA06.TabIndex = 10;
+            this.txtLeftA06.TabStop = false;
+            this.txtLeftA06.Text = "0,00";
+            this.txtLeftA06.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // jo6LYdGiS3
+            // txtLeftA07
             // 
-            this.jo6LYdGiS3.DecimalValue = new decimal(new int[] {
+            this.txtLeftA07.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.jo6LYdGiS3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.jo6LYdGiS3.Location = new System.Drawing.Point(256, 60);
-            this.jo6LYdGiS3.Margin = new System.Windows.Forms.Padding(2);
-            this.jo6LYdGiS3.MaxLength = 11;
-            this.jo6LYdGiS3.MaxTextLength = 0;
-            this.jo6LYdGiS3.MaxValue = new decimal(new int[] {
+            this.txtLeftA07.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftA07.Location = new System.Drawing.Point(256, 60);
+            this.txtLeftA07.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftA07.MaxLength = 11;
+            this.txtLeftA07.MaxTextLength = 0;
+            this.txtLeftA07.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.jo6LYdGiS3.Name = "jo6LYdGiS3";
-            this.jo6LYdGiS3.ReadOnly = true;
-            this.jo6LYdGiS3.Size = new System.Drawing.Size(60, 22);
-            this.jo6LYdGiS3.SkipThousandsPlaces = false;
-            this.jo6LYdGiS3.TabIndex = 2;
-            this.jo6LYdGiS3.TabStop = false;
-            this.jo6LYdGiS3.Text = "0,00";
-            this.jo6LYdGiS3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftA07.Name = "jo6LYdGiS3";
+            this.txtLeftA07.ReadOnly = true;
+            this.txtLeftA07.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftA07.SkipThousandsPlaces = false;
+            this.txtLeftA07.TabIndex = 2;
+            this.txtLeftA07.TabStop = false;
+            this.txtLeftA07.Text = "0,00";
+            this.txtLeftA07.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // TytLh7wyrq
             // 
@@ -2146,120 +2146,120 @@ namespace WinSal.Controls
             this.QK9LfU4y77.Text = "0,00";
             this.QK9LfU4y77.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // sGuLR7f3aN
+            // txtLeftB02
             // 
-            this.sGuLR7f3aN.DecimalValue = new decimal(new int[] {
+            this.txtLeftB02.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.sGuLR7f3aN.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.sGuLR7f3aN.Location = new System.Drawing.Point(329, 82);
-            this.sGuLR7f3aN.Margin = new System.Windows.Forms.Padding(2);
-            this.sGuLR7f3aN.MaxLength = 11;
-            this.sGuLR7f3aN.MaxTextLength = 0;
-            this.sGuLR7f3aN.MaxValue = new decimal(new int[] {
+            this.txtLeftB02.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftB02.Location = new System.Drawing.Point(329, 82);
+            this.txtLeftB02.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftB02.MaxLength = 11;
+            this.txtLeftB02.MaxTextLength = 0;
+            this.txtLeftB02.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.sGuLR7f3aN.Name = "sGuLR7f3aN";
-            this.sGuLR7f3aN.ReadOnly = true;
-            this.sGuLR7f3aN.Size = new System.Drawing.Size(60, 22);
-            this.sGuLR7f3aN.SkipThousandsPlaces = false;
-            this.sGuLR7f3aN.TabIndex = 5;
-            this.sGuLR7f3aN.TabStop = false;
-            this.sGuLR7f3aN.Text = "0,00";
-            this.sGuLR7f3aN.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftB02.Name = "sGuLR7f3aN";
+            this.txtLeftB02.ReadOnly = true;
+            this.txtLeftB02.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftB02.SkipThousandsPlaces = false;
+            this.txtLeftB02.TabIndex = 5;
+            this.txtLeftB02.TabStop = false;
+            this.txtLeftB02.Text = "0,00";
+            this.txtLeftB02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // oUWLqyRtNt
+            // txtLeftB07
             // 
-            this.oUWLqyRtNt.DecimalValue = new decimal(new int[] {
+            this.txtLeftB07.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.oUWLqyRtNt.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.oUWLqyRtNt.Location = new System.Drawing.Point(329, 60);
-            this.oUWLqyRtNt.Margin = new System.Windows.Forms.Padding(2);
-            this.oUWLqyRtNt.MaxLength = 11;
-            this.oUWLqyRtNt.MaxTextLength = 0;
-            this.oUWLqyRtNt.MaxValue = new decimal(new int[] {
+            this.txtLeftB07.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftB07.Location = new System.Drawing.Point(329, 60);
+            this.txtLeftB07.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftB07.MaxLength = 11;
+            this.txtLeftB07.MaxTextLength = 0;
+            this.txtLeftB07.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.oUWLqyRtNt.Name = "oUWLqyRtNt";
-            this.oUWLqyRtNt.ReadOnly = true;
-            this.oUWLqyRtNt.Size = new System.Drawing.Size(60, 22);
-            this.oUWLqyRtNt.SkipThousandsPlaces = false;
-            this.oUWLqyRtNt.TabIndex = 3;
-            this.oUWLqyRtNt.TabStop = false;
-            this.oUWLqyRtNt.Text = "0,00";
-            this.oUWLqyRtNt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftB07.Name = "oUWLqyRtNt";
+            this.txtLeftB07.ReadOnly = true;
+            this.txtLeftB07.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftB07.SkipThousandsPlaces = false;
+            this.txtLeftB07.TabIndex = 3;
+            this.txtLeftB07.TabStop = false;
+            this.txtLeftB07.Text = "0,00";
+            this.txtLeftB07.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // Hd6LLgTFp2
+            // lblLeft15
             // 
-            this.Hd6LLgTFp2.AutoSize = true;
-            this.Hd6LLgTFp2.BackColor = System.Drawing.Color.Transparent;
-            this.Hd6LLgTFp2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.Hd6LLgTFp2.Location = new System.Drawing.Point(138, 331);
-            this.Hd6LLgTFp2.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.Hd6LLgTFp2.Name = "Hd6LLgTFp2";
-            this.Hd6LLgTFp2.Size = new System.Drawing.Size(114, 16);
-            this.Hd6LLgTFp2.TabIndex = 129;
-            this.Hd6LLgTFp2.Text = "Bor. realEditata:";
+            this.lblLeft15.AutoSize = true;
+            this.lblLeft15.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft15.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft15.Location = new System.Drawing.Point(138, 331);
+            this.lblLeft15.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft15.Name = "Hd6LLgTFp2";
+            this.lblLeft15.Size = new System.Drawing.Size(114, 16);
+            this.lblLeft15.TabIndex = 129;
+            this.lblLeft15.Text = "Bor. realEditata:";
             // 
-            // RxCL11KHVa
+            // txtLeftA15
             // 
-            this.RxCL11KHVa.DecimalValue = new decimal(new int[] {
+            this.txtLeftA15.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.RxCL11KHVa.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.RxCL11KHVa.Location = new System.Drawing.Point(256, 328);
-            this.RxCL11KHVa.Margin = new System.Windows.Forms.Padding(2);
-            this.RxCL11KHVa.MaxLength = 11;
-            this.RxCL11KHVa.MaxTextLength = 0;
-            this.RxCL11KHVa.MaxValue = new decimal(new int[] {
+            this.txtLeftA15.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftA15.Location = new System.Drawing.Point(256, 328);
+            this.txtLeftA15.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftA15.MaxLength = 11;
+            this.txtLeftA15.MaxTextLength = 0;
+            this.txtLeftA15.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.RxCL11KHVa.Name = "RxCL11KHVa";
-            this.RxCL11KHVa.ReadOnly = true;
-            this.RxCL11KHVa.Size = new System.Drawing.Size(60, 22);
-            this.RxCL11KHVa.SkipThousandsPlaces = false;
-            this.RxCL11KHVa.TabIndex = 26;
-            this.RxCL11KHVa.TabStop = false;
-            this.RxCL11KHVa.Text = "0,00";
-            this.RxCL11KHVa.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftA15.Name = "RxCL11KHVa";
+            this.txtLeftA15.ReadOnly = true;
+            this.txtLeftA15.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftA15.SkipThousandsPlaces = false;
+            this.txtLeftA15.TabIndex = 26;
+            this.txtLeftA15.TabStop = false;
+            this.txtLeftA15.Text = "0,00";
+            this.txtLeftA15.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // ynSLX9QLx3
+            // lblLeft11
             // 
-            this.ynSLX9QLx3.AutoSize = true;
-            this.ynSLX9QLx3.BackColor = System.Drawing.Color.Transparent;
-            this.ynSLX9QLx3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.ynSLX9QLx3.Location = new System.Drawing.Point(49, 243);
-            this.ynSLX9QLx3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.ynSLX9QLx3.Name = "ynSLX9QLx3";
-            this.ynSLX9QLx3.Size = new System.Drawing.Size(203, 16);
-            this.ynSLX9QLx3.TabIndex = 112;
-            this.ynSLX9QLx3.Text = "Indemn. dec. concediere brut:";
-            this.ynSLX9QLx3.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            this.lblLeft11.AutoSize = true;
+            this.lblLeft11.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft11.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft11.Location = new System.Drawing.Point(49, 243);
+            this.lblLeft11.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft11.Name = "ynSLX9QLx3";
+            this.lblLeft11.Size = new System.Drawing.Size(203, 16);
+            this.lblLeft11.TabIndex = 112;
+            this.lblLeft11.Text = "Indemn. dec. concediere brut:";
+            this.lblLeft11.TextAlign = System.Drawing.ContentAlignment.TopRight;
             // 
-            // jgiL7KEG42
+            // lblLeft14
             // 
-            this.jgiL7KEG42.AutoSize = true;
-            this.jgiL7KEG42.BackColor = System.Drawing.Color.Transparent;
-            this.jgiL7KEG42.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.jgiL7KEG42.Location = new System.Drawing.Point(142, 308);
-            this.jgiL7KEG42.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.jgiL7KEG42.Name = "jgiL7KEG42";
-            this.jgiL7KEG42.Size = new System.Drawing.Size(110, 16);
-            this.jgiL7KEG42.TabIndex = 127;
-            this.jgiL7KEG42.Text = "Diferenta indem.:";
+            this.lblLeft14.AutoSize = true;
+            this.lblLeft14.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft14.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft14.Location = new System.Drawing.Point(142, 308);
+            this.lblLeft14.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft14.Name = "jgiL7KEG42";
+            this.lblLeft14.Size = new System.Drawing.Size(110, 16);
+            this.lblLeft14.TabIndex = 127;
+            this.lblLeft14.Text = "Diferenta indem.:";
             // 
             // WaPLixdx4Q
             // 
@@ -2273,54 +2273,54 @@ namespace WinSal.Controls
             this.WaPLixdx4Q.TabIndex = 120;
             this.WaPLixdx4Q.Text = "Indemnizatie:";
             // 
-            // C94L3CH10f
+            // lblLeft13
             // 
-            this.C94L3CH10f.AutoSize = true;
-            this.C94L3CH10f.BackColor = System.Drawing.Color.Transparent;
-            this.C94L3CH10f.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.C94L3CH10f.Location = new System.Drawing.Point(152, 287);
-            this.C94L3CH10f.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.C94L3CH10f.Name = "C94L3CH10f";
-            this.C94L3CH10f.Size = new System.Drawing.Size(100, 16);
-            this.C94L3CH10f.TabIndex = 124;
-            this.C94L3CH10f.Text = "Alocatie 6 luni:";
+            this.lblLeft13.AutoSize = true;
+            this.lblLeft13.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft13.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft13.Location = new System.Drawing.Point(152, 287);
+            this.lblLeft13.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft13.Name = "C94L3CH10f";
+            this.lblLeft13.Size = new System.Drawing.Size(100, 16);
+            this.lblLeft13.TabIndex = 124;
+            this.lblLeft13.Text = "Alocatie 6 luni:";
             // 
-            // ag8LPOrwZI
+            // lblBottom1
             // 
-            this.ag8LPOrwZI.AutoSize = true;
-            this.ag8LPOrwZI.BackColor = System.Drawing.Color.Transparent;
-            this.ag8LPOrwZI.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.ag8LPOrwZI.Location = new System.Drawing.Point(141, 375);
-            this.ag8LPOrwZI.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.ag8LPOrwZI.Name = "ag8LPOrwZI";
-            this.ag8LPOrwZI.Size = new System.Drawing.Size(111, 16);
-            this.ag8LPOrwZI.TabIndex = 113;
-            this.ag8LPOrwZI.Text = "Ded. impozit:";
+            this.lblBottom1.AutoSize = true;
+            this.lblBottom1.BackColor = System.Drawing.Color.Transparent;
+            this.lblBottom1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblBottom1.Location = new System.Drawing.Point(141, 375);
+            this.lblBottom1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblBottom1.Name = "ag8LPOrwZI";
+            this.lblBottom1.Size = new System.Drawing.Size(111, 16);
+            this.lblBottom1.TabIndex = 113;
+            this.lblBottom1.Text = "Ded. impozit:";
             // 
-            // gsXLKttXNf
+            // lblLeft04
             // 
-            this.gsXLKttXNf.AutoSize = true;
-            this.gsXLKttXNf.BackColor = System.Drawing.Color.Transparent;
-            this.gsXLKttXNf.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.gsXLKttXNf.Location = new System.Drawing.Point(104, 397);
-            this.gsXLKttXNf.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.gsXLKttXNf.Name = "gsXLKttXNf";
-            this.gsXLKttXNf.Size = new System.Drawing.Size(148, 16);
-            this.gsXLKttXNf.TabIndex = 126;
-            this.gsXLKttXNf.Text = "Dif. brut real ajustat:";
+            this.lblLeft04.AutoSize = true;
+            this.lblLeft04.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft04.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft04.Location = new System.Drawing.Point(104, 397);
+            this.lblLeft04.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft04.Name = "gsXLKttXNf";
+            this.lblLeft04.Size = new System.Drawing.Size(148, 16);
+            this.lblLeft04.TabIndex = 126;
+            this.lblLeft04.Text = "Dif. brut real ajustat:";
             // 
-            // bFWLHANkk3
+            // lblBottom3
             // 
-            this.bFWLHANkk3.AutoSize = true;
-            this.bFWLHANkk3.BackColor = System.Drawing.Color.Transparent;
-            this.bFWLHANkk3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.bFWLHANkk3.Location = new System.Drawing.Point(5, 441);
-            this.bFWLHANkk3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.bFWLHANkk3.Name = "bFWLHANkk3";
-            this.bFWLHANkk3.Size = new System.Drawing.Size(248, 16);
-            this.bFWLHANkk3.TabIndex = 125;
-            this.bFWLHANkk3.Text = "Indemn. dec. concediere ajust.:";
-            this.bFWLHANkk3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lblBottom3.AutoSize = true;
+            this.lblBottom3.BackColor = System.Drawing.Color.Transparent;
+            this.lblBottom3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblBottom3.Location = new System.Drawing.Point(5, 441);
+            this.lblBottom3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblBottom3.Name = "bFWLHANkk3";
+            this.lblBottom3.Size = new System.Drawing.Size(248, 16);
+            this.lblBottom3.TabIndex = 125;
+            this.lblBottom3.Text = "Indemn. dec. concediere ajust.:";
+            this.lblBottom3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // YqYLMmMQCP
             // 
@@ -2334,29 +2334,29 @@ namespace WinSal.Controls
             this.YqYLMmMQCP.TabIndex = 123;
             this.YqYLMmMQCP.Text = "Supliment de senioritate:";
             // 
-            // q8wLpiSCTs
+            // lblMid07
             // 
-            this.q8wLpiSCTs.AutoSize = true;
-            this.q8wLpiSCTs.BackColor = System.Drawing.Color.Transparent;
-            this.q8wLpiSCTs.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.q8wLpiSCTs.Location = new System.Drawing.Point(485, 63);
-            this.q8wLpiSCTs.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.q8wLpiSCTs.Name = "q8wLpiSCTs";
-            this.q8wLpiSCTs.Size = new System.Drawing.Size(75, 16);
-            this.q8wLpiSCTs.TabIndex = 115;
-            this.q8wLpiSCTs.Text = "Pr. refugiu:";
+            this.lblMid07.AutoSize = true;
+            this.lblMid07.BackColor = System.Drawing.Color.Transparent;
+            this.lblMid07.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblMid07.Location = new System.Drawing.Point(485, 63);
+            this.lblMid07.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblMid07.Name = "q8wLpiSCTs";
+            this.lblMid07.Size = new System.Drawing.Size(75, 16);
+            this.lblMid07.TabIndex = 115;
+            this.lblMid07.Text = "Pr. refugiu:";
             // 
-            // TpeL9n7X8U
+            // lblLeft09
             // 
-            this.TpeL9n7X8U.AutoSize = true;
-            this.TpeL9n7X8U.BackColor = System.Drawing.Color.Transparent;
-            this.TpeL9n7X8U.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.TpeL9n7X8U.Location = new System.Drawing.Point(160, 200);
-            this.TpeL9n7X8U.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.TpeL9n7X8U.Name = "TpeL9n7X8U";
-            this.TpeL9n7X8U.Size = new System.Drawing.Size(92, 16);
-            this.TpeL9n7X8U.TabIndex = 125;
-            this.TpeL9n7X8U.Text = "Sp. mediu zi:";
+            this.lblLeft09.AutoSize = true;
+            this.lblLeft09.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft09.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft09.Location = new System.Drawing.Point(160, 200);
+            this.lblLeft09.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft09.Name = "TpeL9n7X8U";
+            this.lblLeft09.Size = new System.Drawing.Size(92, 16);
+            this.lblLeft09.TabIndex = 125;
+            this.lblLeft09.Text = "Sp. mediu zi:";
             // 
             // GcRLDWQONs
             // 
@@ -2384,17 +2384,17 @@ namespace WinSal.Controls
             this.GcRLDWQONs.Text = "0,00";
             this.GcRLDWQONs.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // jQNLowl8T6
+            // lblMid05
             // 
-            this.jQNLowl8T6.AutoSize = true;
-            this.jQNLowl8T6.BackColor = System.Drawing.Color.Transparent;
-            this.jQNLowl8T6.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.jQNLowl8T6.Location = new System.Drawing.Point(409, 40);
-            this.jQNLowl8T6.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.jQNLowl8T6.Name = "jQNLowl8T6";
-            this.jQNLowl8T6.Size = new System.Drawing.Size(151, 16);
-            this.jQNLowl8T6.TabIndex = 111;
-            this.jQNLowl8T6.Text = "Alim. rest. propriu:";
+            this.lblMid05.AutoSize = true;
+            this.lblMid05.BackColor = System.Drawing.Color.Transparent;
+            this.lblMid05.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblMid05.Location = new System.Drawing.Point(409, 40);
+            this.lblMid05.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblMid05.Name = "jQNLowl8T6";
+            this.lblMid05.Size = new System.Drawing.Size(151, 16);
+            this.lblMid05.TabIndex = 111;
+            this.lblMid05.Text = "Alim. rest. propriu:";
             // 
             // XLZLgsv00n
             // 
@@ -2434,17 +2434,17 @@ namespace WinSal.Controls
             this.umnLjw6lpS.TabIndex = 124;
             this.umnLjw6lpS.Text = "Supliment de grad %";
             // 
-            // iFuLetcjf5
+            // lblLeft10
             // 
-            this.iFuLetcjf5.AutoSize = true;
-            this.iFuLetcjf5.BackColor = System.Drawing.Color.Transparent;
-            this.iFuLetcjf5.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.iFuLetcjf5.Location = new System.Drawing.Point(161, 221);
-            this.iFuLetcjf5.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.iFuLetcjf5.Name = "iFuLetcjf5";
-            this.iFuLetcjf5.Size = new System.Drawing.Size(91, 16);
-            this.iFuLetcjf5.TabIndex = 127;
-            this.iFuLetcjf5.Text = "Alocatie 1 an:";
+            this.lblLeft10.AutoSize = true;
+            this.lblLeft10.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft10.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft10.Location = new System.Drawing.Point(161, 221);
+            this.lblLeft10.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft10.Name = "iFuLetcjf5";
+            this.lblLeft10.Size = new System.Drawing.Size(91, 16);
+            this.lblLeft10.TabIndex = 127;
+            this.lblLeft10.Text = "Alocatie 1 an:";
             // 
             // OXdL5froVZ
             // 
@@ -2525,8 +2525,8 @@ namespace WinSal.Controls
             this.Size = new System.Drawing.Size(930, 600);
             gboxValori.ResumeLayout(false);
             gboxValori.PerformLayout();
-            this.OOALw5o65D.ResumeLayout(false);
-            this.OOALw5o65D.PerformLayout();
+            this.pnlDetails.ResumeLayout(false);
+            this.pnlDetails.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.WTCL0U9Tmq)).EndInit();
             this.ResumeLayout(false);
 

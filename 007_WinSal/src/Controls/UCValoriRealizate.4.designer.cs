@@ -9,22 +9,22 @@ namespace WinSal.Controls
         public void InitializeComponent_2_02()
         {
             this.InitializeComponent_2_00();
-            uitLabelZileLucrate.AutoSize = true;
-            uitLabelZileLucrate.BackColor = System.Drawing.Color.Transparent;
-            uitLabelZileLucrate.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            uitLabelZileLucrate.Location = new System.Drawing.Point(179, 48);
-            uitLabelZileLucrate.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            uitLabelZileLucrate.Name = StringTable.Get(100430);
-            uitLabelZileLucrate.Size = new System.Drawing.Size(73, 16);
-            uitLabelZileLucrate.TabIndex = 109;
-            uitLabelZileLucrate.Text = StringTable.Get(99778);
+            lblLeft01.AutoSize = true;
+            lblLeft01.BackColor = System.Drawing.Color.Transparent;
+            lblLeft01.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            lblLeft01.Location = new System.Drawing.Point(179, 48);
+            lblLeft01.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblLeft01.Name = StringTable.Get(100430);
+            lblLeft01.Size = new System.Drawing.Size(73, 16);
+            lblLeft01.TabIndex = 109;
+            lblLeft01.Text = StringTable.Get(99778);
             // 
-            // uitLabel15
+            // lblGrad
             // 
-            this.uitLabel15.Location = new System.Drawing.Point(0, 0);
-            this.uitLabel15.Name = StringTable.Get(100462);
-            this.uitLabel15.Size = new System.Drawing.Size(100, 23);
-            this.uitLabel15.TabIndex = 0;
+            this.lblGrad.Location = new System.Drawing.Point(0, 0);
+            this.lblGrad.Name = StringTable.Get(100462);
+            this.lblGrad.Size = new System.Drawing.Size(100, 23);
+            this.lblGrad.TabIndex = 0;
             // 
             // uitTextNumericIntregPlataOreNorm1
             // 
@@ -52,165 +52,165 @@ namespace WinSal.Controls
             this.uitTextNumericIntregPlataOreNorm1.Text = StringTable.Get(22688);
             this.uitTextNumericIntregPlataOreNorm1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // uitTextNumericIntregTotalPlataOreSupl
+            // txtLeftB03
             // 
-            this.uitTextNumericIntregTotalPlataOreSupl.DecimalValue = new decimal(new int[] {
+            this.txtLeftB03.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.uitTextNumericIntregTotalPlataOreSupl.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitTextNumericIntregTotalPlataOreSupl.Location = new System.Drawing.Point(329, 112);
-            this.uitTextNumericIntregTotalPlataOreSupl.Margin = new System.Windows.Forms.Padding(2);
-            this.uitTextNumericIntregTotalPlataOreSupl.MaxLength = 11;
-            this.uitTextNumericIntregTotalPlataOreSupl.MaxTextLength = 0;
-            this.uitTextNumericIntregTotalPlataOreSupl.MaxValue = new decimal(new int[] {
+            this.txtLeftB03.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftB03.Location = new System.Drawing.Point(329, 112);
+            this.txtLeftB03.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftB03.MaxLength = 11;
+            this.txtLeftB03.MaxTextLength = 0;
+            this.txtLeftB03.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.uitTextNumericIntregTotalPlataOreSupl.Name = StringTable.Get(100520);
-            this.uitTextNumericIntregTotalPlataOreSupl.ReadOnly = true;
-            this.uitTextNumericIntregTotalPlataOreSupl.Size = new System.Drawing.Size(60, 22);
-            this.uitTextNumericIntregTotalPlataOreSupl.SkipThousandsPlaces = false;
-            this.uitTextNumericIntregTotalPlataOreSupl.TabIndex = 7;
-            this.uitTextNumericIntregTotalPlataOreSupl.TabStop = false;
-            this.uitTextNumericIntregTotalPlataOreSupl.Text = StringTable.Get(22688);
-            this.uitTextNumericIntregTotalPlataOreSupl.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftB03.Name = StringTable.Get(100520);
+            this.txtLeftB03.ReadOnly = true;
+            this.txtLeftB03.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftB03.SkipThousandsPlaces = false;
+            this.txtLeftB03.TabIndex = 7;
+            this.txtLeftB03.TabStop = false;
+            this.txtLeftB03.Text = StringTable.Get(22688);
+            this.txtLeftB03.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // uitTextNumericIntregOreSupl
+            // txtLeftA03
             // 
-            this.uitTextNumericIntregOreSupl.DecimalValue = new decimal(new int[] {
+            this.txtLeftA03.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.uitTextNumericIntregOreSupl.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitTextNumericIntregOreSupl.Location = new System.Drawing.Point(256, 112);
-            this.uitTextNumericIntregOreSupl.Margin = new System.Windows.Forms.Padding(2);
-            this.uitTextNumericIntregOreSupl.MaxLength = 11;
-            this.uitTextNumericIntregOreSupl.MaxTextLength = 0;
-            this.uitTextNumericIntregOreSupl.MaxValue = new decimal(new int[] {
+            this.txtLeftA03.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftA03.Location = new System.Drawing.Point(256, 112);
+            this.txtLeftA03.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftA03.MaxLength = 11;
+            this.txtLeftA03.MaxTextLength = 0;
+            this.txtLeftA03.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.uitTextNumericIntregOreSupl.Name = StringTable.Get(100568);
-            this.uitTextNumericIntregOreSupl.ReadOnly = true;
-            this.uitTextNumericIntregOreSupl.Size = new System.Drawing.Size(60, 22);
-            this.uitTextNumericIntregOreSupl.SkipThousandsPlaces = false;
-            this.uitTextNumericIntregOreSupl.TabIndex = 6;
-            this.uitTextNumericIntregOreSupl.TabStop = false;
-            this.uitTextNumericIntregOreSupl.Text = StringTable.Get(22688);
-            this.uitTextNumericIntregOreSupl.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftA03.Name = StringTable.Get(100568);
+            this.txtLeftA03.ReadOnly = true;
+            this.txtLeftA03.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftA03.SkipThousandsPlaces = false;
+            this.txtLeftA03.TabIndex = 6;
+            this.txtLeftA03.TabStop = false;
+            this.txtLeftA03.Text = StringTable.Get(22688);
+            this.txtLeftA03.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // uitTextNumericIntregMajorari
+            // txtMidB01
             // 
-            this.uitTextNumericIntregMajorari.DecimalValue = new decimal(new int[] {
+            this.txtMidB01.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.uitTextNumericIntregMajorari.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitTextNumericIntregMajorari.Location = new System.Drawing.Point(329, 557);
-            this.uitTextNumericIntregMajorari.Margin = new System.Windows.Forms.Padding(2);
-            this.uitTextNumericIntregMajorari.MaxLength = 11;
-            this.uitTextNumericIntregMajorari.MaxTextLength = 0;
-            this.uitTextNumericIntregMajorari.MaxValue = new decimal(new int[] {
+            this.txtMidB01.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtMidB01.Location = new System.Drawing.Point(329, 557);
+            this.txtMidB01.Margin = new System.Windows.Forms.Padding(2);
+            this.txtMidB01.MaxLength = 11;
+            this.txtMidB01.MaxTextLength = 0;
+            this.txtMidB01.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.uitTextNumericIntregMajorari.Name = StringTable.Get(100614);
-            this.uitTextNumericIntregMajorari.ReadOnly = true;
-            this.uitTextNumericIntregMajorari.Size = new System.Drawing.Size(60, 22);
-            this.uitTextNumericIntregMajorari.SkipThousandsPlaces = false;
-            this.uitTextNumericIntregMajorari.TabIndex = 206;
-            this.uitTextNumericIntregMajorari.TabStop = false;
-            this.uitTextNumericIntregMajorari.Text = StringTable.Get(22688);
-            this.uitTextNumericIntregMajorari.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtMidB01.Name = StringTable.Get(100614);
+            this.txtMidB01.ReadOnly = true;
+            this.txtMidB01.Size = new System.Drawing.Size(60, 22);
+            this.txtMidB01.SkipThousandsPlaces = false;
+            this.txtMidB01.TabIndex = 206;
+            this.txtMidB01.TabStop = false;
+            this.txtMidB01.Text = StringTable.Get(22688);
+            this.txtMidB01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // uitTextNumericIntregSporuri
+            // txtMidA01
             // 
-            this.uitTextNumericIntregSporuri.DecimalValue = new decimal(new int[] {
+            this.txtMidA01.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.uitTextNumericIntregSporuri.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitTextNumericIntregSporuri.Location = new System.Drawing.Point(256, 556);
-            this.uitTextNumericIntregSporuri.Margin = new System.Windows.Forms.Padding(2);
-            this.uitTextNumericIntregSporuri.MaxLength = 11;
-            this.uitTextNumericIntregSporuri.MaxTextLength = 0;
-            this.uitTextNumericIntregSporuri.MaxValue = new decimal(new int[] {
+            this.txtMidA01.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtMidA01.Location = new System.Drawing.Point(256, 556);
+            this.txtMidA01.Margin = new System.Windows.Forms.Padding(2);
+            this.txtMidA01.MaxLength = 11;
+            this.txtMidA01.MaxTextLength = 0;
+            this.txtMidA01.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.uitTextNumericIntregSporuri.Name = StringTable.Get(100648);
-            this.uitTextNumericIntregSporuri.ReadOnly = true;
-            this.uitTextNumericIntregSporuri.Size = new System.Drawing.Size(60, 22);
-            this.uitTextNumericIntregSporuri.SkipThousandsPlaces = false;
-            this.uitTextNumericIntregSporuri.TabIndex = 205;
-            this.uitTextNumericIntregSporuri.TabStop = false;
-            this.uitTextNumericIntregSporuri.Text = StringTable.Get(22688);
-            this.uitTextNumericIntregSporuri.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtMidA01.Name = StringTable.Get(100648);
+            this.txtMidA01.ReadOnly = true;
+            this.txtMidA01.Size = new System.Drawing.Size(60, 22);
+            this.txtMidA01.SkipThousandsPlaces = false;
+            this.txtMidA01.TabIndex = 205;
+            this.txtMidA01.TabStop = false;
+            this.txtMidA01.Text = StringTable.Get(22688);
+            this.txtMidA01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // gboxValori
             // 
-            this.gboxValori.Controls.Add(this.uitLabel46);
-            this.gboxValori.Controls.Add(this.uitTextNumericIntregOreLucrSporuriAM);
-            this.gboxValori.Controls.Add(this.uitTextNumericIntregZileLucrSporuri);
-            this.gboxValori.Controls.Add(this.uitTextNumericIntregSporuri);
-            this.gboxValori.Controls.Add(this.uitTextNumericIntregMajorari);
-            this.gboxValori.Controls.Add(this.uitTextNumericIntregTotalPlataOreSupl);
-            this.gboxValori.Controls.Add(this.uitTextNumericIntregOreSupl);
-            this.gboxValori.Controls.Add(this.uitLabel39);
-            this.gboxValori.Controls.Add(this.uitLabel37);
-            this.gboxValori.Controls.Add(this.uitTextNumericIntregCSSupl);
-            this.gboxValori.Controls.Add(this.uitLabel57);
+            this.gboxValori.Controls.Add(this.lblLeft05);
+            this.gboxValori.Controls.Add(this.txtLeftB05);
+            this.gboxValori.Controls.Add(this.txtLeftA05);
+            this.gboxValori.Controls.Add(this.txtMidA01);
+            this.gboxValori.Controls.Add(this.txtMidB01);
+            this.gboxValori.Controls.Add(this.txtLeftB03);
+            this.gboxValori.Controls.Add(this.txtLeftA03);
+            this.gboxValori.Controls.Add(this.lblLeft03);
+            this.gboxValori.Controls.Add(this.lblMid01);
+            this.gboxValori.Controls.Add(this.txtRight09);
+            this.gboxValori.Controls.Add(this.lblRight09);
             this.gboxValori.Controls.Add(this.uitTextNumericIntreg10);
             this.gboxValori.Controls.Add(this.uitTextNumericIntreg11);
-            this.gboxValori.Controls.Add(this.uitLabel58);
-            this.gboxValori.Controls.Add(this.uitTextNumericIntregTotalOreCO);
-            this.gboxValori.Controls.Add(this.uitLabel44);
-            this.gboxValori.Controls.Add(this.uitTextNumericIntreg4);
-            this.gboxValori.Controls.Add(this.uitLabel42);
+            this.gboxValori.Controls.Add(this.lblLeft08);
+            this.gboxValori.Controls.Add(this.txtRight03);
+            this.gboxValori.Controls.Add(this.lblRight03);
+            this.gboxValori.Controls.Add(this.txtRight04);
+            this.gboxValori.Controls.Add(this.lblRight04);
             this.gboxValori.Controls.Add(this.uitTextNumericIntregTotalOreCM);
-            this.gboxValori.Controls.Add(this.uitTextNumericIntregTotalOreSup);
-            this.gboxValori.Controls.Add(this.uitTextNumericIntregCSpermis);
-            this.gboxValori.Controls.Add(this.uitLabel56);
-            this.gboxValori.Controls.Add(this.uitLabel5);
-            this.gboxValori.Controls.Add(this.uitTextNumericIntregCSS);
-            this.gboxValori.Controls.Add(this.uitLabel20);
-            this.gboxValori.Controls.Add(this.uitTextNumericIntregTotalPlataOrePerm);
-            this.gboxValori.Controls.Add(this.uitLabel19);
-            this.gboxValori.Controls.Add(this.uitLabel55);
+            this.gboxValori.Controls.Add(this.txtRight08);
+            this.gboxValori.Controls.Add(this.txtHidden1);
+            this.gboxValori.Controls.Add(this.lblHidden);
+            this.gboxValori.Controls.Add(this.lblRight08);
+            this.gboxValori.Controls.Add(this.txtHidden2);
+            this.gboxValori.Controls.Add(this.lblRight01);
+            this.gboxValori.Controls.Add(this.txtBottomB6);
+            this.gboxValori.Controls.Add(this.lblRight02);
+            this.gboxValori.Controls.Add(this.lblBottomMid1);
             this.gboxValori.Controls.Add(this.uitTextNumericIntregTotalOreNoapte);
-            this.gboxValori.Controls.Add(this.uitTextNumericIntregOrePerm);
-            this.gboxValori.Controls.Add(this.uitTextNumericIntregPlataOrePerm);
-            this.gboxValori.Controls.Add(this.uitLabel6);
-            this.gboxValori.Controls.Add(this.uitTextNumericIntregPermisie);
-            this.gboxValori.Controls.Add(this.uitTextNumericIntregMSCSA);
-            this.gboxValori.Controls.Add(this.uitLabel38);
-            this.gboxValori.Controls.Add(this.uitTextNumericIntregIngrijire);
+            this.gboxValori.Controls.Add(this.txtBottomA6);
+            this.gboxValori.Controls.Add(this.txtBottomB4);
+            this.gboxValori.Controls.Add(this.lblBottom4);
+            this.gboxValori.Controls.Add(this.txtBottomA4);
+            this.gboxValori.Controls.Add(this.txtLeftB17);
+            this.gboxValori.Controls.Add(this.lblLeft17);
+            this.gboxValori.Controls.Add(this.txtLeftA17);
             this.gboxValori.Controls.Add(this.uitTextNumericIntregOreTehn);
             this.gboxValori.Controls.Add(this.uitTextNumericIntregOrePlataTehn);
-            this.gboxValori.Controls.Add(this.uitLabel45);
-            this.gboxValori.Controls.Add(this.uitGroupBox2);
-            this.gboxValori.Controls.Add(this.uitTextNumericSporAgr);
+            this.gboxValori.Controls.Add(this.lblLeft12);
+            this.gboxValori.Controls.Add(this.pnlDetails);
+            this.gboxValori.Controls.Add(this.txtMidA08);
             this.gboxValori.Controls.Add(this.uitTextNumericIntregTotalPlataOreNoapte);
-            this.gboxValori.Controls.Add(this.uitLabel16);
-            this.gboxValori.Controls.Add(this.uitLabel40);
+            this.gboxValori.Controls.Add(this.lblMid08);
+            this.gboxValori.Controls.Add(this.lblBottom5);
             this.gboxValori.Controls.Add(this.uitTextNumericIntregSumaOreMunca);
             this.gboxValori.Controls.Add(this.uitTextNumericIntregTotVenit);
             this.gboxValori.Controls.Add(this.uitTextNumericIntregOreBoliHM);
-            this.gboxValori.Controls.Add(this.uitLabel48);
-            this.gboxValori.Controls.Add(this.uitTextNumericIntregPlataHM);
+            this.gboxValori.Controls.Add(this.lblBottomMid3);
+            this.gboxValori.Controls.Add(this.txtBottomMidA3);
             this.gboxValori.Controls.Add(this.uitTextNumericIntregOrePlataInvPrezent);
-            this.gboxValori.Controls.Add(this.uitLabel41);
-            this.gboxValori.Controls.Add(this.uitTextNumericIntregPlataInvPrez);
-            this.gboxValori.Controls.Add(this.uitTextNumericIntregOreBoliHZ);
+            this.gboxValori.Controls.Add(this.lblBottom2);
+            this.gboxValori.Controls.Add(this.txtBottomA2);
+            this.gboxValori.Controls.Add(this.txtLeftA14);
             this.gboxValori.Controls.Add(this.uitTextNumericIntregPlataHZ);
             this.gboxValori.Controls.Add(this.uitTextNumericIntregOreBoliHN);
             this.gboxValori.Controls.Add(this.uitTextNumericIntregOrePlataHN);
@@ -218,8 +218,8 @@ namespace WinSal.Controls
             this.gboxValori.Controls.Add(this.uitTextNumericIntregOreBoliSV);
             this.gboxValori.Controls.Add(this.uitTextNumericIntregOreBoliCO);
             this.gboxValori.Controls.Add(this.uitTextNumericIntregOrePlataCO);
-            this.gboxValori.Controls.Add(this.uitTextNumericIntregOreBoliCN);
-            this.gboxValori.Controls.Add(this.uitTextNumericIntregOrePlataInv);
+            this.gboxValori.Controls.Add(this.txtLeftA06);
+            this.gboxValori.Controls.Add(this.txtLeftA07);
             this.gboxValori.Controls.Add(this.uitTextNumericIntregTotCotr);
             this.gboxValori.Controls.Add(this.uitTextNumericIntregTotNet);
             this.gboxValori.Controls.Add(this.uitTextNumericIntregOrePlataVeche);
@@ -233,27 +233,27 @@ namespace WinSal.Controls
             this.gboxValori.Controls.Add(this.uitTextNumericIntregOrePlataCM);
             this.gboxValori.Controls.Add(this.uitTextNumericIntregOreBoliCM);
             this.gboxValori.Controls.Add(this.uitTextNumericIntregOreBoliCMMax);
-            this.gboxValori.Controls.Add(this.uitTextNumericIntregSporAgr);
-            this.gboxValori.Controls.Add(this.uitTextNumericIntregOreBoliMV);
-            this.gboxValori.Controls.Add(this.uitLabel26);
-            this.gboxValori.Controls.Add(this.uitTextNumericIntregOrePlataSentl);
-            this.gboxValori.Controls.Add(this.uitLabel32);
-            this.gboxValori.Controls.Add(this.uitLabel27);
-            this.gboxValori.Controls.Add(this.uitLabel9);
-            this.gboxValori.Controls.Add(this.uitLabel10);
-            this.gboxValori.Controls.Add(this.uitLabel14);
-            this.gboxValori.Controls.Add(this.uitLabel17);
-            this.gboxValori.Controls.Add(this.uitLabel11);
-            this.gboxValori.Controls.Add(this.uitLabel8);
-            this.gboxValori.Controls.Add(this.uitLabel25);
-            this.gboxValori.Controls.Add(this.uitLabel12);
+            this.gboxValori.Controls.Add(this.txtLeftB02);
+            this.gboxValori.Controls.Add(this.txtLeftB07);
+            this.gboxValori.Controls.Add(this.lblLeft15);
+            this.gboxValori.Controls.Add(this.txtLeftA15);
+            this.gboxValori.Controls.Add(this.lblLeft11);
+            this.gboxValori.Controls.Add(this.lblLeft14);
+            this.gboxValori.Controls.Add(this.lblLeft07);
+            this.gboxValori.Controls.Add(this.lblLeft13);
+            this.gboxValori.Controls.Add(this.lblBottom1);
+            this.gboxValori.Controls.Add(this.lblLeft04);
+            this.gboxValori.Controls.Add(this.lblBottom3);
+            this.gboxValori.Controls.Add(this.lblLeft02);
+            this.gboxValori.Controls.Add(this.lblMid07);
+            this.gboxValori.Controls.Add(this.lblLeft09);
             this.gboxValori.Controls.Add(this.uitTextNumericIntregTotCotrAng);
             this.gboxValori.Controls.Add(this.uitTextNumericIntregPlataOreNorm1);
-            this.gboxValori.Controls.Add(this.uitLabel47);
+            this.gboxValori.Controls.Add(this.lblMid05);
             this.gboxValori.Controls.Add(this.uitTextNumericIntregTotBrut);
-            this.gboxValori.Controls.Add(this.uitLabel22);
-            this.gboxValori.Controls.Add(this.uitLabelZileLucrate);
-            this.gboxValori.Controls.Add(this.uitLabel23);
+            this.gboxValori.Controls.Add(this.lblLeft06);
+            this.gboxValori.Controls.Add(this.lblLeft01);
+            this.gboxValori.Controls.Add(this.lblLeft10);
             this.gboxValori.Controls.Add(this.uitTextNumericIntregZileLucrate);
             this.gboxValori.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gboxValori.Font = new System.Drawing.Font(StringTable.Get(13604), 9F, System.Drawing.FontStyle.Bold);
@@ -268,131 +268,131 @@ namespace WinSal.Controls
             this.gboxValori.TabStop = false;
             this.gboxValori.Text = StringTable.Get(30322);
             // 
-            // uitLabel46
+            // lblLeft05
             // 
-            this.uitLabel46.AutoSize = true;
-            this.uitLabel46.BackColor = System.Drawing.Color.Transparent;
-            this.uitLabel46.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitLabel46.Location = new System.Drawing.Point(105, 138);
-            this.uitLabel46.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.uitLabel46.Name = StringTable.Get(28572);
-            this.uitLabel46.Size = new System.Drawing.Size(147, 16);
-            this.uitLabel46.TabIndex = 210;
-            this.uitLabel46.Text = StringTable.Get(100680);
+            this.lblLeft05.AutoSize = true;
+            this.lblLeft05.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft05.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft05.Location = new System.Drawing.Point(105, 138);
+            this.lblLeft05.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft05.Name = StringTable.Get(28572);
+            this.lblLeft05.Size = new System.Drawing.Size(147, 16);
+            this.lblLeft05.TabIndex = 210;
+            this.lblLeft05.Text = StringTable.Get(100680);
             // 
-            // uitTextNumericIntregOreLucrSporuriAM
+            // txtLeftB05
             // 
-            this.uitTextNumericIntregOreLucrSporuriAM.DecimalValue = new decimal(new int[] {
+            this.txtLeftB05.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.uitTextNumericIntregOreLucrSporuriAM.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitTextNumericIntregOreLucrSporuriAM.Location = new System.Drawing.Point(329, 135);
-            this.uitTextNumericIntregOreLucrSporuriAM.Margin = new System.Windows.Forms.Padding(2);
-            this.uitTextNumericIntregOreLucrSporuriAM.MaxLength = 11;
-            this.uitTextNumericIntregOreLucrSporuriAM.MaxTextLength = 0;
-            this.uitTextNumericIntregOreLucrSporuriAM.MaxValue = new decimal(new int[] {
+            this.txtLeftB05.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftB05.Location = new System.Drawing.Point(329, 135);
+            this.txtLeftB05.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftB05.MaxLength = 11;
+            this.txtLeftB05.MaxTextLength = 0;
+            this.txtLeftB05.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.uitTextNumericIntregOreLucrSporuriAM.Name = StringTable.Get(100724);
-            this.uitTextNumericIntregOreLucrSporuriAM.ReadOnly = true;
-            this.uitTextNumericIntregOreLucrSporuriAM.Size = new System.Drawing.Size(60, 22);
-            this.uitTextNumericIntregOreLucrSporuriAM.SkipThousandsPlaces = false;
-            this.uitTextNumericIntregOreLucrSporuriAM.TabIndex = 209;
-            this.uitTextNumericIntregOreLucrSporuriAM.TabStop = false;
-            this.uitTextNumericIntregOreLucrSporuriAM.Text = StringTable.Get(22688);
-            this.uitTextNumericIntregOreLucrSporuriAM.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftB05.Name = StringTable.Get(100724);
+            this.txtLeftB05.ReadOnly = true;
+            this.txtLeftB05.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftB05.SkipThousandsPlaces = false;
+            this.txtLeftB05.TabIndex = 209;
+            this.txtLeftB05.TabStop = false;
+            this.txtLeftB05.Text = StringTable.Get(22688);
+            this.txtLeftB05.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // uitTextNumericIntregZileLucrSporuri
+            // txtLeftA05
             // 
-            this.uitTextNumericIntregZileLucrSporuri.DecimalValue = new decimal(new int[] {
+            this.txtLeftA05.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.uitTextNumericIntregZileLucrSporuri.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitTextNumericIntregZileLucrSporuri.Location = new System.Drawing.Point(256, 135);
-            this.uitTextNumericIntregZileLucrSporuri.Margin = new System.Windows.Forms.Padding(2);
-            this.uitTextNumericIntregZileLucrSporuri.MaxLength = 11;
-            this.uitTextNumericIntregZileLucrSporuri.MaxTextLength = 0;
-            this.uitTextNumericIntregZileLucrSporuri.MaxValue = new decimal(new int[] {
+            this.txtLeftA05.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftA05.Location = new System.Drawing.Point(256, 135);
+            this.txtLeftA05.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftA05.MaxLength = 11;
+            this.txtLeftA05.MaxTextLength = 0;
+            this.txtLeftA05.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.uitTextNumericIntregZileLucrSporuri.Name = StringTable.Get(100778);
-            this.uitTextNumericIntregZileLucrSporuri.ReadOnly = true;
-            this.uitTextNumericIntregZileLucrSporuri.Size = new System.Drawing.Size(60, 22);
-            this.uitTextNumericIntregZileLucrSporuri.SkipThousandsPlaces = false;
-            this.uitTextNumericIntregZileLucrSporuri.TabIndex = 208;
-            this.uitTextNumericIntregZileLucrSporuri.TabStop = false;
-            this.uitTextNumericIntregZileLucrSporuri.Text = StringTable.Get(22688);
-            this.uitTextNumericIntregZileLucrSporuri.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftA05.Name = StringTable.Get(100778);
+            this.txtLeftA05.ReadOnly = true;
+            this.txtLeftA05.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftA05.SkipThousandsPlaces = false;
+            this.txtLeftA05.TabIndex = 208;
+            this.txtLeftA05.TabStop = false;
+            this.txtLeftA05.Text = StringTable.Get(22688);
+            this.txtLeftA05.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // uitLabel39
+            // lblLeft03
             // 
-            this.uitLabel39.AutoSize = true;
-            this.uitLabel39.BackColor = System.Drawing.Color.Transparent;
-            this.uitLabel39.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitLabel39.Location = new System.Drawing.Point(143, 115);
-            this.uitLabel39.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.uitLabel39.Name = StringTable.Get(100830);
-            this.uitLabel39.Size = new System.Drawing.Size(109, 16);
-            this.uitLabel39.TabIndex = 204;
-            this.uitLabel39.Text = StringTable.Get(100870);
+            this.lblLeft03.AutoSize = true;
+            this.lblLeft03.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft03.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft03.Location = new System.Drawing.Point(143, 115);
+            this.lblLeft03.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft03.Name = StringTable.Get(100830);
+            this.lblLeft03.Size = new System.Drawing.Size(109, 16);
+            this.lblLeft03.TabIndex = 204;
+            this.lblLeft03.Text = StringTable.Get(100870);
             // 
-            // uitLabel37
+            // lblMid01
             // 
-            this.uitLabel37.AutoSize = true;
-            this.uitLabel37.BackColor = System.Drawing.Color.Transparent;
-            this.uitLabel37.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitLabel37.Location = new System.Drawing.Point(117, 559);
-            this.uitLabel37.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.uitLabel37.Name = StringTable.Get(100906);
-            this.uitLabel37.Size = new System.Drawing.Size(135, 16);
-            this.uitLabel37.TabIndex = 207;
-            this.uitLabel37.Text = StringTable.Get(100950);
+            this.lblMid01.AutoSize = true;
+            this.lblMid01.BackColor = System.Drawing.Color.Transparent;
+            this.lblMid01.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblMid01.Location = new System.Drawing.Point(117, 559);
+            this.lblMid01.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblMid01.Name = StringTable.Get(100906);
+            this.lblMid01.Size = new System.Drawing.Size(135, 16);
+            this.lblMid01.TabIndex = 207;
+            this.lblMid01.Text = StringTable.Get(100950);
             // 
-            // uitTextNumericIntregCSSupl
+            // txtRight09
             // 
-            this.uitTextNumericIntregCSSupl.DecimalValue = new decimal(new int[] {
+            this.txtRight09.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.uitTextNumericIntregCSSupl.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitTextNumericIntregCSSupl.Location = new System.Drawing.Point(850, 172);
-            this.uitTextNumericIntregCSSupl.Margin = new System.Windows.Forms.Padding(2);
-            this.uitTextNumericIntregCSSupl.MaxLength = 11;
-            this.uitTextNumericIntregCSSupl.MaxTextLength = 0;
-            this.uitTextNumericIntregCSSupl.MaxValue = new decimal(new int[] {
+            this.txtRight09.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtRight09.Location = new System.Drawing.Point(850, 172);
+            this.txtRight09.Margin = new System.Windows.Forms.Padding(2);
+            this.txtRight09.MaxLength = 11;
+            this.txtRight09.MaxTextLength = 0;
+            this.txtRight09.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.uitTextNumericIntregCSSupl.Name = StringTable.Get(100286);
-            this.uitTextNumericIntregCSSupl.ReadOnly = true;
-            this.uitTextNumericIntregCSSupl.Size = new System.Drawing.Size(60, 22);
-            this.uitTextNumericIntregCSSupl.SkipThousandsPlaces = false;
-            this.uitTextNumericIntregCSSupl.TabIndex = 55;
-            this.uitTextNumericIntregCSSupl.TabStop = false;
-            this.uitTextNumericIntregCSSupl.Text = StringTable.Get(22688);
-            this.uitTextNumericIntregCSSupl.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtRight09.Name = StringTable.Get(100286);
+            this.txtRight09.ReadOnly = true;
+            this.txtRight09.Size = new System.Drawing.Size(60, 22);
+            this.txtRight09.SkipThousandsPlaces = false;
+            this.txtRight09.TabIndex = 55;
+            this.txtRight09.TabStop = false;
+            this.txtRight09.Text = StringTable.Get(22688);
+            this.txtRight09.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // uitLabel57
+            // lblRight09
             // 
-            this.uitLabel57.AutoSize = true;
-            this.uitLabel57.BackColor = System.Drawing.Color.Transparent;
-            this.uitLabel57.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitLabel57.Location = new System.Drawing.Point(757, 175);
-            this.uitLabel57.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.uitLabel57.Name = StringTable.Get(100350);
-            this.uitLabel57.Size = new System.Drawing.Size(113, 16);
-            this.uitLabel57.TabIndex = 201;
-            this.uitLabel57.Text = StringTable.Get(100392);
+            this.lblRight09.AutoSize = true;
+            this.lblRight09.BackColor = System.Drawing.Color.Transparent;
+            this.lblRight09.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRight09.Location = new System.Drawing.Point(757, 175);
+            this.lblRight09.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblRight09.Name = StringTable.Get(100350);
+            this.lblRight09.Size = new System.Drawing.Size(113, 16);
+            this.lblRight09.TabIndex = 201;
+            this.lblRight09.Text = StringTable.Get(100392);
             // 
             // uitTextNumericIntreg10
             // 
@@ -446,93 +446,93 @@ namespace WinSal.Controls
             this.uitTextNumericIntreg11.Text = StringTable.Get(22688);
             this.uitTextNumericIntreg11.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // uitLabel58
+            // lblLeft08
             // 
-            this.uitLabel58.AutoSize = true;
-            this.uitLabel58.BackColor = System.Drawing.Color.Transparent;
-            this.uitLabel58.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitLabel58.Location = new System.Drawing.Point(56, 183);
-            this.uitLabel58.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.uitLabel58.Name = StringTable.Get(100992);
-            this.uitLabel58.Size = new System.Drawing.Size(196, 16);
-            this.uitLabel58.TabIndex = 199;
-            this.uitLabel58.Text = StringTable.Get(100222);
+            this.lblLeft08.AutoSize = true;
+            this.lblLeft08.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft08.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft08.Location = new System.Drawing.Point(56, 183);
+            this.lblLeft08.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft08.Name = StringTable.Get(100992);
+            this.lblLeft08.Size = new System.Drawing.Size(196, 16);
+            this.lblLeft08.TabIndex = 199;
+            this.lblLeft08.Text = StringTable.Get(100222);
             // 
-            // uitTextNumericIntregTotalOreCO
+            // txtRight03
             // 
-            this.uitTextNumericIntregTotalOreCO.DecimalValue = new decimal(new int[] {
+            this.txtRight03.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.uitTextNumericIntregTotalOreCO.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitTextNumericIntregTotalOreCO.Location = new System.Drawing.Point(842, 92);
-            this.uitTextNumericIntregTotalOreCO.Margin = new System.Windows.Forms.Padding(2);
-            this.uitTextNumericIntregTotalOreCO.MaxLength = 11;
-            this.uitTextNumericIntregTotalOreCO.MaxTextLength = 0;
-            this.uitTextNumericIntregTotalOreCO.MaxValue = new decimal(new int[] {
+            this.txtRight03.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtRight03.Location = new System.Drawing.Point(842, 92);
+            this.txtRight03.Margin = new System.Windows.Forms.Padding(2);
+            this.txtRight03.MaxLength = 11;
+            this.txtRight03.MaxTextLength = 0;
+            this.txtRight03.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.uitTextNumericIntregTotalOreCO.Name = StringTable.Get(99904);
-            this.uitTextNumericIntregTotalOreCO.ReadOnly = true;
-            this.uitTextNumericIntregTotalOreCO.Size = new System.Drawing.Size(60, 22);
-            this.uitTextNumericIntregTotalOreCO.SkipThousandsPlaces = false;
-            this.uitTextNumericIntregTotalOreCO.TabIndex = 52;
-            this.uitTextNumericIntregTotalOreCO.TabStop = false;
-            this.uitTextNumericIntregTotalOreCO.Text = StringTable.Get(22688);
-            this.uitTextNumericIntregTotalOreCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtRight03.Name = StringTable.Get(99904);
+            this.txtRight03.ReadOnly = true;
+            this.txtRight03.Size = new System.Drawing.Size(60, 22);
+            this.txtRight03.SkipThousandsPlaces = false;
+            this.txtRight03.TabIndex = 52;
+            this.txtRight03.TabStop = false;
+            this.txtRight03.Text = StringTable.Get(22688);
+            this.txtRight03.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // uitLabel44
+            // lblRight03
             // 
-            this.uitLabel44.AutoSize = true;
-            this.uitLabel44.BackColor = System.Drawing.Color.Transparent;
-            this.uitLabel44.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitLabel44.Location = new System.Drawing.Point(714, 95);
-            this.uitLabel44.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.uitLabel44.Name = StringTable.Get(99948);
-            this.uitLabel44.Size = new System.Drawing.Size(122, 16);
-            this.uitLabel44.TabIndex = 196;
-            this.uitLabel44.Text = StringTable.Get(99994);
+            this.lblRight03.AutoSize = true;
+            this.lblRight03.BackColor = System.Drawing.Color.Transparent;
+            this.lblRight03.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRight03.Location = new System.Drawing.Point(714, 95);
+            this.lblRight03.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblRight03.Name = StringTable.Get(99948);
+            this.lblRight03.Size = new System.Drawing.Size(122, 16);
+            this.lblRight03.TabIndex = 196;
+            this.lblRight03.Text = StringTable.Get(99994);
             // 
-            // uitTextNumericIntreg4
+            // txtRight04
             // 
-            this.uitTextNumericIntreg4.DecimalValue = new decimal(new int[] {
+            this.txtRight04.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.uitTextNumericIntreg4.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitTextNumericIntreg4.Location = new System.Drawing.Point(842, 117);
-            this.uitTextNumericIntreg4.Margin = new System.Windows.Forms.Padding(2);
-            this.uitTextNumericIntreg4.MaxLength = 11;
-            this.uitTextNumericIntreg4.MaxTextLength = 0;
-            this.uitTextNumericIntreg4.MaxValue = new decimal(new int[] {
+            this.txtRight04.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtRight04.Location = new System.Drawing.Point(842, 117);
+            this.txtRight04.Margin = new System.Windows.Forms.Padding(2);
+            this.txtRight04.MaxLength = 11;
+            this.txtRight04.MaxTextLength = 0;
+            this.txtRight04.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.uitTextNumericIntreg4.Name = StringTable.Get(95120);
-            this.uitTextNumericIntreg4.ReadOnly = true;
-            this.uitTextNumericIntreg4.Size = new System.Drawing.Size(60, 22);
-            this.uitTextNumericIntreg4.SkipThousandsPlaces = false;
-            this.uitTextNumericIntreg4.TabIndex = 53;
-            this.uitTextNumericIntreg4.TabStop = false;
-            this.uitTextNumericIntreg4.Text = StringTable.Get(22688);
-            this.uitTextNumericIntreg4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtRight04.Name = StringTable.Get(95120);
+            this.txtRight04.ReadOnly = true;
+            this.txtRight04.Size = new System.Drawing.Size(60, 22);
+            this.txtRight04.SkipThousandsPlaces = false;
+            this.txtRight04.TabIndex = 53;
+            this.txtRight04.TabStop = false;
+            this.txtRight04.Text = StringTable.Get(22688);
+            this.txtRight04.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // uitLabel42
+            // lblRight04
             // 
-            this.uitLabel42.AutoSize = true;
-            this.uitLabel42.BackColor = System.Drawing.Color.Transparent;
-            this.uitLabel42.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitLabel42.Location = new System.Drawing.Point(702, 120);
-            this.uitLabel42.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.uitLabel42.Name = StringTable.Get(95164);
-            this.uitLabel42.Size = new System.Drawing.Size(134, 16);
-            this.uitLabel42.TabIndex = 194;
-            this.uitLabel42.Text = StringTable.Get(95210);
+            this.lblRight04.AutoSize = true;
+            this.lblRight04.BackColor = System.Drawing.Color.Transparent;
+            this.lblRight04.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRight04.Location = new System.Drawing.Point(702, 120);
+            this.lblRight04.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblRight04.Name = StringTable.Get(95164);
+            this.lblRight04.Size = new System.Drawing.Size(134, 16);
+            this.lblRight04.TabIndex = 194;
+            this.lblRight04.Text = StringTable.Get(95210);
             // 
             // uitTextNumericIntregTotalOreCM
             // 
@@ -560,172 +560,172 @@ namespace WinSal.Controls
             this.uitTextNumericIntregTotalOreCM.Text = StringTable.Get(22688);
             this.uitTextNumericIntregTotalOreCM.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // uitTextNumericIntregTotalOreSup
+            // txtRight08
             // 
-            this.uitTextNumericIntregTotalOreSup.DecimalValue = new decimal(new int[] {
+            this.txtRight08.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.uitTextNumericIntregTotalOreSup.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitTextNumericIntregTotalOreSup.Location = new System.Drawing.Point(842, 143);
-            this.uitTextNumericIntregTotalOreSup.Margin = new System.Windows.Forms.Padding(2);
-            this.uitTextNumericIntregTotalOreSup.MaxLength = 11;
-            this.uitTextNumericIntregTotalOreSup.MaxTextLength = 0;
-            this.uitTextNumericIntregTotalOreSup.MaxValue = new decimal(new int[] {
+            this.txtRight08.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtRight08.Location = new System.Drawing.Point(842, 143);
+            this.txtRight08.Margin = new System.Windows.Forms.Padding(2);
+            this.txtRight08.MaxLength = 11;
+            this.txtRight08.MaxTextLength = 0;
+            this.txtRight08.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.uitTextNumericIntregTotalOreSup.Name = StringTable.Get(95292);
-            this.uitTextNumericIntregTotalOreSup.ReadOnly = true;
-            this.uitTextNumericIntregTotalOreSup.Size = new System.Drawing.Size(60, 22);
-            this.uitTextNumericIntregTotalOreSup.SkipThousandsPlaces = false;
-            this.uitTextNumericIntregTotalOreSup.TabIndex = 54;
-            this.uitTextNumericIntregTotalOreSup.TabStop = false;
-            this.uitTextNumericIntregTotalOreSup.Text = StringTable.Get(22688);
-            this.uitTextNumericIntregTotalOreSup.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtRight08.Name = StringTable.Get(95292);
+            this.txtRight08.ReadOnly = true;
+            this.txtRight08.Size = new System.Drawing.Size(60, 22);
+            this.txtRight08.SkipThousandsPlaces = false;
+            this.txtRight08.TabIndex = 54;
+            this.txtRight08.TabStop = false;
+            this.txtRight08.Text = StringTable.Get(22688);
+            this.txtRight08.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // uitTextNumericIntregCSpermis
+            // txtHidden1
             // 
-            this.uitTextNumericIntregCSpermis.DecimalValue = new decimal(new int[] {
+            this.txtHidden1.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.uitTextNumericIntregCSpermis.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitTextNumericIntregCSpermis.Location = new System.Drawing.Point(810, 393);
-            this.uitTextNumericIntregCSpermis.Margin = new System.Windows.Forms.Padding(2);
-            this.uitTextNumericIntregCSpermis.MaxLength = 11;
-            this.uitTextNumericIntregCSpermis.MaxTextLength = 0;
-            this.uitTextNumericIntregCSpermis.MaxValue = new decimal(new int[] {
+            this.txtHidden1.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtHidden1.Location = new System.Drawing.Point(810, 393);
+            this.txtHidden1.Margin = new System.Windows.Forms.Padding(2);
+            this.txtHidden1.MaxLength = 11;
+            this.txtHidden1.MaxTextLength = 0;
+            this.txtHidden1.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.uitTextNumericIntregCSpermis.Name = StringTable.Get(95318);
-            this.uitTextNumericIntregCSpermis.ReadOnly = true;
-            this.uitTextNumericIntregCSpermis.Size = new System.Drawing.Size(60, 22);
-            this.uitTextNumericIntregCSpermis.SkipThousandsPlaces = false;
-            this.uitTextNumericIntregCSpermis.TabIndex = 191;
-            this.uitTextNumericIntregCSpermis.TabStop = false;
-            this.uitTextNumericIntregCSpermis.Text = StringTable.Get(22688);
-            this.uitTextNumericIntregCSpermis.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.uitTextNumericIntregCSpermis.Visible = false;
+            this.txtHidden1.Name = StringTable.Get(95318);
+            this.txtHidden1.ReadOnly = true;
+            this.txtHidden1.Size = new System.Drawing.Size(60, 22);
+            this.txtHidden1.SkipThousandsPlaces = false;
+            this.txtHidden1.TabIndex = 191;
+            this.txtHidden1.TabStop = false;
+            this.txtHidden1.Text = StringTable.Get(22688);
+            this.txtHidden1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtHidden1.Visible = false;
             // 
-            // uitLabel56
+            // lblHidden
             // 
-            this.uitLabel56.AutoSize = true;
-            this.uitLabel56.BackColor = System.Drawing.Color.Transparent;
-            this.uitLabel56.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitLabel56.Location = new System.Drawing.Point(597, 395);
-            this.uitLabel56.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.uitLabel56.Name = StringTable.Get(28498);
-            this.uitLabel56.Size = new System.Drawing.Size(136, 16);
-            this.uitLabel56.TabIndex = 192;
-            this.uitLabel56.Text = StringTable.Get(95372);
-            this.uitLabel56.Visible = false;
+            this.lblHidden.AutoSize = true;
+            this.lblHidden.BackColor = System.Drawing.Color.Transparent;
+            this.lblHidden.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblHidden.Location = new System.Drawing.Point(597, 395);
+            this.lblHidden.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblHidden.Name = StringTable.Get(28498);
+            this.lblHidden.Size = new System.Drawing.Size(136, 16);
+            this.lblHidden.TabIndex = 192;
+            this.lblHidden.Text = StringTable.Get(95372);
+            this.lblHidden.Visible = false;
             // 
-            // uitLabel5
+            // lblRight08
             // 
-            this.uitLabel5.AutoSize = true;
-            this.uitLabel5.BackColor = System.Drawing.Color.Transparent;
-            this.uitLabel5.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitLabel5.Location = new System.Drawing.Point(773, 147);
-            this.uitLabel5.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.uitLabel5.Name = StringTable.Get(95418);
-            this.uitLabel5.Size = new System.Drawing.Size(63, 16);
-            this.uitLabel5.TabIndex = 179;
-            this.uitLabel5.Text = StringTable.Get(95446);
+            this.lblRight08.AutoSize = true;
+            this.lblRight08.BackColor = System.Drawing.Color.Transparent;
+            this.lblRight08.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRight08.Location = new System.Drawing.Point(773, 147);
+            this.lblRight08.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblRight08.Name = StringTable.Get(95418);
+            this.lblRight08.Size = new System.Drawing.Size(63, 16);
+            this.lblRight08.TabIndex = 179;
+            this.lblRight08.Text = StringTable.Get(95446);
             // 
-            // uitTextNumericIntregCSS
+            // txtHidden2
             // 
-            this.uitTextNumericIntregCSS.DecimalValue = new decimal(new int[] {
+            this.txtHidden2.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.uitTextNumericIntregCSS.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitTextNumericIntregCSS.Location = new System.Drawing.Point(737, 392);
-            this.uitTextNumericIntregCSS.Margin = new System.Windows.Forms.Padding(2);
-            this.uitTextNumericIntregCSS.MaxLength = 11;
-            this.uitTextNumericIntregCSS.MaxTextLength = 0;
-            this.uitTextNumericIntregCSS.MaxValue = new decimal(new int[] {
+            this.txtHidden2.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtHidden2.Location = new System.Drawing.Point(737, 392);
+            this.txtHidden2.Margin = new System.Windows.Forms.Padding(2);
+            this.txtHidden2.MaxLength = 11;
+            this.txtHidden2.MaxTextLength = 0;
+            this.txtHidden2.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.uitTextNumericIntregCSS.Name = StringTable.Get(95470);
-            this.uitTextNumericIntregCSS.ReadOnly = true;
-            this.uitTextNumericIntregCSS.Size = new System.Drawing.Size(60, 22);
-            this.uitTextNumericIntregCSS.SkipThousandsPlaces = false;
-            this.uitTextNumericIntregCSS.TabIndex = 190;
-            this.uitTextNumericIntregCSS.TabStop = false;
-            this.uitTextNumericIntregCSS.Text = StringTable.Get(22688);
-            this.uitTextNumericIntregCSS.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.uitTextNumericIntregCSS.Visible = false;
+            this.txtHidden2.Name = StringTable.Get(95470);
+            this.txtHidden2.ReadOnly = true;
+            this.txtHidden2.Size = new System.Drawing.Size(60, 22);
+            this.txtHidden2.SkipThousandsPlaces = false;
+            this.txtHidden2.TabIndex = 190;
+            this.txtHidden2.TabStop = false;
+            this.txtHidden2.Text = StringTable.Get(22688);
+            this.txtHidden2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtHidden2.Visible = false;
             // 
-            // uitLabel20
+            // lblRight01
             // 
-            this.uitLabel20.AutoSize = true;
-            this.uitLabel20.BackColor = System.Drawing.Color.Transparent;
-            this.uitLabel20.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitLabel20.Location = new System.Drawing.Point(743, 50);
-            this.uitLabel20.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.uitLabel20.Name = StringTable.Get(95522);
-            this.uitLabel20.Size = new System.Drawing.Size(93, 16);
-            this.uitLabel20.TabIndex = 164;
-            this.uitLabel20.Text = StringTable.Get(95540);
+            this.lblRight01.AutoSize = true;
+            this.lblRight01.BackColor = System.Drawing.Color.Transparent;
+            this.lblRight01.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRight01.Location = new System.Drawing.Point(743, 50);
+            this.lblRight01.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblRight01.Name = StringTable.Get(95522);
+            this.lblRight01.Size = new System.Drawing.Size(93, 16);
+            this.lblRight01.TabIndex = 164;
+            this.lblRight01.Text = StringTable.Get(95540);
             // 
-            // uitTextNumericIntregTotalPlataOrePerm
+            // txtBottomB6
             // 
-            this.uitTextNumericIntregTotalPlataOrePerm.DecimalValue = new decimal(new int[] {
+            this.txtBottomB6.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.uitTextNumericIntregTotalPlataOrePerm.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitTextNumericIntregTotalPlataOrePerm.Location = new System.Drawing.Point(329, 534);
-            this.uitTextNumericIntregTotalPlataOrePerm.Margin = new System.Windows.Forms.Padding(2);
-            this.uitTextNumericIntregTotalPlataOrePerm.MaxLength = 11;
-            this.uitTextNumericIntregTotalPlataOrePerm.MaxTextLength = 0;
-            this.uitTextNumericIntregTotalPlataOrePerm.MaxValue = new decimal(new int[] {
+            this.txtBottomB6.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtBottomB6.Location = new System.Drawing.Point(329, 534);
+            this.txtBottomB6.Margin = new System.Windows.Forms.Padding(2);
+            this.txtBottomB6.MaxLength = 11;
+            this.txtBottomB6.MaxTextLength = 0;
+            this.txtBottomB6.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.uitTextNumericIntregTotalPlataOrePerm.Name = StringTable.Get(95572);
-            this.uitTextNumericIntregTotalPlataOrePerm.ReadOnly = true;
-            this.uitTextNumericIntregTotalPlataOrePerm.Size = new System.Drawing.Size(60, 22);
-            this.uitTextNumericIntregTotalPlataOrePerm.SkipThousandsPlaces = false;
-            this.uitTextNumericIntregTotalPlataOrePerm.TabIndex = 43;
-            this.uitTextNumericIntregTotalPlataOrePerm.TabStop = false;
-            this.uitTextNumericIntregTotalPlataOrePerm.Text = StringTable.Get(22688);
-            this.uitTextNumericIntregTotalPlataOrePerm.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtBottomB6.Name = StringTable.Get(95572);
+            this.txtBottomB6.ReadOnly = true;
+            this.txtBottomB6.Size = new System.Drawing.Size(60, 22);
+            this.txtBottomB6.SkipThousandsPlaces = false;
+            this.txtBottomB6.TabIndex = 43;
+            this.txtBottomB6.TabStop = false;
+            this.txtBottomB6.Text = StringTable.Get(22688);
+            this.txtBottomB6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // uitLabel19
+            // lblRight02
             // 
-            this.uitLabel19.AutoSize = true;
-            this.uitLabel19.BackColor = System.Drawing.Color.Transparent;
-            this.uitLabel19.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitLabel19.Location = new System.Drawing.Point(773, 71);
-            this.uitLabel19.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.uitLabel19.Name = StringTable.Get(95608);
-            this.uitLabel19.Size = new System.Drawing.Size(62, 16);
-            this.uitLabel19.TabIndex = 162;
-            this.uitLabel19.Text = StringTable.Get(95636);
+            this.lblRight02.AutoSize = true;
+            this.lblRight02.BackColor = System.Drawing.Color.Transparent;
+            this.lblRight02.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRight02.Location = new System.Drawing.Point(773, 71);
+            this.lblRight02.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblRight02.Name = StringTable.Get(95608);
+            this.lblRight02.Size = new System.Drawing.Size(62, 16);
+            this.lblRight02.TabIndex = 162;
+            this.lblRight02.Text = StringTable.Get(95636);
             // 
-            // uitLabel55
+            // lblBottomMid1
             // 
-            this.uitLabel55.AutoSize = true;
-            this.uitLabel55.BackColor = System.Drawing.Color.Transparent;
-            this.uitLabel55.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitLabel55.Location = new System.Drawing.Point(175, 535);
-            this.uitLabel55.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.uitLabel55.Name = StringTable.Get(95658);
-            this.uitLabel55.Size = new System.Drawing.Size(78, 16);
-            this.uitLabel55.TabIndex = 189;
-            this.uitLabel55.Text = StringTable.Get(95674);
+            this.lblBottomMid1.AutoSize = true;
+            this.lblBottomMid1.BackColor = System.Drawing.Color.Transparent;
+            this.lblBottomMid1.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblBottomMid1.Location = new System.Drawing.Point(175, 535);
+            this.lblBottomMid1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblBottomMid1.Name = StringTable.Get(95658);
+            this.lblBottomMid1.Size = new System.Drawing.Size(78, 16);
+            this.lblBottomMid1.TabIndex = 189;
+            this.lblBottomMid1.Text = StringTable.Get(95674);
             // 
             // uitTextNumericIntregTotalOreNoapte
             // 
@@ -753,159 +753,159 @@ namespace WinSal.Controls
             this.uitTextNumericIntregTotalOreNoapte.Text = StringTable.Get(22688);
             this.uitTextNumericIntregTotalOreNoapte.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // uitTextNumericIntregOrePerm
+            // txtBottomA6
             // 
-            this.uitTextNumericIntregOrePerm.DecimalValue = new decimal(new int[] {
+            this.txtBottomA6.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.uitTextNumericIntregOrePerm.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitTextNumericIntregOrePerm.Location = new System.Drawing.Point(256, 533);
-            this.uitTextNumericIntregOrePerm.Margin = new System.Windows.Forms.Padding(2);
-            this.uitTextNumericIntregOrePerm.MaxLength = 11;
-            this.uitTextNumericIntregOrePerm.MaxTextLength = 0;
-            this.uitTextNumericIntregOrePerm.MaxValue = new decimal(new int[] {
+            this.txtBottomA6.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtBottomA6.Location = new System.Drawing.Point(256, 533);
+            this.txtBottomA6.Margin = new System.Windows.Forms.Padding(2);
+            this.txtBottomA6.MaxLength = 11;
+            this.txtBottomA6.MaxTextLength = 0;
+            this.txtBottomA6.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.uitTextNumericIntregOrePerm.Name = StringTable.Get(95746);
-            this.uitTextNumericIntregOrePerm.ReadOnly = true;
-            this.uitTextNumericIntregOrePerm.Size = new System.Drawing.Size(60, 22);
-            this.uitTextNumericIntregOrePerm.SkipThousandsPlaces = false;
-            this.uitTextNumericIntregOrePerm.TabIndex = 42;
-            this.uitTextNumericIntregOrePerm.TabStop = false;
-            this.uitTextNumericIntregOrePerm.Text = StringTable.Get(22688);
-            this.uitTextNumericIntregOrePerm.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtBottomA6.Name = StringTable.Get(95746);
+            this.txtBottomA6.ReadOnly = true;
+            this.txtBottomA6.Size = new System.Drawing.Size(60, 22);
+            this.txtBottomA6.SkipThousandsPlaces = false;
+            this.txtBottomA6.TabIndex = 42;
+            this.txtBottomA6.TabStop = false;
+            this.txtBottomA6.Text = StringTable.Get(22688);
+            this.txtBottomA6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // uitTextNumericIntregPlataOrePerm
+            // txtBottomB4
             // 
-            this.uitTextNumericIntregPlataOrePerm.DecimalValue = new decimal(new int[] {
+            this.txtBottomB4.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.uitTextNumericIntregPlataOrePerm.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitTextNumericIntregPlataOrePerm.Location = new System.Drawing.Point(329, 468);
-            this.uitTextNumericIntregPlataOrePerm.Margin = new System.Windows.Forms.Padding(2);
-            this.uitTextNumericIntregPlataOrePerm.MaxLength = 11;
-            this.uitTextNumericIntregPlataOrePerm.MaxTextLength = 0;
-            this.uitTextNumericIntregPlataOrePerm.MaxValue = new decimal(new int[] {
+            this.txtBottomB4.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtBottomB4.Location = new System.Drawing.Point(329, 468);
+            this.txtBottomB4.Margin = new System.Windows.Forms.Padding(2);
+            this.txtBottomB4.MaxLength = 11;
+            this.txtBottomB4.MaxTextLength = 0;
+            this.txtBottomB4.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.uitTextNumericIntregPlataOrePerm.Name = StringTable.Get(95780);
-            this.uitTextNumericIntregPlataOrePerm.ReadOnly = true;
-            this.uitTextNumericIntregPlataOrePerm.Size = new System.Drawing.Size(60, 22);
-            this.uitTextNumericIntregPlataOrePerm.SkipThousandsPlaces = false;
-            this.uitTextNumericIntregPlataOrePerm.TabIndex = 37;
-            this.uitTextNumericIntregPlataOrePerm.TabStop = false;
-            this.uitTextNumericIntregPlataOrePerm.Text = StringTable.Get(22688);
-            this.uitTextNumericIntregPlataOrePerm.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtBottomB4.Name = StringTable.Get(95780);
+            this.txtBottomB4.ReadOnly = true;
+            this.txtBottomB4.Size = new System.Drawing.Size(60, 22);
+            this.txtBottomB4.SkipThousandsPlaces = false;
+            this.txtBottomB4.TabIndex = 37;
+            this.txtBottomB4.TabStop = false;
+            this.txtBottomB4.Text = StringTable.Get(22688);
+            this.txtBottomB4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // uitLabel6
+            // lblBottom4
             // 
-            this.uitLabel6.AutoSize = true;
-            this.uitLabel6.BackColor = System.Drawing.Color.Transparent;
-            this.uitLabel6.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitLabel6.Location = new System.Drawing.Point(186, 470);
-            this.uitLabel6.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.uitLabel6.Name = StringTable.Get(95812);
-            this.uitLabel6.Size = new System.Drawing.Size(66, 16);
-            this.uitLabel6.TabIndex = 186;
-            this.uitLabel6.Text = StringTable.Get(95828);
+            this.lblBottom4.AutoSize = true;
+            this.lblBottom4.BackColor = System.Drawing.Color.Transparent;
+            this.lblBottom4.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblBottom4.Location = new System.Drawing.Point(186, 470);
+            this.lblBottom4.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblBottom4.Name = StringTable.Get(95812);
+            this.lblBottom4.Size = new System.Drawing.Size(66, 16);
+            this.lblBottom4.TabIndex = 186;
+            this.lblBottom4.Text = StringTable.Get(95828);
             // 
-            // uitTextNumericIntregPermisie
+            // txtBottomA4
             // 
-            this.uitTextNumericIntregPermisie.DecimalValue = new decimal(new int[] {
+            this.txtBottomA4.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.uitTextNumericIntregPermisie.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitTextNumericIntregPermisie.Location = new System.Drawing.Point(256, 467);
-            this.uitTextNumericIntregPermisie.Margin = new System.Windows.Forms.Padding(2);
-            this.uitTextNumericIntregPermisie.MaxLength = 11;
-            this.uitTextNumericIntregPermisie.MaxTextLength = 0;
-            this.uitTextNumericIntregPermisie.MaxValue = new decimal(new int[] {
+            this.txtBottomA4.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtBottomA4.Location = new System.Drawing.Point(256, 467);
+            this.txtBottomA4.Margin = new System.Windows.Forms.Padding(2);
+            this.txtBottomA4.MaxLength = 11;
+            this.txtBottomA4.MaxTextLength = 0;
+            this.txtBottomA4.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.uitTextNumericIntregPermisie.Name = StringTable.Get(95848);
-            this.uitTextNumericIntregPermisie.ReadOnly = true;
-            this.uitTextNumericIntregPermisie.Size = new System.Drawing.Size(60, 22);
-            this.uitTextNumericIntregPermisie.SkipThousandsPlaces = false;
-            this.uitTextNumericIntregPermisie.TabIndex = 36;
-            this.uitTextNumericIntregPermisie.TabStop = false;
-            this.uitTextNumericIntregPermisie.Text = StringTable.Get(22688);
-            this.uitTextNumericIntregPermisie.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtBottomA4.Name = StringTable.Get(95848);
+            this.txtBottomA4.ReadOnly = true;
+            this.txtBottomA4.Size = new System.Drawing.Size(60, 22);
+            this.txtBottomA4.SkipThousandsPlaces = false;
+            this.txtBottomA4.TabIndex = 36;
+            this.txtBottomA4.TabStop = false;
+            this.txtBottomA4.Text = StringTable.Get(22688);
+            this.txtBottomA4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // uitTextNumericIntregMSCSA
+            // txtLeftB17
             // 
-            this.uitTextNumericIntregMSCSA.DecimalValue = new decimal(new int[] {
+            this.txtLeftB17.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.uitTextNumericIntregMSCSA.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitTextNumericIntregMSCSA.Location = new System.Drawing.Point(329, 358);
-            this.uitTextNumericIntregMSCSA.Margin = new System.Windows.Forms.Padding(2);
-            this.uitTextNumericIntregMSCSA.MaxLength = 11;
-            this.uitTextNumericIntregMSCSA.MaxTextLength = 0;
-            this.uitTextNumericIntregMSCSA.MaxValue = new decimal(new int[] {
+            this.txtLeftB17.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftB17.Location = new System.Drawing.Point(329, 358);
+            this.txtLeftB17.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftB17.MaxLength = 11;
+            this.txtLeftB17.MaxTextLength = 0;
+            this.txtLeftB17.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.uitTextNumericIntregMSCSA.Name = StringTable.Get(95878);
-            this.uitTextNumericIntregMSCSA.ReadOnly = true;
-            this.uitTextNumericIntregMSCSA.Size = new System.Drawing.Size(60, 22);
-            this.uitTextNumericIntregMSCSA.SkipThousandsPlaces = false;
-            this.uitTextNumericIntregMSCSA.TabIndex = 27;
-            this.uitTextNumericIntregMSCSA.TabStop = false;
-            this.uitTextNumericIntregMSCSA.Text = StringTable.Get(22688);
-            this.uitTextNumericIntregMSCSA.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftB17.Name = StringTable.Get(95878);
+            this.txtLeftB17.ReadOnly = true;
+            this.txtLeftB17.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftB17.SkipThousandsPlaces = false;
+            this.txtLeftB17.TabIndex = 27;
+            this.txtLeftB17.TabStop = false;
+            this.txtLeftB17.Text = StringTable.Get(22688);
+            this.txtLeftB17.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // uitLabel38
+            // lblLeft17
             // 
-            this.uitLabel38.AutoSize = true;
-            this.uitLabel38.BackColor = System.Drawing.Color.Transparent;
-            this.uitLabel38.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitLabel38.Location = new System.Drawing.Point(150, 360);
-            this.uitLabel38.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.uitLabel38.Name = StringTable.Get(93164);
-            this.uitLabel38.Size = new System.Drawing.Size(102, 16);
-            this.uitLabel38.TabIndex = 183;
-            this.uitLabel38.Text = StringTable.Get(95926);
+            this.lblLeft17.AutoSize = true;
+            this.lblLeft17.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft17.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft17.Location = new System.Drawing.Point(150, 360);
+            this.lblLeft17.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft17.Name = StringTable.Get(93164);
+            this.lblLeft17.Size = new System.Drawing.Size(102, 16);
+            this.lblLeft17.TabIndex = 183;
+            this.lblLeft17.Text = StringTable.Get(95926);
             // 
-            // uitTextNumericIntregIngrijire
+            // txtLeftA17
             // 
-            this.uitTextNumericIntregIngrijire.DecimalValue = new decimal(new int[] {
+            this.txtLeftA17.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.uitTextNumericIntregIngrijire.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitTextNumericIntregIngrijire.Location = new System.Drawing.Point(256, 357);
-            this.uitTextNumericIntregIngrijire.Margin = new System.Windows.Forms.Padding(2);
-            this.uitTextNumericIntregIngrijire.MaxLength = 11;
-            this.uitTextNumericIntregIngrijire.MaxTextLength = 0;
-            this.uitTextNumericIntregIngrijire.MaxValue = new decimal(new int[] {
+            this.txtLeftA17.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftA17.Location = new System.Drawing.Point(256, 357);
+            this.txtLeftA17.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftA17.MaxLength = 11;
+            this.txtLeftA17.MaxTextLength = 0;
+            this.txtLeftA17.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.uitTextNumericIntregIngrijire.Name = StringTable.Get(95960);
-            this.uitTextNumericIntregIngrijire.ReadOnly = true;
-            this.uitTextNumericIntregIngrijire.Size = new System.Drawing.Size(60, 22);
-            this.uitTextNumericIntregIngrijire.SkipThousandsPlaces = false;
-            this.uitTextNumericIntregIngrijire.TabIndex = 26;
-            this.uitTextNumericIntregIngrijire.TabStop = false;
-            this.uitTextNumericIntregIngrijire.Text = StringTable.Get(22688);
-            this.uitTextNumericIntregIngrijire.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftA17.Name = StringTable.Get(95960);
+            this.txtLeftA17.ReadOnly = true;
+            this.txtLeftA17.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftA17.SkipThousandsPlaces = false;
+            this.txtLeftA17.TabIndex = 26;
+            this.txtLeftA17.TabStop = false;
+            this.txtLeftA17.Text = StringTable.Get(22688);
+            this.txtLeftA17.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // uitTextNumericIntregOreTehn
             // 
@@ -959,286 +959,286 @@ namespace WinSal.Controls
             this.uitTextNumericIntregOrePlataTehn.Text = StringTable.Get(22688);
             this.uitTextNumericIntregOrePlataTehn.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // uitLabel45
+            // lblLeft12
             // 
-            this.uitLabel45.AutoSize = true;
-            this.uitLabel45.BackColor = System.Drawing.Color.Transparent;
-            this.uitLabel45.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitLabel45.Location = new System.Drawing.Point(95, 272);
-            this.uitLabel45.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.uitLabel45.Name = StringTable.Get(39002);
-            this.uitLabel45.Size = new System.Drawing.Size(157, 16);
-            this.uitLabel45.TabIndex = 180;
-            this.uitLabel45.Text = StringTable.Get(96108);
+            this.lblLeft12.AutoSize = true;
+            this.lblLeft12.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft12.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft12.Location = new System.Drawing.Point(95, 272);
+            this.lblLeft12.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft12.Name = StringTable.Get(39002);
+            this.lblLeft12.Size = new System.Drawing.Size(157, 16);
+            this.lblLeft12.TabIndex = 180;
+            this.lblLeft12.Text = StringTable.Get(96108);
             // 
-            // uitGroupBox2
+            // pnlDetails
             // 
-            this.uitGroupBox2.BackColor = System.Drawing.Color.Transparent;
-            this.uitGroupBox2.Controls.Add(this.uitTextNumericIntregOrePersonal);
-            this.uitGroupBox2.Controls.Add(this.uitTextNumericIntregVenitMaxim);
-            this.uitGroupBox2.Controls.Add(this.uitLabel49);
-            this.uitGroupBox2.Controls.Add(this.uitLabel50);
-            this.uitGroupBox2.Controls.Add(this.uitLabel53);
-            this.uitGroupBox2.Controls.Add(this.uitLabel52);
-            this.uitGroupBox2.Controls.Add(this.uitTextNumericIntregOREH);
-            this.uitGroupBox2.Controls.Add(this.uitTextNumericIntregOREHMaxim);
-            this.uitGroupBox2.Controls.Add(this.uitTextNumericIntregOrePlataMaxim);
-            this.uitGroupBox2.Controls.Add(this.uitTextNumericIntregOREblocChirMax);
-            this.uitGroupBox2.Controls.Add(this.uitLabel54);
-            this.uitGroupBox2.Controls.Add(this.uitLabel31);
-            this.uitGroupBox2.Location = new System.Drawing.Point(402, 158);
-            this.uitGroupBox2.Name = StringTable.Get(13682);
-            this.uitGroupBox2.Size = new System.Drawing.Size(355, 86);
-            this.uitGroupBox2.TabIndex = 56;
+            this.pnlDetails.BackColor = System.Drawing.Color.Transparent;
+            this.pnlDetails.Controls.Add(this.txtPanelA1);
+            this.pnlDetails.Controls.Add(this.txtPanelB1);
+            this.pnlDetails.Controls.Add(this.lblPanelA1);
+            this.pnlDetails.Controls.Add(this.lblPanelB1);
+            this.pnlDetails.Controls.Add(this.lblPanelB3);
+            this.pnlDetails.Controls.Add(this.lblPanelA3);
+            this.pnlDetails.Controls.Add(this.txtPanelA2);
+            this.pnlDetails.Controls.Add(this.txtPanelB3);
+            this.pnlDetails.Controls.Add(this.txtPanelB2);
+            this.pnlDetails.Controls.Add(this.txtPanelA3);
+            this.pnlDetails.Controls.Add(this.lblPanelA2);
+            this.pnlDetails.Controls.Add(this.lblPanelB2);
+            this.pnlDetails.Location = new System.Drawing.Point(402, 158);
+            this.pnlDetails.Name = StringTable.Get(13682);
+            this.pnlDetails.Size = new System.Drawing.Size(355, 86);
+            this.pnlDetails.TabIndex = 56;
             // 
-            // uitTextNumericIntregOrePersonal
+            // txtPanelA1
             // 
-            this.uitTextNumericIntregOrePersonal.DecimalValue = new decimal(new int[] {
+            this.txtPanelA1.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.uitTextNumericIntregOrePersonal.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitTextNumericIntregOrePersonal.Location = new System.Drawing.Point(115, 4);
-            this.uitTextNumericIntregOrePersonal.Margin = new System.Windows.Forms.Padding(2);
-            this.uitTextNumericIntregOrePersonal.MaxLength = 11;
-            this.uitTextNumericIntregOrePersonal.MaxTextLength = 0;
-            this.uitTextNumericIntregOrePersonal.MaxValue = new decimal(new int[] {
+            this.txtPanelA1.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtPanelA1.Location = new System.Drawing.Point(115, 4);
+            this.txtPanelA1.Margin = new System.Windows.Forms.Padding(2);
+            this.txtPanelA1.MaxLength = 11;
+            this.txtPanelA1.MaxTextLength = 0;
+            this.txtPanelA1.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.uitTextNumericIntregOrePersonal.Name = StringTable.Get(96160);
-            this.uitTextNumericIntregOrePersonal.ReadOnly = true;
-            this.uitTextNumericIntregOrePersonal.Size = new System.Drawing.Size(45, 22);
-            this.uitTextNumericIntregOrePersonal.SkipThousandsPlaces = false;
-            this.uitTextNumericIntregOrePersonal.TabIndex = 0;
-            this.uitTextNumericIntregOrePersonal.Text = StringTable.Get(22688);
-            this.uitTextNumericIntregOrePersonal.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtPanelA1.Name = StringTable.Get(96160);
+            this.txtPanelA1.ReadOnly = true;
+            this.txtPanelA1.Size = new System.Drawing.Size(45, 22);
+            this.txtPanelA1.SkipThousandsPlaces = false;
+            this.txtPanelA1.TabIndex = 0;
+            this.txtPanelA1.Text = StringTable.Get(22688);
+            this.txtPanelA1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // uitTextNumericIntregVenitMaxim
+            // txtPanelB1
             // 
-            this.uitTextNumericIntregVenitMaxim.DecimalValue = new decimal(new int[] {
+            this.txtPanelB1.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.uitTextNumericIntregVenitMaxim.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitTextNumericIntregVenitMaxim.Location = new System.Drawing.Point(275, 4);
-            this.uitTextNumericIntregVenitMaxim.Margin = new System.Windows.Forms.Padding(2);
-            this.uitTextNumericIntregVenitMaxim.MaxLength = 11;
-            this.uitTextNumericIntregVenitMaxim.MaxTextLength = 0;
-            this.uitTextNumericIntregVenitMaxim.MaxValue = new decimal(new int[] {
+            this.txtPanelB1.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtPanelB1.Location = new System.Drawing.Point(275, 4);
+            this.txtPanelB1.Margin = new System.Windows.Forms.Padding(2);
+            this.txtPanelB1.MaxLength = 11;
+            this.txtPanelB1.MaxTextLength = 0;
+            this.txtPanelB1.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.uitTextNumericIntregVenitMaxim.Name = StringTable.Get(96204);
-            this.uitTextNumericIntregVenitMaxim.ReadOnly = true;
-            this.uitTextNumericIntregVenitMaxim.Size = new System.Drawing.Size(50, 22);
-            this.uitTextNumericIntregVenitMaxim.SkipThousandsPlaces = false;
-            this.uitTextNumericIntregVenitMaxim.TabIndex = 1;
-            this.uitTextNumericIntregVenitMaxim.Text = StringTable.Get(22688);
-            this.uitTextNumericIntregVenitMaxim.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.uitTextNumericIntregVenitMaxim.TextChanged += new System.EventHandler(this.uitTextNumericIntregVenitMaxim_TextChanged);
-            this.uitTextNumericIntregVenitMaxim.Enter += new System.EventHandler(this.uitTextNumericIntregVenitMaxim_Enter);
+            this.txtPanelB1.Name = StringTable.Get(96204);
+            this.txtPanelB1.ReadOnly = true;
+            this.txtPanelB1.Size = new System.Drawing.Size(50, 22);
+            this.txtPanelB1.SkipThousandsPlaces = false;
+            this.txtPanelB1.TabIndex = 1;
+            this.txtPanelB1.Text = StringTable.Get(22688);
+            this.txtPanelB1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtPanelB1.TextChanged += new System.EventHandler(this.uitTextNumericIntregVenitMaxim_TextChanged);
+            this.txtPanelB1.Enter += new System.EventHandler(this.uitTextNumericIntregVenitMaxim_Enter);
             // 
-            // uitLabel49
+            // lblPanelA1
             // 
-            this.uitLabel49.AutoSize = true;
-            this.uitLabel49.BackColor = System.Drawing.Color.Transparent;
-            this.uitLabel49.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitLabel49.Location = new System.Drawing.Point(5, 7);
-            this.uitLabel49.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.uitLabel49.Name = StringTable.Get(96264);
-            this.uitLabel49.Size = new System.Drawing.Size(111, 16);
-            this.uitLabel49.TabIndex = 148;
-            this.uitLabel49.Text = StringTable.Get(96296);
+            this.lblPanelA1.AutoSize = true;
+            this.lblPanelA1.BackColor = System.Drawing.Color.Transparent;
+            this.lblPanelA1.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblPanelA1.Location = new System.Drawing.Point(5, 7);
+            this.lblPanelA1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblPanelA1.Name = StringTable.Get(96264);
+            this.lblPanelA1.Size = new System.Drawing.Size(111, 16);
+            this.lblPanelA1.TabIndex = 148;
+            this.lblPanelA1.Text = StringTable.Get(96296);
             // 
-            // uitLabel50
+            // lblPanelB1
             // 
-            this.uitLabel50.AutoSize = true;
-            this.uitLabel50.BackColor = System.Drawing.Color.Transparent;
-            this.uitLabel50.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitLabel50.Location = new System.Drawing.Point(165, 8);
-            this.uitLabel50.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.uitLabel50.Name = StringTable.Get(96336);
-            this.uitLabel50.Size = new System.Drawing.Size(110, 16);
-            this.uitLabel50.TabIndex = 149;
-            this.uitLabel50.Text = StringTable.Get(96392);
+            this.lblPanelB1.AutoSize = true;
+            this.lblPanelB1.BackColor = System.Drawing.Color.Transparent;
+            this.lblPanelB1.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblPanelB1.Location = new System.Drawing.Point(165, 8);
+            this.lblPanelB1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblPanelB1.Name = StringTable.Get(96336);
+            this.lblPanelB1.Size = new System.Drawing.Size(110, 16);
+            this.lblPanelB1.TabIndex = 149;
+            this.lblPanelB1.Text = StringTable.Get(96392);
             // 
-            // uitLabel53
+            // lblPanelB3
             // 
-            this.uitLabel53.AutoSize = true;
-            this.uitLabel53.BackColor = System.Drawing.Color.Transparent;
-            this.uitLabel53.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitLabel53.Location = new System.Drawing.Point(165, 59);
-            this.uitLabel53.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.uitLabel53.Name = StringTable.Get(96430);
-            this.uitLabel53.Size = new System.Drawing.Size(110, 16);
-            this.uitLabel53.TabIndex = 171;
-            this.uitLabel53.Text = StringTable.Get(96480);
+            this.lblPanelB3.AutoSize = true;
+            this.lblPanelB3.BackColor = System.Drawing.Color.Transparent;
+            this.lblPanelB3.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblPanelB3.Location = new System.Drawing.Point(165, 59);
+            this.lblPanelB3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblPanelB3.Name = StringTable.Get(96430);
+            this.lblPanelB3.Size = new System.Drawing.Size(110, 16);
+            this.lblPanelB3.TabIndex = 171;
+            this.lblPanelB3.Text = StringTable.Get(96480);
             // 
-            // uitLabel52
+            // lblPanelA3
             // 
-            this.uitLabel52.AutoSize = true;
-            this.uitLabel52.BackColor = System.Drawing.Color.Transparent;
-            this.uitLabel52.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitLabel52.Location = new System.Drawing.Point(4, 59);
-            this.uitLabel52.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.uitLabel52.Name = StringTable.Get(96510);
-            this.uitLabel52.Size = new System.Drawing.Size(111, 16);
-            this.uitLabel52.TabIndex = 170;
-            this.uitLabel52.Text = StringTable.Get(96536);
+            this.lblPanelA3.AutoSize = true;
+            this.lblPanelA3.BackColor = System.Drawing.Color.Transparent;
+            this.lblPanelA3.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblPanelA3.Location = new System.Drawing.Point(4, 59);
+            this.lblPanelA3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblPanelA3.Name = StringTable.Get(96510);
+            this.lblPanelA3.Size = new System.Drawing.Size(111, 16);
+            this.lblPanelA3.TabIndex = 170;
+            this.lblPanelA3.Text = StringTable.Get(96536);
             // 
-            // uitTextNumericIntregOREH
+            // txtPanelA2
             // 
-            this.uitTextNumericIntregOREH.DecimalValue = new decimal(new int[] {
+            this.txtPanelA2.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.uitTextNumericIntregOREH.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitTextNumericIntregOREH.Location = new System.Drawing.Point(115, 30);
-            this.uitTextNumericIntregOREH.Margin = new System.Windows.Forms.Padding(2);
-            this.uitTextNumericIntregOREH.MaxLength = 11;
-            this.uitTextNumericIntregOREH.MaxTextLength = 0;
-            this.uitTextNumericIntregOREH.MaxValue = new decimal(new int[] {
+            this.txtPanelA2.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtPanelA2.Location = new System.Drawing.Point(115, 30);
+            this.txtPanelA2.Margin = new System.Windows.Forms.Padding(2);
+            this.txtPanelA2.MaxLength = 11;
+            this.txtPanelA2.MaxTextLength = 0;
+            this.txtPanelA2.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.uitTextNumericIntregOREH.Name = StringTable.Get(96568);
-            this.uitTextNumericIntregOREH.ReadOnly = true;
-            this.uitTextNumericIntregOREH.Size = new System.Drawing.Size(45, 22);
-            this.uitTextNumericIntregOREH.SkipThousandsPlaces = false;
-            this.uitTextNumericIntregOREH.TabIndex = 2;
-            this.uitTextNumericIntregOREH.Text = StringTable.Get(22688);
-            this.uitTextNumericIntregOREH.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtPanelA2.Name = StringTable.Get(96568);
+            this.txtPanelA2.ReadOnly = true;
+            this.txtPanelA2.Size = new System.Drawing.Size(45, 22);
+            this.txtPanelA2.SkipThousandsPlaces = false;
+            this.txtPanelA2.TabIndex = 2;
+            this.txtPanelA2.Text = StringTable.Get(22688);
+            this.txtPanelA2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // uitTextNumericIntregOREHMaxim
+            // txtPanelB3
             // 
-            this.uitTextNumericIntregOREHMaxim.DecimalValue = new decimal(new int[] {
+            this.txtPanelB3.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.uitTextNumericIntregOREHMaxim.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitTextNumericIntregOREHMaxim.Location = new System.Drawing.Point(275, 56);
-            this.uitTextNumericIntregOREHMaxim.Margin = new System.Windows.Forms.Padding(2);
-            this.uitTextNumericIntregOREHMaxim.MaxLength = 11;
-            this.uitTextNumericIntregOREHMaxim.MaxTextLength = 0;
-            this.uitTextNumericIntregOREHMaxim.MaxValue = new decimal(new int[] {
+            this.txtPanelB3.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtPanelB3.Location = new System.Drawing.Point(275, 56);
+            this.txtPanelB3.Margin = new System.Windows.Forms.Padding(2);
+            this.txtPanelB3.MaxLength = 11;
+            this.txtPanelB3.MaxTextLength = 0;
+            this.txtPanelB3.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.uitTextNumericIntregOREHMaxim.Name = StringTable.Get(96606);
-            this.uitTextNumericIntregOREHMaxim.ReadOnly = true;
-            this.uitTextNumericIntregOREHMaxim.Size = new System.Drawing.Size(50, 22);
-            this.uitTextNumericIntregOREHMaxim.SkipThousandsPlaces = false;
-            this.uitTextNumericIntregOREHMaxim.TabIndex = 5;
-            this.uitTextNumericIntregOREHMaxim.Text = StringTable.Get(22688);
-            this.uitTextNumericIntregOREHMaxim.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.uitTextNumericIntregOREHMaxim.TextChanged += new System.EventHandler(this.uitTextNumericIntregOREHMaxim_TextChanged);
-            this.uitTextNumericIntregOREHMaxim.Enter += new System.EventHandler(this.uitTextNumericIntregOREHMaxim_Enter);
+            this.txtPanelB3.Name = StringTable.Get(96606);
+            this.txtPanelB3.ReadOnly = true;
+            this.txtPanelB3.Size = new System.Drawing.Size(50, 22);
+            this.txtPanelB3.SkipThousandsPlaces = false;
+            this.txtPanelB3.TabIndex = 5;
+            this.txtPanelB3.Text = StringTable.Get(22688);
+            this.txtPanelB3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtPanelB3.TextChanged += new System.EventHandler(this.uitTextNumericIntregOREHMaxim_TextChanged);
+            this.txtPanelB3.Enter += new System.EventHandler(this.uitTextNumericIntregOREHMaxim_Enter);
             // 
-            // uitTextNumericIntregOrePlataMaxim
+            // txtPanelB2
             // 
-            this.uitTextNumericIntregOrePlataMaxim.DecimalValue = new decimal(new int[] {
+            this.txtPanelB2.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.uitTextNumericIntregOrePlataMaxim.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitTextNumericIntregOrePlataMaxim.Location = new System.Drawing.Point(275, 30);
-            this.uitTextNumericIntregOrePlataMaxim.Margin = new System.Windows.Forms.Padding(2);
-            this.uitTextNumericIntregOrePlataMaxim.MaxLength = 11;
-            this.uitTextNumericIntregOrePlataMaxim.MaxTextLength = 0;
-            this.uitTextNumericIntregOrePlataMaxim.MaxValue = new decimal(new int[] {
+            this.txtPanelB2.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtPanelB2.Location = new System.Drawing.Point(275, 30);
+            this.txtPanelB2.Margin = new System.Windows.Forms.Padding(2);
+            this.txtPanelB2.MaxLength = 11;
+            this.txtPanelB2.MaxTextLength = 0;
+            this.txtPanelB2.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.uitTextNumericIntregOrePlataMaxim.Name = StringTable.Get(96660);
-            this.uitTextNumericIntregOrePlataMaxim.ReadOnly = true;
-            this.uitTextNumericIntregOrePlataMaxim.Size = new System.Drawing.Size(50, 22);
-            this.uitTextNumericIntregOrePlataMaxim.SkipThousandsPlaces = false;
-            this.uitTextNumericIntregOrePlataMaxim.TabIndex = 3;
-            this.uitTextNumericIntregOrePlataMaxim.Text = StringTable.Get(22688);
-            this.uitTextNumericIntregOrePlataMaxim.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.uitTextNumericIntregOrePlataMaxim.TextChanged += new System.EventHandler(this.uitTextNumericIntregOrePlataMaxim_TextChanged);
-            this.uitTextNumericIntregOrePlataMaxim.Enter += new System.EventHandler(this.uitTextNumericIntregOrePlataMaxim_Enter);
+            this.txtPanelB2.Name = StringTable.Get(96660);
+            this.txtPanelB2.ReadOnly = true;
+            this.txtPanelB2.Size = new System.Drawing.Size(50, 22);
+            this.txtPanelB2.SkipThousandsPlaces = false;
+            this.txtPanelB2.TabIndex = 3;
+            this.txtPanelB2.Text = StringTable.Get(22688);
+            this.txtPanelB2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtPanelB2.TextChanged += new System.EventHandler(this.uitTextNumericIntregOrePlataMaxim_TextChanged);
+            this.txtPanelB2.Enter += new System.EventHandler(this.uitTextNumericIntregOrePlataMaxim_Enter);
             // 
-            // uitTextNumericIntregOREblocChirMax
+            // txtPanelA3
             // 
-            this.uitTextNumericIntregOREblocChirMax.DecimalValue = new decimal(new int[] {
+            this.txtPanelA3.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.uitTextNumericIntregOREblocChirMax.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitTextNumericIntregOREblocChirMax.Location = new System.Drawing.Point(115, 56);
-            this.uitTextNumericIntregOREblocChirMax.Margin = new System.Windows.Forms.Padding(2);
-            this.uitTextNumericIntregOREblocChirMax.MaxLength = 11;
-            this.uitTextNumericIntregOREblocChirMax.MaxTextLength = 0;
-            this.uitTextNumericIntregOREblocChirMax.MaxValue = new decimal(new int[] {
+            this.txtPanelA3.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtPanelA3.Location = new System.Drawing.Point(115, 56);
+            this.txtPanelA3.Margin = new System.Windows.Forms.Padding(2);
+            this.txtPanelA3.MaxLength = 11;
+            this.txtPanelA3.MaxTextLength = 0;
+            this.txtPanelA3.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.uitTextNumericIntregOREblocChirMax.Name = StringTable.Get(96714);
-            this.uitTextNumericIntregOREblocChirMax.ReadOnly = true;
-            this.uitTextNumericIntregOREblocChirMax.Size = new System.Drawing.Size(45, 22);
-            this.uitTextNumericIntregOREblocChirMax.SkipThousandsPlaces = false;
-            this.uitTextNumericIntregOREblocChirMax.TabIndex = 4;
-            this.uitTextNumericIntregOREblocChirMax.Text = StringTable.Get(22688);
-            this.uitTextNumericIntregOREblocChirMax.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtPanelA3.Name = StringTable.Get(96714);
+            this.txtPanelA3.ReadOnly = true;
+            this.txtPanelA3.Size = new System.Drawing.Size(45, 22);
+            this.txtPanelA3.SkipThousandsPlaces = false;
+            this.txtPanelA3.TabIndex = 4;
+            this.txtPanelA3.Text = StringTable.Get(22688);
+            this.txtPanelA3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // uitLabel54
+            // lblPanelA2
             // 
-            this.uitLabel54.AutoSize = true;
-            this.uitLabel54.BackColor = System.Drawing.Color.Transparent;
-            this.uitLabel54.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitLabel54.Location = new System.Drawing.Point(5, 33);
-            this.uitLabel54.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.uitLabel54.Name = StringTable.Get(96752);
-            this.uitLabel54.Size = new System.Drawing.Size(111, 16);
-            this.uitLabel54.TabIndex = 166;
-            this.uitLabel54.Text = StringTable.Get(96786);
+            this.lblPanelA2.AutoSize = true;
+            this.lblPanelA2.BackColor = System.Drawing.Color.Transparent;
+            this.lblPanelA2.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblPanelA2.Location = new System.Drawing.Point(5, 33);
+            this.lblPanelA2.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblPanelA2.Name = StringTable.Get(96752);
+            this.lblPanelA2.Size = new System.Drawing.Size(111, 16);
+            this.lblPanelA2.TabIndex = 166;
+            this.lblPanelA2.Text = StringTable.Get(96786);
             // 
-            // uitLabel31
+            // lblPanelB2
             // 
-            this.uitLabel31.AutoSize = true;
-            this.uitLabel31.BackColor = System.Drawing.Color.Transparent;
-            this.uitLabel31.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitLabel31.Location = new System.Drawing.Point(165, 33);
-            this.uitLabel31.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.uitLabel31.Name = StringTable.Get(96818);
-            this.uitLabel31.Size = new System.Drawing.Size(110, 16);
-            this.uitLabel31.TabIndex = 167;
-            this.uitLabel31.Text = StringTable.Get(96868);
+            this.lblPanelB2.AutoSize = true;
+            this.lblPanelB2.BackColor = System.Drawing.Color.Transparent;
+            this.lblPanelB2.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblPanelB2.Location = new System.Drawing.Point(165, 33);
+            this.lblPanelB2.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblPanelB2.Name = StringTable.Get(96818);
+            this.lblPanelB2.Size = new System.Drawing.Size(110, 16);
+            this.lblPanelB2.TabIndex = 167;
+            this.lblPanelB2.Text = StringTable.Get(96868);
             // 
-            // uitTextNumericSporAgr
+            // txtMidA08
             // 
-            this.uitTextNumericSporAgr.Culture = new System.Globalization.CultureInfo("");
-            this.uitTextNumericSporAgr.DecimalValue = new decimal(new int[] {
+            this.txtMidA08.Culture = new System.Globalization.CultureInfo("");
+            this.txtMidA08.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.uitTextNumericSporAgr.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitTextNumericSporAgr.Location = new System.Drawing.Point(564, 89);
-            this.uitTextNumericSporAgr.Margin = new System.Windows.Forms.Padding(2);
-            this.uitTextNumericSporAgr.Mask = StringTable.Get(22688);
-            this.uitTextNumericSporAgr.Name = StringTable.Get(96898);
-            this.uitTextNumericSporAgr.PromptChar = '0';
-            this.uitTextNumericSporAgr.ShowThousandSeparator = true;
-            this.uitTextNumericSporAgr.Size = new System.Drawing.Size(60, 22);
-            this.uitTextNumericSporAgr.TabIndex = 48;
-            this.uitTextNumericSporAgr.TabStop = false;
-            this.uitTextNumericSporAgr.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.uitTextNumericSporAgr.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
+            this.txtMidA08.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtMidA08.Location = new System.Drawing.Point(564, 89);
+            this.txtMidA08.Margin = new System.Windows.Forms.Padding(2);
+            this.txtMidA08.Mask = StringTable.Get(22688);
+            this.txtMidA08.Name = StringTable.Get(96898);
+            this.txtMidA08.PromptChar = '0';
+            this.txtMidA08.ShowThousandSeparator = true;
+            this.txtMidA08.Size = new System.Drawing.Size(60, 22);
+            this.txtMidA08.TabIndex = 48;
+            this.txtMidA08.TabStop = false;
+            this.txtMidA08.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtMidA08.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
             // 
             // uitTextNumericIntregTotalPlataOreNoapte
             // 
@@ -1266,29 +1266,29 @@ namespace WinSal.Controls
             this.uitTextNumericIntregTotalPlataOreNoapte.Text = StringTable.Get(22688);
             this.uitTextNumericIntregTotalPlataOreNoapte.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // uitLabel16
+            // lblMid08
             // 
-            this.uitLabel16.AutoSize = true;
-            this.uitLabel16.BackColor = System.Drawing.Color.Transparent;
-            this.uitLabel16.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitLabel16.Location = new System.Drawing.Point(399, 92);
-            this.uitLabel16.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.uitLabel16.Name = StringTable.Get(97018);
-            this.uitLabel16.Size = new System.Drawing.Size(161, 16);
-            this.uitLabel16.TabIndex = 117;
-            this.uitLabel16.Text = StringTable.Get(97036);
+            this.lblMid08.AutoSize = true;
+            this.lblMid08.BackColor = System.Drawing.Color.Transparent;
+            this.lblMid08.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblMid08.Location = new System.Drawing.Point(399, 92);
+            this.lblMid08.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblMid08.Name = StringTable.Get(97018);
+            this.lblMid08.Size = new System.Drawing.Size(161, 16);
+            this.lblMid08.TabIndex = 117;
+            this.lblMid08.Text = StringTable.Get(97036);
             // 
-            // uitLabel40
+            // lblBottom5
             // 
-            this.uitLabel40.AutoSize = true;
-            this.uitLabel40.BackColor = System.Drawing.Color.Transparent;
-            this.uitLabel40.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitLabel40.Location = new System.Drawing.Point(131, 514);
-            this.uitLabel40.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.uitLabel40.Name = StringTable.Get(97092);
-            this.uitLabel40.Size = new System.Drawing.Size(121, 16);
-            this.uitLabel40.TabIndex = 176;
-            this.uitLabel40.Text = StringTable.Get(97110);
+            this.lblBottom5.AutoSize = true;
+            this.lblBottom5.BackColor = System.Drawing.Color.Transparent;
+            this.lblBottom5.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblBottom5.Location = new System.Drawing.Point(131, 514);
+            this.lblBottom5.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblBottom5.Name = StringTable.Get(97092);
+            this.lblBottom5.Size = new System.Drawing.Size(121, 16);
+            this.lblBottom5.TabIndex = 176;
+            this.lblBottom5.Text = StringTable.Get(97110);
             // 
             // uitTextNumericIntregSumaOreMunca
             // 
@@ -1368,43 +1368,43 @@ namespace WinSal.Controls
             this.uitTextNumericIntregOreBoliHM.Text = StringTable.Get(22688);
             this.uitTextNumericIntregOreBoliHM.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // uitLabel48
+            // lblBottomMid3
             // 
-            this.uitLabel48.AutoSize = true;
-            this.uitLabel48.BackColor = System.Drawing.Color.Transparent;
-            this.uitLabel48.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitLabel48.Location = new System.Drawing.Point(87, 492);
-            this.uitLabel48.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.uitLabel48.Name = StringTable.Get(97326);
-            this.uitLabel48.Size = new System.Drawing.Size(165, 16);
-            this.uitLabel48.TabIndex = 173;
-            this.uitLabel48.Text = StringTable.Get(97344);
+            this.lblBottomMid3.AutoSize = true;
+            this.lblBottomMid3.BackColor = System.Drawing.Color.Transparent;
+            this.lblBottomMid3.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblBottomMid3.Location = new System.Drawing.Point(87, 492);
+            this.lblBottomMid3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblBottomMid3.Name = StringTable.Get(97326);
+            this.lblBottomMid3.Size = new System.Drawing.Size(165, 16);
+            this.lblBottomMid3.TabIndex = 173;
+            this.lblBottomMid3.Text = StringTable.Get(97344);
             // 
-            // uitTextNumericIntregPlataHM
+            // txtBottomMidA3
             // 
-            this.uitTextNumericIntregPlataHM.DecimalValue = new decimal(new int[] {
+            this.txtBottomMidA3.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.uitTextNumericIntregPlataHM.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitTextNumericIntregPlataHM.Location = new System.Drawing.Point(256, 489);
-            this.uitTextNumericIntregPlataHM.Margin = new System.Windows.Forms.Padding(2);
-            this.uitTextNumericIntregPlataHM.MaxLength = 11;
-            this.uitTextNumericIntregPlataHM.MaxTextLength = 0;
-            this.uitTextNumericIntregPlataHM.MaxValue = new decimal(new int[] {
+            this.txtBottomMidA3.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtBottomMidA3.Location = new System.Drawing.Point(256, 489);
+            this.txtBottomMidA3.Margin = new System.Windows.Forms.Padding(2);
+            this.txtBottomMidA3.MaxLength = 11;
+            this.txtBottomMidA3.MaxTextLength = 0;
+            this.txtBottomMidA3.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.uitTextNumericIntregPlataHM.Name = StringTable.Get(101024);
-            this.uitTextNumericIntregPlataHM.ReadOnly = true;
-            this.uitTextNumericIntregPlataHM.Size = new System.Drawing.Size(60, 22);
-            this.uitTextNumericIntregPlataHM.SkipThousandsPlaces = false;
-            this.uitTextNumericIntregPlataHM.TabIndex = 38;
-            this.uitTextNumericIntregPlataHM.TabStop = false;
-            this.uitTextNumericIntregPlataHM.Text = StringTable.Get(22688);
-            this.uitTextNumericIntregPlataHM.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtBottomMidA3.Name = StringTable.Get(101024);
+            this.txtBottomMidA3.ReadOnly = true;
+            this.txtBottomMidA3.Size = new System.Drawing.Size(60, 22);
+            this.txtBottomMidA3.SkipThousandsPlaces = false;
+            this.txtBottomMidA3.TabIndex = 38;
+            this.txtBottomMidA3.TabStop = false;
+            this.txtBottomMidA3.Text = StringTable.Get(22688);
+            this.txtBottomMidA3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // uitTextNumericIntregOrePlataInvPrezent
             // 
@@ -1432,69 +1432,69 @@ namespace WinSal.Controls
             this.uitTextNumericIntregOrePlataInvPrezent.Text = StringTable.Get(22688);
             this.uitTextNumericIntregOrePlataInvPrezent.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // uitLabel41
+            // lblBottom2
             // 
-            this.uitLabel41.AutoSize = true;
-            this.uitLabel41.BackColor = System.Drawing.Color.Transparent;
-            this.uitLabel41.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitLabel41.Location = new System.Drawing.Point(87, 426);
-            this.uitLabel41.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.uitLabel41.Name = StringTable.Get(97520);
-            this.uitLabel41.Size = new System.Drawing.Size(165, 16);
-            this.uitLabel41.TabIndex = 162;
-            this.uitLabel41.Text = StringTable.Get(97540);
+            this.lblBottom2.AutoSize = true;
+            this.lblBottom2.BackColor = System.Drawing.Color.Transparent;
+            this.lblBottom2.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblBottom2.Location = new System.Drawing.Point(87, 426);
+            this.lblBottom2.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblBottom2.Name = StringTable.Get(97520);
+            this.lblBottom2.Size = new System.Drawing.Size(165, 16);
+            this.lblBottom2.TabIndex = 162;
+            this.lblBottom2.Text = StringTable.Get(97540);
             // 
-            // uitTextNumericIntregPlataInvPrez
+            // txtBottomA2
             // 
-            this.uitTextNumericIntregPlataInvPrez.DecimalValue = new decimal(new int[] {
+            this.txtBottomA2.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.uitTextNumericIntregPlataInvPrez.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitTextNumericIntregPlataInvPrez.Location = new System.Drawing.Point(256, 423);
-            this.uitTextNumericIntregPlataInvPrez.Margin = new System.Windows.Forms.Padding(2);
-            this.uitTextNumericIntregPlataInvPrez.MaxLength = 11;
-            this.uitTextNumericIntregPlataInvPrez.MaxTextLength = 0;
-            this.uitTextNumericIntregPlataInvPrez.MaxValue = new decimal(new int[] {
+            this.txtBottomA2.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtBottomA2.Location = new System.Drawing.Point(256, 423);
+            this.txtBottomA2.Margin = new System.Windows.Forms.Padding(2);
+            this.txtBottomA2.MaxLength = 11;
+            this.txtBottomA2.MaxTextLength = 0;
+            this.txtBottomA2.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.uitTextNumericIntregPlataInvPrez.Name = StringTable.Get(97592);
-            this.uitTextNumericIntregPlataInvPrez.ReadOnly = true;
-            this.uitTextNumericIntregPlataInvPrez.Size = new System.Drawing.Size(60, 22);
-            this.uitTextNumericIntregPlataInvPrez.SkipThousandsPlaces = false;
-            this.uitTextNumericIntregPlataInvPrez.TabIndex = 32;
-            this.uitTextNumericIntregPlataInvPrez.TabStop = false;
-            this.uitTextNumericIntregPlataInvPrez.Text = StringTable.Get(22688);
-            this.uitTextNumericIntregPlataInvPrez.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtBottomA2.Name = StringTable.Get(97592);
+            this.txtBottomA2.ReadOnly = true;
+            this.txtBottomA2.Size = new System.Drawing.Size(60, 22);
+            this.txtBottomA2.SkipThousandsPlaces = false;
+            this.txtBottomA2.TabIndex = 32;
+            this.txtBottomA2.TabStop = false;
+            this.txtBottomA2.Text = StringTable.Get(22688);
+            this.txtBottomA2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // uitTextNumericIntregOreBoliHZ
+            // txtLeftA14
             // 
-            this.uitTextNumericIntregOreBoliHZ.DecimalValue = new decimal(new int[] {
+            this.txtLeftA14.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.uitTextNumericIntregOreBoliHZ.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitTextNumericIntregOreBoliHZ.Location = new System.Drawing.Point(256, 313);
-            this.uitTextNumericIntregOreBoliHZ.Margin = new System.Windows.Forms.Padding(2);
-            this.uitTextNumericIntregOreBoliHZ.MaxLength = 11;
-            this.uitTextNumericIntregOreBoliHZ.MaxTextLength = 0;
-            this.uitTextNumericIntregOreBoliHZ.MaxValue = new decimal(new int[] {
+            this.txtLeftA14.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftA14.Location = new System.Drawing.Point(256, 313);
+            this.txtLeftA14.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftA14.MaxLength = 11;
+            this.txtLeftA14.MaxTextLength = 0;
+            this.txtLeftA14.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.uitTextNumericIntregOreBoliHZ.Name = StringTable.Get(97652);
-            this.uitTextNumericIntregOreBoliHZ.ReadOnly = true;
-            this.uitTextNumericIntregOreBoliHZ.Size = new System.Drawing.Size(60, 22);
-            this.uitTextNumericIntregOreBoliHZ.SkipThousandsPlaces = false;
-            this.uitTextNumericIntregOreBoliHZ.TabIndex = 22;
-            this.uitTextNumericIntregOreBoliHZ.TabStop = false;
-            this.uitTextNumericIntregOreBoliHZ.Text = StringTable.Get(22688);
-            this.uitTextNumericIntregOreBoliHZ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftA14.Name = StringTable.Get(97652);
+            this.txtLeftA14.ReadOnly = true;
+            this.txtLeftA14.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftA14.SkipThousandsPlaces = false;
+            this.txtLeftA14.TabIndex = 22;
+            this.txtLeftA14.TabStop = false;
+            this.txtLeftA14.Text = StringTable.Get(22688);
+            this.txtLeftA14.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // uitTextNumericIntregPlataHZ
             // 
@@ -1678,57 +1678,57 @@ namespace WinSal.Controls
             this.uitTextNumericIntregOrePlataCO.Text = StringTable.Get(22688);
             this.uitTextNumericIntregOrePlataCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // uitTextNumericIntregOreBoliCN
+            // txtLeftA06
             // 
-            this.uitTextNumericIntregOreBoliCN.DecimalValue = new decimal(new int[] {
+            this.txtLeftA06.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.uitTextNumericIntregOreBoliCN.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitTextNumericIntregOreBoliCN.Location = new System.Drawing.Point(256, 157);
-            this.uitTextNumericIntregOreBoliCN.Margin = new System.Windows.Forms.Padding(2);
-            this.uitTextNumericIntregOreBoliCN.MaxLength = 11;
-            this.uitTextNumericIntregOreBoliCN.MaxTextLength = 0;
-            this.uitTextNumericIntregOreBoliCN.MaxValue = new decimal(new int[] {
+            this.txtLeftA06.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftA06.Location = new System.Drawing.Point(256, 157);
+            this.txtLeftA06.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftA06.MaxLength = 11;
+            this.txtLeftA06.MaxTextLength = 0;
+            this.txtLeftA06.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.uitTextNumericIntregOreBoliCN.Name = StringTable.Get(98050);
-            this.uitTextNumericIntregOreBoliCN.ReadOnly = true;
-            this.uitTextNumericIntregOreBoliCN.Size = new System.Drawing.Size(60, 22);
-            this.uitTextNumericIntregOreBoliCN.SkipThousandsPlaces = false;
-            this.uitTextNumericIntregOreBoliCN.TabIndex = 8;
-            this.uitTextNumericIntregOreBoliCN.TabStop = false;
-            this.uitTextNumericIntregOreBoliCN.Text = StringTable.Get(22688);
-            this.uitTextNumericIntregOreBoliCN.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftA06.Name = StringTable.Get(98050);
+            this.txtLeftA06.ReadOnly = true;
+            this.txtLeftA06.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftA06.SkipThousandsPlaces = false;
+            this.txtLeftA06.TabIndex = 8;
+            this.txtLeftA06.TabStop = false;
+            this.txtLeftA06.Text = StringTable.Get(22688);
+            this.txtLeftA06.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // uitTextNumericIntregOrePlataInv
+            // txtLeftA07
             // 
-            this.uitTextNumericIntregOrePlataInv.DecimalValue = new decimal(new int[] {
+            this.txtLeftA07.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.uitTextNumericIntregOrePlataInv.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitTextNumericIntregOrePlataInv.Location = new System.Drawing.Point(256, 67);
-            this.uitTextNumericIntregOrePlataInv.Margin = new System.Windows.Forms.Padding(2);
-            this.uitTextNumericIntregOrePlataInv.MaxLength = 11;
-            this.uitTextNumericIntregOrePlataInv.MaxTextLength = 0;
-            this.uitTextNumericIntregOrePlataInv.MaxValue = new decimal(new int[] {
+            this.txtLeftA07.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftA07.Location = new System.Drawing.Point(256, 67);
+            this.txtLeftA07.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftA07.MaxLength = 11;
+            this.txtLeftA07.MaxTextLength = 0;
+            this.txtLeftA07.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.uitTextNumericIntregOrePlataInv.Name = StringTable.Get(98108);
-            this.uitTextNumericIntregOrePlataInv.ReadOnly = true;
-            this.uitTextNumericIntregOrePlataInv.Size = new System.Drawing.Size(60, 22);
-            this.uitTextNumericIntregOrePlataInv.SkipThousandsPlaces = false;
-            this.uitTextNumericIntregOrePlataInv.TabIndex = 2;
-            this.uitTextNumericIntregOrePlataInv.TabStop = false;
-            this.uitTextNumericIntregOrePlataInv.Text = StringTable.Get(22688);
-            this.uitTextNumericIntregOrePlataInv.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftA07.Name = StringTable.Get(98108);
+            this.txtLeftA07.ReadOnly = true;
+            this.txtLeftA07.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftA07.SkipThousandsPlaces = false;
+            this.txtLeftA07.TabIndex = 2;
+            this.txtLeftA07.TabStop = false;
+            this.txtLeftA07.Text = StringTable.Get(22688);
+            this.txtLeftA07.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // uitTextNumericIntregTotCotr
             // 
@@ -2068,217 +2068,217 @@ namespace WinSal.Controls
             this.uitTextNumericIntregOreBoliCMMax.Text = StringTable.Get(22688);
             this.uitTextNumericIntregOreBoliCMMax.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // uitTextNumericIntregSporAgr
+            // txtLeftB02
             // 
-            this.uitTextNumericIntregSporAgr.DecimalValue = new decimal(new int[] {
+            this.txtLeftB02.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.uitTextNumericIntregSporAgr.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitTextNumericIntregSporAgr.Location = new System.Drawing.Point(329, 89);
-            this.uitTextNumericIntregSporAgr.Margin = new System.Windows.Forms.Padding(2);
-            this.uitTextNumericIntregSporAgr.MaxLength = 11;
-            this.uitTextNumericIntregSporAgr.MaxTextLength = 0;
-            this.uitTextNumericIntregSporAgr.MaxValue = new decimal(new int[] {
+            this.txtLeftB02.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftB02.Location = new System.Drawing.Point(329, 89);
+            this.txtLeftB02.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftB02.MaxLength = 11;
+            this.txtLeftB02.MaxTextLength = 0;
+            this.txtLeftB02.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.uitTextNumericIntregSporAgr.Name = StringTable.Get(98786);
-            this.uitTextNumericIntregSporAgr.ReadOnly = true;
-            this.uitTextNumericIntregSporAgr.Size = new System.Drawing.Size(60, 22);
-            this.uitTextNumericIntregSporAgr.SkipThousandsPlaces = false;
-            this.uitTextNumericIntregSporAgr.TabIndex = 5;
-            this.uitTextNumericIntregSporAgr.TabStop = false;
-            this.uitTextNumericIntregSporAgr.Text = StringTable.Get(22688);
-            this.uitTextNumericIntregSporAgr.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftB02.Name = StringTable.Get(98786);
+            this.txtLeftB02.ReadOnly = true;
+            this.txtLeftB02.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftB02.SkipThousandsPlaces = false;
+            this.txtLeftB02.TabIndex = 5;
+            this.txtLeftB02.TabStop = false;
+            this.txtLeftB02.Text = StringTable.Get(22688);
+            this.txtLeftB02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // uitTextNumericIntregOreBoliMV
+            // txtLeftB07
             // 
-            this.uitTextNumericIntregOreBoliMV.DecimalValue = new decimal(new int[] {
+            this.txtLeftB07.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.uitTextNumericIntregOreBoliMV.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitTextNumericIntregOreBoliMV.Location = new System.Drawing.Point(329, 67);
-            this.uitTextNumericIntregOreBoliMV.Margin = new System.Windows.Forms.Padding(2);
-            this.uitTextNumericIntregOreBoliMV.MaxLength = 11;
-            this.uitTextNumericIntregOreBoliMV.MaxTextLength = 0;
-            this.uitTextNumericIntregOreBoliMV.MaxValue = new decimal(new int[] {
+            this.txtLeftB07.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftB07.Location = new System.Drawing.Point(329, 67);
+            this.txtLeftB07.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftB07.MaxLength = 11;
+            this.txtLeftB07.MaxTextLength = 0;
+            this.txtLeftB07.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.uitTextNumericIntregOreBoliMV.Name = StringTable.Get(98846);
-            this.uitTextNumericIntregOreBoliMV.ReadOnly = true;
-            this.uitTextNumericIntregOreBoliMV.Size = new System.Drawing.Size(60, 22);
-            this.uitTextNumericIntregOreBoliMV.SkipThousandsPlaces = false;
-            this.uitTextNumericIntregOreBoliMV.TabIndex = 3;
-            this.uitTextNumericIntregOreBoliMV.TabStop = false;
-            this.uitTextNumericIntregOreBoliMV.Text = StringTable.Get(22688);
-            this.uitTextNumericIntregOreBoliMV.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftB07.Name = StringTable.Get(98846);
+            this.txtLeftB07.ReadOnly = true;
+            this.txtLeftB07.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftB07.SkipThousandsPlaces = false;
+            this.txtLeftB07.TabIndex = 3;
+            this.txtLeftB07.TabStop = false;
+            this.txtLeftB07.Text = StringTable.Get(22688);
+            this.txtLeftB07.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // uitLabel26
+            // lblLeft15
             // 
-            this.uitLabel26.AutoSize = true;
-            this.uitLabel26.BackColor = System.Drawing.Color.Transparent;
-            this.uitLabel26.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitLabel26.Location = new System.Drawing.Point(138, 338);
-            this.uitLabel26.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.uitLabel26.Name = StringTable.Get(98892);
-            this.uitLabel26.Size = new System.Drawing.Size(114, 16);
-            this.uitLabel26.TabIndex = 129;
-            this.uitLabel26.Text = StringTable.Get(98910);
+            this.lblLeft15.AutoSize = true;
+            this.lblLeft15.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft15.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft15.Location = new System.Drawing.Point(138, 338);
+            this.lblLeft15.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft15.Name = StringTable.Get(98892);
+            this.lblLeft15.Size = new System.Drawing.Size(114, 16);
+            this.lblLeft15.TabIndex = 129;
+            this.lblLeft15.Text = StringTable.Get(98910);
             // 
-            // uitTextNumericIntregOrePlataSentl
+            // txtLeftA15
             // 
-            this.uitTextNumericIntregOrePlataSentl.DecimalValue = new decimal(new int[] {
+            this.txtLeftA15.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.uitTextNumericIntregOrePlataSentl.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitTextNumericIntregOrePlataSentl.Location = new System.Drawing.Point(256, 335);
-            this.uitTextNumericIntregOrePlataSentl.Margin = new System.Windows.Forms.Padding(2);
-            this.uitTextNumericIntregOrePlataSentl.MaxLength = 11;
-            this.uitTextNumericIntregOrePlataSentl.MaxTextLength = 0;
-            this.uitTextNumericIntregOrePlataSentl.MaxValue = new decimal(new int[] {
+            this.txtLeftA15.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftA15.Location = new System.Drawing.Point(256, 335);
+            this.txtLeftA15.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftA15.MaxLength = 11;
+            this.txtLeftA15.MaxTextLength = 0;
+            this.txtLeftA15.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.uitTextNumericIntregOrePlataSentl.Name = StringTable.Get(98948);
-            this.uitTextNumericIntregOrePlataSentl.ReadOnly = true;
-            this.uitTextNumericIntregOrePlataSentl.Size = new System.Drawing.Size(60, 22);
-            this.uitTextNumericIntregOrePlataSentl.SkipThousandsPlaces = false;
-            this.uitTextNumericIntregOrePlataSentl.TabIndex = 24;
-            this.uitTextNumericIntregOrePlataSentl.TabStop = false;
-            this.uitTextNumericIntregOrePlataSentl.Text = StringTable.Get(22688);
-            this.uitTextNumericIntregOrePlataSentl.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftA15.Name = StringTable.Get(98948);
+            this.txtLeftA15.ReadOnly = true;
+            this.txtLeftA15.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftA15.SkipThousandsPlaces = false;
+            this.txtLeftA15.TabIndex = 24;
+            this.txtLeftA15.TabStop = false;
+            this.txtLeftA15.Text = StringTable.Get(22688);
+            this.txtLeftA15.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // uitLabel32
+            // lblLeft11
             // 
-            this.uitLabel32.AutoSize = true;
-            this.uitLabel32.BackColor = System.Drawing.Color.Transparent;
-            this.uitLabel32.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitLabel32.Location = new System.Drawing.Point(49, 250);
-            this.uitLabel32.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.uitLabel32.Name = StringTable.Get(98974);
-            this.uitLabel32.Size = new System.Drawing.Size(203, 16);
-            this.uitLabel32.TabIndex = 112;
-            this.uitLabel32.Text = StringTable.Get(98992);
-            this.uitLabel32.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            this.lblLeft11.AutoSize = true;
+            this.lblLeft11.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft11.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft11.Location = new System.Drawing.Point(49, 250);
+            this.lblLeft11.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft11.Name = StringTable.Get(98974);
+            this.lblLeft11.Size = new System.Drawing.Size(203, 16);
+            this.lblLeft11.TabIndex = 112;
+            this.lblLeft11.Text = StringTable.Get(98992);
+            this.lblLeft11.TextAlign = System.Drawing.ContentAlignment.TopRight;
             // 
-            // uitLabel27
+            // lblLeft14
             // 
-            this.uitLabel27.AutoSize = true;
-            this.uitLabel27.BackColor = System.Drawing.Color.Transparent;
-            this.uitLabel27.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitLabel27.Location = new System.Drawing.Point(142, 315);
-            this.uitLabel27.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.uitLabel27.Name = StringTable.Get(99066);
-            this.uitLabel27.Size = new System.Drawing.Size(110, 16);
-            this.uitLabel27.TabIndex = 127;
-            this.uitLabel27.Text = StringTable.Get(99084);
+            this.lblLeft14.AutoSize = true;
+            this.lblLeft14.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft14.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft14.Location = new System.Drawing.Point(142, 315);
+            this.lblLeft14.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft14.Name = StringTable.Get(99066);
+            this.lblLeft14.Size = new System.Drawing.Size(110, 16);
+            this.lblLeft14.TabIndex = 127;
+            this.lblLeft14.Text = StringTable.Get(99084);
             // 
-            // uitLabel9
+            // lblLeft07
             // 
-            this.uitLabel9.AutoSize = true;
-            this.uitLabel9.BackColor = System.Drawing.Color.Transparent;
-            this.uitLabel9.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitLabel9.Location = new System.Drawing.Point(155, 70);
-            this.uitLabel9.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.uitLabel9.Name = StringTable.Get(101074);
-            this.uitLabel9.Size = new System.Drawing.Size(97, 16);
-            this.uitLabel9.TabIndex = 120;
-            this.uitLabel9.Text = StringTable.Get(28514);
+            this.lblLeft07.AutoSize = true;
+            this.lblLeft07.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft07.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft07.Location = new System.Drawing.Point(155, 70);
+            this.lblLeft07.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft07.Name = StringTable.Get(101074);
+            this.lblLeft07.Size = new System.Drawing.Size(97, 16);
+            this.lblLeft07.TabIndex = 120;
+            this.lblLeft07.Text = StringTable.Get(28514);
             // 
-            // uitLabel10
+            // lblLeft13
             // 
-            this.uitLabel10.AutoSize = true;
-            this.uitLabel10.BackColor = System.Drawing.Color.Transparent;
-            this.uitLabel10.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitLabel10.Location = new System.Drawing.Point(152, 294);
-            this.uitLabel10.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.uitLabel10.Name = StringTable.Get(99136);
-            this.uitLabel10.Size = new System.Drawing.Size(100, 16);
-            this.uitLabel10.TabIndex = 124;
-            this.uitLabel10.Text = StringTable.Get(99154);
+            this.lblLeft13.AutoSize = true;
+            this.lblLeft13.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft13.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft13.Location = new System.Drawing.Point(152, 294);
+            this.lblLeft13.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft13.Name = StringTable.Get(99136);
+            this.lblLeft13.Size = new System.Drawing.Size(100, 16);
+            this.lblLeft13.TabIndex = 124;
+            this.lblLeft13.Text = StringTable.Get(99154);
             // 
-            // uitLabel14
+            // lblBottom1
             // 
-            this.uitLabel14.AutoSize = true;
-            this.uitLabel14.BackColor = System.Drawing.Color.Transparent;
-            this.uitLabel14.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitLabel14.Location = new System.Drawing.Point(141, 382);
-            this.uitLabel14.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.uitLabel14.Name = StringTable.Get(99192);
-            this.uitLabel14.Size = new System.Drawing.Size(111, 16);
-            this.uitLabel14.TabIndex = 113;
-            this.uitLabel14.Text = StringTable.Get(99210);
+            this.lblBottom1.AutoSize = true;
+            this.lblBottom1.BackColor = System.Drawing.Color.Transparent;
+            this.lblBottom1.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblBottom1.Location = new System.Drawing.Point(141, 382);
+            this.lblBottom1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblBottom1.Name = StringTable.Get(99192);
+            this.lblBottom1.Size = new System.Drawing.Size(111, 16);
+            this.lblBottom1.TabIndex = 113;
+            this.lblBottom1.Text = StringTable.Get(99210);
             // 
-            // uitLabel17
+            // lblLeft04
             // 
-            this.uitLabel17.AutoSize = true;
-            this.uitLabel17.BackColor = System.Drawing.Color.Transparent;
-            this.uitLabel17.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitLabel17.Location = new System.Drawing.Point(104, 404);
-            this.uitLabel17.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.uitLabel17.Name = StringTable.Get(99248);
-            this.uitLabel17.Size = new System.Drawing.Size(148, 16);
-            this.uitLabel17.TabIndex = 126;
-            this.uitLabel17.Text = StringTable.Get(99266);
+            this.lblLeft04.AutoSize = true;
+            this.lblLeft04.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft04.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft04.Location = new System.Drawing.Point(104, 404);
+            this.lblLeft04.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft04.Name = StringTable.Get(99248);
+            this.lblLeft04.Size = new System.Drawing.Size(148, 16);
+            this.lblLeft04.TabIndex = 126;
+            this.lblLeft04.Text = StringTable.Get(99266);
             // 
-            // uitLabel11
+            // lblBottom3
             // 
-            this.uitLabel11.AutoSize = true;
-            this.uitLabel11.BackColor = System.Drawing.Color.Transparent;
-            this.uitLabel11.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitLabel11.Location = new System.Drawing.Point(5, 448);
-            this.uitLabel11.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.uitLabel11.Name = StringTable.Get(99314);
-            this.uitLabel11.Size = new System.Drawing.Size(248, 16);
-            this.uitLabel11.TabIndex = 125;
-            this.uitLabel11.Text = StringTable.Get(99332);
-            this.uitLabel11.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lblBottom3.AutoSize = true;
+            this.lblBottom3.BackColor = System.Drawing.Color.Transparent;
+            this.lblBottom3.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblBottom3.Location = new System.Drawing.Point(5, 448);
+            this.lblBottom3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblBottom3.Name = StringTable.Get(99314);
+            this.lblBottom3.Size = new System.Drawing.Size(248, 16);
+            this.lblBottom3.TabIndex = 125;
+            this.lblBottom3.Text = StringTable.Get(99332);
+            this.lblBottom3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // uitLabel8
+            // lblLeft02
             // 
-            this.uitLabel8.AutoSize = true;
-            this.uitLabel8.BackColor = System.Drawing.Color.Transparent;
-            this.uitLabel8.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitLabel8.Location = new System.Drawing.Point(102, 92);
-            this.uitLabel8.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.uitLabel8.Name = StringTable.Get(101114);
-            this.uitLabel8.Size = new System.Drawing.Size(150, 16);
-            this.uitLabel8.TabIndex = 123;
-            this.uitLabel8.Text = StringTable.Get(99434);
+            this.lblLeft02.AutoSize = true;
+            this.lblLeft02.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft02.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft02.Location = new System.Drawing.Point(102, 92);
+            this.lblLeft02.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft02.Name = StringTable.Get(101114);
+            this.lblLeft02.Size = new System.Drawing.Size(150, 16);
+            this.lblLeft02.TabIndex = 123;
+            this.lblLeft02.Text = StringTable.Get(99434);
             // 
-            // uitLabel25
+            // lblMid07
             // 
-            this.uitLabel25.AutoSize = true;
-            this.uitLabel25.BackColor = System.Drawing.Color.Transparent;
-            this.uitLabel25.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitLabel25.Location = new System.Drawing.Point(485, 70);
-            this.uitLabel25.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.uitLabel25.Name = StringTable.Get(99482);
-            this.uitLabel25.Size = new System.Drawing.Size(75, 16);
-            this.uitLabel25.TabIndex = 115;
-            this.uitLabel25.Text = StringTable.Get(99500);
+            this.lblMid07.AutoSize = true;
+            this.lblMid07.BackColor = System.Drawing.Color.Transparent;
+            this.lblMid07.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblMid07.Location = new System.Drawing.Point(485, 70);
+            this.lblMid07.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblMid07.Name = StringTable.Get(99482);
+            this.lblMid07.Size = new System.Drawing.Size(75, 16);
+            this.lblMid07.TabIndex = 115;
+            this.lblMid07.Text = StringTable.Get(99500);
             // 
-            // uitLabel12
+            // lblLeft09
             // 
-            this.uitLabel12.AutoSize = true;
-            this.uitLabel12.BackColor = System.Drawing.Color.Transparent;
-            this.uitLabel12.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitLabel12.Location = new System.Drawing.Point(160, 207);
-            this.uitLabel12.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.uitLabel12.Name = StringTable.Get(99524);
-            this.uitLabel12.Size = new System.Drawing.Size(92, 16);
-            this.uitLabel12.TabIndex = 125;
-            this.uitLabel12.Text = StringTable.Get(28860);
+            this.lblLeft09.AutoSize = true;
+            this.lblLeft09.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft09.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft09.Location = new System.Drawing.Point(160, 207);
+            this.lblLeft09.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft09.Name = StringTable.Get(99524);
+            this.lblLeft09.Size = new System.Drawing.Size(92, 16);
+            this.lblLeft09.TabIndex = 125;
+            this.lblLeft09.Text = StringTable.Get(28860);
             // 
             // uitTextNumericIntregTotCotrAng
             // 
@@ -2306,17 +2306,17 @@ namespace WinSal.Controls
             this.uitTextNumericIntregTotCotrAng.Text = StringTable.Get(22688);
             this.uitTextNumericIntregTotCotrAng.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // uitLabel47
+            // lblMid05
             // 
-            this.uitLabel47.AutoSize = true;
-            this.uitLabel47.BackColor = System.Drawing.Color.Transparent;
-            this.uitLabel47.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitLabel47.Location = new System.Drawing.Point(409, 47);
-            this.uitLabel47.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.uitLabel47.Name = StringTable.Get(99642);
-            this.uitLabel47.Size = new System.Drawing.Size(151, 16);
-            this.uitLabel47.TabIndex = 111;
-            this.uitLabel47.Text = StringTable.Get(99660);
+            this.lblMid05.AutoSize = true;
+            this.lblMid05.BackColor = System.Drawing.Color.Transparent;
+            this.lblMid05.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblMid05.Location = new System.Drawing.Point(409, 47);
+            this.lblMid05.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblMid05.Name = StringTable.Get(99642);
+            this.lblMid05.Size = new System.Drawing.Size(151, 16);
+            this.lblMid05.TabIndex = 111;
+            this.lblMid05.Text = StringTable.Get(99660);
             // 
             // uitTextNumericIntregTotBrut
             // 
@@ -2344,29 +2344,29 @@ namespace WinSal.Controls
             this.uitTextNumericIntregTotBrut.Text = StringTable.Get(22688);
             this.uitTextNumericIntregTotBrut.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // uitLabel22
+            // lblLeft06
             // 
-            this.uitLabel22.AutoSize = true;
-            this.uitLabel22.BackColor = System.Drawing.Color.Transparent;
-            this.uitLabel22.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitLabel22.Location = new System.Drawing.Point(100, 160);
-            this.uitLabel22.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.uitLabel22.Name = StringTable.Get(101166);
-            this.uitLabel22.Size = new System.Drawing.Size(152, 16);
-            this.uitLabel22.TabIndex = 124;
-            this.uitLabel22.Text = StringTable.Get(28702);
+            this.lblLeft06.AutoSize = true;
+            this.lblLeft06.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft06.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft06.Location = new System.Drawing.Point(100, 160);
+            this.lblLeft06.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft06.Name = StringTable.Get(101166);
+            this.lblLeft06.Size = new System.Drawing.Size(152, 16);
+            this.lblLeft06.TabIndex = 124;
+            this.lblLeft06.Text = StringTable.Get(28702);
             // 
-            // uitLabel23
+            // lblLeft10
             // 
-            this.uitLabel23.AutoSize = true;
-            this.uitLabel23.BackColor = System.Drawing.Color.Transparent;
-            this.uitLabel23.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.uitLabel23.Location = new System.Drawing.Point(161, 228);
-            this.uitLabel23.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.uitLabel23.Name = StringTable.Get(99806);
-            this.uitLabel23.Size = new System.Drawing.Size(91, 16);
-            this.uitLabel23.TabIndex = 127;
-            this.uitLabel23.Text = StringTable.Get(28770);
+            this.lblLeft10.AutoSize = true;
+            this.lblLeft10.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft10.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft10.Location = new System.Drawing.Point(161, 228);
+            this.lblLeft10.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft10.Name = StringTable.Get(99806);
+            this.lblLeft10.Size = new System.Drawing.Size(91, 16);
+            this.lblLeft10.TabIndex = 127;
+            this.lblLeft10.Text = StringTable.Get(28770);
             // 
             // uitTextNumericIntregZileLucrate
             // 

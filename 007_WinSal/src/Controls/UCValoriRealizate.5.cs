@@ -22,28 +22,28 @@ namespace WinSal.Controls
             // The labels of the left column use AutoSize with fixed Locations. Text that grows
             // pushes a label to the right, into the column-1 field at x = 256, rather than to the
             // left. A label ending near x = 252 leaves a 4-pixel gap before its field.
-            this.lblRow01.AutoSize = true;
+            this.lblLeft01.AutoSize = true;
             // A transparent back colour lets the group box background show through the label.
-            this.lblRow01.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft01.BackColor = System.Drawing.Color.Transparent;
             // The same font key and size (9.75 pt, Regular, GraphicsUnit.Point) is repeated on
             // every label and field. Changing one instance alone makes that row render differently
             // from the rest.
-            this.lblRow01.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRow01.Location = new System.Drawing.Point(179, 41);
-            this.lblRow01.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft01.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft01.Location = new System.Drawing.Point(179, 41);
+            this.lblLeft01.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
             // Name comes from the string table, not from the field identifier. Code that looks
             // controls up by Name must use the table value, not "lblRow01".
-            this.lblRow01.Name = EncodedStrings.Table.Get(100430);
-            this.lblRow01.Size = new System.Drawing.Size(73, 16);
-            this.lblRow01.TabIndex = 109;
-            this.lblRow01.Text = EncodedStrings.Table.Get(99778);
+            this.lblLeft01.Name = EncodedStrings.Table.Get(100430);
+            this.lblLeft01.Size = new System.Drawing.Size(73, 16);
+            this.lblLeft01.TabIndex = 109;
+            this.lblLeft01.Text = EncodedStrings.Table.Get(99778);
             // This control gets only a location, name, size and TabIndex here. It is never added
             // to gboxValori or to this control's own Controls collection below, so these settings
             // alone do not put it on screen.
-            this.detachedControl.Location = new System.Drawing.Point(0, 0);
-            this.detachedControl.Name = EncodedStrings.Table.Get(100462);
-            this.detachedControl.Size = new System.Drawing.Size(100, 23);
-            this.detachedControl.TabIndex = 0;
+            this.lblGrad.Location = new System.Drawing.Point(0, 0);
+            this.lblGrad.Name = EncodedStrings.Table.Get(100462);
+            this.lblGrad.Size = new System.Drawing.Size(100, 23);
+            this.lblGrad.TabIndex = 0;
             // The int array is the raw decimal layout: low, middle and high 32-bit words of the
             // 96-bit integer, then a flags word. All four zero give 0m, so every field starts at
             // zero.
@@ -84,164 +84,164 @@ namespace WinSal.Controls
             this.txtRow03Col1.TabIndex = 4;
             this.txtRow03Col1.TabStop = false;
             // The Text key 22688 is shared by every numeric field, and by the Mask of
-            // txtMidRow3Col1. Changing that one table entry changes the initial text of all of
+            // txtMidA08. Changing that one table entry changes the initial text of all of
             // them together.
             this.txtRow03Col1.Text = EncodedStrings.Table.Get(22688);
             // Right alignment keeps the digits of stacked rows lined up on the decimal side.
             this.txtRow03Col1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtRow04Col2.DecimalValue = new decimal(new int[] {
+            this.txtLeftB03.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.txtRow04Col2.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtRow04Col2.Location = new System.Drawing.Point(329, 105);
-            this.txtRow04Col2.Margin = new System.Windows.Forms.Padding(2);
-            this.txtRow04Col2.MaxLength = 11;
-            this.txtRow04Col2.MaxTextLength = 0;
-            this.txtRow04Col2.MaxValue = new decimal(new int[] {
+            this.txtLeftB03.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftB03.Location = new System.Drawing.Point(329, 105);
+            this.txtLeftB03.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftB03.MaxLength = 11;
+            this.txtLeftB03.MaxTextLength = 0;
+            this.txtLeftB03.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.txtRow04Col2.Name = EncodedStrings.Table.Get(100520);
-            this.txtRow04Col2.ReadOnly = true;
-            this.txtRow04Col2.Size = new System.Drawing.Size(60, 22);
-            this.txtRow04Col2.SkipThousandsPlaces = false;
-            this.txtRow04Col2.TabIndex = 7;
-            this.txtRow04Col2.TabStop = false;
-            this.txtRow04Col2.Text = EncodedStrings.Table.Get(22688);
-            this.txtRow04Col2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtRow04Col1.DecimalValue = new decimal(new int[] {
+            this.txtLeftB03.Name = EncodedStrings.Table.Get(100520);
+            this.txtLeftB03.ReadOnly = true;
+            this.txtLeftB03.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftB03.SkipThousandsPlaces = false;
+            this.txtLeftB03.TabIndex = 7;
+            this.txtLeftB03.TabStop = false;
+            this.txtLeftB03.Text = EncodedStrings.Table.Get(22688);
+            this.txtLeftB03.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftA03.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.txtRow04Col1.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtRow04Col1.Location = new System.Drawing.Point(256, 105);
-            this.txtRow04Col1.Margin = new System.Windows.Forms.Padding(2);
-            this.txtRow04Col1.MaxLength = 11;
-            this.txtRow04Col1.MaxTextLength = 0;
-            this.txtRow04Col1.MaxValue = new decimal(new int[] {
+            this.txtLeftA03.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftA03.Location = new System.Drawing.Point(256, 105);
+            this.txtLeftA03.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftA03.MaxLength = 11;
+            this.txtLeftA03.MaxTextLength = 0;
+            this.txtLeftA03.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.txtRow04Col1.Name = EncodedStrings.Table.Get(100568);
-            this.txtRow04Col1.ReadOnly = true;
-            this.txtRow04Col1.Size = new System.Drawing.Size(60, 22);
-            this.txtRow04Col1.SkipThousandsPlaces = false;
-            this.txtRow04Col1.TabIndex = 6;
-            this.txtRow04Col1.TabStop = false;
-            this.txtRow04Col1.Text = EncodedStrings.Table.Get(22688);
-            this.txtRow04Col1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtRow24Col2.DecimalValue = new decimal(new int[] {
+            this.txtLeftA03.Name = EncodedStrings.Table.Get(100568);
+            this.txtLeftA03.ReadOnly = true;
+            this.txtLeftA03.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftA03.SkipThousandsPlaces = false;
+            this.txtLeftA03.TabIndex = 6;
+            this.txtLeftA03.TabStop = false;
+            this.txtLeftA03.Text = EncodedStrings.Table.Get(22688);
+            this.txtLeftA03.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtMidB01.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.txtRow24Col2.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtRow24Col2.Location = new System.Drawing.Point(329, 550);
-            this.txtRow24Col2.Margin = new System.Windows.Forms.Padding(2);
-            this.txtRow24Col2.MaxLength = 11;
-            this.txtRow24Col2.MaxTextLength = 0;
-            this.txtRow24Col2.MaxValue = new decimal(new int[] {
+            this.txtMidB01.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtMidB01.Location = new System.Drawing.Point(329, 550);
+            this.txtMidB01.Margin = new System.Windows.Forms.Padding(2);
+            this.txtMidB01.MaxLength = 11;
+            this.txtMidB01.MaxTextLength = 0;
+            this.txtMidB01.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.txtRow24Col2.Name = EncodedStrings.Table.Get(100614);
-            this.txtRow24Col2.ReadOnly = true;
-            this.txtRow24Col2.Size = new System.Drawing.Size(60, 22);
-            this.txtRow24Col2.SkipThousandsPlaces = false;
-            this.txtRow24Col2.TabIndex = 47;
-            this.txtRow24Col2.TabStop = false;
-            this.txtRow24Col2.Text = EncodedStrings.Table.Get(22688);
-            this.txtRow24Col2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtRow24Col1.DecimalValue = new decimal(new int[] {
+            this.txtMidB01.Name = EncodedStrings.Table.Get(100614);
+            this.txtMidB01.ReadOnly = true;
+            this.txtMidB01.Size = new System.Drawing.Size(60, 22);
+            this.txtMidB01.SkipThousandsPlaces = false;
+            this.txtMidB01.TabIndex = 47;
+            this.txtMidB01.TabStop = false;
+            this.txtMidB01.Text = EncodedStrings.Table.Get(22688);
+            this.txtMidB01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtMidA01.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.txtRow24Col1.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtRow24Col1.Location = new System.Drawing.Point(256, 549);
-            this.txtRow24Col1.Margin = new System.Windows.Forms.Padding(2);
-            this.txtRow24Col1.MaxLength = 11;
-            this.txtRow24Col1.MaxTextLength = 0;
-            this.txtRow24Col1.MaxValue = new decimal(new int[] {
+            this.txtMidA01.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtMidA01.Location = new System.Drawing.Point(256, 549);
+            this.txtMidA01.Margin = new System.Windows.Forms.Padding(2);
+            this.txtMidA01.MaxLength = 11;
+            this.txtMidA01.MaxTextLength = 0;
+            this.txtMidA01.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.txtRow24Col1.Name = EncodedStrings.Table.Get(100648);
-            this.txtRow24Col1.ReadOnly = true;
-            this.txtRow24Col1.Size = new System.Drawing.Size(60, 22);
-            this.txtRow24Col1.SkipThousandsPlaces = false;
-            this.txtRow24Col1.TabIndex = 46;
-            this.txtRow24Col1.TabStop = false;
-            this.txtRow24Col1.Text = EncodedStrings.Table.Get(22688);
-            this.txtRow24Col1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtMidA01.Name = EncodedStrings.Table.Get(100648);
+            this.txtMidA01.ReadOnly = true;
+            this.txtMidA01.Size = new System.Drawing.Size(60, 22);
+            this.txtMidA01.SkipThousandsPlaces = false;
+            this.txtMidA01.TabIndex = 46;
+            this.txtMidA01.TabStop = false;
+            this.txtMidA01.Text = EncodedStrings.Table.Get(22688);
+            this.txtMidA01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // WinForms puts controls at the front of the z-order in the order they are added:
-            // index 0 is drawn on top. Where controls overlap, such as pnlEdit with its
+            // index 0 is drawn on top. Where controls overlap, such as pnlDetails with its
             // neighbours, reordering these Add calls changes which one covers the other.
-            this.gboxValori.Controls.Add(this.txtRow25Col1);
-            this.gboxValori.Controls.Add(this.txtRow25Col2);
-            this.gboxValori.Controls.Add(this.lblRow25);
-            this.gboxValori.Controls.Add(this.lblRow05);
-            this.gboxValori.Controls.Add(this.txtRow05Col2);
-            this.gboxValori.Controls.Add(this.txtRow05Col1);
-            this.gboxValori.Controls.Add(this.txtRow24Col1);
-            this.gboxValori.Controls.Add(this.txtRow24Col2);
-            this.gboxValori.Controls.Add(this.txtRow04Col2);
-            this.gboxValori.Controls.Add(this.txtRow04Col1);
-            this.gboxValori.Controls.Add(this.lblRow04);
-            this.gboxValori.Controls.Add(this.lblRow24);
-            this.gboxValori.Controls.Add(this.txtRightRow6);
-            this.gboxValori.Controls.Add(this.lblRightRow6);
+            this.gboxValori.Controls.Add(this.txtMidA02);
+            this.gboxValori.Controls.Add(this.txtMidB02);
+            this.gboxValori.Controls.Add(this.lblMid02);
+            this.gboxValori.Controls.Add(this.lblLeft05);
+            this.gboxValori.Controls.Add(this.txtLeftB05);
+            this.gboxValori.Controls.Add(this.txtLeftA05);
+            this.gboxValori.Controls.Add(this.txtMidA01);
+            this.gboxValori.Controls.Add(this.txtMidB01);
+            this.gboxValori.Controls.Add(this.txtLeftB03);
+            this.gboxValori.Controls.Add(this.txtLeftA03);
+            this.gboxValori.Controls.Add(this.lblLeft03);
+            this.gboxValori.Controls.Add(this.lblMid01);
+            this.gboxValori.Controls.Add(this.txtRight09);
+            this.gboxValori.Controls.Add(this.lblRight09);
             this.gboxValori.Controls.Add(this.txtRow07Col1);
             this.gboxValori.Controls.Add(this.txtRow07Col2);
-            this.gboxValori.Controls.Add(this.lblRow07);
-            this.gboxValori.Controls.Add(this.txtRightRow3);
-            this.gboxValori.Controls.Add(this.lblRightRow3);
-            this.gboxValori.Controls.Add(this.txtRightRow4);
-            this.gboxValori.Controls.Add(this.lblRightRow4);
+            this.gboxValori.Controls.Add(this.lblLeft08);
+            this.gboxValori.Controls.Add(this.txtRight03);
+            this.gboxValori.Controls.Add(this.lblRight03);
+            this.gboxValori.Controls.Add(this.txtRight04);
+            this.gboxValori.Controls.Add(this.lblRight04);
             this.gboxValori.Controls.Add(this.txtRightRow2);
-            this.gboxValori.Controls.Add(this.txtRightRow5);
-            this.gboxValori.Controls.Add(this.txtHiddenRowCol2);
-            this.gboxValori.Controls.Add(this.lblHiddenRow);
-            this.gboxValori.Controls.Add(this.lblRightRow5);
-            this.gboxValori.Controls.Add(this.txtHiddenRowCol1);
-            this.gboxValori.Controls.Add(this.lblRightRow1);
-            this.gboxValori.Controls.Add(this.txtRow23Col2);
-            this.gboxValori.Controls.Add(this.lblRightRow2);
-            this.gboxValori.Controls.Add(this.lblRow23);
+            this.gboxValori.Controls.Add(this.txtRight08);
+            this.gboxValori.Controls.Add(this.txtHidden1);
+            this.gboxValori.Controls.Add(this.lblHidden);
+            this.gboxValori.Controls.Add(this.lblRight08);
+            this.gboxValori.Controls.Add(this.txtHidden2);
+            this.gboxValori.Controls.Add(this.lblRight01);
+            this.gboxValori.Controls.Add(this.txtBottomB6);
+            this.gboxValori.Controls.Add(this.lblRight02);
+            this.gboxValori.Controls.Add(this.lblBottom6);
             this.gboxValori.Controls.Add(this.txtRightRow1);
-            this.gboxValori.Controls.Add(this.txtRow23Col1);
-            this.gboxValori.Controls.Add(this.txtRow20Col2);
-            this.gboxValori.Controls.Add(this.lblRow20);
-            this.gboxValori.Controls.Add(this.txtRow20Col1);
-            this.gboxValori.Controls.Add(this.txtRow15Col2);
-            this.gboxValori.Controls.Add(this.lblRow15);
-            this.gboxValori.Controls.Add(this.txtRow15Col1);
+            this.gboxValori.Controls.Add(this.txtBottomA6);
+            this.gboxValori.Controls.Add(this.txtBottomB4);
+            this.gboxValori.Controls.Add(this.lblBottom4);
+            this.gboxValori.Controls.Add(this.txtBottomA4);
+            this.gboxValori.Controls.Add(this.txtLeftB17);
+            this.gboxValori.Controls.Add(this.lblLeft17);
+            this.gboxValori.Controls.Add(this.txtLeftA17);
             this.gboxValori.Controls.Add(this.txtRow11Col1);
             this.gboxValori.Controls.Add(this.txtRow11Col2);
-            this.gboxValori.Controls.Add(this.lblRow11);
-            // pnlEdit is added into gboxValori here. Its own child controls are added further down,
+            this.gboxValori.Controls.Add(this.lblLeft12);
+            // pnlDetails is added into gboxValori here. Its own child controls are added further down,
             // so the panel carries them along with its location.
-            this.gboxValori.Controls.Add(this.pnlEdit);
-            this.gboxValori.Controls.Add(this.txtMidRow3Col1);
+            this.gboxValori.Controls.Add(this.pnlDetails);
+            this.gboxValori.Controls.Add(this.txtMidA08);
             this.gboxValori.Controls.Add(this.txtRow22Col2);
-            this.gboxValori.Controls.Add(this.lblMidRow3);
-            this.gboxValori.Controls.Add(this.lblRow22);
+            this.gboxValori.Controls.Add(this.lblMid08);
+            this.gboxValori.Controls.Add(this.lblBottom5);
             this.gboxValori.Controls.Add(this.txtRow22Col1);
             this.gboxValori.Controls.Add(this.txtMidRow3Col2);
             this.gboxValori.Controls.Add(this.txtRow21Col2);
-            this.gboxValori.Controls.Add(this.lblRow21);
-            this.gboxValori.Controls.Add(this.txtRow21Col1);
+            this.gboxValori.Controls.Add(this.lblBottomMid3);
+            this.gboxValori.Controls.Add(this.txtBottomMidA3);
             this.gboxValori.Controls.Add(this.txtRow18Col2);
-            this.gboxValori.Controls.Add(this.lblRow18);
-            this.gboxValori.Controls.Add(this.txtRow18Col1);
-            this.gboxValori.Controls.Add(this.txtRow13Col1);
+            this.gboxValori.Controls.Add(this.lblBottom2);
+            this.gboxValori.Controls.Add(this.txtBottomA2);
+            this.gboxValori.Controls.Add(this.txtLeftA14);
             this.gboxValori.Controls.Add(this.txtRow17Col1);
             this.gboxValori.Controls.Add(this.txtRow19Col1);
             this.gboxValori.Controls.Add(this.txtRow12Col1);
@@ -249,8 +249,8 @@ namespace WinSal.Controls
             this.gboxValori.Controls.Add(this.txtRow10Col1);
             this.gboxValori.Controls.Add(this.txtRow09Col1);
             this.gboxValori.Controls.Add(this.txtRow08Col1);
-            this.gboxValori.Controls.Add(this.txtRow06Col1);
-            this.gboxValori.Controls.Add(this.txtRow02Col1);
+            this.gboxValori.Controls.Add(this.txtLeftA06);
+            this.gboxValori.Controls.Add(this.txtLeftA07);
             this.gboxValori.Controls.Add(this.txtMidRow2Col2);
             this.gboxValori.Controls.Add(this.txtMidRow1Col2);
             this.gboxValori.Controls.Add(this.txtRow01Col2);
@@ -264,27 +264,27 @@ namespace WinSal.Controls
             this.gboxValori.Controls.Add(this.txtRow09Col2);
             this.gboxValori.Controls.Add(this.txtRow08Col2);
             this.gboxValori.Controls.Add(this.txtRow06Col2);
-            this.gboxValori.Controls.Add(this.txtRow03Col2);
-            this.gboxValori.Controls.Add(this.txtRow02Col2);
-            this.gboxValori.Controls.Add(this.lblRow14);
-            this.gboxValori.Controls.Add(this.txtRow14Col1);
-            this.gboxValori.Controls.Add(this.lblRow10);
-            this.gboxValori.Controls.Add(this.lblRow13);
-            this.gboxValori.Controls.Add(this.lblRow02);
-            this.gboxValori.Controls.Add(this.lblRow12);
-            this.gboxValori.Controls.Add(this.lblRow16);
-            this.gboxValori.Controls.Add(this.lblRow17);
-            this.gboxValori.Controls.Add(this.lblRow19);
-            this.gboxValori.Controls.Add(this.lblRow03);
-            this.gboxValori.Controls.Add(this.lblMidRow2);
-            this.gboxValori.Controls.Add(this.lblRow08);
+            this.gboxValori.Controls.Add(this.txtLeftB02);
+            this.gboxValori.Controls.Add(this.txtLeftB07);
+            this.gboxValori.Controls.Add(this.lblLeft15);
+            this.gboxValori.Controls.Add(this.txtLeftA15);
+            this.gboxValori.Controls.Add(this.lblLeft11);
+            this.gboxValori.Controls.Add(this.lblLeft14);
+            this.gboxValori.Controls.Add(this.lblLeft07);
+            this.gboxValori.Controls.Add(this.lblLeft13);
+            this.gboxValori.Controls.Add(this.lblBottom1);
+            this.gboxValori.Controls.Add(this.lblLeft04);
+            this.gboxValori.Controls.Add(this.lblBottom3);
+            this.gboxValori.Controls.Add(this.lblLeft02);
+            this.gboxValori.Controls.Add(this.lblMid07);
+            this.gboxValori.Controls.Add(this.lblLeft09);
             this.gboxValori.Controls.Add(this.txtMidRow2Col1);
             this.gboxValori.Controls.Add(this.txtRow03Col1);
-            this.gboxValori.Controls.Add(this.lblMidRow1);
+            this.gboxValori.Controls.Add(this.lblMid05);
             this.gboxValori.Controls.Add(this.txtMidRow1Col1);
-            this.gboxValori.Controls.Add(this.lblRow06);
-            this.gboxValori.Controls.Add(this.lblRow01);
-            this.gboxValori.Controls.Add(this.lblRow09);
+            this.gboxValori.Controls.Add(this.lblLeft06);
+            this.gboxValori.Controls.Add(this.lblLeft01);
+            this.gboxValori.Controls.Add(this.lblLeft10);
             this.gboxValori.Controls.Add(this.txtRow01Col1);
             // Dock Fill makes the group box track the control's size. The explicit Size 930x600
             // below only matters until docking lays it out.
@@ -308,115 +308,115 @@ namespace WinSal.Controls
             this.gboxValori.Text = EncodedStrings.Table.Get(30322);
             // Row 05 sits at y = 128 to 131, between rows 04 (y = 105) and 06 (y = 150). Its
             // TabIndex values 8 and 9 follow the same per-row pattern.
-            this.lblRow05.AutoSize = true;
-            this.lblRow05.BackColor = System.Drawing.Color.Transparent;
-            this.lblRow05.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRow05.Location = new System.Drawing.Point(105, 131);
-            this.lblRow05.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRow05.Name = EncodedStrings.Table.Get(28572);
-            this.lblRow05.Size = new System.Drawing.Size(147, 16);
-            this.lblRow05.TabIndex = 210;
-            this.lblRow05.Text = EncodedStrings.Table.Get(100680);
-            this.txtRow05Col2.DecimalValue = new decimal(new int[] {
+            this.lblLeft05.AutoSize = true;
+            this.lblLeft05.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft05.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft05.Location = new System.Drawing.Point(105, 131);
+            this.lblLeft05.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft05.Name = EncodedStrings.Table.Get(28572);
+            this.lblLeft05.Size = new System.Drawing.Size(147, 16);
+            this.lblLeft05.TabIndex = 210;
+            this.lblLeft05.Text = EncodedStrings.Table.Get(100680);
+            this.txtLeftB05.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.txtRow05Col2.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtRow05Col2.Location = new System.Drawing.Point(329, 128);
-            this.txtRow05Col2.Margin = new System.Windows.Forms.Padding(2);
-            this.txtRow05Col2.MaxLength = 11;
-            this.txtRow05Col2.MaxTextLength = 0;
-            this.txtRow05Col2.MaxValue = new decimal(new int[] {
+            this.txtLeftB05.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftB05.Location = new System.Drawing.Point(329, 128);
+            this.txtLeftB05.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftB05.MaxLength = 11;
+            this.txtLeftB05.MaxTextLength = 0;
+            this.txtLeftB05.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.txtRow05Col2.Name = EncodedStrings.Table.Get(100724);
-            this.txtRow05Col2.ReadOnly = true;
-            this.txtRow05Col2.Size = new System.Drawing.Size(60, 22);
-            this.txtRow05Col2.SkipThousandsPlaces = false;
-            this.txtRow05Col2.TabIndex = 9;
-            this.txtRow05Col2.TabStop = false;
-            this.txtRow05Col2.Text = EncodedStrings.Table.Get(22688);
-            this.txtRow05Col2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtRow05Col1.DecimalValue = new decimal(new int[] {
+            this.txtLeftB05.Name = EncodedStrings.Table.Get(100724);
+            this.txtLeftB05.ReadOnly = true;
+            this.txtLeftB05.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftB05.SkipThousandsPlaces = false;
+            this.txtLeftB05.TabIndex = 9;
+            this.txtLeftB05.TabStop = false;
+            this.txtLeftB05.Text = EncodedStrings.Table.Get(22688);
+            this.txtLeftB05.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftA05.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.txtRow05Col1.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtRow05Col1.Location = new System.Drawing.Point(256, 128);
-            this.txtRow05Col1.Margin = new System.Windows.Forms.Padding(2);
-            this.txtRow05Col1.MaxLength = 11;
-            this.txtRow05Col1.MaxTextLength = 0;
-            this.txtRow05Col1.MaxValue = new decimal(new int[] {
+            this.txtLeftA05.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftA05.Location = new System.Drawing.Point(256, 128);
+            this.txtLeftA05.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftA05.MaxLength = 11;
+            this.txtLeftA05.MaxTextLength = 0;
+            this.txtLeftA05.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.txtRow05Col1.Name = EncodedStrings.Table.Get(100778);
-            this.txtRow05Col1.ReadOnly = true;
-            this.txtRow05Col1.Size = new System.Drawing.Size(60, 22);
-            this.txtRow05Col1.SkipThousandsPlaces = false;
-            this.txtRow05Col1.TabIndex = 8;
-            this.txtRow05Col1.TabStop = false;
-            this.txtRow05Col1.Text = EncodedStrings.Table.Get(22688);
-            this.txtRow05Col1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.lblRow04.AutoSize = true;
-            this.lblRow04.BackColor = System.Drawing.Color.Transparent;
-            this.lblRow04.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRow04.Location = new System.Drawing.Point(143, 108);
-            this.lblRow04.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRow04.Name = EncodedStrings.Table.Get(100830);
-            this.lblRow04.Size = new System.Drawing.Size(109, 16);
-            this.lblRow04.TabIndex = 204;
-            this.lblRow04.Text = EncodedStrings.Table.Get(100870);
-            this.lblRow24.AutoSize = true;
-            this.lblRow24.BackColor = System.Drawing.Color.Transparent;
-            this.lblRow24.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftA05.Name = EncodedStrings.Table.Get(100778);
+            this.txtLeftA05.ReadOnly = true;
+            this.txtLeftA05.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftA05.SkipThousandsPlaces = false;
+            this.txtLeftA05.TabIndex = 8;
+            this.txtLeftA05.TabStop = false;
+            this.txtLeftA05.Text = EncodedStrings.Table.Get(22688);
+            this.txtLeftA05.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.lblLeft03.AutoSize = true;
+            this.lblLeft03.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft03.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft03.Location = new System.Drawing.Point(143, 108);
+            this.lblLeft03.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft03.Name = EncodedStrings.Table.Get(100830);
+            this.lblLeft03.Size = new System.Drawing.Size(109, 16);
+            this.lblLeft03.TabIndex = 204;
+            this.lblLeft03.Text = EncodedStrings.Table.Get(100870);
+            this.lblMid01.AutoSize = true;
+            this.lblMid01.BackColor = System.Drawing.Color.Transparent;
+            this.lblMid01.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             // Rows 23 to 25 are spaced 22 to 23 pixels apart, at y = 527, 550 and 573. Row 25 ends
             // at 573 + 22 = 595, inside the 600-pixel height.
-            this.lblRow24.Location = new System.Drawing.Point(117, 552);
-            this.lblRow24.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRow24.Name = EncodedStrings.Table.Get(100906);
-            this.lblRow24.Size = new System.Drawing.Size(135, 16);
-            this.lblRow24.TabIndex = 207;
-            this.lblRow24.Text = EncodedStrings.Table.Get(100950);
-            this.txtRightRow6.DecimalValue = new decimal(new int[] {
+            this.lblMid01.Location = new System.Drawing.Point(117, 552);
+            this.lblMid01.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblMid01.Name = EncodedStrings.Table.Get(100906);
+            this.lblMid01.Size = new System.Drawing.Size(135, 16);
+            this.lblMid01.TabIndex = 207;
+            this.lblMid01.Text = EncodedStrings.Table.Get(100950);
+            this.txtRight09.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.txtRightRow6.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtRight09.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             // This summary field sits at x = 850, while the other right-hand fields sit at x =
             // 842. It ends at 910, still within the 930-pixel width.
-            this.txtRightRow6.Location = new System.Drawing.Point(850, 165);
-            this.txtRightRow6.Margin = new System.Windows.Forms.Padding(2);
-            this.txtRightRow6.MaxLength = 11;
-            this.txtRightRow6.MaxTextLength = 0;
-            this.txtRightRow6.MaxValue = new decimal(new int[] {
+            this.txtRight09.Location = new System.Drawing.Point(850, 165);
+            this.txtRight09.Margin = new System.Windows.Forms.Padding(2);
+            this.txtRight09.MaxLength = 11;
+            this.txtRight09.MaxTextLength = 0;
+            this.txtRight09.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.txtRightRow6.Name = EncodedStrings.Table.Get(100286);
-            this.txtRightRow6.ReadOnly = true;
-            this.txtRightRow6.Size = new System.Drawing.Size(60, 22);
-            this.txtRightRow6.SkipThousandsPlaces = false;
-            this.txtRightRow6.TabIndex = 61;
-            this.txtRightRow6.TabStop = false;
-            this.txtRightRow6.Text = EncodedStrings.Table.Get(22688);
-            this.txtRightRow6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.lblRightRow6.AutoSize = true;
-            this.lblRightRow6.BackColor = System.Drawing.Color.Transparent;
-            this.lblRightRow6.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRightRow6.Location = new System.Drawing.Point(757, 168);
-            this.lblRightRow6.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRightRow6.Name = EncodedStrings.Table.Get(100350);
-            this.lblRightRow6.Size = new System.Drawing.Size(113, 16);
-            this.lblRightRow6.TabIndex = 201;
-            this.lblRightRow6.Text = EncodedStrings.Table.Get(100392);
+            this.txtRight09.Name = EncodedStrings.Table.Get(100286);
+            this.txtRight09.ReadOnly = true;
+            this.txtRight09.Size = new System.Drawing.Size(60, 22);
+            this.txtRight09.SkipThousandsPlaces = false;
+            this.txtRight09.TabIndex = 61;
+            this.txtRight09.TabStop = false;
+            this.txtRight09.Text = EncodedStrings.Table.Get(22688);
+            this.txtRight09.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.lblRight09.AutoSize = true;
+            this.lblRight09.BackColor = System.Drawing.Color.Transparent;
+            this.lblRight09.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRight09.Location = new System.Drawing.Point(757, 168);
+            this.lblRight09.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblRight09.Name = EncodedStrings.Table.Get(100350);
+            this.lblRight09.Size = new System.Drawing.Size(113, 16);
+            this.lblRight09.TabIndex = 201;
+            this.lblRight09.Text = EncodedStrings.Table.Get(100392);
             this.txtRow07Col1.DecimalValue = new decimal(new int[] {
             0,
             0,
@@ -463,81 +463,81 @@ namespace WinSal.Controls
             this.txtRow07Col2.TabStop = false;
             this.txtRow07Col2.Text = EncodedStrings.Table.Get(22688);
             this.txtRow07Col2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.lblRow07.AutoSize = true;
-            this.lblRow07.BackColor = System.Drawing.Color.Transparent;
-            this.lblRow07.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRow07.Location = new System.Drawing.Point(56, 176);
-            this.lblRow07.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRow07.Name = EncodedStrings.Table.Get(100992);
-            this.lblRow07.Size = new System.Drawing.Size(196, 16);
-            this.lblRow07.TabIndex = 199;
-            this.lblRow07.Text = EncodedStrings.Table.Get(100222);
-            this.txtRightRow3.DecimalValue = new decimal(new int[] {
+            this.lblLeft08.AutoSize = true;
+            this.lblLeft08.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft08.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft08.Location = new System.Drawing.Point(56, 176);
+            this.lblLeft08.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft08.Name = EncodedStrings.Table.Get(100992);
+            this.lblLeft08.Size = new System.Drawing.Size(196, 16);
+            this.lblLeft08.TabIndex = 199;
+            this.lblLeft08.Text = EncodedStrings.Table.Get(100222);
+            this.txtRight03.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.txtRightRow3.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtRight03.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             // The right-hand summary fields are stacked at y = 38, 61, 85, 110, 136 and 165. Their
             // TabIndex values run 56 to 61, after the 50 to 55 of the middle rows.
-            this.txtRightRow3.Location = new System.Drawing.Point(842, 85);
-            this.txtRightRow3.Margin = new System.Windows.Forms.Padding(2);
-            this.txtRightRow3.MaxLength = 11;
-            this.txtRightRow3.MaxTextLength = 0;
-            this.txtRightRow3.MaxValue = new decimal(new int[] {
+            this.txtRight03.Location = new System.Drawing.Point(842, 85);
+            this.txtRight03.Margin = new System.Windows.Forms.Padding(2);
+            this.txtRight03.MaxLength = 11;
+            this.txtRight03.MaxTextLength = 0;
+            this.txtRight03.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.txtRightRow3.Name = EncodedStrings.Table.Get(99904);
-            this.txtRightRow3.ReadOnly = true;
-            this.txtRightRow3.Size = new System.Drawing.Size(60, 22);
-            this.txtRightRow3.SkipThousandsPlaces = false;
-            this.txtRightRow3.TabIndex = 58;
-            this.txtRightRow3.TabStop = false;
-            this.txtRightRow3.Text = EncodedStrings.Table.Get(22688);
-            this.txtRightRow3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.lblRightRow3.AutoSize = true;
-            this.lblRightRow3.BackColor = System.Drawing.Color.Transparent;
-            this.lblRightRow3.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRightRow3.Location = new System.Drawing.Point(714, 88);
-            this.lblRightRow3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRightRow3.Name = EncodedStrings.Table.Get(99948);
-            this.lblRightRow3.Size = new System.Drawing.Size(122, 16);
-            this.lblRightRow3.TabIndex = 196;
-            this.lblRightRow3.Text = EncodedStrings.Table.Get(99994);
-            this.txtRightRow4.DecimalValue = new decimal(new int[] {
+            this.txtRight03.Name = EncodedStrings.Table.Get(99904);
+            this.txtRight03.ReadOnly = true;
+            this.txtRight03.Size = new System.Drawing.Size(60, 22);
+            this.txtRight03.SkipThousandsPlaces = false;
+            this.txtRight03.TabIndex = 58;
+            this.txtRight03.TabStop = false;
+            this.txtRight03.Text = EncodedStrings.Table.Get(22688);
+            this.txtRight03.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.lblRight03.AutoSize = true;
+            this.lblRight03.BackColor = System.Drawing.Color.Transparent;
+            this.lblRight03.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRight03.Location = new System.Drawing.Point(714, 88);
+            this.lblRight03.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblRight03.Name = EncodedStrings.Table.Get(99948);
+            this.lblRight03.Size = new System.Drawing.Size(122, 16);
+            this.lblRight03.TabIndex = 196;
+            this.lblRight03.Text = EncodedStrings.Table.Get(99994);
+            this.txtRight04.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.txtRightRow4.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtRightRow4.Location = new System.Drawing.Point(842, 110);
-            this.txtRightRow4.Margin = new System.Windows.Forms.Padding(2);
-            this.txtRightRow4.MaxLength = 11;
-            this.txtRightRow4.MaxTextLength = 0;
-            this.txtRightRow4.MaxValue = new decimal(new int[] {
+            this.txtRight04.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtRight04.Location = new System.Drawing.Point(842, 110);
+            this.txtRight04.Margin = new System.Windows.Forms.Padding(2);
+            this.txtRight04.MaxLength = 11;
+            this.txtRight04.MaxTextLength = 0;
+            this.txtRight04.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.txtRightRow4.Name = EncodedStrings.Table.Get(95120);
-            this.txtRightRow4.ReadOnly = true;
-            this.txtRightRow4.Size = new System.Drawing.Size(60, 22);
-            this.txtRightRow4.SkipThousandsPlaces = false;
-            this.txtRightRow4.TabIndex = 59;
-            this.txtRightRow4.TabStop = false;
-            this.txtRightRow4.Text = EncodedStrings.Table.Get(22688);
-            this.txtRightRow4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.lblRightRow4.AutoSize = true;
-            this.lblRightRow4.BackColor = System.Drawing.Color.Transparent;
-            this.lblRightRow4.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRightRow4.Location = new System.Drawing.Point(702, 113);
-            this.lblRightRow4.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRightRow4.Name = EncodedStrings.Table.Get(95164);
-            this.lblRightRow4.Size = new System.Drawing.Size(134, 16);
-            this.lblRightRow4.TabIndex = 194;
-            this.lblRightRow4.Text = EncodedStrings.Table.Get(95210);
+            this.txtRight04.Name = EncodedStrings.Table.Get(95120);
+            this.txtRight04.ReadOnly = true;
+            this.txtRight04.Size = new System.Drawing.Size(60, 22);
+            this.txtRight04.SkipThousandsPlaces = false;
+            this.txtRight04.TabIndex = 59;
+            this.txtRight04.TabStop = false;
+            this.txtRight04.Text = EncodedStrings.Table.Get(22688);
+            this.txtRight04.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.lblRight04.AutoSize = true;
+            this.lblRight04.BackColor = System.Drawing.Color.Transparent;
+            this.lblRight04.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRight04.Location = new System.Drawing.Point(702, 113);
+            this.lblRight04.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblRight04.Name = EncodedStrings.Table.Get(95164);
+            this.lblRight04.Size = new System.Drawing.Size(134, 16);
+            this.lblRight04.TabIndex = 194;
+            this.lblRight04.Text = EncodedStrings.Table.Get(95210);
             this.txtRightRow2.DecimalValue = new decimal(new int[] {
             0,
             0,
@@ -561,152 +561,152 @@ namespace WinSal.Controls
             this.txtRightRow2.TabStop = false;
             this.txtRightRow2.Text = EncodedStrings.Table.Get(22688);
             this.txtRightRow2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtRightRow5.DecimalValue = new decimal(new int[] {
+            this.txtRight08.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.txtRightRow5.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtRightRow5.Location = new System.Drawing.Point(842, 136);
-            this.txtRightRow5.Margin = new System.Windows.Forms.Padding(2);
-            this.txtRightRow5.MaxLength = 11;
-            this.txtRightRow5.MaxTextLength = 0;
-            this.txtRightRow5.MaxValue = new decimal(new int[] {
+            this.txtRight08.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtRight08.Location = new System.Drawing.Point(842, 136);
+            this.txtRight08.Margin = new System.Windows.Forms.Padding(2);
+            this.txtRight08.MaxLength = 11;
+            this.txtRight08.MaxTextLength = 0;
+            this.txtRight08.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.txtRightRow5.Name = EncodedStrings.Table.Get(95292);
-            this.txtRightRow5.ReadOnly = true;
-            this.txtRightRow5.Size = new System.Drawing.Size(60, 22);
-            this.txtRightRow5.SkipThousandsPlaces = false;
-            this.txtRightRow5.TabIndex = 60;
-            this.txtRightRow5.TabStop = false;
-            this.txtRightRow5.Text = EncodedStrings.Table.Get(22688);
-            this.txtRightRow5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtHiddenRowCol2.DecimalValue = new decimal(new int[] {
+            this.txtRight08.Name = EncodedStrings.Table.Get(95292);
+            this.txtRight08.ReadOnly = true;
+            this.txtRight08.Size = new System.Drawing.Size(60, 22);
+            this.txtRight08.SkipThousandsPlaces = false;
+            this.txtRight08.TabIndex = 60;
+            this.txtRight08.TabStop = false;
+            this.txtRight08.Text = EncodedStrings.Table.Get(22688);
+            this.txtRight08.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtHidden1.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.txtHiddenRowCol2.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtHidden1.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             // This pair and its label stay hidden. Code can still read and write their values,
             // because Visible false does not remove a control from gboxValori.
-            this.txtHiddenRowCol2.Location = new System.Drawing.Point(810, 386);
-            this.txtHiddenRowCol2.Margin = new System.Windows.Forms.Padding(2);
-            this.txtHiddenRowCol2.MaxLength = 11;
-            this.txtHiddenRowCol2.MaxTextLength = 0;
-            this.txtHiddenRowCol2.MaxValue = new decimal(new int[] {
+            this.txtHidden1.Location = new System.Drawing.Point(810, 386);
+            this.txtHidden1.Margin = new System.Windows.Forms.Padding(2);
+            this.txtHidden1.MaxLength = 11;
+            this.txtHidden1.MaxTextLength = 0;
+            this.txtHidden1.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.txtHiddenRowCol2.Name = EncodedStrings.Table.Get(95318);
-            this.txtHiddenRowCol2.ReadOnly = true;
-            this.txtHiddenRowCol2.Size = new System.Drawing.Size(60, 22);
-            this.txtHiddenRowCol2.SkipThousandsPlaces = false;
+            this.txtHidden1.Name = EncodedStrings.Table.Get(95318);
+            this.txtHidden1.ReadOnly = true;
+            this.txtHidden1.Size = new System.Drawing.Size(60, 22);
+            this.txtHidden1.SkipThousandsPlaces = false;
             // The hidden pair uses TabIndex 190 and 191, well past the other values, so showing
             // them does not shift the order of the visible fields.
-            this.txtHiddenRowCol2.TabIndex = 191;
-            this.txtHiddenRowCol2.TabStop = false;
-            this.txtHiddenRowCol2.Text = EncodedStrings.Table.Get(22688);
-            this.txtHiddenRowCol2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtHidden1.TabIndex = 191;
+            this.txtHidden1.TabStop = false;
+            this.txtHidden1.Text = EncodedStrings.Table.Get(22688);
+            this.txtHidden1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // This hidden field is also ReadOnly and TabStop false, so making it visible would
             // only display the value, not let the user edit it.
-            this.txtHiddenRowCol2.Visible = false;
-            this.lblHiddenRow.AutoSize = true;
-            this.lblHiddenRow.BackColor = System.Drawing.Color.Transparent;
-            this.lblHiddenRow.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblHiddenRow.Location = new System.Drawing.Point(597, 388);
-            this.lblHiddenRow.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblHiddenRow.Name = EncodedStrings.Table.Get(28498);
-            this.lblHiddenRow.Size = new System.Drawing.Size(136, 16);
-            this.lblHiddenRow.TabIndex = 192;
-            this.lblHiddenRow.Text = EncodedStrings.Table.Get(95372);
-            this.lblHiddenRow.Visible = false;
-            this.lblRightRow5.AutoSize = true;
-            this.lblRightRow5.BackColor = System.Drawing.Color.Transparent;
-            this.lblRightRow5.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRightRow5.Location = new System.Drawing.Point(773, 140);
-            this.lblRightRow5.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRightRow5.Name = EncodedStrings.Table.Get(95418);
-            this.lblRightRow5.Size = new System.Drawing.Size(63, 16);
-            this.lblRightRow5.TabIndex = 179;
-            this.lblRightRow5.Text = EncodedStrings.Table.Get(95446);
-            this.txtHiddenRowCol1.DecimalValue = new decimal(new int[] {
+            this.txtHidden1.Visible = false;
+            this.lblHidden.AutoSize = true;
+            this.lblHidden.BackColor = System.Drawing.Color.Transparent;
+            this.lblHidden.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblHidden.Location = new System.Drawing.Point(597, 388);
+            this.lblHidden.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblHidden.Name = EncodedStrings.Table.Get(28498);
+            this.lblHidden.Size = new System.Drawing.Size(136, 16);
+            this.lblHidden.TabIndex = 192;
+            this.lblHidden.Text = EncodedStrings.Table.Get(95372);
+            this.lblHidden.Visible = false;
+            this.lblRight08.AutoSize = true;
+            this.lblRight08.BackColor = System.Drawing.Color.Transparent;
+            this.lblRight08.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRight08.Location = new System.Drawing.Point(773, 140);
+            this.lblRight08.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblRight08.Name = EncodedStrings.Table.Get(95418);
+            this.lblRight08.Size = new System.Drawing.Size(63, 16);
+            this.lblRight08.TabIndex = 179;
+            this.lblRight08.Text = EncodedStrings.Table.Get(95446);
+            this.txtHidden2.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.txtHiddenRowCol1.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtHiddenRowCol1.Location = new System.Drawing.Point(737, 385);
-            this.txtHiddenRowCol1.Margin = new System.Windows.Forms.Padding(2);
-            this.txtHiddenRowCol1.MaxLength = 11;
-            this.txtHiddenRowCol1.MaxTextLength = 0;
-            this.txtHiddenRowCol1.MaxValue = new decimal(new int[] {
+            this.txtHidden2.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtHidden2.Location = new System.Drawing.Point(737, 385);
+            this.txtHidden2.Margin = new System.Windows.Forms.Padding(2);
+            this.txtHidden2.MaxLength = 11;
+            this.txtHidden2.MaxTextLength = 0;
+            this.txtHidden2.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.txtHiddenRowCol1.Name = EncodedStrings.Table.Get(95470);
-            this.txtHiddenRowCol1.ReadOnly = true;
-            this.txtHiddenRowCol1.Size = new System.Drawing.Size(60, 22);
-            this.txtHiddenRowCol1.SkipThousandsPlaces = false;
-            this.txtHiddenRowCol1.TabIndex = 190;
-            this.txtHiddenRowCol1.TabStop = false;
-            this.txtHiddenRowCol1.Text = EncodedStrings.Table.Get(22688);
-            this.txtHiddenRowCol1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtHiddenRowCol1.Visible = false;
-            this.lblRightRow1.AutoSize = true;
-            this.lblRightRow1.BackColor = System.Drawing.Color.Transparent;
-            this.lblRightRow1.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRightRow1.Location = new System.Drawing.Point(743, 43);
-            this.lblRightRow1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRightRow1.Name = EncodedStrings.Table.Get(95522);
-            this.lblRightRow1.Size = new System.Drawing.Size(93, 16);
-            this.lblRightRow1.TabIndex = 164;
-            this.lblRightRow1.Text = EncodedStrings.Table.Get(95540);
-            this.txtRow23Col2.DecimalValue = new decimal(new int[] {
+            this.txtHidden2.Name = EncodedStrings.Table.Get(95470);
+            this.txtHidden2.ReadOnly = true;
+            this.txtHidden2.Size = new System.Drawing.Size(60, 22);
+            this.txtHidden2.SkipThousandsPlaces = false;
+            this.txtHidden2.TabIndex = 190;
+            this.txtHidden2.TabStop = false;
+            this.txtHidden2.Text = EncodedStrings.Table.Get(22688);
+            this.txtHidden2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtHidden2.Visible = false;
+            this.lblRight01.AutoSize = true;
+            this.lblRight01.BackColor = System.Drawing.Color.Transparent;
+            this.lblRight01.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRight01.Location = new System.Drawing.Point(743, 43);
+            this.lblRight01.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblRight01.Name = EncodedStrings.Table.Get(95522);
+            this.lblRight01.Size = new System.Drawing.Size(93, 16);
+            this.lblRight01.TabIndex = 164;
+            this.lblRight01.Text = EncodedStrings.Table.Get(95540);
+            this.txtBottomB6.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.txtRow23Col2.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtRow23Col2.Location = new System.Drawing.Point(329, 527);
-            this.txtRow23Col2.Margin = new System.Windows.Forms.Padding(2);
-            this.txtRow23Col2.MaxLength = 11;
-            this.txtRow23Col2.MaxTextLength = 0;
-            this.txtRow23Col2.MaxValue = new decimal(new int[] {
+            this.txtBottomB6.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtBottomB6.Location = new System.Drawing.Point(329, 527);
+            this.txtBottomB6.Margin = new System.Windows.Forms.Padding(2);
+            this.txtBottomB6.MaxLength = 11;
+            this.txtBottomB6.MaxTextLength = 0;
+            this.txtBottomB6.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.txtRow23Col2.Name = EncodedStrings.Table.Get(95572);
-            this.txtRow23Col2.ReadOnly = true;
-            this.txtRow23Col2.Size = new System.Drawing.Size(60, 22);
-            this.txtRow23Col2.SkipThousandsPlaces = false;
-            this.txtRow23Col2.TabIndex = 45;
-            this.txtRow23Col2.TabStop = false;
-            this.txtRow23Col2.Text = EncodedStrings.Table.Get(22688);
-            this.txtRow23Col2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.lblRightRow2.AutoSize = true;
-            this.lblRightRow2.BackColor = System.Drawing.Color.Transparent;
-            this.lblRightRow2.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRightRow2.Location = new System.Drawing.Point(773, 64);
-            this.lblRightRow2.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRightRow2.Name = EncodedStrings.Table.Get(95608);
-            this.lblRightRow2.Size = new System.Drawing.Size(62, 16);
-            this.lblRightRow2.TabIndex = 162;
-            this.lblRightRow2.Text = EncodedStrings.Table.Get(95636);
-            this.lblRow23.AutoSize = true;
-            this.lblRow23.BackColor = System.Drawing.Color.Transparent;
-            this.lblRow23.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRow23.Location = new System.Drawing.Point(175, 528);
-            this.lblRow23.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRow23.Name = EncodedStrings.Table.Get(102496);
-            this.lblRow23.Size = new System.Drawing.Size(78, 16);
-            this.lblRow23.TabIndex = 189;
-            this.lblRow23.Text = EncodedStrings.Table.Get(95674);
+            this.txtBottomB6.Name = EncodedStrings.Table.Get(95572);
+            this.txtBottomB6.ReadOnly = true;
+            this.txtBottomB6.Size = new System.Drawing.Size(60, 22);
+            this.txtBottomB6.SkipThousandsPlaces = false;
+            this.txtBottomB6.TabIndex = 45;
+            this.txtBottomB6.TabStop = false;
+            this.txtBottomB6.Text = EncodedStrings.Table.Get(22688);
+            this.txtBottomB6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.lblRight02.AutoSize = true;
+            this.lblRight02.BackColor = System.Drawing.Color.Transparent;
+            this.lblRight02.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRight02.Location = new System.Drawing.Point(773, 64);
+            this.lblRight02.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblRight02.Name = EncodedStrings.Table.Get(95608);
+            this.lblRight02.Size = new System.Drawing.Size(62, 16);
+            this.lblRight02.TabIndex = 162;
+            this.lblRight02.Text = EncodedStrings.Table.Get(95636);
+            this.lblBottom6.AutoSize = true;
+            this.lblBottom6.BackColor = System.Drawing.Color.Transparent;
+            this.lblBottom6.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblBottom6.Location = new System.Drawing.Point(175, 528);
+            this.lblBottom6.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblBottom6.Name = EncodedStrings.Table.Get(102496);
+            this.lblBottom6.Size = new System.Drawing.Size(78, 16);
+            this.lblBottom6.TabIndex = 189;
+            this.lblBottom6.Text = EncodedStrings.Table.Get(95674);
             this.txtRightRow1.DecimalValue = new decimal(new int[] {
             0,
             0,
@@ -730,139 +730,139 @@ namespace WinSal.Controls
             this.txtRightRow1.TabStop = false;
             this.txtRightRow1.Text = EncodedStrings.Table.Get(22688);
             this.txtRightRow1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtRow23Col1.DecimalValue = new decimal(new int[] {
+            this.txtBottomA6.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.txtRow23Col1.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtRow23Col1.Location = new System.Drawing.Point(256, 526);
-            this.txtRow23Col1.Margin = new System.Windows.Forms.Padding(2);
-            this.txtRow23Col1.MaxLength = 11;
-            this.txtRow23Col1.MaxTextLength = 0;
-            this.txtRow23Col1.MaxValue = new decimal(new int[] {
+            this.txtBottomA6.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtBottomA6.Location = new System.Drawing.Point(256, 526);
+            this.txtBottomA6.Margin = new System.Windows.Forms.Padding(2);
+            this.txtBottomA6.MaxLength = 11;
+            this.txtBottomA6.MaxTextLength = 0;
+            this.txtBottomA6.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.txtRow23Col1.Name = EncodedStrings.Table.Get(95746);
-            this.txtRow23Col1.ReadOnly = true;
-            this.txtRow23Col1.Size = new System.Drawing.Size(60, 22);
-            this.txtRow23Col1.SkipThousandsPlaces = false;
-            this.txtRow23Col1.TabIndex = 44;
-            this.txtRow23Col1.TabStop = false;
-            this.txtRow23Col1.Text = EncodedStrings.Table.Get(22688);
-            this.txtRow23Col1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtRow20Col2.DecimalValue = new decimal(new int[] {
+            this.txtBottomA6.Name = EncodedStrings.Table.Get(95746);
+            this.txtBottomA6.ReadOnly = true;
+            this.txtBottomA6.Size = new System.Drawing.Size(60, 22);
+            this.txtBottomA6.SkipThousandsPlaces = false;
+            this.txtBottomA6.TabIndex = 44;
+            this.txtBottomA6.TabStop = false;
+            this.txtBottomA6.Text = EncodedStrings.Table.Get(22688);
+            this.txtBottomA6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtBottomB4.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.txtRow20Col2.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtRow20Col2.Location = new System.Drawing.Point(329, 461);
-            this.txtRow20Col2.Margin = new System.Windows.Forms.Padding(2);
-            this.txtRow20Col2.MaxLength = 11;
-            this.txtRow20Col2.MaxTextLength = 0;
-            this.txtRow20Col2.MaxValue = new decimal(new int[] {
+            this.txtBottomB4.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtBottomB4.Location = new System.Drawing.Point(329, 461);
+            this.txtBottomB4.Margin = new System.Windows.Forms.Padding(2);
+            this.txtBottomB4.MaxLength = 11;
+            this.txtBottomB4.MaxTextLength = 0;
+            this.txtBottomB4.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.txtRow20Col2.Name = EncodedStrings.Table.Get(95780);
-            this.txtRow20Col2.ReadOnly = true;
-            this.txtRow20Col2.Size = new System.Drawing.Size(60, 22);
-            this.txtRow20Col2.SkipThousandsPlaces = false;
-            this.txtRow20Col2.TabIndex = 39;
-            this.txtRow20Col2.TabStop = false;
-            this.txtRow20Col2.Text = EncodedStrings.Table.Get(22688);
-            this.txtRow20Col2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.lblRow20.AutoSize = true;
-            this.lblRow20.BackColor = System.Drawing.Color.Transparent;
-            this.lblRow20.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRow20.Location = new System.Drawing.Point(186, 463);
-            this.lblRow20.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRow20.Name = EncodedStrings.Table.Get(95812);
-            this.lblRow20.Size = new System.Drawing.Size(66, 16);
-            this.lblRow20.TabIndex = 186;
-            this.lblRow20.Text = EncodedStrings.Table.Get(95828);
-            this.txtRow20Col1.DecimalValue = new decimal(new int[] {
+            this.txtBottomB4.Name = EncodedStrings.Table.Get(95780);
+            this.txtBottomB4.ReadOnly = true;
+            this.txtBottomB4.Size = new System.Drawing.Size(60, 22);
+            this.txtBottomB4.SkipThousandsPlaces = false;
+            this.txtBottomB4.TabIndex = 39;
+            this.txtBottomB4.TabStop = false;
+            this.txtBottomB4.Text = EncodedStrings.Table.Get(22688);
+            this.txtBottomB4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.lblBottom4.AutoSize = true;
+            this.lblBottom4.BackColor = System.Drawing.Color.Transparent;
+            this.lblBottom4.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblBottom4.Location = new System.Drawing.Point(186, 463);
+            this.lblBottom4.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblBottom4.Name = EncodedStrings.Table.Get(95812);
+            this.lblBottom4.Size = new System.Drawing.Size(66, 16);
+            this.lblBottom4.TabIndex = 186;
+            this.lblBottom4.Text = EncodedStrings.Table.Get(95828);
+            this.txtBottomA4.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.txtRow20Col1.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtRow20Col1.Location = new System.Drawing.Point(256, 460);
-            this.txtRow20Col1.Margin = new System.Windows.Forms.Padding(2);
-            this.txtRow20Col1.MaxLength = 11;
-            this.txtRow20Col1.MaxTextLength = 0;
-            this.txtRow20Col1.MaxValue = new decimal(new int[] {
+            this.txtBottomA4.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtBottomA4.Location = new System.Drawing.Point(256, 460);
+            this.txtBottomA4.Margin = new System.Windows.Forms.Padding(2);
+            this.txtBottomA4.MaxLength = 11;
+            this.txtBottomA4.MaxTextLength = 0;
+            this.txtBottomA4.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.txtRow20Col1.Name = EncodedStrings.Table.Get(95848);
-            this.txtRow20Col1.ReadOnly = true;
-            this.txtRow20Col1.Size = new System.Drawing.Size(60, 22);
-            this.txtRow20Col1.SkipThousandsPlaces = false;
-            this.txtRow20Col1.TabIndex = 38;
-            this.txtRow20Col1.TabStop = false;
-            this.txtRow20Col1.Text = EncodedStrings.Table.Get(22688);
-            this.txtRow20Col1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtRow15Col2.DecimalValue = new decimal(new int[] {
+            this.txtBottomA4.Name = EncodedStrings.Table.Get(95848);
+            this.txtBottomA4.ReadOnly = true;
+            this.txtBottomA4.Size = new System.Drawing.Size(60, 22);
+            this.txtBottomA4.SkipThousandsPlaces = false;
+            this.txtBottomA4.TabIndex = 38;
+            this.txtBottomA4.TabStop = false;
+            this.txtBottomA4.Text = EncodedStrings.Table.Get(22688);
+            this.txtBottomA4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftB17.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.txtRow15Col2.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtRow15Col2.Location = new System.Drawing.Point(329, 351);
-            this.txtRow15Col2.Margin = new System.Windows.Forms.Padding(2);
-            this.txtRow15Col2.MaxLength = 11;
-            this.txtRow15Col2.MaxTextLength = 0;
-            this.txtRow15Col2.MaxValue = new decimal(new int[] {
+            this.txtLeftB17.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftB17.Location = new System.Drawing.Point(329, 351);
+            this.txtLeftB17.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftB17.MaxLength = 11;
+            this.txtLeftB17.MaxTextLength = 0;
+            this.txtLeftB17.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.txtRow15Col2.Name = EncodedStrings.Table.Get(95878);
-            this.txtRow15Col2.ReadOnly = true;
-            this.txtRow15Col2.Size = new System.Drawing.Size(60, 22);
-            this.txtRow15Col2.SkipThousandsPlaces = false;
-            this.txtRow15Col2.TabIndex = 29;
-            this.txtRow15Col2.TabStop = false;
-            this.txtRow15Col2.Text = EncodedStrings.Table.Get(22688);
-            this.txtRow15Col2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.lblRow15.AutoSize = true;
-            this.lblRow15.BackColor = System.Drawing.Color.Transparent;
-            this.lblRow15.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRow15.Location = new System.Drawing.Point(150, 353);
-            this.lblRow15.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRow15.Name = EncodedStrings.Table.Get(93164);
-            this.lblRow15.Size = new System.Drawing.Size(102, 16);
-            this.lblRow15.TabIndex = 183;
-            this.lblRow15.Text = EncodedStrings.Table.Get(95926);
-            this.txtRow15Col1.DecimalValue = new decimal(new int[] {
+            this.txtLeftB17.Name = EncodedStrings.Table.Get(95878);
+            this.txtLeftB17.ReadOnly = true;
+            this.txtLeftB17.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftB17.SkipThousandsPlaces = false;
+            this.txtLeftB17.TabIndex = 29;
+            this.txtLeftB17.TabStop = false;
+            this.txtLeftB17.Text = EncodedStrings.Table.Get(22688);
+            this.txtLeftB17.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.lblLeft17.AutoSize = true;
+            this.lblLeft17.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft17.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft17.Location = new System.Drawing.Point(150, 353);
+            this.lblLeft17.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft17.Name = EncodedStrings.Table.Get(93164);
+            this.lblLeft17.Size = new System.Drawing.Size(102, 16);
+            this.lblLeft17.TabIndex = 183;
+            this.lblLeft17.Text = EncodedStrings.Table.Get(95926);
+            this.txtLeftA17.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.txtRow15Col1.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtRow15Col1.Location = new System.Drawing.Point(256, 350);
-            this.txtRow15Col1.Margin = new System.Windows.Forms.Padding(2);
-            this.txtRow15Col1.MaxLength = 11;
-            this.txtRow15Col1.MaxTextLength = 0;
-            this.txtRow15Col1.MaxValue = new decimal(new int[] {
+            this.txtLeftA17.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftA17.Location = new System.Drawing.Point(256, 350);
+            this.txtLeftA17.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftA17.MaxLength = 11;
+            this.txtLeftA17.MaxTextLength = 0;
+            this.txtLeftA17.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.txtRow15Col1.Name = EncodedStrings.Table.Get(95960);
-            this.txtRow15Col1.ReadOnly = true;
-            this.txtRow15Col1.Size = new System.Drawing.Size(60, 22);
-            this.txtRow15Col1.SkipThousandsPlaces = false;
-            this.txtRow15Col1.TabIndex = 28;
-            this.txtRow15Col1.TabStop = false;
-            this.txtRow15Col1.Text = EncodedStrings.Table.Get(22688);
-            this.txtRow15Col1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftA17.Name = EncodedStrings.Table.Get(95960);
+            this.txtLeftA17.ReadOnly = true;
+            this.txtLeftA17.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftA17.SkipThousandsPlaces = false;
+            this.txtLeftA17.TabIndex = 28;
+            this.txtLeftA17.TabStop = false;
+            this.txtLeftA17.Text = EncodedStrings.Table.Get(22688);
+            this.txtLeftA17.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtRow11Col1.DecimalValue = new decimal(new int[] {
             0,
             0,
@@ -909,270 +909,270 @@ namespace WinSal.Controls
             this.txtRow11Col2.TabStop = false;
             this.txtRow11Col2.Text = EncodedStrings.Table.Get(22688);
             this.txtRow11Col2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.lblRow11.AutoSize = true;
-            this.lblRow11.BackColor = System.Drawing.Color.Transparent;
-            this.lblRow11.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRow11.Location = new System.Drawing.Point(95, 265);
-            this.lblRow11.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRow11.Name = EncodedStrings.Table.Get(39002);
-            this.lblRow11.Size = new System.Drawing.Size(157, 16);
-            this.lblRow11.TabIndex = 180;
-            this.lblRow11.Text = EncodedStrings.Table.Get(96108);
+            this.lblLeft12.AutoSize = true;
+            this.lblLeft12.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft12.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft12.Location = new System.Drawing.Point(95, 265);
+            this.lblLeft12.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft12.Name = EncodedStrings.Table.Get(39002);
+            this.lblLeft12.Size = new System.Drawing.Size(157, 16);
+            this.lblLeft12.TabIndex = 180;
+            this.lblLeft12.Text = EncodedStrings.Table.Get(96108);
             // The panel is transparent so the group box shows through behind its six labels and
             // six fields.
-            this.pnlEdit.BackColor = System.Drawing.Color.Transparent;
-            this.pnlEdit.Controls.Add(this.txtPanelRow1Left);
-            this.pnlEdit.Controls.Add(this.txtPanelRow1Right);
-            this.pnlEdit.Controls.Add(this.lblPanelRow1Left);
-            this.pnlEdit.Controls.Add(this.lblPanelRow1Right);
-            this.pnlEdit.Controls.Add(this.lblPanelRow3Right);
-            this.pnlEdit.Controls.Add(this.lblPanelRow3Left);
-            this.pnlEdit.Controls.Add(this.txtPanelRow2Left);
-            this.pnlEdit.Controls.Add(this.txtPanelRow3Right);
-            this.pnlEdit.Controls.Add(this.txtPanelRow2Right);
-            this.pnlEdit.Controls.Add(this.txtPanelRow3Left);
-            this.pnlEdit.Controls.Add(this.lblPanelRow2Left);
-            this.pnlEdit.Controls.Add(this.lblPanelRow2Right);
+            this.pnlDetails.BackColor = System.Drawing.Color.Transparent;
+            this.pnlDetails.Controls.Add(this.txtPanelA1);
+            this.pnlDetails.Controls.Add(this.txtPanelB1);
+            this.pnlDetails.Controls.Add(this.lblPanelA1);
+            this.pnlDetails.Controls.Add(this.lblPanelB1);
+            this.pnlDetails.Controls.Add(this.lblPanelB3);
+            this.pnlDetails.Controls.Add(this.lblPanelA3);
+            this.pnlDetails.Controls.Add(this.txtPanelA2);
+            this.pnlDetails.Controls.Add(this.txtPanelB3);
+            this.pnlDetails.Controls.Add(this.txtPanelB2);
+            this.pnlDetails.Controls.Add(this.txtPanelA3);
+            this.pnlDetails.Controls.Add(this.lblPanelA2);
+            this.pnlDetails.Controls.Add(this.lblPanelB2);
             // The panel spans x = 402 to 757 and y = 151 to 237. Its child locations below are
             // relative to the panel, not to gboxValori.
-            this.pnlEdit.Location = new System.Drawing.Point(402, 151);
-            this.pnlEdit.Name = EncodedStrings.Table.Get(13682);
-            this.pnlEdit.Size = new System.Drawing.Size(355, 86);
+            this.pnlDetails.Location = new System.Drawing.Point(402, 151);
+            this.pnlDetails.Name = EncodedStrings.Table.Get(13682);
+            this.pnlDetails.Size = new System.Drawing.Size(355, 86);
             // The panel takes TabIndex 62, after the right-hand fields at 56 to 61. Its children
             // do not set TabStop false, so tabbing can reach them in their own order, 0 to 5.
-            this.pnlEdit.TabIndex = 62;
-            this.txtPanelRow1Left.DecimalValue = new decimal(new int[] {
+            this.pnlDetails.TabIndex = 62;
+            this.txtPanelA1.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.txtPanelRow1Left.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtPanelA1.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             // Left fields in the panel are 45 pixels wide, right ones 50. Any width change should
             // keep the right fields, at x = 275, inside the 355-pixel panel: 275 + 50 = 325.
-            this.txtPanelRow1Left.Location = new System.Drawing.Point(115, 4);
-            this.txtPanelRow1Left.Margin = new System.Windows.Forms.Padding(2);
-            this.txtPanelRow1Left.MaxLength = 11;
-            this.txtPanelRow1Left.MaxTextLength = 0;
-            this.txtPanelRow1Left.MaxValue = new decimal(new int[] {
+            this.txtPanelA1.Location = new System.Drawing.Point(115, 4);
+            this.txtPanelA1.Margin = new System.Windows.Forms.Padding(2);
+            this.txtPanelA1.MaxLength = 11;
+            this.txtPanelA1.MaxTextLength = 0;
+            this.txtPanelA1.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.txtPanelRow1Left.Name = EncodedStrings.Table.Get(96160);
+            this.txtPanelA1.Name = EncodedStrings.Table.Get(96160);
             // Unlike the grid fields, the panel fields keep the default TabStop. They are
             // read-only but can still take focus.
-            this.txtPanelRow1Left.ReadOnly = true;
-            this.txtPanelRow1Left.Size = new System.Drawing.Size(45, 22);
-            this.txtPanelRow1Left.SkipThousandsPlaces = false;
-            this.txtPanelRow1Left.TabIndex = 0;
-            this.txtPanelRow1Left.Text = EncodedStrings.Table.Get(22688);
-            this.txtPanelRow1Left.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtPanelRow1Right.DecimalValue = new decimal(new int[] {
+            this.txtPanelA1.ReadOnly = true;
+            this.txtPanelA1.Size = new System.Drawing.Size(45, 22);
+            this.txtPanelA1.SkipThousandsPlaces = false;
+            this.txtPanelA1.TabIndex = 0;
+            this.txtPanelA1.Text = EncodedStrings.Table.Get(22688);
+            this.txtPanelA1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtPanelB1.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.txtPanelRow1Right.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtPanelRow1Right.Location = new System.Drawing.Point(275, 4);
-            this.txtPanelRow1Right.Margin = new System.Windows.Forms.Padding(2);
-            this.txtPanelRow1Right.MaxLength = 11;
-            this.txtPanelRow1Right.MaxTextLength = 0;
-            this.txtPanelRow1Right.MaxValue = new decimal(new int[] {
+            this.txtPanelB1.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtPanelB1.Location = new System.Drawing.Point(275, 4);
+            this.txtPanelB1.Margin = new System.Windows.Forms.Padding(2);
+            this.txtPanelB1.MaxLength = 11;
+            this.txtPanelB1.MaxTextLength = 0;
+            this.txtPanelB1.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.txtPanelRow1Right.Name = EncodedStrings.Table.Get(96204);
-            this.txtPanelRow1Right.ReadOnly = true;
-            this.txtPanelRow1Right.Size = new System.Drawing.Size(50, 22);
-            this.txtPanelRow1Right.SkipThousandsPlaces = false;
-            this.txtPanelRow1Right.TabIndex = 1;
-            this.txtPanelRow1Right.Text = EncodedStrings.Table.Get(22688);
-            this.txtPanelRow1Right.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtPanelB1.Name = EncodedStrings.Table.Get(96204);
+            this.txtPanelB1.ReadOnly = true;
+            this.txtPanelB1.Size = new System.Drawing.Size(50, 22);
+            this.txtPanelB1.SkipThousandsPlaces = false;
+            this.txtPanelB1.TabIndex = 1;
+            this.txtPanelB1.Text = EncodedStrings.Table.Get(22688);
+            this.txtPanelB1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // TextChanged fires on any change to Text, including assignments from code, even
             // though the field is ReadOnly. The handler runs whenever the screen loads a value
             // into this box.
-            this.txtPanelRow1Right.TextChanged += new System.EventHandler(this.txtPanelRow1Right_TextChanged);
+            this.txtPanelB1.TextChanged += new System.EventHandler(this.txtPanelRow1Right_TextChanged);
             // Enter fires when the box gains focus, by tab or click. This is possible because
             // TabStop was left on for the panel fields.
-            this.txtPanelRow1Right.Enter += new System.EventHandler(this.txtPanelRow1Right_Enter);
-            this.lblPanelRow1Left.AutoSize = true;
-            this.lblPanelRow1Left.BackColor = System.Drawing.Color.Transparent;
-            this.lblPanelRow1Left.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblPanelRow1Left.Location = new System.Drawing.Point(5, 7);
-            this.lblPanelRow1Left.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblPanelRow1Left.Name = EncodedStrings.Table.Get(96264);
-            this.lblPanelRow1Left.Size = new System.Drawing.Size(111, 16);
-            this.lblPanelRow1Left.TabIndex = 148;
-            this.lblPanelRow1Left.Text = EncodedStrings.Table.Get(96296);
-            this.lblPanelRow1Right.AutoSize = true;
-            this.lblPanelRow1Right.BackColor = System.Drawing.Color.Transparent;
-            this.lblPanelRow1Right.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblPanelRow1Right.Location = new System.Drawing.Point(165, 8);
-            this.lblPanelRow1Right.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblPanelRow1Right.Name = EncodedStrings.Table.Get(96336);
-            this.lblPanelRow1Right.Size = new System.Drawing.Size(110, 16);
-            this.lblPanelRow1Right.TabIndex = 149;
-            this.lblPanelRow1Right.Text = EncodedStrings.Table.Get(96392);
-            this.lblPanelRow3Right.AutoSize = true;
-            this.lblPanelRow3Right.BackColor = System.Drawing.Color.Transparent;
-            this.lblPanelRow3Right.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblPanelRow3Right.Location = new System.Drawing.Point(165, 59);
-            this.lblPanelRow3Right.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblPanelRow3Right.Name = EncodedStrings.Table.Get(96430);
-            this.lblPanelRow3Right.Size = new System.Drawing.Size(110, 16);
-            this.lblPanelRow3Right.TabIndex = 171;
-            this.lblPanelRow3Right.Text = EncodedStrings.Table.Get(96480);
-            this.lblPanelRow3Left.AutoSize = true;
-            this.lblPanelRow3Left.BackColor = System.Drawing.Color.Transparent;
-            this.lblPanelRow3Left.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblPanelRow3Left.Location = new System.Drawing.Point(4, 59);
-            this.lblPanelRow3Left.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblPanelRow3Left.Name = EncodedStrings.Table.Get(96510);
-            this.lblPanelRow3Left.Size = new System.Drawing.Size(111, 16);
-            this.lblPanelRow3Left.TabIndex = 170;
-            this.lblPanelRow3Left.Text = EncodedStrings.Table.Get(96536);
-            this.txtPanelRow2Left.DecimalValue = new decimal(new int[] {
+            this.txtPanelB1.Enter += new System.EventHandler(this.txtPanelRow1Right_Enter);
+            this.lblPanelA1.AutoSize = true;
+            this.lblPanelA1.BackColor = System.Drawing.Color.Transparent;
+            this.lblPanelA1.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblPanelA1.Location = new System.Drawing.Point(5, 7);
+            this.lblPanelA1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblPanelA1.Name = EncodedStrings.Table.Get(96264);
+            this.lblPanelA1.Size = new System.Drawing.Size(111, 16);
+            this.lblPanelA1.TabIndex = 148;
+            this.lblPanelA1.Text = EncodedStrings.Table.Get(96296);
+            this.lblPanelB1.AutoSize = true;
+            this.lblPanelB1.BackColor = System.Drawing.Color.Transparent;
+            this.lblPanelB1.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblPanelB1.Location = new System.Drawing.Point(165, 8);
+            this.lblPanelB1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblPanelB1.Name = EncodedStrings.Table.Get(96336);
+            this.lblPanelB1.Size = new System.Drawing.Size(110, 16);
+            this.lblPanelB1.TabIndex = 149;
+            this.lblPanelB1.Text = EncodedStrings.Table.Get(96392);
+            this.lblPanelB3.AutoSize = true;
+            this.lblPanelB3.BackColor = System.Drawing.Color.Transparent;
+            this.lblPanelB3.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblPanelB3.Location = new System.Drawing.Point(165, 59);
+            this.lblPanelB3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblPanelB3.Name = EncodedStrings.Table.Get(96430);
+            this.lblPanelB3.Size = new System.Drawing.Size(110, 16);
+            this.lblPanelB3.TabIndex = 171;
+            this.lblPanelB3.Text = EncodedStrings.Table.Get(96480);
+            this.lblPanelA3.AutoSize = true;
+            this.lblPanelA3.BackColor = System.Drawing.Color.Transparent;
+            this.lblPanelA3.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblPanelA3.Location = new System.Drawing.Point(4, 59);
+            this.lblPanelA3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblPanelA3.Name = EncodedStrings.Table.Get(96510);
+            this.lblPanelA3.Size = new System.Drawing.Size(111, 16);
+            this.lblPanelA3.TabIndex = 170;
+            this.lblPanelA3.Text = EncodedStrings.Table.Get(96536);
+            this.txtPanelA2.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.txtPanelRow2Left.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtPanelRow2Left.Location = new System.Drawing.Point(115, 30);
-            this.txtPanelRow2Left.Margin = new System.Windows.Forms.Padding(2);
-            this.txtPanelRow2Left.MaxLength = 11;
-            this.txtPanelRow2Left.MaxTextLength = 0;
-            this.txtPanelRow2Left.MaxValue = new decimal(new int[] {
+            this.txtPanelA2.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtPanelA2.Location = new System.Drawing.Point(115, 30);
+            this.txtPanelA2.Margin = new System.Windows.Forms.Padding(2);
+            this.txtPanelA2.MaxLength = 11;
+            this.txtPanelA2.MaxTextLength = 0;
+            this.txtPanelA2.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.txtPanelRow2Left.Name = EncodedStrings.Table.Get(96568);
-            this.txtPanelRow2Left.ReadOnly = true;
-            this.txtPanelRow2Left.Size = new System.Drawing.Size(45, 22);
-            this.txtPanelRow2Left.SkipThousandsPlaces = false;
-            this.txtPanelRow2Left.TabIndex = 2;
-            this.txtPanelRow2Left.Text = EncodedStrings.Table.Get(22688);
-            this.txtPanelRow2Left.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtPanelRow3Right.DecimalValue = new decimal(new int[] {
+            this.txtPanelA2.Name = EncodedStrings.Table.Get(96568);
+            this.txtPanelA2.ReadOnly = true;
+            this.txtPanelA2.Size = new System.Drawing.Size(45, 22);
+            this.txtPanelA2.SkipThousandsPlaces = false;
+            this.txtPanelA2.TabIndex = 2;
+            this.txtPanelA2.Text = EncodedStrings.Table.Get(22688);
+            this.txtPanelA2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtPanelB3.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.txtPanelRow3Right.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtPanelRow3Right.Location = new System.Drawing.Point(275, 56);
-            this.txtPanelRow3Right.Margin = new System.Windows.Forms.Padding(2);
-            this.txtPanelRow3Right.MaxLength = 11;
-            this.txtPanelRow3Right.MaxTextLength = 0;
-            this.txtPanelRow3Right.MaxValue = new decimal(new int[] {
+            this.txtPanelB3.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtPanelB3.Location = new System.Drawing.Point(275, 56);
+            this.txtPanelB3.Margin = new System.Windows.Forms.Padding(2);
+            this.txtPanelB3.MaxLength = 11;
+            this.txtPanelB3.MaxTextLength = 0;
+            this.txtPanelB3.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.txtPanelRow3Right.Name = EncodedStrings.Table.Get(96606);
-            this.txtPanelRow3Right.ReadOnly = true;
-            this.txtPanelRow3Right.Size = new System.Drawing.Size(50, 22);
-            this.txtPanelRow3Right.SkipThousandsPlaces = false;
-            this.txtPanelRow3Right.TabIndex = 5;
-            this.txtPanelRow3Right.Text = EncodedStrings.Table.Get(22688);
-            this.txtPanelRow3Right.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtPanelB3.Name = EncodedStrings.Table.Get(96606);
+            this.txtPanelB3.ReadOnly = true;
+            this.txtPanelB3.Size = new System.Drawing.Size(50, 22);
+            this.txtPanelB3.SkipThousandsPlaces = false;
+            this.txtPanelB3.TabIndex = 5;
+            this.txtPanelB3.Text = EncodedStrings.Table.Get(22688);
+            this.txtPanelB3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // Only the right-hand boxes of the panel (rows 1, 2 and 3) are wired to TextChanged
             // and Enter handlers. The left-hand boxes have none.
-            this.txtPanelRow3Right.TextChanged += new System.EventHandler(this.txtPanelRow3Right_TextChanged);
-            this.txtPanelRow3Right.Enter += new System.EventHandler(this.txtPanelRow3Right_Enter);
-            this.txtPanelRow2Right.DecimalValue = new decimal(new int[] {
+            this.txtPanelB3.TextChanged += new System.EventHandler(this.txtPanelRow3Right_TextChanged);
+            this.txtPanelB3.Enter += new System.EventHandler(this.txtPanelRow3Right_Enter);
+            this.txtPanelB2.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.txtPanelRow2Right.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtPanelRow2Right.Location = new System.Drawing.Point(275, 30);
-            this.txtPanelRow2Right.Margin = new System.Windows.Forms.Padding(2);
-            this.txtPanelRow2Right.MaxLength = 11;
-            this.txtPanelRow2Right.MaxTextLength = 0;
-            this.txtPanelRow2Right.MaxValue = new decimal(new int[] {
+            this.txtPanelB2.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtPanelB2.Location = new System.Drawing.Point(275, 30);
+            this.txtPanelB2.Margin = new System.Windows.Forms.Padding(2);
+            this.txtPanelB2.MaxLength = 11;
+            this.txtPanelB2.MaxTextLength = 0;
+            this.txtPanelB2.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.txtPanelRow2Right.Name = EncodedStrings.Table.Get(96660);
-            this.txtPanelRow2Right.ReadOnly = true;
-            this.txtPanelRow2Right.Size = new System.Drawing.Size(50, 22);
-            this.txtPanelRow2Right.SkipThousandsPlaces = false;
-            this.txtPanelRow2Right.TabIndex = 3;
-            this.txtPanelRow2Right.Text = EncodedStrings.Table.Get(22688);
-            this.txtPanelRow2Right.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtPanelRow2Right.TextChanged += new System.EventHandler(this.txtPanelRow2Right_TextChanged);
-            this.txtPanelRow2Right.Enter += new System.EventHandler(this.txtPanelRow2Right_Enter);
-            this.txtPanelRow3Left.DecimalValue = new decimal(new int[] {
+            this.txtPanelB2.Name = EncodedStrings.Table.Get(96660);
+            this.txtPanelB2.ReadOnly = true;
+            this.txtPanelB2.Size = new System.Drawing.Size(50, 22);
+            this.txtPanelB2.SkipThousandsPlaces = false;
+            this.txtPanelB2.TabIndex = 3;
+            this.txtPanelB2.Text = EncodedStrings.Table.Get(22688);
+            this.txtPanelB2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtPanelB2.TextChanged += new System.EventHandler(this.txtPanelRow2Right_TextChanged);
+            this.txtPanelB2.Enter += new System.EventHandler(this.txtPanelRow2Right_Enter);
+            this.txtPanelA3.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.txtPanelRow3Left.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtPanelRow3Left.Location = new System.Drawing.Point(115, 56);
-            this.txtPanelRow3Left.Margin = new System.Windows.Forms.Padding(2);
-            this.txtPanelRow3Left.MaxLength = 11;
-            this.txtPanelRow3Left.MaxTextLength = 0;
-            this.txtPanelRow3Left.MaxValue = new decimal(new int[] {
+            this.txtPanelA3.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtPanelA3.Location = new System.Drawing.Point(115, 56);
+            this.txtPanelA3.Margin = new System.Windows.Forms.Padding(2);
+            this.txtPanelA3.MaxLength = 11;
+            this.txtPanelA3.MaxTextLength = 0;
+            this.txtPanelA3.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.txtPanelRow3Left.Name = EncodedStrings.Table.Get(96714);
-            this.txtPanelRow3Left.ReadOnly = true;
-            this.txtPanelRow3Left.Size = new System.Drawing.Size(45, 22);
-            this.txtPanelRow3Left.SkipThousandsPlaces = false;
-            this.txtPanelRow3Left.TabIndex = 4;
-            this.txtPanelRow3Left.Text = EncodedStrings.Table.Get(22688);
-            this.txtPanelRow3Left.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.lblPanelRow2Left.AutoSize = true;
-            this.lblPanelRow2Left.BackColor = System.Drawing.Color.Transparent;
-            this.lblPanelRow2Left.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblPanelRow2Left.Location = new System.Drawing.Point(5, 33);
-            this.lblPanelRow2Left.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblPanelRow2Left.Name = EncodedStrings.Table.Get(96752);
-            this.lblPanelRow2Left.Size = new System.Drawing.Size(111, 16);
-            this.lblPanelRow2Left.TabIndex = 166;
-            this.lblPanelRow2Left.Text = EncodedStrings.Table.Get(96786);
-            this.lblPanelRow2Right.AutoSize = true;
-            this.lblPanelRow2Right.BackColor = System.Drawing.Color.Transparent;
-            this.lblPanelRow2Right.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblPanelRow2Right.Location = new System.Drawing.Point(165, 33);
-            this.lblPanelRow2Right.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblPanelRow2Right.Name = EncodedStrings.Table.Get(96818);
-            this.lblPanelRow2Right.Size = new System.Drawing.Size(110, 16);
-            this.lblPanelRow2Right.TabIndex = 167;
-            this.lblPanelRow2Right.Text = EncodedStrings.Table.Get(96868);
+            this.txtPanelA3.Name = EncodedStrings.Table.Get(96714);
+            this.txtPanelA3.ReadOnly = true;
+            this.txtPanelA3.Size = new System.Drawing.Size(45, 22);
+            this.txtPanelA3.SkipThousandsPlaces = false;
+            this.txtPanelA3.TabIndex = 4;
+            this.txtPanelA3.Text = EncodedStrings.Table.Get(22688);
+            this.txtPanelA3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.lblPanelA2.AutoSize = true;
+            this.lblPanelA2.BackColor = System.Drawing.Color.Transparent;
+            this.lblPanelA2.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblPanelA2.Location = new System.Drawing.Point(5, 33);
+            this.lblPanelA2.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblPanelA2.Name = EncodedStrings.Table.Get(96752);
+            this.lblPanelA2.Size = new System.Drawing.Size(111, 16);
+            this.lblPanelA2.TabIndex = 166;
+            this.lblPanelA2.Text = EncodedStrings.Table.Get(96786);
+            this.lblPanelB2.AutoSize = true;
+            this.lblPanelB2.BackColor = System.Drawing.Color.Transparent;
+            this.lblPanelB2.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblPanelB2.Location = new System.Drawing.Point(165, 33);
+            this.lblPanelB2.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblPanelB2.Name = EncodedStrings.Table.Get(96818);
+            this.lblPanelB2.Size = new System.Drawing.Size(110, 16);
+            this.lblPanelB2.TabIndex = 167;
+            this.lblPanelB2.Text = EncodedStrings.Table.Get(96868);
             // An empty culture name gives CultureInfo.InvariantCulture. This field therefore
             // formats with '.' as the decimal point and ',' as the group separator, whatever the
             // machine's regional settings.
-            this.txtMidRow3Col1.Culture = new System.Globalization.CultureInfo("");
-            this.txtMidRow3Col1.DecimalValue = new decimal(new int[] {
+            this.txtMidA08.Culture = new System.Globalization.CultureInfo("");
+            this.txtMidA08.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
             // This field is the only masked box in the grid. It is disabled rather than read-only,
             // so it cannot take focus at all and is drawn in the disabled style.
-            this.txtMidRow3Col1.Enabled = false;
-            this.txtMidRow3Col1.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtMidRow3Col1.Location = new System.Drawing.Point(564, 82);
-            this.txtMidRow3Col1.Margin = new System.Windows.Forms.Padding(2);
+            this.txtMidA08.Enabled = false;
+            this.txtMidA08.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtMidA08.Location = new System.Drawing.Point(564, 82);
+            this.txtMidA08.Margin = new System.Windows.Forms.Padding(2);
             // The mask uses the same table key as the other fields' initial Text. Changing that
             // entry alters both this field's input pattern and the other fields' starting text.
-            this.txtMidRow3Col1.Mask = EncodedStrings.Table.Get(22688);
-            this.txtMidRow3Col1.Name = EncodedStrings.Table.Get(96898);
+            this.txtMidA08.Mask = EncodedStrings.Table.Get(22688);
+            this.txtMidA08.Name = EncodedStrings.Table.Get(96898);
             // With '0' as the prompt character, unfilled mask positions show as zeros.
-            this.txtMidRow3Col1.PromptChar = '0';
-            this.txtMidRow3Col1.ShowThousandSeparator = true;
-            this.txtMidRow3Col1.Size = new System.Drawing.Size(60, 22);
-            this.txtMidRow3Col1.TabIndex = 54;
-            this.txtMidRow3Col1.TabStop = false;
-            this.txtMidRow3Col1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtMidA08.PromptChar = '0';
+            this.txtMidA08.ShowThousandSeparator = true;
+            this.txtMidA08.Size = new System.Drawing.Size(60, 22);
+            this.txtMidA08.TabIndex = 54;
+            this.txtMidA08.TabStop = false;
+            this.txtMidA08.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // IncludePromptAndLiterals makes the Text include the prompt zeros and any separators.
             // Code that parses Text gets the full formatted string, not just the typed digits.
-            this.txtMidRow3Col1.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
+            this.txtMidA08.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
             this.txtRow22Col2.DecimalValue = new decimal(new int[] {
             0,
             0,
@@ -1196,24 +1196,24 @@ namespace WinSal.Controls
             this.txtRow22Col2.TabStop = false;
             this.txtRow22Col2.Text = EncodedStrings.Table.Get(22688);
             this.txtRow22Col2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.lblMidRow3.AutoSize = true;
-            this.lblMidRow3.BackColor = System.Drawing.Color.Transparent;
-            this.lblMidRow3.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblMidRow3.Location = new System.Drawing.Point(399, 85);
-            this.lblMidRow3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblMidRow3.Name = EncodedStrings.Table.Get(97018);
-            this.lblMidRow3.Size = new System.Drawing.Size(161, 16);
-            this.lblMidRow3.TabIndex = 117;
-            this.lblMidRow3.Text = EncodedStrings.Table.Get(97036);
-            this.lblRow22.AutoSize = true;
-            this.lblRow22.BackColor = System.Drawing.Color.Transparent;
-            this.lblRow22.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRow22.Location = new System.Drawing.Point(131, 507);
-            this.lblRow22.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRow22.Name = EncodedStrings.Table.Get(97092);
-            this.lblRow22.Size = new System.Drawing.Size(121, 16);
-            this.lblRow22.TabIndex = 176;
-            this.lblRow22.Text = EncodedStrings.Table.Get(97110);
+            this.lblMid08.AutoSize = true;
+            this.lblMid08.BackColor = System.Drawing.Color.Transparent;
+            this.lblMid08.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblMid08.Location = new System.Drawing.Point(399, 85);
+            this.lblMid08.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblMid08.Name = EncodedStrings.Table.Get(97018);
+            this.lblMid08.Size = new System.Drawing.Size(161, 16);
+            this.lblMid08.TabIndex = 117;
+            this.lblMid08.Text = EncodedStrings.Table.Get(97036);
+            this.lblBottom5.AutoSize = true;
+            this.lblBottom5.BackColor = System.Drawing.Color.Transparent;
+            this.lblBottom5.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblBottom5.Location = new System.Drawing.Point(131, 507);
+            this.lblBottom5.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblBottom5.Name = EncodedStrings.Table.Get(97092);
+            this.lblBottom5.Size = new System.Drawing.Size(121, 16);
+            this.lblBottom5.TabIndex = 176;
+            this.lblBottom5.Text = EncodedStrings.Table.Get(97110);
             this.txtRow22Col1.DecimalValue = new decimal(new int[] {
             0,
             0,
@@ -1283,38 +1283,38 @@ namespace WinSal.Controls
             this.txtRow21Col2.TabStop = false;
             this.txtRow21Col2.Text = EncodedStrings.Table.Get(22688);
             this.txtRow21Col2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.lblRow21.AutoSize = true;
-            this.lblRow21.BackColor = System.Drawing.Color.Transparent;
-            this.lblRow21.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRow21.Location = new System.Drawing.Point(87, 485);
-            this.lblRow21.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRow21.Name = EncodedStrings.Table.Get(97326);
-            this.lblRow21.Size = new System.Drawing.Size(165, 16);
-            this.lblRow21.TabIndex = 173;
-            this.lblRow21.Text = EncodedStrings.Table.Get(97344);
-            this.txtRow21Col1.DecimalValue = new decimal(new int[] {
+            this.lblBottomMid3.AutoSize = true;
+            this.lblBottomMid3.BackColor = System.Drawing.Color.Transparent;
+            this.lblBottomMid3.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblBottomMid3.Location = new System.Drawing.Point(87, 485);
+            this.lblBottomMid3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblBottomMid3.Name = EncodedStrings.Table.Get(97326);
+            this.lblBottomMid3.Size = new System.Drawing.Size(165, 16);
+            this.lblBottomMid3.TabIndex = 173;
+            this.lblBottomMid3.Text = EncodedStrings.Table.Get(97344);
+            this.txtBottomMidA3.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.txtRow21Col1.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtRow21Col1.Location = new System.Drawing.Point(256, 482);
-            this.txtRow21Col1.Margin = new System.Windows.Forms.Padding(2);
-            this.txtRow21Col1.MaxLength = 11;
-            this.txtRow21Col1.MaxTextLength = 0;
-            this.txtRow21Col1.MaxValue = new decimal(new int[] {
+            this.txtBottomMidA3.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtBottomMidA3.Location = new System.Drawing.Point(256, 482);
+            this.txtBottomMidA3.Margin = new System.Windows.Forms.Padding(2);
+            this.txtBottomMidA3.MaxLength = 11;
+            this.txtBottomMidA3.MaxTextLength = 0;
+            this.txtBottomMidA3.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.txtRow21Col1.Name = EncodedStrings.Table.Get(101024);
-            this.txtRow21Col1.ReadOnly = true;
-            this.txtRow21Col1.Size = new System.Drawing.Size(60, 22);
-            this.txtRow21Col1.SkipThousandsPlaces = false;
-            this.txtRow21Col1.TabIndex = 40;
-            this.txtRow21Col1.TabStop = false;
-            this.txtRow21Col1.Text = EncodedStrings.Table.Get(22688);
-            this.txtRow21Col1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtBottomMidA3.Name = EncodedStrings.Table.Get(101024);
+            this.txtBottomMidA3.ReadOnly = true;
+            this.txtBottomMidA3.Size = new System.Drawing.Size(60, 22);
+            this.txtBottomMidA3.SkipThousandsPlaces = false;
+            this.txtBottomMidA3.TabIndex = 40;
+            this.txtBottomMidA3.TabStop = false;
+            this.txtBottomMidA3.Text = EncodedStrings.Table.Get(22688);
+            this.txtBottomMidA3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtRow18Col2.DecimalValue = new decimal(new int[] {
             0,
             0,
@@ -1338,61 +1338,61 @@ namespace WinSal.Controls
             this.txtRow18Col2.TabStop = false;
             this.txtRow18Col2.Text = EncodedStrings.Table.Get(22688);
             this.txtRow18Col2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.lblRow18.AutoSize = true;
-            this.lblRow18.BackColor = System.Drawing.Color.Transparent;
-            this.lblRow18.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRow18.Location = new System.Drawing.Point(87, 419);
-            this.lblRow18.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRow18.Name = EncodedStrings.Table.Get(97520);
-            this.lblRow18.Size = new System.Drawing.Size(165, 16);
-            this.lblRow18.TabIndex = 162;
-            this.lblRow18.Text = EncodedStrings.Table.Get(97540);
-            this.txtRow18Col1.DecimalValue = new decimal(new int[] {
+            this.lblBottom2.AutoSize = true;
+            this.lblBottom2.BackColor = System.Drawing.Color.Transparent;
+            this.lblBottom2.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblBottom2.Location = new System.Drawing.Point(87, 419);
+            this.lblBottom2.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblBottom2.Name = EncodedStrings.Table.Get(97520);
+            this.lblBottom2.Size = new System.Drawing.Size(165, 16);
+            this.lblBottom2.TabIndex = 162;
+            this.lblBottom2.Text = EncodedStrings.Table.Get(97540);
+            this.txtBottomA2.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.txtRow18Col1.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtRow18Col1.Location = new System.Drawing.Point(256, 416);
-            this.txtRow18Col1.Margin = new System.Windows.Forms.Padding(2);
-            this.txtRow18Col1.MaxLength = 11;
-            this.txtRow18Col1.MaxTextLength = 0;
-            this.txtRow18Col1.MaxValue = new decimal(new int[] {
+            this.txtBottomA2.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtBottomA2.Location = new System.Drawing.Point(256, 416);
+            this.txtBottomA2.Margin = new System.Windows.Forms.Padding(2);
+            this.txtBottomA2.MaxLength = 11;
+            this.txtBottomA2.MaxTextLength = 0;
+            this.txtBottomA2.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.txtRow18Col1.Name = EncodedStrings.Table.Get(97592);
-            this.txtRow18Col1.ReadOnly = true;
-            this.txtRow18Col1.Size = new System.Drawing.Size(60, 22);
-            this.txtRow18Col1.SkipThousandsPlaces = false;
-            this.txtRow18Col1.TabIndex = 34;
-            this.txtRow18Col1.TabStop = false;
-            this.txtRow18Col1.Text = EncodedStrings.Table.Get(22688);
-            this.txtRow18Col1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtRow13Col1.DecimalValue = new decimal(new int[] {
+            this.txtBottomA2.Name = EncodedStrings.Table.Get(97592);
+            this.txtBottomA2.ReadOnly = true;
+            this.txtBottomA2.Size = new System.Drawing.Size(60, 22);
+            this.txtBottomA2.SkipThousandsPlaces = false;
+            this.txtBottomA2.TabIndex = 34;
+            this.txtBottomA2.TabStop = false;
+            this.txtBottomA2.Text = EncodedStrings.Table.Get(22688);
+            this.txtBottomA2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftA14.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.txtRow13Col1.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtRow13Col1.Location = new System.Drawing.Point(256, 306);
-            this.txtRow13Col1.Margin = new System.Windows.Forms.Padding(2);
-            this.txtRow13Col1.MaxLength = 11;
-            this.txtRow13Col1.MaxTextLength = 0;
-            this.txtRow13Col1.MaxValue = new decimal(new int[] {
+            this.txtLeftA14.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftA14.Location = new System.Drawing.Point(256, 306);
+            this.txtLeftA14.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftA14.MaxLength = 11;
+            this.txtLeftA14.MaxTextLength = 0;
+            this.txtLeftA14.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.txtRow13Col1.Name = EncodedStrings.Table.Get(97652);
-            this.txtRow13Col1.ReadOnly = true;
-            this.txtRow13Col1.Size = new System.Drawing.Size(60, 22);
-            this.txtRow13Col1.SkipThousandsPlaces = false;
-            this.txtRow13Col1.TabIndex = 24;
-            this.txtRow13Col1.TabStop = false;
-            this.txtRow13Col1.Text = EncodedStrings.Table.Get(22688);
-            this.txtRow13Col1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftA14.Name = EncodedStrings.Table.Get(97652);
+            this.txtLeftA14.ReadOnly = true;
+            this.txtLeftA14.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftA14.SkipThousandsPlaces = false;
+            this.txtLeftA14.TabIndex = 24;
+            this.txtLeftA14.TabStop = false;
+            this.txtLeftA14.Text = EncodedStrings.Table.Get(22688);
+            this.txtLeftA14.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtRow17Col1.DecimalValue = new decimal(new int[] {
             0,
             0,
@@ -1554,52 +1554,52 @@ namespace WinSal.Controls
             this.txtRow08Col1.TabStop = false;
             this.txtRow08Col1.Text = EncodedStrings.Table.Get(22688);
             this.txtRow08Col1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtRow06Col1.DecimalValue = new decimal(new int[] {
+            this.txtLeftA06.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.txtRow06Col1.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtRow06Col1.Location = new System.Drawing.Point(256, 150);
-            this.txtRow06Col1.Margin = new System.Windows.Forms.Padding(2);
-            this.txtRow06Col1.MaxLength = 11;
-            this.txtRow06Col1.MaxTextLength = 0;
-            this.txtRow06Col1.MaxValue = new decimal(new int[] {
+            this.txtLeftA06.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftA06.Location = new System.Drawing.Point(256, 150);
+            this.txtLeftA06.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftA06.MaxLength = 11;
+            this.txtLeftA06.MaxTextLength = 0;
+            this.txtLeftA06.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.txtRow06Col1.Name = EncodedStrings.Table.Get(98050);
-            this.txtRow06Col1.ReadOnly = true;
-            this.txtRow06Col1.Size = new System.Drawing.Size(60, 22);
-            this.txtRow06Col1.SkipThousandsPlaces = false;
-            this.txtRow06Col1.TabIndex = 10;
-            this.txtRow06Col1.TabStop = false;
-            this.txtRow06Col1.Text = EncodedStrings.Table.Get(22688);
-            this.txtRow06Col1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtRow02Col1.DecimalValue = new decimal(new int[] {
+            this.txtLeftA06.Name = EncodedStrings.Table.Get(98050);
+            this.txtLeftA06.ReadOnly = true;
+            this.txtLeftA06.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftA06.SkipThousandsPlaces = false;
+            this.txtLeftA06.TabIndex = 10;
+            this.txtLeftA06.TabStop = false;
+            this.txtLeftA06.Text = EncodedStrings.Table.Get(22688);
+            this.txtLeftA06.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftA07.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.txtRow02Col1.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtRow02Col1.Location = new System.Drawing.Point(256, 60);
-            this.txtRow02Col1.Margin = new System.Windows.Forms.Padding(2);
-            this.txtRow02Col1.MaxLength = 11;
-            this.txtRow02Col1.MaxTextLength = 0;
-            this.txtRow02Col1.MaxValue = new decimal(new int[] {
+            this.txtLeftA07.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftA07.Location = new System.Drawing.Point(256, 60);
+            this.txtLeftA07.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftA07.MaxLength = 11;
+            this.txtLeftA07.MaxTextLength = 0;
+            this.txtLeftA07.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.txtRow02Col1.Name = EncodedStrings.Table.Get(98108);
-            this.txtRow02Col1.ReadOnly = true;
-            this.txtRow02Col1.Size = new System.Drawing.Size(60, 22);
-            this.txtRow02Col1.SkipThousandsPlaces = false;
-            this.txtRow02Col1.TabIndex = 2;
-            this.txtRow02Col1.TabStop = false;
-            this.txtRow02Col1.Text = EncodedStrings.Table.Get(22688);
-            this.txtRow02Col1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftA07.Name = EncodedStrings.Table.Get(98108);
+            this.txtLeftA07.ReadOnly = true;
+            this.txtLeftA07.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftA07.SkipThousandsPlaces = false;
+            this.txtLeftA07.TabIndex = 2;
+            this.txtLeftA07.TabStop = false;
+            this.txtLeftA07.Text = EncodedStrings.Table.Get(22688);
+            this.txtLeftA07.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtMidRow2Col2.DecimalValue = new decimal(new int[] {
             0,
             0,
@@ -1899,180 +1899,180 @@ namespace WinSal.Controls
             this.txtRow06Col2.TabStop = false;
             this.txtRow06Col2.Text = EncodedStrings.Table.Get(22688);
             this.txtRow06Col2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtRow03Col2.DecimalValue = new decimal(new int[] {
+            this.txtLeftB02.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.txtRow03Col2.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtRow03Col2.Location = new System.Drawing.Point(329, 82);
-            this.txtRow03Col2.Margin = new System.Windows.Forms.Padding(2);
-            this.txtRow03Col2.MaxLength = 11;
-            this.txtRow03Col2.MaxTextLength = 0;
-            this.txtRow03Col2.MaxValue = new decimal(new int[] {
+            this.txtLeftB02.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftB02.Location = new System.Drawing.Point(329, 82);
+            this.txtLeftB02.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftB02.MaxLength = 11;
+            this.txtLeftB02.MaxTextLength = 0;
+            this.txtLeftB02.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.txtRow03Col2.Name = EncodedStrings.Table.Get(98786);
-            this.txtRow03Col2.ReadOnly = true;
-            this.txtRow03Col2.Size = new System.Drawing.Size(60, 22);
-            this.txtRow03Col2.SkipThousandsPlaces = false;
-            this.txtRow03Col2.TabIndex = 5;
-            this.txtRow03Col2.TabStop = false;
-            this.txtRow03Col2.Text = EncodedStrings.Table.Get(22688);
-            this.txtRow03Col2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtRow02Col2.DecimalValue = new decimal(new int[] {
+            this.txtLeftB02.Name = EncodedStrings.Table.Get(98786);
+            this.txtLeftB02.ReadOnly = true;
+            this.txtLeftB02.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftB02.SkipThousandsPlaces = false;
+            this.txtLeftB02.TabIndex = 5;
+            this.txtLeftB02.TabStop = false;
+            this.txtLeftB02.Text = EncodedStrings.Table.Get(22688);
+            this.txtLeftB02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftB07.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.txtRow02Col2.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtRow02Col2.Location = new System.Drawing.Point(329, 60);
-            this.txtRow02Col2.Margin = new System.Windows.Forms.Padding(2);
-            this.txtRow02Col2.MaxLength = 11;
-            this.txtRow02Col2.MaxTextLength = 0;
-            this.txtRow02Col2.MaxValue = new decimal(new int[] {
+            this.txtLeftB07.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftB07.Location = new System.Drawing.Point(329, 60);
+            this.txtLeftB07.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftB07.MaxLength = 11;
+            this.txtLeftB07.MaxTextLength = 0;
+            this.txtLeftB07.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.txtRow02Col2.Name = EncodedStrings.Table.Get(98846);
-            this.txtRow02Col2.ReadOnly = true;
-            this.txtRow02Col2.Size = new System.Drawing.Size(60, 22);
-            this.txtRow02Col2.SkipThousandsPlaces = false;
-            this.txtRow02Col2.TabIndex = 3;
-            this.txtRow02Col2.TabStop = false;
-            this.txtRow02Col2.Text = EncodedStrings.Table.Get(22688);
-            this.txtRow02Col2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.lblRow14.AutoSize = true;
-            this.lblRow14.BackColor = System.Drawing.Color.Transparent;
-            this.lblRow14.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRow14.Location = new System.Drawing.Point(138, 331);
-            this.lblRow14.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRow14.Name = EncodedStrings.Table.Get(98892);
-            this.lblRow14.Size = new System.Drawing.Size(114, 16);
-            this.lblRow14.TabIndex = 129;
-            this.lblRow14.Text = EncodedStrings.Table.Get(98910);
-            this.txtRow14Col1.DecimalValue = new decimal(new int[] {
+            this.txtLeftB07.Name = EncodedStrings.Table.Get(98846);
+            this.txtLeftB07.ReadOnly = true;
+            this.txtLeftB07.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftB07.SkipThousandsPlaces = false;
+            this.txtLeftB07.TabIndex = 3;
+            this.txtLeftB07.TabStop = false;
+            this.txtLeftB07.Text = EncodedStrings.Table.Get(22688);
+            this.txtLeftB07.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.lblLeft15.AutoSize = true;
+            this.lblLeft15.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft15.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft15.Location = new System.Drawing.Point(138, 331);
+            this.lblLeft15.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft15.Name = EncodedStrings.Table.Get(98892);
+            this.lblLeft15.Size = new System.Drawing.Size(114, 16);
+            this.lblLeft15.TabIndex = 129;
+            this.lblLeft15.Text = EncodedStrings.Table.Get(98910);
+            this.txtLeftA15.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.txtRow14Col1.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtRow14Col1.Location = new System.Drawing.Point(256, 328);
-            this.txtRow14Col1.Margin = new System.Windows.Forms.Padding(2);
-            this.txtRow14Col1.MaxLength = 11;
-            this.txtRow14Col1.MaxTextLength = 0;
-            this.txtRow14Col1.MaxValue = new decimal(new int[] {
+            this.txtLeftA15.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftA15.Location = new System.Drawing.Point(256, 328);
+            this.txtLeftA15.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftA15.MaxLength = 11;
+            this.txtLeftA15.MaxTextLength = 0;
+            this.txtLeftA15.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.txtRow14Col1.Name = EncodedStrings.Table.Get(98948);
-            this.txtRow14Col1.ReadOnly = true;
-            this.txtRow14Col1.Size = new System.Drawing.Size(60, 22);
-            this.txtRow14Col1.SkipThousandsPlaces = false;
-            this.txtRow14Col1.TabIndex = 26;
-            this.txtRow14Col1.TabStop = false;
-            this.txtRow14Col1.Text = EncodedStrings.Table.Get(22688);
-            this.txtRow14Col1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.lblRow10.AutoSize = true;
-            this.lblRow10.BackColor = System.Drawing.Color.Transparent;
-            this.lblRow10.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRow10.Location = new System.Drawing.Point(49, 243);
-            this.lblRow10.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRow10.Name = EncodedStrings.Table.Get(98974);
-            this.lblRow10.Size = new System.Drawing.Size(203, 16);
-            this.lblRow10.TabIndex = 112;
-            this.lblRow10.Text = EncodedStrings.Table.Get(98992);
+            this.txtLeftA15.Name = EncodedStrings.Table.Get(98948);
+            this.txtLeftA15.ReadOnly = true;
+            this.txtLeftA15.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftA15.SkipThousandsPlaces = false;
+            this.txtLeftA15.TabIndex = 26;
+            this.txtLeftA15.TabStop = false;
+            this.txtLeftA15.Text = EncodedStrings.Table.Get(22688);
+            this.txtLeftA15.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.lblLeft11.AutoSize = true;
+            this.lblLeft11.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft11.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft11.Location = new System.Drawing.Point(49, 243);
+            this.lblLeft11.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft11.Name = EncodedStrings.Table.Get(98974);
+            this.lblLeft11.Size = new System.Drawing.Size(203, 16);
+            this.lblLeft11.TabIndex = 112;
+            this.lblLeft11.Text = EncodedStrings.Table.Get(98992);
             // TopRight alignment has no visible effect while AutoSize is true, because the label
             // is sized to its text. The alignment only takes effect if AutoSize is switched off.
-            this.lblRow10.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            this.lblRow13.AutoSize = true;
-            this.lblRow13.BackColor = System.Drawing.Color.Transparent;
-            this.lblRow13.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRow13.Location = new System.Drawing.Point(142, 308);
-            this.lblRow13.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRow13.Name = EncodedStrings.Table.Get(99066);
-            this.lblRow13.Size = new System.Drawing.Size(110, 16);
-            this.lblRow13.TabIndex = 127;
-            this.lblRow13.Text = EncodedStrings.Table.Get(99084);
-            this.lblRow02.AutoSize = true;
-            this.lblRow02.BackColor = System.Drawing.Color.Transparent;
-            this.lblRow02.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRow02.Location = new System.Drawing.Point(155, 63);
-            this.lblRow02.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRow02.Name = EncodedStrings.Table.Get(101074);
-            this.lblRow02.Size = new System.Drawing.Size(97, 16);
-            this.lblRow02.TabIndex = 120;
-            this.lblRow02.Text = EncodedStrings.Table.Get(28514);
-            this.lblRow12.AutoSize = true;
-            this.lblRow12.BackColor = System.Drawing.Color.Transparent;
-            this.lblRow12.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRow12.Location = new System.Drawing.Point(152, 287);
-            this.lblRow12.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRow12.Name = EncodedStrings.Table.Get(99136);
-            this.lblRow12.Size = new System.Drawing.Size(100, 16);
-            this.lblRow12.TabIndex = 124;
-            this.lblRow12.Text = EncodedStrings.Table.Get(99154);
-            this.lblRow16.AutoSize = true;
-            this.lblRow16.BackColor = System.Drawing.Color.Transparent;
-            this.lblRow16.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRow16.Location = new System.Drawing.Point(141, 375);
-            this.lblRow16.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRow16.Name = EncodedStrings.Table.Get(99192);
-            this.lblRow16.Size = new System.Drawing.Size(111, 16);
-            this.lblRow16.TabIndex = 113;
-            this.lblRow16.Text = EncodedStrings.Table.Get(99210);
-            this.lblRow17.AutoSize = true;
-            this.lblRow17.BackColor = System.Drawing.Color.Transparent;
-            this.lblRow17.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRow17.Location = new System.Drawing.Point(104, 397);
-            this.lblRow17.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRow17.Name = EncodedStrings.Table.Get(99248);
-            this.lblRow17.Size = new System.Drawing.Size(148, 16);
-            this.lblRow17.TabIndex = 126;
-            this.lblRow17.Text = EncodedStrings.Table.Get(99266);
-            this.lblRow19.AutoSize = true;
-            this.lblRow19.BackColor = System.Drawing.Color.Transparent;
-            this.lblRow19.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRow19.Location = new System.Drawing.Point(5, 441);
-            this.lblRow19.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRow19.Name = EncodedStrings.Table.Get(99314);
+            this.lblLeft11.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            this.lblLeft14.AutoSize = true;
+            this.lblLeft14.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft14.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft14.Location = new System.Drawing.Point(142, 308);
+            this.lblLeft14.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft14.Name = EncodedStrings.Table.Get(99066);
+            this.lblLeft14.Size = new System.Drawing.Size(110, 16);
+            this.lblLeft14.TabIndex = 127;
+            this.lblLeft14.Text = EncodedStrings.Table.Get(99084);
+            this.lblLeft07.AutoSize = true;
+            this.lblLeft07.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft07.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft07.Location = new System.Drawing.Point(155, 63);
+            this.lblLeft07.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft07.Name = EncodedStrings.Table.Get(101074);
+            this.lblLeft07.Size = new System.Drawing.Size(97, 16);
+            this.lblLeft07.TabIndex = 120;
+            this.lblLeft07.Text = EncodedStrings.Table.Get(28514);
+            this.lblLeft13.AutoSize = true;
+            this.lblLeft13.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft13.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft13.Location = new System.Drawing.Point(152, 287);
+            this.lblLeft13.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft13.Name = EncodedStrings.Table.Get(99136);
+            this.lblLeft13.Size = new System.Drawing.Size(100, 16);
+            this.lblLeft13.TabIndex = 124;
+            this.lblLeft13.Text = EncodedStrings.Table.Get(99154);
+            this.lblBottom1.AutoSize = true;
+            this.lblBottom1.BackColor = System.Drawing.Color.Transparent;
+            this.lblBottom1.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblBottom1.Location = new System.Drawing.Point(141, 375);
+            this.lblBottom1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblBottom1.Name = EncodedStrings.Table.Get(99192);
+            this.lblBottom1.Size = new System.Drawing.Size(111, 16);
+            this.lblBottom1.TabIndex = 113;
+            this.lblBottom1.Text = EncodedStrings.Table.Get(99210);
+            this.lblLeft04.AutoSize = true;
+            this.lblLeft04.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft04.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft04.Location = new System.Drawing.Point(104, 397);
+            this.lblLeft04.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft04.Name = EncodedStrings.Table.Get(99248);
+            this.lblLeft04.Size = new System.Drawing.Size(148, 16);
+            this.lblLeft04.TabIndex = 126;
+            this.lblLeft04.Text = EncodedStrings.Table.Get(99266);
+            this.lblBottom3.AutoSize = true;
+            this.lblBottom3.BackColor = System.Drawing.Color.Transparent;
+            this.lblBottom3.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblBottom3.Location = new System.Drawing.Point(5, 441);
+            this.lblBottom3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblBottom3.Name = EncodedStrings.Table.Get(99314);
             // At 248 pixels this is the widest label. Starting at x = 5, it ends at 253, right
             // against the column-1 fields at 256.
-            this.lblRow19.Size = new System.Drawing.Size(248, 16);
-            this.lblRow19.TabIndex = 125;
-            this.lblRow19.Text = EncodedStrings.Table.Get(99332);
-            this.lblRow19.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblRow03.AutoSize = true;
-            this.lblRow03.BackColor = System.Drawing.Color.Transparent;
-            this.lblRow03.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRow03.Location = new System.Drawing.Point(102, 85);
-            this.lblRow03.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRow03.Name = EncodedStrings.Table.Get(101114);
-            this.lblRow03.Size = new System.Drawing.Size(150, 16);
-            this.lblRow03.TabIndex = 123;
-            this.lblRow03.Text = EncodedStrings.Table.Get(99434);
-            this.lblMidRow2.AutoSize = true;
-            this.lblMidRow2.BackColor = System.Drawing.Color.Transparent;
-            this.lblMidRow2.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblMidRow2.Location = new System.Drawing.Point(485, 63);
-            this.lblMidRow2.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblMidRow2.Name = EncodedStrings.Table.Get(99482);
-            this.lblMidRow2.Size = new System.Drawing.Size(75, 16);
-            this.lblMidRow2.TabIndex = 115;
-            this.lblMidRow2.Text = EncodedStrings.Table.Get(99500);
-            this.lblRow08.AutoSize = true;
-            this.lblRow08.BackColor = System.Drawing.Color.Transparent;
-            this.lblRow08.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRow08.Location = new System.Drawing.Point(160, 200);
-            this.lblRow08.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRow08.Name = EncodedStrings.Table.Get(99524);
-            this.lblRow08.Size = new System.Drawing.Size(92, 16);
-            this.lblRow08.TabIndex = 125;
-            this.lblRow08.Text = EncodedStrings.Table.Get(28860);
+            this.lblBottom3.Size = new System.Drawing.Size(248, 16);
+            this.lblBottom3.TabIndex = 125;
+            this.lblBottom3.Text = EncodedStrings.Table.Get(99332);
+            this.lblBottom3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lblLeft02.AutoSize = true;
+            this.lblLeft02.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft02.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft02.Location = new System.Drawing.Point(102, 85);
+            this.lblLeft02.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft02.Name = EncodedStrings.Table.Get(101114);
+            this.lblLeft02.Size = new System.Drawing.Size(150, 16);
+            this.lblLeft02.TabIndex = 123;
+            this.lblLeft02.Text = EncodedStrings.Table.Get(99434);
+            this.lblMid07.AutoSize = true;
+            this.lblMid07.BackColor = System.Drawing.Color.Transparent;
+            this.lblMid07.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblMid07.Location = new System.Drawing.Point(485, 63);
+            this.lblMid07.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblMid07.Name = EncodedStrings.Table.Get(99482);
+            this.lblMid07.Size = new System.Drawing.Size(75, 16);
+            this.lblMid07.TabIndex = 115;
+            this.lblMid07.Text = EncodedStrings.Table.Get(99500);
+            this.lblLeft09.AutoSize = true;
+            this.lblLeft09.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft09.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft09.Location = new System.Drawing.Point(160, 200);
+            this.lblLeft09.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft09.Name = EncodedStrings.Table.Get(99524);
+            this.lblLeft09.Size = new System.Drawing.Size(92, 16);
+            this.lblLeft09.TabIndex = 125;
+            this.lblLeft09.Text = EncodedStrings.Table.Get(28860);
             this.txtMidRow2Col1.DecimalValue = new decimal(new int[] {
             0,
             0,
@@ -2096,15 +2096,15 @@ namespace WinSal.Controls
             this.txtMidRow2Col1.TabStop = false;
             this.txtMidRow2Col1.Text = EncodedStrings.Table.Get(22688);
             this.txtMidRow2Col1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.lblMidRow1.AutoSize = true;
-            this.lblMidRow1.BackColor = System.Drawing.Color.Transparent;
-            this.lblMidRow1.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblMidRow1.Location = new System.Drawing.Point(409, 40);
-            this.lblMidRow1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblMidRow1.Name = EncodedStrings.Table.Get(99642);
-            this.lblMidRow1.Size = new System.Drawing.Size(151, 16);
-            this.lblMidRow1.TabIndex = 111;
-            this.lblMidRow1.Text = EncodedStrings.Table.Get(99660);
+            this.lblMid05.AutoSize = true;
+            this.lblMid05.BackColor = System.Drawing.Color.Transparent;
+            this.lblMid05.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblMid05.Location = new System.Drawing.Point(409, 40);
+            this.lblMid05.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblMid05.Name = EncodedStrings.Table.Get(99642);
+            this.lblMid05.Size = new System.Drawing.Size(151, 16);
+            this.lblMid05.TabIndex = 111;
+            this.lblMid05.Text = EncodedStrings.Table.Get(99660);
             this.txtMidRow1Col1.DecimalValue = new decimal(new int[] {
             0,
             0,
@@ -2128,24 +2128,24 @@ namespace WinSal.Controls
             this.txtMidRow1Col1.TabStop = false;
             this.txtMidRow1Col1.Text = EncodedStrings.Table.Get(22688);
             this.txtMidRow1Col1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.lblRow06.AutoSize = true;
-            this.lblRow06.BackColor = System.Drawing.Color.Transparent;
-            this.lblRow06.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRow06.Location = new System.Drawing.Point(100, 153);
-            this.lblRow06.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRow06.Name = EncodedStrings.Table.Get(101166);
-            this.lblRow06.Size = new System.Drawing.Size(152, 16);
-            this.lblRow06.TabIndex = 124;
-            this.lblRow06.Text = EncodedStrings.Table.Get(28702);
-            this.lblRow09.AutoSize = true;
-            this.lblRow09.BackColor = System.Drawing.Color.Transparent;
-            this.lblRow09.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRow09.Location = new System.Drawing.Point(161, 221);
-            this.lblRow09.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRow09.Name = EncodedStrings.Table.Get(99806);
-            this.lblRow09.Size = new System.Drawing.Size(91, 16);
-            this.lblRow09.TabIndex = 127;
-            this.lblRow09.Text = EncodedStrings.Table.Get(28770);
+            this.lblLeft06.AutoSize = true;
+            this.lblLeft06.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft06.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft06.Location = new System.Drawing.Point(100, 153);
+            this.lblLeft06.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft06.Name = EncodedStrings.Table.Get(101166);
+            this.lblLeft06.Size = new System.Drawing.Size(152, 16);
+            this.lblLeft06.TabIndex = 124;
+            this.lblLeft06.Text = EncodedStrings.Table.Get(28702);
+            this.lblLeft10.AutoSize = true;
+            this.lblLeft10.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft10.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft10.Location = new System.Drawing.Point(161, 221);
+            this.lblLeft10.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft10.Name = EncodedStrings.Table.Get(99806);
+            this.lblLeft10.Size = new System.Drawing.Size(91, 16);
+            this.lblLeft10.TabIndex = 127;
+            this.lblLeft10.Text = EncodedStrings.Table.Get(28770);
             this.txtRow01Col1.DecimalValue = new decimal(new int[] {
             0,
             0,
@@ -2176,68 +2176,68 @@ namespace WinSal.Controls
             // to it.
             this.errorProvider.ContainerControl = this;
             this.errorProvider.FirstControl = null;
-            this.txtRow25Col1.DecimalValue = new decimal(new int[] {
+            this.txtMidA02.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.txtRow25Col1.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtRow25Col1.Location = new System.Drawing.Point(256, 572);
-            this.txtRow25Col1.Margin = new System.Windows.Forms.Padding(2);
-            this.txtRow25Col1.MaxLength = 11;
-            this.txtRow25Col1.MaxTextLength = 0;
-            this.txtRow25Col1.MaxValue = new decimal(new int[] {
+            this.txtMidA02.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtMidA02.Location = new System.Drawing.Point(256, 572);
+            this.txtMidA02.Margin = new System.Windows.Forms.Padding(2);
+            this.txtMidA02.MaxLength = 11;
+            this.txtMidA02.MaxTextLength = 0;
+            this.txtMidA02.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.txtRow25Col1.Name = EncodedStrings.Table.Get(102152);
-            this.txtRow25Col1.ReadOnly = true;
-            this.txtRow25Col1.Size = new System.Drawing.Size(60, 22);
-            this.txtRow25Col1.SkipThousandsPlaces = false;
-            this.txtRow25Col1.TabIndex = 48;
-            this.txtRow25Col1.TabStop = false;
-            this.txtRow25Col1.Text = EncodedStrings.Table.Get(22688);
-            this.txtRow25Col1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtRow25Col2.DecimalValue = new decimal(new int[] {
+            this.txtMidA02.Name = EncodedStrings.Table.Get(102152);
+            this.txtMidA02.ReadOnly = true;
+            this.txtMidA02.Size = new System.Drawing.Size(60, 22);
+            this.txtMidA02.SkipThousandsPlaces = false;
+            this.txtMidA02.TabIndex = 48;
+            this.txtMidA02.TabStop = false;
+            this.txtMidA02.Text = EncodedStrings.Table.Get(22688);
+            this.txtMidA02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtMidB02.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.txtRow25Col2.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txtRow25Col2.Location = new System.Drawing.Point(329, 573);
-            this.txtRow25Col2.Margin = new System.Windows.Forms.Padding(2);
-            this.txtRow25Col2.MaxLength = 11;
-            this.txtRow25Col2.MaxTextLength = 0;
-            this.txtRow25Col2.MaxValue = new decimal(new int[] {
+            this.txtMidB02.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtMidB02.Location = new System.Drawing.Point(329, 573);
+            this.txtMidB02.Margin = new System.Windows.Forms.Padding(2);
+            this.txtMidB02.MaxLength = 11;
+            this.txtMidB02.MaxTextLength = 0;
+            this.txtMidB02.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.txtRow25Col2.Name = EncodedStrings.Table.Get(102198);
-            this.txtRow25Col2.ReadOnly = true;
-            this.txtRow25Col2.Size = new System.Drawing.Size(60, 22);
-            this.txtRow25Col2.SkipThousandsPlaces = false;
-            this.txtRow25Col2.TabIndex = 49;
-            this.txtRow25Col2.TabStop = false;
-            this.txtRow25Col2.Text = EncodedStrings.Table.Get(22688);
-            this.txtRow25Col2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.lblRow25.AutoSize = true;
-            this.lblRow25.BackColor = System.Drawing.Color.Transparent;
-            this.lblRow25.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRow25.Location = new System.Drawing.Point(54, 575);
-            this.lblRow25.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRow25.Name = EncodedStrings.Table.Get(102246);
-            this.lblRow25.Size = new System.Drawing.Size(198, 16);
-            this.lblRow25.TabIndex = 213;
-            this.lblRow25.Text = EncodedStrings.Table.Get(102290);
+            this.txtMidB02.Name = EncodedStrings.Table.Get(102198);
+            this.txtMidB02.ReadOnly = true;
+            this.txtMidB02.Size = new System.Drawing.Size(60, 22);
+            this.txtMidB02.SkipThousandsPlaces = false;
+            this.txtMidB02.TabIndex = 49;
+            this.txtMidB02.TabStop = false;
+            this.txtMidB02.Text = EncodedStrings.Table.Get(22688);
+            this.txtMidB02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.lblMid02.AutoSize = true;
+            this.lblMid02.BackColor = System.Drawing.Color.Transparent;
+            this.lblMid02.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblMid02.Location = new System.Drawing.Point(54, 575);
+            this.lblMid02.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblMid02.Name = EncodedStrings.Table.Get(102246);
+            this.lblMid02.Size = new System.Drawing.Size(198, 16);
+            this.lblMid02.TabIndex = 213;
+            this.lblMid02.Text = EncodedStrings.Table.Get(102290);
             // Scaling by Font, with a 6x13 base, stretches every absolute Location and Size above
             // in proportion when the system font differs from that base. The fixed pixel layout
             // depends on this scaling to keep its spacing.
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             // gboxValori is the only direct child of this control, and everything else sits inside
-            // it or inside pnlEdit.
+            // it or inside pnlDetails.
             this.Controls.Add(this.gboxValori);
             this.Name = EncodedStrings.Table.Get(99866);
             this.Size = new System.Drawing.Size(930, 600);
@@ -2246,8 +2246,8 @@ namespace WinSal.Controls
             // place.
             this.gboxValori.ResumeLayout(false);
             this.gboxValori.PerformLayout();
-            this.pnlEdit.ResumeLayout(false);
-            this.pnlEdit.PerformLayout();
+            this.pnlDetails.ResumeLayout(false);
+            this.pnlDetails.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).EndInit();
             // Passing false skips an immediate layout of this control. The next natural layout
             // applies the docking of gboxValori.

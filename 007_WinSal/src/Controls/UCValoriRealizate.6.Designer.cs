@@ -14,124 +14,124 @@ namespace WinSal.Controls
             );
             auxControl.Size = new System.Drawing.Size(100, 23);
             auxControl.TabIndex = 0;
-            gboxValori.Controls.Add((System.Windows.Forms.Control)lblLeft15);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft15B);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtMiddle4A);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtMiddle4B);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)lblMiddle4);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtRight7);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)lblRight7);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtMiddle3A);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtMiddle3B);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)lblMiddle3);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtRight5);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)lblRight5);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)lblLeft16);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeftB16);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtMidA04);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtMidB04);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)lblMid04);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtRight07);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)lblRight07);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtMidA03);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtMidB03);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)lblMid03);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtRight05);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)lblRight05);
             gboxValori.Controls.Add((System.Windows.Forms.Control)lblSeparator);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft23B);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)lblLeft23);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft23A);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtRight6);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)lblRight6);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtMiddle2A);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtMiddle2B);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)lblMiddle2);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtBottomMidB1);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)lblBottomMid1);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtBottomMidA1);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtRight06);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)lblRight06);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtMidA02);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtMidB02);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)lblMid02);
             gboxValori.Controls.Add((System.Windows.Forms.Control)lblLeft05);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft05B);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft05A);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtMiddle1A);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtMiddle1B);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft04B);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft04A);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)lblLeft04);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)lblMiddle1);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtRight9);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)lblRight9);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft07A);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft07B);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)lblLeft07);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtRight3);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)lblRight3);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtRight4);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)lblRight4);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtRight2);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtRight8);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeftB05);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeftA05);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtMidA01);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtMidB01);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeftB03);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeftA03);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)lblLeft03);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)lblMid01);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtRight09);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)lblRight09);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeftA08);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeftB08);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)lblLeft08);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtRight03);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)lblRight03);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtRight04);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)lblRight04);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtRight02);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtRight08);
             gboxValori.Controls.Add((System.Windows.Forms.Control)txtHidden1);
             gboxValori.Controls.Add((System.Windows.Forms.Control)lblHidden);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)lblRight8);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)lblRight08);
             gboxValori.Controls.Add((System.Windows.Forms.Control)txtHidden2);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)lblRight1);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft25B);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)lblRight2);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)lblLeft25);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtRight1);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft25A);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft21B);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)lblLeft21);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft21A);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft16B);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)lblLeft16);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft16A);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft11A);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft11B);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)lblLeft11);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)pnlDetails);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtMiddle7A);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft24B);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)lblMiddle7);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)lblLeft24);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft24A);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtMiddle7B);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft22B);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)lblLeft22);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft22A);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft19B);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)lblLeft19);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft19A);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft13A);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft18A);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft20A);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft12A);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft17A);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft10A);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft09A);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft08A);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft06A);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft02A);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtMiddle6B);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtMiddle5B);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft01B);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft14B);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft13B);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft18B);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft20B);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft12B);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft17B);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft10B);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft09B);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft08B);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft06B);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft03B);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft02B);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)lblLeft14);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft14A);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)lblLeft10);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)lblLeft13);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)lblLeft02);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)lblLeft12);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)lblRight01);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtBottomB6);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)lblRight02);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)lblBottom6);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtRight01);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtBottomA6);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtBottomB4);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)lblBottom4);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtBottomA4);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeftB17);
             gboxValori.Controls.Add((System.Windows.Forms.Control)lblLeft17);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)lblLeft18);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)lblLeft20);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)lblLeft03);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)lblMiddle6);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)lblLeft08);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtMiddle6A);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft03A);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)lblMiddle5);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtMiddle5A);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeftA17);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeftA12);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeftB12);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)lblLeft12);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)pnlDetails);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtMidA08);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtBottomB5);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)lblMid08);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)lblBottom5);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtBottomA5);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtMidB08);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtBottomMidB3);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)lblBottomMid3);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtBottomMidA3);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtBottomB2);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)lblBottom2);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtBottomA2);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeftA14);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeftA04);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtBottomA3);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeftA13);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtBottomA1);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeftA11);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeftA10);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeftA09);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeftA06);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeftA07);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtMidB07);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtMidB05);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeftB01);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeftB15);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeftB14);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeftB04);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtBottomB3);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeftB13);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtBottomB1);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeftB11);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeftB10);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeftB09);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeftB06);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeftB02);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeftB07);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)lblLeft15);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeftA15);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)lblLeft11);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)lblLeft14);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)lblLeft07);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)lblLeft13);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)lblBottom1);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)lblLeft04);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)lblBottom3);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)lblLeft02);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)lblMid07);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)lblLeft09);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtMidA07);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeftA02);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)lblMid05);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtMidA05);
             gboxValori.Controls.Add((System.Windows.Forms.Control)lblLeft06);
             gboxValori.Controls.Add((System.Windows.Forms.Control)lblLeft01);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)lblLeft09);
-            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeft01A);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)lblLeft10);
+            gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeftA01);
             gboxValori.Dock = System.Windows.Forms.DockStyle.Fill;
             gboxValori.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(13604),
@@ -148,228 +148,228 @@ namespace WinSal.Controls
             gboxValori.TabIndex = 0;
             gboxValori.TabStop = false;
             gboxValori.Text = EncodedStrings.Table.Get(30322);
-            lblLeft15.AutoSize = true;
-            lblLeft15.BackColor = System.Drawing.Color.Transparent;
-            lblLeft15.Font = new System.Drawing.Font(
+            lblLeft16.AutoSize = true;
+            lblLeft16.BackColor = System.Drawing.Color.Transparent;
+            lblLeft16.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            lblLeft15.Location = new System.Drawing.Point(166, 353);
-            lblLeft15.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblLeft15.Name = EncodedStrings.Table.Get(101274);
-            lblLeft15.Size = new System.Drawing.Size(83, 16);
-            lblLeft15.TabIndex = 231;
-            lblLeft15.Text = EncodedStrings.Table.Get(101326);
-            txtLeft15B.DecimalValue = new decimal(new int[4]);
-            txtLeft15B.Font = new System.Drawing.Font(
+            lblLeft16.Location = new System.Drawing.Point(166, 353);
+            lblLeft16.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblLeft16.Name = EncodedStrings.Table.Get(101274);
+            lblLeft16.Size = new System.Drawing.Size(83, 16);
+            lblLeft16.TabIndex = 231;
+            lblLeft16.Text = EncodedStrings.Table.Get(101326);
+            txtLeftB16.DecimalValue = new decimal(new int[4]);
+            txtLeftB16.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            txtLeft15B.Location = new System.Drawing.Point(323, 352);
-            txtLeft15B.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft15B.MaxLength = 11;
-            txtLeft15B.MaxTextLength = 0;
-            txtLeft15B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft15B.Name = EncodedStrings.Table.Get(101356);
-            txtLeft15B.ReadOnly = true;
-            txtLeft15B.Size = new System.Drawing.Size(60, 22);
-            txtLeft15B.SkipThousandsPlaces = false;
-            txtLeft15B.TabIndex = 230;
-            txtLeft15B.TabStop = false;
-            txtLeft15B.Text = EncodedStrings.Table.Get(22688);
-            txtLeft15B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtMiddle4A.DecimalValue = new decimal(new int[4]);
-            txtMiddle4A.Font = new System.Drawing.Font(
+            txtLeftB16.Location = new System.Drawing.Point(323, 352);
+            txtLeftB16.Margin = new System.Windows.Forms.Padding(2);
+            txtLeftB16.MaxLength = 11;
+            txtLeftB16.MaxTextLength = 0;
+            txtLeftB16.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtLeftB16.Name = EncodedStrings.Table.Get(101356);
+            txtLeftB16.ReadOnly = true;
+            txtLeftB16.Size = new System.Drawing.Size(60, 22);
+            txtLeftB16.SkipThousandsPlaces = false;
+            txtLeftB16.TabIndex = 230;
+            txtLeftB16.TabStop = false;
+            txtLeftB16.Text = EncodedStrings.Table.Get(22688);
+            txtLeftB16.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtMidA04.DecimalValue = new decimal(new int[4]);
+            txtMidA04.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            txtMiddle4A.Location = new System.Drawing.Point(604, 106);
-            txtMiddle4A.Margin = new System.Windows.Forms.Padding(2);
-            txtMiddle4A.MaxLength = 11;
-            txtMiddle4A.MaxTextLength = 0;
-            txtMiddle4A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtMiddle4A.Name = EncodedStrings.Table.Get(101406);
-            txtMiddle4A.ReadOnly = true;
-            txtMiddle4A.Size = new System.Drawing.Size(60, 22);
-            txtMiddle4A.SkipThousandsPlaces = false;
-            txtMiddle4A.TabIndex = 227;
-            txtMiddle4A.TabStop = false;
-            txtMiddle4A.Text = EncodedStrings.Table.Get(22688);
-            txtMiddle4A.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtMiddle4B.DecimalValue = new decimal(new int[4]);
-            txtMiddle4B.Font = new System.Drawing.Font(
+            txtMidA04.Location = new System.Drawing.Point(604, 106);
+            txtMidA04.Margin = new System.Windows.Forms.Padding(2);
+            txtMidA04.MaxLength = 11;
+            txtMidA04.MaxTextLength = 0;
+            txtMidA04.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtMidA04.Name = EncodedStrings.Table.Get(101406);
+            txtMidA04.ReadOnly = true;
+            txtMidA04.Size = new System.Drawing.Size(60, 22);
+            txtMidA04.SkipThousandsPlaces = false;
+            txtMidA04.TabIndex = 227;
+            txtMidA04.TabStop = false;
+            txtMidA04.Text = EncodedStrings.Table.Get(22688);
+            txtMidA04.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtMidB04.DecimalValue = new decimal(new int[4]);
+            txtMidB04.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            txtMiddle4B.Location = new System.Drawing.Point(671, 107);
-            txtMiddle4B.Margin = new System.Windows.Forms.Padding(2);
-            txtMiddle4B.MaxLength = 11;
-            txtMiddle4B.MaxTextLength = 0;
-            txtMiddle4B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtMiddle4B.Name = EncodedStrings.Table.Get(101454);
-            txtMiddle4B.ReadOnly = true;
-            txtMiddle4B.Size = new System.Drawing.Size(60, 22);
-            txtMiddle4B.SkipThousandsPlaces = false;
-            txtMiddle4B.TabIndex = 228;
-            txtMiddle4B.TabStop = false;
-            txtMiddle4B.Text = EncodedStrings.Table.Get(22688);
-            txtMiddle4B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            lblMiddle4.AutoSize = true;
-            lblMiddle4.BackColor = System.Drawing.Color.Transparent;
-            lblMiddle4.Font = new System.Drawing.Font(
+            txtMidB04.Location = new System.Drawing.Point(671, 107);
+            txtMidB04.Margin = new System.Windows.Forms.Padding(2);
+            txtMidB04.MaxLength = 11;
+            txtMidB04.MaxTextLength = 0;
+            txtMidB04.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtMidB04.Name = EncodedStrings.Table.Get(101454);
+            txtMidB04.ReadOnly = true;
+            txtMidB04.Size = new System.Drawing.Size(60, 22);
+            txtMidB04.SkipThousandsPlaces = false;
+            txtMidB04.TabIndex = 228;
+            txtMidB04.TabStop = false;
+            txtMidB04.Text = EncodedStrings.Table.Get(22688);
+            txtMidB04.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            lblMid04.AutoSize = true;
+            lblMid04.BackColor = System.Drawing.Color.Transparent;
+            lblMid04.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            lblMiddle4.Location = new System.Drawing.Point(484, 109);
-            lblMiddle4.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblMiddle4.Name = EncodedStrings.Table.Get(101504);
-            lblMiddle4.Size = new System.Drawing.Size(116, 16);
-            lblMiddle4.TabIndex = 229;
-            lblMiddle4.Text = EncodedStrings.Table.Get(101522);
-            txtRight7.DecimalValue = new decimal(new int[4]);
-            txtRight7.Font = new System.Drawing.Font(
+            lblMid04.Location = new System.Drawing.Point(484, 109);
+            lblMid04.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblMid04.Name = EncodedStrings.Table.Get(101504);
+            lblMid04.Size = new System.Drawing.Size(116, 16);
+            lblMid04.TabIndex = 229;
+            lblMid04.Text = EncodedStrings.Table.Get(101522);
+            txtRight07.DecimalValue = new decimal(new int[4]);
+            txtRight07.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            txtRight7.Location = new System.Drawing.Point(893, 213);
-            txtRight7.Margin = new System.Windows.Forms.Padding(2);
-            txtRight7.MaxLength = 11;
-            txtRight7.MaxTextLength = 0;
-            txtRight7.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtRight7.Name = EncodedStrings.Table.Get(101560);
-            txtRight7.ReadOnly = true;
-            txtRight7.Size = new System.Drawing.Size(60, 22);
-            txtRight7.SkipThousandsPlaces = false;
-            txtRight7.TabIndex = 225;
-            txtRight7.TabStop = false;
-            txtRight7.Text = EncodedStrings.Table.Get(22688);
-            txtRight7.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            lblRight7.AutoSize = true;
-            lblRight7.BackColor = System.Drawing.Color.Transparent;
-            lblRight7.Font = new System.Drawing.Font(
+            txtRight07.Location = new System.Drawing.Point(893, 213);
+            txtRight07.Margin = new System.Windows.Forms.Padding(2);
+            txtRight07.MaxLength = 11;
+            txtRight07.MaxTextLength = 0;
+            txtRight07.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtRight07.Name = EncodedStrings.Table.Get(101560);
+            txtRight07.ReadOnly = true;
+            txtRight07.Size = new System.Drawing.Size(60, 22);
+            txtRight07.SkipThousandsPlaces = false;
+            txtRight07.TabIndex = 225;
+            txtRight07.TabStop = false;
+            txtRight07.Text = EncodedStrings.Table.Get(22688);
+            txtRight07.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            lblRight07.AutoSize = true;
+            lblRight07.BackColor = System.Drawing.Color.Transparent;
+            lblRight07.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            lblRight7.Location = new System.Drawing.Point(766, 216);
-            lblRight7.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblRight7.Name = EncodedStrings.Table.Get(101578);
-            lblRight7.Size = new System.Drawing.Size(120, 16);
-            lblRight7.TabIndex = 226;
-            lblRight7.Text = EncodedStrings.Table.Get(101594);
-            txtMiddle3A.DecimalValue = new decimal(new int[4]);
-            txtMiddle3A.Font = new System.Drawing.Font(
+            lblRight07.Location = new System.Drawing.Point(766, 216);
+            lblRight07.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblRight07.Name = EncodedStrings.Table.Get(101578);
+            lblRight07.Size = new System.Drawing.Size(120, 16);
+            lblRight07.TabIndex = 226;
+            lblRight07.Text = EncodedStrings.Table.Get(101594);
+            txtMidA03.DecimalValue = new decimal(new int[4]);
+            txtMidA03.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            txtMiddle3A.Location = new System.Drawing.Point(604, 83);
-            txtMiddle3A.Margin = new System.Windows.Forms.Padding(2);
-            txtMiddle3A.MaxLength = 11;
-            txtMiddle3A.MaxTextLength = 0;
-            txtMiddle3A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtMiddle3A.Name = EncodedStrings.Table.Get(101634);
-            txtMiddle3A.ReadOnly = true;
-            txtMiddle3A.Size = new System.Drawing.Size(60, 22);
-            txtMiddle3A.SkipThousandsPlaces = false;
-            txtMiddle3A.TabIndex = 222;
-            txtMiddle3A.TabStop = false;
-            txtMiddle3A.Text = EncodedStrings.Table.Get(22688);
-            txtMiddle3A.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtMiddle3B.DecimalValue = new decimal(new int[4]);
-            txtMiddle3B.Font = new System.Drawing.Font(
+            txtMidA03.Location = new System.Drawing.Point(604, 83);
+            txtMidA03.Margin = new System.Windows.Forms.Padding(2);
+            txtMidA03.MaxLength = 11;
+            txtMidA03.MaxTextLength = 0;
+            txtMidA03.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtMidA03.Name = EncodedStrings.Table.Get(101634);
+            txtMidA03.ReadOnly = true;
+            txtMidA03.Size = new System.Drawing.Size(60, 22);
+            txtMidA03.SkipThousandsPlaces = false;
+            txtMidA03.TabIndex = 222;
+            txtMidA03.TabStop = false;
+            txtMidA03.Text = EncodedStrings.Table.Get(22688);
+            txtMidA03.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtMidB03.DecimalValue = new decimal(new int[4]);
+            txtMidB03.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            txtMiddle3B.Location = new System.Drawing.Point(671, 84);
-            txtMiddle3B.Margin = new System.Windows.Forms.Padding(2);
-            txtMiddle3B.MaxLength = 11;
-            txtMiddle3B.MaxTextLength = 0;
-            txtMiddle3B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtMiddle3B.Name = EncodedStrings.Table.Get(101678);
-            txtMiddle3B.ReadOnly = true;
-            txtMiddle3B.Size = new System.Drawing.Size(60, 22);
-            txtMiddle3B.SkipThousandsPlaces = false;
-            txtMiddle3B.TabIndex = 223;
-            txtMiddle3B.TabStop = false;
-            txtMiddle3B.Text = EncodedStrings.Table.Get(22688);
-            txtMiddle3B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            lblMiddle3.AutoSize = true;
-            lblMiddle3.BackColor = System.Drawing.Color.Transparent;
-            lblMiddle3.Font = new System.Drawing.Font(
+            txtMidB03.Location = new System.Drawing.Point(671, 84);
+            txtMidB03.Margin = new System.Windows.Forms.Padding(2);
+            txtMidB03.MaxLength = 11;
+            txtMidB03.MaxTextLength = 0;
+            txtMidB03.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtMidB03.Name = EncodedStrings.Table.Get(101678);
+            txtMidB03.ReadOnly = true;
+            txtMidB03.Size = new System.Drawing.Size(60, 22);
+            txtMidB03.SkipThousandsPlaces = false;
+            txtMidB03.TabIndex = 223;
+            txtMidB03.TabStop = false;
+            txtMidB03.Text = EncodedStrings.Table.Get(22688);
+            txtMidB03.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            lblMid03.AutoSize = true;
+            lblMid03.BackColor = System.Drawing.Color.Transparent;
+            lblMid03.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            lblMiddle3.Location = new System.Drawing.Point(392, 86);
-            lblMiddle3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblMiddle3.Name = EncodedStrings.Table.Get(101724);
-            lblMiddle3.Size = new System.Drawing.Size(208, 16);
-            lblMiddle3.TabIndex = 224;
-            lblMiddle3.Text = EncodedStrings.Table.Get(101740);
-            txtRight5.DecimalValue = new decimal(new int[4]);
-            txtRight5.Font = new System.Drawing.Font(
+            lblMid03.Location = new System.Drawing.Point(392, 86);
+            lblMid03.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblMid03.Name = EncodedStrings.Table.Get(101724);
+            lblMid03.Size = new System.Drawing.Size(208, 16);
+            lblMid03.TabIndex = 224;
+            lblMid03.Text = EncodedStrings.Table.Get(101740);
+            txtRight05.DecimalValue = new decimal(new int[4]);
+            txtRight05.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            txtRight5.Location = new System.Drawing.Point(893, 167);
-            txtRight5.Margin = new System.Windows.Forms.Padding(2);
-            txtRight5.MaxLength = 11;
-            txtRight5.MaxTextLength = 0;
-            txtRight5.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtRight5.Name = EncodedStrings.Table.Get(101810);
-            txtRight5.ReadOnly = true;
-            txtRight5.Size = new System.Drawing.Size(60, 22);
-            txtRight5.SkipThousandsPlaces = false;
-            txtRight5.TabIndex = 220;
-            txtRight5.TabStop = false;
-            txtRight5.Text = EncodedStrings.Table.Get(22688);
-            txtRight5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            lblRight5.AutoSize = true;
-            lblRight5.BackColor = System.Drawing.Color.Transparent;
-            lblRight5.Font = new System.Drawing.Font(
+            txtRight05.Location = new System.Drawing.Point(893, 167);
+            txtRight05.Margin = new System.Windows.Forms.Padding(2);
+            txtRight05.MaxLength = 11;
+            txtRight05.MaxTextLength = 0;
+            txtRight05.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtRight05.Name = EncodedStrings.Table.Get(101810);
+            txtRight05.ReadOnly = true;
+            txtRight05.Size = new System.Drawing.Size(60, 22);
+            txtRight05.SkipThousandsPlaces = false;
+            txtRight05.TabIndex = 220;
+            txtRight05.TabStop = false;
+            txtRight05.Text = EncodedStrings.Table.Get(22688);
+            txtRight05.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            lblRight05.AutoSize = true;
+            lblRight05.BackColor = System.Drawing.Color.Transparent;
+            lblRight05.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            lblRight5.Location = new System.Drawing.Point(753, 170);
-            lblRight5.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblRight5.Name = EncodedStrings.Table.Get(100206);
-            lblRight5.Size = new System.Drawing.Size(133, 16);
-            lblRight5.TabIndex = 221;
-            lblRight5.Text = EncodedStrings.Table.Get(101860);
+            lblRight05.Location = new System.Drawing.Point(753, 170);
+            lblRight05.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblRight05.Name = EncodedStrings.Table.Get(100206);
+            lblRight05.Size = new System.Drawing.Size(133, 16);
+            lblRight05.TabIndex = 221;
+            lblRight05.Text = EncodedStrings.Table.Get(101860);
             lblSeparator.Anchor =
                 System.Windows.Forms.AnchorStyles.Top
                 | System.Windows.Forms.AnchorStyles.Left
@@ -379,156 +379,156 @@ namespace WinSal.Controls
             lblSeparator.Name = EncodedStrings.Table.Get(101906);
             lblSeparator.Size = new System.Drawing.Size(571, 2);
             lblSeparator.TabIndex = 219;
-            txtLeft23B.DecimalValue = new decimal(new int[4]);
-            txtLeft23B.Font = new System.Drawing.Font(
+            txtBottomMidB1.DecimalValue = new decimal(new int[4]);
+            txtBottomMidB1.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            txtLeft23B.Location = new System.Drawing.Point(323, 529);
-            txtLeft23B.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft23B.MaxLength = 11;
-            txtLeft23B.MaxTextLength = 0;
-            txtLeft23B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft23B.Name = EncodedStrings.Table.Get(101930);
-            txtLeft23B.ReadOnly = true;
-            txtLeft23B.Size = new System.Drawing.Size(60, 22);
-            txtLeft23B.SkipThousandsPlaces = false;
-            txtLeft23B.TabIndex = 217;
-            txtLeft23B.TabStop = false;
-            txtLeft23B.Text = EncodedStrings.Table.Get(22688);
-            txtLeft23B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            lblLeft23.AutoSize = true;
-            lblLeft23.BackColor = System.Drawing.Color.Transparent;
-            lblLeft23.Font = new System.Drawing.Font(
+            txtBottomMidB1.Location = new System.Drawing.Point(323, 529);
+            txtBottomMidB1.Margin = new System.Windows.Forms.Padding(2);
+            txtBottomMidB1.MaxLength = 11;
+            txtBottomMidB1.MaxTextLength = 0;
+            txtBottomMidB1.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtBottomMidB1.Name = EncodedStrings.Table.Get(101930);
+            txtBottomMidB1.ReadOnly = true;
+            txtBottomMidB1.Size = new System.Drawing.Size(60, 22);
+            txtBottomMidB1.SkipThousandsPlaces = false;
+            txtBottomMidB1.TabIndex = 217;
+            txtBottomMidB1.TabStop = false;
+            txtBottomMidB1.Text = EncodedStrings.Table.Get(22688);
+            txtBottomMidB1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            lblBottomMid1.AutoSize = true;
+            lblBottomMid1.BackColor = System.Drawing.Color.Transparent;
+            lblBottomMid1.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            lblLeft23.Location = new System.Drawing.Point(114, 531);
-            lblLeft23.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblLeft23.Name = EncodedStrings.Table.Get(95658);
-            lblLeft23.Size = new System.Drawing.Size(138, 16);
-            lblLeft23.TabIndex = 218;
-            lblLeft23.Text = EncodedStrings.Table.Get(101974);
-            txtLeft23A.DecimalValue = new decimal(new int[4]);
-            txtLeft23A.Font = new System.Drawing.Font(
+            lblBottomMid1.Location = new System.Drawing.Point(114, 531);
+            lblBottomMid1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblBottomMid1.Name = EncodedStrings.Table.Get(95658);
+            lblBottomMid1.Size = new System.Drawing.Size(138, 16);
+            lblBottomMid1.TabIndex = 218;
+            lblBottomMid1.Text = EncodedStrings.Table.Get(101974);
+            txtBottomMidA1.DecimalValue = new decimal(new int[4]);
+            txtBottomMidA1.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            txtLeft23A.Location = new System.Drawing.Point(256, 528);
-            txtLeft23A.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft23A.MaxLength = 11;
-            txtLeft23A.MaxTextLength = 0;
-            txtLeft23A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft23A.Name = EncodedStrings.Table.Get(102016);
-            txtLeft23A.ReadOnly = true;
-            txtLeft23A.Size = new System.Drawing.Size(60, 22);
-            txtLeft23A.SkipThousandsPlaces = false;
-            txtLeft23A.TabIndex = 216;
-            txtLeft23A.TabStop = false;
-            txtLeft23A.Text = EncodedStrings.Table.Get(22688);
-            txtLeft23A.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtRight6.DecimalValue = new decimal(new int[4]);
-            txtRight6.Font = new System.Drawing.Font(
+            txtBottomMidA1.Location = new System.Drawing.Point(256, 528);
+            txtBottomMidA1.Margin = new System.Windows.Forms.Padding(2);
+            txtBottomMidA1.MaxLength = 11;
+            txtBottomMidA1.MaxTextLength = 0;
+            txtBottomMidA1.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtBottomMidA1.Name = EncodedStrings.Table.Get(102016);
+            txtBottomMidA1.ReadOnly = true;
+            txtBottomMidA1.Size = new System.Drawing.Size(60, 22);
+            txtBottomMidA1.SkipThousandsPlaces = false;
+            txtBottomMidA1.TabIndex = 216;
+            txtBottomMidA1.TabStop = false;
+            txtBottomMidA1.Text = EncodedStrings.Table.Get(22688);
+            txtBottomMidA1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtRight06.DecimalValue = new decimal(new int[4]);
+            txtRight06.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            txtRight6.Location = new System.Drawing.Point(893, 190);
-            txtRight6.Margin = new System.Windows.Forms.Padding(2);
-            txtRight6.MaxLength = 11;
-            txtRight6.MaxTextLength = 0;
-            txtRight6.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtRight6.Name = EncodedStrings.Table.Get(102058);
-            txtRight6.ReadOnly = true;
-            txtRight6.Size = new System.Drawing.Size(60, 22);
-            txtRight6.SkipThousandsPlaces = false;
-            txtRight6.TabIndex = 214;
-            txtRight6.TabStop = false;
-            txtRight6.Text = EncodedStrings.Table.Get(22688);
-            txtRight6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            lblRight6.AutoSize = true;
-            lblRight6.BackColor = System.Drawing.Color.Transparent;
-            lblRight6.Font = new System.Drawing.Font(
+            txtRight06.Location = new System.Drawing.Point(893, 190);
+            txtRight06.Margin = new System.Windows.Forms.Padding(2);
+            txtRight06.MaxLength = 11;
+            txtRight06.MaxTextLength = 0;
+            txtRight06.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtRight06.Name = EncodedStrings.Table.Get(102058);
+            txtRight06.ReadOnly = true;
+            txtRight06.Size = new System.Drawing.Size(60, 22);
+            txtRight06.SkipThousandsPlaces = false;
+            txtRight06.TabIndex = 214;
+            txtRight06.TabStop = false;
+            txtRight06.Text = EncodedStrings.Table.Get(22688);
+            txtRight06.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            lblRight06.AutoSize = true;
+            lblRight06.BackColor = System.Drawing.Color.Transparent;
+            lblRight06.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            lblRight6.Location = new System.Drawing.Point(747, 193);
-            lblRight6.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblRight6.Name = EncodedStrings.Table.Get(102080);
-            lblRight6.Size = new System.Drawing.Size(140, 16);
-            lblRight6.TabIndex = 215;
-            lblRight6.Text = EncodedStrings.Table.Get(102108);
-            txtMiddle2A.DecimalValue = new decimal(new int[4]);
-            txtMiddle2A.Font = new System.Drawing.Font(
+            lblRight06.Location = new System.Drawing.Point(747, 193);
+            lblRight06.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblRight06.Name = EncodedStrings.Table.Get(102080);
+            lblRight06.Size = new System.Drawing.Size(140, 16);
+            lblRight06.TabIndex = 215;
+            lblRight06.Text = EncodedStrings.Table.Get(102108);
+            txtMidA02.DecimalValue = new decimal(new int[4]);
+            txtMidA02.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            txtMiddle2A.Location = new System.Drawing.Point(604, 60);
-            txtMiddle2A.Margin = new System.Windows.Forms.Padding(2);
-            txtMiddle2A.MaxLength = 11;
-            txtMiddle2A.MaxTextLength = 0;
-            txtMiddle2A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtMiddle2A.Name = EncodedStrings.Table.Get(102152);
-            txtMiddle2A.ReadOnly = true;
-            txtMiddle2A.Size = new System.Drawing.Size(60, 22);
-            txtMiddle2A.SkipThousandsPlaces = false;
-            txtMiddle2A.TabIndex = 48;
-            txtMiddle2A.TabStop = false;
-            txtMiddle2A.Text = EncodedStrings.Table.Get(22688);
-            txtMiddle2A.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtMiddle2B.DecimalValue = new decimal(new int[4]);
-            txtMiddle2B.Font = new System.Drawing.Font(
+            txtMidA02.Location = new System.Drawing.Point(604, 60);
+            txtMidA02.Margin = new System.Windows.Forms.Padding(2);
+            txtMidA02.MaxLength = 11;
+            txtMidA02.MaxTextLength = 0;
+            txtMidA02.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtMidA02.Name = EncodedStrings.Table.Get(102152);
+            txtMidA02.ReadOnly = true;
+            txtMidA02.Size = new System.Drawing.Size(60, 22);
+            txtMidA02.SkipThousandsPlaces = false;
+            txtMidA02.TabIndex = 48;
+            txtMidA02.TabStop = false;
+            txtMidA02.Text = EncodedStrings.Table.Get(22688);
+            txtMidA02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtMidB02.DecimalValue = new decimal(new int[4]);
+            txtMidB02.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            txtMiddle2B.Location = new System.Drawing.Point(671, 61);
-            txtMiddle2B.Margin = new System.Windows.Forms.Padding(2);
-            txtMiddle2B.MaxLength = 11;
-            txtMiddle2B.MaxTextLength = 0;
-            txtMiddle2B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtMiddle2B.Name = EncodedStrings.Table.Get(102198);
-            txtMiddle2B.ReadOnly = true;
-            txtMiddle2B.Size = new System.Drawing.Size(60, 22);
-            txtMiddle2B.SkipThousandsPlaces = false;
-            txtMiddle2B.TabIndex = 49;
-            txtMiddle2B.TabStop = false;
-            txtMiddle2B.Text = EncodedStrings.Table.Get(22688);
-            txtMiddle2B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            lblMiddle2.AutoSize = true;
-            lblMiddle2.BackColor = System.Drawing.Color.Transparent;
-            lblMiddle2.Font = new System.Drawing.Font(
+            txtMidB02.Location = new System.Drawing.Point(671, 61);
+            txtMidB02.Margin = new System.Windows.Forms.Padding(2);
+            txtMidB02.MaxLength = 11;
+            txtMidB02.MaxTextLength = 0;
+            txtMidB02.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtMidB02.Name = EncodedStrings.Table.Get(102198);
+            txtMidB02.ReadOnly = true;
+            txtMidB02.Size = new System.Drawing.Size(60, 22);
+            txtMidB02.SkipThousandsPlaces = false;
+            txtMidB02.TabIndex = 49;
+            txtMidB02.TabStop = false;
+            txtMidB02.Text = EncodedStrings.Table.Get(22688);
+            txtMidB02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            lblMid02.AutoSize = true;
+            lblMid02.BackColor = System.Drawing.Color.Transparent;
+            lblMid02.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            lblMiddle2.Location = new System.Drawing.Point(402, 63);
-            lblMiddle2.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblMiddle2.Name = EncodedStrings.Table.Get(102246);
-            lblMiddle2.Size = new System.Drawing.Size(198, 16);
-            lblMiddle2.TabIndex = 213;
-            lblMiddle2.Text = EncodedStrings.Table.Get(102290);
+            lblMid02.Location = new System.Drawing.Point(402, 63);
+            lblMid02.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblMid02.Name = EncodedStrings.Table.Get(102246);
+            lblMid02.Size = new System.Drawing.Size(198, 16);
+            lblMid02.TabIndex = 213;
+            lblMid02.Text = EncodedStrings.Table.Get(102290);
             lblLeft05.AutoSize = true;
             lblLeft05.BackColor = System.Drawing.Color.Transparent;
             lblLeft05.Font = new System.Drawing.Font(
@@ -544,369 +544,369 @@ namespace WinSal.Controls
             lblLeft05.Size = new System.Drawing.Size(147, 16);
             lblLeft05.TabIndex = 210;
             lblLeft05.Text = EncodedStrings.Table.Get(100680);
-            txtLeft05B.DecimalValue = new decimal(new int[4]);
-            txtLeft05B.Font = new System.Drawing.Font(
+            txtLeftB05.DecimalValue = new decimal(new int[4]);
+            txtLeftB05.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            txtLeft05B.Location = new System.Drawing.Point(323, 128);
-            txtLeft05B.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft05B.MaxLength = 11;
-            txtLeft05B.MaxTextLength = 0;
-            txtLeft05B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft05B.Name = EncodedStrings.Table.Get(100724);
-            txtLeft05B.ReadOnly = true;
-            txtLeft05B.Size = new System.Drawing.Size(60, 22);
-            txtLeft05B.SkipThousandsPlaces = false;
-            txtLeft05B.TabIndex = 9;
-            txtLeft05B.TabStop = false;
-            txtLeft05B.Text = EncodedStrings.Table.Get(22688);
-            txtLeft05B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtLeft05A.DecimalValue = new decimal(new int[4]);
-            txtLeft05A.Font = new System.Drawing.Font(
+            txtLeftB05.Location = new System.Drawing.Point(323, 128);
+            txtLeftB05.Margin = new System.Windows.Forms.Padding(2);
+            txtLeftB05.MaxLength = 11;
+            txtLeftB05.MaxTextLength = 0;
+            txtLeftB05.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtLeftB05.Name = EncodedStrings.Table.Get(100724);
+            txtLeftB05.ReadOnly = true;
+            txtLeftB05.Size = new System.Drawing.Size(60, 22);
+            txtLeftB05.SkipThousandsPlaces = false;
+            txtLeftB05.TabIndex = 9;
+            txtLeftB05.TabStop = false;
+            txtLeftB05.Text = EncodedStrings.Table.Get(22688);
+            txtLeftB05.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtLeftA05.DecimalValue = new decimal(new int[4]);
+            txtLeftA05.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            txtLeft05A.Location = new System.Drawing.Point(256, 128);
-            txtLeft05A.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft05A.MaxLength = 11;
-            txtLeft05A.MaxTextLength = 0;
-            txtLeft05A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft05A.Name = EncodedStrings.Table.Get(100778);
-            txtLeft05A.ReadOnly = true;
-            txtLeft05A.Size = new System.Drawing.Size(60, 22);
-            txtLeft05A.SkipThousandsPlaces = false;
-            txtLeft05A.TabIndex = 8;
-            txtLeft05A.TabStop = false;
-            txtLeft05A.Text = EncodedStrings.Table.Get(22688);
-            txtLeft05A.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtMiddle1A.DecimalValue = new decimal(new int[4]);
-            txtMiddle1A.Font = new System.Drawing.Font(
+            txtLeftA05.Location = new System.Drawing.Point(256, 128);
+            txtLeftA05.Margin = new System.Windows.Forms.Padding(2);
+            txtLeftA05.MaxLength = 11;
+            txtLeftA05.MaxTextLength = 0;
+            txtLeftA05.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtLeftA05.Name = EncodedStrings.Table.Get(100778);
+            txtLeftA05.ReadOnly = true;
+            txtLeftA05.Size = new System.Drawing.Size(60, 22);
+            txtLeftA05.SkipThousandsPlaces = false;
+            txtLeftA05.TabIndex = 8;
+            txtLeftA05.TabStop = false;
+            txtLeftA05.Text = EncodedStrings.Table.Get(22688);
+            txtLeftA05.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtMidA01.DecimalValue = new decimal(new int[4]);
+            txtMidA01.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            txtMiddle1A.Location = new System.Drawing.Point(604, 38);
-            txtMiddle1A.Margin = new System.Windows.Forms.Padding(2);
-            txtMiddle1A.MaxLength = 11;
-            txtMiddle1A.MaxTextLength = 0;
-            txtMiddle1A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtMiddle1A.Name = EncodedStrings.Table.Get(100648);
-            txtMiddle1A.ReadOnly = true;
-            txtMiddle1A.Size = new System.Drawing.Size(60, 22);
-            txtMiddle1A.SkipThousandsPlaces = false;
-            txtMiddle1A.TabIndex = 46;
-            txtMiddle1A.TabStop = false;
-            txtMiddle1A.Text = EncodedStrings.Table.Get(22688);
-            txtMiddle1A.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtMiddle1B.DecimalValue = new decimal(new int[4]);
-            txtMiddle1B.Font = new System.Drawing.Font(
+            txtMidA01.Location = new System.Drawing.Point(604, 38);
+            txtMidA01.Margin = new System.Windows.Forms.Padding(2);
+            txtMidA01.MaxLength = 11;
+            txtMidA01.MaxTextLength = 0;
+            txtMidA01.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtMidA01.Name = EncodedStrings.Table.Get(100648);
+            txtMidA01.ReadOnly = true;
+            txtMidA01.Size = new System.Drawing.Size(60, 22);
+            txtMidA01.SkipThousandsPlaces = false;
+            txtMidA01.TabIndex = 46;
+            txtMidA01.TabStop = false;
+            txtMidA01.Text = EncodedStrings.Table.Get(22688);
+            txtMidA01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtMidB01.DecimalValue = new decimal(new int[4]);
+            txtMidB01.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            txtMiddle1B.Location = new System.Drawing.Point(671, 39);
-            txtMiddle1B.Margin = new System.Windows.Forms.Padding(2);
-            txtMiddle1B.MaxLength = 11;
-            txtMiddle1B.MaxTextLength = 0;
-            txtMiddle1B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtMiddle1B.Name = EncodedStrings.Table.Get(100614);
-            txtMiddle1B.ReadOnly = true;
-            txtMiddle1B.Size = new System.Drawing.Size(60, 22);
-            txtMiddle1B.SkipThousandsPlaces = false;
-            txtMiddle1B.TabIndex = 47;
-            txtMiddle1B.TabStop = false;
-            txtMiddle1B.Text = EncodedStrings.Table.Get(22688);
-            txtMiddle1B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtLeft04B.DecimalValue = new decimal(new int[4]);
-            txtLeft04B.Font = new System.Drawing.Font(
+            txtMidB01.Location = new System.Drawing.Point(671, 39);
+            txtMidB01.Margin = new System.Windows.Forms.Padding(2);
+            txtMidB01.MaxLength = 11;
+            txtMidB01.MaxTextLength = 0;
+            txtMidB01.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtMidB01.Name = EncodedStrings.Table.Get(100614);
+            txtMidB01.ReadOnly = true;
+            txtMidB01.Size = new System.Drawing.Size(60, 22);
+            txtMidB01.SkipThousandsPlaces = false;
+            txtMidB01.TabIndex = 47;
+            txtMidB01.TabStop = false;
+            txtMidB01.Text = EncodedStrings.Table.Get(22688);
+            txtMidB01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtLeftB03.DecimalValue = new decimal(new int[4]);
+            txtLeftB03.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            txtLeft04B.Location = new System.Drawing.Point(323, 105);
-            txtLeft04B.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft04B.MaxLength = 11;
-            txtLeft04B.MaxTextLength = 0;
-            txtLeft04B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft04B.Name = EncodedStrings.Table.Get(100520);
-            txtLeft04B.ReadOnly = true;
-            txtLeft04B.Size = new System.Drawing.Size(60, 22);
-            txtLeft04B.SkipThousandsPlaces = false;
-            txtLeft04B.TabIndex = 7;
-            txtLeft04B.TabStop = false;
-            txtLeft04B.Text = EncodedStrings.Table.Get(22688);
-            txtLeft04B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtLeft04A.DecimalValue = new decimal(new int[4]);
-            txtLeft04A.Font = new System.Drawing.Font(
+            txtLeftB03.Location = new System.Drawing.Point(323, 105);
+            txtLeftB03.Margin = new System.Windows.Forms.Padding(2);
+            txtLeftB03.MaxLength = 11;
+            txtLeftB03.MaxTextLength = 0;
+            txtLeftB03.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtLeftB03.Name = EncodedStrings.Table.Get(100520);
+            txtLeftB03.ReadOnly = true;
+            txtLeftB03.Size = new System.Drawing.Size(60, 22);
+            txtLeftB03.SkipThousandsPlaces = false;
+            txtLeftB03.TabIndex = 7;
+            txtLeftB03.TabStop = false;
+            txtLeftB03.Text = EncodedStrings.Table.Get(22688);
+            txtLeftB03.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtLeftA03.DecimalValue = new decimal(new int[4]);
+            txtLeftA03.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            txtLeft04A.Location = new System.Drawing.Point(256, 105);
-            txtLeft04A.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft04A.MaxLength = 11;
-            txtLeft04A.MaxTextLength = 0;
-            txtLeft04A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft04A.Name = EncodedStrings.Table.Get(100568);
-            txtLeft04A.ReadOnly = true;
-            txtLeft04A.Size = new System.Drawing.Size(60, 22);
-            txtLeft04A.SkipThousandsPlaces = false;
-            txtLeft04A.TabIndex = 6;
-            txtLeft04A.TabStop = false;
-            txtLeft04A.Text = EncodedStrings.Table.Get(22688);
-            txtLeft04A.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            lblLeft04.AutoSize = true;
-            lblLeft04.BackColor = System.Drawing.Color.Transparent;
-            lblLeft04.Font = new System.Drawing.Font(
+            txtLeftA03.Location = new System.Drawing.Point(256, 105);
+            txtLeftA03.Margin = new System.Windows.Forms.Padding(2);
+            txtLeftA03.MaxLength = 11;
+            txtLeftA03.MaxTextLength = 0;
+            txtLeftA03.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtLeftA03.Name = EncodedStrings.Table.Get(100568);
+            txtLeftA03.ReadOnly = true;
+            txtLeftA03.Size = new System.Drawing.Size(60, 22);
+            txtLeftA03.SkipThousandsPlaces = false;
+            txtLeftA03.TabIndex = 6;
+            txtLeftA03.TabStop = false;
+            txtLeftA03.Text = EncodedStrings.Table.Get(22688);
+            txtLeftA03.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            lblLeft03.AutoSize = true;
+            lblLeft03.BackColor = System.Drawing.Color.Transparent;
+            lblLeft03.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            lblLeft04.Location = new System.Drawing.Point(143, 108);
-            lblLeft04.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblLeft04.Name = EncodedStrings.Table.Get(100830);
-            lblLeft04.Size = new System.Drawing.Size(109, 16);
-            lblLeft04.TabIndex = 204;
-            lblLeft04.Text = EncodedStrings.Table.Get(100870);
-            lblMiddle1.AutoSize = true;
-            lblMiddle1.BackColor = System.Drawing.Color.Transparent;
-            lblMiddle1.Font = new System.Drawing.Font(
+            lblLeft03.Location = new System.Drawing.Point(143, 108);
+            lblLeft03.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblLeft03.Name = EncodedStrings.Table.Get(100830);
+            lblLeft03.Size = new System.Drawing.Size(109, 16);
+            lblLeft03.TabIndex = 204;
+            lblLeft03.Text = EncodedStrings.Table.Get(100870);
+            lblMid01.AutoSize = true;
+            lblMid01.BackColor = System.Drawing.Color.Transparent;
+            lblMid01.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            lblMiddle1.Location = new System.Drawing.Point(465, 41);
-            lblMiddle1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblMiddle1.Name = EncodedStrings.Table.Get(100906);
-            lblMiddle1.Size = new System.Drawing.Size(135, 16);
-            lblMiddle1.TabIndex = 207;
-            lblMiddle1.Text = EncodedStrings.Table.Get(100950);
-            txtRight9.DecimalValue = new decimal(new int[4]);
-            txtRight9.Font = new System.Drawing.Font(
+            lblMid01.Location = new System.Drawing.Point(465, 41);
+            lblMid01.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblMid01.Name = EncodedStrings.Table.Get(100906);
+            lblMid01.Size = new System.Drawing.Size(135, 16);
+            lblMid01.TabIndex = 207;
+            lblMid01.Text = EncodedStrings.Table.Get(100950);
+            txtRight09.DecimalValue = new decimal(new int[4]);
+            txtRight09.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            txtRight9.Location = new System.Drawing.Point(893, 282);
-            txtRight9.Margin = new System.Windows.Forms.Padding(2);
-            txtRight9.MaxLength = 11;
-            txtRight9.MaxTextLength = 0;
-            txtRight9.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtRight9.Name = EncodedStrings.Table.Get(100286);
-            txtRight9.ReadOnly = true;
-            txtRight9.Size = new System.Drawing.Size(60, 22);
-            txtRight9.SkipThousandsPlaces = false;
-            txtRight9.TabIndex = 61;
-            txtRight9.TabStop = false;
-            txtRight9.Text = EncodedStrings.Table.Get(22688);
-            txtRight9.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            lblRight9.AutoSize = true;
-            lblRight9.BackColor = System.Drawing.Color.Transparent;
-            lblRight9.Font = new System.Drawing.Font(
+            txtRight09.Location = new System.Drawing.Point(893, 282);
+            txtRight09.Margin = new System.Windows.Forms.Padding(2);
+            txtRight09.MaxLength = 11;
+            txtRight09.MaxTextLength = 0;
+            txtRight09.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtRight09.Name = EncodedStrings.Table.Get(100286);
+            txtRight09.ReadOnly = true;
+            txtRight09.Size = new System.Drawing.Size(60, 22);
+            txtRight09.SkipThousandsPlaces = false;
+            txtRight09.TabIndex = 61;
+            txtRight09.TabStop = false;
+            txtRight09.Text = EncodedStrings.Table.Get(22688);
+            txtRight09.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            lblRight09.AutoSize = true;
+            lblRight09.BackColor = System.Drawing.Color.Transparent;
+            lblRight09.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            lblRight9.Location = new System.Drawing.Point(774, 285);
-            lblRight9.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblRight9.Name = EncodedStrings.Table.Get(100350);
-            lblRight9.Size = new System.Drawing.Size(113, 16);
-            lblRight9.TabIndex = 201;
-            lblRight9.Text = EncodedStrings.Table.Get(100392);
-            txtLeft07A.DecimalValue = new decimal(new int[4]);
-            txtLeft07A.Font = new System.Drawing.Font(
+            lblRight09.Location = new System.Drawing.Point(774, 285);
+            lblRight09.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblRight09.Name = EncodedStrings.Table.Get(100350);
+            lblRight09.Size = new System.Drawing.Size(113, 16);
+            lblRight09.TabIndex = 201;
+            lblRight09.Text = EncodedStrings.Table.Get(100392);
+            txtLeftA08.DecimalValue = new decimal(new int[4]);
+            txtLeftA08.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            txtLeft07A.Location = new System.Drawing.Point(256, 173);
-            txtLeft07A.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft07A.MaxLength = 11;
-            txtLeft07A.MaxTextLength = 0;
-            txtLeft07A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft07A.Name = EncodedStrings.Table.Get(102358);
-            txtLeft07A.ReadOnly = true;
-            txtLeft07A.Size = new System.Drawing.Size(60, 22);
-            txtLeft07A.SkipThousandsPlaces = false;
-            txtLeft07A.TabIndex = 12;
-            txtLeft07A.TabStop = false;
-            txtLeft07A.Text = EncodedStrings.Table.Get(22688);
-            txtLeft07A.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtLeft07B.DecimalValue = new decimal(new int[4]);
-            txtLeft07B.Font = new System.Drawing.Font(
+            txtLeftA08.Location = new System.Drawing.Point(256, 173);
+            txtLeftA08.Margin = new System.Windows.Forms.Padding(2);
+            txtLeftA08.MaxLength = 11;
+            txtLeftA08.MaxTextLength = 0;
+            txtLeftA08.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtLeftA08.Name = EncodedStrings.Table.Get(102358);
+            txtLeftA08.ReadOnly = true;
+            txtLeftA08.Size = new System.Drawing.Size(60, 22);
+            txtLeftA08.SkipThousandsPlaces = false;
+            txtLeftA08.TabIndex = 12;
+            txtLeftA08.TabStop = false;
+            txtLeftA08.Text = EncodedStrings.Table.Get(22688);
+            txtLeftA08.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtLeftB08.DecimalValue = new decimal(new int[4]);
+            txtLeftB08.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            txtLeft07B.Location = new System.Drawing.Point(323, 174);
-            txtLeft07B.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft07B.MaxLength = 11;
-            txtLeft07B.MaxTextLength = 0;
-            txtLeft07B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft07B.Name = EncodedStrings.Table.Get(102408);
-            txtLeft07B.ReadOnly = true;
-            txtLeft07B.Size = new System.Drawing.Size(60, 22);
-            txtLeft07B.SkipThousandsPlaces = false;
-            txtLeft07B.TabIndex = 13;
-            txtLeft07B.TabStop = false;
-            txtLeft07B.Text = EncodedStrings.Table.Get(22688);
-            txtLeft07B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            lblLeft07.AutoSize = true;
-            lblLeft07.BackColor = System.Drawing.Color.Transparent;
-            lblLeft07.Font = new System.Drawing.Font(
+            txtLeftB08.Location = new System.Drawing.Point(323, 174);
+            txtLeftB08.Margin = new System.Windows.Forms.Padding(2);
+            txtLeftB08.MaxLength = 11;
+            txtLeftB08.MaxTextLength = 0;
+            txtLeftB08.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtLeftB08.Name = EncodedStrings.Table.Get(102408);
+            txtLeftB08.ReadOnly = true;
+            txtLeftB08.Size = new System.Drawing.Size(60, 22);
+            txtLeftB08.SkipThousandsPlaces = false;
+            txtLeftB08.TabIndex = 13;
+            txtLeftB08.TabStop = false;
+            txtLeftB08.Text = EncodedStrings.Table.Get(22688);
+            txtLeftB08.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            lblLeft08.AutoSize = true;
+            lblLeft08.BackColor = System.Drawing.Color.Transparent;
+            lblLeft08.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            lblLeft07.Location = new System.Drawing.Point(56, 176);
-            lblLeft07.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblLeft07.Name = EncodedStrings.Table.Get(100992);
-            lblLeft07.Size = new System.Drawing.Size(196, 16);
-            lblLeft07.TabIndex = 199;
-            lblLeft07.Text = EncodedStrings.Table.Get(100222);
-            txtRight3.DecimalValue = new decimal(new int[4]);
-            txtRight3.Font = new System.Drawing.Font(
+            lblLeft08.Location = new System.Drawing.Point(56, 176);
+            lblLeft08.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblLeft08.Name = EncodedStrings.Table.Get(100992);
+            lblLeft08.Size = new System.Drawing.Size(196, 16);
+            lblLeft08.TabIndex = 199;
+            lblLeft08.Text = EncodedStrings.Table.Get(100222);
+            txtRight03.DecimalValue = new decimal(new int[4]);
+            txtRight03.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            txtRight3.Location = new System.Drawing.Point(893, 106);
-            txtRight3.Margin = new System.Windows.Forms.Padding(2);
-            txtRight3.MaxLength = 11;
-            txtRight3.MaxTextLength = 0;
-            txtRight3.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtRight3.Name = EncodedStrings.Table.Get(99904);
-            txtRight3.ReadOnly = true;
-            txtRight3.Size = new System.Drawing.Size(60, 22);
-            txtRight3.SkipThousandsPlaces = false;
-            txtRight3.TabIndex = 58;
-            txtRight3.TabStop = false;
-            txtRight3.Text = EncodedStrings.Table.Get(22688);
-            txtRight3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            lblRight3.AutoSize = true;
-            lblRight3.BackColor = System.Drawing.Color.Transparent;
-            lblRight3.Font = new System.Drawing.Font(
+            txtRight03.Location = new System.Drawing.Point(893, 106);
+            txtRight03.Margin = new System.Windows.Forms.Padding(2);
+            txtRight03.MaxLength = 11;
+            txtRight03.MaxTextLength = 0;
+            txtRight03.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtRight03.Name = EncodedStrings.Table.Get(99904);
+            txtRight03.ReadOnly = true;
+            txtRight03.Size = new System.Drawing.Size(60, 22);
+            txtRight03.SkipThousandsPlaces = false;
+            txtRight03.TabIndex = 58;
+            txtRight03.TabStop = false;
+            txtRight03.Text = EncodedStrings.Table.Get(22688);
+            txtRight03.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            lblRight03.AutoSize = true;
+            lblRight03.BackColor = System.Drawing.Color.Transparent;
+            lblRight03.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            lblRight3.Location = new System.Drawing.Point(765, 109);
-            lblRight3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblRight3.Name = EncodedStrings.Table.Get(99948);
-            lblRight3.Size = new System.Drawing.Size(122, 16);
-            lblRight3.TabIndex = 196;
-            lblRight3.Text = EncodedStrings.Table.Get(99994);
-            txtRight4.DecimalValue = new decimal(new int[4]);
-            txtRight4.Font = new System.Drawing.Font(
+            lblRight03.Location = new System.Drawing.Point(765, 109);
+            lblRight03.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblRight03.Name = EncodedStrings.Table.Get(99948);
+            lblRight03.Size = new System.Drawing.Size(122, 16);
+            lblRight03.TabIndex = 196;
+            lblRight03.Text = EncodedStrings.Table.Get(99994);
+            txtRight04.DecimalValue = new decimal(new int[4]);
+            txtRight04.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            txtRight4.Location = new System.Drawing.Point(893, 144);
-            txtRight4.Margin = new System.Windows.Forms.Padding(2);
-            txtRight4.MaxLength = 11;
-            txtRight4.MaxTextLength = 0;
-            txtRight4.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtRight4.Name = EncodedStrings.Table.Get(95120);
-            txtRight4.ReadOnly = true;
-            txtRight4.Size = new System.Drawing.Size(60, 22);
-            txtRight4.SkipThousandsPlaces = false;
-            txtRight4.TabIndex = 59;
-            txtRight4.TabStop = false;
-            txtRight4.Text = EncodedStrings.Table.Get(22688);
-            txtRight4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            lblRight4.AutoSize = true;
-            lblRight4.BackColor = System.Drawing.Color.Transparent;
-            lblRight4.Font = new System.Drawing.Font(
+            txtRight04.Location = new System.Drawing.Point(893, 144);
+            txtRight04.Margin = new System.Windows.Forms.Padding(2);
+            txtRight04.MaxLength = 11;
+            txtRight04.MaxTextLength = 0;
+            txtRight04.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtRight04.Name = EncodedStrings.Table.Get(95120);
+            txtRight04.ReadOnly = true;
+            txtRight04.Size = new System.Drawing.Size(60, 22);
+            txtRight04.SkipThousandsPlaces = false;
+            txtRight04.TabIndex = 59;
+            txtRight04.TabStop = false;
+            txtRight04.Text = EncodedStrings.Table.Get(22688);
+            txtRight04.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            lblRight04.AutoSize = true;
+            lblRight04.BackColor = System.Drawing.Color.Transparent;
+            lblRight04.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            lblRight4.Location = new System.Drawing.Point(753, 147);
-            lblRight4.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblRight4.Name = EncodedStrings.Table.Get(95164);
-            lblRight4.Size = new System.Drawing.Size(134, 16);
-            lblRight4.TabIndex = 194;
-            lblRight4.Text = EncodedStrings.Table.Get(95210);
-            txtRight2.DecimalValue = new decimal(new int[4]);
-            txtRight2.Font = new System.Drawing.Font(
+            lblRight04.Location = new System.Drawing.Point(753, 147);
+            lblRight04.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblRight04.Name = EncodedStrings.Table.Get(95164);
+            lblRight04.Size = new System.Drawing.Size(134, 16);
+            lblRight04.TabIndex = 194;
+            lblRight04.Text = EncodedStrings.Table.Get(95210);
+            txtRight02.DecimalValue = new decimal(new int[4]);
+            txtRight02.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            txtRight2.Location = new System.Drawing.Point(893, 84);
-            txtRight2.Margin = new System.Windows.Forms.Padding(2);
-            txtRight2.MaxLength = 11;
-            txtRight2.MaxTextLength = 0;
-            txtRight2.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtRight2.Name = EncodedStrings.Table.Get(102460);
-            txtRight2.ReadOnly = true;
-            txtRight2.Size = new System.Drawing.Size(60, 22);
-            txtRight2.SkipThousandsPlaces = false;
-            txtRight2.TabIndex = 57;
-            txtRight2.TabStop = false;
-            txtRight2.Text = EncodedStrings.Table.Get(22688);
-            txtRight2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtRight8.DecimalValue = new decimal(new int[4]);
-            txtRight8.Font = new System.Drawing.Font(
+            txtRight02.Location = new System.Drawing.Point(893, 84);
+            txtRight02.Margin = new System.Windows.Forms.Padding(2);
+            txtRight02.MaxLength = 11;
+            txtRight02.MaxTextLength = 0;
+            txtRight02.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtRight02.Name = EncodedStrings.Table.Get(102460);
+            txtRight02.ReadOnly = true;
+            txtRight02.Size = new System.Drawing.Size(60, 22);
+            txtRight02.SkipThousandsPlaces = false;
+            txtRight02.TabIndex = 57;
+            txtRight02.TabStop = false;
+            txtRight02.Text = EncodedStrings.Table.Get(22688);
+            txtRight02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtRight08.DecimalValue = new decimal(new int[4]);
+            txtRight08.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            txtRight8.Location = new System.Drawing.Point(893, 259);
-            txtRight8.Margin = new System.Windows.Forms.Padding(2);
-            txtRight8.MaxLength = 11;
-            txtRight8.MaxTextLength = 0;
-            txtRight8.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtRight8.Name = EncodedStrings.Table.Get(95292);
-            txtRight8.ReadOnly = true;
-            txtRight8.Size = new System.Drawing.Size(60, 22);
-            txtRight8.SkipThousandsPlaces = false;
-            txtRight8.TabIndex = 60;
-            txtRight8.TabStop = false;
-            txtRight8.Text = EncodedStrings.Table.Get(22688);
-            txtRight8.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtRight08.Location = new System.Drawing.Point(893, 259);
+            txtRight08.Margin = new System.Windows.Forms.Padding(2);
+            txtRight08.MaxLength = 11;
+            txtRight08.MaxTextLength = 0;
+            txtRight08.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtRight08.Name = EncodedStrings.Table.Get(95292);
+            txtRight08.ReadOnly = true;
+            txtRight08.Size = new System.Drawing.Size(60, 22);
+            txtRight08.SkipThousandsPlaces = false;
+            txtRight08.TabIndex = 60;
+            txtRight08.TabStop = false;
+            txtRight08.Text = EncodedStrings.Table.Get(22688);
+            txtRight08.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             txtHidden1.DecimalValue = new decimal(new int[4]);
             txtHidden1.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
@@ -945,21 +945,21 @@ namespace WinSal.Controls
             lblHidden.TabIndex = 192;
             lblHidden.Text = EncodedStrings.Table.Get(95372);
             lblHidden.Visible = false;
-            lblRight8.AutoSize = true;
-            lblRight8.BackColor = System.Drawing.Color.Transparent;
-            lblRight8.Font = new System.Drawing.Font(
+            lblRight08.AutoSize = true;
+            lblRight08.BackColor = System.Drawing.Color.Transparent;
+            lblRight08.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            lblRight8.Location = new System.Drawing.Point(823, 263);
-            lblRight8.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblRight8.Name = EncodedStrings.Table.Get(95418);
-            lblRight8.Size = new System.Drawing.Size(63, 16);
-            lblRight8.TabIndex = 179;
-            lblRight8.Text = EncodedStrings.Table.Get(95446);
+            lblRight08.Location = new System.Drawing.Point(823, 263);
+            lblRight08.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblRight08.Name = EncodedStrings.Table.Get(95418);
+            lblRight08.Size = new System.Drawing.Size(63, 16);
+            lblRight08.TabIndex = 179;
+            lblRight08.Text = EncodedStrings.Table.Get(95446);
             txtHidden2.DecimalValue = new decimal(new int[4]);
             txtHidden2.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
@@ -982,1369 +982,192 @@ namespace WinSal.Controls
             txtHidden2.Text = EncodedStrings.Table.Get(22688);
             txtHidden2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             txtHidden2.Visible = false;
-            lblRight1.AutoSize = true;
-            lblRight1.BackColor = System.Drawing.Color.Transparent;
-            lblRight1.Font = new System.Drawing.Font(
+            lblRight01.AutoSize = true;
+            lblRight01.BackColor = System.Drawing.Color.Transparent;
+            lblRight01.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            lblRight1.Location = new System.Drawing.Point(794, 66);
-            lblRight1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblRight1.Name = EncodedStrings.Table.Get(95522);
-            lblRight1.Size = new System.Drawing.Size(93, 16);
-            lblRight1.TabIndex = 164;
-            lblRight1.Text = EncodedStrings.Table.Get(95540);
-            txtLeft25B.DecimalValue = new decimal(new int[4]);
-            txtLeft25B.Font = new System.Drawing.Font(
+            lblRight01.Location = new System.Drawing.Point(794, 66);
+            lblRight01.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblRight01.Name = EncodedStrings.Table.Get(95522);
+            lblRight01.Size = new System.Drawing.Size(93, 16);
+            lblRight01.TabIndex = 164;
+            lblRight01.Text = EncodedStrings.Table.Get(95540);
+            txtBottomB6.DecimalValue = new decimal(new int[4]);
+            txtBottomB6.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            txtLeft25B.Location = new System.Drawing.Point(323, 573);
-            txtLeft25B.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft25B.MaxLength = 11;
-            txtLeft25B.MaxTextLength = 0;
-            txtLeft25B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft25B.Name = EncodedStrings.Table.Get(95572);
-            txtLeft25B.ReadOnly = true;
-            txtLeft25B.Size = new System.Drawing.Size(60, 22);
-            txtLeft25B.SkipThousandsPlaces = false;
-            txtLeft25B.TabIndex = 45;
-            txtLeft25B.TabStop = false;
-            txtLeft25B.Text = EncodedStrings.Table.Get(22688);
-            txtLeft25B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            lblRight2.AutoSize = true;
-            lblRight2.BackColor = System.Drawing.Color.Transparent;
-            lblRight2.Font = new System.Drawing.Font(
+            txtBottomB6.Location = new System.Drawing.Point(323, 573);
+            txtBottomB6.Margin = new System.Windows.Forms.Padding(2);
+            txtBottomB6.MaxLength = 11;
+            txtBottomB6.MaxTextLength = 0;
+            txtBottomB6.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtBottomB6.Name = EncodedStrings.Table.Get(95572);
+            txtBottomB6.ReadOnly = true;
+            txtBottomB6.Size = new System.Drawing.Size(60, 22);
+            txtBottomB6.SkipThousandsPlaces = false;
+            txtBottomB6.TabIndex = 45;
+            txtBottomB6.TabStop = false;
+            txtBottomB6.Text = EncodedStrings.Table.Get(22688);
+            txtBottomB6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            lblRight02.AutoSize = true;
+            lblRight02.BackColor = System.Drawing.Color.Transparent;
+            lblRight02.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            lblRight2.Location = new System.Drawing.Point(824, 87);
-            lblRight2.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblRight2.Name = EncodedStrings.Table.Get(95608);
-            lblRight2.Size = new System.Drawing.Size(62, 16);
-            lblRight2.TabIndex = 162;
-            lblRight2.Text = EncodedStrings.Table.Get(95636);
-            lblLeft25.AutoSize = true;
-            lblLeft25.BackColor = System.Drawing.Color.Transparent;
-            lblLeft25.Font = new System.Drawing.Font(
+            lblRight02.Location = new System.Drawing.Point(824, 87);
+            lblRight02.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblRight02.Name = EncodedStrings.Table.Get(95608);
+            lblRight02.Size = new System.Drawing.Size(62, 16);
+            lblRight02.TabIndex = 162;
+            lblRight02.Text = EncodedStrings.Table.Get(95636);
+            lblBottom6.AutoSize = true;
+            lblBottom6.BackColor = System.Drawing.Color.Transparent;
+            lblBottom6.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            lblLeft25.Location = new System.Drawing.Point(175, 574);
-            lblLeft25.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblLeft25.Name = EncodedStrings.Table.Get(102496);
-            lblLeft25.Size = new System.Drawing.Size(78, 16);
-            lblLeft25.TabIndex = 189;
-            lblLeft25.Text = EncodedStrings.Table.Get(95674);
-            txtRight1.DecimalValue = new decimal(new int[4]);
-            txtRight1.Font = new System.Drawing.Font(
+            lblBottom6.Location = new System.Drawing.Point(175, 574);
+            lblBottom6.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblBottom6.Name = EncodedStrings.Table.Get(102496);
+            lblBottom6.Size = new System.Drawing.Size(78, 16);
+            lblBottom6.TabIndex = 189;
+            lblBottom6.Text = EncodedStrings.Table.Get(95674);
+            txtRight01.DecimalValue = new decimal(new int[4]);
+            txtRight01.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            txtRight1.Location = new System.Drawing.Point(893, 61);
-            txtRight1.Margin = new System.Windows.Forms.Padding(2);
-            txtRight1.MaxLength = 11;
-            txtRight1.MaxTextLength = 0;
-            txtRight1.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtRight1.Name = EncodedStrings.Table.Get(102528);
-            txtRight1.ReadOnly = true;
-            txtRight1.Size = new System.Drawing.Size(60, 22);
-            txtRight1.SkipThousandsPlaces = false;
-            txtRight1.TabIndex = 56;
-            txtRight1.TabStop = false;
-            txtRight1.Text = EncodedStrings.Table.Get(22688);
-            txtRight1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtLeft25A.DecimalValue = new decimal(new int[4]);
-            txtLeft25A.Font = new System.Drawing.Font(
+            txtRight01.Location = new System.Drawing.Point(893, 61);
+            txtRight01.Margin = new System.Windows.Forms.Padding(2);
+            txtRight01.MaxLength = 11;
+            txtRight01.MaxTextLength = 0;
+            txtRight01.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtRight01.Name = EncodedStrings.Table.Get(102528);
+            txtRight01.ReadOnly = true;
+            txtRight01.Size = new System.Drawing.Size(60, 22);
+            txtRight01.SkipThousandsPlaces = false;
+            txtRight01.TabIndex = 56;
+            txtRight01.TabStop = false;
+            txtRight01.Text = EncodedStrings.Table.Get(22688);
+            txtRight01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtBottomA6.DecimalValue = new decimal(new int[4]);
+            txtBottomA6.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            txtLeft25A.Location = new System.Drawing.Point(256, 572);
-            txtLeft25A.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft25A.MaxLength = 11;
-            txtLeft25A.MaxTextLength = 0;
-            txtLeft25A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft25A.Name = EncodedStrings.Table.Get(95746);
-            txtLeft25A.ReadOnly = true;
-            txtLeft25A.Size = new System.Drawing.Size(60, 22);
-            txtLeft25A.SkipThousandsPlaces = false;
-            txtLeft25A.TabIndex = 44;
-            txtLeft25A.TabStop = false;
-            txtLeft25A.Text = EncodedStrings.Table.Get(22688);
-            txtLeft25A.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtLeft21B.DecimalValue = new decimal(new int[4]);
-            txtLeft21B.Font = new System.Drawing.Font(
+            txtBottomA6.Location = new System.Drawing.Point(256, 572);
+            txtBottomA6.Margin = new System.Windows.Forms.Padding(2);
+            txtBottomA6.MaxLength = 11;
+            txtBottomA6.MaxTextLength = 0;
+            txtBottomA6.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtBottomA6.Name = EncodedStrings.Table.Get(95746);
+            txtBottomA6.ReadOnly = true;
+            txtBottomA6.Size = new System.Drawing.Size(60, 22);
+            txtBottomA6.SkipThousandsPlaces = false;
+            txtBottomA6.TabIndex = 44;
+            txtBottomA6.TabStop = false;
+            txtBottomA6.Text = EncodedStrings.Table.Get(22688);
+            txtBottomA6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtBottomB4.DecimalValue = new decimal(new int[4]);
+            txtBottomB4.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            txtLeft21B.Location = new System.Drawing.Point(323, 485);
-            txtLeft21B.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft21B.MaxLength = 11;
-            txtLeft21B.MaxTextLength = 0;
-            txtLeft21B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft21B.Name = EncodedStrings.Table.Get(95780);
-            txtLeft21B.ReadOnly = true;
-            txtLeft21B.Size = new System.Drawing.Size(60, 22);
-            txtLeft21B.SkipThousandsPlaces = false;
-            txtLeft21B.TabIndex = 39;
-            txtLeft21B.TabStop = false;
-            txtLeft21B.Text = EncodedStrings.Table.Get(22688);
-            txtLeft21B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            lblLeft21.AutoSize = true;
-            lblLeft21.BackColor = System.Drawing.Color.Transparent;
-            lblLeft21.Font = new System.Drawing.Font(
+            txtBottomB4.Location = new System.Drawing.Point(323, 485);
+            txtBottomB4.Margin = new System.Windows.Forms.Padding(2);
+            txtBottomB4.MaxLength = 11;
+            txtBottomB4.MaxTextLength = 0;
+            txtBottomB4.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtBottomB4.Name = EncodedStrings.Table.Get(95780);
+            txtBottomB4.ReadOnly = true;
+            txtBottomB4.Size = new System.Drawing.Size(60, 22);
+            txtBottomB4.SkipThousandsPlaces = false;
+            txtBottomB4.TabIndex = 39;
+            txtBottomB4.TabStop = false;
+            txtBottomB4.Text = EncodedStrings.Table.Get(22688);
+            txtBottomB4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            lblBottom4.AutoSize = true;
+            lblBottom4.BackColor = System.Drawing.Color.Transparent;
+            lblBottom4.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            lblLeft21.Location = new System.Drawing.Point(186, 487);
-            lblLeft21.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblLeft21.Name = EncodedStrings.Table.Get(95812);
-            lblLeft21.Size = new System.Drawing.Size(66, 16);
-            lblLeft21.TabIndex = 186;
-            lblLeft21.Text = EncodedStrings.Table.Get(95828);
-            txtLeft21A.DecimalValue = new decimal(new int[4]);
-            txtLeft21A.Font = new System.Drawing.Font(
+            lblBottom4.Location = new System.Drawing.Point(186, 487);
+            lblBottom4.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblBottom4.Name = EncodedStrings.Table.Get(95812);
+            lblBottom4.Size = new System.Drawing.Size(66, 16);
+            lblBottom4.TabIndex = 186;
+            lblBottom4.Text = EncodedStrings.Table.Get(95828);
+            txtBottomA4.DecimalValue = new decimal(new int[4]);
+            txtBottomA4.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            txtLeft21A.Location = new System.Drawing.Point(256, 484);
-            txtLeft21A.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft21A.MaxLength = 11;
-            txtLeft21A.MaxTextLength = 0;
-            txtLeft21A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft21A.Name = EncodedStrings.Table.Get(95848);
-            txtLeft21A.ReadOnly = true;
-            txtLeft21A.Size = new System.Drawing.Size(60, 22);
-            txtLeft21A.SkipThousandsPlaces = false;
-            txtLeft21A.TabIndex = 38;
-            txtLeft21A.TabStop = false;
-            txtLeft21A.Text = EncodedStrings.Table.Get(22688);
-            txtLeft21A.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtLeft16B.DecimalValue = new decimal(new int[4]);
-            txtLeft16B.Font = new System.Drawing.Font(
+            txtBottomA4.Location = new System.Drawing.Point(256, 484);
+            txtBottomA4.Margin = new System.Windows.Forms.Padding(2);
+            txtBottomA4.MaxLength = 11;
+            txtBottomA4.MaxTextLength = 0;
+            txtBottomA4.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtBottomA4.Name = EncodedStrings.Table.Get(95848);
+            txtBottomA4.ReadOnly = true;
+            txtBottomA4.Size = new System.Drawing.Size(60, 22);
+            txtBottomA4.SkipThousandsPlaces = false;
+            txtBottomA4.TabIndex = 38;
+            txtBottomA4.TabStop = false;
+            txtBottomA4.Text = EncodedStrings.Table.Get(22688);
+            txtBottomA4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtLeftB17.DecimalValue = new decimal(new int[4]);
+            txtLeftB17.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            txtLeft16B.Location = new System.Drawing.Point(323, 375);
-            txtLeft16B.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft16B.MaxLength = 11;
-            txtLeft16B.MaxTextLength = 0;
-            txtLeft16B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft16B.Name = EncodedStrings.Table.Get(95878);
-            txtLeft16B.ReadOnly = true;
-            txtLeft16B.Size = new System.Drawing.Size(60, 22);
-            txtLeft16B.SkipThousandsPlaces = false;
-            txtLeft16B.TabIndex = 29;
-            txtLeft16B.TabStop = false;
-            txtLeft16B.Text = EncodedStrings.Table.Get(22688);
-            txtLeft16B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            lblLeft16.AutoSize = true;
-            lblLeft16.BackColor = System.Drawing.Color.Transparent;
-            lblLeft16.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            lblLeft16.Location = new System.Drawing.Point(150, 377);
-            lblLeft16.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblLeft16.Name = EncodedStrings.Table.Get(93164);
-            lblLeft16.Size = new System.Drawing.Size(102, 16);
-            lblLeft16.TabIndex = 183;
-            lblLeft16.Text = EncodedStrings.Table.Get(95926);
-            txtLeft16A.DecimalValue = new decimal(new int[4]);
-            txtLeft16A.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            txtLeft16A.Location = new System.Drawing.Point(256, 374);
-            txtLeft16A.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft16A.MaxLength = 11;
-            txtLeft16A.MaxTextLength = 0;
-            txtLeft16A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft16A.Name = EncodedStrings.Table.Get(95960);
-            txtLeft16A.ReadOnly = true;
-            txtLeft16A.Size = new System.Drawing.Size(60, 22);
-            txtLeft16A.SkipThousandsPlaces = false;
-            txtLeft16A.TabIndex = 28;
-            txtLeft16A.TabStop = false;
-            txtLeft16A.Text = EncodedStrings.Table.Get(22688);
-            txtLeft16A.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtLeft11A.DecimalValue = new decimal(new int[4]);
-            txtLeft11A.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            txtLeft11A.Location = new System.Drawing.Point(256, 262);
-            txtLeft11A.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft11A.MaxLength = 11;
-            txtLeft11A.MaxTextLength = 0;
-            txtLeft11A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft11A.Name = EncodedStrings.Table.Get(102572);
-            txtLeft11A.ReadOnly = true;
-            txtLeft11A.Size = new System.Drawing.Size(60, 22);
-            txtLeft11A.SkipThousandsPlaces = false;
-            txtLeft11A.TabIndex = 20;
-            txtLeft11A.TabStop = false;
-            txtLeft11A.Text = EncodedStrings.Table.Get(22688);
-            txtLeft11A.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtLeft11B.DecimalValue = new decimal(new int[4]);
-            txtLeft11B.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            txtLeft11B.Location = new System.Drawing.Point(323, 263);
-            txtLeft11B.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft11B.MaxLength = 11;
-            txtLeft11B.MaxTextLength = 0;
-            txtLeft11B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft11B.Name = EncodedStrings.Table.Get(102618);
-            txtLeft11B.ReadOnly = true;
-            txtLeft11B.Size = new System.Drawing.Size(60, 22);
-            txtLeft11B.SkipThousandsPlaces = false;
-            txtLeft11B.TabIndex = 21;
-            txtLeft11B.TabStop = false;
-            txtLeft11B.Text = EncodedStrings.Table.Get(22688);
-            txtLeft11B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            lblLeft11.AutoSize = true;
-            lblLeft11.BackColor = System.Drawing.Color.Transparent;
-            lblLeft11.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            lblLeft11.Location = new System.Drawing.Point(95, 265);
-            lblLeft11.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblLeft11.Name = EncodedStrings.Table.Get(39002);
-            lblLeft11.Size = new System.Drawing.Size(157, 16);
-            lblLeft11.TabIndex = 180;
-            lblLeft11.Text = EncodedStrings.Table.Get(96108);
-            pnlDetails.BackColor = System.Drawing.Color.Transparent;
-            pnlDetails.Controls.Add((System.Windows.Forms.Control)txtPanel1A);
-            pnlDetails.Controls.Add((System.Windows.Forms.Control)txtPanel1B);
-            pnlDetails.Controls.Add((System.Windows.Forms.Control)lblPanel1A);
-            pnlDetails.Controls.Add((System.Windows.Forms.Control)lblPanel1B);
-            pnlDetails.Controls.Add((System.Windows.Forms.Control)lblPanel3B);
-            pnlDetails.Controls.Add((System.Windows.Forms.Control)lblPanel3A);
-            pnlDetails.Controls.Add((System.Windows.Forms.Control)txtPanel2A);
-            pnlDetails.Controls.Add((System.Windows.Forms.Control)txtPanel3B);
-            pnlDetails.Controls.Add((System.Windows.Forms.Control)txtPanel2B);
-            pnlDetails.Controls.Add((System.Windows.Forms.Control)txtPanel3A);
-            pnlDetails.Controls.Add((System.Windows.Forms.Control)lblPanel2A);
-            pnlDetails.Controls.Add((System.Windows.Forms.Control)lblPanel2B);
-            pnlDetails.Location = new System.Drawing.Point(388, 218);
-            pnlDetails.Name = EncodedStrings.Table.Get(13682);
-            pnlDetails.Size = new System.Drawing.Size(355, 86);
-            pnlDetails.TabIndex = 62;
-            txtPanel1A.DecimalValue = new decimal(new int[4]);
-            txtPanel1A.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            txtPanel1A.Location = new System.Drawing.Point(115, 4);
-            txtPanel1A.Margin = new System.Windows.Forms.Padding(2);
-            txtPanel1A.MaxLength = 11;
-            txtPanel1A.MaxTextLength = 0;
-            txtPanel1A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtPanel1A.Name = EncodedStrings.Table.Get(96160);
-            txtPanel1A.ReadOnly = true;
-            txtPanel1A.Size = new System.Drawing.Size(45, 22);
-            txtPanel1A.SkipThousandsPlaces = false;
-            txtPanel1A.TabIndex = 0;
-            txtPanel1A.Text = EncodedStrings.Table.Get(22688);
-            txtPanel1A.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtPanel1B.DecimalValue = new decimal(new int[4]);
-            txtPanel1B.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            txtPanel1B.Location = new System.Drawing.Point(275, 4);
-            txtPanel1B.Margin = new System.Windows.Forms.Padding(2);
-            txtPanel1B.MaxLength = 11;
-            txtPanel1B.MaxTextLength = 0;
-            txtPanel1B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtPanel1B.Name = EncodedStrings.Table.Get(96204);
-            txtPanel1B.ReadOnly = true;
-            txtPanel1B.Size = new System.Drawing.Size(50, 22);
-            txtPanel1B.SkipThousandsPlaces = false;
-            txtPanel1B.TabIndex = 1;
-            txtPanel1B.Text = EncodedStrings.Table.Get(22688);
-            txtPanel1B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtPanel1B.TextChanged += new System.EventHandler(txtPanel1B_TextChanged);
-            txtPanel1B.Enter += new System.EventHandler(txtPanel1B_Enter);
-            lblPanel1A.AutoSize = true;
-            lblPanel1A.BackColor = System.Drawing.Color.Transparent;
-            lblPanel1A.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            lblPanel1A.Location = new System.Drawing.Point(5, 7);
-            lblPanel1A.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblPanel1A.Name = EncodedStrings.Table.Get(96264);
-            lblPanel1A.Size = new System.Drawing.Size(111, 16);
-            lblPanel1A.TabIndex = 148;
-            lblPanel1A.Text = EncodedStrings.Table.Get(96296);
-            lblPanel1B.AutoSize = true;
-            lblPanel1B.BackColor = System.Drawing.Color.Transparent;
-            lblPanel1B.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            lblPanel1B.Location = new System.Drawing.Point(165, 8);
-            lblPanel1B.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblPanel1B.Name = EncodedStrings.Table.Get(96336);
-            lblPanel1B.Size = new System.Drawing.Size(110, 16);
-            lblPanel1B.TabIndex = 149;
-            lblPanel1B.Text = EncodedStrings.Table.Get(96392);
-            lblPanel3B.AutoSize = true;
-            lblPanel3B.BackColor = System.Drawing.Color.Transparent;
-            lblPanel3B.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            lblPanel3B.Location = new System.Drawing.Point(165, 59);
-            lblPanel3B.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblPanel3B.Name = EncodedStrings.Table.Get(96430);
-            lblPanel3B.Size = new System.Drawing.Size(110, 16);
-            lblPanel3B.TabIndex = 171;
-            lblPanel3B.Text = EncodedStrings.Table.Get(96480);
-            lblPanel3A.AutoSize = true;
-            lblPanel3A.BackColor = System.Drawing.Color.Transparent;
-            lblPanel3A.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            lblPanel3A.Location = new System.Drawing.Point(4, 59);
-            lblPanel3A.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblPanel3A.Name = EncodedStrings.Table.Get(96510);
-            lblPanel3A.Size = new System.Drawing.Size(111, 16);
-            lblPanel3A.TabIndex = 170;
-            lblPanel3A.Text = EncodedStrings.Table.Get(96536);
-            txtPanel2A.DecimalValue = new decimal(new int[4]);
-            txtPanel2A.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            txtPanel2A.Location = new System.Drawing.Point(115, 30);
-            txtPanel2A.Margin = new System.Windows.Forms.Padding(2);
-            txtPanel2A.MaxLength = 11;
-            txtPanel2A.MaxTextLength = 0;
-            txtPanel2A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtPanel2A.Name = EncodedStrings.Table.Get(96568);
-            txtPanel2A.ReadOnly = true;
-            txtPanel2A.Size = new System.Drawing.Size(45, 22);
-            txtPanel2A.SkipThousandsPlaces = false;
-            txtPanel2A.TabIndex = 2;
-            txtPanel2A.Text = EncodedStrings.Table.Get(22688);
-            txtPanel2A.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtPanel3B.DecimalValue = new decimal(new int[4]);
-            txtPanel3B.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            txtPanel3B.Location = new System.Drawing.Point(275, 56);
-            txtPanel3B.Margin = new System.Windows.Forms.Padding(2);
-            txtPanel3B.MaxLength = 11;
-            txtPanel3B.MaxTextLength = 0;
-            txtPanel3B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtPanel3B.Name = EncodedStrings.Table.Get(96606);
-            txtPanel3B.ReadOnly = true;
-            txtPanel3B.Size = new System.Drawing.Size(50, 22);
-            txtPanel3B.SkipThousandsPlaces = false;
-            txtPanel3B.TabIndex = 5;
-            txtPanel3B.Text = EncodedStrings.Table.Get(22688);
-            txtPanel3B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtPanel3B.TextChanged += new System.EventHandler(txtPanel3B_TextChanged);
-            txtPanel3B.Enter += new System.EventHandler(txtPanel3B_Enter);
-            txtPanel2B.DecimalValue = new decimal(new int[4]);
-            txtPanel2B.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            txtPanel2B.Location = new System.Drawing.Point(275, 30);
-            txtPanel2B.Margin = new System.Windows.Forms.Padding(2);
-            txtPanel2B.MaxLength = 11;
-            txtPanel2B.MaxTextLength = 0;
-            txtPanel2B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtPanel2B.Name = EncodedStrings.Table.Get(96660);
-            txtPanel2B.ReadOnly = true;
-            txtPanel2B.Size = new System.Drawing.Size(50, 22);
-            txtPanel2B.SkipThousandsPlaces = false;
-            txtPanel2B.TabIndex = 3;
-            txtPanel2B.Text = EncodedStrings.Table.Get(22688);
-            txtPanel2B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtPanel2B.TextChanged += new System.EventHandler(txtPanel2B_TextChanged);
-            txtPanel2B.Enter += new System.EventHandler(txtPanel2B_Enter);
-            txtPanel3A.DecimalValue = new decimal(new int[4]);
-            txtPanel3A.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            txtPanel3A.Location = new System.Drawing.Point(115, 56);
-            txtPanel3A.Margin = new System.Windows.Forms.Padding(2);
-            txtPanel3A.MaxLength = 11;
-            txtPanel3A.MaxTextLength = 0;
-            txtPanel3A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtPanel3A.Name = EncodedStrings.Table.Get(96714);
-            txtPanel3A.ReadOnly = true;
-            txtPanel3A.Size = new System.Drawing.Size(45, 22);
-            txtPanel3A.SkipThousandsPlaces = false;
-            txtPanel3A.TabIndex = 4;
-            txtPanel3A.Text = EncodedStrings.Table.Get(22688);
-            txtPanel3A.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            lblPanel2A.AutoSize = true;
-            lblPanel2A.BackColor = System.Drawing.Color.Transparent;
-            lblPanel2A.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            lblPanel2A.Location = new System.Drawing.Point(5, 33);
-            lblPanel2A.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblPanel2A.Name = EncodedStrings.Table.Get(96752);
-            lblPanel2A.Size = new System.Drawing.Size(111, 16);
-            lblPanel2A.TabIndex = 166;
-            lblPanel2A.Text = EncodedStrings.Table.Get(96786);
-            lblPanel2B.AutoSize = true;
-            lblPanel2B.BackColor = System.Drawing.Color.Transparent;
-            lblPanel2B.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            lblPanel2B.Location = new System.Drawing.Point(165, 33);
-            lblPanel2B.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblPanel2B.Name = EncodedStrings.Table.Get(96818);
-            lblPanel2B.Size = new System.Drawing.Size(110, 16);
-            lblPanel2B.TabIndex = 167;
-            lblPanel2B.Text = EncodedStrings.Table.Get(96868);
-            txtMiddle7A.Culture = new System.Globalization.CultureInfo("");
-            txtMiddle7A.DecimalValue = new decimal(new int[4]);
-            txtMiddle7A.Enabled = false;
-            txtMiddle7A.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            txtMiddle7A.Location = new System.Drawing.Point(604, 186);
-            txtMiddle7A.Margin = new System.Windows.Forms.Padding(2);
-            txtMiddle7A.Mask = EncodedStrings.Table.Get(22688);
-            txtMiddle7A.Name = EncodedStrings.Table.Get(96898);
-            txtMiddle7A.PromptChar = '0';
-            txtMiddle7A.ShowThousandSeparator = true;
-            txtMiddle7A.Size = new System.Drawing.Size(60, 22);
-            txtMiddle7A.TabIndex = 54;
-            txtMiddle7A.TabStop = false;
-            txtMiddle7A.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtMiddle7A.TextMaskFormat =
-                System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
-            txtLeft24B.DecimalValue = new decimal(new int[4]);
-            txtLeft24B.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            txtLeft24B.Location = new System.Drawing.Point(323, 551);
-            txtLeft24B.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft24B.MaxLength = 11;
-            txtLeft24B.MaxTextLength = 0;
-            txtLeft24B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft24B.Name = EncodedStrings.Table.Get(102666);
-            txtLeft24B.ReadOnly = true;
-            txtLeft24B.Size = new System.Drawing.Size(60, 22);
-            txtLeft24B.SkipThousandsPlaces = false;
-            txtLeft24B.TabIndex = 43;
-            txtLeft24B.TabStop = false;
-            txtLeft24B.Text = EncodedStrings.Table.Get(22688);
-            txtLeft24B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            lblMiddle7.AutoSize = true;
-            lblMiddle7.BackColor = System.Drawing.Color.Transparent;
-            lblMiddle7.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            lblMiddle7.Location = new System.Drawing.Point(439, 189);
-            lblMiddle7.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblMiddle7.Name = EncodedStrings.Table.Get(97018);
-            lblMiddle7.Size = new System.Drawing.Size(161, 16);
-            lblMiddle7.TabIndex = 117;
-            lblMiddle7.Text = EncodedStrings.Table.Get(97036);
-            lblLeft24.AutoSize = true;
-            lblLeft24.BackColor = System.Drawing.Color.Transparent;
-            lblLeft24.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            lblLeft24.Location = new System.Drawing.Point(137, 553);
-            lblLeft24.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblLeft24.Name = EncodedStrings.Table.Get(97092);
-            lblLeft24.Size = new System.Drawing.Size(115, 16);
-            lblLeft24.TabIndex = 176;
-            lblLeft24.Text = EncodedStrings.Table.Get(102712);
-            txtLeft24A.DecimalValue = new decimal(new int[4]);
-            txtLeft24A.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            txtLeft24A.Location = new System.Drawing.Point(256, 550);
-            txtLeft24A.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft24A.MaxLength = 11;
-            txtLeft24A.MaxTextLength = 0;
-            txtLeft24A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft24A.Name = EncodedStrings.Table.Get(102748);
-            txtLeft24A.ReadOnly = true;
-            txtLeft24A.Size = new System.Drawing.Size(60, 22);
-            txtLeft24A.SkipThousandsPlaces = false;
-            txtLeft24A.TabIndex = 42;
-            txtLeft24A.TabStop = false;
-            txtLeft24A.Text = EncodedStrings.Table.Get(22688);
-            txtLeft24A.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtMiddle7B.DecimalValue = new decimal(new int[4]);
-            txtMiddle7B.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            txtMiddle7B.Location = new System.Drawing.Point(669, 186);
-            txtMiddle7B.Margin = new System.Windows.Forms.Padding(2);
-            txtMiddle7B.MaxLength = 11;
-            txtMiddle7B.MaxTextLength = 0;
-            txtMiddle7B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtMiddle7B.Name = EncodedStrings.Table.Get(102792);
-            txtMiddle7B.ReadOnly = true;
-            txtMiddle7B.Size = new System.Drawing.Size(60, 22);
-            txtMiddle7B.SkipThousandsPlaces = false;
-            txtMiddle7B.TabIndex = 55;
-            txtMiddle7B.TabStop = false;
-            txtMiddle7B.Text = EncodedStrings.Table.Get(22688);
-            txtMiddle7B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtLeft22B.DecimalValue = new decimal(new int[4]);
-            txtLeft22B.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            txtLeft22B.Location = new System.Drawing.Point(323, 507);
-            txtLeft22B.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft22B.MaxLength = 11;
-            txtLeft22B.MaxTextLength = 0;
-            txtLeft22B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft22B.Name = EncodedStrings.Table.Get(102860);
-            txtLeft22B.ReadOnly = true;
-            txtLeft22B.Size = new System.Drawing.Size(60, 22);
-            txtLeft22B.SkipThousandsPlaces = false;
-            txtLeft22B.TabIndex = 41;
-            txtLeft22B.TabStop = false;
-            txtLeft22B.Text = EncodedStrings.Table.Get(22688);
-            txtLeft22B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            lblLeft22.AutoSize = true;
-            lblLeft22.BackColor = System.Drawing.Color.Transparent;
-            lblLeft22.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            lblLeft22.Location = new System.Drawing.Point(87, 509);
-            lblLeft22.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblLeft22.Name = EncodedStrings.Table.Get(97326);
-            lblLeft22.Size = new System.Drawing.Size(165, 16);
-            lblLeft22.TabIndex = 173;
-            lblLeft22.Text = EncodedStrings.Table.Get(97344);
-            txtLeft22A.DecimalValue = new decimal(new int[4]);
-            txtLeft22A.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            txtLeft22A.Location = new System.Drawing.Point(256, 506);
-            txtLeft22A.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft22A.MaxLength = 11;
-            txtLeft22A.MaxTextLength = 0;
-            txtLeft22A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft22A.Name = EncodedStrings.Table.Get(101024);
-            txtLeft22A.ReadOnly = true;
-            txtLeft22A.Size = new System.Drawing.Size(60, 22);
-            txtLeft22A.SkipThousandsPlaces = false;
-            txtLeft22A.TabIndex = 40;
-            txtLeft22A.TabStop = false;
-            txtLeft22A.Text = EncodedStrings.Table.Get(22688);
-            txtLeft22A.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtLeft19B.DecimalValue = new decimal(new int[4]);
-            txtLeft19B.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            txtLeft19B.Location = new System.Drawing.Point(323, 441);
-            txtLeft19B.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft19B.MaxLength = 11;
-            txtLeft19B.MaxTextLength = 0;
-            txtLeft19B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft19B.Name = EncodedStrings.Table.Get(102912);
-            txtLeft19B.ReadOnly = true;
-            txtLeft19B.Size = new System.Drawing.Size(60, 22);
-            txtLeft19B.SkipThousandsPlaces = false;
-            txtLeft19B.TabIndex = 35;
-            txtLeft19B.TabStop = false;
-            txtLeft19B.Text = EncodedStrings.Table.Get(22688);
-            txtLeft19B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            lblLeft19.AutoSize = true;
-            lblLeft19.BackColor = System.Drawing.Color.Transparent;
-            lblLeft19.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            lblLeft19.Location = new System.Drawing.Point(87, 443);
-            lblLeft19.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblLeft19.Name = EncodedStrings.Table.Get(97520);
-            lblLeft19.Size = new System.Drawing.Size(165, 16);
-            lblLeft19.TabIndex = 162;
-            lblLeft19.Text = EncodedStrings.Table.Get(97540);
-            txtLeft19A.DecimalValue = new decimal(new int[4]);
-            txtLeft19A.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            txtLeft19A.Location = new System.Drawing.Point(256, 440);
-            txtLeft19A.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft19A.MaxLength = 11;
-            txtLeft19A.MaxTextLength = 0;
-            txtLeft19A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft19A.Name = EncodedStrings.Table.Get(97592);
-            txtLeft19A.ReadOnly = true;
-            txtLeft19A.Size = new System.Drawing.Size(60, 22);
-            txtLeft19A.SkipThousandsPlaces = false;
-            txtLeft19A.TabIndex = 34;
-            txtLeft19A.TabStop = false;
-            txtLeft19A.Text = EncodedStrings.Table.Get(22688);
-            txtLeft19A.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtLeft13A.DecimalValue = new decimal(new int[4]);
-            txtLeft13A.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            txtLeft13A.Location = new System.Drawing.Point(256, 306);
-            txtLeft13A.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft13A.MaxLength = 11;
-            txtLeft13A.MaxTextLength = 0;
-            txtLeft13A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft13A.Name = EncodedStrings.Table.Get(97652);
-            txtLeft13A.ReadOnly = true;
-            txtLeft13A.Size = new System.Drawing.Size(60, 22);
-            txtLeft13A.SkipThousandsPlaces = false;
-            txtLeft13A.TabIndex = 24;
-            txtLeft13A.TabStop = false;
-            txtLeft13A.Text = EncodedStrings.Table.Get(22688);
-            txtLeft13A.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtLeft18A.DecimalValue = new decimal(new int[4]);
-            txtLeft18A.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            txtLeft18A.Location = new System.Drawing.Point(256, 418);
-            txtLeft18A.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft18A.MaxLength = 11;
-            txtLeft18A.MaxTextLength = 0;
-            txtLeft18A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft18A.Name = EncodedStrings.Table.Get(102974);
-            txtLeft18A.ReadOnly = true;
-            txtLeft18A.Size = new System.Drawing.Size(60, 22);
-            txtLeft18A.SkipThousandsPlaces = false;
-            txtLeft18A.TabIndex = 32;
-            txtLeft18A.TabStop = false;
-            txtLeft18A.Text = EncodedStrings.Table.Get(22688);
-            txtLeft18A.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtLeft20A.DecimalValue = new decimal(new int[4]);
-            txtLeft20A.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            txtLeft20A.Location = new System.Drawing.Point(256, 462);
-            txtLeft20A.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft20A.MaxLength = 11;
-            txtLeft20A.MaxTextLength = 0;
-            txtLeft20A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft20A.Name = EncodedStrings.Table.Get(103030);
-            txtLeft20A.ReadOnly = true;
-            txtLeft20A.Size = new System.Drawing.Size(60, 22);
-            txtLeft20A.SkipThousandsPlaces = false;
-            txtLeft20A.TabIndex = 36;
-            txtLeft20A.TabStop = false;
-            txtLeft20A.Text = EncodedStrings.Table.Get(22688);
-            txtLeft20A.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtLeft12A.DecimalValue = new decimal(new int[4]);
-            txtLeft12A.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            txtLeft12A.Location = new System.Drawing.Point(256, 284);
-            txtLeft12A.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft12A.MaxLength = 11;
-            txtLeft12A.MaxTextLength = 0;
-            txtLeft12A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft12A.Name = EncodedStrings.Table.Get(103092);
-            txtLeft12A.ReadOnly = true;
-            txtLeft12A.Size = new System.Drawing.Size(60, 22);
-            txtLeft12A.SkipThousandsPlaces = false;
-            txtLeft12A.TabIndex = 22;
-            txtLeft12A.TabStop = false;
-            txtLeft12A.Text = EncodedStrings.Table.Get(22688);
-            txtLeft12A.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtLeft17A.DecimalValue = new decimal(new int[4]);
-            txtLeft17A.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            txtLeft17A.Location = new System.Drawing.Point(256, 396);
-            txtLeft17A.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft17A.MaxLength = 11;
-            txtLeft17A.MaxTextLength = 0;
-            txtLeft17A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft17A.Name = EncodedStrings.Table.Get(103138);
-            txtLeft17A.ReadOnly = true;
-            txtLeft17A.Size = new System.Drawing.Size(60, 22);
-            txtLeft17A.SkipThousandsPlaces = false;
-            txtLeft17A.TabIndex = 30;
-            txtLeft17A.TabStop = false;
-            txtLeft17A.Text = EncodedStrings.Table.Get(22688);
-            txtLeft17A.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtLeft10A.DecimalValue = new decimal(new int[4]);
-            txtLeft10A.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            txtLeft10A.Location = new System.Drawing.Point(256, 240);
-            txtLeft10A.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft10A.MaxLength = 11;
-            txtLeft10A.MaxTextLength = 0;
-            txtLeft10A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft10A.Name = EncodedStrings.Table.Get(103184);
-            txtLeft10A.ReadOnly = true;
-            txtLeft10A.Size = new System.Drawing.Size(60, 22);
-            txtLeft10A.SkipThousandsPlaces = false;
-            txtLeft10A.TabIndex = 18;
-            txtLeft10A.TabStop = false;
-            txtLeft10A.Text = EncodedStrings.Table.Get(22688);
-            txtLeft10A.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtLeft09A.DecimalValue = new decimal(new int[4]);
-            txtLeft09A.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            txtLeft09A.Location = new System.Drawing.Point(256, 218);
-            txtLeft09A.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft09A.MaxLength = 11;
-            txtLeft09A.MaxTextLength = 0;
-            txtLeft09A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft09A.Name = EncodedStrings.Table.Get(103226);
-            txtLeft09A.ReadOnly = true;
-            txtLeft09A.Size = new System.Drawing.Size(60, 22);
-            txtLeft09A.SkipThousandsPlaces = false;
-            txtLeft09A.TabIndex = 16;
-            txtLeft09A.TabStop = false;
-            txtLeft09A.Text = EncodedStrings.Table.Get(22688);
-            txtLeft09A.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtLeft08A.DecimalValue = new decimal(new int[4]);
-            txtLeft08A.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            txtLeft08A.Location = new System.Drawing.Point(256, 196);
-            txtLeft08A.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft08A.MaxLength = 11;
-            txtLeft08A.MaxTextLength = 0;
-            txtLeft08A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft08A.Name = EncodedStrings.Table.Get(103264);
-            txtLeft08A.ReadOnly = true;
-            txtLeft08A.Size = new System.Drawing.Size(60, 22);
-            txtLeft08A.SkipThousandsPlaces = false;
-            txtLeft08A.TabIndex = 14;
-            txtLeft08A.TabStop = false;
-            txtLeft08A.Text = EncodedStrings.Table.Get(22688);
-            txtLeft08A.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtLeft06A.DecimalValue = new decimal(new int[4]);
-            txtLeft06A.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            txtLeft06A.Location = new System.Drawing.Point(256, 150);
-            txtLeft06A.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft06A.MaxLength = 11;
-            txtLeft06A.MaxTextLength = 0;
-            txtLeft06A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft06A.Name = EncodedStrings.Table.Get(98050);
-            txtLeft06A.ReadOnly = true;
-            txtLeft06A.Size = new System.Drawing.Size(60, 22);
-            txtLeft06A.SkipThousandsPlaces = false;
-            txtLeft06A.TabIndex = 10;
-            txtLeft06A.TabStop = false;
-            txtLeft06A.Text = EncodedStrings.Table.Get(22688);
-            txtLeft06A.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtLeft02A.DecimalValue = new decimal(new int[4]);
-            txtLeft02A.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            txtLeft02A.Location = new System.Drawing.Point(256, 60);
-            txtLeft02A.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft02A.MaxLength = 11;
-            txtLeft02A.MaxTextLength = 0;
-            txtLeft02A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft02A.Name = EncodedStrings.Table.Get(98108);
-            txtLeft02A.ReadOnly = true;
-            txtLeft02A.Size = new System.Drawing.Size(60, 22);
-            txtLeft02A.SkipThousandsPlaces = false;
-            txtLeft02A.TabIndex = 2;
-            txtLeft02A.TabStop = false;
-            txtLeft02A.Text = EncodedStrings.Table.Get(22688);
-            txtLeft02A.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtMiddle6B.DecimalValue = new decimal(new int[4]);
-            txtMiddle6B.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            txtMiddle6B.Location = new System.Drawing.Point(669, 164);
-            txtMiddle6B.Margin = new System.Windows.Forms.Padding(2);
-            txtMiddle6B.MaxLength = 11;
-            txtMiddle6B.MaxTextLength = 0;
-            txtMiddle6B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtMiddle6B.Name = EncodedStrings.Table.Get(103306);
-            txtMiddle6B.ReadOnly = true;
-            txtMiddle6B.Size = new System.Drawing.Size(60, 22);
-            txtMiddle6B.SkipThousandsPlaces = false;
-            txtMiddle6B.TabIndex = 53;
-            txtMiddle6B.TabStop = false;
-            txtMiddle6B.Text = EncodedStrings.Table.Get(22688);
-            txtMiddle6B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtMiddle5B.DecimalValue = new decimal(new int[4]);
-            txtMiddle5B.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            txtMiddle5B.Location = new System.Drawing.Point(669, 141);
-            txtMiddle5B.Margin = new System.Windows.Forms.Padding(2);
-            txtMiddle5B.MaxLength = 11;
-            txtMiddle5B.MaxTextLength = 0;
-            txtMiddle5B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtMiddle5B.Name = EncodedStrings.Table.Get(103342);
-            txtMiddle5B.ReadOnly = true;
-            txtMiddle5B.Size = new System.Drawing.Size(60, 22);
-            txtMiddle5B.SkipThousandsPlaces = false;
-            txtMiddle5B.TabIndex = 51;
-            txtMiddle5B.TabStop = false;
-            txtMiddle5B.Text = EncodedStrings.Table.Get(22688);
-            txtMiddle5B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtLeft01B.DecimalValue = new decimal(new int[4]);
-            txtLeft01B.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            txtLeft01B.Location = new System.Drawing.Point(323, 38);
-            txtLeft01B.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft01B.MaxLength = 11;
-            txtLeft01B.MaxTextLength = 0;
-            txtLeft01B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft01B.Name = EncodedStrings.Table.Get(103372);
-            txtLeft01B.ReadOnly = true;
-            txtLeft01B.Size = new System.Drawing.Size(60, 22);
-            txtLeft01B.SkipThousandsPlaces = false;
-            txtLeft01B.TabIndex = 1;
-            txtLeft01B.TabStop = false;
-            txtLeft01B.Text = EncodedStrings.Table.Get(22688);
-            txtLeft01B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtLeft14B.DecimalValue = new decimal(new int[4]);
-            txtLeft14B.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            txtLeft14B.Location = new System.Drawing.Point(323, 329);
-            txtLeft14B.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft14B.MaxLength = 11;
-            txtLeft14B.MaxTextLength = 0;
-            txtLeft14B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft14B.Name = EncodedStrings.Table.Get(103412);
-            txtLeft14B.ReadOnly = true;
-            txtLeft14B.Size = new System.Drawing.Size(60, 22);
-            txtLeft14B.SkipThousandsPlaces = false;
-            txtLeft14B.TabIndex = 27;
-            txtLeft14B.TabStop = false;
-            txtLeft14B.Text = EncodedStrings.Table.Get(22688);
-            txtLeft14B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtLeft13B.DecimalValue = new decimal(new int[4]);
-            txtLeft13B.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            txtLeft13B.Location = new System.Drawing.Point(323, 307);
-            txtLeft13B.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft13B.MaxLength = 11;
-            txtLeft13B.MaxTextLength = 0;
-            txtLeft13B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft13B.Name = EncodedStrings.Table.Get(103440);
-            txtLeft13B.ReadOnly = true;
-            txtLeft13B.Size = new System.Drawing.Size(60, 22);
-            txtLeft13B.SkipThousandsPlaces = false;
-            txtLeft13B.TabIndex = 25;
-            txtLeft13B.TabStop = false;
-            txtLeft13B.Text = EncodedStrings.Table.Get(22688);
-            txtLeft13B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtLeft18B.DecimalValue = new decimal(new int[4]);
-            txtLeft18B.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            txtLeft18B.Location = new System.Drawing.Point(323, 419);
-            txtLeft18B.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft18B.MaxLength = 11;
-            txtLeft18B.MaxTextLength = 0;
-            txtLeft18B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft18B.Name = EncodedStrings.Table.Get(103480);
-            txtLeft18B.ReadOnly = true;
-            txtLeft18B.Size = new System.Drawing.Size(60, 22);
-            txtLeft18B.SkipThousandsPlaces = false;
-            txtLeft18B.TabIndex = 33;
-            txtLeft18B.TabStop = false;
-            txtLeft18B.Text = EncodedStrings.Table.Get(22688);
-            txtLeft18B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtLeft20B.DecimalValue = new decimal(new int[4]);
-            txtLeft20B.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            txtLeft20B.Location = new System.Drawing.Point(323, 463);
-            txtLeft20B.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft20B.MaxLength = 11;
-            txtLeft20B.MaxTextLength = 0;
-            txtLeft20B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft20B.Name = EncodedStrings.Table.Get(103538);
-            txtLeft20B.ReadOnly = true;
-            txtLeft20B.Size = new System.Drawing.Size(60, 22);
-            txtLeft20B.SkipThousandsPlaces = false;
-            txtLeft20B.TabIndex = 37;
-            txtLeft20B.TabStop = false;
-            txtLeft20B.Text = EncodedStrings.Table.Get(22688);
-            txtLeft20B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtLeft12B.DecimalValue = new decimal(new int[4]);
-            txtLeft12B.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            txtLeft12B.Location = new System.Drawing.Point(323, 285);
-            txtLeft12B.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft12B.MaxLength = 11;
-            txtLeft12B.MaxTextLength = 0;
-            txtLeft12B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft12B.Name = EncodedStrings.Table.Get(103602);
-            txtLeft12B.ReadOnly = true;
-            txtLeft12B.Size = new System.Drawing.Size(60, 22);
-            txtLeft12B.SkipThousandsPlaces = false;
-            txtLeft12B.TabIndex = 23;
-            txtLeft12B.TabStop = false;
-            txtLeft12B.Text = EncodedStrings.Table.Get(22688);
-            txtLeft12B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtLeft17B.DecimalValue = new decimal(new int[4]);
-            txtLeft17B.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            txtLeft17B.Location = new System.Drawing.Point(323, 397);
-            txtLeft17B.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft17B.MaxLength = 11;
-            txtLeft17B.MaxTextLength = 0;
-            txtLeft17B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft17B.Name = EncodedStrings.Table.Get(103650);
-            txtLeft17B.ReadOnly = true;
-            txtLeft17B.Size = new System.Drawing.Size(60, 22);
-            txtLeft17B.SkipThousandsPlaces = false;
-            txtLeft17B.TabIndex = 31;
-            txtLeft17B.TabStop = false;
-            txtLeft17B.Text = EncodedStrings.Table.Get(22688);
-            txtLeft17B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtLeft10B.DecimalValue = new decimal(new int[4]);
-            txtLeft10B.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            txtLeft10B.Location = new System.Drawing.Point(323, 241);
-            txtLeft10B.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft10B.MaxLength = 11;
-            txtLeft10B.MaxTextLength = 0;
-            txtLeft10B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft10B.Name = EncodedStrings.Table.Get(103698);
-            txtLeft10B.ReadOnly = true;
-            txtLeft10B.Size = new System.Drawing.Size(60, 22);
-            txtLeft10B.SkipThousandsPlaces = false;
-            txtLeft10B.TabIndex = 19;
-            txtLeft10B.TabStop = false;
-            txtLeft10B.Text = EncodedStrings.Table.Get(22688);
-            txtLeft10B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtLeft09B.DecimalValue = new decimal(new int[4]);
-            txtLeft09B.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            txtLeft09B.Location = new System.Drawing.Point(323, 219);
-            txtLeft09B.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft09B.MaxLength = 11;
-            txtLeft09B.MaxTextLength = 0;
-            txtLeft09B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft09B.Name = EncodedStrings.Table.Get(103742);
-            txtLeft09B.ReadOnly = true;
-            txtLeft09B.Size = new System.Drawing.Size(60, 22);
-            txtLeft09B.SkipThousandsPlaces = false;
-            txtLeft09B.TabIndex = 17;
-            txtLeft09B.TabStop = false;
-            txtLeft09B.Text = EncodedStrings.Table.Get(22688);
-            txtLeft09B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtLeft08B.DecimalValue = new decimal(new int[4]);
-            txtLeft08B.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            txtLeft08B.Location = new System.Drawing.Point(323, 197);
-            txtLeft08B.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft08B.MaxLength = 11;
-            txtLeft08B.MaxTextLength = 0;
-            txtLeft08B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft08B.Name = EncodedStrings.Table.Get(103782);
-            txtLeft08B.ReadOnly = true;
-            txtLeft08B.Size = new System.Drawing.Size(60, 22);
-            txtLeft08B.SkipThousandsPlaces = false;
-            txtLeft08B.TabIndex = 15;
-            txtLeft08B.TabStop = false;
-            txtLeft08B.Text = EncodedStrings.Table.Get(22688);
-            txtLeft08B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtLeft06B.DecimalValue = new decimal(new int[4]);
-            txtLeft06B.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            txtLeft06B.Location = new System.Drawing.Point(323, 151);
-            txtLeft06B.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft06B.MaxLength = 11;
-            txtLeft06B.MaxTextLength = 0;
-            txtLeft06B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft06B.Name = EncodedStrings.Table.Get(103826);
-            txtLeft06B.ReadOnly = true;
-            txtLeft06B.Size = new System.Drawing.Size(60, 22);
-            txtLeft06B.SkipThousandsPlaces = false;
-            txtLeft06B.TabIndex = 11;
-            txtLeft06B.TabStop = false;
-            txtLeft06B.Text = EncodedStrings.Table.Get(22688);
-            txtLeft06B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtLeft03B.DecimalValue = new decimal(new int[4]);
-            txtLeft03B.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            txtLeft03B.Location = new System.Drawing.Point(323, 82);
-            txtLeft03B.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft03B.MaxLength = 11;
-            txtLeft03B.MaxTextLength = 0;
-            txtLeft03B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft03B.Name = EncodedStrings.Table.Get(98786);
-            txtLeft03B.ReadOnly = true;
-            txtLeft03B.Size = new System.Drawing.Size(60, 22);
-            txtLeft03B.SkipThousandsPlaces = false;
-            txtLeft03B.TabIndex = 5;
-            txtLeft03B.TabStop = false;
-            txtLeft03B.Text = EncodedStrings.Table.Get(22688);
-            txtLeft03B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtLeft02B.DecimalValue = new decimal(new int[4]);
-            txtLeft02B.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            txtLeft02B.Location = new System.Drawing.Point(323, 60);
-            txtLeft02B.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft02B.MaxLength = 11;
-            txtLeft02B.MaxTextLength = 0;
-            txtLeft02B.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft02B.Name = EncodedStrings.Table.Get(98846);
-            txtLeft02B.ReadOnly = true;
-            txtLeft02B.Size = new System.Drawing.Size(60, 22);
-            txtLeft02B.SkipThousandsPlaces = false;
-            txtLeft02B.TabIndex = 3;
-            txtLeft02B.TabStop = false;
-            txtLeft02B.Text = EncodedStrings.Table.Get(22688);
-            txtLeft02B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            lblLeft14.AutoSize = true;
-            lblLeft14.BackColor = System.Drawing.Color.Transparent;
-            lblLeft14.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            lblLeft14.Location = new System.Drawing.Point(138, 331);
-            lblLeft14.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblLeft14.Name = EncodedStrings.Table.Get(98892);
-            lblLeft14.Size = new System.Drawing.Size(114, 16);
-            lblLeft14.TabIndex = 129;
-            lblLeft14.Text = EncodedStrings.Table.Get(98910);
-            txtLeft14A.DecimalValue = new decimal(new int[4]);
-            txtLeft14A.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            txtLeft14A.Location = new System.Drawing.Point(256, 328);
-            txtLeft14A.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft14A.MaxLength = 11;
-            txtLeft14A.MaxTextLength = 0;
-            txtLeft14A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft14A.Name = EncodedStrings.Table.Get(98948);
-            txtLeft14A.ReadOnly = true;
-            txtLeft14A.Size = new System.Drawing.Size(60, 22);
-            txtLeft14A.SkipThousandsPlaces = false;
-            txtLeft14A.TabIndex = 26;
-            txtLeft14A.TabStop = false;
-            txtLeft14A.Text = EncodedStrings.Table.Get(22688);
-            txtLeft14A.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            lblLeft10.AutoSize = true;
-            lblLeft10.BackColor = System.Drawing.Color.Transparent;
-            lblLeft10.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            lblLeft10.Location = new System.Drawing.Point(49, 243);
-            lblLeft10.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblLeft10.Name = EncodedStrings.Table.Get(98974);
-            lblLeft10.Size = new System.Drawing.Size(203, 16);
-            lblLeft10.TabIndex = 112;
-            lblLeft10.Text = EncodedStrings.Table.Get(98992);
-            lblLeft10.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            lblLeft13.AutoSize = true;
-            lblLeft13.BackColor = System.Drawing.Color.Transparent;
-            lblLeft13.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            lblLeft13.Location = new System.Drawing.Point(142, 308);
-            lblLeft13.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblLeft13.Name = EncodedStrings.Table.Get(99066);
-            lblLeft13.Size = new System.Drawing.Size(110, 16);
-            lblLeft13.TabIndex = 127;
-            lblLeft13.Text = EncodedStrings.Table.Get(99084);
-            lblLeft02.AutoSize = true;
-            lblLeft02.BackColor = System.Drawing.Color.Transparent;
-            lblLeft02.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            lblLeft02.Location = new System.Drawing.Point(155, 63);
-            lblLeft02.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblLeft02.Name = EncodedStrings.Table.Get(101074);
-            lblLeft02.Size = new System.Drawing.Size(97, 16);
-            lblLeft02.TabIndex = 120;
-            lblLeft02.Text = EncodedStrings.Table.Get(28514);
-            lblLeft12.AutoSize = true;
-            lblLeft12.BackColor = System.Drawing.Color.Transparent;
-            lblLeft12.Font = new System.Drawing.Font(
-                EncodedStrings.Table.Get(4422),
-                9.75f,
-                System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point,
-                (byte)0
-            );
-            lblLeft12.Location = new System.Drawing.Point(152, 287);
-            lblLeft12.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblLeft12.Name = EncodedStrings.Table.Get(99136);
-            lblLeft12.Size = new System.Drawing.Size(100, 16);
-            lblLeft12.TabIndex = 124;
-            lblLeft12.Text = EncodedStrings.Table.Get(99154);
+            txtLeftB17.Location = new System.Drawing.Point(323, 375);
+            txtLeftB17.Margin = new System.Windows.Forms.Padding(2);
+            txtLeftB17.MaxLength = 11;
+            txtLeftB17.MaxTextLength = 0;
+            txtLeftB17.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtLeftB17.Name = EncodedStrings.Table.Get(95878);
+            txtLeftB17.ReadOnly = true;
+            txtLeftB17.Size = new System.Drawing.Size(60, 22);
+            txtLeftB17.SkipThousandsPlaces = false;
+            txtLeftB17.TabIndex = 29;
+            txtLeftB17.TabStop = false;
+            txtLeftB17.Text = EncodedStrings.Table.Get(22688);
+            txtLeftB17.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             lblLeft17.AutoSize = true;
             lblLeft17.BackColor = System.Drawing.Color.Transparent;
             lblLeft17.Font = new System.Drawing.Font(
@@ -2354,166 +1177,1343 @@ namespace WinSal.Controls
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            lblLeft17.Location = new System.Drawing.Point(141, 399);
+            lblLeft17.Location = new System.Drawing.Point(150, 377);
             lblLeft17.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblLeft17.Name = EncodedStrings.Table.Get(99192);
-            lblLeft17.Size = new System.Drawing.Size(111, 16);
-            lblLeft17.TabIndex = 113;
-            lblLeft17.Text = EncodedStrings.Table.Get(99210);
-            lblLeft18.AutoSize = true;
-            lblLeft18.BackColor = System.Drawing.Color.Transparent;
-            lblLeft18.Font = new System.Drawing.Font(
+            lblLeft17.Name = EncodedStrings.Table.Get(93164);
+            lblLeft17.Size = new System.Drawing.Size(102, 16);
+            lblLeft17.TabIndex = 183;
+            lblLeft17.Text = EncodedStrings.Table.Get(95926);
+            txtLeftA17.DecimalValue = new decimal(new int[4]);
+            txtLeftA17.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            lblLeft18.Location = new System.Drawing.Point(104, 421);
-            lblLeft18.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblLeft18.Name = EncodedStrings.Table.Get(99248);
-            lblLeft18.Size = new System.Drawing.Size(148, 16);
-            lblLeft18.TabIndex = 126;
-            lblLeft18.Text = EncodedStrings.Table.Get(99266);
-            lblLeft20.AutoSize = true;
-            lblLeft20.BackColor = System.Drawing.Color.Transparent;
-            lblLeft20.Font = new System.Drawing.Font(
+            txtLeftA17.Location = new System.Drawing.Point(256, 374);
+            txtLeftA17.Margin = new System.Windows.Forms.Padding(2);
+            txtLeftA17.MaxLength = 11;
+            txtLeftA17.MaxTextLength = 0;
+            txtLeftA17.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtLeftA17.Name = EncodedStrings.Table.Get(95960);
+            txtLeftA17.ReadOnly = true;
+            txtLeftA17.Size = new System.Drawing.Size(60, 22);
+            txtLeftA17.SkipThousandsPlaces = false;
+            txtLeftA17.TabIndex = 28;
+            txtLeftA17.TabStop = false;
+            txtLeftA17.Text = EncodedStrings.Table.Get(22688);
+            txtLeftA17.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtLeftA12.DecimalValue = new decimal(new int[4]);
+            txtLeftA12.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            lblLeft20.Location = new System.Drawing.Point(5, 465);
-            lblLeft20.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblLeft20.Name = EncodedStrings.Table.Get(99314);
-            lblLeft20.Size = new System.Drawing.Size(248, 16);
-            lblLeft20.TabIndex = 125;
-            lblLeft20.Text = EncodedStrings.Table.Get(99332);
-            lblLeft20.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            lblLeft03.AutoSize = true;
-            lblLeft03.BackColor = System.Drawing.Color.Transparent;
-            lblLeft03.Font = new System.Drawing.Font(
+            txtLeftA12.Location = new System.Drawing.Point(256, 262);
+            txtLeftA12.Margin = new System.Windows.Forms.Padding(2);
+            txtLeftA12.MaxLength = 11;
+            txtLeftA12.MaxTextLength = 0;
+            txtLeftA12.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtLeftA12.Name = EncodedStrings.Table.Get(102572);
+            txtLeftA12.ReadOnly = true;
+            txtLeftA12.Size = new System.Drawing.Size(60, 22);
+            txtLeftA12.SkipThousandsPlaces = false;
+            txtLeftA12.TabIndex = 20;
+            txtLeftA12.TabStop = false;
+            txtLeftA12.Text = EncodedStrings.Table.Get(22688);
+            txtLeftA12.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtLeftB12.DecimalValue = new decimal(new int[4]);
+            txtLeftB12.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            lblLeft03.Location = new System.Drawing.Point(102, 85);
-            lblLeft03.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblLeft03.Name = EncodedStrings.Table.Get(101114);
-            lblLeft03.Size = new System.Drawing.Size(150, 16);
-            lblLeft03.TabIndex = 123;
-            lblLeft03.Text = EncodedStrings.Table.Get(99434);
-            lblMiddle6.AutoSize = true;
-            lblMiddle6.BackColor = System.Drawing.Color.Transparent;
-            lblMiddle6.Font = new System.Drawing.Font(
+            txtLeftB12.Location = new System.Drawing.Point(323, 263);
+            txtLeftB12.Margin = new System.Windows.Forms.Padding(2);
+            txtLeftB12.MaxLength = 11;
+            txtLeftB12.MaxTextLength = 0;
+            txtLeftB12.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtLeftB12.Name = EncodedStrings.Table.Get(102618);
+            txtLeftB12.ReadOnly = true;
+            txtLeftB12.Size = new System.Drawing.Size(60, 22);
+            txtLeftB12.SkipThousandsPlaces = false;
+            txtLeftB12.TabIndex = 21;
+            txtLeftB12.TabStop = false;
+            txtLeftB12.Text = EncodedStrings.Table.Get(22688);
+            txtLeftB12.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            lblLeft12.AutoSize = true;
+            lblLeft12.BackColor = System.Drawing.Color.Transparent;
+            lblLeft12.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            lblMiddle6.Location = new System.Drawing.Point(525, 167);
-            lblMiddle6.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblMiddle6.Name = EncodedStrings.Table.Get(99482);
-            lblMiddle6.Size = new System.Drawing.Size(75, 16);
-            lblMiddle6.TabIndex = 115;
-            lblMiddle6.Text = EncodedStrings.Table.Get(99500);
-            lblLeft08.AutoSize = true;
-            lblLeft08.BackColor = System.Drawing.Color.Transparent;
-            lblLeft08.Font = new System.Drawing.Font(
+            lblLeft12.Location = new System.Drawing.Point(95, 265);
+            lblLeft12.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblLeft12.Name = EncodedStrings.Table.Get(39002);
+            lblLeft12.Size = new System.Drawing.Size(157, 16);
+            lblLeft12.TabIndex = 180;
+            lblLeft12.Text = EncodedStrings.Table.Get(96108);
+            pnlDetails.BackColor = System.Drawing.Color.Transparent;
+            pnlDetails.Controls.Add((System.Windows.Forms.Control)txtPanelA1);
+            pnlDetails.Controls.Add((System.Windows.Forms.Control)txtPanelB1);
+            pnlDetails.Controls.Add((System.Windows.Forms.Control)lblPanelA1);
+            pnlDetails.Controls.Add((System.Windows.Forms.Control)lblPanelB1);
+            pnlDetails.Controls.Add((System.Windows.Forms.Control)lblPanelB3);
+            pnlDetails.Controls.Add((System.Windows.Forms.Control)lblPanelA3);
+            pnlDetails.Controls.Add((System.Windows.Forms.Control)txtPanelA2);
+            pnlDetails.Controls.Add((System.Windows.Forms.Control)txtPanelB3);
+            pnlDetails.Controls.Add((System.Windows.Forms.Control)txtPanelB2);
+            pnlDetails.Controls.Add((System.Windows.Forms.Control)txtPanelA3);
+            pnlDetails.Controls.Add((System.Windows.Forms.Control)lblPanelA2);
+            pnlDetails.Controls.Add((System.Windows.Forms.Control)lblPanelB2);
+            pnlDetails.Location = new System.Drawing.Point(388, 218);
+            pnlDetails.Name = EncodedStrings.Table.Get(13682);
+            pnlDetails.Size = new System.Drawing.Size(355, 86);
+            pnlDetails.TabIndex = 62;
+            txtPanelA1.DecimalValue = new decimal(new int[4]);
+            txtPanelA1.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            lblLeft08.Location = new System.Drawing.Point(160, 200);
-            lblLeft08.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblLeft08.Name = EncodedStrings.Table.Get(99524);
-            lblLeft08.Size = new System.Drawing.Size(92, 16);
-            lblLeft08.TabIndex = 125;
-            lblLeft08.Text = EncodedStrings.Table.Get(28860);
-            txtMiddle6A.DecimalValue = new decimal(new int[4]);
-            txtMiddle6A.Font = new System.Drawing.Font(
+            txtPanelA1.Location = new System.Drawing.Point(115, 4);
+            txtPanelA1.Margin = new System.Windows.Forms.Padding(2);
+            txtPanelA1.MaxLength = 11;
+            txtPanelA1.MaxTextLength = 0;
+            txtPanelA1.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtPanelA1.Name = EncodedStrings.Table.Get(96160);
+            txtPanelA1.ReadOnly = true;
+            txtPanelA1.Size = new System.Drawing.Size(45, 22);
+            txtPanelA1.SkipThousandsPlaces = false;
+            txtPanelA1.TabIndex = 0;
+            txtPanelA1.Text = EncodedStrings.Table.Get(22688);
+            txtPanelA1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtPanelB1.DecimalValue = new decimal(new int[4]);
+            txtPanelB1.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            txtMiddle6A.Location = new System.Drawing.Point(604, 164);
-            txtMiddle6A.Margin = new System.Windows.Forms.Padding(2);
-            txtMiddle6A.MaxLength = 11;
-            txtMiddle6A.MaxTextLength = 0;
-            txtMiddle6A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtMiddle6A.Name = EncodedStrings.Table.Get(103886);
-            txtMiddle6A.ReadOnly = true;
-            txtMiddle6A.Size = new System.Drawing.Size(60, 22);
-            txtMiddle6A.SkipThousandsPlaces = false;
-            txtMiddle6A.TabIndex = 52;
-            txtMiddle6A.TabStop = false;
-            txtMiddle6A.Text = EncodedStrings.Table.Get(22688);
-            txtMiddle6A.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtLeft03A.DecimalValue = new decimal(new int[4]);
-            txtLeft03A.Font = new System.Drawing.Font(
+            txtPanelB1.Location = new System.Drawing.Point(275, 4);
+            txtPanelB1.Margin = new System.Windows.Forms.Padding(2);
+            txtPanelB1.MaxLength = 11;
+            txtPanelB1.MaxTextLength = 0;
+            txtPanelB1.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtPanelB1.Name = EncodedStrings.Table.Get(96204);
+            txtPanelB1.ReadOnly = true;
+            txtPanelB1.Size = new System.Drawing.Size(50, 22);
+            txtPanelB1.SkipThousandsPlaces = false;
+            txtPanelB1.TabIndex = 1;
+            txtPanelB1.Text = EncodedStrings.Table.Get(22688);
+            txtPanelB1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtPanelB1.TextChanged += new System.EventHandler(txtPanel1B_TextChanged);
+            txtPanelB1.Enter += new System.EventHandler(txtPanel1B_Enter);
+            lblPanelA1.AutoSize = true;
+            lblPanelA1.BackColor = System.Drawing.Color.Transparent;
+            lblPanelA1.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            txtLeft03A.Location = new System.Drawing.Point(256, 82);
-            txtLeft03A.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft03A.MaxLength = 11;
-            txtLeft03A.MaxTextLength = 0;
-            txtLeft03A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft03A.Name = EncodedStrings.Table.Get(103920);
-            txtLeft03A.ReadOnly = true;
-            txtLeft03A.Size = new System.Drawing.Size(60, 22);
-            txtLeft03A.SkipThousandsPlaces = false;
-            txtLeft03A.TabIndex = 4;
-            txtLeft03A.TabStop = false;
-            txtLeft03A.Text = EncodedStrings.Table.Get(22688);
-            txtLeft03A.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            lblMiddle5.AutoSize = true;
-            lblMiddle5.BackColor = System.Drawing.Color.Transparent;
-            lblMiddle5.Font = new System.Drawing.Font(
+            lblPanelA1.Location = new System.Drawing.Point(5, 7);
+            lblPanelA1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblPanelA1.Name = EncodedStrings.Table.Get(96264);
+            lblPanelA1.Size = new System.Drawing.Size(111, 16);
+            lblPanelA1.TabIndex = 148;
+            lblPanelA1.Text = EncodedStrings.Table.Get(96296);
+            lblPanelB1.AutoSize = true;
+            lblPanelB1.BackColor = System.Drawing.Color.Transparent;
+            lblPanelB1.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            lblMiddle5.Location = new System.Drawing.Point(449, 144);
-            lblMiddle5.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblMiddle5.Name = EncodedStrings.Table.Get(99642);
-            lblMiddle5.Size = new System.Drawing.Size(151, 16);
-            lblMiddle5.TabIndex = 111;
-            lblMiddle5.Text = EncodedStrings.Table.Get(99660);
-            txtMiddle5A.DecimalValue = new decimal(new int[4]);
-            txtMiddle5A.Font = new System.Drawing.Font(
+            lblPanelB1.Location = new System.Drawing.Point(165, 8);
+            lblPanelB1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblPanelB1.Name = EncodedStrings.Table.Get(96336);
+            lblPanelB1.Size = new System.Drawing.Size(110, 16);
+            lblPanelB1.TabIndex = 149;
+            lblPanelB1.Text = EncodedStrings.Table.Get(96392);
+            lblPanelB3.AutoSize = true;
+            lblPanelB3.BackColor = System.Drawing.Color.Transparent;
+            lblPanelB3.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            txtMiddle5A.Location = new System.Drawing.Point(604, 141);
-            txtMiddle5A.Margin = new System.Windows.Forms.Padding(2);
-            txtMiddle5A.MaxLength = 11;
-            txtMiddle5A.MaxTextLength = 0;
-            txtMiddle5A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtMiddle5A.Name = EncodedStrings.Table.Get(103978);
-            txtMiddle5A.ReadOnly = true;
-            txtMiddle5A.Size = new System.Drawing.Size(60, 22);
-            txtMiddle5A.SkipThousandsPlaces = false;
-            txtMiddle5A.TabIndex = 50;
-            txtMiddle5A.TabStop = false;
-            txtMiddle5A.Text = EncodedStrings.Table.Get(22688);
-            txtMiddle5A.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            lblPanelB3.Location = new System.Drawing.Point(165, 59);
+            lblPanelB3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblPanelB3.Name = EncodedStrings.Table.Get(96430);
+            lblPanelB3.Size = new System.Drawing.Size(110, 16);
+            lblPanelB3.TabIndex = 171;
+            lblPanelB3.Text = EncodedStrings.Table.Get(96480);
+            lblPanelA3.AutoSize = true;
+            lblPanelA3.BackColor = System.Drawing.Color.Transparent;
+            lblPanelA3.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            lblPanelA3.Location = new System.Drawing.Point(4, 59);
+            lblPanelA3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblPanelA3.Name = EncodedStrings.Table.Get(96510);
+            lblPanelA3.Size = new System.Drawing.Size(111, 16);
+            lblPanelA3.TabIndex = 170;
+            lblPanelA3.Text = EncodedStrings.Table.Get(96536);
+            txtPanelA2.DecimalValue = new decimal(new int[4]);
+            txtPanelA2.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            txtPanelA2.Location = new System.Drawing.Point(115, 30);
+            txtPanelA2.Margin = new System.Windows.Forms.Padding(2);
+            txtPanelA2.MaxLength = 11;
+            txtPanelA2.MaxTextLength = 0;
+            txtPanelA2.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtPanelA2.Name = EncodedStrings.Table.Get(96568);
+            txtPanelA2.ReadOnly = true;
+            txtPanelA2.Size = new System.Drawing.Size(45, 22);
+            txtPanelA2.SkipThousandsPlaces = false;
+            txtPanelA2.TabIndex = 2;
+            txtPanelA2.Text = EncodedStrings.Table.Get(22688);
+            txtPanelA2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtPanelB3.DecimalValue = new decimal(new int[4]);
+            txtPanelB3.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            txtPanelB3.Location = new System.Drawing.Point(275, 56);
+            txtPanelB3.Margin = new System.Windows.Forms.Padding(2);
+            txtPanelB3.MaxLength = 11;
+            txtPanelB3.MaxTextLength = 0;
+            txtPanelB3.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtPanelB3.Name = EncodedStrings.Table.Get(96606);
+            txtPanelB3.ReadOnly = true;
+            txtPanelB3.Size = new System.Drawing.Size(50, 22);
+            txtPanelB3.SkipThousandsPlaces = false;
+            txtPanelB3.TabIndex = 5;
+            txtPanelB3.Text = EncodedStrings.Table.Get(22688);
+            txtPanelB3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtPanelB3.TextChanged += new System.EventHandler(txtPanel3B_TextChanged);
+            txtPanelB3.Enter += new System.EventHandler(txtPanel3B_Enter);
+            txtPanelB2.DecimalValue = new decimal(new int[4]);
+            txtPanelB2.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            txtPanelB2.Location = new System.Drawing.Point(275, 30);
+            txtPanelB2.Margin = new System.Windows.Forms.Padding(2);
+            txtPanelB2.MaxLength = 11;
+            txtPanelB2.MaxTextLength = 0;
+            txtPanelB2.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtPanelB2.Name = EncodedStrings.Table.Get(96660);
+            txtPanelB2.ReadOnly = true;
+            txtPanelB2.Size = new System.Drawing.Size(50, 22);
+            txtPanelB2.SkipThousandsPlaces = false;
+            txtPanelB2.TabIndex = 3;
+            txtPanelB2.Text = EncodedStrings.Table.Get(22688);
+            txtPanelB2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtPanelB2.TextChanged += new System.EventHandler(txtPanel2B_TextChanged);
+            txtPanelB2.Enter += new System.EventHandler(txtPanel2B_Enter);
+            txtPanelA3.DecimalValue = new decimal(new int[4]);
+            txtPanelA3.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            txtPanelA3.Location = new System.Drawing.Point(115, 56);
+            txtPanelA3.Margin = new System.Windows.Forms.Padding(2);
+            txtPanelA3.MaxLength = 11;
+            txtPanelA3.MaxTextLength = 0;
+            txtPanelA3.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtPanelA3.Name = EncodedStrings.Table.Get(96714);
+            txtPanelA3.ReadOnly = true;
+            txtPanelA3.Size = new System.Drawing.Size(45, 22);
+            txtPanelA3.SkipThousandsPlaces = false;
+            txtPanelA3.TabIndex = 4;
+            txtPanelA3.Text = EncodedStrings.Table.Get(22688);
+            txtPanelA3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            lblPanelA2.AutoSize = true;
+            lblPanelA2.BackColor = System.Drawing.Color.Transparent;
+            lblPanelA2.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            lblPanelA2.Location = new System.Drawing.Point(5, 33);
+            lblPanelA2.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblPanelA2.Name = EncodedStrings.Table.Get(96752);
+            lblPanelA2.Size = new System.Drawing.Size(111, 16);
+            lblPanelA2.TabIndex = 166;
+            lblPanelA2.Text = EncodedStrings.Table.Get(96786);
+            lblPanelB2.AutoSize = true;
+            lblPanelB2.BackColor = System.Drawing.Color.Transparent;
+            lblPanelB2.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            lblPanelB2.Location = new System.Drawing.Point(165, 33);
+            lblPanelB2.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblPanelB2.Name = EncodedStrings.Table.Get(96818);
+            lblPanelB2.Size = new System.Drawing.Size(110, 16);
+            lblPanelB2.TabIndex = 167;
+            lblPanelB2.Text = EncodedStrings.Table.Get(96868);
+            txtMidA08.Culture = new System.Globalization.CultureInfo("");
+            txtMidA08.DecimalValue = new decimal(new int[4]);
+            txtMidA08.Enabled = false;
+            txtMidA08.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            txtMidA08.Location = new System.Drawing.Point(604, 186);
+            txtMidA08.Margin = new System.Windows.Forms.Padding(2);
+            txtMidA08.Mask = EncodedStrings.Table.Get(22688);
+            txtMidA08.Name = EncodedStrings.Table.Get(96898);
+            txtMidA08.PromptChar = '0';
+            txtMidA08.ShowThousandSeparator = true;
+            txtMidA08.Size = new System.Drawing.Size(60, 22);
+            txtMidA08.TabIndex = 54;
+            txtMidA08.TabStop = false;
+            txtMidA08.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtMidA08.TextMaskFormat =
+                System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
+            txtBottomB5.DecimalValue = new decimal(new int[4]);
+            txtBottomB5.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            txtBottomB5.Location = new System.Drawing.Point(323, 551);
+            txtBottomB5.Margin = new System.Windows.Forms.Padding(2);
+            txtBottomB5.MaxLength = 11;
+            txtBottomB5.MaxTextLength = 0;
+            txtBottomB5.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtBottomB5.Name = EncodedStrings.Table.Get(102666);
+            txtBottomB5.ReadOnly = true;
+            txtBottomB5.Size = new System.Drawing.Size(60, 22);
+            txtBottomB5.SkipThousandsPlaces = false;
+            txtBottomB5.TabIndex = 43;
+            txtBottomB5.TabStop = false;
+            txtBottomB5.Text = EncodedStrings.Table.Get(22688);
+            txtBottomB5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            lblMid08.AutoSize = true;
+            lblMid08.BackColor = System.Drawing.Color.Transparent;
+            lblMid08.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            lblMid08.Location = new System.Drawing.Point(439, 189);
+            lblMid08.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblMid08.Name = EncodedStrings.Table.Get(97018);
+            lblMid08.Size = new System.Drawing.Size(161, 16);
+            lblMid08.TabIndex = 117;
+            lblMid08.Text = EncodedStrings.Table.Get(97036);
+            lblBottom5.AutoSize = true;
+            lblBottom5.BackColor = System.Drawing.Color.Transparent;
+            lblBottom5.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            lblBottom5.Location = new System.Drawing.Point(137, 553);
+            lblBottom5.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblBottom5.Name = EncodedStrings.Table.Get(97092);
+            lblBottom5.Size = new System.Drawing.Size(115, 16);
+            lblBottom5.TabIndex = 176;
+            lblBottom5.Text = EncodedStrings.Table.Get(102712);
+            txtBottomA5.DecimalValue = new decimal(new int[4]);
+            txtBottomA5.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            txtBottomA5.Location = new System.Drawing.Point(256, 550);
+            txtBottomA5.Margin = new System.Windows.Forms.Padding(2);
+            txtBottomA5.MaxLength = 11;
+            txtBottomA5.MaxTextLength = 0;
+            txtBottomA5.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtBottomA5.Name = EncodedStrings.Table.Get(102748);
+            txtBottomA5.ReadOnly = true;
+            txtBottomA5.Size = new System.Drawing.Size(60, 22);
+            txtBottomA5.SkipThousandsPlaces = false;
+            txtBottomA5.TabIndex = 42;
+            txtBottomA5.TabStop = false;
+            txtBottomA5.Text = EncodedStrings.Table.Get(22688);
+            txtBottomA5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtMidB08.DecimalValue = new decimal(new int[4]);
+            txtMidB08.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            txtMidB08.Location = new System.Drawing.Point(669, 186);
+            txtMidB08.Margin = new System.Windows.Forms.Padding(2);
+            txtMidB08.MaxLength = 11;
+            txtMidB08.MaxTextLength = 0;
+            txtMidB08.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtMidB08.Name = EncodedStrings.Table.Get(102792);
+            txtMidB08.ReadOnly = true;
+            txtMidB08.Size = new System.Drawing.Size(60, 22);
+            txtMidB08.SkipThousandsPlaces = false;
+            txtMidB08.TabIndex = 55;
+            txtMidB08.TabStop = false;
+            txtMidB08.Text = EncodedStrings.Table.Get(22688);
+            txtMidB08.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtBottomMidB3.DecimalValue = new decimal(new int[4]);
+            txtBottomMidB3.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            txtBottomMidB3.Location = new System.Drawing.Point(323, 507);
+            txtBottomMidB3.Margin = new System.Windows.Forms.Padding(2);
+            txtBottomMidB3.MaxLength = 11;
+            txtBottomMidB3.MaxTextLength = 0;
+            txtBottomMidB3.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtBottomMidB3.Name = EncodedStrings.Table.Get(102860);
+            txtBottomMidB3.ReadOnly = true;
+            txtBottomMidB3.Size = new System.Drawing.Size(60, 22);
+            txtBottomMidB3.SkipThousandsPlaces = false;
+            txtBottomMidB3.TabIndex = 41;
+            txtBottomMidB3.TabStop = false;
+            txtBottomMidB3.Text = EncodedStrings.Table.Get(22688);
+            txtBottomMidB3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            lblBottomMid3.AutoSize = true;
+            lblBottomMid3.BackColor = System.Drawing.Color.Transparent;
+            lblBottomMid3.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            lblBottomMid3.Location = new System.Drawing.Point(87, 509);
+            lblBottomMid3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblBottomMid3.Name = EncodedStrings.Table.Get(97326);
+            lblBottomMid3.Size = new System.Drawing.Size(165, 16);
+            lblBottomMid3.TabIndex = 173;
+            lblBottomMid3.Text = EncodedStrings.Table.Get(97344);
+            txtBottomMidA3.DecimalValue = new decimal(new int[4]);
+            txtBottomMidA3.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            txtBottomMidA3.Location = new System.Drawing.Point(256, 506);
+            txtBottomMidA3.Margin = new System.Windows.Forms.Padding(2);
+            txtBottomMidA3.MaxLength = 11;
+            txtBottomMidA3.MaxTextLength = 0;
+            txtBottomMidA3.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtBottomMidA3.Name = EncodedStrings.Table.Get(101024);
+            txtBottomMidA3.ReadOnly = true;
+            txtBottomMidA3.Size = new System.Drawing.Size(60, 22);
+            txtBottomMidA3.SkipThousandsPlaces = false;
+            txtBottomMidA3.TabIndex = 40;
+            txtBottomMidA3.TabStop = false;
+            txtBottomMidA3.Text = EncodedStrings.Table.Get(22688);
+            txtBottomMidA3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtBottomB2.DecimalValue = new decimal(new int[4]);
+            txtBottomB2.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            txtBottomB2.Location = new System.Drawing.Point(323, 441);
+            txtBottomB2.Margin = new System.Windows.Forms.Padding(2);
+            txtBottomB2.MaxLength = 11;
+            txtBottomB2.MaxTextLength = 0;
+            txtBottomB2.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtBottomB2.Name = EncodedStrings.Table.Get(102912);
+            txtBottomB2.ReadOnly = true;
+            txtBottomB2.Size = new System.Drawing.Size(60, 22);
+            txtBottomB2.SkipThousandsPlaces = false;
+            txtBottomB2.TabIndex = 35;
+            txtBottomB2.TabStop = false;
+            txtBottomB2.Text = EncodedStrings.Table.Get(22688);
+            txtBottomB2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            lblBottom2.AutoSize = true;
+            lblBottom2.BackColor = System.Drawing.Color.Transparent;
+            lblBottom2.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            lblBottom2.Location = new System.Drawing.Point(87, 443);
+            lblBottom2.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblBottom2.Name = EncodedStrings.Table.Get(97520);
+            lblBottom2.Size = new System.Drawing.Size(165, 16);
+            lblBottom2.TabIndex = 162;
+            lblBottom2.Text = EncodedStrings.Table.Get(97540);
+            txtBottomA2.DecimalValue = new decimal(new int[4]);
+            txtBottomA2.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            txtBottomA2.Location = new System.Drawing.Point(256, 440);
+            txtBottomA2.Margin = new System.Windows.Forms.Padding(2);
+            txtBottomA2.MaxLength = 11;
+            txtBottomA2.MaxTextLength = 0;
+            txtBottomA2.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtBottomA2.Name = EncodedStrings.Table.Get(97592);
+            txtBottomA2.ReadOnly = true;
+            txtBottomA2.Size = new System.Drawing.Size(60, 22);
+            txtBottomA2.SkipThousandsPlaces = false;
+            txtBottomA2.TabIndex = 34;
+            txtBottomA2.TabStop = false;
+            txtBottomA2.Text = EncodedStrings.Table.Get(22688);
+            txtBottomA2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtLeftA14.DecimalValue = new decimal(new int[4]);
+            txtLeftA14.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            txtLeftA14.Location = new System.Drawing.Point(256, 306);
+            txtLeftA14.Margin = new System.Windows.Forms.Padding(2);
+            txtLeftA14.MaxLength = 11;
+            txtLeftA14.MaxTextLength = 0;
+            txtLeftA14.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtLeftA14.Name = EncodedStrings.Table.Get(97652);
+            txtLeftA14.ReadOnly = true;
+            txtLeftA14.Size = new System.Drawing.Size(60, 22);
+            txtLeftA14.SkipThousandsPlaces = false;
+            txtLeftA14.TabIndex = 24;
+            txtLeftA14.TabStop = false;
+            txtLeftA14.Text = EncodedStrings.Table.Get(22688);
+            txtLeftA14.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtLeftA04.DecimalValue = new decimal(new int[4]);
+            txtLeftA04.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            txtLeftA04.Location = new System.Drawing.Point(256, 418);
+            txtLeftA04.Margin = new System.Windows.Forms.Padding(2);
+            txtLeftA04.MaxLength = 11;
+            txtLeftA04.MaxTextLength = 0;
+            txtLeftA04.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtLeftA04.Name = EncodedStrings.Table.Get(102974);
+            txtLeftA04.ReadOnly = true;
+            txtLeftA04.Size = new System.Drawing.Size(60, 22);
+            txtLeftA04.SkipThousandsPlaces = false;
+            txtLeftA04.TabIndex = 32;
+            txtLeftA04.TabStop = false;
+            txtLeftA04.Text = EncodedStrings.Table.Get(22688);
+            txtLeftA04.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtBottomA3.DecimalValue = new decimal(new int[4]);
+            txtBottomA3.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            txtBottomA3.Location = new System.Drawing.Point(256, 462);
+            txtBottomA3.Margin = new System.Windows.Forms.Padding(2);
+            txtBottomA3.MaxLength = 11;
+            txtBottomA3.MaxTextLength = 0;
+            txtBottomA3.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtBottomA3.Name = EncodedStrings.Table.Get(103030);
+            txtBottomA3.ReadOnly = true;
+            txtBottomA3.Size = new System.Drawing.Size(60, 22);
+            txtBottomA3.SkipThousandsPlaces = false;
+            txtBottomA3.TabIndex = 36;
+            txtBottomA3.TabStop = false;
+            txtBottomA3.Text = EncodedStrings.Table.Get(22688);
+            txtBottomA3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtLeftA13.DecimalValue = new decimal(new int[4]);
+            txtLeftA13.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            txtLeftA13.Location = new System.Drawing.Point(256, 284);
+            txtLeftA13.Margin = new System.Windows.Forms.Padding(2);
+            txtLeftA13.MaxLength = 11;
+            txtLeftA13.MaxTextLength = 0;
+            txtLeftA13.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtLeftA13.Name = EncodedStrings.Table.Get(103092);
+            txtLeftA13.ReadOnly = true;
+            txtLeftA13.Size = new System.Drawing.Size(60, 22);
+            txtLeftA13.SkipThousandsPlaces = false;
+            txtLeftA13.TabIndex = 22;
+            txtLeftA13.TabStop = false;
+            txtLeftA13.Text = EncodedStrings.Table.Get(22688);
+            txtLeftA13.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtBottomA1.DecimalValue = new decimal(new int[4]);
+            txtBottomA1.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            txtBottomA1.Location = new System.Drawing.Point(256, 396);
+            txtBottomA1.Margin = new System.Windows.Forms.Padding(2);
+            txtBottomA1.MaxLength = 11;
+            txtBottomA1.MaxTextLength = 0;
+            txtBottomA1.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtBottomA1.Name = EncodedStrings.Table.Get(103138);
+            txtBottomA1.ReadOnly = true;
+            txtBottomA1.Size = new System.Drawing.Size(60, 22);
+            txtBottomA1.SkipThousandsPlaces = false;
+            txtBottomA1.TabIndex = 30;
+            txtBottomA1.TabStop = false;
+            txtBottomA1.Text = EncodedStrings.Table.Get(22688);
+            txtBottomA1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtLeftA11.DecimalValue = new decimal(new int[4]);
+            txtLeftA11.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            txtLeftA11.Location = new System.Drawing.Point(256, 240);
+            txtLeftA11.Margin = new System.Windows.Forms.Padding(2);
+            txtLeftA11.MaxLength = 11;
+            txtLeftA11.MaxTextLength = 0;
+            txtLeftA11.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtLeftA11.Name = EncodedStrings.Table.Get(103184);
+            txtLeftA11.ReadOnly = true;
+            txtLeftA11.Size = new System.Drawing.Size(60, 22);
+            txtLeftA11.SkipThousandsPlaces = false;
+            txtLeftA11.TabIndex = 18;
+            txtLeftA11.TabStop = false;
+            txtLeftA11.Text = EncodedStrings.Table.Get(22688);
+            txtLeftA11.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtLeftA10.DecimalValue = new decimal(new int[4]);
+            txtLeftA10.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            txtLeftA10.Location = new System.Drawing.Point(256, 218);
+            txtLeftA10.Margin = new System.Windows.Forms.Padding(2);
+            txtLeftA10.MaxLength = 11;
+            txtLeftA10.MaxTextLength = 0;
+            txtLeftA10.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtLeftA10.Name = EncodedStrings.Table.Get(103226);
+            txtLeftA10.ReadOnly = true;
+            txtLeftA10.Size = new System.Drawing.Size(60, 22);
+            txtLeftA10.SkipThousandsPlaces = false;
+            txtLeftA10.TabIndex = 16;
+            txtLeftA10.TabStop = false;
+            txtLeftA10.Text = EncodedStrings.Table.Get(22688);
+            txtLeftA10.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtLeftA09.DecimalValue = new decimal(new int[4]);
+            txtLeftA09.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            txtLeftA09.Location = new System.Drawing.Point(256, 196);
+            txtLeftA09.Margin = new System.Windows.Forms.Padding(2);
+            txtLeftA09.MaxLength = 11;
+            txtLeftA09.MaxTextLength = 0;
+            txtLeftA09.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtLeftA09.Name = EncodedStrings.Table.Get(103264);
+            txtLeftA09.ReadOnly = true;
+            txtLeftA09.Size = new System.Drawing.Size(60, 22);
+            txtLeftA09.SkipThousandsPlaces = false;
+            txtLeftA09.TabIndex = 14;
+            txtLeftA09.TabStop = false;
+            txtLeftA09.Text = EncodedStrings.Table.Get(22688);
+            txtLeftA09.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtLeftA06.DecimalValue = new decimal(new int[4]);
+            txtLeftA06.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            txtLeftA06.Location = new System.Drawing.Point(256, 150);
+            txtLeftA06.Margin = new System.Windows.Forms.Padding(2);
+            txtLeftA06.MaxLength = 11;
+            txtLeftA06.MaxTextLength = 0;
+            txtLeftA06.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtLeftA06.Name = EncodedStrings.Table.Get(98050);
+            txtLeftA06.ReadOnly = true;
+            txtLeftA06.Size = new System.Drawing.Size(60, 22);
+            txtLeftA06.SkipThousandsPlaces = false;
+            txtLeftA06.TabIndex = 10;
+            txtLeftA06.TabStop = false;
+            txtLeftA06.Text = EncodedStrings.Table.Get(22688);
+            txtLeftA06.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtLeftA07.DecimalValue = new decimal(new int[4]);
+            txtLeftA07.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            txtLeftA07.Location = new System.Drawing.Point(256, 60);
+            txtLeftA07.Margin = new System.Windows.Forms.Padding(2);
+            txtLeftA07.MaxLength = 11;
+            txtLeftA07.MaxTextLength = 0;
+            txtLeftA07.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtLeftA07.Name = EncodedStrings.Table.Get(98108);
+            txtLeftA07.ReadOnly = true;
+            txtLeftA07.Size = new System.Drawing.Size(60, 22);
+            txtLeftA07.SkipThousandsPlaces = false;
+            txtLeftA07.TabIndex = 2;
+            txtLeftA07.TabStop = false;
+            txtLeftA07.Text = EncodedStrings.Table.Get(22688);
+            txtLeftA07.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtMidB07.DecimalValue = new decimal(new int[4]);
+            txtMidB07.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            txtMidB07.Location = new System.Drawing.Point(669, 164);
+            txtMidB07.Margin = new System.Windows.Forms.Padding(2);
+            txtMidB07.MaxLength = 11;
+            txtMidB07.MaxTextLength = 0;
+            txtMidB07.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtMidB07.Name = EncodedStrings.Table.Get(103306);
+            txtMidB07.ReadOnly = true;
+            txtMidB07.Size = new System.Drawing.Size(60, 22);
+            txtMidB07.SkipThousandsPlaces = false;
+            txtMidB07.TabIndex = 53;
+            txtMidB07.TabStop = false;
+            txtMidB07.Text = EncodedStrings.Table.Get(22688);
+            txtMidB07.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtMidB05.DecimalValue = new decimal(new int[4]);
+            txtMidB05.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            txtMidB05.Location = new System.Drawing.Point(669, 141);
+            txtMidB05.Margin = new System.Windows.Forms.Padding(2);
+            txtMidB05.MaxLength = 11;
+            txtMidB05.MaxTextLength = 0;
+            txtMidB05.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtMidB05.Name = EncodedStrings.Table.Get(103342);
+            txtMidB05.ReadOnly = true;
+            txtMidB05.Size = new System.Drawing.Size(60, 22);
+            txtMidB05.SkipThousandsPlaces = false;
+            txtMidB05.TabIndex = 51;
+            txtMidB05.TabStop = false;
+            txtMidB05.Text = EncodedStrings.Table.Get(22688);
+            txtMidB05.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtLeftB01.DecimalValue = new decimal(new int[4]);
+            txtLeftB01.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            txtLeftB01.Location = new System.Drawing.Point(323, 38);
+            txtLeftB01.Margin = new System.Windows.Forms.Padding(2);
+            txtLeftB01.MaxLength = 11;
+            txtLeftB01.MaxTextLength = 0;
+            txtLeftB01.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtLeftB01.Name = EncodedStrings.Table.Get(103372);
+            txtLeftB01.ReadOnly = true;
+            txtLeftB01.Size = new System.Drawing.Size(60, 22);
+            txtLeftB01.SkipThousandsPlaces = false;
+            txtLeftB01.TabIndex = 1;
+            txtLeftB01.TabStop = false;
+            txtLeftB01.Text = EncodedStrings.Table.Get(22688);
+            txtLeftB01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtLeftB15.DecimalValue = new decimal(new int[4]);
+            txtLeftB15.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            txtLeftB15.Location = new System.Drawing.Point(323, 329);
+            txtLeftB15.Margin = new System.Windows.Forms.Padding(2);
+            txtLeftB15.MaxLength = 11;
+            txtLeftB15.MaxTextLength = 0;
+            txtLeftB15.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtLeftB15.Name = EncodedStrings.Table.Get(103412);
+            txtLeftB15.ReadOnly = true;
+            txtLeftB15.Size = new System.Drawing.Size(60, 22);
+            txtLeftB15.SkipThousandsPlaces = false;
+            txtLeftB15.TabIndex = 27;
+            txtLeftB15.TabStop = false;
+            txtLeftB15.Text = EncodedStrings.Table.Get(22688);
+            txtLeftB15.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtLeftB14.DecimalValue = new decimal(new int[4]);
+            txtLeftB14.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            txtLeftB14.Location = new System.Drawing.Point(323, 307);
+            txtLeftB14.Margin = new System.Windows.Forms.Padding(2);
+            txtLeftB14.MaxLength = 11;
+            txtLeftB14.MaxTextLength = 0;
+            txtLeftB14.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtLeftB14.Name = EncodedStrings.Table.Get(103440);
+            txtLeftB14.ReadOnly = true;
+            txtLeftB14.Size = new System.Drawing.Size(60, 22);
+            txtLeftB14.SkipThousandsPlaces = false;
+            txtLeftB14.TabIndex = 25;
+            txtLeftB14.TabStop = false;
+            txtLeftB14.Text = EncodedStrings.Table.Get(22688);
+            txtLeftB14.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtLeftB04.DecimalValue = new decimal(new int[4]);
+            txtLeftB04.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            txtLeftB04.Location = new System.Drawing.Point(323, 419);
+            txtLeftB04.Margin = new System.Windows.Forms.Padding(2);
+            txtLeftB04.MaxLength = 11;
+            txtLeftB04.MaxTextLength = 0;
+            txtLeftB04.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtLeftB04.Name = EncodedStrings.Table.Get(103480);
+            txtLeftB04.ReadOnly = true;
+            txtLeftB04.Size = new System.Drawing.Size(60, 22);
+            txtLeftB04.SkipThousandsPlaces = false;
+            txtLeftB04.TabIndex = 33;
+            txtLeftB04.TabStop = false;
+            txtLeftB04.Text = EncodedStrings.Table.Get(22688);
+            txtLeftB04.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtBottomB3.DecimalValue = new decimal(new int[4]);
+            txtBottomB3.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            txtBottomB3.Location = new System.Drawing.Point(323, 463);
+            txtBottomB3.Margin = new System.Windows.Forms.Padding(2);
+            txtBottomB3.MaxLength = 11;
+            txtBottomB3.MaxTextLength = 0;
+            txtBottomB3.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtBottomB3.Name = EncodedStrings.Table.Get(103538);
+            txtBottomB3.ReadOnly = true;
+            txtBottomB3.Size = new System.Drawing.Size(60, 22);
+            txtBottomB3.SkipThousandsPlaces = false;
+            txtBottomB3.TabIndex = 37;
+            txtBottomB3.TabStop = false;
+            txtBottomB3.Text = EncodedStrings.Table.Get(22688);
+            txtBottomB3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtLeftB13.DecimalValue = new decimal(new int[4]);
+            txtLeftB13.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            txtLeftB13.Location = new System.Drawing.Point(323, 285);
+            txtLeftB13.Margin = new System.Windows.Forms.Padding(2);
+            txtLeftB13.MaxLength = 11;
+            txtLeftB13.MaxTextLength = 0;
+            txtLeftB13.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtLeftB13.Name = EncodedStrings.Table.Get(103602);
+            txtLeftB13.ReadOnly = true;
+            txtLeftB13.Size = new System.Drawing.Size(60, 22);
+            txtLeftB13.SkipThousandsPlaces = false;
+            txtLeftB13.TabIndex = 23;
+            txtLeftB13.TabStop = false;
+            txtLeftB13.Text = EncodedStrings.Table.Get(22688);
+            txtLeftB13.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtBottomB1.DecimalValue = new decimal(new int[4]);
+            txtBottomB1.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            txtBottomB1.Location = new System.Drawing.Point(323, 397);
+            txtBottomB1.Margin = new System.Windows.Forms.Padding(2);
+            txtBottomB1.MaxLength = 11;
+            txtBottomB1.MaxTextLength = 0;
+            txtBottomB1.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtBottomB1.Name = EncodedStrings.Table.Get(103650);
+            txtBottomB1.ReadOnly = true;
+            txtBottomB1.Size = new System.Drawing.Size(60, 22);
+            txtBottomB1.SkipThousandsPlaces = false;
+            txtBottomB1.TabIndex = 31;
+            txtBottomB1.TabStop = false;
+            txtBottomB1.Text = EncodedStrings.Table.Get(22688);
+            txtBottomB1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtLeftB11.DecimalValue = new decimal(new int[4]);
+            txtLeftB11.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            txtLeftB11.Location = new System.Drawing.Point(323, 241);
+            txtLeftB11.Margin = new System.Windows.Forms.Padding(2);
+            txtLeftB11.MaxLength = 11;
+            txtLeftB11.MaxTextLength = 0;
+            txtLeftB11.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtLeftB11.Name = EncodedStrings.Table.Get(103698);
+            txtLeftB11.ReadOnly = true;
+            txtLeftB11.Size = new System.Drawing.Size(60, 22);
+            txtLeftB11.SkipThousandsPlaces = false;
+            txtLeftB11.TabIndex = 19;
+            txtLeftB11.TabStop = false;
+            txtLeftB11.Text = EncodedStrings.Table.Get(22688);
+            txtLeftB11.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtLeftB10.DecimalValue = new decimal(new int[4]);
+            txtLeftB10.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            txtLeftB10.Location = new System.Drawing.Point(323, 219);
+            txtLeftB10.Margin = new System.Windows.Forms.Padding(2);
+            txtLeftB10.MaxLength = 11;
+            txtLeftB10.MaxTextLength = 0;
+            txtLeftB10.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtLeftB10.Name = EncodedStrings.Table.Get(103742);
+            txtLeftB10.ReadOnly = true;
+            txtLeftB10.Size = new System.Drawing.Size(60, 22);
+            txtLeftB10.SkipThousandsPlaces = false;
+            txtLeftB10.TabIndex = 17;
+            txtLeftB10.TabStop = false;
+            txtLeftB10.Text = EncodedStrings.Table.Get(22688);
+            txtLeftB10.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtLeftB09.DecimalValue = new decimal(new int[4]);
+            txtLeftB09.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            txtLeftB09.Location = new System.Drawing.Point(323, 197);
+            txtLeftB09.Margin = new System.Windows.Forms.Padding(2);
+            txtLeftB09.MaxLength = 11;
+            txtLeftB09.MaxTextLength = 0;
+            txtLeftB09.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtLeftB09.Name = EncodedStrings.Table.Get(103782);
+            txtLeftB09.ReadOnly = true;
+            txtLeftB09.Size = new System.Drawing.Size(60, 22);
+            txtLeftB09.SkipThousandsPlaces = false;
+            txtLeftB09.TabIndex = 15;
+            txtLeftB09.TabStop = false;
+            txtLeftB09.Text = EncodedStrings.Table.Get(22688);
+            txtLeftB09.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtLeftB06.DecimalValue = new decimal(new int[4]);
+            txtLeftB06.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            txtLeftB06.Location = new System.Drawing.Point(323, 151);
+            txtLeftB06.Margin = new System.Windows.Forms.Padding(2);
+            txtLeftB06.MaxLength = 11;
+            txtLeftB06.MaxTextLength = 0;
+            txtLeftB06.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtLeftB06.Name = EncodedStrings.Table.Get(103826);
+            txtLeftB06.ReadOnly = true;
+            txtLeftB06.Size = new System.Drawing.Size(60, 22);
+            txtLeftB06.SkipThousandsPlaces = false;
+            txtLeftB06.TabIndex = 11;
+            txtLeftB06.TabStop = false;
+            txtLeftB06.Text = EncodedStrings.Table.Get(22688);
+            txtLeftB06.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtLeftB02.DecimalValue = new decimal(new int[4]);
+            txtLeftB02.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            txtLeftB02.Location = new System.Drawing.Point(323, 82);
+            txtLeftB02.Margin = new System.Windows.Forms.Padding(2);
+            txtLeftB02.MaxLength = 11;
+            txtLeftB02.MaxTextLength = 0;
+            txtLeftB02.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtLeftB02.Name = EncodedStrings.Table.Get(98786);
+            txtLeftB02.ReadOnly = true;
+            txtLeftB02.Size = new System.Drawing.Size(60, 22);
+            txtLeftB02.SkipThousandsPlaces = false;
+            txtLeftB02.TabIndex = 5;
+            txtLeftB02.TabStop = false;
+            txtLeftB02.Text = EncodedStrings.Table.Get(22688);
+            txtLeftB02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtLeftB07.DecimalValue = new decimal(new int[4]);
+            txtLeftB07.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            txtLeftB07.Location = new System.Drawing.Point(323, 60);
+            txtLeftB07.Margin = new System.Windows.Forms.Padding(2);
+            txtLeftB07.MaxLength = 11;
+            txtLeftB07.MaxTextLength = 0;
+            txtLeftB07.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtLeftB07.Name = EncodedStrings.Table.Get(98846);
+            txtLeftB07.ReadOnly = true;
+            txtLeftB07.Size = new System.Drawing.Size(60, 22);
+            txtLeftB07.SkipThousandsPlaces = false;
+            txtLeftB07.TabIndex = 3;
+            txtLeftB07.TabStop = false;
+            txtLeftB07.Text = EncodedStrings.Table.Get(22688);
+            txtLeftB07.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            lblLeft15.AutoSize = true;
+            lblLeft15.BackColor = System.Drawing.Color.Transparent;
+            lblLeft15.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            lblLeft15.Location = new System.Drawing.Point(138, 331);
+            lblLeft15.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblLeft15.Name = EncodedStrings.Table.Get(98892);
+            lblLeft15.Size = new System.Drawing.Size(114, 16);
+            lblLeft15.TabIndex = 129;
+            lblLeft15.Text = EncodedStrings.Table.Get(98910);
+            txtLeftA15.DecimalValue = new decimal(new int[4]);
+            txtLeftA15.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            txtLeftA15.Location = new System.Drawing.Point(256, 328);
+            txtLeftA15.Margin = new System.Windows.Forms.Padding(2);
+            txtLeftA15.MaxLength = 11;
+            txtLeftA15.MaxTextLength = 0;
+            txtLeftA15.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtLeftA15.Name = EncodedStrings.Table.Get(98948);
+            txtLeftA15.ReadOnly = true;
+            txtLeftA15.Size = new System.Drawing.Size(60, 22);
+            txtLeftA15.SkipThousandsPlaces = false;
+            txtLeftA15.TabIndex = 26;
+            txtLeftA15.TabStop = false;
+            txtLeftA15.Text = EncodedStrings.Table.Get(22688);
+            txtLeftA15.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            lblLeft11.AutoSize = true;
+            lblLeft11.BackColor = System.Drawing.Color.Transparent;
+            lblLeft11.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            lblLeft11.Location = new System.Drawing.Point(49, 243);
+            lblLeft11.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblLeft11.Name = EncodedStrings.Table.Get(98974);
+            lblLeft11.Size = new System.Drawing.Size(203, 16);
+            lblLeft11.TabIndex = 112;
+            lblLeft11.Text = EncodedStrings.Table.Get(98992);
+            lblLeft11.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            lblLeft14.AutoSize = true;
+            lblLeft14.BackColor = System.Drawing.Color.Transparent;
+            lblLeft14.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            lblLeft14.Location = new System.Drawing.Point(142, 308);
+            lblLeft14.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblLeft14.Name = EncodedStrings.Table.Get(99066);
+            lblLeft14.Size = new System.Drawing.Size(110, 16);
+            lblLeft14.TabIndex = 127;
+            lblLeft14.Text = EncodedStrings.Table.Get(99084);
+            lblLeft07.AutoSize = true;
+            lblLeft07.BackColor = System.Drawing.Color.Transparent;
+            lblLeft07.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            lblLeft07.Location = new System.Drawing.Point(155, 63);
+            lblLeft07.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblLeft07.Name = EncodedStrings.Table.Get(101074);
+            lblLeft07.Size = new System.Drawing.Size(97, 16);
+            lblLeft07.TabIndex = 120;
+            lblLeft07.Text = EncodedStrings.Table.Get(28514);
+            lblLeft13.AutoSize = true;
+            lblLeft13.BackColor = System.Drawing.Color.Transparent;
+            lblLeft13.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            lblLeft13.Location = new System.Drawing.Point(152, 287);
+            lblLeft13.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblLeft13.Name = EncodedStrings.Table.Get(99136);
+            lblLeft13.Size = new System.Drawing.Size(100, 16);
+            lblLeft13.TabIndex = 124;
+            lblLeft13.Text = EncodedStrings.Table.Get(99154);
+            lblBottom1.AutoSize = true;
+            lblBottom1.BackColor = System.Drawing.Color.Transparent;
+            lblBottom1.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            lblBottom1.Location = new System.Drawing.Point(141, 399);
+            lblBottom1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblBottom1.Name = EncodedStrings.Table.Get(99192);
+            lblBottom1.Size = new System.Drawing.Size(111, 16);
+            lblBottom1.TabIndex = 113;
+            lblBottom1.Text = EncodedStrings.Table.Get(99210);
+            lblLeft04.AutoSize = true;
+            lblLeft04.BackColor = System.Drawing.Color.Transparent;
+            lblLeft04.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            lblLeft04.Location = new System.Drawing.Point(104, 421);
+            lblLeft04.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblLeft04.Name = EncodedStrings.Table.Get(99248);
+            lblLeft04.Size = new System.Drawing.Size(148, 16);
+            lblLeft04.TabIndex = 126;
+            lblLeft04.Text = EncodedStrings.Table.Get(99266);
+            lblBottom3.AutoSize = true;
+            lblBottom3.BackColor = System.Drawing.Color.Transparent;
+            lblBottom3.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            lblBottom3.Location = new System.Drawing.Point(5, 465);
+            lblBottom3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblBottom3.Name = EncodedStrings.Table.Get(99314);
+            lblBottom3.Size = new System.Drawing.Size(248, 16);
+            lblBottom3.TabIndex = 125;
+            lblBottom3.Text = EncodedStrings.Table.Get(99332);
+            lblBottom3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            lblLeft02.AutoSize = true;
+            lblLeft02.BackColor = System.Drawing.Color.Transparent;
+            lblLeft02.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            lblLeft02.Location = new System.Drawing.Point(102, 85);
+            lblLeft02.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblLeft02.Name = EncodedStrings.Table.Get(101114);
+            lblLeft02.Size = new System.Drawing.Size(150, 16);
+            lblLeft02.TabIndex = 123;
+            lblLeft02.Text = EncodedStrings.Table.Get(99434);
+            lblMid07.AutoSize = true;
+            lblMid07.BackColor = System.Drawing.Color.Transparent;
+            lblMid07.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            lblMid07.Location = new System.Drawing.Point(525, 167);
+            lblMid07.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblMid07.Name = EncodedStrings.Table.Get(99482);
+            lblMid07.Size = new System.Drawing.Size(75, 16);
+            lblMid07.TabIndex = 115;
+            lblMid07.Text = EncodedStrings.Table.Get(99500);
+            lblLeft09.AutoSize = true;
+            lblLeft09.BackColor = System.Drawing.Color.Transparent;
+            lblLeft09.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            lblLeft09.Location = new System.Drawing.Point(160, 200);
+            lblLeft09.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblLeft09.Name = EncodedStrings.Table.Get(99524);
+            lblLeft09.Size = new System.Drawing.Size(92, 16);
+            lblLeft09.TabIndex = 125;
+            lblLeft09.Text = EncodedStrings.Table.Get(28860);
+            txtMidA07.DecimalValue = new decimal(new int[4]);
+            txtMidA07.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            txtMidA07.Location = new System.Drawing.Point(604, 164);
+            txtMidA07.Margin = new System.Windows.Forms.Padding(2);
+            txtMidA07.MaxLength = 11;
+            txtMidA07.MaxTextLength = 0;
+            txtMidA07.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtMidA07.Name = EncodedStrings.Table.Get(103886);
+            txtMidA07.ReadOnly = true;
+            txtMidA07.Size = new System.Drawing.Size(60, 22);
+            txtMidA07.SkipThousandsPlaces = false;
+            txtMidA07.TabIndex = 52;
+            txtMidA07.TabStop = false;
+            txtMidA07.Text = EncodedStrings.Table.Get(22688);
+            txtMidA07.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtLeftA02.DecimalValue = new decimal(new int[4]);
+            txtLeftA02.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            txtLeftA02.Location = new System.Drawing.Point(256, 82);
+            txtLeftA02.Margin = new System.Windows.Forms.Padding(2);
+            txtLeftA02.MaxLength = 11;
+            txtLeftA02.MaxTextLength = 0;
+            txtLeftA02.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtLeftA02.Name = EncodedStrings.Table.Get(103920);
+            txtLeftA02.ReadOnly = true;
+            txtLeftA02.Size = new System.Drawing.Size(60, 22);
+            txtLeftA02.SkipThousandsPlaces = false;
+            txtLeftA02.TabIndex = 4;
+            txtLeftA02.TabStop = false;
+            txtLeftA02.Text = EncodedStrings.Table.Get(22688);
+            txtLeftA02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            lblMid05.AutoSize = true;
+            lblMid05.BackColor = System.Drawing.Color.Transparent;
+            lblMid05.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            lblMid05.Location = new System.Drawing.Point(449, 144);
+            lblMid05.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblMid05.Name = EncodedStrings.Table.Get(99642);
+            lblMid05.Size = new System.Drawing.Size(151, 16);
+            lblMid05.TabIndex = 111;
+            lblMid05.Text = EncodedStrings.Table.Get(99660);
+            txtMidA05.DecimalValue = new decimal(new int[4]);
+            txtMidA05.Font = new System.Drawing.Font(
+                EncodedStrings.Table.Get(4422),
+                9.75f,
+                System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point,
+                (byte)0
+            );
+            txtMidA05.Location = new System.Drawing.Point(604, 141);
+            txtMidA05.Margin = new System.Windows.Forms.Padding(2);
+            txtMidA05.MaxLength = 11;
+            txtMidA05.MaxTextLength = 0;
+            txtMidA05.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtMidA05.Name = EncodedStrings.Table.Get(103978);
+            txtMidA05.ReadOnly = true;
+            txtMidA05.Size = new System.Drawing.Size(60, 22);
+            txtMidA05.SkipThousandsPlaces = false;
+            txtMidA05.TabIndex = 50;
+            txtMidA05.TabStop = false;
+            txtMidA05.Text = EncodedStrings.Table.Get(22688);
+            txtMidA05.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             lblLeft06.AutoSize = true;
             lblLeft06.BackColor = System.Drawing.Color.Transparent;
             lblLeft06.Font = new System.Drawing.Font(
@@ -2544,42 +2544,42 @@ namespace WinSal.Controls
             lblLeft01.Size = new System.Drawing.Size(73, 16);
             lblLeft01.TabIndex = 109;
             lblLeft01.Text = EncodedStrings.Table.Get(99778);
-            lblLeft09.AutoSize = true;
-            lblLeft09.BackColor = System.Drawing.Color.Transparent;
-            lblLeft09.Font = new System.Drawing.Font(
+            lblLeft10.AutoSize = true;
+            lblLeft10.BackColor = System.Drawing.Color.Transparent;
+            lblLeft10.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            lblLeft09.Location = new System.Drawing.Point(161, 221);
-            lblLeft09.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblLeft09.Name = EncodedStrings.Table.Get(99806);
-            lblLeft09.Size = new System.Drawing.Size(91, 16);
-            lblLeft09.TabIndex = 127;
-            lblLeft09.Text = EncodedStrings.Table.Get(28770);
-            txtLeft01A.DecimalValue = new decimal(new int[4]);
-            txtLeft01A.Font = new System.Drawing.Font(
+            lblLeft10.Location = new System.Drawing.Point(161, 221);
+            lblLeft10.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lblLeft10.Name = EncodedStrings.Table.Get(99806);
+            lblLeft10.Size = new System.Drawing.Size(91, 16);
+            lblLeft10.TabIndex = 127;
+            lblLeft10.Text = EncodedStrings.Table.Get(28770);
+            txtLeftA01.DecimalValue = new decimal(new int[4]);
+            txtLeftA01.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
                 9.75f,
                 System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point,
                 (byte)0
             );
-            txtLeft01A.Location = new System.Drawing.Point(256, 38);
-            txtLeft01A.Margin = new System.Windows.Forms.Padding(2);
-            txtLeft01A.MaxLength = 11;
-            txtLeft01A.MaxTextLength = 0;
-            txtLeft01A.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
-            txtLeft01A.Name = EncodedStrings.Table.Get(104006);
-            txtLeft01A.ReadOnly = true;
-            txtLeft01A.Size = new System.Drawing.Size(60, 22);
-            txtLeft01A.SkipThousandsPlaces = false;
-            txtLeft01A.TabIndex = 0;
-            txtLeft01A.TabStop = false;
-            txtLeft01A.Text = EncodedStrings.Table.Get(22688);
-            txtLeft01A.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtLeftA01.Location = new System.Drawing.Point(256, 38);
+            txtLeftA01.Margin = new System.Windows.Forms.Padding(2);
+            txtLeftA01.MaxLength = 11;
+            txtLeftA01.MaxTextLength = 0;
+            txtLeftA01.MaxValue = new decimal(new int[] { -1, -1, -1, 0 });
+            txtLeftA01.Name = EncodedStrings.Table.Get(104006);
+            txtLeftA01.ReadOnly = true;
+            txtLeftA01.Size = new System.Drawing.Size(60, 22);
+            txtLeftA01.SkipThousandsPlaces = false;
+            txtLeftA01.TabIndex = 0;
+            txtLeftA01.TabStop = false;
+            txtLeftA01.Text = EncodedStrings.Table.Get(22688);
+            txtLeftA01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             errorProvider.BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink;
             errorProvider.ContainerControl = this;
             errorProvider.FirstControl = null;

@@ -32,43 +32,43 @@ namespace WinSal.Controls
 			this.gboxValori.Controls.Add(this.OJ31V0yemx);
 			this.gboxValori.Controls.Add(this.EiV164CxmQ);
 			this.gboxValori.Controls.Add(this.QJJ1mOI0MN);
-			this.gboxValori.Controls.Add(this.Gdk1lm22FI);
-			this.gboxValori.Controls.Add(this.JX41GLEeMZ);
+			this.gboxValori.Controls.Add(this.txtRight04);
+			this.gboxValori.Controls.Add(this.lblRight04);
 			this.gboxValori.Controls.Add(this.ss9qpyyuKr);
-			this.gboxValori.Controls.Add(this.zm11EFG4vy);
-			this.gboxValori.Controls.Add(this.fJb1rU0E9C);
-			this.gboxValori.Controls.Add(this.GkX1aEdMx1);
-			this.gboxValori.Controls.Add(this.oDQLd3JVxF);
-			this.gboxValori.Controls.Add(this.ak512hBetl);
-			this.gboxValori.Controls.Add(this.qTsqHr7WyF);
-			this.gboxValori.Controls.Add(this.n8d1h8TTCS);
-			this.gboxValori.Controls.Add(this.WTPqFcmSb3);
-			this.gboxValori.Controls.Add(this.JWL1JTDaog);
+			this.gboxValori.Controls.Add(this.txtRight08);
+			this.gboxValori.Controls.Add(this.txtHidden1);
+			this.gboxValori.Controls.Add(this.lblHidden);
+			this.gboxValori.Controls.Add(this.lblRight08);
+			this.gboxValori.Controls.Add(this.txtHidden2);
+			this.gboxValori.Controls.Add(this.lblRight01);
+			this.gboxValori.Controls.Add(this.txtBottomB6);
+			this.gboxValori.Controls.Add(this.lblRight02);
+			this.gboxValori.Controls.Add(this.lblBottomMid1);
 			this.gboxValori.Controls.Add(this.W7sqxSO0dj);
-			this.gboxValori.Controls.Add(this.YyE1OvCfkg);
-			this.gboxValori.Controls.Add(this.wRJ1ttPMhD);
-			this.gboxValori.Controls.Add(this.F7N1YFyeYy);
-			this.gboxValori.Controls.Add(this.sh91QgjBAy);
-			this.gboxValori.Controls.Add(this.t741ATAv0L);
-			this.gboxValori.Controls.Add(this.nq618dH8nG);
-			this.gboxValori.Controls.Add(this.NDp1vaTsrS);
+			this.gboxValori.Controls.Add(this.txtBottomA6);
+			this.gboxValori.Controls.Add(this.txtBottomB4);
+			this.gboxValori.Controls.Add(this.lblBottom4);
+			this.gboxValori.Controls.Add(this.txtBottomA4);
+			this.gboxValori.Controls.Add(this.txtLeftB17);
+			this.gboxValori.Controls.Add(this.lblLeft17);
+			this.gboxValori.Controls.Add(this.txtLeftA17);
 			this.gboxValori.Controls.Add(this.gFRLzPccjR);
 			this.gboxValori.Controls.Add(this.jwq1SKXZPg);
-			this.gboxValori.Controls.Add(this.y021UugUc3);
-			this.gboxValori.Controls.Add(this.OOALw5o65D);
-			this.gboxValori.Controls.Add(this.r7LLxk0fBl);
+			this.gboxValori.Controls.Add(this.lblLeft12);
+			this.gboxValori.Controls.Add(this.pnlDetails);
+			this.gboxValori.Controls.Add(this.txtMidA08);
 			this.gboxValori.Controls.Add(this.Xj1qMbYwSQ);
-			this.gboxValori.Controls.Add(this.uFmLnmuihh);
-			this.gboxValori.Controls.Add(this.FHcqDMfuLY);
+			this.gboxValori.Controls.Add(this.lblMid08);
+			this.gboxValori.Controls.Add(this.lblBottom5);
 			this.gboxValori.Controls.Add(this.TGHqbNyeGu);
 			this.gboxValori.Controls.Add(this.DBcL23d57T);
 			this.gboxValori.Controls.Add(this.F26qoClcBd);
-			this.gboxValori.Controls.Add(this.xqrqTOqoUB);
+			this.gboxValori.Controls.Add(this.lblBottomMid3);
 			this.gboxValori.Controls.Add(this.VKPqgpn5vO);
 			this.gboxValori.Controls.Add(this.duGqWusVk8);
-			this.gboxValori.Controls.Add(this.KYkq5Mtsq5);
-			this.gboxValori.Controls.Add(this.MZUq0MEPxR);
-			this.gboxValori.Controls.Add(this.MVmqwopGP5);
+			this.gboxValori.Controls.Add(this.lblBottom2);
+			this.gboxValori.Controls.Add(this.txtBottomA2);
+			this.gboxValori.Controls.Add(this.txtLeftA14);
 			this.gboxValori.Controls.Add(this.jqQqdU6wUI);
 			this.gboxValori.Controls.Add(this.p9SqzPe4pH);
 			this.gboxValori.Controls.Add(this.narLSAkC92);
@@ -76,8 +76,8 @@ namespace WinSal.Controls
 			this.gboxValori.Controls.Add(this.yBHLA2nXU4);
 			this.gboxValori.Controls.Add(this.xmSL8noOnG);
 			this.gboxValori.Controls.Add(this.RC6LvdT3yg);
-			this.gboxValori.Controls.Add(this.bwGLtxp8RQ);
-			this.gboxValori.Controls.Add(this.jo6LYdGiS3);
+			this.gboxValori.Controls.Add(this.txtLeftA06);
+			this.gboxValori.Controls.Add(this.txtLeftA07);
 			this.gboxValori.Controls.Add(this.TytLh7wyrq);
 			this.gboxValori.Controls.Add(this.JguLObA03U);
 			this.gboxValori.Controls.Add(this.iYaLED4csQ);
@@ -91,27 +91,27 @@ namespace WinSal.Controls
 			this.gboxValori.Controls.Add(this.pvuLND6r1f);
 			this.gboxValori.Controls.Add(this.kvKLydNIt6);
 			this.gboxValori.Controls.Add(this.QK9LfU4y77);
-			this.gboxValori.Controls.Add(this.sGuLR7f3aN);
-			this.gboxValori.Controls.Add(this.oUWLqyRtNt);
-			this.gboxValori.Controls.Add(this.Hd6LLgTFp2);
-			this.gboxValori.Controls.Add(this.RxCL11KHVa);
-			this.gboxValori.Controls.Add(this.ynSLX9QLx3);
-			this.gboxValori.Controls.Add(this.jgiL7KEG42);
+			this.gboxValori.Controls.Add(this.txtLeftB02);
+			this.gboxValori.Controls.Add(this.txtLeftB07);
+			this.gboxValori.Controls.Add(this.lblLeft15);
+			this.gboxValori.Controls.Add(this.txtLeftA15);
+			this.gboxValori.Controls.Add(this.lblLeft11);
+			this.gboxValori.Controls.Add(this.lblLeft14);
 			this.gboxValori.Controls.Add(this.WaPLixdx4Q);
-			this.gboxValori.Controls.Add(this.C94L3CH10f);
-			this.gboxValori.Controls.Add(this.ag8LPOrwZI);
-			this.gboxValori.Controls.Add(this.gsXLKttXNf);
-			this.gboxValori.Controls.Add(this.bFWLHANkk3);
+			this.gboxValori.Controls.Add(this.lblLeft13);
+			this.gboxValori.Controls.Add(this.lblBottom1);
+			this.gboxValori.Controls.Add(this.lblLeft04);
+			this.gboxValori.Controls.Add(this.lblBottom3);
 			this.gboxValori.Controls.Add(this.YqYLMmMQCP);
-			this.gboxValori.Controls.Add(this.q8wLpiSCTs);
-			this.gboxValori.Controls.Add(this.TpeL9n7X8U);
+			this.gboxValori.Controls.Add(this.lblMid07);
+			this.gboxValori.Controls.Add(this.lblLeft09);
 			this.gboxValori.Controls.Add(this.GcRLDWQONs);
 			this.gboxValori.Controls.Add(this.AaXLbKLjaq);
-			this.gboxValori.Controls.Add(this.jQNLowl8T6);
+			this.gboxValori.Controls.Add(this.lblMid05);
 			this.gboxValori.Controls.Add(this.XLZLgsv00n);
 			this.gboxValori.Controls.Add(this.umnLjw6lpS);
 			this.gboxValori.Controls.Add(this.zPfLI1IQQ0);
-			this.gboxValori.Controls.Add(this.iFuLetcjf5);
+			this.gboxValori.Controls.Add(this.lblLeft10);
 			this.gboxValori.Controls.Add(this.OXdL5froVZ);
 			// Fill docking makes the container take the whole control, so the 930 x 594 size set
 			// below is the layout every child Location is measured against.
@@ -355,39 +355,39 @@ EiV164CxmQ.DecimalValue = new decimal(new int[] {
 			this.QJJ1mOI0MN.Size = new System.Drawing.Size(122, 16);
 			this.QJJ1mOI0MN.TabIndex = 196;
 			this.QJJ1mOI0MN.Text = "10" + " - Dividend";
-Gdk1lm22FI.DecimalValue = new decimal(new int[] {
+txtRight04.DecimalValue = new decimal(new int[] {
 			0,
 			0,
 			0,
 			0});
-			this.Gdk1lm22FI.Font = new System.Drawing.Font("A" + "r" + "i" + "al", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.Gdk1lm22FI.Location = new System.Drawing.Point(842, 117);
-			this.Gdk1lm22FI.Margin = new System.Windows.Forms.Padding(2);
-			this.Gdk1lm22FI.MaxLength = 11;
-			this.Gdk1lm22FI.MaxTextLength = 0;
-			this.Gdk1lm22FI.MaxValue = new decimal(new int[] {
+			this.txtRight04.Font = new System.Drawing.Font("A" + "r" + "i" + "al", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.txtRight04.Location = new System.Drawing.Point(842, 117);
+			this.txtRight04.Margin = new System.Windows.Forms.Padding(2);
+			this.txtRight04.MaxLength = 11;
+			this.txtRight04.MaxTextLength = 0;
+			this.txtRight04.MaxValue = new decimal(new int[] {
 			-1,
 			-1,
 			-1,
 			0});
-			this.Gdk1lm22FI.Name = "a" + "loc" + "_" + "P" + "_Ch" + "ir" + "i";
-			this.Gdk1lm22FI.ReadOnly = true;
-			this.Gdk1lm22FI.Size = new System.Drawing.Size(60, 22);
-			this.Gdk1lm22FI.SkipThousandsPlaces = false;
-			this.Gdk1lm22FI.TabIndex = 53;
-			this.Gdk1lm22FI.TabStop = false;
-			this.Gdk1lm22FI.Text = "0";
+			this.txtRight04.Name = "a" + "loc" + "_" + "P" + "_Ch" + "ir" + "i";
+			this.txtRight04.ReadOnly = true;
+			this.txtRight04.Size = new System.Drawing.Size(60, 22);
+			this.txtRight04.SkipThousandsPlaces = false;
+			this.txtRight04.TabIndex = 53;
+			this.txtRight04.TabStop = false;
+			this.txtRight04.Text = "0";
 
-			this.Gdk1lm22FI.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.JX41GLEeMZ.AutoSize = true;
-			this.JX41GLEeMZ.BackColor = System.Drawing.Color.Transparent;
-			this.JX41GLEeMZ.Font = new System.Drawing.Font("A" + "r" + "i" + "a" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.JX41GLEeMZ.Location = new System.Drawing.Point(702, 120);
-			this.JX41GLEeMZ.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.JX41GLEeMZ.Name = "ch" + "" + "ir" + "i";
-			this.JX41GLEeMZ.Size = new System.Drawing.Size(134, 16);
-			this.JX41GLEeMZ.TabIndex = 194;
-			this.JX41GLEeMZ.Text = "" + "1" + "1" + " - Chiri" + "" + "";
+			this.txtRight04.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.lblRight04.AutoSize = true;
+			this.lblRight04.BackColor = System.Drawing.Color.Transparent;
+			this.lblRight04.Font = new System.Drawing.Font("A" + "r" + "i" + "a" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblRight04.Location = new System.Drawing.Point(702, 120);
+			this.lblRight04.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			this.lblRight04.Name = "ch" + "" + "ir" + "i";
+			this.lblRight04.Size = new System.Drawing.Size(134, 16);
+			this.lblRight04.TabIndex = 194;
+			this.lblRight04.Text = "" + "1" + "1" + " - Chiri" + "" + "";
 ss9qpyyuKr.DecimalValue = new decimal(new int[] {
 			0,
 			0,
@@ -412,160 +412,160 @@ ss9qpyyuKr.DecimalValue = new decimal(new int[] {
 			this.ss9qpyyuKr.Text = "0";
 
 			this.ss9qpyyuKr.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.zm11EFG4vy.DecimalValue = new decimal(new int[] {
+			this.txtRight08.DecimalValue = new decimal(new int[] {
 			0,
 			0,
 			0,
 			0});
-			this.zm11EFG4vy.Font = new System.Drawing.Font("Aria" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.zm11EFG4vy.Location = new System.Drawing.Point(842, 143);
-			this.zm11EFG4vy.Margin = new System.Windows.Forms.Padding(2);
-			this.zm11EFG4vy.MaxLength = 11;
-			this.zm11EFG4vy.MaxTextLength = 0;
-			this.zm11EFG4vy.MaxValue = new decimal(new int[] {
+			this.txtRight08.Font = new System.Drawing.Font("Aria" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.txtRight08.Location = new System.Drawing.Point(842, 143);
+			this.txtRight08.Margin = new System.Windows.Forms.Padding(2);
+			this.txtRight08.MaxLength = 11;
+			this.txtRight08.MaxTextLength = 0;
+			this.txtRight08.MaxValue = new decimal(new int[] {
 			-1,
 			-1,
 			-1,
 			0});
-			this.zm11EFG4vy.Name = "aloc_" + "P" + "_S" + "_a" + "n" + "atati";
-			this.zm11EFG4vy.ReadOnly = true;
-			this.zm11EFG4vy.Size = new System.Drawing.Size(60, 22);
-			this.zm11EFG4vy.SkipThousandsPlaces = false;
-			this.zm11EFG4vy.TabIndex = 54;
-			this.zm11EFG4vy.TabStop = false;
-			this.zm11EFG4vy.Text = ""+ "0"+ "";
+			this.txtRight08.Name = "aloc_" + "P" + "_S" + "_a" + "n" + "atati";
+			this.txtRight08.ReadOnly = true;
+			this.txtRight08.Size = new System.Drawing.Size(60, 22);
+			this.txtRight08.SkipThousandsPlaces = false;
+			this.txtRight08.TabIndex = 54;
+			this.txtRight08.TabStop = false;
+			this.txtRight08.Text = ""+ "0"+ "";
 
-			this.zm11EFG4vy.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-fJb1rU0E9C.DecimalValue = new decimal(new int[] {
+			this.txtRight08.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+txtHidden1.DecimalValue = new decimal(new int[] {
 			0,
 			0,
 			0,
 			0});
-			this.fJb1rU0E9C.Font = new System.Drawing.Font("Ar" + "i" + "a" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.txtHidden1.Font = new System.Drawing.Font("Ar" + "i" + "a" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			// This box at x 810 y 393 starts hidden along with its neighbours at x 737 and its
 			// label at x 597. It only appears if code elsewhere sets Visible true.
-			this.fJb1rU0E9C.Location = new System.Drawing.Point(810, 393);
-			this.fJb1rU0E9C.Margin = new System.Windows.Forms.Padding(2);
-			this.fJb1rU0E9C.MaxLength = 11;
-			this.fJb1rU0E9C.MaxTextLength = 0;
-			this.fJb1rU0E9C.MaxValue = new decimal(new int[] {
+			this.txtHidden1.Location = new System.Drawing.Point(810, 393);
+			this.txtHidden1.Margin = new System.Windows.Forms.Padding(2);
+			this.txtHidden1.MaxLength = 11;
+			this.txtHidden1.MaxTextLength = 0;
+			this.txtHidden1.MaxValue = new decimal(new int[] {
 			-1,
 			-1,
 			-1,
 			0});
-			this.fJb1rU0E9C.Name = "a" + "lo" + "c_liviu_" + "2_" + "Pen";
-			this.fJb1rU0E9C.ReadOnly = true;
-			this.fJb1rU0E9C.Size = new System.Drawing.Size(60, 22);
-			this.fJb1rU0E9C.SkipThousandsPlaces = false;
-			this.fJb1rU0E9C.TabIndex = 191;
-			this.fJb1rU0E9C.TabStop = false;
-			this.fJb1rU0E9C.Text = "0";
+			this.txtHidden1.Name = "a" + "lo" + "c_liviu_" + "2_" + "Pen";
+			this.txtHidden1.ReadOnly = true;
+			this.txtHidden1.Size = new System.Drawing.Size(60, 22);
+			this.txtHidden1.SkipThousandsPlaces = false;
+			this.txtHidden1.TabIndex = 191;
+			this.txtHidden1.TabStop = false;
+			this.txtHidden1.Text = "0";
 
-			this.fJb1rU0E9C.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtHidden1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 
 			// Visible false keeps the control laid out and parented, so showing it later needs no
 			// layout change.
-			this.fJb1rU0E9C.Visible = false;
+			this.txtHidden1.Visible = false;
 
-			this.GkX1aEdMx1.AutoSize = true;
-			this.GkX1aEdMx1.BackColor = System.Drawing.Color.Transparent;
-			this.GkX1aEdMx1.Font = new System.Drawing.Font("A" + "r" + "ia" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.GkX1aEdMx1.Location = new System.Drawing.Point(597, 395);
-			this.GkX1aEdMx1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.GkX1aEdMx1.Name = "aj" + "u" + "to_s" + "o";
-			this.GkX1aEdMx1.Size = new System.Drawing.Size(136, 16);
-			this.GkX1aEdMx1.TabIndex = 192;
-			this.GkX1aEdMx1.Text = "Ajut spor sal" + "aria" + "t";
+			this.lblHidden.AutoSize = true;
+			this.lblHidden.BackColor = System.Drawing.Color.Transparent;
+			this.lblHidden.Font = new System.Drawing.Font("A" + "r" + "ia" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblHidden.Location = new System.Drawing.Point(597, 395);
+			this.lblHidden.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			this.lblHidden.Name = "aj" + "u" + "to_s" + "o";
+			this.lblHidden.Size = new System.Drawing.Size(136, 16);
+			this.lblHidden.TabIndex = 192;
+			this.lblHidden.Text = "Ajut spor sal" + "aria" + "t";
 
-			this.GkX1aEdMx1.Visible = false;
+			this.lblHidden.Visible = false;
 
-			this.oDQLd3JVxF.AutoSize = true;
-			this.oDQLd3JVxF.BackColor = System.Drawing.Color.Transparent;
-			this.oDQLd3JVxF.Font = new System.Drawing.Font("" + "Arial" + "" + "", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.oDQLd3JVxF.Location = new System.Drawing.Point(773, 147);
-			this.oDQLd3JVxF.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.oDQLd3JVxF.Name = "J" + "6v" + "E" + "1" + "4";
-			this.oDQLd3JVxF.Size = new System.Drawing.Size(63, 16);
-			this.oDQLd3JVxF.TabIndex = 179;
-			this.oDQLd3JVxF.Text = "14" + " " + "-" + " " + "Brut";
-ak512hBetl.DecimalValue = new decimal(new int[] {
+			this.lblRight08.AutoSize = true;
+			this.lblRight08.BackColor = System.Drawing.Color.Transparent;
+			this.lblRight08.Font = new System.Drawing.Font("" + "Arial" + "" + "", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblRight08.Location = new System.Drawing.Point(773, 147);
+			this.lblRight08.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			this.lblRight08.Name = "J" + "6v" + "E" + "1" + "4";
+			this.lblRight08.Size = new System.Drawing.Size(63, 16);
+			this.lblRight08.TabIndex = 179;
+			this.lblRight08.Text = "14" + " " + "-" + " " + "Brut";
+txtHidden2.DecimalValue = new decimal(new int[] {
 			0,
 			0,
 			0,
 			0});
-			this.ak512hBetl.Font = new System.Drawing.Font("Ar" + "ial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.ak512hBetl.Location = new System.Drawing.Point(737, 392);
-			this.ak512hBetl.Margin = new System.Windows.Forms.Padding(2);
-			this.ak512hBetl.MaxLength = 11;
-			this.ak512hBetl.MaxTextLength = 0;
-			this.ak512hBetl.MaxValue = new decimal(new int[] {
+			this.txtHidden2.Font = new System.Drawing.Font("Ar" + "ial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.txtHidden2.Location = new System.Drawing.Point(737, 392);
+			this.txtHidden2.Margin = new System.Windows.Forms.Padding(2);
+			this.txtHidden2.MaxLength = 11;
+			this.txtHidden2.MaxTextLength = 0;
+			this.txtHidden2.MaxValue = new decimal(new int[] {
 			-1,
 			-1,
 			-1,
 			0});
-			this.ak512hBetl.Name = "aist" + "_" + "s" + "o_a" + "l";
-			this.ak512hBetl.ReadOnly = true;
-			this.ak512hBetl.Size = new System.Drawing.Size(60, 22);
-			this.ak512hBetl.SkipThousandsPlaces = false;
-			this.ak512hBetl.TabIndex = 190;
-			this.ak512hBetl.TabStop = false;
-			this.ak512hBetl.Text = "0";
+			this.txtHidden2.Name = "aist" + "_" + "s" + "o_a" + "l";
+			this.txtHidden2.ReadOnly = true;
+			this.txtHidden2.Size = new System.Drawing.Size(60, 22);
+			this.txtHidden2.SkipThousandsPlaces = false;
+			this.txtHidden2.TabIndex = 190;
+			this.txtHidden2.TabStop = false;
+			this.txtHidden2.Text = "0";
 
-			this.ak512hBetl.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtHidden2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 
-			this.ak512hBetl.Visible = false;
+			this.txtHidden2.Visible = false;
 
-			this.qTsqHr7WyF.AutoSize = true;
-			this.qTsqHr7WyF.BackColor = System.Drawing.Color.Transparent;
-			this.qTsqHr7WyF.Font = new System.Drawing.Font("Aria" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.qTsqHr7WyF.Location = new System.Drawing.Point(743, 50);
-			this.qTsqHr7WyF.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.qTsqHr7WyF.Name = "Bon";
-			this.qTsqHr7WyF.Size = new System.Drawing.Size(93, 16);
-			this.qTsqHr7WyF.TabIndex = 164;
-			this.qTsqHr7WyF.Text = "1" + "" + "" + "" + "-Bon";
-			this.n8d1h8TTCS.DecimalValue = new decimal(new int[] {
+			this.lblRight01.AutoSize = true;
+			this.lblRight01.BackColor = System.Drawing.Color.Transparent;
+			this.lblRight01.Font = new System.Drawing.Font("Aria" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblRight01.Location = new System.Drawing.Point(743, 50);
+			this.lblRight01.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			this.lblRight01.Name = "Bon";
+			this.lblRight01.Size = new System.Drawing.Size(93, 16);
+			this.lblRight01.TabIndex = 164;
+			this.lblRight01.Text = "1" + "" + "" + "" + "-Bon";
+			this.txtBottomB6.DecimalValue = new decimal(new int[] {
 			0,
 			0,
 			0,
 			0});
-			this.n8d1h8TTCS.Font = new System.Drawing.Font("Aria" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.n8d1h8TTCS.Location = new System.Drawing.Point(329, 510);
-			this.n8d1h8TTCS.Margin = new System.Windows.Forms.Padding(2);
-			this.n8d1h8TTCS.MaxLength = 11;
-			this.n8d1h8TTCS.MaxTextLength = 0;
-			this.n8d1h8TTCS.MaxValue = new decimal(new int[] {
+			this.txtBottomB6.Font = new System.Drawing.Font("Aria" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.txtBottomB6.Location = new System.Drawing.Point(329, 510);
+			this.txtBottomB6.Margin = new System.Windows.Forms.Padding(2);
+			this.txtBottomB6.MaxLength = 11;
+			this.txtBottomB6.MaxTextLength = 0;
+			this.txtBottomB6.MaxValue = new decimal(new int[] {
 			-1,
 			-1,
 			-1,
 			0});
-			this.n8d1h8TTCS.Name = "p_S_Prof";
-			this.n8d1h8TTCS.ReadOnly = true;
-			this.n8d1h8TTCS.Size = new System.Drawing.Size(60, 22);
-			this.n8d1h8TTCS.SkipThousandsPlaces = false;
-			this.n8d1h8TTCS.TabIndex = 43;
-			this.n8d1h8TTCS.TabStop = false;
-			this.n8d1h8TTCS.Text = "0";
+			this.txtBottomB6.Name = "p_S_Prof";
+			this.txtBottomB6.ReadOnly = true;
+			this.txtBottomB6.Size = new System.Drawing.Size(60, 22);
+			this.txtBottomB6.SkipThousandsPlaces = false;
+			this.txtBottomB6.TabIndex = 43;
+			this.txtBottomB6.TabStop = false;
+			this.txtBottomB6.Text = "0";
 
-			this.n8d1h8TTCS.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.WTPqFcmSb3.AutoSize = true;
-			this.WTPqFcmSb3.BackColor = System.Drawing.Color.Transparent;
-			this.WTPqFcmSb3.Font = new System.Drawing.Font("Ar" + "i" + "al", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.WTPqFcmSb3.Location = new System.Drawing.Point(773, 71);
-			this.WTPqFcmSb3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.WTPqFcmSb3.Name = "Tichet";
-			this.WTPqFcmSb3.Size = new System.Drawing.Size(62, 16);
-			this.WTPqFcmSb3.TabIndex = 162;
-			this.WTPqFcmSb3.Text = "4 - Ti" + "ce" + "t";
-			this.JWL1JTDaog.AutoSize = true;
-			this.JWL1JTDaog.BackColor = System.Drawing.Color.Transparent;
-			this.JWL1JTDaog.Font = new System.Drawing.Font("Aria" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.JWL1JTDaog.Location = new System.Drawing.Point(175, 511);
-			this.JWL1JTDaog.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.JWL1JTDaog.Name = "af" + "1q" + "gf";
-			this.JWL1JTDaog.Size = new System.Drawing.Size(78, 16);
-			this.JWL1JTDaog.TabIndex = 189;
-			this.JWL1JTDaog.Text = "L" + "i" + "v" + "iu" + " 22";
+			this.txtBottomB6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.lblRight02.AutoSize = true;
+			this.lblRight02.BackColor = System.Drawing.Color.Transparent;
+			this.lblRight02.Font = new System.Drawing.Font("Ar" + "i" + "al", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblRight02.Location = new System.Drawing.Point(773, 71);
+			this.lblRight02.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			this.lblRight02.Name = "Tichet";
+			this.lblRight02.Size = new System.Drawing.Size(62, 16);
+			this.lblRight02.TabIndex = 162;
+			this.lblRight02.Text = "4 - Ti" + "ce" + "t";
+			this.lblBottomMid1.AutoSize = true;
+			this.lblBottomMid1.BackColor = System.Drawing.Color.Transparent;
+			this.lblBottomMid1.Font = new System.Drawing.Font("Aria" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblBottomMid1.Location = new System.Drawing.Point(175, 511);
+			this.lblBottomMid1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			this.lblBottomMid1.Name = "af" + "1q" + "gf";
+			this.lblBottomMid1.Size = new System.Drawing.Size(78, 16);
+			this.lblBottomMid1.TabIndex = 189;
+			this.lblBottomMid1.Text = "L" + "i" + "v" + "iu" + " 22";
 W7sqxSO0dj.DecimalValue = new decimal(new int[] {
 			0,
 			0,
@@ -590,146 +590,146 @@ W7sqxSO0dj.DecimalValue = new decimal(new int[] {
 			this.W7sqxSO0dj.Text = "0";
 
 			this.W7sqxSO0dj.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.YyE1OvCfkg.DecimalValue = new decimal(new int[] {
+			this.txtBottomA6.DecimalValue = new decimal(new int[] {
 			0,
 			0,
 			0,
 			0});
-			this.YyE1OvCfkg.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.YyE1OvCfkg.Location = new System.Drawing.Point(256, 509);
-			this.YyE1OvCfkg.Margin = new System.Windows.Forms.Padding(2);
-			this.YyE1OvCfkg.MaxLength = 11;
-			this.YyE1OvCfkg.MaxTextLength = 0;
-			this.YyE1OvCfkg.MaxValue = new decimal(new int[] {
+			this.txtBottomA6.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.txtBottomA6.Location = new System.Drawing.Point(256, 509);
+			this.txtBottomA6.Margin = new System.Windows.Forms.Padding(2);
+			this.txtBottomA6.MaxLength = 11;
+			this.txtBottomA6.MaxTextLength = 0;
+			this.txtBottomA6.MaxValue = new decimal(new int[] {
 			-1,
 			-1,
 			-1,
 			0});
-			this.YyE1OvCfkg.Name = "I" + "8" + "2_2" + "0-" + "2";
-			this.YyE1OvCfkg.ReadOnly = true;
-			this.YyE1OvCfkg.Size = new System.Drawing.Size(60, 22);
-			this.YyE1OvCfkg.SkipThousandsPlaces = false;
-			this.YyE1OvCfkg.TabIndex = 42;
-			this.YyE1OvCfkg.TabStop = false;
-			this.YyE1OvCfkg.Text = "0";
+			this.txtBottomA6.Name = "I" + "8" + "2_2" + "0-" + "2";
+			this.txtBottomA6.ReadOnly = true;
+			this.txtBottomA6.Size = new System.Drawing.Size(60, 22);
+			this.txtBottomA6.SkipThousandsPlaces = false;
+			this.txtBottomA6.TabIndex = 42;
+			this.txtBottomA6.TabStop = false;
+			this.txtBottomA6.Text = "0";
 
-			this.YyE1OvCfkg.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.wRJ1ttPMhD.DecimalValue = new decimal(new int[] {
+			this.txtBottomA6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtBottomB4.DecimalValue = new decimal(new int[] {
 			0,
 			0,
 			0,
 			0});
-			this.wRJ1ttPMhD.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.wRJ1ttPMhD.Location = new System.Drawing.Point(329, 444);
-			this.wRJ1ttPMhD.Margin = new System.Windows.Forms.Padding(2);
-			this.wRJ1ttPMhD.MaxLength = 11;
-			this.wRJ1ttPMhD.MaxTextLength = 0;
-			this.wRJ1ttPMhD.MaxValue = new decimal(new int[] {
+			this.txtBottomB4.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.txtBottomB4.Location = new System.Drawing.Point(329, 444);
+			this.txtBottomB4.Margin = new System.Windows.Forms.Padding(2);
+			this.txtBottomB4.MaxLength = 11;
+			this.txtBottomB4.MaxTextLength = 0;
+			this.txtBottomB4.MaxValue = new decimal(new int[] {
 			-1,
 			-1,
 			-1,
 			0});
-			this.wRJ1ttPMhD.Name = "A" + "lo" + "cPenS" + "p" + "or";
-			this.wRJ1ttPMhD.ReadOnly = true;
-			this.wRJ1ttPMhD.Size = new System.Drawing.Size(60, 22);
-			this.wRJ1ttPMhD.SkipThousandsPlaces = false;
-			this.wRJ1ttPMhD.TabIndex = 37;
-			this.wRJ1ttPMhD.TabStop = false;
-			this.wRJ1ttPMhD.Text = "0";
+			this.txtBottomB4.Name = "A" + "lo" + "cPenS" + "p" + "or";
+			this.txtBottomB4.ReadOnly = true;
+			this.txtBottomB4.Size = new System.Drawing.Size(60, 22);
+			this.txtBottomB4.SkipThousandsPlaces = false;
+			this.txtBottomB4.TabIndex = 37;
+			this.txtBottomB4.TabStop = false;
+			this.txtBottomB4.Text = "0";
 
-			this.wRJ1ttPMhD.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.F7N1YFyeYy.AutoSize = true;
-			this.F7N1YFyeYy.BackColor = System.Drawing.Color.Transparent;
-			this.F7N1YFyeYy.Font = new System.Drawing.Font("A" + "ria" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.F7N1YFyeYy.Location = new System.Drawing.Point(186, 446);
-			this.F7N1YFyeYy.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.F7N1YFyeYy.Name = "13" + "_P" + "" + "e" + "n" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "s" + "" + "p" + "" + "" + "" + "" + "ec" + "ia" + "l";
-			this.F7N1YFyeYy.Size = new System.Drawing.Size(66, 16);
-			this.F7N1YFyeYy.TabIndex = 186;
-			this.F7N1YFyeYy.Text = "S" + "p" + "e" + "" + "cial";
+			this.txtBottomB4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.lblBottom4.AutoSize = true;
+			this.lblBottom4.BackColor = System.Drawing.Color.Transparent;
+			this.lblBottom4.Font = new System.Drawing.Font("A" + "ria" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblBottom4.Location = new System.Drawing.Point(186, 446);
+			this.lblBottom4.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			this.lblBottom4.Name = "13" + "_P" + "" + "e" + "n" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "s" + "" + "p" + "" + "" + "" + "" + "ec" + "ia" + "l";
+			this.lblBottom4.Size = new System.Drawing.Size(66, 16);
+			this.lblBottom4.TabIndex = 186;
+			this.lblBottom4.Text = "S" + "p" + "e" + "" + "cial";
 
-this.sh91QgjBAy.DecimalValue = new decimal(new int[] {
+this.txtBottomA4.DecimalValue = new decimal(new int[] {
 			0,
 			0,
 			0,
 			0});
-			this.sh91QgjBAy.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.sh91QgjBAy.Location = new System.Drawing.Point(256, 443);
-			this.sh91QgjBAy.Margin = new System.Windows.Forms.Padding(2);
-			this.sh91QgjBAy.MaxLength = 11;
-			this.sh91QgjBAy.MaxTextLength = 0;
-			this.sh91QgjBAy.MaxValue = new decimal(new int[] {
+			this.txtBottomA4.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.txtBottomA4.Location = new System.Drawing.Point(256, 443);
+			this.txtBottomA4.Margin = new System.Windows.Forms.Padding(2);
+			this.txtBottomA4.MaxLength = 11;
+			this.txtBottomA4.MaxTextLength = 0;
+			this.txtBottomA4.MaxValue = new decimal(new int[] {
 			-1,
 			-1,
 			-1,
 			0});
-			this.sh91QgjBAy.Name = "Al" + "e" + "" + "" + "" + "" + "" + "" + "cPe" + "nWeekend_trebuie_scos_115";
-			this.sh91QgjBAy.ReadOnly = true;
-			this.sh91QgjBAy.Size = new System.Drawing.Size(60, 22);
-			this.sh91QgjBAy.SkipThousandsPlaces = false;
-			this.sh91QgjBAy.TabIndex = 36;
-			this.sh91QgjBAy.TabStop = false;
-			this.sh91QgjBAy.Text = "0";
+			this.txtBottomA4.Name = "Al" + "e" + "" + "" + "" + "" + "" + "" + "cPe" + "nWeekend_trebuie_scos_115";
+			this.txtBottomA4.ReadOnly = true;
+			this.txtBottomA4.Size = new System.Drawing.Size(60, 22);
+			this.txtBottomA4.SkipThousandsPlaces = false;
+			this.txtBottomA4.TabIndex = 36;
+			this.txtBottomA4.TabStop = false;
+			this.txtBottomA4.Text = "0";
 
-			this.sh91QgjBAy.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtBottomA4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 
-this.t741ATAv0L.DecimalValue = new decimal(new int[] {
+this.txtLeftB17.DecimalValue = new decimal(new int[] {
 			0,
 			0,
 			0,
 			0});
-			this.t741ATAv0L.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.t741ATAv0L.Location = new System.Drawing.Point(329, 334);
-			this.t741ATAv0L.Margin = new System.Windows.Forms.Padding(2);
-			this.t741ATAv0L.MaxLength = 11;
-			this.t741ATAv0L.MaxTextLength = 0;
-			this.t741ATAv0L.MaxValue = new decimal(new int[] {
+			this.txtLeftB17.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.txtLeftB17.Location = new System.Drawing.Point(329, 334);
+			this.txtLeftB17.Margin = new System.Windows.Forms.Padding(2);
+			this.txtLeftB17.MaxLength = 11;
+			this.txtLeftB17.MaxTextLength = 0;
+			this.txtLeftB17.MaxValue = new decimal(new int[] {
 			-1,
 			-1,
 			-1,
 			0});
-			this.t741ATAv0L.Name = "al" + "o" + "cNO" + "PT" + "1";
-			this.t741ATAv0L.ReadOnly = true;
-			this.t741ATAv0L.Size = new System.Drawing.Size(60, 22);
-			this.t741ATAv0L.SkipThousandsPlaces = false;
-			this.t741ATAv0L.TabIndex = 27;
-			this.t741ATAv0L.TabStop = false;
-			this.t741ATAv0L.Text = "0";
+			this.txtLeftB17.Name = "al" + "o" + "cNO" + "PT" + "1";
+			this.txtLeftB17.ReadOnly = true;
+			this.txtLeftB17.Size = new System.Drawing.Size(60, 22);
+			this.txtLeftB17.SkipThousandsPlaces = false;
+			this.txtLeftB17.TabIndex = 27;
+			this.txtLeftB17.TabStop = false;
+			this.txtLeftB17.Text = "0";
 
-			this.t741ATAv0L.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-nq618dH8nG.AutoSize = true;
-			this.nq618dH8nG.BackColor = System.Drawing.Color.Transparent;
-			this.nq618dH8nG.Font = new System.Drawing.Font("Ar" + "i" + "a" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.nq618dH8nG.Location = new System.Drawing.Point(150, 336);
-			this.nq618dH8nG.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.nq618dH8nG.Name = "1" + "Ps";
-			this.nq618dH8nG.Size = new System.Drawing.Size(102, 16);
-			this.nq618dH8nG.TabIndex = 183;
-			this.nq618dH8nG.Text = "Personal netitul" + "a";
-NDp1vaTsrS.DecimalValue = new decimal(new int[] {
+			this.txtLeftB17.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+lblLeft17.AutoSize = true;
+			this.lblLeft17.BackColor = System.Drawing.Color.Transparent;
+			this.lblLeft17.Font = new System.Drawing.Font("Ar" + "i" + "a" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblLeft17.Location = new System.Drawing.Point(150, 336);
+			this.lblLeft17.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			this.lblLeft17.Name = "1" + "Ps";
+			this.lblLeft17.Size = new System.Drawing.Size(102, 16);
+			this.lblLeft17.TabIndex = 183;
+			this.lblLeft17.Text = "Personal netitul" + "a";
+txtLeftA17.DecimalValue = new decimal(new int[] {
 			0,
 			0,
 			0,
 			0});
-			this.NDp1vaTsrS.Font = new System.Drawing.Font("Aria" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.NDp1vaTsrS.Location = new System.Drawing.Point(256, 333);
-			this.NDp1vaTsrS.Margin = new System.Windows.Forms.Padding(2);
-			this.NDp1vaTsrS.MaxLength = 11;
-			this.NDp1vaTsrS.MaxTextLength = 0;
-			this.NDp1vaTsrS.MaxValue = new decimal(new int[] {
+			this.txtLeftA17.Font = new System.Drawing.Font("Aria" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.txtLeftA17.Location = new System.Drawing.Point(256, 333);
+			this.txtLeftA17.Margin = new System.Windows.Forms.Padding(2);
+			this.txtLeftA17.MaxLength = 11;
+			this.txtLeftA17.MaxTextLength = 0;
+			this.txtLeftA17.MaxValue = new decimal(new int[] {
 			-1,
 			-1,
 			-1,
 			0});
-			this.NDp1vaTsrS.Name = "8_" + "P_V";
-			this.NDp1vaTsrS.ReadOnly = true;
-			this.NDp1vaTsrS.Size = new System.Drawing.Size(60, 22);
-			this.NDp1vaTsrS.SkipThousandsPlaces = false;
-			this.NDp1vaTsrS.TabIndex = 26;
-			this.NDp1vaTsrS.TabStop = false;
-			this.NDp1vaTsrS.Text = "0";
+			this.txtLeftA17.Name = "8_" + "P_V";
+			this.txtLeftA17.ReadOnly = true;
+			this.txtLeftA17.Size = new System.Drawing.Size(60, 22);
+			this.txtLeftA17.SkipThousandsPlaces = false;
+			this.txtLeftA17.TabIndex = 26;
+			this.txtLeftA17.TabStop = false;
+			this.txtLeftA17.Text = "0";
 
-			this.NDp1vaTsrS.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtLeftA17.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 gFRLzPccjR.DecimalValue = new decimal(new int[] {
 			0,
 			0,
@@ -778,276 +778,276 @@ this.jwq1SKXZPg.DecimalValue = new decimal(new int[] {
 			this.jwq1SKXZPg.Text = "0";
 
 			this.jwq1SKXZPg.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-y021UugUc3.AutoSize = true;
-			this.y021UugUc3.BackColor = System.Drawing.Color.Transparent;
-			this.y021UugUc3.Font = new System.Drawing.Font("Ar" + "ia" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.y021UugUc3.Location = new System.Drawing.Point(95, 248);
-			this.y021UugUc3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.y021UugUc3.Name = "BrutPer";
-			this.y021UugUc3.Size = new System.Drawing.Size(157, 16);
-			this.y021UugUc3.TabIndex = 180;
-			this.y021UugUc3.Text = "12 -" + " 1" + "3" + "" + "" + " - v" + "eri" + "fi" + "c " + "sum" + "a";
-OOALw5o65D.BackColor = System.Drawing.Color.Transparent;
+lblLeft12.AutoSize = true;
+			this.lblLeft12.BackColor = System.Drawing.Color.Transparent;
+			this.lblLeft12.Font = new System.Drawing.Font("Ar" + "ia" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblLeft12.Location = new System.Drawing.Point(95, 248);
+			this.lblLeft12.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			this.lblLeft12.Name = "BrutPer";
+			this.lblLeft12.Size = new System.Drawing.Size(157, 16);
+			this.lblLeft12.TabIndex = 180;
+			this.lblLeft12.Text = "12 -" + " 1" + "3" + "" + "" + " - v" + "eri" + "fi" + "c " + "sum" + "a";
+pnlDetails.BackColor = System.Drawing.Color.Transparent;
 			// These twelve controls are parented to the inner group, so their Locations are
 			// measured from the group's corner, not from the outer container.
-			this.OOALw5o65D.Controls.Add(this.nh3LJP4tGw);
-			this.OOALw5o65D.Controls.Add(this.kuELa4ras6);
-			this.OOALw5o65D.Controls.Add(this.W1yLrYVwR9);
-			this.OOALw5o65D.Controls.Add(this.C9PLQINjha);
-			this.OOALw5o65D.Controls.Add(this.Q6UqjHG0Wy);
-			this.OOALw5o65D.Controls.Add(this.cnNqub9Ok4);
-			this.OOALw5o65D.Controls.Add(this.y3fqeCbNp3);
-			this.OOALw5o65D.Controls.Add(this.JIhqZdwVrc);
-			this.OOALw5o65D.Controls.Add(this.WObq4CLedo);
-			this.OOALw5o65D.Controls.Add(this.JjYqspHARZ);
-			this.OOALw5o65D.Controls.Add(this.dXYqIrpk50);
-			this.OOALw5o65D.Controls.Add(this.OUBqkk8Uc3);
+			this.pnlDetails.Controls.Add(this.txtPanelA1);
+			this.pnlDetails.Controls.Add(this.txtPanelB1);
+			this.pnlDetails.Controls.Add(this.lblPanelA1);
+			this.pnlDetails.Controls.Add(this.lblPanelB1);
+			this.pnlDetails.Controls.Add(this.lblPanelB3);
+			this.pnlDetails.Controls.Add(this.lblPanelA3);
+			this.pnlDetails.Controls.Add(this.txtPanelA2);
+			this.pnlDetails.Controls.Add(this.txtPanelB3);
+			this.pnlDetails.Controls.Add(this.txtPanelB2);
+			this.pnlDetails.Controls.Add(this.txtPanelA3);
+			this.pnlDetails.Controls.Add(this.lblPanelA2);
+			this.pnlDetails.Controls.Add(this.lblPanelB2);
 			// The group sits at x 402 y 158 and is 355 x 86 in size. Its children at x 275 plus
 			// width 50 end at 325, which fits inside the 355 width.
-			this.OOALw5o65D.Location = new System.Drawing.Point(402, 158);
-this.OOALw5o65D.Name = "groupBox1";
-this.OOALw5o65D.Size = new System.Drawing.Size(355, 86);
-this.OOALw5o65D.TabIndex = 56;
+			this.pnlDetails.Location = new System.Drawing.Point(402, 158);
+this.pnlDetails.Name = "groupBox1";
+this.pnlDetails.Size = new System.Drawing.Size(355, 86);
+this.pnlDetails.TabIndex = 56;
 
 			// Boxes in this group are narrower (45 or 50 px) than the outer 60 px boxes, so that
 			// two pairs of label and box fit across the 355 px group.
-			this.nh3LJP4tGw.DecimalValue = new decimal(new int[] {
+			this.txtPanelA1.DecimalValue = new decimal(new int[] {
 			0,
 			0,
 			0,
 			0});
-			this.nh3LJP4tGw.Font = new System.Drawing.Font("Ar" + "ia" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.nh3LJP4tGw.Location = new System.Drawing.Point(115, 4);
-			this.nh3LJP4tGw.Margin = new System.Windows.Forms.Padding(2);
-			this.nh3LJP4tGw.MaxLength = 11;
-			this.nh3LJP4tGw.MaxTextLength = 0;
-			this.nh3LJP4tGw.MaxValue = new decimal(new int[] {
+			this.txtPanelA1.Font = new System.Drawing.Font("Ar" + "ia" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.txtPanelA1.Location = new System.Drawing.Point(115, 4);
+			this.txtPanelA1.Margin = new System.Windows.Forms.Padding(2);
+			this.txtPanelA1.MaxLength = 11;
+			this.txtPanelA1.MaxTextLength = 0;
+			this.txtPanelA1.MaxValue = new decimal(new int[] {
 			-1,
 			-1,
 			-1,
 			0});
-			this.nh3LJP4tGw.Name = "Ck_prel_Ant";
+			this.txtPanelA1.Name = "Ck_prel_Ant";
 			// Inside the group TabStop is not switched off, and the boxes carry TabIndex 0 to 5.
 			// Tab moves through them in that order even though they are read-only.
-			this.nh3LJP4tGw.ReadOnly = true;
-			this.nh3LJP4tGw.Size = new System.Drawing.Size(45, 22);
-			this.nh3LJP4tGw.SkipThousandsPlaces = false;
-			this.nh3LJP4tGw.TabIndex = 0;
-			this.nh3LJP4tGw.Text = "0";
+			this.txtPanelA1.ReadOnly = true;
+			this.txtPanelA1.Size = new System.Drawing.Size(45, 22);
+			this.txtPanelA1.SkipThousandsPlaces = false;
+			this.txtPanelA1.TabIndex = 0;
+			this.txtPanelA1.Text = "0";
 
-			this.nh3LJP4tGw.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-kuELa4ras6.DecimalValue = new decimal(new int[] {
+			this.txtPanelA1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+txtPanelB1.DecimalValue = new decimal(new int[] {
 			0,
 			0,
 			0,
 			0});
-			this.kuELa4ras6.Font = new System.Drawing.Font("" + "Aria" + "" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.kuELa4ras6.Location = new System.Drawing.Point(275, 4);
-			this.kuELa4ras6.Margin = new System.Windows.Forms.Padding(2);
-			this.kuELa4ras6.MaxLength = 11;
-			this.kuELa4ras6.MaxTextLength = 0;
-			this.kuELa4ras6.MaxValue = new decimal(new int[] {
+			this.txtPanelB1.Font = new System.Drawing.Font("" + "Aria" + "" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.txtPanelB1.Location = new System.Drawing.Point(275, 4);
+			this.txtPanelB1.Margin = new System.Windows.Forms.Padding(2);
+			this.txtPanelB1.MaxLength = 11;
+			this.txtPanelB1.MaxTextLength = 0;
+			this.txtPanelB1.MaxValue = new decimal(new int[] {
 			-1,
 			-1,
 			-1,
 			0});
-			this.kuELa4ras6.Name = "CkPr" + "elNet" + "Ant";
-			this.kuELa4ras6.ReadOnly = true;
-			this.kuELa4ras6.Size = new System.Drawing.Size(50, 22);
-			this.kuELa4ras6.SkipThousandsPlaces = false;
-			this.kuELa4ras6.TabIndex = 1;
-			this.kuELa4ras6.Text = "0";
+			this.txtPanelB1.Name = "CkPr" + "elNet" + "Ant";
+			this.txtPanelB1.ReadOnly = true;
+			this.txtPanelB1.Size = new System.Drawing.Size(50, 22);
+			this.txtPanelB1.SkipThousandsPlaces = false;
+			this.txtPanelB1.TabIndex = 1;
+			this.txtPanelB1.Text = "0";
 
-			this.kuELa4ras6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtPanelB1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 
 			// This box reacts to edits: its TextChanged and Enter events go to handlers of this
 			// control. Changing its Text from code, including the "0" set above, raises
 			// TextChanged.
-			this.kuELa4ras6.TextChanged += new System.EventHandler(this.JvYReIq8eP);
+			this.txtPanelB1.TextChanged += new System.EventHandler(this.JvYReIq8eP);
 			// Enter fires when focus arrives, by Tab or by click. Tab can reach this box because
 			// its TabStop is left on.
-			this.kuELa4ras6.Enter += new System.EventHandler(this.p9IRWorq6O);
-W1yLrYVwR9.AutoSize = true;
-			this.W1yLrYVwR9.BackColor = System.Drawing.Color.Transparent;
-			this.W1yLrYVwR9.Font = new System.Drawing.Font("Ar" + "ial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.W1yLrYVwR9.Location = new System.Drawing.Point(5, 7);
-			this.W1yLrYVwR9.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.W1yLrYVwR9.Name = "A" + "r" + "ia" + "l Pr" + "elu" + "cr" + "are";
-			this.W1yLrYVwR9.Size = new System.Drawing.Size(111, 16);
-			this.W1yLrYVwR9.TabIndex = 148;
-			this.W1yLrYVwR9.Text = "M" + "av" + "cdc tmevrem" + "ea ";
-			this.C9PLQINjha.AutoSize = true;
-			this.C9PLQINjha.BackColor = System.Drawing.Color.Transparent;
-			this.C9PLQINjha.Font = new System.Drawing.Font("Aria" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.C9PLQINjha.Location = new System.Drawing.Point(165, 8);
-			this.C9PLQINjha.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.C9PLQINjha.Name = "P" + "re" + "Bon_p_Am";
-			this.C9PLQINjha.Size = new System.Drawing.Size(110, 16);
-			this.C9PLQINjha.TabIndex = 149;
-			this.C9PLQINjha.Text = "12" + " - B" + "o" + "n tm Ant";
-			this.Q6UqjHG0Wy.AutoSize = true;
-			this.Q6UqjHG0Wy.BackColor = System.Drawing.Color.Transparent;
-			this.Q6UqjHG0Wy.Font = new System.Drawing.Font("Aria" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.Q6UqjHG0Wy.Location = new System.Drawing.Point(165, 59);
-			this.Q6UqjHG0Wy.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.Q6UqjHG0Wy.Name = "c_Ant" + "p_Tran";
-			this.Q6UqjHG0Wy.Size = new System.Drawing.Size(110, 16);
-			this.Q6UqjHG0Wy.TabIndex = 171;
-			this.Q6UqjHG0Wy.Text = "14 - Tran" + "s" + "p" + "ort Ant";
-cnNqub9Ok4.AutoSize = true;
-			this.cnNqub9Ok4.BackColor = System.Drawing.Color.Transparent;
-			this.cnNqub9Ok4.Font = new System.Drawing.Font("Ar" + "ia" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.cnNqub9Ok4.Location = new System.Drawing.Point(4, 59);
-			this.cnNqub9Ok4.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.cnNqub9Ok4.Name = "Ch_Ant_p_M" + "k";
-			this.cnNqub9Ok4.Size = new System.Drawing.Size(111, 16);
-			this.cnNqub9Ok4.TabIndex = 170;
-			this.cnNqub9Ok4.Text = "13" + " - Ch se m" + "k";
-y3fqeCbNp3.DecimalValue = new decimal(new int[] {
+			this.txtPanelB1.Enter += new System.EventHandler(this.p9IRWorq6O);
+lblPanelA1.AutoSize = true;
+			this.lblPanelA1.BackColor = System.Drawing.Color.Transparent;
+			this.lblPanelA1.Font = new System.Drawing.Font("Ar" + "ial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblPanelA1.Location = new System.Drawing.Point(5, 7);
+			this.lblPanelA1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			this.lblPanelA1.Name = "A" + "r" + "ia" + "l Pr" + "elu" + "cr" + "are";
+			this.lblPanelA1.Size = new System.Drawing.Size(111, 16);
+			this.lblPanelA1.TabIndex = 148;
+			this.lblPanelA1.Text = "M" + "av" + "cdc tmevrem" + "ea ";
+			this.lblPanelB1.AutoSize = true;
+			this.lblPanelB1.BackColor = System.Drawing.Color.Transparent;
+			this.lblPanelB1.Font = new System.Drawing.Font("Aria" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblPanelB1.Location = new System.Drawing.Point(165, 8);
+			this.lblPanelB1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			this.lblPanelB1.Name = "P" + "re" + "Bon_p_Am";
+			this.lblPanelB1.Size = new System.Drawing.Size(110, 16);
+			this.lblPanelB1.TabIndex = 149;
+			this.lblPanelB1.Text = "12" + " - B" + "o" + "n tm Ant";
+			this.lblPanelB3.AutoSize = true;
+			this.lblPanelB3.BackColor = System.Drawing.Color.Transparent;
+			this.lblPanelB3.Font = new System.Drawing.Font("Aria" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblPanelB3.Location = new System.Drawing.Point(165, 59);
+			this.lblPanelB3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			this.lblPanelB3.Name = "c_Ant" + "p_Tran";
+			this.lblPanelB3.Size = new System.Drawing.Size(110, 16);
+			this.lblPanelB3.TabIndex = 171;
+			this.lblPanelB3.Text = "14 - Tran" + "s" + "p" + "ort Ant";
+lblPanelA3.AutoSize = true;
+			this.lblPanelA3.BackColor = System.Drawing.Color.Transparent;
+			this.lblPanelA3.Font = new System.Drawing.Font("Ar" + "ia" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblPanelA3.Location = new System.Drawing.Point(4, 59);
+			this.lblPanelA3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			this.lblPanelA3.Name = "Ch_Ant_p_M" + "k";
+			this.lblPanelA3.Size = new System.Drawing.Size(111, 16);
+			this.lblPanelA3.TabIndex = 170;
+			this.lblPanelA3.Text = "13" + " - Ch se m" + "k";
+txtPanelA2.DecimalValue = new decimal(new int[] {
 			0,
 			0,
 			0,
 			0});
-			this.y3fqeCbNp3.Font = new System.Drawing.Font("Ar" + "ia" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.y3fqeCbNp3.Location = new System.Drawing.Point(115, 30);
-			this.y3fqeCbNp3.Margin = new System.Windows.Forms.Padding(2);
-			this.y3fqeCbNp3.MaxLength = 11;
-			this.y3fqeCbNp3.MaxTextLength = 0;
-			this.y3fqeCbNp3.MaxValue = new decimal(new int[] {
+			this.txtPanelA2.Font = new System.Drawing.Font("Ar" + "ia" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.txtPanelA2.Location = new System.Drawing.Point(115, 30);
+			this.txtPanelA2.Margin = new System.Windows.Forms.Padding(2);
+			this.txtPanelA2.MaxLength = 11;
+			this.txtPanelA2.MaxTextLength = 0;
+			this.txtPanelA2.MaxValue = new decimal(new int[] {
 			-1,
 			-1,
 			-1,
 			0});
-			this.y3fqeCbNp3.Name = "Bon_NOPT_Ant";
-			this.y3fqeCbNp3.ReadOnly = true;
-			this.y3fqeCbNp3.Size = new System.Drawing.Size(45, 22);
-			this.y3fqeCbNp3.SkipThousandsPlaces = false;
-			this.y3fqeCbNp3.TabIndex = 2;
-			this.y3fqeCbNp3.Text = "0";
+			this.txtPanelA2.Name = "Bon_NOPT_Ant";
+			this.txtPanelA2.ReadOnly = true;
+			this.txtPanelA2.Size = new System.Drawing.Size(45, 22);
+			this.txtPanelA2.SkipThousandsPlaces = false;
+			this.txtPanelA2.TabIndex = 2;
+			this.txtPanelA2.Text = "0";
 
-			this.y3fqeCbNp3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-JIhqZdwVrc.DecimalValue = new decimal(new int[] {
+			this.txtPanelA2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+txtPanelB3.DecimalValue = new decimal(new int[] {
 			0,
 			0,
 			0,
 			0});
-			this.JIhqZdwVrc.Font = new System.Drawing.Font("" + "A" + "rial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.JIhqZdwVrc.Location = new System.Drawing.Point(275, 56);
-			this.JIhqZdwVrc.Margin = new System.Windows.Forms.Padding(2);
-			this.JIhqZdwVrc.MaxLength = 11;
-			this.JIhqZdwVrc.MaxTextLength = 0;
-			this.JIhqZdwVrc.MaxValue = new decimal(new int[] {
+			this.txtPanelB3.Font = new System.Drawing.Font("" + "A" + "rial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.txtPanelB3.Location = new System.Drawing.Point(275, 56);
+			this.txtPanelB3.Margin = new System.Windows.Forms.Padding(2);
+			this.txtPanelB3.MaxLength = 11;
+			this.txtPanelB3.MaxTextLength = 0;
+			this.txtPanelB3.MaxValue = new decimal(new int[] {
 			-1,
 			-1,
 			-1,
 			0});
-			this.JIhqZdwVrc.Name = "ChSe" + "mk" + "_T" + "ran" + "sp" + "ortAnt";
-			this.JIhqZdwVrc.ReadOnly = true;
-			this.JIhqZdwVrc.Size = new System.Drawing.Size(50, 22);
-			this.JIhqZdwVrc.SkipThousandsPlaces = false;
-			this.JIhqZdwVrc.TabIndex = 5;
-			this.JIhqZdwVrc.Text = "0";
+			this.txtPanelB3.Name = "ChSe" + "mk" + "_T" + "ran" + "sp" + "ortAnt";
+			this.txtPanelB3.ReadOnly = true;
+			this.txtPanelB3.Size = new System.Drawing.Size(50, 22);
+			this.txtPanelB3.SkipThousandsPlaces = false;
+			this.txtPanelB3.TabIndex = 5;
+			this.txtPanelB3.Text = "0";
 
-			this.JIhqZdwVrc.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtPanelB3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// This box too is wired to TextChanged and Enter, with its own pair of handlers.
 			// TextChanged fires on any change to Text, whether a user or code makes it.
-			this.JIhqZdwVrc.TextChanged += new System.EventHandler(this.TDeRw7we2N);
-			this.JIhqZdwVrc.Enter += new System.EventHandler(this.pZ7Rd6opHj);
+			this.txtPanelB3.TextChanged += new System.EventHandler(this.TDeRw7we2N);
+			this.txtPanelB3.Enter += new System.EventHandler(this.pZ7Rd6opHj);
 
-			this.WObq4CLedo.DecimalValue = new decimal(new int[] {
+			this.txtPanelB2.DecimalValue = new decimal(new int[] {
 			0,
 			0,
 			0,
 			0});
-			this.WObq4CLedo.Font = new System.Drawing.Font("" + "Aria" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.WObq4CLedo.Location = new System.Drawing.Point(275, 30);
-			this.WObq4CLedo.Margin = new System.Windows.Forms.Padding(2);
-			this.WObq4CLedo.MaxLength = 11;
-			this.WObq4CLedo.MaxTextLength = 0;
-			this.WObq4CLedo.MaxValue = new decimal(new int[] {
+			this.txtPanelB2.Font = new System.Drawing.Font("" + "Aria" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.txtPanelB2.Location = new System.Drawing.Point(275, 30);
+			this.txtPanelB2.Margin = new System.Windows.Forms.Padding(2);
+			this.txtPanelB2.MaxLength = 11;
+			this.txtPanelB2.MaxTextLength = 0;
+			this.txtPanelB2.MaxValue = new decimal(new int[] {
 			-1,
 			-1,
 			-1,
 			0});
-			this.WObq4CLedo.Name = "Bo" + "n_M_E" + "xp_Ant";
-			this.WObq4CLedo.ReadOnly = true;
-			this.WObq4CLedo.Size = new System.Drawing.Size(50, 22);
-			this.WObq4CLedo.SkipThousandsPlaces = false;
-			this.WObq4CLedo.TabIndex = 3;
-			this.WObq4CLedo.Text = "0";
+			this.txtPanelB2.Name = "Bo" + "n_M_E" + "xp_Ant";
+			this.txtPanelB2.ReadOnly = true;
+			this.txtPanelB2.Size = new System.Drawing.Size(50, 22);
+			this.txtPanelB2.SkipThousandsPlaces = false;
+			this.txtPanelB2.TabIndex = 3;
+			this.txtPanelB2.Text = "0";
 
-this.WObq4CLedo.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+this.txtPanelB2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 
 // Three boxes in this group have change handlers: the ones at x 275 with y 4, 30 and 56. Moving a
 // handler to another box changes which figure reacts to edits.
-this.WObq4CLedo.TextChanged += new System.EventHandler(this.a6KR5T3QyB);
-this.WObq4CLedo.Enter += new System.EventHandler(this.IASR0FWGMa);
-this.JjYqspHARZ.DecimalValue = new decimal(new int[] {
+this.txtPanelB2.TextChanged += new System.EventHandler(this.a6KR5T3QyB);
+this.txtPanelB2.Enter += new System.EventHandler(this.IASR0FWGMa);
+this.txtPanelA3.DecimalValue = new decimal(new int[] {
 			0,
 			0,
 			0,
 			0});
-	this.JjYqspHARZ.Font = new System.Drawing.Font("A" + "rial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-	this.JjYqspHARZ.Location = new System.Drawing.Point(115, 56);
-	this.JjYqspHARZ.Margin = new System.Windows.Forms.Padding(2);
-	this.JjYqspHARZ.MaxLength = 11;
-	this.JjYqspHARZ.MaxTextLength = 0;
-	this.JjYqspHARZ.MaxValue = new decimal(new int[] {
+	this.txtPanelA3.Font = new System.Drawing.Font("A" + "rial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+	this.txtPanelA3.Location = new System.Drawing.Point(115, 56);
+	this.txtPanelA3.Margin = new System.Windows.Forms.Padding(2);
+	this.txtPanelA3.MaxLength = 11;
+	this.txtPanelA3.MaxTextLength = 0;
+	this.txtPanelA3.MaxValue = new decimal(new int[] {
 			-1,
 			-1,
 			-1,
 			0});
-	this.JjYqspHARZ.Name = "Ch_Se" + "mk_Ant";
-	this.JjYqspHARZ.ReadOnly = true;
-	this.JjYqspHARZ.Size = new System.Drawing.Size(45, 22);
-	this.JjYqspHARZ.SkipThousandsPlaces = false;
-	this.JjYqspHARZ.TabIndex = 4;
-	this.JjYqspHARZ.Text = "0";
-	this.JjYqspHARZ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-	dXYqIrpk50.AutoSize = true;
-			this.dXYqIrpk50.BackColor = System.Drawing.Color.Transparent;
-			this.dXYqIrpk50.Font = new System.Drawing.Font("Ar" + "ia" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.dXYqIrpk50.Location = new System.Drawing.Point(5, 33);
-			this.dXYqIrpk50.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.dXYqIrpk50.Name = "B" + "on_" + "Nop" + "t";
-			this.dXYqIrpk50.Size = new System.Drawing.Size(111, 16);
-			this.dXYqIrpk50.TabIndex = 166;
-			this.dXYqIrpk50.Text = "1" + "3" + " - B" + "o" + "n T" + "iM" + "p" + "A" + "nt";
-			this.OUBqkk8Uc3.AutoSize = true;
-			this.OUBqkk8Uc3.BackColor = System.Drawing.Color.Transparent;
-			this.OUBqkk8Uc3.Font = new System.Drawing.Font("Aria" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.OUBqkk8Uc3.Location = new System.Drawing.Point(165, 33);
-			this.OUBqkk8Uc3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.OUBqkk8Uc3.Name = "Bon_M" + "e" + "ArtAnt";
-			this.OUBqkk8Uc3.Size = new System.Drawing.Size(110, 16);
-			this.OUBqkk8Uc3.TabIndex = 167;
-			this.OUBqkk8Uc3.Text = " 15 - Bon" + " " + "ME";
+	this.txtPanelA3.Name = "Ch_Se" + "mk_Ant";
+	this.txtPanelA3.ReadOnly = true;
+	this.txtPanelA3.Size = new System.Drawing.Size(45, 22);
+	this.txtPanelA3.SkipThousandsPlaces = false;
+	this.txtPanelA3.TabIndex = 4;
+	this.txtPanelA3.Text = "0";
+	this.txtPanelA3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+	lblPanelA2.AutoSize = true;
+			this.lblPanelA2.BackColor = System.Drawing.Color.Transparent;
+			this.lblPanelA2.Font = new System.Drawing.Font("Ar" + "ia" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblPanelA2.Location = new System.Drawing.Point(5, 33);
+			this.lblPanelA2.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			this.lblPanelA2.Name = "B" + "on_" + "Nop" + "t";
+			this.lblPanelA2.Size = new System.Drawing.Size(111, 16);
+			this.lblPanelA2.TabIndex = 166;
+			this.lblPanelA2.Text = "1" + "3" + " - B" + "o" + "n T" + "iM" + "p" + "A" + "nt";
+			this.lblPanelB2.AutoSize = true;
+			this.lblPanelB2.BackColor = System.Drawing.Color.Transparent;
+			this.lblPanelB2.Font = new System.Drawing.Font("Aria" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblPanelB2.Location = new System.Drawing.Point(165, 33);
+			this.lblPanelB2.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			this.lblPanelB2.Name = "Bon_M" + "e" + "ArtAnt";
+			this.lblPanelB2.Size = new System.Drawing.Size(110, 16);
+			this.lblPanelB2.TabIndex = 167;
+			this.lblPanelB2.Text = " 15 - Bon" + " " + "ME";
 // This box is the one masked box in the panel. It is configured through Culture, Mask and
 // PromptChar instead of MaxLength and MaxValue.
-r7LLxk0fBl.Culture = new System.Globalization.CultureInfo("");
-r7LLxk0fBl.DecimalValue = new decimal(new int[] {
+txtMidA08.Culture = new System.Globalization.CultureInfo("");
+txtMidA08.DecimalValue = new decimal(new int[] {
 			0,
 			0,
 			0,
 			0});
-			this.r7LLxk0fBl.Font = new System.Drawing.Font("Aria" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.r7LLxk0fBl.Location = new System.Drawing.Point(564, 89);
-			this.r7LLxk0fBl.Margin = new System.Windows.Forms.Padding(2);
+			this.txtMidA08.Font = new System.Drawing.Font("Aria" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.txtMidA08.Location = new System.Drawing.Point(564, 89);
+			this.txtMidA08.Margin = new System.Windows.Forms.Padding(2);
 			// Mask "0" allows exactly one required digit, so this box holds a single digit 0 to 9.
-			this.r7LLxk0fBl.Mask = "0";
-			this.r7LLxk0fBl.Name = "VII_5";
+			this.txtMidA08.Mask = "0";
+			this.txtMidA08.Name = "VII_5";
 			// With the prompt character set to '0', an unfilled position displays as 0, the same
 			// as the neighbouring boxes' starting text.
-			this.r7LLxk0fBl.PromptChar = '0';
-			this.r7LLxk0fBl.ShowThousandSeparator = true;
-			this.r7LLxk0fBl.Size = new System.Drawing.Size(60, 22);
-			this.r7LLxk0fBl.TabIndex = 48;
-			this.r7LLxk0fBl.TabStop = false;
-			this.r7LLxk0fBl.ReadOnly = true;
-			this.r7LLxk0fBl.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtMidA08.PromptChar = '0';
+			this.txtMidA08.ShowThousandSeparator = true;
+			this.txtMidA08.Size = new System.Drawing.Size(60, 22);
+			this.txtMidA08.TabIndex = 48;
+			this.txtMidA08.TabStop = false;
+			this.txtMidA08.ReadOnly = true;
+			this.txtMidA08.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			// IncludePromptAndLiterals makes Text return prompt characters as well. An unfilled
 			// box reads back as "0", not as an empty string.
-			this.r7LLxk0fBl.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
+			this.txtMidA08.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
 
 			this.Xj1qMbYwSQ.DecimalValue = new decimal(new int[] {
 			0,
@@ -1073,24 +1073,24 @@ r7LLxk0fBl.DecimalValue = new decimal(new int[] {
 			this.Xj1qMbYwSQ.Text = "0";
 
 			this.Xj1qMbYwSQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.uFmLnmuihh.AutoSize = true;
-			this.uFmLnmuihh.BackColor = System.Drawing.Color.Transparent;
-			this.uFmLnmuihh.Font = new System.Drawing.Font("Ari" + "al", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.uFmLnmuihh.Location = new System.Drawing.Point(399, 92);
-			this.uFmLnmuihh.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.uFmLnmuihh.Name = "K5" + "bI" + "hY8";
-			this.uFmLnmuihh.Size = new System.Drawing.Size(161, 16);
-			this.uFmLnmuihh.TabIndex = 117;
-			this.uFmLnmuihh.Text = "16" + " - " + "Ve" + "nit brut al" + "o" + "c. ";
-			this.FHcqDMfuLY.AutoSize = true;
-			this.FHcqDMfuLY.BackColor = System.Drawing.Color.Transparent;
-			this.FHcqDMfuLY.Font = new System.Drawing.Font("Ar" + "i" + "al", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.FHcqDMfuLY.Location = new System.Drawing.Point(131, 490);
-			this.FHcqDMfuLY.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.FHcqDMfuLY.Name = "S_Pe" + "nS_" + "3";
-			this.FHcqDMfuLY.Size = new System.Drawing.Size(121, 16);
-			this.FHcqDMfuLY.TabIndex = 176;
-			this.FHcqDMfuLY.Text = "S" + "a" + "la" + "riu d" + "e f" + "i" + "n" + "it" + "iv";
+			this.lblMid08.AutoSize = true;
+			this.lblMid08.BackColor = System.Drawing.Color.Transparent;
+			this.lblMid08.Font = new System.Drawing.Font("Ari" + "al", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblMid08.Location = new System.Drawing.Point(399, 92);
+			this.lblMid08.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			this.lblMid08.Name = "K5" + "bI" + "hY8";
+			this.lblMid08.Size = new System.Drawing.Size(161, 16);
+			this.lblMid08.TabIndex = 117;
+			this.lblMid08.Text = "16" + " - " + "Ve" + "nit brut al" + "o" + "c. ";
+			this.lblBottom5.AutoSize = true;
+			this.lblBottom5.BackColor = System.Drawing.Color.Transparent;
+			this.lblBottom5.Font = new System.Drawing.Font("Ar" + "i" + "al", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblBottom5.Location = new System.Drawing.Point(131, 490);
+			this.lblBottom5.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			this.lblBottom5.Name = "S_Pe" + "nS_" + "3";
+			this.lblBottom5.Size = new System.Drawing.Size(121, 16);
+			this.lblBottom5.TabIndex = 176;
+			this.lblBottom5.Text = "S" + "a" + "la" + "riu d" + "e f" + "i" + "n" + "it" + "iv";
 this.TGHqbNyeGu.DecimalValue = new decimal(new int[] {
 			0,
 			0,
@@ -1163,15 +1163,15 @@ F26qoClcBd.DecimalValue = new decimal(new int[] {
 			this.F26qoClcBd.Text = "0";
 
 			this.F26qoClcBd.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.xqrqTOqoUB.AutoSize = true;
-			this.xqrqTOqoUB.BackColor = System.Drawing.Color.Transparent;
-			this.xqrqTOqoUB.Font = new System.Drawing.Font("A" + "rial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.xqrqTOqoUB.Location = new System.Drawing.Point(87, 468);
-			this.xqrqTOqoUB.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.xqrqTOqoUB.Name = "veni" + "tt" + " 3" + "5" + "_ti" + "mpC";
-			this.xqrqTOqoUB.Size = new System.Drawing.Size(165, 16);
-			this.xqrqTOqoUB.TabIndex = 173;
-			this.xqrqTOqoUB.Text = "38" + " - V" + "e" + "n" + "ituri " + "din timpul conce" + "di" + "ulu" + "i";
+			this.lblBottomMid3.AutoSize = true;
+			this.lblBottomMid3.BackColor = System.Drawing.Color.Transparent;
+			this.lblBottomMid3.Font = new System.Drawing.Font("A" + "rial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblBottomMid3.Location = new System.Drawing.Point(87, 468);
+			this.lblBottomMid3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			this.lblBottomMid3.Name = "veni" + "tt" + " 3" + "5" + "_ti" + "mpC";
+			this.lblBottomMid3.Size = new System.Drawing.Size(165, 16);
+			this.lblBottomMid3.TabIndex = 173;
+			this.lblBottomMid3.Text = "38" + " - V" + "e" + "n" + "ituri " + "din timpul conce" + "di" + "ulu" + "i";
 VKPqgpn5vO.DecimalValue = new decimal(new int[] {
 			0,
 			0,
@@ -1220,63 +1220,63 @@ duGqWusVk8.DecimalValue = new decimal(new int[] {
 			this.duGqWusVk8.Text = "0";
 
 			this.duGqWusVk8.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.KYkq5Mtsq5.AutoSize = true;
-			this.KYkq5Mtsq5.BackColor = System.Drawing.Color.Transparent;
-			this.KYkq5Mtsq5.Font = new System.Drawing.Font("Ari" + "a" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.KYkq5Mtsq5.Location = new System.Drawing.Point(87, 402);
-			this.KYkq5Mtsq5.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.KYkq5Mtsq5.Name = "Indem" + "niz";
-			this.KYkq5Mtsq5.Size = new System.Drawing.Size(165, 16);
-			this.KYkq5Mtsq5.TabIndex = 162;
-			this.KYkq5Mtsq5.Text = "3" + "4" + "-" + " In" + "d" + "em" + "niz";
-MZUq0MEPxR.DecimalValue = new decimal(new int[] {
+			this.lblBottom2.AutoSize = true;
+			this.lblBottom2.BackColor = System.Drawing.Color.Transparent;
+			this.lblBottom2.Font = new System.Drawing.Font("Ari" + "a" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblBottom2.Location = new System.Drawing.Point(87, 402);
+			this.lblBottom2.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			this.lblBottom2.Name = "Indem" + "niz";
+			this.lblBottom2.Size = new System.Drawing.Size(165, 16);
+			this.lblBottom2.TabIndex = 162;
+			this.lblBottom2.Text = "3" + "4" + "-" + " In" + "d" + "em" + "niz";
+txtBottomA2.DecimalValue = new decimal(new int[] {
 			0,
 			0,
 			0,
 			0});
-			this.MZUq0MEPxR.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.MZUq0MEPxR.Location = new System.Drawing.Point(256, 399);
-			this.MZUq0MEPxR.Margin = new System.Windows.Forms.Padding(2);
-			this.MZUq0MEPxR.MaxLength = 11;
-			this.MZUq0MEPxR.MaxTextLength = 0;
-			this.MZUq0MEPxR.MaxValue = new decimal(new int[] {
+			this.txtBottomA2.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.txtBottomA2.Location = new System.Drawing.Point(256, 399);
+			this.txtBottomA2.Margin = new System.Windows.Forms.Padding(2);
+			this.txtBottomA2.MaxLength = 11;
+			this.txtBottomA2.MaxTextLength = 0;
+			this.txtBottomA2.MaxValue = new decimal(new int[] {
 			-1,
 			-1,
 			-1,
 			0});
-			this.MZUq0MEPxR.Name = "a" + "l" + "o" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "cI" + "n" + "" + "dcnz";
-			this.MZUq0MEPxR.ReadOnly = true;
-			this.MZUq0MEPxR.Size = new System.Drawing.Size(60, 22);
-			this.MZUq0MEPxR.SkipThousandsPlaces = false;
-			this.MZUq0MEPxR.TabIndex = 32;
-			this.MZUq0MEPxR.TabStop = false;
-			this.MZUq0MEPxR.Text = "0";
+			this.txtBottomA2.Name = "a" + "l" + "o" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "" + "cI" + "n" + "" + "dcnz";
+			this.txtBottomA2.ReadOnly = true;
+			this.txtBottomA2.Size = new System.Drawing.Size(60, 22);
+			this.txtBottomA2.SkipThousandsPlaces = false;
+			this.txtBottomA2.TabIndex = 32;
+			this.txtBottomA2.TabStop = false;
+			this.txtBottomA2.Text = "0";
 
-			this.MZUq0MEPxR.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-MVmqwopGP5.DecimalValue = new decimal(new int[] {
+			this.txtBottomA2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+txtLeftA14.DecimalValue = new decimal(new int[] {
 			0,
 			0,
 			0,
 			0});
-	this.MVmqwopGP5.Font = new System.Drawing.Font("A" + "rial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.MVmqwopGP5.Location = new System.Drawing.Point(256, 289);
-			this.MVmqwopGP5.Margin = new System.Windows.Forms.Padding(2);
-			this.MVmqwopGP5.MaxLength = 11;
-			this.MVmqwopGP5.MaxTextLength = 0;
-			this.MVmqwopGP5.MaxValue = new decimal(new int[] {
+	this.txtLeftA14.Font = new System.Drawing.Font("A" + "rial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.txtLeftA14.Location = new System.Drawing.Point(256, 289);
+			this.txtLeftA14.Margin = new System.Windows.Forms.Padding(2);
+			this.txtLeftA14.MaxLength = 11;
+			this.txtLeftA14.MaxTextLength = 0;
+			this.txtLeftA14.MaxValue = new decimal(new int[] {
 			-1,
 			-1,
 			-1,
 			0});
-			this.MVmqwopGP5.Name = "alo" + "c_P_S_CF" + "_A" + "nt";
-			this.MVmqwopGP5.ReadOnly = true;
-			this.MVmqwopGP5.Size = new System.Drawing.Size(60, 22);
-			this.MVmqwopGP5.SkipThousandsPlaces = false;
-			this.MVmqwopGP5.TabIndex = 22;
-			this.MVmqwopGP5.TabStop = false;
-			this.MVmqwopGP5.Text = "0";
+			this.txtLeftA14.Name = "alo" + "c_P_S_CF" + "_A" + "nt";
+			this.txtLeftA14.ReadOnly = true;
+			this.txtLeftA14.Size = new System.Drawing.Size(60, 22);
+			this.txtLeftA14.SkipThousandsPlaces = false;
+			this.txtLeftA14.TabIndex = 22;
+			this.txtLeftA14.TabStop = false;
+			this.txtLeftA14.Text = "0";
 
-			this.MVmqwopGP5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtLeftA14.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 jqQqdU6wUI.DecimalValue = new decimal(new int[] {
 			0,
 			0,
@@ -1444,54 +1444,54 @@ RC6LvdT3yg.DecimalValue = new decimal(new int[] {
 			this.RC6LvdT3yg.Text = "0";
 
 			this.RC6LvdT3yg.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.bwGLtxp8RQ.DecimalValue = new decimal(new int[] {
+			this.txtLeftA06.DecimalValue = new decimal(new int[] {
 			0,
 			0,
 			0,
 			0});
-			this.bwGLtxp8RQ.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.bwGLtxp8RQ.Location = new System.Drawing.Point(256, 133);
-			this.bwGLtxp8RQ.Margin = new System.Windows.Forms.Padding(2);
-			this.bwGLtxp8RQ.MaxLength = 11;
-			this.bwGLtxp8RQ.MaxTextLength = 0;
-			this.bwGLtxp8RQ.MaxValue = new decimal(new int[] {
+			this.txtLeftA06.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.txtLeftA06.Location = new System.Drawing.Point(256, 133);
+			this.txtLeftA06.Margin = new System.Windows.Forms.Padding(2);
+			this.txtLeftA06.MaxLength = 11;
+			this.txtLeftA06.MaxTextLength = 0;
+			this.txtLeftA06.MaxValue = new decimal(new int[] {
 			-1,
 			-1,
 			-1,
 			0});
-			this.bwGLtxp8RQ.Name = "a" + "l" + "oc" + "_P" + "_VI_1";
-			this.bwGLtxp8RQ.ReadOnly = true;
-			this.bwGLtxp8RQ.Size = new System.Drawing.Size(60, 22);
-			this.bwGLtxp8RQ.SkipThousandsPlaces = false;
-			this.bwGLtxp8RQ.TabIndex = 8;
-			this.bwGLtxp8RQ.TabStop = false;
-			this.bwGLtxp8RQ.Text = "0";
+			this.txtLeftA06.Name = "a" + "l" + "oc" + "_P" + "_VI_1";
+			this.txtLeftA06.ReadOnly = true;
+			this.txtLeftA06.Size = new System.Drawing.Size(60, 22);
+			this.txtLeftA06.SkipThousandsPlaces = false;
+			this.txtLeftA06.TabIndex = 8;
+			this.txtLeftA06.TabStop = false;
+			this.txtLeftA06.Text = "0";
 
-			this.bwGLtxp8RQ.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.jo6LYdGiS3.DecimalValue = new decimal(new int[] {
+			this.txtLeftA06.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtLeftA07.DecimalValue = new decimal(new int[] {
 			0,
 			0,
 			0,
 			0});
-			this.jo6LYdGiS3.Font = new System.Drawing.Font("" + "Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.jo6LYdGiS3.Location = new System.Drawing.Point(256, 67);
-			this.jo6LYdGiS3.Margin = new System.Windows.Forms.Padding(2);
-			this.jo6LYdGiS3.MaxLength = 11;
-			this.jo6LYdGiS3.MaxTextLength = 0;
-			this.jo6LYdGiS3.MaxValue = new decimal(new int[] {
+			this.txtLeftA07.Font = new System.Drawing.Font("" + "Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.txtLeftA07.Location = new System.Drawing.Point(256, 67);
+			this.txtLeftA07.Margin = new System.Windows.Forms.Padding(2);
+			this.txtLeftA07.MaxLength = 11;
+			this.txtLeftA07.MaxTextLength = 0;
+			this.txtLeftA07.MaxValue = new decimal(new int[] {
 			-1,
 			-1,
 			-1,
 			0});
-			this.jo6LYdGiS3.Name = "PENS" + "_" + "o" + "_Net" + "a";
-			this.jo6LYdGiS3.ReadOnly = true;
-			this.jo6LYdGiS3.Size = new System.Drawing.Size(60, 22);
-			this.jo6LYdGiS3.SkipThousandsPlaces = false;
-			this.jo6LYdGiS3.TabIndex = 2;
-			this.jo6LYdGiS3.TabStop = false;
-			this.jo6LYdGiS3.Text = "0";
+			this.txtLeftA07.Name = "PENS" + "_" + "o" + "_Net" + "a";
+			this.txtLeftA07.ReadOnly = true;
+			this.txtLeftA07.Size = new System.Drawing.Size(60, 22);
+			this.txtLeftA07.SkipThousandsPlaces = false;
+			this.txtLeftA07.TabIndex = 2;
+			this.txtLeftA07.TabStop = false;
+			this.txtLeftA07.Text = "0";
 
-			this.jo6LYdGiS3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtLeftA07.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.TytLh7wyrq.DecimalValue = new decimal(new int[] {
 			0,
 			0,
@@ -1802,106 +1802,106 @@ this.pvuLND6r1f.DecimalValue = new decimal(new int[] {
 			this.QK9LfU4y77.TabStop = false;
 this.QK9LfU4y77.Text = "0";
 this.QK9LfU4y77.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-this.sGuLR7f3aN.DecimalValue = new decimal(new int[] {
+this.txtLeftB02.DecimalValue = new decimal(new int[] {
 			0,
 			0,
 			0,
 			0});
-			this.sGuLR7f3aN.Font = new System.Drawing.Font("A" + "rial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.sGuLR7f3aN.Location = new System.Drawing.Point(329, 89);
-			this.sGuLR7f3aN.Margin = new System.Windows.Forms.Padding(2);
-			this.sGuLR7f3aN.MaxLength = 11;
-			this.sGuLR7f3aN.MaxTextLength = 0;
-			this.sGuLR7f3aN.MaxValue = new decimal(new int[] {
+			this.txtLeftB02.Font = new System.Drawing.Font("A" + "rial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.txtLeftB02.Location = new System.Drawing.Point(329, 89);
+			this.txtLeftB02.Margin = new System.Windows.Forms.Padding(2);
+			this.txtLeftB02.MaxLength = 11;
+			this.txtLeftB02.MaxTextLength = 0;
+			this.txtLeftB02.MaxValue = new decimal(new int[] {
 			-1,
 			-1,
 			-1,
 			0});
-			this.sGuLR7f3aN.Name = "P" + "ENS" + "_Ant";
-			this.sGuLR7f3aN.ReadOnly = true;
-			this.sGuLR7f3aN.Size = new System.Drawing.Size(60, 22);
-			this.sGuLR7f3aN.SkipThousandsPlaces = false;
-			this.sGuLR7f3aN.TabIndex = 5;
-			this.sGuLR7f3aN.TabStop = false;
-			this.sGuLR7f3aN.Text = "0";
+			this.txtLeftB02.Name = "P" + "ENS" + "_Ant";
+			this.txtLeftB02.ReadOnly = true;
+			this.txtLeftB02.Size = new System.Drawing.Size(60, 22);
+			this.txtLeftB02.SkipThousandsPlaces = false;
+			this.txtLeftB02.TabIndex = 5;
+			this.txtLeftB02.TabStop = false;
+			this.txtLeftB02.Text = "0";
 
-			this.sGuLR7f3aN.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.oUWLqyRtNt.DecimalValue = new decimal(new int[] {
+			this.txtLeftB02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.txtLeftB07.DecimalValue = new decimal(new int[] {
 			0,
 			0,
 			0,
 			0});
-			this.oUWLqyRtNt.Font = new System.Drawing.Font("" + "A" + "rial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.oUWLqyRtNt.Location = new System.Drawing.Point(329, 67);
-			this.oUWLqyRtNt.Margin = new System.Windows.Forms.Padding(2);
-			this.oUWLqyRtNt.MaxLength = 11;
-			this.oUWLqyRtNt.MaxTextLength = 0;
-			this.oUWLqyRtNt.MaxValue = new decimal(new int[] {
+			this.txtLeftB07.Font = new System.Drawing.Font("" + "A" + "rial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.txtLeftB07.Location = new System.Drawing.Point(329, 67);
+			this.txtLeftB07.Margin = new System.Windows.Forms.Padding(2);
+			this.txtLeftB07.MaxLength = 11;
+			this.txtLeftB07.MaxTextLength = 0;
+			this.txtLeftB07.MaxValue = new decimal(new int[] {
 			-1,
 			-1,
 			-1,
 			0});
-			this.oUWLqyRtNt.Name = "P" + "ENS_Con" + "t";
-			this.oUWLqyRtNt.ReadOnly = true;
-			this.oUWLqyRtNt.Size = new System.Drawing.Size(60, 22);
-			this.oUWLqyRtNt.SkipThousandsPlaces = false;
-			this.oUWLqyRtNt.TabIndex = 3;
-			this.oUWLqyRtNt.TabStop = false;
-			this.oUWLqyRtNt.Text = "0";
+			this.txtLeftB07.Name = "P" + "ENS_Con" + "t";
+			this.txtLeftB07.ReadOnly = true;
+			this.txtLeftB07.Size = new System.Drawing.Size(60, 22);
+			this.txtLeftB07.SkipThousandsPlaces = false;
+			this.txtLeftB07.TabIndex = 3;
+			this.txtLeftB07.TabStop = false;
+			this.txtLeftB07.Text = "0";
 
-			this.oUWLqyRtNt.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.Hd6LLgTFp2.AutoSize = true;
-			this.Hd6LLgTFp2.BackColor = System.Drawing.Color.Transparent;
-			this.Hd6LLgTFp2.Font = new System.Drawing.Font("A" + "rial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.Hd6LLgTFp2.Location = new System.Drawing.Point(138, 314);
-			this.Hd6LLgTFp2.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.Hd6LLgTFp2.Name = "S" + "P_P" + "e" + "n" + "s" + "i" + "ona" + "tII";
-			this.Hd6LLgTFp2.Size = new System.Drawing.Size(114, 16);
-			this.Hd6LLgTFp2.TabIndex = 129;
-			this.Hd6LLgTFp2.Text = "II-" + "Spor pentru pe" + "nsiona" + "r" + "i";
-			this.RxCL11KHVa.DecimalValue = new decimal(new int[] {
+			this.txtLeftB07.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.lblLeft15.AutoSize = true;
+			this.lblLeft15.BackColor = System.Drawing.Color.Transparent;
+			this.lblLeft15.Font = new System.Drawing.Font("A" + "rial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblLeft15.Location = new System.Drawing.Point(138, 314);
+			this.lblLeft15.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			this.lblLeft15.Name = "S" + "P_P" + "e" + "n" + "s" + "i" + "ona" + "tII";
+			this.lblLeft15.Size = new System.Drawing.Size(114, 16);
+			this.lblLeft15.TabIndex = 129;
+			this.lblLeft15.Text = "II-" + "Spor pentru pe" + "nsiona" + "r" + "i";
+			this.txtLeftA15.DecimalValue = new decimal(new int[] {
 			0,
 			0,
 			0,
 			0});
-			this.RxCL11KHVa.Font = new System.Drawing.Font("" + "Ar" + "i" + "al", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.RxCL11KHVa.Location = new System.Drawing.Point(256, 311);
-			this.RxCL11KHVa.Margin = new System.Windows.Forms.Padding(2);
-			this.RxCL11KHVa.MaxLength = 11;
-			this.RxCL11KHVa.MaxTextLength = 0;
-			this.RxCL11KHVa.MaxValue = new decimal(new int[] {
+			this.txtLeftA15.Font = new System.Drawing.Font("" + "Ar" + "i" + "al", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.txtLeftA15.Location = new System.Drawing.Point(256, 311);
+			this.txtLeftA15.Margin = new System.Windows.Forms.Padding(2);
+			this.txtLeftA15.MaxLength = 11;
+			this.txtLeftA15.MaxTextLength = 0;
+			this.txtLeftA15.MaxValue = new decimal(new int[] {
 			-1,
 			-1,
 			-1,
 			0});
-			this.RxCL11KHVa.Name = "alo" + "c" + "_P_S" + "P";
-			this.RxCL11KHVa.ReadOnly = true;
-			this.RxCL11KHVa.Size = new System.Drawing.Size(60, 22);
-			this.RxCL11KHVa.SkipThousandsPlaces = false;
-			this.RxCL11KHVa.TabIndex = 24;
-			this.RxCL11KHVa.TabStop = false;
-			this.RxCL11KHVa.Text = "0";
+			this.txtLeftA15.Name = "alo" + "c" + "_P_S" + "P";
+			this.txtLeftA15.ReadOnly = true;
+			this.txtLeftA15.Size = new System.Drawing.Size(60, 22);
+			this.txtLeftA15.SkipThousandsPlaces = false;
+			this.txtLeftA15.TabIndex = 24;
+			this.txtLeftA15.TabStop = false;
+			this.txtLeftA15.Text = "0";
 
-			this.RxCL11KHVa.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.ynSLX9QLx3.AutoSize = true;
-			this.ynSLX9QLx3.BackColor = System.Drawing.Color.Transparent;
-			this.ynSLX9QLx3.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.ynSLX9QLx3.Location = new System.Drawing.Point(49, 226);
-			this.ynSLX9QLx3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.ynSLX9QLx3.Name = "5i" + "Sl" + "v" + "Ag" + "i";
-			this.ynSLX9QLx3.Size = new System.Drawing.Size(203, 16);
-			this.ynSLX9QLx3.TabIndex = 112;
-			this.ynSLX9QLx3.Text = "N" + "r. p" + "unc" + "t" + "e " + "ac" + "or" + "dat";
-			this.ynSLX9QLx3.TextAlign = System.Drawing.ContentAlignment.TopRight;
-			this.jgiL7KEG42.AutoSize = true;
-			this.jgiL7KEG42.BackColor = System.Drawing.Color.Transparent;
-			this.jgiL7KEG42.Font = new System.Drawing.Font("" + "A" + "ria" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.jgiL7KEG42.Location = new System.Drawing.Point(142, 291);
-			this.jgiL7KEG42.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.jgiL7KEG42.Name = "Ind_B" + "" + "" + "ON_";
-			this.jgiL7KEG42.Size = new System.Drawing.Size(110, 16);
-			this.jgiL7KEG42.TabIndex = 127;
-			this.jgiL7KEG42.Text = "IV - Indemniz" + "" + "" + "aii";
+			this.txtLeftA15.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			this.lblLeft11.AutoSize = true;
+			this.lblLeft11.BackColor = System.Drawing.Color.Transparent;
+			this.lblLeft11.Font = new System.Drawing.Font("Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblLeft11.Location = new System.Drawing.Point(49, 226);
+			this.lblLeft11.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			this.lblLeft11.Name = "5i" + "Sl" + "v" + "Ag" + "i";
+			this.lblLeft11.Size = new System.Drawing.Size(203, 16);
+			this.lblLeft11.TabIndex = 112;
+			this.lblLeft11.Text = "N" + "r. p" + "unc" + "t" + "e " + "ac" + "or" + "dat";
+			this.lblLeft11.TextAlign = System.Drawing.ContentAlignment.TopRight;
+			this.lblLeft14.AutoSize = true;
+			this.lblLeft14.BackColor = System.Drawing.Color.Transparent;
+			this.lblLeft14.Font = new System.Drawing.Font("" + "A" + "ria" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblLeft14.Location = new System.Drawing.Point(142, 291);
+			this.lblLeft14.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			this.lblLeft14.Name = "Ind_B" + "" + "" + "ON_";
+			this.lblLeft14.Size = new System.Drawing.Size(110, 16);
+			this.lblLeft14.TabIndex = 127;
+			this.lblLeft14.Text = "IV - Indemniz" + "" + "" + "aii";
 			this.WaPLixdx4Q.AutoSize = true;
 			this.WaPLixdx4Q.BackColor = System.Drawing.Color.Transparent;
 			this.WaPLixdx4Q.Font = new System.Drawing.Font("A" + "r" + "i" + "a" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1911,45 +1911,45 @@ this.sGuLR7f3aN.DecimalValue = new decimal(new int[] {
 			this.WaPLixdx4Q.Size = new System.Drawing.Size(97, 16);
 			this.WaPLixdx4Q.TabIndex = 120;
 			this.WaPLixdx4Q.Text = "II -" + " Pensie";
-			this.C94L3CH10f.AutoSize = true;
-			this.C94L3CH10f.BackColor = System.Drawing.Color.Transparent;
-			this.C94L3CH10f.Font = new System.Drawing.Font("" + "A" + "r" + "ia" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.C94L3CH10f.Location = new System.Drawing.Point(152, 270);
-			this.C94L3CH10f.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.C94L3CH10f.Name = "IV " + "-" + "FN" + "" + "S";
-			this.C94L3CH10f.Size = new System.Drawing.Size(100, 16);
-			this.C94L3CH10f.TabIndex = 124;
-			this.C94L3CH10f.Text = "IV -" + " FN" + "U" + "ISA";
-			this.ag8LPOrwZI.AutoSize = true;
-			this.ag8LPOrwZI.BackColor = System.Drawing.Color.Transparent;
-			this.ag8LPOrwZI.Font = new System.Drawing.Font("Ar" + "i" + "al", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.ag8LPOrwZI.Location = new System.Drawing.Point(141, 358);
-			this.ag8LPOrwZI.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.ag8LPOrwZI.Name = "O" + "m@mVG";
-			this.ag8LPOrwZI.Size = new System.Drawing.Size(111, 16);
-			this.ag8LPOrwZI.TabIndex = 113;
-			this.ag8LPOrwZI.Text = "III - Sc" + "utir" + "e c.n.";
-			this.gsXLKttXNf.AutoSize = true;
-			this.gsXLKttXNf.BackColor = System.Drawing.Color.Transparent;
-			this.gsXLKttXNf.Font = new System.Drawing.Font("" + "Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.gsXLKttXNf.Location = new System.Drawing.Point(104, 380);
-			this.gsXLKttXNf.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.gsXLKttXNf.Name = "4" + "v" + "er19";
-			this.gsXLKttXNf.Size = new System.Drawing.Size(148, 16);
-			this.gsXLKttXNf.TabIndex = 126;
-			this.gsXLKttXNf.Text = "AYR Alte otiuni nec@m";
-			this.bFWLHANkk3.AutoSize = true;
-			this.bFWLHANkk3.BackColor = System.Drawing.Color.Transparent;
-			this.bFWLHANkk3.Font = new System.Drawing.Font("" + "Aria" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.bFWLHANkk3.Location = new System.Drawing.Point(5, 424);
-			this.bFWLHANkk3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.bFWLHANkk3.Name = "k" + "KYef_Vi";
-			this.bFWLHANkk3.Size = new System.Drawing.Size(248, 16);
-			this.bFWLHANkk3.TabIndex = 125;
-			this.bFWLHANkk3.Text = "V - Venituri" + " " + "a" + "ferente contractului individua" + "l de" + " muncc";
+			this.lblLeft13.AutoSize = true;
+			this.lblLeft13.BackColor = System.Drawing.Color.Transparent;
+			this.lblLeft13.Font = new System.Drawing.Font("" + "A" + "r" + "ia" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblLeft13.Location = new System.Drawing.Point(152, 270);
+			this.lblLeft13.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			this.lblLeft13.Name = "IV " + "-" + "FN" + "" + "S";
+			this.lblLeft13.Size = new System.Drawing.Size(100, 16);
+			this.lblLeft13.TabIndex = 124;
+			this.lblLeft13.Text = "IV -" + " FN" + "U" + "ISA";
+			this.lblBottom1.AutoSize = true;
+			this.lblBottom1.BackColor = System.Drawing.Color.Transparent;
+			this.lblBottom1.Font = new System.Drawing.Font("Ar" + "i" + "al", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblBottom1.Location = new System.Drawing.Point(141, 358);
+			this.lblBottom1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			this.lblBottom1.Name = "O" + "m@mVG";
+			this.lblBottom1.Size = new System.Drawing.Size(111, 16);
+			this.lblBottom1.TabIndex = 113;
+			this.lblBottom1.Text = "III - Sc" + "utir" + "e c.n.";
+			this.lblLeft04.AutoSize = true;
+			this.lblLeft04.BackColor = System.Drawing.Color.Transparent;
+			this.lblLeft04.Font = new System.Drawing.Font("" + "Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblLeft04.Location = new System.Drawing.Point(104, 380);
+			this.lblLeft04.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			this.lblLeft04.Name = "4" + "v" + "er19";
+			this.lblLeft04.Size = new System.Drawing.Size(148, 16);
+			this.lblLeft04.TabIndex = 126;
+			this.lblLeft04.Text = "AYR Alte otiuni nec@m";
+			this.lblBottom3.AutoSize = true;
+			this.lblBottom3.BackColor = System.Drawing.Color.Transparent;
+			this.lblBottom3.Font = new System.Drawing.Font("" + "Aria" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblBottom3.Location = new System.Drawing.Point(5, 424);
+			this.lblBottom3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			this.lblBottom3.Name = "k" + "KYef_Vi";
+			this.lblBottom3.Size = new System.Drawing.Size(248, 16);
+			this.lblBottom3.TabIndex = 125;
+			this.lblBottom3.Text = "V - Venituri" + " " + "a" + "ferente contractului individua" + "l de" + " muncc";
 			// MiddleRight alignment takes effect only where the label's width is larger than its
 			// text, for example when AutoSize cannot shrink it.
-			this.bFWLHANkk3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.lblBottom3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			this.YqYLMmMQCP.AutoSize = true;
 			this.YqYLMmMQCP.BackColor = System.Drawing.Color.Transparent;
 			this.YqYLMmMQCP.Font = new System.Drawing.Font("" + "Aria" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1959,24 +1959,24 @@ this.sGuLR7f3aN.DecimalValue = new decimal(new int[] {
 			this.YqYLMmMQCP.Size = new System.Drawing.Size(150, 16);
 			this.YqYLMmMQCP.TabIndex = 123;
 			this.YqYLMmMQCP.Text = "VI - BonCM + MENST";
-			this.q8wLpiSCTs.AutoSize = true;
-			this.q8wLpiSCTs.BackColor = System.Drawing.Color.Transparent;
-			this.q8wLpiSCTs.Font = new System.Drawing.Font("" + "Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.q8wLpiSCTs.Location = new System.Drawing.Point(485, 70);
-			this.q8wLpiSCTs.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.q8wLpiSCTs.Name = "MAQ" + "d" + "o";
-			this.q8wLpiSCTs.Size = new System.Drawing.Size(75, 16);
-			this.q8wLpiSCTs.TabIndex = 115;
-			this.q8wLpiSCTs.Text = "Ven Br " + "VI1";
-			this.TpeL9n7X8U.AutoSize = true;
-			this.TpeL9n7X8U.BackColor = System.Drawing.Color.Transparent;
-			this.TpeL9n7X8U.Font = new System.Drawing.Font("A" + "ria" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.TpeL9n7X8U.Location = new System.Drawing.Point(160, 183);
-			this.TpeL9n7X8U.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.TpeL9n7X8U.Name = "I - V" + "eni" + "t";
-			this.TpeL9n7X8U.Size = new System.Drawing.Size(92, 16);
-			this.TpeL9n7X8U.TabIndex = 125;
-			this.TpeL9n7X8U.Text = "Ven br alocatie";
+			this.lblMid07.AutoSize = true;
+			this.lblMid07.BackColor = System.Drawing.Color.Transparent;
+			this.lblMid07.Font = new System.Drawing.Font("" + "Arial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblMid07.Location = new System.Drawing.Point(485, 70);
+			this.lblMid07.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			this.lblMid07.Name = "MAQ" + "d" + "o";
+			this.lblMid07.Size = new System.Drawing.Size(75, 16);
+			this.lblMid07.TabIndex = 115;
+			this.lblMid07.Text = "Ven Br " + "VI1";
+			this.lblLeft09.AutoSize = true;
+			this.lblLeft09.BackColor = System.Drawing.Color.Transparent;
+			this.lblLeft09.Font = new System.Drawing.Font("A" + "ria" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblLeft09.Location = new System.Drawing.Point(160, 183);
+			this.lblLeft09.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			this.lblLeft09.Name = "I - V" + "eni" + "t";
+			this.lblLeft09.Size = new System.Drawing.Size(92, 16);
+			this.lblLeft09.TabIndex = 125;
+			this.lblLeft09.Text = "Ven br alocatie";
 			this.GcRLDWQONs.DecimalValue = new decimal(new int[] {
 			0,
 			0,
@@ -2024,15 +2024,15 @@ this.AaXLbKLjaq.DecimalValue = new decimal(new int[] {
 			this.AaXLbKLjaq.Text = "0";
 
 			this.AaXLbKLjaq.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.jQNLowl8T6.AutoSize = true;
-			this.jQNLowl8T6.BackColor = System.Drawing.Color.Transparent;
-			this.jQNLowl8T6.Font = new System.Drawing.Font("A" + "rial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.jQNLowl8T6.Location = new System.Drawing.Point(409, 47);
-			this.jQNLowl8T6.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.jQNLowl8T6.Name = "A" + "r" + "i" + "al Pr" + "elu" + "c" + "r" + "are";
-			this.jQNLowl8T6.Size = new System.Drawing.Size(151, 16);
-			this.jQNLowl8T6.TabIndex = 111;
-			this.jQNLowl8T6.Text = "Mav" + "e" + "dtm tmev" + "re" + "mea ";
+			this.lblMid05.AutoSize = true;
+			this.lblMid05.BackColor = System.Drawing.Color.Transparent;
+			this.lblMid05.Font = new System.Drawing.Font("A" + "rial", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblMid05.Location = new System.Drawing.Point(409, 47);
+			this.lblMid05.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			this.lblMid05.Name = "A" + "r" + "i" + "al Pr" + "elu" + "c" + "r" + "are";
+			this.lblMid05.Size = new System.Drawing.Size(151, 16);
+			this.lblMid05.TabIndex = 111;
+			this.lblMid05.Text = "Mav" + "e" + "dtm tmev" + "re" + "mea ";
 			this.XLZLgsv00n.DecimalValue = new decimal(new int[] {
 			0,
 			0,
@@ -2075,15 +2075,15 @@ umnLjw6lpS.AutoSize = true;
 			this.zPfLI1IQQ0.Size = new System.Drawing.Size(73, 16);
 			this.zPfLI1IQQ0.TabIndex = 109;
 			this.zPfLI1IQQ0.Text = "Net integ";
-			this.iFuLetcjf5.AutoSize = true;
-			this.iFuLetcjf5.BackColor = System.Drawing.Color.Transparent;
-			this.iFuLetcjf5.Font = new System.Drawing.Font("Aria" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.iFuLetcjf5.Location = new System.Drawing.Point(161, 204);
-			this.iFuLetcjf5.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.iFuLetcjf5.Name = "Fac I" + "I";
-			this.iFuLetcjf5.Size = new System.Drawing.Size(91, 16);
-			this.iFuLetcjf5.TabIndex = 127;
-			this.iFuLetcjf5.Text = "Alocatie for II";
+			this.lblLeft10.AutoSize = true;
+			this.lblLeft10.BackColor = System.Drawing.Color.Transparent;
+			this.lblLeft10.Font = new System.Drawing.Font("Aria" + "l", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.lblLeft10.Location = new System.Drawing.Point(161, 204);
+			this.lblLeft10.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			this.lblLeft10.Name = "Fac I" + "I";
+			this.lblLeft10.Size = new System.Drawing.Size(91, 16);
+			this.lblLeft10.TabIndex = 127;
+			this.lblLeft10.Text = "Alocatie for II";
 			this.OXdL5froVZ.DecimalValue = new decimal(new int[] {
 			0,
 			0,
@@ -2238,8 +2238,8 @@ KuBLuY4pYA.DecimalValue = new decimal(new int[] {
 			this.gboxValori.PerformLayout();
 			// The inner group is resumed after the outer container. Its children then lay out
 			// inside the group's final position.
-			this.OOALw5o65D.ResumeLayout(false);
-			this.OOALw5o65D.PerformLayout();
+			this.pnlDetails.ResumeLayout(false);
+			this.pnlDetails.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.WTCL0U9Tmq)).EndInit();
 			// The control's own layout is resumed last, once EndInit has finished the error
 			// provider.

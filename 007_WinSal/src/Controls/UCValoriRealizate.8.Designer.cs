@@ -10,126 +10,126 @@ namespace WinSal.Controls
         public void InitializeComponent_2_20()
         {
             InitializeComponent_Common();
-            this.label4.Location = new System.Drawing.Point(0, 0);
-            this.label4.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100462);
-            this.label4.Size = new System.Drawing.Size(100, 23);
-            this.label4.TabIndex = 0;
-            this.gboxValori.Controls.Add(this.tbRealizat01);
-            this.gboxValori.Controls.Add(this.tbRealizat02);
-            this.gboxValori.Controls.Add(this.lblRealizat01);
-            this.gboxValori.Controls.Add(this.tbRealizat03);
-            this.gboxValori.Controls.Add(this.lblRealizat02);
-            this.gboxValori.Controls.Add(this.tbRealizat04);
-            this.gboxValori.Controls.Add(this.tbRealizat05);
-            this.gboxValori.Controls.Add(this.lblRealizat03);
-            this.gboxValori.Controls.Add(this.tbRealizat06);
-            this.gboxValori.Controls.Add(this.lblRealizat04);
+            this.lblGrad.Location = new System.Drawing.Point(0, 0);
+            this.lblGrad.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100462);
+            this.lblGrad.Size = new System.Drawing.Size(100, 23);
+            this.lblGrad.TabIndex = 0;
+            this.gboxValori.Controls.Add(this.txtMidA04);
+            this.gboxValori.Controls.Add(this.txtMidB04);
+            this.gboxValori.Controls.Add(this.lblMid04);
+            this.gboxValori.Controls.Add(this.txtRight07);
+            this.gboxValori.Controls.Add(this.lblRight07);
+            this.gboxValori.Controls.Add(this.txtMidA03);
+            this.gboxValori.Controls.Add(this.txtMidB03);
+            this.gboxValori.Controls.Add(this.lblMid03);
+            this.gboxValori.Controls.Add(this.txtRight05);
+            this.gboxValori.Controls.Add(this.lblRight05);
             this.gboxValori.Controls.Add(this.lblSeparator);
-            this.gboxValori.Controls.Add(this.tbRealizat07);
-            this.gboxValori.Controls.Add(this.lblRealizat05);
-            this.gboxValori.Controls.Add(this.tbRealizat08);
-            this.gboxValori.Controls.Add(this.tbRealizat09);
-            this.gboxValori.Controls.Add(this.lblRealizat06);
-            this.gboxValori.Controls.Add(this.tbRealizat10);
-            this.gboxValori.Controls.Add(this.tbRealizat11);
-            this.gboxValori.Controls.Add(this.lblRealizat07);
-            this.gboxValori.Controls.Add(this.lblRealizat08);
-            this.gboxValori.Controls.Add(this.tbRealizat12);
-            this.gboxValori.Controls.Add(this.tbRealizat13);
-            this.gboxValori.Controls.Add(this.tbRealizat14);
-            this.gboxValori.Controls.Add(this.tbRealizat15);
-            this.gboxValori.Controls.Add(this.tbRealizat16);
-            this.gboxValori.Controls.Add(this.tbRealizat17);
-            this.gboxValori.Controls.Add(this.lblRealizat09);
-            this.gboxValori.Controls.Add(this.lblRealizat10);
-            this.gboxValori.Controls.Add(this.tbRealizat18);
-            this.gboxValori.Controls.Add(this.lblRealizat11);
-            this.gboxValori.Controls.Add(this.tbRealizat19);
-            this.gboxValori.Controls.Add(this.tbRealizat20);
-            this.gboxValori.Controls.Add(this.lblRealizat12);
-            this.gboxValori.Controls.Add(this.tbRealizat21);
-            this.gboxValori.Controls.Add(this.lblRealizat13);
-            this.gboxValori.Controls.Add(this.tbRealizat22);
-            this.gboxValori.Controls.Add(this.lblRealizat14);
-            this.gboxValori.Controls.Add(this.tbRealizat23);
-            this.gboxValori.Controls.Add(this.tbRealizat24);
-            this.gboxValori.Controls.Add(this.tbRealizat25);
-            this.gboxValori.Controls.Add(this.lblRealizat15);
-            this.gboxValori.Controls.Add(this.lblRealizat16);
-            this.gboxValori.Controls.Add(this.tbRealizat26);
-            this.gboxValori.Controls.Add(this.lblRealizat17);
-            this.gboxValori.Controls.Add(this.tbRealizat27);
-            this.gboxValori.Controls.Add(this.lblRealizat18);
-            this.gboxValori.Controls.Add(this.lblRealizat19);
-            this.gboxValori.Controls.Add(this.tbRealizat28);
-            this.gboxValori.Controls.Add(this.tbRealizat29);
-            this.gboxValori.Controls.Add(this.tbRealizat30);
-            this.gboxValori.Controls.Add(this.lblRealizat20);
-            this.gboxValori.Controls.Add(this.tbRealizat31);
-            this.gboxValori.Controls.Add(this.tbRealizat32);
-            this.gboxValori.Controls.Add(this.lblRealizat21);
-            this.gboxValori.Controls.Add(this.tbRealizat33);
-            this.gboxValori.Controls.Add(this.tbRealizat34);
-            this.gboxValori.Controls.Add(this.tbRealizat35);
-            this.gboxValori.Controls.Add(this.lblRealizat22);
-            this.gboxValori.Controls.Add(this.panelAjutoare);
-            this.gboxValori.Controls.Add(this.maskedTextBox114);
-            this.gboxValori.Controls.Add(this.tbRealizat36);
-            this.gboxValori.Controls.Add(this.lblRealizat23);
-            this.gboxValori.Controls.Add(this.lblRealizat24);
-            this.gboxValori.Controls.Add(this.tbRealizat37);
-            this.gboxValori.Controls.Add(this.tbRealizat38);
-            this.gboxValori.Controls.Add(this.tbRealizat39);
-            this.gboxValori.Controls.Add(this.lblRealizat25);
-            this.gboxValori.Controls.Add(this.tbRealizat40);
-            this.gboxValori.Controls.Add(this.tbRealizat41);
-            this.gboxValori.Controls.Add(this.lblRealizat26);
-            this.gboxValori.Controls.Add(this.tbRealizat42);
-            this.gboxValori.Controls.Add(this.tbRealizat43);
-            this.gboxValori.Controls.Add(this.tbRealizat44);
-            this.gboxValori.Controls.Add(this.tbRealizat45);
-            this.gboxValori.Controls.Add(this.tbRealizat46);
-            this.gboxValori.Controls.Add(this.tbRealizat47);
-            this.gboxValori.Controls.Add(this.tbRealizat48);
-            this.gboxValori.Controls.Add(this.tbRealizat49);
-            this.gboxValori.Controls.Add(this.tbRealizat50);
-            this.gboxValori.Controls.Add(this.tbRealizat51);
-            this.gboxValori.Controls.Add(this.tbRealizat52);
-            this.gboxValori.Controls.Add(this.tbRealizat53);
-            this.gboxValori.Controls.Add(this.tbRealizat54);
-            this.gboxValori.Controls.Add(this.tbRealizat55);
-            this.gboxValori.Controls.Add(this.tbRealizat56);
-            this.gboxValori.Controls.Add(this.tbRealizat57);
-            this.gboxValori.Controls.Add(this.tbRealizat58);
-            this.gboxValori.Controls.Add(this.tbRealizat59);
-            this.gboxValori.Controls.Add(this.tbRealizat60);
-            this.gboxValori.Controls.Add(this.tbRealizat61);
-            this.gboxValori.Controls.Add(this.tbRealizat62);
-            this.gboxValori.Controls.Add(this.tbRealizat63);
-            this.gboxValori.Controls.Add(this.tbRealizat64);
-            this.gboxValori.Controls.Add(this.tbRealizat65);
-            this.gboxValori.Controls.Add(this.tbRealizat66);
-            this.gboxValori.Controls.Add(this.tbRealizat67);
-            this.gboxValori.Controls.Add(this.lblRealizat27);
-            this.gboxValori.Controls.Add(this.tbRealizat68);
-            this.gboxValori.Controls.Add(this.lblRealizat28);
-            this.gboxValori.Controls.Add(this.lblRealizat29);
-            this.gboxValori.Controls.Add(this.lblRealizat30);
-            this.gboxValori.Controls.Add(this.lblRealizat31);
-            this.gboxValori.Controls.Add(this.lblRealizat32);
-            this.gboxValori.Controls.Add(this.lblRealizat33);
-            this.gboxValori.Controls.Add(this.lblRealizat34);
-            this.gboxValori.Controls.Add(this.lblRealizat35);
-            this.gboxValori.Controls.Add(this.lblRealizat36);
-            this.gboxValori.Controls.Add(this.lblRealizat37);
-            this.gboxValori.Controls.Add(this.tbRealizat69);
-            this.gboxValori.Controls.Add(this.tbRealizat70);
-            this.gboxValori.Controls.Add(this.lblRealizat38);
-            this.gboxValori.Controls.Add(this.tbRealizat71);
-            this.gboxValori.Controls.Add(this.lblRealizat39);
-            this.gboxValori.Controls.Add(this.lblRealizat40);
-            this.gboxValori.Controls.Add(this.lblRealizat41);
-            this.gboxValori.Controls.Add(this.tbRealizat72);
+            this.gboxValori.Controls.Add(this.txtBottomMidB1);
+            this.gboxValori.Controls.Add(this.lblBottomMid1);
+            this.gboxValori.Controls.Add(this.txtBottomMidA1);
+            this.gboxValori.Controls.Add(this.txtRight06);
+            this.gboxValori.Controls.Add(this.lblRight06);
+            this.gboxValori.Controls.Add(this.txtMidA02);
+            this.gboxValori.Controls.Add(this.txtMidB02);
+            this.gboxValori.Controls.Add(this.lblMid02);
+            this.gboxValori.Controls.Add(this.lblLeft05);
+            this.gboxValori.Controls.Add(this.txtLeftB05);
+            this.gboxValori.Controls.Add(this.txtLeftA05);
+            this.gboxValori.Controls.Add(this.txtMidA01);
+            this.gboxValori.Controls.Add(this.txtMidB01);
+            this.gboxValori.Controls.Add(this.txtLeftB03);
+            this.gboxValori.Controls.Add(this.txtLeftA03);
+            this.gboxValori.Controls.Add(this.lblLeft03);
+            this.gboxValori.Controls.Add(this.lblMid01);
+            this.gboxValori.Controls.Add(this.txtRight09);
+            this.gboxValori.Controls.Add(this.lblRight09);
+            this.gboxValori.Controls.Add(this.txtLeftA08);
+            this.gboxValori.Controls.Add(this.txtLeftB08);
+            this.gboxValori.Controls.Add(this.lblLeft08);
+            this.gboxValori.Controls.Add(this.txtRight03);
+            this.gboxValori.Controls.Add(this.lblRight03);
+            this.gboxValori.Controls.Add(this.txtRight04);
+            this.gboxValori.Controls.Add(this.lblRight04);
+            this.gboxValori.Controls.Add(this.txtRight02);
+            this.gboxValori.Controls.Add(this.txtRight08);
+            this.gboxValori.Controls.Add(this.txtHidden1);
+            this.gboxValori.Controls.Add(this.lblHidden);
+            this.gboxValori.Controls.Add(this.lblRight08);
+            this.gboxValori.Controls.Add(this.txtHidden2);
+            this.gboxValori.Controls.Add(this.lblRight01);
+            this.gboxValori.Controls.Add(this.txtBottomB6);
+            this.gboxValori.Controls.Add(this.lblRight02);
+            this.gboxValori.Controls.Add(this.lblBottom6);
+            this.gboxValori.Controls.Add(this.txtRight01);
+            this.gboxValori.Controls.Add(this.txtBottomA6);
+            this.gboxValori.Controls.Add(this.txtBottomB4);
+            this.gboxValori.Controls.Add(this.lblBottom4);
+            this.gboxValori.Controls.Add(this.txtBottomA4);
+            this.gboxValori.Controls.Add(this.txtLeftB17);
+            this.gboxValori.Controls.Add(this.lblLeft17);
+            this.gboxValori.Controls.Add(this.txtLeftA17);
+            this.gboxValori.Controls.Add(this.txtLeftA12);
+            this.gboxValori.Controls.Add(this.txtLeftB12);
+            this.gboxValori.Controls.Add(this.lblLeft12);
+            this.gboxValori.Controls.Add(this.pnlDetails);
+            this.gboxValori.Controls.Add(this.txtMidA08);
+            this.gboxValori.Controls.Add(this.txtBottomB5);
+            this.gboxValori.Controls.Add(this.lblMid08);
+            this.gboxValori.Controls.Add(this.lblBottom5);
+            this.gboxValori.Controls.Add(this.txtBottomA5);
+            this.gboxValori.Controls.Add(this.txtMidB08);
+            this.gboxValori.Controls.Add(this.txtBottomMidB3);
+            this.gboxValori.Controls.Add(this.lblBottomMid3);
+            this.gboxValori.Controls.Add(this.txtBottomMidA3);
+            this.gboxValori.Controls.Add(this.txtBottomB2);
+            this.gboxValori.Controls.Add(this.lblBottom2);
+            this.gboxValori.Controls.Add(this.txtBottomA2);
+            this.gboxValori.Controls.Add(this.txtLeftA14);
+            this.gboxValori.Controls.Add(this.txtLeftA04);
+            this.gboxValori.Controls.Add(this.txtBottomA3);
+            this.gboxValori.Controls.Add(this.txtLeftA13);
+            this.gboxValori.Controls.Add(this.txtBottomA1);
+            this.gboxValori.Controls.Add(this.txtLeftA11);
+            this.gboxValori.Controls.Add(this.txtLeftA10);
+            this.gboxValori.Controls.Add(this.txtLeftA09);
+            this.gboxValori.Controls.Add(this.txtLeftA06);
+            this.gboxValori.Controls.Add(this.txtLeftA07);
+            this.gboxValori.Controls.Add(this.txtMidB07);
+            this.gboxValori.Controls.Add(this.txtMidB05);
+            this.gboxValori.Controls.Add(this.txtLeftB01);
+            this.gboxValori.Controls.Add(this.txtLeftB15);
+            this.gboxValori.Controls.Add(this.txtLeftB14);
+            this.gboxValori.Controls.Add(this.txtLeftB04);
+            this.gboxValori.Controls.Add(this.txtBottomB3);
+            this.gboxValori.Controls.Add(this.txtLeftB13);
+            this.gboxValori.Controls.Add(this.txtBottomB1);
+            this.gboxValori.Controls.Add(this.txtLeftB11);
+            this.gboxValori.Controls.Add(this.txtLeftB10);
+            this.gboxValori.Controls.Add(this.txtLeftB09);
+            this.gboxValori.Controls.Add(this.txtLeftB06);
+            this.gboxValori.Controls.Add(this.txtLeftB02);
+            this.gboxValori.Controls.Add(this.txtLeftB07);
+            this.gboxValori.Controls.Add(this.lblLeft15);
+            this.gboxValori.Controls.Add(this.txtLeftA15);
+            this.gboxValori.Controls.Add(this.lblLeft11);
+            this.gboxValori.Controls.Add(this.lblLeft14);
+            this.gboxValori.Controls.Add(this.lblLeft07);
+            this.gboxValori.Controls.Add(this.lblLeft13);
+            this.gboxValori.Controls.Add(this.lblBottom1);
+            this.gboxValori.Controls.Add(this.lblLeft04);
+            this.gboxValori.Controls.Add(this.lblBottom3);
+            this.gboxValori.Controls.Add(this.lblLeft02);
+            this.gboxValori.Controls.Add(this.lblMid07);
+            this.gboxValori.Controls.Add(this.lblLeft09);
+            this.gboxValori.Controls.Add(this.txtMidA07);
+            this.gboxValori.Controls.Add(this.txtLeftA02);
+            this.gboxValori.Controls.Add(this.lblMid05);
+            this.gboxValori.Controls.Add(this.txtMidA05);
+            this.gboxValori.Controls.Add(this.lblLeft06);
+            this.gboxValori.Controls.Add(this.lblLeft01);
+            this.gboxValori.Controls.Add(this.lblLeft10);
+            this.gboxValori.Controls.Add(this.txtLeftA01);
             this.gboxValori.Dock = System.Windows.Forms.DockStyle.Fill;
             this.gboxValori.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold);
             this.gboxValori.IsStatAvansComenzi = false;
@@ -142,180 +142,180 @@ namespace WinSal.Controls
             this.gboxValori.TabIndex = 0;
             this.gboxValori.TabStop = false;
             this.gboxValori.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(30322);
-            this.tbRealizat01.DecimalValue = new decimal(new int[] {
+            this.txtMidA04.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat01.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat01.Location = new System.Drawing.Point(604, 83);
-            this.tbRealizat01.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat01.MaxLength = 11;
-            this.tbRealizat01.MaxTextLength = 0;
-            this.tbRealizat01.MaxValue = new decimal(new int[] {
+            this.txtMidA04.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtMidA04.Location = new System.Drawing.Point(604, 83);
+            this.txtMidA04.Margin = new System.Windows.Forms.Padding(2);
+            this.txtMidA04.MaxLength = 11;
+            this.txtMidA04.MaxTextLength = 0;
+            this.txtMidA04.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat01.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101406);
-            this.tbRealizat01.ReadOnly = true;
-            this.tbRealizat01.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat01.SkipThousandsPlaces = false;
-            this.tbRealizat01.TabIndex = 227;
-            this.tbRealizat01.TabStop = false;
-            this.tbRealizat01.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat02.DecimalValue = new decimal(new int[] {
+            this.txtMidA04.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101406);
+            this.txtMidA04.ReadOnly = true;
+            this.txtMidA04.Size = new System.Drawing.Size(60, 22);
+            this.txtMidA04.SkipThousandsPlaces = false;
+            this.txtMidA04.TabIndex = 227;
+            this.txtMidA04.TabStop = false;
+            this.txtMidA04.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtMidA04.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtMidB04.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat02.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat02.Location = new System.Drawing.Point(671, 84);
-            this.tbRealizat02.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat02.MaxLength = 11;
-            this.tbRealizat02.MaxTextLength = 0;
-            this.tbRealizat02.MaxValue = new decimal(new int[] {
+            this.txtMidB04.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtMidB04.Location = new System.Drawing.Point(671, 84);
+            this.txtMidB04.Margin = new System.Windows.Forms.Padding(2);
+            this.txtMidB04.MaxLength = 11;
+            this.txtMidB04.MaxTextLength = 0;
+            this.txtMidB04.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat02.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101454);
-            this.tbRealizat02.ReadOnly = true;
-            this.tbRealizat02.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat02.SkipThousandsPlaces = false;
-            this.tbRealizat02.TabIndex = 228;
-            this.tbRealizat02.TabStop = false;
-            this.tbRealizat02.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.lblRealizat01.AutoSize = true;
-            this.lblRealizat01.BackColor = System.Drawing.Color.Transparent;
-            this.lblRealizat01.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRealizat01.Location = new System.Drawing.Point(484, 86);
-            this.lblRealizat01.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRealizat01.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101504);
-            this.lblRealizat01.Size = new System.Drawing.Size(116, 16);
-            this.lblRealizat01.TabIndex = 229;
-            this.lblRealizat01.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101522);
-            this.tbRealizat03.DecimalValue = new decimal(new int[] {
+            this.txtMidB04.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101454);
+            this.txtMidB04.ReadOnly = true;
+            this.txtMidB04.Size = new System.Drawing.Size(60, 22);
+            this.txtMidB04.SkipThousandsPlaces = false;
+            this.txtMidB04.TabIndex = 228;
+            this.txtMidB04.TabStop = false;
+            this.txtMidB04.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtMidB04.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.lblMid04.AutoSize = true;
+            this.lblMid04.BackColor = System.Drawing.Color.Transparent;
+            this.lblMid04.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblMid04.Location = new System.Drawing.Point(484, 86);
+            this.lblMid04.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblMid04.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101504);
+            this.lblMid04.Size = new System.Drawing.Size(116, 16);
+            this.lblMid04.TabIndex = 229;
+            this.lblMid04.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101522);
+            this.txtRight07.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat03.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat03.Location = new System.Drawing.Point(893, 266);
-            this.tbRealizat03.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat03.MaxLength = 11;
-            this.tbRealizat03.MaxTextLength = 0;
-            this.tbRealizat03.MaxValue = new decimal(new int[] {
+            this.txtRight07.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtRight07.Location = new System.Drawing.Point(893, 266);
+            this.txtRight07.Margin = new System.Windows.Forms.Padding(2);
+            this.txtRight07.MaxLength = 11;
+            this.txtRight07.MaxTextLength = 0;
+            this.txtRight07.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat03.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101560);
-            this.tbRealizat03.ReadOnly = true;
-            this.tbRealizat03.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat03.SkipThousandsPlaces = false;
-            this.tbRealizat03.TabIndex = 225;
-            this.tbRealizat03.TabStop = false;
-            this.tbRealizat03.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat03.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.lblRealizat02.AutoSize = true;
-            this.lblRealizat02.BackColor = System.Drawing.Color.Transparent;
-            this.lblRealizat02.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRealizat02.Location = new System.Drawing.Point(766, 269);
-            this.lblRealizat02.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRealizat02.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101578);
-            this.lblRealizat02.Size = new System.Drawing.Size(120, 16);
-            this.lblRealizat02.TabIndex = 226;
-            this.lblRealizat02.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101594);
-            this.tbRealizat04.DecimalValue = new decimal(new int[] {
+            this.txtRight07.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101560);
+            this.txtRight07.ReadOnly = true;
+            this.txtRight07.Size = new System.Drawing.Size(60, 22);
+            this.txtRight07.SkipThousandsPlaces = false;
+            this.txtRight07.TabIndex = 225;
+            this.txtRight07.TabStop = false;
+            this.txtRight07.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRight07.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.lblRight07.AutoSize = true;
+            this.lblRight07.BackColor = System.Drawing.Color.Transparent;
+            this.lblRight07.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRight07.Location = new System.Drawing.Point(766, 269);
+            this.lblRight07.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblRight07.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101578);
+            this.lblRight07.Size = new System.Drawing.Size(120, 16);
+            this.lblRight07.TabIndex = 226;
+            this.lblRight07.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101594);
+            this.txtMidA03.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat04.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat04.Location = new System.Drawing.Point(604, 60);
-            this.tbRealizat04.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat04.MaxLength = 11;
-            this.tbRealizat04.MaxTextLength = 0;
-            this.tbRealizat04.MaxValue = new decimal(new int[] {
+            this.txtMidA03.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtMidA03.Location = new System.Drawing.Point(604, 60);
+            this.txtMidA03.Margin = new System.Windows.Forms.Padding(2);
+            this.txtMidA03.MaxLength = 11;
+            this.txtMidA03.MaxTextLength = 0;
+            this.txtMidA03.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat04.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101634);
-            this.tbRealizat04.ReadOnly = true;
-            this.tbRealizat04.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat04.SkipThousandsPlaces = false;
-            this.tbRealizat04.TabIndex = 222;
-            this.tbRealizat04.TabStop = false;
-            this.tbRealizat04.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat04.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat05.DecimalValue = new decimal(new int[] {
+            this.txtMidA03.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101634);
+            this.txtMidA03.ReadOnly = true;
+            this.txtMidA03.Size = new System.Drawing.Size(60, 22);
+            this.txtMidA03.SkipThousandsPlaces = false;
+            this.txtMidA03.TabIndex = 222;
+            this.txtMidA03.TabStop = false;
+            this.txtMidA03.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtMidA03.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtMidB03.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat05.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat05.Location = new System.Drawing.Point(671, 61);
-            this.tbRealizat05.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat05.MaxLength = 11;
-            this.tbRealizat05.MaxTextLength = 0;
-            this.tbRealizat05.MaxValue = new decimal(new int[] {
+            this.txtMidB03.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtMidB03.Location = new System.Drawing.Point(671, 61);
+            this.txtMidB03.Margin = new System.Windows.Forms.Padding(2);
+            this.txtMidB03.MaxLength = 11;
+            this.txtMidB03.MaxTextLength = 0;
+            this.txtMidB03.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat05.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101678);
-            this.tbRealizat05.ReadOnly = true;
-            this.tbRealizat05.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat05.SkipThousandsPlaces = false;
-            this.tbRealizat05.TabIndex = 223;
-            this.tbRealizat05.TabStop = false;
-            this.tbRealizat05.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat05.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.lblRealizat03.AutoSize = true;
-            this.lblRealizat03.BackColor = System.Drawing.Color.Transparent;
-            this.lblRealizat03.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRealizat03.Location = new System.Drawing.Point(392, 63);
-            this.lblRealizat03.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRealizat03.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101724);
-            this.lblRealizat03.Size = new System.Drawing.Size(208, 16);
-            this.lblRealizat03.TabIndex = 224;
-            this.lblRealizat03.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101740);
-            this.tbRealizat06.DecimalValue = new decimal(new int[] {
+            this.txtMidB03.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101678);
+            this.txtMidB03.ReadOnly = true;
+            this.txtMidB03.Size = new System.Drawing.Size(60, 22);
+            this.txtMidB03.SkipThousandsPlaces = false;
+            this.txtMidB03.TabIndex = 223;
+            this.txtMidB03.TabStop = false;
+            this.txtMidB03.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtMidB03.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.lblMid03.AutoSize = true;
+            this.lblMid03.BackColor = System.Drawing.Color.Transparent;
+            this.lblMid03.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblMid03.Location = new System.Drawing.Point(392, 63);
+            this.lblMid03.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblMid03.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101724);
+            this.lblMid03.Size = new System.Drawing.Size(208, 16);
+            this.lblMid03.TabIndex = 224;
+            this.lblMid03.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101740);
+            this.txtRight05.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat06.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat06.Location = new System.Drawing.Point(893, 214);
-            this.tbRealizat06.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat06.MaxLength = 11;
-            this.tbRealizat06.MaxTextLength = 0;
-            this.tbRealizat06.MaxValue = new decimal(new int[] {
+            this.txtRight05.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtRight05.Location = new System.Drawing.Point(893, 214);
+            this.txtRight05.Margin = new System.Windows.Forms.Padding(2);
+            this.txtRight05.MaxLength = 11;
+            this.txtRight05.MaxTextLength = 0;
+            this.txtRight05.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat06.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101810);
-            this.tbRealizat06.ReadOnly = true;
-            this.tbRealizat06.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat06.SkipThousandsPlaces = false;
-            this.tbRealizat06.TabIndex = 220;
-            this.tbRealizat06.TabStop = false;
-            this.tbRealizat06.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat06.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.lblRealizat04.AutoSize = true;
-            this.lblRealizat04.BackColor = System.Drawing.Color.Transparent;
-            this.lblRealizat04.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRealizat04.Location = new System.Drawing.Point(753, 217);
-            this.lblRealizat04.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRealizat04.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100206);
-            this.lblRealizat04.Size = new System.Drawing.Size(133, 16);
-            this.lblRealizat04.TabIndex = 221;
-            this.lblRealizat04.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101860);
+            this.txtRight05.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101810);
+            this.txtRight05.ReadOnly = true;
+            this.txtRight05.Size = new System.Drawing.Size(60, 22);
+            this.txtRight05.SkipThousandsPlaces = false;
+            this.txtRight05.TabIndex = 220;
+            this.txtRight05.TabStop = false;
+            this.txtRight05.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRight05.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.lblRight05.AutoSize = true;
+            this.lblRight05.BackColor = System.Drawing.Color.Transparent;
+            this.lblRight05.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRight05.Location = new System.Drawing.Point(753, 217);
+            this.lblRight05.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblRight05.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100206);
+            this.lblRight05.Size = new System.Drawing.Size(133, 16);
+            this.lblRight05.TabIndex = 221;
+            this.lblRight05.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101860);
             this.lblSeparator.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.lblSeparator.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
@@ -323,2090 +323,2090 @@ namespace WinSal.Controls
             this.lblSeparator.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101906);
             this.lblSeparator.Size = new System.Drawing.Size(571, 2);
             this.lblSeparator.TabIndex = 219;
-            this.tbRealizat07.DecimalValue = new decimal(new int[] {
+            this.txtBottomMidB1.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat07.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat07.Location = new System.Drawing.Point(323, 505);
-            this.tbRealizat07.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat07.MaxLength = 11;
-            this.tbRealizat07.MaxTextLength = 0;
-            this.tbRealizat07.MaxValue = new decimal(new int[] {
+            this.txtBottomMidB1.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtBottomMidB1.Location = new System.Drawing.Point(323, 505);
+            this.txtBottomMidB1.Margin = new System.Windows.Forms.Padding(2);
+            this.txtBottomMidB1.MaxLength = 11;
+            this.txtBottomMidB1.MaxTextLength = 0;
+            this.txtBottomMidB1.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat07.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101930);
-            this.tbRealizat07.ReadOnly = true;
-            this.tbRealizat07.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat07.SkipThousandsPlaces = false;
-            this.tbRealizat07.TabIndex = 217;
-            this.tbRealizat07.TabStop = false;
-            this.tbRealizat07.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat07.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.lblRealizat05.AutoSize = true;
-            this.lblRealizat05.BackColor = System.Drawing.Color.Transparent;
-            this.lblRealizat05.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRealizat05.Location = new System.Drawing.Point(114, 507);
-            this.lblRealizat05.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRealizat05.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95658);
-            this.lblRealizat05.Size = new System.Drawing.Size(138, 16);
-            this.lblRealizat05.TabIndex = 218;
-            this.lblRealizat05.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101974);
-            this.tbRealizat08.DecimalValue = new decimal(new int[] {
+            this.txtBottomMidB1.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101930);
+            this.txtBottomMidB1.ReadOnly = true;
+            this.txtBottomMidB1.Size = new System.Drawing.Size(60, 22);
+            this.txtBottomMidB1.SkipThousandsPlaces = false;
+            this.txtBottomMidB1.TabIndex = 217;
+            this.txtBottomMidB1.TabStop = false;
+            this.txtBottomMidB1.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtBottomMidB1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.lblBottomMid1.AutoSize = true;
+            this.lblBottomMid1.BackColor = System.Drawing.Color.Transparent;
+            this.lblBottomMid1.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblBottomMid1.Location = new System.Drawing.Point(114, 507);
+            this.lblBottomMid1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblBottomMid1.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95658);
+            this.lblBottomMid1.Size = new System.Drawing.Size(138, 16);
+            this.lblBottomMid1.TabIndex = 218;
+            this.lblBottomMid1.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101974);
+            this.txtBottomMidA1.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat08.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat08.Location = new System.Drawing.Point(256, 504);
-            this.tbRealizat08.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat08.MaxLength = 11;
-            this.tbRealizat08.MaxTextLength = 0;
-            this.tbRealizat08.MaxValue = new decimal(new int[] {
+            this.txtBottomMidA1.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtBottomMidA1.Location = new System.Drawing.Point(256, 504);
+            this.txtBottomMidA1.Margin = new System.Windows.Forms.Padding(2);
+            this.txtBottomMidA1.MaxLength = 11;
+            this.txtBottomMidA1.MaxTextLength = 0;
+            this.txtBottomMidA1.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat08.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102016);
-            this.tbRealizat08.ReadOnly = true;
-            this.tbRealizat08.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat08.SkipThousandsPlaces = false;
-            this.tbRealizat08.TabIndex = 216;
-            this.tbRealizat08.TabStop = false;
-            this.tbRealizat08.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat08.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat09.DecimalValue = new decimal(new int[] {
+            this.txtBottomMidA1.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102016);
+            this.txtBottomMidA1.ReadOnly = true;
+            this.txtBottomMidA1.Size = new System.Drawing.Size(60, 22);
+            this.txtBottomMidA1.SkipThousandsPlaces = false;
+            this.txtBottomMidA1.TabIndex = 216;
+            this.txtBottomMidA1.TabStop = false;
+            this.txtBottomMidA1.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtBottomMidA1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtRight06.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat09.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat09.Location = new System.Drawing.Point(893, 240);
-            this.tbRealizat09.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat09.MaxLength = 11;
-            this.tbRealizat09.MaxTextLength = 0;
-            this.tbRealizat09.MaxValue = new decimal(new int[] {
+            this.txtRight06.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtRight06.Location = new System.Drawing.Point(893, 240);
+            this.txtRight06.Margin = new System.Windows.Forms.Padding(2);
+            this.txtRight06.MaxLength = 11;
+            this.txtRight06.MaxTextLength = 0;
+            this.txtRight06.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat09.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102058);
-            this.tbRealizat09.ReadOnly = true;
-            this.tbRealizat09.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat09.SkipThousandsPlaces = false;
-            this.tbRealizat09.TabIndex = 214;
-            this.tbRealizat09.TabStop = false;
-            this.tbRealizat09.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat09.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.lblRealizat06.AutoSize = true;
-            this.lblRealizat06.BackColor = System.Drawing.Color.Transparent;
-            this.lblRealizat06.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRealizat06.Location = new System.Drawing.Point(747, 243);
-            this.lblRealizat06.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRealizat06.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102080);
-            this.lblRealizat06.Size = new System.Drawing.Size(140, 16);
-            this.lblRealizat06.TabIndex = 215;
-            this.lblRealizat06.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102108);
-            this.tbRealizat10.DecimalValue = new decimal(new int[] {
+            this.txtRight06.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102058);
+            this.txtRight06.ReadOnly = true;
+            this.txtRight06.Size = new System.Drawing.Size(60, 22);
+            this.txtRight06.SkipThousandsPlaces = false;
+            this.txtRight06.TabIndex = 214;
+            this.txtRight06.TabStop = false;
+            this.txtRight06.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRight06.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.lblRight06.AutoSize = true;
+            this.lblRight06.BackColor = System.Drawing.Color.Transparent;
+            this.lblRight06.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRight06.Location = new System.Drawing.Point(747, 243);
+            this.lblRight06.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblRight06.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102080);
+            this.lblRight06.Size = new System.Drawing.Size(140, 16);
+            this.lblRight06.TabIndex = 215;
+            this.lblRight06.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102108);
+            this.txtMidA02.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat10.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat10.Location = new System.Drawing.Point(604, 38);
-            this.tbRealizat10.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat10.MaxLength = 11;
-            this.tbRealizat10.MaxTextLength = 0;
-            this.tbRealizat10.MaxValue = new decimal(new int[] {
+            this.txtMidA02.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtMidA02.Location = new System.Drawing.Point(604, 38);
+            this.txtMidA02.Margin = new System.Windows.Forms.Padding(2);
+            this.txtMidA02.MaxLength = 11;
+            this.txtMidA02.MaxTextLength = 0;
+            this.txtMidA02.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat10.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102152);
-            this.tbRealizat10.ReadOnly = true;
-            this.tbRealizat10.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat10.SkipThousandsPlaces = false;
-            this.tbRealizat10.TabIndex = 48;
-            this.tbRealizat10.TabStop = false;
-            this.tbRealizat10.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat10.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat11.DecimalValue = new decimal(new int[] {
+            this.txtMidA02.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102152);
+            this.txtMidA02.ReadOnly = true;
+            this.txtMidA02.Size = new System.Drawing.Size(60, 22);
+            this.txtMidA02.SkipThousandsPlaces = false;
+            this.txtMidA02.TabIndex = 48;
+            this.txtMidA02.TabStop = false;
+            this.txtMidA02.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtMidA02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtMidB02.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat11.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat11.Location = new System.Drawing.Point(671, 39);
-            this.tbRealizat11.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat11.MaxLength = 11;
-            this.tbRealizat11.MaxTextLength = 0;
-            this.tbRealizat11.MaxValue = new decimal(new int[] {
+            this.txtMidB02.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtMidB02.Location = new System.Drawing.Point(671, 39);
+            this.txtMidB02.Margin = new System.Windows.Forms.Padding(2);
+            this.txtMidB02.MaxLength = 11;
+            this.txtMidB02.MaxTextLength = 0;
+            this.txtMidB02.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat11.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102198);
-            this.tbRealizat11.ReadOnly = true;
-            this.tbRealizat11.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat11.SkipThousandsPlaces = false;
-            this.tbRealizat11.TabIndex = 49;
-            this.tbRealizat11.TabStop = false;
-            this.tbRealizat11.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat11.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.lblRealizat07.AutoSize = true;
-            this.lblRealizat07.BackColor = System.Drawing.Color.Transparent;
-            this.lblRealizat07.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRealizat07.Location = new System.Drawing.Point(402, 41);
-            this.lblRealizat07.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRealizat07.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102246);
-            this.lblRealizat07.Size = new System.Drawing.Size(198, 16);
-            this.lblRealizat07.TabIndex = 213;
-            this.lblRealizat07.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102290);
-            this.lblRealizat08.AutoSize = true;
-            this.lblRealizat08.BackColor = System.Drawing.Color.Transparent;
-            this.lblRealizat08.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRealizat08.Location = new System.Drawing.Point(105, 131);
-            this.lblRealizat08.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRealizat08.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(28572);
-            this.lblRealizat08.Size = new System.Drawing.Size(147, 16);
-            this.lblRealizat08.TabIndex = 210;
-            this.lblRealizat08.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100680);
-            this.tbRealizat12.DecimalValue = new decimal(new int[] {
+            this.txtMidB02.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102198);
+            this.txtMidB02.ReadOnly = true;
+            this.txtMidB02.Size = new System.Drawing.Size(60, 22);
+            this.txtMidB02.SkipThousandsPlaces = false;
+            this.txtMidB02.TabIndex = 49;
+            this.txtMidB02.TabStop = false;
+            this.txtMidB02.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtMidB02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.lblMid02.AutoSize = true;
+            this.lblMid02.BackColor = System.Drawing.Color.Transparent;
+            this.lblMid02.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblMid02.Location = new System.Drawing.Point(402, 41);
+            this.lblMid02.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblMid02.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102246);
+            this.lblMid02.Size = new System.Drawing.Size(198, 16);
+            this.lblMid02.TabIndex = 213;
+            this.lblMid02.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102290);
+            this.lblLeft05.AutoSize = true;
+            this.lblLeft05.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft05.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft05.Location = new System.Drawing.Point(105, 131);
+            this.lblLeft05.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft05.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(28572);
+            this.lblLeft05.Size = new System.Drawing.Size(147, 16);
+            this.lblLeft05.TabIndex = 210;
+            this.lblLeft05.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100680);
+            this.txtLeftB05.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat12.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat12.Location = new System.Drawing.Point(323, 128);
-            this.tbRealizat12.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat12.MaxLength = 11;
-            this.tbRealizat12.MaxTextLength = 0;
-            this.tbRealizat12.MaxValue = new decimal(new int[] {
+            this.txtLeftB05.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftB05.Location = new System.Drawing.Point(323, 128);
+            this.txtLeftB05.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftB05.MaxLength = 11;
+            this.txtLeftB05.MaxTextLength = 0;
+            this.txtLeftB05.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat12.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100724);
-            this.tbRealizat12.ReadOnly = true;
-            this.tbRealizat12.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat12.SkipThousandsPlaces = false;
-            this.tbRealizat12.TabIndex = 9;
-            this.tbRealizat12.TabStop = false;
-            this.tbRealizat12.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat12.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat13.DecimalValue = new decimal(new int[] {
+            this.txtLeftB05.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100724);
+            this.txtLeftB05.ReadOnly = true;
+            this.txtLeftB05.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftB05.SkipThousandsPlaces = false;
+            this.txtLeftB05.TabIndex = 9;
+            this.txtLeftB05.TabStop = false;
+            this.txtLeftB05.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtLeftB05.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftA05.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat13.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat13.Location = new System.Drawing.Point(256, 128);
-            this.tbRealizat13.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat13.MaxLength = 11;
-            this.tbRealizat13.MaxTextLength = 0;
-            this.tbRealizat13.MaxValue = new decimal(new int[] {
+            this.txtLeftA05.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftA05.Location = new System.Drawing.Point(256, 128);
+            this.txtLeftA05.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftA05.MaxLength = 11;
+            this.txtLeftA05.MaxTextLength = 0;
+            this.txtLeftA05.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat13.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100778);
-            this.tbRealizat13.ReadOnly = true;
-            this.tbRealizat13.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat13.SkipThousandsPlaces = false;
-            this.tbRealizat13.TabIndex = 8;
-            this.tbRealizat13.TabStop = false;
-            this.tbRealizat13.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat13.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat14.DecimalValue = new decimal(new int[] {
+            this.txtLeftA05.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100778);
+            this.txtLeftA05.ReadOnly = true;
+            this.txtLeftA05.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftA05.SkipThousandsPlaces = false;
+            this.txtLeftA05.TabIndex = 8;
+            this.txtLeftA05.TabStop = false;
+            this.txtLeftA05.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtLeftA05.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtMidA01.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat14.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat14.Location = new System.Drawing.Point(256, 570);
-            this.tbRealizat14.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat14.MaxLength = 11;
-            this.tbRealizat14.MaxTextLength = 0;
-            this.tbRealizat14.MaxValue = new decimal(new int[] {
+            this.txtMidA01.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtMidA01.Location = new System.Drawing.Point(256, 570);
+            this.txtMidA01.Margin = new System.Windows.Forms.Padding(2);
+            this.txtMidA01.MaxLength = 11;
+            this.txtMidA01.MaxTextLength = 0;
+            this.txtMidA01.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat14.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100648);
-            this.tbRealizat14.ReadOnly = true;
-            this.tbRealizat14.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat14.SkipThousandsPlaces = false;
-            this.tbRealizat14.TabIndex = 46;
-            this.tbRealizat14.TabStop = false;
-            this.tbRealizat14.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat14.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat15.DecimalValue = new decimal(new int[] {
+            this.txtMidA01.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100648);
+            this.txtMidA01.ReadOnly = true;
+            this.txtMidA01.Size = new System.Drawing.Size(60, 22);
+            this.txtMidA01.SkipThousandsPlaces = false;
+            this.txtMidA01.TabIndex = 46;
+            this.txtMidA01.TabStop = false;
+            this.txtMidA01.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtMidA01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtMidB01.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat15.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat15.Location = new System.Drawing.Point(323, 571);
-            this.tbRealizat15.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat15.MaxLength = 11;
-            this.tbRealizat15.MaxTextLength = 0;
-            this.tbRealizat15.MaxValue = new decimal(new int[] {
+            this.txtMidB01.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtMidB01.Location = new System.Drawing.Point(323, 571);
+            this.txtMidB01.Margin = new System.Windows.Forms.Padding(2);
+            this.txtMidB01.MaxLength = 11;
+            this.txtMidB01.MaxTextLength = 0;
+            this.txtMidB01.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat15.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100614);
-            this.tbRealizat15.ReadOnly = true;
-            this.tbRealizat15.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat15.SkipThousandsPlaces = false;
-            this.tbRealizat15.TabIndex = 47;
-            this.tbRealizat15.TabStop = false;
-            this.tbRealizat15.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat15.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat16.DecimalValue = new decimal(new int[] {
+            this.txtMidB01.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100614);
+            this.txtMidB01.ReadOnly = true;
+            this.txtMidB01.Size = new System.Drawing.Size(60, 22);
+            this.txtMidB01.SkipThousandsPlaces = false;
+            this.txtMidB01.TabIndex = 47;
+            this.txtMidB01.TabStop = false;
+            this.txtMidB01.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtMidB01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftB03.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat16.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat16.Location = new System.Drawing.Point(323, 105);
-            this.tbRealizat16.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat16.MaxLength = 11;
-            this.tbRealizat16.MaxTextLength = 0;
-            this.tbRealizat16.MaxValue = new decimal(new int[] {
+            this.txtLeftB03.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftB03.Location = new System.Drawing.Point(323, 105);
+            this.txtLeftB03.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftB03.MaxLength = 11;
+            this.txtLeftB03.MaxTextLength = 0;
+            this.txtLeftB03.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat16.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100520);
-            this.tbRealizat16.ReadOnly = true;
-            this.tbRealizat16.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat16.SkipThousandsPlaces = false;
-            this.tbRealizat16.TabIndex = 7;
-            this.tbRealizat16.TabStop = false;
-            this.tbRealizat16.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat16.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat17.DecimalValue = new decimal(new int[] {
+            this.txtLeftB03.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100520);
+            this.txtLeftB03.ReadOnly = true;
+            this.txtLeftB03.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftB03.SkipThousandsPlaces = false;
+            this.txtLeftB03.TabIndex = 7;
+            this.txtLeftB03.TabStop = false;
+            this.txtLeftB03.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtLeftB03.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftA03.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat17.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat17.Location = new System.Drawing.Point(256, 105);
-            this.tbRealizat17.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat17.MaxLength = 11;
-            this.tbRealizat17.MaxTextLength = 0;
-            this.tbRealizat17.MaxValue = new decimal(new int[] {
+            this.txtLeftA03.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftA03.Location = new System.Drawing.Point(256, 105);
+            this.txtLeftA03.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftA03.MaxLength = 11;
+            this.txtLeftA03.MaxTextLength = 0;
+            this.txtLeftA03.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat17.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100568);
-            this.tbRealizat17.ReadOnly = true;
-            this.tbRealizat17.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat17.SkipThousandsPlaces = false;
-            this.tbRealizat17.TabIndex = 6;
-            this.tbRealizat17.TabStop = false;
-            this.tbRealizat17.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat17.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.lblRealizat09.AutoSize = true;
-            this.lblRealizat09.BackColor = System.Drawing.Color.Transparent;
-            this.lblRealizat09.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRealizat09.Location = new System.Drawing.Point(143, 108);
-            this.lblRealizat09.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRealizat09.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100830);
-            this.lblRealizat09.Size = new System.Drawing.Size(109, 16);
-            this.lblRealizat09.TabIndex = 204;
-            this.lblRealizat09.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100870);
-            this.lblRealizat10.AutoSize = true;
-            this.lblRealizat10.BackColor = System.Drawing.Color.Transparent;
-            this.lblRealizat10.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRealizat10.Location = new System.Drawing.Point(117, 573);
-            this.lblRealizat10.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRealizat10.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100906);
-            this.lblRealizat10.Size = new System.Drawing.Size(135, 16);
-            this.lblRealizat10.TabIndex = 207;
-            this.lblRealizat10.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100950);
-            this.tbRealizat18.DecimalValue = new decimal(new int[] {
+            this.txtLeftA03.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100568);
+            this.txtLeftA03.ReadOnly = true;
+            this.txtLeftA03.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftA03.SkipThousandsPlaces = false;
+            this.txtLeftA03.TabIndex = 6;
+            this.txtLeftA03.TabStop = false;
+            this.txtLeftA03.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtLeftA03.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.lblLeft03.AutoSize = true;
+            this.lblLeft03.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft03.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft03.Location = new System.Drawing.Point(143, 108);
+            this.lblLeft03.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft03.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100830);
+            this.lblLeft03.Size = new System.Drawing.Size(109, 16);
+            this.lblLeft03.TabIndex = 204;
+            this.lblLeft03.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100870);
+            this.lblMid01.AutoSize = true;
+            this.lblMid01.BackColor = System.Drawing.Color.Transparent;
+            this.lblMid01.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblMid01.Location = new System.Drawing.Point(117, 573);
+            this.lblMid01.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblMid01.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100906);
+            this.lblMid01.Size = new System.Drawing.Size(135, 16);
+            this.lblMid01.TabIndex = 207;
+            this.lblMid01.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100950);
+            this.txtRight09.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat18.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat18.Location = new System.Drawing.Point(893, 318);
-            this.tbRealizat18.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat18.MaxLength = 11;
-            this.tbRealizat18.MaxTextLength = 0;
-            this.tbRealizat18.MaxValue = new decimal(new int[] {
+            this.txtRight09.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtRight09.Location = new System.Drawing.Point(893, 318);
+            this.txtRight09.Margin = new System.Windows.Forms.Padding(2);
+            this.txtRight09.MaxLength = 11;
+            this.txtRight09.MaxTextLength = 0;
+            this.txtRight09.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat18.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100286);
-            this.tbRealizat18.ReadOnly = true;
-            this.tbRealizat18.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat18.SkipThousandsPlaces = false;
-            this.tbRealizat18.TabIndex = 61;
-            this.tbRealizat18.TabStop = false;
-            this.tbRealizat18.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat18.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.lblRealizat11.AutoSize = true;
-            this.lblRealizat11.BackColor = System.Drawing.Color.Transparent;
-            this.lblRealizat11.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRealizat11.Location = new System.Drawing.Point(774, 321);
-            this.lblRealizat11.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRealizat11.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100350);
-            this.lblRealizat11.Size = new System.Drawing.Size(113, 16);
-            this.lblRealizat11.TabIndex = 201;
-            this.lblRealizat11.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100392);
-            this.tbRealizat19.DecimalValue = new decimal(new int[] {
+            this.txtRight09.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100286);
+            this.txtRight09.ReadOnly = true;
+            this.txtRight09.Size = new System.Drawing.Size(60, 22);
+            this.txtRight09.SkipThousandsPlaces = false;
+            this.txtRight09.TabIndex = 61;
+            this.txtRight09.TabStop = false;
+            this.txtRight09.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRight09.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.lblRight09.AutoSize = true;
+            this.lblRight09.BackColor = System.Drawing.Color.Transparent;
+            this.lblRight09.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRight09.Location = new System.Drawing.Point(774, 321);
+            this.lblRight09.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblRight09.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100350);
+            this.lblRight09.Size = new System.Drawing.Size(113, 16);
+            this.lblRight09.TabIndex = 201;
+            this.lblRight09.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100392);
+            this.txtLeftA08.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat19.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat19.Location = new System.Drawing.Point(256, 173);
-            this.tbRealizat19.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat19.MaxLength = 11;
-            this.tbRealizat19.MaxTextLength = 0;
-            this.tbRealizat19.MaxValue = new decimal(new int[] {
+            this.txtLeftA08.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftA08.Location = new System.Drawing.Point(256, 173);
+            this.txtLeftA08.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftA08.MaxLength = 11;
+            this.txtLeftA08.MaxTextLength = 0;
+            this.txtLeftA08.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat19.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102358);
-            this.tbRealizat19.ReadOnly = true;
-            this.tbRealizat19.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat19.SkipThousandsPlaces = false;
-            this.tbRealizat19.TabIndex = 12;
-            this.tbRealizat19.TabStop = false;
-            this.tbRealizat19.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat19.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat20.DecimalValue = new decimal(new int[] {
+            this.txtLeftA08.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102358);
+            this.txtLeftA08.ReadOnly = true;
+            this.txtLeftA08.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftA08.SkipThousandsPlaces = false;
+            this.txtLeftA08.TabIndex = 12;
+            this.txtLeftA08.TabStop = false;
+            this.txtLeftA08.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtLeftA08.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftB08.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat20.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat20.Location = new System.Drawing.Point(323, 174);
-            this.tbRealizat20.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat20.MaxLength = 11;
-            this.tbRealizat20.MaxTextLength = 0;
-            this.tbRealizat20.MaxValue = new decimal(new int[] {
+            this.txtLeftB08.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftB08.Location = new System.Drawing.Point(323, 174);
+            this.txtLeftB08.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftB08.MaxLength = 11;
+            this.txtLeftB08.MaxTextLength = 0;
+            this.txtLeftB08.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat20.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102408);
-            this.tbRealizat20.ReadOnly = true;
-            this.tbRealizat20.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat20.SkipThousandsPlaces = false;
-            this.tbRealizat20.TabIndex = 13;
-            this.tbRealizat20.TabStop = false;
-            this.tbRealizat20.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat20.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.lblRealizat12.AutoSize = true;
-            this.lblRealizat12.BackColor = System.Drawing.Color.Transparent;
-            this.lblRealizat12.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRealizat12.Location = new System.Drawing.Point(56, 176);
-            this.lblRealizat12.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRealizat12.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100992);
-            this.lblRealizat12.Size = new System.Drawing.Size(196, 16);
-            this.lblRealizat12.TabIndex = 199;
-            this.lblRealizat12.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100222);
-            this.tbRealizat21.DecimalValue = new decimal(new int[] {
+            this.txtLeftB08.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102408);
+            this.txtLeftB08.ReadOnly = true;
+            this.txtLeftB08.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftB08.SkipThousandsPlaces = false;
+            this.txtLeftB08.TabIndex = 13;
+            this.txtLeftB08.TabStop = false;
+            this.txtLeftB08.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtLeftB08.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.lblLeft08.AutoSize = true;
+            this.lblLeft08.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft08.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft08.Location = new System.Drawing.Point(56, 176);
+            this.lblLeft08.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft08.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100992);
+            this.lblLeft08.Size = new System.Drawing.Size(196, 16);
+            this.lblLeft08.TabIndex = 199;
+            this.lblLeft08.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100222);
+            this.txtRight03.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat21.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat21.Location = new System.Drawing.Point(893, 163);
-            this.tbRealizat21.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat21.MaxLength = 11;
-            this.tbRealizat21.MaxTextLength = 0;
-            this.tbRealizat21.MaxValue = new decimal(new int[] {
+            this.txtRight03.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtRight03.Location = new System.Drawing.Point(893, 163);
+            this.txtRight03.Margin = new System.Windows.Forms.Padding(2);
+            this.txtRight03.MaxLength = 11;
+            this.txtRight03.MaxTextLength = 0;
+            this.txtRight03.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat21.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(99904);
-            this.tbRealizat21.ReadOnly = true;
-            this.tbRealizat21.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat21.SkipThousandsPlaces = false;
-            this.tbRealizat21.TabIndex = 58;
-            this.tbRealizat21.TabStop = false;
-            this.tbRealizat21.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat21.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.lblRealizat13.AutoSize = true;
-            this.lblRealizat13.BackColor = System.Drawing.Color.Transparent;
-            this.lblRealizat13.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRealizat13.Location = new System.Drawing.Point(765, 166);
-            this.lblRealizat13.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRealizat13.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(99948);
-            this.lblRealizat13.Size = new System.Drawing.Size(122, 16);
-            this.lblRealizat13.TabIndex = 196;
-            this.lblRealizat13.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(99994);
-            this.tbRealizat22.DecimalValue = new decimal(new int[] {
+            this.txtRight03.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(99904);
+            this.txtRight03.ReadOnly = true;
+            this.txtRight03.Size = new System.Drawing.Size(60, 22);
+            this.txtRight03.SkipThousandsPlaces = false;
+            this.txtRight03.TabIndex = 58;
+            this.txtRight03.TabStop = false;
+            this.txtRight03.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRight03.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.lblRight03.AutoSize = true;
+            this.lblRight03.BackColor = System.Drawing.Color.Transparent;
+            this.lblRight03.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRight03.Location = new System.Drawing.Point(765, 166);
+            this.lblRight03.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblRight03.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(99948);
+            this.lblRight03.Size = new System.Drawing.Size(122, 16);
+            this.lblRight03.TabIndex = 196;
+            this.lblRight03.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(99994);
+            this.txtRight04.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat22.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat22.Location = new System.Drawing.Point(893, 188);
-            this.tbRealizat22.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat22.MaxLength = 11;
-            this.tbRealizat22.MaxTextLength = 0;
-            this.tbRealizat22.MaxValue = new decimal(new int[] {
+            this.txtRight04.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtRight04.Location = new System.Drawing.Point(893, 188);
+            this.txtRight04.Margin = new System.Windows.Forms.Padding(2);
+            this.txtRight04.MaxLength = 11;
+            this.txtRight04.MaxTextLength = 0;
+            this.txtRight04.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat22.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95120);
-            this.tbRealizat22.ReadOnly = true;
-            this.tbRealizat22.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat22.SkipThousandsPlaces = false;
-            this.tbRealizat22.TabIndex = 59;
-            this.tbRealizat22.TabStop = false;
-            this.tbRealizat22.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat22.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.lblRealizat14.AutoSize = true;
-            this.lblRealizat14.BackColor = System.Drawing.Color.Transparent;
-            this.lblRealizat14.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRealizat14.Location = new System.Drawing.Point(753, 191);
-            this.lblRealizat14.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRealizat14.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95164);
-            this.lblRealizat14.Size = new System.Drawing.Size(134, 16);
-            this.lblRealizat14.TabIndex = 194;
-            this.lblRealizat14.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95210);
-            this.tbRealizat23.DecimalValue = new decimal(new int[] {
+            this.txtRight04.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95120);
+            this.txtRight04.ReadOnly = true;
+            this.txtRight04.Size = new System.Drawing.Size(60, 22);
+            this.txtRight04.SkipThousandsPlaces = false;
+            this.txtRight04.TabIndex = 59;
+            this.txtRight04.TabStop = false;
+            this.txtRight04.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRight04.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.lblRight04.AutoSize = true;
+            this.lblRight04.BackColor = System.Drawing.Color.Transparent;
+            this.lblRight04.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRight04.Location = new System.Drawing.Point(753, 191);
+            this.lblRight04.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblRight04.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95164);
+            this.lblRight04.Size = new System.Drawing.Size(134, 16);
+            this.lblRight04.TabIndex = 194;
+            this.lblRight04.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95210);
+            this.txtRight02.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat23.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat23.Location = new System.Drawing.Point(893, 139);
-            this.tbRealizat23.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat23.MaxLength = 11;
-            this.tbRealizat23.MaxTextLength = 0;
-            this.tbRealizat23.MaxValue = new decimal(new int[] {
+            this.txtRight02.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtRight02.Location = new System.Drawing.Point(893, 139);
+            this.txtRight02.Margin = new System.Windows.Forms.Padding(2);
+            this.txtRight02.MaxLength = 11;
+            this.txtRight02.MaxTextLength = 0;
+            this.txtRight02.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat23.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102460);
-            this.tbRealizat23.ReadOnly = true;
-            this.tbRealizat23.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat23.SkipThousandsPlaces = false;
-            this.tbRealizat23.TabIndex = 57;
-            this.tbRealizat23.TabStop = false;
-            this.tbRealizat23.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat23.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat24.DecimalValue = new decimal(new int[] {
+            this.txtRight02.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102460);
+            this.txtRight02.ReadOnly = true;
+            this.txtRight02.Size = new System.Drawing.Size(60, 22);
+            this.txtRight02.SkipThousandsPlaces = false;
+            this.txtRight02.TabIndex = 57;
+            this.txtRight02.TabStop = false;
+            this.txtRight02.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRight02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtRight08.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat24.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat24.Location = new System.Drawing.Point(893, 292);
-            this.tbRealizat24.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat24.MaxLength = 11;
-            this.tbRealizat24.MaxTextLength = 0;
-            this.tbRealizat24.MaxValue = new decimal(new int[] {
+            this.txtRight08.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtRight08.Location = new System.Drawing.Point(893, 292);
+            this.txtRight08.Margin = new System.Windows.Forms.Padding(2);
+            this.txtRight08.MaxLength = 11;
+            this.txtRight08.MaxTextLength = 0;
+            this.txtRight08.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat24.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95292);
-            this.tbRealizat24.ReadOnly = true;
-            this.tbRealizat24.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat24.SkipThousandsPlaces = false;
-            this.tbRealizat24.TabIndex = 60;
-            this.tbRealizat24.TabStop = false;
-            this.tbRealizat24.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat24.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat25.DecimalValue = new decimal(new int[] {
+            this.txtRight08.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95292);
+            this.txtRight08.ReadOnly = true;
+            this.txtRight08.Size = new System.Drawing.Size(60, 22);
+            this.txtRight08.SkipThousandsPlaces = false;
+            this.txtRight08.TabIndex = 60;
+            this.txtRight08.TabStop = false;
+            this.txtRight08.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRight08.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtHidden1.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat25.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat25.Location = new System.Drawing.Point(19, 2);
-            this.tbRealizat25.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat25.MaxLength = 11;
-            this.tbRealizat25.MaxTextLength = 0;
-            this.tbRealizat25.MaxValue = new decimal(new int[] {
+            this.txtHidden1.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtHidden1.Location = new System.Drawing.Point(19, 2);
+            this.txtHidden1.Margin = new System.Windows.Forms.Padding(2);
+            this.txtHidden1.MaxLength = 11;
+            this.txtHidden1.MaxTextLength = 0;
+            this.txtHidden1.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat25.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95318);
-            this.tbRealizat25.ReadOnly = true;
-            this.tbRealizat25.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat25.SkipThousandsPlaces = false;
-            this.tbRealizat25.TabIndex = 191;
-            this.tbRealizat25.TabStop = false;
-            this.tbRealizat25.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat25.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat25.Visible = false;
-            this.lblRealizat15.AutoSize = true;
-            this.lblRealizat15.BackColor = System.Drawing.Color.Transparent;
-            this.lblRealizat15.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRealizat15.Location = new System.Drawing.Point(-29, 0);
-            this.lblRealizat15.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRealizat15.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(28498);
-            this.lblRealizat15.Size = new System.Drawing.Size(136, 16);
-            this.lblRealizat15.TabIndex = 192;
-            this.lblRealizat15.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95372);
-            this.lblRealizat15.Visible = false;
-            this.lblRealizat16.AutoSize = true;
-            this.lblRealizat16.BackColor = System.Drawing.Color.Transparent;
-            this.lblRealizat16.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRealizat16.Location = new System.Drawing.Point(823, 296);
-            this.lblRealizat16.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRealizat16.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95418);
-            this.lblRealizat16.Size = new System.Drawing.Size(63, 16);
-            this.lblRealizat16.TabIndex = 179;
-            this.lblRealizat16.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95446);
-            this.tbRealizat26.DecimalValue = new decimal(new int[] {
+            this.txtHidden1.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95318);
+            this.txtHidden1.ReadOnly = true;
+            this.txtHidden1.Size = new System.Drawing.Size(60, 22);
+            this.txtHidden1.SkipThousandsPlaces = false;
+            this.txtHidden1.TabIndex = 191;
+            this.txtHidden1.TabStop = false;
+            this.txtHidden1.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtHidden1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtHidden1.Visible = false;
+            this.lblHidden.AutoSize = true;
+            this.lblHidden.BackColor = System.Drawing.Color.Transparent;
+            this.lblHidden.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblHidden.Location = new System.Drawing.Point(-29, 0);
+            this.lblHidden.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblHidden.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(28498);
+            this.lblHidden.Size = new System.Drawing.Size(136, 16);
+            this.lblHidden.TabIndex = 192;
+            this.lblHidden.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95372);
+            this.lblHidden.Visible = false;
+            this.lblRight08.AutoSize = true;
+            this.lblRight08.BackColor = System.Drawing.Color.Transparent;
+            this.lblRight08.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRight08.Location = new System.Drawing.Point(823, 296);
+            this.lblRight08.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblRight08.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95418);
+            this.lblRight08.Size = new System.Drawing.Size(63, 16);
+            this.lblRight08.TabIndex = 179;
+            this.lblRight08.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95446);
+            this.txtHidden2.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat26.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat26.Location = new System.Drawing.Point(5, 2);
-            this.tbRealizat26.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat26.MaxLength = 11;
-            this.tbRealizat26.MaxTextLength = 0;
-            this.tbRealizat26.MaxValue = new decimal(new int[] {
+            this.txtHidden2.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtHidden2.Location = new System.Drawing.Point(5, 2);
+            this.txtHidden2.Margin = new System.Windows.Forms.Padding(2);
+            this.txtHidden2.MaxLength = 11;
+            this.txtHidden2.MaxTextLength = 0;
+            this.txtHidden2.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat26.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95470);
-            this.tbRealizat26.ReadOnly = true;
-            this.tbRealizat26.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat26.SkipThousandsPlaces = false;
-            this.tbRealizat26.TabIndex = 190;
-            this.tbRealizat26.TabStop = false;
-            this.tbRealizat26.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat26.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat26.Visible = false;
-            this.lblRealizat17.AutoSize = true;
-            this.lblRealizat17.BackColor = System.Drawing.Color.Transparent;
-            this.lblRealizat17.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRealizat17.Location = new System.Drawing.Point(794, 121);
-            this.lblRealizat17.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRealizat17.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95522);
-            this.lblRealizat17.Size = new System.Drawing.Size(93, 16);
-            this.lblRealizat17.TabIndex = 164;
-            this.lblRealizat17.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95540);
-            this.tbRealizat27.DecimalValue = new decimal(new int[] {
+            this.txtHidden2.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95470);
+            this.txtHidden2.ReadOnly = true;
+            this.txtHidden2.Size = new System.Drawing.Size(60, 22);
+            this.txtHidden2.SkipThousandsPlaces = false;
+            this.txtHidden2.TabIndex = 190;
+            this.txtHidden2.TabStop = false;
+            this.txtHidden2.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtHidden2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtHidden2.Visible = false;
+            this.lblRight01.AutoSize = true;
+            this.lblRight01.BackColor = System.Drawing.Color.Transparent;
+            this.lblRight01.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRight01.Location = new System.Drawing.Point(794, 121);
+            this.lblRight01.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblRight01.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95522);
+            this.lblRight01.Size = new System.Drawing.Size(93, 16);
+            this.lblRight01.TabIndex = 164;
+            this.lblRight01.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95540);
+            this.txtBottomB6.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat27.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat27.Location = new System.Drawing.Point(323, 549);
-            this.tbRealizat27.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat27.MaxLength = 11;
-            this.tbRealizat27.MaxTextLength = 0;
-            this.tbRealizat27.MaxValue = new decimal(new int[] {
+            this.txtBottomB6.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtBottomB6.Location = new System.Drawing.Point(323, 549);
+            this.txtBottomB6.Margin = new System.Windows.Forms.Padding(2);
+            this.txtBottomB6.MaxLength = 11;
+            this.txtBottomB6.MaxTextLength = 0;
+            this.txtBottomB6.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat27.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95572);
-            this.tbRealizat27.ReadOnly = true;
-            this.tbRealizat27.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat27.SkipThousandsPlaces = false;
-            this.tbRealizat27.TabIndex = 45;
-            this.tbRealizat27.TabStop = false;
-            this.tbRealizat27.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat27.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.lblRealizat18.AutoSize = true;
-            this.lblRealizat18.BackColor = System.Drawing.Color.Transparent;
-            this.lblRealizat18.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRealizat18.Location = new System.Drawing.Point(824, 142);
-            this.lblRealizat18.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRealizat18.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95608);
-            this.lblRealizat18.Size = new System.Drawing.Size(62, 16);
-            this.lblRealizat18.TabIndex = 162;
-            this.lblRealizat18.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95636);
-            this.lblRealizat19.AutoSize = true;
-            this.lblRealizat19.BackColor = System.Drawing.Color.Transparent;
-            this.lblRealizat19.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRealizat19.Location = new System.Drawing.Point(175, 550);
-            this.lblRealizat19.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRealizat19.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102496);
-            this.lblRealizat19.Size = new System.Drawing.Size(78, 16);
-            this.lblRealizat19.TabIndex = 189;
-            this.lblRealizat19.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95674);
-            this.tbRealizat28.DecimalValue = new decimal(new int[] {
+            this.txtBottomB6.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95572);
+            this.txtBottomB6.ReadOnly = true;
+            this.txtBottomB6.Size = new System.Drawing.Size(60, 22);
+            this.txtBottomB6.SkipThousandsPlaces = false;
+            this.txtBottomB6.TabIndex = 45;
+            this.txtBottomB6.TabStop = false;
+            this.txtBottomB6.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtBottomB6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.lblRight02.AutoSize = true;
+            this.lblRight02.BackColor = System.Drawing.Color.Transparent;
+            this.lblRight02.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblRight02.Location = new System.Drawing.Point(824, 142);
+            this.lblRight02.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblRight02.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95608);
+            this.lblRight02.Size = new System.Drawing.Size(62, 16);
+            this.lblRight02.TabIndex = 162;
+            this.lblRight02.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95636);
+            this.lblBottom6.AutoSize = true;
+            this.lblBottom6.BackColor = System.Drawing.Color.Transparent;
+            this.lblBottom6.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblBottom6.Location = new System.Drawing.Point(175, 550);
+            this.lblBottom6.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblBottom6.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102496);
+            this.lblBottom6.Size = new System.Drawing.Size(78, 16);
+            this.lblBottom6.TabIndex = 189;
+            this.lblBottom6.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95674);
+            this.txtRight01.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat28.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat28.Location = new System.Drawing.Point(893, 116);
-            this.tbRealizat28.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat28.MaxLength = 11;
-            this.tbRealizat28.MaxTextLength = 0;
-            this.tbRealizat28.MaxValue = new decimal(new int[] {
+            this.txtRight01.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtRight01.Location = new System.Drawing.Point(893, 116);
+            this.txtRight01.Margin = new System.Windows.Forms.Padding(2);
+            this.txtRight01.MaxLength = 11;
+            this.txtRight01.MaxTextLength = 0;
+            this.txtRight01.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat28.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102528);
-            this.tbRealizat28.ReadOnly = true;
-            this.tbRealizat28.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat28.SkipThousandsPlaces = false;
-            this.tbRealizat28.TabIndex = 56;
-            this.tbRealizat28.TabStop = false;
-            this.tbRealizat28.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat28.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat29.DecimalValue = new decimal(new int[] {
+            this.txtRight01.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102528);
+            this.txtRight01.ReadOnly = true;
+            this.txtRight01.Size = new System.Drawing.Size(60, 22);
+            this.txtRight01.SkipThousandsPlaces = false;
+            this.txtRight01.TabIndex = 56;
+            this.txtRight01.TabStop = false;
+            this.txtRight01.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtRight01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtBottomA6.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat29.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat29.Location = new System.Drawing.Point(256, 548);
-            this.tbRealizat29.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat29.MaxLength = 11;
-            this.tbRealizat29.MaxTextLength = 0;
-            this.tbRealizat29.MaxValue = new decimal(new int[] {
+            this.txtBottomA6.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtBottomA6.Location = new System.Drawing.Point(256, 548);
+            this.txtBottomA6.Margin = new System.Windows.Forms.Padding(2);
+            this.txtBottomA6.MaxLength = 11;
+            this.txtBottomA6.MaxTextLength = 0;
+            this.txtBottomA6.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat29.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95746);
-            this.tbRealizat29.ReadOnly = true;
-            this.tbRealizat29.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat29.SkipThousandsPlaces = false;
-            this.tbRealizat29.TabIndex = 44;
-            this.tbRealizat29.TabStop = false;
-            this.tbRealizat29.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat29.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat30.DecimalValue = new decimal(new int[] {
+            this.txtBottomA6.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95746);
+            this.txtBottomA6.ReadOnly = true;
+            this.txtBottomA6.Size = new System.Drawing.Size(60, 22);
+            this.txtBottomA6.SkipThousandsPlaces = false;
+            this.txtBottomA6.TabIndex = 44;
+            this.txtBottomA6.TabStop = false;
+            this.txtBottomA6.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtBottomA6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtBottomB4.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat30.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat30.Location = new System.Drawing.Point(323, 461);
-            this.tbRealizat30.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat30.MaxLength = 11;
-            this.tbRealizat30.MaxTextLength = 0;
-            this.tbRealizat30.MaxValue = new decimal(new int[] {
+            this.txtBottomB4.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtBottomB4.Location = new System.Drawing.Point(323, 461);
+            this.txtBottomB4.Margin = new System.Windows.Forms.Padding(2);
+            this.txtBottomB4.MaxLength = 11;
+            this.txtBottomB4.MaxTextLength = 0;
+            this.txtBottomB4.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat30.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95780);
-            this.tbRealizat30.ReadOnly = true;
-            this.tbRealizat30.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat30.SkipThousandsPlaces = false;
-            this.tbRealizat30.TabIndex = 39;
-            this.tbRealizat30.TabStop = false;
-            this.tbRealizat30.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat30.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.lblRealizat20.AutoSize = true;
-            this.lblRealizat20.BackColor = System.Drawing.Color.Transparent;
-            this.lblRealizat20.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRealizat20.Location = new System.Drawing.Point(186, 463);
-            this.lblRealizat20.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRealizat20.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95812);
-            this.lblRealizat20.Size = new System.Drawing.Size(66, 16);
-            this.lblRealizat20.TabIndex = 186;
-            this.lblRealizat20.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95828);
-            this.tbRealizat31.DecimalValue = new decimal(new int[] {
+            this.txtBottomB4.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95780);
+            this.txtBottomB4.ReadOnly = true;
+            this.txtBottomB4.Size = new System.Drawing.Size(60, 22);
+            this.txtBottomB4.SkipThousandsPlaces = false;
+            this.txtBottomB4.TabIndex = 39;
+            this.txtBottomB4.TabStop = false;
+            this.txtBottomB4.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtBottomB4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.lblBottom4.AutoSize = true;
+            this.lblBottom4.BackColor = System.Drawing.Color.Transparent;
+            this.lblBottom4.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblBottom4.Location = new System.Drawing.Point(186, 463);
+            this.lblBottom4.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblBottom4.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95812);
+            this.lblBottom4.Size = new System.Drawing.Size(66, 16);
+            this.lblBottom4.TabIndex = 186;
+            this.lblBottom4.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95828);
+            this.txtBottomA4.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat31.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat31.Location = new System.Drawing.Point(256, 460);
-            this.tbRealizat31.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat31.MaxLength = 11;
-            this.tbRealizat31.MaxTextLength = 0;
-            this.tbRealizat31.MaxValue = new decimal(new int[] {
+            this.txtBottomA4.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtBottomA4.Location = new System.Drawing.Point(256, 460);
+            this.txtBottomA4.Margin = new System.Windows.Forms.Padding(2);
+            this.txtBottomA4.MaxLength = 11;
+            this.txtBottomA4.MaxTextLength = 0;
+            this.txtBottomA4.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat31.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95848);
-            this.tbRealizat31.ReadOnly = true;
-            this.tbRealizat31.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat31.SkipThousandsPlaces = false;
-            this.tbRealizat31.TabIndex = 38;
-            this.tbRealizat31.TabStop = false;
-            this.tbRealizat31.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat31.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat32.DecimalValue = new decimal(new int[] {
+            this.txtBottomA4.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95848);
+            this.txtBottomA4.ReadOnly = true;
+            this.txtBottomA4.Size = new System.Drawing.Size(60, 22);
+            this.txtBottomA4.SkipThousandsPlaces = false;
+            this.txtBottomA4.TabIndex = 38;
+            this.txtBottomA4.TabStop = false;
+            this.txtBottomA4.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtBottomA4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftB17.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat32.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat32.Location = new System.Drawing.Point(323, 351);
-            this.tbRealizat32.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat32.MaxLength = 11;
-            this.tbRealizat32.MaxTextLength = 0;
-            this.tbRealizat32.MaxValue = new decimal(new int[] {
+            this.txtLeftB17.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftB17.Location = new System.Drawing.Point(323, 351);
+            this.txtLeftB17.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftB17.MaxLength = 11;
+            this.txtLeftB17.MaxTextLength = 0;
+            this.txtLeftB17.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat32.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95878);
-            this.tbRealizat32.ReadOnly = true;
-            this.tbRealizat32.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat32.SkipThousandsPlaces = false;
-            this.tbRealizat32.TabIndex = 29;
-            this.tbRealizat32.TabStop = false;
-            this.tbRealizat32.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat32.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.lblRealizat21.AutoSize = true;
-            this.lblRealizat21.BackColor = System.Drawing.Color.Transparent;
-            this.lblRealizat21.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRealizat21.Location = new System.Drawing.Point(150, 353);
-            this.lblRealizat21.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRealizat21.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(93164);
-            this.lblRealizat21.Size = new System.Drawing.Size(102, 16);
-            this.lblRealizat21.TabIndex = 183;
-            this.lblRealizat21.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95926);
-            this.tbRealizat33.DecimalValue = new decimal(new int[] {
+            this.txtLeftB17.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95878);
+            this.txtLeftB17.ReadOnly = true;
+            this.txtLeftB17.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftB17.SkipThousandsPlaces = false;
+            this.txtLeftB17.TabIndex = 29;
+            this.txtLeftB17.TabStop = false;
+            this.txtLeftB17.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtLeftB17.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.lblLeft17.AutoSize = true;
+            this.lblLeft17.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft17.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft17.Location = new System.Drawing.Point(150, 353);
+            this.lblLeft17.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft17.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(93164);
+            this.lblLeft17.Size = new System.Drawing.Size(102, 16);
+            this.lblLeft17.TabIndex = 183;
+            this.lblLeft17.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95926);
+            this.txtLeftA17.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat33.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat33.Location = new System.Drawing.Point(256, 350);
-            this.tbRealizat33.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat33.MaxLength = 11;
-            this.tbRealizat33.MaxTextLength = 0;
-            this.tbRealizat33.MaxValue = new decimal(new int[] {
+            this.txtLeftA17.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftA17.Location = new System.Drawing.Point(256, 350);
+            this.txtLeftA17.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftA17.MaxLength = 11;
+            this.txtLeftA17.MaxTextLength = 0;
+            this.txtLeftA17.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat33.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95960);
-            this.tbRealizat33.ReadOnly = true;
-            this.tbRealizat33.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat33.SkipThousandsPlaces = false;
-            this.tbRealizat33.TabIndex = 28;
-            this.tbRealizat33.TabStop = false;
-            this.tbRealizat33.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat33.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat34.DecimalValue = new decimal(new int[] {
+            this.txtLeftA17.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(95960);
+            this.txtLeftA17.ReadOnly = true;
+            this.txtLeftA17.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftA17.SkipThousandsPlaces = false;
+            this.txtLeftA17.TabIndex = 28;
+            this.txtLeftA17.TabStop = false;
+            this.txtLeftA17.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtLeftA17.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftA12.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat34.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat34.Location = new System.Drawing.Point(256, 262);
-            this.tbRealizat34.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat34.MaxLength = 11;
-            this.tbRealizat34.MaxTextLength = 0;
-            this.tbRealizat34.MaxValue = new decimal(new int[] {
+            this.txtLeftA12.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftA12.Location = new System.Drawing.Point(256, 262);
+            this.txtLeftA12.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftA12.MaxLength = 11;
+            this.txtLeftA12.MaxTextLength = 0;
+            this.txtLeftA12.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat34.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102572);
-            this.tbRealizat34.ReadOnly = true;
-            this.tbRealizat34.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat34.SkipThousandsPlaces = false;
-            this.tbRealizat34.TabIndex = 20;
-            this.tbRealizat34.TabStop = false;
-            this.tbRealizat34.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat34.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat35.DecimalValue = new decimal(new int[] {
+            this.txtLeftA12.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102572);
+            this.txtLeftA12.ReadOnly = true;
+            this.txtLeftA12.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftA12.SkipThousandsPlaces = false;
+            this.txtLeftA12.TabIndex = 20;
+            this.txtLeftA12.TabStop = false;
+            this.txtLeftA12.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtLeftA12.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftB12.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat35.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat35.Location = new System.Drawing.Point(323, 263);
-            this.tbRealizat35.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat35.MaxLength = 11;
-            this.tbRealizat35.MaxTextLength = 0;
-            this.tbRealizat35.MaxValue = new decimal(new int[] {
+            this.txtLeftB12.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftB12.Location = new System.Drawing.Point(323, 263);
+            this.txtLeftB12.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftB12.MaxLength = 11;
+            this.txtLeftB12.MaxTextLength = 0;
+            this.txtLeftB12.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat35.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102618);
-            this.tbRealizat35.ReadOnly = true;
-            this.tbRealizat35.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat35.SkipThousandsPlaces = false;
-            this.tbRealizat35.TabIndex = 21;
-            this.tbRealizat35.TabStop = false;
-            this.tbRealizat35.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat35.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.lblRealizat22.AutoSize = true;
-            this.lblRealizat22.BackColor = System.Drawing.Color.Transparent;
-            this.lblRealizat22.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRealizat22.Location = new System.Drawing.Point(95, 265);
-            this.lblRealizat22.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRealizat22.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(39002);
-            this.lblRealizat22.Size = new System.Drawing.Size(157, 16);
-            this.lblRealizat22.TabIndex = 180;
-            this.lblRealizat22.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96108);
-            this.panelAjutoare.BackColor = System.Drawing.Color.Transparent;
-            this.panelAjutoare.Controls.Add(this.tbAjutor01);
-            this.panelAjutoare.Controls.Add(this.tbFuncInvalidaGrad);
-            this.panelAjutoare.Controls.Add(this.lblAjutor01);
-            this.panelAjutoare.Controls.Add(this.lblAjutor02);
-            this.panelAjutoare.Controls.Add(this.lblAjutor03);
-            this.panelAjutoare.Controls.Add(this.lblAjutor04);
-            this.panelAjutoare.Controls.Add(this.tbAjutor02);
-            this.panelAjutoare.Controls.Add(this.tbLegifFam2);
-            this.panelAjutoare.Controls.Add(this.tbAjutorDeces);
-            this.panelAjutoare.Controls.Add(this.tbAjutor03);
-            this.panelAjutoare.Controls.Add(this.lblAjutor05);
-            this.panelAjutoare.Controls.Add(this.lblAjutor06);
-            this.panelAjutoare.Location = new System.Drawing.Point(388, 195);
-            this.panelAjutoare.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13682);
-            this.panelAjutoare.Size = new System.Drawing.Size(355, 86);
-            this.panelAjutoare.TabIndex = 62;
-            this.tbAjutor01.DecimalValue = new decimal(new int[] {
+            this.txtLeftB12.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102618);
+            this.txtLeftB12.ReadOnly = true;
+            this.txtLeftB12.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftB12.SkipThousandsPlaces = false;
+            this.txtLeftB12.TabIndex = 21;
+            this.txtLeftB12.TabStop = false;
+            this.txtLeftB12.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtLeftB12.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.lblLeft12.AutoSize = true;
+            this.lblLeft12.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft12.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft12.Location = new System.Drawing.Point(95, 265);
+            this.lblLeft12.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft12.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(39002);
+            this.lblLeft12.Size = new System.Drawing.Size(157, 16);
+            this.lblLeft12.TabIndex = 180;
+            this.lblLeft12.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96108);
+            this.pnlDetails.BackColor = System.Drawing.Color.Transparent;
+            this.pnlDetails.Controls.Add(this.txtPanelA1);
+            this.pnlDetails.Controls.Add(this.txtPanelB1);
+            this.pnlDetails.Controls.Add(this.lblPanelA1);
+            this.pnlDetails.Controls.Add(this.lblPanelB1);
+            this.pnlDetails.Controls.Add(this.lblPanelB3);
+            this.pnlDetails.Controls.Add(this.lblPanelA3);
+            this.pnlDetails.Controls.Add(this.txtPanelA2);
+            this.pnlDetails.Controls.Add(this.txtPanelB3);
+            this.pnlDetails.Controls.Add(this.txtPanelB2);
+            this.pnlDetails.Controls.Add(this.txtPanelA3);
+            this.pnlDetails.Controls.Add(this.lblPanelA2);
+            this.pnlDetails.Controls.Add(this.lblPanelB2);
+            this.pnlDetails.Location = new System.Drawing.Point(388, 195);
+            this.pnlDetails.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13682);
+            this.pnlDetails.Size = new System.Drawing.Size(355, 86);
+            this.pnlDetails.TabIndex = 62;
+            this.txtPanelA1.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbAjutor01.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbAjutor01.Location = new System.Drawing.Point(115, 4);
-            this.tbAjutor01.Margin = new System.Windows.Forms.Padding(2);
-            this.tbAjutor01.MaxLength = 11;
-            this.tbAjutor01.MaxTextLength = 0;
-            this.tbAjutor01.MaxValue = new decimal(new int[] {
+            this.txtPanelA1.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtPanelA1.Location = new System.Drawing.Point(115, 4);
+            this.txtPanelA1.Margin = new System.Windows.Forms.Padding(2);
+            this.txtPanelA1.MaxLength = 11;
+            this.txtPanelA1.MaxTextLength = 0;
+            this.txtPanelA1.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbAjutor01.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96160);
-            this.tbAjutor01.ReadOnly = true;
-            this.tbAjutor01.Size = new System.Drawing.Size(45, 22);
-            this.tbAjutor01.SkipThousandsPlaces = false;
-            this.tbAjutor01.TabIndex = 0;
-            this.tbAjutor01.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbAjutor01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbFuncInvalidaGrad.DecimalValue = new decimal(new int[] {
+            this.txtPanelA1.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96160);
+            this.txtPanelA1.ReadOnly = true;
+            this.txtPanelA1.Size = new System.Drawing.Size(45, 22);
+            this.txtPanelA1.SkipThousandsPlaces = false;
+            this.txtPanelA1.TabIndex = 0;
+            this.txtPanelA1.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtPanelA1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtPanelB1.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbFuncInvalidaGrad.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbFuncInvalidaGrad.Location = new System.Drawing.Point(275, 4);
-            this.tbFuncInvalidaGrad.Margin = new System.Windows.Forms.Padding(2);
-            this.tbFuncInvalidaGrad.MaxLength = 11;
-            this.tbFuncInvalidaGrad.MaxTextLength = 0;
-            this.tbFuncInvalidaGrad.MaxValue = new decimal(new int[] {
+            this.txtPanelB1.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtPanelB1.Location = new System.Drawing.Point(275, 4);
+            this.txtPanelB1.Margin = new System.Windows.Forms.Padding(2);
+            this.txtPanelB1.MaxLength = 11;
+            this.txtPanelB1.MaxTextLength = 0;
+            this.txtPanelB1.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbFuncInvalidaGrad.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96204);
-            this.tbFuncInvalidaGrad.ReadOnly = true;
-            this.tbFuncInvalidaGrad.Size = new System.Drawing.Size(50, 22);
-            this.tbFuncInvalidaGrad.SkipThousandsPlaces = false;
-            this.tbFuncInvalidaGrad.TabIndex = 1;
-            this.tbFuncInvalidaGrad.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbFuncInvalidaGrad.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbFuncInvalidaGrad.TextChanged += new System.EventHandler(this.nrfunc_invalida_grad_TextChanged_1);
-            this.tbFuncInvalidaGrad.Enter += new System.EventHandler(this.nrfunc_invalida_grad_Enter_1);
-            this.lblAjutor01.AutoSize = true;
-            this.lblAjutor01.BackColor = System.Drawing.Color.Transparent;
-            this.lblAjutor01.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblAjutor01.Location = new System.Drawing.Point(5, 7);
-            this.lblAjutor01.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblAjutor01.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96264);
-            this.lblAjutor01.Size = new System.Drawing.Size(111, 16);
-            this.lblAjutor01.TabIndex = 148;
-            this.lblAjutor01.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96296);
-            this.lblAjutor02.AutoSize = true;
-            this.lblAjutor02.BackColor = System.Drawing.Color.Transparent;
-            this.lblAjutor02.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblAjutor02.Location = new System.Drawing.Point(165, 8);
-            this.lblAjutor02.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblAjutor02.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96336);
-            this.lblAjutor02.Size = new System.Drawing.Size(110, 16);
-            this.lblAjutor02.TabIndex = 149;
-            this.lblAjutor02.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96392);
-            this.lblAjutor03.AutoSize = true;
-            this.lblAjutor03.BackColor = System.Drawing.Color.Transparent;
-            this.lblAjutor03.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblAjutor03.Location = new System.Drawing.Point(165, 59);
-            this.lblAjutor03.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblAjutor03.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96430);
-            this.lblAjutor03.Size = new System.Drawing.Size(110, 16);
-            this.lblAjutor03.TabIndex = 171;
-            this.lblAjutor03.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96480);
-            this.lblAjutor04.AutoSize = true;
-            this.lblAjutor04.BackColor = System.Drawing.Color.Transparent;
-            this.lblAjutor04.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblAjutor04.Location = new System.Drawing.Point(4, 59);
-            this.lblAjutor04.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblAjutor04.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96510);
-            this.lblAjutor04.Size = new System.Drawing.Size(111, 16);
-            this.lblAjutor04.TabIndex = 170;
-            this.lblAjutor04.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96536);
-            this.tbAjutor02.DecimalValue = new decimal(new int[] {
+            this.txtPanelB1.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96204);
+            this.txtPanelB1.ReadOnly = true;
+            this.txtPanelB1.Size = new System.Drawing.Size(50, 22);
+            this.txtPanelB1.SkipThousandsPlaces = false;
+            this.txtPanelB1.TabIndex = 1;
+            this.txtPanelB1.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtPanelB1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtPanelB1.TextChanged += new System.EventHandler(this.nrfunc_invalida_grad_TextChanged_1);
+            this.txtPanelB1.Enter += new System.EventHandler(this.nrfunc_invalida_grad_Enter_1);
+            this.lblPanelA1.AutoSize = true;
+            this.lblPanelA1.BackColor = System.Drawing.Color.Transparent;
+            this.lblPanelA1.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblPanelA1.Location = new System.Drawing.Point(5, 7);
+            this.lblPanelA1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblPanelA1.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96264);
+            this.lblPanelA1.Size = new System.Drawing.Size(111, 16);
+            this.lblPanelA1.TabIndex = 148;
+            this.lblPanelA1.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96296);
+            this.lblPanelB1.AutoSize = true;
+            this.lblPanelB1.BackColor = System.Drawing.Color.Transparent;
+            this.lblPanelB1.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblPanelB1.Location = new System.Drawing.Point(165, 8);
+            this.lblPanelB1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblPanelB1.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96336);
+            this.lblPanelB1.Size = new System.Drawing.Size(110, 16);
+            this.lblPanelB1.TabIndex = 149;
+            this.lblPanelB1.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96392);
+            this.lblPanelB3.AutoSize = true;
+            this.lblPanelB3.BackColor = System.Drawing.Color.Transparent;
+            this.lblPanelB3.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblPanelB3.Location = new System.Drawing.Point(165, 59);
+            this.lblPanelB3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblPanelB3.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96430);
+            this.lblPanelB3.Size = new System.Drawing.Size(110, 16);
+            this.lblPanelB3.TabIndex = 171;
+            this.lblPanelB3.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96480);
+            this.lblPanelA3.AutoSize = true;
+            this.lblPanelA3.BackColor = System.Drawing.Color.Transparent;
+            this.lblPanelA3.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblPanelA3.Location = new System.Drawing.Point(4, 59);
+            this.lblPanelA3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblPanelA3.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96510);
+            this.lblPanelA3.Size = new System.Drawing.Size(111, 16);
+            this.lblPanelA3.TabIndex = 170;
+            this.lblPanelA3.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96536);
+            this.txtPanelA2.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbAjutor02.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbAjutor02.Location = new System.Drawing.Point(115, 30);
-            this.tbAjutor02.Margin = new System.Windows.Forms.Padding(2);
-            this.tbAjutor02.MaxLength = 11;
-            this.tbAjutor02.MaxTextLength = 0;
-            this.tbAjutor02.MaxValue = new decimal(new int[] {
+            this.txtPanelA2.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtPanelA2.Location = new System.Drawing.Point(115, 30);
+            this.txtPanelA2.Margin = new System.Windows.Forms.Padding(2);
+            this.txtPanelA2.MaxLength = 11;
+            this.txtPanelA2.MaxTextLength = 0;
+            this.txtPanelA2.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbAjutor02.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96568);
-            this.tbAjutor02.ReadOnly = true;
-            this.tbAjutor02.Size = new System.Drawing.Size(45, 22);
-            this.tbAjutor02.SkipThousandsPlaces = false;
-            this.tbAjutor02.TabIndex = 2;
-            this.tbAjutor02.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbAjutor02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbLegifFam2.DecimalValue = new decimal(new int[] {
+            this.txtPanelA2.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96568);
+            this.txtPanelA2.ReadOnly = true;
+            this.txtPanelA2.Size = new System.Drawing.Size(45, 22);
+            this.txtPanelA2.SkipThousandsPlaces = false;
+            this.txtPanelA2.TabIndex = 2;
+            this.txtPanelA2.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtPanelA2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtPanelB3.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbLegifFam2.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbLegifFam2.Location = new System.Drawing.Point(275, 56);
-            this.tbLegifFam2.Margin = new System.Windows.Forms.Padding(2);
-            this.tbLegifFam2.MaxLength = 11;
-            this.tbLegifFam2.MaxTextLength = 0;
-            this.tbLegifFam2.MaxValue = new decimal(new int[] {
+            this.txtPanelB3.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtPanelB3.Location = new System.Drawing.Point(275, 56);
+            this.txtPanelB3.Margin = new System.Windows.Forms.Padding(2);
+            this.txtPanelB3.MaxLength = 11;
+            this.txtPanelB3.MaxTextLength = 0;
+            this.txtPanelB3.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbLegifFam2.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96606);
-            this.tbLegifFam2.ReadOnly = true;
-            this.tbLegifFam2.Size = new System.Drawing.Size(50, 22);
-            this.tbLegifFam2.SkipThousandsPlaces = false;
-            this.tbLegifFam2.TabIndex = 5;
-            this.tbLegifFam2.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbLegifFam2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbLegifFam2.TextChanged += new System.EventHandler(this.tb_legif_fam2_TextChanged_1);
-            this.tbLegifFam2.Enter += new System.EventHandler(this.tb_legif_fam2_Enter_1);
-            this.tbAjutorDeces.DecimalValue = new decimal(new int[] {
+            this.txtPanelB3.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96606);
+            this.txtPanelB3.ReadOnly = true;
+            this.txtPanelB3.Size = new System.Drawing.Size(50, 22);
+            this.txtPanelB3.SkipThousandsPlaces = false;
+            this.txtPanelB3.TabIndex = 5;
+            this.txtPanelB3.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtPanelB3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtPanelB3.TextChanged += new System.EventHandler(this.tb_legif_fam2_TextChanged_1);
+            this.txtPanelB3.Enter += new System.EventHandler(this.tb_legif_fam2_Enter_1);
+            this.txtPanelB2.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbAjutorDeces.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbAjutorDeces.Location = new System.Drawing.Point(275, 30);
-            this.tbAjutorDeces.Margin = new System.Windows.Forms.Padding(2);
-            this.tbAjutorDeces.MaxLength = 11;
-            this.tbAjutorDeces.MaxTextLength = 0;
-            this.tbAjutorDeces.MaxValue = new decimal(new int[] {
+            this.txtPanelB2.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtPanelB2.Location = new System.Drawing.Point(275, 30);
+            this.txtPanelB2.Margin = new System.Windows.Forms.Padding(2);
+            this.txtPanelB2.MaxLength = 11;
+            this.txtPanelB2.MaxTextLength = 0;
+            this.txtPanelB2.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbAjutorDeces.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96660);
-            this.tbAjutorDeces.ReadOnly = true;
-            this.tbAjutorDeces.Size = new System.Drawing.Size(50, 22);
-            this.tbAjutorDeces.SkipThousandsPlaces = false;
-            this.tbAjutorDeces.TabIndex = 3;
-            this.tbAjutorDeces.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbAjutorDeces.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbAjutorDeces.TextChanged += new System.EventHandler(this.tb_ajutor_deces_TextChanged_1);
-            this.tbAjutorDeces.Enter += new System.EventHandler(this.tb_ajutor_deces_Enter_1);
-            this.tbAjutor03.DecimalValue = new decimal(new int[] {
+            this.txtPanelB2.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96660);
+            this.txtPanelB2.ReadOnly = true;
+            this.txtPanelB2.Size = new System.Drawing.Size(50, 22);
+            this.txtPanelB2.SkipThousandsPlaces = false;
+            this.txtPanelB2.TabIndex = 3;
+            this.txtPanelB2.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtPanelB2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtPanelB2.TextChanged += new System.EventHandler(this.tb_ajutor_deces_TextChanged_1);
+            this.txtPanelB2.Enter += new System.EventHandler(this.tb_ajutor_deces_Enter_1);
+            this.txtPanelA3.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbAjutor03.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbAjutor03.Location = new System.Drawing.Point(115, 56);
-            this.tbAjutor03.Margin = new System.Windows.Forms.Padding(2);
-            this.tbAjutor03.MaxLength = 11;
-            this.tbAjutor03.MaxTextLength = 0;
-            this.tbAjutor03.MaxValue = new decimal(new int[] {
+            this.txtPanelA3.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtPanelA3.Location = new System.Drawing.Point(115, 56);
+            this.txtPanelA3.Margin = new System.Windows.Forms.Padding(2);
+            this.txtPanelA3.MaxLength = 11;
+            this.txtPanelA3.MaxTextLength = 0;
+            this.txtPanelA3.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbAjutor03.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96714);
-            this.tbAjutor03.ReadOnly = true;
-            this.tbAjutor03.Size = new System.Drawing.Size(45, 22);
-            this.tbAjutor03.SkipThousandsPlaces = false;
-            this.tbAjutor03.TabIndex = 4;
-            this.tbAjutor03.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbAjutor03.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.lblAjutor05.AutoSize = true;
-            this.lblAjutor05.BackColor = System.Drawing.Color.Transparent;
-            this.lblAjutor05.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblAjutor05.Location = new System.Drawing.Point(5, 33);
-            this.lblAjutor05.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblAjutor05.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96752);
-            this.lblAjutor05.Size = new System.Drawing.Size(111, 16);
-            this.lblAjutor05.TabIndex = 166;
-            this.lblAjutor05.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96786);
-            this.lblAjutor06.AutoSize = true;
-            this.lblAjutor06.BackColor = System.Drawing.Color.Transparent;
-            this.lblAjutor06.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblAjutor06.Location = new System.Drawing.Point(165, 33);
-            this.lblAjutor06.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblAjutor06.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96818);
-            this.lblAjutor06.Size = new System.Drawing.Size(110, 16);
-            this.lblAjutor06.TabIndex = 167;
-            this.lblAjutor06.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96868);
-            this.maskedTextBox114.Culture = new System.Globalization.CultureInfo("");
-            this.maskedTextBox114.DecimalValue = new decimal(new int[] {
+            this.txtPanelA3.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96714);
+            this.txtPanelA3.ReadOnly = true;
+            this.txtPanelA3.Size = new System.Drawing.Size(45, 22);
+            this.txtPanelA3.SkipThousandsPlaces = false;
+            this.txtPanelA3.TabIndex = 4;
+            this.txtPanelA3.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtPanelA3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.lblPanelA2.AutoSize = true;
+            this.lblPanelA2.BackColor = System.Drawing.Color.Transparent;
+            this.lblPanelA2.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblPanelA2.Location = new System.Drawing.Point(5, 33);
+            this.lblPanelA2.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblPanelA2.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96752);
+            this.lblPanelA2.Size = new System.Drawing.Size(111, 16);
+            this.lblPanelA2.TabIndex = 166;
+            this.lblPanelA2.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96786);
+            this.lblPanelB2.AutoSize = true;
+            this.lblPanelB2.BackColor = System.Drawing.Color.Transparent;
+            this.lblPanelB2.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblPanelB2.Location = new System.Drawing.Point(165, 33);
+            this.lblPanelB2.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblPanelB2.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96818);
+            this.lblPanelB2.Size = new System.Drawing.Size(110, 16);
+            this.lblPanelB2.TabIndex = 167;
+            this.lblPanelB2.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96868);
+            this.txtMidA08.Culture = new System.Globalization.CultureInfo("");
+            this.txtMidA08.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.maskedTextBox114.Enabled = false;
-            this.maskedTextBox114.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.maskedTextBox114.Location = new System.Drawing.Point(604, 163);
-            this.maskedTextBox114.Margin = new System.Windows.Forms.Padding(2);
-            this.maskedTextBox114.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.maskedTextBox114.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96898);
-            this.maskedTextBox114.PromptChar = '0';
-            this.maskedTextBox114.ShowThousandSeparator = true;
-            this.maskedTextBox114.Size = new System.Drawing.Size(60, 22);
-            this.maskedTextBox114.TabIndex = 54;
-            this.maskedTextBox114.TabStop = false;
-            this.maskedTextBox114.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.maskedTextBox114.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
-            this.tbRealizat36.DecimalValue = new decimal(new int[] {
+            this.txtMidA08.Enabled = false;
+            this.txtMidA08.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtMidA08.Location = new System.Drawing.Point(604, 163);
+            this.txtMidA08.Margin = new System.Windows.Forms.Padding(2);
+            this.txtMidA08.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtMidA08.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(96898);
+            this.txtMidA08.PromptChar = '0';
+            this.txtMidA08.ShowThousandSeparator = true;
+            this.txtMidA08.Size = new System.Drawing.Size(60, 22);
+            this.txtMidA08.TabIndex = 54;
+            this.txtMidA08.TabStop = false;
+            this.txtMidA08.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtMidA08.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
+            this.txtBottomB5.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat36.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat36.Location = new System.Drawing.Point(323, 527);
-            this.tbRealizat36.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat36.MaxLength = 11;
-            this.tbRealizat36.MaxTextLength = 0;
-            this.tbRealizat36.MaxValue = new decimal(new int[] {
+            this.txtBottomB5.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtBottomB5.Location = new System.Drawing.Point(323, 527);
+            this.txtBottomB5.Margin = new System.Windows.Forms.Padding(2);
+            this.txtBottomB5.MaxLength = 11;
+            this.txtBottomB5.MaxTextLength = 0;
+            this.txtBottomB5.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat36.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102666);
-            this.tbRealizat36.ReadOnly = true;
-            this.tbRealizat36.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat36.SkipThousandsPlaces = false;
-            this.tbRealizat36.TabIndex = 43;
-            this.tbRealizat36.TabStop = false;
-            this.tbRealizat36.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat36.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.lblRealizat23.AutoSize = true;
-            this.lblRealizat23.BackColor = System.Drawing.Color.Transparent;
-            this.lblRealizat23.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRealizat23.Location = new System.Drawing.Point(439, 166);
-            this.lblRealizat23.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRealizat23.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(97018);
-            this.lblRealizat23.Size = new System.Drawing.Size(161, 16);
-            this.lblRealizat23.TabIndex = 117;
-            this.lblRealizat23.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(97036);
-            this.lblRealizat24.AutoSize = true;
-            this.lblRealizat24.BackColor = System.Drawing.Color.Transparent;
-            this.lblRealizat24.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRealizat24.Location = new System.Drawing.Point(137, 529);
-            this.lblRealizat24.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRealizat24.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(97092);
-            this.lblRealizat24.Size = new System.Drawing.Size(115, 16);
-            this.lblRealizat24.TabIndex = 176;
-            this.lblRealizat24.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102712);
-            this.tbRealizat37.DecimalValue = new decimal(new int[] {
+            this.txtBottomB5.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102666);
+            this.txtBottomB5.ReadOnly = true;
+            this.txtBottomB5.Size = new System.Drawing.Size(60, 22);
+            this.txtBottomB5.SkipThousandsPlaces = false;
+            this.txtBottomB5.TabIndex = 43;
+            this.txtBottomB5.TabStop = false;
+            this.txtBottomB5.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtBottomB5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.lblMid08.AutoSize = true;
+            this.lblMid08.BackColor = System.Drawing.Color.Transparent;
+            this.lblMid08.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblMid08.Location = new System.Drawing.Point(439, 166);
+            this.lblMid08.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblMid08.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(97018);
+            this.lblMid08.Size = new System.Drawing.Size(161, 16);
+            this.lblMid08.TabIndex = 117;
+            this.lblMid08.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(97036);
+            this.lblBottom5.AutoSize = true;
+            this.lblBottom5.BackColor = System.Drawing.Color.Transparent;
+            this.lblBottom5.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblBottom5.Location = new System.Drawing.Point(137, 529);
+            this.lblBottom5.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblBottom5.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(97092);
+            this.lblBottom5.Size = new System.Drawing.Size(115, 16);
+            this.lblBottom5.TabIndex = 176;
+            this.lblBottom5.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102712);
+            this.txtBottomA5.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat37.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat37.Location = new System.Drawing.Point(256, 526);
-            this.tbRealizat37.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat37.MaxLength = 11;
-            this.tbRealizat37.MaxTextLength = 0;
-            this.tbRealizat37.MaxValue = new decimal(new int[] {
+            this.txtBottomA5.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtBottomA5.Location = new System.Drawing.Point(256, 526);
+            this.txtBottomA5.Margin = new System.Windows.Forms.Padding(2);
+            this.txtBottomA5.MaxLength = 11;
+            this.txtBottomA5.MaxTextLength = 0;
+            this.txtBottomA5.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat37.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102748);
-            this.tbRealizat37.ReadOnly = true;
-            this.tbRealizat37.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat37.SkipThousandsPlaces = false;
-            this.tbRealizat37.TabIndex = 42;
-            this.tbRealizat37.TabStop = false;
-            this.tbRealizat37.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat37.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat38.DecimalValue = new decimal(new int[] {
+            this.txtBottomA5.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102748);
+            this.txtBottomA5.ReadOnly = true;
+            this.txtBottomA5.Size = new System.Drawing.Size(60, 22);
+            this.txtBottomA5.SkipThousandsPlaces = false;
+            this.txtBottomA5.TabIndex = 42;
+            this.txtBottomA5.TabStop = false;
+            this.txtBottomA5.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtBottomA5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtMidB08.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat38.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat38.Location = new System.Drawing.Point(669, 163);
-            this.tbRealizat38.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat38.MaxLength = 11;
-            this.tbRealizat38.MaxTextLength = 0;
-            this.tbRealizat38.MaxValue = new decimal(new int[] {
+            this.txtMidB08.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtMidB08.Location = new System.Drawing.Point(669, 163);
+            this.txtMidB08.Margin = new System.Windows.Forms.Padding(2);
+            this.txtMidB08.MaxLength = 11;
+            this.txtMidB08.MaxTextLength = 0;
+            this.txtMidB08.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat38.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102792);
-            this.tbRealizat38.ReadOnly = true;
-            this.tbRealizat38.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat38.SkipThousandsPlaces = false;
-            this.tbRealizat38.TabIndex = 55;
-            this.tbRealizat38.TabStop = false;
-            this.tbRealizat38.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat38.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat39.DecimalValue = new decimal(new int[] {
+            this.txtMidB08.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102792);
+            this.txtMidB08.ReadOnly = true;
+            this.txtMidB08.Size = new System.Drawing.Size(60, 22);
+            this.txtMidB08.SkipThousandsPlaces = false;
+            this.txtMidB08.TabIndex = 55;
+            this.txtMidB08.TabStop = false;
+            this.txtMidB08.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtMidB08.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtBottomMidB3.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat39.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat39.Location = new System.Drawing.Point(323, 483);
-            this.tbRealizat39.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat39.MaxLength = 11;
-            this.tbRealizat39.MaxTextLength = 0;
-            this.tbRealizat39.MaxValue = new decimal(new int[] {
+            this.txtBottomMidB3.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtBottomMidB3.Location = new System.Drawing.Point(323, 483);
+            this.txtBottomMidB3.Margin = new System.Windows.Forms.Padding(2);
+            this.txtBottomMidB3.MaxLength = 11;
+            this.txtBottomMidB3.MaxTextLength = 0;
+            this.txtBottomMidB3.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat39.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102860);
-            this.tbRealizat39.ReadOnly = true;
-            this.tbRealizat39.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat39.SkipThousandsPlaces = false;
-            this.tbRealizat39.TabIndex = 41;
-            this.tbRealizat39.TabStop = false;
-            this.tbRealizat39.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat39.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.lblRealizat25.AutoSize = true;
-            this.lblRealizat25.BackColor = System.Drawing.Color.Transparent;
-            this.lblRealizat25.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRealizat25.Location = new System.Drawing.Point(87, 485);
-            this.lblRealizat25.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRealizat25.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(97326);
-            this.lblRealizat25.Size = new System.Drawing.Size(165, 16);
-            this.lblRealizat25.TabIndex = 173;
-            this.lblRealizat25.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(97344);
-            this.tbRealizat40.DecimalValue = new decimal(new int[] {
+            this.txtBottomMidB3.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102860);
+            this.txtBottomMidB3.ReadOnly = true;
+            this.txtBottomMidB3.Size = new System.Drawing.Size(60, 22);
+            this.txtBottomMidB3.SkipThousandsPlaces = false;
+            this.txtBottomMidB3.TabIndex = 41;
+            this.txtBottomMidB3.TabStop = false;
+            this.txtBottomMidB3.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtBottomMidB3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.lblBottomMid3.AutoSize = true;
+            this.lblBottomMid3.BackColor = System.Drawing.Color.Transparent;
+            this.lblBottomMid3.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblBottomMid3.Location = new System.Drawing.Point(87, 485);
+            this.lblBottomMid3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblBottomMid3.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(97326);
+            this.lblBottomMid3.Size = new System.Drawing.Size(165, 16);
+            this.lblBottomMid3.TabIndex = 173;
+            this.lblBottomMid3.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(97344);
+            this.txtBottomMidA3.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat40.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat40.Location = new System.Drawing.Point(256, 482);
-            this.tbRealizat40.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat40.MaxLength = 11;
-            this.tbRealizat40.MaxTextLength = 0;
-            this.tbRealizat40.MaxValue = new decimal(new int[] {
+            this.txtBottomMidA3.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtBottomMidA3.Location = new System.Drawing.Point(256, 482);
+            this.txtBottomMidA3.Margin = new System.Windows.Forms.Padding(2);
+            this.txtBottomMidA3.MaxLength = 11;
+            this.txtBottomMidA3.MaxTextLength = 0;
+            this.txtBottomMidA3.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat40.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101024);
-            this.tbRealizat40.ReadOnly = true;
-            this.tbRealizat40.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat40.SkipThousandsPlaces = false;
-            this.tbRealizat40.TabIndex = 40;
-            this.tbRealizat40.TabStop = false;
-            this.tbRealizat40.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat40.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat41.DecimalValue = new decimal(new int[] {
+            this.txtBottomMidA3.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101024);
+            this.txtBottomMidA3.ReadOnly = true;
+            this.txtBottomMidA3.Size = new System.Drawing.Size(60, 22);
+            this.txtBottomMidA3.SkipThousandsPlaces = false;
+            this.txtBottomMidA3.TabIndex = 40;
+            this.txtBottomMidA3.TabStop = false;
+            this.txtBottomMidA3.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtBottomMidA3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtBottomB2.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat41.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat41.Location = new System.Drawing.Point(323, 417);
-            this.tbRealizat41.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat41.MaxLength = 11;
-            this.tbRealizat41.MaxTextLength = 0;
-            this.tbRealizat41.MaxValue = new decimal(new int[] {
+            this.txtBottomB2.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtBottomB2.Location = new System.Drawing.Point(323, 417);
+            this.txtBottomB2.Margin = new System.Windows.Forms.Padding(2);
+            this.txtBottomB2.MaxLength = 11;
+            this.txtBottomB2.MaxTextLength = 0;
+            this.txtBottomB2.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat41.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102912);
-            this.tbRealizat41.ReadOnly = true;
-            this.tbRealizat41.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat41.SkipThousandsPlaces = false;
-            this.tbRealizat41.TabIndex = 35;
-            this.tbRealizat41.TabStop = false;
-            this.tbRealizat41.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat41.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.lblRealizat26.AutoSize = true;
-            this.lblRealizat26.BackColor = System.Drawing.Color.Transparent;
-            this.lblRealizat26.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRealizat26.Location = new System.Drawing.Point(87, 419);
-            this.lblRealizat26.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRealizat26.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(97520);
-            this.lblRealizat26.Size = new System.Drawing.Size(165, 16);
-            this.lblRealizat26.TabIndex = 162;
-            this.lblRealizat26.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(97540);
-            this.tbRealizat42.DecimalValue = new decimal(new int[] {
+            this.txtBottomB2.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102912);
+            this.txtBottomB2.ReadOnly = true;
+            this.txtBottomB2.Size = new System.Drawing.Size(60, 22);
+            this.txtBottomB2.SkipThousandsPlaces = false;
+            this.txtBottomB2.TabIndex = 35;
+            this.txtBottomB2.TabStop = false;
+            this.txtBottomB2.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtBottomB2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.lblBottom2.AutoSize = true;
+            this.lblBottom2.BackColor = System.Drawing.Color.Transparent;
+            this.lblBottom2.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblBottom2.Location = new System.Drawing.Point(87, 419);
+            this.lblBottom2.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblBottom2.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(97520);
+            this.lblBottom2.Size = new System.Drawing.Size(165, 16);
+            this.lblBottom2.TabIndex = 162;
+            this.lblBottom2.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(97540);
+            this.txtBottomA2.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat42.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat42.Location = new System.Drawing.Point(256, 416);
-            this.tbRealizat42.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat42.MaxLength = 11;
-            this.tbRealizat42.MaxTextLength = 0;
-            this.tbRealizat42.MaxValue = new decimal(new int[] {
+            this.txtBottomA2.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtBottomA2.Location = new System.Drawing.Point(256, 416);
+            this.txtBottomA2.Margin = new System.Windows.Forms.Padding(2);
+            this.txtBottomA2.MaxLength = 11;
+            this.txtBottomA2.MaxTextLength = 0;
+            this.txtBottomA2.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat42.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(97592);
-            this.tbRealizat42.ReadOnly = true;
-            this.tbRealizat42.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat42.SkipThousandsPlaces = false;
-            this.tbRealizat42.TabIndex = 34;
-            this.tbRealizat42.TabStop = false;
-            this.tbRealizat42.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat42.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat43.DecimalValue = new decimal(new int[] {
+            this.txtBottomA2.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(97592);
+            this.txtBottomA2.ReadOnly = true;
+            this.txtBottomA2.Size = new System.Drawing.Size(60, 22);
+            this.txtBottomA2.SkipThousandsPlaces = false;
+            this.txtBottomA2.TabIndex = 34;
+            this.txtBottomA2.TabStop = false;
+            this.txtBottomA2.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtBottomA2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftA14.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat43.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat43.Location = new System.Drawing.Point(256, 306);
-            this.tbRealizat43.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat43.MaxLength = 11;
-            this.tbRealizat43.MaxTextLength = 0;
-            this.tbRealizat43.MaxValue = new decimal(new int[] {
+            this.txtLeftA14.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftA14.Location = new System.Drawing.Point(256, 306);
+            this.txtLeftA14.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftA14.MaxLength = 11;
+            this.txtLeftA14.MaxTextLength = 0;
+            this.txtLeftA14.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat43.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(97652);
-            this.tbRealizat43.ReadOnly = true;
-            this.tbRealizat43.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat43.SkipThousandsPlaces = false;
-            this.tbRealizat43.TabIndex = 24;
-            this.tbRealizat43.TabStop = false;
-            this.tbRealizat43.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat43.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat44.DecimalValue = new decimal(new int[] {
+            this.txtLeftA14.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(97652);
+            this.txtLeftA14.ReadOnly = true;
+            this.txtLeftA14.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftA14.SkipThousandsPlaces = false;
+            this.txtLeftA14.TabIndex = 24;
+            this.txtLeftA14.TabStop = false;
+            this.txtLeftA14.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtLeftA14.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftA04.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat44.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat44.Location = new System.Drawing.Point(256, 394);
-            this.tbRealizat44.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat44.MaxLength = 11;
-            this.tbRealizat44.MaxTextLength = 0;
-            this.tbRealizat44.MaxValue = new decimal(new int[] {
+            this.txtLeftA04.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftA04.Location = new System.Drawing.Point(256, 394);
+            this.txtLeftA04.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftA04.MaxLength = 11;
+            this.txtLeftA04.MaxTextLength = 0;
+            this.txtLeftA04.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat44.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102974);
-            this.tbRealizat44.ReadOnly = true;
-            this.tbRealizat44.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat44.SkipThousandsPlaces = false;
-            this.tbRealizat44.TabIndex = 32;
-            this.tbRealizat44.TabStop = false;
-            this.tbRealizat44.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat44.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat45.DecimalValue = new decimal(new int[] {
+            this.txtLeftA04.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(102974);
+            this.txtLeftA04.ReadOnly = true;
+            this.txtLeftA04.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftA04.SkipThousandsPlaces = false;
+            this.txtLeftA04.TabIndex = 32;
+            this.txtLeftA04.TabStop = false;
+            this.txtLeftA04.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtLeftA04.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtBottomA3.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat45.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat45.Location = new System.Drawing.Point(256, 438);
-            this.tbRealizat45.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat45.MaxLength = 11;
-            this.tbRealizat45.MaxTextLength = 0;
-            this.tbRealizat45.MaxValue = new decimal(new int[] {
+            this.txtBottomA3.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtBottomA3.Location = new System.Drawing.Point(256, 438);
+            this.txtBottomA3.Margin = new System.Windows.Forms.Padding(2);
+            this.txtBottomA3.MaxLength = 11;
+            this.txtBottomA3.MaxTextLength = 0;
+            this.txtBottomA3.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat45.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103030);
-            this.tbRealizat45.ReadOnly = true;
-            this.tbRealizat45.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat45.SkipThousandsPlaces = false;
-            this.tbRealizat45.TabIndex = 36;
-            this.tbRealizat45.TabStop = false;
-            this.tbRealizat45.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat45.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat46.DecimalValue = new decimal(new int[] {
+            this.txtBottomA3.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103030);
+            this.txtBottomA3.ReadOnly = true;
+            this.txtBottomA3.Size = new System.Drawing.Size(60, 22);
+            this.txtBottomA3.SkipThousandsPlaces = false;
+            this.txtBottomA3.TabIndex = 36;
+            this.txtBottomA3.TabStop = false;
+            this.txtBottomA3.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtBottomA3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftA13.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat46.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat46.Location = new System.Drawing.Point(256, 284);
-            this.tbRealizat46.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat46.MaxLength = 11;
-            this.tbRealizat46.MaxTextLength = 0;
-            this.tbRealizat46.MaxValue = new decimal(new int[] {
+            this.txtLeftA13.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftA13.Location = new System.Drawing.Point(256, 284);
+            this.txtLeftA13.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftA13.MaxLength = 11;
+            this.txtLeftA13.MaxTextLength = 0;
+            this.txtLeftA13.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat46.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103092);
-            this.tbRealizat46.ReadOnly = true;
-            this.tbRealizat46.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat46.SkipThousandsPlaces = false;
-            this.tbRealizat46.TabIndex = 22;
-            this.tbRealizat46.TabStop = false;
-            this.tbRealizat46.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat46.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat47.DecimalValue = new decimal(new int[] {
+            this.txtLeftA13.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103092);
+            this.txtLeftA13.ReadOnly = true;
+            this.txtLeftA13.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftA13.SkipThousandsPlaces = false;
+            this.txtLeftA13.TabIndex = 22;
+            this.txtLeftA13.TabStop = false;
+            this.txtLeftA13.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtLeftA13.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtBottomA1.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat47.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat47.Location = new System.Drawing.Point(256, 372);
-            this.tbRealizat47.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat47.MaxLength = 11;
-            this.tbRealizat47.MaxTextLength = 0;
-            this.tbRealizat47.MaxValue = new decimal(new int[] {
+            this.txtBottomA1.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtBottomA1.Location = new System.Drawing.Point(256, 372);
+            this.txtBottomA1.Margin = new System.Windows.Forms.Padding(2);
+            this.txtBottomA1.MaxLength = 11;
+            this.txtBottomA1.MaxTextLength = 0;
+            this.txtBottomA1.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat47.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103138);
-            this.tbRealizat47.ReadOnly = true;
-            this.tbRealizat47.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat47.SkipThousandsPlaces = false;
-            this.tbRealizat47.TabIndex = 30;
-            this.tbRealizat47.TabStop = false;
-            this.tbRealizat47.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat47.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat48.DecimalValue = new decimal(new int[] {
+            this.txtBottomA1.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103138);
+            this.txtBottomA1.ReadOnly = true;
+            this.txtBottomA1.Size = new System.Drawing.Size(60, 22);
+            this.txtBottomA1.SkipThousandsPlaces = false;
+            this.txtBottomA1.TabIndex = 30;
+            this.txtBottomA1.TabStop = false;
+            this.txtBottomA1.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtBottomA1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftA11.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat48.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat48.Location = new System.Drawing.Point(256, 240);
-            this.tbRealizat48.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat48.MaxLength = 11;
-            this.tbRealizat48.MaxTextLength = 0;
-            this.tbRealizat48.MaxValue = new decimal(new int[] {
+            this.txtLeftA11.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftA11.Location = new System.Drawing.Point(256, 240);
+            this.txtLeftA11.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftA11.MaxLength = 11;
+            this.txtLeftA11.MaxTextLength = 0;
+            this.txtLeftA11.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat48.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103184);
-            this.tbRealizat48.ReadOnly = true;
-            this.tbRealizat48.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat48.SkipThousandsPlaces = false;
-            this.tbRealizat48.TabIndex = 18;
-            this.tbRealizat48.TabStop = false;
-            this.tbRealizat48.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat48.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat49.DecimalValue = new decimal(new int[] {
+            this.txtLeftA11.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103184);
+            this.txtLeftA11.ReadOnly = true;
+            this.txtLeftA11.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftA11.SkipThousandsPlaces = false;
+            this.txtLeftA11.TabIndex = 18;
+            this.txtLeftA11.TabStop = false;
+            this.txtLeftA11.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtLeftA11.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftA10.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat49.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat49.Location = new System.Drawing.Point(256, 218);
-            this.tbRealizat49.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat49.MaxLength = 11;
-            this.tbRealizat49.MaxTextLength = 0;
-            this.tbRealizat49.MaxValue = new decimal(new int[] {
+            this.txtLeftA10.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftA10.Location = new System.Drawing.Point(256, 218);
+            this.txtLeftA10.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftA10.MaxLength = 11;
+            this.txtLeftA10.MaxTextLength = 0;
+            this.txtLeftA10.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat49.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103226);
-            this.tbRealizat49.ReadOnly = true;
-            this.tbRealizat49.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat49.SkipThousandsPlaces = false;
-            this.tbRealizat49.TabIndex = 16;
-            this.tbRealizat49.TabStop = false;
-            this.tbRealizat49.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat49.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat50.DecimalValue = new decimal(new int[] {
+            this.txtLeftA10.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103226);
+            this.txtLeftA10.ReadOnly = true;
+            this.txtLeftA10.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftA10.SkipThousandsPlaces = false;
+            this.txtLeftA10.TabIndex = 16;
+            this.txtLeftA10.TabStop = false;
+            this.txtLeftA10.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtLeftA10.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftA09.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat50.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat50.Location = new System.Drawing.Point(256, 196);
-            this.tbRealizat50.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat50.MaxLength = 11;
-            this.tbRealizat50.MaxTextLength = 0;
-            this.tbRealizat50.MaxValue = new decimal(new int[] {
+            this.txtLeftA09.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftA09.Location = new System.Drawing.Point(256, 196);
+            this.txtLeftA09.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftA09.MaxLength = 11;
+            this.txtLeftA09.MaxTextLength = 0;
+            this.txtLeftA09.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat50.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103264);
-            this.tbRealizat50.ReadOnly = true;
-            this.tbRealizat50.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat50.SkipThousandsPlaces = false;
-            this.tbRealizat50.TabIndex = 14;
-            this.tbRealizat50.TabStop = false;
-            this.tbRealizat50.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat50.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat51.DecimalValue = new decimal(new int[] {
+            this.txtLeftA09.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103264);
+            this.txtLeftA09.ReadOnly = true;
+            this.txtLeftA09.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftA09.SkipThousandsPlaces = false;
+            this.txtLeftA09.TabIndex = 14;
+            this.txtLeftA09.TabStop = false;
+            this.txtLeftA09.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtLeftA09.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftA06.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat51.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat51.Location = new System.Drawing.Point(256, 150);
-            this.tbRealizat51.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat51.MaxLength = 11;
-            this.tbRealizat51.MaxTextLength = 0;
-            this.tbRealizat51.MaxValue = new decimal(new int[] {
+            this.txtLeftA06.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftA06.Location = new System.Drawing.Point(256, 150);
+            this.txtLeftA06.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftA06.MaxLength = 11;
+            this.txtLeftA06.MaxTextLength = 0;
+            this.txtLeftA06.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat51.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(98050);
-            this.tbRealizat51.ReadOnly = true;
-            this.tbRealizat51.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat51.SkipThousandsPlaces = false;
-            this.tbRealizat51.TabIndex = 10;
-            this.tbRealizat51.TabStop = false;
-            this.tbRealizat51.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat51.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat52.DecimalValue = new decimal(new int[] {
+            this.txtLeftA06.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(98050);
+            this.txtLeftA06.ReadOnly = true;
+            this.txtLeftA06.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftA06.SkipThousandsPlaces = false;
+            this.txtLeftA06.TabIndex = 10;
+            this.txtLeftA06.TabStop = false;
+            this.txtLeftA06.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtLeftA06.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftA07.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat52.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat52.Location = new System.Drawing.Point(256, 60);
-            this.tbRealizat52.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat52.MaxLength = 11;
-            this.tbRealizat52.MaxTextLength = 0;
-            this.tbRealizat52.MaxValue = new decimal(new int[] {
+            this.txtLeftA07.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftA07.Location = new System.Drawing.Point(256, 60);
+            this.txtLeftA07.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftA07.MaxLength = 11;
+            this.txtLeftA07.MaxTextLength = 0;
+            this.txtLeftA07.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat52.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(98108);
-            this.tbRealizat52.ReadOnly = true;
-            this.tbRealizat52.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat52.SkipThousandsPlaces = false;
-            this.tbRealizat52.TabIndex = 2;
-            this.tbRealizat52.TabStop = false;
-            this.tbRealizat52.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat52.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat53.DecimalValue = new decimal(new int[] {
+            this.txtLeftA07.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(98108);
+            this.txtLeftA07.ReadOnly = true;
+            this.txtLeftA07.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftA07.SkipThousandsPlaces = false;
+            this.txtLeftA07.TabIndex = 2;
+            this.txtLeftA07.TabStop = false;
+            this.txtLeftA07.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtLeftA07.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtMidB07.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat53.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat53.Location = new System.Drawing.Point(669, 141);
-            this.tbRealizat53.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat53.MaxLength = 11;
-            this.tbRealizat53.MaxTextLength = 0;
-            this.tbRealizat53.MaxValue = new decimal(new int[] {
+            this.txtMidB07.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtMidB07.Location = new System.Drawing.Point(669, 141);
+            this.txtMidB07.Margin = new System.Windows.Forms.Padding(2);
+            this.txtMidB07.MaxLength = 11;
+            this.txtMidB07.MaxTextLength = 0;
+            this.txtMidB07.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat53.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103306);
-            this.tbRealizat53.ReadOnly = true;
-            this.tbRealizat53.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat53.SkipThousandsPlaces = false;
-            this.tbRealizat53.TabIndex = 53;
-            this.tbRealizat53.TabStop = false;
-            this.tbRealizat53.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat53.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat54.DecimalValue = new decimal(new int[] {
+            this.txtMidB07.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103306);
+            this.txtMidB07.ReadOnly = true;
+            this.txtMidB07.Size = new System.Drawing.Size(60, 22);
+            this.txtMidB07.SkipThousandsPlaces = false;
+            this.txtMidB07.TabIndex = 53;
+            this.txtMidB07.TabStop = false;
+            this.txtMidB07.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtMidB07.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtMidB05.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat54.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat54.Location = new System.Drawing.Point(669, 118);
-            this.tbRealizat54.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat54.MaxLength = 11;
-            this.tbRealizat54.MaxTextLength = 0;
-            this.tbRealizat54.MaxValue = new decimal(new int[] {
+            this.txtMidB05.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtMidB05.Location = new System.Drawing.Point(669, 118);
+            this.txtMidB05.Margin = new System.Windows.Forms.Padding(2);
+            this.txtMidB05.MaxLength = 11;
+            this.txtMidB05.MaxTextLength = 0;
+            this.txtMidB05.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat54.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103342);
-            this.tbRealizat54.ReadOnly = true;
-            this.tbRealizat54.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat54.SkipThousandsPlaces = false;
-            this.tbRealizat54.TabIndex = 51;
-            this.tbRealizat54.TabStop = false;
-            this.tbRealizat54.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat54.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat55.DecimalValue = new decimal(new int[] {
+            this.txtMidB05.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103342);
+            this.txtMidB05.ReadOnly = true;
+            this.txtMidB05.Size = new System.Drawing.Size(60, 22);
+            this.txtMidB05.SkipThousandsPlaces = false;
+            this.txtMidB05.TabIndex = 51;
+            this.txtMidB05.TabStop = false;
+            this.txtMidB05.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtMidB05.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftB01.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat55.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat55.Location = new System.Drawing.Point(323, 38);
-            this.tbRealizat55.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat55.MaxLength = 11;
-            this.tbRealizat55.MaxTextLength = 0;
-            this.tbRealizat55.MaxValue = new decimal(new int[] {
+            this.txtLeftB01.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftB01.Location = new System.Drawing.Point(323, 38);
+            this.txtLeftB01.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftB01.MaxLength = 11;
+            this.txtLeftB01.MaxTextLength = 0;
+            this.txtLeftB01.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat55.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103372);
-            this.tbRealizat55.ReadOnly = true;
-            this.tbRealizat55.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat55.SkipThousandsPlaces = false;
-            this.tbRealizat55.TabIndex = 1;
-            this.tbRealizat55.TabStop = false;
-            this.tbRealizat55.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat55.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat56.DecimalValue = new decimal(new int[] {
+            this.txtLeftB01.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103372);
+            this.txtLeftB01.ReadOnly = true;
+            this.txtLeftB01.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftB01.SkipThousandsPlaces = false;
+            this.txtLeftB01.TabIndex = 1;
+            this.txtLeftB01.TabStop = false;
+            this.txtLeftB01.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtLeftB01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftB15.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat56.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat56.Location = new System.Drawing.Point(323, 329);
-            this.tbRealizat56.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat56.MaxLength = 11;
-            this.tbRealizat56.MaxTextLength = 0;
-            this.tbRealizat56.MaxValue = new decimal(new int[] {
+            this.txtLeftB15.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftB15.Location = new System.Drawing.Point(323, 329);
+            this.txtLeftB15.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftB15.MaxLength = 11;
+            this.txtLeftB15.MaxTextLength = 0;
+            this.txtLeftB15.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat56.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103412);
-            this.tbRealizat56.ReadOnly = true;
-            this.tbRealizat56.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat56.SkipThousandsPlaces = false;
-            this.tbRealizat56.TabIndex = 27;
-            this.tbRealizat56.TabStop = false;
-            this.tbRealizat56.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat56.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat57.DecimalValue = new decimal(new int[] {
+            this.txtLeftB15.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103412);
+            this.txtLeftB15.ReadOnly = true;
+            this.txtLeftB15.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftB15.SkipThousandsPlaces = false;
+            this.txtLeftB15.TabIndex = 27;
+            this.txtLeftB15.TabStop = false;
+            this.txtLeftB15.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtLeftB15.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftB14.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat57.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat57.Location = new System.Drawing.Point(323, 307);
-            this.tbRealizat57.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat57.MaxLength = 11;
-            this.tbRealizat57.MaxTextLength = 0;
-            this.tbRealizat57.MaxValue = new decimal(new int[] {
+            this.txtLeftB14.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftB14.Location = new System.Drawing.Point(323, 307);
+            this.txtLeftB14.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftB14.MaxLength = 11;
+            this.txtLeftB14.MaxTextLength = 0;
+            this.txtLeftB14.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat57.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103440);
-            this.tbRealizat57.ReadOnly = true;
-            this.tbRealizat57.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat57.SkipThousandsPlaces = false;
-            this.tbRealizat57.TabIndex = 25;
-            this.tbRealizat57.TabStop = false;
-            this.tbRealizat57.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat57.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat58.DecimalValue = new decimal(new int[] {
+            this.txtLeftB14.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103440);
+            this.txtLeftB14.ReadOnly = true;
+            this.txtLeftB14.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftB14.SkipThousandsPlaces = false;
+            this.txtLeftB14.TabIndex = 25;
+            this.txtLeftB14.TabStop = false;
+            this.txtLeftB14.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtLeftB14.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftB04.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat58.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat58.Location = new System.Drawing.Point(323, 395);
-            this.tbRealizat58.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat58.MaxLength = 11;
-            this.tbRealizat58.MaxTextLength = 0;
-            this.tbRealizat58.MaxValue = new decimal(new int[] {
+            this.txtLeftB04.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftB04.Location = new System.Drawing.Point(323, 395);
+            this.txtLeftB04.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftB04.MaxLength = 11;
+            this.txtLeftB04.MaxTextLength = 0;
+            this.txtLeftB04.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat58.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103480);
-            this.tbRealizat58.ReadOnly = true;
-            this.tbRealizat58.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat58.SkipThousandsPlaces = false;
-            this.tbRealizat58.TabIndex = 33;
-            this.tbRealizat58.TabStop = false;
-            this.tbRealizat58.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat58.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat59.DecimalValue = new decimal(new int[] {
+            this.txtLeftB04.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103480);
+            this.txtLeftB04.ReadOnly = true;
+            this.txtLeftB04.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftB04.SkipThousandsPlaces = false;
+            this.txtLeftB04.TabIndex = 33;
+            this.txtLeftB04.TabStop = false;
+            this.txtLeftB04.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtLeftB04.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtBottomB3.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat59.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat59.Location = new System.Drawing.Point(323, 439);
-            this.tbRealizat59.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat59.MaxLength = 11;
-            this.tbRealizat59.MaxTextLength = 0;
-            this.tbRealizat59.MaxValue = new decimal(new int[] {
+            this.txtBottomB3.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtBottomB3.Location = new System.Drawing.Point(323, 439);
+            this.txtBottomB3.Margin = new System.Windows.Forms.Padding(2);
+            this.txtBottomB3.MaxLength = 11;
+            this.txtBottomB3.MaxTextLength = 0;
+            this.txtBottomB3.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat59.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103538);
-            this.tbRealizat59.ReadOnly = true;
-            this.tbRealizat59.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat59.SkipThousandsPlaces = false;
-            this.tbRealizat59.TabIndex = 37;
-            this.tbRealizat59.TabStop = false;
-            this.tbRealizat59.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat59.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat60.DecimalValue = new decimal(new int[] {
+            this.txtBottomB3.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103538);
+            this.txtBottomB3.ReadOnly = true;
+            this.txtBottomB3.Size = new System.Drawing.Size(60, 22);
+            this.txtBottomB3.SkipThousandsPlaces = false;
+            this.txtBottomB3.TabIndex = 37;
+            this.txtBottomB3.TabStop = false;
+            this.txtBottomB3.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtBottomB3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftB13.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat60.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat60.Location = new System.Drawing.Point(323, 285);
-            this.tbRealizat60.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat60.MaxLength = 11;
-            this.tbRealizat60.MaxTextLength = 0;
-            this.tbRealizat60.MaxValue = new decimal(new int[] {
+            this.txtLeftB13.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftB13.Location = new System.Drawing.Point(323, 285);
+            this.txtLeftB13.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftB13.MaxLength = 11;
+            this.txtLeftB13.MaxTextLength = 0;
+            this.txtLeftB13.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat60.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103602);
-            this.tbRealizat60.ReadOnly = true;
-            this.tbRealizat60.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat60.SkipThousandsPlaces = false;
-            this.tbRealizat60.TabIndex = 23;
-            this.tbRealizat60.TabStop = false;
-            this.tbRealizat60.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat60.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat61.DecimalValue = new decimal(new int[] {
+            this.txtLeftB13.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103602);
+            this.txtLeftB13.ReadOnly = true;
+            this.txtLeftB13.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftB13.SkipThousandsPlaces = false;
+            this.txtLeftB13.TabIndex = 23;
+            this.txtLeftB13.TabStop = false;
+            this.txtLeftB13.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtLeftB13.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtBottomB1.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat61.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat61.Location = new System.Drawing.Point(323, 373);
-            this.tbRealizat61.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat61.MaxLength = 11;
-            this.tbRealizat61.MaxTextLength = 0;
-            this.tbRealizat61.MaxValue = new decimal(new int[] {
+            this.txtBottomB1.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtBottomB1.Location = new System.Drawing.Point(323, 373);
+            this.txtBottomB1.Margin = new System.Windows.Forms.Padding(2);
+            this.txtBottomB1.MaxLength = 11;
+            this.txtBottomB1.MaxTextLength = 0;
+            this.txtBottomB1.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat61.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103650);
-            this.tbRealizat61.ReadOnly = true;
-            this.tbRealizat61.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat61.SkipThousandsPlaces = false;
-            this.tbRealizat61.TabIndex = 31;
-            this.tbRealizat61.TabStop = false;
-            this.tbRealizat61.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat61.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat62.DecimalValue = new decimal(new int[] {
+            this.txtBottomB1.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103650);
+            this.txtBottomB1.ReadOnly = true;
+            this.txtBottomB1.Size = new System.Drawing.Size(60, 22);
+            this.txtBottomB1.SkipThousandsPlaces = false;
+            this.txtBottomB1.TabIndex = 31;
+            this.txtBottomB1.TabStop = false;
+            this.txtBottomB1.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtBottomB1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftB11.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat62.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat62.Location = new System.Drawing.Point(323, 241);
-            this.tbRealizat62.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat62.MaxLength = 11;
-            this.tbRealizat62.MaxTextLength = 0;
-            this.tbRealizat62.MaxValue = new decimal(new int[] {
+            this.txtLeftB11.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftB11.Location = new System.Drawing.Point(323, 241);
+            this.txtLeftB11.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftB11.MaxLength = 11;
+            this.txtLeftB11.MaxTextLength = 0;
+            this.txtLeftB11.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat62.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103698);
-            this.tbRealizat62.ReadOnly = true;
-            this.tbRealizat62.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat62.SkipThousandsPlaces = false;
-            this.tbRealizat62.TabIndex = 19;
-            this.tbRealizat62.TabStop = false;
-            this.tbRealizat62.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat62.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat63.DecimalValue = new decimal(new int[] {
+            this.txtLeftB11.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103698);
+            this.txtLeftB11.ReadOnly = true;
+            this.txtLeftB11.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftB11.SkipThousandsPlaces = false;
+            this.txtLeftB11.TabIndex = 19;
+            this.txtLeftB11.TabStop = false;
+            this.txtLeftB11.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtLeftB11.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftB10.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat63.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat63.Location = new System.Drawing.Point(323, 219);
-            this.tbRealizat63.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat63.MaxLength = 11;
-            this.tbRealizat63.MaxTextLength = 0;
-            this.tbRealizat63.MaxValue = new decimal(new int[] {
+            this.txtLeftB10.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftB10.Location = new System.Drawing.Point(323, 219);
+            this.txtLeftB10.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftB10.MaxLength = 11;
+            this.txtLeftB10.MaxTextLength = 0;
+            this.txtLeftB10.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat63.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103742);
-            this.tbRealizat63.ReadOnly = true;
-            this.tbRealizat63.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat63.SkipThousandsPlaces = false;
-            this.tbRealizat63.TabIndex = 17;
-            this.tbRealizat63.TabStop = false;
-            this.tbRealizat63.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat63.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat64.DecimalValue = new decimal(new int[] {
+            this.txtLeftB10.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103742);
+            this.txtLeftB10.ReadOnly = true;
+            this.txtLeftB10.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftB10.SkipThousandsPlaces = false;
+            this.txtLeftB10.TabIndex = 17;
+            this.txtLeftB10.TabStop = false;
+            this.txtLeftB10.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtLeftB10.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftB09.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat64.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat64.Location = new System.Drawing.Point(323, 197);
-            this.tbRealizat64.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat64.MaxLength = 11;
-            this.tbRealizat64.MaxTextLength = 0;
-            this.tbRealizat64.MaxValue = new decimal(new int[] {
+            this.txtLeftB09.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftB09.Location = new System.Drawing.Point(323, 197);
+            this.txtLeftB09.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftB09.MaxLength = 11;
+            this.txtLeftB09.MaxTextLength = 0;
+            this.txtLeftB09.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat64.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103782);
-            this.tbRealizat64.ReadOnly = true;
-            this.tbRealizat64.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat64.SkipThousandsPlaces = false;
-            this.tbRealizat64.TabIndex = 15;
-            this.tbRealizat64.TabStop = false;
-            this.tbRealizat64.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat64.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat65.DecimalValue = new decimal(new int[] {
+            this.txtLeftB09.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103782);
+            this.txtLeftB09.ReadOnly = true;
+            this.txtLeftB09.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftB09.SkipThousandsPlaces = false;
+            this.txtLeftB09.TabIndex = 15;
+            this.txtLeftB09.TabStop = false;
+            this.txtLeftB09.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtLeftB09.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftB06.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat65.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat65.Location = new System.Drawing.Point(323, 151);
-            this.tbRealizat65.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat65.MaxLength = 11;
-            this.tbRealizat65.MaxTextLength = 0;
-            this.tbRealizat65.MaxValue = new decimal(new int[] {
+            this.txtLeftB06.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftB06.Location = new System.Drawing.Point(323, 151);
+            this.txtLeftB06.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftB06.MaxLength = 11;
+            this.txtLeftB06.MaxTextLength = 0;
+            this.txtLeftB06.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat65.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103826);
-            this.tbRealizat65.ReadOnly = true;
-            this.tbRealizat65.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat65.SkipThousandsPlaces = false;
-            this.tbRealizat65.TabIndex = 11;
-            this.tbRealizat65.TabStop = false;
-            this.tbRealizat65.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat65.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat66.DecimalValue = new decimal(new int[] {
+            this.txtLeftB06.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103826);
+            this.txtLeftB06.ReadOnly = true;
+            this.txtLeftB06.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftB06.SkipThousandsPlaces = false;
+            this.txtLeftB06.TabIndex = 11;
+            this.txtLeftB06.TabStop = false;
+            this.txtLeftB06.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtLeftB06.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftB02.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat66.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat66.Location = new System.Drawing.Point(323, 82);
-            this.tbRealizat66.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat66.MaxLength = 11;
-            this.tbRealizat66.MaxTextLength = 0;
-            this.tbRealizat66.MaxValue = new decimal(new int[] {
+            this.txtLeftB02.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftB02.Location = new System.Drawing.Point(323, 82);
+            this.txtLeftB02.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftB02.MaxLength = 11;
+            this.txtLeftB02.MaxTextLength = 0;
+            this.txtLeftB02.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat66.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(98786);
-            this.tbRealizat66.ReadOnly = true;
-            this.tbRealizat66.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat66.SkipThousandsPlaces = false;
-            this.tbRealizat66.TabIndex = 5;
-            this.tbRealizat66.TabStop = false;
-            this.tbRealizat66.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat66.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat67.DecimalValue = new decimal(new int[] {
+            this.txtLeftB02.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(98786);
+            this.txtLeftB02.ReadOnly = true;
+            this.txtLeftB02.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftB02.SkipThousandsPlaces = false;
+            this.txtLeftB02.TabIndex = 5;
+            this.txtLeftB02.TabStop = false;
+            this.txtLeftB02.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtLeftB02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftB07.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat67.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat67.Location = new System.Drawing.Point(323, 60);
-            this.tbRealizat67.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat67.MaxLength = 11;
-            this.tbRealizat67.MaxTextLength = 0;
-            this.tbRealizat67.MaxValue = new decimal(new int[] {
+            this.txtLeftB07.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftB07.Location = new System.Drawing.Point(323, 60);
+            this.txtLeftB07.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftB07.MaxLength = 11;
+            this.txtLeftB07.MaxTextLength = 0;
+            this.txtLeftB07.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat67.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(98846);
-            this.tbRealizat67.ReadOnly = true;
-            this.tbRealizat67.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat67.SkipThousandsPlaces = false;
-            this.tbRealizat67.TabIndex = 3;
-            this.tbRealizat67.TabStop = false;
-            this.tbRealizat67.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat67.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.lblRealizat27.AutoSize = true;
-            this.lblRealizat27.BackColor = System.Drawing.Color.Transparent;
-            this.lblRealizat27.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRealizat27.Location = new System.Drawing.Point(138, 331);
-            this.lblRealizat27.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRealizat27.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(98892);
-            this.lblRealizat27.Size = new System.Drawing.Size(114, 16);
-            this.lblRealizat27.TabIndex = 129;
-            this.lblRealizat27.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(98910);
-            this.tbRealizat68.DecimalValue = new decimal(new int[] {
+            this.txtLeftB07.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(98846);
+            this.txtLeftB07.ReadOnly = true;
+            this.txtLeftB07.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftB07.SkipThousandsPlaces = false;
+            this.txtLeftB07.TabIndex = 3;
+            this.txtLeftB07.TabStop = false;
+            this.txtLeftB07.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtLeftB07.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.lblLeft15.AutoSize = true;
+            this.lblLeft15.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft15.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft15.Location = new System.Drawing.Point(138, 331);
+            this.lblLeft15.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft15.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(98892);
+            this.lblLeft15.Size = new System.Drawing.Size(114, 16);
+            this.lblLeft15.TabIndex = 129;
+            this.lblLeft15.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(98910);
+            this.txtLeftA15.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat68.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat68.Location = new System.Drawing.Point(256, 328);
-            this.tbRealizat68.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat68.MaxLength = 11;
-            this.tbRealizat68.MaxTextLength = 0;
-            this.tbRealizat68.MaxValue = new decimal(new int[] {
+            this.txtLeftA15.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftA15.Location = new System.Drawing.Point(256, 328);
+            this.txtLeftA15.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftA15.MaxLength = 11;
+            this.txtLeftA15.MaxTextLength = 0;
+            this.txtLeftA15.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat68.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(98948);
-            this.tbRealizat68.ReadOnly = true;
-            this.tbRealizat68.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat68.SkipThousandsPlaces = false;
-            this.tbRealizat68.TabIndex = 26;
-            this.tbRealizat68.TabStop = false;
-            this.tbRealizat68.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat68.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.lblRealizat28.AutoSize = true;
-            this.lblRealizat28.BackColor = System.Drawing.Color.Transparent;
-            this.lblRealizat28.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRealizat28.Location = new System.Drawing.Point(49, 243);
-            this.lblRealizat28.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRealizat28.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(98974);
-            this.lblRealizat28.Size = new System.Drawing.Size(203, 16);
-            this.lblRealizat28.TabIndex = 112;
-            this.lblRealizat28.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(98992);
-            this.lblRealizat28.TextAlign = System.Drawing.ContentAlignment.TopRight;
-            this.lblRealizat29.AutoSize = true;
-            this.lblRealizat29.BackColor = System.Drawing.Color.Transparent;
-            this.lblRealizat29.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRealizat29.Location = new System.Drawing.Point(142, 308);
-            this.lblRealizat29.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRealizat29.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(99066);
-            this.lblRealizat29.Size = new System.Drawing.Size(110, 16);
-            this.lblRealizat29.TabIndex = 127;
-            this.lblRealizat29.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(99084);
-            this.lblRealizat30.AutoSize = true;
-            this.lblRealizat30.BackColor = System.Drawing.Color.Transparent;
-            this.lblRealizat30.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRealizat30.Location = new System.Drawing.Point(155, 63);
-            this.lblRealizat30.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRealizat30.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101074);
-            this.lblRealizat30.Size = new System.Drawing.Size(97, 16);
-            this.lblRealizat30.TabIndex = 120;
-            this.lblRealizat30.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(28514);
-            this.lblRealizat31.AutoSize = true;
-            this.lblRealizat31.BackColor = System.Drawing.Color.Transparent;
-            this.lblRealizat31.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRealizat31.Location = new System.Drawing.Point(152, 287);
-            this.lblRealizat31.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRealizat31.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(99136);
-            this.lblRealizat31.Size = new System.Drawing.Size(100, 16);
-            this.lblRealizat31.TabIndex = 124;
-            this.lblRealizat31.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(99154);
-            this.lblRealizat32.AutoSize = true;
-            this.lblRealizat32.BackColor = System.Drawing.Color.Transparent;
-            this.lblRealizat32.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRealizat32.Location = new System.Drawing.Point(141, 375);
-            this.lblRealizat32.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRealizat32.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(99192);
-            this.lblRealizat32.Size = new System.Drawing.Size(111, 16);
-            this.lblRealizat32.TabIndex = 113;
-            this.lblRealizat32.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(99210);
-            this.lblRealizat33.AutoSize = true;
-            this.lblRealizat33.BackColor = System.Drawing.Color.Transparent;
-            this.lblRealizat33.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRealizat33.Location = new System.Drawing.Point(104, 397);
-            this.lblRealizat33.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRealizat33.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(99248);
-            this.lblRealizat33.Size = new System.Drawing.Size(148, 16);
-            this.lblRealizat33.TabIndex = 126;
-            this.lblRealizat33.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(99266);
-            this.lblRealizat34.AutoSize = true;
-            this.lblRealizat34.BackColor = System.Drawing.Color.Transparent;
-            this.lblRealizat34.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRealizat34.Location = new System.Drawing.Point(5, 441);
-            this.lblRealizat34.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRealizat34.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(99314);
-            this.lblRealizat34.Size = new System.Drawing.Size(248, 16);
-            this.lblRealizat34.TabIndex = 125;
-            this.lblRealizat34.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(99332);
-            this.lblRealizat34.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.lblRealizat35.AutoSize = true;
-            this.lblRealizat35.BackColor = System.Drawing.Color.Transparent;
-            this.lblRealizat35.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRealizat35.Location = new System.Drawing.Point(102, 85);
-            this.lblRealizat35.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRealizat35.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101114);
-            this.lblRealizat35.Size = new System.Drawing.Size(150, 16);
-            this.lblRealizat35.TabIndex = 123;
-            this.lblRealizat35.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(99434);
-            this.lblRealizat36.AutoSize = true;
-            this.lblRealizat36.BackColor = System.Drawing.Color.Transparent;
-            this.lblRealizat36.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRealizat36.Location = new System.Drawing.Point(525, 144);
-            this.lblRealizat36.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRealizat36.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(99482);
-            this.lblRealizat36.Size = new System.Drawing.Size(75, 16);
-            this.lblRealizat36.TabIndex = 115;
-            this.lblRealizat36.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(99500);
-            this.lblRealizat37.AutoSize = true;
-            this.lblRealizat37.BackColor = System.Drawing.Color.Transparent;
-            this.lblRealizat37.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRealizat37.Location = new System.Drawing.Point(160, 200);
-            this.lblRealizat37.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRealizat37.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(99524);
-            this.lblRealizat37.Size = new System.Drawing.Size(92, 16);
-            this.lblRealizat37.TabIndex = 125;
-            this.lblRealizat37.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(28860);
-            this.tbRealizat69.DecimalValue = new decimal(new int[] {
+            this.txtLeftA15.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(98948);
+            this.txtLeftA15.ReadOnly = true;
+            this.txtLeftA15.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftA15.SkipThousandsPlaces = false;
+            this.txtLeftA15.TabIndex = 26;
+            this.txtLeftA15.TabStop = false;
+            this.txtLeftA15.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtLeftA15.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.lblLeft11.AutoSize = true;
+            this.lblLeft11.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft11.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft11.Location = new System.Drawing.Point(49, 243);
+            this.lblLeft11.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft11.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(98974);
+            this.lblLeft11.Size = new System.Drawing.Size(203, 16);
+            this.lblLeft11.TabIndex = 112;
+            this.lblLeft11.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(98992);
+            this.lblLeft11.TextAlign = System.Drawing.ContentAlignment.TopRight;
+            this.lblLeft14.AutoSize = true;
+            this.lblLeft14.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft14.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft14.Location = new System.Drawing.Point(142, 308);
+            this.lblLeft14.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft14.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(99066);
+            this.lblLeft14.Size = new System.Drawing.Size(110, 16);
+            this.lblLeft14.TabIndex = 127;
+            this.lblLeft14.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(99084);
+            this.lblLeft07.AutoSize = true;
+            this.lblLeft07.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft07.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft07.Location = new System.Drawing.Point(155, 63);
+            this.lblLeft07.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft07.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101074);
+            this.lblLeft07.Size = new System.Drawing.Size(97, 16);
+            this.lblLeft07.TabIndex = 120;
+            this.lblLeft07.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(28514);
+            this.lblLeft13.AutoSize = true;
+            this.lblLeft13.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft13.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft13.Location = new System.Drawing.Point(152, 287);
+            this.lblLeft13.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft13.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(99136);
+            this.lblLeft13.Size = new System.Drawing.Size(100, 16);
+            this.lblLeft13.TabIndex = 124;
+            this.lblLeft13.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(99154);
+            this.lblBottom1.AutoSize = true;
+            this.lblBottom1.BackColor = System.Drawing.Color.Transparent;
+            this.lblBottom1.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblBottom1.Location = new System.Drawing.Point(141, 375);
+            this.lblBottom1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblBottom1.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(99192);
+            this.lblBottom1.Size = new System.Drawing.Size(111, 16);
+            this.lblBottom1.TabIndex = 113;
+            this.lblBottom1.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(99210);
+            this.lblLeft04.AutoSize = true;
+            this.lblLeft04.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft04.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft04.Location = new System.Drawing.Point(104, 397);
+            this.lblLeft04.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft04.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(99248);
+            this.lblLeft04.Size = new System.Drawing.Size(148, 16);
+            this.lblLeft04.TabIndex = 126;
+            this.lblLeft04.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(99266);
+            this.lblBottom3.AutoSize = true;
+            this.lblBottom3.BackColor = System.Drawing.Color.Transparent;
+            this.lblBottom3.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblBottom3.Location = new System.Drawing.Point(5, 441);
+            this.lblBottom3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblBottom3.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(99314);
+            this.lblBottom3.Size = new System.Drawing.Size(248, 16);
+            this.lblBottom3.TabIndex = 125;
+            this.lblBottom3.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(99332);
+            this.lblBottom3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.lblLeft02.AutoSize = true;
+            this.lblLeft02.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft02.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft02.Location = new System.Drawing.Point(102, 85);
+            this.lblLeft02.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft02.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101114);
+            this.lblLeft02.Size = new System.Drawing.Size(150, 16);
+            this.lblLeft02.TabIndex = 123;
+            this.lblLeft02.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(99434);
+            this.lblMid07.AutoSize = true;
+            this.lblMid07.BackColor = System.Drawing.Color.Transparent;
+            this.lblMid07.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblMid07.Location = new System.Drawing.Point(525, 144);
+            this.lblMid07.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblMid07.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(99482);
+            this.lblMid07.Size = new System.Drawing.Size(75, 16);
+            this.lblMid07.TabIndex = 115;
+            this.lblMid07.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(99500);
+            this.lblLeft09.AutoSize = true;
+            this.lblLeft09.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft09.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft09.Location = new System.Drawing.Point(160, 200);
+            this.lblLeft09.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft09.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(99524);
+            this.lblLeft09.Size = new System.Drawing.Size(92, 16);
+            this.lblLeft09.TabIndex = 125;
+            this.lblLeft09.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(28860);
+            this.txtMidA07.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat69.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat69.Location = new System.Drawing.Point(604, 141);
-            this.tbRealizat69.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat69.MaxLength = 11;
-            this.tbRealizat69.MaxTextLength = 0;
-            this.tbRealizat69.MaxValue = new decimal(new int[] {
+            this.txtMidA07.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtMidA07.Location = new System.Drawing.Point(604, 141);
+            this.txtMidA07.Margin = new System.Windows.Forms.Padding(2);
+            this.txtMidA07.MaxLength = 11;
+            this.txtMidA07.MaxTextLength = 0;
+            this.txtMidA07.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat69.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103886);
-            this.tbRealizat69.ReadOnly = true;
-            this.tbRealizat69.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat69.SkipThousandsPlaces = false;
-            this.tbRealizat69.TabIndex = 52;
-            this.tbRealizat69.TabStop = false;
-            this.tbRealizat69.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat69.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tbRealizat70.DecimalValue = new decimal(new int[] {
+            this.txtMidA07.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103886);
+            this.txtMidA07.ReadOnly = true;
+            this.txtMidA07.Size = new System.Drawing.Size(60, 22);
+            this.txtMidA07.SkipThousandsPlaces = false;
+            this.txtMidA07.TabIndex = 52;
+            this.txtMidA07.TabStop = false;
+            this.txtMidA07.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtMidA07.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftA02.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat70.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat70.Location = new System.Drawing.Point(256, 82);
-            this.tbRealizat70.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat70.MaxLength = 11;
-            this.tbRealizat70.MaxTextLength = 0;
-            this.tbRealizat70.MaxValue = new decimal(new int[] {
+            this.txtLeftA02.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftA02.Location = new System.Drawing.Point(256, 82);
+            this.txtLeftA02.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftA02.MaxLength = 11;
+            this.txtLeftA02.MaxTextLength = 0;
+            this.txtLeftA02.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat70.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103920);
-            this.tbRealizat70.ReadOnly = true;
-            this.tbRealizat70.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat70.SkipThousandsPlaces = false;
-            this.tbRealizat70.TabIndex = 4;
-            this.tbRealizat70.TabStop = false;
-            this.tbRealizat70.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat70.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.lblRealizat38.AutoSize = true;
-            this.lblRealizat38.BackColor = System.Drawing.Color.Transparent;
-            this.lblRealizat38.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRealizat38.Location = new System.Drawing.Point(449, 121);
-            this.lblRealizat38.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRealizat38.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(99642);
-            this.lblRealizat38.Size = new System.Drawing.Size(151, 16);
-            this.lblRealizat38.TabIndex = 111;
-            this.lblRealizat38.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(99660);
-            this.tbRealizat71.DecimalValue = new decimal(new int[] {
+            this.txtLeftA02.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103920);
+            this.txtLeftA02.ReadOnly = true;
+            this.txtLeftA02.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftA02.SkipThousandsPlaces = false;
+            this.txtLeftA02.TabIndex = 4;
+            this.txtLeftA02.TabStop = false;
+            this.txtLeftA02.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtLeftA02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.lblMid05.AutoSize = true;
+            this.lblMid05.BackColor = System.Drawing.Color.Transparent;
+            this.lblMid05.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblMid05.Location = new System.Drawing.Point(449, 121);
+            this.lblMid05.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblMid05.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(99642);
+            this.lblMid05.Size = new System.Drawing.Size(151, 16);
+            this.lblMid05.TabIndex = 111;
+            this.lblMid05.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(99660);
+            this.txtMidA05.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat71.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat71.Location = new System.Drawing.Point(604, 118);
-            this.tbRealizat71.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat71.MaxLength = 11;
-            this.tbRealizat71.MaxTextLength = 0;
-            this.tbRealizat71.MaxValue = new decimal(new int[] {
+            this.txtMidA05.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtMidA05.Location = new System.Drawing.Point(604, 118);
+            this.txtMidA05.Margin = new System.Windows.Forms.Padding(2);
+            this.txtMidA05.MaxLength = 11;
+            this.txtMidA05.MaxTextLength = 0;
+            this.txtMidA05.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat71.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103978);
-            this.tbRealizat71.ReadOnly = true;
-            this.tbRealizat71.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat71.SkipThousandsPlaces = false;
-            this.tbRealizat71.TabIndex = 50;
-            this.tbRealizat71.TabStop = false;
-            this.tbRealizat71.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat71.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.lblRealizat39.AutoSize = true;
-            this.lblRealizat39.BackColor = System.Drawing.Color.Transparent;
-            this.lblRealizat39.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRealizat39.Location = new System.Drawing.Point(100, 153);
-            this.lblRealizat39.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRealizat39.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101166);
-            this.lblRealizat39.Size = new System.Drawing.Size(152, 16);
-            this.lblRealizat39.TabIndex = 124;
-            this.lblRealizat39.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(28702);
-            this.lblRealizat40.AutoSize = true;
-            this.lblRealizat40.BackColor = System.Drawing.Color.Transparent;
-            this.lblRealizat40.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRealizat40.Location = new System.Drawing.Point(179, 41);
-            this.lblRealizat40.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRealizat40.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100430);
-            this.lblRealizat40.Size = new System.Drawing.Size(73, 16);
-            this.lblRealizat40.TabIndex = 109;
-            this.lblRealizat40.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(99778);
-            this.lblRealizat41.AutoSize = true;
-            this.lblRealizat41.BackColor = System.Drawing.Color.Transparent;
-            this.lblRealizat41.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblRealizat41.Location = new System.Drawing.Point(161, 221);
-            this.lblRealizat41.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lblRealizat41.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(99806);
-            this.lblRealizat41.Size = new System.Drawing.Size(91, 16);
-            this.lblRealizat41.TabIndex = 127;
-            this.lblRealizat41.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(28770);
-            this.tbRealizat72.DecimalValue = new decimal(new int[] {
+            this.txtMidA05.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(103978);
+            this.txtMidA05.ReadOnly = true;
+            this.txtMidA05.Size = new System.Drawing.Size(60, 22);
+            this.txtMidA05.SkipThousandsPlaces = false;
+            this.txtMidA05.TabIndex = 50;
+            this.txtMidA05.TabStop = false;
+            this.txtMidA05.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtMidA05.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.lblLeft06.AutoSize = true;
+            this.lblLeft06.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft06.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft06.Location = new System.Drawing.Point(100, 153);
+            this.lblLeft06.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft06.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(101166);
+            this.lblLeft06.Size = new System.Drawing.Size(152, 16);
+            this.lblLeft06.TabIndex = 124;
+            this.lblLeft06.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(28702);
+            this.lblLeft01.AutoSize = true;
+            this.lblLeft01.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft01.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft01.Location = new System.Drawing.Point(179, 41);
+            this.lblLeft01.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft01.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100430);
+            this.lblLeft01.Size = new System.Drawing.Size(73, 16);
+            this.lblLeft01.TabIndex = 109;
+            this.lblLeft01.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(99778);
+            this.lblLeft10.AutoSize = true;
+            this.lblLeft10.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeft10.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblLeft10.Location = new System.Drawing.Point(161, 221);
+            this.lblLeft10.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeft10.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(99806);
+            this.lblLeft10.Size = new System.Drawing.Size(91, 16);
+            this.lblLeft10.TabIndex = 127;
+            this.lblLeft10.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(28770);
+            this.txtLeftA01.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.tbRealizat72.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.tbRealizat72.Location = new System.Drawing.Point(256, 38);
-            this.tbRealizat72.Margin = new System.Windows.Forms.Padding(2);
-            this.tbRealizat72.MaxLength = 11;
-            this.tbRealizat72.MaxTextLength = 0;
-            this.tbRealizat72.MaxValue = new decimal(new int[] {
+            this.txtLeftA01.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.txtLeftA01.Location = new System.Drawing.Point(256, 38);
+            this.txtLeftA01.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftA01.MaxLength = 11;
+            this.txtLeftA01.MaxTextLength = 0;
+            this.txtLeftA01.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.tbRealizat72.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(104006);
-            this.tbRealizat72.ReadOnly = true;
-            this.tbRealizat72.Size = new System.Drawing.Size(60, 22);
-            this.tbRealizat72.SkipThousandsPlaces = false;
-            this.tbRealizat72.TabIndex = 0;
-            this.tbRealizat72.TabStop = false;
-            this.tbRealizat72.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.tbRealizat72.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftA01.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(104006);
+            this.txtLeftA01.ReadOnly = true;
+            this.txtLeftA01.Size = new System.Drawing.Size(60, 22);
+            this.txtLeftA01.SkipThousandsPlaces = false;
+            this.txtLeftA01.TabIndex = 0;
+            this.txtLeftA01.TabStop = false;
+            this.txtLeftA01.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtLeftA01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.errorProvider1.BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink;
             this.errorProvider1.ContainerControl = this;
             this.errorProvider1.FirstControl = null;
@@ -2417,8 +2417,8 @@ namespace WinSal.Controls
             this.Size = new System.Drawing.Size(963, 600);
             this.gboxValori.ResumeLayout(false);
             this.gboxValori.PerformLayout();
-            this.panelAjutoare.ResumeLayout(false);
-            this.panelAjutoare.PerformLayout();
+            this.pnlDetails.ResumeLayout(false);
+            this.pnlDetails.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).EndInit();
             this.ResumeLayout(false);
         }

@@ -99,10 +99,10 @@ namespace WinSal.Controls
 		public UCValoriRealizate()
 		{
 			B2bqUFnhyj = true;
-			pWvqK5IAqC = new UIVersionManager(this);
+			uiVersionManager = new UIVersionManager(this);
 			if ((int)Compute.Util.DbUtils.CurrentInstanceVersion < 146)
 			{
-				pWvqK5IAqC.InitializeComponent();
+				uiVersionManager.InitializeComponent();
 			}
 			else
 			{
@@ -121,10 +121,10 @@ namespace WinSal.Controls
 			OkToUpdateCMFAAMBP = true;
 			// The three leave allowance fields take at most 4 characters, and the helper below
 			// joins them with ",," between each pair.
-			r7LLxk0fBl.PlacesLength = 4;
-			kuELa4ras6.MaxTextLength = 4;
-			WObq4CLedo.MaxTextLength = 4;
-			JIhqZdwVrc.MaxTextLength = 4;
+			txtMidA08.PlacesLength = 4;
+			txtPanelB1.MaxTextLength = 4;
+			txtPanelB2.MaxTextLength = 4;
+			txtPanelB3.MaxTextLength = 4;
 			if ((int)Compute.Util.DbUtils.CurrentInstanceVersion >= 158)
 			{
 				ViE1TUKTLK.Text += "(557ˆ";
@@ -195,7 +195,7 @@ namespace WinSal.Controls
 
 		private string CommaSepRetinuteCheltuieliNedeductibilePlataCuOra()
 		{
-			return kuELa4ras6.Text + ",," + WObq4CLedo.Text + ",," + JIhqZdwVrc.Text;
+			return txtPanelB1.Text + ",," + txtPanelB2.Text + ",," + txtPanelB3.Text;
 		}
 
 		/// <summary>
@@ -206,11 +206,11 @@ namespace WinSal.Controls
 		{
 			if ((int)Compute.Util.DbUtils.CurrentInstanceVersion < 107)
 			{
-				row.IndemnizatieExamenRealizat = new decimal?(Gdk1lm22FI.DecimalValue);
+				row.IndemnizatieExamenRealizat = new decimal?(txtRight04.DecimalValue);
 			}
 			else
 			{
-				row.IndemnizatieExamenCuImpozitRealizat = new decimal?(Gdk1lm22FI.DecimalValue);
+				row.IndemnizatieExamenCuImpozitRealizat = new decimal?(txtRight04.DecimalValue);
 			}
 			row.IndemnizatieConcursPVRealizat = new decimal?(F7Z15eO7Cp.DecimalValue);
 			row.InspectieGradRealizat = new decimal?(G5m1nZZWNS.DecimalValue);
@@ -241,8 +241,8 @@ namespace WinSal.Controls
 			if ((int)Compute.Util.DbUtils.CurrentInstanceVersion < 71 || row.IDNomCategorieAngajare == 3 || row.IDNomCategorieAngajare == 4 || row.IDNomCategorieAngajare == 8)
 			{
 				row.SalariuRealizat = i66qh53Gv4;
-				row.SporStabilitate = new decimal?(oUWLqyRtNt.DecimalValue);
-				row.IndemnizatieConducere = new decimal?(sGuLR7f3aN.DecimalValue);
+				row.SporStabilitate = new decimal?(txtLeftB07.DecimalValue);
+				row.IndemnizatieConducere = new decimal?(txtLeftB02.DecimalValue);
 				row.IndemnizatieInvatamentSpecial = new decimal?(QK9LfU4y77.DecimalValue);
 				row.GradatieMerit = new decimal?(kvKLydNIt6.DecimalValue);
 				row.IndemnizatieDirigentie = new decimal?(yDILVggVat.DecimalValue);
@@ -260,8 +260,8 @@ namespace WinSal.Controls
 			else if ((int)Compute.Util.DbUtils.CurrentInstanceVersion < 84)
 			{
 				row.SalariuRealizatOUG20 = i66qh53Gv4;
-				row.SporStabilitateOUG20 = new decimal?(oUWLqyRtNt.DecimalValue);
-				row.IndemnizatieConducereOUG20 = new decimal?(sGuLR7f3aN.DecimalValue);
+				row.SporStabilitateOUG20 = new decimal?(txtLeftB07.DecimalValue);
+				row.IndemnizatieConducereOUG20 = new decimal?(txtLeftB02.DecimalValue);
 				row.IndemnizatieInvatamentSpecialOUG20 = new decimal?(QK9LfU4y77.DecimalValue);
 				row.GradatieMeritOUG20 = new decimal?(kvKLydNIt6.DecimalValue);
 				row.IndemnizatieDirigentieOUG20 = new decimal?(yDILVggVat.DecimalValue);
@@ -290,7 +290,7 @@ namespace WinSal.Controls
 				row.IndemnizatieZoneIzolate = new decimal?(dRTLC6BoeS.DecimalValue);
 				row.SporPracticaPedagogica = new decimal?(duGqWusVk8.DecimalValue);
 				row.SporConditiiPericuloase = new decimal?(qx7LmA5pvg.DecimalValue);
-				row.ControlFinanciarPreventiv = new decimal?(wRJ1ttPMhD.DecimalValue);
+				row.ControlFinanciarPreventiv = new decimal?(txtBottomB4.DecimalValue);
 				row.SporLegea490Pe2004 = new decimal?(UNALs7dpDE.DecimalValue);
 				row.SporNevazatori = new decimal?(Xj1qMbYwSQ.DecimalValue);
 				row.SporPenitenciar = new decimal?(iWA11ncjrU.DecimalValue);
@@ -310,8 +310,8 @@ namespace WinSal.Controls
 				row.IndemnizatieConcursPVRealizat = new decimal?(F7Z15eO7Cp.DecimalValue);
 			}
 			row.TotalDiferente = new decimal?(ss9qpyyuKr.DecimalValue);
-			row.SporModel = new decimal?(n8d1h8TTCS.DecimalValue);
-			row.SporDepozitDeCarte = new decimal?(fJb1rU0E9C.DecimalValue);
+			row.SporModel = new decimal?(txtBottomB6.DecimalValue);
+			row.SporDepozitDeCarte = new decimal?(txtHidden1.DecimalValue);
 			row.IndemnInvSpecialComp = new decimal?(MqC1C86eNL.DecimalValue);
 			row.SporNoapte = new decimal?(TytLh7wyrq.DecimalValue);
 			row.OreNoapteRealizat = new decimal?(GcRLDWQONs.DecimalValue);
@@ -323,19 +323,19 @@ namespace WinSal.Controls
 			row.DobandaRealizat = jh4qr95XMd;
 			row.SumaLegea85Realizat = GduqakNPvV;
 			row.HotarariJudecatoresti2017Realizat = OIyq21k5Nw;
-			row.ZileFdSalarii = new decimal?(nh3LJP4tGw.DecimalValue);
+			row.ZileFdSalarii = new decimal?(txtPanelA1.DecimalValue);
 			// The day counts for these two funds are converted to a whole number before being
 			// stored as decimals.
-			row.ZileFNUASS = new decimal?((decimal)WinSalUtils.Util.SafeParseInt(new decimal?(y3fqeCbNp3.DecimalValue)));
-			row.ZileFAAMBP = new decimal?((decimal)WinSalUtils.Util.SafeParseInt(new decimal?(JjYqspHARZ.DecimalValue)));
-			row.ControlFinanciarPreventiv = new decimal?(wRJ1ttPMhD.DecimalValue);
+			row.ZileFNUASS = new decimal?((decimal)WinSalUtils.Util.SafeParseInt(new decimal?(txtPanelA2.DecimalValue)));
+			row.ZileFAAMBP = new decimal?((decimal)WinSalUtils.Util.SafeParseInt(new decimal?(txtPanelA3.DecimalValue)));
+			row.ControlFinanciarPreventiv = new decimal?(txtBottomB4.DecimalValue);
 			// This control is not created in every layout, so the field is only written when it
 			// exists.
 			if (nQG14Vp5Gs != null)
 			{
 				row.SporArt16L153_2022 = new decimal?(nQG14Vp5Gs.DecimalValue);
 			}
-			row.SalBazaRealizat = new decimal?(t741ATAv0L.DecimalValue);
+			row.SalBazaRealizat = new decimal?(txtLeftB17.DecimalValue);
 			row.StimulenteOIPOSDRU = new decimal?(aqK1RuHuwg.DecimalValue);
 			row.DiferentaOUGRealizat = vduqc6utOs;
 			row.DiferentaOUGCORealizat = YlZq358YfC;
@@ -366,9 +366,9 @@ namespace WinSal.Controls
 		/// </summary>
 		public void ReadChangingValues(StatPlataDetaliiRow row)
 		{
-			row.IndemnizatieFdSalarii = new decimal?(kuELa4ras6.DecimalValue);
-			row.IndemnizatieFNUASS = new decimal?(WObq4CLedo.DecimalValue);
-			row.IndemnizatieFAAMBP = new decimal?(JIhqZdwVrc.DecimalValue);
+			row.IndemnizatieFdSalarii = new decimal?(txtPanelB1.DecimalValue);
+			row.IndemnizatieFNUASS = new decimal?(txtPanelB2.DecimalValue);
+			row.IndemnizatieFAAMBP = new decimal?(txtPanelB3.DecimalValue);
 		}
 	}
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using WinSal.Classes.UI;
 using WinSal.Controls.WindowsControls;
@@ -154,5 +155,43 @@ namespace WinSal.Controls
         private WinSal.Controls.WindowsControls.DecimalTextBox txtRight08;
         private WinSal.Controls.WindowsControls.DecimalTextBox txtRight09;
         private WinSal.Controls.WindowsControls.DecimalTextBox txtSalariu75;
+        // State that the property accessors (UCValoriRealizate.8.cs) and SetStatPlata
+        // (UCValoriRealizate.9.cs) keep and that no piece declares.
+        private EventHandler OBqqSPWxbl;
+        private int oaCqAxo2C6;
+        private bool HJCq8lTMbm;
+        private bool g2Bqv5M10s;
+        private bool eokqtQcqKh;
+        private bool FjqqY2ICNt;
+        private decimal? GbOqQ1FrYd;
+        private bool B2bqUFnhyj;
+        private bool isSettingValues;
+        private int idStatPlataValoriRealizate;
+        private decimal zileConcediuOdihna;
+        private decimal zileConcediuOdihnaEvSpec;
+        private decimal zileConcediuDeStudii;
+        private decimal? indemnizatieConcediuOdihna;
+        private decimal? indemnizatieConcediuOdihnaEvSpec;
+        private decimal? indemnizatieConcediuDeStudii;
+        private decimal? venitBrut;
+        private decimal? dobanda;
+        private decimal? sumaLegea85;
+        private decimal? hotarariJudecatoresti2017;
+        private decimal numarOrePlataCuOra;
+        private decimal numarOrePlataCuOraMinoritati;
+        private decimal numarOrePlataCuOraSuplimentare;
+        private decimal? salariu;
+        private decimal? diferenta1Pe4;
+        private decimal? diferentaOUG;
+        private decimal? diferentaOUGCO;
+        private decimal? diferente;
+        private decimal? diminuariBrute;
+        private decimal? hotarariJudecatoresti;
+        private decimal? hotarariJudecatoresti2012;
+        private decimal? hotarariJudecatorestiHG85;
+        private decimal? sumaCONeefectuat;
+        private decimal? indemnizatieHrana;
+        private decimal? indemnizatieAfaraUnitatii;
+        private decimal? indemnizatieConcursPV;
     }
 }

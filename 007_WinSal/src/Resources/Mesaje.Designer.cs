@@ -1137,5 +1137,1082 @@ namespace WinSal.Resources {
             }
         }
 
+    
+
+        internal static string EDSD_0028 {
+            get {
+                return ResourceManager.GetString("EDSD_0028", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0267 {
+            get {
+                return ResourceManager.GetString("EDSD_0267", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_22824 {
+            get {
+                return ResourceManager.GetString("EDSD_22824", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_22848 {
+            get {
+                return ResourceManager.GetString("EDSD_22848", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3048 {
+            get {
+                return ResourceManager.GetString("EDSD_3048", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3122 {
+            get {
+                return ResourceManager.GetString("EDSD_3122", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3124 {
+            get {
+                return ResourceManager.GetString("EDSD_3124", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3125 {
+            get {
+                return ResourceManager.GetString("EDSD_3125", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3131 {
+            get {
+                return ResourceManager.GetString("EDSD_3131", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3300 {
+            get {
+                return ResourceManager.GetString("EDSD_3300", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3301 {
+            get {
+                return ResourceManager.GetString("EDSD_3301", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3303 {
+            get {
+                return ResourceManager.GetString("EDSD_3303", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3304 {
+            get {
+                return ResourceManager.GetString("EDSD_3304", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3332 {
+            get {
+                return ResourceManager.GetString("EDSD_3332", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3333 {
+            get {
+                return ResourceManager.GetString("EDSD_3333", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3334 {
+            get {
+                return ResourceManager.GetString("EDSD_3334", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3411 {
+            get {
+                return ResourceManager.GetString("EDSD_3411", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3412 {
+            get {
+                return ResourceManager.GetString("EDSD_3412", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3795 {
+            get {
+                return ResourceManager.GetString("EDSD_3795", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3862 {
+            get {
+                return ResourceManager.GetString("EDSD_3862", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3880_HEADER {
+            get {
+                return ResourceManager.GetString("EDSD_3880_HEADER", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3886 {
+            get {
+                return ResourceManager.GetString("EDSD_3886", resourceCulture);
+            }
+        }
+
+        internal static string MaxAdministrativTaxes {
+            get {
+                return ResourceManager.GetString("MaxAdministrativTaxes", resourceCulture);
+            }
+        }
+
+        internal static string STRING_DELETE_COLUMN_NAME {
+            get {
+                return ResourceManager.GetString("STRING_DELETE_COLUMN_NAME", resourceCulture);
+            }
+        }
+
+        internal static string STRING_EDIT_COLUMN_NAME {
+            get {
+                return ResourceManager.GetString("STRING_EDIT_COLUMN_NAME", resourceCulture);
+            }
+        }
+
+        internal static string STR_CONFIRM {
+            get {
+                return ResourceManager.GetString("STR_CONFIRM", resourceCulture);
+            }
+        }
+
+        internal static string STR_INF_GENERAL_BOX {
+            get {
+                return ResourceManager.GetString("STR_INF_GENERAL_BOX", resourceCulture);
+            }
+        }
+
+        internal static string Data_not_found {
+            get {
+                return ResourceManager.GetString("Data_not_found", resourceCulture);
+            }
+        }
+    
+
+        internal static string Nomenclatures_RowNotFound {
+            get {
+                return ResourceManager.GetString("Nomenclatures_RowNotFound", resourceCulture);
+            }
+        }
+    
+
+        internal static string EDSD_0038 {
+            get {
+                return ResourceManager.GetString("EDSD_0038", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0052 {
+            get {
+                return ResourceManager.GetString("EDSD_0052", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0054 {
+            get {
+                return ResourceManager.GetString("EDSD_0054", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0090 {
+            get {
+                return ResourceManager.GetString("EDSD_0090", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0141 {
+            get {
+                return ResourceManager.GetString("EDSD_0141", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0142 {
+            get {
+                return ResourceManager.GetString("EDSD_0142", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0164 {
+            get {
+                return ResourceManager.GetString("EDSD_0164", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0165 {
+            get {
+                return ResourceManager.GetString("EDSD_0165", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0170 {
+            get {
+                return ResourceManager.GetString("EDSD_0170", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0178 {
+            get {
+                return ResourceManager.GetString("EDSD_0178", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0179 {
+            get {
+                return ResourceManager.GetString("EDSD_0179", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0180 {
+            get {
+                return ResourceManager.GetString("EDSD_0180", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0181 {
+            get {
+                return ResourceManager.GetString("EDSD_0181", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0183 {
+            get {
+                return ResourceManager.GetString("EDSD_0183", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0184 {
+            get {
+                return ResourceManager.GetString("EDSD_0184", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0186 {
+            get {
+                return ResourceManager.GetString("EDSD_0186", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0188 {
+            get {
+                return ResourceManager.GetString("EDSD_0188", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0190 {
+            get {
+                return ResourceManager.GetString("EDSD_0190", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0193 {
+            get {
+                return ResourceManager.GetString("EDSD_0193", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0194 {
+            get {
+                return ResourceManager.GetString("EDSD_0194", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0198 {
+            get {
+                return ResourceManager.GetString("EDSD_0198", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0199 {
+            get {
+                return ResourceManager.GetString("EDSD_0199", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0204 {
+            get {
+                return ResourceManager.GetString("EDSD_0204", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0245_HEADER {
+            get {
+                return ResourceManager.GetString("EDSD_0245_HEADER", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0246 {
+            get {
+                return ResourceManager.GetString("EDSD_0246", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0246_HEADER {
+            get {
+                return ResourceManager.GetString("EDSD_0246_HEADER", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0257_TITLE {
+            get {
+                return ResourceManager.GetString("EDSD_0257_TITLE", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0258 {
+            get {
+                return ResourceManager.GetString("EDSD_0258", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0258_HEADER {
+            get {
+                return ResourceManager.GetString("EDSD_0258_HEADER", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0280_HEADER {
+            get {
+                return ResourceManager.GetString("EDSD_0280_HEADER", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0281 {
+            get {
+                return ResourceManager.GetString("EDSD_0281", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0281_HEADER {
+            get {
+                return ResourceManager.GetString("EDSD_0281_HEADER", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0337 {
+            get {
+                return ResourceManager.GetString("EDSD_0337", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0355 {
+            get {
+                return ResourceManager.GetString("EDSD_0355", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0646 {
+            get {
+                return ResourceManager.GetString("EDSD_0646", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_1072 {
+            get {
+                return ResourceManager.GetString("EDSD_1072", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_1086 {
+            get {
+                return ResourceManager.GetString("EDSD_1086", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_1159 {
+            get {
+                return ResourceManager.GetString("EDSD_1159", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_1171 {
+            get {
+                return ResourceManager.GetString("EDSD_1171", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_1264 {
+            get {
+                return ResourceManager.GetString("EDSD_1264", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_1266 {
+            get {
+                return ResourceManager.GetString("EDSD_1266", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_1902 {
+            get {
+                return ResourceManager.GetString("EDSD_1902", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3013 {
+            get {
+                return ResourceManager.GetString("EDSD_3013", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3015 {
+            get {
+                return ResourceManager.GetString("EDSD_3015", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3016 {
+            get {
+                return ResourceManager.GetString("EDSD_3016", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3017 {
+            get {
+                return ResourceManager.GetString("EDSD_3017", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3019_1 {
+            get {
+                return ResourceManager.GetString("EDSD_3019_1", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3067 {
+            get {
+                return ResourceManager.GetString("EDSD_3067", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3068 {
+            get {
+                return ResourceManager.GetString("EDSD_3068", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3069 {
+            get {
+                return ResourceManager.GetString("EDSD_3069", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3070 {
+            get {
+                return ResourceManager.GetString("EDSD_3070", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3071 {
+            get {
+                return ResourceManager.GetString("EDSD_3071", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3072 {
+            get {
+                return ResourceManager.GetString("EDSD_3072", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3073 {
+            get {
+                return ResourceManager.GetString("EDSD_3073", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3074 {
+            get {
+                return ResourceManager.GetString("EDSD_3074", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3075 {
+            get {
+                return ResourceManager.GetString("EDSD_3075", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3085 {
+            get {
+                return ResourceManager.GetString("EDSD_3085", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3086 {
+            get {
+                return ResourceManager.GetString("EDSD_3086", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3087 {
+            get {
+                return ResourceManager.GetString("EDSD_3087", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3088 {
+            get {
+                return ResourceManager.GetString("EDSD_3088", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3089 {
+            get {
+                return ResourceManager.GetString("EDSD_3089", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3090 {
+            get {
+                return ResourceManager.GetString("EDSD_3090", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3091 {
+            get {
+                return ResourceManager.GetString("EDSD_3091", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3092 {
+            get {
+                return ResourceManager.GetString("EDSD_3092", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3093 {
+            get {
+                return ResourceManager.GetString("EDSD_3093", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3099 {
+            get {
+                return ResourceManager.GetString("EDSD_3099", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3100 {
+            get {
+                return ResourceManager.GetString("EDSD_3100", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3101 {
+            get {
+                return ResourceManager.GetString("EDSD_3101", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3102 {
+            get {
+                return ResourceManager.GetString("EDSD_3102", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3103 {
+            get {
+                return ResourceManager.GetString("EDSD_3103", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3104 {
+            get {
+                return ResourceManager.GetString("EDSD_3104", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3105 {
+            get {
+                return ResourceManager.GetString("EDSD_3105", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3106 {
+            get {
+                return ResourceManager.GetString("EDSD_3106", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3107 {
+            get {
+                return ResourceManager.GetString("EDSD_3107", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3108 {
+            get {
+                return ResourceManager.GetString("EDSD_3108", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3190 {
+            get {
+                return ResourceManager.GetString("EDSD_3190", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3191 {
+            get {
+                return ResourceManager.GetString("EDSD_3191", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3192 {
+            get {
+                return ResourceManager.GetString("EDSD_3192", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3193 {
+            get {
+                return ResourceManager.GetString("EDSD_3193", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3197 {
+            get {
+                return ResourceManager.GetString("EDSD_3197", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3199 {
+            get {
+                return ResourceManager.GetString("EDSD_3199", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3200 {
+            get {
+                return ResourceManager.GetString("EDSD_3200", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3201 {
+            get {
+                return ResourceManager.GetString("EDSD_3201", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3202 {
+            get {
+                return ResourceManager.GetString("EDSD_3202", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3203 {
+            get {
+                return ResourceManager.GetString("EDSD_3203", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3204 {
+            get {
+                return ResourceManager.GetString("EDSD_3204", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3205 {
+            get {
+                return ResourceManager.GetString("EDSD_3205", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3230 {
+            get {
+                return ResourceManager.GetString("EDSD_3230", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3231 {
+            get {
+                return ResourceManager.GetString("EDSD_3231", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3232 {
+            get {
+                return ResourceManager.GetString("EDSD_3232", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3233 {
+            get {
+                return ResourceManager.GetString("EDSD_3233", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3234 {
+            get {
+                return ResourceManager.GetString("EDSD_3234", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3237 {
+            get {
+                return ResourceManager.GetString("EDSD_3237", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3238 {
+            get {
+                return ResourceManager.GetString("EDSD_3238", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3242 {
+            get {
+                return ResourceManager.GetString("EDSD_3242", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3250 {
+            get {
+                return ResourceManager.GetString("EDSD_3250", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3251 {
+            get {
+                return ResourceManager.GetString("EDSD_3251", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3252 {
+            get {
+                return ResourceManager.GetString("EDSD_3252", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3253 {
+            get {
+                return ResourceManager.GetString("EDSD_3253", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3254 {
+            get {
+                return ResourceManager.GetString("EDSD_3254", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3256 {
+            get {
+                return ResourceManager.GetString("EDSD_3256", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3257 {
+            get {
+                return ResourceManager.GetString("EDSD_3257", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3258 {
+            get {
+                return ResourceManager.GetString("EDSD_3258", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3259 {
+            get {
+                return ResourceManager.GetString("EDSD_3259", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3272 {
+            get {
+                return ResourceManager.GetString("EDSD_3272", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3273 {
+            get {
+                return ResourceManager.GetString("EDSD_3273", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3274 {
+            get {
+                return ResourceManager.GetString("EDSD_3274", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3275 {
+            get {
+                return ResourceManager.GetString("EDSD_3275", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3276 {
+            get {
+                return ResourceManager.GetString("EDSD_3276", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3277 {
+            get {
+                return ResourceManager.GetString("EDSD_3277", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3278 {
+            get {
+                return ResourceManager.GetString("EDSD_3278", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3279 {
+            get {
+                return ResourceManager.GetString("EDSD_3279", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3280 {
+            get {
+                return ResourceManager.GetString("EDSD_3280", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3281 {
+            get {
+                return ResourceManager.GetString("EDSD_3281", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3293 {
+            get {
+                return ResourceManager.GetString("EDSD_3293", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3294 {
+            get {
+                return ResourceManager.GetString("EDSD_3294", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3297 {
+            get {
+                return ResourceManager.GetString("EDSD_3297", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3302 {
+            get {
+                return ResourceManager.GetString("EDSD_3302", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3312 {
+            get {
+                return ResourceManager.GetString("EDSD_3312", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3321 {
+            get {
+                return ResourceManager.GetString("EDSD_3321", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3322 {
+            get {
+                return ResourceManager.GetString("EDSD_3322", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3323 {
+            get {
+                return ResourceManager.GetString("EDSD_3323", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3324 {
+            get {
+                return ResourceManager.GetString("EDSD_3324", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3326 {
+            get {
+                return ResourceManager.GetString("EDSD_3326", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3328 {
+            get {
+                return ResourceManager.GetString("EDSD_3328", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3329 {
+            get {
+                return ResourceManager.GetString("EDSD_3329", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3331 {
+            get {
+                return ResourceManager.GetString("EDSD_3331", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3338 {
+            get {
+                return ResourceManager.GetString("EDSD_3338", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3352 {
+            get {
+                return ResourceManager.GetString("EDSD_3352", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3353 {
+            get {
+                return ResourceManager.GetString("EDSD_3353", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3354 {
+            get {
+                return ResourceManager.GetString("EDSD_3354", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3369 {
+            get {
+                return ResourceManager.GetString("EDSD_3369", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3405 {
+            get {
+                return ResourceManager.GetString("EDSD_3405", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3410 {
+            get {
+                return ResourceManager.GetString("EDSD_3410", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3419 {
+            get {
+                return ResourceManager.GetString("EDSD_3419", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3419_1 {
+            get {
+                return ResourceManager.GetString("EDSD_3419_1", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3419_2 {
+            get {
+                return ResourceManager.GetString("EDSD_3419_2", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3423 {
+            get {
+                return ResourceManager.GetString("EDSD_3423", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3425 {
+            get {
+                return ResourceManager.GetString("EDSD_3425", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3426 {
+            get {
+                return ResourceManager.GetString("EDSD_3426", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3427 {
+            get {
+                return ResourceManager.GetString("EDSD_3427", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3428 {
+            get {
+                return ResourceManager.GetString("EDSD_3428", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3429 {
+            get {
+                return ResourceManager.GetString("EDSD_3429", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3430 {
+            get {
+                return ResourceManager.GetString("EDSD_3430", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3561N2 {
+            get {
+                return ResourceManager.GetString("EDSD_3561N2", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3561O {
+            get {
+                return ResourceManager.GetString("EDSD_3561O", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_4520 {
+            get {
+                return ResourceManager.GetString("EDSD_4520", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_6438 {
+            get {
+                return ResourceManager.GetString("EDSD_6438", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_7037 {
+            get {
+                return ResourceManager.GetString("EDSD_7037", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_8244 {
+            get {
+                return ResourceManager.GetString("EDSD_8244", resourceCulture);
+            }
+        }
     }
 }

@@ -2,7 +2,6 @@ using System.IO;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Compute;
-using iqV3Uea2YlwdyEAI7Sj;
 
 namespace App.Security {
     internal static class AdminRoleChecker {

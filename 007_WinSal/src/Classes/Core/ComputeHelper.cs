@@ -1,8 +1,5 @@
 using System;
-using Classes.Core;
-using Classes.Data.SystemParameter;
 using Compute;
-using EduPayUOG.OrmObjects;
 using WinSal.Classes.Core.SystemParameters;
 
 

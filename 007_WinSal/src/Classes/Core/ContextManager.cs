@@ -2,9 +2,8 @@ namespace WinSal.Classes.Core
 {
     using System;
     using System.Collections.Generic;
-    using BrameTec.DataAccessLayer;
+    using EduSal.DataAccessLayer;
     using WinSalUtils;
-    using WinSalUtils.SqlUtils;
 
     /// <summary>
     /// One instance per using-scope; all state except isDisposed is per thread, so nested

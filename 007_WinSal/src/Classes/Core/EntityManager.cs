@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using WinSal.Classes.Spooling;
 using WinSal.Classes.DataMapper.Global;
 using System.Runtime.CompilerServices;
 using EduSal.DataAccessLayer;

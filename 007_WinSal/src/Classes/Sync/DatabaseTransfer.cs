@@ -4,7 +4,6 @@ using System.Threading;
 using System.Windows.Forms;
 using WinSal;
 using WinSal.Classes;
-using WinSal.Forms.WaitForms;
 using WinSal.wsSalarii;
 using WinSalUtils;
 
@@ -47,7 +46,7 @@ namespace WinSal.Classes.Sync
             WinSal.Classes.UI.IAsyncRunner asyncRunner = (WinSal.Classes.UI.IAsyncRunner)state;
             try
             {
-                Util.NextStep(this, asyncRunner, ResourceStrings.EDSD_3072, asyncRunner.CurrentStep + 10);
+                Util.NextStep(this, asyncRunner, WinSal.Resources.Mesaje.EDSD_3072, asyncRunner.CurrentStep + 10);
                 using (WinSal.wsSalarii.FileUploader fileUploader = FileTransferService.Login())
                 {
                     string text = string.Empty;
@@ -76,14 +75,14 @@ namespace WinSal.Classes.Sync
                         // The next read happens before the progress step, so the buffer is reused;
                         // each chunk is sent before it is overwritten.
                         num = _stream.Read(array, 0, 12582912);
-                        Util.NextStep(this, asyncRunner, ResourceStrings.EDSD_3072, asyncProgressBarManager.NextStep());
+                        Util.NextStep(this, asyncRunner, WinSal.Resources.Mesaje.EDSD_3072, asyncProgressBarManager.NextStep());
                     }
-                    Util.NextStep(this, asyncRunner, ResourceStrings.EDSD_3072, 99);
+                    Util.NextStep(this, asyncRunner, WinSal.Resources.Mesaje.EDSD_3072, 99);
                     FileTransferService.CompleteUpload(fileUploader, text);
                     // The result is set before the final message, so the runner already reports
                     // success while the user sees the confirmation text.
                     asyncRunner.AsyncResultCode = WinSal.Classes.UI.AsyncResultCodeEnum.Sucess;
-                    Util.NextStep(this, asyncRunner, ResourceStrings.EDSD_3352, 99);
+                    Util.NextStep(this, asyncRunner, WinSal.Resources.Mesaje.EDSD_3352, 99);
                     asyncRunner.AsyncResultCode = WinSal.Classes.UI.AsyncResultCodeEnum.Sucess;
                     // Keeps the final message on screen for one second before the runner is
                     // completed.
@@ -137,11 +136,11 @@ namespace WinSal.Classes.Sync
                 // parameter.
                 using (Stream stream = _stream = new FileStream(text, System.IO.FileMode.Open, FileAccess.Read))
                 {
-                    WinSal.FrmAsyncRunner frmAsyncRunner = new WinSal.FrmAsyncRunner(UploadWorker, ResourceStrings.EDSD_3353);
+                    WinSal.FrmAsyncRunner frmAsyncRunner = new WinSal.FrmAsyncRunner(UploadWorker, WinSal.Resources.Mesaje.EDSD_3353);
                     frmAsyncRunner.ShowDialog();
                     if (frmAsyncRunner.AsyncResultCode == WinSal.Classes.UI.AsyncResultCodeEnum.Sucess)
                     {
-                        WinSal.EduSalMessageBox.Show(WinSal.EduSalMessageBox.TipMesaj.Informare, ResourceStrings.EDSD_3353, ResourceStrings.EDSD_3354);
+                        WinSal.EduSalMessageBox.Show(WinSal.EduSalMessageBox.TipMesaj.Informare, WinSal.Resources.Mesaje.EDSD_3353, WinSal.Resources.Mesaje.EDSD_3354);
                     }
                     else if (frmAsyncRunner.AsyncResultCode == WinSal.Classes.UI.AsyncResultCodeEnum.Error)
                     {

@@ -1,6 +1,4 @@
 using System.Reflection;
-using Compute.Utilitare;
-using WinSal.Controls.GlobalConfigSections;
 using WinSal.Controls;
 using Compute;
 

@@ -1,3 +1,4 @@
+using AdresaData;
 using Compute;
 using System;
 using System.Collections.Generic;
@@ -127,7 +128,7 @@ namespace WinSal.Classes.Updaters
                 // every list.
                 var activeStatePersonal = new StatePersonalManager().SelectLastWorkingItem();
                 var personalManager = new PersoaneManager();
-                var allAdrese = new AdresaManager().Search(null);
+                var allAdrese = new AdresaManager().SearchByPersoanaGuid(null);
                 foreach (PersoaneRow pRow in personalManager.Search(activeStatePersonal.IdStatPersonal))
                 {
                     var adreseActive =

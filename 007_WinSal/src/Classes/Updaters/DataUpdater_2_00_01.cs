@@ -1,3 +1,4 @@
+using AdresaData;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -98,7 +99,7 @@ namespace WinSal.Classes.Updaters
                 AdresaSchema aSchema = new AdresaSchema();
 
                 var lastWorking = new StatePersonalManager().SelectLastWorkingItem();
-                var adrese = new AdresaManager().Search();
+                var adrese = new AdresaManager().SearchByPersoanaGuid(null);
                 
                 foreach( var pRow in new PersoaneManager().Search(lastWorking.IdStatPersonal))
                 {

@@ -15,7 +15,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
     {
         public UCPersoanaAlteDrepturi()
         {
-            pIXUS8IUD33 = new UIVersionManager(this);
+            versionManager = new UIVersionManager(this);
             // At design time only the designer layout is built; at run time the version manager
             // builds the controls and applies its settings.
             if (DesignMode)
@@ -24,8 +24,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             }
             else
             {
-                this.pIXUS8IUD33.InitializeComponent();
-                pIXUS8IUD33.SetVersionSettings();
+                this.versionManager.InitializeComponent();
+                versionManager.SetVersionSettings();
             }
 
             // These four amounts all trigger the default recalculation.
@@ -349,7 +349,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
         public void SetControlState(FrmPersoanaState frmPersoaneState)
         {
-            pIXUS8IUD33.ExecuteMethod("SetControlState", new object[] { frmPersoaneState });
+            versionManager.ExecuteMethod("SetControlState", new object[] { frmPersoaneState });
         }
 
         public void SetFormData(PersonEditManager editData)
@@ -375,7 +375,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // Loaded last, after the field assignments whose change handlers overwrite this flag.
             aE5USApsxsN = row.UpdVenitImpozDinAlteSalarii.Value;
 
-            pIXUS8IUD33.SetFormData(editData);
+            versionManager.SetFormData(editData);
         }
 
         public void ReadFormData(PersonEditManager editData)
@@ -391,7 +391,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             row.VenitImpozDinAlteSalarii = EhYUSRWGOtl.DecimalValue;
             row.UpdVenitImpozDinAlteSalarii = aE5USApsxsN;
 
-            pIXUS8IUD33.ReadFormData(editData);
+            versionManager.ReadFormData(editData);
         }
 
         private void observatiiAlteDrepturiTextBox_TextChanged(object sender, EventArgs e)

@@ -224,7 +224,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         {
             // The version manager is created before InitializeComponent, so it exists before any
             // designer-created child control.
-            _uiVersionManager = new UIVersionManager(this);
+            versionManager = new UIVersionManager(this);
             InitializeComponent();
 
             SetStyle(ControlStyles.ContainerControl | ControlStyles.SupportsTransparentBackColor | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer, true);

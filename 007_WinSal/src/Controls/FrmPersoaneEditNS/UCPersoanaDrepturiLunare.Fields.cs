@@ -9,7 +9,6 @@ namespace WinSal.Controls.FrmPersoaneEditNS
     /// </summary>
     public partial class UCPersoanaDrepturiLunare
     {
-        private UIVersionManager _uiVersionManager;
         private System.Windows.Forms.Label AAid2qQeoX;
         private System.Windows.Forms.Label aGm5ZQHEGl;
         private WinSal.Controls.WindowsControls.DecimalTextBox AhVdVZGyRl;

@@ -38,13 +38,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			wifUv0D4Twa = true;
 			MpEUtSvukWV = true;
 			Ns2UtvJLhW9 = true;
-			DSQUv4ADmgx = new UIVersionManager(this);
+			_versionManager = new UIVersionManager(this);
 			// Below version 146 the layout is built by UIVersionManager, not by the designer code.
 			// Both paths must create the same fields, because the subscriptions below use them
 			// directly.
 			if ((int)StartupMsg.LbHPntGiC8mQFghafoS.hpDQpqf0kWq() < 146)
 			{
-				DSQUv4ADmgx.InitializeComponent();
+				_versionManager.InitializeComponent();
 			}
 			else
 			{

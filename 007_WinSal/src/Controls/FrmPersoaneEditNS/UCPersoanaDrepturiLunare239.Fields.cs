@@ -29,7 +29,6 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         private WinSal.Controls.WindowsControls.DecimalTextBox dLUUtP33VnR;
         private System.Windows.Forms.ComboBox DqYUYQVv1bl;
         private System.Windows.Forms.ComboBox DRCUYjJ6GW2;
-        private UIVersionManager DSQUv4ADmgx;
         private WinSal.Controls.WindowsControls.DecimalTextBox EeMUtgyGOZW;
         private WinSal.Controls.WindowsControls.DecimalTextBox EjKUYydbFWq;
         private System.Windows.Forms.Label EqDUQrW8LOo;

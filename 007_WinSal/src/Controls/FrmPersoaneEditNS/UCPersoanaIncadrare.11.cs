@@ -11,32 +11,32 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
             // sets up.
             InitializeComponent_Common();
 
-            label4.AutoSize = true;
-            label4.BackColor = System.Drawing.Color.Transparent;
-            label4.Font = new System.Drawing.Font(
+            label8.AutoSize = true;
+            label8.BackColor = System.Drawing.Color.Transparent;
+            label8.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            // Positions in this block are relative to this control's client area, since label4 is
+            // Positions in this block are relative to this control's client area, since label8 is
             // not added to grpIncadrare here.
-            label4.Location = new System.Drawing.Point(518, 186);
-            label4.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            label4.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145002);
-            label4.Size = new System.Drawing.Size(153, 16);
-            label4.TabIndex = 148;
-            label4.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145020);
+            label8.Location = new System.Drawing.Point(518, 186);
+            label8.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            label8.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145002);
+            label8.Size = new System.Drawing.Size(153, 16);
+            label8.TabIndex = 148;
+            label8.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145020);
 
-            label38.AutoSize = true;
-            label38.BackColor = System.Drawing.Color.Transparent;
-            label38.Font = new System.Drawing.Font(
+            lbl_ConcediiBrut.AutoSize = true;
+            lbl_ConcediiBrut.BackColor = System.Drawing.Color.Transparent;
+            lbl_ConcediiBrut.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            label38.Location = new System.Drawing.Point(704, 307);
-            label38.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(39002);
-            label38.Size = new System.Drawing.Size(162, 20);
-            label38.TabIndex = 152;
-            label38.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145074);
+            lbl_ConcediiBrut.Location = new System.Drawing.Point(704, 307);
+            lbl_ConcediiBrut.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(39002);
+            lbl_ConcediiBrut.Size = new System.Drawing.Size(162, 20);
+            lbl_ConcediiBrut.TabIndex = 152;
+            lbl_ConcediiBrut.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145074);
 
 
             // Anchored on all four sides, the group box grows and shrinks with the control. The
@@ -48,97 +48,97 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
                 | System.Windows.Forms.AnchorStyles.Right;
             // Add order sets z-order: the first control added sits in front of later ones wherever
             // their bounds overlap.
-            grpIncadrare.Controls.Add(label43);
-            grpIncadrare.Controls.Add(cmbElementAsigurare4);
-            grpIncadrare.Controls.Add(mcOreNemotAlte);
-            grpIncadrare.Controls.Add(mcOreMotBaza);
-            grpIncadrare.Controls.Add(label14);
-            grpIncadrare.Controls.Add(cmbCodParteneriatSocial);
-            grpIncadrare.Controls.Add(chkValidatesPensar);
-            grpIncadrare.Controls.Add(cmbElementAsigurare3);
-            grpIncadrare.Controls.Add(label6);
-            grpIncadrare.Controls.Add(mcOreMotAlte);
-            grpIncadrare.Controls.Add(lblSporConditiiDeosebiteCalendar);
-            grpIncadrare.Controls.Add(mcOreNemotBaza);
-            grpIncadrare.Controls.Add(mcOreNu);
-            grpIncadrare.Controls.Add(label47);
-            grpIncadrare.Controls.Add(mcOreSup150);
-            grpIncadrare.Controls.Add(mcOreSup100);
-            grpIncadrare.Controls.Add(cmbElementAsigurare2);
-            grpIncadrare.Controls.Add(label29);
-            grpIncadrare.Controls.Add(label28);
-            grpIncadrare.Controls.Add(mblsalincadLbl);
-            grpIncadrare.Controls.Add(mcSalArí);
-            grpIncadrare.Controls.Add(label48);
-            grpIncadrare.Controls.Add(cmbOfFunc);
-            grpIncadrare.Controls.Add(lblOfFunctii);
-            grpIncadrare.Controls.Add(label46);
-            grpIncadrare.Controls.Add(mcWorkedDaysIn1Week);
-            grpIncadrare.Controls.Add(label31);
-            grpIncadrare.Controls.Add(label19);
-            grpIncadrare.Controls.Add(mcZileAvizMedicalAnCurent);
-            grpIncadrare.Controls.Add(label26);
-            grpIncadrare.Controls.Add(mcOreNoapteCalendarLucr);
-            grpIncadrare.Controls.Add(label40);
-            grpIncadrare.Controls.Add(chkCMUrgenta);
-            grpIncadrare.Controls.Add(cmbValoareDrepturi);
-            grpIncadrare.Controls.Add(lblConditiiMunca);
-            grpIncadrare.Controls.Add(chkOrdin);
-            grpIncadrare.Controls.Add(mcSporioanalatePontaj);
-            grpIncadrare.Controls.Add(label39);
-            grpIncadrare.Controls.Add(cmbVMedicinaMunciiInterval);
-            grpIncadrare.Controls.Add(label22);
-            grpIncadrare.Controls.Add(label13);
-            grpIncadrare.Controls.Add(OreNoapte);
-            grpIncadrare.Controls.Add(rtESI);
-            grpIncadrare.Controls.Add(chkLucreaza);
-            grpIncadrare.Controls.Add(label25);
-            grpIncadrare.Controls.Add(radioNumarPeRol);
-            grpIncadrare.Controls.Add(label24);
-            grpIncadrare.Controls.Add(cmbTextuallyRisc);
-            grpIncadrare.Controls.Add(label36);
-            grpIncadrare.Controls.Add(cmbCASMV);
+            grpIncadrare.Controls.Add(label_OraLaLucru);
+            grpIncadrare.Controls.Add(ucDropDownList_Coloana5);
+            grpIncadrare.Controls.Add(decimalTextBox_SumaBruta5);
+            grpIncadrare.Controls.Add(decimalTextBox_SumaNeta5);
             grpIncadrare.Controls.Add(label35);
-            grpIncadrare.Controls.Add(label42);
-            grpIncadrare.Controls.Add(label10);
-            grpIncadrare.Controls.Add(label32);
-            grpIncadrare.Controls.Add(label37);
-            grpIncadrare.Controls.Add(cmbCodOrF);
-            grpIncadrare.Controls.Add(label8);
-            grpIncadrare.Controls.Add(label17);
-            grpIncadrare.Controls.Add(mcDaysInWeek);
-            grpIncadrare.Controls.Add(mcOre);
-            grpIncadrare.Controls.Add(label2);
-            grpIncadrare.Controls.Add(label5);
-            grpIncadrare.Controls.Add(label33);
-            grpIncadrare.Controls.Add(mcOreCalendarSupl);
-            grpIncadrare.Controls.Add(mcDepEvidentaComenzilor);
-            grpIncadrare.Controls.Add(label41);
-            grpIncadrare.Controls.Add(label34);
-            grpIncadrare.Controls.Add(mcZileAvizMedicalLunaCurenta);
-            grpIncadrare.Controls.Add(mcVenitIndexat);
+            grpIncadrare.Controls.Add(ucDropDownList_Iesire);
+            grpIncadrare.Controls.Add(checkBox_SumaNeta);
+            grpIncadrare.Controls.Add(ucDropDownList_Coloana4);
+            grpIncadrare.Controls.Add(label43);
+            grpIncadrare.Controls.Add(decimalTextBox_SumaBrutaCorsBNR);
             grpIncadrare.Controls.Add(label44);
+            grpIncadrare.Controls.Add(decimalTextBox_SumaBruta4);
+            grpIncadrare.Controls.Add(decimalTextBox_SumaNeta4);
+            grpIncadrare.Controls.Add(label47);
+            grpIncadrare.Controls.Add(decimalTextBox_SumaBruta3);
+            grpIncadrare.Controls.Add(decimalTextBox_SumaNeta3);
+            grpIncadrare.Controls.Add(cbCategoriePensieJudecatoreasca);
+            grpIncadrare.Controls.Add(label48);
+            grpIncadrare.Controls.Add(label49);
+            grpIncadrare.Controls.Add(decimalTextBox_SumaBruta2);
+            grpIncadrare.Controls.Add(decimalTextBox_SumaNeta2);
+            grpIncadrare.Controls.Add(persoanaLookupSalariat);
+            grpIncadrare.Controls.Add(ucDropDownList_Ocupatii);
+            grpIncadrare.Controls.Add(lbl_ChemarePlata);
+            grpIncadrare.Controls.Add(label38);
+            grpIncadrare.Controls.Add(decimalTextBox_Remuneratie);
+            grpIncadrare.Controls.Add(lbl_Telefon);
+            grpIncadrare.Controls.Add(checkBox_SporNetitular);
+            grpIncadrare.Controls.Add(decimalTextBox_SporVechime);
+            grpIncadrare.Controls.Add(label_SporVechime);
+            grpIncadrare.Controls.Add(decimalTextBox_FosteSporuriConditiiSpec);
+            grpIncadrare.Controls.Add(label_FosteSporuriConditiiSpec);
+            grpIncadrare.Controls.Add(checkBox_CompletareTimp);
+            grpIncadrare.Controls.Add(ucDropDownList_Studii);
+            grpIncadrare.Controls.Add(label_Studii);
+            grpIncadrare.Controls.Add(checkBox_SporDeNoapte);
+            grpIncadrare.Controls.Add(decimalTextBox_SporDeNoapte);
+            grpIncadrare.Controls.Add(label_Diurna);
+            grpIncadrare.Controls.Add(cbFunctieImpozit);
+            grpIncadrare.Controls.Add(label_TotalInfo);
+            grpIncadrare.Controls.Add(label_Observatii);
+            grpIncadrare.Controls.Add(decimalTextBox_SumaNetaCorsBNR);
+            grpIncadrare.Controls.Add(textBox_Observatii);
+            grpIncadrare.Controls.Add(checkBox_Suspendare);
+            grpIncadrare.Controls.Add(label_NrCALucru);
+            grpIncadrare.Controls.Add(checkBox_ScutireImpozit);
+            grpIncadrare.Controls.Add(label_NormaDeMunca);
+            grpIncadrare.Controls.Add(cmbRegimMuncaID);
+            grpIncadrare.Controls.Add(label_SalariuBaza);
+            grpIncadrare.Controls.Add(cmbFirmaID);
+            grpIncadrare.Controls.Add(label_TipContract);
+            grpIncadrare.Controls.Add(label_RegimMunca);
+            grpIncadrare.Controls.Add(lbl_ConcediiBrutAn);
+            grpIncadrare.Controls.Add(label_Firma);
+            grpIncadrare.Controls.Add(label_concediiIzolare);
+            grpIncadrare.Controls.Add(cmbFunctiiGenerale);
+            grpIncadrare.Controls.Add(label_FunctiePost);
+            grpIncadrare.Controls.Add(label_FunctieGenerala);
+            grpIncadrare.Controls.Add(decimalTextBox_SumaNeta);
+            grpIncadrare.Controls.Add(decimalTextBox_AlteSporuriConditii);
+            grpIncadrare.Controls.Add(label_Personal);
+            grpIncadrare.Controls.Add(label_AlteSporuriConditii);
+            grpIncadrare.Controls.Add(lbl_ConcediiBrut90);
+            grpIncadrare.Controls.Add(decimalTextBox_SporMarire);
+            grpIncadrare.Controls.Add(decimalTextBox_SumaBruta);
+            grpIncadrare.Controls.Add(label_SporMarire);
+            grpIncadrare.Controls.Add(label_TipPost);
+            grpIncadrare.Controls.Add(decimalTextBox_SporSpecific);
+            grpIncadrare.Controls.Add(mcVenitIndexat);
+            grpIncadrare.Controls.Add(label_FunctieIncadrareGrila);
             grpIncadrare.Controls.Add(label27);
-            grpIncadrare.Controls.Add(mcZileCO);
-            grpIncadrare.Controls.Add(mcZileBaza);
-            grpIncadrare.Controls.Add(label30);
-            // mcOreCM is added near the end of the list, so it sits behind mcWorkedDaysIn1Week,
+            grpIncadrare.Controls.Add(decimalTextBox_SporSpecular);
+            grpIncadrare.Controls.Add(decimalTextBox_SalariuBaza);
+            grpIncadrare.Controls.Add(label_SporSpec);
+            // decimalTextBox_SporVechimeCalculat is added near the end of the list, so it sits behind decimalTextBox_Remuneratie,
             // whose bounds it nearly matches (820,273 against 820,275).
-            grpIncadrare.Controls.Add(mcOreCM);
-            grpIncadrare.Controls.Add(chkPensie);
-            grpIncadrare.Controls.Add(mcOreCO);
-            grpIncadrare.Controls.Add(cmbLocMunca);
-            grpIncadrare.Controls.Add(lblOreCM);
-            grpIncadrare.Controls.Add(cmbBrutNetMode);
-            grpIncadrare.Controls.Add(lblOreCO);
-            grpIncadrare.Controls.Add(cmbModAngajareTax);
-            grpIncadrare.Controls.Add(label9);
-            grpIncadrare.Controls.Add(cmbStare);
-            grpIncadrare.Controls.Add(cmbMeserie);
-            grpIncadrare.Controls.Add(cmbCategoriiClaseMunca);
-            grpIncadrare.Controls.Add(label7);
-            grpIncadrare.Controls.Add(cmbElementAsigurare1);
-            grpIncadrare.Controls.Add(cmbNumarGrupCAS);
+            grpIncadrare.Controls.Add(decimalTextBox_SporVechimeCalculat);
+            grpIncadrare.Controls.Add(checkBox_PS);
+            grpIncadrare.Controls.Add(decimalTextBox_SporSporuriConditiiSpec);
+            grpIncadrare.Controls.Add(ucDropDownList_FunctiePost);
+            grpIncadrare.Controls.Add(label20);
+            grpIncadrare.Controls.Add(ucDropDownList_Personal);
+            grpIncadrare.Controls.Add(label_SporConditiiSpec);
+            grpIncadrare.Controls.Add(cmbTipPost);
+            grpIncadrare.Controls.Add(label_FunctieImpozit);
+            grpIncadrare.Controls.Add(ucDecimalDropDownList_NrCALucru);
+            grpIncadrare.Controls.Add(ucDropDownList_Impozit);
+            grpIncadrare.Controls.Add(cmbTipContract);
+            grpIncadrare.Controls.Add(label28);
+            grpIncadrare.Controls.Add(cbPOTeritoriul);
+            grpIncadrare.Controls.Add(cmbNormaMunca);
             // This bold font is the group box's own. Every child below gets an explicit regular
             // 9.75 pt font, so the bold applies only to the caption.
             grpIncadrare.Font = new System.Drawing.Font(
@@ -159,158 +159,158 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
             grpIncadrare.TabStop = false;
             grpIncadrare.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(29972);
 
-            label14.AutoSize = true;
-            label14.BackColor = System.Drawing.Color.Transparent;
-            label14.Font = new System.Drawing.Font(
+            label35.AutoSize = true;
+            label35.BackColor = System.Drawing.Color.Transparent;
+            label35.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            label14.Location = new System.Drawing.Point(187, 75);
-            label14.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            label14.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(93164);
-            label14.Size = new System.Drawing.Size(99, 16);
-            label14.TabIndex = 201;
-            label14.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146302);
+            label35.Location = new System.Drawing.Point(187, 75);
+            label35.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            label35.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(93164);
+            label35.Size = new System.Drawing.Size(99, 16);
+            label35.TabIndex = 201;
+            label35.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146302);
 
             // DataSource stays null here, so the list is empty until it is bound elsewhere.
-            cmbCodParteneriatSocial.DataSource = null;
-            cmbCodParteneriatSocial.DisableMessagePopup = false;
-            cmbCodParteneriatSocial.DropDownWidth = 92;
-            cmbCodParteneriatSocial.Font = new System.Drawing.Font(
+            ucDropDownList_Iesire.DataSource = null;
+            ucDropDownList_Iesire.DisableMessagePopup = false;
+            ucDropDownList_Iesire.DropDownWidth = 92;
+            ucDropDownList_Iesire.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            cmbCodParteneriatSocial.Location = new System.Drawing.Point(284, 73);
-            cmbCodParteneriatSocial.Margin = new System.Windows.Forms.Padding(5);
-            cmbCodParteneriatSocial.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146350);
+            ucDropDownList_Iesire.Location = new System.Drawing.Point(284, 73);
+            ucDropDownList_Iesire.Margin = new System.Windows.Forms.Padding(5);
+            ucDropDownList_Iesire.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146350);
             // SelectedIndex -1, SelectedItem null and SelectedValue 0 together start the combo
             // with nothing chosen. Every combo below repeats this pattern.
-            cmbCodParteneriatSocial.SelectedIndex = -1;
-            cmbCodParteneriatSocial.SelectedItem = null;
-            cmbCodParteneriatSocial.SelectedValue = 0;
-            cmbCodParteneriatSocial.Size = new System.Drawing.Size(59, 20);
-            cmbCodParteneriatSocial.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-            cmbCodParteneriatSocial.TabIndex = 200;
-            chkValidatesPensar.AutoSize = true;
-            chkValidatesPensar.BackColor = System.Drawing.Color.Transparent;
-            chkValidatesPensar.Font = new System.Drawing.Font(
+            ucDropDownList_Iesire.SelectedIndex = -1;
+            ucDropDownList_Iesire.SelectedItem = null;
+            ucDropDownList_Iesire.SelectedValue = 0;
+            ucDropDownList_Iesire.Size = new System.Drawing.Size(59, 20);
+            ucDropDownList_Iesire.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+            ucDropDownList_Iesire.TabIndex = 200;
+            checkBox_SumaNeta.AutoSize = true;
+            checkBox_SumaNeta.BackColor = System.Drawing.Color.Transparent;
+            checkBox_SumaNeta.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            chkValidatesPensar.Location = new System.Drawing.Point(407, 122);
-            chkValidatesPensar.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146416);
-            chkValidatesPensar.Size = new System.Drawing.Size(86, 20);
-            chkValidatesPensar.TabIndex = 7;
-            chkValidatesPensar.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146458);
-            chkValidatesPensar.UseVisualStyleBackColor = false;
-            cmbElementAsigurare3.DataSource = null;
-            cmbElementAsigurare3.DisableMessagePopup = false;
-            cmbElementAsigurare3.DropDownWidth = 92;
-            cmbElementAsigurare3.Font = new System.Drawing.Font(
+            checkBox_SumaNeta.Location = new System.Drawing.Point(407, 122);
+            checkBox_SumaNeta.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146416);
+            checkBox_SumaNeta.Size = new System.Drawing.Size(86, 20);
+            checkBox_SumaNeta.TabIndex = 7;
+            checkBox_SumaNeta.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146458);
+            checkBox_SumaNeta.UseVisualStyleBackColor = false;
+            ucDropDownList_Coloana4.DataSource = null;
+            ucDropDownList_Coloana4.DisableMessagePopup = false;
+            ucDropDownList_Coloana4.DropDownWidth = 92;
+            ucDropDownList_Coloana4.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            cmbElementAsigurare3.Location = new System.Drawing.Point(355, 240);
-            cmbElementAsigurare3.Margin = new System.Windows.Forms.Padding(5);
-            cmbElementAsigurare3.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146484);
-            cmbElementAsigurare3.SelectedIndex = -1;
-            cmbElementAsigurare3.SelectedItem = null;
-            cmbElementAsigurare3.SelectedValue = 0;
-            cmbElementAsigurare3.Size = new System.Drawing.Size(78, 20);
-            cmbElementAsigurare3.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-            cmbElementAsigurare3.TabIndex = 13;
-            label6.AutoSize = true;
-            label6.BackColor = System.Drawing.Color.Transparent;
-            label6.Font = new System.Drawing.Font(
+            ucDropDownList_Coloana4.Location = new System.Drawing.Point(355, 240);
+            ucDropDownList_Coloana4.Margin = new System.Windows.Forms.Padding(5);
+            ucDropDownList_Coloana4.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146484);
+            ucDropDownList_Coloana4.SelectedIndex = -1;
+            ucDropDownList_Coloana4.SelectedItem = null;
+            ucDropDownList_Coloana4.SelectedValue = 0;
+            ucDropDownList_Coloana4.Size = new System.Drawing.Size(78, 20);
+            ucDropDownList_Coloana4.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+            ucDropDownList_Coloana4.TabIndex = 13;
+            label43.AutoSize = true;
+            label43.BackColor = System.Drawing.Color.Transparent;
+            label43.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            label6.Location = new System.Drawing.Point(233, 338);
-            label6.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            label6.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146558);
-            label6.Size = new System.Drawing.Size(116, 16);
-            label6.TabIndex = 199;
-            label6.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146588);
-            label6.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            label43.Location = new System.Drawing.Point(233, 338);
+            label43.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            label43.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146558);
+            label43.Size = new System.Drawing.Size(116, 16);
+            label43.TabIndex = 199;
+            label43.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146588);
+            label43.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // An empty culture name gives the invariant culture, so the decimal separator does not
             // follow the user's regional settings.
-            mcOreMotAlte.Culture = new System.Globalization.CultureInfo("");
+            decimalTextBox_SumaBrutaCorsBNR.Culture = new System.Globalization.CultureInfo("");
             // A decimal built from four zero ints is 0, so the field starts at zero.
-            mcOreMotAlte.DecimalValue = new decimal(new int[4]);
-            mcOreMotAlte.Font = new System.Drawing.Font(
+            decimalTextBox_SumaBrutaCorsBNR.DecimalValue = new decimal(new int[4]);
+            decimalTextBox_SumaBrutaCorsBNR.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            mcOreMotAlte.Location = new System.Drawing.Point(355, 336);
-            mcOreMotAlte.Margin = new System.Windows.Forms.Padding(2);
-            mcOreMotAlte.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            mcOreMotAlte.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146638);
+            decimalTextBox_SumaBrutaCorsBNR.Location = new System.Drawing.Point(355, 336);
+            decimalTextBox_SumaBrutaCorsBNR.Margin = new System.Windows.Forms.Padding(2);
+            decimalTextBox_SumaBrutaCorsBNR.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            decimalTextBox_SumaBrutaCorsBNR.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146638);
             // With '0' as the prompt and IncludePromptAndLiterals, unfilled mask positions read
             // back as zeros in Text instead of blanks or spaces.
-            mcOreMotAlte.PromptChar = '0';
-            mcOreMotAlte.ShowThousandSeparator = true;
-            mcOreMotAlte.Size = new System.Drawing.Size(80, 22);
-            mcOreMotAlte.TabIndex = 24;
-            mcOreMotAlte.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            mcOreMotAlte.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
-            lblSporConditiiDeosebiteCalendar.BackColor = System.Drawing.Color.Transparent;
-            lblSporConditiiDeosebiteCalendar.Font = new System.Drawing.Font(
+            decimalTextBox_SumaBrutaCorsBNR.PromptChar = '0';
+            decimalTextBox_SumaBrutaCorsBNR.ShowThousandSeparator = true;
+            decimalTextBox_SumaBrutaCorsBNR.Size = new System.Drawing.Size(80, 22);
+            decimalTextBox_SumaBrutaCorsBNR.TabIndex = 24;
+            decimalTextBox_SumaBrutaCorsBNR.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            decimalTextBox_SumaBrutaCorsBNR.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
+            label44.BackColor = System.Drawing.Color.Transparent;
+            label44.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            lblSporConditiiDeosebiteCalendar.Location = new System.Drawing.Point(369, 220);
-            lblSporConditiiDeosebiteCalendar.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblSporConditiiDeosebiteCalendar.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146686);
-            lblSporConditiiDeosebiteCalendar.Size = new System.Drawing.Size(60, 20);
-            lblSporConditiiDeosebiteCalendar.TabIndex = 197;
-            lblSporConditiiDeosebiteCalendar.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132330);
-            lblSporConditiiDeosebiteCalendar.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            mcOreNemotBaza.DecimalValue = new decimal(new int[4]);
-            mcOreNemotBaza.Font = new System.Drawing.Font(
+            label44.Location = new System.Drawing.Point(369, 220);
+            label44.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            label44.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146686);
+            label44.Size = new System.Drawing.Size(60, 20);
+            label44.TabIndex = 197;
+            label44.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132330);
+            label44.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            decimalTextBox_SumaBruta4.DecimalValue = new decimal(new int[4]);
+            decimalTextBox_SumaBruta4.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            mcOreNemotBaza.Location = new System.Drawing.Point(355, 310);
-            mcOreNemotBaza.Margin = new System.Windows.Forms.Padding(2);
-            mcOreNemotBaza.MaxLength = 11;
-            mcOreNemotBaza.MaxTextLength = 0;
+            decimalTextBox_SumaBruta4.Location = new System.Drawing.Point(355, 310);
+            decimalTextBox_SumaBruta4.Margin = new System.Windows.Forms.Padding(2);
+            decimalTextBox_SumaBruta4.MaxLength = 11;
+            decimalTextBox_SumaBruta4.MaxTextLength = 0;
             // All 96 bits set with scale 0 is decimal.MaxValue
             // (79,228,162,514,264,337,593,543,950,335). The field is therefore only bounded by
             // MaxLength 11 as typed input, not by a value limit.
-            mcOreNemotBaza.MaxValue = new decimal(new int[]{
+            decimalTextBox_SumaBruta4.MaxValue = new decimal(new int[]{
                                 -1,
                                 -1,
                                 -1,
                                 0});
-            mcOreNemotBaza.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146708);
+            decimalTextBox_SumaBruta4.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146708);
             // ReadOnly together with TabStop false makes this a display-only value that Tab skips.
-            mcOreNemotBaza.ReadOnly = true;
-            mcOreNemotBaza.Size = new System.Drawing.Size(80, 22);
-            mcOreNemotBaza.SkipThousandsPlaces = false;
-            mcOreNemotBaza.TabIndex = 22;
-            mcOreNemotBaza.TabStop = false;
-            mcOreNemotBaza.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            mcOreNemotBaza.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            mcOreNu.DecimalValue = new decimal(new int[4]);
-            mcOreNu.Font = new System.Drawing.Font(
+            decimalTextBox_SumaBruta4.ReadOnly = true;
+            decimalTextBox_SumaBruta4.Size = new System.Drawing.Size(80, 22);
+            decimalTextBox_SumaBruta4.SkipThousandsPlaces = false;
+            decimalTextBox_SumaBruta4.TabIndex = 22;
+            decimalTextBox_SumaBruta4.TabStop = false;
+            decimalTextBox_SumaBruta4.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            decimalTextBox_SumaBruta4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            decimalTextBox_SumaNeta4.DecimalValue = new decimal(new int[4]);
+            decimalTextBox_SumaNeta4.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            mcOreNu.Location = new System.Drawing.Point(355, 285);
-            mcOreNu.Margin = new System.Windows.Forms.Padding(2);
-            mcOreNu.MaxLength = 11;
-            mcOreNu.MaxTextLength = 0;
-            mcOreNu.MaxValue = new decimal(new int[]{
+            decimalTextBox_SumaNeta4.Location = new System.Drawing.Point(355, 285);
+            decimalTextBox_SumaNeta4.Margin = new System.Windows.Forms.Padding(2);
+            decimalTextBox_SumaNeta4.MaxLength = 11;
+            decimalTextBox_SumaNeta4.MaxTextLength = 0;
+            decimalTextBox_SumaNeta4.MaxValue = new decimal(new int[]{
                                 -1,
                                 -1,
                                 -1,
                                 0});
-            mcOreNu.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146764);
-            mcOreNu.Size = new System.Drawing.Size(80, 22);
-            mcOreNu.SkipThousandsPlaces = false;
-            mcOreNu.TabIndex = 21;
-            mcOreNu.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            mcOreNu.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            decimalTextBox_SumaNeta4.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146764);
+            decimalTextBox_SumaNeta4.Size = new System.Drawing.Size(80, 22);
+            decimalTextBox_SumaNeta4.SkipThousandsPlaces = false;
+            decimalTextBox_SumaNeta4.TabIndex = 21;
+            decimalTextBox_SumaNeta4.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            decimalTextBox_SumaNeta4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             label47.BackColor = System.Drawing.Color.Transparent;
             label47.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
@@ -323,797 +323,797 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
             label47.TabIndex = 194;
             label47.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145200);
             label47.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            mcOreSup150.DecimalValue = new decimal(new int[4]);
-            mcOreSup150.Font = new System.Drawing.Font(
+            decimalTextBox_SumaBruta3.DecimalValue = new decimal(new int[4]);
+            decimalTextBox_SumaBruta3.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            mcOreSup150.Location = new System.Drawing.Point(273, 310);
-            mcOreSup150.Margin = new System.Windows.Forms.Padding(2);
-            mcOreSup150.MaxLength = 11;
-            mcOreSup150.MaxTextLength = 0;
-            mcOreSup150.MaxValue = new decimal(new int[]{
+            decimalTextBox_SumaBruta3.Location = new System.Drawing.Point(273, 310);
+            decimalTextBox_SumaBruta3.Margin = new System.Windows.Forms.Padding(2);
+            decimalTextBox_SumaBruta3.MaxLength = 11;
+            decimalTextBox_SumaBruta3.MaxTextLength = 0;
+            decimalTextBox_SumaBruta3.MaxValue = new decimal(new int[]{
                                 -1,
                                 -1,
                                 -1,
                                 0});
-            mcOreSup150.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146826);
-            mcOreSup150.ReadOnly = true;
-            mcOreSup150.Size = new System.Drawing.Size(80, 22);
-            mcOreSup150.SkipThousandsPlaces = false;
-            mcOreSup150.TabIndex = 20;
-            mcOreSup150.TabStop = false;
-            mcOreSup150.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            mcOreSup150.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            mcOreSup100.DecimalValue = new decimal(new int[4]);
-            mcOreSup100.Font = new System.Drawing.Font(
+            decimalTextBox_SumaBruta3.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146826);
+            decimalTextBox_SumaBruta3.ReadOnly = true;
+            decimalTextBox_SumaBruta3.Size = new System.Drawing.Size(80, 22);
+            decimalTextBox_SumaBruta3.SkipThousandsPlaces = false;
+            decimalTextBox_SumaBruta3.TabIndex = 20;
+            decimalTextBox_SumaBruta3.TabStop = false;
+            decimalTextBox_SumaBruta3.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            decimalTextBox_SumaBruta3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            decimalTextBox_SumaNeta3.DecimalValue = new decimal(new int[4]);
+            decimalTextBox_SumaNeta3.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            mcOreSup100.Location = new System.Drawing.Point(273, 285);
-            mcOreSup100.Margin = new System.Windows.Forms.Padding(2);
-            mcOreSup100.MaxLength = 11;
-            mcOreSup100.MaxTextLength = 0;
-            mcOreSup100.MaxValue = new decimal(new int[]{
+            decimalTextBox_SumaNeta3.Location = new System.Drawing.Point(273, 285);
+            decimalTextBox_SumaNeta3.Margin = new System.Windows.Forms.Padding(2);
+            decimalTextBox_SumaNeta3.MaxLength = 11;
+            decimalTextBox_SumaNeta3.MaxTextLength = 0;
+            decimalTextBox_SumaNeta3.MaxValue = new decimal(new int[]{
                                 -1,
                                 -1,
                                 -1,
                                 0});
-            mcOreSup100.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146882);
-            mcOreSup100.Size = new System.Drawing.Size(80, 22);
-            mcOreSup100.SkipThousandsPlaces = false;
-            mcOreSup100.TabIndex = 19;
-            mcOreSup100.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            mcOreSup100.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            cmbElementAsigurare2.DataSource = null;
-            cmbElementAsigurare2.DisableMessagePopup = false;
-            cmbElementAsigurare2.DropDownWidth = 92;
-            cmbElementAsigurare2.Font = new System.Drawing.Font(
+            decimalTextBox_SumaNeta3.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146882);
+            decimalTextBox_SumaNeta3.Size = new System.Drawing.Size(80, 22);
+            decimalTextBox_SumaNeta3.SkipThousandsPlaces = false;
+            decimalTextBox_SumaNeta3.TabIndex = 19;
+            decimalTextBox_SumaNeta3.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            decimalTextBox_SumaNeta3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            cbCategoriePensieJudecatoreasca.DataSource = null;
+            cbCategoriePensieJudecatoreasca.DisableMessagePopup = false;
+            cbCategoriePensieJudecatoreasca.DropDownWidth = 92;
+            cbCategoriePensieJudecatoreasca.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            cmbElementAsigurare2.Location = new System.Drawing.Point(201, 240);
-            cmbElementAsigurare2.Margin = new System.Windows.Forms.Padding(5);
-            cmbElementAsigurare2.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146922);
-            cmbElementAsigurare2.SelectedIndex = -1;
-            cmbElementAsigurare2.SelectedItem = null;
-            cmbElementAsigurare2.SelectedValue = 0;
-            cmbElementAsigurare2.Size = new System.Drawing.Size(150, 20);
-            cmbElementAsigurare2.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-            cmbElementAsigurare2.TabIndex = 12;
-            label29.BackColor = System.Drawing.Color.Transparent;
-            label29.Font = new System.Drawing.Font(
-                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
-                9.75F, System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point, (byte)0);
-            label29.Location = new System.Drawing.Point(201, 220);
-            label29.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            label29.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146998);
-            label29.Size = new System.Drawing.Size(78, 20);
-            label29.TabIndex = 191;
-            label29.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(140852);
-            label29.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            label28.BackColor = System.Drawing.Color.Transparent;
-            label28.Font = new System.Drawing.Font(
-                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
-                9.75F, System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point, (byte)0);
-            label28.Location = new System.Drawing.Point(120, 220);
-            label28.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            label28.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147022);
-            label28.Size = new System.Drawing.Size(80, 18);
-            label28.TabIndex = 190;
-            label28.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(137922);
-            label28.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            mblsalincadLbl.DecimalValue = new decimal(new int[4]);
-            mblsalincadLbl.Font = new System.Drawing.Font(
-                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
-                9.75F, System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point, (byte)0);
-            mblsalincadLbl.Location = new System.Drawing.Point(201, 310);
-            mblsalincadLbl.Margin = new System.Windows.Forms.Padding(2);
-            mblsalincadLbl.MaxLength = 11;
-            mblsalincadLbl.MaxTextLength = 0;
-            mblsalincadLbl.MaxValue = new decimal(new int[]{
-                                -1,
-                                -1,
-                                -1,
-                                0});
-            mblsalincadLbl.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147042);
-            mblsalincadLbl.ReadOnly = true;
-            mblsalincadLbl.Size = new System.Drawing.Size(70, 22);
-            mblsalincadLbl.SkipThousandsPlaces = false;
-            mblsalincadLbl.TabIndex = 18;
-            mblsalincadLbl.TabStop = false;
-            mblsalincadLbl.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            mblsalincadLbl.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            mcSalArí.DecimalValue = new decimal(new int[4]);
-            mcSalArí.Font = new System.Drawing.Font(
-                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
-                9.75F, System.Drawing.FontStyle.Regular,
-                System.Drawing.GraphicsUnit.Point, (byte)0);
-            mcSalArí.Location = new System.Drawing.Point(201, 285);
-            mcSalArí.Margin = new System.Windows.Forms.Padding(2);
-            mcSalArí.MaxLength = 11;
-            mcSalArí.MaxTextLength = 0;
-            mcSalArí.MaxValue = new decimal(new int[]{
-                                -1,
-                                -1,
-                                -1,
-                                0});
-            mcSalArí.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147100);
-            mcSalArí.Size = new System.Drawing.Size(70, 22);
-            mcSalArí.SkipThousandsPlaces = false;
-            mcSalArí.TabIndex = 17;
-            mcSalArí.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            mcSalArí.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            cbCategoriePensieJudecatoreasca.Location = new System.Drawing.Point(201, 240);
+            cbCategoriePensieJudecatoreasca.Margin = new System.Windows.Forms.Padding(5);
+            cbCategoriePensieJudecatoreasca.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146922);
+            cbCategoriePensieJudecatoreasca.SelectedIndex = -1;
+            cbCategoriePensieJudecatoreasca.SelectedItem = null;
+            cbCategoriePensieJudecatoreasca.SelectedValue = 0;
+            cbCategoriePensieJudecatoreasca.Size = new System.Drawing.Size(150, 20);
+            cbCategoriePensieJudecatoreasca.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+            cbCategoriePensieJudecatoreasca.TabIndex = 12;
             label48.BackColor = System.Drawing.Color.Transparent;
-            label48.Disable = false;
             label48.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            // IdPersoana starts at 0 and Salariat at null, so label48 has no employee attached
+            label48.Location = new System.Drawing.Point(201, 220);
+            label48.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            label48.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146998);
+            label48.Size = new System.Drawing.Size(78, 20);
+            label48.TabIndex = 191;
+            label48.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(140852);
+            label48.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            label49.BackColor = System.Drawing.Color.Transparent;
+            label49.Font = new System.Drawing.Font(
+                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
+                9.75F, System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point, (byte)0);
+            label49.Location = new System.Drawing.Point(120, 220);
+            label49.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            label49.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147022);
+            label49.Size = new System.Drawing.Size(80, 18);
+            label49.TabIndex = 190;
+            label49.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(137922);
+            label49.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            decimalTextBox_SumaBruta2.DecimalValue = new decimal(new int[4]);
+            decimalTextBox_SumaBruta2.Font = new System.Drawing.Font(
+                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
+                9.75F, System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point, (byte)0);
+            decimalTextBox_SumaBruta2.Location = new System.Drawing.Point(201, 310);
+            decimalTextBox_SumaBruta2.Margin = new System.Windows.Forms.Padding(2);
+            decimalTextBox_SumaBruta2.MaxLength = 11;
+            decimalTextBox_SumaBruta2.MaxTextLength = 0;
+            decimalTextBox_SumaBruta2.MaxValue = new decimal(new int[]{
+                                -1,
+                                -1,
+                                -1,
+                                0});
+            decimalTextBox_SumaBruta2.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147042);
+            decimalTextBox_SumaBruta2.ReadOnly = true;
+            decimalTextBox_SumaBruta2.Size = new System.Drawing.Size(70, 22);
+            decimalTextBox_SumaBruta2.SkipThousandsPlaces = false;
+            decimalTextBox_SumaBruta2.TabIndex = 18;
+            decimalTextBox_SumaBruta2.TabStop = false;
+            decimalTextBox_SumaBruta2.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            decimalTextBox_SumaBruta2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            decimalTextBox_SumaNeta2.DecimalValue = new decimal(new int[4]);
+            decimalTextBox_SumaNeta2.Font = new System.Drawing.Font(
+                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
+                9.75F, System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point, (byte)0);
+            decimalTextBox_SumaNeta2.Location = new System.Drawing.Point(201, 285);
+            decimalTextBox_SumaNeta2.Margin = new System.Windows.Forms.Padding(2);
+            decimalTextBox_SumaNeta2.MaxLength = 11;
+            decimalTextBox_SumaNeta2.MaxTextLength = 0;
+            decimalTextBox_SumaNeta2.MaxValue = new decimal(new int[]{
+                                -1,
+                                -1,
+                                -1,
+                                0});
+            decimalTextBox_SumaNeta2.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147100);
+            decimalTextBox_SumaNeta2.Size = new System.Drawing.Size(70, 22);
+            decimalTextBox_SumaNeta2.SkipThousandsPlaces = false;
+            decimalTextBox_SumaNeta2.TabIndex = 17;
+            decimalTextBox_SumaNeta2.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            decimalTextBox_SumaNeta2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            persoanaLookupSalariat.BackColor = System.Drawing.Color.Transparent;
+            persoanaLookupSalariat.Disable = false;
+            persoanaLookupSalariat.Font = new System.Drawing.Font(
+                sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
+                9.75F, System.Drawing.FontStyle.Regular,
+                System.Drawing.GraphicsUnit.Point, (byte)0);
+            // IdPersoana starts at 0 and Salariat at null, so persoanaLookupSalariat has no employee attached
             // until one is assigned later.
-            label48.IdPersoana = new System.Nullable<int>(0);
-            label48.Location = new System.Drawing.Point(820, 328);
-            label48.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            label48.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147142);
-            label48.Salariat = null;
-            label48.Size = new System.Drawing.Size(148, 21);
-            label48.TabIndex = 39;
-            cmbOfFunc.DataSource = null;
-            cmbOfFunc.DisableMessagePopup = false;
-            cmbOfFunc.DropDownWidth = 200;
-            cmbOfFunc.Font = new System.Drawing.Font(
+            persoanaLookupSalariat.IdPersoana = new System.Nullable<int>(0);
+            persoanaLookupSalariat.Location = new System.Drawing.Point(820, 328);
+            persoanaLookupSalariat.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            persoanaLookupSalariat.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147142);
+            persoanaLookupSalariat.Salariat = null;
+            persoanaLookupSalariat.Size = new System.Drawing.Size(148, 21);
+            persoanaLookupSalariat.TabIndex = 39;
+            ucDropDownList_Ocupatii.DataSource = null;
+            ucDropDownList_Ocupatii.DisableMessagePopup = false;
+            ucDropDownList_Ocupatii.DropDownWidth = 200;
+            ucDropDownList_Ocupatii.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            cmbOfFunc.Location = new System.Drawing.Point(820, 303);
-            cmbOfFunc.Margin = new System.Windows.Forms.Padding(8);
-            cmbOfFunc.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147194);
-            cmbOfFunc.SelectedIndex = -1;
-            cmbOfFunc.SelectedItem = null;
-            cmbOfFunc.SelectedValue = 0;
-            cmbOfFunc.Size = new System.Drawing.Size(149, 20);
-            cmbOfFunc.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-            cmbOfFunc.TabIndex = 38;
-            lblOfFunctii.AutoSize = true;
-            lblOfFunctii.BackColor = System.Drawing.Color.Transparent;
-            lblOfFunctii.Font = new System.Drawing.Font(
+            ucDropDownList_Ocupatii.Location = new System.Drawing.Point(820, 303);
+            ucDropDownList_Ocupatii.Margin = new System.Windows.Forms.Padding(8);
+            ucDropDownList_Ocupatii.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147194);
+            ucDropDownList_Ocupatii.SelectedIndex = -1;
+            ucDropDownList_Ocupatii.SelectedItem = null;
+            ucDropDownList_Ocupatii.SelectedValue = 0;
+            ucDropDownList_Ocupatii.Size = new System.Drawing.Size(149, 20);
+            ucDropDownList_Ocupatii.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+            ucDropDownList_Ocupatii.TabIndex = 38;
+            lbl_ChemarePlata.AutoSize = true;
+            lbl_ChemarePlata.BackColor = System.Drawing.Color.Transparent;
+            lbl_ChemarePlata.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            lblOfFunctii.Location = new System.Drawing.Point(698, 306);
-            lblOfFunctii.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblOfFunctii.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147236);
-            lblOfFunctii.Size = new System.Drawing.Size(116, 16);
-            lblOfFunctii.TabIndex = 187;
-            lblOfFunctii.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147260);
-            label46.AutoSize = true;
-            label46.BackColor = System.Drawing.Color.Transparent;
-            label46.Font = new System.Drawing.Font(
+            lbl_ChemarePlata.Location = new System.Drawing.Point(698, 306);
+            lbl_ChemarePlata.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lbl_ChemarePlata.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147236);
+            lbl_ChemarePlata.Size = new System.Drawing.Size(116, 16);
+            lbl_ChemarePlata.TabIndex = 187;
+            lbl_ChemarePlata.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147260);
+            label38.AutoSize = true;
+            label38.BackColor = System.Drawing.Color.Transparent;
+            label38.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            label46.Location = new System.Drawing.Point(764, 331);
-            label46.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            label46.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147308);
-            label46.Size = new System.Drawing.Size(49, 16);
-            label46.TabIndex = 185;
-            label46.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147338);
+            label38.Location = new System.Drawing.Point(764, 331);
+            label38.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            label38.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147308);
+            label38.Size = new System.Drawing.Size(49, 16);
+            label38.TabIndex = 185;
+            label38.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147338);
             // Invariant culture here keeps the typed day count parsing the same way on every
             // machine.
-            mcWorkedDaysIn1Week.Culture = new System.Globalization.CultureInfo("");
-            mcWorkedDaysIn1Week.DecimalValue = new decimal(new int[4]);
-            mcWorkedDaysIn1Week.Font = new System.Drawing.Font(
+            decimalTextBox_Remuneratie.Culture = new System.Globalization.CultureInfo("");
+            decimalTextBox_Remuneratie.DecimalValue = new decimal(new int[4]);
+            decimalTextBox_Remuneratie.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            mcWorkedDaysIn1Week.Location = new System.Drawing.Point(820, 275);
-            mcWorkedDaysIn1Week.Margin = new System.Windows.Forms.Padding(4);
-            mcWorkedDaysIn1Week.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            mcWorkedDaysIn1Week.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147362);
-            mcWorkedDaysIn1Week.PromptChar = '0';
-            mcWorkedDaysIn1Week.ShowThousandSeparator = true;
-            mcWorkedDaysIn1Week.Size = new System.Drawing.Size(87, 22);
-            mcWorkedDaysIn1Week.TabIndex = 37;
-            mcWorkedDaysIn1Week.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            mcWorkedDaysIn1Week.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
-            label31.AutoSize = true;
-            label31.BackColor = System.Drawing.Color.Transparent;
-            label31.Font = new System.Drawing.Font(
+            decimalTextBox_Remuneratie.Location = new System.Drawing.Point(820, 275);
+            decimalTextBox_Remuneratie.Margin = new System.Windows.Forms.Padding(4);
+            decimalTextBox_Remuneratie.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            decimalTextBox_Remuneratie.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147362);
+            decimalTextBox_Remuneratie.PromptChar = '0';
+            decimalTextBox_Remuneratie.ShowThousandSeparator = true;
+            decimalTextBox_Remuneratie.Size = new System.Drawing.Size(87, 22);
+            decimalTextBox_Remuneratie.TabIndex = 37;
+            decimalTextBox_Remuneratie.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            decimalTextBox_Remuneratie.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
+            lbl_Telefon.AutoSize = true;
+            lbl_Telefon.BackColor = System.Drawing.Color.Transparent;
+            lbl_Telefon.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            label31.Location = new System.Drawing.Point(626, 279);
-            label31.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            label31.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147430);
-            label31.Size = new System.Drawing.Size(188, 16);
-            label31.TabIndex = 183;
-            label31.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147504);
-            label19.AutoSize = true;
-            label19.BackColor = System.Drawing.Color.Transparent;
-            label19.Font = new System.Drawing.Font(
+            lbl_Telefon.Location = new System.Drawing.Point(626, 279);
+            lbl_Telefon.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lbl_Telefon.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147430);
+            lbl_Telefon.Size = new System.Drawing.Size(188, 16);
+            lbl_Telefon.TabIndex = 183;
+            lbl_Telefon.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147504);
+            checkBox_SporNetitular.AutoSize = true;
+            checkBox_SporNetitular.BackColor = System.Drawing.Color.Transparent;
+            checkBox_SporNetitular.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            label19.Location = new System.Drawing.Point(407, 99);
-            label19.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147584);
-            label19.Size = new System.Drawing.Size(87, 20);
-            label19.TabIndex = 5;
-            label19.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147620);
-            label19.UseVisualStyleBackColor = false;
-            mcZileAvizMedicalAnCurent.Culture = new System.Globalization.CultureInfo("");
-            mcZileAvizMedicalAnCurent.DecimalValue = new decimal(new int[4]);
-            mcZileAvizMedicalAnCurent.Font = new System.Drawing.Font(
+            checkBox_SporNetitular.Location = new System.Drawing.Point(407, 99);
+            checkBox_SporNetitular.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147584);
+            checkBox_SporNetitular.Size = new System.Drawing.Size(87, 20);
+            checkBox_SporNetitular.TabIndex = 5;
+            checkBox_SporNetitular.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147620);
+            checkBox_SporNetitular.UseVisualStyleBackColor = false;
+            decimalTextBox_SporVechime.Culture = new System.Globalization.CultureInfo("");
+            decimalTextBox_SporVechime.DecimalValue = new decimal(new int[4]);
+            decimalTextBox_SporVechime.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            mcZileAvizMedicalAnCurent.Location = new System.Drawing.Point(820, 141);
-            mcZileAvizMedicalAnCurent.Margin = new System.Windows.Forms.Padding(4);
-            mcZileAvizMedicalAnCurent.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            mcZileAvizMedicalAnCurent.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147642);
-            mcZileAvizMedicalAnCurent.PromptChar = '0';
-            mcZileAvizMedicalAnCurent.ShowThousandSeparator = true;
-            mcZileAvizMedicalAnCurent.Size = new System.Drawing.Size(87, 22);
-            mcZileAvizMedicalAnCurent.TabIndex = 31;
-            mcZileAvizMedicalAnCurent.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            mcZileAvizMedicalAnCurent.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
-            label26.AutoSize = true;
-            label26.BackColor = System.Drawing.Color.Transparent;
-            label26.Font = new System.Drawing.Font(
+            decimalTextBox_SporVechime.Location = new System.Drawing.Point(820, 141);
+            decimalTextBox_SporVechime.Margin = new System.Windows.Forms.Padding(4);
+            decimalTextBox_SporVechime.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            decimalTextBox_SporVechime.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147642);
+            decimalTextBox_SporVechime.PromptChar = '0';
+            decimalTextBox_SporVechime.ShowThousandSeparator = true;
+            decimalTextBox_SporVechime.Size = new System.Drawing.Size(87, 22);
+            decimalTextBox_SporVechime.TabIndex = 31;
+            decimalTextBox_SporVechime.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            decimalTextBox_SporVechime.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
+            label_SporVechime.AutoSize = true;
+            label_SporVechime.BackColor = System.Drawing.Color.Transparent;
+            label_SporVechime.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            label26.Location = new System.Drawing.Point(664, 147);
-            label26.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            label26.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147700);
-            label26.Size = new System.Drawing.Size(150, 16);
-            label26.TabIndex = 180;
-            label26.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147764);
-            mcOreNoapteCalendarLucr.Culture = new System.Globalization.CultureInfo("");
-            mcOreNoapteCalendarLucr.DecimalValue = new decimal(new int[4]);
-            mcOreNoapteCalendarLucr.Font = new System.Drawing.Font(
+            label_SporVechime.Location = new System.Drawing.Point(664, 147);
+            label_SporVechime.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            label_SporVechime.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147700);
+            label_SporVechime.Size = new System.Drawing.Size(150, 16);
+            label_SporVechime.TabIndex = 180;
+            label_SporVechime.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147764);
+            decimalTextBox_FosteSporuriConditiiSpec.Culture = new System.Globalization.CultureInfo("");
+            decimalTextBox_FosteSporuriConditiiSpec.DecimalValue = new decimal(new int[4]);
+            decimalTextBox_FosteSporuriConditiiSpec.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            mcOreNoapteCalendarLucr.Location = new System.Drawing.Point(820, 238);
-            mcOreNoapteCalendarLucr.Margin = new System.Windows.Forms.Padding(4);
-            mcOreNoapteCalendarLucr.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            mcOreNoapteCalendarLucr.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147832);
-            mcOreNoapteCalendarLucr.PromptChar = '0';
-            mcOreNoapteCalendarLucr.ShowThousandSeparator = true;
-            mcOreNoapteCalendarLucr.Size = new System.Drawing.Size(87, 22);
-            mcOreNoapteCalendarLucr.TabIndex = 36;
-            mcOreNoapteCalendarLucr.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            mcOreNoapteCalendarLucr.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
-            label40.AutoSize = true;
-            label40.BackColor = System.Drawing.Color.Transparent;
-            label40.Font = new System.Drawing.Font(
+            decimalTextBox_FosteSporuriConditiiSpec.Location = new System.Drawing.Point(820, 238);
+            decimalTextBox_FosteSporuriConditiiSpec.Margin = new System.Windows.Forms.Padding(4);
+            decimalTextBox_FosteSporuriConditiiSpec.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            decimalTextBox_FosteSporuriConditiiSpec.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147832);
+            decimalTextBox_FosteSporuriConditiiSpec.PromptChar = '0';
+            decimalTextBox_FosteSporuriConditiiSpec.ShowThousandSeparator = true;
+            decimalTextBox_FosteSporuriConditiiSpec.Size = new System.Drawing.Size(87, 22);
+            decimalTextBox_FosteSporuriConditiiSpec.TabIndex = 36;
+            decimalTextBox_FosteSporuriConditiiSpec.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            decimalTextBox_FosteSporuriConditiiSpec.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
+            label_FosteSporuriConditiiSpec.AutoSize = true;
+            label_FosteSporuriConditiiSpec.BackColor = System.Drawing.Color.Transparent;
+            label_FosteSporuriConditiiSpec.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            label40.Location = new System.Drawing.Point(644, 244);
-            label40.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            label40.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147896);
-            label40.Size = new System.Drawing.Size(169, 16);
-            label40.TabIndex = 178;
-            label40.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147960);
-            chkCMUrgenta.BackColor = System.Drawing.Color.Transparent;
-            chkCMUrgenta.Font = new System.Drawing.Font(
+            label_FosteSporuriConditiiSpec.Location = new System.Drawing.Point(644, 244);
+            label_FosteSporuriConditiiSpec.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            label_FosteSporuriConditiiSpec.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147896);
+            label_FosteSporuriConditiiSpec.Size = new System.Drawing.Size(169, 16);
+            label_FosteSporuriConditiiSpec.TabIndex = 178;
+            label_FosteSporuriConditiiSpec.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147960);
+            checkBox_CompletareTimp.BackColor = System.Drawing.Color.Transparent;
+            checkBox_CompletareTimp.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            chkCMUrgenta.Location = new System.Drawing.Point(910, 147);
-            chkCMUrgenta.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(144732);
-            chkCMUrgenta.Size = new System.Drawing.Size(78, 57);
-            chkCMUrgenta.TabIndex = 33;
-            chkCMUrgenta.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(144778);
-            chkCMUrgenta.UseVisualStyleBackColor = false;
-            cmbValoareDrepturi.DataSource = null;
-            cmbValoareDrepturi.DisableMessagePopup = false;
-            cmbValoareDrepturi.DropDownWidth = 200;
-            cmbValoareDrepturi.Font = new System.Drawing.Font(
+            checkBox_CompletareTimp.Location = new System.Drawing.Point(910, 147);
+            checkBox_CompletareTimp.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(144732);
+            checkBox_CompletareTimp.Size = new System.Drawing.Size(78, 57);
+            checkBox_CompletareTimp.TabIndex = 33;
+            checkBox_CompletareTimp.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(144778);
+            checkBox_CompletareTimp.UseVisualStyleBackColor = false;
+            ucDropDownList_Studii.DataSource = null;
+            ucDropDownList_Studii.DisableMessagePopup = false;
+            ucDropDownList_Studii.DropDownWidth = 200;
+            ucDropDownList_Studii.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            cmbValoareDrepturi.Location = new System.Drawing.Point(820, 410);
-            cmbValoareDrepturi.Margin = new System.Windows.Forms.Padding(6);
-            cmbValoareDrepturi.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(144674);
-            cmbValoareDrepturi.SelectedIndex = -1;
-            cmbValoareDrepturi.SelectedItem = null;
-            cmbValoareDrepturi.SelectedValue = 0;
-            cmbValoareDrepturi.Size = new System.Drawing.Size(148, 20);
-            cmbValoareDrepturi.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-            cmbValoareDrepturi.TabIndex = 42;
-            lblConditiiMunca.AutoSize = true;
-            lblConditiiMunca.BackColor = System.Drawing.Color.Transparent;
-            lblConditiiMunca.Font = new System.Drawing.Font(
+            ucDropDownList_Studii.Location = new System.Drawing.Point(820, 410);
+            ucDropDownList_Studii.Margin = new System.Windows.Forms.Padding(6);
+            ucDropDownList_Studii.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(144674);
+            ucDropDownList_Studii.SelectedIndex = -1;
+            ucDropDownList_Studii.SelectedItem = null;
+            ucDropDownList_Studii.SelectedValue = 0;
+            ucDropDownList_Studii.Size = new System.Drawing.Size(148, 20);
+            ucDropDownList_Studii.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+            ucDropDownList_Studii.TabIndex = 42;
+            label_Studii.AutoSize = true;
+            label_Studii.BackColor = System.Drawing.Color.Transparent;
+            label_Studii.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            lblConditiiMunca.Location = new System.Drawing.Point(724, 413);
-            lblConditiiMunca.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblConditiiMunca.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(144592);
-            lblConditiiMunca.Size = new System.Drawing.Size(89, 16);
-            lblConditiiMunca.TabIndex = 175;
-            lblConditiiMunca.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148036);
-            chkOrdin.BackColor = System.Drawing.Color.Transparent;
-            chkOrdin.Font = new System.Drawing.Font(
+            label_Studii.Location = new System.Drawing.Point(724, 413);
+            label_Studii.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            label_Studii.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(144592);
+            label_Studii.Size = new System.Drawing.Size(89, 16);
+            label_Studii.TabIndex = 175;
+            label_Studii.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148036);
+            checkBox_SporDeNoapte.BackColor = System.Drawing.Color.Transparent;
+            checkBox_SporDeNoapte.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            chkOrdin.Location = new System.Drawing.Point(910, 60);
-            chkOrdin.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148076);
-            chkOrdin.Size = new System.Drawing.Size(65, 43);
-            chkOrdin.TabIndex = 28;
-            chkOrdin.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148108);
-            chkOrdin.UseVisualStyleBackColor = false;
-            mcSporioanalatePontaj.Culture = new System.Globalization.CultureInfo("");
-            mcSporioanalatePontaj.DecimalValue = new decimal(new int[4]);
-            mcSporioanalatePontaj.Font = new System.Drawing.Font(
+            checkBox_SporDeNoapte.Location = new System.Drawing.Point(910, 60);
+            checkBox_SporDeNoapte.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148076);
+            checkBox_SporDeNoapte.Size = new System.Drawing.Size(65, 43);
+            checkBox_SporDeNoapte.TabIndex = 28;
+            checkBox_SporDeNoapte.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148108);
+            checkBox_SporDeNoapte.UseVisualStyleBackColor = false;
+            decimalTextBox_SporDeNoapte.Culture = new System.Globalization.CultureInfo("");
+            decimalTextBox_SporDeNoapte.DecimalValue = new decimal(new int[4]);
+            decimalTextBox_SporDeNoapte.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            mcSporioanalatePontaj.Location = new System.Drawing.Point(820, 91);
-            mcSporioanalatePontaj.Margin = new System.Windows.Forms.Padding(4);
-            mcSporioanalatePontaj.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            mcSporioanalatePontaj.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148132);
-            mcSporioanalatePontaj.PromptChar = '0';
-            mcSporioanalatePontaj.ShowThousandSeparator = true;
-            mcSporioanalatePontaj.Size = new System.Drawing.Size(87, 22);
-            mcSporioanalatePontaj.TabIndex = 29;
-            mcSporioanalatePontaj.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            mcSporioanalatePontaj.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
-            label39.AutoSize = true;
-            label39.BackColor = System.Drawing.Color.Transparent;
-            label39.Font = new System.Drawing.Font(
+            decimalTextBox_SporDeNoapte.Location = new System.Drawing.Point(820, 91);
+            decimalTextBox_SporDeNoapte.Margin = new System.Windows.Forms.Padding(4);
+            decimalTextBox_SporDeNoapte.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            decimalTextBox_SporDeNoapte.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148132);
+            decimalTextBox_SporDeNoapte.PromptChar = '0';
+            decimalTextBox_SporDeNoapte.ShowThousandSeparator = true;
+            decimalTextBox_SporDeNoapte.Size = new System.Drawing.Size(87, 22);
+            decimalTextBox_SporDeNoapte.TabIndex = 29;
+            decimalTextBox_SporDeNoapte.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            decimalTextBox_SporDeNoapte.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
+            label_Diurna.AutoSize = true;
+            label_Diurna.BackColor = System.Drawing.Color.Transparent;
+            label_Diurna.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            label39.Location = new System.Drawing.Point(712, 96);
-            label39.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            label39.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148168);
-            label39.Size = new System.Drawing.Size(102, 16);
-            label39.TabIndex = 173;
-            label39.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151766);
-            cmbVMedicinaMunciiInterval.DataSource = null;
-            cmbVMedicinaMunciiInterval.DisableMessagePopup = false;
-            cmbVMedicinaMunciiInterval.DropDownWidth = 232;
-            cmbVMedicinaMunciiInterval.Font = new System.Drawing.Font(
+            label_Diurna.Location = new System.Drawing.Point(712, 96);
+            label_Diurna.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            label_Diurna.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148168);
+            label_Diurna.Size = new System.Drawing.Size(102, 16);
+            label_Diurna.TabIndex = 173;
+            label_Diurna.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151766);
+            cbFunctieImpozit.DataSource = null;
+            cbFunctieImpozit.DisableMessagePopup = false;
+            cbFunctieImpozit.DropDownWidth = 232;
+            cbFunctieImpozit.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            cmbVMedicinaMunciiInterval.Location = new System.Drawing.Point(119, 123);
-            cmbVMedicinaMunciiInterval.Margin = new System.Windows.Forms.Padding(5);
-            cmbVMedicinaMunciiInterval.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148250);
-            cmbVMedicinaMunciiInterval.SelectedIndex = -1;
-            cmbVMedicinaMunciiInterval.SelectedItem = null;
-            cmbVMedicinaMunciiInterval.SelectedValue = 0;
-            cmbVMedicinaMunciiInterval.Size = new System.Drawing.Size(281, 20);
-            cmbVMedicinaMunciiInterval.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-            cmbVMedicinaMunciiInterval.TabIndex = 6;
-            label22.AutoSize = true;
-            label22.BackColor = System.Drawing.Color.Transparent;
-            label22.Font = new System.Drawing.Font(
+            cbFunctieImpozit.Location = new System.Drawing.Point(119, 123);
+            cbFunctieImpozit.Margin = new System.Windows.Forms.Padding(5);
+            cbFunctieImpozit.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148250);
+            cbFunctieImpozit.SelectedIndex = -1;
+            cbFunctieImpozit.SelectedItem = null;
+            cbFunctieImpozit.SelectedValue = 0;
+            cbFunctieImpozit.Size = new System.Drawing.Size(281, 20);
+            cbFunctieImpozit.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+            cbFunctieImpozit.TabIndex = 6;
+            label_TotalInfo.AutoSize = true;
+            label_TotalInfo.BackColor = System.Drawing.Color.Transparent;
+            label_TotalInfo.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            label22.Location = new System.Drawing.Point(14, 340);
-            label22.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            label22.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148296);
-            label22.Size = new System.Drawing.Size(98, 16);
-            label22.TabIndex = 156;
-            label22.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148328);
-            label13.AutoSize = true;
-            label13.BackColor = System.Drawing.Color.Transparent;
-            label13.Font = new System.Drawing.Font(
+            label_TotalInfo.Location = new System.Drawing.Point(14, 340);
+            label_TotalInfo.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            label_TotalInfo.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148296);
+            label_TotalInfo.Size = new System.Drawing.Size(98, 16);
+            label_TotalInfo.TabIndex = 156;
+            label_TotalInfo.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148328);
+            label_Observatii.AutoSize = true;
+            label_Observatii.BackColor = System.Drawing.Color.Transparent;
+            label_Observatii.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            label13.Location = new System.Drawing.Point(16, 365);
-            label13.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            label13.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148368);
-            label13.Size = new System.Drawing.Size(97, 16);
-            label13.TabIndex = 0;
-            label13.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148418);
-            OreNoapte.DecimalValue = new decimal(new int[4]);
-            OreNoapte.Font = new System.Drawing.Font(
+            label_Observatii.Location = new System.Drawing.Point(16, 365);
+            label_Observatii.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            label_Observatii.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148368);
+            label_Observatii.Size = new System.Drawing.Size(97, 16);
+            label_Observatii.TabIndex = 0;
+            label_Observatii.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148418);
+            decimalTextBox_SumaNetaCorsBNR.DecimalValue = new decimal(new int[4]);
+            decimalTextBox_SumaNetaCorsBNR.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            OreNoapte.Location = new System.Drawing.Point(119, 336);
-            OreNoapte.Margin = new System.Windows.Forms.Padding(2);
-            OreNoapte.MaxLength = 11;
-            OreNoapte.MaxTextLength = 0;
-            OreNoapte.MaxValue = new decimal(new int[]{
+            decimalTextBox_SumaNetaCorsBNR.Location = new System.Drawing.Point(119, 336);
+            decimalTextBox_SumaNetaCorsBNR.Margin = new System.Windows.Forms.Padding(2);
+            decimalTextBox_SumaNetaCorsBNR.MaxLength = 11;
+            decimalTextBox_SumaNetaCorsBNR.MaxTextLength = 0;
+            decimalTextBox_SumaNetaCorsBNR.MaxValue = new decimal(new int[]{
                                 -1,
                                 -1,
                                 -1,
                                 0});
-            OreNoapte.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148462);
+            decimalTextBox_SumaNetaCorsBNR.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148462);
             // RightToLeft Yes combined with right alignment keeps the digits against the right
             // edge like the other numeric fields. It also flips the caret and entry direction.
-            OreNoapte.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            OreNoapte.Size = new System.Drawing.Size(81, 22);
-            OreNoapte.SkipThousandsPlaces = false;
-            OreNoapte.TabIndex = 23;
-            OreNoapte.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            OreNoapte.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            rtESI.BackColor = System.Drawing.SystemColors.Window;
-            rtESI.Font = new System.Drawing.Font(
+            decimalTextBox_SumaNetaCorsBNR.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            decimalTextBox_SumaNetaCorsBNR.Size = new System.Drawing.Size(81, 22);
+            decimalTextBox_SumaNetaCorsBNR.SkipThousandsPlaces = false;
+            decimalTextBox_SumaNetaCorsBNR.TabIndex = 23;
+            decimalTextBox_SumaNetaCorsBNR.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            decimalTextBox_SumaNetaCorsBNR.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            textBox_Observatii.BackColor = System.Drawing.SystemColors.Window;
+            textBox_Observatii.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            rtESI.Location = new System.Drawing.Point(119, 365);
-            rtESI.Margin = new System.Windows.Forms.Padding(2);
+            textBox_Observatii.Location = new System.Drawing.Point(119, 365);
+            textBox_Observatii.Margin = new System.Windows.Forms.Padding(2);
             // Multiline is set so the 77-pixel height can show several lines. TabStop false leaves
             // it out of keyboard navigation.
-            rtESI.Multiline = true;
-            rtESI.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148480);
-            rtESI.Size = new System.Drawing.Size(316, 77);
-            rtESI.TabIndex = 25;
-            rtESI.TabStop = false;
-            chkLucreaza.BackColor = System.Drawing.Color.Transparent;
+            textBox_Observatii.Multiline = true;
+            textBox_Observatii.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148480);
+            textBox_Observatii.Size = new System.Drawing.Size(316, 77);
+            textBox_Observatii.TabIndex = 25;
+            textBox_Observatii.TabStop = false;
+            checkBox_Suspendare.BackColor = System.Drawing.Color.Transparent;
             // Checked and CheckState are both set to the same state so the two properties agree
             // from the start.
-            chkLucreaza.Checked = true;
-            chkLucreaza.CheckState = System.Windows.Forms.CheckState.Checked;
-            chkLucreaza.Font = new System.Drawing.Font(
+            checkBox_Suspendare.Checked = true;
+            checkBox_Suspendare.CheckState = System.Windows.Forms.CheckState.Checked;
+            checkBox_Suspendare.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            chkLucreaza.Location = new System.Drawing.Point(408, 177);
-            chkLucreaza.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148520);
-            chkLucreaza.Size = new System.Drawing.Size(140, 41);
-            chkLucreaza.TabIndex = 14;
-            chkLucreaza.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148568);
-            chkLucreaza.TextAlign = System.Drawing.ContentAlignment.TopLeft;
-            chkLucreaza.UseVisualStyleBackColor = false;
-            label25.AutoSize = true;
-            label25.BackColor = System.Drawing.Color.Transparent;
-            label25.Font = new System.Drawing.Font(
+            checkBox_Suspendare.Location = new System.Drawing.Point(408, 177);
+            checkBox_Suspendare.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148520);
+            checkBox_Suspendare.Size = new System.Drawing.Size(140, 41);
+            checkBox_Suspendare.TabIndex = 14;
+            checkBox_Suspendare.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148568);
+            checkBox_Suspendare.TextAlign = System.Drawing.ContentAlignment.TopLeft;
+            checkBox_Suspendare.UseVisualStyleBackColor = false;
+            label_NrCALucru.AutoSize = true;
+            label_NrCALucru.BackColor = System.Drawing.Color.Transparent;
+            label_NrCALucru.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            label25.Location = new System.Drawing.Point(664, 193);
-            label25.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            label25.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148640);
-            label25.Size = new System.Drawing.Size(150, 16);
-            label25.TabIndex = 135;
-            label25.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148682);
-            radioNumarPeRol.AutoSize = true;
-            radioNumarPeRol.BackColor = System.Drawing.Color.Transparent;
+            label_NrCALucru.Location = new System.Drawing.Point(664, 193);
+            label_NrCALucru.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            label_NrCALucru.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148640);
+            label_NrCALucru.Size = new System.Drawing.Size(150, 16);
+            label_NrCALucru.TabIndex = 135;
+            label_NrCALucru.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148682);
+            checkBox_ScutireImpozit.AutoSize = true;
+            checkBox_ScutireImpozit.BackColor = System.Drawing.Color.Transparent;
             // This control starts checked.
-            radioNumarPeRol.Checked = true;
-            radioNumarPeRol.CheckState = System.Windows.Forms.CheckState.Checked;
-            radioNumarPeRol.Font = new System.Drawing.Font(
+            checkBox_ScutireImpozit.Checked = true;
+            checkBox_ScutireImpozit.CheckState = System.Windows.Forms.CheckState.Checked;
+            checkBox_ScutireImpozit.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            radioNumarPeRol.Location = new System.Drawing.Point(407, 69);
-            radioNumarPeRol.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148748);
-            radioNumarPeRol.Size = new System.Drawing.Size(127, 20);
-            radioNumarPeRol.TabIndex = 3;
-            radioNumarPeRol.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148794);
-            radioNumarPeRol.UseVisualStyleBackColor = false;
-            label24.AutoSize = true;
-            label24.BackColor = System.Drawing.Color.Transparent;
-            label24.Font = new System.Drawing.Font(
+            checkBox_ScutireImpozit.Location = new System.Drawing.Point(407, 69);
+            checkBox_ScutireImpozit.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148748);
+            checkBox_ScutireImpozit.Size = new System.Drawing.Size(127, 20);
+            checkBox_ScutireImpozit.TabIndex = 3;
+            checkBox_ScutireImpozit.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148794);
+            checkBox_ScutireImpozit.UseVisualStyleBackColor = false;
+            label_NormaDeMunca.AutoSize = true;
+            label_NormaDeMunca.BackColor = System.Drawing.Color.Transparent;
+            label_NormaDeMunca.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            label24.Location = new System.Drawing.Point(34, 198);
-            label24.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            label24.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148836);
-            label24.Size = new System.Drawing.Size(78, 16);
-            label24.TabIndex = 134;
-            label24.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148874);
-            cmbTextuallyRisc.DataSource = null;
-            cmbTextuallyRisc.DisableMessagePopup = false;
-            cmbTextuallyRisc.DropDownWidth = 232;
-            cmbTextuallyRisc.Font = new System.Drawing.Font(
+            label_NormaDeMunca.Location = new System.Drawing.Point(34, 198);
+            label_NormaDeMunca.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            label_NormaDeMunca.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148836);
+            label_NormaDeMunca.Size = new System.Drawing.Size(78, 16);
+            label_NormaDeMunca.TabIndex = 134;
+            label_NormaDeMunca.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148874);
+            cmbRegimMuncaID.DataSource = null;
+            cmbRegimMuncaID.DisableMessagePopup = false;
+            cmbRegimMuncaID.DropDownWidth = 232;
+            cmbRegimMuncaID.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            cmbTextuallyRisc.Location = new System.Drawing.Point(820, 361);
-            cmbTextuallyRisc.Margin = new System.Windows.Forms.Padding(5);
-            cmbTextuallyRisc.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148910);
-            cmbTextuallyRisc.SelectedIndex = -1;
-            cmbTextuallyRisc.SelectedItem = null;
-            cmbTextuallyRisc.SelectedValue = 0;
-            cmbTextuallyRisc.Size = new System.Drawing.Size(149, 20);
-            cmbTextuallyRisc.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-            cmbTextuallyRisc.TabIndex = 40;
-            label36.AutoSize = true;
-            label36.BackColor = System.Drawing.Color.Transparent;
-            label36.Font = new System.Drawing.Font(
+            cmbRegimMuncaID.Location = new System.Drawing.Point(820, 361);
+            cmbRegimMuncaID.Margin = new System.Windows.Forms.Padding(5);
+            cmbRegimMuncaID.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148910);
+            cmbRegimMuncaID.SelectedIndex = -1;
+            cmbRegimMuncaID.SelectedItem = null;
+            cmbRegimMuncaID.SelectedValue = 0;
+            cmbRegimMuncaID.Size = new System.Drawing.Size(149, 20);
+            cmbRegimMuncaID.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+            cmbRegimMuncaID.TabIndex = 40;
+            label_SalariuBaza.AutoSize = true;
+            label_SalariuBaza.BackColor = System.Drawing.Color.Transparent;
+            label_SalariuBaza.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            label36.Location = new System.Drawing.Point(702, 49);
-            label36.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            label36.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148980);
-            label36.Size = new System.Drawing.Size(111, 16);
-            label36.TabIndex = 132;
-            label36.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149016);
-            cmbCASMV.DataSource = null;
-            cmbCASMV.DisableMessagePopup = false;
-            cmbCASMV.DropDownWidth = 232;
-            cmbCASMV.Font = new System.Drawing.Font(
+            label_SalariuBaza.Location = new System.Drawing.Point(702, 49);
+            label_SalariuBaza.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            label_SalariuBaza.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148980);
+            label_SalariuBaza.Size = new System.Drawing.Size(111, 16);
+            label_SalariuBaza.TabIndex = 132;
+            label_SalariuBaza.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149016);
+            cmbFirmaID.DataSource = null;
+            cmbFirmaID.DisableMessagePopup = false;
+            cmbFirmaID.DropDownWidth = 232;
+            cmbFirmaID.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            cmbCASMV.Location = new System.Drawing.Point(820, 385);
-            cmbCASMV.Margin = new System.Windows.Forms.Padding(5);
-            cmbCASMV.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149064);
-            cmbCASMV.SelectedIndex = -1;
-            cmbCASMV.SelectedItem = null;
-            cmbCASMV.SelectedValue = 0;
-            cmbCASMV.Size = new System.Drawing.Size(149, 20);
-            cmbCASMV.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-            cmbCASMV.TabIndex = 41;
-            label35.AutoSize = true;
-            label35.BackColor = System.Drawing.Color.Transparent;
-            label35.Font = new System.Drawing.Font(
+            cmbFirmaID.Location = new System.Drawing.Point(820, 385);
+            cmbFirmaID.Margin = new System.Windows.Forms.Padding(5);
+            cmbFirmaID.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149064);
+            cmbFirmaID.SelectedIndex = -1;
+            cmbFirmaID.SelectedItem = null;
+            cmbFirmaID.SelectedValue = 0;
+            cmbFirmaID.Size = new System.Drawing.Size(149, 20);
+            cmbFirmaID.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+            cmbFirmaID.TabIndex = 41;
+            label_TipContract.AutoSize = true;
+            label_TipContract.BackColor = System.Drawing.Color.Transparent;
+            label_TipContract.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            label35.Location = new System.Drawing.Point(71, 176);
-            label35.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            label35.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149124);
-            label35.Size = new System.Drawing.Size(42, 16);
-            label35.TabIndex = 131;
-            label35.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149150);
-            label42.AutoSize = true;
-            label42.BackColor = System.Drawing.Color.Transparent;
-            label42.Font = new System.Drawing.Font(
+            label_TipContract.Location = new System.Drawing.Point(71, 176);
+            label_TipContract.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            label_TipContract.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149124);
+            label_TipContract.Size = new System.Drawing.Size(42, 16);
+            label_TipContract.TabIndex = 131;
+            label_TipContract.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149150);
+            label_RegimMunca.AutoSize = true;
+            label_RegimMunca.BackColor = System.Drawing.Color.Transparent;
+            label_RegimMunca.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            label42.Location = new System.Drawing.Point(698, 365);
-            label42.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            label42.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149172);
-            label42.Size = new System.Drawing.Size(115, 16);
-            label42.TabIndex = 152;
-            label42.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149224);
-            label10.AutoSize = true;
-            label10.BackColor = System.Drawing.Color.Transparent;
-            label10.Font = new System.Drawing.Font(
+            label_RegimMunca.Location = new System.Drawing.Point(698, 365);
+            label_RegimMunca.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            label_RegimMunca.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149172);
+            label_RegimMunca.Size = new System.Drawing.Size(115, 16);
+            label_RegimMunca.TabIndex = 152;
+            label_RegimMunca.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149224);
+            lbl_ConcediiBrutAn.AutoSize = true;
+            lbl_ConcediiBrutAn.BackColor = System.Drawing.Color.Transparent;
+            lbl_ConcediiBrutAn.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            label10.Location = new System.Drawing.Point(2, 243);
-            label10.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            label10.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149276);
-            label10.Size = new System.Drawing.Size(110, 16);
-            label10.TabIndex = 130;
-            label10.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149324);
-            label32.AutoSize = true;
-            label32.BackColor = System.Drawing.Color.Transparent;
-            label32.Font = new System.Drawing.Font(
+            lbl_ConcediiBrutAn.Location = new System.Drawing.Point(2, 243);
+            lbl_ConcediiBrutAn.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lbl_ConcediiBrutAn.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149276);
+            lbl_ConcediiBrutAn.Size = new System.Drawing.Size(110, 16);
+            lbl_ConcediiBrutAn.TabIndex = 130;
+            lbl_ConcediiBrutAn.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149324);
+            label_Firma.AutoSize = true;
+            label_Firma.BackColor = System.Drawing.Color.Transparent;
+            label_Firma.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            label32.Location = new System.Drawing.Point(728, 387);
-            label32.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            label32.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149370);
-            label32.Size = new System.Drawing.Size(87, 16);
-            label32.TabIndex = 152;
-            label32.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149412);
-            label37.AutoSize = true;
-            label37.BackColor = System.Drawing.Color.Transparent;
-            label37.Font = new System.Drawing.Font(
+            label_Firma.Location = new System.Drawing.Point(728, 387);
+            label_Firma.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            label_Firma.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149370);
+            label_Firma.Size = new System.Drawing.Size(87, 16);
+            label_Firma.TabIndex = 152;
+            label_Firma.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149412);
+            label_concediiIzolare.AutoSize = true;
+            label_concediiIzolare.BackColor = System.Drawing.Color.Transparent;
+            label_concediiIzolare.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            label37.Location = new System.Drawing.Point(40, 288);
-            label37.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            label37.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100206);
-            label37.Size = new System.Drawing.Size(73, 16);
-            label37.TabIndex = 136;
-            label37.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149450);
-            cmbCodOrF.DataSource = null;
-            cmbCodOrF.DisableMessagePopup = false;
-            cmbCodOrF.DropDownWidth = 232;
-            cmbCodOrF.Font = new System.Drawing.Font(
+            label_concediiIzolare.Location = new System.Drawing.Point(40, 288);
+            label_concediiIzolare.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            label_concediiIzolare.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100206);
+            label_concediiIzolare.Size = new System.Drawing.Size(73, 16);
+            label_concediiIzolare.TabIndex = 136;
+            label_concediiIzolare.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149450);
+            cmbFunctiiGenerale.DataSource = null;
+            cmbFunctiiGenerale.DisableMessagePopup = false;
+            cmbFunctiiGenerale.DropDownWidth = 232;
+            cmbFunctiiGenerale.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            cmbCodOrF.Location = new System.Drawing.Point(119, 148);
-            cmbCodOrF.Margin = new System.Windows.Forms.Padding(5);
-            cmbCodOrF.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149486);
-            cmbCodOrF.SelectedIndex = -1;
-            cmbCodOrF.SelectedItem = null;
-            cmbCodOrF.SelectedValue = 0;
-            cmbCodOrF.Size = new System.Drawing.Size(281, 20);
-            cmbCodOrF.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-            cmbCodOrF.TabIndex = 8;
-            label8.AutoSize = true;
-            label8.BackColor = System.Drawing.Color.Transparent;
-            label8.Font = new System.Drawing.Font(
+            cmbFunctiiGenerale.Location = new System.Drawing.Point(119, 148);
+            cmbFunctiiGenerale.Margin = new System.Windows.Forms.Padding(5);
+            cmbFunctiiGenerale.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149486);
+            cmbFunctiiGenerale.SelectedIndex = -1;
+            cmbFunctiiGenerale.SelectedItem = null;
+            cmbFunctiiGenerale.SelectedValue = 0;
+            cmbFunctiiGenerale.Size = new System.Drawing.Size(281, 20);
+            cmbFunctiiGenerale.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+            cmbFunctiiGenerale.TabIndex = 8;
+            label_FunctiePost.AutoSize = true;
+            label_FunctiePost.BackColor = System.Drawing.Color.Transparent;
+            label_FunctiePost.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            label8.Location = new System.Drawing.Point(4, 101);
-            label8.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            label8.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(134554);
-            label8.Size = new System.Drawing.Size(108, 16);
-            label8.TabIndex = 129;
-            label8.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149550);
-            label17.AutoSize = true;
-            label17.BackColor = System.Drawing.Color.Transparent;
-            label17.Font = new System.Drawing.Font(
+            label_FunctiePost.Location = new System.Drawing.Point(4, 101);
+            label_FunctiePost.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            label_FunctiePost.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(134554);
+            label_FunctiePost.Size = new System.Drawing.Size(108, 16);
+            label_FunctiePost.TabIndex = 129;
+            label_FunctiePost.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149550);
+            label_FunctieGenerala.AutoSize = true;
+            label_FunctieGenerala.BackColor = System.Drawing.Color.Transparent;
+            label_FunctieGenerala.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            label17.Location = new System.Drawing.Point(8, 151);
-            label17.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            label17.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149596);
-            label17.Size = new System.Drawing.Size(104, 16);
-            label17.TabIndex = 150;
-            label17.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145074);
-            mcDaysInWeek.DecimalValue = new decimal(new int[4]);
-            mcDaysInWeek.Font = new System.Drawing.Font(
+            label_FunctieGenerala.Location = new System.Drawing.Point(8, 151);
+            label_FunctieGenerala.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            label_FunctieGenerala.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149596);
+            label_FunctieGenerala.Size = new System.Drawing.Size(104, 16);
+            label_FunctieGenerala.TabIndex = 150;
+            label_FunctieGenerala.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145074);
+            decimalTextBox_SumaNeta.DecimalValue = new decimal(new int[4]);
+            decimalTextBox_SumaNeta.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            mcDaysInWeek.Location = new System.Drawing.Point(120, 285);
-            mcDaysInWeek.Margin = new System.Windows.Forms.Padding(2);
-            mcDaysInWeek.MaxLength = 11;
-            mcDaysInWeek.MaxTextLength = 0;
-            mcDaysInWeek.MaxValue = new decimal(new int[]{
+            decimalTextBox_SumaNeta.Location = new System.Drawing.Point(120, 285);
+            decimalTextBox_SumaNeta.Margin = new System.Windows.Forms.Padding(2);
+            decimalTextBox_SumaNeta.MaxLength = 11;
+            decimalTextBox_SumaNeta.MaxTextLength = 0;
+            decimalTextBox_SumaNeta.MaxValue = new decimal(new int[]{
                                 -1,
                                 -1,
                                 -1,
                                 0});
-            mcDaysInWeek.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149642);
-            mcDaysInWeek.Size = new System.Drawing.Size(79, 22);
-            mcDaysInWeek.SkipThousandsPlaces = false;
-            mcDaysInWeek.TabIndex = 15;
-            mcDaysInWeek.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            mcDaysInWeek.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            mcOre.Culture = new System.Globalization.CultureInfo("");
-            mcOre.DecimalValue = new decimal(new int[4]);
-            mcOre.Font = new System.Drawing.Font(
+            decimalTextBox_SumaNeta.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149642);
+            decimalTextBox_SumaNeta.Size = new System.Drawing.Size(79, 22);
+            decimalTextBox_SumaNeta.SkipThousandsPlaces = false;
+            decimalTextBox_SumaNeta.TabIndex = 15;
+            decimalTextBox_SumaNeta.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            decimalTextBox_SumaNeta.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            decimalTextBox_AlteSporuriConditii.Culture = new System.Globalization.CultureInfo("");
+            decimalTextBox_AlteSporuriConditii.DecimalValue = new decimal(new int[4]);
+            decimalTextBox_AlteSporuriConditii.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            mcOre.Location = new System.Drawing.Point(820, 213);
-            mcOre.Margin = new System.Windows.Forms.Padding(4);
-            mcOre.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            mcOre.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149674);
-            mcOre.PromptChar = '0';
-            mcOre.ShowThousandSeparator = true;
-            mcOre.Size = new System.Drawing.Size(87, 22);
-            mcOre.TabIndex = 35;
-            mcOre.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            mcOre.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
+            decimalTextBox_AlteSporuriConditii.Location = new System.Drawing.Point(820, 213);
+            decimalTextBox_AlteSporuriConditii.Margin = new System.Windows.Forms.Padding(4);
+            decimalTextBox_AlteSporuriConditii.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            decimalTextBox_AlteSporuriConditii.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149674);
+            decimalTextBox_AlteSporuriConditii.PromptChar = '0';
+            decimalTextBox_AlteSporuriConditii.ShowThousandSeparator = true;
+            decimalTextBox_AlteSporuriConditii.Size = new System.Drawing.Size(87, 22);
+            decimalTextBox_AlteSporuriConditii.TabIndex = 35;
+            decimalTextBox_AlteSporuriConditii.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            decimalTextBox_AlteSporuriConditii.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
             // The handler is attached only after all other properties are set. The designer
             // assignments above therefore do not fire a recalculation during construction.
             // Attaching it earlier would run OnCalculInputChanged on half-built state.
-            mcOre.TextChanged += new System.EventHandler(OnCalculInputChanged);
-            label2.AutoSize = true;
-            label2.BackColor = System.Drawing.Color.Transparent;
-            label2.Font = new System.Drawing.Font(
+            decimalTextBox_AlteSporuriConditii.TextChanged += new System.EventHandler(OnCalculInputChanged);
+            label_Personal.AutoSize = true;
+            label_Personal.BackColor = System.Drawing.Color.Transparent;
+            label_Personal.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            label2.Location = new System.Drawing.Point(2, 76);
-            label2.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            label2.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149718);
-            label2.Size = new System.Drawing.Size(111, 16);
-            label2.TabIndex = 128;
-            label2.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149754);
-            label5.AutoSize = true;
-            label5.BackColor = System.Drawing.Color.Transparent;
-            label5.Font = new System.Drawing.Font(
+            label_Personal.Location = new System.Drawing.Point(2, 76);
+            label_Personal.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            label_Personal.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149718);
+            label_Personal.Size = new System.Drawing.Size(111, 16);
+            label_Personal.TabIndex = 128;
+            label_Personal.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149754);
+            label_AlteSporuriConditii.AutoSize = true;
+            label_AlteSporuriConditii.BackColor = System.Drawing.Color.Transparent;
+            label_AlteSporuriConditii.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            label5.Location = new System.Drawing.Point(688, 219);
-            label5.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            label5.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149808);
-            label5.Size = new System.Drawing.Size(126, 16);
-            label5.TabIndex = 148;
-            label5.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145020);
-            label33.AutoSize = true;
-            label33.BackColor = System.Drawing.Color.Transparent;
-            label33.Font = new System.Drawing.Font(
+            label_AlteSporuriConditii.Location = new System.Drawing.Point(688, 219);
+            label_AlteSporuriConditii.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            label_AlteSporuriConditii.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149808);
+            label_AlteSporuriConditii.Size = new System.Drawing.Size(126, 16);
+            label_AlteSporuriConditii.TabIndex = 148;
+            label_AlteSporuriConditii.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145020);
+            lbl_ConcediiBrut90.AutoSize = true;
+            lbl_ConcediiBrut90.BackColor = System.Drawing.Color.Transparent;
+            lbl_ConcediiBrut90.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            label33.Location = new System.Drawing.Point(-1, 313);
-            label33.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            label33.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149852);
-            label33.Size = new System.Drawing.Size(114, 16);
-            label33.TabIndex = 137;
-            label33.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149870);
-            mcOreCalendarSupl.Culture = new System.Globalization.CultureInfo("");
-            mcOreCalendarSupl.DecimalValue = new decimal(new int[4]);
-            mcOreCalendarSupl.Font = new System.Drawing.Font(
+            lbl_ConcediiBrut90.Location = new System.Drawing.Point(-1, 313);
+            lbl_ConcediiBrut90.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            lbl_ConcediiBrut90.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149852);
+            lbl_ConcediiBrut90.Size = new System.Drawing.Size(114, 16);
+            lbl_ConcediiBrut90.TabIndex = 137;
+            lbl_ConcediiBrut90.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149870);
+            decimalTextBox_SporMarire.Culture = new System.Globalization.CultureInfo("");
+            decimalTextBox_SporMarire.DecimalValue = new decimal(new int[4]);
+            decimalTextBox_SporMarire.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            mcOreCalendarSupl.Location = new System.Drawing.Point(820, 166);
-            mcOreCalendarSupl.Margin = new System.Windows.Forms.Padding(4);
-            mcOreCalendarSupl.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            mcOreCalendarSupl.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149924);
-            mcOreCalendarSupl.PromptChar = '0';
-            mcOreCalendarSupl.ShowThousandSeparator = true;
-            mcOreCalendarSupl.Size = new System.Drawing.Size(87, 22);
-            mcOreCalendarSupl.TabIndex = 32;
-            mcOreCalendarSupl.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            mcOreCalendarSupl.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
-            // This is the same late attachment as for mcOre. A change in this field triggers the
+            decimalTextBox_SporMarire.Location = new System.Drawing.Point(820, 166);
+            decimalTextBox_SporMarire.Margin = new System.Windows.Forms.Padding(4);
+            decimalTextBox_SporMarire.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            decimalTextBox_SporMarire.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149924);
+            decimalTextBox_SporMarire.PromptChar = '0';
+            decimalTextBox_SporMarire.ShowThousandSeparator = true;
+            decimalTextBox_SporMarire.Size = new System.Drawing.Size(87, 22);
+            decimalTextBox_SporMarire.TabIndex = 32;
+            decimalTextBox_SporMarire.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            decimalTextBox_SporMarire.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
+            // This is the same late attachment as for decimalTextBox_AlteSporuriConditii. A change in this field triggers the
             // shared recalculation handler.
-            mcOreCalendarSupl.TextChanged += new System.EventHandler(OnCalculInputChanged);
-            mcDepEvidentaComenzilor.DecimalValue = new decimal(new int[4]);
-            mcDepEvidentaComenzilor.Font = new System.Drawing.Font(
+            decimalTextBox_SporMarire.TextChanged += new System.EventHandler(OnCalculInputChanged);
+            decimalTextBox_SumaBruta.DecimalValue = new decimal(new int[4]);
+            decimalTextBox_SumaBruta.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            mcDepEvidentaComenzilor.Location = new System.Drawing.Point(120, 310);
-            mcDepEvidentaComenzilor.Margin = new System.Windows.Forms.Padding(2);
-            mcDepEvidentaComenzilor.MaxLength = 11;
-            mcDepEvidentaComenzilor.MaxTextLength = 0;
-            mcDepEvidentaComenzilor.MaxValue = new decimal(new int[]{
+            decimalTextBox_SumaBruta.Location = new System.Drawing.Point(120, 310);
+            decimalTextBox_SumaBruta.Margin = new System.Windows.Forms.Padding(2);
+            decimalTextBox_SumaBruta.MaxLength = 11;
+            decimalTextBox_SumaBruta.MaxTextLength = 0;
+            decimalTextBox_SumaBruta.MaxValue = new decimal(new int[]{
                                 -1,
                                 -1,
                                 -1,
                                 0});
-            mcDepEvidentaComenzilor.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149952);
-            mcDepEvidentaComenzilor.ReadOnly = true;
-            mcDepEvidentaComenzilor.Size = new System.Drawing.Size(79, 22);
-            mcDepEvidentaComenzilor.SkipThousandsPlaces = false;
-            mcDepEvidentaComenzilor.TabIndex = 16;
-            mcDepEvidentaComenzilor.TabStop = false;
-            mcDepEvidentaComenzilor.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            mcDepEvidentaComenzilor.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            label41.AutoSize = true;
-            label41.BackColor = System.Drawing.Color.Transparent;
-            label41.Font = new System.Drawing.Font(
+            decimalTextBox_SumaBruta.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149952);
+            decimalTextBox_SumaBruta.ReadOnly = true;
+            decimalTextBox_SumaBruta.Size = new System.Drawing.Size(79, 22);
+            decimalTextBox_SumaBruta.SkipThousandsPlaces = false;
+            decimalTextBox_SumaBruta.TabIndex = 16;
+            decimalTextBox_SumaBruta.TabStop = false;
+            decimalTextBox_SumaBruta.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            decimalTextBox_SumaBruta.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            label_SporMarire.AutoSize = true;
+            label_SporMarire.BackColor = System.Drawing.Color.Transparent;
+            label_SporMarire.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            label41.Location = new System.Drawing.Point(734, 172);
-            label41.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            label41.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150000);
-            label41.Size = new System.Drawing.Size(79, 16);
-            label41.TabIndex = 147;
-            label41.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150034);
-            label34.AutoSize = true;
-            label34.BackColor = System.Drawing.Color.Transparent;
-            label34.Font = new System.Drawing.Font(
+            label_SporMarire.Location = new System.Drawing.Point(734, 172);
+            label_SporMarire.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            label_SporMarire.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150000);
+            label_SporMarire.Size = new System.Drawing.Size(79, 16);
+            label_SporMarire.TabIndex = 147;
+            label_SporMarire.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150034);
+            label_TipPost.AutoSize = true;
+            label_TipPost.BackColor = System.Drawing.Color.Transparent;
+            label_TipPost.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            label34.Location = new System.Drawing.Point(3, 47);
-            label34.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            label34.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150066);
-            label34.Size = new System.Drawing.Size(110, 16);
-            label34.TabIndex = 138;
-            label34.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150084);
-            mcZileAvizMedicalLunaCurenta.Culture = new System.Globalization.CultureInfo("");
-            mcZileAvizMedicalLunaCurenta.DecimalValue = new decimal(new int[4]);
-            mcZileAvizMedicalLunaCurenta.Font = new System.Drawing.Font(
+            label_TipPost.Location = new System.Drawing.Point(3, 47);
+            label_TipPost.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            label_TipPost.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150066);
+            label_TipPost.Size = new System.Drawing.Size(110, 16);
+            label_TipPost.TabIndex = 138;
+            label_TipPost.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150084);
+            decimalTextBox_SporSpecific.Culture = new System.Globalization.CultureInfo("");
+            decimalTextBox_SporSpecific.DecimalValue = new decimal(new int[4]);
+            decimalTextBox_SporSpecific.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            mcZileAvizMedicalLunaCurenta.Location = new System.Drawing.Point(820, 116);
-            mcZileAvizMedicalLunaCurenta.Margin = new System.Windows.Forms.Padding(4);
-            mcZileAvizMedicalLunaCurenta.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            mcZileAvizMedicalLunaCurenta.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150134);
-            mcZileAvizMedicalLunaCurenta.PromptChar = '0';
-            mcZileAvizMedicalLunaCurenta.ShowThousandSeparator = true;
-            mcZileAvizMedicalLunaCurenta.Size = new System.Drawing.Size(87, 22);
-            mcZileAvizMedicalLunaCurenta.TabIndex = 30;
-            mcZileAvizMedicalLunaCurenta.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            mcZileAvizMedicalLunaCurenta.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
+            decimalTextBox_SporSpecific.Location = new System.Drawing.Point(820, 116);
+            decimalTextBox_SporSpecific.Margin = new System.Windows.Forms.Padding(4);
+            decimalTextBox_SporSpecific.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            decimalTextBox_SporSpecific.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150134);
+            decimalTextBox_SporSpecific.PromptChar = '0';
+            decimalTextBox_SporSpecific.ShowThousandSeparator = true;
+            decimalTextBox_SporSpecific.Size = new System.Drawing.Size(87, 22);
+            decimalTextBox_SporSpecific.TabIndex = 30;
+            decimalTextBox_SporSpecific.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            decimalTextBox_SporSpecific.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
             // This field is one of the four text fields that feed OnCalculInputChanged. The others
-            // are mcOre, mcOreCalendarSupl and mcZileCO.
-            mcZileAvizMedicalLunaCurenta.TextChanged += new System.EventHandler(OnCalculInputChanged);
+            // are decimalTextBox_AlteSporuriConditii, decimalTextBox_SporMarire and decimalTextBox_SporSpecular.
+            decimalTextBox_SporSpecific.TextChanged += new System.EventHandler(OnCalculInputChanged);
             mcVenitIndexat.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
@@ -1126,20 +1126,20 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
             mcVenitIndexat.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
             mcVenitIndexat.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // This field starts hidden together with its caption label27. Its TabIndex of 22
-            // matches mcOreNemotBaza, but a hidden control is not reached by Tab anyway.
+            // matches decimalTextBox_SumaBruta4, but a hidden control is not reached by Tab anyway.
             mcVenitIndexat.Visible = false;
-            label44.AutoSize = true;
-            label44.BackColor = System.Drawing.Color.Transparent;
-            label44.Font = new System.Drawing.Font(
+            label_FunctieIncadrareGrila.AutoSize = true;
+            label_FunctieIncadrareGrila.BackColor = System.Drawing.Color.Transparent;
+            label_FunctieIncadrareGrila.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            label44.Location = new System.Drawing.Point(708, 122);
-            label44.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            label44.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150212);
-            label44.Size = new System.Drawing.Size(107, 16);
-            label44.TabIndex = 146;
-            label44.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150256);
+            label_FunctieIncadrareGrila.Location = new System.Drawing.Point(708, 122);
+            label_FunctieIncadrareGrila.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            label_FunctieIncadrareGrila.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150212);
+            label_FunctieIncadrareGrila.Size = new System.Drawing.Size(107, 16);
+            label_FunctieIncadrareGrila.TabIndex = 146;
+            label_FunctieIncadrareGrila.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150256);
             label27.AutoSize = true;
             label27.BackColor = System.Drawing.Color.Transparent;
             label27.Font = new System.Drawing.Font(
@@ -1153,379 +1153,379 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
             label27.TabIndex = 139;
             label27.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150342);
             label27.Visible = false;
-            mcZileCO.Culture = new System.Globalization.CultureInfo("");
-            mcZileCO.DecimalValue = new decimal(new int[4]);
-            mcZileCO.Font = new System.Drawing.Font(
+            decimalTextBox_SporSpecular.Culture = new System.Globalization.CultureInfo("");
+            decimalTextBox_SporSpecular.DecimalValue = new decimal(new int[4]);
+            decimalTextBox_SporSpecular.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            mcZileCO.Location = new System.Drawing.Point(820, 67);
-            mcZileCO.Margin = new System.Windows.Forms.Padding(4);
-            mcZileCO.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            mcZileCO.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150408);
-            mcZileCO.PromptChar = '0';
-            mcZileCO.ShowThousandSeparator = true;
-            mcZileCO.Size = new System.Drawing.Size(87, 22);
-            mcZileCO.TabIndex = 27;
-            mcZileCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            mcZileCO.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
-            // A change in the leave-day count triggers the recalculation. mcZileBaza, just below,
+            decimalTextBox_SporSpecular.Location = new System.Drawing.Point(820, 67);
+            decimalTextBox_SporSpecular.Margin = new System.Windows.Forms.Padding(4);
+            decimalTextBox_SporSpecular.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            decimalTextBox_SporSpecular.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150408);
+            decimalTextBox_SporSpecular.PromptChar = '0';
+            decimalTextBox_SporSpecular.ShowThousandSeparator = true;
+            decimalTextBox_SporSpecular.Size = new System.Drawing.Size(87, 22);
+            decimalTextBox_SporSpecular.TabIndex = 27;
+            decimalTextBox_SporSpecular.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            decimalTextBox_SporSpecular.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
+            // A change in the leave-day count triggers the recalculation. decimalTextBox_SalariuBaza, just below,
             // is not wired to it.
-            mcZileCO.TextChanged += new System.EventHandler(OnCalculInputChanged);
-            mcZileBaza.Culture = new System.Globalization.CultureInfo("");
-            mcZileBaza.DecimalValue = new decimal(new int[4]);
-            mcZileBaza.Font = new System.Drawing.Font(
+            decimalTextBox_SporSpecular.TextChanged += new System.EventHandler(OnCalculInputChanged);
+            decimalTextBox_SalariuBaza.Culture = new System.Globalization.CultureInfo("");
+            decimalTextBox_SalariuBaza.DecimalValue = new decimal(new int[4]);
+            decimalTextBox_SalariuBaza.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            mcZileBaza.Location = new System.Drawing.Point(820, 43);
-            mcZileBaza.Margin = new System.Windows.Forms.Padding(4);
-            mcZileBaza.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            mcZileBaza.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150438);
-            mcZileBaza.PromptChar = '0';
-            mcZileBaza.ShowThousandSeparator = true;
-            mcZileBaza.Size = new System.Drawing.Size(87, 22);
-            mcZileBaza.TabIndex = 26;
-            mcZileBaza.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            mcZileBaza.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
-            label30.AutoSize = true;
-            label30.BackColor = System.Drawing.Color.Transparent;
-            label30.Font = new System.Drawing.Font(
+            decimalTextBox_SalariuBaza.Location = new System.Drawing.Point(820, 43);
+            decimalTextBox_SalariuBaza.Margin = new System.Windows.Forms.Padding(4);
+            decimalTextBox_SalariuBaza.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            decimalTextBox_SalariuBaza.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150438);
+            decimalTextBox_SalariuBaza.PromptChar = '0';
+            decimalTextBox_SalariuBaza.ShowThousandSeparator = true;
+            decimalTextBox_SalariuBaza.Size = new System.Drawing.Size(87, 22);
+            decimalTextBox_SalariuBaza.TabIndex = 26;
+            decimalTextBox_SalariuBaza.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            decimalTextBox_SalariuBaza.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
+            label_SporSpec.AutoSize = true;
+            label_SporSpec.BackColor = System.Drawing.Color.Transparent;
+            label_SporSpec.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            label30.Location = new System.Drawing.Point(724, 73);
-            label30.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            label30.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150468);
-            label30.Size = new System.Drawing.Size(90, 16);
-            label30.TabIndex = 145;
-            label30.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150500);
-            mcOreCM.DecimalValue = new decimal(new int[4]);
-            mcOreCM.Font = new System.Drawing.Font(
+            label_SporSpec.Location = new System.Drawing.Point(724, 73);
+            label_SporSpec.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            label_SporSpec.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150468);
+            label_SporSpec.Size = new System.Drawing.Size(90, 16);
+            label_SporSpec.TabIndex = 145;
+            label_SporSpec.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150500);
+            decimalTextBox_SporVechimeCalculat.DecimalValue = new decimal(new int[4]);
+            decimalTextBox_SporVechimeCalculat.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            mcOreCM.Location = new System.Drawing.Point(820, 273);
-            mcOreCM.Margin = new System.Windows.Forms.Padding(2);
-            mcOreCM.MaxLength = 11;
-            mcOreCM.MaxTextLength = 0;
-            mcOreCM.MaxValue = new decimal(new int[]{
+            decimalTextBox_SporVechimeCalculat.Location = new System.Drawing.Point(820, 273);
+            decimalTextBox_SporVechimeCalculat.Margin = new System.Windows.Forms.Padding(2);
+            decimalTextBox_SporVechimeCalculat.MaxLength = 11;
+            decimalTextBox_SporVechimeCalculat.MaxTextLength = 0;
+            decimalTextBox_SporVechimeCalculat.MaxValue = new decimal(new int[]{
                                 -1,
                                 -1,
                                 -1,
                                 0});
-            mcOreCM.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150536);
-            mcOreCM.ReadOnly = true;
-            mcOreCM.Size = new System.Drawing.Size(87, 22);
-            mcOreCM.SkipThousandsPlaces = false;
-            mcOreCM.TabIndex = 26;
-            mcOreCM.TabStop = false;
-            mcOreCM.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            mcOreCM.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            // This field is hidden at start, together with lblOreCM.
-            mcOreCM.Visible = false;
-            chkPensie.AutoSize = true;
-            chkPensie.BackColor = System.Drawing.Color.Transparent;
-            chkPensie.Checked = true;
-            chkPensie.CheckState = System.Windows.Forms.CheckState.Checked;
-            chkPensie.Font = new System.Drawing.Font(
+            decimalTextBox_SporVechimeCalculat.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150536);
+            decimalTextBox_SporVechimeCalculat.ReadOnly = true;
+            decimalTextBox_SporVechimeCalculat.Size = new System.Drawing.Size(87, 22);
+            decimalTextBox_SporVechimeCalculat.SkipThousandsPlaces = false;
+            decimalTextBox_SporVechimeCalculat.TabIndex = 26;
+            decimalTextBox_SporVechimeCalculat.TabStop = false;
+            decimalTextBox_SporVechimeCalculat.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            decimalTextBox_SporVechimeCalculat.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // This field is hidden at start, together with label20.
+            decimalTextBox_SporVechimeCalculat.Visible = false;
+            checkBox_PS.AutoSize = true;
+            checkBox_PS.BackColor = System.Drawing.Color.Transparent;
+            checkBox_PS.Checked = true;
+            checkBox_PS.CheckState = System.Windows.Forms.CheckState.Checked;
+            checkBox_PS.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            chkPensie.Location = new System.Drawing.Point(407, 51);
-            chkPensie.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150574);
-            chkPensie.Size = new System.Drawing.Size(162, 20);
-            chkPensie.TabIndex = 1;
-            chkPensie.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150610);
-            chkPensie.UseVisualStyleBackColor = false;
-            mcOreCO.DecimalValue = new decimal(new int[4]);
-            mcOreCO.Font = new System.Drawing.Font(
+            checkBox_PS.Location = new System.Drawing.Point(407, 51);
+            checkBox_PS.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150574);
+            checkBox_PS.Size = new System.Drawing.Size(162, 20);
+            checkBox_PS.TabIndex = 1;
+            checkBox_PS.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150610);
+            checkBox_PS.UseVisualStyleBackColor = false;
+            decimalTextBox_SporSporuriConditiiSpec.DecimalValue = new decimal(new int[4]);
+            decimalTextBox_SporSporuriConditiiSpec.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            mcOreCO.Location = new System.Drawing.Point(820, 298);
-            mcOreCO.Margin = new System.Windows.Forms.Padding(2);
-            mcOreCO.MaxLength = 11;
-            mcOreCO.MaxTextLength = 0;
-            mcOreCO.MaxValue = new decimal(new int[]{
+            decimalTextBox_SporSporuriConditiiSpec.Location = new System.Drawing.Point(820, 298);
+            decimalTextBox_SporSporuriConditiiSpec.Margin = new System.Windows.Forms.Padding(2);
+            decimalTextBox_SporSporuriConditiiSpec.MaxLength = 11;
+            decimalTextBox_SporSporuriConditiiSpec.MaxTextLength = 0;
+            decimalTextBox_SporSporuriConditiiSpec.MaxValue = new decimal(new int[]{
                                 -1,
                                 -1,
                                 -1,
                                 0});
-            mcOreCO.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150676);
-            mcOreCO.ReadOnly = true;
-            mcOreCO.Size = new System.Drawing.Size(87, 22);
-            mcOreCO.SkipThousandsPlaces = false;
-            mcOreCO.TabIndex = 27;
-            mcOreCO.TabStop = false;
-            mcOreCO.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            mcOreCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            // This field is hidden at start, together with lblOreCO, in the same column as
-            // mcOreCM.
-            mcOreCO.Visible = false;
-            cmbLocMunca.BackColor = System.Drawing.Color.Transparent;
-            cmbLocMunca.DataSource = null;
-            cmbLocMunca.DisableMessagePopup = false;
-            cmbLocMunca.DropDownWidth = 92;
-            cmbLocMunca.Font = new System.Drawing.Font(
+            decimalTextBox_SporSporuriConditiiSpec.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150676);
+            decimalTextBox_SporSporuriConditiiSpec.ReadOnly = true;
+            decimalTextBox_SporSporuriConditiiSpec.Size = new System.Drawing.Size(87, 22);
+            decimalTextBox_SporSporuriConditiiSpec.SkipThousandsPlaces = false;
+            decimalTextBox_SporSporuriConditiiSpec.TabIndex = 27;
+            decimalTextBox_SporSporuriConditiiSpec.TabStop = false;
+            decimalTextBox_SporSporuriConditiiSpec.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            decimalTextBox_SporSporuriConditiiSpec.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            // This field is hidden at start, together with label_SporConditiiSpec, in the same column as
+            // decimalTextBox_SporVechimeCalculat.
+            decimalTextBox_SporSporuriConditiiSpec.Visible = false;
+            ucDropDownList_FunctiePost.BackColor = System.Drawing.Color.Transparent;
+            ucDropDownList_FunctiePost.DataSource = null;
+            ucDropDownList_FunctiePost.DisableMessagePopup = false;
+            ucDropDownList_FunctiePost.DropDownWidth = 92;
+            ucDropDownList_FunctiePost.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            cmbLocMunca.Location = new System.Drawing.Point(119, 99);
-            cmbLocMunca.Margin = new System.Windows.Forms.Padding(5);
-            cmbLocMunca.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150714);
-            cmbLocMunca.SelectedIndex = -1;
-            cmbLocMunca.SelectedItem = null;
-            cmbLocMunca.SelectedValue = 0;
-            cmbLocMunca.Size = new System.Drawing.Size(170, 20);
-            cmbLocMunca.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-            cmbLocMunca.TabIndex = 4;
-            lblOreCM.AutoSize = true;
-            lblOreCM.BackColor = System.Drawing.Color.Transparent;
-            lblOreCM.Font = new System.Drawing.Font(
+            ucDropDownList_FunctiePost.Location = new System.Drawing.Point(119, 99);
+            ucDropDownList_FunctiePost.Margin = new System.Windows.Forms.Padding(5);
+            ucDropDownList_FunctiePost.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150714);
+            ucDropDownList_FunctiePost.SelectedIndex = -1;
+            ucDropDownList_FunctiePost.SelectedItem = null;
+            ucDropDownList_FunctiePost.SelectedValue = 0;
+            ucDropDownList_FunctiePost.Size = new System.Drawing.Size(170, 20);
+            ucDropDownList_FunctiePost.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+            ucDropDownList_FunctiePost.TabIndex = 4;
+            label20.AutoSize = true;
+            label20.BackColor = System.Drawing.Color.Transparent;
+            label20.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            lblOreCM.Location = new System.Drawing.Point(720, 278);
-            lblOreCM.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblOreCM.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150780);
-            lblOreCM.Size = new System.Drawing.Size(79, 16);
-            lblOreCM.TabIndex = 140;
-            lblOreCM.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150818);
-            lblOreCM.Visible = false;
-            cmbBrutNetMode.DataSource = null;
-            cmbBrutNetMode.DisableMessagePopup = false;
-            cmbBrutNetMode.DropDownWidth = 92;
-            cmbBrutNetMode.Font = new System.Drawing.Font(
+            label20.Location = new System.Drawing.Point(720, 278);
+            label20.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            label20.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150780);
+            label20.Size = new System.Drawing.Size(79, 16);
+            label20.TabIndex = 140;
+            label20.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150818);
+            label20.Visible = false;
+            ucDropDownList_Personal.DataSource = null;
+            ucDropDownList_Personal.DisableMessagePopup = false;
+            ucDropDownList_Personal.DropDownWidth = 92;
+            ucDropDownList_Personal.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            cmbBrutNetMode.Location = new System.Drawing.Point(119, 73);
-            cmbBrutNetMode.Margin = new System.Windows.Forms.Padding(5);
-            cmbBrutNetMode.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150854);
-            cmbBrutNetMode.SelectedIndex = -1;
-            cmbBrutNetMode.SelectedItem = null;
-            cmbBrutNetMode.SelectedValue = 0;
-            cmbBrutNetMode.Size = new System.Drawing.Size(59, 20);
-            cmbBrutNetMode.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-            cmbBrutNetMode.TabIndex = 2;
-            lblOreCO.AutoSize = true;
-            lblOreCO.BackColor = System.Drawing.Color.Transparent;
-            lblOreCO.Font = new System.Drawing.Font(
+            ucDropDownList_Personal.Location = new System.Drawing.Point(119, 73);
+            ucDropDownList_Personal.Margin = new System.Windows.Forms.Padding(5);
+            ucDropDownList_Personal.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150854);
+            ucDropDownList_Personal.SelectedIndex = -1;
+            ucDropDownList_Personal.SelectedItem = null;
+            ucDropDownList_Personal.SelectedValue = 0;
+            ucDropDownList_Personal.Size = new System.Drawing.Size(59, 20);
+            ucDropDownList_Personal.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+            ucDropDownList_Personal.TabIndex = 2;
+            label_SporConditiiSpec.AutoSize = true;
+            label_SporConditiiSpec.BackColor = System.Drawing.Color.Transparent;
+            label_SporConditiiSpec.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            lblOreCO.Location = new System.Drawing.Point(716, 302);
-            lblOreCO.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            lblOreCO.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150914);
-            lblOreCO.Size = new System.Drawing.Size(83, 16);
-            lblOreCO.TabIndex = 141;
-            lblOreCO.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150952);
-            lblOreCO.Visible = false;
-            cmbModAngajareTax.BackColor = System.Drawing.Color.Transparent;
-            cmbModAngajareTax.DataSource = null;
-            cmbModAngajareTax.DisableMessagePopup = false;
-            cmbModAngajareTax.DropDownWidth = 92;
-            cmbModAngajareTax.Font = new System.Drawing.Font(
+            label_SporConditiiSpec.Location = new System.Drawing.Point(716, 302);
+            label_SporConditiiSpec.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            label_SporConditiiSpec.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150914);
+            label_SporConditiiSpec.Size = new System.Drawing.Size(83, 16);
+            label_SporConditiiSpec.TabIndex = 141;
+            label_SporConditiiSpec.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150952);
+            label_SporConditiiSpec.Visible = false;
+            cmbTipPost.BackColor = System.Drawing.Color.Transparent;
+            cmbTipPost.DataSource = null;
+            cmbTipPost.DisableMessagePopup = false;
+            cmbTipPost.DropDownWidth = 92;
+            cmbTipPost.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            cmbModAngajareTax.Location = new System.Drawing.Point(119, 46);
-            cmbModAngajareTax.Margin = new System.Windows.Forms.Padding(5);
-            cmbModAngajareTax.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150988);
-            cmbModAngajareTax.SelectedIndex = -1;
-            cmbModAngajareTax.SelectedItem = null;
-            cmbModAngajareTax.SelectedValue = 0;
-            cmbModAngajareTax.Size = new System.Drawing.Size(59, 20);
-            cmbModAngajareTax.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-            cmbModAngajareTax.TabIndex = 0;
+            cmbTipPost.Location = new System.Drawing.Point(119, 46);
+            cmbTipPost.Margin = new System.Windows.Forms.Padding(5);
+            cmbTipPost.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150988);
+            cmbTipPost.SelectedIndex = -1;
+            cmbTipPost.SelectedItem = null;
+            cmbTipPost.SelectedValue = 0;
+            cmbTipPost.Size = new System.Drawing.Size(59, 20);
+            cmbTipPost.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+            cmbTipPost.TabIndex = 0;
             // SelectedIndexChanged, not TextChanged, drives recalculation here, so typing into the
             // DropDown text alone does not fire it. Only a change in the selected index does.
-            cmbModAngajareTax.SelectedIndexChanged += new System.EventHandler(OnCalculInputChanged);
-            label9.AutoSize = true;
-            label9.BackColor = System.Drawing.Color.Transparent;
-            label9.Font = new System.Drawing.Font(
+            cmbTipPost.SelectedIndexChanged += new System.EventHandler(OnCalculInputChanged);
+            label_FunctieImpozit.AutoSize = true;
+            label_FunctieImpozit.BackColor = System.Drawing.Color.Transparent;
+            label_FunctieImpozit.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            label9.Location = new System.Drawing.Point(61, 124);
-            label9.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            label9.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151042);
-            label9.Size = new System.Drawing.Size(51, 16);
-            label9.TabIndex = 142;
-            label9.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151082);
-            cmbStare.BackColor = System.Drawing.Color.Transparent;
-            cmbStare.Font = new System.Drawing.Font(
+            label_FunctieImpozit.Location = new System.Drawing.Point(61, 124);
+            label_FunctieImpozit.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            label_FunctieImpozit.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151042);
+            label_FunctieImpozit.Size = new System.Drawing.Size(51, 16);
+            label_FunctieImpozit.TabIndex = 142;
+            label_FunctieImpozit.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151082);
+            ucDecimalDropDownList_NrCALucru.BackColor = System.Drawing.Color.Transparent;
+            ucDecimalDropDownList_NrCALucru.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            cmbStare.Location = new System.Drawing.Point(820, 190);
-            cmbStare.Margin = new System.Windows.Forms.Padding(5);
-            cmbStare.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151106);
-            cmbStare.Size = new System.Drawing.Size(86, 20);
-            cmbStare.TabIndex = 34;
-            // cmbStare gets none of the DataSource or selection resets used on the other combos.
+            ucDecimalDropDownList_NrCALucru.Location = new System.Drawing.Point(820, 190);
+            ucDecimalDropDownList_NrCALucru.Margin = new System.Windows.Forms.Padding(5);
+            ucDecimalDropDownList_NrCALucru.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151106);
+            ucDecimalDropDownList_NrCALucru.Size = new System.Drawing.Size(86, 20);
+            ucDecimalDropDownList_NrCALucru.TabIndex = 34;
+            // ucDecimalDropDownList_NrCALucru gets none of the DataSource or selection resets used on the other combos.
             // It is still wired to the recalculation on selection change.
-            cmbStare.SelectedIndexChanged += new System.EventHandler(OnCalculInputChanged);
-            cmbMeserie.DataSource = null;
-            cmbMeserie.DisableMessagePopup = false;
-            cmbMeserie.DropDownWidth = 400;
-            cmbMeserie.Font = new System.Drawing.Font(
+            ucDecimalDropDownList_NrCALucru.SelectedIndexChanged += new System.EventHandler(OnCalculInputChanged);
+            ucDropDownList_Impozit.DataSource = null;
+            ucDropDownList_Impozit.DisableMessagePopup = false;
+            ucDropDownList_Impozit.DropDownWidth = 400;
+            ucDropDownList_Impozit.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            cmbMeserie.Location = new System.Drawing.Point(120, 124);
-            cmbMeserie.Margin = new System.Windows.Forms.Padding(4);
-            cmbMeserie.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151182);
-            cmbMeserie.SelectedIndex = -1;
-            cmbMeserie.SelectedItem = null;
-            cmbMeserie.SelectedValue = 0;
-            cmbMeserie.Size = new System.Drawing.Size(280, 20);
-            cmbMeserie.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-            cmbMeserie.TabIndex = 4;
-            // This combo is hidden and sits almost exactly on cmbVMedicinaMunciiInterval (120,124
+            ucDropDownList_Impozit.Location = new System.Drawing.Point(120, 124);
+            ucDropDownList_Impozit.Margin = new System.Windows.Forms.Padding(4);
+            ucDropDownList_Impozit.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151182);
+            ucDropDownList_Impozit.SelectedIndex = -1;
+            ucDropDownList_Impozit.SelectedItem = null;
+            ucDropDownList_Impozit.SelectedValue = 0;
+            ucDropDownList_Impozit.Size = new System.Drawing.Size(280, 20);
+            ucDropDownList_Impozit.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+            ucDropDownList_Impozit.TabIndex = 4;
+            // This combo is hidden and sits almost exactly on cbFunctieImpozit (120,124
             // against 119,123). Showing it would cover that combo.
-            cmbMeserie.Visible = false;
-            cmbCategoriiClaseMunca.DataSource = null;
-            cmbCategoriiClaseMunca.DisableMessagePopup = false;
-            cmbCategoriiClaseMunca.DropDownWidth = 92;
-            cmbCategoriiClaseMunca.Font = new System.Drawing.Font(
+            ucDropDownList_Impozit.Visible = false;
+            cmbTipContract.DataSource = null;
+            cmbTipContract.DisableMessagePopup = false;
+            cmbTipContract.DropDownWidth = 92;
+            cmbTipContract.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            cmbCategoriiClaseMunca.Location = new System.Drawing.Point(119, 173);
-            cmbCategoriiClaseMunca.Margin = new System.Windows.Forms.Padding(5);
-            cmbCategoriiClaseMunca.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151240);
-            cmbCategoriiClaseMunca.SelectedIndex = -1;
-            cmbCategoriiClaseMunca.SelectedItem = null;
-            cmbCategoriiClaseMunca.SelectedValue = 0;
-            cmbCategoriiClaseMunca.Size = new System.Drawing.Size(281, 20);
-            cmbCategoriiClaseMunca.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-            cmbCategoriiClaseMunca.TabIndex = 9;
-            label7.AutoSize = true;
-            label7.BackColor = System.Drawing.Color.Transparent;
-            label7.Font = new System.Drawing.Font(
+            cmbTipContract.Location = new System.Drawing.Point(119, 173);
+            cmbTipContract.Margin = new System.Windows.Forms.Padding(5);
+            cmbTipContract.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151240);
+            cmbTipContract.SelectedIndex = -1;
+            cmbTipContract.SelectedItem = null;
+            cmbTipContract.SelectedValue = 0;
+            cmbTipContract.Size = new System.Drawing.Size(281, 20);
+            cmbTipContract.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+            cmbTipContract.TabIndex = 9;
+            label28.AutoSize = true;
+            label28.BackColor = System.Drawing.Color.Transparent;
+            label28.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
             // The red caption starts hidden and is shown only when the code elsewhere sets
             // Visible.
-            label7.ForeColor = System.Drawing.Color.Red;
-            label7.Location = new System.Drawing.Point(120, 270);
-            label7.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151284);
-            label7.Size = new System.Drawing.Size(235, 16);
-            label7.TabIndex = 143;
-            label7.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151318);
-            label7.Visible = false;
-            cmbElementAsigurare1.DataSource = null;
-            cmbElementAsigurare1.DisableMessagePopup = false;
-            cmbElementAsigurare1.DropDownWidth = 92;
-            cmbElementAsigurare1.Font = new System.Drawing.Font(
+            label28.ForeColor = System.Drawing.Color.Red;
+            label28.Location = new System.Drawing.Point(120, 270);
+            label28.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151284);
+            label28.Size = new System.Drawing.Size(235, 16);
+            label28.TabIndex = 143;
+            label28.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151318);
+            label28.Visible = false;
+            cbPOTeritoriul.DataSource = null;
+            cbPOTeritoriul.DisableMessagePopup = false;
+            cbPOTeritoriul.DropDownWidth = 92;
+            cbPOTeritoriul.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            cmbElementAsigurare1.Location = new System.Drawing.Point(119, 240);
-            cmbElementAsigurare1.Margin = new System.Windows.Forms.Padding(5);
-            cmbElementAsigurare1.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151430);
-            cmbElementAsigurare1.SelectedIndex = -1;
-            cmbElementAsigurare1.SelectedItem = null;
-            cmbElementAsigurare1.SelectedValue = 0;
-            cmbElementAsigurare1.Size = new System.Drawing.Size(80, 20);
-            cmbElementAsigurare1.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-            cmbElementAsigurare1.TabIndex = 11;
-            cmbNumarGrupCAS.DataSource = null;
-            cmbNumarGrupCAS.DisableMessagePopup = false;
-            cmbNumarGrupCAS.DropDownWidth = 232;
-            cmbNumarGrupCAS.Font = new System.Drawing.Font(
+            cbPOTeritoriul.Location = new System.Drawing.Point(119, 240);
+            cbPOTeritoriul.Margin = new System.Windows.Forms.Padding(5);
+            cbPOTeritoriul.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151430);
+            cbPOTeritoriul.SelectedIndex = -1;
+            cbPOTeritoriul.SelectedItem = null;
+            cbPOTeritoriul.SelectedValue = 0;
+            cbPOTeritoriul.Size = new System.Drawing.Size(80, 20);
+            cbPOTeritoriul.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+            cbPOTeritoriul.TabIndex = 11;
+            cmbNormaMunca.DataSource = null;
+            cmbNormaMunca.DisableMessagePopup = false;
+            cmbNormaMunca.DropDownWidth = 232;
+            cmbNormaMunca.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            cmbNumarGrupCAS.Location = new System.Drawing.Point(119, 198);
-            cmbNumarGrupCAS.Margin = new System.Windows.Forms.Padding(5);
-            cmbNumarGrupCAS.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151496);
-            cmbNumarGrupCAS.SelectedIndex = -1;
-            cmbNumarGrupCAS.SelectedItem = null;
-            cmbNumarGrupCAS.SelectedValue = 0;
-            cmbNumarGrupCAS.Size = new System.Drawing.Size(281, 20);
-            cmbNumarGrupCAS.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-            cmbNumarGrupCAS.TabIndex = 10;
+            cmbNormaMunca.Location = new System.Drawing.Point(119, 198);
+            cmbNormaMunca.Margin = new System.Windows.Forms.Padding(5);
+            cmbNormaMunca.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151496);
+            cmbNormaMunca.SelectedIndex = -1;
+            cmbNormaMunca.SelectedItem = null;
+            cmbNormaMunca.SelectedValue = 0;
+            cmbNormaMunca.Size = new System.Drawing.Size(281, 20);
+            cmbNormaMunca.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+            cmbNormaMunca.TabIndex = 10;
             // The validation provider is scoped to this user control. No first control is preset
             // for focus on failure.
             validationProvider.ContainerControl = this;
             validationProvider.FirstControl = null;
-            mcOreNemotAlte.DecimalValue = new decimal(new int[4]);
-            mcOreNemotAlte.Font = new System.Drawing.Font(
+            decimalTextBox_SumaBruta5.DecimalValue = new decimal(new int[4]);
+            decimalTextBox_SumaBruta5.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            mcOreNemotAlte.Location = new System.Drawing.Point(439, 310);
-            mcOreNemotAlte.Margin = new System.Windows.Forms.Padding(2);
-            mcOreNemotAlte.MaxLength = 11;
-            mcOreNemotAlte.MaxTextLength = 0;
-            mcOreNemotAlte.MaxValue = new decimal(new int[]{
+            decimalTextBox_SumaBruta5.Location = new System.Drawing.Point(439, 310);
+            decimalTextBox_SumaBruta5.Margin = new System.Windows.Forms.Padding(2);
+            decimalTextBox_SumaBruta5.MaxLength = 11;
+            decimalTextBox_SumaBruta5.MaxTextLength = 0;
+            decimalTextBox_SumaBruta5.MaxValue = new decimal(new int[]{
                                 -1,
                                 -1,
                                 -1,
                                 0});
-            mcOreNemotAlte.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146202);
-            mcOreNemotAlte.ReadOnly = true;
-            mcOreNemotAlte.Size = new System.Drawing.Size(80, 22);
-            mcOreNemotAlte.SkipThousandsPlaces = false;
-            mcOreNemotAlte.TabIndex = 203;
-            mcOreNemotAlte.TabStop = false;
-            mcOreNemotAlte.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            mcOreNemotAlte.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            mcOreMotBaza.DecimalValue = new decimal(new int[4]);
-            mcOreMotBaza.Font = new System.Drawing.Font(
+            decimalTextBox_SumaBruta5.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146202);
+            decimalTextBox_SumaBruta5.ReadOnly = true;
+            decimalTextBox_SumaBruta5.Size = new System.Drawing.Size(80, 22);
+            decimalTextBox_SumaBruta5.SkipThousandsPlaces = false;
+            decimalTextBox_SumaBruta5.TabIndex = 203;
+            decimalTextBox_SumaBruta5.TabStop = false;
+            decimalTextBox_SumaBruta5.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            decimalTextBox_SumaBruta5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            decimalTextBox_SumaNeta5.DecimalValue = new decimal(new int[4]);
+            decimalTextBox_SumaNeta5.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            mcOreMotBaza.Location = new System.Drawing.Point(439, 285);
-            mcOreMotBaza.Margin = new System.Windows.Forms.Padding(2);
-            mcOreMotBaza.MaxLength = 11;
-            mcOreMotBaza.MaxTextLength = 0;
-            mcOreMotBaza.MaxValue = new decimal(new int[]{
+            decimalTextBox_SumaNeta5.Location = new System.Drawing.Point(439, 285);
+            decimalTextBox_SumaNeta5.Margin = new System.Windows.Forms.Padding(2);
+            decimalTextBox_SumaNeta5.MaxLength = 11;
+            decimalTextBox_SumaNeta5.MaxTextLength = 0;
+            decimalTextBox_SumaNeta5.MaxValue = new decimal(new int[]{
                                 -1,
                                 -1,
                                 -1,
                                 0});
-            mcOreMotBaza.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146260);
-            mcOreMotBaza.Size = new System.Drawing.Size(80, 22);
-            mcOreMotBaza.SkipThousandsPlaces = false;
-            mcOreMotBaza.TabIndex = 202;
-            mcOreMotBaza.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            mcOreMotBaza.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            cmbElementAsigurare4.DataSource = null;
-            cmbElementAsigurare4.DisableMessagePopup = false;
-            cmbElementAsigurare4.DropDownWidth = 92;
+            decimalTextBox_SumaNeta5.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146260);
+            decimalTextBox_SumaNeta5.Size = new System.Drawing.Size(80, 22);
+            decimalTextBox_SumaNeta5.SkipThousandsPlaces = false;
+            decimalTextBox_SumaNeta5.TabIndex = 202;
+            decimalTextBox_SumaNeta5.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            decimalTextBox_SumaNeta5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            ucDropDownList_Coloana5.DataSource = null;
+            ucDropDownList_Coloana5.DisableMessagePopup = false;
+            ucDropDownList_Coloana5.DropDownWidth = 92;
             // This combo starts disabled, so the fourth element cannot be chosen until something
             // enables it.
-            cmbElementAsigurare4.Enabled = false;
-            cmbElementAsigurare4.Font = new System.Drawing.Font(
+            ucDropDownList_Coloana5.Enabled = false;
+            ucDropDownList_Coloana5.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            cmbElementAsigurare4.Location = new System.Drawing.Point(439, 240);
-            cmbElementAsigurare4.Margin = new System.Windows.Forms.Padding(5);
-            cmbElementAsigurare4.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146126);
-            cmbElementAsigurare4.SelectedIndex = -1;
-            cmbElementAsigurare4.SelectedItem = null;
-            cmbElementAsigurare4.SelectedValue = 0;
-            cmbElementAsigurare4.Size = new System.Drawing.Size(80, 20);
-            cmbElementAsigurare4.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-            cmbElementAsigurare4.TabIndex = 204;
-            label43.BackColor = System.Drawing.Color.Transparent;
-            label43.Font = new System.Drawing.Font(
+            ucDropDownList_Coloana5.Location = new System.Drawing.Point(439, 240);
+            ucDropDownList_Coloana5.Margin = new System.Windows.Forms.Padding(5);
+            ucDropDownList_Coloana5.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146126);
+            ucDropDownList_Coloana5.SelectedIndex = -1;
+            ucDropDownList_Coloana5.SelectedItem = null;
+            ucDropDownList_Coloana5.SelectedValue = 0;
+            ucDropDownList_Coloana5.Size = new System.Drawing.Size(80, 20);
+            ucDropDownList_Coloana5.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+            ucDropDownList_Coloana5.TabIndex = 204;
+            label_OraLaLucru.BackColor = System.Drawing.Color.Transparent;
+            label_OraLaLucru.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            label43.Location = new System.Drawing.Point(451, 220);
-            label43.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            label43.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146090);
-            label43.Size = new System.Drawing.Size(60, 20);
-            label43.TabIndex = 205;
-            label43.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146114);
-            label43.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            label_OraLaLucru.Location = new System.Drawing.Point(451, 220);
+            label_OraLaLucru.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            label_OraLaLucru.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146090);
+            label_OraLaLucru.Size = new System.Drawing.Size(60, 20);
+            label_OraLaLucru.TabIndex = 205;
+            label_OraLaLucru.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146114);
+            label_OraLaLucru.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // With Font scaling and a 6×13 base, every size and position above is scaled by the
             // ratio of the runtime font to that base.
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);

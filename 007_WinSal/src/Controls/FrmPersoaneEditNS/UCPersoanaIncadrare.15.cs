@@ -24,97 +24,97 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			InitializeComponent_Common();
 			// This label is not added to grpIncadrare here, so it appears only if some other code
 			// parents it.
-			lblExtra1.AutoSize = true;
-			lblExtra1.BackColor = Color.Transparent;
-			lblExtra1.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			lblExtra1.Location = new Point(518, 186);
-			lblExtra1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblExtra1.Name = Decoding.StringTable.Get(145002);
-			lblExtra1.Size = new Size(153, 16);
-			lblExtra1.TabIndex = 148;
-			lblExtra1.Text = Decoding.StringTable.Get(145020);
-			lblExtra2.AutoSize = true;
-			lblExtra2.BackColor = Color.Transparent;
-			lblExtra2.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			lblExtra2.Location = new Point(704, 307);
-			lblExtra2.Name = Decoding.StringTable.Get(39002);
-			lblExtra2.Size = new Size(162, 20);
-			lblExtra2.TabIndex = 152;
-			lblExtra2.Text = Decoding.StringTable.Get(145074);
+			label8.AutoSize = true;
+			label8.BackColor = Color.Transparent;
+			label8.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			label8.Location = new Point(518, 186);
+			label8.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			label8.Name = Decoding.StringTable.Get(145002);
+			label8.Size = new Size(153, 16);
+			label8.TabIndex = 148;
+			label8.Text = Decoding.StringTable.Get(145020);
+			lbl_ConcediiBrut.AutoSize = true;
+			lbl_ConcediiBrut.BackColor = Color.Transparent;
+			lbl_ConcediiBrut.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			lbl_ConcediiBrut.Location = new Point(704, 307);
+			lbl_ConcediiBrut.Name = Decoding.StringTable.Get(39002);
+			lbl_ConcediiBrut.Size = new Size(162, 20);
+			lbl_ConcediiBrut.TabIndex = 152;
+			lbl_ConcediiBrut.Text = Decoding.StringTable.Get(145074);
 			// With all four sides anchored, the group stretches with the user control and keeps
 			// its 3px gap on the right and bottom.
 			grpIncadrare.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
 			// Controls.Add order sets the z-order: earlier additions sit in front. The person
-			// picker is in front of everything, and cmbLeft4 sits in front of cmbLeft4Alt, which
+			// picker is in front of everything, and cbFunctieImpozit sits in front of ucDropDownList_Impozit, which
 			// lies almost on top of it.
-			grpIncadrare.Controls.Add(personPicker);
-			grpIncadrare.Controls.Add(cmbRight11);
-			grpIncadrare.Controls.Add(lblRight11);
-			grpIncadrare.Controls.Add(lblRight12);
-			grpIncadrare.Controls.Add(numRight10);
-			grpIncadrare.Controls.Add(lblRight10);
-			grpIncadrare.Controls.Add(chkLeft3);
-			grpIncadrare.Controls.Add(numRight5);
-			grpIncadrare.Controls.Add(lblRight5);
-			grpIncadrare.Controls.Add(numRight9);
-			grpIncadrare.Controls.Add(lblRight9);
-			grpIncadrare.Controls.Add(chkRight5);
-			grpIncadrare.Controls.Add(cmbRight15);
-			grpIncadrare.Controls.Add(lblRight15);
-			grpIncadrare.Controls.Add(chkRight2);
-			grpIncadrare.Controls.Add(numRight3);
-			grpIncadrare.Controls.Add(lblRight3);
-			grpIncadrare.Controls.Add(cmbLeft4);
-			grpIncadrare.Controls.Add(lblLeft8);
-			grpIncadrare.Controls.Add(lblNotes);
-			grpIncadrare.Controls.Add(numLeft8);
-			grpIncadrare.Controls.Add(txtNotes);
-			grpIncadrare.Controls.Add(chkLeft7);
-			grpIncadrare.Controls.Add(lblRight7);
-			grpIncadrare.Controls.Add(chkLeft2);
-			grpIncadrare.Controls.Add(lblLeft6);
-			grpIncadrare.Controls.Add(cmbRight13);
-			grpIncadrare.Controls.Add(lblRight1);
-			grpIncadrare.Controls.Add(cmbRight14);
-			grpIncadrare.Controls.Add(lblLeft5);
-			grpIncadrare.Controls.Add(lblRight13);
-			grpIncadrare.Controls.Add(lblLeft7);
-			grpIncadrare.Controls.Add(lblRight14);
-			grpIncadrare.Controls.Add(lblLeft10);
-			grpIncadrare.Controls.Add(cmbLeft9);
-			grpIncadrare.Controls.Add(lblLeft3);
-			grpIncadrare.Controls.Add(lblLeft9);
-			grpIncadrare.Controls.Add(numLeft10);
-			grpIncadrare.Controls.Add(numRight8);
-			grpIncadrare.Controls.Add(lblLeft2);
-			grpIncadrare.Controls.Add(lblRight8);
-			grpIncadrare.Controls.Add(lblLeft11);
-			grpIncadrare.Controls.Add(numRight6);
-			grpIncadrare.Controls.Add(numLeft11);
-			grpIncadrare.Controls.Add(lblRight6);
-			grpIncadrare.Controls.Add(lblLeft1);
-			grpIncadrare.Controls.Add(numRight4);
+			grpIncadrare.Controls.Add(persoanaLookupSalariat);
+			grpIncadrare.Controls.Add(ucDropDownList_Ocupatii);
+			grpIncadrare.Controls.Add(lbl_ChemarePlata);
+			grpIncadrare.Controls.Add(label38);
+			grpIncadrare.Controls.Add(decimalTextBox_Remuneratie);
+			grpIncadrare.Controls.Add(lbl_Telefon);
+			grpIncadrare.Controls.Add(checkBox_SporNetitular);
+			grpIncadrare.Controls.Add(decimalTextBox_SporVechime);
+			grpIncadrare.Controls.Add(label_SporVechime);
+			grpIncadrare.Controls.Add(decimalTextBox_FosteSporuriConditiiSpec);
+			grpIncadrare.Controls.Add(label_FosteSporuriConditiiSpec);
+			grpIncadrare.Controls.Add(checkBox_CompletareTimp);
+			grpIncadrare.Controls.Add(ucDropDownList_Studii);
+			grpIncadrare.Controls.Add(label_Studii);
+			grpIncadrare.Controls.Add(checkBox_SporDeNoapte);
+			grpIncadrare.Controls.Add(decimalTextBox_SporDeNoapte);
+			grpIncadrare.Controls.Add(label_Diurna);
+			grpIncadrare.Controls.Add(cbFunctieImpozit);
+			grpIncadrare.Controls.Add(label_TotalInfo);
+			grpIncadrare.Controls.Add(label_Observatii);
+			grpIncadrare.Controls.Add(decimalTextBox_SumaNetaCorsBNR);
+			grpIncadrare.Controls.Add(textBox_Observatii);
+			grpIncadrare.Controls.Add(checkBox_Suspendare);
+			grpIncadrare.Controls.Add(label_NrCALucru);
+			grpIncadrare.Controls.Add(checkBox_ScutireImpozit);
+			grpIncadrare.Controls.Add(label_NormaDeMunca);
+			grpIncadrare.Controls.Add(cmbRegimMuncaID);
+			grpIncadrare.Controls.Add(label_SalariuBaza);
+			grpIncadrare.Controls.Add(cmbFirmaID);
+			grpIncadrare.Controls.Add(label_TipContract);
+			grpIncadrare.Controls.Add(label_RegimMunca);
+			grpIncadrare.Controls.Add(lbl_ConcediiBrutAn);
+			grpIncadrare.Controls.Add(label_Firma);
+			grpIncadrare.Controls.Add(label_concediiIzolare);
+			grpIncadrare.Controls.Add(cmbFunctiiGenerale);
+			grpIncadrare.Controls.Add(label_FunctiePost);
+			grpIncadrare.Controls.Add(label_FunctieGenerala);
+			grpIncadrare.Controls.Add(decimalTextBox_SumaNeta);
+			grpIncadrare.Controls.Add(decimalTextBox_AlteSporuriConditii);
+			grpIncadrare.Controls.Add(label_Personal);
+			grpIncadrare.Controls.Add(label_AlteSporuriConditii);
+			grpIncadrare.Controls.Add(lbl_ConcediiBrut90);
+			grpIncadrare.Controls.Add(decimalTextBox_SporMarire);
+			grpIncadrare.Controls.Add(decimalTextBox_SumaBruta);
+			grpIncadrare.Controls.Add(label_SporMarire);
+			grpIncadrare.Controls.Add(label_TipPost);
+			grpIncadrare.Controls.Add(decimalTextBox_SporSpecific);
 			grpIncadrare.Controls.Add(txtLeftHidden);
-			grpIncadrare.Controls.Add(lblRight4);
+			grpIncadrare.Controls.Add(label_FunctieIncadrareGrila);
 			grpIncadrare.Controls.Add(lblLeftHidden);
-			grpIncadrare.Controls.Add(numRight2);
-			grpIncadrare.Controls.Add(numRight1);
-			grpIncadrare.Controls.Add(lblRight2);
-			grpIncadrare.Controls.Add(numRightHidden1);
-			grpIncadrare.Controls.Add(chkLeft1);
-			grpIncadrare.Controls.Add(numRightHidden2);
-			grpIncadrare.Controls.Add(cmbLeft3);
-			grpIncadrare.Controls.Add(lblRightHidden1);
-			grpIncadrare.Controls.Add(cmbLeft2);
-			grpIncadrare.Controls.Add(lblRightHidden2);
-			grpIncadrare.Controls.Add(cmbLeft1);
-			grpIncadrare.Controls.Add(lblLeft4);
-			grpIncadrare.Controls.Add(cmbRight7);
-			grpIncadrare.Controls.Add(cmbLeft4Alt);
-			grpIncadrare.Controls.Add(cmbLeft5);
-			grpIncadrare.Controls.Add(lblWarning);
-			grpIncadrare.Controls.Add(cmbLeft7);
-			grpIncadrare.Controls.Add(cmbLeft6);
+			grpIncadrare.Controls.Add(decimalTextBox_SporSpecular);
+			grpIncadrare.Controls.Add(decimalTextBox_SalariuBaza);
+			grpIncadrare.Controls.Add(label_SporSpec);
+			grpIncadrare.Controls.Add(decimalTextBox_SporVechimeCalculat);
+			grpIncadrare.Controls.Add(checkBox_PS);
+			grpIncadrare.Controls.Add(decimalTextBox_SporSporuriConditiiSpec);
+			grpIncadrare.Controls.Add(ucDropDownList_FunctiePost);
+			grpIncadrare.Controls.Add(label20);
+			grpIncadrare.Controls.Add(ucDropDownList_Personal);
+			grpIncadrare.Controls.Add(label_SporConditiiSpec);
+			grpIncadrare.Controls.Add(cmbTipPost);
+			grpIncadrare.Controls.Add(label_FunctieImpozit);
+			grpIncadrare.Controls.Add(ucDecimalDropDownList_NrCALucru);
+			grpIncadrare.Controls.Add(ucDropDownList_Impozit);
+			grpIncadrare.Controls.Add(cmbTipContract);
+			grpIncadrare.Controls.Add(label28);
+			grpIncadrare.Controls.Add(cbPOTeritoriul);
+			grpIncadrare.Controls.Add(cmbNormaMunca);
 			// The group font is bold. Labels and fields that set their own regular font override
 			// it, but children with no font of their own inherit the bold one.
 			grpIncadrare.Font = new Font(Decoding.StringTable.Get(13604), 9f, FontStyle.Bold);
@@ -132,596 +132,596 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			grpIncadrare.TabIndex = 0;
 			grpIncadrare.TabStop = false;
 			grpIncadrare.Text = Decoding.StringTable.Get(29972);
-			personPicker.BackColor = Color.Transparent;
-			personPicker.Disable = false;
+			persoanaLookupSalariat.BackColor = Color.Transparent;
+			persoanaLookupSalariat.Disable = false;
 			// The picker starts with an id of 0, not null. Code reading IdPersoana cannot use
 			// HasValue to tell "nothing picked" apart.
-			personPicker.IdPersoana = new int?(0);
-			personPicker.Location = new Point(669, 333);
-			personPicker.Name = Decoding.StringTable.Get(147142);
-			personPicker.Salariat = null;
-			personPicker.Size = new Size(148, 21);
-			personPicker.TabIndex = 29;
-			cmbRight11.DataSource = null;
-			cmbRight11.DisableMessagePopup = false;
-			cmbRight11.DropDownWidth = 200;
-			cmbRight11.Location = new Point(668, 309);
-			cmbRight11.Margin = new System.Windows.Forms.Padding(8);
-			cmbRight11.Name = Decoding.StringTable.Get(147194);
+			persoanaLookupSalariat.IdPersoana = new int?(0);
+			persoanaLookupSalariat.Location = new Point(669, 333);
+			persoanaLookupSalariat.Name = Decoding.StringTable.Get(147142);
+			persoanaLookupSalariat.Salariat = null;
+			persoanaLookupSalariat.Size = new Size(148, 21);
+			persoanaLookupSalariat.TabIndex = 29;
+			ucDropDownList_Ocupatii.DataSource = null;
+			ucDropDownList_Ocupatii.DisableMessagePopup = false;
+			ucDropDownList_Ocupatii.DropDownWidth = 200;
+			ucDropDownList_Ocupatii.Location = new Point(668, 309);
+			ucDropDownList_Ocupatii.Margin = new System.Windows.Forms.Padding(8);
+			ucDropDownList_Ocupatii.Name = Decoding.StringTable.Get(147194);
 			// SelectedIndex -1 means nothing is selected. SelectedValue 0 is then set on a combo
 			// whose DataSource is null.
-			cmbRight11.SelectedIndex = -1;
-			cmbRight11.SelectedItem = null;
-			cmbRight11.SelectedValue = 0;
-			cmbRight11.Size = new Size(149, 20);
-			cmbRight11.TabIndex = 28;
-			lblRight11.AutoSize = true;
-			lblRight11.BackColor = Color.Transparent;
-			lblRight11.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			lblRight11.Location = new Point(518, 311);
-			lblRight11.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblRight11.Name = Decoding.StringTable.Get(147236);
-			lblRight11.Size = new Size(144, 16);
-			lblRight11.TabIndex = 187;
-			lblRight11.Text = Decoding.StringTable.Get(147260);
-			lblRight12.AutoSize = true;
-			lblRight12.BackColor = Color.Transparent;
-			lblRight12.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			lblRight12.Location = new Point(602, 334);
-			lblRight12.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblRight12.Name = Decoding.StringTable.Get(147308);
-			lblRight12.Size = new Size(60, 16);
-			lblRight12.TabIndex = 185;
-			lblRight12.Text = Decoding.StringTable.Get(147338);
+			ucDropDownList_Ocupatii.SelectedIndex = -1;
+			ucDropDownList_Ocupatii.SelectedItem = null;
+			ucDropDownList_Ocupatii.SelectedValue = 0;
+			ucDropDownList_Ocupatii.Size = new Size(149, 20);
+			ucDropDownList_Ocupatii.TabIndex = 28;
+			lbl_ChemarePlata.AutoSize = true;
+			lbl_ChemarePlata.BackColor = Color.Transparent;
+			lbl_ChemarePlata.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			lbl_ChemarePlata.Location = new Point(518, 311);
+			lbl_ChemarePlata.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			lbl_ChemarePlata.Name = Decoding.StringTable.Get(147236);
+			lbl_ChemarePlata.Size = new Size(144, 16);
+			lbl_ChemarePlata.TabIndex = 187;
+			lbl_ChemarePlata.Text = Decoding.StringTable.Get(147260);
+			label38.AutoSize = true;
+			label38.BackColor = Color.Transparent;
+			label38.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			label38.Location = new Point(602, 334);
+			label38.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			label38.Name = Decoding.StringTable.Get(147308);
+			label38.Size = new Size(60, 16);
+			label38.TabIndex = 185;
+			label38.Text = Decoding.StringTable.Get(147338);
 			// An empty culture name gives the invariant culture. Separators then stay the same
 			// whatever the Windows locale is, e.g. 1,234.50 on every machine.
-			numRight10.Culture = new CultureInfo("");
+			decimalTextBox_Remuneratie.Culture = new CultureInfo("");
 			// The four ints are lo, mid, hi and flags, so all zeros is a decimal 0 with scale 0.
-			numRight10.DecimalValue = new decimal(new int[]
+			decimalTextBox_Remuneratie.DecimalValue = new decimal(new int[]
 		{
 			0,
 			0,
 			0,
 			0
 		});
-			numRight10.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			numRight10.Location = new Point(668, 283);
-			numRight10.Margin = new System.Windows.Forms.Padding(4);
-			numRight10.Mask = Decoding.StringTable.Get(22688);
-			numRight10.Name = Decoding.StringTable.Get(147362);
+			decimalTextBox_Remuneratie.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			decimalTextBox_Remuneratie.Location = new Point(668, 283);
+			decimalTextBox_Remuneratie.Margin = new System.Windows.Forms.Padding(4);
+			decimalTextBox_Remuneratie.Mask = Decoding.StringTable.Get(22688);
+			decimalTextBox_Remuneratie.Name = Decoding.StringTable.Get(147362);
 			// With '0' as the prompt and IncludePromptAndLiterals, the Text of an untouched field
 			// carries zeros in the empty positions, not blanks. Code parsing Text sees those
 			// zeros.
-			numRight10.PromptChar = '0';
-			numRight10.ShowThousandSeparator = true;
-			numRight10.Size = new Size(87, 22);
-			numRight10.TabIndex = 25;
-			numRight10.TextAlign = HorizontalAlignment.Right;
-			numRight10.TextMaskFormat = MaskFormat.IncludePromptAndLiterals;
-			lblRight10.AutoSize = true;
-			lblRight10.BackColor = Color.Transparent;
-			lblRight10.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			lblRight10.Location = new Point(433, 289);
-			lblRight10.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblRight10.Name = Decoding.StringTable.Get(147430);
-			lblRight10.Size = new Size(233, 16);
-			lblRight10.TabIndex = 183;
-			lblRight10.Text = Decoding.StringTable.Get(147504);
-			chkLeft3.AutoSize = true;
-			chkLeft3.BackColor = Color.Transparent;
+			decimalTextBox_Remuneratie.PromptChar = '0';
+			decimalTextBox_Remuneratie.ShowThousandSeparator = true;
+			decimalTextBox_Remuneratie.Size = new Size(87, 22);
+			decimalTextBox_Remuneratie.TabIndex = 25;
+			decimalTextBox_Remuneratie.TextAlign = HorizontalAlignment.Right;
+			decimalTextBox_Remuneratie.TextMaskFormat = MaskFormat.IncludePromptAndLiterals;
+			lbl_Telefon.AutoSize = true;
+			lbl_Telefon.BackColor = Color.Transparent;
+			lbl_Telefon.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			lbl_Telefon.Location = new Point(433, 289);
+			lbl_Telefon.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			lbl_Telefon.Name = Decoding.StringTable.Get(147430);
+			lbl_Telefon.Size = new Size(233, 16);
+			lbl_Telefon.TabIndex = 183;
+			lbl_Telefon.Text = Decoding.StringTable.Get(147504);
+			checkBox_SporNetitular.AutoSize = true;
+			checkBox_SporNetitular.BackColor = Color.Transparent;
 			// These checkboxes use 9.25pt, slightly smaller than the 9.75pt used by the labels and
 			// fields.
-			chkLeft3.Font = new Font(Decoding.StringTable.Get(4422), 9.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)204);
-			chkLeft3.Location = new Point(324, 100);
-			chkLeft3.Name = Decoding.StringTable.Get(147584);
-			chkLeft3.Size = new Size(101, 20);
-			chkLeft3.TabIndex = 181;
-			chkLeft3.Text = Decoding.StringTable.Get(147620);
-			chkLeft3.UseVisualStyleBackColor = false;
-			numRight5.Culture = new CultureInfo("");
-			numRight5.DecimalValue = new decimal(new int[]
+			checkBox_SporNetitular.Font = new Font(Decoding.StringTable.Get(4422), 9.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)204);
+			checkBox_SporNetitular.Location = new Point(324, 100);
+			checkBox_SporNetitular.Name = Decoding.StringTable.Get(147584);
+			checkBox_SporNetitular.Size = new Size(101, 20);
+			checkBox_SporNetitular.TabIndex = 181;
+			checkBox_SporNetitular.Text = Decoding.StringTable.Get(147620);
+			checkBox_SporNetitular.UseVisualStyleBackColor = false;
+			decimalTextBox_SporVechime.Culture = new CultureInfo("");
+			decimalTextBox_SporVechime.DecimalValue = new decimal(new int[]
 		{
 			0,
 			0,
 			0,
 			0
 		});
-			numRight5.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			numRight5.Location = new Point(669, 145);
-			numRight5.Margin = new System.Windows.Forms.Padding(4);
-			numRight5.Mask = Decoding.StringTable.Get(22688);
-			numRight5.Name = Decoding.StringTable.Get(147642);
-			numRight5.PromptChar = '0';
-			numRight5.ShowThousandSeparator = true;
-			numRight5.Size = new Size(87, 22);
-			numRight5.TabIndex = 19;
-			numRight5.TextAlign = HorizontalAlignment.Right;
-			numRight5.TextMaskFormat = MaskFormat.IncludePromptAndLiterals;
-			lblRight5.AutoSize = true;
-			lblRight5.BackColor = Color.Transparent;
-			lblRight5.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			lblRight5.Location = new Point(478, 151);
-			lblRight5.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblRight5.Name = Decoding.StringTable.Get(147700);
-			lblRight5.Size = new Size(187, 16);
-			lblRight5.TabIndex = 180;
-			lblRight5.Text = Decoding.StringTable.Get(147764);
-			numRight9.Culture = new CultureInfo("");
-			numRight9.DecimalValue = new decimal(new int[]
+			decimalTextBox_SporVechime.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			decimalTextBox_SporVechime.Location = new Point(669, 145);
+			decimalTextBox_SporVechime.Margin = new System.Windows.Forms.Padding(4);
+			decimalTextBox_SporVechime.Mask = Decoding.StringTable.Get(22688);
+			decimalTextBox_SporVechime.Name = Decoding.StringTable.Get(147642);
+			decimalTextBox_SporVechime.PromptChar = '0';
+			decimalTextBox_SporVechime.ShowThousandSeparator = true;
+			decimalTextBox_SporVechime.Size = new Size(87, 22);
+			decimalTextBox_SporVechime.TabIndex = 19;
+			decimalTextBox_SporVechime.TextAlign = HorizontalAlignment.Right;
+			decimalTextBox_SporVechime.TextMaskFormat = MaskFormat.IncludePromptAndLiterals;
+			label_SporVechime.AutoSize = true;
+			label_SporVechime.BackColor = Color.Transparent;
+			label_SporVechime.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			label_SporVechime.Location = new Point(478, 151);
+			label_SporVechime.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			label_SporVechime.Name = Decoding.StringTable.Get(147700);
+			label_SporVechime.Size = new Size(187, 16);
+			label_SporVechime.TabIndex = 180;
+			label_SporVechime.Text = Decoding.StringTable.Get(147764);
+			decimalTextBox_FosteSporuriConditiiSpec.Culture = new CultureInfo("");
+			decimalTextBox_FosteSporuriConditiiSpec.DecimalValue = new decimal(new int[]
 		{
 			0,
 			0,
 			0,
 			0
 		});
-			numRight9.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			numRight9.Location = new Point(668, 242);
-			numRight9.Margin = new System.Windows.Forms.Padding(4);
-			numRight9.Mask = Decoding.StringTable.Get(22688);
-			numRight9.Name = Decoding.StringTable.Get(147832);
-			numRight9.PromptChar = '0';
-			numRight9.ShowThousandSeparator = true;
-			numRight9.Size = new Size(87, 22);
-			numRight9.TabIndex = 24;
-			numRight9.TextAlign = HorizontalAlignment.Right;
-			numRight9.TextMaskFormat = MaskFormat.IncludePromptAndLiterals;
-			lblRight9.AutoSize = true;
-			lblRight9.BackColor = Color.Transparent;
-			lblRight9.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			lblRight9.Location = new Point(456, 248);
-			lblRight9.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblRight9.Name = Decoding.StringTable.Get(147896);
-			lblRight9.Size = new Size(209, 16);
-			lblRight9.TabIndex = 178;
-			lblRight9.Text = Decoding.StringTable.Get(147960);
+			decimalTextBox_FosteSporuriConditiiSpec.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			decimalTextBox_FosteSporuriConditiiSpec.Location = new Point(668, 242);
+			decimalTextBox_FosteSporuriConditiiSpec.Margin = new System.Windows.Forms.Padding(4);
+			decimalTextBox_FosteSporuriConditiiSpec.Mask = Decoding.StringTable.Get(22688);
+			decimalTextBox_FosteSporuriConditiiSpec.Name = Decoding.StringTable.Get(147832);
+			decimalTextBox_FosteSporuriConditiiSpec.PromptChar = '0';
+			decimalTextBox_FosteSporuriConditiiSpec.ShowThousandSeparator = true;
+			decimalTextBox_FosteSporuriConditiiSpec.Size = new Size(87, 22);
+			decimalTextBox_FosteSporuriConditiiSpec.TabIndex = 24;
+			decimalTextBox_FosteSporuriConditiiSpec.TextAlign = HorizontalAlignment.Right;
+			decimalTextBox_FosteSporuriConditiiSpec.TextMaskFormat = MaskFormat.IncludePromptAndLiterals;
+			label_FosteSporuriConditiiSpec.AutoSize = true;
+			label_FosteSporuriConditiiSpec.BackColor = Color.Transparent;
+			label_FosteSporuriConditiiSpec.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			label_FosteSporuriConditiiSpec.Location = new Point(456, 248);
+			label_FosteSporuriConditiiSpec.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			label_FosteSporuriConditiiSpec.Name = Decoding.StringTable.Get(147896);
+			label_FosteSporuriConditiiSpec.Size = new Size(209, 16);
+			label_FosteSporuriConditiiSpec.TabIndex = 178;
+			label_FosteSporuriConditiiSpec.Text = Decoding.StringTable.Get(147960);
 			// Without AutoSize, the 78x57 box lets the caption wrap onto several lines beside the
 			// amount fields.
-			chkRight5.BackColor = Color.Transparent;
-			chkRight5.Font = new Font(Decoding.StringTable.Get(4422), 9.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)204);
-			chkRight5.Location = new Point(758, 151);
-			chkRight5.Name = Decoding.StringTable.Get(144732);
-			chkRight5.Size = new Size(78, 57);
-			chkRight5.TabIndex = 21;
-			chkRight5.Text = Decoding.StringTable.Get(144778);
-			chkRight5.UseVisualStyleBackColor = false;
-			cmbRight15.DataSource = null;
-			cmbRight15.DisableMessagePopup = false;
-			cmbRight15.DropDownWidth = 200;
-			cmbRight15.Location = new Point(668, 414);
-			cmbRight15.Margin = new System.Windows.Forms.Padding(6);
-			cmbRight15.Name = Decoding.StringTable.Get(144674);
-			cmbRight15.SelectedIndex = -1;
-			cmbRight15.SelectedItem = null;
-			cmbRight15.SelectedValue = 0;
-			cmbRight15.Size = new Size(148, 20);
-			cmbRight15.TabIndex = 32;
-			lblRight15.AutoSize = true;
-			lblRight15.BackColor = Color.Transparent;
-			lblRight15.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			lblRight15.Location = new Point(553, 416);
-			lblRight15.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblRight15.Name = Decoding.StringTable.Get(144592);
-			lblRight15.Size = new Size(109, 16);
-			lblRight15.TabIndex = 175;
-			lblRight15.Text = Decoding.StringTable.Get(148036);
-			chkRight2.BackColor = Color.Transparent;
-			chkRight2.Font = new Font(Decoding.StringTable.Get(4422), 9.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)204);
-			chkRight2.Location = new Point(758, 64);
-			chkRight2.Name = Decoding.StringTable.Get(148076);
-			chkRight2.Size = new Size(65, 43);
-			chkRight2.TabIndex = 16;
-			chkRight2.Text = Decoding.StringTable.Get(148108);
-			chkRight2.UseVisualStyleBackColor = false;
-			numRight3.Culture = new CultureInfo("");
-			numRight3.DecimalValue = new decimal(new int[]
+			checkBox_CompletareTimp.BackColor = Color.Transparent;
+			checkBox_CompletareTimp.Font = new Font(Decoding.StringTable.Get(4422), 9.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)204);
+			checkBox_CompletareTimp.Location = new Point(758, 151);
+			checkBox_CompletareTimp.Name = Decoding.StringTable.Get(144732);
+			checkBox_CompletareTimp.Size = new Size(78, 57);
+			checkBox_CompletareTimp.TabIndex = 21;
+			checkBox_CompletareTimp.Text = Decoding.StringTable.Get(144778);
+			checkBox_CompletareTimp.UseVisualStyleBackColor = false;
+			ucDropDownList_Studii.DataSource = null;
+			ucDropDownList_Studii.DisableMessagePopup = false;
+			ucDropDownList_Studii.DropDownWidth = 200;
+			ucDropDownList_Studii.Location = new Point(668, 414);
+			ucDropDownList_Studii.Margin = new System.Windows.Forms.Padding(6);
+			ucDropDownList_Studii.Name = Decoding.StringTable.Get(144674);
+			ucDropDownList_Studii.SelectedIndex = -1;
+			ucDropDownList_Studii.SelectedItem = null;
+			ucDropDownList_Studii.SelectedValue = 0;
+			ucDropDownList_Studii.Size = new Size(148, 20);
+			ucDropDownList_Studii.TabIndex = 32;
+			label_Studii.AutoSize = true;
+			label_Studii.BackColor = Color.Transparent;
+			label_Studii.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			label_Studii.Location = new Point(553, 416);
+			label_Studii.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			label_Studii.Name = Decoding.StringTable.Get(144592);
+			label_Studii.Size = new Size(109, 16);
+			label_Studii.TabIndex = 175;
+			label_Studii.Text = Decoding.StringTable.Get(148036);
+			checkBox_SporDeNoapte.BackColor = Color.Transparent;
+			checkBox_SporDeNoapte.Font = new Font(Decoding.StringTable.Get(4422), 9.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)204);
+			checkBox_SporDeNoapte.Location = new Point(758, 64);
+			checkBox_SporDeNoapte.Name = Decoding.StringTable.Get(148076);
+			checkBox_SporDeNoapte.Size = new Size(65, 43);
+			checkBox_SporDeNoapte.TabIndex = 16;
+			checkBox_SporDeNoapte.Text = Decoding.StringTable.Get(148108);
+			checkBox_SporDeNoapte.UseVisualStyleBackColor = false;
+			decimalTextBox_SporDeNoapte.Culture = new CultureInfo("");
+			decimalTextBox_SporDeNoapte.DecimalValue = new decimal(new int[]
 		{
 			0,
 			0,
 			0,
 			0
 		});
-			numRight3.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			numRight3.Location = new Point(669, 95);
-			numRight3.Margin = new System.Windows.Forms.Padding(4);
-			numRight3.Mask = Decoding.StringTable.Get(22688);
-			numRight3.Name = Decoding.StringTable.Get(148132);
-			numRight3.PromptChar = '0';
-			numRight3.ShowThousandSeparator = true;
-			numRight3.Size = new Size(87, 22);
-			numRight3.TabIndex = 17;
-			numRight3.TextAlign = HorizontalAlignment.Right;
-			numRight3.TextMaskFormat = MaskFormat.IncludePromptAndLiterals;
-			lblRight3.AutoSize = true;
-			lblRight3.BackColor = Color.Transparent;
-			lblRight3.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			lblRight3.Location = new Point(541, 101);
-			lblRight3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblRight3.Name = Decoding.StringTable.Get(148168);
-			lblRight3.Size = new Size(124, 16);
-			lblRight3.TabIndex = 173;
-			lblRight3.Text = Decoding.StringTable.Get(151766);
-			cmbLeft4.DataSource = null;
-			cmbLeft4.DisableMessagePopup = false;
-			cmbLeft4.DropDownWidth = 232;
-			cmbLeft4.Location = new Point(146, 123);
-			cmbLeft4.Margin = new System.Windows.Forms.Padding(5);
-			cmbLeft4.Name = Decoding.StringTable.Get(148250);
-			cmbLeft4.SelectedIndex = -1;
-			cmbLeft4.SelectedItem = null;
-			cmbLeft4.SelectedValue = 0;
-			cmbLeft4.Size = new Size(281, 20);
-			cmbLeft4.TabIndex = 5;
-			lblLeft8.AutoSize = true;
-			lblLeft8.BackColor = Color.Transparent;
-			lblLeft8.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			lblLeft8.Location = new Point(26, 228);
-			lblLeft8.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblLeft8.Name = Decoding.StringTable.Get(148296);
-			lblLeft8.Size = new Size(118, 16);
-			lblLeft8.TabIndex = 156;
-			lblLeft8.Text = Decoding.StringTable.Get(148328);
-			lblNotes.AutoSize = true;
-			lblNotes.BackColor = Color.Transparent;
-			lblNotes.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			lblNotes.Location = new Point(21, 331);
-			lblNotes.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblNotes.Name = Decoding.StringTable.Get(148368);
-			lblNotes.Size = new Size(122, 16);
-			lblNotes.TabIndex = 0;
-			lblNotes.Text = Decoding.StringTable.Get(148418);
-			numLeft8.DecimalValue = new decimal(new int[]
+			decimalTextBox_SporDeNoapte.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			decimalTextBox_SporDeNoapte.Location = new Point(669, 95);
+			decimalTextBox_SporDeNoapte.Margin = new System.Windows.Forms.Padding(4);
+			decimalTextBox_SporDeNoapte.Mask = Decoding.StringTable.Get(22688);
+			decimalTextBox_SporDeNoapte.Name = Decoding.StringTable.Get(148132);
+			decimalTextBox_SporDeNoapte.PromptChar = '0';
+			decimalTextBox_SporDeNoapte.ShowThousandSeparator = true;
+			decimalTextBox_SporDeNoapte.Size = new Size(87, 22);
+			decimalTextBox_SporDeNoapte.TabIndex = 17;
+			decimalTextBox_SporDeNoapte.TextAlign = HorizontalAlignment.Right;
+			decimalTextBox_SporDeNoapte.TextMaskFormat = MaskFormat.IncludePromptAndLiterals;
+			label_Diurna.AutoSize = true;
+			label_Diurna.BackColor = Color.Transparent;
+			label_Diurna.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			label_Diurna.Location = new Point(541, 101);
+			label_Diurna.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			label_Diurna.Name = Decoding.StringTable.Get(148168);
+			label_Diurna.Size = new Size(124, 16);
+			label_Diurna.TabIndex = 173;
+			label_Diurna.Text = Decoding.StringTable.Get(151766);
+			cbFunctieImpozit.DataSource = null;
+			cbFunctieImpozit.DisableMessagePopup = false;
+			cbFunctieImpozit.DropDownWidth = 232;
+			cbFunctieImpozit.Location = new Point(146, 123);
+			cbFunctieImpozit.Margin = new System.Windows.Forms.Padding(5);
+			cbFunctieImpozit.Name = Decoding.StringTable.Get(148250);
+			cbFunctieImpozit.SelectedIndex = -1;
+			cbFunctieImpozit.SelectedItem = null;
+			cbFunctieImpozit.SelectedValue = 0;
+			cbFunctieImpozit.Size = new Size(281, 20);
+			cbFunctieImpozit.TabIndex = 5;
+			label_TotalInfo.AutoSize = true;
+			label_TotalInfo.BackColor = Color.Transparent;
+			label_TotalInfo.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			label_TotalInfo.Location = new Point(26, 228);
+			label_TotalInfo.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			label_TotalInfo.Name = Decoding.StringTable.Get(148296);
+			label_TotalInfo.Size = new Size(118, 16);
+			label_TotalInfo.TabIndex = 156;
+			label_TotalInfo.Text = Decoding.StringTable.Get(148328);
+			label_Observatii.AutoSize = true;
+			label_Observatii.BackColor = Color.Transparent;
+			label_Observatii.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			label_Observatii.Location = new Point(21, 331);
+			label_Observatii.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			label_Observatii.Name = Decoding.StringTable.Get(148368);
+			label_Observatii.Size = new Size(122, 16);
+			label_Observatii.TabIndex = 0;
+			label_Observatii.Text = Decoding.StringTable.Get(148418);
+			decimalTextBox_SumaNetaCorsBNR.DecimalValue = new decimal(new int[]
 		{
 			0,
 			0,
 			0,
 			0
 		});
-			numLeft8.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			numLeft8.Location = new Point(146, 225);
-			numLeft8.Margin = new System.Windows.Forms.Padding(2);
+			decimalTextBox_SumaNetaCorsBNR.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			decimalTextBox_SumaNetaCorsBNR.Location = new Point(146, 225);
+			decimalTextBox_SumaNetaCorsBNR.Margin = new System.Windows.Forms.Padding(2);
 			// MaxLength 11 limits what can be typed. The MaxValue below does not cap anything in
 			// practice.
-			numLeft8.MaxLength = 11;
-			numLeft8.MaxTextLength = 0;
+			decimalTextBox_SumaNetaCorsBNR.MaxLength = 11;
+			decimalTextBox_SumaNetaCorsBNR.MaxTextLength = 0;
 			// Three -1 words with flags 0 make decimal.MaxValue,
 			// 79,228,162,514,264,337,593,543,950,335, so the value itself is unbounded.
-			numLeft8.MaxValue = new decimal(new int[]
+			decimalTextBox_SumaNetaCorsBNR.MaxValue = new decimal(new int[]
 		{
 			-1,
 			-1,
 			-1,
 			0
 		});
-			numLeft8.Name = Decoding.StringTable.Get(148462);
+			decimalTextBox_SumaNetaCorsBNR.Name = Decoding.StringTable.Get(148462);
 			// Only this numeric field is set right-to-left. The others rely on right text
 			// alignment alone.
-			numLeft8.RightToLeft = RightToLeft.Yes;
-			numLeft8.Size = new Size(106, 22);
-			numLeft8.SkipThousandsPlaces = false;
-			numLeft8.TabIndex = 10;
-			numLeft8.Text = Decoding.StringTable.Get(22688);
-			numLeft8.TextAlign = HorizontalAlignment.Right;
-			txtNotes.BackColor = SystemColors.Window;
-			txtNotes.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			txtNotes.Location = new Point(146, 328);
-			txtNotes.Margin = new System.Windows.Forms.Padding(2);
-			txtNotes.Multiline = true;
-			txtNotes.Name = Decoding.StringTable.Get(148480);
-			txtNotes.Size = new Size(279, 63);
-			txtNotes.TabIndex = 28;
+			decimalTextBox_SumaNetaCorsBNR.RightToLeft = RightToLeft.Yes;
+			decimalTextBox_SumaNetaCorsBNR.Size = new Size(106, 22);
+			decimalTextBox_SumaNetaCorsBNR.SkipThousandsPlaces = false;
+			decimalTextBox_SumaNetaCorsBNR.TabIndex = 10;
+			decimalTextBox_SumaNetaCorsBNR.Text = Decoding.StringTable.Get(22688);
+			decimalTextBox_SumaNetaCorsBNR.TextAlign = HorizontalAlignment.Right;
+			textBox_Observatii.BackColor = SystemColors.Window;
+			textBox_Observatii.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			textBox_Observatii.Location = new Point(146, 328);
+			textBox_Observatii.Margin = new System.Windows.Forms.Padding(2);
+			textBox_Observatii.Multiline = true;
+			textBox_Observatii.Name = Decoding.StringTable.Get(148480);
+			textBox_Observatii.Size = new Size(279, 63);
+			textBox_Observatii.TabIndex = 28;
 			// The notes box is out of the tab cycle, so keyboard users reach it only by clicking.
-			txtNotes.TabStop = false;
-			chkLeft7.BackColor = Color.Transparent;
+			textBox_Observatii.TabStop = false;
+			checkBox_Suspendare.BackColor = Color.Transparent;
 			// Checked and CheckState are both set, and they agree. Changing one without the other
 			// leaves the designer state inconsistent.
-			chkLeft7.Checked = true;
-			chkLeft7.CheckState = CheckState.Checked;
-			chkLeft7.Font = new Font(Decoding.StringTable.Get(4422), 9.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)204);
-			chkLeft7.Location = new Point(260, 200);
-			chkLeft7.Name = Decoding.StringTable.Get(148520);
-			chkLeft7.Size = new Size(165, 36);
-			chkLeft7.TabIndex = 9;
-			chkLeft7.Text = Decoding.StringTable.Get(148568);
-			chkLeft7.UseVisualStyleBackColor = false;
-			lblRight7.AutoSize = true;
-			lblRight7.BackColor = Color.Transparent;
-			lblRight7.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			lblRight7.Location = new Point(476, 199);
-			lblRight7.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblRight7.Name = Decoding.StringTable.Get(148640);
-			lblRight7.Size = new Size(189, 16);
-			lblRight7.TabIndex = 135;
-			lblRight7.Text = Decoding.StringTable.Get(148682);
-			chkLeft2.AutoSize = true;
-			chkLeft2.BackColor = Color.Transparent;
-			chkLeft2.Checked = true;
-			chkLeft2.CheckState = CheckState.Checked;
-			chkLeft2.Font = new Font(Decoding.StringTable.Get(4422), 9.75f);
-			chkLeft2.Location = new Point(262, 64);
-			chkLeft2.Name = Decoding.StringTable.Get(148748);
-			chkLeft2.Size = new Size(155, 20);
-			chkLeft2.TabIndex = 3;
-			chkLeft2.Text = Decoding.StringTable.Get(148794);
-			chkLeft2.UseVisualStyleBackColor = false;
-			lblLeft6.AutoSize = true;
-			lblLeft6.BackColor = Color.Transparent;
-			lblLeft6.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			lblLeft6.Location = new Point(48, 174);
-			lblLeft6.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblLeft6.Name = Decoding.StringTable.Get(148836);
-			lblLeft6.Size = new Size(97, 16);
-			lblLeft6.TabIndex = 134;
-			lblLeft6.Text = Decoding.StringTable.Get(148874);
-			cmbRight13.DataSource = null;
-			cmbRight13.DisableMessagePopup = false;
-			cmbRight13.DropDownWidth = 232;
-			cmbRight13.Location = new Point(668, 368);
-			cmbRight13.Margin = new System.Windows.Forms.Padding(5);
-			cmbRight13.Name = Decoding.StringTable.Get(148910);
-			cmbRight13.SelectedIndex = -1;
-			cmbRight13.SelectedItem = null;
-			cmbRight13.SelectedValue = 0;
-			cmbRight13.Size = new Size(149, 20);
-			cmbRight13.TabIndex = 30;
-			lblRight1.AutoSize = true;
-			lblRight1.BackColor = Color.Transparent;
-			lblRight1.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			lblRight1.Location = new Point(530, 53);
-			lblRight1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblRight1.Name = Decoding.StringTable.Get(148980);
-			lblRight1.Size = new Size(136, 16);
-			lblRight1.TabIndex = 132;
-			lblRight1.Text = Decoding.StringTable.Get(149016);
-			cmbRight14.DataSource = null;
-			cmbRight14.DisableMessagePopup = false;
-			cmbRight14.DropDownWidth = 232;
-			cmbRight14.Location = new Point(668, 391);
-			cmbRight14.Margin = new System.Windows.Forms.Padding(5);
-			cmbRight14.Name = Decoding.StringTable.Get(149064);
-			cmbRight14.SelectedIndex = -1;
-			cmbRight14.SelectedItem = null;
-			cmbRight14.SelectedValue = 0;
-			cmbRight14.Size = new Size(149, 20);
-			cmbRight14.TabIndex = 31;
-			lblLeft5.AutoSize = true;
-			lblLeft5.BackColor = Color.Transparent;
-			lblLeft5.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			lblLeft5.Location = new Point(94, 150);
-			lblLeft5.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblLeft5.Name = Decoding.StringTable.Get(149124);
-			lblLeft5.Size = new Size(50, 16);
-			lblLeft5.TabIndex = 131;
-			lblLeft5.Text = Decoding.StringTable.Get(149150);
-			lblRight13.AutoSize = true;
-			lblRight13.BackColor = Color.Transparent;
-			lblRight13.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			lblRight13.Location = new Point(521, 368);
-			lblRight13.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblRight13.Name = Decoding.StringTable.Get(149172);
-			lblRight13.Size = new Size(141, 16);
-			lblRight13.TabIndex = 152;
-			lblRight13.Text = Decoding.StringTable.Get(149224);
-			lblLeft7.AutoSize = true;
-			lblLeft7.BackColor = Color.Transparent;
-			lblLeft7.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			lblLeft7.Location = new Point(6, 202);
-			lblLeft7.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblLeft7.Name = Decoding.StringTable.Get(149276);
-			lblLeft7.Size = new Size(138, 16);
-			lblLeft7.TabIndex = 130;
-			lblLeft7.Text = Decoding.StringTable.Get(149324);
-			lblRight14.AutoSize = true;
-			lblRight14.BackColor = Color.Transparent;
-			lblRight14.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			lblRight14.Location = new Point(554, 391);
-			lblRight14.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblRight14.Name = Decoding.StringTable.Get(149370);
-			lblRight14.Size = new Size(108, 16);
-			lblRight14.TabIndex = 152;
-			lblRight14.Text = Decoding.StringTable.Get(149412);
-			lblLeft10.AutoSize = true;
-			lblLeft10.BackColor = Color.Transparent;
-			lblLeft10.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			lblLeft10.Location = new Point(57, 276);
-			lblLeft10.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblLeft10.Name = Decoding.StringTable.Get(100206);
-			lblLeft10.Size = new Size(88, 16);
-			lblLeft10.TabIndex = 136;
-			lblLeft10.Text = Decoding.StringTable.Get(149450);
-			cmbLeft9.DataSource = null;
-			cmbLeft9.DisableMessagePopup = false;
-			cmbLeft9.DropDownWidth = 232;
-			cmbLeft9.Location = new Point(146, 250);
-			cmbLeft9.Margin = new System.Windows.Forms.Padding(5);
-			cmbLeft9.Name = Decoding.StringTable.Get(149486);
-			cmbLeft9.SelectedIndex = -1;
-			cmbLeft9.SelectedItem = null;
-			cmbLeft9.SelectedValue = 0;
-			cmbLeft9.Size = new Size(281, 20);
-			cmbLeft9.TabIndex = 11;
-			lblLeft3.AutoSize = true;
-			lblLeft3.BackColor = Color.Transparent;
-			lblLeft3.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			lblLeft3.Location = new Point(11, 101);
-			lblLeft3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblLeft3.Name = Decoding.StringTable.Get(134554);
-			lblLeft3.Size = new Size(133, 16);
-			lblLeft3.TabIndex = 129;
-			lblLeft3.Text = Decoding.StringTable.Get(149550);
-			lblLeft9.AutoSize = true;
-			lblLeft9.BackColor = Color.Transparent;
-			lblLeft9.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			lblLeft9.Location = new Point(18, 252);
-			lblLeft9.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblLeft9.Name = Decoding.StringTable.Get(149596);
-			lblLeft9.Size = new Size(127, 16);
-			lblLeft9.TabIndex = 150;
-			lblLeft9.Text = Decoding.StringTable.Get(145074);
-			numLeft10.DecimalValue = new decimal(new int[]
+			checkBox_Suspendare.Checked = true;
+			checkBox_Suspendare.CheckState = CheckState.Checked;
+			checkBox_Suspendare.Font = new Font(Decoding.StringTable.Get(4422), 9.25f, FontStyle.Regular, GraphicsUnit.Point, (byte)204);
+			checkBox_Suspendare.Location = new Point(260, 200);
+			checkBox_Suspendare.Name = Decoding.StringTable.Get(148520);
+			checkBox_Suspendare.Size = new Size(165, 36);
+			checkBox_Suspendare.TabIndex = 9;
+			checkBox_Suspendare.Text = Decoding.StringTable.Get(148568);
+			checkBox_Suspendare.UseVisualStyleBackColor = false;
+			label_NrCALucru.AutoSize = true;
+			label_NrCALucru.BackColor = Color.Transparent;
+			label_NrCALucru.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			label_NrCALucru.Location = new Point(476, 199);
+			label_NrCALucru.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			label_NrCALucru.Name = Decoding.StringTable.Get(148640);
+			label_NrCALucru.Size = new Size(189, 16);
+			label_NrCALucru.TabIndex = 135;
+			label_NrCALucru.Text = Decoding.StringTable.Get(148682);
+			checkBox_ScutireImpozit.AutoSize = true;
+			checkBox_ScutireImpozit.BackColor = Color.Transparent;
+			checkBox_ScutireImpozit.Checked = true;
+			checkBox_ScutireImpozit.CheckState = CheckState.Checked;
+			checkBox_ScutireImpozit.Font = new Font(Decoding.StringTable.Get(4422), 9.75f);
+			checkBox_ScutireImpozit.Location = new Point(262, 64);
+			checkBox_ScutireImpozit.Name = Decoding.StringTable.Get(148748);
+			checkBox_ScutireImpozit.Size = new Size(155, 20);
+			checkBox_ScutireImpozit.TabIndex = 3;
+			checkBox_ScutireImpozit.Text = Decoding.StringTable.Get(148794);
+			checkBox_ScutireImpozit.UseVisualStyleBackColor = false;
+			label_NormaDeMunca.AutoSize = true;
+			label_NormaDeMunca.BackColor = Color.Transparent;
+			label_NormaDeMunca.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			label_NormaDeMunca.Location = new Point(48, 174);
+			label_NormaDeMunca.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			label_NormaDeMunca.Name = Decoding.StringTable.Get(148836);
+			label_NormaDeMunca.Size = new Size(97, 16);
+			label_NormaDeMunca.TabIndex = 134;
+			label_NormaDeMunca.Text = Decoding.StringTable.Get(148874);
+			cmbRegimMuncaID.DataSource = null;
+			cmbRegimMuncaID.DisableMessagePopup = false;
+			cmbRegimMuncaID.DropDownWidth = 232;
+			cmbRegimMuncaID.Location = new Point(668, 368);
+			cmbRegimMuncaID.Margin = new System.Windows.Forms.Padding(5);
+			cmbRegimMuncaID.Name = Decoding.StringTable.Get(148910);
+			cmbRegimMuncaID.SelectedIndex = -1;
+			cmbRegimMuncaID.SelectedItem = null;
+			cmbRegimMuncaID.SelectedValue = 0;
+			cmbRegimMuncaID.Size = new Size(149, 20);
+			cmbRegimMuncaID.TabIndex = 30;
+			label_SalariuBaza.AutoSize = true;
+			label_SalariuBaza.BackColor = Color.Transparent;
+			label_SalariuBaza.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			label_SalariuBaza.Location = new Point(530, 53);
+			label_SalariuBaza.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			label_SalariuBaza.Name = Decoding.StringTable.Get(148980);
+			label_SalariuBaza.Size = new Size(136, 16);
+			label_SalariuBaza.TabIndex = 132;
+			label_SalariuBaza.Text = Decoding.StringTable.Get(149016);
+			cmbFirmaID.DataSource = null;
+			cmbFirmaID.DisableMessagePopup = false;
+			cmbFirmaID.DropDownWidth = 232;
+			cmbFirmaID.Location = new Point(668, 391);
+			cmbFirmaID.Margin = new System.Windows.Forms.Padding(5);
+			cmbFirmaID.Name = Decoding.StringTable.Get(149064);
+			cmbFirmaID.SelectedIndex = -1;
+			cmbFirmaID.SelectedItem = null;
+			cmbFirmaID.SelectedValue = 0;
+			cmbFirmaID.Size = new Size(149, 20);
+			cmbFirmaID.TabIndex = 31;
+			label_TipContract.AutoSize = true;
+			label_TipContract.BackColor = Color.Transparent;
+			label_TipContract.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			label_TipContract.Location = new Point(94, 150);
+			label_TipContract.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			label_TipContract.Name = Decoding.StringTable.Get(149124);
+			label_TipContract.Size = new Size(50, 16);
+			label_TipContract.TabIndex = 131;
+			label_TipContract.Text = Decoding.StringTable.Get(149150);
+			label_RegimMunca.AutoSize = true;
+			label_RegimMunca.BackColor = Color.Transparent;
+			label_RegimMunca.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			label_RegimMunca.Location = new Point(521, 368);
+			label_RegimMunca.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			label_RegimMunca.Name = Decoding.StringTable.Get(149172);
+			label_RegimMunca.Size = new Size(141, 16);
+			label_RegimMunca.TabIndex = 152;
+			label_RegimMunca.Text = Decoding.StringTable.Get(149224);
+			lbl_ConcediiBrutAn.AutoSize = true;
+			lbl_ConcediiBrutAn.BackColor = Color.Transparent;
+			lbl_ConcediiBrutAn.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			lbl_ConcediiBrutAn.Location = new Point(6, 202);
+			lbl_ConcediiBrutAn.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			lbl_ConcediiBrutAn.Name = Decoding.StringTable.Get(149276);
+			lbl_ConcediiBrutAn.Size = new Size(138, 16);
+			lbl_ConcediiBrutAn.TabIndex = 130;
+			lbl_ConcediiBrutAn.Text = Decoding.StringTable.Get(149324);
+			label_Firma.AutoSize = true;
+			label_Firma.BackColor = Color.Transparent;
+			label_Firma.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			label_Firma.Location = new Point(554, 391);
+			label_Firma.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			label_Firma.Name = Decoding.StringTable.Get(149370);
+			label_Firma.Size = new Size(108, 16);
+			label_Firma.TabIndex = 152;
+			label_Firma.Text = Decoding.StringTable.Get(149412);
+			label_concediiIzolare.AutoSize = true;
+			label_concediiIzolare.BackColor = Color.Transparent;
+			label_concediiIzolare.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			label_concediiIzolare.Location = new Point(57, 276);
+			label_concediiIzolare.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			label_concediiIzolare.Name = Decoding.StringTable.Get(100206);
+			label_concediiIzolare.Size = new Size(88, 16);
+			label_concediiIzolare.TabIndex = 136;
+			label_concediiIzolare.Text = Decoding.StringTable.Get(149450);
+			cmbFunctiiGenerale.DataSource = null;
+			cmbFunctiiGenerale.DisableMessagePopup = false;
+			cmbFunctiiGenerale.DropDownWidth = 232;
+			cmbFunctiiGenerale.Location = new Point(146, 250);
+			cmbFunctiiGenerale.Margin = new System.Windows.Forms.Padding(5);
+			cmbFunctiiGenerale.Name = Decoding.StringTable.Get(149486);
+			cmbFunctiiGenerale.SelectedIndex = -1;
+			cmbFunctiiGenerale.SelectedItem = null;
+			cmbFunctiiGenerale.SelectedValue = 0;
+			cmbFunctiiGenerale.Size = new Size(281, 20);
+			cmbFunctiiGenerale.TabIndex = 11;
+			label_FunctiePost.AutoSize = true;
+			label_FunctiePost.BackColor = Color.Transparent;
+			label_FunctiePost.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			label_FunctiePost.Location = new Point(11, 101);
+			label_FunctiePost.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			label_FunctiePost.Name = Decoding.StringTable.Get(134554);
+			label_FunctiePost.Size = new Size(133, 16);
+			label_FunctiePost.TabIndex = 129;
+			label_FunctiePost.Text = Decoding.StringTable.Get(149550);
+			label_FunctieGenerala.AutoSize = true;
+			label_FunctieGenerala.BackColor = Color.Transparent;
+			label_FunctieGenerala.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			label_FunctieGenerala.Location = new Point(18, 252);
+			label_FunctieGenerala.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			label_FunctieGenerala.Name = Decoding.StringTable.Get(149596);
+			label_FunctieGenerala.Size = new Size(127, 16);
+			label_FunctieGenerala.TabIndex = 150;
+			label_FunctieGenerala.Text = Decoding.StringTable.Get(145074);
+			decimalTextBox_SumaNeta.DecimalValue = new decimal(new int[]
 		{
 			0,
 			0,
 			0,
 			0
 		});
-			numLeft10.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			numLeft10.Location = new Point(146, 276);
-			numLeft10.Margin = new System.Windows.Forms.Padding(2);
-			numLeft10.MaxLength = 11;
-			numLeft10.MaxTextLength = 0;
-			numLeft10.MaxValue = new decimal(new int[]
+			decimalTextBox_SumaNeta.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			decimalTextBox_SumaNeta.Location = new Point(146, 276);
+			decimalTextBox_SumaNeta.Margin = new System.Windows.Forms.Padding(2);
+			decimalTextBox_SumaNeta.MaxLength = 11;
+			decimalTextBox_SumaNeta.MaxTextLength = 0;
+			decimalTextBox_SumaNeta.MaxValue = new decimal(new int[]
 		{
 			-1,
 			-1,
 			-1,
 			0
 		});
-			numLeft10.Name = Decoding.StringTable.Get(149642);
-			numLeft10.Size = new Size(106, 22);
-			numLeft10.SkipThousandsPlaces = false;
-			numLeft10.TabIndex = 12;
-			numLeft10.Text = Decoding.StringTable.Get(22688);
-			numLeft10.TextAlign = HorizontalAlignment.Right;
-			numRight8.Culture = new CultureInfo("");
-			numRight8.DecimalValue = new decimal(new int[]
+			decimalTextBox_SumaNeta.Name = Decoding.StringTable.Get(149642);
+			decimalTextBox_SumaNeta.Size = new Size(106, 22);
+			decimalTextBox_SumaNeta.SkipThousandsPlaces = false;
+			decimalTextBox_SumaNeta.TabIndex = 12;
+			decimalTextBox_SumaNeta.Text = Decoding.StringTable.Get(22688);
+			decimalTextBox_SumaNeta.TextAlign = HorizontalAlignment.Right;
+			decimalTextBox_AlteSporuriConditii.Culture = new CultureInfo("");
+			decimalTextBox_AlteSporuriConditii.DecimalValue = new decimal(new int[]
 		{
 			0,
 			0,
 			0,
 			0
 		});
-			numRight8.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			numRight8.Location = new Point(669, 217);
-			numRight8.Margin = new System.Windows.Forms.Padding(4);
-			numRight8.Mask = Decoding.StringTable.Get(22688);
-			numRight8.Name = Decoding.StringTable.Get(149674);
-			numRight8.PromptChar = '0';
-			numRight8.ShowThousandSeparator = true;
-			numRight8.Size = new Size(87, 22);
-			numRight8.TabIndex = 23;
-			numRight8.TextAlign = HorizontalAlignment.Right;
-			numRight8.TextMaskFormat = MaskFormat.IncludePromptAndLiterals;
+			decimalTextBox_AlteSporuriConditii.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			decimalTextBox_AlteSporuriConditii.Location = new Point(669, 217);
+			decimalTextBox_AlteSporuriConditii.Margin = new System.Windows.Forms.Padding(4);
+			decimalTextBox_AlteSporuriConditii.Mask = Decoding.StringTable.Get(22688);
+			decimalTextBox_AlteSporuriConditii.Name = Decoding.StringTable.Get(149674);
+			decimalTextBox_AlteSporuriConditii.PromptChar = '0';
+			decimalTextBox_AlteSporuriConditii.ShowThousandSeparator = true;
+			decimalTextBox_AlteSporuriConditii.Size = new Size(87, 22);
+			decimalTextBox_AlteSporuriConditii.TabIndex = 23;
+			decimalTextBox_AlteSporuriConditii.TextAlign = HorizontalAlignment.Right;
+			decimalTextBox_AlteSporuriConditii.TextMaskFormat = MaskFormat.IncludePromptAndLiterals;
 			// The shared handler is wired only after DecimalValue and the mask are set, so setting
 			// those defaults does not raise it. It fires on every text change, including each
 			// typed character.
-			numRight8.TextChanged += new EventHandler(OnValueChanged);
-			lblLeft2.AutoSize = true;
-			lblLeft2.BackColor = Color.Transparent;
-			lblLeft2.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			lblLeft2.Location = new Point(3, 76);
-			lblLeft2.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblLeft2.Name = Decoding.StringTable.Get(149718);
-			lblLeft2.Size = new Size(141, 16);
-			lblLeft2.TabIndex = 128;
-			lblLeft2.Text = Decoding.StringTable.Get(149754);
-			lblRight8.AutoSize = true;
-			lblRight8.BackColor = Color.Transparent;
-			lblRight8.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			lblRight8.Location = new Point(512, 223);
-			lblRight8.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblRight8.Name = Decoding.StringTable.Get(149808);
-			lblRight8.Size = new Size(153, 16);
-			lblRight8.TabIndex = 148;
-			lblRight8.Text = Decoding.StringTable.Get(145020);
-			lblLeft11.AutoSize = true;
-			lblLeft11.BackColor = Color.Transparent;
-			lblLeft11.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			lblLeft11.Location = new Point(7, 301);
-			lblLeft11.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblLeft11.Name = Decoding.StringTable.Get(149852);
-			lblLeft11.Size = new Size(139, 16);
-			lblLeft11.TabIndex = 137;
-			lblLeft11.Text = Decoding.StringTable.Get(149870);
-			numRight6.Culture = new CultureInfo("");
-			numRight6.DecimalValue = new decimal(new int[]
+			decimalTextBox_AlteSporuriConditii.TextChanged += new EventHandler(OnValueChanged);
+			label_Personal.AutoSize = true;
+			label_Personal.BackColor = Color.Transparent;
+			label_Personal.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			label_Personal.Location = new Point(3, 76);
+			label_Personal.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			label_Personal.Name = Decoding.StringTable.Get(149718);
+			label_Personal.Size = new Size(141, 16);
+			label_Personal.TabIndex = 128;
+			label_Personal.Text = Decoding.StringTable.Get(149754);
+			label_AlteSporuriConditii.AutoSize = true;
+			label_AlteSporuriConditii.BackColor = Color.Transparent;
+			label_AlteSporuriConditii.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			label_AlteSporuriConditii.Location = new Point(512, 223);
+			label_AlteSporuriConditii.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			label_AlteSporuriConditii.Name = Decoding.StringTable.Get(149808);
+			label_AlteSporuriConditii.Size = new Size(153, 16);
+			label_AlteSporuriConditii.TabIndex = 148;
+			label_AlteSporuriConditii.Text = Decoding.StringTable.Get(145020);
+			lbl_ConcediiBrut90.AutoSize = true;
+			lbl_ConcediiBrut90.BackColor = Color.Transparent;
+			lbl_ConcediiBrut90.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			lbl_ConcediiBrut90.Location = new Point(7, 301);
+			lbl_ConcediiBrut90.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			lbl_ConcediiBrut90.Name = Decoding.StringTable.Get(149852);
+			lbl_ConcediiBrut90.Size = new Size(139, 16);
+			lbl_ConcediiBrut90.TabIndex = 137;
+			lbl_ConcediiBrut90.Text = Decoding.StringTable.Get(149870);
+			decimalTextBox_SporMarire.Culture = new CultureInfo("");
+			decimalTextBox_SporMarire.DecimalValue = new decimal(new int[]
 		{
 			0,
 			0,
 			0,
 			0
 		});
-			numRight6.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			numRight6.Location = new Point(669, 170);
-			numRight6.Margin = new System.Windows.Forms.Padding(4);
-			numRight6.Mask = Decoding.StringTable.Get(22688);
-			numRight6.Name = Decoding.StringTable.Get(149924);
-			numRight6.PromptChar = '0';
-			numRight6.ShowThousandSeparator = true;
-			numRight6.Size = new Size(87, 22);
-			numRight6.TabIndex = 20;
-			numRight6.TextAlign = HorizontalAlignment.Right;
-			numRight6.TextMaskFormat = MaskFormat.IncludePromptAndLiterals;
-			// Same handler as numRight8: a text change here triggers the same recalculation.
-			numRight6.TextChanged += new EventHandler(OnValueChanged);
-			numLeft11.DecimalValue = new decimal(new int[]
+			decimalTextBox_SporMarire.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			decimalTextBox_SporMarire.Location = new Point(669, 170);
+			decimalTextBox_SporMarire.Margin = new System.Windows.Forms.Padding(4);
+			decimalTextBox_SporMarire.Mask = Decoding.StringTable.Get(22688);
+			decimalTextBox_SporMarire.Name = Decoding.StringTable.Get(149924);
+			decimalTextBox_SporMarire.PromptChar = '0';
+			decimalTextBox_SporMarire.ShowThousandSeparator = true;
+			decimalTextBox_SporMarire.Size = new Size(87, 22);
+			decimalTextBox_SporMarire.TabIndex = 20;
+			decimalTextBox_SporMarire.TextAlign = HorizontalAlignment.Right;
+			decimalTextBox_SporMarire.TextMaskFormat = MaskFormat.IncludePromptAndLiterals;
+			// Same handler as decimalTextBox_AlteSporuriConditii: a text change here triggers the same recalculation.
+			decimalTextBox_SporMarire.TextChanged += new EventHandler(OnValueChanged);
+			decimalTextBox_SumaBruta.DecimalValue = new decimal(new int[]
 		{
 			0,
 			0,
 			0,
 			0
 		});
-			numLeft11.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			numLeft11.Location = new Point(146, 301);
-			numLeft11.Margin = new System.Windows.Forms.Padding(2);
-			numLeft11.MaxLength = 11;
-			numLeft11.MaxTextLength = 0;
-			numLeft11.MaxValue = new decimal(new int[]
+			decimalTextBox_SumaBruta.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			decimalTextBox_SumaBruta.Location = new Point(146, 301);
+			decimalTextBox_SumaBruta.Margin = new System.Windows.Forms.Padding(2);
+			decimalTextBox_SumaBruta.MaxLength = 11;
+			decimalTextBox_SumaBruta.MaxTextLength = 0;
+			decimalTextBox_SumaBruta.MaxValue = new decimal(new int[]
 		{
 			-1,
 			-1,
 			-1,
 			0
 		});
-			numLeft11.Name = Decoding.StringTable.Get(149952);
+			decimalTextBox_SumaBruta.Name = Decoding.StringTable.Get(149952);
 			// Read-only and skipped by Tab. This value is meant to be filled in by code, not by
 			// typing.
-			numLeft11.ReadOnly = true;
-			numLeft11.Size = new Size(106, 22);
-			numLeft11.SkipThousandsPlaces = false;
-			numLeft11.TabIndex = 13;
-			numLeft11.TabStop = false;
-			numLeft11.Text = Decoding.StringTable.Get(22688);
-			numLeft11.TextAlign = HorizontalAlignment.Right;
-			lblRight6.AutoSize = true;
-			lblRight6.BackColor = Color.Transparent;
-			lblRight6.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			lblRight6.Location = new Point(570, 176);
-			lblRight6.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblRight6.Name = Decoding.StringTable.Get(150000);
-			lblRight6.Size = new Size(96, 16);
-			lblRight6.TabIndex = 147;
-			lblRight6.Text = Decoding.StringTable.Get(150034);
-			lblLeft1.AutoSize = true;
-			lblLeft1.BackColor = Color.Transparent;
-			lblLeft1.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			lblLeft1.Location = new Point(7, 48);
-			lblLeft1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblLeft1.Name = Decoding.StringTable.Get(150066);
-			lblLeft1.Size = new Size(137, 16);
-			lblLeft1.TabIndex = 138;
-			lblLeft1.Text = Decoding.StringTable.Get(150084);
-			numRight4.Culture = new CultureInfo("");
-			numRight4.DecimalValue = new decimal(new int[]
+			decimalTextBox_SumaBruta.ReadOnly = true;
+			decimalTextBox_SumaBruta.Size = new Size(106, 22);
+			decimalTextBox_SumaBruta.SkipThousandsPlaces = false;
+			decimalTextBox_SumaBruta.TabIndex = 13;
+			decimalTextBox_SumaBruta.TabStop = false;
+			decimalTextBox_SumaBruta.Text = Decoding.StringTable.Get(22688);
+			decimalTextBox_SumaBruta.TextAlign = HorizontalAlignment.Right;
+			label_SporMarire.AutoSize = true;
+			label_SporMarire.BackColor = Color.Transparent;
+			label_SporMarire.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			label_SporMarire.Location = new Point(570, 176);
+			label_SporMarire.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			label_SporMarire.Name = Decoding.StringTable.Get(150000);
+			label_SporMarire.Size = new Size(96, 16);
+			label_SporMarire.TabIndex = 147;
+			label_SporMarire.Text = Decoding.StringTable.Get(150034);
+			label_TipPost.AutoSize = true;
+			label_TipPost.BackColor = Color.Transparent;
+			label_TipPost.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			label_TipPost.Location = new Point(7, 48);
+			label_TipPost.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			label_TipPost.Name = Decoding.StringTable.Get(150066);
+			label_TipPost.Size = new Size(137, 16);
+			label_TipPost.TabIndex = 138;
+			label_TipPost.Text = Decoding.StringTable.Get(150084);
+			decimalTextBox_SporSpecific.Culture = new CultureInfo("");
+			decimalTextBox_SporSpecific.DecimalValue = new decimal(new int[]
 		{
 			0,
 			0,
 			0,
 			0
 		});
-			numRight4.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			numRight4.Location = new Point(669, 120);
-			numRight4.Margin = new System.Windows.Forms.Padding(4);
-			numRight4.Mask = Decoding.StringTable.Get(22688);
-			numRight4.Name = Decoding.StringTable.Get(150134);
-			numRight4.PromptChar = '0';
-			numRight4.ShowThousandSeparator = true;
-			numRight4.Size = new Size(87, 22);
-			numRight4.TabIndex = 18;
-			numRight4.TextAlign = HorizontalAlignment.Right;
-			numRight4.TextMaskFormat = MaskFormat.IncludePromptAndLiterals;
-			// numRight1, 3, 5, 9 and 10 are not wired to the shared handler. Only 2, 4, 6 and 8
+			decimalTextBox_SporSpecific.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			decimalTextBox_SporSpecific.Location = new Point(669, 120);
+			decimalTextBox_SporSpecific.Margin = new System.Windows.Forms.Padding(4);
+			decimalTextBox_SporSpecific.Mask = Decoding.StringTable.Get(22688);
+			decimalTextBox_SporSpecific.Name = Decoding.StringTable.Get(150134);
+			decimalTextBox_SporSpecific.PromptChar = '0';
+			decimalTextBox_SporSpecific.ShowThousandSeparator = true;
+			decimalTextBox_SporSpecific.Size = new Size(87, 22);
+			decimalTextBox_SporSpecific.TabIndex = 18;
+			decimalTextBox_SporSpecific.TextAlign = HorizontalAlignment.Right;
+			decimalTextBox_SporSpecific.TextMaskFormat = MaskFormat.IncludePromptAndLiterals;
+			// decimalTextBox_SalariuBaza, 3, 5, 9 and 10 are not wired to the shared handler. Only 2, 4, 6 and 8
 			// among the right-hand amounts trigger it.
-			numRight4.TextChanged += new EventHandler(OnValueChanged);
+			decimalTextBox_SporSpecific.TextChanged += new EventHandler(OnValueChanged);
 			txtLeftHidden.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
 			txtLeftHidden.Location = new Point(213, 411);
 			txtLeftHidden.Margin = new System.Windows.Forms.Padding(2);
@@ -733,15 +733,15 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			// The hidden text box and its label start invisible. Code that shows one must also
 			// show the other.
 			txtLeftHidden.Visible = false;
-			lblRight4.AutoSize = true;
-			lblRight4.BackColor = Color.Transparent;
-			lblRight4.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			lblRight4.Location = new Point(535, 126);
-			lblRight4.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblRight4.Name = Decoding.StringTable.Get(150212);
-			lblRight4.Size = new Size(131, 16);
-			lblRight4.TabIndex = 146;
-			lblRight4.Text = Decoding.StringTable.Get(150256);
+			label_FunctieIncadrareGrila.AutoSize = true;
+			label_FunctieIncadrareGrila.BackColor = Color.Transparent;
+			label_FunctieIncadrareGrila.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			label_FunctieIncadrareGrila.Location = new Point(535, 126);
+			label_FunctieIncadrareGrila.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			label_FunctieIncadrareGrila.Name = Decoding.StringTable.Get(150212);
+			label_FunctieIncadrareGrila.Size = new Size(131, 16);
+			label_FunctieIncadrareGrila.TabIndex = 146;
+			label_FunctieIncadrareGrila.Text = Decoding.StringTable.Get(150256);
 			lblLeftHidden.AutoSize = true;
 			lblLeftHidden.BackColor = Color.Transparent;
 			lblLeftHidden.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
@@ -752,262 +752,262 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			lblLeftHidden.TabIndex = 139;
 			lblLeftHidden.Text = Decoding.StringTable.Get(150342);
 			lblLeftHidden.Visible = false;
-			numRight2.Culture = new CultureInfo("");
-			numRight2.DecimalValue = new decimal(new int[]
+			decimalTextBox_SporSpecular.Culture = new CultureInfo("");
+			decimalTextBox_SporSpecular.DecimalValue = new decimal(new int[]
 		{
 			0,
 			0,
 			0,
 			0
 		});
-			numRight2.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			numRight2.Location = new Point(669, 71);
-			numRight2.Margin = new System.Windows.Forms.Padding(4);
-			numRight2.Mask = Decoding.StringTable.Get(22688);
-			numRight2.Name = Decoding.StringTable.Get(150408);
-			numRight2.PromptChar = '0';
-			numRight2.ShowThousandSeparator = true;
-			numRight2.Size = new Size(87, 22);
-			numRight2.TabIndex = 15;
-			numRight2.TextAlign = HorizontalAlignment.Right;
-			numRight2.TextMaskFormat = MaskFormat.IncludePromptAndLiterals;
-			numRight2.TextChanged += new EventHandler(OnValueChanged);
-			numRight1.Culture = new CultureInfo("");
-			numRight1.DecimalValue = new decimal(new int[]
+			decimalTextBox_SporSpecular.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			decimalTextBox_SporSpecular.Location = new Point(669, 71);
+			decimalTextBox_SporSpecular.Margin = new System.Windows.Forms.Padding(4);
+			decimalTextBox_SporSpecular.Mask = Decoding.StringTable.Get(22688);
+			decimalTextBox_SporSpecular.Name = Decoding.StringTable.Get(150408);
+			decimalTextBox_SporSpecular.PromptChar = '0';
+			decimalTextBox_SporSpecular.ShowThousandSeparator = true;
+			decimalTextBox_SporSpecular.Size = new Size(87, 22);
+			decimalTextBox_SporSpecular.TabIndex = 15;
+			decimalTextBox_SporSpecular.TextAlign = HorizontalAlignment.Right;
+			decimalTextBox_SporSpecular.TextMaskFormat = MaskFormat.IncludePromptAndLiterals;
+			decimalTextBox_SporSpecular.TextChanged += new EventHandler(OnValueChanged);
+			decimalTextBox_SalariuBaza.Culture = new CultureInfo("");
+			decimalTextBox_SalariuBaza.DecimalValue = new decimal(new int[]
 		{
 			0,
 			0,
 			0,
 			0
 		});
-			numRight1.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			numRight1.Location = new Point(669, 47);
-			numRight1.Margin = new System.Windows.Forms.Padding(4);
-			numRight1.Mask = Decoding.StringTable.Get(22688);
-			numRight1.Name = Decoding.StringTable.Get(150438);
-			numRight1.PromptChar = '0';
-			numRight1.ShowThousandSeparator = true;
-			numRight1.Size = new Size(87, 22);
-			numRight1.TabIndex = 14;
-			numRight1.TextAlign = HorizontalAlignment.Right;
-			numRight1.TextMaskFormat = MaskFormat.IncludePromptAndLiterals;
-			lblRight2.AutoSize = true;
-			lblRight2.BackColor = Color.Transparent;
-			lblRight2.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			lblRight2.Location = new Point(555, 77);
-			lblRight2.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblRight2.Name = Decoding.StringTable.Get(150468);
-			lblRight2.Size = new Size(110, 16);
-			lblRight2.TabIndex = 145;
-			lblRight2.Text = Decoding.StringTable.Get(150500);
-			numRightHidden1.DecimalValue = new decimal(new int[]
+			decimalTextBox_SalariuBaza.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			decimalTextBox_SalariuBaza.Location = new Point(669, 47);
+			decimalTextBox_SalariuBaza.Margin = new System.Windows.Forms.Padding(4);
+			decimalTextBox_SalariuBaza.Mask = Decoding.StringTable.Get(22688);
+			decimalTextBox_SalariuBaza.Name = Decoding.StringTable.Get(150438);
+			decimalTextBox_SalariuBaza.PromptChar = '0';
+			decimalTextBox_SalariuBaza.ShowThousandSeparator = true;
+			decimalTextBox_SalariuBaza.Size = new Size(87, 22);
+			decimalTextBox_SalariuBaza.TabIndex = 14;
+			decimalTextBox_SalariuBaza.TextAlign = HorizontalAlignment.Right;
+			decimalTextBox_SalariuBaza.TextMaskFormat = MaskFormat.IncludePromptAndLiterals;
+			label_SporSpec.AutoSize = true;
+			label_SporSpec.BackColor = Color.Transparent;
+			label_SporSpec.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			label_SporSpec.Location = new Point(555, 77);
+			label_SporSpec.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			label_SporSpec.Name = Decoding.StringTable.Get(150468);
+			label_SporSpec.Size = new Size(110, 16);
+			label_SporSpec.TabIndex = 145;
+			label_SporSpec.Text = Decoding.StringTable.Get(150500);
+			decimalTextBox_SporVechimeCalculat.DecimalValue = new decimal(new int[]
 		{
 			0,
 			0,
 			0,
 			0
 		});
-			numRightHidden1.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			numRightHidden1.Location = new Point(669, 277);
-			numRightHidden1.Margin = new System.Windows.Forms.Padding(2);
-			numRightHidden1.MaxLength = 11;
-			numRightHidden1.MaxTextLength = 0;
-			numRightHidden1.MaxValue = new decimal(new int[]
+			decimalTextBox_SporVechimeCalculat.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			decimalTextBox_SporVechimeCalculat.Location = new Point(669, 277);
+			decimalTextBox_SporVechimeCalculat.Margin = new System.Windows.Forms.Padding(2);
+			decimalTextBox_SporVechimeCalculat.MaxLength = 11;
+			decimalTextBox_SporVechimeCalculat.MaxTextLength = 0;
+			decimalTextBox_SporVechimeCalculat.MaxValue = new decimal(new int[]
 		{
 			-1,
 			-1,
 			-1,
 			0
 		});
-			numRightHidden1.Name = Decoding.StringTable.Get(150536);
-			// This field, numRightHidden2 and their labels start hidden and read-only. They occupy
-			// about the same spot as numRight10 (y 277–302 against 283), so showing them overlaps
+			decimalTextBox_SporVechimeCalculat.Name = Decoding.StringTable.Get(150536);
+			// This field, decimalTextBox_SporSporuriConditiiSpec and their labels start hidden and read-only. They occupy
+			// about the same spot as decimalTextBox_Remuneratie (y 277–302 against 283), so showing them overlaps
 			// that row.
-			numRightHidden1.ReadOnly = true;
-			numRightHidden1.Size = new Size(87, 22);
-			numRightHidden1.SkipThousandsPlaces = false;
-			numRightHidden1.TabIndex = 26;
-			numRightHidden1.TabStop = false;
-			numRightHidden1.Text = Decoding.StringTable.Get(22688);
-			numRightHidden1.TextAlign = HorizontalAlignment.Right;
-			numRightHidden1.Visible = false;
-			chkLeft1.AutoSize = true;
-			chkLeft1.BackColor = Color.Transparent;
-			chkLeft1.Checked = true;
-			chkLeft1.CheckState = CheckState.Checked;
-			chkLeft1.Font = new Font(Decoding.StringTable.Get(4422), 9.75f);
-			chkLeft1.Location = new Point(262, 46);
-			chkLeft1.Name = Decoding.StringTable.Get(150574);
-			chkLeft1.Size = new Size(203, 20);
-			chkLeft1.TabIndex = 1;
-			chkLeft1.Text = Decoding.StringTable.Get(150610);
-			chkLeft1.UseVisualStyleBackColor = false;
-			numRightHidden2.DecimalValue = new decimal(new int[]
+			decimalTextBox_SporVechimeCalculat.ReadOnly = true;
+			decimalTextBox_SporVechimeCalculat.Size = new Size(87, 22);
+			decimalTextBox_SporVechimeCalculat.SkipThousandsPlaces = false;
+			decimalTextBox_SporVechimeCalculat.TabIndex = 26;
+			decimalTextBox_SporVechimeCalculat.TabStop = false;
+			decimalTextBox_SporVechimeCalculat.Text = Decoding.StringTable.Get(22688);
+			decimalTextBox_SporVechimeCalculat.TextAlign = HorizontalAlignment.Right;
+			decimalTextBox_SporVechimeCalculat.Visible = false;
+			checkBox_PS.AutoSize = true;
+			checkBox_PS.BackColor = Color.Transparent;
+			checkBox_PS.Checked = true;
+			checkBox_PS.CheckState = CheckState.Checked;
+			checkBox_PS.Font = new Font(Decoding.StringTable.Get(4422), 9.75f);
+			checkBox_PS.Location = new Point(262, 46);
+			checkBox_PS.Name = Decoding.StringTable.Get(150574);
+			checkBox_PS.Size = new Size(203, 20);
+			checkBox_PS.TabIndex = 1;
+			checkBox_PS.Text = Decoding.StringTable.Get(150610);
+			checkBox_PS.UseVisualStyleBackColor = false;
+			decimalTextBox_SporSporuriConditiiSpec.DecimalValue = new decimal(new int[]
 		{
 			0,
 			0,
 			0,
 			0
 		});
-			numRightHidden2.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			numRightHidden2.Location = new Point(669, 302);
-			numRightHidden2.Margin = new System.Windows.Forms.Padding(2);
-			numRightHidden2.MaxLength = 11;
-			numRightHidden2.MaxTextLength = 0;
-			numRightHidden2.MaxValue = new decimal(new int[]
+			decimalTextBox_SporSporuriConditiiSpec.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			decimalTextBox_SporSporuriConditiiSpec.Location = new Point(669, 302);
+			decimalTextBox_SporSporuriConditiiSpec.Margin = new System.Windows.Forms.Padding(2);
+			decimalTextBox_SporSporuriConditiiSpec.MaxLength = 11;
+			decimalTextBox_SporSporuriConditiiSpec.MaxTextLength = 0;
+			decimalTextBox_SporSporuriConditiiSpec.MaxValue = new decimal(new int[]
 		{
 			-1,
 			-1,
 			-1,
 			0
 		});
-			numRightHidden2.Name = Decoding.StringTable.Get(150676);
-			numRightHidden2.ReadOnly = true;
-			numRightHidden2.Size = new Size(87, 22);
-			numRightHidden2.SkipThousandsPlaces = false;
-			numRightHidden2.TabIndex = 27;
-			numRightHidden2.TabStop = false;
-			numRightHidden2.Text = Decoding.StringTable.Get(22688);
-			numRightHidden2.TextAlign = HorizontalAlignment.Right;
-			numRightHidden2.Visible = false;
-			cmbLeft3.BackColor = Color.Transparent;
-			cmbLeft3.DataSource = null;
-			cmbLeft3.DisableMessagePopup = false;
-			cmbLeft3.DropDownWidth = 92;
-			cmbLeft3.Location = new Point(146, 99);
-			cmbLeft3.Margin = new System.Windows.Forms.Padding(5);
-			cmbLeft3.Name = Decoding.StringTable.Get(150714);
-			cmbLeft3.SelectedIndex = -1;
-			cmbLeft3.SelectedItem = null;
-			cmbLeft3.SelectedValue = 0;
-			cmbLeft3.Size = new Size(170, 20);
-			cmbLeft3.TabIndex = 4;
-			lblRightHidden1.AutoSize = true;
-			lblRightHidden1.BackColor = Color.Transparent;
-			lblRightHidden1.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			lblRightHidden1.Location = new Point(568, 282);
-			lblRightHidden1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblRightHidden1.Name = Decoding.StringTable.Get(150780);
-			lblRightHidden1.Size = new Size(97, 16);
-			lblRightHidden1.TabIndex = 140;
-			lblRightHidden1.Text = Decoding.StringTable.Get(150818);
-			lblRightHidden1.Visible = false;
-			cmbLeft2.DataSource = null;
-			cmbLeft2.DisableMessagePopup = false;
-			cmbLeft2.DropDownWidth = 92;
-			cmbLeft2.Location = new Point(146, 73);
-			cmbLeft2.Margin = new System.Windows.Forms.Padding(5);
-			cmbLeft2.Name = Decoding.StringTable.Get(150854);
-			cmbLeft2.SelectedIndex = -1;
-			cmbLeft2.SelectedItem = null;
-			cmbLeft2.SelectedValue = 0;
-			cmbLeft2.Size = new Size(107, 20);
-			cmbLeft2.TabIndex = 2;
-			lblRightHidden2.AutoSize = true;
-			lblRightHidden2.BackColor = Color.Transparent;
-			lblRightHidden2.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			lblRightHidden2.Location = new Point(564, 306);
-			lblRightHidden2.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblRightHidden2.Name = Decoding.StringTable.Get(150914);
-			lblRightHidden2.Size = new Size(101, 16);
-			lblRightHidden2.TabIndex = 141;
-			lblRightHidden2.Text = Decoding.StringTable.Get(150952);
-			lblRightHidden2.Visible = false;
-			cmbLeft1.BackColor = Color.Transparent;
-			cmbLeft1.DataSource = null;
-			cmbLeft1.DisableMessagePopup = false;
-			cmbLeft1.DropDownWidth = 92;
-			cmbLeft1.Location = new Point(146, 46);
-			cmbLeft1.Margin = new System.Windows.Forms.Padding(5);
-			cmbLeft1.Name = Decoding.StringTable.Get(150988);
-			cmbLeft1.SelectedIndex = -1;
-			cmbLeft1.SelectedItem = null;
-			cmbLeft1.SelectedValue = 0;
-			cmbLeft1.Size = new Size(107, 20);
-			cmbLeft1.TabIndex = 0;
+			decimalTextBox_SporSporuriConditiiSpec.Name = Decoding.StringTable.Get(150676);
+			decimalTextBox_SporSporuriConditiiSpec.ReadOnly = true;
+			decimalTextBox_SporSporuriConditiiSpec.Size = new Size(87, 22);
+			decimalTextBox_SporSporuriConditiiSpec.SkipThousandsPlaces = false;
+			decimalTextBox_SporSporuriConditiiSpec.TabIndex = 27;
+			decimalTextBox_SporSporuriConditiiSpec.TabStop = false;
+			decimalTextBox_SporSporuriConditiiSpec.Text = Decoding.StringTable.Get(22688);
+			decimalTextBox_SporSporuriConditiiSpec.TextAlign = HorizontalAlignment.Right;
+			decimalTextBox_SporSporuriConditiiSpec.Visible = false;
+			ucDropDownList_FunctiePost.BackColor = Color.Transparent;
+			ucDropDownList_FunctiePost.DataSource = null;
+			ucDropDownList_FunctiePost.DisableMessagePopup = false;
+			ucDropDownList_FunctiePost.DropDownWidth = 92;
+			ucDropDownList_FunctiePost.Location = new Point(146, 99);
+			ucDropDownList_FunctiePost.Margin = new System.Windows.Forms.Padding(5);
+			ucDropDownList_FunctiePost.Name = Decoding.StringTable.Get(150714);
+			ucDropDownList_FunctiePost.SelectedIndex = -1;
+			ucDropDownList_FunctiePost.SelectedItem = null;
+			ucDropDownList_FunctiePost.SelectedValue = 0;
+			ucDropDownList_FunctiePost.Size = new Size(170, 20);
+			ucDropDownList_FunctiePost.TabIndex = 4;
+			label20.AutoSize = true;
+			label20.BackColor = Color.Transparent;
+			label20.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			label20.Location = new Point(568, 282);
+			label20.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			label20.Name = Decoding.StringTable.Get(150780);
+			label20.Size = new Size(97, 16);
+			label20.TabIndex = 140;
+			label20.Text = Decoding.StringTable.Get(150818);
+			label20.Visible = false;
+			ucDropDownList_Personal.DataSource = null;
+			ucDropDownList_Personal.DisableMessagePopup = false;
+			ucDropDownList_Personal.DropDownWidth = 92;
+			ucDropDownList_Personal.Location = new Point(146, 73);
+			ucDropDownList_Personal.Margin = new System.Windows.Forms.Padding(5);
+			ucDropDownList_Personal.Name = Decoding.StringTable.Get(150854);
+			ucDropDownList_Personal.SelectedIndex = -1;
+			ucDropDownList_Personal.SelectedItem = null;
+			ucDropDownList_Personal.SelectedValue = 0;
+			ucDropDownList_Personal.Size = new Size(107, 20);
+			ucDropDownList_Personal.TabIndex = 2;
+			label_SporConditiiSpec.AutoSize = true;
+			label_SporConditiiSpec.BackColor = Color.Transparent;
+			label_SporConditiiSpec.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			label_SporConditiiSpec.Location = new Point(564, 306);
+			label_SporConditiiSpec.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			label_SporConditiiSpec.Name = Decoding.StringTable.Get(150914);
+			label_SporConditiiSpec.Size = new Size(101, 16);
+			label_SporConditiiSpec.TabIndex = 141;
+			label_SporConditiiSpec.Text = Decoding.StringTable.Get(150952);
+			label_SporConditiiSpec.Visible = false;
+			cmbTipPost.BackColor = Color.Transparent;
+			cmbTipPost.DataSource = null;
+			cmbTipPost.DisableMessagePopup = false;
+			cmbTipPost.DropDownWidth = 92;
+			cmbTipPost.Location = new Point(146, 46);
+			cmbTipPost.Margin = new System.Windows.Forms.Padding(5);
+			cmbTipPost.Name = Decoding.StringTable.Get(150988);
+			cmbTipPost.SelectedIndex = -1;
+			cmbTipPost.SelectedItem = null;
+			cmbTipPost.SelectedValue = 0;
+			cmbTipPost.Size = new Size(107, 20);
+			cmbTipPost.TabIndex = 0;
 			// A change of selection in this combo also runs the shared handler. Setting
 			// SelectedIndex from code therefore triggers it too.
-			cmbLeft1.SelectedIndexChanged += new EventHandler(OnValueChanged);
-			lblLeft4.AutoSize = true;
-			lblLeft4.BackColor = Color.Transparent;
-			lblLeft4.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			lblLeft4.Location = new Point(83, 124);
-			lblLeft4.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblLeft4.Name = Decoding.StringTable.Get(151042);
-			lblLeft4.Size = new Size(60, 16);
-			lblLeft4.TabIndex = 142;
-			lblLeft4.Text = Decoding.StringTable.Get(151082);
-			cmbRight7.BackColor = Color.Transparent;
-			cmbRight7.Location = new Point(669, 194);
-			cmbRight7.Margin = new System.Windows.Forms.Padding(5);
-			cmbRight7.Name = Decoding.StringTable.Get(151106);
-			cmbRight7.Size = new Size(86, 20);
-			cmbRight7.TabIndex = 22;
-			// cmbRight7 gets no DataSource or SelectedIndex defaults, unlike the other combos, and
+			cmbTipPost.SelectedIndexChanged += new EventHandler(OnValueChanged);
+			label_FunctieImpozit.AutoSize = true;
+			label_FunctieImpozit.BackColor = Color.Transparent;
+			label_FunctieImpozit.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			label_FunctieImpozit.Location = new Point(83, 124);
+			label_FunctieImpozit.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			label_FunctieImpozit.Name = Decoding.StringTable.Get(151042);
+			label_FunctieImpozit.Size = new Size(60, 16);
+			label_FunctieImpozit.TabIndex = 142;
+			label_FunctieImpozit.Text = Decoding.StringTable.Get(151082);
+			ucDecimalDropDownList_NrCALucru.BackColor = Color.Transparent;
+			ucDecimalDropDownList_NrCALucru.Location = new Point(669, 194);
+			ucDecimalDropDownList_NrCALucru.Margin = new System.Windows.Forms.Padding(5);
+			ucDecimalDropDownList_NrCALucru.Name = Decoding.StringTable.Get(151106);
+			ucDecimalDropDownList_NrCALucru.Size = new Size(86, 20);
+			ucDecimalDropDownList_NrCALucru.TabIndex = 22;
+			// ucDecimalDropDownList_NrCALucru gets no DataSource or SelectedIndex defaults, unlike the other combos, and
 			// still raises the shared handler when its selection changes.
-			cmbRight7.SelectedIndexChanged += new EventHandler(OnValueChanged);
-			cmbLeft4Alt.DataSource = null;
-			cmbLeft4Alt.DisableMessagePopup = false;
-			cmbLeft4Alt.DropDownWidth = 400;
-			cmbLeft4Alt.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
-			// This combo sits 1px right of and 1px below cmbLeft4 and shares TabIndex 4 with
-			// cmbLeft3. It is meant to be shown instead of cmbLeft4, not beside it.
-			cmbLeft4Alt.Location = new Point(147, 124);
-			cmbLeft4Alt.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
-			cmbLeft4Alt.Name = Decoding.StringTable.Get(151182);
-			cmbLeft4Alt.SelectedIndex = -1;
-			cmbLeft4Alt.SelectedItem = null;
-			cmbLeft4Alt.SelectedValue = 0;
-			cmbLeft4Alt.Size = new Size(280, 20);
-			cmbLeft4Alt.TabIndex = 4;
-			// It starts hidden. Making it visible without hiding cmbLeft4 leaves cmbLeft4 drawn in
+			ucDecimalDropDownList_NrCALucru.SelectedIndexChanged += new EventHandler(OnValueChanged);
+			ucDropDownList_Impozit.DataSource = null;
+			ucDropDownList_Impozit.DisableMessagePopup = false;
+			ucDropDownList_Impozit.DropDownWidth = 400;
+			ucDropDownList_Impozit.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
+			// This combo sits 1px right of and 1px below cbFunctieImpozit and shares TabIndex 4 with
+			// ucDropDownList_FunctiePost. It is meant to be shown instead of cbFunctieImpozit, not beside it.
+			ucDropDownList_Impozit.Location = new Point(147, 124);
+			ucDropDownList_Impozit.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
+			ucDropDownList_Impozit.Name = Decoding.StringTable.Get(151182);
+			ucDropDownList_Impozit.SelectedIndex = -1;
+			ucDropDownList_Impozit.SelectedItem = null;
+			ucDropDownList_Impozit.SelectedValue = 0;
+			ucDropDownList_Impozit.Size = new Size(280, 20);
+			ucDropDownList_Impozit.TabIndex = 4;
+			// It starts hidden. Making it visible without hiding cbFunctieImpozit leaves cbFunctieImpozit drawn in
 			// front, by the z-order above.
-			cmbLeft4Alt.Visible = false;
-			cmbLeft5.DataSource = null;
-			cmbLeft5.DisableMessagePopup = false;
-			cmbLeft5.DropDownWidth = 92;
-			cmbLeft5.Location = new Point(146, 148);
-			cmbLeft5.Margin = new System.Windows.Forms.Padding(5);
-			cmbLeft5.Name = Decoding.StringTable.Get(151240);
-			cmbLeft5.SelectedIndex = -1;
-			cmbLeft5.SelectedItem = null;
-			cmbLeft5.SelectedValue = 0;
-			cmbLeft5.Size = new Size(281, 20);
-			cmbLeft5.TabIndex = 6;
-			lblWarning.AutoSize = true;
-			lblWarning.BackColor = Color.Transparent;
-			lblWarning.Font = new Font(Decoding.StringTable.Get(4422), 9.75f);
-			// The red warning sits at the same x/y band as numLeft10's row and starts hidden. Code
+			ucDropDownList_Impozit.Visible = false;
+			cmbTipContract.DataSource = null;
+			cmbTipContract.DisableMessagePopup = false;
+			cmbTipContract.DropDownWidth = 92;
+			cmbTipContract.Location = new Point(146, 148);
+			cmbTipContract.Margin = new System.Windows.Forms.Padding(5);
+			cmbTipContract.Name = Decoding.StringTable.Get(151240);
+			cmbTipContract.SelectedIndex = -1;
+			cmbTipContract.SelectedItem = null;
+			cmbTipContract.SelectedValue = 0;
+			cmbTipContract.Size = new Size(281, 20);
+			cmbTipContract.TabIndex = 6;
+			label28.AutoSize = true;
+			label28.BackColor = Color.Transparent;
+			label28.Font = new Font(Decoding.StringTable.Get(4422), 9.75f);
+			// The red warning sits at the same x/y band as decimalTextBox_SumaNeta's row and starts hidden. Code
 			// shows it when needed.
-			lblWarning.ForeColor = Color.Red;
-			lblWarning.Location = new Point(269, 276);
-			lblWarning.Name = Decoding.StringTable.Get(151284);
-			lblWarning.Size = new Size(134, 48);
-			lblWarning.TabIndex = 143;
-			lblWarning.Text = Decoding.StringTable.Get(151924);
-			lblWarning.Visible = false;
-			cmbLeft7.DataSource = null;
-			cmbLeft7.DisableMessagePopup = false;
-			cmbLeft7.DropDownWidth = 92;
-			cmbLeft7.Location = new Point(146, 198);
-			cmbLeft7.Margin = new System.Windows.Forms.Padding(5);
-			cmbLeft7.Name = Decoding.StringTable.Get(151430);
-			cmbLeft7.SelectedIndex = -1;
-			cmbLeft7.SelectedItem = null;
-			cmbLeft7.SelectedValue = 0;
-			cmbLeft7.Size = new Size(106, 20);
-			cmbLeft7.TabIndex = 8;
-			cmbLeft6.DataSource = null;
-			cmbLeft6.DisableMessagePopup = false;
-			cmbLeft6.DropDownWidth = 232;
-			cmbLeft6.Location = new Point(146, 173);
-			cmbLeft6.Margin = new System.Windows.Forms.Padding(5);
-			cmbLeft6.Name = Decoding.StringTable.Get(151496);
-			cmbLeft6.SelectedIndex = -1;
-			cmbLeft6.SelectedItem = null;
-			cmbLeft6.SelectedValue = 0;
-			cmbLeft6.Size = new Size(281, 20);
-			cmbLeft6.TabIndex = 7;
+			label28.ForeColor = Color.Red;
+			label28.Location = new Point(269, 276);
+			label28.Name = Decoding.StringTable.Get(151284);
+			label28.Size = new Size(134, 48);
+			label28.TabIndex = 143;
+			label28.Text = Decoding.StringTable.Get(151924);
+			label28.Visible = false;
+			cbPOTeritoriul.DataSource = null;
+			cbPOTeritoriul.DisableMessagePopup = false;
+			cbPOTeritoriul.DropDownWidth = 92;
+			cbPOTeritoriul.Location = new Point(146, 198);
+			cbPOTeritoriul.Margin = new System.Windows.Forms.Padding(5);
+			cbPOTeritoriul.Name = Decoding.StringTable.Get(151430);
+			cbPOTeritoriul.SelectedIndex = -1;
+			cbPOTeritoriul.SelectedItem = null;
+			cbPOTeritoriul.SelectedValue = 0;
+			cbPOTeritoriul.Size = new Size(106, 20);
+			cbPOTeritoriul.TabIndex = 8;
+			cmbNormaMunca.DataSource = null;
+			cmbNormaMunca.DisableMessagePopup = false;
+			cmbNormaMunca.DropDownWidth = 232;
+			cmbNormaMunca.Location = new Point(146, 173);
+			cmbNormaMunca.Margin = new System.Windows.Forms.Padding(5);
+			cmbNormaMunca.Name = Decoding.StringTable.Get(151496);
+			cmbNormaMunca.SelectedIndex = -1;
+			cmbNormaMunca.SelectedItem = null;
+			cmbNormaMunca.SelectedValue = 0;
+			cmbNormaMunca.Size = new Size(281, 20);
+			cmbNormaMunca.TabIndex = 7;
 			// The navigator works over this whole control. With FirstControl null, no control is
 			// forced as its starting point.
 			keyNavigator.ContainerControl = this;

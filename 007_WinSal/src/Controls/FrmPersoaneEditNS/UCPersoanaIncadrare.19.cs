@@ -36,9 +36,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.calculAutomatSalariu = true;
             this.seIncarca = true;
             this.primaAfisare = true;
-            this.uiVersionManager = new UIVersionManager(this);
+            this.versionManager = new UIVersionManager(this);
             // Must run before any control is touched below. Below version 148 the layout comes
-            // from uiVersionManager, so controls that only exist in newer layouts may be null;
+            // from versionManager, so controls that only exist in newer layouts may be null;
             // this is why several of them are null-checked before use.
             this.InitializeComponentPeVersiune();
             base.AutoScaleMode = AutoScaleMode.None;
@@ -293,7 +293,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         {
             if ((int)HelperSalary.Instance.GetVersiune() < 148)
             {
-                this.uiVersionManager.InitializeComponent();
+                this.versionManager.InitializeComponent();
                 return;
             }
             InitializeComponent();

@@ -13,127 +13,127 @@ namespace WinSal.Controls.FrmPersoaneEditNS
     {
       this.InitializeComponent_Common();
       //
-      //stGrup
+      //label8
       //
-      this.stGrup.AutoSize = true;
-      this.stGrup.BackColor = System.Drawing.Color.Transparent;
-      this.stGrup.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.stGrup.Location = new System.Drawing.Point(518, 186);
-      this.stGrup.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.stGrup.Name = Dictionar.X6rr9Nv6Sw7(145002);
-      this.stGrup.Size = new System.Drawing.Size(153, 16);
-      this.stGrup.TabIndex = 148;
-      this.stGrup.Text = Dictionar.X6rr9Nv6Sw7(145020);
+      this.label8.AutoSize = true;
+      this.label8.BackColor = System.Drawing.Color.Transparent;
+      this.label8.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.label8.Location = new System.Drawing.Point(518, 186);
+      this.label8.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+      this.label8.Name = Dictionar.X6rr9Nv6Sw7(145002);
+      this.label8.Size = new System.Drawing.Size(153, 16);
+      this.label8.TabIndex = 148;
+      this.label8.Text = Dictionar.X6rr9Nv6Sw7(145020);
       //
-      //stLblPrivDetaliu
+      //lbl_ConcediiBrut
       //
-      this.stLblPrivDetaliu.AutoSize = true;
-      this.stLblPrivDetaliu.BackColor = System.Drawing.Color.Transparent;
-      this.stLblPrivDetaliu.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.stLblPrivDetaliu.Location = new System.Drawing.Point(704, 307);
-      this.stLblPrivDetaliu.Name = Dictionar.X6rr9Nv6Sw7(39002);
-      this.stLblPrivDetaliu.Size = new System.Drawing.Size(162, 20);
-      this.stLblPrivDetaliu.TabIndex = 152;
-      this.stLblPrivDetaliu.Text = Dictionar.X6rr9Nv6Sw7(145074);
+      this.lbl_ConcediiBrut.AutoSize = true;
+      this.lbl_ConcediiBrut.BackColor = System.Drawing.Color.Transparent;
+      this.lbl_ConcediiBrut.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.lbl_ConcediiBrut.Location = new System.Drawing.Point(704, 307);
+      this.lbl_ConcediiBrut.Name = Dictionar.X6rr9Nv6Sw7(39002);
+      this.lbl_ConcediiBrut.Size = new System.Drawing.Size(162, 20);
+      this.lbl_ConcediiBrut.TabIndex = 152;
+      this.lbl_ConcediiBrut.Text = Dictionar.X6rr9Nv6Sw7(145074);
       // 
       // grpIncadrare
       // 
       this.grpIncadrare.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
             | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
-      this.grpIncadrare.Controls.Add(this.tbxSbiReg);
-      this.grpIncadrare.Controls.Add(this.stLblDataSbiReg);
-      this.grpIncadrare.Controls.Add(this.dpSbiExitDate);
-      this.grpIncadrare.Controls.Add(this.chkOptiune5);
-      this.grpIncadrare.Controls.Add(this.stLblNivParticipare);
-      this.grpIncadrare.Controls.Add(this.cmbNivParticipare);
-      this.grpIncadrare.Controls.Add(this.nrCalculat5);
-      this.grpIncadrare.Controls.Add(this.nrValoare5);
-      this.grpIncadrare.Controls.Add(this.stLblReglementare);
-      this.grpIncadrare.Controls.Add(this.cmbReglementare);
-      this.grpIncadrare.Controls.Add(this.chkOptiune4);
-      this.grpIncadrare.Controls.Add(this.cmbColoana4);
-      this.grpIncadrare.Controls.Add(this.stLblSuplimentar);
-      this.grpIncadrare.Controls.Add(this.nrSuplimentar);
-      this.grpIncadrare.Controls.Add(this.stLblColoana4);
-      this.grpIncadrare.Controls.Add(this.nrCalculat4);
-      this.grpIncadrare.Controls.Add(this.nrValoare4);
-      this.grpIncadrare.Controls.Add(this.stLblColoana3);
-      this.grpIncadrare.Controls.Add(this.nrCalculat3);
-      this.grpIncadrare.Controls.Add(this.nrValoare3);
-      this.grpIncadrare.Controls.Add(this.cmbColoana2);
-      this.grpIncadrare.Controls.Add(this.stLblColoana2);
-      this.grpIncadrare.Controls.Add(this.stLblColoana1);
-      this.grpIncadrare.Controls.Add(this.nrCalculat2);
-      this.grpIncadrare.Controls.Add(this.nrValoare2);
-      this.grpIncadrare.Controls.Add(this.cbFunctieCOR);
-      this.grpIncadrare.Controls.Add(this.cmbCOR);
-      this.grpIncadrare.Controls.Add(this.stLblCOR);
-      this.grpIncadrare.Controls.Add(this.stLblFunctieCOR);
-      this.grpIncadrare.Controls.Add(this.nrIncadrare10);
-      this.grpIncadrare.Controls.Add(this.stLblIncadrare10);
-      this.grpIncadrare.Controls.Add(this.chkOptiune3);
-      this.grpIncadrare.Controls.Add(this.nrIncadrare5);
-      this.grpIncadrare.Controls.Add(this.stLblIncadrare5);
-      this.grpIncadrare.Controls.Add(this.nrIncadrare9);
-      this.grpIncadrare.Controls.Add(this.stLblIncadrare9);
-      this.grpIncadrare.Controls.Add(this.btnVechime);
-      this.grpIncadrare.Controls.Add(this.cmbIncadrare11);
-      this.grpIncadrare.Controls.Add(this.stLblIncadrare11);
-      this.grpIncadrare.Controls.Add(this.btnOptiuniCor);
-      this.grpIncadrare.Controls.Add(this.nrIncadrare3);
-      this.grpIncadrare.Controls.Add(this.stLblIncadrare3);
-      this.grpIncadrare.Controls.Add(this.cmbPlataBaza);
-      this.grpIncadrare.Controls.Add(this.stLblRamase);
-      this.grpIncadrare.Controls.Add(this.stLblObservatii);
-      this.grpIncadrare.Controls.Add(this.nrRamase);
-      this.grpIncadrare.Controls.Add(this.memObservatii);
-      this.grpIncadrare.Controls.Add(this.chkOptiune6);
-      this.grpIncadrare.Controls.Add(this.stLblIncadrare7);
-      this.grpIncadrare.Controls.Add(this.chkOptiune2);
-      this.grpIncadrare.Controls.Add(this.stLblPartener);
-      this.grpIncadrare.Controls.Add(this.cmbTipSalariu);
-      this.grpIncadrare.Controls.Add(this.stLblIncadrare1);
-      this.grpIncadrare.Controls.Add(this.cmbTipProgram);
-      this.grpIncadrare.Controls.Add(this.stLblCategorie);
-      this.grpIncadrare.Controls.Add(this.stLblTipSalariu);
-      this.grpIncadrare.Controls.Add(this.stLblLocalizare);
-      this.grpIncadrare.Controls.Add(this.stLblTipProgram);
-      this.grpIncadrare.Controls.Add(this.stLblValoare);
-      this.grpIncadrare.Controls.Add(this.cmbDetaliu);
-      this.grpIncadrare.Controls.Add(this.stLblStudii);
-      this.grpIncadrare.Controls.Add(this.stLblDetaliu);
-      this.grpIncadrare.Controls.Add(this.nrValoare1);
-      this.grpIncadrare.Controls.Add(this.nrIncadrare8);
-      this.grpIncadrare.Controls.Add(this.stLblTip);
-      this.grpIncadrare.Controls.Add(this.stLblIncadrare8);
-      this.grpIncadrare.Controls.Add(this.stLblCalculat);
-      this.grpIncadrare.Controls.Add(this.nrIncadrare6);
-      this.grpIncadrare.Controls.Add(this.nrCalculat1);
-      this.grpIncadrare.Controls.Add(this.stLblIncadrare6);
-      this.grpIncadrare.Controls.Add(this.stLblStatus);
-      this.grpIncadrare.Controls.Add(this.nrIncadrare4);
+      this.grpIncadrare.Controls.Add(this.textBox_DataIntrare);
+      this.grpIncadrare.Controls.Add(this.label30);
+      this.grpIncadrare.Controls.Add(this.calendarDateTextbox_DataIntrare);
+      this.grpIncadrare.Controls.Add(this.checkBox_Perioade);
+      this.grpIncadrare.Controls.Add(this.label_OraLaLucru);
+      this.grpIncadrare.Controls.Add(this.ucDropDownList_Coloana5);
+      this.grpIncadrare.Controls.Add(this.decimalTextBox_SumaBruta5);
+      this.grpIncadrare.Controls.Add(this.decimalTextBox_SumaNeta5);
+      this.grpIncadrare.Controls.Add(this.label35);
+      this.grpIncadrare.Controls.Add(this.ucDropDownList_Iesire);
+      this.grpIncadrare.Controls.Add(this.checkBox_SumaNeta);
+      this.grpIncadrare.Controls.Add(this.ucDropDownList_Coloana4);
+      this.grpIncadrare.Controls.Add(this.label43);
+      this.grpIncadrare.Controls.Add(this.decimalTextBox_SumaBrutaCorsBNR);
+      this.grpIncadrare.Controls.Add(this.label44);
+      this.grpIncadrare.Controls.Add(this.decimalTextBox_SumaBruta4);
+      this.grpIncadrare.Controls.Add(this.decimalTextBox_SumaNeta4);
+      this.grpIncadrare.Controls.Add(this.label47);
+      this.grpIncadrare.Controls.Add(this.decimalTextBox_SumaBruta3);
+      this.grpIncadrare.Controls.Add(this.decimalTextBox_SumaNeta3);
+      this.grpIncadrare.Controls.Add(this.cbCategoriePensieJudecatoreasca);
+      this.grpIncadrare.Controls.Add(this.label48);
+      this.grpIncadrare.Controls.Add(this.label49);
+      this.grpIncadrare.Controls.Add(this.decimalTextBox_SumaBruta2);
+      this.grpIncadrare.Controls.Add(this.decimalTextBox_SumaNeta2);
+      this.grpIncadrare.Controls.Add(this.persoanaLookupSalariat);
+      this.grpIncadrare.Controls.Add(this.ucDropDownList_Ocupatii);
+      this.grpIncadrare.Controls.Add(this.lbl_ChemarePlata);
+      this.grpIncadrare.Controls.Add(this.label38);
+      this.grpIncadrare.Controls.Add(this.decimalTextBox_Remuneratie);
+      this.grpIncadrare.Controls.Add(this.lbl_Telefon);
+      this.grpIncadrare.Controls.Add(this.checkBox_SporNetitular);
+      this.grpIncadrare.Controls.Add(this.decimalTextBox_SporVechime);
+      this.grpIncadrare.Controls.Add(this.label_SporVechime);
+      this.grpIncadrare.Controls.Add(this.decimalTextBox_FosteSporuriConditiiSpec);
+      this.grpIncadrare.Controls.Add(this.label_FosteSporuriConditiiSpec);
+      this.grpIncadrare.Controls.Add(this.checkBox_CompletareTimp);
+      this.grpIncadrare.Controls.Add(this.ucDropDownList_Studii);
+      this.grpIncadrare.Controls.Add(this.label_Studii);
+      this.grpIncadrare.Controls.Add(this.checkBox_SporDeNoapte);
+      this.grpIncadrare.Controls.Add(this.decimalTextBox_SporDeNoapte);
+      this.grpIncadrare.Controls.Add(this.label_Diurna);
+      this.grpIncadrare.Controls.Add(this.cbFunctieImpozit);
+      this.grpIncadrare.Controls.Add(this.label_TotalInfo);
+      this.grpIncadrare.Controls.Add(this.label_Observatii);
+      this.grpIncadrare.Controls.Add(this.decimalTextBox_SumaNetaCorsBNR);
+      this.grpIncadrare.Controls.Add(this.textBox_Observatii);
+      this.grpIncadrare.Controls.Add(this.checkBox_Suspendare);
+      this.grpIncadrare.Controls.Add(this.label_NrCALucru);
+      this.grpIncadrare.Controls.Add(this.checkBox_ScutireImpozit);
+      this.grpIncadrare.Controls.Add(this.label_NormaDeMunca);
+      this.grpIncadrare.Controls.Add(this.cmbRegimMuncaID);
+      this.grpIncadrare.Controls.Add(this.label_SalariuBaza);
+      this.grpIncadrare.Controls.Add(this.cmbFirmaID);
+      this.grpIncadrare.Controls.Add(this.label_TipContract);
+      this.grpIncadrare.Controls.Add(this.label_RegimMunca);
+      this.grpIncadrare.Controls.Add(this.lbl_ConcediiBrutAn);
+      this.grpIncadrare.Controls.Add(this.label_Firma);
+      this.grpIncadrare.Controls.Add(this.label_concediiIzolare);
+      this.grpIncadrare.Controls.Add(this.cmbFunctiiGenerale);
+      this.grpIncadrare.Controls.Add(this.label_FunctiePost);
+      this.grpIncadrare.Controls.Add(this.label_FunctieGenerala);
+      this.grpIncadrare.Controls.Add(this.decimalTextBox_SumaNeta);
+      this.grpIncadrare.Controls.Add(this.decimalTextBox_AlteSporuriConditii);
+      this.grpIncadrare.Controls.Add(this.label_Personal);
+      this.grpIncadrare.Controls.Add(this.label_AlteSporuriConditii);
+      this.grpIncadrare.Controls.Add(this.lbl_ConcediiBrut90);
+      this.grpIncadrare.Controls.Add(this.decimalTextBox_SporMarire);
+      this.grpIncadrare.Controls.Add(this.decimalTextBox_SumaBruta);
+      this.grpIncadrare.Controls.Add(this.label_SporMarire);
+      this.grpIncadrare.Controls.Add(this.label_TipPost);
+      this.grpIncadrare.Controls.Add(this.decimalTextBox_SporSpecific);
       this.grpIncadrare.Controls.Add(this.tbxAscuns);
-      this.grpIncadrare.Controls.Add(this.stLblIncadrare4);
+      this.grpIncadrare.Controls.Add(this.label_FunctieIncadrareGrila);
       this.grpIncadrare.Controls.Add(this.stLblAscuns);
-      this.grpIncadrare.Controls.Add(this.nrIncadrare2);
-      this.grpIncadrare.Controls.Add(this.nrIncadrare1);
-      this.grpIncadrare.Controls.Add(this.stLblIncadrare2);
-      this.grpIncadrare.Controls.Add(this.nrIncadrareAscuns1);
-      this.grpIncadrare.Controls.Add(this.chkOptiune1);
-      this.grpIncadrare.Controls.Add(this.nrIncadrareAscuns2);
-      this.grpIncadrare.Controls.Add(this.cmbStudii);
-      this.grpIncadrare.Controls.Add(this.stLblIncadrareAscuns1);
-      this.grpIncadrare.Controls.Add(this.cmbTip);
-      this.grpIncadrare.Controls.Add(this.stLblIncadrareAscuns2);
-      this.grpIncadrare.Controls.Add(this.cmbStatus);
-      this.grpIncadrare.Controls.Add(this.stLblPlataBaza);
-      this.grpIncadrare.Controls.Add(this.cmbIncadrare7);
-      this.grpIncadrare.Controls.Add(this.cmbTaraNastere);
-      this.grpIncadrare.Controls.Add(this.cmbCategorie);
-      this.grpIncadrare.Controls.Add(this.stLblAvertisment);
-      this.grpIncadrare.Controls.Add(this.cmbColoana1);
-      this.grpIncadrare.Controls.Add(this.cmbPartener);
+      this.grpIncadrare.Controls.Add(this.decimalTextBox_SporSpecular);
+      this.grpIncadrare.Controls.Add(this.decimalTextBox_SalariuBaza);
+      this.grpIncadrare.Controls.Add(this.label_SporSpec);
+      this.grpIncadrare.Controls.Add(this.decimalTextBox_SporVechimeCalculat);
+      this.grpIncadrare.Controls.Add(this.checkBox_PS);
+      this.grpIncadrare.Controls.Add(this.decimalTextBox_SporSporuriConditiiSpec);
+      this.grpIncadrare.Controls.Add(this.ucDropDownList_FunctiePost);
+      this.grpIncadrare.Controls.Add(this.label20);
+      this.grpIncadrare.Controls.Add(this.ucDropDownList_Personal);
+      this.grpIncadrare.Controls.Add(this.label_SporConditiiSpec);
+      this.grpIncadrare.Controls.Add(this.cmbTipPost);
+      this.grpIncadrare.Controls.Add(this.label_FunctieImpozit);
+      this.grpIncadrare.Controls.Add(this.ucDecimalDropDownList_NrCALucru);
+      this.grpIncadrare.Controls.Add(this.ucDropDownList_Impozit);
+      this.grpIncadrare.Controls.Add(this.cmbTipContract);
+      this.grpIncadrare.Controls.Add(this.label28);
+      this.grpIncadrare.Controls.Add(this.cbPOTeritoriul);
+      this.grpIncadrare.Controls.Add(this.cmbNormaMunca);
       this.grpIncadrare.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold);
       this.grpIncadrare.IsStatAvansComenzi = false;
       this.grpIncadrare.IsStatPersonalComenzi = false;
@@ -146,1128 +146,1128 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       this.grpIncadrare.TabStop = false;
       this.grpIncadrare.Text = Dictionar.X6rr9Nv6Sw7(29972);
       // 
-      // tbxSbiReg
+      // textBox_DataIntrare
       // 
-      this.tbxSbiReg.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.tbxSbiReg.Location = new System.Drawing.Point(840, 231);
-      this.tbxSbiReg.Margin = new System.Windows.Forms.Padding(2);
-      this.tbxSbiReg.MaxLength = 12;
-      this.tbxSbiReg.Name = Dictionar.X6rr9Nv6Sw7(145872);
-      this.tbxSbiReg.Size = new System.Drawing.Size(124, 22);
-      this.tbxSbiReg.TabIndex = 37;
+      this.textBox_DataIntrare.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.textBox_DataIntrare.Location = new System.Drawing.Point(840, 231);
+      this.textBox_DataIntrare.Margin = new System.Windows.Forms.Padding(2);
+      this.textBox_DataIntrare.MaxLength = 12;
+      this.textBox_DataIntrare.Name = Dictionar.X6rr9Nv6Sw7(145872);
+      this.textBox_DataIntrare.Size = new System.Drawing.Size(124, 22);
+      this.textBox_DataIntrare.TabIndex = 37;
       // 
-      // stLblDataSbiReg
+      // label30
       // 
-      this.stLblDataSbiReg.AutoSize = true;
-      this.stLblDataSbiReg.BackColor = System.Drawing.Color.Transparent;
-      this.stLblDataSbiReg.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.stLblDataSbiReg.Location = new System.Drawing.Point(837, 215);
-      this.stLblDataSbiReg.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.stLblDataSbiReg.Name = Dictionar.X6rr9Nv6Sw7(145906);
-      this.stLblDataSbiReg.Size = new System.Drawing.Size(121, 16);
-      this.stLblDataSbiReg.TabIndex = 208;
-      this.stLblDataSbiReg.Text = Dictionar.X6rr9Nv6Sw7(145936);
+      this.label30.AutoSize = true;
+      this.label30.BackColor = System.Drawing.Color.Transparent;
+      this.label30.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.label30.Location = new System.Drawing.Point(837, 215);
+      this.label30.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+      this.label30.Name = Dictionar.X6rr9Nv6Sw7(145906);
+      this.label30.Size = new System.Drawing.Size(121, 16);
+      this.label30.TabIndex = 208;
+      this.label30.Text = Dictionar.X6rr9Nv6Sw7(145936);
       // 
-      // dpSbiExitDate
+      // calendarDateTextbox_DataIntrare
       // 
-      this.dpSbiExitDate.DisableLeaveEvent = false;
-      this.dpSbiExitDate.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold);
-      this.dpSbiExitDate.FormatLLAAAA = false;
-      this.dpSbiExitDate.IgnoreThrownException = false;
-      this.dpSbiExitDate.Location = new System.Drawing.Point(840, 255);
-      this.dpSbiExitDate.Name = Dictionar.X6rr9Nv6Sw7(145990);
-      this.dpSbiExitDate.Size = new System.Drawing.Size(124, 22);
-      this.dpSbiExitDate.TabIndex = 38;
-      this.dpSbiExitDate.Value = null;
-      this.dpSbiExitDate.Visible = false;
+      this.calendarDateTextbox_DataIntrare.DisableLeaveEvent = false;
+      this.calendarDateTextbox_DataIntrare.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold);
+      this.calendarDateTextbox_DataIntrare.FormatLLAAAA = false;
+      this.calendarDateTextbox_DataIntrare.IgnoreThrownException = false;
+      this.calendarDateTextbox_DataIntrare.Location = new System.Drawing.Point(840, 255);
+      this.calendarDateTextbox_DataIntrare.Name = Dictionar.X6rr9Nv6Sw7(145990);
+      this.calendarDateTextbox_DataIntrare.Size = new System.Drawing.Size(124, 22);
+      this.calendarDateTextbox_DataIntrare.TabIndex = 38;
+      this.calendarDateTextbox_DataIntrare.Value = null;
+      this.calendarDateTextbox_DataIntrare.Visible = false;
       // 
-      // chkOptiune5
+      // checkBox_Perioade
       // 
-      this.chkOptiune5.AutoSize = true;
-      this.chkOptiune5.BackColor = System.Drawing.Color.Transparent;
-      this.chkOptiune5.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.chkOptiune5.Location = new System.Drawing.Point(407, 126);
-      this.chkOptiune5.Name = Dictionar.X6rr9Nv6Sw7(146038);
-      this.chkOptiune5.Size = new System.Drawing.Size(69, 20);
-      this.chkOptiune5.TabIndex = 206;
-      this.chkOptiune5.Text = Dictionar.X6rr9Nv6Sw7(146072);
-      this.chkOptiune5.UseVisualStyleBackColor = false;
-      this.chkOptiune5.Visible = false;
+      this.checkBox_Perioade.AutoSize = true;
+      this.checkBox_Perioade.BackColor = System.Drawing.Color.Transparent;
+      this.checkBox_Perioade.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.checkBox_Perioade.Location = new System.Drawing.Point(407, 126);
+      this.checkBox_Perioade.Name = Dictionar.X6rr9Nv6Sw7(146038);
+      this.checkBox_Perioade.Size = new System.Drawing.Size(69, 20);
+      this.checkBox_Perioade.TabIndex = 206;
+      this.checkBox_Perioade.Text = Dictionar.X6rr9Nv6Sw7(146072);
+      this.checkBox_Perioade.UseVisualStyleBackColor = false;
+      this.checkBox_Perioade.Visible = false;
       // 
-      // stLblNivParticipare
+      // label_OraLaLucru
       // 
-      this.stLblNivParticipare.BackColor = System.Drawing.Color.Transparent;
-      this.stLblNivParticipare.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.stLblNivParticipare.Location = new System.Drawing.Point(455, 220);
-      this.stLblNivParticipare.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.stLblNivParticipare.Name = Dictionar.X6rr9Nv6Sw7(146090);
-      this.stLblNivParticipare.Size = new System.Drawing.Size(60, 20);
-      this.stLblNivParticipare.TabIndex = 205;
-      this.stLblNivParticipare.Text = Dictionar.X6rr9Nv6Sw7(146114);
-      this.stLblNivParticipare.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+      this.label_OraLaLucru.BackColor = System.Drawing.Color.Transparent;
+      this.label_OraLaLucru.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.label_OraLaLucru.Location = new System.Drawing.Point(455, 220);
+      this.label_OraLaLucru.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+      this.label_OraLaLucru.Name = Dictionar.X6rr9Nv6Sw7(146090);
+      this.label_OraLaLucru.Size = new System.Drawing.Size(60, 20);
+      this.label_OraLaLucru.TabIndex = 205;
+      this.label_OraLaLucru.Text = Dictionar.X6rr9Nv6Sw7(146114);
+      this.label_OraLaLucru.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
       // 
-      // cmbNivParticipare
+      // ucDropDownList_Coloana5
       // 
-      this.cmbNivParticipare.DataSource = null;
-      this.cmbNivParticipare.DisableMessagePopup = false;
-      this.cmbNivParticipare.DropDownWidth = 92;
-      this.cmbNivParticipare.Enabled = false;
-      this.cmbNivParticipare.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.cmbNivParticipare.Location = new System.Drawing.Point(443, 240);
-      this.cmbNivParticipare.Margin = new System.Windows.Forms.Padding(5);
-      this.cmbNivParticipare.Name = Dictionar.X6rr9Nv6Sw7(146126);
-      this.cmbNivParticipare.SelectedIndex = -1;
-      this.cmbNivParticipare.SelectedItem = null;
-      this.cmbNivParticipare.SelectedValue = 0;
-      this.cmbNivParticipare.Size = new System.Drawing.Size(80, 20);
-      this.cmbNivParticipare.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-      this.cmbNivParticipare.TabIndex = 204;
+      this.ucDropDownList_Coloana5.DataSource = null;
+      this.ucDropDownList_Coloana5.DisableMessagePopup = false;
+      this.ucDropDownList_Coloana5.DropDownWidth = 92;
+      this.ucDropDownList_Coloana5.Enabled = false;
+      this.ucDropDownList_Coloana5.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.ucDropDownList_Coloana5.Location = new System.Drawing.Point(443, 240);
+      this.ucDropDownList_Coloana5.Margin = new System.Windows.Forms.Padding(5);
+      this.ucDropDownList_Coloana5.Name = Dictionar.X6rr9Nv6Sw7(146126);
+      this.ucDropDownList_Coloana5.SelectedIndex = -1;
+      this.ucDropDownList_Coloana5.SelectedItem = null;
+      this.ucDropDownList_Coloana5.SelectedValue = 0;
+      this.ucDropDownList_Coloana5.Size = new System.Drawing.Size(80, 20);
+      this.ucDropDownList_Coloana5.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+      this.ucDropDownList_Coloana5.TabIndex = 204;
       // 
-      // nrCalculat5
+      // decimalTextBox_SumaBruta5
       // 
-      this.nrCalculat5.DecimalValue = new decimal(new int[] {
+      this.decimalTextBox_SumaBruta5.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-      this.nrCalculat5.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.nrCalculat5.Location = new System.Drawing.Point(443, 310);
-      this.nrCalculat5.Margin = new System.Windows.Forms.Padding(2);
-      this.nrCalculat5.MaxLength = 11;
-      this.nrCalculat5.MaxTextLength = 0;
-      this.nrCalculat5.MaxValue = new decimal(new int[] {
+      this.decimalTextBox_SumaBruta5.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.decimalTextBox_SumaBruta5.Location = new System.Drawing.Point(443, 310);
+      this.decimalTextBox_SumaBruta5.Margin = new System.Windows.Forms.Padding(2);
+      this.decimalTextBox_SumaBruta5.MaxLength = 11;
+      this.decimalTextBox_SumaBruta5.MaxTextLength = 0;
+      this.decimalTextBox_SumaBruta5.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-      this.nrCalculat5.Name = Dictionar.X6rr9Nv6Sw7(146202);
-      this.nrCalculat5.ReadOnly = true;
-      this.nrCalculat5.Size = new System.Drawing.Size(80, 22);
-      this.nrCalculat5.SkipThousandsPlaces = false;
-      this.nrCalculat5.TabIndex = 203;
-      this.nrCalculat5.TabStop = false;
-      this.nrCalculat5.Text = Dictionar.X6rr9Nv6Sw7(22688);
-      this.nrCalculat5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+      this.decimalTextBox_SumaBruta5.Name = Dictionar.X6rr9Nv6Sw7(146202);
+      this.decimalTextBox_SumaBruta5.ReadOnly = true;
+      this.decimalTextBox_SumaBruta5.Size = new System.Drawing.Size(80, 22);
+      this.decimalTextBox_SumaBruta5.SkipThousandsPlaces = false;
+      this.decimalTextBox_SumaBruta5.TabIndex = 203;
+      this.decimalTextBox_SumaBruta5.TabStop = false;
+      this.decimalTextBox_SumaBruta5.Text = Dictionar.X6rr9Nv6Sw7(22688);
+      this.decimalTextBox_SumaBruta5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       // 
-      // nrValoare5
+      // decimalTextBox_SumaNeta5
       // 
-      this.nrValoare5.DecimalValue = new decimal(new int[] {
+      this.decimalTextBox_SumaNeta5.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-      this.nrValoare5.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.nrValoare5.Location = new System.Drawing.Point(443, 285);
-      this.nrValoare5.Margin = new System.Windows.Forms.Padding(2);
-      this.nrValoare5.MaxLength = 11;
-      this.nrValoare5.MaxTextLength = 0;
-      this.nrValoare5.MaxValue = new decimal(new int[] {
+      this.decimalTextBox_SumaNeta5.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.decimalTextBox_SumaNeta5.Location = new System.Drawing.Point(443, 285);
+      this.decimalTextBox_SumaNeta5.Margin = new System.Windows.Forms.Padding(2);
+      this.decimalTextBox_SumaNeta5.MaxLength = 11;
+      this.decimalTextBox_SumaNeta5.MaxTextLength = 0;
+      this.decimalTextBox_SumaNeta5.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-      this.nrValoare5.Name = Dictionar.X6rr9Nv6Sw7(146260);
-      this.nrValoare5.Size = new System.Drawing.Size(80, 22);
-      this.nrValoare5.SkipThousandsPlaces = false;
-      this.nrValoare5.TabIndex = 202;
-      this.nrValoare5.Text = Dictionar.X6rr9Nv6Sw7(22688);
-      this.nrValoare5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+      this.decimalTextBox_SumaNeta5.Name = Dictionar.X6rr9Nv6Sw7(146260);
+      this.decimalTextBox_SumaNeta5.Size = new System.Drawing.Size(80, 22);
+      this.decimalTextBox_SumaNeta5.SkipThousandsPlaces = false;
+      this.decimalTextBox_SumaNeta5.TabIndex = 202;
+      this.decimalTextBox_SumaNeta5.Text = Dictionar.X6rr9Nv6Sw7(22688);
+      this.decimalTextBox_SumaNeta5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       // 
-      // stLblReglementare
+      // label35
       // 
-      this.stLblReglementare.AutoSize = true;
-      this.stLblReglementare.BackColor = System.Drawing.Color.Transparent;
-      this.stLblReglementare.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.stLblReglementare.Location = new System.Drawing.Point(187, 75);
-      this.stLblReglementare.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.stLblReglementare.Name = Dictionar.X6rr9Nv6Sw7(93164);
-      this.stLblReglementare.Size = new System.Drawing.Size(99, 16);
-      this.stLblReglementare.TabIndex = 201;
-      this.stLblReglementare.Text = Dictionar.X6rr9Nv6Sw7(146302);
+      this.label35.AutoSize = true;
+      this.label35.BackColor = System.Drawing.Color.Transparent;
+      this.label35.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.label35.Location = new System.Drawing.Point(187, 75);
+      this.label35.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+      this.label35.Name = Dictionar.X6rr9Nv6Sw7(93164);
+      this.label35.Size = new System.Drawing.Size(99, 16);
+      this.label35.TabIndex = 201;
+      this.label35.Text = Dictionar.X6rr9Nv6Sw7(146302);
       // 
-      // cmbReglementare
+      // ucDropDownList_Iesire
       // 
-      this.cmbReglementare.DataSource = null;
-      this.cmbReglementare.DisableMessagePopup = false;
-      this.cmbReglementare.DropDownWidth = 92;
-      this.cmbReglementare.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.cmbReglementare.Location = new System.Drawing.Point(284, 73);
-      this.cmbReglementare.Margin = new System.Windows.Forms.Padding(5);
-      this.cmbReglementare.Name = Dictionar.X6rr9Nv6Sw7(146350);
-      this.cmbReglementare.SelectedIndex = -1;
-      this.cmbReglementare.SelectedItem = null;
-      this.cmbReglementare.SelectedValue = 0;
-      this.cmbReglementare.Size = new System.Drawing.Size(59, 20);
-      this.cmbReglementare.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-      this.cmbReglementare.TabIndex = 200;
+      this.ucDropDownList_Iesire.DataSource = null;
+      this.ucDropDownList_Iesire.DisableMessagePopup = false;
+      this.ucDropDownList_Iesire.DropDownWidth = 92;
+      this.ucDropDownList_Iesire.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.ucDropDownList_Iesire.Location = new System.Drawing.Point(284, 73);
+      this.ucDropDownList_Iesire.Margin = new System.Windows.Forms.Padding(5);
+      this.ucDropDownList_Iesire.Name = Dictionar.X6rr9Nv6Sw7(146350);
+      this.ucDropDownList_Iesire.SelectedIndex = -1;
+      this.ucDropDownList_Iesire.SelectedItem = null;
+      this.ucDropDownList_Iesire.SelectedValue = 0;
+      this.ucDropDownList_Iesire.Size = new System.Drawing.Size(59, 20);
+      this.ucDropDownList_Iesire.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+      this.ucDropDownList_Iesire.TabIndex = 200;
       // 
-      // chkOptiune4
+      // checkBox_SumaNeta
       // 
-      this.chkOptiune4.AutoSize = true;
-      this.chkOptiune4.BackColor = System.Drawing.Color.Transparent;
-      this.chkOptiune4.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.chkOptiune4.Location = new System.Drawing.Point(407, 107);
-      this.chkOptiune4.Name = Dictionar.X6rr9Nv6Sw7(146416);
-      this.chkOptiune4.Size = new System.Drawing.Size(86, 20);
-      this.chkOptiune4.TabIndex = 7;
-      this.chkOptiune4.Text = Dictionar.X6rr9Nv6Sw7(146458);
-      this.chkOptiune4.UseVisualStyleBackColor = false;
+      this.checkBox_SumaNeta.AutoSize = true;
+      this.checkBox_SumaNeta.BackColor = System.Drawing.Color.Transparent;
+      this.checkBox_SumaNeta.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.checkBox_SumaNeta.Location = new System.Drawing.Point(407, 107);
+      this.checkBox_SumaNeta.Name = Dictionar.X6rr9Nv6Sw7(146416);
+      this.checkBox_SumaNeta.Size = new System.Drawing.Size(86, 20);
+      this.checkBox_SumaNeta.TabIndex = 7;
+      this.checkBox_SumaNeta.Text = Dictionar.X6rr9Nv6Sw7(146458);
+      this.checkBox_SumaNeta.UseVisualStyleBackColor = false;
       // 
-      // cmbColoana4
+      // ucDropDownList_Coloana4
       // 
-      this.cmbColoana4.DataSource = null;
-      this.cmbColoana4.DisableMessagePopup = false;
-      this.cmbColoana4.DropDownWidth = 92;
-      this.cmbColoana4.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.cmbColoana4.Location = new System.Drawing.Point(359, 240);
-      this.cmbColoana4.Margin = new System.Windows.Forms.Padding(5);
-      this.cmbColoana4.Name = Dictionar.X6rr9Nv6Sw7(146484);
-      this.cmbColoana4.SelectedIndex = -1;
-      this.cmbColoana4.SelectedItem = null;
-      this.cmbColoana4.SelectedValue = 0;
-      this.cmbColoana4.Size = new System.Drawing.Size(78, 20);
-      this.cmbColoana4.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-      this.cmbColoana4.TabIndex = 13;
+      this.ucDropDownList_Coloana4.DataSource = null;
+      this.ucDropDownList_Coloana4.DisableMessagePopup = false;
+      this.ucDropDownList_Coloana4.DropDownWidth = 92;
+      this.ucDropDownList_Coloana4.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.ucDropDownList_Coloana4.Location = new System.Drawing.Point(359, 240);
+      this.ucDropDownList_Coloana4.Margin = new System.Windows.Forms.Padding(5);
+      this.ucDropDownList_Coloana4.Name = Dictionar.X6rr9Nv6Sw7(146484);
+      this.ucDropDownList_Coloana4.SelectedIndex = -1;
+      this.ucDropDownList_Coloana4.SelectedItem = null;
+      this.ucDropDownList_Coloana4.SelectedValue = 0;
+      this.ucDropDownList_Coloana4.Size = new System.Drawing.Size(78, 20);
+      this.ucDropDownList_Coloana4.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+      this.ucDropDownList_Coloana4.TabIndex = 13;
       // 
-      // stLblSuplimentar
+      // label43
       // 
-      this.stLblSuplimentar.AutoSize = true;
-      this.stLblSuplimentar.BackColor = System.Drawing.Color.Transparent;
-      this.stLblSuplimentar.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.stLblSuplimentar.Location = new System.Drawing.Point(236, 338);
-      this.stLblSuplimentar.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.stLblSuplimentar.Name = Dictionar.X6rr9Nv6Sw7(146558);
-      this.stLblSuplimentar.Size = new System.Drawing.Size(116, 16);
-      this.stLblSuplimentar.TabIndex = 199;
-      this.stLblSuplimentar.Text = Dictionar.X6rr9Nv6Sw7(146588);
-      this.stLblSuplimentar.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+      this.label43.AutoSize = true;
+      this.label43.BackColor = System.Drawing.Color.Transparent;
+      this.label43.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.label43.Location = new System.Drawing.Point(236, 338);
+      this.label43.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+      this.label43.Name = Dictionar.X6rr9Nv6Sw7(146558);
+      this.label43.Size = new System.Drawing.Size(116, 16);
+      this.label43.TabIndex = 199;
+      this.label43.Text = Dictionar.X6rr9Nv6Sw7(146588);
+      this.label43.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
       // 
-      // nrSuplimentar
+      // decimalTextBox_SumaBrutaCorsBNR
       // 
-      this.nrSuplimentar.Culture = new System.Globalization.CultureInfo("");
-      this.nrSuplimentar.DecimalValue = new decimal(new int[] {
+      this.decimalTextBox_SumaBrutaCorsBNR.Culture = new System.Globalization.CultureInfo("");
+      this.decimalTextBox_SumaBrutaCorsBNR.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-      this.nrSuplimentar.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.nrSuplimentar.Location = new System.Drawing.Point(359, 336);
-      this.nrSuplimentar.Margin = new System.Windows.Forms.Padding(2);
-      this.nrSuplimentar.Mask = Dictionar.X6rr9Nv6Sw7(22688);
-      this.nrSuplimentar.Name = Dictionar.X6rr9Nv6Sw7(146638);
-      this.nrSuplimentar.PromptChar = '0';
-      this.nrSuplimentar.ShowThousandSeparator = true;
-      this.nrSuplimentar.Size = new System.Drawing.Size(80, 22);
-      this.nrSuplimentar.TabIndex = 24;
-      this.nrSuplimentar.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.nrSuplimentar.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
+      this.decimalTextBox_SumaBrutaCorsBNR.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.decimalTextBox_SumaBrutaCorsBNR.Location = new System.Drawing.Point(359, 336);
+      this.decimalTextBox_SumaBrutaCorsBNR.Margin = new System.Windows.Forms.Padding(2);
+      this.decimalTextBox_SumaBrutaCorsBNR.Mask = Dictionar.X6rr9Nv6Sw7(22688);
+      this.decimalTextBox_SumaBrutaCorsBNR.Name = Dictionar.X6rr9Nv6Sw7(146638);
+      this.decimalTextBox_SumaBrutaCorsBNR.PromptChar = '0';
+      this.decimalTextBox_SumaBrutaCorsBNR.ShowThousandSeparator = true;
+      this.decimalTextBox_SumaBrutaCorsBNR.Size = new System.Drawing.Size(80, 22);
+      this.decimalTextBox_SumaBrutaCorsBNR.TabIndex = 24;
+      this.decimalTextBox_SumaBrutaCorsBNR.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+      this.decimalTextBox_SumaBrutaCorsBNR.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
       // 
-      // stLblColoana4
+      // label44
       // 
-      this.stLblColoana4.BackColor = System.Drawing.Color.Transparent;
-      this.stLblColoana4.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.stLblColoana4.Location = new System.Drawing.Point(373, 220);
-      this.stLblColoana4.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.stLblColoana4.Name = Dictionar.X6rr9Nv6Sw7(146686);
-      this.stLblColoana4.Size = new System.Drawing.Size(60, 20);
-      this.stLblColoana4.TabIndex = 197;
-      this.stLblColoana4.Text = Dictionar.X6rr9Nv6Sw7(132330);
-      this.stLblColoana4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+      this.label44.BackColor = System.Drawing.Color.Transparent;
+      this.label44.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.label44.Location = new System.Drawing.Point(373, 220);
+      this.label44.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+      this.label44.Name = Dictionar.X6rr9Nv6Sw7(146686);
+      this.label44.Size = new System.Drawing.Size(60, 20);
+      this.label44.TabIndex = 197;
+      this.label44.Text = Dictionar.X6rr9Nv6Sw7(132330);
+      this.label44.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
       // 
-      // nrCalculat4
+      // decimalTextBox_SumaBruta4
       // 
-      this.nrCalculat4.DecimalValue = new decimal(new int[] {
+      this.decimalTextBox_SumaBruta4.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-      this.nrCalculat4.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.nrCalculat4.Location = new System.Drawing.Point(359, 310);
-      this.nrCalculat4.Margin = new System.Windows.Forms.Padding(2);
-      this.nrCalculat4.MaxLength = 11;
-      this.nrCalculat4.MaxTextLength = 0;
-      this.nrCalculat4.MaxValue = new decimal(new int[] {
+      this.decimalTextBox_SumaBruta4.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.decimalTextBox_SumaBruta4.Location = new System.Drawing.Point(359, 310);
+      this.decimalTextBox_SumaBruta4.Margin = new System.Windows.Forms.Padding(2);
+      this.decimalTextBox_SumaBruta4.MaxLength = 11;
+      this.decimalTextBox_SumaBruta4.MaxTextLength = 0;
+      this.decimalTextBox_SumaBruta4.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-      this.nrCalculat4.Name = Dictionar.X6rr9Nv6Sw7(146708);
-      this.nrCalculat4.ReadOnly = true;
-      this.nrCalculat4.Size = new System.Drawing.Size(80, 22);
-      this.nrCalculat4.SkipThousandsPlaces = false;
-      this.nrCalculat4.TabIndex = 22;
-      this.nrCalculat4.TabStop = false;
-      this.nrCalculat4.Text = Dictionar.X6rr9Nv6Sw7(22688);
-      this.nrCalculat4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+      this.decimalTextBox_SumaBruta4.Name = Dictionar.X6rr9Nv6Sw7(146708);
+      this.decimalTextBox_SumaBruta4.ReadOnly = true;
+      this.decimalTextBox_SumaBruta4.Size = new System.Drawing.Size(80, 22);
+      this.decimalTextBox_SumaBruta4.SkipThousandsPlaces = false;
+      this.decimalTextBox_SumaBruta4.TabIndex = 22;
+      this.decimalTextBox_SumaBruta4.TabStop = false;
+      this.decimalTextBox_SumaBruta4.Text = Dictionar.X6rr9Nv6Sw7(22688);
+      this.decimalTextBox_SumaBruta4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       // 
-      // nrValoare4
+      // decimalTextBox_SumaNeta4
       // 
-      this.nrValoare4.DecimalValue = new decimal(new int[] {
+      this.decimalTextBox_SumaNeta4.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-      this.nrValoare4.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.nrValoare4.Location = new System.Drawing.Point(359, 285);
-      this.nrValoare4.Margin = new System.Windows.Forms.Padding(2);
-      this.nrValoare4.MaxLength = 11;
-      this.nrValoare4.MaxTextLength = 0;
-      this.nrValoare4.MaxValue = new decimal(new int[] {
+      this.decimalTextBox_SumaNeta4.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.decimalTextBox_SumaNeta4.Location = new System.Drawing.Point(359, 285);
+      this.decimalTextBox_SumaNeta4.Margin = new System.Windows.Forms.Padding(2);
+      this.decimalTextBox_SumaNeta4.MaxLength = 11;
+      this.decimalTextBox_SumaNeta4.MaxTextLength = 0;
+      this.decimalTextBox_SumaNeta4.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-      this.nrValoare4.Name = Dictionar.X6rr9Nv6Sw7(146764);
-      this.nrValoare4.Size = new System.Drawing.Size(80, 22);
-      this.nrValoare4.SkipThousandsPlaces = false;
-      this.nrValoare4.TabIndex = 21;
-      this.nrValoare4.Text = Dictionar.X6rr9Nv6Sw7(22688);
-      this.nrValoare4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+      this.decimalTextBox_SumaNeta4.Name = Dictionar.X6rr9Nv6Sw7(146764);
+      this.decimalTextBox_SumaNeta4.Size = new System.Drawing.Size(80, 22);
+      this.decimalTextBox_SumaNeta4.SkipThousandsPlaces = false;
+      this.decimalTextBox_SumaNeta4.TabIndex = 21;
+      this.decimalTextBox_SumaNeta4.Text = Dictionar.X6rr9Nv6Sw7(22688);
+      this.decimalTextBox_SumaNeta4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       // 
-      // stLblColoana3
+      // label47
       // 
-      this.stLblColoana3.BackColor = System.Drawing.Color.Transparent;
-      this.stLblColoana3.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.stLblColoana3.Location = new System.Drawing.Point(286, 220);
-      this.stLblColoana3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.stLblColoana3.Name = Dictionar.X6rr9Nv6Sw7(146804);
-      this.stLblColoana3.Size = new System.Drawing.Size(60, 20);
-      this.stLblColoana3.TabIndex = 194;
-      this.stLblColoana3.Text = Dictionar.X6rr9Nv6Sw7(145200);
-      this.stLblColoana3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+      this.label47.BackColor = System.Drawing.Color.Transparent;
+      this.label47.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.label47.Location = new System.Drawing.Point(286, 220);
+      this.label47.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+      this.label47.Name = Dictionar.X6rr9Nv6Sw7(146804);
+      this.label47.Size = new System.Drawing.Size(60, 20);
+      this.label47.TabIndex = 194;
+      this.label47.Text = Dictionar.X6rr9Nv6Sw7(145200);
+      this.label47.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
       // 
-      // nrCalculat3
+      // decimalTextBox_SumaBruta3
       // 
-      this.nrCalculat3.DecimalValue = new decimal(new int[] {
+      this.decimalTextBox_SumaBruta3.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-      this.nrCalculat3.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.nrCalculat3.Location = new System.Drawing.Point(276, 310);
-      this.nrCalculat3.Margin = new System.Windows.Forms.Padding(2);
-      this.nrCalculat3.MaxLength = 11;
-      this.nrCalculat3.MaxTextLength = 0;
-      this.nrCalculat3.MaxValue = new decimal(new int[] {
+      this.decimalTextBox_SumaBruta3.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.decimalTextBox_SumaBruta3.Location = new System.Drawing.Point(276, 310);
+      this.decimalTextBox_SumaBruta3.Margin = new System.Windows.Forms.Padding(2);
+      this.decimalTextBox_SumaBruta3.MaxLength = 11;
+      this.decimalTextBox_SumaBruta3.MaxTextLength = 0;
+      this.decimalTextBox_SumaBruta3.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-      this.nrCalculat3.Name = Dictionar.X6rr9Nv6Sw7(146826);
-      this.nrCalculat3.ReadOnly = true;
-      this.nrCalculat3.Size = new System.Drawing.Size(80, 22);
-      this.nrCalculat3.SkipThousandsPlaces = false;
-      this.nrCalculat3.TabIndex = 20;
-      this.nrCalculat3.TabStop = false;
-      this.nrCalculat3.Text = Dictionar.X6rr9Nv6Sw7(22688);
-      this.nrCalculat3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+      this.decimalTextBox_SumaBruta3.Name = Dictionar.X6rr9Nv6Sw7(146826);
+      this.decimalTextBox_SumaBruta3.ReadOnly = true;
+      this.decimalTextBox_SumaBruta3.Size = new System.Drawing.Size(80, 22);
+      this.decimalTextBox_SumaBruta3.SkipThousandsPlaces = false;
+      this.decimalTextBox_SumaBruta3.TabIndex = 20;
+      this.decimalTextBox_SumaBruta3.TabStop = false;
+      this.decimalTextBox_SumaBruta3.Text = Dictionar.X6rr9Nv6Sw7(22688);
+      this.decimalTextBox_SumaBruta3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       // 
-      // nrValoare3
+      // decimalTextBox_SumaNeta3
       // 
-      this.nrValoare3.DecimalValue = new decimal(new int[] {
+      this.decimalTextBox_SumaNeta3.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-      this.nrValoare3.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.nrValoare3.Location = new System.Drawing.Point(276, 285);
-      this.nrValoare3.Margin = new System.Windows.Forms.Padding(2);
-      this.nrValoare3.MaxLength = 11;
-      this.nrValoare3.MaxTextLength = 0;
-      this.nrValoare3.MaxValue = new decimal(new int[] {
+      this.decimalTextBox_SumaNeta3.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.decimalTextBox_SumaNeta3.Location = new System.Drawing.Point(276, 285);
+      this.decimalTextBox_SumaNeta3.Margin = new System.Windows.Forms.Padding(2);
+      this.decimalTextBox_SumaNeta3.MaxLength = 11;
+      this.decimalTextBox_SumaNeta3.MaxTextLength = 0;
+      this.decimalTextBox_SumaNeta3.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-      this.nrValoare3.Name = Dictionar.X6rr9Nv6Sw7(146882);
-      this.nrValoare3.Size = new System.Drawing.Size(80, 22);
-      this.nrValoare3.SkipThousandsPlaces = false;
-      this.nrValoare3.TabIndex = 19;
-      this.nrValoare3.Text = Dictionar.X6rr9Nv6Sw7(22688);
-      this.nrValoare3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+      this.decimalTextBox_SumaNeta3.Name = Dictionar.X6rr9Nv6Sw7(146882);
+      this.decimalTextBox_SumaNeta3.Size = new System.Drawing.Size(80, 22);
+      this.decimalTextBox_SumaNeta3.SkipThousandsPlaces = false;
+      this.decimalTextBox_SumaNeta3.TabIndex = 19;
+      this.decimalTextBox_SumaNeta3.Text = Dictionar.X6rr9Nv6Sw7(22688);
+      this.decimalTextBox_SumaNeta3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       // 
-      // cmbColoana2
+      // cbCategoriePensieJudecatoreasca
       // 
-      this.cmbColoana2.DataSource = null;
-      this.cmbColoana2.DisableMessagePopup = false;
-      this.cmbColoana2.DropDownWidth = 92;
-      this.cmbColoana2.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.cmbColoana2.Location = new System.Drawing.Point(204, 240);
-      this.cmbColoana2.Margin = new System.Windows.Forms.Padding(5);
-      this.cmbColoana2.Name = Dictionar.X6rr9Nv6Sw7(146922);
-      this.cmbColoana2.SelectedIndex = -1;
-      this.cmbColoana2.SelectedItem = null;
-      this.cmbColoana2.SelectedValue = 0;
-      this.cmbColoana2.Size = new System.Drawing.Size(150, 20);
-      this.cmbColoana2.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-      this.cmbColoana2.TabIndex = 12;
+      this.cbCategoriePensieJudecatoreasca.DataSource = null;
+      this.cbCategoriePensieJudecatoreasca.DisableMessagePopup = false;
+      this.cbCategoriePensieJudecatoreasca.DropDownWidth = 92;
+      this.cbCategoriePensieJudecatoreasca.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.cbCategoriePensieJudecatoreasca.Location = new System.Drawing.Point(204, 240);
+      this.cbCategoriePensieJudecatoreasca.Margin = new System.Windows.Forms.Padding(5);
+      this.cbCategoriePensieJudecatoreasca.Name = Dictionar.X6rr9Nv6Sw7(146922);
+      this.cbCategoriePensieJudecatoreasca.SelectedIndex = -1;
+      this.cbCategoriePensieJudecatoreasca.SelectedItem = null;
+      this.cbCategoriePensieJudecatoreasca.SelectedValue = 0;
+      this.cbCategoriePensieJudecatoreasca.Size = new System.Drawing.Size(150, 20);
+      this.cbCategoriePensieJudecatoreasca.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+      this.cbCategoriePensieJudecatoreasca.TabIndex = 12;
       // 
-      // stLblColoana2
+      // label48
       // 
-      this.stLblColoana2.BackColor = System.Drawing.Color.Transparent;
-      this.stLblColoana2.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.stLblColoana2.Location = new System.Drawing.Point(204, 220);
-      this.stLblColoana2.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.stLblColoana2.Name = Dictionar.X6rr9Nv6Sw7(146998);
-      this.stLblColoana2.Size = new System.Drawing.Size(78, 20);
-      this.stLblColoana2.TabIndex = 191;
-      this.stLblColoana2.Text = Dictionar.X6rr9Nv6Sw7(140852);
-      this.stLblColoana2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+      this.label48.BackColor = System.Drawing.Color.Transparent;
+      this.label48.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.label48.Location = new System.Drawing.Point(204, 220);
+      this.label48.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+      this.label48.Name = Dictionar.X6rr9Nv6Sw7(146998);
+      this.label48.Size = new System.Drawing.Size(78, 20);
+      this.label48.TabIndex = 191;
+      this.label48.Text = Dictionar.X6rr9Nv6Sw7(140852);
+      this.label48.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
       // 
-      // stLblColoana1
+      // label49
       // 
-      this.stLblColoana1.BackColor = System.Drawing.Color.Transparent;
-      this.stLblColoana1.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.stLblColoana1.Location = new System.Drawing.Point(120, 220);
-      this.stLblColoana1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.stLblColoana1.Name = Dictionar.X6rr9Nv6Sw7(147022);
-      this.stLblColoana1.Size = new System.Drawing.Size(80, 18);
-      this.stLblColoana1.TabIndex = 190;
-      this.stLblColoana1.Text = Dictionar.X6rr9Nv6Sw7(137922);
-      this.stLblColoana1.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+      this.label49.BackColor = System.Drawing.Color.Transparent;
+      this.label49.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.label49.Location = new System.Drawing.Point(120, 220);
+      this.label49.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+      this.label49.Name = Dictionar.X6rr9Nv6Sw7(147022);
+      this.label49.Size = new System.Drawing.Size(80, 18);
+      this.label49.TabIndex = 190;
+      this.label49.Text = Dictionar.X6rr9Nv6Sw7(137922);
+      this.label49.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
       // 
-      // nrCalculat2
+      // decimalTextBox_SumaBruta2
       // 
-      this.nrCalculat2.DecimalValue = new decimal(new int[] {
+      this.decimalTextBox_SumaBruta2.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-      this.nrCalculat2.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.nrCalculat2.Location = new System.Drawing.Point(204, 310);
-      this.nrCalculat2.Margin = new System.Windows.Forms.Padding(2);
-      this.nrCalculat2.MaxLength = 11;
-      this.nrCalculat2.MaxTextLength = 0;
-      this.nrCalculat2.MaxValue = new decimal(new int[] {
+      this.decimalTextBox_SumaBruta2.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.decimalTextBox_SumaBruta2.Location = new System.Drawing.Point(204, 310);
+      this.decimalTextBox_SumaBruta2.Margin = new System.Windows.Forms.Padding(2);
+      this.decimalTextBox_SumaBruta2.MaxLength = 11;
+      this.decimalTextBox_SumaBruta2.MaxTextLength = 0;
+      this.decimalTextBox_SumaBruta2.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-      this.nrCalculat2.Name = Dictionar.X6rr9Nv6Sw7(147042);
-      this.nrCalculat2.ReadOnly = true;
-      this.nrCalculat2.Size = new System.Drawing.Size(70, 22);
-      this.nrCalculat2.SkipThousandsPlaces = false;
-      this.nrCalculat2.TabIndex = 18;
-      this.nrCalculat2.TabStop = false;
-      this.nrCalculat2.Text = Dictionar.X6rr9Nv6Sw7(22688);
-      this.nrCalculat2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+      this.decimalTextBox_SumaBruta2.Name = Dictionar.X6rr9Nv6Sw7(147042);
+      this.decimalTextBox_SumaBruta2.ReadOnly = true;
+      this.decimalTextBox_SumaBruta2.Size = new System.Drawing.Size(70, 22);
+      this.decimalTextBox_SumaBruta2.SkipThousandsPlaces = false;
+      this.decimalTextBox_SumaBruta2.TabIndex = 18;
+      this.decimalTextBox_SumaBruta2.TabStop = false;
+      this.decimalTextBox_SumaBruta2.Text = Dictionar.X6rr9Nv6Sw7(22688);
+      this.decimalTextBox_SumaBruta2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       // 
-      // nrValoare2
+      // decimalTextBox_SumaNeta2
       // 
-      this.nrValoare2.DecimalValue = new decimal(new int[] {
+      this.decimalTextBox_SumaNeta2.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-      this.nrValoare2.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.nrValoare2.Location = new System.Drawing.Point(204, 285);
-      this.nrValoare2.Margin = new System.Windows.Forms.Padding(2);
-      this.nrValoare2.MaxLength = 11;
-      this.nrValoare2.MaxTextLength = 0;
-      this.nrValoare2.MaxValue = new decimal(new int[] {
+      this.decimalTextBox_SumaNeta2.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.decimalTextBox_SumaNeta2.Location = new System.Drawing.Point(204, 285);
+      this.decimalTextBox_SumaNeta2.Margin = new System.Windows.Forms.Padding(2);
+      this.decimalTextBox_SumaNeta2.MaxLength = 11;
+      this.decimalTextBox_SumaNeta2.MaxTextLength = 0;
+      this.decimalTextBox_SumaNeta2.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-      this.nrValoare2.Name = Dictionar.X6rr9Nv6Sw7(147100);
-      this.nrValoare2.Size = new System.Drawing.Size(70, 22);
-      this.nrValoare2.SkipThousandsPlaces = false;
-      this.nrValoare2.TabIndex = 17;
-      this.nrValoare2.Text = Dictionar.X6rr9Nv6Sw7(22688);
-      this.nrValoare2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+      this.decimalTextBox_SumaNeta2.Name = Dictionar.X6rr9Nv6Sw7(147100);
+      this.decimalTextBox_SumaNeta2.Size = new System.Drawing.Size(70, 22);
+      this.decimalTextBox_SumaNeta2.SkipThousandsPlaces = false;
+      this.decimalTextBox_SumaNeta2.TabIndex = 17;
+      this.decimalTextBox_SumaNeta2.Text = Dictionar.X6rr9Nv6Sw7(22688);
+      this.decimalTextBox_SumaNeta2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       // 
-      // cbFunctieCOR
+      // persoanaLookupSalariat
       // 
-      this.cbFunctieCOR.BackColor = System.Drawing.Color.Transparent;
-      this.cbFunctieCOR.Disable = false;
-      this.cbFunctieCOR.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.cbFunctieCOR.IdPersoana = ((int?)(0));
-      this.cbFunctieCOR.Location = new System.Drawing.Point(744, 339);
-      this.cbFunctieCOR.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-      this.cbFunctieCOR.Name = Dictionar.X6rr9Nv6Sw7(147142);
-      this.cbFunctieCOR.Salariat = null;
-      this.cbFunctieCOR.Size = new System.Drawing.Size(148, 21);
-      this.cbFunctieCOR.TabIndex = 41;
+      this.persoanaLookupSalariat.BackColor = System.Drawing.Color.Transparent;
+      this.persoanaLookupSalariat.Disable = false;
+      this.persoanaLookupSalariat.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.persoanaLookupSalariat.IdPersoana = ((int?)(0));
+      this.persoanaLookupSalariat.Location = new System.Drawing.Point(744, 339);
+      this.persoanaLookupSalariat.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+      this.persoanaLookupSalariat.Name = Dictionar.X6rr9Nv6Sw7(147142);
+      this.persoanaLookupSalariat.Salariat = null;
+      this.persoanaLookupSalariat.Size = new System.Drawing.Size(148, 21);
+      this.persoanaLookupSalariat.TabIndex = 41;
       // 
-      // cmbCOR
+      // ucDropDownList_Ocupatii
       // 
-      this.cmbCOR.DataSource = null;
-      this.cmbCOR.DisableMessagePopup = false;
-      this.cmbCOR.DropDownWidth = 200;
-      this.cmbCOR.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.cmbCOR.Location = new System.Drawing.Point(744, 314);
-      this.cmbCOR.Margin = new System.Windows.Forms.Padding(8);
-      this.cmbCOR.Name = Dictionar.X6rr9Nv6Sw7(147194);
-      this.cmbCOR.SelectedIndex = -1;
-      this.cmbCOR.SelectedItem = null;
-      this.cmbCOR.SelectedValue = 0;
-      this.cmbCOR.Size = new System.Drawing.Size(149, 20);
-      this.cmbCOR.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-      this.cmbCOR.TabIndex = 40;
+      this.ucDropDownList_Ocupatii.DataSource = null;
+      this.ucDropDownList_Ocupatii.DisableMessagePopup = false;
+      this.ucDropDownList_Ocupatii.DropDownWidth = 200;
+      this.ucDropDownList_Ocupatii.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.ucDropDownList_Ocupatii.Location = new System.Drawing.Point(744, 314);
+      this.ucDropDownList_Ocupatii.Margin = new System.Windows.Forms.Padding(8);
+      this.ucDropDownList_Ocupatii.Name = Dictionar.X6rr9Nv6Sw7(147194);
+      this.ucDropDownList_Ocupatii.SelectedIndex = -1;
+      this.ucDropDownList_Ocupatii.SelectedItem = null;
+      this.ucDropDownList_Ocupatii.SelectedValue = 0;
+      this.ucDropDownList_Ocupatii.Size = new System.Drawing.Size(149, 20);
+      this.ucDropDownList_Ocupatii.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+      this.ucDropDownList_Ocupatii.TabIndex = 40;
       // 
-      // stLblCOR
+      // lbl_ChemarePlata
       // 
-      this.stLblCOR.AutoSize = true;
-      this.stLblCOR.BackColor = System.Drawing.Color.Transparent;
-      this.stLblCOR.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.stLblCOR.Location = new System.Drawing.Point(622, 317);
-      this.stLblCOR.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.stLblCOR.Name = Dictionar.X6rr9Nv6Sw7(147236);
-      this.stLblCOR.Size = new System.Drawing.Size(116, 16);
-      this.stLblCOR.TabIndex = 187;
-      this.stLblCOR.Text = Dictionar.X6rr9Nv6Sw7(147260);
+      this.lbl_ChemarePlata.AutoSize = true;
+      this.lbl_ChemarePlata.BackColor = System.Drawing.Color.Transparent;
+      this.lbl_ChemarePlata.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.lbl_ChemarePlata.Location = new System.Drawing.Point(622, 317);
+      this.lbl_ChemarePlata.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+      this.lbl_ChemarePlata.Name = Dictionar.X6rr9Nv6Sw7(147236);
+      this.lbl_ChemarePlata.Size = new System.Drawing.Size(116, 16);
+      this.lbl_ChemarePlata.TabIndex = 187;
+      this.lbl_ChemarePlata.Text = Dictionar.X6rr9Nv6Sw7(147260);
       // 
-      // stLblFunctieCOR
+      // label38
       // 
-      this.stLblFunctieCOR.AutoSize = true;
-      this.stLblFunctieCOR.BackColor = System.Drawing.Color.Transparent;
-      this.stLblFunctieCOR.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.stLblFunctieCOR.Location = new System.Drawing.Point(688, 342);
-      this.stLblFunctieCOR.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.stLblFunctieCOR.Name = Dictionar.X6rr9Nv6Sw7(147308);
-      this.stLblFunctieCOR.Size = new System.Drawing.Size(49, 16);
-      this.stLblFunctieCOR.TabIndex = 185;
-      this.stLblFunctieCOR.Text = Dictionar.X6rr9Nv6Sw7(147338);
+      this.label38.AutoSize = true;
+      this.label38.BackColor = System.Drawing.Color.Transparent;
+      this.label38.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.label38.Location = new System.Drawing.Point(688, 342);
+      this.label38.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+      this.label38.Name = Dictionar.X6rr9Nv6Sw7(147308);
+      this.label38.Size = new System.Drawing.Size(49, 16);
+      this.label38.TabIndex = 185;
+      this.label38.Text = Dictionar.X6rr9Nv6Sw7(147338);
       // 
-      // nrIncadrare10
+      // decimalTextBox_Remuneratie
       // 
-      this.nrIncadrare10.Culture = new System.Globalization.CultureInfo("");
-      this.nrIncadrare10.DecimalValue = new decimal(new int[] {
+      this.decimalTextBox_Remuneratie.Culture = new System.Globalization.CultureInfo("");
+      this.decimalTextBox_Remuneratie.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-      this.nrIncadrare10.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.nrIncadrare10.Location = new System.Drawing.Point(744, 286);
-      this.nrIncadrare10.Margin = new System.Windows.Forms.Padding(4);
-      this.nrIncadrare10.Mask = Dictionar.X6rr9Nv6Sw7(22688);
-      this.nrIncadrare10.Name = Dictionar.X6rr9Nv6Sw7(147362);
-      this.nrIncadrare10.PromptChar = '0';
-      this.nrIncadrare10.ShowThousandSeparator = true;
-      this.nrIncadrare10.Size = new System.Drawing.Size(87, 22);
-      this.nrIncadrare10.TabIndex = 39;
-      this.nrIncadrare10.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.nrIncadrare10.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
+      this.decimalTextBox_Remuneratie.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.decimalTextBox_Remuneratie.Location = new System.Drawing.Point(744, 286);
+      this.decimalTextBox_Remuneratie.Margin = new System.Windows.Forms.Padding(4);
+      this.decimalTextBox_Remuneratie.Mask = Dictionar.X6rr9Nv6Sw7(22688);
+      this.decimalTextBox_Remuneratie.Name = Dictionar.X6rr9Nv6Sw7(147362);
+      this.decimalTextBox_Remuneratie.PromptChar = '0';
+      this.decimalTextBox_Remuneratie.ShowThousandSeparator = true;
+      this.decimalTextBox_Remuneratie.Size = new System.Drawing.Size(87, 22);
+      this.decimalTextBox_Remuneratie.TabIndex = 39;
+      this.decimalTextBox_Remuneratie.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+      this.decimalTextBox_Remuneratie.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
       // 
-      // stLblIncadrare10
+      // lbl_Telefon
       // 
-      this.stLblIncadrare10.AutoSize = true;
-      this.stLblIncadrare10.BackColor = System.Drawing.Color.Transparent;
-      this.stLblIncadrare10.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.stLblIncadrare10.Location = new System.Drawing.Point(550, 290);
-      this.stLblIncadrare10.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.stLblIncadrare10.Name = Dictionar.X6rr9Nv6Sw7(147430);
-      this.stLblIncadrare10.Size = new System.Drawing.Size(188, 16);
-      this.stLblIncadrare10.TabIndex = 183;
-      this.stLblIncadrare10.Text = Dictionar.X6rr9Nv6Sw7(147504);
+      this.lbl_Telefon.AutoSize = true;
+      this.lbl_Telefon.BackColor = System.Drawing.Color.Transparent;
+      this.lbl_Telefon.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.lbl_Telefon.Location = new System.Drawing.Point(550, 290);
+      this.lbl_Telefon.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+      this.lbl_Telefon.Name = Dictionar.X6rr9Nv6Sw7(147430);
+      this.lbl_Telefon.Size = new System.Drawing.Size(188, 16);
+      this.lbl_Telefon.TabIndex = 183;
+      this.lbl_Telefon.Text = Dictionar.X6rr9Nv6Sw7(147504);
       // 
-      // chkOptiune3
+      // checkBox_SporNetitular
       // 
-      this.chkOptiune3.AutoSize = true;
-      this.chkOptiune3.BackColor = System.Drawing.Color.Transparent;
-      this.chkOptiune3.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.chkOptiune3.Location = new System.Drawing.Point(407, 90);
-      this.chkOptiune3.Name = Dictionar.X6rr9Nv6Sw7(147584);
-      this.chkOptiune3.Size = new System.Drawing.Size(87, 20);
-      this.chkOptiune3.TabIndex = 5;
-      this.chkOptiune3.Text = Dictionar.X6rr9Nv6Sw7(147620);
-      this.chkOptiune3.UseVisualStyleBackColor = false;
+      this.checkBox_SporNetitular.AutoSize = true;
+      this.checkBox_SporNetitular.BackColor = System.Drawing.Color.Transparent;
+      this.checkBox_SporNetitular.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.checkBox_SporNetitular.Location = new System.Drawing.Point(407, 90);
+      this.checkBox_SporNetitular.Name = Dictionar.X6rr9Nv6Sw7(147584);
+      this.checkBox_SporNetitular.Size = new System.Drawing.Size(87, 20);
+      this.checkBox_SporNetitular.TabIndex = 5;
+      this.checkBox_SporNetitular.Text = Dictionar.X6rr9Nv6Sw7(147620);
+      this.checkBox_SporNetitular.UseVisualStyleBackColor = false;
       // 
-      // nrIncadrare5
+      // decimalTextBox_SporVechime
       // 
-      this.nrIncadrare5.Culture = new System.Globalization.CultureInfo("");
-      this.nrIncadrare5.DecimalValue = new decimal(new int[] {
+      this.decimalTextBox_SporVechime.Culture = new System.Globalization.CultureInfo("");
+      this.decimalTextBox_SporVechime.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-      this.nrIncadrare5.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.nrIncadrare5.Location = new System.Drawing.Point(744, 141);
-      this.nrIncadrare5.Margin = new System.Windows.Forms.Padding(4);
-      this.nrIncadrare5.Mask = Dictionar.X6rr9Nv6Sw7(22688);
-      this.nrIncadrare5.Name = Dictionar.X6rr9Nv6Sw7(147642);
-      this.nrIncadrare5.PromptChar = '0';
-      this.nrIncadrare5.ShowThousandSeparator = true;
-      this.nrIncadrare5.Size = new System.Drawing.Size(87, 22);
-      this.nrIncadrare5.TabIndex = 31;
-      this.nrIncadrare5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.nrIncadrare5.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
+      this.decimalTextBox_SporVechime.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.decimalTextBox_SporVechime.Location = new System.Drawing.Point(744, 141);
+      this.decimalTextBox_SporVechime.Margin = new System.Windows.Forms.Padding(4);
+      this.decimalTextBox_SporVechime.Mask = Dictionar.X6rr9Nv6Sw7(22688);
+      this.decimalTextBox_SporVechime.Name = Dictionar.X6rr9Nv6Sw7(147642);
+      this.decimalTextBox_SporVechime.PromptChar = '0';
+      this.decimalTextBox_SporVechime.ShowThousandSeparator = true;
+      this.decimalTextBox_SporVechime.Size = new System.Drawing.Size(87, 22);
+      this.decimalTextBox_SporVechime.TabIndex = 31;
+      this.decimalTextBox_SporVechime.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+      this.decimalTextBox_SporVechime.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
       // 
-      // stLblIncadrare5
+      // label_SporVechime
       // 
-      this.stLblIncadrare5.AutoSize = true;
-      this.stLblIncadrare5.BackColor = System.Drawing.Color.Transparent;
-      this.stLblIncadrare5.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.stLblIncadrare5.Location = new System.Drawing.Point(588, 147);
-      this.stLblIncadrare5.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.stLblIncadrare5.Name = Dictionar.X6rr9Nv6Sw7(147700);
-      this.stLblIncadrare5.Size = new System.Drawing.Size(150, 16);
-      this.stLblIncadrare5.TabIndex = 180;
-      this.stLblIncadrare5.Text = Dictionar.X6rr9Nv6Sw7(147764);
+      this.label_SporVechime.AutoSize = true;
+      this.label_SporVechime.BackColor = System.Drawing.Color.Transparent;
+      this.label_SporVechime.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.label_SporVechime.Location = new System.Drawing.Point(588, 147);
+      this.label_SporVechime.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+      this.label_SporVechime.Name = Dictionar.X6rr9Nv6Sw7(147700);
+      this.label_SporVechime.Size = new System.Drawing.Size(150, 16);
+      this.label_SporVechime.TabIndex = 180;
+      this.label_SporVechime.Text = Dictionar.X6rr9Nv6Sw7(147764);
       // 
-      // nrIncadrare9
+      // decimalTextBox_FosteSporuriConditiiSpec
       // 
-      this.nrIncadrare9.Culture = new System.Globalization.CultureInfo("");
-      this.nrIncadrare9.DecimalValue = new decimal(new int[] {
+      this.decimalTextBox_FosteSporuriConditiiSpec.Culture = new System.Globalization.CultureInfo("");
+      this.decimalTextBox_FosteSporuriConditiiSpec.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-      this.nrIncadrare9.Enabled = false;
-      this.nrIncadrare9.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.nrIncadrare9.Location = new System.Drawing.Point(744, 248);
-      this.nrIncadrare9.Margin = new System.Windows.Forms.Padding(4);
-      this.nrIncadrare9.Mask = Dictionar.X6rr9Nv6Sw7(22688);
-      this.nrIncadrare9.Name = Dictionar.X6rr9Nv6Sw7(147832);
-      this.nrIncadrare9.PromptChar = '0';
-      this.nrIncadrare9.ShowThousandSeparator = true;
-      this.nrIncadrare9.Size = new System.Drawing.Size(87, 22);
-      this.nrIncadrare9.TabIndex = 36;
-      this.nrIncadrare9.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.nrIncadrare9.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
+      this.decimalTextBox_FosteSporuriConditiiSpec.Enabled = false;
+      this.decimalTextBox_FosteSporuriConditiiSpec.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.decimalTextBox_FosteSporuriConditiiSpec.Location = new System.Drawing.Point(744, 248);
+      this.decimalTextBox_FosteSporuriConditiiSpec.Margin = new System.Windows.Forms.Padding(4);
+      this.decimalTextBox_FosteSporuriConditiiSpec.Mask = Dictionar.X6rr9Nv6Sw7(22688);
+      this.decimalTextBox_FosteSporuriConditiiSpec.Name = Dictionar.X6rr9Nv6Sw7(147832);
+      this.decimalTextBox_FosteSporuriConditiiSpec.PromptChar = '0';
+      this.decimalTextBox_FosteSporuriConditiiSpec.ShowThousandSeparator = true;
+      this.decimalTextBox_FosteSporuriConditiiSpec.Size = new System.Drawing.Size(87, 22);
+      this.decimalTextBox_FosteSporuriConditiiSpec.TabIndex = 36;
+      this.decimalTextBox_FosteSporuriConditiiSpec.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+      this.decimalTextBox_FosteSporuriConditiiSpec.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
       // 
-      // stLblIncadrare9
+      // label_FosteSporuriConditiiSpec
       // 
-      this.stLblIncadrare9.AutoSize = true;
-      this.stLblIncadrare9.BackColor = System.Drawing.Color.Transparent;
-      this.stLblIncadrare9.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.stLblIncadrare9.Location = new System.Drawing.Point(568, 254);
-      this.stLblIncadrare9.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.stLblIncadrare9.Name = Dictionar.X6rr9Nv6Sw7(147896);
-      this.stLblIncadrare9.Size = new System.Drawing.Size(169, 16);
-      this.stLblIncadrare9.TabIndex = 178;
-      this.stLblIncadrare9.Text = Dictionar.X6rr9Nv6Sw7(147960);
+      this.label_FosteSporuriConditiiSpec.AutoSize = true;
+      this.label_FosteSporuriConditiiSpec.BackColor = System.Drawing.Color.Transparent;
+      this.label_FosteSporuriConditiiSpec.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.label_FosteSporuriConditiiSpec.Location = new System.Drawing.Point(568, 254);
+      this.label_FosteSporuriConditiiSpec.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+      this.label_FosteSporuriConditiiSpec.Name = Dictionar.X6rr9Nv6Sw7(147896);
+      this.label_FosteSporuriConditiiSpec.Size = new System.Drawing.Size(169, 16);
+      this.label_FosteSporuriConditiiSpec.TabIndex = 178;
+      this.label_FosteSporuriConditiiSpec.Text = Dictionar.X6rr9Nv6Sw7(147960);
       // 
-      // btnVechime
+      // checkBox_CompletareTimp
       // 
-      this.btnVechime.BackColor = System.Drawing.Color.Transparent;
-      this.btnVechime.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.btnVechime.Location = new System.Drawing.Point(834, 147);
-      this.btnVechime.Name = Dictionar.X6rr9Nv6Sw7(144732);
-      this.btnVechime.Size = new System.Drawing.Size(78, 57);
-      this.btnVechime.TabIndex = 33;
-      this.btnVechime.Text = Dictionar.X6rr9Nv6Sw7(144778);
-      this.btnVechime.UseVisualStyleBackColor = false;
+      this.checkBox_CompletareTimp.BackColor = System.Drawing.Color.Transparent;
+      this.checkBox_CompletareTimp.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.checkBox_CompletareTimp.Location = new System.Drawing.Point(834, 147);
+      this.checkBox_CompletareTimp.Name = Dictionar.X6rr9Nv6Sw7(144732);
+      this.checkBox_CompletareTimp.Size = new System.Drawing.Size(78, 57);
+      this.checkBox_CompletareTimp.TabIndex = 33;
+      this.checkBox_CompletareTimp.Text = Dictionar.X6rr9Nv6Sw7(144778);
+      this.checkBox_CompletareTimp.UseVisualStyleBackColor = false;
       // 
-      // cmbIncadrare11
+      // ucDropDownList_Studii
       // 
-      this.cmbIncadrare11.DataSource = null;
-      this.cmbIncadrare11.DisableMessagePopup = false;
-      this.cmbIncadrare11.DropDownWidth = 200;
-      this.cmbIncadrare11.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.cmbIncadrare11.Location = new System.Drawing.Point(744, 421);
-      this.cmbIncadrare11.Margin = new System.Windows.Forms.Padding(6);
-      this.cmbIncadrare11.Name = Dictionar.X6rr9Nv6Sw7(144674);
-      this.cmbIncadrare11.SelectedIndex = -1;
-      this.cmbIncadrare11.SelectedItem = null;
-      this.cmbIncadrare11.SelectedValue = 0;
-      this.cmbIncadrare11.Size = new System.Drawing.Size(148, 20);
-      this.cmbIncadrare11.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-      this.cmbIncadrare11.TabIndex = 44;
+      this.ucDropDownList_Studii.DataSource = null;
+      this.ucDropDownList_Studii.DisableMessagePopup = false;
+      this.ucDropDownList_Studii.DropDownWidth = 200;
+      this.ucDropDownList_Studii.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.ucDropDownList_Studii.Location = new System.Drawing.Point(744, 421);
+      this.ucDropDownList_Studii.Margin = new System.Windows.Forms.Padding(6);
+      this.ucDropDownList_Studii.Name = Dictionar.X6rr9Nv6Sw7(144674);
+      this.ucDropDownList_Studii.SelectedIndex = -1;
+      this.ucDropDownList_Studii.SelectedItem = null;
+      this.ucDropDownList_Studii.SelectedValue = 0;
+      this.ucDropDownList_Studii.Size = new System.Drawing.Size(148, 20);
+      this.ucDropDownList_Studii.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+      this.ucDropDownList_Studii.TabIndex = 44;
       // 
-      // stLblIncadrare11
+      // label_Studii
       // 
-      this.stLblIncadrare11.AutoSize = true;
-      this.stLblIncadrare11.BackColor = System.Drawing.Color.Transparent;
-      this.stLblIncadrare11.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.stLblIncadrare11.Location = new System.Drawing.Point(648, 424);
-      this.stLblIncadrare11.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.stLblIncadrare11.Name = Dictionar.X6rr9Nv6Sw7(144592);
-      this.stLblIncadrare11.Size = new System.Drawing.Size(89, 16);
-      this.stLblIncadrare11.TabIndex = 175;
-      this.stLblIncadrare11.Text = Dictionar.X6rr9Nv6Sw7(148036);
+      this.label_Studii.AutoSize = true;
+      this.label_Studii.BackColor = System.Drawing.Color.Transparent;
+      this.label_Studii.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.label_Studii.Location = new System.Drawing.Point(648, 424);
+      this.label_Studii.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+      this.label_Studii.Name = Dictionar.X6rr9Nv6Sw7(144592);
+      this.label_Studii.Size = new System.Drawing.Size(89, 16);
+      this.label_Studii.TabIndex = 175;
+      this.label_Studii.Text = Dictionar.X6rr9Nv6Sw7(148036);
       // 
-      // btnOptiuniCor
+      // checkBox_SporDeNoapte
       // 
-      this.btnOptiuniCor.BackColor = System.Drawing.Color.Transparent;
-      this.btnOptiuniCor.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.btnOptiuniCor.Location = new System.Drawing.Point(834, 60);
-      this.btnOptiuniCor.Name = Dictionar.X6rr9Nv6Sw7(148076);
-      this.btnOptiuniCor.Size = new System.Drawing.Size(65, 43);
-      this.btnOptiuniCor.TabIndex = 28;
-      this.btnOptiuniCor.Text = Dictionar.X6rr9Nv6Sw7(148108);
-      this.btnOptiuniCor.UseVisualStyleBackColor = false;
+      this.checkBox_SporDeNoapte.BackColor = System.Drawing.Color.Transparent;
+      this.checkBox_SporDeNoapte.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.checkBox_SporDeNoapte.Location = new System.Drawing.Point(834, 60);
+      this.checkBox_SporDeNoapte.Name = Dictionar.X6rr9Nv6Sw7(148076);
+      this.checkBox_SporDeNoapte.Size = new System.Drawing.Size(65, 43);
+      this.checkBox_SporDeNoapte.TabIndex = 28;
+      this.checkBox_SporDeNoapte.Text = Dictionar.X6rr9Nv6Sw7(148108);
+      this.checkBox_SporDeNoapte.UseVisualStyleBackColor = false;
       // 
-      // nrIncadrare3
+      // decimalTextBox_SporDeNoapte
       // 
-      this.nrIncadrare3.Culture = new System.Globalization.CultureInfo("");
-      this.nrIncadrare3.DecimalValue = new decimal(new int[] {
+      this.decimalTextBox_SporDeNoapte.Culture = new System.Globalization.CultureInfo("");
+      this.decimalTextBox_SporDeNoapte.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-      this.nrIncadrare3.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.nrIncadrare3.Location = new System.Drawing.Point(744, 91);
-      this.nrIncadrare3.Margin = new System.Windows.Forms.Padding(4);
-      this.nrIncadrare3.Mask = Dictionar.X6rr9Nv6Sw7(22688);
-      this.nrIncadrare3.Name = Dictionar.X6rr9Nv6Sw7(148132);
-      this.nrIncadrare3.PromptChar = '0';
-      this.nrIncadrare3.ShowThousandSeparator = true;
-      this.nrIncadrare3.Size = new System.Drawing.Size(87, 22);
-      this.nrIncadrare3.TabIndex = 29;
-      this.nrIncadrare3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.nrIncadrare3.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
+      this.decimalTextBox_SporDeNoapte.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.decimalTextBox_SporDeNoapte.Location = new System.Drawing.Point(744, 91);
+      this.decimalTextBox_SporDeNoapte.Margin = new System.Windows.Forms.Padding(4);
+      this.decimalTextBox_SporDeNoapte.Mask = Dictionar.X6rr9Nv6Sw7(22688);
+      this.decimalTextBox_SporDeNoapte.Name = Dictionar.X6rr9Nv6Sw7(148132);
+      this.decimalTextBox_SporDeNoapte.PromptChar = '0';
+      this.decimalTextBox_SporDeNoapte.ShowThousandSeparator = true;
+      this.decimalTextBox_SporDeNoapte.Size = new System.Drawing.Size(87, 22);
+      this.decimalTextBox_SporDeNoapte.TabIndex = 29;
+      this.decimalTextBox_SporDeNoapte.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+      this.decimalTextBox_SporDeNoapte.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
       // 
-      // stLblIncadrare3
+      // label_Diurna
       // 
-      this.stLblIncadrare3.AutoSize = true;
-      this.stLblIncadrare3.BackColor = System.Drawing.Color.Transparent;
-      this.stLblIncadrare3.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.stLblIncadrare3.Location = new System.Drawing.Point(636, 96);
-      this.stLblIncadrare3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.stLblIncadrare3.Name = Dictionar.X6rr9Nv6Sw7(148168);
-      this.stLblIncadrare3.Size = new System.Drawing.Size(102, 16);
-      this.stLblIncadrare3.TabIndex = 173;
-      this.stLblIncadrare3.Text = Dictionar.X6rr9Nv6Sw7(151766);
+      this.label_Diurna.AutoSize = true;
+      this.label_Diurna.BackColor = System.Drawing.Color.Transparent;
+      this.label_Diurna.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.label_Diurna.Location = new System.Drawing.Point(636, 96);
+      this.label_Diurna.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+      this.label_Diurna.Name = Dictionar.X6rr9Nv6Sw7(148168);
+      this.label_Diurna.Size = new System.Drawing.Size(102, 16);
+      this.label_Diurna.TabIndex = 173;
+      this.label_Diurna.Text = Dictionar.X6rr9Nv6Sw7(151766);
       // 
-      // cmbPlataBaza
+      // cbFunctieImpozit
       // 
-      this.cmbPlataBaza.DataSource = null;
-      this.cmbPlataBaza.DisableMessagePopup = false;
-      this.cmbPlataBaza.DropDownWidth = 232;
-      this.cmbPlataBaza.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.cmbPlataBaza.Location = new System.Drawing.Point(119, 123);
-      this.cmbPlataBaza.Margin = new System.Windows.Forms.Padding(5);
-      this.cmbPlataBaza.Name = Dictionar.X6rr9Nv6Sw7(148250);
-      this.cmbPlataBaza.SelectedIndex = -1;
-      this.cmbPlataBaza.SelectedItem = null;
-      this.cmbPlataBaza.SelectedValue = 0;
-      this.cmbPlataBaza.Size = new System.Drawing.Size(281, 20);
-      this.cmbPlataBaza.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-      this.cmbPlataBaza.TabIndex = 6;
-      this.cmbPlataBaza.SelectedIndexChanged += new System.EventHandler(this.cmbPlataBaza_SelectedIndexChanged);
+      this.cbFunctieImpozit.DataSource = null;
+      this.cbFunctieImpozit.DisableMessagePopup = false;
+      this.cbFunctieImpozit.DropDownWidth = 232;
+      this.cbFunctieImpozit.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.cbFunctieImpozit.Location = new System.Drawing.Point(119, 123);
+      this.cbFunctieImpozit.Margin = new System.Windows.Forms.Padding(5);
+      this.cbFunctieImpozit.Name = Dictionar.X6rr9Nv6Sw7(148250);
+      this.cbFunctieImpozit.SelectedIndex = -1;
+      this.cbFunctieImpozit.SelectedItem = null;
+      this.cbFunctieImpozit.SelectedValue = 0;
+      this.cbFunctieImpozit.Size = new System.Drawing.Size(281, 20);
+      this.cbFunctieImpozit.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+      this.cbFunctieImpozit.TabIndex = 6;
+      this.cbFunctieImpozit.SelectedIndexChanged += new System.EventHandler(this.cmbPlataBaza_SelectedIndexChanged);
       // 
-      // stLblRamase
+      // label_TotalInfo
       // 
-      this.stLblRamase.AutoSize = true;
-      this.stLblRamase.BackColor = System.Drawing.Color.Transparent;
-      this.stLblRamase.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.stLblRamase.Location = new System.Drawing.Point(14, 340);
-      this.stLblRamase.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.stLblRamase.Name = Dictionar.X6rr9Nv6Sw7(148296);
-      this.stLblRamase.Size = new System.Drawing.Size(98, 16);
-      this.stLblRamase.TabIndex = 156;
-      this.stLblRamase.Text = Dictionar.X6rr9Nv6Sw7(148328);
+      this.label_TotalInfo.AutoSize = true;
+      this.label_TotalInfo.BackColor = System.Drawing.Color.Transparent;
+      this.label_TotalInfo.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.label_TotalInfo.Location = new System.Drawing.Point(14, 340);
+      this.label_TotalInfo.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+      this.label_TotalInfo.Name = Dictionar.X6rr9Nv6Sw7(148296);
+      this.label_TotalInfo.Size = new System.Drawing.Size(98, 16);
+      this.label_TotalInfo.TabIndex = 156;
+      this.label_TotalInfo.Text = Dictionar.X6rr9Nv6Sw7(148328);
       // 
-      // stLblObservatii
+      // label_Observatii
       // 
-      this.stLblObservatii.AutoSize = true;
-      this.stLblObservatii.BackColor = System.Drawing.Color.Transparent;
-      this.stLblObservatii.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.stLblObservatii.Location = new System.Drawing.Point(16, 365);
-      this.stLblObservatii.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.stLblObservatii.Name = Dictionar.X6rr9Nv6Sw7(148368);
-      this.stLblObservatii.Size = new System.Drawing.Size(97, 16);
-      this.stLblObservatii.TabIndex = 0;
-      this.stLblObservatii.Text = Dictionar.X6rr9Nv6Sw7(148418);
+      this.label_Observatii.AutoSize = true;
+      this.label_Observatii.BackColor = System.Drawing.Color.Transparent;
+      this.label_Observatii.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.label_Observatii.Location = new System.Drawing.Point(16, 365);
+      this.label_Observatii.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+      this.label_Observatii.Name = Dictionar.X6rr9Nv6Sw7(148368);
+      this.label_Observatii.Size = new System.Drawing.Size(97, 16);
+      this.label_Observatii.TabIndex = 0;
+      this.label_Observatii.Text = Dictionar.X6rr9Nv6Sw7(148418);
       // 
-      // nrRamase
+      // decimalTextBox_SumaNetaCorsBNR
       // 
-      this.nrRamase.DecimalValue = new decimal(new int[] {
+      this.decimalTextBox_SumaNetaCorsBNR.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-      this.nrRamase.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.nrRamase.Location = new System.Drawing.Point(119, 336);
-      this.nrRamase.Margin = new System.Windows.Forms.Padding(2);
-      this.nrRamase.MaxLength = 11;
-      this.nrRamase.MaxTextLength = 0;
-      this.nrRamase.MaxValue = new decimal(new int[] {
+      this.decimalTextBox_SumaNetaCorsBNR.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.decimalTextBox_SumaNetaCorsBNR.Location = new System.Drawing.Point(119, 336);
+      this.decimalTextBox_SumaNetaCorsBNR.Margin = new System.Windows.Forms.Padding(2);
+      this.decimalTextBox_SumaNetaCorsBNR.MaxLength = 11;
+      this.decimalTextBox_SumaNetaCorsBNR.MaxTextLength = 0;
+      this.decimalTextBox_SumaNetaCorsBNR.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-      this.nrRamase.Name = Dictionar.X6rr9Nv6Sw7(148462);
-      this.nrRamase.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-      this.nrRamase.Size = new System.Drawing.Size(81, 22);
-      this.nrRamase.SkipThousandsPlaces = false;
-      this.nrRamase.TabIndex = 23;
-      this.nrRamase.Text = Dictionar.X6rr9Nv6Sw7(22688);
-      this.nrRamase.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+      this.decimalTextBox_SumaNetaCorsBNR.Name = Dictionar.X6rr9Nv6Sw7(148462);
+      this.decimalTextBox_SumaNetaCorsBNR.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+      this.decimalTextBox_SumaNetaCorsBNR.Size = new System.Drawing.Size(81, 22);
+      this.decimalTextBox_SumaNetaCorsBNR.SkipThousandsPlaces = false;
+      this.decimalTextBox_SumaNetaCorsBNR.TabIndex = 23;
+      this.decimalTextBox_SumaNetaCorsBNR.Text = Dictionar.X6rr9Nv6Sw7(22688);
+      this.decimalTextBox_SumaNetaCorsBNR.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       // 
-      // memObservatii
+      // textBox_Observatii
       // 
-      this.memObservatii.BackColor = System.Drawing.SystemColors.Window;
-      this.memObservatii.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.memObservatii.Location = new System.Drawing.Point(119, 365);
-      this.memObservatii.Margin = new System.Windows.Forms.Padding(2);
-      this.memObservatii.Multiline = true;
-      this.memObservatii.Name = Dictionar.X6rr9Nv6Sw7(148480);
-      this.memObservatii.Size = new System.Drawing.Size(316, 77);
-      this.memObservatii.TabIndex = 25;
-      this.memObservatii.TabStop = false;
+      this.textBox_Observatii.BackColor = System.Drawing.SystemColors.Window;
+      this.textBox_Observatii.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.textBox_Observatii.Location = new System.Drawing.Point(119, 365);
+      this.textBox_Observatii.Margin = new System.Windows.Forms.Padding(2);
+      this.textBox_Observatii.Multiline = true;
+      this.textBox_Observatii.Name = Dictionar.X6rr9Nv6Sw7(148480);
+      this.textBox_Observatii.Size = new System.Drawing.Size(316, 77);
+      this.textBox_Observatii.TabIndex = 25;
+      this.textBox_Observatii.TabStop = false;
       // 
-      // chkOptiune6
+      // checkBox_Suspendare
       // 
-      this.chkOptiune6.BackColor = System.Drawing.Color.Transparent;
-      this.chkOptiune6.Checked = true;
-      this.chkOptiune6.CheckState = System.Windows.Forms.CheckState.Checked;
-      this.chkOptiune6.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.chkOptiune6.Location = new System.Drawing.Point(408, 177);
-      this.chkOptiune6.Name = Dictionar.X6rr9Nv6Sw7(148520);
-      this.chkOptiune6.Size = new System.Drawing.Size(140, 41);
-      this.chkOptiune6.TabIndex = 14;
-      this.chkOptiune6.Text = Dictionar.X6rr9Nv6Sw7(148568);
-      this.chkOptiune6.TextAlign = System.Drawing.ContentAlignment.TopLeft;
-      this.chkOptiune6.UseVisualStyleBackColor = false;
+      this.checkBox_Suspendare.BackColor = System.Drawing.Color.Transparent;
+      this.checkBox_Suspendare.Checked = true;
+      this.checkBox_Suspendare.CheckState = System.Windows.Forms.CheckState.Checked;
+      this.checkBox_Suspendare.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.checkBox_Suspendare.Location = new System.Drawing.Point(408, 177);
+      this.checkBox_Suspendare.Name = Dictionar.X6rr9Nv6Sw7(148520);
+      this.checkBox_Suspendare.Size = new System.Drawing.Size(140, 41);
+      this.checkBox_Suspendare.TabIndex = 14;
+      this.checkBox_Suspendare.Text = Dictionar.X6rr9Nv6Sw7(148568);
+      this.checkBox_Suspendare.TextAlign = System.Drawing.ContentAlignment.TopLeft;
+      this.checkBox_Suspendare.UseVisualStyleBackColor = false;
       // 
-      // stLblIncadrare7
+      // label_NrCALucru
       // 
-      this.stLblIncadrare7.AutoSize = true;
-      this.stLblIncadrare7.BackColor = System.Drawing.Color.Transparent;
-      this.stLblIncadrare7.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.stLblIncadrare7.Location = new System.Drawing.Point(588, 193);
-      this.stLblIncadrare7.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.stLblIncadrare7.Name = Dictionar.X6rr9Nv6Sw7(148640);
-      this.stLblIncadrare7.Size = new System.Drawing.Size(150, 16);
-      this.stLblIncadrare7.TabIndex = 135;
-      this.stLblIncadrare7.Text = Dictionar.X6rr9Nv6Sw7(148682);
+      this.label_NrCALucru.AutoSize = true;
+      this.label_NrCALucru.BackColor = System.Drawing.Color.Transparent;
+      this.label_NrCALucru.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.label_NrCALucru.Location = new System.Drawing.Point(588, 193);
+      this.label_NrCALucru.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+      this.label_NrCALucru.Name = Dictionar.X6rr9Nv6Sw7(148640);
+      this.label_NrCALucru.Size = new System.Drawing.Size(150, 16);
+      this.label_NrCALucru.TabIndex = 135;
+      this.label_NrCALucru.Text = Dictionar.X6rr9Nv6Sw7(148682);
       // 
-      // chkOptiune2
+      // checkBox_ScutireImpozit
       // 
-      this.chkOptiune2.AutoSize = true;
-      this.chkOptiune2.BackColor = System.Drawing.Color.Transparent;
-      this.chkOptiune2.Checked = true;
-      this.chkOptiune2.CheckState = System.Windows.Forms.CheckState.Checked;
-      this.chkOptiune2.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.chkOptiune2.Location = new System.Drawing.Point(407, 69);
-      this.chkOptiune2.Name = Dictionar.X6rr9Nv6Sw7(148748);
-      this.chkOptiune2.Size = new System.Drawing.Size(127, 20);
-      this.chkOptiune2.TabIndex = 3;
-      this.chkOptiune2.Text = Dictionar.X6rr9Nv6Sw7(148794);
-      this.chkOptiune2.UseVisualStyleBackColor = false;
+      this.checkBox_ScutireImpozit.AutoSize = true;
+      this.checkBox_ScutireImpozit.BackColor = System.Drawing.Color.Transparent;
+      this.checkBox_ScutireImpozit.Checked = true;
+      this.checkBox_ScutireImpozit.CheckState = System.Windows.Forms.CheckState.Checked;
+      this.checkBox_ScutireImpozit.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.checkBox_ScutireImpozit.Location = new System.Drawing.Point(407, 69);
+      this.checkBox_ScutireImpozit.Name = Dictionar.X6rr9Nv6Sw7(148748);
+      this.checkBox_ScutireImpozit.Size = new System.Drawing.Size(127, 20);
+      this.checkBox_ScutireImpozit.TabIndex = 3;
+      this.checkBox_ScutireImpozit.Text = Dictionar.X6rr9Nv6Sw7(148794);
+      this.checkBox_ScutireImpozit.UseVisualStyleBackColor = false;
       // 
-      // stLblPartener
+      // label_NormaDeMunca
       // 
-      this.stLblPartener.AutoSize = true;
-      this.stLblPartener.BackColor = System.Drawing.Color.Transparent;
-      this.stLblPartener.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.stLblPartener.Location = new System.Drawing.Point(34, 198);
-      this.stLblPartener.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.stLblPartener.Name = Dictionar.X6rr9Nv6Sw7(148836);
-      this.stLblPartener.Size = new System.Drawing.Size(78, 16);
-      this.stLblPartener.TabIndex = 134;
-      this.stLblPartener.Text = Dictionar.X6rr9Nv6Sw7(148874);
+      this.label_NormaDeMunca.AutoSize = true;
+      this.label_NormaDeMunca.BackColor = System.Drawing.Color.Transparent;
+      this.label_NormaDeMunca.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.label_NormaDeMunca.Location = new System.Drawing.Point(34, 198);
+      this.label_NormaDeMunca.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+      this.label_NormaDeMunca.Name = Dictionar.X6rr9Nv6Sw7(148836);
+      this.label_NormaDeMunca.Size = new System.Drawing.Size(78, 16);
+      this.label_NormaDeMunca.TabIndex = 134;
+      this.label_NormaDeMunca.Text = Dictionar.X6rr9Nv6Sw7(148874);
       // 
-      // cmbTipSalariu
+      // cmbRegimMuncaID
       // 
-      this.cmbTipSalariu.DataSource = null;
-      this.cmbTipSalariu.DisableMessagePopup = false;
-      this.cmbTipSalariu.DropDownWidth = 232;
-      this.cmbTipSalariu.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.cmbTipSalariu.Location = new System.Drawing.Point(744, 372);
-      this.cmbTipSalariu.Margin = new System.Windows.Forms.Padding(5);
-      this.cmbTipSalariu.Name = Dictionar.X6rr9Nv6Sw7(148910);
-      this.cmbTipSalariu.SelectedIndex = -1;
-      this.cmbTipSalariu.SelectedItem = null;
-      this.cmbTipSalariu.SelectedValue = 0;
-      this.cmbTipSalariu.Size = new System.Drawing.Size(149, 20);
-      this.cmbTipSalariu.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-      this.cmbTipSalariu.TabIndex = 42;
-      this.cmbTipSalariu.SelectedIndexChanged += new System.EventHandler(this.cmbTipSalariu_SelectedIndexChanged);
+      this.cmbRegimMuncaID.DataSource = null;
+      this.cmbRegimMuncaID.DisableMessagePopup = false;
+      this.cmbRegimMuncaID.DropDownWidth = 232;
+      this.cmbRegimMuncaID.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.cmbRegimMuncaID.Location = new System.Drawing.Point(744, 372);
+      this.cmbRegimMuncaID.Margin = new System.Windows.Forms.Padding(5);
+      this.cmbRegimMuncaID.Name = Dictionar.X6rr9Nv6Sw7(148910);
+      this.cmbRegimMuncaID.SelectedIndex = -1;
+      this.cmbRegimMuncaID.SelectedItem = null;
+      this.cmbRegimMuncaID.SelectedValue = 0;
+      this.cmbRegimMuncaID.Size = new System.Drawing.Size(149, 20);
+      this.cmbRegimMuncaID.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+      this.cmbRegimMuncaID.TabIndex = 42;
+      this.cmbRegimMuncaID.SelectedIndexChanged += new System.EventHandler(this.cmbTipSalariu_SelectedIndexChanged);
       // 
-      // stLblIncadrare1
+      // label_SalariuBaza
       // 
-      this.stLblIncadrare1.AutoSize = true;
-      this.stLblIncadrare1.BackColor = System.Drawing.Color.Transparent;
-      this.stLblIncadrare1.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.stLblIncadrare1.Location = new System.Drawing.Point(626, 49);
-      this.stLblIncadrare1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.stLblIncadrare1.Name = Dictionar.X6rr9Nv6Sw7(148980);
-      this.stLblIncadrare1.Size = new System.Drawing.Size(111, 16);
-      this.stLblIncadrare1.TabIndex = 132;
-      this.stLblIncadrare1.Text = Dictionar.X6rr9Nv6Sw7(149016);
+      this.label_SalariuBaza.AutoSize = true;
+      this.label_SalariuBaza.BackColor = System.Drawing.Color.Transparent;
+      this.label_SalariuBaza.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.label_SalariuBaza.Location = new System.Drawing.Point(626, 49);
+      this.label_SalariuBaza.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+      this.label_SalariuBaza.Name = Dictionar.X6rr9Nv6Sw7(148980);
+      this.label_SalariuBaza.Size = new System.Drawing.Size(111, 16);
+      this.label_SalariuBaza.TabIndex = 132;
+      this.label_SalariuBaza.Text = Dictionar.X6rr9Nv6Sw7(149016);
       // 
-      // cmbTipProgram
+      // cmbFirmaID
       // 
-      this.cmbTipProgram.DataSource = null;
-      this.cmbTipProgram.DisableMessagePopup = false;
-      this.cmbTipProgram.DropDownWidth = 232;
-      this.cmbTipProgram.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.cmbTipProgram.Location = new System.Drawing.Point(744, 396);
-      this.cmbTipProgram.Margin = new System.Windows.Forms.Padding(5);
-      this.cmbTipProgram.Name = Dictionar.X6rr9Nv6Sw7(149064);
-      this.cmbTipProgram.SelectedIndex = -1;
-      this.cmbTipProgram.SelectedItem = null;
-      this.cmbTipProgram.SelectedValue = 0;
-      this.cmbTipProgram.Size = new System.Drawing.Size(149, 20);
-      this.cmbTipProgram.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-      this.cmbTipProgram.TabIndex = 43;
+      this.cmbFirmaID.DataSource = null;
+      this.cmbFirmaID.DisableMessagePopup = false;
+      this.cmbFirmaID.DropDownWidth = 232;
+      this.cmbFirmaID.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.cmbFirmaID.Location = new System.Drawing.Point(744, 396);
+      this.cmbFirmaID.Margin = new System.Windows.Forms.Padding(5);
+      this.cmbFirmaID.Name = Dictionar.X6rr9Nv6Sw7(149064);
+      this.cmbFirmaID.SelectedIndex = -1;
+      this.cmbFirmaID.SelectedItem = null;
+      this.cmbFirmaID.SelectedValue = 0;
+      this.cmbFirmaID.Size = new System.Drawing.Size(149, 20);
+      this.cmbFirmaID.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+      this.cmbFirmaID.TabIndex = 43;
       // 
-      // stLblCategorie
+      // label_TipContract
       // 
-      this.stLblCategorie.AutoSize = true;
-      this.stLblCategorie.BackColor = System.Drawing.Color.Transparent;
-      this.stLblCategorie.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.stLblCategorie.Location = new System.Drawing.Point(71, 176);
-      this.stLblCategorie.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.stLblCategorie.Name = Dictionar.X6rr9Nv6Sw7(149124);
-      this.stLblCategorie.Size = new System.Drawing.Size(42, 16);
-      this.stLblCategorie.TabIndex = 131;
-      this.stLblCategorie.Text = Dictionar.X6rr9Nv6Sw7(149150);
+      this.label_TipContract.AutoSize = true;
+      this.label_TipContract.BackColor = System.Drawing.Color.Transparent;
+      this.label_TipContract.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.label_TipContract.Location = new System.Drawing.Point(71, 176);
+      this.label_TipContract.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+      this.label_TipContract.Name = Dictionar.X6rr9Nv6Sw7(149124);
+      this.label_TipContract.Size = new System.Drawing.Size(42, 16);
+      this.label_TipContract.TabIndex = 131;
+      this.label_TipContract.Text = Dictionar.X6rr9Nv6Sw7(149150);
       // 
-      // stLblTipSalariu
+      // label_RegimMunca
       // 
-      this.stLblTipSalariu.AutoSize = true;
-      this.stLblTipSalariu.BackColor = System.Drawing.Color.Transparent;
-      this.stLblTipSalariu.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.stLblTipSalariu.Location = new System.Drawing.Point(622, 376);
-      this.stLblTipSalariu.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.stLblTipSalariu.Name = Dictionar.X6rr9Nv6Sw7(149172);
-      this.stLblTipSalariu.Size = new System.Drawing.Size(115, 16);
-      this.stLblTipSalariu.TabIndex = 152;
-      this.stLblTipSalariu.Text = Dictionar.X6rr9Nv6Sw7(149224);
+      this.label_RegimMunca.AutoSize = true;
+      this.label_RegimMunca.BackColor = System.Drawing.Color.Transparent;
+      this.label_RegimMunca.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.label_RegimMunca.Location = new System.Drawing.Point(622, 376);
+      this.label_RegimMunca.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+      this.label_RegimMunca.Name = Dictionar.X6rr9Nv6Sw7(149172);
+      this.label_RegimMunca.Size = new System.Drawing.Size(115, 16);
+      this.label_RegimMunca.TabIndex = 152;
+      this.label_RegimMunca.Text = Dictionar.X6rr9Nv6Sw7(149224);
       // 
-      // stLblLocalizare
+      // lbl_ConcediiBrutAn
       // 
-      this.stLblLocalizare.AutoSize = true;
-      this.stLblLocalizare.BackColor = System.Drawing.Color.Transparent;
-      this.stLblLocalizare.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.stLblLocalizare.Location = new System.Drawing.Point(2, 243);
-      this.stLblLocalizare.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.stLblLocalizare.Name = Dictionar.X6rr9Nv6Sw7(149276);
-      this.stLblLocalizare.Size = new System.Drawing.Size(110, 16);
-      this.stLblLocalizare.TabIndex = 130;
-      this.stLblLocalizare.Text = Dictionar.X6rr9Nv6Sw7(149324);
+      this.lbl_ConcediiBrutAn.AutoSize = true;
+      this.lbl_ConcediiBrutAn.BackColor = System.Drawing.Color.Transparent;
+      this.lbl_ConcediiBrutAn.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.lbl_ConcediiBrutAn.Location = new System.Drawing.Point(2, 243);
+      this.lbl_ConcediiBrutAn.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+      this.lbl_ConcediiBrutAn.Name = Dictionar.X6rr9Nv6Sw7(149276);
+      this.lbl_ConcediiBrutAn.Size = new System.Drawing.Size(110, 16);
+      this.lbl_ConcediiBrutAn.TabIndex = 130;
+      this.lbl_ConcediiBrutAn.Text = Dictionar.X6rr9Nv6Sw7(149324);
       // 
-      // stLblTipProgram
+      // label_Firma
       // 
-      this.stLblTipProgram.AutoSize = true;
-      this.stLblTipProgram.BackColor = System.Drawing.Color.Transparent;
-      this.stLblTipProgram.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.stLblTipProgram.Location = new System.Drawing.Point(652, 398);
-      this.stLblTipProgram.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.stLblTipProgram.Name = Dictionar.X6rr9Nv6Sw7(149370);
-      this.stLblTipProgram.Size = new System.Drawing.Size(87, 16);
-      this.stLblTipProgram.TabIndex = 152;
-      this.stLblTipProgram.Text = Dictionar.X6rr9Nv6Sw7(149412);
+      this.label_Firma.AutoSize = true;
+      this.label_Firma.BackColor = System.Drawing.Color.Transparent;
+      this.label_Firma.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.label_Firma.Location = new System.Drawing.Point(652, 398);
+      this.label_Firma.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+      this.label_Firma.Name = Dictionar.X6rr9Nv6Sw7(149370);
+      this.label_Firma.Size = new System.Drawing.Size(87, 16);
+      this.label_Firma.TabIndex = 152;
+      this.label_Firma.Text = Dictionar.X6rr9Nv6Sw7(149412);
       // 
-      // stLblValoare
+      // label_concediiIzolare
       // 
-      this.stLblValoare.AutoSize = true;
-      this.stLblValoare.BackColor = System.Drawing.Color.Transparent;
-      this.stLblValoare.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.stLblValoare.Location = new System.Drawing.Point(40, 288);
-      this.stLblValoare.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.stLblValoare.Name = Dictionar.X6rr9Nv6Sw7(100206);
-      this.stLblValoare.Size = new System.Drawing.Size(73, 16);
-      this.stLblValoare.TabIndex = 136;
-      this.stLblValoare.Text = Dictionar.X6rr9Nv6Sw7(149450);
+      this.label_concediiIzolare.AutoSize = true;
+      this.label_concediiIzolare.BackColor = System.Drawing.Color.Transparent;
+      this.label_concediiIzolare.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.label_concediiIzolare.Location = new System.Drawing.Point(40, 288);
+      this.label_concediiIzolare.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+      this.label_concediiIzolare.Name = Dictionar.X6rr9Nv6Sw7(100206);
+      this.label_concediiIzolare.Size = new System.Drawing.Size(73, 16);
+      this.label_concediiIzolare.TabIndex = 136;
+      this.label_concediiIzolare.Text = Dictionar.X6rr9Nv6Sw7(149450);
       // 
-      // cmbDetaliu
+      // cmbFunctiiGenerale
       // 
-      this.cmbDetaliu.DataSource = null;
-      this.cmbDetaliu.DisableMessagePopup = false;
-      this.cmbDetaliu.DropDownWidth = 232;
-      this.cmbDetaliu.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.cmbDetaliu.Location = new System.Drawing.Point(119, 148);
-      this.cmbDetaliu.Margin = new System.Windows.Forms.Padding(5);
-      this.cmbDetaliu.Name = Dictionar.X6rr9Nv6Sw7(149486);
-      this.cmbDetaliu.SelectedIndex = -1;
-      this.cmbDetaliu.SelectedItem = null;
-      this.cmbDetaliu.SelectedValue = 0;
-      this.cmbDetaliu.Size = new System.Drawing.Size(281, 20);
-      this.cmbDetaliu.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-      this.cmbDetaliu.TabIndex = 8;
+      this.cmbFunctiiGenerale.DataSource = null;
+      this.cmbFunctiiGenerale.DisableMessagePopup = false;
+      this.cmbFunctiiGenerale.DropDownWidth = 232;
+      this.cmbFunctiiGenerale.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.cmbFunctiiGenerale.Location = new System.Drawing.Point(119, 148);
+      this.cmbFunctiiGenerale.Margin = new System.Windows.Forms.Padding(5);
+      this.cmbFunctiiGenerale.Name = Dictionar.X6rr9Nv6Sw7(149486);
+      this.cmbFunctiiGenerale.SelectedIndex = -1;
+      this.cmbFunctiiGenerale.SelectedItem = null;
+      this.cmbFunctiiGenerale.SelectedValue = 0;
+      this.cmbFunctiiGenerale.Size = new System.Drawing.Size(281, 20);
+      this.cmbFunctiiGenerale.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+      this.cmbFunctiiGenerale.TabIndex = 8;
       // 
-      // stLblStudii
+      // label_FunctiePost
       // 
-      this.stLblStudii.AutoSize = true;
-      this.stLblStudii.BackColor = System.Drawing.Color.Transparent;
-      this.stLblStudii.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.stLblStudii.Location = new System.Drawing.Point(4, 101);
-      this.stLblStudii.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.stLblStudii.Name = Dictionar.X6rr9Nv6Sw7(134554);
-      this.stLblStudii.Size = new System.Drawing.Size(108, 16);
-      this.stLblStudii.TabIndex = 129;
-      this.stLblStudii.Text = Dictionar.X6rr9Nv6Sw7(149550);
+      this.label_FunctiePost.AutoSize = true;
+      this.label_FunctiePost.BackColor = System.Drawing.Color.Transparent;
+      this.label_FunctiePost.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.label_FunctiePost.Location = new System.Drawing.Point(4, 101);
+      this.label_FunctiePost.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+      this.label_FunctiePost.Name = Dictionar.X6rr9Nv6Sw7(134554);
+      this.label_FunctiePost.Size = new System.Drawing.Size(108, 16);
+      this.label_FunctiePost.TabIndex = 129;
+      this.label_FunctiePost.Text = Dictionar.X6rr9Nv6Sw7(149550);
       // 
-      // stLblDetaliu
+      // label_FunctieGenerala
       // 
-      this.stLblDetaliu.AutoSize = true;
-      this.stLblDetaliu.BackColor = System.Drawing.Color.Transparent;
-      this.stLblDetaliu.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.stLblDetaliu.Location = new System.Drawing.Point(8, 151);
-      this.stLblDetaliu.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.stLblDetaliu.Name = Dictionar.X6rr9Nv6Sw7(149596);
-      this.stLblDetaliu.Size = new System.Drawing.Size(104, 16);
-      this.stLblDetaliu.TabIndex = 150;
-      this.stLblDetaliu.Text = Dictionar.X6rr9Nv6Sw7(145074);
+      this.label_FunctieGenerala.AutoSize = true;
+      this.label_FunctieGenerala.BackColor = System.Drawing.Color.Transparent;
+      this.label_FunctieGenerala.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.label_FunctieGenerala.Location = new System.Drawing.Point(8, 151);
+      this.label_FunctieGenerala.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+      this.label_FunctieGenerala.Name = Dictionar.X6rr9Nv6Sw7(149596);
+      this.label_FunctieGenerala.Size = new System.Drawing.Size(104, 16);
+      this.label_FunctieGenerala.TabIndex = 150;
+      this.label_FunctieGenerala.Text = Dictionar.X6rr9Nv6Sw7(145074);
       // 
-      // nrValoare1
+      // decimalTextBox_SumaNeta
       // 
-      this.nrValoare1.DecimalValue = new decimal(new int[] {
+      this.decimalTextBox_SumaNeta.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-      this.nrValoare1.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.nrValoare1.Location = new System.Drawing.Point(120, 285);
-      this.nrValoare1.Margin = new System.Windows.Forms.Padding(2);
-      this.nrValoare1.MaxLength = 11;
-      this.nrValoare1.MaxTextLength = 0;
-      this.nrValoare1.MaxValue = new decimal(new int[] {
+      this.decimalTextBox_SumaNeta.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.decimalTextBox_SumaNeta.Location = new System.Drawing.Point(120, 285);
+      this.decimalTextBox_SumaNeta.Margin = new System.Windows.Forms.Padding(2);
+      this.decimalTextBox_SumaNeta.MaxLength = 11;
+      this.decimalTextBox_SumaNeta.MaxTextLength = 0;
+      this.decimalTextBox_SumaNeta.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-      this.nrValoare1.Name = Dictionar.X6rr9Nv6Sw7(149642);
-      this.nrValoare1.Size = new System.Drawing.Size(79, 22);
-      this.nrValoare1.SkipThousandsPlaces = false;
-      this.nrValoare1.TabIndex = 15;
-      this.nrValoare1.Text = Dictionar.X6rr9Nv6Sw7(22688);
-      this.nrValoare1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+      this.decimalTextBox_SumaNeta.Name = Dictionar.X6rr9Nv6Sw7(149642);
+      this.decimalTextBox_SumaNeta.Size = new System.Drawing.Size(79, 22);
+      this.decimalTextBox_SumaNeta.SkipThousandsPlaces = false;
+      this.decimalTextBox_SumaNeta.TabIndex = 15;
+      this.decimalTextBox_SumaNeta.Text = Dictionar.X6rr9Nv6Sw7(22688);
+      this.decimalTextBox_SumaNeta.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       // 
-      // nrIncadrare8
+      // decimalTextBox_AlteSporuriConditii
       // 
-      this.nrIncadrare8.Culture = new System.Globalization.CultureInfo("");
-      this.nrIncadrare8.DecimalValue = new decimal(new int[] {
+      this.decimalTextBox_AlteSporuriConditii.Culture = new System.Globalization.CultureInfo("");
+      this.decimalTextBox_AlteSporuriConditii.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-      this.nrIncadrare8.Enabled = false;
-      this.nrIncadrare8.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.nrIncadrare8.Location = new System.Drawing.Point(744, 223);
-      this.nrIncadrare8.Margin = new System.Windows.Forms.Padding(4);
-      this.nrIncadrare8.Mask = Dictionar.X6rr9Nv6Sw7(22688);
-      this.nrIncadrare8.Name = Dictionar.X6rr9Nv6Sw7(149674);
-      this.nrIncadrare8.PromptChar = '0';
-      this.nrIncadrare8.ShowThousandSeparator = true;
-      this.nrIncadrare8.Size = new System.Drawing.Size(87, 22);
-      this.nrIncadrare8.TabIndex = 35;
-      this.nrIncadrare8.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.nrIncadrare8.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
-      this.nrIncadrare8.TextChanged += new System.EventHandler(this.Valoare_Changed);
+      this.decimalTextBox_AlteSporuriConditii.Enabled = false;
+      this.decimalTextBox_AlteSporuriConditii.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.decimalTextBox_AlteSporuriConditii.Location = new System.Drawing.Point(744, 223);
+      this.decimalTextBox_AlteSporuriConditii.Margin = new System.Windows.Forms.Padding(4);
+      this.decimalTextBox_AlteSporuriConditii.Mask = Dictionar.X6rr9Nv6Sw7(22688);
+      this.decimalTextBox_AlteSporuriConditii.Name = Dictionar.X6rr9Nv6Sw7(149674);
+      this.decimalTextBox_AlteSporuriConditii.PromptChar = '0';
+      this.decimalTextBox_AlteSporuriConditii.ShowThousandSeparator = true;
+      this.decimalTextBox_AlteSporuriConditii.Size = new System.Drawing.Size(87, 22);
+      this.decimalTextBox_AlteSporuriConditii.TabIndex = 35;
+      this.decimalTextBox_AlteSporuriConditii.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+      this.decimalTextBox_AlteSporuriConditii.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
+      this.decimalTextBox_AlteSporuriConditii.TextChanged += new System.EventHandler(this.Valoare_Changed);
       // 
-      // stLblTip
+      // label_Personal
       // 
-      this.stLblTip.AutoSize = true;
-      this.stLblTip.BackColor = System.Drawing.Color.Transparent;
-      this.stLblTip.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.stLblTip.Location = new System.Drawing.Point(2, 76);
-      this.stLblTip.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.stLblTip.Name = Dictionar.X6rr9Nv6Sw7(149718);
-      this.stLblTip.Size = new System.Drawing.Size(111, 16);
-      this.stLblTip.TabIndex = 128;
-      this.stLblTip.Text = Dictionar.X6rr9Nv6Sw7(149754);
+      this.label_Personal.AutoSize = true;
+      this.label_Personal.BackColor = System.Drawing.Color.Transparent;
+      this.label_Personal.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.label_Personal.Location = new System.Drawing.Point(2, 76);
+      this.label_Personal.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+      this.label_Personal.Name = Dictionar.X6rr9Nv6Sw7(149718);
+      this.label_Personal.Size = new System.Drawing.Size(111, 16);
+      this.label_Personal.TabIndex = 128;
+      this.label_Personal.Text = Dictionar.X6rr9Nv6Sw7(149754);
       // 
-      // stLblIncadrare8
+      // label_AlteSporuriConditii
       // 
-      this.stLblIncadrare8.AutoSize = true;
-      this.stLblIncadrare8.BackColor = System.Drawing.Color.Transparent;
-      this.stLblIncadrare8.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.stLblIncadrare8.Location = new System.Drawing.Point(612, 229);
-      this.stLblIncadrare8.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.stLblIncadrare8.Name = Dictionar.X6rr9Nv6Sw7(149808);
-      this.stLblIncadrare8.Size = new System.Drawing.Size(126, 16);
-      this.stLblIncadrare8.TabIndex = 148;
-      this.stLblIncadrare8.Text = Dictionar.X6rr9Nv6Sw7(145020);
+      this.label_AlteSporuriConditii.AutoSize = true;
+      this.label_AlteSporuriConditii.BackColor = System.Drawing.Color.Transparent;
+      this.label_AlteSporuriConditii.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.label_AlteSporuriConditii.Location = new System.Drawing.Point(612, 229);
+      this.label_AlteSporuriConditii.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+      this.label_AlteSporuriConditii.Name = Dictionar.X6rr9Nv6Sw7(149808);
+      this.label_AlteSporuriConditii.Size = new System.Drawing.Size(126, 16);
+      this.label_AlteSporuriConditii.TabIndex = 148;
+      this.label_AlteSporuriConditii.Text = Dictionar.X6rr9Nv6Sw7(145020);
       // 
-      // stLblCalculat
+      // lbl_ConcediiBrut90
       // 
-      this.stLblCalculat.AutoSize = true;
-      this.stLblCalculat.BackColor = System.Drawing.Color.Transparent;
-      this.stLblCalculat.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.stLblCalculat.Location = new System.Drawing.Point(-1, 313);
-      this.stLblCalculat.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.stLblCalculat.Name = Dictionar.X6rr9Nv6Sw7(149852);
-      this.stLblCalculat.Size = new System.Drawing.Size(114, 16);
-      this.stLblCalculat.TabIndex = 137;
-      this.stLblCalculat.Text = Dictionar.X6rr9Nv6Sw7(149870);
+      this.lbl_ConcediiBrut90.AutoSize = true;
+      this.lbl_ConcediiBrut90.BackColor = System.Drawing.Color.Transparent;
+      this.lbl_ConcediiBrut90.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.lbl_ConcediiBrut90.Location = new System.Drawing.Point(-1, 313);
+      this.lbl_ConcediiBrut90.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+      this.lbl_ConcediiBrut90.Name = Dictionar.X6rr9Nv6Sw7(149852);
+      this.lbl_ConcediiBrut90.Size = new System.Drawing.Size(114, 16);
+      this.lbl_ConcediiBrut90.TabIndex = 137;
+      this.lbl_ConcediiBrut90.Text = Dictionar.X6rr9Nv6Sw7(149870);
       // 
-      // nrIncadrare6
+      // decimalTextBox_SporMarire
       // 
-      this.nrIncadrare6.Culture = new System.Globalization.CultureInfo("");
-      this.nrIncadrare6.DecimalValue = new decimal(new int[] {
+      this.decimalTextBox_SporMarire.Culture = new System.Globalization.CultureInfo("");
+      this.decimalTextBox_SporMarire.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-      this.nrIncadrare6.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.nrIncadrare6.Location = new System.Drawing.Point(744, 166);
-      this.nrIncadrare6.Margin = new System.Windows.Forms.Padding(4);
-      this.nrIncadrare6.Mask = Dictionar.X6rr9Nv6Sw7(22688);
-      this.nrIncadrare6.Name = Dictionar.X6rr9Nv6Sw7(149924);
-      this.nrIncadrare6.PromptChar = '0';
-      this.nrIncadrare6.ShowThousandSeparator = true;
-      this.nrIncadrare6.Size = new System.Drawing.Size(87, 22);
-      this.nrIncadrare6.TabIndex = 32;
-      this.nrIncadrare6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.nrIncadrare6.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
-      this.nrIncadrare6.TextChanged += new System.EventHandler(this.Valoare_Changed);
+      this.decimalTextBox_SporMarire.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.decimalTextBox_SporMarire.Location = new System.Drawing.Point(744, 166);
+      this.decimalTextBox_SporMarire.Margin = new System.Windows.Forms.Padding(4);
+      this.decimalTextBox_SporMarire.Mask = Dictionar.X6rr9Nv6Sw7(22688);
+      this.decimalTextBox_SporMarire.Name = Dictionar.X6rr9Nv6Sw7(149924);
+      this.decimalTextBox_SporMarire.PromptChar = '0';
+      this.decimalTextBox_SporMarire.ShowThousandSeparator = true;
+      this.decimalTextBox_SporMarire.Size = new System.Drawing.Size(87, 22);
+      this.decimalTextBox_SporMarire.TabIndex = 32;
+      this.decimalTextBox_SporMarire.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+      this.decimalTextBox_SporMarire.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
+      this.decimalTextBox_SporMarire.TextChanged += new System.EventHandler(this.Valoare_Changed);
       // 
-      // nrCalculat1
+      // decimalTextBox_SumaBruta
       // 
-      this.nrCalculat1.DecimalValue = new decimal(new int[] {
+      this.decimalTextBox_SumaBruta.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-      this.nrCalculat1.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.nrCalculat1.Location = new System.Drawing.Point(120, 310);
-      this.nrCalculat1.Margin = new System.Windows.Forms.Padding(2);
-      this.nrCalculat1.MaxLength = 11;
-      this.nrCalculat1.MaxTextLength = 0;
-      this.nrCalculat1.MaxValue = new decimal(new int[] {
+      this.decimalTextBox_SumaBruta.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.decimalTextBox_SumaBruta.Location = new System.Drawing.Point(120, 310);
+      this.decimalTextBox_SumaBruta.Margin = new System.Windows.Forms.Padding(2);
+      this.decimalTextBox_SumaBruta.MaxLength = 11;
+      this.decimalTextBox_SumaBruta.MaxTextLength = 0;
+      this.decimalTextBox_SumaBruta.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-      this.nrCalculat1.Name = Dictionar.X6rr9Nv6Sw7(149952);
-      this.nrCalculat1.ReadOnly = true;
-      this.nrCalculat1.Size = new System.Drawing.Size(79, 22);
-      this.nrCalculat1.SkipThousandsPlaces = false;
-      this.nrCalculat1.TabIndex = 16;
-      this.nrCalculat1.TabStop = false;
-      this.nrCalculat1.Text = Dictionar.X6rr9Nv6Sw7(22688);
-      this.nrCalculat1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+      this.decimalTextBox_SumaBruta.Name = Dictionar.X6rr9Nv6Sw7(149952);
+      this.decimalTextBox_SumaBruta.ReadOnly = true;
+      this.decimalTextBox_SumaBruta.Size = new System.Drawing.Size(79, 22);
+      this.decimalTextBox_SumaBruta.SkipThousandsPlaces = false;
+      this.decimalTextBox_SumaBruta.TabIndex = 16;
+      this.decimalTextBox_SumaBruta.TabStop = false;
+      this.decimalTextBox_SumaBruta.Text = Dictionar.X6rr9Nv6Sw7(22688);
+      this.decimalTextBox_SumaBruta.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       // 
-      // stLblIncadrare6
+      // label_SporMarire
       // 
-      this.stLblIncadrare6.AutoSize = true;
-      this.stLblIncadrare6.BackColor = System.Drawing.Color.Transparent;
-      this.stLblIncadrare6.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.stLblIncadrare6.Location = new System.Drawing.Point(658, 172);
-      this.stLblIncadrare6.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.stLblIncadrare6.Name = Dictionar.X6rr9Nv6Sw7(150000);
-      this.stLblIncadrare6.Size = new System.Drawing.Size(79, 16);
-      this.stLblIncadrare6.TabIndex = 147;
-      this.stLblIncadrare6.Text = Dictionar.X6rr9Nv6Sw7(150034);
+      this.label_SporMarire.AutoSize = true;
+      this.label_SporMarire.BackColor = System.Drawing.Color.Transparent;
+      this.label_SporMarire.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.label_SporMarire.Location = new System.Drawing.Point(658, 172);
+      this.label_SporMarire.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+      this.label_SporMarire.Name = Dictionar.X6rr9Nv6Sw7(150000);
+      this.label_SporMarire.Size = new System.Drawing.Size(79, 16);
+      this.label_SporMarire.TabIndex = 147;
+      this.label_SporMarire.Text = Dictionar.X6rr9Nv6Sw7(150034);
       // 
-      // stLblStatus
+      // label_TipPost
       // 
-      this.stLblStatus.AutoSize = true;
-      this.stLblStatus.BackColor = System.Drawing.Color.Transparent;
-      this.stLblStatus.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.stLblStatus.Location = new System.Drawing.Point(3, 47);
-      this.stLblStatus.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.stLblStatus.Name = Dictionar.X6rr9Nv6Sw7(150066);
-      this.stLblStatus.Size = new System.Drawing.Size(110, 16);
-      this.stLblStatus.TabIndex = 138;
-      this.stLblStatus.Text = Dictionar.X6rr9Nv6Sw7(150084);
+      this.label_TipPost.AutoSize = true;
+      this.label_TipPost.BackColor = System.Drawing.Color.Transparent;
+      this.label_TipPost.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.label_TipPost.Location = new System.Drawing.Point(3, 47);
+      this.label_TipPost.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+      this.label_TipPost.Name = Dictionar.X6rr9Nv6Sw7(150066);
+      this.label_TipPost.Size = new System.Drawing.Size(110, 16);
+      this.label_TipPost.TabIndex = 138;
+      this.label_TipPost.Text = Dictionar.X6rr9Nv6Sw7(150084);
       // 
-      // nrIncadrare4
+      // decimalTextBox_SporSpecific
       // 
-      this.nrIncadrare4.Culture = new System.Globalization.CultureInfo("");
-      this.nrIncadrare4.DecimalValue = new decimal(new int[] {
+      this.decimalTextBox_SporSpecific.Culture = new System.Globalization.CultureInfo("");
+      this.decimalTextBox_SporSpecific.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-      this.nrIncadrare4.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.nrIncadrare4.Location = new System.Drawing.Point(744, 116);
-      this.nrIncadrare4.Margin = new System.Windows.Forms.Padding(4);
-      this.nrIncadrare4.Mask = Dictionar.X6rr9Nv6Sw7(22688);
-      this.nrIncadrare4.Name = Dictionar.X6rr9Nv6Sw7(150134);
-      this.nrIncadrare4.PromptChar = '0';
-      this.nrIncadrare4.ShowThousandSeparator = true;
-      this.nrIncadrare4.Size = new System.Drawing.Size(87, 22);
-      this.nrIncadrare4.TabIndex = 30;
-      this.nrIncadrare4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.nrIncadrare4.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
-      this.nrIncadrare4.TextChanged += new System.EventHandler(this.Valoare_Changed);
+      this.decimalTextBox_SporSpecific.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.decimalTextBox_SporSpecific.Location = new System.Drawing.Point(744, 116);
+      this.decimalTextBox_SporSpecific.Margin = new System.Windows.Forms.Padding(4);
+      this.decimalTextBox_SporSpecific.Mask = Dictionar.X6rr9Nv6Sw7(22688);
+      this.decimalTextBox_SporSpecific.Name = Dictionar.X6rr9Nv6Sw7(150134);
+      this.decimalTextBox_SporSpecific.PromptChar = '0';
+      this.decimalTextBox_SporSpecific.ShowThousandSeparator = true;
+      this.decimalTextBox_SporSpecific.Size = new System.Drawing.Size(87, 22);
+      this.decimalTextBox_SporSpecific.TabIndex = 30;
+      this.decimalTextBox_SporSpecific.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+      this.decimalTextBox_SporSpecific.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
+      this.decimalTextBox_SporSpecific.TextChanged += new System.EventHandler(this.Valoare_Changed);
       // 
       // tbxAscuns
       // 
@@ -1281,17 +1281,17 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       this.tbxAscuns.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       this.tbxAscuns.Visible = false;
       // 
-      // stLblIncadrare4
+      // label_FunctieIncadrareGrila
       // 
-      this.stLblIncadrare4.AutoSize = true;
-      this.stLblIncadrare4.BackColor = System.Drawing.Color.Transparent;
-      this.stLblIncadrare4.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.stLblIncadrare4.Location = new System.Drawing.Point(632, 122);
-      this.stLblIncadrare4.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.stLblIncadrare4.Name = Dictionar.X6rr9Nv6Sw7(150212);
-      this.stLblIncadrare4.Size = new System.Drawing.Size(107, 16);
-      this.stLblIncadrare4.TabIndex = 146;
-      this.stLblIncadrare4.Text = Dictionar.X6rr9Nv6Sw7(150256);
+      this.label_FunctieIncadrareGrila.AutoSize = true;
+      this.label_FunctieIncadrareGrila.BackColor = System.Drawing.Color.Transparent;
+      this.label_FunctieIncadrareGrila.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.label_FunctieIncadrareGrila.Location = new System.Drawing.Point(632, 122);
+      this.label_FunctieIncadrareGrila.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+      this.label_FunctieIncadrareGrila.Name = Dictionar.X6rr9Nv6Sw7(150212);
+      this.label_FunctieIncadrareGrila.Size = new System.Drawing.Size(107, 16);
+      this.label_FunctieIncadrareGrila.TabIndex = 146;
+      this.label_FunctieIncadrareGrila.Text = Dictionar.X6rr9Nv6Sw7(150256);
       // 
       // stLblAscuns
       // 
@@ -1306,304 +1306,304 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       this.stLblAscuns.Text = Dictionar.X6rr9Nv6Sw7(150342);
       this.stLblAscuns.Visible = false;
       // 
-      // nrIncadrare2
+      // decimalTextBox_SporSpecular
       // 
-      this.nrIncadrare2.Culture = new System.Globalization.CultureInfo("");
-      this.nrIncadrare2.DecimalValue = new decimal(new int[] {
+      this.decimalTextBox_SporSpecular.Culture = new System.Globalization.CultureInfo("");
+      this.decimalTextBox_SporSpecular.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-      this.nrIncadrare2.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.nrIncadrare2.Location = new System.Drawing.Point(744, 67);
-      this.nrIncadrare2.Margin = new System.Windows.Forms.Padding(4);
-      this.nrIncadrare2.Mask = Dictionar.X6rr9Nv6Sw7(22688);
-      this.nrIncadrare2.Name = Dictionar.X6rr9Nv6Sw7(150408);
-      this.nrIncadrare2.PromptChar = '0';
-      this.nrIncadrare2.ShowThousandSeparator = true;
-      this.nrIncadrare2.Size = new System.Drawing.Size(87, 22);
-      this.nrIncadrare2.TabIndex = 27;
-      this.nrIncadrare2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.nrIncadrare2.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
-      this.nrIncadrare2.TextChanged += new System.EventHandler(this.Valoare_Changed);
+      this.decimalTextBox_SporSpecular.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.decimalTextBox_SporSpecular.Location = new System.Drawing.Point(744, 67);
+      this.decimalTextBox_SporSpecular.Margin = new System.Windows.Forms.Padding(4);
+      this.decimalTextBox_SporSpecular.Mask = Dictionar.X6rr9Nv6Sw7(22688);
+      this.decimalTextBox_SporSpecular.Name = Dictionar.X6rr9Nv6Sw7(150408);
+      this.decimalTextBox_SporSpecular.PromptChar = '0';
+      this.decimalTextBox_SporSpecular.ShowThousandSeparator = true;
+      this.decimalTextBox_SporSpecular.Size = new System.Drawing.Size(87, 22);
+      this.decimalTextBox_SporSpecular.TabIndex = 27;
+      this.decimalTextBox_SporSpecular.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+      this.decimalTextBox_SporSpecular.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
+      this.decimalTextBox_SporSpecular.TextChanged += new System.EventHandler(this.Valoare_Changed);
       // 
-      // nrIncadrare1
+      // decimalTextBox_SalariuBaza
       // 
-      this.nrIncadrare1.Culture = new System.Globalization.CultureInfo("");
-      this.nrIncadrare1.DecimalValue = new decimal(new int[] {
+      this.decimalTextBox_SalariuBaza.Culture = new System.Globalization.CultureInfo("");
+      this.decimalTextBox_SalariuBaza.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-      this.nrIncadrare1.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.nrIncadrare1.Location = new System.Drawing.Point(744, 43);
-      this.nrIncadrare1.Margin = new System.Windows.Forms.Padding(4);
-      this.nrIncadrare1.Mask = Dictionar.X6rr9Nv6Sw7(22688);
-      this.nrIncadrare1.Name = Dictionar.X6rr9Nv6Sw7(150438);
-      this.nrIncadrare1.PromptChar = '0';
-      this.nrIncadrare1.ShowThousandSeparator = true;
-      this.nrIncadrare1.Size = new System.Drawing.Size(87, 22);
-      this.nrIncadrare1.TabIndex = 26;
-      this.nrIncadrare1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.nrIncadrare1.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
+      this.decimalTextBox_SalariuBaza.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.decimalTextBox_SalariuBaza.Location = new System.Drawing.Point(744, 43);
+      this.decimalTextBox_SalariuBaza.Margin = new System.Windows.Forms.Padding(4);
+      this.decimalTextBox_SalariuBaza.Mask = Dictionar.X6rr9Nv6Sw7(22688);
+      this.decimalTextBox_SalariuBaza.Name = Dictionar.X6rr9Nv6Sw7(150438);
+      this.decimalTextBox_SalariuBaza.PromptChar = '0';
+      this.decimalTextBox_SalariuBaza.ShowThousandSeparator = true;
+      this.decimalTextBox_SalariuBaza.Size = new System.Drawing.Size(87, 22);
+      this.decimalTextBox_SalariuBaza.TabIndex = 26;
+      this.decimalTextBox_SalariuBaza.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+      this.decimalTextBox_SalariuBaza.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
       // 
-      // stLblIncadrare2
+      // label_SporSpec
       // 
-      this.stLblIncadrare2.AutoSize = true;
-      this.stLblIncadrare2.BackColor = System.Drawing.Color.Transparent;
-      this.stLblIncadrare2.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.stLblIncadrare2.Location = new System.Drawing.Point(648, 73);
-      this.stLblIncadrare2.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.stLblIncadrare2.Name = Dictionar.X6rr9Nv6Sw7(150468);
-      this.stLblIncadrare2.Size = new System.Drawing.Size(90, 16);
-      this.stLblIncadrare2.TabIndex = 145;
-      this.stLblIncadrare2.Text = Dictionar.X6rr9Nv6Sw7(150500);
+      this.label_SporSpec.AutoSize = true;
+      this.label_SporSpec.BackColor = System.Drawing.Color.Transparent;
+      this.label_SporSpec.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.label_SporSpec.Location = new System.Drawing.Point(648, 73);
+      this.label_SporSpec.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+      this.label_SporSpec.Name = Dictionar.X6rr9Nv6Sw7(150468);
+      this.label_SporSpec.Size = new System.Drawing.Size(90, 16);
+      this.label_SporSpec.TabIndex = 145;
+      this.label_SporSpec.Text = Dictionar.X6rr9Nv6Sw7(150500);
       // 
-      // nrIncadrareAscuns1
+      // decimalTextBox_SporVechimeCalculat
       // 
-      this.nrIncadrareAscuns1.DecimalValue = new decimal(new int[] {
+      this.decimalTextBox_SporVechimeCalculat.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-      this.nrIncadrareAscuns1.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.nrIncadrareAscuns1.Location = new System.Drawing.Point(744, 284);
-      this.nrIncadrareAscuns1.Margin = new System.Windows.Forms.Padding(2);
-      this.nrIncadrareAscuns1.MaxLength = 11;
-      this.nrIncadrareAscuns1.MaxTextLength = 0;
-      this.nrIncadrareAscuns1.MaxValue = new decimal(new int[] {
+      this.decimalTextBox_SporVechimeCalculat.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.decimalTextBox_SporVechimeCalculat.Location = new System.Drawing.Point(744, 284);
+      this.decimalTextBox_SporVechimeCalculat.Margin = new System.Windows.Forms.Padding(2);
+      this.decimalTextBox_SporVechimeCalculat.MaxLength = 11;
+      this.decimalTextBox_SporVechimeCalculat.MaxTextLength = 0;
+      this.decimalTextBox_SporVechimeCalculat.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-      this.nrIncadrareAscuns1.Name = Dictionar.X6rr9Nv6Sw7(150536);
-      this.nrIncadrareAscuns1.ReadOnly = true;
-      this.nrIncadrareAscuns1.Size = new System.Drawing.Size(87, 22);
-      this.nrIncadrareAscuns1.SkipThousandsPlaces = false;
-      this.nrIncadrareAscuns1.TabIndex = 26;
-      this.nrIncadrareAscuns1.TabStop = false;
-      this.nrIncadrareAscuns1.Text = Dictionar.X6rr9Nv6Sw7(22688);
-      this.nrIncadrareAscuns1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.nrIncadrareAscuns1.Visible = false;
+      this.decimalTextBox_SporVechimeCalculat.Name = Dictionar.X6rr9Nv6Sw7(150536);
+      this.decimalTextBox_SporVechimeCalculat.ReadOnly = true;
+      this.decimalTextBox_SporVechimeCalculat.Size = new System.Drawing.Size(87, 22);
+      this.decimalTextBox_SporVechimeCalculat.SkipThousandsPlaces = false;
+      this.decimalTextBox_SporVechimeCalculat.TabIndex = 26;
+      this.decimalTextBox_SporVechimeCalculat.TabStop = false;
+      this.decimalTextBox_SporVechimeCalculat.Text = Dictionar.X6rr9Nv6Sw7(22688);
+      this.decimalTextBox_SporVechimeCalculat.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+      this.decimalTextBox_SporVechimeCalculat.Visible = false;
       // 
-      // chkOptiune1
+      // checkBox_PS
       // 
-      this.chkOptiune1.AutoSize = true;
-      this.chkOptiune1.BackColor = System.Drawing.Color.Transparent;
-      this.chkOptiune1.Checked = true;
-      this.chkOptiune1.CheckState = System.Windows.Forms.CheckState.Checked;
-      this.chkOptiune1.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.chkOptiune1.Location = new System.Drawing.Point(407, 51);
-      this.chkOptiune1.Name = Dictionar.X6rr9Nv6Sw7(150574);
-      this.chkOptiune1.Size = new System.Drawing.Size(162, 20);
-      this.chkOptiune1.TabIndex = 1;
-      this.chkOptiune1.Text = Dictionar.X6rr9Nv6Sw7(150610);
-      this.chkOptiune1.UseVisualStyleBackColor = false;
+      this.checkBox_PS.AutoSize = true;
+      this.checkBox_PS.BackColor = System.Drawing.Color.Transparent;
+      this.checkBox_PS.Checked = true;
+      this.checkBox_PS.CheckState = System.Windows.Forms.CheckState.Checked;
+      this.checkBox_PS.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.checkBox_PS.Location = new System.Drawing.Point(407, 51);
+      this.checkBox_PS.Name = Dictionar.X6rr9Nv6Sw7(150574);
+      this.checkBox_PS.Size = new System.Drawing.Size(162, 20);
+      this.checkBox_PS.TabIndex = 1;
+      this.checkBox_PS.Text = Dictionar.X6rr9Nv6Sw7(150610);
+      this.checkBox_PS.UseVisualStyleBackColor = false;
       // 
-      // nrIncadrareAscuns2
+      // decimalTextBox_SporSporuriConditiiSpec
       // 
-      this.nrIncadrareAscuns2.DecimalValue = new decimal(new int[] {
+      this.decimalTextBox_SporSporuriConditiiSpec.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-      this.nrIncadrareAscuns2.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.nrIncadrareAscuns2.Location = new System.Drawing.Point(744, 309);
-      this.nrIncadrareAscuns2.Margin = new System.Windows.Forms.Padding(2);
-      this.nrIncadrareAscuns2.MaxLength = 11;
-      this.nrIncadrareAscuns2.MaxTextLength = 0;
-      this.nrIncadrareAscuns2.MaxValue = new decimal(new int[] {
+      this.decimalTextBox_SporSporuriConditiiSpec.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.decimalTextBox_SporSporuriConditiiSpec.Location = new System.Drawing.Point(744, 309);
+      this.decimalTextBox_SporSporuriConditiiSpec.Margin = new System.Windows.Forms.Padding(2);
+      this.decimalTextBox_SporSporuriConditiiSpec.MaxLength = 11;
+      this.decimalTextBox_SporSporuriConditiiSpec.MaxTextLength = 0;
+      this.decimalTextBox_SporSporuriConditiiSpec.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-      this.nrIncadrareAscuns2.Name = Dictionar.X6rr9Nv6Sw7(150676);
-      this.nrIncadrareAscuns2.ReadOnly = true;
-      this.nrIncadrareAscuns2.Size = new System.Drawing.Size(87, 22);
-      this.nrIncadrareAscuns2.SkipThousandsPlaces = false;
-      this.nrIncadrareAscuns2.TabIndex = 27;
-      this.nrIncadrareAscuns2.TabStop = false;
-      this.nrIncadrareAscuns2.Text = Dictionar.X6rr9Nv6Sw7(22688);
-      this.nrIncadrareAscuns2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.nrIncadrareAscuns2.Visible = false;
+      this.decimalTextBox_SporSporuriConditiiSpec.Name = Dictionar.X6rr9Nv6Sw7(150676);
+      this.decimalTextBox_SporSporuriConditiiSpec.ReadOnly = true;
+      this.decimalTextBox_SporSporuriConditiiSpec.Size = new System.Drawing.Size(87, 22);
+      this.decimalTextBox_SporSporuriConditiiSpec.SkipThousandsPlaces = false;
+      this.decimalTextBox_SporSporuriConditiiSpec.TabIndex = 27;
+      this.decimalTextBox_SporSporuriConditiiSpec.TabStop = false;
+      this.decimalTextBox_SporSporuriConditiiSpec.Text = Dictionar.X6rr9Nv6Sw7(22688);
+      this.decimalTextBox_SporSporuriConditiiSpec.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+      this.decimalTextBox_SporSporuriConditiiSpec.Visible = false;
       // 
-      // cmbStudii
+      // ucDropDownList_FunctiePost
       // 
-      this.cmbStudii.BackColor = System.Drawing.Color.Transparent;
-      this.cmbStudii.DataSource = null;
-      this.cmbStudii.DisableMessagePopup = false;
-      this.cmbStudii.DropDownWidth = 92;
-      this.cmbStudii.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.cmbStudii.Location = new System.Drawing.Point(119, 99);
-      this.cmbStudii.Margin = new System.Windows.Forms.Padding(5);
-      this.cmbStudii.Name = Dictionar.X6rr9Nv6Sw7(150714);
-      this.cmbStudii.SelectedIndex = -1;
-      this.cmbStudii.SelectedItem = null;
-      this.cmbStudii.SelectedValue = 0;
-      this.cmbStudii.Size = new System.Drawing.Size(170, 20);
-      this.cmbStudii.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-      this.cmbStudii.TabIndex = 4;
+      this.ucDropDownList_FunctiePost.BackColor = System.Drawing.Color.Transparent;
+      this.ucDropDownList_FunctiePost.DataSource = null;
+      this.ucDropDownList_FunctiePost.DisableMessagePopup = false;
+      this.ucDropDownList_FunctiePost.DropDownWidth = 92;
+      this.ucDropDownList_FunctiePost.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.ucDropDownList_FunctiePost.Location = new System.Drawing.Point(119, 99);
+      this.ucDropDownList_FunctiePost.Margin = new System.Windows.Forms.Padding(5);
+      this.ucDropDownList_FunctiePost.Name = Dictionar.X6rr9Nv6Sw7(150714);
+      this.ucDropDownList_FunctiePost.SelectedIndex = -1;
+      this.ucDropDownList_FunctiePost.SelectedItem = null;
+      this.ucDropDownList_FunctiePost.SelectedValue = 0;
+      this.ucDropDownList_FunctiePost.Size = new System.Drawing.Size(170, 20);
+      this.ucDropDownList_FunctiePost.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+      this.ucDropDownList_FunctiePost.TabIndex = 4;
       // 
-      // stLblIncadrareAscuns1
+      // label20
       // 
-      this.stLblIncadrareAscuns1.AutoSize = true;
-      this.stLblIncadrareAscuns1.BackColor = System.Drawing.Color.Transparent;
-      this.stLblIncadrareAscuns1.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.stLblIncadrareAscuns1.Location = new System.Drawing.Point(644, 289);
-      this.stLblIncadrareAscuns1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.stLblIncadrareAscuns1.Name = Dictionar.X6rr9Nv6Sw7(150780);
-      this.stLblIncadrareAscuns1.Size = new System.Drawing.Size(79, 16);
-      this.stLblIncadrareAscuns1.TabIndex = 140;
-      this.stLblIncadrareAscuns1.Text = Dictionar.X6rr9Nv6Sw7(150818);
-      this.stLblIncadrareAscuns1.Visible = false;
+      this.label20.AutoSize = true;
+      this.label20.BackColor = System.Drawing.Color.Transparent;
+      this.label20.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.label20.Location = new System.Drawing.Point(644, 289);
+      this.label20.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+      this.label20.Name = Dictionar.X6rr9Nv6Sw7(150780);
+      this.label20.Size = new System.Drawing.Size(79, 16);
+      this.label20.TabIndex = 140;
+      this.label20.Text = Dictionar.X6rr9Nv6Sw7(150818);
+      this.label20.Visible = false;
       // 
-      // cmbTip
+      // ucDropDownList_Personal
       // 
-      this.cmbTip.DataSource = null;
-      this.cmbTip.DisableMessagePopup = false;
-      this.cmbTip.DropDownWidth = 92;
-      this.cmbTip.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.cmbTip.Location = new System.Drawing.Point(119, 73);
-      this.cmbTip.Margin = new System.Windows.Forms.Padding(5);
-      this.cmbTip.Name = Dictionar.X6rr9Nv6Sw7(150854);
-      this.cmbTip.SelectedIndex = -1;
-      this.cmbTip.SelectedItem = null;
-      this.cmbTip.SelectedValue = 0;
-      this.cmbTip.Size = new System.Drawing.Size(59, 20);
-      this.cmbTip.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-      this.cmbTip.TabIndex = 2;
+      this.ucDropDownList_Personal.DataSource = null;
+      this.ucDropDownList_Personal.DisableMessagePopup = false;
+      this.ucDropDownList_Personal.DropDownWidth = 92;
+      this.ucDropDownList_Personal.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.ucDropDownList_Personal.Location = new System.Drawing.Point(119, 73);
+      this.ucDropDownList_Personal.Margin = new System.Windows.Forms.Padding(5);
+      this.ucDropDownList_Personal.Name = Dictionar.X6rr9Nv6Sw7(150854);
+      this.ucDropDownList_Personal.SelectedIndex = -1;
+      this.ucDropDownList_Personal.SelectedItem = null;
+      this.ucDropDownList_Personal.SelectedValue = 0;
+      this.ucDropDownList_Personal.Size = new System.Drawing.Size(59, 20);
+      this.ucDropDownList_Personal.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+      this.ucDropDownList_Personal.TabIndex = 2;
       // 
-      // stLblIncadrareAscuns2
+      // label_SporConditiiSpec
       // 
-      this.stLblIncadrareAscuns2.AutoSize = true;
-      this.stLblIncadrareAscuns2.BackColor = System.Drawing.Color.Transparent;
-      this.stLblIncadrareAscuns2.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.stLblIncadrareAscuns2.Location = new System.Drawing.Point(640, 313);
-      this.stLblIncadrareAscuns2.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.stLblIncadrareAscuns2.Name = Dictionar.X6rr9Nv6Sw7(150914);
-      this.stLblIncadrareAscuns2.Size = new System.Drawing.Size(83, 16);
-      this.stLblIncadrareAscuns2.TabIndex = 141;
-      this.stLblIncadrareAscuns2.Text = Dictionar.X6rr9Nv6Sw7(150952);
-      this.stLblIncadrareAscuns2.Visible = false;
+      this.label_SporConditiiSpec.AutoSize = true;
+      this.label_SporConditiiSpec.BackColor = System.Drawing.Color.Transparent;
+      this.label_SporConditiiSpec.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.label_SporConditiiSpec.Location = new System.Drawing.Point(640, 313);
+      this.label_SporConditiiSpec.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+      this.label_SporConditiiSpec.Name = Dictionar.X6rr9Nv6Sw7(150914);
+      this.label_SporConditiiSpec.Size = new System.Drawing.Size(83, 16);
+      this.label_SporConditiiSpec.TabIndex = 141;
+      this.label_SporConditiiSpec.Text = Dictionar.X6rr9Nv6Sw7(150952);
+      this.label_SporConditiiSpec.Visible = false;
       // 
-      // cmbStatus
+      // cmbTipPost
       // 
-      this.cmbStatus.BackColor = System.Drawing.Color.Transparent;
-      this.cmbStatus.DataSource = null;
-      this.cmbStatus.DisableMessagePopup = false;
-      this.cmbStatus.DropDownWidth = 92;
-      this.cmbStatus.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.cmbStatus.Location = new System.Drawing.Point(119, 46);
-      this.cmbStatus.Margin = new System.Windows.Forms.Padding(5);
-      this.cmbStatus.Name = Dictionar.X6rr9Nv6Sw7(150988);
-      this.cmbStatus.SelectedIndex = -1;
-      this.cmbStatus.SelectedItem = null;
-      this.cmbStatus.SelectedValue = 0;
-      this.cmbStatus.Size = new System.Drawing.Size(59, 20);
-      this.cmbStatus.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-      this.cmbStatus.TabIndex = 0;
-      this.cmbStatus.SelectedIndexChanged += new System.EventHandler(this.Valoare_Changed);
+      this.cmbTipPost.BackColor = System.Drawing.Color.Transparent;
+      this.cmbTipPost.DataSource = null;
+      this.cmbTipPost.DisableMessagePopup = false;
+      this.cmbTipPost.DropDownWidth = 92;
+      this.cmbTipPost.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.cmbTipPost.Location = new System.Drawing.Point(119, 46);
+      this.cmbTipPost.Margin = new System.Windows.Forms.Padding(5);
+      this.cmbTipPost.Name = Dictionar.X6rr9Nv6Sw7(150988);
+      this.cmbTipPost.SelectedIndex = -1;
+      this.cmbTipPost.SelectedItem = null;
+      this.cmbTipPost.SelectedValue = 0;
+      this.cmbTipPost.Size = new System.Drawing.Size(59, 20);
+      this.cmbTipPost.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+      this.cmbTipPost.TabIndex = 0;
+      this.cmbTipPost.SelectedIndexChanged += new System.EventHandler(this.Valoare_Changed);
       // 
-      // stLblPlataBaza
+      // label_FunctieImpozit
       // 
-      this.stLblPlataBaza.AutoSize = true;
-      this.stLblPlataBaza.BackColor = System.Drawing.Color.Transparent;
-      this.stLblPlataBaza.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.stLblPlataBaza.Location = new System.Drawing.Point(61, 124);
-      this.stLblPlataBaza.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.stLblPlataBaza.Name = Dictionar.X6rr9Nv6Sw7(151042);
-      this.stLblPlataBaza.Size = new System.Drawing.Size(51, 16);
-      this.stLblPlataBaza.TabIndex = 142;
-      this.stLblPlataBaza.Text = Dictionar.X6rr9Nv6Sw7(151082);
+      this.label_FunctieImpozit.AutoSize = true;
+      this.label_FunctieImpozit.BackColor = System.Drawing.Color.Transparent;
+      this.label_FunctieImpozit.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.label_FunctieImpozit.Location = new System.Drawing.Point(61, 124);
+      this.label_FunctieImpozit.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+      this.label_FunctieImpozit.Name = Dictionar.X6rr9Nv6Sw7(151042);
+      this.label_FunctieImpozit.Size = new System.Drawing.Size(51, 16);
+      this.label_FunctieImpozit.TabIndex = 142;
+      this.label_FunctieImpozit.Text = Dictionar.X6rr9Nv6Sw7(151082);
       // 
-      // cmbIncadrare7
+      // ucDecimalDropDownList_NrCALucru
       // 
-      this.cmbIncadrare7.BackColor = System.Drawing.Color.Transparent;
-      this.cmbIncadrare7.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.cmbIncadrare7.Location = new System.Drawing.Point(744, 190);
-      this.cmbIncadrare7.Margin = new System.Windows.Forms.Padding(5);
-      this.cmbIncadrare7.Name = Dictionar.X6rr9Nv6Sw7(151106);
-      this.cmbIncadrare7.Size = new System.Drawing.Size(86, 20);
-      this.cmbIncadrare7.TabIndex = 34;
-      this.cmbIncadrare7.SelectedIndexChanged += new System.EventHandler(this.Valoare_Changed);
+      this.ucDecimalDropDownList_NrCALucru.BackColor = System.Drawing.Color.Transparent;
+      this.ucDecimalDropDownList_NrCALucru.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.ucDecimalDropDownList_NrCALucru.Location = new System.Drawing.Point(744, 190);
+      this.ucDecimalDropDownList_NrCALucru.Margin = new System.Windows.Forms.Padding(5);
+      this.ucDecimalDropDownList_NrCALucru.Name = Dictionar.X6rr9Nv6Sw7(151106);
+      this.ucDecimalDropDownList_NrCALucru.Size = new System.Drawing.Size(86, 20);
+      this.ucDecimalDropDownList_NrCALucru.TabIndex = 34;
+      this.ucDecimalDropDownList_NrCALucru.SelectedIndexChanged += new System.EventHandler(this.Valoare_Changed);
       // 
-      // cmbTaraNastere
+      // ucDropDownList_Impozit
       // 
-      this.cmbTaraNastere.DataSource = null;
-      this.cmbTaraNastere.DisableMessagePopup = false;
-      this.cmbTaraNastere.DropDownWidth = 400;
-      this.cmbTaraNastere.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.cmbTaraNastere.Location = new System.Drawing.Point(120, 124);
-      this.cmbTaraNastere.Margin = new System.Windows.Forms.Padding(4);
-      this.cmbTaraNastere.Name = Dictionar.X6rr9Nv6Sw7(151182);
-      this.cmbTaraNastere.SelectedIndex = -1;
-      this.cmbTaraNastere.SelectedItem = null;
-      this.cmbTaraNastere.SelectedValue = 0;
-      this.cmbTaraNastere.Size = new System.Drawing.Size(280, 20);
-      this.cmbTaraNastere.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-      this.cmbTaraNastere.TabIndex = 4;
-      this.cmbTaraNastere.Visible = false;
+      this.ucDropDownList_Impozit.DataSource = null;
+      this.ucDropDownList_Impozit.DisableMessagePopup = false;
+      this.ucDropDownList_Impozit.DropDownWidth = 400;
+      this.ucDropDownList_Impozit.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.ucDropDownList_Impozit.Location = new System.Drawing.Point(120, 124);
+      this.ucDropDownList_Impozit.Margin = new System.Windows.Forms.Padding(4);
+      this.ucDropDownList_Impozit.Name = Dictionar.X6rr9Nv6Sw7(151182);
+      this.ucDropDownList_Impozit.SelectedIndex = -1;
+      this.ucDropDownList_Impozit.SelectedItem = null;
+      this.ucDropDownList_Impozit.SelectedValue = 0;
+      this.ucDropDownList_Impozit.Size = new System.Drawing.Size(280, 20);
+      this.ucDropDownList_Impozit.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+      this.ucDropDownList_Impozit.TabIndex = 4;
+      this.ucDropDownList_Impozit.Visible = false;
       // 
-      // cmbCategorie
+      // cmbTipContract
       // 
-      this.cmbCategorie.DataSource = null;
-      this.cmbCategorie.DisableMessagePopup = false;
-      this.cmbCategorie.DropDownWidth = 92;
-      this.cmbCategorie.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.cmbCategorie.Location = new System.Drawing.Point(119, 173);
-      this.cmbCategorie.Margin = new System.Windows.Forms.Padding(5);
-      this.cmbCategorie.Name = Dictionar.X6rr9Nv6Sw7(151240);
-      this.cmbCategorie.SelectedIndex = -1;
-      this.cmbCategorie.SelectedItem = null;
-      this.cmbCategorie.SelectedValue = 0;
-      this.cmbCategorie.Size = new System.Drawing.Size(281, 20);
-      this.cmbCategorie.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-      this.cmbCategorie.TabIndex = 9;
+      this.cmbTipContract.DataSource = null;
+      this.cmbTipContract.DisableMessagePopup = false;
+      this.cmbTipContract.DropDownWidth = 92;
+      this.cmbTipContract.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.cmbTipContract.Location = new System.Drawing.Point(119, 173);
+      this.cmbTipContract.Margin = new System.Windows.Forms.Padding(5);
+      this.cmbTipContract.Name = Dictionar.X6rr9Nv6Sw7(151240);
+      this.cmbTipContract.SelectedIndex = -1;
+      this.cmbTipContract.SelectedItem = null;
+      this.cmbTipContract.SelectedValue = 0;
+      this.cmbTipContract.Size = new System.Drawing.Size(281, 20);
+      this.cmbTipContract.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+      this.cmbTipContract.TabIndex = 9;
       // 
-      // stLblAvertisment
+      // label28
       // 
-      this.stLblAvertisment.AutoSize = true;
-      this.stLblAvertisment.BackColor = System.Drawing.Color.Transparent;
-      this.stLblAvertisment.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.stLblAvertisment.ForeColor = System.Drawing.Color.Red;
-      this.stLblAvertisment.Location = new System.Drawing.Point(117, 270);
-      this.stLblAvertisment.Name = Dictionar.X6rr9Nv6Sw7(151284);
-      this.stLblAvertisment.Size = new System.Drawing.Size(235, 16);
-      this.stLblAvertisment.TabIndex = 143;
-      this.stLblAvertisment.Text = Dictionar.X6rr9Nv6Sw7(151318);
-      this.stLblAvertisment.Visible = false;
+      this.label28.AutoSize = true;
+      this.label28.BackColor = System.Drawing.Color.Transparent;
+      this.label28.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.label28.ForeColor = System.Drawing.Color.Red;
+      this.label28.Location = new System.Drawing.Point(117, 270);
+      this.label28.Name = Dictionar.X6rr9Nv6Sw7(151284);
+      this.label28.Size = new System.Drawing.Size(235, 16);
+      this.label28.TabIndex = 143;
+      this.label28.Text = Dictionar.X6rr9Nv6Sw7(151318);
+      this.label28.Visible = false;
       // 
-      // cmbColoana1
+      // cbPOTeritoriul
       // 
-      this.cmbColoana1.DataSource = null;
-      this.cmbColoana1.DisableMessagePopup = false;
-      this.cmbColoana1.DropDownWidth = 92;
-      this.cmbColoana1.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.cmbColoana1.Location = new System.Drawing.Point(119, 240);
-      this.cmbColoana1.Margin = new System.Windows.Forms.Padding(5);
-      this.cmbColoana1.Name = Dictionar.X6rr9Nv6Sw7(151430);
-      this.cmbColoana1.SelectedIndex = -1;
-      this.cmbColoana1.SelectedItem = null;
-      this.cmbColoana1.SelectedValue = 0;
-      this.cmbColoana1.Size = new System.Drawing.Size(80, 20);
-      this.cmbColoana1.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-      this.cmbColoana1.TabIndex = 11;
+      this.cbPOTeritoriul.DataSource = null;
+      this.cbPOTeritoriul.DisableMessagePopup = false;
+      this.cbPOTeritoriul.DropDownWidth = 92;
+      this.cbPOTeritoriul.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.cbPOTeritoriul.Location = new System.Drawing.Point(119, 240);
+      this.cbPOTeritoriul.Margin = new System.Windows.Forms.Padding(5);
+      this.cbPOTeritoriul.Name = Dictionar.X6rr9Nv6Sw7(151430);
+      this.cbPOTeritoriul.SelectedIndex = -1;
+      this.cbPOTeritoriul.SelectedItem = null;
+      this.cbPOTeritoriul.SelectedValue = 0;
+      this.cbPOTeritoriul.Size = new System.Drawing.Size(80, 20);
+      this.cbPOTeritoriul.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+      this.cbPOTeritoriul.TabIndex = 11;
       // 
-      // cmbPartener
+      // cmbNormaMunca
       // 
-      this.cmbPartener.DataSource = null;
-      this.cmbPartener.DisableMessagePopup = false;
-      this.cmbPartener.DropDownWidth = 232;
-      this.cmbPartener.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.cmbPartener.Location = new System.Drawing.Point(119, 198);
-      this.cmbPartener.Margin = new System.Windows.Forms.Padding(5);
-      this.cmbPartener.Name = Dictionar.X6rr9Nv6Sw7(151496);
-      this.cmbPartener.SelectedIndex = -1;
-      this.cmbPartener.SelectedItem = null;
-      this.cmbPartener.SelectedValue = 0;
-      this.cmbPartener.Size = new System.Drawing.Size(281, 20);
-      this.cmbPartener.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-      this.cmbPartener.TabIndex = 10;
+      this.cmbNormaMunca.DataSource = null;
+      this.cmbNormaMunca.DisableMessagePopup = false;
+      this.cmbNormaMunca.DropDownWidth = 232;
+      this.cmbNormaMunca.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.cmbNormaMunca.Location = new System.Drawing.Point(119, 198);
+      this.cmbNormaMunca.Margin = new System.Windows.Forms.Padding(5);
+      this.cmbNormaMunca.Name = Dictionar.X6rr9Nv6Sw7(151496);
+      this.cmbNormaMunca.SelectedIndex = -1;
+      this.cmbNormaMunca.SelectedItem = null;
+      this.cmbNormaMunca.SelectedValue = 0;
+      this.cmbNormaMunca.Size = new System.Drawing.Size(281, 20);
+      this.cmbNormaMunca.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+      this.cmbNormaMunca.TabIndex = 10;
       // 
       // errorProvider
       // 

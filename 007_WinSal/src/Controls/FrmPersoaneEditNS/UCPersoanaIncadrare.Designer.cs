@@ -9,142 +9,142 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         {
             this.InitializeComponent_Common();
             // 
-            // lbl1
+            // label8
             // 
-            this.lbl1.AutoSize = true;
-            this.lbl1.BackColor = System.Drawing.Color.Transparent;
-            this.lbl1.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl1.Location = new System.Drawing.Point(518, 186);
-            this.lbl1.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl1.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145002);
-            this.lbl1.Size = new System.Drawing.Size(153, 16);
-            this.lbl1.TabIndex = 148;
-            this.lbl1.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145020);
+            this.label8.AutoSize = true;
+            this.label8.BackColor = System.Drawing.Color.Transparent;
+            this.label8.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label8.Location = new System.Drawing.Point(518, 186);
+            this.label8.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label8.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145002);
+            this.label8.Size = new System.Drawing.Size(153, 16);
+            this.label8.TabIndex = 148;
+            this.label8.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145020);
             // 
-            // lbl2
+            // lbl_ConcediiBrut
             // 
-            this.lbl2.AutoSize = true;
-            this.lbl2.BackColor = System.Drawing.Color.Transparent;
-            this.lbl2.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl2.Location = new System.Drawing.Point(704, 307);
-            this.lbl2.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(39002);
-            this.lbl2.Size = new System.Drawing.Size(162, 20);
-            this.lbl2.TabIndex = 152;
-            this.lbl2.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145074);
+            this.lbl_ConcediiBrut.AutoSize = true;
+            this.lbl_ConcediiBrut.BackColor = System.Drawing.Color.Transparent;
+            this.lbl_ConcediiBrut.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.lbl_ConcediiBrut.Location = new System.Drawing.Point(704, 307);
+            this.lbl_ConcediiBrut.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(39002);
+            this.lbl_ConcediiBrut.Size = new System.Drawing.Size(162, 20);
+            this.lbl_ConcediiBrut.TabIndex = 152;
+            this.lbl_ConcediiBrut.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145074);
             // 
             // grpIncadrare
             // 
             this.grpIncadrare.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
                         | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
-            this.grpIncadrare.Controls.Add(this.lbl47);
-            this.grpIncadrare.Controls.Add(this.num18);
-            this.grpIncadrare.Controls.Add(this.num19);
-            this.grpIncadrare.Controls.Add(this.lbl3);
-            this.grpIncadrare.Controls.Add(this.lbl4);
-            this.grpIncadrare.Controls.Add(this.num1);
-            this.grpIncadrare.Controls.Add(this.num2);
-            this.grpIncadrare.Controls.Add(this.chk1);
-            this.grpIncadrare.Controls.Add(this.lbl5);
-            this.grpIncadrare.Controls.Add(this.num3);
-            this.grpIncadrare.Controls.Add(this.num4);
-            this.grpIncadrare.Controls.Add(this.cmb1);
-            this.grpIncadrare.Controls.Add(this.lbl6);
-            this.grpIncadrare.Controls.Add(this.cmb2);
-            this.grpIncadrare.Controls.Add(this.lbl7);
-            this.grpIncadrare.Controls.Add(this.txt1);
-            this.grpIncadrare.Controls.Add(this.lbl8);
-            this.grpIncadrare.Controls.Add(this.dtp1);
-            this.grpIncadrare.Controls.Add(this.chk2);
-            this.grpIncadrare.Controls.Add(this.lbl9);
-            this.grpIncadrare.Controls.Add(this.cmb3);
-            this.grpIncadrare.Controls.Add(this.num5);
-            this.grpIncadrare.Controls.Add(this.num6);
-            this.grpIncadrare.Controls.Add(this.lbl10);
-            this.grpIncadrare.Controls.Add(this.cmb4);
-            this.grpIncadrare.Controls.Add(this.chk3);
-            this.grpIncadrare.Controls.Add(this.cmb5);
-            this.grpIncadrare.Controls.Add(this.lbl11);
-            this.grpIncadrare.Controls.Add(this.msk1);
-            this.grpIncadrare.Controls.Add(this.lbl12);
-            this.grpIncadrare.Controls.Add(this.num7);
-            this.grpIncadrare.Controls.Add(this.num8);
-            this.grpIncadrare.Controls.Add(this.lbl13);
-            this.grpIncadrare.Controls.Add(this.num9);
-            this.grpIncadrare.Controls.Add(this.num10);
-            this.grpIncadrare.Controls.Add(this.cmb6);
-            this.grpIncadrare.Controls.Add(this.lbl14);
-            this.grpIncadrare.Controls.Add(this.lbl15);
-            this.grpIncadrare.Controls.Add(this.num11);
-            this.grpIncadrare.Controls.Add(this.num12);
-            this.grpIncadrare.Controls.Add(this.ctlSalariat);
-            this.grpIncadrare.Controls.Add(this.cmb7);
-            this.grpIncadrare.Controls.Add(this.lbl16);
-            this.grpIncadrare.Controls.Add(this.lbl17);
-            this.grpIncadrare.Controls.Add(this.msk2);
-            this.grpIncadrare.Controls.Add(this.lbl18);
-            this.grpIncadrare.Controls.Add(this.chk4);
-            this.grpIncadrare.Controls.Add(this.msk3);
-            this.grpIncadrare.Controls.Add(this.lbl19);
-            this.grpIncadrare.Controls.Add(this.msk4);
-            this.grpIncadrare.Controls.Add(this.lbl20);
-            this.grpIncadrare.Controls.Add(this.chk5);
-            this.grpIncadrare.Controls.Add(this.cmb8);
-            this.grpIncadrare.Controls.Add(this.lbl21);
-            this.grpIncadrare.Controls.Add(this.chk6);
-            this.grpIncadrare.Controls.Add(this.msk5);
-            this.grpIncadrare.Controls.Add(this.lbl22);
-            this.grpIncadrare.Controls.Add(this.cmb9);
-            this.grpIncadrare.Controls.Add(this.lbl23);
-            this.grpIncadrare.Controls.Add(this.lbl24);
-            this.grpIncadrare.Controls.Add(this.num13);
-            this.grpIncadrare.Controls.Add(this.txt2);
-            this.grpIncadrare.Controls.Add(this.chk7);
-            this.grpIncadrare.Controls.Add(this.lbl25);
-            this.grpIncadrare.Controls.Add(this.chk8);
-            this.grpIncadrare.Controls.Add(this.lbl26);
-            this.grpIncadrare.Controls.Add(this.cmb10);
-            this.grpIncadrare.Controls.Add(this.lbl27);
-            this.grpIncadrare.Controls.Add(this.cmb11);
-            this.grpIncadrare.Controls.Add(this.lbl28);
-            this.grpIncadrare.Controls.Add(this.lbl29);
-            this.grpIncadrare.Controls.Add(this.lbl30);
-            this.grpIncadrare.Controls.Add(this.lbl31);
-            this.grpIncadrare.Controls.Add(this.lbl32);
-            this.grpIncadrare.Controls.Add(this.cmb12);
-            this.grpIncadrare.Controls.Add(this.lbl33);
-            this.grpIncadrare.Controls.Add(this.lbl34);
-            this.grpIncadrare.Controls.Add(this.num14);
-            this.grpIncadrare.Controls.Add(this.msk6);
-            this.grpIncadrare.Controls.Add(this.lbl35);
-            this.grpIncadrare.Controls.Add(this.lbl36);
-            this.grpIncadrare.Controls.Add(this.lbl37);
-            this.grpIncadrare.Controls.Add(this.msk7);
-            this.grpIncadrare.Controls.Add(this.num15);
-            this.grpIncadrare.Controls.Add(this.lbl38);
-            this.grpIncadrare.Controls.Add(this.lbl39);
-            this.grpIncadrare.Controls.Add(this.msk8);
+            this.grpIncadrare.Controls.Add(this.label41);
+            this.grpIncadrare.Controls.Add(this.decimalTextBox_SumaBruta8);
+            this.grpIncadrare.Controls.Add(this.decimalTextBox_SumaNeta8);
+            this.grpIncadrare.Controls.Add(this.label_SumaNetaDeContinuat);
+            this.grpIncadrare.Controls.Add(this.label_SumaBruta);
+            this.grpIncadrare.Controls.Add(this.decimalTextBox_SumaBruta7);
+            this.grpIncadrare.Controls.Add(this.decimalTextBox_SumaNeta7);
+            this.grpIncadrare.Controls.Add(this.checkBox_FunctieImpozit);
+            this.grpIncadrare.Controls.Add(this.label40);
+            this.grpIncadrare.Controls.Add(this.decimalTextBox_SumaBruta6);
+            this.grpIncadrare.Controls.Add(this.decimalTextBox_SumaNeta6);
+            this.grpIncadrare.Controls.Add(this.cbModalitatePlata);
+            this.grpIncadrare.Controls.Add(this.label_ModalitatePlata);
+            this.grpIncadrare.Controls.Add(this.ucDropDownList_CategoriePensieMilitara);
+            this.grpIncadrare.Controls.Add(this.label_FunctieOrganigrama);
+            this.grpIncadrare.Controls.Add(this.textBox_DataIntrare);
+            this.grpIncadrare.Controls.Add(this.label30);
+            this.grpIncadrare.Controls.Add(this.calendarDateTextbox_DataIntrare);
+            this.grpIncadrare.Controls.Add(this.checkBox_Perioade);
+            this.grpIncadrare.Controls.Add(this.label_OraLaLucru);
+            this.grpIncadrare.Controls.Add(this.ucDropDownList_Coloana5);
+            this.grpIncadrare.Controls.Add(this.decimalTextBox_SumaBruta5);
+            this.grpIncadrare.Controls.Add(this.decimalTextBox_SumaNeta5);
+            this.grpIncadrare.Controls.Add(this.label35);
+            this.grpIncadrare.Controls.Add(this.ucDropDownList_Iesire);
+            this.grpIncadrare.Controls.Add(this.checkBox_SumaNeta);
+            this.grpIncadrare.Controls.Add(this.ucDropDownList_Coloana4);
+            this.grpIncadrare.Controls.Add(this.label43);
+            this.grpIncadrare.Controls.Add(this.decimalTextBox_SumaBrutaCorsBNR);
+            this.grpIncadrare.Controls.Add(this.label44);
+            this.grpIncadrare.Controls.Add(this.decimalTextBox_SumaBruta4);
+            this.grpIncadrare.Controls.Add(this.decimalTextBox_SumaNeta4);
+            this.grpIncadrare.Controls.Add(this.label47);
+            this.grpIncadrare.Controls.Add(this.decimalTextBox_SumaBruta3);
+            this.grpIncadrare.Controls.Add(this.decimalTextBox_SumaNeta3);
+            this.grpIncadrare.Controls.Add(this.cbCategoriePensieJudecatoreasca);
+            this.grpIncadrare.Controls.Add(this.label48);
+            this.grpIncadrare.Controls.Add(this.label49);
+            this.grpIncadrare.Controls.Add(this.decimalTextBox_SumaBruta2);
+            this.grpIncadrare.Controls.Add(this.decimalTextBox_SumaNeta2);
+            this.grpIncadrare.Controls.Add(this.persoanaLookupSalariat);
+            this.grpIncadrare.Controls.Add(this.ucDropDownList_Ocupatii);
+            this.grpIncadrare.Controls.Add(this.lbl_ChemarePlata);
+            this.grpIncadrare.Controls.Add(this.label38);
+            this.grpIncadrare.Controls.Add(this.decimalTextBox_Remuneratie);
+            this.grpIncadrare.Controls.Add(this.lbl_Telefon);
+            this.grpIncadrare.Controls.Add(this.checkBox_SporNetitular);
+            this.grpIncadrare.Controls.Add(this.decimalTextBox_SporVechime);
+            this.grpIncadrare.Controls.Add(this.label_SporVechime);
+            this.grpIncadrare.Controls.Add(this.decimalTextBox_FosteSporuriConditiiSpec);
+            this.grpIncadrare.Controls.Add(this.label_FosteSporuriConditiiSpec);
+            this.grpIncadrare.Controls.Add(this.checkBox_CompletareTimp);
+            this.grpIncadrare.Controls.Add(this.ucDropDownList_Studii);
+            this.grpIncadrare.Controls.Add(this.label_Studii);
+            this.grpIncadrare.Controls.Add(this.checkBox_SporDeNoapte);
+            this.grpIncadrare.Controls.Add(this.decimalTextBox_SporDeNoapte);
+            this.grpIncadrare.Controls.Add(this.label_Diurna);
+            this.grpIncadrare.Controls.Add(this.cbFunctieImpozit);
+            this.grpIncadrare.Controls.Add(this.label_TotalInfo);
+            this.grpIncadrare.Controls.Add(this.label_Observatii);
+            this.grpIncadrare.Controls.Add(this.decimalTextBox_SumaNetaCorsBNR);
+            this.grpIncadrare.Controls.Add(this.textBox_Observatii);
+            this.grpIncadrare.Controls.Add(this.checkBox_Suspendare);
+            this.grpIncadrare.Controls.Add(this.label_NrCALucru);
+            this.grpIncadrare.Controls.Add(this.checkBox_ScutireImpozit);
+            this.grpIncadrare.Controls.Add(this.label_NormaDeMunca);
+            this.grpIncadrare.Controls.Add(this.cmbRegimMuncaID);
+            this.grpIncadrare.Controls.Add(this.label_SalariuBaza);
+            this.grpIncadrare.Controls.Add(this.cmbFirmaID);
+            this.grpIncadrare.Controls.Add(this.label_TipContract);
+            this.grpIncadrare.Controls.Add(this.label_RegimMunca);
+            this.grpIncadrare.Controls.Add(this.lbl_ConcediiBrutAn);
+            this.grpIncadrare.Controls.Add(this.label_Firma);
+            this.grpIncadrare.Controls.Add(this.label_concediiIzolare);
+            this.grpIncadrare.Controls.Add(this.cmbFunctiiGenerale);
+            this.grpIncadrare.Controls.Add(this.label_FunctiePost);
+            this.grpIncadrare.Controls.Add(this.label_FunctieGenerala);
+            this.grpIncadrare.Controls.Add(this.decimalTextBox_SumaNeta);
+            this.grpIncadrare.Controls.Add(this.decimalTextBox_AlteSporuriConditii);
+            this.grpIncadrare.Controls.Add(this.label_Personal);
+            this.grpIncadrare.Controls.Add(this.label_AlteSporuriConditii);
+            this.grpIncadrare.Controls.Add(this.lbl_ConcediiBrut90);
+            this.grpIncadrare.Controls.Add(this.decimalTextBox_SporMarire);
+            this.grpIncadrare.Controls.Add(this.decimalTextBox_SumaBruta);
+            this.grpIncadrare.Controls.Add(this.label_SporMarire);
+            this.grpIncadrare.Controls.Add(this.label_TipPost);
+            this.grpIncadrare.Controls.Add(this.decimalTextBox_SporSpecific);
             this.grpIncadrare.Controls.Add(this.txt3);
-            this.grpIncadrare.Controls.Add(this.lbl40);
+            this.grpIncadrare.Controls.Add(this.label_FunctieIncadrareGrila);
             this.grpIncadrare.Controls.Add(this.lbl41);
-            this.grpIncadrare.Controls.Add(this.msk9);
-            this.grpIncadrare.Controls.Add(this.msk10);
-            this.grpIncadrare.Controls.Add(this.lbl42);
-            this.grpIncadrare.Controls.Add(this.num16);
-            this.grpIncadrare.Controls.Add(this.chk9);
-            this.grpIncadrare.Controls.Add(this.num17);
-            this.grpIncadrare.Controls.Add(this.cmb13);
-            this.grpIncadrare.Controls.Add(this.lbl43);
-            this.grpIncadrare.Controls.Add(this.cmb14);
-            this.grpIncadrare.Controls.Add(this.lbl44);
-            this.grpIncadrare.Controls.Add(this.cmb15);
-            this.grpIncadrare.Controls.Add(this.lbl45);
-            this.grpIncadrare.Controls.Add(this.cmb16);
-            this.grpIncadrare.Controls.Add(this.cmb17);
-            this.grpIncadrare.Controls.Add(this.cmb18);
-            this.grpIncadrare.Controls.Add(this.lbl46);
-            this.grpIncadrare.Controls.Add(this.cmb19);
-            this.grpIncadrare.Controls.Add(this.cmb20);
+            this.grpIncadrare.Controls.Add(this.decimalTextBox_SporSpecular);
+            this.grpIncadrare.Controls.Add(this.decimalTextBox_SalariuBaza);
+            this.grpIncadrare.Controls.Add(this.label_SporSpec);
+            this.grpIncadrare.Controls.Add(this.decimalTextBox_SporVechimeCalculat);
+            this.grpIncadrare.Controls.Add(this.checkBox_PS);
+            this.grpIncadrare.Controls.Add(this.decimalTextBox_SporSporuriConditiiSpec);
+            this.grpIncadrare.Controls.Add(this.ucDropDownList_FunctiePost);
+            this.grpIncadrare.Controls.Add(this.label20);
+            this.grpIncadrare.Controls.Add(this.ucDropDownList_Personal);
+            this.grpIncadrare.Controls.Add(this.label_SporConditiiSpec);
+            this.grpIncadrare.Controls.Add(this.cmbTipPost);
+            this.grpIncadrare.Controls.Add(this.label_FunctieImpozit);
+            this.grpIncadrare.Controls.Add(this.ucDecimalDropDownList_NrCALucru);
+            this.grpIncadrare.Controls.Add(this.ucDropDownList_Impozit);
+            this.grpIncadrare.Controls.Add(this.cmbTipContract);
+            this.grpIncadrare.Controls.Add(this.label28);
+            this.grpIncadrare.Controls.Add(this.cbPOTeritoriul);
+            this.grpIncadrare.Controls.Add(this.cmbNormaMunca);
             this.grpIncadrare.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold);
             this.grpIncadrare.IsStatAvansComenzi = false;
             this.grpIncadrare.IsStatPersonalComenzi = false;
@@ -157,1337 +157,1337 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.grpIncadrare.TabStop = false;
             this.grpIncadrare.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(29972);
             // 
-            // lbl3
+            // label_SumaNetaDeContinuat
             // 
-            this.lbl3.BackColor = System.Drawing.Color.Transparent;
-            this.lbl3.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl3.Location = new System.Drawing.Point(498, 295);
-            this.lbl3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl3.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145162);
-            this.lbl3.Size = new System.Drawing.Size(65, 20);
-            this.lbl3.TabIndex = 218;
-            this.lbl3.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145200);
-            this.lbl3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lbl3.Visible = false;
+            this.label_SumaNetaDeContinuat.BackColor = System.Drawing.Color.Transparent;
+            this.label_SumaNetaDeContinuat.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_SumaNetaDeContinuat.Location = new System.Drawing.Point(498, 295);
+            this.label_SumaNetaDeContinuat.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label_SumaNetaDeContinuat.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145162);
+            this.label_SumaNetaDeContinuat.Size = new System.Drawing.Size(65, 20);
+            this.label_SumaNetaDeContinuat.TabIndex = 218;
+            this.label_SumaNetaDeContinuat.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145200);
+            this.label_SumaNetaDeContinuat.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label_SumaNetaDeContinuat.Visible = false;
             // 
-            // lbl4
+            // label_SumaBruta
             // 
-            this.lbl4.BackColor = System.Drawing.Color.Transparent;
-            this.lbl4.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl4.Location = new System.Drawing.Point(445, 295);
-            this.lbl4.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl4.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145222);
-            this.lbl4.Size = new System.Drawing.Size(53, 20);
-            this.lbl4.TabIndex = 217;
-            this.lbl4.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(140852);
-            this.lbl4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lbl4.Visible = false;
+            this.label_SumaBruta.BackColor = System.Drawing.Color.Transparent;
+            this.label_SumaBruta.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_SumaBruta.Location = new System.Drawing.Point(445, 295);
+            this.label_SumaBruta.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label_SumaBruta.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145222);
+            this.label_SumaBruta.Size = new System.Drawing.Size(53, 20);
+            this.label_SumaBruta.TabIndex = 217;
+            this.label_SumaBruta.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(140852);
+            this.label_SumaBruta.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label_SumaBruta.Visible = false;
             // 
-            // num1
+            // decimalTextBox_SumaBruta7
             // 
-            this.num1.DecimalValue = new decimal(new int[] {
+            this.decimalTextBox_SumaBruta7.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.num1.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.num1.Location = new System.Drawing.Point(505, 343);
-            this.num1.Margin = new System.Windows.Forms.Padding(2);
-            this.num1.MaxLength = 11;
-            this.num1.MaxTextLength = 0;
-            this.num1.MaxValue = new decimal(new int[] {
+            this.decimalTextBox_SumaBruta7.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SumaBruta7.Location = new System.Drawing.Point(505, 343);
+            this.decimalTextBox_SumaBruta7.Margin = new System.Windows.Forms.Padding(2);
+            this.decimalTextBox_SumaBruta7.MaxLength = 11;
+            this.decimalTextBox_SumaBruta7.MaxTextLength = 0;
+            this.decimalTextBox_SumaBruta7.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.num1.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145262);
-            this.num1.ReadOnly = true;
-            this.num1.Size = new System.Drawing.Size(56, 22);
-            this.num1.SkipThousandsPlaces = false;
-            this.num1.TabIndex = 216;
-            this.num1.TabStop = false;
-            this.num1.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.num1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.num1.Visible = false;
+            this.decimalTextBox_SumaBruta7.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145262);
+            this.decimalTextBox_SumaBruta7.ReadOnly = true;
+            this.decimalTextBox_SumaBruta7.Size = new System.Drawing.Size(56, 22);
+            this.decimalTextBox_SumaBruta7.SkipThousandsPlaces = false;
+            this.decimalTextBox_SumaBruta7.TabIndex = 216;
+            this.decimalTextBox_SumaBruta7.TabStop = false;
+            this.decimalTextBox_SumaBruta7.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SumaBruta7.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.decimalTextBox_SumaBruta7.Visible = false;
             // 
-            // num2
+            // decimalTextBox_SumaNeta7
             // 
-            this.num2.DecimalValue = new decimal(new int[] {
+            this.decimalTextBox_SumaNeta7.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.num2.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.num2.Location = new System.Drawing.Point(504, 318);
-            this.num2.Margin = new System.Windows.Forms.Padding(2);
-            this.num2.MaxLength = 11;
-            this.num2.MaxTextLength = 0;
-            this.num2.MaxValue = new decimal(new int[] {
+            this.decimalTextBox_SumaNeta7.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SumaNeta7.Location = new System.Drawing.Point(504, 318);
+            this.decimalTextBox_SumaNeta7.Margin = new System.Windows.Forms.Padding(2);
+            this.decimalTextBox_SumaNeta7.MaxLength = 11;
+            this.decimalTextBox_SumaNeta7.MaxTextLength = 0;
+            this.decimalTextBox_SumaNeta7.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.num2.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145334);
-            this.num2.Size = new System.Drawing.Size(56, 22);
-            this.num2.SkipThousandsPlaces = false;
-            this.num2.TabIndex = 215;
-            this.num2.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.num2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.num2.Visible = false;
+            this.decimalTextBox_SumaNeta7.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145334);
+            this.decimalTextBox_SumaNeta7.Size = new System.Drawing.Size(56, 22);
+            this.decimalTextBox_SumaNeta7.SkipThousandsPlaces = false;
+            this.decimalTextBox_SumaNeta7.TabIndex = 215;
+            this.decimalTextBox_SumaNeta7.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SumaNeta7.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.decimalTextBox_SumaNeta7.Visible = false;
             // 
-            // chk1
+            // checkBox_FunctieImpozit
             // 
-            this.chk1.AutoSize = true;
-            this.chk1.BackColor = System.Drawing.Color.Transparent;
-            this.chk1.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.chk1.Location = new System.Drawing.Point(381, 156);
-            this.chk1.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145390);
-            this.chk1.Size = new System.Drawing.Size(93, 20);
-            this.chk1.TabIndex = 214;
-            this.chk1.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145436);
-            this.chk1.UseVisualStyleBackColor = false;
-            this.chk1.Visible = false;
+            this.checkBox_FunctieImpozit.AutoSize = true;
+            this.checkBox_FunctieImpozit.BackColor = System.Drawing.Color.Transparent;
+            this.checkBox_FunctieImpozit.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.checkBox_FunctieImpozit.Location = new System.Drawing.Point(381, 156);
+            this.checkBox_FunctieImpozit.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145390);
+            this.checkBox_FunctieImpozit.Size = new System.Drawing.Size(93, 20);
+            this.checkBox_FunctieImpozit.TabIndex = 214;
+            this.checkBox_FunctieImpozit.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145436);
+            this.checkBox_FunctieImpozit.UseVisualStyleBackColor = false;
+            this.checkBox_FunctieImpozit.Visible = false;
             // 
-            // lbl5
+            // label40
             // 
-            this.lbl5.BackColor = System.Drawing.Color.Transparent;
-            this.lbl5.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl5.Location = new System.Drawing.Point(465, 272);
-            this.lbl5.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl5.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145466);
-            this.lbl5.Size = new System.Drawing.Size(77, 20);
-            this.lbl5.TabIndex = 213;
-            this.lbl5.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145496);
-            this.lbl5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lbl5.Visible = false;
+            this.label40.BackColor = System.Drawing.Color.Transparent;
+            this.label40.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label40.Location = new System.Drawing.Point(465, 272);
+            this.label40.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label40.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145466);
+            this.label40.Size = new System.Drawing.Size(77, 20);
+            this.label40.TabIndex = 213;
+            this.label40.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145496);
+            this.label40.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label40.Visible = false;
             // 
-            // num3
+            // decimalTextBox_SumaBruta6
             // 
-            this.num3.DecimalValue = new decimal(new int[] {
+            this.decimalTextBox_SumaBruta6.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.num3.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.num3.Location = new System.Drawing.Point(447, 343);
-            this.num3.Margin = new System.Windows.Forms.Padding(2);
-            this.num3.MaxLength = 11;
-            this.num3.MaxTextLength = 0;
-            this.num3.MaxValue = new decimal(new int[] {
+            this.decimalTextBox_SumaBruta6.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SumaBruta6.Location = new System.Drawing.Point(447, 343);
+            this.decimalTextBox_SumaBruta6.Margin = new System.Windows.Forms.Padding(2);
+            this.decimalTextBox_SumaBruta6.MaxLength = 11;
+            this.decimalTextBox_SumaBruta6.MaxTextLength = 0;
+            this.decimalTextBox_SumaBruta6.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.num3.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145516);
-            this.num3.ReadOnly = true;
-            this.num3.Size = new System.Drawing.Size(56, 22);
-            this.num3.SkipThousandsPlaces = false;
-            this.num3.TabIndex = 212;
-            this.num3.TabStop = false;
-            this.num3.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.num3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.num3.Visible = false;
+            this.decimalTextBox_SumaBruta6.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145516);
+            this.decimalTextBox_SumaBruta6.ReadOnly = true;
+            this.decimalTextBox_SumaBruta6.Size = new System.Drawing.Size(56, 22);
+            this.decimalTextBox_SumaBruta6.SkipThousandsPlaces = false;
+            this.decimalTextBox_SumaBruta6.TabIndex = 212;
+            this.decimalTextBox_SumaBruta6.TabStop = false;
+            this.decimalTextBox_SumaBruta6.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SumaBruta6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.decimalTextBox_SumaBruta6.Visible = false;
             // 
-            // num4
+            // decimalTextBox_SumaNeta6
             // 
-            this.num4.DecimalValue = new decimal(new int[] {
+            this.decimalTextBox_SumaNeta6.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.num4.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.num4.Location = new System.Drawing.Point(446, 318);
-            this.num4.Margin = new System.Windows.Forms.Padding(2);
-            this.num4.MaxLength = 11;
-            this.num4.MaxTextLength = 0;
-            this.num4.MaxValue = new decimal(new int[] {
+            this.decimalTextBox_SumaNeta6.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SumaNeta6.Location = new System.Drawing.Point(446, 318);
+            this.decimalTextBox_SumaNeta6.Margin = new System.Windows.Forms.Padding(2);
+            this.decimalTextBox_SumaNeta6.MaxLength = 11;
+            this.decimalTextBox_SumaNeta6.MaxTextLength = 0;
+            this.decimalTextBox_SumaNeta6.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.num4.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145590);
-            this.num4.Size = new System.Drawing.Size(56, 22);
-            this.num4.SkipThousandsPlaces = false;
-            this.num4.TabIndex = 211;
-            this.num4.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.num4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.num4.Visible = false;
+            this.decimalTextBox_SumaNeta6.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145590);
+            this.decimalTextBox_SumaNeta6.Size = new System.Drawing.Size(56, 22);
+            this.decimalTextBox_SumaNeta6.SkipThousandsPlaces = false;
+            this.decimalTextBox_SumaNeta6.TabIndex = 211;
+            this.decimalTextBox_SumaNeta6.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SumaNeta6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.decimalTextBox_SumaNeta6.Visible = false;
             // 
-            // cmb1
+            // cbModalitatePlata
             // 
-            this.cmb1.BackColor = System.Drawing.Color.Transparent;
-            this.cmb1.DisableMessagePopup = false;
-            this.cmb1.DropDownWidth = 300;
-            this.cmb1.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F);
-            this.cmb1.Location = new System.Drawing.Point(112, 84);
-            this.cmb1.Margin = new System.Windows.Forms.Padding(5);
-            this.cmb1.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145648);
-            this.cmb1.Size = new System.Drawing.Size(431, 20);
-            this.cmb1.TabIndex = 153;
+            this.cbModalitatePlata.BackColor = System.Drawing.Color.Transparent;
+            this.cbModalitatePlata.DisableMessagePopup = false;
+            this.cbModalitatePlata.DropDownWidth = 300;
+            this.cbModalitatePlata.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F);
+            this.cbModalitatePlata.Location = new System.Drawing.Point(112, 84);
+            this.cbModalitatePlata.Margin = new System.Windows.Forms.Padding(5);
+            this.cbModalitatePlata.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145648);
+            this.cbModalitatePlata.Size = new System.Drawing.Size(431, 20);
+            this.cbModalitatePlata.TabIndex = 153;
             // 
-            // lbl6
+            // label_ModalitatePlata
             // 
-            this.lbl6.AutoSize = true;
-            this.lbl6.BackColor = System.Drawing.Color.Transparent;
-            this.lbl6.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl6.Location = new System.Drawing.Point(15, 87);
-            this.lbl6.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl6.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145720);
-            this.lbl6.Size = new System.Drawing.Size(97, 16);
-            this.lbl6.TabIndex = 154;
-            this.lbl6.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132660);
+            this.label_ModalitatePlata.AutoSize = true;
+            this.label_ModalitatePlata.BackColor = System.Drawing.Color.Transparent;
+            this.label_ModalitatePlata.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_ModalitatePlata.Location = new System.Drawing.Point(15, 87);
+            this.label_ModalitatePlata.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label_ModalitatePlata.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145720);
+            this.label_ModalitatePlata.Size = new System.Drawing.Size(97, 16);
+            this.label_ModalitatePlata.TabIndex = 154;
+            this.label_ModalitatePlata.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132660);
             // 
-            // cmb2
+            // ucDropDownList_CategoriePensieMilitara
             // 
-            this.cmb2.DataSource = null;
-            this.cmb2.DisableMessagePopup = false;
-            this.cmb2.DropDownWidth = 500;
-            this.cmb2.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.cmb2.Location = new System.Drawing.Point(765, 350);
-            this.cmb2.Margin = new System.Windows.Forms.Padding(5);
-            this.cmb2.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145762);
-            this.cmb2.SelectedIndex = -1;
-            this.cmb2.SelectedItem = null;
-            this.cmb2.SelectedValue = 0;
-            this.cmb2.Size = new System.Drawing.Size(149, 20);
-            this.cmb2.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cmb2.TabIndex = 42;
+            this.ucDropDownList_CategoriePensieMilitara.DataSource = null;
+            this.ucDropDownList_CategoriePensieMilitara.DisableMessagePopup = false;
+            this.ucDropDownList_CategoriePensieMilitara.DropDownWidth = 500;
+            this.ucDropDownList_CategoriePensieMilitara.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.ucDropDownList_CategoriePensieMilitara.Location = new System.Drawing.Point(765, 350);
+            this.ucDropDownList_CategoriePensieMilitara.Margin = new System.Windows.Forms.Padding(5);
+            this.ucDropDownList_CategoriePensieMilitara.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145762);
+            this.ucDropDownList_CategoriePensieMilitara.SelectedIndex = -1;
+            this.ucDropDownList_CategoriePensieMilitara.SelectedItem = null;
+            this.ucDropDownList_CategoriePensieMilitara.SelectedValue = 0;
+            this.ucDropDownList_CategoriePensieMilitara.Size = new System.Drawing.Size(149, 20);
+            this.ucDropDownList_CategoriePensieMilitara.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+            this.ucDropDownList_CategoriePensieMilitara.TabIndex = 42;
             // 
-            // lbl7
+            // label_FunctieOrganigrama
             // 
-            this.lbl7.AutoSize = true;
-            this.lbl7.BackColor = System.Drawing.Color.Transparent;
-            this.lbl7.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl7.Location = new System.Drawing.Point(678, 353);
-            this.lbl7.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl7.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145810);
-            this.lbl7.Size = new System.Drawing.Size(80, 16);
-            this.lbl7.TabIndex = 210;
-            this.lbl7.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145840);
+            this.label_FunctieOrganigrama.AutoSize = true;
+            this.label_FunctieOrganigrama.BackColor = System.Drawing.Color.Transparent;
+            this.label_FunctieOrganigrama.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_FunctieOrganigrama.Location = new System.Drawing.Point(678, 353);
+            this.label_FunctieOrganigrama.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label_FunctieOrganigrama.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145810);
+            this.label_FunctieOrganigrama.Size = new System.Drawing.Size(80, 16);
+            this.label_FunctieOrganigrama.TabIndex = 210;
+            this.label_FunctieOrganigrama.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145840);
             // 
-            // txt1
+            // textBox_DataIntrare
             // 
-            this.txt1.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.txt1.Location = new System.Drawing.Point(861, 218);
-            this.txt1.Margin = new System.Windows.Forms.Padding(2);
-            this.txt1.MaxLength = 12;
-            this.txt1.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145872);
-            this.txt1.Size = new System.Drawing.Size(124, 22);
-            this.txt1.TabIndex = 37;
+            this.textBox_DataIntrare.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.textBox_DataIntrare.Location = new System.Drawing.Point(861, 218);
+            this.textBox_DataIntrare.Margin = new System.Windows.Forms.Padding(2);
+            this.textBox_DataIntrare.MaxLength = 12;
+            this.textBox_DataIntrare.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145872);
+            this.textBox_DataIntrare.Size = new System.Drawing.Size(124, 22);
+            this.textBox_DataIntrare.TabIndex = 37;
             // 
-            // lbl8
+            // label30
             // 
-            this.lbl8.AutoSize = true;
-            this.lbl8.BackColor = System.Drawing.Color.Transparent;
-            this.lbl8.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl8.Location = new System.Drawing.Point(858, 202);
-            this.lbl8.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl8.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145906);
-            this.lbl8.Size = new System.Drawing.Size(121, 16);
-            this.lbl8.TabIndex = 208;
-            this.lbl8.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145936);
+            this.label30.AutoSize = true;
+            this.label30.BackColor = System.Drawing.Color.Transparent;
+            this.label30.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label30.Location = new System.Drawing.Point(858, 202);
+            this.label30.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label30.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145906);
+            this.label30.Size = new System.Drawing.Size(121, 16);
+            this.label30.TabIndex = 208;
+            this.label30.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145936);
             // 
-            // dtp1
+            // calendarDateTextbox_DataIntrare
             // 
-            this.dtp1.DisableLeaveEvent = false;
-            this.dtp1.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold);
-            this.dtp1.FormatLLAAAA = false;
-            this.dtp1.IgnoreThrownException = false;
-            this.dtp1.Location = new System.Drawing.Point(861, 242);
-            this.dtp1.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145990);
-            this.dtp1.Size = new System.Drawing.Size(124, 22);
-            this.dtp1.TabIndex = 38;
-            this.dtp1.Value = null;
-            this.dtp1.Visible = false;
+            this.calendarDateTextbox_DataIntrare.DisableLeaveEvent = false;
+            this.calendarDateTextbox_DataIntrare.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9F, System.Drawing.FontStyle.Bold);
+            this.calendarDateTextbox_DataIntrare.FormatLLAAAA = false;
+            this.calendarDateTextbox_DataIntrare.IgnoreThrownException = false;
+            this.calendarDateTextbox_DataIntrare.Location = new System.Drawing.Point(861, 242);
+            this.calendarDateTextbox_DataIntrare.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145990);
+            this.calendarDateTextbox_DataIntrare.Size = new System.Drawing.Size(124, 22);
+            this.calendarDateTextbox_DataIntrare.TabIndex = 38;
+            this.calendarDateTextbox_DataIntrare.Value = null;
+            this.calendarDateTextbox_DataIntrare.Visible = false;
             // 
-            // chk2
+            // checkBox_Perioade
             // 
-            this.chk2.AutoSize = true;
-            this.chk2.BackColor = System.Drawing.Color.Transparent;
-            this.chk2.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.chk2.Location = new System.Drawing.Point(474, 156);
-            this.chk2.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146038);
-            this.chk2.Size = new System.Drawing.Size(69, 20);
-            this.chk2.TabIndex = 206;
-            this.chk2.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146072);
-            this.chk2.UseVisualStyleBackColor = false;
-            this.chk2.Visible = false;
+            this.checkBox_Perioade.AutoSize = true;
+            this.checkBox_Perioade.BackColor = System.Drawing.Color.Transparent;
+            this.checkBox_Perioade.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.checkBox_Perioade.Location = new System.Drawing.Point(474, 156);
+            this.checkBox_Perioade.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146038);
+            this.checkBox_Perioade.Size = new System.Drawing.Size(69, 20);
+            this.checkBox_Perioade.TabIndex = 206;
+            this.checkBox_Perioade.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146072);
+            this.checkBox_Perioade.UseVisualStyleBackColor = false;
+            this.checkBox_Perioade.Visible = false;
             // 
-            // lbl9
+            // label_OraLaLucru
             // 
-            this.lbl9.BackColor = System.Drawing.Color.Transparent;
-            this.lbl9.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl9.Location = new System.Drawing.Point(379, 253);
-            this.lbl9.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl9.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146090);
-            this.lbl9.Size = new System.Drawing.Size(60, 20);
-            this.lbl9.TabIndex = 205;
-            this.lbl9.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146114);
-            this.lbl9.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label_OraLaLucru.BackColor = System.Drawing.Color.Transparent;
+            this.label_OraLaLucru.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_OraLaLucru.Location = new System.Drawing.Point(379, 253);
+            this.label_OraLaLucru.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label_OraLaLucru.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146090);
+            this.label_OraLaLucru.Size = new System.Drawing.Size(60, 20);
+            this.label_OraLaLucru.TabIndex = 205;
+            this.label_OraLaLucru.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146114);
+            this.label_OraLaLucru.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // cmb3
+            // ucDropDownList_Coloana5
             // 
-            this.cmb3.DataSource = null;
-            this.cmb3.DisableMessagePopup = false;
-            this.cmb3.DropDownWidth = 92;
-            this.cmb3.Enabled = false;
-            this.cmb3.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.cmb3.Location = new System.Drawing.Point(374, 273);
-            this.cmb3.Margin = new System.Windows.Forms.Padding(5);
-            this.cmb3.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146126);
-            this.cmb3.SelectedIndex = -1;
-            this.cmb3.SelectedItem = null;
-            this.cmb3.SelectedValue = 0;
-            this.cmb3.Size = new System.Drawing.Size(70, 20);
-            this.cmb3.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cmb3.TabIndex = 204;
+            this.ucDropDownList_Coloana5.DataSource = null;
+            this.ucDropDownList_Coloana5.DisableMessagePopup = false;
+            this.ucDropDownList_Coloana5.DropDownWidth = 92;
+            this.ucDropDownList_Coloana5.Enabled = false;
+            this.ucDropDownList_Coloana5.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.ucDropDownList_Coloana5.Location = new System.Drawing.Point(374, 273);
+            this.ucDropDownList_Coloana5.Margin = new System.Windows.Forms.Padding(5);
+            this.ucDropDownList_Coloana5.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146126);
+            this.ucDropDownList_Coloana5.SelectedIndex = -1;
+            this.ucDropDownList_Coloana5.SelectedItem = null;
+            this.ucDropDownList_Coloana5.SelectedValue = 0;
+            this.ucDropDownList_Coloana5.Size = new System.Drawing.Size(70, 20);
+            this.ucDropDownList_Coloana5.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+            this.ucDropDownList_Coloana5.TabIndex = 204;
             // 
-            // num5
+            // decimalTextBox_SumaBruta5
             // 
-            this.num5.DecimalValue = new decimal(new int[] {
+            this.decimalTextBox_SumaBruta5.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.num5.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.num5.Location = new System.Drawing.Point(374, 343);
-            this.num5.Margin = new System.Windows.Forms.Padding(2);
-            this.num5.MaxLength = 11;
-            this.num5.MaxTextLength = 0;
-            this.num5.MaxValue = new decimal(new int[] {
+            this.decimalTextBox_SumaBruta5.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SumaBruta5.Location = new System.Drawing.Point(374, 343);
+            this.decimalTextBox_SumaBruta5.Margin = new System.Windows.Forms.Padding(2);
+            this.decimalTextBox_SumaBruta5.MaxLength = 11;
+            this.decimalTextBox_SumaBruta5.MaxTextLength = 0;
+            this.decimalTextBox_SumaBruta5.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.num5.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146202);
-            this.num5.ReadOnly = true;
-            this.num5.Size = new System.Drawing.Size(70, 22);
-            this.num5.SkipThousandsPlaces = false;
-            this.num5.TabIndex = 203;
-            this.num5.TabStop = false;
-            this.num5.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.num5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.decimalTextBox_SumaBruta5.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146202);
+            this.decimalTextBox_SumaBruta5.ReadOnly = true;
+            this.decimalTextBox_SumaBruta5.Size = new System.Drawing.Size(70, 22);
+            this.decimalTextBox_SumaBruta5.SkipThousandsPlaces = false;
+            this.decimalTextBox_SumaBruta5.TabIndex = 203;
+            this.decimalTextBox_SumaBruta5.TabStop = false;
+            this.decimalTextBox_SumaBruta5.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SumaBruta5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // num6
+            // decimalTextBox_SumaNeta5
             // 
-            this.num6.DecimalValue = new decimal(new int[] {
+            this.decimalTextBox_SumaNeta5.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.num6.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.num6.Location = new System.Drawing.Point(374, 318);
-            this.num6.Margin = new System.Windows.Forms.Padding(2);
-            this.num6.MaxLength = 11;
-            this.num6.MaxTextLength = 0;
-            this.num6.MaxValue = new decimal(new int[] {
+            this.decimalTextBox_SumaNeta5.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SumaNeta5.Location = new System.Drawing.Point(374, 318);
+            this.decimalTextBox_SumaNeta5.Margin = new System.Windows.Forms.Padding(2);
+            this.decimalTextBox_SumaNeta5.MaxLength = 11;
+            this.decimalTextBox_SumaNeta5.MaxTextLength = 0;
+            this.decimalTextBox_SumaNeta5.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.num6.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146260);
-            this.num6.Size = new System.Drawing.Size(70, 22);
-            this.num6.SkipThousandsPlaces = false;
-            this.num6.TabIndex = 202;
-            this.num6.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.num6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.decimalTextBox_SumaNeta5.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146260);
+            this.decimalTextBox_SumaNeta5.Size = new System.Drawing.Size(70, 22);
+            this.decimalTextBox_SumaNeta5.SkipThousandsPlaces = false;
+            this.decimalTextBox_SumaNeta5.TabIndex = 202;
+            this.decimalTextBox_SumaNeta5.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SumaNeta5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // lbl10
+            // label35
             // 
-            this.lbl10.AutoSize = true;
-            this.lbl10.BackColor = System.Drawing.Color.Transparent;
-            this.lbl10.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl10.Location = new System.Drawing.Point(180, 62);
-            this.lbl10.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl10.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(93164);
-            this.lbl10.Size = new System.Drawing.Size(99, 16);
-            this.lbl10.TabIndex = 201;
-            this.lbl10.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146302);
+            this.label35.AutoSize = true;
+            this.label35.BackColor = System.Drawing.Color.Transparent;
+            this.label35.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label35.Location = new System.Drawing.Point(180, 62);
+            this.label35.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label35.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(93164);
+            this.label35.Size = new System.Drawing.Size(99, 16);
+            this.label35.TabIndex = 201;
+            this.label35.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146302);
             // 
-            // cmb4
+            // ucDropDownList_Iesire
             // 
-            this.cmb4.DataSource = null;
-            this.cmb4.DisableMessagePopup = false;
-            this.cmb4.DropDownWidth = 92;
-            this.cmb4.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.cmb4.Location = new System.Drawing.Point(277, 60);
-            this.cmb4.Margin = new System.Windows.Forms.Padding(5);
-            this.cmb4.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146350);
-            this.cmb4.SelectedIndex = -1;
-            this.cmb4.SelectedItem = null;
-            this.cmb4.SelectedValue = 0;
-            this.cmb4.Size = new System.Drawing.Size(59, 20);
-            this.cmb4.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cmb4.TabIndex = 200;
+            this.ucDropDownList_Iesire.DataSource = null;
+            this.ucDropDownList_Iesire.DisableMessagePopup = false;
+            this.ucDropDownList_Iesire.DropDownWidth = 92;
+            this.ucDropDownList_Iesire.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.ucDropDownList_Iesire.Location = new System.Drawing.Point(277, 60);
+            this.ucDropDownList_Iesire.Margin = new System.Windows.Forms.Padding(5);
+            this.ucDropDownList_Iesire.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146350);
+            this.ucDropDownList_Iesire.SelectedIndex = -1;
+            this.ucDropDownList_Iesire.SelectedItem = null;
+            this.ucDropDownList_Iesire.SelectedValue = 0;
+            this.ucDropDownList_Iesire.Size = new System.Drawing.Size(59, 20);
+            this.ucDropDownList_Iesire.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+            this.ucDropDownList_Iesire.TabIndex = 200;
             // 
-            // chk3
+            // checkBox_SumaNeta
             // 
-            this.chk3.AutoSize = true;
-            this.chk3.BackColor = System.Drawing.Color.Transparent;
-            this.chk3.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.chk3.Location = new System.Drawing.Point(365, 138);
-            this.chk3.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146416);
-            this.chk3.Size = new System.Drawing.Size(86, 20);
-            this.chk3.TabIndex = 7;
-            this.chk3.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146458);
-            this.chk3.UseVisualStyleBackColor = false;
+            this.checkBox_SumaNeta.AutoSize = true;
+            this.checkBox_SumaNeta.BackColor = System.Drawing.Color.Transparent;
+            this.checkBox_SumaNeta.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.checkBox_SumaNeta.Location = new System.Drawing.Point(365, 138);
+            this.checkBox_SumaNeta.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146416);
+            this.checkBox_SumaNeta.Size = new System.Drawing.Size(86, 20);
+            this.checkBox_SumaNeta.TabIndex = 7;
+            this.checkBox_SumaNeta.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146458);
+            this.checkBox_SumaNeta.UseVisualStyleBackColor = false;
             // 
-            // cmb5
+            // ucDropDownList_Coloana4
             // 
-            this.cmb5.DataSource = null;
-            this.cmb5.DisableMessagePopup = false;
-            this.cmb5.DropDownWidth = 92;
-            this.cmb5.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.cmb5.Location = new System.Drawing.Point(302, 272);
-            this.cmb5.Margin = new System.Windows.Forms.Padding(5);
-            this.cmb5.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146484);
-            this.cmb5.SelectedIndex = -1;
-            this.cmb5.SelectedItem = null;
-            this.cmb5.SelectedValue = 0;
-            this.cmb5.Size = new System.Drawing.Size(70, 20);
-            this.cmb5.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cmb5.TabIndex = 13;
+            this.ucDropDownList_Coloana4.DataSource = null;
+            this.ucDropDownList_Coloana4.DisableMessagePopup = false;
+            this.ucDropDownList_Coloana4.DropDownWidth = 92;
+            this.ucDropDownList_Coloana4.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.ucDropDownList_Coloana4.Location = new System.Drawing.Point(302, 272);
+            this.ucDropDownList_Coloana4.Margin = new System.Windows.Forms.Padding(5);
+            this.ucDropDownList_Coloana4.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146484);
+            this.ucDropDownList_Coloana4.SelectedIndex = -1;
+            this.ucDropDownList_Coloana4.SelectedItem = null;
+            this.ucDropDownList_Coloana4.SelectedValue = 0;
+            this.ucDropDownList_Coloana4.Size = new System.Drawing.Size(70, 20);
+            this.ucDropDownList_Coloana4.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+            this.ucDropDownList_Coloana4.TabIndex = 13;
             // 
-            // lbl11
+            // label43
             // 
-            this.lbl11.AutoSize = true;
-            this.lbl11.BackColor = System.Drawing.Color.Transparent;
-            this.lbl11.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl11.Location = new System.Drawing.Point(185, 372);
-            this.lbl11.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl11.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146558);
-            this.lbl11.Size = new System.Drawing.Size(116, 16);
-            this.lbl11.TabIndex = 199;
-            this.lbl11.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146588);
-            this.lbl11.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label43.AutoSize = true;
+            this.label43.BackColor = System.Drawing.Color.Transparent;
+            this.label43.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label43.Location = new System.Drawing.Point(185, 372);
+            this.label43.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label43.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146558);
+            this.label43.Size = new System.Drawing.Size(116, 16);
+            this.label43.TabIndex = 199;
+            this.label43.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146588);
+            this.label43.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // msk1
+            // decimalTextBox_SumaBrutaCorsBNR
             // 
-            this.msk1.Culture = new System.Globalization.CultureInfo("");
-            this.msk1.DecimalValue = new decimal(new int[] {
+            this.decimalTextBox_SumaBrutaCorsBNR.Culture = new System.Globalization.CultureInfo("");
+            this.decimalTextBox_SumaBrutaCorsBNR.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.msk1.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.msk1.Location = new System.Drawing.Point(302, 369);
-            this.msk1.Margin = new System.Windows.Forms.Padding(2);
-            this.msk1.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.msk1.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146638);
-            this.msk1.PromptChar = '0';
-            this.msk1.ShowThousandSeparator = true;
-            this.msk1.Size = new System.Drawing.Size(70, 22);
-            this.msk1.TabIndex = 24;
-            this.msk1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.msk1.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
+            this.decimalTextBox_SumaBrutaCorsBNR.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SumaBrutaCorsBNR.Location = new System.Drawing.Point(302, 369);
+            this.decimalTextBox_SumaBrutaCorsBNR.Margin = new System.Windows.Forms.Padding(2);
+            this.decimalTextBox_SumaBrutaCorsBNR.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SumaBrutaCorsBNR.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146638);
+            this.decimalTextBox_SumaBrutaCorsBNR.PromptChar = '0';
+            this.decimalTextBox_SumaBrutaCorsBNR.ShowThousandSeparator = true;
+            this.decimalTextBox_SumaBrutaCorsBNR.Size = new System.Drawing.Size(70, 22);
+            this.decimalTextBox_SumaBrutaCorsBNR.TabIndex = 24;
+            this.decimalTextBox_SumaBrutaCorsBNR.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.decimalTextBox_SumaBrutaCorsBNR.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
             // 
-            // lbl12
+            // label44
             // 
-            this.lbl12.BackColor = System.Drawing.Color.Transparent;
-            this.lbl12.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl12.Location = new System.Drawing.Point(308, 253);
-            this.lbl12.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl12.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146686);
-            this.lbl12.Size = new System.Drawing.Size(60, 20);
-            this.lbl12.TabIndex = 197;
-            this.lbl12.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132330);
-            this.lbl12.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label44.BackColor = System.Drawing.Color.Transparent;
+            this.label44.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label44.Location = new System.Drawing.Point(308, 253);
+            this.label44.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label44.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146686);
+            this.label44.Size = new System.Drawing.Size(60, 20);
+            this.label44.TabIndex = 197;
+            this.label44.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132330);
+            this.label44.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // num7
+            // decimalTextBox_SumaBruta4
             // 
-            this.num7.DecimalValue = new decimal(new int[] {
+            this.decimalTextBox_SumaBruta4.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.num7.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.num7.Location = new System.Drawing.Point(302, 344);
-            this.num7.Margin = new System.Windows.Forms.Padding(2);
-            this.num7.MaxLength = 11;
-            this.num7.MaxTextLength = 0;
-            this.num7.MaxValue = new decimal(new int[] {
+            this.decimalTextBox_SumaBruta4.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SumaBruta4.Location = new System.Drawing.Point(302, 344);
+            this.decimalTextBox_SumaBruta4.Margin = new System.Windows.Forms.Padding(2);
+            this.decimalTextBox_SumaBruta4.MaxLength = 11;
+            this.decimalTextBox_SumaBruta4.MaxTextLength = 0;
+            this.decimalTextBox_SumaBruta4.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.num7.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146708);
-            this.num7.ReadOnly = true;
-            this.num7.Size = new System.Drawing.Size(70, 22);
-            this.num7.SkipThousandsPlaces = false;
-            this.num7.TabIndex = 22;
-            this.num7.TabStop = false;
-            this.num7.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.num7.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.decimalTextBox_SumaBruta4.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146708);
+            this.decimalTextBox_SumaBruta4.ReadOnly = true;
+            this.decimalTextBox_SumaBruta4.Size = new System.Drawing.Size(70, 22);
+            this.decimalTextBox_SumaBruta4.SkipThousandsPlaces = false;
+            this.decimalTextBox_SumaBruta4.TabIndex = 22;
+            this.decimalTextBox_SumaBruta4.TabStop = false;
+            this.decimalTextBox_SumaBruta4.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SumaBruta4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // num8
+            // decimalTextBox_SumaNeta4
             // 
-            this.num8.DecimalValue = new decimal(new int[] {
+            this.decimalTextBox_SumaNeta4.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.num8.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.num8.Location = new System.Drawing.Point(302, 318);
-            this.num8.Margin = new System.Windows.Forms.Padding(2);
-            this.num8.MaxLength = 11;
-            this.num8.MaxTextLength = 0;
-            this.num8.MaxValue = new decimal(new int[] {
+            this.decimalTextBox_SumaNeta4.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SumaNeta4.Location = new System.Drawing.Point(302, 318);
+            this.decimalTextBox_SumaNeta4.Margin = new System.Windows.Forms.Padding(2);
+            this.decimalTextBox_SumaNeta4.MaxLength = 11;
+            this.decimalTextBox_SumaNeta4.MaxTextLength = 0;
+            this.decimalTextBox_SumaNeta4.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.num8.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146764);
-            this.num8.Size = new System.Drawing.Size(70, 22);
-            this.num8.SkipThousandsPlaces = false;
-            this.num8.TabIndex = 21;
-            this.num8.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.num8.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.decimalTextBox_SumaNeta4.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146764);
+            this.decimalTextBox_SumaNeta4.Size = new System.Drawing.Size(70, 22);
+            this.decimalTextBox_SumaNeta4.SkipThousandsPlaces = false;
+            this.decimalTextBox_SumaNeta4.TabIndex = 21;
+            this.decimalTextBox_SumaNeta4.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SumaNeta4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // lbl13
+            // label47
             // 
-            this.lbl13.BackColor = System.Drawing.Color.Transparent;
-            this.lbl13.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl13.Location = new System.Drawing.Point(241, 253);
-            this.lbl13.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl13.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146804);
-            this.lbl13.Size = new System.Drawing.Size(65, 20);
-            this.lbl13.TabIndex = 194;
-            this.lbl13.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145200);
-            this.lbl13.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label47.BackColor = System.Drawing.Color.Transparent;
+            this.label47.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label47.Location = new System.Drawing.Point(241, 253);
+            this.label47.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label47.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146804);
+            this.label47.Size = new System.Drawing.Size(65, 20);
+            this.label47.TabIndex = 194;
+            this.label47.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145200);
+            this.label47.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // num9
+            // decimalTextBox_SumaBruta3
             // 
-            this.num9.DecimalValue = new decimal(new int[] {
+            this.decimalTextBox_SumaBruta3.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.num9.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.num9.Location = new System.Drawing.Point(243, 343);
-            this.num9.Margin = new System.Windows.Forms.Padding(2);
-            this.num9.MaxLength = 11;
-            this.num9.MaxTextLength = 0;
-            this.num9.MaxValue = new decimal(new int[] {
+            this.decimalTextBox_SumaBruta3.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SumaBruta3.Location = new System.Drawing.Point(243, 343);
+            this.decimalTextBox_SumaBruta3.Margin = new System.Windows.Forms.Padding(2);
+            this.decimalTextBox_SumaBruta3.MaxLength = 11;
+            this.decimalTextBox_SumaBruta3.MaxTextLength = 0;
+            this.decimalTextBox_SumaBruta3.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.num9.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146826);
-            this.num9.ReadOnly = true;
-            this.num9.Size = new System.Drawing.Size(57, 22);
-            this.num9.SkipThousandsPlaces = false;
-            this.num9.TabIndex = 20;
-            this.num9.TabStop = false;
-            this.num9.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.num9.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.decimalTextBox_SumaBruta3.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146826);
+            this.decimalTextBox_SumaBruta3.ReadOnly = true;
+            this.decimalTextBox_SumaBruta3.Size = new System.Drawing.Size(57, 22);
+            this.decimalTextBox_SumaBruta3.SkipThousandsPlaces = false;
+            this.decimalTextBox_SumaBruta3.TabIndex = 20;
+            this.decimalTextBox_SumaBruta3.TabStop = false;
+            this.decimalTextBox_SumaBruta3.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SumaBruta3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // num10
+            // decimalTextBox_SumaNeta3
             // 
-            this.num10.DecimalValue = new decimal(new int[] {
+            this.decimalTextBox_SumaNeta3.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.num10.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.num10.Location = new System.Drawing.Point(243, 318);
-            this.num10.Margin = new System.Windows.Forms.Padding(2);
-            this.num10.MaxLength = 11;
-            this.num10.MaxTextLength = 0;
-            this.num10.MaxValue = new decimal(new int[] {
+            this.decimalTextBox_SumaNeta3.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SumaNeta3.Location = new System.Drawing.Point(243, 318);
+            this.decimalTextBox_SumaNeta3.Margin = new System.Windows.Forms.Padding(2);
+            this.decimalTextBox_SumaNeta3.MaxLength = 11;
+            this.decimalTextBox_SumaNeta3.MaxTextLength = 0;
+            this.decimalTextBox_SumaNeta3.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.num10.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146882);
-            this.num10.Size = new System.Drawing.Size(57, 22);
-            this.num10.SkipThousandsPlaces = false;
-            this.num10.TabIndex = 19;
-            this.num10.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.num10.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.decimalTextBox_SumaNeta3.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146882);
+            this.decimalTextBox_SumaNeta3.Size = new System.Drawing.Size(57, 22);
+            this.decimalTextBox_SumaNeta3.SkipThousandsPlaces = false;
+            this.decimalTextBox_SumaNeta3.TabIndex = 19;
+            this.decimalTextBox_SumaNeta3.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SumaNeta3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // cmb6
+            // cbCategoriePensieJudecatoreasca
             // 
-            this.cmb6.DataSource = null;
-            this.cmb6.DisableMessagePopup = false;
-            this.cmb6.DropDownWidth = 92;
-            this.cmb6.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.cmb6.Location = new System.Drawing.Point(185, 273);
-            this.cmb6.Margin = new System.Windows.Forms.Padding(5);
-            this.cmb6.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146922);
-            this.cmb6.SelectedIndex = -1;
-            this.cmb6.SelectedItem = null;
-            this.cmb6.SelectedValue = 0;
-            this.cmb6.Size = new System.Drawing.Size(115, 20);
-            this.cmb6.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cmb6.TabIndex = 12;
+            this.cbCategoriePensieJudecatoreasca.DataSource = null;
+            this.cbCategoriePensieJudecatoreasca.DisableMessagePopup = false;
+            this.cbCategoriePensieJudecatoreasca.DropDownWidth = 92;
+            this.cbCategoriePensieJudecatoreasca.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.cbCategoriePensieJudecatoreasca.Location = new System.Drawing.Point(185, 273);
+            this.cbCategoriePensieJudecatoreasca.Margin = new System.Windows.Forms.Padding(5);
+            this.cbCategoriePensieJudecatoreasca.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146922);
+            this.cbCategoriePensieJudecatoreasca.SelectedIndex = -1;
+            this.cbCategoriePensieJudecatoreasca.SelectedItem = null;
+            this.cbCategoriePensieJudecatoreasca.SelectedValue = 0;
+            this.cbCategoriePensieJudecatoreasca.Size = new System.Drawing.Size(115, 20);
+            this.cbCategoriePensieJudecatoreasca.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+            this.cbCategoriePensieJudecatoreasca.TabIndex = 12;
             // 
-            // lbl14
+            // label48
             // 
-            this.lbl14.BackColor = System.Drawing.Color.Transparent;
-            this.lbl14.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl14.Location = new System.Drawing.Point(188, 253);
-            this.lbl14.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl14.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146998);
-            this.lbl14.Size = new System.Drawing.Size(53, 20);
-            this.lbl14.TabIndex = 191;
-            this.lbl14.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(140852);
-            this.lbl14.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lbl14.AutoSize = true;
+            this.label48.BackColor = System.Drawing.Color.Transparent;
+            this.label48.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label48.Location = new System.Drawing.Point(188, 253);
+            this.label48.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label48.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146998);
+            this.label48.Size = new System.Drawing.Size(53, 20);
+            this.label48.TabIndex = 191;
+            this.label48.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(140852);
+            this.label48.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label48.AutoSize = true;
             // 
-            // lbl15
+            // label49
             // 
-            this.lbl15.BackColor = System.Drawing.Color.Transparent;
-            this.lbl15.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl15.Location = new System.Drawing.Point(113, 253);
-            this.lbl15.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl15.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147022);
-            this.lbl15.Size = new System.Drawing.Size(80, 18);
-            this.lbl15.TabIndex = 190;
-            this.lbl15.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(137922);
-            this.lbl15.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label49.BackColor = System.Drawing.Color.Transparent;
+            this.label49.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label49.Location = new System.Drawing.Point(113, 253);
+            this.label49.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label49.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147022);
+            this.label49.Size = new System.Drawing.Size(80, 18);
+            this.label49.TabIndex = 190;
+            this.label49.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(137922);
+            this.label49.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // num11
+            // decimalTextBox_SumaBruta2
             // 
-            this.num11.DecimalValue = new decimal(new int[] {
+            this.decimalTextBox_SumaBruta2.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.num11.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.num11.Location = new System.Drawing.Point(185, 343);
-            this.num11.Margin = new System.Windows.Forms.Padding(2);
-            this.num11.MaxLength = 11;
-            this.num11.MaxTextLength = 0;
-            this.num11.MaxValue = new decimal(new int[] {
+            this.decimalTextBox_SumaBruta2.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SumaBruta2.Location = new System.Drawing.Point(185, 343);
+            this.decimalTextBox_SumaBruta2.Margin = new System.Windows.Forms.Padding(2);
+            this.decimalTextBox_SumaBruta2.MaxLength = 11;
+            this.decimalTextBox_SumaBruta2.MaxTextLength = 0;
+            this.decimalTextBox_SumaBruta2.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.num11.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147042);
-            this.num11.ReadOnly = true;
-            this.num11.Size = new System.Drawing.Size(56, 22);
-            this.num11.SkipThousandsPlaces = false;
-            this.num11.TabIndex = 18;
-            this.num11.TabStop = false;
-            this.num11.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.num11.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.decimalTextBox_SumaBruta2.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147042);
+            this.decimalTextBox_SumaBruta2.ReadOnly = true;
+            this.decimalTextBox_SumaBruta2.Size = new System.Drawing.Size(56, 22);
+            this.decimalTextBox_SumaBruta2.SkipThousandsPlaces = false;
+            this.decimalTextBox_SumaBruta2.TabIndex = 18;
+            this.decimalTextBox_SumaBruta2.TabStop = false;
+            this.decimalTextBox_SumaBruta2.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SumaBruta2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // num12
+            // decimalTextBox_SumaNeta2
             // 
-            this.num12.DecimalValue = new decimal(new int[] {
+            this.decimalTextBox_SumaNeta2.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.num12.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.num12.Location = new System.Drawing.Point(185, 318);
-            this.num12.Margin = new System.Windows.Forms.Padding(2);
-            this.num12.MaxLength = 11;
-            this.num12.MaxTextLength = 0;
-            this.num12.MaxValue = new decimal(new int[] {
+            this.decimalTextBox_SumaNeta2.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SumaNeta2.Location = new System.Drawing.Point(185, 318);
+            this.decimalTextBox_SumaNeta2.Margin = new System.Windows.Forms.Padding(2);
+            this.decimalTextBox_SumaNeta2.MaxLength = 11;
+            this.decimalTextBox_SumaNeta2.MaxTextLength = 0;
+            this.decimalTextBox_SumaNeta2.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.num12.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147100);
-            this.num12.Size = new System.Drawing.Size(56, 22);
-            this.num12.SkipThousandsPlaces = false;
-            this.num12.TabIndex = 17;
-            this.num12.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.num12.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.decimalTextBox_SumaNeta2.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147100);
+            this.decimalTextBox_SumaNeta2.Size = new System.Drawing.Size(56, 22);
+            this.decimalTextBox_SumaNeta2.SkipThousandsPlaces = false;
+            this.decimalTextBox_SumaNeta2.TabIndex = 17;
+            this.decimalTextBox_SumaNeta2.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SumaNeta2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // ctlSalariat
+            // persoanaLookupSalariat
             // 
-            this.ctlSalariat.BackColor = System.Drawing.Color.Transparent;
-            this.ctlSalariat.Disable = false;
-            this.ctlSalariat.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.ctlSalariat.IdPersoana = 0;
-            this.ctlSalariat.Location = new System.Drawing.Point(765, 321);
-            this.ctlSalariat.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
-            this.ctlSalariat.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147142);
-            this.ctlSalariat.Salariat = null;
-            this.ctlSalariat.Size = new System.Drawing.Size(148, 21);
-            this.ctlSalariat.TabIndex = 41;
+            this.persoanaLookupSalariat.BackColor = System.Drawing.Color.Transparent;
+            this.persoanaLookupSalariat.Disable = false;
+            this.persoanaLookupSalariat.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.persoanaLookupSalariat.IdPersoana = 0;
+            this.persoanaLookupSalariat.Location = new System.Drawing.Point(765, 321);
+            this.persoanaLookupSalariat.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
+            this.persoanaLookupSalariat.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147142);
+            this.persoanaLookupSalariat.Salariat = null;
+            this.persoanaLookupSalariat.Size = new System.Drawing.Size(148, 21);
+            this.persoanaLookupSalariat.TabIndex = 41;
             // 
-            // cmb7
+            // ucDropDownList_Ocupatii
             // 
-            this.cmb7.DataSource = null;
-            this.cmb7.DisableMessagePopup = false;
-            this.cmb7.DropDownWidth = 200;
-            this.cmb7.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.cmb7.Location = new System.Drawing.Point(765, 296);
-            this.cmb7.Margin = new System.Windows.Forms.Padding(8);
-            this.cmb7.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147194);
-            this.cmb7.SelectedIndex = -1;
-            this.cmb7.SelectedItem = null;
-            this.cmb7.SelectedValue = 0;
-            this.cmb7.Size = new System.Drawing.Size(149, 20);
-            this.cmb7.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cmb7.TabIndex = 40;
+            this.ucDropDownList_Ocupatii.DataSource = null;
+            this.ucDropDownList_Ocupatii.DisableMessagePopup = false;
+            this.ucDropDownList_Ocupatii.DropDownWidth = 200;
+            this.ucDropDownList_Ocupatii.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.ucDropDownList_Ocupatii.Location = new System.Drawing.Point(765, 296);
+            this.ucDropDownList_Ocupatii.Margin = new System.Windows.Forms.Padding(8);
+            this.ucDropDownList_Ocupatii.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147194);
+            this.ucDropDownList_Ocupatii.SelectedIndex = -1;
+            this.ucDropDownList_Ocupatii.SelectedItem = null;
+            this.ucDropDownList_Ocupatii.SelectedValue = 0;
+            this.ucDropDownList_Ocupatii.Size = new System.Drawing.Size(149, 20);
+            this.ucDropDownList_Ocupatii.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+            this.ucDropDownList_Ocupatii.TabIndex = 40;
             // 
-            // lbl16
+            // lbl_ChemarePlata
             // 
-            this.lbl16.AutoSize = true;
-            this.lbl16.BackColor = System.Drawing.Color.Transparent;
-            this.lbl16.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl16.Location = new System.Drawing.Point(643, 299);
-            this.lbl16.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl16.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147236);
-            this.lbl16.Size = new System.Drawing.Size(116, 16);
-            this.lbl16.TabIndex = 187;
-            this.lbl16.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147260);
+            this.lbl_ChemarePlata.AutoSize = true;
+            this.lbl_ChemarePlata.BackColor = System.Drawing.Color.Transparent;
+            this.lbl_ChemarePlata.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.lbl_ChemarePlata.Location = new System.Drawing.Point(643, 299);
+            this.lbl_ChemarePlata.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lbl_ChemarePlata.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147236);
+            this.lbl_ChemarePlata.Size = new System.Drawing.Size(116, 16);
+            this.lbl_ChemarePlata.TabIndex = 187;
+            this.lbl_ChemarePlata.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147260);
             // 
-            // lbl17
+            // label38
             // 
-            this.lbl17.AutoSize = true;
-            this.lbl17.BackColor = System.Drawing.Color.Transparent;
-            this.lbl17.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl17.Location = new System.Drawing.Point(709, 324);
-            this.lbl17.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl17.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147308);
-            this.lbl17.Size = new System.Drawing.Size(49, 16);
-            this.lbl17.TabIndex = 185;
-            this.lbl17.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147338);
+            this.label38.AutoSize = true;
+            this.label38.BackColor = System.Drawing.Color.Transparent;
+            this.label38.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label38.Location = new System.Drawing.Point(709, 324);
+            this.label38.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label38.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147308);
+            this.label38.Size = new System.Drawing.Size(49, 16);
+            this.label38.TabIndex = 185;
+            this.label38.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147338);
             // 
-            // msk2
+            // decimalTextBox_Remuneratie
             // 
-            this.msk2.Culture = new System.Globalization.CultureInfo("");
-            this.msk2.DecimalValue = new decimal(new int[] {
+            this.decimalTextBox_Remuneratie.Culture = new System.Globalization.CultureInfo("");
+            this.decimalTextBox_Remuneratie.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.msk2.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.msk2.Location = new System.Drawing.Point(765, 268);
-            this.msk2.Margin = new System.Windows.Forms.Padding(4);
-            this.msk2.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.msk2.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147362);
-            this.msk2.PromptChar = '0';
-            this.msk2.ShowThousandSeparator = true;
-            this.msk2.Size = new System.Drawing.Size(87, 22);
-            this.msk2.TabIndex = 39;
-            this.msk2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.msk2.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
+            this.decimalTextBox_Remuneratie.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_Remuneratie.Location = new System.Drawing.Point(765, 268);
+            this.decimalTextBox_Remuneratie.Margin = new System.Windows.Forms.Padding(4);
+            this.decimalTextBox_Remuneratie.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_Remuneratie.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147362);
+            this.decimalTextBox_Remuneratie.PromptChar = '0';
+            this.decimalTextBox_Remuneratie.ShowThousandSeparator = true;
+            this.decimalTextBox_Remuneratie.Size = new System.Drawing.Size(87, 22);
+            this.decimalTextBox_Remuneratie.TabIndex = 39;
+            this.decimalTextBox_Remuneratie.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.decimalTextBox_Remuneratie.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
             // 
-            // lbl18
+            // lbl_Telefon
             // 
-            this.lbl18.AutoSize = true;
-            this.lbl18.BackColor = System.Drawing.Color.Transparent;
-            this.lbl18.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl18.Location = new System.Drawing.Point(571, 272);
-            this.lbl18.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl18.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147430);
-            this.lbl18.Size = new System.Drawing.Size(188, 16);
-            this.lbl18.TabIndex = 183;
-            this.lbl18.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147504);
+            this.lbl_Telefon.AutoSize = true;
+            this.lbl_Telefon.BackColor = System.Drawing.Color.Transparent;
+            this.lbl_Telefon.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.lbl_Telefon.Location = new System.Drawing.Point(571, 272);
+            this.lbl_Telefon.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lbl_Telefon.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147430);
+            this.lbl_Telefon.Size = new System.Drawing.Size(188, 16);
+            this.lbl_Telefon.TabIndex = 183;
+            this.lbl_Telefon.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147504);
             // 
-            // chk4
+            // checkBox_SporNetitular
             // 
-            this.chk4.AutoSize = true;
-            this.chk4.BackColor = System.Drawing.Color.Transparent;
-            this.chk4.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.chk4.Location = new System.Drawing.Point(365, 121);
-            this.chk4.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147584);
-            this.chk4.Size = new System.Drawing.Size(87, 20);
-            this.chk4.TabIndex = 5;
-            this.chk4.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147620);
-            this.chk4.UseVisualStyleBackColor = false;
+            this.checkBox_SporNetitular.AutoSize = true;
+            this.checkBox_SporNetitular.BackColor = System.Drawing.Color.Transparent;
+            this.checkBox_SporNetitular.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.checkBox_SporNetitular.Location = new System.Drawing.Point(365, 121);
+            this.checkBox_SporNetitular.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147584);
+            this.checkBox_SporNetitular.Size = new System.Drawing.Size(87, 20);
+            this.checkBox_SporNetitular.TabIndex = 5;
+            this.checkBox_SporNetitular.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147620);
+            this.checkBox_SporNetitular.UseVisualStyleBackColor = false;
             // 
-            // msk3
+            // decimalTextBox_SporVechime
             // 
-            this.msk3.Culture = new System.Globalization.CultureInfo("");
-            this.msk3.DecimalValue = new decimal(new int[] {
+            this.decimalTextBox_SporVechime.Culture = new System.Globalization.CultureInfo("");
+            this.decimalTextBox_SporVechime.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.msk3.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.msk3.Location = new System.Drawing.Point(765, 128);
-            this.msk3.Margin = new System.Windows.Forms.Padding(4);
-            this.msk3.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.msk3.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147642);
-            this.msk3.PromptChar = '0';
-            this.msk3.ShowThousandSeparator = true;
-            this.msk3.Size = new System.Drawing.Size(87, 22);
-            this.msk3.TabIndex = 31;
-            this.msk3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.msk3.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
+            this.decimalTextBox_SporVechime.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SporVechime.Location = new System.Drawing.Point(765, 128);
+            this.decimalTextBox_SporVechime.Margin = new System.Windows.Forms.Padding(4);
+            this.decimalTextBox_SporVechime.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SporVechime.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147642);
+            this.decimalTextBox_SporVechime.PromptChar = '0';
+            this.decimalTextBox_SporVechime.ShowThousandSeparator = true;
+            this.decimalTextBox_SporVechime.Size = new System.Drawing.Size(87, 22);
+            this.decimalTextBox_SporVechime.TabIndex = 31;
+            this.decimalTextBox_SporVechime.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.decimalTextBox_SporVechime.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
             // 
-            // lbl19
+            // label_SporVechime
             // 
-            this.lbl19.AutoSize = true;
-            this.lbl19.BackColor = System.Drawing.Color.Transparent;
-            this.lbl19.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl19.Location = new System.Drawing.Point(609, 134);
-            this.lbl19.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl19.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147700);
-            this.lbl19.Size = new System.Drawing.Size(150, 16);
-            this.lbl19.TabIndex = 180;
-            this.lbl19.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147764);
+            this.label_SporVechime.AutoSize = true;
+            this.label_SporVechime.BackColor = System.Drawing.Color.Transparent;
+            this.label_SporVechime.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_SporVechime.Location = new System.Drawing.Point(609, 134);
+            this.label_SporVechime.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label_SporVechime.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147700);
+            this.label_SporVechime.Size = new System.Drawing.Size(150, 16);
+            this.label_SporVechime.TabIndex = 180;
+            this.label_SporVechime.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147764);
             // 
-            // msk4
+            // decimalTextBox_FosteSporuriConditiiSpec
             // 
-            this.msk4.Culture = new System.Globalization.CultureInfo("");
-            this.msk4.DecimalValue = new decimal(new int[] {
+            this.decimalTextBox_FosteSporuriConditiiSpec.Culture = new System.Globalization.CultureInfo("");
+            this.decimalTextBox_FosteSporuriConditiiSpec.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.msk4.Enabled = false;
-            this.msk4.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.msk4.Location = new System.Drawing.Point(765, 235);
-            this.msk4.Margin = new System.Windows.Forms.Padding(4);
-            this.msk4.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.msk4.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147832);
-            this.msk4.PromptChar = '0';
-            this.msk4.ShowThousandSeparator = true;
-            this.msk4.Size = new System.Drawing.Size(87, 22);
-            this.msk4.TabIndex = 36;
-            this.msk4.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.msk4.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
+            this.decimalTextBox_FosteSporuriConditiiSpec.Enabled = false;
+            this.decimalTextBox_FosteSporuriConditiiSpec.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_FosteSporuriConditiiSpec.Location = new System.Drawing.Point(765, 235);
+            this.decimalTextBox_FosteSporuriConditiiSpec.Margin = new System.Windows.Forms.Padding(4);
+            this.decimalTextBox_FosteSporuriConditiiSpec.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_FosteSporuriConditiiSpec.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147832);
+            this.decimalTextBox_FosteSporuriConditiiSpec.PromptChar = '0';
+            this.decimalTextBox_FosteSporuriConditiiSpec.ShowThousandSeparator = true;
+            this.decimalTextBox_FosteSporuriConditiiSpec.Size = new System.Drawing.Size(87, 22);
+            this.decimalTextBox_FosteSporuriConditiiSpec.TabIndex = 36;
+            this.decimalTextBox_FosteSporuriConditiiSpec.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.decimalTextBox_FosteSporuriConditiiSpec.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
             // 
-            // lbl20
+            // label_FosteSporuriConditiiSpec
             // 
-            this.lbl20.AutoSize = true;
-            this.lbl20.BackColor = System.Drawing.Color.Transparent;
-            this.lbl20.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl20.Location = new System.Drawing.Point(589, 241);
-            this.lbl20.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl20.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147896);
-            this.lbl20.Size = new System.Drawing.Size(169, 16);
-            this.lbl20.TabIndex = 178;
-            this.lbl20.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147960);
+            this.label_FosteSporuriConditiiSpec.AutoSize = true;
+            this.label_FosteSporuriConditiiSpec.BackColor = System.Drawing.Color.Transparent;
+            this.label_FosteSporuriConditiiSpec.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_FosteSporuriConditiiSpec.Location = new System.Drawing.Point(589, 241);
+            this.label_FosteSporuriConditiiSpec.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label_FosteSporuriConditiiSpec.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147896);
+            this.label_FosteSporuriConditiiSpec.Size = new System.Drawing.Size(169, 16);
+            this.label_FosteSporuriConditiiSpec.TabIndex = 178;
+            this.label_FosteSporuriConditiiSpec.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(147960);
             // 
-            // chk5
+            // checkBox_CompletareTimp
             // 
-            this.chk5.BackColor = System.Drawing.Color.Transparent;
-            this.chk5.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.chk5.Location = new System.Drawing.Point(855, 134);
-            this.chk5.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(144732);
-            this.chk5.Size = new System.Drawing.Size(78, 57);
-            this.chk5.TabIndex = 33;
-            this.chk5.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(144778);
-            this.chk5.UseVisualStyleBackColor = false;
+            this.checkBox_CompletareTimp.BackColor = System.Drawing.Color.Transparent;
+            this.checkBox_CompletareTimp.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.checkBox_CompletareTimp.Location = new System.Drawing.Point(855, 134);
+            this.checkBox_CompletareTimp.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(144732);
+            this.checkBox_CompletareTimp.Size = new System.Drawing.Size(78, 57);
+            this.checkBox_CompletareTimp.TabIndex = 33;
+            this.checkBox_CompletareTimp.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(144778);
+            this.checkBox_CompletareTimp.UseVisualStyleBackColor = false;
             // 
-            // cmb8
+            // ucDropDownList_Studii
             // 
-            this.cmb8.DataSource = null;
-            this.cmb8.DisableMessagePopup = false;
-            this.cmb8.DropDownWidth = 200;
-            this.cmb8.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.cmb8.Location = new System.Drawing.Point(765, 404);
-            this.cmb8.Margin = new System.Windows.Forms.Padding(6);
-            this.cmb8.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(144674);
-            this.cmb8.SelectedIndex = -1;
-            this.cmb8.SelectedItem = null;
-            this.cmb8.SelectedValue = 0;
-            this.cmb8.Size = new System.Drawing.Size(148, 20);
-            this.cmb8.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cmb8.TabIndex = 45;
+            this.ucDropDownList_Studii.DataSource = null;
+            this.ucDropDownList_Studii.DisableMessagePopup = false;
+            this.ucDropDownList_Studii.DropDownWidth = 200;
+            this.ucDropDownList_Studii.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.ucDropDownList_Studii.Location = new System.Drawing.Point(765, 404);
+            this.ucDropDownList_Studii.Margin = new System.Windows.Forms.Padding(6);
+            this.ucDropDownList_Studii.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(144674);
+            this.ucDropDownList_Studii.SelectedIndex = -1;
+            this.ucDropDownList_Studii.SelectedItem = null;
+            this.ucDropDownList_Studii.SelectedValue = 0;
+            this.ucDropDownList_Studii.Size = new System.Drawing.Size(148, 20);
+            this.ucDropDownList_Studii.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+            this.ucDropDownList_Studii.TabIndex = 45;
             // 
-            // lbl21
+            // label_Studii
             // 
-            this.lbl21.AutoSize = true;
-            this.lbl21.BackColor = System.Drawing.Color.Transparent;
-            this.lbl21.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl21.Location = new System.Drawing.Point(669, 407);
-            this.lbl21.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl21.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(144592);
-            this.lbl21.Size = new System.Drawing.Size(89, 16);
-            this.lbl21.TabIndex = 175;
-            this.lbl21.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148036);
+            this.label_Studii.AutoSize = true;
+            this.label_Studii.BackColor = System.Drawing.Color.Transparent;
+            this.label_Studii.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_Studii.Location = new System.Drawing.Point(669, 407);
+            this.label_Studii.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label_Studii.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(144592);
+            this.label_Studii.Size = new System.Drawing.Size(89, 16);
+            this.label_Studii.TabIndex = 175;
+            this.label_Studii.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148036);
             // 
-            // chk6
+            // checkBox_SporDeNoapte
             // 
-            this.chk6.BackColor = System.Drawing.Color.Transparent;
-            this.chk6.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.chk6.Location = new System.Drawing.Point(855, 47);
-            this.chk6.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148076);
-            this.chk6.Size = new System.Drawing.Size(65, 43);
-            this.chk6.TabIndex = 28;
-            this.chk6.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148108);
-            this.chk6.UseVisualStyleBackColor = false;
+            this.checkBox_SporDeNoapte.BackColor = System.Drawing.Color.Transparent;
+            this.checkBox_SporDeNoapte.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.checkBox_SporDeNoapte.Location = new System.Drawing.Point(855, 47);
+            this.checkBox_SporDeNoapte.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148076);
+            this.checkBox_SporDeNoapte.Size = new System.Drawing.Size(65, 43);
+            this.checkBox_SporDeNoapte.TabIndex = 28;
+            this.checkBox_SporDeNoapte.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148108);
+            this.checkBox_SporDeNoapte.UseVisualStyleBackColor = false;
             // 
-            // msk5
+            // decimalTextBox_SporDeNoapte
             // 
-            this.msk5.Culture = new System.Globalization.CultureInfo("");
-            this.msk5.DecimalValue = new decimal(new int[] {
+            this.decimalTextBox_SporDeNoapte.Culture = new System.Globalization.CultureInfo("");
+            this.decimalTextBox_SporDeNoapte.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.msk5.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.msk5.Location = new System.Drawing.Point(765, 78);
-            this.msk5.Margin = new System.Windows.Forms.Padding(4);
-            this.msk5.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.msk5.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148132);
-            this.msk5.PromptChar = '0';
-            this.msk5.ShowThousandSeparator = true;
-            this.msk5.Size = new System.Drawing.Size(87, 22);
-            this.msk5.TabIndex = 29;
-            this.msk5.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.msk5.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
+            this.decimalTextBox_SporDeNoapte.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SporDeNoapte.Location = new System.Drawing.Point(765, 78);
+            this.decimalTextBox_SporDeNoapte.Margin = new System.Windows.Forms.Padding(4);
+            this.decimalTextBox_SporDeNoapte.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SporDeNoapte.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148132);
+            this.decimalTextBox_SporDeNoapte.PromptChar = '0';
+            this.decimalTextBox_SporDeNoapte.ShowThousandSeparator = true;
+            this.decimalTextBox_SporDeNoapte.Size = new System.Drawing.Size(87, 22);
+            this.decimalTextBox_SporDeNoapte.TabIndex = 29;
+            this.decimalTextBox_SporDeNoapte.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.decimalTextBox_SporDeNoapte.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
             // 
-            // lbl22
+            // label_Diurna
             // 
-            this.lbl22.AutoSize = true;
-            this.lbl22.BackColor = System.Drawing.Color.Transparent;
-            this.lbl22.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl22.Location = new System.Drawing.Point(657, 83);
-            this.lbl22.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl22.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148168);
-            this.lbl22.Size = new System.Drawing.Size(102, 16);
-            this.lbl22.TabIndex = 173;
-            this.lbl22.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148210);
+            this.label_Diurna.AutoSize = true;
+            this.label_Diurna.BackColor = System.Drawing.Color.Transparent;
+            this.label_Diurna.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_Diurna.Location = new System.Drawing.Point(657, 83);
+            this.label_Diurna.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label_Diurna.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148168);
+            this.label_Diurna.Size = new System.Drawing.Size(102, 16);
+            this.label_Diurna.TabIndex = 173;
+            this.label_Diurna.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148210);
             // 
-            // cmb9
+            // cbFunctieImpozit
             // 
-            this.cmb9.DataSource = null;
-            this.cmb9.DisableMessagePopup = false;
-            this.cmb9.DropDownWidth = 232;
-            this.cmb9.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.cmb9.Location = new System.Drawing.Point(112, 156);
-            this.cmb9.Margin = new System.Windows.Forms.Padding(5);
-            this.cmb9.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148250);
-            this.cmb9.SelectedIndex = -1;
-            this.cmb9.SelectedItem = null;
-            this.cmb9.SelectedValue = 0;
-            this.cmb9.Size = new System.Drawing.Size(262, 20);
-            this.cmb9.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cmb9.TabIndex = 6;
-            this.cmb9.SelectedIndexChanged += new System.EventHandler(this.cmb9_SelectedIndexChanged);
+            this.cbFunctieImpozit.DataSource = null;
+            this.cbFunctieImpozit.DisableMessagePopup = false;
+            this.cbFunctieImpozit.DropDownWidth = 232;
+            this.cbFunctieImpozit.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.cbFunctieImpozit.Location = new System.Drawing.Point(112, 156);
+            this.cbFunctieImpozit.Margin = new System.Windows.Forms.Padding(5);
+            this.cbFunctieImpozit.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148250);
+            this.cbFunctieImpozit.SelectedIndex = -1;
+            this.cbFunctieImpozit.SelectedItem = null;
+            this.cbFunctieImpozit.SelectedValue = 0;
+            this.cbFunctieImpozit.Size = new System.Drawing.Size(262, 20);
+            this.cbFunctieImpozit.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+            this.cbFunctieImpozit.TabIndex = 6;
+            this.cbFunctieImpozit.SelectedIndexChanged += new System.EventHandler(this.cmb9_SelectedIndexChanged);
             // 
-            // lbl23
+            // label_TotalInfo
             // 
-            this.lbl23.AutoSize = true;
-            this.lbl23.BackColor = System.Drawing.Color.Transparent;
-            this.lbl23.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl23.Location = new System.Drawing.Point(14, 373);
-            this.lbl23.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl23.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148296);
-            this.lbl23.Size = new System.Drawing.Size(98, 16);
-            this.lbl23.TabIndex = 156;
-            this.lbl23.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148328);
+            this.label_TotalInfo.AutoSize = true;
+            this.label_TotalInfo.BackColor = System.Drawing.Color.Transparent;
+            this.label_TotalInfo.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_TotalInfo.Location = new System.Drawing.Point(14, 373);
+            this.label_TotalInfo.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label_TotalInfo.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148296);
+            this.label_TotalInfo.Size = new System.Drawing.Size(98, 16);
+            this.label_TotalInfo.TabIndex = 156;
+            this.label_TotalInfo.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148328);
             // 
-            // lbl24
+            // label_Observatii
             // 
-            this.lbl24.AutoSize = true;
-            this.lbl24.BackColor = System.Drawing.Color.Transparent;
-            this.lbl24.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl24.Location = new System.Drawing.Point(14, 399);
-            this.lbl24.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl24.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148368);
-            this.lbl24.Size = new System.Drawing.Size(97, 16);
-            this.lbl24.TabIndex = 0;
-            this.lbl24.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148418);
+            this.label_Observatii.AutoSize = true;
+            this.label_Observatii.BackColor = System.Drawing.Color.Transparent;
+            this.label_Observatii.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_Observatii.Location = new System.Drawing.Point(14, 399);
+            this.label_Observatii.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label_Observatii.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148368);
+            this.label_Observatii.Size = new System.Drawing.Size(97, 16);
+            this.label_Observatii.TabIndex = 0;
+            this.label_Observatii.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148418);
             // 
-            // num13
+            // decimalTextBox_SumaNetaCorsBNR
             // 
-            this.num13.DecimalValue = new decimal(new int[] {
+            this.decimalTextBox_SumaNetaCorsBNR.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.num13.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.num13.Location = new System.Drawing.Point(112, 369);
-            this.num13.Margin = new System.Windows.Forms.Padding(2);
-            this.num13.MaxLength = 11;
-            this.num13.MaxTextLength = 0;
-            this.num13.MaxValue = new decimal(new int[] {
+            this.decimalTextBox_SumaNetaCorsBNR.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SumaNetaCorsBNR.Location = new System.Drawing.Point(112, 369);
+            this.decimalTextBox_SumaNetaCorsBNR.Margin = new System.Windows.Forms.Padding(2);
+            this.decimalTextBox_SumaNetaCorsBNR.MaxLength = 11;
+            this.decimalTextBox_SumaNetaCorsBNR.MaxTextLength = 0;
+            this.decimalTextBox_SumaNetaCorsBNR.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.num13.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148462);
-            this.num13.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.num13.Size = new System.Drawing.Size(70, 22);
-            this.num13.SkipThousandsPlaces = false;
-            this.num13.TabIndex = 23;
-            this.num13.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.num13.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.decimalTextBox_SumaNetaCorsBNR.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148462);
+            this.decimalTextBox_SumaNetaCorsBNR.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.decimalTextBox_SumaNetaCorsBNR.Size = new System.Drawing.Size(70, 22);
+            this.decimalTextBox_SumaNetaCorsBNR.SkipThousandsPlaces = false;
+            this.decimalTextBox_SumaNetaCorsBNR.TabIndex = 23;
+            this.decimalTextBox_SumaNetaCorsBNR.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SumaNetaCorsBNR.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // txt2
+            // textBox_Observatii
             // 
-            this.txt2.BackColor = System.Drawing.SystemColors.Window;
-            this.txt2.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.txt2.Location = new System.Drawing.Point(112, 399);
-            this.txt2.Margin = new System.Windows.Forms.Padding(2);
-            this.txt2.Multiline = true;
-            this.txt2.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148480);
-            this.txt2.Size = new System.Drawing.Size(431, 55);
-            this.txt2.TabIndex = 25;
-            this.txt2.TabStop = false;
+            this.textBox_Observatii.BackColor = System.Drawing.SystemColors.Window;
+            this.textBox_Observatii.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.textBox_Observatii.Location = new System.Drawing.Point(112, 399);
+            this.textBox_Observatii.Margin = new System.Windows.Forms.Padding(2);
+            this.textBox_Observatii.Multiline = true;
+            this.textBox_Observatii.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148480);
+            this.textBox_Observatii.Size = new System.Drawing.Size(431, 55);
+            this.textBox_Observatii.TabIndex = 25;
+            this.textBox_Observatii.TabStop = false;
             // 
-            // chk7
+            // checkBox_Suspendare
             // 
-            this.chk7.BackColor = System.Drawing.Color.Transparent;
-            this.chk7.Checked = true;
-            this.chk7.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.chk7.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.chk7.Location = new System.Drawing.Point(382, 210);
-            this.chk7.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148520);
-            this.chk7.Size = new System.Drawing.Size(126, 41);
-            this.chk7.TabIndex = 14;
-            this.chk7.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148568);
-            this.chk7.TextAlign = System.Drawing.ContentAlignment.TopLeft;
-            this.chk7.UseVisualStyleBackColor = false;
+            this.checkBox_Suspendare.BackColor = System.Drawing.Color.Transparent;
+            this.checkBox_Suspendare.Checked = true;
+            this.checkBox_Suspendare.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.checkBox_Suspendare.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.checkBox_Suspendare.Location = new System.Drawing.Point(382, 210);
+            this.checkBox_Suspendare.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148520);
+            this.checkBox_Suspendare.Size = new System.Drawing.Size(126, 41);
+            this.checkBox_Suspendare.TabIndex = 14;
+            this.checkBox_Suspendare.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148568);
+            this.checkBox_Suspendare.TextAlign = System.Drawing.ContentAlignment.TopLeft;
+            this.checkBox_Suspendare.UseVisualStyleBackColor = false;
             // 
-            // lbl25
+            // label_NrCALucru
             // 
-            this.lbl25.AutoSize = true;
-            this.lbl25.BackColor = System.Drawing.Color.Transparent;
-            this.lbl25.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl25.Location = new System.Drawing.Point(609, 180);
-            this.lbl25.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl25.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148640);
-            this.lbl25.Size = new System.Drawing.Size(150, 16);
-            this.lbl25.TabIndex = 135;
-            this.lbl25.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148682);
+            this.label_NrCALucru.AutoSize = true;
+            this.label_NrCALucru.BackColor = System.Drawing.Color.Transparent;
+            this.label_NrCALucru.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_NrCALucru.Location = new System.Drawing.Point(609, 180);
+            this.label_NrCALucru.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label_NrCALucru.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148640);
+            this.label_NrCALucru.Size = new System.Drawing.Size(150, 16);
+            this.label_NrCALucru.TabIndex = 135;
+            this.label_NrCALucru.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148682);
             // 
-            // chk8
+            // checkBox_ScutireImpozit
             // 
-            this.chk8.AutoSize = true;
-            this.chk8.BackColor = System.Drawing.Color.Transparent;
-            this.chk8.Checked = true;
-            this.chk8.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.chk8.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.chk8.Location = new System.Drawing.Point(365, 54);
-            this.chk8.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148748);
-            this.chk8.Size = new System.Drawing.Size(127, 20);
-            this.chk8.TabIndex = 3;
-            this.chk8.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148794);
-            this.chk8.UseVisualStyleBackColor = false;
+            this.checkBox_ScutireImpozit.AutoSize = true;
+            this.checkBox_ScutireImpozit.BackColor = System.Drawing.Color.Transparent;
+            this.checkBox_ScutireImpozit.Checked = true;
+            this.checkBox_ScutireImpozit.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.checkBox_ScutireImpozit.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.checkBox_ScutireImpozit.Location = new System.Drawing.Point(365, 54);
+            this.checkBox_ScutireImpozit.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148748);
+            this.checkBox_ScutireImpozit.Size = new System.Drawing.Size(127, 20);
+            this.checkBox_ScutireImpozit.TabIndex = 3;
+            this.checkBox_ScutireImpozit.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148794);
+            this.checkBox_ScutireImpozit.UseVisualStyleBackColor = false;
             // 
-            // lbl26
+            // label_NormaDeMunca
             // 
-            this.lbl26.AutoSize = true;
-            this.lbl26.BackColor = System.Drawing.Color.Transparent;
-            this.lbl26.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl26.Location = new System.Drawing.Point(34, 231);
-            this.lbl26.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl26.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148836);
-            this.lbl26.Size = new System.Drawing.Size(78, 16);
-            this.lbl26.TabIndex = 134;
-            this.lbl26.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148874);
+            this.label_NormaDeMunca.AutoSize = true;
+            this.label_NormaDeMunca.BackColor = System.Drawing.Color.Transparent;
+            this.label_NormaDeMunca.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_NormaDeMunca.Location = new System.Drawing.Point(34, 231);
+            this.label_NormaDeMunca.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label_NormaDeMunca.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148836);
+            this.label_NormaDeMunca.Size = new System.Drawing.Size(78, 16);
+            this.label_NormaDeMunca.TabIndex = 134;
+            this.label_NormaDeMunca.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148874);
             // 
-            // cmb10
+            // cmbRegimMuncaID
             // 
-            this.cmb10.DataSource = null;
-            this.cmb10.DisableMessagePopup = false;
-            this.cmb10.DropDownWidth = 232;
-            this.cmb10.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.cmb10.Location = new System.Drawing.Point(112, 108);
-            this.cmb10.Margin = new System.Windows.Forms.Padding(5);
-            this.cmb10.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148910);
-            this.cmb10.SelectedIndex = -1;
-            this.cmb10.SelectedItem = null;
-            this.cmb10.SelectedValue = 0;
-            this.cmb10.Size = new System.Drawing.Size(149, 20);
-            this.cmb10.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cmb10.TabIndex = 43;
-            this.cmb10.SelectedIndexChanged += new System.EventHandler(this.cmb10_SelectedIndexChanged);
+            this.cmbRegimMuncaID.DataSource = null;
+            this.cmbRegimMuncaID.DisableMessagePopup = false;
+            this.cmbRegimMuncaID.DropDownWidth = 232;
+            this.cmbRegimMuncaID.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.cmbRegimMuncaID.Location = new System.Drawing.Point(112, 108);
+            this.cmbRegimMuncaID.Margin = new System.Windows.Forms.Padding(5);
+            this.cmbRegimMuncaID.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148910);
+            this.cmbRegimMuncaID.SelectedIndex = -1;
+            this.cmbRegimMuncaID.SelectedItem = null;
+            this.cmbRegimMuncaID.SelectedValue = 0;
+            this.cmbRegimMuncaID.Size = new System.Drawing.Size(149, 20);
+            this.cmbRegimMuncaID.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+            this.cmbRegimMuncaID.TabIndex = 43;
+            this.cmbRegimMuncaID.SelectedIndexChanged += new System.EventHandler(this.cmb10_SelectedIndexChanged);
             // 
-            // lbl27
+            // label_SalariuBaza
             // 
-            this.lbl27.AutoSize = true;
-            this.lbl27.BackColor = System.Drawing.Color.Transparent;
-            this.lbl27.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl27.Location = new System.Drawing.Point(647, 36);
-            this.lbl27.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl27.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148980);
-            this.lbl27.Size = new System.Drawing.Size(111, 16);
-            this.lbl27.TabIndex = 132;
-            this.lbl27.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149016);
+            this.label_SalariuBaza.AutoSize = true;
+            this.label_SalariuBaza.BackColor = System.Drawing.Color.Transparent;
+            this.label_SalariuBaza.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_SalariuBaza.Location = new System.Drawing.Point(647, 36);
+            this.label_SalariuBaza.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label_SalariuBaza.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(148980);
+            this.label_SalariuBaza.Size = new System.Drawing.Size(111, 16);
+            this.label_SalariuBaza.TabIndex = 132;
+            this.label_SalariuBaza.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149016);
             // 
-            // cmb11
+            // cmbFirmaID
             // 
-            this.cmb11.DataSource = null;
-            this.cmb11.DisableMessagePopup = false;
-            this.cmb11.DropDownWidth = 232;
-            this.cmb11.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.cmb11.Location = new System.Drawing.Point(765, 380);
-            this.cmb11.Margin = new System.Windows.Forms.Padding(5);
-            this.cmb11.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149064);
-            this.cmb11.SelectedIndex = -1;
-            this.cmb11.SelectedItem = null;
-            this.cmb11.SelectedValue = 0;
-            this.cmb11.Size = new System.Drawing.Size(149, 20);
-            this.cmb11.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cmb11.TabIndex = 44;
+            this.cmbFirmaID.DataSource = null;
+            this.cmbFirmaID.DisableMessagePopup = false;
+            this.cmbFirmaID.DropDownWidth = 232;
+            this.cmbFirmaID.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.cmbFirmaID.Location = new System.Drawing.Point(765, 380);
+            this.cmbFirmaID.Margin = new System.Windows.Forms.Padding(5);
+            this.cmbFirmaID.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149064);
+            this.cmbFirmaID.SelectedIndex = -1;
+            this.cmbFirmaID.SelectedItem = null;
+            this.cmbFirmaID.SelectedValue = 0;
+            this.cmbFirmaID.Size = new System.Drawing.Size(149, 20);
+            this.cmbFirmaID.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+            this.cmbFirmaID.TabIndex = 44;
             // 
-            // lbl28
+            // label_TipContract
             // 
-            this.lbl28.AutoSize = true;
-            this.lbl28.BackColor = System.Drawing.Color.Transparent;
-            this.lbl28.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl28.Location = new System.Drawing.Point(71, 209);
-            this.lbl28.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl28.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149124);
-            this.lbl28.Size = new System.Drawing.Size(42, 16);
-            this.lbl28.TabIndex = 131;
-            this.lbl28.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149150);
+            this.label_TipContract.AutoSize = true;
+            this.label_TipContract.BackColor = System.Drawing.Color.Transparent;
+            this.label_TipContract.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_TipContract.Location = new System.Drawing.Point(71, 209);
+            this.label_TipContract.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label_TipContract.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149124);
+            this.label_TipContract.Size = new System.Drawing.Size(42, 16);
+            this.label_TipContract.TabIndex = 131;
+            this.label_TipContract.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149150);
             // 
-            // lbl29
+            // label_RegimMunca
             // 
-            this.lbl29.AutoSize = true;
-            this.lbl29.BackColor = System.Drawing.Color.Transparent;
-            this.lbl29.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl29.Location = new System.Drawing.Point(-2, 110);
-            this.lbl29.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl29.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149172);
-            this.lbl29.Size = new System.Drawing.Size(115, 16);
-            this.lbl29.TabIndex = 152;
-            this.lbl29.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149224);
+            this.label_RegimMunca.AutoSize = true;
+            this.label_RegimMunca.BackColor = System.Drawing.Color.Transparent;
+            this.label_RegimMunca.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_RegimMunca.Location = new System.Drawing.Point(-2, 110);
+            this.label_RegimMunca.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label_RegimMunca.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149172);
+            this.label_RegimMunca.Size = new System.Drawing.Size(115, 16);
+            this.label_RegimMunca.TabIndex = 152;
+            this.label_RegimMunca.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149224);
             // 
-            // lbl30
+            // lbl_ConcediiBrutAn
             // 
-            this.lbl30.AutoSize = true;
-            this.lbl30.BackColor = System.Drawing.Color.Transparent;
-            this.lbl30.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl30.Location = new System.Drawing.Point(2, 276);
-            this.lbl30.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl30.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149276);
-            this.lbl30.Size = new System.Drawing.Size(110, 16);
-            this.lbl30.TabIndex = 130;
-            this.lbl30.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149324);
+            this.lbl_ConcediiBrutAn.AutoSize = true;
+            this.lbl_ConcediiBrutAn.BackColor = System.Drawing.Color.Transparent;
+            this.lbl_ConcediiBrutAn.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.lbl_ConcediiBrutAn.Location = new System.Drawing.Point(2, 276);
+            this.lbl_ConcediiBrutAn.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lbl_ConcediiBrutAn.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149276);
+            this.lbl_ConcediiBrutAn.Size = new System.Drawing.Size(110, 16);
+            this.lbl_ConcediiBrutAn.TabIndex = 130;
+            this.lbl_ConcediiBrutAn.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149324);
             // 
-            // lbl31
+            // label_Firma
             // 
-            this.lbl31.AutoSize = true;
-            this.lbl31.BackColor = System.Drawing.Color.Transparent;
-            this.lbl31.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl31.Location = new System.Drawing.Point(672, 382);
-            this.lbl31.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl31.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149370);
-            this.lbl31.Size = new System.Drawing.Size(87, 16);
-            this.lbl31.TabIndex = 152;
-            this.lbl31.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149412);
+            this.label_Firma.AutoSize = true;
+            this.label_Firma.BackColor = System.Drawing.Color.Transparent;
+            this.label_Firma.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_Firma.Location = new System.Drawing.Point(672, 382);
+            this.label_Firma.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label_Firma.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149370);
+            this.label_Firma.Size = new System.Drawing.Size(87, 16);
+            this.label_Firma.TabIndex = 152;
+            this.label_Firma.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149412);
             // 
-            // lbl32
+            // label_concediiIzolare
             // 
-            this.lbl32.AutoSize = true;
-            this.lbl32.BackColor = System.Drawing.Color.Transparent;
-            this.lbl32.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl32.Location = new System.Drawing.Point(40, 321);
-            this.lbl32.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl32.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100206);
-            this.lbl32.Size = new System.Drawing.Size(73, 16);
-            this.lbl32.TabIndex = 136;
-            this.lbl32.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149450);
+            this.label_concediiIzolare.AutoSize = true;
+            this.label_concediiIzolare.BackColor = System.Drawing.Color.Transparent;
+            this.label_concediiIzolare.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_concediiIzolare.Location = new System.Drawing.Point(40, 321);
+            this.label_concediiIzolare.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label_concediiIzolare.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(100206);
+            this.label_concediiIzolare.Size = new System.Drawing.Size(73, 16);
+            this.label_concediiIzolare.TabIndex = 136;
+            this.label_concediiIzolare.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149450);
             // 
-            // cmb12
+            // cmbFunctiiGenerale
             // 
-            this.cmb12.DataSource = null;
-            this.cmb12.DisableMessagePopup = false;
-            this.cmb12.DropDownWidth = 232;
-            this.cmb12.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.cmb12.Location = new System.Drawing.Point(112, 181);
-            this.cmb12.Margin = new System.Windows.Forms.Padding(5);
-            this.cmb12.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149486);
-            this.cmb12.SelectedIndex = -1;
-            this.cmb12.SelectedItem = null;
-            this.cmb12.SelectedValue = 0;
-            this.cmb12.Size = new System.Drawing.Size(262, 20);
-            this.cmb12.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cmb12.TabIndex = 8;
+            this.cmbFunctiiGenerale.DataSource = null;
+            this.cmbFunctiiGenerale.DisableMessagePopup = false;
+            this.cmbFunctiiGenerale.DropDownWidth = 232;
+            this.cmbFunctiiGenerale.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.cmbFunctiiGenerale.Location = new System.Drawing.Point(112, 181);
+            this.cmbFunctiiGenerale.Margin = new System.Windows.Forms.Padding(5);
+            this.cmbFunctiiGenerale.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149486);
+            this.cmbFunctiiGenerale.SelectedIndex = -1;
+            this.cmbFunctiiGenerale.SelectedItem = null;
+            this.cmbFunctiiGenerale.SelectedValue = 0;
+            this.cmbFunctiiGenerale.Size = new System.Drawing.Size(262, 20);
+            this.cmbFunctiiGenerale.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+            this.cmbFunctiiGenerale.TabIndex = 8;
             // 
-            // lbl33
+            // label_FunctiePost
             // 
-            this.lbl33.AutoSize = true;
-            this.lbl33.BackColor = System.Drawing.Color.Transparent;
-            this.lbl33.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl33.Location = new System.Drawing.Point(4, 134);
-            this.lbl33.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl33.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(134554);
-            this.lbl33.Size = new System.Drawing.Size(108, 16);
-            this.lbl33.TabIndex = 129;
-            this.lbl33.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149550);
+            this.label_FunctiePost.AutoSize = true;
+            this.label_FunctiePost.BackColor = System.Drawing.Color.Transparent;
+            this.label_FunctiePost.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_FunctiePost.Location = new System.Drawing.Point(4, 134);
+            this.label_FunctiePost.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label_FunctiePost.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(134554);
+            this.label_FunctiePost.Size = new System.Drawing.Size(108, 16);
+            this.label_FunctiePost.TabIndex = 129;
+            this.label_FunctiePost.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149550);
             // 
-            // lbl34
+            // label_FunctieGenerala
             // 
-            this.lbl34.AutoSize = true;
-            this.lbl34.BackColor = System.Drawing.Color.Transparent;
-            this.lbl34.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl34.Location = new System.Drawing.Point(8, 184);
-            this.lbl34.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl34.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149596);
-            this.lbl34.Size = new System.Drawing.Size(104, 16);
-            this.lbl34.TabIndex = 150;
-            this.lbl34.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145074);
+            this.label_FunctieGenerala.AutoSize = true;
+            this.label_FunctieGenerala.BackColor = System.Drawing.Color.Transparent;
+            this.label_FunctieGenerala.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_FunctieGenerala.Location = new System.Drawing.Point(8, 184);
+            this.label_FunctieGenerala.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label_FunctieGenerala.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149596);
+            this.label_FunctieGenerala.Size = new System.Drawing.Size(104, 16);
+            this.label_FunctieGenerala.TabIndex = 150;
+            this.label_FunctieGenerala.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145074);
             // 
-            // num14
+            // decimalTextBox_SumaNeta
             // 
-            this.num14.DecimalValue = new decimal(new int[] {
+            this.decimalTextBox_SumaNeta.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.num14.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.num14.Location = new System.Drawing.Point(113, 318);
-            this.num14.Margin = new System.Windows.Forms.Padding(2);
-            this.num14.MaxLength = 11;
-            this.num14.MaxTextLength = 0;
-            this.num14.MaxValue = new decimal(new int[] {
+            this.decimalTextBox_SumaNeta.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SumaNeta.Location = new System.Drawing.Point(113, 318);
+            this.decimalTextBox_SumaNeta.Margin = new System.Windows.Forms.Padding(2);
+            this.decimalTextBox_SumaNeta.MaxLength = 11;
+            this.decimalTextBox_SumaNeta.MaxTextLength = 0;
+            this.decimalTextBox_SumaNeta.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.num14.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149642);
-            this.num14.Size = new System.Drawing.Size(70, 22);
-            this.num14.SkipThousandsPlaces = false;
-            this.num14.TabIndex = 15;
-            this.num14.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.num14.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.decimalTextBox_SumaNeta.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149642);
+            this.decimalTextBox_SumaNeta.Size = new System.Drawing.Size(70, 22);
+            this.decimalTextBox_SumaNeta.SkipThousandsPlaces = false;
+            this.decimalTextBox_SumaNeta.TabIndex = 15;
+            this.decimalTextBox_SumaNeta.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SumaNeta.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // msk6
+            // decimalTextBox_AlteSporuriConditii
             // 
-            this.msk6.Culture = new System.Globalization.CultureInfo("");
-            this.msk6.DecimalValue = new decimal(new int[] {
+            this.decimalTextBox_AlteSporuriConditii.Culture = new System.Globalization.CultureInfo("");
+            this.decimalTextBox_AlteSporuriConditii.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.msk6.Enabled = false;
-            this.msk6.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.msk6.Location = new System.Drawing.Point(765, 210);
-            this.msk6.Margin = new System.Windows.Forms.Padding(4);
-            this.msk6.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.msk6.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149674);
-            this.msk6.PromptChar = '0';
-            this.msk6.ShowThousandSeparator = true;
-            this.msk6.Size = new System.Drawing.Size(87, 22);
-            this.msk6.TabIndex = 35;
-            this.msk6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.msk6.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
-            this.msk6.TextChanged += new System.EventHandler(this.OnValueChanged);
+            this.decimalTextBox_AlteSporuriConditii.Enabled = false;
+            this.decimalTextBox_AlteSporuriConditii.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_AlteSporuriConditii.Location = new System.Drawing.Point(765, 210);
+            this.decimalTextBox_AlteSporuriConditii.Margin = new System.Windows.Forms.Padding(4);
+            this.decimalTextBox_AlteSporuriConditii.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_AlteSporuriConditii.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149674);
+            this.decimalTextBox_AlteSporuriConditii.PromptChar = '0';
+            this.decimalTextBox_AlteSporuriConditii.ShowThousandSeparator = true;
+            this.decimalTextBox_AlteSporuriConditii.Size = new System.Drawing.Size(87, 22);
+            this.decimalTextBox_AlteSporuriConditii.TabIndex = 35;
+            this.decimalTextBox_AlteSporuriConditii.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.decimalTextBox_AlteSporuriConditii.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
+            this.decimalTextBox_AlteSporuriConditii.TextChanged += new System.EventHandler(this.OnValueChanged);
             // 
-            // lbl35
+            // label_Personal
             // 
-            this.lbl35.AutoSize = true;
-            this.lbl35.BackColor = System.Drawing.Color.Transparent;
-            this.lbl35.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl35.Location = new System.Drawing.Point(1, 63);
-            this.lbl35.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl35.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149718);
-            this.lbl35.Size = new System.Drawing.Size(111, 16);
-            this.lbl35.TabIndex = 128;
-            this.lbl35.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149754);
+            this.label_Personal.AutoSize = true;
+            this.label_Personal.BackColor = System.Drawing.Color.Transparent;
+            this.label_Personal.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_Personal.Location = new System.Drawing.Point(1, 63);
+            this.label_Personal.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label_Personal.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149718);
+            this.label_Personal.Size = new System.Drawing.Size(111, 16);
+            this.label_Personal.TabIndex = 128;
+            this.label_Personal.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149754);
             // 
-            // lbl36
+            // label_AlteSporuriConditii
             // 
-            this.lbl36.AutoSize = true;
-            this.lbl36.BackColor = System.Drawing.Color.Transparent;
-            this.lbl36.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl36.Location = new System.Drawing.Point(633, 216);
-            this.lbl36.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl36.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149808);
-            this.lbl36.Size = new System.Drawing.Size(126, 16);
-            this.lbl36.TabIndex = 148;
-            this.lbl36.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145020);
+            this.label_AlteSporuriConditii.AutoSize = true;
+            this.label_AlteSporuriConditii.BackColor = System.Drawing.Color.Transparent;
+            this.label_AlteSporuriConditii.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_AlteSporuriConditii.Location = new System.Drawing.Point(633, 216);
+            this.label_AlteSporuriConditii.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label_AlteSporuriConditii.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149808);
+            this.label_AlteSporuriConditii.Size = new System.Drawing.Size(126, 16);
+            this.label_AlteSporuriConditii.TabIndex = 148;
+            this.label_AlteSporuriConditii.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(145020);
             // 
-            // lbl37
+            // lbl_ConcediiBrut90
             // 
-            this.lbl37.AutoSize = true;
-            this.lbl37.BackColor = System.Drawing.Color.Transparent;
-            this.lbl37.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl37.Location = new System.Drawing.Point(-1, 346);
-            this.lbl37.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl37.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149852);
-            this.lbl37.Size = new System.Drawing.Size(114, 16);
-            this.lbl37.TabIndex = 137;
-            this.lbl37.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149870);
+            this.lbl_ConcediiBrut90.AutoSize = true;
+            this.lbl_ConcediiBrut90.BackColor = System.Drawing.Color.Transparent;
+            this.lbl_ConcediiBrut90.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.lbl_ConcediiBrut90.Location = new System.Drawing.Point(-1, 346);
+            this.lbl_ConcediiBrut90.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lbl_ConcediiBrut90.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149852);
+            this.lbl_ConcediiBrut90.Size = new System.Drawing.Size(114, 16);
+            this.lbl_ConcediiBrut90.TabIndex = 137;
+            this.lbl_ConcediiBrut90.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149870);
             // 
-            // msk7
+            // decimalTextBox_SporMarire
             // 
-            this.msk7.Culture = new System.Globalization.CultureInfo("");
-            this.msk7.DecimalValue = new decimal(new int[] {
+            this.decimalTextBox_SporMarire.Culture = new System.Globalization.CultureInfo("");
+            this.decimalTextBox_SporMarire.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.msk7.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.msk7.Location = new System.Drawing.Point(765, 153);
-            this.msk7.Margin = new System.Windows.Forms.Padding(4);
-            this.msk7.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.msk7.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149924);
-            this.msk7.PromptChar = '0';
-            this.msk7.ShowThousandSeparator = true;
-            this.msk7.Size = new System.Drawing.Size(87, 22);
-            this.msk7.TabIndex = 32;
-            this.msk7.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.msk7.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
-            this.msk7.TextChanged += new System.EventHandler(this.OnValueChanged);
+            this.decimalTextBox_SporMarire.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SporMarire.Location = new System.Drawing.Point(765, 153);
+            this.decimalTextBox_SporMarire.Margin = new System.Windows.Forms.Padding(4);
+            this.decimalTextBox_SporMarire.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SporMarire.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149924);
+            this.decimalTextBox_SporMarire.PromptChar = '0';
+            this.decimalTextBox_SporMarire.ShowThousandSeparator = true;
+            this.decimalTextBox_SporMarire.Size = new System.Drawing.Size(87, 22);
+            this.decimalTextBox_SporMarire.TabIndex = 32;
+            this.decimalTextBox_SporMarire.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.decimalTextBox_SporMarire.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
+            this.decimalTextBox_SporMarire.TextChanged += new System.EventHandler(this.OnValueChanged);
             // 
-            // num15
+            // decimalTextBox_SumaBruta
             // 
-            this.num15.DecimalValue = new decimal(new int[] {
+            this.decimalTextBox_SumaBruta.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.num15.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.num15.Location = new System.Drawing.Point(113, 343);
-            this.num15.Margin = new System.Windows.Forms.Padding(2);
-            this.num15.MaxLength = 11;
-            this.num15.MaxTextLength = 0;
-            this.num15.MaxValue = new decimal(new int[] {
+            this.decimalTextBox_SumaBruta.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SumaBruta.Location = new System.Drawing.Point(113, 343);
+            this.decimalTextBox_SumaBruta.Margin = new System.Windows.Forms.Padding(2);
+            this.decimalTextBox_SumaBruta.MaxLength = 11;
+            this.decimalTextBox_SumaBruta.MaxTextLength = 0;
+            this.decimalTextBox_SumaBruta.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.num15.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149952);
-            this.num15.ReadOnly = true;
-            this.num15.Size = new System.Drawing.Size(70, 22);
-            this.num15.SkipThousandsPlaces = false;
-            this.num15.TabIndex = 16;
-            this.num15.TabStop = false;
-            this.num15.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.num15.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.decimalTextBox_SumaBruta.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(149952);
+            this.decimalTextBox_SumaBruta.ReadOnly = true;
+            this.decimalTextBox_SumaBruta.Size = new System.Drawing.Size(70, 22);
+            this.decimalTextBox_SumaBruta.SkipThousandsPlaces = false;
+            this.decimalTextBox_SumaBruta.TabIndex = 16;
+            this.decimalTextBox_SumaBruta.TabStop = false;
+            this.decimalTextBox_SumaBruta.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SumaBruta.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // lbl38
+            // label_SporMarire
             // 
-            this.lbl38.AutoSize = true;
-            this.lbl38.BackColor = System.Drawing.Color.Transparent;
-            this.lbl38.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl38.Location = new System.Drawing.Point(679, 159);
-            this.lbl38.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl38.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150000);
-            this.lbl38.Size = new System.Drawing.Size(79, 16);
-            this.lbl38.TabIndex = 147;
-            this.lbl38.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150034);
+            this.label_SporMarire.AutoSize = true;
+            this.label_SporMarire.BackColor = System.Drawing.Color.Transparent;
+            this.label_SporMarire.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_SporMarire.Location = new System.Drawing.Point(679, 159);
+            this.label_SporMarire.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label_SporMarire.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150000);
+            this.label_SporMarire.Size = new System.Drawing.Size(79, 16);
+            this.label_SporMarire.TabIndex = 147;
+            this.label_SporMarire.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150034);
             // 
-            // lbl39
+            // label_TipPost
             // 
-            this.lbl39.AutoSize = true;
-            this.lbl39.BackColor = System.Drawing.Color.Transparent;
-            this.lbl39.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl39.Location = new System.Drawing.Point(2, 36);
-            this.lbl39.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl39.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150066);
-            this.lbl39.Size = new System.Drawing.Size(110, 16);
-            this.lbl39.TabIndex = 138;
-            this.lbl39.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150084);
+            this.label_TipPost.AutoSize = true;
+            this.label_TipPost.BackColor = System.Drawing.Color.Transparent;
+            this.label_TipPost.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_TipPost.Location = new System.Drawing.Point(2, 36);
+            this.label_TipPost.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label_TipPost.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150066);
+            this.label_TipPost.Size = new System.Drawing.Size(110, 16);
+            this.label_TipPost.TabIndex = 138;
+            this.label_TipPost.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150084);
             // 
-            // msk8
+            // decimalTextBox_SporSpecific
             // 
-            this.msk8.Culture = new System.Globalization.CultureInfo("");
-            this.msk8.DecimalValue = new decimal(new int[] {
+            this.decimalTextBox_SporSpecific.Culture = new System.Globalization.CultureInfo("");
+            this.decimalTextBox_SporSpecific.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.msk8.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.msk8.Location = new System.Drawing.Point(765, 103);
-            this.msk8.Margin = new System.Windows.Forms.Padding(4);
-            this.msk8.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.msk8.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150134);
-            this.msk8.PromptChar = '0';
-            this.msk8.ShowThousandSeparator = true;
-            this.msk8.Size = new System.Drawing.Size(87, 22);
-            this.msk8.TabIndex = 30;
-            this.msk8.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.msk8.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
-            this.msk8.TextChanged += new System.EventHandler(this.OnValueChanged);
+            this.decimalTextBox_SporSpecific.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SporSpecific.Location = new System.Drawing.Point(765, 103);
+            this.decimalTextBox_SporSpecific.Margin = new System.Windows.Forms.Padding(4);
+            this.decimalTextBox_SporSpecific.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SporSpecific.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150134);
+            this.decimalTextBox_SporSpecific.PromptChar = '0';
+            this.decimalTextBox_SporSpecific.ShowThousandSeparator = true;
+            this.decimalTextBox_SporSpecific.Size = new System.Drawing.Size(87, 22);
+            this.decimalTextBox_SporSpecific.TabIndex = 30;
+            this.decimalTextBox_SporSpecific.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.decimalTextBox_SporSpecific.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
+            this.decimalTextBox_SporSpecific.TextChanged += new System.EventHandler(this.OnValueChanged);
             // 
             // txt3
             // 
@@ -1501,17 +1501,17 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.txt3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txt3.Visible = false;
             // 
-            // lbl40
+            // label_FunctieIncadrareGrila
             // 
-            this.lbl40.AutoSize = true;
-            this.lbl40.BackColor = System.Drawing.Color.Transparent;
-            this.lbl40.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl40.Location = new System.Drawing.Point(653, 109);
-            this.lbl40.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl40.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150212);
-            this.lbl40.Size = new System.Drawing.Size(107, 16);
-            this.lbl40.TabIndex = 146;
-            this.lbl40.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150256);
+            this.label_FunctieIncadrareGrila.AutoSize = true;
+            this.label_FunctieIncadrareGrila.BackColor = System.Drawing.Color.Transparent;
+            this.label_FunctieIncadrareGrila.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_FunctieIncadrareGrila.Location = new System.Drawing.Point(653, 109);
+            this.label_FunctieIncadrareGrila.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label_FunctieIncadrareGrila.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150212);
+            this.label_FunctieIncadrareGrila.Size = new System.Drawing.Size(107, 16);
+            this.label_FunctieIncadrareGrila.TabIndex = 146;
+            this.label_FunctieIncadrareGrila.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150256);
             // 
             // lbl41
             // 
@@ -1526,374 +1526,374 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.lbl41.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150342);
             this.lbl41.Visible = false;
             // 
-            // msk9
+            // decimalTextBox_SporSpecular
             // 
-            this.msk9.Culture = new System.Globalization.CultureInfo("");
-            this.msk9.DecimalValue = new decimal(new int[] {
+            this.decimalTextBox_SporSpecular.Culture = new System.Globalization.CultureInfo("");
+            this.decimalTextBox_SporSpecular.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.msk9.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.msk9.Location = new System.Drawing.Point(765, 54);
-            this.msk9.Margin = new System.Windows.Forms.Padding(4);
-            this.msk9.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.msk9.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150408);
-            this.msk9.PromptChar = '0';
-            this.msk9.ShowThousandSeparator = true;
-            this.msk9.Size = new System.Drawing.Size(87, 22);
-            this.msk9.TabIndex = 27;
-            this.msk9.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.msk9.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
-            this.msk9.TextChanged += new System.EventHandler(this.OnValueChanged);
+            this.decimalTextBox_SporSpecular.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SporSpecular.Location = new System.Drawing.Point(765, 54);
+            this.decimalTextBox_SporSpecular.Margin = new System.Windows.Forms.Padding(4);
+            this.decimalTextBox_SporSpecular.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SporSpecular.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150408);
+            this.decimalTextBox_SporSpecular.PromptChar = '0';
+            this.decimalTextBox_SporSpecular.ShowThousandSeparator = true;
+            this.decimalTextBox_SporSpecular.Size = new System.Drawing.Size(87, 22);
+            this.decimalTextBox_SporSpecular.TabIndex = 27;
+            this.decimalTextBox_SporSpecular.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.decimalTextBox_SporSpecular.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
+            this.decimalTextBox_SporSpecular.TextChanged += new System.EventHandler(this.OnValueChanged);
             // 
-            // msk10
+            // decimalTextBox_SalariuBaza
             // 
-            this.msk10.Culture = new System.Globalization.CultureInfo("");
-            this.msk10.DecimalValue = new decimal(new int[] {
+            this.decimalTextBox_SalariuBaza.Culture = new System.Globalization.CultureInfo("");
+            this.decimalTextBox_SalariuBaza.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.msk10.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.msk10.Location = new System.Drawing.Point(765, 30);
-            this.msk10.Margin = new System.Windows.Forms.Padding(4);
-            this.msk10.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.msk10.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150438);
-            this.msk10.PromptChar = '0';
-            this.msk10.ShowThousandSeparator = true;
-            this.msk10.Size = new System.Drawing.Size(87, 22);
-            this.msk10.TabIndex = 26;
-            this.msk10.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.msk10.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
+            this.decimalTextBox_SalariuBaza.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SalariuBaza.Location = new System.Drawing.Point(765, 30);
+            this.decimalTextBox_SalariuBaza.Margin = new System.Windows.Forms.Padding(4);
+            this.decimalTextBox_SalariuBaza.Mask = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SalariuBaza.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150438);
+            this.decimalTextBox_SalariuBaza.PromptChar = '0';
+            this.decimalTextBox_SalariuBaza.ShowThousandSeparator = true;
+            this.decimalTextBox_SalariuBaza.Size = new System.Drawing.Size(87, 22);
+            this.decimalTextBox_SalariuBaza.TabIndex = 26;
+            this.decimalTextBox_SalariuBaza.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.decimalTextBox_SalariuBaza.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
             // 
-            // lbl42
+            // label_SporSpec
             // 
-            this.lbl42.AutoSize = true;
-            this.lbl42.BackColor = System.Drawing.Color.Transparent;
-            this.lbl42.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl42.Location = new System.Drawing.Point(669, 60);
-            this.lbl42.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl42.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150468);
-            this.lbl42.Size = new System.Drawing.Size(90, 16);
-            this.lbl42.TabIndex = 145;
-            this.lbl42.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150500);
+            this.label_SporSpec.AutoSize = true;
+            this.label_SporSpec.BackColor = System.Drawing.Color.Transparent;
+            this.label_SporSpec.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_SporSpec.Location = new System.Drawing.Point(669, 60);
+            this.label_SporSpec.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label_SporSpec.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150468);
+            this.label_SporSpec.Size = new System.Drawing.Size(90, 16);
+            this.label_SporSpec.TabIndex = 145;
+            this.label_SporSpec.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150500);
             // 
-            // num16
+            // decimalTextBox_SporVechimeCalculat
             // 
-            this.num16.DecimalValue = new decimal(new int[] {
+            this.decimalTextBox_SporVechimeCalculat.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.num16.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.num16.Location = new System.Drawing.Point(765, 266);
-            this.num16.Margin = new System.Windows.Forms.Padding(2);
-            this.num16.MaxLength = 11;
-            this.num16.MaxTextLength = 0;
-            this.num16.MaxValue = new decimal(new int[] {
+            this.decimalTextBox_SporVechimeCalculat.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SporVechimeCalculat.Location = new System.Drawing.Point(765, 266);
+            this.decimalTextBox_SporVechimeCalculat.Margin = new System.Windows.Forms.Padding(2);
+            this.decimalTextBox_SporVechimeCalculat.MaxLength = 11;
+            this.decimalTextBox_SporVechimeCalculat.MaxTextLength = 0;
+            this.decimalTextBox_SporVechimeCalculat.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.num16.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150536);
-            this.num16.ReadOnly = true;
-            this.num16.Size = new System.Drawing.Size(87, 22);
-            this.num16.SkipThousandsPlaces = false;
-            this.num16.TabIndex = 26;
-            this.num16.TabStop = false;
-            this.num16.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.num16.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.num16.Visible = false;
+            this.decimalTextBox_SporVechimeCalculat.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150536);
+            this.decimalTextBox_SporVechimeCalculat.ReadOnly = true;
+            this.decimalTextBox_SporVechimeCalculat.Size = new System.Drawing.Size(87, 22);
+            this.decimalTextBox_SporVechimeCalculat.SkipThousandsPlaces = false;
+            this.decimalTextBox_SporVechimeCalculat.TabIndex = 26;
+            this.decimalTextBox_SporVechimeCalculat.TabStop = false;
+            this.decimalTextBox_SporVechimeCalculat.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SporVechimeCalculat.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.decimalTextBox_SporVechimeCalculat.Visible = false;
             // 
-            // chk9
+            // checkBox_PS
             // 
-            this.chk9.AutoSize = true;
-            this.chk9.BackColor = System.Drawing.Color.Transparent;
-            this.chk9.Checked = true;
-            this.chk9.CheckState = System.Windows.Forms.CheckState.Checked;
-            this.chk9.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.chk9.Location = new System.Drawing.Point(365, 36);
-            this.chk9.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150574);
-            this.chk9.Size = new System.Drawing.Size(162, 20);
-            this.chk9.TabIndex = 1;
-            this.chk9.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150610);
-            this.chk9.UseVisualStyleBackColor = false;
+            this.checkBox_PS.AutoSize = true;
+            this.checkBox_PS.BackColor = System.Drawing.Color.Transparent;
+            this.checkBox_PS.Checked = true;
+            this.checkBox_PS.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.checkBox_PS.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.checkBox_PS.Location = new System.Drawing.Point(365, 36);
+            this.checkBox_PS.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150574);
+            this.checkBox_PS.Size = new System.Drawing.Size(162, 20);
+            this.checkBox_PS.TabIndex = 1;
+            this.checkBox_PS.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150610);
+            this.checkBox_PS.UseVisualStyleBackColor = false;
             // 
-            // num17
+            // decimalTextBox_SporSporuriConditiiSpec
             // 
-            this.num17.DecimalValue = new decimal(new int[] {
+            this.decimalTextBox_SporSporuriConditiiSpec.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.num17.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.num17.Location = new System.Drawing.Point(765, 291);
-            this.num17.Margin = new System.Windows.Forms.Padding(2);
-            this.num17.MaxLength = 11;
-            this.num17.MaxTextLength = 0;
-            this.num17.MaxValue = new decimal(new int[] {
+            this.decimalTextBox_SporSporuriConditiiSpec.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SporSporuriConditiiSpec.Location = new System.Drawing.Point(765, 291);
+            this.decimalTextBox_SporSporuriConditiiSpec.Margin = new System.Windows.Forms.Padding(2);
+            this.decimalTextBox_SporSporuriConditiiSpec.MaxLength = 11;
+            this.decimalTextBox_SporSporuriConditiiSpec.MaxTextLength = 0;
+            this.decimalTextBox_SporSporuriConditiiSpec.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.num17.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150676);
-            this.num17.ReadOnly = true;
-            this.num17.Size = new System.Drawing.Size(87, 22);
-            this.num17.SkipThousandsPlaces = false;
-            this.num17.TabIndex = 27;
-            this.num17.TabStop = false;
-            this.num17.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.num17.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.num17.Visible = false;
+            this.decimalTextBox_SporSporuriConditiiSpec.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150676);
+            this.decimalTextBox_SporSporuriConditiiSpec.ReadOnly = true;
+            this.decimalTextBox_SporSporuriConditiiSpec.Size = new System.Drawing.Size(87, 22);
+            this.decimalTextBox_SporSporuriConditiiSpec.SkipThousandsPlaces = false;
+            this.decimalTextBox_SporSporuriConditiiSpec.TabIndex = 27;
+            this.decimalTextBox_SporSporuriConditiiSpec.TabStop = false;
+            this.decimalTextBox_SporSporuriConditiiSpec.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SporSporuriConditiiSpec.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.decimalTextBox_SporSporuriConditiiSpec.Visible = false;
             // 
-            // cmb13
+            // ucDropDownList_FunctiePost
             // 
-            this.cmb13.BackColor = System.Drawing.Color.Transparent;
-            this.cmb13.DataSource = null;
-            this.cmb13.DisableMessagePopup = false;
-            this.cmb13.DropDownWidth = 92;
-            this.cmb13.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.cmb13.Location = new System.Drawing.Point(112, 132);
-            this.cmb13.Margin = new System.Windows.Forms.Padding(5);
-            this.cmb13.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150714);
-            this.cmb13.SelectedIndex = -1;
-            this.cmb13.SelectedItem = null;
-            this.cmb13.SelectedValue = 0;
-            this.cmb13.Size = new System.Drawing.Size(170, 20);
-            this.cmb13.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cmb13.TabIndex = 4;
+            this.ucDropDownList_FunctiePost.BackColor = System.Drawing.Color.Transparent;
+            this.ucDropDownList_FunctiePost.DataSource = null;
+            this.ucDropDownList_FunctiePost.DisableMessagePopup = false;
+            this.ucDropDownList_FunctiePost.DropDownWidth = 92;
+            this.ucDropDownList_FunctiePost.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.ucDropDownList_FunctiePost.Location = new System.Drawing.Point(112, 132);
+            this.ucDropDownList_FunctiePost.Margin = new System.Windows.Forms.Padding(5);
+            this.ucDropDownList_FunctiePost.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150714);
+            this.ucDropDownList_FunctiePost.SelectedIndex = -1;
+            this.ucDropDownList_FunctiePost.SelectedItem = null;
+            this.ucDropDownList_FunctiePost.SelectedValue = 0;
+            this.ucDropDownList_FunctiePost.Size = new System.Drawing.Size(170, 20);
+            this.ucDropDownList_FunctiePost.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+            this.ucDropDownList_FunctiePost.TabIndex = 4;
             // 
-            // lbl43
+            // label20
             // 
-            this.lbl43.AutoSize = true;
-            this.lbl43.BackColor = System.Drawing.Color.Transparent;
-            this.lbl43.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl43.Location = new System.Drawing.Point(665, 271);
-            this.lbl43.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl43.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150780);
-            this.lbl43.Size = new System.Drawing.Size(79, 16);
-            this.lbl43.TabIndex = 140;
-            this.lbl43.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150818);
-            this.lbl43.Visible = false;
+            this.label20.AutoSize = true;
+            this.label20.BackColor = System.Drawing.Color.Transparent;
+            this.label20.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label20.Location = new System.Drawing.Point(665, 271);
+            this.label20.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label20.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150780);
+            this.label20.Size = new System.Drawing.Size(79, 16);
+            this.label20.TabIndex = 140;
+            this.label20.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150818);
+            this.label20.Visible = false;
             // 
-            // cmb14
+            // ucDropDownList_Personal
             // 
-            this.cmb14.DataSource = null;
-            this.cmb14.DisableMessagePopup = false;
-            this.cmb14.DropDownWidth = 92;
-            this.cmb14.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.cmb14.Location = new System.Drawing.Point(112, 60);
-            this.cmb14.Margin = new System.Windows.Forms.Padding(5);
-            this.cmb14.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150854);
-            this.cmb14.SelectedIndex = -1;
-            this.cmb14.SelectedItem = null;
-            this.cmb14.SelectedValue = 0;
-            this.cmb14.Size = new System.Drawing.Size(59, 20);
-            this.cmb14.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cmb14.TabIndex = 2;
+            this.ucDropDownList_Personal.DataSource = null;
+            this.ucDropDownList_Personal.DisableMessagePopup = false;
+            this.ucDropDownList_Personal.DropDownWidth = 92;
+            this.ucDropDownList_Personal.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.ucDropDownList_Personal.Location = new System.Drawing.Point(112, 60);
+            this.ucDropDownList_Personal.Margin = new System.Windows.Forms.Padding(5);
+            this.ucDropDownList_Personal.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150854);
+            this.ucDropDownList_Personal.SelectedIndex = -1;
+            this.ucDropDownList_Personal.SelectedItem = null;
+            this.ucDropDownList_Personal.SelectedValue = 0;
+            this.ucDropDownList_Personal.Size = new System.Drawing.Size(59, 20);
+            this.ucDropDownList_Personal.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+            this.ucDropDownList_Personal.TabIndex = 2;
             // 
-            // lbl44
+            // label_SporConditiiSpec
             // 
-            this.lbl44.AutoSize = true;
-            this.lbl44.BackColor = System.Drawing.Color.Transparent;
-            this.lbl44.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl44.Location = new System.Drawing.Point(661, 295);
-            this.lbl44.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl44.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150914);
-            this.lbl44.Size = new System.Drawing.Size(83, 16);
-            this.lbl44.TabIndex = 141;
-            this.lbl44.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150952);
-            this.lbl44.Visible = false;
+            this.label_SporConditiiSpec.AutoSize = true;
+            this.label_SporConditiiSpec.BackColor = System.Drawing.Color.Transparent;
+            this.label_SporConditiiSpec.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_SporConditiiSpec.Location = new System.Drawing.Point(661, 295);
+            this.label_SporConditiiSpec.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label_SporConditiiSpec.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150914);
+            this.label_SporConditiiSpec.Size = new System.Drawing.Size(83, 16);
+            this.label_SporConditiiSpec.TabIndex = 141;
+            this.label_SporConditiiSpec.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150952);
+            this.label_SporConditiiSpec.Visible = false;
             // 
-            // cmb15
+            // cmbTipPost
             // 
-            this.cmb15.BackColor = System.Drawing.Color.Transparent;
-            this.cmb15.DataSource = null;
-            this.cmb15.DisableMessagePopup = false;
-            this.cmb15.DropDownWidth = 92;
-            this.cmb15.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.cmb15.Location = new System.Drawing.Point(112, 33);
-            this.cmb15.Margin = new System.Windows.Forms.Padding(5);
-            this.cmb15.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150988);
-            this.cmb15.SelectedIndex = -1;
-            this.cmb15.SelectedItem = null;
-            this.cmb15.SelectedValue = 0;
-            this.cmb15.Size = new System.Drawing.Size(59, 20);
-            this.cmb15.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cmb15.TabIndex = 0;
-            this.cmb15.SelectedIndexChanged += new System.EventHandler(this.OnValueChanged);
+            this.cmbTipPost.BackColor = System.Drawing.Color.Transparent;
+            this.cmbTipPost.DataSource = null;
+            this.cmbTipPost.DisableMessagePopup = false;
+            this.cmbTipPost.DropDownWidth = 92;
+            this.cmbTipPost.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.cmbTipPost.Location = new System.Drawing.Point(112, 33);
+            this.cmbTipPost.Margin = new System.Windows.Forms.Padding(5);
+            this.cmbTipPost.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150988);
+            this.cmbTipPost.SelectedIndex = -1;
+            this.cmbTipPost.SelectedItem = null;
+            this.cmbTipPost.SelectedValue = 0;
+            this.cmbTipPost.Size = new System.Drawing.Size(59, 20);
+            this.cmbTipPost.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+            this.cmbTipPost.TabIndex = 0;
+            this.cmbTipPost.SelectedIndexChanged += new System.EventHandler(this.OnValueChanged);
             // 
-            // lbl45
+            // label_FunctieImpozit
             // 
-            this.lbl45.AutoSize = true;
-            this.lbl45.BackColor = System.Drawing.Color.Transparent;
-            this.lbl45.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl45.Location = new System.Drawing.Point(61, 157);
-            this.lbl45.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl45.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151042);
-            this.lbl45.Size = new System.Drawing.Size(51, 16);
-            this.lbl45.TabIndex = 142;
-            this.lbl45.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151082);
+            this.label_FunctieImpozit.AutoSize = true;
+            this.label_FunctieImpozit.BackColor = System.Drawing.Color.Transparent;
+            this.label_FunctieImpozit.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label_FunctieImpozit.Location = new System.Drawing.Point(61, 157);
+            this.label_FunctieImpozit.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label_FunctieImpozit.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151042);
+            this.label_FunctieImpozit.Size = new System.Drawing.Size(51, 16);
+            this.label_FunctieImpozit.TabIndex = 142;
+            this.label_FunctieImpozit.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151082);
             // 
-            // cmb16
+            // ucDecimalDropDownList_NrCALucru
             // 
-            this.cmb16.BackColor = System.Drawing.Color.Transparent;
-            this.cmb16.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.cmb16.Location = new System.Drawing.Point(765, 177);
-            this.cmb16.Margin = new System.Windows.Forms.Padding(5);
-            this.cmb16.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151106);
-            this.cmb16.Size = new System.Drawing.Size(86, 20);
-            this.cmb16.TabIndex = 34;
-            this.cmb16.SelectedIndexChanged += new System.EventHandler(this.OnValueChanged);
+            this.ucDecimalDropDownList_NrCALucru.BackColor = System.Drawing.Color.Transparent;
+            this.ucDecimalDropDownList_NrCALucru.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.ucDecimalDropDownList_NrCALucru.Location = new System.Drawing.Point(765, 177);
+            this.ucDecimalDropDownList_NrCALucru.Margin = new System.Windows.Forms.Padding(5);
+            this.ucDecimalDropDownList_NrCALucru.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151106);
+            this.ucDecimalDropDownList_NrCALucru.Size = new System.Drawing.Size(86, 20);
+            this.ucDecimalDropDownList_NrCALucru.TabIndex = 34;
+            this.ucDecimalDropDownList_NrCALucru.SelectedIndexChanged += new System.EventHandler(this.OnValueChanged);
             // 
-            // cmb17
+            // ucDropDownList_Impozit
             // 
-            this.cmb17.DataSource = null;
-            this.cmb17.DisableMessagePopup = false;
-            this.cmb17.DropDownWidth = 400;
-            this.cmb17.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.cmb17.Location = new System.Drawing.Point(113, 157);
-            this.cmb17.Margin = new System.Windows.Forms.Padding(4);
-            this.cmb17.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151182);
-            this.cmb17.SelectedIndex = -1;
-            this.cmb17.SelectedItem = null;
-            this.cmb17.SelectedValue = 0;
-            this.cmb17.Size = new System.Drawing.Size(261, 20);
-            this.cmb17.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cmb17.TabIndex = 4;
-            this.cmb17.Visible = false;
+            this.ucDropDownList_Impozit.DataSource = null;
+            this.ucDropDownList_Impozit.DisableMessagePopup = false;
+            this.ucDropDownList_Impozit.DropDownWidth = 400;
+            this.ucDropDownList_Impozit.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.ucDropDownList_Impozit.Location = new System.Drawing.Point(113, 157);
+            this.ucDropDownList_Impozit.Margin = new System.Windows.Forms.Padding(4);
+            this.ucDropDownList_Impozit.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151182);
+            this.ucDropDownList_Impozit.SelectedIndex = -1;
+            this.ucDropDownList_Impozit.SelectedItem = null;
+            this.ucDropDownList_Impozit.SelectedValue = 0;
+            this.ucDropDownList_Impozit.Size = new System.Drawing.Size(261, 20);
+            this.ucDropDownList_Impozit.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+            this.ucDropDownList_Impozit.TabIndex = 4;
+            this.ucDropDownList_Impozit.Visible = false;
             // 
-            // cmb18
+            // cmbTipContract
             // 
-            this.cmb18.DataSource = null;
-            this.cmb18.DisableMessagePopup = false;
-            this.cmb18.DropDownWidth = 92;
-            this.cmb18.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.cmb18.Location = new System.Drawing.Point(112, 206);
-            this.cmb18.Margin = new System.Windows.Forms.Padding(5);
-            this.cmb18.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151240);
-            this.cmb18.SelectedIndex = -1;
-            this.cmb18.SelectedItem = null;
-            this.cmb18.SelectedValue = 0;
-            this.cmb18.Size = new System.Drawing.Size(262, 20);
-            this.cmb18.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cmb18.TabIndex = 9;
+            this.cmbTipContract.DataSource = null;
+            this.cmbTipContract.DisableMessagePopup = false;
+            this.cmbTipContract.DropDownWidth = 92;
+            this.cmbTipContract.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.cmbTipContract.Location = new System.Drawing.Point(112, 206);
+            this.cmbTipContract.Margin = new System.Windows.Forms.Padding(5);
+            this.cmbTipContract.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151240);
+            this.cmbTipContract.SelectedIndex = -1;
+            this.cmbTipContract.SelectedItem = null;
+            this.cmbTipContract.SelectedValue = 0;
+            this.cmbTipContract.Size = new System.Drawing.Size(262, 20);
+            this.cmbTipContract.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+            this.cmbTipContract.TabIndex = 9;
             // 
-            // lbl46
+            // label28
             // 
-            this.lbl46.AutoSize = true;
-            this.lbl46.BackColor = System.Drawing.Color.Transparent;
-            this.lbl46.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl46.ForeColor = System.Drawing.Color.Red;
-            this.lbl46.Location = new System.Drawing.Point(110, 303);
-            this.lbl46.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151284);
-            this.lbl46.Size = new System.Drawing.Size(235, 16);
-            this.lbl46.TabIndex = 143;
-            this.lbl46.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151318);
-            this.lbl46.Visible = false;
+            this.label28.AutoSize = true;
+            this.label28.BackColor = System.Drawing.Color.Transparent;
+            this.label28.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label28.ForeColor = System.Drawing.Color.Red;
+            this.label28.Location = new System.Drawing.Point(110, 303);
+            this.label28.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151284);
+            this.label28.Size = new System.Drawing.Size(235, 16);
+            this.label28.TabIndex = 143;
+            this.label28.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151318);
+            this.label28.Visible = false;
             // 
-            // cmb19
+            // cbPOTeritoriul
             // 
-            this.cmb19.DataSource = null;
-            this.cmb19.DisableMessagePopup = false;
-            this.cmb19.DropDownWidth = 92;
-            this.cmb19.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.cmb19.Location = new System.Drawing.Point(112, 273);
-            this.cmb19.Margin = new System.Windows.Forms.Padding(5);
-            this.cmb19.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151430);
-            this.cmb19.SelectedIndex = -1;
-            this.cmb19.SelectedItem = null;
-            this.cmb19.SelectedValue = 0;
-            this.cmb19.Size = new System.Drawing.Size(71, 20);
-            this.cmb19.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cmb19.TabIndex = 11;
+            this.cbPOTeritoriul.DataSource = null;
+            this.cbPOTeritoriul.DisableMessagePopup = false;
+            this.cbPOTeritoriul.DropDownWidth = 92;
+            this.cbPOTeritoriul.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.cbPOTeritoriul.Location = new System.Drawing.Point(112, 273);
+            this.cbPOTeritoriul.Margin = new System.Windows.Forms.Padding(5);
+            this.cbPOTeritoriul.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151430);
+            this.cbPOTeritoriul.SelectedIndex = -1;
+            this.cbPOTeritoriul.SelectedItem = null;
+            this.cbPOTeritoriul.SelectedValue = 0;
+            this.cbPOTeritoriul.Size = new System.Drawing.Size(71, 20);
+            this.cbPOTeritoriul.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+            this.cbPOTeritoriul.TabIndex = 11;
             // 
-            // cmb20
+            // cmbNormaMunca
             // 
-            this.cmb20.DataSource = null;
-            this.cmb20.DisableMessagePopup = false;
-            this.cmb20.DropDownWidth = 232;
-            this.cmb20.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.cmb20.Location = new System.Drawing.Point(112, 231);
-            this.cmb20.Margin = new System.Windows.Forms.Padding(5);
-            this.cmb20.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151496);
-            this.cmb20.SelectedIndex = -1;
-            this.cmb20.SelectedItem = null;
-            this.cmb20.SelectedValue = 0;
-            this.cmb20.Size = new System.Drawing.Size(262, 20);
-            this.cmb20.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
-            this.cmb20.TabIndex = 10;
+            this.cmbNormaMunca.DataSource = null;
+            this.cmbNormaMunca.DisableMessagePopup = false;
+            this.cmbNormaMunca.DropDownWidth = 232;
+            this.cmbNormaMunca.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.cmbNormaMunca.Location = new System.Drawing.Point(112, 231);
+            this.cmbNormaMunca.Margin = new System.Windows.Forms.Padding(5);
+            this.cmbNormaMunca.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151496);
+            this.cmbNormaMunca.SelectedIndex = -1;
+            this.cmbNormaMunca.SelectedItem = null;
+            this.cmbNormaMunca.SelectedValue = 0;
+            this.cmbNormaMunca.Size = new System.Drawing.Size(262, 20);
+            this.cmbNormaMunca.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
+            this.cmbNormaMunca.TabIndex = 10;
             // 
             // focusManager
             // 
             this.focusManager.ContainerControl = this;
             this.focusManager.FirstControl = null;
             // 
-            // lbl47
+            // label41
             // 
-            this.lbl47.BackColor = System.Drawing.Color.Transparent;
-            this.lbl47.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl47.Location = new System.Drawing.Point(556, 295);
-            this.lbl47.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl47.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151552);
-            this.lbl47.Size = new System.Drawing.Size(65, 20);
-            this.lbl47.TabIndex = 221;
-            this.lbl47.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146114);
-            this.lbl47.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.lbl47.Visible = false;
+            this.label41.BackColor = System.Drawing.Color.Transparent;
+            this.label41.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.label41.Location = new System.Drawing.Point(556, 295);
+            this.label41.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label41.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151552);
+            this.label41.Size = new System.Drawing.Size(65, 20);
+            this.label41.TabIndex = 221;
+            this.label41.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(146114);
+            this.label41.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.label41.Visible = false;
             // 
-            // num18
+            // decimalTextBox_SumaBruta8
             // 
-            this.num18.DecimalValue = new decimal(new int[] {
+            this.decimalTextBox_SumaBruta8.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.num18.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.num18.Location = new System.Drawing.Point(563, 343);
-            this.num18.Margin = new System.Windows.Forms.Padding(2);
-            this.num18.MaxLength = 11;
-            this.num18.MaxTextLength = 0;
-            this.num18.MaxValue = new decimal(new int[] {
+            this.decimalTextBox_SumaBruta8.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SumaBruta8.Location = new System.Drawing.Point(563, 343);
+            this.decimalTextBox_SumaBruta8.Margin = new System.Windows.Forms.Padding(2);
+            this.decimalTextBox_SumaBruta8.MaxLength = 11;
+            this.decimalTextBox_SumaBruta8.MaxTextLength = 0;
+            this.decimalTextBox_SumaBruta8.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.num18.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151592);
-            this.num18.ReadOnly = true;
-            this.num18.Size = new System.Drawing.Size(56, 22);
-            this.num18.SkipThousandsPlaces = false;
-            this.num18.TabIndex = 220;
-            this.num18.TabStop = false;
-            this.num18.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.num18.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.num18.Visible = false;
+            this.decimalTextBox_SumaBruta8.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151592);
+            this.decimalTextBox_SumaBruta8.ReadOnly = true;
+            this.decimalTextBox_SumaBruta8.Size = new System.Drawing.Size(56, 22);
+            this.decimalTextBox_SumaBruta8.SkipThousandsPlaces = false;
+            this.decimalTextBox_SumaBruta8.TabIndex = 220;
+            this.decimalTextBox_SumaBruta8.TabStop = false;
+            this.decimalTextBox_SumaBruta8.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SumaBruta8.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.decimalTextBox_SumaBruta8.Visible = false;
             // 
-            // num19
+            // decimalTextBox_SumaNeta8
             // 
-            this.num19.DecimalValue = new decimal(new int[] {
+            this.decimalTextBox_SumaNeta8.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-            this.num19.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.num19.Location = new System.Drawing.Point(562, 318);
-            this.num19.Margin = new System.Windows.Forms.Padding(2);
-            this.num19.MaxLength = 11;
-            this.num19.MaxTextLength = 0;
-            this.num19.MaxValue = new decimal(new int[] {
+            this.decimalTextBox_SumaNeta8.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.decimalTextBox_SumaNeta8.Location = new System.Drawing.Point(562, 318);
+            this.decimalTextBox_SumaNeta8.Margin = new System.Windows.Forms.Padding(2);
+            this.decimalTextBox_SumaNeta8.MaxLength = 11;
+            this.decimalTextBox_SumaNeta8.MaxTextLength = 0;
+            this.decimalTextBox_SumaNeta8.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-            this.num19.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151666);
-            this.num19.Size = new System.Drawing.Size(56, 22);
-            this.num19.SkipThousandsPlaces = false;
-            this.num19.TabIndex = 219;
-            this.num19.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.num19.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.num19.Visible = false;
+            this.decimalTextBox_SumaNeta8.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151666);
+            this.decimalTextBox_SumaNeta8.Size = new System.Drawing.Size(56, 22);
+            this.decimalTextBox_SumaNeta8.SkipThousandsPlaces = false;
+            this.decimalTextBox_SumaNeta8.TabIndex = 219;
+            this.decimalTextBox_SumaNeta8.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.decimalTextBox_SumaNeta8.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.decimalTextBox_SumaNeta8.Visible = false;
             // 
             // UCPersoanaIncadrare
             // 

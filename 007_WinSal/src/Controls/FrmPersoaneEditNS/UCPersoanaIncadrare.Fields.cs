@@ -20,7 +20,6 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         private UCDropDownList cbTipPreluareModif;
         private System.Windows.Forms.CheckBox checkBox_ASig;
         private System.Windows.Forms.CheckBox checkBox_CheileVenituri;
-        private System.Windows.Forms.CheckBox checkBox_CompletareTimp;
         private System.Windows.Forms.CheckBox checkBox_FunctieImpozit;
         private System.Windows.Forms.CheckBox checkBox_Perioade;
         private System.Windows.Forms.CheckBox checkBox_PS;
@@ -94,7 +93,6 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         private System.Windows.Forms.Label label_SporMarire;
         private System.Windows.Forms.Label label_SporSpec;
         private System.Windows.Forms.Label label_SporVechime;
-        private System.Windows.Forms.Label label_Studii;
         private System.Windows.Forms.Label label_SumaBruta;
         private System.Windows.Forms.Label label_SumaNetaDeContinuat;
         private System.Windows.Forms.Label label_TipCC;
@@ -111,8 +109,6 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         private System.Windows.Forms.Label lbl_Telefon;
         private System.Windows.Forms.Label lblZile;
         private System.Windows.Forms.Label lblZileInitial;
-        private WinSal.Controls.Utilitare.UCCalendar MFTIop8rLY;
-        private TextBox o1RIDv2Eqj;
         private System.Windows.Forms.Panel panelPerioada;
         private WinSal.Controls.WindowsControls.UCLookupPersoana persoanaLookupSalariat;
         private System.Windows.Forms.TabControl tabControl2;
@@ -137,9 +133,6 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         private UCDropDownList ucDropDownList_Impozit;
         private UCDropDownList ucDropDownList_Ocupatii;
         private UCDropDownList ucDropDownList_Personal;
-        private UCDropDownList ucDropDownList_Studii;
-        private Label Ww4Ib9SdgA;
-        private UIVersionManager uiVersionManager;
         private SalErrorProvider Yifk5KZ0qm;
     }
 }

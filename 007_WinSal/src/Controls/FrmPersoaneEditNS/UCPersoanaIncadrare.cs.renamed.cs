@@ -41,43 +41,43 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
 			// Each new control joins fH3Ih7GPJm before its properties are set, so it draws inside
 			// that container and its Location is relative to it.
-			Ww4Ib9SdgA = new Label();
-			fH3Ih7GPJm.Controls.Add(Ww4Ib9SdgA);
-			Ww4Ib9SdgA.AutoSize = true;
-			Ww4Ib9SdgA.BackColor = Color.Transparent;
-			Ww4Ib9SdgA.Font = new Font(StringTable.Get(132284), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			Ww4Ib9SdgA.Location = new Point(849, 68);
-			Ww4Ib9SdgA.Margin = new Padding(2, 0, 2, 0);
-			Ww4Ib9SdgA.Name = StringTable.Get(144806);
-			Ww4Ib9SdgA.Size = new Size(157, 16);
-			Ww4Ib9SdgA.TabIndex = 224;
-			Ww4Ib9SdgA.Text = StringTable.Get(144842);
+			label_Comentariu = new Label();
+			fH3Ih7GPJm.Controls.Add(label_Comentariu);
+			label_Comentariu.AutoSize = true;
+			label_Comentariu.BackColor = Color.Transparent;
+			label_Comentariu.Font = new Font(StringTable.Get(132284), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			label_Comentariu.Location = new Point(849, 68);
+			label_Comentariu.Margin = new Padding(2, 0, 2, 0);
+			label_Comentariu.Name = StringTable.Get(144806);
+			label_Comentariu.Size = new Size(157, 16);
+			label_Comentariu.TabIndex = 224;
+			label_Comentariu.Text = StringTable.Get(144842);
 
-			o1RIDv2Eqj = new TextBox();
-			fH3Ih7GPJm.Controls.Add(o1RIDv2Eqj);
-			o1RIDv2Eqj.Font = new Font(StringTable.Get(4422), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			o1RIDv2Eqj.Location = new Point(855, 85);
-			o1RIDv2Eqj.Margin = new Padding(2);
+			tbComentariu = new TextBox();
+			fH3Ih7GPJm.Controls.Add(tbComentariu);
+			tbComentariu.Font = new Font(StringTable.Get(4422), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			tbComentariu.Location = new Point(855, 85);
+			tbComentariu.Margin = new Padding(2);
 			// Input is capped at 12 characters.
-			o1RIDv2Eqj.MaxLength = 12;
-			o1RIDv2Eqj.Name = StringTable.Get(144908);
-			o1RIDv2Eqj.Size = new Size(124, 22);
-			o1RIDv2Eqj.TabIndex = 222;
+			tbComentariu.MaxLength = 12;
+			tbComentariu.Name = StringTable.Get(144908);
+			tbComentariu.Size = new Size(124, 22);
+			tbComentariu.TabIndex = 222;
 
 			// TabIndex 223 puts the date picker after the text box (222) in tab order, even though
 			// the label above them has 224.
-			MFTIop8rLY = new WinSal.Controls.Utilitare.UCCalendar();
-			fH3Ih7GPJm.Controls.Add(MFTIop8rLY);
-			MFTIop8rLY.DisableLeaveEvent = false;
-			MFTIop8rLY.Font = new Font(StringTable.Get(13604), 9F, FontStyle.Bold);
-			MFTIop8rLY.FormatLLAAAA = false;
-			MFTIop8rLY.IgnoreThrownException = false;
-			MFTIop8rLY.Location = new Point(855, 109);
-			MFTIop8rLY.Name = StringTable.Get(144948);
-			MFTIop8rLY.Size = new Size(124, 22);
-			MFTIop8rLY.TabIndex = 223;
+			ucCalendarDataComentariu = new WinSal.Controls.Utilitare.UCCalendar();
+			fH3Ih7GPJm.Controls.Add(ucCalendarDataComentariu);
+			ucCalendarDataComentariu.DisableLeaveEvent = false;
+			ucCalendarDataComentariu.Font = new Font(StringTable.Get(13604), 9F, FontStyle.Bold);
+			ucCalendarDataComentariu.FormatLLAAAA = false;
+			ucCalendarDataComentariu.IgnoreThrownException = false;
+			ucCalendarDataComentariu.Location = new Point(855, 109);
+			ucCalendarDataComentariu.Name = StringTable.Get(144948);
+			ucCalendarDataComentariu.Size = new Size(124, 22);
+			ucCalendarDataComentariu.TabIndex = 223;
 			// The date picker starts empty until later data is loaded.
-			MFTIop8rLY.Value = null;
+			ucCalendarDataComentariu.Value = null;
 		}
 
 		/// <summary>

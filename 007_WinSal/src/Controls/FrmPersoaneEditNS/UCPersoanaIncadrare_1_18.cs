@@ -121,9 +121,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         private WinSal.Controls.WindowsControls.DecimalTextBoxWithPlaces decimalTextBoxWithPlaces6;
         private System.Windows.Forms.Label label25;
         private System.Windows.Forms.CheckBox chkNuEstePartener;
-        private System.Windows.Forms.Label lActLegStudii;
-        private UCDropDownList dpActLegStudii;
-        private System.Windows.Forms.CheckBox chkQ85;
+        private System.Windows.Forms.Label label_Studii;
+        private UCDropDownList ucDropDownList_Studii;
+        private System.Windows.Forms.CheckBox checkBox_CompletareTimp;
         private WinSal.Controls.WindowsControls.DecimalTextBoxWithPlaces decimalTextBoxWithPlaces7;
         private System.Windows.Forms.Label label26;
         private WinSal.Controls.WindowsControls.DecimalTextBoxWithPlaces decimalTextBoxWithPlaces8;
@@ -276,9 +276,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.label26 = new System.Windows.Forms.Label();
             this.decimalTextBoxWithPlaces8 = new WinSal.Controls.WindowsControls.DecimalTextBoxWithPlaces();
             this.label27 = new System.Windows.Forms.Label();
-            this.chkQ85 = new System.Windows.Forms.CheckBox();
-            this.dpActLegStudii = new UCDropDownList();
-            this.lActLegStudii = new System.Windows.Forms.Label();
+            this.checkBox_CompletareTimp = new System.Windows.Forms.CheckBox();
+            this.ucDropDownList_Studii = new UCDropDownList();
+            this.label_Studii = new System.Windows.Forms.Label();
             this.chkNuEstePartener = new System.Windows.Forms.CheckBox();
             this.decimalTextBoxWithPlaces6 = new WinSal.Controls.WindowsControls.DecimalTextBoxWithPlaces();
             this.label25 = new System.Windows.Forms.Label();
@@ -480,61 +480,61 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // Height 63 makes the description box span from y=328 to y=391, above the row at y=415
             // that holds the study-act controls.
             txtWageStatusGotCasDesc.Size = new Size(279, 63);
-            // Tab index 28 puts the description box right after dpActLegStudii, which has 27, in
+            // Tab index 28 puts the description box right after ucDropDownList_Studii, which has 27, in
             // tab order.
             txtWageStatusGotCasDesc.TabIndex = 28;
             // TabStop is forced on here, so the box is reachable with the Tab key from this
             // version on.
             txtWageStatusGotCasDesc.TabStop = true;
 
-            this.lActLegStudii.AutoSize = true;
-            this.lActLegStudii.BackColor = System.Drawing.Color.Transparent;
-            // 9.75 point in the same font family as chkQ85, which uses 9.25 point.
-            this.lActLegStudii.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label_Studii.AutoSize = true;
+            this.label_Studii.BackColor = System.Drawing.Color.Transparent;
+            // 9.75 point in the same font family as checkBox_CompletareTimp, which uses 9.25 point.
+            this.label_Studii.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             // The label spans x=531 to 642 (width 112), and the drop-down starts at 644, so both
             // sit on one row at y=415.
-            this.lActLegStudii.Location = new System.Drawing.Point(531, 415);
-            this.lActLegStudii.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lActLegStudii.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(144592);
-            this.lActLegStudii.Size = new System.Drawing.Size(112, 16);
-            this.lActLegStudii.TabIndex = 175;
-            this.lActLegStudii.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(144632);
+            this.label_Studii.Location = new System.Drawing.Point(531, 415);
+            this.label_Studii.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.label_Studii.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(144592);
+            this.label_Studii.Size = new System.Drawing.Size(112, 16);
+            this.label_Studii.TabIndex = 175;
+            this.label_Studii.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(144632);
 
-            dpActLegStudii.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left));
-            dpActLegStudii.BackColor = System.Drawing.Color.Transparent;
+            ucDropDownList_Studii.Anchor = ((System.Windows.Forms.AnchorStyles)(System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left));
+            ucDropDownList_Studii.BackColor = System.Drawing.Color.Transparent;
             // No items are bound here; the list stays empty until a data source is assigned.
-            dpActLegStudii.DataSource = null;
-            dpActLegStudii.DisableMessagePopup = false;
-            dpActLegStudii.DropDownWidth = 200;
-            dpActLegStudii.Location = new System.Drawing.Point(644, 415);
-            dpActLegStudii.Margin = new System.Windows.Forms.Padding(6, 6, 6, 6);
-            dpActLegStudii.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(144674);
+            ucDropDownList_Studii.DataSource = null;
+            ucDropDownList_Studii.DisableMessagePopup = false;
+            ucDropDownList_Studii.DropDownWidth = 200;
+            ucDropDownList_Studii.Location = new System.Drawing.Point(644, 415);
+            ucDropDownList_Studii.Margin = new System.Windows.Forms.Padding(6, 6, 6, 6);
+            ucDropDownList_Studii.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(144674);
             // Starts with nothing selected. SelectedIndex -1, SelectedItem null and SelectedValue
             // 0 together mean "no choice".
-            dpActLegStudii.SelectedIndex = -1;
-            dpActLegStudii.SelectedItem = null;
-            dpActLegStudii.SelectedValue = 0;
+            ucDropDownList_Studii.SelectedIndex = -1;
+            ucDropDownList_Studii.SelectedItem = null;
+            ucDropDownList_Studii.SelectedValue = 0;
             // Same width as its label (112), so the pair fills x=531 to 756.
-            dpActLegStudii.Size = new System.Drawing.Size(112, 23);
-            dpActLegStudii.TabIndex = 27;
+            ucDropDownList_Studii.Size = new System.Drawing.Size(112, 23);
+            ucDropDownList_Studii.TabIndex = 27;
 
             // checkbox Q85
-            chkQ85.BackColor = System.Drawing.Color.Transparent;
-            chkQ85.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.25F, System.Drawing.FontStyle.Regular, GraphicsUnit.Point, (byte)204);
+            checkBox_CompletareTimp.BackColor = System.Drawing.Color.Transparent;
+            checkBox_CompletareTimp.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.25F, System.Drawing.FontStyle.Regular, GraphicsUnit.Point, (byte)204);
             // Placed at x=758, just right of the 756 edge of the study-act row, but higher up at
             // y=151. Its 78x57 size leaves room for text that wraps.
-            chkQ85.Location = new Point(758, 151);
-            chkQ85.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(144732);
-            chkQ85.Size = new System.Drawing.Size(78, 57);
-            chkQ85.TabIndex = 176;
-            chkQ85.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(144778);
-            chkQ85.UseVisualStyleBackColor = false;
+            checkBox_CompletareTimp.Location = new Point(758, 151);
+            checkBox_CompletareTimp.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(144732);
+            checkBox_CompletareTimp.Size = new System.Drawing.Size(78, 57);
+            checkBox_CompletareTimp.TabIndex = 176;
+            checkBox_CompletareTimp.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(144778);
+            checkBox_CompletareTimp.UseVisualStyleBackColor = false;
 
             // These three controls are added only in the 2_00 layout and in versions built on it.
             // Versions up to 1_19 never show them inside grpIncadrare.
-            grpIncadrare.Controls.Add(lActLegStudii);
-            grpIncadrare.Controls.Add(dpActLegStudii);
-            grpIncadrare.Controls.Add(chkQ85);
+            grpIncadrare.Controls.Add(label_Studii);
+            grpIncadrare.Controls.Add(ucDropDownList_Studii);
+            grpIncadrare.Controls.Add(checkBox_CompletareTimp);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -547,7 +547,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void ReadFormData_2_00(StatPlataDetaliiRow spdRow)
         {
-            // The read at 2_00 does not read dpActLegStudii or chkQ85, so their values reach the
+            // The read at 2_00 does not read ucDropDownList_Studii or checkBox_CompletareTimp, so their values reach the
             // row only if an earlier version already reads them.
             ReadFormData_1_19(spdRow);
         }

@@ -7,44 +7,44 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 		{
 			InitializeComponent_Common();
 			errorProvider.ContainerControl = (System.Windows.Forms.ContainerControl)this;
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)lblLeft08);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)lblRight10);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)lblRight09);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)txtRight09);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)lblLeft09);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)txtLeft09);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)lblRight08);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)txtRight08);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)txtLeft08);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)lblRight06);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)txtRight06);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)lblRight04);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)txtRight04);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)lblRight07);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)txtRight07);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)lblRight01);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)txtRight01);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)lblRight05);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)txtRight05);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)lblRight03);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)txtRight03);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)lblRight02);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)txtRight02);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)lblLeft07);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)txtLeft07);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)lblLeft06);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)txtLeft06);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)lblLeft01);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)txtLeft01);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)lblLeft05);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)txtLeft05);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)txtRight10);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)lblLeft04);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)txtLeft04);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)lblLeft03);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)txtLeft03);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)lblLeft02);
-			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)txtLeft02);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)rlnUUzngMb7);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)BxDUU3t3jim);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)pgIUAU4nRor);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)oZdUAAGQASP);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)Kl9UA8UFrnA);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)V4wUAvyYNPE);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)vsfUUwkA9PG);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)k94UUdfo4fT);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)KogUASPRDQ7);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)MTMUUe54n1l);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)WDQUUWqaC65);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)x2WUU5UqYnY);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)sR6UU0hUR3u);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)fhVUUIZiKWQ);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)QgAUU4YJ7Nc);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)PNcUUoqJm0K);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)uWtUUT3hHcU);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)iDmUUgXSaVC);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)LQeUUj7ILVu);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)xXuUUuEn4mM);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)CoAUUZIFZhg);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)kjqUUs3U1Hr);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)g7yUUkwu8q8);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)LIhUUD7wuwv);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)weQUUbraQEK);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)z2XUU9fCy1O);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)nMIUUMNL4ij);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)sIoUU17tmgV);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)xR7UUX9QVqp);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)SR9UU7SCEsB);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)F1BUUcrFkbf);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)iFvUUPrIqoR);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)DZsUUioXJ0M);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)pFiUUK1kYyC);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)FIRUUnNh3UP);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)eewUUHbnV5R);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)M4EUUx3JlMu);
+			groupBoxPontaj.Controls.Add((System.Windows.Forms.Control)XJLUUFpFBWs);
 			groupBoxPontaj.Dock = System.Windows.Forms.DockStyle.Fill;
 			groupBoxPontaj.Font = new System.Drawing.Font(EncodedStrings.
 	Table.Get(13604), 9F, System.Drawing.FontStyle.Bold);
@@ -56,651 +56,651 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			groupBoxPontaj.TabIndex = 0;
 			groupBoxPontaj.TabStop = false;
 			groupBoxPontaj.Text = EncodedStrings.Table.Get(130846);
-			lblRight10b.AutoSize = true;
-			lblRight10b.BackColor = System.Drawing.Color.Transparent;
-			lblRight10b.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			lblRight10b.Location = new System.Drawing.Point(408, 292);
-			lblRight10b.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblRight10b.Name = EncodedStrings.Table.Get(168832);
-			lblRight10b.Size = new System.Drawing.Size(117, 16);
-			lblRight10b.TabIndex = 152;
-			lblRight10b.Text = EncodedStrings.Table.Get(168872);
-			lblRight10b.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			txtRight10b.DecimalValue = new decimal(new int[] {
+			TjPUAtZvtwt.AutoSize = true;
+			TjPUAtZvtwt.BackColor = System.Drawing.Color.Transparent;
+			TjPUAtZvtwt.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			TjPUAtZvtwt.Location = new System.Drawing.Point(408, 292);
+			TjPUAtZvtwt.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			TjPUAtZvtwt.Name = EncodedStrings.Table.Get(168832);
+			TjPUAtZvtwt.Size = new System.Drawing.Size(117, 16);
+			TjPUAtZvtwt.TabIndex = 152;
+			TjPUAtZvtwt.Text = EncodedStrings.Table.Get(168872);
+			TjPUAtZvtwt.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			xf1UAY8QaUn.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			txtRight10b.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			txtRight10b.Location = new System.Drawing.Point(529, 286);
-			txtRight10b.Margin = new System.Windows.Forms.Padding(2);
-			txtRight10b.MaxLength = 11;
-			txtRight10b.MaxTextLength = 0;
-			txtRight10b.MaxValue = new decimal(new int[] {
+			xf1UAY8QaUn.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			xf1UAY8QaUn.Location = new System.Drawing.Point(529, 286);
+			xf1UAY8QaUn.Margin = new System.Windows.Forms.Padding(2);
+			xf1UAY8QaUn.MaxLength = 11;
+			xf1UAY8QaUn.MaxTextLength = 0;
+			xf1UAY8QaUn.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			txtRight10b.Name = EncodedStrings.Table.Get(168908);
-			txtRight10b.ReadOnly = true;
-			txtRight10b.Size = new System.Drawing.Size(90, 22);
-			txtRight10b.SkipThousandsPlaces = false;
-			txtRight10b.TabIndex = 19;
-			txtRight10b.Text = EncodedStrings.Table.Get(22688);
-			txtRight10b.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			lblLeft10.AutoSize = true;
-			lblLeft10.BackColor = System.Drawing.Color.Transparent;
-			lblLeft10.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			lblLeft10.Location = new System.Drawing.Point(115, 291);
-			lblLeft10.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblLeft10.Name = EncodedStrings.Table.Get(168966);
-			lblLeft10.Size = new System.Drawing.Size(117, 16);
-			lblLeft10.TabIndex = 151;
-			lblLeft10.Text = EncodedStrings.Table.Get(169008);
-			lblLeft10.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			txtLeft10.DecimalValue = new decimal(new int[] {
+			xf1UAY8QaUn.Name = EncodedStrings.Table.Get(168908);
+			xf1UAY8QaUn.ReadOnly = true;
+			xf1UAY8QaUn.Size = new System.Drawing.Size(90, 22);
+			xf1UAY8QaUn.SkipThousandsPlaces = false;
+			xf1UAY8QaUn.TabIndex = 19;
+			xf1UAY8QaUn.Text = EncodedStrings.Table.Get(22688);
+			xf1UAY8QaUn.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			uvKUAQp4iVk.AutoSize = true;
+			uvKUAQp4iVk.BackColor = System.Drawing.Color.Transparent;
+			uvKUAQp4iVk.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			uvKUAQp4iVk.Location = new System.Drawing.Point(115, 291);
+			uvKUAQp4iVk.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			uvKUAQp4iVk.Name = EncodedStrings.Table.Get(168966);
+			uvKUAQp4iVk.Size = new System.Drawing.Size(117, 16);
+			uvKUAQp4iVk.TabIndex = 151;
+			uvKUAQp4iVk.Text = EncodedStrings.Table.Get(169008);
+			uvKUAQp4iVk.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			yauUArpj4MX.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			txtLeft10.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			txtLeft10.Location = new System.Drawing.Point(236, 287);
-			txtLeft10.Margin = new System.Windows.Forms.Padding(2);
-			txtLeft10.MaxLength = 11;
-			txtLeft10.MaxTextLength = 0;
-			txtLeft10.MaxValue = new decimal(new int[] {
+			yauUArpj4MX.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			yauUArpj4MX.Location = new System.Drawing.Point(236, 287);
+			yauUArpj4MX.Margin = new System.Windows.Forms.Padding(2);
+			yauUArpj4MX.MaxLength = 11;
+			yauUArpj4MX.MaxTextLength = 0;
+			yauUArpj4MX.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			txtLeft10.Name = EncodedStrings.Table.Get(169046);
-			txtLeft10.Size = new System.Drawing.Size(90, 22);
-			txtLeft10.SkipThousandsPlaces = false;
-			txtLeft10.TabIndex = 18;
-			txtLeft10.Text = EncodedStrings.Table.Get(22688);
-			txtLeft10.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			lblLeft08.BackColor = System.Drawing.Color.Transparent;
-			lblLeft08.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			lblLeft08.Location = new System.Drawing.Point(37, 227);
-			lblLeft08.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblLeft08.Name = EncodedStrings.Table.Get(28498);
-			lblLeft08.Size = new System.Drawing.Size(195, 33);
-			lblLeft08.TabIndex = 143;
-			lblLeft08.Text = EncodedStrings.Table.Get(169106);
-			lblLeft08.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			lblRight10.AutoSize = true;
-			lblRight10.BackColor = System.Drawing.Color.Transparent;
-			lblRight10.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			lblRight10.Location = new System.Drawing.Point(441, 292);
-			lblRight10.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblRight10.Name = EncodedStrings.Table.Get(131602);
-			lblRight10.Size = new System.Drawing.Size(84, 16);
-			lblRight10.TabIndex = 105;
-			lblRight10.Text = EncodedStrings.Table.Get(131634);
-			lblRight09.AutoSize = true;
-			lblRight09.BackColor = System.Drawing.Color.Transparent;
-			lblRight09.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			lblRight09.Location = new System.Drawing.Point(354, 265);
-			lblRight09.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblRight09.Name = EncodedStrings.Table.Get(101724);
-			lblRight09.Size = new System.Drawing.Size(171, 16);
-			lblRight09.TabIndex = 148;
-			lblRight09.Text = EncodedStrings.Table.Get(169202);
-			lblRight09.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			txtRight09.DecimalValue = new decimal(new int[] {
+			yauUArpj4MX.Name = EncodedStrings.Table.Get(169046);
+			yauUArpj4MX.Size = new System.Drawing.Size(90, 22);
+			yauUArpj4MX.SkipThousandsPlaces = false;
+			yauUArpj4MX.TabIndex = 18;
+			yauUArpj4MX.Text = EncodedStrings.Table.Get(22688);
+			yauUArpj4MX.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			rlnUUzngMb7.BackColor = System.Drawing.Color.Transparent;
+			rlnUUzngMb7.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			rlnUUzngMb7.Location = new System.Drawing.Point(37, 227);
+			rlnUUzngMb7.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			rlnUUzngMb7.Name = EncodedStrings.Table.Get(28498);
+			rlnUUzngMb7.Size = new System.Drawing.Size(195, 33);
+			rlnUUzngMb7.TabIndex = 143;
+			rlnUUzngMb7.Text = EncodedStrings.Table.Get(169106);
+			rlnUUzngMb7.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			BxDUU3t3jim.AutoSize = true;
+			BxDUU3t3jim.BackColor = System.Drawing.Color.Transparent;
+			BxDUU3t3jim.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			BxDUU3t3jim.Location = new System.Drawing.Point(441, 292);
+			BxDUU3t3jim.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			BxDUU3t3jim.Name = EncodedStrings.Table.Get(131602);
+			BxDUU3t3jim.Size = new System.Drawing.Size(84, 16);
+			BxDUU3t3jim.TabIndex = 105;
+			BxDUU3t3jim.Text = EncodedStrings.Table.Get(131634);
+			pgIUAU4nRor.AutoSize = true;
+			pgIUAU4nRor.BackColor = System.Drawing.Color.Transparent;
+			pgIUAU4nRor.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			pgIUAU4nRor.Location = new System.Drawing.Point(354, 265);
+			pgIUAU4nRor.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			pgIUAU4nRor.Name = EncodedStrings.Table.Get(101724);
+			pgIUAU4nRor.Size = new System.Drawing.Size(171, 16);
+			pgIUAU4nRor.TabIndex = 148;
+			pgIUAU4nRor.Text = EncodedStrings.Table.Get(169202);
+			pgIUAU4nRor.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			oZdUAAGQASP.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			txtRight09.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			txtRight09.Location = new System.Drawing.Point(529, 260);
-			txtRight09.Margin = new System.Windows.Forms.Padding(2);
-			txtRight09.MaxLength = 11;
-			txtRight09.MaxTextLength = 0;
-			txtRight09.MaxValue = new decimal(new int[] {
+			oZdUAAGQASP.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			oZdUAAGQASP.Location = new System.Drawing.Point(529, 260);
+			oZdUAAGQASP.Margin = new System.Windows.Forms.Padding(2);
+			oZdUAAGQASP.MaxLength = 11;
+			oZdUAAGQASP.MaxTextLength = 0;
+			oZdUAAGQASP.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			txtRight09.Name = EncodedStrings.Table.Get(169264);
-			txtRight09.ReadOnly = true;
-			txtRight09.Size = new System.Drawing.Size(90, 22);
-			txtRight09.SkipThousandsPlaces = false;
-			txtRight09.TabIndex = 17;
-			txtRight09.Text = EncodedStrings.Table.Get(22688);
-			txtRight09.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			lblLeft09.AutoSize = true;
-			lblLeft09.BackColor = System.Drawing.Color.Transparent;
-			lblLeft09.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			lblLeft09.Location = new System.Drawing.Point(61, 265);
-			lblLeft09.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblLeft09.Name = EncodedStrings.Table.Get(101504);
-			lblLeft09.Size = new System.Drawing.Size(171, 16);
-			lblLeft09.TabIndex = 147;
-			lblLeft09.Text = EncodedStrings.Table.Get(169334);
-			lblLeft09.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			txtLeft09.DecimalValue = new decimal(new int[] {
+			oZdUAAGQASP.Name = EncodedStrings.Table.Get(169264);
+			oZdUAAGQASP.ReadOnly = true;
+			oZdUAAGQASP.Size = new System.Drawing.Size(90, 22);
+			oZdUAAGQASP.SkipThousandsPlaces = false;
+			oZdUAAGQASP.TabIndex = 17;
+			oZdUAAGQASP.Text = EncodedStrings.Table.Get(22688);
+			oZdUAAGQASP.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			Kl9UA8UFrnA.AutoSize = true;
+			Kl9UA8UFrnA.BackColor = System.Drawing.Color.Transparent;
+			Kl9UA8UFrnA.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			Kl9UA8UFrnA.Location = new System.Drawing.Point(61, 265);
+			Kl9UA8UFrnA.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			Kl9UA8UFrnA.Name = EncodedStrings.Table.Get(101504);
+			Kl9UA8UFrnA.Size = new System.Drawing.Size(171, 16);
+			Kl9UA8UFrnA.TabIndex = 147;
+			Kl9UA8UFrnA.Text = EncodedStrings.Table.Get(169334);
+			Kl9UA8UFrnA.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			V4wUAvyYNPE.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			txtLeft09.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			txtLeft09.Location = new System.Drawing.Point(236, 261);
-			txtLeft09.Margin = new System.Windows.Forms.Padding(2);
-			txtLeft09.MaxLength = 11;
-			txtLeft09.MaxTextLength = 0;
-			txtLeft09.MaxValue = new decimal(new int[] {
+			V4wUAvyYNPE.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			V4wUAvyYNPE.Location = new System.Drawing.Point(236, 261);
+			V4wUAvyYNPE.Margin = new System.Windows.Forms.Padding(2);
+			V4wUAvyYNPE.MaxLength = 11;
+			V4wUAvyYNPE.MaxTextLength = 0;
+			V4wUAvyYNPE.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			txtLeft09.Name = EncodedStrings.Table.Get(169398);
-			txtLeft09.Size = new System.Drawing.Size(90, 22);
-			txtLeft09.SkipThousandsPlaces = false;
-			txtLeft09.TabIndex = 16;
-			txtLeft09.Text = EncodedStrings.Table.Get(22688);
-			txtLeft09.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			lblRight08.BackColor = System.Drawing.Color.Transparent;
-			lblRight08.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			lblRight08.Location = new System.Drawing.Point(357, 227);
-			lblRight08.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblRight08.Name = EncodedStrings.Table.Get(95658);
-			lblRight08.Size = new System.Drawing.Size(168, 32);
-			lblRight08.TabIndex = 144;
-			lblRight08.Text = EncodedStrings.Table.Get(169470);
-			lblRight08.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			txtRight08.DecimalValue = new decimal(new int[] {
+			V4wUAvyYNPE.Name = EncodedStrings.Table.Get(169398);
+			V4wUAvyYNPE.Size = new System.Drawing.Size(90, 22);
+			V4wUAvyYNPE.SkipThousandsPlaces = false;
+			V4wUAvyYNPE.TabIndex = 16;
+			V4wUAvyYNPE.Text = EncodedStrings.Table.Get(22688);
+			V4wUAvyYNPE.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			vsfUUwkA9PG.BackColor = System.Drawing.Color.Transparent;
+			vsfUUwkA9PG.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			vsfUUwkA9PG.Location = new System.Drawing.Point(357, 227);
+			vsfUUwkA9PG.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			vsfUUwkA9PG.Name = EncodedStrings.Table.Get(95658);
+			vsfUUwkA9PG.Size = new System.Drawing.Size(168, 32);
+			vsfUUwkA9PG.TabIndex = 144;
+			vsfUUwkA9PG.Text = EncodedStrings.Table.Get(169470);
+			vsfUUwkA9PG.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			k94UUdfo4fT.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			txtRight08.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			txtRight08.Location = new System.Drawing.Point(529, 231);
-			txtRight08.Margin = new System.Windows.Forms.Padding(2);
-			txtRight08.MaxLength = 11;
-			txtRight08.MaxTextLength = 0;
-			txtRight08.MaxValue = new decimal(new int[] {
+			k94UUdfo4fT.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			k94UUdfo4fT.Location = new System.Drawing.Point(529, 231);
+			k94UUdfo4fT.Margin = new System.Windows.Forms.Padding(2);
+			k94UUdfo4fT.MaxLength = 11;
+			k94UUdfo4fT.MaxTextLength = 0;
+			k94UUdfo4fT.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			txtRight08.Name = EncodedStrings.Table.Get(169564);
-			txtRight08.ReadOnly = true;
-			txtRight08.Size = new System.Drawing.Size(90, 22);
-			txtRight08.SkipThousandsPlaces = false;
-			txtRight08.TabIndex = 15;
-			txtRight08.Text = EncodedStrings.Table.Get(22688);
-			txtRight08.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			txtLeft08.DecimalValue = new decimal(new int[] {
+			k94UUdfo4fT.Name = EncodedStrings.Table.Get(169564);
+			k94UUdfo4fT.ReadOnly = true;
+			k94UUdfo4fT.Size = new System.Drawing.Size(90, 22);
+			k94UUdfo4fT.SkipThousandsPlaces = false;
+			k94UUdfo4fT.TabIndex = 15;
+			k94UUdfo4fT.Text = EncodedStrings.Table.Get(22688);
+			k94UUdfo4fT.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			KogUASPRDQ7.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			txtLeft08.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			txtLeft08.Location = new System.Drawing.Point(236, 232);
-			txtLeft08.Margin = new System.Windows.Forms.Padding(2);
-			txtLeft08.MaxLength = 11;
-			txtLeft08.MaxTextLength = 0;
-			txtLeft08.MaxValue = new decimal(new int[] {
+			KogUASPRDQ7.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			KogUASPRDQ7.Location = new System.Drawing.Point(236, 232);
+			KogUASPRDQ7.Margin = new System.Windows.Forms.Padding(2);
+			KogUASPRDQ7.MaxLength = 11;
+			KogUASPRDQ7.MaxTextLength = 0;
+			KogUASPRDQ7.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			txtLeft08.Name = EncodedStrings.Table.Get(132140);
-			txtLeft08.Size = new System.Drawing.Size(90, 22);
-			txtLeft08.SkipThousandsPlaces = false;
-			txtLeft08.TabIndex = 14;
-			txtLeft08.Text = EncodedStrings.Table.Get(22688);
-			txtLeft08.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			lblRight06.AutoSize = true;
-			lblRight06.BackColor = System.Drawing.Color.Transparent;
-			lblRight06.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			lblRight06.Location = new System.Drawing.Point(457, 177);
-			lblRight06.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblRight06.Name = EncodedStrings.Table.Get(169644);
-			lblRight06.Size = new System.Drawing.Size(68, 16);
-			lblRight06.TabIndex = 140;
-			lblRight06.Text = EncodedStrings.Table.Get(169670);
-			txtRight06.DecimalValue = new decimal(new int[] {
+			KogUASPRDQ7.Name = EncodedStrings.Table.Get(132140);
+			KogUASPRDQ7.Size = new System.Drawing.Size(90, 22);
+			KogUASPRDQ7.SkipThousandsPlaces = false;
+			KogUASPRDQ7.TabIndex = 14;
+			KogUASPRDQ7.Text = EncodedStrings.Table.Get(22688);
+			KogUASPRDQ7.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			MTMUUe54n1l.AutoSize = true;
+			MTMUUe54n1l.BackColor = System.Drawing.Color.Transparent;
+			MTMUUe54n1l.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			MTMUUe54n1l.Location = new System.Drawing.Point(457, 177);
+			MTMUUe54n1l.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			MTMUUe54n1l.Name = EncodedStrings.Table.Get(169644);
+			MTMUUe54n1l.Size = new System.Drawing.Size(68, 16);
+			MTMUUe54n1l.TabIndex = 140;
+			MTMUUe54n1l.Text = EncodedStrings.Table.Get(169670);
+			WDQUUWqaC65.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			txtRight06.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			txtRight06.Location = new System.Drawing.Point(529, 175);
-			txtRight06.Margin = new System.Windows.Forms.Padding(2);
-			txtRight06.MaxLength = 11;
-			txtRight06.MaxTextLength = 0;
-			txtRight06.MaxValue = new decimal(new int[] {
+			WDQUUWqaC65.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			WDQUUWqaC65.Location = new System.Drawing.Point(529, 175);
+			WDQUUWqaC65.Margin = new System.Windows.Forms.Padding(2);
+			WDQUUWqaC65.MaxLength = 11;
+			WDQUUWqaC65.MaxTextLength = 0;
+			WDQUUWqaC65.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			txtRight06.Name = EncodedStrings.Table.Get(169694);
-			txtRight06.ReadOnly = true;
-			txtRight06.Size = new System.Drawing.Size(90, 22);
-			txtRight06.SkipThousandsPlaces = false;
-			txtRight06.TabIndex = 11;
-			txtRight06.Text = EncodedStrings.Table.Get(22688);
-			txtRight06.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			lblRight04.AutoSize = true;
-			lblRight04.BackColor = System.Drawing.Color.Transparent;
-			lblRight04.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			lblRight04.Location = new System.Drawing.Point(377, 126);
-			lblRight04.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblRight04.Name = EncodedStrings.Table.Get(169738);
-			lblRight04.Size = new System.Drawing.Size(148, 16);
-			lblRight04.TabIndex = 138;
-			lblRight04.Text = EncodedStrings.Table.Get(169762);
-			txtRight04.DecimalValue = new decimal(new int[] {
+			WDQUUWqaC65.Name = EncodedStrings.Table.Get(169694);
+			WDQUUWqaC65.ReadOnly = true;
+			WDQUUWqaC65.Size = new System.Drawing.Size(90, 22);
+			WDQUUWqaC65.SkipThousandsPlaces = false;
+			WDQUUWqaC65.TabIndex = 11;
+			WDQUUWqaC65.Text = EncodedStrings.Table.Get(22688);
+			WDQUUWqaC65.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			x2WUU5UqYnY.AutoSize = true;
+			x2WUU5UqYnY.BackColor = System.Drawing.Color.Transparent;
+			x2WUU5UqYnY.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			x2WUU5UqYnY.Location = new System.Drawing.Point(377, 126);
+			x2WUU5UqYnY.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			x2WUU5UqYnY.Name = EncodedStrings.Table.Get(169738);
+			x2WUU5UqYnY.Size = new System.Drawing.Size(148, 16);
+			x2WUU5UqYnY.TabIndex = 138;
+			x2WUU5UqYnY.Text = EncodedStrings.Table.Get(169762);
+			sR6UU0hUR3u.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			txtRight04.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			txtRight04.Location = new System.Drawing.Point(529, 123);
-			txtRight04.Margin = new System.Windows.Forms.Padding(2);
-			txtRight04.MaxLength = 11;
-			txtRight04.MaxTextLength = 0;
-			txtRight04.MaxValue = new decimal(new int[] {
+			sR6UU0hUR3u.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			sR6UU0hUR3u.Location = new System.Drawing.Point(529, 123);
+			sR6UU0hUR3u.Margin = new System.Windows.Forms.Padding(2);
+			sR6UU0hUR3u.MaxLength = 11;
+			sR6UU0hUR3u.MaxTextLength = 0;
+			sR6UU0hUR3u.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			txtRight04.Name = EncodedStrings.Table.Get(169812);
-			txtRight04.ReadOnly = true;
-			txtRight04.Size = new System.Drawing.Size(90, 22);
-			txtRight04.SkipThousandsPlaces = false;
-			txtRight04.TabIndex = 7;
-			txtRight04.Text = EncodedStrings.Table.Get(22688);
-			txtRight04.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			lblRight07.AutoSize = true;
-			lblRight07.BackColor = System.Drawing.Color.Transparent;
-			lblRight07.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			lblRight07.Location = new System.Drawing.Point(448, 204);
-			lblRight07.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblRight07.Name = EncodedStrings.Table.Get(95812);
-			lblRight07.Size = new System.Drawing.Size(77, 16);
-			lblRight07.TabIndex = 136;
-			lblRight07.Text = EncodedStrings.Table.Get(169880);
-			txtRight07.DecimalValue = new decimal(new int[] {
+			sR6UU0hUR3u.Name = EncodedStrings.Table.Get(169812);
+			sR6UU0hUR3u.ReadOnly = true;
+			sR6UU0hUR3u.Size = new System.Drawing.Size(90, 22);
+			sR6UU0hUR3u.SkipThousandsPlaces = false;
+			sR6UU0hUR3u.TabIndex = 7;
+			sR6UU0hUR3u.Text = EncodedStrings.Table.Get(22688);
+			sR6UU0hUR3u.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			fhVUUIZiKWQ.AutoSize = true;
+			fhVUUIZiKWQ.BackColor = System.Drawing.Color.Transparent;
+			fhVUUIZiKWQ.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			fhVUUIZiKWQ.Location = new System.Drawing.Point(448, 204);
+			fhVUUIZiKWQ.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			fhVUUIZiKWQ.Name = EncodedStrings.Table.Get(95812);
+			fhVUUIZiKWQ.Size = new System.Drawing.Size(77, 16);
+			fhVUUIZiKWQ.TabIndex = 136;
+			fhVUUIZiKWQ.Text = EncodedStrings.Table.Get(169880);
+			QgAUU4YJ7Nc.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			txtRight07.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			txtRight07.Location = new System.Drawing.Point(529, 201);
-			txtRight07.Margin = new System.Windows.Forms.Padding(2);
-			txtRight07.MaxLength = 11;
-			txtRight07.MaxTextLength = 0;
-			txtRight07.MaxValue = new decimal(new int[] {
+			QgAUU4YJ7Nc.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			QgAUU4YJ7Nc.Location = new System.Drawing.Point(529, 201);
+			QgAUU4YJ7Nc.Margin = new System.Windows.Forms.Padding(2);
+			QgAUU4YJ7Nc.MaxLength = 11;
+			QgAUU4YJ7Nc.MaxTextLength = 0;
+			QgAUU4YJ7Nc.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			txtRight07.Name = EncodedStrings.Table.Get(169912);
-			txtRight07.Size = new System.Drawing.Size(90, 22);
-			txtRight07.SkipThousandsPlaces = false;
-			txtRight07.TabIndex = 13;
-			txtRight07.Text = EncodedStrings.Table.Get(22688);
-			txtRight07.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			lblRight01.AutoSize = true;
-			lblRight01.BackColor = System.Drawing.Color.Transparent;
-			lblRight01.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			lblRight01.Location = new System.Drawing.Point(382, 50);
-			lblRight01.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblRight01.Name = EncodedStrings.Table.Get(100206);
-			lblRight01.Size = new System.Drawing.Size(143, 16);
-			lblRight01.TabIndex = 134;
-			lblRight01.Text = EncodedStrings.Table.Get(169964);
-			txtRight01.DecimalValue = new decimal(new int[] {
+			QgAUU4YJ7Nc.Name = EncodedStrings.Table.Get(169912);
+			QgAUU4YJ7Nc.Size = new System.Drawing.Size(90, 22);
+			QgAUU4YJ7Nc.SkipThousandsPlaces = false;
+			QgAUU4YJ7Nc.TabIndex = 13;
+			QgAUU4YJ7Nc.Text = EncodedStrings.Table.Get(22688);
+			QgAUU4YJ7Nc.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			PNcUUoqJm0K.AutoSize = true;
+			PNcUUoqJm0K.BackColor = System.Drawing.Color.Transparent;
+			PNcUUoqJm0K.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			PNcUUoqJm0K.Location = new System.Drawing.Point(382, 50);
+			PNcUUoqJm0K.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			PNcUUoqJm0K.Name = EncodedStrings.Table.Get(100206);
+			PNcUUoqJm0K.Size = new System.Drawing.Size(143, 16);
+			PNcUUoqJm0K.TabIndex = 134;
+			PNcUUoqJm0K.Text = EncodedStrings.Table.Get(169964);
+			uWtUUT3hHcU.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			txtRight01.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			txtRight01.Location = new System.Drawing.Point(529, 45);
-			txtRight01.Margin = new System.Windows.Forms.Padding(2);
-			txtRight01.MaxLength = 11;
-			txtRight01.MaxTextLength = 0;
-			txtRight01.MaxValue = new decimal(new int[] {
+			uWtUUT3hHcU.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			uWtUUT3hHcU.Location = new System.Drawing.Point(529, 45);
+			uWtUUT3hHcU.Margin = new System.Windows.Forms.Padding(2);
+			uWtUUT3hHcU.MaxLength = 11;
+			uWtUUT3hHcU.MaxTextLength = 0;
+			uWtUUT3hHcU.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			txtRight01.Name = EncodedStrings.Table.Get(170018);
-			txtRight01.ReadOnly = true;
-			txtRight01.Size = new System.Drawing.Size(90, 22);
-			txtRight01.SkipThousandsPlaces = false;
-			txtRight01.TabIndex = 1;
-			txtRight01.Text = EncodedStrings.Table.Get(22688);
-			txtRight01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			lblRight05.AutoSize = true;
-			lblRight05.BackColor = System.Drawing.Color.Transparent;
-			lblRight05.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			lblRight05.Location = new System.Drawing.Point(434, 153);
-			lblRight05.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblRight05.Name = EncodedStrings.Table.Get(28572);
-			lblRight05.Size = new System.Drawing.Size(91, 16);
-			lblRight05.TabIndex = 133;
-			lblRight05.Text = EncodedStrings.Table.Get(170076);
-			txtRight05.DecimalValue = new decimal(new int[] {
+			uWtUUT3hHcU.Name = EncodedStrings.Table.Get(170018);
+			uWtUUT3hHcU.ReadOnly = true;
+			uWtUUT3hHcU.Size = new System.Drawing.Size(90, 22);
+			uWtUUT3hHcU.SkipThousandsPlaces = false;
+			uWtUUT3hHcU.TabIndex = 1;
+			uWtUUT3hHcU.Text = EncodedStrings.Table.Get(22688);
+			uWtUUT3hHcU.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			iDmUUgXSaVC.AutoSize = true;
+			iDmUUgXSaVC.BackColor = System.Drawing.Color.Transparent;
+			iDmUUgXSaVC.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			iDmUUgXSaVC.Location = new System.Drawing.Point(434, 153);
+			iDmUUgXSaVC.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			iDmUUgXSaVC.Name = EncodedStrings.Table.Get(28572);
+			iDmUUgXSaVC.Size = new System.Drawing.Size(91, 16);
+			iDmUUgXSaVC.TabIndex = 133;
+			iDmUUgXSaVC.Text = EncodedStrings.Table.Get(170076);
+			LQeUUj7ILVu.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			txtRight05.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			txtRight05.Location = new System.Drawing.Point(529, 149);
-			txtRight05.Margin = new System.Windows.Forms.Padding(2);
-			txtRight05.MaxLength = 11;
-			txtRight05.MaxTextLength = 0;
-			txtRight05.MaxValue = new decimal(new int[] {
+			LQeUUj7ILVu.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			LQeUUj7ILVu.Location = new System.Drawing.Point(529, 149);
+			LQeUUj7ILVu.Margin = new System.Windows.Forms.Padding(2);
+			LQeUUj7ILVu.MaxLength = 11;
+			LQeUUj7ILVu.MaxTextLength = 0;
+			LQeUUj7ILVu.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			txtRight05.Name = EncodedStrings.Table.Get(170108);
-			txtRight05.Size = new System.Drawing.Size(90, 22);
-			txtRight05.SkipThousandsPlaces = false;
-			txtRight05.TabIndex = 9;
-			txtRight05.Text = EncodedStrings.Table.Get(22688);
-			txtRight05.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			lblRight03.AutoSize = true;
-			lblRight03.BackColor = System.Drawing.Color.Transparent;
-			lblRight03.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			lblRight03.Location = new System.Drawing.Point(365, 101);
-			lblRight03.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblRight03.Name = EncodedStrings.Table.Get(101578);
-			lblRight03.Size = new System.Drawing.Size(160, 16);
-			lblRight03.TabIndex = 131;
-			lblRight03.Text = EncodedStrings.Table.Get(170160);
-			txtRight03.DecimalValue = new decimal(new int[] {
+			LQeUUj7ILVu.Name = EncodedStrings.Table.Get(170108);
+			LQeUUj7ILVu.Size = new System.Drawing.Size(90, 22);
+			LQeUUj7ILVu.SkipThousandsPlaces = false;
+			LQeUUj7ILVu.TabIndex = 9;
+			LQeUUj7ILVu.Text = EncodedStrings.Table.Get(22688);
+			LQeUUj7ILVu.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			xXuUUuEn4mM.AutoSize = true;
+			xXuUUuEn4mM.BackColor = System.Drawing.Color.Transparent;
+			xXuUUuEn4mM.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			xXuUUuEn4mM.Location = new System.Drawing.Point(365, 101);
+			xXuUUuEn4mM.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			xXuUUuEn4mM.Name = EncodedStrings.Table.Get(101578);
+			xXuUUuEn4mM.Size = new System.Drawing.Size(160, 16);
+			xXuUUuEn4mM.TabIndex = 131;
+			xXuUUuEn4mM.Text = EncodedStrings.Table.Get(170160);
+			CoAUUZIFZhg.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			txtRight03.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			txtRight03.Location = new System.Drawing.Point(529, 97);
-			txtRight03.Margin = new System.Windows.Forms.Padding(2);
-			txtRight03.MaxLength = 11;
-			txtRight03.MaxTextLength = 0;
-			txtRight03.MaxValue = new decimal(new int[] {
+			CoAUUZIFZhg.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			CoAUUZIFZhg.Location = new System.Drawing.Point(529, 97);
+			CoAUUZIFZhg.Margin = new System.Windows.Forms.Padding(2);
+			CoAUUZIFZhg.MaxLength = 11;
+			CoAUUZIFZhg.MaxTextLength = 0;
+			CoAUUZIFZhg.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			txtRight03.Name = EncodedStrings.Table.Get(170214);
-			txtRight03.ReadOnly = true;
-			txtRight03.Size = new System.Drawing.Size(90, 22);
-			txtRight03.SkipThousandsPlaces = false;
-			txtRight03.TabIndex = 5;
-			txtRight03.Text = EncodedStrings.Table.Get(22688);
-			txtRight03.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			lblRight02.AutoSize = true;
-			lblRight02.BackColor = System.Drawing.Color.Transparent;
-			lblRight02.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			lblRight02.Location = new System.Drawing.Point(443, 74);
-			lblRight02.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblRight02.Name = EncodedStrings.Table.Get(104838);
-			lblRight02.Size = new System.Drawing.Size(82, 16);
-			lblRight02.TabIndex = 129;
-			lblRight02.Text = EncodedStrings.Table.Get(170282);
-			txtRight02.DecimalValue = new decimal(new int[] {
+			CoAUUZIFZhg.Name = EncodedStrings.Table.Get(170214);
+			CoAUUZIFZhg.ReadOnly = true;
+			CoAUUZIFZhg.Size = new System.Drawing.Size(90, 22);
+			CoAUUZIFZhg.SkipThousandsPlaces = false;
+			CoAUUZIFZhg.TabIndex = 5;
+			CoAUUZIFZhg.Text = EncodedStrings.Table.Get(22688);
+			CoAUUZIFZhg.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			kjqUUs3U1Hr.AutoSize = true;
+			kjqUUs3U1Hr.BackColor = System.Drawing.Color.Transparent;
+			kjqUUs3U1Hr.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			kjqUUs3U1Hr.Location = new System.Drawing.Point(443, 74);
+			kjqUUs3U1Hr.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			kjqUUs3U1Hr.Name = EncodedStrings.Table.Get(104838);
+			kjqUUs3U1Hr.Size = new System.Drawing.Size(82, 16);
+			kjqUUs3U1Hr.TabIndex = 129;
+			kjqUUs3U1Hr.Text = EncodedStrings.Table.Get(170282);
+			g7yUUkwu8q8.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			txtRight02.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			txtRight02.Location = new System.Drawing.Point(529, 71);
-			txtRight02.Margin = new System.Windows.Forms.Padding(2);
-			txtRight02.MaxLength = 11;
-			txtRight02.MaxTextLength = 0;
-			txtRight02.MaxValue = new decimal(new int[] {
+			g7yUUkwu8q8.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			g7yUUkwu8q8.Location = new System.Drawing.Point(529, 71);
+			g7yUUkwu8q8.Margin = new System.Windows.Forms.Padding(2);
+			g7yUUkwu8q8.MaxLength = 11;
+			g7yUUkwu8q8.MaxTextLength = 0;
+			g7yUUkwu8q8.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			txtRight02.Name = EncodedStrings.Table.Get(170314);
-			txtRight02.ReadOnly = true;
-			txtRight02.Size = new System.Drawing.Size(90, 22);
-			txtRight02.SkipThousandsPlaces = false;
-			txtRight02.TabIndex = 3;
-			txtRight02.Text = EncodedStrings.Table.Get(22688);
-			txtRight02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			lblLeft07.AutoSize = true;
-			lblLeft07.BackColor = System.Drawing.Color.Transparent;
-			lblLeft07.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			lblLeft07.Location = new System.Drawing.Point(155, 204);
-			lblLeft07.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblLeft07.Name = EncodedStrings.Table.Get(93164);
-			lblLeft07.Size = new System.Drawing.Size(77, 16);
-			lblLeft07.TabIndex = 121;
-			lblLeft07.Text = EncodedStrings.Table.Get(130878);
-			txtLeft07.DecimalValue = new decimal(new int[] {
+			g7yUUkwu8q8.Name = EncodedStrings.Table.Get(170314);
+			g7yUUkwu8q8.ReadOnly = true;
+			g7yUUkwu8q8.Size = new System.Drawing.Size(90, 22);
+			g7yUUkwu8q8.SkipThousandsPlaces = false;
+			g7yUUkwu8q8.TabIndex = 3;
+			g7yUUkwu8q8.Text = EncodedStrings.Table.Get(22688);
+			g7yUUkwu8q8.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			LIhUUD7wuwv.AutoSize = true;
+			LIhUUD7wuwv.BackColor = System.Drawing.Color.Transparent;
+			LIhUUD7wuwv.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			LIhUUD7wuwv.Location = new System.Drawing.Point(155, 204);
+			LIhUUD7wuwv.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			LIhUUD7wuwv.Name = EncodedStrings.Table.Get(93164);
+			LIhUUD7wuwv.Size = new System.Drawing.Size(77, 16);
+			LIhUUD7wuwv.TabIndex = 121;
+			LIhUUD7wuwv.Text = EncodedStrings.Table.Get(130878);
+			weQUUbraQEK.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			txtLeft07.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			txtLeft07.Location = new System.Drawing.Point(236, 202);
-			txtLeft07.Margin = new System.Windows.Forms.Padding(2);
-			txtLeft07.MaxLength = 11;
-			txtLeft07.MaxTextLength = 0;
-			txtLeft07.MaxValue = new decimal(new int[] {
+			weQUUbraQEK.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			weQUUbraQEK.Location = new System.Drawing.Point(236, 202);
+			weQUUbraQEK.Margin = new System.Windows.Forms.Padding(2);
+			weQUUbraQEK.MaxLength = 11;
+			weQUUbraQEK.MaxTextLength = 0;
+			weQUUbraQEK.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			txtLeft07.Name = EncodedStrings.Table.Get(130912);
-			txtLeft07.Size = new System.Drawing.Size(90, 22);
-			txtLeft07.SkipThousandsPlaces = false;
-			txtLeft07.TabIndex = 12;
-			txtLeft07.Text = EncodedStrings.Table.Get(22688);
-			txtLeft07.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			lblLeft06.AutoSize = true;
-			lblLeft06.BackColor = System.Drawing.Color.Transparent;
-			lblLeft06.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			lblLeft06.Location = new System.Drawing.Point(164, 179);
-			lblLeft06.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblLeft06.Name = EncodedStrings.Table.Get(39002);
-			lblLeft06.Size = new System.Drawing.Size(68, 16);
-			lblLeft06.TabIndex = 119;
-			lblLeft06.Text = EncodedStrings.Table.Get(130966);
-			txtLeft06.DecimalValue = new decimal(new int[] {
+			weQUUbraQEK.Name = EncodedStrings.Table.Get(130912);
+			weQUUbraQEK.Size = new System.Drawing.Size(90, 22);
+			weQUUbraQEK.SkipThousandsPlaces = false;
+			weQUUbraQEK.TabIndex = 12;
+			weQUUbraQEK.Text = EncodedStrings.Table.Get(22688);
+			weQUUbraQEK.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			z2XUU9fCy1O.AutoSize = true;
+			z2XUU9fCy1O.BackColor = System.Drawing.Color.Transparent;
+			z2XUU9fCy1O.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			z2XUU9fCy1O.Location = new System.Drawing.Point(164, 179);
+			z2XUU9fCy1O.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			z2XUU9fCy1O.Name = EncodedStrings.Table.Get(39002);
+			z2XUU9fCy1O.Size = new System.Drawing.Size(68, 16);
+			z2XUU9fCy1O.TabIndex = 119;
+			z2XUU9fCy1O.Text = EncodedStrings.Table.Get(130966);
+			nMIUUMNL4ij.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			txtLeft06.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			txtLeft06.Location = new System.Drawing.Point(236, 176);
-			txtLeft06.Margin = new System.Windows.Forms.Padding(2);
-			txtLeft06.MaxLength = 11;
-			txtLeft06.MaxTextLength = 0;
-			txtLeft06.MaxValue = new decimal(new int[] {
+			nMIUUMNL4ij.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			nMIUUMNL4ij.Location = new System.Drawing.Point(236, 176);
+			nMIUUMNL4ij.Margin = new System.Windows.Forms.Padding(2);
+			nMIUUMNL4ij.MaxLength = 11;
+			nMIUUMNL4ij.MaxTextLength = 0;
+			nMIUUMNL4ij.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			txtLeft06.Name = EncodedStrings.Table.Get(130992);
-			txtLeft06.Size = new System.Drawing.Size(90, 22);
-			txtLeft06.SkipThousandsPlaces = false;
-			txtLeft06.TabIndex = 10;
-			txtLeft06.Text = EncodedStrings.Table.Get(22688);
-			txtLeft06.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			lblLeft01.AutoSize = true;
-			lblLeft01.BackColor = System.Drawing.Color.Transparent;
-			lblLeft01.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			lblLeft01.Location = new System.Drawing.Point(89, 50);
-			lblLeft01.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblLeft01.Name = EncodedStrings.Table.Get(131334);
-			lblLeft01.Size = new System.Drawing.Size(143, 16);
-			lblLeft01.TabIndex = 111;
-			lblLeft01.Text = EncodedStrings.Table.Get(131370);
-			txtLeft01.DecimalValue = new decimal(new int[] {
+			nMIUUMNL4ij.Name = EncodedStrings.Table.Get(130992);
+			nMIUUMNL4ij.Size = new System.Drawing.Size(90, 22);
+			nMIUUMNL4ij.SkipThousandsPlaces = false;
+			nMIUUMNL4ij.TabIndex = 10;
+			nMIUUMNL4ij.Text = EncodedStrings.Table.Get(22688);
+			nMIUUMNL4ij.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			sIoUU17tmgV.AutoSize = true;
+			sIoUU17tmgV.BackColor = System.Drawing.Color.Transparent;
+			sIoUU17tmgV.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			sIoUU17tmgV.Location = new System.Drawing.Point(89, 50);
+			sIoUU17tmgV.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			sIoUU17tmgV.Name = EncodedStrings.Table.Get(131334);
+			sIoUU17tmgV.Size = new System.Drawing.Size(143, 16);
+			sIoUU17tmgV.TabIndex = 111;
+			sIoUU17tmgV.Text = EncodedStrings.Table.Get(131370);
+			xR7UUX9QVqp.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			txtLeft01.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			txtLeft01.Location = new System.Drawing.Point(236, 46);
-			txtLeft01.Margin = new System.Windows.Forms.Padding(2);
-			txtLeft01.MaxLength = 11;
-			txtLeft01.MaxTextLength = 0;
-			txtLeft01.MaxValue = new decimal(new int[] {
+			xR7UUX9QVqp.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			xR7UUX9QVqp.Location = new System.Drawing.Point(236, 46);
+			xR7UUX9QVqp.Margin = new System.Windows.Forms.Padding(2);
+			xR7UUX9QVqp.MaxLength = 11;
+			xR7UUX9QVqp.MaxTextLength = 0;
+			xR7UUX9QVqp.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			txtLeft01.Name = EncodedStrings.Table.Get(131426);
-			txtLeft01.ReadOnly = true;
-			txtLeft01.Size = new System.Drawing.Size(90, 22);
-			txtLeft01.SkipThousandsPlaces = false;
-			txtLeft01.TabIndex = 0;
-			txtLeft01.Text = EncodedStrings.Table.Get(22688);
-			txtLeft01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			lblLeft05.AutoSize = true;
-			lblLeft05.BackColor = System.Drawing.Color.Transparent;
-			lblLeft05.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			lblLeft05.Location = new System.Drawing.Point(141, 153);
-			lblLeft05.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblLeft05.Name = EncodedStrings.Table.Get(131480);
-			lblLeft05.Size = new System.Drawing.Size(91, 16);
-			lblLeft05.TabIndex = 109;
-			lblLeft05.Text = EncodedStrings.Table.Get(170366);
-			txtLeft05.DecimalValue = new decimal(new int[] {
+			xR7UUX9QVqp.Name = EncodedStrings.Table.Get(131426);
+			xR7UUX9QVqp.ReadOnly = true;
+			xR7UUX9QVqp.Size = new System.Drawing.Size(90, 22);
+			xR7UUX9QVqp.SkipThousandsPlaces = false;
+			xR7UUX9QVqp.TabIndex = 0;
+			xR7UUX9QVqp.Text = EncodedStrings.Table.Get(22688);
+			xR7UUX9QVqp.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			SR9UU7SCEsB.AutoSize = true;
+			SR9UU7SCEsB.BackColor = System.Drawing.Color.Transparent;
+			SR9UU7SCEsB.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			SR9UU7SCEsB.Location = new System.Drawing.Point(141, 153);
+			SR9UU7SCEsB.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			SR9UU7SCEsB.Name = EncodedStrings.Table.Get(131480);
+			SR9UU7SCEsB.Size = new System.Drawing.Size(91, 16);
+			SR9UU7SCEsB.TabIndex = 109;
+			SR9UU7SCEsB.Text = EncodedStrings.Table.Get(170366);
+			F1BUUcrFkbf.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			txtLeft05.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			txtLeft05.Location = new System.Drawing.Point(236, 150);
-			txtLeft05.Margin = new System.Windows.Forms.Padding(2);
-			txtLeft05.MaxLength = 11;
-			txtLeft05.MaxTextLength = 0;
-			txtLeft05.MaxValue = new decimal(new int[] {
+			F1BUUcrFkbf.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			F1BUUcrFkbf.Location = new System.Drawing.Point(236, 150);
+			F1BUUcrFkbf.Margin = new System.Windows.Forms.Padding(2);
+			F1BUUcrFkbf.MaxLength = 11;
+			F1BUUcrFkbf.MaxTextLength = 0;
+			F1BUUcrFkbf.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			txtLeft05.Name = EncodedStrings.Table.Get(131550);
-			txtLeft05.Size = new System.Drawing.Size(90, 22);
-			txtLeft05.SkipThousandsPlaces = false;
-			txtLeft05.TabIndex = 8;
-			txtLeft05.Text = EncodedStrings.Table.Get(22688);
-			txtLeft05.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			txtRight10.DecimalValue = new decimal(new int[] {
+			F1BUUcrFkbf.Name = EncodedStrings.Table.Get(131550);
+			F1BUUcrFkbf.Size = new System.Drawing.Size(90, 22);
+			F1BUUcrFkbf.SkipThousandsPlaces = false;
+			F1BUUcrFkbf.TabIndex = 8;
+			F1BUUcrFkbf.Text = EncodedStrings.Table.Get(22688);
+			F1BUUcrFkbf.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			iFvUUPrIqoR.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			txtRight10.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			txtRight10.Location = new System.Drawing.Point(529, 287);
-			txtRight10.Margin = new System.Windows.Forms.Padding(2);
-			txtRight10.MaxLength = 11;
-			txtRight10.MaxTextLength = 0;
-			txtRight10.MaxValue = new decimal(new int[] {
+			iFvUUPrIqoR.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			iFvUUPrIqoR.Location = new System.Drawing.Point(529, 287);
+			iFvUUPrIqoR.Margin = new System.Windows.Forms.Padding(2);
+			iFvUUPrIqoR.MaxLength = 11;
+			iFvUUPrIqoR.MaxTextLength = 0;
+			iFvUUPrIqoR.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			txtRight10.Name = EncodedStrings.Table.Get(131664);
-			txtRight10.Size = new System.Drawing.Size(90, 22);
-			txtRight10.SkipThousandsPlaces = false;
-			txtRight10.TabIndex = 20;
-			txtRight10.Text = EncodedStrings.Table.Get(22688);
-			txtRight10.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			lblLeft04.AutoSize = true;
-			lblLeft04.BackColor = System.Drawing.Color.Transparent;
-			lblLeft04.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			lblLeft04.Location = new System.Drawing.Point(84, 127);
-			lblLeft04.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblLeft04.Name = EncodedStrings.Table.Get(131714);
-			lblLeft04.Size = new System.Drawing.Size(148, 16);
-			lblLeft04.TabIndex = 101;
-			lblLeft04.Text = EncodedStrings.Table.Get(131766);
-			txtLeft04.DecimalValue = new decimal(new int[] {
+			iFvUUPrIqoR.Name = EncodedStrings.Table.Get(131664);
+			iFvUUPrIqoR.Size = new System.Drawing.Size(90, 22);
+			iFvUUPrIqoR.SkipThousandsPlaces = false;
+			iFvUUPrIqoR.TabIndex = 20;
+			iFvUUPrIqoR.Text = EncodedStrings.Table.Get(22688);
+			iFvUUPrIqoR.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			DZsUUioXJ0M.AutoSize = true;
+			DZsUUioXJ0M.BackColor = System.Drawing.Color.Transparent;
+			DZsUUioXJ0M.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			DZsUUioXJ0M.Location = new System.Drawing.Point(84, 127);
+			DZsUUioXJ0M.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			DZsUUioXJ0M.Name = EncodedStrings.Table.Get(131714);
+			DZsUUioXJ0M.Size = new System.Drawing.Size(148, 16);
+			DZsUUioXJ0M.TabIndex = 101;
+			DZsUUioXJ0M.Text = EncodedStrings.Table.Get(131766);
+			pFiUUK1kYyC.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			txtLeft04.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			txtLeft04.Location = new System.Drawing.Point(236, 124);
-			txtLeft04.Margin = new System.Windows.Forms.Padding(2);
-			txtLeft04.MaxLength = 11;
-			txtLeft04.MaxTextLength = 0;
-			txtLeft04.MaxValue = new decimal(new int[] {
+			pFiUUK1kYyC.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			pFiUUK1kYyC.Location = new System.Drawing.Point(236, 124);
+			pFiUUK1kYyC.Margin = new System.Windows.Forms.Padding(2);
+			pFiUUK1kYyC.MaxLength = 11;
+			pFiUUK1kYyC.MaxTextLength = 0;
+			pFiUUK1kYyC.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			txtLeft04.Name = EncodedStrings.Table.Get(131818);
-			txtLeft04.ReadOnly = true;
-			txtLeft04.Size = new System.Drawing.Size(90, 22);
-			txtLeft04.SkipThousandsPlaces = false;
-			txtLeft04.TabIndex = 6;
-			txtLeft04.Text = EncodedStrings.Table.Get(22688);
-			txtLeft04.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			lblLeft03.AutoSize = true;
-			lblLeft03.BackColor = System.Drawing.Color.Transparent;
-			lblLeft03.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			lblLeft03.Location = new System.Drawing.Point(72, 101);
-			lblLeft03.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblLeft03.Name = EncodedStrings.Table.Get(131862);
-			lblLeft03.Size = new System.Drawing.Size(160, 16);
-			lblLeft03.TabIndex = 99;
-			lblLeft03.Text = EncodedStrings.Table.Get(131916);
-			txtLeft03.DecimalValue = new decimal(new int[] {
+			pFiUUK1kYyC.Name = EncodedStrings.Table.Get(131818);
+			pFiUUK1kYyC.ReadOnly = true;
+			pFiUUK1kYyC.Size = new System.Drawing.Size(90, 22);
+			pFiUUK1kYyC.SkipThousandsPlaces = false;
+			pFiUUK1kYyC.TabIndex = 6;
+			pFiUUK1kYyC.Text = EncodedStrings.Table.Get(22688);
+			pFiUUK1kYyC.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			FIRUUnNh3UP.AutoSize = true;
+			FIRUUnNh3UP.BackColor = System.Drawing.Color.Transparent;
+			FIRUUnNh3UP.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			FIRUUnNh3UP.Location = new System.Drawing.Point(72, 101);
+			FIRUUnNh3UP.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			FIRUUnNh3UP.Name = EncodedStrings.Table.Get(131862);
+			FIRUUnNh3UP.Size = new System.Drawing.Size(160, 16);
+			FIRUUnNh3UP.TabIndex = 99;
+			FIRUUnNh3UP.Text = EncodedStrings.Table.Get(131916);
+			eewUUHbnV5R.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			txtLeft03.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			txtLeft03.Location = new System.Drawing.Point(236, 98);
-			txtLeft03.Margin = new System.Windows.Forms.Padding(2);
-			txtLeft03.MaxLength = 11;
-			txtLeft03.MaxTextLength = 0;
-			txtLeft03.MaxValue = new decimal(new int[] {
+			eewUUHbnV5R.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			eewUUHbnV5R.Location = new System.Drawing.Point(236, 98);
+			eewUUHbnV5R.Margin = new System.Windows.Forms.Padding(2);
+			eewUUHbnV5R.MaxLength = 11;
+			eewUUHbnV5R.MaxTextLength = 0;
+			eewUUHbnV5R.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			txtLeft03.Name = EncodedStrings.Table.Get(131972);
-			txtLeft03.Size = new System.Drawing.Size(90, 22);
-			txtLeft03.SkipThousandsPlaces = false;
-			txtLeft03.TabIndex = 4;
-			txtLeft03.Text = EncodedStrings.Table.Get(22688);
-			txtLeft03.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			lblLeft02.AutoSize = true;
-			lblLeft02.BackColor = System.Drawing.Color.Transparent;
-			lblLeft02.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			lblLeft02.Location = new System.Drawing.Point(150, 75);
-			lblLeft02.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			lblLeft02.Name = EncodedStrings.Table.Get(132016);
-			lblLeft02.Size = new System.Drawing.Size(82, 16);
-			lblLeft02.TabIndex = 97;
-			lblLeft02.Text = EncodedStrings.Table.Get(132052);
-			txtLeft02.DecimalValue = new decimal(new int[] {
+			eewUUHbnV5R.Name = EncodedStrings.Table.Get(131972);
+			eewUUHbnV5R.Size = new System.Drawing.Size(90, 22);
+			eewUUHbnV5R.SkipThousandsPlaces = false;
+			eewUUHbnV5R.TabIndex = 4;
+			eewUUHbnV5R.Text = EncodedStrings.Table.Get(22688);
+			eewUUHbnV5R.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			M4EUUx3JlMu.AutoSize = true;
+			M4EUUx3JlMu.BackColor = System.Drawing.Color.Transparent;
+			M4EUUx3JlMu.Font = new System.Drawing.Font(EncodedStrings.Table.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			M4EUUx3JlMu.Location = new System.Drawing.Point(150, 75);
+			M4EUUx3JlMu.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			M4EUUx3JlMu.Name = EncodedStrings.Table.Get(132016);
+			M4EUUx3JlMu.Size = new System.Drawing.Size(82, 16);
+			M4EUUx3JlMu.TabIndex = 97;
+			M4EUUx3JlMu.Text = EncodedStrings.Table.Get(132052);
+			XJLUUFpFBWs.DecimalValue = new decimal(new int[] {
             0,
             0,
             0,
             0});
-			txtLeft02.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			txtLeft02.Location = new System.Drawing.Point(236, 72);
-			txtLeft02.Margin = new System.Windows.Forms.Padding(2);
-			txtLeft02.MaxLength = 11;
-			txtLeft02.MaxTextLength = 0;
-			txtLeft02.MaxValue = new decimal(new int[] {
+			XJLUUFpFBWs.Font = new System.Drawing.Font(EncodedStrings.Table.Get(13604), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			XJLUUFpFBWs.Location = new System.Drawing.Point(236, 72);
+			XJLUUFpFBWs.Margin = new System.Windows.Forms.Padding(2);
+			XJLUUFpFBWs.MaxLength = 11;
+			XJLUUFpFBWs.MaxTextLength = 0;
+			XJLUUFpFBWs.MaxValue = new decimal(new int[] {
             -1,
             -1,
             -1,
             0});
-			txtLeft02.Name = EncodedStrings.Table.Get(132086);
-			txtLeft02.ReadOnly = true;
-			txtLeft02.Size = new System.Drawing.Size(90, 22);
-			txtLeft02.SkipThousandsPlaces = false;
-			txtLeft02.TabIndex = 2;
-			txtLeft02.Text = EncodedStrings.Table.Get(22688);
-			txtLeft02.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+			XJLUUFpFBWs.Name = EncodedStrings.Table.Get(132086);
+			XJLUUFpFBWs.ReadOnly = true;
+			XJLUUFpFBWs.Size = new System.Drawing.Size(90, 22);
+			XJLUUFpFBWs.SkipThousandsPlaces = false;
+			XJLUUFpFBWs.TabIndex = 2;
+			XJLUUFpFBWs.Text = EncodedStrings.Table.Get(22688);
+			XJLUUFpFBWs.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.Controls.Add((System.Windows.Forms.Control)groupBoxPontaj);

@@ -35,18 +35,18 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 		private int stateValue5;
 		private System.ComponentModel.IContainer components;
 		private SalGroupBox groupBoxPontaj;
-		private System.Windows.Forms.Label lblRand1;
-		private DecimalTextBox txtRand1;
-		private System.Windows.Forms.Label lblRand6;
-		private DecimalTextBox txtRand6;
-		private System.Windows.Forms.Label lblRand5;
-		private DecimalTextBox txtRand5;
-		private System.Windows.Forms.Label lblRand4;
-		private DecimalTextBox txtRand4;
-		private System.Windows.Forms.Label lblRand3;
-		private DecimalTextBox txtRand3;
-		private System.Windows.Forms.Label lblRand2;
-		private DecimalTextBox txtRand2;
+		private System.Windows.Forms.Label sIoUU17tmgV;
+		private DecimalTextBox xR7UUX9QVqp;
+		private System.Windows.Forms.Label SR9UU7SCEsB;
+		private DecimalTextBox F1BUUcrFkbf;
+		private System.Windows.Forms.Label BxDUU3t3jim;
+		private DecimalTextBox iFvUUPrIqoR;
+		private System.Windows.Forms.Label DZsUUioXJ0M;
+		private DecimalTextBox pFiUUK1kYyC;
+		private System.Windows.Forms.Label FIRUUnNh3UP;
+		private DecimalTextBox eewUUHbnV5R;
+		private System.Windows.Forms.Label M4EUUx3JlMu;
+		private DecimalTextBox XJLUUFpFBWs;
 		private System.Windows.Forms.ErrorProvider errorProvider;
 		private System.Windows.Forms.Label label1;
 		private DecimalTextBox decimalTextBox1;
@@ -154,7 +154,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.label15 = new System.Windows.Forms.Label();
             this.decimalTextBox15 = new WinSal.Controls.WindowsControls.DecimalTextBox();
             this.label11 = new System.Windows.Forms.Label();
-            this.lblRand5 = new System.Windows.Forms.Label();
+            this.BxDUU3t3jim = new System.Windows.Forms.Label();
             this.label12 = new System.Windows.Forms.Label();
             this.decimalTextBox12 = new WinSal.Controls.WindowsControls.DecimalTextBox();
             this.label13 = new System.Windows.Forms.Label();
@@ -180,17 +180,17 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.decimalTextBox2 = new WinSal.Controls.WindowsControls.DecimalTextBox();
             this.label1 = new System.Windows.Forms.Label();
             this.decimalTextBox1 = new WinSal.Controls.WindowsControls.DecimalTextBox();
-            this.lblRand1 = new System.Windows.Forms.Label();
-            this.txtRand1 = new WinSal.Controls.WindowsControls.DecimalTextBox();
-            this.lblRand6 = new System.Windows.Forms.Label();
-            this.txtRand6 = new WinSal.Controls.WindowsControls.DecimalTextBox();
-            this.txtRand5 = new WinSal.Controls.WindowsControls.DecimalTextBox();
-            this.lblRand4 = new System.Windows.Forms.Label();
-            this.txtRand4 = new WinSal.Controls.WindowsControls.DecimalTextBox();
-            this.lblRand3 = new System.Windows.Forms.Label();
-            this.txtRand3 = new WinSal.Controls.WindowsControls.DecimalTextBox();
-            this.lblRand2 = new System.Windows.Forms.Label();
-            this.txtRand2 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.sIoUU17tmgV = new System.Windows.Forms.Label();
+            this.xR7UUX9QVqp = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.SR9UU7SCEsB = new System.Windows.Forms.Label();
+            this.F1BUUcrFkbf = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.iFvUUPrIqoR = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.DZsUUioXJ0M = new System.Windows.Forms.Label();
+            this.pFiUUK1kYyC = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.FIRUUnNh3UP = new System.Windows.Forms.Label();
+            this.eewUUHbnV5R = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.M4EUUx3JlMu = new System.Windows.Forms.Label();
+            this.XJLUUFpFBWs = new WinSal.Controls.WindowsControls.DecimalTextBox();
             this.textBox2 = new System.Windows.Forms.TextBox();
             ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).BeginInit();
             this.groupBoxPontaj.SuspendLayout();
@@ -212,18 +212,18 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			// Only the six label and field pairs are added to groupBoxPontaj. The other controls made in
 			// InitializeComponent_Common are created but never placed in this layout, so they do
 			// not appear on screen.
-			this.groupBoxPontaj.Controls.Add(this.lblRand1);
-			this.groupBoxPontaj.Controls.Add(this.txtRand1);
-			this.groupBoxPontaj.Controls.Add(this.lblRand6);
-			this.groupBoxPontaj.Controls.Add(this.txtRand6);
-			this.groupBoxPontaj.Controls.Add(this.lblRand5);
-			this.groupBoxPontaj.Controls.Add(this.txtRand5);
-			this.groupBoxPontaj.Controls.Add(this.lblRand4);
-			this.groupBoxPontaj.Controls.Add(this.txtRand4);
-			this.groupBoxPontaj.Controls.Add(this.lblRand3);
-			this.groupBoxPontaj.Controls.Add(this.txtRand3);
-			this.groupBoxPontaj.Controls.Add(this.lblRand2);
-			this.groupBoxPontaj.Controls.Add(this.txtRand2);
+			this.groupBoxPontaj.Controls.Add(this.sIoUU17tmgV);
+			this.groupBoxPontaj.Controls.Add(this.xR7UUX9QVqp);
+			this.groupBoxPontaj.Controls.Add(this.SR9UU7SCEsB);
+			this.groupBoxPontaj.Controls.Add(this.F1BUUcrFkbf);
+			this.groupBoxPontaj.Controls.Add(this.BxDUU3t3jim);
+			this.groupBoxPontaj.Controls.Add(this.iFvUUPrIqoR);
+			this.groupBoxPontaj.Controls.Add(this.DZsUUioXJ0M);
+			this.groupBoxPontaj.Controls.Add(this.pFiUUK1kYyC);
+			this.groupBoxPontaj.Controls.Add(this.FIRUUnNh3UP);
+			this.groupBoxPontaj.Controls.Add(this.eewUUHbnV5R);
+			this.groupBoxPontaj.Controls.Add(this.M4EUUx3JlMu);
+			this.groupBoxPontaj.Controls.Add(this.XJLUUFpFBWs);
 			// The group fills the whole user control, and both are sized 767 by 267, so the group
 			// box is the only visible content.
 			this.groupBoxPontaj.Dock = DockStyle.Fill;
@@ -237,126 +237,126 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.groupBoxPontaj.TabStop = false;
 			this.groupBoxPontaj.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(130846);
 
-			this.lblRand1.AutoSize = true;
-			this.lblRand1.BackColor = Color.Transparent;
-			this.lblRand1.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.sIoUU17tmgV.AutoSize = true;
+			this.sIoUU17tmgV.BackColor = Color.Transparent;
+			this.sIoUU17tmgV.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			// Each label's x-position plus its width comes to 232, so every label ends 4 pixels
 			// before the fields, which start at x 236. For example, 89 + 143 = 232. Changing a
 			// label's text or width needs its x-position adjusted to keep the labels
 			// right-aligned.
-			this.lblRand1.Location = new Point(89, 52);
-			this.lblRand1.Margin = new Padding(2, 0, 2, 0);
-			this.lblRand1.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131334);
-			this.lblRand1.Size = new Size(143, 16);
-			this.lblRand1.TabIndex = 111;
-			this.lblRand1.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131370);
+			this.sIoUU17tmgV.Location = new Point(89, 52);
+			this.sIoUU17tmgV.Margin = new Padding(2, 0, 2, 0);
+			this.sIoUU17tmgV.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131334);
+			this.sIoUU17tmgV.Size = new Size(143, 16);
+			this.sIoUU17tmgV.TabIndex = 111;
+			this.sIoUU17tmgV.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131370);
 
-			this.txtRand1.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.txtRand1.Location = new Point(236, 48);
-			this.txtRand1.Margin = new Padding(2);
-			this.txtRand1.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131426);
+			this.xR7UUX9QVqp.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.xR7UUX9QVqp.Location = new Point(236, 48);
+			this.xR7UUX9QVqp.Margin = new Padding(2);
+			this.xR7UUX9QVqp.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131426);
 			// Row 1 is read-only, and so is row 4. Row 4 is still part of the sum that is
 			// validated, so an over-limit total can flag a field the user cannot edit directly.
-			this.txtRand1.ReadOnly = true;
-			this.txtRand1.Size = new Size(90, 22);
+			this.xR7UUX9QVqp.ReadOnly = true;
+			this.xR7UUX9QVqp.Size = new Size(90, 22);
 			// The tab order follows rows 1 to 5 as 0 to 4, then jumps to 7 for row 6. Tab indexes
 			// 5 and 6 are not used by any field in this group.
-			this.txtRand1.TabIndex = 0;
-			this.txtRand1.TextAlign = HorizontalAlignment.Right;
+			this.xR7UUX9QVqp.TabIndex = 0;
+			this.xR7UUX9QVqp.TextAlign = HorizontalAlignment.Right;
 
-			this.lblRand6.AutoSize = true;
-			this.lblRand6.BackColor = Color.Transparent;
-			this.lblRand6.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.SR9UU7SCEsB.AutoSize = true;
+			this.SR9UU7SCEsB.BackColor = Color.Transparent;
+			this.SR9UU7SCEsB.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			// Row 6 sits below row 5, with y-positions rising by about 23 to 24 pixels per row
 			// from row 1 at 48. A new row should follow the same spacing to keep the labels lined
 			// up.
-			this.lblRand6.Location = new Point(141, 170);
-			this.lblRand6.Margin = new Padding(2, 0, 2, 0);
-			this.lblRand6.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131480);
-			this.lblRand6.Size = new Size(91, 16);
-			this.lblRand6.TabIndex = 109;
-			this.lblRand6.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131516);
+			this.SR9UU7SCEsB.Location = new Point(141, 170);
+			this.SR9UU7SCEsB.Margin = new Padding(2, 0, 2, 0);
+			this.SR9UU7SCEsB.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131480);
+			this.SR9UU7SCEsB.Size = new Size(91, 16);
+			this.SR9UU7SCEsB.TabIndex = 109;
+			this.SR9UU7SCEsB.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131516);
 
-			this.txtRand6.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.txtRand6.Location = new Point(236, 167);
-			this.txtRand6.Margin = new Padding(2);
-			this.txtRand6.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131550);
-			this.txtRand6.Size = new Size(90, 22);
-			this.txtRand6.TabIndex = 7;
-			this.txtRand6.TextAlign = HorizontalAlignment.Right;
+			this.F1BUUcrFkbf.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.F1BUUcrFkbf.Location = new Point(236, 167);
+			this.F1BUUcrFkbf.Margin = new Padding(2);
+			this.F1BUUcrFkbf.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131550);
+			this.F1BUUcrFkbf.Size = new Size(90, 22);
+			this.F1BUUcrFkbf.TabIndex = 7;
+			this.F1BUUcrFkbf.TextAlign = HorizontalAlignment.Right;
 
-			this.lblRand5.AutoSize = true;
-			this.lblRand5.BackColor = Color.Transparent;
-			this.lblRand5.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.lblRand5.Location = new Point(148, 147);
-			this.lblRand5.Margin = new Padding(2, 0, 2, 0);
-			this.lblRand5.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131602);
-			this.lblRand5.Size = new Size(84, 16);
-			this.lblRand5.TabIndex = 105;
-			this.lblRand5.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131634);
+			this.BxDUU3t3jim.AutoSize = true;
+			this.BxDUU3t3jim.BackColor = Color.Transparent;
+			this.BxDUU3t3jim.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.BxDUU3t3jim.Location = new Point(148, 147);
+			this.BxDUU3t3jim.Margin = new Padding(2, 0, 2, 0);
+			this.BxDUU3t3jim.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131602);
+			this.BxDUU3t3jim.Size = new Size(84, 16);
+			this.BxDUU3t3jim.TabIndex = 105;
+			this.BxDUU3t3jim.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131634);
 
-			this.txtRand5.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.txtRand5.Location = new Point(236, 144);
-			this.txtRand5.Margin = new Padding(2);
-			this.txtRand5.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131664);
-			this.txtRand5.Size = new Size(90, 22);
-			this.txtRand5.TabIndex = 4;
-			this.txtRand5.TextAlign = HorizontalAlignment.Right;
+			this.iFvUUPrIqoR.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.iFvUUPrIqoR.Location = new Point(236, 144);
+			this.iFvUUPrIqoR.Margin = new Padding(2);
+			this.iFvUUPrIqoR.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131664);
+			this.iFvUUPrIqoR.Size = new Size(90, 22);
+			this.iFvUUPrIqoR.TabIndex = 4;
+			this.iFvUUPrIqoR.TextAlign = HorizontalAlignment.Right;
 
-			this.lblRand4.AutoSize = true;
-			this.lblRand4.BackColor = Color.Transparent;
-			this.lblRand4.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.lblRand4.Location = new Point(84, 123);
-			this.lblRand4.Margin = new Padding(2, 0, 2, 0);
-			this.lblRand4.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131714);
-			this.lblRand4.Size = new Size(148, 16);
-			this.lblRand4.TabIndex = 101;
-			this.lblRand4.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131766);
+			this.DZsUUioXJ0M.AutoSize = true;
+			this.DZsUUioXJ0M.BackColor = Color.Transparent;
+			this.DZsUUioXJ0M.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.DZsUUioXJ0M.Location = new Point(84, 123);
+			this.DZsUUioXJ0M.Margin = new Padding(2, 0, 2, 0);
+			this.DZsUUioXJ0M.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131714);
+			this.DZsUUioXJ0M.Size = new Size(148, 16);
+			this.DZsUUioXJ0M.TabIndex = 101;
+			this.DZsUUioXJ0M.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131766);
 
-			this.txtRand4.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.txtRand4.Location = new Point(236, 120);
-			this.txtRand4.Margin = new Padding(2);
-			this.txtRand4.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131818);
-			this.txtRand4.ReadOnly = true;
-			this.txtRand4.Size = new Size(90, 22);
-			this.txtRand4.TabIndex = 3;
-			this.txtRand4.TextAlign = HorizontalAlignment.Right;
+			this.pFiUUK1kYyC.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.pFiUUK1kYyC.Location = new Point(236, 120);
+			this.pFiUUK1kYyC.Margin = new Padding(2);
+			this.pFiUUK1kYyC.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131818);
+			this.pFiUUK1kYyC.ReadOnly = true;
+			this.pFiUUK1kYyC.Size = new Size(90, 22);
+			this.pFiUUK1kYyC.TabIndex = 3;
+			this.pFiUUK1kYyC.TextAlign = HorizontalAlignment.Right;
 
-			this.lblRand3.AutoSize = true;
-			this.lblRand3.BackColor = Color.Transparent;
-			this.lblRand3.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.lblRand3.Location = new Point(72, 99);
-			this.lblRand3.Margin = new Padding(2, 0, 2, 0);
-			this.lblRand3.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131862);
-			this.lblRand3.Size = new Size(160, 16);
-			this.lblRand3.TabIndex = 99;
-			this.lblRand3.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131916);
+			this.FIRUUnNh3UP.AutoSize = true;
+			this.FIRUUnNh3UP.BackColor = Color.Transparent;
+			this.FIRUUnNh3UP.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.FIRUUnNh3UP.Location = new Point(72, 99);
+			this.FIRUUnNh3UP.Margin = new Padding(2, 0, 2, 0);
+			this.FIRUUnNh3UP.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131862);
+			this.FIRUUnNh3UP.Size = new Size(160, 16);
+			this.FIRUUnNh3UP.TabIndex = 99;
+			this.FIRUUnNh3UP.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131916);
 
-			this.txtRand3.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.txtRand3.Location = new Point(236, 96);
-			this.txtRand3.Margin = new Padding(2);
-			this.txtRand3.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131972);
-			this.txtRand3.Size = new Size(90, 22);
-			this.txtRand3.TabIndex = 2;
-			this.txtRand3.TextAlign = HorizontalAlignment.Right;
+			this.eewUUHbnV5R.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.eewUUHbnV5R.Location = new Point(236, 96);
+			this.eewUUHbnV5R.Margin = new Padding(2);
+			this.eewUUHbnV5R.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(131972);
+			this.eewUUHbnV5R.Size = new Size(90, 22);
+			this.eewUUHbnV5R.TabIndex = 2;
+			this.eewUUHbnV5R.TextAlign = HorizontalAlignment.Right;
 
-			this.lblRand2.AutoSize = true;
-			this.lblRand2.BackColor = Color.Transparent;
-			this.lblRand2.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.lblRand2.Location = new Point(150, 75);
-			this.lblRand2.Margin = new Padding(2, 0, 2, 0);
-			this.lblRand2.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132016);
-			this.lblRand2.Size = new Size(82, 16);
-			this.lblRand2.TabIndex = 97;
-			this.lblRand2.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132052);
+			this.M4EUUx3JlMu.AutoSize = true;
+			this.M4EUUx3JlMu.BackColor = Color.Transparent;
+			this.M4EUUx3JlMu.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.M4EUUx3JlMu.Location = new Point(150, 75);
+			this.M4EUUx3JlMu.Margin = new Padding(2, 0, 2, 0);
+			this.M4EUUx3JlMu.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132016);
+			this.M4EUUx3JlMu.Size = new Size(82, 16);
+			this.M4EUUx3JlMu.TabIndex = 97;
+			this.M4EUUx3JlMu.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132052);
 
-			this.txtRand2.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-			this.txtRand2.Location = new Point(236, 72);
-			this.txtRand2.Margin = new Padding(2);
-			this.txtRand2.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132086);
-			this.txtRand2.Size = new Size(90, 22);
-			this.txtRand2.TabIndex = 1;
-			this.txtRand2.TextAlign = HorizontalAlignment.Right;
+			this.XJLUUFpFBWs.Font = new Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(13604), 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
+			this.XJLUUFpFBWs.Location = new Point(236, 72);
+			this.XJLUUFpFBWs.Margin = new Padding(2);
+			this.XJLUUFpFBWs.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132086);
+			this.XJLUUFpFBWs.Size = new Size(90, 22);
+			this.XJLUUFpFBWs.TabIndex = 1;
+			this.XJLUUFpFBWs.TextAlign = HorizontalAlignment.Right;
 
 			// Auto-scaling by font is based on the 6 by 13 design font, so the hard-coded
 			// positions and sizes grow with the system font instead of staying fixed.
@@ -388,10 +388,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // Each day count is cast from decimal to int, which truncates toward zero, so a value
             // of 2.9 counts as 2 and -0.5 counts as 0. Fractional days therefore never add to the
             // total that is checked against the working days.
-            int zileRand3 = (int)this.txtRand3.DecimalValue;
-            int zileRand4 = (int)this.txtRand4.DecimalValue;
-            int zileRand2 = (int)this.txtRand2.DecimalValue;
-            int zileRand6 = (int)this.txtRand6.DecimalValue;
+            int zileRand3 = (int)this.eewUUHbnV5R.DecimalValue;
+            int zileRand4 = (int)this.pFiUUK1kYyC.DecimalValue;
+            int zileRand2 = (int)this.XJLUUFpFBWs.DecimalValue;
+            int zileRand6 = (int)this.F1BUUcrFkbf.DecimalValue;
 
             // The four day counts from rows 2, 3, 4 and 6 must not exceed the month's working
             // days, and a total equal to NrZileLucratoare passes. For example, with 21 working
@@ -402,10 +402,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 // All four fields get an error icon, each with its own message, because the sum as
                 // a whole is too large and no single field is at fault. This way the user sees
                 // every value that has to be reduced.
-                this.errorProvider.SetError(this.txtRand3, LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0107);
-                this.errorProvider.SetError(this.txtRand4, LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0108);
-                this.errorProvider.SetError(this.txtRand2, LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0109);
-                this.errorProvider.SetError(this.txtRand6, LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0110);
+                this.errorProvider.SetError(this.eewUUHbnV5R, LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0107);
+                this.errorProvider.SetError(this.pFiUUK1kYyC, LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0108);
+                this.errorProvider.SetError(this.XJLUUFpFBWs, LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0109);
+                this.errorProvider.SetError(this.F1BUUcrFkbf, LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0110);
                 return false;
             }
             return true;

@@ -10,7 +10,6 @@ using System.Collections.Generic;
 using WinSal.Classes.Core.StatePersonal;
 using Compute;
 using Compute.Sender;
-using WinSal.Classes.Core.AdaosOre;
 using System.IO;
 
 namespace EDUSAL.Controls

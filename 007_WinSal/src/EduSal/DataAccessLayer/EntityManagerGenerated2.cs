@@ -3,13 +3,8 @@ using System.Collections.Generic;
 using System.Data.SqlTypes;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using WinSal.Classes.Data.Provider;
-using WinSal.Classes.Data.DbDataLayer.Traits;
 using WinSal.Classes.Core;
 using WinSal.Classes.DataMapper.Global;
-using WinSal.Classes.Data.DataMapper;
-using WinSal.Classes.DataMapper.EntityManager;
-using WinSal.Classes.Exceptions;
 
 namespace EduSal.DataAccessLayer
 {

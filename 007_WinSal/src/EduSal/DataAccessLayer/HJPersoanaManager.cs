@@ -4,15 +4,12 @@
 using System;
 using System.Collections.Generic;
 using WinSal.Classes;
-using WinSal.Classes.CustomExceptions;
 using WinSal.Classes.Core;
-using WinSal.Classes.DataAccess;
 using Microsoft.Win32;
 using WinSal.Classes.DataMapper;
 using WinSal.Classes;
 using WinSal.Classes.DataMapper;
 using WinSal.Classes.DataMapper.Global;
-using WinSal.Classes.CustomExceptions;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core;
 using System.Linq;

@@ -1,4 +1,3 @@
-using EduSalUtils;
 
 using System;
 using System.Linq;
@@ -10,7 +9,6 @@ using WinSal.Classes.Core;
 using WinSal.Classes.Utils;
 using WinSal.Classes.DataMapper;
 using WinSal.Classes.DataMapper.Global;
-using WinSal.Classes.DataMapper.Global.Exceptions;
 
 using SqlHelper = WinSal.Classes.DataMapper.Global.SqlHelper;
 

@@ -6,7 +6,6 @@ using Compute.Extensions;
 using Compute.Row;
 using Compute.Row.CO;
 using WinSal.Classes.Core.Pontaj;
-using WinSal.Classes.Core.Revisal.Utils;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.DataMapper.AnScolar;
 using WinSalUtils;

@@ -4,7 +4,7 @@ using System.Globalization;
 using System.Linq;
 using Compute;
 using Compute.Row.CO;
-using BrameTec.DataAccessLayer;
+using EduSal.DataAccessLayer;
 using WinSal.Classes.DataMapper.AnScolar;
 
 namespace WinSal.Classes.Core.AnScolar

@@ -2,8 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Compute;
-using BrameTec.DataAccessLayer;
-using BrameTec.DataAccessLayer.Operations;
+using EduSal.DataAccessLayer;
 using WinSal.Classes.DataMapper;
 
 namespace WinSal.Classes.Core.AnScolar

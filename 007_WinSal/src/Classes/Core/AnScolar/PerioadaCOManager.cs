@@ -3,8 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
-using WinSal.Classes.AppCode;
-using WinSal.Classes.DataAccess;
 using WinSal.Classes.DataMapper.AnScolar;
 using WinSal.Classes.DataMapper.Global;
 using WinSalUtils;

@@ -3,7 +3,6 @@ using Compute.BusinessEntities;
 using Compute.Enums;
 using Compute.Pontaj;
 using Compute.Row.CO;
-using EduSal.Club;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -10,7 +10,6 @@ using Compute.Row;
 using Compute.Row.CO;
 using WinSal.Classes;
 using WinSal.Classes.Core.Nomenclatures;
-using WinSal.Classes.Core.Periodice;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.DataMapper;
 using WinSal.Classes.DataMapper.Global;
@@ -177,7 +176,7 @@ namespace WinSal.Classes.Core.AnScolar {
         }
 
         public static void Delete(PlanificareCORow entity) {
-            using(var dAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper())) {
+            var dAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper()); {
                 Delete(entity, dAccess);
             }
         }

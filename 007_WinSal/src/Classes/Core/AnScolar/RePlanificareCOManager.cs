@@ -36,9 +36,9 @@ namespace WinSal.Classes.Core.AnScolar
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public static void Delete(RePlanificareCORow entity)
 		{
-			// The connection opened here is disposed after the delete; the overload taking
-			// IDataAccess leaves disposal to the caller.
-			using (var dAcces = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper()))
+			// DataAccess.Delete closes the connection it opened; the overload taking IDataAccess
+			// runs on the caller's data access.
+			var dAcces = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 			{
 				Delete(entity, dAcces);
 			}

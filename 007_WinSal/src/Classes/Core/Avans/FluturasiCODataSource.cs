@@ -150,7 +150,7 @@ namespace WinSal.Classes.Core.Avans
             // Throws when no selected person had advance details, so an empty batch is never
             // returned.
             if (FluturasiCO.Count < 1)
-                throw new EduSalException(EDSD.EDSD_3369, EDSD.EDSD_0232_HEADER);
+                throw new EduSalException(WinSal.Resources.Mesaje.EDSD_3369, WinSal.Resources.Mesaje.EDSD_0232_HEADER);
         }
 
         //---------------------------------------------------------------------------------------------

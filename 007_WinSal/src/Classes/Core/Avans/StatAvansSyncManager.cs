@@ -5,7 +5,6 @@ using Compute;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core.CertificateMedicale;
-using WinSal.Classes.Core.StatPersonal;
 using WinSal.Classes.Core.StatPlata.ValorRealizate;
 using static WinSalUtils.Util;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using WinSalUtils;
-using WinSal.Applicatii.Resources;
 using WinSal.Classes.DataMapper.Avans;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.StatePersonal;

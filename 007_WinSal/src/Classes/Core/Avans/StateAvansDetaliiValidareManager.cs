@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using WinSalUtils;
 using WinSal.Classes.DataMapper.Avans;
-using WinSal.Applicatii.Resources;
 using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Classes.DataMapper.Global;
 using Compute;
@@ -42,7 +41,7 @@ namespace WinSal.Classes.Core.Avans
                 // Exactly one version row must match the sheet and version number, otherwise
                 // nothing is inserted.
                 if (versiuni.Count != 1)
-                    throw new System.Exception(Errors.EDSD_3281);
+                    throw new System.Exception(WinSal.Resources.Mesaje.EDSD_3281);
 
                 //Update comment
                 DataAccess dAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());

@@ -6,8 +6,6 @@ using WinSalUtils;
 using static WinSalUtils.Util;
 using Compute;
 using WinSal.Classes.DataMapper.Avans.Schema;
-using WinSal.Classes.DataMapper.Attendance;
-using WinSal.Classes.DataMapper.OnAttendance;
 using System.Threading;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.StatePersonal;
@@ -15,7 +13,6 @@ using System.Data;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.Core.StatPlata;
 using System.Linq.Expressions;
-using Compute.Entities;
 
 namespace WinSal.Classes.Core.Avans
 {

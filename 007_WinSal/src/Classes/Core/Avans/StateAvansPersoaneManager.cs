@@ -13,8 +13,6 @@ using WinSal.Classes.DataMapper.Avans.Schema;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.DataMapper.StatePersonal;
-using WinSal.Classes.DataMapper.StatePersonal.Schema;
-using WinSal.Classes.Reports;
 using WinSalUtils;
 using static WinSalUtils.Util;
 using WinSal.Classes.Core.Avans;

@@ -2,7 +2,6 @@ using EduSal.DataAccessLayer;
 using Compute.Row.StatPlata;
 using System;
 using System.Collections.Generic;
-using WinSal.Classes.Core.ConnMan;
 using WinSal.Classes.DataMapper;
 using WinSal.Classes.DataMapper.CertificateMedicale;
 using WinSal.Classes.DataMapper.CM;

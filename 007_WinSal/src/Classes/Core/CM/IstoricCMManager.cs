@@ -5,7 +5,6 @@ using WinSal.Classes.DataMapper.CM;
 using WinSal.Classes.DataMapper.Global;
 using System.Data;
 using WinSalUtils;
-using ExceptionManager;
 using System.Globalization;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.DataMapper;
@@ -43,7 +42,7 @@ namespace WinSal.Classes.Core.CM
             {
                 if (istCMTemp.IdIstoric != istCMRow.IdIstoric)
                 {
-                    throw new Exception(ErrorCodes.EDSD_3202);
+                    throw new Exception(WinSal.Resources.Mesaje.EDSD_3202);
                 }
             }
 
@@ -63,7 +62,7 @@ namespace WinSal.Classes.Core.CM
 
             if (istoric.Count > 0)
             {
-                throw new EduSalException(ErrorCodes.EDSD_3202);
+                throw new EduSalException(WinSal.Resources.Mesaje.EDSD_3202);
             }
 
             DataAccess dAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
@@ -101,7 +100,7 @@ namespace WinSal.Classes.Core.CM
             // A null ReadOnly counts as editable; only an explicit true blocks the delete.
             if (entity.ReadOnly ?? false)
             {
-                throw new EduSalException(ErrorCodes.EDSD_3203);
+                throw new EduSalException(WinSal.Resources.Mesaje.EDSD_3203);
             }
 
             // No type filter: removing one entry removes every row of that person and month, both
@@ -407,7 +406,7 @@ namespace WinSal.Classes.Core.CM
             // Exactly one row is expected; zero or several both throw EDSD_3204.
             if (idLast4Digits.Count != 1)
             {
-                throw new Exception(ErrorCodes.EDSD_3204);
+                throw new Exception(WinSal.Resources.Mesaje.EDSD_3204);
             }
 
             return idLast4Digits[0];

@@ -3,10 +3,8 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using WinSal.Classes.DataMapper.CertificateMedicale;
-using WinSal.Classes.DataMapper.Decont;
 using WinSal.Classes.DataMapper.Global;
 using Compute.Row.StatPlata;
-using WinSal.Classes.Core.ConnMan;
 using Compute;
 using WinSalUtils;
 

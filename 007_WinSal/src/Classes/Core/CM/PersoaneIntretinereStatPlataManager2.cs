@@ -5,7 +5,6 @@ using WinSal.Classes.DataMapper;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.PersoaneIntretinere;
 using WinSalUtils;
-using ExceptionManager;
 
 namespace WinSal.Classes.Core.CM
 {
@@ -54,7 +53,7 @@ namespace WinSal.Classes.Core.CM
             // Exactly one row is expected; zero or several both throw EDSD_3275.
             if (idLast4Digits.Count != 1)
             {
-                throw new Exception(ErrorCodes.EDSD_3275);
+                throw new Exception(WinSal.Resources.Mesaje.EDSD_3275);
             }
 
             return idLast4Digits[0];

@@ -20,7 +20,7 @@ namespace WinSal.Classes.Core.CM
             // contains this code counts as a duplicate. The row's own IdTip is skipped so that an
             // update does not collide with itself.
             if (Search(b.CodIndemnizatie, b.IdTip, MyCompany.GetInstance()?.LunaAn).Count > 0)
-                throw new EduSalException(MessageKeys.EDSD_3205);//"Exista deja o inregistrare cu acest cod!");
+                throw new EduSalException(WinSal.Resources.Mesaje.EDSD_3205);//"Exista deja o inregistrare cu acest cod!");
         }
 
         public void Update(TipuriCMRow tipCMRow)

@@ -10,19 +10,15 @@ using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Classes.UI;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.Core.UI;
-using WinSal.Classes.DataMapper.AnStrucutral;
 using System.IO;
 using WinSal.Classes.Core.AnScolar;
 using WinSal.Classes.Core.ValidariCustom;
 using Compute;
 using Compute.Sender;
-using acKG6AGLq1SYcbTQsZv;
 using WinSal.Classes.Core.Communication;
 using Compute.Extensions;
 using xhxPOTNrROIB6tKByrw;
 using WinSal.Classes;
-using okXgbqGZExlpZ5107mL;
-using EnU2sXGfHEGr2kZWjnZ;
 using WinSal.Classes.Core.SystemParameters;
 using WinSal.Classes.DataMapper.SystemParameters;
 using WinSalUtils;
@@ -48,7 +44,7 @@ namespace WinSal.Classes.Core.Communication
             // unset.
             ValidateStatePersonal(request);
             request.PerioadaAngajareCumul = PerioadaAngajareCumulManager.Search(idStatPersonal);
-            Util.NextStep(this, sender, Resources.Images.Resources.EDSD_3069, 25);
+            Util.NextStep(this, sender, WinSal.Resources.Mesaje.EDSD_3069, 25);
             List<StatPlataDetaliiRow> plataDetaliiList = managerPlataIncadrariManager.SearchWithNoJoin(null, null, idStatPersonal, TipStatPlataDetaliuEnum.PlataIncadrari);
             // Puts each payment detail under the person with the same IDPersoana; details with no
             // matching person are dropped.
@@ -63,7 +59,7 @@ namespace WinSal.Classes.Core.Communication
                     }
                 }
             }
-            Util.NextStep(this, sender, Resources.Images.Resources.EDSD_3069, 15);
+            Util.NextStep(this, sender, WinSal.Resources.Mesaje.EDSD_3069, 15);
 
             StringBuilder content = new StringBuilder();
             foreach (var p in request.Detalii)
@@ -72,7 +68,7 @@ namespace WinSal.Classes.Core.Communication
                 // collected first and reported together.
                 if (!string.IsNullOrEmpty(p.RowIsNotValidAllIncadrari(false, Globals.GetUIVersion()).Trim()))
                 {
-                    throw new Classes.EduSalException(Resources.Images.Resources.EDSD_3070);
+                    throw new Classes.EduSalException(WinSal.Resources.Mesaje.EDSD_3070);
                 }
                 if (string.IsNullOrEmpty(p.CodAngajat))
                 {
@@ -87,7 +83,7 @@ namespace WinSal.Classes.Core.Communication
             // still catches it.
             if (request.Detalii.Count == 0)
             {
-                throw new Exception(Resources.Images.Resources.EDSD_0164);
+                throw new Exception(WinSal.Resources.Mesaje.EDSD_0164);
             }
             // The checks run in order and the first failure throws, so only one rule's list is
             // shown at a time. The merit confirmation runs last so the user is asked only once
@@ -654,7 +650,7 @@ namespace WinSal.Classes.Core.Communication
             byte[] buffer = request.ToBinary();
             using (SaveFileDialog dlg = new SaveFileDialog())
             {
-                dlg.Title = Resources.Images.Resources.EDSD_0257_TITLE;
+                dlg.Title = WinSal.Resources.Mesaje.EDSD_0257_TITLE;
                 dlg.FileName = Resources.Images.Syntetics.Resources.CurrentResources.Options_NumeFisGener;
                 dlg.Filter = Resources.Images.Syntetics.Resources.CurrentResources.req_filtres;
                 dlg.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
@@ -668,7 +664,7 @@ namespace WinSal.Classes.Core.Communication
                     }
                     var managerStatePersonal = new StatePersonalManager();
                     managerStatePersonal.UpdateStatusAsSent(Globals.GetStatPersonal().IdStatPersonal, request.ServerId, Util.TipTrimitere.File);
-                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Info, Resources.Images.Resources.EDSD_0258_HEADER, Resources.Images.Resources.EDSD_0258);
+                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Info, WinSal.Resources.Mesaje.EDSD_0258_HEADER, WinSal.Resources.Mesaje.EDSD_0258);
                     // Reloads the statement so the in-memory status matches the database.
                     Globals.SetStatPersonal(new StatePersonalManager().Select(Globals.GetStatPersonal().IdStatPersonal));
                 }
@@ -683,7 +679,7 @@ namespace WinSal.Classes.Core.Communication
             try
             {
                 //Step 01 = 10 %
-                Util.NextStep(this, asyncContext, Resources.Images.Resources.EDSD_3071, 10);
+                Util.NextStep(this, asyncContext, WinSal.Resources.Mesaje.EDSD_3071, 10);
                 // 1 Creare request
                 asyncContext.AsyncResultTag = CreateRequestStatPersonalSender(asyncContext, Globals.GetStatPersonal().IdStatPersonal);
                 // The user declined the merit confirmation, so nothing is sent and the result
@@ -693,17 +689,17 @@ namespace WinSal.Classes.Core.Communication
                     return;
                 }
                 //Step 02 = 35 %
-                Util.NextStep(this, asyncContext, Resources.Images.Resources.EDSD_3072, 35);
+                Util.NextStep(this, asyncContext, WinSal.Resources.Mesaje.EDSD_3072, 35);
                 // Trimitere online
                 RequestDispatcher.DispatchRequest((Compute.Sender.RequestStatPersonalSender)asyncContext.AsyncResultTag, RequestDispatcher.Endpoint.AdresaServerAuto);
                 // Salvare status in DB
                 //Step 04 = 95 %
-                Util.NextStep(this, asyncContext, Resources.Images.Resources.EDSD_3073, 95);
+                Util.NextStep(this, asyncContext, WinSal.Resources.Mesaje.EDSD_3073, 95);
                 StatePersonalManager sManager = new StatePersonalManager();
                 sManager.UpdateStatusAsSent(Globals.GetStatPersonal().IdStatPersonal, ((Compute.Sender.RequestStatPersonalSender)asyncContext.AsyncResultTag).ServerId, Util.TipTrimitere.Online);
                 Globals.SetStatPersonal(new StatePersonalManager().Select(Globals.GetStatPersonal().IdStatPersonal));
                 //Step 04 = 100 %
-                Util.NextStep(this, asyncContext, Resources.Images.Resources.EDSD_3074, 100);
+                Util.NextStep(this, asyncContext, WinSal.Resources.Mesaje.EDSD_3074, 100);
                 // Gives the user a moment to see 100% before the dialog closes.
                 Thread.Sleep(1000);
                 asyncContext.AsyncResultCode = WinSal.Classes.UI.AsyncResultCodeEnum.Sucess;
@@ -743,7 +739,7 @@ namespace WinSal.Classes.Core.Communication
             try
             {
                 //Step 01 = 30 %
-                Util.NextStep(this, asyncContext, Resources.Images.Resources.EDSD_3071, 30);
+                Util.NextStep(this, asyncContext, WinSal.Resources.Mesaje.EDSD_3071, 30);
                 // 1 Creare request
                 asyncContext.AsyncResultTag = CreateRequestStatPersonalSender(asyncContext, Globals.GetStatPersonal().IdStatPersonal);
                 if (asyncContext.AsyncResultCode == AsyncResultCodeEnum.Cancel)
@@ -751,7 +747,7 @@ namespace WinSal.Classes.Core.Communication
                     return;
                 }
                 //Step 02 = 100 %
-                Util.NextStep(this, asyncContext, Resources.Images.Resources.EDSD_3075, 100);
+                Util.NextStep(this, asyncContext, WinSal.Resources.Mesaje.EDSD_3075, 100);
                 Thread.Sleep(1000);
                 asyncContext.AsyncResultCode = WinSal.Classes.UI.AsyncResultCodeEnum.Sucess;
             }
@@ -785,12 +781,12 @@ namespace WinSal.Classes.Core.Communication
             switch (asyncContext.AsyncResultCode)
             {
                 case AsyncResultCodeEnum.Error:
-                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, SalUtil.Resources.Images.Resources.EDSD_0090, asyncContext.AsyncResultException);
+                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0090, asyncContext.AsyncResultException);
                     break;
                 case AsyncResultCodeEnum.TrimiteOffline:
                     // Any answer other than No saves to file; the request was already built before
                     // the failure.
-                    if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, SalUtil.Resources.Images.Resources.EDSD_0355, asyncContext.AsyncResultException) != DialogResult.No)
+                    if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, WinSal.Resources.Mesaje.EDSD_0355, asyncContext.AsyncResultException) != DialogResult.No)
                     {
                         SaveRequestToFile(asyncContext);
                     }
@@ -811,11 +807,11 @@ namespace WinSal.Classes.Core.Communication
 
         public void TrimitereOnline()
         {
-            FrmAsyncRunner frmSender = new FrmAsyncRunner(new ParameterizedThreadStart(SendRequestOnline), Resources.Images.Resources.EDSD_3067);
+            FrmAsyncRunner frmSender = new FrmAsyncRunner(new ParameterizedThreadStart(SendRequestOnline), WinSal.Resources.Mesaje.EDSD_3067);
             frmSender.ShowDialog();
             if (frmSender.AsyncResultCode == AsyncResultCodeEnum.Sucess)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Info, Resources.Images.Resources.EDSD_0241_HEADER, Resources.Images.Resources.EDSD_0241);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Info, WinSal.Resources.Mesaje.EDSD_0241_HEADER, WinSal.Resources.Mesaje.EDSD_0241);
             }
             else
             {
@@ -825,7 +821,7 @@ namespace WinSal.Classes.Core.Communication
 
         public void TrimitereOffline()
         {
-            FrmAsyncRunner frmSender = new FrmAsyncRunner(new ParameterizedThreadStart(SendRequestOffline), Resources.Images.Resources.EDSD_3068);
+            FrmAsyncRunner frmSender = new FrmAsyncRunner(new ParameterizedThreadStart(SendRequestOffline), WinSal.Resources.Mesaje.EDSD_3068);
 
             frmSender.ShowDialog();
             if (frmSender.AsyncResultCode == AsyncResultCodeEnum.Sucess)

@@ -10,7 +10,6 @@ using WinSal.Classes.Core.Pontaj;
 using Compute.Row.StatPlata;
 using WinSal.Classes.Core.Forms;
 using WinSal.Classes.Core.StatePersonal;
-using Compute.Row.Shared.StatePersonal;
 using WinSal.Classes.Core.AnScolar;
 
 namespace WinSal.Classes.Core.Communication
@@ -278,7 +277,7 @@ namespace WinSal.Classes.Core.Communication
                 }
             }
             if (sbnz.Length > 0)
-                throw new Classes.EduSalException(Classes.EduSalConstants.Message.ConfirmationsMessages.EDSD_3197 + sbnz.ToString());
+                throw new Classes.EduSalException(WinSal.Resources.Mesaje.EDSD_3197 + sbnz.ToString());
 
 
 
@@ -390,7 +389,7 @@ namespace WinSal.Classes.Core.Communication
                 }
             }
             if (sb.Length > 0)
-                throw new Classes.EduSalException(Classes.EduSalConstants.Message.ConfirmationsMessages.EDSD_3419 + sb.ToString());
+                throw new Classes.EduSalException(WinSal.Resources.Mesaje.EDSD_3419 + sb.ToString());
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void CheckSursaSuplimentSalarial(Compute.Sender.RequestStatPlataSender requestSender, Dictionary<int, PersoanaContainer> PersoaneDictionary)
@@ -447,7 +446,7 @@ namespace WinSal.Classes.Core.Communication
             if (sb.Length > 0)
             {
                 string personList = sb.ToString().Substring(0, sb.ToString().Length - 1);
-                throw new Classes.EduSalException(Classes.EduSalConstants.Message.ConfirmationsMessages.EDSD_3561O + personList);
+                throw new Classes.EduSalException(WinSal.Resources.Mesaje.EDSD_3561O + personList);
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -471,7 +470,7 @@ namespace WinSal.Classes.Core.Communication
             if (sb.Length > 0)
             {
                 string personList = sb.ToString().Substring(0, sb.ToString().Length - 1);
-                throw new Classes.EduSalException(Classes.EduSalConstants.Message.ConfirmationsMessages.EDSD_3561N2 + personList);
+                throw new Classes.EduSalException(WinSal.Resources.Mesaje.EDSD_3561N2 + personList);
             }
         }
     }

@@ -3,10 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using Compute;
-using WinSal.EduSalDataSetTableAdapters;
 using WinSal.Classes.Core.SystemParameters;
 using Compute.Sender;
-using Compute.Validator;
 using Compute.Row.StatPlata;
 using WinSal.Classes.Core.Pontaj;
 
@@ -236,7 +234,7 @@ namespace WinSal.Classes.Core.Communication
             if (str.Length > 0)
             {
                 string listaPersoane = str.ToString().Substring(0, str.ToString().Length - 1);
-                throw new WinSal.Classes.EduSalException(ErrorManager.EDSD_3405 + listaPersoane);
+                throw new WinSal.Classes.EduSalException(WinSal.Resources.Mesaje.EDSD_3405 + listaPersoane);
             }
         }
     }

@@ -6,7 +6,6 @@ using System.Text;
 using Compute;
 using Compute.Row.StatPlata;
 using Compute.Sender;
-using Compute.AppManager;
 using WinSal.Classes.Core.Communication;
 
 using Compute.Pontaj;

@@ -6,14 +6,10 @@ using System.Collections.Generic;
 
 using WinSal.Classes.UI;
 using WinSalUtils;
-using WinSal.Classes.Core.Professions;
 using WinSal.Classes.Core.StatePersonal;
-using WinSal.Classes.Core.Enumerations;
-using WinSal.Classes.Core.Payrolls;
 using WinSal.Classes.Core.Avans;
 using WinSal.Classes.Core.CertificateMedicale;
 using Compute.Row.StatPlata;
-using WinSal.Classes.Core.Common;
 using Compute;
 using Compute.Row.CO;
 using Compute.Sender;
@@ -96,7 +92,7 @@ namespace WinSal.Classes.Core.Communication
 
             try
             {
-                Util.NextStep(this, runner, EduSal.Message.EDSD_3199, 10);
+                Util.NextStep(this, runner, WinSal.Resources.Mesaje.EDSD_3199, 10);
 
                 // The request is built from the statement currently selected in the managers; it
                 // is stored in AsyncResultTag so the later steps and the UI thread read the same
@@ -106,21 +102,21 @@ namespace WinSal.Classes.Core.Communication
                 // Adaug strigul de comentarii
                 ((RequestStatPlataSender)runner.AsyncResultTag).StatPlata.Comentarii = Comentarii;
 
-                Util.NextStep(this, runner, EduSal.Message.EDSD_3200, 30);
+                Util.NextStep(this, runner, WinSal.Resources.Mesaje.EDSD_3200, 30);
                 // The send must come before marking the statement as sent, so a failed send leaves
                 // it unmarked and it can be sent again.
                 StatePlataManager.SendStatePlata((RequestStatPlataSender)runner.AsyncResultTag, StatePlataManager.GetStatSaveUrlType.StateBugetare);
-                Util.NextStep(this, runner, EduSal.Message.EDSD_3200, 97);
+                Util.NextStep(this, runner, WinSal.Resources.Mesaje.EDSD_3200, 97);
 
                 Thread.Sleep(1000);
 
-                Util.NextStep(this, runner, EduSal.Message.EDSD_3201, 99);
+                Util.NextStep(this, runner, WinSal.Resources.Mesaje.EDSD_3201, 99);
 
                 // Marchez statul ca fiind trimis
                 new StatePlataManager().UpdateStatusAsTrimis(StatePlataManager.Instance.SelectWorkingItem().IDStatPlata,
                                                              ((RequestStatPlataSender)runner.AsyncResultTag).ServerId, Util.TipTrimitere.Online);
 
-                Util.NextStep(this, runner, string.Format(EduSal.Message.EDSD_0246, denumireRegistruTrimitere), 100);
+                Util.NextStep(this, runner, string.Format(WinSal.Resources.Mesaje.EDSD_0246, denumireRegistruTrimitere), 100);
                 
                 // Deleted advances are updated only after the statement status is saved; an
                 // exception before this point leaves them unchanged.
@@ -176,7 +172,7 @@ namespace WinSal.Classes.Core.Communication
 
             try
             {
-                Util.NextStep(this, runner, EduSal.Message.EDSD_3190, 10);
+                Util.NextStep(this, runner, WinSal.Resources.Mesaje.EDSD_3190, 10);
                 // The offline path builds the same request as the online one but does not send it
                 // and does not mark the statement as sent.
                 runner.AsyncResultTag = GeneraXmlRequest(runner, StatePlataManager.Instance.SelectWorkingItem().IDStatPlata, StatePersonalManager.Instance.SelectWorkingItem().ObjectGuid, true, true);
@@ -184,7 +180,7 @@ namespace WinSal.Classes.Core.Communication
                 // Adaug strigul de comentarii
                 ((RequestStatPlataSender)runner.AsyncResultTag).StatPlata.Comentarii = Comentarii;
 
-                Util.NextStep(this, runner, EduSal.Message.EDSD_3191, 100);
+                Util.NextStep(this, runner, WinSal.Resources.Mesaje.EDSD_3191, 100);
                 Thread.Sleep(1000);
                 runner.AsyncResultCode = AsyncResultCodeEnum.Sucess;
             }
@@ -225,8 +221,8 @@ namespace WinSal.Classes.Core.Communication
             switch (runner.AsyncResultCode)
             {
                 case AsyncResultCodeEnum.Sucess:
-                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.MesajInformativ, string.Format(EduSal.Message.EDSD_0246_HEADER, denumireRegistruTrimitere),
-                                                                                      string.Format(EduSal.Message.EDSD_0246, denumireRegistruTrimitere));
+                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.MesajInformativ, string.Format(WinSal.Resources.Mesaje.EDSD_0246_HEADER, denumireRegistruTrimitere),
+                                                                                      string.Format(WinSal.Resources.Mesaje.EDSD_0246, denumireRegistruTrimitere));
                 break;
                 case AsyncResultCodeEnum.Error:
                     EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.MesajAtentie, EduSal.Message.Trimitere_StatPlata_a_esuat, runner.AsyncResultException);
@@ -268,8 +264,8 @@ namespace WinSal.Classes.Core.Communication
                                                                               StatePersonalManager.Instance.SelectWorkingItem().Stare != (int)StareEnum.RezolvatIndependenta))
             {
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.MesajAtentie,
-                                      EduSal.Message.EDSD_0245_HEADER,
-                                      EduSal.Message.EDSD_0245);
+                                      WinSal.Resources.Mesaje.EDSD_0245_HEADER,
+                                      WinSal.Resources.Mesaje.EDSD_0245);
 
                 return false;
             }
@@ -283,13 +279,13 @@ namespace WinSal.Classes.Core.Communication
             // text and the async worker use, so it must run first.
             if (VerificaSePrimesteRaportFormular(EnumerationsMapping.CrLibTipEchipament[TipEchipament.PC - 1]))
             {
-                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.MesajConfirmare, string.Format(EduSal.Message.EDSD_0280_HEADER, denumireRegistruTrimitere),
-                                          string.Format(EduSal.Message.EDSD_0280, denumireRegistruTrimitere)) == System.Windows.Forms.DialogResult.No)
+                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.MesajConfirmare, string.Format(WinSal.Resources.Mesaje.EDSD_0280_HEADER, denumireRegistruTrimitere),
+                                          string.Format(WinSal.Resources.Mesaje.EDSD_0280, denumireRegistruTrimitere)) == System.Windows.Forms.DialogResult.No)
                 {
                     return;
                 }
 
-                FrmAsyncRunner runner = new FrmAsyncRunner(AsyncSenderOnline, EduSal.Message.EDSD_3192);
+                FrmAsyncRunner runner = new FrmAsyncRunner(AsyncSenderOnline, WinSal.Resources.Mesaje.EDSD_3192);
                 // ShowDialog blocks until the async operation ends, so AsyncSucess sees the final
                 // result code.
                 runner.ShowDialog();
@@ -302,13 +298,13 @@ namespace WinSal.Classes.Core.Communication
         {
             if (VerificaSePrimesteRaportFormular(EnumerationsMapping.CrLibTipEchipament[TipEchipament.PC - 1]))
             {
-                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.MesajConfirmare, string.Format(EduSal.Message.EDSD_0281_HEADER, denumireRegistruTrimitere),
-                                          string.Format(EduSal.Message.EDSD_0281, denumireRegistruTrimitere)) == System.Windows.Forms.DialogResult.No)
+                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.MesajConfirmare, string.Format(WinSal.Resources.Mesaje.EDSD_0281_HEADER, denumireRegistruTrimitere),
+                                          string.Format(WinSal.Resources.Mesaje.EDSD_0281, denumireRegistruTrimitere)) == System.Windows.Forms.DialogResult.No)
                 {
                     return;
                 }
 
-                FrmAsyncRunner runner = new FrmAsyncRunner(AsyncSenderOffline, EduSal.Message.EDSD_3193);
+                FrmAsyncRunner runner = new FrmAsyncRunner(AsyncSenderOffline, WinSal.Resources.Mesaje.EDSD_3193);
                 runner.ShowDialog();
 
                 // Only a successful build goes on to the offline delivery step; failures are

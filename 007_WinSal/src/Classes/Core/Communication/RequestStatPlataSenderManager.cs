@@ -7,7 +7,6 @@ using Compute.Row.ExceptiiScoala;
 using Compute.Row.StatPlata;
 using Compute.Sender;
 using EduPayOUG48.Entities;
-using EduSal.DataAccessLayer.Constants;
 using System;
 using System.Collections.Generic;
 using System.Linq;

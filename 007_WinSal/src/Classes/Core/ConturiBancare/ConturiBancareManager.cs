@@ -6,7 +6,6 @@ using WinSalUtils;
 using WinSal.Classes.DataMapper.ConturiBancare;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.DataMapper.Global;
-using WinSal.Compute;
 using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Classes.Core.StatePersonal;
 
@@ -38,7 +37,7 @@ namespace WinSal.Classes.Core.ConturiBancare
                 if (contuturiBancareRow.IdContBancar != idContBancar)
                 {
                     //daca avem cel putin un cont preferential si acesta este pe add new sau e pe edit insa nu e acelasi pe care-l editam atunci avem o eroare
-                    return Strings.EDSD_3231;
+                    return WinSal.Resources.Mesaje.EDSD_3231;
                 }
             }
 
@@ -83,7 +82,7 @@ namespace WinSal.Classes.Core.ConturiBancare
             // count is 1 and the ids match, so this returns the error.
             if (listContPreferential.Count == 0 || (listContPreferential.Count == 1 && listContPreferential[0].IdContBancar == idContBancar))
             {
-                return Strings.EDSD_3232;
+                return WinSal.Resources.Mesaje.EDSD_3232;
             }
 
             return null;
@@ -108,7 +107,7 @@ namespace WinSal.Classes.Core.ConturiBancare
                     {
                         name = String.Format("{0} {1} ({2})",persoanaRow.Nume, persoanaRow.Prenume, persoanaRow.CodAngajat);
                     }
-                    return String.Format(Strings.EDSD_3233, name);
+                    return String.Format(WinSal.Resources.Mesaje.EDSD_3233, name);
                 }
             }
 
@@ -282,7 +281,7 @@ namespace WinSal.Classes.Core.ConturiBancare
             // Zero or several matches both count as not found.
             if (contBancarRow.Count != 1)
             {
-                throw new WinSal.Classes.EduSalException(Strings.EDSD_3230);
+                throw new WinSal.Classes.EduSalException(WinSal.Resources.Mesaje.EDSD_3230);
             }
 
             return contBancarRow[0];

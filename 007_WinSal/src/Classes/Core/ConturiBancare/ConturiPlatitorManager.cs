@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using WinSal.Classes.DataAccess;
 using WinSal.Classes.DataMapper.ConturiPlatitor;
 using WinSalUtils;
 using WinSal.Classes.DataMapper.Global;
@@ -49,7 +48,7 @@ namespace WinSal.Classes.Core.ConturiBancare
                 {
                     // EDSD_3234 receives the name of the bank that already holds the payer slot.
                     // It is formatted with an empty string when that bank can't be found.
-                    throw new EduSalException(string.Format(Eroare.EDSD_3234, bancaInvalid));
+                    throw new EduSalException(string.Format(WinSal.Resources.Mesaje.EDSD_3234, bancaInvalid));
                 }
             }
 
@@ -74,7 +73,7 @@ namespace WinSal.Classes.Core.ConturiBancare
             {
                 if (!ValideazaContPlatitor(contPlatitorRow, out bancaInvalid))
                 {
-                    throw new EduSalException(string.Format(Eroare.EDSD_3234, bancaInvalid));
+                    throw new EduSalException(string.Format(WinSal.Resources.Mesaje.EDSD_3234, bancaInvalid));
                 }
             }
 
@@ -145,7 +144,7 @@ namespace WinSal.Classes.Core.ConturiBancare
 
             if (resultList.Count == 0)
             {
-                throw new EduSalException(Eroare.EDSD_3235);
+                throw new EduSalException(WinSal.Resources.Mesaje.EDSD_3235);
             }
 
             return resultList[0];

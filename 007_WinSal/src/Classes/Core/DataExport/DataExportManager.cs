@@ -1,7 +1,6 @@
 using System.Data;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.DataMapper.Global;
-using WinSal.Utilitare.Export;
 
 namespace WinSal.Classes.Core.DataExport
 {

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using WinSal.Classes.Core.Global;
 using WinSal.Classes.DataMapper.DataExport;
 using WinSal.Classes.DataMapper.Global;
-using WinSal.Compute;
 
 using WinSalUtils;
 
@@ -53,7 +52,7 @@ namespace WinSal.Classes.Core.DataExport
             // get exactly one row or an exception.
             if (fieldList.Count != 1)
             {
-                throw new Exception(Strings.EDSD_3236);
+                throw new Exception(WinSal.Resources.Mesaje.EDSD_3236);
             }
 
             return fieldList[0];

@@ -33,7 +33,7 @@ namespace WinSal.Classes.Core.DataExport
 
                 return returnList[0];
             }
-            throw (new EduSalException(Labels.EDSD_3237));            
+            throw (new EduSalException(WinSal.Resources.Mesaje.EDSD_3237));            
         }
 
 
@@ -69,7 +69,7 @@ namespace WinSal.Classes.Core.DataExport
                 if (toupsert.Count > 0 && toupsert[0].IdTemplate != row.IdTemplate)
                 {
                     // Exista o alta entitate cu aceeasi denumire
-                    throw (new EduSalException(Labels.EDSD_3238));
+                    throw (new EduSalException(WinSal.Resources.Mesaje.EDSD_3238));
                 }
 
                 this.Update(row);
@@ -79,7 +79,7 @@ namespace WinSal.Classes.Core.DataExport
                 if (toupsert.Count > 0)
                 {
                     // exista o alta entitate cu aceeasi denumire
-                    throw (new EduSalException(Labels.EDSD_3238));
+                    throw (new EduSalException(WinSal.Resources.Mesaje.EDSD_3238));
                 }
                 else
                 {

@@ -12,7 +12,6 @@ using WinSal.Classes.Core.ExceptiiScoala;
 using WinSal.Classes.DataMapper.ExceptiiScoala;
 using WinSalUtils;
 using WinSal.wsSalarii;
-using SalLibrary;
 using Compute.Enums;
 
 namespace WinSal.Classes.Core.ExceptiiScoala
@@ -52,7 +51,7 @@ namespace WinSal.Classes.Core.ExceptiiScoala
             // receive exactly one row.
             if (lst.Count != 1)
             {
-                throw new Exception(SalLibrary.ERROR.EDSD_3236);
+                throw new Exception(WinSal.Resources.Mesaje.EDSD_3236);
             }
 
             return lst[0];

@@ -3,7 +3,6 @@ using System.Data;
 using Compute;
 using WinSal.Classes.DataMapper.FiseFiscale;
 using WinSal.Classes.DataMapper.Global;
-using WinSal.Classes.DataMapper.Salarii;
 
 namespace WinSal.Classes.Core.FiseFiscale
 {
@@ -134,7 +133,7 @@ namespace WinSal.Classes.Core.FiseFiscale
             List<FiseFiscaleDetaliiLunaRow> listRows = dataAccessReader.Search(tableSchema, whereConditions, 0);
             if (listRows.Count == 0)
             {
-                throw new WinSal.Classes.EduSalException(Wp_UI.Localization.LocalizationResourceManager.Data_not_found);
+                throw new WinSal.Classes.EduSalException(WinSal.Resources.Mesaje.Data_not_found);
             }
             return listRows[0];
         }

@@ -102,7 +102,7 @@ namespace WinSal.Classes.Core.FiseFiscale
             List<FiseFiscaleDetaliiPersIntretinereRow> listRows = dataAccessReader.Search(tableSchema, whereConditions, 0);
             if (listRows.Count == 0)
             {
-                throw new WinSal.Classes.EduSalException(Wp_UI.Localization.LocalizationResourceManager.Data_not_found);
+                throw new WinSal.Classes.EduSalException(WinSal.Resources.Mesaje.Data_not_found);
             }
             return listRows[0];
 

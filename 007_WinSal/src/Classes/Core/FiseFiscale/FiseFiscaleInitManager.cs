@@ -1,3 +1,4 @@
+using AdresaData;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -6,9 +7,7 @@ using WinSal.Classes.DataMapper.FiseFiscale;
 using WinSal.Classes.Core.FiseFiscale;
 using Compute;
 using WinSal.Classes.Core.StatePersonal;
-using Compute.DataMapper;
 using WinSal.Classes.DataMapper.StatePersonal;
-using WinSal.Classes.Core.AdresaCore;
 using WinSal.Classes.Core.PersoaneIntretinere;
 using WinSal.Classes.Core.StatPlata;
 using WinSal.Classes.Core.StatPlata.ValorRealizate;
@@ -158,7 +157,7 @@ namespace WinSal.Classes.Core.FiseFiscale
             List<StatPlataDetaliiSursaFinantareRow> detaliiSursaFinantareRows = detaliiSursaFinantareMrg.SearchTotalWithContributii(an);
 
             AdresaManager managerAdresa = new AdresaManager();
-            List<AdresaRow> adrese = managerAdresa.Search(null);
+            List<AdresaRow> adrese = managerAdresa.SearchByPersoanaGuid(null);
 
             PersoaneIntretinereManager managerPersonaliIntretinere = new PersoaneIntretinereManager();
             List<PersoaneIntretinereRow> rowsPersInt = managerPersonaliIntretinere.SearchByYear(an);

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using WinSal.Classes.DataMapper.FiseFiscale;
 using WinSal.Classes.DataMapper;
 using WinSal.Classes.DataMapper.Global;
-using WinSal.Classes.DataMapper.Global.Query;
 using WinSal.Resources;
 
 namespace WinSal.Classes.Core.FiseFiscale

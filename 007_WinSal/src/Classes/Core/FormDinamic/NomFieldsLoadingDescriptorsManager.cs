@@ -1,6 +1,5 @@
 using WinSal.Classes.DataMapper.Forms;
 using System.Collections.Generic;
-using WinSal.Classes.DataMapper.ORM;
 
 namespace WinSal.Classes.Core.FormDinamic
 {

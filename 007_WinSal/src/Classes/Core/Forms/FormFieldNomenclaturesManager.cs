@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using WinSal.Classes.DataMapper.ORM;
 using WinSal.Classes.DataMapper.Forms;
 using WinSal.Classes.DataMapper.Global;
 

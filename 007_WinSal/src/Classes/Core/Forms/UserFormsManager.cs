@@ -327,7 +327,7 @@ namespace WinSal.Classes.Core.Forms
 
             if (forms.Count != 1)
             {
-                throw new EduSalException(EduSalResources.ErrorCodes.EDSD_3235);
+                throw new EduSalException(WinSal.Resources.Mesaje.EDSD_3235);
             }
             return forms[0];
         }

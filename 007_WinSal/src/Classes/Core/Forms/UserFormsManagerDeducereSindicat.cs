@@ -5,7 +5,6 @@ using System.Linq.Expressions;
 using WinSal.Classes.Core.Forms;
 using Compute;
 using WinSal.Classes.Core.StatePersonal;
-using WinSal.Classes.Core.StatePlata.ValorRealizate;
 using WinSal.Classes;
 using WinSal.Classes.Core.Triggers;
 using WinSal.Classes.DataMapper.Triggers.OperationTriggers;

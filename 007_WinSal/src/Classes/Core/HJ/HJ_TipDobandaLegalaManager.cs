@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using EduSal.DataAccessLayer.HJ;
 using WinSal.Classes.DataMapper.Global;
 using WinSalUtils;
-using WinSalUtils.Exceptions;
 using WinSal.Classes.DataMapper.Global.HJ.Schema;
 
 namespace WinSal.Classes.Core.HJ

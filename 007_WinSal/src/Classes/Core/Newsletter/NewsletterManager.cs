@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Compute;
 using System.Data.SqlClient;
-using WinSal.Classes.DataMapper.Newsletter;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.DataMapper.Nomenclatures.Row;

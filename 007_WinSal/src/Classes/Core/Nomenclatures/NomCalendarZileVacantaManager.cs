@@ -231,7 +231,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             WinSalUtils.ISqlWrapper wrapper = null;
             try
             {
-                wrapper = Settings.WsWrapperFactory.NewWrapper();
+                wrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 wrapper.BeginTransaction();
                 var dataAccess = new DataAccess(wrapper);
 

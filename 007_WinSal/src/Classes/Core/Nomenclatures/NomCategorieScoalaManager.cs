@@ -35,7 +35,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             // Zero matches and duplicate ids both count as failures, so a caller only ever gets a
             // single record.
             if (result.Count != 1)
-                throw new Exception(ResString.EDSD_3236);
+                throw new Exception(WinSal.Resources.Mesaje.EDSD_3236);
 
             return result[0];
         }

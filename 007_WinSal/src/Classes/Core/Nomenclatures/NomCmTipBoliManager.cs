@@ -6,7 +6,6 @@ namespace WinSal.Classes.Core.Nomenclatures {
     using WinSal.Classes.DataMapper.Nomenclatures.Row;
     using WinSal.Classes.DataMapper.Global;
     using WinSal.Classes.Core.Communication;
-    using WinSal.Classes.Core.Lib;
 
     /// <summary>
     /// Searches the disease-type lookup table; every filter left null or empty is skipped, so all

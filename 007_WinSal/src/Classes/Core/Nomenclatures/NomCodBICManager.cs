@@ -41,7 +41,7 @@ namespace WinSal.Classes.Core.Nomenclatures {
             // Throws both when no row is found and when duplicates are found, whereas TrySelect
             // elsewhere returns null in these cases.
             if (list.Count != 1) {
-                throw new Exception(FraseUtils.EDSD_3236);
+                throw new Exception(WinSal.Resources.Mesaje.EDSD_3236);
             }
             return list[0];
         }

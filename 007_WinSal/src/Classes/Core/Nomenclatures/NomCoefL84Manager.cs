@@ -3,7 +3,6 @@ using Compute;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using System.Collections.Generic;
 using WinSalUtils;
-using WinSal.Classes.DataMapper.Nomenclatures.Admin;
 
 namespace WinSal.Classes.Core.Nomenclatures
 {

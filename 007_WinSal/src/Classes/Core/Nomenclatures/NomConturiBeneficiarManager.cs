@@ -128,7 +128,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 
             if (result == null)
             {
-                throw new Exception(ExceptionCodes.EDSD_3242);
+                throw new Exception(WinSal.Resources.Mesaje.EDSD_3242);
             }
             
             return result;
@@ -166,7 +166,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             // This check runs before the transaction and outside it.
             if (fManager.SearchByValue(null, null, filter, idContBeneficiar).Count > 0)
             {
-                throw new EduSalException(ExceptionCodes.EDSD_3251);
+                throw new EduSalException(WinSal.Resources.Mesaje.EDSD_3251);
             }
 
             ISqlWrapper sqlWrapper = null;

@@ -6,7 +6,6 @@ using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.Core.Global;
 
-using WinSalUtils.SqlWrapper;
 
 namespace WinSal.Classes.Core.Nomenclatures
 {

@@ -86,7 +86,7 @@ namespace WinSal.Classes.Core.Nomenclatures {
             // of returning null.
             NomFormatRow selectRow = TrySelect(idBanca);
             if (selectRow == null) {
-                throw new Exception(FraseUtils.EDSD_3236);
+                throw new Exception(WinSal.Resources.Mesaje.EDSD_3236);
             }
 
             return selectRow;

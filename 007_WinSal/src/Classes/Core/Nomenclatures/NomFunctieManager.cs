@@ -3,7 +3,6 @@ using System.Data;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.Core.Global;
-using WinSal.Classes.EntityObjects.Nomenclatures;
 using System;
 using System.Linq;
 using WinSal.Classes;
@@ -55,7 +54,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 
             if (returnList.Count != 1)
             {
-                throw new Exception(Labels.EDSD_3236);
+                throw new Exception(WinSal.Resources.Mesaje.EDSD_3236);
             }
 
             return returnList[0];

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using WinSal.Classes.Core.Global;
 using WinSal.Classes.DataMapper.Nomenclatures;
-using WinSal.DataMapper.Work;
 
 namespace WinSal.Classes.Core.Nomenclatures
 {

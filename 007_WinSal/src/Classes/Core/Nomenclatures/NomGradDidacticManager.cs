@@ -43,7 +43,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             List<NomGradDidacticRow> list = reader.Search(tc_GradDidactic, sql, 0);
             if (list.Count != 1)
             {
-                throw new Exception(lc_Resources.Nomenclatures_RowNotFound);
+                throw new Exception(WinSal.Resources.Mesaje.Nomenclatures_RowNotFound);
             }
             return list[0];
         }

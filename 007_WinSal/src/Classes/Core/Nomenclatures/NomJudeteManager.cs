@@ -50,7 +50,7 @@ namespace WinSal.Classes.Core.Nomenclatures {
             // null.
             NomJudetRow selectRow = TrySelect(cod);
             if (selectRow == null) {
-                throw new Exception(FraseUtils.EDSD_3236);
+                throw new Exception(WinSal.Resources.Mesaje.EDSD_3236);
             }
 
             return selectRow;

@@ -121,7 +121,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             var row = this.TrySelect(idPK);
             if (row == null)
             {
-                throw new Exception(Resources.DataMapper.EDSD_3236);
+                throw new Exception(WinSal.Resources.Mesaje.EDSD_3236);
             }
 
             return row;

@@ -1,7 +1,5 @@
 using WinSal.Classes.Core.Global;
 using WinSal.Classes.DataMapper.Nomenclatures;
-using WinSal.Classes.QuerryManager.Dao;
-using WinSalDataModel;
 
 namespace WinSal.Classes.Core.Nomenclatures
 {

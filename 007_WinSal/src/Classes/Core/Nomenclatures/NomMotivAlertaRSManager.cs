@@ -36,7 +36,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             if (NomMotivAlertaRSRows.Count != 1)
             {
                 //corrupted database, you must have only one NomMotivAlertaRS
-                throw new Exception(Resources.StringMessagesStatus.EDSD_3236);
+                throw new Exception(WinSal.Resources.Mesaje.EDSD_3236);
             }
 
             return NomMotivAlertaRSRows[0];

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using WinSal.Classes.Core.Global;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.DataMapper.Nomenclatures.Row.Motiv;
-using WinSal.DataMapper.Work;
 using WinSal.Resources;
 
 namespace WinSal.Classes.Core.Nomenclatures

@@ -4,7 +4,6 @@ using System;
 using WinSalUtils;
 using System.Collections.Generic;
 using WinSal.Classes.Core.Global;
-using WinSal.Classes.DataMapper.Nomenclatures.Admin;
 
 namespace WinSal.Classes.Core.Nomenclatures
 {
@@ -35,7 +34,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 			var rows = dar.Search(_schema, whe, (int)MarkRowsType.All);
 			// Throws when the id is missing or duplicated rather than returning null.
 			if (rows.Count != 1)
-				throw new Exception(StringErrorText.EDSD_3236);
+				throw new Exception(WinSal.Resources.Mesaje.EDSD_3236);
 			return rows[0];
 		}
 		

@@ -35,7 +35,7 @@ namespace WinSal.Classes.Core.Nomenclatures
                 if (NomMotivSuplimentarRows.Count != 1)
                 {
                     //corrupted database, you must have only one NomMotivSuplimentar
-                    throw new Exception(Resources.StringMessagesStatus.EDSD_3236);
+                    throw new Exception(WinSal.Resources.Mesaje.EDSD_3236);
                 }
 
                 return NomMotivSuplimentarRows[0];

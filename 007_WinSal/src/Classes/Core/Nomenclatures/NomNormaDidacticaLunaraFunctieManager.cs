@@ -5,7 +5,6 @@ using WinSal.Classes.Core.Global;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using WinSal.Classes.DataMapper.Nomenclatures.Admin;
 
 namespace WinSal.Classes.Core.Nomenclatures
 {
@@ -57,7 +56,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 		{
 			var row = TrySelect(idPK);
 			if (row == null)
-				throw new Exception(StringErrorText.EDSD_3236);
+				throw new Exception(WinSal.Resources.Mesaje.EDSD_3236);
 			return row;
 		}
 		

@@ -83,7 +83,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             NomNormaDidacticaLunaraRow row = TrySelect(idPK);
             if (row == null)
             {
-                throw new Exception(lc_Resources.Nomenclatures_RowNotFound);
+                throw new Exception(WinSal.Resources.Mesaje.Nomenclatures_RowNotFound);
             }
             return row;
         }

@@ -1,11 +1,7 @@
 using WinSal.Classes.Core.Global;
 using WinSal.Classes.DataMapper.Nomenclatures;
-using WinSal.Classes.QuerryManager.Dao;
-using WinSalDataModel;
 using System;
 using System.Collections.Generic;
-using ClsDataMapper;
-using WinSal.Extensions;
 
 namespace WinSal.Classes.Core.Nomenclatures
 {

@@ -5,7 +5,6 @@ using WinSalUtils;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.DataMapper.Nomenclatures.Row;
-using WinSal.Classes.Core.AppHelper;
 using System.Runtime.CompilerServices;
 using System.Globalization;
 using WinSal.Classes.Core.Communication;

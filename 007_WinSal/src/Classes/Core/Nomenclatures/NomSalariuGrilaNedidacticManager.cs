@@ -8,7 +8,6 @@ using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.Core.Global;
 using WinSal.Classes.Core.Nomenclatures;
 using Compute;
-using WinSalUtils.SqlWrapper;
 
 namespace WinSal.Classes.Core.Nomenclatures
 {

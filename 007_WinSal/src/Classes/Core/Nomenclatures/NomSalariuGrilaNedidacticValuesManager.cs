@@ -6,11 +6,9 @@ namespace WinSal.Classes.Core.Nomenclatures
     using WinSalUtils;
     using WinSal.Classes.Core.Communication;
     using WinSal.Classes.Core.Global;
-    using WinSal.Classes.Core.Versioning;
     using WinSal.Classes.DataMapper.Global;
     using WinSal.Classes.DataMapper.Nomenclatures;
     using WinSal.Classes.DataMapper.Nomenclatures.Row;
-    using WinSal.Classes.Core.Lib;
 
     /// <summary>
     /// Manages the salary values of the non-teaching grid, a slave table joined to its master grid

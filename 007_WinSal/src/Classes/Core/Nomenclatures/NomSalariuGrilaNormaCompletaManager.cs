@@ -53,7 +53,7 @@ namespace WinSal.Classes.Core.Nomenclatures
                 whereCols.Add(schema.IDNomVechimeInvatamant.ToSqlWhere(idvechime));
             }
 
-            DataAccessReader<NomSalariuGrilaNormaCompletaRow> data = new DataAccessReader<NomSalariuGrilaNormaCompletaRow>(Database.NewWrapper());
+            DataAccessReader<NomSalariuGrilaNormaCompletaRow> data = new DataAccessReader<NomSalariuGrilaNormaCompletaRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // The null second argument and the where list go to the shared reader; the result
             // order is whatever it returns, which decides the row Search picks.
             return data.Search(schema, null, whereCols);

@@ -4,7 +4,6 @@ using System.Linq;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.Core.Global;
-using WinSal.Classes.DataMapper.Nomenclatures.Admin;
 
 
 namespace WinSal.Classes.Core.Nomenclatures

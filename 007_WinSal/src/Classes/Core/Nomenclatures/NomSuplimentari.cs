@@ -65,7 +65,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 
             if (result.Count != 1)
             {
-                throw new Exception(ExceptionCodes.EDSD_3236);
+                throw new Exception(WinSal.Resources.Mesaje.EDSD_3236);
             }
 
             return result[0];
@@ -185,7 +185,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             // which list failed.
             if (result.Count != 1)
             {
-                throw new Exception(ExceptionCodes.EDSD_3236);
+                throw new Exception(WinSal.Resources.Mesaje.EDSD_3236);
             }
 
             return result[0];

@@ -5,9 +5,6 @@ using WinSal.Classes.Core.Global;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.DataMapper.StatePlata.ValoriRealizate;
-using WinSal.Classes.QuerryManager.Dao;
-using WinSal.Extensions;
-using WinSalDataModel;
 
 namespace WinSal.Classes.Core.Nomenclatures
 {
@@ -77,7 +74,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 
 			if (rows.Count != 1)
 			{
-				throw new Exception(ClsConst.Error.EDSD_3236);
+				throw new Exception(WinSal.Resources.Mesaje.EDSD_3236);
 			}
 
 			return rows[0];

@@ -1,7 +1,6 @@
 using System.Data.SqlClient;
 using WinSal.Classes.Core.Global;
 using WinSal.Classes.DataMapper.Nomenclatures;
-using WinSal.DataMapper.Work;
 
 namespace WinSal.Classes.Core.Nomenclatures
 {

@@ -1,10 +1,7 @@
 using System;
 using WinSal.Classes.Core.Global;
 using WinSal.Classes.DataMapper.Nomenclatures;
-using WinSal.Classes.QuerryManager.Dao;
-using WinSalDataModel;
 using System.Collections.Generic;
-using WinSal.Extensions;
 
 namespace WinSal.Classes.Core.Nomenclatures
 {
@@ -41,7 +38,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 
 			if (rows.Count != 1)
 			{
-				throw new Exception(ClsConst.Error.EDSD_3236);
+				throw new Exception(WinSal.Resources.Mesaje.EDSD_3236);
 			}
 
 			return rows[0];

@@ -38,7 +38,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             // Both zero and several matches are treated as failure; callers get exactly one row or
             // an exception.
             if (rows.Count != 1)
-                throw new Exception(Traduceri.EDSD_3236);
+                throw new Exception(WinSal.Resources.Mesaje.EDSD_3236);
 
             return rows[0];
         }

@@ -4,7 +4,6 @@ using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.Core.Global;
 using System;
 using System.Collections.Generic;
-using WinSal.Classes.DataMapper.Nomenclatures.Admin;
 
 
 namespace WinSal.Classes.Core.Nomenclatures
@@ -49,7 +48,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 			// Only unmarked rows are searched, so a marked id throws here just like an unknown
 			// one.
 			if (rows.Count != 1)
-				throw new Exception(StringErrorText.EDSD_3236);
+				throw new Exception(WinSal.Resources.Mesaje.EDSD_3236);
 			return rows[0];
 		}
 		

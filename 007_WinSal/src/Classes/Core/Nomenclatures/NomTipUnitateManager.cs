@@ -47,7 +47,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 
             // A missing or duplicated id throws instead of returning null.
             if (result.Count != 1)
-                throw new Exception(ResString.EDSD_3236);
+                throw new Exception(WinSal.Resources.Mesaje.EDSD_3236);
 
             return result[0];
         }

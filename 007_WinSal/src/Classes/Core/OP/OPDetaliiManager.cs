@@ -3,12 +3,6 @@ using System.Collections.Generic;
 using WinSalUtils;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.OP;
-using WinSal.Classes.DataMapper.Reports;
-using WinSal.Classes.DataMapper.Limba;
-using WinSal.Classes.Core.Reports;
-using WinSal.Classes.Core.Import_Export;
-using WinSal.Classes.Core.Illness;
-using WinSal.Classes.Core.Settings;
 
 using Compute;
 using System.Data;

@@ -16,7 +16,6 @@ using System.Data;
 using WinSal.Classes.Core.StatPlata.ValorRealizate;
 using static WinSalUtils.Util;
 using WinSal.Classes.Core.Avans;
-using WinSal.Config;
 
 namespace WinSal.Classes.Core.OP
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using WinSal.Classes.DataAccess;
 using WinSal.Classes.DataMapper.Global;
 using WinSalUtils;
 using WinSal.Classes.DataMapper.StatePersonal;
@@ -9,7 +8,6 @@ using WinSal.Classes.DataMapper.PersoaneIntretinere;
 using WinSal.Classes.Core.Stat;
 using WinSal.Classes.Core.StatePersonal;
 using System.Runtime.CompilerServices;
-using EduSal.DataAccessLayer.Interface;
 
 namespace WinSal.Classes.Core.PersoaneIntretinere
 {
@@ -36,7 +34,7 @@ namespace WinSal.Classes.Core.PersoaneIntretinere
             PersoaneManager persManager = new PersoaneManager();
             List<Compute.PersoaneRow> lstPersoane = persManager.SearchPersoane(statPersonalId, null, cnp);
             if (lstPersoane.Count > 0)
-                return string.Format(Classes.Resources.Messages.EDSD_3273, lstPersoane[0].Nume, lstPersoane[0].Prenume);
+                return string.Format(WinSal.Resources.Mesaje.EDSD_3273, lstPersoane[0].Nume, lstPersoane[0].Prenume);
             else
             {
                 List<Compute.PersoaneIntretinereRow> lstPersIntr = Search(statPersonalId, null, cnp, statPlataId);
@@ -59,9 +57,9 @@ namespace WinSal.Classes.Core.PersoaneIntretinere
                         // When the owning employee is not found, the message is still built, with
                         // an empty employee part.
                         if (persRow != null)
-                            angajatNPrenumeCodAngajat = string.Format(Classes.Resources.Messages.EDSD_1902, persRow.Nume, persRow.Prenume, persRow.CodAngajat);
+                            angajatNPrenumeCodAngajat = string.Format(WinSal.Resources.Mesaje.EDSD_1902, persRow.Nume, persRow.Prenume, persRow.CodAngajat);
 
-                        return string.Format(Classes.Resources.Messages.EDSD_3274, persIntrRow.Nume, persIntrRow.Prenume, angajatNPrenumeCodAngajat);
+                        return string.Format(WinSal.Resources.Mesaje.EDSD_3274, persIntrRow.Nume, persIntrRow.Prenume, angajatNPrenumeCodAngajat);
                     }
                 }
             }
@@ -345,7 +343,7 @@ namespace WinSal.Classes.Core.PersoaneIntretinere
             List<Compute.PersoaneIntretinereRow> rows = dataReader.Search(m_persIntretinereSchema, whereClauses, LockMode.NoLock);
             // Exactly one row is expected. Both zero and several matches throw the same message.
             if (rows.Count != 1)
-                throw new Exception(Classes.Resources.Messages.EDSD_3272);
+                throw new Exception(WinSal.Resources.Mesaje.EDSD_3272);
 
             return rows[0];
         }
@@ -363,7 +361,7 @@ namespace WinSal.Classes.Core.PersoaneIntretinere
                 new DataAccessReader<Compute.PersoaneIntretinereRow>(dAccess.SqlWrapper);
             List<Compute.PersoaneIntretinereRow> rows = dataReader.Search(m_persIntretinereSchema, whereClauses, LockMode.NoLock);
             if (rows.Count != 1)
-                throw new Exception(Classes.Resources.Messages.EDSD_3272);
+                throw new Exception(WinSal.Resources.Mesaje.EDSD_3272);
 
             return rows[0];
         }

@@ -1,5 +1,4 @@
 using System;
-using WinSal.Classes.Core.Common;
 using WinSal.Classes.Core.Pontaj;
 using Compute.Pontaj;
 

@@ -3,12 +3,10 @@ using System.Security.Principal;
 using System.Linq.Expressions;
 using Compute.Pontaj;
 using System.Windows.Forms;
-using WinSal.Classes.Core.Licenta;
 using System.Runtime.CompilerServices;
 using System.Web.Services;
 using System.Web;
 using WinSal.Classes.Core.Nomenclatures;
-using Compute.Parteneri;
 using System.Linq;
 
 namespace WinSal.Classes.Core.Pontaj

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using WinSal.Classes.DataMapper.StatePersonal;
 using WinSalUtils;
-using WinSal.Applicatii.Resources;
 using Compute;
 
 namespace WinSal.Classes.Core.Revisal

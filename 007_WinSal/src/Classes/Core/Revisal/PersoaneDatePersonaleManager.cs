@@ -5,8 +5,6 @@ using WinSal.Classes.DataMapper.Global;
 using WinSalUtils;
 using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Classes.DataMapper.Revisal;
-using WinSal.Classes.DataMapper.Global.DataColumnTypes;
-using WinSal.Classes.DataMapper.Global.DataIndexes;
 
 namespace WinSal.Classes.Core.Revisal
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Xml.Serialization;
-using WinSal.Classes.Core.Common;
 using WinSal.Classes.DataMapper.Revisal;
 using WinSal.Classes.DataMapper.StatePersonal;
 

@@ -46,7 +46,7 @@ namespace WinSal.Classes.Core.Stage
                     if (AvansDet.LunaCO.Month == StatePersonal.LunaAn.Month && AvansDet.LunaCO.Year == StatePersonal.LunaAn.Year && AvansDet.Stare == (int)StatusStat.Inchis)
                     {
                         //avandsul e deja calculat, nu este posibila stergerea persoanei
-                        throw new EduSalException(EduSalErrorCode.EDSD_3297);
+                        throw new EduSalException(WinSal.Resources.Mesaje.EDSD_3297);
                     }
                 }
             }
@@ -225,7 +225,7 @@ namespace WinSal.Classes.Core.Stage
                     if (AvansDet.LunaCO.Month == StatePersonal.LunaAn.Month && AvansDet.LunaCO.Year == StatePersonal.LunaAn.Year && AvansDet.Stare == (int)StatusStat.Inchis)
                     {
                         //avandsul e deja calculat, nu este posibila stergerea persoanei
-                        throw new EduSalException(EduSalErrorCode.EDSD_3297);
+                        throw new EduSalException(WinSal.Resources.Mesaje.EDSD_3297);
                     }
                 }
             }
@@ -351,7 +351,7 @@ namespace WinSal.Classes.Core.Stage
                     if (AvansDet.LunaCO.Month == StatePersonal.LunaAn.Month && AvansDet.LunaCO.Year == StatePersonal.LunaAn.Year && AvansDet.Stare == (int)StatusStat.Inchis)
                     {
                         //avandsul e deja calculat, nu este posibila stergerea persoanei
-                        throw new EduSalException(EduSalErrorCode.EDSD_3297);
+                        throw new EduSalException(WinSal.Resources.Mesaje.EDSD_3297);
                     }
                 }
             }

@@ -27,7 +27,7 @@ namespace WinSal.Classes.Core.Stat
             _statPlataId = statPlataId;
             _statAvansId = statAvansId;
 
-            FrmAsyncRunner asyncForm = new FrmAsyncRunner(new System.Threading.ParameterizedThreadStart(DeleteAsync), MessageReaderEduSal.EDSD_3276);
+            FrmAsyncRunner asyncForm = new FrmAsyncRunner(new System.Threading.ParameterizedThreadStart(DeleteAsync), WinSal.Resources.Mesaje.EDSD_3276);
             asyncForm.ShowDialog();
             // Any error is reported through the dialog's result, since DeleteAsync never throws
             // out.
@@ -39,7 +39,7 @@ namespace WinSal.Classes.Core.Stat
             IAsyncRunner asyncRunner = (IAsyncRunner)asyncRunnerAsObject;
 
             // The Init calls below load their data before the transaction begins.
-            Util.NextStep(this, asyncRunner, MessageReaderEduSal.EDSD_3277, 10);
+            Util.NextStep(this, asyncRunner, WinSal.Resources.Mesaje.EDSD_3277, 10);
 
             StatePersonalDeleteManager statPersonalDeleteManager = StatePersonalDeleteManager.Init(_statPersonalId);
             
@@ -61,7 +61,7 @@ namespace WinSal.Classes.Core.Stat
 
                 if (statAvansDeleteManager != null)
                 {
-                    Util.NextStep(this, asyncRunner, MessageReaderEduSal.EDSD_3278, 60);
+                    Util.NextStep(this, asyncRunner, WinSal.Resources.Mesaje.EDSD_3278, 60);
                     statAvansDeleteManager.Delete( dAccess);
                 }
                 
@@ -69,7 +69,7 @@ namespace WinSal.Classes.Core.Stat
 
                 SqlWrapper.CommitTransaction();
 
-                Util.NextStep(this, asyncRunner, MessageReaderEduSal.EDSD_3279, 100);
+                Util.NextStep(this, asyncRunner, WinSal.Resources.Mesaje.EDSD_3279, 100);
 
                 // Keeps the 100% step on screen briefly before the dialog closes.
                 System.Threading.Thread.Sleep(500);

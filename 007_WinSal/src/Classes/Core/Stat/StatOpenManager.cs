@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Compute;
-using Edusal.Types.Enums;
 using WinSal;
 using WinSal.Classes.Core.CM;
 using WinSal.Classes.Core.StatePersonal;
@@ -121,7 +120,7 @@ namespace WinSal.Classes.Core.Stat
 
             if (statPlataRow.IDStatPlata != workingStatPlataRow.IDStatPlata)
             {
-                throw new EduSalException(MessageReaderEduSal.EDSD_3280);
+                throw new EduSalException(WinSal.Resources.Mesaje.EDSD_3280);
             }
 
             // The OP check runs only for correction runs that point to a differences statement.

@@ -11,7 +11,6 @@ using System.Drawing;
 using System.Drawing.Design;
 using System.Drawing.Imaging;
 
-using EduPayOUG48.Data.XIAO.SM.Extensions.VModels;
 using System.Runtime.CompilerServices;
 using System.Data.SqlClient;
 using System.Linq;
@@ -19,25 +18,19 @@ using WinSal.Classes;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.DataMapper;
 using WinSal.Classes.DataMapper.Nomenclatures;
-using WinSal.Classes.DataMapper.Classificators;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core.SystemParameters;
 using WinSal.Classes.DataMapper.Global;
-using WinSal.Classes.Settings;
 using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Forms.Reports;
 using WinSal.Classes.Core.Pontaj;
-using WinSal.Classes.DataMapper.Pontaje;
 using WinSal.Classes.Core.StatPlata;
 using WinSal.Classes.Core.Avans;
-using WinSal.Classes.DataMapper.StatePlata.Avans;
 using WinSal.Classes.Core.Forms;
 using WinSal.Classes.DataMapper.Forms;
 using WinSal.Classes.Core.StatPlata.ValorRealizate;
 using WinSal.Classes.Core.CertificateMedicale;
 using Compute.Pontaj;
-using EduPayOUG48.Core;
-using Compute.Row.Forms;
 using FluturasImage = WinSal.Forms.Reports.ReportEngineStream.FluturasImage;
 
 
@@ -1019,10 +1012,10 @@ namespace WinSal.Classes.Core.StatPlata
             // TipStatPlata is 1.
             if (m_fluturasi.Count < 1)
             {
-                string mesaj = EduSalMessages.EDSD_3319;
+                string mesaj = WinSal.Resources.Mesaje.EDSD_3319;
                 if (statPlata.TipStatPlata == 1)
-                    mesaj = EduSalMessages.EDSD_3320;
-                throw new EduSalException(mesaj, EduSalMessages.EDSD_0232_HEADER);
+                    mesaj = WinSal.Resources.Mesaje.EDSD_3320;
+                throw new EduSalException(mesaj, WinSal.Resources.Mesaje.EDSD_0232_HEADER);
             }
         }
 

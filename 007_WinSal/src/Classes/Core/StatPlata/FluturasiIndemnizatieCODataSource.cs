@@ -9,9 +9,6 @@ namespace WinSal.Classes.Core.StatPlata
 
     using Compute;
     using Compute.Pontaj;
-    using Classes.Core.Enums;
-    using WinSal.Classes.Core.Personal;
-    using Classes.Core.StatPlata.Studii;
     using WinSalUtils;
     using WinSal.Classes.Core.Nomenclatures;
     using WinSal.Classes.Core.Pontaj;
@@ -19,7 +16,6 @@ namespace WinSal.Classes.Core.StatPlata
     using WinSal.Classes.DataMapper.StatePersonal;
     using Classes.DataMapper.Global;
     using Classes.DataMapper.Nomenclatures;
-    using Classes.DataMapper.Personal;
     using WinSal.Classes.Core.StatePersonal;
     using WinSal.Classes.Core.SystemParameters;
     using System.Data;

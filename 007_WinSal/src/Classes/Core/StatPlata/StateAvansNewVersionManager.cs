@@ -1,6 +1,5 @@
 using Compute;
 using WinSal.Classes.Core.Avans;
-using WinSal.Classes.Context;
 using WinSal.Classes.DataMapper.Avans;
 using WinSalUtils;
 

@@ -1,5 +1,4 @@
 using WinSal.Classes.Core.StatePersonal;
-using WinSal.Classes.Context;
 using Compute;
 using static WinSalUtils.Util;
 using WinSal.Classes.DataMapper.StatePersonal;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using WinSal.Classes.DataMapper.Forms;
 using WinSal.Classes.Core.Forms;
 using System.Collections;
-using WinSal.Classes.Reg;
 using WinSal.Classes.Core.StatePersonal;
 using WinSalUtils;
 using WinSal.Classes.Core;
@@ -11,8 +10,6 @@ using Compute;
 using WinSal.Classes.DataMapper.Global;
 using System.Reflection;
 using System.Data.SqlClient;
-using EduPayOUG48.StatePersonal;
-using DorleDor.Common.Attributes.Helpers;
 
 namespace WinSal.Classes.Core.StatePersonal
 {

@@ -4,8 +4,6 @@ using Compute;
 using WinSal.Classes.Core.SystemParameters;
 using WinSal.Classes.MVP.DALExec;
 using WinSalUtils;
-using WinSal.Classes.DataMapper.Setari;
-using WinSalServ;
 using System.Runtime.CompilerServices;
 
 namespace WinSal.Classes.Core.StatePersonal

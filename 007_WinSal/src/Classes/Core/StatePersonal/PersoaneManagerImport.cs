@@ -8,18 +8,15 @@ using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core.PersoaneIntretinere;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.Core.Stat;
-using WinSal.Classes.Core.VechimeInMunca;
 using WinSal.Classes.DataMapper.ConturiBancare;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.DataMapper.PersoaneIntretinere;
 using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Classes.UI;
 using WinSal.Classes.UI.AsyncRunner;
-using WinSalServ;
 using WinSal.Classes.DataMapper.VechimeInMunca;
 using WinSal.Classes.Core.SystemParameters;
 using WinSalUtils;
-using WinSal.Classes.DataMapper.StatePersonal._120;
 using System.Runtime.CompilerServices;
 
 namespace WinSal.Classes.Core.StatePersonal
@@ -234,7 +231,7 @@ namespace WinSal.Classes.Core.StatePersonal
 
             try
             {
-                Util.NextStep(this, asyncRunner, AsyncStepMessages.EDSD_3277, 7);
+                Util.NextStep(this, asyncRunner, WinSal.Resources.Mesaje.EDSD_3277, 7);
                
                 var currentPersons = new PersoaneManager().JustGetByStatIdNoPriorInformations(statPersonalCurrent.IdStatPersonal);
                 // Must run before InitPersonContainer, which relies on badCodAngajat being filled.
@@ -253,7 +250,7 @@ namespace WinSal.Classes.Core.StatePersonal
 
                 foreach (PersoaneRow wrkItem in selectedPersons)
                 {
-                    Util.NextStep(this, asyncRunner, AsyncStepMessages.EDSD_3277, progressBar.NextStep());
+                    Util.NextStep(this, asyncRunner, WinSal.Resources.Mesaje.EDSD_3277, progressBar.NextStep());
                     var persCont = InitPersonContainer(wrkItem, parametriDeCalcul, badCodAngajat);
                     persCopy.Add(persCont);
                 }
@@ -270,11 +267,11 @@ namespace WinSal.Classes.Core.StatePersonal
                 progressBar = new AsyncProgressBarManager(startValue: 51, endValue: 90, valueToProcess: this.selectedPersons.Count);
                 foreach (PersoanaContainer perItem in persCopy)
                 {
-                    Util.NextStep(this, asyncRunner, AsyncStepMessages.EDSD_3293, progressBar.NextStep());
+                    Util.NextStep(this, asyncRunner, WinSal.Resources.Mesaje.EDSD_3293, progressBar.NextStep());
                     ActivatePerson(perItem, sender);
                 }
 
-                Util.NextStep(this, asyncRunner, AsyncStepMessages.EDSD_3294, 100);
+                Util.NextStep(this, asyncRunner, WinSal.Resources.Mesaje.EDSD_3294, 100);
                                 
                 if (this.statNewVersManager != null)
                  {

@@ -5,7 +5,6 @@ using WinSal.Classes.DataMapper.Global;
 using System.Data;
 using System.Data.OleDb;
 using WinSalUtils;
-using WinSal.Database;
 using Compute;
 
 

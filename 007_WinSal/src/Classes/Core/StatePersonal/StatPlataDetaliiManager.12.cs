@@ -4,18 +4,15 @@ using System.Linq;
 using Compute;
 using System.Runtime.CompilerServices;
 using WinSal.Classes.Core.Forms;
-using WinSal.Core.DBManager;
 using WinSal.Core;
 using System.Reflection;
 using WinSal.Classes.DataMapper.Forms;
 using WinSal.Classes;
 using WinSal.Classes.Core;
 using WinSal.Classes.Core.Nomenclatures;
-using WinSal.Core.Attributes;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.Utils;
 using WinSal.Classes.DataMapper;
-using WinSal.Classes.Managers;
 using WinSal.Classes.Core.StatePersonal;
 namespace WinSal.Classes.Core.StatePersonal
 {

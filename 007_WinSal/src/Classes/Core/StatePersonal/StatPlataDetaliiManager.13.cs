@@ -1,10 +1,8 @@
 using System.Collections.Generic;
 using Compute;
 using Compute.Managers;
-using WinSal.Classes.Core.Context;
 using WinSal.Classes.Core.Avans;
 using WinSal.Classes.Core.StatPlata.ValorRealizate;
-using WinSal.Classes.Core.Persoane;
 
 namespace WinSal.Classes.Core.StatePersonal
 { 

@@ -1,36 +1,19 @@
+using AdresaData;
 using System;
 using System.Collections.Generic;
 using Compute;
-using Compute.Reports;
-using Compute.Data;
 using System.Data;
 using Compute.Row;
-using WinSal.Classes.XmlMapper.Export.UnitateaFinantareLocalaExport;
 using System.Web.Services.Protocols;
 using WinSal.Classes.DataMapper.StatePersonal;
-using WinSal.Classes.XmlMapper.StatePlata;
-using WinSal.Classes.XmlMapper.Export;
 
-using WinSal.Classes.XmlMapper.StatePlata.CMPHMedic;
-using Compute.Rapoarte.Raport;
-using Compute.Rapoarte.Raport.StatePlata;
 
-using Compute.Rapoarte;
-using Compute.Rapoarte.Raport.JurnalPlataVenitType;
-using Compute.ReportModels;
-using Compute.Rapoarte.RapoartePersonal;
 using System.Reflection;
 using System.Linq;
-using WinSal.Classes.Core.JobManager;
-using Dorledor.ORM.Exceptions;
 using System.Runtime.CompilerServices;
 
-using WinSal.Classes.Core.StatPlata.NormaHrana;
-using WinSal.Classes.Core.Utils;
 using System.Windows.Forms;
-using WinSal.Classes.Core.Personal;
 using WinSal.Classes.Core.StatPlata.ValorRealizate;
-using WinSal.Classes.Core.Personal.Angajati;
 using WinSal.Classes.Core.StatPlata;
 
 namespace WinSal.Classes.Core.StatePersonal
@@ -52,7 +35,7 @@ namespace WinSal.Classes.Core.StatePersonal
 
             List<PersoaneRow> lPers = new PersoaneManager().SearchAll(null, null);
 
-            List<AdresaRow> lAdr = new AdresaManager().Search(null);
+            List<AdresaRow> lAdr = new AdresaManager().SearchByPersoanaGuid(null);
             List<ActIdentitateRow> lActId = new ActIdentitateManager().Search(null);
 
 

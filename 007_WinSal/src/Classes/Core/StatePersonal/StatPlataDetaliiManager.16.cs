@@ -26,7 +26,7 @@ namespace WinSal.Classes.Core.StatePersonal
             Core.StatPlata.ValorRealizate.ValoriRealizateManager vrm = new Core.StatPlata.ValorRealizate.ValoriRealizateManager();
             vrm.SearchWithNoJoin(null, idStatPlata, null);
 
-            List<Compute.PersoaneRow> personalStat = new StatePersoaneManager().SearchByStatPersonal(null, statePlata.IDStatPersonal, null);
+            List<Compute.PersoaneRow> personalStat = new PersoaneManager().SearchByStatPersonal(null, statePlata.IDStatPersonal, null);
             List<NomCategorieAngajareRow> categorieAngajare = new NomCategorieAngajareManager().GetAll();
 
             Core.CertificateMedicale.CertificateMedicaleManager cm = new Core.CertificateMedicale.CertificateMedicaleManager();
@@ -197,7 +197,7 @@ namespace WinSal.Classes.Core.StatePersonal
             Core.StatPlata.ValorRealizate.ValoriRealizateManager vrm = new Core.StatPlata.ValorRealizate.ValoriRealizateManager();
             List<Compute.StatPlataDetaliiRow> valRealizate = vrm.SearchWithNoJoin(null, idStatPlata, null);
 
-            List<Compute.PersoaneRow> personalStat = new StatePersoaneManager().SearchByStatPersonal(null, statePlata.IDStatPersonal, null);
+            List<Compute.PersoaneRow> personalStat = new PersoaneManager().SearchByStatPersonal(null, statePlata.IDStatPersonal, null);
             List<NomCategorieAngajareRow> categorieAngajare = new NomCategorieAngajareManager().GetAll();
 
             Core.CertificateMedicale.CertificateMedicaleManager cm = new Core.CertificateMedicale.CertificateMedicaleManager();
@@ -338,7 +338,7 @@ namespace WinSal.Classes.Core.StatePersonal
             List<Compute.StatPlataDetaliiCORow> zileCOPersonalDataAn = new List<Compute.StatPlataDetaliiCORow>();
             StatePlataIncadrariManager sidm = new StatePlataIncadrariManager();
             List<Compute.StatPlataDetaliiRow> allIncadrari = sidm.SearchWithNoJoin(null, idStatPlata, null, Compute.TipStatPlataDetaliuEnum.VALQ);
-            List<Compute.PersoaneRow> personalStat = new StatePersoaneManager().SearchByStatPersonal(null, statePlata.IDStatPersonal, null);
+            List<Compute.PersoaneRow> personalStat = new PersoaneManager().SearchByStatPersonal(null, statePlata.IDStatPersonal, null);
             List<NomCategorieAngajareRow> categorieAngajare = new NomCategorieAngajareManager().GetAll();
 
             Dictionary<Guid, Compute.StatPlataDetaliiCORow> zileCOPersonalDateDict = new Dictionary<Guid, StatPlataDetaliiCORow>();
@@ -411,7 +411,7 @@ namespace WinSal.Classes.Core.StatePersonal
                         // states for this month. The month still advances, so its slot on every
                         // person stays at its default.
                         if (!idLists.ContainsKey(item.LunaAn)) break;
-                        List<Compute.PersoaneRow> personalStatFromLuna = new StatePersoaneManager().SearchByStatPersonal(null, item.IdStatPersonal, null);
+                        List<Compute.PersoaneRow> personalStatFromLuna = new PersoaneManager().SearchByStatPersonal(null, item.IdStatPersonal, null);
 
                         // This reads the placements from the highest payroll-state id for that
                         // month, picked in idLists, not from idStatPlata.

@@ -288,7 +288,7 @@ namespace WinSal.Classes.Core.StatePersonal
 			Compute.StatePlataRow statPlataRow = new StatePlataManager().Select(iDStatPlata);
 
 			//preluam datele despre pers
-			List<Compute.PersoaneRow> pers = new global::Compute.PersoaneManager().Select(null, (int?)statPlataRow.IDStatPersonal, null);
+			List<Compute.PersoaneRow> pers = new PersoaneManager().Select(null, (int?)statPlataRow.IDStatPersonal, null);
 
 			// The details and contributions are each loaded once for the whole statement, then
 			// searched in memory for every row. Cost grows with rows times people: for example,

@@ -1,14 +1,12 @@
 using Compute;
 using Compute.Managers;
 using Compute.Row;
-using Compute.Row.Statistici;
 using System.Windows.Forms;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.DataMapper;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.DataMapper.Nomenclatures.Row;
-using WinSal.Classes.DataMapper.Statistici;
 
 namespace WinSal.Classes.Core.StatePersonal
 {

@@ -4,20 +4,13 @@ using System.Linq;
 using System.Text;
 using Compute;
 using WinSal.Classes.DataMapper.StatePersonal;
-using Compute.Salaries;
-using WinSal.AttributeManagers;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.Core.StatPlata;
 using WinSal.Classes.Core.StatPlata.ValorRealizate;
 using WinSalUtils;
-using WinSal.Classes.DataMapper.Salaries;
 using WinSal.Classes.DataMapper.Global;
-using Dorledor.ORM.StatePlata;
 using WinSal.Classes.Core.StatePersonal;
-using WinSal.Classes.Core.StatePersonal.DAO;
-using WinSal.Classes.Core.StatePersonal.Incarcare;
-using WinSal.Utils;
 
 namespace WinSal.Classes.Core.StatePersonal
 {

@@ -5,7 +5,6 @@ namespace WinSal.Classes.Core.StatePersonal
     using System.Data.SqlClient;
     using System.Linq;
     using Compute;
-    using EduSal.BusinnesLogic;
     using WinSalUtils;
     using TableSchemes = WinSal.Classes.DataMapper;
 

@@ -5,7 +5,6 @@ using Compute;
 using WinSal.Classes.Core.CertificateMedicale;
 using WinSal.Classes.Core.StatePersonal;
 using Compute.Row.StatPlata;
-using ReportSupport;
 
 
 namespace WinSal.Classes.Core.StatePersonal

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using WinSal.Classes.Core.Forms.Raport;
-using WinSal.Classes.Core.Context;
 using Compute;
 using System.Runtime.CompilerServices;
 

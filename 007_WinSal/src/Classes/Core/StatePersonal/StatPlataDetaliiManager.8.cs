@@ -1,19 +1,9 @@
 using System;
 using System.Data;
 using System.Linq;
-using Compute.Statistica.Contracts.Dto.Salarii.StatPlata;
-using EdusalAppUI.Analytics;
-using EdusalAppUI.Analytics.Page;
 using WinSal.DataAccessLayer;
-using EdusalAppUI.DataAccessLayer;
-using Compute.IRepositories;
-using Compute.Repositories;
 using Compute;
-using EdusSal.DataAccessLayer;
-using Compute.Contracts;
 using System.Xml.Schema;
-using Compute.Statistica.Contracts.Dto.Salarii.StatPlata.Detalii;
-using Compute.Statistica.Contracts.Dto.Main;
 using Dorledor.ORM;
 
 namespace WinSal.Classes.Core.StatePersonal

@@ -5,22 +5,15 @@ using System.Linq;
 
 using Compute;
 using Compute.Pontaj;
-using Compute.StatePersonal.Filters;
-using Compute.StatePlata.AlteDrepturi;
 using Compute.Row.StatPlata;
-using WinSal.Classes.Core.AlteDrepturiStatPlata;
-using Compute.eRaport;
-using WinSal.Classes.Core.eRaport;
 using WinSal.Classes.Core.Forms;
 using WinSal.Classes.Core.Pontaj;
 using WinSal.Classes.Core.StatePlata.AlteDrepturi;
-using WinSal.Classes.Core.StatePlata.StatePersonal.SaveData;
 using WinSal.Classes.DataMapper;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.DataMapper.StatePersonal;
 using WinSalUtils;
-using WinSal.Classes.Core.Log;
 using System.Runtime.CompilerServices;
 
 namespace WinSal.Classes.Core.StatePersonal

@@ -1,15 +1,9 @@
 using System;
 using System.Collections.Generic;
 using Compute;
-using Compute.Core.Incadrari;
-using Compute.Core;
-using Compute.CompensatoryContract;
 
 using WinSal.Classes.Core.CertificateMedicale;
-using WinSal.Classes.Core.TrimiteLaOpUG;
 using WinSal.Classes.DataMapper;
-using WinSal.Classes.DAO;
-using WinSal.Classes.DataMapper.Voucher;
 
 namespace WinSal.Classes.Core.StatePersonal
 {

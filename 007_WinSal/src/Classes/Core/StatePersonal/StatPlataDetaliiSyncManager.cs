@@ -18,7 +18,6 @@ using System.Data.SqlServerCe;
 using WinSal.Classes.Core.Pontaj;
 using WinSalUtils;
 using System.Globalization;
-using WinSal.Classes.Core.Vacanta;
 
 namespace WinSal.Classes.Core.StatePersonal
 {

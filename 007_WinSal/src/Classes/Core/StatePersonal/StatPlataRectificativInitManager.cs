@@ -124,7 +124,7 @@ namespace WinSal.Classes.Core.StatePersonal
             List<StatePlataRow> list = new StatePlataManager().Search(statPersonalId);
             if (list.Count == 0)
             {
-                throw new EduSalException(DocErrorCodes.EDSD_3323);
+                throw new EduSalException(WinSal.Resources.Mesaje.EDSD_3323);
             }
 
             StatePlataRow retVal = list[0];
@@ -132,7 +132,7 @@ namespace WinSal.Classes.Core.StatePersonal
             {
                 if (list[i].Stare != (int)StatusStat.AprobatPlata)
                 {
-                    throw new EduSalException(DocErrorCodes.EDSD_3324);
+                    throw new EduSalException(WinSal.Resources.Mesaje.EDSD_3324);
                 }
                 else if (list[i].IDStatPlata > retVal.IDStatPlata)
                 {
@@ -189,7 +189,7 @@ namespace WinSal.Classes.Core.StatePersonal
         {
             int oldStatId = statPlataVechi.IDStatPlata;
 
-            Util.NextStep(this, asyncRunner, DocErrorCodes.EDSD_3326, 20);
+            Util.NextStep(this, asyncRunner, WinSal.Resources.Mesaje.EDSD_3326, 20);
             StatePlataRow newStatPentruObligatii = new StatePlataRow();
             newStatPentruObligatii.TipStatPlata = (int)TipStatDePlata.StatPlataPentruObligatii;
             newStatPentruObligatii.IDStatPersonal = statPlataVechi.IDStatPersonal;
@@ -232,7 +232,7 @@ namespace WinSal.Classes.Core.StatePersonal
 
         private void InitDateGenerale(StatePlataRow statPlataVechi, int statPlataNew, IAsyncRunner asyncRunner, DataAccess da)
         {
-            Util.NextStep(this, asyncRunner, DocErrorCodes.EDSD_3326, 25);
+            Util.NextStep(this, asyncRunner, WinSal.Resources.Mesaje.EDSD_3326, 25);
 
             foreach (PersoaneIntretinereRow persoana in persIntretinere)
             {
@@ -240,14 +240,14 @@ namespace WinSal.Classes.Core.StatePersonal
                 persIntretinereManager.Insert(persoana, da);
             }
 
-            Util.NextStep(this, asyncRunner, DocErrorCodes.EDSD_3326, 37);
+            Util.NextStep(this, asyncRunner, WinSal.Resources.Mesaje.EDSD_3326, 37);
             foreach (ConturiBancareRow cont in conturiBancare)
             {
                 cont.StatPlataId = statPlataNew;
                 conturiManager.Insert(cont, da);
             }
 
-            Util.NextStep(this, asyncRunner, DocErrorCodes.EDSD_3326, 30);
+            Util.NextStep(this, asyncRunner, WinSal.Resources.Mesaje.EDSD_3326, 30);
             foreach (AlteDrepturiRow drept in alteDrepturi)
             {
                 drept.StatPlataId = statPlataNew;
@@ -443,7 +443,7 @@ namespace WinSal.Classes.Core.StatePersonal
             ISqlWrapper sql = null;
             try
             {
-                Util.NextStep(this, asyncRunner, DocErrorCodes.EDSD_3277, 5);
+                Util.NextStep(this, asyncRunner, WinSal.Resources.Mesaje.EDSD_3277, 5);
                 initiatorPlataRectificativ = GetStatPlata(StatPersonalId);
                 // When the latest run is already a corrective run with a differences run, the
                 // closed-payment-order check targets the differences run instead of the corrective
@@ -454,7 +454,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 // This validation and LoadFormStatPlata run before the transaction opens, so a
                 // failure here leaves nothing to roll back.
                 new OPManager().ValidatePlataExistsAllClosedOp(StatPersonalId, initStatId, true);
-                Util.NextStep(this, asyncRunner, DocErrorCodes.EDSD_3277, 10);
+                Util.NextStep(this, asyncRunner, WinSal.Resources.Mesaje.EDSD_3277, 10);
                 LoadFormStatPlata(initiatorPlataRectificativ);
 
                 sql = SqlWrapperClassFactory.GetISqlWrapperObject();
@@ -501,14 +501,14 @@ namespace WinSal.Classes.Core.StatePersonal
 
                     ReinsertUserForms(newStat, detaliu.IDPersoana, oldItemGuid, detaliu.ItemGuid.Value, da);
 
-                    Util.NextStep(this, asyncRunner, DocErrorCodes.EDSD_3326, asyncProgress.NextStep());
+                    Util.NextStep(this, asyncRunner, WinSal.Resources.Mesaje.EDSD_3326, asyncProgress.NextStep());
                 }
                 // Must run after the loop, which fills incadraeOldVsNewId from the inserted
                 // positions.
                 if (!recalculValori)
                     InitValoriRealizate(newStat, da);
 
-                Util.NextStep(this, asyncRunner, DocErrorCodes.EDSD_3326, 95);
+                Util.NextStep(this, asyncRunner, WinSal.Resources.Mesaje.EDSD_3326, 95);
                 sql.CommitTransaction();
                 asyncRunner.AsyncResultCode = AsyncResultCodeEnum.Sucess;
             }

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using WinSal.Classes.DataMapper.StatePersonal;
-using Compute.CommonGUI.HJStatPersonal;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.Updaters;
 

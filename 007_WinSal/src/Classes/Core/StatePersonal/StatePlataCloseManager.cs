@@ -12,7 +12,6 @@ using System.Linq;
 using System.Data.SqlClient;
 using System.Data.SqlServerCe;
 using WinSal.Classes.Core.AnScolar;
-using WinSal.Classes.Core.StatPlata.Contributii;
 using WinSal.Classes.Core.Nomenclatures;
 
 namespace WinSal.Classes.Core.StatePersonal

@@ -146,14 +146,14 @@ namespace WinSal.Classes.Core.StatePersonal
 
 		public void Delete(Classes.UI.IAsyncRunner asyncRunner, IDataAccess dAcess)
 		{
-			Util.NextStep(this, asyncRunner, StatePlataResource.EDSD_3321, 30);
+			Util.NextStep(this, asyncRunner, WinSal.Resources.Mesaje.EDSD_3321, 30);
 			// Progress is reported at 30 before the main delete and at 40 before the rectificative
 			// extras.
 			Delete(m_nStatPlataId, dAcess);
 
 				if (m_bRectif)
 				{
-					Util.NextStep(this, asyncRunner, StatePlataResource.EDSD_3322, 40);
+					Util.NextStep(this, asyncRunner, WinSal.Resources.Mesaje.EDSD_3322, 40);
 					Classes.Core.PersoaneIntretinere.PersoaneIntretinereManager pim = new Classes.Core.PersoaneIntretinere.PersoaneIntretinereManager();
 					// Dependants and bank accounts are deleted only for a rectificative sheet.
 					pim.DeleteByStatDePlata(this.m_nStatPlataId, dAcess);

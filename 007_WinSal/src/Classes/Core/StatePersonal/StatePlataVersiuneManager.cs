@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using WinSal.Classes.DataMapper.StatePersonal;
-using WinSal.Classes.DataMapper.Generated;
 using WinSal.Classes.DataMapper.Global;
 using Compute;
 using WinSal.Classes.DataMapper.Nomenclatures;

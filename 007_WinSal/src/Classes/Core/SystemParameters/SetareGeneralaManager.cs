@@ -5,7 +5,6 @@ using WinSal.Classes.Core.Global;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.DataMapper.Nomenclatures.Schema;
-using WinSal.Classes.DataMapper.Nomenclatures.Versions;
 using WinSal.Classes.DataMapper.SystemParameters;
 using WinSalUtils;
 

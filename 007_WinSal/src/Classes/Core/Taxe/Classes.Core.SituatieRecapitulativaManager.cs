@@ -15,7 +15,6 @@ using WinSal.Classes.DataMapper.SystemParameters;
 using Compute;
 using Compute.Row.StatPlata;
 using WinSal.Classes.DataMapper.Nomenclatures;
-using WinSal.Classes.Templates;
 using WinSal.Classes.Core.StatePlata.AlteDrepturi;
 
 
@@ -291,7 +290,7 @@ namespace WinSal.Classes.Core.Taxe
                 string mesaj = string.Empty;
                 if (tipStatPlata == 2)
                     mesaj = "[text stat diferente]";
-                throw new EduSalException(string.Format(Resources.EDSD_3328, mesaj));
+                throw new EduSalException(string.Format(WinSal.Resources.Mesaje.EDSD_3328, mesaj));
             }
 
             // Type 3 statements and calls with checkTaxe off skip the comparison with the recorded
@@ -378,14 +377,14 @@ namespace WinSal.Classes.Core.Taxe
                     {
                         if (taxe[i].VenitBrut != checkList[j].VenitBrut || taxe[i].Impozit != checkList[j].Impozit || taxe[i].Somaj != checkList[j].Somaj
                             || taxe[i].Pensie != checkList[j].Pensie || taxe[i].Sanatate != checkList[j].Sanatate)
-                            throw new EduSalException(Resources.EDSD_3329);
+                            throw new EduSalException(WinSal.Resources.Mesaje.EDSD_3329);
 
                         gasit = true;
                         break;
                     }
                 }
                 if (!gasit)
-                    throw new EduSalException(Resources.EDSD_3329);
+                    throw new EduSalException(WinSal.Resources.Mesaje.EDSD_3329);
             }
 
             for (int i = 0; i < checkList.Count; i++)
@@ -400,14 +399,14 @@ namespace WinSal.Classes.Core.Taxe
                     {
                         if (taxe[j].VenitBrut != checkList[i].VenitBrut || taxe[j].Impozit != checkList[i].Impozit || taxe[j].Somaj != checkList[i].Somaj
                             || taxe[j].Pensie != checkList[i].Pensie || taxe[j].Sanatate != checkList[i].Sanatate)
-                            throw new EduSalException(Resources.EDSD_3329);
+                            throw new EduSalException(WinSal.Resources.Mesaje.EDSD_3329);
 
                         gasit = true;
                         break;
                     }
                 }
                 if (!gasit)
-                    throw new EduSalException(Resources.EDSD_3329);
+                    throw new EduSalException(WinSal.Resources.Mesaje.EDSD_3329);
             }
         }
 
@@ -499,7 +498,7 @@ namespace WinSal.Classes.Core.Taxe
                         // A null value never equals a sum, so a level-0 row with no value throws.
                         if (suma.Value == valoare)
                             break;
-                        throw new EduSalException(Resources.EDSD_3329);
+                        throw new EduSalException(WinSal.Resources.Mesaje.EDSD_3329);
                     }
                 }
             }
@@ -517,7 +516,7 @@ namespace WinSal.Classes.Core.Taxe
                 }
 
                 if (taxa.IdNomSursaFinantare > 0 && !sume.ContainsKey(taxa.IdNomSursaFinantare) && valoare > 0)
-                    throw new EduSalException(Resources.EDSD_3329);
+                    throw new EduSalException(WinSal.Resources.Mesaje.EDSD_3329);
             }
         }
 

@@ -3,12 +3,10 @@ using System.Collections.Generic;
 using System.Linq;
 using Compute;
 using Compute.Row.StatPlata;
-using SynoFen.Utils;
 using WinSal.Classes.Core.StatPlata;
 using WinSal.Classes.Core.SystemParameters;
 using WinSal.Classes.DataMapper.Taxe;
 using WinSal.Classes.Utils;
-using WinSal.Utils;
 using WinSalUtils;
 
 namespace WinSal.Classes.Core.Taxe {
@@ -474,7 +472,7 @@ namespace WinSal.Classes.Core.Taxe {
       if (resultList.Count > 0) {
         return resultList[0];
       }
-      throw new EduSalException(Resources.EDSD_3331);
+      throw new EduSalException(WinSal.Resources.Mesaje.EDSD_3331);
     }
     /// <summary>
     /// Same as Select(int) but the row must also match the funding source.
@@ -488,7 +486,7 @@ namespace WinSal.Classes.Core.Taxe {
       if (resultList.Count > 0) {
         return resultList[0];
       }
-      throw new EduSalException(Resources.EDSD_3331);
+      throw new EduSalException(WinSal.Resources.Mesaje.EDSD_3331);
     }
     /// <summary>
     /// Null source or category filters are left out of the query; 0 is a real filter value.

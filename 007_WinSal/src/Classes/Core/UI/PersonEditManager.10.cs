@@ -4,18 +4,11 @@ using System.Collections.Generic;
 using Compute;
 
 using WinSal.Classes.UI.FrmPersoaneEditNS;
-using WinSal.Classes.EduPayOUG48.StatPersonal;
-using WinSal.Classes.EduPayOUG48.StatPlata;
-using WinSal.Classes.EduPayOUG48.StatPlata.Incadrari;
 
 using System.Globalization;
-using EduSal.BusinessLogicLayer.StatPlata.Incadrari;
 using WinSal.Classes.Core.Nomenclatures;
-using WinSal.Classes.Core.Structura.Filters;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using vangaUtil = Compute.Util;
-using WinSal.Classes.Compute;
-using WinSal.Classes.Core.FactoryClasses;
 using WinSal.Classes.Core.StatPlata.Incadrari.UI;
 using WinSal.Classes.Core.ConturiBancare.UI;
 using WinSal.Classes.Core.PersoaneIntretinere.UI;

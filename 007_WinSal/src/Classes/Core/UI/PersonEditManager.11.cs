@@ -8,25 +8,9 @@ using Compute.Extensions;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.Utils;
 using WinSal.Classes.DataMapper;
-using WinSal.Classes.Utils.DTO;
-using WinSal.Classes.Core.Reports.Print;
-using WinSal.Classes.Utils.Classes;
-using WinSal.Classes.Core.Enums;
 using WinSal.Forms;
-using WinSal.Classes.Core.Managers;
-using WinSal.Classes.Utils.Proxies.Localitate;
-using WinSal.Classes.Core.Utils;
-using Compute.Validators.ValidationException;
-using Compute.Validators;
 using WinSal.Controls;
-using Compute.Utils;
-using Compute.Utils.StatPlata;
-using WinSal.Classes.Core.BusinessLogic;
-using WinSal.Classes.Core.Services;
-using WinSal.Classes.Utils.Expprojects;
 using WinSal.Classes.DataMapper.Nomenclatures;
-using WinSal.Classes.Core.Managers.Zilnic;
-using WinSal.Classes.Core.EduSalProxyServer;
 
 namespace WinSal.Classes.Core.UI
 {

@@ -9,13 +9,8 @@ using WinSal.Classes.Core.UI;
 using System.Data.SqlClient;
 using Compute;
 using WinSal.Classes.Core.Nomenclatures;
-using EduPayOUG48.Classes.Core.Nomenclatures;
 using EduPayOUG48;
-using EduPayOUG48.Reports;
 using DorleDor.Common;
-using Dorledor.ORM.Fabrics;
-using Dorledor.ORM.Models;
-using Dorledor.ORM.Repository;
 using Dorledor.ORM.Extensions;
 
 namespace WinSal.Classes.Core.UI

@@ -8,21 +8,12 @@ using Compute;
 using WinSal.Classes.Core;
 using WinSal.Classes.DataMapper;
 using WinSal.Classes.DataMapper.Nomenclatures;
-using WinSal.Classes.Core.Management;
 using WinSal.Classes.Core.Nomenclatures;
-using WinSal.Classes.Core.Sincope;
-using WinSal.Classes.DataMapper.Sincope;
-using WinSal.Classes.Core.Management.Evaluation;
 using WinSal.Classes.Core.UI;
 using System.Web;
-using WinSal.Classes.DataMapper.Management;
 using System.Collections;
 using System.Xml.XPath;
-using WinSal.Classes.Statistics.CF;
-using CommonUtilities;
 using WinSal.Classes.UI.FrmPersoaneEditNS;
-using WinSal.Classes.Core.Management.Project;
-using CommonUtilities.Resources;
 
 namespace WinSal.Classes.Core.UI
 {

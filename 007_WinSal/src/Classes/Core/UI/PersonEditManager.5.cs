@@ -12,7 +12,6 @@ namespace WinSal.Classes.Core.UI
     using WinSal.Classes.Core.StatePersonal;
     using Compute;
     using Compute.Row.Nomenclatoare;
-    using WinSal.Classes.Core.DataImport;
     using WinSal.Classes.Core.Nomenclatures;
 
     public abstract partial class PersonEditManager
@@ -134,19 +133,19 @@ namespace WinSal.Classes.Core.UI
             // check overwrites this one, so only its message is shown.
             if (row.NormaCumul < 0 || row.NormaCumul > 1)
             {
-                dictEroriValidariRow["NormaCumul"] = DeploymentConstants.EDSD_0204;
+                dictEroriValidariRow["NormaCumul"] = WinSal.Resources.Mesaje.EDSD_0204;
             }
             if (row.NormaDeBaza < 0 || row.NormaDeBaza > 1)
             {
-                dictEroriValidariRow["NormaDeBaza"] = DeploymentConstants.EDSD_3015;
+                dictEroriValidariRow["NormaDeBaza"] = WinSal.Resources.Mesaje.EDSD_3015;
             }
             if (row.NormaDegrevare < 0 || row.NormaDegrevare > 1)
             {
-                dictEroriValidariRow["NormaDegrevare"] = DeploymentConstants.EDSD_3410;
+                dictEroriValidariRow["NormaDegrevare"] = WinSal.Resources.Mesaje.EDSD_3410;
             }
             else if (row.NormaDegrevare > 0 && row.IDNomCategorieAngajare != 1 && !areDreptulSaNuFacaOre)
             {
-                dictEroriValidariRow["NormaDegrevare"] = DeploymentConstants.EDSD_3425;
+                dictEroriValidariRow["NormaDegrevare"] = WinSal.Resources.Mesaje.EDSD_3425;
             }
             else if (row.NormaDegrevare > 0 && row.IDNomCategorieAngajare == 1 && Globals.TipUnitate == ComputeSalary_2_11.UnitateCJRAE)
             {
@@ -154,24 +153,24 @@ namespace WinSal.Classes.Core.UI
                 // relief fraction in category 1.
                 if (string.IsNullOrEmpty(row.DocNumireNrContract) || row.DocNumireDataContract == null)
                 {
-                    dictEroriValidariRow["NormaDegrevare"] = DeploymentConstants.EDSD_4520;
+                    dictEroriValidariRow["NormaDegrevare"] = WinSal.Resources.Mesaje.EDSD_4520;
                 }
             }
             if (row.NormaPlataCuOra < 0 || row.NormaPlataCuOra > 1)
             {
-                dictEroriValidariRow["NormaPlataCuOra"] = DeploymentConstants.EDSD_3016;
+                dictEroriValidariRow["NormaPlataCuOra"] = WinSal.Resources.Mesaje.EDSD_3016;
             }
             else if (row.NormaPlataCuOraMinoritati < 0 || row.NormaPlataCuOraMinoritati > 1)
             {
-                dictEroriValidariRow["NormaPlataCuOraMinoritati"] = DeploymentConstants.EDSD_3016;
+                dictEroriValidariRow["NormaPlataCuOraMinoritati"] = WinSal.Resources.Mesaje.EDSD_3016;
             }
             else if (row.NormaPlataCuOra + row.NormaPlataCuOraMinoritati > 0 && (row.IDNomCategorieAngajare == 2 || row.IDNomCategorieAngajare == 3 || row.IDNomCategorieAngajare == 4 || row.IDNomCategorieAngajare == 8))
             {
-                dictEroriValidariRow["NormaPlataCuOra"] = DeploymentConstants.EDSD_3419;
+                dictEroriValidariRow["NormaPlataCuOra"] = WinSal.Resources.Mesaje.EDSD_3419;
             }
             if (row.NormaCumul < 0 || row.NormaCumul > 1)
             {
-                dictEroriValidariRow["NormaCumul"] = DeploymentConstants.EDSD_3017;
+                dictEroriValidariRow["NormaCumul"] = WinSal.Resources.Mesaje.EDSD_3017;
             }
 
             if(Globals.GetUIVersion() >= VersiuneLegislatie.Versiunea163)
@@ -328,7 +327,7 @@ namespace WinSal.Classes.Core.UI
             // place of the cap message.
             if (row.NormaPracticaPedag < 0 || row.NormaPracticaPedag > 1)
             {
-                dictEroriValidariRow["NormaPracticaPedag"] = DeploymentConstants.EDSD_3019_1;
+                dictEroriValidariRow["NormaPracticaPedag"] = WinSal.Resources.Mesaje.EDSD_3019_1;
             }
 
 
@@ -337,13 +336,13 @@ namespace WinSal.Classes.Core.UI
             // failing combination in this chain is reported.
             if (row.NormaCumul > 0 && row.NormaDeBaza > 0 && !dictEroriValidariRow.ContainsKey("NormaCumul") && !dictEroriValidariRow.ContainsKey("NormaDeBaza"))
             {
-                string msg = DeploymentConstants.EDSD_0337;
+                string msg = WinSal.Resources.Mesaje.EDSD_0337;
                 dictEroriValidariRow["NormaCumul"] = msg;
                 dictEroriValidariRow["NormaDeBaza"] = msg;
             }
             else if (row.NormaCumul > 0 && row.NormaPlataCuOra + row.NormaPlataCuOraMinoritati > 0 && !dictEroriValidariRow.ContainsKey("NormaCumul") && !dictEroriValidariRow.ContainsKey("NormaPlataCuOra") && !dictEroriValidariRow.ContainsKey("NormaPlataCuOraMinoritati"))
             {
-                string msg = DeploymentConstants.EDSD_3419_1;
+                string msg = WinSal.Resources.Mesaje.EDSD_3419_1;
                 dictEroriValidariRow["NormaCumul"] = msg;
                 dictEroriValidariRow["NormaPlataCuOra"] = msg;
             }
@@ -351,7 +350,7 @@ namespace WinSal.Classes.Core.UI
             {
                 if (row.IDNomCategorieAngajare == 1)
                 {
-                    string msg = DeploymentConstants.EDSD_3338;
+                    string msg = WinSal.Resources.Mesaje.EDSD_3338;
                     dictEroriValidariRow["NormaCumul"] = msg;
                 }
             }
@@ -361,11 +360,11 @@ namespace WinSal.Classes.Core.UI
             {
                 if (row.NormaPlataCuOra > 0)
                 {
-                    dictEroriValidariRow["NormaPlataCuOra"] = DeploymentConstants.EDSD_3419_2;
+                    dictEroriValidariRow["NormaPlataCuOra"] = WinSal.Resources.Mesaje.EDSD_3419_2;
                 }
                 if (row.NormaPlataCuOraMinoritati > 0)
                 {
-                    dictEroriValidariRow["NormaPlataCuOraMinoritati"] = DeploymentConstants.EDSD_3419_2;
+                    dictEroriValidariRow["NormaPlataCuOraMinoritati"] = WinSal.Resources.Mesaje.EDSD_3419_2;
                 }
             }
 
@@ -373,7 +372,7 @@ namespace WinSal.Classes.Core.UI
             // e.g. 0.6 + 0.5 = 1.1 fails.
             if (row.NormaPracticaPedag + row.NormaDegrevare > 1)
             {
-                string msg = DeploymentConstants.EDSD_3423;
+                string msg = WinSal.Resources.Mesaje.EDSD_3423;
                 dictEroriValidariRow["NormaPracticaPedag"] = msg;
                 dictEroriValidariRow["NormaDegrevare"] = msg;
             }
@@ -384,16 +383,16 @@ namespace WinSal.Classes.Core.UI
                 {
                     if (row.IDNomCategorieAngajare != 1)
                     {
-                        dictEroriValidariRow["IDNomCategorieAngajare"] = DeploymentConstants.EDSD_3426;
+                        dictEroriValidariRow["IDNomCategorieAngajare"] = WinSal.Resources.Mesaje.EDSD_3426;
                     }
                     // For a reserved post, any hourly or cumulation fraction marks all four norm
                     // fields, NormaDeBaza included.
                     if (row.PostRezervat == true && (row.NormaPlataCuOra + row.NormaPlataCuOraMinoritati > 0 || row.NormaCumul > 0))
                     {
-                        dictEroriValidariRow["NormaDeBaza"] = DeploymentConstants.EDSD_3427;
-                        dictEroriValidariRow["NormaPlataCuOra"] = DeploymentConstants.EDSD_3428;
-                        dictEroriValidariRow["NormaPlataCuOraMinoritati"] = DeploymentConstants.EDSD_3429;
-                        dictEroriValidariRow["NormaCumul"] = DeploymentConstants.EDSD_3430;
+                        dictEroriValidariRow["NormaDeBaza"] = WinSal.Resources.Mesaje.EDSD_3427;
+                        dictEroriValidariRow["NormaPlataCuOra"] = WinSal.Resources.Mesaje.EDSD_3428;
+                        dictEroriValidariRow["NormaPlataCuOraMinoritati"] = WinSal.Resources.Mesaje.EDSD_3429;
+                        dictEroriValidariRow["NormaCumul"] = WinSal.Resources.Mesaje.EDSD_3430;
                     }
                 }
             }

@@ -2,8 +2,6 @@ using Compute;
 using Compute.Enums;
 using Compute.Pontaj;
 using Compute.Row.ExceptiiScoala;
-using Compute.Row.NomiRow;
-using Compute.StatPlata;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -2,7 +2,6 @@ namespace WinSal.Classes.Core.UI
 {
     using global::Compute;
     using System.Collections.Generic;
-    using WinSal.Classes.Compute;
 
     public abstract partial class PersonEditManager
     {
@@ -18,7 +17,7 @@ namespace WinSal.Classes.Core.UI
             int maxAuxiliar = 40;
             if ((detRow.IndemnizatieConducerePr < 0M) || (detRow.IndemnizatieConducerePr > maxPercentage))
             {
-                returnResult["IndemnizatieConducerePr"] = string.Format(Resources.EDSD_0038, MaximumPercentage);
+                returnResult["IndemnizatieConducerePr"] = string.Format(WinSal.Resources.Mesaje.EDSD_0038, MaximumPercentage);
             }
             else if (detRow.IDNomCategorieAngajare == 1)
             {
@@ -26,7 +25,7 @@ namespace WinSal.Classes.Core.UI
                 // category 1 to 0..55.
                 if (detRow.IndemnizatieConducerePr > maxDidactic)
                 {
-                    returnResult["IndemnizatieConducerePr"] = Resources.EDSD_3085;
+                    returnResult["IndemnizatieConducerePr"] = WinSal.Resources.Mesaje.EDSD_3085;
                 }
                 else if (detRow.IndemnizatieConducerePr > 0M)
                 {
@@ -40,7 +39,7 @@ namespace WinSal.Classes.Core.UI
             }
             else if ((detRow.IDNomCategorieAngajare == 2) && (detRow.IndemnizatieConducerePr > maxAuxiliar))
             {
-                returnResult["IndemnizatieConducerePr"] = Resources.EDSD_3086;
+                returnResult["IndemnizatieConducerePr"] = WinSal.Resources.Mesaje.EDSD_3086;
             }
         }
 
@@ -57,12 +56,12 @@ namespace WinSal.Classes.Core.UI
             {
                 if ((detRow.IndemnizatieInvatamentSpecialPr < 0M) || (detRow.IndemnizatieInvatamentSpecialPr > maxInvatamantSpecial))
                 {
-                    returnResult["IndemnizatieInvatamentSpecialPr"] = Resources.EDSD_3087;
+                    returnResult["IndemnizatieInvatamentSpecialPr"] = WinSal.Resources.Mesaje.EDSD_3087;
                 }
             }
             else if ((((detRow.IDNomCategorieAngajare == 3) || (detRow.IDNomCategorieAngajare == 4)) || (detRow.IDNomCategorieAngajare == 8)) && (detRow.IndemnizatieInvatamentSpecialPr != 0M))
             {
-                returnResult["IndemnizatieInvatamentSpecialPr"] = Resources.EDSD_3088;
+                returnResult["IndemnizatieInvatamentSpecialPr"] = WinSal.Resources.Mesaje.EDSD_3088;
             }
 
             if ((detRow.IndemnizatieInvatamentSpecialPr > 0M) && (detRow.IdNomCategorieInvatamant != 8))
@@ -76,11 +75,11 @@ namespace WinSal.Classes.Core.UI
             // category check, where categories 1 and 2 may not have any compensation.
             if (detRow.IndemnizatieInvatamentSpecialCompensatii < 0M)
             {
-                returnResult["IndemnizatieInvatamentSpecialCompensatii"] = Resources.EDSD_0170;
+                returnResult["IndemnizatieInvatamentSpecialCompensatii"] = WinSal.Resources.Mesaje.EDSD_0170;
             }
             else if (((detRow.IDNomCategorieAngajare == 1) || (detRow.IDNomCategorieAngajare == 2)) && (detRow.IndemnizatieInvatamentSpecialCompensatii > 0M))
             {
-                returnResult["IndemnizatieInvatamentSpecialCompensatii"] = Resources.EDSD_3089;
+                returnResult["IndemnizatieInvatamentSpecialCompensatii"] = WinSal.Resources.Mesaje.EDSD_3089;
             }
 
             // The flag is rejected only when GetLucrator converts to 140 or more. Below that, it
@@ -110,11 +109,11 @@ namespace WinSal.Classes.Core.UI
             // are unchecked.
             if (((detRow.IDNomCategorieAngajare == 1) || (detRow.IDNomCategorieAngajare == 2)) && ((detRow.GradatieMeritPr < 0M) || (detRow.GradatieMeritPr > maxGradatie)))
             {
-                returnResult["GradatieMeritPr"] = string.Format(Resources.EDSD_3090, 0x19);
+                returnResult["GradatieMeritPr"] = string.Format(WinSal.Resources.Mesaje.EDSD_3090, 0x19);
             }
             else if (((detRow.IDNomCategorieAngajare == 3) || (detRow.IDNomCategorieAngajare == 4)) && (detRow.GradatieMeritPr > 0M))
             {
-                returnResult["GradatieMeritPr"] = Resources.EDSD_3091;
+                returnResult["GradatieMeritPr"] = WinSal.Resources.Mesaje.EDSD_3091;
             }
         }
 
@@ -126,7 +125,7 @@ namespace WinSal.Classes.Core.UI
         {
             if (detRow.IndemnizatieZoneIzolateCompensatii < 0M)
             {
-                returnResult["IndemnizatieZoneIzolateCompensatii"] = Resources.EDSD_0178;
+                returnResult["IndemnizatieZoneIzolateCompensatii"] = WinSal.Resources.Mesaje.EDSD_0178;
                 return false;
             }
             // Compensation without a percentage is allowed only for category 1. For example, a
@@ -135,7 +134,7 @@ namespace WinSal.Classes.Core.UI
             {
                 if (detRow.IDNomCategorieAngajare != 1)
                 {
-                    returnResult["IndemnizatieZoneIzolateCompensatii"] = string.Format(Resources.EDSD_0179, "NU");
+                    returnResult["IndemnizatieZoneIzolateCompensatii"] = string.Format(WinSal.Resources.Mesaje.EDSD_0179, "NU");
                     return false;
                 }
             }
@@ -159,11 +158,11 @@ namespace WinSal.Classes.Core.UI
             int maxPercentage = MaximumPercentage;
             if ((detRow.SporTitluDoctorPr < 0M) || (detRow.SporTitluDoctorPr > maxPercentage))
             {
-                returnResult["SporTitluDoctorPr"] = string.Format(Resources.EDSD_0052, MaximumPercentage);
+                returnResult["SporTitluDoctorPr"] = string.Format(WinSal.Resources.Mesaje.EDSD_0052, MaximumPercentage);
             }
             if (detRow.SporTitluDoctorCompensatii < 0M)
             {
-                returnResult["SporTitluDoctorCompensatii"] = Resources.EDSD_0180;
+                returnResult["SporTitluDoctorCompensatii"] = WinSal.Resources.Mesaje.EDSD_0180;
             }
             else
             {
@@ -181,7 +180,7 @@ namespace WinSal.Classes.Core.UI
                 }
                 if (detRow.SporTitluDoctorCompensatii > cuvenit)
                 {
-                    returnResult["SporTitluDoctorCompensatii"] = string.Format(Resources.EDSD_0181, cuvenit);
+                    returnResult["SporTitluDoctorCompensatii"] = string.Format(WinSal.Resources.Mesaje.EDSD_0181, cuvenit);
                 }
             }
         }
@@ -193,20 +192,20 @@ namespace WinSal.Classes.Core.UI
             // Category 1 is limited to 0..25. Every other category must have exactly 0.
             if ((detRow.IDNomCategorieAngajare == 1) && ((detRow.SporPracticaPedagogicaPr < 0M) || (detRow.SporPracticaPedagogicaPr > maxPracticaPedagogica)))
             {
-                returnResult["SporPracticaPedagogicaPr"] = string.Format(Resources.EDSD_0054, 15);
+                returnResult["SporPracticaPedagogicaPr"] = string.Format(WinSal.Resources.Mesaje.EDSD_0054, 15);
             }
             else if ((detRow.IDNomCategorieAngajare != 1) && (detRow.SporPracticaPedagogicaPr != 0M))
             {
-                returnResult["SporPracticaPedagogicaPr"] = Resources.EDSD_0198;
+                returnResult["SporPracticaPedagogicaPr"] = WinSal.Resources.Mesaje.EDSD_0198;
             }
             // Applies to all categories: 0..15 inclusive.
             if ((detRow.SporConditiiPericuloasePr > maxConditiiPericuloase) || (detRow.SporConditiiPericuloasePr < 0M))
             {
-                returnResult["SporConditiiPericuloasePr"] = Resources.EDSD_3092;
+                returnResult["SporConditiiPericuloasePr"] = WinSal.Resources.Mesaje.EDSD_3092;
             }
             if (detRow.SporConditiiPericuloaseCuvenit < 0M)
             {
-                returnResult["SporConditiiPericuloaseCuvenit"] = Resources.EDSD_3093;
+                returnResult["SporConditiiPericuloaseCuvenit"] = WinSal.Resources.Mesaje.EDSD_3093;
             }
         }
 
@@ -216,7 +215,7 @@ namespace WinSal.Classes.Core.UI
             // values are not checked here.
             if ((detRow.IDNomCategorieAngajare != 1) && (detRow.SporPredareSimultanaPr > 0M))
             {
-                returnResult["SporPredareSimultanaPr"] = Resources.EDSD_0199;
+                returnResult["SporPredareSimultanaPr"] = WinSal.Resources.Mesaje.EDSD_0199;
             }
         }
 
@@ -234,15 +233,15 @@ namespace WinSal.Classes.Core.UI
             // Any non-zero value, positive or negative, is flagged.
             if (detRow.AuditPr != 0M)
             {
-                returnResult["AuditPr"] = Resources.EDSD_3099;
+                returnResult["AuditPr"] = WinSal.Resources.Mesaje.EDSD_3099;
             }
             if (detRow.AuditCompensatii < 0M)
             {
-                returnResult["AuditCompensatii"] = Resources.EDSD_0190;
+                returnResult["AuditCompensatii"] = WinSal.Resources.Mesaje.EDSD_0190;
             }
             else if ((detRow.AuditCompensatii > 0M) && (detRow.IDNomCategorieAngajare == 1))
             {
-                returnResult["AuditCompensatii"] = Resources.EDSD_3100;
+                returnResult["AuditCompensatii"] = WinSal.Resources.Mesaje.EDSD_3100;
             }
         }
 
@@ -251,16 +250,16 @@ namespace WinSal.Classes.Core.UI
             int maxNevazatori = 15;
             if (detRow.SporNoaptePrevizionat < 0M)
             {
-                returnResult["SporNoaptePrevizionat"] = Resources.EDSD_3101;
+                returnResult["SporNoaptePrevizionat"] = WinSal.Resources.Mesaje.EDSD_3101;
             }
             // The range is 0..15 inclusive for every category.
             if ((detRow.SporNevazatoriPr < 0M) || (detRow.SporNevazatoriPr > maxNevazatori))
             {
-                returnResult["SporNevazatoriPr"] = string.Format(Resources.EDSD_3013, 15);
+                returnResult["SporNevazatoriPr"] = string.Format(WinSal.Resources.Mesaje.EDSD_3013, 15);
             }
             if (detRow.SporNevazatoriCuvenit < 0M)
             {
-                returnResult["SporNevazatoriCuvenit"] = Resources.EDSD_3102;
+                returnResult["SporNevazatoriCuvenit"] = WinSal.Resources.Mesaje.EDSD_3102;
             }
         }
 
@@ -271,23 +270,23 @@ namespace WinSal.Classes.Core.UI
             // and categories 1, 3, 4 and 8 must be 0. Other categories have no upper bound.
             if (detRow.SporModelPr < 0M)
             {
-                returnResult["SporModelPr"] = Resources.EDSD_3103;
+                returnResult["SporModelPr"] = WinSal.Resources.Mesaje.EDSD_3103;
             }
             else if ((detRow.IDNomCategorieAngajare == 2) && (detRow.SporModelPr > maxModel))
             {
-                returnResult["SporModelPr"] = string.Format(Resources.EDSD_3104, 99);
+                returnResult["SporModelPr"] = string.Format(WinSal.Resources.Mesaje.EDSD_3104, 99);
             }
             else if (((((detRow.IDNomCategorieAngajare == 1) || (detRow.IDNomCategorieAngajare == 3)) || (detRow.IDNomCategorieAngajare == 4)) || (detRow.IDNomCategorieAngajare == 8)) && (detRow.SporModelPr > 0M))
             {
-                returnResult["SporModelPr"] = Resources.EDSD_3105;
+                returnResult["SporModelPr"] = WinSal.Resources.Mesaje.EDSD_3105;
             }
             if (detRow.SporDepozitDeCartePr < 0M)
             {
-                returnResult["SporDepozitDeCartePr"] = Resources.EDSD_3106;
+                returnResult["SporDepozitDeCartePr"] = WinSal.Resources.Mesaje.EDSD_3106;
             }
             else if (detRow.SporDepozitDeCartePr > maxModel)
             {
-                returnResult["SporDepozitDeCartePr"] = string.Format(Resources.EDSD_3107, 99);
+                returnResult["SporDepozitDeCartePr"] = string.Format(WinSal.Resources.Mesaje.EDSD_3107, 99);
             }
         }
     }

@@ -9,16 +9,10 @@ using System.Management;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.Core;
-using WinSal.Classes.Core.ModelDocuments;
 using WinSal.Classes.DataMapper;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.UI;
 using WinSal.Classes.UI.FrmPersoaneEditNS;
-using WinSal.Classes.DataMapper.Misc;
-using WinSal.Classes.UI.BROPManage;
-using Compute.Util.Helpers;
-using WinSal.Classes.Core.ExceptieEc14;
-using WinSal.Classes.DataMapper.datasetConcediiReadonlyTableAdapters;
 using WinSal.Classes.Core.UI;
 
 namespace WinSal.Classes.Core.UI

@@ -14,10 +14,7 @@ using WinSal.Classes.Core.SystemParameters;
 using WinSal.Classes.Core.UI;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Forms.OUG48;
-using WinSalUtils.Download;
 using System;
-using OUG48ExternalCalc;
-using WinSal.Controls.UI;
 
 namespace WinSal.Classes.Core.UOG48
 {

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using Compute.Enums;
 using Compute.Sender;
-using WinSal.Classes.Core.Managers;
-using WinSal.Classes.Managers;
 
 namespace WinSal.Classes.Core.ValidariCustom
 {

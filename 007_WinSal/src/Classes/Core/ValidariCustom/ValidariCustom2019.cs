@@ -3,12 +3,9 @@ using Compute.Enums;
 using System;
 using System.Collections.Generic;
 using WinSal.Classes.Core.Communication;
-using WinSal.Classes.Core.Managers;
-using WinSal.Classes.Managers;
 using System.Text;
 using System.Linq;
 using WinSal.Classes.Core.ValidariCustom;
-using Edusal2020.BO.WinForms;
 
 namespace WinSal.Classes.Core.ValidariCustom
 {

@@ -7,21 +7,17 @@ using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core.PersoaneIntretinere;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.Core.Stat;
-using WinSal.Classes.Core.VechimeInMunca;
 using WinSal.Classes.DataMapper.ConturiBancare;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.DataMapper.PersoaneIntretinere;
 using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Classes.UI;
 using WinSal.Classes.UI.AsyncRunner;
-using WinSalServ;
 using WinSal.Classes.DataMapper.VechimeInMunca;
 using WinSal.Classes.Core.SystemParameters;
 using WinSalUtils;
-using WinSal.Classes.DataMapper.StatePersonal._120;
 using System.Globalization;
 using WinSal.Classes.DataMapper.Global;
-using FrameworkUI.DataAccess;
 using System.Runtime.CompilerServices;
 
 namespace WinSal.Classes.MVP.DALExec

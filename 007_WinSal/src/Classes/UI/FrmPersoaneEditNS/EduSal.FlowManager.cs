@@ -2,15 +2,12 @@ using System;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 
-using WinSal.Interfaces;
 using WinSal.Classes.Core;
-using WinSal.Classes.Core.Persoane;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.DataMapper.StatePersonal;
 
 using Compute;
 
-using EduSal.Data.Provider;
 
 using ST = EduSal.Configurator.StaticTranslations;
 

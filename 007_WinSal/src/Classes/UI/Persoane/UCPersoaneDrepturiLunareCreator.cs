@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.Drawing;
 using Compute;
-using Compute.Utilitare;
 using WinSal.Controls.FrmPersoaneEditNS;
 
 namespace WinSal.Classes.UI.Persoane

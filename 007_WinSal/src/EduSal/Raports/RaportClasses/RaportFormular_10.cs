@@ -3,8 +3,6 @@
 using System.Collections.Generic;
 using System.Data;
 using System.Runtime.CompilerServices;
-using EduSAL.Common;
-using EduSAL.Settings;
 using WinSal.Classes.Core;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.Nomenclatures;

@@ -133,7 +133,7 @@ namespace WinSal.Forms.HJ.PresentationLogic
         {
             if (!DataPunereInPlata.Value.HasValue)
             {
-                InvokeSendInfoMessage(new BrameTecMessage { Title = "ATENŢIE!"
+                InvokeSendInfoMessage(new EduSalMessage { Title = "ATENŢIE!"
                                                         , Description = $"Pentru a continua introducerea datelor, trebuie să completaţi câmpul {HJ_DosarRow.DataPunereInPlataDisplayName}." });
                 return false;
             }

@@ -326,7 +326,7 @@ namespace WinSal.Classes.Core.ConturiBancare.UI
                 return;
             }
 
-            var personRow = new Classes.Core.Persoane.PersoaneManager().Select(((IContBancarAndPersIntretinereContainer)this.MasterEditManager).ContainerId);
+            var personRow = new Classes.Core.StatePersonal.PersoaneManager().Select(((IContBancarAndPersIntretinereContainer)this.MasterEditManager).ContainerId);
             if (this.ContBancar.ContPreferential)
             {
                 if (personRow.IdNomModPlata == 2)

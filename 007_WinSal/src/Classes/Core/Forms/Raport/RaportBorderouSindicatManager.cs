@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using WinSal.CacheSystem;
 using WinSal.Classes.DataMapper.Forms;
 using WinSal.Classes.DataMapper.StatePersonal;
 

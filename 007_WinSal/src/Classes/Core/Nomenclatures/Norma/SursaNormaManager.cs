@@ -1,6 +1,4 @@
-using WinSal.Classes.Entities;
 using WinSal.Classes.DataMapper.Global;
-using WinSal.Classes.DataMapper.Nomenclatoare.Norma;
 
 namespace WinSal.Classes.Core.Nomenclatures.Norma
 {

@@ -7,7 +7,6 @@ using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core.ConturiBancare;
 using System.Threading;
 using WinSal.Classes.DataMapper.OP;
-using WinSal.Classes.DataMapper.PontajPrezenta;
 
 namespace WinSal.Classes.Core.OP.Init
 {
@@ -98,7 +97,7 @@ namespace WinSal.Classes.Core.OP.Init
             WinSalUtils.ISqlWrapper sqlw = null;
             try
             {
-                WinSalUtils.Util.NextStep(this, ar, Strings.EDSD_3252, 20);
+                WinSalUtils.Util.NextStep(this, ar, WinSal.Resources.Mesaje.EDSD_3252, 20);
                 
                 List<OPRow> opItems = this.Build(_opRow, ar);
                 // The tag holds the number of orders. Init returns it after the dialog closes.
@@ -122,7 +121,7 @@ namespace WinSal.Classes.Core.OP.Init
                 AsyncRunner.AsyncProgressBarManager prog = new AsyncRunner.AsyncProgressBarManager(90, 100, OPParameter.SelectOPParameters().Count);
                 foreach (OPRow row in opItems)
                 {
-                    WinSalUtils.Util.NextStep(this, ar, Strings.EDSD_3253, prog.NextStep());
+                    WinSalUtils.Util.NextStep(this, ar, WinSal.Resources.Mesaje.EDSD_3253, prog.NextStep());
                     // A new Guid is assigned per order before it is inserted.
                     row.OPGuid = Guid.NewGuid();
                     manager.Insert(row, dao);
@@ -311,7 +310,7 @@ namespace WinSal.Classes.Core.OP.Init
         {
             _opRow = opRow;
             _BancaId = bancaId;
-            FrmAsyncRunner frmAr = new FrmAsyncRunner(new ParameterizedThreadStart(this.AsyncInit), Strings.EDSD_3254);
+            FrmAsyncRunner frmAr = new FrmAsyncRunner(new ParameterizedThreadStart(this.AsyncInit), WinSal.Resources.Mesaje.EDSD_3254);
             // ShowDialog blocks until AsyncInit calls CompleteAsyncOperation.
             frmAr.ShowDialog();
 

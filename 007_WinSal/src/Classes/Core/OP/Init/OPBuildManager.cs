@@ -4,12 +4,10 @@ using WinSal.Classes.DataMapper;
 
 using WinSal.Classes.DataMapper.ConturiBancare;
 using Compute;
-using Compute.Exceptions;
 using Compute.Managers;
 using WinSal.Classes.DataMapper.OP;
 using WinSal.Classes.DataMapper.ConturiPlatitor;
 using WinSal.Classes.Core.Nomenclatures;
-using WinSal.Classes.DataMapper.Nomenclators;
 using WinSal.Classes.Core.ConturiBancare;
 using System.Linq;
 using System.Threading;
@@ -175,7 +173,7 @@ namespace WinSal.Classes.Core.OP.Init
          ISqlWrapper sw = null;
          try
          {
-            Util.NextStep(this, sender, ApplicationUIMessages.EDSD_3252, 20);
+            Util.NextStep(this, sender, WinSal.Resources.Mesaje.EDSD_3252, 20);
             // The lines are gathered before any connection is opened. If there is nothing to save,
             // no transaction is started.
             List<OPRow> builtItems = Build(sender);
@@ -203,7 +201,7 @@ namespace WinSal.Classes.Core.OP.Init
 
             foreach (OPRow item in builtItems)
             {
-               Util.NextStep(this, sender, ApplicationUIMessages.EDSD_3253, progressMgr.NextStep());
+               Util.NextStep(this, sender, WinSal.Resources.Mesaje.EDSD_3253, progressMgr.NextStep());
 
                // Each order gets a new Guid just before it is inserted.
                item.OPGuid = Guid.NewGuid();
@@ -287,7 +285,7 @@ namespace WinSal.Classes.Core.OP.Init
 
          foreach (INomRow sf in SchemaInfo.Instance.SursaFinantare)
          {
-            Util.NextStep(this, asyncRunner, ApplicationUIMessages.EDSD_3252, progressMgr.NextStep());
+            Util.NextStep(this, asyncRunner, WinSal.Resources.Mesaje.EDSD_3252, progressMgr.NextStep());
 
             int idSursa = ((IListItemRow<int>)sf).Value;
 
@@ -310,7 +308,7 @@ namespace WinSal.Classes.Core.OP.Init
          // existing orders returns an empty list, which the caller reports as NoOperationFound.
          if (builtItems.Count == 0 && opToBuild.Count > 0)
          {
-            throw new EduSalException(ApplicationUIMessages.EDSD_3258);
+            throw new EduSalException(WinSal.Resources.Mesaje.EDSD_3258);
          }
 
          return builtItems;
@@ -450,7 +448,7 @@ namespace WinSal.Classes.Core.OP.Init
       {
          this.InitBuildData();
 
-         FrmAsyncRunner r = new FrmAsyncRunner(BuildImpl, ApplicationUIMessages.EDSD_3254);
+         FrmAsyncRunner r = new FrmAsyncRunner(BuildImpl, WinSal.Resources.Mesaje.EDSD_3254);
          r.ShowDialog();
          Util.ParseAsyncMessage(r);
 

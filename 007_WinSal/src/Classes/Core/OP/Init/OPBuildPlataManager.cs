@@ -1,7 +1,6 @@
 using Compute;
 using Compute.Enums;
 using Compute.Managers;
-using Compute.Row.StatePersonal.Taxe;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -10,24 +9,13 @@ using static WinSal.Classes.Constants;
 using WinSal.Classes.Core.ConturiBancare;
 using WinSal.Classes.Core.Forms;
 using WinSal.Classes.Core.Nomenclatures;
-using WinSal.Classes.Core.Op;
-using WinSal.Classes.Core.Persoane;
 using WinSal.Classes.Core.StatePersonal;
-using WinSal.Classes.Core.StatePersonal.TipuriDrepturiPlata;
 using WinSal.Classes.Core.StatPlata;
 using WinSal.Classes.Core.StatePlata.AlteDrepturi;
 using WinSal.Classes.Core.StatPlata.ValorRealizate;
 using WinSal.Classes.Core.Taxe;
 using WinSal.Classes.DataMapper.OP;
-using WinSal.Classes.Enums;
-using WinSal.Classes.EsencialManager;
-using WinSal.Classes.ExactSalary;
-using WinSal.Classes.Factories;
-using WinSal.Classes.Helper;
-using WinSal.Classes.Messages;
 using DorleDor.Common;
-using DorleDor.Common.Enums;
-using WinSal.Classes.Resources;
 
 namespace WinSal.Classes.Core.OP.Init
 {
@@ -375,7 +363,7 @@ namespace WinSal.Classes.Core.OP.Init
             // statement, throws.
             if (this.WorkingStatPlata == null || this.WorkingStatPlata.Stare != 5)
             {
-                throw new EduSalException(Validari.EDSD_3259);
+                throw new EduSalException(WinSal.Resources.Mesaje.EDSD_3259);
             }
             this.StatPlata = this.WorkingStatPlata;
             this.EsteOpRectificativ = (this.WorkingStatPlata.TipStatPlata == 2);

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using WinSalUtils;
 
-using WinSal.BaseClasses;
 using Compute;
 
 using System.Linq;
@@ -11,26 +10,14 @@ using WinSal.Classes.Core.StatPlata.ValorRealizate;
 using WinSal.Classes.UI;
 using WinSal.Classes.UI.AsyncRunner;
 using WinSal.Classes.DataMapper.OP;
-using WinSal.Classes.DataMapper.FNUASS;
 using WinSal.Classes.Core;
-using WinSal.Classes.Core.OP.Utils;
-using WinSal.Classes.BaseClasses.Contabilitate.Taxe;
-using WinSal.Classes.Core.OP.PlatiPersAfaraUnit;
-using WinSal.Utils;
-using WinSal.Utils.Enums;
-using WinSal.Contabilitate.ListeMapper;
 using WinSal.Classes.DataMapper.Pontaj;
-using WinSal.Classes.Core.OP.PlatiPersAfaraUnitateInvatAntepScol;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.Core.Taxe;
-using WinSal.Classes.DataMapper.Info;
-using WinSal.Classes.Core.Conturi;
 using Dorledor.ORM;
 using WinSal.Classes.DataMapper;
-using WinSal.Classes.UI.MainWindow;
 using System.Windows.Forms;
-using WinSal.Classes.UI.Common;
 using WinSal.Classes.Core.Forms;
 using WinSal.Classes.Core.OP;
 
@@ -569,7 +556,7 @@ namespace WinSal.Classes.Core.OP.Init
         {
             StatePlataRow statPlata = new StatePlataManager().SelectWorkingItem(StatPersonalId, null);
             if (statPlata == null || statPlata.Stare != 5)
-                throw new EduSalException(Resources.ResWarningMessages.EDSD_3259);
+                throw new EduSalException(WinSal.Resources.Mesaje.EDSD_3259);
             return BuildInternalOPs(StatPersonalId, statPlata, opRow, asyncRunner);
         }
 
@@ -598,7 +585,7 @@ namespace WinSal.Classes.Core.OP.Init
             TaxeManager taxeMng = new TaxeManager();
             List<TaxeRow> taxeList = taxeMng.Search(idStatPentruRetineri, null, null);
             return BuildInternalOPs(statPersonalId, idStatPentruRetineri, statePlata.IDStatPlata, taxeList,
-                opRow, Resources.ResWarningMessages.EDSD_3257, asyncRunner, statePlata.TipStatPlata == 2);
+                opRow, WinSal.Resources.Mesaje.EDSD_3257, asyncRunner, statePlata.TipStatPlata == 2);
         }
         
         private List<OPRow> BuildInternalOPs(int statPersonalId, int idStatPentruRetineri, int idStatPlataGenerare,
@@ -624,10 +611,10 @@ namespace WinSal.Classes.Core.OP.Init
             {
                 if (!existingSfIds.Contains(sursaFin.Value)) continue;
 
-                WinSalUtils.Util.NextStep(this, asyncRunner, Resources.ResWarningMessages.EDSD_3252, progBarMng.NextStep());
+                WinSalUtils.Util.NextStep(this, asyncRunner, WinSal.Resources.Mesaje.EDSD_3252, progBarMng.NextStep());
                 // When an order already exists for this funding source, the user is asked, and
                 // answering no skips it.
-                if (DoExistingOpCheck(sursaFin.Value) && !Util.UserQuestion(Resources.ResWarningMessages.EDSD_3256))
+                if (DoExistingOpCheck(sursaFin.Value) && !Util.UserQuestion(WinSal.Resources.Mesaje.EDSD_3256))
                     continue;
                 OPRow newOP = opRow.Clone();
                 newOP.Details = new List<OPDetaliiRow>();
@@ -647,7 +634,7 @@ namespace WinSal.Classes.Core.OP.Init
             // existing source was declined.
             if (allOPList.Count == 0 && existingOpList.Count > 0)
             {
-                throw new EduSalException(Resources.ResWarningMessages.EDSD_3258);
+                throw new EduSalException(WinSal.Resources.Mesaje.EDSD_3258);
             }
 
             return allOPList;
@@ -664,7 +651,7 @@ namespace WinSal.Classes.Core.OP.Init
                 if (tax.IdNomSursaFinantare == idNomSurseFinantare && tax.CategorieInvatamantId == categInvId)
                     return tax;
             }
-            throw new EduSalException(Resources.ResWarningMessages.EDSD_3257);
+            throw new EduSalException(WinSal.Resources.Mesaje.EDSD_3257);
         }
 
         private bool DoExistingOpCheck(int sfId)

@@ -6,7 +6,6 @@ using Compute;
 using WinSal.Classes.UI.FrmPersoaneEditNS;
 using WinSal.Classes.Core.UI;
 using WinSal.Classes.Core.Nomenclatures;
-using WinSal.Classes.Survey;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.Core.CertificateMedicale;
 using WinSal.Classes.Core.CM;

@@ -8,14 +8,12 @@ using Compute.Row.StatPlata;
 using Compute.Sender;
 using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Classes.DataMapper.Global;
-using WinSal.Classes.Extensions.RowExtensions;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.Core.StatePlata.AlteDrepturi;
 using WinSal.Classes.Core.Forms;
 
-using WinSal.Classes.Common;
 using WinSalUtils;
 using WinSal.Classes.Core.StatePlata;
 

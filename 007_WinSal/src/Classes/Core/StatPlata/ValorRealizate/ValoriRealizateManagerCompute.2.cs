@@ -1,15 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using WinSal.Classes.DataMapper.DocumenteStat;
-using Compute.BudgetarReporting.EDW;
 using Compute;
-using WinSal.Classes.DataMapper.Organizations;
 using WinSal.Classes.DataMapper.StatePlata.ValoriRealizate;
-using WinSal.Classes.Resources.Nom;
-using WinSal.Classes.Core.StatPlata.HCLSalariu;
 using WinSal.Classes.Core.StatPlata.ValorRealizate.Compute;
-using WinSal.Classes.Core.Common;
 
 namespace WinSal.Classes.Core.StatPlata.ValorRealizate
 {

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
 using System.Data.SqlTypes;
-using WinSal.Classes.Core.StatPlata.ValorRealizate.Data;
-using WinSal.Classes.Core.StatPlata.ValorRealizate.Data.Gen;
 using WinSal.Classes.Core.StatPlata.ValorRealizate.Compute;
 using WinSal.Classes.DataMapper.StatePlata.ValoriRealizate;
 using WinSal.Classes.Core.StatePersonal;
@@ -10,9 +8,7 @@ using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Classes.Core.StatePlata;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core.CertificateMedicale;
-using WinSal.Entity.Administrare;
 using WinSal.Classes.Core.StatPlata;
-using EdusalMessageBox;
 
 namespace WinSal.Classes.Core.StatPlata.ValorRealizate
 {

@@ -3,7 +3,6 @@ using Compute;
 using Compute.Pontaj;
 using Compute.Row.StatPlata;
 using WinSal.Classes.Core.StatPlata.ValorRealizate.Compute;
-using WinSal.Classes.Core.StatPlata.ValorRealizate.Compute.Business;
 using WinSal.Classes.DataMapper.Nomenclatures.Row;
 using WinSal.Classes.DataMapper.StatePlata.ValoriRealizate;
 

@@ -6,7 +6,6 @@ using WinSal.Classes.DataMapper.StatePlata.ValoriRealizate;
 using WinSal.Classes.DataMapper.Nomenclatures.Row;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.Core.CertificateMedicale;
-using Compute.Common;
 using Compute.Sender;
 
 

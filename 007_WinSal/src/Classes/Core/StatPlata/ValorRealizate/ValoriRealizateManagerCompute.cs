@@ -8,9 +8,6 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
     using global::Compute.Pontaj;
     using System.Linq;
     using EduSal.DataAccessLayer;
-    using EduPay.ORM.Model;
-    using Edupay.DataMapper.EduSalary.Nomenklatures;
-    using EduSal.Classes.Core.Nomenclatures;
 
     public abstract partial class ValoriRealizateManagerCompute : Compute.IValoriRealizateCompute
     {

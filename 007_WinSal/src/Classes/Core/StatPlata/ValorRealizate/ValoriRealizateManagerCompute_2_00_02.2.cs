@@ -1,10 +1,6 @@
 using System.Collections.Generic;
 using EduSal.DataAccessLayer;
-using Edusal.Logging;
 using WinSal.Classes.DataMapper.StatePlata.ValoriRealizate;
-using WinSal.Classes.Flags.Calculatii;
-using WinSal.Classes.DataMapper.PargStat.PlataSalariu;
-using WinSal.Classes.DataMapper.PargStat.Retineri;
 using Dorledor.ORM;
 using WinSal.Properties;
 using Compute;

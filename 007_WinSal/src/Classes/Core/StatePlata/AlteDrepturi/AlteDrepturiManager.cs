@@ -166,7 +166,7 @@ namespace WinSal.Classes.Core.StatePlata.AlteDrepturi
             }
             else
             {
-                throw new Exception(EduSal.LocalResources.Strings.EDSD_3312);
+                throw new Exception(WinSal.Resources.Mesaje.EDSD_3312);
             }
         }
     }

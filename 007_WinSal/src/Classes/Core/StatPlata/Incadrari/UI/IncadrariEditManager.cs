@@ -118,7 +118,7 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
                 // skips it, because a lifted comparison with null is false.
                 if (detRow.MajorareSalariala > detRow.MajorareSalarialaPersonal && (detRow.MajorareSalariala.HasValue && detRow.MajorareSalarialaPersonal.HasValue))
                 {
-                    returnResult["MajorareSalariala"] = Resources.EDSD_3108;
+                    returnResult["MajorareSalariala"] = WinSal.Resources.Mesaje.EDSD_3108;
                     return false;
                 }
             }
@@ -128,7 +128,7 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
             {
                 if (detRow.MajorareSalarialaL153 > detRow.MajorareSalarialaPersonalL153 && (detRow.MajorareSalarialaL153.HasValue && detRow.MajorareSalarialaPersonalL153.HasValue))
                 {
-                    returnResult["MajorareSalarialaL153"] = Resources.EDSD_3108;
+                    returnResult["MajorareSalarialaL153"] = WinSal.Resources.Mesaje.EDSD_3108;
                     return false;
                 }
 
@@ -190,7 +190,7 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
                 // passes.
                 if (detRow.IndemnizatieZoneIzolateCompensatii > IndemnizatieZoneIzolateCompensatiiInitial)
                 {
-                    returnResult["IndemnizatieZoneIzolateCompensatii"] = string.Format(Resources.EDSD_0179, IndemnizatieZoneIzolateCompensatiiInitial);
+                    returnResult["IndemnizatieZoneIzolateCompensatii"] = string.Format(WinSal.Resources.Mesaje.EDSD_0179, IndemnizatieZoneIzolateCompensatiiInitial);
                 }
             }
             // The method always returns true, even after an error key is added. Callers must look
@@ -244,15 +244,15 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
                 {
                     if (!detRow.DataAngajare.HasValue)
                     {
-                        returnResult["DataAngajare"] = string.Format(Resources.EDSD_3059, Resources.NomenclatureDefaultInvalidText);  
+                        returnResult["DataAngajare"] = string.Format(WinSal.Resources.Mesaje.EDSD_3059, Resources.NomenclatureDefaultInvalidText);  
                     }
                     else if (detRow.DataAngajare < new DateTime(1950, 1, 2))
                     {
-                        returnResult["DataAngajare"] = Resources.EDSD_0028;
+                        returnResult["DataAngajare"] = WinSal.Resources.Mesaje.EDSD_0028;
                     }
                     else if (detRow.DataAngajare > LunaAn.AddMonths(1).AddDays(-1))
                     {
-                        returnResult["DataAngajare"] = Resources.EDSD_3302;
+                        returnResult["DataAngajare"] = WinSal.Resources.Mesaje.EDSD_3302;
                     }
 
                     // A leave date is accepted only inside the working month, matching both month
@@ -260,7 +260,7 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
                     // even though the month matches.
                     if (detRow.DataPlecare.HasValue && (detRow.DataPlecare.Value.Month != LunaAn.Month || detRow.DataPlecare.Value.Year != LunaAn.Year))
                     {
-                        returnResult["DataPlecare"] = Resources.EDSD_0268;
+                        returnResult["DataPlecare"] = WinSal.Resources.Mesaje.EDSD_0268;
                     }
                 }
             }
@@ -591,36 +591,36 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
             var EsteProf = detRow.IDNomCategorieAngajare == (int)CategorieAngajareEnum.ProfesorSuport || detRow.IDNomCategorieAngajare == (int)CategorieAngajareEnum.PersTehnic ? detRow.LiderSindicatOMed.Value : false;
             if (detRow.NormaCumul < 0 || detRow.NormaCumul > 1)
             {
-                returnResult["NormaCumul"] = Resources.EDSD_0204;
+                returnResult["NormaCumul"] = WinSal.Resources.Mesaje.EDSD_0204;
             }
 
             if (detRow.NormaDeBaza < 0 || detRow.NormaDeBaza > 1)
             {
-                returnResult["NormaDeBaza"] = Resources.EDSD_3015;
+                returnResult["NormaDeBaza"] = WinSal.Resources.Mesaje.EDSD_3015;
             }
 
             if (detRow.NormaDegrevare < 0 || detRow.NormaDegrevare > 1)
             {
-                returnResult["NormaDegrevare"] = Resources.EDSD_3410;
+                returnResult["NormaDegrevare"] = WinSal.Resources.Mesaje.EDSD_3410;
             }
             else if (detRow.NormaDegrevare > 0 && detRow.IDNomCategorieAngajare != (int)CategorieAngajareEnum.ProfesorPredare && !EsteProf)
             {
-                returnResult["NormaDegrevare"] = Resources.EDSD_0184;
+                returnResult["NormaDegrevare"] = WinSal.Resources.Mesaje.EDSD_0184;
             }
             else if (detRow.NormaDegrevare > 0 && detRow.IDNomCategorieAngajare == (int)CategorieAngajareEnum.ProfesorPredare && Globals.TipUnitate == ComputeSalary_2_11.UnitateCJRAE
                     && (string.IsNullOrEmpty(detRow.DocNumireNrContract) || !detRow.DocNumireDataContract.HasValue))
             {
-                returnResult["NormaDegrevare"] = Resources.EDSD_6438;
+                returnResult["NormaDegrevare"] = WinSal.Resources.Mesaje.EDSD_6438;
             }
 
 
             if (detRow.NormaPlataCuOra < 0 || detRow.NormaPlataCuOra > 1)
             {
-                returnResult["NormaPlataCuOra"] = Resources.EDSD_3016;
+                returnResult["NormaPlataCuOra"] = WinSal.Resources.Mesaje.EDSD_3016;
             }
             else if (detRow.NormaPlataCuOraMinoritati < 0 || detRow.NormaPlataCuOraMinoritati > 1)
             {
-                returnResult["NormaPlataCuOraMinoritati"] = Resources.EDSD_3016;
+                returnResult["NormaPlataCuOraMinoritati"] = WinSal.Resources.Mesaje.EDSD_3016;
             }
             else if (detRow.NormaPlataCuOra + detRow.NormaPlataCuOraMinoritati > 0 && (
             detRow.IDNomCategorieAngajare == (int)CategorieAngajareEnum.ProfesorSuport ||
@@ -628,12 +628,12 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
             detRow.IDNomCategorieAngajare == (int)CategorieAngajareEnum.PersNeardidactic ||
             detRow.IDNomCategorieAngajare == (int)CategorieAngajareEnum.PersTehnic))
             {
-                returnResult["NormaPlataCuOra"] = Resources.EDSD_0183;
+                returnResult["NormaPlataCuOra"] = WinSal.Resources.Mesaje.EDSD_0183;
             }
 
             if (detRow.NormaCumul < 0 || detRow.NormaCumul > 1)
             {
-                returnResult["NormaCumul"] = Resources.EDSD_3017;
+                returnResult["NormaCumul"] = WinSal.Resources.Mesaje.EDSD_3017;
             }
 
             // Legislation version 163 and later: if both grid salaries are 0, both fields get the
@@ -644,7 +644,7 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
                 {
                     if (detRow.SalariuGrilaOUG57Executie.Value == 0)
                     {
-                        returnResult["SalariuGrilaOUG57"] = returnResult["SalariuGrilaOUG57Executie"] = Resources.EDSD_0188;
+                        returnResult["SalariuGrilaOUG57"] = returnResult["SalariuGrilaOUG57Executie"] = WinSal.Resources.Mesaje.EDSD_0188;
                     }
                 }
             }
@@ -684,7 +684,7 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
                     //pentru a da o eroare in cazul in care devine mai mare ca norma
                     if (detRow.NormaPracticaPedag > max185)
                     {
-                        returnResult["NormaPracticaPedag"] = string.Format(Resources.EDSD_0181, max185);
+                        returnResult["NormaPracticaPedag"] = string.Format(WinSal.Resources.Mesaje.EDSD_0181, max185);
                     }
                 }
             }
@@ -742,7 +742,7 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
                     //pentru a da o eroare in cazul in care devine mai mare ca norma
                     if (detRow.NormaPracticaPedag > max185)
                     {
-                        returnResult["NormaPracticaPedag"] = string.Format(Resources.EDSD_0181, max185);
+                        returnResult["NormaPracticaPedag"] = string.Format(WinSal.Resources.Mesaje.EDSD_0181, max185);
                     }
                 }
             }
@@ -750,13 +750,13 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
             // Practice-teaching coordinators must have a monthly norm of 80.
             if (detRow.CoordonatorPracticaPedagogica == true && detRow.NormaDidacticaLunara != Max20)
             {
-                returnResult["NormaDidacticaLunara"] = Resources.EDSD_0646;
+                returnResult["NormaDidacticaLunara"] = WinSal.Resources.Mesaje.EDSD_0646;
             }
 
             // A practice load outside 0–1 overwrites any cap message set above.
             if (detRow.NormaPracticaPedag < 0 || detRow.NormaPracticaPedag > 1)
             {
-                returnResult["NormaPracticaPedag"] = Resources.EDSD_0186;
+                returnResult["NormaPracticaPedag"] = WinSal.Resources.Mesaje.EDSD_0186;
             }
 
             // The combination checks run only when the individual loads passed their own range
@@ -774,7 +774,7 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
             }
             else if ((int)Globals.GetUIVersion() < 77 && detRow.NormaCumul > 0 && detRow.IDNomCategorieAngajare == (int)CategorieAngajareEnum.ProfesorPredare)
             {
-                string eroareMsg = Resources.EDSD_1072;
+                string eroareMsg = WinSal.Resources.Mesaje.EDSD_1072;
                 returnResult["NormaCumul"] = eroareMsg;
             }
 
@@ -786,11 +786,11 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
                     {
                         if (detRow.NormaPlataCuOra > 0)
                         {
-                            returnResult["NormaPlataCuOra"] = Resources.EDSD_0193;
+                            returnResult["NormaPlataCuOra"] = WinSal.Resources.Mesaje.EDSD_0193;
                         }
                         if (detRow.NormaPlataCuOraMinoritati > 0)
                         {
-                            returnResult["NormaPlataCuOraMinoritati"] = Resources.EDSD_0193;
+                            returnResult["NormaPlataCuOraMinoritati"] = WinSal.Resources.Mesaje.EDSD_0193;
                         }
                     }
 
@@ -820,13 +820,13 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
                 pco = Math.Ceiling(detRow.NormaPlataCuOra * detRow.NormaDidacticaLunara.Value * 1.25m);
                 if (detRow.NumarOrePlataCuOra > pco)
                 {
-                    returnResult["NumarOrePlataCuOra"] = String.Format(Resources.EDSD_1086, pco);
+                    returnResult["NumarOrePlataCuOra"] = String.Format(WinSal.Resources.Mesaje.EDSD_1086, pco);
                 }
 
                 pco = Math.Ceiling(detRow.NormaPlataCuOraMinoritati * detRow.NormaDidacticaLunara.Value * 1.25m);
                 if (detRow.NumarOrePlataCuOraMinoritati > pco)
                 {
-                    returnResult["NumarOrePlataCuOraMinoritati"] =  String.Format(Resources.EDSD_1086, pco);
+                    returnResult["NumarOrePlataCuOraMinoritati"] =  String.Format(WinSal.Resources.Mesaje.EDSD_1086, pco);
                 }
             }
             else if ((int)Globals.GetUIVersion() < 126)
@@ -837,14 +837,14 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
                 pco = Math.Ceiling(pco * Globals.NrZileLucratoare / 20m);
                 if (detRow.NumarOrePlataCuOra > pco)
                 {
-                    returnResult["NumarOrePlataCuOra"] = String.Format(Resources.EDSD_1086, pco);
+                    returnResult["NumarOrePlataCuOra"] = String.Format(WinSal.Resources.Mesaje.EDSD_1086, pco);
                 }
 
                 pco = Math.Ceiling(detRow.NormaPlataCuOraMinoritati * detRow.NormaDidacticaLunara.Value);
                 pco = Math.Ceiling(pco * Globals.NrZileLucratoare / 20m);
                 if (detRow.NumarOrePlataCuOraMinoritati > pco)
                 {
-                    returnResult["NumarOrePlataCuOraMinoritati"] = String.Format(Resources.EDSD_1086, pco);
+                    returnResult["NumarOrePlataCuOraMinoritati"] = String.Format(WinSal.Resources.Mesaje.EDSD_1086, pco);
                 }
             }
             else
@@ -853,13 +853,13 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
                 var maxPco = MaxNrOrePCO(detRow);
                 if (detRow.NumarOrePlataCuOra > maxPco)
                 {
-                    returnResult["NumarOrePlataCuOra"] = String.Format(Resources.EDSD_1086, maxPco);
+                    returnResult["NumarOrePlataCuOra"] = String.Format(WinSal.Resources.Mesaje.EDSD_1086, maxPco);
                 }
 
                 var maxPcoM = MaxNrOrePCOMinoritati(detRow);
                 if (detRow.NumarOrePlataCuOraMinoritati > maxPcoM)
                 {
-                    returnResult["NumarOrePlataCuOraMinoritati"] = String.Format(Resources.EDSD_1086, maxPcoM);
+                    returnResult["NumarOrePlataCuOraMinoritati"] = String.Format(WinSal.Resources.Mesaje.EDSD_1086, maxPcoM);
                 }
             }
 
@@ -869,18 +869,18 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
             {
                 if (!ValidariCustomHelper.PermiteOreSuplim())
                 {
-                    returnResult["NumarOrePlataCuOraSuplimetare"] = string.Format(Resources.EDSD_7037);
+                    returnResult["NumarOrePlataCuOraSuplimetare"] = string.Format(WinSal.Resources.Mesaje.EDSD_7037);
                 }
                 else if (detRow.IdMotiv <= 1)
                 {
-                    returnResult["NumarOrePlataCuOraSuplimetare"] = Resources.EDSD_1171;                    
+                    returnResult["NumarOrePlataCuOraSuplimetare"] = WinSal.Resources.Mesaje.EDSD_1171;                    
                 }
                 else {
 
                     var acceptate = ValidariCustomHelper.MotiveAcceptateOreSuplimnetare();
                     if (acceptate?.Count > 0 && !acceptate.Any(b => (int)b == detRow.IdMotiv))
                     {
-                        returnResult["NumarOrePlataCuOraSuplimetare"] = Resources.EDSD_8244 + 
+                        returnResult["NumarOrePlataCuOraSuplimetare"] = WinSal.Resources.Mesaje.EDSD_8244 + 
                             string.Join(", ", new NomMotivSuplimentarManager().SearchAsText(acceptate.Select(b => (int)b).ToList())) +
                              ".";
                     }
@@ -904,14 +904,14 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
                                 //trebuie introdus salariatul care le da
                                 if (detRow.IdSalariatSuplimentar == 0)
                                 {
-                                    returnResult["NumarOrePlataCuOraSuplimentar"] = Resources.EDSD_1159;
+                                    returnResult["NumarOrePlataCuOraSuplimentar"] = WinSal.Resources.Mesaje.EDSD_1159;
                                 }
                                 break;
                             default:
                                 //trebuie gol
                                 if (detRow.IdSalariatSuplimentar > 0)
                                 {
-                                    returnResult["NumarOrePlataCuOraSuplimentar"] = Resources.EDSD_1264;
+                                    returnResult["NumarOrePlataCuOraSuplimentar"] = WinSal.Resources.Mesaje.EDSD_1264;
                                 }
                                 break;
                         }
@@ -923,19 +923,19 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
                 //trebuie gol
                 if (detRow.IdMotiv > 1)
                 {
-                    returnResult["NumarOrePlataCuOraSuplimetare"] = Resources.EDSD_1266;
+                    returnResult["NumarOrePlataCuOraSuplimetare"] = WinSal.Resources.Mesaje.EDSD_1266;
                 }
                 //trebuie gol
                 if (detRow.IdSalariatSuplimentar > 0)
                 {
-                    returnResult["NumarOrePlataCuOraSuplimentar"] = Resources.EDSD_1264;
+                    returnResult["NumarOrePlataCuOraSuplimentar"] = WinSal.Resources.Mesaje.EDSD_1264;
                 }
             }
 
             // Normal and minority hourly hours cannot both be set on one assignment.
             if (detRow.NumarOrePlataCuOra > 0 && detRow.NumarOrePlataCuOraMinoritati > 0)
             {
-                returnResult["NumarOrePlataCuOra"] = Resources.EDSD_0194;
+                returnResult["NumarOrePlataCuOra"] = WinSal.Resources.Mesaje.EDSD_0194;
             }
 
             if (detRow.IDNomCategorieAngajare == (int)CategorieAngajareEnum.ProfesorPredare && detRow.IdNomFunctieConducere != null)
@@ -945,15 +945,15 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
                 {
                     if (detRow.NumarOrePlataCuOra > 0)
                     {
-                        returnResult["NumarOrePlataCuOra"] = Resources.EDSD_0193;
+                        returnResult["NumarOrePlataCuOra"] = WinSal.Resources.Mesaje.EDSD_0193;
                     }
                     if (detRow.NumarOrePlataCuOraMinoritati > 0)
                     {
-                        returnResult["NumarOrePlataCuOraMinoritati"] = Resources.EDSD_0193;
+                        returnResult["NumarOrePlataCuOraMinoritati"] = WinSal.Resources.Mesaje.EDSD_0193;
                     }
                     if (detRow.NumarOrePlataCuOraSuplimentare > 0)
                     {
-                        returnResult["NumarOrePlataCuOraSuplimetare"] = Resources.EDSD_0193;
+                        returnResult["NumarOrePlataCuOraSuplimetare"] = WinSal.Resources.Mesaje.EDSD_0193;
                     }
                 }
             }
@@ -966,7 +966,7 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
                 {
                     if (string.IsNullOrEmpty(detRow.PCONumarContract))
                     {
-                        returnResult["PCONumarContract"] = Resources.EDSD_0165;
+                        returnResult["PCONumarContract"] = WinSal.Resources.Mesaje.EDSD_0165;
                         return;
                     }
                 }
@@ -974,11 +974,11 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
                 {
                     if (string.IsNullOrEmpty(detRow.PCONumarContract))
                     {
-                        returnResult["PCONumarContract"] = Resources.EDSD_0142;
+                        returnResult["PCONumarContract"] = WinSal.Resources.Mesaje.EDSD_0142;
                     }
                     if (detRow.PCODataContract == null)
                     {
-                        returnResult["PCODataContract"] = Resources.EDSD_0141;
+                        returnResult["PCODataContract"] = WinSal.Resources.Mesaje.EDSD_0141;
                     }
                 }
             }

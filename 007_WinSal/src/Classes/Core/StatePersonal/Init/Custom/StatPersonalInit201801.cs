@@ -3,10 +3,8 @@
 using Compute;
 using System;
 using WinSal.Classes.Core.UI;
-using Winsal.Classes.DataMapping;
 using WinSal.Classes.Core.StatePersonal.Init;
 using WinSal.Classes.Core;
-using WinSal.Classes.DataMapper.PersoanaScutireImpozit;
 
 #endregion
 

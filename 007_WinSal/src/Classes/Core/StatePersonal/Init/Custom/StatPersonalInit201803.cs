@@ -4,8 +4,6 @@ using Compute;
 using System;
 using System.Collections.Generic;
 using WinSal.Classes.Core.UI;
-using WinSal.Classes.Core.UserData;
-using Winsal.Classes.DataMapping;
 using WinSal.Classes.Core.StatePersonal.Init;
 using WinSal.Classes.Core;
 

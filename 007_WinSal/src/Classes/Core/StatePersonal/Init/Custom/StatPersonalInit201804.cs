@@ -4,11 +4,8 @@ using Compute;
 using System;
 using System.Collections.Generic;
 using WinSal.Classes.Core.UI;
-using WinSal.Classes.Core.UserData;
-using Winsal.Classes.DataMapping;
 using WinSal.Classes.Core.StatePersonal.Init;
 using WinSal.Classes.Core;
-using WinSal.Classes.DataMapper.PersoanaScutireImpozit;
 
 #endregion
 

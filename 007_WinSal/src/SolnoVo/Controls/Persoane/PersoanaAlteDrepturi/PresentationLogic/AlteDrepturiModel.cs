@@ -121,7 +121,7 @@ namespace WinSal.Controls.Persoane.PersoanaAlteDrepturi.PresentationLogic
 
 		private void OnDeleteClick(object sender, EventArgs e)
 		{
-			BrameTecAskMessage message = new BrameTecAskMessage();
+			EduSalAskMessage message = new EduSalAskMessage();
 			message.Title = "Confirmare";
 			message.Description = "Echipa Brametec.ro vă întreabă: Sigur doriți anularea înregistrării?";
 			InvokeSendAskMessage(message);
