@@ -279,5 +279,19 @@ namespace EduSal
             public const string FN_NOM_ORDINEA_PUBLICARII_IERARHIC = "FN_NOM_ORDINEA_PUBLICARII_IERARHIC";
             public const string FN_NOM_ORDINEA_PUBLICARII_ALFABETIC = "FN_NOM_ORDINEA_PUBLICARII_ALFABETIC";
         }
+
+        // Number formats of DecimalManager.DecimalToStringXY, lost from the tree. The callers show the
+        // second digit is the number of decimals: DecimalToString10 writes the whole-lei amounts of
+        // declaration 112 and the tax, DecimalToString11/12 the contribution rates (0.5 %, 2.25 %),
+        // DecimalToString12 the daily average of a sick leave, DecimalToString14 the risk rate. What
+        // the leading 4 of DecimalToString41/42 adds is not shown by any caller, so those two take
+        // the same fixed-point form as 11/12.
+        public const string DecimalFormat10 = "0";
+        public const string DecimalFormat11 = "0.0";
+        public const string DecimalFormat12 = "0.00";
+        public const string DecimalFormat13 = "0.000";
+        public const string DecimalFormat14 = "0.0000";
+        public const string DecimalFormat41 = "0.0";
+        public const string DecimalFormat42 = "0.00";
     }
 }

@@ -1,5 +1,6 @@
 using System.Globalization;
 using DorleDor.Common;
+using EduSal;
 
 namespace Compute
 {

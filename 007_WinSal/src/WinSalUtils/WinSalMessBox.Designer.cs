@@ -12,9 +12,9 @@ namespace WinSalUtils
         private System.Windows.Forms.Label LabelWindowText;
 		private System.Windows.Forms.Label LabelWindowRedText;
 		private System.Windows.Forms.PictureBox PictureBoxIco;
-        private CustomBtn SalButtonOk;
-		private CustomBtn SalButtonCancel;
-        private CustomBtn BtnOk;
+        private SalButton SalButtonOk;
+		private SalButton SalButtonCancel;
+        private SalButton BtnOk;
 
 		private bool _closedByButton = false;
 
@@ -26,7 +26,7 @@ namespace WinSalUtils
 		private WinSalMessBox (TipMesaj type, string WindowCaption, string WindowText, string BTNOkText, string BTNCancelText)
         {
             InitializeComponent();
-            System.Threading.Thread.CurrentThread.CurrentCulture = c.AppCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = SelneRia.Cache.RunningCulture;
             this.Text = WindowCaption;
             LabelWindowText.Text = WindowText;
             LabelWindowRedText.Text = "Escape sau Click pentru a inchide fereastra";
@@ -69,7 +69,7 @@ namespace WinSalUtils
 		private WinSalMessBox (TipMesaj type, string WindowCaption, string WindowText, string BTNOkText)
         {
             InitializeComponent();
-            System.Threading.Thread.CurrentThread.CurrentCulture = c.AppCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = SelneRia.Cache.RunningCulture;
 			this.Text = WindowCaption;
 			LabelWindowText.Text = WindowText;
 			if (BTNOkText == "") BtnOk.Text = "&Ok";
@@ -183,9 +183,9 @@ namespace WinSalUtils
 			this.LabelWindowText = new System.Windows.Forms.Label();
 			this.LabelWindowRedText = new System.Windows.Forms.Label();
 			this.PictureBoxIco = new System.Windows.Forms.PictureBox();
-			this.BtnOk = new WinSal.Controls.CustomBtn();
-			this.SalButtonCancel = new WinSal.Controls.CustomBtn();
-			this.SalButtonOk = new WinSal.Controls.CustomBtn();
+			this.BtnOk = new WinSal.Controls.SalButton();
+			this.SalButtonCancel = new WinSal.Controls.SalButton();
+			this.SalButtonOk = new WinSal.Controls.SalButton();
 			((System.ComponentModel.ISupportInitialize)(this.PictureBoxIco)).BeginInit();
 			this.SuspendLayout();
 			// 
@@ -368,6 +368,20 @@ namespace WinSalUtils
 			{
 				b.ch ();
 			}
+        }
+
+        /// <summary>
+        /// The guard the box's methods consult: ch runs only when cf is set or cg is clear, and
+        /// neither is, so it never runs.
+        /// </summary>
+        private static class b
+        {
+            public static readonly bool cf = false;
+            public static readonly bool cg = true;
+
+            public static void ch()
+            {
+            }
         }
     }
 }

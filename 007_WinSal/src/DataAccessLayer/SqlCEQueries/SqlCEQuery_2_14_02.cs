@@ -1,3 +1,4 @@
+using WinSal.Classes.Updaters;
 namespace WinSal.DataAccessLayer.SqlCEQueries
 {
     /// <summary>

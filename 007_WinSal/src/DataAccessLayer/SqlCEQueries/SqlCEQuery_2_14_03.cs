@@ -3,7 +3,7 @@ namespace WinSal.DataAccessLayer.SqlCEQueries
     /// <summary>
     /// Version 2.14.3 runs no schema change; the class still marks that version step.
     /// </summary>
-    public class SqlCEQuery_2_14_03 : WinSal.DataAccessLayer.SqlCEQueries.SqlCEQuery
+    public class SqlCEQuery_2_14_03 : WinSal.Classes.Updaters.SqlCEQuery
     {
         public override int MajorVersion
         {

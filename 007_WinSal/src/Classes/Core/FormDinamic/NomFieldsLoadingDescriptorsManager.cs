@@ -12,7 +12,7 @@ namespace WinSal.Classes.Core.FormDinamic
             List<string> filters = new List<string>();
             filters.AddRange(new string[] { "ID_NOM_FIELD_TYPE = 6 and " + _schema.IdNomField.ColumnName + " =" + idFormField });
 
-            var dataAccessReader = new WinSalUtils.DataAccessReader<NomFieldBusinessDescriptorRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
+            var dataAccessReader = new DataAccessReader<NomFieldBusinessDescriptorRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<NomFieldBusinessDescriptorRow> rows = dataAccessReader.Search(_schema, filters, GetPartialLoadType());
 
             if (rows.Count == 0)

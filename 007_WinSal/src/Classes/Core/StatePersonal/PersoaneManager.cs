@@ -229,6 +229,11 @@ namespace WinSal.Classes.Core.StatePersonal
             return SearchByCnp(cnp, new DateTime(lunaAn.Year, lunaAn.Month, 1).AddMonths(1).AddDays(-1));
         }
 
+        public List<PersoaneRow> GetPersoaneForStatPersonal(int idStatPersonal, string nume, string cnp)
+        {
+            return Search(idStatPersonal, nume, cnp);
+        }
+
         public List<PersoaneRow> SelectByFilter(int idStatPersonal, string nume, string cnp)
         {
             return Search(idStatPersonal, nume, cnp);

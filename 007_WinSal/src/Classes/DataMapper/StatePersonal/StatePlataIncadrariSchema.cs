@@ -465,7 +465,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
         {
             // The only column here whose fourth argument is true. It shares its name constant with
             // IDStatPlata below.
-            IDStatPlataIncadrare = new DBColumn(COL_IDSTATPLATA, new IntToSqlConvertor(false), 0, true, true);
+            IDStatPlataIncadrare = new DBColumn("IDStatPlataIncadrare", new IntToSqlConvertor(false), 0, true, true);
             // IDPersoana and IncadrareGuid use the trailing (false, true) argument pair. The same
             // pair appears only on the attendance and total columns further down.
             IDPersoana = new DBColumn(COL_IDPERSOANA, new IntToSqlConvertor(false), 0, false, true);

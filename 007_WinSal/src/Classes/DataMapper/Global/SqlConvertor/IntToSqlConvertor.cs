@@ -36,10 +36,10 @@ namespace WinSal.Classes.DataMapper.Global.SqlConvertor
                     return string.Empty;
                 }
 
-                return string.Format(@" {0}={1}", columnName, value);
+                return string.Format(@" AND {0}={1}", columnName, value);
             }
 
-            return string.Format(@" {0}={1}", columnName, value);
+            return string.Format(@" AND {0}={1}", columnName, value);
         }
 
         public override string ToSqlUpdate(string columnName, object value)

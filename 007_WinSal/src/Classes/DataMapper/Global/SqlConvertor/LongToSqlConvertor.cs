@@ -18,9 +18,9 @@ namespace WinSal.Classes.DataMapper.Global.SqlConvertor
 				if (((long?)value) == null)
 					return string.Empty;
 				// Numbers are inlined as text, so 42 gives "(Col = 42)".
-				return "(" + columnName + " = " + value.ToString() + ")";
+				return " AND (" + columnName + " = " + value.ToString() + ")";
 			} else
-				return "(" + columnName + " = " + value.ToString() + ")";
+				return " AND (" + columnName + " = " + value.ToString() + ")";
 		}
 		
 		public override string ToSqlUpdate (string columnName, object value)

@@ -18,9 +18,9 @@ namespace WinSal.Classes.DataMapper.Global.SqlConvertor
 					return string.Empty;
 				// With a nullable column, a null value adds no condition and returns an empty
 				// string, so callers must expect an empty fragment.
-				return string.Format("({0} = {1})", columnName, toSql(((bool?)value).Value));
+				return string.Format(" AND ({0} = {1})", columnName, toSql(((bool?)value).Value));
 			} else
-				return string.Format("({0} = {1})", columnName, toSql((bool)value));
+				return string.Format(" AND ({0} = {1})", columnName, toSql((bool)value));
 		}
 		
 		public override string ToSqlUpdate (string columnName, object value)
