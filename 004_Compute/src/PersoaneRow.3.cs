@@ -262,5 +262,12 @@ namespace Compute
             // on the exact string, so removing or adding that comma changes every fingerprint.
             return hash1;
         }
+        // Read only by the fingerprints above; every rendering names them but none declares or sets them
+        // (lost from the tree), so they stay at their defaults.
+        private int? AccountID, DepSub, DepSuper, EncodedSuperSubDep, Functie2, InternGrupaEncoded, InternSubgrupaEncoded, Interngrupid, tip;
+        private decimal? CAS, CoefCorectarePrezenta, CoefTimpExamenDoctorat, DurataNormaCumul, IDNomPozitieSalarizare, IdNomModIncadrare, IdNomProgramLucru, IdNomTipIncadrareMedic, IdNomTipMonitorizareActivitate, MaxNormOre, MinNormOre, ModTarifare, Norma, NormaCadru, NormaCadruNelic, NormaCampanie, NormaComunitate, NormaDioceza, NormaDisponibilizatMedic, NormaInvalida, NormaMentorDir, NormaMentorScoala, NormaParohie, NormaPrezentaOra, NormaPromovareCadruDidactic, NormaTitular, OreConsultatiiSearaISede, OreConsultatiiSearaInAfaraSediului, OreConsultatiiZiua, OreRep, OreStudenti, OreStudentiZiua, ProcCastigInexistent, ProcGeografica, ProcIzolate, ProcLC, ProcMediu, ProcPedagMed, ProcPedagSup, ZilelucraoreConventie, ZilelucraoreConventieDate;
+        private string CodSSM;
+        // GetProcentSporuriHash is lost from every rendering as well: its part adds nothing to the fingerprint.
+        private string GetProcentSporuriHash(DecimalManager dManager) { return string.Empty; }
     }
 }

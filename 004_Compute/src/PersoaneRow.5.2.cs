@@ -630,5 +630,8 @@ namespace Compute
 			}
 		}
 
+        // Read only by GetFullHashAsString; every rendering names them but none declares or sets them
+        // (lost from the tree), so they stay at their defaults.
+        private string _contBancar, _dataContract, _detaliiPlecare, _idNomBanca, _idNomCasaSanatate, _idNomCompartiment, _idNomLocMunca, _idNomNivelInvatamant, _idNomSectie, _idNomTipNorma, _initialaTata, _marca, _normaLucru, _numarContract, _oreLucru, _vechimeInvatamantTotala, _vechimeTotala;
 	}
 }

@@ -327,14 +327,14 @@ namespace Compute
 
         /// <summary>
         /// This is computed on every read and never stored. It has no setter, so it changes only
-        /// through Nume, Initiala and Prenume.
+        /// through Nume, the father's initial and Prenume.
         /// </summary>
         [XmlIgnore]
         public string LongName
         {
             get
             {
-                return Computer.FormatLongName(this.Nume, this.Initiala, this.Prenume);
+                return Computer.FormatLongName(this.Nume, this._initialaTata, this.Prenume);
             }
         }
         #endregion

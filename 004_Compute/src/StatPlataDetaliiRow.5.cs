@@ -31,5 +31,12 @@ namespace Compute
         }
 
         #endregion implicit declarations
+        // Read only by GetHashCommon; every rendering names them but none declares or sets them
+        // (lost from the tree), so they stay at their defaults.
+        private string ContractGuid, Detaliu012, Detaliu014, Detaliu016, Detaliu018, Detaliu020, Detaliu022, Detaliu100, Detaliu102, Detaliu104, Detaliu214, Detaliu258, IdContract, IdSalariat, Marca;
+        private decimal? Detaliu032, Detaliu034, Detaliu036, Detaliu038, Detaliu040, Detaliu042, Detaliu044, Detaliu046, Detaliu048, Detaliu050, Detaliu052, Detaliu054, Detaliu056, Detaliu058, Detaliu060, Detaliu062, Detaliu064, Detaliu066, Detaliu068, Detaliu088, Detaliu090, Detaliu092, Detaliu094, Detaliu096, Detaliu194, Detaliu196, Detaliu198, Detaliu200, Detaliu202, Detaliu204, Detaliu206, Detaliu208, Detaliu210, Detaliu212, Detaliu216, Detaliu218, Detaliu220, Detaliu222, Detaliu224, Detaliu226, Detaliu228, Detaliu230, Detaliu232, Detaliu234, Detaliu236, Detaliu238, Detaliu240, Detaliu242, Detaliu244, Detaliu246, Detaliu248, Detaliu250, Detaliu252, Detaliu254, Detaliu256, Detaliu260, Detaliu262, Detaliu264, Detaliu266, Detaliu268;
+        private int? Detaliu126, Detaliu128, Detaliu130;
+        // GetHashSporuri is lost from every rendering as well: its part adds nothing to the fingerprint.
+        private string GetHashSporuri(DecimalManager dManager) { return string.Empty; }
     }
 }

@@ -12,21 +12,21 @@ namespace WinSal.Classes.Core
         /// </summary>
         public static IComputeItem GetComputeItem(DateTime lunaAn)
         {
-            return GetComputeItem(lunaAn, SelectdInstitutionSingleton.Institution.DefaultParameters);
+            return GetComputeItem(lunaAn, Globals.GetParametriCalcul());
         }
 
         public static IComputeItem GetComputeItem(DateTime lunaAn, ParametriCalculRow parametriCalcul)
         {
             // The 2019 reference parameters are loaded only when the interface version for the
-            // month is UI_152 or later; for earlier months null is passed.
-            ParametriCalculRow pCFor2019 = AppVersion.GetUIVersionByDate(lunaAn)>= UIVersion.UI_152 ? ParametriCalculManager.SelectForLastMonthOfYear(2019) : null;
+            // month is Ver2_30 or later (ComputeSalary_2_30 on needs them); for earlier months null is passed.
+            ParametriCalculRow pCFor2019 = AppVersion.GetUIVersionByDate(lunaAn)>= UIVersion.Ver2_30 ? ParametriCalculManager.SelectForLastMonthOfYear(2019) : null;
 
-            // The school code always comes from the selected institution, even when the caller
+            // The school code always comes from the working school's settings, even when the caller
             // supplies its own parameters.
             return new ComputeSalary().InitComputeItem(lunaAn, parametriCalcul,
                 ParametriCalculManager.SelectForLastMonthOfYear(2017),
                 ParametriCalculManager.SelectForLastMonthOfYear(2018),
-                pCFor2019, SelectdInstitutionSingleton.Institution.CodScoala);
+                pCFor2019, Globals.GetSetariScoala().CodScoala);
         }
 
         

@@ -12,7 +12,7 @@ namespace WinSal.Classes.Utils {
                         File.Delete(filePath);
                 }
             } catch (Exception ex) {
-                WinSalUtils.Util.LogMessage(ex);
+                WinSalUtils.WinSalUtils.Util.LogMessage(ex);
             }
         }
 

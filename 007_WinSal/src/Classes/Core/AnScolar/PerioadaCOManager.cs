@@ -50,7 +50,7 @@ namespace WinSal.Classes.Core.AnScolar
                 $"{pentruLunaVirgule} BETWEEN {schema.DataInceput.ColumnName} AND {schema.DataSfarsit.ColumnName}"
             };
 
-            DataAccessReader<PerioadaCORow> da = new DataAccessReader<PerioadaCORow>(new EduSAL.DataAccessLayer.SimpleSqlWrapper());
+            DataAccessReader<PerioadaCORow> da = new DataAccessReader<PerioadaCORow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // At most one row is asked for, so if periods overlap for a month, which one is
             // returned is left to the database; null when none matches.
             return da.Search(schema, null, clause, null, 1).FirstOrDefault();
@@ -60,7 +60,7 @@ namespace WinSal.Classes.Core.AnScolar
         {
             List<string> clause = new List<string>() { string.Format("{0} = {1}", schema.IdPerioadaCO.ColumnName, id) };
 
-            DataAccessReader<PerioadaCORow> da = new DataAccessReader<PerioadaCORow>(new EduSAL.DataAccessLayer.SimpleSqlWrapper());
+            DataAccessReader<PerioadaCORow> da = new DataAccessReader<PerioadaCORow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return da.Search(schema, null, clause, null, 1).FirstOrDefault();
         }
 
@@ -80,7 +80,7 @@ namespace WinSal.Classes.Core.AnScolar
                 clause.Add(string.Format("{0} = {1}", schema.AnScolar.ColumnName, anScolarNumber));
             }
 
-            DataAccessReader<PerioadaCORow> da = new DataAccessReader<PerioadaCORow>(new EduSAL.DataAccessLayer.SimpleSqlWrapper());
+            DataAccessReader<PerioadaCORow> da = new DataAccessReader<PerioadaCORow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // The same row limit of 1 is passed here as well.
             return da.Search(schema, null, clause, null, 1);
         }

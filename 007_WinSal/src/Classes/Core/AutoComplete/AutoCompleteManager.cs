@@ -50,7 +50,7 @@ namespace WinSal.Classes.Core.AutoComplete
                 whereClauses.Add(_schema.Value.ToSqlWhere(value));
             }
             whereClauses.Add("SUBSTRING(" + ",0," + ") LIKE '" + _schema.Value.ColumnName + "'");
-            DataAccessReader<AutoCompleteRow> dao = new DataAccessReader<AutoCompleteRow>(GlobalConfig.HrPROConnection);
+            DataAccessReader<AutoCompleteRow> dao = new DataAccessReader<AutoCompleteRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dao.Search(_schema, joins, whereClauses, null, 1, null);
         }
 
@@ -85,7 +85,7 @@ namespace WinSal.Classes.Core.AutoComplete
             // The check and the insert are two separate database calls.
             if (this.Search(autoCompleteItems, value).Count <= 0)
             {
-                DataAccess dao = new DataAccess(GlobalConfig.HrPROConnection);
+                DataAccess dao = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
                 AutoCompleteRow row = new AutoCompleteRow((int)autoCompleteItems, value);
                 dao.Insert(_schema, row);
             }

@@ -41,7 +41,7 @@ namespace WinSal.Classes.Core.CM
             orderBy[0].OrderByDirection = DBColumn.OrderByDirectionType.ASC;
 
             DataAccessReader<PersoaneIntretinereRow> reader = new DataAccessReader<PersoaneIntretinereRow>
-                (DBExpress.DataAccess.NewWrapper());
+                (WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(_schema, null, whereS, orderBy, 1, null);
         }
 
@@ -51,7 +51,7 @@ namespace WinSal.Classes.Core.CM
             whereS.Add(_schema.IdPersoanaIntretinere.ToSqlWhere(idPersoanaIntretinere));
 
             DataAccessReader<PersoaneIntretinereRow> reader = new DataAccessReader<PersoaneIntretinereRow>
-                (DBExpress.DataAccess.NewWrapper());
+                (WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             // Zero rows or several rows for the same id both end in the exception below, so
             // callers get a row only on an exact single match.

@@ -96,7 +96,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             NomCASRow searchResult = TrySelect(IDNomCAS);
             if (searchResult == null)
             {
-                throw new Exception(Global.Messages.EngineMessage.GetMessageByID(WinSal.Resources.Mesaje.EDSD_3236));
+                throw new Exception(WinSal.Resources.Mesaje.EDSD_3236);
             }
             return searchResult;
         }
@@ -112,7 +112,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             List<NomCASRow> searchResult = this.Search(newRow.CodCasa, newRow.Denumire);
             if (searchResult.Count > 0)
             {
-                throw new EduSalException(Global.Messages.EngineMessage.GetMessageByID(WinSal.Resources.Mesaje.EDSD_3250));
+                throw new EduSalException(WinSal.Resources.Mesaje.EDSD_3250);
             }
 
             DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
@@ -136,7 +136,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             List<NomCASRow> searchResult = this.Search(newRow.CodCasa, newRow.Denumire);
             if (searchResult.Count > 0)
             {
-                throw new EduSalException(Global.Messages.EngineMessage.GetMessageByID(WinSal.Resources.Mesaje.EDSD_3250));
+                throw new EduSalException(WinSal.Resources.Mesaje.EDSD_3250);
             }
 
             DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());

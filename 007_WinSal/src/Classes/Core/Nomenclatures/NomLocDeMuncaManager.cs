@@ -46,7 +46,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             var reader = new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // The reference date is the current user's working month when credentials exist, and
             // today otherwise.
-            var date = CredentialsManager.Current != null ? CredentialsManager.Current.LunaAn : DateTime.Today;
+            var date = Globals.GetStatPersonal() != null ? Globals.GetStatPersonal().LunaAn : DateTime.Today;
             // A workplace is active when it started on or before the date and has no end date or
             // ends on or after it. Both bounds are inclusive. The date is written in dd-MMM-yyyy
             // format inside the SQL text.

@@ -17,7 +17,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 
         public object Search()
         {
-            DataAccessListReader<int> access = new DataAccessListReader<int>(DataAccessFactory.BuildWrapperForLoginng());
+            DataAccessListReader<int> access = new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             // Items carry the reason text as display text and its id as value.
             return access.Search(NomMotivAlertaRSDMapper, NomMotivAlertaRSDMapper.MotivAlertaRS, NomMotivAlertaRSDMapper.IdMotivAlertaRS);
@@ -28,7 +28,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         public NomMotivAlertaRSRow Select(int id)
         {
             List<string> parameters = new List<string>() { NomMotivAlertaRSDMapper.IdMotivAlertaRS.ToSqlWhere(id) };
-            DataAccessReader<NomMotivAlertaRSRow> NomMotivAlertaRSAccess = new DataAccessReader<NomMotivAlertaRSRow>(DataAccessFactory.BuildWrapperForLoginng());
+            DataAccessReader<NomMotivAlertaRSRow> NomMotivAlertaRSAccess = new DataAccessReader<NomMotivAlertaRSRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<NomMotivAlertaRSRow> NomMotivAlertaRSRows = NomMotivAlertaRSAccess.Search(NomMotivAlertaRSDMapper, parameters, 0);
 
             // A missing id throws the same message as a duplicated one, so the caller cannot tell

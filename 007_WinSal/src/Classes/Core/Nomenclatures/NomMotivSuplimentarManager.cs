@@ -19,7 +19,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 
         public object Search()
         {
-            DataAccessListReader<int> access = new DataAccessListReader<int>(DataAccessFactory.BuildWrapperForLoginng());
+            DataAccessListReader<int> access = new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             return access.Search(NomMotivSuplimentarDMapper, NomMotivSuplimentarDMapper.MotivSuplimentar, NomMotivSuplimentarDMapper.IdMotiv);
         }
@@ -27,7 +27,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             public NomMotivSuplimentarRow Select(int id)
             {
                 List<string> parameters = new List<string>() { NomMotivSuplimentarDMapper.IdMotiv.ToSqlWhere(id) };
-                DataAccessReader<NomMotivSuplimentarRow> NomMotivSuplimentarAccess = new DataAccessReader<NomMotivSuplimentarRow>(DataAccessFactory.BuildWrapperForLoginng());
+                DataAccessReader<NomMotivSuplimentarRow> NomMotivSuplimentarAccess = new DataAccessReader<NomMotivSuplimentarRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
                 List<NomMotivSuplimentarRow> NomMotivSuplimentarRows = NomMotivSuplimentarAccess.Search(NomMotivSuplimentarDMapper, parameters, 0);
 
                 // Zero or several rows for one id both count as a broken table, so callers either

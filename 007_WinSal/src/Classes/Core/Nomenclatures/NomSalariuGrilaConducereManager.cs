@@ -87,13 +87,13 @@ namespace WinSal.Classes.Core.Nomenclatures
 
             parameters = InternalParametersForSearch(IdTipUnitate, IdFunctieConducere, salariuGrilaValue);
 
-            DataAccessReader<NomSalariuGrilaConducereRow> access = new DataAccessReader<NomSalariuGrilaConducereRow>(DataAccessFactory.BuildWrapperForLoginng());
+            DataAccessReader<NomSalariuGrilaConducereRow> access = new DataAccessReader<NomSalariuGrilaConducereRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return access.Search(NomSalariuGrilaConducereDMapper, null, parameters);
         }
 
         public static List<NomSalariuGrilaConducereRow> List()
         {
-            DataAccessReader<NomSalariuGrilaConducereRow> access = new DataAccessReader<NomSalariuGrilaConducereRow>(DataAccessFactory.BuildWrapperForLoginng());
+            DataAccessReader<NomSalariuGrilaConducereRow> access = new DataAccessReader<NomSalariuGrilaConducereRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // The meaning of the last argument of Search is set by the reader; here it is 1, while
             // Select in the lookup managers passes 0.
             return access.Search(NomSalariuGrilaConducereSchema.Instance, null, 1);

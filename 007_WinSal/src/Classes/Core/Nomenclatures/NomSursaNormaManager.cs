@@ -13,7 +13,7 @@ public class NomSursaNormaManager : INomenclature {
         /// stored order sets the display order.
         /// </summary>
         public object Search() {
-            return new DataAccessListReader<int>(GlobalSqlCommands.GetDataAccess().Wrapper).Search(schema,
+            return new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper()).Search(schema,
                 schema.SursaNorma, schema.IdSursaNorma,
                 schema.Ordine.ColumnName);
 }

@@ -62,7 +62,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 
 			if (searchResult.Count != 1)
 			{
-				throw new Exception(Global.Messages.EngineMessage.GetMessageByID(WinSal.Resources.Mesaje.EDSD_3236));
+				throw new Exception(WinSal.Resources.Mesaje.EDSD_3236);
 			}
 			return searchResult[0];
         }

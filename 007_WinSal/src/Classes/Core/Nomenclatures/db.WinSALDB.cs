@@ -300,7 +300,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         public static List<NomSalariuGrilaOug57Row> SearchAll()
         {
             DataAccessReader<NomSalariuGrilaOug57Row> dar = new DataAccessReader<NomSalariuGrilaOug57Row>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
-            return dar.Search(NomSalariuGrilaOug57ValuesManager.schema, NomSalariuGrilaOug57ValuesManager.GetJoinList());
+            return dar.Search(NomSalariuGrilaOug57ValuesManager.schema, NomSalariuGrilaOug57ValuesManager.GetJoinList(), null);
         }
         #endregion
 

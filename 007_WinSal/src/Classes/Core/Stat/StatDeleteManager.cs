@@ -49,7 +49,7 @@ namespace WinSal.Classes.Core.Stat
             ISqlWrapper SqlWrapper = null;
             try
             {
-                SqlWrapper = SqlFactory.CreateDefault();
+                SqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 SqlWrapper.BeginTransaction();
                 DataAccess dAccess = new DataAccess(SqlWrapper);
 

@@ -47,7 +47,7 @@ namespace WinSal.Classes.Core.StatPlata
 
             if (invalidatePlata)
             {
-                manager.listaStatPlataVersiune = new StatePlataVersiuneManager().SelectByStatId(idStatPlata, null);
+                manager.listaStatPlataVersiune = new StatePlataVersiuneManager().Search(idStatPlata, null);
             }
 
             return manager;
@@ -64,7 +64,7 @@ namespace WinSal.Classes.Core.StatPlata
             ISqlWrapper sqlWrapper = null;
             try
             {
-                sqlWrapper = DatabaseFactory.GetInstance().BuildSqlWrapperPacket();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 sqlWrapper.BeginTransaction();
 
                 DataAccess dataAccess = new DataAccess(sqlWrapper);

@@ -129,7 +129,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 var parametru = ParametriCalculManager.ExtractByLunaAn(lunaAnDinCareSaImportat.Month, lunaAnDinCareSaImportat.Year, parametriDeCalcul);
 
                 Compute.IComputeItem computeItem = ComputeHelper.GetComputeItem(wrkItem.LunaAn, parametru);
-                computeItem.CertificateMedicale = new CertificateMedicale.CertificateMedicaleManager().Search2(PersRow.IDPersoana);
+                computeItem.CertificateMedicale = new CertificateMedicale.CertificateMedicaleManager().Search2(PersRow.IDPersoana, null);
                
                 computeItem.TipUnitate = Globals.TipUnitate;
                 computeItem.CategorieUnitate = Globals.GetIdCategorieScoala();

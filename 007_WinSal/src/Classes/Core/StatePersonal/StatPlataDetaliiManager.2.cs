@@ -38,7 +38,7 @@ namespace WinSal.Classes.Core.StatePersonal
             List<NomSalariuGrilaNedidacticRow> funcGrila = gridMgr.SearchAsDataSource(null, null, null, null, null, null, null);
             // Functions are loaded for the year of the current working month, so the names found
             // depend on that year.
-            List<NomFunctieRow> funcList = new NomFunctieManager().SearchAll(Environment.Instance().LunaAn.Year);
+            List<NomFunctieRow> funcList = new NomFunctieManager().SearchAll(Globals.GetStatPersonal().LunaAn.Year);
 
             List<NomStudiiRow> studiiList = new NomStudiiManager().GetAll(); // Cer toate studiile
             List<NomFunctieConducereRow> funcCond = new NomFunctieConducereManager().SearchAll();
@@ -293,7 +293,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 String.Format("{0} = {1}", _statePlataDetaliiSchema.IDStatPlataDetalii.ColumnName, statplataDetaliiId)
             };
 
-            var reader = new DataAccessReader<StatPlataDetaliiRow>(Environment.Instance().GetSqlInstanceWrapper());
+            var reader = new DataAccessReader<StatPlataDetaliiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<StatPlataDetaliiRow> rows = reader.Search(_statePlataDetaliiSchema, filterList);
             // Anything other than exactly one row, meaning none or duplicates, throws, so rows[0]
             // below is always the single match.
@@ -379,7 +379,7 @@ namespace WinSal.Classes.Core.StatePersonal
             // The joins bring in the realised values, contributions and incadrari, which the
             // filters above refer to by schema.
             List<JoinContainer> joinCont = GetJoins(svrSchema, spContSchema, statePlataIncSchema);
-            var reader = new DataAccessReader<StatPlataDetaliiRow>(Environment.Instance().GetSqlInstanceWrapper());
+            var reader = new DataAccessReader<StatPlataDetaliiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(_statePlataDetaliiSchema, joinCont, filterList, orderByColumn);
 
         }
@@ -401,7 +401,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 string.Format("{0} = {1}", _statePlataDetaliiSchema.IDStatPlata.ColumnName, idStatPlata)
             };
 
-            var reader = new DataAccessReader<StatPlataDetaliiRow>(Environment.Instance().GetSqlInstanceWrapper());
+            var reader = new DataAccessReader<StatPlataDetaliiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<StatPlataDetaliiRow> detalii = reader.Search(_statePlataDetaliiSchema, null, filterList, orderByColumn);
             // Filtering runs before any filling, so rows removed for the name, CNP or stat
             // personal criteria are never filled. The fill steps that follow work only on the rows
@@ -434,7 +434,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 , string.Format("{0} <> 1000", _statePlataDetaliiSchema.IdNomTipSalariat.ColumnName)
             };
 
-            var reader = new DataAccessReader<StatPlataDetaliiRow>(Environment.Instance().GetSqlInstanceWrapper());
+            var reader = new DataAccessReader<StatPlataDetaliiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<StatPlataDetaliiRow> detalii = reader.Search(_statePlataDetaliiSchema, null, filterList, orderByColumn);
             FilterPersoaneAndSearchIndesirables(detalii, statPersonalId, nume, cnp);
             SearchAndFillIncadrari(detalii, idStatPlata, idPersoana, TipStatPlataDetaliuEnum.Plata);
@@ -466,7 +466,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 string.Format("{0} = {1}", _statePlataDetaliiSchema.IDStatPlata.ColumnName, idStatPlata)
             };
 
-            var reader = new DataAccessReader<StatPlataDetaliiRow>(Environment.Instance().GetSqlInstanceWrapper());
+            var reader = new DataAccessReader<StatPlataDetaliiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<StatPlataDetaliiRow> detalii = reader.Search(_statePlataDetaliiSchema, null, filterList, orderByColumn);
             // In rectification the person filter comes from the rectification person search
             // instead of the one used for the normal stat.
@@ -490,7 +490,7 @@ namespace WinSal.Classes.Core.StatePersonal
 
             };
 
-            var reader = new DataAccessReader<StatPlataDetaliiRow>(Environment.Instance().GetSqlInstanceWrapper());
+            var reader = new DataAccessReader<StatPlataDetaliiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<StatPlataDetaliiRow> detalii = reader.Search(_statePlataDetaliiSchema, null, filterList, orderByColumn);
             // Rows whose person is not found by the rectification search are removed here, before
             // the fill steps.
@@ -538,7 +538,7 @@ namespace WinSal.Classes.Core.StatePersonal
             // The UI search reads through the UI schema and joins only the persons table. No
             // incadrari, values or contributions are filled in.
             StatePlataDetaliiUISchema schema = new StatePlataDetaliiUISchema();
-            var reader = new DataAccessReader<StatPlataDetaliiRow>(Environment.Instance().GetSqlInstanceWrapper());
+            var reader = new DataAccessReader<StatPlataDetaliiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(schema, joinCont, filterList, orderByColumn);
 
         }
@@ -569,7 +569,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 filterList.Add(_statePlataDetaliiSchema.PersoanaGuid.ToSqlWhere(persoanaGuid.Value));
             }
 
-            var reader = new DataAccessReader<StatPlataDetaliiRow>(Environment.Instance().GetSqlInstanceWrapper());
+            var reader = new DataAccessReader<StatPlataDetaliiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // No join and no ordering are used, so only the detail table's own columns come back,
             // in the order the reader returns them.
             return reader.Search(_statePlataDetaliiSchema, null, filterList, null);
@@ -598,7 +598,7 @@ namespace WinSal.Classes.Core.StatePersonal
             // GetJoinContainer is called without a schema here, unlike SearchUI.
             List<JoinContainer> joinCont = new List<JoinContainer> { GetJoinContainer() };
 
-            var reader = new DataAccessReader<StatPlataDetaliiRow>(Environment.Instance().GetSqlInstanceWrapper());
+            var reader = new DataAccessReader<StatPlataDetaliiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(_statePlataDetaliiSchema, joinCont, filterList, null);
 
         }
@@ -631,7 +631,7 @@ namespace WinSal.Classes.Core.StatePersonal
 
             List<JoinContainer> joinCont = new List<JoinContainer> { GetJoinContainer() };
 
-            var reader = new DataAccessReader<StatPlataDetaliiRow>(Environment.Instance().GetSqlInstanceWrapper());
+            var reader = new DataAccessReader<StatPlataDetaliiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(_statePlataDetaliiSchema, joinCont, filterList, null);
         }
     }

@@ -16,7 +16,7 @@ namespace WinSal.Classes.Core.StatePersonal
         /// </summary>
         public static void Insert(int statPersonalId, int idStatPlata, int version, List<StatePlataDetaliiValidareRow> newRows, IDataAccess dataAccess)
         {
-            List<StatePlataVersiuneRow> liRows = ((new StatePlataVersiuneManager()).SearchByStatPlataAndVersion(idStatPlata, version));
+            List<StatePlataVersiuneRow> liRows = ((new StatePlataVersiuneManager()).Search(idStatPlata, version));
 
             if (liRows.Count > 0)
             {

@@ -25,8 +25,8 @@ namespace WinSal.Classes.Core.SystemParameters
         public ParametriCalculRow Select(int luna, int an)
         {
             List<string> conditions = new List<string>() {
-                $"{_parametriCalculSchema.Luna.ColumnName} = {luna}" ,
-                $"{_parametriCalculSchema.An.ColumnName} = {an}",
+                $" AND {_parametriCalculSchema.Luna.ColumnName} = {luna}" ,
+                $" AND {_parametriCalculSchema.An.ColumnName} = {an}",
             };
 
             List<ParametriCalculRow> parametriCalculRowList = new DataAccessReader<ParametriCalculRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper()).Search(_parametriCalculSchema, conditions);

@@ -131,7 +131,7 @@ namespace WinSal.Classes.Core.SystemParameters
 
 
             DataAccessReader<SetareGeneralaRow> readerSetareImport = new DataAccessReader<SetareGeneralaRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
-            List<SetareGeneralaRow> setareGeneralaList = readerSetareImport.Search(schemaWith_File_Version_2_5_5, joinTabela);
+            List<SetareGeneralaRow> setareGeneralaList = readerSetareImport.Search(schemaWith_File_Version_2_5_5, joinTabela, null);
             return setareGeneralaList.Count > 0 ? setareGeneralaList[0] : null;
 
         }
@@ -154,7 +154,7 @@ namespace WinSal.Classes.Core.SystemParameters
 
 
             DataAccessReader<SetareGeneralaRow> readerSetareImport = new DataAccessReader<SetareGeneralaRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
-            List<SetareGeneralaRow> setareGeneralaList = readerSetareImport.Search(_setareGeneralaSchema, joinTabela);
+            List<SetareGeneralaRow> setareGeneralaList = readerSetareImport.Search(_setareGeneralaSchema, joinTabela, null);
             return setareGeneralaList.Count > 0 ? setareGeneralaList[0] : null;
 
         }

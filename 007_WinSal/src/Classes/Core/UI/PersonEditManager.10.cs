@@ -41,11 +41,11 @@ namespace WinSal.Classes.Core.UI {
             /// <summary>
             /// The constructor takes its arguments in a different order from the field
             /// declarations: the grid version comes second, and the tax exemption and OUG57
-            /// seniority come last.
+            /// seniority come last. Callers from before the OUG57 grid omit the OUG57 seniority (0).
             /// </summary>
             public SalariuGrilaObj(Guid incadrareGuid, VersiuneGrile2022 grila2022, int idCateg, int idFunctDid, int idFunctNonDid, int idGD, 
 				int idStudii, int idVIL63, int idVIOUG20, int idVIL153, int idGradatie, decimal coefL153, int idFunctCond,
-				bool reincadrare, bool oiPosdru, int idScutireImpozit, int idVIOUG57) {
+				bool reincadrare, bool oiPosdru, int idScutireImpozit, int idVIOUG57 = 0) {
 				this.IncadrareGuid = incadrareGuid;
 				this.Grila2022 = grila2022;
 				this.IdCategorieAngajare = idCateg;

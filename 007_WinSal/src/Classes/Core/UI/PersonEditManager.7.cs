@@ -84,14 +84,14 @@ namespace WinSal.Classes.Core.UI
 
             // The flag is rejected only when GetLucrator converts to 140 or more. Below that, it
             // is accepted.
-            if ((detRow.PentruInfirmiere == true) && ((int)BusinessLogic.GetLucrator() >= 140))
+            if ((detRow.PentruInfirmiere == true) && ((int)Globals.GetUIVersion() >= 140))
             {
                 returnResult["PentruInfirmiere"] = "NU";
             }
 
             // Overrides earlier messages for this key when the configured school category is 1. A
             // category 1 row with management role 1 is the only one exempted here.
-            if (BusinessLogic.GetConfiguration().IdCategorieScoala == 1)
+            if (Globals.GetIdCategorieScoala() == 1)
             {
                 // Categories 1 (without role 1), 2, 3, 4 and 8 are rejected here; other categories
                 // keep the result of the earlier checks.
@@ -170,7 +170,7 @@ namespace WinSal.Classes.Core.UI
                 // The GetLucrator value decides which entitled amount caps the compensation. A
                 // missing amount counts as 0, so any positive compensation is then rejected. For
                 // example, with cuvenit null and compensation 10, the row is flagged.
-                if ((int)BusinessLogic.GetLucrator() >= 0xa3)
+                if ((int)Globals.GetUIVersion() >= 0xa3)
                 {
                     cuvenit = detRow.SporTitluDoctorCuvenitL153 ?? 0M;
                 }

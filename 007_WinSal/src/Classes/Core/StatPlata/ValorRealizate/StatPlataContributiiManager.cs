@@ -97,7 +97,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
 
             // Reads through a fresh connection from DALFactory rather than a caller's transaction,
             // so rows written in an open transaction may not be visible.
-            var reader = new DataAccessReader<StatPlataDetaliiRow>(DALFactory.Get());
+            var reader = new DataAccessReader<StatPlataDetaliiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(table, null, whereClauses, selectedCol, 0);
         }
 
@@ -114,7 +114,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
             var table = new StatePlataContributiiSchema();
 
             JoinContainer container = new JoinContainer(table.TableName, parentColumnName, table.IDStatPlataValoriRealizate.ColumnName,
-                                                        SqlUtils.INNER_JOIN, 
+                                                        "INNER JOIN", 
                     JOIN_ALIAS_CONTRIB);
             container.AddSelectColumn(table.AlteDeduceri);
             container.AddSelectColumn(table.Avans);
