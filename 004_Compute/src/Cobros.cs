@@ -86,7 +86,7 @@ namespace Compute
         }
     }
 
-    public class UserFormsFilter : WinSal.Interfaces.IItemGuid
+    public class UserFormsFilter : IItemGuid
     {
         /// <summary>
         /// Nullable members let a filter leave any criterion unset instead of matching zero or
@@ -130,7 +130,7 @@ namespace Compute
         /// FormId is set by the constructor and is marked NONDB_ITEM, so every values filter
         /// carries a form id even when no other criterion is set.
         /// </summary>
-        [WinSal.DataMapper.ColumnConfigAttribute(NONDB_ITEM = true)]
+        [ColumnConfigAttribute(NONDB_ITEM = true)]
         public int FormId { get; set; }
     }
 }

@@ -293,5 +293,9 @@ namespace EduSal
         public const string DecimalFormat14 = "0.0000";
         public const string DecimalFormat41 = "0.0";
         public const string DecimalFormat42 = "0.00";
+
+        // Separator of the fields in the keys of StatPlataAlteDrepturiRowOld and UserFormsRow; its value is lost from the tree,
+        // so it stays at its default (null adds nothing to the key).
+        public static readonly string STRING_FIELD_SEPARATOR;
     }
 }

@@ -4,6 +4,7 @@ using System.Runtime.CompilerServices;
 using System.Xml.Serialization;
 using EduSal.DataAccessLayer;
 using DorleDor.Common;
+using EduSal;
 
 namespace Compute
 {

@@ -5,6 +5,7 @@ using System.Data.Common;
 using System.Runtime.CompilerServices;
 using EduSal.DataAccessLayer;
 using DorleDor.Common;
+using EduSal;
 
 namespace Compute
 {

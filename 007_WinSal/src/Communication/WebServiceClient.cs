@@ -13,7 +13,7 @@ namespace WinSal.Communication
     using EduPayOUG48.Entities;
     using WinSal.wsSalarii;
     using Message = WinSal.wsSalarii.Message;
-    using Texts = LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41;
+    using Texts = WinSal.Resources.Mesaje;
     using SchoolFile = Compute.Row.UploadDownload.SchoolFile;
     using ResponseSchoolFiles = Compute.Sender.Response.ResponseSchoolFiles;
     using CheckAppVersionResponse = Compute.Sender.Request.CheckAppVersionResponse;
@@ -807,7 +807,7 @@ namespace WinSal.Communication
                 WinSalUtils.ISqlWrapper dbSql = null;
                 try
                 {
-                    dbSql = GvCspS8TvxeGotUOgWm.JGB7pJ8fg0l2EkOEUQl.FylttWPcbpB();
+                    dbSql = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                     dbSql.BeginTransaction();
                    
                     var unitOfWork = new WinSal.Classes.Core.DataAccess(dbSql);//transaction token/holder
@@ -1324,13 +1324,13 @@ namespace WinSal.Communication
             FileUploader sss = CreateUploader();
             // The token returned by sign-in goes into a shared static field. Later uploaders built
             // by BuildUploader copy it into their header.
-            iRet = sss.Login(out L7gMyK8VrsPNMgoHDkw.j4x6uE8pvxYhbvLrNw9.VeOV2JH3W2);
+            iRet = sss.Login(out WSAuthentication.AuthenticationToken);
 
             if (iRet.ErrorCode == ErrorCodes.OK)
             {
                 // The token is set on this uploader's header as well. Its header was built before
                 // sign-in and still holds the previous token.
-                sss.SecuredWebServiceHeaderValue.AuthenticatedToken = L7gMyK8VrsPNMgoHDkw.j4x6uE8pvxYhbvLrNw9.VeOV2JH3W2;
+                sss.SecuredWebServiceHeaderValue.AuthenticatedToken = WSAuthentication.AuthenticationToken;
                 return sss;
             }
             else
@@ -1463,7 +1463,7 @@ namespace WinSal.Communication
             // version travels with every call.
             fuploader.SecuredWebServiceHeaderValue = CreateHeader(codScoala, parola);
 
-            fuploader.SecuredWebServiceHeaderValue.AuthenticatedToken = L7gMyK8VrsPNMgoHDkw.j4x6uE8pvxYhbvLrNw9.VeOV2JH3W2;
+            fuploader.SecuredWebServiceHeaderValue.AuthenticatedToken = WSAuthentication.AuthenticationToken;
 
             return fuploader;
         }
@@ -1533,7 +1533,7 @@ namespace WinSal.Communication
         }
 
 
-        public static Message UploadPackage(IRequestCommunicationPackage cPackage, uWDcKGl6DFwvHEuAwSD type)
+        public static Message UploadPackage(IRequestCommunicationPackage cPackage, PackageType type)
         {
             Message iRet = new Message();
             try
@@ -1553,21 +1553,21 @@ namespace WinSal.Communication
                     // leaves iRet with its default code.
                     switch (type)
                     {
-                        case uWDcKGl6DFwvHEuAwSD.PERSONAL:
+                        case PackageType.PERSONAL:
                             var barr = cPackage.ToBinary();
                             iRet = fUploader.UploadPersonal(barr, "ro");
                             break;
 
-                        case uWDcKGl6DFwvHEuAwSD.PLATA:
+                        case PackageType.PLATA:
                             byte[] barr1 = cPackage.ToBinary();
                             iRet = fUploader.UploadPlata(barr1, "ro");
                             break;
 
-                        case uWDcKGl6DFwvHEuAwSD.AVANS:
+                        case PackageType.AVANS:
                             iRet = fUploader.UploadAvans(cPackage.ToBinary(), "ro");
                             break;
 
-                        case uWDcKGl6DFwvHEuAwSD.OP:
+                        case PackageType.OP:
                             iRet = fUploader.UploadOP(cPackage.ToBinary());
                             break;
                     }
@@ -1615,7 +1615,7 @@ namespace WinSal.Communication
             return iRet;
         }
 
-        public static byte[] GetResponse(Guid processId, int selected, string senderId, uWDcKGl6DFwvHEuAwSD type)
+        public static byte[] GetResponse(Guid processId, int selected, string senderId, PackageType type)
         {
             byte[] barr = null;
             // Sign-in and network failures are rethrown as WebException. Other failures are
@@ -1636,19 +1636,19 @@ namespace WinSal.Communication
 
                 switch (type)
                 {
-                    case uWDcKGl6DFwvHEuAwSD.PERSONAL:
+                    case PackageType.PERSONAL:
                         iRet = fUploader.GetResponsePersonal(processId, selected, senderId, out barr);
                         break;
 
-                    case uWDcKGl6DFwvHEuAwSD.PLATA:
+                    case PackageType.PLATA:
                         iRet = fUploader.GetResponsePlata(processId, selected, senderId, out barr);
                         break;
 
-                    case uWDcKGl6DFwvHEuAwSD.AVANS:
+                    case PackageType.AVANS:
                         iRet = fUploader.GetResponseAvans(processId, selected, senderId, out barr);
                         break;
 
-                    case uWDcKGl6DFwvHEuAwSD.OP:
+                    case PackageType.OP:
                         // OP has no response call. It returns a null array with a fresh message.
                         iRet = new Message();
                         break;

@@ -2214,5 +2214,91 @@ namespace WinSal.Resources {
                 return ResourceManager.GetString("EDSD_8244", resourceCulture);
             }
         }
+    
+
+        internal static string Core_A_fost_tentata_o_schimbare_nepermisa_de_status_a_StatPlata {
+            get {
+                return ResourceManager.GetString("Core_A_fost_tentata_o_schimbare_nepermisa_de_status_a_StatPlata", resourceCulture);
+            }
+        }
+
+        internal static string Core_A_fost_tentata_o_schimbare_nepermisa_de_status_pentru_StatPersonal_0_din_1_la_2 {
+            get {
+                return ResourceManager.GetString("Core_A_fost_tentata_o_schimbare_nepermisa_de_status_pentru_StatPersonal_0_din_1_la_2", resourceCulture);
+            }
+        }
+
+        internal static string Core_Nu_a_fost_gasit_niciun_obiect_StatePersonal_in_baza_de_date {
+            get {
+                return ResourceManager.GetString("Core_Nu_a_fost_gasit_niciun_obiect_StatePersonal_in_baza_de_date", resourceCulture);
+            }
+        }
+
+        internal static string Core_StatePersonalVersiune_cu_Versiunea_0_nu_a_fost_gasit {
+            get {
+                return ResourceManager.GetString("Core_StatePersonalVersiune_cu_Versiunea_0_nu_a_fost_gasit", resourceCulture);
+            }
+        }
+    
+
+        internal static string AvansCanEdiOnlynLastStat {
+            get {
+                return ResourceManager.GetString("AvansCanEdiOnlynLastStat", resourceCulture);
+            }
+        }
+
+        internal static string AvansCanNotBeEdited {
+            get {
+                return ResourceManager.GetString("AvansCanNotBeEdited", resourceCulture);
+            }
+        }
+
+        internal static string AvansDoesNotExist {
+            get {
+                return ResourceManager.GetString("AvansDoesNotExist", resourceCulture);
+            }
+        }
+
+        internal static string AvansInchide {
+            get {
+                return ResourceManager.GetString("AvansInchide", resourceCulture);
+            }
+        }
+
+        internal static string AvansNoVersionDefined {
+            get {
+                return ResourceManager.GetString("AvansNoVersionDefined", resourceCulture);
+            }
+        }
+
+        internal static string Connecting {
+            get {
+                return ResourceManager.GetString("Connecting", resourceCulture);
+            }
+        }
+
+        internal static string StatAvansNoVersionFound {
+            get {
+                return ResourceManager.GetString("StatAvansNoVersionFound", resourceCulture);
+            }
+        }
+
+        internal static string StatInchisaNuSePoateDeschideAvans {
+            get {
+                return ResourceManager.GetString("StatInchisaNuSePoateDeschideAvans", resourceCulture);
+            }
+        }
+
+        internal static string TheSauPayHasBeenInstanciatedCheckTheListFoExistingSurceFunding {
+            get {
+                return ResourceManager.GetString("TheSauPayHasBeenInstanciatedCheckTheListFoExistingSurceFunding", resourceCulture);
+            }
+        }
+
+        internal static string Writing {
+            get {
+                return ResourceManager.GetString("Writing", resourceCulture);
+            }
+        }
     }
 }

@@ -47,7 +47,7 @@ namespace EduSal.DataAccessLayer
 		/// Orders by Id descending, newest row first. idHJ and version are not used, and no where
 		/// clause is applied, so every HJ_Version row is returned.
 		/// </summary>
-		public List<HJ_VersionRow> SearchOrdered(int idHJ, int? version)
+		public List<HJ_VersionRow> SearchOrdered(int idHJ, int? version = null)
 		{
 			HJ_VersionSchema schema = new HJ_VersionSchema();
 			DBColumn orderedColumn = schema.Id;

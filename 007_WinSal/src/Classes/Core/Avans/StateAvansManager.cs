@@ -185,7 +185,7 @@ namespace WinSal.Classes.Core.Avans
             return access.Search(schema);
         }
 
-        public List<StateAvansRow> Search(int? idStatPersonal, DateTime? data)
+        public List<StateAvansRow> Search(int? idStatPersonal, DateTime? data = null)
         {
             List<string> filter = new List<string>();
             if (idStatPersonal != null)
@@ -247,7 +247,7 @@ namespace WinSal.Classes.Core.Avans
                 var statContainers = statManager.Search(avans.IDStatAvans, version.Value);
                 if (statContainers == null || statContainers.Count != 1)
                 {
-                    throw new Exception(string.Format(TextConstants.StatAvansNoVersionFound, version.Value));
+                    throw new Exception(string.Format(WinSal.Resources.Mesaje.StatAvansNoVersionFound, version.Value));
                 }
 
                 var versionContainer = statContainers[0];
@@ -275,7 +275,7 @@ namespace WinSal.Classes.Core.Avans
             var statContainers = statManager.Search(avans.IDStatAvans, avans.VersiuneCurenta);
             if (statContainers == null || statContainers.Count != 1)
             {
-                throw new Exception(string.Format(TextConstants.StatAvansNoVersionFound, avans.VersiuneCurenta));
+                throw new Exception(string.Format(WinSal.Resources.Mesaje.StatAvansNoVersionFound, avans.VersiuneCurenta));
             }
             statContainers[0].Stare = (int)StatusStat.Trimis;
             statContainers[0].TipTrimitere = (int)commMethod;
@@ -427,7 +427,7 @@ namespace WinSal.Classes.Core.Avans
             _idStatAvans = idStatAvans;
             _dataavans = data;
 
-            WinSal.FrmAsyncRunner frmRun = new WinSal.FrmAsyncRunner(new ParameterizedThreadStart(InchideAsync), TextConstants.AvansInchide);
+            WinSal.FrmAsyncRunner frmRun = new WinSal.FrmAsyncRunner(new ParameterizedThreadStart(InchideAsync), WinSal.Resources.Mesaje.AvansInchide);
             frmRun.ShowDialog();
             Util.ParseAsyncMessage(frmRun);
         }
@@ -435,7 +435,7 @@ namespace WinSal.Classes.Core.Avans
         public void InchideAsync(object iAsyncRunnerAsObject)
         {
             WinSal.Classes.UI.IAsyncRunner frmAsyncProgress = (WinSal.Classes.UI.IAsyncRunner)iAsyncRunnerAsObject;
-            Util.NextStep(this, frmAsyncProgress, TextConstants.Connecting, 10);
+            Util.NextStep(this, frmAsyncProgress, WinSal.Resources.Mesaje.Connecting, 10);
 
             ISqlWrapper wrapper = null;
 
@@ -446,18 +446,18 @@ namespace WinSal.Classes.Core.Avans
                 // is reported as not existing.
                 if (avansRow == null || avansRow.Stare != (int)StatusStat.Aprobat)
                 {
-                    throw new WinSal.Classes.EduSalException(TextConstants.AvansDoesNotExist);
+                    throw new WinSal.Classes.EduSalException(WinSal.Resources.Mesaje.AvansDoesNotExist);
                 }
 
                 var avVersions = new StateAvansVersiuneManager().Search(avansRow.IDStatAvans, avansRow.VersiuneCurenta);
                 if (avVersions == null || avVersions.Count == 0)
                 {
-                    throw new System.Exception(TextConstants.AvansNoVersionDefined);
+                    throw new System.Exception(WinSal.Resources.Mesaje.AvansNoVersionDefined);
                 }
 
                 var avPersoane = new StateAvansPersoaneManager().Search(_idStatAvans);
                 StatPlataDetaliiSyncManager detManager = null;
-                var plata = new StatePlataManager().SelectWorkingItem(Globals.GetStatPersonal().IdStatPersonal);
+                var plata = new StatePlataManager().SelectWorkingItem(Globals.GetStatPersonal().IdStatPersonal, null);
                 StatePlataDetaliiEntityHolder statePlataDetaliiEntityHolder = null;
                 // Payment details are synced only when a working payment run exists for the same
                 // month and year as the advance and the current state is of the Plata250 type. In
@@ -488,7 +488,7 @@ namespace WinSal.Classes.Core.Avans
                 wrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 wrapper.BeginTransaction();
                 
-                Util.NextStep(this, frmAsyncProgress, TextConstants.Writing, 20);
+                Util.NextStep(this, frmAsyncProgress, WinSal.Resources.Mesaje.Writing, 20);
                 var access = new DataAccess(wrapper);
                 if (avansRow != null)
                 {
@@ -518,7 +518,7 @@ namespace WinSal.Classes.Core.Avans
                 }
                 else
                 {
-                    Util.NextStep(this, frmAsyncProgress, TextConstants.Writing, 99);
+                    Util.NextStep(this, frmAsyncProgress, WinSal.Resources.Mesaje.Writing, 99);
                 }
 
 
@@ -553,25 +553,25 @@ namespace WinSal.Classes.Core.Avans
             // Reopening is refused while the current payroll state is closed.
             if (Globals.GetStatPersonal().Stare == (int)StatusStat.Inchis)
             {
-                throw new EduSalException(TextConstants.StatInchisaNuSePoateDeschideAvans);
+                throw new EduSalException(WinSal.Resources.Mesaje.StatInchisaNuSePoateDeschideAvans);
             }
 
             // An advance that already has any payment order cannot be reopened.
             if (!ValidateAvansExistingAllClosedOp(idStatAvans))
             {
-                throw new EduSalException(TextConstants.AvansCanNotBeEdited);
+                throw new EduSalException(WinSal.Resources.Mesaje.AvansCanNotBeEdited);
             }
 
             StateAvansRow avansRow = Select(idStatAvans);
             if (avansRow == null || avansRow.Stare != (int)StatusStat.Inchis)
             {
-                throw new WinSal.Classes.EduSalException(TextConstants.AvansDoesNotExist);
+                throw new WinSal.Classes.EduSalException(WinSal.Resources.Mesaje.AvansDoesNotExist);
             }
 
             var avVersions = new StateAvansVersiuneManager().Search(avansRow.IDStatAvans, avansRow.VersiuneCurenta);
             if (avVersions == null || avVersions.Count == 0)
             {
-                throw new EduSalException(TextConstants.AvansNoVersionDefined);
+                throw new EduSalException(WinSal.Resources.Mesaje.AvansNoVersionDefined);
             }
 
             // Only the latest advance may be reopened. LastStat is used without a null check
@@ -579,7 +579,7 @@ namespace WinSal.Classes.Core.Avans
             var LastStat = SelectWorkingItemLast();
             if (LastStat != null && LastStat.IDStatAvans != avansRow.IDStatAvans)
             {
-                throw new EduSalException(TextConstants.AvansCanEdiOnlynLastStat);
+                throw new EduSalException(WinSal.Resources.Mesaje.AvansCanEdiOnlynLastStat);
             }
 
             var avPersoane = new StateAvansPersoaneManager().Search(LastStat.IDStatAvans);
@@ -683,7 +683,7 @@ namespace WinSal.Classes.Core.Avans
             }
 
 
-            List<OPRow> ops = manager.SearchForAvans(wkItemLast.IDStatAvans);
+            List<OPRow> ops = manager.SearchForAvans(wkItemLast.IDStatAvans, null);
 
             var avansPersoane = new StateAvansPersoaneManager().Search(wkItemLast.IDStatAvans);
 
@@ -733,7 +733,7 @@ namespace WinSal.Classes.Core.Avans
             // closed orders, not sources, so two closed orders on source 1 also give 2 and pass.
             if (fullMatch != lstAvOpToBeOpen.Count)
             {
-                throw new WinSal.Classes.EduSalException(TextConstants.TheSauPayHasBeenInstanciatedCheckTheListFoExistingSurceFunding);
+                throw new WinSal.Classes.EduSalException(WinSal.Resources.Mesaje.TheSauPayHasBeenInstanciatedCheckTheListFoExistingSurceFunding);
             }
 
             return true;
@@ -742,7 +742,7 @@ namespace WinSal.Classes.Core.Avans
         public bool ValidateAvansExistingAllClosedOp(int idStatAvans)
         {
             var manager = new WinSal.Classes.Core.OP.OPManager();
-            var ops = manager.SearchForAvans(idStatAvans);
+            var ops = manager.SearchForAvans(idStatAvans, null);
 
             // Any payment order at all, whatever its state, counts as blocking.
             if (ops.Count > 0)

@@ -247,7 +247,7 @@ namespace WinSal.Classes.Core.ConturiBancare
         }
 
 
-        public List<ConturiBancareRow> Search(Int32? statPersonalId, Int32? persoanaId, String cont, Int32? statPlataId, Boolean? contPreferential)
+        public List<ConturiBancareRow> Search(Int32? statPersonalId, Int32? persoanaId, String cont, Int32? statPlataId, Boolean? contPreferential = null)
         {
             PersoaneSchema personSchema = new PersoaneSchema();
 

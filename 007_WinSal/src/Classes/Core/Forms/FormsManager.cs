@@ -22,7 +22,7 @@ namespace WinSal.Classes.Core.Forms
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(
             System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public List<FormsRow> Search(FormsSectionEnum? sectionEnum, bool? visible, DateTime? valabilInluna)
+        public List<FormsRow> Search(FormsSectionEnum? sectionEnum = null, bool? visible = null, DateTime? valabilInluna = null)
         {
             var whereCondition = new List<string>();
 

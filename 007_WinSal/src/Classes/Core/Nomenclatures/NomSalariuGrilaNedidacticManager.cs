@@ -141,7 +141,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 		/// <summary>
 		/// Same search without joins, so the joined code and value columns are not filled.
 		/// </summary>
-		public List<NomSalariuGrilaNedidacticRow> SearchAsDataSource(int? iDNomSalariuGrilaNedidactic, string nomFunctie, string idStudii, string idGradatie, int? IdCategorieAngajare, decimal? nomSalariuGrilMin, decimal? nomSalariuGrilMax)
+		public List<NomSalariuGrilaNedidacticRow> SearchAsDataSource(int? iDNomSalariuGrilaNedidactic = null, string nomFunctie = null, string idStudii = null, string idGradatie = null, int? IdCategorieAngajare = null, decimal? nomSalariuGrilMin = null, decimal? nomSalariuGrilMax = null)
         {
             return SearchImpl(null, iDNomSalariuGrilaNedidactic, nomFunctie, idStudii, idGradatie, IdCategorieAngajare, nomSalariuGrilMin, nomSalariuGrilMax, null);
         }	

@@ -188,7 +188,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             {
                 localVersion = new VersiuniNomenclatoareRow()
                 {
-                    TipNomenclator = (int)VersiuniNomenclatoareManager.NomenclatorTypeEnum.NomSalariuGrilaNeDidactic,
+                    TipNomenclator = 3,
                     Versiune = 0
                 };
             }

@@ -144,7 +144,7 @@ namespace WinSal.Classes.Core.OP
         /// Either filter may be null to skip it; with both null every detail is returned. The
         /// summary filter applies to the summary of the payment-order row.
         /// </summary>
-        public List<OpDetaliiNegativeRow> Search(int? opCentralizatorId, bool? stins)
+        public List<OpDetaliiNegativeRow> Search(int? opCentralizatorId, bool? stins = null)
         {            
             OPDetaliiSchema opDetaliiSchema = new OPDetaliiSchema();
             List<string> clauses = new List<string>();

@@ -178,7 +178,7 @@ namespace WinSal.Classes.Core.OP
         /// Each filter may be null to skip it. The state filter applies to the summary where the
         /// recovery was made.
         /// </summary>
-        public List<OpDetaliiNegativeStinseRow> Search(int? opCentId, bool? stins, int? stareCentraliz)
+        public List<OpDetaliiNegativeStinseRow> Search(int? opCentId, bool? stins = null, int? stareCentraliz = null)
         {
             OpDetaliiNegativeSchema opDetNegativeSch = new OpDetaliiNegativeSchema();
             OPSchema opSchema = new OPSchema();

@@ -169,7 +169,7 @@ namespace WinSal.Classes.Core.Pontaj
         /// <param name="statPlataId">Id-ul stat plata service lunar</param>
         /// <param name="persoanaId">Id-ul persoanei</param>
         /// <returns></returns>
-        public List<Compute.Pontaj.PontajRow> Search(int? statPlataId, int? persoanaId)
+        public List<Compute.Pontaj.PontajRow> Search(int? statPlataId, int? persoanaId = null)
         {
             // Filters are optional. With both ids null, no criteria are added and every timesheet
             // row is returned.

@@ -550,7 +550,7 @@ namespace WinSal.Classes.Core.StatePersonal
         /// <param name="idPersoana"></param>
         /// <param name="persoanaGuid"></param>
         /// <returns></returns>
-        public List<StatPlataDetaliiRow> SearchWithNoJoin(int? idstatplata, int? idPersoana, Guid? persoanaGuid = null)
+        public List<StatPlataDetaliiRow> SearchWithNoJoin(int? idstatplata, int? idPersoana = null, Guid? persoanaGuid = null)
         {
             // Each filter is added only when its argument has a value. With all arguments null the
             // list is empty and the search has no conditions.

@@ -151,10 +151,10 @@ t.{0} LunaAn, v.{1} Stare, {2} CPlatitor", sp.LunaAn.ColumnName, spv.Stare.Colum
         {
             // The code is built from the globally current statement, not from an id passed in. The
             // same instance is read for each argument.
-            return ValidatedData.CreateCodControlForPersonal(EduSalFactory.GetInstance().Core.StatePersonal.CodScoala,
-                                                              EduSalFactory.GetInstance().Core.StatePersonal.LunaAn,
-                                                              EduSalFactory.GetInstance().Core.StatePersonal.ObjectGuid,
-                                                              EduSalFactory.GetInstance().Core.StatePersonal.VersiuneCurenta,
+            return ValidatedData.CreateCodControlForPersonal(Globals.GetStatPersonal().CodScoala,
+                                                              Globals.GetStatPersonal().LunaAn,
+                                                              Globals.GetStatPersonal().ObjectGuid,
+                                                              Globals.GetStatPersonal().VersiuneCurenta,
                                                               sursaFinantare, string.Empty);
         }
 
@@ -202,13 +202,13 @@ t.{0} LunaAn, v.{1} Stare, {2} CPlatitor", sp.LunaAn.ColumnName, spv.Stare.Colum
             {
                 if (row == null || row.Stare != (int)StatusStat.Aprobat)
                 {
-                    throw new Exception(Localize.ResourceText.Get(Localize.ResourcesKeys.Core_A_fost_tentata_o_schimbare_nepermisa_de_status_pentru_StatPersonal_0_din_1_la_2));
+                    throw new Exception(WinSal.Resources.Mesaje.Core_A_fost_tentata_o_schimbare_nepermisa_de_status_pentru_StatPersonal_0_din_1_la_2);
                 }
                 Compute.StatePlataRow statRow = null;
                 statRow = new StatePlataManager().SelectWorkingItem(row.IdStatPersonal, Compute.TipStatDePlata.Proiect);
                 if (statRow == null || statRow.Stare != (int)StatusStat.Aprobat || statRow.Utilizabil == false)
                 {
-                    throw new EduSalException(Localize.ResourceText.Get(Localize.ResourcesKeys.Core_A_fost_tentata_o_schimbare_nepermisa_de_status_a_StatPlata));
+                    throw new EduSalException(WinSal.Resources.Mesaje.Core_A_fost_tentata_o_schimbare_nepermisa_de_status_a_StatPlata);
                 }
                 closeManager = StatePlataCloseManager.Init(statRow);
             }
@@ -252,7 +252,7 @@ t.{0} LunaAn, v.{1} Stare, {2} CPlatitor", sp.LunaAn.ColumnName, spv.Stare.Colum
             // write.
             if (oVersRows == null || oVersRows.Count != 1)
             {
-                throw new Exception(string.Format(Localize.ResourceText.Get(Localize.ResourcesKeys.Core_StatePersonalVersiune_cu_Versiunea_0_nu_a_fost_gasit), row.VersiuneCurenta));
+                throw new Exception(string.Format(WinSal.Resources.Mesaje.Core_StatePersonalVersiune_cu_Versiunea_0_nu_a_fost_gasit, row.VersiuneCurenta));
             }
             oVersRows[0].Stare = (int)StatusStat.Trimis;
             oVersRows[0].TipTrimitere = (int)tipTrimitere;
@@ -303,7 +303,7 @@ t.{0} LunaAn, v.{1} Stare, {2} CPlatitor", sp.LunaAn.ColumnName, spv.Stare.Colum
             List<StatePersonalVersiuneRow> verRows = manager.Search(row.IdStatPersonal, version.Value);
             if (verRows == null || verRows.Count != 1)
             {
-                throw new Exception(string.Format(Localize.ResourceText.Get(Localize.ResourcesKeys.Core_StatePersonalVersiune_cu_Versiunea_0_nu_a_fost_gasit), version.Value));
+                throw new Exception(string.Format(WinSal.Resources.Mesaje.Core_StatePersonalVersiune_cu_Versiunea_0_nu_a_fost_gasit, version.Value));
             }
             StatePersonalVersiuneRow verRow = verRows[0];
             verRow.Stare = (int)newStatus;
@@ -329,7 +329,7 @@ t.{0} LunaAn, v.{1} Stare, {2} CPlatitor", sp.LunaAn.ColumnName, spv.Stare.Colum
                 // rows.
                 if (newStatus == StatusStat.Aprobat && row.Stare != (int)StatusStat.Inchis)
                 {
-                    statePlataVersRows = new StatePlataVersiuneManager().Search(row.IdStatPersonal);
+                    statePlataVersRows = new StatePlataVersiuneManager().SearchPreviousVersion(row.IdStatPersonal);
                 }
             }
             ISqlWrapper connection = null;
@@ -440,7 +440,7 @@ t.{0} LunaAn, v.{1} Stare, {2} CPlatitor", sp.LunaAn.ColumnName, spv.Stare.Colum
         public void NewVersion(Compute.StatePersonalRow wkItem, StatusStat newStatus)
         {
             //atomic inceput
-            List<StatePlataVersiuneRow> statePlataVersRows = (new StatePlataVersiuneManager()).Search(wkItem.IdStatPersonal);
+            List<StatePlataVersiuneRow> statePlataVersRows = (new StatePlataVersiuneManager()).SearchPreviousVersion(wkItem.IdStatPersonal);
 
             ISqlWrapper connection = null;
             DataAccess dAcces = null;
@@ -622,7 +622,7 @@ t.{0} LunaAn, v.{1} Stare, {2} CPlatitor", sp.LunaAn.ColumnName, spv.Stare.Colum
             // the state and comments of its current version.
             if (list.Count != 1)
             {
-                throw new Exception(Localize.ResourceText.Get(Localize.ResourcesKeys.Core_Nu_a_fost_gasit_niciun_obiect_StatePersonal_in_baza_de_date));
+                throw new Exception(WinSal.Resources.Mesaje.Core_Nu_a_fost_gasit_niciun_obiect_StatePersonal_in_baza_de_date);
             }
             this.SetFromTheVersionTable(list[0]);
             return list[0];
@@ -641,7 +641,7 @@ t.{0} LunaAn, v.{1} Stare, {2} CPlatitor", sp.LunaAn.ColumnName, spv.Stare.Colum
                 lstSchemaJcs = new List<string>();
                 lstSchemaJcs.Add(schema.ObjectGuid.ToSqlWhere(GuidStatPersonal.Value));
                 lstSchemaJcs.Add(verSchema.Stare.ToSqlWhere((int)StatusStat.Respins));
-                lstSchemaJcs.Add(verSchema.Versiune.ToSqlWhere(EduSalFactory.GetInstance().Core.StatePersonal.VersiuneCurenta - 1));
+                lstSchemaJcs.Add(verSchema.Versiune.ToSqlWhere(Globals.GetStatPersonal().VersiuneCurenta - 1));
             }
             StatePersonalVersiuneSchema joinTable = new StatePersonalVersiuneSchema();
             JoinContainer join = new JoinContainer(joinTable.TableName, schema.IdStatPersonal.ColumnName, joinTable.IDStatPersonal.ColumnName, @"    AND ");

@@ -401,7 +401,7 @@ namespace WinSal.Classes.Core.StatePersonal
         /// <param name="tipStat"></param>
         /// <returns></returns>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public StatePlataRow SelectWorkingItem(int statPersonalId, TipStatDePlata? tipStat)
+        public StatePlataRow SelectWorkingItem(int statPersonalId, TipStatDePlata? tipStat = null)
         {
             StatePlataSchema schema = new StatePlataSchema();
             List<string> where = new List<string>() { schema.IDStatPersonal.ToSqlWhere(statPersonalId) };
@@ -570,7 +570,7 @@ namespace WinSal.Classes.Core.StatePersonal
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<StatePlataRow> GetAll(ISqlWrapper sqlWrapper)
         {
-            return DataAccessReader<StatePlataRow>.Search(_statePlataSchema, AddJoin(_statePlataSchema), null, null, 0, null, sqlWrapper);
+            return (List<StatePlataRow>)DataAccessReader<StatePlataRow>.Search(_statePlataSchema, AddJoin(_statePlataSchema), null, null, 0, null, sqlWrapper);
         }
 
         /// <summary>

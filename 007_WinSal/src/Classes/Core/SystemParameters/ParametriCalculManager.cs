@@ -49,7 +49,8 @@ namespace WinSal.Classes.Core.SystemParameters
         {
             List<ParametriCalculRow> parametriCalcul = Search();
             VersiuniNomenclatoareManager manager = new VersiuniNomenclatoareManager();
-            VersiuniNomenclatoareRow versiuneNomenclatorExistent = manager.Search(ProgramConstante.VersiuniNomenclatoareActuale.ParametriDeCalcul);
+            // Nomenclature type 1 is the calculation parameters (wsSalarii.Nomenclatoare.ParametriGenerali), not split by year.
+            VersiuniNomenclatoareRow versiuneNomenclatorExistent = manager.Search(1, null);
 
             ISqlWrapper sqlWrapper = null;
             try
@@ -84,7 +85,7 @@ namespace WinSal.Classes.Core.SystemParameters
                 VersiuniNomenclatoareRow versiuneNomenclatoareRow = new VersiuniNomenclatoareRow()
                 {
                     NomID = versiuneNomenclatorExistent == null ? 0 : versiuneNomenclatorExistent.NomID,
-                    TipNomenclator = ProgramConstante.VersiuneNomenclator.PARAMETRII_DE_CALCUL,
+                    TipNomenclator = 1,
                     Versiune = versiuneNomenclator
                 };
                 manager.UpSert(versiuneNomenclatoareRow, dataAccess);

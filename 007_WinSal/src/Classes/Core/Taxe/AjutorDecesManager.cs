@@ -96,7 +96,7 @@ namespace WinSal.Classes.Core.Taxe
         /// <param name="idSursaFinantare"></param>
         /// <param name="categorieiInvatamantId"></param>
         /// <returns></returns>
-        public List<AjutorDecesRow> Search(int statPlataId, int? idSursaFinantare, int? categorieiInvatamantId)
+        public List<AjutorDecesRow> Search(int statPlataId, int? idSursaFinantare = null, int? categorieiInvatamantId = null)
         {
             // The payroll statement filter is always applied; funding source and education level
             // are only added when given, each narrowing the result further.

@@ -51,7 +51,7 @@ namespace WinSal.Classes.DataMapper.Avans
       DataAccessReader<StateAvansVersiuneRow> dao = new DataAccessReader<StateAvansVersiuneRow>(Common.StaticVariables.SqlConn);
       return dao.Search(tempSchema, null, criterii, null, 0);
     }
-    public List<StateAvansVersiuneRow> SearchOrdered(int statAvansId, int? version)
+    public List<StateAvansVersiuneRow> SearchOrdered(int statAvansId, int? version = null)
     {
       StateAvansVersiuneSchema tempSchema = new StateAvansVersiuneSchema();
       List<string> criterii = new List<string>();

@@ -27,6 +27,20 @@ namespace WinSal.Classes.Core.PersoaneIntretinere.UI
 
         #endregion
 
+        #region Constructors
+
+        /// <summary>
+        /// Medical certificates edited under a payroll person editor: they work on the master's
+        /// staff statement, month and culture.
+        /// </summary>
+        public CertificateMedicaleEditManager(StatPlata.Detalii.StatPlataDetaliiEditManager masterEditManager)
+            : base(masterEditManager.StatPersonalId, masterEditManager.LunaAn, masterEditManager.CInfo)
+        {
+            this.masterEditManager = masterEditManager;
+        }
+
+        #endregion
+
         #region Properties
 
         /// <summary>

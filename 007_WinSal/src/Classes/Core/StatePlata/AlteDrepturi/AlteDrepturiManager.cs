@@ -109,7 +109,7 @@ namespace WinSal.Classes.Core.StatePlata.AlteDrepturi
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public List<AlteDrepturiRow> Search(int? statPlataId, int? persoanaId)
+        public List<AlteDrepturiRow> Search(int? statPlataId, int? persoanaId = null)
         {
             List<string> lstCriteria = new List<string>();
             Dictionary<string, object> aParams = new Dictionary<string, object>();

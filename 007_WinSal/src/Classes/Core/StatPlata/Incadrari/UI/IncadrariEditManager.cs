@@ -80,6 +80,21 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
 
         #endregion
 
+        #region Constructors
+
+        /// <summary>
+        /// An employment edited under a master person editor: it works on the master's staff
+        /// statement, month and culture.
+        /// </summary>
+        protected IncadrariEditManager(PersonEditManager masterEditManager, TipStatPlataDetaliuEnum tipIncadrare)
+            : base(masterEditManager.StatPersonalId, masterEditManager.LunaAn, masterEditManager.CInfo)
+        {
+            MasterEditManager = masterEditManager;
+            TipIncadrare = tipIncadrare;
+        }
+
+        #endregion
+
         #region Methods
 
         /// <summary>
