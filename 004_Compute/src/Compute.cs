@@ -148,13 +148,13 @@ namespace Compute
 		{
 			_oreLucrate = sp.OreLucrate;
 
-			if (sp.IDNomCategorieAngajare == NomCategorieAngajare.Didactic)
+			if (sp.IDNomCategorieAngajare == CategorieAngajare.Didactic)
 				return new ComputeSalaryDidactic_1_18_4(_parametriCalcul).Compute(sp, pNrZileLucratoareLuna);
-			if (sp.IDNomCategorieAngajare == NomCategorieAngajare.Auxiliar)
+			if (sp.IDNomCategorieAngajare == CategorieAngajare.Auxiliar)
 				return new ComputeSalaryAuxiliar_1_18_4(_parametriCalcul).Compute(sp, pNrZileLucratoareLuna);
-			if (sp.IDNomCategorieAngajare == NomCategorieAngajare.Nedidactic)
+			if (sp.IDNomCategorieAngajare == CategorieAngajare.Nedidactic)
 				return new ComputeSalaryNedidactic_1_18_4(_parametriCalcul).Compute(sp, pNrZileLucratoareLuna);
-			if (sp.IDNomCategorieAngajare == NomCategorieAngajare.NedidacticTORVAVIK)
+			if (sp.IDNomCategorieAngajare == CategorieAngajare.NedidacticTORVAVIK)
 				return new ComputeSalaryNedidacticTORVAVIK_1_18_4(_parametriCalcul).Compute(sp, pNrZileLucratoareLuna);
 
 			throw new Exception("Angajat fara categorie de angajare");

@@ -6,6 +6,14 @@ namespace Compute
 {
    public class ComputeSalaryAuxiliar_2_30: ComputeSalaryAuxiliar_2_29
     {
+        // The constructor is lost from every rendering of the 2.30 classes; their callers pass the
+        // parameter container, and the base classes take its first three sets.
+        public ComputeSalaryAuxiliar_2_30(ParametriCalculContainer parCalcul)
+            : base(parCalcul.ParametriCalcul, parCalcul.ParametriCalcul201712, parCalcul.ParametriCalcul201812)
+        {
+            ParCalcul = parCalcul;
+        }
+
         #region "Implementari ale metodelor virtual"
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void Diferenta1Pe4(StatPlataDetaliiRow sp)

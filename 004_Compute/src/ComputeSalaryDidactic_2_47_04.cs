@@ -18,7 +18,7 @@ namespace Compute
 
         private string codScoala = "";
 
-		public ComputeSalaryDidactic_2_47_04(EduSal.DataAccessLayer.ParametriCalculContainer parCalcul, string codScoala) : base(parCalcul, codScoala)
+		public ComputeSalaryDidactic_2_47_04(ParametriCalculContainer parCalcul, string codScoala) : base(parCalcul, codScoala)
 		{
             this.codScoala = codScoala;
 		}

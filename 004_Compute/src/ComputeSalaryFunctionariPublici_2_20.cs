@@ -8,9 +8,9 @@ namespace Compute
 	public class ComputeSalaryFunctionariPublici_2_20 : ComputeSalaryFunctionariPublici_2_19, IComputeItemExtended_2_20 
 	{
 		public ComputeSalaryFunctionariPublici_2_20(
-			Edu.Ro.Data.ParametriCalculRow parametriCalcul,
-			Edu.Ro.Data.ParametriCalculRow parametriCalcul_201712,
-			Edu.Ro.Data.ParametriCalculRow parametriCalcul_201812
+			ParametriCalculRow parametriCalcul,
+			ParametriCalculRow parametriCalcul_201712,
+			ParametriCalculRow parametriCalcul_201812
 		)
 			:base(parametriCalcul, parametriCalcul_201712)
 		{
@@ -409,7 +409,7 @@ namespace Compute
 
 				// Study leave follows the same rule as PermiteCalculCO but is checked directly, so
 				// changing PermiteCalculCO does not affect it.
-				if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == Edu.Ro.Data.Types.EsteFunctieDeBaza.Da)
+				if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == EsteFunctieDeBaza.Da)
 				{
 					sp.IndemnizatieConcediuDeStudii = ((sporG25CuveniteFaraIneuh - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) * sp.Pontaj.OreConcediuDeStudii) / sp.Pontaj.OreLucratoareInLuna;
 					sp.IndemnizatieConcediuDeStudii = Math.Round(sp.IndemnizatieConcediuDeStudii.Value, 0, MidpointRounding.AwayFromZero);
@@ -426,7 +426,7 @@ namespace Compute
 					sp.IndemnizatieConcediuOdihnaEvSpec = Math.Round(sp.IndemnizatieConcediuOdihnaEvSpec.Value, 0, MidpointRounding.AwayFromZero);
 				}
 
-				if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == Edu.Ro.Data.Types.EsteFunctieDeBaza.Da)
+				if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == EsteFunctieDeBaza.Da)
 				{
 					sp.IndemnizatieConcediuDeStudii = ((sporG25CuveniteFaraIneuh - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) * sp.Pontaj.OreConcediuDeStudii) / sp.Pontaj.OreLucratoareInLuna;
 					sp.IndemnizatieConcediuDeStudii = Math.Round(sp.IndemnizatieConcediuDeStudii.Value, 0, MidpointRounding.AwayFromZero);
@@ -443,7 +443,7 @@ namespace Compute
 					sp.IndemnizatieConcediuOdihnaEvSpec = Math.Round(sp.IndemnizatieConcediuOdihnaEvSpec.Value, 0, MidpointRounding.AwayFromZero);
 				}
 
-				if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == Edu.Ro.Data.Types.EsteFunctieDeBaza.Da)
+				if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == EsteFunctieDeBaza.Da)
 				{
 					sp.IndemnizatieConcediuDeStudii = ((sporG25CuveniteFaraIneuh - sp.SporNoaptePrevizionat - sp.MajorareSalariala) * sp.Pontaj.OreConcediuDeStudii) / sp.Pontaj.OreLucratoareInLuna;
 					sp.IndemnizatieConcediuDeStudii = Math.Round(sp.IndemnizatieConcediuDeStudii.Value, 0, MidpointRounding.AwayFromZero);

@@ -293,7 +293,7 @@ namespace Compute
 
                 if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == EsteFunctieDeBaza.Da)
                 {
-                    zileCONeefectuat = System.Math.Round(((decimal)oreCONeefectuat * (tmp - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153 - sp.SporArt16L153_2022_cuvenit) / sp.Pontaj.OreLucratoareInLuna.Value).GetValueOrDefault(), 0, MidpointRounding.AwayFromZero);
+                    zileCONeefectuat = System.Math.Round(((decimal)oreCONeefectuat * (tmp - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153 - sp.SporArt16L153_2022_cuvenit) / sp.Pontaj.OreLucratoareInLuna).GetValueOrDefault(), 0, MidpointRounding.AwayFromZero);
                 }
                 return zileCONeefectuat;
             }
@@ -305,12 +305,12 @@ namespace Compute
             {
                 if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == EsteFunctieDeBaza.Da)
                 {
-                    zileCONeefectuat = System.Math.Round(((decimal)oreCONeefectuat * (tmp - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) / sp.Pontaj.OreLucratoareInLuna.Value).GetValueOrDefault(), 0, MidpointRounding.AwayFromZero);
+                    zileCONeefectuat = System.Math.Round(((decimal)oreCONeefectuat * (tmp - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) / sp.Pontaj.OreLucratoareInLuna).GetValueOrDefault(), 0, MidpointRounding.AwayFromZero);
                 }
             }  
             else if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == EsteFunctieDeBaza.Da)
             {
-                    zileCONeefectuat = System.Math.Round(((decimal)oreCONeefectuat * (tmp - sp.SporNoaptePrevizionat - sp.MajorareSalariala - sp.SporArt16L153_2022_cuvenit) / sp.Pontaj.OreLucratoareInLuna.Value).GetValueOrDefault(), 0, MidpointRounding.AwayFromZero);
+                    zileCONeefectuat = System.Math.Round(((decimal)oreCONeefectuat * (tmp - sp.SporNoaptePrevizionat - sp.MajorareSalariala - sp.SporArt16L153_2022_cuvenit) / sp.Pontaj.OreLucratoareInLuna).GetValueOrDefault(), 0, MidpointRounding.AwayFromZero);
             }
             return zileCONeefectuat;
         }
@@ -334,16 +334,16 @@ namespace Compute
                 {
                     // Holiday pay = base × holiday hours / working hours, rounded to whole units
                     // away from zero; for example 3360 × 40 / 168 = 800.
-                    sp.IndemnizatieConcediuOdihna = (tmp2 - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) * sp.Pontaj.OreConcediuDeOdihna.Value / sp.Pontaj.OreLucratoareInLuna.Value;
+                    sp.IndemnizatieConcediuOdihna = (tmp2 - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) * sp.Pontaj.OreConcediuDeOdihna.Value / sp.Pontaj.OreLucratoareInLuna;
                     sp.IndemnizatieConcediuOdihna = System.Math.Round(sp.IndemnizatieConcediuOdihna.Value, 0, MidpointRounding.AwayFromZero);
 
-                    sp.IndemnizatieConcediuOdihnaEvSpec = (tmp2 - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) * sp.Pontaj.OreConcediuDeOdihnaEvSpec.Value / sp.Pontaj.OreLucratoareInLuna.Value;
+                    sp.IndemnizatieConcediuOdihnaEvSpec = (tmp2 - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) * sp.Pontaj.OreConcediuDeOdihnaEvSpec.Value / sp.Pontaj.OreLucratoareInLuna;
                     sp.IndemnizatieConcediuOdihnaEvSpec = System.Math.Round(sp.IndemnizatieConcediuOdihnaEvSpec.Value, 0, MidpointRounding.AwayFromZero);
                 }
                 //In noua forma de calcul ord 1647 pentru proportionari salarii de baza se schimba baza de Calcul pentru concediu de studii!!!
                 if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == EsteFunctieDeBaza.Da)
                 {
-                    sp.IndemnizatieConcediuDeStudii = (tmp2 - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) * sp.Pontaj.OreConcediuDeStudii.Value / sp.Pontaj.OreLucratoareInLuna.Value;
+                    sp.IndemnizatieConcediuDeStudii = (tmp2 - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) * sp.Pontaj.OreConcediuDeStudii.Value / sp.Pontaj.OreLucratoareInLuna;
                     sp.IndemnizatieConcediuDeStudii = System.Math.Round(sp.IndemnizatieConcediuDeStudii.Value, 0, MidpointRounding.AwayFromZero);
                 }
                 // The later rules are not reached once the 2022 rule has applied.
@@ -356,15 +356,15 @@ namespace Compute
             {
                 if (PermiteCalculCO(sp))
                 {
-                    sp.IndemnizatieConcediuOdihna = (tmp2 - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) * sp.Pontaj.OreConcediuDeOdihna.Value / sp.Pontaj.OreLucratoareInLuna.Value;
+                    sp.IndemnizatieConcediuOdihna = (tmp2 - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) * sp.Pontaj.OreConcediuDeOdihna.Value / sp.Pontaj.OreLucratoareInLuna;
                     sp.IndemnizatieConcediuOdihna = System.Math.Round(sp.IndemnizatieConcediuOdihna.Value, 0, MidpointRounding.AwayFromZero);
 
-                    sp.IndemnizatieConcediuOdihnaEvSpec = (tmp2 - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) * sp.Pontaj.OreConcediuDeOdihnaEvSpec.Value / sp.Pontaj.OreLucratoareInLuna.Value;
+                    sp.IndemnizatieConcediuOdihnaEvSpec = (tmp2 - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) * sp.Pontaj.OreConcediuDeOdihnaEvSpec.Value / sp.Pontaj.OreLucratoareInLuna;
                     sp.IndemnizatieConcediuOdihnaEvSpec = System.Math.Round(sp.IndemnizatieConcediuOdihnaEvSpec.Value, 0, MidpointRounding.AwayFromZero);
                 }
                 if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == EsteFunctieDeBaza.Da)
                 {
-                    sp.IndemnizatieConcediuDeStudii = (tmp2 - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) * sp.Pontaj.OreConcediuDeStudii.Value / sp.Pontaj.OreLucratoareInLuna.Value;
+                    sp.IndemnizatieConcediuDeStudii = (tmp2 - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) * sp.Pontaj.OreConcediuDeStudii.Value / sp.Pontaj.OreLucratoareInLuna;
                     sp.IndemnizatieConcediuDeStudii = System.Math.Round(sp.IndemnizatieConcediuDeStudii.Value, 0, MidpointRounding.AwayFromZero);
                 }
             }
@@ -375,16 +375,16 @@ namespace Compute
                 {
                     // Without re-grading, the old-law night and salary increase amounts are
                     // subtracted instead of the L153 ones.
-                    sp.IndemnizatieConcediuOdihna = (tmp2 - sp.SporNoaptePrevizionat - sp.MajorareSalariala) * sp.Pontaj.OreConcediuDeOdihna.Value / sp.Pontaj.OreLucratoareInLuna.Value;
+                    sp.IndemnizatieConcediuOdihna = (tmp2 - sp.SporNoaptePrevizionat - sp.MajorareSalariala) * sp.Pontaj.OreConcediuDeOdihna.Value / sp.Pontaj.OreLucratoareInLuna;
                     sp.IndemnizatieConcediuOdihna = System.Math.Round(sp.IndemnizatieConcediuOdihna.Value, 0, MidpointRounding.AwayFromZero);
 
-                    sp.IndemnizatieConcediuOdihnaEvSpec = (tmp2 - sp.SporNoaptePrevizionat - sp.MajorareSalariala) * sp.Pontaj.OreConcediuDeOdihnaEvSpec.Value / sp.Pontaj.OreLucratoareInLuna.Value;
+                    sp.IndemnizatieConcediuOdihnaEvSpec = (tmp2 - sp.SporNoaptePrevizionat - sp.MajorareSalariala) * sp.Pontaj.OreConcediuDeOdihnaEvSpec.Value / sp.Pontaj.OreLucratoareInLuna;
                     sp.IndemnizatieConcediuOdihnaEvSpec = System.Math.Round(sp.IndemnizatieConcediuOdihnaEvSpec.Value, 0, MidpointRounding.AwayFromZero);
                 }
 
                 if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == EsteFunctieDeBaza.Da)
                 {
-                    sp.IndemnizatieConcediuDeStudii = (tmp2 - sp.SporNoaptePrevizionat - sp.MajorareSalariala) * sp.Pontaj.OreConcediuDeStudii.Value / sp.Pontaj.OreLucratoareInLuna.Value;
+                    sp.IndemnizatieConcediuDeStudii = (tmp2 - sp.SporNoaptePrevizionat - sp.MajorareSalariala) * sp.Pontaj.OreConcediuDeStudii.Value / sp.Pontaj.OreLucratoareInLuna;
                     sp.IndemnizatieConcediuDeStudii = System.Math.Round(sp.IndemnizatieConcediuDeStudii.Value, 0, MidpointRounding.AwayFromZero);
                 }
 

@@ -9,6 +9,14 @@ namespace Compute
     /// </summary>
     public class ComputeSalaryPersonalContractual_2_30 : ComputeSalaryPersonalContractual_2_27
     {
+        // The constructor is lost from every rendering of the 2.30 classes; their callers pass the
+        // parameter container, and the base classes take its first three sets.
+        public ComputeSalaryPersonalContractual_2_30(ParametriCalculContainer parCalcul)
+            : base(parCalcul.ParametriCalcul, parCalcul.ParametriCalcul201712, parCalcul.ParametriCalcul201812)
+        {
+            ParCalcul = parCalcul;
+        }
+
         protected ParametriCalculContainer ParCalcul { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] private set; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -10,7 +10,7 @@ namespace Compute
     {
         /// <summary>
         /// Computes entitled (Cuvenit) amounts from grid salary and percentages, then amounts
-        /// earned (realizat) for oreRealizate out of o hours, then gross income, and passes that to
+        /// earned (realizat) for temporaryVariabile out of o hours, then gross income, and passes that to
         /// CaculeazaContributii. Returns 0 on success and -1 on any exception after logging it;
         /// fields already assigned on d stay assigned.
         /// </summary>
@@ -40,9 +40,9 @@ namespace Compute
                 d.SalariuTarifarNormat = d.SalariuGrilaNormaCompleta.Value * d.CoeficientNormare;
                 d.SalariuTarifarNormat = Math.Round(d.SalariuTarifarNormat.Value, 0, MidpointRounding.AwayFromZero);
 
-                // oreRealizate is a field, not a parameter. With o == 0 this division throws, and
+                // temporaryVariabile is a field, not a parameter. With o == 0 this division throws, and
                 // the catch returns -1.
-                d.SalariuRealizat = d.SalariuTarifarNormat.Value * oreRealizate.Value / o;
+                d.SalariuRealizat = d.SalariuTarifarNormat.Value * temporaryVariabile.Value / o;
                 d.SalariuRealizat = Math.Round(d.SalariuRealizat.Value, 0, MidpointRounding.AwayFromZero);
 
                 d.IndemnizatieInvatamentSpecialCuvenit = d.IndemnizatieInvatamentSpecialPr.Value / 100 * d.SalariuTarifarNormat.Value;
@@ -151,9 +151,9 @@ namespace Compute
                 // previous value otherwise.
                 if (o > 0)
                 {
-                    if (d.MajorareSalariala != null && oreRealizate != null)
+                    if (d.MajorareSalariala != null && temporaryVariabile != null)
                     {
-                        d.MajorareSalarialaOreLucrate = d.MajorareSalariala.Value / o * oreRealizate.Value;
+                        d.MajorareSalarialaOreLucrate = d.MajorareSalariala.Value / o * temporaryVariabile.Value;
                         d.MajorareSalarialaOreLucrate = Math.Round(d.MajorareSalarialaOreLucrate.Value, 0, MidpointRounding.AwayFromZero);
                     }
                 }
@@ -195,7 +195,7 @@ namespace Compute
                 d.ZoneIzolateCompRealizat = 0;
 
                 // Prorated from the compensation field, not from SporTitluDoctorCuvenit.
-                d.SporTitluDoctor = d.SporTitluDoctorCompensatii / o * oreRealizate;
+                d.SporTitluDoctor = d.SporTitluDoctorCompensatii / o * temporaryVariabile;
                 d.SporTitluDoctor = Math.Round(d.SporTitluDoctor.Value, 0, MidpointRounding.AwayFromZero);
                 d.SporPracticaPedagogica = 0;
 
@@ -210,23 +210,23 @@ namespace Compute
 
                 d.CFPCompRealizat = 0;
                 if (o > 0)
-                    if (oreRealizate > 0)
+                    if (temporaryVariabile > 0)
                     {
-                        d.CFPCompRealizat = d.ControlFinanciarPreventivCompensatii / o * oreRealizate;
+                        d.CFPCompRealizat = d.ControlFinanciarPreventivCompensatii / o * temporaryVariabile;
                         if (d.CFPCompRealizat != null)
                             d.CFPCompRealizat = Math.Round(d.CFPCompRealizat.Value, 0, MidpointRounding.AwayFromZero);
                     }
 
                 d.Audit = 0;
                 // Not guarded against o == 0 the way CFPCompRealizat is.
-                d.Audit += d.AuditCompensatii / o * oreRealizate;
+                d.Audit += d.AuditCompensatii / o * temporaryVariabile;
                 d.Audit = Math.Round(d.Audit.Value, MidpointRounding.AwayFromZero);
 
                 d.SalBazaRealizat = 0;
-                if (oreRealizate > 0)
+                if (temporaryVariabile > 0)
                 {
                     calcRealizateBrut = d.SalariuRealizat + d.SporStabilitate + d.IndemnizatieConducere + d.IndemnizatieInvatamentSpecial + d.GradatieMerit + d.IndemnizatieDirigentie + d.SporVechimeInMunca + d.ZoneIzolateCompRealizat + d.SporTitluDoctor + d.CFPCompRealizat + d.Audit;
-                    d.SalBazaRealizat = d.SalBazaCuvenit / o * oreRealizate;
+                    d.SalBazaRealizat = d.SalBazaCuvenit / o * temporaryVariabile;
                     // Earned base pay is never below the prorated entitled base. Entitled 4000, o
                     // 160 and 120 hours worked gives 3000, unless the earned components add up to
                     // more.

@@ -8,7 +8,7 @@ namespace Compute
     /// <summary>
     /// Fills the pay fields of d in place and returns 0, or -1 when any step throws; an exception
     /// is logged and the fields set before it stay as written. o is the divisor for worked-time
-    /// proration, with kMrtI7ddap as the numerator.
+    /// proration, with temporaryVariabile as the numerator.
     /// </summary>
     [MethodImpl(MethodImplOptions.NoInlining)]
     private decimal CalculeazaSalariu(StatPlataDetaliiRow d, int o)
@@ -26,7 +26,7 @@ namespace Compute
             // SE ROTUNJESTE SALARIUL TARIFAR
             d.SalariuTarifarNormat = Math.Round(d.SalariuTarifarNormat.Value, 0, MidpointRounding.AwayFromZero);
             // ore efectuate
-            d.SalariuRealizat = d.SalariuTarifarNormat.Value * kMrtI7ddap.Value / o;
+            d.SalariuRealizat = d.SalariuTarifarNormat.Value * temporaryVariabile.Value / o;
             d.SalariuRealizat = Math.Round(d.SalariuRealizat.Value, 0, MidpointRounding.AwayFromZero);
             d.SporStabilitateCuvenit = d.SporStabilitatePr.Value / 100 * d.SalariuTarifarNormat.Value;
             d.SporStabilitateCuvenit = Math.Round(d.SporStabilitateCuvenit.Value, 0, MidpointRounding.AwayFromZero);
@@ -133,9 +133,9 @@ namespace Compute
             }
             // Skipped when o is zero or the inputs are null, leaving MajorareSalarialaOreLucrate
             // unchanged.
-            if (o > 0 && d.MajorareSalariala.HasValue && kMrtI7ddap.HasValue)
+            if (o > 0 && d.MajorareSalariala.HasValue && temporaryVariabile.HasValue)
             {
-                d.MajorareSalarialaOreLucrate = d.MajorareSalariala.Value / o * kMrtI7ddap.Value;
+                d.MajorareSalarialaOreLucrate = d.MajorareSalariala.Value / o * temporaryVariabile.Value;
                 d.MajorareSalarialaOreLucrate = Math.Round(d.MajorareSalarialaOreLucrate.Value, 0, MidpointRounding.AwayFromZero);
             }
             // CALCUL REALIZATE
@@ -145,7 +145,7 @@ namespace Compute
             // The director branch prorates the full-norm grid salary directly, parallel to the
             // entitled calculation.
             if (d.PentruDirector.GetValueOrDefault())
-                d.IndemnizatieConducere = d.IndemnizatieConducerePr.Value / 100 * (d.SalariuGrilaNormaCompleta.Value / o * kMrtI7ddap) * (1 + d.SporStabilitatePr.Value / 100);
+                d.IndemnizatieConducere = d.IndemnizatieConducerePr.Value / 100 * (d.SalariuGrilaNormaCompleta.Value / o * temporaryVariabile) * (1 + d.SporStabilitatePr.Value / 100);
             else
                 d.IndemnizatieConducere = d.IndemnizatieConducerePr.Value / 100 * (d.SalariuRealizat.Value + d.SporStabilitate);
             d.IndemnizatieConducere = Math.Round(d.IndemnizatieConducere.Value, 0, MidpointRounding.AwayFromZero);
@@ -156,7 +156,7 @@ namespace Compute
             // Indemnizatie dirigentie de santier
             if (o > 0)
             {
-                d.IndemnizatieDirigentie = d.IndemnizatieDirigentieCuvenit * kMrtI7ddap.Value / o;
+                d.IndemnizatieDirigentie = d.IndemnizatieDirigentieCuvenit * temporaryVariabile.Value / o;
                 d.IndemnizatieDirigentie = Math.Round(d.IndemnizatieDirigentie.Value, 0, MidpointRounding.AwayFromZero);
             }
             decimal venit_de_baza = d.SalariuRealizat.Value + d.IndemnizatieConducere.Value + d.IndemnizatieInvatamentSpecial.Value + d.GradatieMerit.Value + d.IndemnizatieDirigentie.Value + d.SporStabilitate.Value;
@@ -173,10 +173,10 @@ namespace Compute
                 d.IndemnizatieZoneIzolate = Math.Round(d.IndemnizatieZoneIzolate.Value, 0, MidpointRounding.AwayFromZero);
             // The division by o here has no zero guard; with o at zero it throws and the method
             // returns -1.
-            d.ZoneIzolateCompRealizat = d.IndemnizatieZoneIzolateCompensatii / o * kMrtI7ddap;
+            d.ZoneIzolateCompRealizat = d.IndemnizatieZoneIzolateCompensatii / o * temporaryVariabile;
             if (d.ZoneIzolateCompRealizat.HasValue)
                 d.ZoneIzolateCompRealizat = Math.Round(d.ZoneIzolateCompRealizat.Value, 0, MidpointRounding.AwayFromZero);
-            d.SporTitluDoctor = d.SporTitluDoctorCompensatii / o * kMrtI7ddap;
+            d.SporTitluDoctor = d.SporTitluDoctorCompensatii / o * temporaryVariabile;
             d.SporTitluDoctor = Math.Round(d.SporTitluDoctor.Value, 0, MidpointRounding.AwayFromZero);
             // Practice-pedagogy bonus is paid at the entitled amount, not prorated by worked time.
             d.SporPracticaPedagogica = d.SporPracticaPedagogicaCuvenit;
@@ -190,16 +190,16 @@ namespace Compute
             d.Audit = 0.0M;
             // The audit amount comes only from the compensation, since the entitled audit share
             // was zeroed above.
-            d.Audit += d.AuditCompensatii / o * kMrtI7ddap;
+            d.Audit += d.AuditCompensatii / o * temporaryVariabile;
             d.Audit = Math.Round(d.Audit.Value, MidpointRounding.AwayFromZero);
             d.SalBazaRealizat = 0.0M;
             if (d.CoeficientNormare != decimal.Zero)
             {
                 // With no worked time, SalBazaRealizat stays 0.
-                if (kMrtI7ddap > 0.0M)
+                if (temporaryVariabile > 0.0M)
                 {
                     decimal? totalRealizat = d.SalariuRealizat + d.SporStabilitate + d.IndemnizatieConducere + d.IndemnizatieInvatamentSpecial + d.GradatieMerit + d.IndemnizatieDirigentie + d.SporVechimeInMunca + d.ZoneIzolateCompRealizat + d.SporTitluDoctor + d.CFPCompRealizat + d.AuditCompensatii;
-                    d.SalBazaRealizat = d.SalBazaCuvenit / o * kMrtI7ddap;
+                    d.SalBazaRealizat = d.SalBazaCuvenit / o * temporaryVariabile;
                     // The prorated base is kept only if it is not below the sum of the realised
                     // components.
                     d.SalBazaRealizat = Math.Max(d.SalBazaRealizat.Value, totalRealizat.Value);

@@ -108,22 +108,22 @@ namespace Compute
 
                 d.DrepturiCuvenitePlataCuOra = 0;
                 d.TotalDrepturiPlataCuOra = 0;
-                // Realised base pay is the normed tariff prorated by kMrtI7ddap over
+                // Realised base pay is the normed tariff prorated by temporaryVariabile over
                 // zileLucratoare; a zero zileLucratoare throws DivideByZeroException here, before
                 // the later zileLucratoare > 0 guards, and the catch returns -1.
-                d.SalariuRealizat = (d.SalariuTarifarNormat * kMrtI7ddap) / zileLucratoare;
+                d.SalariuRealizat = (d.SalariuTarifarNormat * temporaryVariabile) / zileLucratoare;
                 d.SalariuRealizat = Math.Round(d.SalariuRealizat.Value, 0, MidpointRounding.AwayFromZero);
 
                 if (zileLucratoare > 0)
                 {
-                    if (d.MajorareSalariala != null && kMrtI7ddap != null)
+                    if (d.MajorareSalariala != null && temporaryVariabile != null)
                     {
-                        d.MajorareSalarialaOreLucrate = (d.MajorareSalariala.Value / zileLucratoare) * kMrtI7ddap.Value;
+                        d.MajorareSalarialaOreLucrate = (d.MajorareSalariala.Value / zileLucratoare) * temporaryVariabile.Value;
                         d.MajorareSalarialaOreLucrate = Math.Round(d.MajorareSalarialaOreLucrate.Value, 0, MidpointRounding.AwayFromZero);
                     }
 
                 }
-                d.IndemnizatieInvatamentSpecial = (d.IndemnizatieInvatamentSpecialCompensatii / zileLucratoare) * kMrtI7ddap;
+                d.IndemnizatieInvatamentSpecial = (d.IndemnizatieInvatamentSpecialCompensatii / zileLucratoare) * temporaryVariabile;
                 d.IndemnizatieInvatamentSpecial = Math.Round(d.IndemnizatieInvatamentSpecial.Value, 0, MidpointRounding.AwayFromZero);
                 d.IndemnizatieDirigentie = 0;
                 d.IndemnizatieConducere = (d.IndemnizatieConducerePr / 100) * d.SalariuRealizat;
@@ -136,7 +136,7 @@ namespace Compute
                 d.SporDepozitDeCarte = 0;
 
                 // Worked-time bonuses stay at zero when no worked quantity is recorded.
-                if (kMrtI7ddap > 0)
+                if (temporaryVariabile > 0)
                 {
                     var splc1 = d.SalariuRealizat + d.IndemnizatieConducere;
                     temporary = (splc1) * 0.75M * 1.15M;
@@ -163,7 +163,7 @@ namespace Compute
 
                 d.SporConditiiPericuloase = 0;
 
-                if (kMrtI7ddap > 0)
+                if (temporaryVariabile > 0)
                 {
                     d.SporConditiiPericuloase = ((d.SporConditiiPericuloasePr / iDivizorLunar) * (d.SalariuRealizat + d.IndemnizatieConducere) * 0.75M * 1.15M);
                     d.SporConditiiPericuloase = Math.Round(d.SporConditiiPericuloase.Value, 0, MidpointRounding.AwayFromZero);
@@ -179,21 +179,21 @@ namespace Compute
                 d.CFPCompRealizat = 0;
                 if (zileLucratoare > 0)
                 {
-                    if (kMrtI7ddap > 0)
+                    if (temporaryVariabile > 0)
                     {
-                        d.CFPCompRealizat = (d.ControlFinanciarPreventivCompensatii / zileLucratoare) * kMrtI7ddap;
+                        d.CFPCompRealizat = (d.ControlFinanciarPreventivCompensatii / zileLucratoare) * temporaryVariabile;
                         if (d.CFPCompRealizat != null)
                             d.CFPCompRealizat = Math.Round(d.CFPCompRealizat.Value, 0, MidpointRounding.AwayFromZero);
                     }
                 }
                 d.Audit = 0;
-                d.Audit = d.Audit + ((d.AuditCompensatii / zileLucratoare) * kMrtI7ddap);
+                d.Audit = d.Audit + ((d.AuditCompensatii / zileLucratoare) * temporaryVariabile);
                 d.Audit = Math.Round(d.Audit.Value, MidpointRounding.AwayFromZero);
                 // Realised base starts as the entitled base prorated by worked days; when
-                // kMrtI7ddap > 0 it is raised to the worked-time component sum if that is larger.
-                d.SalBazaRealizat = ((d.SalBazaCuvenit / zileLucratoare) * kMrtI7ddap);
+                // temporaryVariabile > 0 it is raised to the worked-time component sum if that is larger.
+                d.SalBazaRealizat = ((d.SalBazaCuvenit / zileLucratoare) * temporaryVariabile);
 
-                if (kMrtI7ddap > 0)
+                if (temporaryVariabile > 0)
                 {
                     var n = (d.SalariuRealizat + d.IndemnizatieConducere + d.IndemnizatieInvatamentSpecial + d.SporVechimeInMunca + d.SporTitluDoctor + d.CFPCompRealizat + d.Audit) * 0.75M * 1.15M;
                     // Math.Max keeps whichever of the prorated entitlement and the rebuilt sum is

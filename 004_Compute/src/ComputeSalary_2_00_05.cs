@@ -21,16 +21,16 @@ namespace Compute
 			// Worked hours count OreInvoiri alongside OreLucrate.
 			_oreLucrate = (sp.Pontaj.OreLucrate + sp.Pontaj.OreInvoiri);
 
-			if (sp.IDNomCategorieAngajare == (int)CategorieAngajare.PersonalDidactic)
+			if (sp.IDNomCategorieAngajare == (int)CategorieAngajare.Didactic)
 				return new ComputeSalaryDidactic_2_00_05 (_parametriCalcul).Compute (sp, pNrZileLucratoareLuna);
 
-			else if (sp.IDNomCategorieAngajare == (int)CategorieAngajare.PersonalDidacticAuxiliar)
+			else if (sp.IDNomCategorieAngajare == (int)CategorieAngajare.Auxiliar)
 				return new ComputeSalaryAuxiliar_2_00_05 (_parametriCalcul).Compute (sp, pNrZileLucratoareLuna);
 
-			else if (sp.IDNomCategorieAngajare == (int)CategorieAngajare.PersonalNedidactic)
+			else if (sp.IDNomCategorieAngajare == (int)CategorieAngajare.Nedidactic)
 				return new ComputeSalaryNedidactic_2_00_05 (_parametriCalcul).Compute (sp, pNrZileLucratoareLuna);
 
-			else if (sp.IDNomCategorieAngajare == (int)CategorieAngajare.PersonalNedidacticTORVAVIK)
+			else if (sp.IDNomCategorieAngajare == (int)CategorieAngajare.NedidacticTORVAVIK)
 				return new ComputeSalaryNedidacticTORVAVIK_2_00_05 (_parametriCalcul).Compute (sp, pNrZileLucratoareLuna);
 
 			// Any category other than the four above ends the computation here.

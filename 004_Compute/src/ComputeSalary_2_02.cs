@@ -19,14 +19,14 @@ namespace Compute
             // Excused hours count as worked for the salary classes.
             _oreLucrate = sp.Pontaj.OreLucrate + sp.Pontaj.OreInvoiri;
             // Routes each category to its own calculator; a fresh one is built for every row.
-            if (sp.IDNomCategorieAngajare == (Int32)CategoriiDeAngajati.Didactic)
+            if (sp.IDNomCategorieAngajare == (Int32)CategorieAngajare.Didactic)
                 return new ComputeSalaryDidactic_2_02(_parametriCalcul).Compute(sp, pNrZileLucratoareLuna);
             else
-                if (sp.IDNomCategorieAngajare == (Int32)CategoriiDeAngajati.Auxiliar)
+                if (sp.IDNomCategorieAngajare == (Int32)CategorieAngajare.Auxiliar)
                     return new ComputeSalaryAuxiliar_2_02(_parametriCalcul).Compute(sp, pNrZileLucratoareLuna);
-                else if (sp.IDNomCategorieAngajare == (Int32)CategoriiDeAngajati.Nedidactic)
+                else if (sp.IDNomCategorieAngajare == (Int32)CategorieAngajare.Nedidactic)
                     return new ComputeSalaryNedidactic_2_02(_parametriCalcul).Compute(sp, pNrZileLucratoareLuna);
-                else if (sp.IDNomCategorieAngajare == (Int32)CategoriiDeAngajati.NedidacticTORVAVIK)
+                else if (sp.IDNomCategorieAngajare == (Int32)CategorieAngajare.NedidacticTORVAVIK)
                     return new ComputeSalaryNedidacticTORVAVIK_2_02(_parametriCalcul).Compute(sp, pNrZileLucratoareLuna);
                 else
                     throw new Exception("Nu e nici Didactic, nici Auxiliar, nici Nedidactic, nici Nedidactic TORVAVIK");

@@ -21,13 +21,13 @@ namespace Compute
             // Leave hours count as worked here, but MECS free hours do not.
             _oreLucrate = (decimal)(sp.Pontaj.OreLucrate + sp.Pontaj.OreInvoiri);
 
-            if (sp.IDNomCategorieAngajare == (int)SZ2.Incadrari.CategorieAngajareEnum.Didactic)
+            if (sp.IDNomCategorieAngajare == (int)CategorieAngajare.Didactic)
                 return new ComputeSalaryDidactic_2_03_02(_parametriCalcul).Compute(sp,pNrZileLucratoareLuna);
-            else if (sp.IDNomCategorieAngajare == (int)SZ2.Incadrari.CategorieAngajareEnum.Auxiliar)
+            else if (sp.IDNomCategorieAngajare == (int)CategorieAngajare.Auxiliar)
                 return new ComputeSalaryAuxiliar_2_03_02(_parametriCalcul).Compute(sp,pNrZileLucratoareLuna);
-            else if (sp.IDNomCategorieAngajare == (int)SZ2.Incadrari.CategorieAngajareEnum.NonDidactic)
+            else if (sp.IDNomCategorieAngajare == (int)CategorieAngajare.Nedidactic)
                 return new ComputeSalaryNedidactic_2_03_02(_parametriCalcul).Compute(sp,  pNrZileLucratoareLuna);
-            else if (sp.IDNomCategorieAngajare == (int)SZ2.Incadrari.CategorieAngajareEnum.NonDidacticTORVAVIK)
+            else if (sp.IDNomCategorieAngajare == (int)CategorieAngajare.NedidacticTORVAVIK)
                 return new ComputeSalaryNedidacticTORVAVIK_2_03_02(_parametriCalcul).Compute(sp,pNrZileLucratoareLuna);
             throw new Exception("Tip incadrare incorect");
         }

@@ -23,16 +23,16 @@ namespace Compute
             // Leave hours count as worked, and hours above the norm are not included.
             _oreLucrate = sp.Pontaj.OreLucrate + sp.Pontaj.OreInvoiri; ;
 
-            if (sp.IDNomCategorieAngajare == (int)ParametriStat.CategorieAngajareEnum.Didactic)
+            if (sp.IDNomCategorieAngajare == (int)CategorieAngajare.Didactic)
                 return new ComputeSalaryDidactic_2_03_03(_parametriCalcul).Compute(sp, pNrZileLucratoareLuna);
 
-            if (sp.IDNomCategorieAngajare == (int)ParametriStat.CategorieAngajareEnum.Auxiliar)
+            if (sp.IDNomCategorieAngajare == (int)CategorieAngajare.Auxiliar)
                 return new ComputeSalaryAuxiliar_2_03_03(_parametriCalcul).Compute(sp, pNrZileLucratoareLuna);
 
-            if (sp.IDNomCategorieAngajare == (int)ParametriStat.CategorieAngajareEnum.NeDidactic)
+            if (sp.IDNomCategorieAngajare == (int)CategorieAngajare.Nedidactic)
                 return new ComputeSalaryNedidactic_2_03_03(_parametriCalcul).Compute(sp, pNrZileLucratoareLuna);
 
-            if (sp.IDNomCategorieAngajare == (int)ParametriStat.CategorieAngajareEnum.NeDidacticTORVAVIK)
+            if (sp.IDNomCategorieAngajare == (int)CategorieAngajare.NedidacticTORVAVIK)
                 return new ComputeSalaryNedidacticTORVAVIK_2_03_03(_parametriCalcul).Compute(sp, pNrZileLucratoareLuna);
 
             // An employment category outside the four handled ones stops the calculation instead

@@ -20,13 +20,13 @@ namespace Compute
             _oreLucrate = OreNorma_apu;
 
             // Any category other than the four listed throws.
-            if (sp.IDNomCategorieAngajare == NomCategorieAngajare.Didactic)
+            if (sp.IDNomCategorieAngajare == CategorieAngajare.Didactic)
                 return new ComputeSalaryDidactic_2_06(_parametriCalcul).Compute(sp, pNrZileLucratoareLuna);
-            else if (sp.IDNomCategorieAngajare == NomCategorieAngajare.Auxiliar)
+            else if (sp.IDNomCategorieAngajare == CategorieAngajare.Auxiliar)
                 return new ComputeSalaryAuxiliar_2_06(_parametriCalcul).Compute(sp, pNrZileLucratoareLuna);
-            else if (sp.IDNomCategorieAngajare == NomCategorieAngajare.Nedidactic)
+            else if (sp.IDNomCategorieAngajare == CategorieAngajare.Nedidactic)
                 return new ComputeSalaryNedidactic_2_06(_parametriCalcul).Compute(sp, pNrZileLucratoareLuna);
-            else if (sp.IDNomCategorieAngajare == NomCategorieAngajare.NedidacticTORVAVIK)
+            else if (sp.IDNomCategorieAngajare == CategorieAngajare.NedidacticTORVAVIK)
                 return new ComputeSalaryNedidacticTORVAVIK_2_06(_parametriCalcul).Compute(sp, pNrZileLucratoareLuna);
             else throw new Exception(Resources.ExceptionLabels.MesajNomCategorieAngajareNotFound);
         }

@@ -17,17 +17,17 @@ namespace Compute
             // Hours off with permission count as worked hours.
             _oreLucrate = sp.Pontaj.OreLucrate + sp.Pontaj.OreInvoiri;
 
-            if (sp.IDNomCategorieAngajare == (int)NomCategorieAngajareEnum.Didactic)
+            if (sp.IDNomCategorieAngajare == (int)CategorieAngajare.Didactic)
                 return (new ComputeSalaryDidactic_2_07(_parametriCalcul).Compute(sp, pNrZileLucratoareLuna));
 
-            if (sp.IDNomCategorieAngajare == (int)NomCategorieAngajareEnum.Auxiliar)
+            if (sp.IDNomCategorieAngajare == (int)CategorieAngajare.Auxiliar)
                 return (new ComputeSalaryAuxiliar_2_07(_parametriCalcul).Compute(sp, pNrZileLucratoareLuna));
 
-            if (sp.IDNomCategorieAngajare == (int)NomCategorieAngajareEnum.Nedidactic)
+            if (sp.IDNomCategorieAngajare == (int)CategorieAngajare.Nedidactic)
             {             
                 return (new ComputeSalaryNedidactic_2_07(_parametriCalcul).Compute(sp, pNrZileLucratoareLuna));
             }
-            if (sp.IDNomCategorieAngajare == (int)NomCategorieAngajareEnum.NedidacticTORVAVIK)
+            if (sp.IDNomCategorieAngajare == (int)CategorieAngajare.NedidacticTORVAVIK)
                 return (new ComputeSalaryNedidacticTORVAVIK_2_07(_parametriCalcul).Compute(sp, pNrZileLucratoareLuna));
 
             // Any other category stops the calculation instead of producing a salary.

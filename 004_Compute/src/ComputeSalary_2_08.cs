@@ -29,7 +29,7 @@ namespace Compute
                 return new ComputeSalaryNedidacticTORVAVIK_2_08(_parametriCalcul).Compute(sp, pNrZileLucratoareLuna);
 
             // Any other category id throws instead of returning an amount.
-            throw new Exception("Angajatul " + sp.NumeComplet + " are o categorie de angajare necunoscuta!");
+            throw new Exception("Angajatul " + sp.Nume + " " + sp.Prenume + " are o categorie de angajare necunoscuta!");
         }
     }
 }

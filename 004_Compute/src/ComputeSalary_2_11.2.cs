@@ -6,7 +6,7 @@ namespace Compute
 {
     public class ComputeSalary_2_11 : ComputeSalary_2_10, IComputeContributiiPlafonat
     {
-        public ComputeSalary_2_11(ParametriCalcul.ParametriCalculRow parametriCalcul)
+        public ComputeSalary_2_11(ParametriCalculRow parametriCalcul)
             : base(parametriCalcul)
         {
         }

@@ -293,7 +293,7 @@ namespace Compute
                         if ((sp.NumarOrePlataCuOraRealizat + sp.NumarOrePlataCuOraMinoritatiRealizat +
                              sp.NumarOrePlataCuOraSuplimentareRealizat) > 0M)
                             nrZileLucrate = Math.Round(
-                                (sp.NumarOrePlataCuOraRealizat + sp.NumarOrePlataCuOraMinoritatiRealizat +
+                                (decimal)(sp.NumarOrePlataCuOraRealizat + sp.NumarOrePlataCuOraMinoritatiRealizat +
                                  sp.NumarOrePlataCuOraSuplimentareRealizat)/oreTipContract,
                                 MidpointRounding.AwayFromZero);
                     }
@@ -554,7 +554,7 @@ namespace Compute
                 {
                     int oreTipContract = Pontaj.PontajRow.TipContractToOre(sp.IdNomTipContract);
                     plafonare.NrZileLucrate = Math.Round(
-                        (sp.NumarOrePlataCuOraRealizat + sp.NumarOrePlataCuOraMinoritatiRealizat +
+                        (decimal)(sp.NumarOrePlataCuOraRealizat + sp.NumarOrePlataCuOraMinoritatiRealizat +
                          sp.NumarOrePlataCuOraSuplimentareRealizat)/oreTipContract, MidpointRounding.AwayFromZero);
                 }
             }

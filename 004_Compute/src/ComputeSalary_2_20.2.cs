@@ -27,21 +27,21 @@ namespace Compute
             // including the one the base class never receives.
             switch (sp.IDNomCategorieAngajare)
             {
-                case (int)TipAcord.Didactic:
+                case (int)CategorieAngajare.Didactic:
                     // Only the teaching and auxiliary calculators are handed TipUnitate; the other
                     // categories run without it.
                     return new ComputeSalaryDidactic_2_20(_parametriCalcul, _parametriCalcul_201712, _parametriCalcul_201812) { TipUnitate = this.TipUnitate }.Compute(sp, pNrZileLucratoareLuna);
-                case (int)TipAcord.Auxiliar:
+                case (int)CategorieAngajare.Auxiliar:
                     return new ComputeSalaryAuxiliar_2_20(_parametriCalcul, _parametriCalcul_201712, _parametriCalcul_201812) {TipUnitate = this.TipUnitate}.Compute(sp, pNrZileLucratoareLuna);
-                case (int)TipAcord.Nedidactic:
+                case (int)CategorieAngajare.Nedidactic:
                     return new ComputeSalaryNedidactic_2_20(_parametriCalcul, _parametriCalcul_201712, _parametriCalcul_201812).Compute(sp, pNrZileLucratoareLuna);
-                case (int)TipAcord.NedidacticTORVAVIK:
+                case (int)CategorieAngajare.NedidacticTORVAVIK:
                     return new ComputeSalaryNedidacticTORVAVIK_2_20(_parametriCalcul, _parametriCalcul_201712, _parametriCalcul_201812).Compute(sp, pNrZileLucratoareLuna);
-                case (int)TipAcord.PersonalContractualCEx:
+                case (int)CategorieAngajare.PersonalContractual:
                     return new ComputeSalaryPersonalContractual_2_20(_parametriCalcul, _parametriCalcul_201712, _parametriCalcul_201812).Compute(sp, pNrZileLucratoareLuna);
-                case (int)TipAcord.FunctionariPublici:
+                case (int)CategorieAngajare.FunctionariPublici:
                     return new ComputeSalaryFunctionariPublici_2_20(_parametriCalcul, _parametriCalcul_201712, _parametriCalcul_201812).Compute(sp, pNrZileLucratoareLuna);
-                case (int)TipAcord.DemnitariAles:
+                case (int)CategorieAngajare.Demnitari:
                     return new ComputeSalaryDemnitari_2_20(_parametriCalcul, _parametriCalcul_201712, _parametriCalcul_201812).Compute(sp, pNrZileLucratoareLuna);
                 // Any category id not listed, including zero, stops the run with an exception
                 // instead of returning a zero salary.

@@ -20,9 +20,9 @@ namespace Compute
         {
             // Invoiri hours count as worked here; OreLibereMECS is not included in this field.
             _oreLucrate = sp.Pontaj.OreLucrate + sp.Pontaj.OreInvoiri;
-            switch ((TipCategorieAngajare?)sp.IDNomCategorieAngajare)
+            switch (sp.IDNomCategorieAngajare)
             {
-                case TipCategorieAngajare.Didactic:
+                case CategorieAngajare.Didactic:
                     ComputeSalaryDidactic_2_23 compDid_2_23 = new ComputeSalaryDidactic_2_23(_parametriCalcul, _parametriCalcul_201712, _parametriCalcul_201812);
                     // Only the didactic and auxiliary calculators receive unit type and category;
                     // the others run with their defaults.
@@ -30,28 +30,28 @@ namespace Compute
                     compDid_2_23.CategorieUnitate = this.CategorieUnitate;
 
                     return compDid_2_23.Compute(sp, pNrZileLucratoareLuna);
-                case TipCategorieAngajare.Auxiliar:
+                case CategorieAngajare.Auxiliar:
                     ComputeSalaryAuxiliar_2_23 compAux_2_23 = new ComputeSalaryAuxiliar_2_23(_parametriCalcul, _parametriCalcul_201712, _parametriCalcul_201812);
                     compAux_2_23.TipUnitate = this.TipUnitate;
                     compAux_2_23.CategorieUnitate = this.CategorieUnitate;
 
                     return compAux_2_23.Compute(sp, pNrZileLucratoareLuna);
-                case TipCategorieAngajare.Nedidactic:
+                case CategorieAngajare.Nedidactic:
                     ComputeSalaryNedidactic_2_23 compNedid_2_23 = new ComputeSalaryNedidactic_2_23(_parametriCalcul, _parametriCalcul_201712, _parametriCalcul_201812);
 
                     return compNedid_2_23.Compute(sp, pNrZileLucratoareLuna);
-                case TipCategorieAngajare.NedidacticTORVAVIK:
+                case CategorieAngajare.NedidacticTORVAVIK:
                     ComputeSalaryNedidacticTORVAVIK_2_23 compNédidTORVAVIK_2_23 = new ComputeSalaryNedidacticTORVAVIK_2_23(_parametriCalcul, _parametriCalcul_201712, _parametriCalcul_201812);
 
                     return compNédidTORVAVIK_2_23.Compute(sp, pNrZileLucratoareLuna);
-                case TipCategorieAngajare.PersonalContractual:
+                case CategorieAngajare.PersonalContractual:
                     ComputeSalaryPersonalContractual_2_23 CompPersContr = new ComputeSalaryPersonalContractual_2_23(_parametriCalcul, _parametriCalcul_201712, _parametriCalcul_201812);
                     return CompPersContr.Compute(sp, pNrZileLucratoareLuna);
 
-                case TipCategorieAngajare.FunctionarPublic:
+                case CategorieAngajare.FunctionariPublici:
                     ComputeSalaryFunctionariPublici_2_23 CompFctPublici = new ComputeSalaryFunctionariPublici_2_23(_parametriCalcul, _parametriCalcul_201712, _parametriCalcul_201812);
                     return CompFctPublici.Compute(sp, pNrZileLucratoareLuna);
-                case TipCategorieAngajare.Demnitar:
+                case CategorieAngajare.Demnitari:
                     ComputeSalaryDemnitari_2_23 CompDemnitari = new ComputeSalaryDemnitari_2_23(_parametriCalcul, _parametriCalcul_201712, _parametriCalcul_201812);
                     return CompDemnitari.Compute(sp, pNrZileLucratoareLuna);
 

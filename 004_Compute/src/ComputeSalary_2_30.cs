@@ -7,6 +7,14 @@ namespace Compute
 {
     public class ComputeSalary_2_30 : ComputeSalary_2_29
     {
+        // The constructor is lost from every rendering of the 2.30 classes; their callers pass the
+        // parameter container, and the base classes take its first three sets.
+        public ComputeSalary_2_30(ParametriCalculContainer parCalcul)
+            : base(parCalcul.ParametriCalcul, parCalcul.ParametriCalcul201712, parCalcul.ParametriCalcul201812)
+        {
+            ParCalcul = parCalcul;
+        }
+
         protected ParametriCalculContainer ParCalcul { get; private set; }
 
         #region Get Laws Processors

@@ -84,7 +84,7 @@ namespace Compute
         /// computed deduction amounts. The percentage depends on the number of dependants: 20% with
         /// none, 5 points more for each of the first three, and 45% for four or more.
         /// </summary>
-        public override void DeducerePersonala(Row.StatPlata.StatPlataDetaliiRow sp, decimal VenitSumaDeducere)
+        public override void DeducerePersonala(StatPlataDetaliiRow sp, decimal VenitSumaDeducere)
         {
             int salMinimEc = Convert.ToInt32(ParCalcul.ParametriCalcul.SalariulMinimPeEconomie);
             int venitBrutSalarial = salMinimEc + 2000;

@@ -16,8 +16,8 @@ namespace Compute
 
             string gradatieNom = string.Empty;
             // A null category compares false, so gradatieNom stays empty for every category except
-            // PersonalDidacticAuxiliar.
-            if( cumul.IDNomCategorieAngajare == (int)CategorieAngajare.PersonalDidacticAuxiliar)
+            // Auxiliar (didactic auxiliary staff).
+            if( cumul.IDNomCategorieAngajare == (int)CategorieAngajare.Auxiliar)
             {
                 gradatieNom = Gradatie.GetGradatie(cumul.IdNomGradatie);
             }
@@ -35,7 +35,7 @@ namespace Compute
             dr["EsteMajorare"] = cumul.EsteMajorare;
 
             // A null category goes to the else branch.
-            if (cumul.IDNomCategorieAngajare != null && cumul.IDNomCategorieAngajare == (int)CategorieAngajare.PersonalDidactic)
+            if (cumul.IDNomCategorieAngajare != null && cumul.IDNomCategorieAngajare == (int)CategorieAngajare.Didactic)
             {
                 dr["FunctieDidactica"] = cumul.NomFunctieValue;
                 dr["NomStudii"] = cumul.NomStudiiCode;

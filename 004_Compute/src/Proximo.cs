@@ -155,7 +155,7 @@ namespace Compute {
                     .Compute(sp, pNrZileLucratoareLuna);
             // Any other category stops the run; the message names the timesheet and the short job
             // title.
-            throw new Exception($"Pontaj: {sp.Pontaj.Nume} / Functie: {sp.Functie.ScurtNumire}");
+            throw new Exception($"Pontaj: {sp.Nume} / Functie: {sp.Functie}");
         }
     }
 }

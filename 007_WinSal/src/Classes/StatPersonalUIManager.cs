@@ -187,35 +187,35 @@ namespace WinSal.Classes
         {
             var v = new PersoaneSchema();
             dgvPersoane.Columns.Clear();
-            dgvPersoane.AddColumn(v.OrdineAfisareStat, Mesaje.EDSD_0256, true, 80);
-            dgvPersoane.AddColumn(v.CodAngajat, Mesaje.EDSD_0102, true, 80);
-            dgvPersoane.AddColumn(v.Nume);
-            dgvPersoane.AddColumn(v.Prenume);
-            dgvPersoane.AddColumn(v.CNP);
-            dgvPersoane.AddColumn(v.PostIdentificator.ColumnName, Mesaje.EDSD_0018, true, 80);
-            dgvPersoane.AddColumn(v.Status.ColumnName, Mesaje.EDSD_0012_STATUS, true, 80);
-            dgvPersoane.AddColumn(v.comentariu, v.comentariu.ColumnName);
+            Util.AddColumn(dgvPersoane, v.OrdineAfisareStat, Mesaje.EDSD_0256, true, 80);
+            Util.AddColumn(dgvPersoane, v.CodAngajat, Mesaje.EDSD_0102, true, 80);
+            Util.AddColumn(dgvPersoane, v.Nume);
+            Util.AddColumn(dgvPersoane, v.Prenume);
+            Util.AddColumn(dgvPersoane, v.CNP);
+            Util.AddColumn(dgvPersoane, v.PostIdentificator.ColumnName, Mesaje.EDSD_0018, true, 80);
+            Util.AddColumn(dgvPersoane, v.Status.ColumnName, Mesaje.EDSD_0012_STATUS, true, 80);
+            Util.AddColumn(dgvPersoane, v.comentariu, v.comentariu.ColumnName);
             // Newer UI versions add a tooltip to the three norm total columns; the columns
             // themselves are the same in both branches.
             if(Globals.GetUIVersion() >= UIVersion.UIVersion_1_92)
             {
-                dgvPersoane.AddColumn(v.NormaDeBazaTotal, v.NormaDeBazaTotal.ColumnName, true, 50
+                Util.AddColumn(dgvPersoane, v.NormaDeBazaTotal, v.NormaDeBazaTotal.ColumnName, true, 50
                     , Mesaje.EDSD_0024_TOOLTIP);
-                dgvPersoane.AddColumn(v.NormaCumulTotal, v.NormaCumulTotal.ColumnName, true, 50
+                Util.AddColumn(dgvPersoane, v.NormaCumulTotal, v.NormaCumulTotal.ColumnName, true, 50
                     , Mesaje.EDSD_0024_TOOLTIP);
-                dgvPersoane.AddColumn(v.NormaPlataCuOraTotal, v.NormaPlataCuOraTotal.ColumnName, true, 50
+                Util.AddColumn(dgvPersoane, v.NormaPlataCuOraTotal, v.NormaPlataCuOraTotal.ColumnName, true, 50
                     , Mesaje.EDSD_0024_TOOLTIP);
             }
             else
             {
-                dgvPersoane.AddColumn(v.NormaDeBazaTotal, v.NormaDeBazaTotal.ColumnName, true, 50);
-                dgvPersoane.AddColumn(v.NormaCumulTotal, v.NormaCumulTotal.ColumnName, true, 50);
-                dgvPersoane.AddColumn(v.NormaPlataCuOraTotal, v.NormaPlataCuOraTotal.ColumnName, true, 50);
+                Util.AddColumn(dgvPersoane, v.NormaDeBazaTotal, v.NormaDeBazaTotal.ColumnName, true, 50);
+                Util.AddColumn(dgvPersoane, v.NormaCumulTotal, v.NormaCumulTotal.ColumnName, true, 50);
+                Util.AddColumn(dgvPersoane, v.NormaPlataCuOraTotal, v.NormaPlataCuOraTotal.ColumnName, true, 50);
             }
             // ID and hire date are hidden but must stay in the grid: edit and delete read them
             // from the current row by column name.
-            dgvPersoane.AddColumn(v.IDPersoana, false);
-            dgvPersoane.AddColumn(v.DataAngajare, false);
+            Util.AddColumn(dgvPersoane, v.IDPersoana, false);
+            Util.AddColumn(dgvPersoane, v.DataAngajare, false);
             // Removes the default highlight of the first row, so that nothing looks selected
             // before the user picks a row.
             if (dgvPersoane.CurrentRow != null)
@@ -301,10 +301,10 @@ namespace WinSal.Classes
                 incadrari = new StatePlataIncadrariManager().SearchWithNoJoinUI(null, null,
                     Globals.GetStatPersonal().IdStatPersonal, TipStatPlataDetaliuEnum.Incadrare);
 
-                DBColumn.OrderByDirectionType sDir = DBColumn.OrderByDirectionType.Asc;
+                DBColumn.OrderByDirectionType sDir = DBColumn.OrderByDirectionType.ASC;
                 if (!sortAsc)
                 {
-                    sDir = DBColumn.OrderByDirectionType.Desc;
+                    sDir = DBColumn.OrderByDirectionType.DESC;
                 }
                 // sortColumns is rebuilt on every fill and is also handed to the report dialogs in
                 // Tiparire. Printing therefore uses the order last shown in the grid.
@@ -483,7 +483,7 @@ namespace WinSal.Classes
                     if (ofd.ShowDialog() == DialogResult.OK)
                     {
                         FrmPersoaneImporta f = new FrmPersoaneImporta(
-                            new Classes.Core.StatePersonal.PersoaneManagerImportExtern(
+                            new Classes.Core.StatePersonal.ImportPersoane.PersoaneSdfManagerImport(
                             ExternalSdfManager.Init(ofd.FileName),
                             Globals.GetStatPersonal()
                             ),

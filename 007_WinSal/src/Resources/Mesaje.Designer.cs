@@ -2300,5 +2300,12 @@ namespace WinSal.Resources {
                 return ResourceManager.GetString("Writing", resourceCulture);
             }
         }
+    
+
+        internal static string INtegritateData {
+            get {
+                return ResourceManager.GetString("INtegritateData", resourceCulture);
+            }
+        }
     }
 }

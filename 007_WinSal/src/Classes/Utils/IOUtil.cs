@@ -12,7 +12,7 @@ namespace WinSal.Classes.Utils {
                         File.Delete(filePath);
                 }
             } catch (Exception ex) {
-                WinSalUtils.WinSalUtils.Util.LogMessage(ex);
+                global::WinSalUtils.Util.LogMessage(ex);
             }
         }
 

@@ -53,7 +53,7 @@ namespace EduSal.DataAccessLayer
 			DBColumn orderedColumn = schema.Id;
 			// The column is a fresh instance from a schema created here, so setting its direction
 			// does not touch the shared _schema.
-			orderedColumn.OrderByDirection = DBColumn.OrderByDirectionType.Descending;
+			orderedColumn.OrderByDirection = DBColumn.OrderByDirectionType.DESC;
 
 			List<DBColumn> orderBy = new List<DBColumn>();
 			orderBy.Add(orderedColumn);

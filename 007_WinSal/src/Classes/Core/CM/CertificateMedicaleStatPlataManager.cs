@@ -53,7 +53,7 @@ namespace WinSal.Classes.Core.CM
             var orderByColums = new List<DBColumn>() { _certMedicalSchema.PerioadaDeLa };
             // OrderByDirection is set on the schema's own column object, so that direction stays
             // on it for later queries that reuse it.
-            orderByColums[0].OrderByDirection = DBColumn.OrderByDirectionType.Descending;
+            orderByColums[0].OrderByDirection = DBColumn.OrderByDirectionType.DESC;
 
             var reader = new DataAccessReader<CertificateMedicaleRow>(BusinessRegion.Current.SmartPayConnString);
 

@@ -35,7 +35,7 @@ namespace WinSal.Classes.Core.CM
             // Ordered by the start of the dependency period, oldest first.
             List<DBColumn> orderBy = new List<DBColumn>() { schema.PerioadaDeLa };
 
-            orderBy[0].OrderByDirection = DBColumn.OrderByDirectionType.Asc;
+            orderBy[0].OrderByDirection = DBColumn.OrderByDirectionType.ASC;
 
             DataAccessReader<PersoaneIntretinereRow> reader = new DataAccessReader<PersoaneIntretinereRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 

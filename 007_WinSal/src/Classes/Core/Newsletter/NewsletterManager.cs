@@ -63,7 +63,7 @@ namespace WinSal.Classes.Core.Newsletter
             }
             // Sets the direction on the shared schema column, so it persists on this manager's
             // schema object.
-            newsletterSchema.ID_EduSal_Newsletter.OrderByDirection = DBColumn.OrderByDirectionType.Descending;
+            newsletterSchema.ID_EduSal_Newsletter.OrderByDirection = DBColumn.OrderByDirectionType.DESC;
             List<DBColumn> orderBy = new List<DBColumn>(){
                 newsletterSchema.ID_EduSal_Newsletter
             };

@@ -126,7 +126,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 
             if (rows.Count != 1)
             {
-                throw new Exception(WinSalMain.Resources_Common.WSAM_Text.INtegritateData);
+                throw new Exception(WinSal.Resources.Mesaje.INtegritateData);
             }
 
             return rows[0];

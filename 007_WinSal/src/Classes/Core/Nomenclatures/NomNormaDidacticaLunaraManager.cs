@@ -20,11 +20,11 @@ namespace WinSal.Classes.Core.Nomenclatures
         {
             string sqlWhere = string.Empty;
             // With no current payroll date the filter stays empty and every norm is returned.
-            if (Global.getCurrentNom() != null)
+            if (Globals.GetStatPersonal() != null)
             {
                 // The date goes into the SQL text as a dd.MM.yyyy string, so the comparison
                 // depends on how the database parses that format.
-                string data = Global.getCurrentNom().LunaAn.ToString("dd.MM.yyyy");
+                string data = Globals.GetStatPersonal().LunaAn.ToString("dd.MM.yyyy");
 
                 // AND binds tighter than OR here, so a row with PanaLa NULL matches whatever its
                 // DeLa is.
@@ -35,16 +35,16 @@ namespace WinSal.Classes.Core.Nomenclatures
                     + data + "' OR " + tc_NormaDidacticaLunara.PanaLa.ColumnName + " IS NULL";
             }
 
-            DataAccessReader<decimal> reader = new DataAccessListReader<decimal>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
+            DataAccessListReader<decimal> reader = new DataAccessListReader<decimal>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(tc_NormaDidacticaLunara, tc_NormaDidacticaLunara.NomNormaDidacticaLunaraValue, null, tc_NormaDidacticaLunara.NomNormaDidacticaLunaraValue, tc_NormaDidacticaLunara.NomNormaDidacticaLunaraValue.ColumnName, sqlWhere);            
         }
 
         public List<NomNormaDidacticaLunaraRow> SearchAll()
         {
             List<string> sqlCriterias = new List<string>();
-            if (Global.getCurrentNom() != null)
+            if (Globals.GetStatPersonal() != null)
             {
-                string data = Global.getCurrentNom().LunaAn.ToString("dd.MM.yyyy");
+                string data = Globals.GetStatPersonal().LunaAn.ToString("dd.MM.yyyy");
 
                 // Each entry is a separate criterion; the second holds its own OR, so its grouping
                 // with the DeLa condition depends on how the reader joins criteria.

@@ -121,7 +121,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             }
             else if (result.Count > 1)
             {
-                throw new Exception(WinSalMain.Resources_Common.WSAM_Text.INtegritateData);
+                throw new Exception(WinSal.Resources.Mesaje.INtegritateData);
             }
             else
             {

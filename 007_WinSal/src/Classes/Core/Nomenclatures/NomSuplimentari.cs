@@ -171,12 +171,12 @@ namespace WinSal.Classes.Core.Nomenclatures
         public object Search()
         {
             DataAccessListReader<int> dalr = new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
-            return dalr.Search(_schema, _schema.Explicatie, _schema.IdNomScutire112);
+            return dalr.Search(_schema, _schema.Valoare, _schema.IDNom);
         }
 
         public NomScutiri112Row Select(int id)
         {
-            var whereParts = new List<string> { _schema.IdNomScutire112.ToSqlWhere(id) };
+            var whereParts = new List<string> { _schema.IDNom.ToSqlWhere(id) };
 
             var reader = new DataAccessReader<NomScutiri112Row>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             var result = reader.Search(_schema, whereParts, 0);

@@ -52,7 +52,7 @@ namespace WinSal.Classes.Core.PersoaneIntretinere
                         PersoaneManager newPManager = new PersoaneManager();
                         // Assumes every matching dependant row has an IdPersoana; Value throws
                         // when it is null.
-                        Compute.PersoaneRow persRow = newPManager.GetPersoana(persIntrRow.IdPersoana.Value);
+                        Compute.PersoaneRow persRow = newPManager.Select(persIntrRow.IdPersoana.Value);
                         string angajatNPrenumeCodAngajat = string.Empty;
                         // When the owning employee is not found, the message is still built, with
                         // an empty employee part.

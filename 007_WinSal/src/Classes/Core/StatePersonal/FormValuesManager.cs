@@ -110,12 +110,12 @@ namespace WinSal.Classes.Core.StatePersonal
             List<JoinContainer> joinTables = new List<JoinContainer>();
 
             JoinContainer newjoin = new JoinContainer(userFormsTable.TableName, _userFormValuesSchema.UserFormId.ColumnName,
-                                                                                userFormsTable.IdUserForm.ColumnName, JoinType.Left.ToString(), "UserFormId");
+                                                                                userFormsTable.IdUserForm.ColumnName, "LEFT JOIN", "UserFormId");
             joinTables.Add(newjoin);
 
             //add join for field table with form(id)
             JoinContainer fieldJoin = new JoinContainer(formFieldsTable.TableName, _userFormValuesSchema.FormFieldId.ColumnName,
-                                                                                            formFieldsTable.IdFormField.ColumnName, JoinType.Left.ToString(), "FormFieldId");
+                                                                                            formFieldsTable.IdFormField.ColumnName, "LEFT JOIN", "FormFieldId");
             fieldJoin.AddSelectColumn(formFieldsTable.FormId);
             fieldJoin.AddSelectColumn(formFieldsTable.FieldIdentity);
             joinTables.Add(fieldJoin);

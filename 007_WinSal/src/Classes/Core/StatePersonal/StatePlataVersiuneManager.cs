@@ -107,7 +107,7 @@ namespace WinSal.Classes.Core.StatePersonal
 
 			DBColumn dbCol = vSchema.IDStatPlataVersiune;
 			// Newest version row first, so index 0 is the latest match.
-			dbCol.OrderByDirection = DBColumn.OrderByDirectionType.Desc;
+			dbCol.OrderByDirection = DBColumn.OrderByDirectionType.DESC;
 
 			List<DBColumn> dbColList = new List<DBColumn>();
 			dbColList.Add(dbCol);

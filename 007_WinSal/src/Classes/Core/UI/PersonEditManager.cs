@@ -79,6 +79,80 @@ namespace WinSal.Classes.Core.UI
         /// True when the edited data differ from what was loaded.
         /// </summary>
         public abstract bool ItemWasModified();
+
+        /// <summary>
+        /// The employment row being edited.
+        /// </summary>
+        public abstract StatPlataDetaliiRow Incadrarea { get; }
+
+        public abstract Guid PersoanaGuid { get; }
+
+        public abstract int IDStatPlata { get; }
+
+        /// <summary>
+        /// The person's id, name and detail row; by default those of the edited employment row.
+        /// </summary>
+        public virtual int PersoanaId
+        {
+            get { return Incadrarea.IDPersoana; }
+        }
+
+        public virtual string Nume
+        {
+            get { return Incadrarea.Nume; }
+        }
+
+        public virtual string Prenume
+        {
+            get { return Incadrarea.Prenume; }
+        }
+
+        public virtual string CodAngajat
+        {
+            get { return Incadrarea.CodAngajat; }
+        }
+
+        public virtual StatPlataDetaliiRow DetaliiPersoana
+        {
+            get { return Incadrarea; }
+        }
+
+        /// <summary>
+        /// Checks the salary increase against the person's own limit; false (with the message put in
+        /// returnResult) when it is exceeded. Managers with no such limit accept it.
+        /// </summary>
+        protected virtual bool ValidateMajorarePersonal(StatPlataDetaliiRow detRow, Dictionary<string, string> returnResult)
+        {
+            return true;
+        }
+
+        /// <summary>
+        /// The managers of the employment and bank-account panels of the person editor; managers
+        /// that host no such panel have none (null).
+        /// </summary>
+        public virtual WinSal.Classes.Core.StatPlata.Incadrari.UI.IncadrariEditManager GetIncadrareEditManager()
+        {
+            return null;
+        }
+
+        public virtual WinSal.Classes.Core.ConturiBancare.UI.ConturiBancareEditManager GetConturiBancareEditManager()
+        {
+            return null;
+        }
+
+        public virtual WinSal.Classes.Core.PersoaneIntretinere.UI.PersoaneIntretinereEditManager GetPersoanaIntretinereEditManager()
+        {
+            return null;
+        }
+
+        /// <summary>
+        /// Deletes the edited person; true when it was deleted. Managers that cannot delete a person
+        /// delete nothing.
+        /// </summary>
+        public virtual bool Delete()
+        {
+            return false;
+        }
         protected List<StatPlataDetaliiRow> _incadrari = null;
 
         private DateTime _lunaAnCurenta;

@@ -543,7 +543,7 @@ namespace WinSal.Classes.Core.UOG48
 
                 DownloadIstoricOUG48Request request = new DownloadIstoricOUG48Request()
                 {
-                    CodScoala = LoginHelper.GetEscolaBySource().CodScoala,
+                    CodScoala = Globals.GetSetariScoala().CodScoala,
                     CodScoalaIstoric = codScoala,
                     CNP = cnp,
                     PerioadaDeLa = from,
@@ -570,7 +570,7 @@ namespace WinSal.Classes.Core.UOG48
 
                 DownloadNecesarOUG48Request request = new DownloadNecesarOUG48Request()
                 {
-                    CodScoala = LoginHelper.GetEscolaBySource().CodScoala,
+                    CodScoala = Globals.GetSetariScoala().CodScoala,
                     LunaPlata = lunaPlata,
                     Transa = transa
                 };
@@ -595,7 +595,7 @@ namespace WinSal.Classes.Core.UOG48
 
                 DownloadNecesarOUG48Request request = new DownloadNecesarOUG48Request()
                 {
-                    CodScoala = LoginHelper.GetEscolaBySource().CodScoala,
+                    CodScoala = Globals.GetSetariScoala().CodScoala,
                     LunaPlata = lunaPlata,
                     Transa = transa
                 };
@@ -775,7 +775,7 @@ namespace WinSal.Classes.Core.UOG48
             }
             else
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Mesaj, result.Title, result.Exception, true);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Mesaj, result.Title, result.Exception);
             }
         }
 
@@ -795,7 +795,7 @@ namespace WinSal.Classes.Core.UOG48
 
             // Months up to and including Aug 2018 use the 2018 grid version; later months use
             // 2022.
-            PersonEditManager.VersiuneGrile2022 ver2022 = date <= DataInceputOUG1 ? PersonEditManager.VersiuneGrile2022.V2018 : PersonEditManager.VersiuneGrile2022.V2022;
+            PersonEditManager.VersiuneGrile2022 ver2022 = date <= DataInceputOUG1 ? PersonEditManager.VersiuneGrile2022.PanaLa_201809 : PersonEditManager.VersiuneGrile2022.Intre_201809_;
 
             UIVersion ui = global::Compute.AppVersion.GetUIVersionByDate(date);
 
@@ -878,7 +878,7 @@ namespace WinSal.Classes.Core.UOG48
 
         public void ShowRaportNecesar(IWin32Window sender)
         {
-            using (RaportNecesarOUG48Alege frm = new RaportNecesarOUG48Alege(LoginHelper.GetEscolaBySource()))
+            using (RaportNecesarOUG48Alege frm = new RaportNecesarOUG48Alege(Globals.GetSetariScoala()))
             {
                 frm.ShowDialog(sender);
             }
@@ -886,7 +886,7 @@ namespace WinSal.Classes.Core.UOG48
 
         public void ShowRaportPlati(IWin32Window sender, DateTime lunaPlata, int transa)
         {
-            using (RaportPlatiTranseOUG48Alege frm = new RaportPlatiTranseOUG48Alege(LoginHelper.GetEscolaBySource(), lunaPlata, transa))
+            using (RaportPlatiTranseOUG48Alege frm = new RaportPlatiTranseOUG48Alege(Globals.GetSetariScoala(), lunaPlata, transa))
             {
                 frm.ShowDialog(sender);
             }

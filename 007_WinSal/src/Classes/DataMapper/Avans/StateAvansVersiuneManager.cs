@@ -61,7 +61,7 @@ namespace WinSal.Classes.DataMapper.Avans
         criterii.Add(tempSchema.Versiune.ToSqlWhere(version.Value));
 
       // Sorts by key descending, so the highest key, normally the newest version, comes first.
-      DBColumn orderCol = tempSchema.IDStatAvansVersiune; orderCol.OrderByDirection = DBColumn.OrderByDirectionType.Desc;
+      DBColumn orderCol = tempSchema.IDStatAvansVersiune; orderCol.OrderByDirection = DBColumn.OrderByDirectionType.DESC;
       List<DBColumn> orderColist = new List<DBColumn>(); orderColist.Add(orderCol);
 
       DataAccessReader<StateAvansVersiuneRow> dao = new DataAccessReader<StateAvansVersiuneRow>(Common.StaticVariables.SqlConn);

@@ -54,6 +54,17 @@ namespace WinSal.Classes.Core.PersoaneIntretinere.UI
             }
         }
 
+        /// <summary>
+        /// The master's employment row: the certificates belong to it.
+        /// </summary>
+        public override StatPlataDetaliiRow Incadrarea
+        {
+            get
+            {
+                return masterEditManager.Incadrarea;
+            }
+        }
+
         public override int PersoanaId
         {
             get

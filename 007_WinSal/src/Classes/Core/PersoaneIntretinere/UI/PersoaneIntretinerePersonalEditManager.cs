@@ -88,7 +88,7 @@ namespace WinSal.Classes.Core.PersoaneIntretinere.UI
         /// Reads the stored row first, because the edited row in memory already holds the new flag
         /// values and cannot show what changed.
         /// </summary>
-        protected override bool Update(int nrPersCurent, Compute.IDataAccess dAcess)
+        protected override bool Update(int nrPersCurent, IDataAccess dAcess)
         {
             bool cancel = false;
             bool oldFaraDeducere = false;
@@ -148,7 +148,7 @@ namespace WinSal.Classes.Core.PersoaneIntretinere.UI
             return !cancel;
         }
 
-        protected override bool Delete(int nrPersCurent, int persoanaIntretinereId, Compute.IDataAccess dAcess)
+        protected override bool Delete(int nrPersCurent, int persoanaIntretinereId, IDataAccess dAcess)
         {
             bool cancel = false;
 

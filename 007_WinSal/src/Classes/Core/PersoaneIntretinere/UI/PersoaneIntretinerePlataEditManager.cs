@@ -87,7 +87,7 @@ namespace WinSal.Classes.Core.PersoaneIntretinere.UI
             return !cancel;
         }
 
-		protected override bool Update(int nrPersCurent, Compute.IDataAccess dAcess)
+		protected override bool Update(int nrPersCurent, IDataAccess dAcess)
 		{
 			bool cancel = false;
             bool oldFaraDeducere = false;
@@ -138,7 +138,7 @@ namespace WinSal.Classes.Core.PersoaneIntretinere.UI
 		}
 		
 
-        protected override bool Delete(int nrPersCurent, int persoanaIntretinereId, Compute.IDataAccess dAcess)
+        protected override bool Delete(int nrPersCurent, int persoanaIntretinereId, IDataAccess dAcess)
         {
 			bool cancel = false;
 
