@@ -115,11 +115,11 @@ namespace Compute
             CalculSporArt16L153_2022_Realizat(sp);
             CalculSporArt16L153_2022_L153_Realizat(sp);
             SporVechimeInMuncaRealizat(sp);
-            IndemnizatieZoneIzolateRealizat(sp);
+            IndemnizatieZoneIzolateRealizat(sp, false);
             IndemnizatieZoneIzolateCompensatiiRealizat(sp);
             SporTitluDoctorRealizat(sp);
-            SporPracticaPedagogicaRealizat(sp);
-            SporPredareSimultanaRealizat(sp);
+            SporPracticaPedagogicaRealizat(sp, false);
+            SporPredareSimultanaRealizat(sp, false);
             // Passes 0 and false here, and the override below ignores both. This runs before
             // SalariuBazaRealizat, so it cannot use the BC2Majorari value computed there.
             SporLegea490Pe2004Realizat(sp, 0, false);
@@ -128,12 +128,12 @@ namespace Compute
             decimal BC2Majorari = 0;
             bool aplicaProcMajefOUG103 = false;
             SalariuBazaRealizat(sp, ref BC2Majorari, ref aplicaProcMajefOUG103);
-            SporConditiiPericuloaseRealizat(sp);
-            SporNevazatoriRealizat(sp, 0);
-            SporSuprasolicitareNeuropsihicaRealizat(sp, 0);
+            SporConditiiPericuloaseRealizat(sp, false);
+            SporNevazatoriRealizat(sp, 0, false);
+            SporSuprasolicitareNeuropsihicaRealizat(sp, 0, false);
             ControlFinanciarPreventivRealizat(sp);
             SporComplexitateRealizat(sp);
-            MajorareSalarialaRealizat(sp);
+            MajorareSalarialaRealizat(sp, false);
             StimulenteOIPOSDRURealizat(sp);
             // Leave pay reads DrepturiCuvenite and the night and raise fields, so it must run
             // after the entitlement phase.

@@ -240,12 +240,12 @@ namespace Compute
             CalculSporArt16L153_2022_L153_Realizat(sp);
             SporVechimeInMuncaRealizat(sp);
 
-            IndemnizatieZoneIzolateRealizat(sp);
+            IndemnizatieZoneIzolateRealizat(sp, false);
             IndemnizatieZoneIzolateCompensatiiRealizat(sp);
 
             SporTitluDoctorRealizat(sp);
-            SporPracticaPedagogicaRealizat(sp);
-            SporPredareSimultanaRealizat(sp);
+            SporPracticaPedagogicaRealizat(sp, false);
+            SporPredareSimultanaRealizat(sp, false);
 
             SporLegea490Pe2004Realizat(sp);
 
@@ -258,7 +258,7 @@ namespace Compute
             bool flagBaza = false;
             SalariuBazaRealizat(sp, ref valoareBaza, ref flagBaza);
 
-            SporConditiiPericuloaseRealizat(sp);
+            SporConditiiPericuloaseRealizat(sp, false);
 
             SporNevazatoriRealizat(sp);
             // The second overload is called with 0 and false after the one-argument version.
@@ -268,7 +268,7 @@ namespace Compute
 
             ControlFinanciarPreventivRealizat(sp);
             SporComplexitateRealizat(sp);
-            MajorareSalarialaRealizat(sp);
+            MajorareSalarialaRealizat(sp, false);
             StimulenteOIPOSDRURealizat(sp);
 
             IndemnizatieCORealizat(sp, drepturiCuveniteNeplafonat);

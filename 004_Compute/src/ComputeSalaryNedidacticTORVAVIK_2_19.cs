@@ -113,11 +113,11 @@ namespace Compute
 
             SporStabilitateRealizat(sp);
             SporVechimeInMuncaRealizat(sp);
-            IndemnizatieZoneIzolateRealizat(sp);
+            IndemnizatieZoneIzolateRealizat(sp, false);
             IndemnizatieZoneIzolateCompensatiiRealizat(sp);
             SporTitluDoctorRealizat(sp);
-            SporPracticaPedagogicaRealizat(sp);
-            SporPredareSimultanaRealizat(sp);
+            SporPracticaPedagogicaRealizat(sp, false);
+            SporPredareSimultanaRealizat(sp, false);
             ControlFinanciarPreventivCompensatieRealizat(sp);
             AuditRealizat(sp);
 

@@ -278,11 +278,11 @@ namespace Compute
 
             SporStabilitateRealizat(sp);
             SporVechimeInMuncaRealizat(sp);
-            IndemnizatieZoneIzolateRealizat(sp);
+            IndemnizatieZoneIzolateRealizat(sp, false);
             IndemnizatieZoneIzolateCompensatiiRealizat(sp);
             SporTitluDoctorRealizat(sp);
-            SporPracticaPedagogicaRealizat(sp);
-            SporPredareSimultanaRealizat(sp);
+            SporPracticaPedagogicaRealizat(sp, false);
+            SporPredareSimultanaRealizat(sp, false);
             ControlFinanciarPreventivCompensatieRealizat(sp);
             AuditRealizat(sp);
 
@@ -292,14 +292,14 @@ namespace Compute
             // Both ref values start at 0/false. SporComplexitateCOAuxRealizat is then passed to
             // SporLegea490Pe2004Realizat.
             SalariuBazaRealizat(sp, ref SporComplexitateCOAuxRealizat, ref plafonarePeSalarMin2005);
-            SporConditiiPericuloaseRealizat(sp);
+            SporConditiiPericuloaseRealizat(sp, false);
             SporNevazatoriRealizat(sp, 0, false);
-            SporSuprasolicitareNeuropsihicaRealizat(sp, 0);
+            SporSuprasolicitareNeuropsihicaRealizat(sp, 0, false);
             ControlFinanciarPreventivRealizat(sp);
             CalculSporArt16L153_2022_Realizat(sp);
             SporComplexitateRealizat(sp);
-            MajorareSalarialaRealizat(sp);
-            SporLegea490Pe2004Realizat(sp, SporComplexitateCOAuxRealizat);
+            MajorareSalarialaRealizat(sp, false);
+            SporLegea490Pe2004Realizat(sp, SporComplexitateCOAuxRealizat, false);
             StimulenteOIPOSDRURealizat(sp);
             IndemnizatieCORealizat(sp, drepturiCuveniteNeplafonat);
             IndemZileLibereL19(sp, drepturiCuveniteNeplafonat);

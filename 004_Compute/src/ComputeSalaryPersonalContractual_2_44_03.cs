@@ -196,21 +196,21 @@ namespace Compute
 
             decimal invSpecAux = 0;
             bool bazaNeplafonata = false;
-            IndemnizatieZoneIzolateRealizat(sp);
+            IndemnizatieZoneIzolateRealizat(sp, false);
             IndemnizatieZoneIzolateCompensatiiRealizat(sp);
             SporTitluDoctorRealizat(sp);
-            SporPracticaPedagogicaRealizat(sp);
-            SporPredareSimultanaRealizat(sp);
+            SporPracticaPedagogicaRealizat(sp, false);
+            SporPredareSimultanaRealizat(sp, false);
             ControlFinanciarPreventivCompensatieRealizat(sp);
             AuditRealizat(sp);
             // Fills invSpecAux, which SporLegea490Pe2004Realizat receives as a parameter.
             SalariuBazaRealizat(sp, ref invSpecAux, ref bazaNeplafonata);
-            SporConditiiPericuloaseRealizat(sp);
+            SporConditiiPericuloaseRealizat(sp, false);
             SporNevazatoriRealizat(sp);
             SporSuprasolicitareNeuropsihicaRealizat(sp);
             ControlFinanciarPreventivRealizat(sp);
             SporComplexitateRealizat(sp);
-            MajorareSalarialaRealizat(sp);
+            MajorareSalarialaRealizat(sp, false);
             SporLegea490Pe2004Realizat(sp, invSpecAux, false);
             StimulenteOIPOSDRURealizat(sp);
             // Holiday pay and days-off pay use the uncapped total from the entitled step.

@@ -38,7 +38,7 @@ namespace Compute
                 d.SalariuTarifarNormat = Math.Round(d.SalariuTarifarNormat.Value, 0, MidpointRounding.AwayFromZero);
                 // Realized salary is prorated by worked hours over o; o must be non-zero here or
                 // an exception ends the calculation with -1. Example: 4000 * 15 / 20 = 3000.
-                d.SalariuRealizat = d.SalariuTarifarNormat.Value * oreRealizate.Value / o;
+                d.SalariuRealizat = d.SalariuTarifarNormat.Value * _oreLucrate.Value / o;
                 d.SalariuRealizat = Math.Round(d.SalariuRealizat.Value, 0, MidpointRounding.AwayFromZero);
                 d.SporStabilitateCuvenit = d.SporStabilitatePr.Value / 100M * d.SalariuTarifarNormat.Value;
                 d.SporStabilitateCuvenit = Math.Round(d.SporStabilitateCuvenit.Value, 0, MidpointRounding.AwayFromZero);
@@ -187,9 +187,9 @@ namespace Compute
                 // Salary increase is prorated only when o is positive and both values are present.
                 if (o > 0)
                 {
-                    if (d.MajorareSalariala != null && oreRealizate != null)
+                    if (d.MajorareSalariala != null && _oreLucrate != null)
                     {
-                        d.MajorareSalarialaOreLucrate = d.MajorareSalariala.Value / o * oreRealizate.Value;
+                        d.MajorareSalarialaOreLucrate = d.MajorareSalariala.Value / o * _oreLucrate.Value;
                         d.MajorareSalarialaOreLucrate = Math.Round(d.MajorareSalarialaOreLucrate.Value, 0, MidpointRounding.AwayFromZero);
                     }
                 }
@@ -201,7 +201,7 @@ namespace Compute
                 {
                     // For a director the grid salary is prorated by worked hours before applying
                     // the allowance and stability uplift.
-                    d.IndemnizatieConducere = d.IndemnizatieConducerePr.Value / 100M * (d.SalariuGrilaNormaCompleta.Value / o * oreRealizate) * (1M + d.SporStabilitatePr.Value / 100M);
+                    d.IndemnizatieConducere = d.IndemnizatieConducerePr.Value / 100M * (d.SalariuGrilaNormaCompleta.Value / o * _oreLucrate) * (1M + d.SporStabilitatePr.Value / 100M);
                 }
                 else
                 {
@@ -215,7 +215,7 @@ namespace Compute
 
                 if (o > 0)
                 {
-                    d.IndemnizatieDirigentie = d.IndemnizatieDirigentieCuvenit * oreRealizate.Value / o;
+                    d.IndemnizatieDirigentie = d.IndemnizatieDirigentieCuvenit * _oreLucrate.Value / o;
                     d.IndemnizatieDirigentie = Math.Round(d.IndemnizatieDirigentie.Value, 0, MidpointRounding.AwayFromZero);
                 }
 
@@ -236,13 +236,13 @@ namespace Compute
                 }
                 // Results stay null when the source is null; the round then runs only for a
                 // non-null value.
-                d.ZoneIzolateCompRealizat = d.IndemnizatieZoneIzolateCompensatii / o * oreRealizate;
+                d.ZoneIzolateCompRealizat = d.IndemnizatieZoneIzolateCompensatii / o * _oreLucrate;
 
                 if (d.ZoneIzolateCompRealizat != null)
                 {
                     d.ZoneIzolateCompRealizat = Math.Round(d.ZoneIzolateCompRealizat.Value, 0, MidpointRounding.AwayFromZero);
                 }
-                d.SporTitluDoctor = d.SporTitluDoctorCompensatii / o * oreRealizate;
+                d.SporTitluDoctor = d.SporTitluDoctorCompensatii / o * _oreLucrate;
                 d.SporTitluDoctor = Math.Round(d.SporTitluDoctor.Value, 0, MidpointRounding.AwayFromZero);
                 d.SporPracticaPedagogica = d.SporPracticaPedagogicaCuvenit;
                 d.SporPracticaPedagogica = Math.Round(d.SporPracticaPedagogica.Value, 0, MidpointRounding.AwayFromZero);
@@ -253,19 +253,19 @@ namespace Compute
                 d.ControlFinanciarPreventiv = 0M;
                 d.CFPCompRealizat = 0M;
                 d.Audit = 0M;
-                d.Audit = d.Audit + d.AuditCompensatii / o * oreRealizate;
+                d.Audit = d.Audit + d.AuditCompensatii / o * _oreLucrate;
                 d.Audit = Math.Round(d.Audit.Value, MidpointRounding.AwayFromZero);
                 d.SalBazaRealizat = 0M;
                 if (d.CoeficientNormare != 0M)
                 {
-                    if (oreRealizate > 0M)
+                    if (_oreLucrate > 0M)
                     {
                         // Sums the realized base components; AuditCompensatii is added whole here,
                         // not prorated.
                         decimal? salBazaCumulat = d.SalariuRealizat + d.SporStabilitate + d.IndemnizatieConducere + d.IndemnizatieInvatamentSpecial + d.GradatieMerit + d.IndemnizatieDirigentie + d.SporVechimeInMunca + d.ZoneIzolateCompRealizat + d.SporTitluDoctor + d.CFPCompRealizat + d.AuditCompensatii;
 
                         // Prorates SalBazaCuvenit by worked hours. Example: 4000 / 20 * 15 = 3000.
-                        d.SalBazaRealizat = d.SalBazaCuvenit / o * oreRealizate;
+                        d.SalBazaRealizat = d.SalBazaCuvenit / o * _oreLucrate;
 
                         // Realized base salary is the larger of the prorated entitled base and the
                         // sum of realized components, so neither route can lower the other.

@@ -303,10 +303,10 @@ namespace Compute
                 // Worked salary is prorated by timesheet days over o. For example 3,000 * 15 / 21
                 // gives 2,142.857, which rounds to 2,143. If o is 0 the decimal division throws
                 // and the method returns -1.
-                d.SalariuRealizat = d.SalariuTarifarNormat * ZilePontajLunar.Value / numarZileLucratoare;
+                d.SalariuRealizat = d.SalariuTarifarNormat * _oreLucrate.Value / numarZileLucratoare;
                 d.SalariuRealizat = Math.Round(d.SalariuRealizat.Value, 0, MidpointRounding.AwayFromZero);
 
-                d.IndemnizatieInvatamentSpecial = d.IndemnizatieInvatamentSpecialCompensatii / numarZileLucratoare * ZilePontajLunar;
+                d.IndemnizatieInvatamentSpecial = d.IndemnizatieInvatamentSpecialCompensatii / numarZileLucratoare * _oreLucrate;
                 d.IndemnizatieInvatamentSpecial = Math.Round(d.IndemnizatieInvatamentSpecial.Value, 0, MidpointRounding.AwayFromZero);
                 d.IndemnizatieDirigentie = zeroDec;
 
@@ -322,7 +322,7 @@ namespace Compute
 
                 // The model and book-depot bonuses are computed only when the timesheet shows
                 // worked days, and otherwise they stay at the zero set above.
-                if (ZilePontajLunar > 0)
+                if (_oreLucrate > 0)
                 {
                     decimal bazaRealizata = d.SalariuRealizat.Value + d.IndemnizatieConducere.Value;
 
@@ -350,12 +350,12 @@ namespace Compute
                 d.CFPCompRealizat = zeroDec;
                 if (o>0)
                 {
-                    if (ZilePontajLunar > zeroDec)
+                    if (_oreLucrate > zeroDec)
                     {
                         // The compensation is lifted, so a null compensation leaves
                         // CFPCompRealizat null, and that is why the null check comes before
                         // rounding.
-                        d.CFPCompRealizat = d.ControlFinanciarPreventivCompensatii / o * ZilePontajLunar;
+                        d.CFPCompRealizat = d.ControlFinanciarPreventivCompensatii / o * _oreLucrate;
                         if (d.CFPCompRealizat != null)
                         {
                             d.CFPCompRealizat = Math.Round(d.CFPCompRealizat.Value, 0, MidpointRounding.AwayFromZero);
@@ -365,7 +365,7 @@ namespace Compute
                 d.Audit = zeroDec;
                 // This line is not guarded by o > 0, so o of 0 throws here whenever
                 // AuditCompensatii has a value.
-                d.Audit = d.AuditCompensatii / o * ZilePontajLunar + d.Audit.Value;
+                d.Audit = d.AuditCompensatii / o * _oreLucrate + d.Audit.Value;
                 d.Audit = Math.Round(d.Audit.Value, MidpointRounding.AwayFromZero);
 
                 // Night-pay base is the grid salary plus the management percent, scaled by 75% and
@@ -378,19 +378,19 @@ namespace Compute
                 // above.
                 if (d.SporNoapte2010 > zeroDec)
                 {
-                    d.SalBazaRealizat = d.Salariu2011 / o * ZilePontajLunar;
+                    d.SalBazaRealizat = d.Salariu2011 / o * _oreLucrate;
                     d.SalBazaRealizat = Math.Round(d.SalBazaRealizat.Value, MidpointRounding.AwayFromZero);
 
-                    d.SporConditiiPericuloase = sporConditiiPericuloase * 75 / 100 * 115 / 100 / o * ZilePontajLunar;
+                    d.SporConditiiPericuloase = sporConditiiPericuloase * 75 / 100 * 115 / 100 / o * _oreLucrate;
                     d.SporConditiiPericuloase = Math.Round(d.SporConditiiPericuloase.Value, 0, MidpointRounding.AwayFromZero);
 
-                    d.ControlFinanciarPreventiv = controlFinanciarPreventiv * 75 / 100 * 115 / 100 / o * ZilePontajLunar;
+                    d.ControlFinanciarPreventiv = controlFinanciarPreventiv * 75 / 100 * 115 / 100 / o * _oreLucrate;
                     d.ControlFinanciarPreventiv = Math.Round(d.ControlFinanciarPreventiv.Value, MidpointRounding.AwayFromZero);
 
-                    d.SporNevazatori = sporNevazatori * 75 / 100 * 115 / 100 / o * ZilePontajLunar;
+                    d.SporNevazatori = sporNevazatori * 75 / 100 * 115 / 100 / o * _oreLucrate;
                     d.SporNevazatori = Math.Round(d.SporNevazatori.Value, 0, MidpointRounding.AwayFromZero);
 
-                    d.MajorareSalarialaOreLucrate = d.MajorareSalariala.Value / o * ZilePontajLunar.Value;
+                    d.MajorareSalarialaOreLucrate = d.MajorareSalariala.Value / o * _oreLucrate.Value;
                     d.MajorareSalarialaOreLucrate = Math.Round(d.MajorareSalarialaOreLucrate.Value, 0, MidpointRounding.AwayFromZero);
 
                     // Night pay is 25% of the night base per hour, with the month taken as o days
@@ -417,19 +417,19 @@ namespace Compute
                 }
                 else
                 {
-                    d.SalBazaRealizat = d.SalBazaCuvenit / o * ZilePontajLunar;
+                    d.SalBazaRealizat = d.SalBazaCuvenit / o * _oreLucrate;
                     d.SalBazaRealizat = Math.Round(d.SalBazaRealizat.Value, MidpointRounding.AwayFromZero);
 
-                    d.SporConditiiPericuloase = d.SporConditiiPericuloaseCuvenit / o * ZilePontajLunar;
+                    d.SporConditiiPericuloase = d.SporConditiiPericuloaseCuvenit / o * _oreLucrate;
                     d.SporConditiiPericuloase = Math.Round(d.SporConditiiPericuloase.Value, 0, MidpointRounding.AwayFromZero);
 
-                    d.ControlFinanciarPreventiv = d.ControlFinanciarPreventivCuvenit / o * ZilePontajLunar;
+                    d.ControlFinanciarPreventiv = d.ControlFinanciarPreventivCuvenit / o * _oreLucrate;
                     d.ControlFinanciarPreventiv = Math.Round(d.ControlFinanciarPreventiv.Value, MidpointRounding.AwayFromZero);
 
-                    d.SporNevazatori = d.SporNevazatoriCuvenit / o * ZilePontajLunar;
+                    d.SporNevazatori = d.SporNevazatoriCuvenit / o * _oreLucrate;
                     d.SporNevazatori = Math.Round(d.SporNevazatori.Value, 0, MidpointRounding.AwayFromZero);
 
-                    d.MajorareSalarialaOreLucrate = d.MajorareSalariala.Value / o * ZilePontajLunar.Value;
+                    d.MajorareSalarialaOreLucrate = d.MajorareSalariala.Value / o * _oreLucrate.Value;
                     d.MajorareSalarialaOreLucrate = Math.Round(d.MajorareSalarialaOreLucrate.Value, 0, MidpointRounding.AwayFromZero);
 
                     d.SporNoapte = 0.25M * salariuNoapte * d.OreNoapte / (o * 8);

@@ -54,7 +54,7 @@ namespace Compute
                 // Zero calendar days makes this decimal division throw, so the method returns -1.
                 d.SalariuRealizat =
                     d.SalariuTarifarNormat.Value *
-                    ZileLucrate.Value /
+                    ValoareOreLucrate.Value /
                     nrZileCalendaristice;
                 d.SalariuRealizat =
                     Math.Round(
@@ -321,11 +321,11 @@ namespace Compute
                 // present. Otherwise the previous MajorareSalarialaOreLucrate is left unchanged.
                 if (nrZileCalendaristice > 0)
                 {
-                    if (d.MajorareSalariala != null && ZileLucrate != null)
+                    if (d.MajorareSalariala != null && ValoareOreLucrate != null)
                     {
                         d.MajorareSalarialaOreLucrate =
                             d.MajorareSalariala.Value / nrZileCalendaristice *
-                            ZileLucrate.Value;
+                            ValoareOreLucrate.Value;
                         d.MajorareSalarialaOreLucrate =
                             Math.Round(
                                 d.MajorareSalarialaOreLucrate.Value,
@@ -425,7 +425,7 @@ namespace Compute
                 // percentage. For example, 300 / 30 × 15 gives 150.
                 d.SporTitluDoctor =
                     (d.SporTitluDoctorCompensatii.Value / nrZileCalendaristice) *
-                    (ZileLucrate.Value);
+                    (ValoareOreLucrate.Value);
 
                 d.SporTitluDoctor = Math.Round(
                     d.SporTitluDoctor.Value,
@@ -471,11 +471,11 @@ namespace Compute
                 // positive worked days, and stays 0 otherwise.
                 if (nrZileCalendaristice > 0)
                 {
-                    if (ZileLucrate > 0)
+                    if (ValoareOreLucrate > 0)
                     {
                         d.CFPCompRealizat =
                             (d.ControlFinanciarPreventivCompensatii / nrZileCalendaristice) *
-                            (ZileLucrate);
+                            (ValoareOreLucrate);
                         if (d.CFPCompRealizat != null)
                         {
                             d.CFPCompRealizat =
@@ -489,14 +489,14 @@ namespace Compute
                 d.Audit = 0;
                 d.Audit =
                     (d.AuditCompensatii / nrZileCalendaristice) *
-                    ZileLucrate;
+                    ValoareOreLucrate;
 
                 d.Audit = Math.Round(d.Audit.Value, MidpointRounding.AwayFromZero);
 
                 d.SalBazaRealizat = 0;
                 // With no worked days the earned base stays 0, so gross income then comes only
                 // from the bonuses added at the gross-income step.
-                if (ZileLucrate > 0)
+                if (ValoareOreLucrate > 0)
                 {
                     // This is the sum of every earned component that makes up the earned base
                     // salary, all of them already rounded.
@@ -509,7 +509,7 @@ namespace Compute
                                                                                                                                                                                        d.CFPCompRealizat.Value + d.Audit.Value;
                     d.SalBazaRealizat =
                        (d.SalBazaCuvenit / nrZileCalendaristice) *
-                       (ZileLucrate);
+                       (ValoareOreLucrate);
                     d.SalBazaRealizat = Math.Max(d.SalBazaRealizat.Value, SumaRealizat_Stabilitate_GradulDict_IndemConduc_IndemInvSpec_GrMer_IndemnDirig_SporVech_IndLuaPregatBuc_IndemZoneIzol_SlarReal_CompZomeIzol_IndemnZomeIzol_SporTitluDoc_CFP_Audit);
                     d.SalBazaRealizat = SumaRealizat_Stabilitate_GradulDict_IndemConduc_IndemInvSpec_GrMer_IndemnDirig_SporVech_IndLuaPregatBuc_IndemZoneIzol_SlarReal_CompZomeIzol_IndemnZomeIzol_SporTitluDoc_CFP_Audit;
                     d.SalBazaRealizat = Math.Round(d.SalBazaRealizat.Value, MidpointRounding.AwayFromZero);

@@ -201,10 +201,10 @@ namespace Compute
 				statPlataDetaliiRow.TotalDrepturiPlataCuOra = (decimal?)0;
 				// The tariff salary is prorated by days worked. For example, 1000 * 15 / 20 gives
 				// 750. A zero numarZileLucratoare throws here, and the method returns -1.
-				statPlataDetaliiRow.SalariuRealizat = statPlataDetaliiRow.SalariuTarifarNormat * zile.Value / numarZileLucratoare;
+				statPlataDetaliiRow.SalariuRealizat = statPlataDetaliiRow.SalariuTarifarNormat * ValoareOreLucrate.Value / numarZileLucratoare;
 				statPlataDetaliiRow.SalariuRealizat = System.Math.Round(statPlataDetaliiRow.SalariuRealizat.Value, 0, System.MidpointRounding.AwayFromZero);
 				statPlataDetaliiRow.IndemnizatieInvatamentSpecial = (decimal?)0;
-				statPlataDetaliiRow.IndemnInvSpecialComp = statPlataDetaliiRow.IndemnizatieInvatamentSpecialCompensatii.Value / numarZileLucratoare * zile.Value;
+				statPlataDetaliiRow.IndemnInvSpecialComp = statPlataDetaliiRow.IndemnizatieInvatamentSpecialCompensatii.Value / numarZileLucratoare * ValoareOreLucrate.Value;
 				statPlataDetaliiRow.IndemnInvSpecialComp = System.Math.Round(statPlataDetaliiRow.IndemnInvSpecialComp.Value, 0, System.MidpointRounding.AwayFromZero);
 				statPlataDetaliiRow.IndemnizatieDirigentie = (decimal?)0;
 				// The management allowance is computed from the already-prorated salary, so it is
@@ -217,7 +217,7 @@ namespace Compute
 				statPlataDetaliiRow.SporModel = (decimal?)0;
 				statPlataDetaliiRow.SporDepozitDeCarte = (decimal?)0;
 				// With no days worked, the model and book-depository increases stay at 0.
-				if (zile > decimal.Zero)
+				if (ValoareOreLucrate > decimal.Zero)
 				{
 					decimal calcul = statPlataDetaliiRow.SalariuRealizat.Value + statPlataDetaliiRow.IndemnizatieConducere.Value;
 					statPlataDetaliiRow.SporModel = statPlataDetaliiRow.SporModelPr / dimTotalGrilaNormaComplet * calcul;
@@ -239,16 +239,16 @@ namespace Compute
 				statPlataDetaliiRow.CFPCompRealizat = (decimal?)0;
 				// The preventive financial control compensation is prorated only when both the day
 				// count and the days worked are positive. Otherwise it stays 0.
-				if (numarZileLucratoare > 0 && zile > decimal.Zero)
+				if (numarZileLucratoare > 0 && ValoareOreLucrate > decimal.Zero)
 				{
-					statPlataDetaliiRow.CFPCompRealizat = statPlataDetaliiRow.ControlFinanciarPreventivCompensatii / numarZileLucratoare * zile;
+					statPlataDetaliiRow.CFPCompRealizat = statPlataDetaliiRow.ControlFinanciarPreventivCompensatii / numarZileLucratoare * ValoareOreLucrate;
 					if (statPlataDetaliiRow.CFPCompRealizat != null)
 					{
 						statPlataDetaliiRow.CFPCompRealizat = System.Math.Round(statPlataDetaliiRow.CFPCompRealizat.Value, 0, System.MidpointRounding.AwayFromZero);
 					}
 				}
 				statPlataDetaliiRow.Audit = (decimal?)0;
-				statPlataDetaliiRow.Audit = statPlataDetaliiRow.Audit + (statPlataDetaliiRow.AuditCompensatii / numarZileLucratoare * zile);
+				statPlataDetaliiRow.Audit = statPlataDetaliiRow.Audit + (statPlataDetaliiRow.AuditCompensatii / numarZileLucratoare * ValoareOreLucrate);
 				statPlataDetaliiRow.Audit = System.Math.Round(statPlataDetaliiRow.Audit.Value, System.MidpointRounding.AwayFromZero);
 				// This is a notional gross used only to value night hours. It is the grid salary
 				// plus the management percentage, scaled by 0.75 and 1.15 with no rounding.
@@ -260,16 +260,16 @@ namespace Compute
 				// therefore not used in this branch.
 				if (statPlataDetaliiRow.SporNoapte2010 > 0)
 				{
-					statPlataDetaliiRow.SalBazaRealizat = statPlataDetaliiRow.Salariu2011 / numarZileLucratoare * zile;
+					statPlataDetaliiRow.SalBazaRealizat = statPlataDetaliiRow.Salariu2011 / numarZileLucratoare * ValoareOreLucrate;
 					statPlataDetaliiRow.SalBazaRealizat = System.Math.Round(statPlataDetaliiRow.SalBazaRealizat.Value, System.MidpointRounding.AwayFromZero);
 					statPlataDetaliiRow.SporConditiiPericuloase = (decimal?)0;
-					statPlataDetaliiRow.SporConditiiPericuloase = sporConditiiPericuloase * ((decimal)0.75) * ((decimal)1.15) / numarZileLucratoare * zile;
+					statPlataDetaliiRow.SporConditiiPericuloase = sporConditiiPericuloase * ((decimal)0.75) * ((decimal)1.15) / numarZileLucratoare * ValoareOreLucrate;
 					statPlataDetaliiRow.SporConditiiPericuloase = System.Math.Round(statPlataDetaliiRow.SporConditiiPericuloase.Value, 0, System.MidpointRounding.AwayFromZero);
-					statPlataDetaliiRow.ControlFinanciarPreventiv = controlFinanciarPreventivCuvenit * ((decimal)0.75) * ((decimal)1.15) / numarZileLucratoare * zile;
+					statPlataDetaliiRow.ControlFinanciarPreventiv = controlFinanciarPreventivCuvenit * ((decimal)0.75) * ((decimal)1.15) / numarZileLucratoare * ValoareOreLucrate;
 					statPlataDetaliiRow.ControlFinanciarPreventiv = System.Math.Round(statPlataDetaliiRow.ControlFinanciarPreventiv.Value, System.MidpointRounding.AwayFromZero);
-					statPlataDetaliiRow.SporNevazatori = calculatie * ((decimal)0.75) * ((decimal)1.15) / numarZileLucratoare * zile;
+					statPlataDetaliiRow.SporNevazatori = calculatie * ((decimal)0.75) * ((decimal)1.15) / numarZileLucratoare * ValoareOreLucrate;
 					statPlataDetaliiRow.SporNevazatori = System.Math.Round(statPlataDetaliiRow.SporNevazatori.Value, 0, System.MidpointRounding.AwayFromZero);
-					statPlataDetaliiRow.MajorareSalarialaOreLucrate = statPlataDetaliiRow.MajorareSalariala.Value / numarZileLucratoare * zile.Value;
+					statPlataDetaliiRow.MajorareSalarialaOreLucrate = statPlataDetaliiRow.MajorareSalariala.Value / numarZileLucratoare * ValoareOreLucrate.Value;
 					statPlataDetaliiRow.MajorareSalarialaOreLucrate = System.Math.Round(statPlataDetaliiRow.MajorareSalarialaOreLucrate.Value, 0, System.MidpointRounding.AwayFromZero);
 					// Night pay is 25% of an hourly rate, where the hourly rate is venitBrut
 					// divided by (days * 8). For example, 0.25 * 2000 * 10 / (20 * 8) gives 31.25,
@@ -291,15 +291,15 @@ namespace Compute
 				}
 				else
 				{
-					statPlataDetaliiRow.SalBazaRealizat = statPlataDetaliiRow.SalBazaCuvenit / numarZileLucratoare * zile;
+					statPlataDetaliiRow.SalBazaRealizat = statPlataDetaliiRow.SalBazaCuvenit / numarZileLucratoare * ValoareOreLucrate;
 					statPlataDetaliiRow.SalBazaRealizat = System.Math.Round(statPlataDetaliiRow.SalBazaRealizat.Value, System.MidpointRounding.AwayFromZero);
-					statPlataDetaliiRow.SporConditiiPericuloase = statPlataDetaliiRow.SporConditiiPericuloaseCuvenit / numarZileLucratoare * zile;
+					statPlataDetaliiRow.SporConditiiPericuloase = statPlataDetaliiRow.SporConditiiPericuloaseCuvenit / numarZileLucratoare * ValoareOreLucrate;
 					statPlataDetaliiRow.SporConditiiPericuloase = System.Math.Round(statPlataDetaliiRow.SporConditiiPericuloase.Value, 0, System.MidpointRounding.AwayFromZero);
-					statPlataDetaliiRow.ControlFinanciarPreventiv = statPlataDetaliiRow.ControlFinanciarPreventivCuvenit / numarZileLucratoare * zile;
+					statPlataDetaliiRow.ControlFinanciarPreventiv = statPlataDetaliiRow.ControlFinanciarPreventivCuvenit / numarZileLucratoare * ValoareOreLucrate;
 					statPlataDetaliiRow.ControlFinanciarPreventiv = System.Math.Round(statPlataDetaliiRow.ControlFinanciarPreventiv.Value, System.MidpointRounding.AwayFromZero);
-					statPlataDetaliiRow.SporNevazatori = statPlataDetaliiRow.SporNevazatoriCuvenit / numarZileLucratoare * zile;
+					statPlataDetaliiRow.SporNevazatori = statPlataDetaliiRow.SporNevazatoriCuvenit / numarZileLucratoare * ValoareOreLucrate;
 					statPlataDetaliiRow.SporNevazatori = System.Math.Round(statPlataDetaliiRow.SporNevazatori.Value, 0, System.MidpointRounding.AwayFromZero);
-					statPlataDetaliiRow.MajorareSalarialaOreLucrate = statPlataDetaliiRow.MajorareSalariala.Value / numarZileLucratoare * zile.Value;
+					statPlataDetaliiRow.MajorareSalarialaOreLucrate = statPlataDetaliiRow.MajorareSalariala.Value / numarZileLucratoare * ValoareOreLucrate.Value;
 					statPlataDetaliiRow.MajorareSalarialaOreLucrate = System.Math.Round(statPlataDetaliiRow.MajorareSalarialaOreLucrate.Value, 0, System.MidpointRounding.AwayFromZero);
 					statPlataDetaliiRow.SporNoapte = ((decimal)0.25) * venitBrut * statPlataDetaliiRow.OreNoapte / (numarZileLucratoare * 8);
 					statPlataDetaliiRow.SporNoapte = System.Math.Round(statPlataDetaliiRow.SporNoapte.Value, 0, System.MidpointRounding.AwayFromZero);

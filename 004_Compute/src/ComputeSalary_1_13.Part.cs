@@ -29,9 +29,9 @@ namespace Compute
 				// Example: grid salary 4000 with a factor of 0.5 gives 2000.
 				rand.SalariuTarifarNormat = rand.SalariuGrilaNormaCompleta.Value * rand.CoeficientNormare;
 				rand.SalariuTarifarNormat = Math.Round(rand.SalariuTarifarNormat.Value, 0, MidpointRounding.AwayFromZero);
-				// Scales the normed salary by vZLaxL3GAI over the month total. Example: 2000 * 15
+				// Scales the normed salary by ValoareOreLucrate over the month total. Example: 2000 * 15
 				// / 20 = 1500.
-				rand.SalariuRealizat = rand.SalariuTarifarNormat.Value * vZLaxL3GAI.Value / totalLunar;
+				rand.SalariuRealizat = rand.SalariuTarifarNormat.Value * ValoareOreLucrate.Value / totalLunar;
 				rand.SalariuRealizat = Math.Round(rand.SalariuRealizat.Value, 0, MidpointRounding.AwayFromZero);
 				rand.SporStabilitateCuvenit = rand.SporStabilitatePr.Value / 100 * rand.SalariuTarifarNormat.Value;
 				rand.SporStabilitateCuvenit = Math.Round(rand.SporStabilitateCuvenit.Value, 0, MidpointRounding.AwayFromZero);
@@ -154,9 +154,9 @@ namespace Compute
 				// amounts divide without a check.
 				if (totalLunar > 0)
 				{
-					if (rand.MajorareSalariala.HasValue && vZLaxL3GAI.HasValue)
+					if (rand.MajorareSalariala.HasValue && ValoareOreLucrate.HasValue)
 					{
-						rand.MajorareSalarialaOreLucrate = rand.MajorareSalariala.Value / totalLunar * vZLaxL3GAI.Value;
+						rand.MajorareSalarialaOreLucrate = rand.MajorareSalariala.Value / totalLunar * ValoareOreLucrate.Value;
 						rand.MajorareSalarialaOreLucrate = Math.Round(rand.MajorareSalarialaOreLucrate.Value, 0, MidpointRounding.AwayFromZero);
 					}
 				}
@@ -167,7 +167,7 @@ namespace Compute
 				{
 					// The director variant pro-rates the grid salary directly, and totalLunar is
 					// not guarded here.
-					rand.IndemnizatieConducere = rand.IndemnizatieConducerePr.Value / 100 * (rand.SalariuGrilaNormaCompleta.Value / totalLunar * vZLaxL3GAI) * (1m + rand.SporStabilitatePr.Value / 100);
+					rand.IndemnizatieConducere = rand.IndemnizatieConducerePr.Value / 100 * (rand.SalariuGrilaNormaCompleta.Value / totalLunar * ValoareOreLucrate) * (1m + rand.SporStabilitatePr.Value / 100);
 				}
 				else
 				{
@@ -181,7 +181,7 @@ namespace Compute
 				rand.GradatieMerit = Math.Round(rand.GradatieMerit.Value, 0, MidpointRounding.AwayFromZero);
 				if (totalLunar > 0)
 				{
-					rand.IndemnizatieDirigentie = rand.IndemnizatieDirigentieCuvenit * vZLaxL3GAI.Value / totalLunar;
+					rand.IndemnizatieDirigentie = rand.IndemnizatieDirigentieCuvenit * ValoareOreLucrate.Value / totalLunar;
 					rand.IndemnizatieDirigentie = Math.Round(rand.IndemnizatieDirigentie.Value, 0, MidpointRounding.AwayFromZero);
 				}
 				bazaSporuriRealizate = rand.SalariuRealizat.Value + rand.IndemnizatieConducere.Value + rand.IndemnizatieInvatamentSpecial.Value + rand.GradatieMerit.Value + rand.IndemnizatieDirigentie.Value + rand.SporStabilitate.Value;
@@ -202,12 +202,12 @@ namespace Compute
 				}
 				// Nullable arithmetic gives null when any operand is null. The HasValue check
 				// below skips rounding in that case, so it cannot throw.
-				rand.ZoneIzolateCompRealizat = rand.IndemnizatieZoneIzolateCompensatii / totalLunar * vZLaxL3GAI;
+				rand.ZoneIzolateCompRealizat = rand.IndemnizatieZoneIzolateCompensatii / totalLunar * ValoareOreLucrate;
 				if (rand.ZoneIzolateCompRealizat.HasValue)
 				{
 					rand.ZoneIzolateCompRealizat = Math.Round(rand.ZoneIzolateCompRealizat.Value, 0, MidpointRounding.AwayFromZero);
 				}
-				rand.SporTitluDoctor = rand.SporTitluDoctorCompensatii / totalLunar * vZLaxL3GAI;
+				rand.SporTitluDoctor = rand.SporTitluDoctorCompensatii / totalLunar * ValoareOreLucrate;
 				rand.SporTitluDoctor = Math.Round(rand.SporTitluDoctor.Value, 0, MidpointRounding.AwayFromZero);
 				rand.SporPracticaPedagogica = rand.SporPracticaPedagogicaCuvenit;
 				rand.SporPracticaPedagogica = Math.Round(rand.SporPracticaPedagogica.Value, 0, MidpointRounding.AwayFromZero);
@@ -218,15 +218,15 @@ namespace Compute
 				rand.ControlFinanciarPreventiv = 0m;
 				rand.CFPCompRealizat = 0m;
 				rand.Audit = 0m;
-				rand.Audit = rand.Audit + rand.AuditCompensatii / totalLunar * vZLaxL3GAI;
+				rand.Audit = rand.Audit + rand.AuditCompensatii / totalLunar * ValoareOreLucrate;
 				rand.Audit = Math.Round(rand.Audit.Value, MidpointRounding.AwayFromZero);
 				rand.SalBazaRealizat = 0m;
 				// The realised base stays 0 unless there is both a norm factor and a positive
-				// vZLaxL3GAI.
-				if (rand.CoeficientNormare != 0m && vZLaxL3GAI > 0m)
+				// ValoareOreLucrate.
+				if (rand.CoeficientNormare != 0m && ValoareOreLucrate > 0m)
 				{
 					salBazaRealizataMinima = rand.SalariuRealizat + rand.SporStabilitate + rand.IndemnizatieConducere + rand.IndemnizatieInvatamentSpecial + rand.GradatieMerit + rand.IndemnizatieDirigentie + rand.SporVechimeInMunca + rand.ZoneIzolateCompRealizat + rand.SporTitluDoctor + rand.CFPCompRealizat + rand.AuditCompensatii;
-					rand.SalBazaRealizat = rand.SalBazaCuvenit / totalLunar * vZLaxL3GAI;
+					rand.SalBazaRealizat = rand.SalBazaCuvenit / totalLunar * ValoareOreLucrate;
 					rand.SalBazaRealizat = Math.Max(rand.SalBazaRealizat.Value, salBazaRealizataMinima.Value);
 					rand.SalBazaRealizat = salBazaRealizataMinima;
 					rand.SalBazaRealizat = Math.Round(rand.SalBazaRealizat.Value, MidpointRounding.AwayFromZero);

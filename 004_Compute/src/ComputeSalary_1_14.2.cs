@@ -29,16 +29,16 @@ namespace Compute
                 // stay ahead of that step.
                 this.CalculateNormaZile(d, ref venBrutLunar);
 
-                // Earned salary is the normed salary scaled by NormaAn over the worked days. For
+                // Earned salary is the normed salary scaled by _oreLucrate over the worked days. For
                 // example, 3000 * 20 / 21 = 2857.14, which rounds to 2857.
-                d.SalariuRealizat = d.SalariuTarifarNormat.Value * this.NormaAn.Value / zileLucratoareRealizate;
+                d.SalariuRealizat = d.SalariuTarifarNormat.Value * this._oreLucrate.Value / zileLucratoareRealizate;
                 d.SalariuRealizat = Math.Round(d.SalariuRealizat.Value, 0, MidpointRounding.AwayFromZero);
 
                 if (zileLucratoareRealizate > 0)
                 {
-                    if (d.MajorareSalariala != null && this.NormaAn != null)
+                    if (d.MajorareSalariala != null && this._oreLucrate != null)
                     {
-                       d.MajorareSalarialaOreLucrate = (d.MajorareSalariala.Value / zileLucratoareRealizate) * this.NormaAn.Value;
+                       d.MajorareSalarialaOreLucrate = (d.MajorareSalariala.Value / zileLucratoareRealizate) * this._oreLucrate.Value;
                        d.MajorareSalarialaOreLucrate = Math.Round(d.MajorareSalarialaOreLucrate.Value, 0, MidpointRounding.AwayFromZero);
                     }
                 }
@@ -85,7 +85,7 @@ namespace Compute
 
                 d.ZoneIzolateCompRealizat = 0;
 
-                d.SporTitluDoctor = ((d.SporTitluDoctorCompensatii / zileLucratoareRealizate) * NormaAn);
+                d.SporTitluDoctor = ((d.SporTitluDoctorCompensatii / zileLucratoareRealizate) * _oreLucrate);
 
                 d.SporTitluDoctor = Math.Round(d.SporTitluDoctor.Value, 0, MidpointRounding.AwayFromZero);
 
@@ -108,9 +108,9 @@ namespace Compute
 
                 // Compensation is prorated only when both divisor and norm are positive; otherwise
                 // it stays 0.
-                if (zileLucratoareRealizate > 0 && this.NormaAn > 0)
+                if (zileLucratoareRealizate > 0 && this._oreLucrate > 0)
                 {
-                    d.CFPCompRealizat = d.ControlFinanciarPreventivCompensatii / zileLucratoareRealizate * this.NormaAn;
+                    d.CFPCompRealizat = d.ControlFinanciarPreventivCompensatii / zileLucratoareRealizate * this._oreLucrate;
                     if (d.CFPCompRealizat != null)
                     {
                         d.CFPCompRealizat = Math.Round(d.CFPCompRealizat.Value, 0, MidpointRounding.AwayFromZero);
@@ -118,7 +118,7 @@ namespace Compute
                 }
 
                 d.Audit = 0;
-                d.Audit += d.AuditCompensatii / zileLucratoareRealizate * NormaAn * 1;
+                d.Audit += d.AuditCompensatii / zileLucratoareRealizate * _oreLucrate * 1;
                 d.Audit = Math.Round(d.Audit.Value, MidpointRounding.AwayFromZero);
 
                 bool plafonat = false;
@@ -132,18 +132,18 @@ namespace Compute
                 d.SalBazaRealizat = 0;
 
                 // With no positive norm the base salary stays 0 and the floor is skipped.
-                if(this.NormaAn > 0)
+                if(this._oreLucrate > 0)
                 {
                     d.SalBazaRealizat = d.SalariuRealizat + d.SporStabilitate + d.IndemnizatieConducere + d.IndemnizatieInvatamentSpecial + d.GradatieMerit + d.IndemnizatieDirigentie + d.SporVechimeInMunca + d.ZoneIzolateCompRealizat + d.SporTitluDoctor + d.CFPCompRealizat + d.Audit;
 
                     if (plafonat == true)
                     {
-                        // The floor is scaled by the norm coefficient and by NormaAn over the
+                        // The floor is scaled by the norm coefficient and by _oreLucrate over the
                         // worked days. For example, with a coefficient of 1, 10 of 20 days gives
                         // half the floor.
-                        if (d.SalBazaRealizat < (PlafonareSalMinim850 * d.CoeficientNormare) * NormaAn / zileLucratoareRealizate)
+                        if (d.SalBazaRealizat < (PlafonareSalMinim850 * d.CoeficientNormare) * _oreLucrate / zileLucratoareRealizate)
                         {
-                            d.SalBazaRealizat = (PlafonareSalMinim850 * d.CoeficientNormare) * NormaAn / zileLucratoareRealizate;
+                            d.SalBazaRealizat = (PlafonareSalMinim850 * d.CoeficientNormare) * _oreLucrate / zileLucratoareRealizate;
                         }
                     }
 

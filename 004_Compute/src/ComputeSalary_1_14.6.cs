@@ -34,16 +34,16 @@ namespace Compute
                 // This divides by o before the o > 0 checks below, so o == 0 throws
                 // DivideByZeroException and the method returns -1. Example: 3000 base, 15 of 20
                 // days gives 2250.
-                d.SalariuRealizat = d.SalariuTarifarNormat.Value * ZileLucrate.Value / o;
+                d.SalariuRealizat = d.SalariuTarifarNormat.Value * _oreLucrate.Value / o;
                 d.SalariuRealizat = Math.Round(d.SalariuRealizat.Value, 0, MidpointRounding.AwayFromZero);
 
                 if (o > 0)
                 {
-                    if (d.MajorareSalariala != null && ZileLucrate != null)
+                    if (d.MajorareSalariala != null && _oreLucrate != null)
                     {
                         // Dividing before multiplying gives different rounding than line 41.
                         // Example: 1000 / 21 * 10 rounds to 476.
-                        d.MajorareSalarialaOreLucrate = d.MajorareSalariala.Value / o * ZileLucrate.Value;
+                        d.MajorareSalarialaOreLucrate = d.MajorareSalariala.Value / o * _oreLucrate.Value;
                         d.MajorareSalarialaOreLucrate = Math.Round(d.MajorareSalarialaOreLucrate.Value, 0, MidpointRounding.AwayFromZero);
                     }
                 }
@@ -56,7 +56,7 @@ namespace Compute
                 {
                     // For directors the allowance is based on the full-norm grid salary prorated
                     // by days and scaled by the stability percentage, not on the realised salary.
-                    d.IndemnizatieConducere = (d.IndemnizatieConducerePr.Value / 100) * (d.SalariuGrilaNormaCompleta.Value / o * ZileLucrate) * (1 + d.SporStabilitatePr.Value / 100);
+                    d.IndemnizatieConducere = (d.IndemnizatieConducerePr.Value / 100) * (d.SalariuGrilaNormaCompleta.Value / o * _oreLucrate) * (1 + d.SporStabilitatePr.Value / 100);
                 }
                 else
                 {
@@ -75,7 +75,7 @@ namespace Compute
 
                 if (o > 0)
                 {
-                    d.IndemnizatieDirigentie = (d.IndemnizatieDirigentieCuvenit * ZileLucrate.Value) / o;
+                    d.IndemnizatieDirigentie = (d.IndemnizatieDirigentieCuvenit * _oreLucrate.Value) / o;
                     d.IndemnizatieDirigentie = Math.Round(d.IndemnizatieDirigentie.Value, 0, MidpointRounding.AwayFromZero);
                 }
 
@@ -105,14 +105,14 @@ namespace Compute
                     d.IndemnizatieZoneIzolate = Math.Round(d.IndemnizatieZoneIzolate.Value, 0, MidpointRounding.AwayFromZero);
                 }
 
-                d.ZoneIzolateCompRealizat = (d.IndemnizatieZoneIzolateCompensatii / o) * ZileLucrate;
+                d.ZoneIzolateCompRealizat = (d.IndemnizatieZoneIzolateCompensatii / o) * _oreLucrate;
 
                 if (d.ZoneIzolateCompRealizat != null)
                 {
                     d.ZoneIzolateCompRealizat = Math.Round(d.ZoneIzolateCompRealizat.Value, 0, MidpointRounding.AwayFromZero);
                 }
 
-                d.SporTitluDoctor = ((d.SporTitluDoctorCompensatii / o) * ZileLucrate);
+                d.SporTitluDoctor = ((d.SporTitluDoctorCompensatii / o) * _oreLucrate);
                 d.SporTitluDoctor = Math.Round(d.SporTitluDoctor.Value, 0, MidpointRounding.AwayFromZero);
 
                 d.SporPracticaPedagogica = d.SporPracticaPedagogicaCuvenit;
@@ -131,7 +131,7 @@ namespace Compute
                 d.Audit = 0;
                 // The audit result is not used in SalBazaRealizat, which adds AuditCompensatii
                 // instead.
-                d.Audit += ((d.AuditCompensatii / o) * ZileLucrate);
+                d.Audit += ((d.AuditCompensatii / o) * _oreLucrate);
                 d.Audit = Math.Round(d.Audit.Value, MidpointRounding.AwayFromZero);
 
 
@@ -141,7 +141,7 @@ namespace Compute
 
                 if(d.CoeficientNormare != 0)
                 {
-                    if (ZileLucrate > 0)
+                    if (_oreLucrate > 0)
                     {
                         // This total stays 0 when CoeficientNormare is 0 or no days were worked,
                         // so every component above it drops out of gross pay.
@@ -153,9 +153,9 @@ namespace Compute
                         {
                             // For a base-function job flagged for the floor, raises the total to
                             // the prorated minimum. Example: 850 * 1 * 10 / 20 = 425.
-                            if (d.SalBazaRealizat < (PlafonareSalMinim850 * d.CoeficientNormare) * ZileLucrate / o)
+                            if (d.SalBazaRealizat < (PlafonareSalMinim850 * d.CoeficientNormare) * _oreLucrate / o)
                             {
-                                d.SalBazaRealizat = (PlafonareSalMinim850 * d.CoeficientNormare) * ZileLucrate / o;
+                                d.SalBazaRealizat = (PlafonareSalMinim850 * d.CoeficientNormare) * _oreLucrate / o;
                             }
                         }
                         d.SalBazaRealizat = Math.Round(d.SalBazaRealizat.Value, MidpointRounding.AwayFromZero);

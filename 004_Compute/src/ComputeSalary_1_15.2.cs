@@ -31,14 +31,14 @@ namespace Compute
 				this.GetSalariuMinim(detRow, ref SalariuMinim);
 				// Proration by hours: tariff times realised norm over the month's hours, so 3000 *
 				// 84 / 168 = 1500. When ore is zero or negative the pay is 0 instead of dividing.
-				detRow.SalariuRealizat = ore <= 0 ? 0 : detRow.SalariuTarifarNormat.Value * this.NormaRealizataLuna.Value / ore;
+				detRow.SalariuRealizat = ore <= 0 ? 0 : detRow.SalariuTarifarNormat.Value * this.oreLucrate.Value / ore;
 				detRow.SalariuRealizat = Math.Round(detRow.SalariuRealizat.Value, 0, MidpointRounding.AwayFromZero);
 
 				// The increase is prorated only when hours are positive and both inputs are
 				// present. Otherwise MajorareSalarialaOreLucrate keeps its previous value.
-				if ((ore > 0) && ((detRow.MajorareSalariala.HasValue) && (this.NormaRealizataLuna != null)))
+				if ((ore > 0) && ((detRow.MajorareSalariala.HasValue) && (this.oreLucrate != null)))
 				{
-					detRow.MajorareSalarialaOreLucrate = (detRow.MajorareSalariala.Value / ore) * this.NormaRealizataLuna.Value;
+					detRow.MajorareSalarialaOreLucrate = (detRow.MajorareSalariala.Value / ore) * this.oreLucrate.Value;
 					detRow.MajorareSalarialaOreLucrate = Math.Round(detRow.MajorareSalarialaOreLucrate.Value, 0,
 																																					MidpointRounding.AwayFromZero);
 				}
@@ -106,7 +106,7 @@ namespace Compute
 				detRow.IndemnizatieZoneIzolate = 0;
 				detRow.ZoneIzolateCompRealizat = 0;
 
-				detRow.SporTitluDoctor = (detRow.SporTitluDoctorCompensatii/ ore) * this.NormaRealizataLuna;
+				detRow.SporTitluDoctor = (detRow.SporTitluDoctorCompensatii/ ore) * this.oreLucrate;
 				detRow.SporTitluDoctor = Math.Round(detRow.SporTitluDoctor.Value, 0, MidpointRounding.AwayFromZero);
 				detRow.SporPracticaPedagogica = 0;
 				detRow.SporConditiiPericuloase =
@@ -131,11 +131,11 @@ namespace Compute
 				// CFPCompRealizat keeps 0 unless both hours and realised norm are positive.
 				if (ore > 0)
 				{
-					if (this.NormaRealizataLuna > 0)
+					if (this.oreLucrate > 0)
 					{
 						detRow.CFPCompRealizat =
 							(detRow.ControlFinanciarPreventivCompensatii/ ore) *
-							this.NormaRealizataLuna;
+							this.oreLucrate;
 
 						if(detRow.CFPCompRealizat.HasValue)
 						{
@@ -146,7 +146,7 @@ namespace Compute
 				}
 
 				detRow.Audit = 0;
-				detRow.Audit = detRow.Audit + (detRow.AuditCompensatii / ore) * this.NormaRealizataLuna;
+				detRow.Audit = detRow.Audit + (detRow.AuditCompensatii / ore) * this.oreLucrate;
 				detRow.Audit = Math.Round(detRow.Audit.Value, MidpointRounding.AwayFromZero);
 
 				// Only a main job with the minimum-wage flag explicitly true gets the floor. A
@@ -155,7 +155,7 @@ namespace Compute
 				                        (detRow.PlafonatLaSalariuMinim == true);
 
 				detRow.SalBazaRealizat = 0;
-				if (this.NormaRealizataLuna > 0)
+				if (this.oreLucrate > 0)
 				{
 					detRow.SalBazaRealizat = detRow.SalariuRealizat.Value + detRow.SporStabilitate.Value + detRow.IndemnizatieConducere.Value + detRow.IndemnizatieInvatamentSpecial +
 											 detRow.GradatieMerit.Value + detRow.IndemnizatieDirigentie.Value +
@@ -166,9 +166,9 @@ namespace Compute
 					{
 						// The minimum-wage floor is prorated the same way as base pay, so 850 * 1
 						// * 84 / 168 = 425. Lower base pay is raised to that amount.
-						if (detRow.SalBazaRealizat < (PlafonareSalMinim850*detRow.CoeficientNormare*this.NormaRealizataLuna)/((decimal)ore))
+						if (detRow.SalBazaRealizat < (PlafonareSalMinim850*detRow.CoeficientNormare*this.oreLucrate)/((decimal)ore))
 						{
-							detRow.SalBazaRealizat = (PlafonareSalMinim850*detRow.CoeficientNormare*this.NormaRealizataLuna)/((decimal)ore);
+							detRow.SalBazaRealizat = (PlafonareSalMinim850*detRow.CoeficientNormare*this.oreLucrate)/((decimal)ore);
 						}
 					}
 					// Rounding happens after the floor, so the floored value is rounded too.

@@ -21,12 +21,12 @@ namespace Compute
             bool AplicaPlafonareLaSalariuMinim = (d.IDNomEsteFunctieDeBaza == EsteFunctieDeBaza.Da) && d.PlafonatLaSalariuMinim.GetValueOrDefault();
             //Calculul SALARIULUI REALIZAT
 
-            d.SalariuRealizat = nrOreLuna > 0 ? d.SalariuTarifarNormat.Value * NumarOreLucrateLuna.Value / nrOreLuna : 0;
+            d.SalariuRealizat = nrOreLuna > 0 ? d.SalariuTarifarNormat.Value * oreLucrate.Value / nrOreLuna : 0;
             d.SalariuRealizat = Math.Round(d.SalariuRealizat.Value, 0, MidpointRounding.AwayFromZero);
 
-            if (nrOreLuna > 0 && d.MajorareSalariala.HasValue && NumarOreLucrateLuna.HasValue)
+            if (nrOreLuna > 0 && d.MajorareSalariala.HasValue && oreLucrate.HasValue)
             {
-                d.MajorareSalarialaOreLucrate = d.MajorareSalariala.Value / nrOreLuna * NumarOreLucrateLuna.Value;
+                d.MajorareSalarialaOreLucrate = d.MajorareSalariala.Value / nrOreLuna * oreLucrate.Value;
                 d.MajorareSalarialaOreLucrate = Math.Round(d.MajorareSalarialaOreLucrate.Value, 0, MidpointRounding.AwayFromZero);
             }
 
@@ -37,7 +37,7 @@ namespace Compute
 
             //Calculul INDEMNIZATIEI PENTRU CONDUCERE
             if (d.PentruDirector.GetValueOrDefault())
-                d.IndemnizatieConducere = d.IndemnizatieConducerePr.Value / 100 * (d.SalariuGrilaNormaCompleta.Value / nrOreLuna * NumarOreLucrateLuna) * (1 + d.SporStabilitatePr.Value / 100);
+                d.IndemnizatieConducere = d.IndemnizatieConducerePr.Value / 100 * (d.SalariuGrilaNormaCompleta.Value / nrOreLuna * oreLucrate) * (1 + d.SporStabilitatePr.Value / 100);
             else
                 d.IndemnizatieConducere = d.IndemnizatieConducerePr.Value / 100 * (d.SalariuRealizat.Value + d.SporStabilitate);
 
@@ -54,7 +54,7 @@ namespace Compute
 
             if (nrOreLuna > 0)
             {
-                d.IndemnizatieDirigentie = d.IndemnizatieDirigentieCuvenit * NumarOreLucrateLuna.Value;
+                d.IndemnizatieDirigentie = d.IndemnizatieDirigentieCuvenit * oreLucrate.Value;
                 d.IndemnizatieDirigentie = d.IndemnizatieDirigentie / nrOreLuna;
                 d.IndemnizatieDirigentie = Math.Round(d.IndemnizatieDirigentie.Value, 0, MidpointRounding.AwayFromZero);
             }
@@ -90,12 +90,12 @@ namespace Compute
                 d.IndemnizatieZoneIzolate = Math.Round(d.IndemnizatieZoneIzolate.Value, 0, MidpointRounding.AwayFromZero);
 
             //compensare proportionala cu nr de ore realizate ZONE IZOLATE
-            d.ZoneIzolateCompRealizat = (d.IndemnizatieZoneIzolateCompensatii / nrOreLuna) * NumarOreLucrateLuna;
+            d.ZoneIzolateCompRealizat = (d.IndemnizatieZoneIzolateCompensatii / nrOreLuna) * oreLucrate;
             if (d.ZoneIzolateCompRealizat != null)
                 d.ZoneIzolateCompRealizat = Math.Round(d.ZoneIzolateCompRealizat.Value, 0, MidpointRounding.AwayFromZero);
 
             //Calculul SPORULUI PENTRU TITLUL DE DOCTOR
-            d.SporTitluDoctor = (d.SporTitluDoctorCompensatii / nrOreLuna) * NumarOreLucrateLuna;
+            d.SporTitluDoctor = (d.SporTitluDoctorCompensatii / nrOreLuna) * oreLucrate;
             d.SporTitluDoctor = Math.Round(d.SporTitluDoctor.Value, 0, MidpointRounding.AwayFromZero);
 
             //Calculul SPORURUILUI PENTRU PRACTICA PEDAGOGICA
@@ -115,17 +115,17 @@ namespace Compute
 
             //calcul audit financiar
             d.Audit = 0;
-            d.Audit = d.Audit + d.AuditCompensatii / nrOreLuna * NumarOreLucrateLuna;
+            d.Audit = d.Audit + d.AuditCompensatii / nrOreLuna * oreLucrate;
             d.Audit = Math.Round(d.Audit.Value, MidpointRounding.AwayFromZero);
 
             // calcul Sal de Baza Realizat  (SBR, salbaza realiz)
             d.SalBazaRealizat = 0;
-            if ((d.CoeficientNormare != 0) && (NumarOreLucrateLuna > 0))
+            if ((d.CoeficientNormare != 0) && (oreLucrate > 0))
             {
                 d.SalBazaRealizat = d.SalariuRealizat + d.IndemnizatieConducere + d.IndemnizatieInvatamentSpecial + d.GradatieMerit + d.IndemnizatieDirigentie + d.SporVechimeInMunca + d.ZoneIzolateCompRealizat + d.SporTitluDoctor + d.CFPCompRealizat + d.AuditCompensatii + d.SporStabilitate;
                 if (AplicaPlafonareLaSalariuMinim)
-                    if (d.SalBazaRealizat < PlafonareSalMinim850 * d.CoeficientNormare * NumarOreLucrateLuna / nrOreLuna)
-                        d.SalBazaRealizat = PlafonareSalMinim850 * d.CoeficientNormare * NumarOreLucrateLuna / nrOreLuna;
+                    if (d.SalBazaRealizat < PlafonareSalMinim850 * d.CoeficientNormare * oreLucrate / nrOreLuna)
+                        d.SalBazaRealizat = PlafonareSalMinim850 * d.CoeficientNormare * oreLucrate / nrOreLuna;
                 d.SalBazaRealizat = Math.Round(d.SalBazaRealizat.Value, MidpointRounding.AwayFromZero);
             }
 

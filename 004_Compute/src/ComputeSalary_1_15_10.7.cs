@@ -15,14 +15,14 @@ namespace Compute
 				decimal bazaSporuri, sporVechimeCumul;
 				// Prorates the normed tariff salary, for example 3000 * 84 / 168 = 1500, and
 				// rounds it to whole units with midpoints going away from zero.
-				d.SalariuRealizat = d.SalariuTarifarNormat.Value * mc5FbbAafl.Value / oreNormate;
+				d.SalariuRealizat = d.SalariuTarifarNormat.Value * _oreLucrate.Value / oreNormate;
 				d.SalariuRealizat = System.Math.Round(d.SalariuRealizat.Value, 0, System.MidpointRounding.AwayFromZero);
 
 				if (oreNormate > 0)
 				{
-					if (d.MajorareSalariala.HasValue && mc5FbbAafl.HasValue)
+					if (d.MajorareSalariala.HasValue && _oreLucrate.HasValue)
 					{
-						d.MajorareSalarialaOreLucrate = d.MajorareSalariala.Value / oreNormate * mc5FbbAafl.Value;
+						d.MajorareSalarialaOreLucrate = d.MajorareSalariala.Value / oreNormate * _oreLucrate.Value;
 						d.MajorareSalarialaOreLucrate = System.Math.Round(d.MajorareSalarialaOreLucrate.Value, 0, System.MidpointRounding.AwayFromZero);
 					}
 
@@ -39,7 +39,7 @@ namespace Compute
 				// mc5FbbAafl / oreNormate, with stability bonus added on top. Other staff use the
 				// salary actually earned plus their stability bonus.
 				if (d.PentruDirector ?? false)
-					d.IndemnizatieConducere = (d.IndemnizatieConducerePr.Value / 100) * (d.SalariuGrilaNormaCompleta.Value / oreNormate * mc5FbbAafl) * (decimal.One + d.SporStabilitatePr.Value / 100);
+					d.IndemnizatieConducere = (d.IndemnizatieConducerePr.Value / 100) * (d.SalariuGrilaNormaCompleta.Value / oreNormate * _oreLucrate) * (decimal.One + d.SporStabilitatePr.Value / 100);
 				else
 					d.IndemnizatieConducere = (d.IndemnizatieConducerePr.Value / 100) * (d.SalariuRealizat.Value + d.SporStabilitate);
 				d.IndemnizatieConducere = System.Math.Round(d.IndemnizatieConducere.Value, 0, System.MidpointRounding.AwayFromZero);
@@ -50,7 +50,7 @@ namespace Compute
 				d.GradatieMerit = System.Math.Round(d.GradatieMerit.Value, 0, System.MidpointRounding.AwayFromZero);
 				if (oreNormate > 0)
 				{
-					d.IndemnizatieDirigentie = d.IndemnizatieDirigentieCuvenit * mc5FbbAafl.Value / oreNormate;
+					d.IndemnizatieDirigentie = d.IndemnizatieDirigentieCuvenit * _oreLucrate.Value / oreNormate;
 					d.IndemnizatieDirigentie = System.Math.Round(d.IndemnizatieDirigentie.Value, 0, System.MidpointRounding.AwayFromZero);
 				}
 				// The base sums values that were already rounded to whole units above, so every
@@ -70,10 +70,10 @@ namespace Compute
 				// rounding runs only when a value exists.
 				if (d.IndemnizatieZoneIzolate != null)
 					d.IndemnizatieZoneIzolate = System.Math.Round(d.IndemnizatieZoneIzolate.Value, 0, System.MidpointRounding.AwayFromZero);
-				d.ZoneIzolateCompRealizat = d.IndemnizatieZoneIzolateCompensatii / oreNormate * mc5FbbAafl;
+				d.ZoneIzolateCompRealizat = d.IndemnizatieZoneIzolateCompensatii / oreNormate * _oreLucrate;
 				if (d.ZoneIzolateCompRealizat != null)
 					d.ZoneIzolateCompRealizat = System.Math.Round(d.ZoneIzolateCompRealizat.Value, 0, System.MidpointRounding.AwayFromZero);
-				d.SporTitluDoctor = d.SporTitluDoctorCompensatii / oreNormate * mc5FbbAafl;
+				d.SporTitluDoctor = d.SporTitluDoctorCompensatii / oreNormate * _oreLucrate;
 				d.SporTitluDoctor = System.Math.Round(d.SporTitluDoctor.Value, 0, System.MidpointRounding.AwayFromZero);
 				d.SporPracticaPedagogica = d.SporPracticaPedagogicaCuvenit;
 				d.SporPracticaPedagogica = System.Math.Round(d.SporPracticaPedagogica.Value, 0, System.MidpointRounding.AwayFromZero);
@@ -84,7 +84,7 @@ namespace Compute
 				d.ControlFinanciarPreventiv = (decimal?)0;
 				d.CFPCompRealizat = (decimal?)0;
 				d.Audit = (decimal?)0;
-				d.Audit = d.Audit + d.AuditCompensatii / oreNormate * mc5FbbAafl;
+				d.Audit = d.Audit + d.AuditCompensatii / oreNormate * _oreLucrate;
 				// Math.Round with no digit count also rounds to a whole unit.
 				d.Audit = System.Math.Round(d.Audit.Value, System.MidpointRounding.AwayFromZero);
 				d.SalBazaRealizat = (decimal?)0;
@@ -92,7 +92,7 @@ namespace Compute
 				// positive.
 				if (d.CoeficientNormare != decimal.Zero)
 				{
-					if (mc5FbbAafl > decimal.Zero)
+					if (_oreLucrate > decimal.Zero)
 					{
 						d.SalBazaRealizat = d.SalariuRealizat + d.SporStabilitate + d.IndemnizatieConducere + d.IndemnizatieInvatamentSpecial + d.GradatieMerit + d.IndemnizatieDirigentie + d.SporVechimeInMunca + d.ZoneIzolateCompRealizat + d.SporTitluDoctor + d.CFPCompRealizat + d.AuditCompensatii;
 						if (plafonareSalMinim)
@@ -100,9 +100,9 @@ namespace Compute
 							// The minimum-wage floor applies only to a main position flagged for
 							// capping. It is prorated the same way as the salary, then the result
 							// is rounded.
-							if (d.SalBazaRealizat < PlafonareSalMinim850 * d.CoeficientNormare * mc5FbbAafl / oreNormate)
+							if (d.SalBazaRealizat < PlafonareSalMinim850 * d.CoeficientNormare * _oreLucrate / oreNormate)
 							{
-								d.SalBazaRealizat = PlafonareSalMinim850 * d.CoeficientNormare * mc5FbbAafl / oreNormate;
+								d.SalBazaRealizat = PlafonareSalMinim850 * d.CoeficientNormare * _oreLucrate / oreNormate;
 							}
 						}
 						d.SalBazaRealizat = System.Math.Round(d.SalBazaRealizat.Value, System.MidpointRounding.AwayFromZero);

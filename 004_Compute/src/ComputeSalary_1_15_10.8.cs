@@ -342,14 +342,14 @@ namespace Compute
                 d.TotalDrepturiPlataCuOra = 0;
 
                 // Calcul Salariu inclusiv Realizat
-                d.SalariuRealizat = d.SalariuTarifarNormat * zileLucrate.Value / calZL;
+                d.SalariuRealizat = d.SalariuTarifarNormat * _oreLucrate.Value / calZL;
                 // A zero calZL throws DivideByZeroException, which is logged and gives -1.
                 d.SalariuRealizat = Math.Round(d.SalariuRealizat.Value, 0, MidpointRounding.AwayFromZero);
 
                 d.IndemnizatieInvatamentSpecial = 0;
                 // Dividing before multiplying keeps decimal precision here because decimal
                 // arithmetic carries the fraction.
-                d.IndemnInvSpecialComp = d.IndemnizatieInvatamentSpecialCompensatii.Value / calZL * zileLucrate.Value;
+                d.IndemnInvSpecialComp = d.IndemnizatieInvatamentSpecialCompensatii.Value / calZL * _oreLucrate.Value;
                 d.IndemnInvSpecialComp = Math.Round(d.IndemnInvSpecialComp.Value, 0, MidpointRounding.AwayFromZero);
 
                 d.IndemnizatieDirigentie = 0;
@@ -366,7 +366,7 @@ namespace Compute
                 d.SporDepozitDeCarte = 0;
 
                 // These bonuses stay zero when no days were worked.
-                if (zileLucrate > 0)
+                if (_oreLucrate > 0)
                 {
 
                     salBaza = d.SalariuRealizat.Value + d.IndemnizatieConducere.Value;
@@ -404,9 +404,9 @@ namespace Compute
                 // calZL is 0.
                 if (calZL > 0)
                 {
-                    if (zileLucrate > 0)
+                    if (_oreLucrate > 0)
                     {
-                        d.CFPCompRealizat = (d.ControlFinanciarPreventivCompensatii / calZL) * zileLucrate;
+                        d.CFPCompRealizat = (d.ControlFinanciarPreventivCompensatii / calZL) * _oreLucrate;
                         // A null compensation or day count leaves the field null instead of
                         // throwing.
                         if (d.CFPCompRealizat.HasValue)
@@ -418,26 +418,26 @@ namespace Compute
 
 
                 d.Audit = 0;
-                d.Audit = d.Audit + (d.AuditCompensatii / calZL) * zileLucrate;
+                d.Audit = d.Audit + (d.AuditCompensatii / calZL) * _oreLucrate;
                 d.Audit = Math.Round(d.Audit.Value, MidpointRounding.AwayFromZero);
 
                 // calcul salariu de baza realizat si venit brut
                 decimal venitbrut = 0;
 
                 // Pro rata share of the possibly floored base, e.g. 1200 / 20 * 15 = 900.
-                d.SalBazaRealizat = (d.SalBazaCuvenit / calZL) * zileLucrate;
+                d.SalBazaRealizat = (d.SalBazaCuvenit / calZL) * _oreLucrate;
                 d.SalBazaRealizat = Math.Round(d.SalBazaRealizat.Value, MidpointRounding.AwayFromZero);
 
-                d.SporConditiiPericuloase = (d.SporConditiiPericuloaseCuvenit / calZL) * zileLucrate;
+                d.SporConditiiPericuloase = (d.SporConditiiPericuloaseCuvenit / calZL) * _oreLucrate;
                 d.SporConditiiPericuloase = Math.Round(d.SporConditiiPericuloase.Value, 0, MidpointRounding.AwayFromZero);
 
-                d.ControlFinanciarPreventiv = (d.ControlFinanciarPreventivCuvenit / calZL) * zileLucrate;
+                d.ControlFinanciarPreventiv = (d.ControlFinanciarPreventivCuvenit / calZL) * _oreLucrate;
                 d.ControlFinanciarPreventiv = Math.Round(d.ControlFinanciarPreventiv.Value, MidpointRounding.AwayFromZero);
 
-                d.SporNevazatori = (d.SporNevazatoriCuvenit / calZL) * zileLucrate;
+                d.SporNevazatori = (d.SporNevazatoriCuvenit / calZL) * _oreLucrate;
                 d.SporNevazatori = Math.Round(d.SporNevazatori.Value, 0, MidpointRounding.AwayFromZero);
 
-                d.MajorareSalarialaOreLucrate = d.MajorareSalariala.Value / calZL * zileLucrate.Value;
+                d.MajorareSalarialaOreLucrate = d.MajorareSalariala.Value / calZL * _oreLucrate.Value;
                 d.MajorareSalarialaOreLucrate = Math.Round(d.MajorareSalarialaOreLucrate.Value, 0, MidpointRounding.AwayFromZero);
 
                 // Night pay per hour: grid salary with the management percent, times 0.25 and the

@@ -30,7 +30,7 @@ namespace Compute
                 d.TotalDiferente = d.Premii.Value + d.DiminuariBrute.Value + d.Diferente.Value;
                 d.SalariuTarifarNormat = d.SalariuGrilaNormaCompleta.Value * d.CoeficientNormare;
                 d.SalariuTarifarNormat = Math.Round(d.SalariuTarifarNormat.Value, 0, MidpointRounding.AwayFromZero);
-                d.SalariuRealizat = (d.SalariuTarifarNormat.Value * zileLucrate.Value) / zileLucratoare;
+                d.SalariuRealizat = (d.SalariuTarifarNormat.Value * _oreLucrate.Value) / zileLucratoare;
                 d.SalariuRealizat = Math.Round(d.SalariuRealizat.Value, 0, MidpointRounding.AwayFromZero);
                 d.IndemnizatieInvatamentSpecialCuvenit = (d.IndemnizatieInvatamentSpecialPr.Value / 100) * d.SalariuTarifarNormat.Value;
                 d.IndemnizatieInvatamentSpecialCuvenit = Math.Round(d.IndemnizatieInvatamentSpecialCuvenit.Value, 0, MidpointRounding.AwayFromZero);
@@ -133,11 +133,11 @@ namespace Compute
                 d.TotalDrepturiPlataCuOra = 0;
                 if (zileLucratoare > 0)
                 {
-                    if ((d.MajorareSalariala != null) && (zileLucrate != null))
+                    if ((d.MajorareSalariala != null) && (_oreLucrate != null))
                     {
                         // Divides before multiplying; for 1000 over 21 working days with 20 worked
                         // this gives 952.38, rounded to 952.
-                        d.MajorareSalarialaOreLucrate = d.MajorareSalariala.Value / zileLucratoare * zileLucrate.Value;
+                        d.MajorareSalarialaOreLucrate = d.MajorareSalariala.Value / zileLucratoare * _oreLucrate.Value;
                         d.MajorareSalarialaOreLucrate = Math.Round(d.MajorareSalarialaOreLucrate.Value, 0, MidpointRounding.AwayFromZero);
                     }
                 }
@@ -180,7 +180,7 @@ namespace Compute
                 // Dividing by zileLucratoare with zileLucratoare at zero throws
                 // DivideByZeroException when the compensation has a value, and the method then
                 // returns -1.
-                d.SporTitluDoctor = (d.SporTitluDoctorCompensatii / zileLucratoare) * zileLucrate;
+                d.SporTitluDoctor = (d.SporTitluDoctorCompensatii / zileLucratoare) * _oreLucrate;
                 d.SporTitluDoctor = Math.Round(d.SporTitluDoctor.Value, 0, MidpointRounding.AwayFromZero);
                 d.SporPracticaPedagogica = 0;
                 d.SporConditiiPericuloase = (d.SporConditiiPericuloasePr / procente) * (d.SalariuRealizat + d.IndemnizatieConducere +
@@ -200,9 +200,9 @@ namespace Compute
                 d.CFPCompRealizat = 0;
                 if (zileLucratoare > 0)
                 {
-                    if (zileLucrate > 0)
+                    if (_oreLucrate > 0)
                     {
-                        d.CFPCompRealizat = (d.ControlFinanciarPreventivCompensatii / zileLucratoare) * zileLucrate;
+                        d.CFPCompRealizat = (d.ControlFinanciarPreventivCompensatii / zileLucratoare) * _oreLucrate;
                         if (d.CFPCompRealizat != null)
                         {
                             d.CFPCompRealizat = Math.Round(d.CFPCompRealizat ?? 0, 0, MidpointRounding.AwayFromZero);
@@ -212,10 +212,10 @@ namespace Compute
                 d.Audit = 0;
                 // Same proration as the doctorate bonus: AuditCompensatii times days worked over
                 // working days.
-                d.Audit = (d.Audit) + ((d.AuditCompensatii / zileLucratoare) * zileLucrate);
+                d.Audit = (d.Audit) + ((d.AuditCompensatii / zileLucratoare) * _oreLucrate);
                 d.Audit = Math.Round(d.Audit.Value, MidpointRounding.AwayFromZero);
                 d.SalBazaRealizat = 0;
-                if (zileLucrate > 0)
+                if (_oreLucrate > 0)
                 {
                     d.SalBazaRealizat = (d.SalariuRealizat + d.SporStabilitate + d.IndemnizatieConducere +
                                          d.IndemnizatieInvatamentSpecial + d.GradatieMerit + d.IndemnizatieDirigentie +
@@ -225,9 +225,9 @@ namespace Compute
                     {
                         // The floor for realized base pay is prorated too: 850 * 1.0 * 15 / 20
                         // gives 637.5, which rounds to 638.
-                        if (d.SalBazaRealizat < (PlafonareSalMinim850 * d.CoeficientNormare * zileLucrate) / zileLucratoare)
+                        if (d.SalBazaRealizat < (PlafonareSalMinim850 * d.CoeficientNormare * _oreLucrate) / zileLucratoare)
                         {
-                            d.SalBazaRealizat = (PlafonareSalMinim850 * d.CoeficientNormare * zileLucrate) / zileLucratoare;
+                            d.SalBazaRealizat = (PlafonareSalMinim850 * d.CoeficientNormare * _oreLucrate) / zileLucratoare;
                         }
                     }
                     // Applied only when some days were worked; otherwise the realized base stays 0

@@ -28,14 +28,14 @@ namespace Compute
             decimal x1, x2;
 
             // 1. Salariul incadrarii realizat, proportional cu orele lucrate
-            d.SalariuRealizat = d.SalariuTarifarNormat.Value * OreLucrate.Value / ilmuncalalungbrut;
+            d.SalariuRealizat = d.SalariuTarifarNormat.Value * mOre_lucrate.Value / ilmuncalalungbrut;
             d.SalariuRealizat = Math.Round(d.SalariuRealizat.Value, MidpointRounding.AwayFromZero);
             // 2. Majorari de salariu : salariul lunii
             if (ilmuncalalungbrut > 0)
             {
-                if (d.MajorareSalariala != null && OreLucrate != null)
+                if (d.MajorareSalariala != null && mOre_lucrate != null)
                 {
-                    d.MajorareSalarialaOreLucrate = d.MajorareSalariala / ilmuncalalungbrut * OreLucrate;
+                    d.MajorareSalarialaOreLucrate = d.MajorareSalariala / ilmuncalalungbrut * mOre_lucrate;
                     d.MajorareSalarialaOreLucrate = Math.Round(d.MajorareSalarialaOreLucrate.Value, MidpointRounding.AwayFromZero);
                 }
             }
@@ -58,7 +58,7 @@ namespace Compute
                 // A director's management allowance is based on the full-norm grid pay prorated by
                 // hours, then raised by the stability percent. Example: 20% of 5000/160*80 = 2500
                 // gives 500, and with 10% stability that becomes 550.
-                d.IndemnizatieConducere = x1 * (x2 * OreLucrate) * (decimal.One + (d.SporStabilitatePr.Value / 100));
+                d.IndemnizatieConducere = x1 * (x2 * mOre_lucrate) * (decimal.One + (d.SporStabilitatePr.Value / 100));
                 d.IndemnizatieConducere = Math.Round(d.IndemnizatieConducere.Value, 0, MidpointRounding.AwayFromZero);
             }
             else
@@ -78,7 +78,7 @@ namespace Compute
             d.GradatieMerit = Math.Round(d.GradatieMerit.Value, MidpointRounding.AwayFromZero); // 04082010
             if (ilmuncalalungbrut > 0)
             {
-                d.IndemnizatieDirigentie = d.IndemnizatieDirigentieCuvenit * OreLucrate.Value / ilmuncalalungbrut;
+                d.IndemnizatieDirigentie = d.IndemnizatieDirigentieCuvenit * mOre_lucrate.Value / ilmuncalalungbrut;
                 d.IndemnizatieDirigentie = Math.Round(d.IndemnizatieDirigentie.Value, MidpointRounding.AwayFromZero);// ' 04082010
             }
             // Premegere coeficienti de sporuri. // 21092010
@@ -104,12 +104,12 @@ namespace Compute
             {
                 d.IndemnizatieZoneIzolate = Math.Round(d.IndemnizatieZoneIzolate.Value, MidpointRounding.AwayFromZero);
             }
-            d.ZoneIzolateCompRealizat = d.IndemnizatieZoneIzolateCompensatii / ilmuncalalungbrut * OreLucrate;
+            d.ZoneIzolateCompRealizat = d.IndemnizatieZoneIzolateCompensatii / ilmuncalalungbrut * mOre_lucrate;
             if (d.ZoneIzolateCompRealizat != null)
             {
                 d.ZoneIzolateCompRealizat = Math.Round(d.ZoneIzolateCompRealizat.Value, MidpointRounding.AwayFromZero);
             }
-            d.SporTitluDoctor = (d.SporTitluDoctorCompensatii / ilmuncalalungbrut) * OreLucrate;
+            d.SporTitluDoctor = (d.SporTitluDoctorCompensatii / ilmuncalalungbrut) * mOre_lucrate;
             d.SporTitluDoctor = Math.Round(d.SporTitluDoctor.Value, MidpointRounding.AwayFromZero);
             d.SporPracticaPedagogica = d.SporPracticaPedagogicaCuvenit;
             d.SporPracticaPedagogica = Math.Round(d.SporPracticaPedagogica.Value, MidpointRounding.AwayFromZero);
@@ -124,14 +124,14 @@ namespace Compute
             d.ControlFinanciarPreventiv = 0;
             d.CFPCompRealizat = 0;
             d.Audit = 0;
-            d.Audit = d.AuditCompensatii / ilmuncalalungbrut * OreLucrate;
+            d.Audit = d.AuditCompensatii / ilmuncalalungbrut * mOre_lucrate;
             d.Audit = Math.Round(d.Audit.Value, MidpointRounding.AwayFromZero);
             //22112010
             d.SalBazaRealizat = 0;
             // Base pay stays 0 when the norm coefficient is zero or no hours were worked.
             if (d.CoeficientNormare != decimal.Zero)
             {
-                if (OreLucrate > 0)
+                if (mOre_lucrate > 0)
                 {
                     d.SalBazaRealizat = d.SalariuRealizat +
                                         d.SporStabilitate +
@@ -150,10 +150,10 @@ namespace Compute
                         x2 = d.SalBazaRealizat.Value;
                         // The floor is the minimum wage scaled by norm and hours. Example: 3000 *
                         // 1 * 80 / 160 = 1500. It can only raise base pay, never lower it.
-                        x1 = PlafonareSalMinim850 * d.CoeficientNormare * OreLucrate.Value / ilmuncalalungbrut;
+                        x1 = PlafonareSalMinim850 * d.CoeficientNormare * mOre_lucrate.Value / ilmuncalalungbrut;
                         if (x2 < x1)
                         {
-                            d.SalBazaRealizat = PlafonareSalMinim850 * d.CoeficientNormare * OreLucrate / ilmuncalalungbrut;
+                            d.SalBazaRealizat = PlafonareSalMinim850 * d.CoeficientNormare * mOre_lucrate / ilmuncalalungbrut;
                         }
                     }
                     // Rounding happens after the floor, so a floored value is rounded too.

@@ -181,10 +181,10 @@ public partial class ComputeSalary_1_15_7 : IComputeItem, IComputeItemExtended {
 				d.TotalDrepturiPlataCuOra = 0m;
 				// Proration by hours done over o; e.g. a normed salary of 3000 with 80 of 160
 				// hours gives 1500. If o is zero this throws and the method returns -1.
-				d.SalariuRealizat = d.SalariuTarifarNormat.Value * oreRealizate.Value / o;
+				d.SalariuRealizat = d.SalariuTarifarNormat.Value * mOre_lucrate.Value / o;
 				d.SalariuRealizat = Math.Round(d.SalariuRealizat.Value, 0, MidpointRounding.AwayFromZero);
 				d.IndemnizatieInvatamentSpecial = 0m;
-				d.IndemnInvSpecialComp = ((d.IndemnizatieInvatamentSpecialCompensatii.Value) / (decimal)o) * oreRealizate.Value;
+				d.IndemnInvSpecialComp = ((d.IndemnizatieInvatamentSpecialCompensatii.Value) / (decimal)o) * mOre_lucrate.Value;
 				d.IndemnInvSpecialComp = Math.Round(d.IndemnInvSpecialComp.Value, 0, MidpointRounding.AwayFromZero);
 				d.IndemnizatieDirigentie = 0m;
 				d.IndemnizatieConducere = (d.IndemnizatieConducerePr / (decimal)Procent) * d.SalariuRealizat;
@@ -196,7 +196,7 @@ public partial class ComputeSalary_1_15_7 : IComputeItem, IComputeItemExtended {
 				d.SporDepozitDeCarte = 0m;
 				// Model and book-deposit bonuses are computed only when hours were worked;
 				// otherwise they stay 0.
-				if (oreRealizate > 0)
+				if (mOre_lucrate > 0)
 				{
 					decimal BaseSporuri = d.SalariuRealizat.Value + d.IndemnizatieConducere.Value;
 					d.SporModel = (d.SporModelPr / (decimal)Procent) * BaseSporuri;
@@ -218,9 +218,9 @@ public partial class ComputeSalary_1_15_7 : IComputeItem, IComputeItemExtended {
 				d.CFPCompRealizat = 0m;
 				// When hours or o are not positive this stays 0, while the lines below still
 				// divide by o.
-				if (o > 0 && oreRealizate > 0)
+				if (o > 0 && mOre_lucrate > 0)
 				{
-					d.CFPCompRealizat = (d.ControlFinanciarPreventivCompensatii / (decimal)o) * oreRealizate;
+					d.CFPCompRealizat = (d.ControlFinanciarPreventivCompensatii / (decimal)o) * mOre_lucrate;
 					// The lifted operators yield null if the compensation or the hours are null,
 					// so rounding is skipped in that case.
 					if (d.CFPCompRealizat != null)
@@ -229,18 +229,18 @@ public partial class ComputeSalary_1_15_7 : IComputeItem, IComputeItemExtended {
 					}
 				}
 				d.Audit = 0m;
-				d.Audit = d.Audit + ((d.AuditCompensatii / (decimal)o) * oreRealizate);
+				d.Audit = d.Audit + ((d.AuditCompensatii / (decimal)o) * mOre_lucrate);
 				d.Audit = Math.Round(d.Audit.Value, MidpointRounding.AwayFromZero);
 				decimal venitBrut = 0m;
-				d.SalBazaRealizat = (d.SalBazaCuvenit / (decimal)o) * oreRealizate;
+				d.SalBazaRealizat = (d.SalBazaCuvenit / (decimal)o) * mOre_lucrate;
 				d.SalBazaRealizat = Math.Round(d.SalBazaRealizat.Value, MidpointRounding.AwayFromZero);
-				d.SporConditiiPericuloase = (d.SporConditiiPericuloaseCuvenit / (decimal)o) * oreRealizate;
+				d.SporConditiiPericuloase = (d.SporConditiiPericuloaseCuvenit / (decimal)o) * mOre_lucrate;
 				d.SporConditiiPericuloase = Math.Round(d.SporConditiiPericuloase.Value, 0, MidpointRounding.AwayFromZero);
-				d.ControlFinanciarPreventiv = (d.ControlFinanciarPreventivCuvenit / (decimal)o) * oreRealizate;
+				d.ControlFinanciarPreventiv = (d.ControlFinanciarPreventivCuvenit / (decimal)o) * mOre_lucrate;
 				d.ControlFinanciarPreventiv = Math.Round(d.ControlFinanciarPreventiv.Value, 0, MidpointRounding.AwayFromZero);
-				d.SporNevazatori = (d.SporNevazatoriCuvenit / (decimal)o) * oreRealizate;
+				d.SporNevazatori = (d.SporNevazatoriCuvenit / (decimal)o) * mOre_lucrate;
 				d.SporNevazatori = Math.Round(d.SporNevazatori.Value, 0, MidpointRounding.AwayFromZero);
-				d.MajorareSalarialaOreLucrate = d.MajorareSalariala.Value / (decimal)o * oreRealizate.Value;
+				d.MajorareSalarialaOreLucrate = d.MajorareSalariala.Value / (decimal)o * mOre_lucrate.Value;
 				d.MajorareSalarialaOreLucrate = Math.Round(d.MajorareSalarialaOreLucrate.Value, 0, MidpointRounding.AwayFromZero);
 				// The night ceiling uses the full-norm grid salary plus the management percentage,
 				// with all four scale factors applied at once.

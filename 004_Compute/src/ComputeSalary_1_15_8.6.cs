@@ -21,16 +21,16 @@ namespace Compute
             // Scales the normed salary by days worked over the month's working hours, e.g. 3000 *
             // 20 / 22 = 2727.27, rounded to 2727. Every component built on SalariuRealizat uses
             // this rounded whole number.
-            workRow.SalariuRealizat = workRow.SalariuTarifarNormat * WorkingDaysInMonth / overalWorkingHours;
+            workRow.SalariuRealizat = workRow.SalariuTarifarNormat * oreLucrate / overalWorkingHours;
             workRow.SalariuRealizat = Math.Round(workRow.SalariuRealizat.Value, 0, MidpointRounding.AwayFromZero);
 
             // The salary increase is prorated only for positive working hours. If it is null,
             // MajorareSalarialaOreLucrate is left unchanged.
             if (overalWorkingHours > 0)
             {
-                if (workRow.MajorareSalariala != null && WorkingDaysInMonth != null)
+                if (workRow.MajorareSalariala != null && oreLucrate != null)
                 {
-                    workRow.MajorareSalarialaOreLucrate = (Decimal)(workRow.MajorareSalariala / overalWorkingHours) * WorkingDaysInMonth;
+                    workRow.MajorareSalarialaOreLucrate = (Decimal)(workRow.MajorareSalariala / overalWorkingHours) * oreLucrate;
                     workRow.MajorareSalarialaOreLucrate = Math.Round(workRow.MajorareSalarialaOreLucrate.Value, 0, MidpointRounding.AwayFromZero);
                 }
             }
@@ -50,7 +50,7 @@ namespace Compute
                 // (4000 / 22 * 20 = 3636.36) * 1.10 = 400. Other staff use realized salary plus
                 // stability bonus instead.
                 workRow.IndemnizatieConducere = workRow.IndemnizatieConducerePr / 100 *
-                       (workRow.SalariuGrilaNormaCompleta / overalWorkingHours * WorkingDaysInMonth) *
+                       (workRow.SalariuGrilaNormaCompleta / overalWorkingHours * oreLucrate) *
                        (1 + workRow.SporStabilitatePr / 100);
             }
             else
@@ -70,7 +70,7 @@ namespace Compute
             // The form-tutor allowance keeps the zero set above unless working hours are positive.
             if (overalWorkingHours > 0)
             {
-                workRow.IndemnizatieDirigentie = (workRow.IndemnizatieDirigentieCuvenit * WorkingDaysInMonth) / overalWorkingHours;
+                workRow.IndemnizatieDirigentie = (workRow.IndemnizatieDirigentieCuvenit * oreLucrate) / overalWorkingHours;
                 workRow.IndemnizatieDirigentie = Math.Round(workRow.IndemnizatieDirigentie.Value, 0, MidpointRounding.AwayFromZero);
             }
             decimal sumPartialCalc;
@@ -106,12 +106,12 @@ namespace Compute
                 workRow.IndemnizatieZoneIzolate = Math.Round(workRow.IndemnizatieZoneIzolate.Value, 0, MidpointRounding.AwayFromZero);
 
             workRow.ZoneIzolateCompRealizat = (workRow.IndemnizatieZoneIzolateCompensatii / overalWorkingHours)
-                                                    * WorkingDaysInMonth;
+                                                    * oreLucrate;
             if (workRow.ZoneIzolateCompRealizat != null)
                 workRow.ZoneIzolateCompRealizat = Math.Round(workRow.ZoneIzolateCompRealizat.Value, 0, MidpointRounding.AwayFromZero);
 
             workRow.SporTitluDoctor = (workRow.SporTitluDoctorCompensatii / overalWorkingHours)
-                                    * WorkingDaysInMonth;
+                                    * oreLucrate;
 
             workRow.SporTitluDoctor = Math.Round(workRow.SporTitluDoctor.Value, 0, MidpointRounding.AwayFromZero);
             workRow.SporPracticaPedagogica = workRow.SporPracticaPedagogicaCuvenit;
@@ -135,7 +135,7 @@ namespace Compute
             workRow.CFPCompRealizat = 0;
 
             workRow.Audit = 0m;
-            workRow.Audit = (workRow.Audit + (workRow.AuditCompensatii / overalWorkingHours) * WorkingDaysInMonth);
+            workRow.Audit = (workRow.Audit + (workRow.AuditCompensatii / overalWorkingHours) * oreLucrate);
             // This Math.Round overload also rounds to a whole number.
             workRow.Audit = Math.Round(workRow.Audit.Value, MidpointRounding.AwayFromZero);
 
@@ -143,7 +143,7 @@ namespace Compute
             // Base pay stays 0 for rows with a zero normare coefficient or no working days.
             if (workRow.CoeficientNormare != 0)
             {
-                if (WorkingDaysInMonth > 0)
+                if (oreLucrate > 0)
                 {
                     // Audit enters here as the unprorated AuditCompensatii, not as the prorated
                     // Audit value computed above.
@@ -158,8 +158,8 @@ namespace Compute
                         // useMinSalarySetRule. It is prorated like the salary: a product
                         // PlafonareSalMinim850 * CoeficientNormare of 500, with 20 days over 22
                         // hours, gives 454.55, which rounds to 455.
-                        if (workRow.SalBazaRealizat < (PlafonareSalMinim850 * workRow.CoeficientNormare) * WorkingDaysInMonth / overalWorkingHours)
-                            workRow.SalBazaRealizat = (PlafonareSalMinim850 * workRow.CoeficientNormare) * WorkingDaysInMonth / overalWorkingHours;
+                        if (workRow.SalBazaRealizat < (PlafonareSalMinim850 * workRow.CoeficientNormare) * oreLucrate / overalWorkingHours)
+                            workRow.SalBazaRealizat = (PlafonareSalMinim850 * workRow.CoeficientNormare) * oreLucrate / overalWorkingHours;
                     }
                     workRow.SalBazaRealizat = Math.Round(workRow.SalBazaRealizat.Value, MidpointRounding.AwayFromZero);
                 }

@@ -364,13 +364,13 @@ namespace Compute
                 // Amounts are prorated as monthly value times OreLucrate over oreInMuncaInLuna. A
                 // zero oreInMuncaInLuna throws DivideByZeroException here and the method returns
                 // -1. A null OreLucrate throws on .Value.
-                statPlataDetaliiDataRow.SalariuRealizat = (statPlataDetaliiDataRow.SalariuTarifarNormat * OreLucrate.Value) / oreInMuncaInLuna;
+                statPlataDetaliiDataRow.SalariuRealizat = (statPlataDetaliiDataRow.SalariuTarifarNormat * oreLucrate.Value) / oreInMuncaInLuna;
                 statPlataDetaliiDataRow.SalariuRealizat = Math.Round(statPlataDetaliiDataRow.SalariuRealizat.Value, 0,
                          MidpointRounding.AwayFromZero);
                 statPlataDetaliiDataRow.IndemnizatieInvatamentSpecial    = 0;
                 statPlataDetaliiDataRow.IndemnInvSpecialComp = 
                     (statPlataDetaliiDataRow.IndemnizatieInvatamentSpecialCompensatii.Value / oreInMuncaInLuna) * 
-                    OreLucrate.Value;
+                    oreLucrate.Value;
                 statPlataDetaliiDataRow.IndemnInvSpecialComp = Math.Round(statPlataDetaliiDataRow.IndemnInvSpecialComp.Value,0,
                          MidpointRounding.AwayFromZero);
                 statPlataDetaliiDataRow.IndemnizatieDirigentie           = 0;
@@ -386,7 +386,7 @@ namespace Compute
                 statPlataDetaliiDataRow.SporDepozitDeCarte               = 0;
 
                 // A null OreLucrate compares as false, so both allowances stay 0.
-                if (OreLucrate > 0)
+                if (oreLucrate > 0)
                 {
                     statPlataDetaliiDataRow.SporModel       = (statPlataDetaliiDataRow.SporModelPr / sutaProcent1) * 
                                                               (statPlataDetaliiDataRow.SalariuRealizat.Value + statPlataDetaliiDataRow.IndemnizatieConducere.Value);
@@ -432,9 +432,9 @@ namespace Compute
                 // are positive. In every other case it stays 0.
                 if (oreInMuncaInLuna > 0)
                 {
-                    if (OreLucrate > 0)
+                    if (oreLucrate > 0)
                     {
-                        statPlataDetaliiDataRow.CFPCompRealizat = (statPlataDetaliiDataRow.ControlFinanciarPreventivCompensatii / oreInMuncaInLuna) * OreLucrate;
+                        statPlataDetaliiDataRow.CFPCompRealizat = (statPlataDetaliiDataRow.ControlFinanciarPreventivCompensatii / oreInMuncaInLuna) * oreLucrate;
                         // Nullable arithmetic yields null when the compensation or OreLucrate is
                         // null, so rounding is skipped instead of throwing.
                         if (statPlataDetaliiDataRow.CFPCompRealizat != null)
@@ -445,33 +445,33 @@ namespace Compute
                 statPlataDetaliiDataRow.Audit                            = 0;
                 // A null AuditCompensatii makes Audit null, and the rounding below then throws on
                 // .Value.
-                statPlataDetaliiDataRow.Audit                            += (statPlataDetaliiDataRow.AuditCompensatii / oreInMuncaInLuna) * OreLucrate;
+                statPlataDetaliiDataRow.Audit                            += (statPlataDetaliiDataRow.AuditCompensatii / oreInMuncaInLuna) * oreLucrate;
                 statPlataDetaliiDataRow.Audit                            = Math.Round(statPlataDetaliiDataRow.Audit.Value,
                          MidpointRounding.AwayFromZero);
                 decimal venitbrut = 0;
 
                 // Base pay is prorated from SalBazaCuvenit, so the minimum floor applied above is
                 // prorated too.
-                statPlataDetaliiDataRow.SalBazaRealizat                  = (statPlataDetaliiDataRow.SalBazaCuvenit / oreInMuncaInLuna) * OreLucrate;
+                statPlataDetaliiDataRow.SalBazaRealizat                  = (statPlataDetaliiDataRow.SalBazaCuvenit / oreInMuncaInLuna) * oreLucrate;
                 statPlataDetaliiDataRow.SalBazaRealizat                  = Math.Round(statPlataDetaliiDataRow.SalBazaRealizat.Value,
                          MidpointRounding.AwayFromZero);
 
-                statPlataDetaliiDataRow.SporConditiiPericuloase = (statPlataDetaliiDataRow.SporConditiiPericuloaseCuvenit / oreInMuncaInLuna) * OreLucrate;
+                statPlataDetaliiDataRow.SporConditiiPericuloase = (statPlataDetaliiDataRow.SporConditiiPericuloaseCuvenit / oreInMuncaInLuna) * oreLucrate;
                 statPlataDetaliiDataRow.SporConditiiPericuloase = Math.Round(statPlataDetaliiDataRow.SporConditiiPericuloase.Value, 0,
                          MidpointRounding.AwayFromZero);
 
-                statPlataDetaliiDataRow.ControlFinanciarPreventiv = (statPlataDetaliiDataRow.ControlFinanciarPreventivCuvenit / oreInMuncaInLuna) * OreLucrate;
+                statPlataDetaliiDataRow.ControlFinanciarPreventiv = (statPlataDetaliiDataRow.ControlFinanciarPreventivCuvenit / oreInMuncaInLuna) * oreLucrate;
                 statPlataDetaliiDataRow.ControlFinanciarPreventiv = Math.Round(statPlataDetaliiDataRow.ControlFinanciarPreventiv.Value,
                          MidpointRounding.AwayFromZero);
 
-                statPlataDetaliiDataRow.SporNevazatori = (statPlataDetaliiDataRow.SporNevazatoriCuvenit / oreInMuncaInLuna) * OreLucrate;
+                statPlataDetaliiDataRow.SporNevazatori = (statPlataDetaliiDataRow.SporNevazatoriCuvenit / oreInMuncaInLuna) * oreLucrate;
 
                 statPlataDetaliiDataRow.SporNevazatori = Math.Round(statPlataDetaliiDataRow.SporNevazatori.Value, 0,
                          MidpointRounding.AwayFromZero);
 
                 // The salary increase is prorated by the hours worked, but holiday pay above
                 // excludes the full monthly increase.
-                statPlataDetaliiDataRow.MajorareSalarialaOreLucrate = (statPlataDetaliiDataRow.MajorareSalariala.Value / oreInMuncaInLuna) * OreLucrate.Value;
+                statPlataDetaliiDataRow.MajorareSalarialaOreLucrate = (statPlataDetaliiDataRow.MajorareSalariala.Value / oreInMuncaInLuna) * oreLucrate.Value;
                 statPlataDetaliiDataRow.MajorareSalarialaOreLucrate = Math.Round(statPlataDetaliiDataRow.MajorareSalarialaOreLucrate.Value, 0,
                          MidpointRounding.AwayFromZero);
 

@@ -62,7 +62,7 @@ namespace Compute
 
                 //Salariu Realizat
                 ComputeRow.SalariuRealizat = ComputeRow.SalariuTarifarNormat.Value *
-                                             OreLucrate.Value /
+                                             fVentNrOreLucratePerLuna.Value /
                                              (decimal)NormalHours;
                 // Prorates the normed salary by hours worked. Example: 3000 normed, 84 of 168
                 // hours gives 1500. NormalHours of zero makes this division throw.
@@ -317,12 +317,12 @@ namespace Compute
                 if (NormalHours > 0) // calculeaza ore lucratoare doar pentru rol curent;
                 {
                     //majorare (or lucrate)
-                    if (ComputeRow.MajorareSalariala != null && OreLucrate != null)
+                    if (ComputeRow.MajorareSalariala != null && fVentNrOreLucratePerLuna != null)
                     {
                         // Prorates the monthly increase by hours worked. Example: 300 at 84 of 168
                         // hours gives 150.
                         ComputeRow.MajorareSalarialaOreLucrate = ComputeRow.MajorareSalariala.Value / (decimal)NormalHours *
-                                                                 OreLucrate.Value;
+                                                                 fVentNrOreLucratePerLuna.Value;
 
                         ComputeRow.MajorareSalarialaOreLucrate = Math.Round(ComputeRow.MajorareSalarialaOreLucrate.Value,
                                                                             0,
@@ -429,7 +429,7 @@ namespace Compute
                 // throws.
                 ComputeRow.SporTitluDoctor = ComputeRow.SporTitluDoctorCompensatii /
                                              (decimal)NormalHours *
-                                             OreLucrate;
+                                             fVentNrOreLucratePerLuna;
 
                 ComputeRow.SporTitluDoctor = Math.Round(ComputeRow.SporTitluDoctor.Value,
                                                         0,
@@ -476,9 +476,9 @@ namespace Compute
                 // otherwise it stays 0.
                 if (NormalHours > 0)
                 {
-                    if (OreLucrate > 0)
+                    if (fVentNrOreLucratePerLuna > 0)
                     {
-                        ComputeRow.CFPCompRealizat = ComputeRow.ControlFinanciarPreventivCompensatii / (decimal)NormalHours * OreLucrate;
+                        ComputeRow.CFPCompRealizat = ComputeRow.ControlFinanciarPreventivCompensatii / (decimal)NormalHours * fVentNrOreLucratePerLuna;
                         if (ComputeRow.CFPCompRealizat != null)
                         {
                             ComputeRow.CFPCompRealizat = Math.Round(ComputeRow.CFPCompRealizat.Value,
@@ -492,7 +492,7 @@ namespace Compute
 
                 // This overload of Math.Round rounds to whole units, the same as passing 0
                 // decimals.
-                ComputeRow.Audit += ComputeRow.AuditCompensatii / (decimal)NormalHours * OreLucrate;
+                ComputeRow.Audit += ComputeRow.AuditCompensatii / (decimal)NormalHours * fVentNrOreLucratePerLuna;
 
                 ComputeRow.Audit = Math.Round(ComputeRow.Audit.Value,
                                               MidpointRounding.AwayFromZero);
@@ -501,7 +501,7 @@ namespace Compute
 
                 // With no hours worked, the realized base salary stays 0 and the minimum floor is
                 // not applied.
-                if (OreLucrate > 0)
+                if (fVentNrOreLucratePerLuna > 0)
                 {
                     ComputeRow.SalBazaRealizat = ComputeRow.SalariuRealizat +
                                                  ComputeRow.SporStabilitate +
@@ -519,9 +519,9 @@ namespace Compute
                     {
                         // The minimum is prorated by worked hours. Example: a floor of 2000 at a
                         // 1.0 norm and 84 of 168 hours gives 1000.
-                        if (ComputeRow.SalBazaRealizat < PlafonareSalMinim850 * ComputeRow.CoeficientNormare * OreLucrate / (decimal)NormalHours)
+                        if (ComputeRow.SalBazaRealizat < PlafonareSalMinim850 * ComputeRow.CoeficientNormare * fVentNrOreLucratePerLuna / (decimal)NormalHours)
                         {
-                            ComputeRow.SalBazaRealizat = PlafonareSalMinim850 * ComputeRow.CoeficientNormare * OreLucrate / (decimal)NormalHours;
+                            ComputeRow.SalBazaRealizat = PlafonareSalMinim850 * ComputeRow.CoeficientNormare * fVentNrOreLucratePerLuna / (decimal)NormalHours;
                         }
                     }
 

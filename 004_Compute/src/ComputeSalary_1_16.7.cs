@@ -26,16 +26,16 @@
                 var plafonatLaMinim = (detalii.IDNomEsteFunctieDeBaza == EsteFunctieDeBaza.Da && detalii.PlafonatLaSalariuMinim == true);
                 // Pro-rates the normed tariff salary by the days worked. For example, 3000 * 15 /
                 // 21 = 2142.857, which rounds to 2143.
-                detalii.SalariuRealizat = detalii.SalariuTarifarNormat.Value * zileLucrate.Value / zileLucratoare;
+                detalii.SalariuRealizat = detalii.SalariuTarifarNormat.Value * fVentNrOreLucratePerLuna.Value / zileLucratoare;
                 detalii.SalariuRealizat = Math.Round(detalii.SalariuRealizat.Value, 0, MidpointRounding.AwayFromZero);
                 if (zileLucratoare > 0)
                 {
-                    if (detalii.MajorareSalariala.HasValue && zileLucrate.HasValue)
+                    if (detalii.MajorareSalariala.HasValue && fVentNrOreLucratePerLuna.HasValue)
                     {
                         // Divides before multiplying, so the intermediate value keeps decimal
                         // precision before rounding. For example, 500 / 21 * 15 = 357.14, which
                         // rounds to 357.
-                        detalii.MajorareSalarialaOreLucrate = detalii.MajorareSalariala.Value / zileLucratoare * zileLucrate.Value;
+                        detalii.MajorareSalarialaOreLucrate = detalii.MajorareSalariala.Value / zileLucratoare * fVentNrOreLucratePerLuna.Value;
                         detalii.MajorareSalarialaOreLucrate = Math.Round(detalii.MajorareSalarialaOreLucrate.Value, 0, MidpointRounding.AwayFromZero);
                     }
                 }
@@ -53,7 +53,7 @@
                 if (detalii.PentruDirector == true)
                 {
                     decimal procentConducere = detalii.IndemnizatieConducerePr.Value / 100;
-                    decimal? salariuGrilaRealizat = detalii.SalariuGrilaNormaCompleta.Value / zileLucratoare * zileLucrate;
+                    decimal? salariuGrilaRealizat = detalii.SalariuGrilaNormaCompleta.Value / zileLucratoare * fVentNrOreLucratePerLuna;
                     decimal factorStabilitate = decimal.One + detalii.SporStabilitatePr.Value / 100;
                     detalii.IndemnizatieConducere = procentConducere * salariuGrilaRealizat * factorStabilitate;
                 }
@@ -75,7 +75,7 @@
                 detalii.GradatieMerit = Math.Round(detalii.GradatieMerit.Value, 0, MidpointRounding.AwayFromZero);
                 if (zileLucratoare > 0)
                 {
-                    detalii.IndemnizatieDirigentie = detalii.IndemnizatieDirigentieCuvenit * zileLucrate.Value / zileLucratoare;
+                    detalii.IndemnizatieDirigentie = detalii.IndemnizatieDirigentieCuvenit * fVentNrOreLucratePerLuna.Value / zileLucratoare;
                     detalii.IndemnizatieDirigentie =
                         Math.Round(detalii.IndemnizatieDirigentie.Value, 0, MidpointRounding.AwayFromZero);
                 }
@@ -103,10 +103,10 @@
                 // when it has a value.
                 if (detalii.IndemnizatieZoneIzolate.HasValue) detalii.IndemnizatieZoneIzolate =
                     Math.Round(detalii.IndemnizatieZoneIzolate.Value, 0, MidpointRounding.AwayFromZero);
-                detalii.ZoneIzolateCompRealizat = detalii.IndemnizatieZoneIzolateCompensatii / zileLucratoare * zileLucrate;
+                detalii.ZoneIzolateCompRealizat = detalii.IndemnizatieZoneIzolateCompensatii / zileLucratoare * fVentNrOreLucratePerLuna;
                 if (detalii.ZoneIzolateCompRealizat.HasValue) detalii.ZoneIzolateCompRealizat =
                     Math.Round(detalii.ZoneIzolateCompRealizat.Value, 0, MidpointRounding.AwayFromZero);
-                detalii.SporTitluDoctor = detalii.SporTitluDoctorCompensatii / zileLucratoare * zileLucrate;
+                detalii.SporTitluDoctor = detalii.SporTitluDoctorCompensatii / zileLucratoare * fVentNrOreLucratePerLuna;
                 detalii.SporTitluDoctor = Math.Round(detalii.SporTitluDoctor.Value, 0, MidpointRounding.AwayFromZero);
                 // The teaching-practice bonus is paid in full and is not pro-rated by days.
                 detalii.SporPracticaPedagogica = detalii.SporPracticaPedagogicaCuvenit;
@@ -123,7 +123,7 @@
                 detalii.ControlFinanciarPreventiv = 0;
                 detalii.CFPCompRealizat = 0;
                 detalii.Audit = 0;
-                detalii.Audit = detalii.Audit + detalii.AuditCompensatii / zileLucratoare * zileLucrate;
+                detalii.Audit = detalii.Audit + detalii.AuditCompensatii / zileLucratoare * fVentNrOreLucratePerLuna;
                 // This overload rounds to zero decimals, the same as the explicit 0 used
                 // elsewhere.
                 detalii.Audit = Math.Round(detalii.Audit.Value, MidpointRounding.AwayFromZero);
@@ -132,7 +132,7 @@
                 // day worked.
                 if (detalii.CoeficientNormare != 0)
                 {
-                    if (zileLucrate > 0)
+                    if (fVentNrOreLucratePerLuna > 0)
                         {
                             detalii.SalBazaRealizat =
                                 detalii.SalariuRealizat + detalii.SporStabilitate + detalii.IndemnizatieConducere +
@@ -145,9 +145,9 @@
                                 // For example, with a coefficient of 0.5 and 15 of 21 days, the
                                 // floor is PlafonareSalMinim850 * 0.5 * 15 / 21. It is applied
                                 // before rounding.
-                                if (detalii.SalBazaRealizat < PlafonareSalMinim850 * detalii.CoeficientNormare * zileLucrate / zileLucratoare)
+                                if (detalii.SalBazaRealizat < PlafonareSalMinim850 * detalii.CoeficientNormare * fVentNrOreLucratePerLuna / zileLucratoare)
                                 {
-                                    detalii.SalBazaRealizat = PlafonareSalMinim850 * detalii.CoeficientNormare * zileLucrate / zileLucratoare;
+                                    detalii.SalBazaRealizat = PlafonareSalMinim850 * detalii.CoeficientNormare * fVentNrOreLucratePerLuna / zileLucratoare;
                                 }
                             }
 

@@ -302,11 +302,11 @@ namespace Compute
 
                 // Dividing by o throws when o is zero. The exception is caught below and the
                 // method returns -1, so the row is left partly written.
-                d.SalariuRealizat = (d.SalariuTarifarNormat * OreLucrate.Value) / o;
+                d.SalariuRealizat = (d.SalariuTarifarNormat * fVentNrOreLucratePerLuna.Value) / o;
                 d.SalariuRealizat = Math.Round(d.SalariuRealizat.Value, 0, MidpointRounding.AwayFromZero);
 
                 d.IndemnizatieInvatamentSpecial = 0;
-                d.IndemnInvSpecialComp = (d.IndemnizatieInvatamentSpecialCompensatii.Value / o) * OreLucrate.Value;
+                d.IndemnInvSpecialComp = (d.IndemnizatieInvatamentSpecialCompensatii.Value / o) * fVentNrOreLucratePerLuna.Value;
                 d.IndemnInvSpecialComp = Math.Round(d.IndemnInvSpecialComp.Value, 0, MidpointRounding.AwayFromZero);
 
                 d.IndemnizatieDirigentie = 0;
@@ -323,7 +323,7 @@ namespace Compute
 
                 // The model and book-depot supplements are computed only when some hours were
                 // worked. With no hours they stay 0.
-                if (OreLucrate > 0)
+                if (fVentNrOreLucratePerLuna > 0)
                 {
                     tDrepturiCuvenite = d.SalariuRealizat + d.IndemnizatieConducere;
 
@@ -356,34 +356,34 @@ namespace Compute
                 d.CFPCompRealizat = 0;
                 // This is the only proration guarded against o being zero. Audit and the lines
                 // below it divide by o without any check.
-                if (o > 0 && OreLucrate > 0)
+                if (o > 0 && fVentNrOreLucratePerLuna > 0)
                 {
-                    d.CFPCompRealizat = (d.ControlFinanciarPreventivCompensatii / (decimal)o) * OreLucrate;
+                    d.CFPCompRealizat = (d.ControlFinanciarPreventivCompensatii / (decimal)o) * fVentNrOreLucratePerLuna;
                     if (d.CFPCompRealizat != null)
                         d.CFPCompRealizat = Math.Round(d.CFPCompRealizat.Value, 0, MidpointRounding.AwayFromZero);
                 }
 
                 d.Audit = 0;
 
-                decimal? tCompAudit = (d.AuditCompensatii / (decimal)o) * OreLucrate;
+                decimal? tCompAudit = (d.AuditCompensatii / (decimal)o) * fVentNrOreLucratePerLuna;
                 d.Audit = d.Audit + tCompAudit;
                 d.Audit = Math.Round(d.Audit.Value, MidpointRounding.AwayFromZero);
 
                 // The base salary is prorated after the floor has been applied, so a floored
                 // employee receives the prorated floor.
-                d.SalBazaRealizat = (d.SalBazaCuvenit / o) * OreLucrate;
+                d.SalBazaRealizat = (d.SalBazaCuvenit / o) * fVentNrOreLucratePerLuna;
                 d.SalBazaRealizat = Math.Round(d.SalBazaRealizat.Value, MidpointRounding.AwayFromZero);
 
-                d.SporConditiiPericuloase = (d.SporConditiiPericuloaseCuvenit / o) * OreLucrate;
+                d.SporConditiiPericuloase = (d.SporConditiiPericuloaseCuvenit / o) * fVentNrOreLucratePerLuna;
                 d.SporConditiiPericuloase = Math.Round(d.SporConditiiPericuloase.Value, 0, MidpointRounding.AwayFromZero);
 
-                d.ControlFinanciarPreventiv = (d.ControlFinanciarPreventivCuvenit / o) * OreLucrate;
+                d.ControlFinanciarPreventiv = (d.ControlFinanciarPreventivCuvenit / o) * fVentNrOreLucratePerLuna;
                 d.ControlFinanciarPreventiv = Math.Round(d.ControlFinanciarPreventiv.Value, MidpointRounding.AwayFromZero);
 
-                d.SporNevazatori = (d.SporNevazatoriCuvenit / o) * OreLucrate;
+                d.SporNevazatori = (d.SporNevazatoriCuvenit / o) * fVentNrOreLucratePerLuna;
                 d.SporNevazatori = Math.Round(d.SporNevazatori.Value, 0, MidpointRounding.AwayFromZero);
 
-                d.MajorareSalarialaOreLucrate = (d.MajorareSalariala.Value / o) * OreLucrate.Value;
+                d.MajorareSalarialaOreLucrate = (d.MajorareSalariala.Value / o) * fVentNrOreLucratePerLuna.Value;
                 d.MajorareSalarialaOreLucrate = Math.Round(d.MajorareSalarialaOreLucrate.Value, 0, MidpointRounding.AwayFromZero);
 
                 // The night ceiling starts from the full-norm grid salary plus the management

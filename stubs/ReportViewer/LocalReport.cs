@@ -139,10 +139,10 @@ namespace Microsoft.Reporting.WinForms
             values.Add(value);
         }
 
-        public ReportParameter(string name, string value, bool isVisible)
+        public ReportParameter(string name, string value, bool visible)
             : this(name, value)
         {
-            Visible = isVisible;
+            Visible = visible;
         }
 
         public ReportParameter(string name, string[] values)
@@ -151,10 +151,10 @@ namespace Microsoft.Reporting.WinForms
             this.values.AddRange(values);
         }
 
-        public ReportParameter(string name, string[] values, bool isVisible)
+        public ReportParameter(string name, string[] values, bool visible)
             : this(name, values)
         {
-            Visible = isVisible;
+            Visible = visible;
         }
 
         public string Name { get; set; }

@@ -48,7 +48,7 @@ namespace WinSalUtils
 
 		decimal InsertAndGetNewIdWithoutClosingConnection(string strInsertQuery, Dictionary<string, object> parameters);
 
-		void BeginTransaction();
+		SqlCeTransaction BeginTransaction();
 
 		void CommitTransaction();
 

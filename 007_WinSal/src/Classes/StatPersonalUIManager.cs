@@ -97,7 +97,7 @@ namespace WinSal.Classes
                 // least one rejection is already recorded for this roster. It is informational,
                 // and processing continues after it.
                 if ((sPersResponse.Personal.VersiuneCurenta == Globals.GetStatPersonal().VersiuneCurenta) &&
-                    (sPersResponse.Personal.Stare == (int)StatusStat.Invalidat) &&
+                    (sPersResponse.Personal.Stare == (int)StatusStat.Respins) &&
                     (new StatePersonalManager().CountNrRespingeri(Globals.GetStatPersonal().ObjectGuid)) > 0)
                     {
                     EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Info,
@@ -109,7 +109,7 @@ namespace WinSal.Classes
                 // versions the user can tell which one failed.
                 string errorMessage = string.Format(Mesaje.EDSD_0254, versRow.Versiune);
 
-                if ((sPersResponse.Personal.Stare == (int)StatusStat.Validat) &&
+                if ((sPersResponse.Personal.Stare == (int)StatusStat.Aprobat) &&
                     (versRow.Versiune == Globals.GetStatPersonal().VersiuneCurenta))
                 {
                     // Sums are checked only when the answer validates the current version and the
@@ -599,7 +599,7 @@ namespace WinSal.Classes
                 }
                 // Removing from a roster that is no longer unvalidated creates a new version. The
                 // user is told the next version number (current + 1) and can cancel.
-                if (Globals.GetStatPersonal().Stare != (int)StatusStat.Nevalidat)
+                if (Globals.GetStatPersonal().Stare != (int)StatusStat.InLucru)
                 {
                     if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Question, Mesaje.EDSD_0269_HEADER,
                         string.Format(Mesaje.EDSD_0269, Globals.GetStatPersonal().VersiuneCurenta + 1, Environment.NewLine))
@@ -722,20 +722,20 @@ namespace WinSal.Classes
             // usable.
             bool isValidat = Globals.GetStatPlata() != null && 
                 Globals.GetStatPersonal() != null && 
-                Globals.GetStatPersonal().Stare != (int)StatusStat.Validat
+                Globals.GetStatPersonal().Stare != (int)StatusStat.Aprobat
                 && Globals.GetStatPlata().Utilizabil != false;
             try
             {
                 StatePersonalVersiuneManager manager = new StatePersonalVersiuneManager();
 
-                List<StatePersonalVersiuneRow> versions = manager.SelectVersiuni(Globals.GetStatPersonal().IdStatPersonal, null);
+                List<StatePersonalVersiuneRow> versions = manager.Search(Globals.GetStatPersonal().IdStatPersonal, null);
                 for (int i = 0; i < versions.Count; i++)
                 {
                     StatePersonalVersiuneRow row = versions[i];
                     // Versions already in a final state (validated, invalidated or closed) are not
                     // asked for again.
-                    if (row.Stare == (int)StatusStat.Validat ||
-                        row.Stare == (int)StatusStat.Invalidat ||
+                    if (row.Stare == (int)StatusStat.Aprobat ||
+                        row.Stare == (int)StatusStat.Respins ||
                         row.Stare == (int)StatusStat.Inchis)
                     {
                         continue;
@@ -770,7 +770,7 @@ namespace WinSal.Classes
                 Globals.SetStatPersonal(new StatePersonalManager().Select(Globals.GetStatPersonal().IdStatPersonal));
                 if (isValidat)
                 {
-                    if (Globals.GetStatPersonal().Stare == (int)StatusStat.Validat)
+                    if (Globals.GetStatPersonal().Stare == (int)StatusStat.Aprobat)
                     {
                         EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Info, Mesaje.EDSD_0237_HEADER, Mesaje.EDSD_0252);
                     }
@@ -799,7 +799,7 @@ namespace WinSal.Classes
             StatusStat isValidat = (StatusStat)Globals.GetStatPersonal().Stare;
             bool doMail = Globals.GetStatPlata() != null &&
                 Globals.GetStatPersonal() != null && 
-                Globals.GetStatPersonal().Stare != (int)StatusStat.Validat
+                Globals.GetStatPersonal().Stare != (int)StatusStat.Aprobat
                 && Globals.GetStatPlata().Utilizabil != false;
             try
             {
@@ -827,7 +827,7 @@ namespace WinSal.Classes
                                 // The answer must match exactly one local version. Zero or several
                                 // matches stop processing and show the version number from the
                                 // file.
-                                List<StatePersonalVersiuneRow> row = manager.SelectVersiuni(Globals.GetStatPersonal().IdStatPersonal, sPersResponse.Personal.VersiuneCurenta);
+                                List<StatePersonalVersiuneRow> row = manager.Search(Globals.GetStatPersonal().IdStatPersonal, sPersResponse.Personal.VersiuneCurenta);
                                 if (row == null || row.Count != 1)
                                 {
                                     EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Info, Mesaje.EDSD_0287_HEADER,
@@ -866,7 +866,7 @@ namespace WinSal.Classes
                 Globals.SetStatPersonal(new StatePersonalManager().Select(Globals.GetStatPersonal().IdStatPersonal));
                     Boolean doSuccessMessageForUnitateTipMajora = 
                         doMail && 
-                        Globals.GetStatPersonal().Stare == (int)StatusStat.Validat;
+                        Globals.GetStatPersonal().Stare == (int)StatusStat.Aprobat;
                     if (doSuccessMessageForUnitateTipMajora) 
                         EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Info, Mesaje.EDSD_0237_HEADER, Mesaje.EDSD_0252);
             }

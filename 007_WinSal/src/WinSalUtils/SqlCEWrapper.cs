@@ -354,11 +354,12 @@ namespace WinSalUtils
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public void BeginTransaction()
+		public SqlCeTransaction BeginTransaction()
 		{
 			OpenConnection();
 			// A second call overwrites the field, leaving the earlier transaction unreferenced.
 			transaction = SqlCeConnection.BeginTransaction();
+			return transaction;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -4,6 +4,7 @@ using SalGroupBox = WinSal.Controls.SalGroupBox;
 using DorleDor.Common;
 using WinSal.Controls;
 using WinSal.Controls.WindowsControls;
+using static WinSal.vEjSTq87aftN14hthMa.WOUZSF1R9NGxLYWjmx5;
 
 namespace WinSal.Controls.FrmPersoaneEditNS
 {

@@ -6,7 +6,6 @@ using WinSalUtils;
 using WinSal.Classes.UI;
 using WinSal.Classes.Core._112;
 using WinSal.Classes.Core._112.DataMapper;
-using OnBarcode.Barcode.WinForms;
 using WinSal.Classes;
 using System.Text.RegularExpressions;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlServerCe;
 using System.Windows.Forms;
-using OnBarcode.Barcode.WinForms;
 using WinSal.Classes;
 using WinSal.Classes.Core._112;
 using WinSal.Classes.Core.d_112;

@@ -108,7 +108,7 @@ namespace WinSal.Classes.Core.Avans
             manager._workingStateAvansRow = new StateAvansManager().SelectWorkingItem(idStatPersonal);
             if (manager._workingStateAvansRow != null)
             {
-                if (persoanaRow.DataPlecare != null && manager._workingStateAvansRow.Stare != StatusStat.Validat)
+                if (persoanaRow.DataPlecare != null && manager._workingStateAvansRow.Stare != StatusStat.Aprobat)
                 {
                     manager._avansPersonae = new StateAvansPersoaneManager()
                         .Search(manager._workingStateAvansRow.IDStatAvans, default(int?), null, null, null, persoanaRow.PersoanaGuid);

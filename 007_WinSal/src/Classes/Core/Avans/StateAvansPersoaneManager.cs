@@ -42,7 +42,7 @@ namespace WinSal.Classes.Core.Avans
             //Persoane (nume, prenume, cnp, codAngajat)
             var joins = new List<JoinContainer>();
             var persoaneSchema = new PersoaneSchema();
-            var joinPersoane = new JoinContainer(persoaneSchema.TableName, StateAvansPersoane.IDPersoana.ColumnName, persoaneSchema.IDPersoana.ColumnName, JoinContainer.JoinTypeEnum.INNERJOIN, JoinContainer.joinPAlias);
+            var joinPersoane = new JoinContainer(persoaneSchema.TableName, StateAvansPersoane.IDPersoana.ColumnName, persoaneSchema.IDPersoana.ColumnName, "INNER JOIN", JoinContainer.joinPAlias);
             joinPersoane.AddSelectColumn(persoaneSchema.Nume);
             joinPersoane.AddSelectColumn(persoaneSchema.Prenume);
             joinPersoane.AddSelectColumn(persoaneSchema.CNP);
@@ -51,7 +51,7 @@ namespace WinSal.Classes.Core.Avans
             joins.Add(joinPersoane);
             //NomSursaFinantare(Sursa Finantare)
             var nomSursaFinantare = new NomSursaFinantareSchema();
-            var joinNomSursaFinantare = new JoinContainer(nomSursaFinantare.TableName, persoaneSchema.IdNomSursaFinantare.ColumnName, nomSursaFinantare.IdNomSursaFinantare.ColumnName, JoinContainer.JoinTypeEnum.LEFTJOIN);
+            var joinNomSursaFinantare = new JoinContainer(nomSursaFinantare.TableName, persoaneSchema.IdNomSursaFinantare.ColumnName, nomSursaFinantare.IdNomSursaFinantare.ColumnName, "LEFT JOIN");
             joinNomSursaFinantare.AddSelectColumn(nomSursaFinantare.SursaFinantare);
             // The funding source is reached through the person table, so the person join's alias
             // is used as the parent.
@@ -62,11 +62,11 @@ namespace WinSal.Classes.Core.Avans
             var statAvans = new StateAvansSchema();
             // Joined only so the version join below can chain from it by alias; it adds no select
             // columns.
-            var joinStateAvans = new JoinContainer(statAvans.TableName, statAvans.IDStatAvans.ColumnName, statAvans.IDStatAvans.ColumnName, JoinContainer.JoinTypeEnum.INNERJOIN, JoinContainer.joinSAValias);
+            var joinStateAvans = new JoinContainer(statAvans.TableName, statAvans.IDStatAvans.ColumnName, statAvans.IDStatAvans.ColumnName, "INNER JOIN", JoinContainer.joinSAValias);
             joins.Add(joinStateAvans);
             //StateAvansVersiuneSchema (Stare)
             var avansVersionSchema = new StateAvansVersiuneSchema();
-            var joinVersionSchema = new JoinContainer(avansVersionSchema.TableName, statAvans.IDStatAvans.ColumnName, avansVersionSchema.IDStatAvans.ColumnName, JoinContainer.JoinTypeEnum.INNERJOIN, JoinContainer.joinSAVValias);
+            var joinVersionSchema = new JoinContainer(avansVersionSchema.TableName, statAvans.IDStatAvans.ColumnName, avansVersionSchema.IDStatAvans.ColumnName, "INNER JOIN", JoinContainer.joinSAVValias);
             joinVersionSchema.ParentAlias = JoinContainer.joinSAValias;
             joinVersionSchema.AddSelectColumn(avansVersionSchema.Stare);
             // The version row must also match the statement's current version, so Stare is the
@@ -312,7 +312,7 @@ namespace WinSal.Classes.Core.Avans
                 // longer exists.
                 DeleteAvansDetaliu(idStatAvansPersoane, dAccess);
                 dAccess.Delete(StateAvansPersoane.TableName, StateAvansPersoane.IDStatAvansPersoane.ColumnName, idStatAvansPersoane);
-                if (stare == (int)StatusStat.Confirmat || stare == (int)StatusStat.Retras || stare == (int)StatusStat.Validat)
+                if (stare == (int)StatusStat.Confirmat || stare == (int)StatusStat.Retras || stare == (int)StatusStat.Aprobat)
                 {
                     new StateAvansManager().NewVersion(statAvans, StatusStat.InLucru, dAccess);
                 }

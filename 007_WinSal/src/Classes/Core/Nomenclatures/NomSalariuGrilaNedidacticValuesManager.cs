@@ -24,7 +24,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         {
             // The master join gets the alias tbl_mast, which BuildSearchCriteria relies on for
             // every filter on function, studies, category and gradation.
-            JoinContainer joinGrila = new JoinContainer(masterSchema.TableName, masterSchema.IDNomSalariuGrilaNedidactic.ColumnName, table.IDNomSalariuGrilaNedidactic.ColumnName, Operator.JOIN, JOIN_ALIAS_MASTER);
+            JoinContainer joinGrila = new JoinContainer(masterSchema.TableName, masterSchema.IDNomSalariuGrilaNedidactic.ColumnName, table.IDNomSalariuGrilaNedidactic.ColumnName, "INNER JOIN", JOIN_ALIAS_MASTER);
             joinGrila.AddSelectColumn(masterSchema.NomCategorieAngajare);
             joinGrila.AddSelectColumn(masterSchema.NomFunctie);
             joinGrila.AddSelectColumn(masterSchema.NomStudii);
@@ -43,7 +43,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             NomStudiiSchema tabStudii = new NomStudiiSchema();
 
             // DEFINIRE JOIN PENTRU STUDII
-            JoinContainer joinStudii = new JoinContainer(tabStudii.TableName, masterSchema.NomStudii.ColumnName, tabStudii.IDNomStudii.ColumnName, Operator.INNERJOIN);
+            JoinContainer joinStudii = new JoinContainer(tabStudii.TableName, masterSchema.NomStudii.ColumnName, tabStudii.IDNomStudii.ColumnName, "INNER JOIN");
             joinStudii.AddSelectColumn(tabStudii.NomStudiiCode);
             joinStudii.AddSelectColumn(tabStudii.NomStudiiValue);
             // Studies and category are joined from the master row, not from the values table, so
@@ -52,7 +52,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 
             // DEFINIRE JOIN PENTRU CATEGORIE ANGAJARE
             NomCategorieAngajareSchema tabCetori = new NomCategorieAngajareSchema();
-            JoinContainer joinCategori = new JoinContainer(tabCetori.TableName, masterSchema.NomCategorieAngajare.ColumnName, tabCetori.IDNomCategorieAngajare.ColumnName, Operator.INNERJOIN);
+            JoinContainer joinCategori = new JoinContainer(tabCetori.TableName, masterSchema.NomCategorieAngajare.ColumnName, tabCetori.IDNomCategorieAngajare.ColumnName, "INNER JOIN");
             joinCategori.AddSelectColumn(tabCetori.NomCategorieAngajareCode);
             joinCategori.AddSelectColumn(tabCetori.NomCategorieAngajareValue);
 

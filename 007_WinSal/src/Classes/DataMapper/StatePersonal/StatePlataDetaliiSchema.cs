@@ -1,6 +1,7 @@
 using System; 
 using WinSal.Classes.DataMapper.Global; 
 using WinSal.Classes.DataMapper.Global.SqlConvertor; 
+using StringEncryption;
 namespace WinSal.Classes.DataMapper.StatePersonal 
 { 
     /// <summary>

@@ -347,7 +347,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
 
             List<JoinContainer> joinSursaFinantare = new List<JoinContainer>();
             joinSursaFinantare.Add(new JoinContainer(_pers.TableName, parentColName, joinColName,
-                JoinContainer.JoinTypeEnum.Join, _valoriRealizate.AliasName));
+                "INNER JOIN", _valoriRealizate.AliasName));
             joinSursaFinantare[0].AddSelectColumn(_pers.TipIncadrare);
             joinSursaFinantare[0].AddSelectColumn(_pers.IDNomCategorieAngajare);
             joinSursaFinantare[0].AddSelectColumn(_pers.TotalDrepturiPlataCuOra);
@@ -359,28 +359,28 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
             joinSursaFinantare[0].AddSelectColumn(_pers.OreLucrate);
 
             joinSursaFinantare.Add(new JoinContainer(_nsfSchema.TableName,
-                _valoriRealizate.IdNomSursaFinantare.ColumnName, _nsfSchema.IdNomSursaFinantare.ColumnName, JoinContainer.JoinTypeEnum.Join));
+                _valoriRealizate.IdNomSursaFinantare.ColumnName, _nsfSchema.IdNomSursaFinantare.ColumnName, "INNER JOIN"));
             joinSursaFinantare[1].AddSelectColumn(_nsfSchema.SursaFinantare);
 
             NomFunctieSchema _nomFunctieSchema = new NomFunctieSchema();
             // The function joins start from the appointment columns, hence the realised-values
             // alias set as their parent.
             JoinContainer nomFunctieContainer = new JoinContainer(_nomFunctieSchema.TableName,
-                _pers.IDNomFunctie.ColumnName, _nomFunctieSchema.IDNomFunctie.ColumnName, JoinContainer.JoinTypeEnum.Join);
+                _pers.IDNomFunctie.ColumnName, _nomFunctieSchema.IDNomFunctie.ColumnName, "INNER JOIN");
             nomFunctieContainer.AddSelectColumn(_nomFunctieSchema.NomFunctieValue);
             nomFunctieContainer.ParentAlias = _valoriRealizate.AliasName;
             joinSursaFinantare.Add(nomFunctieContainer);
             //FUNCTII RK SCHEMA
             NomSalariuGrilaNedidacticSchema _nomSalNeDidSchema = new NomSalariuGrilaNedidacticSchema();
             JoinContainer nomSalNeDidContainer = new JoinContainer(_nomSalNeDidSchema.TableName,
-                _pers.IDNomFunctie.ColumnName, _nomSalNeDidSchema.IDNomSalariuGrilaNedidactic.ColumnName, JoinContainer.JoinTypeEnum.Join);
+                _pers.IDNomFunctie.ColumnName, _nomSalNeDidSchema.IDNomSalariuGrilaNedidactic.ColumnName, "INNER JOIN");
             nomSalNeDidContainer.AddSelectColumn(_nomSalNeDidSchema.NomFunctie);
             nomSalNeDidContainer.ParentAlias = _valoriRealizate.AliasName;
             joinSursaFinantare.Add(nomSalNeDidContainer);
 
             NomCategorieInvatamantSchema _natinvSchema = new NomCategorieInvatamantSchema();
             JoinContainer nomInvContainer = new JoinContainer(_natinvSchema.TableName,
-                _valoriRealizate.CategorieInvatamantId.ColumnName, _natinvSchema.IdNomCategorieInvatamant.ColumnName, JoinContainer.JoinTypeEnum.Join);
+                _valoriRealizate.CategorieInvatamantId.ColumnName, _natinvSchema.IdNomCategorieInvatamant.ColumnName, "INNER JOIN");
             nomInvContainer.AddSelectColumn(_natinvSchema.CategorieInvatamant);
             // This join has no ParentAlias set, so the builder's default parent applies.
             joinSursaFinantare.Add(nomInvContainer);
@@ -833,12 +833,12 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
                 // The extra parameterised join condition also restricts the realised-values rows
                 // to the given pay statement id.
                 validJoinedViews[0] = new JoinContainer(vrealiz.TableName, parentColumnName, joinColumnName,
-                    JoinContainer.JoinTypeEnum.Join, StatePlataValoriRealizateSchema.JOIN_ALIAS_VREALIZ, addJoinContainer);
+                    "INNER JOIN", StatePlataValoriRealizateSchema.JOIN_ALIAS_VREALIZ, addJoinContainer);
             }
             else
             {
                 validJoinedViews[0] = new JoinContainer(vrealiz.TableName, parentColumnName, joinColumnName,
-                    JoinContainer.JoinTypeEnum.Join, StatePlataValoriRealizateSchema.JOIN_ALIAS_VREALIZ);
+                    "INNER JOIN", StatePlataValoriRealizateSchema.JOIN_ALIAS_VREALIZ);
             }
             validJoinedViews[0].AddSelectColumn(vrealiz.IDStatPlataValoriRealizate);
             validJoinedViews[0].AddSelectColumn(vrealiz.Audit);
@@ -942,13 +942,13 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
                     new AdditionalParameterizedJoinContainer(StatePlataContributiiSchema.C_IDSTATPLATA,
                     statPlataID, typeof(Int32));
                 validJoinedViews[1] = new JoinContainer(contribSchema.TableName, vrealiz.IDStatPlataValoriRealizate.ColumnName,
-                        contribSchema.IDStatPlataValoriRealizate.ColumnName, JoinContainer.JoinTypeEnum.Join,
+                        contribSchema.IDStatPlataValoriRealizate.ColumnName, "INNER JOIN",
                         StatePlataContributiiSchema.JOIN_ALIAS_CONTRIB, addJoinContainer);
             }
             else
             {
                 validJoinedViews[1] = new JoinContainer(contribSchema.TableName, vrealiz.IDStatPlataValoriRealizate.ColumnName,
-                        contribSchema.IDStatPlataValoriRealizate.ColumnName, JoinContainer.JoinTypeEnum.Join,
+                        contribSchema.IDStatPlataValoriRealizate.ColumnName, "INNER JOIN",
                         StatePlataContributiiSchema.JOIN_ALIAS_CONTRIB);
             }
             validJoinedViews[1].AddSelectColumn(contribSchema.AlteDeduceri);

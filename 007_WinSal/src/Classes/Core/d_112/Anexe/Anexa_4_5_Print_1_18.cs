@@ -1,7 +1,6 @@
 using BrametecPdfSignLibrary;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
-using iTextSharp.text.xml;
 using WinSal.Classes.Utils;
 using System.Data.SqlClient;
 

@@ -8,7 +8,6 @@ using EmailService;
 using EmailService.EmailModels;
 using SelneRia.Extern;
 using Microsoft.Reporting.WinForms;
-using OnBarcode.Barcode.BarcodeScanner;
 using Org.BouncyCastle.Crypto.Parameters;
 using Org.BouncyCastle.Security;
 using Org.BouncyCastle.X509;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using sBr59fqZl5vQoBePYge = global::SRxGTqTYNSLBZ4I4tXxePOs;
 using zANS2WqReQHdO3DjOUW = global::ig7J1NXzprqGfF50Iw2lS4ppLsBYt;
 using EnU2sXGfHEGr2kZWjnZ = global::H2SJ43jvZF78Ey0bQ7RHcqdcRVXImMjuTYSQEgflFRvIkWnVg1Y88IEyCyvKJ3TQ7EN3A7;
 using WinSal.Classes.Core.d_112.v2_14.DataMapper;

@@ -21,7 +21,6 @@ using Compute.Row.Institutions;
 using Compute.Nomenclatures;
 using Dorledor.ORM;
 using Compute.Core.PatronStatControlPenalitatiReferinte;
-using OnBarcode.Barcode.BarcodeScanner;
 using OnBarcode.Barcode;
 using Miscellaneous;
 using Compute.Row.PatronStatControlPenalitatiReferinte;
