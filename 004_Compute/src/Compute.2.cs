@@ -106,6 +106,12 @@ namespace Compute
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public abstract decimal GetTotalRetineri(StatPlataDetaliiRow sp);
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public abstract void SalariuNet(StatPlataDetaliiRow sp, decimal vouchere);
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public abstract void RestDePlata(StatPlataDetaliiRow sp);
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public abstract void ComputeValoriRealizate(StatPlataDetaliiRow sp, int pNrZileLucratoareLuna);
 	}
 	/// <summary>
 	/// Bundles the inputs for the one-argument CalculeazaContributii overload; it keeps the row as

@@ -27,7 +27,7 @@ namespace Compute
 		protected virtual void ComputeSporuriLegeVeche(StatPlataDetaliiRow sp, int nrZileLucratoareLuna)
 		{
 
-			new ComputeSalaryDemnitari_2_38(base.ParCalcul).ComputeSporuriLegeVeche(sp, nrZileLucratoareLuna);
+			new ComputeSalaryDemnitari_2_38(base.ParCalcul).Compute(sp, nrZileLucratoareLuna); // the 2_38 rules run whole, as in ComputeSalaryAuxTORVAVIK_2_39
 
 			//variabilele de stabilitate avand formule diferite se vor goli intai
 			sp.SporStabilitate = (int?)0;

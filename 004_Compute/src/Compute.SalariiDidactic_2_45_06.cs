@@ -24,7 +24,7 @@ namespace Compute
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		protected virtual void ComputeSporuriLegeVeche(StatPlataDetaliiRow sp, int nrZileLucratoareLuna)
 		{
-			new ComputeSalaryDidactic_2_38(base.ParCalcul).ComputeSporuriLegeVeche(sp, nrZileLucratoareLuna);
+			new ComputeSalaryDidactic_2_38(base.ParCalcul).Compute(sp, nrZileLucratoareLuna); // the 2_38 rules run whole, as in ComputeSalaryAuxTORVAVIK_2_39
 			
 			//variabilele de stabilitate avand formule diferite se vor goli intai
 			sp.SporStabilitate = (int?)0;

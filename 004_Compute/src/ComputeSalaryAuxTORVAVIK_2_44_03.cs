@@ -27,7 +27,7 @@ namespace Compute
         /// </summary>
         protected virtual void ComputeSporuriLegeVeche(StatPlataDetaliiRow sp, int nrZileLucratoareLuna)
         {
-            new ComputeSalaryAuxTORVAVIK_2_38(base.ParCalcul).CalculSporArt16Legea608_2020(sp, nrZileLucratoareLuna);
+            new ComputeSalaryAuxTORVAVIK_2_38(base.ParCalcul).Compute(sp, nrZileLucratoareLuna); // the 2_38 rules run whole, as in ComputeSalaryAuxTORVAVIK_2_39
         }
 
         /// <summary>
@@ -161,7 +161,7 @@ namespace Compute
             {
                 // Hourly-paid pensioners are scaled by their hourly norm. Example: base 4000, norm
                 // 0.5, 16 leave hours out of 160 gives 200.
-                if (sp.CoeficientNormare == 0 && sp.NormaPlataCuOra > 0 && sp.IDNomPensionar == Constants.EstePensionar.Da)
+                if (sp.CoeficientNormare == 0 && sp.NormaPlataCuOra > 0 && sp.IDNomPensionar == EstePensionar.Da)
                 {
                     sp.IndemnizatieConcediuOdihna = totalIndemnizatie * sp.NormaPlataCuOra * sp.Pontaj.OreConcediuDeOdihna / sp.Pontaj.OreLucratoareInLuna;
                     sp.IndemnizatieConcediuOdihnaEvSpec = totalIndemnizatie * sp.NormaPlataCuOra * sp.Pontaj.OreConcediuDeOdihnaEvSpec / sp.Pontaj.OreLucratoareInLuna;
@@ -199,7 +199,7 @@ namespace Compute
 
             if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == 1)
             {
-                if (sp.CoeficientNormare == 0 && sp.NormaPlataCuOra > 0 && sp.IDNomPensionar == Constants.EstePensionar.Da)
+                if (sp.CoeficientNormare == 0 && sp.NormaPlataCuOra > 0 && sp.IDNomPensionar == EstePensionar.Da)
                 {
                     // Hourly-paid pensioners are paid from their hourly entitlements, scaled by
                     // their hourly norm.

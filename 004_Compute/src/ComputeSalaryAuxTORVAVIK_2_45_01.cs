@@ -22,7 +22,7 @@ namespace Compute
         {
             // Unlike the school auxiliary processor, the 2022 conditions are not checked here;
             // they are checked later through SporuriLegeVecheIsL153 when the totals are taken.
-            new ComputeSalaryAuxTORVAVIK_2_38(ParCalcul).ComputeSporuriLegeaVechexxxx(sp, nrZileLucratoareLuna);
+            new ComputeSalaryAuxTORVAVIK_2_38(ParCalcul).Compute(sp, nrZileLucratoareLuna); // the 2_38 rules run whole, as in ComputeSalaryAuxTORVAVIK_2_39
 
         }
 

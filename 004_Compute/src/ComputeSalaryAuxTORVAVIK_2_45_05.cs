@@ -24,7 +24,7 @@ namespace Compute {
 		[MethodImpl( MethodImplOptions.NoInlining )]
 		protected virtual void ComputeSporuriLegeVeche(StatPlataDetaliiRow sp, int nrZileLucratoareLuna)
 		{
-			new ComputeSalaryAuxTORVAVIK_2_38(base.ParCalcul).ComputeSporuriLegeVeche(sp, nrZileLucratoareLuna);
+			new ComputeSalaryAuxTORVAVIK_2_38(base.ParCalcul).Compute(sp, nrZileLucratoareLuna); // the 2_38 rules run whole, as in ComputeSalaryAuxTORVAVIK_2_39
 		}
 		[MethodImpl( MethodImplOptions.NoInlining )]
 		protected virtual bool SporuriLegeVecheIsL153( StatPlataDetaliiRow sp )

@@ -19,7 +19,7 @@ namespace Compute
         protected virtual void ComputeSporuriLegeVeche(StatPlataDetaliiRow sp, int nrZileLucratoareLuna) {
             // Bonuses are computed with the 2_38 rules first. All stability-bonus fields are then
             // forced to zero, so none of them carries into this version whatever 2_38 set.
-            new ComputeSalaryAuxTORVAVIK_2_38(ParCalcul).ComputeSporuri(sp, nrZileLucratoareLuna);
+            new ComputeSalaryAuxTORVAVIK_2_38(ParCalcul).Compute(sp, nrZileLucratoareLuna); // the 2_38 rules run whole, as in ComputeSalaryAuxTORVAVIK_2_39
 
             sp.SporStabilitate = 0;
             sp.SporStabilitatePr = 0;

@@ -775,5 +775,30 @@ namespace Compute
 
             sp.VenitBrut = Math.Round((decimal)sp.VenitBrut, 0, MidpointRounding.AwayFromZero);
         }
+
+        // The members below are required by IComputeDrepturi/IComputeRealizate; their 1_18 bodies are lost in every
+        // rendering. This version's own steps never call them and the later versions override them. Where a sibling
+        // 1_18 category zeroes the field (the bonus is not paid here), this one does the same; the others do nothing.
+
+        public virtual void SporSuprasolicitareNeuropsihicaCuvenit(StatPlataDetaliiRow sp, decimal invSpecAux)
+        {
+        }
+
+        public virtual void SporLegea490Pe2004Realizat(StatPlataDetaliiRow sp, decimal BCSporL490, bool aplicaProcMajOUG103)
+        {
+        }
+
+        public virtual void SporNeuropsihicRealizat(StatPlataDetaliiRow sp)
+        {
+            sp.SporNeuropsihic = 0;
+        }
+
+        public virtual void SporSuprasolicitareNeuropsihicaRealizat(StatPlataDetaliiRow sp, decimal BCSporL490, bool aplicaProcMajOUG103)
+        {
+        }
+
+        public virtual void StimulenteOIPOSDRURealizat(StatPlataDetaliiRow sp)
+        {
+        }
     }
 }

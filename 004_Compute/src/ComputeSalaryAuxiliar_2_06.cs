@@ -45,9 +45,9 @@ namespace Compute
             this.SalariuTarifarNormatOUG20(sp);
             this.SalariuTarifarNormatL250(sp);
 
-            this.IndemnizatieInvatamantSpecialCuvenit(sp, out indemnizatieInvatamentSpecialCuvenit);
+            this.IndemnizatieInvatamantSpecialCuvenit(sp, ref indemnizatieInvatamentSpecialCuvenit);
 
-            this.IndemnizatieInvatamentSpecialCuvenitOUG20(sp, out indemnizatieInvatamentSpecialCuvenitOUG20);
+            this.IndemnizatieInvatamentSpecialCuvenitOUG20(sp, ref indemnizatieInvatamentSpecialCuvenitOUG20);
             this.IndemnizatieInvatamentSpecialCompensatiiOUG20(sp);
 
             this.IndemnizatieConducereCuvenit(sp);
@@ -103,7 +103,7 @@ namespace Compute
             
             // Totals come after all base salaries; the uncapped total is returned through the ref
             // parameter.
-            this.TotalDrepturiCuvenite(sp, out drepturiCuveniteNeplafonat);
+            this.TotalDrepturiCuvenite(sp, ref drepturiCuveniteNeplafonat);
 
             this.DrepturiCuvenitePCO(sp);
 

@@ -44,12 +44,12 @@ namespace Compute
 				clasaAnterior = default(decimal);
 			}
 			int val1 = 0;
-			if (sp.IDNomGradDidactic != null && ComputeUtil.OrdineGradDidactic.ContainsKey(sp.IDNomGradDidactic.Value))
-				val1 = ComputeUtil.OrdineGradDidactic[sp.IDNomGradDidactic.Value];
+			if (sp.IDNomGradDidactic != null && ComputeUtil.ValoriConventii.ContainsKey(sp.IDNomGradDidactic.Value))
+				val1 = ComputeUtil.ValoriConventii[sp.IDNomGradDidactic.Value];
 
 			int val2 = 0;
-			if (sp.IDNomGradDidacticAnterior != null && ComputeUtil.OrdineGradDidactic.ContainsKey(sp.IDNomGradDidacticAnterior.Value))
-				val2 = ComputeUtil.OrdineGradDidactic[sp.IDNomGradDidacticAnterior.Value];
+			if (sp.IDNomGradDidacticAnterior != null && ComputeUtil.ValoriConventii.ContainsKey(sp.IDNomGradDidacticAnterior.Value))
+				val2 = ComputeUtil.ValoriConventii[sp.IDNomGradDidacticAnterior.Value];
 
 			return sp.IDNomCategorieAngajare == sp.IDNomCategorieAngajareAnterior
 				&& BaseRow.MatchFunctieNonDid(sp.IDNomFunctie, sp.IDNomFunctieAnterior)

@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-using ComputeMathProxies = Compute.MathProxies.MathProxies_2_11_1;
-using Noms = Compute.Tables.Nomenclatoare.Noms;
-using PlafonareContributiiArgs = Compute.Requests.Internal.PlafonareContributiiArgs;
 
 namespace Compute
 {

@@ -25,7 +25,7 @@ namespace Compute
             // Reading .Value throws when the percentage is null, so a row without it fails here
             // before any change is made.
             decimal indemnSpecOld = sp.IndemnizatieInvatamentSpecialPr.Value;
-            if (CategorieUnitate == (int)CategorieUnit.CategorieA)
+            if (CategorieUnitate == ComputeSalary_2_23.categorieLiceu)
                 //pentru categoria A se aplica 0 ind spec
                 sp.IndemnizatieInvatamentSpecialPr = 0;
 
@@ -133,7 +133,7 @@ namespace Compute
 
                     // Minimum wage floor scaled by the work norm and rounded to whole units before
                     // proration.
-                    var minim2018 = ComputeSalaryAuxiliar_2_23.PlafonareSalMinim1268 * sp.CoeficientNormare;
+                    var minim2018 = PlafonareSalMinim1268 * sp.CoeficientNormare;
                     minim2018 = Math.Round(minim2018, MidpointRounding.AwayFromZero);
 
                     if (sp.SalBazaRealizat < minim2018 * (sp.Pontaj.OreLucrate + sp.Pontaj.OreInvoiri + sp.Pontaj.OreLibereMECS) / sp.Pontaj.OreLucratoareInLuna)

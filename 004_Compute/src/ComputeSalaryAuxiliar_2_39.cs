@@ -465,7 +465,7 @@ namespace Compute
                 (sp.CoeficientNormare > 0 && sp.NormaCumul > 0 && sp.CoeficientNormare == sp.NormaCumul && sp.NormaDeBaza == 0))
             {
                 // Conditii suplimentare - Concediu pensionar pt Cond 1 sau Cond 2
-                if((sp.CoeficientNormare == 0 && sp.NormaPlataCuOra > 0) && sp.IDNomPensionar == Common.NomenclatoareStatica.EstePensionar.Da)
+                if((sp.CoeficientNormare == 0 && sp.NormaPlataCuOra > 0) && sp.IDNomPensionar == EstePensionar.Da)
                 {
                     // A pensioner paid by the hour is scaled by the hourly norm. Example: base
                     // 3000, hourly norm 0.25, 21 leave hours of 168 gives 93.75.
@@ -622,7 +622,7 @@ namespace Compute
             if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == 1)
             {
                 // Cond 1 - initialul era plata cu ora, in 2021 are cs si norma de baza
-                if((sp.CoeficientNormare == 0 && sp.NormaPlataCuOra > 0) && sp.IDNomPensionar == Common.NomenclatoareStatica.EstePensionar.Da)
+                if((sp.CoeficientNormare == 0 && sp.NormaPlataCuOra > 0) && sp.IDNomPensionar == EstePensionar.Da)
                 {
                     // A pensioner paid by the hour is valued from the OUG20 hourly rights times
                     // the hourly norm, plus the food allowance.

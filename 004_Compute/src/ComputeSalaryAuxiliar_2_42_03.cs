@@ -29,7 +29,7 @@ namespace Compute
         protected virtual void ComputeSporuriLegeVeche(StatPlataDetaliiRow sp, int nrZileLucratoareLuna)
         {
             ComputeSalaryAuxiliar_2_38 auxiliar = new ComputeSalaryAuxiliar_2_38(ParCalcul);
-            auxiliar.ComputeSporuriLegeVeche(sp, nrZileLucratoareLuna);
+            auxiliar.Compute(sp, nrZileLucratoareLuna); // the 2_38 rules run whole, as in ComputeSalaryAuxTORVAVIK_2_39
         }
         protected virtual bool EsteExecutie(StatPlataDetaliiRow sp)
         {

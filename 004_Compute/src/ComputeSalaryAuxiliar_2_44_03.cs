@@ -23,7 +23,7 @@ namespace Compute
 #pragma warning disable 612
 			ComputeSalaryAuxiliar_2_38 csa = new ComputeSalaryAuxiliar_2_38(ParCalcul);
 #pragma warning restore 612
-            csa.ComputeSporuriLegeVeche(sp, nrZileLucratoareLuna);			
+            csa.Compute(sp, nrZileLucratoareLuna); // the 2_38 rules run whole, as in ComputeSalaryAuxTORVAVIK_2_39
             // Stores the 2022 conditions right after the old-law bonuses, before entitlements and
             // leave pay read them.
             CheckConditions2022(sp);

@@ -26,7 +26,7 @@ namespace Compute
         /// </summary>
         protected virtual void ComputeSporuriLegeVeche(StatPlataDetaliiRow sp, int nrZileLucratoareLuna)
         {
-            new ComputeSalaryAuxiliar_2_38(ParCalcul).ComputeSporuriLegeVeche(sp, nrZileLucratoareLuna);
+            new ComputeSalaryAuxiliar_2_38(ParCalcul).Compute(sp, nrZileLucratoareLuna); // the 2_38 rules run whole, as in ComputeSalaryAuxTORVAVIK_2_39
             CheckConditions2022(sp);
         }
 

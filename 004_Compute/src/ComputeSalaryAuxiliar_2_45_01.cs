@@ -23,7 +23,7 @@ namespace Compute
         {
             // A separate processor instance computes the old-law bonuses on the same row; this
             // object's state is not used for that step.
-            new ComputeSalaryAuxiliar_2_38(ParCalcul).ComputeSporuriLegeaVechexxxx(sp, nrZileLucratoareLuna);
+            new ComputeSalaryAuxiliar_2_38(ParCalcul).Compute(sp, nrZileLucratoareLuna); // the 2_38 rules run whole, as in ComputeSalaryAuxTORVAVIK_2_39
             // Runs after the old-law bonuses so the 2022 conditions are applied to values that
             // step has already written.
             CheckConditions2022(sp);

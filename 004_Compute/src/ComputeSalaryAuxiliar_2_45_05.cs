@@ -107,7 +107,7 @@ namespace Compute
             // wrote. The overload bonus after it is therefore not part of the total.
             TotalDrepturiCuvenite(sp);
 
-            SporSuprasolicitareNeuropsihicaCuvenit(sp, hasMotivat: 0);
+            SporSuprasolicitareNeuropsihicaCuvenit(sp, 0);
 
             DrepturiCuvenitePCOOUG20(sp);
             DrepturiCuvenitePCO(sp);
@@ -151,7 +151,7 @@ namespace Compute
             // Rows with a contribution-value exemption, meaning pensioners, and rows with a norm
             // coefficient of zero or less get no bonus, because all three fields were zeroed
             // first.
-            if (sp.IDNomScutireImpozit == (int)ScutireImpozitType.CuScutireValoareContributie) //PENSIONARI
+            if (sp.IDNomScutireImpozit == 1) //PENSIONARI
                 return;
 
             if (sp.CoeficientNormare <= 0)

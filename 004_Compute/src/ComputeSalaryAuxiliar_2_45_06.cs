@@ -23,7 +23,7 @@ namespace Compute
         {
             // The old-law bonuses come from the 2_38 calculator, then stability bonus fields are
             // zeroed afterwards so this version never pays it.
-            new ComputeSalaryAuxiliar_2_38(ParCalcul).ComputeSporuriLegeVeche(sp, nrZileLucratoareLuna);
+            new ComputeSalaryAuxiliar_2_38(ParCalcul).Compute(sp, nrZileLucratoareLuna); // the 2_38 rules run whole, as in ComputeSalaryAuxTORVAVIK_2_39
             CheckConditions2022(sp);
 
             // Sporul de stabilitate se vede doar la salarii anterioare acestei legi

@@ -18,7 +18,7 @@ namespace Compute
         {
             // Legacy bonuses are delegated to the 2.38 rules, then the 2022 conditions are
             // rechecked on the row.
-            new ComputeSalaryAuxiliar_2_38(ParCalcul).ComputeSporuriLegeVeche(sp, nrZileLucratoareLuna);
+            new ComputeSalaryAuxiliar_2_38(ParCalcul).Compute(sp, nrZileLucratoareLuna); // the 2_38 rules run whole, as in ComputeSalaryAuxTORVAVIK_2_39
             CheckConditions2022(sp);
         }
 

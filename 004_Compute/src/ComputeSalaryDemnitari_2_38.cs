@@ -46,7 +46,7 @@ namespace Compute
             // This returns the base salary without the teaching bonus and without CE. Stability
             // and preventive financial control later use it as their base, so it must run before
             // them.
-            IndemnizatieInvatamantSpecialCuvenit(sp, out salariuBazaFaraSporDidFaraCE);
+            IndemnizatieInvatamantSpecialCuvenit(sp, ref salariuBazaFaraSporDidFaraCE);
             IndemnizatieInvatamantSpecialCuvenitL153(sp);
             GradatieMeritCuvenit(sp);
             GradatieMeritCuvenitL153(sp);
@@ -131,7 +131,7 @@ namespace Compute
             var plafonatOUG103f = false;
             // This returns the L490 base amount. The second SporLegea490Pe2004Realizat call
             // receives it, and both calls use the same rule.
-            SalariuBazaRealizat(sp, out salarialL490PCuvenit2004, out plafonatOUG103f);
+            SalariuBazaRealizat(sp, ref salarialL490PCuvenit2004, ref plafonatOUG103f);
             SporConditiiPericuloaseRealizat(sp, false);
             SporNevazatoriRealizat(sp, 0M, false);
             SporSuprasolicitareNeuropsihicaRealizat(sp, 0M, false);

@@ -25,7 +25,7 @@ namespace Compute
         {
             // Delegates to a separate 2.38 instance instead of base, so old-rule allowances are
             // always filled the 2.38 way, even if a subclass overrides other steps.
-            new ComputeSalaryDemnitari_2_38(ParCalcul).ComputeSporuriLegeVeche(sp, nrZileLucratoareLuna);
+            new ComputeSalaryDemnitari_2_38(ParCalcul).Compute(sp, nrZileLucratoareLuna); // the 2_38 rules run whole, as in ComputeSalaryAuxTORVAVIK_2_39
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

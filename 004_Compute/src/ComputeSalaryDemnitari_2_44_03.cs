@@ -20,7 +20,7 @@ namespace Compute
         {
             // The allowances under the old law are delegated to the 2_38 calculation with the same
             // parameters.
-            new ComputeSalaryDemnitari_2_38(ParCalcul).ComputeSporuriLegeVeche(sp, nrZileLucratoareLuna);
+            new ComputeSalaryDemnitari_2_38(ParCalcul).Compute(sp, nrZileLucratoareLuna); // the 2_38 rules run whole, as in ComputeSalaryAuxTORVAVIK_2_39
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -30,7 +30,7 @@ namespace Compute
             // ParCalcul, so results land on sp, not on this instance.
             var sd = new ComputeSalaryDemnitari_2_38(this.ParCalcul);
 
-            sd.ComputeSporuriLegeVeche(sp, nrZileLucratoareLuna);
+            sd.Compute(sp, nrZileLucratoareLuna); // the 2_38 rules run whole, as in ComputeSalaryAuxTORVAVIK_2_39
         }
         public override decimal Compute(StatPlataDetaliiRow sp, int nrZileLucratoareLuna)
         {

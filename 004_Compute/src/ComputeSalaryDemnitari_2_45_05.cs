@@ -1,6 +1,5 @@
 namespace Compute
 {
-    using global::HandleException;
     using System;
     public class ComputeSalaryDemnitari_2_45_05 : ComputeSalaryDemnitari_2_45_01
     {
@@ -17,7 +16,7 @@ namespace Compute
         protected virtual void ComputeSporuriLegeVeche(StatPlataDetaliiRow sp, int nrZileLucratoareLuna)
         {
             ComputeSalaryDemnitari_2_38 computeSalary = new ComputeSalaryDemnitari_2_38(this.ParCalcul);
-            computeSalary.ClearSporuriLegeVeche(sp, nrZileLucratoareLuna);
+            computeSalary.Compute(sp, nrZileLucratoareLuna); // the 2_38 rules run whole, as in ComputeSalaryAuxTORVAVIK_2_39
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

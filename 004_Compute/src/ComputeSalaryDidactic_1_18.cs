@@ -1032,5 +1032,41 @@ namespace Compute
         {
             return decimal.Zero;
         }
+
+        // The members below are required by IComputeDrepturi/IComputeRealizate; their 1_18 bodies are lost in every
+        // rendering. This version's own steps never call them and the later versions override them. Where a sibling
+        // 1_18 category zeroes the field (the bonus is not paid here), this one does the same; the others do nothing.
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual void ResetValoriOUG103(StatPlataDetaliiRow sp)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual void SporNeuropsihicCuvenit(StatPlataDetaliiRow sp)
+        {
+            sp.SporNeuropsihicCuvenit = decimal.Zero;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual void SporSuprasolicitareNeuropsihicaCuvenit(StatPlataDetaliiRow sp, decimal invSpecAux)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual void SporNeuropsihicRealizat(StatPlataDetaliiRow sp)
+        {
+            sp.SporNeuropsihic = 0;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual void SporSuprasolicitareNeuropsihicaRealizat(StatPlataDetaliiRow sp, decimal BCSporL490, bool aplicaProcMajOUG103)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public virtual void StimulenteOIPOSDRURealizat(StatPlataDetaliiRow sp)
+        {
+        }
     }
 }

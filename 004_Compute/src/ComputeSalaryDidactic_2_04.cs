@@ -584,7 +584,7 @@ namespace Compute
                 // the floor does the base get the 2015-02 and "diferenta" factors.
                 if (sp.CoeficientNormare == 0.0m && sp.NormaPlataCuOra > 0.0m)
                 {
-                    if (sp.IDNomPensionar == NomPensionar.EstePensionar.Da)
+                    if (sp.IDNomPensionar == EstePensionar.Da)
                     {
                         decimal BCSalBaza = (decimal)sp.DrepturiCuvenitePlataCuOra * (1m + (decimal)sp.SalBazaPrMajorare / 100m);
                         decimal iSalariulMinimIndexat = ParametriDeCalcul.SalariulMinimPeEconomie * procentMajorare_diferenta;

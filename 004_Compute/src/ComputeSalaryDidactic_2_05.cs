@@ -86,7 +86,7 @@ namespace Compute
             IndemnizatieConducereCuvenitOUG20(sp);
             IndemnizatieInvatamantSpecialCuvenit(sp, ref invSpecAux);
             IndemnizatieInvatamentSpecialCuvenitOUG20(sp, ref invSpecAuxOUG20);
-            IndemnizatieInvatamantSpecialCompensatiiOUG20(sp);
+            IndemnizatieInvatamentSpecialCompensatiiOUG20(sp);
             GradatieMeritCuvenit(sp);
             GradatieMeritCuvenitOUG20(sp);
             decimal indCondMeritInvSpecAux;
@@ -274,7 +274,7 @@ namespace Compute
             sp.SporVechimeInMuncaCuvenitOUG20 = new decimal?(0);
         }
         
-        public virtual void IndemnizatieInvatamantSpecialCompensatiiOUG20(StatPlataDetaliiRow sp)
+        public virtual void IndemnizatieInvatamentSpecialCompensatiiOUG20(StatPlataDetaliiRow sp)
         {
             int convertFunc2MonedaCurenta;
             convertFunc2MonedaCurenta = 100;

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using DB = EduSal.DataAccessLayer.DB;
 
 #endregion
 
@@ -576,22 +575,22 @@ namespace Compute
             {
                 valoareclasaAnterior = 0M;
             }
-            // A degree missing from ValoriGradDidactic counts as 0.
+            // A degree missing from ComputeUtil.ValoriConventii counts as 0.
             var valoareGrad = 0;
             if (sp.IDNomGradDidactic.HasValue)
             {
-                if (ComputeUtil.ValoriGradDidactic.ContainsKey(sp.IDNomGradDidactic.Value))
+                if (ComputeUtil.ValoriConventii.ContainsKey(sp.IDNomGradDidactic.Value))
                 {
-                    valoareGrad = ComputeUtil.ValoriGradDidactic[sp.IDNomGradDidactic.Value];
+                    valoareGrad = ComputeUtil.ValoriConventii[sp.IDNomGradDidactic.Value];
                 }
             }
 
             var valoareGradAnterior = 0;
             if (sp.IDNomGradDidacticAnterior.HasValue)
             {
-                if (ComputeUtil.ValoriGradDidactic.ContainsKey(sp.IDNomGradDidacticAnterior.Value))
+                if (ComputeUtil.ValoriConventii.ContainsKey(sp.IDNomGradDidacticAnterior.Value))
                 {
-                    valoareGradAnterior = ComputeUtil.ValoriGradDidactic[sp.IDNomGradDidacticAnterior.Value];
+                    valoareGradAnterior = ComputeUtil.ValoriConventii[sp.IDNomGradDidacticAnterior.Value];
                 }
             }
 
@@ -637,18 +636,18 @@ namespace Compute
             var valoareGrad = 0;
             if (sp.IDNomGradDidactic.HasValue)
             {
-                if (ComputeUtil.ValoriGradDidactic.ContainsKey(sp.IDNomGradDidactic.Value))
+                if (ComputeUtil.ValoriConventii.ContainsKey(sp.IDNomGradDidactic.Value))
                 {
-                    valoareGrad = ComputeUtil.ValoriGradDidactic[sp.IDNomGradDidactic.Value];
+                    valoareGrad = ComputeUtil.ValoriConventii[sp.IDNomGradDidactic.Value];
                 }
             }
 
             var valoareGradAnterior = 0;
             if (sp.IDNomGradDidacticAnterior.HasValue)
             {
-                if (ComputeUtil.ValoriGradDidactic.ContainsKey(sp.IDNomGradDidacticAnterior.Value))
+                if (ComputeUtil.ValoriConventii.ContainsKey(sp.IDNomGradDidacticAnterior.Value))
                 {
-                    valoareGradAnterior = ComputeUtil.ValoriGradDidactic[sp.IDNomGradDidacticAnterior.Value];
+                    valoareGradAnterior = ComputeUtil.ValoriConventii[sp.IDNomGradDidacticAnterior.Value];
                 }
             }
 

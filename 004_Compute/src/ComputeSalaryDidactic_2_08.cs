@@ -39,15 +39,15 @@ namespace Compute
             if (!decimal.TryParse(sp.ClasaAnterior, out clasaAnterior)) clasaAnterior = 0;
 
             int ggrad = 0;
-            if (sp.IDNomGradDidactic.HasValue && Compute.ComputeUtil.DictListaGradeDidactice.ContainsKey(sp.IDNomGradDidactic.Value))
+            if (sp.IDNomGradDidactic.HasValue && ComputeUtil.ValoriConventii.ContainsKey(sp.IDNomGradDidactic.Value))
             {
-                ggrad = Compute.ComputeUtil.DictListaGradeDidactice[sp.IDNomGradDidactic.Value];
+                ggrad = ComputeUtil.ValoriConventii[sp.IDNomGradDidactic.Value];
             }
 
             int ggradAnterior = 0;
-            if (sp.IDNomGradDidacticAnterior.HasValue && Compute.ComputeUtil.DictListaGradeDidactice.ContainsKey(sp.IDNomGradDidacticAnterior.Value))
+            if (sp.IDNomGradDidacticAnterior.HasValue && ComputeUtil.ValoriConventii.ContainsKey(sp.IDNomGradDidacticAnterior.Value))
             {
-                ggradAnterior = Compute.ComputeUtil.DictListaGradeDidactice[sp.IDNomGradDidacticAnterior.Value];
+                ggradAnterior = ComputeUtil.ValoriConventii[sp.IDNomGradDidacticAnterior.Value];
             }
 
             // Equality checks reject any change in either direction. The >= checks further down

@@ -24,7 +24,7 @@ namespace Compute
                 && sp.SalariuGrilaNormaCompletaL2022 <= salariuPunctDeReferintaPentru2022)
             {
                 decimal sporPredareSimultanaPr = sp.SporPredareSimultanaPr.Value;
-                if (sp.IdNomFunctieConducere == 6 || sp.IdNomFunctieConducere == 7 || sp.IdNomCategorieInvatamant == (int)ComputeSalary.CategoriiPost.Suprasolicitare2)
+                if (sp.IdNomFunctieConducere == 6 || sp.IdNomFunctieConducere == 7 || sp.IdNomCategorieInvatamant == 1)
                     sporPredareSimultanaPr = 0;
 
                 // Each allowance is a separate multiplicative factor, not a summed percentage. For
@@ -47,7 +47,7 @@ namespace Compute
             else if (sp.Reincadrare == true)
             {
                 decimal sporPredareSimultanaPr = sp.SporPredareSimultanaPr.Value;
-                if (sp.IdNomFunctieConducere == 6 || sp.IdNomFunctieConducere == 7 || sp.IdNomCategorieInvatamant == (int)ComputeSalary.CategoriiPost.Suprasolicitare2)
+                if (sp.IdNomFunctieConducere == 6 || sp.IdNomFunctieConducere == 7 || sp.IdNomCategorieInvatamant == 1)
                     sporPredareSimultanaPr = 0;
 
                 // This is the same formula as the 2022 branch, applied to the L153 grid for
@@ -93,7 +93,7 @@ namespace Compute
 
                 // This exclusion comes after the amount is computed and rounded, so excluded staff
                 // lose the whole term. It matches the zeroing used in the other two branches.
-                if (sp.IdNomFunctieConducere == 6 || sp.IdNomFunctieConducere == 7 || sp.IdNomCategorieInvatamant == (int)ComputeSalary.CategoriiPost.Suprasolicitare2)
+                if (sp.IdNomFunctieConducere == 6 || sp.IdNomFunctieConducere == 7 || sp.IdNomCategorieInvatamant == 1)
                     ctgCompletaSporPred = 0;
 
                 sp.DrepturiCuvenitePlataCuOraOUG20 =
@@ -275,7 +275,7 @@ namespace Compute
         {
             // Management functions 6 and 7 and the Suprasolicitare2 category never receive this
             // allowance, under any grid.
-            if (sp.IdNomFunctieConducere == 6 || sp.IdNomFunctieConducere == 7 || sp.IdNomCategorieInvatamant == (int)ComputeSalary.CategoriiPost.Suprasolicitare2)
+            if (sp.IdNomFunctieConducere == 6 || sp.IdNomFunctieConducere == 7 || sp.IdNomCategorieInvatamant == 1)
             {
                 sp.SporPredareSimultanaCuvenitL153 = 0;
                 return;

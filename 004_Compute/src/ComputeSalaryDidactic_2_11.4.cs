@@ -130,10 +130,10 @@ namespace Compute
             if (sp.NormaCumul > 0)
                 procentGradatie = 0;
 
-            // Management functions 6 and 7 and university staff get no simultaneous-teaching
+            // Management functions 6 and 7 and education category 1 get no simultaneous-teaching
             // percentage in the base.
             if ((sp.IdNomFunctieConducere == 6 || sp.IdNomFunctieConducere == 7)
-                            || sp.IdNomCategorieInvatamant == (int)CategorieInvatamant.Univ)
+                            || sp.IdNomCategorieInvatamant == 1)
             {
                 procentSporPS = 0;
             }

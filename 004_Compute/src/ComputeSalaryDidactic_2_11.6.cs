@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using static EduSalLib.CP_Mesaje;
-using static ComputeInc;
 using EduSal.DataAccessLayer;
 
 namespace Compute

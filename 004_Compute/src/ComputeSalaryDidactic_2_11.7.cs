@@ -195,17 +195,17 @@ namespace Compute
 
             if(sp.IDNomGradDidactic != null)
             {
-                // Didactic grades absent from NivelGradDidactic count as level 0.
-                if (ComputeUtil.NivelGradDidactic.ContainsKey(sp.IDNomGradDidactic.Value))
-                    gradLuna = ComputeUtil.NivelGradDidactic[sp.IDNomGradDidactic.Value];
+                // Didactic grades absent from ComputeUtil.ValoriConventii count as level 0.
+                if (ComputeUtil.ValoriConventii.ContainsKey(sp.IDNomGradDidactic.Value))
+                    gradLuna = ComputeUtil.ValoriConventii[sp.IDNomGradDidactic.Value];
             }
 
             var gradLunaAnterior = 0;
 
             if (sp.IDNomGradDidacticAnterior != null)
             {
-                if (ComputeUtil.NivelGradDidactic.ContainsKey(sp.IDNomGradDidacticAnterior.Value))
-                    gradLunaAnterior = ComputeUtil.NivelGradDidactic[sp.IDNomGradDidacticAnterior.Value];
+                if (ComputeUtil.ValoriConventii.ContainsKey(sp.IDNomGradDidacticAnterior.Value))
+                    gradLunaAnterior = ComputeUtil.ValoriConventii[sp.IDNomGradDidacticAnterior.Value];
             }
 
             // The identifiers and percentages must match exactly, while isolated-area

@@ -31,7 +31,7 @@ namespace Compute
 
             // This must run before base.Compute, which reads esteCuMajorareCCD. Only the second
             // entry of TipuriUnitateFaraMajorare counts as a CCD unit.
-            if (TipUnitate == TipuriUnitateFaraMajorare[1])
+            if (TipUnitate == ComputeSalary_2_11.TipuriUnitateFaraMajorare[1])
             {
                 // Cazul in care avem de-a face cu Contract Cadru Didactic
                 esteCuMajorareCCD = true;
@@ -116,7 +116,7 @@ namespace Compute
             {
                 // Directors, deputy directors and education category 1 get no
                 // simultaneous-teaching bonus.
-                decimal pPredSim = (sp.IdNomFunctieConducere == (int)ConstsPontaj.FunctieConducereTipCOD.Director || (sp.IdNomFunctieConducere == (int)ConstsPontaj.FunctieConducereTipCOD.Director_Adj) || (sp.IdNomCategorieInvatamant == 1) ? 0 : sp.SporPredareSimultanaPr.Value);
+                decimal pPredSim = (sp.IdNomFunctieConducere == 6 || (sp.IdNomFunctieConducere == 7) || (sp.IdNomCategorieInvatamant == 1) ? 0 : sp.SporPredareSimultanaPr.Value);
 
                 // Percentages are compounded as factors on the newest grid. Example: 5000 with 10%
                 // special, 0 simultaneous and 0 area/penitentiary gives 5000 × 1.10 = 5500.
@@ -129,7 +129,7 @@ namespace Compute
             }
             else if (sp.Reincadrare == true)
             {
-                decimal pPredSim = (sp.IdNomFunctieConducere == (int)ConstsPontaj.FunctieConducereTipCOD.Director || (sp.IdNomFunctieConducere == (int)ConstsPontaj.FunctieConducereTipCOD.Director_Adj) || (sp.IdNomCategorieInvatamant == 1) ? 0 : sp.SporPredareSimultanaPr.Value);
+                decimal pPredSim = (sp.IdNomFunctieConducere == 6 || (sp.IdNomFunctieConducere == 7) || (sp.IdNomCategorieInvatamant == 1) ? 0 : sp.SporPredareSimultanaPr.Value);
 
                 sp.DrepturiCuvenitePlataCuOraOUG20 = sp.SalariuGrilaNormaCompletaL153 * ((divValue + sp.IndemnizatieInvatamentSpecialPr) / divValue) * ((100 + pPredSim) / 100) * ((divValue + sp.IndemnizatieZoneIzolatePr + sp.SporPenitenciarPr) / divValue);
                 sp.DrepturiCuvenitePlataCuOraOUG20 = Math.Round(sp.DrepturiCuvenitePlataCuOraOUG20.Value, 0, MidpointRounding.AwayFromZero);
@@ -157,8 +157,8 @@ namespace Compute
                 drepturiCuvenitePlata_L153 = Math.Round(drepturiCuvenitePlata_L153 * procentMajorare_2018_01, MidpointRounding.AwayFromZero);
                 drepturiCuvenitePlata_L153 = Math.Round(drepturiCuvenitePlata_L153 * procentMajorare_2018_03, MidpointRounding.AwayFromZero);
 
-                if (sp.IdNomFunctieConducere == (int)ConstsPontaj.FunctieConducereTipCOD.Director
-                    || (sp.IdNomFunctieConducere == (int)ConstsPontaj.FunctieConducereTipCOD.Director_Adj)
+                if (sp.IdNomFunctieConducere == 6
+                    || (sp.IdNomFunctieConducere == 7)
                     || (sp.IdNomCategorieInvatamant == 1))
                 {
                     drepturiCuvenitePlata_L153 = 0;

@@ -40,7 +40,7 @@ namespace Compute
 					decimal salGr = sp.SalariuTarifarNormatL250.Value;
 					// Unless the person is exempt as having no contributor, the grid salary is
 					// raised by 2.8%, rounded up; e.g. 3000 gives 3000 + ceil(84) = 3084.
-					if (sp.IDNomScutireImpozit != (int)ScutireImpozit.SalariatFaraContribuabil)
+					if (sp.IDNomScutireImpozit != 1)
 						salGr += Math.Ceiling(salGr * 28 / 1000);
 
 					// @CO_SPOR_NEVAZATORI := round(TOTAL_CUVENIT / 100 * X05768, 0);

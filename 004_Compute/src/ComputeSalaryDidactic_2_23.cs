@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using DorleDor.Common;
 using EduSal.DataAccessLayer;
-using DataRepository = EduSal.DataAccessLayer.DataSets.DataRepository;
 
 namespace Compute
 {
@@ -173,9 +172,9 @@ namespace Compute
                 {
                     sp.SporSuprasNeuroCuvenit = 0m;
                 }
-                else if (sp.IdNomFunctieConducere == FunctieConducereID.Director ||
-                    sp.IdNomFunctieConducere == FunctieConducereID.DirectorAdj ||
-                    sp.IdNomFunctieConducere == FunctieConducereID.Secretar)
+                else if (sp.IdNomFunctieConducere == 6 ||
+                    sp.IdNomFunctieConducere == 7 ||
+                    sp.IdNomFunctieConducere == 9)
                 {
                     // The executive-grid allowances are each rounded to whole units after every
                     // uplift step. Folding them into one multiplication would change the result by
@@ -216,12 +215,12 @@ namespace Compute
                         sp.SporSuprasNeuroCuvenit = 0m;
                         sp.SporSuprasNeuroCuvenitL153 = 0m;
                     }
-                    else if (sp.IdNomFunctieConducere == FunctieConducereID.Director ||
-                        sp.IdNomFunctieConducere == FunctieConducereID.DirectorAdj ||
-                        sp.IdNomFunctieConducere == FunctieConducereID.Secretar ||
-                        sp.IdNomFunctieConducere == FunctieConducereID.DirectorResponsabil ||
-                        sp.IdNomFunctieConducere == FunctieConducereID.DirectorAdjunctResponsabil ||
-                        sp.IdNomFunctieConducere == FunctieConducereID.SecretarResponsabil)
+                    else if (sp.IdNomFunctieConducere == 6 ||
+                        sp.IdNomFunctieConducere == 7 ||
+                        sp.IdNomFunctieConducere == 9 ||
+                        sp.IdNomFunctieConducere == 15 ||
+                        sp.IdNomFunctieConducere == 16 ||
+                        sp.IdNomFunctieConducere == 17)
                     {
                         sp.SporSuprasNeuroCuvenit = 0m;
                         sp.SporSuprasNeuroCuvenitL153 = 0m;
@@ -312,9 +311,9 @@ namespace Compute
             }
             if (sp.Reincadrare ?? false)
             {
-                if (sp.IdNomFunctieConducere == FunctieConducereID.Director ||
-                    sp.IdNomFunctieConducere == FunctieConducereID.DirectorAdj ||
-                    sp.IdNomFunctieConducere == FunctieConducereID.Secretar)
+                if (sp.IdNomFunctieConducere == 6 ||
+                    sp.IdNomFunctieConducere == 7 ||
+                    sp.IdNomFunctieConducere == 9)
                 {
                     decimal? normaSporIndividualizareCoef = (sp.SalariuGrilaNormaCompletaL2022Executie *
                         ((coef + sp.IndemnizatieInvatamentSpecialPr) / coef) * ((coef + sp.GradatieMeritPr) / coef) *
@@ -360,9 +359,9 @@ namespace Compute
                 decimal procentPS = sp.SporPredareSimultanaPr.Value;
                 // Directors, deputy directors and preschool rows get no simultaneous-teaching
                 // percentage in the hourly rate.
-                if (sp.IdNomFunctieConducere == FunctieConducereID.Director
-                        || sp.IdNomFunctieConducere == FunctieConducereID.DirectorAdj
-                        || sp.IdNomCategorieInvatamant == CategorieInvatamant.Prescolar)
+                if (sp.IdNomFunctieConducere == 6
+                        || sp.IdNomFunctieConducere == 7
+                        || sp.IdNomCategorieInvatamant == 1)
                 {
                     procentPS = 0m;
                 }
@@ -385,9 +384,9 @@ namespace Compute
                 ccdCondInvSpec = Math.Round(ccdCondInvSpec, 0, System.MidpointRounding.AwayFromZero);
 
                 decimal procentPS = sp.SporPredareSimultanaPr.Value;
-                if (sp.IdNomFunctieConducere == FunctieConducereID.Director
-                        || sp.IdNomFunctieConducere == FunctieConducereID.DirectorAdj
-                        || sp.IdNomCategorieInvatamant == CategorieInvatamant.Prescolar)
+                if (sp.IdNomFunctieConducere == 6
+                        || sp.IdNomFunctieConducere == 7
+                        || sp.IdNomCategorieInvatamant == 1)
                 {
                     procentPS = 0m;
                 }
@@ -420,9 +419,9 @@ namespace Compute
                 psMajorOUG20 = Math.Round(psMajorOUG20 * procentMajorare_2018_01, System.MidpointRounding.AwayFromZero);
                 psMajorOUG20 = Math.Round(psMajorOUG20 * procentMajorare_2018_03, System.MidpointRounding.AwayFromZero);
 
-                if (sp.IdNomFunctieConducere == FunctieConducereID.Director
-                        || sp.IdNomFunctieConducere == FunctieConducereID.DirectorAdj
-                        || sp.IdNomCategorieInvatamant == CategorieInvatamant.Prescolar)
+                if (sp.IdNomFunctieConducere == 6
+                        || sp.IdNomFunctieConducere == 7
+                        || sp.IdNomCategorieInvatamant == 1)
                 {
                     psMajorOUG20 = 0m;
                 }

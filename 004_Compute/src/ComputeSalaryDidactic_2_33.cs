@@ -317,7 +317,7 @@ namespace Compute
       sp.IndemnizatieDirigentieCuvenitOUG20 = 0;
       // Holds when a management position is set and an older-law execution grid exists. Such staff
       // keep the older-law homeroom formula even on the 2022 grid.
-      bool normaDirigentieExecutieL250 = (sp.IdNomFunctieConducere > FunctiiConducere.NEDEFINIT
+      bool normaDirigentieExecutieL250 = (sp.IdNomFunctieConducere > 1
         && sp.SalariuGrilaNormaCompletaL250Executie > 0);
 
       // pt reincadrare lasam vechea functionalitate/30.04.2018
@@ -373,7 +373,7 @@ namespace Compute
     [MethodImpl(MethodImplOptions.NoInlining)]
     public override void IndemnizatieDirigentieOUG20Realizat(StatPlataDetaliiRow sp)
     {
-      bool normaDirigentieExecutieL250 = (sp.IdNomFunctieConducere > FunctiiConducere.NEDEFINIT
+      bool normaDirigentieExecutieL250 = (sp.IdNomFunctieConducere > 1
         && sp.SalariuGrilaNormaCompletaL250Executie > 0);
       // pt reincadrare lasam vechea functionalitate/30.04.2018
       if (!IsReincadrare(sp) && (!IsSalar2022(sp) || normaDirigentieExecutieL250))
@@ -392,7 +392,7 @@ namespace Compute
     public override void IndemnizatieDirigentieCuvenitL153(StatPlataDetaliiRow sp)
     {
       sp.IndemnizatieDirigentieCuvenitL153 = 0;
-      bool normaDirigentieExecutieL250 = (sp.IdNomFunctieConducere > FunctiiConducere.NEDEFINIT
+      bool normaDirigentieExecutieL250 = (sp.IdNomFunctieConducere > 1
         && sp.SalariuGrilaNormaCompletaL250Executie > 0);
       if (IsReincadrare(sp))
       {
@@ -433,7 +433,7 @@ namespace Compute
     [MethodImpl(MethodImplOptions.NoInlining)]
     public override void IndemnizatieDirigentieL153Realizat(StatPlataDetaliiRow sp)
     {
-      bool normaDirigentieExecutieL250 = (sp.IdNomFunctieConducere > FunctiiConducere.NEDEFINIT
+      bool normaDirigentieExecutieL250 = (sp.IdNomFunctieConducere > 1
         && sp.SalariuGrilaNormaCompletaL250Executie > 0);
       // pt reincadrare lasam vechea functionalitate/30.04.2018
       if (IsReincadrare(sp) || IsSalar2022(sp) && !normaDirigentieExecutieL250)
@@ -463,7 +463,7 @@ namespace Compute
       sp.SporPredSimultCuvenitOUG103 = 0;
       // Kindergarten gets no simultaneous-teaching bonus. The method returns before the OUG103
       // amount is set, so it stays zero.
-      if (sp.IdNomCategorieInvatamant == CategoriiInvatamant.GRADINITA)
+      if (sp.IdNomCategorieInvatamant == 1)
       {
         sp.SporPredareSimultanaCuvenit = 0;
         return;
@@ -519,7 +519,7 @@ namespace Compute
     {
 
       sp.SporPredareSimultanaCuvenitL153 = 0;
-      if (sp.IdNomCategorieInvatamant == CategoriiInvatamant.GRADINITA)
+      if (sp.IdNomCategorieInvatamant == 1)
       {
         return;
       }
@@ -926,7 +926,7 @@ namespace Compute
       decimal incrementIDDIR = 0;
       // The formula applies to regraded staff or staff without a management position. Others take
       // the base-class management homeroom amount.
-      if (sp.Reincadrare == true || !(sp.IdNomFunctieConducere > FunctiiConducere.NEDEFINIT))
+      if (sp.Reincadrare == true || !(sp.IdNomFunctieConducere > 1))
       {
         decimal? bazaCalcul2 = ( sp.SalariuGrilaNormaCompletaOUG20Executie > 0 ? sp.SalariuGrilaNormaCompletaOUG20Executie : sp.SalariuGrilaNormaCompletaOUG20);
         decimal bazaCalcul1 = (sp.IndemnizatieInvatamentSpecialPr.Value + sp.GradatieMeritPr.Value)
@@ -963,7 +963,7 @@ namespace Compute
 
       decimal? sporPredSimultOUG103Exec = 0;
       // Kindergarten and preschool contribute no simultaneous-teaching increment.
-      if (!(sp.IdNomCategorieInvatamant == CategoriiInvatamant.GRADINITA || sp.IdNomCategorieInvatamant == CategoriiInvatamant.INVATAMANT_PRESCOLAR ))
+      if (!(sp.IdNomCategorieInvatamant == 1 || sp.IdNomCategorieInvatamant == 7 ))
       {
         sporPredSimultOUG103Exec = Math.Max(SporPredareSimultanaCuvenitExecutiePCO(sp).GetValueOrDefault(), decimal.Zero);
       }
@@ -1099,7 +1099,7 @@ namespace Compute
         {
           // Non-regraded management positions without SporuriLegea250Executie take the OUG20
           // homeroom amount. All others take the L153 amount.
-          decimal? bazaCalcSporDir = ((sp.Reincadrare != true && sp.IdNomFunctieConducere > FunctiiConducere.NEDEFINIT && !SporuriLegea250Executie)
+          decimal? bazaCalcSporDir = ((sp.Reincadrare != true && sp.IdNomFunctieConducere > 1 && !SporuriLegea250Executie)
                 ? sp.IndemnizatieDirigentieCuvenitOUG20 : sp.IndemnizatieDirigentieCuvenitL153);
           // Nullable addition: any null term makes the sum null, and the rounding below then fails
           // on .Value.

@@ -20,7 +20,7 @@ namespace Compute
             // This runs on a fresh 2_38 instance, not on this object. Virtual calls made inside it
             // dispatch to the 2_38 implementations, so overrides in this class do not affect the
             // old-law bonuses.
-            new ComputeSalaryDidactic_2_38(base.ParCalcul).ComputeSporuriLegeVeche(sp, nrZileLucratoareLuna);
+            new ComputeSalaryDidactic_2_38(base.ParCalcul).Compute(sp, nrZileLucratoareLuna); // the 2_38 rules run whole, as in ComputeSalaryAuxTORVAVIK_2_39
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -22,7 +22,7 @@ namespace Compute {
     protected virtual void ComputeSporuriLegeVeche(StatPlataDetaliiRow sp, int nrZileLucratoareLuna)
     {
       CheckConditions2022(sp);
-      new ComputeSalaryDidactic_2_38(base.ParCalcul).ComputeSporuriLegeVeche(sp, nrZileLucratoareLuna);
+      new ComputeSalaryDidactic_2_38(base.ParCalcul).Compute(sp, nrZileLucratoareLuna); // the 2_38 rules run whole, as in ComputeSalaryAuxTORVAVIK_2_39
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]

@@ -22,7 +22,7 @@ namespace Compute
         protected virtual void ComputeSporuriLegeVeche(StatPlataDetaliiRow sp, int nrZileLucratoareLuna)
         {
             CheckConditions2022(sp);
-            new ComputeSalaryDidactic_2_38(ParCalcul).ComputeSporuriLegeVeche(sp, nrZileLucratoareLuna);
+            new ComputeSalaryDidactic_2_38(ParCalcul).Compute(sp, nrZileLucratoareLuna); // the 2_38 rules run whole, as in ComputeSalaryAuxTORVAVIK_2_39
         }
 
         protected virtual bool SporuriLegeVecheIsL153(StatPlataDetaliiRow sp)
@@ -43,7 +43,7 @@ namespace Compute
         {
             // Only management functions ranked after Director with an execution grid salary use
             // the execution tariff.
-            return sp.IdNomFunctieConducere > (int)Enums.NomDefFunctiiConducere.Director && sp.SalariuGrilaOUG57Executie > 0;
+            return sp.IdNomFunctieConducere > 1 && sp.SalariuGrilaOUG57Executie > 0;
         }
 
         protected virtual decimal GetTarifarNormat(StatPlataDetaliiRow sp)

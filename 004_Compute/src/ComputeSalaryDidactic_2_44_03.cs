@@ -19,7 +19,7 @@ namespace Compute
 
         protected virtual void ComputeSporuriLegeVeche(StatPlataDetaliiRow sp, int nrZileLucratoareLuna)
         {
-            new ComputeSalaryDidactic_2_38(ParCalcul).ComputeSporuri(sp, nrZileLucratoareLuna);
+            new ComputeSalaryDidactic_2_38(ParCalcul).Compute(sp, nrZileLucratoareLuna); // the 2_38 rules run whole, as in ComputeSalaryAuxTORVAVIK_2_39
         }
 
         protected virtual bool SporuriLegeVecheIsL153(StatPlataDetaliiRow sp)
@@ -140,7 +140,7 @@ namespace Compute
             // A retiree with hourly work only, on a base position and with no norm, cumul or
             // coefficient, takes the hourly entitlement as the base. The per-hour scaling below
             // then multiplies it by NormaPlataCuOra again.
-            if (sp.NormaCumul == 0 && sp.CoeficientNormare == 0 && sp.NormaDeBaza == 0 && sp.NormaPlataCuOra > 0 && sp.IDNomPensionar == EstePensionar.Da && sp.IDNomEsteFunctieDeBaza == (int)ComuneLookup.EsteFunctiaDeBaza.Da)
+            if (sp.NormaCumul == 0 && sp.CoeficientNormare == 0 && sp.NormaDeBaza == 0 && sp.NormaPlataCuOra > 0 && sp.IDNomPensionar == EstePensionar.Da && sp.IDNomEsteFunctieDeBaza == EsteFunctieDeBaza.Da)
                 salariuData = sp.DrepturiCuvenitePlataCuOraOUG20.Value;
                 
 
@@ -162,7 +162,7 @@ namespace Compute
             // Leave is paid only for a base position with no cumul, for hourly-only work, or for a
             // cumul equal to the coefficient with no base norm. In every other case the three
             // amounts stay at the zero set above.
-            if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == (int)ComuneLookup.EsteFunctiaDeBaza.Da ||
+            if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == EsteFunctieDeBaza.Da ||
                 (sp.CoeficientNormare == 0 && sp.NormaPlataCuOra > 0) ||
                 (sp.CoeficientNormare > 0 && sp.NormaCumul > 0 && sp.CoeficientNormare == sp.NormaCumul && sp.NormaDeBaza == 0))
             {
@@ -199,7 +199,7 @@ namespace Compute
             decimal returnValue = 0;
             // Only a base position with no cumul is paid for unused leave; any other row returns
             // 0.
-            if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == (int)ComuneLookup.EsteFunctiaDeBaza.Da)
+            if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == EsteFunctieDeBaza.Da)
             {
                 //plata cu ora pt pensionari
                 if (sp.CoeficientNormare == 0 && sp.NormaPlataCuOra > 0 && sp.IDNomPensionar == EstePensionar.Da)

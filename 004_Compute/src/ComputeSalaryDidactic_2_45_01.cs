@@ -28,7 +28,7 @@ namespace Compute
             // writes straight into sp.
             var sd = new ComputeSalaryDidactic_2_38(this.ParCalcul);
 
-            sd.ComputeSporuriLegeVeche(sp, nrZileLucratoareLuna);
+            sd.Compute(sp, nrZileLucratoareLuna); // the 2_38 rules run whole, as in ComputeSalaryAuxTORVAVIK_2_39
         }
 
         protected virtual bool SporuriLegeVecheIsL153(StatPlataDetaliiRow sp)

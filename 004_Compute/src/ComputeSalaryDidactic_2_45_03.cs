@@ -19,7 +19,7 @@ namespace Compute
         }
         protected virtual void ComputeSporuriLegeVeche(StatPlataDetaliiRow sp, int nrZileLucratoareLuna)
         {
-            new ComputeSalaryDidactic_2_38(ParCalcul).ComputeSporuriLegeVeche(sp, nrZileLucratoareLuna);
+            new ComputeSalaryDidactic_2_38(ParCalcul).Compute(sp, nrZileLucratoareLuna); // the 2_38 rules run whole, as in ComputeSalaryAuxTORVAVIK_2_39
         }
         /// <summary>
         /// Este in regim L153

@@ -18,7 +18,7 @@ namespace Compute
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected virtual void ComputeSporuriLegeVeche(StatPlataDetaliiRow sp, int nrZileLucratoareLuna)
         {
-            new ComputeSalaryDidactic_2_38(base.ParCalcul).CalculSporuriLegeVeche(sp, nrZileLucratoareLuna);
+            new ComputeSalaryDidactic_2_38(base.ParCalcul).Compute(sp, nrZileLucratoareLuna); // the 2_38 rules run whole, as in ComputeSalaryAuxTORVAVIK_2_39
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

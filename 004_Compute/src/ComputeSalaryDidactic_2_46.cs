@@ -25,7 +25,7 @@ namespace Compute
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected virtual void ComputeSporuriLegeVeche(StatPlataDetaliiRow sp, int nrZileLucratoareLuna)
         {
-            new ComputeSalaryDidactic_2_38(ParCalcul).ComputeSporuri(sp, nrZileLucratoareLuna);
+            new ComputeSalaryDidactic_2_38(ParCalcul).Compute(sp, nrZileLucratoareLuna); // the 2_38 rules run whole, as in ComputeSalaryAuxTORVAVIK_2_39
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -279,7 +279,7 @@ namespace Compute
 
             // The 2018_01 increase is 1.25 for this exemption and 1.285 otherwise, and it feeds
             // both the isolated-zones amount and the indexed full-norm salary below.
-            if (sp.IDNomScutireImpozit == (int)ScutireImpozit.LocuintaBistrita)
+            if (sp.IDNomScutireImpozit == 1)
             { procentMajorare_2018_01 = 1.25m; }
             else { procentMajorare_2018_01 = 1.285m; }
 
@@ -368,7 +368,7 @@ namespace Compute
                     , 0, MidpointRounding.AwayFromZero);
             }
 
-            if (sp.IDNomScutireImpozit != (int)ScutireImpozit.LocuintaBistrita)
+            if (sp.IDNomScutireImpozit != 1)
             {
                 // Outside the same exemption, the unindexed L250 salary is raised by 2.8%, rounded
                 // up. Example: 1000 becomes 1028. The suprasolicitare amount was already computed

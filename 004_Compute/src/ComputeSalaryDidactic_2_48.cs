@@ -25,7 +25,7 @@ namespace Compute
 		{
 			// Legacy bonuses are delegated to a fresh ComputeSalaryDidactic_2_38 built on the same
 			// parameters, so this class's own overrides do not take part in that step.
-			new ComputeSalaryDidactic_2_38(ParCalcul).ComputeSporuriLegeVeche(sp, nrZileLucratoareLuna);
+			new ComputeSalaryDidactic_2_38(ParCalcul).Compute(sp, nrZileLucratoareLuna); // the 2_38 rules run whole, as in ComputeSalaryAuxTORVAVIK_2_39
 		}
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		protected virtual bool SporuriLegeVecheIsL153(StatPlataDetaliiRow sp)

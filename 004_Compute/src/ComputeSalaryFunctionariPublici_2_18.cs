@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using EduSal.DataAccessLayer;
-using LC = EduSal.BusinessLogicLayer.Localization;
-using NomArray = EduSal.BusinessLogicLayer.NomenclatorArrays;
 using System.Runtime.CompilerServices;
 
 namespace Compute

@@ -14,7 +14,7 @@ namespace Compute
     [MethodImpl(MethodImplOptions.NoInlining)]
     protected virtual void ComputeSporuriLegeVeche(StatPlataDetaliiRow sp, int nrZileLucratoareLuna)
     {
-      new ComputeSalaryDemnitari_2_38(this.ParCalcul).ComputeSporuriLegeVeche(sp, nrZileLucratoareLuna);
+      new ComputeSalaryDemnitari_2_38(this.ParCalcul).Compute(sp, nrZileLucratoareLuna); // the 2_38 rules run whole, as in ComputeSalaryAuxTORVAVIK_2_39
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -184,19 +184,19 @@ namespace Compute
       this.GradatieMeritCuvenit(sp);
       this.GradatieMeritCuvenitL153(sp);
       this.SporStabilitateCuvenit(sp, indemnInvSpecGradMeritCalculat);
-      this.IndemnizatieDirigentieCuvenit(sp);
+      this.IndemnizatieDirigentieCuvenit(sp, 0);
       this.IndemnizatieDirigentieCuvenitL153(sp);
       this.IndemnizatieZoneIzolateCuvenit(sp);
       this.IndemnizatieZoneIzolateCuvenitL153(sp);
       this.SporPracticaPedagogicaCuvenit(sp);
       this.SporPracticaPedagogicaCuvenitL153(sp);
-      this.SporVechimeInMuncaCuvenit(sp);
-      this.SporTitluDoctorCuvenit(sp);
+      this.SporVechimeInMuncaCuvenit(sp, 0);
+      this.SporTitluDoctorCuvenit(sp, 0);
       this.SporTitluDoctorCuvenitL153(sp);
       this.Diferenta1Pe4(sp);
       this.SalariuBazaCuvenit(sp, isFunctieDeBaza);
-      this.SporConditiiPericuloaseCuvenit(sp);
-      this.SporPredareSimultanaCuvenit(sp);
+      this.SporConditiiPericuloaseCuvenit(sp, 0);
+      this.SporPredareSimultanaCuvenit(sp, 0);
       this.SporPredareSimultanaCuvenitL153(sp);
       this.ControlFinanciarPreventivCuvenit(sp, indemnInvSpecGradMeritCalculat);
       this.ControlFinanciarPreventivCuvenitL153(sp);
@@ -205,10 +205,10 @@ namespace Compute
       this.IndemnizatieHranaCuvenit(sp);
       this.SporLegea490Pe2004Cuvenit(sp);
       // Throws when UpdateSporNevazatori is null.
-      if (sp.UpdateSporNevazatori.Value) this.SporNevazatoriCuvenit(sp);
-      this.SporSuprasolicitareNeuropsihicaCuvenit(sp);
+      if (sp.UpdateSporNevazatori.Value) this.SporNevazatoriCuvenit(sp, 0);
+      this.SporSuprasolicitareNeuropsihicaCuvenit(sp, 0);
       this.SporMajorareHG325Cuvenit(sp);
-      this.SporModelCuvenit(sp);
+      this.SporModelCuvenit(sp, 0);
       this.SalariuBazaOUG83(sp, false);
       this.SalariuBazaL153(sp, false);
       this.SporComplexitateCuvenit(sp);
@@ -252,15 +252,15 @@ namespace Compute
       this.SporTitluDoctorRealizat(sp);
       this.SporPracticaPedagogicaRealizat(sp, false);
       this.SporPredareSimultanaRealizat(sp, false);
-      this.SporLegea490Pe2004Realizat(sp);
+      this.SporLegea490Pe2004Realizat(sp, 0, false);
       this.ControlFinanciarPreventivCompensatieRealizat(sp);
       this.AuditRealizat(sp);
       decimal drepturiRealizateFaraBazaPedagogica = 0;
       bool isMinister = false;
       this.SalariuBazaRealizat(sp, ref drepturiRealizateFaraBazaPedagogica, ref isMinister);
       this.SporConditiiPericuloaseRealizat(sp, false);
-      this.SporNevazatoriRealizat(sp);
-      this.SporSuprasolicitareNeuropsihicaRealizat(sp);
+      this.SporNevazatoriRealizat(sp, 0m, false);
+      this.SporSuprasolicitareNeuropsihicaRealizat(sp, 0m, false);
       this.ControlFinanciarPreventivRealizat(sp);
       this.SporComplexitateRealizat(sp);
       this.MajorareSalarialaRealizat(sp, false);

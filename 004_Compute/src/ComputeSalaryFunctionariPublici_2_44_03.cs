@@ -9,7 +9,7 @@ namespace Compute
         }
         protected virtual void ComputeSporuriLegeVeche(StatPlataDetaliiRow sp, int nrZileLucratoareLuna)
         {
-            new ComputeSalaryDemnitari_2_38(ParCalcul).ComputeSporuriLegeVeche(sp, nrZileLucratoareLuna);
+            new ComputeSalaryDemnitari_2_38(ParCalcul).Compute(sp, nrZileLucratoareLuna); // the 2_38 rules run whole, as in ComputeSalaryAuxTORVAVIK_2_39
         }
  
         /// <summary>
@@ -334,16 +334,16 @@ namespace Compute
                 {
                     // Holiday pay = base × holiday hours / working hours, rounded to whole units
                     // away from zero; for example 3360 × 40 / 168 = 800.
-                    sp.IndemnizatieConcediuOdihna = (tmp2 - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) * sp.Pontaj.OreConcediuDeOdihna.Value / sp.Pontaj.OreLucratoareInLuna;
+                    sp.IndemnizatieConcediuOdihna = (tmp2 - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) * sp.Pontaj.OreConcediuDeOdihna / sp.Pontaj.OreLucratoareInLuna;
                     sp.IndemnizatieConcediuOdihna = System.Math.Round(sp.IndemnizatieConcediuOdihna.Value, 0, MidpointRounding.AwayFromZero);
 
-                    sp.IndemnizatieConcediuOdihnaEvSpec = (tmp2 - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) * sp.Pontaj.OreConcediuDeOdihnaEvSpec.Value / sp.Pontaj.OreLucratoareInLuna;
+                    sp.IndemnizatieConcediuOdihnaEvSpec = (tmp2 - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) * sp.Pontaj.OreConcediuDeOdihnaEvSpec / sp.Pontaj.OreLucratoareInLuna;
                     sp.IndemnizatieConcediuOdihnaEvSpec = System.Math.Round(sp.IndemnizatieConcediuOdihnaEvSpec.Value, 0, MidpointRounding.AwayFromZero);
                 }
                 //In noua forma de calcul ord 1647 pentru proportionari salarii de baza se schimba baza de Calcul pentru concediu de studii!!!
                 if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == EsteFunctieDeBaza.Da)
                 {
-                    sp.IndemnizatieConcediuDeStudii = (tmp2 - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) * sp.Pontaj.OreConcediuDeStudii.Value / sp.Pontaj.OreLucratoareInLuna;
+                    sp.IndemnizatieConcediuDeStudii = (tmp2 - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) * sp.Pontaj.OreConcediuDeStudii / sp.Pontaj.OreLucratoareInLuna;
                     sp.IndemnizatieConcediuDeStudii = System.Math.Round(sp.IndemnizatieConcediuDeStudii.Value, 0, MidpointRounding.AwayFromZero);
                 }
                 // The later rules are not reached once the 2022 rule has applied.
@@ -356,15 +356,15 @@ namespace Compute
             {
                 if (PermiteCalculCO(sp))
                 {
-                    sp.IndemnizatieConcediuOdihna = (tmp2 - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) * sp.Pontaj.OreConcediuDeOdihna.Value / sp.Pontaj.OreLucratoareInLuna;
+                    sp.IndemnizatieConcediuOdihna = (tmp2 - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) * sp.Pontaj.OreConcediuDeOdihna / sp.Pontaj.OreLucratoareInLuna;
                     sp.IndemnizatieConcediuOdihna = System.Math.Round(sp.IndemnizatieConcediuOdihna.Value, 0, MidpointRounding.AwayFromZero);
 
-                    sp.IndemnizatieConcediuOdihnaEvSpec = (tmp2 - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) * sp.Pontaj.OreConcediuDeOdihnaEvSpec.Value / sp.Pontaj.OreLucratoareInLuna;
+                    sp.IndemnizatieConcediuOdihnaEvSpec = (tmp2 - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) * sp.Pontaj.OreConcediuDeOdihnaEvSpec / sp.Pontaj.OreLucratoareInLuna;
                     sp.IndemnizatieConcediuOdihnaEvSpec = System.Math.Round(sp.IndemnizatieConcediuOdihnaEvSpec.Value, 0, MidpointRounding.AwayFromZero);
                 }
                 if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == EsteFunctieDeBaza.Da)
                 {
-                    sp.IndemnizatieConcediuDeStudii = (tmp2 - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) * sp.Pontaj.OreConcediuDeStudii.Value / sp.Pontaj.OreLucratoareInLuna;
+                    sp.IndemnizatieConcediuDeStudii = (tmp2 - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) * sp.Pontaj.OreConcediuDeStudii / sp.Pontaj.OreLucratoareInLuna;
                     sp.IndemnizatieConcediuDeStudii = System.Math.Round(sp.IndemnizatieConcediuDeStudii.Value, 0, MidpointRounding.AwayFromZero);
                 }
             }
@@ -375,16 +375,16 @@ namespace Compute
                 {
                     // Without re-grading, the old-law night and salary increase amounts are
                     // subtracted instead of the L153 ones.
-                    sp.IndemnizatieConcediuOdihna = (tmp2 - sp.SporNoaptePrevizionat - sp.MajorareSalariala) * sp.Pontaj.OreConcediuDeOdihna.Value / sp.Pontaj.OreLucratoareInLuna;
+                    sp.IndemnizatieConcediuOdihna = (tmp2 - sp.SporNoaptePrevizionat - sp.MajorareSalariala) * sp.Pontaj.OreConcediuDeOdihna / sp.Pontaj.OreLucratoareInLuna;
                     sp.IndemnizatieConcediuOdihna = System.Math.Round(sp.IndemnizatieConcediuOdihna.Value, 0, MidpointRounding.AwayFromZero);
 
-                    sp.IndemnizatieConcediuOdihnaEvSpec = (tmp2 - sp.SporNoaptePrevizionat - sp.MajorareSalariala) * sp.Pontaj.OreConcediuDeOdihnaEvSpec.Value / sp.Pontaj.OreLucratoareInLuna;
+                    sp.IndemnizatieConcediuOdihnaEvSpec = (tmp2 - sp.SporNoaptePrevizionat - sp.MajorareSalariala) * sp.Pontaj.OreConcediuDeOdihnaEvSpec / sp.Pontaj.OreLucratoareInLuna;
                     sp.IndemnizatieConcediuOdihnaEvSpec = System.Math.Round(sp.IndemnizatieConcediuOdihnaEvSpec.Value, 0, MidpointRounding.AwayFromZero);
                 }
 
                 if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == EsteFunctieDeBaza.Da)
                 {
-                    sp.IndemnizatieConcediuDeStudii = (tmp2 - sp.SporNoaptePrevizionat - sp.MajorareSalariala) * sp.Pontaj.OreConcediuDeStudii.Value / sp.Pontaj.OreLucratoareInLuna;
+                    sp.IndemnizatieConcediuDeStudii = (tmp2 - sp.SporNoaptePrevizionat - sp.MajorareSalariala) * sp.Pontaj.OreConcediuDeStudii / sp.Pontaj.OreLucratoareInLuna;
                     sp.IndemnizatieConcediuDeStudii = System.Math.Round(sp.IndemnizatieConcediuDeStudii.Value, 0, MidpointRounding.AwayFromZero);
                 }
 

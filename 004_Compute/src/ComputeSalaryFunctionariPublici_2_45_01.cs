@@ -174,20 +174,20 @@ namespace Compute
             // Needs the special-education amount filled in by the call above, so these two steps
             // must stay in this order.
             SporStabilitateCuvenit(sp, indemnInvSpecGradMerit);
-            IndemnizatieDirigentieCuvenit(sp);
+            IndemnizatieDirigentieCuvenit(sp, 0);
             IndemnizatieDirigentieCuvenitL153(sp);
             IndemnizatieZoneIzolateCuvenit(sp);
             IndemnizatieZoneIzolateCuvenitL153(sp);
             SporPracticaPedagogicaCuvenit(sp);
             SporPracticaPedagogicaCuvenitL153(sp);
-            SporVechimeInMuncaCuvenit(sp);
-            SporTitluDoctorCuvenit(sp);
+            SporVechimeInMuncaCuvenit(sp, 0);
+            SporTitluDoctorCuvenit(sp, 0);
             SporTitluDoctorCuvenitL153(sp);
             Diferenta1Pe4(sp);
             SalariuBazaCuvenit(sp, intruCursuriCalifPlafonatLaSalarMinim);
 
-            SporConditiiPericuloaseCuvenit(sp);
-            SporPredareSimultanaCuvenit(sp);
+            SporConditiiPericuloaseCuvenit(sp, 0);
+            SporPredareSimultanaCuvenit(sp, 0);
             SporPredareSimultanaCuvenitL153(sp);
             ControlFinanciarPreventivCuvenit(sp, indemnInvSpecGradMerit);
             ControlFinanciarPreventivCuvenitL153(sp);
@@ -197,13 +197,13 @@ namespace Compute
             IndemnizatieHranaCuvenit(sp);
             SporLegea490Pe2004Cuvenit(sp);
 
-            SporSuprasolicitareNeuropsihicaCuvenit(sp);
+            SporSuprasolicitareNeuropsihicaCuvenit(sp, 0);
             
             SporMajorareHG325Cuvenit(sp);
 
-            SporModelCuvenit(sp);
-            SalariuBazaOUG83(sp);
-            SalariuBazaL153(sp);
+            SporModelCuvenit(sp, 0);
+            SalariuBazaOUG83(sp, false);
+            SalariuBazaL153(sp, false);
             SporComplexitateCuvenit(sp);
             SporComplexitateCuvenitL153(sp);
             SporNoaptePrevizionat(sp);
@@ -247,7 +247,7 @@ namespace Compute
             SporPracticaPedagogicaRealizat(sp, false);
             SporPredareSimultanaRealizat(sp, false);
 
-            SporLegea490Pe2004Realizat(sp);
+            SporLegea490Pe2004Realizat(sp, 0, false);
 
             ControlFinanciarPreventivCompensatieRealizat(sp);
             AuditRealizat(sp);
@@ -264,7 +264,7 @@ namespace Compute
             // The second overload is called with 0 and false after the one-argument version.
             SporNevazatoriRealizat(sp, 0, false);
 
-            SporSuprasolicitareNeuropsihicaRealizat(sp);
+            SporSuprasolicitareNeuropsihicaRealizat(sp, 0m, false);
 
             ControlFinanciarPreventivRealizat(sp);
             SporComplexitateRealizat(sp);

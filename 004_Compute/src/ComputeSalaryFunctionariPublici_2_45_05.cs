@@ -23,7 +23,7 @@ namespace Compute
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		protected virtual void ComputeSporuriLegeVeche(StatPlataDetaliiRow sp, int nrZileLucratoareLuna)
         {
-            new ComputeSalaryDemnitari_2_38(ParCalcul).ComputeSporuriLegeVeche(sp, nrZileLucratoareLuna);
+            new ComputeSalaryDemnitari_2_38(ParCalcul).Compute(sp, nrZileLucratoareLuna); // the 2_38 rules run whole, as in ComputeSalaryAuxTORVAVIK_2_39
         }
 
 
@@ -374,19 +374,19 @@ namespace Compute
                 {
                     // Example: base 5000, 300 night and 200 raise taken off, 40 holiday hours of
                     // 160 give 4500 × 40 / 160 = 1125.
-                    sp.IndemnizatieConcediuOdihna = ((venitBazaCOGradMerit - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) * sp.Pontaj.OreConcediuDeOdihna.Value) / sp.Pontaj.OreLucratoareInLuna;
+                    sp.IndemnizatieConcediuOdihna = ((venitBazaCOGradMerit - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) * sp.Pontaj.OreConcediuDeOdihna) / sp.Pontaj.OreLucratoareInLuna;
                     sp.IndemnizatieConcediuOdihna = decimal.Round(sp.IndemnizatieConcediuOdihna.Value, 0, MidpointRounding.AwayFromZero);
 
-                    sp.IndemnizatieConcediuOdihnaArt30 = ((venitBazaCOGradMerit - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) * sp.Pontaj.OreConcediuDeOdihnaArt30.Value) / sp.Pontaj.OreLucratoareInLuna;
+                    sp.IndemnizatieConcediuOdihnaArt30 = ((venitBazaCOGradMerit - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) * sp.Pontaj.OreConcediuDeOdihnaArt30) / sp.Pontaj.OreLucratoareInLuna;
                     sp.IndemnizatieConcediuOdihnaArt30 = decimal.Round(sp.IndemnizatieConcediuOdihnaArt30.Value, 0, MidpointRounding.AwayFromZero);
 
-                    sp.IndemnizatieConcediuOdihnaEvSpec = ((venitBazaCOGradMerit - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) * sp.Pontaj.OreConcediuDeOdihnaEvSpec.Value) / sp.Pontaj.OreLucratoareInLuna;
+                    sp.IndemnizatieConcediuOdihnaEvSpec = ((venitBazaCOGradMerit - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) * sp.Pontaj.OreConcediuDeOdihnaEvSpec) / sp.Pontaj.OreLucratoareInLuna;
                     sp.IndemnizatieConcediuOdihnaEvSpec = decimal.Round(sp.IndemnizatieConcediuOdihnaEvSpec.Value, 0, MidpointRounding.AwayFromZero);
                 }
                 //IndemnizatieConcediuDeStudii pentru profesori; cuvenit/OreLuna*OreConcediuStudii
                 if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == EsteFunctieDeBaza.Da)
                 {
-                    sp.IndemnizatieConcediuDeStudii = ((venitBazaCOGradMerit - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) * sp.Pontaj.OreConcediuDeStudii.Value) / sp.Pontaj.OreLucratoareInLuna;
+                    sp.IndemnizatieConcediuDeStudii = ((venitBazaCOGradMerit - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) * sp.Pontaj.OreConcediuDeStudii) / sp.Pontaj.OreLucratoareInLuna;
                     sp.IndemnizatieConcediuDeStudii = decimal.Round(sp.IndemnizatieConcediuDeStudii.Value, 0, MidpointRounding.AwayFromZero);
                 }
                 return;
@@ -398,15 +398,15 @@ namespace Compute
             {
                 if (PermiteCalculCO(sp))
                 {
-                    sp.IndemnizatieConcediuOdihna = ((venitBazaCOGradMerit - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) * sp.Pontaj.OreConcediuDeOdihna.Value) / sp.Pontaj.OreLucratoareInLuna;
+                    sp.IndemnizatieConcediuOdihna = ((venitBazaCOGradMerit - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) * sp.Pontaj.OreConcediuDeOdihna) / sp.Pontaj.OreLucratoareInLuna;
 
                     sp.IndemnizatieConcediuOdihna = decimal.Round(sp.IndemnizatieConcediuOdihna.Value, 0, MidpointRounding.AwayFromZero);
 
-                    sp.IndemnizatieConcediuOdihnaArt30 = ((venitBazaCOGradMerit - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) * sp.Pontaj.OreConcediuDeOdihnaArt30.Value) / sp.Pontaj.OreLucratoareInLuna;
+                    sp.IndemnizatieConcediuOdihnaArt30 = ((venitBazaCOGradMerit - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) * sp.Pontaj.OreConcediuDeOdihnaArt30) / sp.Pontaj.OreLucratoareInLuna;
 
                     sp.IndemnizatieConcediuOdihnaArt30 = decimal.Round(sp.IndemnizatieConcediuOdihnaArt30.Value, 0, MidpointRounding.AwayFromZero);
 
-                    sp.IndemnizatieConcediuOdihnaEvSpec = ((venitBazaCOGradMerit - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) * sp.Pontaj.OreConcediuDeOdihnaEvSpec.Value) / sp.Pontaj.OreLucratoareInLuna;
+                    sp.IndemnizatieConcediuOdihnaEvSpec = ((venitBazaCOGradMerit - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) * sp.Pontaj.OreConcediuDeOdihnaEvSpec) / sp.Pontaj.OreLucratoareInLuna;
 
                     sp.IndemnizatieConcediuOdihnaEvSpec = decimal.Round(sp.IndemnizatieConcediuOdihnaEvSpec.Value, 0, MidpointRounding.AwayFromZero);
                 }
@@ -414,7 +414,7 @@ namespace Compute
                 //IndemnizatieConcediuDeStudii pentru profesori; cuvenit/OreLuna*OreConcediuStudii
                 if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == EsteFunctieDeBaza.Da)
                 {
-                    sp.IndemnizatieConcediuDeStudii = ((venitBazaCOGradMerit - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) * sp.Pontaj.OreConcediuDeStudii.Value) / sp.Pontaj.OreLucratoareInLuna;
+                    sp.IndemnizatieConcediuDeStudii = ((venitBazaCOGradMerit - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) * sp.Pontaj.OreConcediuDeStudii) / sp.Pontaj.OreLucratoareInLuna;
                     sp.IndemnizatieConcediuDeStudii = decimal.Round(sp.IndemnizatieConcediuDeStudii.Value, 0, MidpointRounding.AwayFromZero);
                 }
             }
@@ -422,20 +422,20 @@ namespace Compute
             {
                 if (PermiteCalculCO(sp))
                 {
-                    sp.IndemnizatieConcediuOdihna = ((venitBazaCOGradMerit - sp.SporNoaptePrevizionat - sp.MajorareSalariala) * sp.Pontaj.OreConcediuDeOdihna.Value) / sp.Pontaj.OreLucratoareInLuna;
+                    sp.IndemnizatieConcediuOdihna = ((venitBazaCOGradMerit - sp.SporNoaptePrevizionat - sp.MajorareSalariala) * sp.Pontaj.OreConcediuDeOdihna) / sp.Pontaj.OreLucratoareInLuna;
                     sp.IndemnizatieConcediuOdihna = decimal.Round(sp.IndemnizatieConcediuOdihna.Value, 0, MidpointRounding.AwayFromZero);
 
-                    sp.IndemnizatieConcediuOdihnaArt30 = ((venitBazaCOGradMerit - sp.SporNoaptePrevizionat - sp.MajorareSalariala) * sp.Pontaj.OreConcediuDeOdihnaArt30.Value) / sp.Pontaj.OreLucratoareInLuna;
+                    sp.IndemnizatieConcediuOdihnaArt30 = ((venitBazaCOGradMerit - sp.SporNoaptePrevizionat - sp.MajorareSalariala) * sp.Pontaj.OreConcediuDeOdihnaArt30) / sp.Pontaj.OreLucratoareInLuna;
                     sp.IndemnizatieConcediuOdihnaArt30 = decimal.Round(sp.IndemnizatieConcediuOdihnaArt30.Value, 0, MidpointRounding.AwayFromZero);
 
-                    sp.IndemnizatieConcediuOdihnaEvSpec = ((venitBazaCOGradMerit - sp.SporNoaptePrevizionat - sp.MajorareSalariala) * sp.Pontaj.OreConcediuDeOdihnaEvSpec.Value) / sp.Pontaj.OreLucratoareInLuna;
+                    sp.IndemnizatieConcediuOdihnaEvSpec = ((venitBazaCOGradMerit - sp.SporNoaptePrevizionat - sp.MajorareSalariala) * sp.Pontaj.OreConcediuDeOdihnaEvSpec) / sp.Pontaj.OreLucratoareInLuna;
                    
                     sp.IndemnizatieConcediuOdihnaEvSpec = decimal.Round(sp.IndemnizatieConcediuOdihnaEvSpec.Value, 0, MidpointRounding.AwayFromZero);
                 }
                 //IndemnizatieConcediuDeStudii pentru profesori; cuvenit/OreLuna*OreConcediuStudii
                 if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == EsteFunctieDeBaza.Da)
                 {
-                    sp.IndemnizatieConcediuDeStudii = ((venitBazaCOGradMerit - sp.SporNoaptePrevizionat - sp.MajorareSalariala) * sp.Pontaj.OreConcediuDeStudii.Value) / sp.Pontaj.OreLucratoareInLuna;
+                    sp.IndemnizatieConcediuDeStudii = ((venitBazaCOGradMerit - sp.SporNoaptePrevizionat - sp.MajorareSalariala) * sp.Pontaj.OreConcediuDeStudii) / sp.Pontaj.OreLucratoareInLuna;
                     sp.IndemnizatieConcediuDeStudii = decimal.Round(sp.IndemnizatieConcediuDeStudii.Value, 0, MidpointRounding.AwayFromZero);
                 }
             }

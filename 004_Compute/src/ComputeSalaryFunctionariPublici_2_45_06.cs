@@ -24,7 +24,7 @@ namespace Compute
         protected virtual void ComputeSporuriLegeVeche(StatPlataDetaliiRow sp,  int nrZileLucratoareLuna)
         {
             ComputeSalaryDemnitari_2_38 sg2_38 = new ComputeSalaryDemnitari_2_38(ParCalcul);
-            sg2_38.ComputeSporuriLegeVeche(sp, nrZileLucratoareLuna);
+            sg2_38.Compute(sp, nrZileLucratoareLuna); // the 2_38 rules run whole, as in ComputeSalaryAuxTORVAVIK_2_39
             sp.SporStabilitate = 0;
             sp.SporStabilitatePr = 0;
             sp.SporStabilitateCuvenit = 0;

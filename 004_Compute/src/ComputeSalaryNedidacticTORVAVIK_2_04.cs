@@ -6,10 +6,9 @@ namespace Compute
     {
         protected decimal procentMajorare_2015_12;
 
-        [Utils.ObfuscationAttribute(Exclude = true, ApplyToMembers = true)]
         public ComputeSalaryNedidacticTORVAVIK_2_04(ParametriCalculRow parametriCalcul) : base(parametriCalcul) { }
 
-        [Utils.ObfuscationAttribute(Exclude = true, ApplyToMembers = true)]
+        [System.Reflection.Obfuscation(Exclude = true, ApplyToMembers = true)]
         public override decimal Compute(StatPlataDetaliiRow sp, int _pNrZileLucratoareLuna)
         {
             var procentMajorare = 15;
@@ -39,7 +38,7 @@ namespace Compute
             return base.Compute(sp, _pNrZileLucratoareLuna);
         }
 
-        [Utils.ObfuscationAttribute(Exclude = true, ApplyToMembers = true)]
+        [System.Reflection.Obfuscation(Exclude = true, ApplyToMembers = true)]
         public override void SalariuBazaOUG83(StatPlataDetaliiRow sp, bool estePlafonat)
         {
             sp.SalBazaOUG83 = sp.SalBazaCuvenit.Value;
@@ -48,7 +47,7 @@ namespace Compute
             sp.SalBazaOUG83 = Math.Round(sp.SalBazaOUG83.Value * procentMajorare_2015_12, 0, MidpointRounding.AwayFromZero);
         }
 
-        [Utils.ObfuscationAttribute(Exclude = true, ApplyToMembers = true)]
+        [System.Reflection.Obfuscation(Exclude = true, ApplyToMembers = true)]
         public override void SporNoaptePrevizionat(StatPlataDetaliiRow sp)
         {
             if (sp.HasSporNoaptePrevizionat == true)
@@ -84,7 +83,7 @@ namespace Compute
             }
         }
 
-        [Utils.ObfuscationAttribute(Exclude = true, ApplyToMembers = true)]
+        [System.Reflection.Obfuscation(Exclude = true, ApplyToMembers = true)]
         public override void SporConditiiPericuloaseCuvenit(StatPlataDetaliiRow sp, decimal invSpecAux)
         {
             // The Law 490 share of the base is added into the hazard base below, so the hazard
@@ -136,7 +135,7 @@ namespace Compute
             }
         }
 
-        [Utils.ObfuscationAttribute(Exclude = true, ApplyToMembers = true)]
+        [System.Reflection.Obfuscation(Exclude = true, ApplyToMembers = true)]
         public override void ControlFinanciarPreventivCuvenit(StatPlataDetaliiRow sp, decimal invSpecAux)
         {
             // Salariu2011 is nullable. If it is null the product is null, and the .Value on the
@@ -164,7 +163,7 @@ namespace Compute
             }
         }
 
-        [Utils.ObfuscationAttribute(Exclude = true, ApplyToMembers = true)]
+        [System.Reflection.Obfuscation(Exclude = true, ApplyToMembers = true)]
         public override void SporNevazatoriCuvenit(StatPlataDetaliiRow sp, decimal invSpecAux)
         {
             var bazaCalcul =
@@ -200,7 +199,7 @@ namespace Compute
             }
         }
 
-        [Utils.ObfuscationAttribute(Exclude = true, ApplyToMembers = true)]
+        [System.Reflection.Obfuscation(Exclude = true, ApplyToMembers = true)]
         public override void SporLegea490Pe2004Cuvenit(StatPlataDetaliiRow sp)
         {
             // The OIPOSDRU incentive is subtracted before the Law 490 percentage is applied. The
@@ -210,7 +209,7 @@ namespace Compute
             sp.SporLegea490Pe2004Cuvenit = Math.Round(sp.SporLegea490Pe2004Cuvenit.Value * procentMajorare_2015_12, 0, MidpointRounding.AwayFromZero);
         }
 
-        [Utils.ObfuscationAttribute(Exclude = true, ApplyToMembers = true)]
+        [System.Reflection.Obfuscation(Exclude = true, ApplyToMembers = true)]
         public override void TotalDrepturiCuvenite(StatPlataDetaliiRow sp, ref decimal? drepturiCuveniteNeplafonat)
         {
             var _sporTitluDoctorCompensatii = sp.SporTitluDoctorCompensatii != null ? sp.SporTitluDoctorCompensatii : decimal.Zero;
@@ -235,7 +234,7 @@ namespace Compute
             sp.DrepturiCuvenite = Math.Round(sp.DrepturiCuvenite.Value, 0, MidpointRounding.AwayFromZero);
         }
 
-        [Utils.ObfuscationAttribute(Exclude = true, ApplyToMembers = true)]
+        [System.Reflection.Obfuscation(Exclude = true, ApplyToMembers = true)]
         public override void SalariuBazaRealizat(StatPlataDetaliiRow sp, ref decimal BCSporL490, ref bool aplicaProcMajOUG103)
         {
             // Pay is prorated by worked, leave and MECS free hours over the month's working hours.
@@ -245,7 +244,7 @@ namespace Compute
             sp.SalBazaRealizat = Math.Round(sp.SalBazaRealizat.Value, MidpointRounding.AwayFromZero);
         }
 
-        [Utils.ObfuscationAttribute(Exclude = true, ApplyToMembers = true)]
+        [System.Reflection.Obfuscation(Exclude = true, ApplyToMembers = true)]
         public override void SporNoapteRealizat(StatPlataDetaliiRow sp)
         {
             // Night pay is only computed for TipIncadrare 2 or a positive cumulative norm. Every

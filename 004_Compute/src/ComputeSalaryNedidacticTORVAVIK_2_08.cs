@@ -985,7 +985,7 @@ namespace Compute
         {
             if (sp.Reincadrare.GetValueOrDefault())
             {
-                if (sp.TipIncadrare == (byte)TipAngajat.NEDIDACTIC_CU_NORMA_DE_TIMP_PARTIAL || sp.Pontaj.NormaCumul > 0)
+                if (sp.TipIncadrare == 2 || sp.Pontaj.NormaCumul > 0)
                 {
                     // A zero norm gives 0 and returns early, before any division.
                     if (sp.CoeficientNormare == 0)

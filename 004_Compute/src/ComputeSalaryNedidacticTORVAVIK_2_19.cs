@@ -46,33 +46,33 @@ namespace Compute
             GradatieMeritCuvenit(sp);
             GradatieMeritCuvenitL153(sp);
             SporStabilitateCuvenit(sp, invSpecAux);
-            IndemnizatieDirigentieCuvenit(sp);
+            IndemnizatieDirigentieCuvenit(sp, 0);
             IndemnizatieDirigentieCuvenitL153(sp);
             IndemnizatieZoneIzolateCuvenit(sp);
             IndemnizatieZoneIzolateCuvenitL153(sp);
             SporPracticaPedagogicaCuvenit(sp);
             SporPracticaPedagogicaCuvenitL153(sp);
-            SporVechimeInMuncaCuvenit(sp);
-            SporTitluDoctorCuvenit(sp);
+            SporVechimeInMuncaCuvenit(sp, 0);
+            SporTitluDoctorCuvenit(sp, 0);
             SporTitluDoctorCuvenitL153(sp);
             // Must follow the allowances above it and precede the items computed from it.
             SalariuBazaCuvenit(sp, aplicaLimitaSalMin);
             SporLegea490Pe2004Cuvenit(sp);
-            SporConditiiPericuloaseCuvenit(sp);
-            SporPredareSimultanaCuvenit(sp);
+            SporConditiiPericuloaseCuvenit(sp, 0);
+            SporPredareSimultanaCuvenit(sp, 0);
             SporPredareSimultanaCuvenitL153(sp);
             ControlFinanciarPreventivCuvenit(sp, invSpecAux);
             ControlFinanciarPreventivCuvenitL153(sp);
             AuditCuvenit(sp);
             L153(sp);
-            SporNevazatoriCuvenit(sp);
-            SporSuprasolicitareNeuropsihicaCuvenit(sp);
-            SporModelCuvenit(sp);
-            SalariuBazaOUG83(sp);
+            SporNevazatoriCuvenit(sp, 0);
+            SporSuprasolicitareNeuropsihicaCuvenit(sp, 0);
+            SporModelCuvenit(sp, 0);
+            SalariuBazaOUG83(sp, false);
             // Keeps a copy of the value SalariuBazaOUG83 just produced. It must stay right after
             // that call to capture this month's figure.
             sp.SalBazaOUG83_DEC2018 = sp.SalBazaOUG83;
-            SalariuBazaL153(sp);
+            SalariuBazaL153(sp, false);
             SporNoaptePrevizionat(sp);
             // Sums the entitlements above and returns the uncapped total through the ref
             // parameter.
@@ -121,10 +121,10 @@ namespace Compute
             ControlFinanciarPreventivCompensatieRealizat(sp);
             AuditRealizat(sp);
 
-            decimal sumS3_4;
-            bool aplicaLimitaSalMin;
+            decimal sumS3_4 = 0;
+            bool aplicaLimitaSalMin = false;
             // Outputs sumS3_4 and aplicaLimitaSalMin, which the calls after it use.
-            SalariuBazaRealizat(sp, out sumS3_4, out aplicaLimitaSalMin);
+            SalariuBazaRealizat(sp, ref sumS3_4, ref aplicaLimitaSalMin);
             SporConditiiPericuloaseRealizat(sp, aplicaLimitaSalMin);
             SporNevazatoriRealizat(sp, BCSporNevazator, aplicaLimitaSalMin);
             SporSuprasolicitareNeuropsihicaRealizat(sp, BCSporNevazator, aplicaLimitaSalMin);

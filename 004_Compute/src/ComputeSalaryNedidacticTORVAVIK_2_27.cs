@@ -58,7 +58,7 @@ namespace Compute
             {
                 // Only a base position with no cumulative norm is paid. Other rows keep the output
                 // of 0.
-                if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == (int)NomFunctieDeBaza.Da)//nuavem nevoie de salarul de norma completa
+                if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == 1)//nuavem nevoie de salarul de norma completa
                 {
                     // Payout is the hourly value of the due rights, excluding night bonus, salary
                     // raise and meal allowance, times the untaken leave hours, rounded to whole
@@ -78,7 +78,7 @@ namespace Compute
             {
                 if (sp.Reincadrare == true)
                 {
-                    if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == (int)NomFunctieDeBaza.Da)
+                    if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == 1)
                         output = Math.Round(
                             (
                                 (
@@ -92,7 +92,7 @@ namespace Compute
                     // Outside the grid band without reinstatement, the non-L153 night and raise
                     // amounts are subtracted instead of the L153 ones; otherwise this is the same
                     // formula.
-                    if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == (int)NomFunctieDeBaza.Da)
+                    if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == 1)
                         output = Math.Round(
                             (
                                 (
@@ -169,7 +169,7 @@ namespace Compute
 
             if (sp.SalariuGrilaNormaCompletaL2022 > 0 && sp.SalariuGrilaNormaCompletaL2022 <= salariuPunctDeReferintaPentru2022)
             {
-                if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == (int)NomFunctieDeBaza.Da)//nuavem nevoie de salarul de norma completa
+                if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == 1)//nuavem nevoie de salarul de norma completa
                 {
                     // Same hourly formula as the non-teaching class, applied to the reduced base.
                     // Example: (4000 - 300 - 150 - 200 - 100) * 8 / 160 = 162.5, rounded away from
@@ -188,7 +188,7 @@ namespace Compute
             {
                 if (sp.Reincadrare == true)
                 {
-                    if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == (int)NomFunctieDeBaza.Da)
+                    if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == 1)
                         output = Math.Round(
                             (
                                 (
@@ -202,7 +202,7 @@ namespace Compute
                     // Outside the grid band without reinstatement, the non-L153 night and raise
                     // amounts are subtracted. The meal and HG325 amounts are already removed in
                     // drepturiCuvenite_MinusHHG.
-                    if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == (int)NomFunctieDeBaza.Da)
+                    if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == 1)
                         output = Math.Round(
                             (
                                 (

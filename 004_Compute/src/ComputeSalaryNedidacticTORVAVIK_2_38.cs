@@ -750,7 +750,7 @@ namespace Compute
             sp.SporNevazatoriCuvenit = 0;
             sp.SporNevazatoriCuvenitL153 = 0;
 
-            if (sp.IDNomScutireImpozit == (Int32)ScutireImpozit.Da)
+            if (sp.IDNomScutireImpozit == 1)
             {
                 return;
             }

@@ -13,7 +13,7 @@ namespace Compute
             // A fresh 2_38 instance does this work, so any overrides in this class are not used
             // inside that computation; only the fields it writes on sp carry over.
             var computeSalary_2_38 = new ComputeSalaryNedidacticTORVAVIK_2_38(ParCalcul);
-            computeSalary_2_38.ComputeSporuriLegeVeche(sp, nrZileLucratoareLuna);
+            computeSalary_2_38.Compute(sp, nrZileLucratoareLuna); // the 2_38 rules run whole, as in ComputeSalaryAuxTORVAVIK_2_39
         }
 
         protected virtual bool SporuriLegeVecheIsL153(StatPlataDetaliiRow sp)

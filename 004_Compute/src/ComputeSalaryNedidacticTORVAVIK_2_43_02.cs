@@ -22,7 +22,7 @@ namespace Compute
         /// </summary>
         protected virtual void ComputeSporuriLegeVeche(StatPlataDetaliiRow sp, int nrZileLucratoareLuna)
         {
-            new ComputeSalaryNedidacticTORVAVIK_2_38(ParCalcul).ComputeSporuriLegeVeche(sp, nrZileLucratoareLuna);
+            new ComputeSalaryNedidacticTORVAVIK_2_38(ParCalcul).Compute(sp, nrZileLucratoareLuna); // the 2_38 rules run whole, as in ComputeSalaryAuxTORVAVIK_2_39
         }
 
         /// <summary>
@@ -41,7 +41,7 @@ namespace Compute
 
         protected virtual bool EsteExecutie(StatPlataDetaliiRow sp)
         {
-            return sp.IdNomFunctieConducere > (int)Enums.NomDefFunctiiConducere.Director && sp.SalariuGrilaOUG57Executie > 0;
+            return sp.IdNomFunctieConducere > 1 && sp.SalariuGrilaOUG57Executie > 0;
         }
 
         protected virtual decimal GetTarifarNormat(StatPlataDetaliiRow sp)

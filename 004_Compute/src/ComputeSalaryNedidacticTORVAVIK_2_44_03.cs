@@ -22,7 +22,7 @@ namespace Compute
         {
             //calculul sumelor cuvenite si realizate pentru sporurile specifice Legii 153 2017
             ComputeSalaryNedidacticTORVAVIK_2_38 computeSalary = new ComputeSalaryNedidacticTORVAVIK_2_38(ParCalcul);
-            computeSalary.CalculeazaSporuriLegeVeche(sp, nrZileLucratoareLuna);
+            computeSalary.Compute(sp, nrZileLucratoareLuna); // the 2_38 rules run whole, as in ComputeSalaryAuxTORVAVIK_2_39
 
         }
         /// <summary>

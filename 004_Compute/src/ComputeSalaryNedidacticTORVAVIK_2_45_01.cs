@@ -15,7 +15,6 @@ namespace Compute
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ComputeSalaryNedidacticTORVAVIK_2_45_01(ParametriCalculContainer parCalcul, string codScoala) : base(parCalcul, codScoala)
         {
-            EduSal.Shared.Util.RUtil.Noop();
             _CodSiruta = "";
             // The school code is kept so the contribution calculator created in Compute receives
             // it.
@@ -27,7 +26,7 @@ namespace Compute
         {
             // Runs the older rule set's computation first so its results are on the row before the
             // entitlements below are computed.
-            NoRemoveOther.NoRemove(new ComputeSalaryNedidacticTORVAVIK_2_38(ParCalcul), sp, nrZileLucratoareLuna);
+            new ComputeSalaryNedidacticTORVAVIK_2_38(ParCalcul).Compute(sp, nrZileLucratoareLuna); // the 2_38 rules run whole, as in ComputeSalaryAuxTORVAVIK_2_39
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

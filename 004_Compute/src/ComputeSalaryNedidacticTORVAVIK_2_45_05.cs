@@ -16,7 +16,7 @@ namespace Compute
 		protected virtual void ComputeSporuriLegeVeche(StatPlataDetaliiRow sp, int nrZileLucratoareLuna)
 		{
 			ComputeSalaryNedidacticTORVAVIK_2_38 computeSalaryNedidacticTORVAVIK_2_38 = new ComputeSalaryNedidacticTORVAVIK_2_38(ParCalcul);
-			computeSalaryNedidacticTORVAVIK_2_38.ComputeSporuriLegeVeche(sp, nrZileLucratoareLuna);
+			computeSalaryNedidacticTORVAVIK_2_38.Compute(sp, nrZileLucratoareLuna); // the 2_38 rules run whole, as in ComputeSalaryAuxTORVAVIK_2_39
 		}
 
 		protected virtual bool SporuriLegeVecheIsL153(StatPlataDetaliiRow sp)

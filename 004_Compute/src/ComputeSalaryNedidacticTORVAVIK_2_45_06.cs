@@ -21,7 +21,7 @@ namespace Compute
         {
             // Old-law bonuses are computed with the TORVAVIK 2.38 calculator. The stability bonus is
             // then zeroed here because it is computed separately under ESS1.
-            new ComputeSalaryNedidacticTORVAVIK_2_38(ParCalcul).ComputeSporuriLegeVechi(sp, nrZileLucratoareLuna); //calcul legea 153/2017
+            new ComputeSalaryNedidacticTORVAVIK_2_38(ParCalcul).Compute(sp, nrZileLucratoareLuna); // the 2_38 rules run whole, as in ComputeSalaryAuxTORVAVIK_2_39; calcul legea 153/2017
 
             //punem sporul de stabilitate pe 0 pentru ca se va calcula la categoria ESS1 separat
             sp.SporStabilitate = 0;
@@ -133,7 +133,7 @@ namespace Compute
         public virtual void ComputeBazaSanatateCOArt30(StatPlataDetaliiRow sp)
         {
             decimal sum = 0;
-            sp.BazaCalculSanatateCO_Art30 = 0;
+            decimal bazaCalculSanatateCO_Art30 = 0; // a local, as in ComputeSalaryAuxiliar_2_45_06: the row has no such member
             // This checks worked, leave-of-absence and MECS free hours rather than Art. 30 leave
             // hours; without Art. 30 leave, every term is still 0 through the helper.
             if (sp.CoeficientNormare != 0 && (sp.Pontaj.OreLucrate + sp.Pontaj.OreInvoiri + sp.Pontaj.OreLibereMECS) > 0)
@@ -161,7 +161,7 @@ namespace Compute
                     CalculRealizatBazaDeCalculSanatate(((sp.DrepturiCuvenite - sp.SporNoaptePrevizionat) - sp.MajorareSalariala) - sp.IndemnizatieHranaCuvenit, sp) +
                     CalculRealizatBazaDeCalculSanatate(sp.SporStresPersMedicalCuvenit, sp) + CalculRealizatBazaDeCalculSanatate(sp.ControlFinanciarPreventivCuvenit, sp) +
                     CalculRealizatBazaDeCalculSanatate(sp.MajorareSalariala, sp); //legea 153
-                sp.BazaCalculSanatateCO_Art30 = sum;
+                bazaCalculSanatateCO_Art30 = sum;
             }
         }
 

@@ -805,5 +805,35 @@ namespace Compute
             }
             return baza;
         }
+
+        // The members below are required by IComputeDrepturi/IComputeRealizate; their 1_18 bodies are lost in every
+        // rendering. This version's own steps never call them and the later versions override them. Where a sibling
+        // 1_18 category zeroes the field (the bonus is not paid here), this one does the same; the others do nothing.
+
+        public virtual void SporMajorareHG325Cuvenit(StatPlataDetaliiRow sp)
+        {
+            sp.SporMajorareHG325Cuvenit = decimal.Zero;
+        }
+
+        public virtual void SporSuprasolicitareNeuropsihicaCuvenit(StatPlataDetaliiRow sp, decimal invSpecAux)
+        {
+        }
+
+        public virtual void SporLegea490Pe2004Realizat(StatPlataDetaliiRow sp, decimal BCSporL490, bool aplicaProcMajOUG103)
+        {
+        }
+
+        public virtual void SporMajorareHG325Realizat(StatPlataDetaliiRow sp)
+        {
+            sp.SporMajorareHG325 = decimal.Zero;
+        }
+
+        public virtual void SporSuprasolicitareNeuropsihicaRealizat(StatPlataDetaliiRow sp, decimal BCSporL490, bool aplicaProcMajOUG103)
+        {
+        }
+
+        public virtual void StimulenteOIPOSDRURealizat(StatPlataDetaliiRow sp)
+        {
+        }
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using EduSal.DataAccessLayer;
-using DM = EduSal.DataAccessLayer.DataMapper;
 using Compute.Row.StatPlata;
 
 namespace Compute

@@ -6,7 +6,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Remoting.Messaging;
 
 
-using AccordState = Compute.StatPlataDetaliiRow.AccordStateEnum;
 
 namespace Compute
 {

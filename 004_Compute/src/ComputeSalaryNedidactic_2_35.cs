@@ -45,13 +45,13 @@ namespace Compute
 						bazaDeCalcul = sp.SalariuTarifarNormatL2022.Value;
 
 				// Example: 15% of a base of 3000 gives 450.
-				sp.SporStresPersMedicalCuvenit = (sp.SporStresPersMedicalPr.Value / 100) * bazaDeCalcul;
-				sp.SporStresPersMedicalCuvenit = Math.Round( sp.SporStresPersMedicalCuvenit.Value, 0, MidpointRounding.AwayFromZero );
+				sp.SporStresPersMedicalCuvenit = (sp.SporStresPersMedicalPr / 100) * bazaDeCalcul;
+				sp.SporStresPersMedicalCuvenit = Math.Round( sp.SporStresPersMedicalCuvenit, 0, MidpointRounding.AwayFromZero );
 			}
 			else
 			{
-				sp.SporStresPersMedicalCuvenit = (sp.SporStresPersMedicalPr.Value / 100) * sp.SalariuTarifarNormatL2022.Value;
-				sp.SporStresPersMedicalCuvenit = Math.Round( sp.SporStresPersMedicalCuvenit.Value, 0, MidpointRounding.AwayFromZero );
+				sp.SporStresPersMedicalCuvenit = (sp.SporStresPersMedicalPr / 100) * sp.SalariuTarifarNormatL2022.Value;
+				sp.SporStresPersMedicalCuvenit = Math.Round( sp.SporStresPersMedicalCuvenit, 0, MidpointRounding.AwayFromZero );
 			}
 		}
 
@@ -59,8 +59,8 @@ namespace Compute
 		{
 			// Paid hours are worked, excused and MECS-free hours together, prorated over the
 			// month's working hours. A zero OreLucratoareInLuna throws DivideByZeroException.
-			sp.SporStresPersMedicalRealizat = sp.SporStresPersMedicalCuvenit.Value * (sp.Pontaj.OreLucrate + sp.Pontaj.OreInvoiri + sp.Pontaj.OreLibereMECS) / sp.Pontaj.OreLucratoareInLuna;
-			sp.SporStresPersMedicalRealizat = Math.Round( sp.SporStresPersMedicalRealizat.Value, 0, MidpointRounding.AwayFromZero );
+			sp.SporStresPersMedicalRealizat = sp.SporStresPersMedicalCuvenit * (sp.Pontaj.OreLucrate + sp.Pontaj.OreInvoiri + sp.Pontaj.OreLibereMECS) / sp.Pontaj.OreLucratoareInLuna;
+			sp.SporStresPersMedicalRealizat = Math.Round( sp.SporStresPersMedicalRealizat, 0, MidpointRounding.AwayFromZero );
 		}
 
 		public override void SporNoaptePrevizionat( StatPlataDetaliiRow sp )

@@ -29,7 +29,7 @@ namespace Compute
         {
             // This runs the older calculation on a new ComputeSalaryNedidactic_2_38 built from the
             // same parameters, so overrides declared in this class do not apply inside it.
-            new ComputeSalaryNedidactic_2_38(ParCalcul).ComputeSporuriLegeVeche(sp, nrZileLucratoareLuna);
+            new ComputeSalaryNedidactic_2_38(ParCalcul).Compute(sp, nrZileLucratoareLuna); // the 2_38 rules run whole, as in ComputeSalaryAuxTORVAVIK_2_39
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

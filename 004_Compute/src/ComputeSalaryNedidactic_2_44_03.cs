@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using DayOfWeek = EduSal.Interfaces.DayOfWeek;
 
 namespace Compute
 {

@@ -85,7 +85,7 @@ namespace Compute
             SporVechimeInMuncaCuvenit(sp);
             ControlFinanciarPreventivCuvenit(sp);
 
-            SporSuprasolicitareNeuropsihicaCuvenit(sp);
+            SporSuprasolicitareNeuropsihicaCuvenit(sp, 0);
 
             CalculSporArt16L153_2022_Cuvenit(sp);
 

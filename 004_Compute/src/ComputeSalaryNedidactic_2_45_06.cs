@@ -21,7 +21,7 @@ namespace Compute
         {
             // The stability bonus is computed separately under category ESS1, so every field of it
             // is zeroed here after the old-law bonus calculation.
-            new ComputeSalaryNedidactic_2_38(ParCalcul).ComputeSporuriLegeVechi(sp, nrZileLucratoareLuna); //calcul legea 153/2017
+            new ComputeSalaryNedidactic_2_38(ParCalcul).Compute(sp, nrZileLucratoareLuna); // the 2_38 rules run whole, as in ComputeSalaryAuxTORVAVIK_2_39; calcul legea 153/2017
 
             //punem sporul de stabilitate pe 0 pentru ca se va calcula la categoria ESS1 separat
             sp.SporStabilitate = 0;
@@ -138,7 +138,7 @@ namespace Compute
         public virtual void ComputeBazaSanatateCOArt30(StatPlataDetaliiRow sp)
         {
             decimal sum = 0;
-            sp.BazaCalculSanatateCO_Art30 = 0;
+            decimal bazaCalculSanatateCO_Art30 = 0; // a local, as in ComputeSalaryAuxiliar_2_45_06: the row has no such member
             // With a zero norm coefficient, or no Art. 30 leave hours, the base stays 0.
             if (sp.CoeficientNormare != 0 && sp.Pontaj.OreConcediuDeOdihnaArt30 > 0)
             {
@@ -167,7 +167,7 @@ namespace Compute
                     CalculRealizatBazaDeCalculSanatate(sp.SporStresPersMedicalCuvenit, sp) + CalculRealizatBazaDeCalculSanatate(sp.ControlFinanciarPreventivCuvenit, sp) +                    
                     CalculRealizatBazaDeCalculSanatate(sp.MajorareSalariala, sp); //legea 153
 
-                sp.BazaCalculSanatateCO_Art30 = sum;
+                bazaCalculSanatateCO_Art30 = sum;
             }
         }
 

@@ -233,7 +233,7 @@ namespace Compute
             IndemnizatieZoneIzolateCompensatiiRealizat(sp);
             SporTitluDoctorRealizat(sp);
             SporPracticaPedagogicaRealizat(sp, false);
-            SporPredareSimultanaRealizat(sp, estePlafonat: false);
+            SporPredareSimultanaRealizat(sp, false);
             ControlFinanciarPreventivCompensatieRealizat(sp);
             AuditRealizat(sp);
 
@@ -243,7 +243,7 @@ namespace Compute
             // Fills totalDrepturi, which the 490/2004 bonus below needs, so the order of these two
             // calls must stay.
             SalariuBazaRealizat(sp, ref totalDrepturi, ref estePlafonat);
-            SporConditiiPericuloaseRealizat(sp, estePlafonat: false);
+            SporConditiiPericuloaseRealizat(sp, false);
 
             SporNevazatoriRealizat(sp, 0m, false);
             ControlFinanciarPreventivRealizat(sp);

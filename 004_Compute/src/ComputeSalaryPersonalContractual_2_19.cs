@@ -46,32 +46,32 @@ namespace Compute
             GradatieMeritCuvenit(sp);
             GradatieMeritCuvenitL153(sp);
             SporStabilitateCuvenit(sp, invSpecAux);
-            IndemnizatieDirigentieCuvenit(sp);
+            IndemnizatieDirigentieCuvenit(sp, 0);
             IndemnizatieDirigentieCuvenitL153(sp);
             IndemnizatieZoneIzolateCuvenit(sp);
             IndemnizatieZoneIzolateCuvenitL153(sp);
             SporPracticaPedagogicaCuvenit(sp);
             SporPracticaPedagogicaCuvenitL153(sp);
-            SporVechimeInMuncaCuvenit(sp);
-            SporTitluDoctorCuvenit(sp);
+            SporVechimeInMuncaCuvenit(sp, 0);
+            SporTitluDoctorCuvenit(sp, 0);
             SporTitluDoctorCuvenitL153(sp);
             // Must run after every allowance above it, which may feed the base salary, and before
             // the items below that may build on it.
             SalariuBazaCuvenit(sp, aplicaLimitaSalMin);
             SporLegea490Pe2004Cuvenit(sp);
-            SporConditiiPericuloaseCuvenit(sp);
-            SporPredareSimultanaCuvenit(sp);
+            SporConditiiPericuloaseCuvenit(sp, 0);
+            SporPredareSimultanaCuvenit(sp, 0);
             SporPredareSimultanaCuvenitL153(sp);
             ControlFinanciarPreventivCuvenit(sp, invSpecAux);
             ControlFinanciarPreventivCuvenitL153(sp);
             AuditCuvenit(sp);
             L153(sp);
-            SporNevazatoriCuvenit(sp);
-            SporSuprasolicitareNeuropsihicaCuvenit(sp);
+            SporNevazatoriCuvenit(sp, 0);
+            SporSuprasolicitareNeuropsihicaCuvenit(sp, 0);
             SporMajorareHG325Cuvenit(sp); // 2.12
-            SporModelCuvenit(sp);
-            SalariuBazaOUG83(sp);
-            SalariuBazaL153(sp);
+            SporModelCuvenit(sp, 0);
+            SalariuBazaOUG83(sp, false);
+            SalariuBazaL153(sp, false);
             SporNoaptePrevizionat(sp);
             // Sums all the entitlements filled above, so it must stay near the end. It also
             // returns the uncapped total through the ref parameter.
@@ -123,11 +123,11 @@ namespace Compute
             ControlFinanciarPreventivCompensatieRealizat(sp);
             AuditRealizat(sp);
 
-            decimal sumS3_4;
-            bool aplicaLimitaSalMin;
+            decimal sumS3_4 = 0;
+            bool aplicaLimitaSalMin = false;
             // Produces sumS3_4 and aplicaLimitaSalMin, which the following calls need. Keep it
             // before them.
-            SalariuBazaRealizat(sp, out sumS3_4, out aplicaLimitaSalMin);
+            SalariuBazaRealizat(sp, ref sumS3_4, ref aplicaLimitaSalMin);
             SporConditiiPericuloaseRealizat(sp, aplicaLimitaSalMin);
             SporNevazatoriRealizat(sp, BCSporNevazator, aplicaLimitaSalMin);
             SporSuprasolicitareNeuropsihicaRealizat(sp, BCSporNevazator, aplicaLimitaSalMin);

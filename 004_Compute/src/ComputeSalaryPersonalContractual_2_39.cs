@@ -158,7 +158,7 @@ namespace Compute
         public override void ComputeDrepturiLunare(StatPlataDetaliiRow sp, ref decimal? drepturiCuveniteNeplafonat, ref decimal IndemnInvSpecGradMerit)
         {
             // The minimum wage cap applies only to a person's main job.
-            bool isPlafonatLaSalariulMinimul  = sp.IDNomEsteFunctieDeBaza == DataAccessLayer.EsteFunctieDeBaza.Da && sp.PlafonatLaSalariuMinim == true;
+            bool isPlafonatLaSalariulMinimul  = sp.IDNomEsteFunctieDeBaza == EsteFunctieDeBaza.Da && sp.PlafonatLaSalariuMinim == true;
             decimal ind_invat_cuvenit = 0;
 
             SalariuTarifarNormatOUG57(sp);
@@ -394,7 +394,7 @@ namespace Compute
             decimal? drepturileCuvenite = sp.DrepturiCuvenite - sp.IndemnizatieHranaCuvenit - sp.SporMajorareHG325Cuvenit;
             if (sp.SalariuGrilaNormaCompletaL2022 > 0 && sp.SalariuGrilaNormaCompletaL2022 <= salariuPunctDeReferintaPentru2022)
             {
-                if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == (int)DataAccessLayer.EsteFunctieDeBaza.Da) // pentru P.D.
+                if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == (int)EsteFunctieDeBaza.Da) // pentru P.D.
                 {
                     // In the 2022 case the new-law night bonus, the new-law salary increase and
                     // the Art.16 bonus are also excluded. For example, with 5000 left and 16 of
@@ -409,7 +409,7 @@ namespace Compute
 
             if (sp.Reincadrare.GetValueOrDefault())
             {
-                if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == (int)DataAccessLayer.EsteFunctieDeBaza.Da) // pentru P.D.
+                if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == (int)EsteFunctieDeBaza.Da) // pentru P.D.
                 {
                     // Re-graded staff have the new-law night bonus and salary increase excluded,
                     // but the Art.16 bonus is not excluded.
@@ -422,7 +422,7 @@ namespace Compute
             }
             else
             {
-                if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == (int)DataAccessLayer.EsteFunctieDeBaza.Da) // pentru P.D.
+                if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == (int)EsteFunctieDeBaza.Da) // pentru P.D.
                 {
                     var val = drepturileCuvenite - sp.SporNoaptePrevizionat - sp.MajorareSalariala -
                         sp.SporArt16L153_2022;

@@ -20,7 +20,7 @@ namespace Compute
         {
             // Old-law bonuses are delegated to the 2_38 calculator, so they follow that version's
             // rules rather than any overrides in this class.
-            new ComputeSalaryPersonalContractual_2_38(ParCalcul).ComputeSporuriLegeVeche(sp, nrZileLucratoareLuna);
+            new ComputeSalaryPersonalContractual_2_38(ParCalcul).Compute(sp, nrZileLucratoareLuna); // the 2_38 rules run whole, as in ComputeSalaryAuxTORVAVIK_2_39
         }
         /// <exception cref="BusinessException"></exception>
 		/// <exception cref="DataException"></exception>
@@ -118,28 +118,28 @@ namespace Compute
             SporNeuropsihicCuvenitL153(sp);
             // invSpecAux comes out of the special-education allowance and is reused as an input by
             // the stability bonus and by preventive financial control.
-            IndemnizatieInvatamantSpecialCuvenit(sp, out invSpecAux);
+            IndemnizatieInvatamantSpecialCuvenit(sp, ref invSpecAux);
             IndemnizatieInvatamantSpecialCuvenitL153(sp);
             GradatieMeritCuvenit(sp);
             GradatieMeritCuvenitL153(sp);
             SporStabilitateCuvenit(sp, invSpecAux);
-            IndemnizatieDirigentieCuvenit(sp);
+            IndemnizatieDirigentieCuvenit(sp, 0);
             IndemnizatieDirigentieCuvenitL153(sp);
             IndemnizatieZoneIzolateCuvenit(sp);
             IndemnizatieZoneIzolateCuvenitL153(sp);
             SporPracticaPedagogicaCuvenit(sp);
             SporPracticaPedagogicaCuvenitL153(sp);
-            SporVechimeInMuncaCuvenit(sp);
+            SporVechimeInMuncaCuvenit(sp, 0);
             // Called a second time after SalariuBazaCuvenit, so the value kept is the one computed
             // from the latest SalariuTarifarNormat.
             SporLegea490Pe2004Cuvenit(sp);
-            SporTitluDoctorCuvenit(sp);
+            SporTitluDoctorCuvenit(sp, 0);
             SporTitluDoctorCuvenitL153(sp);
             Diferenta1Pe4(sp);
             SalariuBazaCuvenit(sp, isFunctieBaza);
-            SporConditiiPericuloaseCuvenit(sp);
+            SporConditiiPericuloaseCuvenit(sp, 0);
             SporLegea490Pe2004Cuvenit(sp);
-            SporPredareSimultanaCuvenit(sp);
+            SporPredareSimultanaCuvenit(sp, 0);
             SporPredareSimultanaCuvenitL153(sp);
             ControlFinanciarPreventivCuvenit(sp, invSpecAux);
             ControlFinanciarPreventivCuvenitL153(sp);
@@ -152,7 +152,7 @@ namespace Compute
             // otherwise the values already on the row are kept.
             if (sp.UpdateSporNevazatori.Value)
                 SporNevazatoriCuvenit(sp);
-            SporSuprasolicitareNeuropsihicaCuvenit(sp);
+            SporSuprasolicitareNeuropsihicaCuvenit(sp, 0);
             SporMajorareHG325Cuvenit(sp);
             SporModelCuvenit(sp, 0);
             SalariuBazaOUG83(sp, false);
@@ -160,7 +160,7 @@ namespace Compute
             SporNoaptePrevizionat(sp);
             // Totals are computed last, after every entitled bonus, and the uncapped total is
             // passed out through the ref parameter.
-            TotalDrepturiCuvenite(sp, out drepturiCuveniteNeplafonat);
+            TotalDrepturiCuvenite(sp, ref drepturiCuveniteNeplafonat);
             DrepturiCuvenitePCO(sp);
         }
 
@@ -206,8 +206,8 @@ namespace Compute
             // Fills invSpecAux, which SporLegea490Pe2004Realizat receives as a parameter.
             SalariuBazaRealizat(sp, ref invSpecAux, ref bazaNeplafonata);
             SporConditiiPericuloaseRealizat(sp, false);
-            SporNevazatoriRealizat(sp);
-            SporSuprasolicitareNeuropsihicaRealizat(sp);
+            SporNevazatoriRealizat(sp, 0m, false);
+            SporSuprasolicitareNeuropsihicaRealizat(sp, 0m, false);
             ControlFinanciarPreventivRealizat(sp);
             SporComplexitateRealizat(sp);
             MajorareSalarialaRealizat(sp, false);

@@ -15,7 +15,6 @@ namespace Compute
         [MethodImpl(MethodImplOptions.NoInlining)]
         public ComputeSalaryPersonalContractual_2_45_01(ParametriCalculContainer parCalcul, string codScoala) : base(parCalcul)
         {
-            EduSal.Shared.Util.RUtil.Noop();
             _CodSiruta = string.Empty;
             _CodSiruta = codScoala;
         }
@@ -23,7 +22,7 @@ namespace Compute
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected virtual void ComputeSporuriLegeVeche(StatPlataDetaliiRow sp, int nrZileLucratoareLuna)
         {
-            NoRemoveOther.NoRemove(new ComputeSalaryPersonalContractual_2_38(ParCalcul), sp, nrZileLucratoareLuna);
+            new ComputeSalaryPersonalContractual_2_38(ParCalcul).Compute(sp, nrZileLucratoareLuna); // the 2_38 rules run whole, as in ComputeSalaryAuxTORVAVIK_2_39
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

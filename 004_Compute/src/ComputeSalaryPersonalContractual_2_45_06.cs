@@ -28,7 +28,7 @@ namespace Compute
         protected virtual void ComputeSporuriLegeVeche(StatPlataDetaliiRow sp, int nrZileLucratoareLuna)
         {
             ComputeSalaryPersonalContractual_2_38           computeOldLaw = new ComputeSalaryPersonalContractual_2_38(ParCalcul);
-                                                            computeOldLaw.ComputeSporuriLegeVeche(sp, nrZileLucratoareLuna);
+                                                            computeOldLaw.Compute(sp, nrZileLucratoareLuna); // the 2_38 rules run whole, as in ComputeSalaryAuxTORVAVIK_2_39
 
             sp.SporStabilitate                              = 0.0M;
             sp.SporStabilitatePr                            = 0.0M;

@@ -131,9 +131,9 @@ namespace Compute
 					// The minimum floor scales with the norm. At coefficient 0.5 the floor is half
 					// of PlafonareSalMinim850. It applies only to a base function with the capping
 					// flag set.
-					if (row.SalBazaCuvenit < ComputeSalary_1_16.PlafonareSalMinim850 * row.CoeficientNormare)
+					if (row.SalBazaCuvenit < PlafonareSalMinim850 * row.CoeficientNormare)
 					{
-						row.SalBazaCuvenit = new decimal?(ComputeSalary_1_16.PlafonareSalMinim850 * row.CoeficientNormare);
+						row.SalBazaCuvenit = new decimal?(PlafonareSalMinim850 * row.CoeficientNormare);
 					}
 				}
 				// Ceiling, not midpoint rounding, so 1234.01 becomes 1235.

@@ -32,13 +32,13 @@ namespace Compute
         {
             // Excused hours count as worked hours.
             this._oreLucrate = sp.Pontaj.OreLucrate + sp.Pontaj.OreInvoiri;
-            if (sp.IDNomCategorieAngajare == (int)TipCategEmp.Didactic)
+            if (sp.IDNomCategorieAngajare == CategorieAngajare.Didactic)
                 return new ComputeSalaryDidactic_2_10(_parametriCalcul, this.CertificateMedicale).Compute(sp, pNrZileLucratoareLuna);
-            else if (sp.IDNomCategorieAngajare == (int)TipCategEmp.Auxiliar)
+            else if (sp.IDNomCategorieAngajare == CategorieAngajare.Auxiliar)
                 return new ComputeSalaryAuxiliar_2_10(_parametriCalcul, this.CertificateMedicale).Compute(sp, pNrZileLucratoareLuna);
-            else if (sp.IDNomCategorieAngajare == (int)TipCategEmp.Nedidactic)
+            else if (sp.IDNomCategorieAngajare == CategorieAngajare.Nedidactic)
                 return new ComputeSalaryNedidactic_2_10(_parametriCalcul, this.CertificateMedicale).Compute(sp, pNrZileLucratoareLuna);
-            else if (sp.IDNomCategorieAngajare == (int)TipCategEmp.NedidacticTORVAVIK)
+            else if (sp.IDNomCategorieAngajare == CategorieAngajare.NedidacticTORVAVIK)
                 return new ComputeSalaryNedidacticTORVAVIK_2_10(_parametriCalcul, this.CertificateMedicale).Compute(sp, pNrZileLucratoareLuna);
             else
                 throw new Exception("Operatiunea nu e programata!!!");
@@ -118,8 +118,8 @@ namespace Compute
                 sp.Pensie = Math.Round(sp.Pensie.Value, 0, MidpointRounding.AwayFromZero);
 
                 // These employee types owe no pension contribution here, whatever was computed.
-                if (sp.IdNomTipSalariat == (int)TipSalariat.SPIT || sp.IdNomTipSalariat == (int)TipSalariat.PERSONAL_MILITAR
-                    || sp.IdNomTipSalariat == (int)TipSalariat.DEMNITAR || sp.IdNomTipSalariat == (int)TipSalariat.FUNCTIONAR_PUBLIC)
+                if (sp.IdNomTipSalariat == 2 || sp.IdNomTipSalariat == 15
+                    || sp.IdNomTipSalariat == 17 || sp.IdNomTipSalariat == 22)
                 {
                     sp.Pensie = 0;
                 }
@@ -144,7 +144,7 @@ namespace Compute
                 sp.Sanatate = Math.Round(sp.Sanatate.Value, 0, MidpointRounding.AwayFromZero);
 
                 // Military staff pay no health contribution.
-                if (sp.IdNomTipSalariat == (int)TipSalariat.PERSONAL_MILITAR)
+                if (sp.IdNomTipSalariat == 16)
                 {
                     sp.Sanatate = 0;
                 }
@@ -215,7 +215,7 @@ namespace Compute
 
                     sp.SanatatePlafonat = Math.Round(sp.SanatatePlafonat.Value, 0, MidpointRounding.AwayFromZero);
 
-                    if (sp.IdNomTipSalariat == (int)TipSalariat.PERSONAL_MILITAR)
+                    if (sp.IdNomTipSalariat == 16)
                     {
                         sp.SanatatePlafonat = 0;
                     }
@@ -224,10 +224,10 @@ namespace Compute
                     sp.SanatatePlafonat = 0;
                 }
 
-                // Budget-funded rows check the row's own gross, others check total gross; the
+                // Rows without a funding source (0) check the row's own gross, others check total gross; the
                 // difference is set only for positive pay under the minimum and otherwise keeps
                 // its earlier value.
-                decimal baseForCheck = (sp.IdNomSursaFinantare == (int)TipSursa.Buget ? sp.VenitBrut : sp.VenitBrutTotal) ?? 0;
+                decimal baseForCheck = (sp.IdNomSursaFinantare == 0 ? sp.VenitBrut : sp.VenitBrutTotal) ?? 0;
                 if (baseForCheck > 0 && baseForCheck < args.SalMinimDupaZileLucrate)
                 {
                     sp.SanatateDiferenta = sp.SanatatePlafonat - sp.Sanatate;
@@ -313,8 +313,8 @@ namespace Compute
 
                     sp.PensiePlafonat = Math.Round(sp.PensiePlafonat.Value, 0, MidpointRounding.AwayFromZero);
 
-                    if (sp.IdNomTipSalariat == (int)TipSalariat.SPIT || sp.IdNomTipSalariat == (int)TipSalariat.PERSONAL_MILITAR
-                        || sp.IdNomTipSalariat == (int)TipSalariat.DEMNITAR || sp.IdNomTipSalariat == (int)TipSalariat.FUNCTIONAR_PUBLIC)
+                    if (sp.IdNomTipSalariat == 2 || sp.IdNomTipSalariat == 15
+                        || sp.IdNomTipSalariat == 17 || sp.IdNomTipSalariat == 22)
                     {
                         // This resets Pensie, not PensiePlafonat.
                         sp.Pensie = 0;
@@ -325,7 +325,7 @@ namespace Compute
                     sp.PensiePlafonat = 0;
                 }
 
-                decimal baseForCheck = (sp.IdNomSursaFinantare == (int)TipSursa.Buget ? sp.VenitBrut : sp.VenitBrutTotal) ?? 0;
+                decimal baseForCheck = (sp.IdNomSursaFinantare == 0 ? sp.VenitBrut : sp.VenitBrutTotal) ?? 0;
                 if (baseForCheck > 0 && baseForCheck < args.SalMinimDupaZileLucrate)
                 {
                     sp.PensieDiferenta = sp.PensiePlafonat - sp.Pensie;
@@ -338,14 +338,14 @@ namespace Compute
             // Capped contributions reduce gross; for budget rows the differences are added back.
             decimal diffsum = sp.VenitBrut.Value - sp.SanatatePlafonat.Value - sp.PensiePlafonat.Value;
 
-            if (sp.IdNomSursaFinantare == (int)TipSursa.Buget)
+            if (sp.IdNomSursaFinantare == 0)
             {
                 diffsum += sp.PensieDiferenta.Value + sp.SanatateDiferenta.Value;
             }
 
             // Secondary employment gets no union or optional-pension deductions, nor vacation
             // vouchers.
-            if (sp.IDNomEsteFunctieDeBaza == (int)Bifat.Nu)
+            if (sp.IDNomEsteFunctieDeBaza == EsteFunctieDeBaza.Nu)
             {
                 sp.VenitBCPlafonat = diffsum + permiseCalatorieTotal - sp.DeducerePersonala - indemnizatieCMNeimpozabil;
             }
@@ -389,7 +389,7 @@ namespace Compute
                 sp.VenitBCPlafonat = 0;
             }
 
-            decimal baseForCheck = (sp.IdNomSursaFinantare == (int)TipSursa.Buget ? sp.VenitBrut : sp.VenitBrutTotal) ?? 0;
+            decimal baseForCheck = (sp.IdNomSursaFinantare == 0 ? sp.VenitBrut : sp.VenitBrutTotal) ?? 0;
             if (baseForCheck > 0 && baseForCheck < args.SalMinimDupaZileLucrate)
             {
                 sp.VenitBCDiferenta = sp.VenitBCPlafonat - sp.VenitBC;
@@ -424,7 +424,7 @@ namespace Compute
                     sp.ImpozitPlafonat = 0;
                 }
 
-                decimal baseForCheck = (sp.IdNomSursaFinantare == (int)TipSursa.Buget ? sp.VenitBrut : sp.VenitBrutTotal) ?? 0;
+                decimal baseForCheck = (sp.IdNomSursaFinantare == 0 ? sp.VenitBrut : sp.VenitBrutTotal) ?? 0;
                 if (baseForCheck > 0 && baseForCheck < args.SalMinimDupaZileLucrate)
                 {
                     // The tax difference is always zero for rows under the minimum; tax raised by
@@ -554,11 +554,11 @@ namespace Compute
             // prorated minimum; with a funding source it checks total gross for internal rows,
             // without one it checks the row's own gross.
             args.EstePeSursaSubMinim = sp.IDStatPlataIncadrare == 0
-                && ((sp.VenitBrutTotal > 0 && sp.VenitBrutTotal < args.SalMinimDupaZileLucrate && sp.IdNomSursaFinantare > 0 && sp.TipIncadrare == (int)TipStatulSalariului.Intern)
+                && ((sp.VenitBrutTotal > 0 && sp.VenitBrutTotal < args.SalMinimDupaZileLucrate && sp.IdNomSursaFinantare > 0 && sp.TipIncadrare == 2)
                     || (sp.VenitBrut > 0 && sp.VenitBrut < args.SalMinimDupaZileLucrate && sp.IdNomSursaFinantare == 0));
             int IDtip = sp.IdNomTipSalariat.GetValueOrDefault();
             bool IsOG4 = sp.IdNomMotivScutireOG4 != null && sp.IdNomMotivScutireOG4 != 1;
-            bool IsPensiePlafonat = (IDtip == (int)TipSalariat.BAZA || IDtip == (int)TipSalariat.VOLUNTAR);
+            bool IsPensiePlafonat = (IDtip == 1 || IDtip == 8);
             if (sp.IDStatPlataIncadrare == 0)
             {
                 // Contributiile se plafoneaza doar daca EstePeSursaSubMinim

@@ -1,8 +1,6 @@
 using System;
 using System.Linq;
 using System.Collections.Generic;
-using ComputeMathProxies = Compute.MathProxies.MathProxies_2_10;
-using Noms = Compute.Tables.Nomenclatoare.Noms;
 using Compute.Row.StatPlata;
 
 namespace Compute
@@ -24,25 +22,25 @@ namespace Compute
 
             switch (sp.IDNomCategorieAngajare)
             {
-                case (int)Noms.CategoriiAngajare.Didactic:
+                case CategorieAngajare.Didactic:
                     ComputeSalaryDidactic_2_18 ComputeSalaryDidactic = new ComputeSalaryDidactic_2_18(_parametriCalcul, _parametriCalcul_201712) { TipUnitate = TipUnitate };
                     return ComputeSalaryDidactic.Compute(sp, pNrZileLucratoareLuna);
-                case (int)Noms.CategoriiAngajare.Auxiliar:
+                case CategorieAngajare.Auxiliar:
                     ComputeSalaryAuxiliar_2_18 ComputeSalaryAuxiliar = new ComputeSalaryAuxiliar_2_18(_parametriCalcul, _parametriCalcul_201712) { TipUnitate = TipUnitate };
                     return ComputeSalaryAuxiliar.Compute(sp, pNrZileLucratoareLuna);
-                case (int)Noms.CategoriiAngajare.Nedidactic:
+                case CategorieAngajare.Nedidactic:
                     ComputeSalaryNedidactic_2_18 ComputeSalaryNedidactic = new ComputeSalaryNedidactic_2_18(_parametriCalcul, _parametriCalcul_201712);
                     return ComputeSalaryNedidactic.Compute(sp, pNrZileLucratoareLuna);
-                case (int)Noms.CategoriiAngajare.NedidacticTORVAVIK:
+                case CategorieAngajare.NedidacticTORVAVIK:
                     ComputeSalaryNedidacticTORVAVIK_2_18 ComputeSalaryNedidacticTORVAVIK = new ComputeSalaryNedidacticTORVAVIK_2_18(_parametriCalcul, _parametriCalcul_201712);
                     return ComputeSalaryNedidacticTORVAVIK.Compute(sp, pNrZileLucratoareLuna);
-                case (int)Noms.CategoriiAngajare.PersonalContractual:
+                case CategorieAngajare.PersonalContractual:
                     ComputeSalaryPersonalContractual_2_18 ComputeSalaryPersonalContractual = new ComputeSalaryPersonalContractual_2_18(_parametriCalcul, _parametriCalcul_201712);
                     return ComputeSalaryPersonalContractual.Compute(sp, pNrZileLucratoareLuna);
-                case (int)Noms.CategoriiAngajare.FunctionarPublic:
+                case CategorieAngajare.FunctionariPublici:
                     ComputeSalaryFunctionariPublici_2_18 ComputeSalaryFunctionariPublici = new ComputeSalaryFunctionariPublici_2_18(_parametriCalcul, _parametriCalcul_201712);
                     return ComputeSalaryFunctionariPublici.Compute(sp, pNrZileLucratoareLuna);
-                case (int)Noms.CategoriiAngajare.Demnitar:
+                case CategorieAngajare.Demnitari:
                     ComputeSalaryDemnitari_2_18 ComputeSalaryDemnitari = new ComputeSalaryDemnitari_2_18(_parametriCalcul, _parametriCalcul_201712);
                     return ComputeSalaryDemnitari.Compute(sp, pNrZileLucratoareLuna);
                 // A category without its own worker stops the whole calculation instead of

@@ -11,6 +11,10 @@ namespace Compute
             base(parametriCalcul, parametriCalcul_201712, parametriCalcul_201812)
         { }
 
+        // School category (SetareGenerala.IdCategorieScoala) of a high school: 1, the value 007's
+        // updaters and checks treat as "Liceu".
+        public const int categorieLiceu = 1;
+
 
         /// <summary>
         /// Routes each row to the rule set of its employment category; a fresh calculator is built

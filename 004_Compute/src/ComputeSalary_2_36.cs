@@ -49,11 +49,11 @@ namespace Compute
             {
                 switch (sp.IdNomTipSalariat)
                 {
-                    // Hourly-paid categories pay no pension contribution.
-                    case (int)SalaryTipSalariat.Plata_cu_ora:
-                    case (int)SalaryTipSalariat.Preluat_plata_cu_ora:
-                    case (int)SalaryTipSalariat.PlataCuOra_S_OP:
-                    case (int)SalaryTipSalariat.MEN_PlataCuOra_S_OP_N_T1_T2:
+                    // These employee types pay no pension contribution.
+                    case 2:
+                    case 15:
+                    case 17:
+                    case 22:
                         sp.Pensie = 0;
                         return;
                 }
@@ -108,8 +108,8 @@ namespace Compute
             const int minimumSanatate = 1;
             if (sp.UpdateSanatate)
             {
-                // Pay entitlements of foreign citizens owe no health contribution.
-                if (sp.IdNomTipSalariat == (int)SalaryTipSalariat.Drepturi_salariale_cetateni_straini)
+                // Type 16 owes no health contribution.
+                if (sp.IdNomTipSalariat == 16)
                 {
                     sp.Sanatate = 0;
                     return;
@@ -155,15 +155,15 @@ namespace Compute
                 sp.Somaj = 0;
                 switch (sp.IdNomTipSalariat)
                 {
-                    case (int)SalaryTipSalariat.Plata_cu_ora:
-                    case (int)SalaryTipSalariat.CIM_cu_timp_partial:
-                    case (int)SalaryTipSalariat.Delegare:
-                    case (int)SalaryTipSalariat.Detasare:
-                    case (int)SalaryTipSalariat.Cadru_militar_in_activitate:
-                    case (int)SalaryTipSalariat.MEN_S_OP_N_T1_T2_Plata_cu_ora:
-                    case (int)SalaryTipSalariat.MEN_S_OP_N_T1_T2_CIM_cu_timp_partial:
-                    case (int)SalaryTipSalariat.Plata_cu_ora_pentru_plata_CASS:
-                    case (int)SalaryTipSalariat.Preluat_plata_cu_ora:
+                    case 2:
+                    case 4:
+                    case 5:
+                    case 6:
+                    case 13:
+                    case 15:
+                    case 18:
+                    case 19:
+                    case 20:
                         return;
                 }
 

@@ -459,8 +459,8 @@ namespace Compute
 					// Non-taxable sick-leave indemnities (all codes except the four excluded) are
 					// added back into the health base.
 					sumCMNeimpozabile = sp.CertificateMedicale.FindAll(
-						  d => d.CodIndemnizatie != 37932 && d.CodIndemnizatie != 37950 &&
-							   d.CodIndemnizatie != 37940 && d.CodIndemnizatie != 37958)
+						  d => d.CodIndemnizatie != StringTable.Get(37932) && d.CodIndemnizatie != StringTable.Get(37950) &&
+							   d.CodIndemnizatie != StringTable.Get(37940) && d.CodIndemnizatie != StringTable.Get(37958))
 						.Sum(d => d.IndemnizatieFNUASS + d.IndemnnizatieFdSalarii).Value;
 				}
 
@@ -536,7 +536,7 @@ namespace Compute
 
 				// The capped contribution only applies below the minimum and only when sick leave
 				// is not refunded under OG4.
-				bool esteCMRestituit = sp.IdNomMotivScutireOG4 > (int)MotivOg4.NU;
+				bool esteCMRestituit = sp.IdNomMotivScutireOG4 > 1;
 				if (!plafonareArgs.EstePeSursaSubMinim || esteCMRestituit)
 				{
 					sp.PensiePlafonat = 0.0m;
@@ -607,7 +607,7 @@ namespace Compute
 					return;
 				}
 
-				bool esteCMRestituit = sp.IdNomMotivScutireOG4 > (int)MotivOg4.NU;
+				bool esteCMRestituit = sp.IdNomMotivScutireOG4 > 1;
 				if (!args.EstePeSursaSubMinim || esteCMRestituit)
 				{
 					sp.SanatatePlafonat = 0.0m;

@@ -119,10 +119,10 @@ namespace Compute
                     // fund) are summed.
                     certificateMedicaleIndNete = sp.CertificateMedicale
                         .FindAll(d => d.PerioadaPanaLa < new DateTime(2024, 4, 12) &&
-                                      d.CodIndemnizatie != ConstName.DecuPregatireProfesionala &&
-                                      d.CodIndemnizatie != ConstName.DecuPregatireProfesionalaComplicatii &&
-                                      d.CodIndemnizatie != ConstName.DecuPregatireProfesionalaAlteAfectiuni &&
-                                      d.CodIndemnizatie != ConstName.DecuPregatireProfesionalaAfectiuniPrevazuteLaAlineatul1).Sum(d => d.IndemnizatieFNUASS + d.IndemnnizatieFdSalarii);
+                                      d.CodIndemnizatie != StringTable.Get(37932) &&
+                                      d.CodIndemnizatie != StringTable.Get(37950) &&
+                                      d.CodIndemnizatie != StringTable.Get(37940) &&
+                                      d.CodIndemnizatie != StringTable.Get(37958)).Sum(d => d.IndemnizatieFNUASS + d.IndemnnizatieFdSalarii);
 
                     // Certificates touching 12 April 2024 or later count only if they are
                     // maternity codes. The professional-training exclusions here can never match
@@ -130,13 +130,13 @@ namespace Compute
                     var listFiltrata = sp.CertificateMedicale
                         .FindAll(d => (d.PerioadaDeLa >= new DateTime(2024, 04, 12) ||
                                        d.PerioadaPanaLa >= new DateTime(2024, 04, 12)) &&
-                                      (d.CodIndemnizatie == ConstName.MaternitateComplicatii ||
-                                       d.CodIndemnizatie == ConstName.MaternitateInterventieChirurgicalaCezariana ||
-                                       d.CodIndemnizatie == ConstName.MaternitateNormala) &&
-                                      d.CodIndemnizatie != ConstName.DecuPregatireProfesionala &&
-                                      d.CodIndemnizatie != ConstName.DecuPregatireProfesionalaComplicatii &&
-                                      d.CodIndemnizatie != ConstName.DecuPregatireProfesionalaAlteAfectiuni &&
-                                      d.CodIndemnizatie != ConstName.DecuPregatireProfesionalaAfectiuniPrevazuteLaAlineatul1);
+                                      (d.CodIndemnizatie == StringTable.Get(7224) ||
+                                       d.CodIndemnizatie == StringTable.Get(7248) ||
+                                       d.CodIndemnizatie == StringTable.Get(7272)) &&
+                                      d.CodIndemnizatie != StringTable.Get(37932) &&
+                                      d.CodIndemnizatie != StringTable.Get(37950) &&
+                                      d.CodIndemnizatie != StringTable.Get(37940) &&
+                                      d.CodIndemnizatie != StringTable.Get(37958));
 
                     if (listFiltrata.Count() > 0)
                     {
@@ -145,14 +145,14 @@ namespace Compute
                 }
 
                 // The check on the employee type comes after the allowance sums. For
-                // RestantAngajat the contribution is forced to 0 and the method returns early, so
+                // type 16 the contribution is forced to 0 and the method returns early, so
                 // the 2017 inflation top-up is skipped too.
-                if (sp.IdNomTipSalariat == (int)eTipSalarizare.RestantAngajat)
+                if (sp.IdNomTipSalariat == 16)
                 {
                     sp.Sanatate = 0;
                     return;
                 }
-                else if (sp.IdNomTipSalariat == (int)eTipSalarizare.DebitorAngajat)
+                else if (sp.IdNomTipSalariat == 18)
                 {
                     sp.SanatatePlafonat = 0;
                 }

@@ -111,18 +111,18 @@ namespace Compute
                     // Starts from the exempt-from-adjustment total: sick-leave certificates ending
                     // before 12 April 2024, minus the four excluded allowance codes, have their
                     // FNUASS plus salary-fund allowance added back into the health base below.
-                    indemnizatieFNUASSfd = sp.CertificateMedicale.FindAll(d => d.CodIndemnizatie != Convert.ToInt32("37932") &&
-                            d.CodIndemnizatie != Convert.ToInt32("37950") &&
-                            d.CodIndemnizatie != Convert.ToInt32("37940") &&
-                            d.CodIndemnizatie != Convert.ToInt32("37958") &&
+                    indemnizatieFNUASSfd = sp.CertificateMedicale.FindAll(d => d.CodIndemnizatie != StringTable.Get(37932) &&
+                            d.CodIndemnizatie != StringTable.Get(37950) &&
+                            d.CodIndemnizatie != StringTable.Get(37940) &&
+                            d.CodIndemnizatie != StringTable.Get(37958) &&
                             (d.PerioadaPanaLa < new DateTime(2024, 4, 12))).Sum(d => d.IndemnizatieFNUASS + d.IndemnnizatieFdSalarii);
 
                     // Certificates touching 12 April 2024 or later count only for the three listed
                     // allowance codes; the exclusion checks repeat the earlier filter and cannot
                     // change the result for these codes.
-                    List<CertificateMedicaleRow> listaCertMediciFSZ = sp.CertificateMedicale.FindAll(d => (d.PerioadaDeLa >= new DateTime(2024, 4, 12) || d.PerioadaPanaLa >= new DateTime(2024, 4, 12)) && (d.CodIndemnizatie == Convert.ToInt32("7224") || d.CodIndemnizatie == Convert.ToInt32("7248") || d.CodIndemnizatie == Convert.ToInt32("7272")) && d.CodIndemnizatie != Convert.ToInt32("37932") && d.CodIndemnizatie != Convert.ToInt32("37950") &&
-                            d.CodIndemnizatie != Convert.ToInt32("37940") &&
-                            d.CodIndemnizatie != Convert.ToInt32("37958"));
+                    List<CertificateMedicaleRow> listaCertMediciFSZ = sp.CertificateMedicale.FindAll(d => (d.PerioadaDeLa >= new DateTime(2024, 4, 12) || d.PerioadaPanaLa >= new DateTime(2024, 4, 12)) && (d.CodIndemnizatie == StringTable.Get(7224) || d.CodIndemnizatie == StringTable.Get(7248) || d.CodIndemnizatie == StringTable.Get(7272)) && d.CodIndemnizatie != StringTable.Get(37932) && d.CodIndemnizatie != StringTable.Get(37950) &&
+                            d.CodIndemnizatie != StringTable.Get(37940) &&
+                            d.CodIndemnizatie != StringTable.Get(37958));
 
                     if (listaCertMediciFSZ.Count() > 0)
                     {
@@ -136,14 +136,14 @@ namespace Compute
                     }
                 }
 
-                // Contractual staff pay no health contribution here, and the method returns before
+                // Type 16 pays no health contribution here, and the method returns before
                 // any later step, including the 2017 court-ruling addition.
-                if (sp.IdNomTipSalariat == (int)TipSalariat.PersonalContractual)
+                if (sp.IdNomTipSalariat == 16)
                 {
                     sp.Sanatate = default(decimal);
                     return;
                 }
-                else if (sp.IdNomTipSalariat == (int)TipSalariat.DemnitariAlesi)
+                else if (sp.IdNomTipSalariat == 18)
                 {
                     sp.SanatatePlafonat = default(decimal);
                 }
@@ -210,10 +210,10 @@ namespace Compute
                         sp.Impozit = default(decimal);
                     }
 
-                    // For elected or appointed officials with 2017 court-ruling tax, the base also
+                    // For types 18 and 1000 with 2017 court-ruling tax, the base also
                     // takes back the ruling contributions plus inflation less the amount already
                     // paid. This result is not clamped at zero.
-                    if (sp.IdNomTipSalariat == (int)TipSalariat.DemnitariAlesi || sp.IdNomTipSalariat == (int)TipSalariat.DemnitariNumiti)
+                    if (sp.IdNomTipSalariat == 18 || sp.IdNomTipSalariat == 1000)
                     {
                         if (sp.ImpozitHJ2017 > 0)
                         {

@@ -121,20 +121,20 @@ namespace Compute
                     // Certificates that end before the cutoff date, except the four excluded
                     // codes, add both of their indemnities back into the health base.
                     MajorariDiferenteCertificatePerioadaAnterioara = sp.CertificateMedicale.FindAll(d => (d.PerioadaPanaLa < new DateTime(2024, 4, 12))
-                                                                            && (d.CodIndemnizatie != (decimal)37932)
-                                                                            && (d.CodIndemnizatie != (decimal)37950)
-                                                                            && (d.CodIndemnizatie != (decimal)37940)
-                                                                            && (d.CodIndemnizatie != (decimal)37958)
+                                                                            && (d.CodIndemnizatie != StringTable.Get(37932))
+                                                                            && (d.CodIndemnizatie != StringTable.Get(37950))
+                                                                            && (d.CodIndemnizatie != StringTable.Get(37940))
+                                                                            && (d.CodIndemnizatie != StringTable.Get(37958))
                                                                         ).Sum(d => (d.IndemnizatieFNUASS + d.IndemnnizatieFdSalarii));
                     // Certificates that start or end on or after the cutoff count only when they
                     // carry one of the three listed codes. This adds to the earlier-period sum and
                     // does not replace it.
                     List<CertificateMedicaleRow> mstcCodIndemn = sp.CertificateMedicale.FindAll(d => (d.PerioadaDeLa >= new DateTime(2024, 4, 12) || d.PerioadaPanaLa >= new DateTime(2024, 4, 12))
-                                                                            && (d.CodIndemnizatie == (decimal)7224 || d.CodIndemnizatie == (decimal)7248 || d.CodIndemnizatie == (decimal)7272)
-                                                                            && (d.CodIndemnizatie != (decimal)37932)
-                                                                            && (d.CodIndemnizatie != (decimal)37950)
-                                                                            && (d.CodIndemnizatie != (decimal)37940)
-                                                                            && (d.CodIndemnizatie != (decimal)37958));
+                                                                            && (d.CodIndemnizatie == StringTable.Get(7224) || d.CodIndemnizatie == StringTable.Get(7248) || d.CodIndemnizatie == StringTable.Get(7272))
+                                                                            && (d.CodIndemnizatie != StringTable.Get(37932))
+                                                                            && (d.CodIndemnizatie != StringTable.Get(37950))
+                                                                            && (d.CodIndemnizatie != StringTable.Get(37940))
+                                                                            && (d.CodIndemnizatie != StringTable.Get(37958)));
                     if (mstcCodIndemn.Count() > 0)
                     {
                         MajorariDiferenteCertificatePerioadaAnterioara += mstcCodIndemn.Sum(d => (d.IndemnizatieFNUASS + d.IndemnnizatieFdSalarii));

@@ -83,24 +83,21 @@ namespace Compute
                 sp.CertificateMedicale.Count > 0)
             {
                 // Adds back FNUASS and salary-fund benefits from certificates that end before the
-                // cutoff. Leave, work-accident, occupational-disease and INSARCINARE codes are
-                // left out.
+                // cutoff, except the four excluded codes.
                 deducere =
                         sp.CertificateMedicale.FindAll(d =>
                             (d.PerioadaPanaLa < new DateTime(2024, 4, 12)) &&
-                            (d.CodIndemnizatie != Constants.DispozitiiLegaleId.CO) &&
-                            (d.CodIndemnizatie != Constants.DispozitiiLegaleId.ACCIDENT_DE_MUNCA) &&
-                            (d.CodIndemnizatie != Constants.DispozitiiLegaleId.BOALA_PROFESIONALA) &&
-                            (d.CodIndemnizatie != Constants.DispozitiiLegaleId.INSARCINARE)
+                            (d.CodIndemnizatie != StringTable.Get(37932)) &&
+                            (d.CodIndemnizatie != StringTable.Get(37950)) &&
+                            (d.CodIndemnizatie != StringTable.Get(37940)) &&
+                            (d.CodIndemnizatie != StringTable.Get(37958))
                             ).Sum(d => (d.IndemnizatieFNUASS + d.IndemnnizatieFdSalarii));
 
-                // Certificates reaching the cutoff count only with the continuous non-occupational
-                // illness code. The accident and occupational-disease codes pass the first test
-                // but fail the exclusions that follow.
+                // Certificates reaching the cutoff count only with the three listed codes.
                 List<CertificateMedicaleRow> certificateMedicale = sp.CertificateMedicale.FindAll(d =>
                         ((d.PerioadaDeLa >= new DateTime(2024, 4, 12)) || (d.PerioadaPanaLa >= new DateTime(2024, 4, 12)))
-                        && ((d.CodIndemnizatie == Constants.DispozitiiLegaleId.ACCIDENT_DE_MUNCA) || (d.CodIndemnizatie == Constants.DispozitiiLegaleId.BOALA_PROFESIONALA) || (d.CodIndemnizatie == Constants.DispozitiiLegaleId.BOALA_NON_PROFESIONALA_CONTINUA))
-                            && (d.CodIndemnizatie != Constants.DispozitiiLegaleId.CO) && (d.CodIndemnizatie != Constants.DispozitiiLegaleId.ACCIDENT_DE_MUNCA) && (d.CodIndemnizatie != Constants.DispozitiiLegaleId.BOALA_PROFESIONALA) && (d.CodIndemnizatie != Constants.DispozitiiLegaleId.INSARCINARE));
+                        && ((d.CodIndemnizatie == StringTable.Get(7224)) || (d.CodIndemnizatie == StringTable.Get(7248)) || (d.CodIndemnizatie == StringTable.Get(7272)))
+                            && (d.CodIndemnizatie != StringTable.Get(37932)) && (d.CodIndemnizatie != StringTable.Get(37950)) && (d.CodIndemnizatie != StringTable.Get(37940)) && (d.CodIndemnizatie != StringTable.Get(37958)));
 
                 if (certificateMedicale.Count() > 0)
                 {

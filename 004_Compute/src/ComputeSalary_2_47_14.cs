@@ -412,12 +412,12 @@ public class ComputeSalary_2_47_14 : ComputeSalary_2_47_04
                 // Medical-leave allowances ending before the cutoff date, except the listed codes,
                 // are added back into the health base.
                 countCertificate = sp.CertificateMedicale
-                    .FindAll(d => d.PerioadaPanaLa < new DateTime(2024, 4, 12) && d.CodIndemnizatie != 37932 && d.CodIndemnizatie != 37950 && d.CodIndemnizatie != 37940 && d.CodIndemnizatie != 37958)
+                    .FindAll(d => d.PerioadaPanaLa < new DateTime(2024, 4, 12) && d.CodIndemnizatie != StringTable.Get(37932) && d.CodIndemnizatie != StringTable.Get(37950) && d.CodIndemnizatie != StringTable.Get(37940) && d.CodIndemnizatie != StringTable.Get(37958))
                     .Sum(d => d.IndemnizatieFNUASS + d.IndemnnizatieFdSalarii);
 
                 // After the cutoff, only the listed medical-leave codes are added back, still
                 // excluding the other listed codes.
-                var dcm = sp.CertificateMedicale.FindAll(d => (d.PerioadaDeLa >= new DateTime(2024, 4, 12) || d.PerioadaPanaLa >= new DateTime(2024, 4, 12)) && (d.CodIndemnizatie == 7224 || d.CodIndemnizatie == 7248 || d.CodIndemnizatie == 7272) && d.CodIndemnizatie != 37932 && d.CodIndemnizatie != 37950 && d.CodIndemnizatie != 37940 && d.CodIndemnizatie != 37958);
+                var dcm = sp.CertificateMedicale.FindAll(d => (d.PerioadaDeLa >= new DateTime(2024, 4, 12) || d.PerioadaPanaLa >= new DateTime(2024, 4, 12)) && (d.CodIndemnizatie == StringTable.Get(7224) || d.CodIndemnizatie == StringTable.Get(7248) || d.CodIndemnizatie == StringTable.Get(7272)) && d.CodIndemnizatie != StringTable.Get(37932) && d.CodIndemnizatie != StringTable.Get(37950) && d.CodIndemnizatie != StringTable.Get(37940) && d.CodIndemnizatie != StringTable.Get(37958));
                 if (dcm.Count() > 0)
                     countCertificate = countCertificate + dcm.Sum(d => d.IndemnizatieFNUASS + d.IndemnnizatieFdSalarii);
             }

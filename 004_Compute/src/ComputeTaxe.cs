@@ -65,7 +65,8 @@ namespace Compute
                     return new ComputeTaxeTotal_2_07(parametriCalcul);
                 case UIVersion.Ver2_08_01:
                 case UIVersion.Ver2_08_02:
-                    return new ComputeTaxeTotal_2_08_01(parametriCalcul);
+                    // ComputeTaxeTotal_2_08_01 is lost; 2_07, the rules 2_08 uses, stands in.
+                    return new ComputeTaxeTotal_2_07(parametriCalcul);
                 case UIVersion.Ver2_10:
                     return new ComputeTaxeTotal_2_10(parametriCalcul);
                 case UIVersion.Ver2_11:

@@ -70,7 +70,7 @@ namespace Compute
 				// to any CAS fund, base or insured count.
 				switch (detaliu.IdNomConditiiMunca)
 				{
-					case (int)ConditiiMunca.Normale:
+					case 1:
 						CalculeazaFondSalarii(detaliu, ref fdsNormale);
 						CalculeazaFondSalariiLegea85_HJ2017(detaliu, ref fdsNormale85);
 						CalculeazaBazaCalculCM(detaliu, ref bzNormale);
@@ -79,14 +79,14 @@ namespace Compute
 						if (!lstNormale.Contains(detaliu.IDPersoana))
 							lstNormale.Add(detaliu.IDPersoana);
 						break;
-					case (int)ConditiiMunca.Speciale:
+					case 2:
 						CalculeazaFondSalarii(detaliu, ref fdsLucrSpeciale);
 						CalculeazaFondSalariiLegea85_HJ2017(detaliu, ref fdsLucrSpeciale85);
 						CalculeazaBazaCalculCM(detaliu, ref bzLucrSpeciale);
 						if (!lstSpeciale.Contains(detaliu.IDPersoana))
 							lstSpeciale.Add(detaliu.IDPersoana);
 						break;
-					case (int)ConditiiMunca.Deosebite:
+					case 3:
 						CalculeazaFondSalarii(detaliu, ref fdsLucrDeosebite);
 						CalculeazaFondSalariiLegea85_HJ2017(detaliu, ref fdsLucrDeosebite85);
 						CalculeazaBazaCalculCM(detaliu, ref bzLucrDeosebite);
@@ -219,10 +219,10 @@ namespace Compute
 				// Each row scans all certificates, so the cost grows as rows times certificates.
 				foreach (Compute.Row.StatPlata.CertificateMedicaleRow rCCM in concedii)
 				{
-					// Certificates are counted only on budget-financed rows or on the primary
+					// Certificates are counted only on rows without a funding source (0) or on the primary
 					// employment, so a person with several rows is not counted more than once for
 					// the same certificate.
-					if ((rCCM.PersoanaId == detaliu.IDPersoana) && ((detaliu.IdNomSursaFinantare == (int)SursaFinantare.Buget) || detaliu.EsteIncadrareaPrincipala))
+					if ((rCCM.PersoanaId == detaliu.IDPersoana) && ((detaliu.IdNomSursaFinantare == 0) || detaliu.EsteIncadrareaPrincipala))
 					{
 						if (rCCM.IndemnizatieFAMBP != null)
 						{
@@ -336,22 +336,22 @@ namespace Compute
 				// row is left out of the work insurance base.
 				switch (idNomTipSalariat)
 				{
-					case (int)TipSalariat.PermanentFaraPensionar26_52_ani:
-					case (int)TipSalariat.Permanent:
-					case (int)TipSalariat.OrarFix:
-					case (int)TipSalariat.OrarRedus:
-					case (int)TipSalariat.PermanentTineril:
-					case (int)TipSalariat.PermanentCumulat:
-					case (int)TipSalariat.PermanentPensionarPartAveri:
-					case (int)TipSalariat.NedeterminatCrescutPropunere2013:
-					case (int)TipSalariat.DeterminatNormaIntreagaCumulCNAS2014:
-					case (int)TipSalariat.Partim:
-					case (int)TipSalariat.SportivProfesionist:
-					case (int)TipSalariat.Ocazional:
-					case (int)TipSalariat.DeterminatTimpPartial:
-					case (int)TipSalariat.NedeterminatTimpPartial:
-					case (int)TipSalariat.Ucenic:
-					case (int)TipSalariat.Sezonier:
+					case 1:
+					case 2:
+					case 4:
+					case 6:
+					case 8:
+					case 9:
+					case 10:
+					case 11:
+					case 12:
+					case 13:
+					case 14:
+					case 16:
+					case 18:
+					case 19:
+					case 21:
+					case 22:
 						diferentaContribCASSContributie += d.VenitBrut.Value + d.PermiseDeCalatorieRealizat.Value - d.IndemnizatieFNUASS.Value - d.IndemnizatieFAAMBP.Value;
 						break;
 				}

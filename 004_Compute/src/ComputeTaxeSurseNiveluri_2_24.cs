@@ -69,7 +69,7 @@ namespace Compute
 
                 switch (stat.IdNomConditiiMunca)
                 {
-                    case (int)NomConditiiMunca.Normale:
+                    case 1:
                         CalculeazaFondSalarii(stat, ref fondSalariiNormale);
                         CalculeazaFondSalariiLegea85_HJ2017(stat, ref fondSalariiLegea85_HJ2017NormaleNoSalMin);
                         fondSalariiBrutVenitBrut += stat.OUG48SumePlata2017.GetValueOrDefault() - stat.OUG48Inflatia2017.GetValueOrDefault();
@@ -83,14 +83,14 @@ namespace Compute
                             persoaneCASNormale.Add(stat.IDPersoana);
 
                         break;
-                    case (int)NomConditiiMunca.Speciale:
+                    case 2:
                         CalculeazaFondSalarii(stat, ref fondSalariiSpeciale);
                         CalculeazaFondSalariiLegea85_HJ2017(stat, ref fondSalariiLegea85_HJ2017SpecialeNoSalMin);
                         CalculeazaBazaCalculCM(stat, ref bazaCalculSpeciale);
                         if (!persoaneCASSpeciale.Contains(stat.IDPersoana))
                             persoaneCASSpeciale.Add(stat.IDPersoana);
                         break;
-                    case (int)NomConditiiMunca.Deosebite:
+                    case 3:
                         CalculeazaFondSalarii(stat, ref fondSalariiDeosebite);
                         CalculeazaFondSalariiLegea85_HJ2017(stat, ref fondSalariiLegea85_HJ2017DeosebiteNoSalMin);
                         CalculeazaBazaCalculCM(stat, ref bazaCalculDeosebite);

@@ -264,7 +264,7 @@ namespace Compute
                 {
                     // Summing the AlteDrepturi entries of the PV type writes the result back onto
                     // each row. Null entries are skipped, and rows with no entries get zero.
-                    spdsfRow.IndemnizatieConcursPVRealizat = spdsfRow.AlteDrepturi.FindAll(d => (d != null) && (d.TipAlteDrepturiKey == DbValues.SP_SFashiuona_PV_KEY)).Sum(d => d.Suma);
+                    spdsfRow.IndemnizatieConcursPVRealizat = spdsfRow.AlteDrepturi.FindAll(d => (d != null) && (d.TipAlteDrepturiKey == StringTable.Get(49388))).Sum(d => d.Suma);
                 }
                 else
                 {

@@ -68,7 +68,7 @@ namespace Compute {
             tRow.NrPersActive = this.CalculNumarSalariatiFondHandicap(tRow, valoriRealizate);
             // This counts exempt rows of employee types 1 or 30 on funding source 0 with category
             // 0. Unlike the active count, it does not require income or hours.
-            tRow.NrPersHandicap = (decimal) valoriRealizate.Where<StatPlataDetaliiSursaFinantareRow>(d => ((((d.IDNomScutireImpozit == EsteScutitImpozit.Da) && (d.IdTipScutireImpozit == 1)) && (((d.IdNomTipSalariat == 1) || (d.IdNomTipSalariat == 30)) && (d.IdNomSursaFinantare == 0))) && (d.CategorieInvatamantId == 0))).Count<StatPlataDetaliiSursaFinantareRow>();
+            tRow.NrPersHandicap = valoriRealizate.Where<StatPlataDetaliiSursaFinantareRow>(d => ((((d.IDNomScutireImpozit == EsteScutitImpozit.Da) && (d.IdTipScutireImpozit == 1)) && (((d.IdNomTipSalariat == 1) || (d.IdNomTipSalariat == 30)) && (d.IdNomSursaFinantare == 0))) && (d.CategorieInvatamantId == 0))).Count<StatPlataDetaliiSursaFinantareRow>();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

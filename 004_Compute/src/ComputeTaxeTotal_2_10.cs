@@ -11,7 +11,8 @@ namespace Compute
     /// Whole-unit version of the labour-insurance computation; same base and rounding as the
     /// per-source class.
     /// </summary>
-    public class ComputeTaxeTotal_2_10 : ComputeTaxeTotal_2_08_01
+    // Base was ComputeTaxeTotal_2_08_01, which is lost; 2_07 (used for 2_08) is the nearest version kept.
+    public class ComputeTaxeTotal_2_10 : ComputeTaxeTotal_2_07
     {
         #region Constructori
 

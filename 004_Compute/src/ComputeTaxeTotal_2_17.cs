@@ -86,7 +86,7 @@ namespace Compute
                 {
                     switch (stat.IdNomConditiiMunca.Value)
                     {
-                        case (Int32)Enums.EnumConditiiMunca.Normale:
+                        case 1:
                             CalculeazaFondSalarii(stat, ref fondSalariiCASNormale);
                             CalculeazaFondSalariiLegea85_HJ2017(stat, ref fondSalariiCASNormaleLegea85_HJ2017);
                             CalculeazaBazaCalculCM(stat, ref bazaCalculCASNormale);
@@ -98,7 +98,7 @@ namespace Compute
                                 pnNormale.Add(stat.IDPersoana);
                             }
                             break;
-                        case (Int32)Enums.EnumConditiiMunca.Deosebite:
+                        case 3:
                             CalculeazaFondSalarii(stat, ref fondSalariiCASDeosebite);
                             CalculeazaFondSalariiLegea85_HJ2017(stat, ref fondSalariiCASDeosebiteLegea85_HJ2017);
                             CalculeazaBazaCalculCM(stat, ref bazaCalculCASDeosebite);
@@ -108,7 +108,7 @@ namespace Compute
                             }
 
                             break;
-                        case (Int32)Enums.EnumConditiiMunca.Speciale:
+                        case 2:
                             CalculeazaFondSalarii(stat, ref fondSalariiCASSpeciale);
                             CalculeazaFondSalariiLegea85_HJ2017(stat, ref fondSalariiCASSpecialeLegea85_HJ2017);
                             CalculeazaBazaCalculCM(stat, ref bazaCalculCASSpeciale);
@@ -298,9 +298,7 @@ namespace Compute
                 Decimal salariuMinimPeEconomie = Math.Round(this.ParametriDeCalcul.SalariulMinimPeEconomie * nrZileLucrate / (Decimal)this.NrZileLucratoare);
 
                 // OG 4 - Ajustari privind modalitatea de calcul a contributiei individuale de asigurari sociale de sanatate datorata in anul 2016
-                Boolean esteExceptatOgCas = fType == (Int32)Enums.EnumTipSalariat.Obisnuit ||
-                                            fType == (Int32)Enums.EnumTipSalariat.PersonalMilitar ||
-                                            fType == (Int32)Enums.EnumTipSalariat.Diplomat;
+                Boolean esteExceptatOgCas = fType == 1 || fType == 8;
 
                 Boolean esteScutitOg4 = stat.IdNomMotivScutireOG4 != null && stat.IdNomMotivScutireOG4 != 1;
 
@@ -425,9 +423,7 @@ namespace Compute
                 Decimal salariuMinimPeEconomie = Math.Round(this.ParametriDeCalcul.SalariulMinimPeEconomie * nrZileLucrate / (Decimal)this.NrZileLucratoare);
 
                 // OG 4 - Ajustari privind modalitatea de calcul a contributiei individuale de asigurari sociale de sanatate datorata in anul 2016
-                Boolean esteExceptatOgCas = fType == (Int32)Enums.EnumTipSalariat.Obisnuit ||
-                                            fType == (Int32)Enums.EnumTipSalariat.PersonalMilitar ||
-                                            fType == (Int32)Enums.EnumTipSalariat.Diplomat;
+                Boolean esteExceptatOgCas = fType == 1 || fType == 8;
 
                 Boolean esteScutitOg4 = stat.IdNomMotivScutireOG4 != null && stat.IdNomMotivScutireOG4 != 1;
 
@@ -577,22 +573,22 @@ namespace Compute
                 // read as 0, adds nothing.
                 switch (fType)
                 {
-                    case (Int32)Enums.EnumTipSalariat.Obisnuit:
-                    case (Int32)Enums.EnumTipSalariat.PersonalMilitar:
-                    case (Int32)Enums.EnumTipSalariat.IncadrareDupaCariera:
-                    case (Int32)Enums.EnumTipSalariat.Diplomat:
-                    case (Int32)Enums.EnumTipSalariat.Ucenic:
-                    case (Int32)Enums.EnumTipSalariat.Director:
-                    case (Int32)Enums.EnumTipSalariat.CadruSanitarFaraPermisExercitare:
-                    case (Int32)Enums.EnumTipSalariat.NamePersonal:
-                    case (Int32)Enums.EnumTipSalariat.Rezident:
-                    case (Int32)Enums.EnumTipSalariat.CentruReabilitare:
-                    case (Int32)Enums.EnumTipSalariat.ManagerSpital:
-                    case (Int32)Enums.EnumTipSalariat.Detasat:
-                    case (Int32)Enums.EnumTipSalariat.Suplinitor:
-                    case (Int32)Enums.EnumTipSalariat.PlataCuOra:
-                    case (Int32)Enums.EnumTipSalariat.PersoanaCuHandicap:
-                    case (Int32)Enums.EnumTipSalariat.CadruDidacticAsociat: baza_label += (Decimal)(stat.VenitBrut + stat.PermiseDeCalatorieRealizat - stat.IndemnizatieFNUASS - stat.IndemnizatieFAAMBP); break;
+                    case 1:
+                    case 2:
+                    case 4:
+                    case 6:
+                    case 8:
+                    case 9:
+                    case 10:
+                    case 11:
+                    case 12:
+                    case 13:
+                    case 14:
+                    case 16:
+                    case 18:
+                    case 19:
+                    case 21:
+                    case 22: baza_label += (Decimal)(stat.VenitBrut + stat.PermiseDeCalatorieRealizat - stat.IndemnizatieFNUASS - stat.IndemnizatieFAAMBP); break;
                 }
             }
 

@@ -81,7 +81,7 @@ namespace Compute
 
                 decimal nrOrePl = (decimal)sp.Pontaj.ZileLucrate + (decimal)sp.Pontaj.ZileInvoiri + (decimal)sp.Pontaj.ZileLibereMECS + (decimal)sp.Pontaj.ZileConcediuDeOdihna + (decimal)sp.Pontaj.ZileConcediuDeOdihnaEvSpec + (decimal)sp.Pontaj.ZileConcediuDeStudii + (decimal)sp.Pontaj.ZileTelemunca;
 
-                decimal concediu = sp.Pontaj.ZileConcediuMedical.Value;
+                decimal concediu = sp.Pontaj.ZileConcediuMedical;
                 decimal oreZi = Compute.Pontaj.PontajRow.TipContractToOre(sp.IdNomTipContract);
                 // A zero coefficient is treated as hourly pay: paid hours divided by hours per day
                 // for the contract type, rounded to whole days; 30 hours on an 8-hour contract
@@ -228,7 +228,7 @@ namespace Compute
                 {
                     // !!! Pentru ca s-au salvat si in versiuni anterioare
                     // Indemnzatia de concurs in Alte drepturi ===> nomenclator hardcodate
-                    stRow.IndemnizatieConcursPVRealizat = stRow.AlteDrepturi.FindAll(d => d!=null && d.TipAlteDrepturiKey == 49388).Sum(d => d.Suma);
+                    stRow.IndemnizatieConcursPVRealizat = stRow.AlteDrepturi.FindAll(d => d!=null && d.TipAlteDrepturiKey == StringTable.Get(49388)).Sum(d => d.Suma);
                 }
                 else
                 {

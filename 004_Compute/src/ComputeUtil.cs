@@ -344,9 +344,9 @@ namespace Compute
             ProcentSanatate = new decimal(55.0 / 1000.0);// 5.5%
             ProcentSomaj = new decimal(5.0 / 1000.0);// 0.5%
             NumarZileLucratoare = 21;
-            // The keys are SurseFinantareId values: 6 external funds, 4 and 5 own revenue, 2 local
-            // council, 1 MECTS. ConsiliuJudetean (3) has no entry, so lookups for it must handle a
-            // missing key.
+            // Ranks by IDNomGradDidactic, read by the grade comparisons of the 2_06, 2_08 and 2_11
+            // calculators (there under the names ValoriGradDidactic, OrdineGradDidactic, DictListaGradeDidactice and
+            // NivelGradDidactic); an id with no entry must be handled as missing.
             ValoriConventii = new Dictionary<int, int> { { 6, 10 }, { 4, 20 }, { 5, 30 }, { 2, 40 }, { 1, 50 } };
 
         }

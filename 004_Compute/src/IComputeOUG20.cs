@@ -21,7 +21,7 @@ namespace Compute
         /// </summary>
         void IndemnizatieDirigentieCuvenitOUG20(StatPlataDetaliiRow sp, decimal IndCondInvSpecGradMeritOUG20);
         void SporVechimeInMuncaCuvenitOUG20(StatPlataDetaliiRow sp, decimal invSpecAuxOUG20);
-        void IndemnizatieInvatamantSpecialCompensatiiOUG20(StatPlataDetaliiRow sp);
+        void IndemnizatieInvatamentSpecialCompensatiiOUG20(StatPlataDetaliiRow sp);
         void ControlFinanciarPreventivCompensatiiOUG20(StatPlataDetaliiRow sp);
         void AuditCompensatiiOUG20(StatPlataDetaliiRow sp);
         void IndemnizatieZoneIzolateCompensatiiOUG20(StatPlataDetaliiRow sp);

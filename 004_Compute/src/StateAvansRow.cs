@@ -58,7 +58,7 @@ namespace Compute
         {
             get
             {
-                return _dataAvans.ToString(DateFormatConstants.Format3);
+                return _dataAvans.ToString("dd.MM.yyyy HH:mm");
             }
         }
 
@@ -77,7 +77,7 @@ namespace Compute
                 // A missing payment date gives an empty string rather than throwing on Value.
                 if (_dataPlata.HasValue == false)
                     return string.Empty;
-                return _dataPlata.Value.ToString(DateFormatConstants.Format3); 
+                return _dataPlata.Value.ToString("dd.MM.yyyy HH:mm"); 
             }
         }
 

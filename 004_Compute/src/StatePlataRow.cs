@@ -229,9 +229,9 @@ namespace Compute
 
         public override string ToString()
         {
-            // Any type other than StatPrincipal is labelled as a rectifying statement, numbered by
+            // Any type other than Normal is labelled as a rectifying statement, numbered by
             // ItemIndex.
-            if (TipStatPlata != (int)TipStatDePlata.StatPrincipal)
+            if (TipStatPlata != (int)TipStatDePlata.Normal)
                 return string.Format("Stat rectificativ {0}", _itemIndex);
             else
                 return "Stat principal";

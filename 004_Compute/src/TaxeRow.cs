@@ -504,203 +504,140 @@ namespace Compute
 
         #region Public properties
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public int IdTaxa { get; set; }
+        public int IdTaxa { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public int StatPlataId { get; set; }
+        public int StatPlataId { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public int IdSursaFinantare { get; set; }
+        public int IdSursaFinantare { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal NumarAsiguratiCASNormale { get; set; }
+        public decimal NumarAsiguratiCASNormale { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal NumarAsiguratiCASSpeciale { get; set; }
+        public decimal NumarAsiguratiCASSpeciale { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal NumarAsiguratiCASDeosebite { get; set; }
+        public decimal NumarAsiguratiCASDeosebite { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal FondSalariiCASNormale { get; set; }
+        public decimal FondSalariiCASNormale { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal FondSalariiCASSpeciale { get; set; }
+        public decimal FondSalariiCASSpeciale { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal FondSalariiCASDeosebite { get; set; }
+        public decimal FondSalariiCASDeosebite { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal BazaCalculCASNormale { get; set; }
+        public decimal BazaCalculCASNormale { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal BazaCalculCASSpeciale { get; set; }
+        public decimal BazaCalculCASSpeciale { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal BazaCalculCASDeosebite { get; set; }
+        public decimal BazaCalculCASDeosebite { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal TotalPlataCASNormale { get; set; }
+        public decimal TotalPlataCASNormale { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal TotalPlataCASSpeciale { get; set; }
+        public decimal TotalPlataCASSpeciale { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal TotalPlataCASDeosebite { get; set; }
+        public decimal TotalPlataCASDeosebite { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal FondSalariiAsigurariAccidente { get; set; }
+        public decimal FondSalariiAsigurariAccidente { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal BazaCalculAsigurariAccidente { get; set; }
+        public decimal BazaCalculAsigurariAccidente { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal TotalPlataAsigurariAccidente { get; set; }
+        public decimal TotalPlataAsigurariAccidente { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal BazaCalculFondSomaj { get; set; }
+        public decimal BazaCalculFondSomaj { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal TotalPlataFondSomaj { get; set; }
+        public decimal TotalPlataFondSomaj { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public int NrAsiguratiSomaj { get; set; }
+        public int NrAsiguratiSomaj { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal BazaCalculCreanteSalariale { get; set; }
+        public decimal BazaCalculCreanteSalariale { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal TotalPlataCreanteSalariale { get; set; }
+        public decimal TotalPlataCreanteSalariale { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal BazaCalculCotaCM { get; set; }
+        public decimal BazaCalculCotaCM { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal TotalPlataCotaCM { get; set; }
+        public decimal TotalPlataCotaCM { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal BazaCalculCotaCMPentruAMBP { get; set; }
+        public decimal BazaCalculCotaCMPentruAMBP { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal TotalPlataCotaCMPentruAMBP { get; set; }
+        public decimal TotalPlataCotaCMPentruAMBP { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal BazaCalculFondSanatate { get; set; }
+        public decimal BazaCalculFondSanatate { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal TotalPlataFondSanatate { get; set; }
+        public decimal TotalPlataFondSanatate { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal BazaCalculCASSAsigurari { get; set; }
+        public decimal BazaCalculCASSAsigurari { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal TotalPlataCASSAsigurari { get; set; }
+        public decimal TotalPlataCASSAsigurari { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal BazaCalculCASSFirma { get; set; }
+        public decimal BazaCalculCASSFirma { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal TotalPlataCASSFirma { get; set; }
+        public decimal TotalPlataCASSFirma { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal BazaCalculVarsamintePersHandicap { get; set; }
+        public decimal BazaCalculVarsamintePersHandicap { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal TotalPlataVarsamintePersHandicap { get; set; }
+        public decimal TotalPlataVarsamintePersHandicap { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal? BazaCalculAjutoareDeces { get; set; }
+        public decimal? BazaCalculAjutoareDeces { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal BazaCalculContribAsigMunca { get; set; }
+        public decimal BazaCalculContribAsigMunca { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal TotalPlataContribAsigMunca { get; set; }
+        public decimal TotalPlataContribAsigMunca { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal? DiferentaCASHJ_Oct2014Sept2015 { get; set; }
+        public decimal? DiferentaCASHJ_Oct2014Sept2015 { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal? DiferentaCASHJ_LunaCurenta { get; set; }
+        public decimal? DiferentaCASHJ_LunaCurenta { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal? DiferentaContributii { get; set; }
+        public decimal? DiferentaContributii { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal? DiferentaImpozit { get; set; }
+        public decimal? DiferentaImpozit { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal? SumFdFNUASS { get; set; }
+        public decimal? SumFdFNUASS { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal? SumFdFAAMBP { get; set; }
+        public decimal? SumFdFAAMBP { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public int IdNomSursaFinantare { get; set; }
+        public int IdNomSursaFinantare { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal? TotalPlataFondSomajVirat { get; set; }
+        public decimal? TotalPlataFondSomajVirat { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal? TotalPlataAsigurariAccidenteVirat { get; set; }
+        public decimal? TotalPlataAsigurariAccidenteVirat { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal? TotalPlataCreanteSalarialeVirat { get; set; }
+        public decimal? TotalPlataCreanteSalarialeVirat { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal? TotalPlataCotaCMVirat { get; set; }
+        public decimal? TotalPlataCotaCMVirat { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal? TotalPlataCotaCMPentruAMBPVirat { get; set; }
+        public decimal? TotalPlataCotaCMPentruAMBPVirat { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal? TotalPlataFondSanatateVirat { get; set; }
+        public decimal? TotalPlataFondSanatateVirat { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal? TotalPlataCASSAsigurariVirat { get; set; }
+        public decimal? TotalPlataCASSAsigurariVirat { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal? TotalPlataCASSFirmaVirat { get; set; }
+        public decimal? TotalPlataCASSFirmaVirat { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal? TotalPlataCASTotalVirat { get; set; }
+        public decimal? TotalPlataCASTotalVirat { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal? TotalPlataContribAsigMuncaVirat { get; set; }
+        public decimal? TotalPlataContribAsigMuncaVirat { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public int? CategorieInvatamantId { get; set; }
+        public int? CategorieInvatamantId { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal? VenitBrut { get; set; }
+        public decimal? VenitBrut { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal? Impozit { get; set; }
+        public decimal? Impozit { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal? Somaj { get; set; }
+        public decimal? Somaj { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal? Pensie { get; set; }
+        public decimal? Pensie { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal? Sanatate { get; set; }
+        public decimal? Sanatate { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
         /// <summary>
         /// Left out of XML serialization, so this value does not survive an XML round trip.
         /// </summary>
         [XmlIgnore]
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public decimal NrPersActive { get; set; }
+        public decimal NrPersActive { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
 
         /// <summary>
         /// Left out of XML serialization like NrPersActive, and not summed, subtracted or compared
         /// by the methods above.
         /// </summary>
         [XmlIgnore]
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public int NrPersHandicap { get; set; }
+        public int NrPersHandicap { [MethodImpl(MethodImplOptions.NoInlining)] get; [MethodImpl(MethodImplOptions.NoInlining)] set; }
         #endregion
     }
 

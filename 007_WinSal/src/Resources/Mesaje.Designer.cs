@@ -2307,5 +2307,149 @@ namespace WinSal.Resources {
                 return ResourceManager.GetString("INtegritateData", resourceCulture);
             }
         }
+
+        internal static string EDSD_3119 {
+            get {
+                return ResourceManager.GetString("EDSD_3119", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3120 {
+            get {
+                return ResourceManager.GetString("EDSD_3120", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3121 {
+            get {
+                return ResourceManager.GetString("EDSD_3121", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3129 {
+            get {
+                return ResourceManager.GetString("EDSD_3129", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3130 {
+            get {
+                return ResourceManager.GetString("EDSD_3130", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3143 {
+            get {
+                return ResourceManager.GetString("EDSD_3143", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3144 {
+            get {
+                return ResourceManager.GetString("EDSD_3144", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3206 {
+            get {
+                return ResourceManager.GetString("EDSD_3206", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3207 {
+            get {
+                return ResourceManager.GetString("EDSD_3207", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3208 {
+            get {
+                return ResourceManager.GetString("EDSD_3208", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3209 {
+            get {
+                return ResourceManager.GetString("EDSD_3209", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3210 {
+            get {
+                return ResourceManager.GetString("EDSD_3210", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3211 {
+            get {
+                return ResourceManager.GetString("EDSD_3211", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3212 {
+            get {
+                return ResourceManager.GetString("EDSD_3212", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3213 {
+            get {
+                return ResourceManager.GetString("EDSD_3213", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3214 {
+            get {
+                return ResourceManager.GetString("EDSD_3214", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3215 {
+            get {
+                return ResourceManager.GetString("EDSD_3215", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3216 {
+            get {
+                return ResourceManager.GetString("EDSD_3216", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3217 {
+            get {
+                return ResourceManager.GetString("EDSD_3217", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3218 {
+            get {
+                return ResourceManager.GetString("EDSD_3218", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3219 {
+            get {
+                return ResourceManager.GetString("EDSD_3219", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3220 {
+            get {
+                return ResourceManager.GetString("EDSD_3220", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3221 {
+            get {
+                return ResourceManager.GetString("EDSD_3221", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3420 {
+            get {
+                return ResourceManager.GetString("EDSD_3420", resourceCulture);
+            }
+        }
     }
 }

@@ -4,7 +4,6 @@ using System.Linq;
 
 using WinSal.Classes.Core;
 using WinSalUtils;
-using AppKeys = WinSal.Keys;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using Compute.Row.Nomenclatoare;
@@ -33,7 +32,7 @@ namespace WinSal.Classes.Core
             // an exception.
             if (result.Count != 1)
             {
-                throw new Exception(AppKeys.StateFile.EDSD_3236);
+                throw new Exception(WinSal.Resources.Mesaje.EDSD_3236);
             }
 
             return result[0];
@@ -82,7 +81,7 @@ namespace WinSal.Classes.Core
                 wrapper.BeginTransaction();
                 DataAccess dataAccess = new DataAccess(wrapper);
 
-                List<NomVechimeInvatamantRelationRow> remoteConfig = SerializationOperations.Deserialize<NomVechimeInvatamantRelationRow>(StateFile.VechimeInvatamantRelation, versionData);
+                List<NomVechimeInvatamantRelationRow> remoteConfig = WinSal.Communication.WebServiceClient.ExecuteListOperation<NomVechimeInvatamantRelationRow>("VechimeInvatamantRelation", versionData);
                 // An empty or missing remote list skips every insert, update and delete, so the
                 // local rules are kept rather than wiped.
                 if (remoteConfig != null && remoteConfig.Count > 0)

@@ -20,7 +20,7 @@ namespace EduSal.DataAccessLayer
 			return DbRegion(context =>
 			{
 				List<string> wheres = new List<string>() { _schema.UniqueIdentifier.ToSqlWhere(value) };
-				IDataReader<HJ_ChangeLogRow> reader = new DataAccessReader<HJ_ChangeLogRow>(
+				DataAccessReader<HJ_ChangeLogRow> reader = new DataAccessReader<HJ_ChangeLogRow>(
 					context.DataAccess.SqlWrapper);
 				return (List<HJ_ChangeLogRow>)reader.Search(_schema as ITableSchema, wheres, 0);
 			});
@@ -32,7 +32,7 @@ namespace EduSal.DataAccessLayer
 			return DbRegion(context =>
 			{
 				List<string> wheres = new List<string>() { _schema.OperationId.ToSqlWhere(value) };
-				IDataReader<HJ_ChangeLogRow> reader = new DataAccessReader<HJ_ChangeLogRow>(
+				DataAccessReader<HJ_ChangeLogRow> reader = new DataAccessReader<HJ_ChangeLogRow>(
 					context.DataAccess.SqlWrapper);
 				return (List<HJ_ChangeLogRow>)reader.Search(_schema as ITableSchema, wheres, 0);
 			});
@@ -44,7 +44,7 @@ namespace EduSal.DataAccessLayer
 			return DbRegion(context =>
 			{
 				List<string> wheres = new List<string>() { _schema.Version.ToSqlWhere(value) };
-				IDataReader<HJ_ChangeLogRow> reader = new DataAccessReader<HJ_ChangeLogRow>(
+				DataAccessReader<HJ_ChangeLogRow> reader = new DataAccessReader<HJ_ChangeLogRow>(
 					context.DataAccess.SqlWrapper);
 				return (List<HJ_ChangeLogRow>)reader.Search(_schema as ITableSchema, wheres, 0);
 			});
@@ -63,7 +63,7 @@ namespace EduSal.DataAccessLayer
 				List<string> wheres = new List<string>() { _schema.Version.ToSqlWhere(currentVersion) };
 				wheres.Add(_schema.UniqueIdentifier.ToSqlWhere(guid));
 				wheres.Add(_schema.EntityTypeId.ToSqlWhere(entityTypeId));
-				IDataReader<HJ_ChangeLogRow> reader = new DataAccessReader<HJ_ChangeLogRow>(
+				DataAccessReader<HJ_ChangeLogRow> reader = new DataAccessReader<HJ_ChangeLogRow>(
 					context.DataAccess.SqlWrapper);
 				// FirstOrDefault makes duplicate entries silently collapse to one.
 				return (from it in (List<HJ_ChangeLogRow>)reader.Search(_schema as ITableSchema, wheres, 0) select it).FirstOrDefault();

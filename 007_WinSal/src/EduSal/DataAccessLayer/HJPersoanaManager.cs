@@ -180,9 +180,9 @@ namespace EduSal.DataAccessLayer
             // When no payroll month is current, null is passed on and the report decides what
             // month applies.
             DateTime? lunaCurenta = null; 
-            if (StatePersonalRow.Current != null)
+            if (WinSal.Classes.Globals.GetStatPersonal() != null)
             {
-                lunaCurenta = StatePersonalRow.Current.LunaAn; 
+                lunaCurenta = WinSal.Classes.Globals.GetStatPersonal().LunaAn; 
             }
 
             // ToDictionary throws if two payment types share an Id.
@@ -298,7 +298,7 @@ namespace EduSal.DataAccessLayer
             wheres.Add(_schema.Nume.ToSqlWhere(nume));
             wheres.Add(_schema.CNP.ToSqlWhere(cnp)); 
 
-            DataAccessReader<HJ_PersoanaRow> dataAccessReader = new DataAccessReader<HJ_PersoanaRow>(DataAccessProvider.SqlWrapper);
+            DataAccessReader<HJ_PersoanaRow> dataAccessReader = new DataAccessReader<HJ_PersoanaRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             var list = dataAccessReader.Search(_schema, null, wheres, orderBy); 
             List<HJ_Dosar_PerioadaSumaRow> perioadeSume = new HJ_Dosar_PerioadaSumaManager().Search(); 
@@ -307,9 +307,9 @@ namespace EduSal.DataAccessLayer
 
             var tipPlataById = new HJ_TipPlataManager().Search().ToDictionary(a => a.Id, a => a); 
             DateTime? lunaCurenta = null; 
-            if (StatePersonalRow.Current != null)
+            if (WinSal.Classes.Globals.GetStatPersonal() != null)
             {
-                lunaCurenta = StatePersonalRow.Current.LunaAn; 
+                lunaCurenta = WinSal.Classes.Globals.GetStatPersonal().LunaAn; 
             }
 
             // All folders, periods and payments are loaded whatever the name and CNP filters are.

@@ -394,7 +394,7 @@ namespace EduSal.DataAccessLayer
 					// The case counts as paid in installments only when the installment payment
 					// type exists and matches the case's IDTipPlata. Otherwise the spread is made
 					// as not installed.
-					HJ_TipPlataRow tipEsalonatRow = new HJ_TipPlataManager().GetByKey(EsalonarePlataManager.TIP_PLATA_ESALONARE).FirstOrDefault();
+					HJ_TipPlataRow tipEsalonatRow = new HJ_TipPlataManager().GetByKey(HJ_Dosar_EsalonarePlataManager.TIP_PLATA_ESALONARE).FirstOrDefault();
 					bool esalonat = tipEsalonatRow != null && dosar.IDTipPlata == tipEsalonatRow.Id;
 					Dictionary<int, Dictionary<int, int>> distribuit = this.GetValoareTitluDistribuitEsalonat(titluExecutoriu, esalonat);
 					// parcurg rezultatele si actualizez sau adaug date noi
@@ -485,7 +485,7 @@ namespace EduSal.DataAccessLayer
 
 					int titluExecutoriu = perioadeSume.Sum(p => (int)p.TitluExecutoriu);
 					int platiEfectuate = plati.Sum(p => (int)p.SumaTitlu);
-					HJ_TipPlataRow tipEsalonatRow = new HJ_TipPlataManager().GetByKey(EsalonarePlataManager.TIP_PLATA_ESALONARE).FirstOrDefault();
+					HJ_TipPlataRow tipEsalonatRow = new HJ_TipPlataManager().GetByKey(HJ_Dosar_EsalonarePlataManager.TIP_PLATA_ESALONARE).FirstOrDefault();
 					bool esalonat = tipEsalonatRow != null && dosar.IDTipPlata == tipEsalonatRow.Id;
 					int rest;
 					// rest is what stays over after the payments are spread. It becomes

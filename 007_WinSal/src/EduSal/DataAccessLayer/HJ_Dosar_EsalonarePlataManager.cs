@@ -9,6 +9,11 @@ namespace EduSal.DataAccessLayer
 	/// </summary>
 	public class HJ_Dosar_EsalonarePlataManager : EntityManager<HJ_Dosar_EsalonarePlataSchema, HJ_Dosar_EsalonarePlataRow>
 	{
+		/// <summary>
+		/// Key of the HJ_TipPlata row of installment payments (the file editor tests the same key).
+		/// </summary>
+		public const string TIP_PLATA_ESALONARE = "ESALONAT";
+
 		public  System.Collections.Generic.List<HJ_Dosar_EsalonarePlataRow> GetByIDDosar(Int32 value)
 		{
 		    // The query runs inside DbRegion, which supplies the context whose SqlWrapper the

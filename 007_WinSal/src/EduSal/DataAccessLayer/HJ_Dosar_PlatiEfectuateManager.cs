@@ -22,7 +22,7 @@ namespace EduSal.DataAccessLayer
 				// One equality condition per lookup. The Search call gets 0 as its last argument,
 				// and the result is cast to List, so Search must hand back a List.
 				List<string> wheres = new List<string>() { _schema.IDStatPlataAlteDrepturi.ToSqlWhere(value) };
-				IDataReader<HJ_Dosar_PlatiEfectuateRow> reader = new DataAccessReader<HJ_Dosar_PlatiEfectuateRow>(
+				DataAccessReader<HJ_Dosar_PlatiEfectuateRow> reader = new DataAccessReader<HJ_Dosar_PlatiEfectuateRow>(
 					context.DataAccess.SqlWrapper);
 				return (List<HJ_Dosar_PlatiEfectuateRow>)reader.Search(_schema as ITableSchema, wheres, 0);
 			});
@@ -34,7 +34,7 @@ namespace EduSal.DataAccessLayer
 			return DbRegion(context =>
 			{
 				List<string> wheres = new List<string>() { _schema.IDDosar.ToSqlWhere(value) };
-				IDataReader<HJ_Dosar_PlatiEfectuateRow> reader = new DataAccessReader<HJ_Dosar_PlatiEfectuateRow>(
+				DataAccessReader<HJ_Dosar_PlatiEfectuateRow> reader = new DataAccessReader<HJ_Dosar_PlatiEfectuateRow>(
 					context.DataAccess.SqlWrapper);
 				return (List<HJ_Dosar_PlatiEfectuateRow>)reader.Search(_schema as ITableSchema, wheres, 0);
 			});
@@ -46,7 +46,7 @@ namespace EduSal.DataAccessLayer
 			return DbRegion(context =>
 			{
 				List<string> wheres = new List<string>() { _schema.Luna.ToSqlWhere(value) };
-				IDataReader<HJ_Dosar_PlatiEfectuateRow> reader = new DataAccessReader<HJ_Dosar_PlatiEfectuateRow>(
+				DataAccessReader<HJ_Dosar_PlatiEfectuateRow> reader = new DataAccessReader<HJ_Dosar_PlatiEfectuateRow>(
 					context.DataAccess.SqlWrapper);
 				return (List<HJ_Dosar_PlatiEfectuateRow>)reader.Search(_schema as ITableSchema, wheres, 0);
 			});
@@ -58,7 +58,7 @@ namespace EduSal.DataAccessLayer
 			return DbRegion(context =>
 			{
 				List<string> wheres = new List<string>() { _schema.ValoareInflatie.ToSqlWhere(value) };
-				IDataReader<HJ_Dosar_PlatiEfectuateRow> reader = new DataAccessReader<HJ_Dosar_PlatiEfectuateRow>(
+				DataAccessReader<HJ_Dosar_PlatiEfectuateRow> reader = new DataAccessReader<HJ_Dosar_PlatiEfectuateRow>(
 					context.DataAccess.SqlWrapper);
 				return (List<HJ_Dosar_PlatiEfectuateRow>)reader.Search(_schema as ITableSchema, wheres, 0);
 			});
@@ -70,7 +70,7 @@ namespace EduSal.DataAccessLayer
 			return DbRegion(context =>
 			{
 				List<string> wheres = new List<string>() { _schema.SumaTitlu.ToSqlWhere(value) };
-				IDataReader<HJ_Dosar_PlatiEfectuateRow> reader = new DataAccessReader<HJ_Dosar_PlatiEfectuateRow>(
+				DataAccessReader<HJ_Dosar_PlatiEfectuateRow> reader = new DataAccessReader<HJ_Dosar_PlatiEfectuateRow>(
 					context.DataAccess.SqlWrapper);
 				return (List<HJ_Dosar_PlatiEfectuateRow>)reader.Search(_schema as ITableSchema, wheres, 0);
 			});

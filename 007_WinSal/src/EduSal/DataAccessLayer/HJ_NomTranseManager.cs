@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using WINDATAACCLib;
 using WinSal.Classes.Core;
 using WinSal.Classes.DataMapper.Global;
 

@@ -6,6 +6,7 @@ using WinSal.Classes.Utils;
 using EduSal.DataAccessLayer;
 using SelneRia;
 using Compute;
+using WinSal.Classes.Core.StatePersonal;
 
 namespace EduSal.DataAccessLayer
 {

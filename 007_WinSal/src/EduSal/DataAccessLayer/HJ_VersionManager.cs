@@ -10,7 +10,6 @@ using WinSal.Classes.Utils;
 using WinSal.Classes.DataMapper;
 using WinSal.Classes.DataMapper.Global;
 
-using SqlHelper = WinSal.Classes.DataMapper.Global.SqlHelper;
 
 namespace EduSal.DataAccessLayer
 {
@@ -60,7 +59,7 @@ namespace EduSal.DataAccessLayer
 			
 			// Reads through the global context's SqlWrapper rather than a DbRegion, so it runs
 			// outside any transaction this manager opens.
-			DataAccessReader<HJ_VersionRow> daReader = new DataAccessReader<HJ_VersionRow>(HJ_Hotararea_InstitutiiGlobal.Instance.DbContext.DataAccess.SqlWrapper);
+			DataAccessReader<HJ_VersionRow> daReader = new DataAccessReader<HJ_VersionRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 			return daReader.Search(schema, null, null, orderBy, 0);
 		}
 

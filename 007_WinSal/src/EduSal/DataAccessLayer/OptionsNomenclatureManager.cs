@@ -8,7 +8,6 @@ using WinSal.Classes.Utils;
 using WinSal.Classes.DataMapper;
 using WinSal.Classes.DataMapper.Global;
 
-using SqlHelper = WinSal.Classes.DataMapper.Global.SqlHelper;
 
 namespace EduSal.DataAccessLayer
 {

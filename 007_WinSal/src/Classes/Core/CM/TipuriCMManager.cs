@@ -6,6 +6,8 @@ using Compute;
 using WinSalUtils;
 using WinSal.Classes;
 using Compute.Extensions;
+using TipuriCMRow = Compute.TipuriCMRow;
+using CertificateMedicaleRow = Compute.Row.StatPlata.CertificateMedicaleRow;
 
 namespace WinSal.Classes.Core.CM
 {
@@ -19,7 +21,7 @@ namespace WinSal.Classes.Core.CM
             // Code matching uses LIKE with wildcards on both sides, so any active type whose code
             // contains this code counts as a duplicate. The row's own IdTip is skipped so that an
             // update does not collide with itself.
-            if (Search(b.CodIndemnizatie, b.IdTip, MyCompany.GetInstance()?.LunaAn).Count > 0)
+            if (Search(b.CodIndemnizatie, b.IdTip, Globals.GetStatPersonal()?.LunaAn).Count > 0)
                 throw new EduSalException(WinSal.Resources.Mesaje.EDSD_3205);//"Exista deja o inregistrare cu acest cod!");
         }
 
@@ -27,7 +29,7 @@ namespace WinSal.Classes.Core.CM
         {
             checkBusinessRule(tipCMRow);
 
-            DataAccess dt = new DataAccess(SqlHelperDALBase.DclConnectionString);
+            DataAccess dt = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             dt.Update(table, tipCMRow);
         }
 
@@ -39,7 +41,7 @@ namespace WinSal.Classes.Core.CM
             if (string.IsNullOrEmpty(newTipCMRow.CodMedicalLegislatie))
                 newTipCMRow.CodMedicalLegislatie = "01";// Default CodMedicalLegislatie
 
-            DataAccess dt = new DataAccess(SqlHelperDALBase.DclConnectionString);
+            DataAccess dt = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             decimal? newId = dt.Insert(table, newTipCMRow);
             // The generated key is written back only when the insert returns one, so the caller
@@ -54,7 +56,7 @@ namespace WinSal.Classes.Core.CM
             // longer returns them.
             tipCM.IsActive = false;
 
-            DataAccess dt = new DataAccess(SqlHelperDALBase.DclConnectionString);
+            DataAccess dt = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             dt.Update(table, tipCM);
         }
 
@@ -70,7 +72,7 @@ namespace WinSal.Classes.Core.CM
 
         public List<TipuriCMRow> SearchAll()
         {
-            DataAccessReader<TipuriCMRow> dr = new DataAccessReader<TipuriCMRow>(SqlHelperDALBase.DclConnectionString);
+            DataAccessReader<TipuriCMRow> dr = new DataAccessReader<TipuriCMRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             return dr.Search(table, null, 0);
         }
@@ -105,7 +107,7 @@ namespace WinSal.Classes.Core.CM
 
 
 
-            DataAccessReader<TipuriCMRow> dr = new DataAccessReader<TipuriCMRow>(SqlHelperDALBase.DclConnectionString);
+            DataAccessReader<TipuriCMRow> dr = new DataAccessReader<TipuriCMRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             return dr.Search(table, wh, 0);
         }
@@ -114,7 +116,7 @@ namespace WinSal.Classes.Core.CM
         {
             List<string> properties = new List<string>() { table.IdTip.ToSqlWhere(idTip) };
 
-            DataAccessReader<TipuriCMRow> dr = new DataAccessReader<TipuriCMRow>(SqlHelperDALBase.DclConnectionString);
+            DataAccessReader<TipuriCMRow> dr = new DataAccessReader<TipuriCMRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             List<TipuriCMRow> result = dr.Search(table, properties, 1);
 
@@ -128,11 +130,11 @@ namespace WinSal.Classes.Core.CM
 
         public object Search()
         {
-            DataAccessListReader<string> dr = new DataAccessListReader<string>(SqlHelperDALBase.DclConnectionString);
+            DataAccessListReader<string> dr = new DataAccessListReader<string>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // Only active types are offered, keyed and shown by legislation code and name.
             string whereZone = " " + table.IsActive.ColumnName + " = 1";
 
-            DateTime? myCompanyDate = MyCompany.GetInstance()?.LunaAn;
+            DateTime? myCompanyDate = Globals.GetStatPersonal()?.LunaAn;
 
             if (myCompanyDate != null)
             {
@@ -147,7 +149,7 @@ namespace WinSal.Classes.Core.CM
 
         public static TipuriCMDetailsRow SelectDetail(int idTip, DateTime data)
         {
-            DataAccessReader<TipuriCMDetailsRow> dr = new DataAccessReader<TipuriCMDetailsRow>(SqlHelperDALBase.DclConnectionString);
+            DataAccessReader<TipuriCMDetailsRow> dr = new DataAccessReader<TipuriCMDetailsRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             List<string> wh = new List<string>() { table_det.TipCMId.ToSqlWhere(idTip) };
 
@@ -157,7 +159,7 @@ namespace WinSal.Classes.Core.CM
 
         public static List<TipuriCMRow> FillDetails(List<TipuriCMRow> entities, DateTime data)
         {
-            DataAccessReader<TipuriCMDetailsRow> dr = new DataAccessReader<TipuriCMDetailsRow>(SqlHelperDALBase.DclConnectionString);
+            DataAccessReader<TipuriCMDetailsRow> dr = new DataAccessReader<TipuriCMDetailsRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             // All detail rows are loaded once and matched in memory, so no query runs per type.
             List<TipuriCMDetailsRow> list = dr.Search(table_det);
@@ -191,7 +193,7 @@ namespace WinSal.Classes.Core.CM
         /// <returns>Completed documents</returns>
         public static List<CertificateMedicaleRow> FillDetails(List<CertificateMedicaleRow> entities)
         {
-            DataAccessReader<TipuriCMDetailsRow> dr = new DataAccessReader<TipuriCMDetailsRow>(SqlHelperDALBase.DclConnectionString);
+            DataAccessReader<TipuriCMDetailsRow> dr = new DataAccessReader<TipuriCMDetailsRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             List<TipuriCMDetailsRow> list = dr.Search(table_det);
 

@@ -261,7 +261,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         {
             List<string> filterList = getBaseSearchFilter(master, IdTipUnitate, IdFunctieConducere,
                 IdStudii, salariuGrilaValue, lunaAn, inactiv, versiune2022, dataInceput, dataSfarsit);
-            DataAccessReader<NomSalariuGrilaConducereRow> da = new DataAccessReader<NomSalariuGrilaConducereRow>(MgrDBCompute.Instance.GetDBWrapper());
+            DataAccessReader<NomSalariuGrilaConducereRow> da = new DataAccessReader<NomSalariuGrilaConducereRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return da.Search(m_schema, joins, filterList, null, 0);
         }
 
@@ -284,7 +284,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         {
             List<string> filterList = getBaseSearchFilter(master, idTipUnitate, IdFunctieConducere,
                 IdNomStudii, salariuGrilaValue, lunaAn, inactiv, versiune2022, dataInceput, dataSfarsit);
-            DataAccessReader<NomSalariuGrilaConducereRow> da = new DataAccessReader<NomSalariuGrilaConducereRow>(MgrDBCompute.Instance.GetDBWrapper());
+            DataAccessReader<NomSalariuGrilaConducereRow> da = new DataAccessReader<NomSalariuGrilaConducereRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return da.Search(m_schema, joins, filterList, new List<DBColumn>() { new NomTipUnitateSchema().TipUnitate }, 0);
         }
 
@@ -293,7 +293,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         /// </summary>
         public static List<NomSalariuGrilaConducereRow> List()
         {
-            DataAccessReader<NomSalariuGrilaConducereRow> da = new DataAccessReader<NomSalariuGrilaConducereRow>(MgrDBCompute.Instance.GetDBWrapper());
+            DataAccessReader<NomSalariuGrilaConducereRow> da = new DataAccessReader<NomSalariuGrilaConducereRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return da.Search(NomSalariuGrilaConducereValuesSchema.Instance, (List<string>)null, 0);
         }
 
@@ -326,7 +326,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             List<JoinContainer> joins = getJoinListOnlyMaster(schema);
 
             List<string> filterList = getSearchFilter(schema, IdTipUnitate, IdFunctieConducere, idNomStudii, null, lunaAn, inactiv, null, null);
-            DataAccessReader<NomSalariuGrilaConducereRow> da = new DataAccessReader<NomSalariuGrilaConducereRow>(MgrDBCompute.Instance.GetDBWrapper());
+            DataAccessReader<NomSalariuGrilaConducereRow> da = new DataAccessReader<NomSalariuGrilaConducereRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<NomSalariuGrilaConducereRow> result = da.Search(m_schema, joins, filterList, null, 0);
 
             if (result.Count > 0)
@@ -404,7 +404,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             ISqlWrapper dbWrapper = null;
             try
             {
-                dbWrapper = MgrDBCompute.Instance.GetDBWrapper();
+                dbWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 dbWrapper.BeginTransaction();
                 DataAccess dataAccess = new DataAccess(dbWrapper);
 

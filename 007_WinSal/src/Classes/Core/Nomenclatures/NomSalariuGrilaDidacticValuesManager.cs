@@ -273,7 +273,7 @@ namespace WinSal.Classes.Core.Nomenclatures
     private List<NomSalariuGrilaDidacticRow> SearchRows(NomSalariuGrilaDidacticSchema grilaSchema, string idFunctie, string idGradDidactic, string idStudii, string idVechimeInvatamant, string idSporVechimeMunca, decimal? salariuGrilaValue, DateTime? lunaAn, bool? inactiv, DateTime? dataInceput, DateTime? dataSfarsit, List<JoinContainer> joins)
 		        {
             List<string> conditions = BuildConditions(grilaSchema, idFunctie, idGradDidactic, idStudii, idVechimeInvatamant, idSporVechimeMunca, salariuGrilaValue, lunaAn, inactiv, dataInceput, dataSfarsit);
-            DataAccessReader<NomSalariuGrilaDidacticRow> reader = new DataAccessReader<NomSalariuGrilaDidacticRow>(DataBridgeWinSalClient.Instance.GetDatabaseWrapper());
+            DataAccessReader<NomSalariuGrilaDidacticRow> reader = new DataAccessReader<NomSalariuGrilaDidacticRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(valuesSchema, joins, conditions, null, 0);
         }
 
@@ -296,7 +296,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             NomSalariuGrilaDidacticSchema grilaSchema = new NomSalariuGrilaDidacticSchema();
             List<JoinContainer> joins = GetMasterJoins(grilaSchema);
             List<string> conditions = BuildIdConditions(grilaSchema, idFunctie, idGradDidactic, idStudii, idVechimeInvatamant, idSporVechimeMunca, null, lunaAn, inactiv, null, null);
-            DataAccessReader<NomSalariuGrilaDidacticRow> reader = new DataAccessReader<NomSalariuGrilaDidacticRow>(DataBridgeWinSalClient.Instance.GetDatabaseWrapper());
+            DataAccessReader<NomSalariuGrilaDidacticRow> reader = new DataAccessReader<NomSalariuGrilaDidacticRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<NomSalariuGrilaDidacticRow> rows = reader.Search(valuesSchema, joins, conditions, null, 0);
             if (rows.Count > 0)
             {
@@ -356,7 +356,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             ISqlWrapper sqlWrapper = null;
             try
             {
-                sqlWrapper = DataBridgeWinSalClient.Instance.GetDatabaseWrapper();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 sqlWrapper.BeginTransaction();
                 DataAccess dataAccess = new DataAccess(sqlWrapper);
                 // The new version is set on the object before the loop, but it reaches the
@@ -407,7 +407,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         [MethodImpl(MethodImplOptions.NoInlining)]
     public NomSalariuGrilaDidacticValuesManager()
 		{
-			ObfuscationEngine.Initialize();
+			WinSal.Classes.Core.SystemParameters.AssemblyDynamic.Load();
             // Every search and insert builds on this schema, so it must be set before any other
             // member is used.
             this.valuesSchema = new NomSalariuGrilaDidacticValuesSchema();

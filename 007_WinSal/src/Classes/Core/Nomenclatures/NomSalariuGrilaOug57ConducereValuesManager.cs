@@ -210,7 +210,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         {
             List<string> clauses = BuildClausesForTextFilter(schema, IdTipUnitate, IdFunctieConducere, IdNomStudii, salariuGrilaValue, lunaAn, inactiv, dataInceput, dataSfarsit);
 
-            DataAccessReader<Compute.NomSalariuGrilaOug57ConducereRow> info = new DataAccessReader<Compute.NomSalariuGrilaOug57ConducereRow>(DALFactory.NewDataAccess());
+            DataAccessReader<Compute.NomSalariuGrilaOug57ConducereRow> info = new DataAccessReader<Compute.NomSalariuGrilaOug57ConducereRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return info.Search(_schema, joins, clauses);
         }
 
@@ -226,7 +226,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         {
             List<string> clauses = BuildClausesForTextFilter(schema, IdTipUnitate, IdFunctieConducere, IdNomStudii, salariuGrilaValue, lunaAn, inactiv, dataInceput, dataSfarsit);
 
-            DataAccessReader<Compute.NomSalariuGrilaOug57ConducereRow> info = new DataAccessReader<Compute.NomSalariuGrilaOug57ConducereRow>(DALFactory.NewDataAccess());
+            DataAccessReader<Compute.NomSalariuGrilaOug57ConducereRow> info = new DataAccessReader<Compute.NomSalariuGrilaOug57ConducereRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<DBColumn> orderByColumns = new List<DBColumn> {new NomTipUnitateSchema().TipUnitate};
             // Sorts by the unit type name. The "tu" unit-type join must therefore be in joins,
             // which GetJoinsWithRelationshipAndIdsForSchema provides.
@@ -252,7 +252,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         /// </summary>
         public static List<Compute.NomSalariuGrilaOug57ConducereRow> List()
         {
-            DataAccessReader<Compute.NomSalariuGrilaOug57ConducereRow> info = new DataAccessReader<Compute.NomSalariuGrilaOug57ConducereRow>(DALFactory.NewDataAccess());
+            DataAccessReader<Compute.NomSalariuGrilaOug57ConducereRow> info = new DataAccessReader<Compute.NomSalariuGrilaOug57ConducereRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return info.Search(NomSalariuGrilaOug57ConducereSchema.Instance);
         }
 
@@ -276,7 +276,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 
             List<string> clauses = BuildClausesForIdFilter(schema, IdTipUnitate, IdFunctieConducere, idNomStudii, null, lunaAn, inactiv, null, null);
 
-            DataAccessReader<Compute.NomSalariuGrilaOug57ConducereRow> dataInfo = new DataAccessReader<Compute.NomSalariuGrilaOug57ConducereRow>(DALFactory.NewDataAccess());
+            DataAccessReader<Compute.NomSalariuGrilaOug57ConducereRow> dataInfo = new DataAccessReader<Compute.NomSalariuGrilaOug57ConducereRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<Compute.NomSalariuGrilaOug57ConducereRow> retObj = dataInfo.Search(_schema, joins, clauses);
 
             if (retObj.Count > 0)

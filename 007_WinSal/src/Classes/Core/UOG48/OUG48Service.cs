@@ -539,8 +539,6 @@ namespace WinSal.Classes.Core.UOG48
         {
             try
             {
-                DownloadIstoricOUG48Manager man = new DownloadIstoricOUG48Manager();
-
                 DownloadIstoricOUG48Request request = new DownloadIstoricOUG48Request()
                 {
                     CodScoala = Globals.GetSetariScoala().CodScoala,
@@ -550,7 +548,7 @@ namespace WinSal.Classes.Core.UOG48
                     PerioadaPanaLa = to
                 };
 
-                return new ParameterizedActionResult<List<string>>() { Args = man.Download(request) };
+                return new ParameterizedActionResult<List<string>>() { Args = WinSal.Communication.WebServiceClient.DownloadIstoricOUG48(request) };
             }
             catch (Exception ex)
             {
@@ -566,8 +564,6 @@ namespace WinSal.Classes.Core.UOG48
         {
             try
             {
-                DownloadNecesarOUG48Manager man = new DownloadNecesarOUG48Manager();
-
                 DownloadNecesarOUG48Request request = new DownloadNecesarOUG48Request()
                 {
                     CodScoala = Globals.GetSetariScoala().CodScoala,
@@ -575,7 +571,7 @@ namespace WinSal.Classes.Core.UOG48
                     Transa = transa
                 };
 
-                return new ParameterizedActionResult<List<NecesarDetaliatEntity>>() { Args = man.Download(request) };
+                return new ParameterizedActionResult<List<NecesarDetaliatEntity>>() { Args = WinSal.Communication.WebServiceClient.DownloadNecesarValoriDetaliateOUG48(request) };
             }
             catch (Exception ex)
             {
@@ -591,8 +587,6 @@ namespace WinSal.Classes.Core.UOG48
         {
             try
             {
-                DownloadNecesarOUG48Manager man = new DownloadNecesarOUG48Manager();
-
                 DownloadNecesarOUG48Request request = new DownloadNecesarOUG48Request()
                 {
                     CodScoala = Globals.GetSetariScoala().CodScoala,
@@ -600,7 +594,7 @@ namespace WinSal.Classes.Core.UOG48
                     Transa = transa
                 };
 
-                return new ParameterizedActionResult<List<NecesarCorectieReportRow>>() { Args = man.Download3(request) };
+                return new ParameterizedActionResult<List<NecesarCorectieReportRow>>() { Args = WinSal.Communication.WebServiceClient.DownloadNecesarCorectieOUG48(request) };
             }
             catch (Exception ex)
             {
@@ -614,14 +608,12 @@ namespace WinSal.Classes.Core.UOG48
         {
             try
             {
-                DownloadNecesarOUG48Manager man = new DownloadNecesarOUG48Manager();
-
                 DownloadNecesarOUG48Request request = new DownloadNecesarOUG48Request()
                 {
                     CodScoala = CodScoala
                 };
 
-                return new ParameterizedActionResult<List<OUG48NecesarStatusRow>>() { Args = man.DownloadTrimiterePrev(request) };
+                return new ParameterizedActionResult<List<OUG48NecesarStatusRow>>() { Args = WinSal.Communication.WebServiceClient.DownloadNecesarStatusOUG48(request) };
             }
             catch (Exception ex)
             {
@@ -873,12 +865,12 @@ namespace WinSal.Classes.Core.UOG48
         {
             // The triple is valid only if one cached relation row matches all three seniority ids
             // exactly.
-            return NomVechimeInvatamantRelationCache.GetAll().Any(b => b.VechimeL63 == vechimeL63 && b.VechimeOUG20L250 == vechimeOUG20 && b.VechimeL153 == vechimeL153);
+            return VechimeIntMuncaRelation.SearchAll().Any(b => b.VechimeL63 == vechimeL63 && b.VechimeOUG20L250 == vechimeOUG20 && b.VechimeL153 == vechimeL153);
         }
 
         public void ShowRaportNecesar(IWin32Window sender)
         {
-            using (RaportNecesarOUG48Alege frm = new RaportNecesarOUG48Alege(Globals.GetSetariScoala()))
+            using (RaportNecesarOUG48Alege frm = new RaportNecesarOUG48Alege(Globals.GetUIVersion()))
             {
                 frm.ShowDialog(sender);
             }
@@ -886,7 +878,7 @@ namespace WinSal.Classes.Core.UOG48
 
         public void ShowRaportPlati(IWin32Window sender, DateTime lunaPlata, int transa)
         {
-            using (RaportPlatiTranseOUG48Alege frm = new RaportPlatiTranseOUG48Alege(Globals.GetSetariScoala(), lunaPlata, transa))
+            using (RaportPlatiTranseOUG48Alege frm = new RaportPlatiTranseOUG48Alege(Globals.GetUIVersion(), lunaPlata, transa))
             {
                 frm.ShowDialog(sender);
             }
@@ -894,7 +886,7 @@ namespace WinSal.Classes.Core.UOG48
 
         public void SendToServer(OUG48UploadRequest request)
         {
-            new UploadOUG48Manager().Upload(request);
+            WinSal.Communication.WebServiceClient.UploadValoriNecesar(request);
         }
 
 
@@ -921,7 +913,7 @@ namespace WinSal.Classes.Core.UOG48
         internal static Dictionary<int, List<NomSalariuGrilaNedidacticRow>> GetGrileADM()
         {
             // Loaded once per process. The grids are filtered by the bulletin month at load time,
-            // so a later change of BuletinInfo.Instance.LunaAn is not seen.
+            // so a later change of Globals.GetStatPersonal().LunaAn is not seen.
             if (cacheStaticNomHasLoaded == false)
             {
                 // The dictionary is rebuilt here before loading, so it never stays null once this
@@ -948,8 +940,8 @@ namespace WinSal.Classes.Core.UOG48
                 {
                     // Only rows valid in the bulletin month are kept: the start is on or before
                     // that month, and the end is missing or after it.
-                    var inBuletin = row.DataInceput <= BuletinInfo.Instance.LunaAn;
-                    var nextBulettin = !row.DataSfarsit.HasValue || row.DataSfarsit > BuletinInfo.Instance.LunaAn;
+                    var inBuletin = row.DataInceput <= Globals.GetStatPersonal().LunaAn;
+                    var nextBulettin = !row.DataSfarsit.HasValue || row.DataSfarsit > Globals.GetStatPersonal().LunaAn;
 
                     if(inBuletin && nextBulettin)
                     {

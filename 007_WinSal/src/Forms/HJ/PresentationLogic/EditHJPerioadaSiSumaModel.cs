@@ -138,17 +138,17 @@ namespace WinSal.Forms.HJ.PresentationLogic
 
             var requiredErrorMessage = "Acest câmp este obligatoriu!";
             if (!Luna.Value.HasValue)
-                this.Failed(Luna, requiredErrorMessage);
+                ModelExtentions.Failed(Luna, requiredErrorMessage);
             if (!VenitBrutInitial.Value.HasValue)
-                this.Failed(VenitBrutInitial, requiredErrorMessage);
+                ModelExtentions.Failed(VenitBrutInitial, requiredErrorMessage);
             else if (VenitBrutInitial.Value.Value <= 0)
-                this.Failed(VenitBrutInitial, "Valoare incorecta");
+                ModelExtentions.Failed(VenitBrutInitial, "Valoare incorecta");
             if (!VenitBrutRecalculat.Value.HasValue)
-                this.Failed(VenitBrutRecalculat, requiredErrorMessage);
+                ModelExtentions.Failed(VenitBrutRecalculat, requiredErrorMessage);
             // A negative difference means the recalculated income is below the initial one, which
             // is rejected.
             if (TitluExecutoriu.Value.HasValue && TitluExecutoriu.Value.Value < 0)
-                this.Failed(TitluExecutoriu, "Valoare incorecta");
+                ModelExtentions.Failed(TitluExecutoriu, "Valoare incorecta");
 
             // Date rules run only once the basic checks pass, so Luna.Value is known to be set
             // when it is read below.
@@ -159,11 +159,11 @@ namespace WinSal.Forms.HJ.PresentationLogic
                 {
                     // A negative month difference means Luna falls after MaxDate, so the period
                     // lies past the request date.
-                    if (MaxDate != null && SelneRia.DateTimeHelper.GetMonthsDifference(Luna.Value.Value, MaxDate.Value) < 0)
+                    if (MaxDate != null && WinSal.Helpers.DateTimeHelper.GetMonthsDifference(Luna.Value.Value, MaxDate.Value) < 0)
                     {
-                        var aux = MaxDate.Value.ToString("T", Formatter.DateTimeCulture);
+                        var aux = MaxDate.Value.ToString("T", SelneRia.Cache.RunningCulture);
                         string message = string.Format("Perioada depaseste data cererii: <{0}>!", aux);
-                        this.Failed<DateTimeModel>(Luna, message);
+                        ModelExtentions.Failed<DateTimeModel>(Luna, message);
                     }
                 }
 
@@ -175,10 +175,10 @@ namespace WinSal.Forms.HJ.PresentationLogic
                         // A month difference of zero or less means Luna is not after the sentence
                         // communication month, so that month counts as already covered and is
                         // rejected.
-                        if (SelneRia.DateTimeHelper.GetMonthsDifference(Luna.Value.Value, DataComunicareSentinta.Value) <= 0)
+                        if (WinSal.Helpers.DateTimeHelper.GetMonthsDifference(Luna.Value.Value, DataComunicareSentinta.Value) <= 0)
                         {
                             string message = string.Format("Perioada este un luna care a fost achitat oferit ! Daca exista luna suplimentara trebuie sa se procedeze la o corectie");
-                            this.Failed<DateTimeModel>(Luna, message);
+                            ModelExtentions.Failed<DateTimeModel>(Luna, message);
                         }
                     }
                 }

@@ -5,11 +5,7 @@ using WinSal.Classes.Core.PresentationModel.Models;
 using WinSal.Classes.Core.PresentationModel;
 using EduSal.DataAccessLayer;
 using WinSal.Classes.DataMapper.Global;
-using EduCrypt.Licence;
 using System.Data;
-using Compute.Util;
-using AccessControl;
-using WinSal.Forms.HJ.Report;
 using WinSal.Classes.Core.StatePersonal;
 using Compute;
 using WinSal.Classes.Core.StatePlata.AlteDrepturi;
@@ -25,6 +21,11 @@ namespace WinSal.Forms.HJ.PresentationLogic
         private int IDDosar;
         private int _idStatPlataAlteDrepturi;
         private DateTime _dataPunereInPlata;
+        private static readonly EduSalMessage SuccessSaveMsg = new EduSalMessage
+        {
+            Title = "Datele s-au salvat cu succes",
+            Description = "Datele au fost salvate cu succes."
+        };
 
         #region Models
 
@@ -64,7 +65,7 @@ namespace WinSal.Forms.HJ.PresentationLogic
             {
                 if (Luna == null)
                 {
-                    Luna.Failed("Luna null");
+                    ModelExtentions.Failed(Luna, "Luna null");
                     return;
                 }
 
@@ -211,13 +212,13 @@ namespace WinSal.Forms.HJ.PresentationLogic
 
             if (!Luna.Value.HasValue)
             {
-                Luna.Failed("Camp obligatoriu");
+                ModelExtentions.Failed(Luna, "Camp obligatoriu");
             }
 
             if (Transa.Selected == null ||
                 Transa.Selected.Id == 0)
             {
-                Transa.Failed("Camp obligatoriu");
+                ModelExtentions.Failed(Transa, "Camp obligatoriu");
             }
 
 
@@ -226,13 +227,13 @@ namespace WinSal.Forms.HJ.PresentationLogic
                 // A month is rejected if it lies in the future relative to now.
                 if (DateTimeHelper.DateInFutureFromReference(Luna.Value.Value, DateTime.Now))
                 {
-                    Luna.Failed("Luna nu trebuie sa fie in viitor");
+                    ModelExtentions.Failed(Luna, "Luna nu trebuie sa fie in viitor");
                 }
                 // A negative month difference means the chosen month comes before the month
                 // payments started, which is rejected.
                 if (DateTimeHelper.GetMonthsDifference(_dataPunereInPlata, Luna.Value.Value) < 0)
                 {
-                    Luna.Failed("Luna punerii in plata nu poate sa fie anterioara zilei punerii in plata");
+                    ModelExtentions.Failed(Luna, "Luna punerii in plata nu poate sa fie anterioara zilei punerii in plata");
                 }
                 // Only new records check for duplicates; an edited record keeps its month without
                 // being matched against itself.
@@ -244,7 +245,7 @@ namespace WinSal.Forms.HJ.PresentationLogic
 
                     if (count > 0)
                     {
-                        Luna.Failed("Plata pentru luna aceasta a fost efectuata deja");
+                        ModelExtentions.Failed(Luna, "Plata pentru luna aceasta a fost efectuata deja");
                     }
                 }
             }
@@ -263,7 +264,7 @@ namespace WinSal.Forms.HJ.PresentationLogic
             {
               if(SumaStatDePlata.Value.GetValueOrDefault() != Inflatie.Value.GetValueOrDefault() + SumaTitlu.Value.GetValueOrDefault() )
                 {
-                    SumaStatDePlata.Failed("Suma statului de plata nu coincide cu suma titlului + inflatie.");
+                    ModelExtentions.Failed(SumaStatDePlata, "Suma statului de plata nu coincide cu suma titlului + inflatie.");
                 }
 
             }
@@ -304,7 +305,7 @@ namespace WinSal.Forms.HJ.PresentationLogic
             {
                 if (!model.Value.HasValue)
                 {
-                    model.Failed("Camp obligatoriu");
+                    ModelExtentions.Failed(model, "Camp obligatoriu");
                 }
             }
         }
@@ -321,9 +322,9 @@ namespace WinSal.Forms.HJ.PresentationLogic
             HJ_NomTranseRow nullCase =  (new HJ_NomTranseRow { Id =  0, Denumire = "<Selectati o valoare>" } );
             Transa.DataSource.Add(nullCase);
 
-            foreach (var transa in transen)
+            foreach (var transaRow in transen)
             {
-                Transa.DataSource.Add(transa);
+                Transa.DataSource.Add(transaRow);
             }
 
             // This sets a placeholder selection before the stored values are applied further down.
@@ -380,7 +381,7 @@ namespace WinSal.Forms.HJ.PresentationLogic
             {
                 if (IsNullSelected(cb))
                 {
-                    cb.Failed("Camp obligatoriu");
+                    ModelExtentions.Failed(cb, "Camp obligatoriu");
                 }
             }
         }

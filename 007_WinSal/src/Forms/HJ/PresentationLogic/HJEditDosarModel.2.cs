@@ -14,53 +14,53 @@ namespace WinSal.Forms.HJ.PresentationLogic
         void SaveLogic()
         {
 
-            C9Pvglhj3Jp.Numar = Numar.Text.Trim();
-            C9Pvglhj3Jp.NumarDosar = NumarDosar.Text.Trim();
-            C9Pvglhj3Jp.NullableDataSentinta = DataSentinta.Value;
-            C9Pvglhj3Jp.NullableDataComunicareSentinta = DataComunicareSentinta.Value;
-            C9Pvglhj3Jp.NullableDataPunereInPlata = DataPunereInPlata.Value;
-            C9Pvglhj3Jp.IDTipPlata = TipPlata.Selected.Id;
+            _dosar.Numar = Numar.Text.Trim();
+            _dosar.NumarDosar = NumarDosar.Text.Trim();
+            _dosar.NullableDataSentinta = DataSentinta.Value;
+            _dosar.NullableDataComunicareSentinta = DataComunicareSentinta.Value;
+            _dosar.NullableDataPunereInPlata = DataPunereInPlata.Value;
+            _dosar.IDTipPlata = TipPlata.Selected.Id;
             // IDMotiv is always saved as 0, whatever the form shows.
-            C9Pvglhj3Jp.IDMotiv = 0;
-            C9Pvglhj3Jp.BazaLegala = (BazaLegala.Text??"").Trim();
-            C9Pvglhj3Jp.ComentariuMotiv = (Comments.Text??"").Trim();
-            C9Pvglhj3Jp.IDReclamant = TipReclamant.Selected.Id;
-            C9Pvglhj3Jp.AparatInInstanta = AparatInInstanta.Selected.Id;
-            C9Pvglhj3Jp.Recurs = Recurs.Selected.Id;
-            C9Pvglhj3Jp.ActualizareInflatie = ActualizareCuInflatia.Checked;
-            C9Pvglhj3Jp.DataStartTitlu = DataStartTitlu;
-            C9Pvglhj3Jp.DataSfarsitTitlu = DataSfarsitTitlu;
-            C9Pvglhj3Jp.ValoareTitlu = ValoareTitlu;
+            _dosar.IDMotiv = 0;
+            _dosar.BazaLegala = (BazaLegala.Text??"").Trim();
+            _dosar.ComentariuMotiv = (Comments.Text??"").Trim();
+            _dosar.IDReclamant = TipReclamant.Selected.Id;
+            _dosar.AparatInInstanta = AparatInInstanta.Selected.Id;
+            _dosar.Recurs = Recurs.Selected.Id;
+            _dosar.ActualizareInflatie = ActualizareCuInflatia.Checked;
+            _dosar.DataStartTitlu = DataStartTitlu;
+            _dosar.DataSfarsitTitlu = DataSfarsitTitlu;
+            _dosar.ValoareTitlu = ValoareTitlu;
             // The button Tag works as a three-state flag: null means not set, and a bool means
             // set. A Tag that is null or not a bool saves as false.
-            C9Pvglhj3Jp.DePlata = BtnTitlu.Tag is bool ? (bool)BtnTitlu.Tag : false;
-            C9Pvglhj3Jp.Inchis = BtnPlati.Tag is bool ? (bool)BtnPlati.Tag : false;
+            _dosar.DePlata = BtnTitlu.Tag is bool ? (bool)BtnTitlu.Tag : false;
+            _dosar.Inchis = BtnPlati.Tag is bool ? (bool)BtnPlati.Tag : false;
             // An empty Recuperat saves as 0, and any fractional part is truncated by the int cast.
-            C9Pvglhj3Jp.Recuperat = (int)Recuperat.Value.GetValueOrDefault();
-            C9Pvglhj3Jp.ComentariuRecuperat = ComentariuRecuperat.Text;
-            C9Pvglhj3Jp.DeRecuperat = DeRecuperat;
+            _dosar.Recuperat = (int)Recuperat.Value.GetValueOrDefault();
+            _dosar.ComentariuRecuperat = ComentariuRecuperat.Text;
+            _dosar.DeRecuperat = DeRecuperat;
             HJ_TipPlataRow tipPlata;
 
             // TipPlataAsString is updated only when the selected id is found, otherwise the
             // previous text stays.
-            if (Q0RvgmTtlLM.TryGetValue(C9Pvglhj3Jp.IDTipPlata, out tipPlata))
+            if (m_TipuriPlataDictionary.TryGetValue(_dosar.IDTipPlata, out tipPlata))
             {
-                C9Pvglhj3Jp.TipPlataAsString = tipPlata.Text;
+                _dosar.TipPlataAsString = tipPlata.Text;
             }
             // .Value.Value throws if any of these amount fields is empty, which stops the save
             // partway through.
-            C9Pvglhj3Jp.Dobanda = Dobanda.Value.Value;
-            C9Pvglhj3Jp.DobandaNecesarPlata = DobandaNecesarPlata.Value.Value;
-            C9Pvglhj3Jp.IDTipDobandaLegala = TipDobandaLegala.Selected.Id;
+            _dosar.Dobanda = Dobanda.Value.Value;
+            _dosar.DobandaNecesarPlata = DobandaNecesarPlata.Value.Value;
+            _dosar.IDTipDobandaLegala = TipDobandaLegala.Selected.Id;
 
-            C9Pvglhj3Jp.DiferentaSalarialaAnterior = DiferentaSalarialaAnterior.Value.Value;
-            C9Pvglhj3Jp.InflatieAnterior = InflatieAnterior.Value.Value;
-            C9Pvglhj3Jp.ContributiiAngajatorAnterioare = ContributiiAngajatorAnterioare.Value.Value;
-            C9Pvglhj3Jp.DiferentaSalariala2017 = DiferentaSalariala2017.Value.Value;
-            C9Pvglhj3Jp.InflatieAnterior2017 = InflatieAnterior2017.Value.Value;
-            C9Pvglhj3Jp.InflatieNecesarPlata2018 = InflatieNecesarPlata2018.Value.Value;
-            C9Pvglhj3Jp.DataDocDeblocarePlata = DataDocDeblocarePlata.Value;
-            C9Pvglhj3Jp.NrDocDeblocarePlata =NrDocDeblocarePlata.Text;
+            _dosar.DiferentaSalarialaAnterior = DiferentaSalarialaAnterior.Value.Value;
+            _dosar.InflatieAnterior = InflatieAnterior.Value.Value;
+            _dosar.ContributiiAngajatorAnterioare = ContributiiAngajatorAnterioare.Value.Value;
+            _dosar.DiferentaSalariala2017 = DiferentaSalariala2017.Value.Value;
+            _dosar.InflatieAnterior2017 = InflatieAnterior2017.Value.Value;
+            _dosar.InflatieNecesarPlata2018 = InflatieNecesarPlata2018.Value.Value;
+            _dosar.DataDocDeblocarePlata = DataDocDeblocarePlata.Value;
+            _dosar.NrDocDeblocarePlata =NrDocDeblocarePlata.Text;
 
         }
 

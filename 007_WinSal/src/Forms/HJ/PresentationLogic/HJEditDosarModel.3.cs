@@ -77,7 +77,7 @@ namespace WinSal.Forms.HJ.PresentationLogic
             var suma = manager.GetInformatiiDePlatitLaLuna(LunaCurenta, DataId.Value);
             // The month is formatted with the same culture object as the amounts, so the month
             // name follows that culture.
-            var luna = LunaCurenta.ToString("yyyy MMMM", P0fvgJqdGJV);
+            var luna = LunaCurenta.ToString("yyyy MMMM", _formatProvider);
             return string.Format(format, luna, suma.RestantaAsString, suma.LunarAsString, suma.TotalAsString, suma.DeRecuperatAsString);
         }
 
@@ -122,9 +122,9 @@ namespace WinSal.Forms.HJ.PresentationLogic
 
             // The "###,##0" pattern groups thousands and always shows at least one digit. For
             // example, 1234567 prints with two group separators and 0 prints as "0".
-            var queryStat = sumaPlata.ToString("###,##0", P0fvgJqdGJV);
-            var queryTitlu = sumaTitlu.ToString("###,##0", P0fvgJqdGJV);
-            var queryInflatie = inflatie.ToString("###,##0", P0fvgJqdGJV);
+            var queryStat = sumaPlata.ToString("###,##0", _formatProvider);
+            var queryTitlu = sumaTitlu.ToString("###,##0", _formatProvider);
+            var queryInflatie = inflatie.ToString("###,##0", _formatProvider);
 
             return string.Format(message, queryStat, queryTitlu, queryInflatie);
         }
@@ -152,7 +152,7 @@ namespace WinSal.Forms.HJ.PresentationLogic
             if (suma == 0)
                 return string.Empty;
 
-            return suma.ToString("###,##0", P0fvgJqdGJV);
+            return suma.ToString("###,##0", _formatProvider);
         }
 
         #endregion

@@ -1,15 +1,9 @@
 using System;
 using System.Collections.Generic;
-using BrameTec.Utilities;
 using WinSal.Classes.Core.PresentationModel;
 using WinSal.Classes.Core.PresentationModel.Models;
-using BrameTec.DataAccessLayer;
 using System.Linq;
-using BrameTec.BusinessLogic;
-using Ro.Brametec.BusinessLogic.HJ.Print;
-using Itenso.TimePeriod;
 using WinSal.Classes.Core;
-using WinSalUtilities;
 using EduSal.DataAccessLayer;
 
 namespace WinSal.Forms.HJ.PresentationLogic
@@ -37,7 +31,7 @@ namespace WinSal.Forms.HJ.PresentationLogic
         {
             BtnTitlu.Click += BtnTitlu_Click;
             BtnPlati.Click += BtnPlati_Click;
-            BtnTipareste.Click += BtnTipareste_Click;
+            BtnTipareste.Click += BtnRaportSentinta_Click;
 
             ListaPerioadeSiSume.SelectedDoubleClick += (sender, _) =>
             {
@@ -79,19 +73,19 @@ namespace WinSal.Forms.HJ.PresentationLogic
                 var modelPlataEfectuatEdit = new EditHJPlataEfectuataModel(DataPunereInPlata.Value.Value, DataId.Value, recordSelectat.Id);
                 // AfterSave is subscribed only around ShowModel, so the refresh is tied to this
                 // one dialog instance and no handler is left on it afterwards.
-                modelPlataEfectuatEdit.AfterSave += DosarEdit_AfterSave;
+                modelPlataEfectuatEdit.AfterSave += AfterSave_ListaPlatiEfectuate;
                 ShowModel(modelPlataEfectuatEdit);
-                modelPlataEfectuatEdit.AfterSave -= DosarEdit_AfterSave;
+                modelPlataEfectuatEdit.AfterSave -= AfterSave_ListaPlatiEfectuate;
             };
 
-            BtnAddPerioadaSiSuma.Click += BtnAddPerioadaSiSuma_Click;
+            BtnAddPerioadaSiSuma.Click += AddEditPerioada_BtnClick;
             BtnModificaPerioadaSiSuma.Click += BtnModificaPerioadaSiSuma_Click;
-            BtnDeletePerioadaSiSuma.Click += BtnDeletePerioadaSiSuma_Click;
+            BtnDeletePerioadaSiSuma.Click += BtnSterge_Click;
             BtnAddPlataEfectuata.Click += BtnAddPlataEfectuata_Click;
             BtnModificaPlataEfectuata.Click += BtnModificaPlataEfectuata_Click;
             BtnStergePlataEfectuata.Click += BtnStergePlataEfectuata_Click; ;
-            BtnAnexaA1.Click += BtnAnexaA1_Click;
-            BtnTiparireA1.Click += BtnTiparireA1_Click;
+            BtnAnexaA1.Click += BtnRaportA1_Click;
+            BtnTiparireA1.Click += BtnRaportA1_Click;
         }
 
         private void BtnModificaPlataEfectuata_Click(object sender, EventArgs e)
@@ -111,18 +105,18 @@ namespace WinSal.Forms.HJ.PresentationLogic
                 return;
             }
             var modelPlataEfectuatEdit = new EditHJPlataEfectuataModel(DataPunereInPlata.Value.Value, DataId.Value, recordSelectat.Id);
-            modelPlataEfectuatEdit.AfterSave += DosarEdit_AfterSave;
+            modelPlataEfectuatEdit.AfterSave += AfterSave_ListaPlatiEfectuate;
             ShowModel(modelPlataEfectuatEdit);
-            modelPlataEfectuatEdit.AfterSave -= DosarEdit_AfterSave;
+            modelPlataEfectuatEdit.AfterSave -= AfterSave_ListaPlatiEfectuate;
         }
         private void BtnAddPlataEfectuata_Click(object sender, EventArgs e)
         {
             if (!Confirm_DataPunereinPlataIsset()) { return; }
 
             var modelPlataEfectuatEdit = new EditHJPlataEfectuataModel(DataPunereInPlata.Value.Value, DataId.Value);
-            modelPlataEfectuatEdit.AfterSave += DosarEdit_AfterSave;
+            modelPlataEfectuatEdit.AfterSave += AfterSave_ListaPlatiEfectuate;
             ShowModel(modelPlataEfectuatEdit);
-            modelPlataEfectuatEdit.AfterSave -= DosarEdit_AfterSave;
+            modelPlataEfectuatEdit.AfterSave -= AfterSave_ListaPlatiEfectuate;
         }
 
         /// <summary>
@@ -178,13 +172,13 @@ namespace WinSal.Forms.HJ.PresentationLogic
                 model.MaxDate = DateTime.MaxValue;
             }
 
-            model.EsteEsalonat = EsteEsalonat();
+            model.EsteEsalonat = TipPlataEsalonata;
             // DataComunicareSentinta must be set before this point. A null value makes .Value
             // throw InvalidOperationException, and the dialog never opens.
             model.DataComunicareSentinta = DataComunicareSentinta.Value.Value.Date;
-            model.AfterSave += Model_AfterSave;
+            model.AfterSave += AfterSave_ListaPerioadeSiSume;
             ShowModel(model);
-            model.AfterSave -= Model_AfterSave;
+            model.AfterSave -= AfterSave_ListaPerioadeSiSume;
         }
 
         /// <summary>
@@ -353,7 +347,7 @@ namespace WinSal.Forms.HJ.PresentationLogic
             TipDobandaLegala.ValueMember= "Id";
             // The empty-text Id 0 row is selected by default, so the legal-interest type can stay
             // blank.
-            var tipPlataRow = new BrameTec.DataAccessLayer.HJ.HJ_TipDobandaLegalaRow { Id = 0, Denumire = string.Empty };
+            var tipPlataRow = new EduSal.DataAccessLayer.HJ.HJ_TipDobandaLegalaRow { Id = 0, Denumire = string.Empty };
             TipDobandaLegala.DataSource.Add(tipPlataRow);
             foreach (var row in rows)
             {               

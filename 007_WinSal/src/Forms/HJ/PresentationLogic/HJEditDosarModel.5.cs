@@ -8,11 +8,9 @@ using EduSal.DataAccessLayer;
 using EduSal.DataAccessLayer.HJ;
 using WinSal.Classes.Core.PresentationModel.Models;
 using WinSal.Classes.Utils;
-using EdusalSigningLibrary;
 using System.Management;
 using System.ServiceProcess;
 using WinSal.Forms.HJ.UILogic;
-using Org.BouncyCastle.Security;
 
 namespace WinSal.Forms.HJ.PresentationLogic
 {
@@ -28,7 +26,7 @@ namespace WinSal.Forms.HJ.PresentationLogic
 
             // A missing collection gives an empty list, and periods are listed in LunaAn order
             // whatever order they are stored in.
-            foreach (HJ_Dosar_PerioadaSumaRow row in this.C9Pvglhj3Jp.PerioadeSiSume.EmptyIfNull().OrderBy(e => e.LunaAn))
+            foreach (HJ_Dosar_PerioadaSumaRow row in this._dosar.PerioadeSiSume.EmptyIfNull().OrderBy(e => e.LunaAn))
             {
                 dataSource.Add(row);
             }
@@ -41,7 +39,7 @@ namespace WinSal.Forms.HJ.PresentationLogic
             dataSource.Clear();
 
             // Payments are listed in month order; a missing collection leaves the list empty.
-            foreach (HJ_Dosar_PlatiEfectuateRow row in this.C9Pvglhj3Jp.PlatiEfectuate.EmptyIfNull().OrderBy(e => e.Luna))
+            foreach (HJ_Dosar_PlatiEfectuateRow row in this._dosar.PlatiEfectuate.EmptyIfNull().OrderBy(e => e.Luna))
             {
                 dataSource.Add(row);
             }
@@ -66,15 +64,15 @@ namespace WinSal.Forms.HJ.PresentationLogic
                 foreach (var an in Enumerable.Range(1, 5))
                     foreach (var trimestru in Enumerable.Range(1, 4))
                     {
-                        String dataTitlu = startTitlu.ToString(StringConstants.DateFormat, this.P0fvgJqdGJV);
+                        String dataTitlu = startTitlu.ToString(StringConstants.DateFormat, this._formatProvider);
 
                         EsalonarePlataGridItemKey key = new EsalonarePlataGridItemKey(an, EsalonarePlatiRowType.An);
                         EsalonarePlatiDisplayGridItem displayItem;
 
-                        GetMapOfDisplayItems().TryGetValue(key, out displayItem);
+                        GetEsalonareGridItems().TryGetValue(key, out displayItem);
 
                         Action<EsalonarePlatiDisplayGridItem, String> setMethod;
-                        GetMapOfSetMethods().TryGetValue(trimestru, out setMethod);
+                        GetColumnSetters().TryGetValue(trimestru, out setMethod);
                         // Each quarter (1 to 4) maps to the setter of its own column in the year
                         // row.
                         setMethod(displayItem, dataTitlu);
@@ -95,12 +93,12 @@ namespace WinSal.Forms.HJ.PresentationLogic
                 EsalonarePlataGridItemKey key = new EsalonarePlataGridItemKey(an, EsalonarePlatiRowType.An);
                 EsalonarePlatiDisplayGridItem displayItem;
 
-                GetMapOfDisplayItems().TryGetValue(key, out displayItem);
+                GetEsalonareGridItems().TryGetValue(key, out displayItem);
 
                 foreach (var trimestru in Enumerable.Range(1, 4))
                 {
                     Action<EsalonarePlatiDisplayGridItem, String> setMethod;
-                    GetMapOfSetMethods().TryGetValue(trimestru, out setMethod);
+                    GetColumnSetters().TryGetValue(trimestru, out setMethod);
                     setMethod(displayItem, String.Empty);
 
                 }
@@ -113,12 +111,12 @@ namespace WinSal.Forms.HJ.PresentationLogic
             foreach (var an in Enumerable.Range(1, 5))
             {
                 EsalonarePlataGridItemKey key = new EsalonarePlataGridItemKey(an, EsalonarePlatiRowType.Planificat);
-                GetMapOfDisplayItems().TryGetValue(key, out displayItem);
+                GetEsalonareGridItems().TryGetValue(key, out displayItem);
 
                 foreach (var trimestru in Enumerable.Range(1, 5))
                 {
                     Action<EsalonarePlatiDisplayGridItem, String> setMethod;
-                    GetMapOfSetMethods().TryGetValue(trimestru, out setMethod);
+                    GetColumnSetters().TryGetValue(trimestru, out setMethod);
                     setMethod(displayItem, String.Empty);
                 }
             }
@@ -130,12 +128,12 @@ namespace WinSal.Forms.HJ.PresentationLogic
             foreach (var an in Enumerable.Range(1, 5))
             {
                 EsalonarePlataGridItemKey key = new EsalonarePlataGridItemKey(an, EsalonarePlatiRowType.Platit);
-                GetMapOfDisplayItems().TryGetValue(key, out displayItem);
+                GetEsalonareGridItems().TryGetValue(key, out displayItem);
 
                 foreach (var trimestru in Enumerable.Range(1, 5))
                 {
                     Action<EsalonarePlatiDisplayGridItem, String> setMethod;
-                    GetMapOfSetMethods().TryGetValue(trimestru, out setMethod);
+                    GetColumnSetters().TryGetValue(trimestru, out setMethod);
                     setMethod(displayItem, String.Empty);
                 }
             }
@@ -197,12 +195,12 @@ namespace WinSal.Forms.HJ.PresentationLogic
 
             if ((type & EsalonarePlatiRowType.Planificat) != 0)
             {
-                this.UpdateDataPlatiPlanificate();
+                this.LoadValoareTitluEsalonat();
             }
 
             if ((type & EsalonarePlatiRowType.Platit) != 0)
             {
-                this.UpdateDataPlatiBekos();
+                this.LoadPlatiEsalonat();
             }
         }
 
@@ -212,45 +210,45 @@ namespace WinSal.Forms.HJ.PresentationLogic
             FrmHJ_ReportA1 reportA1 = new FrmHJ_ReportA1();
             // The report is loaded by the id of the current case, so it reflects what is stored
             // for that id.
-            reportA1.LoadReport(this.C9Pvglhj3Jp.Id);
+            reportA1.LoadReport(this._dosar.Id);
             reportA1.ShowDialog();
         }
 
         public HJ_DosarRow Item
         {
-            get { return this.C9Pvglhj3Jp; }
+            get { return this._dosar; }
         }
 
         public DateTime LunaCurenta
         {
-            get { return this.sukvjvq0pRd; }
-            set { this.sukvjvq0pRd = value; }
+            get { return this._lunaCurenta; }
+            set { this._lunaCurenta = value; }
         }
 
         #region Dynamic Properties
 
         public DateTime? DataStartTitlu
         {
-            get { return this.wJovjtrKHqi; }
-            private set { this.wJovjtrKHqi = value; }
+            get { return this._dataStartTitlu; }
+            private set { this._dataStartTitlu = value; }
         }
 
         public DateTime? DataSfarsitTitlu
         {
-            get { return this.pLsvjYukWZg; }
-            private set { this.pLsvjYukWZg = value; }
+            get { return this._dataSfarsitTitlu; }
+            private set { this._dataSfarsitTitlu = value; }
         }
 
         public Int32 ValoareTitlu
         {
-            get { return this.cVevgOpGHmT; }
+            get { return this._valoareTitlu; }
             private set
             {
                 // The change event is raised only when the value actually differs, so setting the
                 // same total again does not trigger a refresh.
-                if (this.cVevgOpGHmT != value)
+                if (this._valoareTitlu != value)
                 {
-                    this.cVevgOpGHmT = value;
+                    this._valoareTitlu = value;
                     this.InvokePropertyChangedEvent(ReflectionHelper.GetPropertyName((HJEditDosarModel m) => m.ValoareTitlu));
                 }
             }
@@ -277,15 +275,15 @@ namespace WinSal.Forms.HJ.PresentationLogic
         {
             get
             {
-                return this.KMivgvavZm9;
+                return this._deRecuperat;
             }
             set
             {
                 // The change event is raised only when the value actually changes.
-                if (this.KMivgvavZm9 != value)
+                if (this._deRecuperat != value)
                 {
-                    this.KMivgvavZm9 = value;
-                    InvokePropertyChangedEvent(zPivg2X0hC7);
+                    this._deRecuperat = value;
+                    InvokePropertyChangedEvent(DeRecuperatPropertyName);
                 }
             }
         }
@@ -301,7 +299,7 @@ namespace WinSal.Forms.HJ.PresentationLogic
             dosarManager.Session = session;
 
             // UpSert inserts or updates the case through a manager bound to the given session.
-            dosarManager.UpSert(this.C9Pvglhj3Jp);
+            dosarManager.UpSert(this._dosar);
         }
 
         private HJ_DosarRow GetDetachedDosar(Dictionary<string, object> session)
@@ -316,27 +314,27 @@ namespace WinSal.Forms.HJ.PresentationLogic
         private Boolean IsTipPlataSelectat(HJ_TipPlataRow row)
         {
             // The row is selected when its Id matches the id stored on the case.
-            return row.Id == this.C9Pvglhj3Jp.IDTipPlata;
+            return row.Id == this._dosar.IDTipPlata;
         }
 
         private Boolean IsReclamantSelectat(HJ_TipReclamantRow row)
         {
-            return row.Id == this.C9Pvglhj3Jp.IDReclamant;
+            return row.Id == this._dosar.IDReclamant;
         }
 
         private Boolean IsTipDobandaLegalaSelectat(HJ_TipDobandaLegalaRow row)
         {
-            return row.Id == this.C9Pvglhj3Jp.IDTipDobandaLegala;
+            return row.Id == this._dosar.IDTipDobandaLegala;
         }
 
         private Boolean IsAparatInInstantaSelectat(OptionsNomenclatureRow row)
         {
-            return row.Id == this.C9Pvglhj3Jp.AparatInInstanta;
+            return row.Id == this._dosar.AparatInInstanta;
         }
 
         private Boolean IsRecursSelectat(OptionsNomenclatureRow row)
         {
-            return row.Id == this.C9Pvglhj3Jp.Recurs;
+            return row.Id == this._dosar.Recurs;
         }
 
         #endregion
@@ -347,7 +345,7 @@ namespace WinSal.Forms.HJ.PresentationLogic
             // The Tag is compared with false exactly, so a null Tag keeps the button disabled just
             // as a true Tag does. The button also needs saved changes, a case that is not
             // finalized and a start date.
-            return this.IsEditMode && !this.HasChanges && false.Equals(this.EsteDosarFinalizat()) && this.DataPunereInPlata.Value.HasValue && false.Equals(this.BtnPlati.Tag);
+            return this.IsEditMode && !this.HasChanges && false.Equals(this._dosar.Finalizat) && this.DataPunereInPlata.Value.HasValue && false.Equals(this.BtnPlati.Tag);
         }
 
         private Boolean EH_TitluValidat_Enabled()
@@ -394,7 +392,7 @@ namespace WinSal.Forms.HJ.PresentationLogic
         {
             // A new case can be added only from a finalized case whose selected payment type is
             // the damages type.
-            return this.EsteDosarFinalizat() && !this.IsNullSelected(this.TipPlata) && this.TipPlata.Selected.Key == StringConstants.Plata_Desdaunare;
+            return this._dosar.Finalizat && !this.IsNullSelected(this.TipPlata) && this.TipPlata.Selected.Key == StringConstants.Plata_Desdaunare;
         }
 
         private Boolean EH_Recuperat_ReadOnly()
@@ -422,17 +420,17 @@ namespace WinSal.Forms.HJ.PresentationLogic
 
         private Int32 ValoareTitlu_Set()
         {
-            return this.CalculeazaValoareTitlu();
+            return this.GetSumaTotalTitlu();
         }
 
         private DateTime? DataStartTitlu_Set()
         {
             DateTime? dataInceput, dataSfarsit;
-            // Both ends are computed together by GetPerioadaTitlu; this one returns only the
+            // Both ends are computed together by GetMinMaxDatePerioadaTitlu; this one returns only the
             // start, and DataSfarsitTitlu_Set returns only the end.
             dataInceput = dataSfarsit = default(DateTime?);
 
-            this.GetPerioadaTitlu(ref dataInceput, ref dataSfarsit);
+            this.GetMinMaxDatePerioadaTitlu(ref dataInceput, ref dataSfarsit);
 
             return dataInceput;
         }
@@ -442,7 +440,7 @@ namespace WinSal.Forms.HJ.PresentationLogic
             DateTime? dataInceput, dataSfarsit;
             dataInceput = dataSfarsit = default(DateTime?);
 
-            this.GetPerioadaTitlu(ref dataInceput, ref dataSfarsit);
+            this.GetMinMaxDatePerioadaTitlu(ref dataInceput, ref dataSfarsit);
 
             return dataSfarsit;
         }
@@ -487,12 +485,12 @@ namespace WinSal.Forms.HJ.PresentationLogic
 
         private String InfoTitlu()
         {
-            return this.GetInfoTitlu();
+            return this.GetNrCerereExecutare();
         }
 
         private String InfoPlati()
         {
-            return this.GetInfoPlati();
+            return this.GetPlatiEfectuate();
         }
 
         #endregion
@@ -501,22 +499,22 @@ namespace WinSal.Forms.HJ.PresentationLogic
 
         private void EH_AdaugaPerioada(Dictionary<String, Object> session)
         {
-            this.AdaugaPerioada();
+            this.AddEditPerioada_BtnClick(this, EventArgs.Empty);
         }
 
         private void EH_ModificaPerioada(Dictionary<String, Object> session)
         {
-            this.ModificaPerioada();
+            this.BtnModificaPerioadaSiSuma_Click(this, EventArgs.Empty);
         }
 
         private void EH_AdaugaPlata(Dictionary<String, Object> session)
         {
-            this.AdaugaPlata();
+            this.BtnAddPlataEfectuata_Click(this, EventArgs.Empty);
         }
 
         private void EH_ModificaPlata(Dictionary<String, Object> session)
         {
-            this.ModificaPlata();
+            this.BtnModificaPlataEfectuata_Click(this, EventArgs.Empty);
         }
 
         private void EH_Recalculare(Dictionary<String, Object> session)

@@ -32,7 +32,7 @@ namespace WinSal.Forms.HJ.PresentationLogic
                 // showing the saved state.
                 if (!Try(modelDict =>
                 {
-                    C9Pvglhj3Jp.DePlata = dePlata;
+                    _dosar.DePlata = dePlata;
                 }))
                 {
                     return;
@@ -48,7 +48,7 @@ namespace WinSal.Forms.HJ.PresentationLogic
                 {
                     ClearColorFilter(EsalonarePlatiRowType.An | EsalonarePlatiRowType.Planificat);
                 }
-                C9Pvglhj3Jp.DePlata = dePlata;
+                _dosar.DePlata = dePlata;
                 InvokeAfterSave();
                 InvokeSendInfoMessage(new EduSalMessage
                 {
@@ -79,7 +79,7 @@ namespace WinSal.Forms.HJ.PresentationLogic
             int recuperat = 0;
             if (!Try(modelDict =>
             {
-                C9Pvglhj3Jp.Inchis = inchis;
+                _dosar.Inchis = inchis;
             }))
             {
                 return;
@@ -116,7 +116,7 @@ namespace WinSal.Forms.HJ.PresentationLogic
             {
                 ClearColorFilter(EsalonarePlatiRowType.Platit);
             }
-            C9Pvglhj3Jp.Inchis = inchis;
+            _dosar.Inchis = inchis;
             InvokeAfterSave();
             InvokeSendInfoMessage(new EduSalMessage
             {
@@ -152,7 +152,7 @@ namespace WinSal.Forms.HJ.PresentationLogic
             // leaves the list matching the stored data.
             if (!Try(modelDict =>
             {
-                selectedPerioadaSuma.Delete();
+                new HJ_Dosar_PerioadaSumaManager().Delete(selectedPerioadaSuma);
             }))
             {
                 return;
@@ -183,7 +183,7 @@ namespace WinSal.Forms.HJ.PresentationLogic
                 nextDate = ListaPerioadeSiSume.DataSource.Max(a => a.Data).AddMonths(1);
             }
             EditHJPerioadaSiSumaModel perioadaSiSuma = new EditHJPerioadaSiSumaModel(nextDate, DataId.Value);
-            SetModalForm(perioadaSiSuma);
+            ShowModel(perioadaSiSuma);
         }
 
         private void AfterSave_ListaPerioadeSiSume(object sender, EventArgs e)
@@ -202,7 +202,7 @@ namespace WinSal.Forms.HJ.PresentationLogic
         {
             var report = new FisaSentinta();
             report.SetParameters(string.Empty, "Raport detaliat", DataId.Value);
-            report.OnSetRDLC(UIVersionProvider.GetUIVersion());
+            report.OnSetRDLC(WinSal.Classes.Globals.GetUIVersion());
             // Abort means the report could not be prepared, so no dialog is shown.
             if (report.DialogResult == System.Windows.Forms.DialogResult.Abort)
             {
@@ -233,7 +233,7 @@ namespace WinSal.Forms.HJ.PresentationLogic
             HJ_DosarManager dosarManager = new HJ_DosarManager();
             // The title value is the sum of all period amounts, and it is 0 when there are no
             // periods.
-            int valoareTitlu = ListaPerioadeSiSume.DataSource.Sum(p => p.Suma);
+            int valoareTitlu = ListaPerioadeSiSume.DataSource.Sum(p => (int)p.TitluExecutoriu);
             Dictionary<int, Dictionary<int, int>> distribuit = dosarManager.GetValoareTitluDistribuitEsalonat(valoareTitlu, TipPlataEsalonata);
             // The schedule is a fixed 5 by 5 block: five years, each with five columns. It is
             // filled for the planned row of each year.
@@ -256,7 +256,7 @@ namespace WinSal.Forms.HJ.PresentationLogic
                     }
                     // N0 formats the number with group separators and no decimals in the culture
                     // passed. For example, 12345 becomes "12,345" in an English culture.
-                    setter(gridItem, valoare.ToString("N0", P0fvgJqdGJV));
+                    setter(gridItem, valoare.ToString("N0", _formatProvider));
                 }
             }
         }
@@ -272,8 +272,8 @@ namespace WinSal.Forms.HJ.PresentationLogic
         void LoadPlatiEsalonat()
         {
             HJ_DosarManager dosarManager = new HJ_DosarManager();
-            int valoareTitlu = ListaPerioadeSiSume.DataSource.Sum(p => p.Suma);
-            int platit = ListaPlatiEfectuate.DataSource.Sum(p => p.Suma);
+            int valoareTitlu = ListaPerioadeSiSume.DataSource.Sum(p => (int)p.TitluExecutoriu);
+            int platit = ListaPlatiEfectuate.DataSource.Sum(p => (int)p.SumaTitlu);
             int rest;
             // The paid amounts are spread over the same five years. The unpaid remainder comes
             // back in `rest`.
@@ -294,7 +294,7 @@ namespace WinSal.Forms.HJ.PresentationLogic
                     // cells, which show 0.
                     if (distribuit.TryGetValue(an, out valoriAn) && valoriAn.TryGetValue(coloana, out valoare))
                     {
-                        setter(gridItem, valoare.ToString("N0", P0fvgJqdGJV));
+                        setter(gridItem, valoare.ToString("N0", _formatProvider));
                     }
                     else
                     {
@@ -308,9 +308,9 @@ namespace WinSal.Forms.HJ.PresentationLogic
         {
             // The dictionary is created only once, so calling this again keeps what is already
             // stored.
-            if (QTOvg60cx2H == null)
+            if (_motiveByTipPlata == null)
             {
-                QTOvg60cx2H = new Dictionary<int, List<HJ_TipMotivRow>>();
+                _motiveByTipPlata = new Dictionary<int, List<HJ_TipMotivRow>>();
             }
         }
 
@@ -323,7 +323,7 @@ namespace WinSal.Forms.HJ.PresentationLogic
         {
             // Without a loaded case there is nothing to show. The user is told, and the form
             // closes with a false result.
-            if (C9Pvglhj3Jp == null)
+            if (_dosar == null)
             {
                 InvokeSendInfoMessage(new EduSalMessage
                 {
@@ -333,65 +333,64 @@ namespace WinSal.Forms.HJ.PresentationLogic
                 InvokeClose(false);
                 return;
             }
-            Numar.Text = C9Pvglhj3Jp.Numar;
-            DataSentinta.Value = C9Pvglhj3Jp.NullableDataSentinta;
-            DataComunicareSentinta.Value = C9Pvglhj3Jp.NullableDataComunicareSentinta;
-            DataPunereInPlata.Value = C9Pvglhj3Jp.NullableDataPunereInPlata;
+            Numar.Text = _dosar.Numar;
+            DataSentinta.Value = _dosar.NullableDataSentinta;
+            DataComunicareSentinta.Value = _dosar.NullableDataComunicareSentinta;
+            DataPunereInPlata.Value = _dosar.NullableDataPunereInPlata;
             // This overwrites the value set on the line above. The displayed date is always the
             // one derived from the communication date.
-            DataPunereInPlata.Value = GetDataPunereInPlata(C9Pvglhj3Jp.NullableDataComunicareSentinta);
-            var tipPlata = TipPlata.DataSource.FirstOrDefault(t => t.Id == C9Pvglhj3Jp.TipPlataId);
+            DataPunereInPlata.Value = GetDataPunereInPlata(_dosar.NullableDataComunicareSentinta);
+            var tipPlata = TipPlata.DataSource.FirstOrDefault(t => t.Id == _dosar.IDTipPlata);
             if (tipPlata == null)
             {
-                // First throws when no entry is marked default. A stored id missing from the list
-                // therefore requires a default entry to exist.
-                tipPlata = TipPlata.DataSource.First(t => t.IsDefault == 1);
+                // First throws when the list lacks its Id 0 placeholder (the default entry). A stored
+                // id missing from the list therefore falls back to that placeholder.
+                tipPlata = TipPlata.DataSource.First(t => t.Id == 0);
             }
             TipPlata.Selected = tipPlata;
-            BazaLegala.Text = C9Pvglhj3Jp.BazaLegala;
-            NumarDosar.Text = C9Pvglhj3Jp.NumarDosar;
-            Comments.Text = C9Pvglhj3Jp.ComentariuMotiv;
-            var tipReclamant = TipReclamant.DataSource.FirstOrDefault(m => m.Id.Value == C9Pvglhj3Jp.TipReclamantId);
+            BazaLegala.Text = _dosar.BazaLegala;
+            NumarDosar.Text = _dosar.NumarDosar;
+            Comments.Text = _dosar.ComentariuMotiv;
+            var tipReclamant = TipReclamant.DataSource.FirstOrDefault(m => m.Id == _dosar.IDReclamant);
             if (tipReclamant == null)
             {
-                // The same fallback rule applies to the claimant type: the list must contain a
-                // default entry.
-                tipReclamant = TipReclamant.DataSource.First(m => m.IsDefault == true);
+                // The same fallback rule applies to the claimant type: the list's Id 0 placeholder.
+                tipReclamant = TipReclamant.DataSource.First(m => m.Id == 0);
             }
             TipReclamant.Selected = tipReclamant;
-            var tipDobandaLegal = TipDobandaLegala.DataSource.FirstOrDefault(m => m.Id.Value == C9Pvglhj3Jp.TipDobandaLegalaId);
+            var tipDobandaLegal = TipDobandaLegala.DataSource.FirstOrDefault(m => m.Id == _dosar.IDTipDobandaLegala);
             if (tipDobandaLegal == null)
             {
-                tipDobandaLegal = TipDobandaLegala.DataSource.First(m => m.IsDefault == true);
+                tipDobandaLegal = TipDobandaLegala.DataSource.First(m => m.Id == 0);
             }
             TipDobandaLegala.Selected = tipDobandaLegal;
             // These two have no default fallback. An id not found in the list leaves the selection
             // null.
-            AparatInInstanta.Selected = AparatInInstanta.DataSource.FirstOrDefault(it => it.Id == C9Pvglhj3Jp.AparatInInstantaId);
-            Recurs.Selected = Recurs.DataSource.FirstOrDefault(it => it.Id == C9Pvglhj3Jp.RecursId);
-            BtnTitlu.Tag = C9Pvglhj3Jp.DePlata;
-            BtnPlati.Tag = C9Pvglhj3Jp.Inchis;
-            ActualizareCuInflatia.Checked = C9Pvglhj3Jp.ActualizareInflatie;
-            ValoareTitlu = C9Pvglhj3Jp.ValoareTitlu;
-            Recuperat.Value = C9Pvglhj3Jp.Recuperat != null ? (decimal?)C9Pvglhj3Jp.Recuperat : null;
-            ComentariuRecuperat.Text = C9Pvglhj3Jp.ComentariuRecuperat;
-            DeRecuperat = C9Pvglhj3Jp.DeRecuperat ?? 0;
+            AparatInInstanta.Selected = AparatInInstanta.DataSource.FirstOrDefault(it => it.Id == _dosar.AparatInInstanta);
+            Recurs.Selected = Recurs.DataSource.FirstOrDefault(it => it.Id == _dosar.Recurs);
+            BtnTitlu.Tag = _dosar.DePlata;
+            BtnPlati.Tag = _dosar.Inchis;
+            ActualizareCuInflatia.Checked = _dosar.ActualizareInflatie;
+            ValoareTitlu = _dosar.ValoareTitlu;
+            Recuperat.Value = _dosar.Recuperat != null ? (decimal?)_dosar.Recuperat : null;
+            ComentariuRecuperat.Text = _dosar.ComentariuRecuperat;
+            DeRecuperat = _dosar.DeRecuperat ?? 0;
             // This overrides the nullable assignment above, so a missing recovered amount is shown
             // as 0.
-            Recuperat.Value = C9Pvglhj3Jp.Recuperat.GetValueOrDefault();
+            Recuperat.Value = _dosar.Recuperat.GetValueOrDefault();
 
-            Dobanda.Value = C9Pvglhj3Jp.Dobanda;
-            DobandaNecesarPlata.Value = C9Pvglhj3Jp.DobandaNecesarPlata;
-            DiferentaSalarialaAnterior.Value = C9Pvglhj3Jp.DiferentaSalarialaAnterior;
-            InflatieAnterior.Value = C9Pvglhj3Jp.InflatieAnterior;
-            ContributiiAngajatorAnterioare.Value = C9Pvglhj3Jp.ContributiiAngajatorAnterioare;
+            Dobanda.Value = _dosar.Dobanda;
+            DobandaNecesarPlata.Value = _dosar.DobandaNecesarPlata;
+            DiferentaSalarialaAnterior.Value = _dosar.DiferentaSalarialaAnterior;
+            InflatieAnterior.Value = _dosar.InflatieAnterior;
+            ContributiiAngajatorAnterioare.Value = _dosar.ContributiiAngajatorAnterioare;
 
-            DiferentaSalariala2017.Value = C9Pvglhj3Jp.DiferentaSalariala2017;
-            InflatieAnterior2017.Value = C9Pvglhj3Jp.InflatieAnterior2017;
-            InflatieNecesarPlata2018.Value = C9Pvglhj3Jp.InflatieNecesarPlata2018;
+            DiferentaSalariala2017.Value = _dosar.DiferentaSalariala2017;
+            InflatieAnterior2017.Value = _dosar.InflatieAnterior2017;
+            InflatieNecesarPlata2018.Value = _dosar.InflatieNecesarPlata2018;
 
-            NrDocDeblocarePlata.Text = C9Pvglhj3Jp.NrDocDeblocarePlata;
-            DataDocDeblocarePlata.Value = C9Pvglhj3Jp.DataDocDeblocarePlata;
+            NrDocDeblocarePlata.Text = _dosar.NrDocDeblocarePlata;
+            DataDocDeblocarePlata.Value = _dosar.DataDocDeblocarePlata;
 
             // With false, only the fields are refreshed. Grids, info and row coloring load only
             // when true.
@@ -402,11 +401,11 @@ namespace WinSal.Forms.HJ.PresentationLogic
                 // The flags are combined so that a case that is both payable and closed colors
                 // year, planned and paid rows in one call.
                 EsalonarePlatiRowType what = EsalonarePlatiRowType.Nothing;
-                if (C9Pvglhj3Jp.DePlata)
+                if (_dosar.DePlata)
                 {
                     what |= EsalonarePlatiRowType.An | EsalonarePlatiRowType.Planificat;
                 }
-                if (C9Pvglhj3Jp.Inchis)
+                if (_dosar.Inchis)
                 {
                     what |= EsalonarePlatiRowType.Platit;
                 }

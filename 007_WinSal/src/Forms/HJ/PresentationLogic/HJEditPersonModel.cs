@@ -5,8 +5,6 @@ using System.Windows.Forms;
 using WinSal.Classes.Core.PresentationModel.Models;
 using WinSal.Classes.Core.PresentationModel;
 using WinSal.Classes.Utils;
-using WinSal.Classes.Core.DataAccess;
-using EduPay.OUG48.FT;
 
 namespace WinSal.Forms.HJ.PresentationLogic
 {
@@ -171,7 +169,7 @@ namespace WinSal.Forms.HJ.PresentationLogic
             // would throw on an empty value.
             if (!DataAngajare.Value.HasValue)
             {
-                DataAngajare.Failed("Data Angajarii nu poate fi goala!");
+                ModelExtentions.Failed(DataAngajare, "Data Angajarii nu poate fi goala!");
             }
         }
 
@@ -281,9 +279,9 @@ namespace WinSal.Forms.HJ.PresentationLogic
         }
         private void PersonDosarButoane_Click(HJEditDosarModel frm)
         {
-            // Without a current process there is no working month, so file editing is refused with
+            // Without a current staff statement there is no working month, so file editing is refused with
             // a message instead of opening the editor.
-            if (ProcessImportCopyManager.GetCurrentProcess() == null)
+            if (WinSal.Classes.Globals.GetStatPersonal() == null)
             {
                 InvokeSendInfoMessage(new EduSalMessage {
                     Title = "Info",
@@ -291,7 +289,7 @@ namespace WinSal.Forms.HJ.PresentationLogic
                 });
                 return;
             }
-            var lunaCrt = ProcessImportCopyManager.GetCurrentProcess().LunaAn;
+            var lunaCrt = WinSal.Classes.Globals.GetStatPersonal().LunaAn;
             // The editor receives the process month so its payment figures refer to that month.
             frm.LunaCurenta = lunaCrt;
             // The handler is attached only while the modal editor is shown and detached after it
@@ -314,13 +312,13 @@ namespace WinSal.Forms.HJ.PresentationLogic
                 // grid is updated.
                 if (d.Id != 0)
                 {
-                    // A closed file with a current process gets totals, the monthly amount,
+                    // A closed file with a current staff statement gets totals, the monthly amount,
                     // arrears and the amount to recover for the process month; otherwise these are
                     // cleared so the grid shows no stale figures.
-                    if (ProcessImportCopyManager.GetCurrentProcess() != null && d.Inchis)
+                    if (WinSal.Classes.Globals.GetStatPersonal() != null && d.Inchis)
                     {
                         //completez cu info parte numerica
-                        var luna = ProcessImportCopyManager.GetCurrentProcess().LunaAn;
+                        var luna = WinSal.Classes.Globals.GetStatPersonal().LunaAn;
                         var inf = new HJ_DosarManager().GetInformatiiDePlatitLaLuna(luna, d.Id);
                         d.TotalAsString = inf.TotalAsString;
                         d.DePlatitLaLunaInCursAsString = inf.LunarAsString;

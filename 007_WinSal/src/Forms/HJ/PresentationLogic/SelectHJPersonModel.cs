@@ -8,6 +8,8 @@ using WinSal.Classes.Core.PresentationModel;
 using WinSal.Classes.Core.PresentationModel.Models;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.Utils;
+using WinSal.Classes.Core.StatePersonal;
+using PropertyMetadata = WinSal.Classes.Core.PresentationModel.Models.PropertyMetadata;
 
 namespace WinSal.Forms.HJ.PresentationLogic
 {
@@ -62,8 +64,8 @@ namespace WinSal.Forms.HJ.PresentationLogic
             // explicit nulls are passed to the other overload.
             this.getterPersoaneRows =
                 this.fromHistory
-                    ? (Func<List<PersoaneRow>>) (() => new PersoaneManager().GetForDepunereFisaFromStatPersonalDecontareID(this.statPersonalID))
-                    : () => new PersoaneManager().GetForDepunereFisaFromStatPersonalDecontareID(this.statPersonalID, null, null);
+                    ? (Func<List<PersoaneRow>>) (() => new PersoaneManager().Search(this.statPersonalID))
+                    : () => new PersoaneManager().Search(this.statPersonalID, null, null);
             this.Caption = "Selectati persoana";
         }
 

@@ -50,7 +50,7 @@ namespace WinSal.Forms.HJ.Reports
 			{
 				// The SIRUES code is read from the currently selected institution, not from the
 				// case.
-				return WinSal.App.CurrentInstitution.CodScoala;
+				return WinSal.Classes.Globals.GetSetariScoala()?.CodScoala;
 			}
 		}
 

@@ -58,6 +58,14 @@ namespace WinSal.Classes.DataMapper.Global
 			ASC,
 			DESC
 		}
+		/// <summary>
+		/// Index kind a schema gives a column (NomSalariuGrilaNedidacticSchema's date columns).
+		/// </summary>
+		public enum IndexType
+		{
+			Simple
+		}
+		private IndexType? indexType;
 
 		/// <summary>
 		/// Column name in DB.
@@ -156,6 +164,11 @@ namespace WinSal.Classes.DataMapper.Global
 		public DBColumn(string columnName, ISqlConvertor sqlConvertor, int loadType) :
 			this(columnName, sqlConvertor, loadType, false, false)
 		{
+		}
+		public DBColumn(string columnName, ISqlConvertor sqlConvertor, IndexType indexType) :
+			this(columnName, sqlConvertor, 0)
+		{
+			this.indexType = indexType;
 		}
 		/// <summary>
 		/// Same defaults as above, but the identity and skip-on-update flags are chosen by the
