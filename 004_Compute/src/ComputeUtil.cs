@@ -351,6 +351,12 @@ namespace Compute
 
         }
 
+        /// <summary>
+        /// Joins a job with its studies code in NomSalariuGrilaNedidacticRow.NomFunctieStudii; the
+        /// schema's twin of that row joins them with " - ".
+        /// </summary>
+        public const string Litera = " - ";
+
         /// <summary>Hidden text: gives back its key in brackets (see WinSal.HiddenStrings.HiddenString).</summary>
         public static string GetString(int key)
         {

@@ -51,7 +51,7 @@ namespace WinSal.Forms.OUG48
             // The version checks run in ascending order and each later match overwrites
             // RDLCString, so the newest threshold reached wins. Keep this order when adding a
             // threshold, or an older layout would replace a newer one.
-            if ((int)Compute.Data.Context.Instance().UIVersion < 177)
+            if ((int)WinSal.Classes.Globals.GetUIVersion() < 177)
             {
                 this.RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.VERSION_OUG48_HG, ReportEngine.ReportKeys[TipRaportEnum.PlatiTranseHGOUG48.ToString()]);
             }
@@ -62,12 +62,12 @@ namespace WinSal.Forms.OUG48
 
             // From 197 on, this replaces the layout chosen above. The report key stays
             // NecesarPlatiCorectie and only the layout version changes.
-            if ((int)Compute.Data.Context.Instance().UIVersion >= 197)
+            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 197)
             {
                 this.RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.VERSION_OUG48_HGCORRENTA1, ReportEngine.ReportKeys[TipRaportEnum.NecesarPlatiCorectie.ToString()]);
             }
 
-            if ((int)Compute.Data.Context.Instance().UIVersion >= 217)
+            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 217)
             {
                 this.RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.VERSION_OUG48_HGCORRENTA2, ReportEngine.ReportKeys[TipRaportEnum.NecesarPlatiCorectie.ToString()]);
             }
@@ -80,7 +80,7 @@ namespace WinSal.Forms.OUG48
             // The schema must match the fields of the layout chosen in OnSetRDLC for the same
             // UIVersion. Both methods switch at 177, so change the thresholds in both places
             // together.
-            if ((int)Compute.Data.Context.Instance().UIVersion >= 177)
+            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 177)
             {
                 SourceDetalii.Columns.Add("CNP", typeof(string));
                 SourceDetalii.Columns.Add("NumePrenume", typeof(string));
@@ -136,7 +136,7 @@ namespace WinSal.Forms.OUG48
             // From version 197 the table built above is thrown away and rebuilt with the
             // five-tranche layout. It must run after the branch above so its schema is the one the
             // report binds to.
-            if ((int)Compute.Data.Context.Instance().UIVersion >= 197)
+            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 197)
             {
                 SourceDetalii.Dispose();
                 SourceDetalii = new DataTable();
