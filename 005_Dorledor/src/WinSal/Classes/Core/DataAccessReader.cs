@@ -35,9 +35,14 @@ namespace WinSal.Classes.Core
             return Search(tableSchema, filter, 0);
         }
 
-        public List<T> Search(DataMapper.Global.ITableSchema tableSchema, List<string> filter, int loadType)
+        public List<T> Search(DataMapper.Global.ITableSchema tableSchema, int PartialLoadType)
         {
-            return Search(tableSchema, filter, loadType, null);
+            return Search(tableSchema, new List<string>(), PartialLoadType);
+        }
+
+        public List<T> Search(DataMapper.Global.ITableSchema tableSchema, List<string> filter, int PartialLoadType)
+        {
+            return Search(tableSchema, filter, PartialLoadType, null);
         }
 
         public List<T> Search(DataMapper.Global.ITableSchema tableSchema, List<string> filter, int loadType, Dictionary<string, object> parameters)
@@ -47,9 +52,9 @@ namespace WinSal.Classes.Core
 
 
         public List<T> Search(DataMapper.Global.ITableSchema tableSchema, List<JoinContainer> joinTables,
-            List<string> filter, List<DBColumn> orderByColumns, int loadType)
+            List<string> filter, List<DBColumn> orderByColumns, int PartialLoadType)
         {
-            return Search(tableSchema, joinTables, filter, orderByColumns, loadType, null);
+            return Search(tableSchema, joinTables, filter, orderByColumns, PartialLoadType, null);
         }
 
         public List<T> Search(DataMapper.Global.ITableSchema tableSchema, List<JoinContainer> joinTables,
@@ -70,9 +75,9 @@ namespace WinSal.Classes.Core
         }
 
         public List<T> Search(DataMapper.Global.ITableSchema tableSchema, List<JoinContainer> joinTables,
-            List<string> filter, List<DBColumn> orderByColumns, int loadType, int? top)
+            List<string> filter, List<DBColumn> orderByColumns, int PartialLoadType, int? top)
         {
-            return (List<T>)Search(tableSchema, joinTables, filter, orderByColumns, loadType, top, _sqlWrapper);
+            return (List<T>)Search(tableSchema, joinTables, filter, orderByColumns, PartialLoadType, top, _sqlWrapper);
         }
 
 

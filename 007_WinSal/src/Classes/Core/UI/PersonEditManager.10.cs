@@ -71,55 +71,55 @@ namespace WinSal.Classes.Core.UI {
 		#region Public data
 
 		public virtual PersoaneRow Persoana {
-			get { return l1Ptr0ladh3; }
-			set { l1Ptr0ladh3 = value; }
+			get { return _persoana; }
+			set { _persoana = value; }
 		}
 
 		public bool IsNewRecord {
-			get { return p0itr4UGuVg; }
-			set { p0itr4UGuVg = value; }
+			get { return _isNewRecord; }
+			set { _isNewRecord = value; }
 		}
 
 		public PersonEditHashContainer InitialHashContainer {
-			get { return VSvtrwbvHMX; }
-			set { VSvtrwbvHMX = value; }
+			get { return _hashContainer; }
+			set { _hashContainer = value; }
 		}
 
 		public int NormaLunara {
 			[System.Diagnostics.DebuggerStepThrough]
-			get { return fVmtrW4OGRX; }
+			get { return _normaLunara; }
 			[System.Diagnostics.DebuggerStepThrough]
-			protected set { fVmtrW4OGRX = value; }
+			protected set { _normaLunara = value; }
 		}
 
 		public int StatPersonalId {
 			[System.Diagnostics.DebuggerStepThrough]
-			get { return dmitreAObbx; }
+			get { return _statPersonalId; }
 		}
 
 		public EdusalFlowManager EdusalFlowManager {
-			get { return j0StrdnGav9; }
-			private set { j0StrdnGav9 = value; }
+			get { return _flowManager; }
+			private set { _flowManager = value; }
 		}
 
 		public CultureInfo CInfo { [System.Diagnostics.DebuggerStepThrough]
-		get { return QLbtrzKpERV; } [System.Diagnostics.DebuggerStepThrough] private set { QLbtrzKpERV = value; } }
+		get { return _cultura; } [System.Diagnostics.DebuggerStepThrough] private set { _cultura = value; } }
 
-		public DateTime LunaAn { get { return HF1trIJ0smH; } }
+		public DateTime LunaAn { get { return _lunaAnCurenta; } }
 
 		protected decimal? PrevSalariuGrila {
-			get { return fSjtr5wdRkc; }
-			set { fSjtr5wdRkc = value; }
+			get { return _prevSalariuGrila; }
+			set { _prevSalariuGrila = value; }
 		}
 
 		public IComputeItem ComputeItem {
-			get { return uLWtaS71V2d; }
-			set { uLWtaS71V2d = value; }
+			get { return _computeItem; }
+			set { _computeItem = value; }
 		}
 
 		public bool SkipStatPlataNewVersion {
-			get { return nOmtaUEnDML; }
-			set { nOmtaUEnDML = value; }
+			get { return _skipStatPlataNewVersion; }
+			set { _skipStatPlataNewVersion = value; }
 		}
 
 		#endregion Public data
@@ -132,8 +132,8 @@ namespace WinSal.Classes.Core.UI {
             // LunaAn and StatPersonalId are set only here and have no public setter, so they stay
             // fixed for the life of the manager.
             this.CInfo = cInfo;
-			this.HF1trIJ0smH = lunaAn;
-			this.dmitreAObbx = statPersonalId;
+			this._lunaAnCurenta = lunaAn;
+			this._statPersonalId = statPersonalId;
 		}
 
 		[System.Diagnostics.DebuggerStepThrough]

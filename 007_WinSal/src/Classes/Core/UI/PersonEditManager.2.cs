@@ -11,7 +11,7 @@ namespace WinSal.Classes.Core.UI
     public abstract partial class PersonEditManager
 	{
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static decimal[] G0StrrnaEE5(Guid personId, int functionId, int typeId, int grade, decimal amount, int managementFunctionId, int option, DateTime calculationDate, PersonEditManager.VersiuneGrile2022 gridVersion, bool? flag, DateTime? referenceDate, int? unitType, int level, int category)
+        private static decimal[] GetGrilaNonDidactic(Guid personId, int functionId, int typeId, int grade, decimal amount, int managementFunctionId, int option, DateTime calculationDate, PersonEditManager.VersiuneGrile2022 gridVersion, bool? flag, DateTime? referenceDate, int? unitType, int level, int category)
         {
             // Picks which slot gets the current management or grade amount: 2 below version 79,
             // otherwise 3. Only the branch after the first version check changes it.
@@ -20,7 +20,7 @@ namespace WinSal.Classes.Core.UI
             // Below version 71 only the minimum and maximum for the function at calculationDate
             // are filled, and slots 2 and 3 are cleared. The older gates stack from here: 79 and
             // 84 below, then 158 and 163.
-            if (Globals.GetUIVersion() < 71)
+            if ((int)Globals.GetUIVersion() < 71)
             {
                 NomSalariuGrilaNedidacticRow currentRow = new NomSalariuGrilaNedidacticValuesManager().Search(new int?(Convert.ToInt32(functionId)), new DateTime?(calculationDate), new bool?(false));
                 // Convert.ToUInt32 throws OverflowException for negative grid values and for
@@ -33,18 +33,18 @@ namespace WinSal.Classes.Core.UI
             }
             else
             {
-                // The base grid is read at the fixed date mFdtrgrAV63, not at calculationDate. The
+                // The base grid is read at the fixed date DataReferintaL63, not at calculationDate. The
                 // lookup uses the function's own id, or its reference function's id when one is
                 // set.
-                NomSalariuGrilaNedidacticRow baseRow = new NomSalariuGrilaNedidacticValuesManager().Search(new int?(Convert.ToInt32(functionId)), new DateTime?(mFdtrgrAV63), new bool?(false));
+                NomSalariuGrilaNedidacticRow baseRow = new NomSalariuGrilaNedidacticValuesManager().Search(new int?(Convert.ToInt32(functionId)), new DateTime?(DataReferintaL63), new bool?(false));
                 NomSalariuGrilaNedidacticRow functionRow;
                 if (functionId != 0)
                 {
                     functionRow = new NomSalariuGrilaNedidacticManager().Select(functionId);
-                    // Unlike l8mtrahv675, a reference id of 0 still replaces the base row here.
+                    // Unlike GetGrilaCabinet, a reference id of 0 still replaces the base row here.
                     if (functionRow.IdFunctieReferinta.HasValue)
                     {
-                        baseRow = new NomSalariuGrilaNedidacticValuesManager().Search(new int?(functionRow.IdFunctieReferinta.Value), new DateTime?(mFdtrgrAV63), new bool?(false));
+                        baseRow = new NomSalariuGrilaNedidacticValuesManager().Search(new int?(functionRow.IdFunctieReferinta.Value), new DateTime?(DataReferintaL63), new bool?(false));
                     }
                 }
                 // From version 71 on, min and max are both the base grid maximum.
@@ -52,30 +52,30 @@ namespace WinSal.Classes.Core.UI
                 values[1] = values[0];
                 // Slot 9 is filled early so it has a value even when neither branch below sets it.
                 // On the management paths that follow, slot 9 is overwritten.
-                if (Globals.GetUIVersion() >= 163)
+                if ((int)Globals.GetUIVersion() >= 163)
                 {
                     values[9] = new NomSalariuGrilaOug57ValuesManager().GetValueGrila(2.ToString(), category.ToString(), null, level.ToString(), null, new DateTime?(calculationDate), grade.ToString());
                     values[10] = 0m;
                 }
-                if (Globals.GetUIVersion() < 79)
+                if ((int)Globals.GetUIVersion() < 79)
                 {
                     index = 2;
                 }
                 else
                 {
                     index = 3;
-                    // Management check at the date KWQtrjTBmPI. Slot 2 holds this older management
+                    // Management check at the date DataReferintaOUG20. Slot 2 holds this older management
                     // amount, and slot 3 gets the current one below.
-                    if (SjqtrG5OhBZ(managementFunctionId, 10))
+                    if (SuntDiferite(managementFunctionId, 10))
                     {
-                        NomSalariuGrilaConducereRow managementRow = new NomSalariuGrilaConducereValuesManager().Search(Globals.GetSetariScoala().TipUnitate.ToString(), managementFunctionId.ToString(), baseRow.NomStudii, new DateTime?(KWQtrjTBmPI), new bool?(false), null);
+                        NomSalariuGrilaConducereRow managementRow = new NomSalariuGrilaConducereValuesManager().Search(Globals.GetSetariScoala().TipUnitate.ToString(), managementFunctionId.ToString(), baseRow.NomStudii, new DateTime?(DataReferintaOUG20), new bool?(false), null);
 						values[2] = (decimal)Convert.ToUInt32(managementRow.NomSalariuGrilaConducereValue);
 						// A zero grid value falls back to the person's stored full-norm grid
-						// salary for the month of KWQtrjTBmPI. This only happens when a staff
+						// salary for the month of DataReferintaOUG20. This only happens when a staff
 						// state exists for that month and the person is found in it.
 						if (managementRow.NomSalariuGrilaConducereValue == 0)
 						{
-							List<StatePersonalRow> staffStates = new StatePersonal.StatePersonalManager().Search(new int?(KWQtrjTBmPI.Month), new int?(KWQtrjTBmPI.Year));
+							List<StatePersonalRow> staffStates = new StatePersonal.StatePersonalManager().Search(new int?(DataReferintaOUG20.Month), new int?(DataReferintaOUG20.Year));
 							if (staffStates != null && staffStates.Count > 0)
 							{
 								List<PersoaneRow> persons = new xhxPOTNrROIB6tKByrw.tv8DmwNCQ6i6KA4Zu19().gaityAN96tS(personId.ToString(), staffStates[0].IdStatPersonal);
@@ -87,7 +87,7 @@ namespace WinSal.Classes.Core.UI
 								}
 							}
 						}
-                        if (Globals.GetUIVersion() >= 163)
+                        if ((int)Globals.GetUIVersion() >= 163)
                         {
                             // For management staff, slot 10 keeps the grade grid value and slot 9
                             // takes the management grid value.
@@ -97,17 +97,17 @@ namespace WinSal.Classes.Core.UI
                     }
                     else
                     {
-                        NomSalariuGrilaNedidacticRow gradeRow = new NomSalariuGrilaNedidacticValuesManager().Search(new int?(Convert.ToInt32(functionId)), grade, new DateTime?(KWQtrjTBmPI), new bool?(false));
+                        NomSalariuGrilaNedidacticRow gradeRow = new NomSalariuGrilaNedidacticValuesManager().Search(new int?(Convert.ToInt32(functionId)), grade, new DateTime?(DataReferintaOUG20), new bool?(false));
                         values[2] = (decimal)Convert.ToUInt32(gradeRow.NomSalariuGrilMax);
                     }
-                    if (Globals.GetUIVersion() >= 84)
+                    if ((int)Globals.GetUIVersion() >= 84)
                     {
                         // The first argument (2) picks the staff category. The sibling methods
                         // pass 3 and 4, matching the category string given to GetValueGrila.
-                        values[4] = U0FtrlhyayL(2, functionId, grade, amount, option, flag, referenceDate);
+                        values[4] = GetSalariuMinimVechime(2, functionId, grade, amount, option, flag, referenceDate);
                         values[4] = Math.Ceiling(values[4]);
                     }
-                    if (Globals.GetUIVersion() >= 158)
+                    if ((int)Globals.GetUIVersion() >= 158)
                     {
                         // From version 158 the amount is raised 10% and rounded up to a whole
                         // number. For example, 4537 × 1.1 = 4990.7, which becomes 4991. The cast
@@ -117,25 +117,25 @@ namespace WinSal.Classes.Core.UI
                 }
                 // This writes slots[index], so with index 3 the older amount in slot 2 is kept,
                 // while with index 2 it is overwritten.
-                if (SjqtrG5OhBZ(managementFunctionId, 10))
+                if (SuntDiferite(managementFunctionId, 10))
                 {
                     NomSalariuGrilaConducereRow currentManagementRow = new NomSalariuGrilaConducereValuesManager().Search(Globals.GetSetariScoala().TipUnitate.ToString(), managementFunctionId.ToString(), baseRow.NomStudii, new DateTime?(calculationDate), new bool?(false), null);
                     values[index] = (decimal)Convert.ToUInt32(currentManagementRow.NomSalariuGrilaConducereValue);
-                    if (Globals.GetUIVersion() >= 158)
+                    if ((int)Globals.GetUIVersion() >= 158)
                     {
                         // Same 10% raise with ceiling as slot 4. For example, 1200 gives 1320.
                         values[index] = (int)Math.Ceiling(values[index] * 1.1m);
                     }
-                    // The new-grid management amount at the date uyHtrZO5fRe, for the chosen 2022
+                    // The new-grid management amount at the date DataGrila2022, for the chosen 2022
                     // grid version, goes to slot 5.
-                    NomSalariuGrilaConducereRow newManagementRow = new NomSalariuGrilaConducereValuesManager().Search(Globals.GetSetariScoala().TipUnitate.ToString(), managementFunctionId.ToString(), baseRow.NomStudii, new DateTime?(uyHtrZO5fRe), new bool?(false), new int?((int)gridVersion));
+                    NomSalariuGrilaConducereRow newManagementRow = new NomSalariuGrilaConducereValuesManager().Search(Globals.GetSetariScoala().TipUnitate.ToString(), managementFunctionId.ToString(), baseRow.NomStudii, new DateTime?(DataGrila2022), new bool?(false), new int?((int)gridVersion));
 					values[5] = (decimal)Convert.ToUInt32(newManagementRow.NomSalariuGrilaConducereValue);
-					NomSalariuGrilaNedidacticRow newGradeRow = new NomSalariuGrilaNedidacticValuesManager().Search(new int?(Convert.ToInt32(functionId)), grade, new DateTime?(uyHtrZO5fRe), new bool?(false));
+					NomSalariuGrilaNedidacticRow newGradeRow = new NomSalariuGrilaNedidacticValuesManager().Search(new int?(Convert.ToInt32(functionId)), grade, new DateTime?(DataGrila2022), new bool?(false));
                     DateTime? startDate = newGradeRow.DataInceput;
                     // The new-grid maximum is used only when the row found starts exactly on
-                    // uyHtrZO5fRe. A row valid from an earlier date, or one with no start date,
+                    // DataGrila2022. A row valid from an earlier date, or one with no start date,
                     // gives 0 instead of carrying the old value over.
-                    if (startDate.HasValue ? startDate.GetValueOrDefault() == uyHtrZO5fRe : false)
+                    if (startDate.HasValue ? startDate.GetValueOrDefault() == DataGrila2022 : false)
                     {
                         // On the management path the new grade maximum goes to slot 8, because
                         // slot 5 already holds the management amount.
@@ -145,7 +145,7 @@ namespace WinSal.Classes.Core.UI
                     {
                         values[8] = 0m;
                     }
-                    if (Globals.GetUIVersion() >= 163)
+                    if ((int)Globals.GetUIVersion() >= 163)
                     {
                         values[10] = new NomSalariuGrilaOug57ValuesManager().GetValueGrila(2.ToString(), category.ToString(), null, level.ToString(), null, new DateTime?(calculationDate), grade.ToString());
                         values[9] = new NomSalariuGrilaOug57ConducereValuesManager().GetSalariuGrila(unitType.ToString(), managementFunctionId.ToString(), level.ToString(), new DateTime?(calculationDate));
@@ -155,13 +155,13 @@ namespace WinSal.Classes.Core.UI
                 {
                     NomSalariuGrilaNedidacticRow currentGradeRow = new NomSalariuGrilaNedidacticValuesManager().Search(new int?(Convert.ToInt32(functionId)), grade, new DateTime?(calculationDate), new bool?(false));
                     values[index] = (decimal)Convert.ToUInt32(currentGradeRow.NomSalariuGrilMax);
-                    if (Globals.GetUIVersion() >= 158)
+                    if ((int)Globals.GetUIVersion() >= 158)
                     {
                         values[index] = (int)Math.Ceiling(values[index] * 1.1m);
                     }
-                    NomSalariuGrilaNedidacticRow newGradeRow = new NomSalariuGrilaNedidacticValuesManager().Search(new int?(Convert.ToInt32(functionId)), grade, new DateTime?(uyHtrZO5fRe), new bool?(false));
+                    NomSalariuGrilaNedidacticRow newGradeRow = new NomSalariuGrilaNedidacticValuesManager().Search(new int?(Convert.ToInt32(functionId)), grade, new DateTime?(DataGrila2022), new bool?(false));
                     DateTime? startDate = newGradeRow.DataInceput;
-                    if (startDate.HasValue ? startDate.GetValueOrDefault() == uyHtrZO5fRe : false)
+                    if (startDate.HasValue ? startDate.GetValueOrDefault() == DataGrila2022 : false)
                     {
                         values[5] = (decimal)Convert.ToUInt32(newGradeRow.NomSalariuGrilMax);
                     }
@@ -169,7 +169,7 @@ namespace WinSal.Classes.Core.UI
                     {
                         values[5] = 0m;
                     }
-                    if (Globals.GetUIVersion() >= 163)
+                    if ((int)Globals.GetUIVersion() >= 163)
                     {
                         // Non-management staff have no separate grade value, so slot 10 is cleared
                         // and slot 9 holds the grade grid value.
@@ -181,10 +181,10 @@ namespace WinSal.Classes.Core.UI
             return values;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static decimal[] l8mtrahv675(int functionId, int typeId, int grade, decimal amount, int secondaryId, int option, DateTime calculationDate, PersonEditManager.VersiuneGrile2022 gridVersion, bool? flag, DateTime? referenceDate, int level, int category)
+        private static decimal[] GetGrilaCabinet(int functionId, int typeId, int grade, decimal amount, int secondaryId, int option, DateTime calculationDate, PersonEditManager.VersiuneGrile2022 gridVersion, bool? flag, DateTime? referenceDate, int level, int category)
         {
             decimal[] values = new decimal[11];
-            if (Globals.GetUIVersion() < 71)
+            if ((int)Globals.GetUIVersion() < 71)
             {
                 NomSalariuGrilaNedidacticRow currentRow = new NomSalariuGrilaNedidacticValuesManager().Search(new int?(Convert.ToInt32(functionId)), new DateTime?(calculationDate), new bool?(false));
                 values[0] = (decimal)Convert.ToUInt32(currentRow.NomSalariuGrilMin);
@@ -192,7 +192,7 @@ namespace WinSal.Classes.Core.UI
                 values[2] = 0m;
                 values[3] = 0m;
             }
-            else if (Globals.GetUIVersion() < 82)
+            else if ((int)Globals.GetUIVersion() < 82)
             {
                 NomSalariuGrilaNedidacticRow oldRow = new NomSalariuGrilaNedidacticValuesManager().Search(new int?(Convert.ToInt32(functionId)), new DateTime?(gVstruyps0I), new bool?(false));
                 values[0] = (decimal)Convert.ToUInt32(oldRow.NomSalariuGrilMin);
@@ -223,21 +223,21 @@ namespace WinSal.Classes.Core.UI
                 NomSalariuGrilaNedidacticRow gradeRow = new NomSalariuGrilaNedidacticValuesManager().Search(new int?(Convert.ToInt32(functionId)), grade, new DateTime?(calculationDate), new bool?(false));
                 values[2] = (decimal)Convert.ToUInt32(gradeRow.NomSalariuGrilMax);
                 values[3] = 0m;
-                if (Globals.GetUIVersion() >= 84)
+                if ((int)Globals.GetUIVersion() >= 84)
                 {
-                    values[4] = U0FtrlhyayL(3, functionId, grade, amount, option, flag, referenceDate);
+                    values[4] = GetSalariuMinimVechime(3, functionId, grade, amount, option, flag, referenceDate);
                     values[4] = Math.Ceiling(values[4]);
                 }
-                if (Globals.GetUIVersion() >= 158)
+                if ((int)Globals.GetUIVersion() >= 158)
                 {
                     // Both the grade amount and the slot 4 amount get the 10% raise with ceiling.
                     // For example, 3000 gives 3300.
                     values[2] = (int)Math.Ceiling(values[2] * 1.1m);
                     values[4] = (int)Math.Ceiling(values[4] * 1.1m);
                 }
-                NomSalariuGrilaNedidacticRow newGradeRow = new NomSalariuGrilaNedidacticValuesManager().Search(new int?(Convert.ToInt32(functionId)), grade, new DateTime?(uyHtrZO5fRe), new bool?(false));
+                NomSalariuGrilaNedidacticRow newGradeRow = new NomSalariuGrilaNedidacticValuesManager().Search(new int?(Convert.ToInt32(functionId)), grade, new DateTime?(DataGrila2022), new bool?(false));
                 DateTime? startDate = newGradeRow.DataInceput;
-                DateTime newGridDate = uyHtrZO5fRe;
+                DateTime newGridDate = DataGrila2022;
                 if (startDate.HasValue ? startDate.GetValueOrDefault() == newGridDate : false)
                 {
                     values[5] = (decimal)Convert.ToUInt32(newGradeRow.NomSalariuGrilMax);
@@ -246,7 +246,7 @@ namespace WinSal.Classes.Core.UI
                 {
                     values[5] = 0m;
                 }
-                if (Globals.GetUIVersion() >= 163)
+                if ((int)Globals.GetUIVersion() >= 163)
                 {
                     values[9] = new NomSalariuGrilaOug57ValuesManager().GetValueGrila(3.ToString(), category.ToString(), null, level.ToString(), null, new DateTime?(calculationDate), grade.ToString());
                 }
@@ -254,10 +254,10 @@ namespace WinSal.Classes.Core.UI
             return values;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		private static decimal[] NyVtr2fcHib(int functionId, int managementLevel, int grade, decimal amount, int managementFunctionId, int option, bool useAlternative, DateTime calculationDate, PersonEditManager.VersiuneGrile2022 gridVersion, bool? flag, DateTime? referenceDate, int? unitType, int level, int category)
+		private static decimal[] GetGrilaAP(int functionId, int managementLevel, int grade, decimal amount, int managementFunctionId, int option, bool useAlternative, DateTime calculationDate, PersonEditManager.VersiuneGrile2022 gridVersion, bool? flag, DateTime? referenceDate, int? unitType, int level, int category)
         {
             decimal[] values = new decimal[11];
-            if (Globals.GetUIVersion() < 71)
+            if ((int)Globals.GetUIVersion() < 71)
             {
                 NomSalariuGrilaNedidacticRow currentRow = new NomSalariuGrilaNedidacticValuesManager().Search(new int?(Convert.ToInt32(functionId)), new DateTime?(calculationDate), new bool?(false));
                 values[0] = (decimal)Convert.ToUInt32(currentRow.NomSalariuGrilMin);
@@ -272,17 +272,17 @@ namespace WinSal.Classes.Core.UI
                 PersonEditManager.SgfhtcMkBRcINrGm8fO filter = new PersonEditManager.SgfhtcMkBRcINrGm8fO();
                 filter.I8jrvAHpOnE = functionId;
                 NomSalariuGrilaNedidacticRow baseRow;
-                // Before version 121 the base grid comes from mFdtrgrAV63 with separate min and
+                // Before version 121 the base grid comes from DataReferintaL63 with separate min and
                 // max. From 121 on it comes from AkltrTCAYOo, and min is set equal to max.
-                if (Globals.GetUIVersion() < 121)
+                if ((int)Globals.GetUIVersion() < 121)
                 {
-                    baseRow = new NomSalariuGrilaNedidacticValuesManager().Search(new int?(Convert.ToInt32(functionId)), new DateTime?(mFdtrgrAV63), new bool?(false));
+                    baseRow = new NomSalariuGrilaNedidacticValuesManager().Search(new int?(Convert.ToInt32(functionId)), new DateTime?(DataReferintaL63), new bool?(false));
                     if (functionId != 0)
                     {
                         NomSalariuGrilaNedidacticRow functionRow = new NomSalariuGrilaNedidacticManager().Select(functionId);
                         if (functionRow.IdFunctieReferinta.HasValue)
                         {
-                            baseRow = new NomSalariuGrilaNedidacticValuesManager().Search(new int?(functionRow.IdFunctieReferinta.Value), new DateTime?(mFdtrgrAV63), new bool?(false));
+                            baseRow = new NomSalariuGrilaNedidacticValuesManager().Search(new int?(functionRow.IdFunctieReferinta.Value), new DateTime?(DataReferintaL63), new bool?(false));
                             filter.I8jrvAHpOnE = functionRow.IdFunctieReferinta.Value;
                         }
                     }
@@ -308,27 +308,27 @@ namespace WinSal.Classes.Core.UI
                 // below.
                 values[2] = values[1];
                 values[3] = values[1];
-                if (Globals.GetUIVersion() >= 84)
+                if ((int)Globals.GetUIVersion() >= 84)
                 {
-                    values[4] = U0FtrlhyayL(4, functionId, grade, amount, option, flag, referenceDate);
+                    values[4] = GetSalariuMinimVechime(4, functionId, grade, amount, option, flag, referenceDate);
                     values[4] = Math.Ceiling(values[4]);
                 }
-                if (Globals.GetUIVersion() >= 158)
+                if ((int)Globals.GetUIVersion() >= 158)
                 {
                     values[2] = (int)Math.Ceiling(values[2] * 1.1m);
                     values[4] = (int)Math.Ceiling(values[4] * 1.1m);
                 }
-                if (Globals.GetUIVersion() >= 163)
+                if ((int)Globals.GetUIVersion() >= 163)
                 {
                     values[9] = new NomSalariuGrilaOug57ValuesManager().GetValueGrila(4.ToString(), category.ToString(), null, level.ToString(), null, new DateTime?(calculationDate), grade.ToString());
                 }
-                // Management staff take slot 5 from the management grid at uyHtrZO5fRe. Otherwise
+                // Management staff take slot 5 from the management grid at DataGrila2022. Otherwise
                 // slot 5 comes from the grade grid.
-                if (SjqtrG5OhBZ(managementFunctionId, 14))
+                if (SuntDiferite(managementFunctionId, 14))
                 {
-                    NomSalariuGrilaConducereRow managementRow = new NomSalariuGrilaConducereValuesManager().Search(Globals.GetSetariScoala().TipUnitate.ToString(), managementFunctionId.ToString(), baseRow.NomStudii, new DateTime?(uyHtrZO5fRe), new bool?(false), new int?((int)gridVersion));
+                    NomSalariuGrilaConducereRow managementRow = new NomSalariuGrilaConducereValuesManager().Search(Globals.GetSetariScoala().TipUnitate.ToString(), managementFunctionId.ToString(), baseRow.NomStudii, new DateTime?(DataGrila2022), new bool?(false), new int?((int)gridVersion));
                     values[5] = (decimal)Convert.ToUInt32(managementRow.NomSalariuGrilaConducereValue);
-                    if (Globals.GetUIVersion() >= 163)
+                    if ((int)Globals.GetUIVersion() >= 163)
                     {
                         values[10] = new NomSalariuGrilaOug57ValuesManager().GetValueGrila(4.ToString(), category.ToString(), null, level.ToString(), null, new DateTime?(calculationDate), grade.ToString());
                         values[9] = new NomSalariuGrilaOug57ConducereValuesManager().GetSalariuGrila(unitType.ToString(), managementFunctionId.ToString(), managementLevel.ToString(), new DateTime?(calculationDate));
@@ -336,10 +336,10 @@ namespace WinSal.Classes.Core.UI
                 }
                 else
                 {
-                    // New-grid rows for category 4 and this grade at uyHtrZO5fRe, narrowed by the
+                    // New-grid rows for category 4 and this grade at DataGrila2022, narrowed by the
                     // filter. useAlternative chooses which of two selectors picks the row. If
                     // nothing matches, slot 5 stays 0.
-                    List<NomSalariuGrilaNedidacticRow> rows = Enumerable.ToList(Enumerable.Where((IEnumerable<NomSalariuGrilaNedidacticRow>)new NomSalariuGrilaNedidacticValuesManager().SearchAsDataSource(null, null, null, 4, grade.ToString(), null, null, new DateTime?(uyHtrZO5fRe), new bool?(false), null, null), filter.TiprvUagXid));
+                    List<NomSalariuGrilaNedidacticRow> rows = Enumerable.ToList(Enumerable.Where((IEnumerable<NomSalariuGrilaNedidacticRow>)new NomSalariuGrilaNedidacticValuesManager().SearchAsDataSource(null, null, null, 4, grade.ToString(), null, null, new DateTime?(DataGrila2022), new bool?(false), null, null), filter.TiprvUagXid));
                     if (rows != null && rows.Count > 0)
                     {
                         if (!useAlternative)
@@ -363,10 +363,10 @@ namespace WinSal.Classes.Core.UI
                     {
                         // If the filter leaves no rows, the lookup falls back to the function's
                         // own grade row. That row is used only when it starts exactly on
-                        // uyHtrZO5fRe.
-                        NomSalariuGrilaNedidacticRow newGradeRow = new NomSalariuGrilaNedidacticValuesManager().Search(new int?(Convert.ToInt32(functionId)), grade, new DateTime?(uyHtrZO5fRe), new bool?(false));
+                        // DataGrila2022.
+                        NomSalariuGrilaNedidacticRow newGradeRow = new NomSalariuGrilaNedidacticValuesManager().Search(new int?(Convert.ToInt32(functionId)), grade, new DateTime?(DataGrila2022), new bool?(false));
                         DateTime? startDate = newGradeRow.DataInceput;
-                        DateTime newGridDate = uyHtrZO5fRe;
+                        DateTime newGridDate = DataGrila2022;
                         if (startDate.HasValue ? startDate.GetValueOrDefault() == newGridDate : false)
                         {
                             values[5] = (decimal)Convert.ToUInt32(newGradeRow.NomSalariuGrilMax);

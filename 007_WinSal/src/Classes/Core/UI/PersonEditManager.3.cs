@@ -48,11 +48,11 @@ namespace WinSal.Classes.Core.UI
                 // one exists, and later filters the management rows.
                 int coefReferinta = coefOreID;
                 NomSalariuGrilaNedidacticRow nomSalariuGrilaNedidactic;
-                // From setting 71 up to 120 the grid is read at the mFdtrgrAV63 reference date,
+                // From setting 71 up to 120 the grid is read at the DataReferintaL63 reference date,
                 // keeping the real min and max.
                 if (Convert.ToInt32(Globals.GetUIVersion()) < 121)
                 {
-                    nomSalariuGrilaNedidactic = new NomSalariuGrilaNedidacticValuesManager().Search(Convert.ToInt32(coefOreID), mFdtrgrAV63, false);
+                    nomSalariuGrilaNedidactic = new NomSalariuGrilaNedidacticValuesManager().Search(Convert.ToInt32(coefOreID), DataReferintaL63, false);
                     if (coefOreID != 0)
                     {
                         // Id 0 has no position row, so the reference lookup is skipped and the
@@ -61,7 +61,7 @@ namespace WinSal.Classes.Core.UI
                         if (nomAnt.IdFunctieReferinta.HasValue)
                         {
                             coefReferinta = nomAnt.IdFunctieReferinta.Value;
-                            nomSalariuGrilaNedidactic = new NomSalariuGrilaNedidacticValuesManager().Search(nomAnt.IdFunctieReferinta.Value, mFdtrgrAV63, false);
+                            nomSalariuGrilaNedidactic = new NomSalariuGrilaNedidacticValuesManager().Search(nomAnt.IdFunctieReferinta.Value, DataReferintaL63, false);
                         }
                     }
 
@@ -125,10 +125,10 @@ namespace WinSal.Classes.Core.UI
                 if (TimpInvatamantWithoutSecondaryStudii > 0 && withGradDidactic(TimpInvatamantWithoutSecondaryStudii, 200))
                 {
                     // This lookup is keyed by unit type, teaching time and the studies of the row
-                    // chosen above, at the uyHtrZO5fRe date and the grid version.
+                    // chosen above, at the DataGrila2022 date and the grid version.
                     NomSalariuGrilaConducereRow cond = new NomSalariuGrilaConducereValuesManager()
                         .Search(Globals.GetSetariScoala().TipUnitate.ToString(),
-                        TimpInvatamantWithoutSecondaryStudii.ToString(), nomSalariuGrilaNedidactic.NomStudii, uyHtrZO5fRe, false, (int)wVersion);
+                        TimpInvatamantWithoutSecondaryStudii.ToString(), nomSalariuGrilaNedidactic.NomStudii, DataGrila2022, false, (int)wVersion);
 
                     mReturn[5] = Convert.ToUInt32(cond.NomSalariuGrilaConducereValue);
 
@@ -151,7 +151,7 @@ namespace WinSal.Classes.Core.UI
                     // one.
                     List<NomSalariuGrilaNedidacticRow> nomcond = new NomSalariuGrilaNedidacticValuesManager()
                         .SearchAsDataSource(null, null, null, (int)EnumCatGradule.DIR_EXEC, salariuGrilaValue.ToString(), null, null,
-                        uyHtrZO5fRe, false, null, null).Where(o => o.IdFunctieReferinta == coefReferinta).ToList();
+                        DataGrila2022, false, null, null).Where(o => o.IdFunctieReferinta == coefReferinta).ToList();
 
                     if (nomcond != null && nomcond.Count > 0 )
                     {
@@ -177,10 +177,10 @@ namespace WinSal.Classes.Core.UI
                     else
                     {
                         // Used when no director row points to the reference position. The value is
-                        // accepted only when the row starts exactly on uyHtrZO5fRe.
-                        NomSalariuGrilaNedidacticRow nrR = new NomSalariuGrilaNedidacticValuesManager().Search(Convert.ToInt32(coefOreID), salariuGrilaValue, uyHtrZO5fRe, false);
+                        // accepted only when the row starts exactly on DataGrila2022.
+                        NomSalariuGrilaNedidacticRow nrR = new NomSalariuGrilaNedidacticValuesManager().Search(Convert.ToInt32(coefOreID), salariuGrilaValue, DataGrila2022, false);
 
-                        if(nrR.DataInceput == uyHtrZO5fRe)
+                        if(nrR.DataInceput == DataGrila2022)
                         {    
                             mReturn[5] = Convert.ToUInt32(nrR.NomSalariuGrilMax);
                             
@@ -248,7 +248,7 @@ namespace WinSal.Classes.Core.UI
                 {
                     cond = new NomSalariuGrilaConducereValuesManager()
                         .Search(Globals.GetSetariScoala().TipUnitate.ToString(),
-                        TimpInvatamantButWithoutSecondary.ToString(), nomSalariuGrilaNedidacticTemp.NomStudii, uyHtrZO5fRe, false, (int)wVersion);
+                        TimpInvatamantButWithoutSecondary.ToString(), nomSalariuGrilaNedidacticTemp.NomStudii, DataGrila2022, false, (int)wVersion);
 
                     mReturn[5] = Convert.ToUInt32(cond.NomSalariuGrilaConducereValue);
 
@@ -353,7 +353,7 @@ namespace WinSal.Classes.Core.UI
                 {
                     NomSalariuGrilaConducereRow cond = new NomSalariuGrilaConducereValuesManager()
                         .Search(Globals.GetSetariScoala().TipUnitate.ToString(),
-                        TimpInvatamantButWithoutSecondarStudii.ToString(), nomSalariuGrilaNedidactic.NomStudii, uyHtrZO5fRe, false, (int)wVersion);
+                        TimpInvatamantButWithoutSecondarStudii.ToString(), nomSalariuGrilaNedidactic.NomStudii, DataGrila2022, false, (int)wVersion);
 
                     mReturn[5] = Convert.ToUInt32(cond.NomSalariuGrilaConducereValue);
 
@@ -370,11 +370,11 @@ namespace WinSal.Classes.Core.UI
                 else
                 {
                     // When the row found at MVotrsQjhPH has id 0, the row is looked up again at
-                    // uyHtrZO5fRe so its start date can limit the search below.
+                    // DataGrila2022 so its start date can limit the search below.
                     if (nomSalariuGrilaNedidactic.IDNomSalariuGrilaNedidacticValue == 0)
                     {
                         nomSalariuGrilaNedidactic = new NomSalariuGrilaNedidacticValuesManager().Search(
-                        Convert.ToInt32(coefOreId), uyHtrZO5fRe, false);
+                        Convert.ToInt32(coefOreId), DataGrila2022, false);
                     }
                     var grideNed = new NomSalariuGrilaNedidacticValuesManager().SearchAsDataSource(null, null, null, 6
                          , salariuGrilaValue.ToString(), null, null, null, false, null, null)

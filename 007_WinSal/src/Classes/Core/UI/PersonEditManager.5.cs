@@ -23,7 +23,7 @@ namespace WinSal.Classes.Core.UI
                 // For category 1 rows the chosen seniority must have a relation under regime L153.
                 // If it does not, the same message goes on all three seniority fields so that each
                 // one shows it.
-                if (Globals.GetUIVersion() >= VersiuneLegislatie.Versiunea154 && !Enumerable.Any(NomVechimeInvatamantRelationManager.GetAllRelations(), (u) => u.GuidId == row.IDNomVechimeInvatamant && u.Regim == RelationRowType.L153))
+                if (Globals.GetUIVersion() >= (UIVersion)154 && !Enumerable.Any(NomVechimeInvatamantRelationManager.GetAllRelations(), (u) => u.GuidId == row.IDNomVechimeInvatamant && u.Regim == RelationRowType.L153))
                 {
                     dictEroriValidariRow["IDNomVechimeInEducatie"] = DeploymentConstants.MsgDDVechimeInEducatieInv;
                     dictEroriValidariRow["IDNomVechimeInEducatieOUG20"] = DeploymentConstants.MsgDDVechimeInEducatieInv;
@@ -33,10 +33,10 @@ namespace WinSal.Classes.Core.UI
 
             // From version 154 on, only the category 1 relation check above applies; the checks
             // against the previous month and the earlier values are skipped.
-            if (Globals.GetUIVersion() >= VersiuneLegislatie.Versiunea154)
+            if (Globals.GetUIVersion() >= (UIVersion)154)
                 return;
 
-            if (Globals.GetUIVersion() >= VersiuneLegislatie.Versiunea103)
+            if (Globals.GetUIVersion() >= (UIVersion)103)
             {
                 if(row.IDNomCategorieAngajare == 1) //DD
                 {
@@ -173,7 +173,7 @@ namespace WinSal.Classes.Core.UI
                 dictEroriValidariRow["NormaCumul"] = WinSal.Resources.Mesaje.EDSD_3017;
             }
 
-            if(Globals.GetUIVersion() >= VersiuneLegislatie.Versiunea163)
+            if(Globals.GetUIVersion() >= (UIVersion)163)
             {
                 // Value throws if either grid salary is null. Both values being 0 puts the same
                 // message on both fields.
@@ -187,7 +187,7 @@ namespace WinSal.Classes.Core.UI
 
             // This cap applies only from version 187 up to, but not including, 206. From 206 the
             // rule below replaces it.
-            if(Globals.GetUIVersion() >= VersiuneLegislatie.Versiunea187 && Globals.GetUIVersion() < VersiuneLegislatie.Versiunea206)
+            if(Globals.GetUIVersion() >= (UIVersion)187 && Globals.GetUIVersion() < (UIVersion)206)
             {
                 if (row.SporPracticaPedagogicaPr.Value > 0)
                 {
@@ -226,7 +226,7 @@ namespace WinSal.Classes.Core.UI
 
             }
 
-            if (Globals.GetUIVersion() >= VersiuneLegislatie.Versiunea206)
+            if (Globals.GetUIVersion() >= (UIVersion)206)
             {
                 if (row.SporPracticaPedagogicaPr.Value > 0)
                 {
@@ -346,7 +346,7 @@ namespace WinSal.Classes.Core.UI
                 dictEroriValidariRow["NormaCumul"] = msg;
                 dictEroriValidariRow["NormaPlataCuOra"] = msg;
             }
-            else if (Globals.GetUIVersion() < VersiuneLegislatie.Versiunea77 && row.NormaCumul > 0)
+            else if (Globals.GetUIVersion() < (UIVersion)77 && row.NormaCumul > 0)
             {
                 if (row.IDNomCategorieAngajare == 1)
                 {
@@ -377,7 +377,7 @@ namespace WinSal.Classes.Core.UI
                 dictEroriValidariRow["NormaDegrevare"] = msg;
             }
 
-            if (Globals.GetUIVersion() >= VersiuneLegislatie.Versiunea203)
+            if (Globals.GetUIVersion() >= (UIVersion)203)
             {
                 if (row.PostRezervat == true)
                 {

@@ -118,10 +118,10 @@ namespace WinSal.Classes.Core.UI
                 bool dataPlecareValida = true;
                 if (detRow.DataPlecare != null)
                 {
-                    // A leaving date must fall in the same month and year as HF1trIJ0smH. When it
+                    // A leaving date must fall in the same month and year as _lunaAnCurenta. When it
                     // does not, the flag is cleared so the later suspension and reactivation
                     // checks skip comparing against it.
-                    if (!(detRow.DataPlecare.Value.Month == this.HF1trIJ0smH.Month && detRow.DataPlecare.Value.Year == this.HF1trIJ0smH.Year))
+                    if (!(detRow.DataPlecare.Value.Month == this._lunaAnCurenta.Month && detRow.DataPlecare.Value.Year == this._lunaAnCurenta.Year))
                     {
                         returnResult[ResTranslation.EDSD_Co00069] = Mesaje.EDSD_0268;
                         dataPlecareValida = false;
@@ -142,7 +142,7 @@ namespace WinSal.Classes.Core.UI
                     // because its date is expected to lie outside the current month.
                     if (!detRow.SuspendatDinLunaPrecedenta)
                     {
-                        if (!(detRow.DataSuspendarii.Value.Month == this.HF1trIJ0smH.Month && detRow.DataSuspendarii.Value.Year == this.HF1trIJ0smH.Year))
+                        if (!(detRow.DataSuspendarii.Value.Month == this._lunaAnCurenta.Month && detRow.DataSuspendarii.Value.Year == this._lunaAnCurenta.Year))
                         {
                             returnResult[ResTranslation.EDSD_Co00045] = Mesaje.EDSD_3391;
                         }
@@ -170,7 +170,7 @@ namespace WinSal.Classes.Core.UI
                 {
                     if (!detRow.ReactivatInLunaPrecedenta)
                     {
-                        if (!(detRow.DataReactivarii.Value.Month == this.HF1trIJ0smH.Month && detRow.DataReactivarii.Value.Year == this.HF1trIJ0smH.Year))
+                        if (!(detRow.DataReactivarii.Value.Month == this._lunaAnCurenta.Month && detRow.DataReactivarii.Value.Year == this._lunaAnCurenta.Year))
                         {
                             returnResult[ResTranslation.EDSD_Co00044] = Mesaje.EDSD_3395;
                         }

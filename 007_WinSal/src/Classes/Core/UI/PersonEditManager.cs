@@ -20,6 +20,24 @@ namespace WinSal.Classes.Core.UI
     public abstract partial class PersonEditManager
     {
 
+        /// <summary>
+        /// Employment categories, as Compute.CategorieAngajare numbers them. The numbers follow the code:
+        /// each grid method passes its category to the OUG57 grid (non-teaching 2, cabinet 3, AP 4, garda 7)
+        /// and 2/3 are checked with the auxiliary/non-teaching "no job" ids; GRD, CONTRACTUAL and MANAGEMENT
+        /// take the remaining 5, 6, 8 in the order CalculeazaGrila lists them (not confirmed elsewhere).
+        /// </summary>
+        private enum CA
+        {
+            DIDACTIC = CategorieAngajare.Didactic,
+            NEDIDACTIC = CategorieAngajare.Auxiliar,
+            CABINET_PARLAMENTAR = CategorieAngajare.Nedidactic,
+            ASISTENT_PARLAMENTAR = CategorieAngajare.NedidacticTORVAVIK,
+            GRD = CategorieAngajare.PersonalContractual,
+            CONTRACTUAL = CategorieAngajare.FunctionariPublici,
+            GARDA_DE_MEDIU = CategorieAngajare.Demnitari,
+            MANAGEMENT = CategorieAngajare.AuxiliarTORVAVIK,
+        }
+
         public static bool EsteScutitImpozit;
 
         private static readonly DateTime DataReferintaL63;
@@ -33,6 +51,11 @@ namespace WinSal.Classes.Core.UI
         private static readonly DateTime DataGrila2022;
         private static readonly DateTime DataSchimbareVechime;
         private static readonly string GradatieImplicita;
+        // Grid dates read by the cabinet (UI 71-81), UI 121+ and teacher grid lookups; like the dates
+        // above, no piece assigns them (their values are not in the tree).
+        private static readonly DateTime gVstruyps0I;
+        private static readonly DateTime AkltrTCAYOo;
+        private static readonly DateTime MVotrsQjhPH;
 
         private const int IndexL63Min = 0;
         private const int IndexL63Max = 1;
@@ -166,6 +189,13 @@ namespace WinSal.Classes.Core.UI
         private System.Globalization.CultureInfo _cultura;
         private IComputeItem _computeItem;
         private bool _incarcat;
+        // Backing fields of IsNewRecord, NormaLunara, StatPersonalId, PrevSalariuGrila and
+        // SkipStatPlataNewVersion (PersonEditManager.10.cs), declared by no piece.
+        private bool _isNewRecord;
+        private int _normaLunara;
+        private int _statPersonalId;
+        private decimal? _prevSalariuGrila;
+        private bool _skipStatPlataNewVersion;
 
         /// <summary>
         /// Invoca cu parametru lunaAn = luna curenta de lucru.
@@ -393,7 +423,7 @@ namespace WinSal.Classes.Core.UI
                     break;
 
                 case (int)CA.GARDA_DE_MEDIU:
-                    x = GetGrilaGARDAMEDIU(b.IdFunctieNonDid,
+                    x = GetSalariiGrilaNedidactic(b.IdFunctieNonDid,
                                            b.IdStudii,
                                            b.IdGradatie,
                                            b.CoeficientL153,
@@ -443,7 +473,7 @@ namespace WinSal.Classes.Core.UI
 
             // Returns 0 when the person, the previous month's staff list, or a match for the
             // person in it is missing.
-            var persoaneRow = new PersoaneMapper().Select(idPersoana);
+            var persoaneRow = new WinSal.Classes.Core.StatePersonal.PersoaneManager().Select(idPersoana);
 
             if (persoaneRow != null)
             {
@@ -454,7 +484,7 @@ namespace WinSal.Classes.Core.UI
                 if (listSp.Count > 0)
                 {
                     // Only the first staff list found for the previous month is searched.
-                    var listPersoane = new PersoaneMapper().SearchByGuid(persoaneRow.PersoanaGuid.ToString(), listSp[0].IdStatPersonal);
+                    var listPersoane = new WinSal.Classes.Core.StatePersonal.PersoaneManager().SearchByGuidAndStatePersonalId(persoaneRow.PersoanaGuid.ToString(), listSp[0].IdStatPersonal);
                     if (listPersoane != null && listPersoane.Count > 0)
                     {
                         var idFunctie = idCategorieAngajare == (int)CA.DIDACTIC ? idFunctieDid : idFunctieNonDid;
@@ -574,7 +604,7 @@ namespace WinSal.Classes.Core.UI
                     ConducereIndex = 3;
 
                     /// inseamna ca suntem in UIVersion._2021_07 sau UIVersion._2021_08 sau UIVersion._2022
-                    if (IsDependentNonConducere(idFunctieConducere, 1))
+                    if (SuntDiferite(idFunctieConducere, 1))
                     {
                         var rowg = new NomSalariuGrilaConducereValuesManager()
                             .Search(tipUnitate.ToString(),
@@ -595,7 +625,7 @@ namespace WinSal.Classes.Core.UI
                             var listSp = manager.Search(PersonEditManager.DataReferintaOUG20.Month, PersonEditManager.DataReferintaOUG20.Year);
                             if (listSp != null && listSp.Count > 0)
                             {
-                                var listPersoane = new PersoaneMapper().SearchByGuid(incadrareGuid.ToString(), listSp[0].IdStatPersonal);
+                                var listPersoane = new WinSal.Classes.Core.StatePersonal.PersoaneManager().SearchByGuidAndStatePersonalId(incadrareGuid.ToString(), listSp[0].IdStatPersonal);
                                 if (listPersoane != null && listPersoane.Count > 0)
                                 {
                                     // This reads .Value directly, so a null saved OUG20 salary
@@ -644,7 +674,7 @@ namespace WinSal.Classes.Core.UI
 
                // This test is made for both UI version branches, so leadership and execution
                // values are filled for versions before 71 as well.
-               if (IsDependentNonConducere(idFunctieConducere, 1))
+               if (SuntDiferite(idFunctieConducere, 1))
                {
                    var r1 = new NomSalariuGrilaDidacticValuesManager().Search(idFunctieDid.ToString(),
                                                                               idStudii.ToString(),

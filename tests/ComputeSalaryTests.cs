@@ -1,0 +1,143 @@
+using System;
+using Compute;
+using Compute.Pontaj;
+using Xunit;
+
+namespace WinSal.Tests
+{
+    // One person's monthly pay through the program's own calculator for September 2026:
+    // AppVersion.GetUIVersionByDate gives Ver2_48 for that month, and ComputeSalary.InitComputeItem
+    // answers Ver2_48 with ComputeSalary_2_48 built on the four parameter sets and the school code.
+    // InitComputeItem itself is not called: ComputeSalary.cs stays out of the build until the old
+    // 1_13 - 1_17 calculators it also names compile, so the test builds what it returns.
+    // The steps are the ones the stat de plata runs: ComputeSalary (gross through the category
+    // processor), CalculeazaContributii, SalariuNet, RestDePlata.
+    public class ComputeSalaryTests
+    {
+        private static readonly DateTime Luna = new DateTime(2026, 9, 1);
+        private const int ZileLucratoare = 21;
+        private const int OreLucratoare = 168;
+
+        // The rates the test sets: pension (CAS) 25 %, health (CASS) 10 %, income tax 10 %,
+        // unemployment 0 %, minimum wage 4,050 (2,100 in the December 2019 set), average wage 8,855.
+        private static ParametriCalculRow Parametri(int an, int luna)
+        {
+            return new ParametriCalculRow
+            {
+                An = an,
+                Luna = luna,
+                ProcentCAS = 0.25m,
+                ProcentSanatate = 0.10m,
+                ProcentImpozit = 0.10m,
+                ProcentSomaj = 0m,
+                SalariulMinimPeEconomie = an == 2019 ? 2100m : 4050m,
+                SalariulMediuPeEconomie = 8855m,
+            };
+        }
+
+        private static IComputeItem Calculator()
+        {
+            Assert.Equal(UIVersion.Ver2_48, AppVersion.GetUIVersionByDate(Luna));
+            // What ComputeSalary.InitComputeItem returns for Ver2_48.
+            return new ComputeSalary_2_48(new ParametriCalculContainer(Parametri(2026, 9), Parametri(2017, 12), Parametri(2018, 12), Parametri(2019, 12)), "4711");
+        }
+
+        // A contractual employee (category 5) on a full norm with a tariff salary, every bonus
+        // percentage 0, who works every hour of the month. Besides the salary the category gets the
+        // food allowance: norm 1 * the December 2019 minimum wage / 6 = 2,100 / 6 = 350.
+        private static StatPlataDetaliiRow Persoana(decimal salariu)
+        {
+            var sp = new StatPlataDetaliiRow
+            {
+                IDNomCategorieAngajare = CategorieAngajare.PersonalContractual,
+                IdNomTipSalariat = 1,
+                IDNomEsteFunctieDeBaza = EsteFunctieDeBaza.Da,
+                IDNomPensionar = EstePensionar.Nu,
+                IDNomScutireImpozit = EsteScutitImpozit.Nu,
+                CoeficientNormare = 1m,
+                NormaDeBaza = 1m,
+                SalariuGrilaNormaCompleta = salariu,
+                SalariuTarifarNormat = salariu,
+                NumarPersoaneInIntretinere = 0,
+                CalculeazaDeducere = true,
+                UpdatePensie = true,
+                UpdateSanatate = true,
+                UpdateSomaj = true,
+                UpdateImpozit = true,
+            };
+            sp.Pontaj = new PontajRow
+            {
+                LunaAn = Luna,
+                EsteIncadrareaPrincipala = true,
+                ZileLucratoareInLuna = ZileLucratoare,
+                ZileLucrate = ZileLucratoare,
+                OreLucratoareInLuna = OreLucratoare,
+                OreLucrate = OreLucratoare,
+            };
+            return sp;
+        }
+
+        private static StatPlataDetaliiRow Calculeaza(StatPlataDetaliiRow sp)
+        {
+            IComputeItem calculator = Calculator();
+            Assert.Equal(0m, calculator.ComputeSalary(sp, ZileLucratoare));
+            calculator.CalculeazaContributii(sp, sp.VenitBrut.Value, 0m, 0m, 0m, 0m, ZileLucratoare, false);
+            calculator.SalariuNet(sp, 0m);
+            calculator.RestDePlata(sp);
+            return sp;
+        }
+
+        [Fact]
+        public void AFullMonthOnATariffSalaryGivesGrossContributionsTaxAndNetFromTheRates()
+        {
+            StatPlataDetaliiRow sp = Calculeaza(Persoana(6650m));
+
+            // Gross: the whole month worked, no bonus: 6,650 * 168 / 168 + 350 food allowance
+            // = 7,000.
+            Assert.Equal(6650m, sp.SalBazaRealizat);
+            Assert.Equal(350m, sp.IndemnizatieHranaRealizat);
+            Assert.Equal(7000m, sp.VenitBrut);
+            // CAS 25 % of 7,000 = 1,750; CASS 10 % of 7,000 = 700; unemployment 0.
+            Assert.Equal(1750m, sp.Pensie);
+            Assert.Equal(700m, sp.Sanatate);
+            Assert.Equal(0m, sp.Somaj);
+            // 7,000 is above minimum wage + 2,000 = 6,050, so no personal deduction.
+            Assert.Equal(0m, sp.DeducerePersonala);
+            // Net income 7,000 - 1,750 - 700 = 4,550 is the tax base; tax 10 % = 455.
+            Assert.Equal(4550m, sp.VenitNet);
+            Assert.Equal(4550m, sp.VenitBC);
+            Assert.Equal(455m, sp.Impozit);
+            // Net salary 4,550 - 455 = 4,095; nothing withheld, so all of it is paid.
+            Assert.Equal(4095m, sp.SalariuNet);
+            Assert.Equal(4095m, sp.RestDePlata);
+        }
+
+        [Fact]
+        public void ThePersonalDeductionAndTheTaxExemptionChangeOnlyTheTax()
+        {
+            // Gross 4,650 + 350 = 5,000 lies between the minimum wage (4,050) and 4,050 + 2,000:
+            // with no dependants the deduction is 20 % less 0.5 % for each started 50 above the
+            // minimum:
+            // ceil(950 / 50) = 19 steps, 20 - 9.5 = 10.5 % of 4,050 = 425.25, rounded 425.
+            StatPlataDetaliiRow deducere = Calculeaza(Persoana(4650m));
+            Assert.Equal(5000m, deducere.VenitBrut);
+            Assert.Equal(1250m, deducere.Pensie);
+            Assert.Equal(500m, deducere.Sanatate);
+            Assert.Equal(425m, deducere.DeducerePersonala);
+            // Base 5,000 - 1,250 - 500 - 425 = 2,825; tax 282.5, rounded away from zero 283.
+            Assert.Equal(2825m, deducere.VenitBC);
+            Assert.Equal(283m, deducere.Impozit);
+            Assert.Equal(3250m - 283m, deducere.SalariuNet);
+
+            // The same person exempt from income tax pays the same contributions and no tax.
+            StatPlataDetaliiRow scutit = Persoana(4650m);
+            scutit.IDNomScutireImpozit = EsteScutitImpozit.Da;
+            Calculeaza(scutit);
+            Assert.Equal(1250m, scutit.Pensie);
+            Assert.Equal(500m, scutit.Sanatate);
+            Assert.Equal(0m, scutit.Impozit);
+            Assert.Equal(3250m, scutit.SalariuNet);
+            Assert.Equal(3250m, scutit.RestDePlata);
+        }
+    }
+}
