@@ -233,7 +233,7 @@ namespace Compute
                 // is forced to 0.
                 if (d.HasSporNoaptePrevizionat == true)
                 {
-                    d.MaxNoaptePrevizionat = CalculeazaMaxSporNoaptePrevizionatLaFormula(d);
+                    d.MaxNoaptePrevizionat = CalculeazaProcent25(d);
                     if (d.UpdateSporNoaptePrevizionat == true)
                     {
                         d.SporNoaptePrevizionat = d.MaxNoaptePrevizionat;

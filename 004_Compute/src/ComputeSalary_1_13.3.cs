@@ -173,19 +173,23 @@ namespace Compute
         public decimal ComputeSalary(StatPlataDetaliiRow sp, int pNrZileLucratoareLuna)
         {
             ValoareOreLucrate = sp.OreLucrate;
-            // Category 3 is computed as internship and category 1 as employee. Every other value
-            // uses the generic computation.
+            // Category 3 is computed as non-teaching staff and category 1 as teaching staff (as the
+            // categories of 1_18). Every other value uses the auxiliary-staff computation. The
+            // per-category helpers were lost under the names called here; the calls are joined to
+            // the pieces by what they compute: CalculeazaSalariu zeroes the teaching allowances,
+            // CalculeazaStatPlata computes all of them, SamardeagSalariaDEstudianti computes merit
+            // and special-education pay but no form-master pay.
             if (sp.IDNomCategorieAngajare == 3)
             {
-                return ComputeSalaryForInternship(sp, pNrZileLucratoareLuna);
+                return CalculeazaSalariu(sp, pNrZileLucratoareLuna);
             }
             else if (sp.IDNomCategorieAngajare == 1)
             {
-                return ComputeSalaryForEmployee(sp, pNrZileLucratoareLuna);
+                return CalculeazaStatPlata(sp, pNrZileLucratoareLuna);
             }
             else
             {
-                return ComputeSalaryForOther(sp, pNrZileLucratoareLuna);
+                return SamardeagSalariaDEstudianti(sp, pNrZileLucratoareLuna);
             }
         }
 

@@ -39,15 +39,16 @@ namespace Compute
         public static decimal CalculeazaBazaCalculCO(StatPlataDetaliiRow spdRow, int nrZileCO, int pNrZileLucratoareLuna)
         {
             decimal baza = 0m;
-            // Employment category 3 uses the monthly real pay, category 1 uses
-            // CalculeazaSalInMLunar, and every other category, including unknown ids, uses the
-            // raised real pay.
+            // Employment category 3 uses the non-teaching base, category 1 the teaching base (with
+            // isolated-area and simultaneous-teaching pay), and every other category, including
+            // unknown ids, the auxiliary base; each joined to the piece that holds the same
+            // category's night-bonus cap.
             if (spdRow.IDNomCategorieAngajare == 3)
-                baza = CalculeazaRealDePlataLuna(spdRow, nrZileCO, pNrZileLucratoareLuna);
+                baza = ComputePreviousMonthBaseSalary(spdRow, nrZileCO, pNrZileLucratoareLuna);
             else if (spdRow.IDNomCategorieAngajare == 1) // exceptie pentru felul 1
-                baza = CalculeazaSalInMLunar(spdRow, nrZileCO, pNrZileLucratoareLuna);
+                baza = ComputeProratedSalary(spdRow, nrZileCO, pNrZileLucratoareLuna);
             else
-                baza = CalculeazaRealDePlataMarire(spdRow, nrZileCO, pNrZileLucratoareLuna);
+                baza = CalculeazaValoareOreLucrate(spdRow, nrZileCO, pNrZileLucratoareLuna);
 
             return baza;
         }

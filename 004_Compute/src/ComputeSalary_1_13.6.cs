@@ -78,7 +78,7 @@ namespace Compute
 				// realized calculation into the branch at line 226.
 				if (statPlataDetaliiRow.HasSporNoaptePrevizionat == true)
 				{
-					statPlataDetaliiRow.MaxNoaptePrevizionat = GetMaxNoaptePrevizionat(statPlataDetaliiRow);
+					statPlataDetaliiRow.MaxNoaptePrevizionat = PointPayPrime(statPlataDetaliiRow);
 					if (statPlataDetaliiRow.UpdateSporNoaptePrevizionat == true)
 					{
 						statPlataDetaliiRow.SporNoapte2010 = statPlataDetaliiRow.MaxNoaptePrevizionat;

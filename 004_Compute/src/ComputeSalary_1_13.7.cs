@@ -1,7 +1,6 @@
 using DorleDor.Common;
 using System;
 using EduSal.DataAccessLayer;
-using static Compute.UI.Resources.Strings;
 
 namespace Compute
 {

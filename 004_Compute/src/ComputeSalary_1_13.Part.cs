@@ -67,7 +67,7 @@ namespace Compute
 					rand.SporPracticaPedagogicaCuvenit = rand.SporPracticaPedagogicaPr.Value / 100 * (rand.SalariuTarifarNormat.Value + rand.SporStabilitateCuvenit);
 					rand.SporPracticaPedagogicaCuvenit = Math.Round(rand.SporPracticaPedagogicaCuvenit.Value, 0, MidpointRounding.AwayFromZero);
 				}
-				rand.MaxNoaptePrevizionat = UMGaHJfElm(rand);
+				rand.MaxNoaptePrevizionat = ComputeDefaultAmount(rand);
 				if (rand.UpdateSporNoaptePrevizionat.GetValueOrDefault())
 				{
 					rand.SporNoaptePrevizionat = rand.MaxNoaptePrevizionat;

@@ -11,7 +11,7 @@ namespace Compute
         {
             // Reference row used further down. Its percentages, function and normed tariff salary
             // are compared against the 2011 snapshot fields on d.
-            StatPlataDetaliiRow rowReferinta = ihiacIFuiF(d, perioada);
+            StatPlataDetaliiRow rowReferinta = ComputeSalary_1_13_Copy(d, perioada);
             #region Sporuri pentru norma cu ore completate
             // resetare majorare salariala si spor predare simultana
             d.MaxMajorareSalariala = null;

@@ -27,7 +27,7 @@ namespace Compute
                 decimal? venBrutLunar = 0;
                 // Fills venBrutLunar, which the holiday pay further down reads, so this call must
                 // stay ahead of that step.
-                this.CalculateNormaZile(d, ref venBrutLunar);
+                this.ComputeMajorariSalariale(d, ref venBrutLunar);
 
                 // Earned salary is the normed salary scaled by _oreLucrate over the worked days. For
                 // example, 3000 * 20 / 21 = 2857.14, which rounds to 2857.

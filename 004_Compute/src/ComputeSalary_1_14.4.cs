@@ -82,13 +82,17 @@ namespace Compute
 		)
 		{
 			_oreLucrate = sp.OreLucrate;
-			// Category 3 goes to the contract calculation and category 1 to the FCS calculation.
-			// Every other value falls through to the full-time calculation.
+			// Category 3 goes to the non-teaching calculation and category 1 to the teaching one
+			// (as the categories of 1_18). Every other value falls through to the auxiliary-staff
+			// calculation. The helpers were lost under the names once called here; joined by the
+			// entitlement step each body calls: ComputeSalaryCumul -> CalculeazaSporuriNormaOreCompletate
+			// (zeroes the teaching allowances), CalculeazaSalariu -> ComputeCasLocalBruto (computes
+			// them all), Calc2_14 -> ComputeMajorariSalariale (merit and special-education only).
 			if ((sp.IDNomCategorieAngajare == 3))
-				return computeFromContract(sp, pNrZileLucratoareLuna);
+				return ComputeSalaryCumul(sp, pNrZileLucratoareLuna);
 			if ((sp.IDNomCategorieAngajare == 1))
-				return computeFromFCS(sp, pNrZileLucratoareLuna);
-			return computeFromNormaIntreaga(sp, pNrZileLucratoareLuna);
+				return CalculeazaSalariu(sp, pNrZileLucratoareLuna);
+			return Calc2_14(sp, pNrZileLucratoareLuna);
 		}
 		/// <summary>
 		/// Calculeaza valorile contributiilor si retin-erilor

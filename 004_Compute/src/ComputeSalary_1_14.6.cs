@@ -29,7 +29,7 @@ namespace Compute
                 // Fills u, x and sign. Only x (the full monthly entitlement, used for leave pay)
                 // and sign (added to the seniority base for cumul hours) are read later; u is
                 // overwritten by the return code.
-                CalculeazaDrepturiCuvenite(d, ref u, ref x, ref sign);
+                ComputeCasLocalBruto(d, ref u, ref x, ref sign);
 
                 // This divides by o before the o > 0 checks below, so o == 0 throws
                 // DivideByZeroException and the method returns -1. Example: 3000 base, 15 of 20

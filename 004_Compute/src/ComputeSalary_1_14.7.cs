@@ -15,9 +15,9 @@ namespace Compute
 			decimal netIncome = 0;
 			decimal? incasareImpozit = 0;
 			decimal otherAmount = 0;
-			// ComputeNetIncome receives all three accumulators by ref, each starting at zero; the
+			// ComputeCasLocalBruto (the teaching-staff entitlement step, the one body of this shape) receives all three accumulators by ref, each starting at zero; the
 			// results stay in these locals and this method discards them.
-			this.ComputeNetIncome(d, ref netIncome, ref incasareImpozit, ref otherAmount);
+			this.ComputeCasLocalBruto(d, ref netIncome, ref incasareImpozit, ref otherAmount);
 		}
 	}
 }

@@ -66,7 +66,7 @@ namespace Compute
                 statPlataDetalii.SporPracticaPedagogicaCuvenit = Math.Round(statPlataDetalii.SporPracticaPedagogicaCuvenit.Value, 0, MidpointRounding.AwayFromZero);
             }
             //------------------------noapte--------------------------------
-            statPlataDetalii.MaxNoaptePrevizionat = ComputeCasMaxNoaptePrev11(statPlataDetalii);
+            statPlataDetalii.MaxNoaptePrevizionat = ComputeSalary_1_14_Mariri(statPlataDetalii);
             // The night bonus is only overwritten when the update flag is set; otherwise the
             // stored value stays and is still added to the totals.
             if (statPlataDetalii.UpdateSporNoaptePrevizionat.GetValueOrDefault())

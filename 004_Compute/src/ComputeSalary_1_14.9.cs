@@ -5,9 +5,6 @@ namespace Compute
 {
     public partial class ComputeSalary_1_14 : IComputeItem   // 2.17.7.5
     {
-        private decimal? normaCumul;
-        private ParametriCalculRow rParametriCalcul;
-
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private decimal ComputeSalary_1_14_Mariri(StatPlataDetaliiRow d)
         {
@@ -44,7 +41,7 @@ namespace Compute
             // ComputeSalary_1_13 runs on the row built by ToStatDePlataDetalii, and that row is
             // what gets returned, not d.
             StatPlataDetaliiRow d1 = p.ToStatDePlataDetalii();
-            new ComputeSalary_1_13(this.rParametriCalcul).ComputeSalary(d1, o);
+            new ComputeSalary_1_13(this._parametriDeCalcul).ComputeSalary(d1, o);
 
             return d1;
         }
@@ -58,14 +55,14 @@ namespace Compute
 
             try
             {
-                PrecomputeSalary(d, o);
+                CalculeazaSporuriNormaOreCompletate(d, o);
 
-                // If normaCumul is null or o is 0, this throws. The catch then logs it and returns
+                // If _oreLucrate is null or o is 0, this throws. The catch then logs it and returns
                 // -1. For example, 4000 * 10 / 20 = 2000.
-                d.SalariuRealizat = d.SalariuTarifarNormat * this.normaCumul.Value / (new decimal(o));
+                d.SalariuRealizat = d.SalariuTarifarNormat * this._oreLucrate.Value / (new decimal(o));
                 d.SalariuRealizat = decimal.Round(d.SalariuRealizat.Value, 0, MidpointRounding.AwayFromZero);
                 d.IndemnizatieInvatamentSpecial = new decimal(0);
-                d.IndemnInvSpecialComp = d.IndemnizatieInvatamentSpecialCompensatii.Value / (new decimal(o)) * this.normaCumul.Value;
+                d.IndemnInvSpecialComp = d.IndemnizatieInvatamentSpecialCompensatii.Value / (new decimal(o)) * this._oreLucrate.Value;
                 d.IndemnInvSpecialComp = decimal.Round(d.IndemnInvSpecialComp.Value, 0, MidpointRounding.AwayFromZero);
                 d.IndemnizatieDirigentie = new decimal(0);
                 // The management allowance is taken from the already rounded SalariuRealizat: 2000
@@ -79,7 +76,7 @@ namespace Compute
                 d.SporDepozitDeCarte = new decimal(0);
                 // Without a positive norm, SporModel and SporDepozitDeCarte keep the zeros set
                 // just above.
-                if (this.normaCumul.GetValueOrDefault() > 0)
+                if (this._oreLucrate.GetValueOrDefault() > 0)
                 {
                     decimal PremiuSPB = d.SalariuRealizat.Value + d.IndemnizatieConducere.Value;
                     d.SporModel = d.SporModelPr / new decimal(PROCENTAJ_CONDUCERE) * PremiuSPB;
@@ -101,9 +98,9 @@ namespace Compute
                 d.CFPCompRealizat = new decimal(0);
                 if (o > 0)
                 {
-                    if (this.normaCumul.GetValueOrDefault() > (decimal)0)
+                    if (this._oreLucrate.GetValueOrDefault() > (decimal)0)
                     {
-                        d.CFPCompRealizat = d.ControlFinanciarPreventivCompensatii / new decimal(o) * this.normaCumul;
+                        d.CFPCompRealizat = d.ControlFinanciarPreventivCompensatii / new decimal(o) * this._oreLucrate;
                         // Lifted decimal arithmetic gives null when
                         // ControlFinanciarPreventivCompensatii is null, so Round must be skipped
                         // in that case.
@@ -116,7 +113,7 @@ namespace Compute
                 d.Audit = new decimal(0);
                 // If AuditCompensatii is null, Audit becomes null and .Value on the next line
                 // throws, which yields -1.
-                d.Audit = d.Audit + d.AuditCompensatii / new decimal(o) * this.normaCumul;
+                d.Audit = d.Audit + d.AuditCompensatii / new decimal(o) * this._oreLucrate;
                 d.Audit = decimal.Round(d.Audit.Value, MidpointRounding.AwayFromZero);
 
                 //initializarea elementelor de salarizare
@@ -129,25 +126,25 @@ namespace Compute
                             (new decimal(75, 0, 0, false, 2)) * (new decimal(115, 0, 0, false, 2));
                 //Calculeaza valoarea drepturilor salariale realizate
                 //Salariul de baza
-                d.SalBazaRealizat = d.SalBazaCuvenit / (new decimal(o)) * this.normaCumul.Value;
+                d.SalBazaRealizat = d.SalBazaCuvenit / (new decimal(o)) * this._oreLucrate.Value;
                 d.SalBazaRealizat = decimal.Round(d.SalBazaRealizat.Value, MidpointRounding.AwayFromZero);
                 ///Spor conditii deosebite
-                d.SporConditiiPericuloase = d.SporConditiiPericuloaseCuvenit / (new decimal(o)) * this.normaCumul.Value;
+                d.SporConditiiPericuloase = d.SporConditiiPericuloaseCuvenit / (new decimal(o)) * this._oreLucrate.Value;
                 d.SporConditiiPericuloase = decimal.Round(d.SporConditiiPericuloase.Value, 0, MidpointRounding.AwayFromZero);
                 //Control financiar preventiv
-                d.ControlFinanciarPreventiv = d.ControlFinanciarPreventivCuvenit / (new decimal(o)) * this.normaCumul.Value;
+                d.ControlFinanciarPreventiv = d.ControlFinanciarPreventivCuvenit / (new decimal(o)) * this._oreLucrate.Value;
                 d.ControlFinanciarPreventiv = decimal.Round(d.ControlFinanciarPreventiv.Value, MidpointRounding.AwayFromZero);
                 //Spor nevazatori
-                d.SporNevazatori = d.SporNevazatoriCuvenit / (new decimal(o)) * this.normaCumul.Value;
+                d.SporNevazatori = d.SporNevazatoriCuvenit / (new decimal(o)) * this._oreLucrate.Value;
                 d.SporNevazatori = decimal.Round(d.SporNevazatori.Value, 0, MidpointRounding.AwayFromZero);
                 //marirea salariala
-                d.MajorareSalarialaOreLucrate = d.MajorareSalariala.Value / (new decimal(o)) * this.normaCumul.Value;
+                d.MajorareSalarialaOreLucrate = d.MajorareSalariala.Value / (new decimal(o)) * this._oreLucrate.Value;
                 d.MajorareSalarialaOreLucrate = decimal.Round(d.MajorareSalarialaOreLucrate.Value, 0, MidpointRounding.AwayFromZero);
                 //Spor noapte
                 d.SporNoapte = (new decimal(25, 0, 0, false, 2)) * PlafonIndexNominal * d.OreNoapte / (new decimal(o * 8));
                 d.SporNoapte = decimal.Round(d.SporNoapte.Value, 0, MidpointRounding.AwayFromZero);
                 d.IndemnizatieConcediuOdihna = new decimal(0);
-                // This tests d.NormaCumul, not this.normaCumul. A null value compares false, so
+                // This tests d.NormaCumul, not this._oreLucrate. A null value compares false, so
                 // the leave pay stays 0.
                 if (d.NormaCumul <= (decimal)0)
                 {

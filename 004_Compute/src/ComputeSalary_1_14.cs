@@ -13,7 +13,7 @@ namespace Compute {
 		/// Flag for the whole calculation rather than a single row.
 		/// </summary>
 		private bool ErrorInCalc;
-		private Compute.Row.Info.ParametriCalculRow ParametriCalcul;
+		private ParametriCalculRow ParametriCalcul;
 		private List<Compute.Row.StatPlata.CertificateMedicaleRow> CMs;
 
 		private int NrAniAreaActivitate;

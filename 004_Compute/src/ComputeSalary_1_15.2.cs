@@ -26,9 +26,9 @@ namespace Compute
 			try
 			{
 				SalariuMinim = 0;
-				// Starts at 0 so that leave pay has a value if GetSalariuMinim leaves it
+				// Starts at 0 so that leave pay has a value if ComputeStatPlataDetalii leaves it
 				// unchanged.
-				this.GetSalariuMinim(detRow, ref SalariuMinim);
+				this.ComputeStatPlataDetalii(detRow, ref SalariuMinim);
 				// Proration by hours: tariff times realised norm over the month's hours, so 3000 *
 				// 84 / 168 = 1500. When ore is zero or negative the pay is 0 instead of dividing.
 				detRow.SalariuRealizat = ore <= 0 ? 0 : detRow.SalariuTarifarNormat.Value * this.oreLucrate.Value / ore;

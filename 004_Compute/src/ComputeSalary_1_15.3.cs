@@ -19,12 +19,12 @@ namespace Compute
         public bool IsStatPersonal { get; set; }
         public ParametriCalculRow ParametriDeCalcul { get; set; }
 
-        void IComputeItem.ComputeStatPlataDetalii(StatPlataDetaliiRow d)
+        private void ComputeStatPlataDetalii(StatPlataDetaliiRow d)
         {
             // This overload discards the computed total. Callers that need it must use the
-            // extended interface.
+            // overload with the ref total.
             Nullable<decimal> fluxAdd = new Nullable<decimal>(0);
-            ((IComputeItemExtended)this).ComputeStatPlataDetalii(d, ref fluxAdd);
+            ComputeStatPlataDetalii(d, ref fluxAdd);
         }
 
         /// <summary>
@@ -32,7 +32,7 @@ namespace Compute
         /// rounded and the ref copy is not, though every part is already whole apart from
         /// MajorareSalariala and SporNoaptePrevizionat.
         /// </summary>
-        void IComputeItemExtended.ComputeStatPlataDetalii(StatPlataDetaliiRow d, ref Nullable<decimal> DrepturiCuvenite)
+        private void ComputeStatPlataDetalii(StatPlataDetaliiRow d, ref Nullable<decimal> DrepturiCuvenite)
         {
 
             decimal T = 0;

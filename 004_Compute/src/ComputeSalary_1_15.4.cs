@@ -57,33 +57,38 @@ namespace Compute
         }
 
         /// <summary>
-        /// Picks the salary formula from the employment category. Every category other than the two
-        /// named ones uses the contractual formula.
+        /// Picks the salary formula from the employment category: 3 (non-teaching) and 1 (teaching),
+        /// as every neighbouring version; every other category uses the auxiliary-staff formula.
+        /// The helpers were lost under the names once called here; joined by the entitlement step each
+        /// body calls: ComputeVenituri -> CalculeazaSalariu (zeroes the teaching allowances),
+        /// RecalculeazaStatPlata -> CalculeazaDrepturiSalariale (computes them all), ExecuteCompute ->
+        /// ComputeStatPlataDetalii (merit and special-education only).
         /// </summary>
         public decimal ComputeSalary(StatPlataDetaliiRow sp, int pNrZileLucratoareLuna)
         {
             oreLucrate = sp.OreLucrate;
 
-            if (sp.IDNomCategorieAngajare == (int)CategorieAngajare.FunctionarDemnitateJudecatorProcuror)
-                return ComputeSalaryDemnitari(sp, pNrZileLucratoareLuna);
+            if (sp.IDNomCategorieAngajare == (int)CategorieAngajare.Nedidactic)
+                return ComputeVenituri(sp, pNrZileLucratoareLuna);
 
-            if (sp.IDNomCategorieAngajare == (int)CategorieAngajare.FunctionariPublici)
-                return ComputeSalaryFunctionariPublici(sp, pNrZileLucratoareLuna);
+            if (sp.IDNomCategorieAngajare == (int)CategorieAngajare.Didactic)
+                return RecalculeazaStatPlata(sp, pNrZileLucratoareLuna);
             else
-                return ComputeSalaryContractuali(sp, pNrZileLucratoareLuna);
+                return ExecuteCompute(sp, pNrZileLucratoareLuna);
         }
         
         /// <summary>
-        /// Only the public-servant category computes realised values here. Every other category
-        /// leaves sp untouched.
+        /// Only the teaching category computes realised values here (ProcessDetail: the entitlement
+        /// total and hourly-pay allowances, then SetSalariuRealizat, as RecalculeazaStatPlata does).
+        /// Every other category leaves sp untouched.
         /// </summary>
         public void ComputeValoriRealizate(StatPlataDetaliiRow sp, int pNrZileLucratoareLuna)
         {
             oreLucrate = sp.OreLucrate;
 
-            if (sp.IDNomCategorieAngajare != (int)CategorieAngajare.FunctionarDemnitateJudecatorProcuror)
-                if (sp.IDNomCategorieAngajare == (int)CategorieAngajare.FunctionariPublici)
-                    ComputeValoriRealizateFunctionariPublici(sp, pNrZileLucratoareLuna);
+            if (sp.IDNomCategorieAngajare != (int)CategorieAngajare.Nedidactic)
+                if (sp.IDNomCategorieAngajare == (int)CategorieAngajare.Didactic)
+                    ProcessDetail(sp, pNrZileLucratoareLuna);
         }
         
         public void CalculeazaContributii(StatPlataDetaliiRow sp, decimal venitBrutTotal, int pNrZileLucratoareLuna)

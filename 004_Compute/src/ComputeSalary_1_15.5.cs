@@ -64,8 +64,8 @@ namespace Compute
                 decimal suma = 0m;
                 // Both values start at zero and are passed by ref so this call can fill them
                 // before they feed the next step.
-                RZIfD4YduH(d, ref indemnizatieZoneIzolate, ref suma);
-                HCIfKoPGrO(d, indemnizatieZoneIzolate, suma, nrZileLucratoareLuna);
+                CalculeazaDrepturiSalariale(d, ref indemnizatieZoneIzolate, ref suma);
+                SetSalariuRealizat(d, indemnizatieZoneIzolate, suma, nrZileLucratoareLuna);
                 // Contributions must come after the previous step, because they read the VenitBrut
                 // it leaves on the row.
                 CalculeazaContributii(d, d.VenitBrut.Value, nrZileLucratoareLuna);
@@ -138,7 +138,7 @@ namespace Compute
         {
             var IndemnizatieZoneIzolateCuvenitNew = (decimal?) 0m;
             decimal suma = 0m;
-            RZIfD4YduH(d, ref IndemnizatieZoneIzolateCuvenitNew, ref suma);
+            CalculeazaDrepturiSalariale(d, ref IndemnizatieZoneIzolateCuvenitNew, ref suma);
         }
         
     }

@@ -13,7 +13,7 @@ namespace Compute
         /// by earlier steps, so moving a step makes it read stale row values. Returns the total
         /// through drepturi and the hourly-pay allowances through indemnizatiiPlataCuOra.
         /// </summary>
-        private void CalculeazaDrepturiSalariale(Compute.DataAccess.StatPlataDetaliiRow rand, ref Nullable<decimal> drepturi, ref decimal indemnizatiiPlataCuOra)
+        private void CalculeazaDrepturiSalariale(StatPlataDetaliiRow rand, ref Nullable<decimal> drepturi, ref decimal indemnizatiiPlataCuOra)
         {
             bool plafonat;
             decimal indemnizatieInvSpecial;
@@ -85,7 +85,7 @@ namespace Compute
             rand.SporTitluDoctorCuvenit = decimal.Round(rand.SporTitluDoctorCuvenit.Value, 0, MidpointRounding.AwayFromZero);
             if (rand.UpdateSporTitluDoctor ?? false)
                 rand.SporTitluDoctorCompensatii = rand.SporTitluDoctorCuvenit;
-            indemnizatiiPlataCuOra = CalculeazaIndemnizatiiPlataCuOra(rand);
+            indemnizatiiPlataCuOra = GetIndemnizatieSiGradatie(rand);
             rand.SporTitluDoctorCuvenitPlataCuOra = (rand.SporTitluDoctorPr.Value / 100) * (rand.SalariuGrilaNormaCompleta + rand.SporStabGrila + indemnizatiiPlataCuOra);
             rand.SporTitluDoctorCuvenitPlataCuOra = decimal.Round(rand.SporTitluDoctorCuvenitPlataCuOra.Value, 0, MidpointRounding.AwayFromZero);
             rand.SporConditiiPericuloaseCuvenit = (rand.SporConditiiPericuloasePr.Value / 100) * ((rand.SalariuTarifarNormat + rand.IndemnizatieConducereCuvenit) + indemnizatieInvSpecial + rand.GradatieMeritCuvenit + rand.IndemnizatieDirigentieCuvenit + rand.SporStabilitateCuvenit);
@@ -120,7 +120,7 @@ namespace Compute
             }
             else
                 rand.SalBazaCuvenit = 0;
-            drepturi = CalculeazaTotalDrepturiCuvenite(rand);
+            drepturi = GetSalariuCuSporuri(rand);
             rand.DrepturiCuvenite = drepturi;
             // Only the stored row value is rounded; the drepturi returned to the caller keeps the
             // unrounded total.

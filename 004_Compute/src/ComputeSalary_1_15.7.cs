@@ -9,11 +9,11 @@ namespace Compute
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     private void ProcessDetail(StatPlataDetaliiRow detail, int index)
     {
-      System.Nullable<decimal> optionalValue = GetOptionalValue(detail);
-      decimal value = GetValue(detail);
-      // The optional amount may be null, so ApplyValues receives it alongside the fixed amount
+      System.Nullable<decimal> optionalValue = GetSalariuCuSporuri(detail);
+      decimal value = GetIndemnizatieSiGradatie(detail);
+      // The optional amount may be null, so SetSalariuRealizat receives it alongside the fixed amount
       // unchanged.
-      ApplyValues(detail, optionalValue, value, index);
+      SetSalariuRealizat(detail, optionalValue, value, index);
     }
   }
 }

@@ -12,7 +12,6 @@ namespace Compute
 	public partial class ComputeSalary_1_15 : IComputeItem, IComputeItemExtended
 	{
 		#region ComputeSalarDiscrezionare
-		private decimal? CS;
 		#region ComputeVenituri
 		/// <summary>
 		/// numaratoare
@@ -26,13 +25,13 @@ namespace Compute
 			// Returns 0 on success. Any exception is logged and reported as -1.
 			try
 			{
-				FillTotFondExtensii(d);
-				// Salary is prorated by CS over numaratoare and set to 0 when numaratoare is not
+				CalculeazaSalariu(d);
+				// Salary is prorated by oreLucrate over numaratoare and set to 0 when numaratoare is not
 				// positive. For example, 3000 × 15 / 20 = 2250.
-				d.SalariuRealizat = numaratoare <= 0 ? 0 : d.SalariuTarifarNormat * CS / numaratoare;
+				d.SalariuRealizat = numaratoare <= 0 ? 0 : d.SalariuTarifarNormat * oreLucrate / numaratoare;
 				d.SalariuRealizat = Math.Round(d.SalariuRealizat.Value, 0, MidpointRounding.AwayFromZero);
 				d.IndemnizatieInvatamentSpecial = 0;
-				d.IndemnInvSpecialComp = d.IndemnizatieInvatamentSpecialCompensatii / numaratoare * CS;
+				d.IndemnInvSpecialComp = d.IndemnizatieInvatamentSpecialCompensatii / numaratoare * oreLucrate;
 				d.IndemnInvSpecialComp = Math.Round(d.IndemnInvSpecialComp.Value, 0, MidpointRounding.AwayFromZero);
 				d.IndemnizatieDirigentie = 0;
 				// Percentage fields hold whole percentages, so they are divided by NcInLei. For
@@ -44,9 +43,9 @@ namespace Compute
 				d.SporNevazatori = 0;
 				d.SporModel = 0;
 				d.SporDepozitDeCarte = 0;
-				// When CS is null or not positive, SporModel and SporDepozitDeCarte keep the 0 set
+				// When oreLucrate is null or not positive, SporModel and SporDepozitDeCarte keep the 0 set
 				// above.
-				if (CS > 0)
+				if (oreLucrate > 0)
 				{
 					var venitSporModel = d.SalariuRealizat.Value + d.IndemnizatieConducere.Value;
 					d.SporModel = d.SporModelPr / NcInLei * venitSporModel;
@@ -72,27 +71,27 @@ namespace Compute
 				d.CFPCompRealizat = 0m;
 				if (numaratoare > 0)
 				{
-					if (CS > 0)
+					if (oreLucrate > 0)
 					{
-						d.CFPCompRealizat = d.ControlFinanciarPreventivCompensatii/numaratoare*CS;
+						d.CFPCompRealizat = d.ControlFinanciarPreventivCompensatii/numaratoare*oreLucrate;
 						if (d.CFPCompRealizat != null)
 							d.CFPCompRealizat = Math.Round(d.CFPCompRealizat.Value, 0, MidpointRounding.AwayFromZero);
 					}
 				}
 				d.Audit = 0;
-				d.Audit = d.Audit + (d.AuditCompensatii/numaratoare*CS);
+				d.Audit = d.Audit + (d.AuditCompensatii/numaratoare*oreLucrate);
 				// This overload rounds to zero decimals, the same as the explicit 0 used
 				// elsewhere.
 				d.Audit = Math.Round(d.Audit.Value, MidpointRounding.AwayFromZero);
-				d.SalBazaRealizat = d.SalBazaCuvenit/numaratoare*CS;
+				d.SalBazaRealizat = d.SalBazaCuvenit/numaratoare*oreLucrate;
 				d.SalBazaRealizat = Math.Round(d.SalBazaRealizat.Value, MidpointRounding.AwayFromZero);
-				d.SporConditiiPericuloase = d.SporConditiiPericuloaseCuvenit/numaratoare*CS;
+				d.SporConditiiPericuloase = d.SporConditiiPericuloaseCuvenit/numaratoare*oreLucrate;
 				d.SporConditiiPericuloase = Math.Round(d.SporConditiiPericuloase.Value, 0, MidpointRounding.AwayFromZero);
-				d.ControlFinanciarPreventiv = d.ControlFinanciarPreventivCuvenit/numaratoare*CS;
+				d.ControlFinanciarPreventiv = d.ControlFinanciarPreventivCuvenit/numaratoare*oreLucrate;
 				d.ControlFinanciarPreventiv = Math.Round(d.ControlFinanciarPreventiv.Value, MidpointRounding.AwayFromZero);
-				d.SporNevazatori = d.SporNevazatoriCuvenit/numaratoare*CS;
+				d.SporNevazatori = d.SporNevazatoriCuvenit/numaratoare*oreLucrate;
 				d.SporNevazatori = Math.Round(d.SporNevazatori.Value, 0, MidpointRounding.AwayFromZero);
-				d.MajorareSalarialaOreLucrate = d.MajorareSalariala/numaratoare*CS;
+				d.MajorareSalarialaOreLucrate = d.MajorareSalariala/numaratoare*oreLucrate;
 				d.MajorareSalarialaOreLucrate = Math.Round(d.MajorareSalarialaOreLucrate.Value, 0, MidpointRounding.AwayFromZero);
 
 				// The multiplier chain 0.75 × 1.15 × 1.08 comes to 0.9315. It is applied to the

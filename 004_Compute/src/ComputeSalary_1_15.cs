@@ -4,7 +4,6 @@ namespace Compute
 	using System.Runtime;
 	
 	using EduSal.DataAccessLayer;
-	using Constant = Common.Constants;
 	using Compute.Row.StatPlata;
 	
 	public partial class ComputeSalary_1_15 : IComputeItem, IComputeItemExtended

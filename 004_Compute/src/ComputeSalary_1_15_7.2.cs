@@ -14,10 +14,12 @@ namespace Compute
         /// Takes one pay-detail row and a divisor o, and writes every computed amount back onto the
         /// row. It returns 0 on success and -1 when any step throws. The exception is logged, not
         /// rethrown, so callers must check the return value. NoInlining keeps this method as its
-        /// own stack frame.
+        /// own stack frame. Auxiliary staff (merit and special-education pay, no form-master pay):
+        /// not a twin of CalculeazaSalariu in ComputeSalary_1_15_7.8 (non-teaching, zeroes them all),
+        /// so it goes under the name the dispatcher calls for the other categories.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        decimal CalculeazaSalariu(StatPlataDetaliiRow d, int o)
+        decimal ComputeFromTotalSalary(StatPlataDetaliiRow d, int o)
         {
             // Used as a divisor on nullable percentages, so a null percentage turns its amount
             // into null instead of 0.
@@ -107,7 +109,7 @@ namespace Compute
                 // forecast stays as it is.
                 if (d.HasSporNoaptePrevizionat ?? false)
                 {
-                    d.MaxNoaptePrevizionat = SporNoapteCalculSemi7(d);
+                    d.MaxNoaptePrevizionat = Calculeaza25LaSutaDinSalariu(d);
                     if (d.UpdateSporNoaptePrevizionat ?? false)
                     {
                         d.SporNoaptePrevizionat = d.MaxNoaptePrevizionat;

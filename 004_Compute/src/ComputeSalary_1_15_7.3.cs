@@ -152,15 +152,16 @@ namespace Compute
         public decimal ComputeSalary(StatPlataDetaliiRow sp, int pNrZileLucratoareLuna)
         {
             mOre_lucrate = sp.OreLucrate;
-            // Employment category 3 uses the occasional method, category 1 uses the DGIP method,
-            // and every other category goes through the total-salary method.
+            // Employment category 3 (non-teaching) uses CalculeazaSalariu, category 1 (teaching)
+            // CalculeazaSalariuComplet, and every other category the auxiliary-staff method; joined
+            // by the allowances each body computes (the names once called here are lost).
             if (sp.IDNomCategorieAngajare == 3)
             {
-                return ComputeSalaryOcazional(sp, pNrZileLucratoareLuna);
+                return CalculeazaSalariu(sp, pNrZileLucratoareLuna);
             }
             else if (sp.IDNomCategorieAngajare == 1)
             {
-                return ComputeSalaryDGIP(sp, pNrZileLucratoareLuna);
+                return CalculeazaSalariuComplet(sp, pNrZileLucratoareLuna);
             }
             else return ComputeFromTotalSalary(sp, pNrZileLucratoareLuna);
        }
@@ -173,7 +174,7 @@ namespace Compute
             {
                 if (sp.IDNomCategorieAngajare == 1)
                 {
-                    ComputeValoriRealizateDGIP(sp, pNrZileLucratoareLuna);
+                    ComputeISC(sp, pNrZileLucratoareLuna); // realised values: entitlement total and hourly-pay allowances, then CalculeazaVenitBrut
                 }
             }
             

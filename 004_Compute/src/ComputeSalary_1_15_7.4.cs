@@ -96,8 +96,8 @@ namespace Compute
 
                 // Order matters: the amounts filled in here by reference feed the gross income
                 // step, and contributions are computed from the gross income that step sets.
-                AplicaIndemnizatieConducere(d, ref salTotalFaraIndemConduceVenit, ref salTotalFaraIndemConduceVenitDrepturi);
-                CalculeazaVenituriBrute(d, salTotalFaraIndemConduceVenit, salTotalFaraIndemConduceVenitDrepturi, colLuna);
+                ComputeDetaliiSalariu(d, ref salTotalFaraIndemConduceVenit, ref salTotalFaraIndemConduceVenitDrepturi);
+                CalculeazaVenitBrut(d, salTotalFaraIndemConduceVenit, salTotalFaraIndemConduceVenitDrepturi, colLuna);
                 CalculeazaContributii(d, (decimal)d.VenitBrut, colLuna);
 
                 return 0;
@@ -155,7 +155,7 @@ namespace Compute
             decimal? salariuBruteObligatii = 0;
             decimal salBrutObligat = 0;
                         
-            AplicaIndemnizatieConducere(d, ref salariuBruteObligatii, ref salBrutObligat);
+            ComputeDetaliiSalariu(d, ref salariuBruteObligatii, ref salBrutObligat);
         }
 
    

@@ -64,7 +64,7 @@ namespace Compute
 				detalii.SporPracticaPedagogicaCuvenit = detalii.SporPracticaPedagogicaPr.Value / 100 * (detalii.SalariuTarifarNormat.Value + detalii.SporStabilitateCuvenit);
 				detalii.SporPracticaPedagogicaCuvenit = Math.Round(detalii.SporPracticaPedagogicaCuvenit.Value, 0, MidpointRounding.AwayFromZero);
 			}
-			detalii.MaxNoaptePrevizionat = ComputeMaxNoaptePrevizionat(detalii);
+			detalii.MaxNoaptePrevizionat = GetSporNeaplicabil(detalii);
 			if (detalii.UpdateSporNoaptePrevizionat ?? false)
 			{
 				detalii.SporNoaptePrevizionat = detalii.MaxNoaptePrevizionat;
@@ -82,7 +82,7 @@ namespace Compute
 			{
 				detalii.SporTitluDoctorCompensatii = detalii.SporTitluDoctorCuvenit;
 			}
-			indemnizatiiPlataCuOra = ComputeIndemnizatiiPlataCuOra(detalii);
+			indemnizatiiPlataCuOra = CalculeazaIndemnizatieSpecialaSiGradatie(detalii);
 			detalii.SporTitluDoctorCuvenitPlataCuOra = detalii.SporTitluDoctorPr.Value / 100 * (detalii.SalariuGrilaNormaCompleta.Value + detalii.SporStabGrila + indemnizatiiPlataCuOra);
 			detalii.SporTitluDoctorCuvenitPlataCuOra = Math.Round(detalii.SporTitluDoctorCuvenitPlataCuOra.Value, 0, MidpointRounding.AwayFromZero);
 			detalii.SporConditiiPericuloaseCuvenit = detalii.SporConditiiPericuloasePr.Value / 100 * (detalii.SalariuTarifarNormat.Value + detalii.IndemnizatieConducereCuvenit
@@ -140,7 +140,7 @@ namespace Compute
 			{
 				detalii.SalBazaCuvenit = 0;
 			}
-			drepturi = ComputeDrepturiCuvenite(detalii);
+			drepturi = GetTotalSalariuCuvenit(detalii);
 			detalii.DrepturiCuvenite = drepturi;
 			// The stored total is rounded, while the by-ref value returned to the caller is not.
 			detalii.DrepturiCuvenite = Math.Round(detalii.DrepturiCuvenite.Value, 0, MidpointRounding.AwayFromZero);

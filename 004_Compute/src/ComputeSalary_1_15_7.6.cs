@@ -15,11 +15,11 @@ namespace Compute
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ComputeISC(StatPlataDetaliiRow d, int nrPersIntr)
         {
-            // The base may be null; it goes to ApplyISC unchanged.
-            decimal? caam = baseISCfacultativ(d);
+            // The base may be null; it goes to CalculeazaVenitBrut unchanged.
+            decimal? caam = GetTotalSalariuCuvenit(d);
             // The day count comes from the same detail row, before anything is applied.
-            decimal nrZileCuLucratoare = nrOreSFacultativ(d);
-            ApplyISC(d, caam, nrZileCuLucratoare, nrPersIntr);
+            decimal nrZileCuLucratoare = CalculeazaIndemnizatieSpecialaSiGradatie(d);
+            CalculeazaVenitBrut(d, caam, nrZileCuLucratoare, nrPersIntr);
         }
     }
 }

@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using System.Transactions;
 
 
-using static iSalPrel.Biz.iSalPrelException;
 using static System.Net.Mime.MediaTypeNames;
 using System.Runtime.CompilerServices;
 

@@ -15,8 +15,10 @@ namespace Compute
         /// -1 if any step throws; the exception is only logged, so fields set before the failure
         /// stay on the row.
         /// </summary>
+        /// Auxiliary staff (merit, no form-master or isolated-area pay): not a twin of the public
+        /// ComputeSalary dispatcher, so it goes under the name the dispatcher calls for them.
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private decimal ComputeSalary(StatPlataDetaliiRow dsp, int workingDaysInMonth)
+        private decimal ComputeSalaryAlteCategorii(StatPlataDetaliiRow dsp, int workingDaysInMonth)
         {
             // SporModel is the percent divisor for the prorated amounts below; every percentage
             // field is read as a value out of 100.
@@ -167,7 +169,7 @@ namespace Compute
                 // is set; otherwise the stored value stays and still enters totalRetineriCuvenit.
                 if (dsp.HasSporNoaptePrevizionat == true)
                 {
-                    dsp.MaxNoaptePrevizionat = MaxSporNoapte(dsp);
+                    dsp.MaxNoaptePrevizionat = GetSalarPrinCombinare(dsp);
 
                     if (dsp.UpdateSporNoaptePrevizionat == true)
                     {

@@ -91,8 +91,8 @@ namespace Compute
             {
                 decimal? somaj = 0;
                 decimal pensie = 0;
-                CalculeazaBazeCalcul(d, ref somaj, ref pensie);
-                AplicaBazeCalcul(d, somaj, pensie, argument);
+                CalculeazaDrepturi(d, ref somaj, ref pensie);
+                CalculateSalButByWork(d, somaj, pensie, argument);
                 CalculeazaContributii(d, d.VenitBrut.Value, argument);
                 return 0;
             }
@@ -168,7 +168,7 @@ namespace Compute
         {
             decimal? somaj = 0;
             decimal pensie = 0;
-            CalculeazaBazeCalcul(d, ref somaj, ref pensie);
+            CalculeazaDrepturi(d, ref somaj, ref pensie);
         }
         #endregion // Old unused methods
     }

@@ -12,11 +12,11 @@ namespace Compute
         /// entitlement total and the adjusted gross through the ref parameters.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void CalculeazaDrepturi(global::SSL.BusinessLogic.Domain.Concrete.StatPlataDetaliiRow d, ref Nullable<decimal> drepturiCuvenite, ref decimal brutAjustat)
+        private void CalculeazaDrepturi(StatPlataDetaliiRow d, ref Nullable<decimal> drepturiCuvenite, ref decimal brutAjustat)
         {
             // The minimum-salary floor applies only when the row is the basic job and the floor
             // flag is explicitly true; a null flag means no floor.
-            bool plafonareSalMinim = d.IDNomEsteFunctieDeBaza == SSL.BusinessLogic.Domain.StaticValue.EsteFunctieDeBaza.Da && d.PlafonatLaSalariuMinim == true;
+            bool plafonareSalMinim = d.IDNomEsteFunctieDeBaza == EsteFunctieDeBaza.Da && d.PlafonatLaSalariuMinim == true;
             decimal indemnizatieInvSpecial = 0;
             d.MaxMajorareSalariala = null;
             // Grid-level stability supplement on the full-norm salary, before the norm coefficient
@@ -87,7 +87,7 @@ namespace Compute
                 d.SporPracticaPedagogicaCuvenit = Math.Round(d.SporPracticaPedagogicaCuvenit.Value, 0, MidpointRounding.AwayFromZero);
             }
 
-            d.MaxNoaptePrevizionat = CalculeazaMaxSporNoapte(d);
+            d.MaxNoaptePrevizionat = SporNeaplicabil(d);
 
 
             if (d.UpdateSporNoaptePrevizionat == true)
@@ -116,7 +116,7 @@ namespace Compute
 
             // Must run after the doctorate and other supplements above, because the hourly
             // doctorate supplement below uses its result.
-            brutAjustat = CalculeazaBrutAjustat(d);
+            brutAjustat = CalculeazaSporuriProcentuale(d);
             d.SporTitluDoctorCuvenitPlataCuOra = d.SporTitluDoctorPr.Value / 100 * (d.SalariuGrilaNormaCompleta.Value + d.SporStabGrila + brutAjustat);
             d.SporTitluDoctorCuvenitPlataCuOra = Math.Round(d.SporTitluDoctorCuvenitPlataCuOra.Value, 0, MidpointRounding.AwayFromZero);
 
@@ -187,7 +187,7 @@ namespace Compute
                 d.SalBazaCuvenit = 0;
             }
 
-            drepturiCuvenite = CalculeazaTotalDrepturi(d);
+            drepturiCuvenite = TotalSalariuCuvenit(d);
             d.DrepturiCuvenite = drepturiCuvenite;
             d.DrepturiCuvenite = Math.Round(d.DrepturiCuvenite.Value, 0, MidpointRounding.AwayFromZero);
 

@@ -10,10 +10,10 @@ namespace Compute
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void ProcessDetailRow(StatPlataDetaliiRow row, int position)
         {
-            var optionalAmount = phFyMU4sXt(row);
-            var amount = pEJym6WdQF(row);
+            var optionalAmount = TotalSalariuCuvenit(row);
+            var amount = CalculeazaSporuriProcentuale(row);
             // Both amounts are read from the row before this call applies them to it.
-            XJUy6Sk772(row, optionalAmount, amount, position);
+            CalculateSalButByWork(row, optionalAmount, amount, position);
         }
     }
 }

@@ -147,17 +147,18 @@ namespace Compute
         public decimal ComputeSalary(StatPlataDetaliiRow sp, int pNrZileLucratoareLuna)
 		{
 			oreLucrate = sp.OreLucrate;
-			// Category 3 and category 1 have their own paths. Any other value, including null
-			// (read as 0), goes to the generic calculation.
+			// Category 3 (non-teaching) and category 1 (teaching) have their own paths. Any other
+			// value, including null (read as 0), goes to the auxiliary-staff calculation. Joined by
+			// the allowances each body computes (the names once called here are lost).
 			if (sp.IDNomCategorieAngajare.GetValueOrDefault() == 3)
 			{
-				return ComputeSalaryCategorie3(sp, pNrZileLucratoareLuna);
+				return CalculeazaDrepturiCuvenite(sp, pNrZileLucratoareLuna);
 			}
 			if (sp.IDNomCategorieAngajare.GetValueOrDefault() != 1)
 			{
 				return ComputeSalaryAlteCategorii(sp, pNrZileLucratoareLuna);
 			}
-			return ComputeSalaryCategorie1(sp, pNrZileLucratoareLuna);
+			return CalculeazaSalariuSiContributii(sp, pNrZileLucratoareLuna);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -168,8 +169,15 @@ namespace Compute
 			// here.
 			if (sp.IDNomCategorieAngajare.GetValueOrDefault() != 3 && sp.IDNomCategorieAngajare.GetValueOrDefault() == 1)
 			{
-				ComputeValoriRealizateCategorie1(sp, pNrZileLucratoareLuna);
+				ProcessDetailRow(sp, pNrZileLucratoareLuna);
 			}
+		}
+
+		// Lost in every rendering of this version; written as ComputeSalary_1_15 and 1_15_7 have it.
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void CalculeazaContributii(CalculeazaContributiiArgs cArgs)
+		{
+			CalculeazaContributii(cArgs.StatPlataDetalii, cArgs.VenitBrutTotal, cArgs.NrZileLucratoareLuna);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

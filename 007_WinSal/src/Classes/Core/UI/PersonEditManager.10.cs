@@ -8,7 +8,6 @@ using WinSal.Classes.UI.FrmPersoaneEditNS;
 using System.Globalization;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.DataMapper.Nomenclatures;
-using vangaUtil = Compute.Util;
 using WinSal.Classes.Core.StatPlata.Incadrari.UI;
 using WinSal.Classes.Core.ConturiBancare.UI;
 using WinSal.Classes.Core.PersoaneIntretinere.UI;
@@ -321,7 +320,7 @@ namespace WinSal.Classes.Core.UI {
 
 			// The program version is parsed as an integer on every check; from version 84 on, the
 			// separate night limit is also enforced.
-			if (Convert.ToInt32(EduSalConfig.GetVersiuneProgram()) >= 84) {
+			if ((int)Globals.GetUIVersion() >= 84) {
 				if (detRow.SporNoaptePrevizionatL153 > detRow.MaxNoaptePrevizionatL153) {
 					returnResult[EduSalConstantsUtil.SporNoaptePrevizionatL153] = String.Format(Mesaje.EDSD_0045, Convert.ToInt32(detRow.MaxNoaptePrevizionatL153));
 				}
@@ -350,10 +349,10 @@ namespace WinSal.Classes.Core.UI {
 			// For unit type 999 a fixed ceiling is applied on top of the row's own maximum. It is
 			// 300 from program version 198 on and 1500 before, and both checks may write to the
 			// same key.
-			if (EduSalConfig.TipUnitate == 999) {
+			if (Globals.TipUnitate == 999) {
 				decimal maxSporConditiiPericuloase;
 
-				if (Convert.ToInt32(EduSalConfig.GetVersiuneProgram()) >= 198) {
+				if ((int)Globals.GetUIVersion() >= 198) {
 					maxSporConditiiPericuloase = 300;
 				}
 				else {
@@ -374,7 +373,7 @@ namespace WinSal.Classes.Core.UI {
 				}
 			}
 
-            if (Convert.ToInt32(EduSalConfig.GetVersiuneProgram()) >= 200) {
+            if ((int)Globals.GetUIVersion() >= 200) {
 				// The check compares with String.Empty only, so a null union name does not trigger
 				// it. It applies from program version 200 on.
 				if (detRow.LiderSindicatOMed.GetValueOrDefault() && detRow.LiderSindicatOMEC == String.Empty) {

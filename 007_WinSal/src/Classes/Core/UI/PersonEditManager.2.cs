@@ -78,7 +78,7 @@ namespace WinSal.Classes.Core.UI
 							List<StatePersonalRow> staffStates = new StatePersonal.StatePersonalManager().Search(new int?(DataReferintaOUG20.Month), new int?(DataReferintaOUG20.Year));
 							if (staffStates != null && staffStates.Count > 0)
 							{
-								List<PersoaneRow> persons = new xhxPOTNrROIB6tKByrw.tv8DmwNCQ6i6KA4Zu19().gaityAN96tS(personId.ToString(), staffStates[0].IdStatPersonal);
+								List<PersoaneRow> persons = new WinSal.Classes.Core.StatePersonal.PersoaneManager().SearchByGuidAndStatePersonalId(personId.ToString(), staffStates[0].IdStatPersonal);
 								if (persons != null && persons.Count > 0)
 								{
 									// Reading .Value throws InvalidOperationException when the

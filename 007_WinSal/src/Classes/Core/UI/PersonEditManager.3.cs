@@ -103,7 +103,7 @@ namespace WinSal.Classes.Core.UI
                     // Category 8 is passed for directors. The first ceiling runs before the 10%
                     // raise, so the value can be rounded up twice. For example, 30.2 becomes 31,
                     // then 34.1 becomes 35.
-                    mReturn[4] = CalculPlataOra(8, coefOreID, salariuGrilaValue, orePlataCuXOra, grdValue, fromConcDidactic, dateCalcul);
+                    mReturn[4] = GetSalariuMinimVechime(8, coefOreID, salariuGrilaValue, orePlataCuXOra, grdValue, fromConcDidactic, dateCalcul);
                     mReturn[4] = Math.Ceiling(mReturn[4]);
                     if (Convert.ToInt32(Globals.GetUIVersion()) >= 158)
                     {
@@ -115,14 +115,14 @@ namespace WinSal.Classes.Core.UI
                 {
                     // Uses the base grid value. If the management branch below runs, it moves this
                     // value into slot 10 and overwrites slot 9 with the management grid value.
-                    mReturn[9] = new NomSalariuGrilaOug57ValuesManager().GetValueGrila(((int)EnumCatGradule.DIR_EXEC)
+                    mReturn[9] = new NomSalariuGrilaOug57ValuesManager().GetValueGrila(((int)CA.MANAGEMENT)
                      .ToString(), yearCategory.ToString(), null, manualSalary.ToString(), null, dateModif, salariuGrilaValue.ToString());
                 }
 
                 // A management value comes from the management grid only when there is positive
-                // teaching time and withGradDidactic accepts it with 200. Otherwise it falls back
+                // teaching time and SuntDiferite accepts it with 200. Otherwise it falls back
                 // to the non-teaching director rows.
-                if (TimpInvatamantWithoutSecondaryStudii > 0 && withGradDidactic(TimpInvatamantWithoutSecondaryStudii, 200))
+                if (TimpInvatamantWithoutSecondaryStudii > 0 && SuntDiferite(TimpInvatamantWithoutSecondaryStudii, 200))
                 {
                     // This lookup is keyed by unit type, teaching time and the studies of the row
                     // chosen above, at the DataGrila2022 date and the grid version.
@@ -134,7 +134,7 @@ namespace WinSal.Classes.Core.UI
 
                     if (Convert.ToInt32(Globals.GetUIVersion()) >= 163)
                     {
-                        mReturn[10] = new NomSalariuGrilaOug57ValuesManager().GetValueGrila(((int)EnumCatGradule.DIR_EXEC)
+                        mReturn[10] = new NomSalariuGrilaOug57ValuesManager().GetValueGrila(((int)CA.MANAGEMENT)
                       .ToString(), yearCategory.ToString(), null, manualSalary.ToString(), null, dateModif, salariuGrilaValue.ToString());
 
                         // Slot 9 now holds the management grid value. This overwrite depends on
@@ -150,7 +150,7 @@ namespace WinSal.Classes.Core.UI
                     // Keeps only director rows that point to the same reference position as this
                     // one.
                     List<NomSalariuGrilaNedidacticRow> nomcond = new NomSalariuGrilaNedidacticValuesManager()
-                        .SearchAsDataSource(null, null, null, (int)EnumCatGradule.DIR_EXEC, salariuGrilaValue.ToString(), null, null,
+                        .SearchAsDataSource(null, null, null, (int)CA.MANAGEMENT, salariuGrilaValue.ToString(), null, null,
                         DataGrila2022, false, null, null).Where(o => o.IdFunctieReferinta == coefReferinta).ToList();
 
                     if (nomcond != null && nomcond.Count > 0 )
@@ -231,20 +231,20 @@ namespace WinSal.Classes.Core.UI
                 {
                     // This category-5 hourly value is always replaced at the end of the method by
                     // the category-7 value, so it does not reach the caller.
-                    mReturn[4] = CalculPlataOra(5, coefORe, salariuValue, orePlataLaOra, grad, fromConcDidactic, dateCalcul);
+                    mReturn[4] = GetSalariuMinimVechime(5, coefORe, salariuValue, orePlataLaOra, grad, fromConcDidactic, dateCalcul);
                     mReturn[4] = Math.Ceiling(mReturn[4]);
                 }
 
                 if (Convert.ToInt32(Globals.GetUIVersion()) >= 163)
                 {
-                    mReturn[9] = new NomSalariuGrilaOug57ValuesManager().GetValueGrila(((int)EnumCatGradule.prof_titular)
+                    mReturn[9] = new NomSalariuGrilaOug57ValuesManager().GetValueGrila(((int)CA.GRD)
               .ToString(), yearCategory.ToString(), null, manualSalary.ToString(), null, dateModif, salariuValue.ToString());
                 }
 
                 NomSalariuGrilaConducereRow cond;
-                // Here the management grid is used whenever withGradDidactic accepts the time with
+                // Here the management grid is used whenever SuntDiferite accepts the time with
                 // 26. There is no check that the time is positive, unlike for a director.
-                if (withGradDidactic(TimpInvatamantButWithoutSecondary, 26))
+                if (SuntDiferite(TimpInvatamantButWithoutSecondary, 26))
                 {
                     cond = new NomSalariuGrilaConducereValuesManager()
                         .Search(Globals.GetSetariScoala().TipUnitate.ToString(),
@@ -254,7 +254,7 @@ namespace WinSal.Classes.Core.UI
 
                     if (Convert.ToInt32(Globals.GetUIVersion()) >= 163)
                     {
-                        mReturn[10] = new NomSalariuGrilaOug57ValuesManager().GetValueGrila(((int)EnumCatGradule.prof_titular)
+                        mReturn[10] = new NomSalariuGrilaOug57ValuesManager().GetValueGrila(((int)CA.GRD)
               .ToString(), yearCategory.ToString(), null, manualSalary.ToString(), null, dateModif, salariuValue.ToString());
 
                         // Here the management grid is keyed by workID, not by the manual salary
@@ -270,7 +270,7 @@ namespace WinSal.Classes.Core.UI
                     // Rows are limited to those starting no later than the current grid row, found
                     // here with no date.
                     NomSalariuGrilaNedidacticRow nomCurent = new NomSalariuGrilaNedidacticValuesManager().Search(Convert.ToInt32(coefORe), null, false);
-                    var grideNed = new NomSalariuGrilaNedidacticValuesManager().SearchAsDataSource(null, null, null, (int)EnumCatGradule.prof_titular
+                    var grideNed = new NomSalariuGrilaNedidacticValuesManager().SearchAsDataSource(null, null, null, (int)CA.GRD
                          , salariuValue.ToString(), null, null, null, false, null, null)
                         .Where(o =>
                             //data valabilitate
@@ -303,7 +303,7 @@ namespace WinSal.Classes.Core.UI
 
             // Runs for every setting, including below 71, so a tenured teacher always gets an
             // hourly pay of category 7, rounded up.
-            mReturn[4] = CalculPlataOra(7, coefORe, salariuValue, orePlataLaOra, grad, fromConcDidactic, dateCalcul);
+            mReturn[4] = GetSalariuMinimVechime(7, coefORe, salariuValue, orePlataLaOra, grad, fromConcDidactic, dateCalcul);
             mReturn[4] = Math.Ceiling(mReturn[4]);
             return mReturn;
         }
@@ -339,7 +339,7 @@ namespace WinSal.Classes.Core.UI
                 {
                     // Category 6 is also recomputed at the end, so this block changes nothing in
                     // the result.
-                    mReturn[4] = CalculPlataOra(6, coefOreId, salariuGrilaValue, orePlataLaOra, grad, fromConcDidactic, dateCalcul);
+                    mReturn[4] = GetSalariuMinimVechime(6, coefOreId, salariuGrilaValue, orePlataLaOra, grad, fromConcDidactic, dateCalcul);
                     mReturn[4] = Math.Ceiling(mReturn[4]);
                 }
 
@@ -349,7 +349,7 @@ namespace WinSal.Classes.Core.UI
                      .ToString(), yearCategory.ToString(), null, manualSalary.ToString(), null, dateModif, salariuGrilaValue.ToString());
                 }
 
-                if (withGradDidactic(TimpInvatamantButWithoutSecondarStudii, 29))
+                if (SuntDiferite(TimpInvatamantButWithoutSecondarStudii, 29))
                 {
                     NomSalariuGrilaConducereRow cond = new NomSalariuGrilaConducereValuesManager()
                         .Search(Globals.GetSetariScoala().TipUnitate.ToString(),
@@ -408,7 +408,7 @@ namespace WinSal.Classes.Core.UI
             }
 
             // Always runs, including below 71, so the hourly pay is filled for every setting.
-            mReturn[4] = CalculPlataOra(6, coefOreId, salariuGrilaValue, orePlataLaOra, grad, fromConcDidactic, dateCalcul);
+            mReturn[4] = GetSalariuMinimVechime(6, coefOreId, salariuGrilaValue, orePlataLaOra, grad, fromConcDidactic, dateCalcul);
             mReturn[4] = Math.Ceiling(mReturn[4]);
             return mReturn;
         }

@@ -153,7 +153,7 @@ namespace WinSal.Classes.Core.UI
                     {
                         // Rows are ordered by descending category, so FirstOrDefault prefers the
                         // highest category that matches.
-                        IEnumerable<NomSalariuGrilaNedidacticRow> SalariiGrile = new NomSalariuGrilaNedidacticValuesManager().SearchAsDataSource(null, null, null, 7, k.ToString(), null, null, DataGrila2022, false).Where(x => EsteGrilaCorespunzatoare(x, NomSalariuGrilValue)).OrderByDescending(x =>
+                        IEnumerable<NomSalariuGrilaNedidacticRow> SalariiGrile = new NomSalariuGrilaNedidacticValuesManager().SearchAsDataSource(null, null, null, 7, k.ToString(), null, null, DataGrila2022, false, null, null).Where(x => EsteGrilaCorespunzatoare(x, NomSalariuGrilValue)).OrderByDescending(x =>
         x.IDNomCategorieAngajare);
                         if (SalariiGrile != null && SalariiGrile.Count() > 0)
                         {

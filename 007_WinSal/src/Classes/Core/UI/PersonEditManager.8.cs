@@ -4,7 +4,7 @@ using System;
 using System.Collections.Generic;
 using WinSal.Classes.Core.ExceptiiScoala;
 using WinSal.Classes.Core.SystemParameters;
-using static LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41;
+using static WinSal.Resources.Mesaje;
 using static sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82;
 
 namespace WinSal.Classes.Core.UI

@@ -8,6 +8,7 @@ using Compute;
 using WinSal.Classes;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Resources;
+using WinSal.Classes.Core.StatePersonal;
 
 namespace WinSal.Classes.Core.UI
 {

@@ -22,9 +22,9 @@ namespace WinSal.Classes.Core.UI
 
         /// <summary>
         /// Employment categories, as Compute.CategorieAngajare numbers them. The numbers follow the code:
-        /// each grid method passes its category to the OUG57 grid (non-teaching 2, cabinet 3, AP 4, garda 7)
-        /// and 2/3 are checked with the auxiliary/non-teaching "no job" ids; GRD, CONTRACTUAL and MANAGEMENT
-        /// take the remaining 5, 6, 8 in the order CalculeazaGrila lists them (not confirmed elsewhere).
+        /// each grid method passes its category to the OUG57 grid / seniority minimum (2, 3, 4, 5, 6, 7, 8)
+        /// and tests the "no management function" id Compute.NoFunctieConducere gives that category
+        /// (10, 13, 14, 26, 29, 38, 200).
         /// </summary>
         private enum CA
         {
@@ -389,7 +389,7 @@ namespace WinSal.Classes.Core.UI
                     break;
 
                 case (int)CA.GRD:
-                    x = GetGrilaGRD(b.IdFunctieNonDid,
+                    x = GetValoriGrilaProfesorTitular(b.IdFunctieNonDid,
                                     b.IdStudii,
                                     b.IdGradatie,
                                     b.CoeficientL153,
@@ -406,7 +406,7 @@ namespace WinSal.Classes.Core.UI
                     break;
 
                 case (int)CA.CONTRACTUAL:
-                    x = GetGrilaContractual(b.IdFunctieNonDid,
+                    x = GetValoriGrilaProfesor(b.IdFunctieNonDid,
                                            b.IdStudii,
                                            b.IdGradatie,
                                            b.CoeficientL153,
@@ -440,7 +440,7 @@ namespace WinSal.Classes.Core.UI
                     break;
 
                 case (int)CA.MANAGEMENT:
-                    x = GetGrilaMANAGEMENT(b.IdFunctieNonDid,
+                    x = GetValoriGrilaDirector(b.IdFunctieNonDid,
                                            b.IdStudii,
                                            b.IdGradatie,
                                            b.CoeficientL153,
@@ -656,7 +656,7 @@ namespace WinSal.Classes.Core.UI
                    {
                        // L153 exists only from UI version 84 and is rounded up to a whole amount,
                        // e.g. 3210.2 becomes 3211.
-                       result[IndexL153] = CalculeazaSalariuL153(1, idFunctieDid, idGradatie, coeficientL153, idScutireImpozit, reIncadrare, dataAngajare);
+                       result[IndexL153] = GetSalariuMinimVechime(1, idFunctieDid, idGradatie, coeficientL153, idScutireImpozit, reIncadrare, dataAngajare);
                        result[IndexL153] = Math.Ceiling(result[IndexL153]);
                    }
                     
