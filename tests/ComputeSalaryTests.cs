@@ -8,8 +8,6 @@ namespace WinSal.Tests
     // One person's monthly pay through the program's own calculator for September 2026:
     // AppVersion.GetUIVersionByDate gives Ver2_48 for that month, and ComputeSalary.InitComputeItem
     // answers Ver2_48 with ComputeSalary_2_48 built on the four parameter sets and the school code.
-    // InitComputeItem itself is not called: ComputeSalary.cs stays out of the build until the old
-    // 1_13 - 1_17 calculators it also names compile, so the test builds what it returns.
     // The steps are the ones the stat de plata runs: ComputeSalary (gross through the category
     // processor), CalculeazaContributii, SalariuNet, RestDePlata.
     public class ComputeSalaryTests
@@ -38,8 +36,9 @@ namespace WinSal.Tests
         private static IComputeItem Calculator()
         {
             Assert.Equal(UIVersion.Ver2_48, AppVersion.GetUIVersionByDate(Luna));
-            // What ComputeSalary.InitComputeItem returns for Ver2_48.
-            return new ComputeSalary_2_48(new ParametriCalculContainer(Parametri(2026, 9), Parametri(2017, 12), Parametri(2018, 12), Parametri(2019, 12)), "4711");
+            IComputeItem calculator = new ComputeSalary().InitComputeItem(Luna, Parametri(2026, 9), Parametri(2017, 12), Parametri(2018, 12), Parametri(2019, 12), "4711");
+            Assert.IsType<ComputeSalary_2_48>(calculator);
+            return calculator;
         }
 
         // A contractual employee (category 5) on a full norm with a tariff salary, every bonus

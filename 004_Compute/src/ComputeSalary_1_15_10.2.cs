@@ -214,19 +214,21 @@ namespace Compute
             _oreLucrate = sp.OreLucrate;
 
             decimal sumaAfisareDrepturi;
-            // Category 3 goes to the external calculation and category 1 to ComputeSalaryCOPasiv.
-            // Every other id, including unknown ones, falls to the internal calculation.
+            // Category 3 (non-teaching) goes to CalculeazaSalariu2011_o and category 1 (teaching) to
+            // CalculeazaSalariu. Every other id, including unknown ones, falls to the auxiliary-staff
+            // calculation. Joined by the allowances each body computes (the names once called here
+            // are lost).
             if (sp.IDNomCategorieAngajare == 3)
             {
-                sumaAfisareDrepturi = ComputeSalaryExtern(sp, pNrZileLucratoareLuna);
+                sumaAfisareDrepturi = CalculeazaSalariu2011_o(sp, pNrZileLucratoareLuna);
             }
             else if (sp.IDNomCategorieAngajare == 1)
             {
-                sumaAfisareDrepturi = ComputeSalaryCOPasiv(sp, pNrZileLucratoareLuna);
+                sumaAfisareDrepturi = CalculeazaSalariu(sp, pNrZileLucratoareLuna);
             }
             else
             {
-                sumaAfisareDrepturi = ComputeSalaryIntern(sp, pNrZileLucratoareLuna);
+                sumaAfisareDrepturi = CalculeazaDrepturiZileLucrate(sp, pNrZileLucratoareLuna);
             }
             return sumaAfisareDrepturi;
         }
@@ -248,7 +250,7 @@ namespace Compute
             {
                 if (sp.IDNomCategorieAngajare == 1)
                 {
-                    ComputeValoriRealizateKconsultant(sp, pNrZileLucratoareLuna);
+                    ComputeAndApply(sp, pNrZileLucratoareLuna);
                 }
             }
         }
@@ -258,6 +260,13 @@ namespace Compute
         {
             // This overload passes esteTabTotal as false.
             CalculeazaContributii(sp, venitBrutTotal, pNrZileLucratoareLuna, false);
+        }
+
+        // Lost in every rendering of this version; written as ComputeSalary_1_15 and 1_15_7 have it.
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void CalculeazaContributii(CalculeazaContributiiArgs cArgs)
+        {
+            CalculeazaContributii(cArgs.StatPlataDetalii, cArgs.VenitBrutTotal, cArgs.NrZileLucratoareLuna);
         }
 
 

@@ -79,7 +79,7 @@ namespace Compute
                     else if (sp.NumarPersoaneInIntretinere >= 4)
                         sp.DeducerePersonala = 650m * (1 - (venitImpozabil - 1000) / 2000);
 
-                    sp.DeducerePersonala = Round1_15_10(sp.DeducerePersonala.Value);
+                    sp.DeducerePersonala = RotunjesteInSusLaZece(sp.DeducerePersonala.Value);
                 }
                 else if (venitImpozabil > 3000)
                 {
@@ -91,7 +91,7 @@ namespace Compute
                 sp.DeducerePersonala = 0;
             }
 
-            // Rounds again even though the 1000–3000 band already went through Round1_15_10, so
+            // Rounds again even though the 1000–3000 band already went through RotunjesteInSusLaZece, so
             // every branch ends on a whole amount. Example: income 1500 with no dependants gives
             // 250 * (1 - 500/2000) = 187.5, which becomes 188 here.
             sp.DeducerePersonala = Math.Round(sp.DeducerePersonala.Value, 0, MidpointRounding.AwayFromZero);
@@ -163,11 +163,11 @@ namespace Compute
 
             if (sp.UpdatePensie)
             {
-                // The pension base is capped at 5 times GetSMG, rounded to a whole amount.
-                decimal? venitBrutMaximImpozabil = Math.Round(5 * GetSMG(), 0, MidpointRounding.AwayFromZero);
+                // The pension base is capped at 5 times the average salary (GetSalariulMediuPeEconomie), rounded to a whole amount.
+                decimal? venitBrutMaximImpozabil = Math.Round(5 * GetSalariulMediuPeEconomie(), 0, MidpointRounding.AwayFromZero);
 
-                // Adds 0.35 * GetSMG in proportion to the FNUASS days over the month's working
-                // days. Example: with GetSMG 700, 10 FNUASS days and 20 working days this adds
+                // Adds 0.35 * the average salary in proportion to the FNUASS days over the month's working
+                // days. Example: with an average salary of 700, 10 FNUASS days and 20 working days this adds
                 // 0.35 * 700 * 10 / 20 = 122.5. A pNrZileLucratoareLuna of 0 throws
                 // DivideByZeroException.
                 decimal? VenitBrutBazaCalcul = Math.Round(
@@ -176,7 +176,7 @@ namespace Compute
                     sp.IndemnizatieFNUASS.Value -
                     sp.IndemnizatieFdSalarii.Value -
                     sp.IndemnizatieFAAMBP.Value +
-                    0.35m * GetSMG() * sp.TotalZileFNUASS.Value / pNrZileLucratoareLuna, 
+                    0.35m * GetSalariulMediuPeEconomie() * sp.TotalZileFNUASS.Value / pNrZileLucratoareLuna, 
                     0, MidpointRounding.AwayFromZero);
 
                 sp.Pensie = parametriCalcul.ProcentCAS * Math.Min(venitBrutMaximImpozabil.Value, VenitBrutBazaCalcul.Value);

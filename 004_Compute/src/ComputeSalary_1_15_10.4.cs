@@ -25,8 +25,8 @@ namespace Compute
             {
                 decimal? sumaSporuri = 0;
                 decimal sumaSuplimentara = 0;
-                CalculeazaVenituri(sp, ref sumaSporuri, ref sumaSuplimentara);
-                CalculeazaVenitBrut(sp, sumaSporuri, sumaSuplimentara, zile);
+                O3dFZVCneo(sp, ref sumaSporuri, ref sumaSuplimentara);
+                CalculeazaDetaliiLunare(sp, sumaSporuri, sumaSuplimentara, zile);
                 // .Value throws if the previous step left VenitBrut null. The exception is caught
                 // below and turned into -1.
                 CalculeazaContributii(sp, sp.VenitBrut.Value, zile);
@@ -98,7 +98,7 @@ namespace Compute
             decimal? sumaSporuri = 0;
             decimal sumaSuplimentara = 0;
             // Both sums are discarded, so this call runs only for its effect on sp.
-            CalculeazaVenituri(sp, ref sumaSporuri, ref sumaSuplimentara);
+            O3dFZVCneo(sp, ref sumaSporuri, ref sumaSuplimentara);
         }
     }
 }

@@ -91,7 +91,7 @@ namespace Compute
                 d.SporPracticaPedagogicaCuvenit = Math.Round(d.SporPracticaPedagogicaCuvenit.Value, 0, MidpointRounding.AwayFromZero);
             }
 
-            d.MaxNoaptePrevizionat = bjMFBbDdPt(d);
+            d.MaxNoaptePrevizionat = CalculeazaAlteSporuri(d);
             if (d.UpdateSporNoaptePrevizionat ?? false)
             {
                 d.SporNoaptePrevizionat = d.MaxNoaptePrevizionat;
@@ -117,7 +117,7 @@ namespace Compute
 
             // valoarePlataCuOra must be assigned here, before it is used in the hourly
             // doctor-title bonus on the next line.
-            valoarePlataCuOra = n0uF2Jxubx(d);
+            valoarePlataCuOra = CalculeazaIndemnizatieSiGradatie(d);
             d.SporTitluDoctorCuvenitPlataCuOra = d.SporTitluDoctorPr / 100
                 * (d.SalariuGrilaNormaCompleta + d.SporStabGrila + valoarePlataCuOra);
 			d.SporTitluDoctorCuvenitPlataCuOra = Math.Round(d.SporTitluDoctorCuvenitPlataCuOra.Value, 0, MidpointRounding.AwayFromZero);
@@ -180,7 +180,7 @@ namespace Compute
 			}
 
 			//anexiera drepturi cuvenite
-            drepturiCuvenite = tjIF999JTV(d);
+            drepturiCuvenite = SumaSporuriCuvenite(d);
             // The ref drepturiCuvenite keeps the unrounded value. Only d.DrepturiCuvenite is
             // rounded below.
             d.DrepturiCuvenite = drepturiCuvenite;

@@ -15,9 +15,9 @@ namespace Compute
 		private void ComputeAndApply(StatPlataDetaliiRow row, int index)
 		{
 			// The first amount may be null; the apply step receives it unchanged.
-			Nullable<decimal> optionalAmount = this.tjIF999JTV(row);
-			decimal amount = this.n0uF2Jxubx(row);
-			this.okXFjVb63I(row, optionalAmount, amount, index);
+			Nullable<decimal> optionalAmount = this.SumaSporuriCuvenite(row);
+			decimal amount = this.CalculeazaIndemnizatieSiGradatie(row);
+			this.CalculeazaDetaliiLunare(row, optionalAmount, amount, index);
 		}
 	}
 }

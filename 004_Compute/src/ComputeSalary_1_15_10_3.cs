@@ -96,7 +96,7 @@ namespace Compute
                 // as it is.
                 if (d.HasSporNoaptePrevizionat ?? false)
                 {
-                    d.MaxNoaptePrevizionat = Get_MaxNoaptePrevizionat(d);
+                    d.MaxNoaptePrevizionat = CalculeazaSpor25Procent(d);
                     if (d.UpdateSporNoaptePrevizionat ?? false)
                     {
                         d.SporNoaptePrevizionat = d.MaxNoaptePrevizionat;

@@ -1,7 +1,6 @@
 using System;
 
 using EduSal.DataAccessLayer;
-using EduSal.Entities;
 
 using DorleDor.Common;
 
@@ -47,9 +46,9 @@ namespace Compute
                 // The full-norm grid salary is scaled by the workload coefficient. For example,
                 // 3000 * 0.5 = 1500.
                 d.SalariuTarifarNormat = Math.Round(d.SalariuTarifarNormat.Value, 0, MidpointRounding.AwayFromZero);
-                // The normed salary is scaled by normaCumul over o. For example, 1500 * 10 / 20 =
+                // The normed salary is scaled by mOre_lucrate over o. For example, 1500 * 10 / 20 =
                 // 750. Everything named without the Cuvenit suffix is built on this value.
-                d.SalariuRealizat = d.SalariuTarifarNormat.Value * normaCumul.Value / o;
+                d.SalariuRealizat = d.SalariuTarifarNormat.Value * mOre_lucrate.Value / o;
                 d.SalariuRealizat = Math.Round(d.SalariuRealizat.Value, 0, MidpointRounding.AwayFromZero);
                 d.IndemnizatieInvatamentSpecialCuvenit = d.IndemnizatieInvatamentSpecialPr.Value / 100 * d.SalariuTarifarNormat.Value;
                 d.IndemnizatieInvatamentSpecialCuvenit = Math.Round(d.IndemnizatieInvatamentSpecialCuvenit.Value, 0, MidpointRounding.AwayFromZero);
@@ -149,9 +148,9 @@ namespace Compute
                 // keeps whatever value it had before.
                 if (o > 0)
                 {
-                    if (d.MajorareSalariala.HasValue && normaCumul.HasValue)
+                    if (d.MajorareSalariala.HasValue && mOre_lucrate.HasValue)
                     {
-                        d.MajorareSalarialaOreLucrate = (d.MajorareSalariala.Value / o) * normaCumul.Value;
+                        d.MajorareSalarialaOreLucrate = (d.MajorareSalariala.Value / o) * mOre_lucrate.Value;
                         d.MajorareSalarialaOreLucrate = Math.Round(d.MajorareSalarialaOreLucrate.Value, 0, MidpointRounding.AwayFromZero);
                     }
                 }
@@ -183,9 +182,9 @@ namespace Compute
                 d.SporVechimeInMunca = Math.Round(d.SporVechimeInMunca.Value, 0, MidpointRounding.AwayFromZero);
                 d.IndemnizatieZoneIzolate = 0;
                 d.ZoneIzolateCompRealizat = 0;
-                // The earned doctor-title amount is the stored compensation prorated by normaCumul
+                // The earned doctor-title amount is the stored compensation prorated by mOre_lucrate
                 // over o. It is not recomputed from a percentage.
-                d.SporTitluDoctor = (d.SporTitluDoctorCompensatii / o) * normaCumul;
+                d.SporTitluDoctor = (d.SporTitluDoctorCompensatii / o) * mOre_lucrate;
                 d.SporTitluDoctor = Math.Round(d.SporTitluDoctor.Value, 0, MidpointRounding.AwayFromZero);
                 d.SporPracticaPedagogica = 0;
                 d.SporConditiiPericuloase = (d.SporConditiiPericuloasePr / procent) * (d.SalariuRealizat + d.IndemnizatieConducere + d.IndemnizatieInvatamentSpecial + d.GradatieMerit + d.IndemnizatieDirigentie + d.SporStabilitate);
@@ -199,9 +198,9 @@ namespace Compute
                 d.CFPCompRealizat = 0;
                 if (o > 0)
                 {
-                    if (normaCumul > 0)
+                    if (mOre_lucrate > 0)
                     {
-                        d.CFPCompRealizat = d.ControlFinanciarPreventivCompensatii / o * normaCumul;
+                        d.CFPCompRealizat = d.ControlFinanciarPreventivCompensatii / o * mOre_lucrate;
                         if (d.CFPCompRealizat.HasValue)
                         {
                             d.CFPCompRealizat = Math.Round(d.CFPCompRealizat.Value, 0, MidpointRounding.AwayFromZero);
@@ -209,21 +208,21 @@ namespace Compute
                     }
                 }
                 d.Audit = 0;
-                d.Audit = d.Audit + d.AuditCompensatii / o * normaCumul;
+                d.Audit = d.Audit + d.AuditCompensatii / o * mOre_lucrate;
                 d.Audit = Math.Round(d.Audit.Value, MidpointRounding.AwayFromZero);
                 d.SalBazaRealizat = 0;
-                // When normaCumul is 0 or null, the earned base stays 0 and no floor is applied.
-                if (normaCumul > 0)
+                // When mOre_lucrate is 0 or null, the earned base stays 0 and no floor is applied.
+                if (mOre_lucrate > 0)
                 {
                     d.SalBazaRealizat = d.SalariuRealizat + d.SporStabilitate + d.IndemnizatieConducere + d.IndemnizatieInvatamentSpecial + d.GradatieMerit + d.IndemnizatieDirigentie + d.SporVechimeInMunca + d.ZoneIzolateCompRealizat + d.SporTitluDoctor + d.CFPCompRealizat + d.Audit;
                     if (plafonareSalMinim)
                     {
                         // The floor is prorated the same way as the salary. For example, with
-                        // coefficient 0.5, normaCumul 10 and o 20, the floor becomes a quarter of
+                        // coefficient 0.5, mOre_lucrate 10 and o 20, the floor becomes a quarter of
                         // PlafonareSalMinim850.
-                        if (d.SalBazaRealizat < PlafonareSalMinim850 * d.CoeficientNormare * normaCumul / o)
+                        if (d.SalBazaRealizat < PlafonareSalMinim850 * d.CoeficientNormare * mOre_lucrate / o)
                         {
-                            d.SalBazaRealizat = PlafonareSalMinim850 * d.CoeficientNormare * normaCumul / o;
+                            d.SalBazaRealizat = PlafonareSalMinim850 * d.CoeficientNormare * mOre_lucrate / o;
                         }
                     }
                     d.SalBazaRealizat = Math.Round(d.SalBazaRealizat.Value, MidpointRounding.AwayFromZero);

@@ -11,7 +11,7 @@ namespace Compute
 
         /// <summary>
         /// Computes one month's pay on the row in place: monthly entitlements first, then amounts
-        /// prorated by ZileLucrate, then gross income, then contributions. Returns 0 on success and
+        /// prorated by oreLucrate, then gross income, then contributions. Returns 0 on success and
         /// -1 if any step throws; the exception is only logged, so fields set before the failure
         /// stay on the row.
         /// </summary>
@@ -47,7 +47,7 @@ namespace Compute
                 // Proration by days: with SalariuTarifarNormat 3000, 15 days worked of 20,
                 // SalariuRealizat is 2250. A workingDaysInMonth of 0 throws DivideByZeroException
                 // here, so the method returns -1 before any later zero-day guard is reached.
-                dsp.SalariuRealizat = (dsp.SalariuTarifarNormat * ZileLucrate.Value) / workingDaysInMonth;
+                dsp.SalariuRealizat = (dsp.SalariuTarifarNormat * oreLucrate.Value) / workingDaysInMonth;
                 dsp.SalariuRealizat = Math.Round(dsp.SalariuRealizat.Value, 0, MidpointRounding.AwayFromZero);
 
                 dsp.IndemnizatieInvatamentSpecialCuvenit = 
@@ -233,12 +233,12 @@ namespace Compute
 
                 if (workingDaysInMonth > 0)
                 {
-                    // Without a value for MajorareSalariala or ZileLucrate,
+                    // Without a value for MajorareSalariala or oreLucrate,
                     // MajorareSalarialaOreLucrate keeps whatever the row already held.
-                    if (dsp.MajorareSalariala != null && ZileLucrate.HasValue )
+                    if (dsp.MajorareSalariala != null && oreLucrate.HasValue )
                     {
                         dsp.MajorareSalarialaOreLucrate = (dsp.MajorareSalariala.Value/workingDaysInMonth)*
-                            ZileLucrate.Value;
+                            oreLucrate.Value;
 
                         dsp.MajorareSalarialaOreLucrate = Math.Round(dsp.MajorareSalarialaOreLucrate.Value, 0,
                             MidpointRounding.AwayFromZero);
@@ -313,7 +313,7 @@ namespace Compute
                 // Doctor, CFP and audit compensations are fixed monthly sums prorated by days, not
                 // percentages of salary.
                 dsp.SporTitluDoctor = (dsp.SporTitluDoctorCompensatii / workingDaysInMonth) * 
-                    ZileLucrate;
+                    oreLucrate;
                 dsp.SporTitluDoctor = Math.Round(dsp.SporTitluDoctor.Value, 0,
                     MidpointRounding.AwayFromZero);
 
@@ -345,10 +345,10 @@ namespace Compute
                 if (workingDaysInMonth > 0)
                 {
                     // The CFP compensation is left at 0 when no days were worked.
-                    if(ZileLucrate > 0)
+                    if(oreLucrate > 0)
                     {
                         dsp.CFPCompRealizat = (dsp.ControlFinanciarPreventivCompensatii / workingDaysInMonth) *
-                            ZileLucrate;
+                            oreLucrate;
 
                         if(dsp.CFPCompRealizat != null)
                         {
@@ -361,14 +361,14 @@ namespace Compute
                 dsp.Audit = 0;
 
                 dsp.Audit = dsp.Audit + ((dsp.AuditCompensatii / workingDaysInMonth) *
-                    ZileLucrate);
+                    oreLucrate);
                 dsp.Audit = Math.Round(dsp.Audit.Value, MidpointRounding.AwayFromZero) ;
 
                 dsp.SalBazaRealizat = 0;
 
                 // With no worked days SalBazaRealizat stays 0, so neither the floor nor the base
                 // components reach gross income.
-                if (ZileLucrate > 0)
+                if (oreLucrate > 0)
                 {
                     dsp.SalBazaRealizat = dsp.SalariuRealizat + dsp.SporStabilitate + dsp.IndemnizatieConducere
                         + dsp.IndemnizatieInvatamentSpecial + dsp.GradatieMerit + dsp.IndemnizatieDirigentie
@@ -378,9 +378,9 @@ namespace Compute
                     if (isPlafonat)
                     {
                         // Floor prorated by days: 1000 floor × 1.0 norm × 10 of 20 days gives 500.
-                        if (dsp.SalBazaRealizat < (PlafonareSalMinim850 * dsp.CoeficientNormare * ZileLucrate) / workingDaysInMonth)
+                        if (dsp.SalBazaRealizat < (PlafonareSalMinim850 * dsp.CoeficientNormare * oreLucrate) / workingDaysInMonth)
                         {
-                            dsp.SalBazaRealizat = (PlafonareSalMinim850 * dsp.CoeficientNormare * ZileLucrate) / workingDaysInMonth;
+                            dsp.SalBazaRealizat = (PlafonareSalMinim850 * dsp.CoeficientNormare * oreLucrate) / workingDaysInMonth;
                         }
                     }
 

@@ -234,7 +234,7 @@ namespace Compute
                 //spor noapte previzionat
                 if (ComputeRow.HasSporNoaptePrevizionat == true)
                 {
-                    ComputeRow.MaxNoaptePrevizionat = CalculeazaMaxNoaptePrevizionat(ComputeRow);
+                    ComputeRow.MaxNoaptePrevizionat = CalculeazaQuota25Procente(ComputeRow);
 
                     if (ComputeRow.UpdateSporNoaptePrevizionat == true)
                     {

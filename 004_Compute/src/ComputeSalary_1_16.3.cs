@@ -90,13 +90,14 @@ namespace Compute
         {
             this.fVentNrOreLucratePerLuna = sp.OreLucrate;
 
-            // Employment category 3 and 1 have dedicated rules; every other category, including
-            // null, falls to the default calculation.
+            // Employment category 3 (non-teaching) and 1 (teaching) have dedicated rules; every other
+            // category, including null, falls to the auxiliary-staff calculation. Joined by the
+            // allowances each body computes (the names once called here are lost).
             if (sp.IDNomCategorieAngajare == 3)
-                return CalculeazaPentruAgExFaraNorma(sp, pNrZileLucratoareLuna);
+                return Calculeaza(sp, pNrZileLucratoareLuna);
             if (sp.IDNomCategorieAngajare == 1)
-                return CalculeazaPentruAgExCuNorma(sp, pNrZileLucratoareLuna);
-            return CalculeazaPentruAgBDaca(sp, pNrZileLucratoareLuna);
+                return CalculeazaSalariu(sp, pNrZileLucratoareLuna);
+            return ComputeStatPlataRow(sp, pNrZileLucratoareLuna);
         }
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -106,23 +107,32 @@ namespace Compute
 
             if (sp.IDNomCategorieAngajare == 3)
             {
-                CalculeazaPentruAgExFaraNormaRealizat(sp);
+                // The category-3 realised-values helper is lost in every rendering and no body fits;
+                // as in the neighbouring versions (1_15_10, 1_17, 1_18) category 3 records none here
+                // (its salary body already computes the realised amounts).
                 return;
             }
             if (sp.IDNomCategorieAngajare == 1)
             {
-                CalculeazaPentruAgExCuNormaRealizat(sp, pNrZileLucratoareLuna);
+                ProcessVacationLeave(sp, pNrZileLucratoareLuna);
                 return;
             }
             // The default branch discards the computed salary; only its effects on the row are
             // kept.
-            CalculeazaPentruAgBDaca(sp, pNrZileLucratoareLuna);
+            ComputeStatPlataRow(sp, pNrZileLucratoareLuna);
         }
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void CalculeazaContributii(StatPlataDetaliiRow sp, decimal venitBrutTotal, int pNrZileLucratoareLuna)
         {
             CalculeazaContributii(sp, venitBrutTotal, pNrZileLucratoareLuna, false);
+        }
+
+        // Lost in every rendering of this version; written as ComputeSalary_1_15 and 1_15_7 have it.
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void CalculeazaContributii(CalculeazaContributiiArgs cArgs)
+        {
+            CalculeazaContributii(cArgs.StatPlataDetalii, cArgs.VenitBrutTotal, cArgs.NrZileLucratoareLuna);
         }
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

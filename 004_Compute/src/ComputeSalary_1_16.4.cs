@@ -1,5 +1,4 @@
 using System;
-using static BrameTec.Data.Constants;
 
 namespace Compute
 {
@@ -77,8 +76,8 @@ namespace Compute
                     vouchere = 0;
                     sporuri = 0;
                 }
-                CalculeazaSporuri(sp, ref vouchere, ref sporuri);
-                CalculeazaSalariuNetSiRestDePlata(sp, vouchere, sporuri, numaratorFormula);
+                ComputeDrepturiSalariale(sp, ref vouchere, ref sporuri);
+                CalculeazaSalariu(sp, vouchere, sporuri, numaratorFormula);
                 // Contributions are computed last from VenitBrut, which must be set by this point
                 // or .Value throws.
                 CalculeazaContributii(sp, sp.VenitBrut.Value, numaratorFormula);
@@ -147,7 +146,7 @@ namespace Compute
                 zileLucratoare = 0;
                 zileEchivalenteLucrate = 0;
             }
-			CalculeazaSporuri(sp, ref zileLucratoare, ref zileEchivalenteLucrate);
+			ComputeDrepturiSalariale(sp, ref zileLucratoare, ref zileEchivalenteLucrate);
         }
     }
 }

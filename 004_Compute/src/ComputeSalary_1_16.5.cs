@@ -80,7 +80,7 @@ namespace Compute
 				row.SporPracticaPedagogicaCuvenit = row.SporPracticaPedagogicaPr.Value / 100m * (row.SalariuTarifarNormat.Value + row.SporStabilitateCuvenit);
 				row.SporPracticaPedagogicaCuvenit = new decimal?(Math.Round(row.SporPracticaPedagogicaCuvenit.Value, 0, MidpointRounding.AwayFromZero));
 			}
-			row.MaxNoaptePrevizionat = new decimal?(this.ComputeMaxSporNoapte(row));
+			row.MaxNoaptePrevizionat = new decimal?(this.GetSporHandicap(row));
 			if (row.UpdateSporNoaptePrevizionat.GetValueOrDefault())
 			{
 				row.SporNoaptePrevizionat = row.MaxNoaptePrevizionat;
@@ -96,7 +96,7 @@ namespace Compute
 				row.SporTitluDoctorCompensatii = row.SporTitluDoctorCuvenit;
 			}
 			// This must run before the hourly doctorate bonus, which uses it in its base.
-			sporuriPlataCuOra = this.ComputeSporuriPlataCuOra(row);
+			sporuriPlataCuOra = this.GetVenitBrutAnexa(row);
 			row.SporTitluDoctorCuvenitPlataCuOra = row.SporTitluDoctorPr.Value / 100m * (row.SalariuGrilaNormaCompleta.Value + row.SporStabGrila + sporuriPlataCuOra);
 			row.SporTitluDoctorCuvenitPlataCuOra = new decimal?(Math.Round(row.SporTitluDoctorCuvenitPlataCuOra.Value, 0, MidpointRounding.AwayFromZero));
 			row.SporConditiiPericuloaseCuvenit = row.SporConditiiPericuloasePr.Value / 100m * (row.SalariuTarifarNormat.Value + row.IndemnizatieConducereCuvenit + indemnizatieInvatamentSpecial + row.GradatieMeritCuvenit + row.IndemnizatieDirigentieCuvenit + row.SporStabilitateCuvenit);
@@ -146,7 +146,7 @@ namespace Compute
 			}
 			// The ref output receives the unrounded value. Only the row field is rounded
 			// afterwards.
-			row.DrepturiCuvenite = drepturiCuvenite = this.ComputeDrepturiCuvenite(row);
+			row.DrepturiCuvenite = drepturiCuvenite = this.GetVenitBrut(row);
 			row.DrepturiCuvenite = new decimal?(Math.Round(row.DrepturiCuvenite.Value, 0, MidpointRounding.AwayFromZero));
 			decimal indemnizatieInvatamentSpecialProcent = row.IndemnizatieInvatamentSpecialPr.Value;
 			decimal gradatieMeritProcent = row.GradatieMeritPr.Value;

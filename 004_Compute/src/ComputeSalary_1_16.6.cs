@@ -11,12 +11,12 @@ namespace Compute
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		void ProcessVacationLeave(StatPlataDetaliiRow d, int ponderaTypeUnpId)
 		{
-			var daysLeft = GetDaysLeft(d);
-			var payedDay = GetVacationPayPerDay(d);
+			var daysLeft = GetVenitBrut(d);
+			var payedDay = GetVenitBrutAnexa(d);
 
 			// Both values are computed first, so the row is only written after both lookups
 			// succeed.
-			SetVacationLeaveAttributes(d, daysLeft, payedDay, ponderaTypeUnpId);
+			CalculeazaSalariu(d, daysLeft, payedDay, ponderaTypeUnpId);
 		}
 	}
 }

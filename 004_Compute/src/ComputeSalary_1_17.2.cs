@@ -99,7 +99,7 @@ namespace Compute
                     // The maximum forecast night bonus is always refreshed when one is expected.
                     // It is copied into SporNoaptePrevizionat only when the update flag is set;
                     // otherwise the stored forecast is kept.
-                    detalii.MaxNoaptePrevizionat = StRONfR2Uu(detalii);
+                    detalii.MaxNoaptePrevizionat = CalculeazaProcent25(detalii);
                     if (detalii.UpdateSporNoaptePrevizionat.GetValueOrDefault())
                     {
                         detalii.SporNoaptePrevizionat = detalii.MaxNoaptePrevizionat;

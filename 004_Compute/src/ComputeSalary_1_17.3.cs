@@ -133,14 +133,15 @@ namespace Compute {
             // The hours worked are stored before routing, so every category handler sees the
             // current row's value.
             _oreLucrate = sp.OreLucrate;
-            // Categories 3, 4 and 1 each have their own handler; every other category goes to the
-            // default one.
+            // Categories 3 (non-teaching), 4 (non-teaching TORVAVIK) and 1 (teaching) each have their
+            // own handler; every other category goes to the auxiliary-staff one. Joined by what each
+            // body computes, as the 1_18 categories (the names once called here are lost).
             if (sp.IDNomCategorieAngajare == 3) {
-                return sg3SylPTKZ(sp, pNrZileLucratoareLuna);
+                return CalculeazaSalariuPersonalNedidactic(sp, pNrZileLucratoareLuna);
             } else if (sp.IDNomCategorieAngajare == 4) {
-                return Qx0SfGsQjp(sp, pNrZileLucratoareLuna);
+                return Compute(sp, pNrZileLucratoareLuna);
             } else if (sp.IDNomCategorieAngajare == 1) {
-                return aeASiVN0xr(sp, pNrZileLucratoareLuna);
+                return CalculeazaSalariu(sp, pNrZileLucratoareLuna);
             } else {
                 return dPiOl1ToFf(sp, pNrZileLucratoareLuna);
             }
@@ -154,7 +155,7 @@ namespace Compute {
             if (sp.IDNomCategorieAngajare != 3) {
                 if (sp.IDNomCategorieAngajare != 4) {
                     if (sp.IDNomCategorieAngajare == 1) {
-                        nW2SPYFoES(sp, pNrZileLucratoareLuna);
+                        ProcessPontaj(sp, pNrZileLucratoareLuna);
                     }
                 }
             }
@@ -163,6 +164,12 @@ namespace Compute {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void CalculeazaContributii(StatPlataDetaliiRow sp, decimal venitBrutTotal, int pNrZileLucratoareLuna) {
             CalculeazaContributii(sp, venitBrutTotal, pNrZileLucratoareLuna, false);
+        }
+
+        // Lost in every rendering of this version; written as ComputeSalary_1_15 and 1_15_7 have it.
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void CalculeazaContributii(CalculeazaContributiiArgs cArgs) {
+            CalculeazaContributii(cArgs.StatPlataDetalii, cArgs.VenitBrutTotal, cArgs.NrZileLucratoareLuna);
         }
 
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

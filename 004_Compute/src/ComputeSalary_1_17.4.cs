@@ -99,8 +99,8 @@ namespace Compute
 			{
 				Nullable<decimal> venit = decimal.Zero;
 				decimal venitSuplimentar = decimal.Zero;
-				CalculeazaDrepturi(sp, ref venit, ref venitSuplimentar);
-				CalculeazaVenitBrut(sp, venit, venitSuplimentar, tipCalcul);
+				CalculeazaDrepturiLunare(sp, ref venit, ref venitSuplimentar);
+				ComputeVenitBrut(sp, venit, venitSuplimentar, tipCalcul);
 				// Contributions use the gross income the previous step just stored.
 				CalculeazaContributii(sp, sp.VenitBrut.Value, tipCalcul);
 				rezultat = decimal.Zero;
@@ -172,7 +172,7 @@ namespace Compute
 		{
 			Nullable<decimal> venit = decimal.Zero;
 			decimal venitSuplimentar = decimal.Zero;
-			CalculeazaDrepturi(sp, ref venit, ref venitSuplimentar);
+			CalculeazaDrepturiLunare(sp, ref venit, ref venitSuplimentar);
 		}
 	}
 }

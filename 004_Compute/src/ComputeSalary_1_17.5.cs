@@ -19,7 +19,7 @@ namespace Compute
         {
             // The minimum-wage floor applies only to the employee's base position, and a null flag
             // counts as not capped.
-            bool plafonatLaSalariuMinim = d.IDNomEsteFunctieDeBaza == EduSal.DataAccessLayer.EsteFunctieDeBaza.Da && (d.PlafonatLaSalariuMinim ?? false);
+            bool plafonatLaSalariuMinim = d.IDNomEsteFunctieDeBaza == EsteFunctieDeBaza.Da && (d.PlafonatLaSalariuMinim ?? false);
             decimal indemnizatieInvatamentSpecial = decimal.Zero;
             d.MaxMajorareSalariala = null;
             // SporStabGrila is taken on the full-norm grid salary, while SporStabilitateCuvenit
@@ -91,7 +91,7 @@ namespace Compute
                 d.SporPracticaPedagogicaCuvenit = Math.Round(d.SporPracticaPedagogicaCuvenit.Value, 0, MidpointRounding.AwayFromZero);
             }
 
-            d.MaxNoaptePrevizionat = CalculeazaMaxSporNoaptePrevizionat(d);
+            d.MaxNoaptePrevizionat = GetAlteSporuri(d);
             if (d.UpdateSporNoaptePrevizionat ?? false)
             {
                 d.SporNoaptePrevizionat = d.MaxNoaptePrevizionat;
@@ -108,7 +108,7 @@ namespace Compute
                 d.SporTitluDoctorCompensatii = d.SporTitluDoctorCuvenit;
             }
 
-            indemnizatiiPlataCuOra = CalculeazaIndemnizatiiPlataCuOra(d);
+            indemnizatiiPlataCuOra = CalculeazaIndemnizatieSiGradatie(d);
             d.SporTitluDoctorCuvenitPlataCuOra = d.SporTitluDoctorPr.Value / 100 * (d.SalariuGrilaNormaCompleta.Value + d.SporStabGrila + indemnizatiiPlataCuOra);
             d.SporTitluDoctorCuvenitPlataCuOra = Math.Round(d.SporTitluDoctorCuvenitPlataCuOra.Value, 0, MidpointRounding.AwayFromZero);
             d.SporConditiiPericuloaseCuvenit = d.SporConditiiPericuloasePr.Value / 100 * (d.SalariuTarifarNormat.Value + d.IndemnizatieConducereCuvenit + indemnizatieInvatamentSpecial + d.GradatieMeritCuvenit + d.IndemnizatieDirigentieCuvenit + d.SporStabilitateCuvenit);
@@ -167,7 +167,7 @@ namespace Compute
             d.SporLegea490Pe2004Cuvenit = d.SporLegea490Pe2004Pr.Value / 100 * d.SalBazaCuvenit.Value;
             d.SporLegea490Pe2004Cuvenit = Math.Round(d.SporLegea490Pe2004Cuvenit.Value, 0, MidpointRounding.AwayFromZero);
 
-            drepturiCuvenite = CalculeazaDrepturiCuvenite(d);
+            drepturiCuvenite = GetTotalVenitCuvenit(d);
 
             d.DrepturiCuvenite = drepturiCuvenite;
             d.DrepturiCuvenite = Math.Round(d.DrepturiCuvenite.Value, 0, MidpointRounding.AwayFromZero);

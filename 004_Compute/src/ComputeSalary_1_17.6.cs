@@ -11,10 +11,11 @@ namespace Compute
         [MethodImpl(MethodImplOptions.NoInlining)]
         void ProcessPontaj(StatPlataDetaliiRow d, int o)
         {
-            // Current period's time may be null; previous period's always has a value.
-            decimal? j = GetPontajReal(d);
-            decimal j2 = GetPontajAnterior(d);
-            ApplyPontaj(d, j, j2, o);
+            // Realised values of the teaching category: the entitlement total (may be null) and the
+            // hourly-pay allowances, then the same step as CalculeazaSalariu.
+            decimal? j = GetTotalVenitCuvenit(d);
+            decimal j2 = CalculeazaIndemnizatieSiGradatie(d);
+            ComputeVenitBrut(d, j, j2, o);
         }
     }
 }

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Data.SqlClient;
-using Language = Scripting.BindingExpression.Language;
 using System.Linq.Expressions;
 using Compute.Row.StatPlata;
 

@@ -2451,5 +2451,59 @@ namespace WinSal.Resources {
                 return ResourceManager.GetString("EDSD_3420", resourceCulture);
             }
         }
+
+        internal static string EDSD_0307 {
+            get {
+                return ResourceManager.GetString("EDSD_0307", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0308 {
+            get {
+                return ResourceManager.GetString("EDSD_0308", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3109 {
+            get {
+                return ResourceManager.GetString("EDSD_3109", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3407 {
+            get {
+                return ResourceManager.GetString("EDSD_3407", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3408 {
+            get {
+                return ResourceManager.GetString("EDSD_3408", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3409 {
+            get {
+                return ResourceManager.GetString("EDSD_3409", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3414 {
+            get {
+                return ResourceManager.GetString("EDSD_3414", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3417 {
+            get {
+                return ResourceManager.GetString("EDSD_3417", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3418 {
+            get {
+                return ResourceManager.GetString("EDSD_3418", resourceCulture);
+            }
+        }
     }
 }

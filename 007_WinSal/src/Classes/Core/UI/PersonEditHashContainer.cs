@@ -1,4 +1,4 @@
-namespace WinSal.Classes.Core.UI
+namespace WinSal.Classes.UI.FrmPersoaneEditNS
 {
     /// <summary>
     /// Hashes of the parts of the edited person taken when the editor loads, compared with fresh ones

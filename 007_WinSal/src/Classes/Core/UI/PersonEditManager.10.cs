@@ -237,7 +237,7 @@ namespace WinSal.Classes.Core.UI {
 			this.ValidateSporuriSim2020(detRow, returnResult);
 
 			this.SporMathMin2020(detRow, returnResult);
-			this.ValidareNorma(detRow, returnResult);
+			this.ValidateNorme(detRow, returnResult);
 			this.ValidareNoaptePed(detRow, returnResult);
 			this.ValidateSporCompetente(detRow, returnResult);
 			this.ValidateSporPericolFizic(detRow, returnResult);
@@ -390,7 +390,7 @@ namespace WinSal.Classes.Core.UI {
 			// The duplicate lookup runs only when the employee code has changed from the stored
 			// one, which avoids flagging a record as a duplicate of itself.
 			if (String.Compare(existingCodAngajat, detRow.CodAngajat) != 0) {
-				string pString = new PersonExistManager().CodAngajat(detRow.IDPersoana, detRow.PersoanaGuid, detRow.CNP, detRow.CodAngajat);
+				string pString = new xhxPOTNrROIB6tKByrw.tv8DmwNCQ6i6KA4Zu19().VerificaCodAngajat(detRow.IDPersoana, detRow.PersoanaGuid, detRow.CNP, detRow.CodAngajat);
 
 				if (!String.IsNullOrEmpty(pString)) {
 					EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Warning,

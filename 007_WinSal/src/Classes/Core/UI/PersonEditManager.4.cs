@@ -154,7 +154,7 @@ namespace WinSal.Classes.Core.UI
                         // Rows are ordered by descending category, so FirstOrDefault prefers the
                         // highest category that matches.
                         IEnumerable<NomSalariuGrilaNedidacticRow> SalariiGrile = new NomSalariuGrilaNedidacticValuesManager().SearchAsDataSource(null, null, null, 7, k.ToString(), null, null, DataGrila2022, false, null, null).Where(x => EsteGrilaCorespunzatoare(x, NomSalariuGrilValue)).OrderByDescending(x =>
-        x.IDNomCategorieAngajare);
+        x.NomCategorieAngajare);
                         if (SalariiGrile != null && SalariiGrile.Count() > 0)
                         {
                             if (!s)
@@ -238,6 +238,12 @@ namespace WinSal.Classes.Core.UI
             return sm.Value;
         }
         [MethodImpl(MethodImplOptions.NoInlining)] private static bool SuntDiferite(int b, int e) { return b != e; }
+        [MethodImpl(MethodImplOptions.NoInlining)] private static bool PotrivireFunctie1(int d, int e) { return d == e; }
+        [MethodImpl(MethodImplOptions.NoInlining)] private static bool PotrivireFunctie2(int d, int e) { return d == e - 1; }
+        [MethodImpl(MethodImplOptions.NoInlining)] private static bool PotrivireFunctie3(int d, int e) { return d == e - 2; }
+        [MethodImpl(MethodImplOptions.NoInlining)] private static bool PotrivireFunctie4(int d, int e) { return d == e - 3; }
+        [MethodImpl(MethodImplOptions.NoInlining)] private static bool PotrivireFunctie5(int d, int e) { return d == e - 4; }
+        [MethodImpl(MethodImplOptions.NoInlining)] private static bool PotrivireFunctie6(int d, int e) { return d == e - 5; }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected void RefreshIncadrareSalariuGrila()

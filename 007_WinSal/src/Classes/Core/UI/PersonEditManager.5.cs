@@ -23,7 +23,7 @@ namespace WinSal.Classes.Core.UI
                 // For category 1 rows the chosen seniority must have a relation under regime L153.
                 // If it does not, the same message goes on all three seniority fields so that each
                 // one shows it.
-                if (Globals.GetUIVersion() >= (UIVersion)154 && !Enumerable.Any(NomVechimeInvatamantRelationManager.GetAllRelations(), (u) => u.GuidId == row.IDNomVechimeInvatamant && u.Regim == RelationRowType.L153))
+                if (Globals.GetUIVersion() >= (UIVersion)154 && !Enumerable.Any(VechimeIntMuncaRelation.SearchAll(), (u) => u.VechimeL153 == row.IDNomVechimeInvatamant))
                 {
                     dictEroriValidariRow["IDNomVechimeInEducatie"] = DeploymentConstants.MsgDDVechimeInEducatieInv;
                     dictEroriValidariRow["IDNomVechimeInEducatieOUG20"] = DeploymentConstants.MsgDDVechimeInEducatieInv;
@@ -40,7 +40,7 @@ namespace WinSal.Classes.Core.UI
             {
                 if(row.IDNomCategorieAngajare == 1) //DD
                 {
-                    var vechimiSpe = new NomVechimeInvatamantManager().SearchAllOUG20().Where((u) => u.RegimId == RelationRowType.OUG20).ToList();
+                    var vechimiSpe = new NomVechimeInvatamantManager().SearchAllOUG20().Where((u) => (u.TipLegislatie & (int)NomVechimeInvatamantManager.Type.OUG20) == (int)NomVechimeInvatamantManager.Type.OUG20).ToList();
                     // Reference values come from the previous month's statement. With no statement
                     // found, idStat stays 0; if the lookups then return nothing, both reference
                     // values stay 0 and the comparisons below are skipped.
@@ -82,7 +82,7 @@ namespace WinSal.Classes.Core.UI
                         // Flags only a raise over last month's level, and only while some OUG20
                         // seniority interval has an upper bound above 10. A drop is never reported
                         // here.
-                        if (row.IDNomVechimeInvatamant != vechimeLucru && Enumerable.Any(vechimiSpe, (u) => u.Pana > 10))
+                        if (row.IDNomVechimeInvatamant != vechimeLucru && Enumerable.Any(vechimiSpe, (u) => u.PanaLa > 10))
                         {
                             if (row.IDNomVechimeInvatamant > vechimeLucru)
                             {
@@ -93,7 +93,7 @@ namespace WinSal.Classes.Core.UI
 
                     if (vechimeOug20 != 0)
                     {
-                        if (row.IDNomVechimeInvatamantOUG20 != vechimeOug20 && Enumerable.Any(vechimiSpe, (u) => u.Pana > 10))
+                        if (row.IDNomVechimeInvatamantOUG20 != vechimeOug20 && Enumerable.Any(vechimiSpe, (u) => u.PanaLa > 10))
                         {
                             if (row.IDNomVechimeInvatamantOUG20 > vechimeOug20)
                             {

@@ -43,7 +43,7 @@ namespace WinSal.Classes.Core.UI
                 }
                 else
                 {
-                    ExceptiiScoalaRow exceptie = ExceptiiScoalaManager.SearchActive(Globals.GetStatPersonal().LunaAn, TipExceptieScoalaEnum.NormaMaximaNormatorLunaOctombrie).FirstOrDefault();
+                    ExceptiiScoalaRow exceptie = ExceptiiScoalaManager.SearchActive(Globals.GetStatPersonal().LunaAn, TipExceptieScoalaEnum.ZileScoalaPlataCuOra).FirstOrDefault();
                     // When no active exception exists, the floor is 0 and the school-day count
                     // from the helper is used unchanged.
                     int nrZileScoalaPentruNormatorMax = (exceptie?.MaxValue) ?? 0;
@@ -151,9 +151,9 @@ namespace WinSal.Classes.Core.UI
                 decimal r = detRow.NormaDidacticaLunara.Value;
                 decimal factor_Runtime = detRow.NormaPlataCuOra;
                 decimal normaMaxN = Math.Ceiling(factor_Runtime * r);
-                // Middle rule: the cap is scaled by NrMaxOreLaPlataCuOra per 20 days, with
+                // Middle rule: the cap is scaled by NrZileLucratoare per 20 days, with
                 // rounding up at both steps.
-                normaMaxN = Math.Ceiling(normaMaxN * GlobalVars.NrMaxOreLaPlataCuOra / 20);                
+                normaMaxN = Math.Ceiling(normaMaxN * Globals.NrZileLucratoare / 20);                
 
                 if (detRow.NumarOrePlataCuOra > normaMaxN)
                 {
@@ -161,7 +161,7 @@ namespace WinSal.Classes.Core.UI
                 }
 
                 decimal normaMaxNM = Math.Ceiling(detRow.NormaPlataCuOraMinoritati * detRow.NormaDidacticaLunara.Value);
-                normaMaxNM = Math.Ceiling(normaMaxNM * GlobalVars.NrMaxOreLaPlataCuOra / 20);
+                normaMaxNM = Math.Ceiling(normaMaxNM * Globals.NrZileLucratoare / 20);
 
                 if (detRow.NumarOrePlataCuOraMinoritati > normaMaxNM)
                 {
@@ -209,7 +209,7 @@ namespace WinSal.Classes.Core.UI
                 {
                     List<NomMotivSuplimentarEnum> motiveAcceptate = ValidariCustomHelper.MotiveAcceptateOreSuplimnetare();
                     // A null or empty accepted list means any reason is accepted.
-                    if (motiveAcceptate?.Count > 0 && !motiveAcceptate.Any(m => m == detRow.MotivSuplimentar))
+                    if (motiveAcceptate?.Count > 0 && !motiveAcceptate.Any(m => (int)m == detRow.IdMotiv))
                     {
                         string[] motiveText = new NomMotivSuplimentarManager().SearchAsText(motiveAcceptate.Select(m => (int)m).ToList());
                         returnResult[TextConstants.Motive] = Properties.Resources.EDSD_7974 + string.Join(Environment.NewLine, motiveText) + TextConstants.Dot;

@@ -245,7 +245,7 @@ namespace WinSal.Classes.Core.UI
             }
         }
 
-        private void FuncDv12(StatPlataDetaliiRow detRow, Dictionary<string, string> returnResult)
+        private void ValidateNoaptePrevizionat(StatPlataDetaliiRow detRow, Dictionary<string, string> returnResult)
         {
             int maxNevazatori = 15;
             if (detRow.SporNoaptePrevizionat < 0M)

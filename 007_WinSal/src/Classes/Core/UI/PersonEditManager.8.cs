@@ -164,7 +164,7 @@ namespace WinSal.Classes.Core.UI
             // the first message, and categories other than 1 and 2 get EDSD_3418.
             if (b.SporPenitenciarPr > decimal.Zero)
                 if (b.IDNomCategorieAngajare == 1 || b.IDNomCategorieAngajare == 2)
-                    if (!ExceptiiScoalaManager.IsCNPException(TipExceptieScoalaEnum.SporDrepturiPenitenciar_337_2005, b.CNP, Globals.GetStatPersonal().LunaAn))
+                    if (!ExceptiiScoalaManager.IsCNPException(TipExceptieScoalaEnum.SporPenetenciar, b.CNP, Globals.GetStatPersonal().LunaAn))
                         e[X6rr9Nv6Sw7(137522)] = X6rr9Nv6Sw7(6753084);
                     else
                     {
@@ -189,7 +189,7 @@ namespace WinSal.Classes.Core.UI
             // The stress allowance is allowed only for CNPs listed as exceptions for the payroll
             // month.
             if (b.SporStresPersMedicalPr > decimal.Zero)
-                if (!ExceptiiScoalaManager.IsCNPException(TipExceptieScoalaEnum.SporStres7_2011modOMS4446_2016, b.CNP, Globals.GetStatPersonal().LunaAn))
+                if (!ExceptiiScoalaManager.IsCNPException(TipExceptieScoalaEnum.SporStresSalSanitari, b.CNP, Globals.GetStatPersonal().LunaAn))
                     e[X6rr9Nv6Sw7(164416)] = X6rr9Nv6Sw7(6753084);
         }
 

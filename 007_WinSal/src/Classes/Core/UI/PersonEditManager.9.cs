@@ -105,7 +105,7 @@ namespace WinSal.Classes.Core.UI
                 }
                 else if (detRow.Copiat == false)
                 {
-                    string msgDataAngajare = PersoaneManager.ValidateDataAngajare(detRow, LunaAn, alternativ);
+                    string msgDataAngajare = xhxPOTNrROIB6tKByrw.tv8DmwNCQ6i6KA4Zu19.ValideazaDataAngajare(detRow, LunaAn, alternativ);
                     if (!string.IsNullOrEmpty(msgDataAngajare))
                     {
                         returnResult[ResTranslation.EDSD_Co00057] = msgDataAngajare;
@@ -384,7 +384,7 @@ namespace WinSal.Classes.Core.UI
 
 
             // 3060. Norma combinata
-            ValidateNormaCombinataSite(detRow, returnResult);
+            VerificaValoriNormePlata(detRow, returnResult);
             ValidateNormaPCO(detRow, returnResult);
 
         }
