@@ -19,7 +19,7 @@ namespace Compute
             DataTable dtCentralizator = DTCentralizator;
             foreach (OPDetaliiRow r in listOPDetalii)
             {
-                var row = r.ToDataRow(dtCentralizator);
+                var row = r.ToDataRow(dtCentralizator, 2);
                 dtCentralizator.Rows.Add(row);
             }
             return dtCentralizator;

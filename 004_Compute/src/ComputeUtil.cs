@@ -585,7 +585,7 @@ namespace Compute
         /// </summary>
         /// <param name="tabel"></param>
         /// <param name="newColumn"></param>
-        public static void AddDataColumn(ref DataTable tabel, string name, string caption, System.Type dataType, bool visibleInCSV)
+        public static void AddDataColumn(ref DataTable tabel, string name, string caption, System.Type dataType, bool visibleInCSV = true)
         {
             DataColumn newColumn = new DataColumn();
             newColumn.ColumnName = name;

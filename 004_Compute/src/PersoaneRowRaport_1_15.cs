@@ -8,7 +8,7 @@ namespace Compute {
     public class PersoaneRowRaport_1_15
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static DataRow ToDataRow(DataAccessLayer.PersoaneRow persoana, DataTable dt)
+        public static DataRow ToDataRow(PersoaneRow persoana, DataTable dt)
         {
             // NewRow only creates a row with dt's schema and does not add it to dt; the caller
             // must add the returned row, and every column name used below must exist in dt or the

@@ -5,7 +5,6 @@ using System.Data;
 
 using DorleDor.Common;
 using EduSal.DataAccessLayer;
-using Attr = Compute.Collections.Attributes;
 
 namespace Compute
 {

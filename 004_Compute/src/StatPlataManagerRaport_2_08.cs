@@ -246,13 +246,13 @@ namespace Compute
 			ComputeUtil.AddDataColumn( ref t, StatPlataCalcRow._CM_, StatPlataCalcRow._CM_, typeof( decimal ), false ); // PARTEA ASIGURATORULUI
 
 			// Idx is hidden from reports but is filled in by the detail tables after sorting.
-			ComputeUtil.AddDataColumn( ref t, "Idx", typeof( int ), false );
+			ComputeUtil.AddDataColumn( ref t, "Idx", "Idx", typeof( int ), false );
 
-			// These overloads take no caption argument. The copy loops still read the visibility
-			// property of these columns.
-			ComputeUtil.AddDataColumn( ref t, StatPlataCalcRow._IntrerupereChirieDeLa_, typeof( System.DateTime ), false );
-			ComputeUtil.AddDataColumn( ref t, StatPlataCalcRow._IntrerupereChirieLa_, typeof( System.DateTime ), false );
-			ComputeUtil.AddDataColumn( ref t, StatPlataCalcRow._UnitateAngajatoare_, typeof( string ), false );
+			// The caption is the column name, as for the columns above. The copy loops still read
+			// the visibility property of these columns.
+			ComputeUtil.AddDataColumn( ref t, StatPlataCalcRow._IntrerupereChirieDeLa_, StatPlataCalcRow._IntrerupereChirieDeLa_, typeof( System.DateTime ), false );
+			ComputeUtil.AddDataColumn( ref t, StatPlataCalcRow._IntrerupereChirieLa_, StatPlataCalcRow._IntrerupereChirieLa_, typeof( System.DateTime ), false );
+			ComputeUtil.AddDataColumn( ref t, StatPlataCalcRow._UnitateAngajatoare_, StatPlataCalcRow._UnitateAngajatoare_, typeof( string ), false );
 
 			ComputeUtil.AddDataColumn( ref t, StatPlataCalcRow._FSImpozit_, StatPlataCalcRow._FSImpozit_, typeof( decimal ), false ); // Impozit aferent fondului de salarii
 			ComputeUtil.AddDataColumn( ref t, StatPlataCalcRow._CASSImpozit_, StatPlataCalcRow._CASSImpozit_, typeof( decimal ), false ); // Impozit aferent indemnizatiei pentru CASS

@@ -1,0 +1,119 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlServerCe;
+using System.IO;
+using System.Text.RegularExpressions;
+using WinSal.Classes;
+using WinSal.Classes.Core;
+using WinSal.Classes.DataMapper.Taxe;
+using WinSal.Classes.Updaters;
+using WinSalUtils;
+using Xunit;
+
+namespace WinSal.Tests
+{
+    // The data layer: rows of a table schema written by DataAccess and read by DataAccessReader,
+    // through the program's SQL CE wrapper, on a database file made as the program makes one and
+    // a table made by the program's own upgrade steps.
+    public class DataAccessTests
+    {
+        private const string Password = "test";
+
+        [Fact]
+        public void TwoRowsAreInsertedReadBackByAFilterAndOneIsUpdated()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".sdf");
+            try
+            {
+                using (SqlCeEngine engine = new SqlCeEngine(string.Format(Constants.CONNECTION_STRING_TEMPLATE, file, Password)))
+                {
+                    engine.CreateDatabase();
+                }
+                ISqlWrapper wrapper = new SqlCEWrapper(file, Password, true, true);
+
+                // The death-benefit table: created by the 2.08.02 step, given its beneficiary
+                // columns by the 2.09 step. Their batches for this table run as the upgrade runs
+                // them, one GO batch at a time.
+                foreach (SqlCEQuery step in new SqlCEQuery[] { new SqlCEQuery_2_08_02(), new SqlCEQuery_2_09() })
+                {
+                    foreach (string batch in Regex.Split(step.Query, @"^\s*GO\s*$", RegexOptions.Multiline | RegexOptions.IgnoreCase))
+                    {
+                        if (batch.IndexOf("EduSal_AjutorDeces", StringComparison.OrdinalIgnoreCase) >= 0)
+                        {
+                            wrapper.ExecuteNonQuery(batch);
+                        }
+                    }
+                }
+
+                AjutorDecesSchema schema = new AjutorDecesSchema();
+                DataAccess dataAccess = new DataAccess(wrapper);
+                decimal? firstId = dataAccess.Insert(schema, NewRow(7, "Popescu Ion", "1500101123456", 1500m));
+                decimal? secondId = dataAccess.Insert(schema, NewRow(7, "Ionescu Maria", "2600202123456", 1750.50m));
+                dataAccess.Insert(schema, NewRow(8, "Georgescu Dan", "1700303123456", 900m));
+
+                Assert.True(firstId.HasValue);
+                Assert.True(secondId.HasValue);
+                Assert.NotEqual(firstId, secondId);
+
+                List<AjutorDecesRow> rows = Search(wrapper, schema, 7);
+                Assert.Equal(2, rows.Count);
+                AjutorDecesRow first = rows.Find(r => r.IdAjutorDeces == (int)firstId.Value);
+                AjutorDecesRow second = rows.Find(r => r.IdAjutorDeces == (int)secondId.Value);
+                Assert.NotNull(first);
+                Assert.NotNull(second);
+                Assert.Equal("Popescu Ion", first.NumePrenumePersoanaDecedata);
+                Assert.Equal("1500101123456", first.CNPPersoanaDecedata);
+                Assert.Equal(1500m, first.Cuantum);
+                Assert.Equal(new DateTime(2018, 3, 15), first.DataCertificat);
+                Assert.Equal("Ionescu Maria", second.NumePrenumePersoanaDecedata);
+                Assert.Equal(1750.50m, second.Cuantum);
+
+                second.Cuantum = 2000m;
+                second.SerieNumarCertificat = "DX 999";
+                dataAccess.Update(schema, second);
+
+                rows = Search(wrapper, schema, 7);
+                Assert.Equal(2, rows.Count);
+                AjutorDecesRow updated = rows.Find(r => r.IdAjutorDeces == (int)secondId.Value);
+                Assert.Equal(2000m, updated.Cuantum);
+                Assert.Equal("DX 999", updated.SerieNumarCertificat);
+                Assert.Equal("Ionescu Maria", updated.NumePrenumePersoanaDecedata);
+                AjutorDecesRow untouched = rows.Find(r => r.IdAjutorDeces == (int)firstId.Value);
+                Assert.Equal(1500m, untouched.Cuantum);
+                Assert.Equal("DX 100", untouched.SerieNumarCertificat);
+            }
+            finally
+            {
+                if (File.Exists(file))
+                {
+                    File.Delete(file);
+                }
+            }
+        }
+
+        private static List<AjutorDecesRow> Search(ISqlWrapper wrapper, AjutorDecesSchema schema, int idStatPlata)
+        {
+            List<string> filter = new List<string> { " AND " + DataAccessReader<AjutorDecesRow>.PARENT_TABLE_ALIAS + "." + schema.IdStatPlata.ColumnName + " = @idStatPlata" };
+            Dictionary<string, object> parameters = new Dictionary<string, object> { { "@idStatPlata", idStatPlata } };
+            return new DataAccessReader<AjutorDecesRow>(wrapper).Search(schema, filter, 0, parameters);
+        }
+
+        private static AjutorDecesRow NewRow(int idStatPlata, string decedat, string cnp, decimal cuantum)
+        {
+            return new AjutorDecesRow
+            {
+                IdStatPlata = idStatPlata,
+                IdPersoana = 1,
+                IdSursaFinantare = 1,
+                IdNivelInvatamant = 1,
+                NumePrenumeBeneficiar = "Beneficiar",
+                CNPBeneficiar = "1111111111111",
+                NumePrenumePersoanaDecedata = decedat,
+                CNPPersoanaDecedata = cnp,
+                SerieNumarCertificat = "DX 100",
+                DataCertificat = new DateTime(2018, 3, 15),
+                Cuantum = cuantum,
+            };
+        }
+    }
+}

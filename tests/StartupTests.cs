@@ -1,0 +1,96 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using WinSal.Classes;
+using WinSal.Classes.Core;
+using WinSal.Classes.Core.MultiSDF;
+using WinSal.Classes.Core.SystemParameters;
+using WinSalUtils;
+using Xunit;
+
+namespace WinSal.Tests
+{
+    // The program's first start on a machine with no school data file: MultiSDFManager.RunAppStartUp
+    // makes the template database, asks for the new school in FrmConectare (filled in here as a user
+    // would), brings the database up to date and renames it to the school's file, whose main tables
+    // exist and whose schema version is recorded.
+    public class StartupTests
+    {
+        private const string CodScoala = "TEST4711";
+
+        [Fact]
+        public void FirstStartCreatesTheSchoolDataFile()
+        {
+            string folder = ConnectionManager.Instance.SDFFolder;
+            string schoolFile = Path.Combine(folder, CodScoala + ".stat.sdf");
+            Assert.Empty(Directory.GetFiles(folder, "*.stat.sdf"));
+            var messages = new List<string>();
+
+            // The dialogs run modally; the timer answers them from inside their message loop.
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (sender, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (form is FrmConectare && form.Visible)
+                    {
+                        Field<TextBox>(form, "txtCodScoala").Text = CodScoala;
+                        Field<TextBox>(form, "txtUtilizator").Text = "director";
+                        Field<TextBox>(form, "txtParola").Text = "parola";
+                        ((Button)form.AcceptButton).PerformClick();
+                    }
+                    else if (form is EduSalMessageBox && form.Visible)
+                    {
+                        messages.Add(form.Text + " " + Texts(form));
+                        form.Close();
+                    }
+                }
+            };
+            timer.Start();
+            try
+            {
+                Assert.True(MultiSDFManager.RunAppStartUp(string.Empty, string.Empty, string.Empty), string.Join(" | ", messages));
+                Assert.Empty(messages);
+                Assert.True(File.Exists(schoolFile));
+                Assert.Equal(CodScoala, MultiSDFManager.CurrentSDF);
+
+                MultiSDFManager.ResetConnection();
+                // The SQL CE stand-in opens the file whatever the password.
+                ISqlWrapper wrapper = new SqlCEWrapper(schoolFile, string.Empty, true, true);
+                foreach (string table in new[] { "EduSal_Persoane", "EduSal_StatePersonal", "EduSal_StatePlata", "EduSal_StatPlataIncadrari", "Edusal_ParametriCalcul" })
+                {
+                    Assert.Equal(0, Convert.ToInt32(wrapper.ExecuteScalar("SELECT COUNT(*) FROM " + table)));
+                }
+                Assert.Equal(CodScoala, Convert.ToString(wrapper.ExecuteScalar("SELECT CodScoala FROM SetareGenerala")));
+                Assert.Equal("2", new AppConfigManager().Select(Constants.APPCONFIG_VERSION_MAJ, wrapper).AppConfigValue);
+                Assert.Equal("48", new AppConfigManager().Select(Constants.APPCONFIG_VERSION_MIN, wrapper).AppConfigValue);
+            }
+            finally
+            {
+                timer.Dispose();
+                MultiSDFManager.ResetConnection();
+                File.Delete(schoolFile);
+                File.Delete(Path.Combine(folder, "edupay_" + CodScoala + ".sdf"));
+                File.Delete(Constants.DATABASE_TMP_FILENAME);
+            }
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
+        }
+
+        private static string Texts(Control control)
+        {
+            string text = string.Empty;
+            foreach (Control child in control.Controls)
+            {
+                text += " " + child.Text + Texts(child);
+            }
+            return text;
+        }
+    }
+}
