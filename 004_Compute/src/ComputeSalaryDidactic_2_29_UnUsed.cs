@@ -34,9 +34,9 @@ namespace Compute
         }
         protected virtual decimal IndemnizatieDirigentieCuvenitL153Grila(StatPlataDetaliiRow sp)
         {
-            // Anyone holding a management function (IdNomFunctieConducere other than DoarNorma) is
-            // paid tutoring on the execution salary; null counts as DoarNorma.
-            decimal? salariuTarifExec = (sp.IdNomFunctieConducere ?? (int)CodFunctieDidactic.DoarNorma) != (int)CodFunctieDidactic.DoarNorma ?
+            // Anyone holding a management function (IdNomFunctieConducere other than 1, norm
+            // only) is paid tutoring on the execution salary; null counts as 1.
+            decimal? salariuTarifExec = (sp.IdNomFunctieConducere ?? 1) != 1 ?
                 sp.SalariuTarifarNormatL2022Executie : sp.SalariuTarifarNormatL2022;
             decimal t
                 = sp.IndemnizatieDirigentiePr.Value / 100 * (salariuTarifExec ?? 0 );
@@ -44,7 +44,7 @@ namespace Compute
         }
         protected virtual decimal SporPredareSimultanaCuvenitL153Grila(StatPlataDetaliiRow sp)
         {
-            decimal? salariuTarifarExec = (sp.IdNomFunctieConducere ?? (int)CodFunctieDidactic.DoarNorma) != (int)CodFunctieDidactic.DoarNorma ?
+            decimal? salariuTarifarExec = (sp.IdNomFunctieConducere ?? 1) != 1 ?
                 sp.SalariuTarifarNormatL2022Executie : sp.SalariuTarifarNormatL2022;
             // Rounds the percentage amount first, then scales it by the teaching norm minus the
             // relief norm and rounds again, e.g. 300 * 1.0 -> 300.

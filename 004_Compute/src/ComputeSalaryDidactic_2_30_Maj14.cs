@@ -235,7 +235,7 @@ namespace Compute
                 decimal pt5 = (sp.SalariuGrilaNormaCompletaL250.Value + pt1 + pt3) * sp.SporNevazatoriPr.Value / new decimal(100);
                 decimal pt6 = (sp.SalariuGrilaNormaCompletaL250.Value + pt1 + pt3) * sp.SporSuprasNeuroPr.Value / new decimal(100);
                 // CCD units receive no SporSuprasNeuro part.
-                if (TipUnitate == UnitateCCD)
+                if (TipUnitate == ComputeSalary_2_11.UnitateCCD)
                 {
                     pt6 = 0;
                 }

@@ -23,7 +23,7 @@ namespace Compute
             if ((sp.SalariuGrilaNormaCompletaL2022 > 0) &&
                 (sp.SalariuGrilaNormaCompletaL2022 <= salariuPunctDeReferintaPentru2022))
             {
-                if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == Convert.ToInt32(FunctieDeBaza.DA))
+                if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == Convert.ToInt32(EsteFunctieDeBaza.Da))
                 {
                     // Entitlements net of night bonus, increase and meal allowance, prorated by
                     // hours and rounded to whole units. Example: (4000 - 200 - 300 - 100) * 16 /
@@ -36,7 +36,7 @@ namespace Compute
             // Re-graded staff outside the 2022 range also use the L153 amounts.
             if (sp.Reincadrare == true)
             {
-                if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == Convert.ToInt32(FunctieDeBaza.DA))
+                if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == Convert.ToInt32(EsteFunctieDeBaza.Da))
                 {
                     retVal = Math.Round(((sp.DrepturiCuvenite - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153 - sp.IndemnizatieHranaCuvenit) * oreCONeefectuat) / sp.Pontaj.OreLucratoareInLuna ?? 0, 0, MidpointRounding.AwayFromZero);
                 }
@@ -44,7 +44,7 @@ namespace Compute
             }
 
             // All other staff use the non-L153 night bonus and increase.
-            if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == Convert.ToInt32(FunctieDeBaza.DA))
+            if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == Convert.ToInt32(EsteFunctieDeBaza.Da))
             {
                 retVal = Math.Round(((sp.DrepturiCuvenite - sp.SporNoaptePrevizionat - sp.MajorareSalariala - sp.IndemnizatieHranaCuvenit) * oreCONeefectuat) / sp.Pontaj.OreLucratoareInLuna ?? 0, 0, MidpointRounding.AwayFromZero);
             }

@@ -27,7 +27,7 @@ namespace Compute
             if ((sp.SalariuGrilaNormaCompletaL2022 > 0) &&
                 (sp.SalariuGrilaNormaCompletaL2022 <= salariuPunctDeReferintaPentru2022))
             {
-                if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == Convert.ToInt32(FunctieDeBaza.DA))
+                if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == Convert.ToInt32(EsteFunctieDeBaza.Da))
                 {
                     // Example: DC 3000 with 200 + 100 deducted, 8 leave hours of 160 gives 2700 *
                     // 8 / 160 = 135.
@@ -38,14 +38,14 @@ namespace Compute
 
             if (sp.Reincadrare == true)
             {
-                if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == Convert.ToInt32(FunctieDeBaza.DA))
+                if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == Convert.ToInt32(EsteFunctieDeBaza.Da))
                 {
                     retVal = Math.Round(((DC - sp.SporNoaptePrevizionatL153 - sp.MajorareSalarialaL153) * Convert.ToDecimal(sp.Pontaj.OreConcediuDeOdihna)) / sp.Pontaj.OreLucratoareInLuna ?? 0, 0, MidpointRounding.AwayFromZero);
                 }
                 return retVal;
             }
 
-            if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == Convert.ToInt32(FunctieDeBaza.DA))
+            if (sp.NormaCumul <= 0 && sp.IDNomEsteFunctieDeBaza == Convert.ToInt32(EsteFunctieDeBaza.Da))
             {
                 // Without the 2022 grid or re-grading, the non-L153 night bonus and increase
                 // apply.

@@ -17,7 +17,7 @@ namespace Compute
             1.21 Si daca functia de baza = CE SS = MAX( minSalario x coeficient normare functie ; SS)
             */
             decimal SS = (d.SalariuTarifarNormat.Value + d.IndemnizatieConducereCuvenit.Value) * 0.75M * 1.15M;
-            if (d.IDNomEsteFunctieDeBaza == (int)NomEsteFunctieDeBaza.DaFunctieDeBaza) {
+            if (d.IDNomEsteFunctieDeBaza == (int)EsteFunctieDeBaza.Da) {
                 // A null flag counts as not floored.
                 bool plafonatLaSalariuMinim = d.PlafonatLaSalariuMinim ?? false;
                 if (plafonatLaSalariuMinim && SS < ComputeUtil.SalariuMinim * d.CoeficientNormare) {

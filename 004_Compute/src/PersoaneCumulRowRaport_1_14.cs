@@ -131,7 +131,7 @@ namespace Compute
             dr["IdNomCategorieAngajare"] = cumul.IDNomCategorieAngajare;
             dr["NomCategorieAngajare"] = cumul.NomCategorieAngajareValue;
             // Gives 1 only when the post is marked DA. Any other value, including null, gives 0.
-            dr["IsIncadrareBaza"] = cumul.IDNomEsteFunctieDeBaza == (int)EsteFunctieDeBaza.DA ? 1 : 0;
+            dr["IsIncadrareBaza"] = cumul.IDNomEsteFunctieDeBaza == (int)EsteFunctieDeBaza.Da ? 1 : 0;
             // Written as DBNull explicitly, so the column is null whatever its default is.
             dr["IDGradatieSalarizare"] = DBNull.Value;
             dr["NormaCumul"] = cumul.NormaCumul;

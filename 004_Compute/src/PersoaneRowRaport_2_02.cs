@@ -42,7 +42,7 @@ namespace Compute
             // The uninterrupted-service columns are filled only when EsteMajorare equals Nu. For
             // any other value, including null, they stay at the column default. The same flag is
             // also copied to the colour key above.
-            if (persoana.EsteMajorare == (int)NomBooleanIds.Nu)
+            if (persoana.EsteMajorare == 0)
             {
                 row[Constants.VechimeInvatamantNeintrerupteAni] = persoana.VechimeNeintrAni;
                 row[Constants.VechimeInvatamantNeintrerupteLuni] = persoana.VechimeNeintrLuni;
@@ -55,8 +55,8 @@ namespace Compute
             // Gradatie stays an empty string for every category except auxiliary teaching and
             // non-teaching staff, including teaching staff.
             string gradatie = string.Empty;
-            if (persoana.IDNomCategorieAngajare == (int)NomCategorieAngajareIds.DidacticAuxiliar ||
-                persoana.IDNomCategorieAngajare == (int)NomCategorieAngajareIds.Nedidactic)
+            if (persoana.IDNomCategorieAngajare == (int)CategorieAngajare.Auxiliar ||
+                persoana.IDNomCategorieAngajare == (int)CategorieAngajare.Nedidactic)
             {
                 gradatie = Gradatie.GetGradatie(persoana.IdNomGradatie);
             }
@@ -69,7 +69,7 @@ namespace Compute
                 // Teaching staff report the Value and Code forms of function and studies and the
                 // OUG103 variants of each bonus amount. Only this branch sets the teaching norm
                 // and the split of paid hours.
-                case (int)NomCategorieAngajareIds.Didactic:
+                case (int)CategorieAngajare.Didactic:
 
                     row[Constants.FunctieExplicit] = persoana.NomFunctieValue;
                     row[Constants.Studii] = persoana.NomStudiiCode;
@@ -183,7 +183,7 @@ namespace Compute
             row[Constants.IDNomCategorieAngajare] = persoana.IDNomCategorieAngajare;
             row[Constants.NomCategorieAngajareValue] = persoana.NomCategorieAngajareValue;
             // Only the Da id counts as a base function. Any other id, or null, is stored as false.
-            row[Constants.EsteFunctieDeBaza] = (persoana.IDNomEsteFunctieDeBaza == (int)NomBooleanIds.Da) ? Constants.ValoareTrueInBd : Constants.ValoareFalseInBd;
+            row[Constants.EsteFunctieDeBaza] = (persoana.IDNomEsteFunctieDeBaza == (int)EsteFunctieDeBaza.Da) ? Constants.ValoareTrueInBd : Constants.ValoareFalseInBd;
             row[Constants.CoeficientNormare] = persoana.CoeficientNormare;
             row[Constants.NormaDeBaza] = persoana.NormaDeBaza;
             row[Constants.NormaPlataCuOra] = persoana.NormaPlataCuOra;

@@ -50,7 +50,7 @@ namespace Compute
             switch (persoana.IDNomCategorieAngajare.Value)
             {
                 //persoana cadru didactic
-                case (int)Constants.CategoriiAngajare.CadreDidactice:
+                case (int)CategorieAngajare.Didactic:
                     // Teaching staff show the display values of function, studies code, didactic
                     // grade and seniority band. The other branches write the raw NomFunctie and
                     // NomStudii instead and leave the didactic columns unwritten.
@@ -106,7 +106,7 @@ namespace Compute
                     dr[  "OreInAfaraMinoritati"  ] = persoana.NumarOrePlataCuOraMinoritati;
                     break;
                 //personal nedidactic
-                case (int)Constants.CategoriiAngajare.PersonalNeDidactic:
+                case (int)CategorieAngajare.Nedidactic:
                     dr[  "Functie"  ] = persoana.NomFunctie;
                     dr[  "NomStudii"  ] = persoana.NomStudii;
 

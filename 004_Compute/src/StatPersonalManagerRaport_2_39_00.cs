@@ -249,10 +249,10 @@ namespace Compute
 
 			var dataTableSorted = new DataTable();
 			// The sorted table copies the columns in their original order, because rows are
-			// transferred positionally through ItemArray. Every column needs a Nullable extended
-			// property, or the cast to bool throws.
+			// transferred positionally through ItemArray. Every column needs the "csv" extended
+			// property that AddDataColumn stores, or the cast to bool throws.
 			foreach (DataColumn column in dataTable.Columns)
-				ComputeUtil.AddDataColumn(ref dataTableSorted, column.ColumnName, column.Caption, column.DataType, (bool)column.ExtendedProperties[nameof(ColumnExtProp.Nullable)]);
+				ComputeUtil.AddDataColumn(ref dataTableSorted, column.ColumnName, column.Caption, column.DataType, (bool)column.ExtendedProperties["csv"]);
 
 			// Numbering starts at 1 and follows the sorted order. It overwrites the
 			// OrdineAfisareStat copied from the source rows.

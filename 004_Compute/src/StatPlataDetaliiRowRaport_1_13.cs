@@ -188,11 +188,11 @@ namespace Compute
             // RestDePlata is copied into exactly one payment column by payment method; for any
             // other method both Plata Card and Plata Cash keep their defaults. It reads the value
             // already stored in the row, so RestDePlata must be set before this point.
-            if (detaliu.IdNomModPlata == (int) NomModPlata.CARD)
+            if (detaliu.IdNomModPlata == 1)
             {
                 dataRow["Plata Card"] = dataRow["RestDePlata"];
             }
-            if (detaliu.IdNomModPlata == (int)NomModPlata.NUMERAR)
+            if (detaliu.IdNomModPlata == 2)
             {
                 dataRow["Plata Cash"] = dataRow["RestDePlata"];
             }

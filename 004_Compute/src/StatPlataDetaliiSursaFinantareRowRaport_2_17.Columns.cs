@@ -64,6 +64,8 @@ namespace Compute
         public const string _cColumnCaptionSporVechimeTotala = "_cColumnCaptionSporVechimeTotala";
         public const string _cFieldDrepturiNaturaBenef128 = "_cFieldDrepturiNaturaBenef128";
         public const string _cColumnCaptionDrepturiNaturaBenef128 = "_cColumnCaptionDrepturiNaturaBenef128";
+        public const string _cFieldDrepturiBaneștiț = "_cFieldDrepturiBaneștiț";
+        public const string _cColumnCaptionDrepturiBaneștiț = "_cColumnCaptionDrepturiBaneștiț";
         public const string _cFieldOreConventionale = "_cFieldOreConventionale";
         public const string _cColumnCaptionOreConventionale = "_cColumnCaptionOreConventionale";
         public const string _cFieldOperatiuni_2_1 = "_cFieldOperatiuni_2_1";

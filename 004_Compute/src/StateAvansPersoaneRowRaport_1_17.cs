@@ -10,7 +10,7 @@ namespace Compute
         /// Builds a new row from the table's schema but does not add it to dt; the caller has to
         /// add it.
         /// </summary>
-        public static System.Data.DataRow ToDataRow(Model.EduSalDataSetTableAdapters.StateAvansPersoaneRow persoana, System.Data.DataTable dt, Model.EduSalDataSetTableAdapters.PersoaneRow pers)
+        public static System.Data.DataRow ToDataRow(StateAvansPersoaneRow persoana, System.Data.DataTable dt, PersoaneRow pers)
         {                
             System.Data.DataRow dr = dt.NewRow();                
 
@@ -228,7 +228,7 @@ namespace Compute
         /// of the same person.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static bool EsteExclusDinRaport(Model.EduSalDataSetTableAdapters.PersoaneRow pers)
+        private static bool EsteExclusDinRaport(PersoaneRow pers)
         {
             // Employment category 3 always excludes the person; a null category is not equal to 3
             // and falls through to the salary check.

@@ -18,7 +18,7 @@ namespace Compute
         public static DataRow ToDataRow(
             StateAvansPersoaneRow persoana,
             DataTable dt,
-            Internal.PersoaneRow pers)
+            PersoaneRow pers)
         {
             // NewRow only creates a row that matches the table's schema; it does not add it to the
             // table. The caller must add the returned row, and every column named here must exist
@@ -215,7 +215,7 @@ namespace Compute
         public static DataRow ToDataRow(
             StateAvansPersoaneRow persoana,
             DataTable dt,
-            Internal.PersoaneRow pers,
+            PersoaneRow pers,
             List<StatPlataDetaliiRow> incadrari)
         {
             var dr = dt.NewRow();
@@ -409,7 +409,7 @@ namespace Compute
 
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private static bool EstePersoanaRestrictionata(Internal.PersoaneRow d)
+        private static bool EstePersoanaRestrictionata(PersoaneRow d)
         {
             // A person is restricted when their employment category is 3 or their tariff salary
             // equals ComputeUtil.RestrictieRaport. The comparison is exact equality, so a salary

@@ -3,17 +3,20 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Compute;
-using EnUtil = SalLibrary.Utils.MVUtil;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Controls;
 using WinSal.Resources;
+using static WinSal.Resources.Mesaje;
 
 namespace WinSal.Classes
 {
 	public partial class ValidationUtils
     {
         #region Validare CNP CIF
+
+        // Weights of the CNP control digit (the national standard key).
+        private const string constCNP = "279146358279";
 
         /// <summary>
         /// Returns null for a valid CNP, otherwise the error message. Every exception is caught,
@@ -347,7 +350,7 @@ namespace WinSal.Classes
                     isValidForm = false;
                     return;
                 }
-                if (DecimalManager.DecimalParseExact(textbox.Text, EnUtil.GetNumberFormat()) == 0 && textbox.Text.Trim() == "-")
+                if (DecimalManager.DecimalParseExact(textbox.Text, SelneRia.Cache.RunningCulture) == 0 && textbox.Text.Trim() == "-")
                 {
                     errorProvider.SetError(textbox, Mesaje.EDSD_3145);
                     isValidForm = false;
@@ -365,7 +368,7 @@ namespace WinSal.Classes
             // Non-blank text whose exact parse gives 0 gets mesaj, unless the text is exactly "-".
             // Blank text always reaches the else branch and is flagged as required, whatever
             // obligatoriu is.
-            if (!String.IsNullOrEmpty(textbox.Text.Trim()) && DecimalManager.DecimalParseExact(textbox.Text, EnUtil.GetNumberFormat()) == 0 && textbox.Text.Trim() != "-")
+            if (!String.IsNullOrEmpty(textbox.Text.Trim()) && DecimalManager.DecimalParseExact(textbox.Text, SelneRia.Cache.RunningCulture) == 0 && textbox.Text.Trim() != "-")
             {
                 errorProvider.SetError(textbox, mesaj);
                 isValidForm = false;

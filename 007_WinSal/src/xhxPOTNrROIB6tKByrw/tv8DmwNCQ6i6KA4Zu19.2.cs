@@ -42,7 +42,7 @@ namespace xhxPOTNrROIB6tKByrw
 		public void gdhtyOteQ8H(PersoaneRow persoana, bool skipNewVersion)
 		{
 			StatePersonalRow statPersonal = new StatePersonalManager().Select(persoana.IDStatPersonal);
-			List<StatePlataVersiuneRow> list = new StatePlataVersiuneManager().wigtROA0BZR(persoana.IDStatPersonal);
+			List<StatePlataVersiuneRow> list = new StatePlataVersiuneManager().SearchByStatPersonalId(persoana.IDStatPersonal, null, null, null);
 			TotalNormeManager totalNormeManager = TotalNormeManager.Init(0, 0, TipStatPlataDetaliuEnum.Pontaj);
 			ISqlWrapper sqlWrapper = null;
 			try
@@ -60,7 +60,7 @@ namespace xhxPOTNrROIB6tKByrw
 				if (!skipNewVersion && (statPersonal.Stare == 3 || statPersonal.Stare == 4 || statPersonal.Stare == 2 || statPersonal.Stare == 5))
 				{
 					new StatePersonalManager().NewVersion(statPersonal, Util.StatusStat.InLucru, dataAccess);
-					new StatePlataVersiuneManager().lebtRaWUAU0(list, dataAccess);
+					new StatePlataVersiuneManager().Update(list, dataAccess);
 				}
 				totalNormeManager.UpdateTotals(persoana.ToStatDePlataDetalii(), false, dataAccess);
 				sqlWrapper.CommitTransaction();
@@ -84,13 +84,13 @@ namespace xhxPOTNrROIB6tKByrw
 			// This does the same as gdhtyOteQ8H but inside the caller's transaction. Committing
 			// and rolling back are left to the caller.
 			StatePersonalRow statPersonal = new StatePersonalManager().Select(persoana.IDStatPersonal);
-			List<StatePlataVersiuneRow> list = new StatePlataVersiuneManager().wigtROA0BZR(persoana.IDStatPersonal);
+			List<StatePlataVersiuneRow> list = new StatePlataVersiuneManager().SearchByStatPersonalId(persoana.IDStatPersonal, null, null, null);
 			TotalNormeManager totalNormeManager = TotalNormeManager.Init(0, 0, TipStatPlataDetaliuEnum.Pontaj);
 			QCqtyl8mLPF(persoana, dataAccess);
 			if (!skipNewVersion && (statPersonal.Stare == 3 || statPersonal.Stare == 4 || statPersonal.Stare == 2 || statPersonal.Stare == 5))
 			{
 				new StatePersonalManager().NewVersion(statPersonal, Util.StatusStat.InLucru, dataAccess);
-				new StatePlataVersiuneManager().lebtRaWUAU0(list, dataAccess);
+				new StatePlataVersiuneManager().Update(list, dataAccess);
 			}
 			totalNormeManager.UpdateTotals(persoana.ToStatDePlataDetalii(), false, dataAccess);
 		}
@@ -100,7 +100,7 @@ namespace xhxPOTNrROIB6tKByrw
 		{
 			// The generated key is written back into the row so later steps in the same
 			// transaction can refer to the new person.
-			persoana.IDPersoana = (int)dataAccess.Insert(_persoaneSchema, persoana, ReasonOperation.PersonalCreate).Value;
+			persoana.IDPersoana = (int)dataAccess.Insert(_persoaneSchema, persoana).Value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -112,13 +112,13 @@ namespace xhxPOTNrROIB6tKByrw
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void TfXty6y4VLE(PersoaneRow persoana, IDataAccess dataAccess)
 		{
-			dataAccess.Update(_persoaneSchema, persoana, ReasonOperation.PersonalEdit);
+			dataAccess.Update(_persoaneSchema, persoana);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Y02tymDKeLx(PersoaneRow persoana, ITableSchema schema, IDataAccess dataAccess)
 		{
-			dataAccess.Update(schema, persoana, ReasonOperation.PersonalEdit);
+			dataAccess.Update(schema, persoana);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -134,7 +134,7 @@ namespace xhxPOTNrROIB6tKByrw
 		{
 			StatePersonalRow statPersonal = new StatePersonalManager().Select(persoana.IDStatPersonal);
 			List<PersoaneIntretinereRow> lstPersoaneIntretinere = new List<PersoaneIntretinereRow>();
-			List<StatePlataVersiuneRow> list = new StatePlataVersiuneManager().wigtROA0BZR(persoana.IDStatPersonal);
+			List<StatePlataVersiuneRow> list = new StatePlataVersiuneManager().SearchByStatPersonalId(persoana.IDStatPersonal, null, null, null);
 			TotalNormeManager totalNormeManager = TotalNormeManager.Init(persoana.IDPersoana, 0, TipStatPlataDetaliuEnum.Pontaj);
 			ISqlWrapper sqlWrapper = null;
 			try
@@ -194,7 +194,7 @@ namespace xhxPOTNrROIB6tKByrw
 				// The new payment mode is stored first, then the person is reloaded to rebuild
 				// advance details in the same transaction.
 				v3jtyyDUBGs(idPersoana, idModPlata, idStat, dataAccess);
-				PersoaneRow persoaneRow = new tv8DmwNCQ6i6KA4Zu19().kXttNTyjmZg(idPersoana, null);
+				PersoaneRow persoaneRow = new WinSal.Classes.Core.StatePersonal.PersoaneManager().Select(idPersoana, null);
 				List<StatPlataDetaliiRow> lstStatPlata = new StatePlataIncadrariManager().SearchWithNoJoin(idPersoana, null, null, TipStatPlataDetaliuEnum.Incadrare);
 				// The reloaded row is given the new mode in memory so the advance rebuild uses it
 				// whatever the reload returned.
@@ -278,7 +278,7 @@ namespace xhxPOTNrROIB6tKByrw
 					// the current processing month (LunaAn) together with the stored NrZile.
 					int nrZileLucratoare = NomCalendarZileLibereManager.GetNrZileLucratoare(kvp.Key);
 					int nrZile = kvp.Value.NrZile;
-					List<StateAvansDetaliiRow> collection = new tv8DmwNCQ6i6KA4Zu19().ab4tNDCru92(Globals.GetStatPersonal().LunaAn, persoana, statPlataDetalii, nrZile, nrZileLucratoare);
+					List<StateAvansDetaliiRow> collection = new tv8DmwNCQ6i6KA4Zu19().CalculeazaAvansConcediuOdihna(Globals.GetStatPersonal().LunaAn, persoana, statPlataDetalii, nrZile, nrZileLucratoare);
 					foreach (StateAvansDetaliiRow stateAvansDetaliiRow2 in collection)
 					{
 						// The new rows take Index, LunaCO and Activ from the existing detail, so
@@ -369,14 +369,14 @@ namespace xhxPOTNrROIB6tKByrw
 				IsVechimeInInvatamant = true,
 				ReadOnly = true
 			};
-			VechimeItem vechimeItem = mEdcXH8xFTY1cphvPrs.cuQ0Bn8WLjLJTpWOnn5.UeftQXrhLyH(new List<VechimeInMuncaRow>
+			VechimeItem vechimeItem = VechimeInMuncaOperations.CalculeazăVechime(new List<VechimeInMuncaRow>
 			{
 				row
 			}, dataCalcul);
 			persoana.VechimeNeintrAni = vechimeItem.Ani;
 			persoana.VechimeNeintrLuni = vechimeItem.Luni;
 			persoana.VechimeNeintrZile = vechimeItem.Zile;
-			VechimeItem vechimeItem2 = mEdcXH8xFTY1cphvPrs.cuQ0Bn8WLjLJTpWOnn5.UeftQXrhLyH(new List<VechimeInMuncaRow>
+			VechimeItem vechimeItem2 = VechimeInMuncaOperations.CalculeazăVechime(new List<VechimeInMuncaRow>
 			{
 				row
 			}, dataCalcul);
@@ -385,7 +385,7 @@ namespace xhxPOTNrROIB6tKByrw
 			persoana.VechimeInvatamantNeintrZile = vechimeItem2.Zile;
 			// The computed values are saved on the person only after the seniority row itself is
 			// stored.
-			new mEdcXH8xFTY1cphvPrs.cuQ0Bn8WLjLJTpWOnn5().gCntQcHRdu5(row, dataAccess);
+			new VechimeInMuncaOperations().Insert(row, dataAccess);
 			TfXty6y4VLE(persoana, dataAccess);
 		}
 
@@ -420,7 +420,7 @@ namespace xhxPOTNrROIB6tKByrw
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public int Nt5tyXDS0yN(int idPersoana, bool option)
 		{
-			PersoaneRow persoaneRow = w3utNoaHQ6V(idPersoana);
+			PersoaneRow persoaneRow = new WinSal.Classes.Core.StatePersonal.PersoaneManager().Select(idPersoana);
 			return OCkty7EymTj(persoaneRow, option);
 		}
 

@@ -454,7 +454,7 @@ namespace xhxPOTNrROIB6tKByrw
 		public tv8DmwNCQ6i6KA4Zu19()
 		{
 			// The schema supplies table and column names for the queries in this class.
-			this.NQityIKmaup = new PersoaneSchema();
+			this._persoaneSchema = new PersoaneSchema();
 		}
 	}
 }

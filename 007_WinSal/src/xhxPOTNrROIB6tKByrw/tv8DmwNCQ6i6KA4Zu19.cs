@@ -15,7 +15,7 @@ namespace xhxPOTNrROIB6tKByrw
         [MethodImpl(MethodImplOptions.NoInlining)]
         public string VerificaDuplicat(int idPersoana, int id, string cod)
         {
-            List<Compute.PersoaneRow> persoane = dMRtNZGsfrp(id, null, cod);
+            List<Compute.PersoaneRow> persoane = new WinSal.Classes.Core.StatePersonal.PersoaneManager().Search(id, null, cod);
             // On a conflict, the message names the first row in the list, not necessarily the
             // person that differs.
             foreach (Compute.PersoaneRow persoana in persoane)
@@ -40,7 +40,7 @@ namespace xhxPOTNrROIB6tKByrw
             // March.
             if (incadrare.DataAngajare.Value > luna.AddMonths(1).AddDays(-1))
                 return
-                    LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41
+                    WinSal.Resources.Mesaje
                         .EDSD_3302;
 
             // The hire date of this employment must equal the earliest hire date found among the
@@ -53,7 +53,7 @@ namespace xhxPOTNrROIB6tKByrw
                     }).ToList();
             if (persoaneGasite.Count > 0)
             {
-                DateTime dataMinima = persoaneGasite.Min(delegate(Compute.PersoaneRow persoana) { return persoana.DataAngajare; });
+                DateTime? dataMinima = persoaneGasite.Min(delegate(Compute.PersoaneRow persoana) { return persoana.DataAngajare; });
                 if (incadrare.DataAngajare != dataMinima)
                     return string.Format(WinSal.Resources.Mesaje.EDSD_3304, dataMinima);
             }
@@ -391,7 +391,7 @@ namespace xhxPOTNrROIB6tKByrw
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Compute.PersoaneRow GetPersoana(int idPersoana)
         {
-            return kXttNTyjmZg(idPersoana, false);
+            return new WinSal.Classes.Core.StatePersonal.PersoaneManager().Select(idPersoana, false);
         }
     }
 }

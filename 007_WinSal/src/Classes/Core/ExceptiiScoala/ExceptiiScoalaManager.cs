@@ -135,7 +135,7 @@ namespace WinSal.Classes.Core.ExceptiiScoala
 
                 DataAccess dAccess = new DataAccess(cmd);
 
-                List<ExceptiiScoalaRow> recordsForUpdate = Upload.ReadObjectsFromFile<ExceptiiScoalaRow>("ExceptiiScoala", fUploader);
+                List<ExceptiiScoalaRow> recordsForUpdate = WinSal.Communication.WebServiceClient.ExecuteListOperation<ExceptiiScoalaRow>("ExceptiiScoala", fUploader);
 
                 if (recordsForUpdate != null && recordsForUpdate.Count > 0)
                 {

@@ -236,7 +236,7 @@ namespace WinSal.Classes.Core.UI {
 			this.ValidateControlFinanciarPreventiv(detRow, returnResult);
 			this.ValidateSporuriSim2020(detRow, returnResult);
 
-			this.SporMathMin2020(detRow, returnResult);
+			this.ValidateIndemnizatieHrana(detRow, returnResult);
 			this.ValidateNorme(detRow, returnResult);
 			this.ValidareNoaptePed(detRow, returnResult);
 			this.ValidateSporCompetente(detRow, returnResult);
@@ -248,7 +248,7 @@ namespace WinSal.Classes.Core.UI {
 			this.ValidateSporuriSpecifice(detRow, returnResult);
 			this.ValidateSporuriNorma(detRow, returnResult);
 			this.ValidateLimiteSporuri(detRow, returnResult);
-			this.ValidateCumulSporuri(detRow, returnResult);
+			this.ValidateSporPenitenciar(detRow, returnResult);
 			this.ValidateSporuriOUG(detRow, returnResult);
 			this.ValidateDrepturiSuplimentare(detRow, returnResult);
 			

@@ -344,7 +344,7 @@ namespace WinSal.Classes.Core.UI
                     {
                         if (!useAlternative)
                         {
-                            NomSalariuGrilaNedidacticRow firstRow = Enumerable.FirstOrDefault(rows, WN5yqJMb3j9y6eR78yp.Iexr8T24wsS.LQsr87gxbCP);
+                            NomSalariuGrilaNedidacticRow firstRow = Enumerable.FirstOrDefault(rows, EsteGrilaImplicita);
                             if (firstRow != null)
                             {
                                 values[5] = (decimal)Convert.ToUInt32(firstRow.NomSalariuGrilMax);
@@ -352,7 +352,7 @@ namespace WinSal.Classes.Core.UI
                         }
                         else
                         {
-                            NomSalariuGrilaNedidacticRow alternativeRow = Enumerable.FirstOrDefault(rows, WN5yqJMb3j9y6eR78yp.Iexr8T24wsS.Aqxr8cVs4Gm);
+                            NomSalariuGrilaNedidacticRow alternativeRow = Enumerable.FirstOrDefault(rows, EsteGrilaAlternativa);
                             if (alternativeRow != null)
                             {
                                 values[5] = (decimal)Convert.ToUInt32(alternativeRow.NomSalariuGrilMax);

@@ -185,7 +185,7 @@ namespace WinSal.Classes.Core.UI
             }
         }
 
-        private void FuncDv8(StatPlataDetaliiRow detRow, Dictionary<string, string> returnResult)
+        private void ValidateSporPericolFizic(StatPlataDetaliiRow detRow, Dictionary<string, string> returnResult)
         {
             int maxPracticaPedagogica = 25;
             int maxConditiiPericuloase = 15;
@@ -209,7 +209,7 @@ namespace WinSal.Classes.Core.UI
             }
         }
 
-        private void FuncDv9(StatPlataDetaliiRow detRow, Dictionary<string, string> returnResult)
+        private void ValidateSporuriSim2020(StatPlataDetaliiRow detRow, Dictionary<string, string> returnResult)
         {
             // Only category 1 may carry a positive simultaneous-teaching percentage. Negative
             // values are not checked here.

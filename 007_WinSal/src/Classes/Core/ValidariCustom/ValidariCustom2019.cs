@@ -88,7 +88,7 @@ namespace WinSal.Classes.Core.ValidariCustom
         static public bool UnitateCuExceptieLaPlataCuOraSuplIulie()
 		{
             // Exemption is decided by unit type alone. Any type not in this list is non-exempt.
-            switch (Manager.UnitBookMgr.TipUnitate)
+            switch (Globals.TipUnitate)
             {
                 case 131:
                 case 132:
@@ -131,7 +131,7 @@ namespace WinSal.Classes.Core.ValidariCustom
 		{
 			// Exact, case-sensitive string match against two configured codes. A null CodScoala
 			// never matches.
-			string codScoalaCurent = Manager.UnitBookMgr.EduPayCurent.CodScoala;
+			string codScoalaCurent = Globals.GetSetariScoala().CodScoala;
 
             return codScoalaCurent == Globals.HOTARARE1_EXCEPTII_PLATA_CU_ORE_SUPLIMENTARE || codScoalaCurent == Globals.HOTARARE2_EXCEPTII_PLATA_CU_ORE_SUPLIMENTARE;
         }

@@ -98,10 +98,10 @@ namespace WinSal.Classes.UI.FrmPersoaneEditNS
                     {
                         // Unlike the constructor, this reads the live payment state from the
                         // model, and a null Utilizabil here means no question is asked.
-                        if (EduSalPersoaneModel.Singleton.PersonalPlataState() != null &&
-                            EduSalPersoaneModel.Singleton.PersonalPlataState().Utilizabil.HasValue)
+                        if (Globals.GetStatPlata() != null &&
+                            Globals.GetStatPlata().Utilizabil.HasValue)
                         {
-                            if (EduSalPersoaneModel.Singleton.PersonalPlataState().Utilizabil.Value)
+                            if (Globals.GetStatPlata().Utilizabil.Value)
                             {
                                 var dialog = EduSalMessageBox.Show(
                                     EduSalMessageBox.TipMesaj.Intrebare,
@@ -127,11 +127,11 @@ namespace WinSal.Classes.UI.FrmPersoaneEditNS
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void OnAfterSave()
         {
-            if (EduSalPersoaneModel.Singleton.PersonalState()!=null)
+            if (Globals.GetStatPersonal()!=null)
             {
-                if (EduSalPersoaneModel.Singleton.PersonalState().Stare == (int)StriveState.Definitive ||
-                    EduSalPersoaneModel.Singleton.PersonalState().Stare == (int)StriveState.Rectificativ ||
-                    EduSalPersoaneModel.Singleton.PersonalState().Stare == (int)StriveState.DefinitivCorectat)
+                if (Globals.GetStatPersonal().Stare == (int)StriveState.Definitive ||
+                    Globals.GetStatPersonal().Stare == (int)StriveState.Rectificativ ||
+                    Globals.GetStatPersonal().Stare == (int)StriveState.DefinitivCorectat)
                 {
                     this.PersonalNewVersionRequired = true;
                 }
@@ -182,7 +182,7 @@ namespace WinSal.Classes.UI.FrmPersoaneEditNS
                     // later checks on this row see the change.
                     this.StatPlata.Utilizabil = false;
                     var pvMgr = new StatePlataVersiuneManager();
-                    pvMgr.Invalidate(this.StatPlata.IDStatPlata, dAccess);
+                    pvMgr.Update(this.StatPlata.IDStatPlata, dAccess);
                 }
             }
 

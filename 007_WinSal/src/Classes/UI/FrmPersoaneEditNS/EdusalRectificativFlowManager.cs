@@ -77,7 +77,7 @@ namespace WinSal.Classes.UI.FrmPersoaneEditNS
                     DataMapper.StatePersonal.StatePlataVersiuneRow row = new DataMapper.StatePersonal.StatePlataVersiuneRow(m_StatPlata.IDStatPlata, (Int32)Compute.PlataState.Current, m_VersiuneNoua);
                     // The version row is added before the payroll row is updated, both through the
                     // same dAccess.
-                    new WinSal.Classes.Core.StatePersonal.StatePlataVersiuneManager().Add(row, dAccess);
+                    new WinSal.Classes.Core.StatePersonal.StatePlataVersiuneManager().Insert(row, dAccess);
 
                     // A fost deschisa o noua versiune, transformam plata in starea curenta.
                     m_StatPlata.Stare = (int)Compute.PlataState.Current;

@@ -119,7 +119,7 @@ namespace WinSal.Classes.Core.PersoaneIntretinere.UI
                 ISqlWrapper wrapper = null;
                 try
                 {
-                    wrapper = GlobalsUI.GetGlobalSqlSession().Factory();
+                    wrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                     wrapper.BeginTransaction();
                     DataAccess dAcess = new DataAccess(wrapper);
 
@@ -240,7 +240,7 @@ namespace WinSal.Classes.Core.PersoaneIntretinere.UI
             ISqlWrapper wrapper = null;
             try
             {
-                wrapper = GlobalsUI.GetGlobalSqlSession().Factory();
+                wrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 wrapper.BeginTransaction();
                 DataAccess dAcess = new DataAccess(wrapper);
 

@@ -259,7 +259,7 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
                 {
                     if (!detRow.DataAngajare.HasValue)
                     {
-                        returnResult["DataAngajare"] = string.Format(WinSal.Resources.Mesaje.EDSD_3059, Resources.NomenclatureDefaultInvalidText);  
+                        returnResult["DataAngajare"] = string.Format(WinSal.Resources.Mesaje.EDSD_3059, WinSal.Resources.Mesaje.EDSD_3398);  
                     }
                     else if (detRow.DataAngajare < new DateTime(1950, 1, 2))
                     {
@@ -405,7 +405,7 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
                         // If the search returned null, this line throws and the whole transaction
                         // is rolled back.
                         incadrari.Add(detRow);
-                        new WinSalPersonalManager().UpdatePersoanaAutoridate(MasterEditManager.Persoana,
+                        new xhxPOTNrROIB6tKByrw.tv8DmwNCQ6i6KA4Zu19().y8QtyqJQ407(MasterEditManager.Persoana,
                             incadrari, MasterEditManager.Persoana.PersoanaGuid, dAccess);
                     }
 
