@@ -39,6 +39,48 @@ namespace WinSal.Resources {
             }
         }
 
+        internal static string EDSD_3158 {
+            get {
+                return ResourceManager.GetString("EDSD_3158", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3248 {
+            get {
+                return ResourceManager.GetString("EDSD_3248", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3402 {
+            get {
+                return ResourceManager.GetString("EDSD_3402", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3480 {
+            get {
+                return ResourceManager.GetString("EDSD_3480", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3530 {
+            get {
+                return ResourceManager.GetString("EDSD_3530", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3604 {
+            get {
+                return ResourceManager.GetString("EDSD_3604", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3644 {
+            get {
+                return ResourceManager.GetString("EDSD_3644", resourceCulture);
+            }
+        }
+
         internal static string DATE_SALVATE {
             get {
                 return ResourceManager.GetString("DATE_SALVATE", resourceCulture);

@@ -7,6 +7,7 @@ using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Forms;
 using WinSalUtils;
 using WinSal.Classes.DataMapper.ConturiBancare;
+using ConturiBancareRow = Compute.ConturiBancareRow;
 using WinSal.Classes.Core.ConturiBancare;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Controls.Date;

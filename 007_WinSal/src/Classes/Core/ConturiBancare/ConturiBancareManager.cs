@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using WinSalUtils;
 
 using WinSal.Classes.DataMapper.ConturiBancare;
+using ConturiBancareRow = Compute.ConturiBancareRow;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.StatePersonal;
@@ -265,7 +266,7 @@ namespace WinSal.Classes.Core.ConturiBancare
             
             #endregion
 
-            DataAccessReader<WinSal.Compute.ConturiBancareRow> reader = new DataAccessReader<ConturiBancareRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
+            DataAccessReader<Compute.ConturiBancareRow> reader = new DataAccessReader<ConturiBancareRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             return reader.Search(this.contBancarSchema, this.GetSearchJoin(personSchema), fieldsCondition, null, 0);
         }
@@ -289,10 +290,10 @@ namespace WinSal.Classes.Core.ConturiBancare
 
         public static Dictionary<Guid, ConturiBancareRow> GetConturiBancareByGuid(Int32 statPersonalId)
         {
-            List<WinSal.Compute.ConturiBancareRow> contBancarAngajatList = new ConturiBancareManager().Search(statPersonalId, null, null, null, true);
+            List<Compute.ConturiBancareRow> contBancarAngajatList = new ConturiBancareManager().Search(statPersonalId, null, null, null, true);
             Dictionary<Guid, ConturiBancareRow> angajatContBancar = new Dictionary<Guid, ConturiBancareRow>();
 
-            foreach (WinSal.Compute.ConturiBancareRow contBancarRow in contBancarAngajatList)
+            foreach (Compute.ConturiBancareRow contBancarRow in contBancarAngajatList)
             {
                 // The indexer overwrites, so if a person has several preferred accounts, the last
                 // row read wins instead of throwing on a duplicate key.
@@ -304,10 +305,10 @@ namespace WinSal.Classes.Core.ConturiBancare
 
         public static Dictionary<Int32, ConturiBancareRow> GetConturiBancareById(Int32 statPersonalId)
         {
-            List<WinSal.Compute.ConturiBancareRow> contBancarAngajatList = new ConturiBancareManager().Search(statPersonalId, null, null, null, true);
+            List<Compute.ConturiBancareRow> contBancarAngajatList = new ConturiBancareManager().Search(statPersonalId, null, null, null, true);
             Dictionary<Int32, ConturiBancareRow> angajatContBancar = new Dictionary<Int32, ConturiBancareRow>();
 
-            foreach (WinSal.Compute.ConturiBancareRow contBancarRow in contBancarAngajatList)
+            foreach (Compute.ConturiBancareRow contBancarRow in contBancarAngajatList)
             {
                 angajatContBancar[contBancarRow.IdPersoana] = contBancarRow;
             }
