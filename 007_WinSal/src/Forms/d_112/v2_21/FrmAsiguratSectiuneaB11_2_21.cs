@@ -75,8 +75,8 @@ namespace WinSal.Forms.d_112.v2_21
             // prompts when there are unsaved edits.
             if (uiBtnSalvare.Enabled && string.Compare(GetFormData().ToXml(), m_inititalState) != 0)
             {
-                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Warning, MessageResources.Messages.EDSD_0257_HEADER,
-                    string.Format(MessageResources.Messages.EDSD_0257, Environment.NewLine)) == DialogResult.No)
+                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Warning, WinSal.Resources.Mesaje.EDSD_0257_HEADER,
+                    string.Format(WinSal.Resources.Mesaje.EDSD_0257, Environment.NewLine)) == DialogResult.No)
                 {
                     e.Cancel = true;
                 }
