@@ -32,8 +32,11 @@ every = sorted(os.path.relpath(os.path.join(d, f), top) for F in FOLDERS
                for d, _, fs in os.walk(os.path.join(top, F)) for f in fs if f.endswith(".cs"))
 write = "--write" in sys.argv
 args = [a for a in sys.argv[1:] if a != "--write"]
-paths = [a for a in args if not a.startswith("--") and (os.path.exists(a)) and not (args.index(a) > 0 and args[args.index(a) - 1] in ("--files", "--codes", "--out"))]
-opts = [a for a in args if a not in paths]
+paths, opts, i = [], [], 0
+while i < len(args):
+    n = 2 if args[i] in ("--files", "--codes", "--out") else 1
+    (opts if args[i].startswith("--") else paths).extend(args[i:i + n])
+    i += n
 if write:
     removed, tried = set(every), [p for p in every if p not in kept_out]
 else:
@@ -48,7 +51,6 @@ with open(os.path.join(tmp, "Excluded.props"), "w") as f:
     f.write("<Project><ItemGroup>\n" + "".join(f'<Compile Remove="{os.path.join(top, p)}" />\n' for p in sorted(removed)) + "</ItemGroup></Project>\n")
 csproj = csproj.replace(os.path.join(top, "build/Excluded.props"), os.path.join(tmp, "Excluded.props"))
 open(os.path.join(tmp, "P.csproj"), "w").write(csproj)
-listf = os.path.join(tmp, "tried")
 cmd = ["bash", os.path.join(top, "..", "shared", "tools", "errors", "errors"), "P.csproj"]
 for p in tried:
     cmd += ["--add", os.path.join(top, p)]

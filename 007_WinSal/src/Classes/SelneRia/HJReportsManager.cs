@@ -25,12 +25,6 @@ namespace SelneRia
         private const int LuniPeTrimestru = 3;
 
         /// <summary>
-        /// Key of the HJ_TipPlata row of instalment payments; the same key as
-        /// HJ_Dosar_EsalonarePlataManager.TIP_PLATA_ESALONARE and the file editor's test.
-        /// </summary>
-        private const string TipPlataEsalonata = "ESALONAT";
-
-        /// <summary>
         /// What GetReportDictionariesForMonth gives back.
         /// </summary>
         public class ReportDictionariesContainer
@@ -262,7 +256,7 @@ namespace SelneRia
             int platitTotal = platiEfectuate.Sum(p => (int)p.SumaTitlu);
 
             HJ_TipPlataRow tipPlata = null;
-            bool esalonat = tipuriPlata != null && tipuriPlata.TryGetValue(dosar.IDTipPlata, out tipPlata) && tipPlata != null && tipPlata.Key == TipPlataEsalonata;
+            bool esalonat = tipuriPlata != null && tipuriPlata.TryGetValue(dosar.IDTipPlata, out tipPlata) && tipPlata != null && tipPlata.Key == global::EduSal.DataAccessLayer.HJ_Dosar_EsalonarePlataManager.TIP_PLATA_ESALONARE;
 
             int scadentInainte = 0;
             int scadentInLuna = 0;
