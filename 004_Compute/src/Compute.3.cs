@@ -20,7 +20,11 @@ public enum TipStatDetasatiEnum
 /// AltaIncadrarePersonal = 3, AltaIncadrarePlata = 4. Zero, the default value of the type, is not a
 /// named member.
 /// </summary>
-public enum TipStatPlataDetaliuEnum { IncadrareaPrincipalaPersonal = 1, IncadrareaPrincipala, AltaIncadrarePersonal, AltaIncadrarePlata }
+public enum TipStatPlataDetaliuEnum { IncadrareaPrincipalaPersonal = 1, IncadrareaPrincipala, AltaIncadrarePersonal, AltaIncadrarePlata,
+    // Other names callers give the same stored TipIncadrare values (1 = main post on the staff list, 2 = main post on a
+    // pay sheet, 3 = other post on the staff list, 4 = other post on a pay sheet; the post editors store their own type).
+    Pontaj = IncadrareaPrincipalaPersonal, Incadrare = AltaIncadrarePersonal, Plurare = AltaIncadrarePersonal, StatPersonal = AltaIncadrarePersonal,
+    Executie = AltaIncadrarePersonal, Indemn_Cond = AltaIncadrarePersonal, StatPlata = AltaIncadrarePlata, NormaDidactica = AltaIncadrarePlata }
 
 /// <summary>
 /// The explicit numbers do not follow declaration order or any single range per group. Gymnasium
@@ -306,6 +310,7 @@ public enum UIVersion
     DEMO = 1002,
     EnhancedLicensing = 1003,
     eClasic = 1004,
+    Enterprise = 1005,
 };
 
 /// <summary>

@@ -7,6 +7,11 @@ namespace Compute
     /// </summary>
     public class ComputeSalary_2_05 : ComputeSalary_2_04_02
     {
+        /// <summary>
+        /// The CNP of a vacant or reserved post (PersoaneRow gives its empty rows this CNP).
+        /// </summary>
+        public const string CNP_POST_NOU = "0000000000000";
+
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public ComputeSalary_2_05(ParametriCalculRow parametriCalcul)
             : base(parametriCalcul)

@@ -32,6 +32,9 @@ namespace Compute
         public int Stare { get; set; }
 		[ColumnConfig(NONDB_ITEM = true)]
 		public int? IdNomModPlata { get; set; }
+		// The advance type the advance rebuild compares beside LunaCO; no column and no writer in the tree, so it stays null.
+		[ColumnConfig(NONDB_ITEM = true)]
+		public int? IDNomTipAvans { get; set; }
 
         #region DATA READER
         public StateAvansDetaliiRow()

@@ -7,6 +7,7 @@ namespace Compute
         /// </summary>
         Normal = 1,
         Rectificativ = 2,
-        StatDeDiferente = 3
+        StatDeDiferente = 3,
+        Rectificativ_Cu_Suma_0 = 4
     }
 }

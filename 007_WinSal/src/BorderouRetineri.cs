@@ -28,9 +28,8 @@ namespace WinSal
         {
             titlu = string.Empty;
             InitializeComponent();
-            // The report definition is always loaded with the local version key, whatever version
-            // is passed in.
-            RDLCString = ReportEngineStream.GetRDLCString(UIVersion.eVersiuneLocala, ReportEngine.ReportKeys["BorderouRetineri"]);
+            // The report definition is loaded by its key alone (GetRDLCString does not use the version).
+            RDLCString = ReportEngineStream.GetRDLCString(version, ReportEngine.ReportKeys["BorderouRetineri"]);
             Version = version;
         }
 
@@ -58,9 +57,9 @@ namespace WinSal
 
         public override void OnReportLoadParameters()
         {
-            string numeScoala = !string.IsNullOrEmpty(SesiuneCurenta.GetParametriUnitate().DenumireScoala) ? SesiuneCurenta.GetParametriUnitate().DenumireScoala : string.Empty;
-            string codSiruta = SesiuneCurenta.GetIstoricPontajCurent().CodScoala;
-            string codFiscal = SesiuneCurenta.GetParametriUnitate().CodFiscal;
+            string numeScoala = !string.IsNullOrEmpty(WinSal.Classes.Globals.GetSetariScoala().DenumireScoala) ? WinSal.Classes.Globals.GetSetariScoala().DenumireScoala : string.Empty;
+            string codSiruta = WinSal.Classes.Globals.GetStatPersonal().CodScoala;
+            string codFiscal = WinSal.Classes.Globals.GetSetariScoala().CodFiscal;
             // Throws if the master table has no rows or the Stare value is not an integer.
             string stat = StatusText.GetTextFromStatus(int.Parse(this.SourceMaster.Rows[0]["Stare"].ToString()));
 

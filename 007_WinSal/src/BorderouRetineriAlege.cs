@@ -163,7 +163,7 @@ namespace WinSal
             // Both lists are cleared together so they stay aligned by index.
             Forms.Clear();
 
-            foreach (var row in EdupayProvider.GetForms())
+            foreach (var row in WinSal.Classes.Globals.GetFormsRetineriSiDeduceri())
             {
                 // Forms with IdForm 1 and 10 are left out of the choices; every other form starts
                 // out checked, matching the "all" box checked by default.

@@ -26,7 +26,7 @@ namespace WinSal
             afiliatLa = new List<string>();
 
             InitializeComponent();
-            RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Sal, ReportEngine.ReportKeys["BorderouSindicat"]);
+            RDLCString = ReportEngineStream.GetRDLCString(version, ReportEngine.ReportKeys["BorderouSindicat"]);
             Version = version;
         }
 
@@ -55,9 +55,9 @@ namespace WinSal
         {
             // A missing school name becomes an empty string; the other values are passed as they
             // are.
-            string denumireScoala = EdupayProvider.AnUniv.DenumireScoala != null ? EdupayProvider.AnUniv.DenumireScoala : string.Empty;
-            string codScoala = EdupayProvider.CrtDb.CodScoala;
-            string codFiscal = EdupayProvider.AnUniv.CodFiscal;
+            string denumireScoala = WinSal.Classes.Globals.GetSetariScoala().DenumireScoala != null ? WinSal.Classes.Globals.GetSetariScoala().DenumireScoala : string.Empty;
+            string codScoala = WinSal.Classes.Globals.GetStatPersonal().CodScoala;
+            string codFiscal = WinSal.Classes.Globals.GetSetariScoala().CodFiscal;
             // Reads the status mask from the first master row, so the master source must hold at
             // least one row with a numeric MASK value or this throws.
             string stare = StatusText.GetTextFromStatus(int.Parse(SourceMaster.Rows[0]["MASK"].ToString()));

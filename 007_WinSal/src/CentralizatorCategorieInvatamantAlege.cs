@@ -13,6 +13,16 @@ namespace WinSal
     {
         private IContainer components;
 
+        /// <summary>
+        /// The chooser UCUtilitareMS opens for the working pay statement. Written from that caller; the
+        /// title is the report's own (CentralizatorCategorieInvatamant's Text), the signers those of
+        /// CentralizStatPlata (the value the base's designer sets; no other kind names this report).
+        /// </summary>
+        public CentralizatorCategorieInvatamantAlege(Compute.UIVersion version, int idStatPlata)
+            : base(version, idStatPlata, "Centralizator pe categorii invatamant", "Eroare", WinSal.Forms.Reports.TipRaportEnum.CentralizStatPlata)
+        {
+        }
+
         protected override void OnExportaInExcel(ref System.Data.DataTable tabel, ref string excelFile)
         {
             // Overrides the export file name before the base export runs, so the base uses this

@@ -13,6 +13,16 @@ namespace WinSal
     /// </summary>
     public class CentralizatorStatPlataAlege : CentralizatorTemplateAlege<CentralizatorStatPlata>
     {
+        /// <summary>
+        /// The chooser UCUtilitareMS opens for the working pay statement. Written from that caller; the
+        /// title is the report's own (CentralizatorStatPlata's Text), the signers those of
+        /// CentralizStatPlata (the value the base's designer sets).
+        /// </summary>
+        public CentralizatorStatPlataAlege(UIVersion version, int idStatPlata)
+            : base(version, idStatPlata, "Sal - Centralizator stat de plata", "Eroare", TipRaportEnum.CentralizStatPlata)
+        {
+        }
+
         #region Metode implementate
 
         /// <summary>

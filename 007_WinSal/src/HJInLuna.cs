@@ -55,24 +55,24 @@ namespace WinSal
             // layout of the monthly list.
             switch (Version)
             {
-                case UIVersion.v2:
-                case UIVersion.v6:
-                case UIVersion.v8:
-                case UIVersion.v12:
-                case UIVersion.v16:
-                case UIVersion.v17:
-                case UIVersion.v22:
-                case UIVersion.v24:
-                case UIVersion.v25:
-                case UIVersion.v27:
-                case UIVersion.v30:
-                case UIVersion.v32:
-                case UIVersion.v36:
-                case UIVersion.v40:
-                case UIVersion.v48:
+                case UIVersion.Ver1_06:
+                case UIVersion.Ver1_11:
+                case UIVersion.Ver1_13:
+                case UIVersion.Ver1_14:
+                case UIVersion.Ver1_14_04:
+                case UIVersion.Ver1_15:
+                case UIVersion.Ver1_15_05:
+                case UIVersion.Ver1_15_07:
+                case UIVersion.Ver1_15_08:
+                case UIVersion.Ver1_15_10:
+                case UIVersion.Ver1_16:
+                case UIVersion.Ver1_17:
+                case UIVersion.Ver1_18:
+                case UIVersion.Ver1_18_04:
+                case UIVersion.Ver1_18_12:
                     break;
                 default:
-                    this.RDLCString = global::WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.v49, ReportEngine.ReportKeys[(int)WinSal.Forms.Reports.ReportEngineFile.CaracterizareHJInLuna]);
+                    this.RDLCString = global::WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.Ver1_19, ReportEngine.ReportKeys[(int)WinSal.Forms.Reports.ReportEngineFile.CaracterizareHJInLuna]);
                     break;
             }
         }

@@ -21,6 +21,17 @@ namespace WinSal
 		private WinSal.Controls.Reports.UCSemnatari ucSemnatari1;
 
         /// <summary>
+		/// The report of the statement idStatPersonal (the staff screen opens it this way). Written from
+		/// that caller and from the comment of the constructor below, which chains to it: it runs the
+		/// designer setup and sets IdStat.
+		/// </summary>
+		public PersoanaInIntretinereCopiatAlege(int idStatPersonal)
+		{
+			InitializeComponent();
+			IdStat = idStatPersonal;
+		}
+
+        /// <summary>
 		/// Constructor
 		/// </summary>
 		/// <param name="idStatPersonal"></param>

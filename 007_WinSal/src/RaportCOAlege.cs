@@ -52,9 +52,9 @@ namespace WinSal
             // Default range is the twelve months ending with the current timesheet month, e.g.
             // March 2024 back to April 2023.
             dtpLunaDeLa.Value =
-                SesiuneCurenta.GetIstoricPontajCurent().LunaAn.AddYears(-1).AddMonths(1);
+                WinSal.Classes.Globals.GetStatPersonal().LunaAn.AddYears(-1).AddMonths(1);
             dtpLunaPanaLa.Value =
-                SesiuneCurenta.GetIstoricPontajCurent().LunaAn;
+                WinSal.Classes.Globals.GetStatPersonal().LunaAn;
             IdStat = idStatPersonal;
 
             // Overrides the designer value so the signature control serves the leave report.

@@ -22,6 +22,16 @@ namespace WinSal
         private System.ComponentModel.IContainer components;
 
         /// <summary>
+        /// The chooser UCUtilitareMS opens for the working pay statement, with the given sort order.
+        /// Written from that caller, as RaportStatPersonalAlege's; the title is the report's own
+        /// (RaportCentralizatorStatPlataMEN's Text).
+        /// </summary>
+        public RaportCentralizatorStatPlataMENAlege(UIVersion version, List<DBColumn> coloaneOrdonare)
+            : base(version, false, WinSal.Classes.Globals.GetStatPlata().IDStatPlata, "Centralizator stat plati", "Eroare", coloaneOrdonare)
+        {
+        }
+
+        /// <summary>
         /// Fills ListPersoane, the checklist and ListPersoaneForRaport in the same order, so index
         /// i in the checklist always matches index i in ListPersoaneForRaport.
         /// </summary>
@@ -188,87 +198,87 @@ namespace WinSal
             Version = version;
             switch (Version)
             {
-                case Compute.UIVersion.v121:
-                    RDLCString = ReportEngineStream.GetRDLCString(Compute.UIVersion.v121, ReportEngine.ReportKeys["CENTRALIZATORMEN"]);
+                case Compute.UIVersion.Ver2_20:
+                    RDLCString = ReportEngineStream.GetRDLCString(Compute.UIVersion.Ver2_20, ReportEngine.ReportKeys["CENTRALIZATORMEN"]);
                     break;
-                case Compute.UIVersion.v125:
-                case Compute.UIVersion.v126:
-                case Compute.UIVersion.v127:
-                case Compute.UIVersion.v128:
-                case Compute.UIVersion.v133:
-                case Compute.UIVersion.v135:
-                case Compute.UIVersion.v140:
-                case Compute.UIVersion.v141:
-                case Compute.UIVersion.v142:
-                case Compute.UIVersion.v143:
-                case Compute.UIVersion.v144:
-                case Compute.UIVersion.v145:
-                case Compute.UIVersion.v146:
-                    RDLCString = ReportEngineStream.GetRDLCString(Compute.UIVersion.v140, ReportEngine.ReportKeys["CENTRALIZATORMEN"]);
+                case Compute.UIVersion.Ver2_21:
+                case Compute.UIVersion.Ver2_22:
+                case Compute.UIVersion.Ver2_23:
+                case Compute.UIVersion.Ver2_24:
+                case Compute.UIVersion.Ver2_25:
+                case Compute.UIVersion.Ver2_26:
+                case Compute.UIVersion.Ver2_27:
+                case Compute.UIVersion.Ver2_27_01:
+                case Compute.UIVersion.Ver2_28:
+                case Compute.UIVersion.Ver2_29:
+                case Compute.UIVersion.Ver2_29_3:
+                case Compute.UIVersion.Ver2_29_4:
+                case Compute.UIVersion.Ver2_30:
+                    RDLCString = ReportEngineStream.GetRDLCString(Compute.UIVersion.Ver2_27, ReportEngine.ReportKeys["CENTRALIZATORMEN"]);
                     break;
-                case Compute.UIVersion.v147:
-                case Compute.UIVersion.v148:
-                case Compute.UIVersion.v149:
-                case Compute.UIVersion.v150:
-                case Compute.UIVersion.v151:
-                    RDLCString = ReportEngineStream.GetRDLCString(Compute.UIVersion.v146, ReportEngine.ReportKeys["CENTRALIZATORMEN"]);
+                case Compute.UIVersion.Ver2_30_3:
+                case Compute.UIVersion.Ver2_30_5:
+                case Compute.UIVersion.Ver2_31_4:
+                case Compute.UIVersion.Ver2_31_6:
+                case Compute.UIVersion.Ver2_32:
+                    RDLCString = ReportEngineStream.GetRDLCString(Compute.UIVersion.Ver2_30, ReportEngine.ReportKeys["CENTRALIZATORMEN"]);
                     break;
-                case Compute.UIVersion.v2:
-                case Compute.UIVersion.v6:
-                case Compute.UIVersion.v8:
-                case Compute.UIVersion.v12:
-                case Compute.UIVersion.v16:
-                case Compute.UIVersion.v17:
-                case Compute.UIVersion.v22:
-                case Compute.UIVersion.v24:
-                case Compute.UIVersion.v25:
-                case Compute.UIVersion.v27:
-                case Compute.UIVersion.v30:
-                case Compute.UIVersion.v32:
-                case Compute.UIVersion.v36:
-                case Compute.UIVersion.v40:
-                case Compute.UIVersion.v48:
-                case Compute.UIVersion.v49:
-                case Compute.UIVersion.v50:
-                case Compute.UIVersion.v51:
-                case Compute.UIVersion.v52:
-                case Compute.UIVersion.v53:
-                case Compute.UIVersion.v54:
-                case Compute.UIVersion.v55:
-                case Compute.UIVersion.v56:
-                case Compute.UIVersion.v57:
-                case Compute.UIVersion.v58:
-                case Compute.UIVersion.v61:
-                case Compute.UIVersion.v62:
-                case Compute.UIVersion.v63:
-                case Compute.UIVersion.v64:
-                case Compute.UIVersion.v65:
-                case Compute.UIVersion.v66:
-                case Compute.UIVersion.v68:
-                case Compute.UIVersion.v69:
-                case Compute.UIVersion.v70:
-                case Compute.UIVersion.v71:
-                case Compute.UIVersion.v77:
-                case Compute.UIVersion.v79:
-                case Compute.UIVersion.v81:
-                case Compute.UIVersion.v82:
-                case Compute.UIVersion.v84:
-                case Compute.UIVersion.v85:
-                case Compute.UIVersion.v86:
-                case Compute.UIVersion.v90:
-                case Compute.UIVersion.v95:
-                case Compute.UIVersion.v100:
-                case Compute.UIVersion.v103:
-                case Compute.UIVersion.v106:
-                case Compute.UIVersion.v107:
-                case Compute.UIVersion.v112:
-                case Compute.UIVersion.v113:
-                case Compute.UIVersion.v115:
-                case Compute.UIVersion.v116:
-                case Compute.UIVersion.v118:
+                case Compute.UIVersion.Ver1_06:
+                case Compute.UIVersion.Ver1_11:
+                case Compute.UIVersion.Ver1_13:
+                case Compute.UIVersion.Ver1_14:
+                case Compute.UIVersion.Ver1_14_04:
+                case Compute.UIVersion.Ver1_15:
+                case Compute.UIVersion.Ver1_15_05:
+                case Compute.UIVersion.Ver1_15_07:
+                case Compute.UIVersion.Ver1_15_08:
+                case Compute.UIVersion.Ver1_15_10:
+                case Compute.UIVersion.Ver1_16:
+                case Compute.UIVersion.Ver1_17:
+                case Compute.UIVersion.Ver1_18:
+                case Compute.UIVersion.Ver1_18_04:
+                case Compute.UIVersion.Ver1_18_12:
+                case Compute.UIVersion.Ver1_19:
+                case Compute.UIVersion.Ver1_19_01:
+                case Compute.UIVersion.Ver1_19_02:
+                case Compute.UIVersion.Ver2_00:
+                case Compute.UIVersion.Ver2_00_01:
+                case Compute.UIVersion.Ver2_00_02:
+                case Compute.UIVersion.Ver2_00_05:
+                case Compute.UIVersion.Ver2_00_06:
+                case Compute.UIVersion.Ver2_01:
+                case Compute.UIVersion.Ver2_02:
+                case Compute.UIVersion.Ver2_02_03:
+                case Compute.UIVersion.Ver2_03:
+                case Compute.UIVersion.Ver2_03_01:
+                case Compute.UIVersion.Ver2_03_02:
+                case Compute.UIVersion.Ver2_03_03:
+                case Compute.UIVersion.Ver2_03_04:
+                case Compute.UIVersion.Ver2_04:
+                case Compute.UIVersion.Ver2_04_01:
+                case Compute.UIVersion.Ver2_04_02:
+                case Compute.UIVersion.Ver2_05:
+                case Compute.UIVersion.Ver2_05_06:
+                case Compute.UIVersion.Ver2_06:
+                case Compute.UIVersion.Ver2_06_02:
+                case Compute.UIVersion.Ver2_07:
+                case Compute.UIVersion.Ver2_08:
+                case Compute.UIVersion.Ver2_08_01:
+                case Compute.UIVersion.Ver2_08_02:
+                case Compute.UIVersion.Ver2_10:
+                case Compute.UIVersion.Ver2_11:
+                case Compute.UIVersion.Ver2_12:
+                case Compute.UIVersion.Ver2_13:
+                case Compute.UIVersion.Ver2_13_3:
+                case Compute.UIVersion.Ver2_14:
+                case Compute.UIVersion.Ver2_16:
+                case Compute.UIVersion.Ver2_17:
+                case Compute.UIVersion.Ver2_17_2:
+                case Compute.UIVersion.Ver2_18:
+                case Compute.UIVersion.Ver2_19:
                     break;
                 default:
-                    RDLCString = ReportEngineStream.GetRDLCString(Compute.UIVersion.v152, ReportEngine.ReportKeys["CENTRALIZATORMEN"]);
+                    RDLCString = ReportEngineStream.GetRDLCString(Compute.UIVersion.Ver2_33, ReportEngine.ReportKeys["CENTRALIZATORMEN"]);
                     break;
             }
 
@@ -332,7 +342,7 @@ namespace WinSal
             #region UpdatareCodControl
             // Always uses the v12 rule for the control code, whatever version is set, and only the
             // first selected financing source; an empty surseFinantare throws here.
-            return new StatePlataManager().GetCodControl(Compute.UIVersion.v12, Globals.GetStatPlata(), surseFinantare[0]);
+            return new StatePlataManager().GetCodControl(Compute.UIVersion.Ver1_14, Globals.GetStatPlata(), surseFinantare[0]);
             #endregion
         }
 
@@ -403,58 +413,58 @@ namespace WinSal
             Version = version;
             switch (Version)
             {
-                case Compute.UIVersion.v2:
-                case Compute.UIVersion.v6:
-                case Compute.UIVersion.v8:
-                case Compute.UIVersion.v12:
-                case Compute.UIVersion.v16:
-                case Compute.UIVersion.v17:
-                case Compute.UIVersion.v22:
-                case Compute.UIVersion.v24:
-                case Compute.UIVersion.v25:
-                case Compute.UIVersion.v27:
-                case Compute.UIVersion.v30:
-                case Compute.UIVersion.v32:
-                case Compute.UIVersion.v36:
-                case Compute.UIVersion.v40:
-                case Compute.UIVersion.v48:
-                case Compute.UIVersion.v49:
-                case Compute.UIVersion.v50:
-                case Compute.UIVersion.v51:
-                case Compute.UIVersion.v52:
-                case Compute.UIVersion.v53:
-                case Compute.UIVersion.v54:
-                case Compute.UIVersion.v55:
-                case Compute.UIVersion.v56:
-                case Compute.UIVersion.v57:
-                case Compute.UIVersion.v58:
-                case Compute.UIVersion.v61:
-                case Compute.UIVersion.v62:
-                case Compute.UIVersion.v63:
-                case Compute.UIVersion.v64:
-                case Compute.UIVersion.v65:
-                case Compute.UIVersion.v66:
-                case Compute.UIVersion.v68:
-                case Compute.UIVersion.v69:
-                case Compute.UIVersion.v70:
-                case Compute.UIVersion.v71:
-                case Compute.UIVersion.v77:
-                case Compute.UIVersion.v79:
-                case Compute.UIVersion.v81:
-                case Compute.UIVersion.v82:
-                case Compute.UIVersion.v84:
-                case Compute.UIVersion.v85:
-                case Compute.UIVersion.v86:
-                case Compute.UIVersion.v90:
-                case Compute.UIVersion.v95:
-                case Compute.UIVersion.v100:
-                case Compute.UIVersion.v103:
-                case Compute.UIVersion.v106:
-                case Compute.UIVersion.v107:
-                case Compute.UIVersion.v112:
+                case Compute.UIVersion.Ver1_06:
+                case Compute.UIVersion.Ver1_11:
+                case Compute.UIVersion.Ver1_13:
+                case Compute.UIVersion.Ver1_14:
+                case Compute.UIVersion.Ver1_14_04:
+                case Compute.UIVersion.Ver1_15:
+                case Compute.UIVersion.Ver1_15_05:
+                case Compute.UIVersion.Ver1_15_07:
+                case Compute.UIVersion.Ver1_15_08:
+                case Compute.UIVersion.Ver1_15_10:
+                case Compute.UIVersion.Ver1_16:
+                case Compute.UIVersion.Ver1_17:
+                case Compute.UIVersion.Ver1_18:
+                case Compute.UIVersion.Ver1_18_04:
+                case Compute.UIVersion.Ver1_18_12:
+                case Compute.UIVersion.Ver1_19:
+                case Compute.UIVersion.Ver1_19_01:
+                case Compute.UIVersion.Ver1_19_02:
+                case Compute.UIVersion.Ver2_00:
+                case Compute.UIVersion.Ver2_00_01:
+                case Compute.UIVersion.Ver2_00_02:
+                case Compute.UIVersion.Ver2_00_05:
+                case Compute.UIVersion.Ver2_00_06:
+                case Compute.UIVersion.Ver2_01:
+                case Compute.UIVersion.Ver2_02:
+                case Compute.UIVersion.Ver2_02_03:
+                case Compute.UIVersion.Ver2_03:
+                case Compute.UIVersion.Ver2_03_01:
+                case Compute.UIVersion.Ver2_03_02:
+                case Compute.UIVersion.Ver2_03_03:
+                case Compute.UIVersion.Ver2_03_04:
+                case Compute.UIVersion.Ver2_04:
+                case Compute.UIVersion.Ver2_04_01:
+                case Compute.UIVersion.Ver2_04_02:
+                case Compute.UIVersion.Ver2_05:
+                case Compute.UIVersion.Ver2_05_06:
+                case Compute.UIVersion.Ver2_06:
+                case Compute.UIVersion.Ver2_06_02:
+                case Compute.UIVersion.Ver2_07:
+                case Compute.UIVersion.Ver2_08:
+                case Compute.UIVersion.Ver2_08_01:
+                case Compute.UIVersion.Ver2_08_02:
+                case Compute.UIVersion.Ver2_10:
+                case Compute.UIVersion.Ver2_11:
+                case Compute.UIVersion.Ver2_12:
+                case Compute.UIVersion.Ver2_13:
+                case Compute.UIVersion.Ver2_13_3:
+                case Compute.UIVersion.Ver2_14:
+                case Compute.UIVersion.Ver2_16:
                     break;
                 default:                    
-                    RDLCString = ReportEngineStream.GetRDLCString(Compute.UIVersion.v113, Compute.ReportEngine.ReportKeys["CONTRIBUTII"]);
+                    RDLCString = ReportEngineStream.GetRDLCString(Compute.UIVersion.Ver2_17, Compute.ReportEngine.ReportKeys["CONTRIBUTII"]);
                     break;
             }            
         }

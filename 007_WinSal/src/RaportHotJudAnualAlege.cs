@@ -8,7 +8,6 @@ using WinSal.Classes.Core.Pontaj;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.Core.Raport;
 using WinSalUtils;
-using SalSession = WinSal.Classes.Core.Session.Session;
 using EduSAL;
 
 namespace WinSal
@@ -32,7 +31,7 @@ namespace WinSal
             IdStat = idStatPersonal;
             // The designer allows years up to 2050; this lowers the limit to the year of the
             // current personnel statement.
-            numericUpDownAn.Maximum = SalSession.Current.GetStatPersonal().LunaAn.Year;
+            numericUpDownAn.Maximum = WinSal.Classes.Globals.GetStatPersonal().LunaAn.Year;
             // This runs after InitializeComponent, so it replaces the designer's
             // CentralizStatPlata value. The signatory list then belongs to this report type.
             ucSemnatari.TipRaport = WinSal.Forms.Reports.TipRaportEnum.HotarariJudecatorestiAnual;

@@ -48,59 +48,59 @@ namespace WinSal
             // versions that return early.
             switch (version)
             {
-                case UIVersion.UIV_CI_2:
-                case UIVersion.UIV_CI_6:
-                case UIVersion.UIV_CI_8:
-                case UIVersion.UIV_CI_12:
-                case UIVersion.UIV_CI_16:
-                case UIVersion.UIV_CI_17:
-                case UIVersion.UIV_CI_22:
-                case UIVersion.UIV_CI_24:
-                case UIVersion.UIV_CI_25:
-                case UIVersion.UIV_CI_27:
-                case UIVersion.UIV_CI_30:
-                case UIVersion.UIV_CI_32:
-                case UIVersion.UIV_CI_36:
-                case UIVersion.UIV_CI_40:
-                case UIVersion.UIV_CI_48:
-                case UIVersion.UIV_CI_49:
-                case UIVersion.UIV_CI_50:
-                case UIVersion.UIV_CI_51:
-                case UIVersion.UIV_CI_52:
-                case UIVersion.UIV_CI_53:
-                case UIVersion.UIV_CI_54:
-                case UIVersion.UIV_CI_55:
-                case UIVersion.UIV_CI_56:
-                case UIVersion.UIV_CI_57:
-                case UIVersion.UIV_CI_58:
-                case UIVersion.UIV_CI_61:
-                case UIVersion.UIV_CI_62:
-                case UIVersion.UIV_CI_63:
-                case UIVersion.UIV_CI_64:
-                case UIVersion.UIV_CI_65:
-                case UIVersion.UIV_CI_66:
-                case UIVersion.UIV_CI_68:
-                case UIVersion.UIV_CI_69:
-                case UIVersion.UIV_CI_70:
-                case UIVersion.UIV_CI_71:
-                case UIVersion.UIV_CI_77:
-                case UIVersion.UIV_CI_79:
-                case UIVersion.UIV_CI_81:
-                case UIVersion.UIV_CI_82:
-                case UIVersion.UIV_CI_84:
-                case UIVersion.UIV_CI_85:
-                case UIVersion.UIV_CI_86:
-                case UIVersion.UIV_CI_90:
-                case UIVersion.UIV_CI_95:
-                case UIVersion.UIV_CI_100:
-                case UIVersion.UIV_CI_103:
+                case UIVersion.Ver1_06:
+                case UIVersion.Ver1_11:
+                case UIVersion.Ver1_13:
+                case UIVersion.Ver1_14:
+                case UIVersion.Ver1_14_04:
+                case UIVersion.Ver1_15:
+                case UIVersion.Ver1_15_05:
+                case UIVersion.Ver1_15_07:
+                case UIVersion.Ver1_15_08:
+                case UIVersion.Ver1_15_10:
+                case UIVersion.Ver1_16:
+                case UIVersion.Ver1_17:
+                case UIVersion.Ver1_18:
+                case UIVersion.Ver1_18_04:
+                case UIVersion.Ver1_18_12:
+                case UIVersion.Ver1_19:
+                case UIVersion.Ver1_19_01:
+                case UIVersion.Ver1_19_02:
+                case UIVersion.Ver2_00:
+                case UIVersion.Ver2_00_01:
+                case UIVersion.Ver2_00_02:
+                case UIVersion.Ver2_00_05:
+                case UIVersion.Ver2_00_06:
+                case UIVersion.Ver2_01:
+                case UIVersion.Ver2_02:
+                case UIVersion.Ver2_02_03:
+                case UIVersion.Ver2_03:
+                case UIVersion.Ver2_03_01:
+                case UIVersion.Ver2_03_02:
+                case UIVersion.Ver2_03_03:
+                case UIVersion.Ver2_03_04:
+                case UIVersion.Ver2_04:
+                case UIVersion.Ver2_04_01:
+                case UIVersion.Ver2_04_02:
+                case UIVersion.Ver2_05:
+                case UIVersion.Ver2_05_06:
+                case UIVersion.Ver2_06:
+                case UIVersion.Ver2_06_02:
+                case UIVersion.Ver2_07:
+                case UIVersion.Ver2_08:
+                case UIVersion.Ver2_08_01:
+                case UIVersion.Ver2_08_02:
+                case UIVersion.Ver2_10:
+                case UIVersion.Ver2_11:
+                case UIVersion.Ver2_12:
+                case UIVersion.Ver2_13:
                     return;
             }
 
             // Reached only for versions not listed above; those versions return early and leave
             // RDLCString as it was. Every version that gets here shares the layout stored under
             // UIV_CI_116.
-            this.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.UIV_CI_116, ReportEngine.ReportKeys["RaportIndemnizatieInspectii"]);
+            this.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver2_18, ReportEngine.ReportKeys["RaportIndemnizatieInspectii"]);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -40,13 +40,13 @@ namespace WinSal
             Version = version;
             switch (Version)
             {
-                case UIVersion.Versiune2:
-                case UIVersion.Versiune6:
-                case UIVersion.Versiune8:
+                case UIVersion.Ver1_06:
+                case UIVersion.Ver1_11:
+                case UIVersion.Ver1_13:
                     return;
             }
 
-            RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Versiune12, ReportEngine.ReportKeys["Fond_plata_cu_ore"]);
+            RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver1_14, ReportEngine.ReportKeys["Fond_plata_cu_ore"]);
         }
 
         /// <summary>

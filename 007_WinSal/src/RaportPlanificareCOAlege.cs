@@ -66,11 +66,11 @@ namespace WinSal
 
         protected override void OnBeforeLoad()
         {
-            // Without a current Lucrator both periods stay null and the radio buttons keep their
+            // Without a current staff statement both periods stay null and the radio buttons keep their
             // designer text.
-            if(Lucrator.GetCurrentLucrator() != null)
+            if(WinSal.Classes.Globals.GetStatPersonal() != null)
             {
-                List<PerioadaCORow> perioade = PerioadaCOManager.Search(Lucrator.GetCurrentLucrator().LunaAn, null);
+                List<PerioadaCORow> perioade = PerioadaCOManager.Search(WinSal.Classes.Globals.GetStatPersonal().LunaAn, null);
                 // The first period with AnScolar true and the first with AnScolar false. Any
                 // further periods of the same kind are ignored.
                 _performedIn = perioade.FirstOrDefault(b => b.AnScolar == true);

@@ -23,7 +23,7 @@ namespace WinSal
 
         #region Member Variables
         protected List<int> categoriiAngajare;
-        private TipPontaj _tip = TipPontaj.Zilnic;
+        private TipPontaj _tip = TipPontaj.Lunar;
         private string fontSizeDefault;
         private System.ComponentModel.IContainer components = null;
         #endregion
@@ -53,54 +53,54 @@ namespace WinSal
             {
                 // v2 sets no template, and v6 to v48 only handle the daily sheet, so an hourly
                 // sheet keeps whatever RDLCString already held.
-                case UIVersion.v2:
+                case UIVersion.Ver1_06:
                     break;
-                case UIVersion.v6:
-                case UIVersion.v8:
-                case UIVersion.v12:
-                case UIVersion.v16:
+                case UIVersion.Ver1_11:
+                case UIVersion.Ver1_13:
+                case UIVersion.Ver1_14:
+                case UIVersion.Ver1_14_04:
                     // Daily sheets use the PontajOrar key and hourly sheets the PontajZilnic key;
                     // the pairing is crossed on purpose throughout, so keep it when adding
                     // versions.
-                    if (_tip == TipPontaj.Zilnic)
-                        RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.v12, ReportEngine.ReportKeys[fileNames.PontajOrar]);
+                    if (_tip == TipPontaj.Lunar)
+                        RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.Ver1_14, ReportEngine.ReportKeys[fileNames.PontajOrar]);
                     break;
-                case UIVersion.v17:
-                case UIVersion.v22:
-                case UIVersion.v24:
-                case UIVersion.v25:
-                case UIVersion.v27:
-                case UIVersion.v30:
-                case UIVersion.v32:
-                case UIVersion.v36:
-                case UIVersion.v40:
-                case UIVersion.v48:
-                    if (_tip == TipPontaj.Zilnic)
-                        RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.v17, ReportEngine.ReportKeys[fileNames.PontajOrar]);
+                case UIVersion.Ver1_15:
+                case UIVersion.Ver1_15_05:
+                case UIVersion.Ver1_15_07:
+                case UIVersion.Ver1_15_08:
+                case UIVersion.Ver1_15_10:
+                case UIVersion.Ver1_16:
+                case UIVersion.Ver1_17:
+                case UIVersion.Ver1_18:
+                case UIVersion.Ver1_18_04:
+                case UIVersion.Ver1_18_12:
+                    if (_tip == TipPontaj.Lunar)
+                        RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.Ver1_15, ReportEngine.ReportKeys[fileNames.PontajOrar]);
                     break;
                 default:
-                    if (_tip == TipPontaj.Zilnic)
-                        RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.v49, ReportEngine.ReportKeys[fileNames.PontajOrar]);
+                    if (_tip == TipPontaj.Lunar)
+                        RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.Ver1_19, ReportEngine.ReportKeys[fileNames.PontajOrar]);
                     else if (_tip == TipPontaj.Orar)
-                        RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.v49, ReportEngine.ReportKeys[fileNames.PontajZilnic]);
+                        RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.Ver1_19, ReportEngine.ReportKeys[fileNames.PontajZilnic]);
                     break;
             }
             // Checked after the switch, so from v152 up this template replaces whatever the switch
             // chose; the v198 block below overrides it again for the daily sheet.
-            if (Version >= UIVersion.v152)
+            if (Version >= UIVersion.Ver2_33)
             {
-                if (_tip == TipPontaj.Zilnic)
-                    RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.v152, ReportEngine.ReportKeys[fileNames.PontajOrar]);
+                if (_tip == TipPontaj.Lunar)
+                    RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.Ver2_33, ReportEngine.ReportKeys[fileNames.PontajOrar]);
                 else if (_tip == TipPontaj.Orar)
-                    RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.v152, ReportEngine.ReportKeys[fileNames.PontajZilnic]);
+                    RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.Ver2_33, ReportEngine.ReportKeys[fileNames.PontajZilnic]);
             }
             #region v201
             // Only the daily sheet moves to the v201 template; from v198 up the hourly sheet stays
             // on v152.
-            if (Version >= UIVersion.v198)
+            if (Version >= UIVersion.Ver2_45_5)
             {
-                if (_tip == TipPontaj.Zilnic)
-                    RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.v201, ReportEngine.ReportKeys[fileNames.PontajOrar]);
+                if (_tip == TipPontaj.Lunar)
+                    RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.Ver2_46, ReportEngine.ReportKeys[fileNames.PontajOrar]);
             }
             #endregion
         }
@@ -109,10 +109,10 @@ namespace WinSal
         public override void OnLoadDataSources()
         {
             StatePlataManager mgrStat = new StatePlataManager();
-            SourceMaster = mgrStat.GetRaportStatPlata(systemSettings.SelectedStatPlata.IDStatPlata, 0);
+            SourceMaster = mgrStat.GetRaportStatPlata(WinSal.Classes.Globals.GetStatPlata().IDStatPlata, 0);
             switch (_tip)
             {
-                case TipPontaj.Zilnic:
+                case TipPontaj.Lunar:
                     // The master table is expected to hold at least one row; the report reads
                     // TipPontaj from it as 0 for daily and 1 for hourly.
                     SourceMaster.Rows[0]["TipPontaj"] = 0;
@@ -134,9 +134,9 @@ namespace WinSal
         {
             // Null or empty school names become an empty string; the code and fiscal code are
             // passed as they are.
-            string denumireScoala = !string.IsNullOrEmpty(systemSettings.ScoalaInfo.DenumireScoala) ? systemSettings.ScoalaInfo.DenumireScoala : string.Empty;
-            string siruta = systemSettings.ScoalaInfo.CodScoala;
-            string codfiscal = systemSettings.ScoalaInfo.CodFiscal;
+            string denumireScoala = !string.IsNullOrEmpty(WinSal.Classes.Globals.GetSetariScoala().DenumireScoala) ? WinSal.Classes.Globals.GetSetariScoala().DenumireScoala : string.Empty;
+            string siruta = WinSal.Classes.Globals.GetSetariScoala().CodScoala;
+            string codfiscal = WinSal.Classes.Globals.GetSetariScoala().CodFiscal;
             // Status must be stored as an integer string in the first master row, or int.Parse
             // throws.
             string status = StatusText.GetTextFromStatus(int.Parse(SourceMaster.Rows[0]["Status"].ToString()));

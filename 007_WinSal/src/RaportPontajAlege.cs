@@ -64,7 +64,7 @@ namespace WinSal
             incarcaCategAngajari();
 
             // Before v12 there is no hourly template, so the hourly option is turned off.
-            if (systemSettings.Versiune < UIVersion.v12)
+            if (WinSal.Classes.Globals.GetUIVersion() < UIVersion.Ver1_14)
             {
                 Orar = false;
             }
@@ -111,7 +111,7 @@ namespace WinSal
             ManageExcelSource(ref tabel);
          
             // Excel file names follow the same crossed pairing as the RDLC keys.
-            if (tip == TipPontaj.Zilnic)
+            if (tip == TipPontaj.Lunar)
                 excelFile = fileNames.PontajOrar;
             else if (tip == TipPontaj.Orar)
                 excelFile = fileNames.PontajZilnic;
@@ -166,7 +166,7 @@ namespace WinSal
             categoriiAngajare = new List<int>();
             // Needs an item selected; the constructor selects the second entry.
             fontSize = this.ComboBoxDimensiune.SelectedItem.ToString();
-            tip = Orar ? TipPontaj.Orar : TipPontaj.Zilnic;
+            tip = Orar ? TipPontaj.Orar : TipPontaj.Lunar;
             for (int i = 0; i < listBoxCategAng.Items.Count; i++)
             {
                 if (listBoxCategAng.GetItemChecked(i))
@@ -178,7 +178,7 @@ namespace WinSal
             // At least one category is required; false here stops both preview and export.
             if (categoriiAngajare.Count == 0)
             {
-                WinSalUtils.EduSalMessageBox.Show(WinSalUtils.EduSalMessageBox.TipMesaj.MesajEroare, this.titluEroare, "Selectati cel putin o categorie de angajare!");
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.MesajEroare, this.titluEroare, "Selectati cel putin o categorie de angajare!");
                 return false;
             }
             return true;

@@ -19,6 +19,15 @@ namespace WinSal
     {
         private IContainer components;
 
+        /// <summary>
+        /// The chooser UCUtilitareMS opens for the working pay statement, with the given sort order
+        /// (null: none). Written from that caller; the title is the one the designer part gives.
+        /// </summary>
+        public RaportRecapitulatieStatSalariiAlege(Compute.UIVersion version, int idStatPlata, List<DBColumn> coloaneOrdonare)
+            : base(version, false, idStatPlata, "Recapitulatie stat salarii", "Eroare", coloaneOrdonare)
+        {
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void IncarcaPersoane(string nume, string cnp, List<DBColumn> _coloaneOrdonare)
         {

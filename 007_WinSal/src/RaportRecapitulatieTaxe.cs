@@ -65,56 +65,56 @@ namespace WinSal
 
             switch (this.Version)
             {
-                case UIVersion.V2:
-                case UIVersion.V6:
-                case UIVersion.V8:
-                case UIVersion.V12:
-                case UIVersion.V16:
-                case UIVersion.V17:
-                case UIVersion.V22:
-                case UIVersion.V24:
-                case UIVersion.V25:
-                case UIVersion.V27:
-                case UIVersion.V30:
-                case UIVersion.V32:
-                case UIVersion.V36:
-                case UIVersion.V40:
-                case UIVersion.V48:
-                case UIVersion.V49:
-                case UIVersion.V52:
-                case UIVersion.V53:
-                case UIVersion.V54:
-                case UIVersion.V55:
-                case UIVersion.V56:
-                case UIVersion.V57:
-                case UIVersion.V58:
-                case UIVersion.V61:
-                case UIVersion.V62:
-                case UIVersion.V63:
-                case UIVersion.V64:
-                case UIVersion.V65:
-                case UIVersion.V66:
-                case UIVersion.V68:
-                case UIVersion.V69:
-                case UIVersion.V70:
-                case UIVersion.V71:
-                case UIVersion.V77:
-                case UIVersion.V79:
-                case UIVersion.V81:
-                case UIVersion.V82:
-                case UIVersion.V84:
-                case UIVersion.V85:
-                case UIVersion.V86:
+                case UIVersion.Ver1_06:
+                case UIVersion.Ver1_11:
+                case UIVersion.Ver1_13:
+                case UIVersion.Ver1_14:
+                case UIVersion.Ver1_14_04:
+                case UIVersion.Ver1_15:
+                case UIVersion.Ver1_15_05:
+                case UIVersion.Ver1_15_07:
+                case UIVersion.Ver1_15_08:
+                case UIVersion.Ver1_15_10:
+                case UIVersion.Ver1_16:
+                case UIVersion.Ver1_17:
+                case UIVersion.Ver1_18:
+                case UIVersion.Ver1_18_04:
+                case UIVersion.Ver1_18_12:
+                case UIVersion.Ver1_19:
+                case UIVersion.Ver2_00:
+                case UIVersion.Ver2_00_01:
+                case UIVersion.Ver2_00_02:
+                case UIVersion.Ver2_00_05:
+                case UIVersion.Ver2_00_06:
+                case UIVersion.Ver2_01:
+                case UIVersion.Ver2_02:
+                case UIVersion.Ver2_02_03:
+                case UIVersion.Ver2_03:
+                case UIVersion.Ver2_03_01:
+                case UIVersion.Ver2_03_02:
+                case UIVersion.Ver2_03_03:
+                case UIVersion.Ver2_03_04:
+                case UIVersion.Ver2_04:
+                case UIVersion.Ver2_04_01:
+                case UIVersion.Ver2_04_02:
+                case UIVersion.Ver2_05:
+                case UIVersion.Ver2_05_06:
+                case UIVersion.Ver2_06:
+                case UIVersion.Ver2_06_02:
+                case UIVersion.Ver2_07:
+                case UIVersion.Ver2_08:
+                case UIVersion.Ver2_08_01:
+                case UIVersion.Ver2_08_02:
 
                     this.RDLCString =
-                        Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.V0,
+                        Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.Ver_None,
                             Compute.ReportEngine.ReportKeys["RecapitulatieTaxe"]);
                     break;
 
 
                 default:
                     this.RDLCString =
-                        Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.V90,
+                        Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.Ver2_10,
                             Compute.ReportEngine.ReportKeys["RecapitulatieTaxe"]);
                     break;
             }
@@ -134,7 +134,7 @@ namespace WinSal
 
             // This check must match the one in OnReportLoadDataSources and the layout picked in
             // OnSetRDLC, or the data sources will not match the datasets the RDLC expects.
-            if (Version >= UIVersion.V90)
+            if (Version >= UIVersion.Ver2_10)
             {
                 SourceDetalii = m.GetRaportTaxeDetalii_2_10(printItemsLocal);
             }
@@ -167,7 +167,7 @@ namespace WinSal
             ReportViewerRaport.LocalReport.DataSources.Clear();
             ReportViewerRaport.LocalReport.DataSources.Add(new ReportDataSource("SituatieRecapitulativaDt", SourceMaster));
             
-            if (Version >= UIVersion.V90)
+            if (Version >= UIVersion.Ver2_10)
             {
                 ReportViewerRaport.LocalReport.DataSources.Add(new ReportDataSource("SituatieRecapitulativaDetaliiDt", SourceDetalii));
             }
@@ -271,111 +271,111 @@ namespace WinSal
 
             switch (this.Version)
             {
-                case UIVersion.V49:
-                case UIVersion.V50:
-                case UIVersion.V51:
-                case UIVersion.V52:
-                case UIVersion.V53:
-                case UIVersion.V54:
-                case UIVersion.V55:
-                case UIVersion.V56:
-                case UIVersion.V57:
+                case UIVersion.Ver1_19:
+                case UIVersion.Ver1_19_01:
+                case UIVersion.Ver1_19_02:
+                case UIVersion.Ver2_00:
+                case UIVersion.Ver2_00_01:
+                case UIVersion.Ver2_00_02:
+                case UIVersion.Ver2_00_05:
+                case UIVersion.Ver2_00_06:
+                case UIVersion.Ver2_01:
                     this.RDLCString =
-                        Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.V49,
+                        Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.Ver1_19,
                             Compute.ReportEngine.ReportKeys["StatFunctii"]);
                     break;
-                case UIVersion.V58:
-                case UIVersion.V61:
-                case UIVersion.V62:
-                case UIVersion.V63:
-                case UIVersion.V64:
-                case UIVersion.V65:
-                case UIVersion.V66:
-                case UIVersion.V68:
-                case UIVersion.V69:
-                case UIVersion.V70:
+                case UIVersion.Ver2_02:
+                case UIVersion.Ver2_02_03:
+                case UIVersion.Ver2_03:
+                case UIVersion.Ver2_03_01:
+                case UIVersion.Ver2_03_02:
+                case UIVersion.Ver2_03_03:
+                case UIVersion.Ver2_03_04:
+                case UIVersion.Ver2_04:
+                case UIVersion.Ver2_04_01:
+                case UIVersion.Ver2_04_02:
                     this.RDLCString =
-                        Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.V58,
+                        Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.Ver2_02,
                             Compute.ReportEngine.ReportKeys["StatFunctii"]);
                     break;
-                case UIVersion.V71:
-                case UIVersion.V77:
-                case UIVersion.V79:
-                case UIVersion.V81:
-                case UIVersion.V82:
+                case UIVersion.Ver2_05:
+                case UIVersion.Ver2_05_06:
+                case UIVersion.Ver2_06:
+                case UIVersion.Ver2_06_02:
+                case UIVersion.Ver2_07:
                     this.RDLCString =
-                        Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.V71,
+                        Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.Ver2_05,
                             Compute.ReportEngine.ReportKeys["StatFunctii"]);
                     break;
 
-                case UIVersion.V84:
-                case UIVersion.V85:
-                case UIVersion.V86:
-                case UIVersion.V90:
-                case UIVersion.V95:
-                case UIVersion.V100:
-                case UIVersion.V103:
-                case UIVersion.V106:
-                case UIVersion.V107:
-                case UIVersion.V112:
+                case UIVersion.Ver2_08:
+                case UIVersion.Ver2_08_01:
+                case UIVersion.Ver2_08_02:
+                case UIVersion.Ver2_10:
+                case UIVersion.Ver2_11:
+                case UIVersion.Ver2_12:
+                case UIVersion.Ver2_13:
+                case UIVersion.Ver2_13_3:
+                case UIVersion.Ver2_14:
+                case UIVersion.Ver2_16:
                     this.RDLCString =
-                        Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.V84,
+                        Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.Ver2_08,
                             Compute.ReportEngine.ReportKeys["StatFunctii"]);
                     break;
-                case UIVersion.V113:
-                case UIVersion.V115:
-                case UIVersion.V116:
+                case UIVersion.Ver2_17:
+                case UIVersion.Ver2_17_2:
+                case UIVersion.Ver2_18:
                     this.RDLCString =
-                        Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.V113,
+                        Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.Ver2_17,
                             Compute.ReportEngine.ReportKeys["StatFunctii"]);
                     break;
-                case UIVersion.V118:
+                case UIVersion.Ver2_19:
                     this.RDLCString =
-                        Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.V118,
+                        Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.Ver2_19,
                             Compute.ReportEngine.ReportKeys["StatFunctii"]);
                     break;
-                case UIVersion.V121:
-                case UIVersion.V125:
-                case UIVersion.V126:
-                case UIVersion.V127:
-                case UIVersion.V128:
-                case UIVersion.V133:
-                case UIVersion.V135:
-                case UIVersion.V140:
-                case UIVersion.V141:
-                case UIVersion.V142:
-                case UIVersion.V143:
-                case UIVersion.V146:
-                case UIVersion.V147:
-                case UIVersion.V148:
-                case UIVersion.V149:
-                case UIVersion.V150:
-                case UIVersion.V151:
+                case UIVersion.Ver2_20:
+                case UIVersion.Ver2_21:
+                case UIVersion.Ver2_22:
+                case UIVersion.Ver2_23:
+                case UIVersion.Ver2_24:
+                case UIVersion.Ver2_25:
+                case UIVersion.Ver2_26:
+                case UIVersion.Ver2_27:
+                case UIVersion.Ver2_27_01:
+                case UIVersion.Ver2_28:
+                case UIVersion.Ver2_29:
+                case UIVersion.Ver2_30:
+                case UIVersion.Ver2_30_3:
+                case UIVersion.Ver2_30_5:
+                case UIVersion.Ver2_31_4:
+                case UIVersion.Ver2_31_6:
+                case UIVersion.Ver2_32:
 
                     this.RDLCString =
-                        Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.V121,
+                        Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.Ver2_20,
                             Compute.ReportEngine.ReportKeys["StatFunctii"]);
                     break;
-                case UIVersion.V2:
-                case UIVersion.V6:
-                case UIVersion.V8:
-                case UIVersion.V12:
-                case UIVersion.V16:
-                case UIVersion.V17:
-                case UIVersion.V22:
-                case UIVersion.V24:
-                case UIVersion.V30:
-                case UIVersion.V32:
-                case UIVersion.V36:
-                case UIVersion.V40:
-                case UIVersion.V48:
+                case UIVersion.Ver1_06:
+                case UIVersion.Ver1_11:
+                case UIVersion.Ver1_13:
+                case UIVersion.Ver1_14:
+                case UIVersion.Ver1_14_04:
+                case UIVersion.Ver1_15:
+                case UIVersion.Ver1_15_05:
+                case UIVersion.Ver1_15_07:
+                case UIVersion.Ver1_16:
+                case UIVersion.Ver1_17:
+                case UIVersion.Ver1_18:
+                case UIVersion.Ver1_18_04:
+                case UIVersion.Ver1_18_12:
                     // These older versions load no layout here, so RDLCString keeps whatever value
                     // it already had.
                     break;
                 // Versions not listed, including newer ones, use the V152 layout.
                 default:
                     this.RDLCString =
-                        Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.V152,
+                        Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.Ver2_33,
                             Compute.ReportEngine.ReportKeys["StatFunctii"]);
                     break;
             }

@@ -15,6 +15,17 @@ namespace WinSal
 	{
 		private System.ComponentModel.IContainer components = null;
 
+		/// <summary>
+		/// The chooser UCUtilitareMS opens for the working advance statement (the report reads IdStat as
+		/// the advance statement's id), with the given sort order. Written from that caller: a per-level
+		/// report (TipRaport StatAvansCheltuieli), so the teaching-category list is shown (cheltuieli); the
+		/// title is the report's own (RaportStatAvansPeNiveluri's Text).
+		/// </summary>
+		public RaportStatAvansPeNiveluriAlege(UIVersion version, List<DBColumn> coloaneOrdonare)
+			: base(version, true, WinSal.Classes.Globals.GetStatAvans().IDStatAvans, "Stat de Avansări pe niveluri", "Eroare", coloaneOrdonare)
+		{
+		}
+
 		#region Carga Lista Persoane
 		/// <summary>
 		/// Each staff row keeps its checked state from listaCheckuri when the same IDPersoana is
@@ -24,7 +35,7 @@ namespace WinSal
 		{
 			StateAvansPersoaneManager manager = new StateAvansPersoaneManager();
 
-			ListPersoane = manager.Search(ClasaCurenta.StatAvans.IDStatAvans, null, nume, cnp, _coloaneOrdonare);
+			ListPersoane = manager.Search(WinSal.Classes.Globals.GetStatAvans().IDStatAvans, null, nume, cnp, _coloaneOrdonare);
 
 			foreach (StateAvansPersoaneRow row in ListPersoane)
 			{

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Forms.Reports;
-using KeyValueObject = Compute.KeyValueObject;
 using PersoaneRow = Compute.PersoaneRow;
 using WinSal.Classes;
 
@@ -14,6 +13,15 @@ namespace WinSal
     public class RaportStatFunctiiAlege : RaportStatTemplateAlege<RaportStatFunctii,PersoaneRow>
     {
         private System.ComponentModel.IContainer components;
+
+        /// <summary>
+        /// The chooser UCUtilitareGP opens for the working staff statement, with the given sort order
+        /// (null: none). Written from that caller, as RaportStatPersonalAlege's; the title is the form's designer Name (the report RaportStatFunctii sets no title).
+        /// </summary>
+        public RaportStatFunctiiAlege(Compute.UIVersion version, List<WinSal.Classes.DataMapper.Global.DBColumn> coloaneOrdonare)
+            : base(version, false, WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, "RaportStatFunctii", "Eroare", coloaneOrdonare)
+        {
+        }
 
         #region MetodeParticularizate
 
@@ -24,9 +32,9 @@ namespace WinSal
         protected override void IncarcaPersoane(string nume, string cnp,
             List<WinSal.Classes.DataMapper.Global.DBColumn> _coloaneOrdonare)
         {
-            StatPersonalClassBusines st = new StatPersonalClassBusines();
-            ListPersoane = st.GetPersoaneForStatPersonal(
-                WinSal.Global.Globals.GetStatPersonal().IdStatPersonal,
+            WinSal.Classes.Core.StatePersonal.PersoaneManager st = new WinSal.Classes.Core.StatePersonal.PersoaneManager();
+            ListPersoane = st.SearchUI(
+                WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal,
                 nume, cnp, null, _coloaneOrdonare, PersoaneSchema.LoadType.Partial);
             foreach (PersoaneRow row in ListPersoane)
             {

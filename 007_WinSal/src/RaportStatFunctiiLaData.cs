@@ -70,21 +70,21 @@ namespace WinSal
 
                 // For these versions RDLCString is left as it was, so the layout set by the base
                 // template is used.
-                case UIVersion.Versiune02:
-                case UIVersion.Versiune06:
-                case UIVersion.Versiune08:
-                case UIVersion.Versiune12:
-                case UIVersion.Versiune16:
-                case UIVersion.Versiune17:
-                case UIVersion.Versiune22:
-                case UIVersion.Versiune24:
-                case UIVersion.Versiune25:
-                case UIVersion.Versiune27:
-                case UIVersion.Versiune30:
-                case UIVersion.Versiune32:
-                case UIVersion.Versiune36:
+                case UIVersion.Ver1_06:
+                case UIVersion.Ver1_11:
+                case UIVersion.Ver1_13:
+                case UIVersion.Ver1_14:
+                case UIVersion.Ver1_14_04:
+                case UIVersion.Ver1_15:
+                case UIVersion.Ver1_15_05:
+                case UIVersion.Ver1_15_07:
+                case UIVersion.Ver1_15_08:
+                case UIVersion.Ver1_15_10:
+                case UIVersion.Ver1_16:
+                case UIVersion.Ver1_17:
+                case UIVersion.Ver1_18:
                 case UIVersion.PRODUS:
-                case UIVersion.Versiune48:
+                case UIVersion.Ver1_18_12:
                     break;
 
                 default:

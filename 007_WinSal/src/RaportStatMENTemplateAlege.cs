@@ -61,8 +61,8 @@ namespace WinSal
 			// versions let the signer function be edited.
 			switch (Globals.GetUIVersion())
 			{
-				case UIVersion.v12:
-				case UIVersion.v22:
+				case UIVersion.Ver1_14:
+				case UIVersion.Ver1_15_05:
 				case UIVersion.v33:
 					CheckedListBoxPersoane.Size = new System.Drawing.Size(286, 529);
 					rchk_lstC_categAngajari.Location = new System.Drawing.Point(322, 268);
@@ -145,8 +145,8 @@ namespace WinSal
 
 			switch (Globals.GetUIVersion())
 			{
-				case UIVersion.v12:
-				case UIVersion.v22:
+				case UIVersion.Ver1_14:
+				case UIVersion.Ver1_15_05:
 				case UIVersion.v33:
 					CheckedListBoxPersoane.Size = new System.Drawing.Size(286, 529);
 					rchk_lstC_categAngajari.Location = new System.Drawing.Point(322, 268);
@@ -206,7 +206,7 @@ namespace WinSal
 			this.raport = this.TipRaport;
 			this.semnatar = this.TipSemnatar;
 			base.OnBeforeLoad();
-			if (Globals.GetUIVersion() < UIVersion.v50)
+			if (Globals.GetUIVersion() < UIVersion.Ver1_19_01)
 			{
 				semnaturaContribStateBox.Enabled = false;
 				semnatarOrdonator.Disable = true;

@@ -29,8 +29,8 @@ namespace WinSal
 
         protected override void IncarcaPersoane(string nume, string cnp, List<DBColumn> _coloaneOrdonare)
         {
-            InregistrariPerSporDMC _per = new InregistrariPerSporDMC();
-            ListPersoane = _per.GetListaPersoaneRaport(Globals.GetStatPersonal().IdStatPersonal, nume, cnp, null, _coloaneOrdonare, PersoaneSchema.LoadType.Partial);
+            WinSal.Classes.Core.StatePersonal.PersoaneManager _per = new WinSal.Classes.Core.StatePersonal.PersoaneManager();
+            ListPersoane = _per.SearchUI(Globals.GetStatPersonal().IdStatPersonal, nume, cnp, null, _coloaneOrdonare, PersoaneSchema.LoadType.Partial);
             // The inactive filter runs before the list box is filled. When the box is checked,
             // only inactive staff are shown and added to the report list.
             if (CheckBoxDiferente.Checked)

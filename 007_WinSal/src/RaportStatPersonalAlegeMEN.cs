@@ -22,6 +22,15 @@ namespace WinSal {
     public class RaportStatPersonalAlegeMEN : RaportStatMENTemplateAlege<RaportStatPersonalMEN, PersoaneRow> {
         private System.ComponentModel.IContainer components = null;
 
+        /// <summary>
+        /// The chooser UCUtilitareGP opens for the working staff statement, with the given sort order
+        /// (null: none). Written from that caller, as RaportStatPersonalAlege's; the title is the report's own (RaportStatPersonalMEN's Text).
+        /// </summary>
+        public RaportStatPersonalAlegeMEN(UIVersion version, List<DBColumn> coloaneOrdonare)
+            : base(version, false, WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, "15.11 - Personal pe functii de baza", "Eroare", coloaneOrdonare)
+        {
+        }
+
 		#region Constructor
 
         /// <summary>
@@ -29,9 +38,9 @@ namespace WinSal {
         /// rebuilds the check list from them, keeping the check marks already in listaCheckuri.
         /// </summary>
         protected override void IncarcaPersoane(string nume, string cnp, List<DBColumn> _coloaneOrdonare) {
-            StatePersonalDataMapper mapper = new StatePersonalDataMapper();
+            WinSal.Classes.Core.StatePersonal.PersoaneManager mapper = new WinSal.Classes.Core.StatePersonal.PersoaneManager();
 
-            ListPersoane = mapper.GetPersoaneInStatPersonal(StatePersonalHeaderDT.Current.IdStatPersonal, nume, cnp, null, _coloaneOrdonare, PersoaneSchema.LoadType.Partial);
+            ListPersoane = mapper.SearchUI(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, nume, cnp, null, _coloaneOrdonare, PersoaneSchema.LoadType.Partial);
 
             // daca s-a bifat sa nu se ia in considerare diferenta, luam doar cei care sunt inactivi
             if (CheckBoxDiferente.Checked) {

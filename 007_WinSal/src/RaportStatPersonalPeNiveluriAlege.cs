@@ -24,6 +24,16 @@ namespace WinSal
     {
         private System.ComponentModel.IContainer components;
 
+        /// <summary>
+        /// The chooser UCUtilitareGP opens for the working staff statement, with the given sort order
+        /// (null: none). Written from that caller, as RaportStatPersonalAlege's; the title is the report's own (RaportStatPersonalPeNiveluri's Text).
+        /// A per-level report (TipRaport StatPersonalCheltuieli), so the teaching-category list is shown (cheltuieli).
+        /// </summary>
+        public RaportStatPersonalPeNiveluriAlege(UIVersion version, List<DBColumn> coloaneOrdonare)
+            : base(version, true, WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, "1520", "Eroare", coloaneOrdonare)
+        {
+        }
+
         #region Private methods
 
         /// <summary>
@@ -32,10 +42,10 @@ namespace WinSal
         /// </summary>
         protected override void IncarcaPersoane(string nume, string cnp, List<DBColumn> _coloaneOrdonare)
         {
-            AngajatiStatePersonalManager statePM = new AngajatiStatePersonalManager();
+            WinSal.Classes.Core.StatePersonal.PersoaneManager statePM = new WinSal.Classes.Core.StatePersonal.PersoaneManager();
 
             //Incarca persoanele din baza de date si le adauga la checked list box-ul care permite selectia lor
-            ListPersoane = statePM.LoadPersoane(Globals.GetStatPersonal().IdStatPersonal, nume, cnp, null, _coloaneOrdonare, WinSal.Classes.DataMapper.StatePersonal.PersoaneSchema.LoadType.Partial);
+            ListPersoane = statePM.SearchUI(Globals.GetStatPersonal().IdStatPersonal, nume, cnp, null, _coloaneOrdonare, WinSal.Classes.DataMapper.StatePersonal.PersoaneSchema.LoadType.Partial);
 
             string printText;
             bool checkedItem;

@@ -20,14 +20,24 @@ namespace WinSal
 		: RaportStatTemplateAlege<RaportStatPersonalVacant, PersoaneRow>
 	{
 		/// <summary>
+		/// The chooser UCUtilitareGP opens for the working staff statement, with the given sort order
+		/// (null: none). Written from that caller, as RaportStatPersonalAlege's; the title is the report's
+		/// own (RaportStatPersonalVacant's Text).
+		/// </summary>
+		public RaportStatPersonalVacantAlege(UIVersion version, List<DBColumn> coloaneOrdonare)
+			: base(version, false, WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, "Stat personal post vacant", "Eroare", coloaneOrdonare)
+		{
+		}
+
+		/// <summary>
 		/// Fills the list from the people of the current staffing plan, keeping any check marks the
 		/// user already set. List items and ListPersoaneForRaport are appended in the same order,
 		/// so an item's index also finds its person.
 		/// </summary>
 		protected override void IncarcaPersoane(string nume, string cnp, List<DBColumn> _coloaneOrdonare)
 		{
-			IDALUtils data = new DALUtils();
-			ListPersoane = data.GetPersoane(StatePersonalManager.StatPersonalData.IdStatPersonal, nume, cnp, null, _coloaneOrdonare, PersoaneSchema.LoadType.Partial);
+			WinSal.Classes.Core.StatePersonal.PersoaneManager data = new WinSal.Classes.Core.StatePersonal.PersoaneManager();
+			ListPersoane = data.SearchUI(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, nume, cnp, null, _coloaneOrdonare, PersoaneSchema.LoadType.Partial);
 			
 			foreach (PersoaneRow persoana in ListPersoane)
 			{

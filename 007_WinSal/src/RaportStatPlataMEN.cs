@@ -45,107 +45,107 @@ namespace WinSal
             // version needs a case only when it must not get the newest layout.
             switch (Version)
             {
-                case UIVersion.RDLCVersion90:
-                case UIVersion.RDLCVersion95:
-                case UIVersion.RDLCVersion100:
-                case UIVersion.RDLCVersion103:
-                case UIVersion.RDLCVersion106:
-                case UIVersion.RDLCVersion107:
-                case UIVersion.RDLCVersion112:
-                case UIVersion.RDLCVersion113:
-                case UIVersion.RDLCVersion115:
-                case UIVersion.RDLCVersion116:
-                    RDLCString = ReportEngineStream.GetRDLCString(UIVersion.RDLCVersion116, ReportEngine.ReportKeys[Keys.StatPersonalMEN]);
+                case UIVersion.Ver2_10:
+                case UIVersion.Ver2_11:
+                case UIVersion.Ver2_12:
+                case UIVersion.Ver2_13:
+                case UIVersion.Ver2_13_3:
+                case UIVersion.Ver2_14:
+                case UIVersion.Ver2_16:
+                case UIVersion.Ver2_17:
+                case UIVersion.Ver2_17_2:
+                case UIVersion.Ver2_18:
+                    RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver2_18, ReportEngine.ReportKeys[Keys.StatPersonalMEN]);
                     break;
-                case UIVersion.RDLCVersion118:
-                case UIVersion.RDLCVersion121:
-                case UIVersion.RDLCVersion125:
-                case UIVersion.RDLCVersion126:
-                case UIVersion.RDLCVersion127:
-                    RDLCString = ReportEngineStream.GetRDLCString(UIVersion.RDLCVersion118, ReportEngine.ReportKeys[Keys.StatPersonalMEN]);
+                case UIVersion.Ver2_19:
+                case UIVersion.Ver2_20:
+                case UIVersion.Ver2_21:
+                case UIVersion.Ver2_22:
+                case UIVersion.Ver2_23:
+                    RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver2_19, ReportEngine.ReportKeys[Keys.StatPersonalMEN]);
                     break;
-                case UIVersion.RDLCVersion128:
-                case UIVersion.RDLCVersion133:
-                case UIVersion.RDLCVersion135:
-                    RDLCString = ReportEngineStream.GetRDLCString(UIVersion.RDLCVersion128, ReportEngine.ReportKeys[Keys.StatPersonalMEN]);
+                case UIVersion.Ver2_24:
+                case UIVersion.Ver2_25:
+                case UIVersion.Ver2_26:
+                    RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver2_24, ReportEngine.ReportKeys[Keys.StatPersonalMEN]);
                     break;
-                case UIVersion.RDLCVersion140:
-                case UIVersion.RDLCVersion141:
-                case UIVersion.RDLCVersion142:
-                case UIVersion.RDLCVersion143:
-                case UIVersion.RDLCVersion144:
-                case UIVersion.RDLCVersion145:
-                case UIVersion.RDLCVersion146:
-                    RDLCString = ReportEngineStream.GetRDLCString(UIVersion.RDLCVersion140, ReportEngine.ReportKeys[Keys.StatPersonalMEN]);
+                case UIVersion.Ver2_27:
+                case UIVersion.Ver2_27_01:
+                case UIVersion.Ver2_28:
+                case UIVersion.Ver2_29:
+                case UIVersion.Ver2_29_3:
+                case UIVersion.Ver2_29_4:
+                case UIVersion.Ver2_30:
+                    RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver2_27, ReportEngine.ReportKeys[Keys.StatPersonalMEN]);
                     break;
-                case UIVersion.RDLCVersion147:
-                case UIVersion.RDLCVersion148:
-                case UIVersion.RDLCVersion149:
-                case UIVersion.RDLCVersion150:
-                case UIVersion.RDLCVersion151:
+                case UIVersion.Ver2_30_3:
+                case UIVersion.Ver2_30_5:
+                case UIVersion.Ver2_31_4:
+                case UIVersion.Ver2_31_6:
+                case UIVersion.Ver2_32:
                     // This run loads the 146 layout, although 146 itself is listed in the run
                     // above that loads 140.
-                    RDLCString = ReportEngineStream.GetRDLCString(UIVersion.RDLCVersion146, ReportEngine.ReportKeys[Keys.StatPersonalMEN]);
+                    RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver2_30, ReportEngine.ReportKeys[Keys.StatPersonalMEN]);
                     break;
-                case UIVersion.RDLCVersion152:
-                case UIVersion.RDLCVersion153:
-                case UIVersion.RDLCVersion154:
-                case UIVersion.RDLCVersion155:
-                case UIVersion.RDLCVersion156:
-                case UIVersion.RDLCVersion157:
-                case UIVersion.RDLCVersion158:
-                case UIVersion.RDLCVersion159:
-                case UIVersion.RDLCVersion160:
-                case UIVersion.RDLCVersion161:
-                case UIVersion.RDLCVersion162:
-                    RDLCString = ReportEngineStream.GetRDLCString(UIVersion.RDLCVersion152, ReportEngine.ReportKeys[Keys.StatPersonalMEN]);
+                case UIVersion.Ver2_33:
+                case UIVersion.Ver2_33_1:
+                case UIVersion.Ver2_33_4:
+                case UIVersion.Ver2_35:
+                case UIVersion.Ver2_35_2:
+                case UIVersion.Ver2_35_5:
+                case UIVersion.Ver2_38:
+                case UIVersion.Ver2_38_01:
+                case UIVersion.Ver2_38_03:
+                case UIVersion.Ver2_38_7:
+                case UIVersion.Ver2_38_9:
+                    RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver2_33, ReportEngine.ReportKeys[Keys.StatPersonalMEN]);
                     break;
-                case UIVersion.RDLCVersion2:
-                case UIVersion.RDLCVersion6:
-                case UIVersion.RDLCVersion8:
-                case UIVersion.RDLCVersion12:
-                case UIVersion.RDLCVersion16:
-                case UIVersion.RDLCVersion17:
-                case UIVersion.RDLCVersion22:
-                case UIVersion.RDLCVersion24:
-                case UIVersion.RDLCVersion25:
-                case UIVersion.RDLCVersion27:
-                case UIVersion.RDLCVersion30:
-                case UIVersion.RDLCVersion32:
-                case UIVersion.RDLCVersion36:
-                case UIVersion.RDLCVersion40:
-                case UIVersion.RDLCVersion48:
-                case UIVersion.RDLCVersion49:
-                case UIVersion.RDLCVersion50:
-                case UIVersion.RDLCVersion51:
-                case UIVersion.RDLCVersion52:
-                case UIVersion.RDLCVersion53:
-                case UIVersion.RDLCVersion54:
-                case UIVersion.RDLCVersion55:
-                case UIVersion.RDLCVersion56:
-                case UIVersion.RDLCVersion57:
-                case UIVersion.RDLCVersion58:
-                case UIVersion.RDLCVersion61:
-                case UIVersion.RDLCVersion62:
-                case UIVersion.RDLCVersion63:
-                case UIVersion.RDLCVersion64:
-                case UIVersion.RDLCVersion65:
-                case UIVersion.RDLCVersion66:
-                case UIVersion.RDLCVersion68:
-                case UIVersion.RDLCVersion69:
-                case UIVersion.RDLCVersion70:
-                case UIVersion.RDLCVersion71:
-                case UIVersion.RDLCVersion77:
-                case UIVersion.RDLCVersion79:
-                case UIVersion.RDLCVersion81:
-                case UIVersion.RDLCVersion82:
-                case UIVersion.RDLCVersion84:
-                case UIVersion.RDLCVersion85:
-                case UIVersion.RDLCVersion86:
+                case UIVersion.Ver1_06:
+                case UIVersion.Ver1_11:
+                case UIVersion.Ver1_13:
+                case UIVersion.Ver1_14:
+                case UIVersion.Ver1_14_04:
+                case UIVersion.Ver1_15:
+                case UIVersion.Ver1_15_05:
+                case UIVersion.Ver1_15_07:
+                case UIVersion.Ver1_15_08:
+                case UIVersion.Ver1_15_10:
+                case UIVersion.Ver1_16:
+                case UIVersion.Ver1_17:
+                case UIVersion.Ver1_18:
+                case UIVersion.Ver1_18_04:
+                case UIVersion.Ver1_18_12:
+                case UIVersion.Ver1_19:
+                case UIVersion.Ver1_19_01:
+                case UIVersion.Ver1_19_02:
+                case UIVersion.Ver2_00:
+                case UIVersion.Ver2_00_01:
+                case UIVersion.Ver2_00_02:
+                case UIVersion.Ver2_00_05:
+                case UIVersion.Ver2_00_06:
+                case UIVersion.Ver2_01:
+                case UIVersion.Ver2_02:
+                case UIVersion.Ver2_02_03:
+                case UIVersion.Ver2_03:
+                case UIVersion.Ver2_03_01:
+                case UIVersion.Ver2_03_02:
+                case UIVersion.Ver2_03_03:
+                case UIVersion.Ver2_03_04:
+                case UIVersion.Ver2_04:
+                case UIVersion.Ver2_04_01:
+                case UIVersion.Ver2_04_02:
+                case UIVersion.Ver2_05:
+                case UIVersion.Ver2_05_06:
+                case UIVersion.Ver2_06:
+                case UIVersion.Ver2_06_02:
+                case UIVersion.Ver2_07:
+                case UIVersion.Ver2_08:
+                case UIVersion.Ver2_08_01:
+                case UIVersion.Ver2_08_02:
                     // No layout is loaded here, so RDLCString keeps whatever value it already had.
                     break;
                 default:
-                    RDLCString = ReportEngineStream.GetRDLCString(UIVersion.RDLCVersion163, ReportEngine.ReportKeys[Keys.StatPersonalMEN]);
+                    RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver2_39, ReportEngine.ReportKeys[Keys.StatPersonalMEN]);
                     break;
             }
         }
@@ -216,7 +216,7 @@ namespace WinSal
         {
             // Indexes surseFinantare[0] with no count check, so at least one funding source must
             // be selected before this runs.
-            return new StatePlataManager().GetCodControl(UIVersion.RDLCVersion12, Globals.GetStatPlata(), surseFinantare[0]);
+            return new StatePlataManager().GetCodControl(UIVersion.Ver1_14, Globals.GetStatPlata(), surseFinantare[0]);
         }
 
         /// <summary>

@@ -17,6 +17,16 @@ namespace WinSal
     public class RaportStatPlataMENAlege : RaportStatMENTemplateAlege<RaportStatPlataMEN, StatPlataDetaliiRow>
     {
         private IContainer components;
+
+        /// <summary>
+        /// The chooser UCUtilitareMS opens for the working pay statement, with the given sort order.
+        /// Written from that caller, as RaportStatPersonalAlege's; the report's own title is lost
+        /// (Nomen.TitluStatPlataMEN), so the title is the form's designer Name.
+        /// </summary>
+        public RaportStatPlataMENAlege(UIVersion version, List<DBColumn> coloaneOrdonare)
+            : base(version, false, WinSal.Classes.Globals.GetStatPlata().IDStatPlata, "RaportStatPersonalMEN_Alege", "Eroare", coloaneOrdonare)
+        {
+        }
         protected override void IncarcaPersoane(string nume, string cnp, List<DBColumn> _coloaneOrdonare)
         {
             StatPlataDetaliiManager manager = new StatPlataDetaliiManager();

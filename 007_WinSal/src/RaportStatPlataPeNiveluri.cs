@@ -44,136 +44,136 @@ namespace WinSal
             // RepPersonalSursa layout. Versions 147 to 151 load the Versiune146 layout.
             switch (this.Version)
             {
-                case UIVersion.Versiune6:
-                    this.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Versiune6, ReportEngine.ReportKeys["RatportStatPlata14"]);
+                case UIVersion.Ver1_11:
+                    this.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver1_11, ReportEngine.ReportKeys["RatportStatPlata14"]);
                     break;
-                case UIVersion.Versiune8:
-                    this.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Versiune8, ReportEngine.ReportKeys["RatportStatPlata14"]);
+                case UIVersion.Ver1_13:
+                    this.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver1_13, ReportEngine.ReportKeys["RatportStatPlata14"]);
                     break;
-                case UIVersion.Versiune12:
-                    this.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Versiune12, ReportEngine.ReportKeys["RatportStatPlata14"]);
+                case UIVersion.Ver1_14:
+                    this.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver1_14, ReportEngine.ReportKeys["RatportStatPlata14"]);
                     break;
-                case UIVersion.Versiune16:
-                    this.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Versiune16, ReportEngine.ReportKeys["RatportStatPlata14"]);
+                case UIVersion.Ver1_14_04:
+                    this.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver1_14_04, ReportEngine.ReportKeys["RatportStatPlata14"]);
                     break;
                 case UIVersion.RepPersonalSursa:
-                case UIVersion.Versiune22:
-                case UIVersion.Versiune24:
+                case UIVersion.Ver1_15_05:
+                case UIVersion.Ver1_15_07:
                     this.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.RepPersonalSursa, ReportEngine.ReportKeys["RatportStatPlata14"]);
                     break;
-                case UIVersion.Versiune25:
-                case UIVersion.Versiune27:
-                case UIVersion.Versiune30:
-                    this.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Versiune25, ReportEngine.ReportKeys["RatportStatPlata14"]);
+                case UIVersion.Ver1_15_08:
+                case UIVersion.Ver1_15_10:
+                case UIVersion.Ver1_16:
+                    this.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver1_15_08, ReportEngine.ReportKeys["RatportStatPlata14"]);
                     break;
-                case UIVersion.Versiune32:
-                case UIVersion.Versiune36:
-                case UIVersion.Versiune40:
-                case UIVersion.Versiune48:
-                case UIVersion.Versiune49:
-                case UIVersion.Versiune50:
-                case UIVersion.Versiune51:
-                    this.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Versiune32, ReportEngine.ReportKeys["RatportStatPlata14"]);
+                case UIVersion.Ver1_17:
+                case UIVersion.Ver1_18:
+                case UIVersion.Ver1_18_04:
+                case UIVersion.Ver1_18_12:
+                case UIVersion.Ver1_19:
+                case UIVersion.Ver1_19_01:
+                case UIVersion.Ver1_19_02:
+                    this.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver1_17, ReportEngine.ReportKeys["RatportStatPlata14"]);
                     break;
-                case UIVersion.Versiune52:
-                case UIVersion.Versiune53:
-                case UIVersion.Versiune54:
-                case UIVersion.Versiune55:
-                case UIVersion.Versiune56:
-                case UIVersion.Versiune57:
-                    this.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Versiune52, ReportEngine.ReportKeys["RatportStatPlata14"]);
+                case UIVersion.Ver2_00:
+                case UIVersion.Ver2_00_01:
+                case UIVersion.Ver2_00_02:
+                case UIVersion.Ver2_00_05:
+                case UIVersion.Ver2_00_06:
+                case UIVersion.Ver2_01:
+                    this.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver2_00, ReportEngine.ReportKeys["RatportStatPlata14"]);
                     break;
-                case UIVersion.Versiune58:
-                case UIVersion.Versiune61:
-                case UIVersion.Versiune62:
-                case UIVersion.Versiune63:
-                case UIVersion.Versiune64:
-                case UIVersion.Versiune65:
-                case UIVersion.Versiune66:
-                case UIVersion.Versiune68:
-                case UIVersion.Versiune69:
-                case UIVersion.Versiune70:
-                    this.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Versiune58, ReportEngine.ReportKeys["RatportStatPlata14"]);
+                case UIVersion.Ver2_02:
+                case UIVersion.Ver2_02_03:
+                case UIVersion.Ver2_03:
+                case UIVersion.Ver2_03_01:
+                case UIVersion.Ver2_03_02:
+                case UIVersion.Ver2_03_03:
+                case UIVersion.Ver2_03_04:
+                case UIVersion.Ver2_04:
+                case UIVersion.Ver2_04_01:
+                case UIVersion.Ver2_04_02:
+                    this.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver2_02, ReportEngine.ReportKeys["RatportStatPlata14"]);
                     break;
-                case UIVersion.Versiune71:
-                case UIVersion.Versiune77:
-                case UIVersion.Versiune79:
-                case UIVersion.Versiune81:
-                    this.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Versiune71, ReportEngine.ReportKeys["RatportStatPlata14"]);
+                case UIVersion.Ver2_05:
+                case UIVersion.Ver2_05_06:
+                case UIVersion.Ver2_06:
+                case UIVersion.Ver2_06_02:
+                    this.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver2_05, ReportEngine.ReportKeys["RatportStatPlata14"]);
                     break;
-                case UIVersion.Versiune84:
-                case UIVersion.Versiune85:
-                case UIVersion.Versiune86:
-                case UIVersion.Versiune90:
-                case UIVersion.Versiune95:
-                case UIVersion.Versiune100:
-                case UIVersion.Versiune103:
-                case UIVersion.Versiune106:
-                case UIVersion.Versiune107:
-                case UIVersion.Versiune112:
-                    this.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Versiune84, ReportEngine.ReportKeys["RatportStatPlata14"]);
+                case UIVersion.Ver2_08:
+                case UIVersion.Ver2_08_01:
+                case UIVersion.Ver2_08_02:
+                case UIVersion.Ver2_10:
+                case UIVersion.Ver2_11:
+                case UIVersion.Ver2_12:
+                case UIVersion.Ver2_13:
+                case UIVersion.Ver2_13_3:
+                case UIVersion.Ver2_14:
+                case UIVersion.Ver2_16:
+                    this.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver2_08, ReportEngine.ReportKeys["RatportStatPlata14"]);
                     break;
-                case UIVersion.Versiune113:
-                case UIVersion.Versiune115:
-                case UIVersion.Versiune116:
-                    this.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Versiune113, ReportEngine.ReportKeys["RatportStatPlata14"]);
+                case UIVersion.Ver2_17:
+                case UIVersion.Ver2_17_2:
+                case UIVersion.Ver2_18:
+                    this.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver2_17, ReportEngine.ReportKeys["RatportStatPlata14"]);
                     break;
-                case UIVersion.Versiune118:
-                    this.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Versiune118, ReportEngine.ReportKeys["RatportStatPlata14"]);
+                case UIVersion.Ver2_19:
+                    this.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver2_19, ReportEngine.ReportKeys["RatportStatPlata14"]);
                     break;
-                case UIVersion.Versiune121:
-                case UIVersion.Versiune125:
-                case UIVersion.Versiune126:
-                case UIVersion.Versiune127:
-                case UIVersion.Versiune128:
-                case UIVersion.Versiune133:
-                case UIVersion.Versiune135:
-                    this.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Versiune121, ReportEngine.ReportKeys["RatportStatPlata14"]);
+                case UIVersion.Ver2_20:
+                case UIVersion.Ver2_21:
+                case UIVersion.Ver2_22:
+                case UIVersion.Ver2_23:
+                case UIVersion.Ver2_24:
+                case UIVersion.Ver2_25:
+                case UIVersion.Ver2_26:
+                    this.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver2_20, ReportEngine.ReportKeys["RatportStatPlata14"]);
                     break;
-                case UIVersion.Versiune140:
-                    this.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Versiune140, ReportEngine.ReportKeys["RatportStatPlata14"]);
+                case UIVersion.Ver2_27:
+                    this.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver2_27, ReportEngine.ReportKeys["RatportStatPlata14"]);
                     break;
-                case UIVersion.Versiune142:
-                case UIVersion.Versiune143:
-                case UIVersion.Versiune144:
-                case UIVersion.Versiune145:
-                case UIVersion.Versiune146:
-                    this.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Versiune142, ReportEngine.ReportKeys["RatportStatPlata14"]);
+                case UIVersion.Ver2_28:
+                case UIVersion.Ver2_29:
+                case UIVersion.Ver2_29_3:
+                case UIVersion.Ver2_29_4:
+                case UIVersion.Ver2_30:
+                    this.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver2_28, ReportEngine.ReportKeys["RatportStatPlata14"]);
                     break;
-                case UIVersion.Versiune147:
-                case UIVersion.Versiune148:
-                case UIVersion.Versiune149:
-                case UIVersion.Versiune150:
-                case UIVersion.Versiune151:
-                    this.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Versiune146, ReportEngine.ReportKeys["RatportStatPlata14"]);
+                case UIVersion.Ver2_30_3:
+                case UIVersion.Ver2_30_5:
+                case UIVersion.Ver2_31_4:
+                case UIVersion.Ver2_31_6:
+                case UIVersion.Ver2_32:
+                    this.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver2_30, ReportEngine.ReportKeys["RatportStatPlata14"]);
                     break;
-                case UIVersion.Versiune152:
-                case UIVersion.Versiune153:
-                case UIVersion.Versiune154:
-                case UIVersion.Versiune155:
-                case UIVersion.Versiune156:
-                case UIVersion.Versiune157:
-                case UIVersion.Versiune158:
-                case UIVersion.Versiune159:
-                case UIVersion.Versiune160:
-                case UIVersion.Versiune161:
-                case UIVersion.Versiune162:
-                    this.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Versiune152, ReportEngine.ReportKeys["RatportStatPlata14"]);
+                case UIVersion.Ver2_33:
+                case UIVersion.Ver2_33_1:
+                case UIVersion.Ver2_33_4:
+                case UIVersion.Ver2_35:
+                case UIVersion.Ver2_35_2:
+                case UIVersion.Ver2_35_5:
+                case UIVersion.Ver2_38:
+                case UIVersion.Ver2_38_01:
+                case UIVersion.Ver2_38_03:
+                case UIVersion.Ver2_38_7:
+                case UIVersion.Ver2_38_9:
+                    this.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver2_33, ReportEngine.ReportKeys["RatportStatPlata14"]);
                     break;
-                case UIVersion.Versiune163:
-                case UIVersion.Versiune164:
-                case UIVersion.Versiune165:
-                case UIVersion.Versiune166:
-                case UIVersion.Versiune167:
-                case UIVersion.Versiune168:
-                    this.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Versiune163, ReportEngine.ReportKeys["RatportStatPlata14"]);
+                case UIVersion.Ver2_39:
+                case UIVersion.Ver2_39_1:
+                case UIVersion.Ver2_39_2:
+                case UIVersion.Ver2_39_3:
+                case UIVersion.Ver2_39_4:
+                case UIVersion.Ver2_39_5:
+                    this.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver2_39, ReportEngine.ReportKeys["RatportStatPlata14"]);
                     break;
                 // Versiune2 leaves RDLCString as it was, without loading a layout.
-                case UIVersion.Versiune2:
+                case UIVersion.Ver1_06:
                     break;
                 default:
                     // Versions not listed here get the Versiune163 layout.
-                    this.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Versiune163, ReportEngine.ReportKeys["RatportStatPlata14"]);
+                    this.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver2_39, ReportEngine.ReportKeys["RatportStatPlata14"]);
                     break;
             }
         }

@@ -25,6 +25,18 @@ namespace WinSal
             InitializeComponent();
         }
 
+        /// <summary>
+        /// The chooser UCUtilitareMS opens for the working pay statement, its differences statement
+        /// and the given sort order. Written from that caller: a per-level report (TipRaport
+        /// StatPlataCheltuieli), so the teaching-category list is shown (cheltuieli); the designer
+        /// sets the title, as in the constructor above.
+        /// </summary>
+        public RaportStatPlataPeNiveluriAlege(UIVersion version, int idStatPlata, int? idStatDiferente, List<DBColumn> coloaneOrdonare)
+            : base(version, true, idStatPlata, idStatDiferente, string.Empty, "Eroare", coloaneOrdonare)
+        {
+            InitializeComponent();
+        }
+
         protected override void IncarcaPersoane(string nume, string cnp, List<DBColumn> _coloaneOrdonare)
         {
             StatPlataDetaliiManager mgr = new StatPlataDetaliiManager();

@@ -41,58 +41,58 @@ namespace WinSal
             // the 113 layout.
             switch (Version)
             {
-                case UIVersion.RDLCVersion2:
-                case UIVersion.RDLCVersion6:
-                case UIVersion.RDLCVersion8:
-                case UIVersion.RDLCVersion12:
-                case UIVersion.RDLCVersion16:
-                case UIVersion.RDLCVersion17:
-                case UIVersion.RDLCVersion22:
-                case UIVersion.RDLCVersion24:
-                case UIVersion.RDLCVersion25:
-                case UIVersion.RDLCVersion27:
-                case UIVersion.RDLCVersion30:
-                case UIVersion.RDLCVersion32:
-                case UIVersion.RDLCVersion36:
-                case UIVersion.RDLCVersion40:
-                case UIVersion.RDLCVersion48:
-                case UIVersion.RDLCVersion49:
-                case UIVersion.RDLCVersion50:
-                case UIVersion.RDLCVersion51:
-                case UIVersion.RDLCVersion52:
-                case UIVersion.RDLCVersion53:
-                case UIVersion.RDLCVersion54:
-                case UIVersion.RDLCVersion55:
-                case UIVersion.RDLCVersion56:
-                case UIVersion.RDLCVersion57:
-                case UIVersion.RDLCVersion58:
-                case UIVersion.RDLCVersion61:
-                case UIVersion.RDLCVersion62:
-                case UIVersion.RDLCVersion63:
-                case UIVersion.RDLCVersion64:
-                case UIVersion.RDLCVersion65:
-                case UIVersion.RDLCVersion66:
-                case UIVersion.RDLCVersion68:
-                case UIVersion.RDLCVersion69:
-                case UIVersion.RDLCVersion70:
-                case UIVersion.RDLCVersion71:
-                case UIVersion.RDLCVersion77:
-                case UIVersion.RDLCVersion79:
-                case UIVersion.RDLCVersion81:
-                case UIVersion.RDLCVersion82:
-                case UIVersion.RDLCVersion84:
-                case UIVersion.RDLCVersion85:
-                case UIVersion.RDLCVersion86:
-                case UIVersion.RDLCVersion90:
-                case UIVersion.RDLCVersion95:
-                case UIVersion.RDLCVersion100:
-                case UIVersion.RDLCVersion103:
-                case UIVersion.RDLCVersion106:
-                case UIVersion.RDLCVersion107:
-                case UIVersion.RDLCVersion112:
+                case UIVersion.Ver1_06:
+                case UIVersion.Ver1_11:
+                case UIVersion.Ver1_13:
+                case UIVersion.Ver1_14:
+                case UIVersion.Ver1_14_04:
+                case UIVersion.Ver1_15:
+                case UIVersion.Ver1_15_05:
+                case UIVersion.Ver1_15_07:
+                case UIVersion.Ver1_15_08:
+                case UIVersion.Ver1_15_10:
+                case UIVersion.Ver1_16:
+                case UIVersion.Ver1_17:
+                case UIVersion.Ver1_18:
+                case UIVersion.Ver1_18_04:
+                case UIVersion.Ver1_18_12:
+                case UIVersion.Ver1_19:
+                case UIVersion.Ver1_19_01:
+                case UIVersion.Ver1_19_02:
+                case UIVersion.Ver2_00:
+                case UIVersion.Ver2_00_01:
+                case UIVersion.Ver2_00_02:
+                case UIVersion.Ver2_00_05:
+                case UIVersion.Ver2_00_06:
+                case UIVersion.Ver2_01:
+                case UIVersion.Ver2_02:
+                case UIVersion.Ver2_02_03:
+                case UIVersion.Ver2_03:
+                case UIVersion.Ver2_03_01:
+                case UIVersion.Ver2_03_02:
+                case UIVersion.Ver2_03_03:
+                case UIVersion.Ver2_03_04:
+                case UIVersion.Ver2_04:
+                case UIVersion.Ver2_04_01:
+                case UIVersion.Ver2_04_02:
+                case UIVersion.Ver2_05:
+                case UIVersion.Ver2_05_06:
+                case UIVersion.Ver2_06:
+                case UIVersion.Ver2_06_02:
+                case UIVersion.Ver2_07:
+                case UIVersion.Ver2_08:
+                case UIVersion.Ver2_08_01:
+                case UIVersion.Ver2_08_02:
+                case UIVersion.Ver2_10:
+                case UIVersion.Ver2_11:
+                case UIVersion.Ver2_12:
+                case UIVersion.Ver2_13:
+                case UIVersion.Ver2_13_3:
+                case UIVersion.Ver2_14:
+                case UIVersion.Ver2_16:
                     break;
                 default:
-                    RDLCString = ReportEngineStream.GetRDLCString(UIVersion.RDLCVersion113, ReportEngine.ReportKeys[Keys.RaportSumaLegea85]);
+                    RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver2_17, ReportEngine.ReportKeys[Keys.RaportSumaLegea85]);
                     break;
             }
         }

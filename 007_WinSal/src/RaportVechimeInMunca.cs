@@ -51,7 +51,7 @@ namespace WinSal
             StatePersonalManager manager = new StatePersonalManager();
             // The master table must return at least one row, because OnReportLoadParameters reads
             // StatusPontaj from row 0.
-            SourceMaster = manager.GetRaportVechime(GetConnectionData.CurrentFirstInitiat());
+            SourceMaster = manager.GetRaportVechime(WinSal.Classes.Globals.GetStatPersonal());
 
             RaportVechimeInMuncaManager manager1 = new RaportVechimeInMuncaManager();
             // Detail rows are filtered by the state id and the ticked employment categories.
@@ -61,9 +61,9 @@ namespace WinSal
         public override void OnReportLoadParameters()
         {
             // parametri raport
-            string titluScoala = !string.IsNullOrEmpty(GetConnectionData.CurrentSchool().DenumireScoala) ? GetConnectionData.CurrentSchool().DenumireScoala : string.Empty;
-            string cuiScoala = (GetConnectionData.CurrentFirstInitiat()).CodScoala;
-            string codFiscal = GetConnectionData.CurrentSchool().CodFiscal;
+            string titluScoala = !string.IsNullOrEmpty(WinSal.Classes.Globals.GetSetariScoala().DenumireScoala) ? WinSal.Classes.Globals.GetSetariScoala().DenumireScoala : string.Empty;
+            string cuiScoala = WinSal.Classes.Globals.GetStatPersonal().CodScoala;
+            string codFiscal = WinSal.Classes.Globals.GetSetariScoala().CodFiscal;
             // Throws if the master table is empty or StatusPontaj is not an integer.
             string status = StatusText.GetTextFromStatus(int.Parse(SourceMaster.Rows[0]["StatusPontaj"].ToString()));
 

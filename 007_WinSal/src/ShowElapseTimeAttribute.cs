@@ -5,7 +5,7 @@ namespace WinSal
     /// <summary>
     /// Marks the report loading steps whose running time is of interest.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Method)]
+    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Constructor)]
     public sealed class ShowElapseTimeAttribute : Attribute
     {
     }

@@ -57,5 +57,9 @@ namespace Compute.Enums
         ADouaSansa = 16,
         OrePCOPanaLaConcurs = 17,
         InlocuireSalariatAflatInMobilitate = 18,
+        // Reasons the 2019 summer rules accept for overtime; their rows are added by no updater in the tree,
+        // the ids are read from the names.
+        CA_18 = 18,
+        CA_20 = 20,
     }
 }

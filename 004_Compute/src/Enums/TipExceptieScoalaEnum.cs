@@ -1,7 +1,7 @@
 namespace Compute.Enums
 {
     /// <summary>
-    /// Codes 12 to 16 and 19 are not used; do not reuse the numbers of existing codes, as they may
+    /// Codes 12 to 16 are not used; do not reuse the numbers of existing codes, as they may
     /// be stored.
     /// </summary>
     public enum TipExceptieScoalaEnum
@@ -20,6 +20,9 @@ namespace Compute.Enums
         PermiteFunctiiMedicale = 11,
         PlanificareCOInvalida = 17,
         DirectoriPO = 18,
+        // July 2021 rule (Validari2021Helper); its code is in no file of the tree: 19 is the free code
+        // between the codes of its time.
+        ExceptieSurplusOreIvPentruCats30Zile = 19,
         IngrijitorEducatieTimpurie = 20,
         BlocareTrimitereStatPersonalScoala = 21,
         NormaPOInvatatoriProfInvatPrimar = 22,

@@ -32,7 +32,7 @@ namespace AdresaData
                 nomJudet.TableName,
                 _adresa.JudetId.ColumnName, 
                 nomJudet.IdJudet.ColumnName, 
-                JoinType.InnerJoin);
+                JoinContainer.INNER_JOIN);
             nomJudetJoin.AddSelectColumn(nomJudet.NumeJudet);
             return new List<JoinContainer> { nomJudetJoin };
         }
@@ -45,7 +45,7 @@ namespace AdresaData
             WinSalUtils.ISqlWrapper sqlWrapper = null;
             try
             {
-                sqlWrapper = Connections.ConnectToState();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 sqlWrapper.BeginTransaction();
                 DataAccess dataAccess = new DataAccess(sqlWrapper);
 
@@ -79,7 +79,7 @@ namespace AdresaData
             try
             {
                 // Same connection, transaction and rollback pattern as Insert.
-                sqlWrapper = Connections.ConnectToState();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 sqlWrapper.BeginTransaction();
                 DataAccess dataAccess = new DataAccess(sqlWrapper);
 
@@ -109,7 +109,7 @@ namespace AdresaData
             try
             {
                 // Same connection, transaction and rollback pattern as Insert.
-                sqlWrapper = Connections.ConnectToState();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 sqlWrapper.BeginTransaction();
                 DataAccess dataAccess = new DataAccess(sqlWrapper);
 
@@ -139,7 +139,7 @@ namespace AdresaData
             List<string> selectClause = new List<string>();
             selectClause.Add(_adresa.IdAdresa.ToSqlWhere(idAdresa));
             DataAccessReader<AdresaRow> accessReader
-                = new DataAccessReader<AdresaRow>(Connections.ConnectToState());
+                = new DataAccessReader<AdresaRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<AdresaRow> searchResult = accessReader.Search(
                 _adresa,
                 GetJudetJoin(),
@@ -170,7 +170,7 @@ namespace AdresaData
                 selectClause.Add(string.Format("{0} = '{1}'", _adresa.PersoanaGuid.ColumnName, (Guid)persoanaGuid));
             }
             DataAccessReader<AdresaRow> accessReader
-                = new DataAccessReader<AdresaRow>(Connections.ConnectToState());
+                = new DataAccessReader<AdresaRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return accessReader.Search(
                 _adresa,
                 GetJudetJoin(),

@@ -22,6 +22,14 @@ namespace WinSal.Classes
         /// </summary>
         public static bool FaraSentinteJudecatoresti;
 
+        /// <summary>
+        /// Codes of the schools exempted by decision from the July/August overtime rule
+        /// (ValidariCustom2019.ScoalaCuExceptieLaPlataCuOraSupl). No file of the program names
+        /// them: empty, so no school is exempted.
+        /// </summary>
+        public const string HOTARARE1_EXCEPTII_PLATA_CU_ORE_SUPLIMENTARE = "";
+        public const string HOTARARE2_EXCEPTII_PLATA_CU_ORE_SUPLIMENTARE = "";
+
         public static string GetApplicationPath()
         {
             return Application.StartupPath;

@@ -6,6 +6,7 @@ using System.Collections.Generic;
 using WinSal.Classes.Core.CM;
 using WinSal.Classes.UI;
 using WinSal.Classes.DataMapper.CM;
+using TipuriCMRow = Compute.TipuriCMRow;
 
 namespace WinSal.Classes
 {
@@ -108,14 +109,14 @@ namespace WinSal.Classes
         {
             TipuriCMManager tipuriCmMgr = new TipuriCMManager();
 
-            // With no session parameters the month-year is passed as null rather than failing.
-            List<TipuriCMRow> rows = tipuriCmMgr.Search(null, Util.GetSessionParameters()?.LunaAn);
+            // With no working staff statement the month-year is passed as null rather than failing.
+            List<TipuriCMRow> rows = tipuriCmMgr.Search(null, Globals.GetStatPersonal()?.LunaAn);
 
-            if (Util.GetSelectedPontaj() != null)
+            if (Globals.GetStatPlata() != null)
             {
-                // Details are filled only when a timesheet is selected, for its month-year;
-                // otherwise the plain search result is shown.
-                rows = TipuriCMManager.FillDetails(rows, Util.GetSelectedPontaj().LunaAn);
+                // Details are filled only when the month has a payroll (its timesheets), for its
+                // month-year; otherwise the plain search result is shown.
+                rows = TipuriCMManager.FillDetails(rows, Globals.GetStatPlata().LunaAn);
             }
 
             _gvTipuriCm.DataSource = rows;

@@ -22,6 +22,7 @@ using WinSal.Classes.DataMapper.Global.SqlConvertor;
 using WinSal.Classes.Core.UI;
 using WinSal.Classes.Core.StatePersonal.Persoane;
 using WinSal.Classes.Core.Communication;
+using WinSal.Communication;
 using WinSal.Resources;
 using System.Linq;
 
@@ -551,12 +552,12 @@ namespace WinSal.Classes
                 
                 if (Globals.GetStatPersonal() != null)
                 {
-                    // An open payroll, other than a county placement record, puts the form into
-                    // "in progress" mode. Otherwise a closed roster opens read-only as closed. The
-                    // payroll check comes first, so it wins when both apply.
+                    // An open payroll puts the form into "in progress" mode. Otherwise a closed
+                    // roster opens read-only as closed. The payroll check comes first, so it wins
+                    // when both apply. (TipStatDePlata has no county placement record type, so no
+                    // payroll is excluded by its type.)
                     if (Globals.GetStatPlata() != null &&
-                        Globals.GetStatPlata().TipStatPlata != (int)TipStatPlata.ProcesVerbalIncadrareJudet &&
-                        Globals.GetStatPlata().Stare != (int)Status.Inchis)
+                        Globals.GetStatPlata().Stare != (int)StatusStat.Inchis)
                     {
                         frmPersoanaStat = FrmPersoanaState.PersoanaInLucru;
                     }
@@ -646,7 +647,7 @@ namespace WinSal.Classes
                 // one, which is given the version number.
                 switch (Globals.GetUIVersion())
                 {
-                    case UIVersion.UIVersion_1_6:
+                    case UIVersion.Ver1_06:
                         rsp = new RaportStatPersonalAlege_1_6(sortColumns);
                         break;
                     default:
@@ -745,10 +746,10 @@ namespace WinSal.Classes
                     if (row.DataTrimitere != null)
                     {
                         byte[] responseFile =
-                                    WinSal.Classes.Core.OnlinePaymentSender.SENDREQUESTManager.GetRezultatValidare(Globals.GetStatPersonal().ObjectGuid,
+                                    WebServiceClient.GetResponse(Globals.GetStatPersonal().ObjectGuid,
                                                                                                                     row.Versiune,
                                                                                                                     Globals.GetStatPersonal().CodScoala,
-                                                                                                                    WinSal.Classes.Core.OnlinePaymentSender.SENDREQUESTManager.CommandType.GetResponseFileStatPersonal);
+                                                                                                                    PackageType.PERSONAL);
 
                         if (responseFile != null && responseFile.Length > 0)
                         {

@@ -62,7 +62,7 @@ namespace WinSal.Controls
         {
             // Syncs plans for the selected year in the mode currently chosen by the radio buttons
             // (checked means school-year planning), then reloads the grid so the synced rows show.
-            PlanificareCOManager.Sync(AnS2100.AnSelectat, rbPlanificareDidactica.Checked, false);
+            PlanificareCOManager.Sync(WinSal.Classes.Globals.GetStatPersonal(), rbPlanificareDidactica.Checked, false);
             _manager.FillGridFromDatabase();
         }
 
@@ -111,8 +111,8 @@ namespace WinSal.Controls
 
             // Both modes stay disabled while no year is selected. Calendar-year planning is
             // enabled only when the selected month is on or after 1 January 2022.
-            rbPlanificareDidactica.Enabled = AnS2100.AnSelectat != null;
-            rbPlanificareCalendaristica.Enabled = AnS2100.AnSelectat != null && AnS2100.AnSelectat.LunaAn >= new DateTime(2022, 1, 1);
+            rbPlanificareDidactica.Enabled = WinSal.Classes.Globals.GetStatPersonal() != null;
+            rbPlanificareCalendaristica.Enabled = WinSal.Classes.Globals.GetStatPersonal() != null && WinSal.Classes.Globals.GetStatPersonal().LunaAn >= new DateTime(2022, 1, 1);
         }
 
         public void DataBind()

@@ -276,4 +276,9 @@ namespace WinSal.Controls
 			SetariGeneraleSaved(this);
 		}
 	}
+
+	/// <summary>
+	/// Raised when the settings are saved; the argument is the settings control itself.
+	/// </summary>
+	public delegate void SetariGeneraleEventHandler(object sender);
 }

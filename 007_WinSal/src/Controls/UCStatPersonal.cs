@@ -100,14 +100,14 @@ namespace WinSal.Controls
             // error message and nothing is saved.
             if (int.TryParse(ordine, out ordineValue))
             {
-                PersoaneDataMapper mapper = new PersoaneDataMapper();
+                Classes.Core.StatePersonal.PersoaneManager mapper = new Classes.Core.StatePersonal.PersoaneManager();
                 PersoaneRow row=mapper.Select(IdPersoana);
                 // Only a changed order value is written, so confirming an unchanged cell causes no
                 // database write, no refresh and no PersonOrderChanged event.
                 if (ordineValue != row.OrdineAfisareStat.Value)
                 {
                     row.OrdineAfisareStat = int.Parse(ordine);
-                    mapper.Update(row, true, false);
+                    mapper.Update(row, new Classes.Core.DataAccess(Classes.Database.DatabaseHelper.GetWrapper()));
                     RefreshGridDelegate temp = m_StatPersonalUIManager.FillGridFromDatabase;
                     // The refresh is posted with BeginInvoke so the grid is rebound only after the
                     // edit has finished; rebinding inside CellEndEdit would replace the rows while
@@ -145,7 +145,7 @@ namespace WinSal.Controls
         private void DataGridViewPersoane_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
         {
             m_SummaryControl.DataBind();
-            if (Program.CurrentPersonalState != null)
+            if (Globals.GetStatPersonal() != null)
             {
                 // Modify is enabled only when the grid has rows, so there is always a current row
                 // to edit.
@@ -156,7 +156,7 @@ namespace WinSal.Controls
                     PersoaneRow personRow = (PersoaneRow)row.DataBoundItem;
                     if (personRow != null)
                     {
-                        String tooltipTextError = personRow.RowIsNotValid();
+                        String tooltipTextError = personRow.RowIsNotValid(true, Globals.GetUIVersion());
                         if (!string.IsNullOrEmpty(tooltipTextError))
                         {
                             for (int i = 0; i < row.Cells.Count; i++)
@@ -196,7 +196,7 @@ namespace WinSal.Controls
 
         private void OnClickAddPersoana(object sender, EventArgs e)
         {
-            m_StatPersonalUIManager.AdaugaPersoana();
+            m_StatPersonalUIManager.AdaugaPersoana(false, false);
             ChangeStatusStatPersonal();
         }
 
@@ -266,19 +266,19 @@ namespace WinSal.Controls
         /// </summary>
         private void OnClickImport(object sender, EventArgs e)
         {
-            m_StatPersonalUIManager.Tiparire();
+            m_StatPersonalUIManager.Tiparire(FindForm());
         }
 
         /// <summary>
-        /// Wired to the import button: imports the chosen CSV file and reloads the grid; the status
-        /// event is raised even if the dialog is cancelled.
+        /// Wired to the import button: imports persons from the data file the user chooses (the UI
+        /// manager asks for it) and reloads the grid; the status event is raised even if the dialog
+        /// is cancelled.
         /// </summary>
         private void OnClickExport(object sender, EventArgs e)
         {
 
-            if (m_OpenFileDialog.ShowDialog() == DialogResult.OK)
+            if (m_StatPersonalUIManager.ImportaPersoana())
             {
-                ImportExport.Import(m_OpenFileDialog.FileName);
                 m_StatPersonalUIManager.FillGridFromDatabase();
             }
             ChangeStatusStatPersonal();
@@ -292,7 +292,7 @@ namespace WinSal.Controls
 
         private void OnVersioneControlIstoric(object sender, EventArgs e)
         {
-            StatPersonalIstoric istoricManager = new StatPersonalIstoric(Program.CurrentPersonalState.IdStatPersonal);
+            StatPersonalIstoric istoricManager = new StatPersonalIstoric(Globals.GetStatPersonal().IdStatPersonal);
             FrmIstoricVersiuni frm = new FrmIstoricVersiuni(istoricManager);
             frm.ShowDialog();
         }
@@ -338,8 +338,8 @@ namespace WinSal.Controls
             balloonTip.ToolTipIcon = System.Windows.Forms.ToolTipIcon.Info;
             balloonTip.IsBalloon = true;
             balloonTip.ShowAlways = true;
-            if (Program.CurrentPersonalState != null)
-                balloonTip.SetToolTip(m_LedStatusStatPersonal, Program.CurrentPersonalState.Comentarii);
+            if (Globals.GetStatPersonal() != null)
+                balloonTip.SetToolTip(m_LedStatusStatPersonal, Globals.GetStatPersonal().Comentarii);
         }
 
         /// <summary>
@@ -348,9 +348,9 @@ namespace WinSal.Controls
         /// </summary>
         private void ChangeStatusStatPersonal()
         {
-            if (StatusChanged != null && Program.CurrentPersonalState != null)
+            if (StatusChanged != null && Globals.GetStatPersonal() != null)
             {
-                StatusChanged.Invoke(this, new StatusStatEventArgs((WinSalUtils.Util.StatusStat)(Program.CurrentPersonalState.Stare)));
+                StatusChanged.Invoke(this, new StatusStatEventArgs((WinSalUtils.Util.StatusStat)(Globals.GetStatPersonal().Stare)));
             }
         }
 
@@ -364,8 +364,8 @@ namespace WinSal.Controls
 
         private void DisplayInformation()
         {
-            if (Program.CurrentPersonalState != null)
-                m_ComentariuTextBoxValue.Text = Program.CurrentPersonalState.Comentarii;
+            if (Globals.GetStatPersonal() != null)
+                m_ComentariuTextBoxValue.Text = Globals.GetStatPersonal().Comentarii;
         }
 
         #endregion Private Methods
@@ -426,15 +426,15 @@ namespace WinSal.Controls
             m_ButtonVerificareStare.Enabled = true;
             m_LedStatusStatPersonal.BackgroundImage = null; 
            
-            if (Program.CurrentPersonalState != null)
+            if (Globals.GetStatPersonal() != null)
             {
                 m_ButtonTiparire.Enabled = true;
                 m_ButtonIstoricVersiuni.Enabled = true;
-                m_VersiuneaCurentaValue.Text = Program.CurrentPersonalState.VersiuneCurenta.ToString();
+                m_VersiuneaCurentaValue.Text = Globals.GetStatPersonal().VersiuneCurenta.ToString();
                 m_ButtonAdaugare.Enabled = true;
                 m_ButtonImporta.Enabled = true;
                 
-                Util.StatusStat status = (Util.StatusStat)Program.CurrentPersonalState.Stare;
+                Util.StatusStat status = (Util.StatusStat)Globals.GetStatPersonal().Stare;
                 m_LabelStatPersonal.Text = string.Format("Stare: {0}", Util.StatStatusToString(status));
                 m_LedStatusStatPersonal.ColorOn = Util.CuloareByStatus(status);
                 // The Modify button is reset to edit mode here because the closed state below
@@ -475,7 +475,7 @@ namespace WinSal.Controls
                         // Generating a payment register is allowed only when there is none yet, it
                         // was built from a different version of this register, or it is no longer
                         // usable.
-                        if ((Program.CurrentStatPlata == null) || (Program.CurrentPersonalState.VersiuneCurenta != Program.CurrentStatPlata.VersiuneStatPersonal) || (Program.CurrentStatPlata.Utilizabil == false))
+                        if ((Globals.GetStatPlata() == null) || (Globals.GetStatPersonal().VersiuneCurenta != Globals.GetStatPlata().VersiuneStatPersonal) || (Globals.GetStatPlata().Utilizabil == false))
                             m_ButtonGenerareStatPlata.Enabled = true;
                         break;
                 }

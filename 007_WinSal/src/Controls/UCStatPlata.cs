@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using WinSal.Classes.Core.Versiune;
 using WinSalUtils;
+using WinSal.Classes;
 using WinSal.Classes.Core;
 using WinSal.Classes.UI;
 using WinSal.Classes.Core.StatePersonal;
@@ -78,7 +79,7 @@ namespace WinSal.Controls
 
         private void SalButtonTiparire_Click(object sender, EventArgs e)
         {
-            UIManager.Tiparire();
+            UIManager.Tiparire(FindForm());
         }
 
         private void SalButtonExport_Click(object sender, EventArgs e)
@@ -94,9 +95,9 @@ namespace WinSal.Controls
         private void SalButtonIstoric_Click(object sender, EventArgs e)
         {
             IstoricVersiuneManager hs = new StatPlataIstoric(
-                StaticDataManager.CurrentPersonalState.IdStatPersonal,
-                StaticDataManager.CurrentStatPlata.IDStatPlata,
-                (TipStatDePlata)StaticDataManager.CurrentStatPlata.TipStatPlata);
+                Globals.GetStatPersonal().IdStatPersonal,
+                Globals.GetStatPlata().IDStatPlata,
+                (TipStatDePlata)Globals.GetStatPlata().TipStatPlata);
             FrmIstoricVersiuni frmIstoric = new FrmIstoricVersiuni(hs);
 
             frmIstoric.ShowDialog();
@@ -106,7 +107,7 @@ namespace WinSal.Controls
         private void SalButtonTrimitere_Click(object sender, EventArgs e)
         {
             string tipstat = string.Empty;
-            if (StaticDataManager.CurrentStatPlata.TipStatPlata == 2)
+            if (Globals.GetStatPlata().TipStatPlata == 2)
                 tipstat = " rectificativ";
 
             // Sending goes ahead only when the user confirms; the " rectificativ" suffix is
@@ -157,7 +158,7 @@ namespace WinSal.Controls
         {
             //Check if the user is sure
             string tipstat = string.Empty;
-            if (StaticDataManager.CurrentStatPlata.TipStatPlata == 2)
+            if (Globals.GetStatPlata().TipStatPlata == 2)
                 tipstat = " rectificativ";
 
             if (WinSalMessBox.Show(WinSalMessBox.TipMesaj.Confirm, string.Format(ErrorMessages.WarningSendFileStatPlata, tipstat), string.Format(ErrorMessages.ConfirmSendFileStatPlata, tipstat), "&Da", "&Nu")
@@ -243,14 +244,14 @@ namespace WinSal.Controls
 
             // No event is raised when there is no current statement, so listeners keep their last
             // status.
-            if (StatusChanged != null && StaticDataManager.CurrentStatPlata != null)
-                StatusChanged(this, new StatusStatEventArgs((Util.StatusStat)StaticDataManager.CurrentStatPlata.Stare));
+            if (StatusChanged != null && Globals.GetStatPlata() != null)
+                StatusChanged(this, new StatusStatEventArgs((Util.StatusStat)Globals.GetStatPlata().Stare));
         }
         private void UpdateCommentBox()
         {
             // An empty box is shown when there is no current statement, so an old comment never
             // stays on screen.
-            TextBoxComentariu.Text = StaticDataManager.CurrentStatPlata != null ? StaticDataManager.CurrentStatPlata.Comentarii : string.Empty;
+            TextBoxComentariu.Text = Globals.GetStatPlata() != null ? Globals.GetStatPlata().Comentarii : string.Empty;
         }
         /// <summary>
         /// true gives the editable "Modifică" look, false gives the read-only "Detalii" look; text
@@ -306,7 +307,7 @@ namespace WinSal.Controls
                 // res stays 3 when there is no current statement, so the user is not asked and a
                 // new statement is generated straight away.
                 int res = 3;
-                if (StaticDataManager.CurrentStatPlata != null)
+                if (Globals.GetStatPlata() != null)
                 {
                     res = WinSalMessBoxOptions.Show(WinSalMessBoxOptions.TipMesaj.Confirm, "Confirmare",
                            "Există deja un stat de plată generat din acest stat de personal.\n Doriţi să:",
@@ -328,7 +329,7 @@ namespace WinSal.Controls
                 {
                     // permitem sa actualizam noi o data statul de plata
                     var SPsync = new StatPlataDetaliiSyncManager();
-                    SPsync.Init(StaticDataManager.CurrentStatPlata.IDStatPlata, true);
+                    SPsync.Init(Globals.GetStatPlata().IDStatPlata, true);
 
                     // sincronizam cu ultimul stat de personal
                     SPsync.SyncToStatPersonal();
@@ -394,22 +395,22 @@ namespace WinSal.Controls
             #endregion
 
             #region Nested switches
-            if (StaticDataManager.CurrentStatPlata != null)
+            if (Globals.GetStatPlata() != null)
             {
                 SalButtonTiparire.Enabled = true;
                 SalButtonIstoric.Enabled = true;
 
-                Util.StatusStat dbStare = (Util.StatusStat)StaticDataManager.CurrentStatPlata.Stare;
+                Util.StatusStat dbStare = (Util.StatusStat)Globals.GetStatPlata().Stare;
                 LedStatusStatPlata.ColorOn = Util.CuloareByStatus(dbStare);
                 LabelStatPlata.Text = string.Format("Stare: {0}", Util.StatStatusToString(dbStare));
-                LabelVersiuneaCurentaValue.Text = StaticDataManager.CurrentStatPlata.VersiuneCurenta.ToString();
+                LabelVersiuneaCurentaValue.Text = Globals.GetStatPlata().VersiuneCurenta.ToString();
 
                 // utilizabilitate
-                bool utiliz = StaticDataManager.CurrentStatPlata.Utilizabil == null || StaticDataManager.CurrentStatPlata.Utilizabil.Value;
+                bool utiliz = Globals.GetStatPlata().Utilizabil == null || Globals.GetStatPlata().Utilizabil.Value;
                 // The statement is blocked when an advance is still open for the same calendar
                 // month and year as the statement's month; matching year alone is not enough, so
                 // an advance opened in March 2024 blocks only a March 2024 statement.
-                if (StaticDataManager.DataAvansDeschis != null && StaticDataManager.DataAvansDeschis.Value.Year == StaticDataManager.CurrentStatPlata.LunaAn.Year && StaticDataManager.DataAvansDeschis.Value.Month == StaticDataManager.CurrentStatPlata.LunaAn.Month)
+                if (Globals.GetDataAvans() != null && Globals.GetDataAvans().Value.Year == Globals.GetStatPlata().LunaAn.Year && Globals.GetDataAvans().Value.Month == Globals.GetStatPlata().LunaAn.Month)
                 {
                     _blocat = true;
                 }

@@ -1328,8 +1328,8 @@ namespace WinSal.Controls
 			this.txtPanou1B.TabIndex = 1;
 			this.txtPanou1B.Text = "0,00";
 			this.txtPanou1B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.txtPanou1B.TextChanged += new System.EventHandler(this.txtPanou1B_TextChanged);
-			this.txtPanou1B.Enter += new System.EventHandler(this.txtPanou1B_Enter);
+			this.txtPanou1B.Validated += new System.EventHandler(this.txtIndemnizatieFdSalarii_Validated);
+			this.txtPanou1B.Validating += new System.ComponentModel.CancelEventHandler(this.txtIndemnizatieFdSalarii_Validating);
 			//
 			// lblPanou1A
 			//
@@ -1428,8 +1428,8 @@ namespace WinSal.Controls
 			this.txtPanou3B.TabIndex = 5;
 			this.txtPanou3B.Text = "0,00";
 			this.txtPanou3B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.txtPanou3B.TextChanged += new System.EventHandler(this.txtPanou3B_TextChanged);
-			this.txtPanou3B.Enter += new System.EventHandler(this.txtPanou3B_Enter);
+			this.txtPanou3B.Validated += new System.EventHandler(this.txtIndemnizatieFAAMBP_Validated);
+			this.txtPanou3B.Validating += new System.ComponentModel.CancelEventHandler(this.txtIndemnizatieFAAMBP_Validating);
 			//
 			// txtPanou2B
 			//
@@ -1455,8 +1455,8 @@ namespace WinSal.Controls
 			this.txtPanou2B.TabIndex = 3;
 			this.txtPanou2B.Text = "0,00";
 			this.txtPanou2B.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.txtPanou2B.TextChanged += new System.EventHandler(this.txtPanou2B_TextChanged);
-			this.txtPanou2B.Enter += new System.EventHandler(this.txtPanou2B_Enter);
+			this.txtPanou2B.Validated += new System.EventHandler(this.txtIndemnizatieFNUASS_Validated);
+			this.txtPanou2B.Validating += new System.ComponentModel.CancelEventHandler(this.txtIndemnizatieFNUASS_Validating);
 			//
 			// txtPanou3A
 			//

@@ -1233,8 +1233,8 @@ namespace WinSal.Controls
 			this.txtPanelB1.TabIndex = 1;
 			this.txtPanelB1.Text = StringTable.Get(22688);
 			this.txtPanelB1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.txtPanelB1.TextChanged += new System.EventHandler(this.txtPanelB1_TextChanged);
-			this.txtPanelB1.Enter += new System.EventHandler(this.txtPanelB1_Enter);
+			this.txtPanelB1.Validated += new System.EventHandler(this.txtIndemnizatieFdSalarii_Validated);
+			this.txtPanelB1.Validating += new System.ComponentModel.CancelEventHandler(this.txtIndemnizatieFdSalarii_Validating);
 			this.lblPanelA1.AutoSize = true;
 			this.lblPanelA1.BackColor = System.Drawing.Color.Transparent;
 			this.lblPanelA1.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1295,8 +1295,8 @@ namespace WinSal.Controls
 			this.txtPanelB3.TabIndex = 5;
 			this.txtPanelB3.Text = StringTable.Get(22688);
 			this.txtPanelB3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.txtPanelB3.TextChanged += new System.EventHandler(this.txtPanelB3_TextChanged);
-			this.txtPanelB3.Enter += new System.EventHandler(this.txtPanelB3_Enter);
+			this.txtPanelB3.Validated += new System.EventHandler(this.txtIndemnizatieFAAMBP_Validated);
+			this.txtPanelB3.Validating += new System.ComponentModel.CancelEventHandler(this.txtIndemnizatieFAAMBP_Validating);
 			this.txtPanelB2.DecimalValue = new decimal(new int[] { 0, 0, 0, 0 });
 			this.txtPanelB2.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.txtPanelB2.Location = new System.Drawing.Point(367, 37);
@@ -1311,8 +1311,8 @@ namespace WinSal.Controls
 			this.txtPanelB2.TabIndex = 3;
 			this.txtPanelB2.Text = StringTable.Get(22688);
 			this.txtPanelB2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-			this.txtPanelB2.TextChanged += new System.EventHandler(this.txtPanelB2_TextChanged);
-			this.txtPanelB2.Enter += new System.EventHandler(this.txtPanelB2_Enter);
+			this.txtPanelB2.Validated += new System.EventHandler(this.txtIndemnizatieFNUASS_Validated);
+			this.txtPanelB2.Validating += new System.ComponentModel.CancelEventHandler(this.txtIndemnizatieFNUASS_Validating);
 			this.txtPanelA3.DecimalValue = new decimal(new int[] { 0, 0, 0, 0 });
 			this.txtPanelA3.Font = new System.Drawing.Font(StringTable.Get(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.txtPanelA3.Location = new System.Drawing.Point(153, 69);

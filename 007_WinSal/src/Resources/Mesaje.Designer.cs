@@ -2547,5 +2547,305 @@ namespace WinSal.Resources {
                 return ResourceManager.GetString("EDSD_3418", resourceCulture);
             }
         }
+
+        internal static string Atentie {
+            get {
+                return ResourceManager.GetString("Atentie", resourceCulture);
+            }
+        }
+
+        internal static string Avertizare {
+            get {
+                return ResourceManager.GetString("Avertizare", resourceCulture);
+            }
+        }
+
+        internal static string CNP_GENERIC_NOT_ALLOWED {
+            get {
+                return ResourceManager.GetString("CNP_GENERIC_NOT_ALLOWED", resourceCulture);
+            }
+        }
+
+        internal static string ExistaPersoaneCuAlteDrepturiDoarPeNormaCumul {
+            get {
+                return ResourceManager.GetString("ExistaPersoaneCuAlteDrepturiDoarPeNormaCumul", resourceCulture);
+            }
+        }
+
+        internal static string ExistaPersoaneCuAlteDrepturiFaraDataPlecare {
+            get {
+                return ResourceManager.GetString("ExistaPersoaneCuAlteDrepturiFaraDataPlecare", resourceCulture);
+            }
+        }
+
+        internal static string ExistaPersoaneCuAlteDrepturiPeMaiMulteIncadrari {
+            get {
+                return ResourceManager.GetString("ExistaPersoaneCuAlteDrepturiPeMaiMulteIncadrari", resourceCulture);
+            }
+        }
+
+        internal static string ExistaPersoaneCuNormaRedusaInLunaSecLunaCuDrepturiDeIndemnizatieHrana {
+            get {
+                return ResourceManager.GetString("ExistaPersoaneCuNormaRedusaInLunaSecLunaCuDrepturiDeIndemnizatieHrana", resourceCulture);
+            }
+        }
+
+        internal static string ExistaPersoaneCuNormaRedusaToataLunaCuDrepturiDeIndemnizatieHrana {
+            get {
+                return ResourceManager.GetString("ExistaPersoaneCuNormaRedusaToataLunaCuDrepturiDeIndemnizatieHrana", resourceCulture);
+            }
+        }
+
+        internal static string ExistaPersoaneCuProgramRedusDinCateogirieaDecretStudii {
+            get {
+                return ResourceManager.GetString("ExistaPersoaneCuProgramRedusDinCateogirieaDecretStudii", resourceCulture);
+            }
+        }
+
+        internal static string ExistaPersoaneCuVenitNetError {
+            get {
+                return ResourceManager.GetString("ExistaPersoaneCuVenitNetError", resourceCulture);
+            }
+        }
+
+        internal static string Inregistrare_Inregistrare_Solicitare_suplimentara_de_fonduri_Message {
+            get {
+                return ResourceManager.GetString("Inregistrare_Inregistrare_Solicitare_suplimentara_de_fonduri_Message", resourceCulture);
+            }
+        }
+
+        internal static string MAX_OVERTIME {
+            get {
+                return ResourceManager.GetString("MAX_OVERTIME", resourceCulture);
+            }
+        }
+
+        internal static string MSG1380_FOR_EDUSAL {
+            get {
+                return ResourceManager.GetString("MSG1380_FOR_EDUSAL", resourceCulture);
+            }
+        }
+
+        internal static string MSG1391_FOR_EDUSAL {
+            get {
+                return ResourceManager.GetString("MSG1391_FOR_EDUSAL", resourceCulture);
+            }
+        }
+
+        internal static string MSG1392_FOR_EDUSAL {
+            get {
+                return ResourceManager.GetString("MSG1392_FOR_EDUSAL", resourceCulture);
+            }
+        }
+
+        internal static string MSG1397_FOR_EDUSAL {
+            get {
+                return ResourceManager.GetString("MSG1397_FOR_EDUSAL", resourceCulture);
+            }
+        }
+
+        internal static string MSG1402_FOR_EDUSAL {
+            get {
+                return ResourceManager.GetString("MSG1402_FOR_EDUSAL", resourceCulture);
+            }
+        }
+
+        internal static string Necunoscute {
+            get {
+                return ResourceManager.GetString("Necunoscute", resourceCulture);
+            }
+        }
+
+        internal static string OpenFileFilter {
+            get {
+                return ResourceManager.GetString("OpenFileFilter", resourceCulture);
+            }
+        }
+
+        internal static string Options_NumeFisGener {
+            get {
+                return ResourceManager.GetString("Options_NumeFisGener", resourceCulture);
+            }
+        }
+
+        internal static string PersonalFaraIntegrationKeyCuScoalaleIstoric {
+            get {
+                return ResourceManager.GetString("PersonalFaraIntegrationKeyCuScoalaleIstoric", resourceCulture);
+            }
+        }
+
+        internal static string Personal_IntentieIndeplinitaLipsa {
+            get {
+                return ResourceManager.GetString("Personal_IntentieIndeplinitaLipsa", resourceCulture);
+            }
+        }
+
+        internal static string Personal_IntentieIndeplinitaLipsaList {
+            get {
+                return ResourceManager.GetString("Personal_IntentieIndeplinitaLipsaList", resourceCulture);
+            }
+        }
+
+        internal static string Personal_IntetieExceedPlafon {
+            get {
+                return ResourceManager.GetString("Personal_IntetieExceedPlafon", resourceCulture);
+            }
+        }
+
+        internal static string Personal_IntetieExceedPlafonIstoric {
+            get {
+                return ResourceManager.GetString("Personal_IntetieExceedPlafonIstoric", resourceCulture);
+            }
+        }
+
+        internal static string Personal_Posteazaveavantextra {
+            get {
+                return ResourceManager.GetString("Personal_Posteazaveavantextra", resourceCulture);
+            }
+        }
+
+        internal static string REINCADRARE_PLATA {
+            get {
+                return ResourceManager.GetString("REINCADRARE_PLATA", resourceCulture);
+            }
+        }
+
+        internal static string SURSA_SUPLIMENT_NEPERMISA {
+            get {
+                return ResourceManager.GetString("SURSA_SUPLIMENT_NEPERMISA", resourceCulture);
+            }
+        }
+
+        internal static string SereriStatPlata_OperatieaFostMarcataPentruTrimitereLaServerOffline_Mesaj {
+            get {
+                return ResourceManager.GetString("SereriStatPlata_OperatieaFostMarcataPentruTrimitereLaServerOffline_Mesaj", resourceCulture);
+            }
+        }
+
+        internal static string StatPlata_RecalculeazaTaxe_Mesaj {
+            get {
+                return ResourceManager.GetString("StatPlata_RecalculeazaTaxe_Mesaj", resourceCulture);
+            }
+        }
+
+        internal static string TotalPlataSalariiBrut {
+            get {
+                return ResourceManager.GetString("TotalPlataSalariiBrut", resourceCulture);
+            }
+        }
+
+        internal static string Trimitere_Independente_Message {
+            get {
+                return ResourceManager.GetString("Trimitere_Independente_Message", resourceCulture);
+            }
+        }
+
+        internal static string Trimitere_StatPlata_a_esuat {
+            get {
+                return ResourceManager.GetString("Trimitere_StatPlata_a_esuat", resourceCulture);
+            }
+        }
+
+        internal static string req_filtres {
+            get {
+                return ResourceManager.GetString("req_filtres", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0126_SM_P1 {
+            get {
+                return ResourceManager.GetString("EDSD_0126_SM_P1", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0126_SM_P2 {
+            get {
+                return ResourceManager.GetString("EDSD_0126_SM_P2", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0126_SM_P3 {
+            get {
+                return ResourceManager.GetString("EDSD_0126_SM_P3", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0126_SM_P4 {
+            get {
+                return ResourceManager.GetString("EDSD_0126_SM_P4", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0126_SM_P5 {
+            get {
+                return ResourceManager.GetString("EDSD_0126_SM_P5", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0126_SM_P6 {
+            get {
+                return ResourceManager.GetString("EDSD_0126_SM_P6", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0301 {
+            get {
+                return ResourceManager.GetString("EDSD_0301", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0301_HEADER {
+            get {
+                return ResourceManager.GetString("EDSD_0301_HEADER", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3415 {
+            get {
+                return ResourceManager.GetString("EDSD_3415", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3367 {
+            get {
+                return ResourceManager.GetString("EDSD_3367", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0024 {
+            get {
+                return ResourceManager.GetString("EDSD_0024", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0259 {
+            get {
+                return ResourceManager.GetString("EDSD_0259", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0306 {
+            get {
+                return ResourceManager.GetString("EDSD_0306", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3311 {
+            get {
+                return ResourceManager.GetString("EDSD_3311", resourceCulture);
+            }
+        }
+
+        internal static string SD_1348 {
+            get {
+                return ResourceManager.GetString("SD_1348", resourceCulture);
+            }
+        }
+
+        internal static string SD_1347 {
+            get {
+                return ResourceManager.GetString("SD_1347", resourceCulture);
+            }
+        }
     }
 }

@@ -39,17 +39,17 @@ namespace Sal
 
             FormState.ContinutDateOnMainTitle.SetControlDateText();
 
-            string multiSDFManagerServerName = string.Empty;
-            string multiSDFManagerDatabaseName = string.Empty;
-            string multiSDFManagerUserName = string.Empty;
+            string codScoala = string.Empty;
+            string username = string.Empty;
+            string password = string.Empty;
 
-            // Server, database and user are taken only when exactly three arguments are passed;
-            // otherwise all three stay empty.
+            // School code, user and password (what RunAppStartUp takes, in its order) are taken
+            // only when exactly three arguments are passed; otherwise all three stay empty.
             if (args != null && args.Length == 3)
             {
-                multiSDFManagerServerName = args[0];
-                multiSDFManagerDatabaseName = args[1];
-                multiSDFManagerUserName = args[2];
+                codScoala = args[0];
+                username = args[1];
+                password = args[2];
             }
 
             // When an update is installed the method returns and the application does not start.
@@ -58,9 +58,9 @@ namespace Sal
                 return;
             }
 
-            // The main window opens only when the startup step succeeds for the given server,
-            // database and user.
-            if (MultiSDFManager.RunAppStartUp(multiSDFManagerServerName, multiSDFManagerDatabaseName, multiSDFManagerUserName))
+            // The main window opens only when the startup step succeeds: with a school code it opens
+            // that school's data file (login prefilled with user and password), else the current one.
+            if (MultiSDFManager.RunAppStartUp(codScoala, username, password))
             {
                 Application.Run(new FormState());
             }

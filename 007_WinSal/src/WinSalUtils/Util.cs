@@ -38,6 +38,7 @@ namespace WinSalUtils
         public enum StatusStat
         {
             InLucru = 1,
+            Deschis = InLucru,
             Trimis = 2,
             Aprobat = 3,
             Respins = 4,

@@ -427,8 +427,8 @@ namespace xhxPOTNrROIB6tKByrw
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public int OCkty7EymTj(PersoaneRow persoana, bool option)
 		{
-			// The third argument is always false on this path.
-			return dgmtyc1UTBK(persoana, option, false);
+			// The person delete (includePersoana = option); the third flag is always false on this path.
+			return new WinSal.Classes.Core.Stage.CreareStageManager().StergereStagiu(persoana, option, false);
 		}
 	}
 }

@@ -20,15 +20,15 @@ namespace xhxPOTNrROIB6tKByrw
 			// are summed into that row.
 			List<StatDeFunctiiLaDataRowRaport> list = new List<StatDeFunctiiLaDataRowRaport>();
 			int perioadaRaportare = b;
-			StatPersonalReportType tipRaport = StatPersonalReportType.StatUnitate;
+			StatPersonalReportType tipRaport = StatPersonalReportType.Persons;
 			List<PersoaneRow> persoane = this.puQtyTNIMK0(perioadaRaportare, tipRaport, null);
 			foreach (PersoaneRow pers in persoane)
 			{
 				DateTime? dataPlecare = pers.DataPlecare;
-				// A row with a leaving date is dropped when the same contract has another row
-				// hired after that date, so only the later engagement counts. Rows with no leaving
+				// A row with a leaving date is dropped when the same person (PersoanaGuid) has another
+				// row hired after that date, so only the later engagement counts. Rows with no leaving
 				// date are always kept.
-				if (dataPlecare == null || !persoane.Any((PersoaneRow p) => pers.IDContract == (int)p.IDContract && p.DataAngajare > pers.DataPlecare))
+				if (dataPlecare == null || !persoane.Any((PersoaneRow p) => pers.PersoanaGuid == p.PersoanaGuid && p.DataAngajare > pers.DataPlecare))
 				{
 					bool flag = false;
 					StatDeFunctiiLaDataRowRaport statDeFunctiiLaDataRowRaport = new StatDeFunctiiLaDataRowRaport();
@@ -135,9 +135,9 @@ namespace xhxPOTNrROIB6tKByrw
 			// the same groups by the same key rules.
 			foreach (StatPlataDetaliiRow persI in new StatePlataIncadrariManager().SearchRaport(b, TipStatPlataDetaliuEnum.Indemn_Cond))
 			{
-				// A contract with no matching person row is kept without the leaving-date check.
-				PersoaneRow pers = persoane.FirstOrDefault((PersoaneRow p) => p.IDContract == (int)persI.IDContract);
-				if (pers == null || pers.DataPlecare == null || !persoane.Any((PersoaneRow p) => p.IDContract == (int)persI.IDContract && p.DataAngajare > pers.DataPlecare))
+				// A post with no matching person row (same PersoanaGuid) is kept without the leaving-date check.
+				PersoaneRow pers = persoane.FirstOrDefault((PersoaneRow p) => p.PersoanaGuid == persI.PersoanaGuid);
+				if (pers == null || pers.DataPlecare == null || !persoane.Any((PersoaneRow p) => p.PersoanaGuid == persI.PersoanaGuid && p.DataAngajare > pers.DataPlecare))
 				{
 					bool flag2 = false;
 					StatDeFunctiiLaDataRowRaport statDeFunctiiLaDataRowRaport5 = new StatDeFunctiiLaDataRowRaport();
@@ -242,7 +242,7 @@ namespace xhxPOTNrROIB6tKByrw
 		{
 			List<IndemnCondLaDataRowRaport> list = new List<IndemnCondLaDataRowRaport>();
 			int perioadaRaportare = b;
-			StatPersonalReportType tipRaport = StatPersonalReportType.StatUnitate;
+			StatPersonalReportType tipRaport = StatPersonalReportType.Persons;
 			foreach (PersoaneRow pers in this.puQtyTNIMK0(perioadaRaportare, tipRaport, null))
 			{
 				bool flag = false;
@@ -448,6 +448,29 @@ namespace xhxPOTNrROIB6tKByrw
 				return 0;
 			}
 			return 0;
+		}
+
+		/// <summary>
+		/// Persons of a staff statement for its reports, not on a corrective payroll, in display order: Persons keeps the
+		/// occupied posts, Vacant the vacant ones, All both; doarInactive true keeps only the inactive persons (the
+		/// filters of the other version's GetPersoaneStatPersonal).
+		/// </summary>
+		public List<PersoaneRow> puQtyTNIMK0(int idStatPersonal, StatPersonalReportType tipRaport, bool? doarInactive)
+		{
+			List<PersoaneRow> persoane = new WinSal.Classes.Core.StatePersonal.PersoaneManager().Search(idStatPersonal);
+			if (tipRaport == StatPersonalReportType.Persons)
+			{
+				persoane.RemoveAll((PersoaneRow p) => p.PostVacant == true);
+			}
+			else if (tipRaport == StatPersonalReportType.Vacant)
+			{
+				persoane.RemoveAll((PersoaneRow p) => p.PostVacant != true);
+			}
+			if (doarInactive == true)
+			{
+				persoane.RemoveAll((PersoaneRow p) => p.PersInactiva != true);
+			}
+			return persoane;
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

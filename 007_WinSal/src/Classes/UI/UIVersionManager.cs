@@ -50,133 +50,133 @@ namespace WinSal.Classes.UI
         public object ExecuteMethod(string methodName, object[] parameters, out bool methodExists)
         {
             methodExists = false;
-            UIVersion uiVersion = EProcessCompute.UiVersion;
+            UIVersion uiVersion = Globals.GetUIVersion();
 
             // Several rules versions share one method suffix, so a new version must be added to a
             // group here or it falls to "_v1" in the default branch.
             switch (uiVersion)
             {
-                case UIVersion.V2:
+                case UIVersion.Ver1_06:
                     methodName += "_v2";
                     break;
-                case UIVersion.V6:
+                case UIVersion.Ver1_11:
                     methodName += "_v6";
                     break;
-                case UIVersion.V8:
+                case UIVersion.Ver1_13:
                     methodName += "_v8";
                     break;
-                case UIVersion.V12:
+                case UIVersion.Ver1_14:
                     methodName += "_v12";
                     break;
-                case UIVersion.V16:
+                case UIVersion.Ver1_14_04:
                     methodName += "_v16";
                     break;
-                case UIVersion.V17:
-                case UIVersion.V22:
-                case UIVersion.V24:
+                case UIVersion.Ver1_15:
+                case UIVersion.Ver1_15_05:
+                case UIVersion.Ver1_15_07:
                     methodName += "_v16";
                     break;
-                case UIVersion.V25:
+                case UIVersion.Ver1_15_08:
                     methodName += "_v25";
                     break;
-                case UIVersion.V27:
-                case UIVersion.V30:
+                case UIVersion.Ver1_15_10:
+                case UIVersion.Ver1_16:
                     methodName += "_v27";
                     break;
-                case UIVersion.V32:
+                case UIVersion.Ver1_17:
                     methodName += "_v32";
                     break;
-                case UIVersion.V36:
+                case UIVersion.Ver1_18:
                     methodName += "_v36";
                     break;
-                case UIVersion.V40:
-                case UIVersion.V48:
+                case UIVersion.Ver1_18_04:
+                case UIVersion.Ver1_18_12:
                     methodName += "_v40";
                     break;
-                case UIVersion.V49:
+                case UIVersion.Ver1_19:
                     methodName += "_v49";
                     break;
-                case UIVersion.V52:
-                case UIVersion.V53:
-                case UIVersion.V54:
-                case UIVersion.V55:
-                case UIVersion.V56:
-                case UIVersion.V57:
+                case UIVersion.Ver2_00:
+                case UIVersion.Ver2_00_01:
+                case UIVersion.Ver2_00_02:
+                case UIVersion.Ver2_00_05:
+                case UIVersion.Ver2_00_06:
+                case UIVersion.Ver2_01:
                     methodName += "_v52";
                     break;
-                case UIVersion.V58:
+                case UIVersion.Ver2_02:
                     methodName += "_v58";
                     break;
-                case UIVersion.V61:
-                case UIVersion.V62:
-                case UIVersion.V63:
-                case UIVersion.V64:
-                case UIVersion.V65:
-                case UIVersion.V66:
+                case UIVersion.Ver2_02_03:
+                case UIVersion.Ver2_03:
+                case UIVersion.Ver2_03_01:
+                case UIVersion.Ver2_03_02:
+                case UIVersion.Ver2_03_03:
+                case UIVersion.Ver2_03_04:
                     methodName += "_v61";
                     break;
-                case UIVersion.V68:
+                case UIVersion.Ver2_04:
                     methodName += "_v68";
                     break;
-                case UIVersion.V69:
-                case UIVersion.V70:
+                case UIVersion.Ver2_04_01:
+                case UIVersion.Ver2_04_02:
                     methodName += "_v69";
                     break;
-				case UIVersion.V71: case UIVersion.V77:
+				case UIVersion.Ver2_05: case UIVersion.Ver2_05_06:
                     methodName+="_v71";
                     break;
-                case UIVersion.V79:
-                case UIVersion.V81:
-                case UIVersion.V82:
+                case UIVersion.Ver2_06:
+                case UIVersion.Ver2_06_02:
+                case UIVersion.Ver2_07:
                     methodName += "_v79";
                     break;
-                case UIVersion.V84:
-                case UIVersion.V85:
+                case UIVersion.Ver2_08:
+                case UIVersion.Ver2_08_01:
                     methodName += "_v84";
                     break;
-                case UIVersion.V86:
+                case UIVersion.Ver2_08_02:
                     methodName += "_v86";
                     break;
-                case UIVersion.V90:
+                case UIVersion.Ver2_10:
                     methodName += "_v90";
                     break;
-                case UIVersion.V95:
+                case UIVersion.Ver2_11:
                     methodName += "_v95";
                     break;
-                case UIVersion.V100:
-                case UIVersion.V103:
-                case UIVersion.V106:
-                case UIVersion.V107:
+                case UIVersion.Ver2_12:
+                case UIVersion.Ver2_13:
+                case UIVersion.Ver2_13_3:
+                case UIVersion.Ver2_14:
                     methodName += "_v100";
                     break;
-                case UIVersion.V112:
+                case UIVersion.Ver2_16:
                     methodName += "_v112";
                     break;
-                case UIVersion.V113:
+                case UIVersion.Ver2_17:
                     methodName += "_v113";
                     break;
-                case UIVersion.V115:
+                case UIVersion.Ver2_17_2:
                     methodName += "_v115";
                     break;
-                case UIVersion.V116:
+                case UIVersion.Ver2_18:
                     methodName += "_v116";
                     break;
-                case UIVersion.V118:
+                case UIVersion.Ver2_19:
                     methodName += "_v118";
                     break;
-                case UIVersion.V121:
+                case UIVersion.Ver2_20:
                     methodName += "_v121";
                     break;
-                case UIVersion.V125:
-                case UIVersion.V126:
+                case UIVersion.Ver2_21:
+                case UIVersion.Ver2_22:
                     methodName += "_v125";
                     break;
-                case UIVersion.V127:
+                case UIVersion.Ver2_23:
                     methodName += "_v127";
                     break;
-                case UIVersion.V128:
-                case UIVersion.V133:
-                case UIVersion.V135:
+                case UIVersion.Ver2_24:
+                case UIVersion.Ver2_25:
+                case UIVersion.Ver2_26:
                     methodName += "_v128";
                     break;
 				// Any version not listed, including ones newer than the last case, resolves to the

@@ -115,7 +115,7 @@ namespace WinSal.Classes.Updaters
 
                     // Every .Value below throws on a null field, which the surrounding catch turns
                     // into a skipped row.
-                    var v2022 = PersonEditManager.VersiuneGrile2022.Initiala;
+                    var v2022 = PersonEditManager.VersiuneGrile2022.PanaLa_201809;
                     var grile = WinSal.Classes.Core.UI.PersonEditManager.GetSalariuGrila
                         (new PersonEditManager.SalariuGrilaObj(v2022, spDet.IDNomCategorieAngajare.Value, spDet.IDNomFunctie.Value,
                         spDet.IDNomFunctie.Value, spDet.IDNomStudii.Value, spDet.IDNomGradDidactic.Value, spDet.IDNomVechimeInvatamant.Value,
@@ -204,7 +204,7 @@ namespace WinSal.Classes.Updaters
                         else
                             continue;
 
-                        var v2022 = PersonEditManager.VersiuneGrile2022.Initiala;
+                        var v2022 = PersonEditManager.VersiuneGrile2022.PanaLa_201809;
 
                         var grile = WinSal.Classes.Core.UI.PersonEditManager.GetSalariuGrila
                             (new PersonEditManager.SalariuGrilaObj(v2022, incadrarePers.IDNomCategorieAngajare.Value, incadrarePers.IDNomFunctie.Value,

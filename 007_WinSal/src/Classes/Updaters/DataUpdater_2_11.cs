@@ -96,7 +96,7 @@ namespace WinSal.Classes.Updaters
 					// Function id is passed twice on purpose in the shown call; missing gradatie
 					// and conducere ids default to 0, while the other nullable fields throw if
 					// empty and the person is skipped.
-					decimal[] grilaSal = PersonEditManager.GetSalariuGrila(new PersonEditManager.SalariuGrilaObj(plataDetalii.PersoanaGuid, PersonEditManager.VersiuneGrile2022.grila, plataDetalii.IDNomCategorieAngajare.Value, plataDetalii.IDNomFunctie.Value, plataDetalii.IDNomFunctie.Value, plataDetalii.IDNomStudii.Value, plataDetalii.IDNomGradDidactic.Value, plataDetalii.IDNomVechimeInvatamant.Value, plataDetalii.IDNomVechimeInvatamantOUG20.Value, plataDetalii.IDNomVechimeInvatamantL153.Value, plataDetalii.IdNomGradatie ?? 0, plataDetalii.CoeficientLegea153.Value, plataDetalii.IdNomFunctieConducere ?? 0, plataDetalii.Reincadrare.Value), lunaAn);
+					decimal[] grilaSal = PersonEditManager.GetSalariuGrila(new PersonEditManager.SalariuGrilaObj(plataDetalii.PersoanaGuid, PersonEditManager.VersiuneGrile2022.PanaLa_201809, plataDetalii.IDNomCategorieAngajare.Value, plataDetalii.IDNomFunctie.Value, plataDetalii.IDNomFunctie.Value, plataDetalii.IDNomStudii.Value, plataDetalii.IDNomGradDidactic.Value, plataDetalii.IDNomVechimeInvatamant.Value, plataDetalii.IDNomVechimeInvatamantOUG20.Value, plataDetalii.IDNomVechimeInvatamantL153.Value, plataDetalii.IdNomGradatie ?? 0, plataDetalii.CoeficientLegea153.Value, plataDetalii.IdNomFunctieConducere ?? 0, plataDetalii.Reincadrare.Value), lunaAn);
 					// Only indexes 4 and 5 of the returned grid are used, the full-norm salaries
 					// under L153 and L2022.
 					plataDetalii.SalariuGrilaNormaCompletaL153 = grilaSal[4];
@@ -142,7 +142,7 @@ namespace WinSal.Classes.Updaters
 						decimal[] grilaSal = PersonEditManager.GetSalariuGrila(
 							new PersonEditManager.SalariuGrilaObj(
 								plataDetalii.IncadrareGuid,
-								PersonEditManager.VersiuneGrile2022.grila,
+								PersonEditManager.VersiuneGrile2022.PanaLa_201809,
 								plataDetalii.IDNomCategorieAngajare.Value, plataDetalii.IDNomFunctie.Value, plataDetalii.IDNomFunctie.Value,
 							plataDetalii.IDNomStudii.Value, plataDetalii.IDNomGradDidactic.Value, plataDetalii.IDNomVechimeInvatamant.Value,
 							plataDetalii.IDNomVechimeInvatamantOUG20.Value, plataDetalii.IDNomVechimeInvatamantL153.Value, plataDetalii.IdNomGradatie ?? 0,

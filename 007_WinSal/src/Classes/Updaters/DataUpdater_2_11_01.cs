@@ -81,7 +81,7 @@ namespace WinSal.Classes.Updaters
                         pDetaliu.IDNomVechimeInvatamantL2022 = pDetaliu.IDNomVechimeInvatamantOUG20;
                     }
                     var salariuGrila = PersonEditManager.GetSalariuGrila(new PersonEditManager.SalariuGrilaObj(pDetaliu.PersoanaGuid,
-                        PersonEditManager.VersiuneGrile2022.G2021,
+                        PersonEditManager.VersiuneGrile2022.PanaLa_201809,
                         pDetaliu.IDNomCategorieAngajare.Value,
                         pDetaliu.IDNomFunctie.Value,
                         pDetaliu.IDNomFunctie.Value,
@@ -143,7 +143,7 @@ namespace WinSal.Classes.Updaters
 
 
                         var salariuGrila = PersonEditManager.GetSalariuGrila(new PersonEditManager.SalariuGrilaObj(pDetaliu.IncadrareGuid,
-                        PersonEditManager.VersiuneGrile2022.G2021,
+                        PersonEditManager.VersiuneGrile2022.PanaLa_201809,
                         pDetaliu.IDNomCategorieAngajare.Value,
                         pDetaliu.IDNomFunctie.Value,
                         pDetaliu.IDNomFunctie.Value,

@@ -87,7 +87,7 @@ namespace WinSal.Classes.Updaters
                     // reads throw and the person is skipped.
                     var s = PersonEditManager.GetSalariuGrila(new PersonEditManager.SalariuGrilaObj(
                         DetaliiPlata.PersoanaGuid,
-                        PersonEditManager.VersiuneGrile2022.SalariuGrila2022,
+                        PersonEditManager.VersiuneGrile2022.PanaLa_201809,
                         DetaliiPlata.IDNomCategorieAngajare.Value,
                         DetaliiPlata.IDNomFunctie.Value,//ncs
                         DetaliiPlata.IDNomFunctie.Value,
@@ -148,7 +148,7 @@ namespace WinSal.Classes.Updaters
                         // without EsteOIPOSDRU.
                         var s = PersonEditManager.GetSalariuGrila(new PersonEditManager.SalariuGrilaObj(
                             DetaliiIncadrare.IncadrareGuid,
-                            PersonEditManager.VersiuneGrile2022.SalariuGrila2022,
+                            PersonEditManager.VersiuneGrile2022.PanaLa_201809,
                             DetaliiIncadrare.IDNomCategorieAngajare.Value,
                             DetaliiIncadrare.IDNomFunctie.Value,//ncs
                             DetaliiIncadrare.IDNomFunctie.Value,

@@ -89,7 +89,7 @@ namespace WinSal.Classes.Updaters
                     // with no trace.
                     var s = PersonEditManager.GetSalariuGrila(new PersonEditManager.SalariuGrilaObj(
                         DetaliiPlata.PersoanaGuid,
-                        PersonEditManager.VersiuneGrile2022.SalariuGrila2022,
+                        PersonEditManager.VersiuneGrile2022.PanaLa_201809,
                         DetaliiPlata.IDNomCategorieAngajare.Value,
                         DetaliiPlata.IDNomFunctie.Value,//ncs
                         DetaliiPlata.IDNomFunctie.Value,
@@ -150,7 +150,7 @@ namespace WinSal.Classes.Updaters
 
                         var s = PersonEditManager.GetSalariuGrila(new PersonEditManager.SalariuGrilaObj(
                             DetaliiIncadrare.IncadrareGuid,
-                            PersonEditManager.VersiuneGrile2022.SalariuGrila2022,
+                            PersonEditManager.VersiuneGrile2022.PanaLa_201809,
                             DetaliiIncadrare.IDNomCategorieAngajare.Value,
                             DetaliiIncadrare.IDNomFunctie.Value,//ncs
                             DetaliiIncadrare.IDNomFunctie.Value,

@@ -86,7 +86,7 @@ namespace WinSal.Classes.Updaters
                     // has no value throws here, and that person is skipped.
                     salarii = WinSal.Classes.Core.UI.PersonEditManager.GetSalariuGrila(
                         new WinSal.Classes.Core.UI.PersonEditManager.SalariuGrilaObj(personRow.PersoanaGuid,
-                        WinSal.Classes.Core.UI.PersonEditManager.VersiuneGrile2022.Aprilie,
+                        WinSal.Classes.Core.UI.PersonEditManager.VersiuneGrile2022.PanaLa_201809,
                         personRow.IDNomCategorieAngajare.Value,
                         personRow.IDNomFunctie.Value,
                         personRow.IDNomFunctie.Value,
@@ -143,7 +143,7 @@ namespace WinSal.Classes.Updaters
                         decimal[] salarii;
                         salarii = WinSal.Classes.Core.UI.PersonEditManager.GetSalariuGrila(
                             new WinSal.Classes.Core.UI.PersonEditManager.SalariuGrilaObj(incRow.IncadrareGuid,
-                            WinSal.Classes.Core.UI.PersonEditManager.VersiuneGrile2022.Aprilie,
+                            WinSal.Classes.Core.UI.PersonEditManager.VersiuneGrile2022.PanaLa_201809,
                             incRow.IDNomCategorieAngajare.Value,
                             incRow.IDNomFunctie.Value,
                             incRow.IDNomFunctie.Value,

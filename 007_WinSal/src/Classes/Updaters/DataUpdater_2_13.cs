@@ -100,7 +100,7 @@ namespace WinSal.Classes.Updaters
                     // Null required values throw here and skip the person; grade step and
                     // management function default to 0, tax exemption to 2.
                     PersonEditManager.SalariuGrilaObj salGrilaObj = new PersonEditManager.SalariuGrilaObj(incadrRow.PersoanaGuid,
-                                                                                                         PersonEditManager.VersiuneGrile2022.REVIZUIRE_GRILA2,
+                                                                                                         PersonEditManager.VersiuneGrile2022.PanaLa_201809,
                                                                                                          incadrRow.IDNomCategorieAngajare.Value,
                                                                                                          incadrRow.IDNomFunctie.Value,
                                                                                                          incadrRow.IDNomFunctie.Value,
@@ -160,7 +160,7 @@ namespace WinSal.Classes.Updaters
                     try
                     {
                             PersonEditManager.SalariuGrilaObj salGrilaObj = new PersonEditManager.SalariuGrilaObj(incadrRow.IncadrareGuid,
-                                                                                                         PersonEditManager.VersiuneGrile2022.REVIZUIRE_GRILA2,
+                                                                                                         PersonEditManager.VersiuneGrile2022.PanaLa_201809,
                                                                                                          incadrRow.IDNomCategorieAngajare.Value,
                                                                                                          incadrRow.IDNomFunctie.Value,
                                                                                                          incadrRow.IDNomFunctie.Value,

@@ -114,7 +114,7 @@ namespace WinSal.Classes.Updaters
 
                     // The job code fills both job slots. A missing grade or management function
                     // becomes 0, and a missing tax exemption becomes 2.
-                    var sGrila = PersonEditManager.GetSalariuGrila(new PersonEditManager.SalariuGrilaObj(pers.PersoanaGuid, PersonEditManager.VersiuneGrile2022.VersiuneGrile2022_v1,
+                    var sGrila = PersonEditManager.GetSalariuGrila(new PersonEditManager.SalariuGrilaObj(pers.PersoanaGuid, PersonEditManager.VersiuneGrile2022.Intre_201809_,
                         pers.IDNomCategorieAngajare.Value, pers.IDNomFunctie.Value, pers.IDNomFunctie.Value, pers.IDNomStudii.Value, pers.IDNomGradDidactic.Value, pers.IDNomVechimeInvatamant.Value,
                         pers.IDNomVechimeInvatamantOUG20.Value, pers.IDNomVechimeInvatamantL153.Value, pers.IdNomGradatie.HasValue ? pers.IdNomGradatie.Value : 0, pers.CoeficientLegea153.Value,
                         pers.IdNomFunctieConducere.HasValue ? (int)pers.IdNomFunctieConducere : 0, pers.Reincadrare.Value, pers.EsteOIPOSDRU.Value,
@@ -164,7 +164,7 @@ namespace WinSal.Classes.Updaters
                             item.NormaDidacticaLunara = normaLunara;
                         }
 
-                        var sGrila = PersonEditManager.GetSalariuGrila(new PersonEditManager.SalariuGrilaObj(item.IncadrareGuid, PersonEditManager.VersiuneGrile2022.VersiuneGrile2022_v1,
+                        var sGrila = PersonEditManager.GetSalariuGrila(new PersonEditManager.SalariuGrilaObj(item.IncadrareGuid, PersonEditManager.VersiuneGrile2022.Intre_201809_,
                         item.IDNomCategorieAngajare.Value, item.IDNomFunctie.Value, item.IDNomFunctie.Value, item.IDNomStudii.Value, item.IDNomGradDidactic.Value, item.IDNomVechimeInvatamant.Value,
                         item.IDNomVechimeInvatamantOUG20.Value, item.IDNomVechimeInvatamantL153.Value, item.IdNomGradatie.HasValue ? item.IdNomGradatie.Value : 0, item.CoeficientLegea153.Value,
                         item.IdNomFunctieConducere.HasValue ? (int)item.IdNomFunctieConducere : 0, item.Reincadrare.Value, item.EsteOIPOSDRU.Value,

@@ -94,7 +94,7 @@ namespace WinSal.Classes.Updaters
 
                     decimal[] salariuGrila = PersonEditManager.GetSalariuGrila(
                         new PersonEditManager.SalariuGrilaObj(statDePlataDetalii.PersoanaGuid,
-                        PersonEditManager.VersiuneGrile2022.VG2022_20, statDePlataDetalii.IDNomCategorieAngajare.Value,
+                        PersonEditManager.VersiuneGrile2022.Intre_201809_, statDePlataDetalii.IDNomCategorieAngajare.Value,
                         statDePlataDetalii.IDNomFunctie.Value, statDePlataDetalii.IDNomFunctie.Value, statDePlataDetalii.IDNomStudii.Value,
                         statDePlataDetalii.IDNomGradDidactic.Value, statDePlataDetalii.IDNomVechimeInvatamant.Value,
                         statDePlataDetalii.IDNomVechimeInvatamantOUG20.Value, statDePlataDetalii.IDNomVechimeInvatamantL153.Value,
@@ -159,7 +159,7 @@ namespace WinSal.Classes.Updaters
                             statDePlataDetalii.NormaDidacticaLunara = norma;
 
                         decimal[] salariuGrila = PersonEditManager.GetSalariuGrila(new PersonEditManager.SalariuGrilaObj(statDePlataDetalii.IncadrareGuid,
-                            PersonEditManager.VersiuneGrile2022.VG2022_20, statDePlataDetalii.IDNomCategorieAngajare.Value,
+                            PersonEditManager.VersiuneGrile2022.Intre_201809_, statDePlataDetalii.IDNomCategorieAngajare.Value,
                         statDePlataDetalii.IDNomFunctie.Value, statDePlataDetalii.IDNomFunctie.Value, statDePlataDetalii.IDNomStudii.Value,
                         statDePlataDetalii.IDNomGradDidactic.Value, statDePlataDetalii.IDNomVechimeInvatamant.Value,
                         statDePlataDetalii.IDNomVechimeInvatamantOUG20.Value, statDePlataDetalii.IDNomVechimeInvatamantL153.Value,

@@ -111,7 +111,7 @@ namespace WinSal.Classes.Updaters
                     if (details.IDNomCategorieAngajare.Value == 1 || details.IDNomCategorieAngajare.Value == 2
                         || details.IDNomCategorieAngajare.Value == 3 || details.IDNomCategorieAngajare.Value == 4)
                     {
-                        var currentSalariuGrila = WinSal.Classes.Core.UI.PersonEditManager.GetSalariuGrila(new WinSal.Classes.Core.UI.PersonEditManager.SalariuGrilaObj(details.PersoanaGuid, PersonEditManager.VersiuneGrile2022.Versiunea2022
+                        var currentSalariuGrila = WinSal.Classes.Core.UI.PersonEditManager.GetSalariuGrila(new WinSal.Classes.Core.UI.PersonEditManager.SalariuGrilaObj(details.PersoanaGuid, PersonEditManager.VersiuneGrile2022.Intre_201809_
                                                 , details.IDNomCategorieAngajare.Value, details.IDNomFunctie.Value, details.IDNomFunctie.Value, details.IDNomStudii.Value
                                                 , details.IDNomGradDidactic.Value, details.IDNomVechimeInvatamant.Value, details.IDNomVechimeInvatamantOUG20.Value, details.IDNomVechimeInvatamantL153.Value
                                                 , details.IdNomGradatie ?? 0, details.CoeficientLegea153.Value, details.IdNomFunctieConducere ?? 0, details.Reincadrare.Value, details.EsteOIPOSDRU.Value, details.IDNomScutireImpozit ?? 2), this.lunaAn);
@@ -169,7 +169,7 @@ namespace WinSal.Classes.Updaters
                     {
                         // The grid is looked up for every type 3 assignment, but the amounts are
                         // applied only to employment categories 1 to 4.
-                        var currentSalariuGrila = WinSal.Classes.Core.UI.PersonEditManager.GetSalariuGrila(new WinSal.Classes.Core.UI.PersonEditManager.SalariuGrilaObj(statPlataDetaliiRow.IncadrareGuid, PersonEditManager.VersiuneGrile2022.Versiunea2022
+                        var currentSalariuGrila = WinSal.Classes.Core.UI.PersonEditManager.GetSalariuGrila(new WinSal.Classes.Core.UI.PersonEditManager.SalariuGrilaObj(statPlataDetaliiRow.IncadrareGuid, PersonEditManager.VersiuneGrile2022.Intre_201809_
                                                     , statPlataDetaliiRow.IDNomCategorieAngajare.Value, statPlataDetaliiRow.IDNomFunctie.Value, statPlataDetaliiRow.IDNomFunctie.Value, statPlataDetaliiRow.IDNomStudii.Value
                                                     , statPlataDetaliiRow.IDNomGradDidactic.Value, statPlataDetaliiRow.IDNomVechimeInvatamant.Value, statPlataDetaliiRow.IDNomVechimeInvatamantOUG20.Value, statPlataDetaliiRow.IDNomVechimeInvatamantL153.Value
                                                     , statPlataDetaliiRow.IdNomGradatie ?? 0, statPlataDetaliiRow.CoeficientLegea153.Value, statPlataDetaliiRow.IdNomFunctieConducere ?? 0, statPlataDetaliiRow.Reincadrare.Value, statPlataDetaliiRow.EsteOIPOSDRU.Value, statPlataDetaliiRow.IDNomScutireImpozit ?? 2), lunaAn);

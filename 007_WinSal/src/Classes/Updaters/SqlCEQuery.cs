@@ -1,4 +1,6 @@
 using System.IO;
+using System.Text.RegularExpressions;
+using WinSal.Classes.Core;
 
 namespace WinSal.Classes.Updaters
 {
@@ -29,6 +31,28 @@ namespace WinSal.Classes.Updaters
         public abstract string Query
         {
             get;
+        }
+
+        /// <summary>
+        /// Runs the batches of query (split by GO lines, as the updater runs them) through dAccess,
+        /// so they share its transaction. With continueOnError a failing batch is skipped.
+        /// </summary>
+        public void RunQuery(IDataAccess dAccess, string query, bool continueOnError = false)
+        {
+            foreach (string batch in Regex.Split(query ?? string.Empty, @"^\s*GO\s*$", RegexOptions.Multiline | RegexOptions.IgnoreCase))
+            {
+                if (batch.Trim().Length == 0)
+                {
+                    continue;
+                }
+                try
+                {
+                    dAccess.ExecuteNonQuery(batch);
+                }
+                catch when (continueOnError)
+                {
+                }
+            }
         }
 
         /// <summary>

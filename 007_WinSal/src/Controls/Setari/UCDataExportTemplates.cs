@@ -149,7 +149,7 @@ namespace WinSal.Controls.Setari
                             "Intrare la nomenclator",
                             "Sablonul a fost importat cu succes!");
                     }
-                    catch (WinSal.Classes.BrameTecException l_NomEx)
+                    catch (WinSal.Classes.EduSalException l_NomEx)
                     {
                         BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare,
                             "Andrei Ionescu",
@@ -257,7 +257,7 @@ namespace WinSal.Controls.Setari
                 // delete and import rely on their callers' own handlers.
                 IncarcaSabloane();
             }
-            catch (WinSal.Classes.BrameTecException nomEx)
+            catch (WinSal.Classes.EduSalException nomEx)
             {
                 BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare,
                     "Eroare",

@@ -75,13 +75,13 @@ namespace WinSal.Controls.Setari
             // The online update runs only after the user confirms. Answering No leaves the
             // parameters untouched.
             if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.ActualizarePersonalizata,
-                EduSalLocalization.EDSD_3143, EduSalLocalization.EDSD_3152) == DialogResult.No)
+                WinSal.Resources.Mesaje.EDSD_3143, WinSal.Resources.Mesaje.EDSD_3152) == DialogResult.No)
             {
                 return;
             }
 
-            // A SerializationException is reported with a fixed connection message and is not
-            // logged. Any other exception is logged first and then shown.
+            // A SerializationException is shown as is and not logged (the message the other
+            // settings pages show for a failed update); any other exception is logged first.
             try
             {
                 IncarcaNomenclatorOnline();
@@ -89,13 +89,13 @@ namespace WinSal.Controls.Setari
             catch (System.Runtime.Serialization.SerializationException ex)
             {
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, 
-                    StringConstants.MessageConnectionIssue, new EduSalException(StringConstants.MessageConnectionParamDetails));
+                    WinSal.Resources.Mesaje.EDSD_3125, ex);
             }
             catch (Exception ex)
             {
                 Util.LogMessage(ex);
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare,
-                    StringConstants.MessageConnectionIssue, ex);
+                    WinSal.Resources.Mesaje.EDSD_3125, ex);
             }
         }
         private void btActualizareOffline_Click(object sender, EventArgs e)
@@ -129,17 +129,17 @@ namespace WinSal.Controls.Setari
             catch (System.Runtime.Serialization.SerializationException ex)
             {
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare,
-                    StringConstants.MessageConnectionIssue,new EduSalException(StringConstants.MessageConnection2ParamDetails));
+                    WinSal.Resources.Mesaje.EDSD_3131, ex);
             }
             catch (Exception ex)
             {
                 Util.LogMessage(ex);
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare,
-                    StringConstants.MessageConnectionIssue, ex);
+                    WinSal.Resources.Mesaje.EDSD_3131, ex);
             }
         }
         /// <summary>
-        /// Fills every field from LocalMachine.Machine.ParametriGenerali. Rates are stored as
+        /// Fills every field from Globals.GetParametriCalcul(). Rates are stored as
         /// fractions and shown as percentages. The number after DecimalToString differs by field,
         /// and VerificaParametriGeneraliModificati parses these same texts back, so a format change
         /// here can affect that comparison. The method also recomputes
@@ -148,31 +148,31 @@ namespace WinSal.Controls.Setari
         /// </summary>
         public void LoadFormData()
         {
-            DecimalManager dec = new DecimalManager(LocalMachine.DecimalOption);
-            tbProcentCAS.Text = dec.DecimalToString11(LocalMachine.Machine.ParametriGenerali.ProcentCAS * 100);
-            tbProcentSanatate.Text = dec.DecimalToString11(LocalMachine.Machine.ParametriGenerali.ProcentSanatate * 100);
-            tbProcentSomaj.Text = dec.DecimalToString11(LocalMachine.Machine.ParametriGenerali.ProcentSomaj * 100);
-            tbProcentImpozit.Text = dec.DecimalToString10(LocalMachine.Machine.ParametriGenerali.ProcentImpozit * 100);
-            tbProcentCASConditiiNormale.Text = dec.DecimalToString11(LocalMachine.Machine.ParametriGenerali.ProcentCASConditiiNormale * 100);
-            tbProcentCASConditiiDeosebite.Text = dec.DecimalToString11(LocalMachine.Machine.ParametriGenerali.ProcentCASConditiiDeosebite * 100);
-            tbProcentCASConditiiSpeciale.Text = dec.DecimalToString11(LocalMachine.Machine.ParametriGenerali.ProcentCASConditiiSpeciale * 100);
-            tbProcentImpozitFondSanatate.Text = dec.DecimalToString11(LocalMachine.Machine.ParametriGenerali.FondSanatate * 100);
-            tbProcentImpozitFondSomaj.Text = dec.DecimalToString11(LocalMachine.Machine.ParametriGenerali.FondSomaj * 100);
-            tbProcentCAFFondCreante.Text = dec.DecimalToString11(LocalMachine.Machine.ParametriGenerali.FondCreante * 100);
-            tbProcentCAFFNUASS.Text = dec.DecimalToString12(LocalMachine.Machine.ParametriGenerali.FondConcediiMedicale * 100);
-            tbProcentCAFCAM.Text = dec.DecimalToString12(LocalMachine.Machine.ParametriGenerali.ProcentContributieAsiguratorieMunca * 100);
-            tbProcentNoapte.Text = dec.DecimalToString10(LocalMachine.Machine.ParametriGenerali.ProcentSporNoapte * 100);
-            tbSalariuMinEconLaOraActuala.Text = dec.DecimalToString10(LocalMachine.Machine.ParametriGenerali.SalariulMinimPeEconomie);
-            tbSalariuMediuPeEconomie.Text = dec.DecimalToString10(LocalMachine.Machine.ParametriGenerali.SalariulMediuPeEconomie);
+            DecimalManager dec = new DecimalManager(SelneRia.Cache.RunningCulture);
+            tbProcentCAS.Text = dec.DecimalToString11(Globals.GetParametriCalcul().ProcentCAS * 100);
+            tbProcentSanatate.Text = dec.DecimalToString11(Globals.GetParametriCalcul().ProcentSanatate * 100);
+            tbProcentSomaj.Text = dec.DecimalToString11(Globals.GetParametriCalcul().ProcentSomaj * 100);
+            tbProcentImpozit.Text = dec.DecimalToString10(Globals.GetParametriCalcul().ProcentImpozit * 100);
+            tbProcentCASConditiiNormale.Text = dec.DecimalToString11(Globals.GetParametriCalcul().ProcentCASConditiiNormale * 100);
+            tbProcentCASConditiiDeosebite.Text = dec.DecimalToString11(Globals.GetParametriCalcul().ProcentCASConditiiDeosebite * 100);
+            tbProcentCASConditiiSpeciale.Text = dec.DecimalToString11(Globals.GetParametriCalcul().ProcentCASConditiiSpeciale * 100);
+            tbProcentImpozitFondSanatate.Text = dec.DecimalToString11(Globals.GetParametriCalcul().FondSanatate * 100);
+            tbProcentImpozitFondSomaj.Text = dec.DecimalToString11(Globals.GetParametriCalcul().FondSomaj * 100);
+            tbProcentCAFFondCreante.Text = dec.DecimalToString11(Globals.GetParametriCalcul().FondCreante * 100);
+            tbProcentCAFFNUASS.Text = dec.DecimalToString12(Globals.GetParametriCalcul().FondConcediiMedicale * 100);
+            tbProcentCAFCAM.Text = dec.DecimalToString12(Globals.GetParametriCalcul().ProcentContributieAsiguratorieMunca * 100);
+            tbProcentNoapte.Text = dec.DecimalToString10(Globals.GetParametriCalcul().ProcentSporNoapte * 100);
+            tbSalariuMinEconLaOraActuala.Text = dec.DecimalToString10(Globals.GetParametriCalcul().SalariulMinimPeEconomie);
+            tbSalariuMediuPeEconomie.Text = dec.DecimalToString10(Globals.GetParametriCalcul().SalariulMediuPeEconomie);
             // This field is filled from ComputeUtil.AvansProcent as a plain ToString rather than
             // through DecimalManager, so its text follows the current culture and not
-            // LocalMachine.DecimalOption. It is also the only field here that
+            // SelneRia.Cache.RunningCulture. It is also the only field here that
             // VerificaParametriGeneraliModificati does not compare.
             tbProcentContributieAsigAccidente.Text = ComputeUtil.AvansProcent.ToString();
-            tbNrMediuLunaOreLucratoare.Text = dec.DecimalToString14(LocalMachine.Machine.ParametriGenerali.NrMediuLunaOreLucratoare);
-            switch (LocalMachine.VersionOption)
+            tbNrMediuLunaOreLucratoare.Text = dec.DecimalToString14(Globals.GetParametriCalcul().NrMediuLunaOreLucratoare);
+            switch (Globals.GetUIVersion())
             {
-                case UIVersion.Demo:
+                case UIVersion.DEMO:
                 case UIVersion.VenitulNet:
                 case UIVersion.Gestiuni:
                 case UIVersion.Contabilitate:
@@ -185,13 +185,13 @@ namespace WinSal.Controls.Setari
                 case UIVersion.Profesional:
                     // The Profesional build sets the report limit to 108% of the minimum wage. For
                     // example, a minimum of 2000 gives 2160.
-                    ComputeUtil.RestrictieRaport = LocalMachine.Machine.ParametriGenerali.SalariulMinimPeEconomie * 1.08M;
+                    ComputeUtil.RestrictieRaport = Globals.GetParametriCalcul().SalariulMinimPeEconomie * 1.08M;
                     break;
                 case UIVersion.Foss:
                 case UIVersion.LiteFoss:
                     // The Foss builds apply a second factor on top of the 108%. For example, 2000
                     // * 1.08 * 1.074 = 2319.84.
-                    ComputeUtil.RestrictieRaport = LocalMachine.Machine.ParametriGenerali.SalariulMinimPeEconomie * 1.08M * 1.074M;
+                    ComputeUtil.RestrictieRaport = Globals.GetParametriCalcul().SalariulMinimPeEconomie * 1.08M * 1.074M;
                     break;
             }
         }
@@ -201,19 +201,19 @@ namespace WinSal.Controls.Setari
         /// </summary>
         public void IncarcaNomenclatorOnline()
         {
-            if (Nomenclator2.ActualizeazaOnline(true))
+            if (WinSal.Communication.WebServiceClient.DownloadParametriGenerali(true))
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Informare, EduSalLocalization.EDSD_3143,
-                    EduSalLocalization.EDSD_3153);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Informare, WinSal.Resources.Mesaje.EDSD_3143,
+                    WinSal.Resources.Mesaje.EDSD_3153);
                 LoadFormData();
             }
         }
         public void IncarcaNomenclatorOffline(FileStream fs)
         {
-            if (Nomenclator2.ActualizeazaOffline(fs, true))
+            if (WinSal.Communication.WebServiceClient.ImportParametriGenerali(fs, true))
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Informare, EduSalLocalization.EDSD_3143,
-                EduSalLocalization.EDSD_3153);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Informare, WinSal.Resources.Mesaje.EDSD_3143,
+                WinSal.Resources.Mesaje.EDSD_3153);
                 LoadFormData();
             }
         }
@@ -225,26 +225,26 @@ namespace WinSal.Controls.Setari
         /// </summary>
         public bool VerificaParametriGeneraliModificati()
         {
-            DecimalManager dec = new DecimalManager(LocalMachine.DecimalOption);
-            if (dec.DecimalParseExact(tbProcentCAS.Text) != LocalMachine.Machine.ParametriGenerali.ProcentCAS * 100) return true;
-            if (dec.DecimalParseExact(tbProcentSanatate.Text) != LocalMachine.Machine.ParametriGenerali.ProcentSanatate * 100) return true;
-            if (dec.DecimalParseExact(tbProcentSomaj.Text) != LocalMachine.Machine.ParametriGenerali.ProcentSomaj * 100) return true;
-            if (dec.DecimalParseExact(tbProcentImpozit.Text) != LocalMachine.Machine.ParametriGenerali.ProcentImpozit * 100) return true;
-            if (dec.DecimalParseExact(tbProcentCASConditiiNormale.Text) != LocalMachine.Machine.ParametriGenerali.ProcentCASConditiiNormale * 100) return true;
-            if (dec.DecimalParseExact(tbProcentCASConditiiDeosebite.Text) != LocalMachine.Machine.ParametriGenerali.ProcentCASConditiiDeosebite * 100) return true;
-            if (dec.DecimalParseExact(tbProcentCASConditiiSpeciale.Text) != LocalMachine.Machine.ParametriGenerali.ProcentCASConditiiSpeciale * 100) return true;
-            if (dec.DecimalParseExact(tbProcentImpozitFondSanatate.Text) != LocalMachine.Machine.ParametriGenerali.FondSanatate * 100) return true;
-            if (dec.DecimalParseExact(tbProcentImpozitFondSomaj.Text) != LocalMachine.Machine.ParametriGenerali.FondSomaj * 100) return true;
-            if (dec.DecimalParseExact(tbProcentCAFFondCreante.Text) != LocalMachine.Machine.ParametriGenerali.FondCreante * 100) return true;
-            if (dec.DecimalParseExact(tbProcentCAFFNUASS.Text) != LocalMachine.Machine.ParametriGenerali.FondConcediiMedicale * 100) return true;
-            if (dec.DecimalParseExact(tbProcentCAFCAM.Text) != LocalMachine.Machine.ParametriGenerali.ProcentContributieAsiguratorieMunca * 100) return true;
-            if (dec.DecimalParseExact(tbProcentNoapte.Text) != LocalMachine.Machine.ParametriGenerali.ProcentSporNoapte * 100) return true;
-            if (dec.DecimalParseExact(tbSalariuMinEconLaOraActuala.Text) != LocalMachine.Machine.ParametriGenerali.SalariulMinimPeEconomie) return true;
+            DecimalManager dec = new DecimalManager(SelneRia.Cache.RunningCulture);
+            if (dec.DecimalParseExact(tbProcentCAS.Text) != Globals.GetParametriCalcul().ProcentCAS * 100) return true;
+            if (dec.DecimalParseExact(tbProcentSanatate.Text) != Globals.GetParametriCalcul().ProcentSanatate * 100) return true;
+            if (dec.DecimalParseExact(tbProcentSomaj.Text) != Globals.GetParametriCalcul().ProcentSomaj * 100) return true;
+            if (dec.DecimalParseExact(tbProcentImpozit.Text) != Globals.GetParametriCalcul().ProcentImpozit * 100) return true;
+            if (dec.DecimalParseExact(tbProcentCASConditiiNormale.Text) != Globals.GetParametriCalcul().ProcentCASConditiiNormale * 100) return true;
+            if (dec.DecimalParseExact(tbProcentCASConditiiDeosebite.Text) != Globals.GetParametriCalcul().ProcentCASConditiiDeosebite * 100) return true;
+            if (dec.DecimalParseExact(tbProcentCASConditiiSpeciale.Text) != Globals.GetParametriCalcul().ProcentCASConditiiSpeciale * 100) return true;
+            if (dec.DecimalParseExact(tbProcentImpozitFondSanatate.Text) != Globals.GetParametriCalcul().FondSanatate * 100) return true;
+            if (dec.DecimalParseExact(tbProcentImpozitFondSomaj.Text) != Globals.GetParametriCalcul().FondSomaj * 100) return true;
+            if (dec.DecimalParseExact(tbProcentCAFFondCreante.Text) != Globals.GetParametriCalcul().FondCreante * 100) return true;
+            if (dec.DecimalParseExact(tbProcentCAFFNUASS.Text) != Globals.GetParametriCalcul().FondConcediiMedicale * 100) return true;
+            if (dec.DecimalParseExact(tbProcentCAFCAM.Text) != Globals.GetParametriCalcul().ProcentContributieAsiguratorieMunca * 100) return true;
+            if (dec.DecimalParseExact(tbProcentNoapte.Text) != Globals.GetParametriCalcul().ProcentSporNoapte * 100) return true;
+            if (dec.DecimalParseExact(tbSalariuMinEconLaOraActuala.Text) != Globals.GetParametriCalcul().SalariulMinimPeEconomie) return true;
             // The average wage is compared as an int from Util.SafeParseInt, while every other
             // field goes through DecimalParseExact, so a fractional average wage shows as changed
             // even when the text matches the formatted value.
-            if (Util.SafeParseInt(tbSalariuMediuPeEconomie.Text) != LocalMachine.Machine.ParametriGenerali.SalariulMediuPeEconomie) return true;
-            if (dec.DecimalParseExact(tbNrMediuLunaOreLucratoare.Text) !=LocalMachine.Machine.ParametriGenerali.NrMediuLunaOreLucratoare) return true;
+            if (Util.SafeParseInt(tbSalariuMediuPeEconomie.Text) != Globals.GetParametriCalcul().SalariulMediuPeEconomie) return true;
+            if (dec.DecimalParseExact(tbNrMediuLunaOreLucratoare.Text) !=Globals.GetParametriCalcul().NrMediuLunaOreLucratoare) return true;
 
             return false;
         }
@@ -256,28 +256,28 @@ namespace WinSal.Controls.Setari
             // other fields still get their own error marks.
             dateValide = true;
             errorProvider1.Clear();
-            ValidationUtils.VerificaValoareNumericaValida(errorProvider1, tbProcentCAS, EduSalLocalization.EDSD_3371, ref dateValide);
-            ValidationUtils.VerificaValoareNumericaValida(errorProvider1, tbProcentSanatate, EduSalLocalization.EDSD_3372, ref dateValide);
-            ValidationUtils.VerificaValoareNumericaValida(errorProvider1, tbProcentSomaj, EduSalLocalization.EDSD_3373, ref dateValide);
-            ValidationUtils.VerificaValoareNumericaValida(errorProvider1, tbProcentImpozit, EduSalLocalization.EDSD_3374, ref dateValide);
-            ValidationUtils.VerificaValoareNumericaValida(errorProvider1, tbProcentCASConditiiNormale, EduSalLocalization.EDSD_3371, ref dateValide);
-            ValidationUtils.VerificaValoareNumericaValida(errorProvider1, tbProcentCASConditiiDeosebite, EduSalLocalization.EDSD_3371, ref dateValide);
-            ValidationUtils.VerificaValoareNumericaValida(errorProvider1, tbProcentCASConditiiSpeciale, EduSalLocalization.EDSD_3371, ref dateValide);
-            ValidationUtils.VerificaValoareNumericaValida(errorProvider1, tbProcentCAFFNUASS, EduSalLocalization.EDSD_3375, ref dateValide);
-            ValidationUtils.VerificaValoareNumericaValida(errorProvider1, tbProcentCAFCAM, EduSalLocalization.EDSD_3375, ref dateValide);
-            ValidationUtils.VerificaValoareNumericaValida(errorProvider1, tbProcentCAFFondCreante, EduSalLocalization.EDSD_3376, ref dateValide);
-            ValidationUtils.VerificaValoareNumericaValida(errorProvider1, tbProcentImpozitFondSanatate, EduSalLocalization.EDSD_3377, ref dateValide);
-            ValidationUtils.VerificaValoareNumericaValida(errorProvider1, tbProcentImpozitFondSomaj, EduSalLocalization.EDSD_3378, ref dateValide);
-            ValidationUtils.VerificaValoareNumericaValida(errorProvider1, tbProcentNoapte, EduSalLocalization.EDSD_3379, ref dateValide);
-            ValidationUtils.VerificaValoareNumericaValida(errorProvider1, tbSalariuMinEconLaOraActuala, true, true, EduSalLocalization.EDSD_3380, ref dateValide);
-            ValidationUtils.VerificaValoareNumericaValida(errorProvider1, tbSalariuMediuPeEconomie, true, true, EduSalLocalization.EDSD_3380, ref dateValide);
-            ValidationUtils.VerificaValoareNumericaValida(errorProvider1, tbProcentContributieAsigAccidente, true, true, EduSalLocalization.EDSD_3380, ref dateValide);
+            ValidationUtils.VerificaValoareNumericaValida(errorProvider1, tbProcentCAS, WinSal.Resources.Mesaje.EDSD_3371, ref dateValide);
+            ValidationUtils.VerificaValoareNumericaValida(errorProvider1, tbProcentSanatate, WinSal.Resources.Mesaje.EDSD_3372, ref dateValide);
+            ValidationUtils.VerificaValoareNumericaValida(errorProvider1, tbProcentSomaj, WinSal.Resources.Mesaje.EDSD_3373, ref dateValide);
+            ValidationUtils.VerificaValoareNumericaValida(errorProvider1, tbProcentImpozit, WinSal.Resources.Mesaje.EDSD_3374, ref dateValide);
+            ValidationUtils.VerificaValoareNumericaValida(errorProvider1, tbProcentCASConditiiNormale, WinSal.Resources.Mesaje.EDSD_3371, ref dateValide);
+            ValidationUtils.VerificaValoareNumericaValida(errorProvider1, tbProcentCASConditiiDeosebite, WinSal.Resources.Mesaje.EDSD_3371, ref dateValide);
+            ValidationUtils.VerificaValoareNumericaValida(errorProvider1, tbProcentCASConditiiSpeciale, WinSal.Resources.Mesaje.EDSD_3371, ref dateValide);
+            ValidationUtils.VerificaValoareNumericaValida(errorProvider1, tbProcentCAFFNUASS, WinSal.Resources.Mesaje.EDSD_3375, ref dateValide);
+            ValidationUtils.VerificaValoareNumericaValida(errorProvider1, tbProcentCAFCAM, WinSal.Resources.Mesaje.EDSD_3375, ref dateValide);
+            ValidationUtils.VerificaValoareNumericaValida(errorProvider1, tbProcentCAFFondCreante, WinSal.Resources.Mesaje.EDSD_3376, ref dateValide);
+            ValidationUtils.VerificaValoareNumericaValida(errorProvider1, tbProcentImpozitFondSanatate, WinSal.Resources.Mesaje.EDSD_3377, ref dateValide);
+            ValidationUtils.VerificaValoareNumericaValida(errorProvider1, tbProcentImpozitFondSomaj, WinSal.Resources.Mesaje.EDSD_3378, ref dateValide);
+            ValidationUtils.VerificaValoareNumericaValida(errorProvider1, tbProcentNoapte, WinSal.Resources.Mesaje.EDSD_3379, ref dateValide);
+            ValidationUtils.VerificaValoareNumericaValida(errorProvider1, tbSalariuMinEconLaOraActuala, true, true, WinSal.Resources.Mesaje.EDSD_3380, ref dateValide);
+            ValidationUtils.VerificaValoareNumericaValida(errorProvider1, tbSalariuMediuPeEconomie, true, true, WinSal.Resources.Mesaje.EDSD_3380, ref dateValide);
+            ValidationUtils.VerificaValoareNumericaValida(errorProvider1, tbProcentContributieAsigAccidente, true, true, WinSal.Resources.Mesaje.EDSD_3380, ref dateValide);
             // After the generic numeric check, the value must lie in the range (0, 100]. Zero and
             // negative values are rejected, and so is anything above 100. The text is parsed
             // twice, once for each bound.
-            if (DecimalManager.DecimalParseExact(tbProcentContributieAsigAccidente.Text, LocalMachine.DecimalOption) <= 0 || DecimalManager.DecimalParseExact(tbProcentContributieAsigAccidente.Text, LocalMachine.DecimalOption) > 100)
+            if (DecimalManager.DecimalParseExact(tbProcentContributieAsigAccidente.Text, SelneRia.Cache.RunningCulture) <= 0 || DecimalManager.DecimalParseExact(tbProcentContributieAsigAccidente.Text, SelneRia.Cache.RunningCulture) > 100)
             {
-                errorProvider1.SetError(tbProcentContributieAsigAccidente, EduSalLocalization.EDSD_3154);
+                errorProvider1.SetError(tbProcentContributieAsigAccidente, WinSal.Resources.Mesaje.EDSD_3154);
                 dateValide = false;
             }
         }

@@ -33,7 +33,7 @@ namespace WinSal.Controls.Setari
         private void tsmIncarcaOnline_Click(object sender, EventArgs e)
         {
             // Answering No to the confirmation leaves the data untouched and skips the load.
-            if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Confirmare, SSDMTexts.EDSD_3122, SSDMTexts.EDSD_3124) == DialogResult.No)
+            if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Confirmare, WinSal.Resources.Mesaje.EDSD_3122, WinSal.Resources.Mesaje.EDSD_3124) == DialogResult.No)
                 return;
 
             try
@@ -42,13 +42,13 @@ namespace WinSal.Controls.Setari
             }
             catch (EduSalException ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, SSDMTexts.EDSD_3125, ex);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_3125, ex);
             }
             catch (Exception ex)
             {
                 Util.LogMessage(ex);
 
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, SSDMTexts.EDSD_3125, ex);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_3125, ex);
             }
         }
 
@@ -608,10 +608,10 @@ namespace WinSal.Controls.Setari
             this.btnIncarcaOnline.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.btnIncarcaOnline.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnIncarcaOnline.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btnIncarcaOnline.ImagineClicked = Resources.ActualizareOnline;
-            this.btnIncarcaOnline.ImagineDisable = Resources.ActualizareOnline;
-            this.btnIncarcaOnline.ImagineEnter = Resources.ActualizareOnline;
-            this.btnIncarcaOnline.ImagineNormal = Resources.ActualizareOnline;
+            this.btnIncarcaOnline.ImagineClicked = Properties.Resources.ActualizareOnline;
+            this.btnIncarcaOnline.ImagineDisable = Properties.Resources.ActualizareOnline;
+            this.btnIncarcaOnline.ImagineEnter = Properties.Resources.ActualizareOnline;
+            this.btnIncarcaOnline.ImagineNormal = Properties.Resources.ActualizareOnline;
             this.btnIncarcaOnline.Location = new System.Drawing.Point(6, 45);
             this.btnIncarcaOnline.MinimumSize = new System.Drawing.Size(58, 28);
             this.btnIncarcaOnline.Name = "btnIncarcaOnline";
@@ -629,10 +629,10 @@ namespace WinSal.Controls.Setari
             this.btnIncarcaOffline.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.btnIncarcaOffline.DialogResult = System.Windows.Forms.DialogResult.None;
             this.btnIncarcaOffline.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btnIncarcaOffline.ImagineClicked = Resources.ActualizareOffline;
-            this.btnIncarcaOffline.ImagineDisable = Resources.ActualizareOffline;
-            this.btnIncarcaOffline.ImagineEnter = Resources.ActualizareOffline;
-            this.btnIncarcaOffline.ImagineNormal = Resources.ActualizareOffline;
+            this.btnIncarcaOffline.ImagineClicked = Properties.Resources.ActualizareOffline;
+            this.btnIncarcaOffline.ImagineDisable = Properties.Resources.ActualizareOffline;
+            this.btnIncarcaOffline.ImagineEnter = Properties.Resources.ActualizareOffline;
+            this.btnIncarcaOffline.ImagineNormal = Properties.Resources.ActualizareOffline;
             this.btnIncarcaOffline.Location = new System.Drawing.Point(6, 88);
             this.btnIncarcaOffline.MinimumSize = new System.Drawing.Size(58, 28);
             this.btnIncarcaOffline.Name = "btnIncarcaOffline";

@@ -106,10 +106,10 @@ namespace WinSal.Controls.Setari
         {
             using (var openFileDialog = new OpenFileDialog())
             {
-                openFileDialog.Title = Resources.ResourceManager.GetString("ButtonExportOfflineClick_Descarca_pachet_date_de_actualizare");
+                openFileDialog.Title = Properties.Resources.ResourceManager.GetString("ButtonExportOfflineClick_Descarca_pachet_date_de_actualizare");
 
                 openFileDialog.Multiselect = false;
-                openFileDialog.Filter = Resources.ResourceManager.GetString("ButtonExportOfflineClick_fisiere_odna");
+                openFileDialog.Filter = Properties.Resources.ResourceManager.GetString("ButtonExportOfflineClick_fisiere_odna");
                 openFileDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
 
                 if (openFileDialog.ShowDialog() != DialogResult.OK)
@@ -601,10 +601,10 @@ namespace WinSal.Controls.Setari
             this._exportButton.BackgroundImageLayout = ImageLayout.Stretch;
             this._exportButton.DialogResult = DialogResult.None;
             this._exportButton.Font = new Font("Arial", 9f, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
-            this._exportButton.ImagineClicked = Resources.ActualizareOnline;
-            this._exportButton.ImagineDisable = Resources.ActualizareOnline;
-            this._exportButton.ImagineEnter = Resources.ActualizareOnline;
-            this._exportButton.ImagineNormal = Resources.ActualizareOnline;
+            this._exportButton.ImagineClicked = Properties.Resources.ActualizareOnline;
+            this._exportButton.ImagineDisable = Properties.Resources.ActualizareOnline;
+            this._exportButton.ImagineEnter = Properties.Resources.ActualizareOnline;
+            this._exportButton.ImagineNormal = Properties.Resources.ActualizareOnline;
             this._exportButton.Location = new Point(7, 46);
             this._exportButton.MinimumSize = new Size(58, 28);
             this._exportButton.Name = "_exportButton";
@@ -622,10 +622,10 @@ namespace WinSal.Controls.Setari
             this._exportOfflineButton.BackgroundImageLayout = ImageLayout.Stretch;
             this._exportOfflineButton.DialogResult = DialogResult.None;
             this._exportOfflineButton.Font = new Font("Arial", 9f, FontStyle.Bold, GraphicsUnit.Point, (byte)0);
-            this._exportOfflineButton.ImagineClicked = Resources.ActualizareOffline;
-            this._exportOfflineButton.ImagineDisable = Resources.ActualizareOffline;
-            this._exportOfflineButton.ImagineEnter = Resources.ActualizareOffline;
-            this._exportOfflineButton.ImagineNormal = Resources.ActualizareOffline;
+            this._exportOfflineButton.ImagineClicked = Properties.Resources.ActualizareOffline;
+            this._exportOfflineButton.ImagineDisable = Properties.Resources.ActualizareOffline;
+            this._exportOfflineButton.ImagineEnter = Properties.Resources.ActualizareOffline;
+            this._exportOfflineButton.ImagineNormal = Properties.Resources.ActualizareOffline;
             this._exportOfflineButton.Location = new Point(7, 83);
             this._exportOfflineButton.MinimumSize = new Size(58, 28);
             this._exportOfflineButton.Name = "_exportOfflineButton";

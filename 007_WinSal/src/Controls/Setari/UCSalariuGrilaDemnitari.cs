@@ -44,7 +44,7 @@ namespace WinSal.Controls.Setari
         /// </summary>
         private void cmdOnlineClick(object b, EventArgs e)
         {
-            if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, Resources.msg.EDSD_3122, Resources.msg.EDSD_3124) == DialogResult.No)
+            if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, WinSal.Resources.Mesaje.EDSD_3122, WinSal.Resources.Mesaje.EDSD_3124) == DialogResult.No)
             {
                 return;
             }
@@ -54,12 +54,12 @@ namespace WinSal.Controls.Setari
             }
             catch (EduSalException ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resources.msg.EDSD_3125, ex);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_3125, ex);
             }
             catch (Exception ex)
             {
                 Util.LogMessage(ex);
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resources.msg.EDSD_3125, ex);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_3125, ex);
             }
         }
 
@@ -89,12 +89,12 @@ namespace WinSal.Controls.Setari
                 }
                 catch (EduSalException ex)
                 {
-                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resources.msg.EDSD_3131, ex);
+                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_3131, ex);
                 }
                 catch (Exception ex)
                 {
                     Util.LogMessage(ex);
-                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resources.msg.EDSD_3131, ex);
+                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_3131, ex);
                 }
             }
         }
@@ -150,13 +150,13 @@ namespace WinSal.Controls.Setari
             // stack duplicate columns.
             dataGridData.Columns.Clear();
             Util.AddColumn(dataGridData, NomSalariuGrilaNedidacticSchema.IDNomSalariuGrilaNedidactic, false);
-            Util.AddColumn(dataGridData, NomSalariuGrilaNedidacticSchema.NomFunctie, Resources.msg.EDSD_0910, true);
-            Util.AddColumn(dataGridData, NomStudiiSchema.NomStudiiValue, Resources.msg.EDSD_3132, true);
-            Util.AddColumn(dataGridData, NomCategorieAngajareSchema.NomCategorieAngajareValue, Resources.msg.EDSD_2243, true);
-            Util.AddColumn(dataGridData, NomSalariuGrilaNedidacticSchema.NomSalariuGrilMin, Resources.msg.EDSD_3133, true);
-            Util.AddColumn(dataGridData, NomSalariuGrilaNedidacticSchema.NomSalariuGrilMax, Resources.msg.EDSD_3134, true);
-            Util.AddColumn(dataGridData, NomSalariuGrilaNedidacticValuesSchema.DataInceput, Resources.msg.EDSD_3135, true);
-            Util.AddColumn(dataGridData, NomSalariuGrilaNedidacticValuesSchema.DataSfarsit, Resources.msg.EDSD_3136, true);
+            Util.AddColumn(dataGridData, NomSalariuGrilaNedidacticSchema.NomFunctie, WinSal.Resources.Mesaje.EDSD_0910, true);
+            Util.AddColumn(dataGridData, NomStudiiSchema.NomStudiiValue, WinSal.Resources.Mesaje.EDSD_3132, true);
+            Util.AddColumn(dataGridData, NomCategorieAngajareSchema.NomCategorieAngajareValue, WinSal.Resources.Mesaje.EDSD_2243, true);
+            Util.AddColumn(dataGridData, NomSalariuGrilaNedidacticSchema.NomSalariuGrilMin, WinSal.Resources.Mesaje.EDSD_3133, true);
+            Util.AddColumn(dataGridData, NomSalariuGrilaNedidacticSchema.NomSalariuGrilMax, WinSal.Resources.Mesaje.EDSD_3134, true);
+            Util.AddColumn(dataGridData, NomSalariuGrilaNedidacticValuesSchema.DataInceput, WinSal.Resources.Mesaje.EDSD_3135, true);
+            Util.AddColumn(dataGridData, NomSalariuGrilaNedidacticValuesSchema.DataSfarsit, WinSal.Resources.Mesaje.EDSD_3136, true);
 
 
 

@@ -20,7 +20,7 @@ namespace WinSal.Controls.Setari
         private void btnActualizare_Click(object b, EventArgs e)
         {
             // Choosing No stops the update; any other answer goes on.
-            if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, WinSal.Res.WinSal_Nom_Text.EDSD_3122, WinSal.Res.WinSal_Nom_Text.EDSD_3124) == System.Windows.Forms.DialogResult.No)
+            if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, WinSal.Resources.Mesaje.EDSD_3122, WinSal.Resources.Mesaje.EDSD_3124) == System.Windows.Forms.DialogResult.No)
             {
                 return;
             }
@@ -31,12 +31,12 @@ namespace WinSal.Controls.Setari
             }
             catch (EduSalException ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Res.WinSal_Nom_Text.EDSD_3125, ex);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_3125, ex);
             }
             catch (Exception ex)
             {
                 Util.LogMessage(ex);
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Res.WinSal_Nom_Text.EDSD_3125, ex);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_3125, ex);
             }
         }
 
@@ -184,9 +184,9 @@ namespace WinSal.Controls.Setari
 
             // Functions depend on the month of the active event, so without one the function list
             // stays unbound and that filter cannot be set.
-            if (MainForm.ActiveEvent != null)
+            if (Globals.GetStatPersonal() != null)
             {
-                ddlFunctie.DataSource = new NomFunctieManager().Search(MainForm.ActiveEvent.LunaAn);
+                ddlFunctie.DataSource = new NomFunctieManager().Search(Globals.GetStatPersonal().LunaAn);
                 ddlFunctie.DataBind();
             }
 

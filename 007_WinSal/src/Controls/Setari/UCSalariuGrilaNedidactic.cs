@@ -76,8 +76,8 @@ namespace WinSal.Controls.Setari
         {
             // Answering No stops here and no update is attempted.
             if (
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_3122,
-                    LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_3124) == DialogResult.No)
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, WinSal.Resources.Mesaje.EDSD_3122,
+                    WinSal.Resources.Mesaje.EDSD_3124) == DialogResult.No)
                 return;
 
             try
@@ -86,12 +86,12 @@ namespace WinSal.Controls.Setari
             }
             catch (EduSalException ESD_Ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_3125, ESD_Ex);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_3125, ESD_Ex);
             }
             catch (Exception ex)
             {
                 Util.LogMessage(ex);
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_3125, ex);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_3125, ex);
             }
         }
 
@@ -123,13 +123,13 @@ namespace WinSal.Controls.Setari
                 }
                 catch (EduSalException ESD_Ex)
                 {
-                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_3131, ESD_Ex);
+                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_3131, ESD_Ex);
                     return;
                 }
                 catch (Exception ex)
                 {
                     Util.LogMessage(ex);
-                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_3131, ex);
+                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_3131, ex);
                     return;
                 }
             }

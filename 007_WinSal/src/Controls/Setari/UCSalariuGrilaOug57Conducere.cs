@@ -40,7 +40,7 @@ namespace WinSal.Controls.Setari
         private void btActualizareOnline_Click(object sender, EventArgs e)
         {
             // Trebuie sa ne confirme!!!
-            if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, EduSalDictionary.EDSD_3122, EduSalDictionary.EDSD_3124) == DialogResult.No)
+            if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, WinSal.Resources.Mesaje.EDSD_3122, WinSal.Resources.Mesaje.EDSD_3124) == DialogResult.No)
             {
                 return;
             }
@@ -51,14 +51,14 @@ namespace WinSal.Controls.Setari
             }
             catch (EduSalException ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Avertisment, EduSalDictionary.EDSD_3125, ex);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Avertisment, WinSal.Resources.Mesaje.EDSD_3125, ex);
             }
             catch (Exception ex)
             {
                 // Only unexpected exceptions are logged; EduSalException is only shown to the
                 // user.
                 Util.LogMessage(ex);
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Avertisment, EduSalDictionary.EDSD_3125, ex);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Avertisment, WinSal.Resources.Mesaje.EDSD_3125, ex);
             }
         }
 

@@ -80,7 +80,7 @@ namespace WinSal.Controls.Setari
         }
         private void dataGridView1_CellDoubleClick(object b, DataGridViewCellEventArgs e)
         {
-            _tipuriCm.EditFormulare();
+            _tipuriCm.EditTipCm();
         }
         public void LoadFormData()
         {
@@ -90,24 +90,24 @@ namespace WinSal.Controls.Setari
         }
         public void IncarcaNomenclatorOnline()
         {
-            if (WinSalUtils.VerificareConexiune.StaticCheckesiAfiseaza(true))
+            if (WinSal.Communication.WebServiceClient.DownloadTipuriCM(true))
             {
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Notificare, StringTable.Get(193070), StringTable.Get(193356));
                 TipuriCMManager manager = new TipuriCMManager();
                 // The grid is rebound only when the connection check passes; otherwise the old
                 // rows stay. A null current month passes null as the month to Search.
-                dataGridView1.DataSource = manager.Search(null, LunaHelper.GetLunaCurenta()?.LunaAn);
+                dataGridView1.DataSource = manager.Search(null, Globals.GetStatPersonal()?.LunaAn);
             }
         }
         public void IncarcaNomenclatorOffline(System.IO.FileStream fs)
         {
             // The online and offline paths differ only in this check; after it both requery the
             // same manager, so the grid shows stored data rather than the file's rows directly.
-            if (WinSalUtils.VerificareConexiune.CheckesiAfiseaza(fs, true))
+            if (WinSal.Communication.WebServiceClient.ImportTipuriCM(fs, true))
             {
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Notificare, StringTable.Get(193070), StringTable.Get(193356));
                 TipuriCMManager manager = new TipuriCMManager();
-                dataGridView1.DataSource = manager.Search(null, LunaHelper.GetLunaCurenta()?.LunaAn);
+                dataGridView1.DataSource = manager.Search(null, Globals.GetStatPersonal()?.LunaAn);
             }
         }
         /// <summary>

@@ -63,7 +63,7 @@ namespace WinSal.Controls.StatePLata
             // listener is attached.
             if (!m_AvoidUpdate && Selection_Changed != null)
             {
-                EventManager.STAT_PLATA_RECTIFICATIV = (Compute.StatePlataRow)m_CBRectificativ.SelectedItem;
+                Globals.SetStatPlata((Compute.StatePlataRow)m_CBRectificativ.SelectedItem);
                 Selection_Changed(this, new System.EventArgs());
             }
         }
@@ -75,22 +75,22 @@ namespace WinSal.Controls.StatePLata
                 // The dialog works on the current user's staff statement and month. On OK, the
                 // working item is reloaded before DataBind so that the newly generated statement
                 // becomes the selection.
-                if (new Forms.StatePlata.FrmGenerareRectificativ(EventManager.CURRENT_USER.IdStatPersonal,EventManager.CURRENT_USER.LunaAn).ShowDialog() == DialogResult.OK)
+                if (new WinSal.Forms.StatePlata.FrmGenerareRectificativ(Globals.GetStatPersonal().IdStatPersonal,Globals.GetStatPersonal().LunaAn).ShowDialog() == DialogResult.OK)
                 {
-                    EventManager.STAT_PLATA_RECTIFICATIV = new StatePlataManager().SelectWorkingItem(EventManager.CURRENT_USER.IdStatPersonal, null);
+                    Globals.SetStatPlata(new StatePlataManager().SelectWorkingItem(Globals.GetStatPersonal().IdStatPersonal, null));
                     DataBind();
                     Selection_Changed(this, new System.EventArgs());
                 }
             }
             catch (EduSalException ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, Resources.ResourceManager.GetString("EDSD_0263"), ex);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, Resources.Mesaje.ResourceManager.GetString("EDSD_0263"), ex);
             }
             catch (Exception ex)
             {
                 // Unexpected errors are wrapped in an action-specific message and logged.
                 // EduSalException is shown as it is and is not logged.
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, Resources.ResourceManager.GetString("EDSD_0263"), new Exception(Resources.ResourceManager.GetString("EDSD_3172"), ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, Resources.Mesaje.ResourceManager.GetString("EDSD_0263"), new Exception(Resources.Mesaje.ResourceManager.GetString("EDSD_3172"), ex));
                 WinSalUtils.Util.LogMessage(ex);
             }
 
@@ -100,21 +100,21 @@ namespace WinSal.Controls.StatePLata
         {
             try
             {
-                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Question, Resources.ResourceManager.GetString("EDSD_0233_HEADER"), Resources.ResourceManager.GetString("EDSD_0299")) == DialogResult.No)
+                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Question, Resources.Mesaje.ResourceManager.GetString("EDSD_0233_HEADER"), Resources.Mesaje.ResourceManager.GetString("EDSD_0299")) == DialogResult.No)
                     return;
                 StatePlataManager statPlataManager = new StatePlataManager();
-                statPlataManager.CloseRectificativ(EventManager.STAT_PLATA_RECTIFICATIV.IDStatPlata);
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Info, Resources.ResourceManager.GetString("EDSD_0026"), Resources.ResourceManager.GetString("EDSD_3173"));
+                statPlataManager.CloseRectificativ(Globals.GetStatPlata().IDStatPlata);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Info, Resources.Mesaje.ResourceManager.GetString("EDSD_0026"), Resources.Mesaje.ResourceManager.GetString("EDSD_3173"));
                 DataBind();
                 Selection_Changed(this, new System.EventArgs());
             }
             catch (EduSalException ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, Resources.ResourceManager.GetString("EDSD_0263"), ex);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, Resources.Mesaje.ResourceManager.GetString("EDSD_0263"), ex);
             }
             catch (Exception ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, Resources.ResourceManager.GetString("EDSD_0263"), new Exception(Resources.ResourceManager.GetString("EDSD_3174"), ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, Resources.Mesaje.ResourceManager.GetString("EDSD_0263"), new Exception(Resources.Mesaje.ResourceManager.GetString("EDSD_3174"), ex));
                 WinSalUtils.Util.LogMessage(ex);
             }
         }
@@ -123,24 +123,24 @@ namespace WinSal.Controls.StatePLata
         {
             try
             {
-                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Question, Resources.ResourceManager.GetString("EDSD_0233_HEADER"), Resources.ResourceManager.GetString("EDSD_3175")) == DialogResult.No)
+                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Question, Resources.Mesaje.ResourceManager.GetString("EDSD_0233_HEADER"), Resources.Mesaje.ResourceManager.GetString("EDSD_3175")) == DialogResult.No)
                     return;
-                WinSal.Classes.Core.StatePersonal.StatePlataDeleteManager.Init(EventManager.STAT_PLATA_RECTIFICATIV.IDStatPlata, true).Delete();
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Info, Resources.ResourceManager.GetString("EDSD_0026"), Resources.ResourceManager.GetString("EDSD_3176"));
+                WinSal.Classes.Core.StatePersonal.StatePlataDeleteManager.Init(Globals.GetStatPlata().IDStatPlata, true).Delete();
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Info, Resources.Mesaje.ResourceManager.GetString("EDSD_0026"), Resources.Mesaje.ResourceManager.GetString("EDSD_3176"));
                 // The statement is reselected from the working item before rebinding, because the
                 // previous ID may no longer be listed.
-                EventManager.STAT_PLATA_RECTIFICATIV = new StatePlataManager().SelectWorkingItem(EventManager.CURRENT_USER.IdStatPersonal, null);
+                Globals.SetStatPlata(new StatePlataManager().SelectWorkingItem(Globals.GetStatPersonal().IdStatPersonal, null));
                 DataBind();
                 Selection_Changed(this, new System.EventArgs());
 
             }
             catch (EduSalException ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, Resources.ResourceManager.GetString("EDSD_0263"), ex);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, Resources.Mesaje.ResourceManager.GetString("EDSD_0263"), ex);
             }
             catch (Exception ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, Resources.ResourceManager.GetString("EDSD_0263"), new Exception(Resources.ResourceManager.GetString("EDSD_3177"), ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, Resources.Mesaje.ResourceManager.GetString("EDSD_0263"), new Exception(Resources.Mesaje.ResourceManager.GetString("EDSD_3177"), ex));
                 WinSalUtils.Util.LogMessage(ex);
             }
         }
@@ -151,11 +151,11 @@ namespace WinSal.Controls.StatePLata
             {
                 // Only a closed statement is reopened. In any other state the click does nothing
                 // and shows no message.
-                if (EventManager.STAT_PLATA_RECTIFICATIV != null && EventManager.STAT_PLATA_RECTIFICATIV.Stare == (int)WinSalUtils.Util.StatusStat.Inchis)
+                if (Globals.GetStatPlata() != null && Globals.GetStatPlata().Stare == (int)WinSalUtils.Util.StatusStat.Inchis)
                 {
                     StatOpenManager statOpen = new StatOpenManager();
-                    statOpen.OpenRectificativ(EventManager.STAT_PLATA_RECTIFICATIV.IDStatPlata);
-                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Info, Resources.ResourceManager.GetString("EDSD_0026"), Resources.ResourceManager.GetString("EDSD_3178"));
+                    statOpen.OpenRectificativ(Globals.GetStatPlata().IDStatPlata);
+                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Info, Resources.Mesaje.ResourceManager.GetString("EDSD_0026"), Resources.Mesaje.ResourceManager.GetString("EDSD_3178"));
                     DataBind();
                     Selection_Changed(this, new System.EventArgs());
                 }
@@ -163,11 +163,11 @@ namespace WinSal.Controls.StatePLata
             }
             catch (WinSal.Classes.EduSalException ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, Resources.ResourceManager.GetString("EDSD_0263"), ex);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, Resources.Mesaje.ResourceManager.GetString("EDSD_0263"), ex);
             }
             catch (Exception ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, Resources.ResourceManager.GetString("EDSD_0263"), new Exception(Resources.ResourceManager.GetString("EDSD_3179"), ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, Resources.Mesaje.ResourceManager.GetString("EDSD_0263"), new Exception(Resources.Mesaje.ResourceManager.GetString("EDSD_3179"), ex));
                 WinSalUtils.Util.LogMessage(ex);
             }
 
@@ -195,19 +195,19 @@ namespace WinSal.Controls.StatePLata
             m_AvoidUpdate = true;
             m_CBRectificativ.Items.Clear();
             int? index = null;
-            if (EventManager.CURRENT_USER != null)
+            if (Globals.GetStatPersonal() != null)
             {
-                List<Compute.StatePlataRow> CBData = new StatePlataManager().Search(EventManager.CURRENT_USER.IdStatPersonal, null, null, (Compute.TipStatDePlata?)null, "ID_STAT_PLATA ASC");
+                List<Compute.StatePlataRow> CBData = new StatePlataManager().Search(Globals.GetStatPersonal().IdStatPersonal, null, null, (Compute.TipStatDePlata?)null, "ID_STAT_PLATA ASC");
                 int itemIndex = 0;
                 foreach (Compute.StatePlataRow statPlata in CBData)
                 { 
-                    if (statPlata.TipStatPlata == (int)WinSalUtils.Util.TipStatDePlata.Rectificativ || statPlata.TipStatPlata == (int)WinSalUtils.Util.TipStatDePlata.Rectificativ_Cu_Suma_0)
+                    if (statPlata.TipStatPlata == (int)Compute.TipStatDePlata.Rectificativ || statPlata.TipStatPlata == (int)Compute.TipStatDePlata.Rectificativ_Cu_Suma_0)
                     {
                         // Numbered among corrective statements only, from zero: for rows of type
                         // normal, corrective, corrective, the two corrective ones get 0 and 1.
                         statPlata.ItemIndex = itemIndex++; 
-                        if (EventManager.STAT_PLATA_RECTIFICATIV != null &&
-                            EventManager.STAT_PLATA_RECTIFICATIV.IDStatPlata == statPlata.IDStatPlata)
+                        if (Globals.GetStatPlata() != null &&
+                            Globals.GetStatPlata().IDStatPlata == statPlata.IDStatPlata)
                         {
                             // Read before the Add, so it equals the position this item is about to
                             // take.
@@ -220,7 +220,7 @@ namespace WinSal.Controls.StatePLata
             // Keeps the shared current statement selected if it is in the list, otherwise selects
             // the last entry. With an empty list this is -1, which leaves nothing selected. The
             // change is not reported because m_AvoidUpdate is still true, so callers that want a
-            // new statement selected set EventManager.STAT_PLATA_RECTIFICATIV before calling
+            // new statement selected set Globals.GetStatPlata() before calling
             // DataBind.
             m_CBRectificativ.SelectedIndex = index ?? m_CBRectificativ.Items.Count - 1;
             // Choosing a statement only makes sense when there are at least two.
@@ -239,7 +239,7 @@ namespace WinSal.Controls.StatePLata
         {            
             m_AvoidUpdate = true;
             ButtonsLock();
-            if(EventManager.STAT_PLATA_RECTIFICATIV!=null)
+            if(Globals.GetStatPlata()!=null)
             {
                 btnGenerare.Enabled = true;
                 for (int i = 0; i < m_CBRectificativ.Items.Count; i++)
@@ -251,19 +251,19 @@ namespace WinSal.Controls.StatePLata
                     // in the list and is a plain corrective statement. A zero-sum corrective
                     // statement leaves them disabled.
                     if (i == m_CBRectificativ.Items.Count - 1
-                        && tmpStat.IDStatPlata == EventManager.STAT_PLATA_RECTIFICATIV.IDStatPlata
-                        && tmpStat.TipStatPlata  == (int)WinSalUtils.Util.TipStatDePlata.Rectificativ 
+                        && tmpStat.IDStatPlata == Globals.GetStatPlata().IDStatPlata
+                        && tmpStat.TipStatPlata  == (int)Compute.TipStatDePlata.Rectificativ 
                         )
                     {
                         // Reopen and close are mutually exclusive: one is enabled exactly when the
                         // other is not.
-                        btnDeschide.Enabled = EventManager.STAT_PLATA_RECTIFICATIV.Stare == (int)WinSalUtils.Util.StatusStat.Inchis;
-                        btnInchide.Enabled = !(EventManager.STAT_PLATA_RECTIFICATIV.Stare == (int)WinSalUtils.Util.StatusStat.Inchis);
+                        btnDeschide.Enabled = Globals.GetStatPlata().Stare == (int)WinSalUtils.Util.StatusStat.Inchis;
+                        btnInchide.Enabled = !(Globals.GetStatPlata().Stare == (int)WinSalUtils.Util.StatusStat.Inchis);
                         // Adding people needs an open statement, and is still allowed when
                         // Utilizabil is anything other than false.
-                        btnAdauga.Enabled = EventManager.STAT_PLATA_RECTIFICATIV.Stare == (int)WinSalUtils.Util.StatusStat.Deschis && !(tmpStat.Utilizabil == false);
-                        btnStergeStatPlata.Enabled = !(EventManager.STAT_PLATA_RECTIFICATIV.Stare == (int)WinSalUtils.Util.StatusStat.Inchis);
-                        btnSincronizeaza.Enabled = !(EventManager.STAT_PLATA_RECTIFICATIV.Stare == (int)WinSalUtils.Util.StatusStat.Inchis);
+                        btnAdauga.Enabled = Globals.GetStatPlata().Stare == (int)WinSalUtils.Util.StatusStat.Deschis && !(tmpStat.Utilizabil == false);
+                        btnStergeStatPlata.Enabled = !(Globals.GetStatPlata().Stare == (int)WinSalUtils.Util.StatusStat.Inchis);
+                        btnSincronizeaza.Enabled = !(Globals.GetStatPlata().Stare == (int)WinSalUtils.Util.StatusStat.Inchis);
                     }
                 }
             }
@@ -273,9 +273,9 @@ namespace WinSal.Controls.StatePLata
         private void btnAdauga_Click(object sender, EventArgs e)
         {
             // People can be added only once the institution has a unit type other than zero.
-            if (!EventManager.CURRENT_INSTITUTION.TipUnitate.HasValue || EventManager.CURRENT_INSTITUTION.TipUnitate == 0)
+            if (!Globals.GetSetariScoala().TipUnitate.HasValue || Globals.GetSetariScoala().TipUnitate == 0)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, Resources.ResourceManager.GetString("EDSD_2607"), Resources.ResourceManager.GetString("EDSD_2520"));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, Resources.Mesaje.ResourceManager.GetString("EDSD_2607"), Resources.Mesaje.ResourceManager.GetString("EDSD_2520"));
                 return;
             }
             if (AdaugaPersoana != null)
@@ -288,15 +288,15 @@ namespace WinSal.Controls.StatePLata
             {
                 // This is checked again here because the button state may be stale by the time of
                 // the click.
-                if (EventManager.STAT_PLATA_RECTIFICATIV == null || EventManager.STAT_PLATA_RECTIFICATIV.Stare == (int)WinSalUtils.Util.StatusStat.Inchis)
+                if (Globals.GetStatPlata() == null || Globals.GetStatPlata().Stare == (int)WinSalUtils.Util.StatusStat.Inchis)
                 {
-                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, Resources.ResourceManager.GetString("EDSD_0263"), "Statul de plată rectificativ trebuie să fie deschis pentru sincronizare.");
+                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, Resources.Mesaje.ResourceManager.GetString("EDSD_0263"), "Statul de plată rectificativ trebuie să fie deschis pentru sincronizare.");
                     return;
                 }
                 string mesaj = "Doriți sincronizarea statului de plată rectificativ cu declarația?";
                 if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Question, "Sincronizare", mesaj) == DialogResult.Yes)
                 {
-                    new StatPlataRectificativSyncManager().Sync(EventManager.STAT_PLATA_RECTIFICATIV);
+                    new StatPlataRectificativSyncManager().Sync(Globals.GetStatPlata());
                     EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Info, "Sincronizare", "Sincronizarea s-a realizat cu succes.");
                     // Only the button state is refreshed. The combo box list is not rebound after
                     // a sync.
@@ -305,7 +305,7 @@ namespace WinSal.Controls.StatePLata
             }
             catch (Exception ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, Resources.ResourceManager.GetString("EDSD_0263"), new Exception(Resources.ResourceManager.GetString("EDSD_3138"), ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, Resources.Mesaje.ResourceManager.GetString("EDSD_0263"), new Exception(Resources.Mesaje.ResourceManager.GetString("EDSD_3138"), ex));
                 WinSalUtils.Util.LogMessage(ex);
             }
         }

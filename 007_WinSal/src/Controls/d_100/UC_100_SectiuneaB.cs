@@ -29,9 +29,9 @@ namespace WinSal.Controls.d_100
 			gWk.Columns["cod_oblig"].Visible = false;
 		}
 
-		public void SetFormData(Declaratie100Brametec dUnicaBrametec)
+		public void SetFormData(Declaratie100Edusal dUnicaBrametec)
 		{
-			var cm = new DecimalManager(Declaratie100Brametec.PrecisionBanuti);
+			var cm = new DecimalManager(SelneRia.Cache.RunningCulture);
 
 			var obligatii = dUnicaBrametec.D100;
 
@@ -90,7 +90,7 @@ namespace WinSal.Controls.d_100
 			lTotalSumaPlataValue.Text = sumaTotala.ToString();
 		}
 
-		public void ReadFormData(Declaratie100Brametec declaratieUnica)
+		public void ReadFormData(Declaratie100Edusal declaratieUnica)
 		{
 			var lOblig = new List<ObligatieType>();
 			// Only rows with a due sum above zero are written back; when none qualify, the

@@ -9,7 +9,6 @@ using WinSal.Classes.Core.Avans;
 using System.Collections.Generic;
 using WinSal.Classes.Core.StatePersonal;
 using Compute;
-using Compute.Sender;
 using System.IO;
 
 namespace EDUSAL.Controls
@@ -255,11 +254,10 @@ namespace EDUSAL.Controls
 				// With the current month in the paid state this button reopens it; otherwise it
 				// initializes the month picked in the combos.
 				if (Globals.GetStatPersonal() != null &&
-					Globals.GetStatPersonal().Stare == (int)WinSalUtils.Util.StatusStat.Plata)
+					Globals.GetStatPersonal().Stare == (int)WinSalUtils.Util.StatusStat.Inchis)
 				{
-					StatePlataManager mgr = new StatePlataManager();
-					List<StatePlataRow> list = mgr.Search(Globals.GetStatPersonal().IdStatPersonal, null, null,
-						TipStatDePlata.Avansuri);
+					StateAvansManager mgr = new StateAvansManager();
+					List<StateAvansRow> list = mgr.Search(Globals.GetStatPersonal().IdStatPersonal);
 					// Reopening is refused while any advance payment sheet exists for this month.
 					if (list.Count > 0)
 					{
@@ -339,7 +337,7 @@ namespace EDUSAL.Controls
             }
 
             if (lstSATotal.Count == 1 &&
-                lstSATotal[0].Stare == (int)WinSalUtils.Util.StatusStat.Plata)
+                lstSATotal[0].Stare == (int)WinSalUtils.Util.StatusStat.Inchis)
             {
                 WinSalUtils.WinSalMessBox.Show(WinSalUtils.WinSalMessBox.TipMesaj.Error, "Eroare",
                     "Nu se poate şterge luna curentă deoarece există un stat de avans plătit");
@@ -359,23 +357,13 @@ namespace EDUSAL.Controls
 			string suffix = String.Format("DEL_{0}_{1}", m_cbMonth.SelectedItem.ToString(), m_cbYear.SelectedValue);
 			WinSalUtils.Util.BackupDB(suffix);
 
-			// Payment sheet, month state and advance sheet are each deleted only if the session
-			// holds one, in that order.
-			if (Globals.GetStatPlata() != null)
-			{
-				StatePlataManager mgrp = new StatePlataManager();
-				mgrp.Delete(Globals.GetStatPlata().IDStatPlata);
-			}
-
+			// The month state goes with its payment and advance sheets, if the session holds them,
+			// in one transaction (StatDeleteManager; an id of 0 skips that sheet).
 			if (Globals.GetStatPersonal() != null)
 			{
-				StatePersonalManager mgr = new StatePersonalManager();
-				mgr.Delete(Globals.GetStatPersonal().IdStatPersonal);
-			}
-			if (Globals.GetStatAvans() != null)
-			{
-				StateAvansManager mgrs = new StateAvansManager();
-				mgrs.Delete(Globals.GetStatAvans().IDStatAvans);
+				new WinSal.Classes.Core.Stat.StatDeleteManager().Delete(Globals.GetStatPersonal().IdStatPersonal,
+					Globals.GetStatPlata() != null ? Globals.GetStatPlata().IDStatPlata : 0,
+					Globals.GetStatAvans() != null ? Globals.GetStatAvans().IDStatAvans : 0);
 			}
 
 			DisplayInfoMessage(String.Format(WinSal.Resources.ErrorMessages.DeleteDone, m_cbMonth.SelectedItem.ToString(), m_cbYear.SelectedValue));
@@ -460,7 +448,7 @@ namespace EDUSAL.Controls
 				// 2014 allows January 2015.
 				StatePersonalRow item = (new StatePersonalManager()).SelectWorkingItem();
 				SalButtonInitializare.Enabled = item == null || 
-                    (item.Stare == (int)WinSalUtils.Util.StatusStat.Plata &&
+                    (item.Stare == (int)WinSalUtils.Util.StatusStat.Inchis &&
 					  item.LunaAn.AddMonths(1).Year == this.SelectedYear &&
 					  item.LunaAn.AddMonths(1).Month == this.SelectedMonth);
                
@@ -487,7 +475,7 @@ namespace EDUSAL.Controls
 			{
 				switch (personalState.Stare)
 				{
-					case (int)WinSalUtils.Util.StatusStat.Plata:
+					case (int)WinSalUtils.Util.StatusStat.Inchis:
 						StatePersonalRow item = other.SelectLastWorkingItem();
 						// Reopening is offered only for the latest working month or a later one,
 						// and never while a rectifying sheet exists.
@@ -496,26 +484,19 @@ namespace EDUSAL.Controls
 						SalButtonInchidere.Enabled = false;
 						SalButtonSterge.Enabled = false;
 						return;
-					case (int)WinSalUtils.Util.StatusStat.Deschis:
+					// Every state before the close counts as open: sending and approval happen
+					// inside it, and UpdateStatus closes only an approved month.
+					case (int)WinSalUtils.Util.StatusStat.InLucru:
+					case (int)WinSalUtils.Util.StatusStat.Trimis:
+					case (int)WinSalUtils.Util.StatusStat.Aprobat:
+					case (int)WinSalUtils.Util.StatusStat.Respins:
 						SalButtonInitializare.Enabled = false;
 						SetButtonInit(true);
-						// Closing needs an open, usable payment sheet and no open advance dated in
-						// this same month.
-						SalButtonInchidere.Enabled = (platasState != null && platasState.Stare == (int)WinSalUtils.Util.StatusStat.Deschis && platasState.Utilizabil != false
+						// Closing needs an approved, usable payment sheet (as UpdateStatus does) and
+						// no open advance dated in this same month.
+						SalButtonInchidere.Enabled = (platasState != null && platasState.Stare == (int)WinSalUtils.Util.StatusStat.Aprobat && platasState.Utilizabil != false
 							&& (Globals.GetDataAvans() == null || Globals.GetDataAvans().Value.Year != Globals.GetStatPersonal().LunaAn.Year
 							|| Globals.GetDataAvans().Value.Month != Globals.GetStatPersonal().LunaAn.Month));
-						SalButtonSterge.Enabled = true;
-						return;
-					case (int)WinSalUtils.Util.StatusStat.Inchis:
-						SalButtonInitializare.Enabled = false;
-						SetButtonInit(true);
-						SalButtonInchidere.Enabled = false;
-						SalButtonSterge.Enabled = true;
-						return;
-					case (int)WinSalUtils.Util.StatusStat.Avans:
-						SalButtonInitializare.Enabled = false;
-						SetButtonInit(true);
-						SalButtonInchidere.Enabled = false;
 						SalButtonSterge.Enabled = true;
 						return;
 				}

@@ -32,7 +32,7 @@ namespace WinSal.Forms.OUG48
         public override void OnSetRDLC(UIVersion version)
         {
             Version = version;
-            RDLCString = ReportEngineStream.GetRDLCString(UIVersion.VERSION_OUG48_HG_NEC, ReportEngine.ReportKeys[TipRaportEnum.NecesarPlatiHGOUG48.ToString()]);
+            RDLCString = ReportEngineStream.GetRDLCString(version, ReportEngine.ReportKeys[TipRaportEnum.NecesarPlatiHGOUG48.ToString()]);
         }
 
         public override void OnLoadDataSources()

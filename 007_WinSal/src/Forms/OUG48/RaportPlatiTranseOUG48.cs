@@ -53,23 +53,23 @@ namespace WinSal.Forms.OUG48
             // threshold, or an older layout would replace a newer one.
             if ((int)WinSal.Classes.Globals.GetUIVersion() < 177)
             {
-                this.RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.VERSION_OUG48_HG, ReportEngine.ReportKeys[TipRaportEnum.PlatiTranseHGOUG48.ToString()]);
+                this.RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(version, ReportEngine.ReportKeys[TipRaportEnum.PlatiTranseHGOUG48.ToString()]);
             }
             else
             {
-                this.RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.VERSION_OUG48_HG_2, ReportEngine.ReportKeys[TipRaportEnum.NecesarPlatiCorectie.ToString()]);
+                this.RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.Ver2_42, ReportEngine.ReportKeys[TipRaportEnum.NecesarPlatiCorectie.ToString()]);
             }
 
             // From 197 on, this replaces the layout chosen above. The report key stays
             // NecesarPlatiCorectie and only the layout version changes.
             if ((int)WinSal.Classes.Globals.GetUIVersion() >= 197)
             {
-                this.RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.VERSION_OUG48_HGCORRENTA1, ReportEngine.ReportKeys[TipRaportEnum.NecesarPlatiCorectie.ToString()]);
+                this.RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.Ver2_45_4, ReportEngine.ReportKeys[TipRaportEnum.NecesarPlatiCorectie.ToString()]);
             }
 
             if ((int)WinSal.Classes.Globals.GetUIVersion() >= 217)
             {
-                this.RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.VERSION_OUG48_HGCORRENTA2, ReportEngine.ReportKeys[TipRaportEnum.NecesarPlatiCorectie.ToString()]);
+                this.RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.Ver2_47_12, ReportEngine.ReportKeys[TipRaportEnum.NecesarPlatiCorectie.ToString()]);
             }
         }
 

@@ -11,6 +11,7 @@ namespace WinSal.Forms.Utilitare
 	using Compute.Pontaj;
 	using Compute.Row;
 	using Compute.Row.CO;
+	using WinSal.Classes;
 	using WinSal.Classes.Core;
 	using WinSal.Classes.Core.AnScolar;
 	using WinSal.Classes.Core.Nomenclatures;
@@ -221,7 +222,7 @@ namespace WinSal.Forms.Utilitare
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private FrmPlanificareCOAnCalendaristic()
 		{
-			zANS2WqReQHdO3DjOUW.bU4X21qSkRrmnjLmN9Y.cNi1GqWzY3RSB();
+			WinSal.Classes.Core.SystemParameters.AssemblyDynamic.Load();
 			this.luni = new List<string>
 			{
 				sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(404166),
@@ -243,7 +244,7 @@ namespace WinSal.Forms.Utilitare
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public FrmPlanificareCOAnCalendaristic(PlanificareCORow entity) : this()
 		{
-			zANS2WqReQHdO3DjOUW.bU4X21qSkRrmnjLmN9Y.cNi1GqWzY3RSB();
+			WinSal.Classes.Core.SystemParameters.AssemblyDynamic.Load();
 			this.planificare = entity;
 		}
 
@@ -261,7 +262,7 @@ namespace WinSal.Forms.Utilitare
 			// Data is loaded before the hash manager takes its snapshot, so the loaded values
 			// become the unmodified baseline and Save starts in the state InitForm left it.
 			this.LoadData();
-			this.formHashManager = FormHashManager.Init(this);
+			this.formHashManager = FormHashManager.Initialize(this);
 			this.formHashManager.OnHashChanged += new System.EventHandler(this.FormHashManager_OnHashChanged);
 			// Month handlers are attached only after LoadData, so filling the boxes does not fire
 			// twelve recomputations of the totals.
@@ -313,7 +314,7 @@ namespace WinSal.Forms.Utilitare
 		{
 			this.txtNumeAngajat.Text = this.planificare.Nume + sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(8116) + this.planificare.Prenume;
 			this.PerioadaCO = PerioadaCOManager.Get(this.planificare.PerioadaId);
-			StatePersonalRow statePersonalRow = EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.rZWQp1s5YXL();
+			StatePersonalRow statePersonalRow = Globals.GetStatPersonal();
 			// The period counts as active only when the current payroll month lies inside the
 			// leave period and the payroll state is one of 1 to 4. Otherwise every month box stays
 			// disabled and Save is off.
@@ -364,7 +365,7 @@ namespace WinSal.Forms.Utilitare
 		{
 			// This snapshot of the current month's planned days is taken before any edit.
 			// ValidateForm compares the new value against it.
-			this.ZilePlanificateLunaCurenta = this.planificare.GetPValue(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.rZWQp1s5YXL().LunaAn.Month);
+			this.ZilePlanificateLunaCurenta = this.planificare.GetPValue(Globals.GetStatPersonal().LunaAn.Month);
 			this.txtTotalCO.SetInt32Value(this.planificare.TotalCO);
 			this.txtCOCfContract.SetInt32Value(this.planificare.COCfContract);
 			this.txtCORestante.SetInt32Value(this.planificare.CORestante);
@@ -455,7 +456,7 @@ namespace WinSal.Forms.Utilitare
 				}
 				// Picks the value of the box tagged with the current payroll month. It stays 0 if
 				// no month matches.
-				if ((System.DateTime)list[i].Tag == EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.rZWQp1s5YXL().LunaAn)
+				if ((System.DateTime)list[i].Tag == Globals.GetStatPersonal().LunaAn)
 				{
 					zileLunaCurenta = list[i].GetInt32Value();
 				}
@@ -481,7 +482,7 @@ namespace WinSal.Forms.Utilitare
 				{
 					// The person is looked up in the current personnel list by CNP and then
 					// matched on PersoanaGuid.
-					Compute.PersoaneRow personaRow = new xhxPOTNrROIB6tKByrw.tv8DmwNCQ6i6KA4Zu19().dMRtNZGsfrp(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.rZWQp1s5YXL().IdStatPersonal, null, this.planificare.CNP).FirstOrDefault<Compute.PersoaneRow>(p => p.PersoanaGuid == this.planificare.PersoanaGuid);
+					Compute.PersoaneRow personaRow = new WinSal.Classes.Core.StatePersonal.PersoaneManager().Search(Globals.GetStatPersonal().IdStatPersonal, null, this.planificare.CNP).FirstOrDefault<Compute.PersoaneRow>(p => p.PersoanaGuid == this.planificare.PersoanaGuid);
 					if (!personaRow.DataSuspendarii.HasValue)
 					{
 						this.errorProvider.SetError(this.ddlMotivReplanificare, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(404772));
@@ -509,47 +510,47 @@ namespace WinSal.Forms.Utilitare
 			{
 				if (!this.ValidateForm())
 				{
-					EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Atentionare, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(404864), LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0005);
+					EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Atentionare, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(404864), WinSal.Resources.Mesaje.EDSD_0005);
 				}
 				else
 				{
 					StatPlataNewVersionManager statPlataNewVersionManager = null;
 					// The version check happens before anything is written, so answering No leaves
 					// the plan, the timesheet and the payroll untouched.
-					if (EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ() != null)
+					if (Globals.GetStatPlata() != null)
 					{
-						statPlataNewVersionManager = StatPlataNewVersionManager.Init(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ().IDStatPlata, false, true);
+						statPlataNewVersionManager = StatPlataNewVersionManager.Init(Globals.GetStatPlata().IDStatPlata, false, true);
 						if (statPlataNewVersionManager.NewVersionRequired() && EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(404864), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(404906)) == DialogResult.No)
 						{
 							return;
 						}
 					}
-					DataAccess dataAccess = new DataAccess(GvCspS8TvxeGotUOgWm.JGB7pJ8fg0l2EkOEUQl.FylttWPcbpB());
+					DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 					// Saving always marks the plan valid. This is what makes RechemareRequired
 					// apply the next time the dialog is opened for this plan.
 					PlanificareCORow planificareCORow = this.ReadFormData();
 					planificareCORow.Valid = true;
 					PlanificareCOManager.SaveOrUpdate(planificareCORow, dataAccess);
-					if (EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ() != null)
+					if (Globals.GetStatPlata() != null)
 					{
 						// Timesheet and payroll are touched only when a payroll statement is open
 						// and the employee appears in it.
-						StatPlataDetaliiRow statPlataDetaliiRow = new StatPlataDetaliiManager().SearchWithNoJoin(new int?(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ().IDStatPlata), null, new System.Guid?(this.planificare.PersoanaGuid)).FirstOrDefault<StatPlataDetaliiRow>();
+						StatPlataDetaliiRow statPlataDetaliiRow = new StatPlataDetaliiManager().SearchWithNoJoin(new int?(Globals.GetStatPlata().IDStatPlata), null, new System.Guid?(this.planificare.PersoanaGuid)).FirstOrDefault<StatPlataDetaliiRow>();
 						if (statPlataDetaliiRow != null)
 						{
 							PontajManager pontajManager = new PontajManager();
-							(from f in pontajManager.Search(new int?(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ().IDStatPlata), new int?(statPlataDetaliiRow.IDPersoana))
+							(from f in pontajManager.Search(new int?(Globals.GetStatPlata().IDStatPlata), new int?(statPlataDetaliiRow.IDPersoana))
 							where this.planificare.IncadrareGuid != null && f.IncadrareGuid != null && f.IncadrareGuid == this.planificare.IncadrareGuid || this.planificare.IncadrareGuid == null && f.EsteIncadrareaPrincipala
 							select f).ToList<PontajRow>().ForEach(delegate(PontajRow p)
 							{
 								// Only the current payroll month's planned days are copied into
 								// the timesheet. Other months are left alone.
-								p.ZileConcediuDeOdihna = this.planificare.GetPValue(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.rZWQp1s5YXL().LunaAn.Month);
+								p.ZileConcediuDeOdihna = this.planificare.GetPValue(Globals.GetStatPersonal().LunaAn.Month);
 								pontajManager.Update(p, dataAccess);
 							});
 							// The payroll is recomputed for this one person only, after the
 							// timesheet update, so the new leave days are used.
-							new StatPlataComputeManager().Compute(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.rZWQp1s5YXL(), EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ(), statPlataDetaliiRow.IDPersoana, GvCspS8TvxeGotUOgWm.JGB7pJ8fg0l2EkOEUQl.FylttWPcbpB());
+							new StatPlataComputeManager().Compute(Globals.GetStatPersonal(), Globals.GetStatPlata(), statPlataDetaliiRow.IDPersoana, WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 						}
 					}
 					// The new version is created after the save and recompute, using the same data

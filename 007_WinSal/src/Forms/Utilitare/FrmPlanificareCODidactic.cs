@@ -75,7 +75,7 @@ namespace WinSal.Forms.Utilitare
             // The snapshot is taken after SetFormData so that it holds the loaded values. The
             // TextChanged handlers are attached only afterwards, so filling the boxes does not
             // trigger recalculation.
-            FormHash = FormHashManager.CreateCopy(this);
+            FormHash = FormHashManager.Initialize(this);
 
             txtLuna01.TextChanged += new EventHandler(ValueChanged);
             txtLuna02.TextChanged += new EventHandler(ValueChanged);
@@ -444,7 +444,7 @@ namespace WinSal.Forms.Utilitare
             {
                 if (!ValidareInput())
                 {
-                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Warning, "Planificare CO Didactic", MesajeResources.EDSD_0005);
+                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Warning, "Planificare CO Didactic", WinSal.Resources.Mesaje.EDSD_0005);
                     return;
                 }
 
@@ -460,7 +460,7 @@ namespace WinSal.Forms.Utilitare
                     }
                 }
 
-                DataAccess transaction = new DataAccess(RuntimeSession.Session.DataSourceEdu);
+                DataAccess transaction = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
                 // Reuses the existing re-planning row for this month, or creates one. It is saved
                 // every time, even with reason 0, so that there is one row per plan per month.
@@ -496,7 +496,7 @@ namespace WinSal.Forms.Utilitare
                         });
                         // Pay is recomputed only after the timesheets are updated, so the new
                         // leave days are included.
-                        new StatPlataComputeManager().Compute(Globals.GetStatPersonal(), Globals.GetStatPlata(), spd.IDPersoana, RuntimeSession.Session.DataSourceEdu);
+                        new StatPlataComputeManager().Compute(Globals.GetStatPersonal(), Globals.GetStatPlata(), spd.IDPersoana, WinSal.Classes.Database.DatabaseHelper.GetWrapper());
                     }
 
                 }

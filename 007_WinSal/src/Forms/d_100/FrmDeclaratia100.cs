@@ -15,7 +15,7 @@ using StatusStat = WinSalUtils.Util.StatusStat;
 
 namespace WinSal.Forms.d_100
 {
-    public class FrmDeclaratia100 : FrmBrametec
+    public class FrmDeclaratia100 : FrmEdusal
     {
         private StatusStat _statusynrc;
 
@@ -24,7 +24,7 @@ namespace WinSal.Forms.d_100
         private int _idDeclaratie;
         private string _lastXml;
         int _version;
-        private Declaratie100Brametec _oDeclaratieUnica;
+        private Declaratie100Edusal _oDeclaratieUnica;
 
         private System.ComponentModel.IContainer components = null;
         private SalButton B_iesire;
@@ -49,7 +49,7 @@ namespace WinSal.Forms.d_100
             Util.SetScreenMaxSize(this);
             this.FormClosing += new FormClosingEventHandler(FrmDeclaratia100_FormClosing);
         }
-        public FrmDeclaratia100(int statPlataId, Declaratie100Brametec declaratieUnica, int declaratieId) : this()
+        public FrmDeclaratia100(int statPlataId, Declaratie100Edusal declaratieUnica, int declaratieId) : this()
         {
             this.statPlataId = statPlataId;
             _oDeclaratieUnica = declaratieUnica;
@@ -116,13 +116,13 @@ namespace WinSal.Forms.d_100
             }
             try
             {
-                // Validation comes before saving, so an invalid form throws BrameTecException and
+                // Validation comes before saving, so an invalid form throws EduSalException and
                 // nothing is written.
                 ValidateFormData();
                 SaveData();
                 BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Informare, "Informare", "D100 a fost salvat!");
             }
-            catch (BrameTecException ex)
+            catch (EduSalException ex)
             {
                 BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Critica, Mesaje.EDSD_0126_HEADER, ex);
             }
@@ -147,7 +147,7 @@ namespace WinSal.Forms.d_100
             // An id of 0 means none is left, and the form closes instead of showing empty data.
             Declaratia100Manager mg = new Declaratia100Manager();
             mg.Delete(_idDeclaratie);
-            _oDeclaratieUnica = mg.SelectWorkingItem(Session.Instance.IdStatPersonal, out _idDeclaratie);
+            _oDeclaratieUnica = mg.SelectWorkingItem(Globals.GetStatPersonal().IdStatPersonal, out _idDeclaratie);
             if (_idDeclaratie == 0)
             {
                 this.Close();
@@ -182,7 +182,7 @@ namespace WinSal.Forms.d_100
                     }
                 }
             }
-            catch (BrameTecException ex)
+            catch (EduSalException ex)
             {
                 BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Critica, Mesaje.EDSD_0126_HEADER, ex);
             }
@@ -199,7 +199,7 @@ namespace WinSal.Forms.d_100
             {
                 ValidateFormData();
             }
-            catch (BrameTecException ex)
+            catch (EduSalException ex)
             {
                 BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Critica, Mesaje.EDSD_0126_HEADER, ex);
             }
@@ -219,7 +219,7 @@ namespace WinSal.Forms.d_100
                 RecalculeazaD100(_oDeclaratieUnica);
                 BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Informare, "Recalculare finalizata!", "Informare");
             }
-            catch (BrameTecException ex)
+            catch (EduSalException ex)
             {
                 BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Critica, Mesaje.EDSD_0126_HEADER, ex);
             }
@@ -237,7 +237,7 @@ namespace WinSal.Forms.d_100
         {
             _idDeclaratie = 0;
             Declaratie100Type d100 = new Declaratie100Type();
-            _oDeclaratieUnica = new Declaratie100Brametec(d100);
+            _oDeclaratieUnica = new Declaratie100Edusal(d100);
             _oDeclaratieUnica.D100.Version = _version + 1;
             SetFormData(_oDeclaratieUnica);
             // Deleting is turned off because the new version has no stored row yet.
@@ -252,14 +252,14 @@ namespace WinSal.Forms.d_100
             SetFormData(_oDeclaratieUnica);
         }
         /// <summary>
-        /// Citeste datele din form intr-un obiect de tip Declaratie100Brametec
+        /// Citeste datele din form intr-un obiect de tip Declaratie100Edusal
         /// </summary>
         /// <returns></returns>
-        private Declaratie100Brametec ReadFormData()
+        private Declaratie100Edusal ReadFormData()
         {
             // Each call builds a new object, so the result reflects only what the sections hold
             // now.
-            Declaratie100Brametec d100 = new Declaratie100Brametec(new Declaratie100Type());
+            Declaratie100Edusal d100 = new Declaratie100Edusal(new Declaratie100Type());
             // This value is set before the sections read their data and stays only if none of them
             // overwrites luna.
             d100.D100.luna = "999999";
@@ -274,7 +274,7 @@ namespace WinSal.Forms.d_100
             _oDeclaratieUnica = ReadFormData();
             WinSal.Classes.DataMapper.d_100.Declaratia100Row dcl = new WinSal.Classes.DataMapper.d_100.Declaratia100Row();
             dcl.Xml = this._oDeclaratieUnica.D100.ToXml();
-            dcl.StatPlataId = Session.Instance.IDStatPlata;
+            dcl.StatPlataId = Globals.GetStatPlata().IDStatPlata;
             // An id above 0 means a stored row exists and is updated. Otherwise a new row is
             // inserted, and the manager is expected to fill dcl.IdDeclaratie.
             if (_idDeclaratie > 0)
@@ -299,7 +299,7 @@ namespace WinSal.Forms.d_100
         /// Populeaza formularul cu datele declaratiei
         /// </summary>
         /// <param name="d100"></param>
-        private void SetFormData(Declaratie100Brametec d100)
+        private void SetFormData(Declaratie100Edusal d100)
         {
             ucPerioadaRaportare.SetFormData(d100);
             this.ucDateAngajator.SetFormData(d100);
@@ -318,7 +318,7 @@ namespace WinSal.Forms.d_100
         /// Recalculeaza si completeaza obiectul transmis
         /// </summary>
         /// <param name="efornatTegutz"></param>
-        private void RecalculeazaD100(Declaratie100Brametec efornatTegutz)
+        private void RecalculeazaD100(Declaratie100Edusal efornatTegutz)
         {
             this.ucPerioadaRaportare.SetFormData(efornatTegutz);
             this.ucDateAngajator.SetFormData(efornatTegutz);
@@ -333,7 +333,7 @@ namespace WinSal.Forms.d_100
             isValid = this.ucDateAngajator.FormIsValid() & isValid;
             isValid = this.ucPerioadaRaportare.FormIsValid() & isValid;
             if (!isValid)
-                throw new BrameTecException(Mesaje.EDSD_0005);
+                throw new EduSalException(Mesaje.EDSD_0005);
         }
         #endregion
 

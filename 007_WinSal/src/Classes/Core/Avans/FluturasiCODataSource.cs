@@ -56,7 +56,7 @@ namespace WinSal.Classes.Core.Avans
             // Throws if the advance statement is missing, since statAvans is used without a null
             // check.
             StatePersonalRow statPers = new StatePersonalManager().Select(statAvans.IdStatPersonal);
-            List<PersoaneRow> listaPersoane = new StatPersonalReportManager().GetPersoaneRaport(statPers.IdStatPersonal, Compute.StatPersonalReportType.Lunar, null);
+            List<PersoaneRow> listaPersoane = new PersoaneManager().GetPersoaneForStatPersonal(statPers.IdStatPersonal, String.Empty, String.Empty);
 
             //selectiile din baza de date
             List<StateAvansPersoaneRow> listaDetalii = new StateAvansPersoaneManager().SearchRaport(_idStatAvans);

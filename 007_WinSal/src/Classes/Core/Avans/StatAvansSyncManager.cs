@@ -6,6 +6,7 @@ using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core.CertificateMedicale;
 using WinSal.Classes.Core.StatPlata.ValorRealizate;
+using WinSal.Classes.Core.StatePersonal;
 using static WinSalUtils.Util;
 
 namespace WinSal.Classes.Core.Avans
@@ -23,7 +24,6 @@ namespace WinSal.Classes.Core.Avans
 
         private StatAvansSyncManager()
         {
-            EnvironmentVariables.Init();
             _avansDetaliiManager = new StateAvansDetaliiManager();
         }
 
@@ -108,7 +108,7 @@ namespace WinSal.Classes.Core.Avans
             manager._workingStateAvansRow = new StateAvansManager().SelectWorkingItem(idStatPersonal);
             if (manager._workingStateAvansRow != null)
             {
-                if (persoanaRow.DataPlecare != null && manager._workingStateAvansRow.Stare != StatusStat.Aprobat)
+                if (persoanaRow.DataPlecare != null && manager._workingStateAvansRow.Stare != (int)StatusStat.Aprobat)
                 {
                     manager._avansPersonae = new StateAvansPersoaneManager()
                         .Search(manager._workingStateAvansRow.IDStatAvans, default(int?), null, null, null, persoanaRow.PersoanaGuid);
@@ -122,13 +122,13 @@ namespace WinSal.Classes.Core.Avans
                         manager._persoane = new List<PersoaneRow>();
                         manager._persoane.Add(persoanaRow);
                         manager._statDeplataStorno = new StatePlataIncadrariManager().SearchWithNoJoin(null, null, idStatPersonal,
-                            TipStatPlataDetaliuEnum.PlataStorno);
+                            TipStatPlataDetaliuEnum.AltaIncadrarePersonal);
                         // The calendar covers one month before the statement month up to four
                         // months after, which bounds the holiday months that can find a
                         // working-day count.
                         manager._zileLibereDictionary = NomCalendarZileLibereManager.SearchNumarZile(manager._workingStateAvansRow.LunaAn.AddMonths(-1), manager._workingStateAvansRow.LunaAn.AddMonths(4));
                         manager._computeHelper = ComputeHelper.GetComputeItem(manager._workingStateAvansRow.LunaAn, parametriCalcul);
-                        manager._computeHelper.CertificateMedicale = new CertificateMedicaleManager().Search2(persoanaRow.IDPersoana);
+                        manager._computeHelper.CertificateMedicale = new CertificateMedicaleManager().Search2(persoanaRow.IDPersoana, null);
                         manager._computeHelper.TipUnitate = Globals.TipUnitate;
                         manager._computeHelper.CategorieUnitate = Globals.GetIdCategorieScoala();
 
@@ -232,7 +232,7 @@ namespace WinSal.Classes.Core.Avans
 
             // A new working version is opened only when something changed and the statement is not
             // already in progress.
-            if (invalidateAvansPlata && _workingStateAvansRow.Stare != StatusStat.InCurs)
+            if (invalidateAvansPlata && _workingStateAvansRow.Stare != (int)StatusStat.InLucru)
             {
                 new StateAvansManager().NewVersion(_workingStateAvansRow, StatusStat.InLucru, dAcess);
             }

@@ -18,9 +18,6 @@ namespace WinSal.Classes.Core.Avans
         readonly StateAvansDetaliiSchema sDet;
         public StateAvansDetaliiManager()
         {
-            // The schema check runs before the schema object is built, so every later query works
-            // against a checked database.
-            OperatiiGenerale.CheckSchema();
             sDet = new StateAvansDetaliiSchema();
         }
 
@@ -36,33 +33,33 @@ namespace WinSal.Classes.Core.Avans
             StateAvansPersoaneSchema mPers = new StateAvansPersoaneSchema();
 
             JoinContainer a = new JoinContainer(mPers.TableName, sDet.IDStatAvansPersoane.ColumnName,
-                mPers.IDStatAvansPersoane.ColumnName, EDialectSql.Implicit, EJoinDialect.Inner);
+                mPers.IDStatAvansPersoane.ColumnName, JoinContainer.INNER_JOIN, mPers.TableName);
             a.AddSelectColumn(mPers.NrZileTotal);
             a.AddSelectColumn(mPers.SumaTotal);
             joins.Add(a);
 
             JoinContainer join = new JoinContainer(mSta.TableName, mPers.IDStatAvans.ColumnName,
-            mSta.IDStatAvans.ColumnName, EDialectSql.Implicit, EJoinDialect.Inner);
+            mSta.IDStatAvans.ColumnName, JoinContainer.INNER_JOIN, mSta.TableName);
             // The sheet join hangs off the person-line table, not the detail table, because the
             // sheet key lives on the person line.
-            join.ParentAlias = mPers.FullTableName;
+            join.ParentAlias = a.Alias;
             joins.Add(join);
 
             JoinContainer joinV = new JoinContainer(mStaV.TableName, mSta.IDStatAvans.ColumnName,
-                mStaV.IDStatAvans.ColumnName, EDialectSql.Implicit, EJoinDialect.Inner);
+                mStaV.IDStatAvans.ColumnName, JoinContainer.INNER_JOIN);
             // Chained to the sheet join so the version filter in Search can compare Versiune with
             // the sheet's VersiuneCurenta.
-            joinV.ParentAlias = join.FullTableName;
+            joinV.ParentAlias = join.Alias;
             joinV.AddSelectColumn(mStaV.Stare);
             joins.Add(joinV);
 
             JoinContainer joinP = new JoinContainer(mStaP.TableName, mPers.IDPersoana.ColumnName,
-              mStaP.IDPersoana.ColumnName, EDialectSql.Implicit, EJoinDialect.Inner);
+              mStaP.IDPersoana.ColumnName, JoinContainer.INNER_JOIN);
             joinP.AddSelectColumn(mStaP.Nume);
             joinP.AddSelectColumn(mStaP.Prenume);
             joinP.AddSelectColumn(mStaP.CodAngajat);
             joinP.AddSelectColumn(mStaP.PersoanaGuid);
-            joinP.ParentAlias = mPers.FullTableName;
+            joinP.ParentAlias = a.Alias;
             joins.Add(joinP);
 
             return joins;

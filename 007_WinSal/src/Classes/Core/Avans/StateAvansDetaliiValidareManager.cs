@@ -16,7 +16,6 @@ namespace WinSal.Classes.Core.Avans
     {
         public StateAvansDetaliiValidareManager()
         {
-            OperatiiGenerale.CheckSchema();
         }
 
         /// <summary>
@@ -72,7 +71,7 @@ namespace WinSal.Classes.Core.Avans
             //Selecting values
             StateAvansDetaliiValidareSchema detS = new StateAvansDetaliiValidareSchema();
             PersoaneSchema mPers = new PersoaneSchema();
-            JoinContainer join = new JoinContainer(mPers.TableName, detS.IDPersoana.ColumnName, mPers.IDPersoana.ColumnName, EDialectSql.Implicit, EJoinDialect.Inner);
+            JoinContainer join = new JoinContainer(mPers.TableName, detS.IDPersoana.ColumnName, mPers.IDPersoana.ColumnName, JoinContainer.INNER_JOIN);
             join.AddSelectColumn(mPers.Nume);
             join.AddSelectColumn(mPers.Prenume);
             join.AddSelectColumn(mPers.CNP);
@@ -101,7 +100,7 @@ namespace WinSal.Classes.Core.Avans
             where.Add(detS.IDPersoana.ToSqlWhere(IDPersoana));
             where.Add(mSt.Versiune.ToSqlWhere(version));
             where.Add(mSt.IDStatAvans.ToSqlWhere(statPlataId));
-            JoinContainer join = new JoinContainer(mSt.TableName, detS.IDStatAvansVersiune.ColumnName, mSt.IDStatAvansVersiune.ColumnName, EDialectSql.Implicit, EJoinDialect.Inner);
+            JoinContainer join = new JoinContainer(mSt.TableName, detS.IDStatAvansVersiune.ColumnName, mSt.IDStatAvansVersiune.ColumnName, JoinContainer.INNER_JOIN);
 
             List<JoinContainer> joins = new List<JoinContainer>() { join };
             DataAccessReader<StateAvansPersoaneValidareRow> drp = new DataAccessReader<StateAvansPersoaneValidareRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());

@@ -456,15 +456,14 @@ namespace WinSal.Classes.Core.Avans
                 }
 
                 var avPersoane = new StateAvansPersoaneManager().Search(_idStatAvans);
-                StatPlataDetaliiSyncManager detManager = null;
+                WinSal.Classes.Core.StatePersonal.StatPlataDetaliiSyncManager detManager = null;
                 var plata = new StatePlataManager().SelectWorkingItem(Globals.GetStatPersonal().IdStatPersonal, null);
-                StatePlataDetaliiEntityHolder statePlataDetaliiEntityHolder = null;
                 // Payment details are synced only when a working payment run exists for the same
-                // month and year as the advance and the current state is of the Plata250 type. In
+                // month and year as the advance and the current state is a normal one. In
                 // every other case detManager stays null and closing only changes the advance and
                 // its version.
                 if (plata != null && (plata.LunaAn.Month == avansRow.DataAvans.Month && plata.LunaAn.Year == avansRow.DataAvans.Year
-                    && Globals.GetStatPlata() != null && Globals.GetStatPlata().TipStatPlata == (int)TipStatDePlata.Plata250))
+                    && Globals.GetStatPlata() != null && Globals.GetStatPlata().TipStatPlata == (int)TipStatDePlata.Normal))
                 {
                     //IT IS Plata 
                     var avansPersoane = new StateAvansPersoaneManager().Search(_idStatAvans, null, null, null, null);
@@ -476,10 +475,10 @@ namespace WinSal.Classes.Core.Avans
                     // Order sync is requested only for a usable state whose status code is 2, 3 or
                     // 4.
                     bool isOPSync = Globals.GetStatPlata().Utilizabil != false && (Globals.GetStatPlata().Stare == 3 || Globals.GetStatPlata().Stare == 4 || Globals.GetStatPlata().Stare == 2);
-                    detManager = new StatPlataDetaliiSyncManager();
+                    detManager = new WinSal.Classes.Core.StatePersonal.StatPlataDetaliiSyncManager();
                     // The payment details are read before the transaction is opened; only the
                     // write further down runs inside it.
-                    statePlataDetaliiEntityHolder = detManager.GetDataToSynchronizeMarkAsCompletedMarkAsMade(plata.IDStatPlata, isOPSync, avAllLuat, avansRow.IDStatAvans, frmAsyncProgress);
+                    detManager.Init(plata.IDStatPlata, isOPSync, avAllLuat);
                     
                 }
 
@@ -513,7 +512,7 @@ namespace WinSal.Classes.Core.Avans
                 {
                     if (detManager != null)
                     {
-                        detManager.UpdateDataToSynchronizeMarkAsCompletedMarkAsMade(statePlataDetaliiEntityHolder, access, true, frmAsyncProgress);
+                        detManager.SyncToStatPersonal(access, true);
                     }
                 }
                 else
@@ -674,14 +673,6 @@ namespace WinSal.Classes.Core.Avans
                 return true;
 
             var manager = new WinSal.Classes.Core.OP.OPManager();
-            string cacheDate = Globals.GetStatPlata().LunaAn.ToString("MM.yyyy");
-            // The history check is skipped for the -1 id; the order search and people search below
-            // still run with it.
-            if (wkItemLast.IDStatAvans != -1)
-            {
-                manager.CheckHistory(wkItemLast.IDStatAvans, cacheDate);
-            }
-
 
             List<OPRow> ops = manager.SearchForAvans(wkItemLast.IDStatAvans, null);
 

@@ -168,7 +168,7 @@ namespace WinSal.Classes.Core.Avans
         {
             // Only the first returned row is used. With no row the person is treated as having
             // zero medical-leave days.
-            var list = new StatePlataIncadrariManager().SearchWithNoJoin(idPersoana, null, null,TipStatPlataDetaliuEnum.RETINERI_ANEXA_LUNARA);
+            var list = new StatePlataIncadrariManager().SearchWithNoJoin(idPersoana, null, null,TipStatPlataDetaliuEnum.IncadrareaPrincipala);
             if (list.Count > 0)
             {
                 return list[0].Pontaj.ZileConcediuMedical;
@@ -312,7 +312,7 @@ namespace WinSal.Classes.Core.Avans
                 // longer exists.
                 DeleteAvansDetaliu(idStatAvansPersoane, dAccess);
                 dAccess.Delete(StateAvansPersoane.TableName, StateAvansPersoane.IDStatAvansPersoane.ColumnName, idStatAvansPersoane);
-                if (stare == (int)StatusStat.Confirmat || stare == (int)StatusStat.Retras || stare == (int)StatusStat.Aprobat)
+                if (stare == (int)StatusStat.Trimis || stare == (int)StatusStat.Respins || stare == (int)StatusStat.Aprobat)
                 {
                     new StateAvansManager().NewVersion(statAvans, StatusStat.InLucru, dAccess);
                 }
@@ -498,8 +498,8 @@ namespace WinSal.Classes.Core.Avans
             switch (versiune)
             {
                 //2.0.2.6, 2.0.2.8
-                case UIVersion.Version_2_0_2_6:
-                case UIVersion.Version_2_0_2_8: 
+                case UIVersion.Ver1_11:
+                case UIVersion.Ver1_13: 
                 {
                     List<StateAvansPersoaneRow> lstAvansPers = SearchRaport(idStatAvans, surseFinantare[0]);
                     result = StatAvansManagerRaport_1_11.GetRaportStatAvansDetalii(persoane, lstAvansPers, Globals.GetSurseFinantare(), 
@@ -507,7 +507,7 @@ namespace WinSal.Classes.Core.Avans
                 }
                 break;
                 //2.0.2.12
-                case UIVersion.Version_2_0_2_12: 
+                case UIVersion.Ver1_14: 
                 {
                     List<StateAvansPersoaneRow> lstAvansPers = SearchRaport(idStatAvans, surseFinantare[0]);
                     result = StatAvansManagerRaport_1_14.GetRaportStatAvansDetalii(persoane, lstAvansPers, Globals.GetSurseFinantare(), 
@@ -515,13 +515,13 @@ namespace WinSal.Classes.Core.Avans
                 }
                 break;
                 // 2.0.2.16,2.0.2.17, 2.0.2.22, 2.0.2.24, 2.0.2.25, 2.0.2.27, 2.0.2.30
-                case UIVersion.Version_2_0_2_16:
-                case UIVersion.Version_2_0_2_17:
-                case UIVersion.Version_2_0_2_22:
-                case UIVersion.Version_2_0_2_24:
-                case UIVersion.Version_2_0_2_25:
-                case UIVersion.Version_2_0_2_27:
-                case UIVersion.Version_2_0_2_30: 
+                case UIVersion.Ver1_14_04:
+                case UIVersion.Ver1_15:
+                case UIVersion.Ver1_15_05:
+                case UIVersion.Ver1_15_07:
+                case UIVersion.Ver1_15_08:
+                case UIVersion.Ver1_15_10:
+                case UIVersion.Ver1_16: 
                 {
                     List<StateAvansPersoaneRow> lstAvansPers = SearchRaport(idStatAvans, surseFinantare[0]);
                     result = StatAvansManagerRaport_1_15.GetRaportStatAvansDetalii(persoane, lstAvansPers, Globals.GetSurseFinantare(), 
@@ -529,16 +529,16 @@ namespace WinSal.Classes.Core.Avans
                 }
                 break;
                 // 2.0.2.32
-                case UIVersion.Version_2_0_2_32:
+                case UIVersion.Ver1_17:
                 {
                     List<StateAvansPersoaneRow> lstAvansPers = SearchRaport(idStatAvans, surseFinantare[0]);
                     result = StatAvansManagerRaport_1_17.GetRaportStatAvansDetalii(persoane, lstAvansPers, Globals.GetSurseFinantare(), 
                                                                               surseFinantare, categoriiAngajare, persons);
                 }
                 break;
-                case UIVersion.Version_2_0_2_36:
-                case UIVersion.Version_2_0_2_40:
-                case UIVersion.Version_2_0_2_48:
+                case UIVersion.Ver1_18:
+                case UIVersion.Ver1_18_04:
+                case UIVersion.Ver1_18_12:
                 {
                     List<StateAvansPersoaneRow> lstAvansPers = SearchRaport(idStatAvans, surseFinantare[0]);
                     result = StatAvansManagerRaport_1_18.GetRaportStatAvansDetalii(persoane, lstAvansPers, Globals.GetSurseFinantare(), 
@@ -546,15 +546,15 @@ namespace WinSal.Classes.Core.Avans
                 }
                 break;
 
-                case UIVersion.Version_2_0_2_49:
-                case UIVersion.Version_2_0_2_50:
-                case UIVersion.Version_2_0_2_51:
-                case UIVersion.Version_2_0_2_52:
-                case UIVersion.Version_2_0_2_53:
-                case UIVersion.Version_2_0_2_54:
-                case UIVersion.Version_2_0_2_55:
-                case UIVersion.Version_2_0_2_56:
-                case UIVersion.Version_2_0_2_57:
+                case UIVersion.Ver1_19:
+                case UIVersion.Ver1_19_01:
+                case UIVersion.Ver1_19_02:
+                case UIVersion.Ver2_00:
+                case UIVersion.Ver2_00_01:
+                case UIVersion.Ver2_00_02:
+                case UIVersion.Ver2_00_05:
+                case UIVersion.Ver2_00_06:
+                case UIVersion.Ver2_01:
                 {
                     List<StateAvansPersoaneRow> lstAvansPers = SearchRaport(idStatAvans, surseFinantare[0]);
                     result = StatAvansManagerRaport_1_19.GetRaportStatAvansDetalii(persoane, lstAvansPers, Globals.GetSurseFinantare(), 
@@ -590,35 +590,35 @@ namespace WinSal.Classes.Core.Avans
             DataTable result = new DataTable();
             switch (versiune)
             {
-                case UIVersion.Version_2_0_2_6:
-                case UIVersion.Version_2_0_2_8:
-                case UIVersion.Version_2_0_2_12:
-                case UIVersion.Version_2_0_2_16:
-                case UIVersion.Version_2_0_2_17:
-                case UIVersion.Version_2_0_2_22:
-                case UIVersion.Version_2_0_2_24:
-                case UIVersion.Version_2_0_2_25:
-                case UIVersion.Version_2_0_2_27:
-                case UIVersion.Version_2_0_2_30:
-                case UIVersion.Version_2_0_2_32:
-                case UIVersion.Version_2_0_2_36:
-                case UIVersion.Version_2_0_2_40:
-                case UIVersion.Version_2_0_2_48:
-                case UIVersion.Version_2_0_2_49:
-                case UIVersion.Version_2_0_2_50:
-                case UIVersion.Version_2_0_2_51:
-                case UIVersion.Version_2_0_2_52:
-                case UIVersion.Version_2_0_2_53:
-                case UIVersion.Version_2_0_2_54:
-                case UIVersion.Version_2_0_2_55:
-                case UIVersion.Version_2_0_2_56:
-                case UIVersion.Version_2_0_2_57:
+                case UIVersion.Ver1_11:
+                case UIVersion.Ver1_13:
+                case UIVersion.Ver1_14:
+                case UIVersion.Ver1_14_04:
+                case UIVersion.Ver1_15:
+                case UIVersion.Ver1_15_05:
+                case UIVersion.Ver1_15_07:
+                case UIVersion.Ver1_15_08:
+                case UIVersion.Ver1_15_10:
+                case UIVersion.Ver1_16:
+                case UIVersion.Ver1_17:
+                case UIVersion.Ver1_18:
+                case UIVersion.Ver1_18_04:
+                case UIVersion.Ver1_18_12:
+                case UIVersion.Ver1_19:
+                case UIVersion.Ver1_19_01:
+                case UIVersion.Ver1_19_02:
+                case UIVersion.Ver2_00:
+                case UIVersion.Ver2_00_01:
+                case UIVersion.Ver2_00_02:
+                case UIVersion.Ver2_00_05:
+                case UIVersion.Ver2_00_06:
+                case UIVersion.Ver2_01:
                     break;
                 default:
                     {
                         var listStateAvansPersoane = SearchNiveluriRaport(idStatAvans, surseFinantare, niveluriInvatamant, persoane);
                         result = StatAvansManagerRaport_2_02.GetRaportStatAvansNiveluriDetalii(persoane, detaliiPlataStat, listStateAvansPersoane, 
-                                                                                Globals.GetSurseFinantare(), CurrentContext.CurentAnGmContext.LunaValue,
+                                                                                Globals.GetSurseFinantare(), Globals.GetCategoriiInvatamant(),
                                                                                 surseFinantare, niveluriInvatamant, categoriiAngajare, persons);
                     }
                     break;
@@ -828,7 +828,7 @@ namespace WinSal.Classes.Core.Avans
         [MethodImpl(MethodImplOptions.NoInlining)]
         private List<StatPlataDetaliiRow> GetDetaliiPlata(int statPersonalId, List<PersoaneRow> persoane)
         {
-            var detaliiPlataStat = new StatePlataIncadrariManager().SearchRaport(statPersonalId, TipStatPlataDetaliuEnum.STAT);
+            var detaliiPlataStat = new StatePlataIncadrariManager().SearchRaport(statPersonalId, TipStatPlataDetaliuEnum.IncadrareaPrincipala);
             List<StatPlataDetaliiRow> detaliuRows = new List<StatPlataDetaliiRow>();
             foreach (var item in persoane)
             {

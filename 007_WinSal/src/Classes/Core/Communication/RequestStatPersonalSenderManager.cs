@@ -33,19 +33,19 @@ namespace WinSal.Classes.Core.Communication
             //Step 1 = 25 %
             RequestStatPersonalSender request = new RequestStatPersonalSender(idStatPersonal, Util.VersiuneAplicatie().ToString(), Globals.GetSetariScoala().CodFiscal);
             var managerStatePersonal = new StatePersonalManager();
-            PersoaneSchema managerPersonal = new PersoaneSchema();
+            PersoaneManager managerPersonal = new PersoaneManager();
             var managerPlataIncadrariManager = new StatePlataIncadrariManager();
             request.CodScoala = Globals.GetSetariScoala().CodScoala;
             request.Personal = managerStatePersonal.Select(idStatPersonal);
-            request.Detalii = managerPersonal.Load(idStatPersonal, null, null, null, PersoaneSchema.LoadType.Partial);
+            request.Detalii = managerPersonal.SearchPersoane(idStatPersonal, null, null, null, null, PersoaneSchema.LoadType.Partial, null);
           
-            request.ScutireImpozit = new PrevederiPlataManager().SelectLatest(null, request.Personal.LunaAn);
+            request.ScutireImpozit = new WinSal.Classes.DataMapper.ScutireImpozit.ScutireImpozitManager().GetByPersoanaLaData(null, request.Personal.LunaAn);
             // Fills DetaliiScoala from the general settings; when there are no settings it is left
             // unset.
             ValidateStatePersonal(request);
             request.PerioadaAngajareCumul = PerioadaAngajareCumulManager.Search(idStatPersonal);
             Util.NextStep(this, sender, WinSal.Resources.Mesaje.EDSD_3069, 25);
-            List<StatPlataDetaliiRow> plataDetaliiList = managerPlataIncadrariManager.SearchWithNoJoin(null, null, idStatPersonal, TipStatPlataDetaliuEnum.PlataIncadrari);
+            List<StatPlataDetaliiRow> plataDetaliiList = managerPlataIncadrariManager.SearchWithNoJoin(null, null, idStatPersonal, TipStatPlataDetaliuEnum.AltaIncadrarePersonal);
             // Puts each payment detail under the person with the same IDPersoana; details with no
             // matching person are dropped.
             foreach (var detalii in request.Detalii)
@@ -110,14 +110,14 @@ namespace WinSal.Classes.Core.Communication
             foreach (var persoane in request.Detalii)
             {
                 // Rows whose CNP is the new-post marker must be on a vacant or reserved post.
-                if (persoane.CNP == ComputeSalary_2_5.CNP_POST_NOU)
+                if (persoane.CNP == ComputeSalary_2_05.CNP_POST_NOU)
                 { 
                     // .Value throws when PostVacant or PostRezervat is null on a new-post row.
                     if(!persoane.PostVacant.Value)
                     {
                         if (!persoane.PostRezervat.Value)
                         {
-                            strPersoanePosteFaraVacantFaraRezervat.Append(String.Format(Syntetics.Resources.CurrentResources.Personal_Posteazaveavantextra, persoane.Nume, persoane.Prenume));
+                            strPersoanePosteFaraVacantFaraRezervat.Append(String.Format(WinSal.Resources.Mesaje.Personal_Posteazaveavantextra, persoane.Nume, persoane.Prenume));
                         }
                     }
                 }
@@ -149,7 +149,7 @@ namespace WinSal.Classes.Core.Communication
                     {
                         if (string.IsNullOrEmpty(persoane.PCONumarContract) || !persoane.PCODataContract.HasValue)
                         {
-                            persoaneError[persoane.IDPersoana] = String.Format(Syntetics.Resources.CurrentResources.Personal_IntentieIndeplinitaLipsa, persoane.Nume, persoane.Prenume);
+                            persoaneError[persoane.IDPersoana] = String.Format(WinSal.Resources.Mesaje.Personal_IntentieIndeplinitaLipsa, persoane.Nume, persoane.Prenume);
                         }
                     }
 
@@ -161,13 +161,13 @@ namespace WinSal.Classes.Core.Communication
                             {
                                 continue;
                             }
-                            persoaneError[persoane.IDPersoana] = String.Format(Syntetics.Resources.CurrentResources.Personal_IntentieIndeplinitaLipsa, persoane.Nume, persoane.Prenume);
+                            persoaneError[persoane.IDPersoana] = String.Format(WinSal.Resources.Mesaje.Personal_IntentieIndeplinitaLipsa, persoane.Nume, persoane.Prenume);
                         }
                     }
                 }
                 foreach (var item in persoaneError.Keys)
                 {
-                    intentieNeindeplinitaStr.Append(String.Format(Syntetics.Resources.CurrentResources.Personal_IntentieIndeplinitaLipsaList, persoaneError[item]));
+                    intentieNeindeplinitaStr.Append(String.Format(WinSal.Resources.Mesaje.Personal_IntentieIndeplinitaLipsaList, persoaneError[item]));
                 }
                 if (intentieNeindeplinitaStr.Length > 0)
                 {
@@ -180,7 +180,7 @@ namespace WinSal.Classes.Core.Communication
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void CheckIntentii(RequestStatPersonalSender request)
         {
-            if ((int)WinSal.Classes.User.CurrentUser.hpDQpqf0kWq() >= 126)
+            if ((int)Globals.GetUIVersion() >= 126)
             {
                 bool vallNormaPlataCuOra = ValidariCustomHelper.PermiteOrePCO();
 
@@ -198,7 +198,7 @@ namespace WinSal.Classes.Core.Communication
                     var planificareOrePCOMinoritati = vallNormaPlataCuOraMinoritati ? MajorarePretTruncat(persoane.NormaPlataCuOraMinoritati, persoane.NormaDidacticaLunara.Value, persoane.IDNomFunctie) : 0;
                     if (persoane.NumarOrePlataCuOra > planificareOrePCO || persoane.NumarOrePlataCuOraMinoritati > planificareOrePCOMinoritati)
                     {
-                        persoaneError[persoane.IDPersoana] = String.Format(Syntetics.Resources.CurrentResources.Personal_IntentieIndeplinitaLipsa, persoane.Nume, persoane.Prenume);
+                        persoaneError[persoane.IDPersoana] = String.Format(WinSal.Resources.Mesaje.Personal_IntentieIndeplinitaLipsa, persoane.Nume, persoane.Prenume);
                     }
 
                     foreach (var incadrare in persoane.Incadrari)
@@ -207,13 +207,13 @@ namespace WinSal.Classes.Core.Communication
                         planificareOrePCOMinoritati = vallNormaPlataCuOraMinoritati ? MajorarePretTruncat(incadrare.NormaPlataCuOraMinoritati, incadrare.NormaDidacticaLunara.Value, incadrare.IDNomFunctie) : 0;
                         if (incadrare.NumarOrePlataCuOra > planificareOrePCO || incadrare.NumarOrePlataCuOraMinoritati > planificareOrePCOMinoritati)
                         {
-                            persoaneError[persoane.IDPersoana] = String.Format(Syntetics.Resources.CurrentResources.Personal_IntentieIndeplinitaLipsa, persoane.Nume, persoane.Prenume);
+                            persoaneError[persoane.IDPersoana] = String.Format(WinSal.Resources.Mesaje.Personal_IntentieIndeplinitaLipsa, persoane.Nume, persoane.Prenume);
                         }
                     }
                 }
                 foreach (var item in persoaneError.Keys)
                 {
-                    intentieDevalStr.Append(String.Format(Syntetics.Resources.CurrentResources.Personal_IntentieIndeplinitaLipsaList, persoaneError[item]));
+                    intentieDevalStr.Append(String.Format(WinSal.Resources.Mesaje.Personal_IntentieIndeplinitaLipsaList, persoaneError[item]));
                 }
                 if (intentieDevalStr.Length > 0)
                 {
@@ -240,7 +240,7 @@ namespace WinSal.Classes.Core.Communication
                     if (persoane.IDNomCategorieAngajare.GetValueOrDefault() == 1 && persoane.IdNomFunctieConducere.HasValue
                         && persoane.IdNomFunctieConducere.Value != 1 && persoane.NormaPlataCuOra + persoane.NormaPlataCuOraMinoritati > 0)
                     {
-                        persoaneError[persoane.IDPersoana] = String.Format(Syntetics.Resources.CurrentResources.Personal_IntentieIndeplinitaLipsa, persoane.Nume, persoane.Prenume);
+                        persoaneError[persoane.IDPersoana] = String.Format(WinSal.Resources.Mesaje.Personal_IntentieIndeplinitaLipsa, persoane.Nume, persoane.Prenume);
                     }
 
                     foreach (var incadrare in persoane.Incadrari)
@@ -248,7 +248,7 @@ namespace WinSal.Classes.Core.Communication
                         if (incadrare.IDNomCategorieAngajare.GetValueOrDefault() == 1 && incadrare.IdNomFunctieConducere.HasValue
                             && incadrare.IdNomFunctieConducere.Value != 1 && incadrare.NormaPlataCuOra + incadrare.NormaPlataCuOraMinoritati > 0)
                         {
-                            persoaneError[persoane.IDPersoana] = String.Format(Syntetics.Resources.CurrentResources.Personal_IntentieIndeplinitaLipsa, persoane.Nume, persoane.Prenume);
+                            persoaneError[persoane.IDPersoana] = String.Format(WinSal.Resources.Mesaje.Personal_IntentieIndeplinitaLipsa, persoane.Nume, persoane.Prenume);
                         }
                     }
                 }
@@ -260,9 +260,9 @@ namespace WinSal.Classes.Core.Communication
         private static decimal MajorarePretTruncat(decimal pret, decimal norma, int? id)
         {
             //daca luna este iulie sau august nu se plateste
-            if (WinSal.Classes.User.CurrentUser.rZWQp1s5YXL().LunaAn.Year == 2019)
+            if (Globals.GetStatPersonal().LunaAn.Year == 2019)
             {
-                if (WinSal.Classes.User.CurrentUser.rZWQp1s5YXL().LunaAn.Month == 7 || WinSal.Classes.User.CurrentUser.rZWQp1s5YXL().LunaAn.Month == 8)
+                if (Globals.GetStatPersonal().LunaAn.Month == 7 || Globals.GetStatPersonal().LunaAn.Month == 8)
                 {
                     return 0;
                 }
@@ -275,7 +275,7 @@ namespace WinSal.Classes.Core.Communication
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void checkse(RequestStatPersonalSender request)
         {
-            if ((int)WinSal.Classes.User.CurrentUser.hpDQpqf0kWq() >= 113)
+            if ((int)Globals.GetUIVersion() >= 113)
             {
             var checkacord = new StringBuilder();
 
@@ -288,7 +288,7 @@ namespace WinSal.Classes.Core.Communication
                 {
                     if (persoane.Reincadrare.GetValueOrDefault())
                     {
-                        persoaneError[persoane.IDPersoana] = String.Format(Syntetics.Resources.CurrentResources.Personal_IntentieIndeplinitaLipsa, persoane.Nume, persoane.Prenume);
+                        persoaneError[persoane.IDPersoana] = String.Format(WinSal.Resources.Mesaje.Personal_IntentieIndeplinitaLipsa, persoane.Nume, persoane.Prenume);
                     }
                 }
 
@@ -298,14 +298,14 @@ namespace WinSal.Classes.Core.Communication
                     {
                         if (incadrare.Reincadrare.GetValueOrDefault())
                         {
-                            persoaneError[persoane.IDPersoana] = String.Format(Syntetics.Resources.CurrentResources.Personal_IntentieIndeplinitaLipsa, persoane.Nume, persoane.Prenume);
+                            persoaneError[persoane.IDPersoana] = String.Format(WinSal.Resources.Mesaje.Personal_IntentieIndeplinitaLipsa, persoane.Nume, persoane.Prenume);
                         }
                     }
                 }
             }
             foreach (var item in persoaneError.Keys)
             {
-                checkacord.Append(String.Format(Syntetics.Resources.CurrentResources.Personal_IntentieIndeplinitaLipsaList, persoaneError[item]));
+                checkacord.Append(String.Format(WinSal.Resources.Mesaje.Personal_IntentieIndeplinitaLipsaList, persoaneError[item]));
             }
             if (checkacord.Length > 0)
             {
@@ -320,7 +320,7 @@ namespace WinSal.Classes.Core.Communication
         {
             Dictionary<int, string> persoaneError = new Dictionary<int, string>();
 
-            if ((int)WinSal.Classes.User.CurrentUser.hpDQpqf0kWq() >= 151)
+            if ((int)Globals.GetUIVersion() >= 151)
             {
                 foreach (var persoane in request.Detalii)
                 {
@@ -329,14 +329,14 @@ namespace WinSal.Classes.Core.Communication
                     // the main row) or (any post of category 1 with combined norm).
                     if (persoane.IDNomCategorieAngajare.GetValueOrDefault() == 1 && persoane.NormaCumul > 0 || persoane.Incadrari.Any(t => t.IDNomCategorieAngajare.GetValueOrDefault() == 1 && t.NormaCumul > 0))
                     {
-                        persoaneError[persoane.IDPersoana] = String.Format(Syntetics.Resources.CurrentResources.Personal_IntentieIndeplinitaLipsa, persoane.Nume, persoane.Prenume);
+                        persoaneError[persoane.IDPersoana] = String.Format(WinSal.Resources.Mesaje.Personal_IntentieIndeplinitaLipsa, persoane.Nume, persoane.Prenume);
                     }
                 }
-                checkError(persoaneError, Syntetics.Resources.CurrentResources.Personal_IntetieExceedPlafon);
+                checkError(persoaneError, WinSal.Resources.Mesaje.Personal_IntetieExceedPlafon);
             }
             // Reuses the dictionary from the first block; that block throws when it found anyone,
             // so the dictionary is always empty when this block starts.
-            if ((int)WinSal.Classes.User.CurrentUser.hpDQpqf0kWq() >= 151)
+            if ((int)Globals.GetUIVersion() >= 151)
             {
                 var pachisto = WinSal.Classes.Core.AnScolar.PerioadaAngajareCumulManager.Search(request.Personal.IdStatPersonal);
 
@@ -347,10 +347,10 @@ namespace WinSal.Classes.Core.Communication
                     // request.PerioadaAngajareCumul.
                     if (persoane.Incadrari.Any(t => t.NormaCumul > 0 && !pachisto.Any(p => p.IncadrareGuid == t.IncadrareGuid)))
                     {
-                        persoaneError[persoane.IDPersoana] = String.Format(Syntetics.Resources.CurrentResources.Personal_IntentieIndeplinitaLipsa, persoane.Nume, persoane.Prenume);
+                        persoaneError[persoane.IDPersoana] = String.Format(WinSal.Resources.Mesaje.Personal_IntentieIndeplinitaLipsa, persoane.Nume, persoane.Prenume);
                     }
                 }
-                checkError(persoaneError, Syntetics.Resources.CurrentResources.Personal_IntetieExceedPlafonIstoric);
+                checkError(persoaneError, WinSal.Resources.Mesaje.Personal_IntetieExceedPlafonIstoric);
             }
         }
 
@@ -368,20 +368,20 @@ namespace WinSal.Classes.Core.Communication
                 {
                     if (!persoane.EsteMEN && persoane.SporMajorareHG325Pr > 0)
                     {
-                        persoaneError[persoane.IDPersoana] = String.Format(Syntetics.Resources.CurrentResources.Personal_IntentieIndeplinitaLipsa, persoane.Nume, persoane.Prenume);
+                        persoaneError[persoane.IDPersoana] = String.Format(WinSal.Resources.Mesaje.Personal_IntentieIndeplinitaLipsa, persoane.Nume, persoane.Prenume);
                     }
 
                     foreach (var incadrare in persoane.Incadrari)
                     {
                         if (!incadrare.EsteMEN && incadrare.SporMajorareHG325Pr > 0)
                         {
-                            persoaneError[persoane.IDPersoana] = String.Format(Syntetics.Resources.CurrentResources.Personal_IntentieIndeplinitaLipsa, persoane.Nume, persoane.Prenume);
+                            persoaneError[persoane.IDPersoana] = String.Format(WinSal.Resources.Mesaje.Personal_IntentieIndeplinitaLipsa, persoane.Nume, persoane.Prenume);
                         }
                     }
                 }
                 foreach (var item in persoaneError.Keys)
                 {
-                    majorareStr.Append(String.Format(Syntetics.Resources.CurrentResources.Personal_IntentieIndeplinitaLipsaList, persoaneError[item]));
+                    majorareStr.Append(String.Format(WinSal.Resources.Mesaje.Personal_IntentieIndeplinitaLipsaList, persoaneError[item]));
                 }
                 if (majorareStr.Length > 0)
                 {
@@ -418,7 +418,7 @@ namespace WinSal.Classes.Core.Communication
                         // 1.25 fails, while exactly 1 passes.
                         if (suma > 1)
                         {
-                            Dictionarypersoane[person.IDPersoana] = String.Format(Syntetics.Resources.CurrentResources.Personal_IntentieIndeplinitaLipsa, person.Nume, person.Prenume);
+                            Dictionarypersoane[person.IDPersoana] = String.Format(WinSal.Resources.Mesaje.Personal_IntentieIndeplinitaLipsa, person.Nume, person.Prenume);
                         }
 
                         // Marking the CNP as done after the first row means each person is summed
@@ -426,7 +426,7 @@ namespace WinSal.Classes.Core.Communication
                         cnpCheck.Add(person.CNP);
                     }
                 }
-                checkError(Dictionarypersoane,Syntetics.Resources.Messages.MSG1397_FOR_EDUSAL);
+                checkError(Dictionarypersoane,WinSal.Resources.Mesaje.MSG1397_FOR_EDUSAL);
             }
         }
 
@@ -450,10 +450,10 @@ namespace WinSal.Classes.Core.Communication
                     {
                         PersoaneRow persoane = request.Detalii.First(t => t.CNP == cnpCopiiError);
 
-                        Dictionarypersoane[persoane.IDPersoana] = String.Format(Syntetics.Resources.CurrentResources.Personal_IntentieIndeplinitaLipsa, persoane.Nume, persoane.Prenume);
+                        Dictionarypersoane[persoane.IDPersoana] = String.Format(WinSal.Resources.Mesaje.Personal_IntentieIndeplinitaLipsa, persoane.Nume, persoane.Prenume);
                     }
                 }
-                checkError(Dictionarypersoane, Syntetics.Resources.Messages.MSG1392_FOR_EDUSAL);
+                checkError(Dictionarypersoane, WinSal.Resources.Mesaje.MSG1392_FOR_EDUSAL);
 
                 // A fresh dictionary is used so the second rule reports only its own people; the
                 // first rule has already thrown if it found anyone.
@@ -467,11 +467,11 @@ namespace WinSal.Classes.Core.Communication
                     {
                         PersoaneRow persoane = request.Detalii.First(t => t.CNP == cnpCopiiError);
 
-                        Dictionarypersoane[persoane.IDPersoana] = String.Format(Syntetics.Resources.CurrentResources.Personal_IntentieIndeplinitaLipsa, persoane.Nume, persoane.Prenume);
+                        Dictionarypersoane[persoane.IDPersoana] = String.Format(WinSal.Resources.Mesaje.Personal_IntentieIndeplinitaLipsa, persoane.Nume, persoane.Prenume);
                     }
                 }
 
-                checkError(Dictionarypersoane,Syntetics.Resources.Messages.MSG1391_FOR_EDUSAL);
+                checkError(Dictionarypersoane,WinSal.Resources.Mesaje.MSG1391_FOR_EDUSAL);
 
             }
         }
@@ -479,9 +479,9 @@ namespace WinSal.Classes.Core.Communication
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void CheckIOSP(RequestStatPersonalSender request)
         {
-            if ((int)WinSal.Classes.User.CurrentUser.hpDQpqf0kWq() >= 112)
+            if ((int)Globals.GetUIVersion() >= 112)
             {
-                if (Globals.GetSetariScoala().TipAplicatie == ComputeSalary_2_11.UnitateCJRAE)
+                if (Globals.GetSetariScoala().TipUnitate == ComputeSalary_2_11.UnitateCJRAE)
                 {
                     Dictionary<int, string> Dictionarypersoane = new Dictionary<int, string>();
 
@@ -493,7 +493,7 @@ namespace WinSal.Classes.Core.Communication
                         {
                             if ((persoane.IndemnizatieInvatamentSpecialCuvenit + persoane.IndemnizatieInvatamentSpecialCuvenitOUG20) > 0)
                             {
-                                Dictionarypersoane[persoane.IDPersoana] = String.Format(Syntetics.Resources.CurrentResources.Personal_IntentieIndeplinitaLipsa, persoane.Nume, persoane.Prenume);
+                                Dictionarypersoane[persoane.IDPersoana] = String.Format(WinSal.Resources.Mesaje.Personal_IntentieIndeplinitaLipsa, persoane.Nume, persoane.Prenume);
                             }
                             foreach (var item in persoane.Incadrari)
                             {
@@ -501,17 +501,17 @@ namespace WinSal.Classes.Core.Communication
                                 {
                                     if ((item.IndemnizatieInvatamentSpecialCuvenit + item.IndemnizatieInvatamentSpecialCuvenitOUG20) > 0)
                                     {
-                                        Dictionarypersoane[persoane.IDPersoana] = String.Format(Syntetics.Resources.CurrentResources.Personal_IntentieIndeplinitaLipsa, persoane.Nume, persoane.Prenume);
+                                        Dictionarypersoane[persoane.IDPersoana] = String.Format(WinSal.Resources.Mesaje.Personal_IntentieIndeplinitaLipsa, persoane.Nume, persoane.Prenume);
                                     }
                                 }
                             }
                         }
                     }
-                    checkError(Dictionarypersoane,Syntetics.Resources.Messages.MSG1380_FOR_EDUSAL);
+                    checkError(Dictionarypersoane,WinSal.Resources.Mesaje.MSG1380_FOR_EDUSAL);
                 }
             }
 
-            if ((int)WinSal.Classes.User.CurrentUser.hpDQpqf0kWq() >= 113)
+            if ((int)Globals.GetUIVersion() >= 113)
             {
 
                 if (Globals.GetSetariScoala().IdCategorieScoala == 1)
@@ -529,7 +529,7 @@ namespace WinSal.Classes.Core.Communication
                             || persoane.IDNomCategorieAngajare == 3 || persoane.IDNomCategorieAngajare == 4
                             || persoane.IDNomCategorieAngajare == 8)
                             {
-                                Dictionarypersoane[persoane.IDPersoana] = String.Format(Syntetics.Resources.CurrentResources.Personal_IntentieIndeplinitaLipsa, persoane.Nume, persoane.Prenume);
+                                Dictionarypersoane[persoane.IDPersoana] = String.Format(WinSal.Resources.Mesaje.Personal_IntentieIndeplinitaLipsa, persoane.Nume, persoane.Prenume);
                             }
                         }
                         foreach (var incadrari in persoane.Incadrari)
@@ -540,12 +540,12 @@ namespace WinSal.Classes.Core.Communication
                                 || incadrari.IDNomCategorieAngajare == 3 || incadrari.IDNomCategorieAngajare == 4
                                 || incadrari.IDNomCategorieAngajare == 8)
                                 {
-                                    Dictionarypersoane[persoane.IDPersoana] = String.Format(Syntetics.Resources.CurrentResources.Personal_IntentieIndeplinitaLipsa, persoane.Nume, persoane.Prenume);
+                                    Dictionarypersoane[persoane.IDPersoana] = String.Format(WinSal.Resources.Mesaje.Personal_IntentieIndeplinitaLipsa, persoane.Nume, persoane.Prenume);
                                 }
                             }
                         }
                     }
-                    checkError(Dictionarypersoane, Syntetics.Resources.Messages.MSG1380_FOR_EDUSAL);
+                    checkError(Dictionarypersoane, WinSal.Resources.Mesaje.MSG1380_FOR_EDUSAL);
                 }
             }
         }
@@ -565,7 +565,7 @@ namespace WinSal.Classes.Core.Communication
                     if (persoane.GradatieMeritCuvenitOUG20 > 0 && persoane.DataOrdinGradatie == new DateTime(2017, 8, 9)
                         || (persoane.Incadrari?.Any(i => i.GradatieMeritCuvenitOUG20 > 0 && i.DataOrdinGradatie == new DateTime(2017, 8, 9)) ?? false))
                     {
-                        persoaneGradatie[persoane.IDPersoana] = String.Format(Syntetics.Resources.CurrentResources.Personal_IntentieIndeplinitaLipsa, persoane.Nume, persoane.Prenume);
+                        persoaneGradatie[persoane.IDPersoana] = String.Format(WinSal.Resources.Mesaje.Personal_IntentieIndeplinitaLipsa, persoane.Nume, persoane.Prenume);
                     }
                 }
             }
@@ -590,7 +590,7 @@ namespace WinSal.Classes.Core.Communication
                 StringBuilder strP = new StringBuilder();
                 foreach (var item in personsID.Keys)
                 {
-                    strP.Append(string.Format(Syntetics.Resources.CurrentResources.Personal_IntentieIndeplinitaLipsaList, personsID[item]));
+                    strP.Append(string.Format(WinSal.Resources.Mesaje.Personal_IntentieIndeplinitaLipsaList, personsID[item]));
                 }
 
                 // Removes the two-character tail left by the last list entry; only reached when at
@@ -651,8 +651,8 @@ namespace WinSal.Classes.Core.Communication
             using (SaveFileDialog dlg = new SaveFileDialog())
             {
                 dlg.Title = WinSal.Resources.Mesaje.EDSD_0257_TITLE;
-                dlg.FileName = Resources.Images.Syntetics.Resources.CurrentResources.Options_NumeFisGener;
-                dlg.Filter = Resources.Images.Syntetics.Resources.CurrentResources.req_filtres;
+                dlg.FileName = WinSal.Resources.Mesaje.Options_NumeFisGener;
+                dlg.Filter = WinSal.Resources.Mesaje.req_filtres;
                 dlg.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
                 if (dlg.ShowDialog() == DialogResult.OK)
                 {
@@ -691,7 +691,7 @@ namespace WinSal.Classes.Core.Communication
                 //Step 02 = 35 %
                 Util.NextStep(this, asyncContext, WinSal.Resources.Mesaje.EDSD_3072, 35);
                 // Trimitere online
-                RequestDispatcher.DispatchRequest((Compute.Sender.RequestStatPersonalSender)asyncContext.AsyncResultTag, RequestDispatcher.Endpoint.AdresaServerAuto);
+                WinSal.Communication.WebServiceClient.UploadPackage((Compute.Sender.RequestStatPersonalSender)asyncContext.AsyncResultTag, WinSal.Communication.PackageType.PERSONAL);
                 // Salvare status in DB
                 //Step 04 = 95 %
                 Util.NextStep(this, asyncContext, WinSal.Resources.Mesaje.EDSD_3073, 95);
@@ -840,7 +840,7 @@ namespace WinSal.Classes.Core.Communication
         private static void checkSporINTCgrSapt(RequestStatPersonalSender request)
         {
 
-            if ((int)WinSal.Classes.User.CurrentUser.hpDQpqf0kWq() >= 153)
+            if ((int)Globals.GetUIVersion() >= 153)
             {
                 Dictionary<int, string> persoaneError = new Dictionary<int, string>();
                 foreach (var persoane in request.Detalii)
@@ -849,10 +849,10 @@ namespace WinSal.Classes.Core.Communication
                     // the post is vacant or reserved.
                     if (persoane.IDNomCategorieAngajare.GetValueOrDefault() == 1 && persoane.IDNomGradDidactic.GetValueOrDefault() == 1 && !persoane.EchivalareGradDidactic.HasValue && !persoane.PostVacant.GetValueOrDefault() && !persoane.PostRezervat.GetValueOrDefault())
                     {
-                        persoaneError[persoane.IDPersoana] = String.Format(Syntetics.Resources.CurrentResources.Personal_IntentieIndeplinitaLipsa, persoane.Nume, persoane.Prenume);
+                        persoaneError[persoane.IDPersoana] = String.Format(WinSal.Resources.Mesaje.Personal_IntentieIndeplinitaLipsa, persoane.Nume, persoane.Prenume);
                     }
                 }
-                checkError(persoaneError, Syntetics.Resources.Messages.MSG1402_FOR_EDUSAL);
+                checkError(persoaneError, WinSal.Resources.Mesaje.MSG1402_FOR_EDUSAL);
             }
         }
     }

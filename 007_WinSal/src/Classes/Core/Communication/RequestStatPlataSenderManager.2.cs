@@ -32,7 +32,7 @@ namespace WinSal.Classes.Core.Communication
                 rfi.UserformValues = new List<UserFormValuesRow>();
                 // Only the first matching values row for this user form and form type is used. Any
                 // duplicates are ignored.
-                UserFormValuesRow fvr = formValuesRows.FirstOrDefault(e => e.IdUserForm == r.IdUserForm && e.FormId == r.FormId);
+                UserFormValuesRow fvr = formValuesRows.FirstOrDefault(e => e.UserFormId == r.IdUserForm && e.FormId == r.FormId);
                 // A form with no stored values is still sent, with an empty value list.
                 if (fvr != null)
                 {
@@ -177,13 +177,13 @@ namespace WinSal.Classes.Core.Communication
         private static void LoadPersoaneIntretinereSiConturi(Compute.Sender.RequestStatPlataSender requestSender, int? idStatPlata, Dictionary<int, PersoanaContainer> PersoaneDictionary)
         {
             PersoaneIntretinere.PersoaneIntretinereManager piManager = new PersoaneIntretinere.PersoaneIntretinereManager();
-            List<PersoaneIntretinereRow> pir = piManager.Search(procent: null, valoare: null, descriere: null, idStatPlata: idStatPlata);
+            List<PersoaneIntretinereRow> pir = piManager.Search(statPersonalId: null, persoanaId: null, cnp: null, statPlataId: idStatPlata);
 
             ConturiBancare.ConturiBancareManager cbManager = new ConturiBancare.ConturiBancareManager();
             List<ConturiBancareRow> cbr = cbManager.Search(null, null, null, idStatPlata, null);
 
             // The tax exemption used is the one in effect for the statement's month.
-            requestSender.ScutireImpozit = WinSal2_18.Hlps.HelperModel.SearchScutireVersionDate(null, requestSender.StatPlata.LunaAn);
+            requestSender.ScutireImpozit = new WinSal.Classes.DataMapper.ScutireImpozit.ScutireImpozitManager().GetByPersoanaLaData(null, requestSender.StatPlata.LunaAn);
             List<int> idPersoaneAccounts = new List<int>();
             List<Guid> guidPersoaneAccounts = new List<Guid>();
 
@@ -227,7 +227,7 @@ namespace WinSal.Classes.Core.Communication
             var cmp = PersoaneCOManager.Search(requestSender.StatPlata.LunaAn);
             // Only timesheets that have a maximum leave value but no leave record yet are filled
             // in. A timesheet keeps null when the month has no leave record for that person.
-            requestSender.Pontaje.Where(e => e.CO_Maxim.HasValue && e.PersoanaCoMaxima == null).ToList().ForEach(e => e.PersoanaCoMaxima = cmp.FirstOrDefault(p => p.IdPersoana == e.IDPersoana));
+            requestSender.Pontaje.Where(e => e.CO_Maxim.HasValue && e.PersoanaCoMaxima == null).ToList().ForEach(e => e.PersoanaCoMaxima = cmp.FirstOrDefault(p => p.IdPersoana == e.PersoanaId));
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void CheckCnpGeneric(Compute.Sender.RequestStatPlataSender requestSender)
@@ -248,7 +248,7 @@ namespace WinSal.Classes.Core.Communication
                 // Drops the trailing ", " left after the last name. This is safe because sb is
                 // non-empty only after at least one name has been appended.
                 string personList = sb.ToString().Substring(0, sb.ToString().Length - 2);
-                throw new Classes.EduSalException(Message.ConfirmationsMessages.CNP_GENERIC_NOT_ALLOWED + personList);
+                throw new Classes.EduSalException(WinSal.Resources.Mesaje.CNP_GENERIC_NOT_ALLOWED + personList);
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -284,7 +284,7 @@ namespace WinSal.Classes.Core.Communication
             // The checks below run in sequence, and each one throws on its first failure, so only
             // the errors from the earliest failing rule are shown to the user.
             CheckMaxOrePlataCuOra(requestSender, PersoaneDictionary, currentLuna);
-            eu2txPvirVR(requestSender);
+            CheckCnpGeneric(requestSender);
             CheckReincadrarePlata(requestSender, PersoaneDictionary, currentLuna);
             CheckMaxZilePlataCuOra(requestSender, PersoaneDictionary, currentLuna);
             CheckSursaSuplimentSalarial(requestSender, PersoaneDictionary);
@@ -319,7 +319,7 @@ namespace WinSal.Classes.Core.Communication
                 }
             }
             if (sb.Length > 0)
-                throw new Classes.EduSalException(Message.ConfirmationsMessages.MAX_OVERTIME + sb.ToString());
+                throw new Classes.EduSalException(WinSal.Resources.Mesaje.MAX_OVERTIME + sb.ToString());
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void CheckReincadrarePlata(Compute.Sender.RequestStatPlataSender requestSender, Dictionary<int, PersoanaContainer> PersoaneDictionary, DateTime currentLuna)
@@ -358,7 +358,7 @@ namespace WinSal.Classes.Core.Communication
             }
             if (sb.Length > 0)
             {
-                throw new Classes.EduSalException(Message.ConfirmationsMessages.REINCADRARE_PLATA + sb.ToString());
+                throw new Classes.EduSalException(WinSal.Resources.Mesaje.REINCADRARE_PLATA + sb.ToString());
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -420,7 +420,7 @@ namespace WinSal.Classes.Core.Communication
                 // Names are added with no separator, so this trims only the last character of the
                 // final name rather than a trailing separator.
                 string personList = sb.ToString().Substring(0, sb.ToString().Length - 1);
-                throw new Classes.EduSalException(Classes.EduSalConstants.Message.ConfirmationsMessages.SURSA_SUPLIMENT_NEPERMISA + personList);
+                throw new Classes.EduSalException(WinSal.Resources.Mesaje.SURSA_SUPLIMENT_NEPERMISA + personList);
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

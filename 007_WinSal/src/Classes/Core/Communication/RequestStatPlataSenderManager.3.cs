@@ -45,17 +45,17 @@ namespace WinSal.Classes.Core.Communication
             if (strDuplicate.Length > 0)
             {
                 string listaPersoane = strDuplicate.ToString().Substring(0, strDuplicate.ToString().Length - 1);
-                throw new WinSal.Classes.EduSalException(MessagesManager.ExistaPersoaneCuAlteDrepturiPeMaiMulteIncadrari + listaPersoane);
+                throw new WinSal.Classes.EduSalException(WinSal.Resources.Mesaje.ExistaPersoaneCuAlteDrepturiPeMaiMulteIncadrari + listaPersoane);
             }
             if (strNeplecati.Length > 0)
             {
                 string listaPersoane = strNeplecati.ToString().Substring(0, strNeplecati.ToString().Length - 1);
-                throw new WinSal.Classes.EduSalException(MessagesManager.ExistaPersoaneCuAlteDrepturiFaraDataPlecare + listaPersoane);
+                throw new WinSal.Classes.EduSalException(WinSal.Resources.Mesaje.ExistaPersoaneCuAlteDrepturiFaraDataPlecare + listaPersoane);
             }
             if (strNormaCumul.Length > 0)
             {
                 string listaPersoane = strNormaCumul.ToString().Substring(0, strNormaCumul.ToString().Length - 1);
-                throw new WinSal.Classes.EduSalException(MessagesManager.ExistaPersoaneCuAlteDrepturiDoarPeNormaCumul + listaPersoane);
+                throw new WinSal.Classes.EduSalException(WinSal.Resources.Mesaje.ExistaPersoaneCuAlteDrepturiDoarPeNormaCumul + listaPersoane);
             }
         }
         private static void ValidareIndemnizatieHranaNormaRedusa(RequestStatPlataSender sender, Dictionary<int, PersoanaContainer> personaConteinerLookdup)
@@ -66,12 +66,12 @@ namespace WinSal.Classes.Core.Communication
             // name written wins.
             Dictionary<int, string> rulari11luniCuIndemnizatieDeHrana = new Dictionary<int, string>();
             Dictionary<int, string> rulareCuIndemnizatieDeHranaLunaSecLuna = new Dictionary<int, string>();
-            decimal salariulMinimPeEconomie = ParametriCalcul.Instance.SalariulMinimPeEconomie;
+            decimal salariulMinimPeEconomie = Globals.GetParametriCalcul().SalariulMinimPeEconomie;
             // From version 146 the limit uses the minimum wage of the last month of 2019, not the
             // current calculation parameter.
             if ((int)Globals.GetUIVersion() >= 146)
                 salariulMinimPeEconomie = ParametriCalculManager.SelectForLastMonthOfYear(2019).SalariulMinimPeEconomie;
-            foreach (var valoareRealizata in sender.ValoriRealizate.Where(p => p.IsIndemnizatieHranaNull() == false && p.IndemnizatieHrana > 0))
+            foreach (var valoareRealizata in sender.ValoriRealizate.Where(p => p.ValoriRealizate.IndemnizatieHranaRealizat.HasValue && p.ValoriRealizate.IndemnizatieHranaRealizat > 0))
             {
                 var cacheRow = (StatPlataDetaliiRow)valoareRealizata.ValoriRealizate;
                 int idPersoana = ((StatPlataDetaliiRow)valoareRealizata.ValoriRealizate).IDPersoana;
@@ -101,8 +101,18 @@ namespace WinSal.Classes.Core.Communication
                 }
             }
             // Reports each list through SetMessage. Neither list stops the send here.
-            SetMessage(rulari11luniCuIndemnizatieDeHrana, MessagesManager.ExistaPersoaneCuNormaRedusaToataLunaCuDrepturiDeIndemnizatieHrana);
-            SetMessage(rulareCuIndemnizatieDeHranaLunaSecLuna, MessagesManager.ExistaPersoaneCuNormaRedusaInLunaSecLunaCuDrepturiDeIndemnizatieHrana);
+            SetMessage(rulari11luniCuIndemnizatieDeHrana, WinSal.Resources.Mesaje.ExistaPersoaneCuNormaRedusaToataLunaCuDrepturiDeIndemnizatieHrana);
+            SetMessage(rulareCuIndemnizatieDeHranaLunaSecLuna, WinSal.Resources.Mesaje.ExistaPersoaneCuNormaRedusaInLunaSecLunaCuDrepturiDeIndemnizatieHrana);
+        }
+        /// <summary>
+        /// Shows the listed persons under the message as a warning; the send goes on.
+        /// </summary>
+        private static void SetMessage(Dictionary<int, string> persoane, string mesaj)
+        {
+            if (persoane.Count > 0)
+            {
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Avertizare, WinSal.Resources.Mesaje.Avertizare, mesaj + string.Join(", ", persoane.Values.ToArray()));
+            }
         }
         private static void ValidareRandOreFurnizoareProgramDecrenut(RequestStatPlataSender sender, Dictionary<int, PersoanaContainer> personaConteinerLookdup)
         {
@@ -119,7 +129,7 @@ namespace WinSal.Classes.Core.Communication
             if (str.Length > 0)
             {
                 string listaPersoane = str.ToString().Substring(0, str.ToString().Length - 1);
-                throw new WinSal.Classes.EduSalException(MessagesManager.ExistaPersoaneCuProgramRedusDinCateogirieaDecretStudii + listaPersoane);
+                throw new WinSal.Classes.EduSalException(WinSal.Resources.Mesaje.ExistaPersoaneCuProgramRedusDinCateogirieaDecretStudii + listaPersoane);
             }
         }
         private static void ValidareMarcaJudetIncadrare(RequestStatPlataSender sender, Dictionary<int, PersoanaContainer> personaConteinerLookdup)
@@ -136,7 +146,7 @@ namespace WinSal.Classes.Core.Communication
             {
                 string listaPersoane = str.ToString().Substring(0, str.ToString().Length - 1);
                 // Warning only, so the send goes on.
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Avertizare, MessagesManager.Avertizare, string.Format(MessagesManager.PersonalFaraIntegrationKeyCuScoalaleIstoric, listaPersoane));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Avertizare, WinSal.Resources.Mesaje.Avertizare, string.Format(WinSal.Resources.Mesaje.PersonalFaraIntegrationKeyCuScoalaleIstoric, listaPersoane));
             }
         }
         /// <summary>
@@ -210,7 +220,7 @@ namespace WinSal.Classes.Core.Communication
             }
             if (str.Length > 0)
             {
-                throw new WinSal.Classes.EduSalException(MessagesManager.ExistaPersoaneCuVenitNetError + str.ToString());
+                throw new WinSal.Classes.EduSalException(WinSal.Resources.Mesaje.ExistaPersoaneCuVenitNetError + str.ToString());
             }
         }
 
@@ -220,7 +230,7 @@ namespace WinSal.Classes.Core.Communication
             List<int> idPersoaneIntalniteAcopy = new List<int>();
             if (cmlist.Count > 0)
             {
-                PontajStatPlataSyncManager manager = new PontajStatPlataSyncManager(ZileLucrateManager.Init(Globals.GetStatPersonal().LunaAn.Year, Globals.GetStatPersonal().LunaAn.Month));
+                PontajStatPlataSyncManager manager = new PontajStatPlataSyncManager(ZileLucrateManager.Init(Globals.GetStatPersonal().LunaAn.Year, Globals.GetStatPersonal().LunaAn.Month), null, null, null, null, null);
                 foreach (var row in rows)
                 {
                     if (!idPersoaneIntalniteAcopy.Contains(row.IDPersoana))

@@ -41,7 +41,7 @@ namespace WinSal.Classes.Core.Communication
 				// A financing line with no contract line (IDStatPlataIncadrare of 0) is skipped.
 				if (item.IDStatPlataIncadrare != 0)
 				{
-					StatPlataDetaliiRow incadrareStatPlataDetaliiRow = requestStatPlataSender.Incadrari.FirstOrDefault(p => p.IDStatPlataDetaliu == item.IDStatPlataIncadrare);
+					StatPlataDetaliiRow incadrareStatPlataDetaliiRow = requestStatPlataSender.Incadrari.FirstOrDefault(p => p.IDStatPlataIncadrare == item.IDStatPlataIncadrare);
 
 					if (incadrareStatPlataDetaliiRow != null)
 					{
@@ -56,7 +56,7 @@ namespace WinSal.Classes.Core.Communication
 								// The timesheet row is found by the person on the contract line.
 								// The certificates are filtered by item.IDPersoana, the person on
 								// the financing line.
-								PontajRow pontajRow = pontajRowList.FirstOrDefault(r => r.IdPersoana == incadrareStatPlataDetaliiRow.IDPersoana);
+								PontajRow pontajRow = pontajRowList.FirstOrDefault(r => r.PersoanaId == incadrareStatPlataDetaliiRow.IDPersoana);
 								if (pontajRow != null)
 								{
 									if (pontajRow.ZileConcediuDeOdihna < 7)
@@ -66,7 +66,7 @@ namespace WinSal.Classes.Core.Communication
 										if (string.IsNullOrEmpty(pontajRow.NumarContract) || pontajRow.DataCerere == null || string.IsNullOrEmpty(pontajRow.Responsabil))
 										{
 											List<CertificateMedicaleRow> personaCertificatMedical = certificateMedicale
-												.Where(t => t.IDPersoana == item.IDPersoana)
+												.Where(t => t.PersoanaGuid == item.PersoanaGuid)
 												.OrderBy(t => t.PerioadaDeLa)
 												.ToList();
 
@@ -138,7 +138,7 @@ namespace WinSal.Classes.Core.Communication
 			{
 				if (item.IDStatPlataIncadrare != 0)
 				{
-					StatPlataDetaliiRow incadrareStatPlataDetaliiRow = requestStatPlataSender.Incadrari.FirstOrDefault(p => p.IDStatPlataDetaliu == item.IDStatPlataIncadrare);
+					StatPlataDetaliiRow incadrareStatPlataDetaliiRow = requestStatPlataSender.Incadrari.FirstOrDefault(p => p.IDStatPlataIncadrare == item.IDStatPlataIncadrare);
 
 					if (incadrareStatPlataDetaliiRow != null)
 					{
@@ -149,7 +149,7 @@ namespace WinSal.Classes.Core.Communication
 							{
 								if (!dWjtxbDAp8G.Contains(incadrareStatPlataDetaliiRow.IdNomFunctieConducere.Value))
 								{
-									PontajRow pontajRow = pontajRowList.FirstOrDefault(r => r.IdPersoana == incadrareStatPlataDetaliiRow.IDPersoana);
+									PontajRow pontajRow = pontajRowList.FirstOrDefault(r => r.PersoanaId == incadrareStatPlataDetaliiRow.IDPersoana);
 									if (pontajRow != null)
 									{
 										// Checked only when every count is under its limit: 4 days
@@ -161,7 +161,7 @@ namespace WinSal.Classes.Core.Communication
 											if (string.IsNullOrEmpty(pontajRow.NumarContract) || pontajRow.DataCerere == null || string.IsNullOrEmpty(pontajRow.Responsabil))
 											{
 												List<CertificateMedicaleRow> personaCertificatMedical = certificateMedicale
-													.Where(t => t.IDPersoana == item.IDPersoana)
+													.Where(t => t.PersoanaGuid == item.PersoanaGuid)
 													.OrderBy(t => t.PerioadaPanaLa)
 													.ToList();
 
@@ -236,7 +236,7 @@ namespace WinSal.Classes.Core.Communication
 			{
 				if (item.IDStatPlataIncadrare != 0)
 				{
-					StatPlataDetaliiRow incadrareStatPlataDetaliiRow = requestStatPlataSender.Incadrari.FirstOrDefault(p => p.IDStatPlataDetaliu == item.IDStatPlataIncadrare);
+					StatPlataDetaliiRow incadrareStatPlataDetaliiRow = requestStatPlataSender.Incadrari.FirstOrDefault(p => p.IDStatPlataIncadrare == item.IDStatPlataIncadrare);
 
 					if (incadrareStatPlataDetaliiRow != null)
 					{
@@ -246,7 +246,7 @@ namespace WinSal.Classes.Core.Communication
 							{
 								if (!dWjtxbDAp8G.Contains(incadrareStatPlataDetaliiRow.IdNomFunctieConducere.Value))
 								{
-									PontajRow pontajRow = pontajRowList.FirstOrDefault(r => r.IdPersoana == incadrareStatPlataDetaliiRow.IDPersoana);
+									PontajRow pontajRow = pontajRowList.FirstOrDefault(r => r.PersoanaId == incadrareStatPlataDetaliiRow.IDPersoana);
 									if (pontajRow != null)
 									{
 										if (pontajRow.ZileConcediuDeOdihna < 5 && pontajRow.ZileConcediuDeStudii < 15 && pontajRow.ZileCFP < 15 && pontajRow.ZileAbsente < 15)
@@ -254,7 +254,7 @@ namespace WinSal.Classes.Core.Communication
 											if (string.IsNullOrEmpty(pontajRow.NumarContract) || pontajRow.DataCerere == null || string.IsNullOrEmpty(pontajRow.Responsabil))
 											{
 												List<CertificateMedicaleRow> personaCertificatMedical = certificateMedicale
-													.Where(t => t.IDPersoana == item.IDPersoana)
+													.Where(t => t.PersoanaGuid == item.PersoanaGuid)
 													.OrderBy(t => t.PerioadaPanaLa)
 													.ToList();
 
@@ -332,7 +332,7 @@ namespace WinSal.Classes.Core.Communication
 				{
 					if (item.IDStatPlataIncadrare != 0)
 					{
-						StatPlataDetaliiRow incadrareStatPlataDetaliiRow = requestStatPlataSender.Incadrari.FirstOrDefault(p => p.IDStatPlataDetaliu == item.IDStatPlataIncadrare);
+						StatPlataDetaliiRow incadrareStatPlataDetaliiRow = requestStatPlataSender.Incadrari.FirstOrDefault(p => p.IDStatPlataIncadrare == item.IDStatPlataIncadrare);
 						if (incadrareStatPlataDetaliiRow != null)
 						{
 							if (incadrareStatPlataDetaliiRow.IDNomCategorieAngajare == 1)
@@ -343,7 +343,7 @@ namespace WinSal.Classes.Core.Communication
 								{
 									if (!dWjtxbDAp8G.Contains(incadrareStatPlataDetaliiRow.IdNomFunctieConducere.Value))
 									{
-										PontajRow pontajRow = pontajRowList.FirstOrDefault(r => r.IdPersoana == incadrareStatPlataDetaliiRow.IDPersoana);
+										PontajRow pontajRow = pontajRowList.FirstOrDefault(r => r.PersoanaId == incadrareStatPlataDetaliiRow.IDPersoana);
 										if (pontajRow != null)
 										{
 											// ZileConcediuDeOdihna < 1 means any odihna day at all
@@ -354,7 +354,7 @@ namespace WinSal.Classes.Core.Communication
 												if (string.IsNullOrEmpty(pontajRow.NumarContract) || pontajRow.DataCerere == null || string.IsNullOrEmpty(pontajRow.Responsabil))
 												{
 													List<CertificateMedicaleRow> personaCertificatMedical = certificateMedicale
-														.Where(t => t.IDPersoana == item.IDPersoana)
+														.Where(t => t.PersoanaGuid == item.PersoanaGuid)
 														.OrderBy(t => t.PerioadaPanaLa)
 														.ToList();
 

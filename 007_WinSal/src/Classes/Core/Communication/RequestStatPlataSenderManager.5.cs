@@ -1,4 +1,5 @@
 using Compute;
+using Compute.Extensions;
 using Compute.Pontaj;
 using Compute.Row.ExceptiiScoala;
 using Compute.Row.StatPlata;
@@ -63,7 +64,7 @@ namespace WinSal.Classes.Core.Communication
                 var inc = req.Incadrari.FirstOrDefault(x => x.IDPersoana == item.IDPersoana && x.IDStatPlataIncadrare == item.IDStatPlataIncadrare);
                 if (inc == null)
                     continue;
-                if ((inc.IDNomCategorieAngajare != NomCategorieAngajare.Didactic) || // nu e didactic
+                if ((inc.IDNomCategorieAngajare != 1) || // nu e didactic
                     (dictPersoane[item.IDPersoana].IdNomTipSalariat == EduSalConstants.IdTipSalariatVenitRezident) // e venit din strainatate/rezident
                     )
                     continue;
@@ -71,7 +72,7 @@ namespace WinSal.Classes.Core.Communication
                 if (RequestStatPlataSenderManager.dWjtxbDAp8G.Contains((int)inc.IdNomFunctieConducere)) //562857 exceptie suplimentara pt vicedir prof catedra
                     continue;
 
-                var p = lstPontaj.FirstOrDefault(x => x.IDPersoana == item.IDPersoana && x.IDStatPlataIncadrare == item.IDStatPlataIncadrare);
+                var p = lstPontaj.FirstOrDefault(x => x.PersoanaId == item.IDPersoana && x.IncadrareId == item.IDStatPlataIncadrare);
                 if (p == null)
                     continue;
                 // Enough leave, study leave, CFP or absence days excuse the person. Leave needs 9
@@ -89,7 +90,7 @@ namespace WinSal.Classes.Core.Communication
 
 
 
-                var cm = lstCertificateMed.Where(x => x.IDPersoana == item.IDPersoana).OrderBy(x => x.PerioadaPanaLa).ToList();
+                var cm = lstCertificateMed.Where(x => x.PersoanaGuid == item.PersoanaGuid).OrderBy(x => x.PerioadaPanaLa).ToList();
                 if (cm.Count > 0)
                 {
                     // Sorted by PerioadaPanaLa, only the earliest-ending certificate is tested.
@@ -105,7 +106,7 @@ namespace WinSal.Classes.Core.Communication
                 // A person is named once even if several of their positions qualify.
                 if (!procesati.Contains(item.IDPersoana))
                 {
-                    msg.Append((dictPersoane.ContainsKey(item.IDPersoana) ? dictPersoane[item.IDPersoana].NumePrenume : UiMesaje.Necunoscute) + ", ");
+                    msg.Append((dictPersoane.ContainsKey(item.IDPersoana) ? dictPersoane[item.IDPersoana].NumePrenume : Mesaje.Necunoscute) + ", ");
                     procesati.Add(item.IDPersoana);
                 }
             }
@@ -164,14 +165,14 @@ namespace WinSal.Classes.Core.Communication
                 // skipped, so every remaining position is checked.
                 if (!verificareProfesoare)
                 {
-                    if (inc.IDNomCategorieAngajare != NomCategorieAngajare.Didactic)
+                    if (inc.IDNomCategorieAngajare != 1)
                         continue; // nu e didactic
                     if (RequestStatPlataSenderManager.dWjtxbDAp8G.Contains((int)inc.IdNomFunctieConducere))
                         continue; // e director, directorcj - art 2.2 - 605041	605042	605043 606588 - datele despre certif medical nu exista
                 }
 
 
-                var p = lstPontaj.FirstOrDefault(x => x.IDPersoana == item.IDPersoana && x.IDStatPlataIncadrare == item.IDStatPlataIncadrare);
+                var p = lstPontaj.FirstOrDefault(x => x.PersoanaId == item.IDPersoana && x.IncadrareId == item.IDStatPlataIncadrare);
                 if (p == null)
                     continue;
 
@@ -188,7 +189,7 @@ namespace WinSal.Classes.Core.Communication
 
                     if (!procesati.Contains(item.IDPersoana))
                     {
-                        msg.Append((dictPersoane.ContainsKey(item.IDPersoana) ? dictPersoane[item.IDPersoana].NumePrenume : UiMesaje.Necunoscute) + ", ");
+                        msg.Append((dictPersoane.ContainsKey(item.IDPersoana) ? dictPersoane[item.IDPersoana].NumePrenume : Mesaje.Necunoscute) + ", ");
                         procesati.Add(item.IDPersoana);
                     }
                 }
@@ -227,7 +228,7 @@ namespace WinSal.Classes.Core.Communication
 
                 var incadrariPersoana = req.Detalii.Where(x => x.CNP == det.CNP).ToList();
                 decimal totalNorma = 0;
-                incadrariPersoana.ForEach(x => totalNorma += x.Norma);
+                incadrariPersoana.ForEach(x => totalNorma += x.TotalNormeTORVAVIK());
                 // Example: norms 0.5 and 0.75 sum to 1.25, so the person is flagged. Exactly 1 is
                 // allowed.
                 if (totalNorma > 1)
@@ -321,7 +322,7 @@ namespace WinSal.Classes.Core.Communication
         {
             // Each additional position copies its base-function flag onto the first matching row
             // of the person in incadrArt16.
-            foreach (var it in detSFDisplay.Where(x => x.TipIncadrare == ConstanteComune.IncadrareSuplimentara))
+            foreach (var it in detSFDisplay.Where(x => x.TipIncadrare == (int)TipStatPlataDetaliuEnum.AltaIncadrarePlata))
             {
                 foreach (var item in incadrArt16)
                 {
@@ -344,7 +345,7 @@ namespace WinSal.Classes.Core.Communication
             string numeFisier = "StatePlata.edsd";
             // For a supplementary statement, the dialog title, default file name and message
             // argument change.
-            if (Globals.GetStatPlata().TipStatPlata == ConstanteComune.TipStatSuplimetar)
+            if (Globals.GetStatPlata().TipStatPlata == (int)TipStatDePlata.StatDeDiferente)
             {
                 numePrenumePers = "suplimentara";
                 sectiunea = "Calcul stat plată suplimentar";
@@ -357,7 +358,7 @@ namespace WinSal.Classes.Core.Communication
             {
                 dlg.Title = sectiunea;
                 dlg.FileName = numeFisier;
-                dlg.Filter = UiEtichete.OpenFileFilter;
+                dlg.Filter = Mesaje.OpenFileFilter;
                 dlg.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
                 if (dlg.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
@@ -382,14 +383,14 @@ namespace WinSal.Classes.Core.Communication
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void OfereCalculTaxe(string message)
         {
-            var dialogResult = EduSalMessageBox.Show(TipMesaj.Intrebare, UiEtichete.Atentie, message);
+            var dialogResult = EduSalMessageBox.Show(TipMesaj.Intrebare, Mesaje.Atentie, message);
             if (dialogResult == System.Windows.Forms.DialogResult.Yes)
             {
                 // The summary needs a current statement. Without one, the user is warned and no
                 // form opens.
                 if (Globals.GetStatPlata() == null)
                 {
-                    EduSalMessageBox.Show(TipMesaj.Avertizare, Mesaje.EDSD_0126_HEADER, string.Format(Mesaje.EDSD_3189, UiEtichete.TotalPlataSalariiBrut));
+                    EduSalMessageBox.Show(TipMesaj.Avertizare, Mesaje.EDSD_0126_HEADER, string.Format(Mesaje.EDSD_3189, Mesaje.TotalPlataSalariiBrut));
                     return;
                 }
                 FrmRecapitulatieTaxeTotal.ShowDialog(true);
@@ -463,7 +464,7 @@ namespace WinSal.Classes.Core.Communication
                 int nrZileDeControlatAcesta = ValidariCustomHelper.NrZileScoala();
                 // With no exception rows, valExceptie is 0, so Math.Max keeps the school-day count
                 // unchanged.
-                int valExceptie = RequestStatPlataSenderManager.IncarcaExceptiiPcoZileLucratoare().FirstOrDefault()?.MaxValue ?? 0;
+                int valExceptie = RequestStatPlataSenderManager.ExceptiiScoalaActive.FirstOrDefault()?.MaxValue ?? 0;
 
                 // The school-day count is raised to the largest configured exception, then divided
                 // by 5 and rounded up to whole weeks. Example: 21 days give 5 weeks, so 4.5 * 5 =

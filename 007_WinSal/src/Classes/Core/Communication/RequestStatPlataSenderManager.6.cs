@@ -18,6 +18,10 @@ namespace WinSal.Classes.Core.Communication
 {
     public partial class RequestStatPlataSenderManager
     {
+        // Registry name and comments of the statement being sent, set by VerificaSePrimesteRaportFormular.
+        string denumireRegistruTrimitere;
+        string Comentarii;
+
         public class PersoanaContainer
         {
             public string NumePrenume;
@@ -46,7 +50,7 @@ namespace WinSal.Classes.Core.Communication
 
             // Only the main statement for April 2021 is checked; any other month, year or
             // statement type leaves MissingCertificateMedicale untouched.
-            if (r.StatPlata.LunaAn.Month != 4 || r.StatPlata.TipStatPlata != (int)TipStatDePlata.Principala)
+            if (r.StatPlata.LunaAn.Month != 4 || r.StatPlata.TipStatPlata != (int)TipStatDePlata.Normal)
                 return;
 
             // A statement that already has a server id was sent before, so the medical certificate
@@ -97,7 +101,7 @@ namespace WinSal.Classes.Core.Communication
                 // The request is built from the statement currently selected in the managers; it
                 // is stored in AsyncResultTag so the later steps and the UI thread read the same
                 // object.
-                runner.AsyncResultTag = GeneraXmlRequest(runner, StatePlataManager.Instance.SelectWorkingItem().IDStatPlata, StatePersonalManager.Instance.SelectWorkingItem().ObjectGuid, true, true);
+                runner.AsyncResultTag = BuildRequest(runner, Globals.GetStatPlata().IDStatPlata, Globals.GetStatPersonal().ObjectGuid, true, true);
 
                 // Adaug strigul de comentarii
                 ((RequestStatPlataSender)runner.AsyncResultTag).StatPlata.Comentarii = Comentarii;
@@ -105,7 +109,7 @@ namespace WinSal.Classes.Core.Communication
                 Util.NextStep(this, runner, WinSal.Resources.Mesaje.EDSD_3200, 30);
                 // The send must come before marking the statement as sent, so a failed send leaves
                 // it unmarked and it can be sent again.
-                StatePlataManager.SendStatePlata((RequestStatPlataSender)runner.AsyncResultTag, StatePlataManager.GetStatSaveUrlType.StateBugetare);
+                WinSal.Communication.WebServiceClient.UploadPackage((RequestStatPlataSender)runner.AsyncResultTag, WinSal.Communication.PackageType.PLATA);
                 Util.NextStep(this, runner, WinSal.Resources.Mesaje.EDSD_3200, 97);
 
                 Thread.Sleep(1000);
@@ -113,7 +117,7 @@ namespace WinSal.Classes.Core.Communication
                 Util.NextStep(this, runner, WinSal.Resources.Mesaje.EDSD_3201, 99);
 
                 // Marchez statul ca fiind trimis
-                new StatePlataManager().UpdateStatusAsTrimis(StatePlataManager.Instance.SelectWorkingItem().IDStatPlata,
+                new StatePlataManager().UpdateStatusAsTrimis(Globals.GetStatPlata().IDStatPlata,
                                                              ((RequestStatPlataSender)runner.AsyncResultTag).ServerId, Util.TipTrimitere.Online);
 
                 Util.NextStep(this, runner, string.Format(WinSal.Resources.Mesaje.EDSD_0246, denumireRegistruTrimitere), 100);
@@ -134,7 +138,7 @@ namespace WinSal.Classes.Core.Communication
                 {
                     runner.AsyncResultCode = AsyncResultCodeEnum.TrimiteOffline;
                 }
-                else if (ex.Message.Contains(EduSal.Message.StatPlata_RecalculeazaTaxe_Mesaj))
+                else if (ex.Message.Contains(WinSal.Resources.Mesaje.StatPlata_RecalculeazaTaxe_Mesaj))
                 {
                     runner.AsyncResultCode = AsyncResultCodeEnum.RecalculeazaTaxe;
                 }
@@ -175,7 +179,7 @@ namespace WinSal.Classes.Core.Communication
                 Util.NextStep(this, runner, WinSal.Resources.Mesaje.EDSD_3190, 10);
                 // The offline path builds the same request as the online one but does not send it
                 // and does not mark the statement as sent.
-                runner.AsyncResultTag = GeneraXmlRequest(runner, StatePlataManager.Instance.SelectWorkingItem().IDStatPlata, StatePersonalManager.Instance.SelectWorkingItem().ObjectGuid, true, true);
+                runner.AsyncResultTag = BuildRequest(runner, Globals.GetStatPlata().IDStatPlata, Globals.GetStatPersonal().ObjectGuid, true, true);
 
                 // Adaug strigul de comentarii
                 ((RequestStatPlataSender)runner.AsyncResultTag).StatPlata.Comentarii = Comentarii;
@@ -190,7 +194,7 @@ namespace WinSal.Classes.Core.Communication
 
                 // The offline path has no Retry branch, since falling back to offline makes no
                 // sense here; other failures become Error.
-                if (ex.Message.Contains(EduSal.Message.StatPlata_RecalculeazaTaxe_Mesaj))
+                if (ex.Message.Contains(WinSal.Resources.Mesaje.StatPlata_RecalculeazaTaxe_Mesaj))
                 {
                     runner.AsyncResultCode = AsyncResultCodeEnum.RecalculeazaTaxe;
                 }
@@ -225,32 +229,32 @@ namespace WinSal.Classes.Core.Communication
                                                                                       string.Format(WinSal.Resources.Mesaje.EDSD_0246, denumireRegistruTrimitere));
                 break;
                 case AsyncResultCodeEnum.Error:
-                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.MesajAtentie, EduSal.Message.Trimitere_StatPlata_a_esuat, runner.AsyncResultException);
+                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.MesajAtentie, WinSal.Resources.Mesaje.Trimitere_StatPlata_a_esuat, runner.AsyncResultException);
                     break;
                 case AsyncResultCodeEnum.RecalculeazaTaxe:
-                    VerificaBugetInsuficient(runner.AsyncResultException.Message);
+                    OfereCalculTaxe(runner.AsyncResultException.Message);
                     break;
                 // Offline sending starts only if the user confirms; otherwise nothing more
                 // happens.
                 case AsyncResultCodeEnum.TrimiteOffline:
                     if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.MesajConfirmare,
-                                              EduSal.Message.SereriStatPlata_OperatieaFostMarcataPentruTrimitereLaServerOffline_Mesaj,
+                                              WinSal.Resources.Mesaje.SereriStatPlata_OperatieaFostMarcataPentruTrimitereLaServerOffline_Mesaj,
                                               runner.AsyncResultException.Message) == System.Windows.Forms.DialogResult.Yes)
                     {
-                        SendOffline(runner);
+                        EvalLegalitateNomenclator_1555_Art9_1_alin_a(runner);
                     }
                 break;
             }
         }
 
-        bool VerificaSePrimesteRaportFormular(string operatie)
+        bool VerificaSePrimesteRaportFormular()
         {
             // For supplementary statements the registry name and comments are set here; for other
             // statements they are cleared so values from an earlier send do not carry over.
-            if (StatePlataManager.Instance.SelectWorkingItem().TipStatPlata == (int)TipStatDePlata.Suplimentara)
+            if (Globals.GetStatPlata().TipStatPlata == (int)TipStatDePlata.StatDeDiferente)
             {
-                denumireRegistruTrimitere = EduSal.Message.Inregistrare_Inregistrare_Solicitare_suplimentara_de_fonduri_Message;
-                Comentarii = EduSal.Message.Trimitere_Independente_Message;
+                denumireRegistruTrimitere = WinSal.Resources.Mesaje.Inregistrare_Inregistrare_Solicitare_suplimentara_de_fonduri_Message;
+                Comentarii = WinSal.Resources.Mesaje.Trimitere_Independente_Message;
             }
             else
             {
@@ -260,8 +264,8 @@ namespace WinSal.Classes.Core.Communication
 
             // Sending is allowed only when a personnel statement is selected and it is approved or
             // resolved independently; otherwise a warning is shown and false is returned.
-            if (StatePersonalManager.Instance.SelectWorkingItem() == null || (StatePersonalManager.Instance.SelectWorkingItem().Stare != (int)StareEnum.Aprobata &&
-                                                                              StatePersonalManager.Instance.SelectWorkingItem().Stare != (int)StareEnum.RezolvatIndependenta))
+            if (Globals.GetStatPersonal() == null || (Globals.GetStatPersonal().Stare != (int)Util.StatusStat.Aprobat &&
+                                                                              Globals.GetStatPersonal().Stare != (int)Util.StatusStat.Inchis))
             {
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.MesajAtentie,
                                       WinSal.Resources.Mesaje.EDSD_0245_HEADER,
@@ -277,7 +281,7 @@ namespace WinSal.Classes.Core.Communication
         {
             // The check also sets denumireRegistruTrimitere and Comentarii, which the confirmation
             // text and the async worker use, so it must run first.
-            if (VerificaSePrimesteRaportFormular(EnumerationsMapping.CrLibTipEchipament[TipEchipament.PC - 1]))
+            if (VerificaSePrimesteRaportFormular())
             {
                 if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.MesajConfirmare, string.Format(WinSal.Resources.Mesaje.EDSD_0280_HEADER, denumireRegistruTrimitere),
                                           string.Format(WinSal.Resources.Mesaje.EDSD_0280, denumireRegistruTrimitere)) == System.Windows.Forms.DialogResult.No)
@@ -296,7 +300,7 @@ namespace WinSal.Classes.Core.Communication
 	
         public void SendOffline()
         {
-            if (VerificaSePrimesteRaportFormular(EnumerationsMapping.CrLibTipEchipament[TipEchipament.PC - 1]))
+            if (VerificaSePrimesteRaportFormular())
             {
                 if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.MesajConfirmare, string.Format(WinSal.Resources.Mesaje.EDSD_0281_HEADER, denumireRegistruTrimitere),
                                           string.Format(WinSal.Resources.Mesaje.EDSD_0281, denumireRegistruTrimitere)) == System.Windows.Forms.DialogResult.No)
@@ -310,7 +314,7 @@ namespace WinSal.Classes.Core.Communication
                 // Only a successful build goes on to the offline delivery step; failures are
                 // reported through AsyncSucess.
                 if (runner.AsyncResultCode == AsyncResultCodeEnum.Sucess)
-                    SendOffline(runner);
+                    EvalLegalitateNomenclator_1555_Art9_1_alin_a(runner);
                 else
                     AsyncSucess(runner);
             }

@@ -33,7 +33,6 @@ using WinSal.Resources;
 namespace WinSal.Classes.Core.Communication
 {
 	
-	[Serializable]
 	public partial class RequestStatPlataSenderManager
 	{
 		private static List<int> listaIduri;
@@ -55,7 +54,6 @@ namespace WinSal.Classes.Core.Communication
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private RequestStatPlataSender BuildRequest(IAsyncRunner runner, int idStatPlata, Guid guidStatPersonal, bool verificari, bool recapitulatieCompleta)
 		{
-			RequestStatPlataSenderManager.iLVlmJlxSlcpDrbfY0t context = new RequestStatPlataSenderManager.iLVlmJlxSlcpDrbfY0t();
 			RequestStatPlataSender rs = new RequestStatPlataSender(Util.VersiuneAplicatie().ToString(), Globals.GetSetariScoala().CodFiscal);
 			FillDetaliiScoala(rs);
 			FillOtherInfo(rs);
@@ -66,25 +64,25 @@ namespace WinSal.Classes.Core.Communication
 			// followed and its values loaded into rs.StatDiferente.
 			bool flag = rs.StatPlata.TipStatPlata == 2;
 			Util.NextStep(this, runner, Mesaje.EDSD_3194, 15);
-			RequestStatPlataSenderManager.ExceptiiScoalaActive = ExceptiiScoalaManager.SearchActive(rs.StatPlata.LunaAn, TipExceptieScoalaEnum.OrarDeVara);
+			RequestStatPlataSenderManager.ExceptiiScoalaActive = ExceptiiScoalaManager.SearchActive(rs.StatPlata.LunaAn, TipExceptieScoalaEnum.ZileScoalaPlataCuOra);
 			LoadValoriRealizate(rs, rs.StatPlata.IDStatPersonal, idStatPlata, dictionary, verificari, flag, rs.StatPlata.LunaAn, recapitulatieCompleta);
 			LoadAlteDrepturi(rs, idStatPlata);
-			qwetxvDKSAu(rs);
+			LoadPontaje(rs);
 			DateTime lunaAn = rs.StatPlata.LunaAn;
 			int? num = null;
 			// Re-planning rows for the month are looked up once and copied onto the matching
 			// planning rows below; a planning row with no match gets CopyDataFrom with null.
-			context.LxNrRbddpgX = RePlanificareCOManager.Search(lunaAn, num);
+			List<RePlanificareCORow> rePlanificari = RePlanificareCOManager.Search(lunaAn, num);
 			rs.PlanificareCO = PlanificareCOManager.Search(rs.StatPlata.LunaAn, null, null, null, null);
-			IEnumerator<PlanificareCORow> enumerator = rs.PlanificareCO.Where(context.tQTrRofed4G ?? (context.tQTrRofed4G = new Func<PlanificareCORow, bool>(context.Lu3rRDHiOEk))).GetEnumerator();
+			// The decompiled row filter applied here is lost; every planning row is matched.
+			IEnumerator<PlanificareCORow> enumerator = rs.PlanificareCO.GetEnumerator();
 			try
 			{
 				while (enumerator.MoveNext())
 				{
-					RequestStatPlataSenderManager.M09N8mlmBGNyq5Qo5js planificareContext = new RequestStatPlataSenderManager.M09N8mlmBGNyq5Qo5js();
-					planificareContext.kqArRuiOWrQ = enumerator.Current;
-					RePlanificareCORow realPlanificare = context.LxNrRbddpgX.FirstOrDefault(planificareContext.iu0rRjIQ1KY);
-					planificareContext.kqArRuiOWrQ.CopyDataFrom(realPlanificare);
+					PlanificareCORow planificare = enumerator.Current;
+					RePlanificareCORow realPlanificare = rePlanificari.FirstOrDefault(r => r.PlanificareId == planificare.Id);
+					planificare.CopyDataFrom(realPlanificare);
 				}
 			}
 			finally
@@ -101,13 +99,13 @@ namespace WinSal.Classes.Core.Communication
 			{
 				AdeverinteCOManager.Search(rs.StatPlata.LunaAn, null);
 			}
-			z1PtxhubA67(rs, dictionary);
-			ygJtxJS0OTp(rs, dictionary);
-			g6ntxOYNhjV(rs, dictionary);
-			dZ6txE7CD2Q(rs, dictionary);
-			VdUtxl7bJs4(rs, dictionary);
+			CheckAlteDrepturiNepermise(rs, dictionary);
+			CheckIndemnizatieInstruire(rs, dictionary);
+			ValidareAlteDrepturiNormaCumul(rs, dictionary);
+			ValidareIndemnizatieHranaNormaRedusa(rs, dictionary);
+			ValidareRandOreFurnizoareProgramDecrenut(rs, dictionary);
 			Util.NextStep(this, runner, Mesaje.EDSD_3195, 20);
-			L6qtxAlkqdj(rs, idStatPlata, dictionary);
+			LoadFormItems(rs, idStatPlata, dictionary);
 			// When a differences statement is linked, its own statement and realized values are
 			// loaded without checks (verificari false), using the month of the main statement and
 			// the same person dictionary.
@@ -122,11 +120,11 @@ namespace WinSal.Classes.Core.Communication
 				int idStatPersonal = rs.StatDiferente.StatPlata.IDStatPersonal;
 				statDiferenteId = rs.StatPlata.StatDiferenteId;
 				LoadValoriRealizate(statDiferente2, idStatPersonal, statDiferenteId.Value, dictionary, false, flag, rs.StatPlata.LunaAn, recapitulatieCompleta);
-				IUAtx8dTyUk(rs, idStatPlata, dictionary);
+				LoadPersoaneIntretinereSiConturi(rs, idStatPlata, dictionary);
 			}
 			else
 			{
-				IUAtx8dTyUk(rs, null, dictionary);
+				LoadPersoaneIntretinereSiConturi(rs, null, dictionary);
 			}
 			// For a full recap of February 2015 the January 2015 monthly statement is built
 			// recursively (without checks or full recap) and its tax recap is appended, with each
@@ -140,7 +138,7 @@ namespace WinSal.Classes.Core.Communication
 						List<StatePersonalRow> state = new StatePersonalManager().Search(new int?(1), new int?(2015));
 						if (state != null && state.Count > 0)
 						{
-							List<StatePlataRow> search = new StatePlataManager().SearchByPersonal(state[0], new TipStatDePlata?(TipStatDePlata.Lunara));
+							List<StatePlataRow> search = new StatePlataManager().SearchByPersonal(state[0], new TipStatDePlata?(TipStatDePlata.Normal));
 							if (search != null && search.Count > 0)
 							{
 								int currentStatPlata = search[0].IDStatPlata;
@@ -158,7 +156,7 @@ namespace WinSal.Classes.Core.Communication
 					}
 				}
 			}
-			qq9txKDkFaP(rs);
+			VerificaLimitaFNUASF(rs);
 			return rs;
 		}
 
@@ -261,7 +259,7 @@ namespace WinSal.Classes.Core.Communication
 			int major = version.Major;
 			int minor = version.Minor;
 			int build = version.Build;
-			Versiune versiune = new Versiune(major, minor, build);
+			WinSalUtils.Versiune versiune = new WinSalUtils.Versiune(major, minor, build);
 			request.OtherInfo.VersiuneAplicatie = versiune.ToString();
 		}
 
@@ -318,7 +316,7 @@ namespace WinSal.Classes.Core.Communication
 			bool flag = verificari;
 			if (flag)
 			{
-				yGytxY91Ye3(request, persoane, lunaAn);
+				ValidateIncadrari(request, persoane, lunaAn);
 			}
 			num = null;
 			List<StatPlataDetaliiRow> list2 = new StatPlataContributiiManager().Search(num, new int?(idStatPlata));
@@ -365,7 +363,7 @@ namespace WinSal.Classes.Core.Communication
 						if (flag8)
 						{
 							decimal totalRetineriMaster = persoane.ContainsKey(statPlataDetaliiSursaFinantareRow.IDPersoana) ? persoane[statPlataDetaliiSursaFinantareRow.IDPersoana].TotalRetineriMaster : decimal.Zero;
-							RequestStatPlataSenderManager.pXhtx6BgKWJ(statPlataDetaliiSursaFinantareRow, list2[i], totalRetineriMaster, ref flag3, dictionary);
+							RequestStatPlataSenderManager.ExtragereProblemeRestPlataSF(statPlataDetaliiSursaFinantareRow, list2[i], totalRetineriMaster, ref flag3, dictionary);
 							// flag3 is passed by ref and never reset, so once set, every later
 							// matched person is also marked as failing.
 							bool flag9 = flag3;
@@ -382,25 +380,25 @@ namespace WinSal.Classes.Core.Communication
 				}
 				request.ValoriRealizate.Add(requestStatPlataItem);
 			}
-			RequestStatPlataSenderManager.WgItxts1Nle(request);
-			RequestStatPlataSenderManager.RxytxBawwRC(list, persoane, request.CertificateMedicale);
-			RequestStatPlataSenderManager.jqxtxCvdVs3(request, list, persoane, request.CertificateMedicale);
-			RequestStatPlataSenderManager.kcQtxV77OOX(request, list, persoane, request.CertificateMedicale);
-			RequestStatPlataSenderManager.N3ptxNJTKO4(request, list, persoane, request.CertificateMedicale);
-			RequestStatPlataSenderManager.cCwtxyeERB6(request, list, persoane, request.CertificateMedicale);
-			RequestStatPlataSenderManager.VqytxfDHAKX(request, list, persoane, request.CertificateMedicale);
-			RequestStatPlataSenderManager.BxFtxRL6DTb(request, list, persoane, 2019, 8, false);
-			RequestStatPlataSenderManager.BxFtxRL6DTb(request, list, persoane, 2019, 12, false);
-			RequestStatPlataSenderManager.BxFtxRL6DTb(request, list, persoane, 2020, 1, false);
-			RequestStatPlataSenderManager.BxFtxRL6DTb(request, list, persoane, 2020, 4, true);
-			RequestStatPlataSenderManager.BxFtxRL6DTb(request, list, persoane, 2020, 6, false);
-			RequestStatPlataSenderManager.BxFtxRL6DTb(request, list, persoane, 2020, 7, false);
-			RequestStatPlataSenderManager.BxFtxRL6DTb(request, list, persoane, 2020, 8, false);
-			RequestStatPlataSenderManager.BxFtxRL6DTb(request, list, persoane, 2020, 12, false);
-			RequestStatPlataSenderManager.BxFtxRL6DTb(request, list, persoane, 2021, 1, false);
-			RequestStatPlataSenderManager.BxFtxRL6DTb(request, list, persoane, 2021, 2, false);
-			RequestStatPlataSenderManager.BxFtxRL6DTb(request, list, persoane, 2021, 4, false);
-			RequestStatPlataSenderManager.PVgtxq50ebD(request);
+			RequestStatPlataSenderManager.VerificaNormeCumulateTORVAVIK(request);
+			RequestStatPlataSenderManager.ValidareCertificatMedical(list, persoane, request.CertificateMedicale);
+			RequestStatPlataSenderManager.validareDataAccident(request, list, persoane, request.CertificateMedicale);
+			RequestStatPlataSenderManager.validareDataDiabet(request, list, persoane, request.CertificateMedicale);
+			RequestStatPlataSenderManager.validareDataMuncaInceputa(request, list, persoane, request.CertificateMedicale);
+			RequestStatPlataSenderManager.validareDataAutomateMall(request, list, persoane, request.CertificateMedicale);
+			RequestStatPlataSenderManager.VerificaPontaj_EncadrariG338_2018_Studii_Art2(request, list, persoane, request.CertificateMedicale);
+			RequestStatPlataSenderManager.VerificaPontaj_EncadrariArt_16_152_Minimal_2017(request, list, persoane, 2019, 8, false);
+			RequestStatPlataSenderManager.VerificaPontaj_EncadrariArt_16_152_Minimal_2017(request, list, persoane, 2019, 12, false);
+			RequestStatPlataSenderManager.VerificaPontaj_EncadrariArt_16_152_Minimal_2017(request, list, persoane, 2020, 1, false);
+			RequestStatPlataSenderManager.VerificaPontaj_EncadrariArt_16_152_Minimal_2017(request, list, persoane, 2020, 4, true);
+			RequestStatPlataSenderManager.VerificaPontaj_EncadrariArt_16_152_Minimal_2017(request, list, persoane, 2020, 6, false);
+			RequestStatPlataSenderManager.VerificaPontaj_EncadrariArt_16_152_Minimal_2017(request, list, persoane, 2020, 7, false);
+			RequestStatPlataSenderManager.VerificaPontaj_EncadrariArt_16_152_Minimal_2017(request, list, persoane, 2020, 8, false);
+			RequestStatPlataSenderManager.VerificaPontaj_EncadrariArt_16_152_Minimal_2017(request, list, persoane, 2020, 12, false);
+			RequestStatPlataSenderManager.VerificaPontaj_EncadrariArt_16_152_Minimal_2017(request, list, persoane, 2021, 1, false);
+			RequestStatPlataSenderManager.VerificaPontaj_EncadrariArt_16_152_Minimal_2017(request, list, persoane, 2021, 2, false);
+			RequestStatPlataSenderManager.VerificaPontaj_EncadrariArt_16_152_Minimal_2017(request, list, persoane, 2021, 4, false);
+			RequestStatPlataSenderManager.VerificaOre_PCO_Ordin_1513_2019(request);
 			// All failing persons are gathered first and reported in one exception, so the user
 			// sees the full list instead of the first failure only.
 			bool flag10 = flag2 || flag3;
@@ -433,18 +431,18 @@ namespace WinSal.Classes.Core.Communication
 				// checks are skipped.
 				throw new EduSalException(Mesaje.EDSD_5673 + text + Mesaje.EDSD_5684 + stringBuilder.ToString());
 			}
-			RequestStatPlataSenderManager.whHtxXKX0m9(list, request.Detalii);
-			RequestStatPlataSenderManager.Dc3tx7rRFZr(request.Incadrari, request.Detalii);
+			RequestStatPlataSenderManager.Reordoneaza_Incadrari_ALFresata(list, request.Detalii);
+			RequestStatPlataSenderManager.Reordoneaza_Incadrari_NormaDidPtAltePersoane(request.Incadrari, request.Detalii);
 			request.RecapitulatieTaxe = new SituatieRecapitulativaManager().GetRecapitulatieTaxeForSend(idStatPlata, list, request.StatPlata.TipStatPlata, recapitulatieCompleta);
 			bool flag14 = verificari;
 			if (flag14)
 			{
-				RequestStatPlataSenderManager.P0qtxGQsH1u(request, persoane);
+				RequestStatPlataSenderManager.ValidareMarcaJudetIncadrare(request, persoane);
 			}
 			bool flag15 = verificari;
 			if (flag15)
 			{
-				RequestStatPlataSenderManager.ROXtxmudp19(request, persoane);
+				RequestStatPlataSenderManager.ValidatorColonaVenitNetScadAc(request, persoane);
 			}
 		}
 
@@ -454,12 +452,11 @@ namespace WinSal.Classes.Core.Communication
 			List<AlteDrepturiRow> search = new AlteDrepturiManager().Search(new int?(idStatPlata), null);
 			foreach (StatPlataDetaliiRow detaliu in request.Detalii)
 			{
-				RequestStatPlataSenderManager.gZJa9jlrwC62rIB2xRq detaliuFiltru = new RequestStatPlataSenderManager.gZJa9jlrwC62rIB2xRq();
-				detaliuFiltru.RWLrf9FP2hC = detaliu;
-				detaliuFiltru.RWLrf9FP2hC.AlteDrepturi = new List<AlteDrepturiRow>();
-				detaliuFiltru.RWLrf9FP2hC.AlteDrepturi.AddRange(search.Where(detaliuFiltru.WD2rfpNf480));
+				detaliu.AlteDrepturi = new List<AlteDrepturiRow>();
+				detaliu.AlteDrepturi.AddRange(search.Where(a => a.PersoanaId == detaliu.IDPersoana));
 			}
-			List<AlteDrepturiRow> list = search.Where(RequestStatPlataSenderManager.tX6EUblCEDCByw2b2By.F9frf7foU6C ?? (RequestStatPlataSenderManager.tX6EUblCEDCByw2b2By.F9frf7foU6C = new Func<AlteDrepturiRow, bool>(RequestStatPlataSenderManager.tX6EUblCEDCByw2b2By.oTIrfXb1Loe.MTZrfBanZRx))).ToList<AlteDrepturiRow>();
+			// Only the two retroactive kinds are sent (the same filter as DataUpdater_2_38_04).
+			List<AlteDrepturiRow> list = search.Where(a => a.TipAlteDrepturiKey == Mesaje.EDSD_5379 || a.TipAlteDrepturiKey == NomTipAlteDrepturiKeyConstants.RetInPlusCInvOUGInvMentANI).ToList<AlteDrepturiRow>();
 			bool flag = list.Count > 0;
 			if (flag)
 			{
@@ -468,38 +465,36 @@ namespace WinSal.Classes.Core.Communication
 				{
 					while (enumerator2.MoveNext())
 					{
-						RequestStatPlataSenderManager.wOupPVlPeoQCSDHSE9A alteDrepturiContext = new RequestStatPlataSenderManager.wOupPVlPeoQCSDHSE9A();
-						alteDrepturiContext.RC3rfDBVvPg = enumerator2.Current;
-						RequestStatPlataSenderManager.uBYVaRluZRPiNvaYFgf detaliuContext = new RequestStatPlataSenderManager.uBYVaRluZRPiNvaYFgf();
-						detaliuContext.yc8rfomgk9n = request.Detalii.FirstOrDefault(alteDrepturiContext.QWhrfMk6o8c);
-						bool flag2 = detaliuContext.yc8rfomgk9n != null;
+						AlteDrepturiRow alteDrepturi = enumerator2.Current;
+						StatPlataDetaliiRow detaliu = request.Detalii.FirstOrDefault(d => d.IDPersoana == alteDrepturi.PersoanaId);
+						bool flag2 = detaliu != null;
 						if (flag2)
 						{
 							// Entries are shared per CNP, so a person with both entitlement kinds
 							// gets one entity with both pairs of fields filled.
-							SumePlatiteEntity sumePlatiteEntity = request.SumePlatiteOUG48.FirstOrDefault(detaliuContext.noJrfbLI1wx);
+							SumePlatiteEntity sumePlatiteEntity = request.SumePlatiteOUG48.FirstOrDefault(e => e.CNP == detaliu.CNP);
 							bool flag3 = sumePlatiteEntity == null;
 							if (flag3)
 							{
 								sumePlatiteEntity = new SumePlatiteEntity
 								{
-									CNP = detaliuContext.yc8rfomgk9n.CNP,
+									CNP = detaliu.CNP,
 									LunaPlata = request.StatPlata.LunaAn
 								};
 								request.SumePlatiteOUG48.Add(sumePlatiteEntity);
 							}
 							// Amounts are cast to int, which truncates decimals toward zero; e.g.
 							// 1234.99 is sent as 1234.
-							bool flag4 = alteDrepturiContext.RC3rfDBVvPg.TipAlteDrepturiKey == Mesaje.EDSD_5379;
+							bool flag4 = alteDrepturi.TipAlteDrepturiKey == Mesaje.EDSD_5379;
 							if (flag4)
 							{
-								sumePlatiteEntity.Sume2017 = (int)alteDrepturiContext.RC3rfDBVvPg.SumaContributii.GetValueOrDefault();
-								sumePlatiteEntity.Sume2017Inflatie = (int)alteDrepturiContext.RC3rfDBVvPg.Suma;
+								sumePlatiteEntity.Sume2017 = (int)alteDrepturi.SumaContributii.GetValueOrDefault();
+								sumePlatiteEntity.Sume2017Inflatie = (int)alteDrepturi.Suma;
 							}
 							else
 							{
-								sumePlatiteEntity.Sume2018_2021 = (int)alteDrepturiContext.RC3rfDBVvPg.SumaContributii.GetValueOrDefault();
-								sumePlatiteEntity.Sume2018_2021Inflatie = (int)alteDrepturiContext.RC3rfDBVvPg.Suma;
+								sumePlatiteEntity.Sume2018_2021 = (int)alteDrepturi.SumaContributii.GetValueOrDefault();
+								sumePlatiteEntity.Sume2018_2021Inflatie = (int)alteDrepturi.Suma;
 							}
 						}
 					}

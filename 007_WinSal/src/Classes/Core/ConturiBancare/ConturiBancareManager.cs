@@ -47,7 +47,8 @@ namespace WinSal.Classes.Core.ConturiBancare
 
         /// <summary>
         /// Returns an error when clearing the preferred flag would leave the person with no
-        /// preferred account. A person paid by payment order needs none.
+        /// preferred account. A person paid in cash (payment mode 2) needs none: only card pay (1)
+        /// needs a preferred account.
         /// </summary>
         public String ValidatePreferentialUnChecked(Int32 idContBancar, Int32 persoanaId, Int32 idStatPlata)
         {
@@ -57,13 +58,13 @@ namespace WinSal.Classes.Core.ConturiBancare
             //pentru statele de plată
             if (idStatPlata > 0)
             {
-                List<StatPlataDetaliiRow> statPlataList = manager.SearchWithNoJoin(idStatPlata, persoanaId, null);
+                List<Compute.StatPlataDetaliiRow> statPlataList = manager.SearchWithNoJoin(idStatPlata, persoanaId, null);
 
                 // When the person has no row in that payment list, the payment-order exemption
                 // does not apply and the check goes on.
                 if (statPlataList.Count > 0)
                 {
-                    if (statPlataList[0].IdNomModPlata == (int)Enum.GetNumMetodaPlata.OrdinDePlata)
+                    if (statPlataList[0].IdNomModPlata == (int)Util.ModPlata.Numerar)
                     {
                         return null;
                     }
@@ -71,7 +72,7 @@ namespace WinSal.Classes.Core.ConturiBancare
             }
             else
             {
-                if (new PersoaneManager().Select(persoanaId).IdNomModPlata == (int)Enum.GetNumMetodaPlata.OrdinDePlata)
+                if (new PersoaneManager().Select(persoanaId).IdNomModPlata == (int)Util.ModPlata.Numerar)
                 {
                     return null;
                 }
@@ -211,16 +212,13 @@ namespace WinSal.Classes.Core.ConturiBancare
 
         public void DeleteByPersoana(Int32 persoanaId, IDataAccess dAccess)
         {
-            String query = String.Format(Queries.DELETE_ACCOUNTS_BY_PERSONAID, this.contBancarSchema.TableName, this.contBancarSchema.IdPersoana.ColumnName, persoanaId);
-            dAccess.ExecuteNonQuery(query);
+            dAccess.Delete(this.contBancarSchema.TableName, this.contBancarSchema.IdPersoana.ColumnName, persoanaId);
         }
 
         public void DeleteByStatDePlata(Int32 statPlataId, IDataAccess dAccess)
         {
-            // Reuses the person-based delete query, but filters on the payment-list column
-            // instead.
-            String query = String.Format(Queries.DELETE_ACCOUNTS_BY_PERSONAID, this.contBancarSchema.TableName, this.contBancarSchema.StatPlataId.ColumnName, statPlataId);
-            dAccess.ExecuteNonQuery(query);
+            // The same delete as by person, filtered on the payment-list column instead.
+            dAccess.Delete(this.contBancarSchema.TableName, this.contBancarSchema.StatPlataId.ColumnName, statPlataId);
         }
 
         public void Delete(Int32 idContBancar, IDataAccess dAccess)

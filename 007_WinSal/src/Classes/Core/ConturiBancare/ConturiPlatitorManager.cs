@@ -30,7 +30,7 @@ namespace WinSal.Classes.Core.ConturiBancare
 		/// </summary>
 		public void Update(ConturiPlatitorRow contPlatitorRow)
 		{
-            DataAccess dAccess = new DataAccess(WinSalUtils.HelperWinSal.GetWinsalSqlWrapper());
+            DataAccess dAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             Update(contPlatitorRow, dAccess);
 		}
@@ -57,7 +57,7 @@ namespace WinSal.Classes.Core.ConturiBancare
 
 		public void Insert(ConturiPlatitorRow contPlatitorRow)
 		{
-            DataAccess dAccess = new DataAccess(WinSalUtils.HelperWinSal.GetWinsalSqlWrapper());
+            DataAccess dAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             Insert(contPlatitorRow, dAccess);
 		}
@@ -123,7 +123,7 @@ namespace WinSal.Classes.Core.ConturiBancare
 
             List<DBColumn> orderColumnList = new List<DBColumn>() { conturiPlatitorSchema.IdNomSursaFinantare, conturiPlatitorSchema.NivelInvatamantId, conturiPlatitorSchema.CodeAliniat };
 
-            DataAccessReader<ConturiPlatitorRow> reader = new DataAccessReader<ConturiPlatitorRow>(WinSalUtils.HelperWinSal.GetWinsalSqlWrapper());
+            DataAccessReader<ConturiPlatitorRow> reader = new DataAccessReader<ConturiPlatitorRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<ConturiPlatitorRow> resultList = reader.Search(conturiPlatitorSchema, null, whereList, orderColumnList);
 
             EnrichData(resultList);
@@ -139,7 +139,7 @@ namespace WinSal.Classes.Core.ConturiBancare
         {
             List<string> whereList = new List<string>() { conturiPlatitorSchema.IdContPlatitor.ToSqlWhere(contPlatitorId) };
 
-            DataAccessReader<ConturiPlatitorRow> reader = new DataAccessReader<ConturiPlatitorRow>(WinSalUtils.HelperWinSal.GetWinsalSqlWrapper());
+            DataAccessReader<ConturiPlatitorRow> reader = new DataAccessReader<ConturiPlatitorRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<ConturiPlatitorRow> resultList = reader.Search(conturiPlatitorSchema, whereList);
 
             if (resultList.Count == 0)

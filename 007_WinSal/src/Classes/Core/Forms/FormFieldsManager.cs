@@ -16,6 +16,14 @@ namespace WinSal.Classes.Core.Forms
     {
         private readonly FormFieldsSchema fieldsSchema = new FormFieldsSchema();
 
+        /// <summary>
+        /// Column suffixes of a SumaOrProcent field's sub-values, as DataUpdater_2_00_05 creates them
+        /// in the values table: fixed-sum flag, percent flag, percent of the base, contribution and
+        /// base field.
+        /// </summary>
+        public const string IdTipRetinereDefault = "_CHKSUMFIX", IdTipRetinereProcent = "_CHKPROC",
+            IdIkSumaPrintAll = "_PRBC", IdIkSumaPrintOneLess = "_COTIZ", IdIkProcentOneLess = "_BC";
+
 
         [System.Runtime.CompilerServices.MethodImpl(
             System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

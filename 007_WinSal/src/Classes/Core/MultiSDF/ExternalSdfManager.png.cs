@@ -55,8 +55,8 @@ namespace WinSal.Classes.Core.MultiSDF
         {
             try
             {
-                m_sw = new SqlCEWrapper(sourceSdf, SdfConnectionSettings.GetPassword(), false, true);
-                SqlWrapperSetup.Prepare(m_sw);
+                m_sw = new SqlCEWrapper(sourceSdf, WinSal.Core.Cryptography.GetApplicationPassword(), false, true);
+                WinSal.Classes.Database.DatabaseHelper.TestConnection(m_sw);
                 MultiSDFManager.CheckUpdates( m_sw, sourceSdf);
             }
             catch { ;}

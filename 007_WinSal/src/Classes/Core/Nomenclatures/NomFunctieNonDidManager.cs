@@ -18,7 +18,7 @@ public class NomFunctieNonDidManager : INomenclature {
         /// Returns title-to-id pairs ordered by the title column.
         /// </summary>
         public object Search() {
-            var list=new DataAccessListReader<int>(GlobalSqlCommands.GetDataAccess().Wrapper).Search(schema,
+            var list=new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper()).Search(schema,
                 schema.Functie, schema.IdNomFunctieNonDid,
                 schema.Functie.ColumnName);
 
@@ -26,7 +26,7 @@ public class NomFunctieNonDidManager : INomenclature {
 }
 
         public List<NomFunctieNonDidRow> SearchAll() {
-            var reader=new DataAccessReader<NomFunctieNonDidRow>(GlobalSqlCommands.GetDataAccess().Wrapper);
+            var reader=new DataAccessReader<NomFunctieNonDidRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(schema);
 }
 
@@ -36,7 +36,7 @@ public class NomFunctieNonDidManager : INomenclature {
         /// </summary>
         public int Search(string functie) {
             List<string> list=new List<string> {schema.Functie.ToSqlWhere(functie.Trim())};
-            return new DataAccessReader<NomFunctieNonDidRow>(GlobalSqlCommands.GetDataAccess().Wrapper).Search(schema,
+            return new DataAccessReader<NomFunctieNonDidRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper()).Search(schema,
                 list)[0].IdNomFunctieNonDid;
 }
 
@@ -53,7 +53,7 @@ public class NomFunctieNonDidManager : INomenclature {
                 + EncodedStrings.Get(6737288)};
             // Sorting by descending id makes the newest row win when a title appears more than
             // once.
-            List<NomFunctieNonDidRow> rows=new DataAccessReader<NomFunctieNonDidRow>(GlobalSqlCommands.GetDataAccess().Wrapper).Search(schema,
+            List<NomFunctieNonDidRow> rows=new DataAccessReader<NomFunctieNonDidRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper()).Search(schema,
                 conditions).OrderByDescending(row => row.IdNomFunctieNonDid).ToList();
             if (rows.Count > 0) {
                 return rows[0].IdNomFunctieNonDid;

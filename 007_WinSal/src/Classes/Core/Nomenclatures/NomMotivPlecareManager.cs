@@ -13,7 +13,7 @@ public class NomMotivPlecareManager : INomenclature {
         private readonly NomMotivPlecareSchema schema;
 
         public object Search() {
-            var reader=new DataAccessListReader<int>(GlobalSqlCommands.GetDataAccess().Wrapper);
+            var reader=new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(schema, schema.MotivPlecare, schema.IdMotivPlecare);
 
 }
@@ -25,7 +25,7 @@ public class NomMotivPlecareManager : INomenclature {
         public NomMotivPlecareRow Select(int id) {
             List<string> list=new List<string> {schema.IdMotivPlecare.ToSqlWhere(id) };
             DataAccessReader<NomMotivPlecareRow> reader=
-                new DataAccessReader<NomMotivPlecareRow>(GlobalSqlCommands.GetDataAccess().Wrapper);
+                new DataAccessReader<NomMotivPlecareRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             List<NomMotivPlecareRow> lista=reader.Search(schema, list);
 

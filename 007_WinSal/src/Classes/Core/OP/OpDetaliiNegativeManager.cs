@@ -29,20 +29,20 @@ namespace WinSal.Classes.Core.OP
             List<JoinContainer> retVal = new List<JoinContainer>();
 
             // Se jonează parametri OpDetalii
-            JoinContainer opDetaliiJoinContainer = new JoinContainer(opDetSchema.TableName, this.mSchema.OpDetaliuId.ColumnName, opDetSchema.IDOPDetaliu.ColumnName, JoinType.InnerJoin, "opDet");
+            JoinContainer opDetaliiJoinContainer = new JoinContainer(opDetSchema.TableName, this.mSchema.OpDetaliuId.ColumnName, opDetSchema.IDOPDetaliu.ColumnName, JoinContainer.INNER_JOIN, "opDet");
             retVal.Add(opDetaliiJoinContainer);
             
             // Se jonează opCentralizator pt obținerea anului financiar
             OPSchema opSchema = new OPSchema();
             // Hangs off the payment-order join through its parent alias, so the summary is the one
             // owning the payment-order row, not the detail.
-            JoinContainer opCentalizatorJoing = new JoinContainer(opSchema.TableName, opDetSchema.IDOPCentralizator.ColumnName, opSchema.IDOPCentralizator.ColumnName, JoinType.InnerJoin, "opCent");
+            JoinContainer opCentalizatorJoing = new JoinContainer(opSchema.TableName, opDetSchema.IDOPCentralizator.ColumnName, opSchema.IDOPCentralizator.ColumnName, JoinContainer.INNER_JOIN, "opCent");
             opCentalizatorJoing.ParentAlias = opDetaliiJoinContainer.JoinAlias;
             retVal.Add(opCentalizatorJoing);
 
             // Se jonează OpCategoriePlata
             OPCategoriePlataSchema opCategoriePlataSchema = new OPCategoriePlataSchema();
-            JoinContainer opCategoriePlataJoin = new JoinContainer(opCategoriePlataSchema.TableName, opDetSchema.IDOPCategoriePlata.ColumnName, opCategoriePlataSchema.IDOpCategoriePlata.ColumnName, JoinType.InnerJoin);
+            JoinContainer opCategoriePlataJoin = new JoinContainer(opCategoriePlataSchema.TableName, opDetSchema.IDOPCategoriePlata.ColumnName, opCategoriePlataSchema.IDOpCategoriePlata.ColumnName, JoinContainer.INNER_JOIN);
             opCategoriePlataJoin.AddSelectColumn(opCategoriePlataSchema.OPCategoriePlata);
             opCategoriePlataJoin.ParentAlias = opDetaliiJoinContainer.JoinAlias;
             retVal.Add(opCategoriePlataJoin);
@@ -51,21 +51,21 @@ namespace WinSal.Classes.Core.OP
             NomSursaFinantareSchema nomSsfSchema = new NomSursaFinantareSchema();
             // The funding source comes from the summary, hence its parent is the summary join
             // rather than the payment-order join.
-            JoinContainer nomSsfJoin = new JoinContainer(nomSsfSchema.TableName, opSchema.IdNomSursaFinantare.ColumnName, nomSsfSchema.IdNomSursaFinantare.ColumnName, JoinType.InnerJoin);
+            JoinContainer nomSsfJoin = new JoinContainer(nomSsfSchema.TableName, opSchema.IdNomSursaFinantare.ColumnName, nomSsfSchema.IdNomSursaFinantare.ColumnName, JoinContainer.INNER_JOIN);
             nomSsfJoin.AddSelectColumn(nomSsfSchema.SursaFinantare);
             nomSsfJoin.ParentAlias = opCentalizatorJoing.JoinAlias;
             retVal.Add(nomSsfJoin);
 
             // Se jonează Nomenclator Categorie Invatamant
             NomCategorieInvatamantSchema nomCategInvatSch = new NomCategorieInvatamantSchema();
-            JoinContainer nomCategInvatJoin = new JoinContainer(nomCategInvatSch.TableName, opDetSchema.CategorieInvatamantId.ColumnName, nomCategInvatSch.IdNomCategorieInvatamant.ColumnName, JoinType.InnerJoin);
+            JoinContainer nomCategInvatJoin = new JoinContainer(nomCategInvatSch.TableName, opDetSchema.CategorieInvatamantId.ColumnName, nomCategInvatSch.IdNomCategorieInvatamant.ColumnName, JoinContainer.INNER_JOIN);
             nomCategInvatJoin.AddSelectColumn(nomCategInvatSch.CategorieInvatamant);
             nomCategInvatJoin.ParentAlias = opDetaliiJoinContainer.JoinAlias;
             retVal.Add(nomCategInvatJoin);
 
             //Se jonează Nomor Aliniati
             OPAliniateSchema aliniatSch = new OPAliniateSchema();
-            JoinContainer aliniatJoin = new JoinContainer(aliniatSch.TableName, opDetSchema.CodAliniat.ColumnName, aliniatSch.Code.ColumnName, JoinType.InnerJoin);
+            JoinContainer aliniatJoin = new JoinContainer(aliniatSch.TableName, opDetSchema.CodAliniat.ColumnName, aliniatSch.Code.ColumnName, JoinContainer.INNER_JOIN);
             aliniatJoin.AddSelectColumn(aliniatSch.Code);
             aliniatJoin.ParentAlias = opDetaliiJoinContainer.JoinAlias;
             retVal.Add(aliniatJoin);

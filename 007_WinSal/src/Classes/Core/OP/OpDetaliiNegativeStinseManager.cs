@@ -25,18 +25,18 @@ namespace WinSal.Classes.Core.OP
             List<JoinContainer> retVal = new List<JoinContainer>();
 
             // Se aduc parametri necesari
-            JoinContainer opCentralizatorJoing = new JoinContainer(opCentSchema.TableName, this.mSchema.OpCentralizatorId.ColumnName, opCentSchema.IDOPCentralizator.ColumnName, JoinType.InnerJoin, "opCent");
+            JoinContainer opCentralizatorJoing = new JoinContainer(opCentSchema.TableName, this.mSchema.OpCentralizatorId.ColumnName, opCentSchema.IDOPCentralizator.ColumnName, JoinContainer.INNER_JOIN, "opCent");
             retVal.Add(opCentralizatorJoing);
 
             // Brings in the amount and month of the recovered detail.
-            JoinContainer opDetNegJoin = new JoinContainer(opSchema.TableName, this.mSchema.OpDetaliuNegativId.ColumnName, opSchema.IdOpDetaliuNegativ.ColumnName, JoinType.InnerJoin, "opDetNeg");
+            JoinContainer opDetNegJoin = new JoinContainer(opSchema.TableName, this.mSchema.OpDetaliuNegativId.ColumnName, opSchema.IdOpDetaliuNegativ.ColumnName, JoinContainer.INNER_JOIN, "opDetNeg");
             opDetNegJoin.AddSelectColumn(opSchema.Suma);
             opDetNegJoin.AddSelectColumn(opSchema.LunaAn);
             retVal.Add(opDetNegJoin);
 
             // Se jonează opDetalii
             OPDetaliiSchema opDetSchema = new OPDetaliiSchema();
-            JoinContainer opDetJoin = new JoinContainer(opDetSchema.TableName, opSchema.OpDetaliuId.ColumnName, opDetSchema.IDOPDetaliu.ColumnName, JoinType.InnerJoin, "opDet");
+            JoinContainer opDetJoin = new JoinContainer(opDetSchema.TableName, opSchema.OpDetaliuId.ColumnName, opDetSchema.IDOPDetaliu.ColumnName, JoinContainer.INNER_JOIN, "opDet");
             opDetJoin.AddSelectColumn(opDetSchema.IDOPCategoriePlata);
             opDetJoin.ParentAlias = opDetNegJoin.JoinAlias;
             retVal.Add(opDetJoin);
@@ -46,34 +46,34 @@ namespace WinSal.Classes.Core.OP
             OPSchema opCentDetNegSchema = new OPSchema();
             // A second summary join under its own alias: the first is the summary where the
             // recovery was made, this one owns the recovered payment-order row.
-            JoinContainer opCentralizatorDetNegJoin = new JoinContainer(opCentDetNegSchema.TableName, opDetSchema.IDOPCentralizator.ColumnName, opCentDetNegSchema.IDOPCentralizator.ColumnName, JoinType.InnerJoin, "opCentDetNeg");
+            JoinContainer opCentralizatorDetNegJoin = new JoinContainer(opCentDetNegSchema.TableName, opDetSchema.IDOPCentralizator.ColumnName, opCentDetNegSchema.IDOPCentralizator.ColumnName, JoinContainer.INNER_JOIN, "opCentDetNeg");
             opCentralizatorDetNegJoin.ParentAlias = opDetJoin.JoinAlias;
             retVal.Add(opCentralizatorDetNegJoin);
 
             // Se jonează Nomenclator SSF
             NomSursaFinantareSchema nomSsfSchema = new NomSursaFinantareSchema();
-            JoinContainer nomSsfJoin = new JoinContainer(nomSsfSchema.TableName, opCentDetNegSchema.IdNomSursaFinantare.ColumnName, nomSsfSchema.IdNomSursaFinantare.ColumnName, JoinType.InnerJoin);
+            JoinContainer nomSsfJoin = new JoinContainer(nomSsfSchema.TableName, opCentDetNegSchema.IdNomSursaFinantare.ColumnName, nomSsfSchema.IdNomSursaFinantare.ColumnName, JoinContainer.INNER_JOIN);
             nomSsfJoin.AddSelectColumn(nomSsfSchema.SursaFinantare);
             nomSsfJoin.ParentAlias = opCentralizatorDetNegJoin.JoinAlias;
             retVal.Add(nomSsfJoin);
 
             // Se jonează Nomenclator Categorie Invatamant
             NomCategorieInvatamantSchema nomCategInvatSch = new NomCategorieInvatamantSchema();
-            JoinContainer nomCategInvatJoin = new JoinContainer(nomCategInvatSch.TableName, opDetSchema.CategorieInvatamantId.ColumnName, nomCategInvatSch.IdNomCategorieInvatamant.ColumnName, JoinType.InnerJoin);
+            JoinContainer nomCategInvatJoin = new JoinContainer(nomCategInvatSch.TableName, opDetSchema.CategorieInvatamantId.ColumnName, nomCategInvatSch.IdNomCategorieInvatamant.ColumnName, JoinContainer.INNER_JOIN);
             nomCategInvatJoin.AddSelectColumn(nomCategInvatSch.CategorieInvatamant);
             nomCategInvatJoin.ParentAlias = opDetJoin.JoinAlias;
             retVal.Add(nomCategInvatJoin);
 
             //Se jonează Nomor Aliniati
             OPAliniateSchema aliniatSch = new OPAliniateSchema();
-            JoinContainer aliniatJoin = new JoinContainer(aliniatSch.TableName, opDetSchema.CodAliniat.ColumnName, aliniatSch.Code.ColumnName, JoinType.InnerJoin);
+            JoinContainer aliniatJoin = new JoinContainer(aliniatSch.TableName, opDetSchema.CodAliniat.ColumnName, aliniatSch.Code.ColumnName, JoinContainer.INNER_JOIN);
             aliniatJoin.AddSelectColumn(aliniatSch.Code);
             aliniatJoin.ParentAlias = opDetJoin.JoinAlias;
             retVal.Add(aliniatJoin);
 
             //Se jonează OpCategoriePlata
             OPCategoriePlataSchema opcatPlataSchema = new OPCategoriePlataSchema();
-            JoinContainer opcatPlataJoin = new JoinContainer(opcatPlataSchema.TableName, opDetSchema.IDOPCategoriePlata.ColumnName, opcatPlataSchema.IDOpCategoriePlata.ColumnName, JoinType.InnerJoin);
+            JoinContainer opcatPlataJoin = new JoinContainer(opcatPlataSchema.TableName, opDetSchema.IDOPCategoriePlata.ColumnName, opcatPlataSchema.IDOpCategoriePlata.ColumnName, JoinContainer.INNER_JOIN);
             opcatPlataJoin.AddSelectColumn(opcatPlataSchema.OPCategoriePlata);
             opcatPlataJoin.ParentAlias = opDetJoin.JoinAlias;
             retVal.Add(opcatPlataJoin);

@@ -14,7 +14,6 @@ namespace WinSal.Classes.Core.Revisal
         ContractDrepturiLunareSchema sContractDrepturi;
         public ContractDrepturiLunareManager()
         {
-            OperatiiGenerale.CheckSchema();
             sContractDrepturi = new ContractDrepturiLunareSchema();
         }
 

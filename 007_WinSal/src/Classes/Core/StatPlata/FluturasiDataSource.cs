@@ -747,7 +747,7 @@ namespace WinSal.Classes.Core.StatPlata
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Init(List<int> idStatPlataDetalii)
         {
-            var sqlWrapper = SqlWrapperFactory.GetCurrentSqlWrapper();
+            var sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
             
             PersoaneSchema persoaneSchema = new PersoaneSchema() ;
             IncadrariSchema incadrariSchema = new IncadrariSchema();
@@ -764,7 +764,7 @@ namespace WinSal.Classes.Core.StatPlata
                     persoaneSchema.TableName, 
                     incadrariSchema.IDPersoana.ColumnName, 
                     persoaneSchema.IDPersoana.ColumnName, 
-                    JoinType.LeftOuterJoin);
+                    JoinContainer.LEFT_JOIN);
 
             personIncomeJoin.AddSelectColumn(persoaneSchema.Nume);
             personIncomeJoin.AddSelectColumn(persoaneSchema.Prenume);

@@ -124,7 +124,7 @@ namespace WinSal.Classes.Core.StatPlata
         /// </summary>
         public void Init(List<int> idStatPlataDetalii)
         {
-            ISqlWrapper sql = SqlWrapperFactory.SqlManager();
+            ISqlWrapper sql = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
 
             PersoaneSchema schemaPersoane = new PersoaneSchema();
             StatePlataValoriRealizateSchema schemaValoriRealizate = new StatePlataValoriRealizateSchema();

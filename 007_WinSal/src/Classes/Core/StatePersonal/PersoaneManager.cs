@@ -417,6 +417,15 @@ namespace WinSal.Classes.Core.StatePersonal
             dataAccess.ExecuteNonQuery("UPDATE " + persoaneSchema.TableName + " SET " + persoaneSchema.comentariu.ColumnName + " = @comentariu WHERE " + persoaneSchema.IDPersoana.ColumnName + " = @id", parameters);
         }
 
+        public void UpdateAlerta(int idPersoana, bool alerta, IDataAccess dataAccess)
+        {
+            PersoaneSchema persoaneSchema = new PersoaneSchema();
+            Dictionary<string, object> parameters = new Dictionary<string, object>();
+            parameters.Add("@alerta", alerta);
+            parameters.Add("@id", idPersoana);
+            dataAccess.ExecuteNonQuery("UPDATE " + persoaneSchema.TableName + " SET " + persoaneSchema.Alerta.ColumnName + " = @alerta WHERE " + persoaneSchema.IDPersoana.ColumnName + " = @id", parameters);
+        }
+
         public void DeleteByPersoana(int idPersoana, IDataAccess dataAccess)
         {
             PersoaneSchema persoaneSchema = new PersoaneSchema();

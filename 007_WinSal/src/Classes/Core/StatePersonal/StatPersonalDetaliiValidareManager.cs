@@ -5,6 +5,7 @@ using WinSalUtils;
 using Compute;
 using System.Reflection;
 using Compute.Sender;
+using StatePersonalRow = Compute.StatePersonalRow;
 using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.Core.CertificateMedicale;
@@ -35,7 +36,7 @@ namespace WinSal.Classes.Core.StatePersonal
 
             if (versions.Count != 1)
             {
-                throw new Exception(SpatialStringsDB.EDSD_3311);
+                throw new Exception(WinSal.Resources.Mesaje.EDSD_3311);
             }
 
             DataAccess da = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
@@ -43,7 +44,7 @@ namespace WinSal.Classes.Core.StatePersonal
             StatePersonalRow state = stateManager.Select(idStatPersonal);
             PersoaneManager pHelper = new PersoaneManager();
             List<PersoaneRow> pers = pHelper.Search(idStatPersonal, string.Empty, string.Empty);
-            List<StatPlataDetaliiRow> statePerson = new StatePlataIncadrariManager().SearchRaport(idStatPersonal, TipStatPlataDetaliuEnum.StatePersonale);
+            List<StatPlataDetaliiRow> statePerson = new StatePlataIncadrariManager().SearchRaport(idStatPersonal, TipStatPlataDetaliuEnum.IncadrareaPrincipalaPersonal);
             StatePersonalDetaliiValidareSchema schema = new StatePersonalDetaliiValidareSchema();
 
             // This flag is set only when a reviewed key matches a property and a value is written.
@@ -52,8 +53,8 @@ namespace WinSal.Classes.Core.StatePersonal
 
             // Pay parameters come from the sheet's own month and year, so the recomputation uses
             // that period's rules.
-            ParametriCalculRow parameters = DataUpdater.GetParametriCalcul(state.LunaAn.Month, state.LunaAn.Year, da);
-            IComputeItem computeItem = Compute.ComputeHelper.GetComputeItem(state.LunaAn, parameters);
+            ParametriCalculRow parameters = new WinSal.Classes.Core.SystemParameters.ParametriCalculManager().Select(state.LunaAn.Month, state.LunaAn.Year);
+            IComputeItem computeItem = WinSal.Classes.Core.ComputeHelper.GetComputeItem(state.LunaAn, parameters);
             computeItem.CertificateMedicale = new CertificateMedicaleManager().Search2(null, null);
 
             // pentru fiecare persoana incluza in stat pe luna
@@ -122,9 +123,9 @@ namespace WinSal.Classes.Core.StatePersonal
             {
                 StatePersonalVersiuneSchema vShema = new StatePersonalVersiuneSchema();
                 List<string> wheres = new List<string>();
-                wheres.Add(StringHelper.BKS + vShema.IDStatPersonal.ColumnName + StringHelper.BKD + "=" + idStatPersonal);
+                wheres.Add(vShema.IDStatPersonal.ToSqlWhere(idStatPersonal));
 
-                List<StatePersonalVersiuneRow> sV = DataAccessReader<StatePersonalVersiuneRow>.Search(vShema, null, wheres, null, 0, null, da.SqlWrapper);
+                List<StatePersonalVersiuneRow> sV = (List<StatePersonalVersiuneRow>)DataAccessReader<StatePersonalVersiuneRow>.Search(vShema, null, wheres, null, 0, null, da.SqlWrapper);
                 StatePersonalSchema stateSchema = new StatePersonalSchema();
                 foreach (StatePersonalVersiuneRow row in sV)
                 {
@@ -133,7 +134,7 @@ namespace WinSal.Classes.Core.StatePersonal
                     if (row.Versiune == state.VersiuneCurenta)
                     {
                         // daca starea este aprobata nu se  creaza nicio versiune noua
-                        if (row.Stare == (int)StatePersonalVersiuneRow.StareStatEnum.Aprobata)
+                        if (row.Stare == (int)Util.StatusStat.Aprobat)
                         {
                             return;
                         }
@@ -142,8 +143,8 @@ namespace WinSal.Classes.Core.StatePersonal
                         // The new version is numbered one past the current one. Example: current
                         // version 3 gives new version 4 in the Work state.
                         newStareRow.Versiune = row.Versiune + 1;
-                        newStareRow.Stare = (int)StatePersonalVersiuneRow.StareStatEnum.Work;
-                        newStareRow.Comentarii = string.Format(Compute.CommonGUI.Strings.SD_1348, (string.IsNullOrEmpty(comentariuStat) ? string.Empty : string.Format(Compute.CommonGUI.Strings.SD_1347, comentariuStat)));
+                        newStareRow.Stare = (int)Util.StatusStat.InLucru;
+                        newStareRow.Comentarii = string.Format(WinSal.Resources.Mesaje.SD_1348, (string.IsNullOrEmpty(comentariuStat) ? string.Empty : string.Format(WinSal.Resources.Mesaje.SD_1347, comentariuStat)));
                         newStareRow.DataCreare = DateTime.Now;
                         da.Insert(vShema, newStareRow);
                         // The sheet's VersiuneCurenta is raised to match the new version row, so
@@ -264,7 +265,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 PersoaneSchema pSchema = new PersoaneSchema();
                 // The join adds CodAngajat from the person table to each difference row.
                 JoinContainer jPersoana = new JoinContainer(pSchema.TableName, schema.IDPersoana.ColumnName, pSchema.IDPersoana.ColumnName,
-                        StatePersonalDetaliiValidareSchema.TABLE_ALIAS, PersoaneSchema.TABLE_ALIAS);
+                        JoinContainer.INNER_JOIN, pSchema.TableName);
 
                 jPersoana.AddSelectColumn(pSchema.CodAngajat);
 
@@ -299,7 +300,7 @@ namespace WinSal.Classes.Core.StatePersonal
             // Joins the differences to the version table so rows can be filtered by version number
             // and sheet id.
             JoinContainer jPersoana = new JoinContainer(sSchema.TableName, schema.IDStatPersonalVersiune.ColumnName, sSchema.IDStatPersonalVersiune.ColumnName,
-                    StatePersonalDetaliiValidareSchema.TABLE_ALIAS, PersoaneSchema.TABLE_ALIAS);
+                    JoinContainer.INNER_JOIN, pSchema.TableName);
 
             List<JoinContainer> jList = new List<JoinContainer>();
             jList.Add(jPersoana);

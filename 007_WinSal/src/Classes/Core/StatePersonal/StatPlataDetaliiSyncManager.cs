@@ -8,6 +8,8 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using Compute;
 using Compute.Sender;
+using StatePlataRow = Compute.StatePlataRow;
+using StatePersonalRow = Compute.StatePersonalRow;
 using WinSal.Classes.Core.Avans;
 using WinSal.Classes.Core.CertificateMedicale;
 using WinSal.Classes.Core.StatPlata;
@@ -66,8 +68,8 @@ namespace WinSal.Classes.Core.StatePersonal
                         {
                             if (dtlRow.IDPersoana == pers.IDPersoana)
                             {
-                                List<StatPlataDetaliiRow> newInc = this.GetIncadrariByPers(pers.IDPersoana, this.SPIncadrareS, TipStatPlataDetaliuEnum.IncadrareSalariat);
-                                List<StatPlataDetaliiRow> existInc = this.GetIncadrariByPers(pers.IDPersoana, this.InDetaliiS, TipStatPlataDetaliuEnum.DetaliuIncadrare);
+                                List<StatPlataDetaliiRow> newInc = this.GetIncadrariByPers(pers.IDPersoana, this.SPIncadrareS, TipStatPlataDetaliuEnum.AltaIncadrarePersonal);
+                                List<StatPlataDetaliiRow> existInc = this.GetIncadrariByPers(pers.IDPersoana, this.InDetaliiS, TipStatPlataDetaliuEnum.AltaIncadrarePlata);
 
                                 this.AddChange(pers, dtlRow, this.ChangeData, newInc, existInc);
                                 break;
@@ -93,9 +95,9 @@ namespace WinSal.Classes.Core.StatePersonal
             {
                 try
                 {
-                    wrapper = h.NewWrapper();
+                    wrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                     transaction = wrapper.BeginTransaction();
-                    DataAccess da = new DataAccess(wrapper, transaction);
+                    DataAccess da = new DataAccess(wrapper);
                     this.SyncToStatPersonal(da, false);
                     transaction.Commit();
                 }
@@ -210,7 +212,7 @@ namespace WinSal.Classes.Core.StatePersonal
 
                     newRow.IDStatPlata = this.IDStatPlata;
                     newRow.MajorareSalarialaPersonal = newRow.MajorareSalariala;
-                    newRow.TipIncadrare = (int)TipStatPlataDetaliuEnum.DetaliuIncadrare;
+                    newRow.TipIncadrare = (int)TipStatPlataDetaliuEnum.AltaIncadrarePlata;
 
                     // Night-shift bonuses are kept only for the non-teaching category and zeroed
                     // for every other category.
@@ -365,8 +367,8 @@ namespace WinSal.Classes.Core.StatePersonal
                         // A person counts as changed when the hash of their personal data differs
                         // from the stored one; only when it matches are the employments compared.
                         string newHash = persR.ToStatDePlataDetalii().GetHashForSync(ci);
-                        List<StatPlataDetaliiRow> newInc = this.GetIncadrariByPers(persR.IDPersoana, this.SPIncadrareS, TipStatPlataDetaliuEnum.IncadrareSalariat);
-                        List<StatPlataDetaliiRow> existInc = this.GetIncadrariByPers(persR.IDPersoana, this.InDetaliiS, TipStatPlataDetaliuEnum.DetaliuIncadrare);
+                        List<StatPlataDetaliiRow> newInc = this.GetIncadrariByPers(persR.IDPersoana, this.SPIncadrareS, TipStatPlataDetaliuEnum.AltaIncadrarePersonal);
+                        List<StatPlataDetaliiRow> existInc = this.GetIncadrariByPers(persR.IDPersoana, this.InDetaliiS, TipStatPlataDetaliuEnum.AltaIncadrarePlata);
 
                         if (string.Compare(newHash, dtlRow.PersoanaHash) != 0)
                         {
@@ -426,7 +428,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 // is then empty.
                 if (isnew)
                     this.ChangeData.NewPersons[persR] =
-                            this.GetIncadrariByPers(persR.IDPersoana, this.SPIncadrareS, TipStatPlataDetaliuEnum.IncadrareSalariat);
+                            this.GetIncadrariByPers(persR.IDPersoana, this.SPIncadrareS, TipStatPlataDetaliuEnum.AltaIncadrarePersonal);
             }
         }
 
@@ -496,7 +498,7 @@ namespace WinSal.Classes.Core.StatePersonal
             this.InDetaliiS = new StatePlataIncadrariManager().Search(null, this.StatePlataR.IDStatPlata, null, null);
             // New employments come from the staff list, while InDetaliiS holds those already on
             // the pay statement.
-            this.SPIncadrareS = new StatePlataIncadrariManager().Search(null, null, this.StatePersonalR.IdStatPersonal, TipStatPlataDetaliuEnum.IncadrareSalariat);
+            this.SPIncadrareS = new StatePlataIncadrariManager().Search(null, null, this.StatePersonalR.IdStatPersonal, TipStatPlataDetaliuEnum.AltaIncadrarePersonal);
             this.AvDetaliiS = new StateAvansDetaliiManager().Search2(null, null, null, null,
                                                        null, this.StatePersonalR.LunaAn, null, avansFilter);
         }

@@ -31,7 +31,7 @@ namespace WinSal.Classes.Core.StatePersonal
     int _year;
 
         StatePersonalManager _localmanager = new StatePersonalManager();
-        StatePersonalAccess _headerManager = new StatePersonalAccess();
+        PersoaneManager _headerManager = new PersoaneManager();
         StatePlataIncadrariManager _statPlataIncadrariManager = new StatePlataIncadrariManager();
         PersoaneIntretinereManager _persoaneIntretinereManager = new PersoaneIntretinereManager();
 	    ConturiBancareManager _conturiBancareManager = new ConturiBancareManager();
@@ -144,9 +144,9 @@ namespace WinSal.Classes.Core.StatePersonal
 				{
 				Util.NextStep(this,asyncRunner , Mesaje.EDSD_3307, 10);
 								
-				StatePlataRow previousStatPlata = new StatePlataManager().SelectWorkingItem(local.IdStatPersonal, TipStatDePlata.Salarii);
+				StatePlataRow previousStatPlata = new StatePlataManager().SelectWorkingItem(local.IdStatPersonal, TipStatDePlata.Normal);
                 //trigger warning this year if the locked state has clicked Work Op but hasn't closed the op yet
-                if (AppVersion.GetUIVersionByDate(local.LunaAn) != UIVersion.V2)
+                if (AppVersion.GetUIVersionByDate(local.LunaAn) != UIVersion.Ver2_00)
                     new OPManager().ValidatePlataExistsAllClosedOp(local.IdStatPersonal, previousStatPlata.IDStatPlata, false); 
                 
                 // Stops if the working sheet is already the target month. The next check also
@@ -162,7 +162,7 @@ namespace WinSal.Classes.Core.StatePersonal
 						currentDate.ToString("MMM", new CultureInfo(EncodedStrings.Get(6794778))),
                         currentDate.AddMonths(-1).ToString("MMM", new CultureInfo(EncodedStrings.Get(6794778)))));
 				//fill local load class maps with appropiate data from previous month our main target is to avoid N+1 t-sql querry
-				_listAllPersoane =_headerManager.SelectByStatPersonalFiltratKeepMonthSituatie(local.IdStatPersonal, null, null, null, PersoaneSchema.LoadType.Partial);
+				_listAllPersoane =_headerManager.SearchPersoane(local.IdStatPersonal, null, null, null, null, PersoaneSchema.LoadType.Partial);
 
                 // Resetam numarul de ore in luna iunie, incepand cu 2026
                 foreach (var item in _listAllPersoane)
@@ -185,7 +185,7 @@ namespace WinSal.Classes.Core.StatePersonal
 
                 _AllPersoaneIntretinere = _persoaneIntretinereManager.Search(local.IdStatPersonal , null, null, 0);
 				_allPerioadaAngajareCumul =	PerioadaAngajareCumulManager.Search(local.IdStatPersonal);
-                _AllStatPlataPeLunaCurenta = _statPlataIncadrariManager.SearchWithNoJoin(null, null, local.IdStatPersonal, TipStatPlataDetaliuEnum.Curenta);
+                _AllStatPlataPeLunaCurenta = _statPlataIncadrariManager.SearchWithNoJoin(null, null, local.IdStatPersonal, TipStatPlataDetaliuEnum.AltaIncadrarePersonal);
 
                 // Resetam numarul de ore in luna iunie, incepand cu 2026
                 foreach (var item in _AllStatPlataPeLunaCurenta)
@@ -639,7 +639,7 @@ namespace WinSal.Classes.Core.StatePersonal
                     new ParametriCalculManager().Select(currentDate.Month, currentDate.Year));//this is used to pass provider and situatie to all computecs
                 computeItem.CertificateMedicale = new CertificateMedicaleManager().Search2(null, null);
 
-                _sqlWrap = StatePersonalAccess.Factory.CreateLoader();
+                _sqlWrap = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
 				// The transaction starts only after every read, so the new sheet, staff, lines and
 				// advances are all written and committed together, or rolled back together if
 				// anything fails.
@@ -702,7 +702,7 @@ namespace WinSal.Classes.Core.StatePersonal
 				StatePersonalVersiuneRow dbRequest = new StatePersonalVersiuneRow(resultStatePersonal.IdStatPersonal, (int)stat, 1);
                 dbRequest.Comentarii = log;
 
-				new StatePersonalVersiuneManager().AlterAction(dbRequest, dataAccess);
+				new StatePersonalVersiuneManager().Insert(dbRequest, dataAccess);
 
                 if (avansAlocat)
 				    {

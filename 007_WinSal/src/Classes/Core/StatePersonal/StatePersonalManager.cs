@@ -205,7 +205,7 @@ t.{0} LunaAn, v.{1} Stare, {2} CPlatitor", sp.LunaAn.ColumnName, spv.Stare.Colum
                     throw new Exception(WinSal.Resources.Mesaje.Core_A_fost_tentata_o_schimbare_nepermisa_de_status_pentru_StatPersonal_0_din_1_la_2);
                 }
                 Compute.StatePlataRow statRow = null;
-                statRow = new StatePlataManager().SelectWorkingItem(row.IdStatPersonal, Compute.TipStatDePlata.Proiect);
+                statRow = new StatePlataManager().SelectWorkingItem(row.IdStatPersonal, Compute.TipStatDePlata.Normal);
                 if (statRow == null || statRow.Stare != (int)StatusStat.Aprobat || statRow.Utilizabil == false)
                 {
                     throw new EduSalException(WinSal.Resources.Mesaje.Core_A_fost_tentata_o_schimbare_nepermisa_de_status_a_StatPlata);

@@ -94,7 +94,7 @@ namespace WinSal.Classes.Core.StatePersonal
             NomVechimeInvatamantSchema nomVechimeInvatamantSchema = new NomVechimeInvatamantSchema();
             JoinContainer nomVechimeInvatamantSchemaJc = new JoinContainer(nomVechimeInvatamantSchema.TableName, _schema.IDNomVechimeInvatamant.ColumnName, nomVechimeInvatamantSchema.IDNomVechimeInvatamant.ColumnName, "persoane");
             nomVechimeInvatamantSchemaJc.AddSelectColumn(nomVechimeInvatamantSchema.NomVechimeInvatamantValue);
-            if ((int)CurrentVersionInfo.Version.LunaAn >= 84)
+            if ((int)Globals.GetUIVersion() >= 84)
             {
                 // Only one seniority join ends up in the list, because each branch replaces the
                 // object built above. The thresholds are tested from the highest down, so a LunaAn
@@ -104,7 +104,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 nomVechimeInvatamantSchemaJc = new JoinContainer(nomVechimeInvatamantSchema.TableName, _schema.IDNomVechimeInvatamantL153.ColumnName, nomVechimeInvatamantSchema.IDNomVechimeInvatamant.ColumnName, "persoane");
                 nomVechimeInvatamantSchemaJc.AddSelectColumn(nomVechimeInvatamantSchema.NomVechimeInvatamantValue);
             }
-            else if ((int)CurrentVersionInfo.Version.LunaAn >= 71)
+            else if ((int)Globals.GetUIVersion() >= 71)
             {
                 nomVechimeInvatamantSchemaJc = new JoinContainer(nomVechimeInvatamantSchema.TableName, _schema.IDNomVechimeInvatamantOUG20.ColumnName, nomVechimeInvatamantSchema.IDNomVechimeInvatamant.ColumnName, "persoane");
                 nomVechimeInvatamantSchemaJc.AddSelectColumn(nomVechimeInvatamantSchema.NomVechimeInvatamantValue);
@@ -222,7 +222,7 @@ namespace WinSal.Classes.Core.StatePersonal
             NomFunctieManager nomFunctieManager = new NomFunctieManager();
             // Functions are loaded only for the current LunaAn. An IDNomFunctie missing from that
             // month's list leaves NomFunctieValue unchanged.
-            List<NomFunctieRow> nomFunctieRows = nomFunctieManager.SearchAll(CurrentVersionInfo.Version.LunaAn);
+            List<NomFunctieRow> nomFunctieRows = nomFunctieManager.SearchAll(Globals.GetStatPersonal().LunaAn);
 
             NomSalariuGrilaNedidacticManager nomSalariuGrilaNedidacticManager = new NomSalariuGrilaNedidacticManager();
             // All grid entries are loaded, with no filter.
@@ -703,7 +703,7 @@ namespace WinSal.Classes.Core.StatePersonal
             }
             DataAccessReader<StatPlataDetaliiRow> dAcess =
                 new DataAccessReader<StatPlataDetaliiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
-            List<StatPlataDetaliiRow> rows = dAcess.Search(new StatPlataIncadrariUISchema(), whereConds);
+            List<StatPlataDetaliiRow> rows = dAcess.Search(new StatePlataIncadrariUISchema(), whereConds);
             return rows;
         }
 

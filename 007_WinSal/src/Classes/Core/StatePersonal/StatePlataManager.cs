@@ -203,8 +203,7 @@ namespace WinSal.Classes.Core.StatePersonal
         [MethodImpl(MethodImplOptions.NoInlining)]
         public int GetNumarSalariati(int idStatPersonal)
         {
-            StatePersonalDetaliiManager spdManager = new StatePersonalDetaliiManager();
-            return spdManager.GetAllDistinctPersonalDataForStatId(idStatPersonal).Count;
+            return new PersoaneManager().GetPersoaneForStatPersonal(idStatPersonal, String.Empty, String.Empty).Count;
         }
 
         /// <summary>
@@ -252,9 +251,9 @@ namespace WinSal.Classes.Core.StatePersonal
             join1 = string.Format("[{0}] as [spi] inner join [{1}] as [spl] on [spl].[{2}] = [spi].[{3}] inner join [{4}] as [sp] on [sp].[{5}] = [spl].[{6}] inner join [{7}] as [spv] on [spv].[{8}] = [spl].[{2}]", statplataincadrari.TableName, statplata.TableName, statplata.IDStatPlata.ColumnName, statplataincadrari.IDStatPlata.ColumnName, stat.TableName, stat.IdStatPersonal.ColumnName, statplata.IDStatPersonal.ColumnName, statplataversiuni.TableName, statplataversiuni.IDStatPlata.ColumnName);
 
 
-            // The Anulat value is compared with the same id column that is already fixed to
+            // The Deleted status value is compared with the same id column that is already fixed to
             // idStatPlata, so that condition only excludes an id equal to that numeric value.
-            string where1 = string.Format("WHERE [sp].[{0}] = [spl].[{1}] AND [spl].[{2}] = {3} AND [spv].[{4}] = {5} AND [spl].[{2}] != {6}", stat.LunaAn.ColumnName, statplata.IDStatPersonal.ColumnName, statplata.IDStatPlata.ColumnName, idStatPlata, statplataversiuni.IDStatPlataVersiune.ColumnName, statplataversiuni.Stare.ColumnName, (int)StatusStatePlata.Anulat);
+            string where1 = string.Format("WHERE [sp].[{0}] = [spl].[{1}] AND [spl].[{2}] = {3} AND [spv].[{4}] = {5} AND [spl].[{2}] != {6}", stat.LunaAn.ColumnName, statplata.IDStatPersonal.ColumnName, statplata.IDStatPlata.ColumnName, idStatPlata, statplataversiuni.IDStatPlataVersiune.ColumnName, statplataversiuni.Stare.ColumnName, (int)StatusStat.Deleted);
 
             string overAllSql = "";
             overAllSql = string.Format("SELECT SUM({0})  as {0} FROM {1} {2}", what, join1, where1);
@@ -354,7 +353,7 @@ namespace WinSal.Classes.Core.StatePersonal
             spM.UpdateStatus(Globals.GetStatPersonal().IdStatPersonal, StatusStat.Aprobat);
 
             StatePlataVersiuneManager spvm = new StatePlataVersiuneManager();
-            List<StatePlataVersiuneRow> spvs = spvm.SelectVersiuniPlata(Globals.GetStatPersonal().IdStatPersonal, Globals.GetStatPlata().IDStatPlata, TipStatDePlata.Normal, null);
+            List<StatePlataVersiuneRow> spvs = spvm.SearchByStatPersonalId(Globals.GetStatPersonal().IdStatPersonal, Globals.GetStatPlata().IDStatPlata, TipStatDePlata.Normal, null);
             if (spvs.Count > 0)
             {
                 // Only the first returned version is changed, and only when at least one exists.
@@ -508,15 +507,15 @@ namespace WinSal.Classes.Core.StatePersonal
             StatePersonalSchema personalSchema = new StatePersonalSchema();
             List<string> where = new List<string>();
             if (tipStat.HasValue)
-                where.Add(personalSchema.TableName + DBColumn.Dot + _statePlataSchema.TipStatPlata.ToSqlWhere((int)tipStat.Value));
+                where.Add(_statePlataSchema.TipStatPlata.ToSqlWhere((int)tipStat.Value));
 
             if (lunaAn.HasValue)
             {
-                where.Add(personalSchema.TableName + DBColumn.Dot + personalSchema.LunaAn.ToSqlYear(lunaAn.Value.Year));
-                where.Add(personalSchema.TableName + DBColumn.Dot + personalSchema.LunaAn.ToSqlMonth(lunaAn.Value.Month));
+                where.Add(personalSchema.LunaAn.ToSqlYear(lunaAn.Value.Year));
+                where.Add(personalSchema.LunaAn.ToSqlMonth(lunaAn.Value.Month));
             }
             if (an.HasValue)
-                where.Add(personalSchema.TableName + DBColumn.Dot + personalSchema.LunaAn.ToSqlYear(an.Value));
+                where.Add(personalSchema.LunaAn.ToSqlYear(an.Value));
 
             List<JoinContainer> joins = AddJoin(_statePlataSchema);
             List<DBColumn> orderColumns = new List<DBColumn>() { _statePlataSchema.IDStatPlata };
@@ -632,8 +631,8 @@ namespace WinSal.Classes.Core.StatePersonal
             StatePersonalSchema pSchema = new StatePersonalSchema();
             // The bounds are inclusive and compared as formatted date strings; note the extra
             // space before the closing quote of the upper bound.
-            List<string> where = new List<string>() { " [" + pSchema.LunaAn.ColumnName + "]>= '" + from.ToString(Context.SQLDateFormat) + "' and [" + 
-                                                            pSchema.LunaAn.ColumnName + "]<=  '" + to.ToString(Context.SQLDateFormat) + " ' " };
+            List<string> where = new List<string>() { " [" + pSchema.LunaAn.ColumnName + "]>= '" + from.ToString("yyyy-MM-dd HH:mm:ss") + "' and [" + 
+                                                            pSchema.LunaAn.ColumnName + "]<=  '" + to.ToString("yyyy-MM-dd HH:mm:ss") + " ' " };
             List<JoinContainer> joins = AddJoin(_statePlataSchema);
             List<DBColumn> orderColumns = new List<DBColumn>() { _statePlataSchema.IDStatPlata };
             DataAccessReader<StatePlataRow> dar = new DataAccessReader<StatePlataRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
@@ -660,7 +659,7 @@ namespace WinSal.Classes.Core.StatePersonal
             for(workingDate = from; workingDate < to; workingDate = workingDate.AddMonths(1))
             {
                 //"rectificative" 'stat plata' of the same month
-                List<StatePlataRow> statPlataInWorkingDate = retrievedStatePlataRows.Where(b => b.LunaAn == workingDate && b.TipStatPlata != (int)TipStatDePlata.DeDiferente).ToList();
+                List<StatePlataRow> statPlataInWorkingDate = retrievedStatePlataRows.Where(b => b.LunaAn == workingDate && b.TipStatPlata != (int)TipStatDePlata.StatDeDiferente).ToList();
                 if (statPlataInWorkingDate.Count > 0)
                 {
                     //obtain the stat plata that has had the most recent version     
@@ -792,7 +791,7 @@ namespace WinSal.Classes.Core.StatePersonal
             // a new version instead of editing the state. Other states return without any change.
             if (newStatus == StatusStat.InLucru) // daca statul de plata este in aprobat la MEC si se redes 
             {
-                if (spr.Stare == (int)StatusStat.Respins || spr.Stare == (int)StatusStat.Trimis || spr.Stare == (int)StatusStat.Aprobat || spr.Stare == (int)StatusStat.Anulat ) 
+                if (spr.Stare == (int)StatusStat.Respins || spr.Stare == (int)StatusStat.Trimis || spr.Stare == (int)StatusStat.Aprobat || spr.Stare == (int)StatusStat.Deleted ) 
                 {
                     // trebuie apelat new version, pentru ca sa se seteze TipStatPlata si IDStatPlataAnterior
                     StatPlataNewVersionManager spnvm = StatPlataNewVersionManager.Init(idStatPlata,false,false);
@@ -804,7 +803,7 @@ namespace WinSal.Classes.Core.StatePersonal
             // When no version is given, the current version is used.
             if (version == null)
                 version = spr.VersiuneCurenta;
-            List<StatePlataVersiuneRow> statPlataVersiuneRows = stvm.SelectVersiuniPlata(spr.IDStatPlata, version.Value);
+            List<StatePlataVersiuneRow> statPlataVersiuneRows = stvm.Search(spr.IDStatPlata, version.Value);
             if (statPlataVersiuneRows == null || statPlataVersiuneRows.Count == 0)
                 throw new Exception(String.Format(Mesaje.EDSD_3325, version.Value));
 
@@ -883,7 +882,7 @@ namespace WinSal.Classes.Core.StatePersonal
         {
             StatePlataRow spRow = Select(idStatPlata);
             StatePlataVersiuneManager stavm = new StatePlataVersiuneManager();
-            List<StatePlataVersiuneRow> statPlataVersiuni = stavm.SelectVersiuniPlata(spRow.IDStatPlata, spRow.VersiuneCurenta);
+            List<StatePlataVersiuneRow> statPlataVersiuni = stavm.Search(spRow.IDStatPlata, spRow.VersiuneCurenta);
             if (statPlataVersiuni == null || statPlataVersiuni.Count == 0)
                 throw new Exception(String.Format(Mesaje.EDSD_3325, spRow.VersiuneCurenta));
             // All three fields are set on the last row of the current version before the
@@ -957,7 +956,7 @@ namespace WinSal.Classes.Core.StatePersonal
             if (spl == null || spl.Stare != (int)StatusStat.Respins || spl.Utilizabil == false)
                 throw new EduSalException(Mesaje.EDSD_0283);
             StatePlataVersiuneManager svm = new StatePlataVersiuneManager();
-            List<StatePlataVersiuneRow> vs = svm.SelectVersiuniPlata(spl.IDStatPlata, spl.VersiuneCurenta);
+            List<StatePlataVersiuneRow> vs = svm.Search(spl.IDStatPlata, spl.VersiuneCurenta);
             if (vs == null || vs.Count == 0)
                 throw new Exception(Mesaje.EDSD_3327);
             StatePlataCloseManager cmanag = StatePlataCloseManager.Init(spl);

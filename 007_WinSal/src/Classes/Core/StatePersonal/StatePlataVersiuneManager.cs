@@ -92,7 +92,8 @@ namespace WinSal.Classes.Core.StatePersonal
 			{
 				// Adds a condition on the version id, the sheet's StatDiferenteId and nVersiune,
 				// and only when nVersiune is given.
-				lWhereCond.Add(TableSchema.ToSqlWhereIsNot( vSchema.IDStatPlata.FullName , spSchema.StatDiferenteId.FullName, nVersiune));
+				lWhereCond.Add(" AND (" + DataAccessReader<StatePlataVersiuneRow>.PARENT_TABLE_ALIAS + "." + vSchema.IDStatPlata.ColumnName + " = " + nVersiune.Value
+					+ " OR " + spSchema.StatDiferenteId.ColumnName + " = " + nVersiune.Value + ")");
 			}
 
 			if (tipStatDePlata.HasValue)

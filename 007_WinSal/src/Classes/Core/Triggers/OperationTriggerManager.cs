@@ -27,7 +27,7 @@ namespace WinSal.Classes.Core.Triggers
         /// </summary>
         public void Insert(OperationTriggerRow newItem, IDataAccess dAccess)
         {
-            DataAccessReader2.Insert(WinSalDatabases.LDPRIMA, newItem, dAccess.SqlWrapper);
+            DataAccessReader2.Insert(new OperationTriggerSchema().TableName, newItem, dAccess.SqlWrapper);
         }
 
         /// <summary>
@@ -36,7 +36,7 @@ namespace WinSal.Classes.Core.Triggers
         public void Update(OperationTriggerRow existingItem, IDataAccess dAccess)
         {
             OperationTriggerFilter filter = new OperationTriggerFilter() { IdTrigger = existingItem.IdTrigger };
-            DataAccessReader2.Update(WinSalDatabases.LDPRIMA, existingItem, filter, dAccess.SqlWrapper);
+            DataAccessReader2.Update(new OperationTriggerSchema().TableName, existingItem, filter, dAccess.SqlWrapper);
         }
 
         /// <summary>
@@ -45,25 +45,25 @@ namespace WinSal.Classes.Core.Triggers
         public void DeleteByContextGuid(Guid contextGuid, IDataAccess dAcess)
         {
             OperationTriggerFilter filter = new OperationTriggerFilter() { ContextGuid = contextGuid };
-            DataAccessReader2.Delete(WinSalDatabases.LDPRIMA, filter, dAcess.SqlWrapper);
+            DataAccessReader2.Delete(new OperationTriggerSchema().TableName, filter, dAcess.SqlWrapper);
         }
 
         public void DeleteByParentItemmGuid(Guid parentItemGuid, IDataAccess dAcess)
         {
             OperationTriggerFilter filter = new OperationTriggerFilter() { ParentItemGuid = parentItemGuid };
-            DataAccessReader2.Delete(WinSalDatabases.LDPRIMA, filter, dAcess.SqlWrapper);
+            DataAccessReader2.Delete(new OperationTriggerSchema().TableName, filter, dAcess.SqlWrapper);
         }
 
         public void DeleteByTargetItemmGuid(Guid targetItemGuid, IDataAccess dAcess)
         {
             OperationTriggerFilter filter = new OperationTriggerFilter() { TargetItemGuid = targetItemGuid };
-            DataAccessReader2.Delete(WinSalDatabases.LDPRIMA, filter, dAcess.SqlWrapper);
+            DataAccessReader2.Delete(new OperationTriggerSchema().TableName, filter, dAcess.SqlWrapper);
         }
 
         public void DeleteByStataPlataId(Int32 stataPlataId, IDataAccess dAcess)
         {
             OperationTriggerFilter filter = new OperationTriggerFilter() { StatPlataId = stataPlataId };
-            DataAccessReader2.Delete(WinSalDatabases.LDPRIMA, filter, dAcess.SqlWrapper);
+            DataAccessReader2.Delete(new OperationTriggerSchema().TableName, filter, dAcess.SqlWrapper);
         }
 
         /// <summary>
@@ -85,7 +85,7 @@ namespace WinSal.Classes.Core.Triggers
         /// </summary>
         public List<OperationTriggerRow> Search(OperationTriggerFilter filter)
         {
-            return DataAccessReader2.Search<OperationTriggerRow>(WinSalDatabases.LDPRIMA, null, filter, null, SqlFactory.CreateDefault());
+            return DataAccessReader2.Search<OperationTriggerRow>(new OperationTriggerSchema().TableName, null, filter, null, WinSal.Classes.Database.DatabaseHelper.GetWrapper());
         }
     }
 }

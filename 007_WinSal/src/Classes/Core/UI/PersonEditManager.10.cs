@@ -39,11 +39,12 @@ namespace WinSal.Classes.Core.UI {
 
             /// <summary>
             /// The constructor takes its arguments in a different order from the field
-            /// declarations: the grid version comes second, and the tax exemption and OUG57
-            /// seniority come last. Callers from before the OUG57 grid omit the OUG57 seniority (0).
+            /// declarations: the grid version comes second, studies come before the teaching grade
+            /// (every caller passes IDNomStudii, then IDNomGradDidactic), and the tax exemption and
+            /// OUG57 seniority come last. Callers from before the OUG57 grid omit the OUG57 seniority (0).
             /// </summary>
-            public SalariuGrilaObj(Guid incadrareGuid, VersiuneGrile2022 grila2022, int idCateg, int idFunctDid, int idFunctNonDid, int idGD, 
-				int idStudii, int idVIL63, int idVIOUG20, int idVIL153, int idGradatie, decimal coefL153, int idFunctCond,
+            public SalariuGrilaObj(Guid incadrareGuid, VersiuneGrile2022 grila2022, int idCateg, int idFunctDid, int idFunctNonDid, int idStudii, 
+				int idGD, int idVIL63, int idVIOUG20, int idVIL153, int idGradatie, decimal coefL153, int idFunctCond,
 				bool reincadrare, bool oiPosdru, int idScutireImpozit, int idVIOUG57 = 0) {
 				this.IncadrareGuid = incadrareGuid;
 				this.Grila2022 = grila2022;
@@ -62,6 +63,23 @@ namespace WinSal.Classes.Core.UI {
 				this.OIPosdru = oiPosdru;
 				this.IdScutireImpozit = idScutireImpozit;
 				this.IdVechimeInvatamanOUG57 = idVIOUG57;
+			}
+
+            // The shorter forms the older updaters call: the fields they do not pass take the defaults the
+            // job-record constructor uses (no guid, no re-grading, not OIPOSDRU, tax exemption 2).
+            public SalariuGrilaObj(VersiuneGrile2022 grila2022, int idCateg, int idFunctDid, int idFunctNonDid, int idStudii, int idGD,
+				int idVIL63, int idVIOUG20, int idVIL153, int idGradatie, decimal coefL153, int idFunctCond)
+				: this(Guid.Empty, grila2022, idCateg, idFunctDid, idFunctNonDid, idStudii, idGD, idVIL63, idVIOUG20, idVIL153, idGradatie, coefL153, idFunctCond, false, false, 2) {
+			}
+
+            public SalariuGrilaObj(Guid incadrareGuid, VersiuneGrile2022 grila2022, int idCateg, int idFunctDid, int idFunctNonDid, int idStudii,
+				int idGD, int idVIL63, int idVIOUG20, int idVIL153, int idGradatie, decimal coefL153, int idFunctCond, bool reincadrare)
+				: this(incadrareGuid, grila2022, idCateg, idFunctDid, idFunctNonDid, idStudii, idGD, idVIL63, idVIOUG20, idVIL153, idGradatie, coefL153, idFunctCond, reincadrare, false, 2) {
+			}
+
+            public SalariuGrilaObj(Guid incadrareGuid, VersiuneGrile2022 grila2022, int idCateg, int idFunctDid, int idFunctNonDid, int idStudii,
+				int idGD, int idVIL63, int idVIOUG20, int idVIL153, int idGradatie, decimal coefL153, int idFunctCond, bool reincadrare, bool oiPosdru)
+				: this(incadrareGuid, grila2022, idCateg, idFunctDid, idFunctNonDid, idStudii, idGD, idVIL63, idVIOUG20, idVIL153, idGradatie, coefL153, idFunctCond, reincadrare, oiPosdru, 2) {
 			}
 		}
 

@@ -22,6 +22,15 @@ namespace WinSal.Classes.Core.UI
             Intre_201809_ = 2
         }
 
+        /// <summary>
+        /// Alert reasons written to IdMotivAlertaRS; Functie = 1 is the value the next updater (2_13) writes
+        /// for the same case (staff outside category 1).
+        /// </summary>
+        public enum TipAlertaIncadrare
+        {
+            Functie = 1
+        }
+
         public partial struct SalariuGrilaObj
         {
             /// <summary>

@@ -159,7 +159,7 @@ namespace WinSal.Classes.Core.UI
                         // missing, slot 5 stays 0.
                         if (!isWorkOnVacant)
                         {
-                            NomSalariuGrilaNedidacticRow r = nomcond.FirstOrDefault(o => o.CoefOreId == 25);
+                            NomSalariuGrilaNedidacticRow r = nomcond.FirstOrDefault(o => o.IDNomSalariuGrilaNedidactic == 25);
                             if (r != null)
                             {
                                 mReturn[5] = Convert.ToUInt32(r.NomSalariuGrilMax);
@@ -167,7 +167,7 @@ namespace WinSal.Classes.Core.UI
                         }
                         else
                         {
-                            NomSalariuGrilaNedidacticRow r = nomcond.FirstOrDefault(o => o.CoefOreId == 15);
+                            NomSalariuGrilaNedidacticRow r = nomcond.FirstOrDefault(o => o.IDNomSalariuGrilaNedidactic == 15);
                             if (r != null)
                             {
                                 mReturn[5] = Convert.ToUInt32(r.NomSalariuGrilMax);
@@ -275,7 +275,7 @@ namespace WinSal.Classes.Core.UI
                         .Where(o =>
                             //data valabilitate
                             o.DataInceput <= nomCurent.DataInceput)
-                        .OrderByDescending(o => o.NomCoefOre)
+                        .OrderByDescending(o => o.DataInceput)
                         .ToList();
                     if (grideNed != null && grideNed.Count > 0)
                     {
@@ -283,7 +283,7 @@ namespace WinSal.Classes.Core.UI
                         {
                             // Occupied posts read row 24 and vacant posts read row 14. If the row
                             // is missing, slot 5 stays 0.
-                            NomSalariuGrilaNedidacticRow r = grideNed.FirstOrDefault(o => o.CoefOreId == 24);
+                            NomSalariuGrilaNedidacticRow r = grideNed.FirstOrDefault(o => o.IDNomSalariuGrilaNedidactic == 24);
                             if (r != null)
                             {
                                 mReturn[5] = Convert.ToUInt32(r.NomSalariuGrilMax);
@@ -291,7 +291,7 @@ namespace WinSal.Classes.Core.UI
                         }
                         else
                         {
-                            NomSalariuGrilaNedidacticRow r = grideNed.FirstOrDefault(o => o.CoefOreId == 14);
+                            NomSalariuGrilaNedidacticRow r = grideNed.FirstOrDefault(o => o.IDNomSalariuGrilaNedidactic == 14);
                             if (r != null)
                             {
                                 mReturn[5] = Convert.ToUInt32(r.NomSalariuGrilMax);
@@ -381,7 +381,7 @@ namespace WinSal.Classes.Core.UI
                         .Where(o =>
                             //data valabilitate
                             o.DataInceput <= nomSalariuGrilaNedidactic.DataInceput)
-                        .OrderByDescending(o => o.NomCoefOre)
+                        .OrderByDescending(o => o.DataInceput)
                         .ToList();
                     if (grideNed != null && grideNed.Count > 0)
                     {
@@ -389,7 +389,7 @@ namespace WinSal.Classes.Core.UI
                         {
                             // Occupied posts read row 29 and vacant posts read row 15. If the row
                             // is missing, slot 5 stays 0.
-                            NomSalariuGrilaNedidacticRow r = grideNed.FirstOrDefault(o => o.CoefOreId == 29);
+                            NomSalariuGrilaNedidacticRow r = grideNed.FirstOrDefault(o => o.IDNomSalariuGrilaNedidactic == 29);
                             if (r != null)
                             {
                                 mReturn[5] = Convert.ToUInt32(r.NomSalariuGrilMax);
@@ -397,7 +397,7 @@ namespace WinSal.Classes.Core.UI
                         }
                         else
                         {
-                            NomSalariuGrilaNedidacticRow r = grideNed.FirstOrDefault(o => o.CoefOreId == 15);
+                            NomSalariuGrilaNedidacticRow r = grideNed.FirstOrDefault(o => o.IDNomSalariuGrilaNedidactic == 15);
                             if (r != null)
                             {
                                 mReturn[5] = Convert.ToUInt32(r.NomSalariuGrilMax);

@@ -104,8 +104,8 @@ namespace WinSal.Classes.Core.UI
                 }
             }
 
-            // The propagation checks are skipped for CSALR units. They run when no unit is set.
-            if (Globals.GetStatPlata() == null || Globals.GetStatPlata().TipStatPlata != StatPlataDetaliiRow.TipStatePlata.CSALR)
+            // The propagation checks are skipped on a corrective pay sheet. They run when no pay sheet is open.
+            if (Globals.GetStatPlata() == null || Globals.GetStatPlata().TipStatPlata != (int)TipStatDePlata.Rectificativ)
             {
                 // A higher seniority than the earlier value is an error when the L153 seniority
                 // did not change with it.

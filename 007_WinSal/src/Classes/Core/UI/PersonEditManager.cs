@@ -104,6 +104,11 @@ namespace WinSal.Classes.Core.UI
         public abstract bool ItemWasModified();
 
         /// <summary>
+        /// Recalculates the edited amounts; e says what is read or reloaded first (each editor overrides it).
+        /// </summary>
+        public abstract void Compute(RecalculareValoriEventArgs e);
+
+        /// <summary>
         /// The employment row being edited.
         /// </summary>
         public abstract StatPlataDetaliiRow Incadrarea { get; }

@@ -100,7 +100,7 @@ namespace WinSal.Classes.Core.ValidariCustom
                 return 18;
             }
 
-            return Manager.UnitBookMgr.TipUnitateSalDependentUnitateInvatamant.NrZileScoalaLuna();
+            return WinSal.Classes.Core.Nomenclatures.NomCalendarZileVacantaManager.GetNrZileVacanta(Globals.GetStatPersonal().LunaAn);
         }
     }
     #endregion

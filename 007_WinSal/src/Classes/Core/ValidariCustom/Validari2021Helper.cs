@@ -12,7 +12,7 @@ namespace WinSal.Classes.Core.ValidariCustom
             {
                 return 12;
             }
-            return StatPlataCurenta.FercentIntr();
+            return WinSal.Classes.Core.Nomenclatures.NomCalendarZileVacantaManager.GetNrZileVacanta(Globals.GetStatPersonal().LunaAn);
         }
 
         public static bool PermiteOrePCO()

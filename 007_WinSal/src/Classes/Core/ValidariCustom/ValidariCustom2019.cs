@@ -334,7 +334,7 @@ namespace WinSal.Classes.Core.ValidariCustom
                 return Validari2021Helper.NrZileScoala();
             }
 
-            return Manager.UnitBookMgr.TipUnitateSalDependentUnitateInvatamant.NrZileScoalaLuna(); 
+            return WinSal.Classes.Core.Nomenclatures.NomCalendarZileVacantaManager.GetNrZileVacanta(Globals.GetStatPersonal().LunaAn); 
         }
 
         #endregion

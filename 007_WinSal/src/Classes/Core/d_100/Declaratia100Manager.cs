@@ -12,6 +12,7 @@ using WinSal.Classes.Core.StatPlata;
 using WinSal.Classes.Core.StatPlata.ValorRealizate;
 using WinSalUtils;
 using Compute;
+using WinSal.Classes.Database;
 
 namespace WinSal.Classes.Core.d_100
 {
@@ -31,7 +32,7 @@ namespace WinSal.Classes.Core.d_100
         public Declaratia100Row Select(int idDeclaratie)
         {
             var _criteria = new List<string>{_schema.IdDeclaratie.ToSqlWhere(idDeclaratie)};
-            var _dataAccessor = new DataAccessReader<Declaratia100Row>(ApplicationConfiguration.CreateDbWrapper());
+            var _dataAccessor = new DataAccessReader<Declaratia100Row>(DatabaseHelper.GetWrapper());
             var _rows = _dataAccessor.Search(_schema, _criteria);
             // Zero rows and several rows both throw, so callers only ever get a single match.
             if(_rows.Count != 1)
@@ -56,7 +57,7 @@ namespace WinSal.Classes.Core.d_100
             {
                 _criteria.Add(_schema.StatPlataId.ToSqlWhere(idPlata.Value));
             }
-            var _dataAccessor = new DataAccessReader<Declaratia100Row>(ApplicationConfiguration.CreateDbWrapper());
+            var _dataAccessor = new DataAccessReader<Declaratia100Row>(DatabaseHelper.GetWrapper());
             var _rows = _dataAccessor.Search(_schema, _criteria);
             return _rows;
         }
@@ -80,7 +81,7 @@ namespace WinSal.Classes.Core.d_100
             };
             // The due date is the 25th of the month after the calculation month, e.g. a
             // calculation month of December 2023 gives "250124".
-            var _lunaAn = ApplicationConfiguration.CALC_LunaAn.AddMonths(1);
+            var _lunaAn = Globals.GetStatPlata().LunaAn.AddMonths(1);
             _oblig.scadenta = new DateTime(_lunaAn.Year, _lunaAn.Month, 25).ToString("ddMMyy");
             _oblig.nr_evid = CalculeazaSumaControl(obligPlata.Valoare, d100.luna, d100.an, _lunaAn);
             return _oblig;
@@ -112,13 +113,13 @@ namespace WinSal.Classes.Core.d_100
             // Select is called only so that a missing or duplicated id throws before the update
             // runs.
             var _row = Select(declRow.IdDeclaratie);
-            var _access = new DataAccess(ApplicationConfiguration.CreateDbWrapper());
+            var _access = new DataAccess(DatabaseHelper.GetWrapper());
             _access.Update(_schema, declRow);
         }
 
         public void Insert(Declaratia100Row declNewRow)
         {
-            var _access = new DataAccess(ApplicationConfiguration.CreateDbWrapper());
+            var _access = new DataAccess(DatabaseHelper.GetWrapper());
             // The new id is written back only when the insert returns one; otherwise IdDeclaratie
             // keeps its previous value.
             decimal? _declId = _access.Insert(_schema, declNewRow);
@@ -134,7 +135,7 @@ namespace WinSal.Classes.Core.d_100
             ISqlWrapper _wrapper = null;
             try
             {
-                _wrapper = ApplicationConfiguration.CreateDbWrapper();
+                _wrapper = DatabaseHelper.GetWrapper();
                 // The delete runs inside a transaction that is rolled back on any error and then
                 // rethrown, and the connection is always closed.
                 _wrapper.BeginTransaction();
@@ -181,20 +182,20 @@ namespace WinSal.Classes.Core.d_100
         public static void FillDeclaratie100(Declaratie100Edusal d100Edusal, int statPlataId)
         {
             d100Edusal.D100.d_anulare = "0";
-            d100Edusal.D100.an = ApplicationConfiguration.CALC_LunaAn.Year.ToString();
-            d100Edusal.D100.luna = ApplicationConfiguration.CALC_LunaAn.Month.ToString();
-            d100Edusal.D100.den = ApplicationConfiguration.GeneraleInstitutie.DenumireScoala;
-            d100Edusal.D100.cui = ApplicationConfiguration.GeneraleInstitutie.CodFiscal;
-            d100Edusal.D100.adresa = ApplicationConfiguration.GeneraleInstitutie.AdresaSediuSocial;
-            d100Edusal.D100.telefon = ApplicationConfiguration.GeneraleInstitutie.Telefon;
-            d100Edusal.D100.fax = ApplicationConfiguration.GeneraleInstitutie.Fax;
-            d100Edusal.D100.mail = ApplicationConfiguration.GeneraleInstitutie.Email;
+            d100Edusal.D100.an = Globals.GetStatPlata().LunaAn.Year.ToString();
+            d100Edusal.D100.luna = Globals.GetStatPlata().LunaAn.Month.ToString();
+            d100Edusal.D100.den = Globals.GetSetariScoala().DenumireScoala;
+            d100Edusal.D100.cui = Globals.GetSetariScoala().CodFiscal;
+            d100Edusal.D100.adresa = Globals.GetSetariScoala().AdresaSediuSocial;
+            d100Edusal.D100.telefon = Globals.GetSetariScoala().Telefon;
+            d100Edusal.D100.fax = Globals.GetSetariScoala().Fax;
+            d100Edusal.D100.mail = Globals.GetSetariScoala().Email;
             d100Edusal.D100.totalPlata_A = "0";
-            d100Edusal.D100.nume_declar = ApplicationConfiguration.GeneraleInstitutie.NumeReprezentantLegal;
-            d100Edusal.D100.prenume_declar = ApplicationConfiguration.GeneraleInstitutie.PrenumeReprezentantLegal;
-            d100Edusal.D100.functie_declar = ApplicationConfiguration.GeneraleInstitutie.FunctieReprezentantLegal;
+            d100Edusal.D100.nume_declar = Globals.GetSetariScoala().NumeReprezentantLegal;
+            d100Edusal.D100.prenume_declar = Globals.GetSetariScoala().PrenumeReprezentantLegal;
+            d100Edusal.D100.functie_declar = Globals.GetSetariScoala().FunctieReprezentantLegal;
 
-            var _decManager = new DecimalManager(ApplicationConfiguration.ManagerCulture);
+            var _decManager = new DecimalManager(SelneRia.Cache.RunningCulture);
 
             var _declaratie = d100Edusal.D100;
             // se obtin obligatiile de plata
@@ -230,7 +231,7 @@ namespace WinSal.Classes.Core.d_100
 
                     // The realized values come from the currently selected payment state, not the
                     // statPlataId parameter.
-                    var _valRealiz = new ValoriRealizateManager().SearchWithNoJoinAndContributii(null, ApplicationConfiguration.CALC_SelStatPlataRow.IDStatPlata);
+                    var _valRealiz = new ValoriRealizateManager().SearchWithNoJoinAndContributii(null, Globals.GetStatPlata().IDStatPlata, null, null, null);
                     // Code "101004" has no case here, so it keeps either its zero starting amounts
                     // or the amounts it already had.
                     switch(_subOblig.Valoare)
@@ -249,7 +250,7 @@ namespace WinSal.Classes.Core.d_100
                         }
                         case "651401":
                         {
-                            var _taxe = new WinSal.Classes.Core.Taxe.TaxeManager().Search(ApplicationConfiguration.CALC_SelStatPlataRow.IDStatPlata, 0, 0);
+                            var _taxe = new WinSal.Classes.Core.Taxe.TaxeManager().Search(Globals.GetStatPlata().IDStatPlata, 0, 0);
                             // Uses only the first tax row and falls back to 0 when there are none.
                             _oblig.suma_dat = _decManager.DecimalToString10(_taxe != null && _taxe.Count > 0 ? _taxe[0].TotalPlataVarsamintePersHandicap : 0);
                             _oblig.suma_plata = _oblig.suma_dat;

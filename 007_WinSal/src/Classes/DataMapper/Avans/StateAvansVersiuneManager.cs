@@ -26,7 +26,7 @@ namespace WinSal.Classes.DataMapper.Avans
       StateAvansVersiuneSchema tempSchema = new StateAvansVersiuneSchema();
       // This overload works outside any caller transaction, because it builds a new DataAccess on
       // the shared connection.
-      DataAccess dao = new DataAccess(Common.StaticVariables.SqlConn);
+      DataAccess dao = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
       dao.Update(tempSchema, rowToUpdate);
     }
     public void Update(StateAvansVersiuneRow rowToUpdate, DataAccess dAccess)
@@ -48,7 +48,7 @@ namespace WinSal.Classes.DataMapper.Avans
       if(version.HasValue)
         criterii.Add(tempSchema.Versiune.ToSqlWhere(version.Value));
 
-      DataAccessReader<StateAvansVersiuneRow> dao = new DataAccessReader<StateAvansVersiuneRow>(Common.StaticVariables.SqlConn);
+      DataAccessReader<StateAvansVersiuneRow> dao = new DataAccessReader<StateAvansVersiuneRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
       return dao.Search(tempSchema, null, criterii, null, 0);
     }
     public List<StateAvansVersiuneRow> SearchOrdered(int statAvansId, int? version = null)
@@ -64,7 +64,7 @@ namespace WinSal.Classes.DataMapper.Avans
       DBColumn orderCol = tempSchema.IDStatAvansVersiune; orderCol.OrderByDirection = DBColumn.OrderByDirectionType.DESC;
       List<DBColumn> orderColist = new List<DBColumn>(); orderColist.Add(orderCol);
 
-      DataAccessReader<StateAvansVersiuneRow> dao = new DataAccessReader<StateAvansVersiuneRow>(Common.StaticVariables.SqlConn);
+      DataAccessReader<StateAvansVersiuneRow> dao = new DataAccessReader<StateAvansVersiuneRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
       return dao.Search(tempSchema, null, criterii, orderColist, 0);
     }
 

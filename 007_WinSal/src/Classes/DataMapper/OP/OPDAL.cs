@@ -2,7 +2,6 @@ using System;
 
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.Global.SqlConvertor;
-using Connection = WinSal.Classes.Oracle.DataProvider.ConnectionControl.Connection;
 using System.Data.SqlClient;
 using WinSal.Classes.DataMapper.SystemParameters;
 using System.Data.SqlServerCe;

@@ -84,9 +84,9 @@ namespace WinSal.Classes.DataMapper.OP
             row.DataEmitere = DateTime.Now;
             row.Stare = 0;
             row.TipOP = 0;
-            row.CodFiscal = AppSettings.SetariGenerale.CodFiscal;
-            row.CodScoala = AppSettings.SetariGenerale.CodScoala;
-            row.NumeScoala = AppSettings.SetariGenerale.DenumireScoala;
+            row.CodFiscal = Globals.GetSetariScoala().CodFiscal;
+            row.CodScoala = Globals.GetSetariScoala().CodScoala;
+            row.NumeScoala = Globals.GetSetariScoala().DenumireScoala;
             return row;
         }
     }

@@ -36,7 +36,7 @@ namespace WinSal.Classes.DataMapper.ScutireImpozit
             ISqlWrapper sqlWrapper = null;
             try
             {
-                sqlWrapper = SqlWrapperFactory.Create();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 sqlWrapper.BeginTransaction();
                 DataAccess dataAccess = new DataAccess(sqlWrapper);
                 Insert(row, dataAccess);
@@ -69,7 +69,7 @@ namespace WinSal.Classes.DataMapper.ScutireImpozit
             ISqlWrapper sqlWrapper = null;
             try
             {
-                sqlWrapper = SqlWrapperFactory.Create();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 sqlWrapper.BeginTransaction();
                 DataAccess dataAccess = new DataAccess(sqlWrapper);
                 Update(row, dataAccess);
@@ -96,7 +96,7 @@ namespace WinSal.Classes.DataMapper.ScutireImpozit
             ISqlWrapper sqlWrapper = null;
             try
             {
-                sqlWrapper = SqlWrapperFactory.Create();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 sqlWrapper.BeginTransaction();
                 DataAccess dataAccess = new DataAccess(sqlWrapper);
                 Delete(idScutireImpozit, dataAccess);
@@ -129,11 +129,11 @@ namespace WinSal.Classes.DataMapper.ScutireImpozit
         {
             List<string> conditions = new List<string>();
             conditions.Add(_schema.IdScutireImpozit.ToSqlWhere(idScutireImpozit));
-            DataAccessReader<ScutireImpozitRow> reader = new DataAccessReader<ScutireImpozitRow>(SqlWrapperFactory.Create());
+            DataAccessReader<ScutireImpozitRow> reader = new DataAccessReader<ScutireImpozitRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<ScutireImpozitRow> rows = reader.Search(_schema, null, conditions, null);
             if (rows.Count != 1)
             {
-                throw new EduSalException(Resources.EDSD_3304);
+                throw new EduSalException(WinSal.Resources.Mesaje.EDSD_3304);
             }
             return rows[0];
         }
@@ -150,7 +150,7 @@ namespace WinSal.Classes.DataMapper.ScutireImpozit
                 conditions.Add(string.Format("{0} = '{1}'", _schema.PersoanaGuid.ColumnName, persoanaGuid.Value));
             }
             conditions.Add(string.Format("{0} >= {1}", _schema.DeLa.ColumnName, _schema.PanaLa.ColumnName));
-            DataAccessReader<ScutireImpozitRow> reader = new DataAccessReader<ScutireImpozitRow>(SqlWrapperFactory.Create());
+            DataAccessReader<ScutireImpozitRow> reader = new DataAccessReader<ScutireImpozitRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(_schema, null, conditions, null);
         }
 
@@ -170,7 +170,7 @@ namespace WinSal.Classes.DataMapper.ScutireImpozit
                 conditions.Add(string.Format("'{0}' between {1} and {2}", data.Value.Date.ToString("yyyyMMdd"), _schema.DeLa.ColumnName, _schema.PanaLa.ColumnName));
             }
             conditions.Add(string.Format("{0} >= {1}", _schema.DeLa.ColumnName, _schema.PanaLa.ColumnName));
-            DataAccessReader<ScutireImpozitRow> reader = new DataAccessReader<ScutireImpozitRow>(SqlWrapperFactory.Create());
+            DataAccessReader<ScutireImpozitRow> reader = new DataAccessReader<ScutireImpozitRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(_schema, null, conditions, null);
         } 
         #endregion

@@ -93,6 +93,19 @@ namespace WinSal.Classes.DataMapper.StatePersonal
 		{
 			this.InitClass();
 		}
+
+		/// <summary>
+		/// The same table as PersoaneSchema: each column is that schema's column of the same name.
+		/// </summary>
+		private void InitClass()
+		{
+			PersoaneSchema full = new PersoaneSchema();
+			foreach (System.Reflection.FieldInfo field in typeof(PersoaneUISchema).GetFields())
+			{
+				if (field.FieldType == typeof(DBColumn))
+					field.SetValue(this, typeof(PersoaneSchema).GetField(field.Name).GetValue(full));
+			}
+		}
 	}
 
 	/// <summary>
@@ -149,6 +162,26 @@ namespace WinSal.Classes.DataMapper.StatePersonal
 		{
 			this.InitClass();
 		}
+
+		/// <summary>
+		/// Column names are the field names; the convertors follow the types of
+		/// StatPlataAlteDrepturiRowOld's properties.
+		/// </summary>
+		private void InitClass()
+		{
+			IdStatPlataAlteDrepturi = new DBColumn("IdStatPlataAlteDrepturi", new IntToSqlConvertor(false), 0, true, true);
+			StatPlataId = new DBColumn("StatPlataId", new IntToSqlConvertor(false), 0);
+			PersoanaId = new DBColumn("PersoanaId", new IntToSqlConvertor(false), 0);
+			NomSursaFinantareId = new DBColumn("NomSursaFinantareId", new IntToSqlConvertor(false), 0);
+			Diferente = new DBColumn("Diferente", new DecimalToSqlConvertor(true), 0);
+			DiminuariBrute = new DBColumn("DiminuariBrute", new DecimalToSqlConvertor(true), 0);
+			HotarariJudecatoresti = new DBColumn("HotarariJudecatoresti", new DecimalToSqlConvertor(true), 0);
+			HotarariJudecatoresti2012 = new DBColumn("HotarariJudecatoresti2012", new DecimalToSqlConvertor(true), 0);
+			PermiseDeCalatorie = new DBColumn("PermiseDeCalatorie", new DecimalToSqlConvertor(true), 0);
+			SumaCONeefectuat = new DBColumn("SumaCONeefectuat", new DecimalToSqlConvertor(true), 0);
+			HJValabilDeLa = new DBColumn("HJValabilDeLa", new DateToSqlConvertor(true), 0);
+			HJValabilPanaLa = new DBColumn("HJValabilPanaLa", new DateToSqlConvertor(true), 0);
+		}
 	}
 
 	/// <summary>
@@ -187,6 +220,17 @@ namespace WinSal.Classes.DataMapper.StatePersonal
 		public RetineriSchema()
 		{
 			this.InitClass();
+		}
+
+		/// <summary>
+		/// Column names are the field names.
+		/// </summary>
+		private void InitClass()
+		{
+			IdForm = new DBColumn("IdForm", new IntToSqlConvertor(false), 0, true, true);
+			FormName = new DBColumn("FormName", new StringToSqlConvertor(true), 0);
+			Section = new DBColumn("Section", new StringToSqlConvertor(true), 0);
+			TotalFieldName = new DBColumn("TotalFieldName", new StringToSqlConvertor(true), 0);
 		}
 	}
 

@@ -183,7 +183,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
         /// the result freely. The type created here must stay the same as RowType.
         /// </summary>
         public object NewRow() {
-            return new WinSal.Classes.DataMapper.Compute.ContractDrepturiLunareRow();
+            return new global::Compute.ContractDrepturiLunareRow();
 		}
 
 		/// <summary>
@@ -192,7 +192,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
 		/// </summary>
 		public Type RowType
 		{
-            get { return typeof(WinSal.Classes.DataMapper.Compute.ContractDrepturiLunareRow); }
+            get { return typeof(global::Compute.ContractDrepturiLunareRow); }
 		}
 
         /// <summary>

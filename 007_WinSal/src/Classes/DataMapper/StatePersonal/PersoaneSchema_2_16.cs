@@ -1397,7 +1397,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
 		{ 
 			// This call runs after all field initializers, so it must not rely on anything else
 			// having been set up in this instance before it.
-			zANS2WqReQHdO3DjOUW.bU4X21qSkRrmnjLmN9Y.cNi1GqWzY3RSB();
+			WinSal.Classes.Core.SystemParameters.AssemblyDynamic.Load();
 		}
 		#endregion
 		

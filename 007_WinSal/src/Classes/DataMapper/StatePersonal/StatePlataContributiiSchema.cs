@@ -52,6 +52,11 @@ namespace WinSal.Classes.DataMapper.StatePersonal
         public const string TABLE_NAME = "EduSal_StatPlataContributii";
 
         /// <summary>
+        /// Alias of this table when other searches join it; C_IDSTATPLATA is its pay-statement column.
+        /// </summary>
+        public const string JOIN_ALIAS_CONTRIB = "contrib", C_IDSTATPLATA = "IDStatPlata";
+
+        /// <summary>
         /// Identificator unic al înregistrării
         /// </summary>
         public DBColumn IDStatPlataContributii;
@@ -339,11 +344,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
         /// </summary>
         public StatePlataContributiiSchema()
         {
-            // Lasam sa se execute constructorii statici - IMPORTANT
-            Compute.StatPlataDetaliiRow.RedenumireProprietati();
-            
-            // Every column is created only after the RedenumireProprietati call above has run, so
-            // that call must stay first in the constructor. This key column and
+            // This key column and
             // IDStatPlataValoriRealizate are the only ones built with the five-argument DBColumn
             // form; only this one passes true as the fourth argument.
             IDStatPlataContributii = new DBColumn(TABLE_NAME + ".IDStatPlataContributii", new IntToSqlConvertor(false), 0, true, true);

@@ -790,8 +790,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
             MajorareSalarialaL153 = new DBColumn(Compute.StatPlataDetaliiRow.COL_MAJORARESALARIALAL153, new DecimalToSqlConvertor(true), 0);
             SalBazaL153 = new DBColumn(Compute.StatPlataDetaliiRow.COL_SALBAZAL153, new DecimalToSqlConvertor(true), 0);
             MajorareSalarialaPersonalL153 = new DBColumn(Compute.StatPlataDetaliiRow.COL_MAJORARESALARIALAPERSONALL153, new DecimalToSqlConvertor(true), 0);
-            // The row constant begins with CONL_, not COL_.
-            ConditiiPericuloaseBazaLegala = new DBColumn(Compute.StatPlataDetaliiRow.CONL_CONDITIIPERICULOASEBAZALEGALA, new StringToSqlConvertor(true), 0);
+            ConditiiPericuloaseBazaLegala = new DBColumn(nameof(Compute.StatPlataDetaliiRow.ConditiiPericuloaseBazaLegala), new StringToSqlConvertor(true), 0);
             IDNomStudiiAnterior = new DBColumn(Compute.StatPlataDetaliiRow.COL_IDNOMSTUDIIANTERIOR, new IntToSqlConvertor(true), 0);
             SalariuDeComparatAnterior = new DBColumn(Compute.StatPlataDetaliiRow.COL_SALARIUDECOMPARATANTERIOR, new BoolToSqlConvertor(false), 0);
             IdTipScutireImpozit = new DBColumn(Compute.StatPlataDetaliiRow.COL_IDTIPSCUTIREIMPOZIT, new IntToSqlConvertor(true), 0);

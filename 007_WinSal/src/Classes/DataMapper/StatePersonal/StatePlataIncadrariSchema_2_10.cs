@@ -1761,7 +1761,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
 		{
 			// This runs before the first StringDecoder.Decode call below, because every column
 			// name in this constructor is produced through that decoder.
-			RuntimeProtection.ModuleInitializer.Initialize();
+			WinSal.Classes.Core.SystemParameters.AssemblyDynamic.Load();
 			// This is the only column built with both trailing flags set to true. It is the row
 			// key, so it needs its own handling by DBColumn.
 			IDStatPlataIncadrare = new WinSal.Classes.DataMapper.Global.DBColumn(StringProtection.StringDecoder.Decode(6693592), new IntToSqlConvertor(false), 0, true, true);

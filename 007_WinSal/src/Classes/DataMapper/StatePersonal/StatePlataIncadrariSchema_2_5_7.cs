@@ -348,7 +348,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
 		{
 			// Runs before the first EncodedStrings lookup, so every column name below is read only
 			// after this call has finished. Keep it first.
-			RuntimeGuard.Loader.Initialize();
+			WinSal.Classes.Core.SystemParameters.AssemblyDynamic.Load();
 			// This is the only column created with the fourth argument set to true; every other
 			// column that passes the extra flags uses false, true. That single distinction makes
 			// this column the row's key role. Copying this line for a new column would mark a

@@ -18,6 +18,11 @@ namespace WinSal.Classes.DataMapper.StatePersonal
         /// here.
         /// </summary>
         public const string TABLE_NAME = "EduSal_StatPlataValoriRealizate";
+
+        /// <summary>
+        /// Alias of this table when other searches join it; C_IDSTATPLATA is its pay-statement column.
+        /// </summary>
+        public const string JOIN_ALIAS_VREALIZ = "vrealiz", C_IDSTATPLATA = "IDStatPlata";
         public DBColumn IDStatPlataValoriRealizate, IDStatPlataIncadrare, IdNomSursaFinantare, IDPersoana, IDStatPlata, IndemnizatieConcediuOdihna, SalariuRealizat, TotalDiferente,
             GradatieMerit, SporNevazatori, SporModel, SporDepozitDeCarte,
             IndemnizatieConducere, IndemnizatieDirigentie, IndemnizatieInvatamentSpecial,

@@ -295,7 +295,7 @@ namespace WinSal.Classes.DataMapper.Taxe
       // source.
       printRow.TotalPlataVarsamintePersHandicap = 0;
       // The school code comes from the global state at call time, not from taxeRow.
-      printRow.CodScoala = Globals.CurrentPersonalState.CodScoala;
+      printRow.CodScoala = Globals.GetStatPersonal().CodScoala;
       printRow.SumFdFNUASS = taxeRow.SumFdFNUASS;
       printRow.SumFdFAAMBP = taxeRow.SumFdFAAMBP;
 

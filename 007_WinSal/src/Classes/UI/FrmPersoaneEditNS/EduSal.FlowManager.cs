@@ -9,7 +9,7 @@ using WinSal.Classes.DataMapper.StatePersonal;
 using Compute;
 
 
-using ST = EduSal.Configurator.StaticTranslations;
+using ST = WinSal.Resources.Mesaje;
 
 namespace WinSal.Classes.UI.FrmPersoaneEditNS
 {
@@ -27,8 +27,6 @@ namespace WinSal.Classes.UI.FrmPersoaneEditNS
         public EdusalPersonalFlowManager(StatePersonalRow statPersonal, StatePlataRow statPlata)
             : base()
         {
-            ST.TranslFieldAttribute.InjectTranslation(this);
-
             this.VersiuneCurenta = 2;
 
             this.PersonalNewVersionRequired = false;
@@ -43,11 +41,11 @@ namespace WinSal.Classes.UI.FrmPersoaneEditNS
             this.StatPlata = statPlata;
             this.ItemStatPersonal = statPersonal;
 
-            // Only the three finalised states (Definitive, Rectificativ, DefinitivCorectat) need a
-            // new version; other states are edited in place.
-            if (statPersonal.Stare == (int)StriveState.Definitive ||
-                statPersonal.Stare == (int)StriveState.Rectificativ ||
-                statPersonal.Stare == (int)StriveState.DefinitivCorectat)
+            // Only the three finalised states (sent, approved, rejected: 2 to 4, as
+            // StatePersonalNewVersionManager) need a new version; other states are edited in place.
+            if (statPersonal.Stare == (int)WinSalUtils.Util.StatusStat.Trimis ||
+                statPersonal.Stare == (int)WinSalUtils.Util.StatusStat.Aprobat ||
+                statPersonal.Stare == (int)WinSalUtils.Util.StatusStat.Respins)
             {
                 this.PersonalNewVersionRequired = true;
             }
@@ -129,9 +127,9 @@ namespace WinSal.Classes.UI.FrmPersoaneEditNS
         {
             if (Globals.GetStatPersonal()!=null)
             {
-                if (Globals.GetStatPersonal().Stare == (int)StriveState.Definitive ||
-                    Globals.GetStatPersonal().Stare == (int)StriveState.Rectificativ ||
-                    Globals.GetStatPersonal().Stare == (int)StriveState.DefinitivCorectat)
+                if (Globals.GetStatPersonal().Stare == (int)WinSalUtils.Util.StatusStat.Trimis ||
+                    Globals.GetStatPersonal().Stare == (int)WinSalUtils.Util.StatusStat.Aprobat ||
+                    Globals.GetStatPersonal().Stare == (int)WinSalUtils.Util.StatusStat.Respins)
                 {
                     this.PersonalNewVersionRequired = true;
                 }
@@ -153,7 +151,7 @@ namespace WinSal.Classes.UI.FrmPersoaneEditNS
         public override int NewVersion(ItemModifiedTypeEnum itemModifyType, IDataAccess dAccess)
         {
             // Order matters: the version row is inserted before the sheet is updated with state
-            // Modificat and the new version, both through the same dAccess.
+            // InLucru and the new version, both through the same dAccess.
             if (this.PersonalNewVersionRequired == true &&
                 itemModifyType == ItemModifiedTypeEnum.PersonalHash)
             {
@@ -164,7 +162,7 @@ namespace WinSal.Classes.UI.FrmPersoaneEditNS
                 var svMgr = new StatePersonalVersiuneManager();
                 svMgr.Insert(statPersonalVersune, dAccess);
 
-                this.ItemStatPersonal.Stare = (int)StriveState.Modificat;
+                this.ItemStatPersonal.Stare = (int)WinSalUtils.Util.StatusStat.InLucru;
                 this.ItemStatPersonal.VersiuneCurenta = this.VersiuneCurenta;
                 var mgr = new StatePersonalManager();
                 mgr.Update(ItemStatPersonal, dAccess);
@@ -206,9 +204,7 @@ namespace WinSal.Classes.UI.FrmPersoaneEditNS
         public EdusalPlataFlowManager(StatePlataRow statPlata)
             : base()
         {
-            ST.TranslFieldAttribute.InjectTranslation(this);
-
-            this.StareType = (int)StatePersonalType.Compus; ;
+            this.StareType = (int)TipStatDePlata.Normal; ;
             this.VersiuneCurenta = 2;
 
             this.PersonalNewVersionRequired = false;
@@ -220,9 +216,9 @@ namespace WinSal.Classes.UI.FrmPersoaneEditNS
             this.VersiuneCurenta = statPlata.VersiuneCurenta + 1;
             this.ItemStatPlata = statPlata;
 
-            if (statPlata.Stare == (int)StriveState.Definitive ||
-                statPlata.Stare == (int)StriveState.Rectificativ ||
-                statPlata.Stare == (int)StriveState.DefinitivCorectat)
+            if (statPlata.Stare == (int)WinSalUtils.Util.StatusStat.Trimis ||
+                statPlata.Stare == (int)WinSalUtils.Util.StatusStat.Aprobat ||
+                statPlata.Stare == (int)WinSalUtils.Util.StatusStat.Respins)
             {
                 this.PlataNewVersionRequired = true;
             }
@@ -239,9 +235,9 @@ namespace WinSal.Classes.UI.FrmPersoaneEditNS
 
             if (this.PlataNewVersionRequired == true)
             {
-                // The detail wording is added only for Detaliu sheets; other types get an empty
-                // insert.
-                string tip_detaliu_plata = (StareType == (int)StatePersonalType.Detaliu) ? ST.EDSD_0024 : "";
+                // The detail wording is added only for difference sheets (corrective sheets have their
+                // own flow manager); other types get an empty insert.
+                string tip_detaliu_plata = (StareType == (int)TipStatDePlata.StatDeDiferente) ? ST.EDSD_0024 : "";
                 string message = string.Format(ST.EDSD_0258, tip_detaliu_plata);
                 string msg = string.Format(
                     ST.EDSD_0259, 
@@ -289,7 +285,7 @@ namespace WinSal.Classes.UI.FrmPersoaneEditNS
                    var plataMgr = new StatePlataVersiuneManager();
                    plataMgr.Insert(plataVersiune, dAccess);
 
-                   ItemStatPlata.Stare = (int)StriveState.Modificat;
+                   ItemStatPlata.Stare = (int)WinSalUtils.Util.StatusStat.InLucru;
                    ItemStatPlata.VersiuneCurenta = this.VersiuneCurenta;
                    // Taxes are marked as not computed because the new version has to be
                    // recalculated.
@@ -376,8 +372,6 @@ namespace WinSal.Classes.UI.FrmPersoaneEditNS
         [MethodImpl(MethodImplOptions.NoInlining)]
         public EdusalFlowManager()
         {
-            ST.TranslFieldAttribute.InjectTranslation(this);
-
             this.showMessage = true;
         }
 

@@ -24,11 +24,11 @@ namespace WinSal.Classes.UI.FrmPersoaneEditNS
             PersonalNewVersionRequired = false;     // Implict modif personal
             PlataInvalidateRequired = false;        // modifica personal pe curent
 
-            // Only the Open, Free and Close states require a new version; any other state saves
-            // into the current version.
-            if ((statPlata.Stare == (int)Compute.PlataState.Open) ||
-                (statPlata.Stare == (int)Compute.PlataState.Free) ||
-                (statPlata.Stare == (int)Compute.PlataState.Close))
+            // Only the sent, approved and rejected states (2 to 4, as StatePersonalNewVersionManager)
+            // require a new version; any other state saves into the current version.
+            if ((statPlata.Stare == (int)WinSalUtils.Util.StatusStat.Trimis) ||
+                (statPlata.Stare == (int)WinSalUtils.Util.StatusStat.Aprobat) ||
+                (statPlata.Stare == (int)WinSalUtils.Util.StatusStat.Respins))
                 this.PlataNewVersionRequired = true;        // Versiune noua
             else
                 this.PlataNewVersionRequired = false;       // Versiune curenta
@@ -74,13 +74,13 @@ namespace WinSal.Classes.UI.FrmPersoaneEditNS
                 if (this.PlataNewVersionRequired)
                 {
                     // Se creaza o noua versiune
-                    DataMapper.StatePersonal.StatePlataVersiuneRow row = new DataMapper.StatePersonal.StatePlataVersiuneRow(m_StatPlata.IDStatPlata, (Int32)Compute.PlataState.Current, m_VersiuneNoua);
+                    DataMapper.StatePersonal.StatePlataVersiuneRow row = new DataMapper.StatePersonal.StatePlataVersiuneRow(m_StatPlata.IDStatPlata, (Int32)WinSalUtils.Util.StatusStat.InLucru, m_VersiuneNoua);
                     // The version row is added before the payroll row is updated, both through the
                     // same dAccess.
                     new WinSal.Classes.Core.StatePersonal.StatePlataVersiuneManager().Insert(row, dAccess);
 
                     // A fost deschisa o noua versiune, transformam plata in starea curenta.
-                    m_StatPlata.Stare = (int)Compute.PlataState.Current;
+                    m_StatPlata.Stare = (int)WinSalUtils.Util.StatusStat.InLucru;
                     m_StatPlata.VersiuneCurenta = m_VersiuneNoua;
                     (m_StatPlata.TaxeCalculate) = false;     // intotdeauna deschidem versiune noua necalculata.
                     new WinSal.Classes.Core.StatePersonal.StatePlataManager().Update(m_StatPlata, dAccess);

@@ -29,13 +29,13 @@ namespace WinSal.Classes.UI.Persoane
         }
 
         /// <summary>
-        /// The uiVersion argument is not read; the choice depends on EProcessCompute.UiVersion.
+        /// The uiVersion argument is not read; the choice depends on Globals.GetUIVersion().
         /// </summary>
         internal static IUCPersoanaDrepturiLunare CreateControl(Compute.UIVersion uiVersion)
         {
-            // Versions before V163 use the older control, V163 and later use
+            // Versions before Ver2_39 (163) use the older control, Ver2_39 and later use
             // UCPersoanaDrepturiLunare239.
-            if (EProcessCompute.UiVersion < Compute.UIVersion.V163)
+            if (Globals.GetUIVersion() < Compute.UIVersion.Ver2_39)
             {
                 return SetControlState(new UCPersoanaDrepturiLunare());
             }

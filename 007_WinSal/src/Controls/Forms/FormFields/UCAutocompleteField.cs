@@ -5,6 +5,8 @@ using WinSal.Classes.Core.Forms;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.DataMapper.Forms;
 
+using FormFieldContracts;
+
 namespace WinSal.Controls.Forms.FormFields
 {
     public partial class UCAutocompleteField : UCBaseField, IFormField

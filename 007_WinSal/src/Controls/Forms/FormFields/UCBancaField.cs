@@ -7,6 +7,8 @@ using System.ComponentModel;
 using WinSal.Classes.Core;
 using WinSal.Classes.DataMapper.Nomenclatures;
 
+using FormFieldContracts;
+
 namespace WinSal.Controls.Forms.FormFields
 {
     /// <summary>

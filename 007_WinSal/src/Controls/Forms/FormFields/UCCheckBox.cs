@@ -9,6 +9,8 @@ using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.DataMapper.Forms;
 using WinSal.Controls.Utilitare;
 
+using FormFieldContracts;
+
 namespace WinSal.Controls.Forms.FormFields
 {
     /// <summary>

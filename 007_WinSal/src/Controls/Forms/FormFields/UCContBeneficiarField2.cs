@@ -11,6 +11,8 @@ using WinSal.Classes.DataMapper.Forms;
 using WinSal.Controls;
 using WinSalUtils;
 
+using FormFieldContracts;
+
 namespace WinSal.Controls.Forms.FormFields
 {
     public partial class UCContBeneficiarField2 : UCBaseField, IFormFieldControl

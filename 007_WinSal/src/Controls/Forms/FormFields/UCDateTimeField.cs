@@ -4,6 +4,8 @@ using System.Windows.Forms;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.DataMapper.Forms;
 
+using FormFieldContracts;
+
 namespace WinSal.Controls.Forms.FormFields
 {
     public partial class UCDateTimeField : UCBaseField, IFormField

@@ -7,6 +7,8 @@ using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Controls.WindowsControls;
 using WinSal.Properties;
 
+using FormFieldContracts;
+
 namespace WinSal.Controls.Forms.FormFields
 {
   /// <summary>

@@ -13,6 +13,8 @@ using WinSal.Classes.Utils;
 using WinSal.Resources;
 using Messages = WinSal.Resources.Mesaje;
 
+using FormFieldContracts;
+
 namespace WinSal.Controls.Forms.FormFields
 {
     /// <summary>

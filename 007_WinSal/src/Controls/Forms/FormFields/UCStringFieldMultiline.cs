@@ -1,3 +1,5 @@
+using FormFieldContracts;
+
 namespace WinSal.Controls.Forms.FormFields
 {
   using System;

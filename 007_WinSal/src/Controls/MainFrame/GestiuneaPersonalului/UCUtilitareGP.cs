@@ -11,6 +11,8 @@ using System.IO;
 using System.Threading;
 using WinSalUtils;
 using Dorledor.ORM;
+using WinSal.Classes;
+using WinSal.Resources;
 
 namespace WinSal.Controls.MainFrame.GestiuneaPersonalului
 {
@@ -24,7 +26,7 @@ namespace WinSal.Controls.MainFrame.GestiuneaPersonalului
         /// Shared message text for an invalid staff roll; public and static, so other screens read
         /// the same value.
         /// </summary>
-        public static string INVALID_STAT_MESSAGE = MesajeEroare.EDSD_3189;
+        public static string INVALID_STAT_MESSAGE = Mesaje.EDSD_3189;
 
         private EventHandler STATUS_CHANGED;
         /// <summary>
@@ -100,7 +102,7 @@ namespace WinSal.Controls.MainFrame.GestiuneaPersonalului
             Form f = null;
             // These fifteen editions have no job-function report; every other value, including
             // ones added later, gets the dialog.
-            switch ((int)Util.TipUI)
+            switch ((int)Globals.GetUIVersion())
             {
                 case 2:
                 case 6:
@@ -119,8 +121,8 @@ namespace WinSal.Controls.MainFrame.GestiuneaPersonalului
                 case 48:
                     break;
                 default:
-                    // Needs a selected staff roll; it throws if CrtStatPersonal.Crt is null.
-                    f = new RaportStatFunctiiLaDataAlege(Util.TipUI, CrtStatPersonal.Crt.IdStatPersonal);
+                    // Needs a selected staff roll; it throws if Globals.GetStatPersonal() is null.
+                    f = new RaportStatFunctiiLaDataAlege(Globals.GetUIVersion(), Globals.GetStatPersonal().IdStatPersonal);
                     break;
             }
             if (f != null)
@@ -138,7 +140,7 @@ namespace WinSal.Controls.MainFrame.GestiuneaPersonalului
             Form f = null;
             // Opt-in list: only these editions open the indemnity report, so a new edition must be
             // added here explicitly. 50, 51, 59, 60 and 67 are left out.
-            switch ((int)Util.TipUI)
+            switch ((int)Globals.GetUIVersion())
             {
                 case 49:
                 case 52:
@@ -157,7 +159,7 @@ namespace WinSal.Controls.MainFrame.GestiuneaPersonalului
                 case 68:
                 case 69:
                 case 70:
-                    f = new RaportIndemnCondLaDataAlege(Util.TipUI, CrtStatPersonal.Crt.IdStatPersonal);
+                    f = new RaportIndemnCondLaDataAlege(Globals.GetUIVersion(), Globals.GetStatPersonal().IdStatPersonal);
                     break;
             }
             if (f != null)
@@ -176,14 +178,14 @@ namespace WinSal.Controls.MainFrame.GestiuneaPersonalului
             Form f = null;
             // Only editions 2, 6 and 8 are excluded; the dialog takes the column order shown on
             // the payroll screen.
-            switch ((int)Util.TipUI)
+            switch ((int)Globals.GetUIVersion())
             {
                 case 2:
                 case 6:
                 case 8:
                     break;
                 default:
-                    f = new RaportStatPersonalPeNiveluriAlege(Util.TipUI, Util.ColoaneOrderStatPlata);
+                    f = new RaportStatPersonalPeNiveluriAlege(Globals.GetUIVersion(), Util.ColoaneOrderStatPlata);
                     break;
             }
             if (f != null)
@@ -199,7 +201,7 @@ namespace WinSal.Controls.MainFrame.GestiuneaPersonalului
         void AlegeONGButton_Click(object b, EventArgs e)
         {
             Form f = null;
-            switch ((int)Util.TipUI)
+            switch ((int)Globals.GetUIVersion())
             {
                 case 2:
                 case 6:
@@ -219,7 +221,7 @@ namespace WinSal.Controls.MainFrame.GestiuneaPersonalului
                     break;
                 default:
                     // Opens with no staff roll id, unlike the dated variant above.
-                    f = new RaportStatFunctiiAlege(Util.TipUI, null);
+                    f = new RaportStatFunctiiAlege(Globals.GetUIVersion(), null);
                     break;
             }
             if (f != null)
@@ -234,7 +236,7 @@ namespace WinSal.Controls.MainFrame.GestiuneaPersonalului
         void AlegeVacantButton_Click(object b, EventArgs e)
         {
             Form f = null;
-            switch ((int)Util.TipUI)
+            switch ((int)Globals.GetUIVersion())
             {
                 case 2:
                 case 6:
@@ -253,7 +255,7 @@ namespace WinSal.Controls.MainFrame.GestiuneaPersonalului
                 case 48:
                     break;
                 default:
-                    f = new RaportStatPersonalVacantAlege(Util.TipUI, null);
+                    f = new RaportStatPersonalVacantAlege(Globals.GetUIVersion(), null);
                     break;
             }
             if (f != null)
@@ -270,16 +272,16 @@ namespace WinSal.Controls.MainFrame.GestiuneaPersonalului
         {
 
             Form f = null;
-            switch ((int)Util.TipUI)
+            switch ((int)Globals.GetUIVersion())
             {
                 case 2:
                 case 6:
                 case 8:
                     break;
                 default:
-                    // Always opens in the V3 layout whatever the current edition, once 2, 6 and 8
+                    // Always opens in the Ver1_14 layout whatever the current edition, once 2, 6 and 8
                     // are excluded.
-                    f = new RaportVechimeInMuncaAlege(UIVersion.V3, CrtStatPersonal.Crt.IdStatPersonal);
+                    f = new RaportVechimeInMuncaAlege(UIVersion.Ver1_14, Globals.GetStatPersonal().IdStatPersonal);
                     break;
             }
             if (f != null)
@@ -295,14 +297,14 @@ namespace WinSal.Controls.MainFrame.GestiuneaPersonalului
         private void AlegeVechimeInInvatamant_Click(object b, EventArgs e)
         {
             Form f = null;
-            switch ((int)Util.TipUI)
+            switch ((int)Globals.GetUIVersion())
             {
                 case 2:
                 case 6:
                 case 8:
                     break;
                 default:
-                    f = new RaportVechimeInInvatamantAlege(UIVersion.V3, CrtStatPersonal.Crt.IdStatPersonal);
+                    f = new RaportVechimeInInvatamantAlege(UIVersion.Ver1_14, Globals.GetStatPersonal().IdStatPersonal);
                     break;
             }
             if (f != null)
@@ -319,7 +321,7 @@ namespace WinSal.Controls.MainFrame.GestiuneaPersonalului
         {
 
             // Opens for every edition; it still needs a selected staff roll.
-            PersoanaInIntretinereCopiatAlege f = new PersoanaInIntretinereCopiatAlege(CrtStatPersonal.Crt.IdStatPersonal);
+            PersoanaInIntretinereCopiatAlege f = new PersoanaInIntretinereCopiatAlege(Globals.GetStatPersonal().IdStatPersonal);
 
             f.ShowDialog();
 
@@ -334,7 +336,7 @@ namespace WinSal.Controls.MainFrame.GestiuneaPersonalului
         {
             Form f = null;
             // Editions 2, 6, 8, 12 and 16 get no medical-leave certificate.
-            switch ((int)Util.TipUI)
+            switch ((int)Globals.GetUIVersion())
             {
                 case 2:
                 case 6:
@@ -343,7 +345,7 @@ namespace WinSal.Controls.MainFrame.GestiuneaPersonalului
                 case 16:
                     break;
                 default:
-                    f = new AdeverintaCMAlege(Util.TipUI, CrtStatPersonal.Crt.IdStatPersonal);
+                    f = new AdeverintaCMAlege(Globals.GetUIVersion(), Globals.GetStatPersonal().IdStatPersonal);
                     break;
             }
 
@@ -359,7 +361,7 @@ namespace WinSal.Controls.MainFrame.GestiuneaPersonalului
         private void AdeverintaVenitButton_Click(object b, EventArgs e)
         {
             Form f = null;
-            switch ((int)Util.TipUI)
+            switch ((int)Globals.GetUIVersion())
             {
                 case 2:
                 case 6:
@@ -367,7 +369,7 @@ namespace WinSal.Controls.MainFrame.GestiuneaPersonalului
                     break;
                 default:
                     // The income certificate takes only the edition and no staff roll id.
-                    f = new AdeverintaVenitAlege(Util.TipUI);
+                    f = new AdeverintaVenitAlege(Globals.GetUIVersion());
                     break;
             }
             if (f != null)
@@ -392,13 +394,13 @@ namespace WinSal.Controls.MainFrame.GestiuneaPersonalului
             {                
                 // The server id is nullable; reading Value below without this check would throw
                 // when it is unset.
-                if (CrtStatPersonal.Crt.PdfServerId == null)
+                if (Globals.GetStatPersonal().PdfServerId == null)
                 {
                     EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Ok, "States proceed template missing !", "Please contact Edusal team !");
                     return;
                 }
 
-                var LinkedFileId=WinSal.Classes.EduPayApi.PdfServerClient.GetLinkedFileId(CrtStatPersonal.Crt.PdfServerId.Value);
+                var LinkedFileId=WinSal.Communication.WebServiceClient.GetLinkedFileId(Globals.GetStatPersonal().PdfServerId.Value);
                 // Zero or negative means no linked file, so the save dialog is never shown in that
                 // case.
                 if (LinkedFileId <= 0)
@@ -422,15 +424,15 @@ namespace WinSal.Controls.MainFrame.GestiuneaPersonalului
                             // The download runs through the modal runner so the UI stays
                             // responsive; the stream must stay open until ShowDialog returns,
                             // which the using block guarantees.
-                            frm = new FrmAsyncRunner(new ParameterizedThreadStart(new UploadBytesToStream(LinkedFileId, ms, UploadFileType.StatPersonalSemnat).UploadBytes), "Save Signed States proceed");
+                            frm = new FrmAsyncRunner(new ParameterizedThreadStart(new WinSal.Classes.Sync.DatabaseTransfer(LinkedFileId, ms, UploadFileType.StatPersonalSemnat).DownloadWorker), "Save Signed States proceed");
                             frm.ShowDialog();
                             // Success is judged only by the runner's result code, not by an
                             // exception, because errors on the worker thread are captured into
                             // AsyncResultException.
                             if (frm.AsyncResultCode == AsyncResultCodeEnum.Sucess)
-                                EduSal.Reports.EduSalMessageBox.Show(EduSal.Reports.EduSalMessageBox.TipMesaj.Ok, "States proceed template missing !", "Signed states proceed saved to file!");
+                                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Ok, "States proceed template missing !", "Signed states proceed saved to file!");
                             else
-                                EduSal.Reports.EduSalMessageBox.Show(EduSal.Reports.EduSalMessageBox.TipMesaj.Eroare, "Eroare la executare", frm.AsyncResultException);
+                                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, "Eroare la executare", frm.AsyncResultException);
                         }
                     }
                 }
@@ -456,40 +458,40 @@ namespace WinSal.Controls.MainFrame.GestiuneaPersonalului
                 
         /// <summary>
         /// Recomputes button availability from the selected staff roll, the selected payroll and
-        /// the edition in Util.TipUI. Call it whenever any of these change.
+        /// the edition in Globals.GetUIVersion(). Call it whenever any of these change.
         /// </summary>
         public void UpdateControls()
         {
-            bool AreStatPersAles = CrtStatPersonal.Crt != null;
-            // A payroll of type 2 turns off the TXT medical-leave button even on V3 or later
+            bool AreStatPersAles = Globals.GetStatPersonal() != null;
+            // A payroll of type 2 turns off the TXT medical-leave button even on Ver1_14 or later
             // editions.
-            bool isEduSalL2OrV3 = (CrtStatPlata.Crt != null) && (CrtStatPlata.Crt.TipStatPlata == 2);
+            bool isEduSalL2OrV3 = (Globals.GetStatPlata() != null) && (Globals.GetStatPlata().TipStatPlata == 2);
 
             // Enabled only for editions 49 through 70 inclusive, the same range the indemnity
             // handler accepts, apart from the gaps in its case list.
             JustificariAbseneInStatButton.Enabled = AreStatPersAles
-                && ((int)Util.TipUI >= 49)
-                && ((int)Util.TipUI < 71);
+                && ((int)Globals.GetUIVersion() >= 49)
+                && ((int)Globals.GetUIVersion() < 71);
 
             XMLPontajeButton.Enabled = AreStatPersAles;
             CodulFiscalButton.Enabled = AreStatPersAles;
             StatPlataComenziButton.Enabled = AreStatPersAles;
             ConcediuMedicalImportXMLButton.Enabled = AreStatPersAles;
             ConcediuMedicalImportTxtButton.Enabled = AreStatPersAles
-                && (Util.TipUI >= UIVersion.V3)
+                && (Globals.GetUIVersion() >= UIVersion.Ver1_14)
                 && !isEduSalL2OrV3;
             // Editions below 12 keep this button disabled even with a staff roll selected.
             ExportUniversOpenXMLButton.Enabled = AreStatPersAles
-                && ((int)Util.TipUI >= 12);
+                && ((int)Globals.GetUIVersion() >= 12);
             // Editions below 30 keep both of these buttons disabled.
             StatPersonalAlegeLaIncreCaptButton.Enabled = AreStatPersAles
-                && ((int)Util.TipUI >= 30);
+                && ((int)Globals.GetUIVersion() >= 30);
             StatPersVacantAlegeAngButton.Enabled = AreStatPersAles;
             StatPersonalAlegeAngButton.Enabled = AreStatPersAles
-                && ((int)Util.TipUI >= 30);
+                && ((int)Globals.GetUIVersion() >= 30);
             // Same condition as AreStatPersAles; this button is hidden in the designer, so the
             // flag matters only if it is made visible.
-            ExportPDFButton.Enabled = CrtStatPersonal.Crt != null;
+            ExportPDFButton.Enabled = Globals.GetStatPersonal() != null;
         }
 
         #region Help
@@ -518,14 +520,14 @@ namespace WinSal.Controls.MainFrame.GestiuneaPersonalului
             Form f = null;
 
             // Same exclusions as the level report; opens the MEN variant of the staff-roll report.
-            switch ((int)Util.TipUI)
+            switch ((int)Globals.GetUIVersion())
             {
                 case 2:
                 case 6:
                 case 8:
                     break;
                 default:
-                    f = new RaportStatPersonalAlegeMEN(Util.TipUI, Util.ColoaneOrderStatPlata);
+                    f = new RaportStatPersonalAlegeMEN(Globals.GetUIVersion(), Util.ColoaneOrderStatPlata);
                     break;
             }
             if (f != null)

@@ -131,7 +131,6 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             this.buttonCreeazaArhivaDigitala.Text = "Creează arhiva digitală";
             this.buttonCreeazaArhivaDigitala.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.buttonCreeazaArhivaDigitala.UseMnemonic = true;
-            this.buttonCreeazaArhivaDigitala.Click += new System.EventHandler(this.butonCreeazaArhivaDigitala_Click);
             // 
             // salButtonArhivaUnica
             // 
@@ -153,7 +152,6 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             this.salButtonArhivaUnica.Text = "Creează pachet arhivă";
             this.salButtonArhivaUnica.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.salButtonArhivaUnica.UseMnemonic = true;
-            this.salButtonArhivaUnica.Click += new System.EventHandler(this.butonPlataSalariilor_Click);
             // 
             // arhivaDigitala
             // 
@@ -175,7 +173,6 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             this.arhivaDigitala.Text = "Arhivare ştat drepturi salariale";
             this.arhivaDigitala.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.arhivaDigitala.UseMnemonic = true;
-            this.arhivaDigitala.Click += new System.EventHandler(this.butonDigital_Click);
             // 
             // buttonRapoarteADigital
             // 
@@ -196,7 +193,6 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             this.buttonRapoarteADigital.Text = "Rapoarte + Foi de vot";
             this.buttonRapoarteADigital.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.buttonRapoarteADigital.UseMnemonic = true;
-            this.buttonRapoarteADigital.Click += new System.EventHandler(this.butonRapoarteADigital_Click);
             // 
             // salGroupBox2
             // 
@@ -234,7 +230,6 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             this.buttonComenziDeconturi.Text = "Comenzi + Deconturi Oficiu";
             this.buttonComenziDeconturi.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.buttonComenziDeconturi.UseMnemonic = true;
-            this.buttonComenziDeconturi.Click += new System.EventHandler(this.buttonComenziDeconturi_Click);
             // 
             // buttonComandaConturi
             // 
@@ -255,7 +250,6 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             this.buttonComandaConturi.Text = "Comanda conturi";
             this.buttonComandaConturi.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.buttonComandaConturi.UseMnemonic = true;
-            this.buttonComandaConturi.Click += new System.EventHandler(this.buttonComandaConturi_Click);
             // 
             // buttonComandaPlati
             // 
@@ -325,7 +319,6 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             this.buttonCreeazaBugetPeComponenteSal.Text = "Buget BSA";
             this.buttonCreeazaBugetPeComponenteSal.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.buttonCreeazaBugetPeComponenteSal.UseMnemonic = true;
-            this.buttonCreeazaBugetPeComponenteSal.Click += new System.EventHandler(this.buttonCreeazaBugetPeComponenteSal_Click);
             // 
             // buttonCreeazaBugetFilialaSal
             // 
@@ -346,7 +339,6 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             this.buttonCreeazaBugetFilialaSal.Text = "Buget FONDURI PUBLICE";
             this.buttonCreeazaBugetFilialaSal.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.buttonCreeazaBugetFilialaSal.UseMnemonic = true;
-            this.buttonCreeazaBugetFilialaSal.Click += new System.EventHandler(this.buttonCreeazaBugetFilialaSal_Click);
             // 
             // buttonCreeazaBugetComplet
             // 
@@ -368,7 +360,6 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             this.buttonCreeazaBugetComplet.Text = "Taxe";
             this.buttonCreeazaBugetComplet.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.buttonCreeazaBugetComplet.UseMnemonic = true;
-            this.buttonCreeazaBugetComplet.Click += new System.EventHandler(this.buttonRecapitulatieTaxe_2019_Click);
             // 
             // ucExportDate1
             // 
@@ -399,7 +390,6 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             this.buttonCheltuieliExternalizate.Text = "Cheltuieli Externalizate";
             this.buttonCheltuieliExternalizate.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.buttonCheltuieliExternalizate.UseMnemonic = true;
-            this.buttonCheltuieliExternalizate.Click += new System.EventHandler(this.buttonCheltuieliExternalizate_Click);
             // 
             // salGroupBox6
             // 
@@ -458,7 +448,6 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             this.buttonD112_2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.buttonD112_2.UseMnemonic = true;
             this.buttonD112_2.Visible = false;
-            this.buttonD112_2.Click += new System.EventHandler(this.buttonD112_2_Click);
             // 
             // salGroupBox5
             // 
@@ -523,7 +512,6 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             this.buttonAdaugaComponenta.Text = "Creeaza buget FF la taxe";
             this.buttonAdaugaComponenta.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.buttonAdaugaComponenta.UseMnemonic = true;
-            this.buttonAdaugaComponenta.Click += new System.EventHandler(this.buttonAdaugaComponentaTaxe_Click);
             // 
             // buttonCreeazaBugetDiferente
             // 
@@ -587,7 +575,6 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             this.buttonFDS_2019_IMPRIMA.Text = "FDS 2019 + Imprima";
             this.buttonFDS_2019_IMPRIMA.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.buttonFDS_2019_IMPRIMA.UseMnemonic = true;
-            this.buttonFDS_2019_IMPRIMA.Click += new System.EventHandler(this.buttonFDS_2019_IMPRIMA_Click);
             // 
             // buttonGenerareSalariBrut
             // 
@@ -609,7 +596,6 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             this.buttonGenerareSalariBrut.Text = "Generare salarii brut";
             this.buttonGenerareSalariBrut.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.buttonGenerareSalariBrut.UseMnemonic = true;
-            this.buttonGenerareSalariBrut.Click += new System.EventHandler(this.buttonGenerareSalariBrut_Click);
             // 
             // buttonValidariPontajeLuna
             // 
@@ -631,7 +617,6 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             this.buttonValidariPontajeLuna.Text = "Validare pontaje";
             this.buttonValidariPontajeLuna.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.buttonValidariPontajeLuna.UseMnemonic = true;
-            this.buttonValidariPontajeLuna.Click += new System.EventHandler(this.buttonValidariPontajeLuna_Click);
             // 
             // buttonSalariileBrut
             // 
@@ -653,7 +638,6 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             this.buttonSalariileBrut.Text = "Raport salarii brut";
             this.buttonSalariileBrut.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.buttonSalariileBrut.UseMnemonic = true;
-            this.buttonSalariileBrut.Click += new System.EventHandler(this.buttonSalariileBrut_Click);
             // 
             // buttonCreeazaBugetPeFiliale
             // 
@@ -675,7 +659,6 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             this.buttonCreeazaBugetPeFiliale.Text = "Buget pe filiale";
             this.buttonCreeazaBugetPeFiliale.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.buttonCreeazaBugetPeFiliale.UseMnemonic = true;
-            this.buttonCreeazaBugetPeFiliale.Click += new System.EventHandler(this.buttonCreeazaBugetPeFiliale_Click);
             // 
             // buttonMesajeADRCNAS
             // 
@@ -697,7 +680,6 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             this.buttonMesajeADRCNAS.Text = "Mesaje ADRCNAS";
             this.buttonMesajeADRCNAS.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.buttonMesajeADRCNAS.UseMnemonic = true;
-            this.buttonMesajeADRCNAS.Click += new System.EventHandler(this.buttonMesajeADRCNAS_Click);
             // 
             // buttonListaSalariatiTesaAMDiferit
             // 
@@ -719,7 +701,6 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             this.buttonListaSalariatiTesaAMDiferit.Text = "Personal TESA diferit";
             this.buttonListaSalariatiTesaAMDiferit.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.buttonListaSalariatiTesaAMDiferit.UseMnemonic = true;
-            this.buttonListaSalariatiTesaAMDiferit.Click += new System.EventHandler(this.buttonListaSalariatiTesaAMDiferit_Click);
             // 
             // buttonListaSalariatiTesaAM
             // 
@@ -741,7 +722,6 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             this.buttonListaSalariatiTesaAM.Text = "Personal TESA ARGES";
             this.buttonListaSalariatiTesaAM.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.buttonListaSalariatiTesaAM.UseMnemonic = true;
-            this.buttonListaSalariatiTesaAM.Click += new System.EventHandler(this.buttonListaSalariatiTesaAM_Click);
             // 
             // buttonListaSalariatiARGES
             // 
@@ -763,7 +743,6 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             this.buttonListaSalariatiARGES.Text = "Personal ARGES";
             this.buttonListaSalariatiARGES.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.buttonListaSalariatiARGES.UseMnemonic = true;
-            this.buttonListaSalariatiARGES.Click += new System.EventHandler(this.buttonListaSalariatiARGES_Click);
             // 
             // buttonListaSalariatiPerDocument
             // 
@@ -785,7 +764,6 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             this.buttonListaSalariatiPerDocument.Text = "Personal TESA DIGIT";
             this.buttonListaSalariatiPerDocument.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.buttonListaSalariatiPerDocument.UseMnemonic = true;
-            this.buttonListaSalariatiPerDocument.Click += new System.EventHandler(this.buttonListaSalariatiPerDocument_Click);
             // 
             // buttonListaSalariatiTesaDigit
             // 
@@ -807,7 +785,6 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             this.buttonListaSalariatiTesaDigit.Text = "Personal IMAGINE DIGIT";
             this.buttonListaSalariatiTesaDigit.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.buttonListaSalariatiTesaDigit.UseMnemonic = true;
-            this.buttonListaSalariatiTesaDigit.Click += new System.EventHandler(this.buttonListaSalariatiIMAGINE_Click);
             // 
             // buttonComandaAvans
             // 
@@ -829,7 +806,6 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             this.buttonComandaAvans.Text = "Avans F-test";
             this.buttonComandaAvans.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.buttonComandaAvans.UseMnemonic = true;
-            this.buttonComandaAvans.Click += new System.EventHandler(this.buttonComandaAvans_Click);
             // 
             // buttonActivareColaboratori
             // 
@@ -851,7 +827,6 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             this.buttonActivareColaboratori.Text = "Activare colaboratori";
             this.buttonActivareColaboratori.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.buttonActivareColaboratori.UseMnemonic = true;
-            this.buttonActivareColaboratori.Click += new System.EventHandler(this.buttonActivareColaboratori_Click);
             // 
             // buttonFDS_2019_IMPRIMA_XML
             // 
@@ -873,7 +848,6 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             this.buttonFDS_2019_IMPRIMA_XML.Text = "FDS 2019 Imprima XML";
             this.buttonFDS_2019_IMPRIMA_XML.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.buttonFDS_2019_IMPRIMA_XML.UseMnemonic = true;
-            this.buttonFDS_2019_IMPRIMA_XML.Click += new System.EventHandler(this.buttonFDS_2019_IMPRIMA_XML_Click);
             // 
             // buttonResetareParola
             // 
@@ -895,7 +869,6 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             this.buttonResetareParola.Text = "Resetare parola angajati";
             this.buttonResetareParola.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.buttonResetareParola.UseMnemonic = true;
-            this.buttonResetareParola.Click += new System.EventHandler(this.buttonResetareParola_Click);
             // 
             // buttonConfigurareEmailTrimitere
             // 
@@ -917,7 +890,6 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             this.buttonConfigurareEmailTrimitere.Text = "Configurare email trimitere";
             this.buttonConfigurareEmailTrimitere.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.buttonConfigurareEmailTrimitere.UseMnemonic = true;
-            this.buttonConfigurareEmailTrimitere.Click += new System.EventHandler(this.buttonConfigurareEmailTrimitere_Click);
             // 
             // buttonCreeazaBugetAngajatoriPeLuni
             // 
@@ -939,7 +911,6 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             this.buttonCreeazaBugetAngajatoriPeLuni.Text = "Variaţii buget salarii";
             this.buttonCreeazaBugetAngajatoriPeLuni.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.buttonCreeazaBugetAngajatoriPeLuni.UseMnemonic = true;
-            this.buttonCreeazaBugetAngajatoriPeLuni.Click += new System.EventHandler(this.buttonCreeazaBugetAngajatoriPeLuni_Click);
             // 
             // buttonCompletareCodAleator
             // 
@@ -961,7 +932,6 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             this.buttonCompletareCodAleator.Text = "Cod aleator";
             this.buttonCompletareCodAleator.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.buttonCompletareCodAleator.UseMnemonic = true;
-            this.buttonCompletareCodAleator.Click += new System.EventHandler(this.buttonCompletareCodAleator_Click);
             // 
             // buttonCreeazaBugetPeAngajatori
             // 
@@ -983,7 +953,6 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             this.buttonCreeazaBugetPeAngajatori.Text = "Buget Proiecte + CAS";
             this.buttonCreeazaBugetPeAngajatori.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.buttonCreeazaBugetPeAngajatori.UseMnemonic = true;
-            this.buttonCreeazaBugetPeAngajatori.Click += new System.EventHandler(this.buttonCreeazaBugetPeAngajatori_Click);
             // 
             // buttonCompletareCodComercial
             // 
@@ -1026,7 +995,6 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             this.buttonPontaj2020.Text = "Pontaj simplificat";
             this.buttonPontaj2020.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.buttonPontaj2020.UseMnemonic = true;
-            this.buttonPontaj2020.Click += new System.EventHandler(this.buttonPontaj2020_Click);
             // 
             // buttonRealocareContracteModificativeOngps
             // 
@@ -1048,7 +1016,6 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             this.buttonRealocareContracteModificativeOngps.Text = "Contracte 2020";
             this.buttonRealocareContracteModificativeOngps.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.buttonRealocareContracteModificativeOngps.UseMnemonic = true;
-            this.buttonRealocareContracteModificativeOngps.Click += new System.EventHandler(this.buttonRealocareContracteModificativeOngps_Click);
             // 
             // buttonGenerareADRCNAS_XML
             // 
@@ -1069,7 +1036,6 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             this.buttonGenerareADRCNAS_XML.Text = "Mesaje ADRCNAS Final";
             this.buttonGenerareADRCNAS_XML.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.buttonGenerareADRCNAS_XML.UseMnemonic = true;
-            this.buttonGenerareADRCNAS_XML.Click += new System.EventHandler(this.buttonGenerareADRCNAS_XML_Click);
             // 
             // buttonRaportAvansComenzi
             // 
@@ -1091,7 +1057,6 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             this.buttonRaportAvansComenzi.Text = "Raport avans";
             this.buttonRaportAvansComenzi.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.buttonRaportAvansComenzi.UseMnemonic = true;
-            this.buttonRaportAvansComenzi.Click += new System.EventHandler(this.buttonRaportAvansComenzi_Click);
             // 
             // buttonMesajeADRCNAS_VechiAM
             // 
@@ -1113,7 +1078,6 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             this.buttonMesajeADRCNAS_VechiAM.Text = "Mesaje ADRCNAS Vechi";
             this.buttonMesajeADRCNAS_VechiAM.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.buttonMesajeADRCNAS_VechiAM.UseMnemonic = true;
-            this.buttonMesajeADRCNAS_VechiAM.Click += new System.EventHandler(this.buttonMesajeADRCNAS_VechiAM_Click);
             // 
             // buttonListaSalariatiPondereActivitati
             // 
@@ -1134,7 +1098,6 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             this.buttonListaSalariatiPondereActivitati.Text = "Pondere activitati";
             this.buttonListaSalariatiPondereActivitati.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.buttonListaSalariatiPondereActivitati.UseMnemonic = true;
-            this.buttonListaSalariatiPondereActivitati.Click += new System.EventHandler(this.buttonListaSalariatiPondereActivitati_Click);
             // 
             // buttonNomenclatorFunctiiFonduri
             // 
@@ -1155,7 +1118,6 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             this.buttonNomenclatorFunctiiFonduri.Text = "Nomenclatorul functiilor ADR";
             this.buttonNomenclatorFunctiiFonduri.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.buttonNomenclatorFunctiiFonduri.UseMnemonic = true;
-            this.buttonNomenclatorFunctiiFonduri.Click += new System.EventHandler(this.buttonNomenclatorFunctiiFonduri_Click);
             // 
             // UCUtilitareMS
             // 
@@ -1167,7 +1129,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             this.Margin = new System.Windows.Forms.Padding(4);
             this.Name = "UCUtilitareMS";
             this.Size = new System.Drawing.Size(1016, 684);
-            this.Load += new System.EventHandler(this.CUMesajeOP_Load);
+            this.Load += new System.EventHandler(this.LoadHelpProvider);
             this.salGroupBox1.ResumeLayout(false);
             this.salGroupBox4.ResumeLayout(false);
             this.salGroupBox2.ResumeLayout(false);

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Compute;
 using WinSal.Classes.DataMapper.Global;
+using WinSal.Classes;
 
 namespace WinSal.Controls.MainFrame.ManagementulSalarizarii {
     public partial class UCUtilitareMS : UserControl {
@@ -13,20 +14,20 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii {
             var statId = 0;
             // The session may be absent here, and then statId stays 0 and the dialog is still
             // opened with 0 rather than the handler returning early.
-            if ((MainClass.GetSessionData()) != null) {
-                statId = ((MainClass.GetSessionData()).IDStatPlata);
-                if (((MainClass.GetSessionData()).TipStatPlata) == 2) {
+            if ((Globals.GetStatPlata()) != null) {
+                statId = ((Globals.GetStatPlata()).IDStatPlata);
+                if (((Globals.GetStatPlata()).TipStatPlata) == 2) {
                     // When the payroll type is 2, the differences payroll id replaces the payment
                     // payroll id; .Value throws InvalidOperationException if StatDiferenteId is
                     // null in that case.
-                    statId = ((MainClass.GetSessionData()).StatDiferenteId).Value;
+                    statId = ((Globals.GetStatPlata()).StatDiferenteId).Value;
                 } // end if
             } // end if
             Form dialog = null;
             // Edition 2 never gets this dialog; every other edition value, including ones added
             // later, does.
-            if ((MainClass.GetCompIDProdusWorkspace2()) != ((Compute.UIVersion)2)) {
-                dialog = new BorderouCashAlege(MainClass.GetCompIDProdusWorkspace2(),statId);
+            if ((Globals.GetUIVersion()) != ((Compute.UIVersion)2)) {
+                dialog = new BorderouCashAlege(Globals.GetUIVersion(),statId);
             } // end if
             // The dialog is only non-null when the edition check passed, so for edition 2 the
             // click does nothing and shows no message.
@@ -39,16 +40,16 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii {
             // Same payroll-id rule as the cash slips: 0 without a session, the differences payroll
             // id when the payroll type is 2.
             var statId = 0;
-            if ((MainClass.GetSessionData()) != null) {
-                statId = ((MainClass.GetSessionData()).IDStatPlata);
-                if (((MainClass.GetSessionData()).TipStatPlata) == 2) {
+            if ((Globals.GetStatPlata()) != null) {
+                statId = ((Globals.GetStatPlata()).IDStatPlata);
+                if (((Globals.GetStatPlata()).TipStatPlata) == 2) {
                     // This throws if the payroll type is 2 but StatDiferenteId has no value.
-                    statId = ((MainClass.GetSessionData()).StatDiferenteId).Value;
+                    statId = ((Globals.GetStatPlata()).StatDiferenteId).Value;
                 } // end if
             } // end if
             Form dialog = null;
-            if ((MainClass.GetCompIDProdusWorkspace2()) != ((Compute.UIVersion)2)) {
-                dialog = new BorderouCarduriAlege(MainClass.GetCompIDProdusWorkspace2(),statId);
+            if ((Globals.GetUIVersion()) != ((Compute.UIVersion)2)) {
+                dialog = new BorderouCarduriAlege(Globals.GetUIVersion(),statId);
             } // end if
             if (dialog != null) {
                 dialog.ShowDialog();
@@ -57,11 +58,11 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii {
         private void RaportNotaCalculCM_Click(object sender,EventArgs e)
         {
             Form dialog = null;
-            if ((MainClass.GetCompIDProdusWorkspace2()) != ((Compute.UIVersion)2)) {
+            if ((Globals.GetUIVersion()) != ((Compute.UIVersion)2)) {
                 // Unlike the slip handlers, this reads the session without a null check, so a
                 // click with no session throws NullReferenceException, and the payroll type is not
                 // consulted, so a type 2 payroll still passes IDStatPlata.
-                dialog = new RaportNotaCalculCMAlege(MainClass.GetCompIDProdusWorkspace2(),(MainClass.GetSessionData()).IDStatPlata);
+                dialog = new RaportNotaCalculCMAlege(Globals.GetUIVersion(),(Globals.GetStatPlata()).IDStatPlata);
             } // end if
             if (dialog != null) {
                 dialog.ShowDialog();
@@ -73,7 +74,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii {
             // Editions 2, 6, 8, 12 and 16 are excluded; the int round trip leaves the value
             // unchanged, so an edition value not named in the enum still falls to the default
             // branch.
-            switch (((Compute.UIVersion)((int)(MainClass.GetCompIDProdusWorkspace2())))) {
+            switch (((Compute.UIVersion)((int)(Globals.GetUIVersion())))) {
                 case (Compute.UIVersion)2:
                 case (Compute.UIVersion)6:
                 case (Compute.UIVersion)8:
@@ -84,7 +85,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii {
                     // The certificate is tied to the current employee's personnel record rather
                     // than to a payroll, so it needs a selected employee; without one
                     // GetCrtSalariat() may return null and this line would throw.
-                    dialog = new AdeverintaCMAlege(MainClass.GetCompIDProdusWorkspace2(),(MainClass.GetCrtSalariat()).IdStatPersonal);
+                    dialog = new AdeverintaCMAlege(Globals.GetUIVersion(),(Globals.GetStatPersonal()).IdStatPersonal);
                     break;
             } // end switch
             if (dialog != null) {
@@ -96,7 +97,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii {
             Form dialog = null;
             // Same exclusion set as the sick-leave certificate; if one list changes, check whether
             // the other should match.
-            switch (((Compute.UIVersion)((int)(MainClass.GetCompIDProdusWorkspace2())))) {
+            switch (((Compute.UIVersion)((int)(Globals.GetUIVersion())))) {
                 case (Compute.UIVersion)2:
                 case (Compute.UIVersion)6:
                 case (Compute.UIVersion)8:
@@ -106,7 +107,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii {
                 default:
                     // The session is read without a null check, and only the payment payroll id is
                     // passed.
-                    dialog = new BorderouCMAlege_1_15(MainClass.GetCompIDProdusWorkspace2(),(MainClass.GetSessionData()).IDStatPlata);
+                    dialog = new BorderouCMAlege_1_15(Globals.GetUIVersion(),(Globals.GetStatPlata()).IDStatPlata);
                     break;
             } // end switch
             if (dialog != null) {
@@ -118,7 +119,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii {
             Form dialog = null;
             // The recap is hidden for a long, explicit list of editions; any edition value not
             // listed, including new ones, opens it by default.
-            switch (((Compute.UIVersion)((int)(MainClass.GetCompIDProdusWorkspace2())))) {
+            switch (((Compute.UIVersion)((int)(Globals.GetUIVersion())))) {
                 case (Compute.UIVersion)2:
                 case (Compute.UIVersion)6:
                 case (Compute.UIVersion)8:
@@ -170,7 +171,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii {
                     // The null column list is cast so the call resolves to the overload that takes
                     // List<DBColumn>; removing the cast could make the call ambiguous if another
                     // overload accepts a reference type in that position.
-                    dialog = new RaportRecapitulatieStatSalariiAlege(MainClass.GetCompIDProdusWorkspace2(),(MainClass.GetSessionData()).IDStatPlata,(List<DBColumn>)null);
+                    dialog = new RaportRecapitulatieStatSalariiAlege(Globals.GetUIVersion(),(Globals.GetStatPlata()).IDStatPlata,(List<DBColumn>)null);
                     break;
             } // end switch
             if (dialog != null) {
@@ -182,13 +183,13 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii {
             Form dialog = null;
             // Only editions 2, 6 and 8 are excluded here, a narrower set than for the sick-leave
             // reports.
-            switch (((Compute.UIVersion)((int)(MainClass.GetCompIDProdusWorkspace2())))) {
+            switch (((Compute.UIVersion)((int)(Globals.GetUIVersion())))) {
                 case (Compute.UIVersion)2:
                 case (Compute.UIVersion)6:
                 case (Compute.UIVersion)8:
                     break;
                 default:
-                    dialog = new RaportOrePlataCuOraAlege(MainClass.GetCompIDProdusWorkspace2(),(MainClass.GetSessionData()).IDStatPlata);
+                    dialog = new RaportOrePlataCuOraAlege(Globals.GetUIVersion(),(Globals.GetStatPlata()).IDStatPlata);
                     break;
             } // end switch
             if (dialog != null) {
@@ -198,7 +199,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii {
         private void FisaSentinta_Click(object sender,EventArgs e)
         {
             Form dialog = null;
-            switch (((Compute.UIVersion)((int)(MainClass.GetCompIDProdusWorkspace2())))) {
+            switch (((Compute.UIVersion)((int)(Globals.GetUIVersion())))) {
                 case (Compute.UIVersion)2:
                 case (Compute.UIVersion)6:
                 case (Compute.UIVersion)8:
@@ -218,7 +219,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii {
             Form dialog = null;
             // This list matches the recap exclusions except that 58, 100 and 103 are absent, so
             // those three editions do see the holiday voucher report.
-            switch (((Compute.UIVersion)((int)(MainClass.GetCompIDProdusWorkspace2())))) {
+            switch (((Compute.UIVersion)((int)(Globals.GetUIVersion())))) {
                 case (Compute.UIVersion)2:
                 case (Compute.UIVersion)6:
                 case (Compute.UIVersion)8:
@@ -264,7 +265,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii {
                 case (Compute.UIVersion)95:
                     break;
                 default:
-                    dialog = new RaportVouchereVacantaAlege(MainClass.GetCompIDProdusWorkspace2(),(MainClass.GetSessionData()).IDStatPlata);
+                    dialog = new RaportVouchereVacantaAlege(Globals.GetUIVersion(),(Globals.GetStatPlata()).IDStatPlata);
                     break;
             } // end switch
             if (dialog != null) {
@@ -276,7 +277,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii {
             Form dialog = null;
             // This list is identical to the recap exclusions; editing one without the other makes
             // the two reports appear on different editions.
-            switch (((Compute.UIVersion)((int)(MainClass.GetCompIDProdusWorkspace2())))) {
+            switch (((Compute.UIVersion)((int)(Globals.GetUIVersion())))) {
                 case (Compute.UIVersion)2:
                 case (Compute.UIVersion)6:
                 case (Compute.UIVersion)8:
@@ -327,7 +328,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii {
                 default:
                     // StatDiferenteId is passed as it is, possibly null, so the dialog receives
                     // both payroll ids rather than a single resolved id.
-                    dialog = new RaportIndemnizatieExamenAlege(MainClass.GetCompIDProdusWorkspace2(),(MainClass.GetSessionData()).IDStatPlata,(MainClass.GetSessionData()).StatDiferenteId);
+                    dialog = new RaportIndemnizatieExamenAlege(Globals.GetUIVersion(),(Globals.GetStatPlata()).IDStatPlata,(Globals.GetStatPlata()).StatDiferenteId);
                     break;
             } // end switch
             if (dialog != null) {
@@ -339,7 +340,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii {
             Form dialog = null;
             // The employment-contract variant excludes every edition of the plain exam-allowance
             // report plus 106 through 135 as listed, so those editions get neither variant.
-            switch (((Compute.UIVersion)((int)(MainClass.GetCompIDProdusWorkspace2())))) {
+            switch (((Compute.UIVersion)((int)(Globals.GetUIVersion())))) {
                 case (Compute.UIVersion)2:
                 case (Compute.UIVersion)6:
                 case (Compute.UIVersion)8:
@@ -404,7 +405,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii {
                 default:
                     // The arguments are the same as for the plain exam-allowance report; only the
                     // dialog type and the edition set differ.
-                    dialog = new RaportIndemnizatieExamenCIMAlege(MainClass.GetCompIDProdusWorkspace2(),(MainClass.GetSessionData()).IDStatPlata,(MainClass.GetSessionData()).StatDiferenteId);
+                    dialog = new RaportIndemnizatieExamenCIMAlege(Globals.GetUIVersion(),(Globals.GetStatPlata()).IDStatPlata,(Globals.GetStatPlata()).StatDiferenteId);
                     break;
             } // end switch
             if (dialog != null) {

@@ -42,6 +42,7 @@ using WinSal.Forms.d_112.v1_18;
 using WinSal.Classes.Core.d_100;
 using WinSal.Classes.Core.d_100.DataMapper;
 using WinSal.Classes.Core.StatePersonal;
+using WinSal.Resources;
 
 
 namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
@@ -54,70 +55,70 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
         #region metode private
 
         /// <summary>
-        /// The interest report opens only for UI versions not listed below. For V2_00 through
-        /// V2_112 the click silently does nothing. Versions added later fall to the default and get
+        /// The interest report opens only for UI versions not listed below. For Ver1_06 through
+        /// Ver2_16 the click silently does nothing. Versions added later fall to the default and get
         /// the report.
         /// </summary>
         private void btnRaportDobanda_Click(object sender, EventArgs e)
         {
             Form frm = null;
-            switch (VersionManager.GetSelectedUIVersion())
+            switch (Globals.GetUIVersion())
             {
-                case UIVersion.V2_00:
-                case UIVersion.V2_06:
-                case UIVersion.V2_08:
-                case UIVersion.V2_12:
-                case UIVersion.V2_16:
-                case UIVersion.V2_17:
-                case UIVersion.V2_22:
-                case UIVersion.V2_24:
-                case UIVersion.V2_25:
-                case UIVersion.V2_27:
-                case UIVersion.V2_30:
-                case UIVersion.V2_32:
-                case UIVersion.V2_36:
-                case UIVersion.V2_40:
-                case UIVersion.V2_48:
-                case UIVersion.V2_49:
-                case UIVersion.V2_50:
-                case UIVersion.V2_51:
-                case UIVersion.V2_52:
-                case UIVersion.V2_53:
-                case UIVersion.V2_54:
-                case UIVersion.V2_55:
-                case UIVersion.V2_56:
-                case UIVersion.V2_57:
-                case UIVersion.V2_58:
-                case UIVersion.V2_61:
-                case UIVersion.V2_62:
-                case UIVersion.V2_63:
-                case UIVersion.V2_64:
-                case UIVersion.V2_65:
-                case UIVersion.V2_66:
-                case UIVersion.V2_68:
-                case UIVersion.V2_69:
-                case UIVersion.V2_70:
-                case UIVersion.V2_71:
-                case UIVersion.V2_77:
-                case UIVersion.V2_79:
-                case UIVersion.V2_81:
-                case UIVersion.V2_82:
-                case UIVersion.V2_84:
-                case UIVersion.V2_85:
-                case UIVersion.V2_86:
-                case UIVersion.V2_90:
-                case UIVersion.V2_95:
-                case UIVersion.V2_100:
-                case UIVersion.V2_103:
-                case UIVersion.V2_106:
-                case UIVersion.V2_107:
-                case UIVersion.V2_112:
+                case UIVersion.Ver1_06:
+                case UIVersion.Ver1_11:
+                case UIVersion.Ver1_13:
+                case UIVersion.Ver1_14:
+                case UIVersion.Ver1_14_04:
+                case UIVersion.Ver1_15:
+                case UIVersion.Ver1_15_05:
+                case UIVersion.Ver1_15_07:
+                case UIVersion.Ver1_15_08:
+                case UIVersion.Ver1_15_10:
+                case UIVersion.Ver1_16:
+                case UIVersion.Ver1_17:
+                case UIVersion.Ver1_18:
+                case UIVersion.Ver1_18_04:
+                case UIVersion.Ver1_18_12:
+                case UIVersion.Ver1_19:
+                case UIVersion.Ver1_19_01:
+                case UIVersion.Ver1_19_02:
+                case UIVersion.Ver2_00:
+                case UIVersion.Ver2_00_01:
+                case UIVersion.Ver2_00_02:
+                case UIVersion.Ver2_00_05:
+                case UIVersion.Ver2_00_06:
+                case UIVersion.Ver2_01:
+                case UIVersion.Ver2_02:
+                case UIVersion.Ver2_02_03:
+                case UIVersion.Ver2_03:
+                case UIVersion.Ver2_03_01:
+                case UIVersion.Ver2_03_02:
+                case UIVersion.Ver2_03_03:
+                case UIVersion.Ver2_03_04:
+                case UIVersion.Ver2_04:
+                case UIVersion.Ver2_04_01:
+                case UIVersion.Ver2_04_02:
+                case UIVersion.Ver2_05:
+                case UIVersion.Ver2_05_06:
+                case UIVersion.Ver2_06:
+                case UIVersion.Ver2_06_02:
+                case UIVersion.Ver2_07:
+                case UIVersion.Ver2_08:
+                case UIVersion.Ver2_08_01:
+                case UIVersion.Ver2_08_02:
+                case UIVersion.Ver2_10:
+                case UIVersion.Ver2_11:
+                case UIVersion.Ver2_12:
+                case UIVersion.Ver2_13:
+                case UIVersion.Ver2_13_3:
+                case UIVersion.Ver2_14:
+                case UIVersion.Ver2_16:
                     break;
                 default:
                     // The report receives the current pay statement's id and its differences
                     // statement id. Without a selected pay statement, this line fails before the
                     // form is shown.
-                    frm = new RaportDobandaAlege(VersionManager.GetSelectedUIVersion(), WinSalLocalResolver.StatePlata.IDStatPlata, WinSalLocalResolver.StatePlata.StatDiferenteId);
+                    frm = new RaportDobandaAlege(Globals.GetUIVersion(), Globals.GetStatPlata().IDStatPlata, Globals.GetStatPlata().StatDiferenteId);
                     break;
             }
             if (frm != null)
@@ -128,65 +129,65 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
 
         /// <summary>
         /// Same version gate as the interest report: only versions not listed, meaning those after
-        /// V2_112, open the special-law amount report.
+        /// Ver2_16, open the special-law amount report.
         /// </summary>
         private void btnRaportSuma85_Click(object sender, EventArgs e)
         {
             Form frm = null;
-            switch (VersionManager.GetSelectedUIVersion())
+            switch (Globals.GetUIVersion())
             {
-                case UIVersion.V2_00:
-                case UIVersion.V2_06:
-                case UIVersion.V2_08:
-                case UIVersion.V2_12:
-                case UIVersion.V2_16:
-                case UIVersion.V2_17:
-                case UIVersion.V2_22:
-                case UIVersion.V2_24:
-                case UIVersion.V2_25:
-                case UIVersion.V2_27:
-                case UIVersion.V2_30:
-                case UIVersion.V2_32:
-                case UIVersion.V2_36:
-                case UIVersion.V2_40:
-                case UIVersion.V2_48:
-                case UIVersion.V2_49:
-                case UIVersion.V2_50:
-                case UIVersion.V2_51:
-                case UIVersion.V2_52:
-                case UIVersion.V2_53:
-                case UIVersion.V2_54:
-                case UIVersion.V2_55:
-                case UIVersion.V2_56:
-                case UIVersion.V2_57:
-                case UIVersion.V2_58:
-                case UIVersion.V2_61:
-                case UIVersion.V2_62:
-                case UIVersion.V2_63:
-                case UIVersion.V2_64:
-                case UIVersion.V2_65:
-                case UIVersion.V2_66:
-                case UIVersion.V2_68:
-                case UIVersion.V2_69:
-                case UIVersion.V2_70:
-                case UIVersion.V2_71:
-                case UIVersion.V2_77:
-                case UIVersion.V2_79:
-                case UIVersion.V2_81:
-                case UIVersion.V2_82:
-                case UIVersion.V2_84:
-                case UIVersion.V2_85:
-                case UIVersion.V2_86:
-                case UIVersion.V2_90:
-                case UIVersion.V2_95:
-                case UIVersion.V2_100:
-                case UIVersion.V2_103:
-                case UIVersion.V2_106:
-                case UIVersion.V2_107:
-                case UIVersion.V2_112:
+                case UIVersion.Ver1_06:
+                case UIVersion.Ver1_11:
+                case UIVersion.Ver1_13:
+                case UIVersion.Ver1_14:
+                case UIVersion.Ver1_14_04:
+                case UIVersion.Ver1_15:
+                case UIVersion.Ver1_15_05:
+                case UIVersion.Ver1_15_07:
+                case UIVersion.Ver1_15_08:
+                case UIVersion.Ver1_15_10:
+                case UIVersion.Ver1_16:
+                case UIVersion.Ver1_17:
+                case UIVersion.Ver1_18:
+                case UIVersion.Ver1_18_04:
+                case UIVersion.Ver1_18_12:
+                case UIVersion.Ver1_19:
+                case UIVersion.Ver1_19_01:
+                case UIVersion.Ver1_19_02:
+                case UIVersion.Ver2_00:
+                case UIVersion.Ver2_00_01:
+                case UIVersion.Ver2_00_02:
+                case UIVersion.Ver2_00_05:
+                case UIVersion.Ver2_00_06:
+                case UIVersion.Ver2_01:
+                case UIVersion.Ver2_02:
+                case UIVersion.Ver2_02_03:
+                case UIVersion.Ver2_03:
+                case UIVersion.Ver2_03_01:
+                case UIVersion.Ver2_03_02:
+                case UIVersion.Ver2_03_03:
+                case UIVersion.Ver2_03_04:
+                case UIVersion.Ver2_04:
+                case UIVersion.Ver2_04_01:
+                case UIVersion.Ver2_04_02:
+                case UIVersion.Ver2_05:
+                case UIVersion.Ver2_05_06:
+                case UIVersion.Ver2_06:
+                case UIVersion.Ver2_06_02:
+                case UIVersion.Ver2_07:
+                case UIVersion.Ver2_08:
+                case UIVersion.Ver2_08_01:
+                case UIVersion.Ver2_08_02:
+                case UIVersion.Ver2_10:
+                case UIVersion.Ver2_11:
+                case UIVersion.Ver2_12:
+                case UIVersion.Ver2_13:
+                case UIVersion.Ver2_13_3:
+                case UIVersion.Ver2_14:
+                case UIVersion.Ver2_16:
                     break;
                 default:
-                    frm = new RaportSumaLegea85Alege(VersionManager.GetSelectedUIVersion(), WinSalLocalResolver.StatePlata.IDStatPlata, WinSalLocalResolver.StatePlata.StatDiferenteId);
+                    frm = new RaportSumaLegea85Alege(Globals.GetUIVersion(), Globals.GetStatPlata().IDStatPlata, Globals.GetStatPlata().StatDiferenteId);
                     break;
             }
             if (frm != null)
@@ -200,19 +201,19 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
         /// </summary>
         private void CalculeazaToateTaxelePrecedent_Click(object sender, EventArgs e)
         {
-            if (WinSalLocalResolver.StatePlata == null)
+            if (Globals.GetStatPlata() == null)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.DA, LString.WinSalUtilitare.EDSD_0126_HEADER,
-                    string.Format(INVALID_STATPLATA_MESSAGE, LString.WinSalUtilitare.EDSD_0126_SM_P1));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.DA, Mesaje.EDSD_0126_HEADER,
+                    string.Format(INVALID_STATPLATA_MESSAGE, Mesaje.EDSD_0126_SM_P1));
                 return;
             }
-            // The dialog is modal, so WD8Uq2subyl is raised only after the user closes it.
+            // The dialog is modal, so StatusChanged is raised only after the user closes it.
             FrmRecapitulatieTaxeTotal.ShowDialog(false);
 
             // The event is raised only when it has subscribers.
-            if (WD8Uq2subyl != null)
+            if (StatusChanged != null)
             {
-                WD8Uq2subyl(this, new EventArgs());
+                StatusChanged(this, new EventArgs());
             }
         }
 
@@ -229,10 +230,10 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
         {
             // Every step below reads IDStatPlata, so a missing pay statement ends the handler with
             // a message before any declaration is loaded.
-            if (WinSalLocalResolver.StatePlata == null)
+            if (Globals.GetStatPlata() == null)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.DA, LString.WinSalUtilitare.EDSD_0126_HEADER,
-                    string.Format(INVALID_STATPLATA_MESSAGE, LString.WinSalUtilitare.EDSD_0126_SM_P2));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.DA, Mesaje.EDSD_0126_HEADER,
+                    string.Format(INVALID_STATPLATA_MESSAGE, Mesaje.EDSD_0126_SM_P2));
                 return;
             }
             // The first attempt swallows its own errors and reports failure as false. Only then is
@@ -245,14 +246,14 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
                     // The delete always goes through the 2.30 manager, whatever UI version is
                     // selected.
                     Declaratia112Manager_2_30 d112Manager = new Declaratia112Manager_2_30();
-                    d112Manager.DeleteByStatPlataId(WinSalLocalResolver.StatePlata.IDStatPlata);
+                    d112Manager.DeleteByStatPlataId(Globals.GetStatPlata().IDStatPlata);
 
                     RegenerateD112(true);
                 }
             }
             catch (Exception ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.DA, LString.WinSalUtilitare.EDSD_0126_HEADER, new Exception(LString.WinSalUtilitare.EDSD_0126_SM_P3, ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.DA, Mesaje.EDSD_0126_HEADER, new Exception(Mesaje.EDSD_0126_SM_P3, ex));
                 Util.LogMessage(ex);
             }
         }
@@ -260,9 +261,9 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
         /// <summary>
         /// Opens the monthly declaration 112 form for the selected UI version and always returns
         /// true once a form has been shown. Each case group maps a range of UI versions to one
-        /// declaration format: up to V2_32 uses 1.06, V2_36 to V2_85 use 1.18, V2_86 uses 2.08,
-        /// V2_90 and V2_95 use 2.10, V2_100 to V2_106 use 2.13, V2_107 to V2_118 use 2.14, V2_121
-        /// to V2_128 use 2.21 and V2_133 to V2_144 use 2.25. Any version not listed falls to the
+        /// declaration format: up to Ver1_17 uses 1.06, Ver1_18 to Ver2_08_01 use 1.18, Ver2_08_02 uses 2.08,
+        /// Ver2_10 and Ver2_11 use 2.10, Ver2_12 to Ver2_13_3 use 2.13, Ver2_14 to Ver2_19 use 2.14, Ver2_20
+        /// to Ver2_24 use 2.21 and Ver2_25 to Ver2_29_3 use 2.25. Any version not listed falls to the
         /// default and gets 2.30, so a new UI version only needs a case here if it must keep an
         /// older format. When loading or showing fails, the method returns false, or rethrows the
         /// original exception if throwIfError is true.
@@ -271,110 +272,110 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
         {
             try
             {
-                switch (VersionManager.GetSelectedUIVersion())
+                switch (Globals.GetUIVersion())
                 {
-                    case UIVersion.V2_00:
-                    case UIVersion.V2_06:
-                    case UIVersion.V2_08:
-                    case UIVersion.V2_12:
-                    case UIVersion.V2_16:
-                    case UIVersion.V2_17:
-                    case UIVersion.V2_22:
-                    case UIVersion.V2_24:
-                    case UIVersion.V2_25:
-                    case UIVersion.V2_27:
-                    case UIVersion.V2_30:
-                    case UIVersion.V2_32:
-                        Declaratie112Edusal_1_06 d112_1_06 = new Declaratia112Manager_1_06().SelectWorkingItem(WinSalLocalResolver.StatePlata.IDStatPlata, out int id112_1_06);
-                        FrmDeclaratia112_1_06 frmD112_1_06 = new FrmDeclaratia112_1_06(WinSalLocalResolver.StatePlata.IDStatPlata, d112_1_06, id112_1_06);
+                    case UIVersion.Ver1_06:
+                    case UIVersion.Ver1_11:
+                    case UIVersion.Ver1_13:
+                    case UIVersion.Ver1_14:
+                    case UIVersion.Ver1_14_04:
+                    case UIVersion.Ver1_15:
+                    case UIVersion.Ver1_15_05:
+                    case UIVersion.Ver1_15_07:
+                    case UIVersion.Ver1_15_08:
+                    case UIVersion.Ver1_15_10:
+                    case UIVersion.Ver1_16:
+                    case UIVersion.Ver1_17:
+                        Declaratie112Edusal_1_06 d112_1_06 = new Declaratia112Manager_1_06().SelectWorkingItem(Globals.GetStatPlata().IDStatPlata, out int id112_1_06);
+                        FrmDeclaratia112_1_06 frmD112_1_06 = new FrmDeclaratia112_1_06(Globals.GetStatPlata().IDStatPlata, d112_1_06, id112_1_06);
                         frmD112_1_06.ShowDialog();
                         return true;
-                    case UIVersion.V2_36:
-                    case UIVersion.V2_40:
-                    case UIVersion.V2_48:
-                    case UIVersion.V2_49:
-                    case UIVersion.V2_50:
-                    case UIVersion.V2_51:
-                    case UIVersion.V2_52:
-                    case UIVersion.V2_53:
-                    case UIVersion.V2_54:
-                    case UIVersion.V2_55:
-                    case UIVersion.V2_56:
-                    case UIVersion.V2_57:
-                    case UIVersion.V2_58:
-                    case UIVersion.V2_61:
-                    case UIVersion.V2_62:
-                    case UIVersion.V2_63:
-                    case UIVersion.V2_64:
-                    case UIVersion.V2_65:
-                    case UIVersion.V2_66:
-                    case UIVersion.V2_68:
-                    case UIVersion.V2_69:
-                    case UIVersion.V2_70:
-                    case UIVersion.V2_71:
-                    case UIVersion.V2_77:
-                    case UIVersion.V2_79:
-                    case UIVersion.V2_81:
-                    case UIVersion.V2_82:
-                    case UIVersion.V2_84:
-                    case UIVersion.V2_85:
-                        Declaratie112Edusal_1_18 d112_1_18 = new Declaratia112Manager_1_18().SelectWorkingItem(WinSalLocalResolver.StatePlata.IDStatPlata, out int id112_1_18);
-                        FrmDeclaratia112_1_18 frmD112_1_18 = new FrmDeclaratia112_1_18(WinSalLocalResolver.StatePlata.IDStatPlata, d112_1_18, id112_1_18);
+                    case UIVersion.Ver1_18:
+                    case UIVersion.Ver1_18_04:
+                    case UIVersion.Ver1_18_12:
+                    case UIVersion.Ver1_19:
+                    case UIVersion.Ver1_19_01:
+                    case UIVersion.Ver1_19_02:
+                    case UIVersion.Ver2_00:
+                    case UIVersion.Ver2_00_01:
+                    case UIVersion.Ver2_00_02:
+                    case UIVersion.Ver2_00_05:
+                    case UIVersion.Ver2_00_06:
+                    case UIVersion.Ver2_01:
+                    case UIVersion.Ver2_02:
+                    case UIVersion.Ver2_02_03:
+                    case UIVersion.Ver2_03:
+                    case UIVersion.Ver2_03_01:
+                    case UIVersion.Ver2_03_02:
+                    case UIVersion.Ver2_03_03:
+                    case UIVersion.Ver2_03_04:
+                    case UIVersion.Ver2_04:
+                    case UIVersion.Ver2_04_01:
+                    case UIVersion.Ver2_04_02:
+                    case UIVersion.Ver2_05:
+                    case UIVersion.Ver2_05_06:
+                    case UIVersion.Ver2_06:
+                    case UIVersion.Ver2_06_02:
+                    case UIVersion.Ver2_07:
+                    case UIVersion.Ver2_08:
+                    case UIVersion.Ver2_08_01:
+                        Declaratie112Edusal_1_18 d112_1_18 = new Declaratia112Manager_1_18().SelectWorkingItem(Globals.GetStatPlata().IDStatPlata, out int id112_1_18);
+                        FrmDeclaratia112_1_18 frmD112_1_18 = new FrmDeclaratia112_1_18(Globals.GetStatPlata().IDStatPlata, d112_1_18, id112_1_18);
                         frmD112_1_18.ShowDialog();
                         return true;
-                    case UIVersion.V2_86:
-                        Declaratie112Edusal_2_08 d112_2_08 = new Declaratia112Manager_2_08().SelectWorkingItem(WinSalLocalResolver.StatePlata.IDStatPlata, out int id112_2_08);
-                        WinSal.Forms.d_112.v2_08.FrmDeclaratia112_2_08 frmD112_2_08 = new WinSal.Forms.d_112.v2_08.FrmDeclaratia112_2_08(WinSalLocalResolver.StatePlata.IDStatPlata, d112_2_08, id112_2_08);
+                    case UIVersion.Ver2_08_02:
+                        Declaratie112Edusal_2_08 d112_2_08 = new Declaratia112Manager_2_08().SelectWorkingItem(Globals.GetStatPlata().IDStatPlata, out int id112_2_08);
+                        WinSal.Forms.d_112.v2_08.FrmDeclaratia112_2_08 frmD112_2_08 = new WinSal.Forms.d_112.v2_08.FrmDeclaratia112_2_08(Globals.GetStatPlata().IDStatPlata, d112_2_08, id112_2_08);
                         frmD112_2_08.ShowDialog();
                         return true;
-                    case UIVersion.V2_90:
-                    case UIVersion.V2_95:
-                        Declaratie112Edusal_2_10 d112_2_10 = new Declaratia112Manager_2_10().SelectWorkingItem(WinSalLocalResolver.StatePlata.IDStatPlata, out int id112_2_10);
-                        WinSal.Forms.d_112.v2_10.FrmDeclaratia112_2_10 frmD112_2_10 = new WinSal.Forms.d_112.v2_10.FrmDeclaratia112_2_10(WinSalLocalResolver.StatePlata.IDStatPlata, d112_2_10, id112_2_10);
+                    case UIVersion.Ver2_10:
+                    case UIVersion.Ver2_11:
+                        Declaratie112Edusal_2_10 d112_2_10 = new Declaratia112Manager_2_10().SelectWorkingItem(Globals.GetStatPlata().IDStatPlata, out int id112_2_10);
+                        WinSal.Forms.d_112.v2_10.FrmDeclaratia112_2_10 frmD112_2_10 = new WinSal.Forms.d_112.v2_10.FrmDeclaratia112_2_10(Globals.GetStatPlata().IDStatPlata, d112_2_10, id112_2_10);
                         frmD112_2_10.ShowDialog();
                         return true;
-                    case UIVersion.V2_100:
-                    case UIVersion.V2_103:
-                    case UIVersion.V2_106:
-                        Declaratie112Edusal_2_13 d112_2_13 = new Declaratia112Manager_2_13().SelectWorkingItem(WinSalLocalResolver.StatePlata.IDStatPlata, out int id112_2_13);
-                        WinSal.Forms.d_112.v2_13.FrmDeclaratia112_2_13 frmD112_2_13 = new WinSal.Forms.d_112.v2_13.FrmDeclaratia112_2_13(WinSalLocalResolver.StatePlata.IDStatPlata, d112_2_13, id112_2_13);
+                    case UIVersion.Ver2_12:
+                    case UIVersion.Ver2_13:
+                    case UIVersion.Ver2_13_3:
+                        Declaratie112Edusal_2_13 d112_2_13 = new Declaratia112Manager_2_13().SelectWorkingItem(Globals.GetStatPlata().IDStatPlata, out int id112_2_13);
+                        WinSal.Forms.d_112.v2_13.FrmDeclaratia112_2_13 frmD112_2_13 = new WinSal.Forms.d_112.v2_13.FrmDeclaratia112_2_13(Globals.GetStatPlata().IDStatPlata, d112_2_13, id112_2_13);
                         frmD112_2_13.ShowDialog();
                         return true;
-                    case UIVersion.V2_107:
-                    case UIVersion.V2_112:
-                    case UIVersion.V2_113:
-                    case UIVersion.V2_115:
-                    case UIVersion.V2_116:
-                    case UIVersion.V2_118:
-                        Declaratie112Edusal_2_14 d112_2_14 = new Declaratia112Manager_2_14().SelectWorkingItem(WinSalLocalResolver.StatePlata.IDStatPlata, out int id112_2_14);
-                        WinSal.Forms.d_112.v2_14.FrmDeclaratia112_2_14 frmD112_2_14 = new WinSal.Forms.d_112.v2_14.FrmDeclaratia112_2_14(WinSalLocalResolver.StatePlata.IDStatPlata, d112_2_14, id112_2_14);
+                    case UIVersion.Ver2_14:
+                    case UIVersion.Ver2_16:
+                    case UIVersion.Ver2_17:
+                    case UIVersion.Ver2_17_2:
+                    case UIVersion.Ver2_18:
+                    case UIVersion.Ver2_19:
+                        Declaratie112Edusal_2_14 d112_2_14 = new Declaratia112Manager_2_14().SelectWorkingItem(Globals.GetStatPlata().IDStatPlata, out int id112_2_14);
+                        WinSal.Forms.d_112.v2_14.FrmDeclaratia112_2_14 frmD112_2_14 = new WinSal.Forms.d_112.v2_14.FrmDeclaratia112_2_14(Globals.GetStatPlata().IDStatPlata, d112_2_14, id112_2_14);
                         frmD112_2_14.ShowDialog();
                         return true;
-                    case UIVersion.V2_121:
-                    case UIVersion.V2_125:
-                    case UIVersion.V2_126:
-                    case UIVersion.V2_127:
-                    case UIVersion.V2_128:
-                        Declaratie112Edusal_2_21 d112_2_21 = new Declaratia112Manager_2_21().SelectWorkingItem(WinSalLocalResolver.StatePlata.IDStatPlata, out int id112_2_21);
-                        WinSal.Forms.d_112.v2_21.FrmDeclaratia112_2_21 frmD112_2_21 = new WinSal.Forms.d_112.v2_21.FrmDeclaratia112_2_21(WinSalLocalResolver.StatePlata.IDStatPlata, d112_2_21, id112_2_21);
+                    case UIVersion.Ver2_20:
+                    case UIVersion.Ver2_21:
+                    case UIVersion.Ver2_22:
+                    case UIVersion.Ver2_23:
+                    case UIVersion.Ver2_24:
+                        Declaratie112Edusal_2_21 d112_2_21 = new Declaratia112Manager_2_21().SelectWorkingItem(Globals.GetStatPlata().IDStatPlata, out int id112_2_21);
+                        WinSal.Forms.d_112.v2_21.FrmDeclaratia112_2_21 frmD112_2_21 = new WinSal.Forms.d_112.v2_21.FrmDeclaratia112_2_21(Globals.GetStatPlata().IDStatPlata, d112_2_21, id112_2_21);
                         frmD112_2_21.ShowDialog();
                         return true;
-                    case UIVersion.V2_133:
-                    case UIVersion.V2_135:
-                    case UIVersion.V2_140:
-                    case UIVersion.V2_141:
-                    case UIVersion.V2_142:
-                    case UIVersion.V2_143:
-                    case UIVersion.V2_144:
-                        Declaratie112Edusal_2_25 d112_2_25 = new Declaratia112Manager_2_25().SelectWorkingItem(WinSalLocalResolver.StatePlata.IDStatPlata, out int id112_2_25);
-                        WinSal.Forms.d_112.v2_25.FrmDeclaratia112_2_25 frmD112_2_25 = new WinSal.Forms.d_112.v2_25.FrmDeclaratia112_2_25(WinSalLocalResolver.StatePlata.IDStatPlata, d112_2_25, id112_2_25);
+                    case UIVersion.Ver2_25:
+                    case UIVersion.Ver2_26:
+                    case UIVersion.Ver2_27:
+                    case UIVersion.Ver2_27_01:
+                    case UIVersion.Ver2_28:
+                    case UIVersion.Ver2_29:
+                    case UIVersion.Ver2_29_3:
+                        Declaratie112Edusal_2_25 d112_2_25 = new Declaratia112Manager_2_25().SelectWorkingItem(Globals.GetStatPlata().IDStatPlata, out int id112_2_25);
+                        WinSal.Forms.d_112.v2_25.FrmDeclaratia112_2_25 frmD112_2_25 = new WinSal.Forms.d_112.v2_25.FrmDeclaratia112_2_25(Globals.GetStatPlata().IDStatPlata, d112_2_25, id112_2_25);
                         frmD112_2_25.ShowDialog();
                         return true;
 
                     // The newest format is the default, so unknown or future versions open 2.30.
                     default:
-                        Declaratie112Edusal_2_30 d112_2_30 = new Declaratia112Manager_2_30().SelectWorkingItem(WinSalLocalResolver.StatePlata.IDStatPlata, out int id112_2_30);
-                        WinSal.Forms.d_112.v2_30.FrmDeclaratia112_2_30 frmD112_2_30 = new WinSal.Forms.d_112.v2_30.FrmDeclaratia112_2_30(WinSalLocalResolver.StatePlata.IDStatPlata, d112_2_30, id112_2_30);
+                        Declaratie112Edusal_2_30 d112_2_30 = new Declaratia112Manager_2_30().SelectWorkingItem(Globals.GetStatPlata().IDStatPlata, out int id112_2_30);
+                        WinSal.Forms.d_112.v2_30.FrmDeclaratia112_2_30 frmD112_2_30 = new WinSal.Forms.d_112.v2_30.FrmDeclaratia112_2_30(Globals.GetStatPlata().IDStatPlata, d112_2_30, id112_2_30);
                         frmD112_2_30.ShowDialog();
                         return true;
                 }
@@ -400,7 +401,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
 
                 // LunaAn is moved back one year, then falls forward one year if no personal
                 // statements exist for that year.
-                DateTime lunaPrecedenta = WinSalLocalResolver.CurrentStatPersonal.LunaAn;
+                DateTime lunaPrecedenta = Globals.GetStatPersonal().LunaAn;
                 lunaPrecedenta = lunaPrecedenta.AddYears(-1);
 
                 int anPrecedent = lunaPrecedenta.Year;
@@ -417,13 +418,13 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
                 // The numeric value of the UI version picks the 205 format. Values below 121 use
                 // the 2.00 classes and forms, and the rest use 2.20. The two branches are
                 // otherwise the same, so a change to one usually belongs in the other too.
-                if ((int)VersionManager.GetSelectedUIVersion() < 121)
+                if ((int)Globals.GetUIVersion() < 121)
                 {
                     // When SePoateCreaDeclaratia refuses the year, nothing is opened and no
                     // message is shown.
                     if (WinSal.Classes.Core.d_205.v2_00.Declaratia205Manager.SePoateCreaDeclaratia(anDeclaratie))
                     {
-                        WinSal.Classes.Core._205.v2_00.DataMapper.Declaratie205Edusal d205 = new WinSal.Classes.Core.d_205.v2_00.Declaratia205Manager().SelectWorkingItem(anDeclaratie, WinSalLocalResolver.CurrentStatPersonal.IdStatPersonal, out id205);
+                        WinSal.Classes.Core._205.v2_00.DataMapper.Declaratie205Edusal d205 = new WinSal.Classes.Core.d_205.v2_00.Declaratia205Manager().SelectWorkingItem(anDeclaratie, Globals.GetStatPersonal().IdStatPersonal, out id205);
                         // A null result means no working declaration exists for the year. The user
                         // then picks the months to include, and cancelling ends the handler
                         // without opening any form.
@@ -433,7 +434,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
                             frm205SelectieLuni.An = anDeclaratie;
                             if (frm205SelectieLuni.ShowDialog() == DialogResult.OK)
                             {
-                                d205 = new WinSal.Classes.Core.d_205.v2_00.Declaratia205Manager().SelectWorkingItem(anDeclaratie, frm205SelectieLuni.LuniSelectate, WinSalLocalResolver.CurrentStatPersonal.IdStatPersonal, out id205);
+                                d205 = new WinSal.Classes.Core.d_205.v2_00.Declaratia205Manager().SelectWorkingItem(anDeclaratie, frm205SelectieLuni.LuniSelectate, Globals.GetStatPersonal().IdStatPersonal, out id205);
                                 // The year is written onto the newly built declaration as text
                                 // after it is loaded.
                                 d205.D205.an = anDeclaratie.ToString();
@@ -444,7 +445,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
                             }
                         }
 
-                        Forms.d_205.v2_00.FrmDeclaratia205 frmD205 = new Forms.d_205.v2_00.FrmDeclaratia205(d205, id205);
+                        WinSal.Forms.d_205.v2_00.FrmDeclaratia205 frmD205 = new WinSal.Forms.d_205.v2_00.FrmDeclaratia205(d205, id205);
                         frmD205.ShowDialog();
                     }
                 }
@@ -452,7 +453,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
                 {
                     if (WinSal.Classes.Core.d_205.v2_20.Declaratia205Manager.SePoateCreaDeclaratia(anDeclaratie))
                     {
-                        WinSal.Classes.Core._205.v2_20.DataMapper.Declaratie205Edusal d205 = new WinSal.Classes.Core.d_205.v2_20.Declaratia205Manager().SelectWorkingItem(anDeclaratie, WinSalLocalResolver.CurrentStatPersonal.IdStatPersonal, out id205);
+                        WinSal.Classes.Core._205.v2_20.DataMapper.Declaratie205Edusal d205 = new WinSal.Classes.Core.d_205.v2_20.Declaratia205Manager().SelectWorkingItem(anDeclaratie, Globals.GetStatPersonal().IdStatPersonal, out id205);
                         // Same flow as the 2.00 branch: a null result leads to month selection,
                         // and cancelling returns without opening a form.
                         if (d205 == null)
@@ -461,7 +462,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
                             frm205SelectieLuni.An = anDeclaratie;
                             if (frm205SelectieLuni.ShowDialog() == DialogResult.OK)
                             {
-                                d205 = new WinSal.Classes.Core.d_205.v2_20.Declaratia205Manager().SelectWorkingItem(anDeclaratie, frm205SelectieLuni.LuniSelectate, WinSalLocalResolver.CurrentStatPersonal.IdStatPersonal, out id205);
+                                d205 = new WinSal.Classes.Core.d_205.v2_20.Declaratia205Manager().SelectWorkingItem(anDeclaratie, frm205SelectieLuni.LuniSelectate, Globals.GetStatPersonal().IdStatPersonal, out id205);
                                 d205.D205.an = anDeclaratie.ToString();
                             }
                             else
@@ -470,100 +471,100 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
                             }
                         }
 
-                        Forms.d_205.v2_20.FrmDeclaratia205 frmD205 = new Forms.d_205.v2_20.FrmDeclaratia205(d205, id205);
+                        WinSal.Forms.d_205.v2_20.FrmDeclaratia205 frmD205 = new WinSal.Forms.d_205.v2_20.FrmDeclaratia205(d205, id205);
                         frmD205.ShowDialog();
                     }
                 }
             }
             catch (EduSalException ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.DA, LString.WinSalUtilitare.EDSD_0126_HEADER, ex.Message);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.DA, Mesaje.EDSD_0126_HEADER, ex.Message);
                 Util.LogMessage(ex);
             }
             catch (Exception ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.DA, LString.WinSalUtilitare.EDSD_0126_HEADER, new Exception(LString.WinSalUtilitare.EDSD_0126_SM_P4, ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.DA, Mesaje.EDSD_0126_HEADER, new Exception(Mesaje.EDSD_0126_SM_P4, ex));
                 Util.LogMessage(ex);
             }
         }
 
         /// <summary>
-        /// Declaration 100 exists only for UI versions after V2_106. For the listed earlier
+        /// Declaration 100 exists only for UI versions after Ver2_13_3. For the listed earlier
         /// versions the button does nothing and shows no message.
         /// </summary>
         private void btnD100Precedent_Click(object sender, EventArgs e)
         {
-            if (WinSalLocalResolver.StatePlata == null)
+            if (Globals.GetStatPlata() == null)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.DA, LString.WinSalUtilitare.EDSD_0126_HEADER,
-                    string.Format(INVALID_STATPLATA_MESSAGE, LString.WinSalUtilitare.EDSD_0126_SM_P5));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.DA, Mesaje.EDSD_0126_HEADER,
+                    string.Format(INVALID_STATPLATA_MESSAGE, Mesaje.EDSD_0126_SM_P5));
                 return;
             }
             try
             {
                 int id100;
                 Declaratie100Edusal d100;
-                switch (VersionManager.GetSelectedUIVersion())
+                switch (Globals.GetUIVersion())
                 {
-                    case UIVersion.V2_00:
-                    case UIVersion.V2_06:
-                    case UIVersion.V2_08:
-                    case UIVersion.V2_12:
-                    case UIVersion.V2_16:
-                    case UIVersion.V2_17:
-                    case UIVersion.V2_22:
-                    case UIVersion.V2_24:
-                    case UIVersion.V2_25:
-                    case UIVersion.V2_27:
-                    case UIVersion.V2_30:
-                    case UIVersion.V2_32:
-                    case UIVersion.V2_36:
-                    case UIVersion.V2_40:
-                    case UIVersion.V2_48:
-                    case UIVersion.V2_49:
-                    case UIVersion.V2_50:
-                    case UIVersion.V2_51:
-                    case UIVersion.V2_52:
-                    case UIVersion.V2_53:
-                    case UIVersion.V2_54:
-                    case UIVersion.V2_55:
-                    case UIVersion.V2_56:
-                    case UIVersion.V2_57:
-                    case UIVersion.V2_58:
-                    case UIVersion.V2_61:
-                    case UIVersion.V2_62:
-                    case UIVersion.V2_63:
-                    case UIVersion.V2_64:
-                    case UIVersion.V2_65:
-                    case UIVersion.V2_66:
-                    case UIVersion.V2_68:
-                    case UIVersion.V2_69:
-                    case UIVersion.V2_70:
-                    case UIVersion.V2_71:
-                    case UIVersion.V2_77:
-                    case UIVersion.V2_79:
-                    case UIVersion.V2_81:
-                    case UIVersion.V2_82:
-                    case UIVersion.V2_84:
-                    case UIVersion.V2_85:
-                    case UIVersion.V2_86:
-                    case UIVersion.V2_90:
-                    case UIVersion.V2_95:
-                    case UIVersion.V2_100:
-                    case UIVersion.V2_103:
-                    case UIVersion.V2_106:
+                    case UIVersion.Ver1_06:
+                    case UIVersion.Ver1_11:
+                    case UIVersion.Ver1_13:
+                    case UIVersion.Ver1_14:
+                    case UIVersion.Ver1_14_04:
+                    case UIVersion.Ver1_15:
+                    case UIVersion.Ver1_15_05:
+                    case UIVersion.Ver1_15_07:
+                    case UIVersion.Ver1_15_08:
+                    case UIVersion.Ver1_15_10:
+                    case UIVersion.Ver1_16:
+                    case UIVersion.Ver1_17:
+                    case UIVersion.Ver1_18:
+                    case UIVersion.Ver1_18_04:
+                    case UIVersion.Ver1_18_12:
+                    case UIVersion.Ver1_19:
+                    case UIVersion.Ver1_19_01:
+                    case UIVersion.Ver1_19_02:
+                    case UIVersion.Ver2_00:
+                    case UIVersion.Ver2_00_01:
+                    case UIVersion.Ver2_00_02:
+                    case UIVersion.Ver2_00_05:
+                    case UIVersion.Ver2_00_06:
+                    case UIVersion.Ver2_01:
+                    case UIVersion.Ver2_02:
+                    case UIVersion.Ver2_02_03:
+                    case UIVersion.Ver2_03:
+                    case UIVersion.Ver2_03_01:
+                    case UIVersion.Ver2_03_02:
+                    case UIVersion.Ver2_03_03:
+                    case UIVersion.Ver2_03_04:
+                    case UIVersion.Ver2_04:
+                    case UIVersion.Ver2_04_01:
+                    case UIVersion.Ver2_04_02:
+                    case UIVersion.Ver2_05:
+                    case UIVersion.Ver2_05_06:
+                    case UIVersion.Ver2_06:
+                    case UIVersion.Ver2_06_02:
+                    case UIVersion.Ver2_07:
+                    case UIVersion.Ver2_08:
+                    case UIVersion.Ver2_08_01:
+                    case UIVersion.Ver2_08_02:
+                    case UIVersion.Ver2_10:
+                    case UIVersion.Ver2_11:
+                    case UIVersion.Ver2_12:
+                    case UIVersion.Ver2_13:
+                    case UIVersion.Ver2_13_3:
                         //Nimic
                         break;
                     default:
-                        d100 = new Declaratia100Manager().SelectWorkingItem(WinSalLocalResolver.StatePlata.IDStatPlata, out id100);
-                        WinSal.Forms.d_100.FrmDeclaratia100 frmD100 = new WinSal.Forms.d_100.FrmDeclaratia100(WinSalLocalResolver.StatePlata.IDStatPlata, d100, id100);
+                        d100 = new Declaratia100Manager().SelectWorkingItem(Globals.GetStatPlata().IDStatPlata, out id100);
+                        WinSal.Forms.d_100.FrmDeclaratia100 frmD100 = new WinSal.Forms.d_100.FrmDeclaratia100(Globals.GetStatPlata().IDStatPlata, d100, id100);
                         frmD100.ShowDialog();
                         break;
                 }
             }
             catch (Exception ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.DA, LString.WinSalUtilitare.EDSD_0126_HEADER, new Exception(LString.WinSalUtilitare.EDSD_0126_SM_P6, ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.DA, Mesaje.EDSD_0126_HEADER, new Exception(Mesaje.EDSD_0126_SM_P6, ex));
                 Util.LogMessage(ex);
             }
 
@@ -575,12 +576,12 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             {
                 // The selected item is passed only if it is a StateAvansRow. Otherwise, or with no
                 // selection, the form receives null.
-                FrmFisiereBanci frm = new FrmFisiereBanci(true, D9qUqf7U9eX.SelectedItem as StateAvansRow);
+                FrmFisiereBanci frm = new FrmFisiereBanci(true, comboBoxAnLuna.SelectedItem as StateAvansRow);
                 frm.ShowDialog();
             }
             catch (Exception ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.DA, LString.WinSalUtilitare.EDSD_0301_HEADER, new Exception(LString.WinSalUtilitare.EDSD_0301, ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.DA, Mesaje.EDSD_0301_HEADER, new Exception(Mesaje.EDSD_0301, ex));
                 Util.LogMessage(ex);
             }
         }

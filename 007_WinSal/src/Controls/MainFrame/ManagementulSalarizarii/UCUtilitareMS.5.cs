@@ -6,6 +6,8 @@ using EduSal.DataAccessLayer;
 using WinSal.Forms.StatePlata;
 
 using WinSalUtils;
+using WinSal.Classes;
+using WinSal.Resources;
 
 
 namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
@@ -20,7 +22,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
         {
             // Either a single person or a list is enough. The dialog gets both and works out which
             // one applies. With neither selected, an error is shown and nothing opens.
-            if (SessionData.CurrentPersoanaFormular != null || SessionData.CurrentPersoanaList != null)
+            if (Globals.GetStatPlata() != null || Globals.GetStatAvans() != null)
             {
                 Form f = null;
 
@@ -28,7 +30,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
                 // adding a new variant only needs a new case label in the right group. A version
                 // left out of every list falls to the default and gets the VERSION_MEN_NO_ME
                 // layout.
-                switch (SessionData.CURRENT_VERSION)
+                switch (Globals.GetUIVersion())
                 {
                     case UIVersion.VERSION_MEN:
                     case UIVersion.VERSION_MEN_DGJUD:
@@ -38,31 +40,31 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
                     case UIVersion.VERSION_MEN_PCIV_FAZA2:
                     case UIVersion.VERSION_MEN_PCIV_FAZA3:
                         // All DGJUD and PCIV phases share the plain VERSION_MEN layout.
-                        f = new RaportFluturasiMENAlege(UIVersion.VERSION_MEN, SessionData.CurrentPersoanaFormular, SessionData.CurrentPersoanaList);
+                        f = new RaportFluturasiMENAlege(UIVersion.VERSION_MEN, Globals.GetStatPlata(), Globals.GetStatAvans());
                         break;
                     case UIVersion.VERSION_MEN_SAI_FAZA1:
                     case UIVersion.VERSION_MEN_SAI_FAZA2:
                         // Both SAI phases are passed as VERSION_MEN_SAI_FAZA1, so phase 2 uses the
                         // phase 1 payslip layout.
-                        f = new RaportFluturasiMENAlege(UIVersion.VERSION_MEN_SAI_FAZA1, SessionData.CurrentPersoanaFormular, SessionData.CurrentPersoanaList);
+                        f = new RaportFluturasiMENAlege(UIVersion.VERSION_MEN_SAI_FAZA1, Globals.GetStatPlata(), Globals.GetStatAvans());
                         break;
                     case UIVersion.VERSION_MEN_UAT_FAZA2:
-                        f = new RaportFluturasiMENAlege(UIVersion.VERSION_MEN_UAT_FAZA2, SessionData.CurrentPersoanaFormular, SessionData.CurrentPersoanaList);
+                        f = new RaportFluturasiMENAlege(UIVersion.VERSION_MEN_UAT_FAZA2, Globals.GetStatPlata(), Globals.GetStatAvans());
                         break;
                     case UIVersion.VERSION_MEN_MDLPL_V1:
                     case UIVersion.VERSION_MEN_MDLPL_V2:
                     case UIVersion.VERSION_MEN_MDLPL_V3:
                         // Every MDLPL variant is mapped to its V1 layout.
-                        f = new RaportFluturasiMENAlege(UIVersion.VERSION_MEN_MDLPL_V1, SessionData.CurrentPersoanaFormular, SessionData.CurrentPersoanaList);
+                        f = new RaportFluturasiMENAlege(UIVersion.VERSION_MEN_MDLPL_V1, Globals.GetStatPlata(), Globals.GetStatAvans());
                         break;
                     case UIVersion.VERSION_MEN_INSPSC:
                     case UIVersion.VERSION_MEN_INSPSC_FAZA2:
                     case UIVersion.VERSION_MEN_INSPSC_FAZA3:
                         // Every INSPSC phase is mapped to the first INSPSC layout.
-                        f = new RaportFluturasiMENAlege(UIVersion.VERSION_MEN_INSPSC, SessionData.CurrentPersoanaFormular, SessionData.CurrentPersoanaList);
+                        f = new RaportFluturasiMENAlege(UIVersion.VERSION_MEN_INSPSC, Globals.GetStatPlata(), Globals.GetStatAvans());
                         break;
                     case UIVersion.VERSION_MEN_UTJ_FAZA2:
-                        f = new RaportFluturasiMENAlege(UIVersion.VERSION_MEN_UTJ_FAZA2, SessionData.CurrentPersoanaFormular, SessionData.CurrentPersoanaList);
+                        f = new RaportFluturasiMENAlege(UIVersion.VERSION_MEN_UTJ_FAZA2, Globals.GetStatPlata(), Globals.GetStatAvans());
                         break;
                     case UIVersion.VERSION_MEN_CJ_V1:
                     case UIVersion.VERSION_MEN_CJ_V2:
@@ -71,7 +73,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
                         // Only CJ V1 to V4 are listed here. VERSION_MEN_CJ_V5 to V8 and
                         // VERSION_MEN_GENERIC fall to the default and get the VERSION_MEN_NO_ME
                         // layout instead of the CJ one.
-                        f = new RaportFluturasiMENAlege(UIVersion.VERSION_MEN_CJ_V1, SessionData.CurrentPersoanaFormular, SessionData.CurrentPersoanaList);
+                        f = new RaportFluturasiMENAlege(UIVersion.VERSION_MEN_CJ_V1, Globals.GetStatPlata(), Globals.GetStatAvans());
                         break;
                     case UIVersion.VERSION_MEN_CC_V1:
                     case UIVersion.VERSION_MEN_CC_V2:
@@ -80,7 +82,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
                     case UIVersion.VERSION_MEN_CC_V5:
                     case UIVersion.VERSION_MEN_CC_V6:
                         // Every CC variant is mapped to its V1 layout.
-                        f = new RaportFluturasiMENAlege(UIVersion.VERSION_MEN_CC_V1, SessionData.CurrentPersoanaFormular, SessionData.CurrentPersoanaList);
+                        f = new RaportFluturasiMENAlege(UIVersion.VERSION_MEN_CC_V1, Globals.GetStatPlata(), Globals.GetStatAvans());
                         break;
 
                     case UIVersion.VERSION_42_UOM:
@@ -102,7 +104,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
                     case UIVersion.VERSION_42_UOM_v17:
                         // UOM v1 to v17 share the base UOM layout. A later UOM variant would fall
                         // to the default unless it is added here.
-                        f = new RaportFluturasiMENAlege(UIVersion.VERSION_42_UOM, SessionData.CurrentPersoanaFormular, SessionData.CurrentPersoanaList);
+                        f = new RaportFluturasiMENAlege(UIVersion.VERSION_42_UOM, Globals.GetStatPlata(), Globals.GetStatAvans());
                         break;
 
                     case UIVersion.VERSION_MEN_NO_ME:
@@ -128,7 +130,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
                     case UIVersion.VERSION_MEN_NO_ME_v20:
                         // NO_ME v1 to v20 use the base NO_ME layout. Later NO_ME variants reach
                         // the same layout through the default.
-                        f = new RaportFluturasiMENAlege(UIVersion.VERSION_MEN_NO_ME, SessionData.CurrentPersoanaFormular, SessionData.CurrentPersoanaList);
+                        f = new RaportFluturasiMENAlege(UIVersion.VERSION_MEN_NO_ME, Globals.GetStatPlata(), Globals.GetStatAvans());
                         break;
 
                     case UIVersion.VERSION_SCOALA_GENERICA_FINAL:
@@ -182,7 +184,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
                     // Any version not listed above, including NO_RUP and the later CJ and NO_ME
                     // variants, gets the NO_ME payslip layout.
                     default:
-                        f = new RaportFluturasiMENAlege(UIVersion.VERSION_MEN_NO_ME, SessionData.CurrentPersoanaFormular, SessionData.CurrentPersoanaList);
+                        f = new RaportFluturasiMENAlege(UIVersion.VERSION_MEN_NO_ME, Globals.GetStatPlata(), Globals.GetStatAvans());
                         break;
                 }
                 // The dialog is shown only when a case built one. The school versions leave f null
@@ -196,7 +198,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             {
                 // The message template is filled with the singular word for person in lower case,
                 // taken from the current language terms.
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, LanguageDescriptions.EDSD_0126_HEADER,
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, Mesaje.EDSD_0126_HEADER,
                                       String.Format(INVALID_FLUTURASI_MESSAGE,
                                                     LanguageTermins.PersoanaInSingular.ToLower()));
             }
@@ -212,7 +214,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
 
             // The dialog gets the exact installed version, not a family version. It also gets the
             // pay statement id and the difference statement id of the current person.
-            switch (SessionData.CURRENT_VERSION)
+            switch (Globals.GetUIVersion())
             {
                 case UIVersion.VERSION_MEN:
                 case UIVersion.VERSION_MEN_DGJUD:
@@ -276,7 +278,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
                 // This branch reads CurrentPersoanaFormular directly. Unlike the payslip handlers,
                 // it has no check that a person is selected.
                 default:
-                    raport = new RaportIndemnizatieHranaAlege(SessionData.CURRENT_VERSION, SessionData.CurrentPersoanaFormular.IDStatPlata, SessionData.CurrentPersoanaFormular.StatDiferenteId);
+                    raport = new RaportIndemnizatieHranaAlege(Globals.GetUIVersion(), Globals.GetStatPlata().IDStatPlata, Globals.GetStatPlata().StatDiferenteId);
                     break;
             }
             // The report stays null for the excluded versions, so no dialog opens.
@@ -298,7 +300,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
 
             // No person or list check is done here. The summary depends only on the version and
             // the column order.
-            switch (SessionData.CURRENT_VERSION)
+            switch (Globals.GetUIVersion())
             {
                 case UIVersion.VERSION_MEN:
                 case UIVersion.VERSION_MEN_DGJUD:
@@ -361,7 +363,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
                 default:
                     // The exact version is passed together with the shared column order of the pay
                     // statement, so the summary columns follow the same order as the statement.
-                    raport = new RaportCentralizatorStatPlataMENAlege(SessionData.CURRENT_VERSION, Util.ColoaneOrderStatPlata);
+                    raport = new RaportCentralizatorStatPlataMENAlege(Globals.GetUIVersion(), Util.ColoaneOrderStatPlata);
                     break;
             }
             if (raport != null)
@@ -378,13 +380,13 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
         {
             // This uses the same selection rule as the regular payslip. A person or a list is
             // needed, otherwise an error is shown.
-            if (SessionData.CurrentPersoanaFormular != null || SessionData.CurrentPersoanaList != null)
+            if (Globals.GetStatPlata() != null || Globals.GetStatAvans() != null)
             {
                 Form f = null;
 
                 // Only two layouts are used: VERSION_MEN_NO_ME for the long list below, and
                 // VERSION_MEN_NO_ME_v23 for NO_ME v20 and later and for anything unlisted.
-                switch (SessionData.CURRENT_VERSION)
+                switch (Globals.GetUIVersion())
                 {
                     case UIVersion.VERSION_MEN:
                     case UIVersion.VERSION_MEN_DGJUD:
@@ -514,7 +516,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
                     case UIVersion.VERSION_SCOALA_GENERICA_FINAL_v23:
                         // Every version in the cases above shares the VERSION_MEN_NO_ME holiday
                         // pay layout.
-                        f = new RaportFluturasiCOAlege(UIVersion.VERSION_MEN_NO_ME, SessionData.CurrentPersoanaFormular, SessionData.CurrentPersoanaList);
+                        f = new RaportFluturasiCOAlege(UIVersion.VERSION_MEN_NO_ME, Globals.GetStatPlata(), Globals.GetStatAvans());
                         break;
 
                     // VERSION_MEN_NO_ME_v20 is in this group. In the regular payslip handler the
@@ -528,13 +530,13 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
                     case UIVersion.VERSION_MEN_NO_ME_v26:
                         // NO_ME v20 to v26 all use the v23 layout, including the versions before
                         // and after v23.
-                        f = new RaportFluturasiCOAlege(UIVersion.VERSION_MEN_NO_ME_v23, SessionData.CurrentPersoanaFormular, SessionData.CurrentPersoanaList);
+                        f = new RaportFluturasiCOAlege(UIVersion.VERSION_MEN_NO_ME_v23, Globals.GetStatPlata(), Globals.GetStatAvans());
                         break;
 
                     // Unlisted versions get the same v23 layout as the group above, so f is never
                     // null in this handler.
                     default:
-                        f = new RaportFluturasiCOAlege(UIVersion.VERSION_MEN_NO_ME_v23, SessionData.CurrentPersoanaFormular, SessionData.CurrentPersoanaList);
+                        f = new RaportFluturasiCOAlege(UIVersion.VERSION_MEN_NO_ME_v23, Globals.GetStatPlata(), Globals.GetStatAvans());
                         break;
                 }
                 // The dialog is always built here, so this check only mirrors the other handlers.
@@ -546,7 +548,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             else
             {
                 // This is the same message and wording as the regular payslip error.
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, LanguageDescriptions.EDSD_0126_HEADER,
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, Mesaje.EDSD_0126_HEADER,
                               String.Format(INVALID_FLUTURASI_MESSAGE,
                                             LanguageTermins.PersoanaInSingular.ToLower()));
             }
@@ -559,9 +561,9 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
         protected override void Dispose(bool disposing)
         {
             // The null check covers a control that is disposed before that field was ever set.
-            if (disposing && mq8UqhkhRAV != null)
+            if (disposing && components != null)
             {
-                mq8UqhkhRAV.Dispose();
+                components.Dispose();
             }
             // The base call always runs, whatever the branch above did.
             base.Dispose(disposing);

@@ -1,3 +1,5 @@
+using WinSal.Classes;
+using WinSal.Resources;
 namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
 {
     public partial class UCUtilitareMS : System.Windows.Forms.UserControl
@@ -5,9 +7,9 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void msYURdR5ev6(object b, System.EventArgs e)
         {
-            if (EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ() == null)
+            if (Globals.GetStatPlata() == null)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0126_HEADER, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(227320));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Mesaje.EDSD_0126_HEADER, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(227320));
             }
             else
             {
@@ -18,7 +20,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
                 }
                 catch (System.Exception ex)
                 {
-                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0301_HEADER, new System.Exception(LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0301, ex));
+                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Mesaje.EDSD_0301_HEADER, new System.Exception(Mesaje.EDSD_0301, ex));
                     WinSalUtils.Util.LogMessage(ex);
                 }
             }
@@ -33,11 +35,11 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
                 if (fiseLst.Count == 0)
                 {
                     fisaRow = new WinSal.Classes.DataMapper.FiseFiscale.FiseFiscaleRow(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(227488), 2011);
-                    fisaRow.Adresa = EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.eIlQpZly3hI().AdresaDomiciliuFiscal;
-                    fisaRow.Denumire = EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.eIlQpZly3hI().DenumireScoala;
-                    fisaRow.CnpCIF = string.IsNullOrEmpty(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.eIlQpZly3hI().CodFiscal) || EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.eIlQpZly3hI().CodFiscal.Length <= 13
-                                            ? EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.eIlQpZly3hI().CodFiscal
-                                            : EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.eIlQpZly3hI().CodFiscal.Remove(13);
+                    fisaRow.Adresa = Globals.GetSetariScoala().AdresaDomiciliuFiscal;
+                    fisaRow.Denumire = Globals.GetSetariScoala().DenumireScoala;
+                    fisaRow.CnpCIF = string.IsNullOrEmpty(Globals.GetSetariScoala().CodFiscal) || Globals.GetSetariScoala().CodFiscal.Length <= 13
+                                            ? Globals.GetSetariScoala().CodFiscal
+                                            : Globals.GetSetariScoala().CodFiscal.Remove(13);
                     new WinSal.Classes.Core.FiseFiscale.FiseFiscaleManager().Insert(fisaRow);
                 }
                 else
@@ -49,11 +51,11 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             }
             catch (WinSal.Classes.EduSalException ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0126_HEADER, ex);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Mesaje.EDSD_0126_HEADER, ex);
             }
             catch (System.Exception ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0126_HEADER, new System.Exception(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(227526), ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Mesaje.EDSD_0126_HEADER, new System.Exception(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(227526), ex));
                 WinSalUtils.Util.LogMessage(ex);
             }
         }
@@ -65,8 +67,8 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void UpdateGenerareOP()
         {
-            bool enabled = EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ() != null && EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ().Stare == 5;
-            this.iXoUqVQa4jZ.Enabled = enabled || D9qUqf7U9eX.Items.Count > 0;
+            bool enabled = Globals.GetStatPlata() != null && Globals.GetStatPlata().Stare == 5;
+            this.iXoUqVQa4jZ.Enabled = enabled || comboBoxAnLuna.Items.Count > 0;
         }
         /// <summary>
         /// Actualizam starea controlelor
@@ -74,9 +76,9 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void UpdateControls()
         {
-            bool controlsEnabled = EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ() != null && EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ().Utilizabil.Value;
-            bool HaveOPtoSelect = EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.oBIQpipAoVZ() != null;
-            bool haveStatPersonal = EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.rZWQp1s5YXL() != null;
+            bool controlsEnabled = Globals.GetStatPlata() != null && Globals.GetStatPlata().Utilizabil.Value;
+            bool HaveOPtoSelect = Globals.GetStatAvans() != null;
+            bool haveStatPersonal = Globals.GetStatPersonal() != null;
             bool monthClosed = false;
             monthClosed = new WinSal.Classes.Core.StatePersonal.StatePersonalManager().Search(null, null, null, WinSalUtils.Util.StatusStat.Inchis).Count > 0;
             this.FSyUqySwLJ9.Enabled = controlsEnabled;
@@ -87,25 +89,25 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             this.pbFUq6k7R7A.Enabled = controlsEnabled || HaveOPtoSelect;
             this.ADsUqBO51YW.Enabled = controlsEnabled;
             this.qyyUqmI1Fm1.Enabled = controlsEnabled;
-            this.MnpUq1Ws4WQ.Enabled = controlsEnabled && EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.hpDQpqf0kWq() >= Compute.UIVersion.Versiune12;
-            this.EefUqTY5n0K.Enabled = HaveOPtoSelect && EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.hpDQpqf0kWq() >= Compute.UIVersion.Versiune58;
-            this.AoFUqCgDGBA.Enabled = controlsEnabled && EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.hpDQpqf0kWq() >= Compute.UIVersion.Versiune12;
-            this.zujUqLqNqFQ.Enabled = controlsEnabled && EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.hpDQpqf0kWq() >= Compute.UIVersion.Versiune12;
-            this.DgVUqXD9Zky.Enabled = controlsEnabled && EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.hpDQpqf0kWq() >= Compute.UIVersion.Versiune8;
-            this.PnDUqPhpcre.Enabled = controlsEnabled && EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.hpDQpqf0kWq() >= Compute.UIVersion.Versiune6;
-            this.V0wUqbXZBuB.Enabled = controlsEnabled && EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.hpDQpqf0kWq() >= Compute.UIVersion.Versiune6;
-            this.mn6Uqn83Er4.Enabled = controlsEnabled && EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.hpDQpqf0kWq() >= Compute.UIVersion.Versiune6;
-            this.dm5Uqi0dkj9.Enabled = controlsEnabled && EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.hpDQpqf0kWq() >= Compute.UIVersion.Versiune6;
-            this.icFUqzilKpT.Enabled = controlsEnabled && EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.rZWQp1s5YXL().LunaAn >= new System.DateTime(2021, 9, 1);
-            this.ejyUqdxul59.Enabled = controlsEnabled && EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.hpDQpqf0kWq() >= Compute.UIVersion.Versiune151;
-            this.iVkUqFH8Wgx.Enabled = controlsEnabled && EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.hpDQpqf0kWq() >= Compute.UIVersion.Versiune12;
-            this.lwiUqMWgsTi.Enabled = controlsEnabled && EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.hpDQpqf0kWq() >= Compute.UIVersion.Versiune12;
-            this.hOwUqpcsc87.Enabled = controlsEnabled && EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.hpDQpqf0kWq() >= Compute.UIVersion.Versiune12;
-            this.J7nUqDQmstD.Enabled = controlsEnabled && EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.hpDQpqf0kWq() >= Compute.UIVersion.Versiune12;
-            this.JbFUqgMqEJu.Enabled = controlsEnabled && EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.hpDQpqf0kWq() >= Compute.UIVersion.Versiune100;
+            this.MnpUq1Ws4WQ.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver1_14;
+            this.EefUqTY5n0K.Enabled = HaveOPtoSelect && Globals.GetUIVersion() >= Compute.UIVersion.Ver2_02;
+            this.AoFUqCgDGBA.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver1_14;
+            this.zujUqLqNqFQ.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver1_14;
+            this.DgVUqXD9Zky.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver1_13;
+            this.PnDUqPhpcre.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver1_11;
+            this.V0wUqbXZBuB.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver1_11;
+            this.mn6Uqn83Er4.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver1_11;
+            this.dm5Uqi0dkj9.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver1_11;
+            this.icFUqzilKpT.Enabled = controlsEnabled && Globals.GetStatPersonal().LunaAn >= new System.DateTime(2021, 9, 1);
+            this.ejyUqdxul59.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver2_32;
+            this.iVkUqFH8Wgx.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver1_14;
+            this.lwiUqMWgsTi.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver1_14;
+            this.hOwUqpcsc87.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver1_14;
+            this.J7nUqDQmstD.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver1_14;
+            this.JbFUqgMqEJu.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver2_12;
             this.taqUq95EfZT.Enabled = haveStatPersonal && monthClosed;
             this.R87UqcuJwlL.Enabled = haveStatPersonal && monthClosed;
-            this.sllUqZ15ao1.Enabled = controlsEnabled && EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.hpDQpqf0kWq() >= Compute.UIVersion.Versiune113;
+            this.sllUqZ15ao1.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver2_17;
             this.TXiUqjtT4im.Enabled = controlsEnabled;
             this.pypUqI2JUn7.Enabled = controlsEnabled;
             this.IyiUqsmqB3U.Enabled = controlsEnabled;
@@ -116,41 +118,41 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             this.gpYUq5MZdM4.Enabled = controlsEnabled;
             this.qmpUq0VhoZR.Enabled = controlsEnabled;
 
-            if (EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.TipUnitate == 999)
+            if (Globals.TipUnitate == 999)
                 this.mlKUqWHNKj3.Visible = true;
             else
                 this.mlKUqWHNKj3.Visible = false;
             this.SelectAvansuriPeLuna();
 
-            this.MTlUqKqS2eP.Enabled = controlsEnabled || this.D9qUqf7U9eX.Items.Count > 0;
-            this.k1QUqxlFWdA.Enabled = controlsEnabled || this.D9qUqf7U9eX.Items.Count > 0;
+            this.MTlUqKqS2eP.Enabled = controlsEnabled || this.comboBoxAnLuna.Items.Count > 0;
+            this.k1QUqxlFWdA.Enabled = controlsEnabled || this.comboBoxAnLuna.Items.Count > 0;
 
-            this.HICUqH94miB.Enabled = controlsEnabled && EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.hpDQpqf0kWq() >= Compute.UIVersion.Versiune17;
+            this.HICUqH94miB.Enabled = controlsEnabled && Globals.GetUIVersion() >= Compute.UIVersion.Ver1_15;
             this.Qg7Uq3JHuLj.Visible = false;
-            if (EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.rZWQp1s5YXL() != null)
+            if (Globals.GetStatPersonal() != null)
             {
-                this.Qg7Uq3JHuLj.Visible = EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.rZWQp1s5YXL().LunaAn.Year < 2012;
+                this.Qg7Uq3JHuLj.Visible = Globals.GetStatPersonal().LunaAn.Year < 2012;
             }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void SelectAvansuriPeLuna()
         {
-            this.D9qUqf7U9eX.Items.Clear();
+            this.comboBoxAnLuna.Items.Clear();
 
-            if (EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.rZWQp1s5YXL() != null)
+            if (Globals.GetStatPersonal() != null)
             {
-                StatAvansUIManager.FillAvansuriClosedPeLuna(ref this.D9qUqf7U9eX, EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.rZWQp1s5YXL().IdStatPersonal);
-                if (this.D9qUqf7U9eX.Items.Count > 0)
+                StatAvansUIManager.FillAvansuriClosedPeLuna(ref this.comboBoxAnLuna, Globals.GetStatPersonal().IdStatPersonal);
+                if (this.comboBoxAnLuna.Items.Count > 0)
                 {
-                    var lastItemIndex = this.D9qUqf7U9eX.Items.Count - 1;
-                    this.D9qUqf7U9eX.SelectedIndex = lastItemIndex;
-                    this.D9qUqf7U9eX.Enabled = true;
+                    var lastItemIndex = this.comboBoxAnLuna.Items.Count - 1;
+                    this.comboBoxAnLuna.SelectedIndex = lastItemIndex;
+                    this.comboBoxAnLuna.Enabled = true;
                 }
                 else
-                    this.D9qUqf7U9eX.Enabled = false;
+                    this.comboBoxAnLuna.Enabled = false;
             }
-            if (this.D9qUqf7U9eX.Items.Count > 0)
+            if (this.comboBoxAnLuna.Items.Count > 0)
                 this.vkhUqO4AOTX.Enabled = true;
             else
                 this.vkhUqO4AOTX.Enabled = false;
@@ -182,7 +184,7 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.qyyUqmI1Fm1, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(227622));
             WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.iXoUqVQa4jZ, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(227622));
             WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.vkhUqO4AOTX, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(227680));
-            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.D9qUqf7U9eX, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(227680));
+            WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.comboBoxAnLuna, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(227680));
             WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.FSyUqySwLJ9, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(227680));
             WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.OVYUqls1wG0, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(227736));
             WinSalUtils.Util.SetHelp(this.HelpProviderMain, this.R87UqcuJwlL, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(227786));
@@ -193,60 +195,60 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
         {
             System.Windows.Forms.Form frm = null;
 
-            switch (EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.hpDQpqf0kWq())
+            switch (Globals.GetUIVersion())
             {
-                case Compute.UIVersion.Versiune2:
-                case Compute.UIVersion.Versiune6:
-                case Compute.UIVersion.Versiune8:
-                case Compute.UIVersion.Versiune12:
-                case Compute.UIVersion.Versiune16:
-                case Compute.UIVersion.Versiune17:
-                case Compute.UIVersion.Versiune22:
-                case Compute.UIVersion.Versiune24:
-                case Compute.UIVersion.Versiune25:
-                case Compute.UIVersion.Versiune27:
-                case Compute.UIVersion.Versiune30:
-                case Compute.UIVersion.Versiune32:
-                case Compute.UIVersion.Versiune36:
-                case Compute.UIVersion.Versiune40:
-                case Compute.UIVersion.Versiune48:
-                case Compute.UIVersion.Versiune49:
-                case Compute.UIVersion.Versiune50:
-                case Compute.UIVersion.Versiune51:
-                case Compute.UIVersion.Versiune52:
-                case Compute.UIVersion.Versiune53:
-                case Compute.UIVersion.Versiune54:
-                case Compute.UIVersion.Versiune55:
-                case Compute.UIVersion.Versiune56:
-                case Compute.UIVersion.Versiune57:
-                case Compute.UIVersion.Versiune58:
-                case Compute.UIVersion.Versiune61:
-                case Compute.UIVersion.Versiune62:
-                case Compute.UIVersion.Versiune63:
-                case Compute.UIVersion.Versiune64:
-                case Compute.UIVersion.Versiune65:
-                case Compute.UIVersion.Versiune66:
-                case Compute.UIVersion.Versiune68:
-                case Compute.UIVersion.Versiune69:
-                case Compute.UIVersion.Versiune70:
-                case Compute.UIVersion.Versiune71:
-                case Compute.UIVersion.Versiune77:
-                case Compute.UIVersion.Versiune79:
-                case Compute.UIVersion.Versiune81:
-                case Compute.UIVersion.Versiune82:
-                case Compute.UIVersion.Versiune84:
-                case Compute.UIVersion.Versiune85:
-                case Compute.UIVersion.Versiune86:
-                case Compute.UIVersion.Versiune90:
-                case Compute.UIVersion.Versiune95:
-                case Compute.UIVersion.Versiune100:
-                case Compute.UIVersion.Versiune103:
-                case Compute.UIVersion.Versiune106:
-                case Compute.UIVersion.Versiune107:
-                case Compute.UIVersion.Versiune112:
+                case Compute.UIVersion.Ver1_06:
+                case Compute.UIVersion.Ver1_11:
+                case Compute.UIVersion.Ver1_13:
+                case Compute.UIVersion.Ver1_14:
+                case Compute.UIVersion.Ver1_14_04:
+                case Compute.UIVersion.Ver1_15:
+                case Compute.UIVersion.Ver1_15_05:
+                case Compute.UIVersion.Ver1_15_07:
+                case Compute.UIVersion.Ver1_15_08:
+                case Compute.UIVersion.Ver1_15_10:
+                case Compute.UIVersion.Ver1_16:
+                case Compute.UIVersion.Ver1_17:
+                case Compute.UIVersion.Ver1_18:
+                case Compute.UIVersion.Ver1_18_04:
+                case Compute.UIVersion.Ver1_18_12:
+                case Compute.UIVersion.Ver1_19:
+                case Compute.UIVersion.Ver1_19_01:
+                case Compute.UIVersion.Ver1_19_02:
+                case Compute.UIVersion.Ver2_00:
+                case Compute.UIVersion.Ver2_00_01:
+                case Compute.UIVersion.Ver2_00_02:
+                case Compute.UIVersion.Ver2_00_05:
+                case Compute.UIVersion.Ver2_00_06:
+                case Compute.UIVersion.Ver2_01:
+                case Compute.UIVersion.Ver2_02:
+                case Compute.UIVersion.Ver2_02_03:
+                case Compute.UIVersion.Ver2_03:
+                case Compute.UIVersion.Ver2_03_01:
+                case Compute.UIVersion.Ver2_03_02:
+                case Compute.UIVersion.Ver2_03_03:
+                case Compute.UIVersion.Ver2_03_04:
+                case Compute.UIVersion.Ver2_04:
+                case Compute.UIVersion.Ver2_04_01:
+                case Compute.UIVersion.Ver2_04_02:
+                case Compute.UIVersion.Ver2_05:
+                case Compute.UIVersion.Ver2_05_06:
+                case Compute.UIVersion.Ver2_06:
+                case Compute.UIVersion.Ver2_06_02:
+                case Compute.UIVersion.Ver2_07:
+                case Compute.UIVersion.Ver2_08:
+                case Compute.UIVersion.Ver2_08_01:
+                case Compute.UIVersion.Ver2_08_02:
+                case Compute.UIVersion.Ver2_10:
+                case Compute.UIVersion.Ver2_11:
+                case Compute.UIVersion.Ver2_12:
+                case Compute.UIVersion.Ver2_13:
+                case Compute.UIVersion.Ver2_13_3:
+                case Compute.UIVersion.Ver2_14:
+                case Compute.UIVersion.Ver2_16:
                     break;
                 default:
-                    frm = new RaportContributiiPlafonateAlege(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.hpDQpqf0kWq(), EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ().IDStatPlata, EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ().StatDiferenteId);
+                    frm = new RaportContributiiPlafonateAlege(Globals.GetUIVersion(), Globals.GetStatPlata().IDStatPlata, Globals.GetStatPlata().StatDiferenteId);
                     break;
             }
             if (frm != null)
@@ -259,57 +261,57 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
         {
             System.Windows.Forms.Form frm = null;
 
-            switch (EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.hpDQpqf0kWq())
+            switch (Globals.GetUIVersion())
             {
-                case Compute.UIVersion.Versiune2:
-                case Compute.UIVersion.Versiune6:
-                case Compute.UIVersion.Versiune8:
-                case Compute.UIVersion.Versiune12:
-                case Compute.UIVersion.Versiune16:
-                case Compute.UIVersion.Versiune17:
-                case Compute.UIVersion.Versiune22:
-                case Compute.UIVersion.Versiune24:
-                case Compute.UIVersion.Versiune25:
-                case Compute.UIVersion.Versiune27:
-                case Compute.UIVersion.Versiune30:
-                case Compute.UIVersion.Versiune32:
-                case Compute.UIVersion.Versiune36:
-                case Compute.UIVersion.Versiune40:
-                case Compute.UIVersion.Versiune48:
-                case Compute.UIVersion.Versiune49:
-                case Compute.UIVersion.Versiune50:
-                case Compute.UIVersion.Versiune51:
-                case Compute.UIVersion.Versiune52:
-                case Compute.UIVersion.Versiune53:
-                case Compute.UIVersion.Versiune54:
-                case Compute.UIVersion.Versiune55:
-                case Compute.UIVersion.Versiune56:
-                case Compute.UIVersion.Versiune57:
-                case Compute.UIVersion.Versiune58:
-                case Compute.UIVersion.Versiune61:
-                case Compute.UIVersion.Versiune62:
-                case Compute.UIVersion.Versiune63:
-                case Compute.UIVersion.Versiune64:
-                case Compute.UIVersion.Versiune65:
-                case Compute.UIVersion.Versiune66:
-                case Compute.UIVersion.Versiune68:
-                case Compute.UIVersion.Versiune69:
-                case Compute.UIVersion.Versiune70:
-                case Compute.UIVersion.Versiune71:
-                case Compute.UIVersion.Versiune77:
-                case Compute.UIVersion.Versiune79:
-                case Compute.UIVersion.Versiune81:
-                case Compute.UIVersion.Versiune82:
-                case Compute.UIVersion.Versiune84:
-                case Compute.UIVersion.Versiune85:
-                case Compute.UIVersion.Versiune86:
-                case Compute.UIVersion.Versiune90:
-                case Compute.UIVersion.Versiune95:
-                case Compute.UIVersion.Versiune100:
-                case Compute.UIVersion.Versiune103:
+                case Compute.UIVersion.Ver1_06:
+                case Compute.UIVersion.Ver1_11:
+                case Compute.UIVersion.Ver1_13:
+                case Compute.UIVersion.Ver1_14:
+                case Compute.UIVersion.Ver1_14_04:
+                case Compute.UIVersion.Ver1_15:
+                case Compute.UIVersion.Ver1_15_05:
+                case Compute.UIVersion.Ver1_15_07:
+                case Compute.UIVersion.Ver1_15_08:
+                case Compute.UIVersion.Ver1_15_10:
+                case Compute.UIVersion.Ver1_16:
+                case Compute.UIVersion.Ver1_17:
+                case Compute.UIVersion.Ver1_18:
+                case Compute.UIVersion.Ver1_18_04:
+                case Compute.UIVersion.Ver1_18_12:
+                case Compute.UIVersion.Ver1_19:
+                case Compute.UIVersion.Ver1_19_01:
+                case Compute.UIVersion.Ver1_19_02:
+                case Compute.UIVersion.Ver2_00:
+                case Compute.UIVersion.Ver2_00_01:
+                case Compute.UIVersion.Ver2_00_02:
+                case Compute.UIVersion.Ver2_00_05:
+                case Compute.UIVersion.Ver2_00_06:
+                case Compute.UIVersion.Ver2_01:
+                case Compute.UIVersion.Ver2_02:
+                case Compute.UIVersion.Ver2_02_03:
+                case Compute.UIVersion.Ver2_03:
+                case Compute.UIVersion.Ver2_03_01:
+                case Compute.UIVersion.Ver2_03_02:
+                case Compute.UIVersion.Ver2_03_03:
+                case Compute.UIVersion.Ver2_03_04:
+                case Compute.UIVersion.Ver2_04:
+                case Compute.UIVersion.Ver2_04_01:
+                case Compute.UIVersion.Ver2_04_02:
+                case Compute.UIVersion.Ver2_05:
+                case Compute.UIVersion.Ver2_05_06:
+                case Compute.UIVersion.Ver2_06:
+                case Compute.UIVersion.Ver2_06_02:
+                case Compute.UIVersion.Ver2_07:
+                case Compute.UIVersion.Ver2_08:
+                case Compute.UIVersion.Ver2_08_01:
+                case Compute.UIVersion.Ver2_08_02:
+                case Compute.UIVersion.Ver2_10:
+                case Compute.UIVersion.Ver2_11:
+                case Compute.UIVersion.Ver2_12:
+                case Compute.UIVersion.Ver2_13:
                     break;
                 default:
-                    frm = new RaportIndemnizatieInspectiiAlege(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.hpDQpqf0kWq(), EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ().IDStatPlata, EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ().StatDiferenteId);
+                    frm = new RaportIndemnizatieInspectiiAlege(Globals.GetUIVersion(), Globals.GetStatPlata().IDStatPlata, Globals.GetStatPlata().StatDiferenteId);
                     break;
             }
             if (frm != null)
@@ -320,14 +322,14 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
         {
             System.Windows.Forms.Form frm = null;
 
-            switch (EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.hpDQpqf0kWq())
+            switch (Globals.GetUIVersion())
             {
-                case Compute.UIVersion.Versiune2:
-                case Compute.UIVersion.Versiune6:
-                case Compute.UIVersion.Versiune8:
+                case Compute.UIVersion.Ver1_06:
+                case Compute.UIVersion.Ver1_11:
+                case Compute.UIVersion.Ver1_13:
                     break;
                 default:
-                    frm = new RaportStatPlataMENAlege(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.hpDQpqf0kWq(), WinSalUtils.Util.ColoaneOrderStatPlata);
+                    frm = new RaportStatPlataMENAlege(Globals.GetUIVersion(), WinSalUtils.Util.ColoaneOrderStatPlata);
                     break;
             }
             if (frm != null)

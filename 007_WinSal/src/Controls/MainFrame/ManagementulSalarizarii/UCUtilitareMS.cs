@@ -7,8 +7,9 @@ using Compute;
 using EduSal.DataAccessLayer;
 using WinSal.Controls.Utilitare;
 using WinSal.Forms.StatePlata;
+using WinSal.Classes;
+using WinSal.Resources;
 
-using EduSalMessageBox = Dorledor.Messages;
 
 namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
 {
@@ -90,15 +91,6 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             // many buttons from flickering when the panel is resized.
             SetStyle(ControlStyles.ResizeRedraw | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer, true);
 
-            #region Events
-            // These handlers are attached here in addition to whatever the designer wires up. A
-            // handler also wired in the designer would run twice per click.
-            ExportDateBT.Click += new EventHandler(ExportDate_Click);
-            A4PasBancarBT.Click += new EventHandler(A4PasBancarBT_Click);
-            SituatiiBT.Click += new EventHandler(Situatii_Click);
-            BordRetineriBT.Click += new EventHandler(BordReteineri_Click);
-            CartelaConsumBT.Click += new EventHandler(CartelaConsum_Click);
-            #endregion
         }
 
         /// <summary>
@@ -107,11 +99,11 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
         /// </summary>
         private void LoadHelpProvider(object sender, EventArgs e)
         {
-            if (File.Exists(Path.Combine(UIM.GetInstallPath(), UiConstants.HELP_FILENAME)))
+            if (File.Exists(Path.Combine(Globals.GetApplicationPath(), UiConstants.HELP_FILENAME)))
             {
                 // The path is rebuilt here with the same arguments used for the existence check,
                 // so both must keep naming the same file.
-                HelpProviderMain.HelpNamespace = Path.Combine(UIM.GetInstallPath(), UiConstants.HELP_FILENAME);
+                HelpProviderMain.HelpNamespace = Path.Combine(Globals.GetApplicationPath(), UiConstants.HELP_FILENAME);
                 LoadHelp();
             }
         }
@@ -125,11 +117,11 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             // The guard passes when either period row is set, so the form may receive one row as
             // null. Only when both are missing does the user get the error and the form is not
             // opened.
-            if (UIM.CurrentPlataRow == null && UIM.CurrentAvansRow == null)
+            if (Globals.GetStatPlata() == null && Globals.GetStatAvans() == null)
             {
-                // The message template is a format string that receives the first highlight color
-                // as argument {0}, so its placeholders must match this single argument.
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Body.Text.EDSD_0126_HEADER, string.Format(INVALID_FLUTURASI_MESSAGE, Body.HighlightColor[0]));
+                // The message template is a format string that receives one hidden string as
+                // argument {0}, so its placeholders must match this single argument.
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Mesaje.EDSD_0126_HEADER, string.Format(INVALID_FLUTURASI_MESSAGE, EncodedStrings.Get(226756)));
                 return;
             }
 
@@ -137,181 +129,181 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             // Every layout version in a group opens the chooser with that group's representative
             // version, so a new version needs a case here only if it must differ from the default
             // at the bottom.
-            switch (UIM.UIVersion)
+            switch (Globals.GetUIVersion())
             {
-                // Up to MDIP24 the chooser gets only the payment row and null for the advance row.
+                // Up to Ver1_15_07 the chooser gets only the payment row and null for the advance row.
                 // An advance period selected on its own under these versions reaches the chooser
                 // with both rows null.
-                case UIVersion.MDIP2:
-                case UIVersion.MDIP6:
-                case UIVersion.MDIP8:
-                    frm = new RaportFluturasiAlege(UIVersion.MDIP8, UIM.CurrentPlataRow, null);
+                case UIVersion.Ver1_06:
+                case UIVersion.Ver1_11:
+                case UIVersion.Ver1_13:
+                    frm = new RaportFluturasiPOAlege(UIVersion.Ver1_13, Globals.GetStatPlata(), null);
                     break;
 
-                case UIVersion.MDIP12:
-                    frm = new RaportFluturasiAlege(UIVersion.MDIP12, UIM.CurrentPlataRow, null);
+                case UIVersion.Ver1_14:
+                    frm = new RaportFluturasiPOAlege(UIVersion.Ver1_14, Globals.GetStatPlata(), null);
                     break;
 
-                case UIVersion.MDIP16:
-                    frm = new RaportFluturasiAlege(UIVersion.MDIP16, UIM.CurrentPlataRow, null);
+                case UIVersion.Ver1_14_04:
+                    frm = new RaportFluturasiPOAlege(UIVersion.Ver1_14_04, Globals.GetStatPlata(), null);
                     break;
 
-                case UIVersion.MDIP17:
-                case UIVersion.MDIP22:
-                case UIVersion.MDIP24:
-                    frm = new RaportFluturasiAlege(UIVersion.MDIP17, UIM.CurrentPlataRow, null);
+                case UIVersion.Ver1_15:
+                case UIVersion.Ver1_15_05:
+                case UIVersion.Ver1_15_07:
+                    frm = new RaportFluturasiPOAlege(UIVersion.Ver1_15, Globals.GetStatPlata(), null);
                     break;
 
-                // From MDIP25 onward the advance row is passed as well, so payslips can be chosen
+                // From Ver1_15_08 onward the advance row is passed as well, so payslips can be chosen
                 // for either the payment or the advance period.
-                case UIVersion.MDIP25:
-                case UIVersion.MDIP27:
-                    frm = new RaportFluturasiAlege(UIVersion.MDIP25, UIM.CurrentPlataRow, UIM.CurrentAvansRow);
+                case UIVersion.Ver1_15_08:
+                case UIVersion.Ver1_15_10:
+                    frm = new RaportFluturasiPOAlege(UIVersion.Ver1_15_08, Globals.GetStatPlata(), Globals.GetStatAvans());
                     break;
 
-                case UIVersion.MDIP30:
-                case UIVersion.MDIP32:
-                case UIVersion.MDIP36:
-                case UIVersion.MDIP40:
-                case UIVersion.MDIP48:
-                    frm = new RaportFluturasiAlege(UIVersion.MDIP30, UIM.CurrentPlataRow, UIM.CurrentAvansRow);
+                case UIVersion.Ver1_16:
+                case UIVersion.Ver1_17:
+                case UIVersion.Ver1_18:
+                case UIVersion.Ver1_18_04:
+                case UIVersion.Ver1_18_12:
+                    frm = new RaportFluturasiPOAlege(UIVersion.Ver1_16, Globals.GetStatPlata(), Globals.GetStatAvans());
                     break;
 
-                case UIVersion.MDIP49:
-                case UIVersion.MDIP50:
-                case UIVersion.MDIP51:
-                case UIVersion.MDIP52:
-                case UIVersion.MDIP53:
-                case UIVersion.MDIP54:
-                case UIVersion.MDIP55:
-                case UIVersion.MDIP56:
-                case UIVersion.MDIP57:
-                    frm = new RaportFluturasiAlege(UIVersion.MDIP49, UIM.CurrentPlataRow, UIM.CurrentAvansRow);
+                case UIVersion.Ver1_19:
+                case UIVersion.Ver1_19_01:
+                case UIVersion.Ver1_19_02:
+                case UIVersion.Ver2_00:
+                case UIVersion.Ver2_00_01:
+                case UIVersion.Ver2_00_02:
+                case UIVersion.Ver2_00_05:
+                case UIVersion.Ver2_00_06:
+                case UIVersion.Ver2_01:
+                    frm = new RaportFluturasiPOAlege(UIVersion.Ver1_19, Globals.GetStatPlata(), Globals.GetStatAvans());
                     break;
 
-                case UIVersion.MDIP58:
-                case UIVersion.MDIP61:
-                case UIVersion.MDIP62:
-                case UIVersion.MDIP63:
-                case UIVersion.MDIP64:
-                case UIVersion.MDIP65:
-                case UIVersion.MDIP66:
-                case UIVersion.MDIP68:
-                case UIVersion.MDIP69:
-                case UIVersion.MDIP70:
-                    frm = new RaportFluturasiAlege(UIVersion.MDIP58, UIM.CurrentPlataRow, UIM.CurrentAvansRow);
+                case UIVersion.Ver2_02:
+                case UIVersion.Ver2_02_03:
+                case UIVersion.Ver2_03:
+                case UIVersion.Ver2_03_01:
+                case UIVersion.Ver2_03_02:
+                case UIVersion.Ver2_03_03:
+                case UIVersion.Ver2_03_04:
+                case UIVersion.Ver2_04:
+                case UIVersion.Ver2_04_01:
+                case UIVersion.Ver2_04_02:
+                    frm = new RaportFluturasiPOAlege(UIVersion.Ver2_02, Globals.GetStatPlata(), Globals.GetStatAvans());
                     break;
 
-                case UIVersion.MDIP71:
-                case UIVersion.MDIP77:
-                    frm = new RaportFluturasiAlege(UIVersion.MDIP71, UIM.CurrentPlataRow, UIM.CurrentAvansRow);
+                case UIVersion.Ver2_05:
+                case UIVersion.Ver2_05_06:
+                    frm = new RaportFluturasiPOAlege(UIVersion.Ver2_05, Globals.GetStatPlata(), Globals.GetStatAvans());
                     break;
 
-                case UIVersion.MDIP79:
-                case UIVersion.MDIP81:
-                case UIVersion.MDIP82:
-                    frm = new RaportFluturasiAlege(UIVersion.MDIP79, UIM.CurrentPlataRow, UIM.CurrentAvansRow);
+                case UIVersion.Ver2_06:
+                case UIVersion.Ver2_06_02:
+                case UIVersion.Ver2_07:
+                    frm = new RaportFluturasiPOAlege(UIVersion.Ver2_06, Globals.GetStatPlata(), Globals.GetStatAvans());
                     break;
 
-                case UIVersion.MDIP84:
-                case UIVersion.MDIP85:
-                case UIVersion.MDIP86:
-                case UIVersion.MDIP90:
-                case UIVersion.MDIP95:
-                    frm = new RaportFluturasiAlege(UIVersion.MDIP84, UIM.CurrentPlataRow, UIM.CurrentAvansRow);
+                case UIVersion.Ver2_08:
+                case UIVersion.Ver2_08_01:
+                case UIVersion.Ver2_08_02:
+                case UIVersion.Ver2_10:
+                case UIVersion.Ver2_11:
+                    frm = new RaportFluturasiPOAlege(UIVersion.Ver2_08, Globals.GetStatPlata(), Globals.GetStatAvans());
                     break;
-                case UIVersion.MDIP100:
-                case UIVersion.MDIP103:
-                case UIVersion.MDIP106:
-                case UIVersion.MDIP107:
-                case UIVersion.MDIP112:
-                    frm = new RaportFluturasiAlege(UIVersion.MDIP100, UIM.CurrentPlataRow, UIM.CurrentAvansRow);
-                    break;
-
-                case UIVersion.MDIP113:
-                case UIVersion.MDIP115:
-                    frm = new RaportFluturasiAlege(UIVersion.MDIP113, UIM.CurrentPlataRow, UIM.CurrentAvansRow);
+                case UIVersion.Ver2_12:
+                case UIVersion.Ver2_13:
+                case UIVersion.Ver2_13_3:
+                case UIVersion.Ver2_14:
+                case UIVersion.Ver2_16:
+                    frm = new RaportFluturasiPOAlege(UIVersion.Ver2_12, Globals.GetStatPlata(), Globals.GetStatAvans());
                     break;
 
-                case UIVersion.MDIP116:
-                case UIVersion.MDIP118:
-                    frm = new RaportFluturasiAlege(UIVersion.MDIP116, UIM.CurrentPlataRow, UIM.CurrentAvansRow);
+                case UIVersion.Ver2_17:
+                case UIVersion.Ver2_17_2:
+                    frm = new RaportFluturasiPOAlege(UIVersion.Ver2_17, Globals.GetStatPlata(), Globals.GetStatAvans());
                     break;
 
-                case UIVersion.MDIP121:
-                    frm = new RaportFluturasiAlege(UIVersion.MDIP121, UIM.CurrentPlataRow, UIM.CurrentAvansRow);
+                case UIVersion.Ver2_18:
+                case UIVersion.Ver2_19:
+                    frm = new RaportFluturasiPOAlege(UIVersion.Ver2_18, Globals.GetStatPlata(), Globals.GetStatAvans());
                     break;
 
-                case UIVersion.MDIP125:
-                case UIVersion.MDIP126:
-                case UIVersion.MDIP127:
-                    frm = new RaportFluturasiAlege(UIVersion.MDIP125, UIM.CurrentPlataRow, UIM.CurrentAvansRow);
+                case UIVersion.Ver2_20:
+                    frm = new RaportFluturasiPOAlege(UIVersion.Ver2_20, Globals.GetStatPlata(), Globals.GetStatAvans());
                     break;
 
-                case UIVersion.MDIP128:
-                case UIVersion.MDIP133:
-                case UIVersion.MDIP135:
-                    frm = new RaportFluturasiAlege(UIVersion.MDIP128, UIM.CurrentPlataRow, UIM.CurrentAvansRow);
+                case UIVersion.Ver2_21:
+                case UIVersion.Ver2_22:
+                case UIVersion.Ver2_23:
+                    frm = new RaportFluturasiPOAlege(UIVersion.Ver2_21, Globals.GetStatPlata(), Globals.GetStatAvans());
                     break;
 
-                case UIVersion.MDIP140:
-                    frm = new RaportFluturasiAlege(UIVersion.MDIP140, UIM.CurrentPlataRow, UIM.CurrentAvansRow);
+                case UIVersion.Ver2_24:
+                case UIVersion.Ver2_25:
+                case UIVersion.Ver2_26:
+                    frm = new RaportFluturasiPOAlege(UIVersion.Ver2_24, Globals.GetStatPlata(), Globals.GetStatAvans());
                     break;
 
-                case UIVersion.MDIP142:
-                case UIVersion.MDIP143:
-                case UIVersion.MDIP144:
-                case UIVersion.MDIP145:
-                    frm = new RaportFluturasiAlege(UIVersion.MDIP142, UIM.CurrentPlataRow, UIM.CurrentAvansRow);
+                case UIVersion.Ver2_27:
+                    frm = new RaportFluturasiPOAlege(UIVersion.Ver2_27, Globals.GetStatPlata(), Globals.GetStatAvans());
                     break;
 
-                case UIVersion.MDIP146:
-                case UIVersion.MDIP147:
-                case UIVersion.MDIP148:
-                case UIVersion.MDIP149:
-                case UIVersion.MDIP150:
-                case UIVersion.MDIP151:
-                    frm = new RaportFluturasiAlege(UIVersion.MDIP146, UIM.CurrentPlataRow, UIM.CurrentAvansRow);
+                case UIVersion.Ver2_28:
+                case UIVersion.Ver2_29:
+                case UIVersion.Ver2_29_3:
+                case UIVersion.Ver2_29_4:
+                    frm = new RaportFluturasiPOAlege(UIVersion.Ver2_28, Globals.GetStatPlata(), Globals.GetStatAvans());
                     break;
 
-                case UIVersion.MDIP152:
-                case UIVersion.MDIP153:
-                case UIVersion.MDIP154:
-                    frm = new RaportFluturasiAlege(UIVersion.MDIP152, UIM.CurrentPlataRow, UIM.CurrentAvansRow);
+                case UIVersion.Ver2_30:
+                case UIVersion.Ver2_30_3:
+                case UIVersion.Ver2_30_5:
+                case UIVersion.Ver2_31_4:
+                case UIVersion.Ver2_31_6:
+                case UIVersion.Ver2_32:
+                    frm = new RaportFluturasiPOAlege(UIVersion.Ver2_30, Globals.GetStatPlata(), Globals.GetStatAvans());
                     break;
 
-                case UIVersion.MDIP157:
-                case UIVersion.MDIP158:
-                case UIVersion.MDIP159:
-                case UIVersion.MDIP160:
-                case UIVersion.MDIP161:
-                case UIVersion.MDIP162:
-                    frm = new RaportFluturasiAlege(UIVersion.MDIP158, UIM.CurrentPlataRow, UIM.CurrentAvansRow);
+                case UIVersion.Ver2_33:
+                case UIVersion.Ver2_33_1:
+                case UIVersion.Ver2_33_4:
+                    frm = new RaportFluturasiPOAlege(UIVersion.Ver2_33, Globals.GetStatPlata(), Globals.GetStatAvans());
                     break;
-                case UIVersion.MDIP163:
-                case UIVersion.MDIP164:
-                case UIVersion.MDIP165:
-                case UIVersion.MDIP166:
-                case UIVersion.MDIP167:
-                case UIVersion.MDIP168:
-                case UIVersion.MDIP169:
-                case UIVersion.MDIP170:
-                case UIVersion.MDIP171:
-                case UIVersion.MDIP172:
-                case UIVersion.MDIP173:
-                case UIVersion.MDIP174:
-                case UIVersion.MDIP175:
-                case UIVersion.MDIP176:
-                    frm = new RaportFluturasiAlege(UIVersion.MDIP163, UIM.CurrentPlataRow, UIM.CurrentAvansRow);
+
+                case UIVersion.Ver2_35_5:
+                case UIVersion.Ver2_38:
+                case UIVersion.Ver2_38_01:
+                case UIVersion.Ver2_38_03:
+                case UIVersion.Ver2_38_7:
+                case UIVersion.Ver2_38_9:
+                    frm = new RaportFluturasiPOAlege(UIVersion.Ver2_38, Globals.GetStatPlata(), Globals.GetStatAvans());
                     break;
-                case UIVersion.MDIP177:
-                case UIVersion.MDIP178:
-                   frm = new RaportFluturasiAlege(UIVersion.MDIP177, UIM.CurrentPlataRow, UIM.CurrentAvansRow);
+                case UIVersion.Ver2_39:
+                case UIVersion.Ver2_39_1:
+                case UIVersion.Ver2_39_2:
+                case UIVersion.Ver2_39_3:
+                case UIVersion.Ver2_39_4:
+                case UIVersion.Ver2_39_5:
+                case UIVersion.Ver2_39_6:
+                case UIVersion.Ver2_40:
+                case UIVersion.Ver2_40_1:
+                case UIVersion.Ver2_40_2:
+                case UIVersion.Ver2_41:
+                case UIVersion.Ver2_41_1:
+                case UIVersion.Ver2_41_2:
+                case UIVersion.Ver2_41_3:
+                    frm = new RaportFluturasiPOAlege(UIVersion.Ver2_39, Globals.GetStatPlata(), Globals.GetStatAvans());
+                    break;
+                case UIVersion.Ver2_42:
+                case UIVersion.Ver2_42_1:
+                   frm = new RaportFluturasiPOAlege(UIVersion.Ver2_42, Globals.GetStatPlata(), Globals.GetStatAvans());
                     break;
                 // Any version not listed above, including ones added later, falls back to the
-                // MDIP201 chooser, which also receives both the payment and the advance rows.
+                // Ver2_46 chooser, which also receives both the payment and the advance rows.
                 default:
-                    frm = new RaportFluturasiAlege(UIVersion.MDIP201, UIM.CurrentPlataRow, UIM.CurrentAvansRow);
+                    frm = new RaportFluturasiPOAlege(UIVersion.Ver2_46, Globals.GetStatPlata(), Globals.GetStatAvans());
                     break;
             }
             // Every branch of the switch, the default included, assigns a form, so this check only

@@ -1,13 +1,8 @@
 using EduSal.DataAccessLayer;
-using Microsoft.Office.Interop.Word;
+using WinSal.Resources;
 using Microsoft.Reporting.WinForms;
 using System.Data.SqlServerCe;
 using System.Windows.Forms;
-using NotificationData = HJSnwfng.SOMH.NotificationData;
-using ErrorData = HJSnwfng.SOMH.ErrorData;
-using StagiuData = HJSnwfng.SOMH.StagiuData;
-using DecisionData = HJSnwfng.SOMH.DecisionData;
-using CalendarData = HJSnwfng.SOHP.CalendarData;
 
 namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
 {
@@ -24,9 +19,9 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
         {
             // Each message is read from the localized text table once, so it stays fixed for the
             // life of the process.
-            INVALID_STATPLATA_MESSAGE = StaticText.EDSD_3189;
-            INVALID_STATAVANS_MESSAGE = StaticText.EDSD_3415;
-            INVALID_FLUTURASI_MESSAGE = StaticText.EDSD_3367;
+            INVALID_STATPLATA_MESSAGE = Mesaje.EDSD_3189;
+            INVALID_STATAVANS_MESSAGE = Mesaje.EDSD_3415;
+            INVALID_FLUTURASI_MESSAGE = Mesaje.EDSD_3367;
         }
 
         #endregion

@@ -225,6 +225,36 @@ namespace WinSal.Classes.DataMapper.Global
 			// clause.
 			return sqlConv.ToSqlWhere(columnName, value);
 		}
+
+		/// <summary>
+		/// Descending direction, for filters that end with an ORDER BY on the id.
+		/// </summary>
+		public const string DESC = "DESC";
+
+		/// <summary>
+		/// Filter piece that puts the highest value of this column first; with a top of 1 the
+		/// reader returns the last row of those that match. It must be the last filter.
+		/// </summary>
+		public string ToSqlMax()
+		{
+			return " ORDER BY " + columnName + " " + DESC + " ";
+		}
+
+		/// <summary>
+		/// Condition on the year of this date column, in the form the filters use.
+		/// </summary>
+		public string ToSqlYear(int year)
+		{
+			return " AND DATEPART(YEAR, " + columnName + ") = " + year;
+		}
+
+		/// <summary>
+		/// Condition on the month of this date column, in the form the filters use.
+		/// </summary>
+		public string ToSqlMonth(int month)
+		{
+			return " AND DATEPART(MONTH, " + columnName + ") = " + month;
+		}
 		public SqlCeParameter ToSqlPrameter(string parameterName, object value)
 		{
 			return sqlConv.SqlPrameter(parameterName, value);
@@ -285,6 +315,17 @@ namespace WinSal.Classes.DataMapper.Global
 		public const string INNER_JOIN = "INNER JOIN",
 			LEFT_JOIN = "LEFT JOIN";
 
+		/// <summary>
+		/// Alias of the main table of a reader search (DataAccessReader.PARENT_TABLE_ALIAS).
+		/// </summary>
+		public const string DEFAULT_PARENT_ALIAS = "tbl0";
+
+		/// <summary>
+		/// Aliases the advance-people search gives its person, advance and advance-version joins,
+		/// so that later joins can name them as their parent.
+		/// </summary>
+		public const string joinPAlias = "pers", joinSAValias = "sav", joinSAVValias = "savv";
+
 		private string joinType;
 		private string alias;
 		private string parentAlias;
@@ -295,6 +336,14 @@ namespace WinSal.Classes.DataMapper.Global
 		}
 
 		public string Alias
+		{
+			get { return alias; }
+		}
+
+		/// <summary>
+		/// The alias of this join, as the callers that chain joins name it.
+		/// </summary>
+		public string JoinAlias
 		{
 			get { return alias; }
 		}
@@ -378,7 +427,7 @@ namespace WinSal.Classes.DataMapper.Global
 		/// </summary>
 		public JoinContainer(string joinTableName, string parentColumnName, string joinColumnName, string jType, List<string> additionalParameterizedJoinColumns, List<string> additionalParameterizedJoinColumnsValues, List<Type> additionalParameterizedJoinColumnsTypes)
 		{
-			parentAlias = "";
+			parentAlias = DEFAULT_PARENT_ALIAS;
 			joinColumns = new Dictionary<string, string>();
 			columns = new List<DBColumn>();
             additionalJoinConditionByParameter = new Dictionary<string, string>();
@@ -419,7 +468,7 @@ namespace WinSal.Classes.DataMapper.Global
 		public JoinContainer(string joinTableName, string parentColumnName, string joinColumnName, string jType, 
 			string alias, AdditionalParameterizedJoinContainer addJoinContainer)
 		{
-			parentAlias = "";
+			parentAlias = DEFAULT_PARENT_ALIAS;
 			joinColumns = new Dictionary<string, string>();
 			columns = new List<DBColumn>();
 			additionalJoinConditionByParameter = new Dictionary<string, string>();
@@ -448,7 +497,7 @@ namespace WinSal.Classes.DataMapper.Global
 		}
 		public JoinContainer(string joinTableName, string parentColumnName, string joinColumnName, string jType, string alias)
 		{
-			parentAlias = "";
+			parentAlias = DEFAULT_PARENT_ALIAS;
 			joinColumns = new Dictionary<string, string>();
 			columns = new List<DBColumn>();
             additionalJoinConditionByParameter = new Dictionary<string, string>();

@@ -1,4 +1,5 @@
 using WinSal.Classes.DataMapper.Global;
+using WinSal.Classes;
 
 namespace WinSal.Classes.Core.Nomenclatures.Norma
 {
@@ -13,11 +14,11 @@ namespace WinSal.Classes.Core.Nomenclatures.Norma
         /// </summary>
         public static int GetDefaultSursaNorma()
         {
-            if (SetareGeneralaManager2.GetParametruGenerala()?.IdCategorieScoala == (int)SetareGeneralaCategorieScoala.HotardireInvatamant)
+            if (Globals.GetSetariScoala()?.IdCategorieScoala == (int)SetareGeneralaCategorieScoala.HotardireInvatamant)
             {
                 return (int)EnumSursaNorma.HotararePrivindCadrulDidactic;
             }
-            else if (SetareGeneralaManager2.GetParametruGenerala()?.IdCategorieScoala == (int)SetareGeneralaCategorieScoala.OGnr371)
+            else if (Globals.GetSetariScoala()?.IdCategorieScoala == (int)SetareGeneralaCategorieScoala.OGnr371)
             {
                 return (int)EnumSursaNorma.Legea371;
             }

@@ -190,7 +190,7 @@ namespace WinSal.Classes.Core.OP.Init
 
             // All orders and their lines are saved in one transaction. A failure on any insert
             // rolls back every order from this run.
-            sw = SqlWrapperFactory.NewWrapper();
+            sw = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
             sw.BeginTransaction();
             DataAccess da = new DataAccess(sw);
 

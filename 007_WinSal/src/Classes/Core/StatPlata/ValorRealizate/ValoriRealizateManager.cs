@@ -8,6 +8,7 @@ using Compute.Row.StatPlata;
 using Compute.Sender;
 using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Classes.DataMapper.Global;
+using WinSal.Classes.DataMapper.Taxe;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core.StatePersonal;
@@ -113,7 +114,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
             string query = string.Format(@"select {0} from [{1}] where [{2}] = {3} and [{4}] = {5} and [{6}] > 0",
                 _valoriCols.IndemnizatieFNUASS.ColumnName, _valoriCols.TableName, _valoriCols.IDStatPlata.ColumnName,
                 statPlataId, _valoriCols.IdNomSursaFinantare.ColumnName, idNomSursaFinantare, _valoriCols.IDStatPlataIncadrare.ColumnName);
-            DataAccess da = new DataAccess(DBCommon.CurrentSqlWrapper);
+            DataAccess da = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             decimal ind;
             // Rows[0] assumes the query returns at least one row. When it returns none, an
             // exception is thrown instead of falling back to 0.
@@ -275,7 +276,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
                 {
                     // A principal appointment also fills rows with appointment id 0, that is rows
                     // not tied to a specific appointment of that person.
-                    if (item.TipIncadrare == (int)NomTipIncadrareEnum.Principala)
+                    if (item.TipIncadrare == (int)TipStatPlataDetaliuEnum.IncadrareaPrincipala)
                     {
                         // ToList copies the matching rows first, so ForEach never iterates the
                         // query while rows are being modified.
@@ -307,13 +308,13 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
                 whereConditions.Add(String.Format("[{0}] = {1}", _valoriRealizate.IdNomSursaFinantare.ColumnName, idNomSursaFinantare));
             } 
 
-            var manager = new DataAccessReader<StatPlataDetaliiSursaFinantareRow>(DBCommon.CurrentSqlWrapper);
+            var manager = new DataAccessReader<StatPlataDetaliiSursaFinantareRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // Only the id column is named, and the reader fills the rest of each row. The merge
             // steps below then add the appointment, contribution and person data.
             var res = manager.Search(_valoriRealizate, null, whereConditions, columns);
 
             List<StatPlataDetaliiRow> incadrari = new StatePlataIncadrariManager().SearchWithNoJoin(null, statPlataId, null,
-                TipStatPlataDetaliuEnum.Incadrari);
+                TipStatPlataDetaliuEnum.AltaIncadrarePlata);
             List<StatPlataDetaliiRow> contributii = new StatPlataContributiiManager().Search(null, statPlataId);
             List<PersoaneRow> angajati = new PersoaneManager().SearchByStatPersonal(statPersonalId, null, null);
 
@@ -347,7 +348,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
 
             List<JoinContainer> joinSursaFinantare = new List<JoinContainer>();
             joinSursaFinantare.Add(new JoinContainer(_pers.TableName, parentColName, joinColName,
-                "INNER JOIN", _valoriRealizate.AliasName));
+                "INNER JOIN", _valoriRealizate.TableName));
             joinSursaFinantare[0].AddSelectColumn(_pers.TipIncadrare);
             joinSursaFinantare[0].AddSelectColumn(_pers.IDNomCategorieAngajare);
             joinSursaFinantare[0].AddSelectColumn(_pers.TotalDrepturiPlataCuOra);
@@ -368,14 +369,14 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
             JoinContainer nomFunctieContainer = new JoinContainer(_nomFunctieSchema.TableName,
                 _pers.IDNomFunctie.ColumnName, _nomFunctieSchema.IDNomFunctie.ColumnName, "INNER JOIN");
             nomFunctieContainer.AddSelectColumn(_nomFunctieSchema.NomFunctieValue);
-            nomFunctieContainer.ParentAlias = _valoriRealizate.AliasName;
+            nomFunctieContainer.ParentAlias = _valoriRealizate.TableName;
             joinSursaFinantare.Add(nomFunctieContainer);
             //FUNCTII RK SCHEMA
             NomSalariuGrilaNedidacticSchema _nomSalNeDidSchema = new NomSalariuGrilaNedidacticSchema();
             JoinContainer nomSalNeDidContainer = new JoinContainer(_nomSalNeDidSchema.TableName,
                 _pers.IDNomFunctie.ColumnName, _nomSalNeDidSchema.IDNomSalariuGrilaNedidactic.ColumnName, "INNER JOIN");
             nomSalNeDidContainer.AddSelectColumn(_nomSalNeDidSchema.NomFunctie);
-            nomSalNeDidContainer.ParentAlias = _valoriRealizate.AliasName;
+            nomSalNeDidContainer.ParentAlias = _valoriRealizate.TableName;
             joinSursaFinantare.Add(nomSalNeDidContainer);
 
             NomCategorieInvatamantSchema _natinvSchema = new NomCategorieInvatamantSchema();
@@ -463,7 +464,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
                 joinContainer = new List<JoinContainer>();
                 joinContainer.Add(
                     new JoinContainer(_persoaneSchema.TableName, _valoriRealizate.IDPersoana.ColumnName,
-                    _persoaneSchema.IDPersoana.ColumnName, "Inner", _valoriRealizate.AliasName));
+                    _persoaneSchema.IDPersoana.ColumnName, "Inner", _valoriRealizate.TableName));
 
                 // Single quotes are doubled so that an employee code containing a quote stays
                 // inside the SQL string literal.
@@ -475,7 +476,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
                 // going through the person join.
                 whereConditions.Add("[" + _valoriRealizate.IDPersoana.ColumnName + "]" + " = " + idPersoana.Value);
             }
-            var manager = new DataAccessReader<StatPlataDetaliiRow>(DBCommon.CurrentSqlWrapper);
+            var manager = new DataAccessReader<StatPlataDetaliiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return manager.Search(_valoriRealizate, joinContainer, whereConditions, null);
         }
 
@@ -492,7 +493,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
             {
                 whereConditions.Add("[" + _valoriRealizate.IDPersoana.ColumnName + "]" + " = " + idPersoana.Value);
             }
-            var manager = new DataAccessReader<StatPlataDetaliiSursaFinantareRow>(DBCommon.CurrentSqlWrapper);
+            var manager = new DataAccessReader<StatPlataDetaliiSursaFinantareRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return manager.Search(_valoriRealizate, whereConditions);
         }
 
@@ -1028,7 +1029,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
             List<JoinContainer> _container = new List<JoinContainer>();
             JoinContainer _contrib = new JoinContainer(_contributiiSchema.TableName,
                 _valoriRealizate.IDStatPlataValoriRealizate.ColumnName,
-                _contributiiSchema.IDStatPlataValoriRealizate.ColumnName, "Inner", _contributiiSchema.AliasName);
+                _contributiiSchema.IDStatPlataValoriRealizate.ColumnName, "Inner", _contributiiSchema.TableName);
 
             _contrib.AddSelectColumn(_contributiiSchema.Impozit);
             _contrib.AddSelectColumn(_contributiiSchema.VenitBC);
@@ -1038,7 +1039,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
             _container.Add(_contrib);
 
             JoinContainer _pers = new JoinContainer(_persoaneSchema.TableName,
-                _valoriRealizate.IDPersoana.ColumnName, _persoaneSchema.IDPersoana.ColumnName, "Inner", _persoaneSchema.AliasName);
+                _valoriRealizate.IDPersoana.ColumnName, _persoaneSchema.IDPersoana.ColumnName, "Inner", _persoaneSchema.TableName);
 
             _pers.AddSelectColumn(_persoaneSchema.Nume);
             _pers.AddSelectColumn(_persoaneSchema.Prenume);
@@ -1051,18 +1052,18 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
             _container.Add(_pers);
 
             JoinContainer _stat = new JoinContainer(_statPersonal.TableName,
-                _persoaneSchema.IDStatPersonal.ColumnName, _statPersonal.IdStatPersonal.ColumnName, "Inner", _statPersonal.AliasName);
+                _persoaneSchema.IDStatPersonal.ColumnName, _statPersonal.IdStatPersonal.ColumnName, "Inner", _statPersonal.TableName);
 
             _stat.AddSelectColumn(_statPersonal.LunaAn);
             // The staff statement hangs from the person alias, not from the realised-values table.
-            _stat.ParentAlias = _persoaneSchema.AliasName;
+            _stat.ParentAlias = _persoaneSchema.TableName;
 
             _container.Add(_stat);
             
             // The details join is keyed on person only. The condition that ties the pay statement
             // is added to the where list below, so the join is not multiplied across statements.
             JoinContainer _detPlatas = new JoinContainer(_statPlataDetalii.TableName,
-                _statPlataDetalii.IDPersoana.ColumnName, _valoriRealizate.IDPersoana.ColumnName, "Inner", _statPlataDetalii.AliasName);
+                _statPlataDetalii.IDPersoana.ColumnName, _valoriRealizate.IDPersoana.ColumnName, "Inner", _statPlataDetalii.TableName);
 
             _detPlatas.AddSelectColumn(_statPlataDetalii.RegularizareImpozit);
             _detPlatas.AddSelectColumn(_statPlataDetalii.VenitBrutDinSalarii);
@@ -1076,13 +1077,13 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
             // yearly totals.
             conditions.Add("[" + _valoriRealizate.IdNomSursaFinantare.ColumnName + "] is not null");
             conditions.Add("[" + _valoriRealizate.IDStatPlataIncadrare.ColumnName + "] is not null");
-            conditions.Add("[" + _contributiiSchema.AliasName + "].[" + _contributiiSchema.IdNomSursaFinantare.ColumnName + "] is not null");
+            conditions.Add("[" + _contributiiSchema.TableName + "].[" + _contributiiSchema.IdNomSursaFinantare.ColumnName + "] is not null");
             conditions.Add("[" + _statPlataDetalii.IDStatPlata.ColumnName + "] = [" + _valoriRealizate.IDStatPlata.ColumnName + "]");
             // The year is compared straight against the staff statement's month-year column, so
             // its stored format must match an integer year.
             conditions.Add("[" + _statPersonal.TableName + "]." + _statPersonal.LunaAn.ColumnName + "=" + an);
 
-            var manager = new DataAccessReader<StatPlataDetaliiSursaFinantareRow>(DBCommon.CurrentSqlWrapper);
+            var manager = new DataAccessReader<StatPlataDetaliiSursaFinantareRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<StatPlataDetaliiSursaFinantareRow> res = manager.Search(_valoriRealizate,
                 _container, conditions, null);
 
@@ -1102,7 +1103,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
         {
             // The current wrapper is cast to the CE wrapper, so this throws when the session uses
             // another wrapper type.
-            return SearchWithIncadrareaPrincipala((SqlCEWrapper)DBCommon.CurrentSqlWrapper,
+            return SearchWithIncadrareaPrincipala((SqlCEWrapper)WinSal.Classes.Database.DatabaseHelper.GetWrapper(),
               statPlataId, idNomSursaFinantare, persoanaGuid);
         }
 

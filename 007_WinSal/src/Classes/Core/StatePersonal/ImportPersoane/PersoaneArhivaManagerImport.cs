@@ -27,7 +27,7 @@ namespace WinSal.Classes.Core.StatePersonal.ImportPersoane
 		public PersoaneArhivaManagerImport ( StatePersonalRow statPersonal )
 		: base(statPersonal)
 		{
-			zANS2WqReQHdO3DjOUW.bU4X21qSkRrmnjLmN9Y.cNi1GqWzY3RSB();
+			WinSal.Classes.Core.SystemParameters.AssemblyDynamic.Load();
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		protected override void ActivatePerson ( PersoanaContainer person , DataAccess _SourceDataAccess )

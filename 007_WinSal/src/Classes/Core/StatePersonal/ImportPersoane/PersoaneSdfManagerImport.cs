@@ -47,7 +47,7 @@ namespace WinSal.Classes.Core.StatePersonal.ImportPersoane
 		public PersoaneSdfManagerImport ( ExternalSdfManager source , StatePersonalRow statPersonal )
 		: base(statPersonal)
 		{
-			zANS2WqReQHdO3DjOUW.bU4X21qSkRrmnjLmN9Y.cNi1GqWzY3RSB();
+			WinSal.Classes.Core.SystemParameters.AssemblyDynamic.Load();
 			_Adrese = new List < AdresaRow >();
 			_ActeIdentitate = new List < ActIdentitateRow >();
 			_Calificari = new List < IstoricCMRow >();

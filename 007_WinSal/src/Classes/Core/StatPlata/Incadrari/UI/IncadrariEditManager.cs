@@ -603,7 +603,7 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
 
             // For support teachers and technical staff, the union-leader flag decides whether a
             // relief load is allowed. That flag must not be null for those categories.
-            var EsteProf = detRow.IDNomCategorieAngajare == (int)CategorieAngajareEnum.ProfesorSuport || detRow.IDNomCategorieAngajare == (int)CategorieAngajareEnum.PersTehnic ? detRow.LiderSindicatOMed.Value : false;
+            var EsteProf = detRow.IDNomCategorieAngajare == CategorieAngajare.Auxiliar || detRow.IDNomCategorieAngajare == CategorieAngajare.AuxiliarTORVAVIK ? detRow.LiderSindicatOMed.Value : false;
             if (detRow.NormaCumul < 0 || detRow.NormaCumul > 1)
             {
                 returnResult["NormaCumul"] = WinSal.Resources.Mesaje.EDSD_0204;
@@ -618,11 +618,11 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
             {
                 returnResult["NormaDegrevare"] = WinSal.Resources.Mesaje.EDSD_3410;
             }
-            else if (detRow.NormaDegrevare > 0 && detRow.IDNomCategorieAngajare != (int)CategorieAngajareEnum.ProfesorPredare && !EsteProf)
+            else if (detRow.NormaDegrevare > 0 && detRow.IDNomCategorieAngajare != CategorieAngajare.Didactic && !EsteProf)
             {
                 returnResult["NormaDegrevare"] = WinSal.Resources.Mesaje.EDSD_0184;
             }
-            else if (detRow.NormaDegrevare > 0 && detRow.IDNomCategorieAngajare == (int)CategorieAngajareEnum.ProfesorPredare && Globals.TipUnitate == ComputeSalary_2_11.UnitateCJRAE
+            else if (detRow.NormaDegrevare > 0 && detRow.IDNomCategorieAngajare == CategorieAngajare.Didactic && Globals.TipUnitate == ComputeSalary_2_11.UnitateCJRAE
                     && (string.IsNullOrEmpty(detRow.DocNumireNrContract) || !detRow.DocNumireDataContract.HasValue))
             {
                 returnResult["NormaDegrevare"] = WinSal.Resources.Mesaje.EDSD_6438;
@@ -638,10 +638,10 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
                 returnResult["NormaPlataCuOraMinoritati"] = WinSal.Resources.Mesaje.EDSD_3016;
             }
             else if (detRow.NormaPlataCuOra + detRow.NormaPlataCuOraMinoritati > 0 && (
-            detRow.IDNomCategorieAngajare == (int)CategorieAngajareEnum.ProfesorSuport ||
-            detRow.IDNomCategorieAngajare == (int)CategorieAngajareEnum.PersArdidactic ||
-            detRow.IDNomCategorieAngajare == (int)CategorieAngajareEnum.PersNeardidactic ||
-            detRow.IDNomCategorieAngajare == (int)CategorieAngajareEnum.PersTehnic))
+            detRow.IDNomCategorieAngajare == CategorieAngajare.Auxiliar ||
+            detRow.IDNomCategorieAngajare == CategorieAngajare.NedidacticTORVAVIK ||
+            detRow.IDNomCategorieAngajare == CategorieAngajare.Nedidactic ||
+            detRow.IDNomCategorieAngajare == CategorieAngajare.AuxiliarTORVAVIK))
             {
                 returnResult["NormaPlataCuOra"] = WinSal.Resources.Mesaje.EDSD_0183;
             }
@@ -787,7 +787,7 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
                 string eroareMsg = "La norma cumul nu se poate adauga si plata cu ora";
                 returnResult["NormaCumul"] = returnResult["NormaPlataCuOra"] = eroareMsg;
             }
-            else if ((int)Globals.GetUIVersion() < 77 && detRow.NormaCumul > 0 && detRow.IDNomCategorieAngajare == (int)CategorieAngajareEnum.ProfesorPredare)
+            else if ((int)Globals.GetUIVersion() < 77 && detRow.NormaCumul > 0 && detRow.IDNomCategorieAngajare == CategorieAngajare.Didactic)
             {
                 string eroareMsg = WinSal.Resources.Mesaje.EDSD_1072;
                 returnResult["NormaCumul"] = eroareMsg;
@@ -795,7 +795,7 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
 
             // Teaching staff who hold a leadership function other than 1 may not have hourly
             // loads.
-            if (detRow.IDNomCategorieAngajare == (int)CategorieAngajareEnum.ProfesorPredare)
+            if (detRow.IDNomCategorieAngajare == CategorieAngajare.Didactic)
                 if (detRow.IdNomFunctieConducere != null)
                     if (detRow.IdNomFunctieConducere != 1 && detRow.NormaPlataCuOra + detRow.NormaPlataCuOraMinoritati > 0)
                     {
@@ -953,7 +953,7 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
                 returnResult["NumarOrePlataCuOra"] = WinSal.Resources.Mesaje.EDSD_0194;
             }
 
-            if (detRow.IDNomCategorieAngajare == (int)CategorieAngajareEnum.ProfesorPredare && detRow.IdNomFunctieConducere != null)
+            if (detRow.IDNomCategorieAngajare == CategorieAngajare.Didactic && detRow.IdNomFunctieConducere != null)
             {
                 if (detRow.IdNomFunctieConducere != 1 && (detRow.NumarOrePlataCuOra + detRow.NumarOrePlataCuOraMinoritati + detRow.NumarOrePlataCuOraSuplimentare) > 0
                     && detRow.IndemnizatieConducerePr != null && detRow.IndemnizatieConducerePr > 0)

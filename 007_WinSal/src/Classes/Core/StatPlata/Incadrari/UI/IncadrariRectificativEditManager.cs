@@ -36,7 +36,7 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
         }
 
         #region Protected
-        protected override void DeletePontaj(int incadrareId, WinSalUtils.DataAccess dAcess)
+        protected override void DeletePontaj(int incadrareId, DataAccess dAcess)
         {
             new PontajManager().DeleteByIncadare(incadrareId, dAcess);
         }
@@ -78,7 +78,7 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
         /// NormaCumul and the post guid are refreshed before every save, so the timesheet follows
         /// the last edit of the post.
         /// </summary>
-        protected override void SavePontaj(WinSalUtils.DataAccess dAcess)
+        protected override void SavePontaj(DataAccess dAcess)
         {
             Incadrarea.Pontaj.NormaCumul = Incadrarea.NormaCumul;
             Incadrarea.Pontaj.IncadrareGuid = Incadrarea.IncadrareGuid;
@@ -94,7 +94,7 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
                 new PontajManager().Update(Incadrarea.Pontaj, dAcess);
 
                 // Keeps the copy held by the master editor in line with the saved cumulative norm.
-                PontajRow masterPontaj = ((IncadrariManagerHolder)MasterEditManager).FindPontaj(Incadrarea.Pontaj.IdPontaj);
+                PontajRow masterPontaj = ((WinSal.Classes.Core.StatPlata.Detalii.StatPlataDetaliiEditManager)MasterEditManager).FindPontaj(Incadrarea.Pontaj.IdPontaj);
                 if (masterPontaj != null)
                 {
                     masterPontaj.NormaCumul = Incadrarea.NormaCumul;

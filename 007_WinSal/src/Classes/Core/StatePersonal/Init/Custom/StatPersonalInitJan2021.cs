@@ -36,7 +36,7 @@ namespace WinSal.Classes.Core.StatePersonal.Init.Custom
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public StatPersonalInitJan2021 ( )
 		{
-			zANS2WqReQHdO3DjOUW.bU4X21qSkRrmnjLmN9Y.cNi1GqWzY3RSB();
+			WinSal.Classes.Core.SystemParameters.AssemblyDynamic.Load();
 		}
 	}
 }

@@ -83,7 +83,7 @@ namespace WinSal.Forms.MainFrame._04.Setari.SetariBanca.PresentationLogic {
 			}
 			catch (Exception ex) {
 				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, "Eroare!", new Exception("A aparut o eroare", ex));
-				Util.LogMessage(ex);
+				WinSalUtils.Util.LogMessage(ex);
 			}
 		}
 
@@ -100,7 +100,7 @@ namespace WinSal.Forms.MainFrame._04.Setari.SetariBanca.PresentationLogic {
 			}
 			catch (Exception ex) {
 				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, "Eroare!", new Exception("A aparut o eroare", ex));
-				Util.LogMessage(ex);
+				WinSalUtils.Util.LogMessage(ex);
 			}
 		}
 
@@ -242,7 +242,7 @@ namespace WinSal.Forms.MainFrame._04.Setari.SetariBanca.PresentationLogic {
 			}
 			catch (Exception exception) {
 				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, "Eroare!", new Exception("A aparut o eroare", exception));
-				Util.LogMessage(exception);
+				WinSalUtils.Util.LogMessage(exception);
 				return false;
 			}
 		}

@@ -6,7 +6,6 @@ using WinSal.Forms.MainFrame._04.Setari.SetariBanca.PresentationLogic;
 
 using WinSal.Properties;
 
-using WinSal.Utils;
 
 
 
