@@ -24,7 +24,16 @@ public enum TipStatPlataDetaliuEnum { IncadrareaPrincipalaPersonal = 1, Incadrar
     // Other names callers give the same stored TipIncadrare values (1 = main post on the staff list, 2 = main post on a
     // pay sheet, 3 = other post on the staff list, 4 = other post on a pay sheet; the post editors store their own type).
     Pontaj = IncadrareaPrincipalaPersonal, Incadrare = AltaIncadrarePersonal, Plurare = AltaIncadrarePersonal, StatPersonal = AltaIncadrarePersonal,
-    Executie = AltaIncadrarePersonal, Indemn_Cond = AltaIncadrarePersonal, StatPlata = AltaIncadrarePlata, NormaDidactica = AltaIncadrarePlata }
+    Executie = AltaIncadrarePersonal, Indemn_Cond = AltaIncadrarePersonal, StatPlata = AltaIncadrarePlata, NormaDidactica = AltaIncadrarePlata,
+    // The totals manager's four kinds: the main post and the other posts of the staff list write the person's totals,
+    // those of a pay sheet write the sheet's totals.
+    StatPlataIncadrare = IncadrareaPrincipalaPersonal, INCADRARE = IncadrareaPrincipalaPersonal, OreSuplimentarePlata = IncadrareaPrincipala,
+    IncadrareReal = IncadrareaPrincipala, Rectificativ = IncadrareaPrincipala, StatInCurs = AltaIncadrarePersonal, IncadrareStatPersonal = AltaIncadrarePersonal,
+    ActFisaDePost = AltaIncadrarePersonal, OrePlusPlata = AltaIncadrarePlata, Plata = AltaIncadrarePlata,
+    // Read by staff list id (or the person editor's post list): the staff list's other posts; read by pay sheet id beside
+    // the sheet's main details ("contracts"): the sheet's other posts.
+    OBIECT_INCADRARE = AltaIncadrarePersonal, Disponibilizati = AltaIncadrarePersonal, PlataNeta = AltaIncadrarePersonal,
+    PLATA_ANGAJAT = AltaIncadrarePlata, Lucratori = AltaIncadrarePlata }
 
 /// <summary>
 /// The explicit numbers do not follow declaration order or any single range per group. Gymnasium

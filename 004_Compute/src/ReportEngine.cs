@@ -18,6 +18,21 @@ namespace Compute
         public const string PLANIFICARE_CO_AN_SCOLAR = "PlanifiacreCOAnScolar";
         public const string PLANIFICARE_CO_AN_CALEND = "PlanifiacreCOAnCalend";
 
+        // Report keys the 007 report screens name through ReportEngine. RecapitulatieTaxe is the literal
+        // RaportRecapitulatieTaxeSursaFinantare passes for the same layout; the other two are given by
+        // nothing, so their value is their own name (as the report name holders, reports.md).
+        public const string STAT_PLATA_RESPONSE_2007 = "STAT_PLATA_RESPONSE_2007";
+
+        public static class Key
+        {
+            public const string RecapitulatieTaxe = "RecapitulatieTaxe";
+        }
+
+        public static class PersoaneInIntretinere
+        {
+            public const string KEY_PRINT = "KEY_PRINT";
+        }
+
         public static Dictionary<string, string> ReportKeys { get; private set; }
 
         /// <summary>
@@ -307,15 +322,15 @@ namespace Compute
             DataRow[] rows = dtStatPlata.Select("", sort);
             DataTable dtres = new DataTable();
 
-            // The source table needs an NrCrt column. Every column also needs a bool "CSV"
-            // extended property. A column without that property throws when its null value is cast
+            // The source table needs an NrCrt column. Every column also needs a bool "csv"
+            // (ComputeUtil.CSVProp, what AddDataColumn stores) extended property. A column without that property throws when its null value is cast
             // to bool.
             foreach (DataColumn column in dtStatPlata.Columns)
             {
                 // Caption is passed in the position that CreateDataTable fills with
                 // ExcelExportName, so the export name carries through only if AddDataColumn stored
                 // it as the caption.
-                ComputeUtil.AddDataColumn(ref dtres, column.ColumnName, column.Caption, column.DataType, (bool)column.ExtendedProperties["CSV"]);
+                ComputeUtil.AddDataColumn(ref dtres, column.ColumnName, column.Caption, column.DataType, (bool)column.ExtendedProperties[ComputeUtil.CSVProp]);
             }
 
             int contor = 1;

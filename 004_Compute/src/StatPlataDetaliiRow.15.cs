@@ -167,7 +167,7 @@ namespace Compute
         /// <summary>
         /// Warning categories; _None is the default value of the enum.
         /// </summary>
-        public enum Avertizare { _None, Sindicat, PensieFacultativa };
+        public enum Avertizare { _None, Sindicat, PensieFacultativa, MarcaJudetPreluareasGresita, MarcaDiferitadeIntegrationKey };
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public Avertizare IncadrareAtentionare()

@@ -16,6 +16,20 @@ namespace Compute
     {
         public const string DSK_OLD_TABLE_NAME = "Edusal_UserFormValues";
 
+        /// <summary>
+        /// Suffixes of the extra columns of a form field (F{id} + suffix), as DataUpdater_2_00_05 adds them.
+        /// </summary>
+        public const string VALUE_IBAN_SUFIX = "_CONT";
+        public const string VALUE_TIPCOM_SUFIX = "_CF";
+        public const string VALUE_CODCOM_SUFIX = "_CFID";
+        public const string VALUE_SDV_SUFIX = "_TO";
+        public const string VALUE_NOM_SUFIX = "_TEXT";
+        public const string VALUE_SELECTOR_SUMA_SUFIX = "_CHKSUMFIX";
+        public const string VALUE_SELECTOR_PROCENT_SUFIX = "_CHKPROC";
+        public const string VALUE_CANTITATE_SUFIX = "_PRBC";
+        public const string VALUE_SUMA_SUFIX = "_COTIZ";
+        public const string VALUE_PROCENT_SUFIX = "_BC";
+
         private int? statPlataId;
         private decimal? decimalValue;
         private bool? readOnly;

@@ -164,10 +164,10 @@ namespace WinSal
         /// </summary>
         public override void OnReportLoadParameters()
         {
-            string s1 = !string.IsNullOrEmpty(WinSal.Classes.Core.Config.Core.ConfigsManager.getInstance().DenumireScoala) ? WinSal.Classes.Core.Config.Core.ConfigsManager.getInstance().DenumireScoala : string.Empty;
-            string s2 = !string.IsNullOrEmpty(WinSal.Classes.Core.Config.Core.ConfigsManager.getInstance().AdresaSediuSocial) ? WinSal.Classes.Core.Config.Core.ConfigsManager.getInstance().AdresaSediuSocial : string.Empty;
-            string s3 = !string.IsNullOrEmpty(WinSal.Classes.Core.Config.Core.ConfigsManager.getInstance().CodScoala) ? WinSal.Classes.Core.Config.Core.ConfigsManager.getInstance().CodScoala : string.Empty;
-            string codFiscal = WinSal.Classes.Core.Config.Core.ConfigsManager.getInstance().CodFiscal;
+            string s1 = !string.IsNullOrEmpty(WinSal.Classes.Globals.GetSetariScoala().DenumireScoala) ? WinSal.Classes.Globals.GetSetariScoala().DenumireScoala : string.Empty;
+            string s2 = !string.IsNullOrEmpty(WinSal.Classes.Globals.GetSetariScoala().AdresaSediuSocial) ? WinSal.Classes.Globals.GetSetariScoala().AdresaSediuSocial : string.Empty;
+            string s3 = !string.IsNullOrEmpty(WinSal.Classes.Globals.GetSetariScoala().CodScoala) ? WinSal.Classes.Globals.GetSetariScoala().CodScoala : string.Empty;
+            string codFiscal = WinSal.Classes.Globals.GetSetariScoala().CodFiscal;
             string statusTextFromStatus = StatusText.GetTextFromStatus(0);
             // External images stay enabled so the layout can show pictures that are not embedded
             // in it.

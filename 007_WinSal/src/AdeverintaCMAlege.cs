@@ -466,7 +466,7 @@ namespace WinSal
 
             /// Se adauga in lista "persoaneCM", persoanele transmise catre interfata grafica (nume si prenume)
             /// Si se salveaza in listboxul "CheckedListBoxPersoane"
-            this.PersoaneRapoarte = mapper.LoadPersoane(GlobalSingleton.GetStatCurent().IdStatPersonal, radNume, radPrenume, null, columns, PersoaneSchema.LoadType.Partial);
+            this.PersoaneRapoarte = mapper.LoadPersoane(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, radNume, radPrenume, null, columns, PersoaneSchema.LoadType.Partial);
 
             foreach (PersoaneRow rand in this.PersoaneRapoarte)
             {
@@ -495,7 +495,7 @@ namespace WinSal
             TipuriCMManager manager = new TipuriCMManager();
 
             // When there is no current staff list, the month-year argument is passed as null.
-            foreach (Compute.TipuriCMRow row in manager.Search((string)null, GlobalSingleton.GetStatCurent()?.LunaAn))
+            foreach (Compute.TipuriCMRow row in manager.Search((string)null, WinSal.Classes.Globals.GetStatPersonal()?.LunaAn))
             {
                 // Only active leave types are listed, and each starts ticked, matching Select all
                 // CM being checked in the designer.

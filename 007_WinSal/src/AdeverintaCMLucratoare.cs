@@ -178,10 +178,10 @@ namespace WinSal
         {
 
 
-            string scoalaNume = !string.IsNullOrEmpty(Params.Config.DenumireScoala) ? Params.Config.DenumireScoala : string.Empty;
-            string scoalaSediu = !string.IsNullOrEmpty(Params.Config.AdresaSediuSocial) ? Params.Config.AdresaSediuSocial : string.Empty;
-            string scoalaCUI = !string.IsNullOrEmpty(Params.Config.CodScoala) ? Params.Config.CodScoala : string.Empty;
-            string scoalaCIF = Params.Config.CodFiscal;
+            string scoalaNume = !string.IsNullOrEmpty(WinSal.Classes.Globals.GetSetariScoala().DenumireScoala) ? WinSal.Classes.Globals.GetSetariScoala().DenumireScoala : string.Empty;
+            string scoalaSediu = !string.IsNullOrEmpty(WinSal.Classes.Globals.GetSetariScoala().AdresaSediuSocial) ? WinSal.Classes.Globals.GetSetariScoala().AdresaSediuSocial : string.Empty;
+            string scoalaCUI = !string.IsNullOrEmpty(WinSal.Classes.Globals.GetSetariScoala().CodScoala) ? WinSal.Classes.Globals.GetSetariScoala().CodScoala : string.Empty;
+            string scoalaCIF = WinSal.Classes.Globals.GetSetariScoala().CodFiscal;
             string statuspdfFormText = Compute.StatusText.GetTextFromStatus(0);
             // Lets the RDLC load images from outside the report, such as a logo referenced by
             // path.

@@ -154,10 +154,10 @@ namespace WinSal
         /// </summary>
         public override void OnReportLoadParameters()
         {
-            string scoalaNume = !string.IsNullOrEmpty(Params.Config.DenumireScoala) ? Params.Config.DenumireScoala : string.Empty;
-            string scoalaSediu = !string.IsNullOrEmpty(Params.Config.AdresaSediuSocial) ? Params.Config.AdresaSediuSocial : string.Empty;
-            string scoalaCUI = Params.Config.CodScoala;
-            string scoalaCIF = Params.Config.CodFiscal;
+            string scoalaNume = !string.IsNullOrEmpty(WinSal.Classes.Globals.GetSetariScoala().DenumireScoala) ? WinSal.Classes.Globals.GetSetariScoala().DenumireScoala : string.Empty;
+            string scoalaSediu = !string.IsNullOrEmpty(WinSal.Classes.Globals.GetSetariScoala().AdresaSediuSocial) ? WinSal.Classes.Globals.GetSetariScoala().AdresaSediuSocial : string.Empty;
+            string scoalaCUI = WinSal.Classes.Globals.GetSetariScoala().CodScoala;
+            string scoalaCIF = WinSal.Classes.Globals.GetSetariScoala().CodFiscal;
 
             ReportViewerRaport.LocalReport.EnableExternalImages = true;
             ReportViewerRaport.LocalReport.SetParameters(new ReportParameter[]

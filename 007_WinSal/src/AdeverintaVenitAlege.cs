@@ -28,16 +28,16 @@ namespace WinSal
             // When Stare is 5 the current month LunaAn is the default and the latest month that
             // can be chosen; otherwise the period defaults to the previous month and no maximum is
             // set.
-            if(Settings.Default.ConfigPlus().Stare == 5)
+            if(WinSal.Classes.Globals.GetStatPersonal().Stare == 5)
             {
-                dateTimeFrom.Value = Settings.Default.ConfigPlus().LunaAn;
-                dateTimePickerToAdev.MaxDate = Settings.Default.ConfigPlus().LunaAn;
-                dateTimePickerToAdev.Value = Settings.Default.ConfigPlus().LunaAn;
+                dateTimeFrom.Value = WinSal.Classes.Globals.GetStatPersonal().LunaAn;
+                dateTimePickerToAdev.MaxDate = WinSal.Classes.Globals.GetStatPersonal().LunaAn;
+                dateTimePickerToAdev.Value = WinSal.Classes.Globals.GetStatPersonal().LunaAn;
             }
             else
             {
-                dateTimeFrom.Value = Settings.Default.ConfigPlus().LunaAn.AddMonths(-1);
-                dateTimePickerToAdev.Value = Settings.Default.ConfigPlus().LunaAn.AddMonths(-1);
+                dateTimeFrom.Value = WinSal.Classes.Globals.GetStatPersonal().LunaAn.AddMonths(-1);
+                dateTimePickerToAdev.Value = WinSal.Classes.Globals.GetStatPersonal().LunaAn.AddMonths(-1);
             }
         }
 

@@ -46,9 +46,9 @@ namespace WinSal
         public override void OnReportLoadParameters()
         {
             // A null or empty school name is sent as an empty string.
-            string p = (!string.IsNullOrEmpty(SessionInfo.GetUnitate().DenumireScoala)) ? SessionInfo.GetUnitate().DenumireScoala : string.Empty;
-            string p2 = SessionInfo.GetScoala().CodScoala;
-            string p3 = SessionInfo.GetUnitate().CodFiscal;
+            string p = (!string.IsNullOrEmpty(WinSal.Classes.Globals.GetSetariScoala().DenumireScoala)) ? WinSal.Classes.Globals.GetSetariScoala().DenumireScoala : string.Empty;
+            string p2 = WinSal.Classes.Globals.GetSetariScoala().CodScoala;
+            string p3 = WinSal.Classes.Globals.GetSetariScoala().CodFiscal;
             string p4 = StatusText.GetTextFromStatus(0);
             // External images must be enabled before the report can show images referenced from
             // outside it.

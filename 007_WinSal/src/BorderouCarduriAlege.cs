@@ -53,9 +53,9 @@ namespace WinSal
             base.OnBeforeLoad();
 
             ComboBoxAvansuriPeLuna.Items.Clear();
-            if (WinSal.Classes.Core.Security.CurrentUser.RegularEmployee != null)
+            if (WinSal.Classes.Globals.GetStatPersonal() != null)
             {
-                StatAvansUIManager.FillAvansuriClosedPeLuna(ref ComboBoxAvansuriPeLuna, WinSal.Classes.Core.Security.CurrentUser.RegularEmployee.IdStatPersonal);
+                StatAvansUIManager.FillAvansuriClosedPeLuna(ref ComboBoxAvansuriPeLuna, WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal);
                 if (ComboBoxAvansuriPeLuna.Items.Count > 0)
                 {
                     // The last advance month in the list is preselected.
@@ -66,9 +66,9 @@ namespace WinSal
                 else{ComboBoxAvansuriPeLuna.Enabled = false;}
             }
 
-            // Without a regular employee only the advance option is possible, so it is forced on
+            // Without a current staff statement only the advance option is possible, so it is forced on
             // and locked.
-            if (WinSal.Classes.Core.Security.CurrentUser.RegularEmployee == null)
+            if (WinSal.Classes.Globals.GetStatPersonal() == null)
             {
                 radioButtonDeclaratie.Checked = true;
                 radioButtonDeclaratie.Enabled = false;
@@ -303,7 +303,7 @@ namespace WinSal
             _AllBancis.Clear();
             checkedListBoxBanci.Items.Clear();
 
-            _AllBancis = new NomBanciManager().SearchCarduriPreferintialeLuna(WinSal.Classes.Core.Security.CurrentUser.RegularEmployee.IdStatPersonal);
+            _AllBancis = new NomBanciManager().SearchCarduriPreferintialeLuna(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal);
             foreach (NomBanciRow elem in _AllBancis)
             {
                 checkedListBoxBanci.Items.Add(elem.NumeBanca);
@@ -313,11 +313,11 @@ namespace WinSal
         {
             checkedListBoxSurseFinantare.Items.Clear();
             // All available sources and levels start checked.
-            foreach (NomSursaFinantareRow item in WinSal.Classes.Core.Security.CurrentUser.SurseFinancareAvailable)
+            foreach (NomSursaFinantareRow item in WinSal.Classes.Globals.GetSurseFinantare())
                 checkedListBoxSurseFinantare.Items.Add(item, true);
 
             checkedListBoxNivelInvatamant.Items.Clear();
-            foreach (NomCategorieInvatamantRow item in WinSal.Classes.Core.Security.CurrentUser.CategoriiInvatamantAvailable)
+            foreach (NomCategorieInvatamantRow item in WinSal.Classes.Globals.GetCategoriiInvatamantList())
                 checkedListBoxNivelInvatamant.Items.Add(item, true);
         }
         private bool DataSource(out List<ExportTemplateFieldRow> coloane, out List<int> banci, out DataTable dtColNames
@@ -385,7 +385,7 @@ namespace WinSal
 
             // The payment date goes into a static on FrmFisiereBanci, so it must be set before the
             // report is built.
-            FrmFisiereBanci.DataPlatii = dateTimePickerDataPlatii.Value;
+            WinSal.Forms.FrmFisiereBanci.DataPlatii = dateTimePickerDataPlatii.Value;
             banci = new List<int>();
             for (int i = 0; i < checkedListBoxBanci.Items.Count; i++)
             {

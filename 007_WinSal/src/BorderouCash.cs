@@ -127,11 +127,11 @@ namespace WinSal
 		
 		public override void OnReportLoadParameters()
 		{
-			string numeScoala = (!string.IsNullOrEmpty(GlobalSession.UnitConfiguration().DenumireScoala)) ? GlobalSession.UnitConfiguration().DenumireScoala : string.Empty;
+			string numeScoala = (!string.IsNullOrEmpty(WinSal.Classes.Globals.GetSetariScoala().DenumireScoala)) ? WinSal.Classes.Globals.GetSetariScoala().DenumireScoala : string.Empty;
 
-			string codSiruta = GlobalSession.UnitData().CodScoala;
+			string codSiruta = WinSal.Classes.Globals.GetStatPersonal().CodScoala;
 
-			string codFiscal = GlobalSession.UnitConfiguration().CodFiscal;
+			string codFiscal = WinSal.Classes.Globals.GetSetariScoala().CodFiscal;
 
 			// This needs at least one master row with a numeric "Statu" value; an empty table or a
 			// non-numeric value throws. The numeric status is turned into display text here.

@@ -217,7 +217,7 @@ namespace WinSal
             }
 
             checkedListNiveluri.Items.Clear();
-            foreach (var item in Program.SessionContext.NomCatFinantareList)
+            foreach (var item in WinSal.Classes.Globals.GetCategoriiInvatamantList())
             {
                 checkedListNiveluri.Items.Add(item, true);
             }
@@ -407,9 +407,9 @@ namespace WinSal
 
             InitializeComponent();
 
-            // The RDLC layout is always the Basic one, whatever version the choosing form was
-            // opened with.
-            this.RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.Basic, Compute.ReportEngine.ReportKeys[Res.BorderouCM_15]);
+            // The RDLC layout is always the 1.15 one (this is the 1.15 register), whatever version the
+            // choosing form was opened with.
+            this.RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.Ver1_15, Compute.ReportEngine.ReportKeys[Res.BorderouCM_15]);
         }
 
         public BorderouCM_1_15(int idStatPersonal)
@@ -432,7 +432,7 @@ namespace WinSal
             Classes.Core.StatePersonal.StatPlataDetaliiManager manager2 = new WinSal.Classes.Core.StatePersonal.StatPlataDetaliiManager();
             // Details are read for the year of the current personal statement's month, not of the
             // statement passed in.
-            SourceDetalii = manager2.GetRaportBorderouCMDetalii(UIVersion.Basic, IdStat, Globals.GetStatPersonal().LunaAn.Year);
+            SourceDetalii = manager2.GetRaportBorderouCMDetalii(UIVersion.Ver1_15, IdStat, Globals.GetStatPersonal().LunaAn.Year);
         }
 
         public override void OnReportLoadParameters()

@@ -87,7 +87,7 @@ namespace WinSal
             }
             catch (Exception ex)
             {
-                Compute.EduSalMessageBox.Show(Compute.EduSalMessageBox.TipMesaj.Error, "FisierListe", new Exception("RAPORT_INVENTAR_LA_DATA", ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, "FisierListe", new Exception("RAPORT_INVENTAR_LA_DATA", ex));
                 WinSalUtils.Util.LogMessage(ex);
                 Close();
             }

@@ -13,6 +13,15 @@ namespace WinSal
 		private System.ComponentModel.IContainer components = null;
 		private Microsoft.Reporting.WinForms.ReportViewer rptView;
 
+		/// <summary>
+		/// The designer setup, which the constructor below chains to (written as the twin report
+		/// CentralizatorStatPlata_1_6's parameterless constructor).
+		/// </summary>
+		public CentralizatorCategorieInvatamant_1_6()
+		{
+			InitializeComponent();
+		}
+
 		public CentralizatorCategorieInvatamant_1_6(Int32 plataID)
 			: this()
 		{

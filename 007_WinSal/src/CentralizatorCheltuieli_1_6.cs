@@ -65,7 +65,7 @@ namespace WinSal
                 dtSP.Rows[0][StatePlataUtil.StatusField] = status;
                 // The staff count comes from the current personal statement held by the
                 // nomenclature, not from the id passed to this form.
-                int totalsalariati = stateplata.GetNumarSalariati(NomStatiPersonal.CurrentStatPersonal.IdStatPersonal);
+                int totalsalariati = stateplata.GetNumarSalariati(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal);
                 dtSP.Rows[0][NomStatiPersonal.NumarCampPersField] = totalsalariati;
 
                 // create QrCode barcode image 

@@ -205,7 +205,7 @@ namespace WinSal
             // Row 0 must exist, so an empty result throws here. The employee count comes from the
             // current session's IdStatPersonal, not from IdStat, so it follows the logged-in unit
             // even if a different statement is opened.
-            dt.Rows[0]["NumarSalariati"] = new Classes.Core.StatePersonal.StatePlataManager().GetNumarSalariati(GlobalSession.UnitData().IdStatPersonal);
+            dt.Rows[0]["NumarSalariati"] = new Classes.Core.StatePersonal.StatePlataManager().GetNumarSalariati(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal);
 
 			return dt;
 		}

@@ -52,7 +52,7 @@ namespace WinSal
                 string qrID = dtSP.Rows[0][StatePlataUtil.QrCodField].ToString();
                 string status = Enum.GetName(typeof(WinSalUtils.Util.StatusStat), Int32.Parse(dtSP.Rows[0][StatePlataUtil.StatusField].ToString()));
                 dtSP.Rows[0][StatePlataUtil.StatusField] = status;
-                int totalsalariati = stateplata.GetNumarSalariati(NomStatiPersonal.CurrentStatPersonal.IdStatPersonal);
+                int totalsalariati = stateplata.GetNumarSalariati(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal);
                 dtSP.Rows[0][NomStatiPersonal.NumarCampPersField] = totalsalariati;
 
                 // An empty list is passed as the filter, giving the number of funding sources over

@@ -392,7 +392,7 @@ namespace WinSal
             {
                 ucUtilitareMS.EnableDisableOP(false);
 
-                tabControlGestiuneaPersonalului.TabPages.Remove(tabPageStatAvans);
+                tabControlManagementulSalarizarii.TabPages.Remove(tabPageStatAvans);
             }
             else
             {

@@ -117,10 +117,10 @@ namespace WinSal
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void OnReportLoadParameters()
         {
-            string denInst = ConfigurariGenerale.getInstance().DenumireScoala != null ?
-                                             ConfigurariGenerale.getInstance().DenumireScoala : string.Empty;
-            string codUnitate = ConfigurariSal.getInstance().CodScoala;
-            string codFis = ConfigurariGenerale.getInstance().CodFiscal;
+            string denInst = WinSal.Classes.Globals.GetSetariScoala().DenumireScoala != null ?
+                                             WinSal.Classes.Globals.GetSetariScoala().DenumireScoala : string.Empty;
+            string codUnitate = WinSal.Classes.Globals.GetSetariScoala().CodScoala;
+            string codFis = WinSal.Classes.Globals.GetSetariScoala().CodFiscal;
 
             ReportViewerRaport.LocalReport.EnableExternalImages = true;
 

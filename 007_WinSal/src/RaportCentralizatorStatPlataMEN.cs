@@ -317,7 +317,7 @@ namespace WinSal
             {
                 if (_tb_Detalii.Rows.Count > 0)
                 {
-                    if (_tb_Detalii.Rows[0]["IdSursaFinant"].ToString() != ComputeUtil.SurseFinantareId.SURSA_MEN.ToString())
+                    if (_tb_Detalii.Rows[0]["IdSursaFinant"].ToString() != ComputeUtil.SurseFinantareId.MECTS.ToString())
                     {
                         countSurseFinantare = 0;
                     }
@@ -478,7 +478,7 @@ namespace WinSal
             SourceMaster = statePlataManager.GetRaportStatPlata(Globals.GetStatPlata().IDStatPlata, 0);
 
             StatPlataDetaliiManager statPlataDetaliiManager = new StatPlataDetaliiManager();
-            SourceDetalii = statPlataDetaliiManager.GetRaportContributiiPlafonateDetalii(SesiuneLucru.Context.GetVersiune(), IdStat);
+            SourceDetalii = statPlataDetaliiManager.GetRaportContributiiPlafonateDetalii(WinSal.Classes.Globals.GetUIVersion(), IdStat);
         }
 
         public override void OnReportLoadParameters()

@@ -103,20 +103,20 @@ namespace WinSal
             // The master row comes from the session's current pay statement with a second argument
             // of 0, while the detail rows below come from IdStat, so the two can refer to
             // different statements when IdStat was set to the secondary one.
-            SourceMaster = manager.GetRaportStatPlata(SesiuneAplicatie.Curenta.StatPlataCurent.IDStatPlata, 0);
+            SourceMaster = manager.GetRaportStatPlata(WinSal.Classes.Globals.GetStatPlata().IDStatPlata, 0);
             var manager2 = new StatPlataDetaliiManager();
-            SourceDetalii = manager2.GetRaportDobandaDetalii(SesiuneAplicatie.Curenta.PerioadaCurenta, IdStat);
+            SourceDetalii = manager2.GetRaportDobandaDetalii(WinSal.Classes.Globals.GetUIVersion(), IdStat);
         }
 
         public override void OnReportLoadParameters()
         {
             // A null or empty school name is normalised to string.Empty, so the report parameter
             // is never null.
-            string denumireUnitate = (!string.IsNullOrEmpty(SesiuneAplicatie.Curenta.UnitateCurenta.DenumireScoala))
-                ? SesiuneAplicatie.Curenta.UnitateCurenta.DenumireScoala
+            string denumireUnitate = (!string.IsNullOrEmpty(WinSal.Classes.Globals.GetSetariScoala().DenumireScoala))
+                ? WinSal.Classes.Globals.GetSetariScoala().DenumireScoala
                 : string.Empty;
-            string codUnic = SesiuneAplicatie.Curenta.ScoalaCurenta.CodScoala;
-            string cui = SesiuneAplicatie.Curenta.UnitateCurenta.CodFiscal;
+            string codUnic = WinSal.Classes.Globals.GetSetariScoala().CodScoala;
+            string cui = WinSal.Classes.Globals.GetSetariScoala().CodFiscal;
             // Reads only the first master row, so an empty master table throws here; the month
             // column must hold an integer string or int.Parse throws a FormatException.
             string luna = StatusText.GetTextFromStatus(

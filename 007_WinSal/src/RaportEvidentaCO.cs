@@ -89,10 +89,10 @@ namespace WinSal
         {
             // A null school name is sent as an empty string; the codes are passed as read and may
             // be null.
-            string scoala = ModelantConfiguration.DateScoala().DenumireScoala != null ? 
-                ModelantConfiguration.DateScoala().DenumireScoala : String.Empty;
-            string codScoala = ModelantConfiguration.SetariScoala().CodScoala;
-            string codFiscal = ModelantConfiguration.DateScoala().CodFiscal;
+            string scoala = WinSal.Classes.Globals.GetSetariScoala().DenumireScoala != null ? 
+                WinSal.Classes.Globals.GetSetariScoala().DenumireScoala : String.Empty;
+            string codScoala = WinSal.Classes.Globals.GetStatPersonal().CodScoala;
+            string codFiscal = WinSal.Classes.Globals.GetSetariScoala().CodFiscal;
             // Status 0 is fixed, so the header status does not follow the data.
             string statusText = StatusText.GetTextFromStatus(0);   
 

@@ -9,7 +9,6 @@ using WinSal.Classes.Core.StatePersonal;
 using Microsoft.Reporting.WinForms;
 using WinSal.Classes.Core;
 using WinSal.Forms.Reports;
-using SalSession = WinSal.Classes.Core.Session.Session;
 
 namespace WinSal
 {
@@ -49,20 +48,20 @@ namespace WinSal
 
             // Rows[0] is used below and in OnReportLoadParameters, so this call must return at
             // least one row.
-            SourceMaster = statePlataManager.GetRaportStatPlata(SalSession.Current.GetStatPlata().IDStatPlata, 0);
+            SourceMaster = statePlataManager.GetRaportStatPlata(WinSal.Classes.Globals.GetStatPlata().IDStatPlata, 0);
             // The payment year is replaced by January 1 of the chosen year, so 2023 becomes
             // 2023-01-01. The header then shows the selected year rather than the statement's own
             // year.
             SourceMaster.Rows[0]["AnPlata"] = new DateTime(an, 1, 1);
             var statPlataDetaliiManager = new WinSal.Classes.Core.StatePersonal.StatPlataDetaliiManager();
-            SourceDetalii = statPlataDetaliiManager.GetRaportHotJudAnualDetalii(SalSession.Current.GetContext(), IdStat, an);
+            SourceDetalii = statPlataDetaliiManager.GetRaportHotJudAnualDetalii(WinSal.Classes.Globals.GetUIVersion(), IdStat, an);
         }
 
         public override void OnReportLoadParameters()
         {
-            var denumireUnitate = !string.IsNullOrEmpty(SalSession.Current.GetScoala().DenumireScoala) ? SalSession.Current.GetScoala().DenumireScoala : string.Empty;
-            var codScoala = SalSession.Current.GetStatPersonal().CodScoala;
-            var codFiscal = SalSession.Current.GetScoala().CodFiscal;
+            var denumireUnitate = !string.IsNullOrEmpty(WinSal.Classes.Globals.GetSetariScoala().DenumireScoala) ? WinSal.Classes.Globals.GetSetariScoala().DenumireScoala : string.Empty;
+            var codScoala = WinSal.Classes.Globals.GetStatPersonal().CodScoala;
+            var codFiscal = WinSal.Classes.Globals.GetSetariScoala().CodFiscal;
             // The Status column must hold integer text, otherwise int.Parse throws.
             var status = StatusText.GetTextFromStatus(int.Parse(SourceMaster.Rows[0]["Status"].ToString()));
             ReportViewerRaport.LocalReport.EnableExternalImages = true;

@@ -10,7 +10,6 @@ using WinSal.Classes.Core.StatePersonal;
 using Microsoft.Reporting.WinForms;
 using WinSal.Classes.Core;
 using WinSal.Forms.Reports;
-using SalSession = WinSal.Classes.Core.Session.Session;
 
 namespace WinSal
 {
@@ -48,21 +47,21 @@ namespace WinSal
         public override void OnLoadDataSources()
         {
             var statePersonalManager = new WinSal.Classes.Core.StatePersonal.StatePersonalManager();
-            var statPersonal = SalSession.Current.GetStatPersonal();
+            var statPersonal = WinSal.Classes.Globals.GetStatPersonal();
             // Rows[0] of this table is read in OnReportLoadParameters, so at least one row is
             // required.
             SourceMaster = statePersonalManager.GetRaportStatPersonal(statPersonal, 0);
             var detaliiManager = new RaportIndemnCondLaDataDetaliiManager();
             // The statement id comes from the session, not from IdStat. The filter lists must have
             // been filled by SetParameters, otherwise they are null here.
-            SourceDetalii = detaliiManager.GetRaportIndemnCondLaData(Version, SalSession.Current.GetStatPersonal().IdStatPersonal, surseFinantare, categoriiAngajare);
+            SourceDetalii = detaliiManager.GetRaportIndemnCondLaData(Version, WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, surseFinantare, categoriiAngajare);
         }
 
         public override void OnReportLoadParameters()
         {
-            var denumireUnitate = !string.IsNullOrEmpty(SalSession.Current.GetScoala().DenumireScoala) ? SalSession.Current.GetScoala().DenumireScoala : string.Empty;
-            var codScoala = SalSession.Current.GetStatPersonal().CodScoala;
-            var codFiscal = SalSession.Current.GetScoala().CodFiscal;
+            var denumireUnitate = !string.IsNullOrEmpty(WinSal.Classes.Globals.GetSetariScoala().DenumireScoala) ? WinSal.Classes.Globals.GetSetariScoala().DenumireScoala : string.Empty;
+            var codScoala = WinSal.Classes.Globals.GetStatPersonal().CodScoala;
+            var codFiscal = WinSal.Classes.Globals.GetSetariScoala().CodFiscal;
             // The Status column must hold integer text, otherwise int.Parse throws.
             var status = StatusText.GetTextFromStatus(int.Parse(SourceMaster.Rows[0]["Status"].ToString()));
             ReportViewerRaport.LocalReport.EnableExternalImages = true;

@@ -35,8 +35,8 @@ namespace WinSal
         {
             this.Version = version;
             // Always loads the IndemnizatieExamen layout, whatever version was passed; the version
-            // is stored but not used to pick the layout.
-            this.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.IndemnizatieExamen, ReportEngine.ReportKeys["IndemnizatieExamen"]);
+            // is stored but not used to pick the layout (GetRDLCString does not use it).
+            this.RDLCString = ReportEngineStream.GetRDLCString(version, ReportEngine.ReportKeys["IndemnizatieExamen"]);
         }
 
         #region Fill Data Source
@@ -45,21 +45,21 @@ namespace WinSal
         {
             StatePlataManager manager = new StatePlataManager();
             // The master table comes from the globally selected pay statement, not from IdStat.
-            this.SourceMaster = manager.GetRaportStatPlata(GeneralCompute.IDStatPlata, 0);
+            this.SourceMaster = manager.GetRaportStatPlata(WinSal.Classes.Globals.GetStatPlata().IDStatPlata, 0);
 
             StatPlataDetaliiManager Detaliimanager = new StatPlataDetaliiManager();
             // Detail rows are filtered by the current locality and by IdStat, so SetParameters
             // must run first to pick the main or secondary statement.
-            this.SourceDetalii = Detaliimanager.GetRaportIndemnizatieExamenDetalii(GeneralCompute.IDLocalitate, this.IdStat);
+            this.SourceDetalii = Detaliimanager.GetRaportIndemnizatieExamenDetalii(WinSal.Classes.Globals.GetUIVersion(), this.IdStat);
         }
 
         #endregion
 
         public override void OnReportLoadParameters()
         {
-            string header = !string.IsNullOrEmpty(GeneralCompute.Database.DenumireScoala) ? GeneralCompute.Database.DenumireScoala : string.Empty;
-            string footer = GeneralCompute.Database.CodScoala;
-            string footer1 = GeneralCompute.Database.CodFiscal;
+            string header = !string.IsNullOrEmpty(WinSal.Classes.Globals.GetSetariScoala().DenumireScoala) ? WinSal.Classes.Globals.GetSetariScoala().DenumireScoala : string.Empty;
+            string footer = WinSal.Classes.Globals.GetSetariScoala().CodScoala;
+            string footer1 = WinSal.Classes.Globals.GetSetariScoala().CodFiscal;
             // Reads Status from the first master row, so an empty SourceMaster throws here, and a
             // non-numeric value makes int.Parse throw.
             string status = StatusText.GetTextFromStatus((int.Parse(this.SourceMaster.Rows[0]["Status"].ToString())));

@@ -83,12 +83,12 @@ namespace WinSal
             // The master row comes from the current payroll with a fixed second argument of 0.
             // OnReportLoadParameters relies on this table having at least one row.
             SourceMaster = spManager.GetRaportStatPlata(
-                Edupay.ClsInformatiiPersonal.IDStatPlata, 0);
+                WinSal.Classes.Globals.GetStatPlata().IDStatPlata, 0);
             StatPlataDetaliiManager spdManager = new StatPlataDetaliiManager();
             // Detail rows are filtered by the current personnel year and the IdStat chosen on the
             // selection form. For a differences run that is the auxiliary ID.
             SourceDetalii = spdManager.GetRaportIndemnizatieHranaDetalii(
-                Edupay.ClsInformatiiPersonal.IDAnStatPersonalCurent, IdStat);
+                WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, IdStat);
         }
 
         /// <summary>
@@ -99,10 +99,10 @@ namespace WinSal
         {
             // A null or empty school name becomes string.Empty, so the report parameter is never
             // null.
-            string strDenumireUnitate = !string.IsNullOrEmpty(Edupay.ClsInformatiiUnitate.InformatiiUnitate().DenumireScoala)
-                ? Edupay.ClsInformatiiUnitate.InformatiiUnitate().DenumireScoala : string.Empty;
-            string strCodUnitate = Edupay.ClsInformatiiUnitate.FirstSchool().CodScoala;
-            string strCodFiscal = Edupay.ClsInformatiiUnitate.InformatiiUnitate().CodFiscal;
+            string strDenumireUnitate = !string.IsNullOrEmpty(WinSal.Classes.Globals.GetSetariScoala().DenumireScoala)
+                ? WinSal.Classes.Globals.GetSetariScoala().DenumireScoala : string.Empty;
+            string strCodUnitate = WinSal.Classes.Globals.GetSetariScoala().CodScoala;
+            string strCodFiscal = WinSal.Classes.Globals.GetSetariScoala().CodFiscal;
             // This throws if SourceMaster has no rows or IDStatus is not an integer.
             string statusPersonal = Compute.StatusText.GetTextFromStatus(
                 Int32.Parse(SourceMaster.Rows[0]["IDStatus"].ToString())

@@ -109,20 +109,20 @@ namespace WinSal
             StatePlataManager managerStatPlata = new StatePlataManager();
             // The master rows always come from the session's current pay statement with a fixed 0
             // argument, whatever IdStat is set to; only the detail rows below follow IdStat.
-            this.SourceMaster = managerStatPlata.GetRaportStatPlata(SessionContext.GetStatPlataCurent().IDStatPlata, 0);
+            this.SourceMaster = managerStatPlata.GetRaportStatPlata(WinSal.Classes.Globals.GetStatPlata().IDStatPlata, 0);
 
             StatPlataDetaliiManager managerDetalii = new StatPlataDetaliiManager();
             // The detail rows depend on IdStat, so SetParameters or the IdStat constructor has to
             // run before this method for the chosen statement to be used.
-            this.SourceDetalii = managerDetalii.GetRaportIndemnizatieInspectiiDetalii(SessionContext.GetPerioadaCurenta(), this.IdStat);
+            this.SourceDetalii = managerDetalii.GetRaportIndemnizatieInspectiiDetalii(WinSal.Classes.Globals.GetUIVersion(), this.IdStat);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override void OnReportLoadParameters()
         {
-            string denumireScoala = !String.IsNullOrEmpty(SessionContext.GetUnitateCurenta().DenumireScoala) ? SessionContext.GetUnitateCurenta().DenumireScoala : String.Empty;
-            string codScoala = SessionContext.GetScoalaCurenta().CodScoala;
-            string codFiscal = SessionContext.GetUnitateCurenta().CodFiscal;
+            string denumireScoala = !String.IsNullOrEmpty(WinSal.Classes.Globals.GetSetariScoala().DenumireScoala) ? WinSal.Classes.Globals.GetSetariScoala().DenumireScoala : String.Empty;
+            string codScoala = WinSal.Classes.Globals.GetSetariScoala().CodScoala;
+            string codFiscal = WinSal.Classes.Globals.GetSetariScoala().CodFiscal;
             // Reads the status code from the first master row, so SourceMaster must already be
             // loaded and hold at least one row; an empty table throws here, and a non-numeric
             // value fails in int.Parse.

@@ -76,21 +76,21 @@ namespace WinSal
             StatePlataManager manager = new StatePlataManager();
             // Master data comes from the current payroll, not from IdStat; the second argument is
             // passed as 0.
-            SourceMaster = manager.GetRaportStatPlata(GetConnectionData.CurrentStatPlata().IDStatPlata, 0);
+            SourceMaster = manager.GetRaportStatPlata(WinSal.Classes.Globals.GetStatPlata().IDStatPlata, 0);
 
             // persoane
             StatPlataDetaliiManager manager1 = new StatPlataDetaliiManager();
             // Details are always requested for UserUIInvatAutoUCM, whatever the Version, and are
             // limited to the year of the first initiated period and to the selected rows.
-            SourceDetalii = manager1.GetRaportNotaCMDetalii(UIVersion.UserUIInvatAutoUCM, IdStat, GetConnectionData.CurrentFirstInitiat().LunaAn.Year, this.rows);
+            SourceDetalii = manager1.GetRaportNotaCMDetalii(UIVersion.UserUIInvatAutoUCM, IdStat, WinSal.Classes.Globals.GetStatPersonal().LunaAn.Year, this.rows);
         }
 
         public override void OnReportLoadParameters()
         {
             // parametri raport
-            string titluScoala = !string.IsNullOrEmpty(GetConnectionData.CurrentSchool().DenumireScoala) ? GetConnectionData.CurrentSchool().DenumireScoala : string.Empty;
-            string cuiScoala = (GetConnectionData.CurrentFirstInitiat()).CodScoala;
-            string codFiscal = GetConnectionData.CurrentSchool().CodFiscal;
+            string titluScoala = !string.IsNullOrEmpty(WinSal.Classes.Globals.GetSetariScoala().DenumireScoala) ? WinSal.Classes.Globals.GetSetariScoala().DenumireScoala : string.Empty;
+            string cuiScoala = (WinSal.Classes.Globals.GetStatPersonal()).CodScoala;
+            string codFiscal = WinSal.Classes.Globals.GetSetariScoala().CodFiscal;
             // Throws if the payroll master returns no rows or StatusPontaj is not an integer.
             string status = StatusText.GetTextFromStatus(int.Parse(SourceMaster.Rows[0]["StatusPontaj"].ToString()));
 

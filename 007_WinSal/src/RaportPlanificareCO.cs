@@ -85,7 +85,7 @@ namespace WinSal
         {
             // The search is filtered by the configured month and year as well as the period, so
             // the same period can give different rows as that setting changes.
-            this.SourceDetalii = PlanificareCOManager.SearchRaport(this.PerioadaCO, ModelantConfiguration.SetariScoala().LunaAn); 
+            this.SourceDetalii = PlanificareCOManager.SearchRaport(this.PerioadaCO, WinSal.Classes.Globals.GetStatPersonal().LunaAn); 
         }
 
         /// <summary>
@@ -96,9 +96,9 @@ namespace WinSal
         {
             // A null school name is sent as an empty string; the codes are passed as read and may
             // be null.
-            string scoala = ModelantConfiguration.DateScoala().DenumireScoala != null ? ModelantConfiguration.DateScoala().DenumireScoala : String.Empty;
-            string codScoala = ModelantConfiguration.SetariScoala().CodScoala;
-            string codFiscal = ModelantConfiguration.DateScoala().CodFiscal;
+            string scoala = WinSal.Classes.Globals.GetSetariScoala().DenumireScoala != null ? WinSal.Classes.Globals.GetSetariScoala().DenumireScoala : String.Empty;
+            string codScoala = WinSal.Classes.Globals.GetStatPersonal().CodScoala;
+            string codFiscal = WinSal.Classes.Globals.GetSetariScoala().CodFiscal;
             // Status 0 is fixed here, so the header never reflects another report status.
             string statusText = StatusText.GetTextFromStatus(0);   
 

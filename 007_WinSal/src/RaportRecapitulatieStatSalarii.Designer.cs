@@ -125,7 +125,7 @@ namespace WinSal {
             countSurseFinantare = manager.GetCountSursaFinantareByPlata(this.IdStat, this.surseFinantare);
             if ((countAll == 1)) {
                 if ((dt.Rows.Count > 0)) {
-                    if ((dt.Rows[0]["FinancingSourceId"].ToString() != Compute.ComputeUtil.SurseFinantareId.Buget_2.ToString())) {
+                    if ((dt.Rows[0]["FinancingSourceId"].ToString() != Compute.ComputeUtil.SurseFinantareId.MECTS.ToString())) {
                         countSurseFinantare = 0;
                     }
                     else {

@@ -2,6 +2,7 @@ using System;
 using Microsoft.Reporting.WinForms;
 using System.Windows.Forms;
 using WinSal.Classes.Core.Taxe;
+using WinSal.Classes.DataMapper.Taxe;
 using Compute;
 using WinSal.Forms.Reports;
 

@@ -10,6 +10,7 @@ using Compute;
 using Microsoft.Reporting.WinForms;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.Core.Taxe;
+using WinSal.Classes.DataMapper.Taxe;
 using WinSal.Forms.Reports;
 using WinSal.Classes;
 
@@ -433,7 +434,7 @@ namespace WinSal
                 {
                     // The ids are compared as text, so the column must hold the same text form as
                     // the enum's ToString.
-                    if (result.Rows[0]["IdSursaFinantare"].ToString() != ComputeUtil.SurseFinantareId.Buget.ToString())
+                    if (result.Rows[0]["IdSursaFinantare"].ToString() != ComputeUtil.SurseFinantareId.MECTS.ToString())
                     {
                         countSurseFinantare = 0;
                     }

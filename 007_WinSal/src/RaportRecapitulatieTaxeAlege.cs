@@ -17,7 +17,7 @@ namespace WinSal
     /// </summary>
     public class RaportRecapitulatieTaxeAlege : Form
     {
-        private List<Compute.TaxePrintRow> listaTaxe;
+        private List<WinSal.Classes.DataMapper.Taxe.TaxePrintRow> listaTaxe;
         private bool esteDiferente;
         private bool categInvatamant;
         private IContainer components;
@@ -26,13 +26,13 @@ namespace WinSal
         protected SalButton SalButtonGenereaza;
         protected SalButton SalButtonAnuleaza;
 
-        public RaportRecapitulatieTaxeAlege(List<Compute.TaxePrintRow> printItem, bool _esteDiferente, bool _categInvatamant)
+        public RaportRecapitulatieTaxeAlege(List<WinSal.Classes.DataMapper.Taxe.TaxePrintRow> printItem, bool _esteDiferente, bool _categInvatamant)
         {
             this.InitializeComponent();
             // The rows are copied into a new list, so later changes to the caller's list do not
             // reach this dialog.
-            this.listaTaxe = new List<Compute.TaxePrintRow>();
-            foreach (Compute.TaxePrintRow row in printItem)
+            this.listaTaxe = new List<WinSal.Classes.DataMapper.Taxe.TaxePrintRow>();
+            foreach (WinSal.Classes.DataMapper.Taxe.TaxePrintRow row in printItem)
             {
                 this.listaTaxe.Add(row);
             }
@@ -41,7 +41,7 @@ namespace WinSal
             // Versions below USEA, and difference reports, can only print the summary. The sheet
             // option is disabled and the summary is preselected, overriding the designer default
             // that checks the sheet.
-            if (ContextUtil.ContextCurent.VersionId < UIVersion.USEA)
+            if (WinSal.Classes.Globals.GetUIVersion() < UIVersion.USEA)
             {
                 this.SalRadioButtonRaportFisa.Enabled = false;
                 this.SalRadioButtonRaportCentralizator.Checked = true;
@@ -59,8 +59,8 @@ namespace WinSal
             {
                 // The summary is built from the first row only, so the list must not be empty.
                 RaportRecapitulatieTaxe taxe = new RaportRecapitulatieTaxe(this.listaTaxe[0], this.esteDiferente, this.categInvatamant);
-                taxe.SetParameters(string.Empty, Compute.ContextUtil.ContextCurent.IDStatPlata);
-                taxe.OnSetRDLC(ContextUtil.ContextCurent.VersionId);
+                taxe.SetParameters(string.Empty, WinSal.Classes.Globals.GetStatPlata().IDStatPlata);
+                taxe.OnSetRDLC(WinSal.Classes.Globals.GetUIVersion());
                 // OnSetRDLC can set the result to Abort; if it does, the dialog is never shown.
                 if (taxe.DialogResult == DialogResult.Abort)
                 {
@@ -72,12 +72,12 @@ namespace WinSal
             {
                 // The sheet needs one row per funding source plus one more. For example, 3 sources
                 // need exactly 4 rows, and any other count stops the printing.
-                if (this.listaTaxe.Count != (ContextUtil.ContextCurent.SursaFinantareCollection.Count + 1))
+                if (this.listaTaxe.Count != (WinSal.Classes.Globals.GetSurseFinantare().Count + 1))
                 {
                     EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Warning, "Nu sunt platite toate sursele de finantare.Nu se poate tipari fisa!", "RaportRecapitulatieTaxe");
                     return;
                 }
-                List<Compute.TaxePrintRow> collection = new List<Compute.TaxePrintRow>();
+                List<WinSal.Classes.DataMapper.Taxe.TaxePrintRow> collection = new List<WinSal.Classes.DataMapper.Taxe.TaxePrintRow>();
                 for (int i = 0; i < this.listaTaxe.Count; i++)
                 {
                     // Rows whose category is "a)" are left out of the per-source sheet.
@@ -87,8 +87,8 @@ namespace WinSal
                     }
                 }
                 RaportRecapitulatieTaxeSursaFinantare taxe2 = new RaportRecapitulatieTaxeSursaFinantare(collection, this.esteDiferente);
-                taxe2.SetParameters(string.Empty, Compute.ContextUtil.ContextCurent.IDStatPlata);
-                taxe2.OnSetRDLC(ContextUtil.ContextCurent.VersionId);
+                taxe2.SetParameters(string.Empty, WinSal.Classes.Globals.GetStatPlata().IDStatPlata);
+                taxe2.OnSetRDLC(WinSal.Classes.Globals.GetUIVersion());
                 if (taxe2.DialogResult == DialogResult.Abort)
                 {
                     return;

@@ -72,7 +72,7 @@ namespace WinSal
 
             // Educatie, Gens and ROQ hide the signature group entirely. The signature tables are
             // still built from the hidden lookups.
-            switch (DeclaratieUnica.GetInstance().UI)
+            switch (WinSal.Classes.Globals.GetUIVersion())
             {
                 case Compute.UIVersion.Educatie:
                 case Compute.UIVersion.Gens:
@@ -142,7 +142,7 @@ namespace WinSal
             this.Text = titlu;
             this.titluEroare = _titluEroare;
 
-            switch (DeclaratieUnica.GetInstance().UI)
+            switch (WinSal.Classes.Globals.GetUIVersion())
             {
                 case Compute.UIVersion.Educatie:
                 case Compute.UIVersion.Gens:
@@ -204,7 +204,7 @@ namespace WinSal
             // For UI versions below Licitatii, the signature group and every signatory lookup are
             // disabled and spreadsheet export is hidden. OnBeforeClose then skips saving the
             // signatories, because the group is disabled.
-            if (!(DeclaratieUnica.GetInstance().UI >= Compute.UIVersion.Licitatii))
+            if (!(WinSal.Classes.Globals.GetUIVersion() >= Compute.UIVersion.Licitatii))
             {
                 salGroupBoxSemnaturi.Enabled = false;
                 ucIntocmitDe.Disable = true;
@@ -501,7 +501,7 @@ namespace WinSal
                     // because LoadSursaFinantare fills the list from that table in order and
                     // nothing reorders it. Adding, removing or sorting items separately breaks the
                     // mapping.
-                    surseFinantareIds.Add(DeclaratieUnica.GetInstance().nomSursaFinantareTable[i].Value);
+                    surseFinantareIds.Add(WinSal.Classes.Globals.GetSurseFinantare()[i].Value);
                 }
             }
 
@@ -547,7 +547,7 @@ namespace WinSal
 
             UnitParam udp = new UnitParam();
 
-            if (udp.ObtineParametruUnitate(DeclaratieUnica.GetInstance().IdStatPersonal, new List<int>()) == 1)
+            if (udp.ObtineParametruUnitate(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, new List<int>()) == 1)
             {
                 esteSursaPoate = true;
             }
@@ -556,7 +556,7 @@ namespace WinSal
                 esteSursaPoate = false;
             }
 
-            foreach (WinSal.Classes.DataMapper.Nomenclatures.NomSursaFinantareRow sursa in DeclaratieUnica.GetInstance().nomSursaFinantareTable)
+            foreach (WinSal.Classes.DataMapper.Nomenclatures.NomSursaFinantareRow sursa in WinSal.Classes.Globals.GetSurseFinantare())
             {
                 this.checkedListBoxSursaFinantare.Items.Add(sursa.Text, true);
             }
@@ -586,7 +586,7 @@ namespace WinSal
                     {
                         // Uses the same index mapping between list items and
                         // nomSursaFinantareTable rows as IncarcaPersoane.
-                        surseFinantare.Add(DeclaratieUnica.GetInstance().nomSursaFinantareTable[i].Value);
+                        surseFinantare.Add(WinSal.Classes.Globals.GetSurseFinantare()[i].Value);
                     }
                 }
 
@@ -603,7 +603,7 @@ namespace WinSal
             // PentruLunaChecked returns false for a hidden picker.
             if (ShowPentruLuna)
             {
-                if (PentruLunaChecked && PentruLunaData < DeclaratieUnica.GetInstance().LunaAn)
+                if (PentruLunaChecked && PentruLunaData < WinSal.Classes.Globals.GetStatPersonal().LunaAn)
                 {
                     EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Atentie, titluEroare, "Data pentru luna nu poate depăși data calendaristică.");
                     return false;
@@ -685,7 +685,7 @@ namespace WinSal
         }
 
         /// <summary>
-        /// A hidden picker falls back to the current working month from DeclaratieUnica rather than
+        /// A hidden picker falls back to the current working month (the staff statement's) rather than
         /// the picker's value.
         /// </summary>
         public DateTime PentruLunaData
@@ -694,7 +694,7 @@ namespace WinSal
             {
                 if (!dateTimePickerPeriodSalariu.Visible)
                 {
-                    return DeclaratieUnica.GetInstance().LunaAn;
+                    return WinSal.Classes.Globals.GetStatPersonal().LunaAn;
                 }
                 return dateTimePickerPeriodSalariu.Value;
             }

@@ -105,7 +105,7 @@ namespace WinSal
         protected override DataTable IncarcaDetalii(DateTime dataStat, out int countSurseFinantare)
         {
             StateAvansPersoaneManager manager = new StateAvansPersoaneManager();
-            DataTable raportStatAvansDetalii = manager.GetRaportStatAvansDetalii(base.Version, Compute.GlobalContext.ContextCurent.IdStatPersonal, IdStat, surseFinantare, categoriiAngajare, persoane);
+            DataTable raportStatAvansDetalii = manager.GetRaportStatAvansDetalii(base.Version, WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, IdStat, surseFinantare, categoriiAngajare, persoane);
             // An empty list counts every funding source on this advance statement, whatever the
             // user selected.
             int num = manager.GetCountSursaFinantareByAvans(IdStat, new System.Collections.Generic.List<int>());
@@ -116,7 +116,7 @@ namespace WinSal
             {
                 if (raportStatAvansDetalii.Rows.Count > 0)
                 {
-                    countSurseFinantare = (raportStatAvansDetalii.Rows[0]["TipSursaFinantareID"].ToString() == Compute.ComputeUtil.SurseFinantareId.VenituriProprii.ToString()) ? 1 : 0;
+                    countSurseFinantare = (raportStatAvansDetalii.Rows[0]["TipSursaFinantareID"].ToString() == Compute.ComputeUtil.SurseFinantareId.MECTS.ToString()) ? 1 : 0;
                 }
             }
             else
@@ -129,7 +129,7 @@ namespace WinSal
         protected override DataTable IncarcaMaster(int idSursaFinantare)
         {
             StateAvansManager manager = new StateAvansManager();
-            return manager.GetRaportStatAvans(IdStat, Compute.GlobalContext.ContextCurent.CodScoala, idSursaFinantare);
+            return manager.GetRaportStatAvans(IdStat, WinSal.Classes.Globals.GetStatPersonal().CodScoala, idSursaFinantare);
         }
 
         /// <summary>

@@ -127,7 +127,7 @@ namespace WinSal
 		{
 			StateAvansManager manager = new StateAvansManager();
 
-            return manager.GetRaportStatAvans(this.IdStat, ClasaCurenta.StatPersonal.CodScoala, idSursaFinantare);
+            return manager.GetRaportStatAvans(this.IdStat, WinSal.Classes.Globals.GetStatPersonal().CodScoala, idSursaFinantare);
 		}
 		#endregion
 
@@ -140,7 +140,7 @@ namespace WinSal
 		{
 			StateAvansPersoaneManager manager = new StateAvansPersoaneManager();
 
-            DataTable tblDetalii = manager.GetRaportStatAvansNiveluriDetalii(Version, ClasaCurenta.StatPersonal.IdStatPersonal, this.IdStat, surseFinantare, 
+            DataTable tblDetalii = manager.GetRaportStatAvansNiveluriDetalii(Version, WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, this.IdStat, surseFinantare, 
                 niveluriInvatamant, categoriiAngajare, persoane);
 
             // An empty list counts all funding sources of the advance, not just the selected ones.
@@ -152,7 +152,7 @@ namespace WinSal
                 // With no detail rows, the count from the selected sources is kept unchanged.
                 if (tblDetalii.Rows.Count > 0)
                 {
-                    countSurseFinantare = tblDetalii.Rows[0]["IdNomSursaFinantare"].ToString() == ((int)ComputeUtil.SurseFinantareId.BugetPmes).ToString() ? 1 : 0;
+                    countSurseFinantare = tblDetalii.Rows[0]["IdNomSursaFinantare"].ToString() == ((int)ComputeUtil.SurseFinantareId.MECTS).ToString() ? 1 : 0;
                 }
             }
             else
@@ -170,7 +170,7 @@ namespace WinSal
 
 			// Only the first selected funding source is used, so at least one must be selected or
 			// this throws.
-			return manager.GetCodControl(ClasaCurenta.StatAvans, surseFinantare[0]);
+			return manager.GetCodControl(WinSal.Classes.Globals.GetStatAvans(), surseFinantare[0]);
 		}
 		#endregion
 

@@ -102,7 +102,7 @@ namespace WinSal
             StatePersonalManager mng = new StatePersonalManager();
             // Both tables read the statement id from the session's StatRow rather than from IdStat
             // passed in SetParameters.
-            StatePersonalRow statePersonalRow =ClsSession.GetSession().StatRow;
+            StatePersonalRow statePersonalRow =WinSal.Classes.Globals.GetStatPersonal();
 
             // SourceMaster must hold at least one row with a numeric Status column;
             // OnReportLoadParameters reads Rows[0]["Status"] and throws otherwise.
@@ -110,17 +110,17 @@ namespace WinSal
 
 
             RaportStatePersonalFunctiiLaData rpt = new RaportStatePersonalFunctiiLaData();
-            SourceDetalii = rpt.GetTableInformatii(Version, ClsSession.GetSession().StatRow.IdStatPersonal, surseFinantare, categoriiAngajare);
+            SourceDetalii = rpt.GetTableInformatii(Version, WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, surseFinantare, categoriiAngajare);
 
         }
 
         public override void OnReportLoadParameters()
         {
-            var instit = !string.IsNullOrEmpty(ClsSession.GetSession().Institutie.DenumireScoala)
-                             ? ClsSession.GetSession().Institutie.DenumireScoala
+            var instit = !string.IsNullOrEmpty(WinSal.Classes.Globals.GetSetariScoala().DenumireScoala)
+                             ? WinSal.Classes.Globals.GetSetariScoala().DenumireScoala
                              : string.Empty;
-            string codScoalaNew = ClsSession.GetSession().StatRow.CodScoala;
-            string codFiscal = ClsSession.GetSession().Institutie.CodFiscal;
+            string codScoalaNew = WinSal.Classes.Globals.GetStatPersonal().CodScoala;
+            string codFiscal = WinSal.Classes.Globals.GetSetariScoala().CodFiscal;
             // int.Parse throws if Status is null-derived empty text or not a whole number.
             string status = StatusText.GetTextFromStatus(int.Parse(SourceMaster.Rows[0]["Status"].ToString()));
 

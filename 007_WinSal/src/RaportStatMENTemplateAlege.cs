@@ -44,7 +44,7 @@ namespace WinSal
 			ListPersoane = new List<T>();
 			ListPersoaneForRaport = new List<T>();
 			listaCheckuri = new List<ItemCheck>();
-			tipStat = TipStat.PlatiLaCIF;
+			tipStat = TipStat.Plata;
 			listaCategoriiAngajare = new List<NomCategorieAngajareRow>();
 			listaCategoriiInvatamant =new List<NomCategorieInvatamantRow>();
 			listaLocuriDeMunca=new List<NomLocDeMuncaRow>();
@@ -133,7 +133,7 @@ namespace WinSal
 			ListPersoane = new List<T>();
 			ListPersoaneForRaport = new List<T>();
 			listaCheckuri = new List<ItemCheck>();
-			tipStat = TipStat.PlatiLaCIF;
+			tipStat = TipStat.Plata;
 			listaCategoriiAngajare = new List<NomCategorieAngajareRow>();
 			listaCategoriiInvatamant =new List<NomCategorieInvatamantRow>();
 			listaLocuriDeMunca=new List<NomLocDeMuncaRow>();
@@ -223,7 +223,7 @@ namespace WinSal
 			if (this.DesignMode)
 				return;
 			// The checkbox caption and meaning depend on the mode. It becomes the aggregate option
-			// when an auxiliary statement exists, and the orders option for PlatiLaCIFComenzi.
+			// when an auxiliary statement exists, and the orders option for Personal.
 			// Otherwise it is hidden and unchecked, so GetIDByCheck always returns IdStat.
 			if (idStatAuxiliar.HasValue)
 			{
@@ -231,7 +231,7 @@ namespace WinSal
 				CheckBoxDiferente.Checked = false;
 			}
 			else
-				if (tipStat == TipStat.PlatiLaCIFComenzi) 
+				if (tipStat == TipStat.Personal) 
 			{
 
 				CheckBoxDiferente.Text = EduPay.Globals.GlobalConstants.ConstApp.RaportComenziCheltuieli;

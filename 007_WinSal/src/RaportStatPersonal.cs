@@ -191,7 +191,7 @@ namespace WinSal
 		protected override DataTable IncarcaMaster(int idSursaFinantare)
 		{
 			StatePersonalManager gestiuneStatPersonal = new StatePersonalManager();
-			StatePersonalRow statPersonalRow = StatePersonalManager.StatPersonalData;
+			StatePersonalRow statPersonalRow = WinSal.Classes.Globals.GetStatPersonal();
 			DataTable dt = gestiuneStatPersonal.GetRaportStatPersonal(statPersonalRow, idSursaFinantare);
 			// Requires at least one header row. An empty table throws here when the checkbox is
 			// set.
@@ -209,7 +209,7 @@ namespace WinSal
 			IDALUtils data = new DALUtils();
 			
 			DataTable dt = data.GetRaportStatPersonalDetalii(Version
-									, StatePersonalManager.StatPersonalData.IdStatPersonal
+									, WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal
 		                           , surseFinantare
 		                           , categoriiAngajare
 		                           , persoane
@@ -219,11 +219,11 @@ namespace WinSal
 		    
 		    // An empty list gives the count for the whole plan. The flag is only kept when that
 		    // count equals 1.
-		    int sunter_normal_forta_munca = data.GetSunterForTypeReportStatPersonal(StatePersonalManager.StatPersonalData.IdStatPersonal
+		    int sunter_normal_forta_munca = data.GetSunterForTypeReportStatPersonal(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal
 		                            							 , new List<int>());
 		                            
 		    countSurseFinantare = data.GetSunterForTypeReportStatPersonal(
-		    											  StatePersonalManager.StatPersonalData.IdStatPersonal
+		    											  WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal
 		                                                , surseFinantare);
 		                            
         	if (sunter_normal_forta_munca==1) 
@@ -231,7 +231,7 @@ namespace WinSal
         		// With rows present, the flag is 1 only when the first row's source is the state
         		// budget. With no rows, the count queried above stays.
         		if (dt.Rows.Count > 0)
-        	    	countSurseFinantare = (dt.Rows[0]["IdSursaFinantare"].ToString() != ComputeUtil.SurseFinantareId.BugetDeStat.ToString())?0:1;
+        	    	countSurseFinantare = (dt.Rows[0]["IdSursaFinantare"].ToString() != ComputeUtil.SurseFinantareId.MECTS.ToString())?0:1;
         	}
         	else 
         	{

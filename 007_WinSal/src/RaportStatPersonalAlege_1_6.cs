@@ -237,7 +237,7 @@ namespace WinSal
             PersoaneSchema ps = new PersoaneSchema();
             StatePersonalManager smanager = new StatePersonalManager();
             //INCARCARE PERSOANE
-            lPersoaneFilt = smanager.GetFilteredPersonal(WinSal.Classes.Globals.StatPersonalCrt.IdStatPersonal, numePers, prenumePers, null, coloaneOrdonare, PersoaneSchema.LoadType.Partial);
+            lPersoaneFilt = smanager.GetFilteredPersonal(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, numePers, prenumePers, null, coloaneOrdonare, PersoaneSchema.LoadType.Partial);
 
             // Items and lPersoaneFiltSel are cleared together so their indexes stay aligned.
             checkedListPersoane.Items.Clear();
@@ -304,7 +304,7 @@ namespace WinSal
 
             // A result of 1 from the deactivation check marks sources as disabled for this
             // installation.
-            if (new StatePersonalManager().CheckFinancialSourceDeactivationState(WinSal.Classes.Globals.StatPersonalCrt.IdStatPersonal, new List<int>()) == 1)
+            if (new StatePersonalManager().CheckFinancialSourceDeactivationState(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, new List<int>()) == 1)
                 isCheias = true;
             else
                 isCheias = false;

@@ -25,7 +25,7 @@ namespace WinSal {
 		#region Constructor
         [MethodImpl(MethodImplOptions.NoInlining)]
         public RaportStatPersonalMEN() {
-            InitializeResources();
+            InitializeComponent();
 			
 			this.Text = "15.11 - Personal pe functii de baza";
 
@@ -128,7 +128,7 @@ namespace WinSal {
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override DataTable IncarcaMaster(int idSursaFinantare) {
             StatePersonalManager manager = new StatePersonalManager();
-            StatePersonalRow statPersonal = StatePersonalHeaderDT.Current;
+            StatePersonalRow statPersonal = WinSal.Classes.Globals.GetStatPersonal();
             DataTable dataSource = manager.GetRaportStatPersonal(statPersonal, idSursaFinantare);
             // Assumes the header query returns at least one row; an empty table would throw when
             // the flag is set.
@@ -149,20 +149,20 @@ namespace WinSal {
                     categoriiAngajareRaport.Add(idCatAngajare);
                 }
             }
-            DataTable dataSource = mapper.GetStatPersonalWithAnexe(Version, StatePersonalHeaderDT.Current.IdStatPersonal, surseFinantare, categoriiAngajareRaport, locuriMunca, persoane, Compute.StatPersonalReportType.MEN, checkBoxChecked);
+            DataTable dataSource = mapper.GetStatPersonalWithAnexe(Version, WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, surseFinantare, categoriiAngajareRaport, locuriMunca, persoane, Compute.StatPersonalReportType.MEN, checkBoxChecked);
 
             // An empty list here counts every funding source of the statement, while the next call
             // counts only the selected ones.
-            int count = mapper.CountSurseFinantareDeclaratie(StatePersonalHeaderDT.Current.IdStatPersonal, new List<int>());
+            int count = mapper.CountSurseFinantareDeclaratie(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, new List<int>());
             // This value is overwritten by every branch below except when there is one source and
             // no detail rows.
-            countSurseFinantare = mapper.CountSurseFinantareDeclaratie(StatePersonalHeaderDT.Current.IdStatPersonal, surseFinantare);
+            countSurseFinantare = mapper.CountSurseFinantareDeclaratie(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, surseFinantare);
 
             // With one declared source but no detail rows, the count of selected sources from the
             // call above is kept.
             if (count == 1) {
                 if (dataSource.Rows.Count > 0) {
-                    if (dataSource.Rows[0]["IdSursaFinantare"].ToString() != (int)ComputeUtil.SurseFinantareId.Buget + "") {
+                    if (dataSource.Rows[0]["IdSursaFinantare"].ToString() != (int)ComputeUtil.SurseFinantareId.MECTS + "") {
                         countSurseFinantare = 0;
                     } else {
                         countSurseFinantare = 1;

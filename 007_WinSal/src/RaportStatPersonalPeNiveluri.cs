@@ -193,7 +193,7 @@ namespace WinSal
                     // The first row's source id and the Buget id are compared as text, so both
                     // sides go through ToString. Example: if Buget is 1, a row holding 1 gives "1"
                     // == "1" and the result is 1.
-                    if (tableDetalii.Rows[0]["IdSursaFinatare"].ToString() != ((int)ComputeUtil.SurseFinantareId.Buget).ToString())
+                    if (tableDetalii.Rows[0]["IdSursaFinatare"].ToString() != ((int)ComputeUtil.SurseFinantareId.MECTS).ToString())
                     {
                         countSurseFinantare = 0;
                     }

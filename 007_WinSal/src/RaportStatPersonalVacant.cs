@@ -117,7 +117,7 @@ namespace WinSal
 		protected override DataTable IncarcaMaster(int idSursaFinantare)
 		{
 			StatePersonalManager gestiuneStatPersonal = new StatePersonalManager();
-			StatePersonalRow statPersonalRow = StatePersonalManager.StatPersonalData;
+			StatePersonalRow statPersonalRow = WinSal.Classes.Globals.GetStatPersonal();
 			return gestiuneStatPersonal.GetRaportStatPersonal(statPersonalRow, idSursaFinantare);
 		}
 
@@ -133,7 +133,7 @@ namespace WinSal
 			// The last argument is null here. The active report passes its checkbox state in that
 			// position instead.
 			DataTable dt = data.GetRaportStatPersonalDetalii(Version
-									, StatePersonalManager.StatPersonalData.IdStatPersonal
+									, WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal
 		                           , surseFinantare
 		                           , categoriiAngajare
 		                           , persoane
@@ -142,11 +142,11 @@ namespace WinSal
 		                           
 		    
 		    // An empty list gives the count for the whole plan, with no filter on funding source.
-		    int sunter_normal_forta_munca = data.GetSunterForTypeReportStatPersonal(StatePersonalManager.StatPersonalData.IdStatPersonal
+		    int sunter_normal_forta_munca = data.GetSunterForTypeReportStatPersonal(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal
 								, new List<int>());
 		                            
 		    countSurseFinantare = data.GetSunterForTypeReportStatPersonal(
-		    											  StatePersonalManager.StatPersonalData.IdStatPersonal
+		    											  WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal
 		                                                , surseFinantare);
 		                            
         	// The flag can become 1 only when the whole-plan count is exactly 1. It is then 1 only
@@ -156,7 +156,7 @@ namespace WinSal
         	{
         		// With no detail rows, the count from the query just above is kept as it is.
         		if (dt.Rows.Count > 0)
-        	    	countSurseFinantare = (dt.Rows[0]["IdSursaFinantare"].ToString() != ComputeUtil.SurseFinantareId.BugetDeStat.ToString())?0:1;
+        	    	countSurseFinantare = (dt.Rows[0]["IdSursaFinantare"].ToString() != ComputeUtil.SurseFinantareId.MECTS.ToString())?0:1;
         	}
         	else 
         	{

@@ -60,7 +60,7 @@ namespace WinSal
             {
                 if (statDetalii.Rows.Count > 0)
                 {
-                    if (statDetalii.Rows[0]["IdNomSursaFinantare"].ToString() != ((int)ComputeUtil.SurseFinantareId.SumeCuDestinatieSpeciala).ToString())
+                    if (statDetalii.Rows[0]["IdNomSursaFinantare"].ToString() != ((int)ComputeUtil.SurseFinantareId.MECTS).ToString())
                     {
                         numarSurseFinantare = 0;
                     }

@@ -59,7 +59,7 @@ namespace WinSal
 
             // With no current statement the window aborts; the early return leaves the Romanian
             // culture on the thread.
-            if (NomStatiPersonal.CurrentStatPersonal == null)
+            if (WinSal.Classes.Globals.GetStatPersonal() == null)
             {
                 DialogResult = DialogResult.Abort;
                 return;
@@ -67,19 +67,19 @@ namespace WinSal
 
             // The unfiltered count decides the flag; the filtered count is kept only when
             // overwritten below.
-            int editCountree = manager.GetReportPeriodsRowCountFilteredByIdStat(NomStatiPersonal.CurrentStatPersonal.IdStatPersonal, new List<int>());
-            int count = manager.GetReportPeriodsRowCountFilteredByIdStat(NomStatiPersonal.CurrentStatPersonal.IdStatPersonal, _surseFinantare);
+            int editCountree = manager.GetReportPeriodsRowCountFilteredByIdStat(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, new List<int>());
+            int count = manager.GetReportPeriodsRowCountFilteredByIdStat(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, _surseFinantare);
 
             StatePersonalManager mgr = new StatePersonalManager();
-            StatePersonalRow statPersonal = NomStatiPersonal.CurrentStatPersonal;
+            StatePersonalRow statPersonal = WinSal.Classes.Globals.GetStatPersonal();
             DataTable dt = mgr.GetRaportStatPersonal(statPersonal, 0);
 
             // Only the first row is read, so an empty statement table throws here, and there is no
             // catch in this method.
             string status = StatusText.GetTextFromStatus(Int32.Parse(dt.Rows[0][StatePlataUtil.StatusField].ToString()));
 
-            DataTable dtSource = manager.GetCountree(AppVersion.GetUIVersionByDate(NomStatiPersonal.CurrentStatPersonal.LunaAn),
-                NomStatiPersonal.CurrentStatPersonal.IdStatPersonal, this._surseFinantare,
+            DataTable dtSource = manager.GetCountree(AppVersion.GetUIVersionByDate(WinSal.Classes.Globals.GetStatPersonal().LunaAn),
+                WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, this._surseFinantare,
                 this._categoriiAngajare, this._persoane, StatPersonalReportType.AnnexII, null);
 
             // The flag is 1 only when the statement has exactly one funding source and the first
@@ -89,7 +89,7 @@ namespace WinSal
             {
                 if (dtSource.Rows.Count > 0)
                 {
-                    if (dtSource.Rows[0][NomSurseFinantare.DescriereField].ToString() != ComputeUtil.SurseFinantareId.Ue.ToString())
+                    if (dtSource.Rows[0][NomSurseFinantare.DescriereField].ToString() != ComputeUtil.SurseFinantareId.MECTS.ToString())
                         count = 0;
                     else
                         count = 1;

@@ -228,7 +228,7 @@ namespace WinSal
             {
                 if (ret.Rows.Count > 0)
                 {
-                    if (ret.Rows[0][DynamicColumns.ID_SURSA_FINANTARE].ToString() != ComputeUtil.SurseFinantareId.BugetulTransferabil.ToString())
+                    if (ret.Rows[0][DynamicColumns.ID_SURSA_FINANTARE].ToString() != ComputeUtil.SurseFinantareId.MECTS.ToString())
                         countSurseFinantare = 0;
                     else
                         countSurseFinantare = 1;

@@ -55,19 +55,19 @@ namespace WinSal
                 case UIVersion.Ver2_17:
                 case UIVersion.Ver2_17_2:
                 case UIVersion.Ver2_18:
-                    RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver2_18, ReportEngine.ReportKeys[Keys.StatPersonalMEN]);
+                    RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver2_18, ReportEngine.ReportKeys["StatPersonalMEN"]);
                     break;
                 case UIVersion.Ver2_19:
                 case UIVersion.Ver2_20:
                 case UIVersion.Ver2_21:
                 case UIVersion.Ver2_22:
                 case UIVersion.Ver2_23:
-                    RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver2_19, ReportEngine.ReportKeys[Keys.StatPersonalMEN]);
+                    RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver2_19, ReportEngine.ReportKeys["StatPersonalMEN"]);
                     break;
                 case UIVersion.Ver2_24:
                 case UIVersion.Ver2_25:
                 case UIVersion.Ver2_26:
-                    RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver2_24, ReportEngine.ReportKeys[Keys.StatPersonalMEN]);
+                    RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver2_24, ReportEngine.ReportKeys["StatPersonalMEN"]);
                     break;
                 case UIVersion.Ver2_27:
                 case UIVersion.Ver2_27_01:
@@ -76,7 +76,7 @@ namespace WinSal
                 case UIVersion.Ver2_29_3:
                 case UIVersion.Ver2_29_4:
                 case UIVersion.Ver2_30:
-                    RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver2_27, ReportEngine.ReportKeys[Keys.StatPersonalMEN]);
+                    RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver2_27, ReportEngine.ReportKeys["StatPersonalMEN"]);
                     break;
                 case UIVersion.Ver2_30_3:
                 case UIVersion.Ver2_30_5:
@@ -85,7 +85,7 @@ namespace WinSal
                 case UIVersion.Ver2_32:
                     // This run loads the 146 layout, although 146 itself is listed in the run
                     // above that loads 140.
-                    RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver2_30, ReportEngine.ReportKeys[Keys.StatPersonalMEN]);
+                    RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver2_30, ReportEngine.ReportKeys["StatPersonalMEN"]);
                     break;
                 case UIVersion.Ver2_33:
                 case UIVersion.Ver2_33_1:
@@ -98,7 +98,7 @@ namespace WinSal
                 case UIVersion.Ver2_38_03:
                 case UIVersion.Ver2_38_7:
                 case UIVersion.Ver2_38_9:
-                    RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver2_33, ReportEngine.ReportKeys[Keys.StatPersonalMEN]);
+                    RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver2_33, ReportEngine.ReportKeys["StatPersonalMEN"]);
                     break;
                 case UIVersion.Ver1_06:
                 case UIVersion.Ver1_11:
@@ -145,7 +145,7 @@ namespace WinSal
                     // No layout is loaded here, so RDLCString keeps whatever value it already had.
                     break;
                 default:
-                    RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver2_39, ReportEngine.ReportKeys[Keys.StatPersonalMEN]);
+                    RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver2_39, ReportEngine.ReportKeys["StatPersonalMEN"]);
                     break;
             }
         }
@@ -186,7 +186,7 @@ namespace WinSal
                 // fetched.
                 if (dt.Rows.Count > 0)
                 {
-                    if (dt.Rows[0]["IDSursaFinantare"].ToString() != ComputeUtil.SurseFinantareId.Buget.ToString())
+                    if (dt.Rows[0]["IDSursaFinantare"].ToString() != ComputeUtil.SurseFinantareId.MECTS.ToString())
                     {
                         countSurseFinantare = 0;
                     }

@@ -20,11 +20,11 @@ namespace WinSal
 
         /// <summary>
         /// The chooser UCUtilitareMS opens for the working pay statement, with the given sort order.
-        /// Written from that caller, as RaportStatPersonalAlege's; the report's own title is lost
-        /// (Nomen.TitluStatPlataMEN), so the title is the form's designer Name.
+        /// Written from that caller, as RaportStatPersonalAlege's; the title is the report's own
+        /// (RaportStatPlataMEN's Text).
         /// </summary>
         public RaportStatPlataMENAlege(UIVersion version, List<DBColumn> coloaneOrdonare)
-            : base(version, false, WinSal.Classes.Globals.GetStatPlata().IDStatPlata, "RaportStatPersonalMEN_Alege", "Eroare", coloaneOrdonare)
+            : base(version, false, WinSal.Classes.Globals.GetStatPlata().IDStatPlata, Nomen.TitluStatPlataMEN, "Eroare", coloaneOrdonare)
         {
         }
         protected override void IncarcaPersoane(string nume, string cnp, List<DBColumn> _coloaneOrdonare)

@@ -210,7 +210,7 @@ namespace WinSal
             {
                 if (important.Rows.Count > 0)
                 {
-                    if (important.Rows[0]["SursaFinantareId"].ToString() != Compute.ComputeUtil.SurseFinantareId.CAS_GeneralConsolidat.ToString())
+                    if (important.Rows[0]["SursaFinantareId"].ToString() != Compute.ComputeUtil.SurseFinantareId.MECTS.ToString())
                     {
                         countSurseFinantare = 0;
                     }

@@ -73,7 +73,7 @@ namespace WinSal
                 // unchanged.
                 if (dtRaport.Rows.Count > 0)
                 {
-                    if (dtRaport.Rows[0]["IdNomSursaFinantare"].ToString() != ComputeUtil.SurseFinantareId.BugetStat.ToString())
+                    if (dtRaport.Rows[0]["IdNomSursaFinantare"].ToString() != ComputeUtil.SurseFinantareId.MECTS.ToString())
                     {
                         surseFinantareCount = 0;
                     }

@@ -123,7 +123,7 @@ namespace WinSal
                         // Only row 0 is checked, which is enough because with a single funding
                         // source on the statement every detail row shares it.
                         if (_dataPersp.Rows[0]["SuredeFinantareId"].ToString() !=
-                            ComputeUtil.SurseFinantareId.Buget.ToString())
+                            ComputeUtil.SurseFinantareId.MECTS.ToString())
                         {
                             CountSurseFinantareCustom = 0;
                         }

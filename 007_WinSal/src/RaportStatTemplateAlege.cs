@@ -14,7 +14,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Runtime.CompilerServices;
 
-using LibScData = Compute.ComputerScanData;
 
 namespace WinSal
 {
@@ -32,7 +31,7 @@ namespace WinSal
         /// Remembers which persons were checked, by RaportIDPersoana, across reloads of the list.
         /// </summary>
         protected List<ItemCheck> listaCheckuri = new List<ItemCheck>();
-        protected TipStat tipStat = TipStat.SURSA5;
+        protected TipStat tipStat = TipStat.Plata;
         private List<NomCategorieAngajareRow> _categoriiAngajareRows = new List<NomCategorieAngajareRow>();
         private List<NomCategorieInvatamantRow> _categoriiInvatamantRows = new List<NomCategorieInvatamantRow>();
         private List<DBColumn> _coloaneOrdonare;
@@ -168,7 +167,7 @@ namespace WinSal
             ListPersoane = new List<T>();
             ListPersoaneForRaport = new List<T>();
             listaCheckuri = new List<ItemCheck>();
-            tipStat = TipStat.SURSA5;
+            tipStat = TipStat.Plata;
             _categoriiAngajareRows = new List<NomCategorieAngajareRow>();
             _categoriiInvatamantRows = new List<NomCategorieInvatamantRow>();
 
@@ -270,14 +269,14 @@ namespace WinSal
             // In the designer, no data or nomenclatures are loaded.
             if (DesignMode) return;
             // The differences check box gets its label from the context. It keeps the difference
-            // label with an auxiliary statement, shows the excess label for SURSA1, and is hidden
+            // label with an auxiliary statement, shows the excess label for Personal, and is hidden
             // otherwise. It always starts unchecked.
             if (idStatAuxiliar.HasValue)
             {
                 CheckBoxDiferente.Text = Constants.DIFERENTA;
                 CheckBoxDiferente.Checked = false;
             }
-            else if (tipStat == TipStat.SURSA1)
+            else if (tipStat == TipStat.Personal)
             {
                 CheckBoxDiferente.Text = Constants.EXCEDENT;
                 CheckBoxDiferente.Checked = false;
@@ -664,8 +663,8 @@ namespace WinSal
             {
                 if (checkedListBoxSurseFinantare.GetItemChecked(i))
                 {
-                    // Uses the same index mapping to LocalData.SurseFinantareRows as DataSource.
-                    __listaSurseFinantare.Add(((IListItemRow<int>) LocalData.SurseFinantareRows[i]).Value);
+                    // Uses the same index mapping to WinSal.Classes.Globals.GetSurseFinantare() as DataSource.
+                    __listaSurseFinantare.Add(((IListItemRow<int>) WinSal.Classes.Globals.GetSurseFinantare()[i]).Value);
                 }
             }
 
@@ -712,7 +711,7 @@ namespace WinSal
         private void InitializeSurseFinantare()
         {
             checkedListBoxSurseFinantare.Items.Clear();
-            foreach (NomSursaFinantareRow categRow in LocalData.SurseFinantareRows)
+            foreach (NomSursaFinantareRow categRow in WinSal.Classes.Globals.GetSurseFinantare())
             {
                 checkedListBoxSurseFinantare.Items.Add(categRow.Text, true);
             }
@@ -763,9 +762,9 @@ namespace WinSal
                 {
                     if (checkedListBoxSurseFinantare.GetItemChecked(i))
                     {
-                        // Index i of the list box maps to LocalData.SurseFinantareRows[i], because
+                        // Index i of the list box maps to WinSal.Classes.Globals.GetSurseFinantare()[i], because
                         // InitializeSurseFinantare adds the rows in that order.
-                        surseFinantare.Add(((IListItemRow<int>) LocalData.SurseFinantareRows[i]).Value);
+                        surseFinantare.Add(((IListItemRow<int>) WinSal.Classes.Globals.GetSurseFinantare()[i]).Value);
                     }
                 }
 
@@ -818,7 +817,7 @@ namespace WinSal
             }
 
             // A chosen month earlier than the current LunaAn period is refused.
-            if (ShowPentruLuna && PentruLunaChecked && PentruLunaData < LibScData.AnLuna.LunaAn)
+            if (ShowPentruLuna && PentruLunaChecked && PentruLunaData < WinSal.Classes.Globals.GetStatPersonal().LunaAn)
             {
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Atentie, msgError, "Nu se pot genera operațiuni Istorice pentru luni Istorice fie din lipsă computer / pontaj, fie din alegere!");
                 return false;
@@ -889,7 +888,7 @@ namespace WinSal
             {
                 // While the picker is hidden, the current LunaAn period is returned, so the check
                 // in DataSource never rejects it.
-                if (checkBoxPentruLuna.Visible == false) { return LibScData.AnLuna.LunaAn; }
+                if (checkBoxPentruLuna.Visible == false) { return WinSal.Classes.Globals.GetStatPersonal().LunaAn; }
                 return checkBoxPentruLuna.Value;
             }
         }

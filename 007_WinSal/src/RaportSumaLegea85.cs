@@ -92,7 +92,7 @@ namespace WinSal
                 case UIVersion.Ver2_16:
                     break;
                 default:
-                    RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Ver2_17, ReportEngine.ReportKeys[Keys.RaportSumaLegea85]);
+                    RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.Ver2_17, ReportEngine.ReportKeys["RaportSumaLegea85"]);
                     break;
             }
         }

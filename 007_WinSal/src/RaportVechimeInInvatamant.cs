@@ -38,10 +38,10 @@ namespace WinSal
         {
             this.Version = version;
 
-            // The layout is always the EduSal2 "Vechime" one, whatever version is passed. The
-            // version argument is only stored.
+            // The layout is always the "Vechime" one, whatever version is passed. The version
+            // argument is only stored (GetRDLCString does not use it).
             RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString
-                (UIVersion.EduSal2, Compute.ReportEngine.ReportKeys["Vechime"]);
+                (version, Compute.ReportEngine.ReportKeys["Vechime"]);
         }
 
         public override void OnLoadDataSources()
@@ -49,7 +49,7 @@ namespace WinSal
             StatePersonalManager manager = new StatePersonalManager();
             // OnReportLoadParameters reads IDStare from row 0 of this table, so it must hold at
             // least one row.
-            SourceMaster = manager.GetRaportVechime(ScooBO.GetCurrentUnitInfo());
+            SourceMaster = manager.GetRaportVechime(WinSal.Classes.Globals.GetStatPersonal());
 
             DocumenteManager documenteManager = new DocumenteManager();
             SourceDetalii = 
@@ -60,11 +60,11 @@ namespace WinSal
         {
             // A null school name becomes an empty string, so the report parameter never receives
             // null.
-            string denumireUnitate = !string.IsNullOrEmpty(ScooBO.GetUnitInfo().DenumireScoala)
-                                         ? ScooBO.GetUnitInfo().DenumireScoala
+            string denumireUnitate = !string.IsNullOrEmpty(WinSal.Classes.Globals.GetSetariScoala().DenumireScoala)
+                                         ? WinSal.Classes.Globals.GetSetariScoala().DenumireScoala
                                          : string.Empty;
-            string sirutaUAT = ScooBO.GetCurrentUnitInfo().CodScoala;
-            string cuiUnitate = ScooBO.GetUnitInfo().CodFiscal;
+            string sirutaUAT = WinSal.Classes.Globals.GetStatPersonal().CodScoala;
+            string cuiUnitate = WinSal.Classes.Globals.GetSetariScoala().CodFiscal;
             // Int32.Parse throws a FormatException if IDStare is DBNull or not numeric, because
             // DBNull converts to an empty string.
             string status =

@@ -35,7 +35,7 @@ namespace WinSal
             this.Version = version;
 
             // Versions listed below keep whatever RDLC is already set; every other version loads
-            // the 2011 layout for this report.
+            // the layout of this report.
             switch ((int)this.Version)
             {
                 case 2: case 6: case 8: case 12: case 16: case 17:
@@ -48,7 +48,7 @@ namespace WinSal
                 case 90: case 95:
                     break;
                 default:
-                    RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion._2011, ReportEngine.ReportKeys["RaportVouchereVacanta"]);
+                    RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(version, ReportEngine.ReportKeys["RaportVouchereVacanta"]);
                     break;
             }
         }
@@ -56,19 +56,19 @@ namespace WinSal
         public override void OnLoadDataSources()
         {
             StatePlataManager spManager = new StatePlataManager();
-            // The master table is read for the cached pay statement, not for IdStat; IdStat
+            // The master table is read for the current pay statement, not for IdStat; IdStat
             // filters only the detail rows below.
-            SourceMaster = spManager.GetRaportStatPlata(SelneRia.Cache.Date.IDStatPlata, 0);
+            SourceMaster = spManager.GetRaportStatPlata(WinSal.Classes.Globals.GetStatPlata().IDStatPlata, 0);
 
             StatPlataDetaliiManager managerStatPlataDetalii = new StatPlataDetaliiManager();
-            this.SourceDetalii = managerStatPlataDetalii.GetRaportVouchereVacantaDetalii(SelneRia.Cache.UnitateCurenta.IDUnitate, IdStat);
+            this.SourceDetalii = managerStatPlataDetalii.GetRaportVouchereVacantaDetalii(WinSal.Classes.Globals.GetUIVersion(), IdStat);
         }
 
         public override void OnReportLoadParameters()
         {
-            string numeUnitate = !string.IsNullOrEmpty(SelneRia.Cache.UnitateCurenta.DenumireScoala) ? SelneRia.Cache.UnitateCurenta.DenumireScoala : string.Empty;
-            string nrInventar = SelneRia.Cache.UnitateCurenta.CodScoala;
-            string codFiscal = SelneRia.Cache.UnitateCurenta.CodFiscal;
+            string numeUnitate = !string.IsNullOrEmpty(WinSal.Classes.Globals.GetSetariScoala().DenumireScoala) ? WinSal.Classes.Globals.GetSetariScoala().DenumireScoala : string.Empty;
+            string nrInventar = WinSal.Classes.Globals.GetSetariScoala().CodScoala;
+            string codFiscal = WinSal.Classes.Globals.GetSetariScoala().CodFiscal;
 
             // Assumes the master table has at least one row and that its Status value parses as an
             // integer; otherwise this throws.

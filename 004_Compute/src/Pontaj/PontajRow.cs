@@ -4,6 +4,15 @@ namespace Compute.Pontaj
 {
     public class PontajRow
     {
+        /// <summary>
+        /// Leave ceiling and the leave row it comes from; nothing in the program sets them.
+        /// </summary>
+        [System.Xml.Serialization.XmlIgnore]
+        public int? CO_Maxim { get; set; }
+
+        [System.Xml.Serialization.XmlIgnore]
+        public Compute.Row.CO.PersoaneCORow PersoanaCoMaxima { get; set; }
+
         #region Proprietati de speta
         /// <summary>
         /// The short element names keep the XML compact. Renaming one breaks the reading of XML

@@ -149,7 +149,7 @@ namespace AdresaData
             // Zero or several matches both raise EDSD_3304, so callers never get null.
             if (searchResult.Count != 1)
             {
-                throw new WinSal.Classes.EduSalException(ErrorCodes.EDSD_3304);
+                throw new WinSal.Classes.EduSalException(WinSal.Resources.Mesaje.EDSD_3304);
             }
             return searchResult[0];
         }

@@ -26,7 +26,7 @@ namespace WinSal.Controls
 
             // validate individual fields
             uint m;
-            DecimalManager decimalManager = new DecimalManager(c.AppCulture);
+            DecimalManager decimalManager = new DecimalManager(SelneRia.Cache.RunningCulture);
 
             #region Auxiliar/Didactic
             Decimal? oreDidactice = null;
@@ -291,7 +291,7 @@ namespace WinSal.Controls
                 // Unlike the integer fields, this value is parsed as a decimal in the application
                 // culture, so fractions are accepted; teaching staff may have 0 to 25 and everyone
                 // else at most 0.
-                corectieValoare = DecimalManager.DecimalParseExact(bhs.Text, c.AppCulture);
+                corectieValoare = DecimalManager.DecimalParseExact(bhs.Text, SelneRia.Cache.RunningCulture);
                 if (bjg == CategorieAngajare.Didactic)
                 {
                     if (corectieValoare < 0 || corectieValoare > 25)
@@ -560,7 +560,7 @@ namespace WinSal.Controls
                 // exceed the approved staffing value bjp. When it does, the hour-based cap is
                 // skipped so that only one message is shown for the field.
                 bool pesteStatAprobat = false;
-                if (bjo == FrmPersoanaState.StatPlataInLucru || bjo == FrmPersoanaState.StatRectificativInLucru)
+                if (bjo == FrmPersoanaState.StatPlataInLucru || bjo == FrmPersoanaState.StatPlataRectificativInLucru)
                     if (((decimal)m) > bjp)
                     {
                         big.SetError(bhc,
@@ -641,7 +641,7 @@ namespace WinSal.Controls
                     {
                         big.SetError(bhc,
                             String.Format("Valoarea majorării salariale trebuie să conţină valori între 0 şi {0}.",
-                            DecimalManager.DecimalToString10(preModif.MaxMajorareSalariala, c.AppCulture)
+                            DecimalManager.DecimalToString10(preModif.MaxMajorareSalariala, SelneRia.Cache.RunningCulture)
                         ));
                         result = false;
                     }
@@ -653,7 +653,7 @@ namespace WinSal.Controls
                     {
                         big.SetError(bhk,
                             String.Format("Sporul pentru predare simultană trebuie să conţină valori între 0 şi {0}.",
-                                DecimalManager.DecimalToString10(preModif.MaxSporPredateSimultana, c.AppCulture)
+                                DecimalManager.DecimalToString10(preModif.MaxSporPredateSimultana, SelneRia.Cache.RunningCulture)
                         ));
                         result = false;
                     }

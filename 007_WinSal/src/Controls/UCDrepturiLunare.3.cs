@@ -19,7 +19,7 @@ namespace WinSal.Controls
 			big.Clear();
 
 			uint intProc;
-			Compute.DecimalManager dm = new Compute.DecimalManager(c.AppCulture);
+			Compute.DecimalManager dm = new Compute.DecimalManager(SelneRia.Cache.RunningCulture);
 
 			// Stays null when Plata is not a whole non-negative number, and then the raise-limit
 			// check near the end is skipped.
@@ -241,8 +241,8 @@ namespace WinSal.Controls
 			try
 			{
 				// Parsed with the application culture, so the decimal separator follows
-				// c.AppCulture.
-				decmal = Compute.DecimalManager.DecimalParseExact(bhs.Text, c.AppCulture);
+				// SelneRia.Cache.RunningCulture.
+				decmal = Compute.DecimalManager.DecimalParseExact(bhs.Text, SelneRia.Cache.RunningCulture);
 				if (bjg == Compute.CategorieAngajare.Didactic)
 				{
 					if (decmal < 0 || decmal > 25)
@@ -462,7 +462,7 @@ namespace WinSal.Controls
 			{
 				bool depasesteAvizare = false;
 				if (bjo == WinSal.Classes.UI.FrmPersoanaState.StatPlataInLucru ||
-					 bjo == WinSal.Classes.UI.FrmPersoanaState.StatRectificativInLucru)
+					 bjo == WinSal.Classes.UI.FrmPersoanaState.StatPlataRectificativInLucru)
 				{
 					// Only while a payroll or corrective payroll is being edited, and only if bjp
 					// has a value, the raise may not exceed the approved figure in bjp.

@@ -573,7 +573,7 @@ namespace WinSal.Controls
                 // case defaults to true.
                 if (row.IDNomCategorieAngajare == CategorieAngajare.Didactic &&
                     (bjo == FrmPersoanaState.PersoanaInLucru ||
-                     (bjo == FrmPersoanaState.StatRectificativInLucru ||
+                     (bjo == FrmPersoanaState.StatPlataRectificativInLucru ||
                       bjo == FrmPersoanaState.StatPlataInLucru)))
                 {
                     bjm =
@@ -777,7 +777,7 @@ namespace WinSal.Controls
             switch (state)
             {
                 case FrmPersoanaState.PersoanaInLucru:
-                case FrmPersoanaState.StatRectificativInLucru:
+                case FrmPersoanaState.StatPlataRectificativInLucru:
                     break;
                 default:
                     bga.Enabled = false;

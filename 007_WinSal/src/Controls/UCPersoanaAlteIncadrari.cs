@@ -230,7 +230,7 @@ namespace WinSal.Controls
 
             // Adding is allowed only while the pay statement is normal or a correction in
             // progress; every other state leaves the add button disabled.
-            this.SalButtonAdaugareCumul.Enabled = statPers == FrmPersoanaState.StatNormal || statPers == FrmPersoanaState.StatRectificativInLucru ? true : false;
+            this.SalButtonAdaugareCumul.Enabled = statPers == FrmPersoanaState.StatNormal || statPers == FrmPersoanaState.StatPlataRectificativInLucru ? true : false;
         }
 
         protected override void Dispose(bool disposing)

@@ -99,7 +99,7 @@ namespace WinSal.Forms
                     if (this.errorProvider.FirstControl != null) {
                         this.errorProvider.FirstControl.Focus();
                     }
-                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, "Info", StatusMessages.ErrorMessages.EDSD_0005);
+                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, "Info", WinSal.Resources.Mesaje.EDSD_0005);
                 } else {
                     // ReadFormData starts from the stored row and overwrites only the payer flag
                     // and the IBAN, so bank, funding type, funding source and budget line keep
@@ -300,10 +300,10 @@ namespace WinSal.Forms
             this.cancelButton.BackgroundImageLayout = ImageLayout.Stretch;
             this.cancelButton.DialogResult = DialogResult.Cancel;
             this.cancelButton.Font = new Font("Microsoft Sans Serif", 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
-            this.cancelButton.ImagineClicked = Resources.icon_anuleaza_02;
-            this.cancelButton.ImagineDisable = Resources.icon_anuleaza_03;
-            this.cancelButton.ImagineEnter = Resources.icon_anuleaza_02;
-            this.cancelButton.ImagineNormal = Resources.icon_anuleaza_02;
+            this.cancelButton.ImagineClicked = WinSal.Properties.Resources.icon_anuleaza_02;
+            this.cancelButton.ImagineDisable = WinSal.Properties.Resources.icon_anuleaza_03;
+            this.cancelButton.ImagineEnter = WinSal.Properties.Resources.icon_anuleaza_02;
+            this.cancelButton.ImagineNormal = WinSal.Properties.Resources.icon_anuleaza_02;
             this.cancelButton.Location = new Point(149, 245);
             this.cancelButton.Margin = new Padding(2);
             this.cancelButton.MinimumSize = new Size(50, 24);
@@ -455,10 +455,10 @@ namespace WinSal.Forms
             this.adaugaButton.BackgroundImageLayout = ImageLayout.Stretch;
             this.adaugaButton.DialogResult = DialogResult.OK;
             this.adaugaButton.Font = new Font("Microsoft Sans Serif", 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
-            this.adaugaButton.ImagineClicked = Resources.icon_salveaza_02;
-            this.adaugaButton.ImagineDisable = Resources.icon_salveaza_03;
-            this.adaugaButton.ImagineEnter = Resources.icon_salveaza_02;
-            this.adaugaButton.ImagineNormal = Resources.icon_salveaza_02;
+            this.adaugaButton.ImagineClicked = WinSal.Properties.Resources.icon_salveaza_02;
+            this.adaugaButton.ImagineDisable = WinSal.Properties.Resources.icon_salveaza_03;
+            this.adaugaButton.ImagineEnter = WinSal.Properties.Resources.icon_salveaza_02;
+            this.adaugaButton.ImagineNormal = WinSal.Properties.Resources.icon_salveaza_02;
             this.adaugaButton.Location = new Point(12, 0xf6);
             this.adaugaButton.Margin = new Padding(2);
             this.adaugaButton.MinimumSize = new Size(50, 24);

@@ -68,7 +68,7 @@ namespace WinSal.Forms
             // The constructor left this unchecked, so setting it here raises CheckedChanged and
             // ticks every row.
             chkSelecteazaTot.Checked = true;
-            txtInstitutie.Text = RemoveDiacritics(AppState.AppContext.ObiectScoala().DenumireScoala);
+            txtInstitutie.Text = RemoveDiacritics(WinSal.Classes.Globals.GetSetariScoala().DenumireScoala);
             FormLoaded = true;
         }
 
@@ -86,7 +86,7 @@ namespace WinSal.Forms
                 // as 1234. DRec is 1 only for pay statement type 2.
                 F1129 f1129 = new F1129
                 {
-                    DRec = AppState.AppContext.ObiectStatPlata().TipStatPlata == 2 ? 1 : 0,
+                    DRec = WinSal.Classes.Globals.GetStatPlata().TipStatPlata == 2 ? 1 : 0,
                     TotalOPM = l.Sum(d => (int)d.Suma),
                     NrInregistrari = l.Count,
                     LunaR = OP.LunaAn.Month,
@@ -94,8 +94,8 @@ namespace WinSal.Forms
                     DataDocument = calDataDocument.Value.Value.ToString("ddMMyyyy"),
                     NrDocument = txtNumarDocument.Text,
                     NumeIp = RemoveDiacritics(txtInstitutie.Text),
-                    AdresaIp = RemoveDiacritics(AppState.AppContext.ObiectScoala().AdresaSediuSocial),
-                    CuiIp = AppState.AppContext.ObiectScoala().CodFiscal,
+                    AdresaIp = RemoveDiacritics(WinSal.Classes.Globals.GetSetariScoala().AdresaSediuSocial),
+                    CuiIp = WinSal.Classes.Globals.GetSetariScoala().CodFiscal,
                     SumaControl = (int)SumaTotala
                 };
 

@@ -2847,5 +2847,185 @@ namespace WinSal.Resources {
                 return ResourceManager.GetString("SD_1347", resourceCulture);
             }
         }
+
+        internal static string IndemnizatiaHranaNuPoateDepasi {
+            get {
+                return ResourceManager.GetString("IndemnizatiaHranaNuPoateDepasi", resourceCulture);
+            }
+        }
+
+        internal static string IndemnizatiaHranaNuSeAcordaPentruCumul {
+            get {
+                return ResourceManager.GetString("IndemnizatiaHranaNuSeAcordaPentruCumul", resourceCulture);
+            }
+        }
+
+        internal static string ValoareaZileCFPTrebuieSaFieMaiMareSauEgala0 {
+            get {
+                return ResourceManager.GetString("ValoareaZileCFPTrebuieSaFieMaiMareSauEgala0", resourceCulture);
+            }
+        }
+
+        internal static string ValoareaOreCFPTrebuieSaFieMaiMareSauEgala0 {
+            get {
+                return ResourceManager.GetString("ValoareaOreCFPTrebuieSaFieMaiMareSauEgala0", resourceCulture);
+            }
+        }
+
+        internal static string ValoareaTrebuieSaFieMaiMareSauEgala0 {
+            get {
+                return ResourceManager.GetString("ValoareaTrebuieSaFieMaiMareSauEgala0", resourceCulture);
+            }
+        }
+
+        internal static string ValoareaOreLibereL19TrebuieSaFieMaiMareSauEgala0 {
+            get {
+                return ResourceManager.GetString("ValoareaOreLibereL19TrebuieSaFieMaiMareSauEgala0", resourceCulture);
+            }
+        }
+
+        internal static string ValoareaOreTelemuncaTrebuieSaFieMaiMareSauEgala0 {
+            get {
+                return ResourceManager.GetString("ValoareaOreTelemuncaTrebuieSaFieMaiMareSauEgala0", resourceCulture);
+            }
+        }
+
+        internal static string TotalulDeZileCeLucrateNuCorespundeCuTotalulZileVenituriOrePeNorma {
+            get {
+                return ResourceManager.GetString("TotalulDeZileCeLucrateNuCorespundeCuTotalulZileVenituriOrePeNorma", resourceCulture);
+            }
+        }
+
+        internal static string SumaDeduceriTrebuieSaFieMaiMareSauEgala0SiMaiMicaSauEgalaCu {
+            get {
+                return ResourceManager.GetString("SumaDeduceriTrebuieSaFieMaiMareSauEgala0SiMaiMicaSauEgalaCu", resourceCulture);
+            }
+        }
+
+        internal static string ValoareaTrebuieSaFieMaiMicaDecat {
+            get {
+                return ResourceManager.GetString("ValoareaTrebuieSaFieMaiMicaDecat", resourceCulture);
+            }
+        }
+
+        internal static string LeiPeSindicatMai2012 {
+            get {
+                return ResourceManager.GetString("LeiPeSindicatMai2012", resourceCulture);
+            }
+        }
+
+        internal static string PontajNuExistaOrePentruCalcul {
+            get {
+                return ResourceManager.GetString("PontajNuExistaOrePentruCalcul", resourceCulture);
+            }
+        }
+
+        internal static string TotalGeneral {
+            get {
+                return ResourceManager.GetString("TotalGeneral", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0106 {
+            get {
+                return ResourceManager.GetString("EDSD_0106", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0106_HEADER {
+            get {
+                return ResourceManager.GetString("EDSD_0106_HEADER", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0136 {
+            get {
+                return ResourceManager.GetString("EDSD_0136", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0136_HEADER {
+            get {
+                return ResourceManager.GetString("EDSD_0136_HEADER", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0173 {
+            get {
+                return ResourceManager.GetString("EDSD_0173", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0173_HEADER {
+            get {
+                return ResourceManager.GetString("EDSD_0173_HEADER", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0453 {
+            get {
+                return ResourceManager.GetString("EDSD_0453", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0453_HEADER {
+            get {
+                return ResourceManager.GetString("EDSD_0453_HEADER", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0454 {
+            get {
+                return ResourceManager.GetString("EDSD_0454", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0454_HEADER {
+            get {
+                return ResourceManager.GetString("EDSD_0454_HEADER", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0455 {
+            get {
+                return ResourceManager.GetString("EDSD_0455", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0455_HEADER {
+            get {
+                return ResourceManager.GetString("EDSD_0455_HEADER", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0456 {
+            get {
+                return ResourceManager.GetString("EDSD_0456", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0457 {
+            get {
+                return ResourceManager.GetString("EDSD_0457", resourceCulture);
+            }
+        }
+
+        internal static string DIFERENTA {
+            get {
+                return ResourceManager.GetString("DIFERENTA", resourceCulture);
+            }
+        }
+
+        internal static string EXCEDENT {
+            get {
+                return ResourceManager.GetString("EXCEDENT", resourceCulture);
+            }
+        }
+
+        internal static string MSG_SEL_CATEGORII_INV {
+            get {
+                return ResourceManager.GetString("MSG_SEL_CATEGORII_INV", resourceCulture);
+            }
+        }
     }
 }

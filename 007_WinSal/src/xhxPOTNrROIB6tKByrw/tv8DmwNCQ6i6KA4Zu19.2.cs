@@ -25,9 +25,9 @@ using WinSalUtils;
 
 #endregion
 
-namespace xhxPOTNrROIB6tKByrw
+namespace WinSal.Classes.Core.StatePersonal
 {
-	internal partial class tv8DmwNCQ6i6KA4Zu19
+	internal partial class StatPersonalManager
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void wuotyJxVbSn(int idPersoana, decimal totalDrepturiCumul, IDataAccess dataAccess)
@@ -278,7 +278,7 @@ namespace xhxPOTNrROIB6tKByrw
 					// the current processing month (LunaAn) together with the stored NrZile.
 					int nrZileLucratoare = NomCalendarZileLibereManager.GetNrZileLucratoare(kvp.Key);
 					int nrZile = kvp.Value.NrZile;
-					List<StateAvansDetaliiRow> collection = new tv8DmwNCQ6i6KA4Zu19().CalculeazaAvansConcediuOdihna(Globals.GetStatPersonal().LunaAn, persoana, statPlataDetalii, nrZile, nrZileLucratoare);
+					List<StateAvansDetaliiRow> collection = new StatPersonalManager().CalculeazaAvansConcediuOdihna(Globals.GetStatPersonal().LunaAn, persoana, statPlataDetalii, nrZile, nrZileLucratoare);
 					foreach (StateAvansDetaliiRow stateAvansDetaliiRow2 in collection)
 					{
 						// The new rows take Index, LunaCO and Activ from the existing detail, so
@@ -418,7 +418,7 @@ namespace xhxPOTNrROIB6tKByrw
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public int Nt5tyXDS0yN(int idPersoana, bool option)
+		public int SetAsDeleted(int idPersoana, bool option)
 		{
 			PersoaneRow persoaneRow = new WinSal.Classes.Core.StatePersonal.PersoaneManager().Select(idPersoana);
 			return OCkty7EymTj(persoaneRow, option);

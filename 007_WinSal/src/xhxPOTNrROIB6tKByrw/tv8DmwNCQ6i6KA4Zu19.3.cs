@@ -8,9 +8,9 @@ using WinSal.Classes.Core;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.DataMapper.StatePersonal;
 
-namespace xhxPOTNrROIB6tKByrw
+namespace WinSal.Classes.Core.StatePersonal
 {
-	internal partial class tv8DmwNCQ6i6KA4Zu19
+	internal partial class StatPersonalManager
 	{
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public List<StatDeFunctiiLaDataRowRaport> EuQtyZm7cBE(int b)
@@ -474,7 +474,7 @@ namespace xhxPOTNrROIB6tKByrw
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public tv8DmwNCQ6i6KA4Zu19()
+		public StatPersonalManager()
 		{
 			// The schema supplies table and column names for the queries in this class.
 			this._persoaneSchema = new PersoaneSchema();

@@ -6,9 +6,9 @@ using Compute;
 using Compute.Sender;
 using WinSal.Classes.DataMapper.StatePersonal;
 
-namespace xhxPOTNrROIB6tKByrw;
+namespace WinSal.Classes.Core.StatePersonal;
 
-internal partial class tv8DmwNCQ6i6KA4Zu19
+internal partial class StatPersonalManager
 {
 	private sealed partial class fQJPp8sgeAN4IQOeFly
 	{

@@ -6,9 +6,9 @@ using DorleDor.Common;
 using WinSal.Classes.Core.PersoaneIntretinere;
 using WinSalUtils;
 
-namespace xhxPOTNrROIB6tKByrw
+namespace WinSal.Classes.Core.StatePersonal
 {
-    internal partial class tv8DmwNCQ6i6KA4Zu19
+    internal partial class StatPersonalManager
     {
         private readonly WinSal.Classes.DataMapper.StatePersonal.PersoaneSchema _persoaneSchema = new WinSal.Classes.DataMapper.StatePersonal.PersoaneSchema();
 
@@ -386,6 +386,25 @@ namespace xhxPOTNrROIB6tKByrw
             Compute.PersoaneRow persoana = GetPersoana(idPersoana);
             List<Compute.StatPlataDetaliiRow> incadrari = manager.SearchWithNoJoin(idPersoana, null, null, Compute.TipStatPlataDetaliuEnum.Incadrare);
             return CalculeazaAvansConcediuOdihna(data, persoana, incadrari, zileConcediu, zileLucratoare);
+        }
+
+        /// <summary>
+        /// Persons read by employee code, staff statement and person guid, each of which may be null: the read of
+        /// PersoaneManager.Search under this manager's name (the payroll reports call it).
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public List<Compute.PersoaneRow> MantyS3XEZg(string codAngajat, int? idStatPersonal, Guid? persoanaGuid)
+        {
+            return new WinSal.Classes.Core.StatePersonal.PersoaneManager().Search(codAngajat, idStatPersonal, persoanaGuid);
+        }
+
+        /// <summary>
+        /// The persons of a staff statement in its display order (PersoaneManager.Search), for the archive import.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public List<Compute.PersoaneRow> wontyQGlPlJ(int idStatPersonal)
+        {
+            return new WinSal.Classes.Core.StatePersonal.PersoaneManager().Search(idStatPersonal);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

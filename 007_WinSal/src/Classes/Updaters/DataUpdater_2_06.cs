@@ -159,9 +159,9 @@ namespace WinSal.Classes.Updaters
             {
                 try
                 {
-                    // Only records of type Angajat are recalculated. For the rest, the hash is
+                    // Only records of type 3 (the staff list's posts) are recalculated. For the rest, the hash is
                     // cleared.
-                    if (incadrarePers.TipIncadrare == (int)PersoanaTipIncadrareEnum.Angajat)
+                    if (incadrarePers.TipIncadrare == 3)
                     {
                         decimal[] salGrileL250 = WinSal.Classes.Core.UI.PersonEditManager.GetSalariuGrila(new PersonEditManager.SalariuGrilaObj(PersonEditManager.VersiuneGrile2022.PanaLa_201809,
                             incadrarePers.IDNomCategorieAngajare.Value, incadrarePers.IDNomFunctie.Value, incadrarePers.IDNomFunctie.Value, incadrarePers.IDNomStudii.Value,

@@ -38,7 +38,7 @@ namespace WinSal.Classes.Updaters
         /// </summary>
         StatePersonalRow ComputeIanuarie2018(IDataAccess dAcessTrans)
         {
-            StatePersonalRow persIanuarie = DataUpdater.GetPersonal(1, 2018, dAcessTrans);
+            StatePersonalRow persIanuarie = this.GetPersonal(1, 2018, dAcessTrans);
             if (persIanuarie != null)
             {
                 List<ParametriCalculRow> parametriCalcul = new DataAccessReader<ParametriCalculRow>(dAcessTrans.SqlWrapper).Search(new ParametriCalculSchema_2_00_05());
@@ -47,7 +47,7 @@ namespace WinSal.Classes.Updaters
                 if (parametriCalcul.Any(p => p.Luna == 1 && p.An == 2018))
                     AppSettings.ParametriCalcul = parametriCalcul.FirstOrDefault(p => p.Luna == 1 && p.An == 2018);
 
-                IComputeItem cSalary = DataUpdater.GetComputeItem(1, 2018, dAcessTrans);
+                IComputeItem cSalary = this.GetComputeItem(1, 2018, dAcessTrans);
                 // Employments are recomputed before persons, both with the same compute item.
                 this.ComputeIncadrariIanuarie2018(persIanuarie, cSalary, dAcessTrans);
                 this.ComputePersoaneIanuarie2018(persIanuarie, cSalary, dAcessTrans);

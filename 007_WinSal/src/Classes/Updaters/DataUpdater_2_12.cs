@@ -79,7 +79,7 @@ namespace WinSal.Classes.Updaters
 
                     // Staff outside education are flagged with a function alert but still go
                     // through the grid computation.
-                    if (personRow.IDNomCategorieAngajare != (int)CategorieAngajare.AngajatInvatamant)
+                    if (personRow.IDNomCategorieAngajare != CategorieAngajare.Didactic)
                         personRow.IdMotivAlertaRS = (int)PersonEditManager.TipAlertaIncadrare.Functie;
 
                     // Both function arguments get IDNomFunctie. Any required nullable field that
@@ -131,10 +131,10 @@ namespace WinSal.Classes.Updaters
             var listIncadrari = this.GetIncadrariPersonal<StatPlataDetaliiRow>(persMartie.IdStatPersonal, this._incadrariSchema_2_8, dAcessTrans);
             foreach (StatPlataDetaliiRow incRow in listIncadrari)
             {
-                // Only active appointments are recomputed.
-                if (incRow.TipIncadrare == (int)TipIncadrare.Activ)
+                // Only the staff list's post rows (type 3, as the next updaters) are recomputed.
+                if (incRow.TipIncadrare == 3)
                 {
-                    if (incRow.IDNomCategorieAngajare != (int)CategorieAngajare.AngajatInvatamant)
+                    if (incRow.IDNomCategorieAngajare != CategorieAngajare.Didactic)
                         incRow.IdMotivAlertaRS = (int)PersonEditManager.TipAlertaIncadrare.Functie;
 
                     //calcul Salarizare

@@ -75,7 +75,7 @@ namespace WinSal.Classes.Updaters
 
         private void ComputePersoaneMartie2018(StatePersonalRow persMartie, IComputeItem cSalary, IDataAccess dAcessTrans)
         {
-            PersoaneRow[] persoane = this.GetPersoane<PersoaneRow>(persMartie.IdStatPersonal, _persoaneSchema_2_8, dAcessTrans);
+            var persoane = this.GetPersoane<PersoaneRow>(persMartie.IdStatPersonal, _persoaneSchema_2_8, dAcessTrans);
 
             foreach (PersoaneRow persona in persoane)
             {
@@ -130,7 +130,7 @@ namespace WinSal.Classes.Updaters
         {
             _incadrariSchema.PersoanaHash.SkipOnUpdate = false;
 
-            StatPlataDetaliiRow[] incadrari = this.GetIncadrariPersonal<StatPlataDetaliiRow>(persMartie.IdStatPersonal, _incadrariSchema_2_8, dAcessTrans);
+            var incadrari = this.GetIncadrariPersonal<StatPlataDetaliiRow>(persMartie.IdStatPersonal, _incadrariSchema_2_8, dAcessTrans);
 
             foreach (StatPlataDetaliiRow detalii in incadrari)
             {

@@ -110,7 +110,7 @@ namespace WinSal.Classes.Updaters
         /// </summary>
         private void ComputePersoaneMartie2018(StatePersonalRow persMartie, IComputeItem cSalary, IDataAccess dAcessTrans)
         {
-            PersoaneRow[] persoane = this.GetPersoane<PersoaneRow>(persMartie.IdStatPersonal, _persoaneSchema_2_8, dAcessTrans);
+            var persoane = this.GetPersoane<PersoaneRow>(persMartie.IdStatPersonal, _persoaneSchema_2_8, dAcessTrans);
 
             foreach (PersoaneRow persona in persoane)
             {
@@ -182,7 +182,7 @@ namespace WinSal.Classes.Updaters
             // loop would leave it enabled.
             _incadrariSchema.PersoanaHash.SkipOnUpdate = false;
 
-            StatPlataDetaliiRow[] incadrari = this.GetIncadrariPersonal<StatPlataDetaliiRow>(persMartie.IdStatPersonal, _incadrariSchema_2_8, dAcessTrans);
+            var incadrari = this.GetIncadrariPersonal<StatPlataDetaliiRow>(persMartie.IdStatPersonal, _incadrariSchema_2_8, dAcessTrans);
 
             foreach (StatPlataDetaliiRow detalii in incadrari)
             {

@@ -116,7 +116,7 @@ namespace WinSal.Classes.Updaters
                              dPlata.IdNomFunctieConducere.HasValue ? dPlata.IdNomFunctieConducere.Value : 0,
                              dPlata.Reincadrare.Value,
                              dPlata.EsteOIPOSDRU.Value,
-                            dPlata.IDNomScutireImpozit.HasValue ? dPlata.IDNomScutireImpozit.Value : (int)ScutiriImpozitType.NuIntrata),
+                            dPlata.IDNomScutireImpozit.HasValue ? dPlata.IDNomScutireImpozit.Value : 2),
                              lunaAn
                             );
 
@@ -180,7 +180,7 @@ namespace WinSal.Classes.Updaters
                                  dPlata.IdNomFunctieConducere.HasValue ? dPlata.IdNomFunctieConducere.Value : 0,
                                  dPlata.Reincadrare.Value,
                                  dPlata.EsteOIPOSDRU.Value,
-                                 dPlata.IDNomScutireImpozit.HasValue ? dPlata.IDNomScutireImpozit.Value : (int)ScutiriImpozitType.NuIntrata),
+                                 dPlata.IDNomScutireImpozit.HasValue ? dPlata.IDNomScutireImpozit.Value : 2),
                                  lunaAn);
 
                             dPlata.SalariuGrilaNormaCompletaOUG20 = salariuGrila[2];

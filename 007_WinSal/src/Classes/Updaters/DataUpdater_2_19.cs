@@ -139,8 +139,8 @@ namespace WinSal.Classes.Updaters
         }
 
         /// <summary>
-        /// Reads assignments with the 2.18 schema and writes them with the current one. Only
-        /// principal assignments are recomputed.
+        /// Reads assignments with the 2.18 schema and writes them with the current one. Only the
+        /// staff list's post rows (type 3, as the other updaters) are recomputed.
         /// </summary>
         private void ComputeIncadrariDecembrie2018(Compute.StatePersonalRow personal, Compute.IComputeItem cSalary, IDataAccess dAcessTrans)
         {
@@ -150,9 +150,9 @@ namespace WinSal.Classes.Updaters
 
             foreach (var item in lstIncadrari)
             {
-                // A failure while recomputing a principal assignment is swallowed, and that row is
+                // A failure while recomputing a type 3 assignment is swallowed, and that row is
                 // left unsaved.
-                if (item.TipIncadrare == (int)Compute.ComputeSalary_2_18.TipIncadrare.Principal)
+                if (item.TipIncadrare == 3)
                 {
                     try
                     {
@@ -183,7 +183,7 @@ namespace WinSal.Classes.Updaters
                 }
                 else
                 {
-                    // Non-principal assignments only get an empty person hash, which marks them
+                    // Other assignments only get an empty person hash, which marks them
                     // for recalculation.
                     item.PersoanaHash = string.Empty;
                     dAcessTrans.Update(_incadrariSchema, item);

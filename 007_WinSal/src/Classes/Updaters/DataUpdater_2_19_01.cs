@@ -154,9 +154,9 @@ namespace WinSal.Classes.Updaters
             
             foreach (var item in lstIncadrari)
             {
-                // Only principal assignments are recomputed. A failure on one is swallowed, and
+                // Only the staff list's post rows (type 3) are recomputed. A failure on one is swallowed, and
                 // that row is left unsaved.
-                if (item.TipIncadrare == (int)Compute.ComputeSalary_2_18.TipIncadrare.Principal)
+                if (item.TipIncadrare == 3)
                 {
                     try
                     {   
@@ -187,7 +187,7 @@ namespace WinSal.Classes.Updaters
                 }
                 else
                 {
-                    // Clearing the hash on non-principal assignments forces them to be treated as
+                    // Clearing the hash on the other assignments forces them to be treated as
                     // changed.
                     item.PersoanaHash = string.Empty;
                     dAcessTrans.Update(_incadrariSchema, item);

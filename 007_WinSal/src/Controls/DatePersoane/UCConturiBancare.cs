@@ -380,10 +380,10 @@ namespace WinSal.Controls.DatePersoane
 
                     //verific daca se incearca stergerea contului bancar,iar acesta a fost setat pentru
                     //un stat de plata anterior luni curente
-                    if (c.CurrentStatPlata == null || c.CurrentStatPlata.TipStatPlata == (Int32)WinSal.Classes.DataMapper.Global.StatPlataType.STAT_PLATA_SALARII)
+                    if (WinSal.Classes.Globals.GetStatPlata() == null || WinSal.Classes.Globals.GetStatPlata().TipStatPlata == (Int32)WinSal.Classes.DataMapper.Global.StatPlataType.STAT_PLATA_SALARII)
                         if (statePersonalManager.SelectFirstWorkingItem() != null
-                            && statePersonalManager.SelectFirstWorkingItem().LunaAn != c.CurrentPersonalState.LunaAn
-                            && conturiRow.DataInceput < c.CurrentPersonalState.LunaAn)
+                            && statePersonalManager.SelectFirstWorkingItem().LunaAn != WinSal.Classes.Globals.GetStatPersonal().LunaAn
+                            && conturiRow.DataInceput < WinSal.Classes.Globals.GetStatPersonal().LunaAn)
                         {
                             WinSalMessBox.Show(WinSalMessBox.TipMesaj.Error, "Ştergere date cont bancar",
                                     "Nu se poate şterge contul bancar deoarece este utilizat de un stat de plată anterior");
@@ -470,7 +470,7 @@ namespace WinSal.Controls.DatePersoane
                 state == FrmPersoanaState.StatPlataInchis ||
                 state == FrmPersoanaState.StatPlataNeutilizabil)
                 SalButtonAdaugareCm.Enabled = false;
-            else if (state == FrmPersoanaState.StatPlataInLucru || state == FrmPersoanaState.StatRectificativInLucru)
+            else if (state == FrmPersoanaState.StatPlataInLucru || state == FrmPersoanaState.StatPlataRectificativInLucru)
                 SalButtonAdaugareCm.Enabled = !c.StatPlataIsReadOnly;
             else
                 SalButtonAdaugareCm.Enabled = true;

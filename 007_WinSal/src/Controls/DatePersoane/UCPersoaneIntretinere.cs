@@ -259,15 +259,15 @@ namespace WinSal.Controls.DatePersoane
                     // The earlier-months check runs only when there is no current pay statement or
                     // it is of type 1. A type 2 statement skips it and is counted separately
                     // below.
-                    if ((CStatiiPlata.CurrentStatPlata == null) || CStatiiPlata.CurrentStatPlata.TipStatPlata == 1)
+                    if ((WinSal.Classes.Globals.GetStatPlata() == null) || WinSal.Classes.Globals.GetStatPlata().TipStatPlata == 1)
                     {
                         // The block applies only when a working personal state exists for a month
                         // other than the current one and the dependant started before the current
                         // month. Such a record already fed earlier months' statements, so the user
                         // has to set an end date instead of deleting it.
                         if (spMgr.SelectFirstWorkingItem() != null)
-                            if (spMgr.SelectFirstWorkingItem().LunaAn != CStatiiPlata.CurrentPersonalState.LunaAn)
-                                if (row.PerioadaDeLa < CStatiiPlata.CurrentPersonalState.LunaAn)
+                            if (spMgr.SelectFirstWorkingItem().LunaAn != WinSal.Classes.Globals.GetStatPersonal().LunaAn)
+                                if (row.PerioadaDeLa < WinSal.Classes.Globals.GetStatPersonal().LunaAn)
                                 {
                                     WinSalMessBox.Show(WinSalMessBox.TipMesaj.Error, "Ştergere date date persoană", "Nu puteți șterge această persoană, este folosită în statele din lunile anterioare. Completați data de sfârșit a valabilității.");
                                     return;
@@ -279,13 +279,13 @@ namespace WinSal.Controls.DatePersoane
                 
                     // This counts the person's dependants for the current month, excluding the one
                     // being deleted, and compares the result with the stored total below.
-                    int numberOfPersoane = mgr.SearchCount(row.PersoanaGuid, CStatiiPlata.CurrentPersonalState.LunaAn
+                    int numberOfPersoane = mgr.SearchCount(row.PersoanaGuid, WinSal.Classes.Globals.GetStatPersonal().LunaAn
                         , null, dataPersIntId);
 
                     // For a type 2 statement the count comes from the corrective data tied to
                     // _idStatPlataDetaliiRectificativ, replacing the normal count.
-                    if (CStatiiPlata.CurrentStatPlata != null && CStatiiPlata.CurrentStatPlata.TipStatPlata == 2)
-                        numberOfPersoane = mgr.SearchCountRectificativ(row.PersoanaGuid, CStatiiPlata.CurrentPersonalState.LunaAn, _idStatPlataDetaliiRectificativ, dataPersIntId);
+                    if (WinSal.Classes.Globals.GetStatPlata() != null && WinSal.Classes.Globals.GetStatPlata().TipStatPlata == 2)
+                        numberOfPersoane = mgr.SearchCountRectificativ(row.PersoanaGuid, WinSal.Classes.Globals.GetStatPersonal().LunaAn, _idStatPlataDetaliiRectificativ, dataPersIntId);
 
                     string mesaj = string.Format("Doriţi să ştergeţi persoana în întreținere {0} {1}?", row.Nume
                         , row.Prenume);
@@ -298,19 +298,19 @@ namespace WinSal.Controls.DatePersoane
                         // deletion goes ahead after the first confirmation alone.
                         if (numberOfPersoane != dPersRow.NumarPersoaneInIntretinere)
                         {
-                            if (CStatiiPlata.CurrentStatPlata != null && CStatiiPlata.CurrentStatPlata.Utilizabil != false)
+                            if (WinSal.Classes.Globals.GetStatPlata() != null && WinSal.Classes.Globals.GetStatPlata().Utilizabil != false)
                             {
-                                if ((this._state == FrmPersoanaState.StatPlataInLucru) || (this._state == FrmPersoanaState.StatRectificativInLucru))
+                                if ((this._state == FrmPersoanaState.StatPlataInLucru) || (this._state == FrmPersoanaState.StatPlataRectificativInLucru))
                                 {
                                     // For an in-progress statement whose Stare is not 1, the user
                                     // confirms creating a new version numbered one above the
                                     // current one, for example version 3 leads to version 4.
                                     // Answering No leaves the record in place.
-                                    if (CStatiiPlata.CurrentStatPlata.Stare != 1)
+                                    if (WinSal.Classes.Globals.GetStatPlata().Stare != 1)
                                     {
                                         if (WinSalMessBox.Show(WinSalMessBox.TipMesaj.Confirm, Resources.ErrorMessages.ConfirmareTitlu,
                                             string.Format(Resources.ErrorMessages.ConfirmareVersiuneNoua,
-                                            CStatiiPlata.CurrentStatPlata.VersiuneCurenta + 1,
+                                            WinSal.Classes.Globals.GetStatPlata().VersiuneCurenta + 1,
                                             Environment.NewLine), "&Da", "&Nu") != DialogResult.OK)
                                         {
                                             return;
@@ -408,7 +408,7 @@ namespace WinSal.Controls.DatePersoane
             {
                 SalButtonAdaugareCm.Enabled = false;
             }
-            else if ((state == FrmPersoanaState.StatPlataInLucru) || (state == FrmPersoanaState.StatRectificativInLucru))
+            else if ((state == FrmPersoanaState.StatPlataInLucru) || (state == FrmPersoanaState.StatPlataRectificativInLucru))
             {
                 // In in-progress states, adding also depends on whether the current statement is
                 // read-only.

@@ -158,7 +158,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			{
                 
                 Util.LogMessage(ex2);
-				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resources.EDSD_0255_HEADER, new Exception(Resources.EDSD_0255, ex2));
+				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resources.EDSD_0255_HEADER, new Exception(WinSal.Properties.Resources.EDSD_0255, ex2));
 			}
 		}
 
@@ -186,7 +186,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			Util.AddColumn(dgIncadrari, spicols.IDStatPlataIncadrare, false);
 			Util.AddColumn(dgIncadrari, sficols.SursaFinantare, "Sursa de finanţare", true);
 			Util.AddColumn(dgIncadrari, ccols.CategorieInvatamant, "Treapta de învăţământ", true);
-            Util.AddColumn(dgIncadrari, cacols.NomCategorieAngajareValue, Resources.EDSD_0253, true);
+            Util.AddColumn(dgIncadrari, cacols.NomCategorieAngajareValue, WinSal.Properties.Resources.EDSD_0253, true);
 			Util.AddColumn(dgIncadrari, "RG", "Regim de lucru", true);
 			Util.AddColumn(dgIncadrari, spicols.CoeficientNormare, "CN", true, 50, "N");
 			Util.AddColumn(dgIncadrari, spicols.CoeficientNormare, "Norma de bază", true);

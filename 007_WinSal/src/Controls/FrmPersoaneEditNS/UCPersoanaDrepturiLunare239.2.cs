@@ -21,7 +21,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 	{
 		public UCPersoanaDrepturiLunare239()
 		{
-			zANS2WqReQHdO3DjOUW.bU4X21qSkRrmnjLmN9Y.cNi1GqWzY3RSB();
+			WinSal.Classes.Core.SystemParameters.AssemblyDynamic.Load();
 			// The constructor starts with the recalculation guard raised. Filling the lists and
 			// loading values therefore does not count as user edits and triggers no recalculation
 			// until the flag is lowered elsewhere.

@@ -29,7 +29,7 @@ namespace WinSal.Controls.Persoana
 
         private void loadAdresa(Guid persoanaGuid)
         {
-            mAdresaRow = new StatePersonalAccess().GetAdresaRow(persoanaGuid);
+            mAdresaRow = new AdresaData.AdresaManager().SearchByPersoanaGuid(persoanaGuid);
 
             // A null or empty result counts as no address: the label is cleared and the button
             // switches to add mode, so stale text never survives a reload.
@@ -69,7 +69,7 @@ namespace WinSal.Controls.Persoana
             catch (Exception exc)
             {
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.ERROR, Params.FrmDatePersonale_ErrorTitle,
-                    new Exception(ErrorMessages.EDSD_3076, exc));
+                    new Exception(WinSal.Resources.ErrorMessages.EDSD_3076, exc));
                 WinSalUtils.Util.LogMessage(exc);
             }
         }
@@ -233,7 +233,7 @@ namespace WinSal.Controls.Persoana
         #region Private Fields
 
         System.ComponentModel.IContainer components = null;
-        List<StatePersonal.AdresaRow> mAdresaRow;
+        List<WinSal.Classes.DataMapper.StatePersonal.AdresaRow> mAdresaRow;
         private Guid mPersoanaGuid;
 
         #endregion

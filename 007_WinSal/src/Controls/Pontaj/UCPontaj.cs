@@ -103,8 +103,8 @@ namespace WinSal.Controls.Pontaj
             _versionManager.InitializeComponent();
             // The two decimal boxes start at a formatted zero because their designer setup gives
             // them no text.
-            tbOreDidacticeEfectuate.Text = DecimalManager.DecimalToString14(0, c.AppCulture);
-            tbOreEfectuateInCumul.Text = DecimalManager.DecimalToString14(0, c.AppCulture);
+            tbOreDidacticeEfectuate.Text = DecimalManager.DecimalToString14(0, SelneRia.Cache.RunningCulture);
+            tbOreEfectuateInCumul.Text = DecimalManager.DecimalToString14(0, SelneRia.Cache.RunningCulture);
             // Recalculation handlers are subscribed before the zero-fill handlers. When a box is
             // cleared, RecalculareEvent therefore first sees the empty text, and then sees "0"
             // once the second handler rewrites it.
@@ -479,7 +479,7 @@ namespace WinSal.Controls.Pontaj
         {
             Compute.StatPlataDetaliiRow statPlataDetaliiRow = new Compute.StatPlataDetaliiRow();
             ReadStatPlataDetaliu(statPlataDetaliiRow);
-            DecimalManager decimalManager = new DecimalManager(c.AppCulture);
+            DecimalManager decimalManager = new DecimalManager(SelneRia.Cache.RunningCulture);
             return statPlataDetaliiRow.GetHashForPontaj(decimalManager);
         }
         /// <summary>
@@ -489,7 +489,7 @@ namespace WinSal.Controls.Pontaj
         /// </summary>
         public void ReadStatPlataDetaliu(Compute.StatPlataDetaliiRow pStatPlataDetaliiRow)
         {
-            DecimalManager decimalManager = new DecimalManager(c.AppCulture);
+            DecimalManager decimalManager = new DecimalManager(SelneRia.Cache.RunningCulture);
             //NEpontaje
             pStatPlataDetaliiRow.TotalZileFNUASS = _totalZileFNUASS;
             //Pontaje
@@ -501,7 +501,7 @@ namespace WinSal.Controls.Pontaj
             pStatPlataDetaliiRow.OrePracticaPedagogica = decimalManager.DecimalParseExact(tbOrePracticaPedagogica.Text);
             pStatPlataDetaliiRow.NormaLunara = decimalManager.DecimalParseExact(tbOrePracticaPedagogica.Text);
             // Absence days are parsed as an integer; the other day fields are parsed as decimals.
-            pStatPlataDetaliiRow.ZileAbsente = IntManager.IntParseExact(tbZileAbsent.Text, c.AppCulture);
+            pStatPlataDetaliiRow.ZileAbsente = IntManager.IntParseExact(tbZileAbsent.Text, SelneRia.Cache.RunningCulture);
             pStatPlataDetaliiRow.ZileConcediuOdihna = decimalManager.DecimalParseExact(cbZileCO.Text);
             pStatPlataDetaliiRow.OreEfectuateInCumul = decimalManager.DecimalParseExact(tbOreEfectuateInCumul.Text);
             // The fund day counts and amounts are not editable here. They are carried over
@@ -522,7 +522,7 @@ namespace WinSal.Controls.Pontaj
         /// </summary>
         public void SetPontaj(PontajRow pontajRow, bool setPontajHash)
         {
-            DecimalManager decimalManager = new DecimalManager(c.AppCulture);
+            DecimalManager decimalManager = new DecimalManager(SelneRia.Cache.RunningCulture);
             if (setPontajHash)
             {
                 // The baseline is computed from the row itself, before the boxes are filled.
@@ -561,7 +561,7 @@ namespace WinSal.Controls.Pontaj
         /// </summary>
         public void SetZileCM(decimal? zileCM)
         {
-            DecimalManager decimalManager = new DecimalManager(c.AppCulture);
+            DecimalManager decimalManager = new DecimalManager(SelneRia.Cache.RunningCulture);
             cbZileCM.Text = decimalManager.DecimalToString10(zileCM);
         }
         #region 1_6
@@ -893,7 +893,7 @@ namespace WinSal.Controls.Pontaj
                 this.errorProvider1.SetError(tbZileAbsent, sZileAbsente);
                 return false;
             }
-            decimal valOreDidacticeEfectuateInCumul = DecimalManager.DecimalParseExact(tbOreEfectuateInCumul.Text, c.AppCulture);
+            decimal valOreDidacticeEfectuateInCumul = DecimalManager.DecimalParseExact(tbOreEfectuateInCumul.Text, SelneRia.Cache.RunningCulture);
             // A second rule applies only when hours in cumul are above zero and _isMedicPosturi is
             // set. In that case, worked, leave and absent days must all be 0; only sick-leave days
             // may remain. For example, 0 + 0 + 0 + 5 sick passes, while 1 worked day fails.
@@ -1231,7 +1231,7 @@ namespace WinSal.Controls.Pontaj
                 this.errorProvider1.SetError(tbZileAbsent, sZileAbsente);
                 return false;
             }
-            decimal valOreDidacticeEfectuateInCumul = DecimalManager.DecimalParseExact(tbOreEfectuateInCumul.Text, c.AppCulture);
+            decimal valOreDidacticeEfectuateInCumul = DecimalManager.DecimalParseExact(tbOreEfectuateInCumul.Text, SelneRia.Cache.RunningCulture);
             if (valOreDidacticeEfectuateInCumul > 0 && this._isMedicPosturi && nrTotalZilePontajate - nrZileCM > 0)
             {
                 string es = "Numărul de zile lucrătoare, concediu de odihnă şi absenţe trebuie să fie 0";

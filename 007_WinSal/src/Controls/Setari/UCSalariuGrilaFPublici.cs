@@ -32,7 +32,7 @@ namespace WinSal.Controls.Setari
         private void btnActuallOnline_Click(object sender, EventArgs e)
         {
             // Answering No cancels the update before anything is loaded.
-            if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Alertentiune, GlobalStrings.ActualizareCatalogUltimaDataActualizariiNomenclatoare, GlobalStrings.ActualizareCatalogYaCaContinui) == System.Windows.Forms.DialogResult.No)
+            if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Alertentiune, WinSal.Resources.Mesaje.EDSD_3122, WinSal.Resources.Mesaje.EDSD_3124) == System.Windows.Forms.DialogResult.No)
             {
                 return;
             }
@@ -43,12 +43,12 @@ namespace WinSal.Controls.Setari
             }
             catch (EduSalException ee)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, GlobalStrings.UCSalAvansDecont_UpdatingNomenclator, ee);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_3125, ee);
             }
             catch (Exception ee)
             {
                 Util.LogMessage(ee);
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, GlobalStrings.UCSalAvansDecont_UpdatingNomenclator, ee);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_3125, ee);
             }
         }
 
@@ -79,12 +79,12 @@ namespace WinSal.Controls.Setari
                 }
                 catch (EduSalException ee)
                 {
-                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, GlobalStrings.UCSalAvansDecont_UpdatingNomenclatorOffline, ee);
+                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_3131, ee);
                 }
                 catch (Exception ee)
                 {
                     Util.LogMessage(ee);
-                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, GlobalStrings.UCSalAvansDecont_UpdatingNomenclatorOffline, ee);
+                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_3131, ee);
                 }
             }
         }

@@ -122,7 +122,7 @@ namespace WinSal.Controls.StatePlata
             // Example: with 21 working days and 21 days already on the timesheet, the difference
             // is 0 and adding is refused until the worked days are lowered to make room for the
             // leave days.
-            decimal zileInDiferenta = Program.NrZileLucratoare - totalPontaj;
+            decimal zileInDiferenta = WinSal.Classes.Globals.NrZileLucratoare - totalPontaj;
             if (zileInDiferenta <= 0)
             {
                 WinSalMessBox.Show(WinSalMessBox.TipMesaj.Error, "Eroare", "Diminuaţi numărul de zile lucrate cu numărul de zile de concediu medical şi salvaţi.");
@@ -201,12 +201,12 @@ namespace WinSal.Controls.StatePlata
                 // The second confirmation is asked only for a usable statement whose state is not
                 // 1; declining it cancels the deletion. The message shows the version that will be
                 // created, one above the current version.
-                if (Program.CurrentStatPlata != null && Program.CurrentStatPlata.Stare != 1 &&
-                    Program.CurrentStatPlata.Utilizabil != false &&
+                if (WinSal.Classes.Globals.GetStatPlata() != null && WinSal.Classes.Globals.GetStatPlata().Stare != 1 &&
+                    WinSal.Classes.Globals.GetStatPlata().Utilizabil != false &&
                     WinSalMessBox.Show(WinSalMessBox.TipMesaj.Confirm,
                                 ErrorMessages.SE_VOR_GENERA_STATURI_RECTIFICATIVE,
                                 string.Format(ErrorMessages.M007,
-                                             Program.CurrentStatPlata.VersiuneCurenta + 1,
+                                             WinSal.Classes.Globals.GetStatPlata().VersiuneCurenta + 1,
                                              Environment.NewLine
                                              ),
                                         "&Da", "&Nu") != DialogResult.OK)
@@ -274,11 +274,11 @@ namespace WinSal.Controls.StatePlata
             {
                 // The period covers the whole month of the current personal state, from its first
                 // day to the day before the next month's first day.
-                DatePeriod datePeriod = new DatePeriod(Program.CurrentPersonalState.LunaAn, Program.CurrentPersonalState.LunaAn.AddMonths(1).AddDays(-1));
+                DatePeriod datePeriod = new DatePeriod(WinSal.Classes.Globals.GetStatPersonal().LunaAn, WinSal.Classes.Globals.GetStatPersonal().LunaAn.AddMonths(1).AddDays(-1));
                 // In history mode the certificates saved with the pay statement are shown instead
                 // of the live ones for the month.
-                if (Program.LoadFromHistory)
-                    e.Result = new CertificateMedicaleStatPlataManager().Search(m_persoanaGuid.Value, Program.CurrentStatPlata.IDStatPlata);
+                if (WinSal.Classes.Globals.LoadFromHistory)
+                    e.Result = new CertificateMedicaleStatPlataManager().Search(m_persoanaGuid.Value, WinSal.Classes.Globals.GetStatPlata().IDStatPlata);
 
                 else
                     e.Result = new CertificateMedicaleManager().Search(m_persoanaGuid.Value,
@@ -366,8 +366,8 @@ namespace WinSal.Controls.StatePlata
 
             SalButtonAdaugareCert.Enabled = false;
             // Utilizabil is compared with false, so a null value still allows editing.
-            if ((m_FormStatus == FrmPersoanaState.StatPlataInLucru || m_FormStatus == FrmPersoanaState.StatRectificativInLucru) &&
-                                        Program.CurrentStatPlata.Utilizabil != false && Program.StatPlataIsReadOnly == false)
+            if ((m_FormStatus == FrmPersoanaState.StatPlataInLucru || m_FormStatus == FrmPersoanaState.StatPlataRectificativInLucru) &&
+                                        WinSal.Classes.Globals.GetStatPlata().Utilizabil != false && Program.StatPlataIsReadOnly == false)
             {
                 SalButtonAdaugareCert.Enabled = true;
             }

@@ -83,7 +83,7 @@ namespace WinSal.Controls.StatePLata
       {
          // Decided by the pay month (LunaAn) of the current personal state, not by the row being
          // edited. Changing months without reloading the control keeps the first decision.
-         bool sindicatActiv = ComputeUtil.SindicatVisible(c.CurrentPersonalState.LunaAn);
+         bool sindicatActiv = ComputeUtil.SindicatVisible(WinSal.Classes.Globals.GetStatPersonal().LunaAn);
          if (!sindicatActiv)
          {
             LabelSindicatDeductibil.Visible = false;

@@ -56,19 +56,19 @@ namespace WinSal.Controls.Utilitare
 
             // The recap summary exists only for UI version 1.0, and UpdateControls repeats this
             // rule.
-            this.SalButtonSituatieRecapitulativa.Visible = AppState.CurrentUIVersion == UIVersion.VERSION_1_0;
+            this.SalButtonSituatieRecapitulativa.Visible = WinSal.Classes.Globals.GetUIVersion() == UIVersion.VERSION_1_0;
         }
 
         private void SalButonFluturasi_Click(object sender, EventArgs e)
         {
-            if (AppState.CurrentStatPlata == null)
+            if (WinSal.Classes.Globals.GetStatPlata() == null)
             {
                 WinSalMessBox.Show(WinSalMessBox.TipMesaj.Error, ErrorMessages.TitluEroare,
                     string.Format(INVALID_STAT_MESSAGE, "fluturaşilor de salariu"));
                 return;
             }
 
-            FrmFluturasiAlege frmFluturasiAlege = new FrmFluturasiAlege(AppState.CurrentStatPlata);
+            FrmFluturasiAlege frmFluturasiAlege = new FrmFluturasiAlege(WinSal.Classes.Globals.GetStatPlata());
             frmFluturasiAlege.ShowDialog();
             if (Licenta.IsDemonstrativ)
                 Licenta.Verifica();
@@ -76,7 +76,7 @@ namespace WinSal.Controls.Utilitare
 
         private void SalButonCentralizator_Click(object sender, EventArgs e)
         {
-            if (AppState.CurrentStatPlata == null)
+            if (WinSal.Classes.Globals.GetStatPlata() == null)
             {
                 WinSalMessBox.Show(WinSalMessBox.TipMesaj.Error, ErrorMessages.TitluEroare,
                     string.Format(INVALID_STAT_MESSAGE, "centralizatorului"));
@@ -85,15 +85,15 @@ namespace WinSal.Controls.Utilitare
 
             // The version 1.0 branch returns early, so the licence check at the end runs only for
             // the other versions.
-            if (AppState.CurrentUIVersion == UIVersion.VERSION_1_0)
+            if (WinSal.Classes.Globals.GetUIVersion() == UIVersion.VERSION_1_0)
             {
-                CentralizatorStatPlata_1_6 frmCentralizatorStatPlata_1_6 = new CentralizatorStatPlata_1_6(AppState.CurrentStatPlata.IDStatPlata);
+                CentralizatorStatPlata_1_6 frmCentralizatorStatPlata_1_6 = new CentralizatorStatPlata_1_6(WinSal.Classes.Globals.GetStatPlata().IDStatPlata);
                 frmCentralizatorStatPlata_1_6.ShowDialog();
                 return;
             }
-            else if (AppState.CurrentUIVersion == UIVersion.VERSION_1_1)
+            else if (WinSal.Classes.Globals.GetUIVersion() == UIVersion.VERSION_1_1)
             {
-                CentralizatorStatPlata_1_11 frmCentralizatorStatPlata_1_11 = new CentralizatorStatPlata_1_11(AppState.CurrentStatPlata.IDStatPlata);
+                CentralizatorStatPlata_1_11 frmCentralizatorStatPlata_1_11 = new CentralizatorStatPlata_1_11(WinSal.Classes.Globals.GetStatPlata().IDStatPlata);
                 frmCentralizatorStatPlata_1_11.ShowDialog();
             }
 
@@ -122,7 +122,7 @@ namespace WinSal.Controls.Utilitare
 
         private void SalButonExportLichidare_Click(object sender, EventArgs e)
         {
-            if (AppState.CurrentStatPlata == null)
+            if (WinSal.Classes.Globals.GetStatPlata() == null)
             {
                 WinSalMessBox.Show(WinSalMessBox.TipMesaj.Error, ErrorMessages.TitluEroare,
                     "Pentru exportul fişierelor trebuie să existe un stat de plată pentru luna curentă.");
@@ -135,7 +135,7 @@ namespace WinSal.Controls.Utilitare
                 {
                     // Final pay export passes false and the payroll ID, while advance export
                     // passes true and the selected advance row.
-                    ImportExport.ExportBanci(SelFolderDlg.SelectedPath, false, AppState.CurrentStatPlata.IDStatPlata);
+                    ImportExport.ExportBanci(SelFolderDlg.SelectedPath, false, WinSal.Classes.Globals.GetStatPlata().IDStatPlata);
                 }
             }
             catch (Exception ex)
@@ -150,7 +150,7 @@ namespace WinSal.Controls.Utilitare
 
         private void SalButonRecapitulatieTaxe_Click(object sender, EventArgs e)
         {
-            if (AppState.CurrentStatPlata == null)
+            if (WinSal.Classes.Globals.GetStatPlata() == null)
             {
                 WinSalMessBox.Show(WinSalMessBox.TipMesaj.Error, ErrorMessages.TitluEroare,
                     string.Format(INVALID_STAT_MESSAGE, "recapitulaţiei taxelor"));
@@ -166,7 +166,7 @@ namespace WinSal.Controls.Utilitare
 
         private void SalButtonSituatieRecapitulativa_Click(object sender, EventArgs e)
         {
-            if (AppState.CurrentStatPlata == null)
+            if (WinSal.Classes.Globals.GetStatPlata() == null)
             {
                 WinSalMessBox.Show(WinSalMessBox.TipMesaj.Error, ErrorMessages.TitluEroare,
                     string.Format(INVALID_STAT_MESSAGE, "situaţiei recapitulative"));
@@ -186,20 +186,20 @@ namespace WinSal.Controls.Utilitare
             // method returns early.
             if (Licenta.IsDemonstrativ)
                 Licenta.Verifica();
-            if (AppState.CurrentStatPlata == null)
+            if (WinSal.Classes.Globals.GetStatPlata() == null)
             {
                 WinSalMessBox.Show(WinSalMessBox.TipMesaj.Error, ErrorMessages.TitluEroare,
                     string.Format(INVALID_STAT_MESSAGE, "centralizatorului de cheltuieli"));
                 return;
             }
-            if (AppState.CurrentUIVersion == UIVersion.VERSION_1_0)
+            if (WinSal.Classes.Globals.GetUIVersion() == UIVersion.VERSION_1_0)
             {
-                CentralizatorCategorieInvatamant_1_6 frmCentralizatorCheltuieli = new CentralizatorCategorieInvatamant_1_6(AppState.CurrentStatPlata.IDStatPlata);
+                CentralizatorCategorieInvatamant_1_6 frmCentralizatorCheltuieli = new CentralizatorCategorieInvatamant_1_6(WinSal.Classes.Globals.GetStatPlata().IDStatPlata);
                 frmCentralizatorCheltuieli.ShowDialog();
             }
-            else if (AppState.CurrentUIVersion == UIVersion.VERSION_1_1)
+            else if (WinSal.Classes.Globals.GetUIVersion() == UIVersion.VERSION_1_1)
             {
-                CentralizatorCategorieInvatamant_1_11 frmCentralizatorCheltuieli = new CentralizatorCategorieInvatamant_1_11(AppState.CurrentStatPlata.IDStatPlata);
+                CentralizatorCategorieInvatamant_1_11 frmCentralizatorCheltuieli = new CentralizatorCategorieInvatamant_1_11(WinSal.Classes.Globals.GetStatPlata().IDStatPlata);
                 frmCentralizatorCheltuieli.ShowDialog();
             }
         }
@@ -218,7 +218,7 @@ namespace WinSal.Controls.Utilitare
                 Licenta.Verifica();
 
             //Validari
-            if (AppState.CurrentStatPlata == null)
+            if (WinSal.Classes.Globals.GetStatPlata() == null)
             {
                 WinSalMessBox.Show(WinSalMessBox.TipMesaj.Error, ErrorMessages.TitluEroare,
                     string.Format(INVALID_STAT_MESSAGE, "declaraţiei 112"));
@@ -230,10 +230,10 @@ namespace WinSal.Controls.Utilitare
                 int idDecl;
                 // SelectWorkingItem returns the declaration and, through idDecl, the ID the form
                 // needs to save against that same record.
-                Declaratie112Edusal declaratie112 = new Declaratia112Manager().SelectWorkingItem(AppState.CurrentStatPlata.IDStatPlata,
+                Declaratie112Edusal declaratie112 = new Declaratia112Manager().SelectWorkingItem(WinSal.Classes.Globals.GetStatPlata().IDStatPlata,
                     out idDecl);
 
-                FrmDeclaratia112 frmDeclaratia = new FrmDeclaratia112(AppState.CurrentStatPlata.IDStatPlata,
+                FrmDeclaratia112 frmDeclaratia = new FrmDeclaratia112(WinSal.Classes.Globals.GetStatPlata().IDStatPlata,
                     declaratie112, idDecl);
                 frmDeclaratia.ShowDialog();
             }
@@ -267,24 +267,24 @@ namespace WinSal.Controls.Utilitare
             SalButonExportLichidare.Enabled = false;
             // Utilizabil.Value throws if Utilizabil has no value, so a loaded payroll must always
             // carry it. Only a usable payroll with TipStatPlata 1 enables the payroll buttons.
-            if (AppState.CurrentStatPlata != null &&
-                AppState.CurrentStatPlata.Utilizabil.Value &&
-                AppState.CurrentStatPlata.TipStatPlata == 1)
+            if (WinSal.Classes.Globals.GetStatPlata() != null &&
+                WinSal.Classes.Globals.GetStatPlata().Utilizabil.Value &&
+                WinSal.Classes.Globals.GetStatPlata().TipStatPlata == 1)
             {
                 // The final pay export is blocked while the advance recorded for the payroll's own
                 // month is still open. For example, an open advance dated in the same year and
                 // month as LunaAn disables Lichidare, while one from the previous month does not.
-                bool avansDeschisInLuna = AppState.DataAvansDeschis.HasValue
-                    && AppState.DataAvansDeschis.Value.Year == AppState.CurrentStatPlata.LunaAn.Year
-                    && AppState.DataAvansDeschis.Value.Month == AppState.CurrentStatPlata.LunaAn.Month;
+                bool avansDeschisInLuna = WinSal.Classes.Globals.GetDataAvans().HasValue
+                    && WinSal.Classes.Globals.GetDataAvans().Value.Year == WinSal.Classes.Globals.GetStatPlata().LunaAn.Year
+                    && WinSal.Classes.Globals.GetDataAvans().Value.Month == WinSal.Classes.Globals.GetStatPlata().LunaAn.Month;
                 modAv = true;
                 SalButonExportLichidare.Enabled = !avansDeschisInLuna;
             }
 
             // The OP button is enabled when a usable type-1 payroll exists or when at least one
             // closed advance is listed, so it can be active without any payroll.
-            if (AppState.CurrentStatPlata != null && (AppState.CurrentStatPlata.Utilizabil.Value &&
-                AppState.CurrentStatPlata.TipStatPlata == 1) || cboSelectorAvansuri.Items.Count > 0)
+            if (WinSal.Classes.Globals.GetStatPlata() != null && (WinSal.Classes.Globals.GetStatPlata().Utilizabil.Value &&
+                WinSal.Classes.Globals.GetStatPlata().TipStatPlata == 1) || cboSelectorAvansuri.Items.Count > 0)
                 SalButtonOP.Enabled = true;
             else
                 SalButtonOP.Enabled = false;
@@ -296,7 +296,7 @@ namespace WinSal.Controls.Utilitare
             SalButtonRecapitulatieTaxe.Enabled = modAv;
             SalButonCentralizatorCheltuieli.Enabled = modAv;
 
-            SalButtonSituatieRecapitulativa.Visible = AppState.CurrentUIVersion == UIVersion.VERSION_1_0;
+            SalButtonSituatieRecapitulativa.Visible = WinSal.Classes.Globals.GetUIVersion() == UIVersion.VERSION_1_0;
 
             if (!Licenta.IsActivata)
                 Licenta.Verifica();
@@ -310,13 +310,13 @@ namespace WinSal.Controls.Utilitare
         {
             // The date is cleared first so that a value from an earlier state cannot remain when
             // no advance is found.
-            AppState.DataAvansDeschis = null;
+            WinSal.Classes.Globals.GetDataAvans() = null;
             cboSelectorAvansuri.Items.Clear();
 
-            if (AppState.CurrentPersonalState != null)
+            if (WinSal.Classes.Globals.GetStatPersonal() != null)
             {
                 // FillAvansuriClosedPeLuna takes the combo box by ref and adds its rows directly.
-                StatAvansUIManager.FillAvansuriClosedPeLuna(ref cboSelectorAvansuri, AppState.CurrentPersonalState.IdStatPersonal);
+                StatAvansUIManager.FillAvansuriClosedPeLuna(ref cboSelectorAvansuri, WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal);
 
                 if (cboSelectorAvansuri.Items.Count > 0)
                 {
@@ -328,7 +328,7 @@ namespace WinSal.Controls.Utilitare
                     // DataAvansDeschis is set from the latest advance only when its Stare is not
                     // 5, and UpdateControls compares that date with the payroll month.
                     if (((StateAvansRow)cboSelectorAvansuri.Items[selectedIndex]).Stare != 5)
-                        AppState.DataAvansDeschis = ((StateAvansRow)cboSelectorAvansuri.Items[selectedIndex]).DataAvans;
+                        WinSal.Classes.Globals.GetDataAvans() = ((StateAvansRow)cboSelectorAvansuri.Items[selectedIndex]).DataAvans;
                 }
                 else
                     cboSelectorAvansuri.Enabled = false;
@@ -343,8 +343,8 @@ namespace WinSal.Controls.Utilitare
 
             // This is the same OP rule as in UpdateControls, applied again because the item count
             // may just have changed.
-            if (AppState.CurrentStatPlata != null && (AppState.CurrentStatPlata.Utilizabil.Value &&
-                AppState.CurrentStatPlata.TipStatPlata == 1) || cboSelectorAvansuri.Items.Count > 0)
+            if (WinSal.Classes.Globals.GetStatPlata() != null && (WinSal.Classes.Globals.GetStatPlata().Utilizabil.Value &&
+                WinSal.Classes.Globals.GetStatPlata().TipStatPlata == 1) || cboSelectorAvansuri.Items.Count > 0)
                 SalButtonOP.Enabled = true;
             else
             {

@@ -20,7 +20,7 @@ namespace WinSal.Controls._112
         /// Set by the constructor that takes an existing record; when null the form opens empty and
         /// Load skips filling the fields.
         /// </summary>
-        public Core.d_112.AngajatorAType _ang;
+        public Classes.Core.d_112.AngajatorAType _ang;
         private Dictionary<string, ErrorProvider> erpDict = new Dictionary<string, ErrorProvider>();
 
         #endregion Variables
@@ -32,7 +32,7 @@ namespace WinSal.Controls._112
             InitializeComponent();
         }
 
-        public UC_112_FrmCreanteFiscale(Core.d_112.AngajatorAType ang)
+        public UC_112_FrmCreanteFiscale(Classes.Core.d_112.AngajatorAType ang)
             : this()
         {
             this._ang = ang;
@@ -117,7 +117,7 @@ namespace WinSal.Controls._112
 
         #region Data Managment
 
-        private void LoadData(Core.d_112.AngajatorAType obj)
+        private void LoadData(Classes.Core.d_112.AngajatorAType obj)
         {
             // The enum name carries a four-character prefix that GetData adds back as "Item", so
             // only the code digits are kept here and used to look up the nomenclature entry.
@@ -135,29 +135,29 @@ namespace WinSal.Controls._112
             mskSumaPlata.Text = obj.A_plata;
         }
 
-        private Core.d_112.AngajatorAType GetData()
+        private Classes.Core.d_112.AngajatorAType GetData()
         {
-            Core.d_112.AngajatorAType ang = new Core.d_112.AngajatorAType();
+            Classes.Core.d_112.AngajatorAType ang = new Classes.Core.d_112.AngajatorAType();
 
             // The label may hold either the bare code or the full enum name; both end up as the
             // same enum value. Enum.Parse throws when the text matches no member, and SaveData
             // reports that as a general save error.
             if (lblValCodOblig.Text.Contains("Item"))
             {
-                ang.A_codOblig = (Core.d_112.CodObligSType)Enum.Parse(typeof(Core.d_112.CodObligSType), lblValCodOblig.Text);
+                ang.A_codOblig = (CodObligSType)Enum.Parse(typeof(CodObligSType), lblValCodOblig.Text);
             }
             else
             {
-                ang.A_codOblig = (Core.d_112.CodObligSType)Enum.Parse(typeof(Core.d_112.CodObligSType), "Item" + lblValCodOblig.Text);
+                ang.A_codOblig = (CodObligSType)Enum.Parse(typeof(CodObligSType), "Item" + lblValCodOblig.Text);
             }
 
             if (txtCodBugetar.Text.Contains("Item"))
             {
-                ang.A_codBugetar = (Core.d_112.CodBugetarSType)Enum.Parse(typeof(Core.d_112.CodBugetarSType), txtCodBugetar.Text);
+                ang.A_codBugetar = (CodBugetarSType)Enum.Parse(typeof(CodBugetarSType), txtCodBugetar.Text);
             }
             else
             {
-                ang.A_codBugetar = (Core.d_112.CodBugetarSType)Enum.Parse(typeof(Core.d_112.CodBugetarSType), "Item" + txtCodBugetar.Text);
+                ang.A_codBugetar = (CodBugetarSType)Enum.Parse(typeof(CodBugetarSType), "Item" + txtCodBugetar.Text);
             }
 
             // The amounts are copied as the raw masked-box text, with no numeric parsing or range

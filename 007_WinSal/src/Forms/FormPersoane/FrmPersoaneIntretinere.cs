@@ -92,7 +92,7 @@ namespace WinSal.Forms.FormPersoane
                 {
                     this.SalButtonOk.Enabled = false;
                 }
-                else if (OperationType == FrmPersoanaState.StatRectificativInLucru)
+                else if (OperationType == FrmPersoanaState.StatPlataRectificativInLucru)
                 {
                     DateTime LunaAn = Globals.GetStatPlata().LunaAn;
                     if (previousRow != null)
@@ -482,7 +482,7 @@ namespace WinSal.Forms.FormPersoane
                 var obj = frm.Select(row.PersoanaGuid);
                 var valueFromSelect = new PersoaneIntretinereManager().SearchCount(row.PersoanaGuid, Globals.GetStatPersonal().LunaAn, null);
                 if (!PersonInsert)
-                    if (OperationType != FrmPersoanaState.StatRectificativInLucru)
+                    if (OperationType != FrmPersoanaState.StatPlataRectificativInLucru)
                         if (valueFromSelect != obj.NumarPersoaneInIntretinere && Globals.GetStatPlata() != null && (Globals.GetStatPlata().Utilizabil ?? true))
                         {
                             if (OperationType == FrmPersoanaState.StatPlataInLucru)
@@ -513,7 +513,7 @@ namespace WinSal.Forms.FormPersoane
                 var obj = frm.Select(row.PersoanaGuid);
                 var valueFromSelect = new PersoaneIntretinereManager().SearchCount(row.PersoanaGuid, Globals.GetStatPersonal().LunaAn, null);
                 if (!PersonInsert)
-                    if (OperationType != FrmPersoanaState.StatRectificativInLucru)
+                    if (OperationType != FrmPersoanaState.StatPlataRectificativInLucru)
                         if (valueFromSelect != obj.NumarPersoaneInIntretinere && Globals.GetStatPlata() != null && (Globals.GetStatPlata().Utilizabil ?? true))
                         {
                             if (OperationType == FrmPersoanaState.StatPlataInLucru)

@@ -95,7 +95,7 @@ namespace WinSal.Forms.StatePlata
                     // LoadFromHistory chooses which manager reads the certificate. PersoanaGuid
                     // must be set before LoadNomenclatures, because that method searches the
                     // person's certificates.
-                    var row = Context.LoadFromHistory ?
+                    var row = WinSal.Classes.Globals.LoadFromHistory ?
                         new Classes.Core.CM.CertificateMedicaleStatPlataManager().Select(formDataId) :
                         new CertificateMedicaleManager().Select(formDataId);
                     personaGuid = row.PersoanaGuid;
@@ -173,7 +173,7 @@ namespace WinSal.Forms.StatePlata
                       
                 // idStatPlataDetaliu.Value throws when the id was never set. The catch below then
                 // shows the message.
-                manager.ValidateCM(row, Context.CurrentPersonalState.LunaAn, Context.NrZileLucratoare, idStatPlataDetaliu.Value);
+                manager.ValidateCM(row, WinSal.Classes.Globals.GetStatPersonal().LunaAn, WinSal.Classes.Globals.NrZileLucratoare, idStatPlataDetaliu.Value);
 
                 string currentHash = row.GetHashAsString();
 
@@ -182,15 +182,15 @@ namespace WinSal.Forms.StatePlata
                 // VersiuneCurenta + 1.
                 if (currentHash != inputRowHash)
                 {
-                    if (Context.CurrentStatPlata!= null && Context.CurrentStatPlata.Stare == 3)
+                    if (WinSal.Classes.Globals.GetStatPlata()!= null && WinSal.Classes.Globals.GetStatPlata().Stare == 3)
                     {
-                        if (Context.CurrentStatPlata.Utilizabil ?? true)
+                        if (WinSal.Classes.Globals.GetStatPlata().Utilizabil ?? true)
                        {
                         var res = WinSalMessBox.Show(WinSalMessBox.TipMesaj.Confirm, WinSal.Resources.ErrorMessages.atentie
 
 
 
-                                , String.Format(WinSal.Resources.ErrorMessages.modificareaDatelorDucAutomat, Context.CurrentStatPlata.VersiuneCurenta + 1, Environment.NewLine), "&Da", "&Nu");
+                                , String.Format(WinSal.Resources.ErrorMessages.modificareaDatelorDucAutomat, WinSal.Classes.Globals.GetStatPlata().VersiuneCurenta + 1, Environment.NewLine), "&Da", "&Nu");
                         if (res != DialogResult.OK)
                         {
                             return;
@@ -239,7 +239,7 @@ namespace WinSal.Forms.StatePlata
                 Decimal indemn2 = 0;
                 Decimal indemn3 = 0;
 
-                DateTime perioadaModifCM = Context.CurrentPersonalState.LunaAn;
+                DateTime perioadaModifCM = WinSal.Classes.Globals.GetStatPersonal().LunaAn;
 
                 // A continuation certificate uses the start date and type of its reference
                 // certificate, not the current month and the selected type.
@@ -290,7 +290,7 @@ namespace WinSal.Forms.StatePlata
                                 // 20 / 21 = 22857.14…, and the smaller of that and VenitBazaCalcul
                                 // is added. Decimal multiplies first, so only the final division
                                 // rounds.
-                                Decimal t708 = Context.SetariGenerale.SalariuMinim * 12 * ii.ZileStagiu / snl.ZileLucratoare;
+                                Decimal t708 = WinSal.Classes.Globals.GetParametriCalcul().SalariulMinimPeEconomie * 12 * ii.ZileStagiu / snl.ZileLucratoare;
                                 venitCumulat += (mc < t708) ? mc : t708;
                             }
                             else
@@ -329,7 +329,7 @@ namespace WinSal.Forms.StatePlata
                 tbxZileBazaCalcul.Text = zileStagiu.ToString();
                 // The daily average is shown with more decimals than the other amounts, so
                 // GetCurrentFormData reads it back with that precision.
-                tbxBCMediaZilnica.Text = DecimalManager.DecimalToString12(mediaZilnica, Context.AppCulture);
+                tbxBCMediaZilnica.Text = DecimalManager.DecimalToString12(mediaZilnica, SelneRia.Cache.RunningCulture);
                 tbxBCIndemnFs.Text = indemn1.ToString();
                 tbxBCFNUASS.Text = indemn2.ToString();
                 tbxBCFAMBP.Text = indemn3.ToString();
@@ -408,7 +408,7 @@ namespace WinSal.Forms.StatePlata
                     numzileFdFAMBP.Enabled = true;
                 } 
                 
-                lblProcentIndemnizatie.Text = DecimalManager.DecimalToString10(selected.Procent, Context.AppCulture) + " %";
+                lblProcentIndemnizatie.Text = DecimalManager.DecimalToString10(selected.Procent, SelneRia.Cache.RunningCulture) + " %";
             }
             else
             {
@@ -560,7 +560,7 @@ namespace WinSal.Forms.StatePlata
         {
             Int32 i;
 
-            DecimalManager dm = new DecimalManager(Context.AppCulture);
+            DecimalManager dm = new DecimalManager(SelneRia.Cache.RunningCulture);
 
             personaGuid = formRow.PersoanaGuid;
             dtPickDeLa.Value = formRow.PerioadaDeLa;

@@ -64,7 +64,7 @@ namespace WinSal.Forms.StatePlata
         List<PersoanaFluturasi> persoaneRectificativ = new List<PersoanaFluturasi>();
         StatePlataRow statPlataCurent = null;
         StateAvansRow statAvansCurent = null;
-        TipStat tipStat = TipStat.PCO;
+        TipStat tipStat = TipStat.Plata;
         UIVersion versiune;
         bool primaIncarcare = true;
         ReportViewer reportViewer;
@@ -172,8 +172,8 @@ namespace WinSal.Forms.StatePlata
             else
             {
                 // Advance mode can be offered only when an advance statement exists and the
-                // payment statement is not of the PCO type.
-                if (statAvansCurent == null || statPlataCurent.TipStatPlata == (int)(TipStat.PCO))
+                // payment statement is not of the Plata type.
+                if (statAvansCurent == null || statPlataCurent.TipStatPlata == (int)(TipStat.Plata))
                 {
                     this.CheckBoxStatAvans.Checked = false;
                     this.CheckBoxStatAvans.Enabled = false;
@@ -184,12 +184,12 @@ namespace WinSal.Forms.StatePlata
                     this.CheckBoxStatAvans.Enabled = true;
                 }
 
-                // tipStat is still its initial PCO value here. Correction people are therefore
-                // loaded only for PCO statements.
+                // tipStat is still its initial Plata value here. Correction people are therefore
+                // loaded only for Plata-type statements.
                 if (statPlataCurent.TipStatPlata == (int)tipStat)
                 {
                     var managerDetalii = new StatPlataDetaliiManager();
-                    foreach (var detaliu in managerDetalii.SearchForRectificativ(EduSalContext.Current.IdStatPersonal, GetIdStatPlata(EduSalContext.CurrentStatPlata), null, null, null, null, true))
+                    foreach (var detaliu in managerDetalii.SearchForRectificativ(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, GetIdStatPlata(WinSal.Classes.Globals.GetStatPlata()), null, null, null, null, true))
                     {
                         var persoana = new PersoanaFluturasi();
                         persoana.IdDetaliu = detaliu.IDStatPlataDetalii;
@@ -305,9 +305,9 @@ namespace WinSal.Forms.StatePlata
             // Switching the source changes the report type and reloads the list from the lists
             // cached by the first load. The database is not queried again.
             if (this.CheckBoxStatAvans.Checked)
-                tipStat = TipStat.COWD;
+                tipStat = TipStat.Avans;
             else
-                tipStat = TipStat.PCO;
+                tipStat = TipStat.Plata;
             IncarcaPersoane(this.TextBoxNume.Text, this.TextBoxCNP.Text);
         }
 
@@ -581,12 +581,12 @@ namespace WinSal.Forms.StatePlata
         }
 
         /// <summary>
-        /// For PCO statements the details live on the linked difference statement. StatDiferenteId
+        /// For Plata-type statements the details live on the linked difference statement. StatDiferenteId
         /// must have a value, or .Value throws InvalidOperationException.
         /// </summary>
         private int GetIdStatPlata(StatePlataRow statPlata)
         {
-            if (statPlata.TipStatPlata == (int)TipStat.PCO) // pentru statul pentru diferente
+            if (statPlata.TipStatPlata == (int)TipStat.Plata) // pentru statul pentru diferente
                 return statPlata.StatDiferenteId.Value;
 
             return statPlata.IDStatPlata;
@@ -616,20 +616,20 @@ namespace WinSal.Forms.StatePlata
                 reportViewer.LocalReport.EnableExternalImages = true;
                 this.BackgroundWorkerRaport.RunWorkerAsync(reportViewer);
                 raportLoading = new RaportLoading();
-                raportLoading.SetSteps(Resources.MessageGeneratingReport);
+                raportLoading.SetSteps(WinSal.Properties.Resources.MessageGeneratingReport);
                 raportLoading.EventClose += new System.EventHandler(RaportLoading_EventClose);
                 raportLoading.ShowDialog();
                 System.Windows.Forms.Application.DoEvents();
             }
             catch (EduSalException ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.ERROR, Resources.EduSalMessageBoxTitleEroare, ex);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.ERROR, WinSal.Properties.Resources.EduSalMessageBoxTitleEroare, ex);
                 WinSalUtils.Util.LogMessage(ex);
                 this.Close();
             }
             catch (Exception ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.ERROR, Resources.EduSalMessageBoxTitleEroare, new Exception(Resources.Error_GeneralPrintError, ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.ERROR, WinSal.Properties.Resources.EduSalMessageBoxTitleEroare, new Exception(WinSal.Properties.Resources.Error_GeneralPrintError, ex));
                 WinSalUtils.Util.LogMessage(ex);
                 this.Close();
             }
@@ -642,7 +642,7 @@ namespace WinSal.Forms.StatePlata
         /// </summary>
         private void IncarcaDefinitieRaport(UIVersion pVersion)
         {
-            if (tipStat == TipStat.PCO)
+            if (tipStat == TipStat.Plata)
             {
                 switch (pVersion)
                 {
@@ -867,7 +867,7 @@ namespace WinSal.Forms.StatePlata
                         }
                 }
             }
-            else if (tipStat == TipStat.COWD)
+            else if (tipStat == TipStat.Avans)
             {
                 // The advance layout has none for versions up to Ver1_15_10. From Ver1_16 to
                 // Ver1_18_12 it uses the Ver1_16 layout, and everything else uses the Ver1_19
@@ -922,15 +922,15 @@ namespace WinSal.Forms.StatePlata
         {
             var dataSource = new WinSal.Classes.Core.StatPlata.FluturasiPODataSource();
 
-            if (tipStat == TipStat.PCO)
+            if (tipStat == TipStat.Plata)
             {
                 // The file name chosen here is reused by DeschideDocumentPdf and by the completion
                 // message. It therefore must be set before the document is opened.
-                numeFisier = doarPO ? Resources.FluturasiPORaportDoarPO : "FluturasiPO";
+                numeFisier = doarPO ? WinSal.Properties.Resources.FluturasiPORaportDoarPO : "FluturasiPO";
                 inaltimeRand = 22;
                 fluturasi = dataSource.GetRaportFluturasi(idStat, this.idPersoaneSelectate, CheckBoxIdentificatorUnic.Checked, doarPO);
             }
-            else if (tipStat == TipStat.COWD)
+            else if (tipStat == TipStat.Avans)
             {
                 numeFisier = "FluturasiPOCO";
                 inaltimeRand = 24;
@@ -1001,7 +1001,7 @@ namespace WinSal.Forms.StatePlata
 
             this.Close();
 
-            EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.INFO, Resources.TitleDialogPDFGenerate, string.Format(Resources.TaskPDFCompleted, System.Windows.Forms.Application.StartupPath, numeFisier));
+            EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.INFO, WinSal.Properties.Resources.TitleDialogPDFGenerate, string.Format(WinSal.Properties.Resources.TaskPDFCompleted, System.Windows.Forms.Application.StartupPath, numeFisier));
             // The completion message is modal, so the progress dialog is forced closed only after
             // it is dismissed.
             raportLoading.ForceClose();
@@ -1094,7 +1094,7 @@ namespace WinSal.Forms.StatePlata
         /// </summary>
         public override void LoadHelp()
         {
-            WinSalUtils.Util.SetHelp(HelpProviderMain, this, Resources.StatePlataFluturasi_Propriu);
+            WinSalUtils.Util.SetHelp(HelpProviderMain, this, WinSal.Properties.Resources.StatePlataFluturasi_Propriu);
         }
 
         /// <summary>
@@ -1126,7 +1126,7 @@ namespace WinSal.Forms.StatePlata
             // Nothing to print: no file is created and the worker is not started.
             if (persoaneSelectate.Count == 0)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.INFO, Resources.FluturasiPORaport, Resources.FluturasiPOFaraDate);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.INFO, WinSal.Properties.Resources.FluturasiPORaport, WinSal.Properties.Resources.FluturasiPOFaraDate);
                 return;
             }
             // The ids are added to the list kept across clicks before the worker starts.

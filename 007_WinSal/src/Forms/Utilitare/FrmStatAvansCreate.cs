@@ -41,7 +41,7 @@ namespace WinSal.Forms.Utilitare
         {
             if (this.ucCalendar.Value.HasValue == true)
             {
-                DateTime dataStart = new DateTime(Session.GetInLucru().LunaAn.Year, Session.GetInLucru().LunaAn.Month, 1);
+                DateTime dataStart = new DateTime(WinSal.Classes.Globals.GetStatPersonal().LunaAn.Year, WinSal.Classes.Globals.GetStatPersonal().LunaAn.Month, 1);
                 // Window is the first day of the working month through the last day of the
                 // following month. Example: working month March 2024 gives 1 Mar 2024 to 31 Mar...
                 // actually AddMonths(2).AddDays(-1) gives 30 Apr 2024.
@@ -66,7 +66,7 @@ namespace WinSal.Forms.Utilitare
             // The button's designer DialogResult is OK, so without resetting to None the click
             // would still close the dialog after the error.
             this.DialogResult = DialogResult.None;
-            EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, Tehnologii.EDSD_3049_HEADER, "Luna selectată nu este în intervalul \r\nluna în lucru - 1 și luna în lucru");
+            EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, WinSal.Resources.Mesaje.EDSD_3049_HEADER, "Luna selectată nu este în intervalul \r\nluna în lucru - 1 și luna în lucru");
         }
 
         public override void LoadHelp()

@@ -9,7 +9,7 @@ namespace WinSal.Forms.Utilitare
     /// <summary>
     /// Summary description for FrmStatAvansInchide.
     /// </summary>
-    public class FrmStatAvansInchide : WinSal.Forms.FrmBrametec
+    public class FrmStatAvansInchide : WinSal.Forms.FrmEdusal
     {
         /// <summary>
         /// Required designer variable.
@@ -69,10 +69,10 @@ namespace WinSal.Forms.Utilitare
             // Month and year are compared together, so when the working month is December the next
             // allowed month is January of the following year.
             if (
-                (dpDataStat.Value.Value.Month == StatLuna.Now.LunaAn.Month &&
-                    dpDataStat.Value.Value.Year == StatLuna.Now.LunaAn.Year) ||
-                (dpDataStat.Value.Value.Month == StatLuna.Now.LunaAn.AddMonths(1).Month &&
-                    dpDataStat.Value.Value.Year == StatLuna.Now.LunaAn.AddMonths(1).Year)
+                (dpDataStat.Value.Value.Month == WinSal.Classes.Globals.GetStatPersonal().LunaAn.Month &&
+                    dpDataStat.Value.Value.Year == WinSal.Classes.Globals.GetStatPersonal().LunaAn.Year) ||
+                (dpDataStat.Value.Value.Month == WinSal.Classes.Globals.GetStatPersonal().LunaAn.AddMonths(1).Month &&
+                    dpDataStat.Value.Value.Year == WinSal.Classes.Globals.GetStatPersonal().LunaAn.AddMonths(1).Year)
             )
             {
                 // Answering No leaves the dialog open with its DialogResult unchanged, so the user

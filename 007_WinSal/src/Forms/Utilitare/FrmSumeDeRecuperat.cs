@@ -77,7 +77,7 @@ namespace WinSal.Forms.Utilitare
 		{
 			try
 			{
-				DecimalManager dotNetDecimalManager = new DecimalManager(Edusal.Forms.FrmMasterSettings.CultureInfoCurrentThread);
+				DecimalManager dotNetDecimalManager = new DecimalManager(SelneRia.Cache.RunningCulture);
 
 				// Commit the cell in edit before validating, otherwise the last typed value would
 				// be missed.
@@ -157,7 +157,7 @@ namespace WinSal.Forms.Utilitare
 		{
 
 
-			DecimalManager dotNetDecimalManager = new DecimalManager(Edusal.Forms.FrmMasterSettings.CultureInfoCurrentThread);
+			DecimalManager dotNetDecimalManager = new DecimalManager(SelneRia.Cache.RunningCulture);
 
 			Dictionary<int, OpDetaliiNegativeStinseRow> dicSize1 = new OpDetaliiNegativeStinseManager().SearchNestinseGroupedByDetNegative(_opCentralizatorId);
 			List<OpDetaliiNegativeRow> list = new OpDetaliiNegativeManager().Search(null, false);
@@ -190,7 +190,7 @@ namespace WinSal.Forms.Utilitare
 
 		private List<OpDetaliiNegativeStinseRow> SaveData()
 		{
-			DecimalManager dotNetDecimalManager = new DecimalManager(Edusal.Forms.FrmMasterSettings.CultureInfoCurrentThread);
+			DecimalManager dotNetDecimalManager = new DecimalManager(SelneRia.Cache.RunningCulture);
 
 			List<OpDetaliiNegativeStinseRow> ret = new List<OpDetaliiNegativeStinseRow>();
 			foreach (DataGridViewRow row in dataGridView1.Rows)

@@ -3,7 +3,6 @@ using Compute;
 using System;
 using System.Windows.Forms;
 using WinSal.Classes.Core.OP;
-using static Compute.Constants;
 #endregion
 
 
@@ -103,7 +102,7 @@ namespace WinSal.Forms.Utilitare
         private void FillGrid()
         {
 
-            var dm = new DecimalManager(M_DECIMALS);
+            var dm = new DecimalManager(SelneRia.Cache.RunningCulture);
 
             var opManager = new OpDetaliiNegativeStinseManager();
             var opDetailList = opManager.Search(OpCentralizatorId);

@@ -205,9 +205,22 @@ namespace WinSal.Classes.Core
             {
                 foreach (string s in filter)
                 {
+                    // The column convertors start each condition with " AND "; conditions written
+                    // by hand ("Col=1") get it here, so both forms can be mixed.
+                    string t = s == null ? string.Empty : s.TrimStart();
+                    if (t.Length > 0 && !StartsWithKeyword(t, "AND") && !StartsWithKeyword(t, "OR") && !StartsWithKeyword(t, "ORDER BY") && !StartsWithKeyword(t, "GROUP BY"))
+                    {
+                        selectFields.Append(" AND ");
+                    }
                     selectFields.Append(s);
                 }
             }
+        }
+
+        private static bool StartsWithKeyword(string text, string keyword)
+        {
+            return text.StartsWith(keyword, StringComparison.OrdinalIgnoreCase)
+                && (text.Length == keyword.Length || !char.IsLetterOrDigit(text[keyword.Length]) && text[keyword.Length] != '_');
         }
 
         private static void appendOrderByColumns(List<DBColumn> orderByColumns, StringBuilder selectFields)

@@ -86,12 +86,12 @@ namespace WinSal.Classes.Core.AnScolar {
                 // only what is missing and a repeated sync does not duplicate rows.
                 var angajatiFaraPlanif = Search(stat.LunaAn, perioada.AnScolar);
                 Util.NextStep(null, runner, "Actualizare planificare", 5);
-                var angajatiStatePersonal = new DAPersoane().Search(stat.IdStatPersonal).Where(b =>
+                var angajatiStatePersonal = new PersoaneManager().Search(stat.IdStatPersonal).Where(b =>
                                                                                                    !(b.PostVacant ?? false) && !(b.PostRezervat ?? false) && b.IDNomEsteFunctieDeBaza == EsteFunctieDeBaza.Da && b.IdNomTipSalariat != 1000).ToList();
                 // Only contracts with a positive cumulative norm, in the same school-year kind as
                 // the period and belonging to a kept personnel row are taken, with contracts read
                 // from the local SqlCE wrapper whatever dAccess points to.
-                var angajatiStatePlata = new StatePlataIncadrariManager().SearchWithNoJoin((SqlCEWrapper)WinSal.Classes.Database.DatabaseHelper.GetWrapper(), null, null, stat.IdStatPersonal)
+                var angajatiStatePlata = new StatePlataIncadrariManager().SearchWithNoJoin((SqlCEWrapper)WinSal.Classes.Database.DatabaseHelper.GetWrapper(), null, null, stat.IdStatPersonal, null)
                     .Where(b => b.NormaCumul > 0 && PerioadaCOManager.AnScolar(stat.LunaAn, b.IDNomCategorieAngajare, b.IdNomFunctieConducere) == perioada.AnScolar && angajatiStatePersonal.Any(p => p.IDPersoana == b.IDPersoana)).ToList();
                 // First throws if no personnel row matches, but the filter above keeps only
                 // contracts whose IDPersoana is in angajatiStatePersonal, so a match always exists
@@ -152,7 +152,7 @@ namespace WinSal.Classes.Core.AnScolar {
         }
 
         private static List<PlanificareCORow> Sync(StatePersonalRow personal, PerioadaCORow perioada, IDataAccess dataAccess) {
-            var runner = new AsyncRunner.SilentRunner().SetArgs(personal, perioada, dataAccess);
+            var runner = new WinSal.Classes.UI.AsyncRunner.SilentRunner().SetArgs(new object[] { personal, perioada, dataAccess });
             SyncRunner(runner);
             // The silent path rethrows the stored exception so callers see the failure instead of
             // a null list.
@@ -243,7 +243,7 @@ namespace WinSal.Classes.Core.AnScolar {
                     return Sync(personal, perioada, dataAccess);
                 } else {
                     var runner = new FrmAsyncRunner(SyncRunner, "Actualizare planificare concediu de odihnă");
-                    runner.SetArgs(personal, perioada, dataAccess);
+                    runner.SetArgs(new object[] { personal, perioada, dataAccess });
                     runner.ShowDialog();
                     if(runner.AsyncResultCode != AsyncResultCodeEnum.Sucess) {
                         EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, "Erori sincronizare", runner.AsyncResultException);
@@ -265,27 +265,27 @@ namespace WinSal.Classes.Core.AnScolar {
             // if that changes.
             foreach(var row in raport.OrderBy(b => b.Nume).ThenBy(b => b.Prenume)) {
                 table.MoveToNewRow();
-                table.SetValue(table.IdColumn, row.Id);
-                table.SetValue(table.CNPColumn, row.CNP);
-                table.SetValue(table.NumeColumn, row.Nume);
-                table.SetValue(table.PrenumeColumn, row.Prenume);
-                table.SetValue(table.TotalCOColumn, row.TotalCO);
-                table.SetValue(table.TotalPlanifColumn, row.GetTotalPlanificate());
+                table.SetValue(PlanificareCOTable.COL_ID, row.Id);
+                table.SetValue(PlanificareCOTable.COL_CNP, row.CNP);
+                table.SetValue(PlanificareCOTable.COL_NUME, row.Nume);
+                table.SetValue(PlanificareCOTable.COL_PRENUME, row.Prenume);
+                table.SetValue(PlanificareCOTable.COL_TOTALCO, row.TotalCO);
+                table.SetValue(PlanificareCOTable.COL_PLANIFICATE, row.GetTotalPlanificate());
                 // Remaining days are floored at zero, so a plan with more days than owed shows 0
                 // left instead of a negative number.
-                table.SetValue(table.TotalRamasColumn, Math.Max(row.TotalCO - row.GetTotalPlanificate(), 0));
-                table.SetValue(table.JanColumn, row.Jan);
-                table.SetValue(table.FebColumn, row.Feb);
-                table.SetValue(table.MarColumn, row.Mar);
-                table.SetValue(table.AprColumn, row.Apr);
-                table.SetValue(table.MayColumn, row.May);
-                table.SetValue(table.JunColumn, row.Jun);
-                table.SetValue(table.JulColumn, row.Jul);
-                table.SetValue(table.AugColumn, row.Aug);
-                table.SetValue(table.SepColumn, row.Sep);
-                table.SetValue(table.OctColumn, row.Oct);
-                table.SetValue(table.NovColumn, row.Nov);
-                table.SetValue(table.DecColumn, row.Dec);
+                table.SetValue(PlanificareCOTable.COL_NEPLANIFICATE, Math.Max(row.TotalCO - row.GetTotalPlanificate(), 0));
+                table.SetValue(PlanificareCOTable.COL_JAN, row.Jan);
+                table.SetValue(PlanificareCOTable.COL_FEB, row.Feb);
+                table.SetValue(PlanificareCOTable.COL_MAR, row.Mar);
+                table.SetValue(PlanificareCOTable.COL_APR, row.Apr);
+                table.SetValue(PlanificareCOTable.COL_MAY, row.May);
+                table.SetValue(PlanificareCOTable.COL_JUN, row.Jun);
+                table.SetValue(PlanificareCOTable.COL_JUL, row.Jul);
+                table.SetValue(PlanificareCOTable.COL_AUG, row.Aug);
+                table.SetValue(PlanificareCOTable.COL_SEP, row.Sep);
+                table.SetValue(PlanificareCOTable.COL_OCT, row.Oct);
+                table.SetValue(PlanificareCOTable.COL_NOV, row.Nov);
+                table.SetValue(PlanificareCOTable.COL_DEC, row.Dec);
             }
 
             return table;

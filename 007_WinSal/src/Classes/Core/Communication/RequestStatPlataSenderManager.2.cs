@@ -48,9 +48,9 @@ namespace WinSal.Classes.Core.Communication
                         {
                             case FormFieldsManager.FormFieldTypeEnum.DecimalField:
                                 // The value is copied only when the column is the field's base
-                                // column "UF" followed by the field ID. Suffixed columns of the
+                                // column (named by FormValuesManager, which reads the values). Suffixed columns of the
                                 // same field are left empty.
-                                if (string.Compare(fv.FieldColName, ("UF" + fv.FormFieldsRow.IdFormField)) == 0)
+                                if (string.Compare(fv.FieldColName, (FormValuesManager.FormatFieldValueColumnName(fv.FormFieldsRow.IdFormField, string.Empty))) == 0)
                                 {
                                     formValuesRow.DecimalValue = (decimal?)fv.FieldValue;
                                 }
@@ -60,20 +60,20 @@ namespace WinSal.Classes.Core.Communication
                             case FormFieldsManager.FormFieldTypeEnum.IBAN:
                             case FormFieldsManager.FormFieldTypeEnum.SerieNumarChitanta:
                             case FormFieldsManager.FormFieldTypeEnum.StringFieldMultiline:
-                                if (string.Compare(fv.FieldColName, ("UF" + fv.FormFieldsRow.IdFormField)) == 0)
+                                if (string.Compare(fv.FieldColName, (FormValuesManager.FormatFieldValueColumnName(fv.FormFieldsRow.IdFormField, string.Empty))) == 0)
                                 {
                                     formValuesRow.StringValue = (string)fv.FieldValue;
                                 }
                                 break;
                             case FormFieldsManager.FormFieldTypeEnum.CheckBox:
-                                if (string.Compare(fv.FieldColName, ("UF" + fv.FormFieldsRow.IdFormField)) == 0)
+                                if (string.Compare(fv.FieldColName, (FormValuesManager.FormatFieldValueColumnName(fv.FormFieldsRow.IdFormField, string.Empty))) == 0)
                                 {
                                     formValuesRow.StringValue = fv.FieldValue.ToString();
                                 }
                                 break;
                             case FormFieldsManager.FormFieldTypeEnum.DateTimeValue:
                             case FormFieldsManager.FormFieldTypeEnum.ShortDateTime:
-                                if (string.Compare(fv.FieldColName, ("UF" + fv.FormFieldsRow.IdFormField)) == 0)
+                                if (string.Compare(fv.FieldColName, (FormValuesManager.FormatFieldValueColumnName(fv.FormFieldsRow.IdFormField, string.Empty))) == 0)
                                 {
                                     formValuesRow.DateTimeValue = (DateTime?)fv.FieldValue;
                                 }
@@ -82,35 +82,35 @@ namespace WinSal.Classes.Core.Communication
                                 // One beneficiary-account field is spread over several columns.
                                 // Each suffix is tagged with its own ValueType so that the
                                 // receiver can tell the parts apart.
-                                if (string.Compare(fv.FieldColName, ("UF" + fv.FormFieldsRow.IdFormField + UserFormValuesRow.VALUE_IBAN_SUFIX)) == 0)
+                                if (string.Compare(fv.FieldColName, (FormValuesManager.FormatFieldValueColumnName(fv.FormFieldsRow.IdFormField, string.Empty) + UserFormValuesRow.VALUE_IBAN_SUFIX)) == 0)
                                 {
                                     formValuesRow.StringValue = (string)fv.FieldValue;
                                     formValuesRow.ValueType = 1000000002;
                                 }
-                                else if (string.Compare(fv.FieldColName, ("UF" + fv.FormFieldsRow.IdFormField + UserFormValuesRow.VALUE_TIPCOM_SUFIX)) == 0)
+                                else if (string.Compare(fv.FieldColName, (FormValuesManager.FormatFieldValueColumnName(fv.FormFieldsRow.IdFormField, string.Empty) + UserFormValuesRow.VALUE_TIPCOM_SUFIX)) == 0)
                                 {
                                     formValuesRow.StringValue = (string)fv.FieldValue;
                                     formValuesRow.ValueType = 1000000003;
                                 }
-                                else if (string.Compare(fv.FieldColName, ("UF" + fv.FormFieldsRow.IdFormField + UserFormValuesRow.VALUE_CODCOM_SUFIX)) == 0)
+                                else if (string.Compare(fv.FieldColName, (FormValuesManager.FormatFieldValueColumnName(fv.FormFieldsRow.IdFormField, string.Empty) + UserFormValuesRow.VALUE_CODCOM_SUFIX)) == 0)
                                 {
                                     // For the code column, an empty string is stored instead of
                                     // the column's value.
                                     formValuesRow.StringValue = string.Empty;
                                     formValuesRow.ValueType = 1000000004;
                                 }
-                                else if (string.Compare(fv.FieldColName, ("UF" + fv.FormFieldsRow.IdFormField)) == 0)
+                                else if (string.Compare(fv.FieldColName, (FormValuesManager.FormatFieldValueColumnName(fv.FormFieldsRow.IdFormField, string.Empty))) == 0)
                                 {
                                     formValuesRow.StringValue = (string)fv.FieldValue;
                                 }
                                 break;
                             case FormFieldsManager.FormFieldTypeEnum.ShortDateValbilitate:
-                                if (string.Compare(fv.FieldColName, ("UF" + fv.FormFieldsRow.IdFormField + UserFormValuesRow.VALUE_SDV_SUFIX)) == 0)
+                                if (string.Compare(fv.FieldColName, (FormValuesManager.FormatFieldValueColumnName(fv.FormFieldsRow.IdFormField, string.Empty) + UserFormValuesRow.VALUE_SDV_SUFIX)) == 0)
                                 {
                                     formValuesRow.DateTimeValue = (DateTime?)fv.FieldValue;
                                     formValuesRow.ValueType = 1000001001;
                                 }
-                                else if (string.Compare(fv.FieldColName, ("UF" + fv.FormFieldsRow.IdFormField)) == 0)
+                                else if (string.Compare(fv.FieldColName, (FormValuesManager.FormatFieldValueColumnName(fv.FormFieldsRow.IdFormField, string.Empty))) == 0)
                                 {
                                     formValuesRow.DateTimeValue = (DateTime?)fv.FieldValue;
                                 }
@@ -122,42 +122,42 @@ namespace WinSal.Classes.Core.Communication
                                 // Suffixed columns of combo fields are skipped entirely and not
                                 // added. The display text is read from the matching name-suffix
                                 // column instead.
-                                if (string.Compare(fv.FieldColName, ("UF" + fv.FormFieldsRow.IdFormField)) != 0)
+                                if (string.Compare(fv.FieldColName, (FormValuesManager.FormatFieldValueColumnName(fv.FormFieldsRow.IdFormField, string.Empty))) != 0)
                                 {
                                     continue;
                                 }
                                 formValuesRow.ComboValue = (int?)fv.FieldValue;
-                                formValuesRow.StringValue = (string)fvr.GetDBValue("UF" + fv.FormFieldsRow.IdFormField + UserFormValuesRow.VALUE_NOM_SUFIX);
+                                formValuesRow.StringValue = (string)fvr.GetDBValue(FormValuesManager.FormatFieldValueColumnName(fv.FormFieldsRow.IdFormField, string.Empty) + UserFormValuesRow.VALUE_NOM_SUFIX);
                                 break;
                             case FormFieldsManager.FormFieldTypeEnum.SumaOrProcent:
-                                if (string.Compare(fv.FieldColName, ("UF" + fv.FormFieldsRow.IdFormField + UserFormValuesRow.VALUE_SELECTOR_SUMA_SUFIX)) == 0)
+                                if (string.Compare(fv.FieldColName, (FormValuesManager.FormatFieldValueColumnName(fv.FormFieldsRow.IdFormField, string.Empty) + UserFormValuesRow.VALUE_SELECTOR_SUMA_SUFIX)) == 0)
                                 {
                                     // A null or false selector is stored as 0, and only true is
                                     // stored as 1.
                                     formValuesRow.DecimalValue = ((bool?)fv.FieldValue == true ? 1 : 0);
                                     formValuesRow.ValueType = 30014;
                                 }
-                                else if (string.Compare(fv.FieldColName, ("UF" + fv.FormFieldsRow.IdFormField + UserFormValuesRow.VALUE_SELECTOR_PROCENT_SUFIX)) == 0)
+                                else if (string.Compare(fv.FieldColName, (FormValuesManager.FormatFieldValueColumnName(fv.FormFieldsRow.IdFormField, string.Empty) + UserFormValuesRow.VALUE_SELECTOR_PROCENT_SUFIX)) == 0)
                                 {
                                     formValuesRow.DecimalValue = ((bool?)fv.FieldValue == true ? 1 : 0);
                                     formValuesRow.ValueType = 30010;
                                 }
-                                else if (string.Compare(fv.FieldColName, ("UF" + fv.FormFieldsRow.IdFormField + UserFormValuesRow.VALUE_CANTITATE_SUFIX)) == 0)
+                                else if (string.Compare(fv.FieldColName, (FormValuesManager.FormatFieldValueColumnName(fv.FormFieldsRow.IdFormField, string.Empty) + UserFormValuesRow.VALUE_CANTITATE_SUFIX)) == 0)
                                 {
                                     formValuesRow.DecimalValue = (decimal?)fv.FieldValue;
                                     formValuesRow.ValueType = 30011;
                                 }
-                                else if (string.Compare(fv.FieldColName, ("UF" + fv.FormFieldsRow.IdFormField + UserFormValuesRow.VALUE_SUMA_SUFIX)) == 0)
+                                else if (string.Compare(fv.FieldColName, (FormValuesManager.FormatFieldValueColumnName(fv.FormFieldsRow.IdFormField, string.Empty) + UserFormValuesRow.VALUE_SUMA_SUFIX)) == 0)
                                 {
                                     formValuesRow.DecimalValue = (decimal?)fv.FieldValue;
                                     formValuesRow.ValueType = 30013;
                                 }
-                                else if (string.Compare(fv.FieldColName, ("UF" + fv.FormFieldsRow.IdFormField + UserFormValuesRow.VALUE_PROCENT_SUFIX)) == 0)
+                                else if (string.Compare(fv.FieldColName, (FormValuesManager.FormatFieldValueColumnName(fv.FormFieldsRow.IdFormField, string.Empty) + UserFormValuesRow.VALUE_PROCENT_SUFIX)) == 0)
                                 {
                                     formValuesRow.StringValue = (string)fv.FieldValue;
                                     formValuesRow.ValueType = 30012;
                                 }
-                                else if (string.Compare(fv.FieldColName, ("UF" + fv.FormFieldsRow.IdFormField)) == 0)
+                                else if (string.Compare(fv.FieldColName, (FormValuesManager.FormatFieldValueColumnName(fv.FormFieldsRow.IdFormField, string.Empty))) == 0)
                                 {
                                     // This is a non-nullable cast, so a null base value for an
                                     // amount-or-percent field throws, unlike the nullable casts
@@ -227,7 +227,7 @@ namespace WinSal.Classes.Core.Communication
             var cmp = PersoaneCOManager.Search(requestSender.StatPlata.LunaAn);
             // Only timesheets that have a maximum leave value but no leave record yet are filled
             // in. A timesheet keeps null when the month has no leave record for that person.
-            requestSender.Pontaje.Where(e => e.CO_Maxim.HasValue && e.PersoanaCoMaxima == null).ToList().ForEach(e => e.PersoanaCoMaxima = cmp.FirstOrDefault(p => p.IdPersoana == e.PersoanaId));
+            requestSender.Pontaje.Where(e => e.CO_Maxim.HasValue && e.PersoanaCoMaxima == null).ToList().ForEach(e => e.PersoanaCoMaxima = cmp.FirstOrDefault(p => p.PersoanaGuid == e.PersoanaGuid));
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void CheckCnpGeneric(Compute.Sender.RequestStatPlataSender requestSender)

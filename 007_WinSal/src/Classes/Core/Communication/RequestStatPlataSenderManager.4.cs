@@ -51,7 +51,7 @@ namespace WinSal.Classes.Core.Communication
 							// IdNomFunctieConducere.Value throws InvalidOperationException when
 							// the value is null. Listed leadership functions are left out of the
 							// check.
-							if (!zd6txDo8SHS.Contains(incadrareStatPlataDetaliiRow.IdNomFunctieConducere.Value))
+							if (!listaIduri.Contains(incadrareStatPlataDetaliiRow.IdNomFunctieConducere.Value))
 							{
 								// The timesheet row is found by the person on the contract line.
 								// The certificates are filtered by item.IDPersoana, the person on
@@ -147,7 +147,7 @@ namespace WinSal.Classes.Core.Communication
 							// Employee type 1000 is skipped.
 							if (listaPersoane[item.IDPersoana].IdNomTipSalariat != 1000)
 							{
-								if (!dWjtxbDAp8G.Contains(incadrareStatPlataDetaliiRow.IdNomFunctieConducere.Value))
+								if (!ExceptionEmploymentIDs.Contains(incadrareStatPlataDetaliiRow.IdNomFunctieConducere.Value))
 								{
 									PontajRow pontajRow = pontajRowList.FirstOrDefault(r => r.PersoanaId == incadrareStatPlataDetaliiRow.IDPersoana);
 									if (pontajRow != null)
@@ -244,7 +244,7 @@ namespace WinSal.Classes.Core.Communication
 						{
 							if (listaPersoane[item.IDPersoana].IdNomTipSalariat != 1000)
 							{
-								if (!dWjtxbDAp8G.Contains(incadrareStatPlataDetaliiRow.IdNomFunctieConducere.Value))
+								if (!ExceptionEmploymentIDs.Contains(incadrareStatPlataDetaliiRow.IdNomFunctieConducere.Value))
 								{
 									PontajRow pontajRow = pontajRowList.FirstOrDefault(r => r.PersoanaId == incadrareStatPlataDetaliiRow.IDPersoana);
 									if (pontajRow != null)
@@ -341,7 +341,7 @@ namespace WinSal.Classes.Core.Communication
 								// condition, so it is always true here.
 								if (listaPersoane[item.IDPersoana].IdNomTipSalariat != 1000)
 								{
-									if (!dWjtxbDAp8G.Contains(incadrareStatPlataDetaliiRow.IdNomFunctieConducere.Value))
+									if (!ExceptionEmploymentIDs.Contains(incadrareStatPlataDetaliiRow.IdNomFunctieConducere.Value))
 									{
 										PontajRow pontajRow = pontajRowList.FirstOrDefault(r => r.PersoanaId == incadrareStatPlataDetaliiRow.IDPersoana);
 										if (pontajRow != null)

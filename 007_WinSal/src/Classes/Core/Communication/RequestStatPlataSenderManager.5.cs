@@ -69,7 +69,7 @@ namespace WinSal.Classes.Core.Communication
                     )
                     continue;
 
-                if (RequestStatPlataSenderManager.dWjtxbDAp8G.Contains((int)inc.IdNomFunctieConducere)) //562857 exceptie suplimentara pt vicedir prof catedra
+                if (RequestStatPlataSenderManager.ExceptionEmploymentIDs.Contains((int)inc.IdNomFunctieConducere)) //562857 exceptie suplimentara pt vicedir prof catedra
                     continue;
 
                 var p = lstPontaj.FirstOrDefault(x => x.PersoanaId == item.IDPersoana && x.IncadrareId == item.IDStatPlataIncadrare);
@@ -167,7 +167,7 @@ namespace WinSal.Classes.Core.Communication
                 {
                     if (inc.IDNomCategorieAngajare != 1)
                         continue; // nu e didactic
-                    if (RequestStatPlataSenderManager.dWjtxbDAp8G.Contains((int)inc.IdNomFunctieConducere))
+                    if (RequestStatPlataSenderManager.ExceptionEmploymentIDs.Contains((int)inc.IdNomFunctieConducere))
                         continue; // e director, directorcj - art 2.2 - 605041	605042	605043 606588 - datele despre certif medical nu exista
                 }
 
@@ -402,7 +402,7 @@ namespace WinSal.Classes.Core.Communication
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void VerificaOre_PCO_Ordin_1513_2019(RequestStatPlataSender req)
         {
-            if (ConfigurariGenerale.HotararePCO >= ConstanteComune.PcoByHotararePCO.HG_767_2019)
+            if (Globals.HotararePCO >= ConstanteComune.PcoByHotararePCO.HG_767_2019)
             {
                 var verificaLimite = ValidariCustomHelper.PermiteOrePCO();
                 var verificaLimiteMinoritati = ValidariCustomHelper.PermiteOrePCOMinoritati();
@@ -452,7 +452,7 @@ namespace WinSal.Classes.Core.Communication
             // which is scaled below by the number of started five-day weeks.
             decimal oreMaxime = (normaPlataCuOra * normaDidactica) / 4;
 
-            if (ConfigurariGenerale.HotararePCO < ConstanteComune.PcoByHotararePCO.HG_2023 ||
+            if (Globals.HotararePCO < ConstanteComune.PcoByHotararePCO.HG_2023 ||
                 idNomFunctie != NomFunctie.DirectorCasaCorpul)
             {
                 // June 2019 uses the general working-day count instead of the school-day count and

@@ -35,9 +35,13 @@ namespace WinSal.Classes.Core.Communication
 	
 	public partial class RequestStatPlataSenderManager
 	{
-		private static List<int> listaIduri;
+		// Leadership-function ids left out of the January 2019 check (validareDataAccident). No file of the
+		// program holds the ids: the list is empty, so no function is left out.
+		private static List<int> listaIduri = new List<int>();
 
-		internal static List<int> listaIduriInterna;
+		// Leadership-function ids left out of the didactic checks (read as ExceptionEmploymentIDs by
+		// UCPersoanaPontaj too). No file of the program holds the ids: the list is empty, so no function is left out.
+		internal static List<int> ExceptionEmploymentIDs = new List<int>();
 
 		private string textStare;
 

@@ -252,7 +252,7 @@ namespace WinSal.Classes.Core.FiseFiscale
             WinSalUtils.ISqlWrapper conn = null;
             try
             {
-                conn = sqlServerConnectionFactory.GetInstance().GetSqlServerConnection();
+                conn = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 // Every insert and update below goes through the same dal, so one person's rows
                 // and all their months are committed or rolled back together.
                 conn.BeginTransaction();

@@ -18,7 +18,7 @@ namespace WinSal.Classes.Core.FiseFiscale
                 fiseFiscaleSchema.IdFisaFiscala.ToSqlWhere(fisaFiscalaId),
             };
 
-            var dal = new DataAccessReader<FiseFiscaleRow>(sqlServerConnectionFactory.GetInstance().GetSqlServerConnection());
+            var dal = new DataAccessReader<FiseFiscaleRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             var rows = dal.Search(fiseFiscaleSchema, values, 0);
             // An id that matches no row raises an error instead of returning null.
             if (rows.Count == 0)
@@ -39,7 +39,7 @@ namespace WinSal.Classes.Core.FiseFiscale
                 fiseFiscaleSchema.An.ToSqlWhere(an),
             };
 
-            var dal = new DataAccessReader<FiseFiscaleRow>(sqlServerConnectionFactory.GetInstance().GetSqlServerConnection());
+            var dal = new DataAccessReader<FiseFiscaleRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dal.Search(fiseFiscaleSchema, values, 0);
         }
 
@@ -52,7 +52,7 @@ namespace WinSal.Classes.Core.FiseFiscale
                 throw new EduSalException(string.Format(Mesaje.EDSD_3240, newRow.An));
             }
 
-            var dal = new DataAccess(sqlServerConnectionFactory.GetInstance().GetSqlServerConnection());
+            var dal = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // The generated key is written back to newRow, so the caller can use it right after
             // Insert.
             newRow.IdFisaFiscala = (int)dal.Insert(fiseFiscaleSchema, newRow).Value;
@@ -60,7 +60,7 @@ namespace WinSal.Classes.Core.FiseFiscale
 
         public void Update(FiseFiscaleRow itemToUpdate)
         {
-            var dal = new DataAccess(sqlServerConnectionFactory.GetInstance().GetSqlServerConnection());
+            var dal = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             dal.Update(fiseFiscaleSchema, itemToUpdate);
         }
     }

@@ -64,7 +64,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 		/// Returns the norm value for a job and education level, or 0 when none applies; lunaAn
 		/// narrows norms to those valid that month.
 		/// </summary>
-		public decimal Exists(int idFunctie, int idNivelInvatamant, DateTime? lunaAn)
+		public decimal Exists(int idFunctie, int idNivelInvatamant, DateTime? lunaAn = null)
         {
 			var allRows = SearchAll();
 			List<NomNormaDidacticaLunaraRow> norme = new List<NomNormaDidacticaLunaraRow>();

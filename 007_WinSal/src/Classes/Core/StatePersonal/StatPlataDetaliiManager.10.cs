@@ -20,9 +20,9 @@ namespace WinSal.Classes.Core.StatePersonal
             NomSalariuGrilaNedidacticSchema nomSalariuGrilaNedidacticSchema = new NomSalariuGrilaNedidacticSchema();
             // Both lookup tables are read in full, with no filter, once per call, and then scanned
             // linearly for every row.
-            DataAccessReader<NomStudiiRow> dataReaderNomStudii = new DataAccessReader<NomStudiiRow>(WinSalPostRunBat.EduSALRepository.MakeWrapper());
+            DataAccessReader<NomStudiiRow> dataReaderNomStudii = new DataAccessReader<NomStudiiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<NomStudiiRow> lstNomStudiiRow = dataReaderNomStudii.Search(nomStudiiSchema, (List<string>)null, 0);
-            DataAccessReader<NomSalariuGrilaNedidacticRow> dataReaderNomSalriuGrilaNeDidactic = new DataAccessReader<NomSalariuGrilaNedidacticRow>(WinSalPostRunBat.EduSALRepository.MakeWrapper());
+            DataAccessReader<NomSalariuGrilaNedidacticRow> dataReaderNomSalriuGrilaNeDidactic = new DataAccessReader<NomSalariuGrilaNedidacticRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<NomSalariuGrilaNedidacticRow> lstNomSalariuGrilaNeDidacticRow = dataReaderNomSalriuGrilaNeDidactic.Search(nomSalariuGrilaNedidacticSchema, (List<string>)null, 0);
             List<string> whereClause = new List<string>();
             whereClause.Add(string.Format(SafIIGHKF.ValueE9FCB53ADEAA2061FBC8DC38FBA3E9F0DE13B823(5582342) + statePlataValoriRealizateSchema.IDStatPlata.ColumnName + SafIIGHKF.ValueE9FCB53ADEAA2061FBC8DC38FBA3E9F0DE13B823(5582432) + idStatPlata + SafIIGHKF.ValueE9FCB53ADEAA2061FBC8DC38FBA3E9F0DE13B823(5582712) + statePlataValoriRealizateSchema.IdNomSursaFinantare.ColumnName + SafIIGHKF.ValueE9FCB53ADEAA2061FBC8DC38FBA3E9F0DE13B823(5582822)));
@@ -37,7 +37,7 @@ namespace WinSal.Classes.Core.StatePersonal
             // IDStatPlataValoriRealizate is requested in addition to the join columns, so each
             // result row keeps its own value record id.
             List<DBColumn> aditionalColumns = new List<DBColumn>() {statePlataValoriRealizateSchema.IDStatPlataValoriRealizate};
-            DataAccessReader<StatPlataDetaliiSursaFinantareRow> dataReader = new DataAccessReader<StatPlataDetaliiSursaFinantareRow>(WinSalPostRunBat.EduSALRepository.MakeWrapper());
+            DataAccessReader<StatPlataDetaliiSursaFinantareRow> dataReader = new DataAccessReader<StatPlataDetaliiSursaFinantareRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // The second query repeats the same filter but uses the education joins. Its rows are
             // only used to carry NomStudiiCode over to the first list.
             List<StatPlataDetaliiSursaFinantareRow> lstStatPlataDetaliiSrusaFinantare = dataReader.Search(statePlataValoriRealizateSchema, GetJoinContainers(statePlataValoriRealizateSchema), whereClause, aditionalColumns, 0, (int?)null);
@@ -51,7 +51,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 whereClause.Add(string.Format(SafIIGHKF.ValueE9FCB53ADEAA2061FBC8DC38FBA3E9F0DE13B823(5583278) + statePlataValoriRealizateSchema.IDStatPlataIncadrare.ColumnName + SafIIGHKF.ValueE9FCB53ADEAA2061FBC8DC38FBA3E9F0DE13B823(5583432) + statePlataValoriRealizateSchema.IdNomSursaFinantare.ColumnName + SafIIGHKF.ValueE9FCB53ADEAA2061FBC8DC38FBA3E9F0DE13B823(5583554) + statePlataValoriRealizateSchema.IDStatPlata.ColumnName + "='" + idStatPlata));
             else
                 whereClause.Add(string.Format(SafIIGHKF.ValueE9FCB53ADEAA2061FBC8DC38FBA3E9F0DE13B823(5583674) + statePlataValoriRealizateSchema.IDStatPlataIncadrare.ColumnName + SafIIGHKF.ValueE9FCB53ADEAA2061FBC8DC38FBA3E9F0DE13B823(5583698) + statePlataIncadrariSchema.IDStatPlataIncadrare.ColumnName + SafIIGHKF.ValueE9FCB53ADEAA2061FBC8DC38FBA3E9F0DE13B823(5583822)));
-            DataAccessReader<StatPlataDetaliiSursaFinantareRow> dataReader2 = new DataAccessReader<StatPlataDetaliiSursaFinantareRow>(WinSalPostRunBat.EduSALRepository.MakeWrapper());
+            DataAccessReader<StatPlataDetaliiSursaFinantareRow> dataReader2 = new DataAccessReader<StatPlataDetaliiSursaFinantareRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<StatPlataDetaliiSursaFinantareRow> lstStatPlataDetaliiSrusaFinantare2 = dataReader2.Search(statePlataValoriRealizateSchema, GetJoinContainersStudii(statePlataValoriRealizateSchema), whereClause, aditionalColumns, 0, (int?)null);
             // Pairing is by IDStatPlataIncadrare, and the first match wins. With n rows in each
             // list this is up to n×n comparisons, for example 500×500 = 250,000.

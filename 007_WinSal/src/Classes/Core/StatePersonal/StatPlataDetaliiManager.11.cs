@@ -48,12 +48,12 @@ public List<StatPlataDetaliiSursaFinantareRow> SearchCheltuieliRaport(int idStat
                             , statePlataIncadrariSchema.TipIncadrare.ColumnName, (int)IncadrariEnum.Inlocuitor));
 
     if (tipStatPlata == TipStatPlataDetaliuEnum.SursaFinantare)
-        whereConditions.Add(string.Format("{0} IN (SELECT {1} FROM " + statePlataValoriRealizateSchema.SchemaName + " WHERE {2} = {3})"
+        whereConditions.Add(string.Format("{0} IN (SELECT {1} FROM " + statePlataValoriRealizateSchema.TableName + " WHERE {2} = {3})"
                                 , statePlataValoriRealizateSchema.IDStatPlataIncadrare.ColumnName
                                 , statePlataValoriRealizateSchema.IdNomSursaFinantare.ColumnName
                                 , statePlataValoriRealizateSchema.IDStatPlata.ColumnName, idStatPlata));
     else
-        whereConditions.Add(string.Format("{0} = " + statePlataIncadrariSchema.SchemaName + ".{1}", statePlataValoriRealizateSchema.IDStatPlataIncadrare.ColumnName, statePlataIncadrariSchema.IDStatPlataIncadrare.ColumnName));
+        whereConditions.Add(string.Format("{0} = " + statePlataIncadrariSchema.TableName + ".{1}", statePlataValoriRealizateSchema.IDStatPlataIncadrare.ColumnName, statePlataIncadrariSchema.IDStatPlataIncadrare.ColumnName));
 
     var allColumns = new List<DBColumn>()
     {
@@ -80,12 +80,12 @@ public List<StatPlataDetaliiSursaFinantareRow> SearchCheltuieliRaport(int idStat
                             , statePlataIncadrariSchema.TipIncadrare.ColumnName, (int)IncadrariEnum.Inlocuitor));
 
     if (tipStatPlata == TipStatPlataDetaliuEnum.SursaFinantare)
-        whereConditions.Add(string.Format("{0} IN (SELECT {1} FROM " + statePlataValoriRealizateSchema.SchemaName + " WHERE {2} = {3})"
+        whereConditions.Add(string.Format("{0} IN (SELECT {1} FROM " + statePlataValoriRealizateSchema.TableName + " WHERE {2} = {3})"
                                 , statePlataValoriRealizateSchema.IDStatPlataIncadrare.ColumnName
                                 , statePlataValoriRealizateSchema.IdNomSursaFinantare.ColumnName
                                 , statePlataValoriRealizateSchema.IDStatPlata.ColumnName, idStatPlata));
     else
-        whereConditions.Add(string.Format("{0} = " + statePlataIncadrariSchema.SchemaName + ".{1}", statePlataValoriRealizateSchema.IDStatPlataIncadrare.ColumnName, statePlataIncadrariSchema.IDStatPlataIncadrare.ColumnName));
+        whereConditions.Add(string.Format("{0} = " + statePlataIncadrariSchema.TableName + ".{1}", statePlataValoriRealizateSchema.IDStatPlataIncadrare.ColumnName, statePlataIncadrariSchema.IDStatPlataIncadrare.ColumnName));
 
     // The same filters are built again and run with the study joins; this second list only
     // supplies NomStudiiCode per assignment for rows whose employment category is not 1.
@@ -111,26 +111,26 @@ public List<StatPlataDetaliiSursaFinantareRow> SearchCheltuieliRaport(int idStat
     }
     foreach (var stLine in stateSursaFinantareList)
     {
-        for (int idx = 0; idx < Globals.GetCategoriiInvatamant().Count; idx++)
+        for (int idx = 0; idx < Globals.GetCategoriiInvatamantList().Count; idx++)
         {
             // Throws if CategorieInvatamantId is null. A row whose category is not in the session
             // list keeps its default order value and sorts with that value.
-            if (stLine.CategorieInvatamantId.Value == Globals.GetCategoriiInvatamant()[idx].IdNomCategorieInvatamant)
+            if (stLine.CategorieInvatamantId.Value == Globals.GetCategoriiInvatamantList()[idx].IdNomCategorieInvatamant)
             {
-                stLine.OrdineCategorieInvatamant = Globals.GetCategoriiInvatamant()[idx].Ordine;
+                stLine.OrdineCategorieInvatamant = Globals.GetCategoriiInvatamantList()[idx].Ordine;
 
                 break;
             }
         }
-        // Forms are matched by SalariuCode against the person id, so every form of a person is
+        // Forms are matched by PersoanaId against the person id, so every form of a person is
         // added to each of that person's rows, and repeated forms of one type accumulate.
-        var formsRow = forms.FindAll(fr => fr.SalariuCode == stLine.IDPersoana);
+        var formsRow = forms.FindAll(fr => fr.PersoanaId == stLine.IDPersoana);
 
         foreach (var line in formsRow)
         {
             switch (line.FormId)
             {
-                case (int)FormsIdEnum.CAR:
+                case (int)WinSal.Classes.Core.Forms.FormsManager.FormTypeEnum.CAR:
                     // In difference mode a missing DiffTotal falls back to Total, so a form
                     // without a difference still contributes its full amount; for example
                     // DiffTotal null and Total 50 adds 50.
@@ -138,42 +138,42 @@ public List<StatPlataDetaliiSursaFinantareRow> SearchCheltuieliRaport(int idStat
 
                     break;
 
-                case (int)FormsIdEnum.Debite:
+                case (int)WinSal.Classes.Core.Forms.FormsManager.FormTypeEnum.Debite:
                     stLine.Debite += isDiferente ? line.DiffTotal ?? line.Total : line.Total;
 
                     break;
 
-                case (int)FormsIdEnum.Sindicat:
+                case (int)WinSal.Classes.Core.Forms.FormsManager.FormTypeEnum.DeducereSindicat:
                     stLine.Sindicat += isDiferente ? line.DiffTotal ?? line.Total : line.Total;
 
                     break;
 
-                case (int)FormsIdEnum.GarantieGestionari:
+                case (int)WinSal.Classes.Core.Forms.FormsManager.FormTypeEnum.GarantieGestionari:
                     stLine.GarantieGestionari += isDiferente ? line.DiffTotal ?? line.Total : line.Total;
 
                     break;
 
-                case (int)FormsIdEnum.PensieAlimentara:
+                case (int)WinSal.Classes.Core.Forms.FormsManager.FormTypeEnum.PensieAlimentara:
                     stLine.PensieAlimentara += isDiferente ? line.DiffTotal ?? line.Total : line.Total;
 
                     break;
 
-                case (int)FormsIdEnum.PensieFacultativa:
+                case (int)WinSal.Classes.Core.Forms.FormsManager.FormTypeEnum.PensieFacultativa:
                     stLine.DeducerePensieFacultativa += isDiferente ? line.DiffTotal ?? line.Total : line.Total;
 
                     break;
 
-                case (int)FormsIdEnum.RateBanci:
+                case (int)WinSal.Classes.Core.Forms.FormsManager.FormTypeEnum.RateBanci:
                     stLine.RateBanci += isDiferente ? line.DiffTotal ?? line.Total : line.Total;
 
                     break;
 
-                case (int)FormsIdEnum.Sindicat2012:
+                case (int)WinSal.Classes.Core.Forms.FormsManager.FormTypeEnum.SindicatMai2012:
                     stLine.SindicatMai2012 += isDiferente ? line.DiffTotal ?? line.Total : line.Total;
 
                     break;
 
-                case (int)FormsIdEnum.TitluriExecutorii:
+                case (int)WinSal.Classes.Core.Forms.FormsManager.FormTypeEnum.TitluriExecutorii:
                     stLine.TitluriExecutorii += isDiferente ? line.DiffTotal ?? line.Total : line.Total;
 
                     break;

@@ -33,8 +33,8 @@ public partial class StatPlataDetaliiManager
          StatePlataManager spm2 = new StatePlataManager();
          List<StatePlataRow> sprpm = spm2.Search(null, null, null);
          Dictionary<int, StatePlataRow> sprcurent = new Dictionary<int, StatePlataRow>();
-         SearchDac spd = new SearchDac();
-         List<PersoaneRow> dep = spd.SearchDepartments(null, null, null);
+         PersoaneManager spd = new PersoaneManager();
+         List<PersoaneRow> dep = spd.Search(null, null, null);
          List<INomRow> inoms = new NomSursaFinantareManager().GetAll();
          List<NomCategorieAngajareRow> cats = new NomCategorieAngajareManager().GetAll();
          int c = 0;
@@ -43,7 +43,7 @@ public partial class StatPlataDetaliiManager
          // which statement is reported.
          foreach (var sp in sprpm)
          {
-             if (sp.Stare == (int)TipStariStatPLata.Finalizat)
+             if (sp.Stare == (int)WinSalUtils.Util.StatusStat.Inchis)
              {
                  if (sprcurent.ContainsKey(sp.IDStatPersonal))
                  {
@@ -64,7 +64,7 @@ public partial class StatPlataDetaliiManager
                  if ((sp.LunaAn) == dt && sprcurent.ContainsKey(sp.IdStatPersonal))
                  {
                      int sprId = sprcurent[sp.IdStatPersonal].IDStatPlata;
-                     TipStatPlataDetaliuEnum detTip = TipStatPlataDetaliuEnum.DetaliiStatPlata;
+                     TipStatPlataDetaliuEnum detTip = TipStatPlataDetaliuEnum.IncadrareaPrincipala;
                      var det = SearchRaport(sprId, detTip, null);
                      foreach (var stpd in det)
                      {
@@ -177,13 +177,13 @@ public partial class StatPlataDetaliiManager
     {
       List<UserFormValuesRow> UserFormValues = new FormValuesManager().SearchAll(idStatPlata);
       List<UserFormsRow> userForms = new UserFormsManager().Search(new UserFormsFilter() { StatPlataId = idStatPlata });
-      List<PersoaneRow> personalInfo = new SearchDac().SearchDepartments(null, Globals.GetStatPersonal().IdStatPersonal, null);
+      List<PersoaneRow> personalInfo = new PersoaneManager().Search(null, Globals.GetStatPersonal().IdStatPersonal, null);
       List<FormsRow> formsList = new FormsManager().Search(null, null, null);
       List<RetinereRow> retList = new List<RetinereRow>();
       foreach (var form in userForms)
       {
         // On a current payment statement, read-only forms are left out.
-        if (Globals.GetStatPlata().TipStatPlata == (int)TipStatPlataEnum.Curent && form.ReadOnly)
+        if (Globals.GetStatPlata().TipStatPlata == (int)TipStatDePlata.Normal && form.ReadOnly)
           continue;
         // Only forms that have saved values are counted. Forms with no value row are dropped even
         // if they have a Total.
@@ -192,7 +192,7 @@ public partial class StatPlataDetaliiManager
         {
           string bnName = string.Empty;
           string iban = string.Empty;
-          var beneficiarName = ufvrow.FormFieldsValuesList.FirstOrDefault(x => x.FormFieldsRow.DBName == "FENAPP_Beneficiar");
+          var beneficiarName = ufvrow.FormFieldsValuesList.FirstOrDefault(x => x.FormFieldsRow.FieldName == "FENAPP_Beneficiar");
           if (beneficiarName != null)
           {
             // The beneficiary name and its IBAN are read from DB columns named after the
@@ -220,14 +220,14 @@ public partial class StatPlataDetaliiManager
             retinere.IdStatPlata = idStatPlata;
             retinere.IdUserForm = form.IdUserForm;
             retinere.PersoanaGuid = form.PersoanaGuid;
-            var pers = personalInfo.FirstOrDefault(y => y.IDPersoana == form.Idpersoana);
+            var pers = personalInfo.FirstOrDefault(y => y.IDPersoana == form.PersoanaId);
             if (pers != null)
             {
               retinere.Nume = pers.Nume;
               retinere.Prenume = pers.Prenume;
             }
             retinere.Suma = form.Total;
-            var frm = formsList.FirstOrDefault(x => x.IdForm == form.IdForm);
+            var frm = formsList.FirstOrDefault(x => x.IdForm == form.FormId);
             if (frm != null)
             {
               retinere.TipRetinere = frm.FormName;

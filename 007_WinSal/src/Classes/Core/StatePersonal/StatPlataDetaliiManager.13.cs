@@ -20,7 +20,7 @@ namespace WinSal.Classes.Core.StatePersonal
             List<PersoaneRow> listTeachers = new PersoaneManager().Search(null, Globals.GetStatPersonal().IdStatPersonal);
 
             ValoriRealizateManager valoriRealizateManager = new ValoriRealizateManager();
-            List<StatPlataDetaliiSursaFinantareRow> listDetalii = valoriRealizateManager.SearchWithIncadrareaPrincipala(idStatPlata);
+            List<StatPlataDetaliiSursaFinantareRow> listDetalii = valoriRealizateManager.SearchWithIncadrareaPrincipala(idStatPlata, null);
 
             StatPlataContributiiManager statPlataContributiiManager = new StatPlataContributiiManager();
             List<StatPlataDetaliiRow> listDetaliiAjustari = statPlataContributiiManager.Search(null, idStatPlata);
@@ -28,13 +28,13 @@ namespace WinSal.Classes.Core.StatePersonal
             // For a Model II statement, the payment mode comes from the current statement's rows,
             // matched by person, and overrides the mode on the rows loaded for idStatPlata. The
             // first match per person is used.
-            if (Globals.GetStatPlata() != null && Globals.GetStatPlata().TipStatPlata == (int)TipStatPlata.ModelII)
+            if (Globals.GetStatPlata() != null && Globals.GetStatPlata().TipStatPlata == (int)TipStatDePlata.Rectificativ)
             {
                 // This repeats the check of the enclosing if, so the value here is always the
                 // current statement's ID.
-                int idStatPlataModelII = Globals.GetStatPlata() != null && Globals.GetStatPlata().TipStatPlata == (int)TipStatPlata.ModelII ? Globals.GetStatPlata().IDStatPlata : 0;
+                int idStatPlataModelII = Globals.GetStatPlata() != null && Globals.GetStatPlata().TipStatPlata == (int)TipStatDePlata.Rectificativ ? Globals.GetStatPlata().IDStatPlata : 0;
                 ValoriRealizateManager valoriRealizateManager2 = new ValoriRealizateManager();
-                List<StatPlataDetaliiSursaFinantareRow> listDetalii2 = valoriRealizateManager2.SearchWithIncadrareaPrincipala(idStatPlataModelII);
+                List<StatPlataDetaliiSursaFinantareRow> listDetalii2 = valoriRealizateManager2.SearchWithIncadrareaPrincipala(idStatPlataModelII, null);
                 for (int i = 0; i < listDetalii.Count; i++)
                 {
                     for (int j = 0; j < listDetalii2.Count; j++)
@@ -63,7 +63,7 @@ namespace WinSal.Classes.Core.StatePersonal
 
                         // For Model I, the payment mode comes from the person record. For Model
                         // II, the mode set above is kept.
-                        if (Globals.GetStatPlata().TipStatPlata == (int)TipStatPlata.ModelI)
+                        if (Globals.GetStatPlata().TipStatPlata == (int)TipStatDePlata.Normal)
                         {
                             row.IdNomModPlata = profesor.IdNomModPlata;
                         }
@@ -109,7 +109,7 @@ namespace WinSal.Classes.Core.StatePersonal
             //calcularea totalurilor general pe fiecare categorie bugetara
             List<CashRow> listCash = new List<CashRow>();
             // With no funding source chosen, only the general-total rows count: source 0,
-            // incadrare 0 and level 0. These are written out under Variabile.TotalGeneral.
+            // incadrare 0 and level 0. These are written out under WinSal.Resources.Mesaje.TotalGeneral.
             if (surse.Count == 0)
             {
                 foreach (StatPlataDetaliiRow rand in listDetalii)
@@ -119,7 +119,7 @@ namespace WinSal.Classes.Core.StatePersonal
                     {
                         if (rand.CategorieInvatamantId == 0)
                         {
-                            if (rand.IdNomModPlata == (int)NomModPlata.Cash)
+                            if (rand.IdNomModPlata == (int)WinSalUtils.Util.ModPlata.Numerar)
                             {
                                 // exista is true while no row with this CNP has been listed yet,
                                 // so each CNP appears at most once and later rows for it are
@@ -143,9 +143,9 @@ namespace WinSal.Classes.Core.StatePersonal
                                         CashRow rowCash = new CashRow
                                         {
                                             IdNomSursaFinantare = 0,
-                                            NomSursaFinantareValue = Variabile.TotalGeneral,
+                                            NomSursaFinantareValue = WinSal.Resources.Mesaje.TotalGeneral,
                                             IdNomNivelInvatamant = 0,
-                                            NomNivelInvatamant = Variabile.TotalGeneral,
+                                            NomNivelInvatamant = WinSal.Resources.Mesaje.TotalGeneral,
                                             Nume = rand.Nume,
                                             Prenume = rand.Prenume,
                                             CNP = rand.CNP,
@@ -171,7 +171,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 foreach (StatPlataDetaliiRow rand in listDetalii)
                 {
                     //calcularea totalurilor general pe fiecare categorie bugetara
-                    if (rand.IdNomModPlata == (int)NomModPlata.Cash)
+                    if (rand.IdNomModPlata == (int)WinSalUtils.Util.ModPlata.Numerar)
                     {
                         if (rand.IdNomSursaFinantare != 0)
                         {
@@ -282,7 +282,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 // Only advances whose payment mode is set and equals Cash are listed.
                 if (row.IdNomModPlata != null)//cash
                 {
-                    if (row.IdNomModPlata == (int)NomModPlata.Cash)
+                    if (row.IdNomModPlata == (int)WinSalUtils.Util.ModPlata.Numerar)
                     {
                         // With sources chosen, an advance whose source is not among them is
                         // skipped. With none chosen, the row is changed to source 0 with the
@@ -309,7 +309,7 @@ namespace WinSal.Classes.Core.StatePersonal
                             // This writes into the StateAvansPersoaneRow returned by the search,
                             // not into a separate copy.
                             row.IdNomSursaFinantare = 0;
-                            row.SursaFinantare = Variabile.TotalGeneral;
+                            row.SursaFinantare = WinSal.Resources.Mesaje.TotalGeneral;
                         }
 
                         // Levels are filtered and labelled the same way as sources; an empty
@@ -334,7 +334,7 @@ namespace WinSal.Classes.Core.StatePersonal
                         else
                         {
                             row.IdNomCategorieInvatamant = 0;
-                            row.CategorieInvatamant = Variabile.TotalGeneral;
+                            row.CategorieInvatamant = WinSal.Resources.Mesaje.TotalGeneral;
                         }
 
                         rowCash = new CashRow();

@@ -184,19 +184,19 @@ namespace WinSal.Classes.Core.StatePersonal
                                     {
                                         if (cm.CertificatReferintaId == cm2.IdCertificat)
                                         {
-                                            AddNotaCalculCM(lucratoare, tipuriCM, detaliu, notaCM, cm, cm2, ref areReferinta, true);
+                                            AdaugaNotaCalculCM(lucratoare, tipuriCM, detaliu, notaCM, cm, cm2, ref areReferinta, true);
                                             break;
                                         }
                                     }
                                 }
                                 else
                                 {
-                                    AddNotaCalculCM(lucratoare, tipuriCM, detaliu, notaCM, cm, null, ref areReferinta, false);
+                                    AdaugaNotaCalculCM(lucratoare, tipuriCM, detaliu, notaCM, cm, null, ref areReferinta, false);
                                 }
                             }
                             else
                             {
-                                AddNotaCalculCM(lucratoare, tipuriCM, detaliu, notaCM, cm, null, ref areReferinta, false);
+                                AdaugaNotaCalculCM(lucratoare, tipuriCM, detaliu, notaCM, cm, null, ref areReferinta, false);
                             }
                         }
                     }
@@ -224,7 +224,7 @@ namespace WinSal.Classes.Core.StatePersonal
             // method.
             List<PersoaneRow> userRowsNesters = new PersoaneManager().Search(null, null, null);
 
-            List<AdresaRow> adreseRoww = new Classes.Core.StatePersonal.AdresaManager().SearchAll();
+            List<AdresaRow> adreseRoww = new AdresaData.AdresaManager().SearchByPersoanaGuid(null);
             List<ActIdentitateRow> bisRoww = new Classes.Core.StatePersonal.ActIdentitateManager().SearchAll();
 
             WinSal.Classes.Core.CertificateMedicale.CertificateMedicaleManager cmm = new WinSal.Classes.Core.CertificateMedicale.CertificateMedicaleManager();

@@ -49,12 +49,12 @@ namespace WinSal.Classes.Core.StatePersonal
                 {
                     for (int i = 0; i < lSPL.Count; i++)
                     {
-                        // Base-type payroll statements are skipped; only validated statements of
+                        // Differences statements are skipped (as in StatePlataManager.SearchUnique); only validated statements of
                         // the other types linked to this personnel state are kept.
                         if (
-                            lSPL[i].TipStatPlata != (int)TipStatDePlata.StatDeBaza &&
+                            lSPL[i].TipStatPlata != (int)TipStatDePlata.StatDeDiferente &&
                             lSPL[i].IDStatPersonal == p1.IdStatPersonal &&
-                            lSPL[i].Stare == (int)StarePlata222.Validat
+                            lSPL[i].Stare == (int)WinSalUtils.Util.StatusStat.Aprobat
                             )
                         {
                             // When several statements match the same month, the last one in search
@@ -82,7 +82,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 {
                     // The state check repeats the filter applied when the month map was built, so
                     // the rows matched here always come from validated statements.
-                    if (dSPL[dt].Stare == (int)StarePlata222.Validat && spd.IDStatPlata == dSPL[dt].IDStatPlata)
+                    if (dSPL[dt].Stare == (int)WinSalUtils.Util.StatusStat.Aprobat && spd.IDStatPlata == dSPL[dt].IDStatPlata)
                     {
                         isAutorizare = true;
                         dtField = dt;

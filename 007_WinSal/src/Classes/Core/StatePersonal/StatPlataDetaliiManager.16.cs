@@ -337,7 +337,7 @@ namespace WinSal.Classes.Core.StatePersonal
 
             List<Compute.StatPlataDetaliiCORow> zileCOPersonalDataAn = new List<Compute.StatPlataDetaliiCORow>();
             StatePlataIncadrariManager sidm = new StatePlataIncadrariManager();
-            List<Compute.StatPlataDetaliiRow> allIncadrari = sidm.SearchWithNoJoin(null, idStatPlata, null, Compute.TipStatPlataDetaliuEnum.VALQ);
+            List<Compute.StatPlataDetaliiRow> allIncadrari = sidm.SearchWithNoJoin(null, idStatPlata, null, Compute.TipStatPlataDetaliuEnum.IncadrareaPrincipala);
             List<Compute.PersoaneRow> personalStat = new PersoaneManager().SearchByStatPersonal(null, statePlata.IDStatPersonal, null);
             List<NomCategorieAngajareRow> categorieAngajare = new NomCategorieAngajareManager().GetAll();
 
@@ -415,7 +415,7 @@ namespace WinSal.Classes.Core.StatePersonal
 
                         // This reads the placements from the highest payroll-state id for that
                         // month, picked in idLists, not from idStatPlata.
-                        List<Compute.StatPlataDetaliiRow> incadrariFromLuna = sidm.SearchWithNoJoinAndPontaj(null, idLists[item.LunaAn], null, Compute.TipStatPlataDetaliuEnum.VALQ);
+                        List<Compute.StatPlataDetaliiRow> incadrariFromLuna = sidm.SearchWithNoJoinAndPontaj(null, idLists[item.LunaAn], null, Compute.TipStatPlataDetaliuEnum.IncadrareaPrincipala);
 
                         foreach (Compute.PersoaneRow persoanaStatStat in personalStatFromLuna)
                         {
@@ -466,5 +466,17 @@ namespace WinSal.Classes.Core.StatePersonal
             }
             return zileCOPersonalDataAn;
         }
+    }
+    /// <summary>
+    /// The paid-by-the-hour hours of one person and cumulation norm, summed over the placements
+    /// (GetPontajLunarRaport's working list).
+    /// </summary>
+    internal class OrePlataCuOraPersoana
+    {
+        public int IDPersoana { get; set; }
+        public decimal NormaCumul { get; set; }
+        public decimal NumarOrePlataCuOra { get; set; }
+        public decimal NumarOrePlataCuOraMinoritati { get; set; }
+        public decimal NumarOrePlataCuOraSuplimentare { get; set; }
     }
 }

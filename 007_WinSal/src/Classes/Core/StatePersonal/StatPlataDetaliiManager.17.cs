@@ -13,6 +13,7 @@ using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Classes.Core.CertificateMedicale;
 using WinSal.Classes.Core.CM;
 using WinSal.Classes.DataMapper.CM;
+using TipuriCMRow = Compute.TipuriCMRow;
 
 namespace WinSal.Classes.Core.StatePersonal
 {
@@ -29,8 +30,8 @@ namespace WinSal.Classes.Core.StatePersonal
             List<OrePlataCuOraRowRaport> rezultat = new List<OrePlataCuOraRowRaport>();
             StatePlataIncadrariManager incadrariManager = new StatePlataIncadrariManager();
             int? valoare = null;
-            List<StatPlataDetaliiRow> detalii = incadrariManager.SearchWithNoJoin(valoare, idStatPlata, valoare, TipStatPlataDetaliuEnum.Venit);
-            List<PersoaneRow> persoane = new tv8DmwNCQ6i6KA4Zu19().MantyS3XEZg(null, statPlata.IDStatPersonal, null);
+            List<StatPlataDetaliiRow> detalii = incadrariManager.SearchWithNoJoin(valoare, idStatPlata, valoare, TipStatPlataDetaliuEnum.IncadrareaPrincipala);
+            List<PersoaneRow> persoane = new PersoaneManager().Search(null, statPlata.IDStatPersonal, null);
             List<NomCategorieAngajareRow> categorii = new NomCategorieAngajareManager().GetAll();
             Dictionary<Guid, OrePlataCuOraRowRaport> randuriPePersoana = new Dictionary<Guid, OrePlataCuOraRowRaport>();
             foreach (StatPlataDetaliiRow detaliu in detalii)
@@ -123,7 +124,7 @@ namespace WinSal.Classes.Core.StatePersonal
                         {
                             // Throws if the matching personnel list has no payroll.
                             StatePlataRow plataLunii = plataPeStat[statPersonal.IdStatPersonal];
-                            List<PersoaneRow> persoaneLuna = new tv8DmwNCQ6i6KA4Zu19().MantyS3XEZg(null, statPersonal.IdStatPersonal, null);
+                            List<PersoaneRow> persoaneLuna = new PersoaneManager().Search(null, statPersonal.IdStatPersonal, null);
                             ValoriRealizateManager valoriManager = new ValoriRealizateManager();
                             int idStatPlataLuna = plataLunii.IDStatPlata;
                             valoare = null;
@@ -212,7 +213,7 @@ namespace WinSal.Classes.Core.StatePersonal
             {
                 interogare += string.Format(pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6760310), (object)schema.IdNomSursaFinantare.ColumnName, (object)listaSurse);
             }
-            DataAccess dataAccess = new DataAccess(GvCspS8TvxeGotUOgWm.JGB7pJ8fg0l2EkOEUQl.FylttWPcbpB());
+            DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             System.Data.DataTable tabel = dataAccess.ExecuteQuery(interogare);
             // Anything but exactly one row, or any column that does not parse as an integer,
             // yields 0.

@@ -36,9 +36,8 @@ namespace WinSal.Classes.Core.StatePersonal
             List<NomSursaFinantareRow> surseFin = new NomSursaFinantareManager().SearchAll();
             NomSalariuGrilaNedidacticManager gridMgr = new NomSalariuGrilaNedidacticManager();
             List<NomSalariuGrilaNedidacticRow> funcGrila = gridMgr.SearchAsDataSource(null, null, null, null, null, null, null);
-            // Functions are loaded for the year of the current working month, so the names found
-            // depend on that year.
-            List<NomFunctieRow> funcList = new NomFunctieManager().SearchAll(Globals.GetStatPersonal().LunaAn.Year);
+            // Functions are loaded for the current working month, so the names found depend on it.
+            List<NomFunctieRow> funcList = new NomFunctieManager().SearchAll(Globals.GetStatPersonal().LunaAn);
 
             List<NomStudiiRow> studiiList = new NomStudiiManager().GetAll(); // Cer toate studiile
             List<NomFunctieConducereRow> funcCond = new NomFunctieConducereManager().SearchAll();
@@ -48,21 +47,21 @@ namespace WinSal.Classes.Core.StatePersonal
             List<NomVechimeInvatamantRow> vechimiInvatamant = null;
             // The year picks which seniority nomenclature is loaded. For example, LunaAn in 2019
             // loads the L63 list, while 2020 or later loads the OUG20 list.
-            if (EPVariables.LunaAn.Year < 2020)
+            if (Globals.GetStatPersonal().LunaAn.Year < 2020)
                 vechimiInvatamant = new NomVechimeInvatamantManager().SearchAllL63();
             else
                 vechimiInvatamant = new NomVechimeInvatamantManager().SearchAllOUG20();
 
             // Only incadrari of the given type, for this stat plata, are loaded, and for one
             // person when idPersoana is set. Detail rows with no incadrare here keep their values.
-            List<StatePlataIncadrariRow> incadrari = new StatePlataIncadrariManager().SearchWithNoJoin(idPersoana, idStatPlata, null, tipStatPlata);
+            List<StatPlataDetaliiRow> incadrari = new StatePlataIncadrariManager().SearchWithNoJoin(idPersoana, idStatPlata, null, tipStatPlata);
 
             // Each incadrare whose IDPersoana matches is applied in turn, and this inner loop does
             // not break. If a person has several incadrari, the last matching one in the list
             // decides the copied values and nomenclature texts.
             foreach (StatPlataDetaliiRow casElem in detalii)
             {
-                foreach (StatePlataIncadrariRow inc in incadrari)
+                foreach (StatPlataDetaliiRow inc in incadrari)
                 {
                     if (inc.IDPersoana == casElem.IDPersoana)
                     {
@@ -167,7 +166,7 @@ namespace WinSal.Classes.Core.StatePersonal
                         // IDNomVechimeInvatamant, and from 2020 the OUG20 list is matched on
                         // IDNomVechimeInvatamantOUG20. Mixing them would match ids against the
                         // wrong nomenclature.
-                        if (EPVariables.LunaAn.Year < 2020)
+                        if (Globals.GetStatPersonal().LunaAn.Year < 2020)
                         {
                             foreach (NomVechimeInvatamantRow itemVI in vechimiInvatamant)
                             {
@@ -201,6 +200,34 @@ namespace WinSal.Classes.Core.StatePersonal
         #region Valori Realizate
 
         /// <summary>
+        /// As FilterPersoaneRectificativ, over the persons of the stat personal (not the
+        /// rectification ones): keeps the detail rows of the persons found by name and CNP, attaches
+        /// their data and removes the rest in place.
+        /// </summary>
+        void FilterPersoaneAndSearchIndesirables(List<StatPlataDetaliiRow> detalii, int statPersonalId, string nume, string cnp)
+        {
+            List<PersoaneRow> list = new PersoaneManager().SearchPersoane(statPersonalId, nume, cnp, null, null, PersoaneSchema.LoadType.Partial, null);
+
+            for (int i = detalii.Count - 1; i >= 0; i--)
+            {
+                bool found = false;
+                foreach (PersoaneRow inc in list)
+                {
+                    if (inc.IDPersoana == detalii[i].IDPersoana)
+                    {
+                        CopiazaDatePersonal(detalii[i], inc);
+                        found = true;
+                        break;
+                    }
+                }
+                if (!found)
+                {
+                    detalii.RemoveAt(i);
+                }
+            }
+        }
+
+        /// <summary>
         /// This keeps only the detail rows whose person is returned by the rectification person
         /// search for this stat personal, name and CNP. It attaches that person's data to each kept
         /// row and removes the rest in place.
@@ -218,7 +245,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 {
                     if (inc.IDPersoana == detalii[i].IDPersoana)
                     {
-                        AddPersoana(detalii[i], inc);
+                        CopiazaDatePersonal(detalii[i], inc);
                         found = true;
                         break;
                     }
@@ -256,7 +283,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 {
                    if (valRlz.IDPersoana == casElem.IDPersoana)
                    {
-                        CopySporGrade(casElem, valRlz);
+                        CopiazaRealizat(casElem, valRlz);
 
                         foreach (StatPlataDetaliiRow contributie in contributii)
                         {
@@ -266,7 +293,7 @@ namespace WinSal.Classes.Core.StatePersonal
                             if (contributie.IDStatPlataValoriRealizate ==
                                 valRlz.IDStatPlataValoriRealizate)
                             {
-                                CopyContributii(casElem, contributie);
+                                CopyPlatit(casElem, contributie);
 
                                 break;
                             }
@@ -299,13 +326,13 @@ namespace WinSal.Classes.Core.StatePersonal
             // below is always the single match.
             if (rows.Count != 1)
             {
-                throw new System.Exception(Tracking.Instance().GetString("EDSD_3236"));
+                throw new System.Exception(WinSal.Resources.Mesaje.EDSD_3236);
             }
 
             // The person is loaded separately and its data added to the row, so the returned row
             // carries person fields as well as detail fields.
             PersoaneRow persoanaRow = new PersoaneManager().GetByID(rows[0].IDPersoana, peRectificativ);
-            AddPersoana(rows[0], persoanaRow);
+            CopiazaDatePersonal(rows[0], persoanaRow);
 
             return rows[0];
         }
@@ -373,12 +400,12 @@ namespace WinSal.Classes.Core.StatePersonal
 
             // The incadrari filter is always added, with isTotal passed through. This overload is
             // the only shown search where isTotal is used.
-            filterList.Add(GetPersoaneIncadrariFilter(svrSchema, statePlataIncSchema, isTotal));
+            filterList.Add(GetNotNullSalons_Incadrari(svrSchema, statePlataIncSchema, isTotal));
 
 
             // The joins bring in the realised values, contributions and incadrari, which the
             // filters above refer to by schema.
-            List<JoinContainer> joinCont = GetJoins(svrSchema, spContSchema, statePlataIncSchema);
+            List<JoinContainer> joinCont = GetFullStatJoins(svrSchema, spContSchema, statePlataIncSchema);
             var reader = new DataAccessReader<StatPlataDetaliiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(_statePlataDetaliiSchema, joinCont, filterList, orderByColumn);
 
@@ -410,7 +437,7 @@ namespace WinSal.Classes.Core.StatePersonal
 
             // Incadrari are filled before the realised values and contributions. Both steps write
             // into the same detail rows.
-            SearchAndFillIncadrari(detalii, idStatPlata, idPersoana, TipStatPlataDetaliuEnum.Plata);
+            SearchAndFillIncadrari(detalii, idStatPlata, idPersoana, TipStatPlataDetaliuEnum.IncadrareaPrincipala);
             SearchAndFillNocturneSuplimentareGarda(detalii, idStatPlata, idPersoana);
 
             return detalii;
@@ -437,7 +464,7 @@ namespace WinSal.Classes.Core.StatePersonal
             var reader = new DataAccessReader<StatPlataDetaliiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<StatPlataDetaliiRow> detalii = reader.Search(_statePlataDetaliiSchema, null, filterList, orderByColumn);
             FilterPersoaneAndSearchIndesirables(detalii, statPersonalId, nume, cnp);
-            SearchAndFillIncadrari(detalii, idStatPlata, idPersoana, TipStatPlataDetaliuEnum.Plata);
+            SearchAndFillIncadrari(detalii, idStatPlata, idPersoana, TipStatPlataDetaliuEnum.IncadrareaPrincipala);
 
             SearchAndFillNocturneSuplimentareGarda(detalii, idStatPlata, idPersoana);
 
@@ -471,7 +498,7 @@ namespace WinSal.Classes.Core.StatePersonal
             // In rectification the person filter comes from the rectification person search
             // instead of the one used for the normal stat.
             FilterPersoaneRectificativ(detalii, statPersonalId, nume, cnp);
-            SearchAndFillIncadrari(detalii, idStatPlata, idPersoana, TipStatPlataDetaliuEnum.Plata);
+            SearchAndFillIncadrari(detalii, idStatPlata, idPersoana, TipStatPlataDetaliuEnum.IncadrareaPrincipala);
 
             SearchAndFillNocturneSuplimentareGarda(detalii, idStatPlata, idPersoana);
 
@@ -495,7 +522,7 @@ namespace WinSal.Classes.Core.StatePersonal
             // Rows whose person is not found by the rectification search are removed here, before
             // the fill steps.
             FilterPersoaneRectificativ(detalii, statPersonalId, nume, cnp);
-            SearchAndFillIncadrari(detalii, idStatPlata, idPersoana, TipStatPlataDetaliuEnum.Plata);
+            SearchAndFillIncadrari(detalii, idStatPlata, idPersoana, TipStatPlataDetaliuEnum.IncadrareaPrincipala);
 
             SearchAndFillNocturneSuplimentareGarda(detalii, idStatPlata, idPersoana);
 
@@ -533,7 +560,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 filterList.Add("WITH" + _statePlataDetaliiSchema.PersoanaGuid.ColumnName + "='" + persoanaGuid.Value.ToString() + "'");
             }
 
-            List<JoinContainer> joinCont = new List<JoinContainer> { GetJoinContainer(persoaneSchema) };
+            List<JoinContainer> joinCont = new List<JoinContainer> { GetPersoaneJoinContainer(persoaneSchema) };
 
             // The UI search reads through the UI schema and joins only the persons table. No
             // incadrari, values or contributions are filled in.
@@ -596,7 +623,7 @@ namespace WinSal.Classes.Core.StatePersonal
             }
 
             // GetJoinContainer is called without a schema here, unlike SearchUI.
-            List<JoinContainer> joinCont = new List<JoinContainer> { GetJoinContainer() };
+            List<JoinContainer> joinCont = new List<JoinContainer> { GetPersoaneJoinContainer() };
 
             var reader = new DataAccessReader<StatPlataDetaliiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(_statePlataDetaliiSchema, joinCont, filterList, null);
@@ -629,7 +656,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 filterList.Add("WITH" + _statePlataDetaliiSchema.PersoanaGuid.ColumnName + "='" + persoanaGuid.Value + "'");
             }
 
-            List<JoinContainer> joinCont = new List<JoinContainer> { GetJoinContainer() };
+            List<JoinContainer> joinCont = new List<JoinContainer> { GetPersoaneJoinContainer() };
 
             var reader = new DataAccessReader<StatPlataDetaliiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(_statePlataDetaliiSchema, joinCont, filterList, null);

@@ -36,7 +36,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 GetPersoaneJoinContainer()
             };
 
-            DataAccessReader<Compute.StatPlataDetaliiRow> dal = new DataAccessReader<StatPlataDetaliiRow>(DBConectionCreator.CurrentSQLWrapper);
+            DataAccessReader<Compute.StatPlataDetaliiRow> dal = new DataAccessReader<StatPlataDetaliiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             return dal.Search(_statePlataDetaliiSchema, joins, statementPredicates,
                                                                      orderByColumn);
@@ -74,7 +74,7 @@ namespace WinSal.Classes.Core.StatePersonal
             // IDStatPlata and PersoanaGuid.
             TableSchemes.StatePersonal.StatePlataDetaliiUISchema _statPlataDetaliiSchema = new TableSchemes.StatePersonal.StatePlataDetaliiUISchema();
 
-            DataAccessReader<Compute.StatPlataDetaliiRow> dal = new DataAccessReader<StatPlataDetaliiRow>(DBConectionCreator.CurrentSQLWrapper);
+            DataAccessReader<Compute.StatPlataDetaliiRow> dal = new DataAccessReader<StatPlataDetaliiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             return dal.Search(_statPlataDetaliiSchema, joins, statementPredicates,
                                                                      orderByColumn);
@@ -124,7 +124,7 @@ namespace WinSal.Classes.Core.StatePersonal
 
             TableSchemes.StatePersonal.StatePlataDetaliiUISchema _statPlataDetaliiSchema = new TableSchemes.StatePersonal.StatePlataDetaliiUISchema();
 
-            DataAccessReader<Compute.StatPlataDetaliiRow> dal = new DataAccessReader<StatPlataDetaliiRow>(DBConectionCreator.CurrentSQLWrapper);
+            DataAccessReader<Compute.StatPlataDetaliiRow> dal = new DataAccessReader<StatPlataDetaliiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             return dal.Search(_statPlataDetaliiSchema, joins, statementPredicates,
                                                                      orderByColumn);
@@ -138,7 +138,7 @@ namespace WinSal.Classes.Core.StatePersonal
             // The luna and an arguments are not used. First() throws if no such status exists.
             currentStatusId = new StatePersonalManager().SearchWithNoJoin(new DateTime(2023, 5, 1), new DateTime(2023, 5, 1)).First().IdStatPersonal;
 
-            var xxx = new WinSal.Classes.Core.StatPersonal.StatPlataDetaliiManager().SearchForReincadrare(currentStatusId, null, null);
+            var xxx = new PersoaneManager().Search(currentStatusId, null, null);
 
             // If the person has no row in that status, the method returns false. If the row exists
             // but Reincadrare is null, .Value throws.
@@ -279,7 +279,7 @@ namespace WinSal.Classes.Core.StatePersonal
             ISqlWrapper sqlConnection = null;
             try
             {
-                sqlConnection = EduSal.BusinnesLogic.DBConectionCreator.CurrentSQLWrapper;
+                sqlConnection = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
 
                 sqlConnection.BeginTransaction();
 
@@ -420,7 +420,7 @@ namespace WinSal.Classes.Core.StatePersonal
         public void UpdateNumarPersoaneIntretinere(int idPersoana, int nrPersoaneIntretinere)
         {
             // This overload runs outside any transaction, on the current wrapper.
-            IDataAccess dAccess = new DataAccess(EduSal.BusinnesLogic.DBConectionCreator.CurrentSQLWrapper);
+            IDataAccess dAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             UpdateNumarPersoaneIntretinere(idPersoana, nrPersoaneIntretinere, dAccess);
         }
 
@@ -465,7 +465,7 @@ namespace WinSal.Classes.Core.StatePersonal
                      new TableSchemes.StatePersonal.StatePlataDetaliiSchema().IDStatPlataDetalii.ColumnName,
                      idStatPlataDetalii);
 
-            DataAccess dataAccess = new DataAccess(EduSal.BusinnesLogic.DBConectionCreator.CurrentSQLWrapper);
+            DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // The UPDATE is sent through ExecuteQuery, not ExecuteNonQuery.
             dataAccess.ExecuteQuery(statement);
         }
@@ -475,7 +475,7 @@ namespace WinSal.Classes.Core.StatePersonal
             ISqlWrapper sqlConnection = null;
             try
             {
-                sqlConnection = EduSal.BusinnesLogic.DBConectionCreator.CurrentSQLWrapper;
+                sqlConnection = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
 
                 sqlConnection.BeginTransaction();
 
@@ -486,7 +486,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 // A differences statement is linked to a second statement through StatDiferenteId.
                 // The payment method is written on both statements, so the two never disagree for
                 // the same person.
-                if (statPlataRow.TipStatPlata == (int)Compute.TipStatPlata.Diferenta)
+                if (statPlataRow.TipStatPlata == (int)Compute.TipStatDePlata.Rectificativ)
                 {
                     // If a differences statement has no linked id, only the statement itself is
                     // updated.

@@ -11,6 +11,7 @@ using WinSal.Classes.DataMapper.Nomenclatures.Row;
 using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Classes.Utils;
 using WinSal.Classes.DataMapper;
+using WinSal.Classes.DataMapper.Taxe;
 
 namespace WinSal.Classes.Core.StatePersonal
 {
@@ -92,7 +93,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 );
             // Each call opens its own access with the application connection string, not the
             // IDataAccess used by UpdateModPlata.
-            var da = new DataAccess(AppParameters.Instance.ConnectionString);
+            var da = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             var dt = da.ExecuteQuery(qInd);
             // Aggregates return a single row. Sums over no matching rows come back as database
@@ -137,7 +138,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 idSursaFinantare > 0 ? " and pers." + persoaneSchema.IdNomSursaFinantare.ColumnName + " = " + idSursaFinantare : String.Empty,
                 categorieInvatamantId > 0 ? " and pers." + persoaneSchema.IdNomCategorieInvatamant.ColumnName + " = " + categorieInvatamantId : String.Empty);
 
-            var da = new DataAccess(AppParameters.Instance.ConnectionString);
+            var da = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             var impozitDt = da.ExecuteQuery(qInd);
             // Only the first returned row is read. When several persons match, the adjustment
             // comes from whichever row the database returns first.
@@ -184,7 +185,7 @@ namespace WinSal.Classes.Core.StatePersonal
                     // Rights whose type is not found in the nomenclature drop out of the join and
                     // are not counted.
                     var tipAlteDr = new[] { Constants.TipAD.SpA_SL, Constants.TipAD.SpA_CO, Constants.TipAD.ID, Constants.TipAD.CHM };
-                    var sumAlteDrIncl = incadrareaPrincipala.AlteDrepturi.Join(Nomenclatoare.TipAlteDrepturi.OfType<NomTipAlteDrepturiRow>(), ad => ad.IDNomTipAlteDrepturi, tp => tp.IDNomTipAlteDrepturi, (ad, tp) => new { AlteDrepturiRow = ad, TipAlteDrepturiRow = tp })
+                    var sumAlteDrIncl = incadrareaPrincipala.AlteDrepturi.Join(new WinSal.Classes.Core.Nomenclatures.TipAlteDrepturiManager().SearchAll(), ad => ad.IdNomTipAlteDrepturi, tp => tp.IdTipAlteDrepturi, (ad, tp) => new { AlteDrepturiRow = ad, TipAlteDrepturiRow = tp })
                         .Where(j => tipAlteDr.Contains(j.TipAlteDrepturiRow.Grup))
                         .Sum(j => j.AlteDrepturiRow.Suma);
                     pd.VenitBrut = pd.VenitBrut + sumAlteDrIncl;

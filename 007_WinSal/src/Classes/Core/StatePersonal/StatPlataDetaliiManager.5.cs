@@ -37,12 +37,12 @@ namespace WinSal.Classes.Core.StatePersonal
                 // A null list is allowed and adds nothing. An empty list gives a sum of zero.
                 if (alteDrepturi != null)
                 {
-                    // The join drops entries whose IdTipDrept has no match in the nomenclature. If
+                    // The join drops entries whose IdNomTipAlteDrepturi has no match in the nomenclature. If
                     // a type id appears twice there, its amount is counted twice. Only codes PJ,
                     // JT, RI, AP and CA are added. For example, PJ 100 plus a non-listed code 50
                     // adds 100 to VenitBrut.
-                    sender.VenitBrut += (from alteNom in alteDrepturi.Join(Nomenclatures.GlobalInstance.NomTipAlteDrepturi.AlteDrepturi, a => a.IdTipDrept, n => n.IdTip, (a, n) => new { A = a, N = n })
-                                         where "PJ,JT,RI,AP,CA".Split(',').Contains(alteNom.N.Cod)
+                    sender.VenitBrut += (from alteNom in alteDrepturi.Join(new WinSal.Classes.Core.Nomenclatures.TipAlteDrepturiManager().SearchAll(), a => a.IdNomTipAlteDrepturi, n => n.IdTipAlteDrepturi, (a, n) => new { A = a, N = n })
+                                         where "PJ,JT,RI,AP,CA".Split(',').Contains(alteNom.N.Key)
                                          select alteNom.A.Suma).Sum();
                 }
             }
@@ -89,7 +89,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 // Only the first values row for this form is used; any later rows with the same
                 // UserFormId are ignored. With no match, the item keeps an empty UserformValues
                 // list.
-                UserFormValuesRow formValue = userFormValues.FirstOrDefault(userV => userV.UserFormId == userF.IDFormRetinere);
+                UserFormValuesRow formValue = userFormValues.FirstOrDefault(userV => userV.UserFormId == userF.IdUserForm);
                 if (formValue != null)
                 {
                     foreach (UserFormValue formValueIn in formValue.FormFieldsValuesList)

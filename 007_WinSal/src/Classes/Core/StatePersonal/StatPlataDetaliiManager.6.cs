@@ -21,7 +21,7 @@ namespace WinSal.Classes.Core.StatePersonal
             List<int> categoriiAngajare, List<Compute.StatPlataDetaliiRow> persons, List<int> locuriMunca = null)
         {
             // toate datele
-            List<StatPlataDetaliiSursaFinantareRow> statPlata = SearchRaport(idStat, TipStatPlataDetaliuEnum.Full, WinSalUtils.Util.TiparireStatPlataPentruLuna);
+            List<StatPlataDetaliiSursaFinantareRow> statPlata = SearchRaport(idStat, TipStatPlataDetaliuEnum.IncadrareaPrincipala, WinSalUtils.Util.TiparireStatPlataPentruLuna);
             //
             CertificateMedicaleManager certificateManager = new WinSal.Classes.Core.CertificateMedicale.CertificateMedicaleManager();
             // Certificates are loaded once for the whole statement and matched in memory. The loop
@@ -37,7 +37,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 // as the employee match. FindAll returns an empty list, not null, when an employee
                 // has no certificates, so every row gets a list. ToList then hands each row its
                 // own list, apart from the one FindAll built.
-                List<CertificateMedicaleRow> cm = certificate.FindAll(c => c.CM_IdStat == idStat && c.CM_IdAngajat == detaliu.IdAngajat);
+                List<CertificateMedicaleRow> cm = certificate.FindAll(c => c.StatPlataId == idStat && c.PersoanaId == detaliu.IDPersoana);
                 ((Compute.StatPlataDetaliiRow)detaliu).CertificateMedicale = cm.ToList();
             }
             //
@@ -191,7 +191,7 @@ namespace WinSal.Classes.Core.StatePersonal
         {
 
             // toate datele
-            List<StatPlataDetaliiSursaFinantareRow> statPlata = SearchCheltuieliRaport(idStat, TipStatPlataDetaliuEnum.Full);
+            List<StatPlataDetaliiSursaFinantareRow> statPlata = SearchCheltuieliRaport(idStat, TipStatPlataDetaliuEnum.IncadrareaPrincipala);
 
             // This empty table is returned as it stands only when no layout is called, that is for
             // versions 2 and 6. No medical certificates are attached to the expense rows, unlike

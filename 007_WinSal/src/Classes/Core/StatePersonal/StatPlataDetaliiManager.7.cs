@@ -18,7 +18,7 @@ namespace WinSal.Classes.Core.StatePersonal
         {
             // Standard detail rows for the statement feed every summary layout. Which columns come
             // out depends only on the version branch below.
-            List<StatPlataDetaliiSursaFinantareRow> list = SearchRaport(idStat, TipStatPlataDetaliuEnum.Standard);
+            List<StatPlataDetaliiSursaFinantareRow> list = SearchRaport(idStat, TipStatPlataDetaliuEnum.IncadrareaPrincipala);
 
             // Versions whose case only breaks get this table back. It is empty and has no columns,
             // and the same holds in the other report methods below.
@@ -26,129 +26,129 @@ namespace WinSal.Classes.Core.StatePersonal
 
             switch (versiune)
             {
-                case UIVersion.S1_6:
+                case UIVersion.Ver1_06:
                     dt = StatPlataManagerRaport_1_6.GetRaportCentralizatorStatPlata(list, Globals.GetSurseFinantare());
                     break;
-                case UIVersion.S1_11:
+                case UIVersion.Ver1_11:
                     dt = StatPlataManagerRaport_1_11.GetRaportCentralizatorStatPlata(list, Globals.GetSurseFinantare());
                     break;
-                case UIVersion.S1_13:
+                case UIVersion.Ver1_13:
                     dt = StatPlataManagerRaport_1_13.GetCentralizatorStatPlata(list, Globals.GetSurseFinantare());
                     break;
-                case UIVersion.S1_14:
+                case UIVersion.Ver1_14:
                     dt = StatPlataManagerRaport_1_14.GetCentralizatorStatPlata(list, Globals.GetSurseFinantare());
                     break;
-                case UIVersion.S1_14_4:
+                case UIVersion.Ver1_14_04:
                     dt = StatPlataManagerRaport_1_14_4.GetCentralizatorStatPlata(list, Globals.GetSurseFinantare());
                     break;
-                case UIVersion.S1_15:
+                case UIVersion.Ver1_15:
                     dt = StatPlataManagerRaport_1_15.GetCentralizatorStatPlata(list, Globals.GetSurseFinantare());
                     break;
-                case UIVersion.S1_15_5:
-                case UIVersion.S1_15_5_3:
+                case UIVersion.Ver1_15_05:
+                case UIVersion.Ver1_15_07:
                     dt = StatPlataManagerRaport_1_15_5.GetCentralizatorStatPlata(list, Globals.GetSurseFinantare());
                     break;
-                case UIVersion.S1_15_8:
-                case UIVersion.S1_15_8_2:
-                case UIVersion.S1_15_8_5:
+                case UIVersion.Ver1_15_08:
+                case UIVersion.Ver1_15_10:
+                case UIVersion.Ver1_16:
                     dt = StatPlataManagerRaport_1_15_8.GetCentralizatorStatPlata(list, Globals.GetSurseFinantare());
                     break;
-                case UIVersion.S1_17:
+                case UIVersion.Ver1_17:
                     dt = StatPlataManagerRaport_1_17.GetCentralizatorStatPlata(list, Globals.GetSurseFinantare());
                     break;
-                case UIVersion.S1_19:
-                case UIVersion.S1_21:
-                case UIVersion.S1_21_08:
-                case UIVersion.S1_22:
-                case UIVersion.S1_23:
-                case UIVersion.S1_23_10:
-                case UIVersion.S1_23_11:
-                case UIVersion.S1_23_14:
-                case UIVersion.S1_24:
-                case UIVersion.S1_24_13:
-                case UIVersion.S1_24_14:
-                case UIVersion.S1_24_15:
+                case UIVersion.Ver1_18:
+                case UIVersion.Ver1_18_04:
+                case UIVersion.Ver1_18_12:
+                case UIVersion.Ver1_19:
+                case UIVersion.Ver1_19_01:
+                case UIVersion.Ver1_19_02:
+                case UIVersion.Ver2_00:
+                case UIVersion.Ver2_00_01:
+                case UIVersion.Ver2_00_02:
+                case UIVersion.Ver2_00_05:
+                case UIVersion.Ver2_00_06:
+                case UIVersion.Ver2_01:
                     dt = StatPlataManagerRaport_1_19.GetCentralizatorStatPlata(list, Globals.GetSurseFinantare());
                     break;
-                case UIVersion.S2_0_1:
-                case UIVersion.S2_0_2:
-                case UIVersion.S2_0_3_0:
-                case UIVersion.S2_0_3_1:
-                case UIVersion.S2_0_3_2:
-                case UIVersion.S2_0_3_4:
-                case UIVersion.S2_0_5_0:
-                case UIVersion.S2_0_5_1:
-                case UIVersion.S2_0_5_2:
+                case UIVersion.Ver2_02:
+                case UIVersion.Ver2_02_03:
+                case UIVersion.Ver2_03:
+                case UIVersion.Ver2_03_01:
+                case UIVersion.Ver2_03_02:
+                case UIVersion.Ver2_03_03:
+                case UIVersion.Ver2_03_04:
+                case UIVersion.Ver2_04:
+                case UIVersion.Ver2_04_01:
                     dt = StatPlataManagerRaport_2_02.GetCentralizatorStatPlata(list, Globals.GetSurseFinantare());
                     break;
-                case UIVersion.S2_0_5_3:
-                case UIVersion.S2_0_5_8_1:
-                case UIVersion.S2_0_5_8_2:
-                case UIVersion.S2_0_5_9:
+                case UIVersion.Ver2_04_02:
+                case UIVersion.Ver2_05:
+                case UIVersion.Ver2_05_06:
+                case UIVersion.Ver2_06:
                     dt = StatPlataManagerRaport_2_05.GetCentralizatorStatPlata(list, Globals.GetSurseFinantare());
                     break;
-                case UIVersion.S2_0_6:
-                case UIVersion.S2_0_6_2:
-                case UIVersion.S2_0_6_3:
-                case UIVersion.S2_0_6_4:
+                case UIVersion.Ver2_06_02:
+                case UIVersion.Ver2_07:
+                case UIVersion.Ver2_08:
+                case UIVersion.Ver2_08_01:
                     dt = StatPlataManagerRaport_2_08.GetCentralizatorStatPlata(list, Globals.GetSurseFinantare());
                     break;
-                case UIVersion.S2_0_10:
-                case UIVersion.S2_0_10_9:
-                case UIVersion.S2_0_10_14:
-                case UIVersion.S2_0_10_17:
-                case UIVersion.S2_0_10_20:
-                case UIVersion.S2_0_10_21:
-                case UIVersion.S2_0_10_25:
-                case UIVersion.S2_0_10_26:
-                case UIVersion.S2_0_10_28:
-                case UIVersion.S2_0_10_29:
+                case UIVersion.Ver2_08_02:
+                case UIVersion.Ver2_10:
+                case UIVersion.Ver2_11:
+                case UIVersion.Ver2_12:
+                case UIVersion.Ver2_13:
+                case UIVersion.Ver2_13_3:
+                case UIVersion.Ver2_14:
+                case UIVersion.Ver2_16:
+                case UIVersion.Ver2_17:
+                case UIVersion.Ver2_17_2:
                     dt = StatPlataManagerRaport_2_17.GetCentralizatorStatPlata(list, Globals.GetSurseFinantare());
                     break;
-                case UIVersion.S2_0_10_31:
+                case UIVersion.Ver2_18:
                     dt = StatPlataManagerRaport_2_19.GetCentralizatorStatPlata(list, Globals.GetSurseFinantare());
                     break;
-                case UIVersion.S2_0_11:
-                case UIVersion.S2_0_12_5:
-                case UIVersion.S2_0_12_6:
+                case UIVersion.Ver2_19:
+                case UIVersion.Ver2_20:
+                case UIVersion.Ver2_21:
                     // From S2_0_11 onward the layout also receives the selected workplaces, so
                     // locuriMunca must be supplied for these versions. Earlier layouts ignore it.
                     dt = StatPlataManagerRaport_2_20.GetCentralizatorStatPlata(list, Globals.GetSurseFinantare(), locuriMunca);
                     break;
-                case UIVersion.S2_0_12_7:
-                case UIVersion.S2_0_12_8:
-                case UIVersion.S2_0_12_13:
-                case UIVersion.S2_0_12_15:
+                case UIVersion.Ver2_22:
+                case UIVersion.Ver2_23:
+                case UIVersion.Ver2_24:
+                case UIVersion.Ver2_25:
                     dt = StatPlataManagerRaport_2_23.GetCentralizatorStatPlata(list, Globals.GetSurseFinantare(), locuriMunca);
                     break;
-                case UIVersion.S2_0_12_20:
-                case UIVersion.S2_0_12_21:
-                case UIVersion.S2_0_12_22:
-                case UIVersion.S2_0_12_23:
-                case UIVersion.S2_0_12_24:
-                case UIVersion.S2_0_12_25:
-                case UIVersion.S2_0_12_26:
+                case UIVersion.Ver2_26:
+                case UIVersion.Ver2_27:
+                case UIVersion.Ver2_27_01:
+                case UIVersion.Ver2_28:
+                case UIVersion.Ver2_29:
+                case UIVersion.Ver2_29_3:
+                case UIVersion.Ver2_29_4:
                     // From S2_0_12_20 onward the persons list is passed as well. Both locuriMunca
                     // and persons reach the layout unchanged.
                     dt = StatPlataManagerRaport_2_27.GetCentralizatorStatPlata(list, Globals.GetSurseFinantare(), locuriMunca, persons);
                     break;
-                case UIVersion.S2_0_12_27:
-                case UIVersion.S2_0_12_28:
-                case UIVersion.S2_0_12_29:
-                case UIVersion.S2_0_12_30:
-                case UIVersion.S2_0_12_31:
-                case UIVersion.S2_0_12_32:
-                case UIVersion.S2_0_12_33:
-                case UIVersion.S2_0_12_34:
-                case UIVersion.S2_0_12_35:
-                case UIVersion.Tesa1:
-                case UIVersion.Tesa:
-                case UIVersion.S2_0_12_37:
-                case UIVersion.S2_0_12_38:
-                case UIVersion.S2_0_12_39:
-                case UIVersion.S2_0_12_40:
-                case UIVersion.S2_0_12_41:
-                case UIVersion.S2_0_12_42:
+                case UIVersion.Ver2_30:
+                case UIVersion.Ver2_30_3:
+                case UIVersion.Ver2_30_5:
+                case UIVersion.Ver2_31_4:
+                case UIVersion.Ver2_31_6:
+                case UIVersion.Ver2_32:
+                case UIVersion.Ver2_33:
+                case UIVersion.Ver2_33_1:
+                case UIVersion.Ver2_33_4:
+                case UIVersion.Ver2_35:
+                case UIVersion.Ver2_35_2:
+                case UIVersion.Ver2_35_5:
+                case UIVersion.Ver2_38:
+                case UIVersion.Ver2_38_01:
+                case UIVersion.Ver2_38_03:
+                case UIVersion.Ver2_38_7:
+                case UIVersion.Ver2_38_9:
                     dt = StatPlataManagerRaport_2_38.GetCentralizatorStatPlata(list, Globals.GetSurseFinantare(), locuriMunca, persons);
                     break;
 
@@ -168,119 +168,119 @@ namespace WinSal.Classes.Core.StatePersonal
         public DataTable GetRaportCentralizatorCheltuieli(UIVersion versiune, int idStat)
         {
             // The expenses search uses the Standard detail type, the same as the summary.
-            List<StatPlataDetaliiSursaFinantareRow> list = SearchCheltuieliRaport(idStat, TipStatPlataDetaliuEnum.Standard);
+            List<StatPlataDetaliiSursaFinantareRow> list = SearchCheltuieliRaport(idStat, TipStatPlataDetaliuEnum.IncadrareaPrincipala);
 
             DataTable dt = new DataTable();
 
             switch (versiune)
             {
-                case UIVersion.S1_6:
+                case UIVersion.Ver1_06:
                     dt = StatPlataManagerRaport_1_6.GetRaportCentralizatorCheltuieli(list);
                     break;
-                case UIVersion.S1_11:
+                case UIVersion.Ver1_11:
                     dt = StatPlataManagerRaport_1_11.GetRaportCentralizatorCheltuieli(list);
                     break;
-                case UIVersion.S1_13:
+                case UIVersion.Ver1_13:
                     dt = StatPlataManagerRaport_1_13.GetCentralizatorCheltuieli(list);
                     break;
-                case UIVersion.S1_14:
+                case UIVersion.Ver1_14:
                     dt = StatPlataManagerRaport_1_14.GetCentralizatorCheltuieli(list);
                     break;
-                case UIVersion.S1_14_4:
+                case UIVersion.Ver1_14_04:
                     dt = StatPlataManagerRaport_1_14_4.GetCentralizatorCheltuieli(list);
                     break;
-                case UIVersion.S1_15:
+                case UIVersion.Ver1_15:
                     dt = StatPlataManagerRaport_1_15.GetCentralizatorCheltuieli(list);
                     break;
-                case UIVersion.S1_15_5:
-                case UIVersion.S1_15_5_3:
+                case UIVersion.Ver1_15_05:
+                case UIVersion.Ver1_15_07:
                     dt = StatPlataManagerRaport_1_15_5.GetCentralizatorCheltuieli(list);
                     break;
-                case UIVersion.S1_15_8:
-                case UIVersion.S1_15_8_2:
-                case UIVersion.S1_15_8_5:
+                case UIVersion.Ver1_15_08:
+                case UIVersion.Ver1_15_10:
+                case UIVersion.Ver1_16:
                     dt = StatPlataManagerRaport_1_15_8.GetCentralizatorCheltuieli(list);
                     break;
                 // Expense layouts move independently of the summary. Here S1_19 through S1_21_08
                 // still use the 1_17 layout, while the summary switches them to 1_19.
-                case UIVersion.S1_17:
-                case UIVersion.S1_19:
-                case UIVersion.S1_21:
-                case UIVersion.S1_21_08:
+                case UIVersion.Ver1_17:
+                case UIVersion.Ver1_18:
+                case UIVersion.Ver1_18_04:
+                case UIVersion.Ver1_18_12:
                     dt = StatPlataManagerRaport_1_17.GetCentralizatorCheltuieli(list);
                     break;
-                case UIVersion.S1_22:
-                case UIVersion.S1_23:
-                case UIVersion.S1_23_10:
-                case UIVersion.S1_23_11:
-                case UIVersion.S1_23_14:
-                case UIVersion.S1_24:
-                case UIVersion.S1_24_13:
-                case UIVersion.S1_24_14:
-                case UIVersion.S1_24_15:
+                case UIVersion.Ver1_19:
+                case UIVersion.Ver1_19_01:
+                case UIVersion.Ver1_19_02:
+                case UIVersion.Ver2_00:
+                case UIVersion.Ver2_00_01:
+                case UIVersion.Ver2_00_02:
+                case UIVersion.Ver2_00_05:
+                case UIVersion.Ver2_00_06:
+                case UIVersion.Ver2_01:
                     dt = StatPlataManagerRaport_1_19.GetCentralizatorCheltuieli(list);
                     break;
-                case UIVersion.S2_0_1:
-                case UIVersion.S2_0_2:
-                case UIVersion.S2_0_3_0:
-                case UIVersion.S2_0_3_1:
-                case UIVersion.S2_0_3_2:
-                case UIVersion.S2_0_3_4:
-                case UIVersion.S2_0_5_0:
-                case UIVersion.S2_0_5_1:
-                case UIVersion.S2_0_5_2:
+                case UIVersion.Ver2_02:
+                case UIVersion.Ver2_02_03:
+                case UIVersion.Ver2_03:
+                case UIVersion.Ver2_03_01:
+                case UIVersion.Ver2_03_02:
+                case UIVersion.Ver2_03_03:
+                case UIVersion.Ver2_03_04:
+                case UIVersion.Ver2_04:
+                case UIVersion.Ver2_04_01:
                     dt = StatPlataManagerRaport_2_02.GetCentralizatorCheltuieli(list);
                     break;
-                case UIVersion.S2_0_5_3:
-                case UIVersion.S2_0_5_8_1:
-                case UIVersion.S2_0_5_8_2:
-                case UIVersion.S2_0_5_9:
+                case UIVersion.Ver2_04_02:
+                case UIVersion.Ver2_05:
+                case UIVersion.Ver2_05_06:
+                case UIVersion.Ver2_06:
                     dt = StatPlataManagerRaport_2_05.GetCentralizatorCheltuieli(list);
                     break;
-                case UIVersion.S2_0_6:
-                case UIVersion.S2_0_6_2:
-                case UIVersion.S2_0_6_3:
-                case UIVersion.S2_0_6_4:
+                case UIVersion.Ver2_06_02:
+                case UIVersion.Ver2_07:
+                case UIVersion.Ver2_08:
+                case UIVersion.Ver2_08_01:
                     dt = StatPlataManagerRaport_2_08.GetCentralizatorCheltuieli(list);
                     break;
-                case UIVersion.S2_0_10:
-                case UIVersion.S2_0_10_9:
-                case UIVersion.S2_0_10_14:
-                case UIVersion.S2_0_10_17:
-                case UIVersion.S2_0_10_20:
-                case UIVersion.S2_0_10_21:
-                case UIVersion.S2_0_10_25:
-                case UIVersion.S2_0_10_26:
-                case UIVersion.S2_0_10_28:
-                case UIVersion.S2_0_10_29:
+                case UIVersion.Ver2_08_02:
+                case UIVersion.Ver2_10:
+                case UIVersion.Ver2_11:
+                case UIVersion.Ver2_12:
+                case UIVersion.Ver2_13:
+                case UIVersion.Ver2_13_3:
+                case UIVersion.Ver2_14:
+                case UIVersion.Ver2_16:
+                case UIVersion.Ver2_17:
+                case UIVersion.Ver2_17_2:
                     dt = StatPlataManagerRaport_2_17.GetCentralizatorCheltuieli(list);
                     break;
-                case UIVersion.S2_0_10_31:
+                case UIVersion.Ver2_18:
                     dt = StatPlataManagerRaport_2_19.GetCentralizatorCheltuieli(list);
                     break;
-                case UIVersion.S2_0_11:
-                case UIVersion.S2_0_12_5:
-                case UIVersion.S2_0_12_6:
+                case UIVersion.Ver2_19:
+                case UIVersion.Ver2_20:
+                case UIVersion.Ver2_21:
                     dt = StatPlataManagerRaport_2_20.GetCentralizatorCheltuieli(list);
                     break;
-                case UIVersion.S2_0_12_7:
-                case UIVersion.S2_0_12_8:
-                case UIVersion.S2_0_12_13:
-                case UIVersion.S2_0_12_15:
+                case UIVersion.Ver2_22:
+                case UIVersion.Ver2_23:
+                case UIVersion.Ver2_24:
+                case UIVersion.Ver2_25:
                     dt = StatPlataManagerRaport_2_23.GetCentralizatorCheltuieli(list);
                     break;
                 // S2_0_12_20 and S2_0_12_21 share the 2_27 expenses layout. From S2_0_12_22 they
                 // split onto 2_28, while the summary keeps all of S2_0_12_20 to S2_0_12_26
                 // together.
-                case UIVersion.S2_0_12_20:
-                case UIVersion.S2_0_12_21:
+                case UIVersion.Ver2_26:
+                case UIVersion.Ver2_27:
                     dt = StatPlataManagerRaport_2_27.GetCentralizatorCheltuieli(list);
                     break;
-                case UIVersion.S2_0_12_22:
-                case UIVersion.S2_0_12_23:
-                case UIVersion.S2_0_12_24:
-                case UIVersion.S2_0_12_25:
-                case UIVersion.S2_0_12_26:
+                case UIVersion.Ver2_27_01:
+                case UIVersion.Ver2_28:
+                case UIVersion.Ver2_29:
+                case UIVersion.Ver2_29_3:
+                case UIVersion.Ver2_29_4:
                     dt = StatPlataManagerRaport_2_28.GetCentralizatorCheltuieli(list);
                     break;
                 // Every version after S2_0_12_26, and any version not named above, uses the
@@ -307,21 +307,21 @@ namespace WinSal.Classes.Core.StatePersonal
             switch (versiune)
             {
                 // S1_6 and S1_11 have no union dues layout, so they return the empty table.
-                case UIVersion.S1_6:
+                case UIVersion.Ver1_06:
                     break;
-                case UIVersion.S1_11:
+                case UIVersion.Ver1_11:
                     break;
-                case UIVersion.S1_13:
-                case UIVersion.S1_14:
+                case UIVersion.Ver1_13:
+                case UIVersion.Ver1_14:
                     dt = StatPlataManagerRaport_1_13.GetRaportSindicatDetalii(list);
                     break;
-                case UIVersion.S1_14_4:
+                case UIVersion.Ver1_14_04:
                     dt = StatPlataManagerRaport_1_14_4.GetRaportSindicatDetalii(list);
                     break;
-                case UIVersion.S1_15:
-                case UIVersion.S1_15_5:
-                case UIVersion.S1_15_5_3:
-                case UIVersion.S1_15_8_5:
+                case UIVersion.Ver1_15:
+                case UIVersion.Ver1_15_05:
+                case UIVersion.Ver1_15_07:
+                case UIVersion.Ver1_16:
                     dt = StatPlataManagerRaport_1_15.GetRaportSindicatDetalii(list);
                     break;
             }
@@ -340,11 +340,11 @@ namespace WinSal.Classes.Core.StatePersonal
 
             switch (versiune)
             {
-                case UIVersion.S1_6:
-                case UIVersion.S1_11:
+                case UIVersion.Ver1_06:
+                case UIVersion.Ver1_11:
                     break;
-                case UIVersion.S1_13:
-                case UIVersion.S1_14:
+                case UIVersion.Ver1_13:
+                case UIVersion.Ver1_14:
                     dt = StatPlataManagerRaport_1_13.GetRaportRetineriDetalii(list, tipRetineri);
                     break;
                 // Every version from S1_15 onward, and any new version, uses the 1_15 deduction
@@ -376,7 +376,7 @@ namespace WinSal.Classes.Core.StatePersonal
         [MethodImpl(MethodImplOptions.NoInlining)]
         public DataTable GetRaportPontajLunarDetalii(UIVersion versiune, int idStat, List<int> categoriiAngajare)
         {
-            List<PontajLunarRowRaport> list = SearchPontajLunarRaport(idStat);
+            List<PontajLunarRowRaport> list = GetPontajLunarRaport(idStat);
 
             DataTable dt = new DataTable();
 
@@ -384,20 +384,20 @@ namespace WinSal.Classes.Core.StatePersonal
             {
                 // The three oldest versions have no monthly timesheet layout and return the empty
                 // table.
-                case UIVersion.S1_6:
-                case UIVersion.S1_11:
-                case UIVersion.S1_13:
+                case UIVersion.Ver1_06:
+                case UIVersion.Ver1_11:
+                case UIVersion.Ver1_13:
                     break;
-                case UIVersion.S1_14:
-                case UIVersion.S1_14_4:
-                case UIVersion.S1_15:
-                case UIVersion.S1_15_5:
-                case UIVersion.S1_15_5_3:
-                case UIVersion.S1_15_8_5:
-                case UIVersion.S1_17:
-                case UIVersion.S1_19:
-                case UIVersion.S1_21:
-                case UIVersion.S1_21_08:
+                case UIVersion.Ver1_14:
+                case UIVersion.Ver1_14_04:
+                case UIVersion.Ver1_15:
+                case UIVersion.Ver1_15_05:
+                case UIVersion.Ver1_15_07:
+                case UIVersion.Ver1_16:
+                case UIVersion.Ver1_17:
+                case UIVersion.Ver1_18:
+                case UIVersion.Ver1_18_04:
+                case UIVersion.Ver1_18_12:
                     // Up to S1_21_08 the 1_14 layout is used; later versions fall to the 1_19
                     // default. Both may still be replaced by the version checks below.
                     dt = StatPlataManagerRaport_1_14.GetRaportPontajLunarDetalii(list, categoriiAngajare);
@@ -411,7 +411,7 @@ namespace WinSal.Classes.Core.StatePersonal
             // their names. Versions from S2_0_12_32 onward replace whatever table the switch built
             // with the 2_33 layout, so the switch result for those versions is computed and then
             // discarded.
-            if (versiune >= UIVersion.S2_0_12_32)
+            if (versiune >= UIVersion.Ver2_32)
             {
                 dt = StatPlataManagerRaport_2_33.GetRaportPontajLunarDetalii(list, categoriiAngajare);
             }
@@ -419,7 +419,7 @@ namespace WinSal.Classes.Core.StatePersonal
             // This check must come after the S2_0_12_32 one so the newer layout wins. A version at
             // or above S2_0_15_5 passes both checks, and only this last assignment survives. If
             // the two blocks are swapped, such versions fall back to the 2_33 layout.
-            if (versiune >= UIVersion.S2_0_15_5)
+            if (versiune >= UIVersion.Ver2_45_5)
             {
                 dt = StatPlataManagerRaport_2_45_05.GetRaportPontajLunarDetalii(list, categoriiAngajare);
             }
@@ -430,7 +430,7 @@ namespace WinSal.Classes.Core.StatePersonal
         [MethodImpl(MethodImplOptions.NoInlining)]
         public DataTable GetRaportPontajOrarDetalii(UIVersion versiune, int idStat, List<int> categoriiAngajare)
         {
-            List<PontajOrarRowRaport> list = SearchPontajOrarRaport(idStat);
+            List<PontajOrarRowRaport> list = GetPontajOrarRaport(idStat);
 
             DataTable dt = new DataTable();
 
@@ -439,19 +439,19 @@ namespace WinSal.Classes.Core.StatePersonal
                 // Versions up to S1_21_08 have no hourly timesheet layout, so they return the
                 // empty table unless overridden below. That cannot happen, since they precede
                 // S2_0_12_32.
-                case UIVersion.S1_6:
-                case UIVersion.S1_11:
-                case UIVersion.S1_13:
-                case UIVersion.S1_14:
-                case UIVersion.S1_14_4:
-                case UIVersion.S1_15:
-                case UIVersion.S1_15_5:
-                case UIVersion.S1_15_5_3:
-                case UIVersion.S1_15_8_5:
-                case UIVersion.S1_17:
-                case UIVersion.S1_19:
-                case UIVersion.S1_21:
-                case UIVersion.S1_21_08:
+                case UIVersion.Ver1_06:
+                case UIVersion.Ver1_11:
+                case UIVersion.Ver1_13:
+                case UIVersion.Ver1_14:
+                case UIVersion.Ver1_14_04:
+                case UIVersion.Ver1_15:
+                case UIVersion.Ver1_15_05:
+                case UIVersion.Ver1_15_07:
+                case UIVersion.Ver1_16:
+                case UIVersion.Ver1_17:
+                case UIVersion.Ver1_18:
+                case UIVersion.Ver1_18_04:
+                case UIVersion.Ver1_18_12:
                     break;
                 default:
                     dt = StatPlataManagerRaport_1_19.GetRaportPontajOrarDetalii(list, categoriiAngajare);
@@ -461,7 +461,7 @@ namespace WinSal.Classes.Core.StatePersonal
             // Same override as in the monthly timesheet. From S2_0_12_32 onward the 2_33 hourly
             // layout replaces the 1_19 table built by the default branch. There is no later
             // S2_0_15_5 step here, so hourly sheets stay on 2_33.
-            if (versiune >= UIVersion.S2_0_12_32)
+            if (versiune >= UIVersion.Ver2_32)
             {
                 dt = StatPlataManagerRaport_2_33.GetRaportPontajOrarDetalii(list, categoriiAngajare);
             }
@@ -472,22 +472,22 @@ namespace WinSal.Classes.Core.StatePersonal
         [MethodImpl(MethodImplOptions.NoInlining)]
         public DataTable GetRaportCODetalii(UIVersion versiune, int idStat, List<int> categoriiAngajare, DateTime dataInceput, DateTime dataSfarsit)
         {
-            // The sick-leave search is bounded by dataInceput and dataSfarsit. categoriiAngajare
+            // The annual-leave search is bounded by dataInceput and dataSfarsit. categoriiAngajare
             // is applied only by the layout.
-            List<StatPlataDetaliiCORow> list = SearchCORaport(idStat, dataInceput, dataSfarsit);
+            List<StatPlataDetaliiCORow> list = GetZileConcediuOdihnaAn(idStat, dataInceput, dataSfarsit);
 
             DataTable dt = new DataTable();
 
             switch (versiune)
             {
-                case UIVersion.S1_6:
-                case UIVersion.S1_11:
-                case UIVersion.S1_13:
+                case UIVersion.Ver1_06:
+                case UIVersion.Ver1_11:
+                case UIVersion.Ver1_13:
                     break;
-                case UIVersion.S1_14:
+                case UIVersion.Ver1_14:
                     dt = StatPlataManagerRaport_1_14.GetRaportCODetalii(list, categoriiAngajare);
                     break;
-                case UIVersion.S1_14_4:
+                case UIVersion.Ver1_14_04:
                     dt = StatPlataManagerRaport_1_14_4.GetRaportCODetalii(list, categoriiAngajare);
                     break;
                 default:
@@ -521,11 +521,11 @@ namespace WinSal.Classes.Core.StatePersonal
             {
                 // Cash and card payouts share the 1_14_4 layout for every version up to S1_14_4.
                 // All later versions use 1_15.
-                case UIVersion.S1_6:
-                case UIVersion.S1_11:
-                case UIVersion.S1_13:
-                case UIVersion.S1_14:
-                case UIVersion.S1_14_4:
+                case UIVersion.Ver1_06:
+                case UIVersion.Ver1_11:
+                case UIVersion.Ver1_13:
+                case UIVersion.Ver1_14:
+                case UIVersion.Ver1_14_04:
                     dt = StatPlataManagerRaport_1_14_4.GetRaportCashDetalii(list);
                     break;
                 default:
@@ -546,11 +546,11 @@ namespace WinSal.Classes.Core.StatePersonal
 
             switch (versiune)
             {
-                case UIVersion.S1_6:
-                case UIVersion.S1_11:
-                case UIVersion.S1_13:
-                case UIVersion.S1_14:
-                case UIVersion.S1_14_4:
+                case UIVersion.Ver1_06:
+                case UIVersion.Ver1_11:
+                case UIVersion.Ver1_13:
+                case UIVersion.Ver1_14:
+                case UIVersion.Ver1_14_04:
                     dt = StatPlataManagerRaport_1_14_4.GetRaportCarduriDetalii(list, coloane, banci);
                     break;
                 default:
@@ -586,11 +586,11 @@ namespace WinSal.Classes.Core.StatePersonal
 
             switch (versiune)
             {
-                case UIVersion.S1_6:
-                case UIVersion.S1_11:
+                case UIVersion.Ver1_06:
+                case UIVersion.Ver1_11:
                     break;
-                case UIVersion.S1_13:
-                case UIVersion.S1_14:
+                case UIVersion.Ver1_13:
+                case UIVersion.Ver1_14:
                     break;
                 default:
                     dt = StatPlataManagerRaport_1_15.GetRaportAdeverintaCMDetalii(list, persoane);
@@ -611,9 +611,9 @@ namespace WinSal.Classes.Core.StatePersonal
 
             switch (versiune)
             {
-                case UIVersion.S1_6:
-                case UIVersion.S1_11:
-                case UIVersion.S1_13:
+                case UIVersion.Ver1_06:
+                case UIVersion.Ver1_11:
+                case UIVersion.Ver1_13:
                     break;
                 default:
                     dt = StatPlataManagerRaport_1_15_8.GetRaportAdeverintaVenitDetalii(list, cnp);
@@ -635,11 +635,11 @@ namespace WinSal.Classes.Core.StatePersonal
             switch (versiune)
             {
                 // The four oldest versions return the empty table for the certificate register.
-                case UIVersion.S1_6:
-                case UIVersion.S1_11:
+                case UIVersion.Ver1_06:
+                case UIVersion.Ver1_11:
                     break;
-                case UIVersion.S1_13:
-                case UIVersion.S1_14:
+                case UIVersion.Ver1_13:
+                case UIVersion.Ver1_14:
                     break;
                 default:
                     dt = StatPlataManagerRaport_1_15.GetBorderouCMDetalii(list);
@@ -659,7 +659,7 @@ namespace WinSal.Classes.Core.StatePersonal
             if (Globals.GetStatPlata().TipStatPlata == 2)
                 idStat = Globals.GetStatPlata().StatDiferenteId.Value;
 
-            List<StatPlataDetaliiSursaFinantareRow> list = SearchRaport(idStat, TipStatPlataDetaliuEnum.Standard);
+            List<StatPlataDetaliiSursaFinantareRow> list = SearchRaport(idStat, TipStatPlataDetaliuEnum.IncadrareaPrincipala);
 
             DataTable dt = new DataTable();
 
@@ -667,41 +667,38 @@ namespace WinSal.Classes.Core.StatePersonal
             {
                 // Court-ordered deductions have no layout before S1_14, so these versions return
                 // the empty table even after the statement redirection above.
-                case UIVersion.S1_6:
-                case UIVersion.S1_11:
-                case UIVersion.S1_13:
+                case UIVersion.Ver1_06:
+                case UIVersion.Ver1_11:
+                case UIVersion.Ver1_13:
                     break;
-                case UIVersion.S1_14:
-                case UIVersion.S1_14_4:
-                case UIVersion.S1_15:
-                case UIVersion.S1_15_5:
-                case UIVersion.S1_15_5_3:
-                case UIVersion.S1_15_8:
-                case UIVersion.S1_15_8_2:
-                case UIVersion.S1_15_8_5:
-                case UIVersion.S1_17:
-                case UIVersion.S1_19:
-                case UIVersion.S1_21:
-                case UIVersion.S1_21_08:
-                case UIVersion.S1_22:
-                case UIVersion.S1_23_11:
-                case UIVersion.S1_23_14:
-                case UIVersion.S1_24:
-                case UIVersion.S1_24_13:
-                case UIVersion.S1_24_14:
-                case UIVersion.S1_24_15:
-                case UIVersion.S2_0_1:
-                case UIVersion.S2_0_2:
-                // S2_0_2_1 is listed only in this switch. In the other reports it falls to their
-                // default branch.
-                case UIVersion.S2_0_2_1:
-                case UIVersion.S2_0_3_0:
-                case UIVersion.S2_0_3_1:
-                case UIVersion.S2_0_3_2:
-                case UIVersion.S2_0_3_4:
-                case UIVersion.S2_0_5_0:
-                case UIVersion.S2_0_5_1:
-                case UIVersion.S2_0_5_2:
+                case UIVersion.Ver1_14:
+                case UIVersion.Ver1_14_04:
+                case UIVersion.Ver1_15:
+                case UIVersion.Ver1_15_05:
+                case UIVersion.Ver1_15_07:
+                case UIVersion.Ver1_15_08:
+                case UIVersion.Ver1_15_10:
+                case UIVersion.Ver1_16:
+                case UIVersion.Ver1_17:
+                case UIVersion.Ver1_18:
+                case UIVersion.Ver1_18_04:
+                case UIVersion.Ver1_18_12:
+                case UIVersion.Ver1_19:
+                case UIVersion.Ver2_00:
+                case UIVersion.Ver2_00_01:
+                case UIVersion.Ver2_00_02:
+                case UIVersion.Ver2_00_05:
+                case UIVersion.Ver2_00_06:
+                case UIVersion.Ver2_01:
+                case UIVersion.Ver2_02:
+                case UIVersion.Ver2_02_03:
+                case UIVersion.Ver2_03:
+                case UIVersion.Ver2_03_01:
+                case UIVersion.Ver2_03_02:
+                case UIVersion.Ver2_03_03:
+                case UIVersion.Ver2_03_04:
+                case UIVersion.Ver2_04:
+                case UIVersion.Ver2_04_01:
                     dt = StatPlataManagerRaport_1_15_5.GetRaportHotarariJudecatoresti(list, Globals.GetSurseFinantare());
                     break;
                 // Versions from S2_0_5_3 onward, and any not listed above, use the 2_05 layout for

@@ -29,9 +29,9 @@ namespace WinSal.Classes.Core.StatePersonal
         /// statement.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public List<StatPlataDetaliiSursaFinantareRow> SearchRaport(int idStatPlata, TipStatPlataDetaliuEnum tipStatPlata, DateTime? pentruLuna)
+        public List<StatPlataDetaliiSursaFinantareRow> SearchRaport(int idStatPlata, TipStatPlataDetaliuEnum tipStatPlata, DateTime? pentruLuna = null)
         {
-            ISqlWrapper sqlWrapper = DataAccessConfigurator.CreateContext().GetSqlWrapper();
+            ISqlWrapper sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
             PersoaneSchema persoane = new PersoaneSchema();
             List<PersoaneRow> persoaneRow;
             NomFunctieSchema nomFunctie = new NomFunctieSchema();
@@ -80,7 +80,7 @@ namespace WinSal.Classes.Core.StatePersonal
             // For a differences statement the details of the session's current statement are also
             // read. Their payment method later replaces the one taken from idStatPlata, which may
             // be a different statement.
-            if (Globals.GetStatPlata().TipStatPlata == (int) TipStatPlata.Diferente)
+            if (Globals.GetStatPlata().TipStatPlata == (int)TipStatDePlata.Rectificativ)
             {
                 lWhere = new List<string>();
                 lWhere.Add(string.Format("{0}={1}", statePlataDetalii.IDStatPlata.ColumnName,
@@ -94,7 +94,7 @@ namespace WinSal.Classes.Core.StatePersonal
             // reach the rows.
             lWhere.Add(
                 string.Format("{0}={1} AND {2}={3}", statePlataIncadrari.IDStatPlata.ColumnName, idStatPlata,
-                              statePlataIncadrari.TipIncadrare.ColumnName, (int)TipIncadrare.Personal)
+                              statePlataIncadrari.TipIncadrare.ColumnName, (int)TipStatPlataDetaliuEnum.IncadrareaPrincipala)
             );
 
             DataAccessReader<StatPlataDetaliiRow> reader4 = new DataAccessReader<StatPlataDetaliiRow>(sqlWrapper);
@@ -151,7 +151,7 @@ namespace WinSal.Classes.Core.StatePersonal
             // Differences amounts are used only when the session holds a differences statement and
             // idStatPlata is its differences statement id. In every other case the plain form
             // totals are used.
-            bool diferente = Globals.GetStatPlata().TipStatPlata == (int)TipStatPlata.Diferente && idStatPlata == Globals.GetStatPlata().StatDiferenteId;
+            bool diferente = Globals.GetStatPlata().TipStatPlata == (int)TipStatDePlata.Rectificativ && idStatPlata == Globals.GetStatPlata().StatDiferenteId;
 
             // Each employment term gets the first timesheet entry with its id, and later matches
             // are ignored. Terms without a matching entry keep Pontaj as loaded.
@@ -177,7 +177,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 {
                     if (((StatPlataDetaliiRow)datavalues).IDPersoana == persoaneRow[k].IDPersoana)
                     {
-                        ((StatPlataDetaliiRow)datavalues).AlteDrepturi = new AlteDrepturiManager().Search(idStatPlata, ((StatPlataDetaliiRow)datavalues).IDPersoana).FindAll(adplata => adplata.Denumire != "Avans");
+                        ((StatPlataDetaliiRow)datavalues).AlteDrepturi = new AlteDrepturiManager().Search(idStatPlata, ((StatPlataDetaliiRow)datavalues).IDPersoana).FindAll(adplata => adplata.NomTipAlteDrepturi != "Avans");
                         ((StatPlataDetaliiRow)datavalues).Nume = persoaneRow[k].Nume;
                         ((StatPlataDetaliiRow)datavalues).Prenume = persoaneRow[k].Prenume;
                         ((StatPlataDetaliiRow)datavalues).CNP = persoaneRow[k].CNP;
@@ -405,38 +405,38 @@ namespace WinSal.Classes.Core.StatePersonal
                     // with Total 50 adds 50.
                     switch (form.FormId)
                     {
-                        case (int)UserFormsFormNameEnum.DeducereFF:
+                        case (int)WinSal.Classes.Core.Forms.FormsManager.FormTypeEnum.CAR:
                             ((StatPlataDetaliiRow)datavalues).CAR = ((StatPlataDetaliiRow)datavalues).CAR + (diferente ? form.DiffTotal ?? form.Total : form.Total);
                             break;
-                        case (int)UserFormsFormNameEnum.CotaAngajatCassInsSoc:
+                        case (int)WinSal.Classes.Core.Forms.FormsManager.FormTypeEnum.Debite:
                             ((StatPlataDetaliiRow)datavalues).Debite = ((StatPlataDetaliiRow)datavalues).Debite + (diferente ? form.DiffTotal ?? form.Total : form.Total);
                             break;
-                        case (int)UserFormsFormNameEnum.CotaSindicalaFF:
+                        case (int)WinSal.Classes.Core.Forms.FormsManager.FormTypeEnum.DeducereSindicat:
                             ((StatPlataDetaliiRow)datavalues).Sindicat = ((StatPlataDetaliiRow)datavalues).Sindicat + (diferente ? form.DiffTotal ?? form.Total : form.Total);
                             break;
-                        case (int)UserFormsFormNameEnum.PrimitDrepFF:
+                        case (int)WinSal.Classes.Core.Forms.FormsManager.FormTypeEnum.GarantieGestionari:
                             ((StatPlataDetaliiRow)datavalues).GarantieGestionari = ((StatPlataDetaliiRow)datavalues).GarantieGestionari + (diferente ? form.DiffTotal ?? form.Total : form.Total);
                             break;
-                        case (int)UserFormsFormNameEnum.PensieAlimentaraFF:
+                        case (int)WinSal.Classes.Core.Forms.FormsManager.FormTypeEnum.PensieAlimentara:
                             ((StatPlataDetaliiRow)datavalues).PensieAlimentara =
                                 ((StatPlataDetaliiRow)datavalues).PensieAlimentara + (diferente? form.DiffTotal ?? form.Total : form.Total);
                             break;
-                        case (int)UserFormsFormNameEnum.PensieFacultativaFF:
+                        case (int)WinSal.Classes.Core.Forms.FormsManager.FormTypeEnum.PensieFacultativa:
                             ((StatPlataDetaliiRow)datavalues).DeducerePensieFacultativa = ((StatPlataDetaliiRow)datavalues).DeducerePensieFacultativa + (diferente ? form.DiffTotal ?? form.Total : form.Total);
                             break;
-                        case (int)UserFormsFormNameEnum.RateBanciFF:
+                        case (int)WinSal.Classes.Core.Forms.FormsManager.FormTypeEnum.RateBanci:
                             ((StatPlataDetaliiRow)datavalues).RateBanci = ((StatPlataDetaliiRow)datavalues).RateBanci + (diferente ? form.DiffTotal ?? form.Total : form.Total);
                             break;
                         // Unlike the other cases, this one assigns instead of adding, based on
                         // DedSindicPentruImpozit. Reading .Value throws InvalidOperationException
                         // when that field is null.
-                        case (int)UserFormsFormNameEnum.SindicatILegeaFF:
+                        case (int)WinSal.Classes.Core.Forms.FormsManager.FormTypeEnum.SindicatMai2012:
                             ((StatPlataDetaliiRow)datavalues).SindicatMai2012 = (((StatPlataDetaliiRow)datavalues).DedSindicPentruImpozit.Value + (diferente ? form.DiffTotal ?? form.Total : form.Total));
                             break;
-                        case (int)UserFormsFormNameEnum.TvrgespreImpFF:
+                        case (int)WinSal.Classes.Core.Forms.FormsManager.FormTypeEnum.TitluriExecutorii:
                             ((StatPlataDetaliiRow)datavalues).TitluriExecutorii = ((StatPlataDetaliiRow)datavalues).TitluriExecutorii + (diferente ? form.DiffTotal ?? form.Total : form.Total);
                             break;
-                        case (int)UserFormsFormNameEnum.DeducereActiuniObligatiuniFF:
+                        case (int)WinSal.Classes.Core.Forms.FormsManager.FormTypeEnum.DeducereActiuniObligatiuni:
                             ((StatPlataDetaliiRow)datavalues).DeducereActiuniObligatiuni = ((StatPlataDetaliiRow)datavalues).DeducereActiuniObligatiuni + (diferente ? form.DiffTotal ?? form.Total : form.Total);
                             break;
                     }

@@ -162,7 +162,7 @@ namespace WinSal.Classes.Core.StatePersonal
 						currentDate.ToString("MMM", new CultureInfo(EncodedStrings.Get(6794778))),
                         currentDate.AddMonths(-1).ToString("MMM", new CultureInfo(EncodedStrings.Get(6794778)))));
 				//fill local load class maps with appropiate data from previous month our main target is to avoid N+1 t-sql querry
-				_listAllPersoane =_headerManager.SearchPersoane(local.IdStatPersonal, null, null, null, null, PersoaneSchema.LoadType.Partial);
+				_listAllPersoane =_headerManager.SearchPersoane(local.IdStatPersonal, null, null, null, null, PersoaneSchema.LoadType.Partial, null);
 
                 // Resetam numarul de ore in luna iunie, incepand cu 2026
                 foreach (var item in _listAllPersoane)

@@ -104,9 +104,12 @@ namespace WinSal.Classes.Core.UI
         public abstract bool ItemWasModified();
 
         /// <summary>
-        /// Recalculates the edited amounts; e says what is read or reloaded first (each editor overrides it).
+        /// Recalculates the edited amounts; e says what is read or reloaded first. The person, payroll and
+        /// post editors override it; an editor with nothing to recalculate (medical certificates) keeps this.
         /// </summary>
-        public abstract void Compute(RecalculareValoriEventArgs e);
+        public virtual void Compute(RecalculareValoriEventArgs e)
+        {
+        }
 
         /// <summary>
         /// The employment row being edited.
@@ -216,6 +219,17 @@ namespace WinSal.Classes.Core.UI
         {
             // Uses the current working month as the reference date.
             return GetSalariuGrila(obj, Globals.GetStatPersonal().LunaAn, reIncadrare, dataAngajare, uiVersion, tipUnitate, idNomStudiiNonDid, idNomFctNonDidOUG57);
+        }
+
+        /// <summary>
+        /// The form the data updaters call for a given month: the re-grading flag comes from obj, no
+        /// employment date, the legislation version of that month (as OUG48Service takes it for a date),
+        /// the current unit's type and no non-teaching studies or OUG57 function (0, as GetSalariuGrilaAsRow).
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public static decimal[] GetSalariuGrila(SalariuGrilaObj obj, DateTime lunaAn)
+        {
+            return GetSalariuGrila(obj, lunaAn, obj.Reincadrare, null, AppVersion.GetUIVersionByDate(lunaAn), Globals.GetSetariScoala().TipUnitate, 0, 0);
         }
 
 

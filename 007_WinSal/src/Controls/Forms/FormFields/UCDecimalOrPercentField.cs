@@ -110,15 +110,15 @@ namespace WinSal.Controls.Forms.FormFields
       // the user sees no difference, only the stored column changes.
       if ((int)UtilsNomenclator.GetYear() >= 163)
       {
-        baseComboBox.Items.Add(new ProcentComboItem(incadrari.SalariuTarifarNormatOUG57.ColumnName, Resources.SalariuTarifar));
+        baseComboBox.Items.Add(new ProcentComboItem(incadrari.SalariuTarifarNormatOUG57.ColumnName, WinSal.Properties.Resources.SalariuTarifar));
       }
       else
       {
-        baseComboBox.Items.Add(new ProcentComboItem(incadrari.SalariuGrilaNormaCompleta.ColumnName, Resources.SalariuTarifar));
+        baseComboBox.Items.Add(new ProcentComboItem(incadrari.SalariuGrilaNormaCompleta.ColumnName, WinSal.Properties.Resources.SalariuTarifar));
       }
 
-      baseComboBox.Items.Add(new ProcentComboItem(incadrari.SalBazaCuvenit.ColumnName, Resources.SalariuDeBaza));
-      baseComboBox.Items.Add(new ProcentComboItem(vRealizate.VenitBrut.ColumnName, Resources.RealizatVenitBrut));
+      baseComboBox.Items.Add(new ProcentComboItem(incadrari.SalBazaCuvenit.ColumnName, WinSal.Properties.Resources.SalariuDeBaza));
+      baseComboBox.Items.Add(new ProcentComboItem(vRealizate.VenitBrut.ColumnName, WinSal.Properties.Resources.RealizatVenitBrut));
 
       // Guarantees a selected item, which ReadFormData casts without a null check; an empty list
       // here would make that cast fail.
@@ -254,7 +254,7 @@ namespace WinSal.Controls.Forms.FormFields
     {
       // Type 2 payment forms relax the checks: negative amounts or day counts pass, only exactly
       // zero is rejected.
-      bool isFamilySupplement = GlobalData.Sueta != null && GlobalData.Sueta.TipStatPlata == 2;
+      bool isFamilySupplement = WinSal.Classes.Globals.GetStatPlata() != null && WinSal.Classes.Globals.GetStatPlata().TipStatPlata == 2;
 
       if (!rulajCheckBox.Checked)
       {

@@ -86,7 +86,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             base.OnLoad(e);
 
             // Pentru versiunea veche a interfetei se ascund controalele pentru ajutoarele de deces
-            Compute.UIVersion uiVersion = Compute.AppVersion.GetUIVersionByDate(GlobalData.CurrentPersonalState.LunaAn);
+            Compute.UIVersion uiVersion = Compute.AppVersion.GetUIVersionByDate(WinSal.Classes.Globals.GetStatPersonal().LunaAn);
             // In the old interface the death-aid box is hidden and set to "0". This keeps
             // ReadFormData and CalcTaxes able to parse it, and keeps the amount out of the saved
             // row.
@@ -112,24 +112,24 @@ namespace WinSal.Controls.Utilitare.Taxe
                 {
                     // The row is read through the application culture so that the decimal
                     // separators match those used when filling the boxes.
-                    var cultureManager = new DecimalManager(GlobalData.AppCulture);
+                    var cultureManager = new DecimalManager(SelneRia.Cache.RunningCulture);
                     TaxePrintRow taxeRow = TaxePrintRow.FromTaxeRow(this.ReadFormData(cultureManager));
                     // A positive source id is printed with its name, and 0 is printed as "Total".
                     taxeRow.SursaFinantare = this._idSursaFinantare > 0 ?
-                        NomSursaFinantareManager.ExtractSursaFinantareName(this._idSursaFinantare, GlobalData.SurseDeFinantare) : "Total";
-                    taxeRow.Data = GlobalData.CurrentPersonalState.LunaAn.ToString(@"MM/yyyy");
-                    taxeRow.CodScoala = GlobalData.CurrentPersonalState.CodScoala;
+                        NomSursaFinantareManager.ExtractSursaFinantareName(this._idSursaFinantare, WinSal.Classes.Globals.GetSurseFinantare()) : "Total";
+                    taxeRow.Data = WinSal.Classes.Globals.GetStatPersonal().LunaAn.ToString(@"MM/yyyy");
+                    taxeRow.CodScoala = WinSal.Classes.Globals.GetStatPersonal().CodScoala;
 
-                    StatPlataDetaliiManager.FillTaxePrintRow(taxeRow, GlobalData.CurrentStatPlata.IDStatPlata, this._idSursaFinantare);
+                    StatPlataDetaliiManager.FillTaxePrintRow(taxeRow, WinSal.Classes.Globals.GetStatPlata().IDStatPlata, this._idSursaFinantare);
                     // When data is loaded from history, the certificate details come from the ones
                     // stored with the payroll. Otherwise they come from the current certificates.
-                    if (GlobalData.LoadFromHistory)
+                    if (WinSal.Classes.Globals.LoadFromHistory)
                     {
-                        CertificateMedicaleStatPlataManager.FillTaxePrintRow(taxeRow, GlobalData.CurrentStatPlata.LunaAn);
+                        CertificateMedicaleStatPlataManager.FillTaxePrintRow(taxeRow, WinSal.Classes.Globals.GetStatPlata().LunaAn);
                     }
                     else
                     {
-                        CertificateMedicaleManager.FillTaxePrintRow(taxeRow, GlobalData.CurrentStatPlata.LunaAn);
+                        CertificateMedicaleManager.FillTaxePrintRow(taxeRow, WinSal.Classes.Globals.GetStatPlata().LunaAn);
                     }
 
                     this.OnTaxePrint(this, new ParameterizedEventArgs(taxeRow));
@@ -246,20 +246,20 @@ namespace WinSal.Controls.Utilitare.Taxe
                 // person. For example, 2 people with SalariuMediu 3000 give a cap of 30000; with
                 // fund plus base at 32000, 30000 is multiplied by the rate, and the result is
                 // rounded half away from zero.
-                decimal val = 5 * GlobalData.SetariGenerale.SalariuMediu * cond1;
+                decimal val = 5 * WinSal.Classes.Globals.GetParametriCalcul().SalariulMediuPeEconomie * cond1;
                 decimal suma = fscas1 + bccas1;
-                taxesRow.TotalPlataCASNormale = Math.Min(val, suma) * GlobalData.SetariGenerale.ProcentCASConditiiNormale;
+                taxesRow.TotalPlataCASNormale = Math.Min(val, suma) * WinSal.Classes.Globals.GetParametriCalcul().ProcentCASConditiiNormale;
                 taxesRow.TotalPlataCASNormale = Math.Round(taxesRow.TotalPlataCASNormale, MidpointRounding.AwayFromZero);
 
-                val = 5 * GlobalData.SetariGenerale.SalariuMediu * cond2;
+                val = 5 * WinSal.Classes.Globals.GetParametriCalcul().SalariulMediuPeEconomie * cond2;
                 suma = fscas3 + bccas3;
                 taxesRow.TotalPlataCASDeosebite = Math.Min(val, suma) *
-                                                      GlobalData.SetariGenerale.ProcentCASConditiiDeosebite;
+                                                      WinSal.Classes.Globals.GetParametriCalcul().ProcentCASConditiiDeosebite;
                 taxesRow.TotalPlataCASDeosebite = Math.Round(taxesRow.TotalPlataCASDeosebite, MidpointRounding.AwayFromZero);
 
-                val = 5 * GlobalData.SetariGenerale.SalariuMediu * cond3;
+                val = 5 * WinSal.Classes.Globals.GetParametriCalcul().SalariulMediuPeEconomie * cond3;
                 suma = fscas2 + bccas2;
-                taxesRow.TotalPlataCASSpeciale = Math.Min(val, suma) * GlobalData.SetariGenerale.ProcentCASConditiiSpeciale;
+                taxesRow.TotalPlataCASSpeciale = Math.Min(val, suma) * WinSal.Classes.Globals.GetParametriCalcul().ProcentCASConditiiSpeciale;
                 taxesRow.TotalPlataCASSpeciale = Math.Round(taxesRow.TotalPlataCASSpeciale, MidpointRounding.AwayFromZero);
             }
 
@@ -285,8 +285,8 @@ namespace WinSal.Controls.Utilitare.Taxe
                 // rounded to whole units for each row. For example, 10 days, SalariuMediu 3000 and
                 // 20 working days give 10*3000*0.35/20 = 525.
                 sum1 = sum1 + Math.Round((((decimal)statePDetails.ZileFdSalFNUASS.Value +
-                         (decimal)statePDetails.ZileFNUASS.Value) * GlobalData.SetariGenerale.SalariuMediu *
-                        (decimal)0.35) / GlobalData.NrZileLucratoare, 0, MidpointRounding.AwayFromZero);
+                         (decimal)statePDetails.ZileFNUASS.Value) * WinSal.Classes.Globals.GetParametriCalcul().SalariulMediuPeEconomie *
+                        (decimal)0.35) / WinSal.Classes.Globals.NrZileLucratoare, 0, MidpointRounding.AwayFromZero);
             }
         }
 
@@ -364,7 +364,7 @@ namespace WinSal.Controls.Utilitare.Taxe
                             // The work-accident base for sick days is prorated on the minimum
                             // salary. For example, 5 days, SalariuMinim 2000 and 20 working days
                             // give 500. A NrZileLucratoare of 0 throws DivideByZeroException.
-                            bcMunca += (medRow.ZileFdSalFNUASS + medRow.ZileFNUASS) * GlobalData.SetariGenerale.SalariuMinim / GlobalData.NrZileLucratoare;
+                            bcMunca += (medRow.ZileFdSalFNUASS + medRow.ZileFNUASS) * WinSal.Classes.Globals.GetParametriCalcul().SalariulMinimPeEconomie / WinSal.Classes.Globals.NrZileLucratoare;
                         }
                     }
                 }
@@ -381,31 +381,31 @@ namespace WinSal.Controls.Utilitare.Taxe
             taxesRow.BazaCalculCASSAsigurari = bcASSAngajator;
             taxesRow.BazaCalculCASSFirma = bcASS;
 
-            taxesRow.TotalPlataCotaCMPentruAMBP = bcAMBPSalariat * GlobalData.SetariGenerale.FondConcediiMedicale;
+            taxesRow.TotalPlataCotaCMPentruAMBP = bcAMBPSalariat * WinSal.Classes.Globals.GetParametriCalcul().FondConcediiMedicale;
             taxesRow.TotalPlataCotaCMPentruAMBPVirat = taxesRow.TotalPlataCotaCMPentruAMBP;
-            taxesRow.TotalPlataCASSAsigurari = bcASSAngajator * GlobalData.SetariGenerale.ProcentSanatate;
+            taxesRow.TotalPlataCASSAsigurari = bcASSAngajator * WinSal.Classes.Globals.GetParametriCalcul().ProcentSanatate;
             taxesRow.TotalPlataCASSAsigurariVirat = taxesRow.TotalPlataCASSAsigurari;
 
             // TarifDeRisc is a percentage, so it is divided by 100. When it is missing, the
             // accident charge is 0.
-            var taxaAccident = ((fondSal + bcMunca) * ((GlobalData.SetariGenerale.TarifDeRisc.HasValue ? GlobalData.SetariGenerale.TarifDeRisc.Value / 100 : 0)));
+            var taxaAccident = ((fondSal + bcMunca) * ((WinSal.Classes.Globals.GetSetariScoala().TarifDeRisc.HasValue ? WinSal.Classes.Globals.GetSetariScoala().TarifDeRisc.Value / 100 : 0)));
             // The amount to transfer is what remains after the medical-leave quota for AMBP, the
             // CASS on AMBP and the FAAMBP indemnities are deducted. It is clamped at 0, so large
             // deductions never produce a negative payment.
             taxesRow.TotalPlataAsigurariAccidenteVirat = Math.Max(taxaAccident - taxesRow.TotalPlataCotaCMPentruAMBP - taxesRow.TotalPlataCASSAsigurari - bcFA, 0);
             taxesRow.TotalPlataAsigurariAccidente = taxaAccident;
 
-            taxesRow.TotalPlataFondSomaj = totalBazaCalcul * GlobalData.SetariGenerale.FondSomaj;
+            taxesRow.TotalPlataFondSomaj = totalBazaCalcul * WinSal.Classes.Globals.GetParametriCalcul().FondSomaj;
             taxesRow.TotalPlataFondSomajVirat = taxesRow.TotalPlataFondSomaj;
-            taxesRow.TotalPlataCreanteSalariale = bcCas * GlobalData.SetariGenerale.FondCreante;
+            taxesRow.TotalPlataCreanteSalariale = bcCas * WinSal.Classes.Globals.GetParametriCalcul().FondCreante;
             taxesRow.TotalPlataCreanteSalarialeVirat = taxesRow.TotalPlataCreanteSalariale;
             // FNUASS indemnities already paid are deducted from the medical-leave quota before
             // transfer, and the result never goes below 0.
-            taxesRow.TotalPlataCotaCMVirat = Math.Max((bcSanatate * GlobalData.SetariGenerale.FondConcediiMedicale) - bcSjm, 0);
-            taxesRow.TotalPlataCotaCM = bcSanatate * GlobalData.SetariGenerale.FondConcediiMedicale;
-            taxesRow.TotalPlataFondSanatate = bcSanatate * GlobalData.SetariGenerale.FondSanatate;
+            taxesRow.TotalPlataCotaCMVirat = Math.Max((bcSanatate * WinSal.Classes.Globals.GetParametriCalcul().FondConcediiMedicale) - bcSjm, 0);
+            taxesRow.TotalPlataCotaCM = bcSanatate * WinSal.Classes.Globals.GetParametriCalcul().FondConcediiMedicale;
+            taxesRow.TotalPlataFondSanatate = bcSanatate * WinSal.Classes.Globals.GetParametriCalcul().FondSanatate;
             taxesRow.TotalPlataFondSanatateVirat = taxesRow.TotalPlataFondSanatate;
-            taxesRow.TotalPlataCASSFirma = bcASS * GlobalData.SetariGenerale.ProcentSanatate;
+            taxesRow.TotalPlataCASSFirma = bcASS * WinSal.Classes.Globals.GetParametriCalcul().ProcentSanatate;
             taxesRow.TotalPlataCASSFirmaVirat = taxesRow.TotalPlataCASSFirma;
 
             // These three values are never calculated. They are taken from whatever the user
@@ -445,7 +445,7 @@ namespace WinSal.Controls.Utilitare.Taxe
         /// <param name="tRow">datele de umplere</param>
         public void SetFormData(TaxeRow tRow)
         {
-            DecimalManager tempCulture = new DecimalManager(GlobalData.AppCulture);
+            DecimalManager tempCulture = new DecimalManager(SelneRia.Cache.RunningCulture);
 
             // These fields are not shown on screen. They are kept here so that ReadFormData can
             // return them unchanged, and so the hash and the saved row still hold them.
@@ -520,7 +520,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             TaxeRow taxa = new TaxeRow();
             taxa.IdTaxa = this.idTaxa;
             taxa.IdNomSursaFinantare = this._idSursaFinantare;
-            taxa.StatPlataId = GlobalData.CurrentStatPlata.IDStatPlata;
+            taxa.StatPlataId = WinSal.Classes.Globals.GetStatPlata().IDStatPlata;
 
             // The counts are parsed as decimals even though they are shown as integers. A box left
             // empty makes the parse fail and stops the whole read.

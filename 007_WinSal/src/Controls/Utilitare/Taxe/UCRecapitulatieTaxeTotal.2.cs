@@ -484,7 +484,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             // each transfer amount used here, must not be null, because .Value throws on null.
             if ((totalCasDeVirat - recapitTaxe.BazaCalculAjutoareDeces.Value) < 0)
             {
-                s7JUmlmio6a.AddError(xq8UmIihsJg, string.Format(LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_3188, dManager.DecimalToString10(totalCasDeVirat)));
+                s7JUmlmio6a.AddError(xq8UmIihsJg, string.Format(WinSal.Resources.Mesaje.EDSD_3188, dManager.DecimalToString10(totalCasDeVirat)));
                 isValid = false;
             }
 

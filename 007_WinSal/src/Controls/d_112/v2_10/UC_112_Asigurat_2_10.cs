@@ -19,6 +19,7 @@ using Garrovo.Classes;
 using WinSal.Forms.d_112.v2_10;
 using Garrovo.Classes.Utils;
 using UserControl = System.Windows.Forms.UserControl;
+using WinSal.Classes;
 
 #endregion
 
@@ -468,7 +469,7 @@ namespace WinSal.Controls.d_112.v2_10
             // stays 0. Math.Round with no mode rounds halves to even, so a product of 12.5 gives
             // 12 and 13.5 gives 14.
             if (chkCmp.Checked)
-                casSec = Math.Round(Convert.ToInt32(txtCasSum.Text) * DataProvider.GetProcentSanatate().ProcentSomaj);
+                casSec = Math.Round(Convert.ToInt32(txtCasSum.Text) * Globals.GetParametriCalcul().ProcentSomaj);
 
             // Setting Text from code does not raise KeyUp, so this update never triggers another
             // recalculation.
@@ -487,7 +488,7 @@ namespace WinSal.Controls.d_112.v2_10
 
             // The health contribution is the whole-number base multiplied by ProcentSanatate,
             // rounded half-to-even. For example, a product of 250.5 shows as 250.
-            txtCass.Text = Math.Round(Convert.ToInt32(txtCsa.Text) * DataProvider.GetProcentSanatate().ProcentSanatate).ToString();
+            txtCass.Text = Math.Round(Convert.ToInt32(txtCsa.Text) * Globals.GetParametriCalcul().ProcentSanatate).ToString();
         }
 
         /// <summary>
@@ -502,7 +503,7 @@ namespace WinSal.Controls.d_112.v2_10
             // not fire KeyUp, the two handlers cannot call each other in a loop.
             txtSnfs.Text = txtCsa.Text;
 
-            txtCass.Text = Math.Round(Convert.ToInt32(txtCsa.Text) * DataProvider.GetProcentSanatate().ProcentSanatate).ToString();
+            txtCass.Text = Math.Round(Convert.ToInt32(txtCsa.Text) * Globals.GetParametriCalcul().ProcentSanatate).ToString();
         }
 
 

@@ -10,7 +10,6 @@ namespace WinSal.Controls.d_112.v2_25
     using WinSal.Classes.Core.d_112.v2_25.DataMapper;
     using WinSal.Classes.DataMapper.Global;
     using static WinSalUtils.Util;
-    using zANS2WqReQHdO3DjOUW;
 
     public class UC_112_UCStatPlata_2_25 : UserControl
     {
@@ -33,7 +32,7 @@ namespace WinSal.Controls.d_112.v2_25
         [MethodImpl(MethodImplOptions.NoInlining)]
         public UC_112_UCStatPlata_2_25()
         {
-            bU4X21qSkRrmnjLmN9Y.cNi1GqWzY3RSB();
+            WinSal.Classes.Core.SystemParameters.AssemblyDynamic.Load();
             this.errorProviders = new Dictionary<string, ErrorProvider>();
             this.InitializeComponent();
             this.ddlTipRectificare.SuspendLayout();

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using WinSal.Classes.Core.d_112.v2_30;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.DataMapper.Nomenclatures;
+using WinSal.Classes;
 
 namespace WinSal.Controls.d_112.v2_30
 {
@@ -143,7 +144,7 @@ namespace WinSal.Controls.d_112.v2_30
             txtAsiguratE3_11.Text = item.E3_9;
             // Must use the same cutoff as ReadFormData, or a saved amount would be read back from
             // the wrong field.
-            if (Sesiune.GetInstance().LunaAn < new DateTime(2022, 6, 1))
+            if (Globals.GetStatPersonal().LunaAn < new DateTime(2022, 6, 1))
             {
                 txtAsiguratE3_12.Text = item.E3_10;
             }
@@ -212,7 +213,7 @@ namespace WinSal.Controls.d_112.v2_30
             // Reporting months before June 2022 keep the amount in E3_10. From then on E3_10 is
             // forced to "0" and the same text goes to both E3_60 and E3_75, which is why
             // SetFormData reads it back from E3_75.
-            if (Sesiune.GetInstance().LunaAn < new DateTime(2022, 6, 1))
+            if (Globals.GetStatPersonal().LunaAn < new DateTime(2022, 6, 1))
             {
                 item.E3_10 = txtAsiguratE3_12.Text;
             }
@@ -270,7 +271,7 @@ namespace WinSal.Controls.d_112.v2_30
                 // The reporting month is compared as a full date, so any day inside or after that
                 // month is rejected. For example, with the month June 2022, 31 May passes and 1
                 // June fails.
-                if (calDataEvenimentului2.Value.Value >= Sesiune.GetInstance().LunaAn)
+                if (calDataEvenimentului2.Value.Value >= Globals.GetStatPersonal().LunaAn)
                 {
                     errorProvider1.SetError(calDataEvenimentului2, "Data de inceput trebuie sa fie anterioara lunii de raportare.");
                     valid = false;
@@ -292,7 +293,7 @@ namespace WinSal.Controls.d_112.v2_30
                     errorProvider1.SetError(calDataEvenimentului, "Data de sfarsit a evenimentului nu trebuie completata.");
                     valid = false;
                 }
-                if (calDataEvenimentului.Value.Value >= Sesiune.GetInstance().LunaAn)
+                if (calDataEvenimentului.Value.Value >= Globals.GetStatPersonal().LunaAn)
                 {
                     errorProvider1.SetError(calDataEvenimentului, "Data de sfarsit trebuie sa fie anterioara lunii de raportare.");
                     valid = false;

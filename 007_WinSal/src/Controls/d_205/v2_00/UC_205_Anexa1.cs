@@ -579,7 +579,7 @@ namespace WinSal.Controls.d_205.v2_00
         // Recalcul anexa
         public void RecalculSectiunea2()
         {
-            Declaratie205Brametec d205 = new Declaratie205Brametec(new Declaratie205Type());
+            Declaratie205Edusal d205 = new Declaratie205Edusal(new Declaratie205Type());
 
             // acceseaza functia ptr a salva valorile in clasa
             ReadSectiunea2TipVenit7(d205.D205);	

@@ -46,12 +46,12 @@ namespace WinSal.Controls.d_205.v2_00
 
             // Structura coloane
             dgBeneficiari.Columns.Clear();
-            Util.AddColumn(dgBeneficiari, "adaugare_213", "Denumire", 250);
-            Util.AddColumn(dgBeneficiari, "adaugare_221", "Nr. IF", 50);
-            Util.AddColumn(dgBeneficiari, "adaugare_233", "Castig", 250);
-            Util.AddColumn(dgBeneficiari, "adaugare_241", "Pierd", 250);
-            Util.AddColumn(dgBeneficiari, "adaugare_259", "Baza", 250);
-            Util.AddColumn(dgBeneficiari, "adaugare_291", "Impozit", 250);
+            Util.AddColumn(dgBeneficiari, "adaugare_213", "Denumire", 250, true, false);
+            Util.AddColumn(dgBeneficiari, "adaugare_221", "Nr. IF", 50, true, false);
+            Util.AddColumn(dgBeneficiari, "adaugare_233", "Castig", 250, true, false);
+            Util.AddColumn(dgBeneficiari, "adaugare_241", "Pierd", 250, true, false);
+            Util.AddColumn(dgBeneficiari, "adaugare_259", "Baza", 250, true, false);
+            Util.AddColumn(dgBeneficiari, "adaugare_291", "Impozit", 250, true, false);
             Util.AddColumn(dgBeneficiari, "adaugare_303", "Plata", 250, true, false);
             Util.AddColumn(dgBeneficiari, "adaugare_315", "StrainBool", 250, true, false);
             Util.AddColumn(dgBeneficiari, "adaugare_539", "IdConcurent", 250, true, false);

@@ -1,10 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using WinSal.Controls.d_205.v2_00.Structs;
 using WinSal.Classes.Core;
+using WinSal.Classes;
 using WinSal.Classes.Core.d_205.v2_00;
-using EduSalLibrary.ActivKey;
 
 namespace WinSal.Controls.d_205.v2_00
 {
@@ -47,7 +46,7 @@ namespace WinSal.Controls.d_205.v2_00
             }
 
             // The year is read from the database, not from the system clock.
-            int anCurent = Tools5.DB_GetData_Luna_Anul1().LunaAn.Year;
+            int anCurent = Globals.GetStatPersonal().LunaAn.Year;
 
             // The year list runs from 2012 up to the current year, with the newest selected; a
             // current year before 2012 leaves it empty and disables the combo.

@@ -427,10 +427,10 @@ namespace WinSal.Forms.Persoane.DatePersoana
 			this.btnRenunta.BackgroundImageLayout = ImageLayout.Stretch;
 			this.btnRenunta.DialogResult = DialogResult.Cancel;
 			this.btnRenunta.Font = new System.Drawing.Font("Futura XBlk BT", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.btnRenunta.ImagineClicked = Resources.icon_anuleaza_02;
+			this.btnRenunta.ImagineClicked = WinSal.Properties.Resources.icon_anuleaza_02;
 			this.btnRenunta.ImagineDisable = null;
-			this.btnRenunta.ImagineEnter = Resources.icon_anuleaza_02;
-			this.btnRenunta.ImagineNormal = Resources.icon_anuleaza_02;
+			this.btnRenunta.ImagineEnter = WinSal.Properties.Resources.icon_anuleaza_02;
+			this.btnRenunta.ImagineNormal = WinSal.Properties.Resources.icon_anuleaza_02;
 			this.btnRenunta.Location = new System.Drawing.Point(333, 420);
 			this.btnRenunta.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
 			this.btnRenunta.MinimumSize = new System.Drawing.Size(67, 30);
@@ -449,10 +449,10 @@ namespace WinSal.Forms.Persoane.DatePersoana
 			this.btnSalveaza.BackgroundImageLayout = ImageLayout.Stretch;
 			this.btnSalveaza.DialogResult = DialogResult.OK;
 			this.btnSalveaza.Font = new System.Drawing.Font("Futura XBlk BT", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-			this.btnSalveaza.ImagineClicked = Resources.icon_salveaza_02;
+			this.btnSalveaza.ImagineClicked = WinSal.Properties.Resources.icon_salveaza_02;
 			this.btnSalveaza.ImagineDisable = WinSal.Properties.Resources.icon_salveaza_03;
-			this.btnSalveaza.ImagineEnter = Resources.icon_salveaza_02;
-			this.btnSalveaza.ImagineNormal = Resources.icon_salveaza_02;
+			this.btnSalveaza.ImagineEnter = WinSal.Properties.Resources.icon_salveaza_02;
+			this.btnSalveaza.ImagineNormal = WinSal.Properties.Resources.icon_salveaza_02;
 			this.btnSalveaza.Location = new System.Drawing.Point(157, 420);
 			this.btnSalveaza.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
 			this.btnSalveaza.MinimumSize = new System.Drawing.Size(67, 30);

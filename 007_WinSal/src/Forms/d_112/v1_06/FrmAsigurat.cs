@@ -14,7 +14,7 @@ using Brametec.Langs;
 
 namespace WinSal.Forms.d_112.v1_06
 {
-    public partial class FrmAsigurat : FormBrametec
+    public partial class FrmAsigurat : FormEdusal
     {
         /// <summary>
         /// Chooses which help topic LoadHelp registers.

@@ -32,7 +32,7 @@ namespace WinSal.Forms.d_112.v1_18
 
         public FormSubventii_1_18()
         {
-            zANS2WqReQHdO3DjOUW.bU4X21qSkRrmnjLmN9Y.cNi1GqWzY3RSB();
+            WinSal.Classes.Core.SystemParameters.AssemblyDynamic.Load();
             initialState = string.Empty;
             InitializeComponent();
 

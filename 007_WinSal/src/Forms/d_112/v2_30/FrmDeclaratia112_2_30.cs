@@ -23,7 +23,7 @@ namespace WinSal.Forms.d_112.v2_30
     /// the child controls on each read, so the controls, not declarationRow, hold the live state
     /// while the dialog is open.
     /// </summary>
-    public class FrmDeclaratia112_2_30 : FormBrametec
+    public class FrmDeclaratia112_2_30 : FormEdusal
     {
         private readonly int statPlataId;
         private int declarationId;

@@ -15,6 +15,7 @@ using WinSal.Classes.Core.d_205.v2_00;
 using WinSal.Classes.Core._205.v2_00.DataMapper;
 using WinSal.Classes.DataMapper.d_205;
 using WinSal.Properties;
+using WinSal.Resources;
 
 namespace WinSal.Forms.d_205.v2_00
 {
@@ -85,7 +86,7 @@ namespace WinSal.Forms.d_205.v2_00
             }
             catch (Exception ex)
             {
-	            EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Avertizare, ComunLimba.EDSD_0126_HEADER, "Eroare la încărcarea declaraţiei 205.");
+	            EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Avertizare, Mesaje.EDSD_0126_HEADER, "Eroare la încărcarea declaraţiei 205.");
 				Util.LogMessage(ex);
                 Close();
             }
@@ -117,8 +118,8 @@ namespace WinSal.Forms.d_205.v2_00
                         // Answering No cancels the close and keeps the edits on screen; any other
                         // answer lets the form close without saving.
                         if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare,
-                                               ComunLimba.EDSD_0257_HEADER,
-                                               string.Format(ComunLimba.EDSD_0257, Environment.NewLine)) == DialogResult.No)
+                                               Mesaje.EDSD_0257_HEADER,
+                                               string.Format(Mesaje.EDSD_0257, Environment.NewLine)) == DialogResult.No)
                             e.Cancel = true;
                     }
                 }
@@ -169,11 +170,11 @@ namespace WinSal.Forms.d_205.v2_00
             }
             catch (EduSalException exc)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Avertizare,ComunLimba.EDSD_0126_HEADER,exc);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Avertizare,Mesaje.EDSD_0126_HEADER,exc);
             }
             catch (Exception ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Avertizare,ComunLimba.EDSD_0126_HEADER, new Exception("Eroare la salvarea declaraţiei 205.", ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Avertizare,Mesaje.EDSD_0126_HEADER, new Exception("Eroare la salvarea declaraţiei 205.", ex));
                 Util.LogMessage(ex);
             }
         }
@@ -229,7 +230,7 @@ namespace WinSal.Forms.d_205.v2_00
             // The stored row is deleted first, then the working item for the year and staff record
             // is selected again. That call replaces declaratieId through its out parameter.
             new Declaratia205Manager().Delete(declaratieId);
-            declaratieUnica = new Declaratia205Manager().SelectWorkingItem(anRaportareUC205.An, EduSalWinApp.App.GetUserInfo().IdStatPersonal, out declaratieId);
+            declaratieUnica = new Declaratia205Manager().SelectWorkingItem(anRaportareUC205.An, Globals.GetStatPersonal().IdStatPersonal, out declaratieId);
             // Id 0 means no working item came back, so there is nothing to show and the form
             // closes.
             if (declaratieId == 0)
@@ -304,11 +305,11 @@ namespace WinSal.Forms.d_205.v2_00
             }
             catch (EduSalException exc)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Avertizare, ComunLimba.EDSD_0126_HEADER, exc);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Avertizare, Mesaje.EDSD_0126_HEADER, exc);
             }
             catch (Exception ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Avertizare, ComunLimba.EDSD_0126_HEADER, new Exception("Eroare la generarea fişierului XML.", ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Avertizare, Mesaje.EDSD_0126_HEADER, new Exception("Eroare la generarea fişierului XML.", ex));
                 Util.LogMessage(ex);
             }
         }
@@ -327,11 +328,11 @@ namespace WinSal.Forms.d_205.v2_00
             }
             catch (EduSalException exc)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Avertizare, ComunLimba.EDSD_0126_HEADER, exc);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Avertizare, Mesaje.EDSD_0126_HEADER, exc);
             }
             catch (Exception ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Avertizare, ComunLimba.EDSD_0126_HEADER, new Exception("Eroare la generarea fişierului XML.", ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Avertizare, Mesaje.EDSD_0126_HEADER, new Exception("Eroare la generarea fişierului XML.", ex));
                 Util.LogMessage(ex);
             }
         }
@@ -366,11 +367,11 @@ namespace WinSal.Forms.d_205.v2_00
             }
             catch (EduSalException exc)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Avertizare, ComunLimba.EDSD_0126_HEADER, exc);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Avertizare, Mesaje.EDSD_0126_HEADER, exc);
             }
             catch (Exception ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Avertizare, ComunLimba.EDSD_0126_HEADER, new Exception("Eroare la completarea anexei.", ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Avertizare, Mesaje.EDSD_0126_HEADER, new Exception("Eroare la completarea anexei.", ex));
                 Util.LogMessage(ex);
             }
         }
@@ -387,13 +388,13 @@ namespace WinSal.Forms.d_205.v2_00
             {
                 // The shared connection is cleared before and after the import so the chosen data
                 // file does not replace the application's own connection.
-                EduSalWinApp.App.LocSqlCeCon = null;
+                WinSal.Classes.Core.ConnectionManager.Instance.CurrentConnection = null;
                 declaratieUnica = ReadFormData();
                 int anNR = int.Parse(declaratieUnica.D205.an);
 
                 fileName = BrowseDialog.FileName;
                 Frm205PersoaneImporta frmImporta = new Frm205PersoaneImporta();
-                frmImporta.SqlCEWrapper = new SqlCEWrapper(fileName, EduSalWinApp.App.AdminConnStr, false);
+                frmImporta.SqlCEWrapper = new SqlCEWrapper(fileName, WinSal.Core.Cryptography.GetApplicationPassword(), false);
                 frmImporta.An = anNR;
 
                 if (frmImporta.ShowDialog() == DialogResult.OK)
@@ -404,7 +405,7 @@ namespace WinSal.Forms.d_205.v2_00
                     Declaratia205Manager.FillSectiunea2(declaratieUnica.D205);
                     SetFormData(declaratieUnica);
                 }
-                EduSalWinApp.App.LocSqlCeCon = null;
+                WinSal.Classes.Core.ConnectionManager.Instance.CurrentConnection = null;
             }
         }
 
@@ -499,7 +500,7 @@ namespace WinSal.Forms.d_205.v2_00
 			Declaratia205Row d = new Declaratia205Row();
 			d.Xml = declaratieUnica.D205.ToXml();
 			d.An = anRaportareUC205.An;
-			d.IdStatPersonal = EduSalWinApp.App.GetUserInfo().IdStatPersonal;
+			d.IdStatPersonal = Globals.GetStatPersonal().IdStatPersonal;
 			d.Version = declaratieUnica.D205.Version;
 			// Stare is taken from declaratieStatus, so callers must set the status before saving.
 			d.SetStatePlata();
@@ -587,7 +588,7 @@ namespace WinSal.Forms.d_205.v2_00
 			b = anRaportareUC205.FormIsValid() & b;
 			b = mainUC205.FormIsValid() & b;
 
-			if (!b) throw new EduSalException(ComunLimba.EDSD_0005);
+			if (!b) throw new EduSalException(Mesaje.EDSD_0005);
 		}
 
 		/// <summary>

@@ -2,6 +2,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Compute;
+using WinSal.Classes;
 using Microsoft.Reporting.WinForms;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.Core.d_205.v2_00;
@@ -55,19 +56,19 @@ namespace WinSal.Forms.d_205.v2_00
         {
             #region ReportParameters
             // date pentru antet
-            string numeCompany = !string.IsNullOrEmpty(GlobalFunctions.GetInfoInstitutie().DenumireScoala) ? GlobalFunctions.GetInfoInstitutie().DenumireScoala : string.Empty;
+            string numeCompany = !string.IsNullOrEmpty(Globals.GetSetariScoala().DenumireScoala) ? Globals.GetSetariScoala().DenumireScoala : string.Empty;
 
             string locCompany;
 
-            if (string.IsNullOrEmpty(GlobalFunctions.GetInfoInstitutie().AdresaSediuSocial))
+            if (string.IsNullOrEmpty(Globals.GetSetariScoala().AdresaSediuSocial))
                 locCompany = string.Empty;
             else
-                locCompany = GlobalFunctions.GetInfoInstitutie().AdresaSediuSocial;
+                locCompany = Globals.GetSetariScoala().AdresaSediuSocial;
 
             // CodScoala goes to the COD_SCOALA parameter and CodFiscal to CUI_FIRMA, whatever the
             // local variable names suggest.
-            string cui = GlobalFunctions.LocalDB().CodScoala;
-            string codScoala = GlobalFunctions.GetInfoInstitutie().CodFiscal;
+            string cui = Globals.GetSetariScoala().CodScoala;
+            string codScoala = Globals.GetSetariScoala().CodFiscal;
 
             this.ReportViewerRaport.LocalReport.EnableExternalImages = true;
             // setam parameters

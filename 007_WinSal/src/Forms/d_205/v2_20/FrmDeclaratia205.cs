@@ -2,16 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using WinSal.Classes;
-using WinSalUtils.Common;
-using WinSal.Classes.Printing;
 using WinSal.Classes.Core.d_205.v2_20;
 using WinSal.Classes.Core;
 using WinSal.Classes.Core._205.v2_20.DataMapper;
 using System.IO;
-using WinSal.Classes.DataAccessLayer;
 using WinSal.Classes.DataMapper.d_205;
 using Util = WinSalUtils.Util;
 using StatusStat = WinSalUtils.Util.StatusStat;
+using WinSal.Resources;
 
 namespace WinSal.Forms.d_205.v2_20
 {
@@ -81,8 +79,8 @@ namespace WinSal.Forms.d_205.v2_20
             }
             catch (Exception ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, ml.DataMessage.EDSD_0126_HEADER,
-                    ml.DataMessage.EDSD_0126);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Mesaje.EDSD_0126_HEADER,
+                    Mesaje.EDSD_0126);
                 Util.LogMessage(ex);
                 Close();
             }
@@ -99,8 +97,8 @@ namespace WinSal.Forms.d_205.v2_20
                     // cancels the close. A closed declaration has btnSave disabled, so it is never
                     // checked.
                     if (string.Compare(ReadFormData().D205.ToXml(), _oldData) != 0 &&
-                        (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Confirmare,ml.DataMessage.EDSD_0257_HEADER,
-                                               string.Format(ml.DataMessage.EDSD_0257, Environment.NewLine)) ==
+                        (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Confirmare,Mesaje.EDSD_0257_HEADER,
+                                               string.Format(Mesaje.EDSD_0257, Environment.NewLine)) ==
                          DialogResult.No))
                     {
                         e.Cancel = true;
@@ -136,18 +134,18 @@ namespace WinSal.Forms.d_205.v2_20
                 btnPornire.Enabled = true;
                 btnDelete.Enabled = true;
 
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Informare, ml.DataMessage.EDSD_0106_HEADER,
-                               ml.DataMessage.EDSD_0106);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Informare, Mesaje.EDSD_0106_HEADER,
+                               Mesaje.EDSD_0106);
 
             }
             catch (EduSalException edusalException)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, ml.DataMessage.EDSD_0126_HEADER, edusalException);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Mesaje.EDSD_0126_HEADER, edusalException);
             }
             catch (Exception exception)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, ml.DataMessage.EDSD_0126_HEADER,
-                    new Exception(ml.DataMessage.EDSD_0127, exception));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Mesaje.EDSD_0126_HEADER,
+                    new Exception(Mesaje.EDSD_0127, exception));
                 Util.LogMessage(exception);
             }
         }
@@ -164,8 +162,8 @@ namespace WinSal.Forms.d_205.v2_20
         {
             if (_status == StatusStat.InLucru)
             {
-                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Confirmare, ml.DataMessage.EDSD_0453_HEADER,
-                                ml.DataMessage.EDSD_0453) == DialogResult.No) return;
+                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Confirmare, Mesaje.EDSD_0453_HEADER,
+                                Mesaje.EDSD_0453) == DialogResult.No) return;
 
                 // ValidateFormData throws on invalid data, so the declaration cannot be closed
                 // until it validates. The status is left unchanged.
@@ -179,8 +177,8 @@ namespace WinSal.Forms.d_205.v2_20
                 return;
             }
 
-            if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Confirmare, ml.DataMessage.EDSD_0454_HEADER,
-                            ml.DataMessage.EDSD_0454) == DialogResult.No) return;
+            if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Confirmare, Mesaje.EDSD_0454_HEADER,
+                            Mesaje.EDSD_0454) == DialogResult.No) return;
 
             SetButtons(false);
             ucAn.EnableGenRectificativa(false);
@@ -189,14 +187,14 @@ namespace WinSal.Forms.d_205.v2_20
 
         private void btnDelete_Click(object sender, EventArgs e)
         {
-            if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Confirmare, ml.DataMessage.EDSD_0455_HEADER,
-                            ml.DataMessage.EDSD_0455) == DialogResult.No) return;
+            if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Confirmare, Mesaje.EDSD_0455_HEADER,
+                            Mesaje.EDSD_0455) == DialogResult.No) return;
 
             //Sterge declaratia
             Declaratia205Manager declaratieManager = new Declaratia205Manager();
             declaratieManager.Delete(_declaratieId);
             //Recreeaza declaratia de lucru
-            _declaratie205Edusal = new Declaratia205Manager().SelectWorkingItem(Convert.ToInt32(ucAn.An), EdusalApp.Instance.ActiveFirma.IdStatPersonal, out _declaratieId);
+            _declaratie205Edusal = new Declaratia205Manager().SelectWorkingItem(Convert.ToInt32(ucAn.An), Globals.GetStatPersonal().IdStatPersonal, out _declaratieId);
             // After the delete, SelectWorkingItem reports id 0 when there is no working
             // declaration for the year and company. The form then closes instead of showing an
             // unsaved empty record.
@@ -250,19 +248,19 @@ namespace WinSal.Forms.d_205.v2_20
                         {
                             sw.Write(xml);
                         }
-                        EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Informare, ml.DataMessage.EDSD_0173_HEADER,
-                                        ml.DataMessage.EDSD_0173);
+                        EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Informare, Mesaje.EDSD_0173_HEADER,
+                                        Mesaje.EDSD_0173);
                     }
                 }
             }
             catch (EduSalException edusalException)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, ml.DataMessage.EDSD_0126_HEADER, edusalException);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Mesaje.EDSD_0126_HEADER, edusalException);
             }
             catch (Exception exception)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, ml.DataMessage.EDSD_0126_HEADER,
-                    new Exception(ml.DataMessage.EDSD_0127, exception));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Mesaje.EDSD_0126_HEADER,
+                    new Exception(Mesaje.EDSD_0127, exception));
                 Util.LogMessage(exception);
             }
         }
@@ -281,12 +279,12 @@ namespace WinSal.Forms.d_205.v2_20
             }
             catch (EduSalException edusalException)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, ml.DataMessage.EDSD_0126_HEADER, edusalException);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Mesaje.EDSD_0126_HEADER, edusalException);
             }
             catch (Exception exception)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, ml.DataMessage.EDSD_0126_HEADER,
-                    new Exception(ml.DataMessage.EDSD_0127, exception));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Mesaje.EDSD_0126_HEADER,
+                    new Exception(Mesaje.EDSD_0127, exception));
                 Util.LogMessage(exception);
             }
         }
@@ -318,18 +316,18 @@ namespace WinSal.Forms.d_205.v2_20
                     Declaratia205Manager.FillAnexa1(_declaratie205Edusal.D205, Int32.Parse(_declaratie205Edusal.D205.an), f.LuniSelectate,null);
                     SetObjectData(_declaratie205Edusal);
 
-                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Informare, ml.DataMessage.EDSD_0136_HEADER,ml.DataMessage.EDSD_0136);
+                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Informare, Mesaje.EDSD_0136_HEADER,Mesaje.EDSD_0136);
                 }
 
             }
             catch (EduSalException edusalException)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, ml.DataMessage.EDSD_0126_HEADER, edusalException);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Mesaje.EDSD_0126_HEADER, edusalException);
             }
             catch (Exception exception)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, ml.DataMessage.EDSD_0126_HEADER,
-                    new Exception(ml.DataMessage.EDSD_0233, exception));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Mesaje.EDSD_0126_HEADER,
+                    new Exception(Mesaje.EDSD_0233, exception));
                 Util.LogMessage(exception);
             }
         }
@@ -344,14 +342,14 @@ namespace WinSal.Forms.d_205.v2_20
                 // The shared connection is cleared before the other database is opened and again
                 // after the import. This also happens when the person selection dialog is
                 // cancelled.
-                EdusalApp.Instance.DatabaseConnection = null;
+                WinSal.Classes.Core.ConnectionManager.Instance.CurrentConnection = null;
 
                 _declaratie205Edusal = ReadFormData();
                 int an = Int32.Parse(_declaratie205Edusal.D205.an);
 
                 fisier = ofdImport.FileName;
                 Frm205PersoaneImporta frm = new Frm205PersoaneImporta();
-                frm.SqlCEWrapper = new WinSalUtils.SqlCEWrapper(fisier, EdusalApp.Instance.DataSource, false);
+                frm.SqlCEWrapper = new WinSalUtils.SqlCEWrapper(fisier, WinSal.Core.Cryptography.GetApplicationPassword(), false);
                 frm.An = an;
 
                 if (frm.ShowDialog() == DialogResult.OK)
@@ -362,7 +360,7 @@ namespace WinSal.Forms.d_205.v2_20
                     Declaratia205Manager.FillSectiunea2(_declaratie205Edusal.D205);
                     SetFormData(_declaratie205Edusal);
                 }
-                EdusalApp.Instance.DatabaseConnection = null;
+                WinSal.Classes.Core.ConnectionManager.Instance.CurrentConnection = null;
             }
         }
 
@@ -489,7 +487,7 @@ namespace WinSal.Forms.d_205.v2_20
             Declaratia205Row declaratia205Row = new Declaratia205Row();
             declaratia205Row.Xml = _declaratie205Edusal.D205.ToXml();
             declaratia205Row.An = ucAn.An;
-            declaratia205Row.IdStatPersonal = EdusalApp.Instance.ActiveFirma.IdStatPersonal;
+            declaratia205Row.IdStatPersonal = Globals.GetStatPersonal().IdStatPersonal;
             declaratia205Row.Version = _declaratie205Edusal.D205.Version;
 
             declaratia205Row.SetStatePlata();
@@ -555,7 +553,7 @@ namespace WinSal.Forms.d_205.v2_20
 
             if (!isValid)
             {
-                throw new EduSalException(ml.DataMessage.EDSD_0005);
+                throw new EduSalException(Mesaje.EDSD_0005);
             }           
         }
 
@@ -576,12 +574,12 @@ namespace WinSal.Forms.d_205.v2_20
             if (close)
             {
                 _status = StatusStat.Inchis;
-                btnPornire.Text = ml.DataMessage.EDSD_0456;
+                btnPornire.Text = Mesaje.EDSD_0456;
             }
             else
             {
                 _status = StatusStat.InLucru;
-                btnPornire.Text = ml.DataMessage.EDSD_0457;
+                btnPornire.Text = Mesaje.EDSD_0457;
             }
         }
 
@@ -803,7 +801,7 @@ namespace WinSal.Forms.d_205.v2_20
             this.btnPornire.Proportie = false;
             this.btnPornire.Size = new System.Drawing.Size(118, 28);
             this.btnPornire.TabIndex = 5;
-            this.btnPornire.Text = ml.DataMessage.EDSD_0457;
+            this.btnPornire.Text = Mesaje.EDSD_0457;
             this.btnPornire.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnPornire.UseMnemonic = true;
             this.btnPornire.Click += new System.EventHandler(this.btnPornire_Click);

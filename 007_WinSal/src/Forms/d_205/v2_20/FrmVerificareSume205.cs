@@ -6,6 +6,7 @@ using Microsoft.Reporting.WinForms;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.Core.d_205.v2_20;
 using Compute;
+using WinSal.Classes;
 
 namespace WinSal.Forms.d_205.v2_20
 {
@@ -20,7 +21,7 @@ namespace WinSal.Forms.d_205.v2_20
 
         public FrmVerificareSume205()
         {
-            zANS2WqReQHdO3DjOUW.bU4X21qSkRrmnjLmN9Y.cNi1GqWzY3RSB();
+            WinSal.Classes.Core.SystemParameters.AssemblyDynamic.Load();
             InitializeComponent();
             RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Edusal, ReportEngine.ReportKeys[sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(388204)]);
         }
@@ -32,7 +33,7 @@ namespace WinSal.Forms.d_205.v2_20
         public FrmVerificareSume205(int idStatPlata)
             : this()
         {
-            zANS2WqReQHdO3DjOUW.bU4X21qSkRrmnjLmN9Y.cNi1GqWzY3RSB();
+            WinSal.Classes.Core.SystemParameters.AssemblyDynamic.Load();
             IdStat = idStatPlata;
         }
         public override void OnLoadDataSources()
@@ -50,10 +51,10 @@ namespace WinSal.Forms.d_205.v2_20
         public override void OnReportLoadParameters()
         {
             // An empty school name or address is passed as an empty string rather than null.
-            string DenumireScoala = !string.IsNullOrEmpty(WinSalUtils.Util.GetUnitate().DenumireScoala) ? WinSalUtils.Util.GetUnitate().DenumireScoala : string.Empty;
-            string AdresaScoala = !string.IsNullOrEmpty(WinSalUtils.Util.GetUnitate().AdresaSediuSocial) ? WinSalUtils.Util.GetUnitate().AdresaSediuSocial : string.Empty;
-            string CodScoala = WinSalUtils.Util.GetUnitateCurenta().CodScoala;
-            string CuiScoala = WinSalUtils.Util.GetUnitate().CodFiscal;
+            string DenumireScoala = !string.IsNullOrEmpty(Globals.GetSetariScoala().DenumireScoala) ? Globals.GetSetariScoala().DenumireScoala : string.Empty;
+            string AdresaScoala = !string.IsNullOrEmpty(Globals.GetSetariScoala().AdresaSediuSocial) ? Globals.GetSetariScoala().AdresaSediuSocial : string.Empty;
+            string CodScoala = Globals.GetSetariScoala().CodScoala;
+            string CuiScoala = Globals.GetSetariScoala().CodFiscal;
 
             // Needed so the report can display images referenced outside the report definition.
             ReportViewerRaport.LocalReport.EnableExternalImages = true;

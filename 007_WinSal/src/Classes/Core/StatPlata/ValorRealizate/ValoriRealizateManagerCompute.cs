@@ -34,8 +34,8 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
         private static IncadrareContainer ConstructIncadrareContainer(StatPlataDetaliiSursaFinantareRow valRealizat)
         {
             IncadrareContainer valRealizateIncadrare = new IncadrareContainer { Incadrare = valRealizat };
-            valRealizateIncadrare.Incadrare.SursaFinantare = NomSursaFinantareManager.ExtractSursaFinantareName(valRealizat.IdNomSursaFinantare, Constants.userProfile.SearchQuery.CurrentCompanyID);
-            valRealizateIncadrare.Incadrare.CategorieInvatamant = NomCategorieInvatamantManager.ExtractCategorieInvatamantName(valRealizat.CategorieInvatamantId, Constants.userProfile.SearchQuery.CurrentCompanyID);
+            valRealizateIncadrare.Incadrare.SursaFinantare = NomSursaFinantareManager.ExtractSursaFinantareName(valRealizat.IdNomSursaFinantare, Globals.GetSurseFinantare());
+            valRealizateIncadrare.Incadrare.CategorieInvatamant = NomCategorieInvatamantManager.ExtractCategorieInvatamantName(valRealizat.CategorieInvatamantId, Globals.GetCategoriiInvatamant());
             return valRealizateIncadrare;
         }
 

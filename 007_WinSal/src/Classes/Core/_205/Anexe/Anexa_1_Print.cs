@@ -17,6 +17,6 @@ namespace WinSal.Classes.Core._205.Anexe
         /// <summary>
         /// Read from resources on each access.
         /// </summary>
-        public string XsltTemplate { get { return WinSal.Core205.Utils.XsltTemplateResource.D205_Anexa_1; } }
+        public string XsltTemplate { get { return WinSal.Resources.Templates112_2_10.D205_Anexa_1; } }
     }
 }

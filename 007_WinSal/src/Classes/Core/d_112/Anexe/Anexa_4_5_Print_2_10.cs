@@ -378,8 +378,8 @@ namespace WinSal.Classes.Core.d_112.Anexe
             // matching row. The printed annex then shows a blank field instead of failing.
             string cas = string.Empty;
             string banca = string.Empty;
-                if (SesiuneCurenta.GetUnitate().IDNomCAS != null){
-                    NomCASRow nomCAS_row = new NomCASManager().TrySelect(SesiuneCurenta.GetUnitate().IDNomCAS.Value);
+                if (Globals.GetSetariScoala().IDNomCAS != null){
+                    NomCASRow nomCAS_row = new NomCASManager().TrySelect(Globals.GetSetariScoala().IDNomCAS.Value);
                     if (nomCAS_row != null){
                         cas = nomCAS_row.Denumire;
                     }
@@ -387,8 +387,8 @@ namespace WinSal.Classes.Core.d_112.Anexe
 
                 // Same lookup pattern as CAS: the bank name is filled in only when the ID is set
                 // and the lookup returns a row.
-                if (SesiuneCurenta.GetUnitate().IdNomBanca != null){
-                    NomBanciRow nomBanci_row = new NomBanciManager().TrySelect(SesiuneCurenta.GetUnitate().IdNomBanca.Value);
+                if (Globals.GetSetariScoala().IdNomBanca != null){
+                    NomBanciRow nomBanci_row = new NomBanciManager().TrySelect(Globals.GetSetariScoala().IdNomBanca.Value);
                     if (nomBanci_row != null){
                         banca = nomBanci_row.NumeBanca;
                     }
@@ -397,14 +397,14 @@ namespace WinSal.Classes.Core.d_112.Anexe
                 List<Anexa_4_5MasterRowRaport> rows = new List<Anexa_4_5MasterRowRaport>();
                 rows.Add(new Anexa_4_5MasterRowRaport()
                 {
-                    Adresa = SesiuneCurenta.GetUnitate().AdresaDomiciliuFiscal,
-                    CodulFiscal = SesiuneCurenta.GetUnitate().CodFiscal,
-                    Cont = SesiuneCurenta.GetUnitate().ContBancar,
+                    Adresa = Globals.GetSetariScoala().AdresaDomiciliuFiscal,
+                    CodulFiscal = Globals.GetSetariScoala().CodFiscal,
+                    Cont = Globals.GetSetariScoala().ContBancar,
                     Banca = banca,
                     Nr = string.Empty,
                     Data = string.Empty,
                     CJAS = cas,
-                    Luna = Luni[SesiuneCurenta.GetLunaLucru().LunaAn.Month - 1]
+                    Luna = Luni[Globals.GetStatPersonal().LunaAn.Month - 1]
                 });
 
                 // The table's columns come from the DataTable attributes on the row class, so a

@@ -33,18 +33,18 @@ namespace WinSal.Classes.Core.d_112.Anexe
             string idBanca = string.Empty;
             // When the employer has no health fund or bank set, or its id no longer resolves to a
             // row, the column prints as an empty string instead of failing.
-            if (Sesiune.GetAngajator().IDNomCAS != null)
+            if (Globals.GetSetariScoala().IDNomCAS != null)
             {
-                NomCASRow casRow = new NomCASManager().TrySelect(Sesiune.GetAngajator().IDNomCAS.Value);
+                NomCASRow casRow = new NomCASManager().TrySelect(Globals.GetSetariScoala().IDNomCAS.Value);
                 if (casRow != null)
                 {
                     CAS = casRow.Denumire;
                 }
             }
 
-            if (Sesiune.GetAngajator().IdNomBanca != null)
+            if (Globals.GetSetariScoala().IdNomBanca != null)
             {
-                NomBanciRow bancaRow = new NomBanciManager().TrySelect(Sesiune.GetAngajator().IdNomBanca.Value);
+                NomBanciRow bancaRow = new NomBanciManager().TrySelect(Globals.GetSetariScoala().IdNomBanca.Value);
                 if (bancaRow != null)
                 {
                     idBanca = bancaRow.NumeBanca;
@@ -55,14 +55,14 @@ namespace WinSal.Classes.Core.d_112.Anexe
             // The header table always holds exactly one row.
             LRet.Add(new Anexa_4_5MasterRowRaport
             {
-                Adresa = Sesiune.GetAngajator().AdresaDomiciliuFiscal,
-                CodulFiscal = Sesiune.GetAngajator().CodFiscal,
-                Cont = Sesiune.GetAngajator().ContBancar,
+                Adresa = Globals.GetSetariScoala().AdresaDomiciliuFiscal,
+                CodulFiscal = Globals.GetSetariScoala().CodFiscal,
+                Cont = Globals.GetSetariScoala().ContBancar,
                 Banca = idBanca,
                 Nr = string.Empty,
                 Data = string.Empty,
                 CJAS = CAS,
-                Luna = Luni[Sesiune.GetDataLucru().LunaAn.Month - 1]
+                Luna = Luni[Globals.GetStatPersonal().LunaAn.Month - 1]
             });
 
             // Columns come from the DataTableAttribute markings on the row class, so a property

@@ -475,7 +475,7 @@ namespace WinSal.Classes.Core.d_112.v1_06
                 // divide-by-zero exception.
                 dUnica.angajator.angajatorC3.C3_aj_nr = decMgr.DecimalToString10(
                     taxaContractareCIVerde.BazaCalculAjutoareDeces /
-                    CommonExecutions.GetSysParameters().SalariulMediuPeEconomie);
+                    Globals.GetParametriCalcul().SalariulMediuPeEconomie);
                 dUnica.angajator.angajatorC3.C3_aj_suma = decMgr.DecimalToString10(taxaContractareCIVerde.BazaCalculAjutoareDeces);
             }
         }
@@ -499,14 +499,14 @@ namespace WinSal.Classes.Core.d_112.v1_06
         {
             declaratieUnica_1_06 declUnicaAnexa11 = dUnicaEdusal.dUnica;
             totalAsigurat = new DataMapper.TotaluriAsigurat_1_06();
-            decimal procentSomaj = CommonExecutions.GetSysParameters().ProcentSomaj;
-            decimal tarifRisc = CommonExecutions.GetSetareGenerala().TarifDeRisc.Value / 100;
-            decimal salariuMediu = CommonExecutions.GetSysParameters().SalariulMediuPeEconomie;
-            decimal procentCASNormale = CommonExecutions.GetSysParameters().ProcentCASConditiiNormale;
-            decimal fondConcediiMedicale = CommonExecutions.GetSysParameters().FondConcediiMedicale;
-            decimal procentCASDeosebite = CommonExecutions.GetSysParameters().ProcentCASConditiiDeosebite;
-            decimal procentCASSpeciale = CommonExecutions.GetSysParameters().ProcentCASConditiiSpeciale;
-            decimal salariulMinim = CommonExecutions.GetSysParameters().SalariulMinimPeEconomie;
+            decimal procentSomaj = Globals.GetParametriCalcul().ProcentSomaj;
+            decimal tarifRisc = Globals.GetSetariScoala().TarifDeRisc.Value / 100;
+            decimal salariuMediu = Globals.GetParametriCalcul().SalariulMediuPeEconomie;
+            decimal procentCASNormale = Globals.GetParametriCalcul().ProcentCASConditiiNormale;
+            decimal fondConcediiMedicale = Globals.GetParametriCalcul().FondConcediiMedicale;
+            decimal procentCASDeosebite = Globals.GetParametriCalcul().ProcentCASConditiiDeosebite;
+            decimal procentCASSpeciale = Globals.GetParametriCalcul().ProcentCASConditiiSpeciale;
+            decimal salariulMinim = Globals.GetParametriCalcul().SalariulMinimPeEconomie;
             IntManager intMgr = new IntManager(CommonExecutions.GetCompanyCode());
 
             decimal venitBrutAsiguratiCI = 0;
@@ -647,7 +647,7 @@ namespace WinSal.Classes.Core.d_112.v1_06
 
                     // Example: 2 days, a minimum salary of 3000 and 20 working days give Round(2 *
                     // 3000 / 20) = 300.
-                    totalAsigurat.ADatorat06 += System.Math.Round(decMgr.DecimalParseExact(asigB3.B3_6) * salariulMinim / CommonExecutions.GetEduSalData().NrZileLucratoare, MidpointRounding.AwayFromZero);
+                    totalAsigurat.ADatorat06 += System.Math.Round(decMgr.DecimalParseExact(asigB3.B3_6) * salariulMinim / Globals.GetStatPlata().NrZileLucratoare, MidpointRounding.AwayFromZero);
                     totalAsigurat.ADatorat13 += asigB312;
                 }
                 if (aItem.B4 != null)
@@ -659,7 +659,7 @@ namespace WinSal.Classes.Core.d_112.v1_06
                     sumaB4_5AsiguratiCI += asiguratCI ? sumaBaza : 0;
                     // From January 2024 the B3_12 amount is taken back out of the B4 base so it is
                     // not counted twice in the gross salary sum.
-                    if (CommonExecutions.GetLunaCurenta().LunaAn >= new DateTime(2024, 1, 1) && aItem.B3 != null)
+                    if (Globals.GetStatPersonal().LunaAn >= new DateTime(2024, 1, 1) && aItem.B3 != null)
                     {
                         sumaB4_5AsiguratiCI -= decMgr.DecimalParseExact(aItem.B3.B3_12);
                     }
@@ -677,7 +677,7 @@ namespace WinSal.Classes.Core.d_112.v1_06
                     decimal brut = decMgr.DecimalParseExact(asigB4.B4_2);
                     // This Math.Round has no midpoint mode, so it uses banker's rounding, unlike
                     // the rounding away from zero used elsewhere.
-                    sumaC1_5 += System.Math.Round(salariulMinim / CommonExecutions.GetEduSalData().NrZileLucratoare * brut);
+                    sumaC1_5 += System.Math.Round(salariulMinim / Globals.GetStatPlata().NrZileLucratoare * brut);
                 }
                 if (aItem.C != null)
                 {
@@ -705,7 +705,7 @@ namespace WinSal.Classes.Core.d_112.v1_06
                         // This check is nested inside the test for types 2, 13 and 14, so it can
                         // never match and venitE1 stays 0.
                         venitE1 += (asigC.C_1 == 15 || asigC.C_1 == 17 || asigC.C_1 == 18) ? decMgr.DecimalParseExact(asigC.C_19) : 0;
-                        bazaE1 += System.Math.Round(outputC5 * 0.0035M * salariuMediu / CommonExecutions.GetEduSalData().NrZileLucratoare);
+                        bazaE1 += System.Math.Round(outputC5 * 0.0035M * salariuMediu / Globals.GetStatPlata().NrZileLucratoare);
                     }
                     sumaC19Somaj += (asigC.C_1 == 17 || asigC.C_1 == 18) ? decMgr.DecimalParseExact(asigC.C_19) : 0;
                 }
@@ -788,17 +788,17 @@ namespace WinSal.Classes.Core.d_112.v1_06
 
             // The CAS base is capped at five average salaries per insured person; example: 3
             // persons at 3000 cap it at 45000.
-            decimal c1_a = 5 * CommonExecutions.GetSysParameters().SalariulMediuPeEconomie * nrAsigurati;
+            decimal c1_a = 5 * Globals.GetParametriCalcul().SalariulMediuPeEconomie * nrAsigurati;
             decimal baza_a = sumaC1_11 + sumaC1_12 - sumaC1_13;
             baza_a = System.Math.Min(c1_a, baza_a) * procentCASNormale;
             baza_a = System.Math.Round(baza_a, MidpointRounding.AwayFromZero);
 
-            decimal c1_ = 5 * CommonExecutions.GetSysParameters().SalariulMediuPeEconomie * nrAsiguratiCondDeosebite;
+            decimal c1_ = 5 * Globals.GetParametriCalcul().SalariulMediuPeEconomie * nrAsiguratiCondDeosebite;
             decimal baza_ = sumaC1_21 + sumaC1_22 - sumaC1_23;
             baza_ = System.Math.Min(c1_, baza_) * procentCASDeosebite;
             baza_ = System.Math.Round(baza_, MidpointRounding.AwayFromZero);
 
-            decimal c2_ = 5 * CommonExecutions.GetSysParameters().SalariulMediuPeEconomie * nrAsiguratiCondSpeciale;
+            decimal c2_ = 5 * Globals.GetParametriCalcul().SalariulMediuPeEconomie * nrAsiguratiCondSpeciale;
             decimal baza_ICBt = sumaC1_31 + sumaC1_32 - sumaC1_33;
             baza_ICBt = System.Math.Min(c2_, baza_ICBt) * procentCASSpeciale;
             baza_ICBt = System.Math.Round(baza_ICBt, MidpointRounding.AwayFromZero);
@@ -891,8 +891,8 @@ namespace WinSal.Classes.Core.d_112.v1_06
                 : System.Math.Round(contributieE1, MidpointRounding.AwayFromZero);
             declUnicaAnexa11.angajator.angajatorE1.E1_ct = decMgr.DecimalToString10(totalAsigurat.E1_ct);
 
-            totalAsigurat.ADatorat24 = System.Math.Round(totalAsigurat.C3_14 * CommonExecutions.GetSysParameters().ProcentSanatate) +
-                                       System.Math.Round(totalAsigurat.E3_14 * CommonExecutions.GetSysParameters().ProcentSanatate);
+            totalAsigurat.ADatorat24 = System.Math.Round(totalAsigurat.C3_14 * Globals.GetParametriCalcul().ProcentSanatate) +
+                                       System.Math.Round(totalAsigurat.E3_14 * Globals.GetParametriCalcul().ProcentSanatate);
             declUnicaAnexa11.angajator.angajatorC1.C1_5 = decMgr.DecimalToString10(sumaC1_5);
             // C1_6 is the death benefit sum exceeding the CAS due plus E1, floored at 0.
             declUnicaAnexa11.angajator.angajatorC1.C1_6 = decMgr.DecimalToString10(System.Math.Max(totalAsigurat.C3_aj_suma - (totalAsigurat.C1_t3 + totalAsigurat.E1_ct), 0));
@@ -1011,7 +1011,7 @@ namespace WinSal.Classes.Core.d_112.v1_06
                     }
                     // Incapacity covering at least the working days of the month turns
                     // unemployment insurance off.
-                    if (totalZileIncapacitate >= CommonExecutions.NrZileLucratoare)
+                    if (totalZileIncapacitate >= Globals.NrZileLucratoare)
                     {
                         asigurat.asigSO = 2;
                     }
@@ -1029,10 +1029,10 @@ namespace WinSal.Classes.Core.d_112.v1_06
         private static AsiguratAType GenereazaItemA(StatPlataDetaliiRow statIns, int noOreZilnice, int zileLucratoarePePerioada)
         {
             // The cap is five average economy salaries, rounded to whole units.
-            decimal linie1oreLucrate = Math.Round(5 * CommonExecutions.GetSysParameters().SalariulMediuPeEconomie, 0, MidpointRounding.AwayFromZero);
+            decimal linie1oreLucrate = Math.Round(5 * Globals.GetParametriCalcul().SalariulMediuPeEconomie, 0, MidpointRounding.AwayFromZero);
             decimal jamBrutCalcul = Math.Round(statIns.VenitBrut.Value + statIns.PermiseDeCalatorieRealizat.Value
                                                - statIns.IndemnizatieFNUASS.Value - statIns.IndemnizatieFdSalarii.Value - statIns.IndemnizatieFAAMBP.Value
-                                               + (0.35M * CommonExecutions.GetSysParameters().SalariulMediuPeEconomie * statIns.TotalZileFNUASS.Value / CommonExecutions.NrZileLucratoare),
+                                               + (0.35M * Globals.GetParametriCalcul().SalariulMediuPeEconomie * statIns.TotalZileFNUASS.Value / Globals.NrZileLucratoare),
                                                0, MidpointRounding.AwayFromZero);
             AsiguratAType asigA = new AsiguratAType();
             asigA.A_1 = System.Convert.ToInt16(statIns.IdNomTipSalariat ?? 0);
@@ -1213,7 +1213,7 @@ namespace WinSal.Classes.Core.d_112.v1_06
             asigB3.B3_5 = "0";
             asigB3.B3_6 = decMgr.DecimalToString10(statIns.TotalZileFNUASS);
             // Example: 4 days × 0.35 × 3000 / 20 = 210.
-            decimal cicop35Procente_RATETOT = Math.Round(statIns.TotalZileFNUASS.Value * 0.35M * CommonExecutions.GetSysParameters().SalariulMediuPeEconomie / CommonExecutions.GetEduSalData().NrZileLucratoare, MidpointRounding.AwayFromZero);
+            decimal cicop35Procente_RATETOT = Math.Round(statIns.TotalZileFNUASS.Value * 0.35M * Globals.GetParametriCalcul().SalariulMediuPeEconomie / Globals.GetStatPlata().NrZileLucratoare, MidpointRounding.AwayFromZero);
             asigB3.B3_7 = decMgr.DecimalToString10(cicop35Procente_RATETOT);
             asigB3.B3_8 = decMgr.DecimalToString10(statIns.ZileFAAMBP + statIns.ZileFdSalFAMBP);
 
@@ -1262,7 +1262,7 @@ namespace WinSal.Classes.Core.d_112.v1_06
                         baza_somaj += b1_10;
                         // This assignment keeps only the last B1 entry's unemployment amount,
                         // while the base accumulates over all of them.
-                        somaj = b1_10 * CommonExecutions.GetSysParameters().ProcentSomaj;
+                        somaj = b1_10 * Globals.GetParametriCalcul().ProcentSomaj;
                         // A positive contribution below 1 is raised to 1 before rounding; the same
                         // rule applies to health and CAS below.
                         if (somaj > 0 && somaj < 1.0m)
@@ -1294,7 +1294,7 @@ namespace WinSal.Classes.Core.d_112.v1_06
             result.B4_4 = decMgr.DecimalToString10(somaj);
 
             result.B4_5 = decMgr.DecimalToString10(cas);
-            sumaBrutaNetSanatate = cas * CommonExecutions.GetSysParameters().ProcentSanatate;
+            sumaBrutaNetSanatate = cas * Globals.GetParametriCalcul().ProcentSanatate;
             if (sumaBrutaNetSanatate > 0 && sumaBrutaNetSanatate < 1.0m)
             {
                 sumaBrutaNetSanatate = 1.0m;
@@ -1303,10 +1303,10 @@ namespace WinSal.Classes.Core.d_112.v1_06
             result.B4_6 = decMgr.DecimalToString10(System.Math.Round(sumaBrutaNetSanatate, MidpointRounding.AwayFromZero));
 
             // The CAS base is capped at five average economy salaries.
-            sumaBrutaNet = System.Math.Min(cas + sumaBrutaNet, CommonExecutions.GetSysParameters().SalariulMediuPeEconomie * 5);
+            sumaBrutaNet = System.Math.Min(cas + sumaBrutaNet, Globals.GetParametriCalcul().SalariulMediuPeEconomie * 5);
             result.B4_7 = decMgr.DecimalToString10(sumaBrutaNet);
 
-            decimal sumaBrutaNetCAS = sumaBrutaNet * CommonExecutions.GetSysParameters().ProcentCAS;
+            decimal sumaBrutaNetCAS = sumaBrutaNet * Globals.GetParametriCalcul().ProcentCAS;
 
             if (sumaBrutaNetCAS < 1.0m && sumaBrutaNetCAS > 0)
             {
@@ -1374,7 +1374,7 @@ namespace WinSal.Classes.Core.d_112.v1_06
                 {
                     // The dependants are read with statPlataId 0 for pay runs of type 1 and with
                     // the pay run id otherwise.
-                    int statPlataId = CommonExecutions.GetEduSalData() != null && CommonExecutions.GetEduSalData().TipStatPlata == 1 ? 0 : CommonExecutions.GetEduSalData().IDStatPlata;
+                    int statPlataId = CommonExecutions.GetEduSalData() != null && Globals.GetStatPlata().TipStatPlata == 1 ? 0 : Globals.GetStatPlata().IDStatPlata;
                     PersoaneIntretinereManager persoaneIntretinereMgr = new PersoaneIntretinereManager();
                     List<PersoaneIntretinereRow> persoaneIntretinereRows = persoaneIntretinereMgr.Search(null, stat.IDPersoana, null, statPlataId);
                     asigurat.coAsigurati = persoaneIntretinereRows.Where(
@@ -1589,7 +1589,7 @@ namespace WinSal.Classes.Core.d_112.v1_06
                     aItem.A_deductibil = mgr.DecimalToString10(System.Math.Min(totalAsigurat.C3_aj_suma, totalAsigurat.C1_t3 + totalAsigurat.E1_ct));
                     break;
                 case Cod1BuletinAngBS:
-                    decimal totalZileSanatate = totalAsigurat.C3_suma + totalAsigurat.E3_suma + System.Math.Round(totalAsigurat.C3_14 * CommonExecutions.GetSysParameters().FondConcediiMedicale, MidpointRounding.AwayFromZero) + System.Math.Round(totalAsigurat.E3_14 * CommonExecutions.GetSysParameters().FondConcediiMedicale, MidpointRounding.AwayFromZero) + totalAsigurat.ADatorat24;
+                    decimal totalZileSanatate = totalAsigurat.C3_suma + totalAsigurat.E3_suma + System.Math.Round(totalAsigurat.C3_14 * Globals.GetParametriCalcul().FondConcediiMedicale, MidpointRounding.AwayFromZero) + System.Math.Round(totalAsigurat.E3_14 * Globals.GetParametriCalcul().FondConcediiMedicale, MidpointRounding.AwayFromZero) + totalAsigurat.ADatorat24;
                     aItem.A_datorat = mgr.DecimalToString10(totalAsigurat.ADatorat06);
                     // The deductible cannot exceed the amount due, so this obligation's payment is
                     // never negative.
@@ -1598,11 +1598,11 @@ namespace WinSal.Classes.Core.d_112.v1_06
                 case Cod1BuletinASP:
                     // Example: C3_13 = 1000, C3_14 = 600 and ProcentSanatate = 0.1 give Round(40)
                     // = 40.
-                    decimal asp = System.Math.Round((totalAsigurat.C3_13 - totalAsigurat.C3_14) * CommonExecutions.GetSysParameters().ProcentSanatate, MidpointRounding.AwayFromZero);
+                    decimal asp = System.Math.Round((totalAsigurat.C3_13 - totalAsigurat.C3_14) * Globals.GetParametriCalcul().ProcentSanatate, MidpointRounding.AwayFromZero);
                     aItem.A_datorat = mgr.DecimalToString10(asp);
                     break;
                 case Cod1BuletinDASP:
-                    decimal dasp = System.Math.Round((totalAsigurat.ADatorat13 + totalAsigurat.C3_13 - totalAsigurat.C3_14) * CommonExecutions.GetSysParameters().FondSanatate, MidpointRounding.AwayFromZero);
+                    decimal dasp = System.Math.Round((totalAsigurat.ADatorat13 + totalAsigurat.C3_13 - totalAsigurat.C3_14) * Globals.GetParametriCalcul().FondSanatate, MidpointRounding.AwayFromZero);
                     aItem.A_datorat = mgr.DecimalToString10(dasp);
                     break;
                 case Cod1BuletinECON:
@@ -1745,7 +1745,7 @@ namespace WinSal.Classes.Core.d_112.v1_06
             dUnica.d_rec = (short)(row.TipStatPlata == 2 ? 1 : 0);
             // The correction type is only written for corrections whose current month is after 30
             // June 2012.
-            if (dUnica.d_rec == 1 && CommonExecutions.GetLunaCurenta().LunaAn > new DateTime(2012, 6, 30))
+            if (dUnica.d_rec == 1 && Globals.GetStatPersonal().LunaAn > new DateTime(2012, 6, 30))
             {
                 dUnica.tip_rec = 1;
                 dUnica.tip_recSpecified = true;
@@ -1800,14 +1800,14 @@ namespace WinSal.Classes.Core.d_112.v1_06
             // The certificate window is the whole calendar month of the pay run period: the first
             // day of LunaAn to the day before the first of the next month, for example 1 to 31 for
             // a 31-day month.
-            DateTime inceputLuna = CommonExecutions.GetEduSalData().LunaAn;
+            DateTime inceputLuna = Globals.GetStatPlata().LunaAn;
             DateTime sfarsitLuna = inceputLuna.AddMonths(1).AddDays(-1);
             List<Compute.Row.StatPlata.CertificateMedicaleRow> cms = new CertificateMedicaleManager().Search2(null, statPlataId, null, inceputLuna, sfarsitLuna, null);
 
             // The order matters: the employee sections must exist before the totals are built from
             // them, and FillAnexa11FromAnexa12 reads the employer sections that PopulaTotaluri
             // creates.
-            CompleteazaDateleAsigurat(dUnicaEdusal, listaSalariatiRows, cms, CommonExecutions.NrZileLucratoare);
+            CompleteazaDateleAsigurat(dUnicaEdusal, listaSalariatiRows, cms, Globals.NrZileLucratoare);
             PopulaTotaluri(dUnicaEdusal.dUnica, statPlataId, listaSalariatiRows, cms);
             DataMapper.TotaluriAsigurat_1_06 totalAsigurat;
             FillAnexa11FromAnexa12(dUnicaEdusal, out totalAsigurat);

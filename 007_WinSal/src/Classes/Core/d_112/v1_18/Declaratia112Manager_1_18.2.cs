@@ -280,7 +280,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
             // The current risk rate is stored as a percentage and converted to a fraction here,
             // for example 0.5 becomes 0.005. It is read from the current user settings, not from
             // the payroll month.
-            decimal tarifDeRisc = UserInfoDAO.GetInstance().GetTarifDeRiscCurent().TarifDeRisc.Value / 100m;
+            decimal tarifDeRisc = Globals.GetSetariScoala().TarifDeRisc.Value / 100m;
             decimal salariulMediuPeEconomie = statPlataMasterRow.SalariulMediuPeEconomie;
             decimal procentCASConditiiNormale = statPlataMasterRow.ProcentCASConditiiNormale;
             decimal fondConcediiMedicale = statPlataMasterRow.FondConcediiMedicale;

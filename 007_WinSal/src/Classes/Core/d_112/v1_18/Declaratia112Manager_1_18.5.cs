@@ -25,11 +25,11 @@ namespace WinSal.Classes.Core.d_112.v1_18
             var c = b.VenitBrut.Value + b.OUG48SumaD112 + b.PermiseDeCalatorieRealizat.Value - b.IndemnizatieFNUASS.Value -
                     b.IndemnizatieFdSalarii.Value - b.IndemnizatieFAAMBP.Value;
             // 35% of the average economy-wide salary. Example: an average of 4000 gives d = 1400.
-            var d = (35M / 100M) * SalariiContext.MonStatP().SalariulMediuPeEconomie;
+            var d = (35M / 100M) * Globals.GetParametriCalcul().SalariulMediuPeEconomie;
             // Base for the medical-leave days: c plus d pro-rated by FNUASS days over working
             // days, rounded to whole units with halves away from zero. Example: c=3000, d=1400, 5
             // of 20 days gives 3000 + 350 = 3350. Throws if NrZileLucratoare is zero.
-            var baza = Math.Round(c + d * b.TotalZileFNUASS.Value / SalariiContext.NrZileLucratoare, 0,
+            var baza = Math.Round(c + d * b.TotalZileFNUASS.Value / Globals.NrZileLucratoare, 0,
                 MidpointRounding.AwayFromZero);
             var asig = new AsiguratAType
             {
@@ -118,7 +118,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
                 asig.A_9 = _decimalManager.DecimalToString10((b.Somaj > 0)? ((b.VenitBrut.Value + b.OUG48SumaD112 + b.PermiseDeCalatorieRealizat) - b.IndemnizatieFNUASS.Value - b.IndemnizatieFAAMBP.Value): decimal.Zero);
                 // Convert.ToInt32 re-parses the formatted base, so A_9 must be an integer string.
                 // The amount is never below 1 when Somaj is positive.
-                var A10Value = Math.Round(Convert.ToInt32(asig.A_9) * SalariiContext.MonStatP().ProcentSomaj, 0,
+                var A10Value = Math.Round(Convert.ToInt32(asig.A_9) * Globals.GetParametriCalcul().ProcentSomaj, 0,
                     MidpointRounding.AwayFromZero);
                 asig.A_10 = Math.Max(1, A10Value).ToString();
             }
@@ -132,13 +132,13 @@ namespace WinSal.Classes.Core.d_112.v1_18
             // A_9, but is filled even when Somaj is zero.
             asig.A_11 = _decimalManager.DecimalToString10((b.VenitBrut + b.OUG48SumaD112) + b.PermiseDeCalatorieRealizat  - b.IndemnizatieFNUASS - b.IndemnizatieFAAMBP);
 
-            var A12Value = Math.Round(Convert.ToInt32(asig.A_11) * SalariiContext.MonStatP().ProcentSanatate, 0,
+            var A12Value = Math.Round(Convert.ToInt32(asig.A_11) * Globals.GetParametriCalcul().ProcentSanatate, 0,
                 MidpointRounding.AwayFromZero);
             asig.A_12 = A12Value.ToString();
             // Employee type 103 reports no FNUASS base.
             asig.A_13 = asig.A_1 == "103" ? "0" : baza.ToString();
             var A14Value =
-                Math.Round(Convert.ToInt32(asig.A_11) * SalariiContext.MonStatP().ProcentCAS, 0, MidpointRounding.AwayFromZero);
+                Math.Round(Convert.ToInt32(asig.A_11) * Globals.GetParametriCalcul().ProcentCAS, 0, MidpointRounding.AwayFromZero);
             asig.A_14 = A14Value.ToString();
             asig.A_20 = _decimalManager.DecimalToString10((b.VenitBrut.Value + b.OUG48SumaD112 + b.PermiseDeCalatorieRealizat) - b.IndemnizatieFdSalarii.Value - b.IndemnizatieFNUASS.Value - b.IndemnizatieFAAMBP.Value);
             return asig;

@@ -25,14 +25,14 @@ namespace WinSal.Classes.Core.d_112.v1_18
 
         private static void FillDeclaratie(int idStatPlata, Declaratie112Edusal_1_18 declaratie)
         {
-            List<StatPlataDetaliiRow> detalii = new StatPlataDetaliiManager().SearchForD112(Sesiune.GetStatPersonalCurent().IdStatPersonal, idStatPlata, null, null, null, null, true);
+            List<StatPlataDetaliiRow> detalii = new StatPlataDetaliiManager().SearchForD112(Globals.GetStatPersonal().IdStatPersonal, idStatPlata, null, null, null, null, true);
             List<AlteDrepturiRow> alteDrepturi = new AlteDrepturiManager().Search(idStatPlata, null);
             List<StatPlataDetaliiSursaFinantareRow> valoriRealizate = new ValoriRealizateManager().SearchWithIncadrareaPrincipala(idStatPlata, null);
             // One insured entry is allocated per payroll detail row, so the annexes are filled
             // against detalii in the same order and count.
             declaratie.dUnica.asigurat = new AsiguratType[detalii.Count];
 
-            DateTime inceputLuna = Sesiune.GetStatPlataCurent().LunaAn;
+            DateTime inceputLuna = Globals.GetStatPlata().LunaAn;
             // Last day of the period: the first of the month plus one month minus one day, e.g. 1
             // Feb 2024 gives 29 Feb 2024.
             DateTime sfarsitLuna = inceputLuna.AddMonths(1).AddDays(-1d);
@@ -40,7 +40,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
 
             // Insured persons must be filled before medical certificates and totals, because the
             // later steps read the entries created here.
-            FillAsigurati(declaratie, detalii, alteDrepturi, valoriRealizate, certificate, Sesiune.NrZileLucratoare);
+            FillAsigurati(declaratie, detalii, alteDrepturi, valoriRealizate, certificate, Globals.NrZileLucratoare);
             FillCertificateMedicale(declaratie.dUnica, idStatPlata, detalii, certificate);
 
             TotaluriAsigurat_1_18 totaluri;

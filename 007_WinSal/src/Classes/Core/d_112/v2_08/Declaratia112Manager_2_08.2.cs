@@ -185,7 +185,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
         private static void JLwYWXH7O0o(declaratieUnica_2_08 dUnica)
         {
             List<AjutorDecesRow>ajutoare = new AjutorDecesManager().
-                Search(Db.Get().PVxQpcTlHqZ().IDStatPlata);
+                Search(Globals.GetStatPlata().IDStatPlata);
             // When there are no death-aid rows, C3_aj_nr and C3_aj_suma keep whatever they already
             // held.
             if (ajutoare.Count > 0)
@@ -213,14 +213,14 @@ namespace WinSal.Classes.Core.d_112.v2_08
             declaratieUnica_2_08 dUnica = dUnicaEdusal.dUnica;
             totalAsigurat = new TotaluriAsigurat_2_08();
 
-            decimal procentSomaj = Db.Get().n9BQpI6STQY().ProcentSomaj;
-            decimal tarifRisc = Db.Get().eIlQpZly3hI().TarifDeRisc.Value / 100;
-            decimal salariulMediu = Db.Get().n9BQpI6STQY().SalariulMediuPeEconomie;
-            decimal procentCasNormale = Db.Get().n9BQpI6STQY().ProcentCASConditiiNormale;
-            decimal fondConcediiMedicale = Db.Get().n9BQpI6STQY().FondConcediiMedicale;
-            decimal procentCasDeosebite = Db.Get().n9BQpI6STQY().ProcentCASConditiiDeosebite;
-            decimal procentCasSpeciale = Db.Get().n9BQpI6STQY().ProcentCASConditiiSpeciale;
-            decimal salariulMinim = Db.Get().n9BQpI6STQY().SalariulMinimPeEconomie;
+            decimal procentSomaj = Globals.GetParametriCalcul().ProcentSomaj;
+            decimal tarifRisc = Globals.GetSetariScoala().TarifDeRisc.Value / 100;
+            decimal salariulMediu = Globals.GetParametriCalcul().SalariulMediuPeEconomie;
+            decimal procentCasNormale = Globals.GetParametriCalcul().ProcentCASConditiiNormale;
+            decimal fondConcediiMedicale = Globals.GetParametriCalcul().FondConcediiMedicale;
+            decimal procentCasDeosebite = Globals.GetParametriCalcul().ProcentCASConditiiDeosebite;
+            decimal procentCasSpeciale = Globals.GetParametriCalcul().ProcentCASConditiiSpeciale;
+            decimal salariulMinim = Globals.GetParametriCalcul().SalariulMinimPeEconomie;
 
             CompIntManager intManager = new CompIntManager(Db.Get().nMIQ9xtEmKV());
 
@@ -323,8 +323,8 @@ namespace WinSal.Classes.Core.d_112.v2_08
             // Math.Round without a mode uses banker's rounding, unlike the AwayFromZero rounding
             // used elsewhere here. A product of 12.5 therefore gives 12, not 13. Each section is
             // rounded before the two are added.
-            totalAsigurat.ADatorat24 = Math.Round(totalAsigurat.C3_14 * Db.Get().n9BQpI6STQY().ProcentSanatate)
-                                       + Math.Round(totalAsigurat.E3_14 * Db.Get().n9BQpI6STQY().ProcentSanatate);
+            totalAsigurat.ADatorat24 = Math.Round(totalAsigurat.C3_14 * Globals.GetParametriCalcul().ProcentSanatate)
+                                       + Math.Round(totalAsigurat.E3_14 * Globals.GetParametriCalcul().ProcentSanatate);
 
             dUnica.angajator.angajatorC1.C1_5 = _DecimalManager.DecimalToString10(valoareC1_5);
             // C1_6 is the death-aid total not covered by C1_t3 and E1_ct, floored at zero.

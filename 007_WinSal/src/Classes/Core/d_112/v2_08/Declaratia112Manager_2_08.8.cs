@@ -24,20 +24,20 @@ namespace WinSal.Classes.Core.d_112.v2_08
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void FillAnnexB2(int zile, Declaratie112Edusal_2_08 declaratie)
         {
-            List<StatPlataDetaliiRow> rows = new StatPlataDetaliiManager().SearchForD112(LoginInfoStore.GetCurrent().IdStatPersonal, zile, null, null, null, null, true);
+            List<StatPlataDetaliiRow> rows = new StatPlataDetaliiManager().SearchForD112(Globals.GetStatPersonal().IdStatPersonal, zile, null, null, null, null, true);
             List<AlteDrepturiRow> alteDrepturi = new AlteDrepturiManager().Search(zile, null);
             List<StatPlataDetaliiSursaFinantareRow> valoriRealizateRows = new ValoriRealizateManager().SearchWithIncadrareaPrincipala(zile, null);
 
             // One insured-person slot per payroll detail row.
             declaratie.dUnica.asigurat = new AsiguratType[rows.Count];
 
-            DateTime periodStart = LoginInfoStore.GetCurrent().LunaAn;
-            var f = LoginInfoStore.GetCurrent().LunaAn.AddMonths(1);
+            DateTime periodStart = Globals.GetStatPersonal().LunaAn;
+            var f = Globals.GetStatPersonal().LunaAn.AddMonths(1);
             // The period covers the whole month: from the first day of LunaAn to the day before
             // the next month starts, for example 1 to 31 for a 31-day month.
             var periodEnd = new DatePeriod(periodStart, f.AddDays(-1));
 
-            var domeniuStart = LoginInfoStore.GetCurrent().LunaAn;
+            var domeniuStart = Globals.GetStatPersonal().LunaAn;
             var z = domeniuStart.AddMonths(1);
             var domeniuFinal = z.AddDays(-1);
             // Sick-leave certificates are searched over the same whole-month range.
@@ -45,7 +45,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
 
             // Order matters: the insured rows are filled first, then sick leave is merged into
             // them, then the annex totals are added up and finally used for annex 1.
-            FillAnexaB2WithRows(declaratie, rows, alteDrepturi, valoriRealizateRows, cm, LoginInfoStore.NrZileLucratoare);
+            FillAnexaB2WithRows(declaratie, rows, alteDrepturi, valoriRealizateRows, cm, Globals.NrZileLucratoare);
             FillAnexaBWithCM(declaratie.dUnica, zile, rows, cm);
             FillAnexa11FromAnexa12(declaratie, out TotaluriAsigurat_2_08 asigurat_2_08);
             FillAnexa1(declaratie, asigurat_2_08);
@@ -86,8 +86,8 @@ namespace WinSal.Classes.Core.d_112.v2_08
                     // ADatorat24. For example, a 1234.5 base at a rate of 0.01 gives 12.345, which
                     // rounds to 12.
                     decimal ADeductibil = data.C3_suma + data.E3_suma
-                                          + Math.Round(data.C3_14 * LoginInfoStore.GetCurrent().FondConcediiMedicale, MidpointRounding.AwayFromZero)
-                                          + Math.Round(data.E3_14 * LoginInfoStore.GetCurrent().FondConcediiMedicale, MidpointRounding.AwayFromZero)
+                                          + Math.Round(data.C3_14 * Globals.GetParametriCalcul().FondConcediiMedicale, MidpointRounding.AwayFromZero)
+                                          + Math.Round(data.E3_14 * Globals.GetParametriCalcul().FondConcediiMedicale, MidpointRounding.AwayFromZero)
                                           + data.ADatorat24;
                     angajatorAType.A_datorat = decimalManager.DecimalToString10(data.ADatorat06);
                     // The deductible is capped at the amount owed, so the amount to pay for this
@@ -100,13 +100,13 @@ namespace WinSal.Classes.Core.d_112.v2_08
                 case "22801":
                     // Only the part of C3_13 above C3_14 is charged here, rounded half away from
                     // zero at the health percentage.
-                    decimal valoareCalculConcediiStatCM = Math.Round((data.C3_13 - data.C3_14) * LoginInfoStore.GetCurrent().ProcentSanatate, MidpointRounding.AwayFromZero);
+                    decimal valoareCalculConcediiStatCM = Math.Round((data.C3_13 - data.C3_14) * Globals.GetParametriCalcul().ProcentSanatate, MidpointRounding.AwayFromZero);
                     angajatorAType.A_datorat = decimalManager.DecimalToString10(valoareCalculConcediiStatCM);
                     break;
                 case "22801A":
                     // Same base as 22801 plus ADatorat13, taken at the health fund rate instead of
                     // the health percentage.
-                    decimal fondSanatateBrut = Math.Round((data.ADatorat13 + data.C3_13 - data.C3_14) * LoginInfoStore.GetCurrent().FondSanatate, MidpointRounding.AwayFromZero);
+                    decimal fondSanatateBrut = Math.Round((data.ADatorat13 + data.C3_13 - data.C3_14) * Globals.GetParametriCalcul().FondSanatate, MidpointRounding.AwayFromZero);
                     angajatorAType.A_datorat = decimalManager.DecimalToString10(fondSanatateBrut);
                     break;
                 case "30501":

@@ -45,7 +45,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
                 // coRon prorates the national minimum wage by A_8 over the month's working days
                 // and rounds to a whole unit. Example: 4000 × 10 / 20 gives 2000. It throws if
                 // NrZileLucratoare is 0.
-                decimal coRon = Math.Round(EdupayConfiguration.GetUICompanyInfo().SalariulMinimPeEconomie * nH / EdupayConfiguration.GetUITimesheet().NrZileLucratoare);
+                decimal coRon = Math.Round(Globals.GetParametriCalcul().SalariulMinimPeEconomie * nH / Globals.NrZileLucratoare);
                 AsiguratAType A = item.A;
                 nrao += _decimalManager.DecimalParseExact(A.A_14) > 0 ? 1 : 0;
                 new_baza += _decimalManager.DecimalParseExact(A.A_13);
@@ -208,7 +208,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
                 decimal nB4_2 = _decimalManager.DecimalParseExact(B4.B4_2);
                 // new_rmmb gains rmmb per working day times the B4_2 days. Example: 4000 / 20 × 5
                 // gives 1000. It throws if NrZileLucratoare is 0.
-                new_rmmb += Math.Round(rmmb / EdupayConfiguration.GetUITimesheet().NrZileLucratoare * nB4_2);
+                new_rmmb += Math.Round(rmmb / Globals.NrZileLucratoare * nB4_2);
             }
         }
 
@@ -246,7 +246,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
                     sumaC_19 += (C.C_1 == Int_asigTypeCSType.Item15 || C.C_1 == Int_asigTypeCSType.Item17) ? _decimalManager.DecimalParseExact(C.C_19) : 0;
                     // bazaC_5 prorates rmmb × factor by C_5 days over the working days. Example:
                     // 10 × 4000 × 1 / 20 gives 2000.
-                    bazaC_5 += Math.Round(nC_5 * rmmb * factor / EdupayConfiguration.GetUITimesheet().NrZileLucratoare);
+                    bazaC_5 += Math.Round(nC_5 * rmmb * factor / Globals.NrZileLucratoare);
                 }
                 sumaC15 += C.C_1 == Int_asigTypeCSType.Item15 ? _decimalManager.DecimalParseExact(C.C_19) : 0;
                 sumaC17 += C.C_1 == Int_asigTypeCSType.Item17 ? _decimalManager.DecimalParseExact(C.C_19) : 0;
@@ -326,8 +326,8 @@ namespace WinSal.Classes.Core.d_112.v2_10
             // which would make later divisions by it throw.
             pTbQrAuwBCR = 0;
             _decimalManager = new Compute.DecimalManager(EdupayConfiguration.GetUIBankerRounding());
-            int an = EdupayConfiguration.GetUIWorkingMonth().LunaAn.Year;
-            int luna = EdupayConfiguration.GetUIWorkingMonth().LunaAn.Month;
+            int an = Globals.GetStatPersonal().LunaAn.Year;
+            int luna = Globals.GetStatPersonal().LunaAn.Month;
             List<Compute.NomCalendarZileLibereRow> zileLibere = new NomCalendarZileLibereManager().Search(an, luna);
             List<int> zileLucratoare = ZileLucrateManager.GetZileLucratoare(an, luna, null, null, zileLibere);
             if (zileLucratoare != null && zileLucratoare.Count > 0)

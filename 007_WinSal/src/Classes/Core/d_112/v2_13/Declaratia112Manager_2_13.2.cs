@@ -130,7 +130,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         static void FillAjutorDeces(declaratieUnica_2_13 dUnica) {
             List<WinSal.Classes.DataMapper.Taxe.AjutorDecesRow> ajutorDecesList = new WinSal.Classes.Core.Taxe.AjutorDecesManager().Search(
-                WorkContext.GetStatPlata().IDStatPlata, null, null);
+                Globals.GetStatPlata().IDStatPlata, null, null);
 
             if (ajutorDecesList.Count > 0)
             {
@@ -154,15 +154,15 @@ namespace WinSal.Classes.Core.d_112.v2_13
         {
             var dUnica = dUnicaEdusal.dUnica;
             totalAsigurat = new TotaluriAsigurat_2_13();
-            decimal ProcentSomaj = WorkContext.GetConstante().ProcentSomaj;
+            decimal ProcentSomaj = Globals.GetParametriCalcul().ProcentSomaj;
             // The unit's risk tariff is stored as a percent. Example: 0.5 becomes 0.005.
-            decimal Asc = WorkContext.GetUnitate().TarifDeRisc.Value / 100m;
-            decimal salariulMediu = WorkContext.GetConstante().SalariulMediuPeEconomie;
-            decimal ProcentCASConditiiNormale = WorkContext.GetConstante().ProcentCASConditiiNormale;
-            decimal FondConcediiMedicale = WorkContext.GetConstante().FondConcediiMedicale;
-            decimal ProcentCASConditiiDeosebite = WorkContext.GetConstante().ProcentCASConditiiDeosebite;
-            decimal ProcentCASConditiiSpeciale = WorkContext.GetConstante().ProcentCASConditiiSpeciale;
-            decimal SalariulMinim = WorkContext.GetConstante().SalariulMinimPeEconomie;
+            decimal Asc = Globals.GetSetariScoala().TarifDeRisc.Value / 100m;
+            decimal salariulMediu = Globals.GetParametriCalcul().SalariulMediuPeEconomie;
+            decimal ProcentCASConditiiNormale = Globals.GetParametriCalcul().ProcentCASConditiiNormale;
+            decimal FondConcediiMedicale = Globals.GetParametriCalcul().FondConcediiMedicale;
+            decimal ProcentCASConditiiDeosebite = Globals.GetParametriCalcul().ProcentCASConditiiDeosebite;
+            decimal ProcentCASConditiiSpeciale = Globals.GetParametriCalcul().ProcentCASConditiiSpeciale;
+            decimal SalariulMinim = Globals.GetParametriCalcul().SalariulMinimPeEconomie;
             Compute.IntManager intManager = new Compute.IntManager(WorkContext.GetFormatProvider());
             decimal brutPart1 = 0m;
             decimal brutPart2 = 0m;
@@ -257,7 +257,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
             FillAnexaDetalii(dUnica, FondConcediiMedicale, SalariulMinim, detaliu1, detaliu2, detaliu3, detaliu4, detaliu5, detaliu6, detaliu7, detaliu8, detaliu9, detaliu10, detaliu11, detaliu12, detaliu13, detaliu14, detaliu15, detaliu16, brutSalarii);
             // The work insurance contribution is the summed base times the constant rate, rounded
             // to whole units half away from zero.
-            decimal contributieCam = System.Math.Round(bazaCam * WorkContext.GetConstante().ProcentContributieAsiguratorieMunca, MidpointRounding.AwayFromZero);
+            decimal contributieCam = System.Math.Round(bazaCam * Globals.GetParametriCalcul().ProcentContributieAsiguratorieMunca, MidpointRounding.AwayFromZero);
             FillContributieCam(dUnica, bazaCam, contributieCam);
             // The value is zero unless datCAM equals this exact string. Otherwise the T1 bases
             // plus the previous ADatorat06, minus the T bases, times the risk tariff, rounded half
@@ -268,7 +268,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
             FillTotaluriRest(totalAsigurat, dUnica, salariulMediu, ProcentCASConditiiNormale, sumaRest3, sumaRest5, sumaRest6, sumaRest8);
             // Each health share is rounded separately, with Math.Round's default midpoint-to-even
             // rule.
-            totalAsigurat.ADatorat24 = System.Math.Round(totalAsigurat.C3_14 * WorkContext.GetConstante().ProcentSanatate) + System.Math.Round(totalAsigurat.E3_14 * WorkContext.GetConstante().ProcentSanatate);
+            totalAsigurat.ADatorat24 = System.Math.Round(totalAsigurat.C3_14 * Globals.GetParametriCalcul().ProcentSanatate) + System.Math.Round(totalAsigurat.E3_14 * Globals.GetParametriCalcul().ProcentSanatate);
             dUnica.angajator.angajatorC1.C1_5 = decimalManager.DecimalToString10(new decimal?(bazaC1_5));
             // Sums the leave amounts and leave-fund shares of the C3 and E3 sections, plus
             // ADatorat24. Each fund share is rounded before it is added.
@@ -344,7 +344,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
                 totalA13 += sumaA13;
                 // Minimum wage prorated by days in A_8 over the month's working days and rounded
                 // to whole units. Example: minimum 2000, 11 of 22 days gives 1000.
-                decimal minimProportional = System.Math.Round(WorkContext.GetConstante().SalariulMinimPeEconomie * zileA8 / (decimal)WorkContext.GetStatPlata().NrZileLucratoare);
+                decimal minimProportional = System.Math.Round(Globals.GetParametriCalcul().SalariulMinimPeEconomie * zileA8 / (decimal)Globals.GetStatPlata().NrZileLucratoare);
                 // An insured person counts as having a single contract only when present in the
                 // map with a value of at most 1. Missing from the map or above 1 means no minimum
                 // top-up.
@@ -373,7 +373,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
             dUnica.angajator.angajatorC1.C1_T1 = decimalManager.DecimalToString10(new decimal?(totalC1_T1));
             dUnica.angajator.angajatorC1.C1_T2 = decimalManager.DecimalToString10(new decimal?(bazaC1_12 + bazaC1_22 + bazaC1_32));
             dUnica.angajator.angajatorC1.C1_T = decimalManager.DecimalToString10(new decimal?(totalC1_T));
-            decimal plafonNormale = 5M * WorkContext.GetConstante().SalariulMediuPeEconomie * (decimal)nrAsigurati;
+            decimal plafonNormale = 5M * Globals.GetParametriCalcul().SalariulMediuPeEconomie * (decimal)nrAsigurati;
             // The normal-conditions base swaps each person's declared A_13 for its adjusted value.
             // Removing totalA13 and adding totalA13Ajustat changes only the raised amounts.
             decimal casNormale = bazaC1_11 + bazaC1_12 - bazaC1_13 - totalA13 + totalA13Ajustat;
@@ -383,11 +383,11 @@ namespace WinSal.Classes.Core.d_112.v2_13
             // Each category is rounded on its own with midpoint away from zero, so the total
             // equals the sum of the rounded parts.
             casNormale = System.Math.Round(casNormale, MidpointRounding.AwayFromZero);
-            decimal plafonDeosebite = 5M * WorkContext.GetConstante().SalariulMediuPeEconomie * (decimal)nrAsiguratiDeosebite;
+            decimal plafonDeosebite = 5M * Globals.GetParametriCalcul().SalariulMediuPeEconomie * (decimal)nrAsiguratiDeosebite;
             decimal casDeosebite = bazaC1_21 + bazaC1_22 - bazaC1_23;
             casDeosebite = System.Math.Min(plafonDeosebite, casDeosebite) * procentCasDeosebite;
             casDeosebite = System.Math.Round(casDeosebite, MidpointRounding.AwayFromZero);
-            decimal plafonSpeciale = 5M * WorkContext.GetConstante().SalariulMediuPeEconomie * (decimal)nrAsiguratiSpeciale;
+            decimal plafonSpeciale = 5M * Globals.GetParametriCalcul().SalariulMediuPeEconomie * (decimal)nrAsiguratiSpeciale;
             decimal casSpeciale = bazaC1_31 + bazaC1_32 - bazaC1_33;
             casSpeciale = System.Math.Min(plafonSpeciale, casSpeciale) * procentCasSpeciale;
             casSpeciale = System.Math.Round(casSpeciale, MidpointRounding.AwayFromZero);

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using zANS2WqReQHdO3DjOUW = global::ig7J1NXzprqGfF50Iw2lS4ppLsBYt;
 using EnU2sXGfHEGr2kZWjnZ = global::H2SJ43jvZF78Ey0bQ7RHcqdcRVXImMjuTYSQEgflFRvIkWnVg1Y88IEyCyvKJ3TQ7EN3A7;
 using WinSal.Classes.Core.d_112.v2_14.DataMapper;
 using WinSal.Classes.Core.d_112.v1_9;
@@ -102,7 +101,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
 
     static Declaratia112Manager_2_14()
     {
-      zANS2WqReQHdO3DjOUW.bU4X21qSkRrmnjLmN9Y.cNi1GqWzY3RSB();
+      WinSal.Classes.Core.SystemParameters.AssemblyDynamic.Load();
       hLGYSUYA6oA = new string[] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(153600), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432724), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198792), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361080), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361088) };
       th9YSAIt69k = new string[] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432730), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198736) };
       nE2YS8KcFBB = new string[] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432736) };

@@ -325,7 +325,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
                 listAD,
                 listSursaFinantare,
                 listCM,
-                EnvironmentSettings.NrZileLucratoare);
+                Globals.NrZileLucratoare);
 
             PopulateAngajatiiFromModelEdusalAnexa2(Declaratie112Edusal.dUnica, statPlataId, listCPS, listCM);
 

@@ -11,7 +11,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public oFLZw37UWFPF5dT5Pi3()
 			{
-				zANS2WqReQHdO3DjOUW.bU4X21qSkRrmnjLmN9Y.cNi1GqWzY3RSB();
+				WinSal.Classes.Core.SystemParameters.AssemblyDynamic.Load();
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]
@@ -35,7 +35,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public PersoanaGuidFilter()
 			{
-				zANS2WqReQHdO3DjOUW.bU4X21qSkRrmnjLmN9Y.cNi1GqWzY3RSB();
+				WinSal.Classes.Core.SystemParameters.AssemblyDynamic.Load();
 			}
 
 			[MethodImpl(MethodImplOptions.NoInlining)]

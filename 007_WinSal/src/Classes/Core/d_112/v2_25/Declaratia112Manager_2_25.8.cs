@@ -219,7 +219,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
             dUnica.d_rec = (stat_plata.TipStatPlata == (int)StatePlataRow.eTipStatPlata.AVANS) ? StatePlata.D112.DeclaraieType.PublicId : "0";
 
             //obligatiilor care se depun lunar, incepand de la perioada fiscala I 2012, li se completeaza obligatoriu tipul fiscal 
-            if (dUnica.d_rec == StatePlata.D112.DeclaraieType.PublicId && GlobalContext.GetCurrentPeriod().LunaAn > new DateTime(2012, 6, 30))
+            if (dUnica.d_rec == StatePlata.D112.DeclaraieType.PublicId && Globals.GetStatPersonal().LunaAn > new DateTime(2012, 6, 30))
                 dUnica.tip_rec = StatePlata.D112.DeclaraieType.PublicId;
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -264,7 +264,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
 
             List<StatPlataDetaliiRow> detaliiStatPlata =
                 statPlataDetaliiManager.SearchForD112(
-                    GlobalContext.GetCurrentPeriod().IdStatPersonal,
+                    Globals.GetStatPersonal().IdStatPersonal,
                     statPlataId,
                     default(int?),
                     null/*arrayTypeFilter*/,
@@ -291,7 +291,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
                 statPlataId, null/*IDAngajat*/, from /*DateFrom*/, to /*DateTo*/, null);
 
             //fill anexa 1.1
-            FillAnexa11(dUnicaEdusal, detaliiStatPlata, alteDrepturiList, detaliiSursaFinantare, cMedRow, GlobalContext.NrZileLucratoare);
+            FillAnexa11(dUnicaEdusal, detaliiStatPlata, alteDrepturiList, detaliiSursaFinantare, cMedRow, Globals.NrZileLucratoare);
             // Annex 1.1 must be filled before annex 1.2, and both before the totals are derived
             // from them. The employer section is built last from those totals.
             FillAnexa12(dUnicaEdusal.dUnica, statPlataId, detaliiStatPlata, cMedRow);
@@ -337,8 +337,8 @@ namespace WinSal.Classes.Core.d_112.v2_25
                 case "1150":
                     angAObj.A_datorat = dec.DecimalToString10((totalAsigurat.C3_suma +
                     totalAsigurat.E3_suma +
-                    Math.Round(totalAsigurat.C3_14 * GlobalContext.GetParametriiGenericiCurenti().FondConcediiMedicale, MidpointRounding.AwayFromZero) +
-                    Math.Round(totalAsigurat.E3_14 * GlobalContext.GetParametriiGenericiCurenti().FondConcediiMedicale, MidpointRounding.AwayFromZero) +
+                    Math.Round(totalAsigurat.C3_14 * Globals.GetParametriCalcul().FondConcediiMedicale, MidpointRounding.AwayFromZero) +
+                    Math.Round(totalAsigurat.E3_14 * Globals.GetParametriCalcul().FondConcediiMedicale, MidpointRounding.AwayFromZero) +
                     totalAsigurat.ADatorat24));
                     // Code 1150 is always reported as zero: the sum computed just above is
                     // overwritten, so changing that formula alone has no effect on the output.
@@ -355,7 +355,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
                 case "1151":
                     // Percentages are applied to whole sums and rounded half away from zero, so
                     // 12.5 becomes 13, not the banker's-rounding 12.
-                    var fsTmp = Math.Round((totalAsigurat.ADatorat13 + totalAsigurat.C3_13 - totalAsigurat.C3_14) * GlobalContext.GetParametriiGenericiCurenti().FondSanatate, MidpointRounding.AwayFromZero);
+                    var fsTmp = Math.Round((totalAsigurat.ADatorat13 + totalAsigurat.C3_13 - totalAsigurat.C3_14) * Globals.GetParametriCalcul().FondSanatate, MidpointRounding.AwayFromZero);
                     angAObj.A_datorat = dec.DecimalToString10(fsTmp);
                     angAObj.A_scutit = "0";
                     break;
@@ -378,7 +378,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
                     break;
 
                 case "1070":
-                    string val = dec.DecimalToString10(Math.Round(totalAsigurat.C4_baza * GlobalContext.GetParametriiGenericiCurenti().ProcentContributieAsiguratorieMunca, MidpointRounding.AwayFromZero));
+                    string val = dec.DecimalToString10(Math.Round(totalAsigurat.C4_baza * Globals.GetParametriCalcul().ProcentContributieAsiguratorieMunca, MidpointRounding.AwayFromZero));
                     angAObj.A_datorat = val;
                     angAObj.A_scutit = "0";
                     break;

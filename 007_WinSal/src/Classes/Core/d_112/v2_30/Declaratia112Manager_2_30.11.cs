@@ -41,7 +41,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
       d112.d_rec = statePlataRow.TipStatPlata == 2 ? dUnica.version.Item17.Item18 : dUnica.version.Item17.Item19;
       // The correction type is filled in only for corrections whose current period is after 30
       // June 2012; older periods return without it.
-      if (!(d112.d_rec == dUnica.version.Item17.Item18) || CurrentState.LunaAn <= new DateTime(2012, 6, 30))
+      if (!(d112.d_rec == dUnica.version.Item17.Item18) || Globals.GetStatPersonal().LunaAn <= new DateTime(2012, 6, 30))
         return;
       d112.tip_rec = dUnica.version.Item17.Item18;
     }
@@ -81,12 +81,12 @@ namespace WinSal.Classes.Core.d_112.v2_30
     {
       // One insured entry is allocated for each detail row returned, so the array length matches
       // the number of employees in this payroll.
-      List<StatPlataDetaliiRow> statPlataDetaliiList = new StatPlataDetaliiManager().SearchForD112(CurrentState.IdStatPersonal, statPlataId, new int?(), (string) null, (string) null, (string) null, true);
+      List<StatPlataDetaliiRow> statPlataDetaliiList = new StatPlataDetaliiManager().SearchForD112(Globals.GetStatPersonal().IdStatPersonal, statPlataId, new int?(), (string) null, (string) null, (string) null, true);
       List<AlteDrepturiRow> alteDrepturiList = new AlteDrepturiManager().Search(new int?(statPlataId), new int?());
       List<StatPlataDetaliiSursaFinantareRow> sursaFinantareList = new ValoriRealizateManager().SearchWithIncadrareaPrincipala(new int?(statPlataId), new int?());
       dataMapper.dUnica.asigurat = new AsiguratType[statPlataDetaliiList.Count];
-      DateTime date1 = CurrentState.LunaAn;
-      DateTime date2 = CurrentState.LunaAn;
+      DateTime date1 = Globals.GetStatPersonal().LunaAn;
+      DateTime date2 = Globals.GetStatPersonal().LunaAn;
       date2 = date2.AddMonths(1);
       // Current month from its first to its last day, e.g. June 2024 gives 1 June through 30 June.
       DatePeriod datePeriod1 = new DatePeriod(date1, date2.AddDays(-1.0));
@@ -98,7 +98,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
       List<CertificateMedicaleRow> certificateMedicaleList = new CertificateMedicaleManager().Search2(new int?(), new int?(statPlataId), new Guid?(), new DateTime?(date3), new DateTime?(date5), new int?());
       // The order matters: insured entries are filled first, then the final certificate annexes,
       // then annex 1.1 totals from annex 1.2, and annex 1 last because it uses those totals.
-      Declaratia112Manager_2_30.ComputeAsigList(dataMapper, statPlataDetaliiList, alteDrepturiList, sursaFinantareList, certificateMedicaleList, CurrentState.NrZileLucratoare);
+      Declaratia112Manager_2_30.ComputeAsigList(dataMapper, statPlataDetaliiList, alteDrepturiList, sursaFinantareList, certificateMedicaleList, Globals.NrZileLucratoare);
       Declaratia112Manager_2_30.AddAneFinalCertificateMedicale(dataMapper.dUnica, statPlataId, statPlataDetaliiList, certificateMedicaleList);
       TotaluriAsigurat_2_30 totaluriAsigurat;
       Declaratia112Manager_2_30.FillAnexa11FromAnexa12(dataMapper, out totaluriAsigurat);

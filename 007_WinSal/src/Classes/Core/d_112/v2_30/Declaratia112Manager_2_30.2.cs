@@ -169,7 +169,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
         private static void SetAjutorDeces(declaratieUnica_2_30 decl)
         {
             // The search is filtered only by the current payroll id.
-            var smdbnr = new AjutorDecesManager().Search(CompanyCurentInfo.GetCurrentStatPlata().IDStatPlata, null, null);
+            var smdbnr = new AjutorDecesManager().Search(Globals.GetStatPlata().IDStatPlata, null, null);
             if (smdbnr.Count > 0)
             {
                 // C3_suma is set to the number of death-aid records, not to an amount. If this
@@ -195,18 +195,18 @@ namespace WinSal.Classes.Core.d_112.v2_30
             declaratieUnica_2_30 decl = dUnicaEdusal.dUnica;
             totalAsigurat = new TotaluriAsigurat_2_30();
 
-            decimal procAsigSomaj = CompanyCurentInfo.GetCurrentCompanyInfo().ProcentSomaj;
+            decimal procAsigSomaj = Globals.GetParametriCalcul().ProcentSomaj;
             // TarifDeRisc is a percentage and is converted to a fraction here; 0.5 becomes 0.005.
             // A null value throws.
-            decimal rate = CompanyCurentInfo.GetCurrentCompany().TarifDeRisc.Value / 100;
+            decimal rate = Globals.GetSetariScoala().TarifDeRisc.Value / 100;
 
-            decimal salariuMediu = CompanyCurentInfo.GetCurrentCompanyInfo().SalariulMediuPeEconomie;
-            decimal procCAS = CompanyCurentInfo.GetCurrentCompanyInfo().ProcentCASConditiiNormale;
-            decimal ssConcMed = CompanyCurentInfo.GetCurrentCompanyInfo().FondConcediiMedicale;
+            decimal salariuMediu = Globals.GetParametriCalcul().SalariulMediuPeEconomie;
+            decimal procCAS = Globals.GetParametriCalcul().ProcentCASConditiiNormale;
+            decimal ssConcMed = Globals.GetParametriCalcul().FondConcediiMedicale;
 
-            decimal cas1 = CompanyCurentInfo.GetCurrentCompanyInfo().ProcentCASConditiiDeosebite;
-            decimal cas2 = CompanyCurentInfo.GetCurrentCompanyInfo().ProcentCASConditiiSpeciale;
-            decimal salariulMinNet = CompanyCurentInfo.GetCurrentCompanyInfo().SalariulMinimPeEconomie;
+            decimal cas1 = Globals.GetParametriCalcul().ProcentCASConditiiDeosebite;
+            decimal cas2 = Globals.GetParametriCalcul().ProcentCASConditiiSpeciale;
+            decimal salariulMinNet = Globals.GetParametriCalcul().SalariulMinimPeEconomie;
 
             IntManager intManager = new IntManager(CompanyCurentInfo.GetPrecizieValuta());
 
@@ -273,12 +273,12 @@ namespace WinSal.Classes.Core.d_112.v2_30
             totalAsigurat.C3_14 = decimalManager.DecimalParseExact(decl.angajator.angajatorC3.C3_14);
             totalAsigurat.C3_aj_suma = decl.angajator.angajatorC3 == null ? 0 : decimalManager.DecimalParseExact(decl.angajator.angajatorC3.C3_suma);
             GayYMyqjrFl(totalAsigurat, decl);
-            DateTime _dtl1 = CompanyCurentInfo.GetCurrentStatPlata().LunaAn;
+            DateTime _dtl1 = Globals.GetStatPlata().LunaAn;
             // The period runs from LunaAn to the last day of that month; a LunaAn of Mar 1 gives
             // Mar 31. This assumes LunaAn is the first day of the month.
             DateTime _dtl2 = _dtl1.AddMonths(1).AddDays(-1);
 
-            List<CertificateMedicaleRow> CM_aux2 = new CertificateMedicaleManager().Search2(null, CompanyCurentInfo.GetCurrentStatPlata().IDStatPlata, null, _dtl1, _dtl2, null);
+            List<CertificateMedicaleRow> CM_aux2 = new CertificateMedicaleManager().Search2(null, Globals.GetStatPlata().IDStatPlata, null, _dtl1, _dtl2, null);
 
             decimal bazaB = CalculeazaAngajatorB(totalAsigurat, decl, bazaAsigurati, bazaPana2024, bazaScutiri, sumaDeducere, nrCnp, nrSanatate, nrPensie, valoriBSalarii, CM_aux2);
             decimal bazaRisc, deducereRisc;
@@ -293,7 +293,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
             // The CAM base is the accumulated base minus the FNUASS allowances, rounded half away
             // from zero. Example: 10000.4 - 200 gives 9800.
             bazaCAM = Math.Round(bazaCAM - indemnizatiiCM.Value, MidpointRounding.AwayFromZero);
-            decimal sumaCAM = Math.Round(bazaCAM * CompanyCurentInfo.GetCurrentCompanyInfo().ProcentContributieAsiguratorieMunca, MidpointRounding.AwayFromZero);
+            decimal sumaCAM = Math.Round(bazaCAM * Globals.GetParametriCalcul().ProcentContributieAsiguratorieMunca, MidpointRounding.AwayFromZero);
             l2cYMfFHq1u(decl, bazaCAM, sumaCAM);
             // The risk amount is computed only when datCAM equals the marker value; otherwise it
             // is zero. The base adds any ADatorat06 already accumulated and subtracts the risk
@@ -304,7 +304,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
 
             // Each product is rounded on its own using Math.Round's default banker's rounding,
             // unlike the away-from-zero rounding used elsewhere.
-            totalAsigurat.ADatorat24 = Math.Round(totalAsigurat.C3_14 * CompanyCurentInfo.GetCurrentCompanyInfo().ProcentSanatate) + Math.Round(totalAsigurat.E3_14 * CompanyCurentInfo.GetCurrentCompanyInfo().ProcentSanatate);
+            totalAsigurat.ADatorat24 = Math.Round(totalAsigurat.C3_14 * Globals.GetParametriCalcul().ProcentSanatate) + Math.Round(totalAsigurat.E3_14 * Globals.GetParametriCalcul().ProcentSanatate);
             decl.angajator.angajatorC1.C1_5 = decimalManager.DecimalToString10(sumaC1_5);
 
             // The gross amount due is the allowance sums, plus the leave-fund share of the column
@@ -341,7 +341,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
             decimal b = totalAsigurat.C3_13 - totalAsigurat.C3_14 - sumaDeducere + bazaAsigurati + bazaScutiri + difFnuass + difFdSal;
             // The base carried from before 2024 is added only for payroll months before January
             // 2024.
-            if (CompanyCurentInfo.GetCurrentStatPlata().LunaAn < new DateTime(2024, 1, 1))
+            if (Globals.GetStatPlata().LunaAn < new DateTime(2024, 1, 1))
             {
                 b = b + bazaPana2024;
             }

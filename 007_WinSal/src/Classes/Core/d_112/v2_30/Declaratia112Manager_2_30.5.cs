@@ -163,7 +163,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
                         isCompletatAsiguratA = false;
 
                         // daca nu a fost completat asiguratA atunci trebuie completat B1
-                        if ((concFNUASS + concMAMBP) >= EmergencyApp.NrZileLucratoare)
+                        if ((concFNUASS + concMAMBP) >= Globals.NrZileLucratoare)
                             asigurat.asigSO = "NU"; // pentru certificate care ocupa toata luna cu cm
 
                         var ListB1 = CompleteazaListaB1_2_30(detaliu, oreNormaZi, short.Parse(asigurat.asigSO), conditii, cmLuna, lSursaFinantare);

@@ -73,7 +73,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
                     var baza450 = D112Utils.DecimalParseExact(rand.B1_10);
                     totalOreLucrateCO += D112Utils.DecimalParseExact(rand.B1_9);
                     venitBrut900CAS += baza450;
-                    venitBrut900SanatateAsiguratLaTert = baza450 * DataProvider.GetSysParams().ProcentSomaj;
+                    venitBrut900SanatateAsiguratLaTert = baza450 * Globals.GetParametriCalcul().ProcentSomaj;
 
                     // A positive amount below 1 is raised to 1 before rounding, so 0.3 becomes 1
                     // and 2.5 becomes 3.
@@ -115,7 +115,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
             baza32CAS = D112Utils.DecimalParseExact(itemB2.B2_2) + D112Utils.DecimalParseExact(itemB2.B2_3) + D112Utils.DecimalParseExact(itemB2.B2_4); // Baza contributiilor CAS
             venitBrut900CAM = venitBrut900CAM + D112Utils.DecimalParseExact(itemB2.B2_5) + D112Utils.DecimalParseExact(itemB2.B2_6) + D112Utils.DecimalParseExact(itemB2.B2_7) + venitBrut900DatorareMaternal;
             // From January 2024 the B3_7 amount also enters the health base.
-            if (DataProvider.GetParametriLuna().LunaAn >= new DateTime(2024, 1, 1))
+            if (Globals.GetStatPersonal().LunaAn >= new DateTime(2024, 1, 1))
             {
                 venitBrut900CAM += D112Utils.DecimalParseExact(itemB3.B3_7);
             }
@@ -135,7 +135,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
             decimal? medicalPlata = 0;
 
             //Incepand cu 01 apr 2024
-            if (DataProvider.GetParametriLuna().LunaAn >= new DateTime(2024, 4, 1))
+            if (Globals.GetStatPersonal().LunaAn >= new DateTime(2024, 4, 1))
             {
                 // From April 2024 the premiums on all certificates, applied or not, are taken off
                 // the health base. The amount stays 0 when there are no certificates or the person
@@ -175,12 +175,12 @@ namespace WinSal.Classes.Core.d_112.v2_30
                                    praw.Pontaj.ZileConcediuDeOdihna + praw.Pontaj.ZileConcediuDeOdihnaEvSpec + praw.Pontaj.ZileConcediuDeStudii + praw.Pontaj.ZileLibereL19 +
                                    praw.Pontaj.ZileConcediuMedical;
 
-            bool anAplicareG1116_2019OrMore = DataProvider.GetParametriLuna().LunaAn >= DATE_AUG2022;
+            bool anAplicareG1116_2019OrMore = Globals.GetStatPersonal().LunaAn >= DATE_AUG2022;
             // Minimum wage prorated to the days counted above, for example 3700 * 15 / 21 ≈
             // 2642.86, which rounds to 2643. Math.Round without a mode rounds halves to even. A
             // month with zero working days would throw a divide-by-zero error.
-            decimal SalariulBrutSanatateMin = Math.Round(DataProvider.GetSysParams().SalariulMinimPeEconomie * nrZileLucrSi / praw.Pontaj.ZileLucratoareInLuna);
-            decimal contributiaDatoratSanatate = venitBrut900CAM * DataProvider.GetSysParams().ProcentSanatate;
+            decimal SalariulBrutSanatateMin = Math.Round(Globals.GetParametriCalcul().SalariulMinimPeEconomie * nrZileLucrSi / praw.Pontaj.ZileLucratoareInLuna);
+            decimal contributiaDatoratSanatate = venitBrut900CAM * Globals.GetParametriCalcul().ProcentSanatate;
 
             // Only the first row for this person with funding source 0 is used. Every path through
             // the body ends in break, so later rows are never read.
@@ -223,7 +223,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
                     {
                         asigurat.asigExc = "11";
                         itemB4.B4_5P = ((int)SalariulBrutSanatateMin).ToString();
-                        itemB4.B4_6P = ((int)Math.Round(DataProvider.GetSysParams().ProcentSanatate * SalariulBrutSanatateMin, MidpointRounding.AwayFromZero)).ToString();
+                        itemB4.B4_6P = ((int)Math.Round(Globals.GetParametriCalcul().ProcentSanatate * SalariulBrutSanatateMin, MidpointRounding.AwayFromZero)).ToString();
                         itemB4.B4_6D = ((int)pemp.SanatateDiferenta).ToString();
                         asigurat.asiguratB2.B2_5P = ((int)SalariulBrutSanatateMin).ToString();
                     }
@@ -266,8 +266,8 @@ namespace WinSal.Classes.Core.d_112.v2_30
             // Type 22 carries no pension contribution, so B4_8 is "-".
             if (praw.IdNomTipSalariat != 22)
             {
-                decimal bazaCASPlus10SomajNormal = (venitBrut900CAMBaza + venitBrut900SoM + venitBrut900SoS) * DataProvider.GetSysParams().ProcentCAS;
-                decimal bazaCASPlus10SomajPart1 = venitBrut920CAS * DataProvider.GetSysParams().ProcentCAS;
+                decimal bazaCASPlus10SomajNormal = (venitBrut900CAMBaza + venitBrut900SoM + venitBrut900SoS) * Globals.GetParametriCalcul().ProcentCAS;
+                decimal bazaCASPlus10SomajPart1 = venitBrut920CAS * Globals.GetParametriCalcul().ProcentCAS;
                 // This is the second cap for the 920 base: a fixed average salary * 0.35, prorated
                 // by venitBrut920 over the month's working days, times the pension rate.
                 // pNrZileLucratoareLuna must not be zero. Line 237 takes the smaller of part 1 and
@@ -350,7 +350,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
                                 else
                                 {
                                     itemB4.B4_7P = ((int)SalariulBrutSanatateMin).ToString();
-                                    itemB4.B4_8P = ((int)Math.Round(DataProvider.GetSysParams().ProcentCAS * SalariulBrutSanatateMin, MidpointRounding.AwayFromZero)).ToString();
+                                    itemB4.B4_8P = ((int)Math.Round(Globals.GetParametriCalcul().ProcentCAS * SalariulBrutSanatateMin, MidpointRounding.AwayFromZero)).ToString();
                                     itemB4.B4_8D = ((int)pemp.PensieDiferenta).ToString();
                                 }
                             }
@@ -361,14 +361,14 @@ namespace WinSal.Classes.Core.d_112.v2_30
                             if (pemp.IDPersoana == praw.IDPersoana && pemp.IdNomSursaFinantare == 0 && (pemp.SanatatePlafonat + pemp.PensiePlafonat) > 0 && anAplicareG1116_2019OrMore == false)
                             {
                                 decimal BazaPlataPensie = ((pemp.Pensie + pemp.PensieDiferenta) - praw.Deducere200ContributieCAM).Value;
-                                bazaCASPlus10Somaj = Math.Round((BazaPlataPensie) * DataProvider.GetSysParams().ProcentCAS, 0, MidpointRounding.AwayFromZero);
+                                bazaCASPlus10Somaj = Math.Round((BazaPlataPensie) * Globals.GetParametriCalcul().ProcentCAS, 0, MidpointRounding.AwayFromZero);
 
                             }
                             else
                             {
                                 // Convert.ToInt32 rounds halves to even, so a base of 2500.5
                                 // becomes 2500 before the rate is applied.
-                                bazaCASPlus10Somaj = Math.Round(Convert.ToInt32(venitBrut900SoMplusSoS) * DataProvider.GetSysParams().ProcentCAS, 0, MidpointRounding.AwayFromZero);
+                                bazaCASPlus10Somaj = Math.Round(Convert.ToInt32(venitBrut900SoMplusSoS) * Globals.GetParametriCalcul().ProcentCAS, 0, MidpointRounding.AwayFromZero);
                             }
 
                             // For students and pensioners the flag is cleared, so B4_8 is always

@@ -16,18 +16,21 @@ using WinSal.Classes.DataMapper.d_205;
 
 using WinSalUtils;
 using static WinSalUtils.Util;
+using AdresaData;
+using WinSal.Classes.Database;
+using System.Globalization;
 
 namespace WinSal.Classes.Core.d_205.v2_00
 {
 	public class Declaratia205Manager
 	{
 		private readonly Declaratia205Schema _schema = new Declaratia205Schema();
-		private static readonly DecimalManager _decimalManager = new DecimalManager(LicenceKey.decimalManagerKey);
+		private static readonly DecimalManager _decimalManager = new DecimalManager(CultureInfo.InvariantCulture);
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 public static void FillDateGenerale(Declaratie205Type declaratia205)
 		{
-			FillDateGenerale(SqlCEWrapperFactory.Instance.GetImplicitWrapper(), declaratia205);
+			FillDateGenerale(DatabaseHelper.GetWrapper(), declaratia205);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -53,7 +56,7 @@ public static void FillDateGenerale(SqlCEWrapper _sourceWrapper, Declaratie205Ty
 		[MethodImpl(MethodImplOptions.NoInlining)]
 public static void FillAnexa1(Declaratie205Type declaratia205, int an, List<DateTime> luni, List<string> cnpuri)
 		{
-			FillAnexa1(SqlCEWrapperFactory.Instance.GetImplicitWrapper(), declaratia205, an, luni, cnpuri);
+			FillAnexa1(DatabaseHelper.GetWrapper(), declaratia205, an, luni, cnpuri);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -76,7 +79,7 @@ public static void FillAnexa1(SqlCEWrapper _sourceWrapper, Declaratie205Type dec
 			WinSal.Classes.Core.StatePersonal.StatePlataIncadrariManager statPlataIncadrManager = new WinSal.Classes.Core.StatePersonal.StatePlataIncadrariManager();
 			SqlCEWrapper source2;
 			source2 = _sourceWrapper;
-			List<StatPlataDetaliiRow> statePlataVal1 = statPlataIncadrManager.SearchWithNoJoin(source2, null, null, null, TipStatPlataDetaliuEnum.Functie);
+			List<StatPlataDetaliiRow> statePlataVal1 = statPlataIncadrManager.SearchWithNoJoin(source2, null, null, null, TipStatPlataDetaliuEnum.IncadrareaPrincipala);
 
 			foreach (StatePersonalRow stPersPica in lStatePersonals)
 			{
@@ -86,9 +89,9 @@ public static void FillAnexa1(SqlCEWrapper _sourceWrapper, Declaratie205Type dec
 				{
 					for (int nri = 0; nri < spRows.Count; nri++)
 					{
-						if (spRows[nri].TipStatPlata != (int)TipStatDePlata.Cumulat && spRows[nri].IDStatPersonal == stPersPica.IdStatPersonal && spRows[nri].Stare == (int)StatusStat.Finalizat)
+						if (spRows[nri].TipStatPlata != (int)TipStatDePlata.StatDeDiferente && spRows[nri].IDStatPersonal == stPersPica.IdStatPersonal && spRows[nri].Stare == (int)StatusStat.Inchis)
 						{
-							// When several finalized, non-cumulative payrolls belong to the same
+							// When several closed payrolls that are no statement of differences belong to the same
 							// month, the one that comes last in spRows replaces the earlier ones,
 							// so each month keeps exactly one payroll.
 							if (dStatePlatas.ContainsKey(stPersPica.LunaAn.Month))
@@ -127,10 +130,10 @@ public static void FillAnexa1(SqlCEWrapper _sourceWrapper, Declaratie205Type dec
 					bool okState = false;
 					// A row counts only if its payroll is one of the finalized payrolls chosen per
 					// month above. Placeholder months added on line 106 never match unless their
-					// Stare equals Finalizat.
+					// Stare equals Inchis.
 					foreach (int luna in dStatePlatas.Keys)
 					{
-						if (dStatePlatas[luna].Stare == (int)StatusStat.Finalizat && statePlataDFSFRow.IDStatPlata == dStatePlatas[luna].IDStatPlata)
+						if (dStatePlatas[luna].Stare == (int)StatusStat.Inchis && statePlataDFSFRow.IDStatPlata == dStatePlatas[luna].IDStatPlata)
 						{
 							okState = true;
 							break;
@@ -139,7 +142,7 @@ public static void FillAnexa1(SqlCEWrapper _sourceWrapper, Declaratie205Type dec
 
 					// Only principal-position rows (IDStatPlataIncadrare 0) funded from the state
 					// budget are added to the return.
-					if (okState && statePlataDFSFRow.IDStatPlataIncadrare == 0 && statePlataDFSFRow.IdNomSursaFinantare == (int)SursaFinantareEnum.BugetDeStat)
+					if (okState && statePlataDFSFRow.IDStatPlataIncadrare == 0 && statePlataDFSFRow.IdNomSursaFinantare == 0)
 					{
 						// Copies the base-function flag from the first matching Functie detail row
 						// for the same person and payroll. If nothing matches, the row keeps its
@@ -240,9 +243,9 @@ public static void FillSectiunea2(Declaratie205Type declaratia205)
 			List<sect2Type> sectiunea2 = new List<sect2Type>();
 
 			// The last entry is the grand total across all income types. It starts from
-			// Constants.NullValue, and each type's figures are added to it as that type's line is
+			// "0", and each type's figures are added to it as that type's line is
 			// appended.
-			sect2Type _sect2 = new sect2Type() { nrben = Constants.NullValue, Tcastig = Constants.NullValue, Tpierd = Constants.NullValue, Tbaza = Constants.NullValue, Timp = Constants.NullValue };
+			sect2Type _sect2 = new sect2Type() { nrben = "0", Tcastig = "0", Tpierd = "0", Tbaza = "0", Timp = "0" };
 				
 			// Lines follow the insertion order of dictTotalizari. Salaries therefore come first
 			// whenever any salary row exists.
@@ -277,8 +280,8 @@ public static void FillSectiunea2(Declaratie205Type declaratia205)
 		[MethodImpl(MethodImplOptions.NoInlining)]
 public static void ComasareDeclaratie(Declaratie205Edusal _d205, string sourceSdf, List<DateTime> luniSelectate, List<string> cNPuri)
 		{
-			// Opens the second database that is merged into the return, using the Edusal key.
-			SqlCEWrapper _sourceWrapper = new SqlCEWrapper(sourceSdf, Constants.EdusalKey, false);
+			// Opens the second database that is merged into the return, using the application password.
+			SqlCEWrapper _sourceWrapper = new SqlCEWrapper(sourceSdf, WinSal.Core.Cryptography.GetApplicationPassword(), false);
 
 			int anulCurent = int.Parse(_d205.D205.an);
 
@@ -350,7 +353,7 @@ private static void UpdateangajatiItem(List<benefType> angajati, StatPlataDetali
 		{
 			// Several finalized rows for one CNP (one per month) are folded into a single
 			// beneficiary whose amounts are year-long sums.
-			DecimalManager dManager = new DecimalManager(LicenceKey.decimalManagerKey);
+			DecimalManager dManager = new DecimalManager(CultureInfo.InvariantCulture);
 
 			bool OkNew = false;
 
@@ -441,7 +444,7 @@ public Declaratia205Row Select(int idDeclaratie)
 		{
 			List<string> wheres = new List<string>() { _schema.IdDeclaratie.ToSqlWhere(idDeclaratie) };
 
-			DataAccessReader<Declaratia205Row> dar = new DataAccessReader<Declaratia205Row>(SqlCEWrapperFactory.Instance.GetImplicitWrapper());
+			DataAccessReader<Declaratia205Row> dar = new DataAccessReader<Declaratia205Row>(DatabaseHelper.GetWrapper());
 			List<Declaratia205Row> lR = dar.Search(_schema, wheres);
 
 			// Anything other than exactly one row, whether none or a duplicate id, is reported as
@@ -466,7 +469,7 @@ public List<Declaratia205Row> Search(int an, int? idPersonal)
 			if (idPersonal != null)
 				wheres.Add(_schema.IdStatPersonal.ToSqlWhere(idPersonal.Value));
 
-			DataAccessReader<Declaratia205Row> dar = new DataAccessReader<Declaratia205Row>(SqlCEWrapperFactory.Instance.GetImplicitWrapper());
+			DataAccessReader<Declaratia205Row> dar = new DataAccessReader<Declaratia205Row>(DatabaseHelper.GetWrapper());
 			return dar.Search(_schema, wheres);
 		}
 
@@ -483,14 +486,14 @@ public void Update(Declaratia205Row declRow)
 			// a missing row is never updated.
 			this.Select(declRow.IdDeclaratie);
 
-			DataAccess da = new DataAccess(SqlCEWrapperFactory.Instance.GetImplicitWrapper());
+			DataAccess da = new DataAccess(DatabaseHelper.GetWrapper());
 			da.Update(_schema, declRow);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 public void Insert(Declaratia205Row declNewRow)
 		{
-			DataAccess da = new DataAccess(SqlCEWrapperFactory.Instance.GetImplicitWrapper());
+			DataAccess da = new DataAccess(DatabaseHelper.GetWrapper());
 			Decimal? _decimalPK = da.Insert(_schema, declNewRow);
 
 			// The generated key comes back as a decimal and is written back into the row, so the
@@ -508,7 +511,7 @@ public void Delete(int idDeclaratie)
 			ISqlWrapper wrapper = null;
 			try
 			{
-				wrapper = SqlCEWrapperFactory.Instance.GetImplicitWrapper();
+				wrapper = DatabaseHelper.GetWrapper();
 				wrapper.BeginTransaction();
 
 				DataAccess da = new DataAccess(wrapper);
@@ -536,7 +539,7 @@ public void Delete(int idDeclaratie)
 		[MethodImpl(MethodImplOptions.NoInlining)]
 public static bool SePoateCreaDeclaratia(int an)
 		{
-			return SePoateCreaDeclaratia(SqlCEWrapperFactory.Instance.GetImplicitWrapper(), an);
+			return SePoateCreaDeclaratia(DatabaseHelper.GetWrapper(), an);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -551,11 +554,11 @@ private static bool SePoateCreaDeclaratia(SqlCEWrapper _source, int an)
 			// personnel state. Earlier months are not checked for being finalized.
 			for (int luna = 12; luna > 0; luna--)
 			{
-				List<StatePersonalRow> lStatePersonal = new WinSal.Classes.Core.StatePersonal.StatePersonalManager().Search(_sourceWrapper, luna, an);
+				List<StatePersonalRow> lStatePersonal = new WinSal.Classes.Core.StatePersonal.StatePersonalManager().Search(_sourceWrapper, luna, an, null, null);
 				if (lStatePersonal != null && lStatePersonal.Count != 0)
 				{
 					// Only the first personnel state found for that month is checked.
-					if (lStatePersonal[0].Stare != (int)StatusStat.Finalizat)
+					if (lStatePersonal[0].Stare != (int)StatusStat.Inchis)
 						throw new EduSalException("Trebuie sa finalizati statul de plata");
 
 					return true;
@@ -616,7 +619,7 @@ public Declaratie205Edusal SelectWorkingItem(int an, List<DateTime> luni, List<s
 		[MethodImpl(MethodImplOptions.NoInlining)]
 public Declaratie205Edusal GenerateWorkingItem(int an, List<DateTime> luni, List<string> cnpuri, int idStatPersonal, out int declaratieId)
 		{
-			return GenerateWorkingItem(SqlCEWrapperFactory.Instance.GetImplicitWrapper(), an, luni, cnpuri, idStatPersonal, out declaratieId);
+			return GenerateWorkingItem(DatabaseHelper.GetWrapper(), an, luni, cnpuri, idStatPersonal, out declaratieId);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -721,16 +724,16 @@ public static void FillDeclaratie205(SqlCEWrapper _sourceWrapper, Declaratie205E
 			WinSal.Classes.Core.StatePersonal.StatePlataIncadrariManager statPlataIncadrManager = new WinSal.Classes.Core.StatePersonal.StatePlataIncadrariManager();
 			// Function details are read for every payroll and matched below by person and payroll
 			// id.
-			List<StatPlataDetaliiRow> statePlataVal1 = statPlataIncadrManager.SearchWithNoJoin(null, null, null, TipStatPlataDetaliuEnum.Functie);
+			List<StatPlataDetaliiRow> statePlataVal1 = statPlataIncadrManager.SearchWithNoJoin(null, null, null, TipStatPlataDetaliuEnum.IncadrareaPrincipala);
 
 			List<benefType> _bens = new List<benefType>();
 
-			DecimalManager dManager = new DecimalManager(LicenceKey.decimalManagerKey);
+			DecimalManager dManager = new DecimalManager(CultureInfo.InvariantCulture);
 
 			foreach (StatPlataDetaliiSursaFinantareRow stateDetSurFin in statePlataVal)
 			{
 				// Uses the same principal-position and state-budget filter as FillAnexa1.
-				if (stateDetSurFin.IDStatPlataIncadrare == 0 && stateDetSurFin.IdNomSursaFinantare == (int)SursaFinantareEnum.BugetDeStat)
+				if (stateDetSurFin.IDStatPlataIncadrare == 0 && stateDetSurFin.IdNomSursaFinantare == 0)
 				{
 					foreach (StatPlataDetaliiRow stateDet in statePlataVal1)
 					{
@@ -795,7 +798,7 @@ public List<D205Row> Search205Raport(int idStatPersonal, Declaratie205Edusal d20
 				lunisAnalize.Add(new DateTime(int.Parse(d205.D205.an), i, 1));
 			}
 
-			new DecimalManager(LicenceKey.decimalManagerKey);
+			new DecimalManager(CultureInfo.InvariantCulture);
 
 			List<StatePersonalRow> lStatePersonals = new WinSal.Classes.Core.StatePersonal.StatePersonalManager().Search(null, null);
 
@@ -809,8 +812,8 @@ public List<D205Row> Search205Raport(int idStatPersonal, Declaratie205Edusal d20
 			WinSal.Classes.Core.StatPlata.ValorRealizate.ValoriRealizateManager statPlataVRManager = new WinSal.Classes.Core.StatPlata.ValorRealizate.ValoriRealizateManager();
 			List<StatPlataDetaliiSursaFinantareRow> statePlataVal = statPlataVRManager.SearchWithIncadrareaPrincipala(null, null);
 
-			List<PersoaneRow> personaRows = new PersoaneManager().Search(null, (DateTime?)null);
-			List<AdresaRow> adresaRows = new AdresaManager().Search((Guid?)null);
+			List<PersoaneRow> personaRows = new WinSal.Classes.Core.StatePersonal.PersoaneManager().Search(null, (DateTime?)null);
+			List<AdresaRow> adresaRows = new AdresaManager().SearchByPersoanaGuid(null);
 
 			foreach (StatePersonalRow spPica in lStatePersonals)
 			{
@@ -820,9 +823,9 @@ public List<D205Row> Search205Raport(int idStatPersonal, Declaratie205Edusal d20
 				{
 					for (int nri = 0; nri < spRows.Count; nri++)
 					{
-						if (spRows[nri].TipStatPlata != (int)TipStatDePlata.Cumulat && spRows[nri].IDStatPersonal == spPica.IdStatPersonal && spRows[nri].Stare == (int)StatusStat.Finalizat)
+						if (spRows[nri].TipStatPlata != (int)TipStatDePlata.StatDeDiferente && spRows[nri].IDStatPersonal == spPica.IdStatPersonal && spRows[nri].Stare == (int)StatusStat.Inchis)
 						{
-							// As in FillAnexa1, the last finalized, non-cumulative payroll for a
+							// As in FillAnexa1, the last closed payroll that is no statement of differences for a
 							// month replaces earlier ones. Here the key is the full date, not just
 							// the month number.
 							if (dStatePlatas.ContainsKey(spPica.LunaAn))
@@ -841,7 +844,7 @@ public List<D205Row> Search205Raport(int idStatPersonal, Declaratie205Edusal d20
 				DateTime statLuna = DateTime.MinValue;
 				foreach (DateTime luna in dStatePlatas.Keys)
 				{
-					if (dStatePlatas[luna].Stare == (int)StatusStat.Finalizat && statePlataDFSFRow.IDStatPlata == dStatePlatas[luna].IDStatPlata)
+					if (dStatePlatas[luna].Stare == (int)StatusStat.Inchis && statePlataDFSFRow.IDStatPlata == dStatePlatas[luna].IDStatPlata)
 					{
 						okState = true;
 						statLuna = luna;
@@ -849,7 +852,7 @@ public List<D205Row> Search205Raport(int idStatPersonal, Declaratie205Edusal d20
 					}
 				}
 
-				if (okState && statePlataDFSFRow.IDStatPlataIncadrare == 0 && statePlataDFSFRow.IdNomSursaFinantare == (int)SursaFinantareEnum.BugetDeStat)
+				if (okState && statePlataDFSFRow.IDStatPlataIncadrare == 0 && statePlataDFSFRow.IdNomSursaFinantare == 0)
 				{
 					AdeverintaVenitRow adRow = new AdeverintaVenitRow();
 

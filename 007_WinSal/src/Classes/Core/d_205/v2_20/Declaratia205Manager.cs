@@ -13,7 +13,9 @@ using WinSal.Classes.Core._205.v2_20.DataMapper;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Classes.Core.StatPlata.ValorRealizate;
-using WinSal.Classes.Core.Crm;
+using AdresaData;
+using WinSal.Classes.Database;
+using System.Globalization;
 using Compute;
 using System.Runtime.CompilerServices;
 using WinSal.Classes.Core.StatPlata;
@@ -23,14 +25,14 @@ namespace WinSal.Classes.Core.d_205.v2_20
     public class Declaratia205Manager
     {
         private readonly Declaratia205Schema tablePlconsqlSchema = new Declaratia205Schema();
-        private static readonly DecimalManager dm = new DecimalManager(EnumDecimalSeparator.Point);
+        private static readonly DecimalManager dm = new DecimalManager(CultureInfo.InvariantCulture);
 
         #region generare declaratia
 
         [MethodImplAttribute(MethodImplOptions.NoInlining)] 
         public static void FillDateGenerale(Declaratie205Type declaratia205)
         {
-            FillDateGenerale(ConnectionData._localWrapper, declaratia205);
+            FillDateGenerale(DatabaseHelper.GetWrapper(), declaratia205);
         }
 
         [MethodImplAttribute(MethodImplOptions.NoInlining)] 
@@ -58,7 +60,7 @@ namespace WinSal.Classes.Core.d_205.v2_20
         [MethodImplAttribute(MethodImplOptions.NoInlining)] 
         public static void FillAnexa1(Declaratie205Type declaratia205, int an, List<DateTime> luni, List<string> cnpuri)
         {
-            FillAnexa1(ConnectionData._localWrapper, declaratia205, an, luni, cnpuri);
+            FillAnexa1(DatabaseHelper.GetWrapper(), declaratia205, an, luni, cnpuri);
         }
 
         [MethodImplAttribute(MethodImplOptions.NoInlining)] 
@@ -81,12 +83,12 @@ namespace WinSal.Classes.Core.d_205.v2_20
                 {
                     for (int j = 0; j < listeStatePlata.Count; j++)
                     {
-                        // Payrolls of type IndemnizatieDelegare never count toward the
-                        // declaration, and neither do payrolls that are not Closed.
-                        if (listeStatePlata[j].TipStatPlata != (int)TipStatDePlata.IndemnizatieDelegare)
+                        // Payrolls of type StatDeDiferente never count toward the
+                        // declaration, and neither do payrolls that are not closed (Inchis).
+                        if (listeStatePlata[j].TipStatPlata != (int)TipStatDePlata.StatDeDiferente)
                         {
                             if ((listeStatePlata[j].IDStatPersonal == spRow.IdStatPersonal) &&
-                                listeStatePlata[j].Stare == (int)EntityStateType.Closed)
+                                listeStatePlata[j].Stare == (int)StatusStat.Inchis)
                             {
                                 // The key is the month number only, so when several closed
                                 // payrolls match the same month, the last one in listeStatePlata
@@ -127,14 +129,14 @@ namespace WinSal.Classes.Core.d_205.v2_20
                 declaratia205.SetIdStatPlata(luna, dictLunaStatePlata[luna].IDStatPlata);
 
                 StatePlataRow row = dictLunaStatePlata[luna];
-                if (dictLunaStatePlata[luna].Stare == (int)EntityStateType.Closed)
+                if (dictLunaStatePlata[luna].Stare == (int)StatusStat.Inchis)
                 {
-                    var listaDetZilnicTot = new ValoriRealizateManager().SearchWithIncadrareaPrincipala(_sourceWrapper, row.IDStatPlata);
-                    var listaDetZilnicIncadrari = new StatePlataIncadrariManager().SearchWithNoJoin(_sourceWrapper, null, row.IDStatPlata, null, TipStatPlataDetaliuEnum.Incadrari);
+                    var listaDetZilnicTot = new ValoriRealizateManager().SearchWithIncadrareaPrincipala(_sourceWrapper, row.IDStatPlata, null, null);
+                    var listaDetZilnicIncadrari = new StatePlataIncadrariManager().SearchWithNoJoin(_sourceWrapper, null, row.IDStatPlata, null, TipStatPlataDetaliuEnum.IncadrareaPrincipala);
 
                     // Only rows of the main financing source that have no IDStatPlataIncadrare
                     // (value 0) are kept. This gives one main row per person and month.
-                    var listaPrincipala = listaDetZilnicTot.Where(x => x.IDStatPlataIncadrare == 0 && x.IdNomSursaFinantare == (int)TipSursaFinantare.principala).ToList();
+                    var listaPrincipala = listaDetZilnicTot.Where(x => x.IDStatPlataIncadrare == 0 && x.IdNomSursaFinantare == 0).ToList();
 
                     //aici filtrez dupa cnp
                     foreach (var spdsf in listaPrincipala)
@@ -172,7 +174,7 @@ namespace WinSal.Classes.Core.d_205.v2_20
         [MethodImplAttribute(MethodImplOptions.NoInlining)] 
         private static void FillBen(List<benefType> lBen, StatPlataDetaliiSursaFinantareRow row)
         {
-            DecimalManager decMgr = new DecimalManager(EnumDecimalSeparator.Point);
+            DecimalManager decMgr = new DecimalManager(CultureInfo.InvariantCulture);
 
             //verific daca exista deja inregistrare
             bool containsKey = false;
@@ -331,11 +333,11 @@ namespace WinSal.Classes.Core.d_205.v2_20
         /// <param name="_d205"></param>
         /// <param name="luniSelectate"></param>
         [MethodImplAttribute(MethodImplOptions.NoInlining)] 
-        public static void ComasareDeclaratie(Declaratie205Brametec _d205, string sourceSdf, List<DateTime> luniSelectate, List<string> cNPuri)
+        public static void ComasareDeclaratie(Declaratie205Edusal _d205, string sourceSdf, List<DateTime> luniSelectate, List<string> cNPuri)
         {
             // The source database is opened from the file path with the shared password. The
             // declaration year is read from the declaration's own "an" string.
-            SqlCEWrapper wrapper = new SqlCEWrapper(sourceSdf, ConnectionData._passWord, false);
+            SqlCEWrapper wrapper = new SqlCEWrapper(sourceSdf, WinSal.Core.Cryptography.GetApplicationPassword(), false);
             int an = int.Parse(_d205.D205.an);
 
             // Nothing is merged when the source has no working personnel record, or when no
@@ -343,7 +345,7 @@ namespace WinSal.Classes.Core.d_205.v2_20
             StatePersonalRow spRow = new StatePersonalManager().SelectLastWorkingItem(wrapper);
             if (spRow != null)
             {
-                Declaratie205Brametec d205Alocala = null;
+                Declaratie205Edusal d205Alocala = null;
                 int idDeclaratie = 0; //intrare noua
 
                 if (SePoateCreaDeclaratia(wrapper, an))
@@ -435,7 +437,7 @@ namespace WinSal.Classes.Core.d_205.v2_20
         public Declaratia205Row Select(int idDeclaratie)
         {
             List<string> where = new List<string>() { tablePlconsqlSchema.IdDeclaratie.ToSqlWhere(idDeclaratie) };
-            DataAccessReader<Declaratia205Row> daReader = new DataAccessReader<Declaratia205Row>(ConnectionData._localWrapper);
+            DataAccessReader<Declaratia205Row> daReader = new DataAccessReader<Declaratia205Row>(DatabaseHelper.GetWrapper());
             List<Declaratia205Row> rows = daReader.Search(this.tablePlconsqlSchema, where, 0);
             // An id must match exactly one row. Zero rows or more than one row both throw.
             if (rows.Count != 1)
@@ -463,7 +465,7 @@ namespace WinSal.Classes.Core.d_205.v2_20
                 where.Add(tablePlconsqlSchema.IdStatPersonal.ToSqlWhere(idPersonal.Value));
             }
 
-            DataAccessReader<Declaratia205Row> daReader = new DataAccessReader<Declaratia205Row>(ConnectionData._localWrapper);
+            DataAccessReader<Declaratia205Row> daReader = new DataAccessReader<Declaratia205Row>(DatabaseHelper.GetWrapper());
             return daReader.Search(this.tablePlconsqlSchema, where, 0);
         }
 
@@ -487,7 +489,7 @@ namespace WinSal.Classes.Core.d_205.v2_20
             // returns is not used.
             Declaratia205Row row = this.Select(declRow.IdDeclaratie);
 
-            DataAccess daw = new DataAccess(ConnectionData._localWrapper);
+            DataAccess daw = new DataAccess(DatabaseHelper.GetWrapper());
             daw.Update(this.tablePlconsqlSchema, declRow);
         }
 
@@ -495,7 +497,7 @@ namespace WinSal.Classes.Core.d_205.v2_20
         [MethodImplAttribute(MethodImplOptions.NoInlining)] 
         public void Insert(Declaratia205Row declNewRow)
         {
-            DataAccess daw = new DataAccess(ConnectionData._localWrapper);
+            DataAccess daw = new DataAccess(DatabaseHelper.GetWrapper());
             decimal? retId = daw.Insert(this.tablePlconsqlSchema, declNewRow);
             // The new id is copied back only when the insert returns one.
             if (retId.HasValue)
@@ -514,7 +516,7 @@ namespace WinSal.Classes.Core.d_205.v2_20
             ISqlWrapper _globalWrapper = null;
             try
             {
-                _globalWrapper = ConnectionData._localWrapper;
+                _globalWrapper = DatabaseHelper.GetWrapper();
                 _globalWrapper.BeginTransaction();
 
                 DataAccess da = new DataAccess(_globalWrapper);
@@ -550,7 +552,7 @@ namespace WinSal.Classes.Core.d_205.v2_20
         [MethodImplAttribute(MethodImplOptions.NoInlining)] 
         public static bool SePoateCreaDeclaratia(int an)
         {
-            return SePoateCreaDeclaratia(ConnectionData._localWrapper, an);
+            return SePoateCreaDeclaratia(DatabaseHelper.GetWrapper(), an);
         }
 
         [MethodImplAttribute(MethodImplOptions.NoInlining)] 
@@ -568,7 +570,7 @@ namespace WinSal.Classes.Core.d_205.v2_20
                 List<StatePersonalRow> rows = new StatePersonalManager().Search(_sourceWrapper, i, an, null, null);
                 if ((rows != null) && (rows.Count > 0))
                 {
-                    if (rows[0].Stare != (int)EntityStateType.Closed)
+                    if (rows[0].Stare != (int)StatusStat.Inchis)
                     {
                         throw new EduSalException("Declaratiile pentru salariile lunari pot fi generate numai daca state de plata pentru luna curenta sunt inchise!");
                     }
@@ -587,7 +589,7 @@ namespace WinSal.Classes.Core.d_205.v2_20
         /// <param name="declaratieId"></param>
         /// <returns></returns>
         [MethodImplAttribute(MethodImplOptions.NoInlining)] 
-        public Declaratie205Brametec SelectWorkingItem(int an, int idStatPersonal, out int declaratieId)
+        public Declaratie205Edusal SelectWorkingItem(int an, int idStatPersonal, out int declaratieId)
         {
             declaratieId = 0;
 
@@ -610,7 +612,7 @@ namespace WinSal.Classes.Core.d_205.v2_20
                 // stored XML.
                 FillSectiunea2(d205);
 
-                return new Declaratie205Brametec(d205);
+                return new Declaratie205Edusal(d205);
             }
             else
             {
@@ -628,19 +630,19 @@ namespace WinSal.Classes.Core.d_205.v2_20
         /// <param name="declaratieId"></param>
         /// <returns></returns>
         [MethodImplAttribute(MethodImplOptions.NoInlining)] 
-        public Declaratie205Brametec SelectWorkingItem(int an, List<DateTime> luni, int idStatPersonal, out int declaratieId)
+        public Declaratie205Edusal SelectWorkingItem(int an, List<DateTime> luni, int idStatPersonal, out int declaratieId)
         {
             return SelectWorkingItem(an, luni, null, idStatPersonal, out declaratieId);
         }
 
         [MethodImplAttribute(MethodImplOptions.NoInlining)] 
-        public Declaratie205Brametec SelectWorkingItem(int an, List<DateTime> luni, List<string> cnpuri, int idStatPersonal, out int declaratieId)
+        public Declaratie205Edusal SelectWorkingItem(int an, List<DateTime> luni, List<string> cnpuri, int idStatPersonal, out int declaratieId)
         {
             declaratieId = 0;
 
             // An existing declaration for the year and personnel record always takes priority. In
             // that case luni and cnpuri are ignored.
-            Declaratie205Brametec d205 = SelectWorkingItem(an, idStatPersonal, out declaratieId);
+            Declaratie205Edusal d205 = SelectWorkingItem(an, idStatPersonal, out declaratieId);
             if (d205 != null)
             {
                 return d205;
@@ -659,18 +661,18 @@ namespace WinSal.Classes.Core.d_205.v2_20
         /// <param name="luni"></param>
         /// <returns></returns>
         [MethodImplAttribute(MethodImplOptions.NoInlining)] 
-        public Declaratie205Brametec GenerateWorkingItem(int an, List<DateTime> luni, List<string> cnpuri, int idStatPersonal, out int declaratieId)
+        public Declaratie205Edusal GenerateWorkingItem(int an, List<DateTime> luni, List<string> cnpuri, int idStatPersonal, out int declaratieId)
         {
-            return GenerateWorkingItem(ConnectionData._localWrapper, an, luni, cnpuri, idStatPersonal, out declaratieId);
+            return GenerateWorkingItem(DatabaseHelper.GetWrapper(), an, luni, cnpuri, idStatPersonal, out declaratieId);
         }
 
         [MethodImplAttribute(MethodImplOptions.NoInlining)] 
-        public Declaratie205Brametec GenerateWorkingItem(SqlCEWrapper _sourceWrapper, int an, List<DateTime> luni, List<string> cnpuri, int idStatPersonal, out int declaratieId)
+        public Declaratie205Edusal GenerateWorkingItem(SqlCEWrapper _sourceWrapper, int an, List<DateTime> luni, List<string> cnpuri, int idStatPersonal, out int declaratieId)
         {
             declaratieId = 0;
 
             Declaratie205Type d205 = new Declaratie205Type();
-            Declaratie205Brametec dUnicaBrametec = new Declaratie205Brametec(d205);
+            Declaratie205Edusal dUnicaBrametec = new Declaratie205Edusal(d205);
             // The declaration is built only in memory. declaratieId stays 0 until it is saved.
             FillDeclaratie205(_sourceWrapper, dUnicaBrametec, an, luni, cnpuri);
 
@@ -682,7 +684,7 @@ namespace WinSal.Classes.Core.d_205.v2_20
         }
 
         [MethodImplAttribute(MethodImplOptions.NoInlining)] 
-        public static void FillDeclaratie205(SqlCEWrapper _sourceWrapper, Declaratie205Brametec dUnicaBrametec, int an, List<DateTime> luni, List<string> cnpuri)
+        public static void FillDeclaratie205(SqlCEWrapper _sourceWrapper, Declaratie205Edusal dUnicaBrametec, int an, List<DateTime> luni, List<string> cnpuri)
         {
             FillDateGenerale(_sourceWrapper, dUnicaBrametec.D205);
 
@@ -694,7 +696,7 @@ namespace WinSal.Classes.Core.d_205.v2_20
         /// </summary>
         /// <param name="d205"></param>
         [MethodImplAttribute(MethodImplOptions.NoInlining)] 
-        public void ActualizeazaPeLuna(Declaratie205Brametec d205)
+        public void ActualizeazaPeLuna(Declaratie205Edusal d205)
         {
             int an = int.Parse(d205.D205.an);
             List<benefType> lBen = new List<benefType>();
@@ -768,16 +770,16 @@ namespace WinSal.Classes.Core.d_205.v2_20
         [MethodImplAttribute(MethodImplOptions.NoInlining)] 
         private List<benefType> FillBens(int an, int luna, int idStatPersonal, int idStatPlata)
         {
-            List<StatPlataDetaliiSursaFinantareRow> lin = new ValoriRealizateManager().SearchWithIncadrareaPrincipala(idStatPlata);
+            List<StatPlataDetaliiSursaFinantareRow> lin = new ValoriRealizateManager().SearchWithIncadrareaPrincipala(idStatPlata, null);
             // Assignment details are read for every payroll. The loop then matches them by both
             // person and payroll id, so this month's payroll is used.
-            List<StatPlataDetaliiRow> le = new StatePlataIncadrariManager().SearchWithNoJoin(null, null, null, TipStatPlataDetaliuEnum.Incadrari);
+            List<StatPlataDetaliiRow> le = new StatePlataIncadrariManager().SearchWithNoJoin(null, null, null, TipStatPlataDetaliuEnum.IncadrareaPrincipala);
             List<benefType> lBens = new List<benefType>();
 
             foreach (StatPlataDetaliiSursaFinantareRow sursaPrincipala in lin)
             {
                 //filter surse
-                if (sursaPrincipala.IDStatPlataIncadrare == 0 && sursaPrincipala.IdNomSursaFinantare == (int)TipSursaFinantare.principala)
+                if (sursaPrincipala.IDStatPlataIncadrare == 0 && sursaPrincipala.IdNomSursaFinantare == 0)
                 {
                     foreach (var detaliuZilnic in le)
                     {
@@ -797,7 +799,7 @@ namespace WinSal.Classes.Core.d_205.v2_20
         #region Raport205
         
         [MethodImplAttribute(MethodImplOptions.NoInlining)] 
-        public DataTable GetRaport205Detalii(UIVersion versiune, int idStat, Declaratie205Brametec d205)
+        public DataTable GetRaport205Detalii(UIVersion versiune, int idStat, Declaratie205Edusal d205)
         {
 
             List<D205Row> deduceri = Search205Raport(idStat, d205);
@@ -924,7 +926,7 @@ namespace WinSal.Classes.Core.d_205.v2_20
         }
 
         [MethodImplAttribute(MethodImplOptions.NoInlining)] 
-        public List<D205Row> Search205Raport(int idStatPersonal, Declaratie205Brametec d205)
+        public List<D205Row> Search205Raport(int idStatPersonal, Declaratie205Edusal d205)
         {
             List<DateTime> luni = new List<DateTime>();
             // All twelve months of the declaration year are used as filter dates on the first of
@@ -946,9 +948,9 @@ namespace WinSal.Classes.Core.d_205.v2_20
 
             Dictionary<string, SortedList<DateTime, RaportVenit>> dictLuniSalarii = new Dictionary<string, SortedList<DateTime, RaportVenit>>();
 
-            var listaDetZilnicTot = new ValoriRealizateManager().SearchWithIncadrareaPrincipala();
+            var listaDetZilnicTot = new ValoriRealizateManager().SearchWithIncadrareaPrincipala(null, null);
             var persoane = new PersoaneManager().SelectPersoane();
-            List<AdresaRow> listaAdrese = new AdresaManager().SearchDomiciliu();
+            List<AdresaRow> listaAdrese = new AdresaManager().SearchByPersoanaGuid(null);
 
             foreach (var spRow in listeStatePersonal)
             {
@@ -957,11 +959,11 @@ namespace WinSal.Classes.Core.d_205.v2_20
                 {
                     for (int j = 0; j < listeStatePlata.Count; j++)
                     {
-                        if (listeStatePlata[j].TipStatPlata != (int)TipStatDePlata.IndemnizatieDelegare)
+                        if (listeStatePlata[j].TipStatPlata != (int)TipStatDePlata.StatDeDiferente)
                         {
 
                             if ((listeStatePlata[j].IDStatPersonal == spRow.IdStatPersonal) &&
-                                listeStatePlata[j].Stare == (int)EntityStateType.Closed)
+                                listeStatePlata[j].Stare == (int)StatusStat.Inchis)
                             {
                                 // The key is the exact month date, so the last matching closed
                                 // payroll for a month replaces the earlier ones.
@@ -991,14 +993,14 @@ namespace WinSal.Classes.Core.d_205.v2_20
                 // from payrolls that were not chosen are skipped.
                 foreach (DateTime dt in spaList.Keys)
                 {
-                    if (spaList[dt].Stare == (int)EntityStateType.Closed && spDeZilnic.IDStatPlata == spaList[dt].IDStatPlata)
+                    if (spaList[dt].Stare == (int)StatusStat.Inchis && spDeZilnic.IDStatPlata == spaList[dt].IDStatPlata)
                     {
                         found = true;
                         lunaAn = dt;
                         break;
                     }
                 }
-                if (found == true && spDeZilnic.IDStatPlataIncadrare == 0 && spDeZilnic.IdNomSursaFinantare == (int)TipSursaFinantare.principala)
+                if (found == true && spDeZilnic.IDStatPlataIncadrare == 0 && spDeZilnic.IdNomSursaFinantare == 0)
                 {
                     AdeverintaVenitRow adv = new AdeverintaVenitRow();
                     {

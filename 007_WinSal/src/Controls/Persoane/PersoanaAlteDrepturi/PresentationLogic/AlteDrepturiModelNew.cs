@@ -15,6 +15,7 @@ using WinSal.Classes.Core.PresentationModel;
 using WinSal.Classes.Core.PresentationModel.Models;
 using WinSal.Forms;
 using WinSal.Classes.UI.FrmPersoaneEditNS;
+using PropertyMetadata = WinSal.Classes.Core.PresentationModel.Models.PropertyMetadata;
 
 namespace WinSal.Controls.Persoane.PersoanaAlteDrepturi.PresentationLogic
 {
@@ -328,9 +329,9 @@ namespace WinSal.Controls.Persoane.PersoanaAlteDrepturi.PresentationLogic
                 // ToDictionary throws ArgumentException if a lookup list has duplicate values.
                 niveluriInvatamant = EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.kpBQ9Y1TIvP().ToDictionary(x => ((IListItemRow<Int32>)x).Value, x => ((IListItemRow<Int32>)x).Text);
                 Dictionary<Int32, String> tipuriAlteDrepturi;
-                tipuriAlteDrepturi = EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.mqpQ9aLC3TP().ToDictionary(x => ((IListItemRow<Int32>)x).Value, x => ((IListItemRow<Int32>)x).Text);
+                tipuriAlteDrepturi = WinSal.Classes.Globals.GetTipuriAlteDrepturi().ToDictionary(x => ((IListItemRow<Int32>)x).Value, x => ((IListItemRow<Int32>)x).Text);
                 Dictionary<Int32, String> surseFinantare;
-                surseFinantare = EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.EorQpwrM1yP().ToDictionary(x => ((IListItemRow<Int32>)x).Value, x => ((IListItemRow<Int32>)x).Text);
+                surseFinantare = WinSal.Classes.Globals.GetSurseFinantare().ToDictionary(x => ((IListItemRow<Int32>)x).Value, x => ((IListItemRow<Int32>)x).Text);
                 foreach (var row in rows)
                 {
                     this.FillRowDescriptions(row, niveluriInvatamant, tipuriAlteDrepturi, surseFinantare);

@@ -17,6 +17,7 @@ using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.Core;
 using WinSal.Classes.UI.FrmPersoaneEditNS;
 using WinSalUtils;
+using PropertyMetadata = WinSal.Classes.Core.PresentationModel.Models.PropertyMetadata;
 
 namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
 {

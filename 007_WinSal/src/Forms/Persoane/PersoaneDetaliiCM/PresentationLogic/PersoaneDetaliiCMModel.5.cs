@@ -15,6 +15,7 @@ using Compute;
 using Compute.Row.StatPlata;
 using WinSal.Classes.Core.StatePersonal;
 using CM;
+using PropertyMetadata = WinSal.Classes.Core.PresentationModel.Models.PropertyMetadata;
 
 namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
 {

@@ -26,10 +26,10 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
         private void CamHardLoadNomeclatures()
         {
             TipuriCMManager tipuriCMManager = new TipuriCMManager();
-            var listTipuriCM = tipuriCMManager.Search(null, EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.rZWQp1s5YXL().LunaAn);
+            var listTipuriCM = tipuriCMManager.Search(null, WinSal.Classes.Globals.GetStatPersonal().LunaAn);
             // The details are filled for the certificate's start month, or for the current month
             // when there is no certificate.
-            TipuriCMManager.FillDetails(listTipuriCM, editManager.CertificatMedical?.PerioadaDeLa ?? EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.rZWQp1s5YXL().LunaAn);
+            TipuriCMManager.FillDetails(listTipuriCM, editManager.CertificatMedical?.PerioadaDeLa ?? WinSal.Classes.Globals.GetStatPersonal().LunaAn);
             CboCodIndemnizatie.DataSource.Clear();
             foreach (var tip in listTipuriCM)
             {
@@ -77,7 +77,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
         private void UpdateComboCodIndemnizatie()
         {
             // Nothing is recalculated while the state is 5.
-            if (EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ().Stare == 5)
+            if (WinSal.Classes.Globals.GetStatPlata().Stare == 5)
                 return;
 
             if (CboCodIndemnizatie.Selected != null)
@@ -91,7 +91,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
         private void CalcZileLucratoare(Compute.TipuriCMRow cm)
         {
             // Nothing is recalculated while the state is 5.
-            if (EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.PVxQpcTlHqZ().Stare == 5)
+            if (WinSal.Classes.Globals.GetStatPlata().Stare == 5)
                 return;
             if (!isEditing)
             {
