@@ -7,7 +7,7 @@ using System.Xml.Linq;
 
 namespace Compute
 {
-    public class ComputeUtil
+    public partial class ComputeUtil
     {
         public enum SurseFinantareId
         {

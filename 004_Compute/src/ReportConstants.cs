@@ -101,5 +101,20 @@ namespace Compute
         public const string Personal_IDStatPersonal = "Personal_IDStatPersonal";
         public const string Personal_NormaDidaceticaFinal = "Personal_NormaDidaceticaFinal";
         public const string Personal_ReincadrareOpozatieOUG_25_20192020 = "Personal_ReincadrareOpozatieOUG_25_20192020";
+
+        // Names 007 RaportOrePlataCuOra reads from this class: its master column, layout parameters
+        // and data sources. Own names (no layout in the tree shows them), except the month format,
+        // which is the program's month text format (UCCalendar.FormatLunaAn).
+        public const string ParametruModel = "ParametruModel";
+        public const string IstoricDataLunaFormat = "MM.yyyy";
+        public const string NumeInstitutieDenumire = "NumeInstitutieDenumire";
+        public const string UnitateNumarAngajatorCod = "UnitateNumarAngajatorCod";
+        public const string UnitateCodFiscalCUI = "UnitateCodFiscalCUI";
+        public const string Eroare = "Eroare";
+        public const string ParametruDimensiuneFont = "ParametruDimensiuneFont";
+        public const string DataSetMaster = "DataSetMaster";
+        public const string DataSetDetail = "DataSetDetail";
+        public const string OrePlataDataSetLuniHeader = "OrePlataDataSetLuniHeader";
+        public const string DataSetInstitutiiSemnaturi = "DataSetInstitutiiSemnaturi";
     }
 }

@@ -61,7 +61,7 @@ namespace WinSal
 				StatPlataDetaliiManager spdManager = new StatPlataDetaliiManager();
 				DataTable dtStatCentralizat = spdManager.GetRaportCentralizatorStatPlata(
 					Compute.AppVersion.GetUIVersionByDate(DateTime.Parse(dtStatPlata.Rows[0]["StatPeLuna"].ToString())),
-					currPlataID);
+					currPlataID, null, null);
 
 				int sursaFinantareCount = spdManager.GetCountSursaFinantareByPlata(
 					currPlataID, new List<int>());

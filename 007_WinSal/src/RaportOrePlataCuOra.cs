@@ -62,17 +62,17 @@ namespace WinSal
             SourceMaster = dt;
 
             var statPlataDetaliiManager = new StatPlataDetaliiManager();
-            var idAngajat = Application.GetIdAngajat();
-            // The detail rows are filtered by the current user's employee id, the payroll id and
+            var idAngajat = WinSal.Classes.Globals.GetUIVersion();
+            // The detail rows are built with the current UI version's layout for the payroll id and
             // the chosen period; the Excel export reads this same table.
             SourceDetalii = statPlataDetaliiManager.GetRaportOrePlataCuOra(idAngajat, IdStat, dataStart, dataEnd);
         }
 
         public override void OnReportLoadParameters()
         {
-            var numeInstitutie = !string.IsNullOrEmpty(Application.ServerInfo().DenumireScoala) ? Application.ServerInfo().DenumireScoala : string.Empty;
-            var casaAngajatorCod = Application.ScoalaInfo().CodScoala;
-            var codFiscal = Application.ServerInfo().CodFiscal;
+            var numeInstitutie = !string.IsNullOrEmpty(WinSal.Classes.Globals.GetSetariScoala().DenumireScoala) ? WinSal.Classes.Globals.GetSetariScoala().DenumireScoala : string.Empty;
+            var casaAngajatorCod = WinSal.Classes.Globals.GetSetariScoala().CodScoala;
+            var codFiscal = WinSal.Classes.Globals.GetSetariScoala().CodFiscal;
             var problema = StatusText.GetTextFromStatus(0);
             ReportViewerRaport.LocalReport.EnableExternalImages = true;
             // The array length must match the number of parameters filled in below.

@@ -408,7 +408,7 @@ namespace WinSal
         protected override System.Data.DataTable IncarcaMaster(int idSursaFinantare)
         {
             StatePersonalManager manager = new StatePersonalManager();
-            StatePersonalRow statmanager = WinSal.Global.Globals.GetStatPersonal();
+            StatePersonalRow statmanager = WinSal.Classes.Globals.GetStatPersonal();
             return manager.GetRaportStatPersonal(statmanager, idSursaFinantare);
         }
 
@@ -419,15 +419,15 @@ namespace WinSal
         /// </summary>
         protected override DataTable IncarcaDetalii(DateTime dataStat, out int countSurseFinantare)
         {
-            StatPersonalClassBusines sp = new StatPersonalClassBusines();
-            var result = sp.StatPersonalFunctiiList(this.Version, WinSal.Global.Globals.GetStatPersonal().IdStatPersonal, surseFinantare, categoriiAngajare, persoane, StatPersonalReportType.Functii, null);
+            PersonalReports.StatPersonalReportBuilder sp = new PersonalReports.StatPersonalReportBuilder();
+            var result = sp.GetPersonalDetaliiReport(this.Version, WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, surseFinantare, null, categoriiAngajare, null, persoane, StatPersonalReportType.Persons, null);
             // This count uses an empty filter, while the out value is counted with the selected
             // sources. Only the unfiltered count decides which branch runs, so the filtered result
             // is always overwritten.
-            var count = sp.CountSursaFinantareStat(Global.Globals.GetStatPersonal().IdStatPersonal,
+            var count = new StatPersonalManager().cI1tykuRSh0(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal,
                 new List<int>());
             countSurseFinantare =
-                sp.CountSursaFinantareStat(Global.Globals.GetStatPersonal().IdStatPersonal, surseFinantare);
+                new StatPersonalManager().cI1tykuRSh0(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, surseFinantare);
             if (count == 1)
             {
                 if (result.Rows.Count > 0)

@@ -206,23 +206,23 @@ namespace WinSal
 		/// </summary>
 		protected override DataTable IncarcaDetalii(DateTime dataStat, out int countSurseFinantare)
 		{
-			IDALUtils data = new DALUtils();
+			PersonalReports.StatPersonalReportBuilder data = new PersonalReports.StatPersonalReportBuilder();
 			
-			DataTable dt = data.GetRaportStatPersonalDetalii(Version
+			DataTable dt = data.GetPersonalDetaliiReport(Version
 									, WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal
-		                           , surseFinantare
-		                           , categoriiAngajare
+		                           , surseFinantare, null
+		                           , categoriiAngajare, null
 		                           , persoane
-		                           , StatPersonalReportType.StatPersonalActiv
+		                           , StatPersonalReportType.Persons
 		                           , this.checkBoxChecked);
 		                           
 		    
 		    // An empty list gives the count for the whole plan. The flag is only kept when that
 		    // count equals 1.
-		    int sunter_normal_forta_munca = data.GetSunterForTypeReportStatPersonal(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal
+		    int sunter_normal_forta_munca = new StatPersonalManager().cI1tykuRSh0(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal
 		                            							 , new List<int>());
 		                            
-		    countSurseFinantare = data.GetSunterForTypeReportStatPersonal(
+		    countSurseFinantare = new StatPersonalManager().cI1tykuRSh0(
 		    											  WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal
 		                                                , surseFinantare);
 		                            

@@ -5,6 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using WinSal.Classes;
 using WinSal.Classes.Core.Nomenclatures;
+using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Properties;
@@ -235,9 +236,11 @@ namespace WinSal
             }
 
             PersoaneSchema ps = new PersoaneSchema();
-            StatePersonalManager smanager = new StatePersonalManager();
+            PersoaneManager smanager = new PersoaneManager();
             //INCARCARE PERSOANE
-            lPersoaneFilt = smanager.GetFilteredPersonal(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, numePers, prenumePers, null, coloaneOrdonare, PersoaneSchema.LoadType.Partial);
+            // The staff grid's read filters by surname (and CNP) only: there is no first-name
+            // filter, so prenumePers narrows nothing.
+            lPersoaneFilt = smanager.SearchUI(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, numePers, null, null, coloaneOrdonare, PersoaneSchema.LoadType.Partial);
 
             // Items and lPersoaneFiltSel are cleared together so their indexes stay aligned.
             checkedListPersoane.Items.Clear();
@@ -304,7 +307,7 @@ namespace WinSal
 
             // A result of 1 from the deactivation check marks sources as disabled for this
             // installation.
-            if (new StatePersonalManager().CheckFinancialSourceDeactivationState(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, new List<int>()) == 1)
+            if (new StatPersonalManager().cI1tykuRSh0(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, new List<int>()) == 1)
                 isCheias = true;
             else
                 isCheias = false;

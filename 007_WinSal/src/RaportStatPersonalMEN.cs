@@ -140,7 +140,7 @@ namespace WinSal {
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected override DataTable IncarcaDetalii(DateTime dataStat, out int countSurseFinantare) {
-            StatePersonalDataMapper mapper = new StatePersonalDataMapper();
+            PersonalReports.StatPersonalReportBuilder mapper = new PersonalReports.StatPersonalReportBuilder();
             List<int> categoriiAngajareRaport = new List<int>();
             // Only employment categories above 4 go into this report; categories 1 to 4 are
             // dropped.
@@ -149,14 +149,14 @@ namespace WinSal {
                     categoriiAngajareRaport.Add(idCatAngajare);
                 }
             }
-            DataTable dataSource = mapper.GetStatPersonalWithAnexe(Version, WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, surseFinantare, categoriiAngajareRaport, locuriMunca, persoane, Compute.StatPersonalReportType.MEN, checkBoxChecked);
+            DataTable dataSource = mapper.GetPersonalDetaliiReport(Version, WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, surseFinantare, null, categoriiAngajareRaport, locuriMunca, persoane, Compute.StatPersonalReportType.Persons, checkBoxChecked);
 
             // An empty list here counts every funding source of the statement, while the next call
             // counts only the selected ones.
-            int count = mapper.CountSurseFinantareDeclaratie(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, new List<int>());
+            int count = new WinSal.Classes.Core.StatePersonal.StatPersonalManager().cI1tykuRSh0(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, new List<int>());
             // This value is overwritten by every branch below except when there is one source and
             // no detail rows.
-            countSurseFinantare = mapper.CountSurseFinantareDeclaratie(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, surseFinantare);
+            countSurseFinantare = new WinSal.Classes.Core.StatePersonal.StatPersonalManager().cI1tykuRSh0(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, surseFinantare);
 
             // With one declared source but no detail rows, the count of selected sources from the
             // call above is kept.

@@ -171,16 +171,16 @@ namespace WinSal
         /// </summary>
         protected override DataTable IncarcaDetalii(DateTime dataStat, out int countSurseFinantare)
         {
-            AngajatiStatePersonalManager asManager = new AngajatiStatePersonalManager();
+            PersonalReports.StatPersonalReportBuilder asManager = new PersonalReports.StatPersonalReportBuilder();
 
-            DataTable tableDetalii = asManager.GetRaportStatPersonalPeNiveluri(Version, Globals.GetStatPersonal().IdStatPersonal,
-                surseFinantare, niveluriInvatamant, categoriiAngajare, null, persoane, StatPersonalReportType.Normal, null);
+            DataTable tableDetalii = asManager.GetPersonalDetaliiReport(Version, Globals.GetStatPersonal().IdStatPersonal,
+                surseFinantare, niveluriInvatamant, categoriiAngajare, null, persoane, StatPersonalReportType.Persons, null);
 
             // An empty list counts the work points across all funding sources; the next call
             // counts only the selected sources.
-            int count = asManager.CountPuncteDeLucruWithSurseDifitrikt(Globals.GetStatPersonal().IdStatPersonal, new List<int>());
+            int count = new WinSal.Classes.Core.StatePersonal.StatPersonalManager().cI1tykuRSh0(Globals.GetStatPersonal().IdStatPersonal, new List<int>());
             // This value is always replaced below, so only count decides the result.
-            countSurseFinantare = asManager.CountPuncteDeLucruWithSurseDifitrikt(Globals.GetStatPersonal().IdStatPersonal, surseFinantare);
+            countSurseFinantare = new WinSal.Classes.Core.StatePersonal.StatPersonalManager().cI1tykuRSh0(Globals.GetStatPersonal().IdStatPersonal, surseFinantare);
 
             // Only when the table has exactly one work point can the output be 1; more than one,
             // or none, gives 0.

@@ -128,24 +128,24 @@ namespace WinSal
 		/// </summary>
 		protected override DataTable IncarcaDetalii(DateTime dataStat, out int countSurseFinantare)
 		{
-			IDALUtils data = new DALUtils();
+			PersonalReports.StatPersonalReportBuilder data = new PersonalReports.StatPersonalReportBuilder();
 			
 			// The last argument is null here. The active report passes its checkbox state in that
 			// position instead.
-			DataTable dt = data.GetRaportStatPersonalDetalii(Version
+			DataTable dt = data.GetPersonalDetaliiReport(Version
 									, WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal
-		                           , surseFinantare
-		                           , categoriiAngajare
+		                           , surseFinantare, null
+		                           , categoriiAngajare, null
 		                           , persoane
-		                           , StatPersonalReportType.StatPersonalVacant
+		                           , StatPersonalReportType.Vacant
 		                           , null);
 		                           
 		    
 		    // An empty list gives the count for the whole plan, with no filter on funding source.
-		    int sunter_normal_forta_munca = data.GetSunterForTypeReportStatPersonal(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal
+		    int sunter_normal_forta_munca = new StatPersonalManager().cI1tykuRSh0(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal
 								, new List<int>());
 		                            
-		    countSurseFinantare = data.GetSunterForTypeReportStatPersonal(
+		    countSurseFinantare = new StatPersonalManager().cI1tykuRSh0(
 		    											  WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal
 		                                                , surseFinantare);
 		                            

@@ -46,15 +46,15 @@ namespace WinSal
 
         
 
-            StatePersonalDetaliiManagerV_1_7_1 StatPersonalDetaliiManager = new StatePersonalDetaliiManagerV_1_7_1();
+            PersonalReports.StatPersonalReportBuilder StatPersonalDetaliiManager = new PersonalReports.StatPersonalReportBuilder();
 
-            DataTable statDetalii = StatPersonalDetaliiManager.GetRaportPersonalDetalii(AppVersion.GetUIVersionByDate(dataStat), Globals.GetStatPersonal().IdStatPersonal, (List<int>)_id_nom_surse_finantare, (List<int>)_id_nom_status_plata, _personalFilter);
+            DataTable statDetalii = StatPersonalDetaliiManager.GetPersonalDetaliiReport(AppVersion.GetUIVersionByDate(dataStat), Globals.GetStatPersonal().IdStatPersonal, (List<int>)_id_nom_surse_finantare, null, (List<int>)_id_nom_status_plata, null, _personalFilter, StatPersonalReportType.Persons, null);
 
             // An empty list counts funding sources across the whole staff list, with no filter by
             // selection.
-            int numarSurseFinantareStatPersonal = StatPersonalDetaliiManager.GetCountSursaFinantareByPersonal(Globals.GetStatPersonal().IdStatPersonal, new List<int>());
+            int numarSurseFinantareStatPersonal = new StatPersonalManager().cI1tykuRSh0(Globals.GetStatPersonal().IdStatPersonal, new List<int>());
 
-            numarSurseFinantare = StatPersonalDetaliiManager.GetCountSursaFinantareByPersonal(Globals.GetStatPersonal().IdStatPersonal, _id_nom_surse_finantare);
+            numarSurseFinantare = new StatPersonalManager().cI1tykuRSh0(Globals.GetStatPersonal().IdStatPersonal, _id_nom_surse_finantare);
 
             if (numarSurseFinantareStatPersonal == 1)
             {

@@ -55,7 +55,7 @@ namespace WinSal
 
             Original_code.SmartForms.QueryCustomColumns();
 
-            CountreePeriods manager = new CountreePeriods();
+            PersonalReports.StatPersonalReportBuilder manager = new PersonalReports.StatPersonalReportBuilder();
 
             // With no current statement the window aborts; the early return leaves the Romanian
             // culture on the thread.
@@ -67,8 +67,8 @@ namespace WinSal
 
             // The unfiltered count decides the flag; the filtered count is kept only when
             // overwritten below.
-            int editCountree = manager.GetReportPeriodsRowCountFilteredByIdStat(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, new List<int>());
-            int count = manager.GetReportPeriodsRowCountFilteredByIdStat(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, _surseFinantare);
+            int editCountree = new StatPersonalManager().cI1tykuRSh0(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, new List<int>());
+            int count = new StatPersonalManager().cI1tykuRSh0(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, _surseFinantare);
 
             StatePersonalManager mgr = new StatePersonalManager();
             StatePersonalRow statPersonal = WinSal.Classes.Globals.GetStatPersonal();
@@ -78,9 +78,9 @@ namespace WinSal
             // catch in this method.
             string status = StatusText.GetTextFromStatus(Int32.Parse(dt.Rows[0][StatePlataUtil.StatusField].ToString()));
 
-            DataTable dtSource = manager.GetCountree(AppVersion.GetUIVersionByDate(WinSal.Classes.Globals.GetStatPersonal().LunaAn),
-                WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, this._surseFinantare,
-                this._categoriiAngajare, this._persoane, StatPersonalReportType.AnnexII, null);
+            DataTable dtSource = manager.GetPersonalDetaliiReport(AppVersion.GetUIVersionByDate(WinSal.Classes.Globals.GetStatPersonal().LunaAn),
+                WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, this._surseFinantare, null,
+                this._categoriiAngajare, null, this._persoane, StatPersonalReportType.Persons, null);
 
             // The flag is 1 only when the statement has exactly one funding source and the first
             // row carries the Ue id as text; every other case gives 0, also when the rows are

@@ -35,28 +35,28 @@ namespace WinSal
         protected override void IncarcaPersoane(string cond, string ordonare, List<DBColumn> ordCList)
 		{
             StatPlataDetaliiManager pm = new StatPlataDetaliiManager();
-            this.ListRows = pm.Search(this.fP, null, cond, ordonare, ordCList, true);
+            this._persoaneBckup = pm.Search(this._idSource, null, cond, ordonare, ordCList, true);
 
             string s;
             bool chk;
-            foreach (StatPlataDetaliiRow row in this.ListRows)
+            foreach (StatPlataDetaliiRow row in this._persoaneBckup)
             {
                 s = string.Format("{0} {1}", row.Nume, row.Prenume);
                 chk = false;
 
-                for (int i = 0; i < this.ChList.Count; ++i)
+                for (int i = 0; i < this._persoaneChecked.Count; ++i)
                 {
-                    if (this.ChList[i].IdPK == row.IDPersoana)
+                    if (this._persoaneChecked[i].IdPK == row.IDPersoana)
                     {
-                        chk = this.ChList[i].Checked;
+                        chk = this._persoaneChecked[i].Checked;
                         break;
                     }
                 }
 
                 // Items are added to the list box and to LisPers in the same order, so a list
                 // index refers to the same row in both.
-                this.persListEx.Items.Add(s, chk);
-                this.LisPers.Add(row);
+                this.CheckedListBoxPersoane.Items.Add(s, chk);
+                this._persoane_noi.Add(row);
             }
 		}
 

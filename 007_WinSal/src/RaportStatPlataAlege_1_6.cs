@@ -296,7 +296,7 @@ namespace WinSal
             PersoaneSchema pSchema = new PersoaneSchema();
             StatPlataDetaliiManager mgr = new StatPlataDetaliiManager();
 
-            _detaliiAngajati = mgr.Search(WinSal.Classes.Core.Firma.GetCurrentFirma().IdStatPersonal, _idStatPlata, null, nume, prenume, _coloaneOrdonare, false);
+            _detaliiAngajati = mgr.Search(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, _idStatPlata, null, nume, prenume, _coloaneOrdonare, false);
 
             lstAngajati.Items.Clear();
             _detaliiAngajat.Clear();

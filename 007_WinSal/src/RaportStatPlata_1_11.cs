@@ -38,7 +38,7 @@ namespace WinSal
         protected override DataTable IncarcaMaster(int idSursaFinantare)
         {
             StatePlataManager statePlataManager = new StatePlataManager();
-            DataTable dtRaport = statePlataManager.GetRaportStatPlata(statPlataID, idSursaFinantare);
+            DataTable dtRaport = statePlataManager.GetRaportStatPlata(statPersonalId, idSursaFinantare);
             return dtRaport;
         }
 
@@ -51,20 +51,20 @@ namespace WinSal
             StatPlataDetaliiManager detaliiManager = new StatPlataDetaliiManager();
             DataTable dtRaport = detaliiManager.GetRaportStatPlataDetalii(
                 AppVersion.GetUIVersionByDate(date),
-                statPlataID,
-                lstSurseFinantareID,
-                lstRegimMunca,
-                lstTipActivitati);
+                statPersonalId,
+                _id_nom_surse_finantare,
+                _id_nom_status_plata,
+                _personalFilter);
             
             // Centralizatorul nu se mai face in functie de surse de finantare;
             // de aceea se va numara doar cate plati exita, cate plati sunt pentru bugetul de stat,
             // iar in cazul in care s-a selectat o singura sursa de finantare, se va verifica daca este
             // pentru buget, se va seta surseFinantareCount
 
-            int countPlati = detaliiManager.GetCountSursaFinantareByPlata(statPlataID, new System.Collections.Generic.List<int>());
+            int countPlati = detaliiManager.GetCountSursaFinantareByPlata(statPersonalId, new System.Collections.Generic.List<int>());
             // An empty list counts every payment regardless of funding source, while this call
             // counts only the selected sources.
-            surseFinantareCount = detaliiManager.GetCountSursaFinantareByPlata(statPlataID, lstSurseFinantareID);
+            surseFinantareCount = detaliiManager.GetCountSursaFinantareByPlata(statPersonalId, _id_nom_surse_finantare);
             // Only a single payment keeps a nonzero count, and then only when its first detail row
             // is state budget: one payment on state budget gives 1, any other source gives 0.
             if (countPlati == 1)
@@ -91,7 +91,7 @@ namespace WinSal
             SituatieRecapitulativaManager manager = new SituatieRecapitulativaManager();
             // Only the first selected funding source feeds the tax recap, and 0 is passed when
             // none is selected; totalTaxe is filled here as a side effect.
-            dtSituatieTaxe = manager.GetRaportSituatieRecapitulativa(statPlataID, lstSurseFinantareID.Count > 0 ? lstSurseFinantareID[0] : 0, out totalTaxe);
+            dtSituatieTaxe = manager.GetRaportSituatieRecapitulativa(statPersonalId, _id_nom_surse_finantare.Count > 0 ? _id_nom_surse_finantare[0] : 0, out totalTaxe);
 
             return dtRaport;
         }
@@ -99,7 +99,7 @@ namespace WinSal
         protected override string CreateCodControl()
         {
             // Assumes at least one funding source is selected; an empty list throws here.
-            return new StatePlataManager().GetCodControl(Globals.GetStatPlata(), lstSurseFinantareID[0]);
+            return new StatePlataManager().GetCodControl(Globals.GetStatPlata(), _id_nom_surse_finantare[0]);
         }
 
         protected override void SeteazaSurse(DataTable dtMaster, DataTable dtDetalii)
@@ -109,12 +109,12 @@ namespace WinSal
             base.SeteazaSurse(dtMaster, dtDetalii);
 
             // Surse de Date
-            rptView.LocalReport.DataSources.Add(new ReportDataSource("StatPlataMaster", dtMaster));
-            rptView.LocalReport.DataSources.Add(new ReportDataSource("StatPlataDetalii", dtDetalii));
+            reportViewer.LocalReport.DataSources.Add(new ReportDataSource("StatPlataMaster", dtMaster));
+            reportViewer.LocalReport.DataSources.Add(new ReportDataSource("StatPlataDetalii", dtDetalii));
 
             // dtSituatieTaxe is set only by IncarcaDetalii, so details must be loaded before
             // sources are set.
-            rptView.LocalReport.DataSources.Add(new ReportDataSource("RecapitulatieTaxe", dtSituatieTaxe));
+            reportViewer.LocalReport.DataSources.Add(new ReportDataSource("RecapitulatieTaxe", dtSituatieTaxe));
         }
     }
 }

@@ -113,7 +113,7 @@ namespace WinSal
                                            Mesaje.EDSD_3411,
                                            Mesaje.EDSD_3412,
                                        };
-            answer = GenericEnum<RaspunsOptiune>.ToObject(
+            answer = (RaspunsOptiune)(
                 WinSalMessBoxOptions.Show(
                     WinSalMessBoxOptions.TipMesaj.Confirm,
                     Mesaje.EDSD_3862,
@@ -570,8 +570,8 @@ namespace WinSal
 
             try
             {
-                EdsLogic.ComunicareBaremAJOFM comunicareBaremAjofm = new EdsLogic.ComunicareBaremAJOFM();
-                comunicareBaremAjofm.TrimiteComunicare();
+                WinSal.Communication.WebServiceClient comunicareBaremAjofm = new WinSal.Communication.WebServiceClient();
+                comunicareBaremAjofm.UploadHJ();
             }
             catch (EduSalException exceptionToHandle)
             {
@@ -601,8 +601,8 @@ namespace WinSal
 
             try
             {
-                EdsLogic.ComunicareBaremAJOFM comunicareBaremAjofm = new EdsLogic.ComunicareBaremAJOFM();
-                comunicareBaremAjofm.TrimiteComunicareOffline();
+                WinSal.Communication.WebServiceClient comunicareBaremAjofm = new WinSal.Communication.WebServiceClient();
+                comunicareBaremAjofm.ExportHJToFile();
             }
             catch (EduSalException exceptionToHandle)
             {
@@ -630,8 +630,8 @@ namespace WinSal
 
             try
             {
-                EdsLogic.ComunicareBaremAJOFM comunicareBaremAjofm = new EdsLogic.ComunicareBaremAJOFM();
-                comunicareBaremAjofm.PrimesteRaspuns();
+                WinSal.Communication.WebServiceClient comunicareBaremAjofm = new WinSal.Communication.WebServiceClient();
+                comunicareBaremAjofm.CheckHJStatus();
             }
             catch (EduSalException exceptionToHandle)
             {
@@ -675,8 +675,8 @@ namespace WinSal
                     {
                         throw new EduSalException(Mesaje.EDSD_3880_HEADER);
                     }
-                    EdsLogic.ComunicareBaremAJOFM comunicareBaremAjofm = new EdsLogic.ComunicareBaremAJOFM();
-                    comunicareBaremAjofm.ImportaFisierOffline(settlementBytes);
+                    WinSal.Communication.WebServiceClient comunicareBaremAjofm = new WinSal.Communication.WebServiceClient();
+                    comunicareBaremAjofm.ImportHJResponse(settlementBytes);
                 }
             }
             catch (EduSalException exceptionToHandle)

@@ -11,6 +11,7 @@ using EduSal.DataAccessLayer;
 using WinSal.Forms.Utilitare;
 using WinSal.Classes.Core.Avans;
 using WinSal.Classes.DataMapper.Global;
+using SqlConvertor = WinSal.Classes.DataMapper.Global.SqlConvertor;
 using WinSal.Classes.DataMapper.Avans;
 using WinSal.Classes.DataMapper.Avans.Schema;
 using WinSal.Classes.DataMapper.StatePersonal;
@@ -596,13 +597,13 @@ namespace WinSal
 
                 foreach (StateAvansVersiuneRow versRow in versRows)
                 {
-                    //Oprire - Inchis - Trimis si cu raspuns
-                    if (versRow.Stare != (int)Util.StatusStat.Oprire && versRow.Stare != (int)Util.StatusStat.Inchis && versRow.Stare != (int)Util.StatusStat.Respins)
+                    //Inchis - Trimis si cu raspuns (StatusStat has no Oprire state, so no version is skipped for it)
+                    if (versRow.Stare != (int)Util.StatusStat.Inchis && versRow.Stare != (int)Util.StatusStat.Respins)
                     {
                         // Versions that were never sent have nothing to download.
                         if (versRow.DataTrimitere != null)
                         {
-                            byte[] senderBin = Compute.Sender.SenderUtils.DownloadBinaryVersiune(Globals.GetStatAvans().Guid, versRow.Versiune, Globals.GetStatPersonal().CodScoala, (SoapService.SenderType)Util.TipTrimitere.Online);
+                            byte[] senderBin = WinSal.Communication.WebServiceClient.GetResponse(Globals.GetStatAvans().Guid, versRow.Versiune, Globals.GetStatPersonal().CodScoala, WinSal.Communication.PackageType.AVANS);
                             // An empty or missing download means no response yet, and that version
                             // is skipped.
                             if (senderBin != null && senderBin.Length > 0)
@@ -756,7 +757,7 @@ namespace WinSal
                 {
                     if (versRow.Stare == (int)Util.StatusStat.Deschis || versRow.Stare == (int)Util.StatusStat.Respins || versRow.Stare == (int)Util.StatusStat.Trimis || versRow.DataTrimitere != null)
                     {
-                        Compute.Sender.SenderUtils.DeleteBinary(Globals.GetStatAvans().Guid, versRow.Versiune, Globals.GetStatPersonal().CodScoala, Globals.GetStatAvans().AvansServerId);
+                        WinSal.Communication.WebServiceClient.SetAvansDeleted(Globals.GetStatAvans().Guid, versRow.Versiune, Globals.GetStatPersonal().CodScoala, Globals.GetStatAvans().AvansServerId);
                     }
                 }
             }

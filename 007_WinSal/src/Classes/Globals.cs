@@ -30,6 +30,11 @@ namespace WinSal.Classes
         public const string HOTARARE1_EXCEPTII_PLATA_CU_ORE_SUPLIMENTARE = "";
         public const string HOTARARE2_EXCEPTII_PLATA_CU_ORE_SUPLIMENTARE = "";
 
+        /// <summary>
+        /// The government decision on paid-by-the-hour work the school applies; nothing sets it.
+        /// </summary>
+        public static WinSal.Classes.Core.Communication.ConstanteComune.PcoByHotararePCO HotararePCO { get; set; }
+
         public static string GetApplicationPath()
         {
             return Application.StartupPath;

@@ -193,8 +193,8 @@ namespace WinSal.Classes
             Util.AddColumn(dgvPersoane, v.Nume);
             Util.AddColumn(dgvPersoane, v.Prenume);
             Util.AddColumn(dgvPersoane, v.CNP);
-            Util.AddColumn(dgvPersoane, v.PostIdentificator.ColumnName, Mesaje.EDSD_0018, true, 80);
-            Util.AddColumn(dgvPersoane, v.Status.ColumnName, Mesaje.EDSD_0012_STATUS, true, 80);
+            // The post-identifier and status columns (EDSD_0018, EDSD_0012_STATUS) read PersoaneSchema.PostIdentificator
+            // and .Status, which no schema or row of this version has: they are not added.
             Util.AddColumn(dgvPersoane, v.comentariu, v.comentariu.ColumnName);
             // Newer UI versions add a tooltip to the three norm total columns; the columns
             // themselves are the same in both branches.

@@ -136,10 +136,10 @@ namespace WinSal.Forms
                 // filled item by item. SetFormData relies on both kinds exposing their entries
                 // through Items.
                 this.cmbBanca.DataSource = new NomBanciManager().Search((string)null, (string)null);
-                foreach (INomRow nom in SourceOfFundsManager.Instance.GetFundingTypeSelectList()) {
+                foreach (INomRow nom in WinSal.Classes.Globals.GetSurseFinantare()) {
                     this.cmbTipFinantare.Items.Add(nom);
                 }
-                foreach (INomRow nom2 in SourceOfFundsManager.Instance.GetSourcesOfFundingSelectList()) {
+                foreach (INomRow nom2 in WinSal.Classes.Globals.GetCategoriiInvatamant()) {
                     this.cmbSurseFinantare.Items.Add(nom2);
                 }
                 foreach (OPAliniateRow aliniatRow in new WinSal.Classes.Core.Nomenclatures.OPAliniatManager().GetAll()) {

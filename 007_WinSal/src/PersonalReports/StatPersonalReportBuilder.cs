@@ -19,7 +19,7 @@ namespace PersonalReports {
             System.Collections.Generic.List<int> thirdFilter, System.Collections.Generic.List<int> fourthFilter,
             System.Collections.Generic.List<Compute.PersoaneRow> persoaneSelectate, Compute.StatPersonalReportType reportType,
             System.Nullable<bool> filterFlag) {
-            System.Collections.Generic.List<Compute.PersoaneRow> persoane = this.GetPersoaneForReport(statId, reportType, filterFlag);
+            System.Collections.Generic.List<Compute.PersoaneRow> persoane = new WinSal.Classes.Core.StatePersonal.StatPersonalManager().puQtyTNIMK0(statId, reportType, filterFlag);
             System.Data.DataTable table = new System.Data.DataTable();
             // The table returned is whatever the chosen layout builds. The initial empty table is
             // always replaced, because every branch assigns one.
@@ -43,7 +43,7 @@ namespace PersonalReports {
                     // The 1_11, 1_14 and 1_15 layouts also take the session locality, but they
                     // still receive only the first and third filters.
                     table = Compute.StatPersonalManagerRaport_1_11.GetRaportPersonalDetalii(persoane, detalii1_11,
-                        SalaryCore.SessionContext.GetLocality(), firstFilter, thirdFilter, persoaneSelectate);
+                        WinSal.Classes.Globals.GetSurseFinantare(), firstFilter, thirdFilter, persoaneSelectate);
                     break;
                 case Compute.UIVersion.Gimel:
                 case Compute.UIVersion.Daleth:
@@ -51,14 +51,14 @@ namespace PersonalReports {
                         new WinSal.Classes.Core.StatePersonal.StatePlataIncadrariManager().SearchRaport(statId,
                             new Compute.TipStatPlataDetaliuEnum?(Compute.TipStatPlataDetaliuEnum.ActFisaDePost));
                     table = Compute.StatPersonalManagerRaport_1_14.GetRaportPersonalDetalii(persoane, detalii1_14,
-                        SalaryCore.SessionContext.GetLocality(), firstFilter, thirdFilter, persoaneSelectate);
+                        WinSal.Classes.Globals.GetSurseFinantare(), firstFilter, thirdFilter, persoaneSelectate);
                     break;
                 case Compute.UIVersion.He:
                     System.Collections.Generic.List<Compute.StatPlataDetaliiRow> detalii1_15 =
                         new WinSal.Classes.Core.StatePersonal.StatePlataIncadrariManager().SearchRaport(statId,
                             new Compute.TipStatPlataDetaliuEnum?(Compute.TipStatPlataDetaliuEnum.ActFisaDePost));
                     table = Compute.StatPersonalManagerRaport_1_15.GetRaportPersonalDetalii(persoane, detalii1_15,
-                        SalaryCore.SessionContext.GetLocality(), firstFilter, thirdFilter, persoaneSelectate);
+                        WinSal.Classes.Globals.GetSurseFinantare(), firstFilter, thirdFilter, persoaneSelectate);
                     break;
                 case Compute.UIVersion.Vav:
                 case Compute.UIVersion.Zayin:
@@ -70,14 +70,14 @@ namespace PersonalReports {
                             new Compute.TipStatPlataDetaliuEnum?(Compute.TipStatPlataDetaliuEnum.ActFisaDePost));
                     // From this group onward the second filter is passed as well.
                     table = Compute.StatPersonalManagerRaport_1_15_5.GetRaportPersonalDetalii(persoane, detalii1_15_5,
-                        SalaryCore.SessionContext.GetLocality(), firstFilter, secondFilter, thirdFilter, persoaneSelectate);
+                        WinSal.Classes.Globals.GetSurseFinantare(), firstFilter, secondFilter, thirdFilter, persoaneSelectate);
                     break;
                 case Compute.UIVersion.Shin:
                     System.Collections.Generic.List<Compute.StatPlataDetaliiRow> detalii1_17 =
                         new WinSal.Classes.Core.StatePersonal.StatePlataIncadrariManager().SearchRaport(statId,
                             new Compute.TipStatPlataDetaliuEnum?(Compute.TipStatPlataDetaliuEnum.ActFisaDePost));
                     table = Compute.StatPersonalManagerRaport_1_17.GetRaportPersonalDetalii(persoane, detalii1_17,
-                        SalaryCore.SessionContext.GetLocality(), firstFilter, secondFilter, thirdFilter, persoaneSelectate);
+                        WinSal.Classes.Globals.GetSurseFinantare(), firstFilter, secondFilter, thirdFilter, persoaneSelectate);
                     break;
                 case Compute.UIVersion.Tav:
                 case Compute.UIVersion.Kaf:
@@ -86,7 +86,7 @@ namespace PersonalReports {
                         new WinSal.Classes.Core.StatePersonal.StatePlataIncadrariManager().SearchRaport(statId,
                             new Compute.TipStatPlataDetaliuEnum?(Compute.TipStatPlataDetaliuEnum.ActFisaDePost));
                     table = Compute.StatPersonalManagerRaport_1_18.GetRaportPersonalDetalii(persoane, detalii1_18,
-                        SalaryCore.SessionContext.GetLocality(), firstFilter, secondFilter, thirdFilter, persoaneSelectate);
+                        WinSal.Classes.Globals.GetSurseFinantare(), firstFilter, secondFilter, thirdFilter, persoaneSelectate);
                     break;
                 case Compute.UIVersion.Lamed:
                 case Compute.UIVersion.Mem:
@@ -101,7 +101,7 @@ namespace PersonalReports {
                         new WinSal.Classes.Core.StatePersonal.StatePlataIncadrariManager().SearchRaport(statId,
                             new Compute.TipStatPlataDetaliuEnum?(Compute.TipStatPlataDetaliuEnum.ActFisaDePost));
                     table = Compute.StatPersonalManagerRaport_1_19.GetRaportPersonalDetalii(persoane, detalii1_19,
-                        SalaryCore.SessionContext.GetLocality(), firstFilter, secondFilter, thirdFilter, persoaneSelectate);
+                        WinSal.Classes.Globals.GetSurseFinantare(), firstFilter, secondFilter, thirdFilter, persoaneSelectate);
                     break;
                 case Compute.UIVersion.Marut2022:
                 case Compute.UIVersion.Mem_lasActivi:
@@ -116,7 +116,7 @@ namespace PersonalReports {
                         new WinSal.Classes.Core.StatePersonal.StatePlataIncadrariManager().SearchRaport(statId,
                             new Compute.TipStatPlataDetaliuEnum?(Compute.TipStatPlataDetaliuEnum.ActFisaDePost));
                     table = Compute.StatPersonalManagerRaport_2_02.GetRaportPersonalDetalii(persoane, detalii2_02,
-                        SalaryCore.SessionContext.GetLocality(), firstFilter, secondFilter, thirdFilter, persoaneSelectate);
+                        WinSal.Classes.Globals.GetSurseFinantare(), firstFilter, secondFilter, thirdFilter, persoaneSelectate);
                     break;
                 case Compute.UIVersion.Tzadik2:
                 case Compute.UIVersion.Ain_s126_2018:
@@ -124,7 +124,7 @@ namespace PersonalReports {
                         new WinSal.Classes.Core.StatePersonal.StatePlataIncadrariManager().SearchRaport(statId,
                             new Compute.TipStatPlataDetaliuEnum?(Compute.TipStatPlataDetaliuEnum.ActFisaDePost));
                     table = Compute.StatPersonalManagerRaport_2_05.GetRaportPersonalDetalii(persoane, detalii2_05,
-                        SalaryCore.SessionContext.GetLocality(), firstFilter, secondFilter, thirdFilter, persoaneSelectate);
+                        WinSal.Classes.Globals.GetSurseFinantare(), firstFilter, secondFilter, thirdFilter, persoaneSelectate);
                     break;
                 case Compute.UIVersion.Qof4:
                 case Compute.UIVersion.Qof:
@@ -132,14 +132,14 @@ namespace PersonalReports {
                         new WinSal.Classes.Core.StatePersonal.StatePlataIncadrariManager().SearchRaport(statId,
                             new Compute.TipStatPlataDetaliuEnum?(Compute.TipStatPlataDetaliuEnum.ActFisaDePost));
                     table = Compute.StatPersonalManagerRaport_2_06.GetRaportPersonalDetalii(persoane, detalii2_06,
-                        SalaryCore.SessionContext.GetLocality(), firstFilter, secondFilter, thirdFilter, persoaneSelectate);
+                        WinSal.Classes.Globals.GetSurseFinantare(), firstFilter, secondFilter, thirdFilter, persoaneSelectate);
                     break;
                 case Compute.UIVersion.Pei2:
                     System.Collections.Generic.List<Compute.StatPlataDetaliiRow> detalii2_07 =
                         new WinSal.Classes.Core.StatePersonal.StatePlataIncadrariManager().SearchRaport(statId,
                             new Compute.TipStatPlataDetaliuEnum?(Compute.TipStatPlataDetaliuEnum.ActFisaDePost));
                     table = Compute.StatPersonalManagerRaport_2_07.GetRaportPersonalDetalii(persoane, detalii2_07,
-                        SalaryCore.SessionContext.GetLocality(), firstFilter, secondFilter, thirdFilter, persoaneSelectate);
+                        WinSal.Classes.Globals.GetSurseFinantare(), firstFilter, secondFilter, thirdFilter, persoaneSelectate);
                     break;
                 case Compute.UIVersion.Qof2_efectiv:
                 case Compute.UIVersion.Qof2_suspendat:
@@ -148,7 +148,7 @@ namespace PersonalReports {
                         new WinSal.Classes.Core.StatePersonal.StatePlataIncadrariManager().SearchRaport(statId,
                             new Compute.TipStatPlataDetaliuEnum?(Compute.TipStatPlataDetaliuEnum.ActFisaDePost));
                     table = Compute.StatPersonalManagerRaport_2_08.GetRaportPersonalDetalii(persoane, detalii2_08,
-                        SalaryCore.SessionContext.GetLocality(), firstFilter, secondFilter, thirdFilter, persoaneSelectate);
+                        WinSal.Classes.Globals.GetSurseFinantare(), firstFilter, secondFilter, thirdFilter, persoaneSelectate);
                     break;
                 case Compute.UIVersion.Daleth_ultimulProdus:
                 case Compute.UIVersion.Shin_ultimulProdus:
@@ -163,7 +163,7 @@ namespace PersonalReports {
                         new WinSal.Classes.Core.StatePersonal.StatePlataIncadrariManager().SearchRaport(statId,
                             new Compute.TipStatPlataDetaliuEnum?(Compute.TipStatPlataDetaliuEnum.ActFisaDePost));
                     table = Compute.StatPersonalManagerRaport_2_17.GetRaportPersonalDetalii(persoane, detalii2_17,
-                        SalaryCore.SessionContext.GetLocality(), firstFilter, secondFilter, thirdFilter, persoaneSelectate);
+                        WinSal.Classes.Globals.GetSurseFinantare(), firstFilter, secondFilter, thirdFilter, persoaneSelectate);
                     break;
                 case Compute.UIVersion.Qof2_norme_didactice:
                     System.Collections.Generic.List<Compute.StatPlataDetaliiRow> detalii2_18 =
@@ -172,14 +172,14 @@ namespace PersonalReports {
                     // From the 2_18 layout onward the fourth filter is passed too. The earlier
                     // layouts ignore it.
                     table = Compute.StatPersonalManagerRaport_2_18.GetRaportPersonalDetalii(persoane, detalii2_18,
-                        SalaryCore.SessionContext.GetLocality(), firstFilter, secondFilter, thirdFilter, fourthFilter, persoaneSelectate);
+                        WinSal.Classes.Globals.GetSurseFinantare(), firstFilter, secondFilter, thirdFilter, fourthFilter, persoaneSelectate);
                     break;
                 case Compute.UIVersion.Qof2_norme_didactice_v2:
                     System.Collections.Generic.List<Compute.StatPlataDetaliiRow> detalii2_19 =
                         new WinSal.Classes.Core.StatePersonal.StatePlataIncadrariManager().SearchRaport(statId,
                             new Compute.TipStatPlataDetaliuEnum?(Compute.TipStatPlataDetaliuEnum.ActFisaDePost));
                     table = Compute.StatPersonalManagerRaport_2_19.GetRaportPersonalDetalii(persoane, detalii2_19,
-                        SalaryCore.SessionContext.GetLocality(), firstFilter, secondFilter, thirdFilter, fourthFilter, persoaneSelectate);
+                        WinSal.Classes.Globals.GetSurseFinantare(), firstFilter, secondFilter, thirdFilter, fourthFilter, persoaneSelectate);
                     break;
                 case Compute.UIVersion.Qof2_norme_didactice_v3:
                 case Compute.UIVersion.Qof2_norme_didactice_v3_lasActivi:
@@ -188,7 +188,7 @@ namespace PersonalReports {
                         new WinSal.Classes.Core.StatePersonal.StatePlataIncadrariManager().SearchRaport(statId,
                             new Compute.TipStatPlataDetaliuEnum?(Compute.TipStatPlataDetaliuEnum.ActFisaDePost));
                     table = Compute.StatPersonalManagerRaport_2_20.GetRaportPersonalDetalii(persoane, detalii2_20,
-                        SalaryCore.SessionContext.GetLocality(), firstFilter, secondFilter, thirdFilter, fourthFilter, persoaneSelectate);
+                        WinSal.Classes.Globals.GetSurseFinantare(), firstFilter, secondFilter, thirdFilter, fourthFilter, persoaneSelectate);
                     break;
                 case Compute.UIVersion.Qof2_norme_didactice_v3_lasActivi_procente:
                 case Compute.UIVersion.Qof3:
@@ -198,7 +198,7 @@ namespace PersonalReports {
                         new WinSal.Classes.Core.StatePersonal.StatePlataIncadrariManager().SearchRaport(statId,
                             new Compute.TipStatPlataDetaliuEnum?(Compute.TipStatPlataDetaliuEnum.ActFisaDePost));
                     table = Compute.StatPersonalManagerRaport_2_23.GetRaportPersonalDetalii(persoane, detalii2_23,
-                        SalaryCore.SessionContext.GetLocality(), firstFilter, secondFilter, thirdFilter, fourthFilter, persoaneSelectate);
+                        WinSal.Classes.Globals.GetSurseFinantare(), firstFilter, secondFilter, thirdFilter, fourthFilter, persoaneSelectate);
                     break;
                 case Compute.UIVersion.Qof3_ultimulProdus:
                 case Compute.UIVersion.Qof2_norme_didactice_v3_ultimulProdus:
@@ -214,7 +214,7 @@ namespace PersonalReports {
                         new WinSal.Classes.Core.StatePersonal.StatePlataIncadrariManager().SearchRaport(statId,
                             new Compute.TipStatPlataDetaliuEnum?(Compute.TipStatPlataDetaliuEnum.ActFisaDePost));
                     table = Compute.StatPersonalManagerRaport_2_27.GetRaportPersonalDetalii(persoane, detalii2_27,
-                        SalaryCore.SessionContext.GetLocality(), firstFilter, secondFilter, thirdFilter, fourthFilter, persoaneSelectate);
+                        WinSal.Classes.Globals.GetSurseFinantare(), firstFilter, secondFilter, thirdFilter, fourthFilter, persoaneSelectate);
                     break;
                 // Any version not listed above, including ones added to the enum later, falls
                 // through to the 2_39_00 layout. A new version that needs an older layout must
@@ -224,7 +224,7 @@ namespace PersonalReports {
                         new WinSal.Classes.Core.StatePersonal.StatePlataIncadrariManager().SearchRaport(statId,
                             new Compute.TipStatPlataDetaliuEnum?(Compute.TipStatPlataDetaliuEnum.ActFisaDePost));
                     table = Compute.StatPersonalManagerRaport_2_39_00.GetRaportPersonalDetalii(persoane, detalii2_39,
-                        SalaryCore.SessionContext.GetLocality(), firstFilter, secondFilter, thirdFilter, fourthFilter, persoaneSelectate);
+                        WinSal.Classes.Globals.GetSurseFinantare(), firstFilter, secondFilter, thirdFilter, fourthFilter, persoaneSelectate);
                     break;
             }
             return table;
@@ -235,7 +235,7 @@ namespace PersonalReports {
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public System.Data.DataTable GetStatFunctiiLaDataReport(UIVersion version, int statId, List<int> firstFilter, List<int> secondFilter) {
-            System.Collections.Generic.List<Compute.StatDeFunctiiLaDataRowRaport> functii = GetStatFunctiiLaData(statId);
+            System.Collections.Generic.List<Compute.StatDeFunctiiLaDataRowRaport> functii = new WinSal.Classes.Core.StatePersonal.StatPersonalManager().EuQtyZm7cBE(statId);
             System.Data.DataTable table = new System.Data.DataTable();
             switch (version) {
                 // For these earlier versions the result is an empty DataTable with no columns,
@@ -270,7 +270,7 @@ namespace PersonalReports {
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public System.Data.DataTable GetIndemnizatieConducereLaDataReport(UIVersion version, int statId, List<int> firstFilter, List<int> secondFilter) {
-            System.Collections.Generic.List<Compute.IndemnCondLaDataRowRaport> indemnizatii = GetIndemnizatiiConducereLaData(statId);
+            System.Collections.Generic.List<Compute.IndemnCondLaDataRowRaport> indemnizatii = new WinSal.Classes.Core.StatePersonal.StatPersonalManager().iqytysF1wmB(statId);
             System.Data.DataTable table = new System.Data.DataTable();
             switch (version) {
                 case Compute.UIVersion.Aleph:
@@ -298,7 +298,7 @@ namespace PersonalReports {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public System.Data.DataTable GetVechimeInMuncaReport(UIVersion version, int statId, List<int> filter) {
             System.Collections.Generic.List<Compute.PersoaneVechimeRowRaport> persoane =
-GetPersoaneVechimeInMunca(statId);
+new Compute.Operatii.BD.StatePersonal.StatePersonalDB().GetPersoaneVechimeMunca(statId);
             System.Collections.Generic.List<WinSal.Classes.DataMapper.Nomenclatures.NomSporVechimeInMuncaRow> sporuri =
 new NomSporVechimeInMuncaManager().SearchAll();
             System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<string, int>> praguriSpor =
@@ -336,16 +336,16 @@ new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<stri
         [MethodImpl(MethodImplOptions.NoInlining)]
         public System.Data.DataTable GetVechimeInInvatamantReport(UIVersion version, int statId) {
             System.Collections.Generic.List<Compute.PersoaneVechimeRowRaport> persoane =
-GetPersoaneVechimeInInvatamant(statId);
+new Compute.Operatii.BD.StatePersonal.StatePersonalDB().GetPersoaneVechimeInvatamant(statId);
             System.Collections.Generic.List<WinSal.Classes.DataMapper.Nomenclatures.NomVechimeInvatamantRow> vechimi;
             // This nomenclature set is chosen from the session's current interface version rather
             // than from the version parameter. The comparisons rely on the declared order of
             // UIVersion: anything before Tzadik2 uses SearchAllL63, anything from Tzadik2 up to
             // but not including Qof2_efectiv uses SearchAllOUG20, and the rest use SearchAllL153.
             // Reordering the enum members changes which set is used.
-            if (SalaryCore.SessionContext.GetCurrentUIVersion() < Compute.UIVersion.Tzadik2) {
+            if (WinSal.Classes.Globals.GetUIVersion() < Compute.UIVersion.Tzadik2) {
                 vechimi = new NomVechimeInvatamantManager().SearchAllL63();
-            } else if (SalaryCore.SessionContext.GetCurrentUIVersion() < Compute.UIVersion.Qof2_efectiv) {
+            } else if (WinSal.Classes.Globals.GetUIVersion() < Compute.UIVersion.Qof2_efectiv) {
                 vechimi = new NomVechimeInvatamantManager().SearchAllOUG20();
             } else {
                 vechimi = new NomVechimeInvatamantManager().SearchAllL153();
@@ -369,7 +369,7 @@ new List<System.Collections.Generic.KeyValuePair<string, int[]>>();
         [MethodImpl(MethodImplOptions.NoInlining)]
         public System.Data.DataTable GetPersoaneIntretinereCopiatReport(UIVersion version, int statId, int referenceId) {
             System.Collections.Generic.List<Compute.PersoaneIntretinereCopiatRowRaport> persoane =
-GetPersoaneIntretinereCopiat(statId, referenceId);
+new Compute.Operatii.BD.StatePersonal.StatePersonalDB().GetPersoaneIntretinere(statId, referenceId);
             System.Data.DataTable table = new System.Data.DataTable();
             if (version == Compute.UIVersion.Gimel) {
                 table = Compute.StatPersonalManagerRaport_1_14.GetRaportPersoanaIntretinereCopiatDetalii(persoane);

@@ -3027,5 +3027,215 @@ namespace WinSal.Resources {
                 return ResourceManager.GetString("MSG_SEL_CATEGORII_INV", resourceCulture);
             }
         }
+
+        internal static string EDSD_3152 {
+            get {
+                return ResourceManager.GetString("EDSD_3152", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3153 {
+            get {
+                return ResourceManager.GetString("EDSD_3153", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3154 {
+            get {
+                return ResourceManager.GetString("EDSD_3154", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3371 {
+            get {
+                return ResourceManager.GetString("EDSD_3371", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3372 {
+            get {
+                return ResourceManager.GetString("EDSD_3372", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3373 {
+            get {
+                return ResourceManager.GetString("EDSD_3373", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3374 {
+            get {
+                return ResourceManager.GetString("EDSD_3374", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3375 {
+            get {
+                return ResourceManager.GetString("EDSD_3375", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3376 {
+            get {
+                return ResourceManager.GetString("EDSD_3376", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3377 {
+            get {
+                return ResourceManager.GetString("EDSD_3377", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3378 {
+            get {
+                return ResourceManager.GetString("EDSD_3378", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3379 {
+            get {
+                return ResourceManager.GetString("EDSD_3379", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3380 {
+            get {
+                return ResourceManager.GetString("EDSD_3380", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0910 {
+            get {
+                return ResourceManager.GetString("EDSD_0910", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_2243 {
+            get {
+                return ResourceManager.GetString("EDSD_2243", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3132 {
+            get {
+                return ResourceManager.GetString("EDSD_3132", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3133 {
+            get {
+                return ResourceManager.GetString("EDSD_3133", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3134 {
+            get {
+                return ResourceManager.GetString("EDSD_3134", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3135 {
+            get {
+                return ResourceManager.GetString("EDSD_3135", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3136 {
+            get {
+                return ResourceManager.GetString("EDSD_3136", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0001_HEADER {
+            get {
+                return ResourceManager.GetString("EDSD_0001_HEADER", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0001_BODY {
+            get {
+                return ResourceManager.GetString("EDSD_0001_BODY", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0002_BODY {
+            get {
+                return ResourceManager.GetString("EDSD_0002_BODY", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0064 {
+            get {
+                return ResourceManager.GetString("EDSD_0064", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0068 {
+            get {
+                return ResourceManager.GetString("EDSD_0068", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0300 {
+            get {
+                return ResourceManager.GetString("EDSD_0300", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0300_HEADER {
+            get {
+                return ResourceManager.GetString("EDSD_0300_HEADER", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3165 {
+            get {
+                return ResourceManager.GetString("EDSD_3165", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3165_HEADER {
+            get {
+                return ResourceManager.GetString("EDSD_3165_HEADER", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3166 {
+            get {
+                return ResourceManager.GetString("EDSD_3166", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3167 {
+            get {
+                return ResourceManager.GetString("EDSD_3167", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3168 {
+            get {
+                return ResourceManager.GetString("EDSD_3168", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3169 {
+            get {
+                return ResourceManager.GetString("EDSD_3169", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3404 {
+            get {
+                return ResourceManager.GetString("EDSD_3404", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3404_HEADER {
+            get {
+                return ResourceManager.GetString("EDSD_3404_HEADER", resourceCulture);
+            }
+        }
     }
 }

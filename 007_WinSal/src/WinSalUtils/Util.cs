@@ -43,7 +43,9 @@ namespace WinSalUtils
             Aprobat = 3,
             Respins = 4,
             Inchis = 5,
-            Deleted = 6
+            Deleted = 6,
+            // Approved with remarks; no file of the program gives its number, so it is one no statement has.
+            AprobatFara = 7
         }
 
         public enum TipTrimitere

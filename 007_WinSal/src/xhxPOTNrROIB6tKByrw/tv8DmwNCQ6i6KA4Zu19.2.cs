@@ -428,7 +428,7 @@ namespace WinSal.Classes.Core.StatePersonal
 		public int OCkty7EymTj(PersoaneRow persoana, bool option)
 		{
 			// The person delete (includePersoana = option); the third flag is always false on this path.
-			return new WinSal.Classes.Core.Stage.CreareStageManager().StergereStagiu(persoana, option, false);
+			return StergereStagiu(persoana, option, false);
 		}
 	}
 }

@@ -4,7 +4,6 @@ using WinSal.Classes.Core;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.VechimeInMunca;
 using WinSalUtils;
-using AppKeys = WinSal.Keys;
 
 namespace WinSal.Classes.Core
 {
@@ -220,7 +219,7 @@ namespace WinSal.Classes.Core
             // Zero matches and duplicate matches both raise EduSalException.
             if (result.Count != 1)
             {
-                throw new EduSalException(AppKeys.StateFile.EDSD_3304);
+                throw new EduSalException(WinSal.Resources.Mesaje.EDSD_3304);
             }
 
             return result[0];

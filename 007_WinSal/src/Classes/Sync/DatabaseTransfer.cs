@@ -47,7 +47,7 @@ namespace WinSal.Classes.Sync
             try
             {
                 Util.NextStep(this, asyncRunner, WinSal.Resources.Mesaje.EDSD_3072, asyncRunner.CurrentStep + 10);
-                using (WinSal.wsSalarii.FileUploader fileUploader = FileTransferService.Login())
+                using (WinSal.wsSalarii.FileUploader fileUploader = WinSal.Communication.WebServiceClient.Login())
                 {
                     string text = string.Empty;
                     // Total chunk count is length / 12582912 (12 MiB), rounded down; a 30 MiB
@@ -63,14 +63,14 @@ namespace WinSal.Classes.Sync
                         // as text; every later chunk is appended under that id.
                         if (string.IsNullOrEmpty(text))
                         {
-                            text = FileTransferService.StartUpload(fileUploader, array, num, _fileType);
+                            text = WinSal.Communication.WebServiceClient.UploadFile(fileUploader, array, num, _fileType);
                             // The returned id must parse as an integer, or the upload stops here
                             // and is reported as an error.
                             _uploadedFileId = int.Parse(text);
                         }
                         else
                         {
-                            FileTransferService.AppendUpload(fileUploader, array, text, num, _fileType);
+                            WinSal.Communication.WebServiceClient.UploadFileChunk(fileUploader, array, text, num, _fileType);
                         }
                         // The next read happens before the progress step, so the buffer is reused;
                         // each chunk is sent before it is overwritten.
@@ -78,7 +78,7 @@ namespace WinSal.Classes.Sync
                         Util.NextStep(this, asyncRunner, WinSal.Resources.Mesaje.EDSD_3072, asyncProgressBarManager.NextStep());
                     }
                     Util.NextStep(this, asyncRunner, WinSal.Resources.Mesaje.EDSD_3072, 99);
-                    FileTransferService.CompleteUpload(fileUploader, text);
+                    WinSal.Communication.WebServiceClient.UploadFileDone(fileUploader, text);
                     // The result is set before the final message, so the runner already reports
                     // success while the user sees the confirmation text.
                     asyncRunner.AsyncResultCode = WinSal.Classes.UI.AsyncResultCodeEnum.Sucess;
@@ -108,7 +108,7 @@ namespace WinSal.Classes.Sync
             string path = string.Empty;
             try
             {
-                if (dbType == WinSal.Classes.Core.MultiSDF.DBTypeEnum.Sdf)
+                if (dbType == WinSal.Classes.Core.MultiSDF.DBTypeEnum.StatDB)
                 {
                     path = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, StringTable.Get(6738756) + WinSal.Classes.Core.MultiSDF.MultiSDFManager.CurrentSDF + StringTable.Get(6738774));
                     _fileType = WinSal.wsSalarii.UploadFileType.SDFFile;
@@ -176,9 +176,9 @@ namespace WinSal.Classes.Sync
         {
             try
             {
-                if (FileTransferService.BackUpRequired(WinSal.wsSalarii.UploadFileType.SDFFile))
+                if (WinSal.Communication.WebServiceClient.BackUpRequired(WinSal.wsSalarii.UploadFileType.SDFFile))
                 {
-                    string path = System.IO.Path.Combine(WinSal.Classes.Constants.BACUP_DIRECTORY, Util.FormatLocalBackupFileName(SchoolSettings.GetCurrentSchool().CodScoala, null));
+                    string path = System.IO.Path.Combine(WinSal.Classes.Constants.BACUP_DIRECTORY, Util.FormatLocalBackupFileName(Globals.GetSetariScoala().CodScoala, null));
                     if (File.Exists(path))
                     {
                         using (Stream stream = _stream = new FileStream(path, System.IO.FileMode.Open, FileAccess.Read))
@@ -207,9 +207,9 @@ namespace WinSal.Classes.Sync
             try
             {
                 Util.NextStep(this, asyncRunner, StringTable.Get(6816238), asyncRunner.CurrentStep + 10);
-                using (WinSal.wsSalarii.FileUploader fileUploader = FileTransferService.Login())
+                using (WinSal.wsSalarii.FileUploader fileUploader = WinSal.Communication.WebServiceClient.Login())
                 {
-                    long fileSize = FileTransferService.GetFileSize(fileUploader, _fileId, _fileType);
+                    long fileSize = WinSal.Communication.WebServiceClient.GetFileSize(fileUploader, _fileId, _fileType);
                     // (int)fileSize truncates files of 2 GiB or more.
                     WinSal.Classes.UI.AsyncRunner.AsyncProgressBarManager asyncProgressBarManager = new WinSal.Classes.UI.AsyncRunner.AsyncProgressBarManager(asyncRunner.CurrentStep, 95, (int)fileSize / 12582912);
                     byte[] buffer = null;
@@ -218,7 +218,7 @@ namespace WinSal.Classes.Sync
                     // short chunks are requested again from the right place.
                     while (num < fileSize)
                     {
-                        int num2 = FileTransferService.DownloadChunk(fileUploader, _fileId, _fileType, num, 12582912, out buffer);
+                        int num2 = WinSal.Communication.WebServiceClient.DownloadFileChunk(fileUploader, _fileId, _fileType, num, 12582912, out buffer);
                         _stream.Write(buffer, 0, num2);
                         Util.NextStep(this, asyncRunner, StringTable.Get(6816238), asyncProgressBarManager.NextStep());
                         // If a chunk returns 0 bytes the offset never advances and the loop does

@@ -53,8 +53,16 @@ namespace WinSal.Classes.UI
 		PostVacantInLucru,
 
 		/// <summary>
-		/// Last member; values that are stored or compared as integers depend on this order.
+		/// Last member with its own value; values that are stored or compared as integers depend on this order.
 		/// </summary>
-		PostRezervatInLucru
+		PostRezervatInLucru,
+
+		/// <summary>
+		/// Other names the person screens give the states above (read-only person of a closed month;
+		/// read-only corrective entry; corrective payroll in progress).
+		/// </summary>
+		PersoanaLunaInchisa = StatPersonalInchis,
+		PersoanaRectificativ = PersoanaRectificativInchis,
+		StatRectificativInLucru = StatPlataRectificativInLucru
 	}
 }

@@ -53,48 +53,50 @@ namespace WinSal.Classes.UI
             UIVersion uiVersion = Globals.GetUIVersion();
 
             // Several rules versions share one method suffix, so a new version must be added to a
-            // group here or it falls to "_v1" in the default branch.
+            // group here or it falls to "_v1" in the default branch. The suffixes are the names the
+            // controls give their version methods (InitializeComponent_1_11, SetFormData_2_00 ...):
+            // the first version of each group.
             switch (uiVersion)
             {
                 case UIVersion.Ver1_06:
-                    methodName += "_v2";
+                    methodName += "_1_6";
                     break;
                 case UIVersion.Ver1_11:
-                    methodName += "_v6";
+                    methodName += "_1_11";
                     break;
                 case UIVersion.Ver1_13:
-                    methodName += "_v8";
+                    methodName += "_1_13";
                     break;
                 case UIVersion.Ver1_14:
-                    methodName += "_v12";
+                    methodName += "_1_14";
                     break;
                 case UIVersion.Ver1_14_04:
-                    methodName += "_v16";
+                    methodName += "_1_14_4";
                     break;
                 case UIVersion.Ver1_15:
                 case UIVersion.Ver1_15_05:
                 case UIVersion.Ver1_15_07:
-                    methodName += "_v16";
+                    methodName += "_1_14_4";
                     break;
                 case UIVersion.Ver1_15_08:
-                    methodName += "_v25";
+                    methodName += "_1_15_8";
                     break;
                 case UIVersion.Ver1_15_10:
                 case UIVersion.Ver1_16:
-                    methodName += "_v27";
+                    methodName += "_1_15_10";
                     break;
                 case UIVersion.Ver1_17:
-                    methodName += "_v32";
+                    methodName += "_1_17";
                     break;
                 case UIVersion.Ver1_18:
-                    methodName += "_v36";
+                    methodName += "_1_18";
                     break;
                 case UIVersion.Ver1_18_04:
                 case UIVersion.Ver1_18_12:
-                    methodName += "_v40";
+                    methodName += "_1_18_04";
                     break;
                 case UIVersion.Ver1_19:
-                    methodName += "_v49";
+                    methodName += "_1_19";
                     break;
                 case UIVersion.Ver2_00:
                 case UIVersion.Ver2_00_01:
@@ -102,10 +104,10 @@ namespace WinSal.Classes.UI
                 case UIVersion.Ver2_00_05:
                 case UIVersion.Ver2_00_06:
                 case UIVersion.Ver2_01:
-                    methodName += "_v52";
+                    methodName += "_2_00";
                     break;
                 case UIVersion.Ver2_02:
-                    methodName += "_v58";
+                    methodName += "_2_02";
                     break;
                 case UIVersion.Ver2_02_03:
                 case UIVersion.Ver2_03:
@@ -113,71 +115,71 @@ namespace WinSal.Classes.UI
                 case UIVersion.Ver2_03_02:
                 case UIVersion.Ver2_03_03:
                 case UIVersion.Ver2_03_04:
-                    methodName += "_v61";
+                    methodName += "_2_02_03";
                     break;
                 case UIVersion.Ver2_04:
-                    methodName += "_v68";
+                    methodName += "_2_04";
                     break;
                 case UIVersion.Ver2_04_01:
                 case UIVersion.Ver2_04_02:
-                    methodName += "_v69";
+                    methodName += "_2_04_01";
                     break;
 				case UIVersion.Ver2_05: case UIVersion.Ver2_05_06:
-                    methodName+="_v71";
+                    methodName+="_2_05";
                     break;
                 case UIVersion.Ver2_06:
                 case UIVersion.Ver2_06_02:
                 case UIVersion.Ver2_07:
-                    methodName += "_v79";
+                    methodName += "_2_06";
                     break;
                 case UIVersion.Ver2_08:
                 case UIVersion.Ver2_08_01:
-                    methodName += "_v84";
+                    methodName += "_2_08";
                     break;
                 case UIVersion.Ver2_08_02:
-                    methodName += "_v86";
+                    methodName += "_2_08_02";
                     break;
                 case UIVersion.Ver2_10:
-                    methodName += "_v90";
+                    methodName += "_2_10";
                     break;
                 case UIVersion.Ver2_11:
-                    methodName += "_v95";
+                    methodName += "_2_11";
                     break;
                 case UIVersion.Ver2_12:
                 case UIVersion.Ver2_13:
                 case UIVersion.Ver2_13_3:
                 case UIVersion.Ver2_14:
-                    methodName += "_v100";
+                    methodName += "_2_12";
                     break;
                 case UIVersion.Ver2_16:
-                    methodName += "_v112";
+                    methodName += "_2_16";
                     break;
                 case UIVersion.Ver2_17:
-                    methodName += "_v113";
+                    methodName += "_2_17";
                     break;
                 case UIVersion.Ver2_17_2:
-                    methodName += "_v115";
+                    methodName += "_2_17_02";
                     break;
                 case UIVersion.Ver2_18:
-                    methodName += "_v116";
+                    methodName += "_2_18";
                     break;
                 case UIVersion.Ver2_19:
-                    methodName += "_v118";
+                    methodName += "_2_19";
                     break;
                 case UIVersion.Ver2_20:
-                    methodName += "_v121";
+                    methodName += "_2_20";
                     break;
                 case UIVersion.Ver2_21:
                 case UIVersion.Ver2_22:
-                    methodName += "_v125";
+                    methodName += "_2_21";
                     break;
                 case UIVersion.Ver2_23:
-                    methodName += "_v127";
+                    methodName += "_2_23";
                     break;
                 case UIVersion.Ver2_24:
                 case UIVersion.Ver2_25:
                 case UIVersion.Ver2_26:
-                    methodName += "_v128";
+                    methodName += "_2_24";
                     break;
 				// Any version not listed, including ones newer than the last case, resolves to the
 				// "_v1" method.

@@ -1,5 +1,13 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
+using Compute;
 using WinSal.Classes.Core;
+using WinSal.Classes.Core.StatePersonal;
+using WinSal.Classes.Core.SystemParameters;
+using WinSal.Classes.DataMapper.Global;
+using WinSal.Classes.DataMapper.StatePersonal;
+using WinSalUtils;
 
 namespace WinSal.Classes.Updaters
 {
@@ -30,6 +38,126 @@ namespace WinSal.Classes.Updaters
         public virtual int BuildVersion
         {
             get { return VersionPart(3); }
+        }
+
+        /// <summary>
+        /// The staff statement of the month, or null when the month has none.
+        /// </summary>
+        protected StatePersonalRow GetPersonal(int luna, int an, IDataAccess dAccess)
+        {
+            StatePersonalManager manager = new StatePersonalManager();
+            SqlCEWrapper wrapper = dAccess.SqlWrapper as SqlCEWrapper;
+            List<StatePersonalRow> rows = wrapper != null ? manager.Search(wrapper, luna, an, 1, null) : manager.Search(luna, an, 1, null);
+            return rows.FirstOrDefault();
+        }
+
+        /// <summary>
+        /// The compute item of the month, with that month's calculation parameters.
+        /// </summary>
+        protected IComputeItem GetComputeItem(int luna, int an, IDataAccess dAccess)
+        {
+            return ComputeHelper.GetComputeItem(new DateTime(an, luna, 1), new ParametriCalculManager().Select(luna, an));
+        }
+
+        /// <summary>
+        /// The persons of a staff statement, read through the schema of the step's version.
+        /// </summary>
+        protected List<T> GetPersoane<T>(int idStatPersonal, ITableSchema schema, IDataAccess dAccess)
+        {
+            return Read<T>(schema, new List<string> { Column(schema, "IDStatPersonal").ToSqlWhere(idStatPersonal) }, dAccess);
+        }
+
+        /// <summary>
+        /// The other employments (TipIncadrare AltaIncadrarePersonal) of a staff statement, read
+        /// through the schema of the step's version; the main employment is the person row itself.
+        /// </summary>
+        protected List<T> GetIncadrariPersonal<T>(int idStatPersonal, ITableSchema schema, IDataAccess dAccess)
+        {
+            return Read<T>(schema, new List<string> {
+                Column(schema, "StatPersonalId").ToSqlWhere(idStatPersonal),
+                Column(schema, "TipIncadrare").ToSqlWhere((int)TipStatPlataDetaliuEnum.AltaIncadrarePersonal) }, dAccess);
+        }
+
+        /// <summary>
+        /// The other employments (TipIncadrare AltaIncadrarePlata) of a pay statement.
+        /// </summary>
+        protected List<T> GetIncadrariPlata<T>(int idStatPlata, ITableSchema schema, IDataAccess dAccess)
+        {
+            return Read<T>(schema, new List<string> {
+                Column(schema, "IDStatPlata").ToSqlWhere(idStatPlata),
+                Column(schema, "TipIncadrare").ToSqlWhere((int)TipStatPlataDetaliuEnum.AltaIncadrarePlata) }, dAccess);
+        }
+
+        /// <summary>
+        /// The last normal pay statement of a staff statement, or null.
+        /// </summary>
+        protected StatePlataRow GetPlata(int idStatPersonal, IDataAccess dAccess)
+        {
+            return new StatePlataManager().Search(idStatPersonal, null, 1, TipStatDePlata.Normal, null).FirstOrDefault();
+        }
+
+        /// <summary>
+        /// Every pay statement of a staff statement, newest first.
+        /// </summary>
+        protected List<StatePlataRow> GetPlataAll(int idStatPersonal, IDataAccess dAccess)
+        {
+            return new StatePlataManager().Search(idStatPersonal, null, null, null, null);
+        }
+
+        /// <summary>
+        /// A step that changed a staff statement puts it back to work (new version, InLucru), so it
+        /// is computed and sent again. Returns false when it already is in work.
+        /// </summary>
+        protected bool InvalideazaPersonal(StatePersonalRow personal, IDataAccess dAccess)
+        {
+            if (personal == null || personal.Stare == (int)Util.StatusStat.InLucru)
+                return false;
+            new StatePersonalManager().NewVersion(personal, Util.StatusStat.InLucru, dAccess);
+            return true;
+        }
+
+        protected bool InvalideazaPersonal(int luna, int an, IDataAccess dAccess)
+        {
+            return InvalideazaPersonal(GetPersonal(luna, an, dAccess), dAccess);
+        }
+
+        protected void InvalideazaPlata(int idStatPersonal, IDataAccess dAccess)
+        {
+            InvalideazaPlata(idStatPersonal, dAccess, false);
+        }
+
+        /// <summary>
+        /// Every caller passes false as the last argument; nothing in the program says what true
+        /// would change, so it is not read.
+        /// </summary>
+        protected void InvalideazaPlata(int idStatPersonal, IDataAccess dAccess, bool optiune)
+        {
+            StatePlataRow plata = GetPlata(idStatPersonal, dAccess);
+            if (plata != null)
+                InvalideazaPlata(plata, dAccess, optiune);
+        }
+
+        /// <summary>
+        /// The pay statement goes back to work as the staff statement does: a new version row in
+        /// InLucru and the statement's current version raised.
+        /// </summary>
+        protected void InvalideazaPlata(StatePlataRow plata, IDataAccess dAccess, bool optiune)
+        {
+            if (plata.Stare == (int)Util.StatusStat.InLucru)
+                return;
+            plata.VersiuneCurenta = plata.VersiuneCurenta + 1;
+            new StatePlataVersiuneManager().Insert(new StatePlataVersiuneRow(plata.IDStatPlata, (int)Util.StatusStat.InLucru, plata.VersiuneCurenta), dAccess);
+            new StatePlataManager().Update(plata, dAccess);
+        }
+
+        private static List<T> Read<T>(ITableSchema schema, List<string> wheres, IDataAccess dAccess)
+        {
+            return new DataAccessReader<T>(dAccess.SqlWrapper).Search(schema, wheres);
+        }
+
+        private static DBColumn Column(ITableSchema schema, string name)
+        {
+            return (DBColumn)schema.GetType().GetField(name).GetValue(schema);
         }
 
         private int VersionPart(int index)

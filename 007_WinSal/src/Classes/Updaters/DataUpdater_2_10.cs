@@ -45,7 +45,7 @@ namespace WinSal.Classes.Updaters
                 // Loads the January 2018 calculation parameters into the global settings before
                 // GetComputeItem; if none exist the previous global value stays in use.
                 if (parametriCalcul.Any(p => p.Luna == 1 && p.An == 2018))
-                    AppSettings.ParametriCalcul = parametriCalcul.FirstOrDefault(p => p.Luna == 1 && p.An == 2018);
+                    Globals.SetParametriCalcul(parametriCalcul.FirstOrDefault(p => p.Luna == 1 && p.An == 2018));
 
                 IComputeItem cSalary = this.GetComputeItem(1, 2018, dAcessTrans);
                 // Employments are recomputed before persons, both with the same compute item.

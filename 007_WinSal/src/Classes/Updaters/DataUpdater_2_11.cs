@@ -57,7 +57,7 @@ namespace WinSal.Classes.Updaters
 				IComputeItem cSalary = GetComputeItem(3, 2018, dAcessTrans);
 				// Settings and December 2017 parameters are reloaded before computing, because
 				// ComputeUtil and TipUnitate are read by ComputeSalary.
-				AppSettings.SetariGenerale = new SetareGeneralaManager().Select();
+				Globals.SetSetariScoala(new SetareGeneralaManager().Select());
 
 				ParametriCalculRow _param = new ParametriCalculManager().Select(12, 2017);
 				// If no December 2017 parameters exist, ComputeUtil keeps whatever values it
@@ -69,7 +69,7 @@ namespace WinSal.Classes.Updaters
 					ComputeUtil.ProcentPensie_2017_12 = _param.ProcentCAS;
 				}
 
-				cSalary.TipUnitate = AppSettings.SetariGenerale.TipUnitate.Value;
+				cSalary.TipUnitate = Globals.GetSetariScoala().TipUnitate.Value;
 				// Employment records are recomputed before people; both use the same compute item.
 				ComputeIncadrariMartie2018(persMartie, cSalary, dAcessTrans);
 				ComputePersoaneMartie2018(persMartie, cSalary, dAcessTrans);

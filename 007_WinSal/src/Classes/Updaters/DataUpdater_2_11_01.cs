@@ -40,7 +40,7 @@ namespace WinSal.Classes.Updaters
                 // The general settings and the December 2017 calculation parameters must be loaded
                 // before any salary is computed. Both passes below read TipUnitate and the static
                 // ComputeUtil values.
-                AppSettings.SetariGenerale = new SetareGeneralaManager().Select();
+                Globals.SetSetariScoala(new SetareGeneralaManager().Select());
                 var paramCalc = new ParametriCalculManager().Select(12, 2017);
                 // If no parameters exist for 12/2017, the ComputeUtil statics keep whatever values
                 // they already held.
@@ -51,7 +51,7 @@ namespace WinSal.Classes.Updaters
                     ComputeUtil.ProcentPensie_2017_12 = paramCalc.ProcentCAS;
                 }
                 // This line sits outside any try, so a null TipUnitate stops the whole update.
-                cSalary.TipUnitate = AppSettings.SetariGenerale.TipUnitate.Value;
+                cSalary.TipUnitate = Globals.GetSetariScoala().TipUnitate.Value;
 
                 // Posts are recomputed first, then persons. Both use the same compute item and
                 // reference month.

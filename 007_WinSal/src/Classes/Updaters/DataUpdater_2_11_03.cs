@@ -41,7 +41,7 @@ namespace WinSal.Classes.Updaters
             {
                 var cSalary = GetComputeItem(3, 2018, dAcessTrans);
 
-                AppSettings.SetariGenerale = new SetareGeneralaManager().Select();
+                Globals.SetSetariScoala(new SetareGeneralaManager().Select());
                 // When December 2017 has no parameter row, the ComputeUtil statics keep whatever
                 // values they already hold.
                 var parCalc = new ParametriCalculManager().Select(12, 2017);
@@ -52,7 +52,7 @@ namespace WinSal.Classes.Updaters
                     Compute.ComputeUtil.ProcentPensie_2017_12 = parCalc.ProcentCAS;
                 }
 
-                cSalary.TipUnitate = AppSettings.SetariGenerale.TipUnitate.Value;
+                cSalary.TipUnitate = Globals.GetSetariScoala().TipUnitate.Value;
 
                 // 2_11_02 checks the same index 0; the two differ only in that this step also
                 // passes EsteOIPOSDRU to the grid lookup.

@@ -43,7 +43,7 @@ namespace WinSal.Classes.Updaters
 
                 // Settings are reloaded before use because TipUnitate is read from them below and
                 // the compute classes read them as shared state.
-                AppSettings.SetariGenerale = new SetareGeneralaManager().Select();
+                Globals.SetSetariScoala(new SetareGeneralaManager().Select());
                 // The December 2017 parameters feed static values on ComputeUtil; when that month
                 // has no row, whatever values those statics already hold stay in place.
                 var parCalc = new ParametriCalculManager().Select(12, 2017);
@@ -56,7 +56,7 @@ namespace WinSal.Classes.Updaters
 
                 // TipUnitate.Value throws if the general settings have no unit type, which aborts
                 // the whole step.
-                cSalary.TipUnitate = AppSettings.SetariGenerale.TipUnitate.Value;
+                cSalary.TipUnitate = Globals.GetSetariScoala().TipUnitate.Value;
 
                 // This step handles only the unit type at index 1 of TipuriUnitateFaraMajorare;
                 // the 2_11_02 and 2_11_03 steps use index 0.

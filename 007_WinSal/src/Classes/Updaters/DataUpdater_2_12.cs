@@ -38,7 +38,7 @@ namespace WinSal.Classes.Updaters
                 IComputeItem cSalary = GetComputeItem(4, 2018, dAcessTrans);
                 // These settings are static and stay in place after the update, so later code in
                 // the same process sees April 2018 parameters.
-                AppSettings.SetariGenerale = new SetareGeneralaManager().Select();
+                Globals.SetSetariScoala(new SetareGeneralaManager().Select());
                 // December 2017 values feed the fixed _2017_12 inputs of the computation; if that
                 // month has no parameters, the previous static values stay.
                 ParametriCalculRow pp = new ParametriCalculManager().Select(12, 2017);
@@ -50,11 +50,11 @@ namespace WinSal.Classes.Updaters
                 }
                 ParametriCalculRow pp2 = new ParametriCalculManager().Select(this.lunaAn.Month, this.lunaAn.Year);
                 if (pp2 != null)
-                    AppSettings.ParametriCalcul = pp2;
+                    Globals.SetParametriCalcul(pp2);
 
                 // Throws if the general settings have no unit type, which stops the whole update
                 // before any record is written.
-                cSalary.TipUnitate = AppSettings.SetariGenerale.TipUnitate.Value;
+                cSalary.TipUnitate = Globals.GetSetariScoala().TipUnitate.Value;
 
                 // Appointments run before persons, so the two passes share the grid and parameter
                 // settings loaded above in the same order.

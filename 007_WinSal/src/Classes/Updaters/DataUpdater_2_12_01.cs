@@ -40,7 +40,7 @@ namespace WinSal.Classes.Updaters
             {
                 IComputeItem cSalary = this.GetComputeItem(4, 2018, dAcessTrans);
 
-                AppSettings.SetariGenerale = new SetareGeneralaManager().Select();
+                Globals.SetSetariScoala(new SetareGeneralaManager().Select());
 
                 ParametriCalculRow parCalc = new ParametriCalculManager().Select(12, 2017);
 
@@ -55,10 +55,10 @@ namespace WinSal.Classes.Updaters
 
                 if (parCalcTmp != null)
                 {
-                    AppSettings.ParametriCalcul = parCalcTmp;
+                    Globals.SetParametriCalcul(parCalcTmp);
                 }
 
-                cSalary.TipUnitate = AppSettings.SetariGenerale.TipUnitate.Value;
+                cSalary.TipUnitate = Globals.GetSetariScoala().TipUnitate.Value;
 
                 if (cSalary.TipUnitate != ComputeSalary_2_11.TipuriUnitateFaraMajorare[1])
                     return null;

@@ -63,7 +63,7 @@ namespace WinSal.Classes.Updaters
 
                 // The settings are reloaded here because the unit type read below must come from
                 // the database, not from whatever AppSettings held before.
-                AppSettings.SetariGenerale = new SetareGeneralaManager().Select();
+                Globals.SetSetariScoala(new SetareGeneralaManager().Select());
 
                 // The December 2017 minimum wage, average wage and CAS percent are copied into
                 // static fields of ComputeUtil, which the compute code reads. If that month has no
@@ -83,11 +83,11 @@ namespace WinSal.Classes.Updaters
 
                 if (parCalcTmp != null)
                 {
-                    AppSettings.ParametriCalcul = parCalcTmp;
+                    Globals.SetParametriCalcul(parCalcTmp);
                 }
 
                 // Throws if the general settings have no unit type.
-                cSalary.TipUnitate = AppSettings.SetariGenerale.TipUnitate.Value;
+                cSalary.TipUnitate = Globals.GetSetariScoala().TipUnitate.Value;
 
                 if (cSalary.TipUnitate != ComputeSalary_2_11.TipuriUnitateFaraMajorare[0])
                     return null;

@@ -53,7 +53,7 @@ namespace WinSal.Classes.Updaters
                 IComputeItem cSalary = GetComputeItem(5, 2018, dAcessTrans);
                 // AppSettings and ComputeUtil are shared statics, so these values stay in force
                 // after the step ends.
-                AppSettings.SetariGenerale = new SetareGeneralaManager().Select();
+                Globals.SetSetariScoala(new SetareGeneralaManager().Select());
                 // December 2017 parameters feed ComputeUtil; when that month has no parameters the
                 // values already there are kept.
                 ParametriCalculRow parAnTrecut = new ParametriCalculManager().Select(12, 2017);
@@ -66,10 +66,10 @@ namespace WinSal.Classes.Updaters
                 ParametriCalculRow parLuna = new ParametriCalculManager().Select(lunaAn.Month, lunaAn.Year);
                 if (parLuna != null)
                 {
-                    AppSettings.ParametriCalcul = parLuna;
+                    Globals.SetParametriCalcul(parLuna);
                 }
                 // Throws if the general settings have no unit type, before any row changes.
-                cSalary.TipUnitate = AppSettings.SetariGenerale.TipUnitate.Value;
+                cSalary.TipUnitate = Globals.GetSetariScoala().TipUnitate.Value;
                 // incadrarile
                 ComputeIncadrariMai2018(persMartie, cSalary, dAcessTrans);
                 // persoanele

@@ -45,9 +45,9 @@ namespace WinSal.Classes.Updaters
             if (persMartie != null)
             {
                 IComputeItem cSalary = GetComputeItem(6, 2018, dAcessTrans);
-                // AppSettings and ComputeUtil are shared statics, so these assignments stay in
+                // Globals and ComputeUtil are shared statics, so these assignments stay in
                 // force for every calculation made after this step in the same process.
-                AppSettings.SetariGenerale = new SetareGeneralaManager().Select();
+                Globals.SetSetariScoala(new SetareGeneralaManager().Select());
                 // December 2017 minimum wage, average wage and pension percentage are kept in
                 // ComputeUtil; when that month has no parameters the values already there are
                 // kept.
@@ -61,11 +61,11 @@ namespace WinSal.Classes.Updaters
                 ParametriCalculRow parLuna = new ParametriCalculManager().Select(lunaAn.Month, lunaAn.Year);
                 if (parLuna != null)
                 {
-                    AppSettings.ParametriCalcul = parLuna;
+                    Globals.SetParametriCalcul(parLuna);
                 }
                 // Throws if the general settings have no unit type, before any row is
                 // recalculated.
-                cSalary.TipUnitate = AppSettings.SetariGenerale.TipUnitate.Value;
+                cSalary.TipUnitate = Globals.GetSetariScoala().TipUnitate.Value;
                 // incadrarile
                 ComputeIncadrariIunie2018(persMartie, cSalary, dAcessTrans);
                 // persoanele

@@ -46,7 +46,7 @@ namespace WinSal.Classes.Updaters
             {
                 IComputeItem cSalary = GetComputeItem(7, 2018, dAcessTrans);
 
-                AppSettings.SetariGenerale = new WinSal.Classes.Core.SystemParameters.SetareGeneralaManager().Select();
+                Globals.SetSetariScoala(new WinSal.Classes.Core.SystemParameters.SetareGeneralaManager().Select());
                 // The December 2017 wage and pension values feed static ComputeUtil fields; a
                 // missing month keeps whatever values were already loaded.
                 ParametriCalculRow param_Dec16 = new WinSal.Classes.Core.SystemParameters.ParametriCalculManager().Select(12, 2017);
@@ -59,13 +59,13 @@ namespace WinSal.Classes.Updaters
                 ParametriCalculRow param_current = new WinSal.Classes.Core.SystemParameters.ParametriCalculManager().Select(lunaAn.Month, lunaAn.Year);
                 if (param_current != null)
                 {
-                    // ComputeSalary reads AppSettings.ParametriCalcul, so this assignment must
+                    // ComputeSalary reads Globals.GetParametriCalcul(), so this assignment must
                     // happen before any recompute.
-                    AppSettings.ParametriCalcul = param_current;
+                    Globals.SetParametriCalcul(param_current);
                 }
 
                 // Unlike 2.16, every unit type is recomputed here.
-                cSalary.TipUnitate = AppSettings.SetariGenerale.TipUnitate.Value;
+                cSalary.TipUnitate = Globals.GetSetariScoala().TipUnitate.Value;
 
                 ComputeIncadrariMai2018(persMai, cSalary, dAcessTrans);
                 ComputePersoaneMai2018(persMai, cSalary, dAcessTrans);

@@ -39,7 +39,7 @@ namespace WinSal.Classes.Updaters
                 IComputeItem cSalary = GetComputeItem(lunaAn.Month, lunaAn.Year, dAcessTrans);
                 // General settings are reloaded here because TipUnitate below is read from them
                 // and the compute code uses the static AppSettings, not the transaction.
-                AppSettings.SetariGenerale = new WinSal.Classes.Core.SystemParameters.SetareGeneralaManager().Select();
+                Globals.SetSetariScoala(new WinSal.Classes.Core.SystemParameters.SetareGeneralaManager().Select());
                 ParametriCalculRow param_Dec16 = new WinSal.Classes.Core.SystemParameters.ParametriCalculManager().Select(12, 2017);
                 if (param_Dec16 != null)
                 {
@@ -55,10 +55,10 @@ namespace WinSal.Classes.Updaters
                 {
                     // The compute item reads calculation parameters from AppSettings, so the
                     // August 2018 set must be in place before any ComputeSalary call.
-                    AppSettings.ParametriCalcul = param_current;
+                    Globals.SetParametriCalcul(param_current);
                 }
                
-                cSalary.TipUnitate = AppSettings.SetariGenerale.TipUnitate.Value;
+                cSalary.TipUnitate = Globals.GetSetariScoala().TipUnitate.Value;
                 // This recompute applies only to units of type UnitateCJRAE; every other unit
                 // returns null, so nothing is saved or invalidated.
                 if (cSalary.TipUnitate != ComputeSalary_2_11.UnitateCJRAE)

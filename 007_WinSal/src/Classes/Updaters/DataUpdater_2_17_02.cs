@@ -72,7 +72,7 @@ namespace WinSal.Classes.Updaters
 
                 // General settings and calculation parameters are loaded into static state before
                 // computing, because the salary computation reads them from there.
-                AppSettings.SetariGenerale = new SetareGeneralaManager().Select();
+                Globals.SetSetariScoala(new SetareGeneralaManager().Select());
                 //12-2017
                 ParametriCalculRow paramCalc = new ParametriCalculManager().Select(12, 2017);
                 if (paramCalc != null)
@@ -90,9 +90,9 @@ namespace WinSal.Classes.Updaters
                 {
                     // If October 2018 has no parameter row, the parameters already loaded remain
                     // in use.
-                    AppSettings.ParametriCalcul = newParamCalc;
+                    Globals.SetParametriCalcul(newParamCalc);
                 }
-                cSalary.TipUnitate = AppSettings.SetariGenerale.TipUnitate.Value;
+                cSalary.TipUnitate = Globals.GetSetariScoala().TipUnitate.Value;
                 // Posts are recomputed before persons, in this order.
                 ComputeIncadrariOctombrie2018(personal, personal_July, cSalary, dAcessTrans);
                 ComputePersoaneOctombrie2018(personal, personal_July, cSalary,dAcessTrans);

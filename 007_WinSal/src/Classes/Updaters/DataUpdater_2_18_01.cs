@@ -50,10 +50,10 @@ namespace WinSal.Classes.Updaters
             {
                 IComputeItem cSalary = GetComputeItem(lunaAn.Month, lunaAn.Year, dAcessTrans);
 
-                AppSettings.SetariGenerale = new SetareGeneralaManager().Select();
+                Globals.SetSetariScoala(new SetareGeneralaManager().Select());
                 // Units of type UnitateMEN are skipped entirely, so nothing is recalculated or
                 // flagged for them.
-                if (AppSettings.TipUnitate == ComputeSalary_2_18.UnitateMEN) return null;
+                if (Globals.TipUnitate == ComputeSalary_2_18.UnitateMEN) return null;
 
                 // The December 2017 parameters feed the ComputeUtil minimum wage, average wage and
                 // CAS values; if that month has no row, whatever values they already hold are
@@ -67,9 +67,9 @@ namespace WinSal.Classes.Updaters
                 }
 
                 ParametriCalculRow parametriNoiembrie = new ParametriCalculManager().Select(lunaAn.Month, lunaAn.Year);
-                if (parametriNoiembrie != null) AppSettings.ParametriCalcul = parametriNoiembrie; 
+                if (parametriNoiembrie != null) Globals.SetParametriCalcul(parametriNoiembrie); 
 
-				cSalary.TipUnitate = AppSettings.SetariGenerale.TipUnitate.Value;
+				cSalary.TipUnitate = Globals.GetSetariScoala().TipUnitate.Value;
                 // Incadrari are computed before persons, so a failure while reading or writing
                 // incadrari stops the run before any person row changes.
                 ComputeIncadrariNoiembrie2018(personalNoiembrie2018, personalOctombrie2018, cSalary, dAcessTrans);

@@ -53,9 +53,9 @@ namespace WinSal.Classes.Updaters
                 Compute.IComputeItem cSalary = GetComputeItem(lunaAn.Month, lunaAn.Year, dAcessTrans);
                 // Settings are reloaded before the unit type check because TipUnitate comes from
                 // them.
-                AppSettings.SetariGenerale = (new SetareGeneralaManager()).Select();
+                Globals.SetSetariScoala((new SetareGeneralaManager()).Select());
                 // MEN units are excluded. All other unit types are recomputed.
-                if (AppSettings.TipUnitate == Compute.ComputeSalary_2_18.UnitateMEN) return null;
+                if (Globals.TipUnitate == Compute.ComputeSalary_2_18.UnitateMEN) return null;
 
                 //set date luna decembrie anul 2017 in proprietatile statice
                 Compute.ParametriCalculRow parrow = (new ParametriCalculManager()).Select(12, 2017);
@@ -73,10 +73,10 @@ namespace WinSal.Classes.Updaters
                 var parCalcul = new ParametriCalculManager().Select(lunaAn.Month, lunaAn.Year);
                 if (parCalcul != null)
                 {
-                    AppSettings.ParametriCalcul = parCalcul;
+                    Globals.SetParametriCalcul(parCalcul);
                 }
 
-                cSalary.TipUnitate = AppSettings.SetariGenerale.TipUnitate.Value;
+                cSalary.TipUnitate = Globals.GetSetariScoala().TipUnitate.Value;
 
                 // Assignments are recomputed before people.
                 ComputeIncadrariDecembrie2018(personal, cSalary, dAcessTrans);

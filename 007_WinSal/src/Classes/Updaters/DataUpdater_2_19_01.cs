@@ -52,10 +52,10 @@ namespace WinSal.Classes.Updaters
                 Compute.IComputeItem cSalary = GetComputeItem(lunaAn.Month, lunaAn.Year, dAcessTrans);
                 // General settings must be reloaded before the unit type check below, because
                 // TipUnitate is read from them.
-                AppSettings.SetariGenerale = (new SetareGeneralaManager()).Select();
+                Globals.SetSetariScoala((new SetareGeneralaManager()).Select());
                 // This updater applies only to CCD and CJRAE units. Every other unit type leaves
                 // the month untouched.
-                if (AppSettings.TipUnitate != Compute.ComputeSalary_2_11.UnitateCCD && AppSettings.TipUnitate != Compute.ComputeSalary_2_11.UnitateCJRAE) return null;
+                if (Globals.TipUnitate != Compute.ComputeSalary_2_11.UnitateCCD && Globals.TipUnitate != Compute.ComputeSalary_2_11.UnitateCJRAE) return null;
 
                 //set date luna decembrie anul 2017 in proprietatile statice
                 Compute.ParametriCalculRow parrow = (new ParametriCalculManager()).Select(12, 2017);
@@ -73,12 +73,12 @@ namespace WinSal.Classes.Updaters
                 var parCalcul = new ParametriCalculManager().Select(lunaAn.Month, lunaAn.Year);
                 if (parCalcul != null)
                 {
-                    AppSettings.ParametriCalcul = parCalcul;
+                    Globals.SetParametriCalcul(parCalcul);
                 }
 
                 // The unit type is copied onto the compute item after the settings reload, so the
                 // computation uses the database value.
-                cSalary.TipUnitate = AppSettings.SetariGenerale.TipUnitate.Value;
+                cSalary.TipUnitate = Globals.GetSetariScoala().TipUnitate.Value;
 
                 // Assignments are recomputed before people, in the same order used by the 2.19
                 // updater.

@@ -46,7 +46,7 @@ namespace WinSal.Classes.Updaters
             IComputeItem cSalary = GetComputeItem(lunaAn.Month, lunaAn.Year, dAcessTrans);
 
             //forteaza parametricalc 12/2017
-            AppSettings.SetariGenerale = new SetareGeneralaManager().Select();
+            Globals.SetSetariScoala(new SetareGeneralaManager().Select());
             // The December 2017 minimum wage, average wage and pension rate are stored in
             // ComputeUtil before computing, because the salary calculation relies on them. If that
             // month is missing, the previous values stay.
@@ -58,13 +58,13 @@ namespace WinSal.Classes.Updaters
                 ComputeUtil.ProcentPensie_2017_12 = pc.ProcentCAS;
             }
 
-            // If January 2019 has no parameters, AppSettings.ParametriCalcul keeps the value it
+            // If January 2019 has no parameters, Globals.GetParametriCalcul() keeps the value it
             // already had.
             ParametriCalculRow parametricalc = new ParametriCalculManager().Select(lunaAn.Month, lunaAn.Year);
             if (parametricalc != null)
-                AppSettings.ParametriCalcul = parametricalc;
+                Globals.SetParametriCalcul(parametricalc);
 
-            cSalary.TipUnitate = AppSettings.SetariGenerale.TipUnitate.Value;
+            cSalary.TipUnitate = Globals.GetSetariScoala().TipUnitate.Value;
 
             // Positions are computed before persons.
             ComputeIncadrariIanuarie2019(personContigent, cSalary, dAcessTrans);

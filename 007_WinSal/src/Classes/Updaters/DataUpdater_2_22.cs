@@ -65,10 +65,10 @@ namespace WinSal.Classes.Updaters
             {
                 IComputeItem cSalary = this.GetComputeItem(this.lunaAn.Month, this.lunaAn.Year, dAcessTrans);
 
-                AppSettings.SetariGenerale = (new WinSal.Classes.Core.SystemParameters.SetareGeneralaManager()).Select();
+                Globals.SetSetariScoala((new WinSal.Classes.Core.SystemParameters.SetareGeneralaManager()).Select());
 
                 // The December 2017 parameters set the 2017 reference constants in ComputeUtil;
-                // the month's own parameters replace AppSettings.ParametriCalcul only when they
+                // the month's own parameters replace Globals.GetParametriCalcul() only when they
                 // exist.
                 ParametriCalculRow rowPc = (new WinSal.Classes.Core.SystemParameters.ParametriCalculManager()).Select(12, 2017);
                 if (rowPc != null)
@@ -81,10 +81,10 @@ namespace WinSal.Classes.Updaters
                 ParametriCalculRow pC = (new WinSal.Classes.Core.SystemParameters.ParametriCalculManager()).Select(this.lunaAn.Month, this.lunaAn.Year);
                 if (pC != null)
                 {
-                    AppSettings.ParametriCalcul = pC;
+                    Globals.SetParametriCalcul(pC);
                 }
 
-                cSalary.TipUnitate = AppSettings.SetariGenerale.TipUnitate.Value;
+                cSalary.TipUnitate = Globals.GetSetariScoala().TipUnitate.Value;
 
                 this.ComputeIncadrariFebruarie2019(personal, cSalary,  dAcessTrans);
                 this.ComputePersoaneFebruarie2019(personal, cSalary, dAcessTrans);

@@ -71,7 +71,7 @@ namespace WinSal.Classes.Updaters
                 // General settings and calculation parameters are loaded into the global
                 // AppSettings before computing, because the compute item reads them from there;
                 // the December 2017 values feed the 2017 reference constants in ComputeUtil.
-                AppSettings.SetariGenerale = (new WinSal.Classes.Core.SystemParameters.SetareGeneralaManager()).Select();
+                Globals.SetSetariScoala((new WinSal.Classes.Core.SystemParameters.SetareGeneralaManager()).Select());
 
                 ParametriCalculRow rowPc = (new WinSal.Classes.Core.SystemParameters.ParametriCalculManager()).Select(12, 2017);
                 if (rowPc != null)
@@ -82,15 +82,15 @@ namespace WinSal.Classes.Updaters
                 }
 
                 // If no parameters exist for the month, the previously loaded
-                // AppSettings.ParametriCalcul stays in effect.
+                // Globals.GetParametriCalcul() stays in effect.
                 ParametriCalculRow pC = (new WinSal.Classes.Core.SystemParameters.ParametriCalculManager()).Select(this.lunaAn.Month, this.lunaAn.Year);
                 if (pC != null)
                 {
-                    AppSettings.ParametriCalcul = pC;
+                    Globals.SetParametriCalcul(pC);
                 }
 
-                cSalary.TipUnitate = AppSettings.SetariGenerale.TipUnitate.Value;
-                cSalary.CategorieUnitate = AppSettings.SetariGenerale.IdCategorieScoala.Value;
+                cSalary.TipUnitate = Globals.GetSetariScoala().TipUnitate.Value;
+                cSalary.CategorieUnitate = Globals.GetSetariScoala().IdCategorieScoala.Value;
                 // Only the CJRAE unit type is recomputed; any other type returns null, so
                 // RunDataUpdater invalidates nothing.
                 if (cSalary.TipUnitate != ComputeSalary_2_11.UnitateCJRAE)

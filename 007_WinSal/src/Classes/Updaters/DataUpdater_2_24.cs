@@ -167,7 +167,7 @@ namespace WinSal.Classes.Updaters
                 IComputeItem computeItem = base.GetComputeItem(this.lunaAn.Month, this.lunaAn.Year, dAcessTrans);
                 // The global settings and parameters are loaded before computing, because the
                 // computation reads them from AppSettings.
-                AppSettings.SetariGenerale = new SetareGeneralaManager().Select();
+                Globals.SetSetariScoala(new SetareGeneralaManager().Select());
                 // December 2017 parameters (0x7e1 = 2017) fill the 2017 reference minimum wage,
                 // average wage and pension rate; if they are missing, the earlier values stay in
                 // place.
@@ -182,11 +182,11 @@ namespace WinSal.Classes.Updaters
                 // If March 2019 parameters are missing, the ones already in AppSettings are used.
                 if (parametriLuna != null)
                 {
-                    AppSettings.ParametriCalcul = parametriLuna;
+                    Globals.SetParametriCalcul(parametriLuna);
                 }
                 // The unit type and school category must be set, or these .Value calls throw.
-                computeItem.TipUnitate = AppSettings.SetariGenerale.TipUnitate.Value;
-                computeItem.CategorieUnitate = AppSettings.SetariGenerale.IdCategorieScoala.Value;
+                computeItem.TipUnitate = Globals.GetSetariScoala().TipUnitate.Value;
+                computeItem.CategorieUnitate = Globals.GetSetariScoala().IdCategorieScoala.Value;
                 // Assignments are processed before staff rows.
                 this.ComputeIncadrariMartie2019(personal, computeItem, dAcessTrans);
                 this.ComputePersoaneMartie2019(personal, computeItem, dAcessTrans);

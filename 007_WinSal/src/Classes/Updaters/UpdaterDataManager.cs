@@ -156,14 +156,14 @@ namespace WinSal.Classes.Updaters
         {
             List<DBColumn> list = DataAccessReader2.MapDBTableToType<NomSursaFinantareRow>("NomSursaFinantareRow", sqlWrapper);
             // Each lookup list is read without a filter, and the full set replaces the matching
-            // list in AppSettings.
-            AppSettings.SetSurseFinantare(NomSursaFinantareManager.ToINomRows(DataAccessReader2.Search<NomSursaFinantareRow>("NomSursaFinantareRow", list, null, default(int?), null, null, null, false, sqlWrapper)));
+            // list in Globals.
+            Globals.SetSurseFinantare(NomSursaFinantareManager.ToINomRows(DataAccessReader2.Search<NomSursaFinantareRow>("NomSursaFinantareRow", list, null, default(int?), null, null, null, false, sqlWrapper)));
             list = DataAccessReader2.MapDBTableToType<NomSursaFinantareRow>("NomCategorieAngajareRow", sqlWrapper);
-            AppSettings.SetCategoriiAngajare(NomCategorieAngajareManager.ToINomRows(DataAccessReader2.Search<NomCategorieAngajareRow>("NomCategorieAngajareRow", list, null, default(int?), null, null, null, false, sqlWrapper)));
+            Globals.SetCategoriiAngajare(NomCategorieAngajareManager.ToINomRows(DataAccessReader2.Search<NomCategorieAngajareRow>("NomCategorieAngajareRow", list, null, default(int?), null, null, null, false, sqlWrapper)));
             list = DataAccessReader2.MapDBTableToType<NomCategorieInvatamantRow>("NomCategorieInvatamantRow", sqlWrapper);
-            AppSettings.SetCategoriiInvatamant(NomCategorieInvatamantManager.ToINomRows(DataAccessReader2.Search<NomCategorieInvatamantRow>("NomCategorieInvatamantRow", list, null, default(int?), null, null, null, false, sqlWrapper)));
+            Globals.SetCategoriiInvatamant(NomCategorieInvatamantManager.ToINomRows(DataAccessReader2.Search<NomCategorieInvatamantRow>("NomCategorieInvatamantRow", list, null, default(int?), null, null, null, false, sqlWrapper)));
             list = DataAccessReader2.MapDBTableToType<NomTipAlteDrepturiRow>("NomTipAlteDrepturiRow", sqlWrapper);
-            AppSettings.SetTipuriAlteDrepturi(TipAlteDrepturiManager.ToINomRows(DataAccessReader2.Search<NomTipAlteDrepturiRow>("NomTipAlteDrepturiRow", list, null, default(int?), null, null, null, false, sqlWrapper)));
+            Globals.SetTipuriAlteDrepturi(TipAlteDrepturiManager.ToINomRows(DataAccessReader2.Search<NomTipAlteDrepturiRow>("NomTipAlteDrepturiRow", list, null, default(int?), null, null, null, false, sqlWrapper)));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

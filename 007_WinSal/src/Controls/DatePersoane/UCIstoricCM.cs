@@ -158,7 +158,7 @@ namespace WinSal.Controls.DatePersoane
           }
         }
       }
-      catch (BrameTecException obnorix)
+      catch (EduSalException obnorix)
       {
         BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, Resources.Citation, obnorix);
       }

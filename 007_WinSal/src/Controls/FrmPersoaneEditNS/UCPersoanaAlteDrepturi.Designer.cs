@@ -213,7 +213,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             if (HRIUSmxlR7g.DecimalValue < -20000 || HRIUSmxlR7g.DecimalValue > 20000)
             {
                 errorProvider.SetError(HRIUSmxlR7g,
-                    string.Format(Resource_Message_Cautare_VB.EDSD_0066, 10000, 20000.ToString()));
+                    string.Format(WinSal.Resources.Mesaje.EDSD_0066, 10000, 20000.ToString()));
                 isValid = false;
             }
 

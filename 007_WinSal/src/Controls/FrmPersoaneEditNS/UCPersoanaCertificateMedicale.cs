@@ -21,7 +21,7 @@ using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.Core.StatPlata.Detalii;
 
 using StatPlataGlobal = WinSal.Classes.Global.StatPlata;
-using UserControlText = WinSal.Classes.LocalizableText.IDE.UserControl;
+using UserControlText = WinSal.Resources.Mesaje;
 using FormText = WinSal.Classes.LocalizableText.IDE.Form;
 
 namespace WinSal.Controls.FrmPersoaneEditNS
@@ -255,7 +255,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             {
                 // Period covers the whole pay month, for example LunaAn on the 1st of March gives
                 // the 1st to the 31st of March.
-                var dtPerioada = new DatePeriod(StatPlataGlobal.GetStatPlataCurenta().LunaAn, StatPlataGlobal.GetStatPlataCurenta().LunaAn.AddMonths(1).AddDays(-1));
+                var dtPerioada = new DatePeriod(WinSal.Classes.Globals.GetStatPlata().LunaAn, WinSal.Classes.Globals.GetStatPlata().LunaAn.AddMonths(1).AddDays(-1));
                 var manager = new CertificateMedicaleManager();
                 var results = manager.Search2(certificateMedicaleEditManager.PersoanaId, certificateMedicaleEditManager.IDStatPlata, null, dtPerioada.StartDate, dtPerioada.EndDate, null);
 
@@ -334,7 +334,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                     // Adding is possible only for the in-progress states listed, and then only
                     // when the active pay statement is usable and not locked; every other state
                     // leaves it disabled.
-                    buttonAdaugare.Enabled = !(StatPlataGlobal.GetStatPlataActiva().Utilizabil == false) && !StatPlataGlobal.IsStatPlataBlocat();
+                    buttonAdaugare.Enabled = !(WinSal.Classes.Globals.GetStatPlata().Utilizabil == false) && !StatPlataGlobal.IsStatPlataBlocat();
                     break;
             }
 

@@ -156,7 +156,7 @@ namespace WinSal.Controls.WindowsControls
                 // employee and raises no error.
                 try
                 {
-                    this.Salariat = new BusinessLogicLayer.PersoaneBLL().GetPersoanaByID(value.Value);
+                    this.Salariat = new WinSal.Classes.Core.StatePersonal.PersoaneManager().Select(value.Value);
                 }
                 catch
                 {

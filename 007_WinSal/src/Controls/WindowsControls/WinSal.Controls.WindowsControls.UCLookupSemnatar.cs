@@ -28,9 +28,9 @@ namespace WinSal.Controls.WindowsControls
             }
         }
 
-        public Forms.Reports.SemnaturaRaport GetDate()
+        public WinSal.Forms.Reports.SemnaturaRaport GetDate()
         {
-            var semnatura = new Forms.Reports.SemnaturaRaport()
+            var semnatura = new WinSal.Forms.Reports.SemnaturaRaport()
             {
                 IdSemnatar = _id,
                 Salariat = SalariatInRaportToSave
@@ -38,7 +38,7 @@ namespace WinSal.Controls.WindowsControls
             return semnatura;
         }
 
-        public void SetDate(Forms.Reports.SemnaturaRaport semnatura)
+        public void SetDate(WinSal.Forms.Reports.SemnaturaRaport semnatura)
         {
             // While disabled, stored signatures are ignored and the boxes stay empty.
             if (_disable)
@@ -60,7 +60,7 @@ namespace WinSal.Controls.WindowsControls
                     // the stored text.
                     try
                     {
-                        _salariat = new EdusalPersoaneBL().Find(idSalariat);
+                        _salariat = new WinSal.Classes.Core.StatePersonal.PersoaneManager().Select(idSalariat);
                     }
                     catch
                     {

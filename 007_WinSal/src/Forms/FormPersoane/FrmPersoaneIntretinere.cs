@@ -4,6 +4,7 @@ using WinSal.Classes.Core.CM;
 using WinSal.Classes.Core.Global;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core.PersoaneIntretinere;
+using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.DataMapper.PersoaneIntretinere;
 using WinSal.Classes.UI;
 using WinSal.Controls;
@@ -340,7 +341,7 @@ namespace WinSal.Forms.FormPersoane
             {
                 Util.ValideazaCNP(txtCNP.Text.Trim());
             }
-            catch (WinSal.Classes.BrameTecException eex)
+            catch (WinSal.Classes.EduSalException eex)
             {
                 SalErrorProviderPersProtectie.SetError(txtCNP, eex.Message);
                 txtCNP.Focus();

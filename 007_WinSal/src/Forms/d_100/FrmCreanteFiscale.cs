@@ -74,8 +74,8 @@ namespace WinSal.Forms.d_100
                 // edited and then typed back differently formatted.
                 if (String.Compare(ReadFormData().ToXml(), _formInitContent) != 0)
                 {
-                    if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Question, ETextResources.EDSD_0257_HEADER,
-                            String.Format(ETextResources.EDSD_0257, System.Environment.NewLine)) == DialogResult.No)
+                    if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Question, WinSal.Resources.Mesaje.EDSD_0257_HEADER,
+                            String.Format(WinSal.Resources.Mesaje.EDSD_0257, System.Environment.NewLine)) == DialogResult.No)
                     {
                         // Answering No keeps the dialog open; any other answer lets it close and
                         // discards the edits.

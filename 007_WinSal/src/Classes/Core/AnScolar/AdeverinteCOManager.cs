@@ -96,17 +96,17 @@ namespace WinSal.Classes.Core.AnScolar
         public static void SyncAdeverinteSchimbareContract(StatePersonalRow statPersonal, StatePlataRow statPlata, Guid? persoanaGuid = null)
         {
             var perioadeCoAnScolar = PerioadaCOManager.Search(statPersonal.LunaAn);
-            var persoane = new StatePersonalPersoaneManager()
-                .SearchNewWithJoin(statPersonal.IdStatPersonal)
+            var persoane = new PersoaneManager()
+                .Search(statPersonal.IdStatPersonal)
                 .OrderBy(x => x.IDPersoana).Select(x => x as PersoaneRow).ToList();
 
             var statPlataManager = new StatePlataIncadrariManager();
             var statPlataDetalii =
-                statPlataManager.SearchWithNoJoinAndPontaj(IDStatPlata: statPlata.IDStatPlata,
-                    TipStatPlataDetaliu: TipStatPlataDetaliuEnum.Incadrari);
+                statPlataManager.SearchWithNoJoinAndPontaj(null, statPlata.IDStatPlata,
+                    null, TipStatPlataDetaliuEnum.AltaIncadrarePlata);
 
             var adeverinte = Search(statPersonal.LunaAn);
-            var contracteRevisal = PlanificareCOManager.Search(statPersonal.LunaAn);
+            var contracteRevisal = PlanificareCOManager.Search(statPersonal.LunaAn, null);
 
             ISqlWrapper sqlWrapper = null;
             try

@@ -224,7 +224,7 @@ namespace WinSal.Classes.Core.CM
                                     {
                                         if (persoana.IdNomTipContract == tipContract.IDTipContract)
                                         {
-                                            int oreContract = NomTipContractManager.OreContractFromString(tipContract.TipContract);
+                                            int oreContract = WinSal.Classes.Core.Nomenclatures.NomTipContractManager.OreContractFromString(tipContract.TipContract);
                                             // Math.Round on decimal rounds halves to even, so 2.5
                                             // days becomes 2 and 3.5 becomes 4.
                                             zileStagiu = Math.Min(Math.Round(((oreMajore + oreMinoritate + oreSuplimentare) / (decimal) oreContract)),

@@ -43,7 +43,7 @@ namespace WinSal.Classes.Core.CM
             // Keeps only rows whose month also has a history row of Tip 1 in the table.
             dbColumns.Add("(EXISTS (SELECT 1 FROM IstoricCMStatPlata ist WHERE ist.Tip = 1 AND ist.Luna = " + _istCMSchema.Luna.ColumnName + "))");
 
-            var reader = new DataAccessReader<WinSal.Classes.DataMapper.CM.IstoricCMRow>(BusinessRegion.Current.SmartPayConnString);
+            var reader = new DataAccessReader<WinSal.Classes.DataMapper.CM.IstoricCMRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             return reader.Search(_istCMSchema, parseTermsJoin, dbColumns, null, PartialLoadType: (int)EntityPartialLoad.Full);
         }
@@ -51,7 +51,7 @@ namespace WinSal.Classes.Core.CM
         public WinSal.Classes.DataMapper.CM.IstoricCMRow Select(int idIstoricCM)
         {
             var certMedStm = new List<string>() { _istCMSchema.IdIstoric.ToSqlWhere(idIstoricCM) };
-            var reader = new DataAccessReader<WinSal.Classes.DataMapper.CM.IstoricCMRow>(BusinessRegion.Current.SmartPayConnString);
+            var reader = new DataAccessReader<WinSal.Classes.DataMapper.CM.IstoricCMRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             var rows = reader.Search(_istCMSchema, certMedStm, PartialLoadType: (int)EntityPartialLoad.Full);
 
@@ -105,7 +105,7 @@ namespace WinSal.Classes.Core.CM
 
             dbColumns.Add("(EXISTS (SELECT 1 FROM IstoricCMStatPlata ist WHERE ist.Tip = 1 AND ist.Luna = " + _istCMSchema.Luna.ColumnName + "))");
 
-            var reader = new DataAccessReader<WinSal.Classes.DataMapper.CM.IstoricCMRow>(BusinessRegion.Current.SmartPayConnString);
+            var reader = new DataAccessReader<WinSal.Classes.DataMapper.CM.IstoricCMRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             // top is handed to the reader to cap the number of rows; null applies no limit.
             return reader.Search(_istCMSchema, parseTermsJoin, dbColumns, null, PartialLoadType: (int)EntityPartialLoad.Full, top: top);

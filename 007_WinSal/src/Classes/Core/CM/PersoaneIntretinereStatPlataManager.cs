@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using WinSal.Classes.DataMapper.PersoaneIntretinere;
 using WinSal.Classes.DataMapper.Global;
+using PersoaneIntretinereRow = Compute.PersoaneIntretinereRow;
 
 namespace WinSal.Classes.Core.CM
 {

@@ -69,7 +69,7 @@ namespace WinSal.Classes.Core.CertificateMedicale
         {
             DataAccess dAccess =
                new DataAccess(
-                    WinSalUtils.ConnectionWrapper.GetSqlConnWrapper());
+                    WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             dAccess.Update(_certMedSchema, certMedRow);
         }
 
@@ -91,7 +91,7 @@ namespace WinSal.Classes.Core.CertificateMedicale
         {
             DataAccess dAccess =
                 new DataAccess(
-                    WinSalUtils.ConnectionWrapper.GetSqlConnWrapper());
+                    WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             Insert(certMedNewRow, dAccess);
         }
 
@@ -136,7 +136,7 @@ namespace WinSal.Classes.Core.CertificateMedicale
 
             try
             {
-                _wrapper = WinSalUtils.ConnectionWrapper.GetSqlConnWrapper();
+                _wrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 // The delete runs in its own transaction. Any failure rolls it back and rethrows
                 // the original exception.
                 _wrapper.BeginTransaction();
@@ -247,7 +247,7 @@ namespace WinSal.Classes.Core.CertificateMedicale
             DataAccessReader<Compute.Row.StatPlata.CertificateMedicaleRow>
                 reader =
                 new DataAccessReader<Compute.Row.StatPlata.CertificateMedicaleRow>(
-                WinSalUtils.ConnectionWrapper.GetSqlConnWrapper());
+                WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             List<Compute.Row.StatPlata.CertificateMedicaleRow> rezults =
                 reader.Search(_certMedSchema, whereStatements, 0);
@@ -349,7 +349,7 @@ namespace WinSal.Classes.Core.CertificateMedicale
             orderBy[0].OrderByDirection = WinSal.Classes.DataMapper.Global.DBColumn.OrderByDirectionType.ASC;
             DataAccessReader<Compute.Row.StatPlata.CertificateMedicaleRow>
                 reader = new DataAccessReader<Compute.Row.StatPlata.CertificateMedicaleRow>(
-                WinSalUtils.ConnectionWrapper.GetSqlConnWrapper());
+                WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             // This loads every certificate without a filter, so continuations can find the
             // certificate they refer to. The cost grows with the whole table.
@@ -394,7 +394,7 @@ namespace WinSal.Classes.Core.CertificateMedicale
 
             DataAccessReader<Compute.Row.StatPlata.CertificateMedicaleRow>
                 reader = new DataAccessReader<Compute.Row.StatPlata.CertificateMedicaleRow>(
-                WinSalUtils.ConnectionWrapper.GetSqlConnWrapper());
+                WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             var results = reader.Search(_certMedSchema, sqlWhere, 0);
 
@@ -623,7 +623,7 @@ namespace WinSal.Classes.Core.CertificateMedicale
 
             DataAccessReader<Compute.Row.StatPlata.CertificateMedicaleRow>
                 reader = new DataAccessReader<Compute.Row.StatPlata.CertificateMedicaleRow>(
-                WinSalUtils.ConnectionWrapper.GetSqlConnWrapper());
+                WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             var results = reader.Search(_certMedSchema, sqlWhere, 0);
 
@@ -665,8 +665,8 @@ namespace WinSal.Classes.Core.CertificateMedicale
                         )
                     {
                         throw new WinSal.Classes.EduSalException(
-                            ORM.StatePersonal.CertificateMedicaleRow.EDSD_0297,
-                            ORM.StatePersonal.CertificateMedicaleRow.EDSD_0296_HEADER);
+                            WinSal.Resources.Mesaje.EDSD_0297,
+                            WinSal.Resources.Mesaje.EDSD_0296_HEADER);
                     }
                 }
             }
@@ -703,8 +703,8 @@ namespace WinSal.Classes.Core.CertificateMedicale
                         )
                     {
                         throw new WinSal.Classes.EduSalException(
-                            ORM.StatePersonal.CertificateMedicaleRow.EDSD_0297,
-                            ORM.StatePersonal.CertificateMedicaleRow.EDSD_0296_HEADER);
+                            WinSal.Resources.Mesaje.EDSD_0297,
+                            WinSal.Resources.Mesaje.EDSD_0296_HEADER);
                     }
 
                     // Duplicate series and number are checked only among certificates of the same
@@ -714,7 +714,7 @@ namespace WinSal.Classes.Core.CertificateMedicale
                     {
                         throw new WinSal.Classes.EduSalException(
                             "Exista un alt CM cu aceeasi serie si numar.",
-                            ORM.StatePersonal.CertificateMedicaleRow.EDSD_0296_HEADER);
+                            WinSal.Resources.Mesaje.EDSD_0296_HEADER);
                     }
 
                     nrZilePerioada += (tmpCert.ZileFdSal + tmpCert.ZileFNUASS + tmpCert.ZileFAMBP);
@@ -723,7 +723,7 @@ namespace WinSal.Classes.Core.CertificateMedicale
         }
         #endregion
         #region C?i Print
-        public static void FillTaxePrintRow(Compute.TaxePrintRow taxePrint, int statPlataId)
+        public static void FillTaxePrintRow(WinSal.Classes.DataMapper.Taxe.TaxePrintRow taxePrint, int statPlataId)
         {
             WinSal.Classes.DataMapper.CertificateMedicale.CertificateMedicaleSchema cmS =
                new WinSal.Classes.DataMapper.CertificateMedicale.CertificateMedicaleSchema();
@@ -735,7 +735,7 @@ namespace WinSal.Classes.Core.CertificateMedicale
                 cmS.StatPlataId.ColumnName, statPlataId
                 );
 
-            var d_accs = new DataAccess(WinSalUtils.ConnectionWrapper.GetSqlConnWrapper());
+            var d_accs = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             System.Data.DataTable dts = d_accs.ExecuteQuery(stSql);
 
             decimal k;

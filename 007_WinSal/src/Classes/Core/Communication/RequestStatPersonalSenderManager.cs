@@ -17,7 +17,6 @@ using Compute;
 using Compute.Sender;
 using WinSal.Classes.Core.Communication;
 using Compute.Extensions;
-using xhxPOTNrROIB6tKByrw;
 using WinSal.Classes;
 using WinSal.Classes.Core.SystemParameters;
 using WinSal.Classes.DataMapper.SystemParameters;

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using WinSal.Classes.Core.Global;
 using WinSal.Classes.DataMapper.DataExport;
 using WinSal.Classes.DataMapper.Global;
+using ExportTemplateFieldRow = Compute.ExportTemplateFieldRow;
 
 using WinSalUtils;
 
@@ -25,7 +26,7 @@ namespace WinSal.Classes.Core.DataExport
             return dataAccessListReader.Search(exportTemplateFieldSchema, exportTemplateFieldSchema.FieldOrder, exportTemplateFieldSchema.IdTemplateField, exportTemplateFieldSchema.FieldOrder.ColumnName);
         }
 
-        public List<WinSal.Compute.ExportTemplateFieldRow> Search(Int32? idTemplate)
+        public List<ExportTemplateFieldRow> Search(Int32? idTemplate)
         {
             List<String> fieldsCondition = new List<String>();
 

@@ -54,7 +54,7 @@ namespace WinSal.Classes.Core.Forms
             }
         }
 
-        public void Insert(FormFieldNomenclaturesRow newItem, WinSalUtils.IDataAccess dAccess)
+        public void Insert(FormFieldNomenclaturesRow newItem, IDataAccess dAccess)
         {
             dAccess.Insert(this.schema, newItem);
         }

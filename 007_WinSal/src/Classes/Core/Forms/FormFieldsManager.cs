@@ -32,9 +32,9 @@ namespace WinSal.Classes.Core.Forms
             switch (businessType)
             {
                 case NomFieldBusinessType.SurseFinantare:
-                    return NomenclatorManager.INSTANCE.GetSurseFinantare();
+                    return Globals.GetSurseFinantare();
                 case NomFieldBusinessType.NiveluriInvatamant:
-                    return NomenclatorManager.INSTANCE.NivelInvatamant();
+                    return Globals.GetCategoriiInvatamant();
             }
             return new List<Compute.INomRow>();
         }
@@ -147,6 +147,14 @@ namespace WinSal.Classes.Core.Forms
         /// <summary>
         /// Cauta in DB
         /// </summary>
+        /// <summary>
+        /// INomenclature: every form field.
+        /// </summary>
+        public object Search()
+        {
+            return Search((int?)null);
+        }
+
         [System.Runtime.CompilerServices.MethodImpl(
             System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public List<FormFieldsRow> Search(int? formId)
@@ -186,7 +194,7 @@ namespace WinSal.Classes.Core.Forms
             System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public List<FormFieldsRow> Search(FormFieldsFilter filter)
         {
-            return DataAccessReader2.Search<FormFieldsRow>(FormFieldsSchema.INSTANCE.TableName, null, filter, null,
+            return DataAccessReader2.Search<FormFieldsRow>(new FormFieldsSchema().TableName, null, filter, null,
                 WinSal.Classes.Database.DatabaseHelper.GetWrapper());
         }
     }

@@ -149,7 +149,7 @@ namespace WinSal.Classes.Core.Forms
 
                 if (spdRow != null)
                 {
-                    var manager = new StatPlataContributiiManager();
+                    var manager = new WinSal.Classes.Core.StatPlata.ValorRealizate.StatPlataContributiiManager();
                     var EFilter = manager.Search(uiList[0].IDPersoana, stPlataRow.IDStatPlata, spdRow.IDStatPlataValoriRealizate);                                       
 
                     // Gross income includes the period's differences so the 1% cap uses the full

@@ -176,6 +176,11 @@ namespace WinSal.Classes.Core.Pontaj
 		
         public abstract int GetZileLucrate(PontajRow pontaj);
 
+        /// <summary>
+        /// Fills the timesheet of the person for the working month (both subclasses override it).
+        /// </summary>
+        public abstract PontajRow Compute(PontajRow pontaj, bool skipAutoAbsente = false);
+
 		/// <summary>
 		/// Raw days worked before clamping at zero; Compute in PontajStatPlataSyncManager sets it.
 		/// </summary>
@@ -248,6 +253,12 @@ namespace WinSal.Classes.Core.Pontaj
 				else
 					return DateTime.Now.Month - 1;
 			}
+		}
+
+        [MethodImpl(MethodImplOptions.NoInlining)] 
+        public PersoanaZileLucrateManager(DateTime lunaDeLucru)
+			: this(lunaDeLucru, null, null, null, null, null)
+		{
 		}
 
         [MethodImpl(MethodImplOptions.NoInlining)] 

@@ -46,7 +46,7 @@ namespace WinSal.Classes.Core.Revisal
             // A contract without an entitlement record is treated as an error rather than
             // returning null.
             if (rows.Count == 0)
-                throw new Exception(Errors.EDSD1943);
+                throw new Exception(WinSal.Resources.Mesaje.EDSD_1943);
 
             return rows[0];
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Compute;
+using FluturasiRow = Compute.FluturasiRow;
 using System.Data;
 using System.Globalization;
 using System.Windows.Forms;

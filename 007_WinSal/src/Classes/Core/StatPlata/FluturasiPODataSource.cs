@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using System.Xml.Serialization;
 using Compute;
+using FluturasiRow = Compute.FluturasiRow;
 using Compute.Pontaj;
 using Compute.Row.StatPlata;
 using WinSal.Classes.Core.Forms;

@@ -300,7 +300,7 @@ namespace WinSal.Classes.Core.StatePersonal
             // Joins the differences to the version table so rows can be filtered by version number
             // and sheet id.
             JoinContainer jPersoana = new JoinContainer(sSchema.TableName, schema.IDStatPersonalVersiune.ColumnName, sSchema.IDStatPersonalVersiune.ColumnName,
-                    JoinContainer.INNER_JOIN, pSchema.TableName);
+                    JoinContainer.INNER_JOIN, sSchema.TableName);
 
             List<JoinContainer> jList = new List<JoinContainer>();
             jList.Add(jPersoana);

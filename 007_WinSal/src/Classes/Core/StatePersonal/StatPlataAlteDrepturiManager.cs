@@ -61,7 +61,7 @@ namespace WinSal.Classes.Core.StatePersonal
             if (persoanaId != null)
                 visibilityCond.Add(" and " + schema.PersoanaId.ColumnName + " = " + persoanaId.Value);
 
-            DataAccessReader<StatPlataAlteDrepturiRowOld> dataAccessReader = new DataAccessReader<StatPlataAlteDrepturiRowOld>(WinSalUtils.GlobalODBCConnection.Instance.CreateConnection()); 
+            DataAccessReader<StatPlataAlteDrepturiRowOld> dataAccessReader = new DataAccessReader<StatPlataAlteDrepturiRowOld>(WinSal.Classes.Database.DatabaseHelper.GetWrapper()); 
             return dataAccessReader.Search(schema, (List<JoinContainer>)null, visibilityCond, (List<DBColumn>)null, 0);
         }
 
@@ -71,13 +71,13 @@ namespace WinSal.Classes.Core.StatePersonal
             List<string> visibilityCond = new List<string>();
             visibilityCond.Add(" and " + schema.IdStatPlataAlteDrepturi.ColumnName + " = " + statPlataAlteDrepturiId);
 
-            DataAccessReader<StatPlataAlteDrepturiRowOld> dataAccessReader = new DataAccessReader<StatPlataAlteDrepturiRowOld>(WinSalUtils.GlobalODBCConnection.Instance.CreateConnection());
+            DataAccessReader<StatPlataAlteDrepturiRowOld> dataAccessReader = new DataAccessReader<StatPlataAlteDrepturiRowOld>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<StatPlataAlteDrepturiRowOld> result = dataAccessReader.Search(schema, (List<JoinContainer>)null, visibilityCond, (List<DBColumn>)null, 0);
             // Zero matches and more than one match both end in the same exception.
             if (result.Count == 1)
                 return result[0];
 
-            throw new System.Exception(ResourceManagerSystem.GetString("EDSD_3312"));
+            throw new System.Exception(WinSal.Resources.Mesaje.EDSD_3312);
         }
 
         /// <summary>
@@ -87,7 +87,7 @@ namespace WinSal.Classes.Core.StatePersonal
         /// </summary>
         public List<StatPlataAlteDrepturiRowOld> GetAllWithNivel()
         {
-            DataAccessReader<StatPlataAlteDrepturiRowOld> dataAccessReader = new DataAccessReader<StatPlataAlteDrepturiRowOld>(WinSalUtils.GlobalODBCConnection.Instance.CreateConnection());
+            DataAccessReader<StatPlataAlteDrepturiRowOld> dataAccessReader = new DataAccessReader<StatPlataAlteDrepturiRowOld>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<JoinContainer> joins = new List<JoinContainer>();
             PersoaneSchema persoaneSchema = new PersoaneSchema();
             JoinContainer persoaneJoinContainer = new JoinContainer(persoaneSchema.TableName, this.schema.PersoanaId.ColumnName, persoaneSchema.IDPersoana.ColumnName, "LEFT");

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Compute;
 using sBr59fqZl5vQoBePYge;
-using xhxPOTNrROIB6tKByrw;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core.SystemParameters;
 using WinSal.Classes.Core.StatPlata.ValorRealizate;

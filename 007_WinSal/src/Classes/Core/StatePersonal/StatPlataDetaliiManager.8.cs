@@ -20,7 +20,7 @@ namespace WinSal.Classes.Core.StatePersonal
         {
             // The rows are fetched before the version check, so the query runs even when the
             // version gets no layout and the result is discarded.
-            var items = this.GetHotarariJudecatorestiAnual(idStat, an);
+            var items = this.HotarariJudecatoresti(idStat, an);
             // This starts as an empty table so that versions without a layout return an empty
             // table rather than null.
             System.Data.DataTable raport = new System.Data.DataTable();
@@ -36,7 +36,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 case Compute.UIVersion.BV_2WF_1:
                     // The layout comes from the 1_14 report class. The full nomenclature list is
                     // passed so that the report can resolve codes in the rows into display values.
-                    raport = Compute.StatPlataManagerRaport_1_14.GetRaportHotarariJudecatorestiAnual(items, NomProvider.Current.GetAll());
+                    raport = Compute.StatPlataManagerRaport_1_14.GetRaportHotarariJudecatorestiAnual(items, Globals.GetSurseFinantare());
                     break;
                 // A version added to UIVersion gets an empty report here until it is listed above.
                 // Each method in this class keeps its own list, so a new version has to be added
@@ -54,7 +54,7 @@ namespace WinSal.Classes.Core.StatePersonal
         /// </summary>
         public DataTable GetRaportPermiseCalatorieDetalii(Compute.UIVersion versiune, int idStat)
         {
-            var items = this.SearchRaport(idStat, TipStatPlataDetaliuEnum.PermiseCalatorie);
+            var items = this.SearchRaport(idStat, TipStatPlataDetaliuEnum.IncadrareaPrincipala);
             System.Data.DataTable raport = new System.Data.DataTable();
             switch (versiune)
             {
@@ -68,7 +68,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 case Compute.UIVersion.BV_2WF_1:
                     // This layout comes from a different report class than the court-ordered and
                     // hourly-paid reports. Changing one layout class does not affect the others.
-                    raport = Compute.StatPlataManagerRaport_1_15_8.GetRaportPermiseCalatorie(items, NomProvider.Current.GetAll());
+                    raport = Compute.StatPlataManagerRaport_1_15_8.GetRaportPermiseCalatorie(items, Globals.GetSurseFinantare());
                     break;
                 default:
                     break;
@@ -82,7 +82,7 @@ namespace WinSal.Classes.Core.StatePersonal
         /// </summary>
         public DataTable GetRaportOrePlataCuOra(Compute.UIVersion versiune, int idStat, DateTime dataStart, DateTime dataEnd)
         {
-            var items = this.GetOrePlataCuOra(idStat, dataStart, dataEnd);
+            var items = this.GetOrePlataCuOraRaport(idStat, dataStart, dataEnd);
             System.Data.DataTable raport = new System.Data.DataTable();
             switch (versiune)
             {
@@ -112,7 +112,7 @@ namespace WinSal.Classes.Core.StatePersonal
         {
             // The rows are read with the same detail type that the travel pass report uses. This
             // call does not filter them by payment code the way the allowance reports do.
-            var items = this.SearchRaport(idStat, TipStatPlataDetaliuEnum.PermiseCalatorie);
+            var items = this.SearchRaport(idStat, TipStatPlataDetaliuEnum.IncadrareaPrincipala);
             System.Data.DataTable raport = new System.Data.DataTable();
             switch (versiune)
             {
@@ -215,7 +215,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 case Compute.UIVersion.AV_2_90:
                 case Compute.UIVersion.AV_2_95:
                     // The voucher layout comes from the 2_12 report class.
-                    raport = Compute.StatPlataManagerRaport_2_12.GetRaportVouchereVacanta(items, NomProvider.Current.GetAll());
+                    raport = Compute.StatPlataManagerRaport_2_12.GetRaportVouchereVacanta(items, Globals.GetSurseFinantare());
                     break;
                 default:
                     break;
@@ -233,7 +233,7 @@ namespace WinSal.Classes.Core.StatePersonal
             // after the projection because CodTipPlata is read from the projected row. ToList
             // makes sure the projection runs once and not again on each enumeration by the report.
             // If no row has that code, the report receives an empty list.
-            var items = this.SearchRaport(idStat, TipStatPlataDetaliuEnum.PermiseCalatorie).Select(x => new IndemnizatieExamenRowRaport(x)).Where(x => x.CodTipPlata == 3234).ToList();
+            var items = this.SearchRaport(idStat, TipStatPlataDetaliuEnum.IncadrareaPrincipala).Select(x => new IndemnizatieExamenRowRaport(x)).Where(x => x.CodTipPlata == 3234).ToList();
             System.Data.DataTable raport = new System.Data.DataTable();
             switch (versiune)
             {
@@ -338,9 +338,9 @@ namespace WinSal.Classes.Core.StatePersonal
                 case Compute.UIVersion.AV_2_100:
                 case Compute.UIVersion.AV_2_103:
                     // The third argument is the Id of every nomenclature entry, so the id list
-                    // places no restriction on the nomenclature. NomProvider.Current.GetAll() is
+                    // places no restriction on the nomenclature. Globals.GetSurseFinantare() is
                     // called twice, once for each argument.
-                    raport = Compute.StatPlataManagerRaport_2_14.GetRaportIndemnizatieExamen(items, NomProvider.Current.GetAll(), NomProvider.Current.GetAll().Select(x => x.Id).ToList());
+                    raport = Compute.StatPlataManagerRaport_2_14.GetRaportIndemnizatieExamen(items, Globals.GetSurseFinantare(), Globals.GetSurseFinantare().Select(x => x.Id).ToList());
                     break;
                 default:
                     break;
@@ -357,7 +357,7 @@ namespace WinSal.Classes.Core.StatePersonal
             // into IndemnizatieExamenCIMRowRaport and kept only when the payment code is 3235. The
             // 3234 rows of the other exam report are excluded here, so the two reports do not
             // share rows.
-            var items = this.SearchRaport(idStat, TipStatPlataDetaliuEnum.PermiseCalatorie).Select(x => new IndemnizatieExamenCIMRowRaport(x)).Where(x => x.CodTipPlata == 3235).ToList();
+            var items = this.SearchRaport(idStat, TipStatPlataDetaliuEnum.IncadrareaPrincipala).Select(x => new IndemnizatieExamenCIMRowRaport(x)).Where(x => x.CodTipPlata == 3235).ToList();
             System.Data.DataTable raport = new System.Data.DataTable();
             switch (versiune)
             {
@@ -480,7 +480,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 case Compute.UIVersion.AV_2_135:
                     // The CIM layout comes from the 2_27 report class. The id list again covers
                     // every nomenclature entry.
-                    raport = Compute.StatPlataManagerRaport_2_27.GetRaportIndemnizatieExamenCIM(items, NomProvider.Current.GetAll(), NomProvider.Current.GetAll().Select(x=>x.Id).ToList());
+                    raport = Compute.StatPlataManagerRaport_2_27.GetRaportIndemnizatieExamenCIM(items, Globals.GetSurseFinantare(), Globals.GetSurseFinantare().Select(x=>x.Id).ToList());
                     break;
                 default:
                     break;
@@ -498,7 +498,7 @@ namespace WinSal.Classes.Core.StatePersonal
             // payment code is 3236. The three allowance reports each keep a different code from
             // the same detail query. Changing one of the codes moves rows between reports or drops
             // them from all three.
-            var items = this.SearchRaport(idStat, TipStatPlataDetaliuEnum.PermiseCalatorie).Select(x => new IndemnizatieHranaRowRaport(x)).Where(x => x.CodTipPlata == 3236).ToList();
+            var items = this.SearchRaport(idStat, TipStatPlataDetaliuEnum.IncadrareaPrincipala).Select(x => new IndemnizatieHranaRowRaport(x)).Where(x => x.CodTipPlata == 3236).ToList();
             System.Data.DataTable raport = new System.Data.DataTable();
             switch (versiune)
             {
@@ -610,7 +610,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 case Compute.UIVersion.AV_2_116:
                     // The meal layout comes from the 2_19 report class and receives the full
                     // nomenclature and all of its ids, the same as the exam reports.
-                    raport = Compute.StatPlataManagerRaport_2_19.GetRaportIndemnizatieHrana(items, NomProvider.Current.GetAll(), NomProvider.Current.GetAll().Select(x => x.Id).ToList());
+                    raport = Compute.StatPlataManagerRaport_2_19.GetRaportIndemnizatieHrana(items, Globals.GetSurseFinantare(), Globals.GetSurseFinantare().Select(x => x.Id).ToList());
                     break;
                 default:
                     break;

@@ -551,7 +551,6 @@ namespace WinSal.Classes.Core.StatePersonal
 					}
 				#endregion Perioada continua
 				}
-            _headerManager.UpdateSalarBazaNocivitate(local.IDPersoana, sumIncomeNocivitate, dataAccess);
 			
 			}
 

@@ -33,6 +33,14 @@ namespace WinSal.Classes.Core.StatePersonal
         }
 
         /// <summary>
+        /// Inserts the version row as it is: nothing is written back into the row.
+        /// </summary>
+        internal void InsertWithOutIdentity(StatePersonalVersiuneRow stare, IDataAccess access)
+        {
+            access.Insert(this.schema, stare);
+        }
+
+        /// <summary>
         /// inserare stare
         /// </summary>
         /// <param name="stare"></param>

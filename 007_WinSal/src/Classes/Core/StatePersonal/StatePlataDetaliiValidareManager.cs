@@ -24,7 +24,7 @@ namespace WinSal.Classes.Core.StatePersonal
             }
 
             StatPlataDetaliiManager statPlataDetaliiManager = new StatPlataDetaliiManager();
-            List<Compute.StatPlataDetaliiRow> statPlataDetaliiCrtRows = statPlataDetaliiManager.Search(statPersonalId, idStatPlata, null, null, null);
+            List<Compute.StatPlataDetaliiRow> statPlataDetaliiCrtRows = statPlataDetaliiManager.Search(statPersonalId, idStatPlata, null, null, null, null, false);
             StatePlataDetaliiValidareSchema statePlataDetaliiValidareSchema = new StatePlataDetaliiValidareSchema();
 
             // Every current detail line of the statement is visited, not just the ones in newRows,

@@ -37,8 +37,8 @@ namespace WinSal.Classes.Core.StatePlata
             SetComputeItem(ComputeHelper.GetComputeItem(sPersRow.LunaAn));
             GetComputeItem().CertificateMedicale = new CertificateMedicale.CertificateMedicaleManager().Search2(null, statPlata.IDStatPlata);
 
-            GetComputeItem().TipUnitate = LoadedConfiguration.TipUnitate;
-            GetComputeItem().CategorieUnitate = LoadedConfiguration.CategorieUnitateFinal;
+            GetComputeItem().TipUnitate = Globals.TipUnitate;
+            GetComputeItem().CategorieUnitate = Globals.GetIdCategorieScoala();
         }
 
         private bool ComputeNrCO(int statPlataId, DateTime lunaAn)
@@ -47,8 +47,8 @@ namespace WinSal.Classes.Core.StatePlata
             SetComputeItem(ComputeHelper.GetComputeItem(lunaAn));
             GetComputeItem().CertificateMedicale = new CertificateMedicale.CertificateMedicaleManager().Search2(null, statPlataId);
 
-            GetComputeItem().TipUnitate = LoadedConfiguration.TipUnitate;
-            GetComputeItem().CategorieUnitate = LoadedConfiguration.CategorieUnitateFinal;
+            GetComputeItem().TipUnitate = Globals.TipUnitate;
+            GetComputeItem().CategorieUnitate = Globals.GetIdCategorieScoala();
 
             return resp;
         }
@@ -72,7 +72,7 @@ namespace WinSal.Classes.Core.StatePlata
                 sPlataRow.Pontaj.IncadrareId = sPlataRow.IDStatPlataIncadrare;
                 sPlataRow.Pontaj.IncadrareGuid = sPlataRow.IncadrareGuid;
                 sPlataRow.Pontaj.PersoanaId = sPlataRow.IDPersoana;
-                sPlataRow.Pontaj.EsteIncadrareaPrincipala = sPlataRow.TipIncadrare == StatePlataIncadrare.TipIncadrareEnum.Principala;
+                sPlataRow.Pontaj.EsteIncadrareaPrincipala = sPlataRow.TipIncadrare == (int)TipStatPlataDetaliuEnum.IncadrareaPrincipala;
                 //2. Daca este incadrarea principala, se calculeaza CO
                 if (sPlataRow.Pontaj.EsteIncadrareaPrincipala)
                 {
@@ -83,7 +83,7 @@ namespace WinSal.Classes.Core.StatePlata
             }
             sPlataRow.Pontaj.NormaCumul = sPlataRow.NormaCumul;
             //3. Caz special incadrari CPIS / Altele, venit realizat
-            if (sPlataRow.TipIncadrare == StatePlataIncadrare.TipIncadrareEnum.AltIncadrari && sPlataRow.NormaCumul == 0)
+            if (sPlataRow.TipIncadrare == (int)TipStatPlataDetaliuEnum.AltaIncadrarePlata && sPlataRow.NormaCumul == 0)
             {
                 sPlataRow.Pontaj.CopyZileSiOre(sPersD.Pontaj);
                 return;
@@ -204,7 +204,7 @@ ValoriRealizateManagerCompute.GetComputeIItem(sPersRow.LunaAn, statPlata.NrZileL
 
             // The principal position is required; without it the dereferences below throw.
             StatPlataDetaliiRow principal =
-tmpSPersD.FirstOrDefault(b => b.TipIncadrare == StatePlataIncadrare.TipIncadrareEnum.Principala);
+tmpSPersD.FirstOrDefault(b => b.TipIncadrare == (int)TipStatPlataDetaliuEnum.IncadrareaPrincipala);
 
             //CALCULUL PONTAJULUI
             ComputePontaj(sPersRow.LunaAn, pontaj, s, principal, principal);
@@ -232,7 +232,7 @@ tmpSPersD.FirstOrDefault(b => b.TipIncadrare == StatePlataIncadrare.TipIncadrare
 
             //Pentru restul
             foreach (StatPlataDetaliiRow sPlataRow in
-tmpSPersD.Where(b => b.TipIncadrare == StatePlataIncadrare.TipIncadrareEnum.AltIncadrari))
+tmpSPersD.Where(b => b.TipIncadrare == (int)TipStatPlataDetaliuEnum.AltaIncadrarePlata))
             {
                 // Each extra position gets its timesheet from the principal one, passed as the
                 // reference position.
@@ -254,7 +254,7 @@ statPlata.NrZileLucratoare, null, GetComputeItem());
             // The principal position goes first in the list, followed by the extra positions in
             // the order they were loaded.
             vr.Incadrari = new List<StatPlataDetaliiRow> { principal };
-            vr.Incadrari.AddRange(tmpSPersD.Where(b => b.TipIncadrare == StatePlataIncadrare.TipIncadrareEnum.AltIncadrari));
+            vr.Incadrari.AddRange(tmpSPersD.Where(b => b.TipIncadrare == (int)TipStatPlataDetaliuEnum.AltaIncadrarePlata));
 
             vr.AlteDrepturi = ad;
             vr.RetineriSiDeduceri = urm;

@@ -408,7 +408,7 @@ namespace WinSal.Classes.Core.UI {
 			// The duplicate lookup runs only when the employee code has changed from the stored
 			// one, which avoids flagging a record as a duplicate of itself.
 			if (String.Compare(existingCodAngajat, detRow.CodAngajat) != 0) {
-				string pString = new xhxPOTNrROIB6tKByrw.tv8DmwNCQ6i6KA4Zu19().VerificaCodAngajat(detRow.IDPersoana, detRow.PersoanaGuid, detRow.CNP, detRow.CodAngajat);
+				string pString = new WinSal.Classes.Core.StatePersonal.StatPersonalManager().VerificaCodAngajat(detRow.IDPersoana, detRow.PersoanaGuid, detRow.CNP, detRow.CodAngajat);
 
 				if (!String.IsNullOrEmpty(pString)) {
 					EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Warning,

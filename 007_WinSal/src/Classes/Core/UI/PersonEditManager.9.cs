@@ -105,7 +105,7 @@ namespace WinSal.Classes.Core.UI
                 }
                 else if (detRow.Copiat == false)
                 {
-                    string msgDataAngajare = xhxPOTNrROIB6tKByrw.tv8DmwNCQ6i6KA4Zu19.ValideazaDataAngajare(detRow, LunaAn, alternativ);
+                    string msgDataAngajare = WinSal.Classes.Core.StatePersonal.StatPersonalManager.ValideazaDataAngajare(detRow, LunaAn, alternativ);
                     if (!string.IsNullOrEmpty(msgDataAngajare))
                     {
                         returnResult[ResTranslation.EDSD_Co00057] = msgDataAngajare;

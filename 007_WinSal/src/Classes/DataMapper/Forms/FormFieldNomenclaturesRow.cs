@@ -4,7 +4,7 @@ namespace WinSal.Classes.DataMapper.Forms
 	/// A lookup value offered for a form field, optionally tied to one field through
 	/// FieldIdentityId.
 	/// </summary>
-	public class FormFieldNomenclaturesRow : Compute.BaseRow
+	public class FormFieldNomenclaturesRow : Compute.BaseRow, EduSal.DataAccessLayer.IRow
 	{
 		int _IdFormNomenclature;
 		int _Code;
@@ -13,6 +13,15 @@ namespace WinSal.Classes.DataMapper.Forms
 		int? _FieldIdentityId;
 
 		public int IdFormNomenclature
+		{
+			get { return _IdFormNomenclature; }
+			set { _IdFormNomenclature = value; }
+		}
+
+		/// <summary>
+		/// The IRow key (EntityManager) is IdFormNomenclature.
+		/// </summary>
+		public int Id
 		{
 			get { return _IdFormNomenclature; }
 			set { _IdFormNomenclature = value; }

@@ -9,7 +9,7 @@ namespace WinSal.Classes.DataMapper.Forms
 	/// <summary>
 	///	FormFieldNomenclaturesSchema is an implementation of ITableSchema (IRowFactory belongs to ITableSchema)
 	/// </summary>
-	public class FormFieldNomenclaturesSchema : ITableSchema
+	public class FormFieldNomenclaturesSchema : ITableSchemaWithIdentityColumn
 	{
 		/// <summary>
 		/// Every load can have more than one load type. Some of the rows/columns may not be returned
@@ -29,6 +29,14 @@ namespace WinSal.Classes.DataMapper.Forms
 		#endregion
 
 		#region ITableSchema Members
+
+		/// <summary>
+		/// The identity column EntityManager works by.
+		/// </summary>
+		public DBColumn IdentityColumn
+		{
+			get { return IdFormNomenclature; }
+		}
 
 		public string TableName
 		{

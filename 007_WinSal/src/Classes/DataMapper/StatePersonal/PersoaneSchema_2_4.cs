@@ -1,7 +1,6 @@
 using System;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.Global.SqlConvertor;
-using Edusal;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using Compute;

@@ -276,7 +276,7 @@ namespace WinSal.Classes.DataMapper.Taxe
     /// Builds a print row from a TaxeRow. Contributions owed by employees, tax, Data,
     /// SursaFinantare and SumFNUASS are not filled here and keep their defaults.
     /// </summary>
-    public static TaxePrintRow FromTaxeRow(TaxeRow taxeRow)
+    public static TaxePrintRow FromTaxeRow(Compute.TaxeRow taxeRow)
     {
 
       TaxePrintRow printRow = new TaxePrintRow();

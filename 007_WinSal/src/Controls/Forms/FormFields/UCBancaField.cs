@@ -100,7 +100,7 @@ namespace WinSal.Controls.Forms.FormFields
             // A hidden combo is never reported as missing, even when the field is required.
             if (this.cboBanca.Visible && this.Required && this.cboBanca.SelectedIndex < 0)
             {
-                errProvider.SetError(this.cboBanca, string.Format(Resource.EDSD_3059, this.FieldName));
+                errProvider.SetError(this.cboBanca, string.Format(WinSal.Resources.Mesaje.EDSD_3059, this.FieldName));
                 return false;
             }
 

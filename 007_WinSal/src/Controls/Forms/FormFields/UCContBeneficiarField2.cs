@@ -191,7 +191,7 @@ namespace WinSal.Controls.Forms.FormFields
             // A required but empty name stops validation here, before the account checks.
             if (this.Required && string.IsNullOrEmpty(this.txtNume.Text))
             {
-                errProvider.SetError(this.txtNume, String.Format(UserMessages.EDSD_3059, this.FieldName));
+                errProvider.SetError(this.txtNume, String.Format(WinSal.Resources.Mesaje.EDSD_3059, this.FieldName));
                 return false;
             }
 
@@ -202,13 +202,13 @@ namespace WinSal.Controls.Forms.FormFields
             {
                 if (string.IsNullOrEmpty(this.txtContIBAN.Text))
                 {
-                    errProvider.SetError(this.txtContIBAN, string.Format(UserMessages.EDSD_3059, "Cont IBAN"));
+                    errProvider.SetError(this.txtContIBAN, string.Format(WinSal.Resources.Mesaje.EDSD_3059, "Cont IBAN"));
                     isValid = false;
                 }
 
                 if (string.IsNullOrEmpty(this.txtContBancar.Text))
                 {
-                    errProvider.SetError(this.txtContBancar, string.Format(UserMessages.EDSD_3059, "Contul Bancar"));
+                    errProvider.SetError(this.txtContBancar, string.Format(WinSal.Resources.Mesaje.EDSD_3059, "Contul Bancar"));
                     isValid = false;
                 }
             }

@@ -100,7 +100,7 @@ namespace WinSal.Controls.Forms.FormFields
       // validare campuri obligatorii / elemente vizibile
       if (textBox.Visible && Required && String.IsNullOrEmpty(textBox.Text))
       {
-        errProvider.SetError(textBox, String.Format(EShared.EDSD_3059, FieldName));
+        errProvider.SetError(textBox, String.Format(WinSal.Resources.Mesaje.EDSD_3059, FieldName));
         return false;
       }
             

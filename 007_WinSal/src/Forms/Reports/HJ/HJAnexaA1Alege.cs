@@ -17,7 +17,7 @@ namespace WinSal.Forms.Reports.HJ
             InitializeComponent();
         }
 
-        protected override Compute.Enums.HJTipAnexe TipAnexa { get { return Compute.Enums.HJTipAnexe.A1; } }
+        protected override Compute.Enums.HJTipAnexe TipAnexa { get { return Compute.Enums.HJTipAnexe.AnexaA1; } }
 
         /// <summary>
         /// Reloads every person sorted by surname, ignoring the search arguments, and keeps earlier

@@ -55,7 +55,7 @@ namespace WinSal.Classes.Core.Forms.Raport
 
             this.nomenclatorListForTipSindicat = new FormFieldNomenclaturesManager().Search(1, null, null, null);
             this.nomenclatorListForTipFormular = new FormFieldNomenclaturesManager().Search(6, null, null, null);
-            this.personalList = (new PersoaneManager()).SearchPersoane(Globals.GetStatPersonal().IdStatPersonal, null, null, null, null, PersoaneSchema.LoadType.Partial, null);
+            this.personalList = (new WinSal.Classes.Core.StatePersonal.PersoaneManager()).SearchPersoane(Globals.GetStatPersonal().IdStatPersonal, null, null, null, null, PersoaneSchema.LoadType.Partial, null);
             this.valoriRealizateList = (new WinSal.Classes.Core.StatPlata.ValorRealizate.ValoriRealizateManager()).SearchWithNoJoinAndContributii(null, idStatPlata, null, 0, 0);
             this.statPlataContributiiList = new WinSal.Classes.Core.StatPlata.ValorRealizate.StatPlataContributiiManager().Search(null, idStatPlata);
         }
@@ -133,7 +133,7 @@ namespace WinSal.Classes.Core.Forms.Raport
 
             foreach (UserFormsRow ufRow in rowList)
             {
-                if (StatPlataCurenta.TipStatPlata == 2 && ufRow.ReadOnly)
+                if (Globals.GetStatPlata().TipStatPlata == 2 && ufRow.ReadOnly)
                 {
                     if(ufRow.DiffTotal.GetValueOrDefault() == 0)
                     continue;

@@ -15,6 +15,18 @@ namespace WinSal.Classes.Core.OP.Init
         OPRow _opRow;
         int _BancaId;
 
+        /// <summary>
+        /// The payment orders of one kind (pay or advance) built from the template order.
+        /// </summary>
+        protected abstract List<OPRow> Build(OPRow opRow, IAsyncRunner asyncRunner);
+
+        /// <summary>
+        /// The order details of the previous month, searched for reusable beneficiary accounts.
+        /// </summary>
+        protected abstract List<OPDetaliiRow> GetPreviewMonthDetails(DateTime lunaAn);
+
+        protected abstract void SetOPBeneficiarByPersoana(OPDetaliiRow detRow, int persoanaId);
+
         #region properties
         protected int StatPersonalId
         {
@@ -118,7 +130,7 @@ namespace WinSal.Classes.Core.OP.Init
                 OPManager manager = new OPManager();
 
                 // Progress moves from 90 to 100 in as many steps as there are OP parameters.
-                AsyncRunner.AsyncProgressBarManager prog = new AsyncRunner.AsyncProgressBarManager(90, 100, OPParameter.SelectOPParameters().Count);
+                WinSal.Classes.UI.AsyncRunner.AsyncProgressBarManager prog = new WinSal.Classes.UI.AsyncRunner.AsyncProgressBarManager(90, 100, OPParameter.SelectOPParameters().Count);
                 foreach (OPRow row in opItems)
                 {
                     WinSalUtils.Util.NextStep(this, ar, WinSal.Resources.Mesaje.EDSD_3253, prog.NextStep());

@@ -27,7 +27,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
         #region Insert and Delete
         public void Insert(StatPlataDetaliiRow newRow, IDataAccess dAcess)
         {
-            dAcess.Insert(table, newRow, Enums.BackUpType.StatPlataContributex);
+            dAcess.Insert(table, newRow);
         }
 
         public void Delete(int ststPlataContributieId, IDataAccess dAcess)

@@ -103,11 +103,11 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
                 // its earned-amount row, so it can be read without a join.
                 pair.Value.IDStatPlataValoriRealizate = container.Incadrare.IDStatPlataValoriRealizate;
                 pair.Value.IdNomCategorieInvatamant = container.Incadrare.IdNomCategorieInvatamant;
-                // A main post is stored as IncadrareType.Principala; any other post is stored as
-                // Secundara.
+                // A main post is stored as IncadrareaPrincipala; any other post is stored as
+                // AltaIncadrarePlata.
                 pair.Value.TipIncadrare = container.Incadrare.EsteIncadrareaPrincipala
-                    ? (int) Enums.IncadrareType.Principala
-                    : (int) Enums.IncadrareType.Secundara;
+                    ? (int) TipStatPlataDetaliuEnum.IncadrareaPrincipala
+                    : (int) TipStatPlataDetaliuEnum.AltaIncadrarePlata;
                 
                 pair.Value.IDPersoana = persoanaId;
                 pair.Value.IDStatPlata = statPlataId;

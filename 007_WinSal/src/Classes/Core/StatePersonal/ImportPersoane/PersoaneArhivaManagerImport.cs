@@ -42,12 +42,12 @@ namespace WinSal.Classes.Core.StatePersonal.ImportPersoane
 		{
 			// Marks the row as coming from the archive before the container is built from it.
 			p .DinArhiva = true ;
-			return PersoanaContainer . InitPersoanaContainer(p, parametri, includeFieldsPers, GvCspS8TvxeGotUOgWm.JGB7pJ8fg0l2EkOEUQl.FylttWPcbpB());
+			return PersoanaContainer . InitPersoanaContainer(p, parametri, includeFieldsPers, WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override List < PersoaneRow > GetPersons ( )
 		{
-			return new xhxPOTNrROIB6tKByrw.tv8DmwNCQ6i6KA4Zu19().wontyQGlPlJ(StatPersonalCurrent.IdStatPersonal);
+			return new StatPersonalManager().wontyQGlPlJ(StatPersonalCurrent.IdStatPersonal);
 		}
 	}
 }

@@ -44,7 +44,7 @@ namespace WinSal.Classes.Core.StatePlata.AlteDrepturi
             // so the caller learns only that the delete failed, not why.
             try
             {
-                IDataAccess dAccess = new DataAccess(ConnectionFactory.Current());
+                IDataAccess dAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
                 this.Delete(row, dAccess);
                 return true;
             }
@@ -73,7 +73,7 @@ namespace WinSal.Classes.Core.StatePlata.AlteDrepturi
         public void UpSert(AlteDrepturiRow spRow)
         {
             // Uses a connection from the current factory when the caller has none to share.
-            this.UpSert(spRow, new DataAccess(ConnectionFactory.Current()));
+            this.UpSert(spRow, new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper()));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -128,7 +128,7 @@ namespace WinSal.Classes.Core.StatePlata.AlteDrepturi
                 aParams[paramName] = persoanaId;
                 lstCriteria.Add(string.Format("[ {0} ] = {1}", AlteDrepturiSchema.Instance.PersoanaId.ColumnName, paramName));
             }
-            DataAccessReader<AlteDrepturiRow> dar = new DataAccessReader<AlteDrepturiRow>(ConnectionFactory.Current());
+            DataAccessReader<AlteDrepturiRow> dar = new DataAccessReader<AlteDrepturiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<AlteDrepturiRow> rows = dar.Search(AlteDrepturiSchema.Instance, lstCriteria, 0, aParams);
             // All entitlement types are read once per call and matched in memory, not queried once
             // per row.
@@ -151,7 +151,7 @@ namespace WinSal.Classes.Core.StatePlata.AlteDrepturi
             aParams[paramName] = statPlataAlteDrepturiId;
             List<string> lstCriteria = new List<string>();
             lstCriteria.Add(string.Format("[ {0} ] = {1}", AlteDrepturiSchema.Instance.StatPlataId, paramName));
-            DataAccessReader<AlteDrepturiRow> dar = new DataAccessReader<AlteDrepturiRow>(ConnectionFactory.Current());
+            DataAccessReader<AlteDrepturiRow> dar = new DataAccessReader<AlteDrepturiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<AlteDrepturiRow> rows = dar.Search(AlteDrepturiSchema.Instance, lstCriteria, 0, aParams);
             // Any count other than exactly one, including no rows, throws the localized error
             // instead of returning null.

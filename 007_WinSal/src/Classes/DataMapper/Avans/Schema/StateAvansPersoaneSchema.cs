@@ -14,6 +14,11 @@ namespace WinSal.Classes.DataMapper.Avans.Schema
     /// </summary>
     public class StateAvansPersoaneSchema : ITableSchema
     {
+        /// <summary>
+        /// Positions of the columns in the advance grid (StatAvansUIManager.InitializeGrid; 0 is the hidden id).
+        /// </summary>
+        public enum Column { CodAngajat = 1, Nume = 2, Prenume = 3, CNP = 4, NrZileTotal = 5, SumaTotal = 6, Comentariu = 7 }
+
         #region "Declaration"
         #region "Table"
         /// <summary>

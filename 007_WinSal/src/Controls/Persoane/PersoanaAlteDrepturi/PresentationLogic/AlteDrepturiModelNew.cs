@@ -327,7 +327,7 @@ namespace WinSal.Controls.Persoane.PersoanaAlteDrepturi.PresentationLogic
             {
                 Dictionary<Int32, String> niveluriInvatamant;
                 // ToDictionary throws ArgumentException if a lookup list has duplicate values.
-                niveluriInvatamant = EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.kpBQ9Y1TIvP().ToDictionary(x => ((IListItemRow<Int32>)x).Value, x => ((IListItemRow<Int32>)x).Text);
+                niveluriInvatamant = WinSal.Classes.Globals.GetCategoriiInvatamant().ToDictionary(x => ((IListItemRow<Int32>)x).Value, x => ((IListItemRow<Int32>)x).Text);
                 Dictionary<Int32, String> tipuriAlteDrepturi;
                 tipuriAlteDrepturi = WinSal.Classes.Globals.GetTipuriAlteDrepturi().ToDictionary(x => ((IListItemRow<Int32>)x).Value, x => ((IListItemRow<Int32>)x).Text);
                 Dictionary<Int32, String> surseFinantare;

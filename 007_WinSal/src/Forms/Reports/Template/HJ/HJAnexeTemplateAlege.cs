@@ -7,7 +7,6 @@ using WinSal.Controls.WindowsControls;
 using System;
 using System.Collections.Generic;
 using EduSal.DataAccessLayer;
-using EdusalDataAccessLayer;
 using System.Linq;
 using WinSal.Classes;
 
@@ -65,7 +64,7 @@ namespace WinSal.Forms.Reports.Template.HJ
 			           TipRaportSemnatura.IntocmitDe |
 			           TipRaportSemnatura.ReprezentantLegal;
 
-			switch (Session.UIVersion)
+			switch (Globals.GetUIVersion())
 			{
 				case UIVersion.Sibiu:
 					break;

@@ -20,7 +20,7 @@ namespace WinSal.Forms.Reports.Template.HJ
 
         private IContainer components = null;
         
-        protected virtual Compute.Enums.HJTipAnexe TipAnexa { get { return Compute.Enums.HJTipAnexe.Niciunul; } }
+        protected virtual Compute.Enums.HJTipAnexe TipAnexa { get { return Compute.Enums.HJTipAnexe.Alta; } }
         protected virtual string ReportRDLCName { get { return string.Empty; } }
 
         protected HJRaportTemplate()

@@ -405,7 +405,7 @@ namespace WinSal.Classes.Core.StatPlata.Incadrari.UI
                         // If the search returned null, this line throws and the whole transaction
                         // is rolled back.
                         incadrari.Add(detRow);
-                        new xhxPOTNrROIB6tKByrw.tv8DmwNCQ6i6KA4Zu19().y8QtyqJQ407(MasterEditManager.Persoana,
+                        new WinSal.Classes.Core.StatePersonal.StatPersonalManager().y8QtyqJQ407(MasterEditManager.Persoana,
                             incadrari, MasterEditManager.Persoana.PersoanaGuid, dAccess);
                     }
 
