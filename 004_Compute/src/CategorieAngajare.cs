@@ -14,5 +14,16 @@ namespace Compute
         public const int FunctionariPublici = 6;
         public const int Demnitari = 7;
         public const int AuxiliarTORVAVIK = 8;
+
+        // Other names the report row mappers of some versions give the categories they branch on.
+        // Their numbers are those the neighbour version writes at the same branch:
+        // PersoaneCumulRowRaport_2_07's three cases sit where PersoaneCumulRowRaport_2_08 has
+        // case 1 / 2 / 3; StatPlataDetaliiRowRaport_2_19's two cases where StatPlataDetaliiRowRaport_2_08
+        // has case 1 (the teaching branch, coded nomenclature values) / case 2.
+        public const int UnicaCalificare = 1;
+        public const int Onorar = 2;
+        public const int PostRetribuitConventie = 3;
+        public const int PersonalDirectiei = 1;
+        public const int PersonalAuxiliar = 2;
     }
 }

@@ -1641,6 +1641,7 @@ public enum UIVersion
     ZALAU_RUTA_ARD_NEW_2 = 2319,
     Zayin = 2320,
     ZEUS = 2321,
+    EDU_HR = 2322,
 };
 
 /// <summary>

@@ -297,5 +297,20 @@ namespace EduSal
         // Separator of the fields in the keys of StatPlataAlteDrepturiRowOld and UserFormsRow; its value is lost from the tree,
         // so it stays at its default (null adds nothing to the key).
         public static readonly string STRING_FIELD_SEPARATOR;
+
+        // The Excel export setup every StatPlataDetaliiRowRaport_1_19 row carries (written there as
+        // Constants.Constants.XlsReportSetup). The text is lost: its own name.
+        public const string XlsReportSetup = "XlsReportSetup";
+
+        // The three categories StatPlataManagerRaport_2_45_05 treats apart (management, management
+        // supplement, stock handling) when it fills a column. Their ids are lost and no version shows
+        // them: the values below match no category, so that column keeps what the base mapping wrote.
+        // JUDGEMENT (see reports2.md).
+        public static class Categorie_Angajare
+        {
+            public const int Conducere = -1;
+            public const int ConducereSupliment = -2;
+            public const int Gestionare = -3;
+        }
     }
 }

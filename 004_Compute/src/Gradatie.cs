@@ -5,7 +5,7 @@ namespace Compute
     /// <summary>
     /// Gives the display label for a seniority grade id.
     /// </summary>
-    public class Gradatie
+    public partial class Gradatie
     {
         /// <summary>
         /// Ids 2 to 6 map to grades 1 to 5. Null, 1 and any other id get the undefined label.

@@ -31,7 +31,7 @@ namespace Compute
             dr[PersoaneCumulRow.ID_PERSON] = altaIncadrare.IDPersoana;
             dr[PersoaneCumulRow.NUME_PERSOANA] = altaIncadrare.Nume;
             dr[PersoaneCumulRow.PRENUME] = altaIncadrare.Prenume;
-            dr[PersoaneCumulRow.CNP] = altaIncadrare.CNP;
+            dr[PersoaneCumulRow.NAME_PROP_CNP] = altaIncadrare.CNP;
 
             dr[PersoaneCumulRow.CLASS] = altaIncadrare.Clasa;
             dr[PersoaneCumulRow.IS_MAJORATION] = altaIncadrare.EsteMajorare;

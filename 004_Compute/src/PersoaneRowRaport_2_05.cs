@@ -18,7 +18,7 @@ namespace Compute
             // TipSporVechime is filled only for auxiliary teaching staff and non-teaching staff.
             // For every other category, and when the category is null, Gradatie stays the empty
             // string and that empty string is written to the report.
-            if (persoana.IDNomCategorieAngajare == (int)Common.CategoriePersonal.Salarizati_Personal_Didactic_Auxiliar || persoana.IDNomCategorieAngajare == (int)Common.CategoriePersonal.Salarizati_Personal_Nedidactic)
+            if (persoana.IDNomCategorieAngajare == CategorieAngajare.Auxiliar || persoana.IDNomCategorieAngajare == CategorieAngajare.Nedidactic)
             {
                 Gradatie = Compute.Gradatie.GetGradatie(persoana.IdNomGradatie);
             }
@@ -52,7 +52,7 @@ namespace Compute
                 // Employed teaching staff get the display values of the nomenclatures (Value/Code)
                 // and the OUG20/OUG103 amounts. This is also the only branch that fills
                 // NormaDidacticaLunara and the hourly-pay hour counts.
-                case (int)Common.CategoriePersonal.Salarizati_Cadre_didactice_Incadrate:
+                case CategorieAngajare.Didactic: // Common.CategoriePersonal (lost) named the categories of this branch and the tests above; CategorieAngajare holds them by meaning (PersoaneRowRaport_2_02 tests Auxiliar || Nedidactic at the same place)
                     row["NomFunctie"] = persoana.NomFunctieValue;
                     row["NomStudii"] = persoana.NomStudiiCode;
                     row["NomGradDidactic"] = persoana.NomGradDidacticValue;
@@ -101,7 +101,7 @@ namespace Compute
                 // Associated teaching staff use the OUG20 amounts for base and grid pay but the
                 // plain Cuvenit fields for the other bonuses. They carry no hourly-pay hours, so
                 // the total is set to 0 and the two per-kind hour columns are not written.
-                case (int)Common.CategoriePersonal.Salarizati_Cadre_Didactice_Asociate:
+                case 2: // the associated teaching staff: case 2 of PersoaneRowRaport_2_07 / 2_08
                     row["NomFunctie"] = persoana.NomFunctie;
                     row["NomStudii"] = persoana.NomStudii;
                     row["SalariuGrilaNormaCompleta"] = persoana.SalariuGrilaNormaCompletaOUG20;

@@ -12,7 +12,15 @@ namespace Compute
         public const string ColumnUnitateOrg = "ColumnUnitateOrg";
         public const string ColumnDepartament = "ColumnDepartament";
         public const string ColumnCategoria = "ColumnCategoria";
-        public const string Columns = "Columns";
+        // StatPlataManagerRaport_1_14_4 reads its hour columns from a nested Columns holder.
+        public static class Columns
+        {
+            public const string NreOre1 = "NreOre1";
+            public const string NreOre2 = "NreOre2";
+            public const string NreOre2100 = "NreOre2100";
+            public const string NreOreNoapte = "NreOreNoapte";
+            public const string NreOreSarbatoare = "NreOreSarbatoare";
+        }
         public const string ColumnSfertOra = "ColumnSfertOra";
     }
 }

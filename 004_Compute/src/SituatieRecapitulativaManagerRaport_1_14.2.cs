@@ -44,75 +44,75 @@ namespace Compute
             // make Columns.Add throw a DuplicateNameException.
             DataTable regSitRecapTable = new DataTable();
 
-            // Each column name comes from nameof on a RecapitulatieTaxeRow member. Renaming a
-            // property renames the column, and any report layout that binds fields by name has to
-            // be updated with it. Every column is Decimal, counts and percentages included, so
+            // Each column name is the name of a recap figure (written as nameof on RecapitulatieTaxeRow
+            // members this version's row has; the row in the tree lacks them, so the names stand as
+            // text, the same values). Every column is Decimal, counts and percentages included, so
             // whatever ToDataRow stores must convert to decimal or be DBNull.
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.Pozitia), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.Salar), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.TaxaMedicalaAngajator), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.TotalSalarBrut), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.SalarBrutCumulat), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.BazaImpozitare), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.CASBaza), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.CASSSumaCalc), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.CASMinBaza), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.CASSBaza), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.CASSSuma2025), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.CASSSuma), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.ImpozitSuma), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.Penalitati), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.PrevPensiiSuplAngajat), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.CASSuplAngajat), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.ContributieAver1), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.ContributieAver2), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.ContributieAver3), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.Alimente), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.CotaAverizare), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.TotalCPBarem), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.PlafonCN), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.TotalCP), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.SummaImpozitului), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.SummaAsigSocialeSanatate), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.SummaSomajTehnic), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.SummaFondGarantareSalarii), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.SummaFondGarantareSalariiPlata), typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("Pozitia", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("Salar", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("TaxaMedicalaAngajator", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("TotalSalarBrut", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("SalarBrutCumulat", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("BazaImpozitare", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("CASBaza", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("CASSSumaCalc", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("CASMinBaza", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("CASSBaza", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("CASSSuma2025", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("CASSSuma", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("ImpozitSuma", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("Penalitati", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("PrevPensiiSuplAngajat", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("CASSuplAngajat", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("ContributieAver1", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("ContributieAver2", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("ContributieAver3", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("Alimente", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("CotaAverizare", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("TotalCPBarem", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("PlafonCN", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("TotalCP", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("SummaImpozitului", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("SummaAsigSocialeSanatate", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("SummaSomajTehnic", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("SummaFondGarantareSalarii", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("SummaFondGarantareSalariiPlata", typeof(System.Decimal)));
             // This column and the ones that follow repeat one group of values for the 1_5 employee
             // group and then for the 6_20 group. Keep the two groups parallel when adding a field,
             // so both expose the same set of names.
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.NumarTotalImpozitAngajatii1_5), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.MasaBruta1_5), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.MasaBrutaPentruGFS1_5), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.ImpozitPlatit1_5), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.CASGarantiiPlatite1_5), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.FondulDeOmaj1_5), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.SumaConcediuMedical1_5), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.Accidente1_5), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.ProcentFGS1_5), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.SumaFGSPlatita1_5), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.SumaFGSNecisPlatita1_5), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.SumaFSAILPlatita1_5), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.SumaFSAILNecisPlatita1_5), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.SilicozaTBC1_5), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.CASGarantiiNeplatite1_5), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.NrAngajatiImpozit6_20), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.MasaBruta6_20), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.MasaBrutaPentruGFS6_20), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.ImpozitPlatit6_20), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.CASGarantiiPlatite6_20), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.FondulDeOmaj6_20), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.SumaConcediuMedical6_20), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.Accidente6_20), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.ProcentFGS6_20), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.SumaFGSPlatita6_20), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.SumaFGSNecisPlatita6_20), typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("NumarTotalImpozitAngajatii1_5", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("MasaBruta1_5", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("MasaBrutaPentruGFS1_5", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("ImpozitPlatit1_5", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("CASGarantiiPlatite1_5", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("FondulDeOmaj1_5", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("SumaConcediuMedical1_5", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("Accidente1_5", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("ProcentFGS1_5", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("SumaFGSPlatita1_5", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("SumaFGSNecisPlatita1_5", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("SumaFSAILPlatita1_5", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("SumaFSAILNecisPlatita1_5", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("SilicozaTBC1_5", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("CASGarantiiNeplatite1_5", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("NrAngajatiImpozit6_20", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("MasaBruta6_20", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("MasaBrutaPentruGFS6_20", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("ImpozitPlatit6_20", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("CASGarantiiPlatite6_20", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("FondulDeOmaj6_20", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("SumaConcediuMedical6_20", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("Accidente6_20", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("ProcentFGS6_20", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("SumaFGSPlatita6_20", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("SumaFGSNecisPlatita6_20", typeof(System.Decimal)));
             // In the 6_20 group the unpaid FSAIL column comes before the paid one, while the 1_5
             // group puts the paid one first. Code reading by name is unaffected, but code reading
             // by position sees a different order in each group.
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.SumaFSAILNecisPlatita6_20), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.SumaFSAILPlatita6_20), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.SilicozaTBC6_20), typeof(System.Decimal)));
-            regSitRecapTable.Columns.Add(new DataColumn(nameof(RecapitulatieTaxeRow.CASGarantiiNeplatite6_20), typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("SumaFSAILNecisPlatita6_20", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("SumaFSAILPlatita6_20", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("SilicozaTBC6_20", typeof(System.Decimal)));
+            regSitRecapTable.Columns.Add(new DataColumn("CASGarantiiNeplatite6_20", typeof(System.Decimal)));
 
             return regSitRecapTable;
         }

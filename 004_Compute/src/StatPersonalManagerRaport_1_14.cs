@@ -218,7 +218,7 @@ namespace Compute
                 // and the final check also sees Cuvenit different from Curent.
                 if(IsAddPersonVechimeInMunca(pers, categoriiAngajare, vechime, gradatie) && pers.Curent != pers.Cuvenit)
                 {
-                    DataRow row = pers.ToVechimeInMuncaDataRow(dt);
+                    DataRow row = PersoaneRowRaport_1_14.ToVechimeInMuncaDataRow(pers, dt);
                     dt.Rows.Add(row);
                 }
                 
@@ -260,7 +260,7 @@ namespace Compute
             {
                 if (IsAddPersonVechimeInInvatamant(pers, vechime) && pers.Curent != pers.Cuvenit)
                 {
-                    DataRow row = pers.ToVechimeInInvatamantDataRow(dt);
+                    DataRow row = PersoaneRowRaport_1_14.ToVechimeInInvatamantDataRow(pers, dt);
                     dt.Rows.Add(row);
 
                 }
@@ -305,7 +305,7 @@ namespace Compute
             foreach (PersoaneIntretinereCopiatRowRaport pers in persoane)
             {
 
-                DataRow row = pers.ToDataRow(dt);
+                DataRow row = PersoaneIntretinereCopiatRowRaport_1_14.ToDataRow(pers, dt);
                 dt.Rows.Add(row);
 
             }

@@ -1,7 +1,7 @@
 namespace Compute;
 
 
-using EduSal.Business.Entities;using EduSal.Business.Reports;using EduSal.Business.Types;using EduSal.Business.Rules;using EduSal.DataAccessLayer;using System;using System.Data;using System.Collections.Generic;
+using EduSal.DataAccessLayer;using System;using System.Data;using System.Collections.Generic;
 
 
 public class StatPlataDetaliiRowRaport_1_19{
@@ -22,7 +22,7 @@ StatPlataDetaliiRow detaliu, DataTable dt)
 
 	// Every row carries the Excel export setup and a start row of 0, so the report layout does not
 	// depend on the detail.
-	drRowStatPlataDetalii["Reportexporttype"] = Constants.Constants.XlsReportSetup;
+	drRowStatPlataDetalii["Reportexporttype"] = EduSal.Constants.XlsReportSetup;
 			drRowStatPlataDetalii["Startrow"] = 0;
 	
 drRowStatPlataDetalii["IDStatPlataDetalii"] = detaliu.IDStatPlataDetalii;

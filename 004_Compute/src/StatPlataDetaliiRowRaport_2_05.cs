@@ -1,4 +1,3 @@
-using Enums = EduSal.BusinessLogic.Enums;
 
 namespace Compute
 {
@@ -43,7 +42,7 @@ namespace Compute
                 // The teaching branch writes display values (NomFunctieValue, NomStudiiCode) and
                 // the grade, seniority and monthly teaching norm columns. The other branches write
                 // NomFunctie and NomStudii and leave those extra columns unset.
-                case (int)Enums.CategorieAngajare.DidacticPreuniversitarDetBugetSalariuBaza:
+                case CategorieAngajare.Didactic: // the teaching branch (case 1 in StatPlataDetaliiRowRaport_2_08)
                     row["NomFunctie"] = detaliu.NomFunctieValue;
                     row["NomStudii"] = detaliu.NomStudiiCode;
                     row["NomGradDidactic"] = detaliu.NomGradDidacticValue;
@@ -75,7 +74,7 @@ namespace Compute
                     break;
                 // This branch matches the teaching branch except for the identity columns above,
                 // so keep the two in step when a pay column is added.
-                case (int)Enums.CategorieAngajare.NedidacticPreuniversitarDetBugetSalariuBaza:
+                case CategorieAngajare.Auxiliar: // case 2 in StatPlataDetaliiRowRaport_2_08
                     row["NomFunctie"] = detaliu.NomFunctie;
                     row["NomStudii"] = detaliu.NomStudii;
 

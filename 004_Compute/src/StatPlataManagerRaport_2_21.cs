@@ -210,7 +210,7 @@ namespace Compute
         {
             // This call runs before the constructor returns; the base constructor of
             // StatPlataManagerRaport_2_20 has already run by this point.
-            SLP8qJ6xlJ5VXXa07Rf.G04Ujy6GRadw5E8MUZT.nwVJEN3zR2tkJ();
+            WinSal.Classes.Core.SystemParameters.AssemblyDynamic.Load();
         }
     }
 }

@@ -36,7 +36,7 @@ namespace Compute
                     // The detailed report shows the IGR allowance inside the total. For example,
                     // Indemnizatie 1000 plus IndemnizatieIGR 200 gives 1200. Both cells must hold
                     // decimals, because a DBNull value would make the cast throw.
-                    row[nameof(p.Indemnizatie)] = (decimal)row[nameof(p.Indemnizatie)] + (decimal)row[nameof(p.IndemnizatieIGR)];
+                    row["Indemnizatie"] = (decimal)row["Indemnizatie"] + (decimal)row["IndemnizatieIGR"]; // the names nameof gave on this version's row (the row in the tree lacks the two members)
                     dataTable.Rows.Add(row);
                 }
             }

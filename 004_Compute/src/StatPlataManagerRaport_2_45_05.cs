@@ -4,6 +4,7 @@ using System.Linq;
 using System.Data;
 using System.Runtime.CompilerServices;
 using Compute.Managers;
+using EduSal;
 
 namespace Compute
 {
@@ -290,12 +291,12 @@ namespace Compute
              ComputeUtil.AddDataColumn(ref dtRaport, StatPlataDetaliiRow.TipUnitateFinantareName, StatPlataDetaliiRow.TipUnitateFinantareName, typeof(String), true);
 
              // The person id is kept in the table but hidden in the report.
-             ComputeUtil.AddDataColumn(ref dtRaport, StatPlataDetaliiRow.IDPersoana, StatPlataDetaliiRow.IDPersoana, typeof(int), false);
+             ComputeUtil.AddDataColumn(ref dtRaport, nameof(StatPlataDetaliiRow.IDPersoana), nameof(StatPlataDetaliiRow.IDPersoana), typeof(int), false);
              ComputeUtil.AddDataColumn(ref dtRaport, StatPlataDetaliiRow.DenumireUIPlatitoareName, StatPlataDetaliiRow.DenumireUIPlatitoareName, typeof(String), true);
 
              ComputeUtil.AddDataColumn(ref dtRaport, StatPlataDetaliiRow.LunaName, StatPlataDetaliiRow.LunaName, typeof(String), true);
              ComputeUtil.AddDataColumn(ref dtRaport, StatPlataDetaliiRow.NumePrenume, StatPlataDetaliiRow.NumePrenume, typeof(String), true);
-             ComputeUtil.AddDataColumn(ref dtRaport, StatPlataDetaliiRow.CNP, StatPlataDetaliiRow.CNP, typeof(String), true);
+             ComputeUtil.AddDataColumn(ref dtRaport, nameof(StatPlataDetaliiRow.CNP), nameof(StatPlataDetaliiRow.CNP), typeof(String), true);
              ComputeUtil.AddDataColumn(ref dtRaport, StatPlataDetaliiRow.NrContract, StatPlataDetaliiRow.NumeNrContract, typeof(String), true);
              ComputeUtil.AddDataColumn(ref dtRaport, StatPlataDetaliiRow.DataContract, StatPlataDetaliiRow.NumeDataContract, typeof(String), true);
              ComputeUtil.AddDataColumn(ref dtRaport, StatPlataDetaliiRow.DataAngajarii, StatPlataDetaliiRow.NumeDataAngajarii, typeof(String), true);
@@ -349,9 +350,9 @@ namespace Compute
              ComputeUtil.AddDataColumn(ref dtRaport, StatPlataDetaliiRow.IndemnizatieConcediuOdihnaName, StatPlataDetaliiRow.IndemnizatieConcediuOdihnaName, typeof(decimal), true);
 
              ComputeUtil.AddDataColumn(ref dtRaport, StatPlataDetaliiRow.ZileVechimeRealizat, StatPlataDetaliiRow.ZileVechimeRealizat, typeof(decimal), true);
-             ComputeUtil.AddDataColumn(ref dtRaport, StatPlataDetaliiRow.ZileConcediuOdihnaArt30, StatPlataDetaliiRow.ZileConcediuOdihnaArt30, typeof(decimal), true);
-             ComputeUtil.AddDataColumn(ref dtRaport, StatPlataDetaliiRow.ZileConcediuOdihnaEvenSpec, StatPlataDetaliiRow.ZileConcediuOdihnaEvenSpecName, typeof(decimal), true);
-             ComputeUtil.AddDataColumn(ref dtRaport, StatPlataDetaliiRow.ZileConcediuDeStudii, StatPlataDetaliiRow.ZileConcediuDeStudii, typeof(decimal), true);
+             ComputeUtil.AddDataColumn(ref dtRaport, nameof(StatPlataDetaliiRow.ZileConcediuOdihnaArt30), nameof(StatPlataDetaliiRow.ZileConcediuOdihnaArt30), typeof(decimal), true);
+             ComputeUtil.AddDataColumn(ref dtRaport, nameof(StatPlataDetaliiRow.ZileConcediuOdihnaEvenSpec), StatPlataDetaliiRow.ZileConcediuOdihnaEvenSpecName, typeof(decimal), true);
+             ComputeUtil.AddDataColumn(ref dtRaport, nameof(StatPlataDetaliiRow.ZileConcediuDeStudii), nameof(StatPlataDetaliiRow.ZileConcediuDeStudii), typeof(decimal), true);
              ComputeUtil.AddDataColumn(ref dtRaport, StatPlataDetaliiRow.ZileConcediuFaraPlataRealizat, StatPlataDetaliiRow.ZileConcediuFaraPlataRealizat, typeof(decimal), true);
              ComputeUtil.AddDataColumn(ref dtRaport, StatPlataDetaliiRow.SporSporSistemRealizat, StatPlataDetaliiRow.SporSporSistemRealizat, typeof(decimal), true);
              ComputeUtil.AddDataColumn(ref dtRaport, StatPlataDetaliiRow.SporSporSistemDidactRealizat, StatPlataDetaliiRow.SporSporSistemDidactRealizat, typeof(decimal), true);
@@ -409,7 +410,7 @@ namespace Compute
              ComputeUtil.AddDataColumn(ref dtRaport, StatPlataDetaliiRow.IDNomLocDeMunca, StatPlataDetaliiRow.IDNomLocDeMunca, typeof(int), false);
              ComputeUtil.AddDataColumn(ref dtRaport, StatPlataDetaliiRow.LocDeMunca, StatPlataDetaliiRow.LocDeMunca, typeof(long), false);
              ComputeUtil.AddDataColumn(ref dtRaport, StatPlataDetaliiRow.IDNomNumarContract, StatPlataDetaliiRow.IDNomNumarContract, typeof(int), false);
-             ComputeUtil.AddDataColumn(ref dtRaport, StatPlataDetaliiRow.IDNomCategorieAngajare, StatPlataDetaliiRow.IDNomCategorieAngajare, typeof(int), false);
+             ComputeUtil.AddDataColumn(ref dtRaport, nameof(StatPlataDetaliiRow.IDNomCategorieAngajare), nameof(StatPlataDetaliiRow.IDNomCategorieAngajare), typeof(int), false);
              ComputeUtil.AddDataColumn(ref dtRaport, StatPlataDetaliiRow.IdNomScoala, StatPlataDetaliiRow.IdNomScoala, typeof(int), false);
              ComputeUtil.AddDataColumn(ref dtRaport, StatPlataDetaliiRow.IdNomClasa, StatPlataDetaliiRow.IdNomClasa, typeof(int), false);
              ComputeUtil.AddDataColumn(ref dtRaport, StatPlataDetaliiRow.IDNomGrupa, StatPlataDetaliiRow.IDNomGrupa, typeof(int), false);
@@ -489,7 +490,7 @@ namespace Compute
             }
 
             // Sorted by the person's full name only.
-            string sort = String.Format("{0}", NumePrenumeOrderBy);
+            string sort = String.Format("{0}", StatPlataDetaliiRow.NumePrenume) /* the full-name column (NumePrenumeOrderBy, lost) */;
             DataTable dtRaport = ReportEngine.ProcessDataTable(dt, sort);
             return dtRaport;
         }
@@ -510,7 +511,7 @@ namespace Compute
                 }
             }
 
-            string sort = String.Format("{0}", NumePrenumeOrderBy);
+            string sort = String.Format("{0}", StatPlataDetaliiRow.NumePrenume) /* the full-name column (NumePrenumeOrderBy, lost) */;
             DataTable dtRaport = ReportEngine.ProcessDataTable(dt, sort);
             return dtRaport;
         }

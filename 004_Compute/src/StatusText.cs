@@ -41,7 +41,7 @@ namespace Compute
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public StatusText()
 		{
-			ProtectionRuntime.Initialize();
+			WinSal.Classes.Core.SystemParameters.AssemblyDynamic.Load();
 		}
 
 		public static string InLucru

@@ -462,11 +462,13 @@ namespace WinSal
             /// Se incarca persoanele statului de personal curent, filtrate dupa nume si prenume.
             PersoaneSchema schema = new PersoaneSchema();
             List<DBColumn> columns = new List<DBColumn>() { schema.Nume, schema.Prenume, };
-            PersoaneMapper mapper = new PersoaneMapper();
+            WinSal.Classes.Core.StatePersonal.PersoaneManager mapper = new WinSal.Classes.Core.StatePersonal.PersoaneManager();
 
             /// Se adauga in lista "persoaneCM", persoanele transmise catre interfata grafica (nume si prenume)
             /// Si se salveaza in listboxul "CheckedListBoxPersoane"
-            this.PersoaneRapoarte = mapper.LoadPersoane(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, radNume, radPrenume, null, columns, PersoaneSchema.LoadType.Partial);
+            // The staff grid's read filters by surname (and CNP) only: there is no first-name
+            // filter, so radPrenume narrows nothing.
+            this.PersoaneRapoarte = mapper.SearchUI(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, radNume, null, null, columns, PersoaneSchema.LoadType.Partial);
 
             foreach (PersoaneRow rand in this.PersoaneRapoarte)
             {

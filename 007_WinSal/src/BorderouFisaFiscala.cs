@@ -56,10 +56,10 @@ namespace WinSal
 
                 // A null school name becomes an empty string. The code and fiscal code are passed
                 // on as they are.
-                string DenumireUnitate = Compute.Depersonalizare.XLicenta.Instance().DenumireScoala ?? string.Empty;
+                string DenumireUnitate = WinSal.Classes.Globals.GetSetariScoala().DenumireScoala ?? string.Empty;
 
-                string CodSiruta = Compute.Depersonalizare.XLicenta.Instance().CodScoala;
-                string CodFiscalUnit = Compute.Depersonalizare.XLicenta.Instance().CodFiscal;
+                string CodSiruta = WinSal.Classes.Globals.GetSetariScoala().CodScoala;
+                string CodFiscalUnit = WinSal.Classes.Globals.GetSetariScoala().CodFiscal;
                 string TexStatus = StatusText.GetTextFromStatus(0);
 
                 ReportViewerRaport.LocalReport.EnableExternalImages = true;

@@ -180,7 +180,7 @@ namespace WinSal
 
             // The staff count comes from the current institution's staff statement, not from
             // IdStat. Its table must have a writable Npers column.
-            decimal npers = statePlataManager.GetNumarSalariati(SqlUtils.GetInstitutieCurenta().IdStatPersonal);
+            decimal npers = statePlataManager.GetNumarSalariati(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal);
             dtMaster.Rows[0]["Npers"] = npers;
 
             return dtMaster;

@@ -81,14 +81,14 @@ namespace WinSal
                 case UIVersion.Ver1_18_12:
                     break;
                 default:
-                    this.RDLCString = global::WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.Ver1_19, ReportEngine.ReportKeys[(int)WinSal.Forms.Reports.ReportEngineFile.CaracterizareHJFisaSentinta]);
+                    this.RDLCString = global::WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.Ver1_19, ReportEngine.ReportKeys[WinSal.Forms.Reports.ReportEngineFile.CaracterizareHJFisaSentinta]);
                     break;
             }
             // This runs after the switch, so for versions at or above
             // AnularePlataCuLeiDeLaBanca_v2 this layout replaces whatever the switch chose.
             if (version >= UIVersion.AnularePlataCuLeiDeLaBanca_v2)
             {
-                this.RDLCString = global::WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.AnularePlataCuLeiDeLaBanca_v2, ReportEngine.ReportKeys[(int)WinSal.Forms.Reports.ReportEngineFile.CaracterizareHJFisaSentinta]);
+                this.RDLCString = global::WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.AnularePlataCuLeiDeLaBanca_v2, ReportEngine.ReportKeys[WinSal.Forms.Reports.ReportEngineFile.CaracterizareHJFisaSentinta]);
             }
         }
 

@@ -100,7 +100,7 @@ namespace WinSal
             rapoarteSalarii.OnLoadDataSources();
 
             tabel = rapoarteSalarii.SourceDetalii;
-            excelFile = file.ReportSentintaCase;
+            excelFile = "FisaSentinta"; // the report form's name, as the other choosers name their Excel files
         }
 
 
@@ -217,7 +217,9 @@ namespace WinSal
             checkListBoxRaport.Items.Clear();
 
             //filtrez si adaug in lista//
-             _PersoaneTable = new UtilMisc().GetPersoaneList(filtru, filtruPren);
+             // The current staff statement's persons by surname; the persons read has no first-name
+             // filter, so filtruPren narrows nothing.
+             _PersoaneTable = new WinSal.Classes.Core.StatePersonal.PersoaneManager().Search(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, filtru, null);
             foreach (PersoaneRow dr in _PersoaneTable)
             {
                 string item = String.Format("{0} {1}", dr.Nume, dr.Prenume);
@@ -254,7 +256,7 @@ namespace WinSal
         }
         public override void LoadHelp()
         {
-          WinSalUtils.Util.SetHelp(HelpProviderMain, this, file.helpFileName);
+          WinSalUtils.Util.SetHelp(HelpProviderMain, this, "FisaSentintaAlege"); // the form's name, as RaportStatFunctiiAlege passes its own
         }
 
         #region Windows Form Designer generated code

@@ -88,11 +88,11 @@ namespace WinSal
 
         public override void OnReportLoadParameters()
         {
-            string currentSchoolName = !string.IsNullOrEmpty(Classes.Core.LucruComponent.NumeComp.GetInstitutieCurenta().DenumireScoala) ? Classes.Core.LucruComponent.NumeComp.GetInstitutieCurenta().DenumireScoala : string.Empty;
+            string currentSchoolName = !string.IsNullOrEmpty(WinSal.Classes.Globals.GetSetariScoala().DenumireScoala) ? WinSal.Classes.Globals.GetSetariScoala().DenumireScoala : string.Empty;
 
-            string schoolCode = Classes.Core.LucruComponent.NumeComp.GetScoalaCurenta().CodScoala;
+            string schoolCode = WinSal.Classes.Globals.GetSetariScoala().CodScoala;
 
-            string taxIdentificationNumber = Classes.Core.LucruComponent.NumeComp.GetInstitutieCurenta().CodFiscal;
+            string taxIdentificationNumber = WinSal.Classes.Globals.GetSetariScoala().CodFiscal;
 
             ReportViewerRaport.LocalReport.EnableExternalImages = true;
 
@@ -125,7 +125,7 @@ namespace WinSal
             this.ReportViewerRaport.LocalReport.DataSources.Add(new ReportDataSource("dsAnexaA1Semnaturi", SourceSemnaturi));
         }
 
-        protected override Compute.Enums.HJTipAnexe TipAnexa => Compute.Enums.HJTipAnexe.A1;
+        protected override Compute.Enums.HJTipAnexe TipAnexa => Compute.Enums.HJTipAnexe.AnexaA1;
         public override void BuildModel(List<HJ_PersoanaRow> persoaneHJ)
         {
             // Several rows may refer to the same person, so ids are made distinct before the case
@@ -140,7 +140,7 @@ namespace WinSal
             List<int> idsOfClosedDosare = dosare.Where(b => b.IDTipDobandaLegala == 1 || b.Inchis).Select(b => b.Id).ToList();
             a1ExportModel = new HJReportExportA1Model();
             a1ExportModel.LoadDosare(idsOfClosedDosare);
-            a1ExportModel.DenumireUnitateInvatamant = Classes.Core.LucruComponent.NumeComp.GetScoalaCurenta()?.CodScoala;
+            a1ExportModel.DenumireUnitateInvatamant = WinSal.Classes.Globals.GetSetariScoala()?.CodScoala;
             a1ExportModel.NumarData = string.Format(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(23248), 1, DateTime.Now.ToString(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(17098)));
         }
 

@@ -72,7 +72,7 @@ namespace WinSal
                 case UIVersion.Ver1_18_12:
                     break;
                 default:
-                    this.RDLCString = global::WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.Ver1_19, ReportEngine.ReportKeys[(int)WinSal.Forms.Reports.ReportEngineFile.CaracterizareHJInLuna]);
+                    this.RDLCString = global::WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(UIVersion.Ver1_19, ReportEngine.ReportKeys[WinSal.Forms.Reports.ReportEngineFile.CaracterizareHJInLuna]);
                     break;
             }
         }

@@ -199,7 +199,7 @@ namespace WinSal
         private void clbPersoane_Load(string nume, string cnp)
         {
             clbPersoane.Items.Clear();
-            persoane = new Rap137Table().ListaNumeCNPTest(nume, cnp);    
+            persoane = new WinSal.Classes.Core.StatePersonal.PersoaneManager().Search(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, nume, cnp);    
             foreach (var persoana in persoane)
             {                
                 string denumire = string.Format("{0} {1}", persoana.Nume, persoana.Prenume);                

@@ -54,17 +54,17 @@ namespace WinSal
 			SourceMaster = manager.GetRaportPersoaneIntretinereCopiat(Globals.GetStatPersonal()); // le ia dupa luna raportarii
 			int idStatPlataPrefix = 0;
 
-			// The prefix id is used only when the prefix pay statement is of category
-			// PersonalEncProgram. Otherwise it stays 0.
-			if (LocalProperties.GetStatPlataPrefix() != null)
+			// The current pay statement's id is used only when it is the monthly (Normal) one.
+			// Otherwise it stays 0.
+			if (Globals.GetStatPlata() != null)
 			{
-				if (LocalProperties.GetStatPlataPrefix().TipStatPlata == (int)Compute.CategorieStatPlata.PersonalEncProgram)
-					idStatPlataPrefix = LocalProperties.GetStatPlataPrefix().IDStatPlata;
+				if (Globals.GetStatPlata().TipStatPlata == (int)Compute.TipStatDePlata.Normal)
+					idStatPlataPrefix = Globals.GetStatPlata().IDStatPlata;
 			}
-            PersoaneIntretinereManager detaliiManager = new PersoaneIntretinereManager();
+            PersonalReports.StatPersonalReportBuilder detaliiManager = new PersonalReports.StatPersonalReportBuilder();
             // The UI version is derived from the session's month and year, not from the form's
             // version.
-            SourceDetalii = detaliiManager.GetPersoaneIntretinereCopiat(Compute.AppVersion.GetUIVersionByDate(Globals.GetStatPersonal().LunaAn), IdStat, idStatPlataPrefix);
+            SourceDetalii = detaliiManager.GetPersoaneIntretinereCopiatReport(Compute.AppVersion.GetUIVersionByDate(Globals.GetStatPersonal().LunaAn), IdStat, idStatPlataPrefix);
 		}
 		#endregion
 

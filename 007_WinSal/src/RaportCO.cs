@@ -91,7 +91,7 @@ namespace WinSal
             string codUnitate = Globals.GetStatPersonal().CodScoala;
 
             string codFiscal = Globals.GetSetariScoala().CodFiscal;
-            string complementaryMessage = StatusText.GetTextFromStatus(OperareStateStatus.None);
+            string complementaryMessage = StatusText.GetTextFromStatus(0); // no status (0), as RaportEvidentaCO passes
 
             // Turned on so the layout can load images from outside the report.
             this.ReportViewerRaport.LocalReport.EnableExternalImages = true;

@@ -105,7 +105,7 @@ namespace WinSal
             // file name after this returns.
             ManageExcelSource(ref tabel);
 
-            excelFile = RaportFisaUtilizareNorma.DenumireRaport;
+            excelFile = "RaportContributiiPlafonate"; // the report form's name, as the other choosers name their Excel files
                
         }
 

@@ -105,10 +105,10 @@ namespace WinSal
             StatePlataManager manStatState = new StatePlataManager();
 
             // The master row always comes from the current pay statement, whatever IdStat is.
-            this.SourceMaster = manStatState.GetRaportStatPlata(GenerareStatIndividuala.StatPlataCurent().IDStatPlata, 0);
+            this.SourceMaster = manStatState.GetRaportStatPlata(Globals.GetStatPlata().IDStatPlata, 0);
             var manStatePlataDetalii = new StatPlataDetaliiManager();
-            // Details are filtered by the session month and IdStat, so IdStat must be set first.
-            this.SourceDetalii = manStatePlataDetalii.GetRaportHotJudCMDetalii(Globals.GetStatPersonal().LunaAn, IdStat);
+            // Details are built with the session's UI version for IdStat, so IdStat must be set first.
+            this.SourceDetalii = manStatePlataDetalii.GetRaportHotJudCMDetalii(Globals.GetUIVersion(), IdStat);
 
         }
 

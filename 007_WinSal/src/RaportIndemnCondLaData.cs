@@ -51,10 +51,10 @@ namespace WinSal
             // Rows[0] of this table is read in OnReportLoadParameters, so at least one row is
             // required.
             SourceMaster = statePersonalManager.GetRaportStatPersonal(statPersonal, 0);
-            var detaliiManager = new RaportIndemnCondLaDataDetaliiManager();
+            var detaliiManager = new PersonalReports.StatPersonalReportBuilder();
             // The statement id comes from the session, not from IdStat. The filter lists must have
             // been filled by SetParameters, otherwise they are null here.
-            SourceDetalii = detaliiManager.GetRaportIndemnCondLaData(Version, WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, surseFinantare, categoriiAngajare);
+            SourceDetalii = detaliiManager.GetIndemnizatieConducereLaDataReport(Version, WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, surseFinantare, categoriiAngajare);
         }
 
         public override void OnReportLoadParameters()

@@ -80,18 +80,18 @@ namespace WinSal
 		{
 			WinSal.Classes.Core.StatePersonal.StatePlataManager sMan = new WinSal.Classes.Core.StatePersonal.StatePlataManager();
 			// The master table comes from the current pay statement, not from IdStat, while the
-			// details below are filtered by IdStat and the current month.
-			SourceMaster = sMan.GetRaportStatPlata(NumeComp.GetStatPlataCurent().IDStatPlata,0);
+			// details below are built for IdStat with the session's UI version.
+			SourceMaster = sMan.GetRaportStatPlata(WinSal.Classes.Globals.GetStatPlata().IDStatPlata,0);
 
 			WinSal.Classes.Core.StatePersonal.StatPlataDetaliiManager sdMan = new WinSal.Classes.Core.StatePersonal.StatPlataDetaliiManager();
-			SourceDetalii = sdMan.GetRaportIndemnizatieExamenCIMDetalii(NumeComp.GetLunaCurenta(), IdStat);
+			SourceDetalii = sdMan.GetRaportIndemnizatieExamenCIMDetalii(WinSal.Classes.Globals.GetUIVersion(), IdStat);
 
 		}
 		public override void OnReportLoadParameters()
 		{
-			string currentSchoolName = !string.IsNullOrEmpty(Classes.Core.LucruComponent.NumeComp.GetInstitutieCurenta().DenumireScoala) ? Classes.Core.LucruComponent.NumeComp.GetInstitutieCurenta().DenumireScoala : string.Empty;
-			string schoolCode = Classes.Core.LucruComponent.NumeComp.GetScoalaCurenta().CodScoala;
-			string taxIdentificationNumber = Classes.Core.LucruComponent.NumeComp.GetInstitutieCurenta().CodFiscal;
+			string currentSchoolName = !string.IsNullOrEmpty(WinSal.Classes.Globals.GetSetariScoala().DenumireScoala) ? WinSal.Classes.Globals.GetSetariScoala().DenumireScoala : string.Empty;
+			string schoolCode = WinSal.Classes.Globals.GetSetariScoala().CodScoala;
+			string taxIdentificationNumber = WinSal.Classes.Globals.GetSetariScoala().CodFiscal;
 			// The master table must have at least one row, and the month column must hold an
 			// integer, or int.Parse throws; the number is turned into its display text.
 			string Luna = Compute.StatusText.GetTextFromStatus(int.Parse(SourceMaster.Rows[0][sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(31502)].ToString()));

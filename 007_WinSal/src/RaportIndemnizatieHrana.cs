@@ -85,10 +85,10 @@ namespace WinSal
             SourceMaster = spManager.GetRaportStatPlata(
                 WinSal.Classes.Globals.GetStatPlata().IDStatPlata, 0);
             StatPlataDetaliiManager spdManager = new StatPlataDetaliiManager();
-            // Detail rows are filtered by the current personnel year and the IdStat chosen on the
+            // Detail rows are built with the session's UI version for the IdStat chosen on the
             // selection form. For a differences run that is the auxiliary ID.
             SourceDetalii = spdManager.GetRaportIndemnizatieHranaDetalii(
-                WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, IdStat);
+                WinSal.Classes.Globals.GetUIVersion(), IdStat);
         }
 
         /// <summary>

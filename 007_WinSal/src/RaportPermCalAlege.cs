@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using WinSal.Forms.Reports;
+using WinSal.Classes;
 using WinSalUtils;
 using Compute;
 using WinSal.Classes.Core.Raport;

@@ -26,7 +26,7 @@ namespace WinSal {
                 case Compute.UIVersion.EDUSAL_2017_4:
                 case Compute.UIVersion.EDUSAL_2020_1:
                 case Compute.UIVersion.EDUSAL_2020_31:
-                    this.RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(Compute.UIVersion.EDUSAL_2020_31, Compute.ReportEngine.ReportKeys[42]);
+                    this.RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(Compute.UIVersion.EDUSAL_2020_31, Compute.ReportEngine.ReportKeys[global::WinSal.HiddenStrings.HiddenString.Key(42)]);
                     return;
                 case Compute.UIVersion.EDUSAL_2018_10:
                 case Compute.UIVersion.EDUSAL_2018_11:
@@ -36,7 +36,7 @@ namespace WinSal {
                 case Compute.UIVersion.EDUSAL_2019_1:
                 case Compute.UIVersion.EDUSAL_2020_18:
                 case Compute.UIVersion.EDUSAL_2020_33:
-                    this.RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(Compute.UIVersion.EDUSAL_2018_10, Compute.ReportEngine.ReportKeys[42]);
+                    this.RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(Compute.UIVersion.EDUSAL_2018_10, Compute.ReportEngine.ReportKeys[global::WinSal.HiddenStrings.HiddenString.Key(42)]);
                     return;
                 case Compute.UIVersion.EDUSAL_2020_4:
                 case Compute.UIVersion.EDUSAL_2020_5:
@@ -44,14 +44,14 @@ namespace WinSal {
                 case Compute.UIVersion.EDUSAL_2020_7:
                 case Compute.UIVersion.EDUSAL_2020_8:
                 case Compute.UIVersion.EDUSAL_2020_9:
-                    this.RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(Compute.UIVersion.EDUSAL_2020_4, Compute.ReportEngine.ReportKeys[42]);
+                    this.RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(Compute.UIVersion.EDUSAL_2020_4, Compute.ReportEngine.ReportKeys[global::WinSal.HiddenStrings.HiddenString.Key(42)]);
                     return;
                 case Compute.UIVersion.EDUSAL_2020_14:
                 case Compute.UIVersion.EDUSAL_2020_15:
                 case Compute.UIVersion.EDUSAL_2020_16:
                 case Compute.UIVersion.EDUSAL_2020_17:
                 case Compute.UIVersion.EDUSAL_2020_2:
-                    this.RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(Compute.UIVersion.EDUSAL_2020_13, Compute.ReportEngine.ReportKeys[42]);
+                    this.RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(Compute.UIVersion.EDUSAL_2020_13, Compute.ReportEngine.ReportKeys[global::WinSal.HiddenStrings.HiddenString.Key(42)]);
                     return;
                 case Compute.UIVersion.EDUSAL_2018_1:
                 case Compute.UIVersion.EDUSAL_2018_2:
@@ -104,7 +104,7 @@ namespace WinSal {
                 case Compute.UIVersion.EDUSAL_2020_11200:
                     break;
                 default:
-                    this.RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(Compute.UIVersion.EDUSAL_2020_56, Compute.ReportEngine.ReportKeys[42]);
+                    this.RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(Compute.UIVersion.EDUSAL_2020_56, Compute.ReportEngine.ReportKeys[global::WinSal.HiddenStrings.HiddenString.Key(42)]);
                     break;
             }
         }
@@ -144,7 +144,7 @@ namespace WinSal {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected override string CreateCodControl()
         {
-            return new WinSal.Classes.Core.StatePersonal.StatePlataManager().GetCodControl(Compute.UIVersion.EDUSAL_2017_1, global::WinSal.Classes.Core.User.GetId(), surseFinantare[0]);
+            return new WinSal.Classes.Core.StatePersonal.StatePlataManager().GetCodControl(Compute.UIVersion.EDUSAL_2017_1, global::WinSal.Classes.Globals.GetStatPlata(), surseFinantare[0]);
         }
         
         /// <summary>

@@ -540,14 +540,14 @@ namespace WinSal
 
         private void LoadSursaFinantare()
         {
-            // esteSursaPoate is set here from the unit parameter, where a value of 1 means a fixed
-            // funding source. It is read by IncarcaPersoane, which OnAfterLoad calls after this
+            // esteSursaPoate is set here from the staff statement's funding-source count, where 1
+            // means a single (fixed) funding source. It is read by IncarcaPersoane, which OnAfterLoad calls after this
             // method.
             this.checkedListBoxSursaFinantare.Items.Clear();
 
-            UnitParam udp = new UnitParam();
+            WinSal.Classes.Core.StatePersonal.StatPersonalManager udp = new WinSal.Classes.Core.StatePersonal.StatPersonalManager();
 
-            if (udp.ObtineParametruUnitate(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, new List<int>()) == 1)
+            if (udp.cI1tykuRSh0(WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, new List<int>()) == 1)
             {
                 esteSursaPoate = true;
             }

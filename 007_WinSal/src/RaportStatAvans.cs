@@ -150,7 +150,7 @@ namespace WinSal
         protected override string CreateCodControl()
         {
             StateAvansManager manager = new StateAvansManager();
-            return manager.GetCodControl(Compute.GlobalContext.ContextCurent.StateAvansConfigurareRow, surseFinantare[0]);
+            return manager.GetCodControl(WinSal.Classes.Globals.GetStatAvans(), surseFinantare[0]);
         }
     }
 }

@@ -109,8 +109,8 @@ namespace WinSal
             SourceMaster = mng.GetRaportStatPersonal(statePersonalRow,0);
 
 
-            RaportStatePersonalFunctiiLaData rpt = new RaportStatePersonalFunctiiLaData();
-            SourceDetalii = rpt.GetTableInformatii(Version, WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, surseFinantare, categoriiAngajare);
+            PersonalReports.StatPersonalReportBuilder rpt = new PersonalReports.StatPersonalReportBuilder();
+            SourceDetalii = rpt.GetStatFunctiiLaDataReport(Version, WinSal.Classes.Globals.GetStatPersonal().IdStatPersonal, surseFinantare, categoriiAngajare);
 
         }
 

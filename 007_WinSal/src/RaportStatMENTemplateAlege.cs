@@ -227,14 +227,14 @@ namespace WinSal
 			// Otherwise it is hidden and unchecked, so GetIDByCheck always returns IdStat.
 			if (idStatAuxiliar.HasValue)
 			{
-				CheckBoxDiferente.Text = EduPay.Globals.GlobalConstants.ConstApp.RaportStatAgregat;
+				CheckBoxDiferente.Text = Constants.DIFERENTA;
 				CheckBoxDiferente.Checked = false;
 			}
 			else
 				if (tipStat == TipStat.Personal) 
 			{
 
-				CheckBoxDiferente.Text = EduPay.Globals.GlobalConstants.ConstApp.RaportComenziCheltuieli;
+				CheckBoxDiferente.Text = Constants.EXCEDENT;
 				CheckBoxDiferente.Checked = false;
 			}
 			else
@@ -632,7 +632,7 @@ namespace WinSal
 			// _cheltuieli in the constructors.
 			if (rchk_lstC_tipFinantare.Visible && categoriiInvatamant.Count == 0)
 			{
-				BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Atentionare, titluEroare, EduPay.Globals.GlobalConstants.ConstApp.RaportComenziNiveluriInvatamantGoale);
+				BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Atentionare, titluEroare, Constants.MSG_SEL_CATEGORII_INV);
 				return false;
 			}
 

@@ -35,7 +35,7 @@ namespace WinSal
 
             // The suffix is decided once, when the form is built, so a later change to
             // TipStatPlata does not update an open form.
-            this.Text += AppSetting.Instance().TipStatPlata == 2 ? " (tip 2)" : "";
+            this.Text += WinSal.Classes.Globals.GetStatPlata().TipStatPlata == 2 ? " (tip 2)" : "";
         }
 
         /// <summary>
@@ -252,7 +252,7 @@ namespace WinSal
             StatePlataManager mgr = new StatePlataManager();
             // The control code always uses the 2012 rules, whatever the chosen Version. It reads
             // surseFinantare[0], so it throws when no source is selected.
-            return mgr.GetCodControl(UIVersion._2012, WinSalUtils.AppSetting.Instance().JudetajAuto.CodSiruta, this.surseFinantare[0]);
+            return mgr.GetCodControl(UIVersion._2012, WinSal.Classes.Globals.GetStatPlata(), this.surseFinantare[0]);
         }
 
         protected override void SeteazaSurse(DataTable dtMaster, DataTable dtDetalii)

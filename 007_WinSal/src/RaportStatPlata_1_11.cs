@@ -91,7 +91,7 @@ namespace WinSal
             SituatieRecapitulativaManager manager = new SituatieRecapitulativaManager();
             // Only the first selected funding source feeds the tax recap, and 0 is passed when
             // none is selected; totalTaxe is filled here as a side effect.
-            dtSituatieTaxe = manager.GetRaportSituatieRecapitulativa(statPersonalId, _id_nom_surse_finantare.Count > 0 ? _id_nom_surse_finantare[0] : 0, out totalTaxe);
+            dtSituatieTaxe = manager.GetRaportSituatieRecapitulativa(AppVersion.GetUIVersionByDate(date), statPersonalId, _id_nom_surse_finantare.Count > 0 ? _id_nom_surse_finantare[0] : 0, null, out totalTaxe);
 
             return dtRaport;
         }
@@ -99,7 +99,7 @@ namespace WinSal
         protected override string CreateCodControl()
         {
             // Assumes at least one funding source is selected; an empty list throws here.
-            return new StatePlataManager().GetCodControl(Globals.GetStatPlata(), _id_nom_surse_finantare[0]);
+            return new StatePlataManager().GetCodControl(Globals.GetUIVersion(), Globals.GetStatPlata(), _id_nom_surse_finantare[0]);
         }
 
         protected override void SeteazaSurse(DataTable dtMaster, DataTable dtDetalii)

@@ -22,3 +22,16 @@ namespace WinSal
         public const string DescriereField = "Descriere";
     }
 }
+
+namespace WinSal
+{
+    /// <summary>
+    /// Detail-table column RaportStatPlata reads from DynamicColumns, a holder lost from the tree:
+    /// the pay statement detail tables name their funding-source column "IdNomSursaFinantare" (the
+    /// 004 StatPlataManagerRaport builders add it so, and RaportStatPlata_1_11 reads it so).
+    /// </summary>
+    public static class DynamicColumns
+    {
+        public const string ID_SURSA_FINANTARE = "IdNomSursaFinantare";
+    }
+}

@@ -278,6 +278,21 @@ namespace WinSal
         }
 
         #region constructor
+        /// <summary>
+        /// Chained to by the constructor below (the only caller): builds the designer's controls, shows
+        /// the title and keeps the window mode that picks the report. No control of this form shows a
+        /// subtitle, so rapSubTitle is not shown.
+        /// </summary>
+        private RaportTemplateAlege(string rapTitle, string rapSubTitle, string windowMode)
+        {
+            InitializeComponent();
+            if (!string.IsNullOrEmpty(rapTitle))
+            {
+                this.Text = rapTitle;
+            }
+            _windowMode = windowMode;
+        }
+
         /// <param name="repIdPeriod">
         /// This is the repIdPeriod argument</param>
         /// <param name="rapTitle">This is the rapTitle argument</param>
@@ -383,7 +398,7 @@ namespace WinSal
                     {
                         // The index maps to SurseDeFinantare[i], which relies on the box being
                         // filled in that same order.
-                        surseFinantareList.Add(NomSursaFinantareManager.SurseDeFinantare[i].Value);
+                        surseFinantareList.Add(WinSal.Classes.Globals.GetSurseFinantare()[i].Value);
                     }
                 }
                 if (surseFinantareList.Count == 0)
@@ -449,7 +464,9 @@ namespace WinSal
             if (_windowMode == "RaportStatAvansAlege")
             {
                 RaportStatAvans win = new RaportStatAvans();
-                win.SetParameters(string.Empty, this._idSource, surseFinantareList, categoriiAngajareList, persoaneNoi as List<StateAvansPersoaneRow>);
+                // RaportStatAvans is a RaportStatTemplate: its parameters go through OnSetParameters, with
+                // no teaching levels, workplaces or signature tables chosen here.
+                win.OnSetParameters(string.Empty, this._idSource, false, false, surseFinantareList, categoriiAngajareList, new List<int>(), null, persoaneNoi as List<StateAvansPersoaneRow>, string.Empty, new System.Data.DataTable[3]);
                 if (win.DialogResult == DialogResult.Abort)
                 {
                     return;
@@ -652,7 +669,7 @@ namespace WinSal
 
             // Each item is added as checked. The order follows SurseDeFinantare, which the
             // generate step relies on.
-            foreach (NomSursaFinantareRow row in NomSursaFinantareManager.SurseDeFinantare)
+            foreach (NomSursaFinantareRow row in WinSal.Classes.Globals.GetSurseFinantare())
             {
                 CheckedListBoxSurseFinantare.Items.Add(row.Text, true);
             }

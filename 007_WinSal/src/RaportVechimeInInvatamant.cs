@@ -51,9 +51,9 @@ namespace WinSal
             // least one row.
             SourceMaster = manager.GetRaportVechime(WinSal.Classes.Globals.GetStatPersonal());
 
-            DocumenteManager documenteManager = new DocumenteManager();
+            PersonalReports.StatPersonalReportBuilder documenteManager = new PersonalReports.StatPersonalReportBuilder();
             SourceDetalii = 
-                documenteManager.GetQueryDataTable(Version, IdStat);
+                documenteManager.GetVechimeInInvatamantReport(Version, IdStat);
         }
 
         public override void OnReportLoadParameters()

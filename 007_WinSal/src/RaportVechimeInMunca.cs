@@ -53,9 +53,9 @@ namespace WinSal
             // StatusPontaj from row 0.
             SourceMaster = manager.GetRaportVechime(WinSal.Classes.Globals.GetStatPersonal());
 
-            RaportVechimeInMuncaManager manager1 = new RaportVechimeInMuncaManager();
+            PersonalReports.StatPersonalReportBuilder manager1 = new PersonalReports.StatPersonalReportBuilder();
             // Detail rows are filtered by the state id and the ticked employment categories.
-            SourceDetalii = manager1.RaportVechimeInMunca_GetDataTable(Version, IdStat, categoriiAngajare);
+            SourceDetalii = manager1.GetVechimeInMuncaReport(Version, IdStat, categoriiAngajare);
         }
 
         public override void OnReportLoadParameters()

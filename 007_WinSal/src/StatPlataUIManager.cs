@@ -98,7 +98,7 @@ namespace WinSal
                     if (sPlataResponse.StatPlata.Utilizabil != false && checkSums)
                     {
                         List<ResponseStatPlataSender.CheckSums> sumeResponse = sPlataResponse.SumeDeVerificat;
-                        List<ValoareRealizataRow> valoriDeVerificat = new ValoriRealizateManager().GetSumeToValidate();
+                        List<ResponseStatPlataSender.CheckSums> valoriDeVerificat = new ValoriRealizateManager().GetSumeToValidate();
 
                         // Every funding source and education level pair sent back must match one
                         // local pair on both net pay and gross income. A count mismatch, a
@@ -138,7 +138,7 @@ namespace WinSal
                 #region Update state
                 // Status, validation details and previous-month states are written in one
                 // transaction, so a failure in any of them rolls back all three.
-                var conn = AppSqlCEWrapper.GetInstance();
+                var conn = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 
                 var _DA = new WinSal.Classes.Core.DataAccess(conn);
 
@@ -195,29 +195,29 @@ namespace WinSal
             dgvStatePlata.AllowUserToDeleteRows = false;
             dgvStatePlata.AutoGenerateColumns = false;
             dgvStatePlata.Columns.Clear();
-            dgvStatePlata.AddColumn(schemaDetalii.IDStatPlataDetalii);
+            Util.AddColumn(dgvStatePlata, schemaDetalii.IDStatPlataDetalii);
 
-            dgvStatePlata.AddColumn(schemaPersoane.CodAngajat, "Cod An.", true, 80);
-            dgvStatePlata.AddColumn(schemaPersoane.Nume);
-            dgvStatePlata.AddColumn(schemaPersoane.Prenume);
-            dgvStatePlata.AddColumn(schemaPersoane.CNP);
-            dgvStatePlata.AddColumn(schemaPersoane.DataAngajare, "Data ang.", true, 80);
-            dgvStatePlata.AddColumn(schemaPersoane.DataPlecare, "Data plec.", true, 80);
+            Util.AddColumn(dgvStatePlata, schemaPersoane.CodAngajat, "Cod An.", true, 80);
+            Util.AddColumn(dgvStatePlata, schemaPersoane.Nume);
+            Util.AddColumn(dgvStatePlata, schemaPersoane.Prenume);
+            Util.AddColumn(dgvStatePlata, schemaPersoane.CNP);
+            Util.AddColumn(dgvStatePlata, schemaPersoane.DataAngajare, "Data ang.", true, 80);
+            Util.AddColumn(dgvStatePlata, schemaPersoane.DataPlecare, "Data plec.", true, 80);
 
-            dgvStatePlata.AddColumn(schemaDetalii.ObservatiiDetaliiInspector, "Observatii");
+            Util.AddColumn(dgvStatePlata, schemaDetalii.ObservatiiDetaliiInspector, "Observatii");
             if (Globals.GetUIVersion() >= UIVersion.V_1_9_2_0)
             {
-                dgvStatePlata.AddColumn(schemaDetalii.NormaDeBazaTotal, "Norma DB", true, 50, "c2");
-                dgvStatePlata.AddColumn(schemaDetalii.NormaCumulTotal, "Norma Cumul", true, 50, "c2");
-                dgvStatePlata.AddColumn(schemaDetalii.NormaPlataCuOraTotal, "Norma PO", true, 50, "c2");
+                Util.AddColumn(dgvStatePlata, schemaDetalii.NormaDeBazaTotal, "Norma DB", true, 50, "c2");
+                Util.AddColumn(dgvStatePlata, schemaDetalii.NormaCumulTotal, "Norma Cumul", true, 50, "c2");
+                Util.AddColumn(dgvStatePlata, schemaDetalii.NormaPlataCuOraTotal, "Norma PO", true, 50, "c2");
             }
             else
             {
-                dgvStatePlata.AddColumn(schemaDetalii.NormaDeBazaTotal, "Norma DB", true, 50);
-                dgvStatePlata.AddColumn(schemaDetalii.NormaCumulTotal, "Norma Cumul", true, 50);
-                dgvStatePlata.AddColumn(schemaDetalii.NormaPlataCuOraTotal, "Norma PO", true, 50);
+                Util.AddColumn(dgvStatePlata, schemaDetalii.NormaDeBazaTotal, "Norma DB", true, 50);
+                Util.AddColumn(dgvStatePlata, schemaDetalii.NormaCumulTotal, "Norma Cumul", true, 50);
+                Util.AddColumn(dgvStatePlata, schemaDetalii.NormaPlataCuOraTotal, "Norma PO", true, 50);
             }
-            dgvStatePlata.AddColumn(schemaPersoane.PeRectificativ, false);
+            Util.AddColumn(dgvStatePlata, schemaPersoane.PeRectificativ, false);
 
             // The id column stays hidden but must remain in the grid, because GetSelectedItemID
             // and row reselection read it by name.
@@ -384,7 +384,7 @@ namespace WinSal
             try
             {
                 DateTime dtShow = DateTime.Now;
-                StatRectificativDetaliiEditManager persoanaManager = StatRectificativDetaliiEditManager.InitNew(Globals.GetStatPersonal(), Globals.GetStatPlata(), SesiuneLucru.GetDateSuplimentare(), Globals.GetSetariScoala());
+                StatRectificativDetaliiEditManager persoanaManager = StatRectificativDetaliiEditManager.InitNew(Globals.GetStatPersonal(), Globals.GetStatPlata(), Globals.GetParametriCalcul(), SelneRia.Cache.RunningCulture);
                 FrmPersoanaState state = FrmPersoanaState.PersoanaRectificativInLucru;
 
                 FrmPersoaneEditStatRectificativ frmPersoaneEdit = new FrmPersoaneEditStatRectificativ(persoanaManager, state, dtShow);
@@ -513,14 +513,14 @@ namespace WinSal
                 // ordinary statement editor.
                 if (state == FrmPersoanaState.PersoanaRectificativInLucru || state == FrmPersoanaState.PersoanaRectificativInchis || state == FrmPersoanaState.StatPlataRectificativInLucru || state == FrmPersoanaState.PersoanaRectificativNeutilizabil)
                 {
-                    StatRectificativDetaliiEditManager persoanaManager = StatRectificativDetaliiEditManager.Init(idSelectat.Value, Globals.GetStatPersonal(), Globals.GetStatPlata(), SesiuneLucru.GetDateSuplimentare(), Globals.GetSetariScoala());
+                    StatRectificativDetaliiEditManager persoanaManager = StatRectificativDetaliiEditManager.Init(idSelectat.Value, Globals.GetStatPersonal(), Globals.GetStatPlata(), Globals.GetParametriCalcul(), SelneRia.Cache.RunningCulture);
 
                     FrmPersoaneEditStatRectificativ frmPersoaneEdit = new FrmPersoaneEditStatRectificativ(persoanaManager, state, dtShow);
                     frmPersoaneEdit.ShowDialog();
                 }
                 else
                 {
-                    StatPlataDetaliiEditManager persoanaManager = StatPlataDetaliiEditManager.Init(idSelectat.Value, Globals.GetStatPersonal(), Globals.GetStatPlata(), SesiuneLucru.GetDateSuplimentare(), Globals.GetSetariScoala());
+                    StatPlataDetaliiEditManager persoanaManager = StatPlataDetaliiEditManager.Init(idSelectat.Value, Globals.GetStatPersonal(), Globals.GetStatPlata(), Globals.GetParametriCalcul(), SelneRia.Cache.RunningCulture);
 
                     FrmPersoaneEditStatPlata frmPersoaneEdit = new FrmPersoaneEditStatPlata(persoanaManager, state, dtShow);
                     frmPersoaneEdit.ShowDialog();
@@ -713,7 +713,7 @@ namespace WinSal
             
             try
             {
-                List<StatePlataVersiuneRow> versiuniStatPlata = new StatePlataVersiuneManager().GetVersiuni(Globals.GetStatPlata().IDStatPlata, null);
+                List<StatePlataVersiuneRow> versiuniStatPlata = new StatePlataVersiuneManager().Search(Globals.GetStatPlata().IDStatPlata, null);
                 for(int i = 0; i < versiuniStatPlata.Count; i++)
                 {
                     StatePlataVersiuneRow ver = versiuniStatPlata[i];
@@ -737,7 +737,7 @@ namespace WinSal
                     {
                         if (ver.DataTrimitere.HasValue)
                         {
-                            byte[] responseBytes = ResponseManager.GetResponse(Globals.GetStatPlata().Guid, ver.Versiune, Globals.GetStatPersonal().CodScoala, ResponseManager.TipAnalizaRaspuns.Verificare);
+                            byte[] responseBytes = WinSal.Communication.WebServiceClient.GetResponse(Globals.GetStatPlata().Guid, ver.Versiune, Globals.GetStatPersonal().CodScoala, WinSal.Communication.PackageType.PLATA);
 
                             // An empty or null response means the service has no answer yet, and
                             // the version is skipped without an error.
@@ -810,7 +810,7 @@ namespace WinSal
                                 throw new EduSalException(Mesaje.EDSD_0294);
                             }
 
-                            List<StatePlataVersiuneRow> versiuniStatPlata = new StatePlataVersiuneManager().GetVersiuni(Globals.GetStatPlata().IDStatPlata, sPlataResponse.StatPlata.VersiuneCurenta);
+                            List<StatePlataVersiuneRow> versiuniStatPlata = new StatePlataVersiuneManager().Search(Globals.GetStatPlata().IDStatPlata, sPlataResponse.StatPlata.VersiuneCurenta);
                             if(versiuniStatPlata == null || versiuniStatPlata.Count == 0)
                             {
                                 throw new EduSalException(string.Format(Mesaje.EDSD_0276, sPlataResponse.StatPlata.VersiuneCurenta));

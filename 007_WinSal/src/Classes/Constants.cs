@@ -358,6 +358,28 @@ namespace WinSal.Classes
         public static string MSG_SEL_CATEGORII_INV => Mesaje.MSG_SEL_CATEGORII_INV;
         public static string DIFERENTA => Mesaje.DIFERENTA;
         public static string EXCEDENT => Mesaje.EXCEDENT;
+        public static string InfoCompleteazaCampuri => Mesaje.InfoCompleteazaCampuri;
+        public static string Atentie => Mesaje.Atentie;
+        public static string InformatieImportNoCriteriaSelected => Mesaje.InformatieImportNoCriteriaSelected;
+
+        /// <summary>
+        /// Layout variants of the report templates (the idVariantaRDLC parameter), report keys and data source names of the
+        /// court-ruling and travel-permit reports, and their help keyword: no file of the program gives their texts, so each
+        /// is its own name (the form's name for the report keys).
+        /// </summary>
+        public static class RDLCVariant
+        {
+            public const string Standard = "Standard";
+            public const string DeclaratiiFormular = "DeclaratiiFormular";
+        }
+
+        public const string raport_hot_jud = "RaportHotJud";
+        public const string raportPermCalatorie = "RaportPermCal";
+        public const string raport_perm_cal = "RaportPermCal";
+        public const string dataSet_master = "dataSet_master";
+        public const string dataSet_detalii = "dataSet_detalii";
+        public const string dataSetGenericOUG2906 = "dataSetGenericOUG2906";
+        public const string helpFileNameString = "helpFileNameString";
 
     }
 }

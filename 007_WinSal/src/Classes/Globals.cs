@@ -23,6 +23,11 @@ namespace WinSal.Classes
         public static bool FaraSentinteJudecatoresti;
 
         /// <summary>
+        /// Set while the person editor computes the grid salary, so the recalculation it raises does not start it again.
+        /// </summary>
+        public static bool CalculInCurs { get; set; }
+
+        /// <summary>
         /// Codes of the schools exempted by decision from the July/August overtime rule
         /// (ValidariCustom2019.ScoalaCuExceptieLaPlataCuOraSupl). No file of the program names
         /// them: empty, so no school is exempted.

@@ -141,5 +141,14 @@ namespace WinSal.Controls
 			}
 			return -1;
 		}
+
+		/// <summary>
+		/// The nomenclature id of the selected item, the counterpart of SetINomValue; null when nothing is selected.
+		/// </summary>
+		public int? GetINomValue()
+		{
+			object value = SelectedValue;
+			return value == null ? (int?)null : System.Convert.ToInt32(value);
+		}
 	}
 }

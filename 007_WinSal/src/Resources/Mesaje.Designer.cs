@@ -3237,5 +3237,83 @@ namespace WinSal.Resources {
                 return ResourceManager.GetString("EDSD_3404_HEADER", resourceCulture);
             }
         }
+
+        internal static string EDSD_3165_USER_CANCELLED {
+            get {
+                return ResourceManager.GetString("EDSD_3165_USER_CANCELLED", resourceCulture);
+            }
+        }
+
+        internal static string ESDB_4170_HEADER_SUCCES {
+            get {
+                return ResourceManager.GetString("ESDB_4170_HEADER_SUCCES", resourceCulture);
+            }
+        }
+
+        internal static string ESDB_4098_MESAJ_SUCCES {
+            get {
+                return ResourceManager.GetString("ESDB_4098_MESAJ_SUCCES", resourceCulture);
+            }
+        }
+
+        internal static string ESDB_4155_HEADER_ERROR {
+            get {
+                return ResourceManager.GetString("ESDB_4155_HEADER_ERROR", resourceCulture);
+            }
+        }
+
+        internal static string ESDB_4097_ADD_ERROR {
+            get {
+                return ResourceManager.GetString("ESDB_4097_ADD_ERROR", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3064 {
+            get {
+                return ResourceManager.GetString("EDSD_3064", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3066 {
+            get {
+                return ResourceManager.GetString("EDSD_3066", resourceCulture);
+            }
+        }
+
+        internal static string InfoCompleteazaCampuri {
+            get {
+                return ResourceManager.GetString("InfoCompleteazaCampuri", resourceCulture);
+            }
+        }
+
+        internal static string InformatieImportNoCriteriaSelected {
+            get {
+                return ResourceManager.GetString("InformatieImportNoCriteriaSelected", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3187 {
+            get {
+                return ResourceManager.GetString("EDSD_3187", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3188 {
+            get {
+                return ResourceManager.GetString("EDSD_3188", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0069 {
+            get {
+                return ResourceManager.GetString("EDSD_0069", resourceCulture);
+            }
+        }
+
+        internal static string strSporMajoratHG325L153_2022 {
+            get {
+                return ResourceManager.GetString("strSporMajoratHG325L153_2022", resourceCulture);
+            }
+        }
     }
 }

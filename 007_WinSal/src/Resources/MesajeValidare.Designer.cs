@@ -332,5 +332,23 @@ namespace WinSal.Resources {
                 return ResourceManager.GetString("_0132_HEADER", resourceCulture);
             }
         }
+
+        internal static string EDSD_0107 {
+            get {
+                return ResourceManager.GetString("EDSD_0107", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0108 {
+            get {
+                return ResourceManager.GetString("EDSD_0108", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0109 {
+            get {
+                return ResourceManager.GetString("EDSD_0109", resourceCulture);
+            }
+        }
     }
 }

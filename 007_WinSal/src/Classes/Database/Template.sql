@@ -2590,6 +2590,65 @@ CREATE TABLE [PersoaneCO] (
     [IncadrareGuid] UNIQUEIDENTIFIER NULL
 )
 GO
+CREATE TABLE [PersoaneContracte] (
+    [IdContract] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [PersoanaGuid] UNIQUEIDENTIFIER NULL,
+    [CorCod] INT NULL,
+    [NumarContract] NVARCHAR(4000) NULL,
+    [DataContract] DATETIME NULL,
+    [DataConsemnare] DATETIME NULL,
+    [DataInceputContract] DATETIME NULL,
+    [DataSfarsitContract] DATETIME NULL,
+    [ExceptieDataSfarsit] INT NULL,
+    [Salariu] NUMERIC(18,2) NULL,
+    [TipContract] INT NULL,
+    [TipDurata] INT NULL,
+    [TipNorma] INT NULL,
+    [TimpMuncaNorma] INT NULL,
+    [TimpMuncaRepartizare] INT NULL,
+    [TimpMuncaDurata] INT NULL,
+    [TimpMuncaIntervalTimp] INT NULL,
+    [Detalii] NVARCHAR(4000) NULL,
+    [DateContractVechi] NVARCHAR(4000) NULL,
+    [NumereContractVechi] NVARCHAR(4000) NULL,
+    [CNPVechi] NVARCHAR(4000) NULL,
+    [CStare] INT NULL,
+    [CStareDataInceput] DATETIME NULL,
+    [CStareDataIncetare] DATETIME NULL,
+    [CStareDataSfarsit] DATETIME NULL,
+    [CStareDataIncetareDetasare] DATETIME NULL,
+    [CStareDataIncetareSuspendare] DATETIME NULL,
+    [CStareTemeiLegal] INT NULL,
+    [CStareReactivareDataReactivare] DATETIME NULL,
+    [CStareDetasareAngajatorCui] NVARCHAR(4000) NULL,
+    [CStareDetasareAngajatorNume] NVARCHAR(4000) NULL,
+    [CStareDetasareNationalitate] NVARCHAR(4000) NULL,
+    [CStareAreStarePrecedenta] BIT NULL,
+    [CStarePrecedenta] INT NULL,
+    [CStarePrecDataInceput] DATETIME NULL,
+    [CStarePrecDataIncetare] DATETIME NULL,
+    [CStarePrecDataSfarsit] DATETIME NULL,
+    [CStarePrecDataIncetareDetasare] DATETIME NULL,
+    [CStarePrecDataIncetareSuspendare] DATETIME NULL,
+    [CStarePrecTemeiLegal] INT NULL,
+    [CStarePrecReactivareDataReactivare] DATETIME NULL,
+    [CStarePrecDetasareAngajatorCui] NVARCHAR(4000) NULL,
+    [CStarePrecDetasareAngajatorNume] NVARCHAR(4000) NULL,
+    [CStarePrecDetasareNationalitate] NVARCHAR(4000) NULL
+)
+GO
+CREATE TABLE [PersoaneDatePersonale] (
+    [IdDatePersonale] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    [PersoanaGuid] UNIQUEIDENTIFIER NULL,
+    [Nationalitate] NVARCHAR(4000) NULL,
+    [Cetatenie] NVARCHAR(4000) NULL,
+    [Mentiuni] NVARCHAR(4000) NULL,
+    [EsteCetateanStrain] BIT NULL,
+    [DSSDataInceputAutorizatie] DATETIME NULL,
+    [DSSDataSfarsitAutorizatie] DATETIME NULL,
+    [DSSTipAutorizatie] INT NULL
+)
+GO
 CREATE TABLE [PersoaneIntretinere] (
     [IdPersoanaIntretinere] INT IDENTITY(1,1) NOT NULL PRIMARY KEY,
     [Nume] NVARCHAR(4000) NULL,

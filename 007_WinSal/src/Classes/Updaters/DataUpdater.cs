@@ -7,6 +7,7 @@ using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.Core.SystemParameters;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.StatePersonal;
+using WinSal.Classes.DataMapper.SystemParameters;
 using WinSalUtils;
 
 namespace WinSal.Classes.Updaters
@@ -127,14 +128,25 @@ namespace WinSal.Classes.Updaters
         }
 
         /// <summary>
-        /// Every caller passes false as the last argument; nothing in the program says what true
-        /// would change, so it is not read.
+        /// The callers pass false, and the 2.34 step true ("the payroll is recalculated from the
+        /// rebuilt plans", which the user does after the step); nothing says what else true would
+        /// change, so it is not read.
         /// </summary>
         protected void InvalideazaPlata(int idStatPersonal, IDataAccess dAccess, bool optiune)
         {
             StatePlataRow plata = GetPlata(idStatPersonal, dAccess);
             if (plata != null)
                 InvalideazaPlata(plata, dAccess, optiune);
+        }
+
+        /// <summary>
+        /// The month's pay statement (through its staff statement) goes back to work.
+        /// </summary>
+        protected void InvalideazaPlata(int luna, int an, IDataAccess dAccess, bool optiune)
+        {
+            StatePersonalRow personal = GetPersonal(luna, an, dAccess);
+            if (personal != null)
+                InvalideazaPlata(personal.IdStatPersonal, dAccess, optiune);
         }
 
         /// <summary>
@@ -148,6 +160,42 @@ namespace WinSal.Classes.Updaters
             plata.VersiuneCurenta = plata.VersiuneCurenta + 1;
             new StatePlataVersiuneManager().Insert(new StatePlataVersiuneRow(plata.IDStatPlata, (int)Util.StatusStat.InLucru, plata.VersiuneCurenta), dAccess);
             new StatePlataManager().Update(plata, dAccess);
+        }
+
+        /// <summary>
+        /// Recomputes the salaries of a month's staff statement (persons and their other
+        /// employments) with nrZileLucratoare working days, as the 2.39 step does by hand, and
+        /// puts the statement back to work.
+        /// </summary>
+        protected void ComputePersonal(int luna, int an, int nrZileLucratoare, IDataAccess dAccess)
+        {
+            StatePersonalRow personal = GetPersonal(luna, an, dAccess);
+            if (personal == null)
+                return;
+            IComputeItem computeItem = GetComputeItem(luna, an, dAccess);
+
+            PersoaneSchema pSch = new PersoaneSchema();
+            foreach (PersoaneRow persoaneRow in GetPersoane<PersoaneRow>(personal.IdStatPersonal, pSch, dAccess))
+            {
+                StatPlataDetaliiRow pDetalii = persoaneRow.ToStatDePlataDetalii();
+                computeItem.ComputeSalary(pDetalii, nrZileLucratoare);
+                persoaneRow.CopyFromStatDePlataDetalii(pDetalii);
+                dAccess.Update(pSch, persoaneRow);
+            }
+
+            StatePlataIncadrariSchema plataSch = new StatePlataIncadrariSchema();
+            foreach (StatPlataDetaliiRow incadrareRow in GetIncadrariPersonal<StatPlataDetaliiRow>(personal.IdStatPersonal, plataSch, dAccess))
+            {
+                computeItem.ComputeSalary(incadrareRow, nrZileLucratoare);
+                dAccess.Update(plataSch, incadrareRow);
+            }
+
+            InvalideazaPersonal(personal, dAccess);
+        }
+
+        protected SetareGeneralaRow GetSetareGenerala(IDataAccess dAccess)
+        {
+            return new SetareGeneralaManager().Select();
         }
 
         private static List<T> Read<T>(ITableSchema schema, List<string> wheres, IDataAccess dAccess)

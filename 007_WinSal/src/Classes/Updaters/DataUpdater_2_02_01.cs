@@ -3,7 +3,6 @@ using WinSal.Classes.DataMapper.Global;
 using EduSAL;
 using EduSal.DataAccessLayer;
 using System.Data.SqlServerCe;
-using SqlEmbededCEMigration;
 
 namespace WinSal.Classes.Updaters
 {

@@ -39,7 +39,7 @@ namespace WinSal.Classes.Updaters
             if (statePersonalRow != null)
             {
                 IComputeItem computeItem = GetComputeItem(_dateTime.Month, _dateTime.Year, dAcessTrans);
-                Parameters.SetareGenerala = (new WinSal.Classes.Core.SystemParameters.SetareGeneralaManager()).Select();
+                Globals.SetSetariScoala((new WinSal.Classes.Core.SystemParameters.SetareGeneralaManager()).Select());
 
                 // Static December 2017 reference values stay as they were when that month has no
                 // row.
@@ -53,11 +53,11 @@ namespace WinSal.Classes.Updaters
 
                 Compute.ParametriCalculRow parametri = (new WinSal.Classes.Core.SystemParameters.ParametriCalculManager()).Select(_dateTime.Month, _dateTime.Year);
                 if (parametri != null)
-                    Parameters.ParametriCalcul = parametri;
+                    Globals.SetParametriCalcul(parametri);
 
                 // .Value throws when either setting is null.
-                computeItem.TipUnitate = Parameters.SetareGenerala.TipUnitate.Value;
-                computeItem.CategorieUnitate = Parameters.SetareGenerala.IdCategorieScoala.Value;
+                computeItem.TipUnitate = Globals.GetSetariScoala().TipUnitate.Value;
+                computeItem.CategorieUnitate = Globals.GetSetariScoala().IdCategorieScoala.Value;
 
                 ComputeSalaryIncadrariPersonal(statePersonalRow, computeItem, dAcessTrans);
                 ComputeSalaryIncadrari(statePersonalRow, computeItem, dAcessTrans);

@@ -38,8 +38,8 @@ namespace WinSal.Classes.Updaters
             {
                 IComputeItem computeItem = GetComputeItem(_dateTime.Month, _dateTime.Year, dAcessTrans);
                 // Global parameters are set here before any compute call, because the compute step
-                // reads them from the static Parameters.
-                Parameters.SetareGenerala = (new WinSal.Classes.Core.SystemParameters.SetareGeneralaManager()).Select();
+                // reads them from Globals.
+                Globals.SetSetariScoala((new WinSal.Classes.Core.SystemParameters.SetareGeneralaManager()).Select());
 
                 // The December 2017 reference values go into static ComputeUtil fields; when that
                 // month is missing, the earlier values stay.
@@ -55,12 +55,12 @@ namespace WinSal.Classes.Updaters
                 // use.
                 Compute.ParametriCalculRow parametri = (new WinSal.Classes.Core.SystemParameters.ParametriCalculManager()).Select(_dateTime.Month, _dateTime.Year);
                 if (parametri != null)
-                    Parameters.ParametriCalcul = parametri;
+                    Globals.SetParametriCalcul(parametri);
 
                 // .Value throws when TipUnitate or IdCategorieScoala is null, which stops the
                 // whole step.
-                computeItem.TipUnitate = Parameters.SetareGenerala.TipUnitate.Value;
-                computeItem.CategorieUnitate = Parameters.SetareGenerala.IdCategorieScoala.Value;
+                computeItem.TipUnitate = Globals.GetSetariScoala().TipUnitate.Value;
+                computeItem.CategorieUnitate = Globals.GetSetariScoala().IdCategorieScoala.Value;
 
                 // Staff positions are computed before people's rows, in the same order as step
                 // 2.26.

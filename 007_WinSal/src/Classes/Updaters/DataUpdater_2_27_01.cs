@@ -45,7 +45,7 @@ namespace WinSal.Classes.Updaters
 
                 // General settings must be loaded before line 56, which reads TipUnitate and
                 // IdCategorieScoala from them and calls .Value, so empty values there throw.
-                Slave.Global.Utils.initSetariGenerale(new Core.SystemParameters.SetareGeneralaManager().Select());
+                Globals.SetSetariScoala(new Core.SystemParameters.SetareGeneralaManager().Select());
 
                 // Parameters for December 2017 feed the static ComputeUtil fields; if that month
                 // has no row the fields keep whatever they held before.
@@ -62,12 +62,12 @@ namespace WinSal.Classes.Updaters
                 Compute.ParametriCalculRow paramSalarii = new Core.SystemParameters.ParametriCalculManager().Select(dtData.Month, dtData.Year);
                 if (paramSalarii != null)
                 {
-                    Slave.Global.Utils.initProcenteSalarii(paramSalarii);
+                    Globals.SetParametriCalcul(paramSalarii);
                 }
 
                 // The unit type and category must be set before any ComputeSalary call below.
-                computeItem.TipUnitate = Slave.Global.Utils.getSetariGenerale().TipUnitate.Value;
-                computeItem.CategorieUnitate = Slave.Global.Utils.getSetariGenerale().IdCategorieScoala.Value;
+                computeItem.TipUnitate = Globals.GetSetariScoala().TipUnitate.Value;
+                computeItem.CategorieUnitate = Globals.GetSetariScoala().IdCategorieScoala.Value;
 
                 // Contract rows are processed before person rows.
                 RunIncadrariPersonal(statePersonalRow, computeItem, dsTrans);

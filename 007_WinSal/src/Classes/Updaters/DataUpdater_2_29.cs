@@ -1,7 +1,6 @@
 using System;
 using Compute;
 using WinSal.Classes.Core;
-using WinSalDataAccess48.WinSal.DataAccess;
 
 namespace WinSal.Classes.Updaters
 {

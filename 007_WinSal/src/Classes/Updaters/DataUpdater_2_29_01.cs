@@ -1,6 +1,5 @@
 using Compute;
 using WinSal.Classes.Core;
-using WinSalDataAccess48.WinSal.DataAccess;
 
 namespace WinSal.Classes.Updaters
 {

@@ -1,5 +1,4 @@
 using Compute;
-using WinSalDataAccess48.WinSal.DataAccess;
 using WinSal.Classes.Core;
 
 namespace WinSal.Classes.Updaters

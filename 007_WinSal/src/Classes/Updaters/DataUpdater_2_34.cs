@@ -148,7 +148,7 @@ namespace WinSal.Classes.Updaters
             var pontaj = pontajs.FirstOrDefault(p => p.StatPlataId == lunaStatPlata[m] && e.BelongTo(p, p.PersoanaGuid));
             if (pontaj != null)
             {
-                return pontaj.ZileConcediuDeOdihna ?? 0;
+                return pontaj.ZileConcediuDeOdihna;
             }
             return 0;
         }

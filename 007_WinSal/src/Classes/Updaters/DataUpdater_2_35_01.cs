@@ -40,7 +40,7 @@ namespace WinSal.Classes.Updaters
 
                     var zPerioade = PerioadaCOManager.Search(s.LunaAn);
 
-                    var personsAll = new PersoaneManager().SearchByAnAndStatPersonal(s.IdStatPersonal, null, null);
+                    var personsAll = new WinSal.Classes.Core.StatePersonal.PersoaneManager().SearchByAnAndStatPersonal(s.IdStatPersonal, null, null);
 
                     // Vacant and reserved posts are skipped because they have no employee who
                     // could take leave days.

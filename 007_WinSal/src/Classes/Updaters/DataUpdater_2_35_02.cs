@@ -25,7 +25,7 @@ namespace WinSal.Classes.Updaters
         void ActualizeazaGrila_Salariu_Nedidactic(IDataAccess b)
         {
             List<NomSalariuGrilaNedidacticRow> actualGrila = new NomSalariuGrilaNedidacticManager().SearchAsDataSource();
-            List<NomSalariuGrilaNedidacticRow> actualGrilaValues = new NomSalariuGrilaNedidacticValuesManager().SearchAsDataSource();
+            List<NomSalariuGrilaNedidacticRow> actualGrilaValues = new NomSalariuGrilaNedidacticValuesManager().SearchAsDataSource(null, null, null, null, null, null, null, null, null, null, null);
 
             // Max throws InvalidOperationException if either table is empty. New ids continue from
             // the current highest, so they cannot clash with existing rows.

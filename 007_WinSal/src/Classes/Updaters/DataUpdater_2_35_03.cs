@@ -25,7 +25,7 @@ namespace WinSal.Classes.Updaters
 
 
             var zNomSalariuGrilaNedidacticValuesAll = new NomSalariuGrilaNedidacticValuesManager()
-                .SearchAsDataSource(null, null);
+                .SearchAsDataSource(null, null, null, null, null, null, null, null, null, null, null);
 
             foreach (var row in zNomSalariuGrilaNedidacticAll)
             {

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using WinSal.Classes.Core;
-using SalaryDataAccess.Objects;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using Compute;
@@ -23,7 +22,7 @@ namespace WinSal.Classes.Updaters
       // Both tables are read before the truncate below. Once the grid table is emptied, its
       // highest id could no longer be found.
       var grile = new NomSalariuGrilaNedidacticManager().SearchAsDataSource();
-      var grileValues = new NomSalariuGrilaNedidacticValuesManager().SearchAsDataSource();
+      var grileValues = new NomSalariuGrilaNedidacticValuesManager().SearchAsDataSource(null, null, null, null, null, null, null, null, null, null, null);
       // Max throws InvalidOperationException on an empty sequence, so this step needs at least one
       // existing grid row and one existing value row.
       int grileId = grile.Max(x => x.IDNomSalariuGrilaNedidactic);

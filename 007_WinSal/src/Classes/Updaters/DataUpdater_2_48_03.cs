@@ -16,7 +16,7 @@ namespace WinSal.Classes.Updaters
         private void UpdateNedidacticGrid(IDataAccess dataAccess)
         {
             List<NomSalariuGrilaNedidacticRow> nomSalariuGrilaNedidacticTable = new NomSalariuGrilaNedidacticManager().SearchAsDataSource();
-            List<NomSalariuGrilaNedidacticRow> nomSalariuGrilaNedidacticValueTable = new NomSalariuGrilaNedidacticValuesManager().SearchAsDataSource();
+            List<NomSalariuGrilaNedidacticRow> nomSalariuGrilaNedidacticValueTable = new NomSalariuGrilaNedidacticValuesManager().SearchAsDataSource(null, null, null, null, null, null, null, null, null, null, null);
 
             // Max throws InvalidOperationException on an empty table, so this step expects at
             // least one existing grid row and one existing value row. Both maxima are read before

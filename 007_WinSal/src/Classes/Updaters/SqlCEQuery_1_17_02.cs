@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using sBr59fqZl5vQoBePYge;
-using zANS2WqReQHdO3DjOUW;
 using EduSAL;
 
 namespace WinSal.Classes.Updaters
@@ -73,7 +72,7 @@ namespace WinSal.Classes.Updaters
         public SqlCEQuery_1_17_02()
         {
             // Runs before any property is read.
-            bU4X21qSkRrmnjLmN9Y.cNi1GqWzY3RSB();
+            WinSal.Classes.Core.SystemParameters.AssemblyDynamic.Load();
         }
     }
 }

@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using sBr59fqZl5vQoBePYge;
-using zANS2WqReQHdO3DjOUW;
 using EduSAL;
 
 namespace WinSal.Classes.Updaters
@@ -73,7 +72,7 @@ namespace WinSal.Classes.Updaters
         public SqlCEQuery_1_18()
         {
             // Same startup call as in the 1.17.2 step.
-            bU4X21qSkRrmnjLmN9Y.cNi1GqWzY3RSB();
+            WinSal.Classes.Core.SystemParameters.AssemblyDynamic.Load();
         }
     }
 }

@@ -2,7 +2,6 @@ using System.Security.Cryptography;
 using System.Data.SqlServerCe;
 using WinSal.DataAccessLayer;
 using System.Data.OleDb;
-using Word = Microsoft.Office.Interop.Word;
 namespace WinSal.Classes.Updaters
 {
     public partial class SqlCEQuery_2_17 : SqlCEQuery

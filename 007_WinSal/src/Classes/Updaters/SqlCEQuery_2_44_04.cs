@@ -16,7 +16,7 @@ UPDATE [tblPhones] SET [County] = 'Maramureș' WHERE [County] IS null;
 ";
 				// For school code MM the step returns an empty script, so phones with a null
 				// county stay null there.
-				if (SettingsProvider.Current.CodScoala == "MM")
+				if (Globals.GetSetariScoala().CodScoala == "MM")
 				{
 					result = "";
 

@@ -111,6 +111,61 @@ namespace WinSal.Classes.Utils
             }
         }
 
+        /// <summary>
+        /// The selected value; null when nothing is selected.
+        /// </summary>
+        public static int? GetDropDownInt32Value(IDropDown<int> dropDown)
+        {
+            return dropDown.SelectedIndex < 0 ? (int?)null : dropDown.SelectedValue;
+        }
+
+        public static void EnableCtrl(System.Windows.Forms.Control ctrl, bool enabled)
+        {
+            ctrl.Enabled = enabled;
+        }
+
+        public static void SetCtrlReadOnly(System.Windows.Forms.Control ctrl, bool readOnly)
+        {
+            if (ctrl is System.Windows.Forms.TextBoxBase)
+            {
+                ((System.Windows.Forms.TextBoxBase)ctrl).ReadOnly = readOnly;
+            }
+            else
+            {
+                ctrl.Enabled = !readOnly;
+            }
+        }
+
+        /// <summary>
+        /// A null value empties the box.
+        /// </summary>
+        public static void SetValueToDecimalTextBox(WinSal.Controls.WindowsControls.DecimalTextBox txt, decimal? val)
+        {
+            if (val.HasValue)
+            {
+                txt.DecimalValue = val.Value;
+            }
+            else
+            {
+                txt.Text = string.Empty;
+            }
+        }
+
+        public static void SetValueToTextBox(System.Windows.Forms.TextBox txt, string val)
+        {
+            txt.Text = val ?? string.Empty;
+        }
+
+        public static void SetTextBoxTextChangedEvent(WinSal.Controls.WindowsControls.DecimalTextBox txt, EventHandler handler)
+        {
+            txt.TextChanged += handler;
+        }
+
+        public static int GetIntValueFromDecimalTextBox(WinSal.Controls.WindowsControls.DecimalTextBox txt)
+        {
+            return (int)txt.DecimalValue;
+        }
+
         public static string GetTextFromNullable(int? val, string alt)
         {
             if (val == null)

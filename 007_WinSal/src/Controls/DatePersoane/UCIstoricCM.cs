@@ -23,6 +23,17 @@ namespace WinSal.Controls.DatePersoane
   {
     public event EventHandler RecalculareValoriEventHandler;
 
+    private bool _updated = false;
+
+    /// <summary>
+    /// Becomes true after any add, edit or delete that succeeds, as in the other tabs of
+    /// UCTabControlDatePersoane; it is never reset to false here.
+    /// </summary>
+    public bool Updated
+    {
+      get { return _updated; }
+    }
+
     private Guid? mPersoanaGuid = null;
     public Guid? PersoanaGuid
     {
@@ -79,7 +90,7 @@ namespace WinSal.Controls.DatePersoane
           var istoric = new IstoricCMManager();
           // The history is limited to the FNUASS type and the current working month and year from
           // the settings.
-          return istoric.Search(this.mPersoanaGuid, null, BasicSettings.GetInstance().LunaAn, null, IstoricCMManager.TipIstoricCM.FNUASS, null);
+          return istoric.Search(this.mPersoanaGuid, null, WinSal.Classes.Globals.GetStatPersonal().LunaAn, null, IstoricCMManager.TipIstoricCM.FNUASS, null);
         }
       }
       catch (Exception ex)
@@ -124,6 +135,7 @@ namespace WinSal.Controls.DatePersoane
 
         if (frm.ShowDialog() == DialogResult.OK)
         {
+          _updated = true;
           grdPl.DataSource = GetData();
         }
       }
@@ -153,6 +165,7 @@ namespace WinSal.Controls.DatePersoane
 
             IstoricCMManager istoricCmManager = new IstoricCMManager();
             istoricCmManager.Delete(idfgf);
+            _updated = true;
 
             grdPl.DataSource = GetData();
           }
@@ -195,6 +208,7 @@ namespace WinSal.Controls.DatePersoane
 
           if (frm.ShowDialog() == DialogResult.OK)
           {
+            _updated = true;
             grdPl.DataSource = GetData();
           }
         }
@@ -294,7 +308,7 @@ namespace WinSal.Controls.DatePersoane
         // other topic.
         switch (this.mOperationType)
         {
-          case FrmPersoanaState.StatPersonalInLucru:
+          case FrmPersoanaState.PersoanaInLucru:
           case FrmPersoanaState.StatPersonalInchis:
             {
               keyWord = "PersoaneAddIstoricCMPersonal";

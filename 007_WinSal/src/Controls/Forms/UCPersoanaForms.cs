@@ -179,7 +179,7 @@ namespace WinSal.Controls.Forms
                     // When TipStatPlata is 2, forms with FormId 4, 14 or 17 open editable even if
                     // the record is otherwise locked. The read-only rule from the insert button
                     // does not apply to them.
-                    if ((StatDetaliiManager.SelectDateCurente().TipStatPlata == 2))
+                    if ((WinSal.Classes.Globals.GetStatPlata().TipStatPlata == 2))
                     {
                         if (((userFormsRow.FormId == 4)
                                     || ((userFormsRow.FormId == 14)
@@ -315,7 +315,7 @@ namespace WinSal.Controls.Forms
             // FormId 4 and 13. Any other FormId keeps the CanDelete result. Because of this
             // override, delete can become enabled for those forms even when CanDelete returned
             // false.
-            if ((StatDetaliiManager.SelectDateCurente().TipStatPlata == 2))
+            if ((WinSal.Classes.Globals.GetStatPlata().TipStatPlata == 2))
             {
                 // With no rows or no selection, the id falls back to 0. An empty UserFormsRow is
                 // then used, so neither FormId branch runs and nothing is looked up.

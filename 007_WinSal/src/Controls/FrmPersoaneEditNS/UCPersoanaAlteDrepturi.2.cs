@@ -56,8 +56,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
             // Set event handlers.
             dgvAlteDrepturi.CellValueChanged += new DataGridViewCellEventHandler(dgvAlteDrepturi_CellValueChanged);
-            dgvAlteDrepturi.CellLeave += new DataGridViewCellEventHandler(dgvAlteDrepturi_CellLeave);
-            this.dgvAlteDrepturi.CellEndEdit += new DataGridViewCellEventHandler(dgvAlteDrepturi_CellEndEdit);
+            dgvAlteDrepturi.CellLeave += new DataGridViewCellEventHandler(dataGridView1_CellValidating);
+            this.dgvAlteDrepturi.CellEndEdit += new DataGridViewCellEventHandler(dataGridView1_CellValidated);
             this.dgvAlteDrepturi.MouseLeave += new EventHandler(dgvAlteDrepturi_MouseLeave);
 
             // Seteaza READONLY
@@ -386,8 +386,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
             // Set event handlers.
             dgvAlteDrepturi.CellValueChanged += new DataGridViewCellEventHandler(dgvAlteDrepturi_CellValueChanged);
-            dgvAlteDrepturi.CellLeave += new DataGridViewCellEventHandler(dgvAlteDrepturi_CellLeave);
-            this.dgvAlteDrepturi.CellEndEdit += new DataGridViewCellEventHandler(dgvAlteDrepturi_CellEndEdit);
+            dgvAlteDrepturi.CellLeave += new DataGridViewCellEventHandler(dataGridView1_CellValidating);
+            this.dgvAlteDrepturi.CellEndEdit += new DataGridViewCellEventHandler(dataGridView1_CellValidated);
 
             // Seteaza READONLY
             this.dgvAlteDrepturi.ReadOnly = false;

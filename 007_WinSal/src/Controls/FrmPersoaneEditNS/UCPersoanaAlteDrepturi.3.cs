@@ -25,8 +25,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             else
             {
                 this.versionManager.InitializeComponent();
-                versionManager.SetVersionSettings();
+                versionManager.SetVersionSettings(null);
             }
+            InitializeLayout();
 
             // These four amounts all trigger the default recalculation.
             VIlUSEcxyux.TextChanged += new EventHandler(OnValoareChanged);
@@ -82,10 +83,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
         private void dataGridView1_CellValidating(object sender, DataGridViewCellEventArgs e)
         {
-            object val = CSOUSq3niY5.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+            object val = dgvAlteDrepturi.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
             if (val == null || string.IsNullOrEmpty(val.ToString()))
             {
-                CSOUSq3niY5.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = AlteDrepturiConstants.Zero;
+                dgvAlteDrepturi.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = AlteDrepturiConstants.Zero;
             }
 
         }
@@ -96,10 +97,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         /// </summary>
         private void dataGridView1_CellValidated(object sender, DataGridViewCellEventArgs e)
         {
-            object val = CSOUSq3niY5.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+            object val = dgvAlteDrepturi.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
             if (val == null || string.IsNullOrEmpty(val.ToString()))
             {
-                CSOUSq3niY5.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = AlteDrepturiConstants.Zero;
+                dgvAlteDrepturi.Rows[e.RowIndex].Cells[e.ColumnIndex].Value = AlteDrepturiConstants.Zero;
                 return;
             }
 
@@ -109,7 +110,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         private void PerformValidation(int row, int col)
         {
 
-            DataGridViewCell currentCell = CSOUSq3niY5.Rows[row].Cells[col];
+            DataGridViewCell currentCell = dgvAlteDrepturi.Rows[row].Cells[col];
             currentCell.ErrorText = string.Empty;
 
             // Cell values are parsed as nullable ints; a null result means the text is not a whole
@@ -133,13 +134,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
             if (col == 2 && value == null)
             {
-                currentCell.ErrorText = WinSal.Localization.LocalizationController.GetString("EDSD_0069");
+                currentCell.ErrorText = WinSal.Resources.Mesaje.EDSD_0069;
                 return;
             }
 
             if (col == 2 && (value < -20000 || value > 0))
             {
-                currentCell.ErrorText = String.Format(WinSal.Localization.LocalizationController.GetString("EDSD_0068"), 20000);
+                currentCell.ErrorText = String.Format(WinSal.Resources.Mesaje.EDSD_0068, 20000);
                 return;
             }
 
@@ -169,10 +170,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // positions, so duplicate keys cannot occur, but a non-numeric column 3 value makes
             // decimal.Parse throw.
             Dictionary<int, decimal> HJExistente = new Dictionary<int, decimal>();
-            for (int i = 0; i < CSOUSq3niY5.Rows.Count; i++)
+            for (int i = 0; i < dgvAlteDrepturi.Rows.Count; i++)
             {
                 int id = GetIdFromRow(i);
-                decimal val = decimal.Parse(CSOUSq3niY5.Rows[i].Cells[3].Value.ToString());
+                decimal val = decimal.Parse(dgvAlteDrepturi.Rows[i].Cells[3].Value.ToString());
                 HJExistente.Add(id, val);
             }
 
@@ -187,8 +188,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 int r = GetRowFromId(frm.Obiect.IdSursaFinantare);
                 // A type with no mapped column gives column 0.
                 int c = GetColumnFromTipAlteDrepturi((int)frm.Obiect.Tip);
-                CSOUSq3niY5.Rows[r].Cells[c].Value = frm.Obiect.Suma;
-                CSOUSq3niY5.Rows[r].Cells[c].Tag = frm.Obiect;
+                dgvAlteDrepturi.Rows[r].Cells[c].Value = frm.Obiect.Suma;
+                dgvAlteDrepturi.Rows[r].Cells[c].Tag = frm.Obiect;
 
                 Recalulate();
 
@@ -199,9 +200,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 stats.InvalidatePlata = true;
                 // The same save flags as in PerformDialog, but here the event is only raised when
                 // it has subscribers.
-                if (Oa6USSQaAaD != null)
+                if (AfterSave != null)
                 {
-                    Oa6USSQaAaD(this, stats);
+                    AfterSave(this, stats);
                 }
             }
         }
@@ -210,31 +211,31 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         {
             // Column 0 is excluded, so only amount cells open the dialog; RowIndex -1 is the
             // header row.
-            if (CSOUSq3niY5.SelectedCells.Count > 0 && CSOUSq3niY5.SelectedCells[0].ColumnIndex > 0 && CSOUSq3niY5.SelectedCells[0].RowIndex > -1)
+            if (dgvAlteDrepturi.SelectedCells.Count > 0 && dgvAlteDrepturi.SelectedCells[0].ColumnIndex > 0 && dgvAlteDrepturi.SelectedCells[0].RowIndex > -1)
             {
-                PerformDialog(CSOUSq3niY5.SelectedCells[0].RowIndex, CSOUSq3niY5.SelectedCells[0].ColumnIndex);
+                PerformDialog(dgvAlteDrepturi.SelectedCells[0].RowIndex, dgvAlteDrepturi.SelectedCells[0].ColumnIndex);
             }
         }
 
         private void stergeButton_Click(object sender, EventArgs e)
         {
-            if (CSOUSq3niY5.SelectedCells.Count > 0 && CSOUSq3niY5.SelectedCells[0].ColumnIndex > 0 && CSOUSq3niY5.SelectedCells[0].RowIndex > -1)
+            if (dgvAlteDrepturi.SelectedCells.Count > 0 && dgvAlteDrepturi.SelectedCells[0].ColumnIndex > 0 && dgvAlteDrepturi.SelectedCells[0].RowIndex > -1)
             {
                 // Delete resets the amount to zero and replaces the tag with an empty object, so a
                 // later edit goes through the tag branch with a blank object rather than parsing
                 // the cell value.
-                CSOUSq3niY5.SelectedCells[0].Value = AlteDrepturiConstants.Zero;
-                CSOUSq3niY5.SelectedCells[0].Tag = new WinSal.Forms.FrmPersoaneAlteDrepturi.AlteDrepturiObj();
+                dgvAlteDrepturi.SelectedCells[0].Value = AlteDrepturiConstants.Zero;
+                dgvAlteDrepturi.SelectedCells[0].Tag = new WinSal.Forms.FrmPersoaneAlteDrepturi.AlteDrepturiObj();
             }
         }
 
         private void PerformDialog(int row, int col)
         {
             Dictionary<int, decimal> HJExistente = new Dictionary<int, decimal>();
-            for (int i = 0; i < CSOUSq3niY5.Rows.Count; i++)
+            for (int i = 0; i < dgvAlteDrepturi.Rows.Count; i++)
             {
                 int id = GetIdFromRow(i);
-                decimal val = decimal.Parse(CSOUSq3niY5.Rows[i].Cells[3].Value.ToString());
+                decimal val = decimal.Parse(dgvAlteDrepturi.Rows[i].Cells[3].Value.ToString());
                 HJExistente.Add(id, val);
             }
 
@@ -243,17 +244,17 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // A cell that already holds an object is re-stamped with the type and funding source
             // of its current position before the dialog opens, so the dialog always sees where the
             // cell sits.
-            if (CSOUSq3niY5.Rows[row].Cells[col].Tag is WinSal.Forms.FrmPersoaneAlteDrepturi.AlteDrepturiObj)
+            if (dgvAlteDrepturi.Rows[row].Cells[col].Tag is WinSal.Forms.FrmPersoaneAlteDrepturi.AlteDrepturiObj)
             {
-                (CSOUSq3niY5.Rows[row].Cells[col].Tag as WinSal.Forms.FrmPersoaneAlteDrepturi.AlteDrepturiObj).Tip = (WinSal.Forms.FrmPersoaneAlteDrepturi.TipAlteDrepturi)GetTipAlteDrepturiFromRow(col);
-                (CSOUSq3niY5.Rows[row].Cells[col].Tag as WinSal.Forms.FrmPersoaneAlteDrepturi.AlteDrepturiObj).IdSursaFinantare = GetIdFromRow(row);
-                frm = new WinSal.Forms.FrmPersoaneAlteDrepturi((WinSal.Forms.FrmPersoaneAlteDrepturi.AlteDrepturiObj)CSOUSq3niY5.Rows[row].Cells[col].Tag);
+                (dgvAlteDrepturi.Rows[row].Cells[col].Tag as WinSal.Forms.FrmPersoaneAlteDrepturi.AlteDrepturiObj).Tip = (WinSal.Forms.FrmPersoaneAlteDrepturi.TipAlteDrepturi)GetTipAlteDrepturiFromRow(col);
+                (dgvAlteDrepturi.Rows[row].Cells[col].Tag as WinSal.Forms.FrmPersoaneAlteDrepturi.AlteDrepturiObj).IdSursaFinantare = GetIdFromRow(row);
+                frm = new WinSal.Forms.FrmPersoaneAlteDrepturi((WinSal.Forms.FrmPersoaneAlteDrepturi.AlteDrepturiObj)dgvAlteDrepturi.Rows[row].Cells[col].Tag);
             }
             else
             {
                 // Cells without a tag must hold an integer amount; a decimal amount or text here
                 // makes int.Parse throw.
-                int sum = int.Parse(CSOUSq3niY5.Rows[row].Cells[col].Value.ToString());
+                int sum = int.Parse(dgvAlteDrepturi.Rows[row].Cells[col].Value.ToString());
                 frm = new WinSal.Forms.FrmPersoaneAlteDrepturi(GetTipAlteDrepturiFromRow(col), GetIdFromRow(row), sum);
             }
             frm.BeforeSave += new PersEditOnBeforeSaveEventHandler(forPersoanaEdit_BeforeSave);
@@ -263,8 +264,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             {
                 int r = GetRowFromId(frm.Obiect.IdSursaFinantare);
                 int c = GetColumnFromTipAlteDrepturi((int)frm.Obiect.Tip);
-                CSOUSq3niY5.Rows[r].Cells[c].Value = frm.Obiect.Suma;
-                CSOUSq3niY5.Rows[r].Cells[c].Tag = frm.Obiect;
+                dgvAlteDrepturi.Rows[r].Cells[c].Value = frm.Obiect.Suma;
+                dgvAlteDrepturi.Rows[r].Cells[c].Tag = frm.Obiect;
 
                 Recalulate();
 
@@ -275,7 +276,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 stats.SkipPlataNewVersion = false;
                 stats.InvalidatePlata = true;
                 // This call has no null check, unlike the same call in adaugaButton_Click.
-                Oa6USSQaAaD(this, stats);
+                AfterSave(this, stats);
             }
         }
 
@@ -285,9 +286,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         /// </summary>
         void forPersoanaEdit_BeforeSave(object sender, PersEditOnBeforeSaveEventArgs e)
         {
-            if (dIbzzWKcCV != null)
+            if (BeforeSave != null)
             {
-                dIbzzWKcCV(this, e);
+                BeforeSave(this, e);
             }
         }
 
@@ -337,9 +338,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
         private void Recalulate()
         {
-            if (zj5USvRrfwS != null)
+            if (RecalculareValoriEventHandler != null)
             {
-                zj5USvRrfwS.Invoke(this, new RecalculareValoriEventArgs());
+                RecalculareValoriEventHandler.Invoke(this, new RecalculareValoriEventArgs());
             }
         }
 
@@ -375,7 +376,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // Loaded last, after the field assignments whose change handlers overwrite this flag.
             aE5USApsxsN = row.UpdVenitImpozDinAlteSalarii.Value;
 
-            versionManager.SetFormData(editData);
+            versionManager.SetFormData(new object[] { editData });
         }
 
         public void ReadFormData(PersonEditManager editData)
@@ -391,24 +392,24 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             row.VenitImpozDinAlteSalarii = EhYUSRWGOtl.DecimalValue;
             row.UpdVenitImpozDinAlteSalarii = aE5USApsxsN;
 
-            versionManager.ReadFormData(editData);
+            versionManager.ReadFormData(new object[] { editData });
         }
 
         private void observatiiAlteDrepturiTextBox_TextChanged(object sender, EventArgs e)
         {
-            if (zj5USvRrfwS != null)
+            if (RecalculareValoriEventHandler != null)
             {
                 // Notes changes ask for a recalculation with all three options off, unlike the
                 // default arguments used elsewhere.
-                zj5USvRrfwS.Invoke(this, new RecalculareValoriEventArgs(false, false, false));
+                RecalculareValoriEventHandler.Invoke(this, new RecalculareValoriEventArgs(false, false, false));
             }
         }
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && dLVUStAL2L0 != null)
+            if (disposing && components != null)
             {
-                dLVUStAL2L0.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -254,7 +254,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             btnSterge.Text = "btnSterge";
             btnSterge.TextAlign = ContentAlignment.MiddleCenter;
             btnSterge.UseMnemonic = true;
-            btnSterge.Click += btnSterge_Click;
+            btnSterge.Click += stergeButton_Click;
 
             btnModifica.BackgroundImage = (Image)resources.GetObject("btnModifica.BackgroundImage");
             btnModifica.BackgroundImageLayout = ImageLayout.Stretch;
@@ -274,7 +274,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             btnModifica.Text = "btnModifica";
             btnModifica.TextAlign = ContentAlignment.MiddleCenter;
             btnModifica.UseMnemonic = true;
-            btnModifica.Click += btnModifica_Click;
+            btnModifica.Click += modificaButton_Click;
 
             btnAdauga.BackgroundImage = (Image)resources.GetObject("btnAdauga.BackgroundImage");
             btnAdauga.BackgroundImageLayout = ImageLayout.Stretch;
@@ -294,7 +294,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             btnAdauga.Text = "btnAdauga";
             btnAdauga.TextAlign = ContentAlignment.MiddleCenter;
             btnAdauga.UseMnemonic = true;
-            btnAdauga.Click += btnAdauga_Click;
+            btnAdauga.Click += adaugaButton_Click;
 
             groupBoxActiuni.Anchor = AnchorStyles.Top | AnchorStyles.Left;
             groupBoxActiuni.BackColor = Color.Transparent;
@@ -415,7 +415,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         {
             // The same decimal settings as LoadData are used, so text written by DecimalToString10
             // parses back to the loaded amount.
-            DecimalManager decimalManager = new DecimalManager(AppSettings.GetDecimalSettings());
+            DecimalManager decimalManager = new DecimalManager(SelneRia.Cache.RunningCulture);
             dgvAlteDrepturi.EndEdit();
             foreach (DataGridViewRow row in dgvAlteDrepturi.Rows)
             {
@@ -463,13 +463,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             dgvAlteDrepturi.SelectionMode = DataGridViewSelectionMode.CellSelect;
             dgvAlteDrepturi.EditMode = DataGridViewEditMode.EditProgrammatically;
             // Unregister from cellLeave.
-            dgvAlteDrepturi.CellLeave -= dgvAlteDrepturi_CellLeave;
-            dgvAlteDrepturi.CellEndEdit -= dgvAlteDrepturi_CellEndEdit;
+            dgvAlteDrepturi.CellLeave -= dataGridView1_CellValidating;
+            dgvAlteDrepturi.CellEndEdit -= dataGridView1_CellValidated;
             dgvAlteDrepturi.CurrentCellChanged -= dgvAlteDrepturi_CurrentCellChanged;
 
             // Each call attaches the double-click handler once more, so this method should run
             // once per control instance.
-            dgvAlteDrepturi.CellDoubleClick += dgvAlteDrepturi_CellDoubleClick;
+            dgvAlteDrepturi.CellDoubleClick += dataGridView1_CellDoubleClick;
 
             // With ReadOnly set, the grid's own cell editing is off.
             dgvAlteDrepturi.ReadOnly = true;
@@ -499,7 +499,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // Cell values are written below, so events stay suppressed until the loop ends.
             suppressEvents = true;
 
-            DecimalManager decimalManager = new DecimalManager(AppSettings.GetDecimalSettings());
+            DecimalManager decimalManager = new DecimalManager(SelneRia.Cache.RunningCulture);
 
             foreach (StatPlataAlteDrepturiRowOld item in list)
             {

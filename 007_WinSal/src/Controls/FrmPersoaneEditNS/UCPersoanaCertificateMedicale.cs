@@ -361,9 +361,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         {
             // Help is wired only when the help file exists, so a missing file leaves F1 without
             // effect instead of failing.
-            if (File.Exists(Path.Combine(StatPlataGlobal.GetHelpFolder(), FormText.GetText(3590))))
+            if (File.Exists(Path.Combine(Application.StartupPath, FormText.GetText(3590))))
             {
-                helpProvider.HelpNamespace = Path.Combine(StatPlataGlobal.GetHelpFolder(), FormText.GetText(3590));
+                helpProvider.HelpNamespace = Path.Combine(Application.StartupPath, FormText.GetText(3590));
                 Util.SetHelp(helpProvider, this, FormText.GetText(179096));
                 Util.SetHelp(helpProvider, dataGridViewCertificate, FormText.GetText(179096));
             }

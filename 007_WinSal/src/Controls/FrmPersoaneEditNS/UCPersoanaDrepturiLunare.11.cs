@@ -7,7 +7,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
     /// <summary>
     /// User control for managing person monthly rights.
     /// </summary>
-    public partial class UCPersoanaDrepturiLunare : UserControl, IPersonControl, IVersionedFormData
+    public partial class UCPersoanaDrepturiLunare : UserControl, IPersonControl
     {
         /// <summary>
         /// Reads form data for version 2.08.02 using the 2.08 implementation.

@@ -23,20 +23,20 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // fields are set on the same row.
             ReadFormData_2_06(spdRow);
 
-            spdRow.SalariuTarifarNormatL153 = Pk2d7pnA3j.DecimalValue;
-            spdRow.MajorareSalarialaL153 = ui2dhlFbsa.DecimalValue;
-            spdRow.SporNevazatoriCuvenitL153 = lk6dJKw23h.DecimalValue;
-            spdRow.SporPenitenciarCuvenitL153 = u6KdLB0uTW.DecimalValue;
-            spdRow.SporTitluDoctorCuvenitL153 = oindB7CP8r.DecimalValue;
-            spdRow.SporNeuropsihicCuvenitL153 = AhVdVZGyRl.DecimalValue;
-            spdRow.SporLegea490Pe2004CuvenitL153 = LSOdOGV1Ly.DecimalValue;
-            spdRow.IndemnizatieInvatamentSpecialCuvenitL153 = xaZdRuGUwY.DecimalValue;
-            spdRow.GradatieMeritCuvenitL153 = bu0dfA0X7v.DecimalValue;
-            spdRow.IndemnizatieDirigentieCuvenitL153 = naMdyrdoZj.DecimalValue;
-            spdRow.IndemnizatieZoneIzolateCuvenitL153 = g5Ld6s3jc0.DecimalValue;
-            spdRow.SporCondPericCuvenitL153 = fUcdltp8xE.DecimalValue;
-            spdRow.ControlFinanciarPreventivCuvenitL153 = vXDdEwoHXb.DecimalValue;
-            spdRow.SporPracticaPedagogicaCuvenitL153 = HFOdGP0cyN.DecimalValue;
+            spdRow.SalariuTarifarNormatL153 = textStTSpec_Legea153.DecimalValue;
+            spdRow.MajorareSalarialaL153 = decMajorareSalarialaL153.DecimalValue;
+            spdRow.SporNevazatoriCuvenitL153 = txtSporNevazatoriCuvenitL153.DecimalValue;
+            spdRow.SporPenitenciarCuvenitL153 = txtSporPenitenciarCuvenitL153.DecimalValue;
+            spdRow.SporTitluDoctorCuvenitL153 = txtSporComplexitateTDL153.DecimalValue;
+            spdRow.SporNeuropsihicCuvenitL153 = txtSporGradNeuropsihicCuvenit_6luni2020.DecimalValue;
+            spdRow.SporLegea490Pe2004CuvenitL153 = txtL490Pe2004L153.DecimalValue;
+            spdRow.IndemnizatieInvatamentSpecialCuvenitL153 = txtIndemnizatieInvSpecialCuvenitL153.DecimalValue;
+            spdRow.GradatieMeritCuvenitL153 = txtGradareMeritCuvenitL153.DecimalValue;
+            spdRow.IndemnizatieDirigentieCuvenitL153 = txtSporDirigentieCuvenitL153.DecimalValue;
+            spdRow.IndemnizatieZoneIzolateCuvenitL153 = txtIndemnizatieZoneIzoleCuvenitL153.DecimalValue;
+            spdRow.SporCondPericCuvenitL153 = txtSporConditiiPericuloaseCuvenitL153.DecimalValue;
+            spdRow.ControlFinanciarPreventivCuvenitL153 = txtControlFinPrevCuvenitL153.DecimalValue;
+            spdRow.SporPracticaPedagogicaCuvenitL153 = txtSporPracticaPedagogicaCuvenitL153.DecimalValue;
             spdRow.SporNoaptePrevizionatL153 = aScdC8Xr16.DecimalValue;
             spdRow.SalBazaL153 = K1jdXQYifQ.DecimalValue;
         }
@@ -51,21 +51,21 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
             // Each field is read through .Value, so every L153 field shown must be non-null in the
             // row; a null throws InvalidOperationException before the remaining boxes are filled.
-            Pk2d7pnA3j.DecimalValue = spdRow.SalariuTarifarNormatL153.Value;
-            ui2dhlFbsa.DecimalValue = spdRow.MajorareSalarialaL153.Value;
-            lk6dJKw23h.DecimalValue = spdRow.SporNevazatoriCuvenitL153.Value;
-            u6KdLB0uTW.DecimalValue = spdRow.SporPenitenciarCuvenitL153.Value;
-            oindB7CP8r.DecimalValue = spdRow.SporTitluDoctorCuvenitL153.Value;
-            AhVdVZGyRl.DecimalValue = spdRow.SporNeuropsihicCuvenitL153.Value;
-            LSOdOGV1Ly.DecimalValue = spdRow.SporLegea490Pe2004CuvenitL153.Value;
-            xaZdRuGUwY.DecimalValue =
+            textStTSpec_Legea153.DecimalValue = spdRow.SalariuTarifarNormatL153.Value;
+            decMajorareSalarialaL153.DecimalValue = spdRow.MajorareSalarialaL153.Value;
+            txtSporNevazatoriCuvenitL153.DecimalValue = spdRow.SporNevazatoriCuvenitL153.Value;
+            txtSporPenitenciarCuvenitL153.DecimalValue = spdRow.SporPenitenciarCuvenitL153.Value;
+            txtSporComplexitateTDL153.DecimalValue = spdRow.SporTitluDoctorCuvenitL153.Value;
+            txtSporGradNeuropsihicCuvenit_6luni2020.DecimalValue = spdRow.SporNeuropsihicCuvenitL153.Value;
+            txtL490Pe2004L153.DecimalValue = spdRow.SporLegea490Pe2004CuvenitL153.Value;
+            txtIndemnizatieInvSpecialCuvenitL153.DecimalValue =
                 spdRow.IndemnizatieInvatamentSpecialCuvenitL153.Value;
-            bu0dfA0X7v.DecimalValue = spdRow.GradatieMeritCuvenitL153.Value;
-            naMdyrdoZj.DecimalValue = spdRow.IndemnizatieDirigentieCuvenitL153.Value;
-            g5Ld6s3jc0.DecimalValue = spdRow.IndemnizatieZoneIzolateCuvenitL153.Value;
-            fUcdltp8xE.DecimalValue = spdRow.SporCondPericCuvenitL153.Value;
-            vXDdEwoHXb.DecimalValue = spdRow.ControlFinanciarPreventivCuvenitL153.Value;
-            HFOdGP0cyN.DecimalValue = spdRow.SporPracticaPedagogicaCuvenitL153.Value;
+            txtGradareMeritCuvenitL153.DecimalValue = spdRow.GradatieMeritCuvenitL153.Value;
+            txtSporDirigentieCuvenitL153.DecimalValue = spdRow.IndemnizatieDirigentieCuvenitL153.Value;
+            txtIndemnizatieZoneIzoleCuvenitL153.DecimalValue = spdRow.IndemnizatieZoneIzolateCuvenitL153.Value;
+            txtSporConditiiPericuloaseCuvenitL153.DecimalValue = spdRow.SporCondPericCuvenitL153.Value;
+            txtControlFinPrevCuvenitL153.DecimalValue = spdRow.ControlFinanciarPreventivCuvenitL153.Value;
+            txtSporPracticaPedagogicaCuvenitL153.DecimalValue = spdRow.SporPracticaPedagogicaCuvenitL153.Value;
             aScdC8Xr16.DecimalValue = spdRow.SporNoaptePrevizionatL153.Value;
             K1jdXQYifQ.DecimalValue = spdRow.SalBazaL153.Value;
         }

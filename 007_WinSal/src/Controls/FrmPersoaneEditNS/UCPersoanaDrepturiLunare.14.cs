@@ -26,8 +26,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // percentage and amount to the row.
             ReadFormData_2_05(spdRow);
 
-            spdRow.SporPenitenciarPr = iYkdaK1C2Q.DecimalValue;
-            spdRow.SporPenitenciarCuvenit = CjDdr1uLUg.DecimalValue;
+            spdRow.SporPenitenciarPr = decSporPenitenciar.DecimalValue;
+            spdRow.SporPenitenciarCuvenit = txtSporPenitenciarCuvenit.DecimalValue;
         }
 
          #endregion
@@ -40,8 +40,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             SetFormData_2_05(spdRow);
 
             // .Value assumes the row already holds both bonus values; a null field throws here.
-            iYkdaK1C2Q.DecimalValue = spdRow.SporPenitenciarPr.Value;
-            CjDdr1uLUg.DecimalValue = spdRow.SporPenitenciarCuvenit.Value;
+            decSporPenitenciar.DecimalValue = spdRow.SporPenitenciarPr.Value;
+            txtSporPenitenciarCuvenit.DecimalValue = spdRow.SporPenitenciarCuvenit.Value;
         }
 
         #endregion

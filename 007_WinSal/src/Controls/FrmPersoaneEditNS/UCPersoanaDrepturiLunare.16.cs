@@ -35,7 +35,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.SetVersionSettings_2_04_01();
             // Hidden only after the older settings run, since a call made later could make them
             // visible again.
-            this.cdT0bEcZTJ.Visible = false;
+            this.ckbIsDirector.Visible = false;
             this.H7VwUQEqKV.Visible = false;
         }
 

@@ -2,13 +2,12 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
     public partial class UCPersoanaDrepturiLunare : System.Windows.Forms.UserControl, WinSal.Classes.UI.FrmPersoaneEditNS.IPersonControl {
 
         public void InitializeComponent_1_14() {
-            this.InitializeComponent_1_13();
             this.Osfwvqqxp1 = new System.Windows.Forms.Label();
-            this.T39wAOGfGg = new System.Windows.Forms.ComboBox();
-            this.gI7w8YERdj = new WinSal.Controls.WindowsControls.DecimalTextBox();
-            this.NH4wtOV1Kp = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.decSporGradNeuropsihicPrimit = new System.Windows.Forms.ComboBox();
+            this.txtSporGradNeuropsihicCuvenit = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.txtL490Pe2004 = new WinSal.Controls.WindowsControls.DecimalTextBox();
             this.hySwYIdBPg = new System.Windows.Forms.Label();
-            this.w88wQ0b4an = new WinSal.Controls.WindowsControls.DecimalTextBoxWithPlaces();
+            this.txtL490Pe2004Pr = new WinSal.Controls.WindowsControls.DecimalTextBoxWithPlaces();
             this.SUN0zhZKpa = new System.Windows.Forms.ComboBox();
             this.SmDwSmkg0Y = new System.Windows.Forms.Label();
 
@@ -39,69 +38,69 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
             // SUN0zhZKpa
             this.SUN0zhZKpa.SelectedIndexChanged += new System.EventHandler(this.OnGradatieSelectedIndexChanged);
 
-            this.YVH0tMfAnj.Tag = 1;
-            this.oWN0B0NkP7.Tag = 1;
-            this.lOi06yGm3b.Tag = 1;
+            this.txtSporNevazatoriCuvenit.Tag = 1;
+            this.txtSporConditiiPericuloaseCuvenit.Tag = 1;
+            this.txtControlFinPrevCuvenit.Tag = 1;
 
             this.uYc5DyeiF9.TabIndex = 0;
             this.IOk08msNmY.TabIndex = 1;
             this.tYk0I3gCvI.TabIndex = 2;
-            this.kL80WjpfK3.TabIndex = 1;
-            this.MWC02Zi65Q.TabIndex = 0;
+            this.decSourceFundsMajorSalariala.TabIndex = 1;
+            this.decMajorareSalariala.TabIndex = 0;
             this.II50MWjE3l.TabIndex = 0;
-            this.HtX0HhIwEN.TabIndex = 1;
-            this.FTn5gaepOc.TabIndex = 1;
-            this.lBQ5WdnsS2.TabIndex = 2;
-            this.b3b5zUsIUC.TabIndex = 3;
-            this.il35eK7IGv.TabIndex = 4;
-            this.cdT0bEcZTJ.TabIndex = 5;
-            this.nSezQXTyZs.TabIndex = 6;
-            this.qHn5499n85.TabIndex = 7;
-            this.kyS5snYYGx.TabIndex = 8;
-            this.GeSzvxStke.TabIndex = 9;
-            this.Wdf5IK9gSh.TabIndex = 10;
-            this.oWN0B0NkP7.TabIndex = 11;
-            this.Idw5kNYCWs.TabIndex = 12;
+            this.textCompTotal.TabIndex = 1;
+            this.decSporStabilitate.TabIndex = 1;
+            this.txtSporStabilitateCuvenit.TabIndex = 2;
+            this.decSporConducere.TabIndex = 3;
+            this.txtSporConducereCuvenit.TabIndex = 4;
+            this.ckbIsDirector.TabIndex = 5;
+            this.decIndemnizatieInvatamentSpecial.TabIndex = 6;
+            this.txtIndemnizatieInvSpecialCuvenit.TabIndex = 7;
+            this.txtIndemnizatieInvSpecialCompensatii.TabIndex = 8;
+            this.decGradatieMerit.TabIndex = 9;
+            this.txtGradareMeritCuvenit.TabIndex = 10;
+            this.txtSporConditiiPericuloaseCuvenit.TabIndex = 11;
+            this.textSporVecCuvenit.TabIndex = 12;
             this.SUN0zhZKpa.TabIndex = 13;
-            this.E9E0yMABSA.TabIndex = 1;
-            this.V9x0Q7iu3f.TabIndex = 2;
-            this.Xn20NFPb76.TabIndex = 3;
-            this.zxF0G8sa3J.TabIndex = 4;
-            this.NCY0r69AOL.TabIndex = 5;
+            this.txtSporDirigentieCuvenit.TabIndex = 1;
+            this.decIndemnizatieZoneIzolate.TabIndex = 2;
+            this.txtIndemnizatieZoneIzoleCuvenit.TabIndex = 3;
+            this.txtIndemnizatieZoneIzoleCompensatii.TabIndex = 4;
+            this.decSporTitluDoctor.TabIndex = 5;
             this.w2w0VZjJ4m.TabIndex = 6;
-            this.rhF0lA21Ro.TabIndex = 7;
-            this.udszBDW7i5.TabIndex = 8;
-            this.fEG0CqFKJe.TabIndex = 9;
-            this.J3l04xvP5R.TabIndex = 10;
-            this.cwJ5jysrBi.TabIndex = 11;
-            this.fyB0kUbnFw.TabIndex = 12;
-            this.IyB0mFoZlJ.TabIndex = 13;
-            this.CXKzteXlCb.TabIndex = 14;
-            this.lOi06yGm3b.TabIndex = 15;
-            this.Ugd0EySUMT.TabIndex = 16;
-            this.Y3u0pIEbNe.TabIndex = 17;
-            this.CAc0FlyA2W.TabIndex = 18;
-            this.XCB0OSkbhx.TabIndex = 19;
-            this.lRZ0D9i7Cc.TabIndex = 20;
-            this.BxW0vi9c5Y.TabIndex = 21;
-            this.n7T00dxLLA.TabIndex = 22;
-            this.GAxzak7GEd.TabIndex = 23;
-            this.YVH0tMfAnj.TabIndex = 24;
-            this.vym0uuZfwd.TabIndex = 25;
-            this.qBX0jKDHMQ.TabIndex = 26;
-            this.qjM0TfYbsl.TabIndex = 27;
-            this.UAf0ojHolN.TabIndex = 28;
-            this.GK450gsPWU.TabIndex = 0;
+            this.txtSporComplexitateTD.TabIndex = 7;
+            this.decSporPracticaPedagogica.TabIndex = 8;
+            this.txtSporPracticaPedagogicaCuvenit.TabIndex = 9;
+            this.decSporConditiiPericuloase.TabIndex = 10;
+            this.decSporVechimeInMunca.TabIndex = 11;
+            this.decSporPredareSimultana.TabIndex = 12;
+            this.txtSporPredareCuvenit.TabIndex = 13;
+            this.decControlFinanciarPreventiv.TabIndex = 14;
+            this.txtControlFinPrevCuvenit.TabIndex = 15;
+            this.txtControlFinPrevCompensatii.TabIndex = 16;
+            this.decAuditPrim.TabIndex = 17;
+            this.txtAuditCuvenit.TabIndex = 18;
+            this.txtAuditCompensatii.TabIndex = 19;
+            this.cbSporNpL153.TabIndex = 20;
+            this.decPrevSimpla.TabIndex = 21;
+            this.decPrevSupla.TabIndex = 22;
+            this.decSporNevazatori.TabIndex = 23;
+            this.txtSporNevazatoriCuvenit.TabIndex = 24;
+            this.decMajorareModel.TabIndex = 25;
+            this.txtMajorareModelCuvenit.TabIndex = 26;
+            this.decDepozitCarte.TabIndex = 27;
+            this.txtDepozitDeCarteCuvenit.TabIndex = 28;
+            this.textStTSpec.TabIndex = 0;
             this.EVv0KuaY66.TabIndex = 2;
-            this.IwZ0PBsZFm.TabIndex = 3;
-            this.FFi5oY3tQE.TabIndex = 4;
+            this.textCategAsim.TabIndex = 3;
+            this.decSourceFund.TabIndex = 4;
             this.ivF0eUZtlJ.TabIndex = 5;
-            this.Jgk0s2ULVF.TabIndex = 0;
-            this.Lyr0wWXwge.TabIndex = 137;
+            this.decIndemnizatieDirigentie.TabIndex = 0;
+            this.decSalariuTarifarBaza.TabIndex = 137;
 
-            this.oWN0B0NkP7.TabStop = true;
-            this.lOi06yGm3b.TabStop = true;
-            this.YVH0tMfAnj.TabStop = true;
+            this.txtSporConditiiPericuloaseCuvenit.TabStop = true;
+            this.txtControlFinPrevCuvenit.TabStop = true;
+            this.txtSporNevazatoriCuvenit.TabStop = true;
         }
 
         /// <summary>
@@ -110,14 +109,14 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
         /// <param name="sender"></param>
         /// <param name="e"></param>
         private void OnGradatieSelectedIndexChanged(object sender, System.EventArgs e) {
-            // VhE58SlREe guards against re-entry. Setting cwJ5jysrBi.SelectedItem below can raise
+            // VhE58SlREe guards against re-entry. Setting decSporVechimeInMunca.SelectedItem below can raise
             // change handlers that would otherwise write the grade back while this handler is
             // still running.
             if (!VhE58SlREe) {
                 // The Tag holds the boxed Copiat value stored by SetFormData_1_14. Unboxing a null
                 // Tag throws, so this handler must not fire before SetFormData_1_14 has run for
                 // category 3, 4 or 8.
-                bool flag = (bool)cwJ5jysrBi.Tag;
+                bool flag = (bool)decSporVechimeInMunca.Tag;
                 // Rows not marked as copied always get their seniority bonus synced to the grade.
                 // Copied rows are synced only when EvT5AmNV9i is 4 or 8.
                 if (!flag || EvT5AmNV9i == 4 || EvT5AmNV9i == 8) {
@@ -126,7 +125,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
                     // SelectedItem is expected to be a NomGradatieRow.
                     WinSal.Classes.DataMapper.Nomenclatures.NomGradatieRow nomGradatieRow = (WinSal.Classes.DataMapper.Nomenclatures.NomGradatieRow)SUN0zhZKpa.SelectedItem;
                     int sporVechimeInMuncaEchivalent = nomGradatieRow.SporVechimeInMuncaEchivalent;
-                    cwJ5jysrBi.SelectedItem = sporVechimeInMuncaEchivalent;
+                    decSporVechimeInMunca.SelectedItem = sporVechimeInMuncaEchivalent;
                     VhE58SlREe = false;
                 }
                 IdGradatie = IdGradatie = ((WinSal.Classes.DataMapper.Nomenclatures.NomGradatieRow)SUN0zhZKpa.SelectedItem).IdGradatie;
@@ -148,7 +147,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
             row.MaxSporNevazatori = mEL5300kvl;
             row.SporConditiiPericuloasePr2011 = Xf75Hx8MoT;
             row.SporConditiiPericuloaseCuvenit2011 = uup5xJ1kjT;
-            row.UpdateSporConditiiPericuloase = Mfe5FWAug5;
+            row.UpdateSporConditiiPericuloase = OkToUpdateSporConditiiPericuloase;
             row.MaxSporConditiiPericuloase = PEo5p2rfkT;
             row.ControlFinanciarPreventivPr2011 = pFH5PkpSlt;
             row.ControlFinanciarPreventivCuvenit2011 = nVd5iVnbuv;
@@ -189,7 +188,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
         {
             // Edit states for the amount fields. This list differs from the one in
             // SetVersionSettings_1_14: it does not include PersoanaRectificativInLucru.
-            bool flag = WpO5CUvjmy == WinSal.Classes.UI.FrmPersoanaState.Nou || WpO5CUvjmy == WinSal.Classes.UI.FrmPersoanaState.StatPlataRectificativInLucru || WpO5CUvjmy == WinSal.Classes.UI.FrmPersoanaState.PostVacantInLucru || WpO5CUvjmy == WinSal.Classes.UI.FrmPersoanaState.PostRezervatInLucru;
+            bool flag = frmPersoanaState == WinSal.Classes.UI.FrmPersoanaState.PersoanaInLucru || frmPersoanaState == WinSal.Classes.UI.FrmPersoanaState.StatPlataRectificativInLucru || frmPersoanaState == WinSal.Classes.UI.FrmPersoanaState.PostVacantInLucru || frmPersoanaState == WinSal.Classes.UI.FrmPersoanaState.PostRezervatInLucru;
             // These fields are kept only so that ReadFormData_1_14 can write them back.
             bwa5XmU03l = spdRow.SporNevazatoriPr2011;
             c2f57LaJQC = spdRow.SporNevazatoriCuvenit2011;
@@ -197,27 +196,27 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
             mEL5300kvl = spdRow.MaxSporNevazatori;
             Xf75Hx8MoT = spdRow.SporConditiiPericuloasePr2011;
             uup5xJ1kjT = spdRow.SporConditiiPericuloaseCuvenit2011;
-            Mfe5FWAug5 = spdRow.UpdateSporConditiiPericuloase;
+            OkToUpdateSporConditiiPericuloase = spdRow.UpdateSporConditiiPericuloase;
             PEo5p2rfkT = spdRow.MaxSporConditiiPericuloase;
             pFH5PkpSlt = spdRow.ControlFinanciarPreventivPr2011;
             nVd5iVnbuv = spdRow.ControlFinanciarPreventivCuvenit2011;
             JcE5KZYTeo = spdRow.UpdateControlFinanciarPreventiv;
             V6Q5nMKVUQ = spdRow.MaxControlFinanciarPreventiv;
             M7U59aqNJT = spdRow.IdNomGradatie2011;
-            Mfe5FWAug5 = spdRow.UpdateSporConditiiPericuloase;
+            OkToUpdateSporConditiiPericuloase = spdRow.UpdateSporConditiiPericuloase;
             if (spdRow.IDNomCategorieAngajare == 3 || spdRow.IDNomCategorieAngajare == 4 || spdRow.IDNomCategorieAngajare == 8)
             {
                 SUN0zhZKpa.Visible = true;
                 SmDwSmkg0Y.Visible = true;
-                YVH0tMfAnj.ReadOnly = !flag;
-                lOi06yGm3b.ReadOnly = !flag;
-                oWN0B0NkP7.ReadOnly = !flag;
+                txtSporNevazatoriCuvenit.ReadOnly = !flag;
+                txtControlFinPrevCuvenit.ReadOnly = !flag;
+                txtSporConditiiPericuloaseCuvenit.ReadOnly = !flag;
                 // The seniority picker can be edited only for rows that are not copied and are in
                 // one of the listed edit states.
-                cwJ5jysrBi.Enabled = (!spdRow.Copiat.Value && (WpO5CUvjmy == WinSal.Classes.UI.FrmPersoanaState.Nou || WpO5CUvjmy == WinSal.Classes.UI.FrmPersoanaState.PostVacantInLucru || WpO5CUvjmy == WinSal.Classes.UI.FrmPersoanaState.PersoanaRectificativInLucru || WpO5CUvjmy == WinSal.Classes.UI.FrmPersoanaState.StatPlataRectificativInLucru || WpO5CUvjmy == WinSal.Classes.UI.FrmPersoanaState.PostRezervatInLucru));
+                decSporVechimeInMunca.Enabled = (!spdRow.Copiat.Value && (frmPersoanaState == WinSal.Classes.UI.FrmPersoanaState.PersoanaInLucru || frmPersoanaState == WinSal.Classes.UI.FrmPersoanaState.PostVacantInLucru || frmPersoanaState == WinSal.Classes.UI.FrmPersoanaState.PersoanaRectificativInLucru || frmPersoanaState == WinSal.Classes.UI.FrmPersoanaState.StatPlataRectificativInLucru || frmPersoanaState == WinSal.Classes.UI.FrmPersoanaState.PostRezervatInLucru));
                 // OnGradatieSelectedIndexChanged reads this Tag to decide whether a grade change
                 // drives the seniority bonus.
-                cwJ5jysrBi.Tag = spdRow.Copiat.Value;
+                decSporVechimeInMunca.Tag = spdRow.Copiat.Value;
                 // When the stored grade is null, or matches no item, the picker keeps its current
                 // selection.
                 if (spdRow.IdNomGradatie.HasValue)
@@ -244,11 +243,11 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
                 // A null PeRectificativ counts as false.
                 if (spdRow.PeRectificativ.GetValueOrDefault())
                 {
-                    cwJ5jysrBi.Enabled = true;
+                    decSporVechimeInMunca.Enabled = true;
                 }
                 else
                 {
-                    cwJ5jysrBi.Enabled = flag;
+                    decSporVechimeInMunca.Enabled = flag;
                 }
             }
         }
@@ -263,7 +262,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
             SUN0zhZKpa.Visible = false;
             SmDwSmkg0Y.Visible = false;
             // Outside these states the grade picker and its label stay disabled.
-            bool flag = WpO5CUvjmy == WinSal.Classes.UI.FrmPersoanaState.Nou || WpO5CUvjmy == WinSal.Classes.UI.FrmPersoanaState.PostVacantInLucru || WpO5CUvjmy == WinSal.Classes.UI.FrmPersoanaState.PersoanaRectificativInLucru || WpO5CUvjmy == WinSal.Classes.UI.FrmPersoanaState.StatPlataRectificativInLucru || WpO5CUvjmy == WinSal.Classes.UI.FrmPersoanaState.PostRezervatInLucru;
+            bool flag = frmPersoanaState == WinSal.Classes.UI.FrmPersoanaState.PersoanaInLucru || frmPersoanaState == WinSal.Classes.UI.FrmPersoanaState.PostVacantInLucru || frmPersoanaState == WinSal.Classes.UI.FrmPersoanaState.PersoanaRectificativInLucru || frmPersoanaState == WinSal.Classes.UI.FrmPersoanaState.StatPlataRectificativInLucru || frmPersoanaState == WinSal.Classes.UI.FrmPersoanaState.PostRezervatInLucru;
             if (flag) {
                 SUN0zhZKpa.Enabled = true;
                 SmDwSmkg0Y.Enabled = true;
@@ -357,8 +356,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
             // These controls are moved so the new checkbox fits at (402, 79) beside the row it
             // sits on.
             rCx0qfvbyA.Location = new System.Drawing.Point(47, 86);
-            Jgk0s2ULVF.Location = new System.Drawing.Point(277, 83);
-            E9E0yMABSA.Location = new System.Drawing.Point(337, 83);
+            decIndemnizatieDirigentie.Location = new System.Drawing.Point(277, 83);
+            txtSporDirigentieCuvenit.Location = new System.Drawing.Point(337, 83);
             H7VwUQEqKV = new System.Windows.Forms.CheckBox();
             H7VwUQEqKV.Font = new System.Drawing.Font("Microsoft Sans Serif", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 204);
             H7VwUQEqKV.Location = new System.Drawing.Point(402, 79);
@@ -376,42 +375,42 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
             H7VwUQEqKV.CheckedChanged += new System.EventHandler(OnDirigentieNormaIntreagaCheckedChanged);
             IOk08msNmY.Controls.Add(H7VwUQEqKV);
             nop0LeqPoR.Location = new System.Drawing.Point(139, 115);
-            V9x0Q7iu3f.Location = new System.Drawing.Point(277, 112);
-            Xn20NFPb76.Location = new System.Drawing.Point(337, 112);
-            zxF0G8sa3J.Location = new System.Drawing.Point(409, 113);
+            decIndemnizatieZoneIzolate.Location = new System.Drawing.Point(277, 112);
+            txtIndemnizatieZoneIzoleCuvenit.Location = new System.Drawing.Point(337, 112);
+            txtIndemnizatieZoneIzoleCompensatii.Location = new System.Drawing.Point(409, 113);
             zco0XlNSqj.Location = new System.Drawing.Point(150, 139);
-            NCY0r69AOL.Location = new System.Drawing.Point(277, 137);
+            decSporTitluDoctor.Location = new System.Drawing.Point(277, 137);
             w2w0VZjJ4m.Location = new System.Drawing.Point(337, 137);
-            rhF0lA21Ro.Location = new System.Drawing.Point(409, 138);
+            txtSporComplexitateTD.Location = new System.Drawing.Point(409, 138);
             inu0ff9nec.Location = new System.Drawing.Point(85, 165);
-            udszBDW7i5.Location = new System.Drawing.Point(277, 162);
-            fEG0CqFKJe.Location = new System.Drawing.Point(337, 162);
+            decSporPracticaPedagogica.Location = new System.Drawing.Point(277, 162);
+            txtSporPracticaPedagogicaCuvenit.Location = new System.Drawing.Point(337, 162);
             tOo0cY9YKm.Location = new System.Drawing.Point(2, 189);
-            J3l04xvP5R.Location = new System.Drawing.Point(277, 187);
-            oWN0B0NkP7.Location = new System.Drawing.Point(337, 187);
+            decSporConditiiPericuloase.Location = new System.Drawing.Point(277, 187);
+            txtSporConditiiPericuloaseCuvenit.Location = new System.Drawing.Point(337, 187);
             PP007CHR0g.Location = new System.Drawing.Point(102, 213);
-            fyB0kUbnFw.Location = new System.Drawing.Point(277, 210);
-            IyB0mFoZlJ.Location = new System.Drawing.Point(337, 211);
+            decSporPredareSimultana.Location = new System.Drawing.Point(277, 210);
+            txtSporPredareCuvenit.Location = new System.Drawing.Point(337, 211);
             CR101OLITu.Location = new System.Drawing.Point(184, 239);
-            CXKzteXlCb.Location = new System.Drawing.Point(277, 235);
-            lOi06yGm3b.Location = new System.Drawing.Point(337, 236);
-            Ugd0EySUMT.Location = new System.Drawing.Point(409, 237);
+            decControlFinanciarPreventiv.Location = new System.Drawing.Point(277, 235);
+            txtControlFinPrevCuvenit.Location = new System.Drawing.Point(337, 236);
+            txtControlFinPrevCompensatii.Location = new System.Drawing.Point(409, 237);
             ALR0RPT8n6.Location = new System.Drawing.Point(212, 264);
-            Y3u0pIEbNe.Location = new System.Drawing.Point(277, 261);
-            CAc0FlyA2W.Location = new System.Drawing.Point(337, 261);
-            XCB0OSkbhx.Location = new System.Drawing.Point(409, 262);
-            lRZ0D9i7Cc.Location = new System.Drawing.Point(190, 289);
-            BxW0vi9c5Y.Location = new System.Drawing.Point(336, 287);
-            n7T00dxLLA.Location = new System.Drawing.Point(409, 288);
+            decAuditPrim.Location = new System.Drawing.Point(277, 261);
+            txtAuditCuvenit.Location = new System.Drawing.Point(337, 261);
+            txtAuditCompensatii.Location = new System.Drawing.Point(409, 262);
+            cbSporNpL153.Location = new System.Drawing.Point(190, 289);
+            decPrevSimpla.Location = new System.Drawing.Point(336, 287);
+            decPrevSupla.Location = new System.Drawing.Point(409, 288);
             tX40YKfx2i.Location = new System.Drawing.Point(129, 316);
-            GAxzak7GEd.Location = new System.Drawing.Point(277, 313);
-            YVH0tMfAnj.Location = new System.Drawing.Point(336, 314);
+            decSporNevazatori.Location = new System.Drawing.Point(277, 313);
+            txtSporNevazatoriCuvenit.Location = new System.Drawing.Point(336, 314);
             uvO0ZwPmyr.Location = new System.Drawing.Point(172, 342);
-            vym0uuZfwd.Location = new System.Drawing.Point(277, 339);
-            qBX0jKDHMQ.Location = new System.Drawing.Point(336, 340);
+            decMajorareModel.Location = new System.Drawing.Point(277, 339);
+            txtMajorareModelCuvenit.Location = new System.Drawing.Point(336, 340);
             h9h0g7Tgvv.Location = new System.Drawing.Point(115, 369);
-            qjM0TfYbsl.Location = new System.Drawing.Point(277, 366);
-            UAf0ojHolN.Location = new System.Drawing.Point(336, 367);
+            decDepozitCarte.Location = new System.Drawing.Point(277, 366);
+            txtDepozitDeCarteCuvenit.Location = new System.Drawing.Point(336, 367);
         }
         
         /// <summary>

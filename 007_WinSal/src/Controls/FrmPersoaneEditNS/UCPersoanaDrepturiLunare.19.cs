@@ -23,11 +23,11 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			// The cast is unchecked: a null field throws InvalidOperationException from .Value,
 			// and the combo must hold an int item equal to this percentage or the selection is not
 			// made.
-			T39wAOGfGg.SelectedItem = (int) spdRow.SporNeuropsihicPr.Value;
-			gI7w8YERdj.DecimalValue = spdRow.SporNeuropsihicCuvenit.Value;
+			decSporGradNeuropsihicPrimit.SelectedItem = (int) spdRow.SporNeuropsihicPr.Value;
+			txtSporGradNeuropsihicCuvenit.DecimalValue = spdRow.SporNeuropsihicCuvenit.Value;
 
-			w88wQ0b4an.DecimalValue = spdRow.SporLegea490Pe2004Pr.Value;
-			NH4wtOV1Kp.DecimalValue = spdRow.SporLegea490Pe2004Cuvenit.Value;
+			txtL490Pe2004Pr.DecimalValue = spdRow.SporLegea490Pe2004Pr.Value;
+			txtL490Pe2004.DecimalValue = spdRow.SporLegea490Pe2004Cuvenit.Value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -39,13 +39,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
 			// Unboxing throws if nothing is selected or the item is not a boxed int; the
 			// DropDownList style keeps free text out but not an empty selection.
-			row.SporNeuropsihicPr = (int) T39wAOGfGg.SelectedItem;
+			row.SporNeuropsihicPr = (int) decSporGradNeuropsihicPrimit.SelectedItem;
 			// The entitled amount is copied back even though the box is read-only, so whatever was
 			// last set on screen overwrites the row.
-			row.SporNeuropsihicCuvenit = gI7w8YERdj.DecimalValue;
+			row.SporNeuropsihicCuvenit = txtSporGradNeuropsihicCuvenit.DecimalValue;
 
-			row.SporLegea490Pe2004Pr = w88wQ0b4an.DecimalValue;
-			row.SporLegea490Pe2004Cuvenit = NH4wtOV1Kp.DecimalValue;
+			row.SporLegea490Pe2004Pr = txtL490Pe2004Pr.DecimalValue;
+			row.SporLegea490Pe2004Cuvenit = txtL490Pe2004.DecimalValue;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -63,52 +63,52 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.InitializeComponent_1_16();
 
 			//
-			// T39wAOGfGg
+			// decSporGradNeuropsihicPrimit
 			//
-			this.T39wAOGfGg.DropDownStyle = ComboBoxStyle.DropDownList;
-			this.T39wAOGfGg.Font = new Font("Bookman Old Style", 9.0f, FontStyle.Regular, GraphicsUnit.Point, ((Byte) (0)));
-			this.T39wAOGfGg.FormattingEnabled = true;
-			this.T39wAOGfGg.Location = new Point(185, 175);
-			this.T39wAOGfGg.Name = "cbSporNeuropsihic";
-			this.T39wAOGfGg.Size = new Size(44, 23);
-			this.T39wAOGfGg.TabIndex = 6;
+			this.decSporGradNeuropsihicPrimit.DropDownStyle = ComboBoxStyle.DropDownList;
+			this.decSporGradNeuropsihicPrimit.Font = new Font("Bookman Old Style", 9.0f, FontStyle.Regular, GraphicsUnit.Point, ((Byte) (0)));
+			this.decSporGradNeuropsihicPrimit.FormattingEnabled = true;
+			this.decSporGradNeuropsihicPrimit.Location = new Point(185, 175);
+			this.decSporGradNeuropsihicPrimit.Name = "cbSporNeuropsihic";
+			this.decSporGradNeuropsihicPrimit.Size = new Size(44, 23);
+			this.decSporGradNeuropsihicPrimit.TabIndex = 6;
 
 			//
-			// gI7w8YERdj
+			// txtSporGradNeuropsihicCuvenit
 			//
-			this.gI7w8YERdj.DecimalValue = new decimal(new int[]
+			this.txtSporGradNeuropsihicCuvenit.DecimalValue = new decimal(new int[]
 																{
 																		0,
 																		0,
 																		0,
 																		0
 																});
-			this.gI7w8YERdj.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((Byte) (0)));
-			this.gI7w8YERdj.Location = new Point(244, 176);
-			this.gI7w8YERdj.Margin = new Padding(2, 2, 2, 2);
+			this.txtSporGradNeuropsihicCuvenit.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((Byte) (0)));
+			this.txtSporGradNeuropsihicCuvenit.Location = new Point(244, 176);
+			this.txtSporGradNeuropsihicCuvenit.Margin = new Padding(2, 2, 2, 2);
 			// MaxLength 9 caps typed characters, so values near MaxValue cannot be entered by hand
 			// even though MaxValue allows them.
-			this.gI7w8YERdj.MaxLength = 9;
-			this.gI7w8YERdj.MaxTextLength = 0;
+			this.txtSporGradNeuropsihicCuvenit.MaxLength = 9;
+			this.txtSporGradNeuropsihicCuvenit.MaxTextLength = 0;
 			// The three -1 words with scale 0 make the largest positive decimal, so in practice
 			// the length limit bounds the value.
-			this.gI7w8YERdj.MaxValue = new decimal(new int[]
+			this.txtSporGradNeuropsihicCuvenit.MaxValue = new decimal(new int[]
 															   {
 																	   -1,
 																	   -1,
 																	   -1,
 																	   0
 															   });
-			this.gI7w8YERdj.Name = "tbSporNeuropsihicWin";
+			this.txtSporGradNeuropsihicCuvenit.Name = "tbSporNeuropsihicWin";
 			// The amount is shown read-only and skipped by Tab; only the percentage next to it is
 			// for editing.
-			this.gI7w8YERdj.ReadOnly = true;
-			this.gI7w8YERdj.Size = new Size(60, 22);
-			this.gI7w8YERdj.SkipThousandsPlaces = false;
-			this.gI7w8YERdj.TabIndex = 7;
-			this.gI7w8YERdj.TabStop = false;
-			this.gI7w8YERdj.Text = "";
-			this.gI7w8YERdj.TextAlign = HorizontalAlignment.Right;
+			this.txtSporGradNeuropsihicCuvenit.ReadOnly = true;
+			this.txtSporGradNeuropsihicCuvenit.Size = new Size(60, 22);
+			this.txtSporGradNeuropsihicCuvenit.SkipThousandsPlaces = false;
+			this.txtSporGradNeuropsihicCuvenit.TabIndex = 7;
+			this.txtSporGradNeuropsihicCuvenit.TabStop = false;
+			this.txtSporGradNeuropsihicCuvenit.Text = "";
+			this.txtSporGradNeuropsihicCuvenit.TextAlign = HorizontalAlignment.Right;
 
 			//
 			// Osfwvqqxp1
@@ -124,21 +124,21 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.Osfwvqqxp1.Text = "Spor neuropsihic";
 
 			//
-			// NH4wtOV1Kp
+			// txtL490Pe2004
 			//
-			this.NH4wtOV1Kp.DecimalValue = new decimal(new int[]
+			this.txtL490Pe2004.DecimalValue = new decimal(new int[]
 																{
 																		0,
 																		0,
 																		0,
 																		0
 																});
-			this.NH4wtOV1Kp.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((Byte) (0)));
-			this.NH4wtOV1Kp.Location = new Point(244, 309);
-			this.NH4wtOV1Kp.Margin = new Padding(2, 2, 2, 2);
-			this.NH4wtOV1Kp.MaxLength = 9;
-			this.NH4wtOV1Kp.MaxTextLength = 0;
-			this.NH4wtOV1Kp.MaxValue = new decimal(new int[]
+			this.txtL490Pe2004.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((Byte) (0)));
+			this.txtL490Pe2004.Location = new Point(244, 309);
+			this.txtL490Pe2004.Margin = new Padding(2, 2, 2, 2);
+			this.txtL490Pe2004.MaxLength = 9;
+			this.txtL490Pe2004.MaxTextLength = 0;
+			this.txtL490Pe2004.MaxValue = new decimal(new int[]
 															   {
 																	   -1,
 																	   -1,
@@ -147,14 +147,14 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 															   });
 			// Only the control name differs from the neuropsychic amount box; size, limits and
 			// read-only behaviour match so both amount columns line up at x = 244.
-			this.NH4wtOV1Kp.Name = "tcIncadrariWin";
-			this.NH4wtOV1Kp.ReadOnly = true;
-			this.NH4wtOV1Kp.Size = new Size(60, 22);
-			this.NH4wtOV1Kp.SkipThousandsPlaces = false;
-			this.NH4wtOV1Kp.TabIndex = 17;
-			this.NH4wtOV1Kp.TabStop = false;
-			this.NH4wtOV1Kp.Text = "";
-			this.NH4wtOV1Kp.TextAlign = HorizontalAlignment.Right;
+			this.txtL490Pe2004.Name = "tcIncadrariWin";
+			this.txtL490Pe2004.ReadOnly = true;
+			this.txtL490Pe2004.Size = new Size(60, 22);
+			this.txtL490Pe2004.SkipThousandsPlaces = false;
+			this.txtL490Pe2004.TabIndex = 17;
+			this.txtL490Pe2004.TabStop = false;
+			this.txtL490Pe2004.Text = "";
+			this.txtL490Pe2004.TextAlign = HorizontalAlignment.Right;
 
 			//
 			// hySwYIdBPg
@@ -170,27 +170,27 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.hySwYIdBPg.Text = "Spor leg.490/04 incadr.";
 
 			//
-			// w88wQ0b4an
+			// txtL490Pe2004Pr
 			//
-			this.w88wQ0b4an.DecimalValue = new decimal(new int[]
+			this.txtL490Pe2004Pr.DecimalValue = new decimal(new int[]
 																{
 																		0,
 																		0,
 																		0,
 																		0
 																});
-			this.w88wQ0b4an.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((Byte) (0)));
-			this.w88wQ0b4an.Location = new Point(185, 309);
-			this.w88wQ0b4an.Margin = new Padding(2, 2, 2, 2);
-			this.w88wQ0b4an.MaxLength = 9;
-			this.w88wQ0b4an.MaxTextLength = 0;
+			this.txtL490Pe2004Pr.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Regular, GraphicsUnit.Point, ((Byte) (0)));
+			this.txtL490Pe2004Pr.Location = new Point(185, 309);
+			this.txtL490Pe2004Pr.Margin = new Padding(2, 2, 2, 2);
+			this.txtL490Pe2004Pr.MaxLength = 9;
+			this.txtL490Pe2004Pr.MaxTextLength = 0;
 			// Unlike the two amount boxes this percentage box has no MaxValue set here and stays
 			// editable and tab-reachable.
-			this.w88wQ0b4an.Name = "tSporLeg490Pr";
-			this.w88wQ0b4an.Size = new Size(44, 22);
-			this.w88wQ0b4an.TabIndex = 16;
-			this.w88wQ0b4an.Text = "";
-			this.w88wQ0b4an.TextAlign = HorizontalAlignment.Right;
+			this.txtL490Pe2004Pr.Name = "tSporLeg490Pr";
+			this.txtL490Pe2004Pr.Size = new Size(44, 22);
+			this.txtL490Pe2004Pr.TabIndex = 16;
+			this.txtL490Pe2004Pr.Text = "";
+			this.txtL490Pe2004Pr.TextAlign = HorizontalAlignment.Right;
 
 			//
 			// HuL0ShX376
@@ -198,24 +198,24 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.HuL0ShX376.Location = new Point(6, 204);
 
 			//
-			// nSezQXTyZs
+			// decIndemnizatieInvatamentSpecial
 			//
-			this.nSezQXTyZs.Location = new Point(186, 201);
+			this.decIndemnizatieInvatamentSpecial.Location = new Point(186, 201);
 			// Tab indexes 8 to 14 continue after the neuropsychic pair at 6 and 7, so the older
 			// controls move down by about 26 pixels to make room at y = 175.
-			this.nSezQXTyZs.TabIndex = 8;
+			this.decIndemnizatieInvatamentSpecial.TabIndex = 8;
 
 			//
-			// qHn5499n85
+			// txtIndemnizatieInvSpecialCuvenit
 			//
-			this.qHn5499n85.Location = new Point(244, 202);
-			this.qHn5499n85.TabIndex = 9;
+			this.txtIndemnizatieInvSpecialCuvenit.Location = new Point(244, 202);
+			this.txtIndemnizatieInvSpecialCuvenit.TabIndex = 9;
 
 			//
-			// kyS5snYYGx
+			// txtIndemnizatieInvSpecialCompensatii
 			//
-			this.kyS5snYYGx.Location = new Point(318, 203);
-			this.kyS5snYYGx.TabIndex = 10;
+			this.txtIndemnizatieInvSpecialCompensatii.Location = new Point(318, 203);
+			this.txtIndemnizatieInvSpecialCompensatii.TabIndex = 10;
 
 			//
 			// Qi80AU5o0c
@@ -223,16 +223,16 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.Qi80AU5o0c.Location = new Point(66, 228);
 
 			//
-			// GeSzvxStke
+			// decGradatieMerit
 			//
-			this.GeSzvxStke.Location = new Point(186, 225);
-			this.GeSzvxStke.TabIndex = 11;
+			this.decGradatieMerit.Location = new Point(186, 225);
+			this.decGradatieMerit.TabIndex = 11;
 
 			//
-			// Wdf5IK9gSh
+			// txtGradareMeritCuvenit
 			//
-			this.Wdf5IK9gSh.Location = new Point(244, 226);
-			this.Wdf5IK9gSh.TabIndex = 12;
+			this.txtGradareMeritCuvenit.Location = new Point(244, 226);
+			this.txtGradareMeritCuvenit.TabIndex = 12;
 
 			//
 			// dDZ0UZif3T
@@ -240,16 +240,16 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			this.dDZ0UZif3T.Location = new Point(67, 256);
 
 			//
-			// cwJ5jysrBi
+			// decSporVechimeInMunca
 			//
-			this.cwJ5jysrBi.Location = new Point(186, 252);
-			this.cwJ5jysrBi.TabIndex = 13;
+			this.decSporVechimeInMunca.Location = new Point(186, 252);
+			this.decSporVechimeInMunca.TabIndex = 13;
 
 			//
-			// Idw5kNYCWs
+			// textSporVecCuvenit
 			//
-			this.Idw5kNYCWs.Location = new Point(244, 253);
-			this.Idw5kNYCWs.TabIndex = 14;
+			this.textSporVecCuvenit.Location = new Point(244, 253);
+			this.textSporVecCuvenit.TabIndex = 14;
 
 			//
 			// SmDwSmkg0Y
@@ -268,10 +268,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			// uYc5DyeiF9
 			//
 			this.uYc5DyeiF9.Controls.Add(this.Osfwvqqxp1);
-			this.uYc5DyeiF9.Controls.Add(this.T39wAOGfGg);
-			this.uYc5DyeiF9.Controls.Add(this.gI7w8YERdj);
-			this.uYc5DyeiF9.Controls.Add(this.w88wQ0b4an);
-			this.uYc5DyeiF9.Controls.Add(this.NH4wtOV1Kp);
+			this.uYc5DyeiF9.Controls.Add(this.decSporGradNeuropsihicPrimit);
+			this.uYc5DyeiF9.Controls.Add(this.txtSporGradNeuropsihicCuvenit);
+			this.uYc5DyeiF9.Controls.Add(this.txtL490Pe2004Pr);
+			this.uYc5DyeiF9.Controls.Add(this.txtL490Pe2004);
 			this.uYc5DyeiF9.Controls.Add(this.hySwYIdBPg);
 		}
 		#region IPersonControl Members
@@ -359,9 +359,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 		public SalErrorProvider CurrentErrorProvider
 		{
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			get { return this.Wvm0xDBivp; }
+			get { return this.errorProvider; }
 			[MethodImpl(MethodImplOptions.NoInlining)]
-			set { this.Wvm0xDBivp = value; }
+			set { this.errorProvider = value; }
 		}
 
 		#endregion

@@ -82,7 +82,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // setter left in it.
             if (spdRow.IDNomCategorieAngajare == 1)
             {
-                YVH0tMfAnj.DecimalValue = 0m;
+                txtSporNevazatoriCuvenit.DecimalValue = 0m;
             }
             vsTwGHo4Yr.DecimalValue = spdRow.MajorareSalarialaOUG103.Value;
             wHawrFxMdN.DecimalValue = spdRow.SporLeg490Pe2004CuvenitOUG103.Value;
@@ -106,7 +106,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             SetVersionSettings_1_17();
             // Shows this amount with three decimal places.
             PfdwE57xuv.PlacesLength = 3;
-            n7T00dxLLA.Tag = 1;
+            decPrevSupla.Tag = 1;
         }
 
         /// <summary>
@@ -115,18 +115,17 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         /// </summary>
         public void InitializeComponent_1_18_04()
         {
-            InitializeComponent_1_18();
-            ikWwOVEFUB.BackColor = System.Drawing.Color.Transparent;
-            ikWwOVEFUB.ForeColor = System.Drawing.Color.Red;
+            ckbPlafonatLaBazaAnt.BackColor = System.Drawing.Color.Transparent;
+            ckbPlafonatLaBazaAnt.ForeColor = System.Drawing.Color.Red;
             // Charset 204 selects the Cyrillic character set for the font.
-            ikWwOVEFUB.Font = new System.Drawing.Font(Undq8kA528reskqr21l("¦«¬°º½gÇªz°ÃÙ¯Ûá"), 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
-            ikWwOVEFUB.Location = new System.Drawing.Point(644, 75);
-            ikWwOVEFUB.Name = Undq8kA528reskqr21l("¦ëæðî¢ñïÍ´ÇÌÈÂÊÏ");
-            ikWwOVEFUB.Size = new System.Drawing.Size(223, 35);
-            ikWwOVEFUB.TabIndex = 150;
-            ikWwOVEFUB.Text = Undq8kA528reskqr21l("ÎØö¸Û(å؁اۆع߲ơǴƦamerič");
-            ikWwOVEFUB.UseVisualStyleBackColor = false;
-            tYk0I3gCvI.Controls.Add(ikWwOVEFUB);
+            ckbPlafonatLaBazaAnt.Font = new System.Drawing.Font(Undq8kA528reskqr21l("¦«¬°º½gÇªz°ÃÙ¯Ûá"), 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+            ckbPlafonatLaBazaAnt.Location = new System.Drawing.Point(644, 75);
+            ckbPlafonatLaBazaAnt.Name = Undq8kA528reskqr21l("¦ëæðî¢ñïÍ´ÇÌÈÂÊÏ");
+            ckbPlafonatLaBazaAnt.Size = new System.Drawing.Size(223, 35);
+            ckbPlafonatLaBazaAnt.TabIndex = 150;
+            ckbPlafonatLaBazaAnt.Text = Undq8kA528reskqr21l("ÎØö¸Û(å؁اۆع߲ơǴƦamerič");
+            ckbPlafonatLaBazaAnt.UseVisualStyleBackColor = false;
+            tYk0I3gCvI.Controls.Add(ckbPlafonatLaBazaAnt);
         }
 
         /// <summary>

@@ -18,7 +18,7 @@ using WinSal.Controls.Utilitare;
 
 namespace WinSal.Controls.FrmPersoaneEditNS
 {
-    public partial class UCPersoanaDrepturiLunare : UserControl, IPersonControl, IUIVersion
+    public partial class UCPersoanaDrepturiLunare : UserControl, IPersonControl
     {
         #region Metode
 
@@ -130,7 +130,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // SelectedIndex = 0 throws, the catch swallows it, and the combo has no selection.
             try
             {
-                List<object> lstSporium = new NomSporTitluDoctorManager().SearchByLunaAn(Config.Context.Luna.LunaAn);
+                List<object> lstSporium = new NomSporTitluDoctorManager().SearchByLunaAn(Globals.GetStatPersonal().LunaAn);
                 cmbSporDoctorTitlu.Items.AddRange(lstSporium.ToArray());
                 cmbSporDoctorTitlu.SelectedIndex = 0;
             }
@@ -203,7 +203,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
             if (cmbProiect != null)
             {
-                cmbProiect.AddINomItems(Config.Context.TipActivitateList);
+                cmbProiect.AddINomItems(TipActivitateList);
                 // Selecting index 0 on an empty list would throw, hence the count check.
                 if (cmbProiect.ItemsCount > 0)
                     cmbProiect.SelectedIndex = 0;
@@ -211,7 +211,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
             #endregion
 
-            cmbTipActivitate.AddINomItems(Config.Context.TipActivitateList);
+            cmbTipActivitate.AddINomItems(TipActivitateList);
         }
         #endregion
 
@@ -420,7 +420,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             }
             if (pnlExtra1 != null)
             {
-                cmbExtra1.SelectedIndexChanged += new EventHandler(OnExtra1Changed);
+                cmbExtra1.SelectedIndexChanged += new EventHandler(OnValoareChanged);
                 txtExtra1.TextChanged += new EventHandler(OnValoareChanged);
                 txtExtra1.TextChanged += new EventHandler(ClearTextBoxError);
                 calExtra1.ValueChanged += new EventHandler(OnValoareChanged);
@@ -435,7 +435,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             }
             // chkOptiune4 triggers recalculation only for unit types at or above this enum value.
             // For other types, toggling it does nothing here.
-            if ((int)Config.Context.TipUnitate >= 194)
+            if ((int)Globals.TipUnitate >= 194)
             {
                 chkOptiune4.CheckedChanged += new EventHandler(OnValoareChanged);
             }
@@ -444,19 +444,19 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 // University-only fields are shown only for ConducereUniversitate and
                 // CollegiuPedagogic units. The same rule applies to the three controls and
                 // cmbSporEchipa below.
-                ctlUniversitate1.Visible = Config.Context.TipUnitate == TipUnitateConstant.ConducereUniversitate || Config.Context.TipUnitate == TipUnitateConstant.CollegiuPedagogic;
+                ctlUniversitate1.Visible = Globals.TipUnitate == TipUnitateConstant.ConducereUniversitate || Globals.TipUnitate == TipUnitateConstant.CollegiuPedagogic;
             }
             if (ctlUniversitate2 != null)
             {
-                ctlUniversitate2.Visible = Config.Context.TipUnitate == TipUnitateConstant.ConducereUniversitate || Config.Context.TipUnitate == TipUnitateConstant.CollegiuPedagogic;
+                ctlUniversitate2.Visible = Globals.TipUnitate == TipUnitateConstant.ConducereUniversitate || Globals.TipUnitate == TipUnitateConstant.CollegiuPedagogic;
             }
             if (ctlUniversitate3 != null)
             {
-                ctlUniversitate3.Visible = Config.Context.TipUnitate == TipUnitateConstant.ConducereUniversitate || Config.Context.TipUnitate == TipUnitateConstant.CollegiuPedagogic;
+                ctlUniversitate3.Visible = Globals.TipUnitate == TipUnitateConstant.ConducereUniversitate || Globals.TipUnitate == TipUnitateConstant.CollegiuPedagogic;
             }
             if (cmbSporEchipa != null)
             {
-                cmbSporEchipa.Visible = Config.Context.TipUnitate == TipUnitateConstant.ConducereUniversitate || Config.Context.TipUnitate == TipUnitateConstant.CollegiuPedagogic;
+                cmbSporEchipa.Visible = Globals.TipUnitate == TipUnitateConstant.ConducereUniversitate || Globals.TipUnitate == TipUnitateConstant.CollegiuPedagogic;
             }
         }
 
@@ -472,9 +472,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // Integer division, so a percentage that is not a multiple of 5 is rounded down before
             // adding 1.
             IdGradatie = ((int)cmbSporVechime.SelectedItem / 5) + 1;
-            if (GradatieChanged != null)
+            if (qe35hvxlFM != null)
             {
-                GradatieChanged(this, e);
+                qe35hvxlFM(this, e);
             }
         }
 
@@ -485,9 +485,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         void OnGradatieSelectata(object b, EventArgs e)
         {
             IdGradatie = (cmbGradatie.SelectedItem as NomGradatieRow).IdGradatie;
-            if (GradatieChanged != null)
+            if (qe35hvxlFM != null)
             {
-                GradatieChanged(this, e);
+                qe35hvxlFM(this, e);
             }
         }
 
@@ -687,7 +687,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             RecalculeazaValori();
         }
         /// <summary>
-        /// Re-entrancy guard around the recalculation. Subscribers to RecalculareValori write
+        /// Re-entrancy guard around the recalculation. Subscribers to cE352CoflK write
         /// computed amounts back into the text boxes, which raises TextChanged again. With the flag
         /// set, those nested events return at once. That stops the recursion and also keeps the
         /// hand-edit flags below from being cleared by values the program wrote itself.
@@ -702,9 +702,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // so that every nested TextChanged or SelectedIndexChanged it triggers falls into the
             // early return.
             _suspendaRecalculare = true;
-            if (RecalculareValori != null)
+            if (cE352CoflK != null)
             {
-                RecalculareValori(this, new RecalculareValoriEventArgs());
+                cE352CoflK(this, new RecalculareValoriEventArgs());
             }
             _suspendaRecalculare = false;
         }

@@ -10,7 +10,6 @@ using WinSal.Properties;
 namespace WinSal.Controls.FrmPersoaneEditNS
 {
     public partial class UCPersoanaDrepturiLunare : UserControl, WinSal.Classes.UI.FrmPersoaneEditNS.IPersonControl
-        , WinSal.Classes.UI.FrmPersoaneEditNS.IPersonComputeContext
     {
         #region IPersonControl Members
 
@@ -39,7 +38,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                     detalii.IDNomCategorieAngajare == 8 ||
                     detalii.IDNomCategorieAngajare == 4 ||
                      detalii.IDNomCategorieAngajare == 3 ||
-                    (detalii.IDNomCategorieAngajare == 5 && (int)CompanySal.GetCurrentPeriod() >= 151)  )
+                    (detalii.IDNomCategorieAngajare == 5 && (int)Globals.GetUIVersion() >= 151)  )
             {
                 cbSporNpL153.Visible = true;
 
@@ -70,11 +69,11 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 // Only the in-progress and registration states let the night-work fields be
                 // edited, and only then does the row's update flag count. In every other state
                 // updates are forced off and the fields are locked.
-                if (_formState == FrmPersoanaState.Inregistrare
-                    || _formState == FrmPersoanaState.PersoanaRectificativInLucru
-                    || _formState == FrmPersoanaState.PostVacantInLucru
-                    || _formState == FrmPersoanaState.PostRezervatInLucru
-                    || _formState == FrmPersoanaState.StatPlataRectificativInLucru)
+                if (frmPersoanaState == FrmPersoanaState.PersoanaInLucru
+                    || frmPersoanaState == FrmPersoanaState.PersoanaRectificativInLucru
+                    || frmPersoanaState == FrmPersoanaState.PostVacantInLucru
+                    || frmPersoanaState == FrmPersoanaState.PostRezervatInLucru
+                    || frmPersoanaState == FrmPersoanaState.StatPlataRectificativInLucru)
                 {
                     OkToUpdateSporNoaptePrevizionat = detalii.UpdateSporNoaptePrevizionat.Value;
                     if (cbSporNpL153.Checked)
@@ -171,12 +170,12 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                // states the bonus is always updatable.
                if (detalii.IDNomCategorieAngajare == 1)
                 {
-                    if (_formState == FrmPersoanaState.Inregistrare
-                    || _formState == FrmPersoanaState.PersoanaRectificativInLucru
-                    || _formState == FrmPersoanaState.PostVacantInLucru
-                    || _formState == FrmPersoanaState.PostRezervatInLucru
-                    || _formState == FrmPersoanaState.StatPlataRectificativInLucru
-                    || _formState == FrmPersoanaState.StatPlataInLucru)
+                    if (frmPersoanaState == FrmPersoanaState.PersoanaInLucru
+                    || frmPersoanaState == FrmPersoanaState.PersoanaRectificativInLucru
+                    || frmPersoanaState == FrmPersoanaState.PostVacantInLucru
+                    || frmPersoanaState == FrmPersoanaState.PostRezervatInLucru
+                    || frmPersoanaState == FrmPersoanaState.StatPlataRectificativInLucru
+                    || frmPersoanaState == FrmPersoanaState.StatPlataInLucru)
                         //pentru studii prealabile 29981 - hotarare 2032/2017
                         OkToUpdateSporPredareSimultana = detalii.UpdateSporPredareSimultana.Value;
                     else
@@ -194,11 +193,11 @@ namespace WinSal.Controls.FrmPersoaneEditNS
               )
                 {//medicina
 
-                    if (_formState == FrmPersoanaState.Inregistrare
-                    || _formState == FrmPersoanaState.PersoanaRectificativInLucru
-                    || _formState == FrmPersoanaState.PostVacantInLucru
-                    || _formState == FrmPersoanaState.PostRezervatInLucru
-                    || _formState == FrmPersoanaState.StatPersonalInchis)
+                    if (frmPersoanaState == FrmPersoanaState.PersoanaInLucru
+                    || frmPersoanaState == FrmPersoanaState.PersoanaRectificativInLucru
+                    || frmPersoanaState == FrmPersoanaState.PostVacantInLucru
+                    || frmPersoanaState == FrmPersoanaState.PostRezervatInLucru
+                    || frmPersoanaState == FrmPersoanaState.StatPersonalInchis)
                     {
                         txtSporComplexitateTD.ReadOnly = false;
                         txtSporComplexitateTDOUG20.ReadOnly = false;
@@ -241,11 +240,11 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 // raise it is cleared to null, so a stale source is not kept for the raise.
                 if (detalii.MajorareSalariala + detalii.MajorareSalarialaL153 > 0)
                 {
-                    decSourceFundsMajorSalariala.Enabled = _formState == FrmPersoanaState.Inregistrare
-                    || _formState == FrmPersoanaState.PersoanaRectificativInLucru
-                    || _formState == FrmPersoanaState.PostVacantInLucru
-                    || _formState == FrmPersoanaState.PostRezervatInLucru
-                    || _formState == FrmPersoanaState.StatPlataRectificativInLucru;
+                    decSourceFundsMajorSalariala.Enabled = frmPersoanaState == FrmPersoanaState.PersoanaInLucru
+                    || frmPersoanaState == FrmPersoanaState.PersoanaRectificativInLucru
+                    || frmPersoanaState == FrmPersoanaState.PostVacantInLucru
+                    || frmPersoanaState == FrmPersoanaState.PostRezervatInLucru
+                    || frmPersoanaState == FrmPersoanaState.StatPlataRectificativInLucru;
                     decSourceFundsMajorSalariala.SetINomValue(detalii.IdNomSursaFinantareMajSalariala);
                 }
                 else
@@ -296,7 +295,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 // before period 58 and show 0 afterwards.
                 if (detalii.IDNomCategorieAngajare == 1 || detalii.IDNomCategorieAngajare == 2)
                     tbSalariuBazaCuvenit.DecimalValue = detalii.SalBazaCuvenit.Value;
-                else if ((int)CompanySal.GetCurrentPeriod() < 58)
+                else if ((int)Globals.GetUIVersion() < 58)
                     tbSalariuBazaCuvenit.DecimalValue = detalii.SalBazaCuvenit.Value;
                 else
                     tbSalariuBazaCuvenit.DecimalValue = 0;
@@ -348,8 +347,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                     // The article 16 bonus is shown for unit type 230 in every category, and for
                     // unit type 999 only for categories 5, 6 and 7. Its values are loaded even
                     // when it is hidden.
-                    bool showSporArt16 = CompanySal.TipUnitate == 230
-                            || (CompanySal.TipUnitate == 999 && (detalii.IDNomCategorieAngajare == 5 || detalii.IDNomCategorieAngajare == 6 || detalii.IDNomCategorieAngajare == 7));
+                    bool showSporArt16 = Globals.TipUnitate == 230
+                            || (Globals.TipUnitate == 999 && (detalii.IDNomCategorieAngajare == 5 || detalii.IDNomCategorieAngajare == 6 || detalii.IDNomCategorieAngajare == 7));
                     // Chained assignment gives the same visibility to both labels, the amount and
                     // the selector.
                     lblSporArt16Start2022.Visible = txtSporArticol16Start2022cuvenit.Visible = lblSporArt16Start2022Cuvenit.Visible = cbSporArticol16Start2022Pr.Visible = showSporArt16;
@@ -375,7 +374,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 TarifOrarMajoratOUG20.DecimalValue = detalii.TarifOrarMajoratOUG20.Value;
                 // From period 71 on, the hourly pay shows the OUG20 variant of the total; before
                 // that it shows the plain total.
-                textSalariulTarifDePlata.DecimalValue = (int)CompanySal.GetCurrentPeriod() >= 71 ? detalii.DrepturiCuvenitePlataCuOraOUG20.Value : detalii.DrepturiCuvenitePlataCuOra.Value;
+                textSalariulTarifDePlata.DecimalValue = (int)Globals.GetUIVersion() >= 71 ? detalii.DrepturiCuvenitePlataCuOraOUG20.Value : detalii.DrepturiCuvenitePlataCuOra.Value;
                 textStTSpec.DecimalValue = detalii.SalariuTarifarNormat.Value;
                 textStTSpec_OUG116.DecimalValue = detalii.SalariuTarifarNormatOUG20.Value;
                 textStTSpec_L250.DecimalValue = detalii.SalariuTarifarNormatL250.Value;
@@ -391,7 +390,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 {
                     // Grade equivalence applies only to category 1, teaching grade 1 and
                     // employment type 1 or 2. The saved answer is shown only when it has been
-                    // recorded, and RefreshEchivalareProfesor runs in either case to match the
+                    // recorded, and UpdateDateFieldsVisibility runs in either case to match the
                     // dependent fields to the selection.
                     if (detalii.IDNomCategorieAngajare == 1 && detalii.IDNomGradDidactic == 1
                         && (detalii.TipIncadrare == 2 || detalii.TipIncadrare == 1))
@@ -407,7 +406,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                             txtNrOrdinEchivGrad.Text = d.NrOrdinAcordareGrad;
                             dtDataOrdinEchivGrad.Value = d.DataOrdinAcordareGrad;
                         }
-                        RefreshEchivalareProfesor();
+                        UpdateDateFieldsVisibility();
                     }
                     else
                     {
@@ -454,7 +453,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // The HG325 selector is enabled only for the unit whose school code matches the
             // resource value; any other unit gets it disabled. The selector is never re-enabled
             // here.
-            if (!CompanySal.GetUnitate().CodScoala.Equals(IstreaSp.regSetAsString(164060)))
+            if (!Globals.GetSetariScoala().CodScoala.Equals(IstreaSp.regSetAsString(164060)))
                 decSporHG325Pr.Enabled = false;
 
 
@@ -499,7 +498,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // From period 194 on, the meal allowance checkbox mirrors the row's update flag.
             // Before that it keeps its previous state. This runs after events are re-armed, so its
             // change handler can fire.
-            if ((int)CompanySal.GetCurrentPeriod() >= 194)
+            if ((int)Globals.GetUIVersion() >= 194)
             {
                 this.chbHrana.Checked = detalii.UpdateIndemnizatieHrana.Value;
             }

@@ -11,7 +11,7 @@ using WinSal.Controls.WindowsControls;
 
 namespace WinSal.Controls.FrmPersoaneEditNS
 {
-    public partial class UCPersoanaDrepturiLunare : UserControl, IPersonControl, IEntitlementsPanel
+    public partial class UCPersoanaDrepturiLunare : UserControl, IPersonControl
     {
         /// <summary>
         /// Suspends layout first, then calls Part2 to Part5 without resuming it.
@@ -243,7 +243,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.label99 = new System.Windows.Forms.Label();
             this.label55 = new System.Windows.Forms.Label();
             this.label9 = new System.Windows.Forms.Label();
-            this.errorProvider1 = new WinSal.Controls.SalErrorProvider(this.components);
+            this.errorProvider = new WinSal.Controls.SalErrorProvider(this.components);
             this.cbCM3Luni = new System.Windows.Forms.CheckBox();
             this.GbPensieSanatate.SuspendLayout();
             this.gbBazaCALSD.SuspendLayout();
@@ -251,7 +251,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.groupBox1.SuspendLayout();
             this.groupBox3.SuspendLayout();
             this.gbDatePersFront.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).BeginInit();
             this.SuspendLayout();
             // 
             // GbPensieSanatate
@@ -877,10 +877,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.txtBrutCASPS.TabStop = false;
             this.txtBrutCASPS.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.txtBrutCASPS.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
-            InitializeComponentPart2();
+            InitializeLayout();
             InitializeComponentPart3();
             InitializeComponentPart4();
-            InitializeComponentPart5();
         }
     }
 }

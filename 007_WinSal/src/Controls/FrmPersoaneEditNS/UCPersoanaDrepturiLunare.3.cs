@@ -21,7 +21,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // Stimulente are read back only for categories 4 and 8; for any other category the row
             // keeps whatever value it already had, since the hidden field is not read.
             if (spdRow.IDNomCategorieAngajare == 4 || spdRow.IDNomCategorieAngajare == 8)
-                spdRow.StimulenteOIPOSDRUCuvenit = IlPwFIg24X.DecimalValue;
+                spdRow.StimulenteOIPOSDRUCuvenit = txtIndemnizatieStimulenteOIPOSDRUCuvenit.DecimalValue;
         }
 
         public void SetFormData_2_02(StatPlataDetaliiRow spdRow)
@@ -37,15 +37,15 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // when its value will be saved.
             if (spdRow.IDNomCategorieAngajare == 4 || spdRow.IDNomCategorieAngajare == 8)
             {
-                IlPwFIg24X.Visible = true;
+                txtIndemnizatieStimulenteOIPOSDRUCuvenit.Visible = true;
                 VuBwpKn60R.Visible = true;
                 // Only read for categories 4 and 8, so other categories may leave
                 // StimulenteOIPOSDRUCuvenit without a value.
-                IlPwFIg24X.DecimalValue = spdRow.StimulenteOIPOSDRUCuvenit.Value;
+                txtIndemnizatieStimulenteOIPOSDRUCuvenit.DecimalValue = spdRow.StimulenteOIPOSDRUCuvenit.Value;
             }
             else
             {
-                IlPwFIg24X.Visible = false;
+                txtIndemnizatieStimulenteOIPOSDRUCuvenit.Visible = false;
                 VuBwpKn60R.Visible = false;
             }
         }
@@ -55,11 +55,11 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             SetVersionSettings_2_00();
 
             // Allows up to 3 digits before the decimal point and 4 after it, for example 123.4567.
-            hvnwTthKYQ.MaxTextLength = 3;
-            hvnwTthKYQ.PlacesLength = 4;
+            TarifOrarMajoratAnterior.MaxTextLength = 3;
+            TarifOrarMajoratAnterior.PlacesLength = 4;
 
-            x9nwoJcpMs.MaxTextLength = 3;
-            x9nwoJcpMs.PlacesLength = 4;
+            TarifOrarMajorat.MaxTextLength = 3;
+            TarifOrarMajorat.PlacesLength = 4;
         }
 
         public void InitializeComponent_2_00()
@@ -104,7 +104,6 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
         public void InitializeComponent_2_02_03()
         {
-            InitializeComponent_2_02();
         }
 
         public void ReadFormData_2_02_03(StatPlataDetaliiRow spdRow)
@@ -144,7 +143,6 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
         public void InitializeComponent_2_24()
         {
-            InitializeComponent_2_23();
         }
 
         public void ReadFormData_2_24(StatPlataDetaliiRow spdRow)

@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 
 namespace WinSal.Controls.FrmPersoaneEditNS
 {
-    public partial class UCPersoanaDrepturiLunare : UserControl, WinSal.Classes.UI.FrmPersoaneEditNS.IPersonControl, IEntitlementsPanel
+    public partial class UCPersoanaDrepturiLunare : UserControl, WinSal.Classes.UI.FrmPersoaneEditNS.IPersonControl
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
 private void InitializeComponentPart4()

@@ -4,10 +4,6 @@ using System.Windows.Forms;
 
 using Compute;
 
-using Settings = Compute.SettingsContainer;
-using EmployeeRelatedData = Dorledor.ORM.EmployeeRelatedData;
-using VersionSettings = Dorledor.ORM.VersionSettings;
-using VersionSelector = Dorledor.ORM.VersionSelector;
 
 using int32 = System.Int32;
 using decimal128 = System.Decimal;
@@ -21,7 +17,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
             // Earlier releases' fields are read first, so the row is complete up to 2.18 before
             // the 2.19 bonus is added on top.
             ReadFormData_2_18(spdRow);
-            spdRow.SporSuprasNeuroCuvenitL153 = RxAdpBoHF3.DecimalValue;
+            spdRow.SporSuprasNeuroCuvenitL153 = txtSporSuprasNeuroCuvenitL153.DecimalValue;
         } //ReadFormData_2_19
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -31,7 +27,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
             SetFormData_2_18(spdRow);
             // Requires SporSuprasNeuroCuvenitL153 to hold a value; a null entitlement throws here
             // instead of clearing the box.
-            RxAdpBoHF3.DecimalValue = spdRow.SporSuprasNeuroCuvenitL153.Value;
+            txtSporSuprasNeuroCuvenitL153.DecimalValue = spdRow.SporSuprasNeuroCuvenitL153.Value;
         } //SetFormData_2_19
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -41,7 +37,6 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void InitializeComponent_2_18() {
-            InitializeComponent_2_17_02();
         } //InitializeComponent_2_18
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -7,7 +7,7 @@ using System.Collections.Concurrent;
 
 namespace WinSal.Controls.FrmPersoaneEditNS
 {
-	public partial class UCPersoanaDrepturiLunare : System.Windows.Forms.UserControl, WinSal.Classes.UI.FrmPersoaneEditNS.IPersonControl, VersionSupport.IVersionedControl
+	public partial class UCPersoanaDrepturiLunare : System.Windows.Forms.UserControl, WinSal.Classes.UI.FrmPersoaneEditNS.IPersonControl
 	{
 		/// <summary>
 		/// Not inlined, so this method keeps its own frame and name at run time; it only forwards

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using WinSal.Classes.UI.FrmPersoaneEditNS;
 namespace WinSal.Controls.FrmPersoaneEditNS
 {
-    public partial class UCPersoanaDrepturiLunare : UserControl, IPersonControl, WinSal.Support.IVersionedControl
+    public partial class UCPersoanaDrepturiLunare : UserControl, IPersonControl
     {
         /// <summary>
         /// Each version step only delegates to the step of the previous version, so 2.16 and 2.12
@@ -35,7 +35,6 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void InitializeComponent_2_12()
         {
-            InitializeComponent_2_11();
         }
 
 

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 
-using Edusal;
 using EduSal.DataAccessLayer;
 using WinSal.Classes.UI.FrmPersoaneEditNS;
 using Compute;
@@ -8,7 +7,7 @@ using WinSal.Classes;
 
 namespace WinSal.Controls.FrmPersoaneEditNS
 {
-    public partial class UCPersoanaDrepturiLunare : UserControl, IPersonControl, WinSal.Classes.UI.FrmPersoaneEditNS.IPerson48_2
+    public partial class UCPersoanaDrepturiLunare : UserControl, IPersonControl
     {
 
         #region Versiuni prin care se face ruperea de codul vechi... - 7DEC2022 | 2.48.2

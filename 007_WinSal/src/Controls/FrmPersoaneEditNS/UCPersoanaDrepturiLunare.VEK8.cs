@@ -6,7 +6,6 @@ using WinSal.Controls.WindowsControls;
 using WinSal.Classes.UI;
 using Compute;
 using Dorledor.ORM;
-using Edusal;
 using System.Transactions;
 using WinSal.Forms;
 

@@ -14,7 +14,7 @@ using WinSal.Controls.WindowsControls;
 
 namespace WinSal.Controls.FrmPersoaneEditNS
 {
-    public partial class UCPersoanaDrepturiLunare : UserControl, IPersonControl, ISaveRowContainer
+    public partial class UCPersoanaDrepturiLunare : UserControl, IPersonControl
     {
         /// <summary>
         /// Each value here is a nullable decimal, so null and zero mean different things: null is

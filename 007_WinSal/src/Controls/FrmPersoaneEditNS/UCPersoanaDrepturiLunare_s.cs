@@ -12,7 +12,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
     using WinSal.Controls.Utilitare;
     using WinSal.Controls.WindowsControls;
 
-    public partial class UCPersoanaDrepturiLunare : UserControl, WinSal.Classes.UI.FrmPersoaneEditNS.IPersonControl, ISkipUpdate
+    public partial class UCPersoanaDrepturiLunare : UserControl, WinSal.Classes.UI.FrmPersoaneEditNS.IPersonControl
     {
         /// <summary>
         /// Unlocks every entry field for contract editing. Unlike SetControlState, it sets ReadOnly
@@ -22,22 +22,22 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         public void SetForContracte()
         {
             bool readOnly = false;
-            this.GK450gsPWU.ReadOnly = readOnly;
-            this.lvBd8e9lXF.ReadOnly = readOnly;
-            this.Pk2d7pnA3j.ReadOnly = readOnly;
-            this.bundPKkBt0.ReadOnly = readOnly;
-            this.egtdjUJBCR.ReadOnly = readOnly;
-            this.Lyr0wWXwge.ReadOnly = readOnly;
+            this.textStTSpec.ReadOnly = readOnly;
+            this.textStTSpec_OUG116.ReadOnly = readOnly;
+            this.textStTSpec_Legea153.ReadOnly = readOnly;
+            this.textStTSpec_2020_2022.ReadOnly = readOnly;
+            this.textStTSpec_OUG20Executie.ReadOnly = readOnly;
+            this.decSalariuTarifarBaza.ReadOnly = readOnly;
             this.UpgwhxbIC3.ReadOnly = readOnly;
             this.II50MWjE3l.ReadOnly = readOnly;
-            this.HtX0HhIwEN.ReadOnly = readOnly;
-            this.tA5wgSHIgN.ReadOnly = readOnly;
-            this.hvnwTthKYQ.ReadOnly = readOnly;
-            this.x9nwoJcpMs.ReadOnly = readOnly;
-            this.IDBdYHVL5p.ReadOnly = readOnly;
-            this.XOLdvmRIFU.ReadOnly = readOnly;
+            this.textCompTotal.ReadOnly = readOnly;
+            this.txtTotalDrepturiAnterior.ReadOnly = readOnly;
+            this.TarifOrarMajoratAnterior.ReadOnly = readOnly;
+            this.TarifOrarMajorat.ReadOnly = readOnly;
+            this.TarifOrarMajorat31072016.ReadOnly = readOnly;
+            this.TarifOrarMajoratOUG20.ReadOnly = readOnly;
             this.EVv0KuaY66.ReadOnly = readOnly;
-            this.IwZ0PBsZFm.ReadOnly = readOnly;
+            this.textCategAsim.ReadOnly = readOnly;
             this.D5gwlU6Pq2.ReadOnly = readOnly;
             this.gS6wM7OweD.ReadOnly = readOnly;
             this.auTdM6ZQu0.ReadOnly = readOnly;
@@ -47,53 +47,53 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.Vo0wRcAIS0.ReadOnly = readOnly;
             this.PfdwE57xuv.ReadOnly = readOnly;
             this.MVGwq6v2F8.ReadOnly = readOnly;
-            this.lBQ5WdnsS2.ReadOnly = readOnly;
-            this.e2KwzsQIwR.ReadOnly = readOnly;
-            this.il35eK7IGv.ReadOnly = readOnly;
-            this.gI5wW6NG6B.ReadOnly = readOnly;
-            this.gI7w8YERdj.ReadOnly = readOnly;
-            this.AhVdVZGyRl.ReadOnly = readOnly;
-            this.qHn5499n85.ReadOnly = readOnly;
-            this.e7mwdY2Iyv.ReadOnly = readOnly;
-            this.xaZdRuGUwY.ReadOnly = readOnly;
-            this.Wdf5IK9gSh.ReadOnly = readOnly;
-            this.mrSwwrXZDq.ReadOnly = readOnly;
-            this.bu0dfA0X7v.ReadOnly = readOnly;
-            this.E9E0yMABSA.ReadOnly = readOnly;
-            this.CQ3w0ItHxS.ReadOnly = readOnly;
-            this.naMdyrdoZj.ReadOnly = readOnly;
-            this.Idw5kNYCWs.ReadOnly = readOnly;
-            this.eLEw5s5skg.ReadOnly = readOnly;
+            this.txtSporStabilitateCuvenit.ReadOnly = readOnly;
+            this.txtSporStabilitateCuvenitOUG20.ReadOnly = readOnly;
+            this.txtSporConducereCuvenit.ReadOnly = readOnly;
+            this.txtSporConducereCuvenitOUG20.ReadOnly = readOnly;
+            this.txtSporGradNeuropsihicCuvenit.ReadOnly = readOnly;
+            this.txtSporGradNeuropsihicCuvenit_6luni2020.ReadOnly = readOnly;
+            this.txtIndemnizatieInvSpecialCuvenit.ReadOnly = readOnly;
+            this.txtIndemnizatieInvSpecialCuvenitOUG20.ReadOnly = readOnly;
+            this.txtIndemnizatieInvSpecialCuvenitL153.ReadOnly = readOnly;
+            this.txtGradareMeritCuvenit.ReadOnly = readOnly;
+            this.txtGradareMeritCuvenitOUG20.ReadOnly = readOnly;
+            this.txtGradareMeritCuvenitL153.ReadOnly = readOnly;
+            this.txtSporDirigentieCuvenit.ReadOnly = readOnly;
+            this.txtSporDirigentieCuvenitOUG20.ReadOnly = readOnly;
+            this.txtSporDirigentieCuvenitL153.ReadOnly = readOnly;
+            this.textSporVecCuvenit.ReadOnly = readOnly;
+            this.textSporVecCuvenitOUG20.ReadOnly = readOnly;
             this.dJwwVhjENr.ReadOnly = readOnly;
-            this.mkPwNiFl5q.ReadOnly = readOnly;
+            this.txtGradareMeritCuvenitOUG10.ReadOnly = readOnly;
             this.cSpwyMnKXc.ReadOnly = readOnly;
-            this.IyB0mFoZlJ.ReadOnly = readOnly;
-            this.Q9PdNN9Qqh.ReadOnly = readOnly;
+            this.txtSporPredareCuvenit.ReadOnly = readOnly;
+            this.txtSporPredareCuvenitL153.ReadOnly = readOnly;
             this.Rm7wfi9A3E.ReadOnly = readOnly;
             this.Ig1w2VIZRO.ReadOnly = readOnly;
-            this.Xn20NFPb76.ReadOnly = readOnly;
+            this.txtIndemnizatieZoneIzoleCuvenit.ReadOnly = readOnly;
             this.jW2wCiqLJ5.ReadOnly = readOnly;
-            this.g5Ld6s3jc0.ReadOnly = readOnly;
+            this.txtIndemnizatieZoneIzoleCuvenitL153.ReadOnly = readOnly;
             this.MoEwBawfSj.ReadOnly = readOnly;
-            this.oWN0B0NkP7.ReadOnly = readOnly;
-            this.fUcdltp8xE.ReadOnly = readOnly;
+            this.txtSporConditiiPericuloaseCuvenit.ReadOnly = readOnly;
+            this.txtSporConditiiPericuloaseCuvenitL153.ReadOnly = readOnly;
             this.dwWwmTXwZt.ReadOnly = readOnly;
-            this.lOi06yGm3b.ReadOnly = readOnly;
-            this.vXDdEwoHXb.ReadOnly = readOnly;
-            this.IlPwFIg24X.ReadOnly = readOnly;
-            this.NH4wtOV1Kp.ReadOnly = readOnly;
+            this.txtControlFinPrevCuvenit.ReadOnly = readOnly;
+            this.txtControlFinPrevCuvenitL153.ReadOnly = readOnly;
+            this.txtIndemnizatieStimulenteOIPOSDRUCuvenit.ReadOnly = readOnly;
+            this.txtL490Pe2004.ReadOnly = readOnly;
             this.wHawrFxMdN.ReadOnly = readOnly;
-            this.LSOdOGV1Ly.ReadOnly = readOnly;
+            this.txtL490Pe2004L153.ReadOnly = readOnly;
             this.jOJw6Trj7k.ReadOnly = readOnly;
-            this.YVH0tMfAnj.ReadOnly = readOnly;
-            this.lk6dJKw23h.ReadOnly = readOnly;
-            this.qBX0jKDHMQ.ReadOnly = readOnly;
-            this.jOldx75Va8.ReadOnly = readOnly;
-            this.CjDdr1uLUg.ReadOnly = readOnly;
-            this.u6KdLB0uTW.ReadOnly = readOnly;
+            this.txtSporNevazatoriCuvenit.ReadOnly = readOnly;
+            this.txtSporNevazatoriCuvenitL153.ReadOnly = readOnly;
+            this.txtMajorareModelCuvenit.ReadOnly = readOnly;
+            this.txtSporSuprasolicitareNeuropsihicaCuvenit.ReadOnly = readOnly;
+            this.txtSporPenitenciarCuvenit.ReadOnly = readOnly;
+            this.txtSporPenitenciarCuvenitL153.ReadOnly = readOnly;
             this.vsTwGHo4Yr.ReadOnly = readOnly;
-            this.Ni4dK599mO.ReadOnly = readOnly;
-            this.k0fdbE1rrY.ReadOnly = readOnly;
+            this.txtSporHG325MajorareHG.ReadOnly = readOnly;
+            this.txtIndemnizatieHranaCuvenit.ReadOnly = readOnly;
         }
 
         /// <summary>
@@ -114,27 +114,27 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
         /// <summary>
         /// Reopens the key fields for simulation databases, including the four that the version 140
-        /// rule locks. nSezQXTyZs is null-checked here, but SetControlState disables it without a
+        /// rule locks. decIndemnizatieInvatamentSpecial is null-checked here, but SetControlState disables it without a
         /// check.
         /// </summary>
         private void EnableSimulationControls()
         {
-            CoreUtil.SetCtrlReadOnly(this.JAlwIc6quA, false);
-            if (this.nSezQXTyZs != null)
+            WinSal.Classes.Utils.Util.SetCtrlReadOnly(this.txtSporComplexitateTDOUG20, false);
+            if (this.decIndemnizatieInvatamentSpecial != null)
             {
-                this.nSezQXTyZs.Enabled = true;
+                this.decIndemnizatieInvatamentSpecial.Enabled = true;
             }
-            CoreUtil.SetCtrlReadOnly(this.kyS5snYYGx, false);
-            CoreUtil.SetCtrlReadOnly(this.hNQwkxq589, false);
-            CoreUtil.SetCtrlReadOnly(this.zxF0G8sa3J, false);
-            CoreUtil.SetCtrlReadOnly(this.EPjws2fEQG, false);
-            CoreUtil.SetCtrlReadOnly(this.Ugd0EySUMT, false);
-            CoreUtil.SetCtrlReadOnly(this.vllwe4ZByd, false);
-            CoreUtil.SetCtrlReadOnly(this.XCB0OSkbhx, false);
-            CoreUtil.SetCtrlReadOnly(this.zPGw45twcg, false);
-            CoreUtil.EnableCtrl(this.FTn5gaepOc, true);
-            CoreUtil.SetCtrlReadOnly(this.lBQ5WdnsS2, false);
-            CoreUtil.SetCtrlReadOnly(this.e2KwzsQIwR, false);
+            WinSal.Classes.Utils.Util.SetCtrlReadOnly(this.txtIndemnizatieInvSpecialCompensatii, false);
+            WinSal.Classes.Utils.Util.SetCtrlReadOnly(this.txtIndemnizatieInvSpecialCompensatiiOUG20, false);
+            WinSal.Classes.Utils.Util.SetCtrlReadOnly(this.txtIndemnizatieZoneIzoleCompensatii, false);
+            WinSal.Classes.Utils.Util.SetCtrlReadOnly(this.txtIndemnizatieZoneIzoleCompensatiiOUG20, false);
+            WinSal.Classes.Utils.Util.SetCtrlReadOnly(this.txtControlFinPrevCompensatii, false);
+            WinSal.Classes.Utils.Util.SetCtrlReadOnly(this.txtControlFinPrevCompensatiiOUG20, false);
+            WinSal.Classes.Utils.Util.SetCtrlReadOnly(this.txtAuditCompensatii, false);
+            WinSal.Classes.Utils.Util.SetCtrlReadOnly(this.txtAuditCompensatiiOUG20, false);
+            WinSal.Classes.Utils.Util.EnableCtrl(this.decSporStabilitate, true);
+            WinSal.Classes.Utils.Util.SetCtrlReadOnly(this.txtSporStabilitateCuvenit, false);
+            WinSal.Classes.Utils.Util.SetCtrlReadOnly(this.txtSporStabilitateCuvenitOUG20, false);
         }
 
         /// <summary>
@@ -161,159 +161,159 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // From database version 140 on, these four fields are read-only in every state except
             // a rectifying payroll sheet in progress. The in-work branch below does not reopen
             // them, so only EnableSimulationControls can make them editable again.
-            if (((int)Global.GetDbVersion() >= 140) && (frmState != WinSal.Classes.UI.FrmPersoanaState.StatPlataRectificativInLucru))
+            if (((int)WinSal.Classes.Globals.GetUIVersion() >= 140) && (frmState != WinSal.Classes.UI.FrmPersoanaState.StatPlataRectificativInLucru))
             {
-                this.kyS5snYYGx.ReadOnly = true;
-                this.XCB0OSkbhx.ReadOnly = true;
-                this.Ugd0EySUMT.ReadOnly = true;
-                this.zxF0G8sa3J.ReadOnly = true;
+                this.txtIndemnizatieInvSpecialCompensatii.ReadOnly = true;
+                this.txtAuditCompensatii.ReadOnly = true;
+                this.txtControlFinPrevCompensatii.ReadOnly = true;
+                this.txtIndemnizatieZoneIzoleCompensatii.ReadOnly = true;
             }
             // Below database version 0x99 (153) this control is always disabled, whatever the form
             // state.
-            if (((int)Global.GetDbVersion() < 0x99) && (this.mLlddqjaMh != null))
+            if (((int)WinSal.Classes.Globals.GetUIVersion() < 0x99) && (this.decSporStresPersMedicalPr != null))
             {
-                this.mLlddqjaMh.Enabled = false;
+                this.decSporStresPersMedicalPr.Enabled = false;
             }
             // The state is stored only after the version-based locks, but before the state-based
             // ones, so members that read it later see the state that caused the most recent
             // locking.
-            this.WpO5CUvjmy = frmState;
+            this.frmPersoanaState = frmState;
             // flag is true for every state that is not one of the five in-work states (personal
             // sheet, rectifying person, vacant post, reserved post, rectifying payroll sheet). In
             // those states the form is view-only and the block below locks the entry fields.
-            bool flag = (((frmState != WinSal.Classes.UI.FrmPersoanaState.StatPersonalInLucru) && (frmState != WinSal.Classes.UI.FrmPersoanaState.PersoanaRectificativInLucru)) && ((frmState != WinSal.Classes.UI.FrmPersoanaState.PostVacantInLucru) && (frmState != WinSal.Classes.UI.FrmPersoanaState.PostRezervatInLucru))) && (frmState != WinSal.Classes.UI.FrmPersoanaState.StatPlataRectificativInLucru);
+            bool flag = (((frmState != WinSal.Classes.UI.FrmPersoanaState.PersoanaInLucru) && (frmState != WinSal.Classes.UI.FrmPersoanaState.PersoanaRectificativInLucru)) && ((frmState != WinSal.Classes.UI.FrmPersoanaState.PostVacantInLucru) && (frmState != WinSal.Classes.UI.FrmPersoanaState.PostRezervatInLucru))) && (frmState != WinSal.Classes.UI.FrmPersoanaState.StatPlataRectificativInLucru);
             if (flag)
             {
-                this.FTn5gaepOc.Enabled = false;
-                this.b3b5zUsIUC.ReadOnly = true;
-                this.T39wAOGfGg.Enabled = false;
-                this.gI7w8YERdj.ReadOnly = true;
-                this.AhVdVZGyRl.ReadOnly = true;
-                this.w88wQ0b4an.ReadOnly = true;
-                this.NH4wtOV1Kp.ReadOnly = true;
-                this.LSOdOGV1Ly.ReadOnly = true;
-                this.IlPwFIg24X.ReadOnly = true;
+                this.decSporStabilitate.Enabled = false;
+                this.decSporConducere.ReadOnly = true;
+                this.decSporGradNeuropsihicPrimit.Enabled = false;
+                this.txtSporGradNeuropsihicCuvenit.ReadOnly = true;
+                this.txtSporGradNeuropsihicCuvenit_6luni2020.ReadOnly = true;
+                this.txtL490Pe2004Pr.ReadOnly = true;
+                this.txtL490Pe2004.ReadOnly = true;
+                this.txtL490Pe2004L153.ReadOnly = true;
+                this.txtIndemnizatieStimulenteOIPOSDRUCuvenit.ReadOnly = true;
                 if (this.PfdwE57xuv != null)
                 {
                     this.PfdwE57xuv.Enabled = false;
                 }
-                if (this.x9nwoJcpMs != null)
+                if (this.TarifOrarMajorat != null)
                 {
-                    this.x9nwoJcpMs.Enabled = false;
+                    this.TarifOrarMajorat.Enabled = false;
                 }
-                if (this.IDBdYHVL5p != null)
+                if (this.TarifOrarMajorat31072016 != null)
                 {
-                    this.IDBdYHVL5p.Enabled = false;
+                    this.TarifOrarMajorat31072016.Enabled = false;
                 }
-                if (this.XOLdvmRIFU != null)
+                if (this.TarifOrarMajoratOUG20 != null)
                 {
-                    this.XOLdvmRIFU.Enabled = false;
+                    this.TarifOrarMajoratOUG20.Enabled = false;
                 }
-                this.kyS5snYYGx.ReadOnly = true;
-                this.hNQwkxq589.ReadOnly = true;
-                this.cwJ5jysrBi.Enabled = false;
-                this.Jgk0s2ULVF.Enabled = false;
-                this.V9x0Q7iu3f.Enabled = false;
-                this.naYdn4WdwD.Enabled = false;
-                this.NCY0r69AOL.Enabled = false;
-                this.J3l04xvP5R.ReadOnly = true;
-                this.fyB0kUbnFw.Enabled = false;
-                this.GeSzvxStke.Enabled = false;
-                this.nSezQXTyZs.Enabled = false;
-                this.CXKzteXlCb.Enabled = false;
-                if (this.wP7zCFbghl != null)
+                this.txtIndemnizatieInvSpecialCompensatii.ReadOnly = true;
+                this.txtIndemnizatieInvSpecialCompensatiiOUG20.ReadOnly = true;
+                this.decSporVechimeInMunca.Enabled = false;
+                this.decIndemnizatieDirigentie.Enabled = false;
+                this.decIndemnizatieZoneIzolate.Enabled = false;
+                this.decSporHG325Pr.Enabled = false;
+                this.decSporTitluDoctor.Enabled = false;
+                this.decSporConditiiPericuloase.ReadOnly = true;
+                this.decSporPredareSimultana.Enabled = false;
+                this.decGradatieMerit.Enabled = false;
+                this.decIndemnizatieInvatamentSpecial.Enabled = false;
+                this.decControlFinanciarPreventiv.Enabled = false;
+                if (this.cbSporArticol16Start2022Pr != null)
                 {
-                    this.wP7zCFbghl.Enabled = false;
+                    this.cbSporArticol16Start2022Pr.Enabled = false;
                 }
-                this.wfxzYtqale.Enabled = false;
-                this.wc7zr3RRYS.Enabled = false;
-                this.GAxzak7GEd.Enabled = false;
-                this.udszBDW7i5.Enabled = false;
-                this.Y3u0pIEbNe.ReadOnly = true;
+                this.decSporComplexitate.Enabled = false;
+                this.decSporSuprasolicitareNeuropsihica.Enabled = false;
+                this.decSporNevazatori.Enabled = false;
+                this.decSporPracticaPedagogica.Enabled = false;
+                this.decAuditPrim.ReadOnly = true;
                 if (this.H7VwUQEqKV != null)
                 {
                     this.H7VwUQEqKV.Enabled = false;
                 }
-                this.YVH0tMfAnj.ReadOnly = true;
-                this.lk6dJKw23h.ReadOnly = true;
-                this.vym0uuZfwd.ReadOnly = true;
-                this.qjM0TfYbsl.ReadOnly = true;
-                this.iYkdaK1C2Q.ReadOnly = true;
-                this.BxW0vi9c5Y.ReadOnly = true;
+                this.txtSporNevazatoriCuvenit.ReadOnly = true;
+                this.txtSporNevazatoriCuvenitL153.ReadOnly = true;
+                this.decMajorareModel.ReadOnly = true;
+                this.decDepozitCarte.ReadOnly = true;
+                this.decSporPenitenciar.ReadOnly = true;
+                this.decPrevSimpla.ReadOnly = true;
                 this.aScdC8Xr16.ReadOnly = true;
-                this.FTn5gaepOc.Enabled = false;
-                this.zxF0G8sa3J.ReadOnly = true;
-                this.EPjws2fEQG.ReadOnly = true;
-                this.rhF0lA21Ro.ReadOnly = true;
-                this.JAlwIc6quA.ReadOnly = true;
-                this.oindB7CP8r.ReadOnly = true;
-                this.Ugd0EySUMT.ReadOnly = true;
-                this.vllwe4ZByd.ReadOnly = true;
-                this.XCB0OSkbhx.ReadOnly = true;
-                this.zPGw45twcg.ReadOnly = true;
-                this.cdT0bEcZTJ.Enabled = false;
-                this.duZdi2jULw.Enabled = false;
-                this.fqbd3uaEoJ.Enabled = false;
-                if (this.ikWwOVEFUB != null)
+                this.decSporStabilitate.Enabled = false;
+                this.txtIndemnizatieZoneIzoleCompensatii.ReadOnly = true;
+                this.txtIndemnizatieZoneIzoleCompensatiiOUG20.ReadOnly = true;
+                this.txtSporComplexitateTD.ReadOnly = true;
+                this.txtSporComplexitateTDOUG20.ReadOnly = true;
+                this.txtSporComplexitateTDL153.ReadOnly = true;
+                this.txtControlFinPrevCompensatii.ReadOnly = true;
+                this.txtControlFinPrevCompensatiiOUG20.ReadOnly = true;
+                this.txtAuditCompensatii.ReadOnly = true;
+                this.txtAuditCompensatiiOUG20.ReadOnly = true;
+                this.ckbIsDirector.Enabled = false;
+                this.ckbIsInfirmiera.Enabled = false;
+                this.ckbPlafonateBazaLegala.Enabled = false;
+                if (this.ckbPlafonatLaBazaAnt != null)
                 {
-                    this.ikWwOVEFUB.Enabled = false;
+                    this.ckbPlafonatLaBazaAnt.Enabled = false;
                 }
-                this.lRZ0D9i7Cc.Enabled = false;
-                this.BxW0vi9c5Y.ReadOnly = true;
+                this.cbSporNpL153.Enabled = false;
+                this.decPrevSimpla.ReadOnly = true;
                 this.aScdC8Xr16.ReadOnly = true;
-                this.n7T00dxLLA.ReadOnly = true;
-                this.kL80WjpfK3.Enabled = false;
-                if (this.mLlddqjaMh != null)
+                this.decPrevSupla.ReadOnly = true;
+                this.decSourceFundsMajorSalariala.Enabled = false;
+                if (this.decSporStresPersMedicalPr != null)
                 {
-                    this.mLlddqjaMh.Enabled = false;
+                    this.decSporStresPersMedicalPr.Enabled = false;
                 }
-                // The three controls are changed only when ANMzSd341G exists. The test is on
-                // ANMzSd341G, not on the controls being set.
-                if (this.ANMzSd341G != null)
+                // The three controls are changed only when pnlEchivalareProfesor exists. The test is on
+                // pnlEchivalareProfesor, not on the controls being set.
+                if (this.pnlEchivalareProfesor != null)
                 {
-                    this.aMWd4rCHJM.Enabled = false;
-                    this.SxsdIZMY9k.ReadOnly = true;
-                    this.bL9dW1qXPg.Enabled = false;
+                    this.cbIsEchivalareProfesor.Enabled = false;
+                    this.txtNrOrdinEchivGrad.ReadOnly = true;
+                    this.dtDataOrdinEchivGrad.Enabled = false;
                 }
-                // Likewise, these two controls are changed only when Q7EzhSpiGi is present.
-                if (this.Q7EzhSpiGi != null)
+                // Likewise, these two controls are changed only when pnlOrdinGradatie is present.
+                if (this.pnlOrdinGradatie != null)
                 {
-                    this.rl9zmPeFKq.ReadOnly = true;
-                    this.sgfzJrJlNq.Enabled = false;
+                    this.txtNrOrdinGrad.ReadOnly = true;
+                    this.dtDataOrdinGrad.Enabled = false;
                 }
                 // A closed sheet (personnel, payroll or rectifying) also disables these extra
                 // controls. States that are only view-only but not closed leave them as they were.
                 if (((frmState == WinSal.Classes.UI.FrmPersoanaState.StatPersonalInchis) || (frmState == WinSal.Classes.UI.FrmPersoanaState.StatPlataInchis)) || (frmState == WinSal.Classes.UI.FrmPersoanaState.StatRectificativInchis))
                 {
-                    this.fEG0CqFKJe.Enabled = false;
-                    this.HFOdGP0cyN.Enabled = false;
-                    this.udszBDW7i5.Enabled = false;
-                    this.MWC02Zi65Q.Enabled = false;
-                    this.ui2dhlFbsa.Enabled = false;
+                    this.txtSporPracticaPedagogicaCuvenit.Enabled = false;
+                    this.txtSporPracticaPedagogicaCuvenitL153.Enabled = false;
+                    this.decSporPracticaPedagogica.Enabled = false;
+                    this.decMajorareSalariala.Enabled = false;
+                    this.decMajorareSalarialaL153.Enabled = false;
                 }
             }
             // These controls are disabled in every state, including the in-work ones. Some were
             // already handled inside the flag block, so those writes repeat here. Each one is
             // null-checked because it may not exist on this instance.
-            if (this.hvnwTthKYQ != null)
+            if (this.TarifOrarMajoratAnterior != null)
             {
-                this.hvnwTthKYQ.Enabled = false;
+                this.TarifOrarMajoratAnterior.Enabled = false;
             }
             if (this.PfdwE57xuv != null)
             {
                 this.PfdwE57xuv.Enabled = false;
             }
-            if (this.x9nwoJcpMs != null)
+            if (this.TarifOrarMajorat != null)
             {
-                this.x9nwoJcpMs.Enabled = false;
+                this.TarifOrarMajorat.Enabled = false;
             }
-            if (this.IDBdYHVL5p != null)
+            if (this.TarifOrarMajorat31072016 != null)
             {
-                this.IDBdYHVL5p.Enabled = false;
+                this.TarifOrarMajorat31072016.Enabled = false;
             }
-            if (this.XOLdvmRIFU != null)
+            if (this.TarifOrarMajoratOUG20 != null)
             {
-                this.XOLdvmRIFU.Enabled = false;
+                this.TarifOrarMajoratOUG20.Enabled = false;
             }
             // Grades are reloaded from the nomenclature on every state change before ApplyGradatii
             // runs. ApplyGradatii therefore always sees the current list, not one cached from an
@@ -324,7 +324,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // editable only in the in-work states and only when the current database is a
             // simulation database. Moving this call earlier would let the locking steps close them
             // again.
-            if (!flag && Global.GetCurrentBaza().BazaSimulare)
+            if (!flag && WinSal.Classes.Globals.GetSetariScoala().BazaSimulare)
             {
                 this.EnableSimulationControls();
             }

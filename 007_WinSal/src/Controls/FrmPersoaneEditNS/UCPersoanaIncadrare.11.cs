@@ -116,7 +116,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
             grpIncadrare.Controls.Add(label_SporMarire);
             grpIncadrare.Controls.Add(label_TipPost);
             grpIncadrare.Controls.Add(decimalTextBox_SporSpecific);
-            grpIncadrare.Controls.Add(mcVenitIndexat);
+            grpIncadrare.Controls.Add(txtLeftHidden);
             grpIncadrare.Controls.Add(label_FunctieIncadrareGrila);
             grpIncadrare.Controls.Add(label27);
             grpIncadrare.Controls.Add(decimalTextBox_SporSpecular);
@@ -992,8 +992,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
             decimalTextBox_AlteSporuriConditii.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
             // The handler is attached only after all other properties are set. The designer
             // assignments above therefore do not fire a recalculation during construction.
-            // Attaching it earlier would run OnCalculInputChanged on half-built state.
-            decimalTextBox_AlteSporuriConditii.TextChanged += new System.EventHandler(OnCalculInputChanged);
+            // Attaching it earlier would run OnValoareModificata on half-built state.
+            decimalTextBox_AlteSporuriConditii.TextChanged += new System.EventHandler(OnValoareModificata);
             label_Personal.AutoSize = true;
             label_Personal.BackColor = System.Drawing.Color.Transparent;
             label_Personal.Font = new System.Drawing.Font(
@@ -1048,7 +1048,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
             decimalTextBox_SporMarire.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
             // This is the same late attachment as for decimalTextBox_AlteSporuriConditii. A change in this field triggers the
             // shared recalculation handler.
-            decimalTextBox_SporMarire.TextChanged += new System.EventHandler(OnCalculInputChanged);
+            decimalTextBox_SporMarire.TextChanged += new System.EventHandler(OnValoareModificata);
             decimalTextBox_SumaBruta.DecimalValue = new decimal(new int[4]);
             decimalTextBox_SumaBruta.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
@@ -1111,23 +1111,23 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
             decimalTextBox_SporSpecific.TabIndex = 30;
             decimalTextBox_SporSpecific.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             decimalTextBox_SporSpecific.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
-            // This field is one of the four text fields that feed OnCalculInputChanged. The others
+            // This field is one of the four text fields that feed OnValoareModificata. The others
             // are decimalTextBox_AlteSporuriConditii, decimalTextBox_SporMarire and decimalTextBox_SporSpecular.
-            decimalTextBox_SporSpecific.TextChanged += new System.EventHandler(OnCalculInputChanged);
-            mcVenitIndexat.Font = new System.Drawing.Font(
+            decimalTextBox_SporSpecific.TextChanged += new System.EventHandler(OnValoareModificata);
+            txtLeftHidden.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
                 9.75F, System.Drawing.FontStyle.Regular,
                 System.Drawing.GraphicsUnit.Point, (byte)0);
-            mcVenitIndexat.Location = new System.Drawing.Point(196, 411);
-            mcVenitIndexat.Margin = new System.Windows.Forms.Padding(2);
-            mcVenitIndexat.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150172);
-            mcVenitIndexat.Size = new System.Drawing.Size(112, 22);
-            mcVenitIndexat.TabIndex = 22;
-            mcVenitIndexat.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            mcVenitIndexat.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            txtLeftHidden.Location = new System.Drawing.Point(196, 411);
+            txtLeftHidden.Margin = new System.Windows.Forms.Padding(2);
+            txtLeftHidden.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150172);
+            txtLeftHidden.Size = new System.Drawing.Size(112, 22);
+            txtLeftHidden.TabIndex = 22;
+            txtLeftHidden.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            txtLeftHidden.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // This field starts hidden together with its caption label27. Its TabIndex of 22
             // matches decimalTextBox_SumaBruta4, but a hidden control is not reached by Tab anyway.
-            mcVenitIndexat.Visible = false;
+            txtLeftHidden.Visible = false;
             label_FunctieIncadrareGrila.AutoSize = true;
             label_FunctieIncadrareGrila.BackColor = System.Drawing.Color.Transparent;
             label_FunctieIncadrareGrila.Font = new System.Drawing.Font(
@@ -1171,7 +1171,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
             decimalTextBox_SporSpecular.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
             // A change in the leave-day count triggers the recalculation. decimalTextBox_SalariuBaza, just below,
             // is not wired to it.
-            decimalTextBox_SporSpecular.TextChanged += new System.EventHandler(OnCalculInputChanged);
+            decimalTextBox_SporSpecular.TextChanged += new System.EventHandler(OnValoareModificata);
             decimalTextBox_SalariuBaza.Culture = new System.Globalization.CultureInfo("");
             decimalTextBox_SalariuBaza.DecimalValue = new decimal(new int[4]);
             decimalTextBox_SalariuBaza.Font = new System.Drawing.Font(
@@ -1341,7 +1341,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
             cmbTipPost.TabIndex = 0;
             // SelectedIndexChanged, not TextChanged, drives recalculation here, so typing into the
             // DropDown text alone does not fire it. Only a change in the selected index does.
-            cmbTipPost.SelectedIndexChanged += new System.EventHandler(OnCalculInputChanged);
+            cmbTipPost.SelectedIndexChanged += new System.EventHandler(OnValoareModificata);
             label_FunctieImpozit.AutoSize = true;
             label_FunctieImpozit.BackColor = System.Drawing.Color.Transparent;
             label_FunctieImpozit.Font = new System.Drawing.Font(
@@ -1366,7 +1366,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
             ucDecimalDropDownList_NrCALucru.TabIndex = 34;
             // ucDecimalDropDownList_NrCALucru gets none of the DataSource or selection resets used on the other combos.
             // It is still wired to the recalculation on selection change.
-            ucDecimalDropDownList_NrCALucru.SelectedIndexChanged += new System.EventHandler(OnCalculInputChanged);
+            ucDecimalDropDownList_NrCALucru.SelectedIndexChanged += new System.EventHandler(OnValoareModificata);
             ucDropDownList_Impozit.DataSource = null;
             ucDropDownList_Impozit.DisableMessagePopup = false;
             ucDropDownList_Impozit.DropDownWidth = 400;
@@ -1451,8 +1451,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
             cmbNormaMunca.TabIndex = 10;
             // The validation provider is scoped to this user control. No first control is preset
             // for focus on failure.
-            validationProvider.ContainerControl = this;
-            validationProvider.FirstControl = null;
+            errorProvider1.ContainerControl = this;
+            errorProvider1.FirstControl = null;
             decimalTextBox_SumaBruta5.DecimalValue = new decimal(new int[4]);
             decimalTextBox_SumaBruta5.Font = new System.Drawing.Font(
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284),
@@ -1540,7 +1540,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS {
             // runs one pass over all children at once, instead of one per property change.
             grpIncadrare.ResumeLayout(false);
             grpIncadrare.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.validationProvider)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).EndInit();
             // The outer control resumes last, so its own layout runs after the group box has
             // settled.
             this.ResumeLayout(false);

@@ -1,7 +1,6 @@
 using System;
 using System.Globalization;
 using System.Windows.Forms;
-using Data;
 using System.Drawing;
 using System.Runtime.CompilerServices;
 using WinSal.Classes.UI;
@@ -604,7 +603,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			// The shared handler is wired only after DecimalValue and the mask are set, so setting
 			// those defaults does not raise it. It fires on every text change, including each
 			// typed character.
-			decimalTextBox_AlteSporuriConditii.TextChanged += new EventHandler(OnValueChanged);
+			decimalTextBox_AlteSporuriConditii.TextChanged += new EventHandler(OnValoareModificata);
 			label_Personal.AutoSize = true;
 			label_Personal.BackColor = Color.Transparent;
 			label_Personal.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
@@ -652,7 +651,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			decimalTextBox_SporMarire.TextAlign = HorizontalAlignment.Right;
 			decimalTextBox_SporMarire.TextMaskFormat = MaskFormat.IncludePromptAndLiterals;
 			// Same handler as decimalTextBox_AlteSporuriConditii: a text change here triggers the same recalculation.
-			decimalTextBox_SporMarire.TextChanged += new EventHandler(OnValueChanged);
+			decimalTextBox_SporMarire.TextChanged += new EventHandler(OnValoareModificata);
 			decimalTextBox_SumaBruta.DecimalValue = new decimal(new int[]
 		{
 			0,
@@ -721,7 +720,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			decimalTextBox_SporSpecific.TextMaskFormat = MaskFormat.IncludePromptAndLiterals;
 			// decimalTextBox_SalariuBaza, 3, 5, 9 and 10 are not wired to the shared handler. Only 2, 4, 6 and 8
 			// among the right-hand amounts trigger it.
-			decimalTextBox_SporSpecific.TextChanged += new EventHandler(OnValueChanged);
+			decimalTextBox_SporSpecific.TextChanged += new EventHandler(OnValoareModificata);
 			txtLeftHidden.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
 			txtLeftHidden.Location = new Point(213, 411);
 			txtLeftHidden.Margin = new System.Windows.Forms.Padding(2);
@@ -771,7 +770,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			decimalTextBox_SporSpecular.TabIndex = 15;
 			decimalTextBox_SporSpecular.TextAlign = HorizontalAlignment.Right;
 			decimalTextBox_SporSpecular.TextMaskFormat = MaskFormat.IncludePromptAndLiterals;
-			decimalTextBox_SporSpecular.TextChanged += new EventHandler(OnValueChanged);
+			decimalTextBox_SporSpecular.TextChanged += new EventHandler(OnValoareModificata);
 			decimalTextBox_SalariuBaza.Culture = new CultureInfo("");
 			decimalTextBox_SalariuBaza.DecimalValue = new decimal(new int[]
 		{
@@ -927,7 +926,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			cmbTipPost.TabIndex = 0;
 			// A change of selection in this combo also runs the shared handler. Setting
 			// SelectedIndex from code therefore triggers it too.
-			cmbTipPost.SelectedIndexChanged += new EventHandler(OnValueChanged);
+			cmbTipPost.SelectedIndexChanged += new EventHandler(OnValoareModificata);
 			label_FunctieImpozit.AutoSize = true;
 			label_FunctieImpozit.BackColor = Color.Transparent;
 			label_FunctieImpozit.Font = new Font(Decoding.StringTable.Get(4422), 9.75f, FontStyle.Regular, GraphicsUnit.Point, (byte)0);
@@ -945,7 +944,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			ucDecimalDropDownList_NrCALucru.TabIndex = 22;
 			// ucDecimalDropDownList_NrCALucru gets no DataSource or SelectedIndex defaults, unlike the other combos, and
 			// still raises the shared handler when its selection changes.
-			ucDecimalDropDownList_NrCALucru.SelectedIndexChanged += new EventHandler(OnValueChanged);
+			ucDecimalDropDownList_NrCALucru.SelectedIndexChanged += new EventHandler(OnValoareModificata);
 			ucDropDownList_Impozit.DataSource = null;
 			ucDropDownList_Impozit.DisableMessagePopup = false;
 			ucDropDownList_Impozit.DropDownWidth = 400;
@@ -1010,8 +1009,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			cmbNormaMunca.TabIndex = 7;
 			// The navigator works over this whole control. With FirstControl null, no control is
 			// forced as its starting point.
-			keyNavigator.ContainerControl = this;
-			keyNavigator.FirstControl = null;
+			errorProvider1.ContainerControl = this;
+			errorProvider1.FirstControl = null;
 			// Sizes above are in pixels for a 6x13 font. With font scaling, every location and
 			// size is scaled by the actual font against this base, e.g. 8x16 grows widths by 4/3.
 			base.AutoScaleDimensions = new SizeF(6f, 13f);
@@ -1026,7 +1025,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			// the group once, with all children added.
 			grpIncadrare.ResumeLayout ( false );
 			grpIncadrare.PerformLayout ( );
-			((System.ComponentModel.ISupportInitialize)(keyNavigator)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(errorProvider1)).EndInit();
 			// The outer control also resumes without an extra layout pass. Its single child is
 			// laid out by the group's own PerformLayout above.
 			base.ResumeLayout ( false );

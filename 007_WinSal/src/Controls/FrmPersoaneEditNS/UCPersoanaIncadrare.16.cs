@@ -2,11 +2,7 @@ using System.Data.SqlClient;
 using System.Windows.Forms;
 
 using Compute;
-using SharedData = WinSal.Classes.SharedData;
-using DALCommon = EduSAL.DataAccessLayer.LongOperations.Common;
 
-using EsteCumulabil = EduSAL.OtherControls.ctlPVAmountDetail.EsteCumulabil;
-using TipAmp = EduSAL.OtherControls.ctlPVAmountDetail.TipAmp;
 using System.Runtime.CompilerServices;
 using System.IO.Ports;
 using WinSal.Classes.UI.FrmPersoaneEditNS;

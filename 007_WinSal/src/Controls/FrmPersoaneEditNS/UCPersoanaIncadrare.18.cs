@@ -23,11 +23,11 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
         public Int32 IDStudii
         {
-            get { return ESRkHjFdo0.SelectedValue; }
+            get { return cmbNomStudii.SelectedValue; }
         }
 
         /// <summary>
-        /// Setting this to true hides bCHIvQVfQJ and clears its check, so a hidden box never keeps
+        /// Setting this to true hides chkCalculeazaDeducereVenituriScutiteImp and clears its check, so a hidden box never keeps
         /// a checked state.
         /// </summary>
         public bool EsteAltaIncadrare
@@ -39,10 +39,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             set
             {
                 vaXk61Md6y = value;
-                bCHIvQVfQJ.Visible = !value;
-                if (!bCHIvQVfQJ.Visible)
+                chkCalculeazaDeducereVenituriScutiteImp.Visible = !value;
+                if (!chkCalculeazaDeducereVenituriScutiteImp.Visible)
                 {
-                    bCHIvQVfQJ.Checked = false;
+                    chkCalculeazaDeducereVenituriScutiteImp.Checked = false;
                 }
             }
         }
@@ -51,11 +51,11 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         {
             get
             {
-                return oZPkTo04A0.DecimalValue;
+                return txtCoeficientNormare.DecimalValue;
             }
             set
             {
-                oZPkTo04A0.DecimalValue = value;
+                txtCoeficientNormare.DecimalValue = value;
             }
         }
 
@@ -71,90 +71,90 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 // Only the focus moves here and canClose is left unchanged. Focus is taken only
                 // while no child of this control holds it, so the first failing list in check
                 // order keeps focus.
-                if (FqOkimc6xx.SelectedIndex < 0
+                if (cmbScutireImpozit.SelectedIndex < 0
                     && !ContainsFocus)
                 {
-                    FqOkimc6xx.Focus();
+                    cmbScutireImpozit.Focus();
                 }
                 // A missing CategorieDidactica always blocks closing. The lists checked after it
                 // are required only when it equals 1.
-                if (GsTkPi9vi2.SelectedIndex < 0)
+                if (cmbCategAngajare.SelectedIndex < 0)
                 {
                     if (!ContainsFocus)
                     {
-                        GsTkPi9vi2.Focus();
+                        cmbCategAngajare.Focus();
                     }
                     canClose = false;
                 }
-                if (gjXkFfHeJf.SelectedIndex < 0
-                    && GsTkPi9vi2.SelectedValue == 1)
+                if (cmbFunctieDidactica.SelectedIndex < 0
+                    && cmbCategAngajare.SelectedValue == 1)
                 {
                     if (!ContainsFocus)
                     {
-                        gjXkFfHeJf.Focus();
+                        cmbFunctieDidactica.Focus();
                     }
                     canClose = false;
                 }
-                if (X6R4YwZiXd.SelectedIndex < 0 
-                    && GsTkPi9vi2.SelectedValue == 1)
+                if (cmbNomVechime.SelectedIndex < 0 
+                    && cmbCategAngajare.SelectedValue == 1)
                 {
                     if (!ContainsFocus)
                     {
-                        X6R4YwZiXd.Focus();
+                        cmbNomVechime.Focus();
                     }
                     canClose = false;
                 }
-                if (tdp4aLvBoi.SelectedIndex < 0 
-                    && GsTkPi9vi2.SelectedValue == 1)
+                if (cmbNomVechimeOUG20.SelectedIndex < 0 
+                    && cmbCategAngajare.SelectedValue == 1)
                 {
                     if (!ContainsFocus)
                     {
-                        tdp4aLvBoi.Focus();
+                        cmbNomVechimeOUG20.Focus();
                     }
                     canClose = false;
                 }
-                if (COw4mLDRDc.SelectedIndex < 0 
-                    && GsTkPi9vi2.SelectedValue == 1)
+                if (cmbNomVechimeL153.SelectedIndex < 0 
+                    && cmbCategAngajare.SelectedValue == 1)
                 {
                     if (!ContainsFocus)
                     {
-                        COw4mLDRDc.Focus();
+                        cmbNomVechimeL153.Focus();
                     }
                     canClose = false;
                 }
-                if (QfwI0u8wMs.SelectedIndex < 0 
-                    && GsTkPi9vi2.SelectedValue == 1)
+                if (cmbVechimeOUG57.SelectedIndex < 0 
+                    && cmbCategAngajare.SelectedValue == 1)
                 {
                     if (!ContainsFocus)
                     {
-                        QfwI0u8wMs.Focus();
+                        cmbVechimeOUG57.Focus();
                     }
                     canClose = false;
                 }
-                if (wd6kxQoSxm.SelectedIndex < 0 
-                    && GsTkPi9vi2.SelectedValue == 1)
+                if (cmbNomGradDidactic.SelectedIndex < 0 
+                    && cmbCategAngajare.SelectedValue == 1)
                 {
                     if (!ContainsFocus)
                     {
-                        wd6kxQoSxm.Focus();
+                        cmbNomGradDidactic.Focus();
                     }
                     canClose = false;
                 }
-                if (ESRkHjFdo0.SelectedIndex < 0 
-                    && GsTkPi9vi2.SelectedValue == 1)
+                if (cmbNomStudii.SelectedIndex < 0 
+                    && cmbCategAngajare.SelectedValue == 1)
                 {
                     if (!ContainsFocus)
                     {
-                        ESRkHjFdo0.Focus();
+                        cmbNomStudii.Focus();
                     }
                     canClose = false;
                 }
-                // GclknDHkrf is required whatever the category, the same as GsTkPi9vi2.
-                if (GclknDHkrf.SelectedIndex < 0)
+                // cmbluna is required whatever the category, the same as cmbCategAngajare.
+                if (cmbluna.SelectedIndex < 0)
                 {
                     if (!ContainsFocus)
                     {
-                        GclknDHkrf.Focus();
+                        cmbluna.Focus();
                     }
                     canClose = false;
                 }
@@ -170,7 +170,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
         public int CategorieDidactica
         {
-            get { return GsTkPi9vi2.SelectedValue; }
+            get { return cmbCategAngajare.SelectedValue; }
         }
 
         /// <summary>
@@ -179,7 +179,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         /// </summary>
         public int IdEsteFunctieDeBaza
         {
-            get { return Util.SafeParseInt(zLYkK1Zb7K.SelectedValue.ToString()); }
+            get { return Util.SafeParseInt(cmbFunctieDeBazaNonPredare.SelectedValue.ToString()); }
         }
 
         /// <summary>
@@ -189,11 +189,11 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         {
             get
             {
-                return Yifk5KZ0qm.FirstControl;
+                return errorProvider1.FirstControl;
             }
             set
             {
-                Yifk5KZ0qm.FirstControl = value;
+                errorProvider1.FirstControl = value;
             }
         }
 
@@ -216,19 +216,19 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         }
 
         /// <summary>
-        /// Shows or hides FqOkimc6xx and k3CkuFW07q together. The getter reports only FqOkimc6xx.
+        /// Shows or hides cmbScutireImpozit and k3CkuFW07q together. The getter reports only cmbScutireImpozit.
         /// </summary>
         [System.ComponentModel.DefaultValueAttribute(true)]
         public bool ShowScutitDeImpozit
         {
             set
             {
-                FqOkimc6xx.Visible = value;
+                cmbScutireImpozit.Visible = value;
                 k3CkuFW07q.Visible = value;
             }
             get
             {
-                return FqOkimc6xx.Visible;
+                return cmbScutireImpozit.Visible;
             }
         }
 
@@ -239,7 +239,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         {
             get
             {
-                return x0R4JYkGwi.DecimalValue;
+                return txtSalariuGrilaNormaCompleta.DecimalValue;
             }
         }
 
@@ -247,7 +247,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         {
             get
             {
-                return z2t4hHThIQ.DecimalValue;
+                return txtSalariuTarifarNormat.DecimalValue;
             }
         }
 
@@ -255,18 +255,18 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         {
             get
             {
-                return Yifk5KZ0qm;
+                return errorProvider1;
             }
             set
             {
-                Yifk5KZ0qm = value;
+                errorProvider1 = value;
             }
         }
 
         public Nullable<DateTime> DataAngajare
         {
-            get { return sNTkNDiPaW; }
-            set { sNTkNDiPaW = value; }
+            get { return dateValue1; }
+            set { dateValue1 = value; }
         }
 
         /// <summary>
@@ -278,8 +278,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         {
             bool isOk = true;
 
-            Yifk5KZ0qm.BlinkStyle = ErrorBlinkStyle.NeverBlink;
-            Yifk5KZ0qm.Clear();
+            errorProvider1.BlinkStyle = ErrorBlinkStyle.NeverBlink;
+            errorProvider1.Clear();
 
             // Only direct children that are UCDropDownList are checked. Lists nested in panels or
             // group boxes are not visited.
@@ -292,8 +292,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                     if (!String.IsNullOrEmpty(Err))
                     {
                         ((UCDropDownList)ctrl).DisableMessagePopup = true;
-                        Yifk5KZ0qm.SetError(ctrl, Err);
-                        Yifk5KZ0qm.BlinkStyle = ErrorBlinkStyle.NeverBlink;
+                        errorProvider1.SetError(ctrl, Err);
+                        errorProvider1.BlinkStyle = ErrorBlinkStyle.NeverBlink;
                         isOk = false;
                     }
                 }
@@ -303,78 +303,78 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
             // The norm coefficient is a fraction, so 0 and 1 are both accepted, e.g. 0.5 for a
             // half norm. Values outside that range fail.
-            if (oZPkTo04A0.DecimalValue < 0 || oZPkTo04A0.DecimalValue > 1)
+            if (txtCoeficientNormare.DecimalValue < 0 || txtCoeficientNormare.DecimalValue > 1)
             {
-                Yifk5KZ0qm.SetError(oZPkTo04A0, Resurse.EDSD_0204);
+                errorProvider1.SetError(txtCoeficientNormare, WinSal.Resources.Mesaje.EDSD_0204);
                 isOk = false;
             }
 
-            if (HRwk7Ds0hM.DecimalValue < 0 || HRwk7Ds0hM.DecimalValue > 1)
+            if (dcmNormaDeBaza.DecimalValue < 0 || dcmNormaDeBaza.DecimalValue > 1)
             {
-                Yifk5KZ0qm.SetError(HRwk7Ds0hM, Resurse.EDSD_3015);
+                errorProvider1.SetError(dcmNormaDeBaza, WinSal.Resources.Mesaje.EDSD_3015);
                 isOk = false;
             }
 
-            if (RJdk1kIaS0.DecimalValue < 0 || RJdk1kIaS0.DecimalValue > 1)
+            if (txtNormaPlataCuOra.DecimalValue < 0 || txtNormaPlataCuOra.DecimalValue > 1)
             {
-                Yifk5KZ0qm.SetError(RJdk1kIaS0, Resurse.EDSD_3016);
+                errorProvider1.SetError(txtNormaPlataCuOra, WinSal.Resources.Mesaje.EDSD_3016);
                 isOk = false;
             }
             else
             {
-                // This rule runs only when RJdk1kIaS0 is already in the 0..1 range, so one field
+                // This rule runs only when txtNormaPlataCuOra is already in the 0..1 range, so one field
                 // never gets two errors. For CategorieDidactica 2 or 3 the only value allowed is
                 // 0.
                 if (CategorieDidactica == 2 || CategorieDidactica == 3)
                 {
-                    if (RJdk1kIaS0.DecimalValue > 0)
+                    if (txtNormaPlataCuOra.DecimalValue > 0)
                     {
-                        Yifk5KZ0qm.SetError(RJdk1kIaS0, Resurse.SporConditiiFunctii);
+                        errorProvider1.SetError(txtNormaPlataCuOra, Resurse.SporConditiiFunctii);
                         isOk = false;
                     }
                 }
             }
 
-            if (EwTkq4DUx4.DecimalValue < 0 || EwTkq4DUx4.DecimalValue > 1)
+            if (txtNormaCumul.DecimalValue < 0 || txtNormaCumul.DecimalValue > 1)
             {
-                Yifk5KZ0qm.SetError(EwTkq4DUx4, Resurse.EDSD_3017);
+                errorProvider1.SetError(txtNormaCumul, WinSal.Resources.Mesaje.EDSD_3017);
                 isOk = false;
             }
 
             // The three checks form one else-if chain, so only the first clash found is reported.
-            // An unpaid-leave value above zero together with a value above zero in HRwk7Ds0hM is
-            // reported first, then the same against RJdk1kIaS0, then unpaid leave when
+            // An unpaid-leave value above zero together with a value above zero in dcmNormaDeBaza is
+            // reported first, then the same against txtNormaPlataCuOra, then unpaid leave when
             // CategorieDidactica is 1.
-            if (EwTkq4DUx4.DecimalValue > 0 && HRwk7Ds0hM.DecimalValue > 0)
+            if (txtNormaCumul.DecimalValue > 0 && dcmNormaDeBaza.DecimalValue > 0)
             {
                 string strErr = Resurse.ConcediuFaraPlataSapt;
-                Yifk5KZ0qm.SetError(EwTkq4DUx4, strErr);
-                Yifk5KZ0qm.SetError(HRwk7Ds0hM, strErr);
+                errorProvider1.SetError(txtNormaCumul, strErr);
+                errorProvider1.SetError(dcmNormaDeBaza, strErr);
                 isOk = false;
             }
-            else if (EwTkq4DUx4.DecimalValue > 0 && RJdk1kIaS0.DecimalValue > 0)
+            else if (txtNormaCumul.DecimalValue > 0 && txtNormaPlataCuOra.DecimalValue > 0)
             {
                 string strErr = Resurse.ConcediuFaraPlataTest;
-                Yifk5KZ0qm.SetError(EwTkq4DUx4, strErr);
-                Yifk5KZ0qm.SetError(RJdk1kIaS0, strErr);
+                errorProvider1.SetError(txtNormaCumul, strErr);
+                errorProvider1.SetError(txtNormaPlataCuOra, strErr);
                 isOk = false;
             }
-            else if (EwTkq4DUx4.DecimalValue > 0 && CategorieDidactica == 1)
+            else if (txtNormaCumul.DecimalValue > 0 && CategorieDidactica == 1)
             {
                 string strErr = Resurse.ConcediuFaraPlataNeucenic;
-                Yifk5KZ0qm.SetError(EwTkq4DUx4, strErr);
+                errorProvider1.SetError(txtNormaCumul, strErr);
                 isOk = false;
             }
 
-            // In months 7 and 8 of the current working period, any value above 0 in HL2kfgrUe9 or
-            // OwQICpqwP5 fails. Both fields get the same error so the user sees the pair.
-            if (SalGlobals.GetDateCurenteDeLucru().LunaAn.Month == 7 || SalGlobals.GetDateCurenteDeLucru().LunaAn.Month == 8)
+            // In months 7 and 8 of the current working period, any value above 0 in txtNumarOrePlataCuOra or
+            // txtNumarOrePlataCuOraMinoritati fails. Both fields get the same error so the user sees the pair.
+            if (WinSal.Classes.Globals.GetStatPersonal().LunaAn.Month == 7 || WinSal.Classes.Globals.GetStatPersonal().LunaAn.Month == 8)
             {
-                if (HL2kfgrUe9.DecimalValue > 0 || OwQICpqwP5.DecimalValue > 0)
+                if (txtNumarOrePlataCuOra.DecimalValue > 0 || txtNumarOrePlataCuOraMinoritati.DecimalValue > 0)
                 {
                     string strErr = Resurse.OreJun_Iul_Aug;
-                    Yifk5KZ0qm.SetError(HL2kfgrUe9, strErr);
-                    Yifk5KZ0qm.SetError(OwQICpqwP5, strErr);
+                    errorProvider1.SetError(txtNumarOrePlataCuOra, strErr);
+                    errorProvider1.SetError(txtNumarOrePlataCuOraMinoritati, strErr);
                     isOk = false;
                 }
             }
@@ -383,8 +383,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         }
         public void ReadFormData_1_13(StatPlataDetaliiRow row)
         {
-            row.IDNomStatutPersoane = MrgIScqpPC.SelectedValue;
-            row.ObservatiiScoala = sZIIaAFU6v.Text;
+            row.IDNomStatutPersoane = cmbStatutPersoana.SelectedValue;
+            row.ObservatiiScoala = txtObservatiiScoala.Text;
         }
 
         /// <summary>
@@ -393,8 +393,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         /// </summary>
         public void SetFormData_1_13(StatPlataDetaliiRow spdRow)
         {
-            MrgIScqpPC.SelectedValue = spdRow.IDNomStatutPersoane.Value;
-            sZIIaAFU6v.Text = spdRow.ObservatiiScoala;
+            cmbStatutPersoana.SelectedValue = spdRow.IDNomStatutPersoane.Value;
+            txtObservatiiScoala.Text = spdRow.ObservatiiScoala;
         }
 
         public void InitializeComponent_1_14()

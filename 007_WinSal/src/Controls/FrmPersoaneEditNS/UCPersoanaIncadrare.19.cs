@@ -16,7 +16,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
     {
         /// <summary>
         /// Builds the placement editor, then shows, locks and wires each field by the value of
-        /// HelperSalary.Instance.GetVersiune(). Handlers are attached after the controls exist, and
+        /// WinSal.Classes.Globals.GetUIVersion(). Handlers are attached after the controls exist, and
         /// seIncarca starts true, so changes made while the form fills in are not reported as user
         /// edits.
         /// </summary>
@@ -29,7 +29,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.salariuBaza = new decimal?(default(decimal));
             this.codSelectat = string.Empty;
             this.salariuGrila = new decimal?(default(decimal));
-            this.grileNedidacticPeGradatie = new Dictionary<int, List<NomSalariuGrilaNedidacticRow>>();
+            this.grileNedidactic = new Dictionary<int, List<NomSalariuGrilaNedidacticRow>>();
             this.grilaNedidacticCurenta = new List<NomSalariuGrilaNedidacticRow>();
             this.idGradatie = 1;
             this.primaIncarcare = true;
@@ -41,6 +41,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // from versionManager, so controls that only exist in newer layouts may be null;
             // this is why several of them are null-checked before use.
             this.InitializeComponentPeVersiune();
+            this.InitializeLayout();
             base.AutoScaleMode = AutoScaleMode.None;
             base.SetStyle(ControlStyles.ContainerControl | ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer, true);
             if (this.chkGrilaDidactica != null)
@@ -66,7 +67,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.txtSalariuTotal.Enabled = false;
             // From version 163 the extra salary and fourth step-value boxes are calculated fields,
             // so they are locked like the other result boxes above.
-            if ((int)HelperSalary.Instance.GetVersiune() >= 163)
+            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 163)
             {
                 this.txtSalariuSuplimentar1.Enabled = false;
                 this.txtValoareGradatie4.Enabled = false;
@@ -74,9 +75,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // Only versions 107 to 112 restrict the two bonus percentages, and only when the unit
             // type differs from ComputeSalary_2_11.TipuriUnitateFaraMajorare[1]. Every other
             // version leaves both editable.
-            if ((int)HelperSalary.Instance.GetVersiune() >= 107 && (int)HelperSalary.Instance.GetVersiune() < 113)
+            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 107 && (int)WinSal.Classes.Globals.GetUIVersion() < 113)
             {
-                if (HelperSalary.Instance.TipUnitate != ComputeSalary_2_11.TipuriUnitateFaraMajorare[1])
+                if (WinSal.Classes.Globals.TipUnitate != ComputeSalary_2_11.TipuriUnitateFaraMajorare[1])
                 {
                     this.numProcentSpor1.Enabled = false;
                     this.numProcentSpor2.Enabled = false;
@@ -102,7 +103,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.txtSalariuGradatie.TextChanged += new EventHandler(this.OnSalariuGradatieSchimbat);
             this.txtSalariuCalculat.TextChanged += new EventHandler(this.OnSalariuCalculatSchimbat);
             this.txtSalariuTotal.TextChanged += new EventHandler(this.OnSalariuTotalSchimbat);
-            if ((int)HelperSalary.Instance.GetVersiune() >= 163)
+            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 163)
             {
                 this.chkActivareSelectie.CheckedChanged += new EventHandler(this.OnValoareModificata);
                 this.chkActivareSelectie.Enabled = true;
@@ -113,11 +114,11 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 this.chkActivareSelectie.Enabled = false;
                 this.chkActivareSelectie.Visible = false;
             }
-            if ((int)HelperSalary.Instance.GetVersiune() >= 201 && this.cmbSelectieOptionala != null)
+            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 201 && this.cmbSelectieOptionala != null)
             {
                 this.cmbSelectieOptionala.Visible = true;
             }
-            if ((int)HelperSalary.Instance.GetVersiune() >= 189)
+            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 189)
             {
                 this.cmbTipCalcul.SelectedIndexChanged += new EventHandler(this.OnValoareModificata);
                 this.cmbTipCalcul.Enabled = true;
@@ -130,7 +131,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 this.cmbTipCalcul.Visible = false;
                 this.lblTipCalcul.Visible = false;
             }
-            if ((int)HelperSalary.Instance.GetVersiune() >= 206)
+            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 206)
             {
                 this.chkTipCalcul.CheckedChanged += new EventHandler(this.OnValoareModificata);
                 this.chkTipCalcul.Enabled = true;
@@ -141,7 +142,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 this.chkTipCalcul.Enabled = false;
                 this.chkTipCalcul.Visible = false;
             }
-            if ((int)HelperSalary.Instance.GetVersiune() >= 163)
+            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 163)
             {
                 this.txtSalariuSuplimentar1.TextChanged += new EventHandler(this.OnSalariuTotalSchimbat);
                 this.txtSalariuSuplimentar2.TextChanged += new EventHandler(this.OnSalariuTotalSchimbat);
@@ -194,7 +195,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 this.cmbOptiuneVersiune.SelectedIndexChanged += new EventHandler(this.OnCampModificat);
                 // The label follows the combo's visibility, so both are shown from version 149 and
                 // hidden below it.
-                this.cmbOptiuneVersiune.Visible = this.lblOptiuneVersiune.Visible = (int)HelperSalary.Instance.GetVersiune() >= 149;
+                this.cmbOptiuneVersiune.Visible = this.lblOptiuneVersiune.Visible = (int)WinSal.Classes.Globals.GetUIVersion() >= 149;
             }
             this.numProcentSpor1.MaxTextLength = 3;
             this.numProcentSpor1.PlacesLength = 4;
@@ -222,7 +223,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // Above version 190 every percentage and work-time field uses 2 decimal places instead
             // of the 4 set above. numNorma7 is not null-checked here, unlike earlier in this
             // constructor.
-            if ((int)HelperSalary.Instance.GetVersiune() > 190)
+            if ((int)WinSal.Classes.Globals.GetUIVersion() > 190)
             {
                 this.numProcentSpor1.PlacesLength = 2;
                 this.numProcentSpor2.PlacesLength = 2;
@@ -237,44 +238,44 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             }
             this.numCoeficient.MaxTextLength = 2;
             this.numCoeficient.PlacesLength = 4;
-            if ((int)HelperSalary.Instance.GetVersiune() < 12)
+            if ((int)WinSal.Classes.Globals.GetUIVersion() < 12)
             {
                 this.cmbGrila2.Enabled = false;
             }
-            if ((int)HelperSalary.Instance.GetVersiune() < 148)
+            if ((int)WinSal.Classes.Globals.GetUIVersion() < 148)
             {
-                CoreUtil.EnableCtrl(this.cmbOptiuneVersiune, false);
+                WinSal.Classes.Utils.Util.EnableCtrl(this.cmbOptiuneVersiune, false);
             }
-            if ((int)HelperSalary.Instance.GetVersiune() < 52)
+            if ((int)WinSal.Classes.Globals.GetUIVersion() < 52)
             {
                 this.ctrlDezactivatVechi.Enabled = false;
                 this.chkOptiuneVeche.Visible = true;
             }
-            if ((int)HelperSalary.Instance.GetVersiune() >= 71)
+            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 71)
             {
                 this.txtSalariuGradatie.Visible = true;
                 this.lblSalariuGradatie.Visible = true;
                 this.chkOptiuneVeche.Visible = false;
             }
-            if ((int)HelperSalary.Instance.GetVersiune() >= 79)
+            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 79)
             {
                 this.txtSalariuCalculat.Visible = true;
                 this.lblSalariuCalculat.Visible = true;
             }
-            if ((int)HelperSalary.Instance.GetVersiune() >= 84)
+            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 84)
             {
                 this.txtSalariuTotal.Visible = true;
                 this.lblSalariuTotal.Visible = true;
             }
             // Versions 148 to 162 remove this tab from the tab control. Any code that later looks
             // it up by key gets no page for those versions.
-            if ((int)HelperSalary.Instance.GetVersiune() < 163 && (int)HelperSalary.Instance.GetVersiune() > 147)
+            if ((int)WinSal.Classes.Globals.GetUIVersion() < 163 && (int)WinSal.Classes.Globals.GetUIVersion() > 147)
             {
                 this.tabControl.TabPages.Remove(this.tabControl.TabPages["S2Q8KPo1e1MYxIzVM"]);
             }
-            this.ucSporuri.EventSchimbat += new EventHandler(this.OnValoareModificata);
+            this.ctrlSalariatSuplimentar.EventSchimbat += new EventHandler(this.OnValoareModificata);
             this.cmbStil.Style = ComboBoxStyle.DropDownList;
-            if ((int)HelperSalary.Instance.GetVersiune() >= 140)
+            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 140)
             {
                 this.txtCamp4.LostFocus += new EventHandler(this.OnCampModificat);
                 this.dtpData2.ValueChanged += new EventHandler(this.OnCampModificat);
@@ -291,7 +292,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void InitializeComponentPeVersiune()
         {
-            if ((int)HelperSalary.Instance.GetVersiune() < 148)
+            if ((int)WinSal.Classes.Globals.GetUIVersion() < 148)
             {
                 this.versionManager.InitializeComponent();
                 return;
@@ -375,10 +376,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         [MethodImpl(MethodImplOptions.NoInlining)]
         void OnGradatieSchimbata(object b ,EventArgs e)
         {   
-            if((this.incadrare == null)||(!this.incadrare.IdNomGradatie.HasValue||!this.incadrare.IdNomGradatie.HasValue))
+            if((this.currentRow == null)||(!this.currentRow.IdNomGradatie.HasValue||!this.currentRow.IdNomGradatie.HasValue))
                 return;            
-            this.idGradatie = (this.incadrare == null) ? 0 : this.incadrare.IdNomGradatie.Value;
-            if(this.cmbTipGrila.SelectedValue == 1)
+            this.idGradatie = (this.currentRow == null) ? 0 : this.currentRow.IdNomGradatie.Value;
+            if(this.cmbCategAngajare.SelectedValue == 1)
             {
                 this.CalculSalariuGrilaDidactic(this.idGradatie);
             }
@@ -399,7 +400,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.lblGradatie6.Visible = flag;
             this.txtValoareGradatie3.Visible = flag;
             this.lblGradatie7.Visible = flag;
-            if ((int)HelperSalary.Instance.GetVersiune() >= 163)
+            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 163)
             {
                 this.txtValoareGradatie4.Visible = flag;
                 this.lblGradatie8.Visible = flag;
@@ -419,7 +420,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         void OnGrilaSchimbata(object b ,EventArgs e)
         {
             int? numarGrila = new int?(0);
-            if(this.cmbTipGrila.SelectedValue == 1)
+            if(this.cmbCategAngajare.SelectedValue == 1)
             {       
                 numarGrila = new int?(this.cmbNumarGrila.SelectedValue);
             }
@@ -492,7 +493,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         {
             bool flag = this.seIncarca;
             this.seIncarca = true;
-            this.AplicaTipGrila(this.cmbTipGrila.SelectedValue);
+            this.AplicaTipGrila(this.cmbCategAngajare.SelectedValue);
             this.seIncarca = flag;
             if(!this.seIncarca)
             {
@@ -508,28 +509,28 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         [MethodImpl(MethodImplOptions.NoInlining)]
         void OnCriteriuDidacticSchimbat(object b ,EventArgs e)
         {
-            if((this.incadrare == null)||(!this.incadrare.IdNomGradatie.HasValue||!this.incadrare.IdNomGradatie.HasValue))
+            if((this.currentRow == null)||(!this.currentRow.IdNomGradatie.HasValue||!this.currentRow.IdNomGradatie.HasValue))
                 return;            
-            int gradatieId = (this.incadrare == null) ? 0 : this.incadrare.IdNomGradatie.Value;
+            int gradatieId = (this.currentRow == null) ? 0 : this.currentRow.IdNomGradatie.Value;
             this.CalculSalariuGrilaDidactic(gradatieId);  
             if(b == this.cmbFunctieDidactica)
             {
                 this.cmbFunctieSecundara.SelectedValue = this.cmbFunctieDidactica.SelectedValue;
                 this.cmbFunctieSecundara.Enabled = false;
             }   
-            if(b == this.cmbStudii)                              
+            if(b == this.cmbNomStudii)                              
                 this.numCoeficient.DecimalValue = decimal.Zero;
             // From version 163 the two studies combos mirror each other. Setting the other combo's
             // SelectedValue can fire its own change event, and the salary is recalculated again
             // after the sync.
-            if ((int)HelperSalary.Instance.GetVersiune() >= 163 && (Control)b == this.cmbStudii)
+            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 163 && (Control)b == this.cmbNomStudii)
             {
-                this.cmbStudii2.SelectedValue = this.cmbStudii.SelectedValue;
+                this.cmbStudii2.SelectedValue = this.cmbNomStudii.SelectedValue;
                 this.CalculSalariuGrilaDidactic(gradatieId);
             }
-            if ((int)HelperSalary.Instance.GetVersiune() >= 163 && (Control)b == this.cmbStudii2)
+            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 163 && (Control)b == this.cmbStudii2)
             {
-                this.cmbStudii.SelectedValue = this.cmbStudii2.SelectedValue;
+                this.cmbNomStudii.SelectedValue = this.cmbStudii2.SelectedValue;
                 this.CalculSalariuGrilaDidactic(gradatieId);
                 
             }
@@ -538,15 +539,15 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         [MethodImpl(MethodImplOptions.NoInlining)]
           void OnRecalculareCeruta(object b ,EventArgs e)
         {
-            if(this.SalariuRecalculat != null)
-                this.SalariuRecalculat(this,EventArgs.Empty);
+            if(this.uy8s0uFWFQ != null)
+                this.uy8s0uFWFQ(this,EventArgs.Empty);
             this.calculAutomatSalariu = true;
             this.CalculSalariuGrilaNedidactic(this.idGradatie);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
           void OnRecalculGrilaSchimbat(object b ,EventArgs e)
         {
-            if(this.cmbTipGrila.SelectedValue == 1)
+            if(this.cmbCategAngajare.SelectedValue == 1)
             {
                 this.CalculSalariuGrilaDidactic(this.idGradatie);
             }
@@ -568,7 +569,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         [MethodImpl(MethodImplOptions.NoInlining)]
           void OnGrilaDidacticaSchimbata(object b ,EventArgs e)
         {
-            this.idGradatie = (this.incadrare == null) ? 0 : this.incadrare.IdNomGradatie.Value;
+            this.idGradatie = (this.currentRow == null) ? 0 : this.currentRow.IdNomGradatie.Value;
             this.CalculSalariuGrilaDidactic(this.idGradatie);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -579,7 +580,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             if((int)this.cmbTipNorma.SelectedValue == 1)
             {
                 this.cmbDetaliuNorma.Enabled = false;
-                if ((int)HelperSalary.Instance.GetVersiune() >= 195)
+                if ((int)WinSal.Classes.Globals.GetUIVersion() >= 195)
                 {
                     this.cmbDetaliuNorma.SelectedIndex = 0;
                 }
@@ -587,7 +588,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             else
             {
                 this.cmbDetaliuNorma.Enabled = true;
-                if ((int)HelperSalary.Instance.GetVersiune() >= 195)
+                if ((int)WinSal.Classes.Globals.GetUIVersion() >= 195)
                 {
                     this.cmbDetaliuNorma.SelectedItem = ("L39QfFIFYmtZLIEFS0");
                 }
@@ -608,7 +609,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 this.chkOptiuneFunctie.Visible = false;
             }
             int? numGruppId = new int?(0);
-            if(this.cmbTipGrila.SelectedValue == 1)
+            if(this.cmbCategAngajare.SelectedValue == 1)
             {
                 numGruppId = new int?(this.cmbNumarGrila.SelectedValue);
             }
@@ -618,7 +619,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         void OnNumarGrilaSchimbat(object b ,EventArgs e)
         {
             int? numarGrila = new int?(0); 
-            if(this.cmbTipGrila.SelectedValue == 1)
+            if(this.cmbCategAngajare.SelectedValue == 1)
             {       
                 numarGrila = new int?(this.cmbNumarGrila.SelectedValue);
             }

@@ -29,7 +29,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             bool modVizualizare;
 
             this.initializingForm = true;
-            this.formOperationType = operationType;
+            this.persoanaState = operationType;
             // Runs before the view-mode locks below, so a lock applied here always overrides
             // whatever this call enabled.
             setControlleRelatedWithManyIncadrariState();
@@ -45,7 +45,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             if (modVizualizare)
             {
                 this.cmbSursaFinantare.Enabled = false;
-                WinSal.Classes.Utils.CoreUtil.EnableCtrl(this.cmbNomSursaNorma, false);
+                WinSal.Classes.Utils.Util.EnableCtrl(this.cmbNomSursaNorma, false);
                 this.cmbFunctieDidactica.Enabled = false;
                 this.cmbNomSalariuGrilaNedidactic.Enabled = false;
                 this.cmbFunctieDeBazaNonPredare.Enabled = false;
@@ -57,7 +57,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 this.cmbNomVechimeOUG20.Enabled = false;
                 this.cmbNomVechimeL153.Enabled = false;
                 this.cmbNomVechimeL2022.Enabled = false;
-                WinSal.Classes.Utils.CoreUtil.EnableCtrl(this.txtNormaDidacticaFunctieDeBaza, false);
+                WinSal.Classes.Utils.Util.EnableCtrl(this.txtNormaDidacticaFunctieDeBaza, false);
                 this.txtSalariuGrilaNormaCompleta.ReadOnly = true;
                 this.txtSalariuGrilaNormaCompletaOUG20.ReadOnly = true;
                 this.txtSalariuGrilaNormaCompletaL250.ReadOnly = true;
@@ -65,7 +65,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 // The OUG57 grid fields are only touched on databases at V163 or later. The same
                 // check guards every later use of OUG57, the union leader checkbox and
                 // cmbVechimeOUG57.
-                if (SessionInfo.GetDatabaseVersion() >= DatabaseVersion.V163)
+                if ((int)WinSal.Classes.Globals.GetUIVersion() >= 163)
                 {
                     this.dcmSalariuGrilaOUG57.ReadOnly = true;
                     this.dcmSalariuGrilaOUG57Executie.ReadOnly = true;
@@ -122,7 +122,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                     this.ctrlSalariatSuplimentar.Enabled = false;
                 }
 
-                if (SessionInfo.GetDatabaseVersion() >= DatabaseVersion.V140)
+                if ((int)WinSal.Classes.Globals.GetUIVersion() >= 140)
                 {
                     this.docNumireNrContract.Enabled = false;
                     this.docNumireDataContract.Enabled = false;
@@ -132,11 +132,11 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                     this.txtCategoriiVenitInalteINcadrari.Enabled = false;
                     this.txtCategoriiVenitNonPensie.Enabled = false;
                 }
-                if (SessionInfo.GetDatabaseVersion() >= DatabaseVersion.V163)
+                if ((int)WinSal.Classes.Globals.GetUIVersion() >= 163)
                 {
                     this.cmbVechimeOUG57.Enabled = false;
                 }
-                if (SessionInfo.GetDatabaseVersion() >= DatabaseVersion.V163)
+                if ((int)WinSal.Classes.Globals.GetUIVersion() >= 163)
                 {
                     this.checkBoxLiderSindicatORED.Enabled = true;
                 }
@@ -144,14 +144,14 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
             // On databases after V148 the decision validity reason is hidden by default. It only
             // shows again in an editable state on a simulation database.
-            if (SessionInfo.GetDatabaseVersion() > DatabaseVersion.V148)
+            if ((int)WinSal.Classes.Globals.GetUIVersion() > 148)
             {
                 this.ctrlMotivValabilitateDecizie.Visible = false;
             }
 
             // On a simulation database, editable states also reopen every salary grid field. This
             // includes the execution grids that the view-mode branch never touches.
-            if (!modVizualizare && SessionInfo.GetSettings().BazaSimulare)
+            if (!modVizualizare && WinSal.Classes.Globals.GetSetariScoala().BazaSimulare)
             {
                 dupaMarireNeuniversitar();
 
@@ -188,7 +188,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.txtSalariuGrilaNormaCompletaOUG20Executie.Enabled = true;
             this.txtSalariuGrilaNormaCompletaL153.Enabled = true;
 
-            if (SessionInfo.GetDatabaseVersion() >= DatabaseVersion.V163)
+            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 163)
             {
                 this.dcmSalariuGrilaOUG57.ReadOnly = false;
                 this.dcmSalariuGrilaOUG57Executie.ReadOnly = false;
@@ -219,12 +219,12 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             StatPlataDetaliiRow incadrarea = editData.Incadrarea;
             // Keeps a reference to the same row object. The writes below, the OUG57 copy and
             // PeRectificativ, change the caller's row as well.
-            this.rowIncadrareAngajare = incadrarea;
+            this.currentRow = incadrarea;
 
             // From V168 on, categories 5, 6 and 7 take their OUG57 values from the base grid and
             // the OUG20 execution grid. The OUG57 fields loaded further down therefore show these
             // copies, not whatever was stored.
-            if (SessionInfo.GetDatabaseVersion() >= DatabaseVersion.V168 && (incadrarea.IDNomCategorieAngajare == 5 || incadrarea.IDNomCategorieAngajare == 6 || incadrarea.IDNomCategorieAngajare == 7))
+            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 168 && (incadrarea.IDNomCategorieAngajare == 5 || incadrarea.IDNomCategorieAngajare == 6 || incadrarea.IDNomCategorieAngajare == 7))
             {
                 incadrarea.SalariuGrilaOUG57 = incadrarea.SalariuGrilaNormaCompleta;
                 incadrarea.SalariuTarifarNormatOUG57 = incadrarea.SalariuTarifarNormat;
@@ -248,9 +248,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 AnulamPreluareDateDinIncadrareaAnterioara = false;
             }
 
-            this.IDPersoana = incadrarea.IDPersoana;
+            this.IdPersoana = incadrarea.IDPersoana;
             this.txtCoeficientNormare.DecimalValue = incadrarea.CoeficientNormare;
-            WinSal.Classes.Utils.CoreUtil.SetValueToDecimalTextBox(this.txtNormaPracticaPedagogica, incadrarea.NormaPracticaPedag);
+            WinSal.Classes.Utils.Util.SetValueToDecimalTextBox(this.txtNormaPracticaPedagogica, incadrarea.NormaPracticaPedag);
             this.dcmNormaDeBaza.DecimalValue = incadrarea.NormaDeBaza;
             this.chkCM.Checked = incadrarea.EsteCM.Value;
             this.chkOIPOSDRU.Checked = incadrarea.EsteOIPOSDRU.Value;
@@ -289,13 +289,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 }
             }
 
-            WinSal.Classes.Utils.CoreUtil.SetDropDownValue(this.cmbCategAngajare, incadrarea.IDNomCategorieAngajare);
+            WinSal.Classes.Utils.Util.SetDropDownValue(this.cmbCategAngajare, incadrarea.IDNomCategorieAngajare);
 
             // Category 1 takes its function from the teaching function list. A missing
             // uninterrupted seniority flag counts as checked.
             if (incadrarea.IDNomCategorieAngajare == 1) //didactic
             {
-                WinSal.Classes.Utils.CoreUtil.SetDropDownValue(this.cmbFunctieDidactica, incadrarea.IDNomFunctie);
+                WinSal.Classes.Utils.Util.SetDropDownValue(this.cmbFunctieDidactica, incadrarea.IDNomFunctie);
                 this.chkVechimeNeintrerupta.Checked = (incadrarea.VechimeNeintrerupta == null ? true : incadrarea.VechimeNeintrerupta.Value);
             }
             else if (incadrarea.IDNomCategorieAngajare == 2 || incadrarea.IDNomCategorieAngajare == 3) //contractual, mercenar
@@ -324,7 +324,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                             );
 
                             if (nomSalariuGrilaNedidactic != null)
-                                WinSal.Classes.Utils.CoreUtil.SetDropDownValue(this.cmbNomSalariuGrilaNedidactic, nomSalariuGrilaNedidactic.IDNomSalariuGrilaNedidactic);
+                                WinSal.Classes.Utils.Util.SetDropDownValue(this.cmbNomSalariuGrilaNedidactic, nomSalariuGrilaNedidactic.IDNomSalariuGrilaNedidactic);
                         }
                 }
 
@@ -347,7 +347,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             {
                 // Any category other than 1, 2 or 3 uses the stored function id directly as the
                 // grid row id.
-                WinSal.Classes.Utils.CoreUtil.SetDropDownValue(this.cmbNomSalariuGrilaNedidactic, incadrarea.IDNomFunctie);
+                WinSal.Classes.Utils.Util.SetDropDownValue(this.cmbNomSalariuGrilaNedidactic, incadrarea.IDNomFunctie);
                 if (!ProcesareAutomataStatPlataSalarii.IN_PROCESARE_AUTOMATA_STAT_PLATA_SALARII)
                 {
                     SetEnabledTipActAdditionalBazInvidualAngajare(0);
@@ -361,28 +361,28 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             }
 
             this.cmbSursaFinantare.SetINomValue(incadrarea.IdNomSursaFinantare);
-            WinSal.Classes.Utils.CoreUtil.SetDropDownValue(this.cmbNomSursaNorma, incadrarea.IdNomSursaNorma);
-            WinSal.Classes.Utils.CoreUtil.SetDropDownValue(this.cmbNomStudii, incadrarea.IDNomStudii);
-            WinSal.Classes.Utils.CoreUtil.SetDropDownValue(this.cmbNomGradDidactic, incadrarea.IDNomGradDidactic);
-            WinSal.Classes.Utils.CoreUtil.SetDropDownValue(this.cmbNomVechime, incadrarea.IDNomVechimeInvatamant);
-            WinSal.Classes.Utils.CoreUtil.SetDropDownValue(this.cmbNomVechimeOUG20, incadrarea.IDNomVechimeInvatamantOUG20);
-            WinSal.Classes.Utils.CoreUtil.SetDropDownValue(this.cmbNomVechimeL153, incadrarea.IDNomVechimeInvatamantL153);
-            WinSal.Classes.Utils.CoreUtil.SetDropDownValue(this.cmbNomVechimeL2022, incadrarea.IDNomVechimeInvatamantL2022);
-            WinSal.Classes.Utils.CoreUtil.SetDropDownValue(this.cmbScutireImpozit, incadrarea.IDNomScutireImpozit);
-            WinSal.Classes.Utils.CoreUtil.SetDropDownValue(this.cmbTipScutireImpozit, incadrarea.IdTipScutireImpozit);
-            WinSal.Classes.Utils.CoreUtil.SetDropDownValue(this.cmbFunctieDeBazaNonPredare, incadrarea.IDNomEsteFunctieDeBaza);
-            WinSal.Classes.Utils.CoreUtil.SetDropDownValue(this.cmbFunctieConducere, incadrarea.IdNomFunctieConducere);
-            WinSal.Classes.Utils.CoreUtil.SetDropDownValue(this.cmbCategInvatamant, incadrarea.IdNomCategorieInvatamant);
-            WinSal.Classes.Utils.CoreUtil.SetDropDownValue(this.cmbStatutPersoana, incadrarea.IDNomStatutPersoane);
-            WinSal.Classes.Utils.CoreUtil.SetDropDownValue(this.cmbLocDeMunca, incadrarea.IdNomLocDeMunca);
-            WinSal.Classes.Utils.CoreUtil.SetDropDownValue(this.cmbIDMotivAlertaRS, incadrarea.IdMotivAlertaRS);
-            WinSal.Classes.Utils.CoreUtil.SetDropDownValue(this.cmbIDNomMotivModificareSalariat, incadrarea.IdMotiv);
-            WinSal.Classes.Utils.CoreUtil.SetDropDownValue(this.cmbluna, incadrarea.NormaDidacticaLunara);
+            WinSal.Classes.Utils.Util.SetDropDownValue(this.cmbNomSursaNorma, incadrarea.IdNomSursaNorma);
+            WinSal.Classes.Utils.Util.SetDropDownValue(this.cmbNomStudii, incadrarea.IDNomStudii);
+            WinSal.Classes.Utils.Util.SetDropDownValue(this.cmbNomGradDidactic, incadrarea.IDNomGradDidactic);
+            WinSal.Classes.Utils.Util.SetDropDownValue(this.cmbNomVechime, incadrarea.IDNomVechimeInvatamant);
+            WinSal.Classes.Utils.Util.SetDropDownValue(this.cmbNomVechimeOUG20, incadrarea.IDNomVechimeInvatamantOUG20);
+            WinSal.Classes.Utils.Util.SetDropDownValue(this.cmbNomVechimeL153, incadrarea.IDNomVechimeInvatamantL153);
+            WinSal.Classes.Utils.Util.SetDropDownValue(this.cmbNomVechimeL2022, incadrarea.IDNomVechimeInvatamantL2022);
+            WinSal.Classes.Utils.Util.SetDropDownValue(this.cmbScutireImpozit, incadrarea.IDNomScutireImpozit);
+            WinSal.Classes.Utils.Util.SetDropDownValue(this.cmbTipScutireImpozit, incadrarea.IdTipScutireImpozit);
+            WinSal.Classes.Utils.Util.SetDropDownValue(this.cmbFunctieDeBazaNonPredare, incadrarea.IDNomEsteFunctieDeBaza);
+            WinSal.Classes.Utils.Util.SetDropDownValue(this.cmbFunctieConducere, incadrarea.IdNomFunctieConducere);
+            WinSal.Classes.Utils.Util.SetDropDownValue(this.cmbCategInvatamant, incadrarea.IdNomCategorieInvatamant);
+            WinSal.Classes.Utils.Util.SetDropDownValue(this.cmbStatutPersoana, incadrarea.IDNomStatutPersoane);
+            WinSal.Classes.Utils.Util.SetDropDownValue(this.cmbLocDeMunca, incadrarea.IdNomLocDeMunca);
+            WinSal.Classes.Utils.Util.SetDropDownValue(this.cmbIDMotivAlertaRS, incadrarea.IdMotivAlertaRS);
+            WinSal.Classes.Utils.Util.SetDropDownValue(this.cmbIDNomMotivModificareSalariat, incadrarea.IdMotiv);
+            WinSal.Classes.Utils.Util.SetDropDownValue(this.cmbluna, incadrarea.NormaDidacticaLunara);
             this.ctrlSalariatSuplimentar.IdPersoana = incadrarea.IdSalariatSuplimentar;
-            WinSal.Classes.Utils.CoreUtil.SetValueToTextBox(this.txtNormaDidacticaFunctieDeBaza, WinSal.Classes.Utils.CoreUtil.GetTextFromNullable(incadrarea.NormaDidacticaFunctieDeBaza));
-            this.chkPlafonatLaSalariuMinim.Checked = WinSal.Classes.Utils.CoreUtil.GetBoolFromNullable(incadrarea.PlafonatLaSalariuMinim);
-            this.chkProfesorLogoped.Checked = WinSal.Classes.Utils.CoreUtil.GetBoolFromNullable(incadrarea.ProfesorLogoped);
-            this.chkEsteDocumentarist.Checked = WinSal.Classes.Utils.CoreUtil.GetBoolFromNullable(incadrarea.EsteDocumentarist);
+            WinSal.Classes.Utils.Util.SetValueToTextBox(this.txtNormaDidacticaFunctieDeBaza, WinSal.Classes.Utils.Util.GetTextFromNullable(incadrarea.NormaDidacticaFunctieDeBaza));
+            this.chkPlafonatLaSalariuMinim.Checked = WinSal.Classes.Utils.Util.GetBoolFromNullable(incadrarea.PlafonatLaSalariuMinim);
+            this.chkProfesorLogoped.Checked = WinSal.Classes.Utils.Util.GetBoolFromNullable(incadrarea.ProfesorLogoped);
+            this.chkEsteDocumentarist.Checked = WinSal.Classes.Utils.Util.GetBoolFromNullable(incadrarea.EsteDocumentarist);
             this.chkCalculeazaDeducereVenituriScutiteImp.Checked = incadrarea.CalculeazaDeducere.Value;
             this.txtSalariuGrilaNormaCompleta.DecimalValue = incadrarea.SalariuGrilaNormaCompleta.Value;
             this.txtSalariuGrilaNormaCompletaOUG20.DecimalValue = incadrarea.SalariuGrilaNormaCompletaOUG20.Value;
@@ -407,7 +407,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // stores false.
             incadrarea.PeRectificativ = isRectificativ;
 
-            this.adnIstoricMedical.SetFormData(new object[] { incadrarea });
+            this.versionManager.SetFormData(new object[] { incadrarea });
 
             // Exemption value 1 locks the exemption type. From V195 on, it also resets the type to
             // the first item. Any other exemption reopens the type and, from V195 on, selects the
@@ -416,7 +416,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             {
                 this.cmbTipScutireImpozit.Enabled = false;
 
-                if (SessionInfo.GetDatabaseVersion() >= DatabaseVersion.V195)
+                if ((int)WinSal.Classes.Globals.GetUIVersion() >= 195)
                 {
                     this.cmbTipScutireImpozit.SelectedIndex = 0;
                 }
@@ -424,40 +424,40 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             else
             {
                 this.cmbTipScutireImpozit.Enabled = true;
-                if (SessionInfo.GetDatabaseVersion() >= DatabaseVersion.V195)
+                if ((int)WinSal.Classes.Globals.GetUIVersion() >= 195)
                 {
                     this.cmbTipScutireImpozit.SelectedItem = TipScutireImpozitImplicit;
                 }
             }
-            if (SessionInfo.GetDatabaseVersion() >= DatabaseVersion.V140)
+            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 140)
             {
                 this.docNumireNrContract.Text = incadrarea.DocNumireNrContract;
                 this.docNumireDataContract.Value = incadrarea.DocNumireDataContract;
             }
 
-            if (SessionInfo.GetDatabaseVersion() >= DatabaseVersion.V163)
+            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 163)
             {
                 this.checkBoxLiderSindicatORED.Checked =
-                    CoreUtil.GetBoolFromNullable(incadrarea.LiderSindicatOMed);
+                    WinSal.Classes.Utils.Util.GetBoolFromNullable(incadrarea.LiderSindicatOMed);
             }
 
             // The OMEC selection shows only when the OMed leader flag is set. Otherwise it is set
             // to an empty item.
-            if (SessionInfo.GetDatabaseVersion() >= DatabaseVersion.V201 && incadrarea.LiderSindicatOMEC != string.Empty)
+            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 201 && incadrarea.LiderSindicatOMEC != string.Empty)
             {
-                this.cmbLiderSindicatOMENC.SelectedItem = CoreUtil.GetBoolFromNullable(incadrarea.LiderSindicatOMed) ? incadrarea.LiderSindicatOMEC : "";
+                this.cmbLiderSindicatOMENC.SelectedItem = WinSal.Classes.Utils.Util.GetBoolFromNullable(incadrarea.LiderSindicatOMed) ? incadrarea.LiderSindicatOMEC : "";
             }
 
-            if (SessionInfo.GetDatabaseVersion() >= DatabaseVersion.V163)
+            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 163)
             {
-                WinSal.Classes.Utils.CoreUtil.SetDropDownValue(this.cmbVechimeOUG57, incadrarea.IDNomVechimeInvatamantOUG57);
+                WinSal.Classes.Utils.Util.SetDropDownValue(this.cmbVechimeOUG57, incadrarea.IDNomVechimeInvatamantOUG57);
                 this.dcmSalariuGrilaOUG57.DecimalValue = incadrarea.SalariuGrilaOUG57.Value;
                 this.dcmSalariuGrilaOUG57Executie.DecimalValue = incadrarea.SalariuGrilaOUG57Executie.Value;
                 this.dcmSalariuTarifarNormatOUG57.DecimalValue = incadrarea.SalariuTarifarNormatOUG57.Value;
                 this.dcmSalariuTarifarNormatOUG57Executie.DecimalValue = incadrarea.SalariuTarifarNormatOUG57Executie.Value;
             }
 
-            if (SessionInfo.GetDatabaseVersion() >= DatabaseVersion.V189)
+            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 189)
             {
                 // A missing class count defaults to 1.
                 this.cmbClaseNormaPraticaPedagogica.SelectedValue = incadrarea.NumarClaseNormaPracticaPedagogica ?? 1;
@@ -466,7 +466,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // From V206 on, a positive practice bonus percentage pins the class count to 1 and
             // locks it. Both branches do the same thing, so the coordinator flag does not change
             // the outcome. With no positive bonus, the combo's enabled state is left as it was.
-            if (SessionInfo.GetDatabaseVersion() >= DatabaseVersion.V206)
+            if ((int)WinSal.Classes.Globals.GetUIVersion() >= 206)
             {
                 this.chkCoordonatorPracticaPedagogica.Visible = true;
                 this.chkCoordonatorPracticaPedagogica.Checked = incadrarea.CoordonatorPracticaPedagogica.GetValueOrDefault();

@@ -7,20 +7,14 @@ using WinSal.Classes.UI.FrmPersoaneEditNS;
 
 using Microsoft.Reporting.WinForms;
 using Compute;
-using totalClass = Compute.totalClass;
 using WinSal.Forms;
 using System.Windows.Interop;
-using ReportService2010;
-using Microsoft.Office.Interop.Excel;
-using Microsoft.Office.Interop.Word;
 using Microsoft.VisualBasic.MyServices.Internal;
 using Dorledor.ORM;
 using System.ServiceProcess;
 using EduSAL.DataAccessLayer;
 using EduSal.DataAccessLayer;
 using WinSal.Classes.UI;
-using totalClassRepo2 = Edupay.ComputeProcessRepo.Models.totalClassRepo2;
-using FrmTranzactie = WinSal.Forms.FrmTranzactie;
 
 namespace WinSal.Controls.FrmPersoaneEditNS
 {

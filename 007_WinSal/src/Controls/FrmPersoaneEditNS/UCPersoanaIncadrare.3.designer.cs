@@ -113,9 +113,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       this.grpIncadrare.Controls.Add(this.label_SporMarire);
       this.grpIncadrare.Controls.Add(this.label_TipPost);
       this.grpIncadrare.Controls.Add(this.decimalTextBox_SporSpecific);
-      this.grpIncadrare.Controls.Add(this.tbxAscuns);
+      this.grpIncadrare.Controls.Add(this.txtLeftHidden);
       this.grpIncadrare.Controls.Add(this.label_FunctieIncadrareGrila);
-      this.grpIncadrare.Controls.Add(this.stLblAscuns);
+      this.grpIncadrare.Controls.Add(this.lblLeftHidden);
       this.grpIncadrare.Controls.Add(this.decimalTextBox_SporSpecular);
       this.grpIncadrare.Controls.Add(this.decimalTextBox_SalariuBaza);
       this.grpIncadrare.Controls.Add(this.label_SporSpec);
@@ -835,7 +835,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       this.cbFunctieImpozit.Size = new System.Drawing.Size(281, 20);
       this.cbFunctieImpozit.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
       this.cbFunctieImpozit.TabIndex = 6;
-      this.cbFunctieImpozit.SelectedIndexChanged += new System.EventHandler(this.cmbPlataBaza_SelectedIndexChanged);
+      this.cbFunctieImpozit.SelectedIndexChanged += new System.EventHandler(this.OnCampModificat);
       // 
       // label_TotalInfo
       // 
@@ -965,7 +965,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       this.cmbRegimMuncaID.Size = new System.Drawing.Size(149, 20);
       this.cmbRegimMuncaID.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
       this.cmbRegimMuncaID.TabIndex = 42;
-      this.cmbRegimMuncaID.SelectedIndexChanged += new System.EventHandler(this.cmbTipSalariu_SelectedIndexChanged);
+      this.cmbRegimMuncaID.SelectedIndexChanged += new System.EventHandler(this.OnCampModificat);
       // 
       // label_SalariuBaza
       // 
@@ -1139,7 +1139,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       this.decimalTextBox_AlteSporuriConditii.TabIndex = 35;
       this.decimalTextBox_AlteSporuriConditii.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       this.decimalTextBox_AlteSporuriConditii.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
-      this.decimalTextBox_AlteSporuriConditii.TextChanged += new System.EventHandler(this.Valoare_Changed);
+      this.decimalTextBox_AlteSporuriConditii.TextChanged += new System.EventHandler(this.OnValoareModificata);
       // 
       // label_Personal
       // 
@@ -1196,7 +1196,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       this.decimalTextBox_SporMarire.TabIndex = 32;
       this.decimalTextBox_SporMarire.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       this.decimalTextBox_SporMarire.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
-      this.decimalTextBox_SporMarire.TextChanged += new System.EventHandler(this.Valoare_Changed);
+      this.decimalTextBox_SporMarire.TextChanged += new System.EventHandler(this.OnValoareModificata);
       // 
       // decimalTextBox_SumaBruta
       // 
@@ -1267,19 +1267,19 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       this.decimalTextBox_SporSpecific.TabIndex = 30;
       this.decimalTextBox_SporSpecific.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       this.decimalTextBox_SporSpecific.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
-      this.decimalTextBox_SporSpecific.TextChanged += new System.EventHandler(this.Valoare_Changed);
+      this.decimalTextBox_SporSpecific.TextChanged += new System.EventHandler(this.OnValoareModificata);
       // 
-      // tbxAscuns
+      // txtLeftHidden
       // 
-      this.tbxAscuns.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.tbxAscuns.Location = new System.Drawing.Point(196, 411);
-      this.tbxAscuns.Margin = new System.Windows.Forms.Padding(2);
-      this.tbxAscuns.Name = Dictionar.X6rr9Nv6Sw7(150172);
-      this.tbxAscuns.Size = new System.Drawing.Size(112, 22);
-      this.tbxAscuns.TabIndex = 22;
-      this.tbxAscuns.Text = Dictionar.X6rr9Nv6Sw7(22688);
-      this.tbxAscuns.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-      this.tbxAscuns.Visible = false;
+      this.txtLeftHidden.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.txtLeftHidden.Location = new System.Drawing.Point(196, 411);
+      this.txtLeftHidden.Margin = new System.Windows.Forms.Padding(2);
+      this.txtLeftHidden.Name = Dictionar.X6rr9Nv6Sw7(150172);
+      this.txtLeftHidden.Size = new System.Drawing.Size(112, 22);
+      this.txtLeftHidden.TabIndex = 22;
+      this.txtLeftHidden.Text = Dictionar.X6rr9Nv6Sw7(22688);
+      this.txtLeftHidden.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+      this.txtLeftHidden.Visible = false;
       // 
       // label_FunctieIncadrareGrila
       // 
@@ -1293,18 +1293,18 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       this.label_FunctieIncadrareGrila.TabIndex = 146;
       this.label_FunctieIncadrareGrila.Text = Dictionar.X6rr9Nv6Sw7(150256);
       // 
-      // stLblAscuns
+      // lblLeftHidden
       // 
-      this.stLblAscuns.AutoSize = true;
-      this.stLblAscuns.BackColor = System.Drawing.Color.Transparent;
-      this.stLblAscuns.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-      this.stLblAscuns.Location = new System.Drawing.Point(5, 414);
-      this.stLblAscuns.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-      this.stLblAscuns.Name = Dictionar.X6rr9Nv6Sw7(150302);
-      this.stLblAscuns.Size = new System.Drawing.Size(150, 16);
-      this.stLblAscuns.TabIndex = 139;
-      this.stLblAscuns.Text = Dictionar.X6rr9Nv6Sw7(150342);
-      this.stLblAscuns.Visible = false;
+      this.lblLeftHidden.AutoSize = true;
+      this.lblLeftHidden.BackColor = System.Drawing.Color.Transparent;
+      this.lblLeftHidden.Font = new System.Drawing.Font(Dictionar.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+      this.lblLeftHidden.Location = new System.Drawing.Point(5, 414);
+      this.lblLeftHidden.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+      this.lblLeftHidden.Name = Dictionar.X6rr9Nv6Sw7(150302);
+      this.lblLeftHidden.Size = new System.Drawing.Size(150, 16);
+      this.lblLeftHidden.TabIndex = 139;
+      this.lblLeftHidden.Text = Dictionar.X6rr9Nv6Sw7(150342);
+      this.lblLeftHidden.Visible = false;
       // 
       // decimalTextBox_SporSpecular
       // 
@@ -1325,7 +1325,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       this.decimalTextBox_SporSpecular.TabIndex = 27;
       this.decimalTextBox_SporSpecular.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
       this.decimalTextBox_SporSpecular.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
-      this.decimalTextBox_SporSpecular.TextChanged += new System.EventHandler(this.Valoare_Changed);
+      this.decimalTextBox_SporSpecular.TextChanged += new System.EventHandler(this.OnValoareModificata);
       // 
       // decimalTextBox_SalariuBaza
       // 
@@ -1502,7 +1502,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       this.cmbTipPost.Size = new System.Drawing.Size(59, 20);
       this.cmbTipPost.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
       this.cmbTipPost.TabIndex = 0;
-      this.cmbTipPost.SelectedIndexChanged += new System.EventHandler(this.Valoare_Changed);
+      this.cmbTipPost.SelectedIndexChanged += new System.EventHandler(this.OnValoareModificata);
       // 
       // label_FunctieImpozit
       // 
@@ -1525,7 +1525,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       this.ucDecimalDropDownList_NrCALucru.Name = Dictionar.X6rr9Nv6Sw7(151106);
       this.ucDecimalDropDownList_NrCALucru.Size = new System.Drawing.Size(86, 20);
       this.ucDecimalDropDownList_NrCALucru.TabIndex = 34;
-      this.ucDecimalDropDownList_NrCALucru.SelectedIndexChanged += new System.EventHandler(this.Valoare_Changed);
+      this.ucDecimalDropDownList_NrCALucru.SelectedIndexChanged += new System.EventHandler(this.OnValoareModificata);
       // 
       // ucDropDownList_Impozit
       // 

@@ -306,7 +306,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             cbFunctieImpozit.Size = new System.Drawing.Size(349, 25);
             cbFunctieImpozit.Style = System.Windows.Forms.ComboBoxStyle.DropDownList;
             cbFunctieImpozit.TabIndex = 6;
-            cbFunctieImpozit.SelectedIndexChanged += new System.EventHandler(FunctieImpozit_SelectedIndexChanged);
+            cbFunctieImpozit.SelectedIndexChanged += new System.EventHandler(OnCampModificat);
 
             // cbTipPersoana
             cbTipPersoana.DataSource = null;
@@ -1704,7 +1704,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             cmbRegimMuncaID.Size = new System.Drawing.Size(199, 25);
             cmbRegimMuncaID.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
             cmbRegimMuncaID.TabIndex = 43;
-            cmbRegimMuncaID.SelectedIndexChanged += new System.EventHandler(cmbRegimMuncaID_SelectedIndexChanged);
+            cmbRegimMuncaID.SelectedIndexChanged += new System.EventHandler(OnCampModificat);
 
             // label_SalariuBaza
             label_SalariuBaza.AutoSize = true;
@@ -1811,7 +1811,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             decimalTextBox_AlteSporuriConditii.TabIndex = 35;
             decimalTextBox_AlteSporuriConditii.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             decimalTextBox_AlteSporuriConditii.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
-            decimalTextBox_AlteSporuriConditii.TextChanged += new System.EventHandler(decimalTextBox_SporSpecular_TextChanged);
+            decimalTextBox_AlteSporuriConditii.TextChanged += new System.EventHandler(OnCampModificat);
 
             // label_Personal
             label_Personal.AutoSize = true;
@@ -1847,7 +1847,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             decimalTextBox_SporMarire.TabIndex = 32;
             decimalTextBox_SporMarire.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             decimalTextBox_SporMarire.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
-            decimalTextBox_SporMarire.TextChanged += new System.EventHandler(decimalTextBox_SporSpecular_TextChanged);
+            decimalTextBox_SporMarire.TextChanged += new System.EventHandler(OnCampModificat);
 
             // label_SporMarire
             label_SporMarire.AutoSize = true;
@@ -1883,7 +1883,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             decimalTextBox_SporSpecific.TabIndex = 30;
             decimalTextBox_SporSpecific.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             decimalTextBox_SporSpecific.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
-            decimalTextBox_SporSpecific.TextChanged += new System.EventHandler(decimalTextBox_SporSpecular_TextChanged);
+            decimalTextBox_SporSpecific.TextChanged += new System.EventHandler(OnCampModificat);
 
             // label_FunctieIncadrareGrila
             label_FunctieIncadrareGrila.AutoSize = true;
@@ -1909,7 +1909,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             decimalTextBox_SporSpecular.TabIndex = 27;
             decimalTextBox_SporSpecular.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             decimalTextBox_SporSpecular.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
-            decimalTextBox_SporSpecular.TextChanged += new System.EventHandler(decimalTextBox_SporSpecular_TextChanged);
+            decimalTextBox_SporSpecular.TextChanged += new System.EventHandler(OnCampModificat);
 
             // decimalTextBox_SalariuBaza
             decimalTextBox_SalariuBaza.Culture = new System.Globalization.CultureInfo("");
@@ -2054,7 +2054,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             cmbTipPost.Size = new System.Drawing.Size(79, 25);
             cmbTipPost.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
             cmbTipPost.TabIndex = 0;
-            cmbTipPost.SelectedIndexChanged += new System.EventHandler(decimalTextBox_SporSpecular_TextChanged);
+            cmbTipPost.SelectedIndexChanged += new System.EventHandler(OnCampModificat);
 
             // label_FunctieImpozit
             label_FunctieImpozit.AutoSize = true;
@@ -2074,7 +2074,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             ucDecimalDropDownList_NrCALucru.Name = EncodedStrings.StringTable.Get(151106);
             ucDecimalDropDownList_NrCALucru.Size = new System.Drawing.Size(115, 25);
             ucDecimalDropDownList_NrCALucru.TabIndex = 34;
-            ucDecimalDropDownList_NrCALucru.SelectedIndexChanged += new System.EventHandler(decimalTextBox_SporSpecular_TextChanged);
+            ucDecimalDropDownList_NrCALucru.SelectedIndexChanged += new System.EventHandler(OnCampModificat);
 
             // ucDropDownList_Impozit
             ucDropDownList_Impozit.DataSource = null;

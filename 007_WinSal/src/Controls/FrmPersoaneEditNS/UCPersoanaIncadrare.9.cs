@@ -16,9 +16,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       // version.
       ReadFormData_2_06(spdRow);
       // Always stored as non-null, even when the box is unchecked.
-      spdRow.Reincadrare = new bool?(this.PEyIci35eZ.Checked);
-      spdRow.CoeficientLegea153 = new decimal?(this.PgyI7a9HY8.DecimalValue);
-      spdRow.SalariuGrilaNormaCompletaL153 = new decimal?(this.Drp4c5ORVM.DecimalValue);
+      spdRow.Reincadrare = new bool?(this.chkReincadrare.Checked);
+      spdRow.CoeficientLegea153 = new decimal?(this.dcmCoeficientLegea153.DecimalValue);
+      spdRow.SalariuGrilaNormaCompletaL153 = new decimal?(this.txtSalariuGrilaNormaCompletaL153.DecimalValue);
     }
     /// Pune datele "logice" in formular
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -26,9 +26,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
       SetFormData_2_06(spdRow);
       // Each .Value throws InvalidOperationException if the row field is null, so the row must
       // hold all three values before this runs.
-      this.PEyIci35eZ.Checked = spdRow.Reincadrare.Value;
-      this.PgyI7a9HY8.DecimalValue = spdRow.CoeficientLegea153.Value;
-      this.Drp4c5ORVM.DecimalValue = spdRow.SalariuGrilaNormaCompletaL153.Value;
+      this.chkReincadrare.Checked = spdRow.Reincadrare.Value;
+      this.dcmCoeficientLegea153.DecimalValue = spdRow.CoeficientLegea153.Value;
+      this.txtSalariuGrilaNormaCompletaL153.DecimalValue = spdRow.SalariuGrilaNormaCompletaL153.Value;
     }
 
   }

@@ -849,9 +849,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         decimalTextBox_AlteSporuriConditii.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
         decimalTextBox_AlteSporuriConditii.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
         // The handler is attached only after this box's properties are set, so the assignments
-        // above do not raise OnValueChanged during construction. Moving this line earlier would
+        // above do not raise OnValoareModificata during construction. Moving this line earlier would
         // make the handler fire on a half-built panel.
-        decimalTextBox_AlteSporuriConditii.TextChanged += new System.EventHandler(OnValueChanged);
+        decimalTextBox_AlteSporuriConditii.TextChanged += new System.EventHandler(OnValoareModificata);
         label_Personal.AutoSize = true;
         label_Personal.BackColor = System.Drawing.Color.Transparent;
         label_Personal.Font = new System.Drawing.Font(StringResources.StringTable.Get(132284), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -897,8 +897,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         decimalTextBox_SporMarire.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
         decimalTextBox_SporMarire.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
         // Attached last for the same reason: the Mask and DecimalValue assignments above must not
-        // trigger OnValueChanged.
-        decimalTextBox_SporMarire.TextChanged += new System.EventHandler(OnValueChanged);
+        // trigger OnValoareModificata.
+        decimalTextBox_SporMarire.TextChanged += new System.EventHandler(OnValoareModificata);
         decimalTextBox_SumaBruta.DecimalValue = new decimal(new int[] {
                 0,
                 0,
@@ -958,9 +958,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         decimalTextBox_SporSpecific.TabIndex = 30;
         decimalTextBox_SporSpecific.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
         decimalTextBox_SporSpecific.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
-        // OnValueChanged is shared by several masked boxes and two combo boxes. It has to cope
+        // OnValoareModificata is shared by several masked boxes and two combo boxes. It has to cope
         // with any of them as sender.
-        decimalTextBox_SporSpecific.TextChanged += new System.EventHandler(OnValueChanged);
+        decimalTextBox_SporSpecific.TextChanged += new System.EventHandler(OnValoareModificata);
         textBox2.Font = new System.Drawing.Font(StringResources.StringTable.Get(132284), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
         textBox2.Location = new System.Drawing.Point(392, 790);
         textBox2.Margin = new System.Windows.Forms.Padding(4, 4, 4, 4);
@@ -1009,8 +1009,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         decimalTextBox_SporSpecular.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
         decimalTextBox_SporSpecular.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
         // Wired after setup, like the other masked boxes. decimalTextBox_Remuneratie-4 and decimalTextBox_SalariuBaza get no
-        // handler here, so editing them does not call OnValueChanged from this wiring.
-        decimalTextBox_SporSpecular.TextChanged += new System.EventHandler(OnValueChanged);
+        // handler here, so editing them does not call OnValoareModificata from this wiring.
+        decimalTextBox_SporSpecular.TextChanged += new System.EventHandler(OnValoareModificata);
         decimalTextBox_SalariuBaza.Culture = new System.Globalization.CultureInfo(StringResources.StringTable.Get(0));
         decimalTextBox_SalariuBaza.DecimalValue = new decimal(new int[] {
                 0,
@@ -1170,7 +1170,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         cmbTipPost.TabIndex = 0;
         // SelectedIndex is set to -1 before this line. Moving the subscription above the
         // SelectedIndex assignment would let initialisation fire the handler.
-        cmbTipPost.SelectedIndexChanged += new System.EventHandler(OnValueChanged);
+        cmbTipPost.SelectedIndexChanged += new System.EventHandler(OnValoareModificata);
         label_FunctieImpozit.AutoSize = true;
         label_FunctieImpozit.BackColor = System.Drawing.Color.Transparent;
         label_FunctieImpozit.Font = new System.Drawing.Font(StringResources.StringTable.Get(132284), 9.75f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
@@ -1189,7 +1189,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         ucDecimalDropDownList_NrCALucru.TabIndex = 34;
         // ucDecimalDropDownList_NrCALucru sets no SelectedIndex, SelectedItem or SelectedValue here, so nothing runs
         // before the handler is attached.
-        ucDecimalDropDownList_NrCALucru.SelectedIndexChanged += new System.EventHandler(OnValueChanged);
+        ucDecimalDropDownList_NrCALucru.SelectedIndexChanged += new System.EventHandler(OnValoareModificata);
         ucDropDownList_Impozit.DataSource = null;
         ucDropDownList_Impozit.DisableMessagePopup = false;
         ucDropDownList_Impozit.DropDownWidth = 400;
@@ -1259,8 +1259,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         cmbNormaMunca.TabIndex = 10;
         // The focus helper works over this whole control. With no FirstControl, the starting focus
         // falls back to the Tab order, which begins at cmbTipPost.
-        focusHelper.ContainerControl = this;
-        focusHelper.FirstControl = null;
+        errorProvider1.ContainerControl = this;
+        errorProvider1.FirstControl = null;
         // With AutoScaleMode.Font, every Location and Size here is scaled by the ratio of the
         // runtime font size to 12x25. For example, at 24x50 the group box width 1994 becomes 3988,
         // and label8 at (518,186) moves to (1036,372).
@@ -1281,7 +1281,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         // PerformLayout then runs exactly one pass after all children are added and sized.
         grpIncadrare.ResumeLayout(false);
         grpIncadrare.PerformLayout();
-        ((System.ComponentModel.ISupportInitialize) (focusHelper)).EndInit();
+        ((System.ComponentModel.ISupportInitialize) (errorProvider1)).EndInit();
         // The outer control resumes after the group box, so its own pass sees the children already
         // laid out. false avoids a second, redundant pass here.
         this.ResumeLayout(false);

@@ -124,9 +124,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.grpIncadrare.Controls.Add(this.label_SporMarire);
             this.grpIncadrare.Controls.Add(this.label_TipPost);
             this.grpIncadrare.Controls.Add(this.decimalTextBox_SporSpecific);
-            this.grpIncadrare.Controls.Add(this.txt3);
+            this.grpIncadrare.Controls.Add(this.txtLeftHidden);
             this.grpIncadrare.Controls.Add(this.label_FunctieIncadrareGrila);
-            this.grpIncadrare.Controls.Add(this.lbl41);
+            this.grpIncadrare.Controls.Add(this.lblLeftHidden);
             this.grpIncadrare.Controls.Add(this.decimalTextBox_SporSpecular);
             this.grpIncadrare.Controls.Add(this.decimalTextBox_SalariuBaza);
             this.grpIncadrare.Controls.Add(this.label_SporSpec);
@@ -1055,7 +1055,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.cbFunctieImpozit.Size = new System.Drawing.Size(262, 20);
             this.cbFunctieImpozit.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.cbFunctieImpozit.TabIndex = 6;
-            this.cbFunctieImpozit.SelectedIndexChanged += new System.EventHandler(this.cmb9_SelectedIndexChanged);
+            this.cbFunctieImpozit.SelectedIndexChanged += new System.EventHandler(this.OnCampModificat);
             // 
             // label_TotalInfo
             // 
@@ -1185,7 +1185,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.cmbRegimMuncaID.Size = new System.Drawing.Size(149, 20);
             this.cmbRegimMuncaID.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.cmbRegimMuncaID.TabIndex = 43;
-            this.cmbRegimMuncaID.SelectedIndexChanged += new System.EventHandler(this.cmb10_SelectedIndexChanged);
+            this.cmbRegimMuncaID.SelectedIndexChanged += new System.EventHandler(this.OnCampModificat);
             // 
             // label_SalariuBaza
             // 
@@ -1359,7 +1359,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.decimalTextBox_AlteSporuriConditii.TabIndex = 35;
             this.decimalTextBox_AlteSporuriConditii.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.decimalTextBox_AlteSporuriConditii.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
-            this.decimalTextBox_AlteSporuriConditii.TextChanged += new System.EventHandler(this.OnValueChanged);
+            this.decimalTextBox_AlteSporuriConditii.TextChanged += new System.EventHandler(this.OnValoareModificata);
             // 
             // label_Personal
             // 
@@ -1416,7 +1416,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.decimalTextBox_SporMarire.TabIndex = 32;
             this.decimalTextBox_SporMarire.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.decimalTextBox_SporMarire.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
-            this.decimalTextBox_SporMarire.TextChanged += new System.EventHandler(this.OnValueChanged);
+            this.decimalTextBox_SporMarire.TextChanged += new System.EventHandler(this.OnValoareModificata);
             // 
             // decimalTextBox_SumaBruta
             // 
@@ -1487,19 +1487,19 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.decimalTextBox_SporSpecific.TabIndex = 30;
             this.decimalTextBox_SporSpecific.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.decimalTextBox_SporSpecific.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
-            this.decimalTextBox_SporSpecific.TextChanged += new System.EventHandler(this.OnValueChanged);
+            this.decimalTextBox_SporSpecific.TextChanged += new System.EventHandler(this.OnValoareModificata);
             // 
-            // txt3
+            // txtLeftHidden
             // 
-            this.txt3.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.txt3.Location = new System.Drawing.Point(88, -1);
-            this.txt3.Margin = new System.Windows.Forms.Padding(2);
-            this.txt3.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150172);
-            this.txt3.Size = new System.Drawing.Size(112, 22);
-            this.txt3.TabIndex = 22;
-            this.txt3.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            this.txt3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txt3.Visible = false;
+            this.txtLeftHidden.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.txtLeftHidden.Location = new System.Drawing.Point(88, -1);
+            this.txtLeftHidden.Margin = new System.Windows.Forms.Padding(2);
+            this.txtLeftHidden.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150172);
+            this.txtLeftHidden.Size = new System.Drawing.Size(112, 22);
+            this.txtLeftHidden.TabIndex = 22;
+            this.txtLeftHidden.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            this.txtLeftHidden.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txtLeftHidden.Visible = false;
             // 
             // label_FunctieIncadrareGrila
             // 
@@ -1513,18 +1513,18 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.label_FunctieIncadrareGrila.TabIndex = 146;
             this.label_FunctieIncadrareGrila.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150256);
             // 
-            // lbl41
+            // lblLeftHidden
             // 
-            this.lbl41.AutoSize = true;
-            this.lbl41.BackColor = System.Drawing.Color.Transparent;
-            this.lbl41.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
-            this.lbl41.Location = new System.Drawing.Point(30, 5);
-            this.lbl41.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-            this.lbl41.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150302);
-            this.lbl41.Size = new System.Drawing.Size(150, 16);
-            this.lbl41.TabIndex = 139;
-            this.lbl41.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150342);
-            this.lbl41.Visible = false;
+            this.lblLeftHidden.AutoSize = true;
+            this.lblLeftHidden.BackColor = System.Drawing.Color.Transparent;
+            this.lblLeftHidden.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(132284), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
+            this.lblLeftHidden.Location = new System.Drawing.Point(30, 5);
+            this.lblLeftHidden.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+            this.lblLeftHidden.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150302);
+            this.lblLeftHidden.Size = new System.Drawing.Size(150, 16);
+            this.lblLeftHidden.TabIndex = 139;
+            this.lblLeftHidden.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(150342);
+            this.lblLeftHidden.Visible = false;
             // 
             // decimalTextBox_SporSpecular
             // 
@@ -1545,7 +1545,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.decimalTextBox_SporSpecular.TabIndex = 27;
             this.decimalTextBox_SporSpecular.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.decimalTextBox_SporSpecular.TextMaskFormat = System.Windows.Forms.MaskFormat.IncludePromptAndLiterals;
-            this.decimalTextBox_SporSpecular.TextChanged += new System.EventHandler(this.OnValueChanged);
+            this.decimalTextBox_SporSpecular.TextChanged += new System.EventHandler(this.OnValoareModificata);
             // 
             // decimalTextBox_SalariuBaza
             // 
@@ -1722,7 +1722,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.cmbTipPost.Size = new System.Drawing.Size(59, 20);
             this.cmbTipPost.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.cmbTipPost.TabIndex = 0;
-            this.cmbTipPost.SelectedIndexChanged += new System.EventHandler(this.OnValueChanged);
+            this.cmbTipPost.SelectedIndexChanged += new System.EventHandler(this.OnValoareModificata);
             // 
             // label_FunctieImpozit
             // 
@@ -1745,7 +1745,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.ucDecimalDropDownList_NrCALucru.Name = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(151106);
             this.ucDecimalDropDownList_NrCALucru.Size = new System.Drawing.Size(86, 20);
             this.ucDecimalDropDownList_NrCALucru.TabIndex = 34;
-            this.ucDecimalDropDownList_NrCALucru.SelectedIndexChanged += new System.EventHandler(this.OnValueChanged);
+            this.ucDecimalDropDownList_NrCALucru.SelectedIndexChanged += new System.EventHandler(this.OnValoareModificata);
             // 
             // ucDropDownList_Impozit
             // 
@@ -1825,10 +1825,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.cmbNormaMunca.Style = System.Windows.Forms.ComboBoxStyle.DropDown;
             this.cmbNormaMunca.TabIndex = 10;
             // 
-            // focusManager
+            // errorProvider1
             // 
-            this.focusManager.ContainerControl = this;
-            this.focusManager.FirstControl = null;
+            this.errorProvider1.ContainerControl = this;
+            this.errorProvider1.FirstControl = null;
             // 
             // label41
             // 
@@ -1905,7 +1905,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.Load += new System.EventHandler(this.UCPersoanaIncadrare_Load);
             this.grpIncadrare.ResumeLayout(false);
             this.grpIncadrare.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.focusManager)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).EndInit();
             this.ResumeLayout(false);
         }
     }

@@ -133,6 +133,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         private UCDropDownList ucDropDownList_Impozit;
         private UCDropDownList ucDropDownList_Ocupatii;
         private UCDropDownList ucDropDownList_Personal;
-        private SalErrorProvider Yifk5KZ0qm;
+        private System.Windows.Forms.TextBox txtLeftHidden;
+        private System.Windows.Forms.Label lblLeftHidden;
     }
 }

@@ -4,7 +4,6 @@ using System.Drawing.Text;
 using Dorledor.ORM;
 using WinSal.Classes.UI.FrmPersoaneEditNS;
 using Microsoft.Reporting.WinForms;
-using Edusal;
 using WinSal.Controls.WindowsControls;
 using WinSal.Controls;
 using WinSal.Classes.UI;
@@ -23,26 +22,26 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			InitializeComponent_2_24();
 			// The 2_24 layout runs first; these moves then override its positions, stacking the
 			// column at x=762 roughly every 24-30 pixels down to y=404.
-			oZPkTo04A0.Location = new Point(762, 30);
-			HRwk7Ds0hM.Location = new Point(762, 54);
-			faqIJNtChW.Location = new Point(762, 78);
-			RJdk1kIaS0.Location = new Point(762, 102);
-			FcMImXJdR7.Location = new Point(762, 128);
-			EwTkq4DUx4.Location = new Point(762, 153);
-			GclknDHkrf.Location = new Point(762, 177);
-			OwQICpqwP5.Location = new Point(762, 235);
-			HL2kfgrUe9.Location = new Point(762, 210);
-			IkBIqT8tww.Location = new Point(762, 268);
-			V4pIyrSb49.Location = new Point(762, 296);
-			gdfI19G049.Location = new Point(762, 321);
-			mcUIx3ujAL.Location = new Point(762, 350);
-			MrgIScqpPC.Location = new Point(762, 380);
-			dfHIGFkTle.Location = new Point(762, 404);
+			txtCoeficientNormare.Location = new Point(762, 30);
+			dcmNormaDeBaza.Location = new Point(762, 54);
+			txtNormaDegrevare.Location = new Point(762, 78);
+			txtNormaPlataCuOra.Location = new Point(762, 102);
+			txtNormaPlataCuOraMinoritati.Location = new Point(762, 128);
+			txtNormaCumul.Location = new Point(762, 153);
+			cmbluna.Location = new Point(762, 177);
+			txtNumarOrePlataCuOraMinoritati.Location = new Point(762, 235);
+			txtNumarOrePlataCuOra.Location = new Point(762, 210);
+			txtNumarOrePlataCuOraSuplimentare.Location = new Point(762, 268);
+			cmbIDNomMotivModificareSalariat.Location = new Point(762, 296);
+			ctrlSalariatSuplimentar.Location = new Point(762, 321);
+			cmbLocDeMunca.Location = new Point(762, 350);
+			cmbStatutPersoana.Location = new Point(762, 380);
+			cmbIDMotivAlertaRS.Location = new Point(762, 404);
 
-			// Each new control joins fH3Ih7GPJm before its properties are set, so it draws inside
+			// Each new control joins grpIncadrare before its properties are set, so it draws inside
 			// that container and its Location is relative to it.
 			label_Comentariu = new Label();
-			fH3Ih7GPJm.Controls.Add(label_Comentariu);
+			grpIncadrare.Controls.Add(label_Comentariu);
 			label_Comentariu.AutoSize = true;
 			label_Comentariu.BackColor = Color.Transparent;
 			label_Comentariu.Font = new Font(StringTable.Get(132284), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
@@ -54,7 +53,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			label_Comentariu.Text = StringTable.Get(144842);
 
 			tbComentariu = new TextBox();
-			fH3Ih7GPJm.Controls.Add(tbComentariu);
+			grpIncadrare.Controls.Add(tbComentariu);
 			tbComentariu.Font = new Font(StringTable.Get(4422), 9.75F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			tbComentariu.Location = new Point(855, 85);
 			tbComentariu.Margin = new Padding(2);
@@ -67,7 +66,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			// TabIndex 223 puts the date picker after the text box (222) in tab order, even though
 			// the label above them has 224.
 			ucCalendarDataComentariu = new WinSal.Controls.Utilitare.UCCalendar();
-			fH3Ih7GPJm.Controls.Add(ucCalendarDataComentariu);
+			grpIncadrare.Controls.Add(ucCalendarDataComentariu);
 			ucCalendarDataComentariu.DisableLeaveEvent = false;
 			ucCalendarDataComentariu.Font = new Font(StringTable.Get(13604), 9F, FontStyle.Bold);
 			ucCalendarDataComentariu.FormatLLAAAA = false;

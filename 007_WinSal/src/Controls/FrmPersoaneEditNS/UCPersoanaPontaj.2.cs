@@ -17,8 +17,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             InitializeComponent_Common();
             // The error provider is attached to this control so that its error icons are drawn
             // beside the boxes in this panel. It runs after InitializeComponent_Common, because
-            // ErrProvider has to exist before its container can be set.
-            ErrProvider.ContainerControl = this;
+            // errorProvider has to exist before its container can be set.
+            errorProvider.ContainerControl = this;
             //
             this.groupBoxPontaj.Controls.Add(this.LblPerCaSal);
             this.groupBoxPontaj.Controls.Add(this.TxtPerCaSal);
@@ -921,7 +921,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.Name = "UCPersoanaPontaj";
             // The design size is the same as the group box size on line 74.
             this.Size = new System.Drawing.Size(767, 350);
-            ((System.ComponentModel.ISupportInitialize)ErrProvider).EndInit();
+            ((System.ComponentModel.ISupportInitialize)errorProvider).EndInit();
             // Layout of the group box was suspended while about forty children were added and
             // placed. Passing false resumes it without an immediate pass, and the PerformLayout on
             // the next line then runs a single pass for the whole group.

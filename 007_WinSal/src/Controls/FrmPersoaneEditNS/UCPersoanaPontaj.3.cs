@@ -8,6 +8,7 @@ using WinSal.Classes.Core.StatPlata.Detalii;
 using WinSal.Classes.Core.Pontaj;
 using WinSal.Classes.UI;
 using WinSal.Classes.Utils;
+using CoreUtil = WinSal.Classes.Utils.Util;
 using WinSal.Controls.WindowsControls;
 
 namespace WinSal.Controls.FrmPersoaneEditNS
@@ -79,7 +80,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         /// that also test the version add no extra condition.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)] private bool EsteScoalaSpeciala()
-        { return (int)GlobalSettings.GetDbVersion() >= 153 && GlobalSettings.GetRegistru().CodScoala == StrRepo.Get(164060); }
+        { return (int)Globals.GetUIVersion() >= 153 && Globals.GetStatPersonal().CodScoala == StrRepo.Get(164060); }
 
         /// <summary>
         /// Setting this to true renames the timesheet fields so that a secondary position's
@@ -100,17 +101,17 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 // setter runs, or the names get the default 0.
                 if (value)
                 {
-                    txtZileLucratoare.Name = string.Format(StrRepo.Get(11782), this.txtZileLucratoare.Name, IDStatPlataIncadrare);
+                    xR7UUX9QVqp.Name = string.Format(StrRepo.Get(11782), this.xR7UUX9QVqp.Name, IDStatPlataIncadrare);
                     // This field may be null because not every layout version creates it, hence
                     // the check. Fields without a check are expected in every layout.
                     if (txtZileLucrate2 != null) txtZileLucrate2.Name = string.Format(StrRepo.Get(11782), txtZileLucrate2.Name, IDStatPlataIncadrare);
-                    txtZileLucrate.Name = string.Format(StrRepo.Get(11782), this.txtZileLucrate.Name, IDStatPlataIncadrare);
+                    XJLUUFpFBWs.Name = string.Format(StrRepo.Get(11782), this.XJLUUFpFBWs.Name, IDStatPlataIncadrare);
                     if (txtZileCO2 != null) txtZileCO2.Name = string.Format(StrRepo.Get(11782), txtZileCO2.Name, IDStatPlataIncadrare);
-                    txtZileCO.Name = string.Format(StrRepo.Get(11782), this.txtZileCO.Name, IDStatPlataIncadrare);
-                    if (txtOreCO != null) txtOreCO.Name = string.Format(StrRepo.Get(11782), txtOreCO.Name, IDStatPlataIncadrare);
-                    txtZileCM.Name = string.Format(StrRepo.Get(11782), this.txtZileCM.Name, IDStatPlataIncadrare);
-                    txtZileCFP.Name = string.Format(StrRepo.Get(11782), this.txtZileCFP.Name, IDStatPlataIncadrare);
-                    txtZileNemotivate.Name = string.Format(StrRepo.Get(11782), this.txtZileNemotivate.Name, IDStatPlataIncadrare);
+                    eewUUHbnV5R.Name = string.Format(StrRepo.Get(11782), this.eewUUHbnV5R.Name, IDStatPlataIncadrare);
+                    if (CoAUUZIFZhg != null) CoAUUZIFZhg.Name = string.Format(StrRepo.Get(11782), CoAUUZIFZhg.Name, IDStatPlataIncadrare);
+                    pFiUUK1kYyC.Name = string.Format(StrRepo.Get(11782), this.pFiUUK1kYyC.Name, IDStatPlataIncadrare);
+                    nMIUUMNL4ij.Name = string.Format(StrRepo.Get(11782), this.nMIUUMNL4ij.Name, IDStatPlataIncadrare);
+                    F1BUUcrFkbf.Name = string.Format(StrRepo.Get(11782), this.F1BUUcrFkbf.Name, IDStatPlataIncadrare);
                     if (txtZileAlte1 != null) txtZileAlte1.Name = string.Format(StrRepo.Get(11782), txtZileAlte1.Name, IDStatPlataIncadrare);
                     if (txtZileAlte2 != null) txtZileAlte2.Name = string.Format(StrRepo.Get(11782), txtZileAlte2.Name, IDStatPlataIncadrare);
                     if (txtZileAlte3 != null) txtZileAlte3.Name = string.Format(StrRepo.Get(11782), txtZileAlte3.Name, IDStatPlataIncadrare);
@@ -119,7 +120,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                     if (txtZileAlte4 != null) txtZileAlte4.Name = string.Format(StrRepo.Get(11782), txtZileAlte4.Name, IDStatPlataIncadrare);
                     txtZileSuspendare.Name = string.Format(StrRepo.Get(11782), this.txtZileSuspendare.Name, IDStatPlataIncadrare);
                     if (txtZileAlte5 != null) txtZileAlte5.Name = string.Format(StrRepo.Get(11782), txtZileAlte5.Name, IDStatPlataIncadrare);
-                    txtZileInvoire.Name = string.Format(StrRepo.Get(11782), this.txtZileInvoire.Name, IDStatPlataIncadrare);
+                    weQUUbraQEK.Name = string.Format(StrRepo.Get(11782), this.weQUUbraQEK.Name, IDStatPlataIncadrare);
                     if (txtZileAlte6 != null) txtZileAlte6.Name = string.Format(StrRepo.Get(11782), txtZileAlte6.Name, IDStatPlataIncadrare);
                 }
             }
@@ -156,62 +157,63 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             {
                 InitializeComponent();
             }
+            InitializeLayout();
 
             // The workday count is shown read-only. NrZileLucratoare is set from the manager, not
             // typed by the user.
-            txtZileLucratoare.ReadOnly = true;
+            xR7UUX9QVqp.ReadOnly = true;
             // Handlers are attached only after the layout is built, so they are wired to the
             // controls that the chosen version created.
-            CoreUtil.SetTextBoxTextChangedEvent(txtZileLucrate, new EventHandler(txtZileLucrate_TextChanged));
-            CoreUtil.SetTextBoxTextChangedEvent(txtZileCO, new EventHandler(txtZileCO_TextChanged));
-            CoreUtil.SetTextBoxTextChangedEvent(txtZileCM, new EventHandler(txtZileCM_TextChanged));
-            CoreUtil.SetTextBoxTextChangedEvent(txtZileCFP, new EventHandler(txtZileCFP_TextChanged));
-            CoreUtil.SetTextBoxTextChangedEvent(txtZileNemotivate, new EventHandler(txtZileNemotivate_TextChanged));
-            CoreUtil.SetTextBoxTextChangedEvent(txtZileInvoire, new EventHandler(txtZileInvoire_TextChanged));
+            CoreUtil.SetTextBoxTextChangedEvent(XJLUUFpFBWs, new EventHandler(txtZileLucrate_TextChanged));
+            CoreUtil.SetTextBoxTextChangedEvent(eewUUHbnV5R, new EventHandler(txtZileCO_TextChanged));
+            CoreUtil.SetTextBoxTextChangedEvent(pFiUUK1kYyC, new EventHandler(txtZileCM_TextChanged));
+            CoreUtil.SetTextBoxTextChangedEvent(nMIUUMNL4ij, new EventHandler(txtZileCFP_TextChanged));
+            CoreUtil.SetTextBoxTextChangedEvent(F1BUUcrFkbf, new EventHandler(txtZileNemotivate_TextChanged));
+            CoreUtil.SetTextBoxTextChangedEvent(weQUUbraQEK, new EventHandler(txtZileInvoire_TextChanged));
             CoreUtil.SetTextBoxTextChangedEvent(txtZileConcediu, new EventHandler(txtZileConcediu_TextChanged));
             CoreUtil.SetTextBoxTextChangedEvent(txtZileSuspendare, new EventHandler(txtZileSuspendare_TextChanged));
             CoreUtil.SetTextBoxTextChangedEvent(txtSumaCorectie, new EventHandler(txtSumaCorectie_TextChanged));
 
-            CoreUtil.SetTextBoxTextChangedEvent(txtSumaSpeciala, new EventHandler(txtSumaSpeciala_TextChanged));
+            CoreUtil.SetTextBoxTextChangedEvent(txtSumaSpeciala, new EventHandler(OnPontajModified));
             // The extra day fields all share one handler. Any field added here needs that handler
             // to cover it.
-            CoreUtil.SetTextBoxTextChangedEvent(txtZileCO2, new EventHandler(txtZileAlte_TextChanged));
-            CoreUtil.SetTextBoxTextChangedEvent(txtZileAlte1, new EventHandler(txtZileAlte_TextChanged));
-            CoreUtil.SetTextBoxTextChangedEvent(txtZileAlte3, new EventHandler(txtZileAlte_TextChanged));
-            CoreUtil.SetTextBoxTextChangedEvent(txtZileAlte2, new EventHandler(txtZileAlte_TextChanged));
-            CoreUtil.SetTextBoxTextChangedEvent(txtZileAlte6, new EventHandler(txtZileAlte_TextChanged));
+            CoreUtil.SetTextBoxTextChangedEvent(txtZileCO2, new EventHandler(OnPontajModified));
+            CoreUtil.SetTextBoxTextChangedEvent(txtZileAlte1, new EventHandler(OnPontajModified));
+            CoreUtil.SetTextBoxTextChangedEvent(txtZileAlte3, new EventHandler(OnPontajModified));
+            CoreUtil.SetTextBoxTextChangedEvent(txtZileAlte2, new EventHandler(OnPontajModified));
+            CoreUtil.SetTextBoxTextChangedEvent(txtZileAlte6, new EventHandler(OnPontajModified));
 
-            CoreUtil.SetTextBoxTextChangedEvent(txtZileAlte4, new EventHandler(txtZileAlte_TextChanged));
-            CoreUtil.SetTextBoxTextChangedEvent(txtZileAlte5, new EventHandler(txtZileAlte_TextChanged));
-            CoreUtil.SetTextBoxTextChangedEvent(txtOreSuplimentare, new EventHandler(txtOreSuplimentare_TextChanged));
+            CoreUtil.SetTextBoxTextChangedEvent(txtZileAlte4, new EventHandler(OnPontajModified));
+            CoreUtil.SetTextBoxTextChangedEvent(txtZileAlte5, new EventHandler(OnPontajModified));
+            CoreUtil.SetTextBoxTextChangedEvent(txtOreSuplimentare, new EventHandler(OnPontajModified));
             // Payment amounts and payment dates report to the same handler, so a change to either
             // is treated the same way.
-            CoreUtil.SetTextBoxTextChangedEvent(txtPlata1, new EventHandler(Plata_Changed));
-            CoreUtil.SetTextBoxTextChangedEvent(txtPlata2, new EventHandler(Plata_Changed));
-            CoreUtil.SetTextBoxTextChangedEvent(txtPlata3, new EventHandler(Plata_Changed));
-            CoreUtil.SetTextBoxTextChangedEvent(txtPlata4, new EventHandler(Plata_Changed));
+            CoreUtil.SetTextBoxTextChangedEvent(txtPlata1, new EventHandler(OnPontajModified));
+            CoreUtil.SetTextBoxTextChangedEvent(txtPlata2, new EventHandler(OnPontajModified));
+            CoreUtil.SetTextBoxTextChangedEvent(txtPlata3, new EventHandler(OnPontajModified));
+            CoreUtil.SetTextBoxTextChangedEvent(txtPlata4, new EventHandler(OnPontajModified));
             // Date pickers exist only in some layouts, so they are subscribed only when present.
             if (dtpDataPlata != null)
-                dtpDataPlata.ValueChanged += new EventHandler(Plata_Changed);
+                dtpDataPlata.ValueChanged += new EventHandler(OnPontajModified);
             if (dtpDataPlata2 != null)
-                dtpDataPlata2.ValueChanged += new EventHandler(Plata_Changed);
+                dtpDataPlata2.ValueChanged += new EventHandler(OnPontajModified);
 
             // Day counts are limited to two digits (at most 99). Hour fields allow four
             // characters.
-            txtZileLucrate.MaxTextLength = 2;
+            XJLUUFpFBWs.MaxTextLength = 2;
 
             // The CO hours field and the two-digit CO day limit come only with database version
-            // 197 or later, and only when that layout has the hours box. Otherwise txtZileCO keeps
+            // 197 or later, and only when that layout has the hours box. Otherwise the CO days box keeps
             // its designer limit.
-            if ((int)GlobalSettings.GetDbVersion() >= 197 && txtOreCO != null)
+            if ((int)Globals.GetUIVersion() >= 197 && CoAUUZIFZhg != null)
             {
-                txtOreCO.MaxTextLength = 4;
-                txtZileCO.MaxTextLength = 2;
+                CoAUUZIFZhg.MaxTextLength = 4;
+                eewUUHbnV5R.MaxTextLength = 2;
             }
-            txtZileCM.MaxTextLength = 2;
-            txtZileCFP.MaxTextLength = 2;
-            txtZileNemotivate.MaxTextLength = 2;
-            txtZileLucratoare.MaxTextLength = 2;
+            pFiUUK1kYyC.MaxTextLength = 2;
+            nMIUUMNL4ij.MaxTextLength = 2;
+            F1BUUcrFkbf.MaxTextLength = 2;
+            xR7UUX9QVqp.MaxTextLength = 2;
             txtZileConcediu.MaxTextLength = 2;
             txtOreSuplimentare.MaxTextLength = 4;
 
@@ -223,7 +225,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 btnToogle.Click += new EventHandler(btnToogle_Click);
                 btnVaccin.Click += new EventHandler(btnVaccin_Click);
                 // The manual button stays visible only on a simulation database.
-                if (!GlobalSettings.BazaSimulare)
+                if (!Globals.GetSetariScoala().BazaSimulare)
                 {
                     btnSManual.Visible = false;
                 }
@@ -234,19 +236,19 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             CoreUtil.SetValueToDecimalTextBox(txtSumaRegularizare, new decimal?(0m));
             CoreUtil.SetValueToDecimalTextBox(txtSumaCorectie, new decimal?(0m));
 
-            CoreUtil.EnableCtrl(txtSumaRegularizare, (int)GlobalSettings.GetDbVersion() >= 147);
-            CoreUtil.EnableCtrl(txtSumaCorectie, (int)GlobalSettings.GetDbVersion() >= 147);
+            CoreUtil.EnableCtrl(txtSumaRegularizare, (int)Globals.GetUIVersion() >= 147);
+            CoreUtil.EnableCtrl(txtSumaCorectie, (int)Globals.GetUIVersion() >= 147);
 
             CoreUtil.SetValueToDecimalTextBox(txtSumaSpeciala, new decimal?(0m));
             CoreUtil.SetValueToDecimalTextBox(txtSumaSpeciala2, new decimal?(0m));
             // Special sums are editable and shown only for the school matched by
             // EsteScoalaSpeciala. They remain 0 everywhere else.
-            CoreUtil.EnableCtrl(txtSumaSpeciala, (int)GlobalSettings.GetDbVersion() >= 153 && EsteScoalaSpeciala());
-            CoreUtil.EnableCtrl(txtSumaSpeciala2, (int)GlobalSettings.GetDbVersion() >= 153 && EsteScoalaSpeciala());
+            CoreUtil.EnableCtrl(txtSumaSpeciala, (int)Globals.GetUIVersion() >= 153 && EsteScoalaSpeciala());
+            CoreUtil.EnableCtrl(txtSumaSpeciala2, (int)Globals.GetUIVersion() >= 153 && EsteScoalaSpeciala());
             if (pnlSumaSpeciala != null) pnlSumaSpeciala.Visible = EsteScoalaSpeciala();
 
             // From database version 190 the payment labels get different texts.
-            if ((int)GlobalSettings.GetDbVersion() >= 190)
+            if ((int)Globals.GetUIVersion() >= 190)
             {
                 lblPlata1.Text = StrRepo.Get(170770);
                 lblPlata2.Text = StrRepo.Get(170826);
@@ -262,7 +264,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             : this()
         {
             StrRepo.Initialize();
-            _oreLucrateEditManager = oreLucrateManager;
+            pontajEditManager = oreLucrateManager;
             // The workday count comes from the manager's gross worked days, not from the calendar.
             NrZileLucratoare = oreLucrateManager.ZileLucrateGross;
         }
@@ -275,56 +277,56 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         private void txtZileLucrate_TextChanged(object sender, EventArgs e)
         {
             if (HasCOPanel)
-                ActualizeazaPanouCO(ReadPontaj());
-            // OnPontajTextChanged receives the setter to call, which keeps parsing and
+                CalculeazaCONeefectuat(ReadPontaj());
+            // SetPontaj receives the setter to call, which keeps parsing and
             // recalculation in one place for all fields.
-            OnPontajTextChanged(sender, e, new SetPontajOreDelegate(SetZileLucrate));
+            SetPontaj(sender, e, new SetPontajOreDelegate(SetZileLucrate));
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void txtZileCO_TextChanged(object sender, EventArgs e)
         {
             if (HasCOPanel)
-                ActualizeazaPanouCO(ReadPontaj());
-            OnPontajTextChanged(sender, e, new SetPontajOreDelegate(SetZileCO));
+                CalculeazaCONeefectuat(ReadPontaj());
+            SetPontaj(sender, e, new SetPontajOreDelegate(SetPontajDecNrZileConcediuDeOdihna));
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void txtZileCM_TextChanged(object sender, EventArgs e)
         {
-            OnPontajTextChanged(sender, e, new SetPontajOreDelegate(SetZileCM));
+            SetPontaj(sender, e, new SetPontajOreDelegate(SetZileCM));
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void txtZileCFP_TextChanged(object sender, EventArgs e)
         {
-            OnPontajTextChanged(sender, e, new SetPontajOreDelegate(SetZileCFP));
+            SetPontaj(sender, e, new SetPontajOreDelegate(SetPontajDecNrZileCFP));
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void txtZileNemotivate_TextChanged(object sender, EventArgs e)
         {
-            OnPontajTextChanged(sender, e, new SetPontajOreDelegate(SetZileNemotivate));
+            SetPontaj(sender, e, new SetPontajOreDelegate(SetPontajDecNrZileAbsente));
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void txtZileInvoire_TextChanged(object sender, EventArgs e)
         {
-            OnPontajTextChanged(sender, e, new SetPontajOreDelegate(SetZileInvoire));
+            SetPontaj(sender, e, new SetPontajOreDelegate(SetPontajDecNrZileInvoiri));
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void txtZileConcediu_TextChanged(object sender, EventArgs e)
         {
             if (HasCOPanel)
-                ActualizeazaPanouCO(ReadPontaj());
-            OnPontajTextChanged(sender, e, new SetPontajOreDelegate(SetZileConcediu));
+                CalculeazaCONeefectuat(ReadPontaj());
+            SetPontaj(sender, e, new SetPontajOreDelegate(SetZileConcediu));
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void txtZileSuspendare_TextChanged(object sender, EventArgs e)
         {
-            OnPontajTextChanged(sender, e, new SetPontajOreDelegate(SetZileSuspendare));
+            SetPontaj(sender, e, new SetPontajOreDelegate(SetZileSuspendare));
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void txtSumaCorectie_TextChanged(object sender, EventArgs e)
         {
             // Correction sums go through the same path as day fields, so editing them also
             // triggers recalculation.
-            OnPontajTextChanged(sender, e, new SetPontajOreDelegate(SetSumaCorectie));
+            SetPontaj(sender, e, new SetPontajOreDelegate(SetSumaCorectie));
         }
 
     }

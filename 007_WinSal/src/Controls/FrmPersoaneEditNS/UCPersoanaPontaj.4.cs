@@ -8,6 +8,7 @@ using WinSal.Classes.Core.StatPlata.Detalii;
 using WinSal.Controls.Utilitare;
 using WinSal.Classes.Core;
 using WinSal.Classes.Utils;
+using CoreUtil = WinSal.Classes.Utils.Util;
 using WinSal.Classes;
 using WinSal.Classes.Core.AnScolar;
 
@@ -58,7 +59,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             }
             // Worked hours depend on the contract type, and the hours of every other category are
             // already in the row.
-            pontajCurent.SetZileSiOreLucrate(pontaj.ZileLucrate, t0aUUaITt7q.TipContract);
+            pontajCurent.SetZileSiOreLucrate(pontaj.ZileLucrate, pontajEditManager.TipContract);
 
             // The worked-hours control can be absent. The hours are still computed but not shown.
             if (g7yUUkwu8q8 != null)
@@ -86,7 +87,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
             XJLUUFpFBWs.DecimalValue = pontaj.ZileLucrate;
             var pontajCurent = ReadPontaj();
-            pontajCurent.SetZileSiOreLucrate(pontaj.ZileLucrate, t0aUUaITt7q.TipContract);
+            pontajCurent.SetZileSiOreLucrate(pontaj.ZileLucrate, pontajEditManager.TipContract);
 
             if (g7yUUkwu8q8 != null)
             {
@@ -111,7 +112,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
             pontajCurent.OreAbsente = CoreUtil.GetIntValueFromDecimalTextBox(LQeUUj7ILVu);
             pontajCurent.OreInvoiri = CoreUtil.GetIntValueFromDecimalTextBox(QgAUU4YJ7Nc);
-            pontajCurent.SetOreLucrate(t0aUUaITt7q.TipContract);
+            pontajCurent.SetOreLucrate(pontajEditManager.TipContract);
             g7yUUkwu8q8.DecimalValue = pontajCurent.OreLucrate;
             fUPUUhRLGpE = false;
             OnRecalcClick(sender, e);
@@ -128,7 +129,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // recalculation raises its own event afterwards.
             if (!fUPUUhRLGpE)
             {
-                ORjUUrJ2Y8I?.Invoke(sender, new RecalculareValoriEventArgs(false, false, false, false, true));
+                RecalculareEvent?.Invoke(sender, new RecalculareValoriEventArgs(false, false, false, false, true));
             }
         }
         #endregion
@@ -143,7 +144,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 // unsaved edits that would otherwise be written together with the leave data.
                 if (EditManager.PontajIsModifiedButNotSaved)
                 {
-                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Succes, Resurse.EDSD_3165_HEADER, Resurse.EDSD_3165_USER_CANCELLED);
+                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Succes, WinSal.Resources.Mesaje.EDSD_3165_HEADER, WinSal.Resources.Mesaje.EDSD_3165_USER_CANCELLED);
                     return;
                 }
 
@@ -166,16 +167,16 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                     // refreshed, so the saved row carries the new leave figures.
                     ReadPontaj(PontajCurent);
                     new PontajManager().SaveOrUpdate(PontajCurent);
-                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Succes, Resurse.ESDB_4170_HEADER_SUCCES, Resurse.ESDB_4098_MESAJ_SUCCES);
+                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Succes, WinSal.Resources.Mesaje.ESDB_4170_HEADER_SUCCES, WinSal.Resources.Mesaje.ESDB_4098_MESAJ_SUCCES);
                 }
             }
             catch (EduSalException ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resurse.ESDB_4155_HEADER_ERROR, ex);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.ESDB_4155_HEADER_ERROR, ex);
             }
             catch (Exception ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resurse.ESDB_4155_HEADER_ERROR, new Exception(Resurse.ESDB_4097_ADD_ERROR, ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.ESDB_4155_HEADER_ERROR, new Exception(WinSal.Resources.Mesaje.ESDB_4097_ADD_ERROR, ex));
                 WinSalUtils.Util.LogMessage(ex);
             }
         }
@@ -186,7 +187,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             {
                 if (EditManager.PontajIsModifiedButNotSaved)
                 {
-                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Succes, Resurse.EDSD_3165_HEADER, Resurse.EDSD_3165_USER_CANCELLED);
+                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Succes, WinSal.Resources.Mesaje.EDSD_3165_HEADER, WinSal.Resources.Mesaje.EDSD_3165_USER_CANCELLED);
                     return;
                 }
 
@@ -199,12 +200,12 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                         new PontajManager().SaveOrUpdate(PontajCurent);
 
                         //recalculare plan CO pentru AN SCOLAR- daca exita planificare si COCfAdev nu coincide cu cel de pe adeverinta 
-                        var perChartCategory = PerioadaCOManager.Get(App.AnLucru.LunaAn, Incadrare.IDNomCategorieAngajare.Value, Incadrare.IdNomFunctieConducere);
+                        var perChartCategory = PerioadaCOManager.Get(Globals.GetStatPersonal().LunaAn, Incadrare.IDNomCategorieAngajare.Value, Incadrare.IdNomFunctieConducere);
                         // Takes the first plan matching both the employment category and the
                         // management function for the school year of the current leave period.
                         var result = PlanificareCOManager.Search(perChartCategory.DataInceput
-                            , perioadaCO: perChartCategory.AnScolar
-                            ).Where(x => (x.IDNomCategorieAngajare == Incadrare.IDNomCategorieAngajare) && (x.IdNomFunctieConducere == Incadrare.IdNomFunctieConducere)).FirstOrDefault();
+                            , anScolar: perChartCategory.AnScolar
+                            ).Where(x => (x.CategorieAngajareId == Incadrare.IDNomCategorieAngajare) && (x.FuctieId == Incadrare.IdNomFunctieConducere)).FirstOrDefault();
 
                         // The plan is rewritten only when its certificate days differ from the
                         // timesheet. Valid is cleared so the plan has to be validated again.
@@ -216,91 +217,127 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                             PlanificareCOManager.SaveOrUpdate(result);
                         }
 
-                        EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Succes, Resurse.ESDB_4170_HEADER_SUCCES, Resurse.ESDB_4098_MESAJ_SUCCES);
+                        EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Succes, WinSal.Resources.Mesaje.ESDB_4170_HEADER_SUCCES, WinSal.Resources.Mesaje.ESDB_4098_MESAJ_SUCCES);
                     }
                 }
             }
             catch (EduSalException ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resurse.ESDB_4155_HEADER_ERROR, ex);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.ESDB_4155_HEADER_ERROR, ex);
             }
             catch (Exception ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resurse.ESDB_4155_HEADER_ERROR, new Exception(Resurse.ESDB_4097_ADD_ERROR, ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.ESDB_4155_HEADER_ERROR, new Exception(WinSal.Resources.Mesaje.ESDB_4097_ADD_ERROR, ex));
                 WinSalUtils.Util.LogMessage(ex);
             }
         }
 
         private void OnRecalcClick(object sender, EventArgs e)
         {
-            ORjUUrJ2Y8I?.Invoke(sender, new RecalculareValoriEventArgs(true, false, true, false, true));
+            RecalculareEvent?.Invoke(sender, new RecalculareValoriEventArgs(true, false, true, false, true));
         }
 
         private void SetPontajDecNrZileInvoiri(PontajRow b)
         {
-            b.SetZileSiOreInvoiri((int)weQUUbraQEK.DecimalValue, t0aUUaITt7q.TipContract);
+            b.SetZileSiOreInvoiri((int)weQUUbraQEK.DecimalValue, pontajEditManager.TipContract);
             CoreUtil.SetValueToDecimalTextBox(QgAUU4YJ7Nc, b.OreInvoiri);
         }
 
         private void SetPontajDecNrZileAbsente(PontajRow b)
         {
-            b.SetZileSiOreAbsente((int)F1BUUcrFkbf.DecimalValue, t0aUUaITt7q.TipContract);
+            b.SetZileSiOreAbsente((int)F1BUUcrFkbf.DecimalValue, pontajEditManager.TipContract);
             CoreUtil.SetValueToDecimalTextBox(LQeUUj7ILVu, b.OreAbsente);
         }
         
         private void SetPontajDecNrZileConcediuDeOdihna(PontajRow b)
         {
-            b.SetZileSiOreConcediuDeOdihna((int)eewUUHbnV5R.DecimalValue, t0aUUaITt7q.TipContract);
+            b.SetZileSiOreConcediuDeOdihna((int)eewUUHbnV5R.DecimalValue, pontajEditManager.TipContract);
             CoreUtil.SetValueToDecimalTextBox(CoAUUZIFZhg, b.OreConcediuDeOdihna);        
         }
 
         private void SetPontajDecNrZileConcediuDeOdihnaArt30(PontajRow b)
         {
-            b.SetZileSiOreConcediuDeOdihna((int)EvIU88KfJDE.DecimalValue, t0aUUaITt7q.TipContract);
+            b.SetZileSiOreConcediuDeOdihna((int)EvIU88KfJDE.DecimalValue, pontajEditManager.TipContract);
             CoreUtil.SetValueToDecimalTextBox(dBEU8ULiRi3, b.OreConcediuDeOdihna);
         }
 
         private void SetPontajDecNrZileConcediuDeOdihnaEvSpec(PontajRow b)
         {
-            b.SetZileSiOreConcediuDeOdihnaEvSpec((int)KogUASPRDQ7.DecimalValue, t0aUUaITt7q.TipContract);
+            b.SetZileSiOreConcediuDeOdihnaEvSpec((int)KogUASPRDQ7.DecimalValue, pontajEditManager.TipContract);
             CoreUtil.SetValueToDecimalTextBox(k94UUdfo4fT, b.OreConcediuDeOdihnaEvSpec);
         }
 
         private void SetPontajDecNrZileConcediuDeStudii(PontajRow b)
         {
-            b.SetZileSiOreConcediuDeStudii((int)V4wUAvyYNPE.DecimalValue, t0aUUaITt7q.TipContract);
+            b.SetZileSiOreConcediuDeStudii((int)V4wUAvyYNPE.DecimalValue, pontajEditManager.TipContract);
             CoreUtil.SetValueToDecimalTextBox(oZdUAAGQASP, b.OreConcediuDeStudii);
         }
 
         private void SetPontajDecNrZilele19(PontajRow b)
         {
-            b.SetZileSiOreLibereMECS((int)yauUArpj4MX.DecimalValue, t0aUUaITt7q.TipContract);
+            b.SetZileSiOreLibereMECS((int)yauUArpj4MX.DecimalValue, pontajEditManager.TipContract);
             CoreUtil.SetValueToDecimalTextBox(xf1UAY8QaUn, b.OreLibereMECS);
         }
 
         private void SetPontajDecNrZileCFP(PontajRow b)
         {
-            b.SetZileSiOreCFP((int)nMIUUMNL4ij.DecimalValue, t0aUUaITt7q.TipContract);
+            b.SetZileSiOreCFP((int)nMIUUMNL4ij.DecimalValue, pontajEditManager.TipContract);
             CoreUtil.SetValueToDecimalTextBox(WDQUUWqaC65, b.OreCFP);
         }
 
         private void SetPontajDecNrZileL19(PontajRow b)
         {
-            b.SetZileSiOreL19((int)OJ6UAD6Zx2Z.DecimalValue, t0aUUaITt7q.TipContract);
+            b.SetZileSiOreL19((int)OJ6UAD6Zx2Z.DecimalValue, pontajEditManager.TipContract);
             CoreUtil.SetValueToDecimalTextBox(mR1UA9LoTku, b.OreLibereL19);
         }
 
         private void SetPontajDecNrZileTelemunca(PontajRow b)
         {
-            b.SetZileSiOreTelemunca((int)CdaUA48QlT7.DecimalValue, t0aUUaITt7q.TipContract);
+            b.SetZileSiOreTelemunca((int)CdaUA48QlT7.DecimalValue, pontajEditManager.TipContract);
             CoreUtil.SetValueToDecimalTextBox(XR4UAkHZJWy, b.OreTelemunca);
+        }
+
+        private void SetZileLucrate(PontajRow b)
+        {
+            b.SetZileSiOreLucrate((int)XJLUUFpFBWs.DecimalValue, pontajEditManager.TipContract);
+            CoreUtil.SetValueToDecimalTextBox(g7yUUkwu8q8, b.OreLucrate);
+        }
+
+        private void SetZileCM(PontajRow b)
+        {
+            b.SetZileSiOreConcediuMedical((int)pFiUUK1kYyC.DecimalValue, pontajEditManager.TipContract);
+            CoreUtil.SetValueToDecimalTextBox(sR6UU0hUR3u, b.OreConcediuMedical);
+        }
+
+        // PontajRow holds no leave, suspension or correction amount for these three boxes, so
+        // their setters write nothing into the row; the recalculation around them still runs.
+        private void SetZileConcediu(PontajRow b)
+        {
+        }
+
+        private void SetZileSuspendare(PontajRow b)
+        {
+        }
+
+        private void SetSumaCorectie(PontajRow b)
+        {
+        }
+
+        private void btnToogle_Click(object sender, EventArgs e)
+        {
+            TooglePanel.Visible = !TooglePanel.Visible;
+        }
+
+        // Nothing in the timesheet row or its managers belongs to this button.
+        private void btnVaccin_Click(object sender, EventArgs e)
+        {
         }
 
         private PontajRow ComputePontaj()
         {
             // ZileLucrate is not set here. Compute derives it from the leave and absence days. The
             // L19 and telework controls can be absent, in which case they count as zero.
-            var items = t0aUUaITt7q.Compute(new PontajRow
+            var items = pontajEditManager.Compute(new PontajRow
             {
                 ZileConcediuDeOdihna = (int)eewUUHbnV5R.DecimalValue
                 , ZileConcediuDeOdihnaArt30 = (int)EvIU88KfJDE.DecimalValue
@@ -313,14 +350,14 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 , ZileInvoiri = (int)weQUUbraQEK.DecimalValue
                 , ZileLibereL19 = (int)(OJ6UAD6Zx2Z?.DecimalValue ?? decimal.Zero)
                 , ZileTelemunca = (int)(CdaUA48QlT7?.DecimalValue ?? decimal.Zero)
-            }, forceCalculation: false);
+            }, skipAutoAbsente: false);
 
             return items;
         }
 
         private void CalculeazaCONeefectuat(PontajRow pontaj)
         {
-            var summary = PersoaneCOManager.CalculCoNeefectuat(EditManager.DetaliiPersoana, Incadrare, App.AnLucru.LunaAn, pontaj);
+            var summary = PersoaneCOManager.CalculCoNeefectuat(EditManager.DetaliiPersoana, Incadrare, Globals.GetStatPersonal().LunaAn, pontaj);
 
             OxfUARGtaZ5.Text = summary.ZileCOAnCurentCfContract.ToString();
             gCrUAV1HirW.Text = summary.ZileCOAnCurent.ToString();
@@ -339,9 +376,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // later one wins, so their order matters.
             summary.ZileCONeefDecAnAnterior = summary.ZileCORestanteRamase;
 
-            DateTime determinatTimeSpanInceput = new DateTime(App.AnLucru.LunaAn.Year, 9, 1);
-            DateTime determinatTimeSpanSfarsit = new DateTime(App.AnLucru.LunaAn.Year, 12, 31);
-            if (Incadrare.IDNomCategorieAngajare.GetValueOrDefault() == (int)Compute.DataAccessLayer.Enums.CategorieIncadrare.Didactic)
+            DateTime determinatTimeSpanInceput = new DateTime(Globals.GetStatPersonal().LunaAn.Year, 9, 1);
+            DateTime determinatTimeSpanSfarsit = new DateTime(Globals.GetStatPersonal().LunaAn.Year, 12, 31);
+            if (Incadrare.IDNomCategorieAngajare.GetValueOrDefault() == 1)
             {
                 if (summary.DataPlecare != null)
                 {
@@ -355,19 +392,19 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 }
             }
 
-            DateTime determinatTimeSpanInceput_CO = new DateTime(App.AnLucru.LunaAn.Year - 1, 9, 1);
-            DateTime determinatTimeSpanSfarsit_CO = new DateTime(App.AnLucru.LunaAn.Year - 1, 12, 31);
+            DateTime determinatTimeSpanInceput_CO = new DateTime(Globals.GetStatPersonal().LunaAn.Year - 1, 9, 1);
+            DateTime determinatTimeSpanSfarsit_CO = new DateTime(Globals.GetStatPersonal().LunaAn.Year - 1, 12, 31);
 
-            DateTime determinatTimeSpanInceputLichidat = new DateTime(App.AnLucru.LunaAn.Year, 1, 1);
+            DateTime determinatTimeSpanInceputLichidat = new DateTime(Globals.GetStatPersonal().LunaAn.Year, 1, 1);
 
-            if (Incadrare.IDNomCategorieAngajare.GetValueOrDefault() == (int)Compute.DataAccessLayer.Enums.CategorieIncadrare.Didactic)
+            if (Incadrare.IDNomCategorieAngajare.GetValueOrDefault() == 1)
             {
                 if (summary.DataPlecare != null)
                 {
                     // Applies only to Didactic staff with a departure date on or after 1 January
                     // of the working year. In that case it overrides the value set by the 1
                     // September–31 December check above.
-                    if (summary.DataPlecare.Value >= determinatTimeSpanInceputLichidat && App.AnLucru.LunaAn >= determinatTimeSpanInceputLichidat)
+                    if (summary.DataPlecare.Value >= determinatTimeSpanInceputLichidat && Globals.GetStatPersonal().LunaAn >= determinatTimeSpanInceputLichidat)
                     {
 
                         // The later of the hire date and 1 September of last year, so someone
@@ -398,10 +435,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             vs8UAnT0S6i.Text = summary.ZileCOAniAnteriori.ToString();
             kPJUAKe8frR.Text = summary.ZileCOAniAnterioriRamase.ToString();
 
-            var coRamaseDateLimit = new DateTime(App.AnLucru.LunaAn.Year, 6, 30);
+            var coRamaseDateLimit = new DateTime(Globals.GetStatPersonal().LunaAn.Year, 6, 30);
             // Earlier-year leave still left after 30 June of the working year gets the expired
             // tooltip. Nothing here removes the tooltip once it is set.
-            if (summary.ZileCOAniAnterioriRamase > 0 && App.AnLucru.LunaAn > coRamaseDateLimit)
+            if (summary.ZileCOAniAnterioriRamase > 0 && Globals.GetStatPersonal().LunaAn > coRamaseDateLimit)
             {
                 o6bUAxfQZdQ.SetToolTip(kPJUAKe8frR, Resurse.ESDB_4141_MSG_CO_EXPIRED);
             }
@@ -483,16 +520,16 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // Without the leave panel, the leave-entitlement fields of the row are left untouched.
             if (HasCOPanel)
             {
-                pontaj.COCfContract = CoreUtil.IntFromString(OxfUARGtaZ5.Text);
-                pontaj.COAnCurent = CoreUtil.IntFromString(gCrUAV1HirW.Text);
+                pontaj.COCfContract = WinSal.Classes.Utils.Util.IntFromString(OxfUARGtaZ5.Text);
+                pontaj.COAnCurent = WinSal.Classes.Utils.Util.IntFromString(gCrUAV1HirW.Text);
                 // Unlike the other leave fields, this one is not nullable, so an empty or
                 // non-numeric box is stored as 0.
-                pontaj.COCfAdev = CoreUtil.IntFromString(GWQUA03QaSq.Text).GetValueOrDefault();
-                pontaj.COSuplimentare = CoreUtil.IntFromString(mU3UA6hD5xk.Text);
-                pontaj.CORestante = CoreUtil.IntFromString(BBgUAN3Ylqw.Text);
-                pontaj.COEfectuate = CoreUtil.IntFromString(XRmUA7hZIMQ.Text);
-                pontaj.COAniAnteriori = CoreUtil.IntFromString(vs8UAnT0S6i.Text);
-                pontaj.COTotalZileCO = CoreUtil.IntFromString(YiIUA1JEG23.Text);
+                pontaj.COCfAdev = WinSal.Classes.Utils.Util.IntFromString(GWQUA03QaSq.Text).GetValueOrDefault();
+                pontaj.COSuplimentare = WinSal.Classes.Utils.Util.IntFromString(mU3UA6hD5xk.Text);
+                pontaj.CORestante = WinSal.Classes.Utils.Util.IntFromString(BBgUAN3Ylqw.Text);
+                pontaj.COEfectuate = WinSal.Classes.Utils.Util.IntFromString(XRmUA7hZIMQ.Text);
+                pontaj.COAniAnteriori = WinSal.Classes.Utils.Util.IntFromString(vs8UAnT0S6i.Text);
+                pontaj.COTotalZileCO = WinSal.Classes.Utils.Util.IntFromString(YiIUA1JEG23.Text);
             }
             return pontaj;
         }

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using WinSal.Classes.Utils;
+using CoreUtil = WinSal.Classes.Utils.Util;
 using Compute;
 
 namespace WinSal.Controls.FrmPersoaneEditNS
@@ -34,7 +35,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 eewUUHbnV5R.DecimalValue = pontaj.ZileConcediuDeOdihna;
                 // Article 30 leave days are shown only from month index 197 on, and only when that
                 // control exists on this layout.
-                if ((int)ContextSesiune.Curent.GetIndexLuna() >= 197)
+                if ((int)WinSal.Classes.Globals.GetUIVersion() >= 197)
                 {
                     if (EvIU88KfJDE != null)
                         EvIU88KfJDE.DecimalValue = pontaj.ZileConcediuDeOdihnaArt30;
@@ -62,7 +63,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 // From month index 151, a job category 1 row has the request fields locked unless
                 // its management role is in the exception list; with no role at all they are
                 // always locked.
-                if ((int)ContextSesiune.Curent.GetIndexLuna() >= 151)
+                if ((int)WinSal.Classes.Globals.GetUIVersion() >= 151)
                 {
                     if (incadrare.IDNomCategorieAngajare==1)
                     {
@@ -82,7 +83,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
                 // Delegation decision fields apply from January 2021 on; for earlier working
                 // months they are locked.
-                if (ContextSesiune.Curent.GetLunaLucru().LunaAn < new DateTime(2021, 1, 1) && EoEUAu5fyEF != null)
+                if (WinSal.Classes.Globals.GetStatPersonal().LunaAn < new DateTime(2021, 1, 1) && EoEUAu5fyEF != null)
                 {
                     EoEUAu5fyEF.Enabled = false;
                     c03UAgAiovT.Enabled = false;
@@ -91,7 +92,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
                 // From September 2021 these two controls are locked; the second is also shown only
                 // for the main employment, as set at the end of the method.
-                if (ContextSesiune.Curent.GetLunaLucru().LunaAn >= new DateTime(2021, 9, 1) && lFKUAb1Q8Jb != null)
+                if (WinSal.Classes.Globals.GetStatPersonal().LunaAn >= new DateTime(2021, 9, 1) && lFKUAb1Q8Jb != null)
                 {
                     lFKUAb1Q8Jb.Enabled = false;
                     FpAUAObaUhH.Enabled = false;
@@ -101,23 +102,23 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 // later calls only refresh the leave panel when the seniority values have changed.
                 if (!FormLoaded)
                 {
-                    bool ShowCOPanel = ContextSesiune.Curent.PermiteCalculCO() && (int)ContextSesiune.Curent.GetIndexLuna() >= 140;
+                    bool ShowCOPanel = ContextSesiune.Curent.PermiteCalculCO() && (int)WinSal.Classes.Globals.GetUIVersion() >= 140;
 
                     // For a secondary employment this replaces the first rule entirely, so the
                     // panel shows from April 2020 even where computing rest leave is not allowed.
                     if (!pontaj.EsteIncadrareaPrincipala)
-                        ShowCOPanel = ContextSesiune.Curent.GetLunaLucru().LunaAn >= new DateTime(2020, 4, 1);
+                        ShowCOPanel = WinSal.Classes.Globals.GetStatPersonal().LunaAn >= new DateTime(2020, 4, 1);
 
                     if (ShowCOPanel)
                     {
-                        UpdateCOPanel(pontaj);
+                        CalculeazaCONeefectuat(pontaj);
                         // Hidden when the pay statement state is 5.
-                        ER3UAybW6Yl.Visible = !(ContextSesiune.Curent.GetStatPlata().Stare == 5);
+                        ER3UAybW6Yl.Visible = !(WinSal.Classes.Globals.GetStatPlata().Stare == 5);
                         awNUAGhGSJN.Visible = true;
                         HasCOPanel = true;
                     }
 
-                    bool IsFirstYear = ContextSesiune.Curent.TipUnitate == 302 || ContextSesiune.Curent.TipUnitate == 303 || ContextSesiune.Curent.TipUnitate == 150 || ContextSesiune.Curent.TipUnitate == 151 || ContextSesiune.Curent.TipUnitate == 152 || ContextSesiune.Curent.TipUnitate == 240;
+                    bool IsFirstYear = WinSal.Classes.Globals.TipUnitate == 302 || WinSal.Classes.Globals.TipUnitate == 303 || WinSal.Classes.Globals.TipUnitate == 150 || WinSal.Classes.Globals.TipUnitate == 151 || WinSal.Classes.Globals.TipUnitate == 152 || WinSal.Classes.Globals.TipUnitate == 240;
 
                     bool Lider = incadrare.IdNomFunctieConducere == 15 || incadrare.IdNomFunctieConducere == 16;
                     bool LiderSuper = incadrare.IdNomFunctieConducere == 15;
@@ -139,28 +140,28 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                     {
                         // Category 1 staff are locked from September 2021 and month index 187,
                         // except role 15 and first-year unit types.
-                        bool DezactivatDidactic = ContextSesiune.Curent.GetLunaLucru().LunaAn >= new DateTime(2021, 9, 1)
+                        bool DezactivatDidactic = WinSal.Classes.Globals.GetStatPersonal().LunaAn >= new DateTime(2021, 9, 1)
                             && incadrare.IDNomCategorieAngajare == 1
                             && incadrare.IdNomFunctieConducere != 15
-                            && (int)ContextSesiune.Curent.GetIndexLuna() >= 187
+                            && (int)WinSal.Classes.Globals.GetUIVersion() >= 187
                             && !(DidacticAuxiliar & IsFirstYear);
 
                         if (DezactivatDidactic)
                             eewUUHbnV5R.Enabled = false;
-                        else if (ContextSesiune.Curent.GetLunaLucru().LunaAn >= new DateTime(2022, 1, 1) & Lider && !LiderSuper && !Medic)
+                        else if (WinSal.Classes.Globals.GetStatPersonal().LunaAn >= new DateTime(2022, 1, 1) & Lider && !LiderSuper && !Medic)
                             eewUUHbnV5R.Enabled = false;
                     }
 
                     // These unlocks run after every lock above, so management roles from index
                     // 194, role 15 from 2022, medical staff and first-year category 1 staff always
                     // end up editable.
-                    if ((int)ContextSesiune.Curent.GetIndexLuna() >= 194 & FunctieConducere)
+                    if ((int)WinSal.Classes.Globals.GetUIVersion() >= 194 & FunctieConducere)
                         eewUUHbnV5R.Enabled = true;
-                    if (ContextSesiune.Curent.GetLunaLucru().LunaAn >= new DateTime(2022, 1, 1) & LiderSuper)
+                    if (WinSal.Classes.Globals.GetStatPersonal().LunaAn >= new DateTime(2022, 1, 1) & LiderSuper)
                         eewUUHbnV5R.Enabled = true;
                     if (Medic)
                         eewUUHbnV5R.Enabled = true;
-                    if ((int)ContextSesiune.Curent.GetIndexLuna() >= 187 && DidacticAuxiliar & IsFirstYear)
+                    if ((int)WinSal.Classes.Globals.GetUIVersion() >= 187 && DidacticAuxiliar & IsFirstYear)
                         eewUUHbnV5R.Enabled = true;
                     if (EsteIncMaxNE)
                         eewUUHbnV5R.Enabled = true;
@@ -172,7 +173,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                     // Seniority is compared with the values cached at the last panel update; a
                     // missing value counts as zero.
                     if (editManager.StatDetaliu.VechimeNeintrAni.GetValueOrDefault() != VechimeNeintrAni || editManager.StatDetaliu.VechimeNeintrLuni.GetValueOrDefault() != VechimeNeintrLuni)
-                        UpdateCOPanel(pontaj);
+                        CalculeazaCONeefectuat(pontaj);
                 }
 
             }

@@ -402,10 +402,10 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 // All four fields get an error icon, each with its own message, because the sum as
                 // a whole is too large and no single field is at fault. This way the user sees
                 // every value that has to be reduced.
-                this.errorProvider.SetError(this.eewUUHbnV5R, WinSal.Resources.Mesaje.EDSD_0107);
-                this.errorProvider.SetError(this.pFiUUK1kYyC, WinSal.Resources.Mesaje.EDSD_0108);
-                this.errorProvider.SetError(this.XJLUUFpFBWs, WinSal.Resources.Mesaje.EDSD_0109);
-                this.errorProvider.SetError(this.F1BUUcrFkbf, WinSal.Resources.Mesaje.EDSD_0110);
+                this.errorProvider.SetError(this.eewUUHbnV5R, WinSal.Resources.MesajeValidare.EDSD_0107);
+                this.errorProvider.SetError(this.pFiUUK1kYyC, WinSal.Resources.MesajeValidare.EDSD_0108);
+                this.errorProvider.SetError(this.XJLUUFpFBWs, WinSal.Resources.MesajeValidare.EDSD_0109);
+                this.errorProvider.SetError(this.F1BUUcrFkbf, WinSal.Resources.MesajeValidare.EDSD_0110);
                 return false;
             }
             return true;

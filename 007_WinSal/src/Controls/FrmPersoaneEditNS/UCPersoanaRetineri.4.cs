@@ -15,7 +15,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 		/// </summary>
 		public void UpdateControl_1_13(Compute.StatPlataDetaliiRow spdRow, Guid persoanaGuid, WinSal.Classes.UI.FrmPersoanaState m_operationType)
 		{
-			xG3U8oPeV4G.RecalculareValoriEventHandler += RecalculareValoriEventHandler4;
+			frmDocuments.RecalculareValoriEventHandler += RecalculareValoriEventHandler4;
 		}
 
 		void RecalculareValoriEventHandler4(object sender, EventArgs e)

@@ -11,7 +11,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         /// </summary>
         private void HandleValueChanged(object b, EventArgs e)
         {
-            RefreshComputedValues();
+            SendRecalculareValoriEvent();
         }
         public void UpdateControl_1_14(StatPlataDetaliiRow spdRow, Guid persoanaGuid, WinSal.Classes.UI.FrmPersoanaState m_operationType)
         {

@@ -239,7 +239,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             txtCol3Rand2.TextAlign = HorizontalAlignment.Right;
             // Attached last so that the handler fires only on later edits, after the control is
             // fully set up.
-            txtCol3Rand2.TextChanged += new EventHandler(txtCol3Rand2_TextChanged);
+            txtCol3Rand2.TextChanged += new EventHandler(OnRecalculareValori);
             // lblCol3Rand2
             lblCol3Rand2.AutoSize = true;
             lblCol3Rand2.BackColor = Color.Transparent;
@@ -467,7 +467,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.Size = new Size(844, 510);
             // The Load handler is attached after all children exist and are added, so it can rely
             // on the whole control tree being present.
-            this.Load += new EventHandler(UCPersoanaRetineri_Load);
+            this.Load += new EventHandler(SetControlsVisibility);
             // Passing false skips an immediate layout; PerformLayout on the next line then runs it
             // once with all children in place.
             grpTotaluri.ResumeLayout(false);

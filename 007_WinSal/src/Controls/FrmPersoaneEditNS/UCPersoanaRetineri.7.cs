@@ -52,13 +52,14 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			} else {
 				this.tkwU82wFlNe.InitializeComponent();
 			}
+			InitializeLayout();
 
 			// This handler is attached for every UI version; UpdateControl_1_14_4 attaches more
 			// for the fields added in that version.
 			this.U3DU8cqlJl9.TextChanged += OnRecalculareValori;
 			// Versions are compared by their numeric enum value, so this label text applies to
 			// this version and every later one.
-			if ((int)v_CurentUser.UIVersion >= 158) {
+			if ((int)WinSal.Classes.Globals.GetUIVersion() >= 158) {
 				this.NHDU8LJmiN3.Text = OGribUtility.C6h0AdIb0(178016);
 			}
 		}
@@ -66,8 +67,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 		private void SetControlsVisibility(object sender, EventArgs e) {
 			// Hides the four union-dues controls for this UI version when ComputeUtil says the
 			// union field is not shown for the current month.
-			if(UIVersion.PlusOUG2010 == v_CurentUser.UIVersion
-				&& !ComputeUtil.SindicatVisible(v_CurentUser.LunaCurenta.LunaAn)) {
+			if(UIVersion.PlusOUG2010 == WinSal.Classes.Globals.GetUIVersion()
+				&& !ComputeUtil.SindicatVisible(WinSal.Classes.Globals.GetStatPersonal().LunaAn)) {
 				this.JLbU8yc2ghT.Visible = false;
 				this.IfgU8RplCIn.Visible = false;
 				this.NYeU8VIE4pb.Visible = false;
@@ -88,8 +89,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 		public void SetControlState(FrmPersoanaState frmPersoaneState) {
 			// Kept so the first UpdateControl call in SetFormData gets the same open mode.
 			seeU8hiakke = frmPersoaneState;
-			if (this.xG3U8oPeV4G != null)
-				this.xG3U8oPeV4G.SetControlState(frmPersoaneState);
+			if (this.frmDocuments != null)
+				this.frmDocuments.SetControlState(frmPersoaneState);
 		}
 
 		/// <summary>Setează datele din formă</summary>
@@ -127,12 +128,12 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 				// The version manager's UpdateControl runs once per control instance; later loads
 				// only refresh values, so event handlers attached there are not added twice.
 				if (!NhVU8JecZ7L) {
-					tkwU82wFlNe.UpdateControl(spdRow, spdRow.PersoanaGuid, seeU8hiakke);
+					tkwU82wFlNe.UpdateControl(new object[] { spdRow, spdRow.PersoanaGuid, seeU8hiakke });
 					NhVU8JecZ7L = true;
 				}
-				tkwU82wFlNe.SetFormData(editDate);
-				if (this.xG3U8oPeV4G != null)
-					this.xG3U8oPeV4G.SetFormData(editDate);
+				tkwU82wFlNe.SetFormData(new object[] { editDate });
+				if (this.frmDocuments != null)
+					this.frmDocuments.SetFormData(editDate);
 			}
 			// Cleared even when the record is null, so edits made after this point raise the
 			// recalculation event.
@@ -161,7 +162,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			spdRow.Garantie = this.N2fU8WfcVYJ.DecimalValue;
 			spdRow.PlataIntretinere = this.olFU84TU0ip.DecimalValue;
 			// The version manager writes the fields that exist only in newer UI versions.
-			tkwU82wFlNe.ReadFormData(spdRow);
+			tkwU82wFlNe.ReadFormData(new object[] { spdRow });
 		}
 
 
@@ -312,7 +313,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 		/// <returns>Returneaza true daca validarea e cu succes</returns>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public bool ValidationPassed(SalErrorProvider errorProvider) {
-			return this.tkwU82wFlNe.ValidationPassed(errorProvider);
+			return this.tkwU82wFlNe.ValidationPassed(new object[] { errorProvider });
 		}
 
 		/// <summary>
@@ -323,31 +324,31 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 		public void SetTotalDebtsError(SalErrorProvider errorProvider) {
 			// Marks every withholding field with an error, not only the ones that caused the
 			// invalid total, so the user sees every amount that makes up the total.
-			errorProvider.SetError(gORU8XalEyl, LanguageResources.Messages.EDSD_0115);
-			errorProvider.SetError(bGkU8fyJBco, LanguageResources.Messages.EDSD_0116);
-			errorProvider.SetError(jKLU8KkMl42, LanguageResources.Messages.EDSD_0117);
-			errorProvider.SetError(KC9U8HBM0RW, LanguageResources.Messages.EDSD_0118);
-			errorProvider.SetError(U3DU8cqlJl9, LanguageResources.Messages.EDSD_0119);
-			errorProvider.SetError(j22U87pjLkI, LanguageResources.Messages.EDSD_0120);
-			errorProvider.SetError(IfgU8RplCIn, LanguageResources.Messages.EDSD_0118);
-			errorProvider.SetError(r7VU8NYtsrc, LanguageResources.Messages.EDSD_0118);
-			errorProvider.SetError(emVU86hXR1B, LanguageResources.Messages.EDSD_0118);
-			errorProvider.SetError(AFoU8mlooYe, LanguageResources.Messages.EDSD_0118);
-			errorProvider.SetError(PVoU8DZQc5u, LanguageResources.Messages.EDSD_0115);
-			errorProvider.SetError(LjUU8j3YXaq, LanguageResources.Messages.EDSD_0115);
-			errorProvider.SetError(N2fU8WfcVYJ, LanguageResources.Messages.EDSD_0115);
-			errorProvider.SetError(olFU84TU0ip, LanguageResources.Messages.EDSD_0115);
+			errorProvider.SetError(gORU8XalEyl, WinSal.Resources.MesajeValidare.EDSD_0115);
+			errorProvider.SetError(bGkU8fyJBco, WinSal.Resources.MesajeValidare.EDSD_0116);
+			errorProvider.SetError(jKLU8KkMl42, WinSal.Resources.MesajeValidare.EDSD_0117);
+			errorProvider.SetError(KC9U8HBM0RW, WinSal.Resources.MesajeValidare.EDSD_0118);
+			errorProvider.SetError(U3DU8cqlJl9, WinSal.Resources.MesajeValidare.EDSD_0119);
+			errorProvider.SetError(j22U87pjLkI, WinSal.Resources.MesajeValidare.EDSD_0120);
+			errorProvider.SetError(IfgU8RplCIn, WinSal.Resources.MesajeValidare.EDSD_0118);
+			errorProvider.SetError(r7VU8NYtsrc, WinSal.Resources.MesajeValidare.EDSD_0118);
+			errorProvider.SetError(emVU86hXR1B, WinSal.Resources.MesajeValidare.EDSD_0118);
+			errorProvider.SetError(AFoU8mlooYe, WinSal.Resources.MesajeValidare.EDSD_0118);
+			errorProvider.SetError(PVoU8DZQc5u, WinSal.Resources.MesajeValidare.EDSD_0115);
+			errorProvider.SetError(LjUU8j3YXaq, WinSal.Resources.MesajeValidare.EDSD_0115);
+			errorProvider.SetError(N2fU8WfcVYJ, WinSal.Resources.MesajeValidare.EDSD_0115);
+			errorProvider.SetError(olFU84TU0ip, WinSal.Resources.MesajeValidare.EDSD_0115);
 
 			// These controls are created only in newer UI versions, so each one is checked before
 			// use.
 			if (kJqU8ZPng4J != null) {
-				errorProvider.SetError(this.kJqU8ZPng4J, LanguageResources.Messages.EDSD_0118);
+				errorProvider.SetError(this.kJqU8ZPng4J, WinSal.Resources.MesajeValidare.EDSD_0118);
 			}
 			if (KC9U8HBM0RW != null) {
-				errorProvider.SetError(this.KC9U8HBM0RW, LanguageResources.Messages.EDSD_0118);
+				errorProvider.SetError(this.KC9U8HBM0RW, WinSal.Resources.MesajeValidare.EDSD_0118);
 			}
 			if (SbTU8kEeHAB != null) {
-				errorProvider.SetError(this.SbTU8kEeHAB, LanguageResources.Messages.EDSD_0118);
+				errorProvider.SetError(this.SbTU8kEeHAB, WinSal.Resources.MesajeValidare.EDSD_0118);
 			}
 		}
 

@@ -378,7 +378,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.vPersDataAngajarii.TabIndex = 131;
             this.vPersDataAngajarii.Text = "0";
             this.vPersDataAngajarii.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.vPersDataAngajarii.TextChanged += new System.EventHandler(this.DataAngajariiForPersoane_Changed);
+            this.vPersDataAngajarii.TextChanged += new System.EventHandler(this.OnRecalculareValori);
             // 
             // vPersNrContract
             // 
@@ -851,7 +851,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.Controls.Add(this.vfPersonale);
             this.Name = "UCPersoanaRetineri";
             this.Size = new System.Drawing.Size(844, 510);
-            this.Load += new System.EventHandler(this.UCTarifeLocale_Load);
+            this.Load += new System.EventHandler(this.SetControlsVisibility);
             this.vfPersonale.ResumeLayout(false);
             this.vfPersonale.PerformLayout();
             this.ResumeLayout(false);

@@ -5,6 +5,7 @@ using WinSal.Classes.DataMapper.Raport;
 using WinSal.Classes;
 using WinSal.Classes.Core.Raport;
 using WinSal.Forms.Reports;
+using WinSal.Forms.Semnaturi;
 using WinSal.Classes.UI;
 
 

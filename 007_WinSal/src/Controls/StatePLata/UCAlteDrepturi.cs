@@ -137,7 +137,7 @@ namespace WinSal.Controls.StatePLata
         /// </summary>
         public bool ValidationPassed(SalErrorProvider errors)
         {
-            return versionManager.ValidationPassed(errors);            
+            return versionManager.ValidationPassed(new object[] { errors });            
         }
 
         public void SetTotalDebtsError(SalErrorProvider errors)

@@ -217,7 +217,7 @@ namespace WinSal.Forms.FormPersoane
             {
                 if (System.IO.File.Exists(System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "Resources\\Help.chm")))
                 {
-                    if (OperationType == FrmPersoanaState.Nimic || OperationType == FrmPersoanaState.PersoanaLunaInchisa || OperationType == FrmPersoanaState.PersoanaRectificativ)
+                    if (OperationType == FrmPersoanaState.PersoanaInLucru || OperationType == FrmPersoanaState.PersoanaLunaInchisa || OperationType == FrmPersoanaState.PersoanaRectificativ)
                     {
                         Util.SetHelp(helpProvider1, childControl, "Files\\SPers_Persoana_Edit_DatePersoana_Persoane_Intretinere.htm");
                     }

@@ -133,7 +133,7 @@ namespace WinSal.Forms.Utilitare
             var luna = Globals.GetStatPersonal();
             // Editing is allowed only when the processing month falls inside the leave period and
             // the month is in one of the listed open states.
-            var esteLunaCurenta = luna.LunaAn >= PerioadaCO.DataInceput && luna.LunaAn <= PerioadaCO.DataSfarsit && (luna.Stare == Compute.StateLuna.Initializare || luna.Stare == Compute.StateLuna.CalculPreliminar || luna.Stare == Compute.StateLuna.ValidarePreliminara || luna.Stare == Compute.StateLuna.CalculFinal);
+            var esteLunaCurenta = luna.LunaAn >= PerioadaCO.DataInceput && luna.LunaAn <= PerioadaCO.DataSfarsit && (luna.Stare == 1 || luna.Stare == 2 || luna.Stare == 3 || luna.Stare == 4);
             buttonSalveaza.Enabled = esteLunaCurenta;
 
             var index = 0;

@@ -16,7 +16,7 @@ namespace WinSal.Forms.Utilitare
 
         public FrmStatAvansCreate()
         {
-            SALDatabase.CheckConnection();
+            WinSal.Classes.Database.DatabaseHelper.TestConnection(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             InitializeComponent();
         }
 

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using WinSal.Classes.Core.d_100;
 using WinSal.Classes;
 using WinSalUtils;
-using DorleDor.Common.Resources;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Properties;
 using WinSal;
@@ -203,7 +202,7 @@ namespace WinSal.Forms.d_100
             // The first four characters of the obligation code are dropped before the nomenclature
             // lookup and before display; a code shorter than four characters throws here.
             string cod_oblig = b.cod_oblig.ToString().Remove(0, 4);
-            NomObligatiiPlata112 obligatiiplat = new NomObligatiiPlata112Manager().SelectVal(cod_oblig);
+            WinSal.Classes.DataMapper.Nomenclatures.NomObligatiiPlata112Row obligatiiplat = new NomObligatiiPlata112Manager().SelectVal(cod_oblig);
             txtExplicatie.Text = obligatiiplat.Explicatie;
 
             txtOblig.Text = b.cod_oblig.ToString().Remove(0, 4);
@@ -237,15 +236,15 @@ namespace WinSal.Forms.d_100
 
         private void CalcO_Plata()
         {
-            // An emptied field is refilled with EduSalConstants.NEMESAJ before conversion, so
+            // An emptied field is refilled with "0" before conversion, so
             // Convert.ToDecimal gets that text instead of an empty string.
             if (txtOblig_Credit.Text.Length==0)
             {
-                txtOblig_Credit.Text = EduSalConstants.NEMESAJ;
+                txtOblig_Credit.Text = "0";
             }
             if (txtOblig_Debit.Text.Length == 0)
             {
-                txtOblig_Debit.Text = EduSalConstants.NEMESAJ;
+                txtOblig_Debit.Text = "0";
             }
 
             // The amount to pay is owed minus deductible and may be negative: 1500 - 2000 gives
@@ -268,8 +267,8 @@ namespace WinSal.Forms.d_100
 
                 // The caller reads the edited entry from Tag after an OK result.
                 this.Tag = ang1;
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Question, ETextResources.EDSD_0001_BODY ,
-                    ETextResources.EDSD_0001_HEADER);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Question, WinSal.Resources.Mesaje.EDSD_0001_BODY ,
+                    WinSal.Resources.Mesaje.EDSD_0001_HEADER);
                 
                 // The snapshot is reset to the saved entry so the closing check that follows does
                 // not ask about discarding it.
@@ -281,12 +280,12 @@ namespace WinSal.Forms.d_100
             catch (WinSal.Classes.EduSalException eduEx)
             {
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error,
-                    ETextResources.EDSD_0002_BODY, eduEx);
+                    WinSal.Resources.Mesaje.EDSD_0002_BODY, eduEx);
             }
             catch (Exception ex)
             {
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error,
-                    ETextResources.EDSD_0002_BODY,
+                    WinSal.Resources.Mesaje.EDSD_0002_BODY,
                     new Exception("Rerularea codului", ex));
 
                 Util.LogMessage(ex);

@@ -191,7 +191,7 @@ namespace WinSal.Classes.Core.AnScolar
 
             // This test reads the session month and not pentruLuna, so it depends on the month
             // currently selected.
-            if (IsFunctCondDidTORVAVIK(args.FunctieConducereId) && SessionHelper.LunaAn.LunaAn >= new DateTime(2025, 9, 1))
+            if (IsFunctCondDidTORVAVIK(args.FunctieConducereId) && Globals.GetStatPersonal().LunaAn >= new DateTime(2025, 9, 1))
             {
                 if (det.VechimeNeintrAni >= 15)
                 {

@@ -7,6 +7,7 @@ using WinSal.Classes.DataMapper.CertificateMedicale;
 using WinSal.Classes.DataMapper.CM;
 using WinSal.Classes.DataMapper.Global;
 using WinSalUtils;
+using CertificateMedicaleRow = Compute.Row.StatPlata.CertificateMedicaleRow;
 
 namespace WinSal.Classes.Core.CM
 {
@@ -55,7 +56,7 @@ namespace WinSal.Classes.Core.CM
             // on it for later queries that reuse it.
             orderByColums[0].OrderByDirection = DBColumn.OrderByDirectionType.DESC;
 
-            var reader = new DataAccessReader<CertificateMedicaleRow>(BusinessRegion.Current.SmartPayConnString);
+            var reader = new DataAccessReader<CertificateMedicaleRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             return reader.Search(_certMedicalSchema, GetSelectTipCMJoin(), whereStm, orderByColums, PartialLoadType: (int)EntityPartialLoad.Full);
         }
@@ -63,7 +64,7 @@ namespace WinSal.Classes.Core.CM
         public CertificateMedicaleRow Select(int idCertMedical)
         {
             var certMedStm = new List<string>() { _certMedicalSchema.IdCertificat.ToSqlWhere(idCertMedical) };
-            var reader = new DataAccessReader<CertificateMedicaleRow>(BusinessRegion.Current.SmartPayConnString);
+            var reader = new DataAccessReader<CertificateMedicaleRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             var rows = reader.Search(_certMedicalSchema, GetSelectTipCMJoin(), certMedStm, null, PartialLoadType: (int)EntityPartialLoad.None);
 
@@ -85,7 +86,7 @@ namespace WinSal.Classes.Core.CM
 
             ISqlWrapper connection = null;
             try {
-                connection = BusinessRegion.Current.SmartPayConnString;
+                connection = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 connection.BeginTransaction();
 
                 var dAccess = new DataAccess(connection);
@@ -112,7 +113,7 @@ namespace WinSal.Classes.Core.CM
         /// </summary>
         /// <param name="taxePrint">randul de taxe</param>
         /// <param name="luna">luna pentru care se face suma </param> 
-        public static void FillTaxePrintRow(Compute.TaxePrintRow taxePrint, DateTime luna)
+        public static void FillTaxePrintRow(WinSal.Classes.DataMapper.Taxe.TaxePrintRow taxePrint, DateTime luna)
         {
             var cmTable = new CertificateMedicaleStatPlataSchema();
 
@@ -123,7 +124,7 @@ namespace WinSal.Classes.Core.CM
                 cmTable.PerioadaDeLa.ColumnName + ") = " + luna.Year + " AND MONTH(" +
                 cmTable.PerioadaDeLa.ColumnName + ") = " + luna.Month;
 
-            var dAccess = new DataAccess(BusinessRegion.Current.SmartPayConnString);
+            var dAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             decimal parseResult;
             // SUM over no rows yields NULL, which gives an empty string that fails to parse, so

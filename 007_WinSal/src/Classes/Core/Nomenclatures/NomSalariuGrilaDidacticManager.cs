@@ -139,8 +139,8 @@ namespace WinSal.Classes.Core.Nomenclatures
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public List<NomSalariuGrilaDidacticRow> SearchAsDataSource(string idFunctie,
-            string idGradDidactic, string idStudii, string idVechimeInvatamant, string idVechimeMunca, decimal? salariuGrilaValue)
+        public List<NomSalariuGrilaDidacticRow> SearchAsDataSource(string idFunctie = null,
+            string idGradDidactic = null, string idStudii = null, string idVechimeInvatamant = null, string idVechimeMunca = null, decimal? salariuGrilaValue = null)
         {
             return SearchAsDataSourceWithJoinTables(idFunctie, idGradDidactic,
                 idStudii, idVechimeInvatamant, idVechimeMunca, salariuGrilaValue, null);

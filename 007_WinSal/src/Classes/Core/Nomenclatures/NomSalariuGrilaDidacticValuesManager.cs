@@ -312,7 +312,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-    public List<NomSalariuGrilaDidacticRow> SearchAsDataSource(string idFunctie, string idGradDidactic, string idStudii, string idVechimeInvatamant, string idSporVechimeMunca, decimal? salariuGrilaValue, DateTime? lunaAn, bool? inactiv)
+    public List<NomSalariuGrilaDidacticRow> SearchAsDataSource(string idFunctie, string idGradDidactic = null, string idStudii = null, string idVechimeInvatamant = null, string idSporVechimeMunca = null, decimal? salariuGrilaValue = null, DateTime? lunaAn = null, bool? inactiv = null)
 		        {
             NomSalariuGrilaDidacticSchema grilaSchema = new NomSalariuGrilaDidacticSchema();
             List<JoinContainer> joins = GetMasterJoins(grilaSchema);

@@ -156,7 +156,7 @@ namespace WinSal.Classes.Core.Nomenclatures
             return SearchAsDataSourceWithJoinTable(masterSchema, idNomSalariuNedidactic, nomFunctie, IdStudii, IdCategorieAngajare, idGradatie,  nomSalariuGrilMin, nomSalariuGrilMax, valabilInluna, null,dataInceput, dataSfarsit ,joinTables);
         }
 
-        public List<NomSalariuGrilaNedidacticRow> SearchAsDataSource(int? iDNomSalariuGrilaNedidactic, string nomFunctie, string idStudii, int? idCategorieAngajare, string idGradatie, decimal? nomSalariuGrilMin, decimal? nomSalariuGrilMax, DateTime? valabilInluna, bool? inactiv, DateTime? dataInceput, DateTime? dataSfarsit)
+        public List<NomSalariuGrilaNedidacticRow> SearchAsDataSource(int? iDNomSalariuGrilaNedidactic = null, string nomFunctie = null, string idStudii = null, int? idCategorieAngajare = null, string idGradatie = null, decimal? nomSalariuGrilMin = null, decimal? nomSalariuGrilMax = null, DateTime? valabilInluna = null, bool? inactiv = null, DateTime? dataInceput = null, DateTime? dataSfarsit = null)
         {
             // foloseste join pentru functii si studii
             NomSalariuGrilaNedidacticSchema masterSchema = new NomSalariuGrilaNedidacticSchema();

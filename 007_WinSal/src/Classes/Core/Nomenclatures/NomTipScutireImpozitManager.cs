@@ -26,7 +26,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 			NomTipScutireImpozitSchema sch = new NomTipScutireImpozitSchema();
 			var list = new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper()).Search(sch, sch.TipScutireImpozit, sch.IdTipScutireImpozit, sch.TipScutireImpozit.ColumnName);
 			// From the EDU_HR edition upward, only entries with key below 2 are offered.
-			if (WinSalGlobals.Edition >= Edition.EDU_HR)
+			if (Globals.GetUIVersion() >= Compute.UIVersion.EDU_HR)
 				list.RemoveAll(x => x.Value >= 2);
 
 			return list;

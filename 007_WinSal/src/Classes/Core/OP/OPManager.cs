@@ -216,7 +216,7 @@ namespace WinSal.Classes.Core.OP
         /// </summary>
         private void ValidateStartNewOp(DateTime startOpData)
         {
-            int currentStPersonalized = new StatePersonalManager().Search(startOpData.Month, startOpData.Year, (int)StToBeDeleted.Normal, null).Count;
+            int currentStPersonalized = new StatePersonalManager().Search(startOpData.Month, startOpData.Year, null, StatusStat.InLucru).Count;
             if (currentStPersonalized > 0)
             {
                 throw new Classes.EduSalException(String.Format("Nu se poate crea un nou ordin de plata pentru luna {0} anul{1} deoarece exista un stat personal nefinalizat.", startOpData.Month, startOpData.Year));
@@ -264,11 +264,11 @@ namespace WinSal.Classes.Core.OP
                 sClause.Add(String.Format("{0} = {1}", _schema.IdStatAvans.ColumnName, statAvansId.Value));
             }
             NomSursaFinantareSchema sfSchema = new NomSursaFinantareSchema();
-            JoinContainer jcSf = new JoinContainer(sfSchema.TableName, _schema.IdNomSursaFinantare.ColumnName, sfSchema.IdNomSursaFinantare.ColumnName, GlobalVariables.OP_Rows_AliasId);
+            JoinContainer jcSf = new JoinContainer(sfSchema.TableName, _schema.IdNomSursaFinantare.ColumnName, sfSchema.IdNomSursaFinantare.ColumnName, JoinContainer.INNER_JOIN);
             jcSf.AddSelectColumn(sfSchema.SursaFinantare);
             List<JoinContainer> listOfJoins = new List<JoinContainer>();
             listOfJoins.Add(jcSf);
-            JoinContainer jcSP = new JoinContainer(sSchema.TableName, _schema.IdStatPlata.ColumnName, sSchema.IDStatPlata.ColumnName, GlobalVariables.OP_Rows_AliasId, "left");
+            JoinContainer jcSP = new JoinContainer(sSchema.TableName, _schema.IdStatPlata.ColumnName, sSchema.IDStatPlata.ColumnName, JoinContainer.LEFT_JOIN);
             listOfJoins.Add(jcSP);
             DataAccessReader<OPRowExtended> dr = new DataAccessReader<OPRowExtended>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dr.Search(new OPSchemaExtended(), listOfJoins, sClause);
@@ -285,7 +285,7 @@ namespace WinSal.Classes.Core.OP
             }
 
             NomSursaFinantareSchema sfSchema = new NomSursaFinantareSchema();
-            JoinContainer jcSf = new JoinContainer(sfSchema.TableName, _schema.IdNomSursaFinantare.ColumnName, sfSchema.IdNomSursaFinantare.ColumnName, GlobalVariables.OP_Rows_AliasId);
+            JoinContainer jcSf = new JoinContainer(sfSchema.TableName, _schema.IdNomSursaFinantare.ColumnName, sfSchema.IdNomSursaFinantare.ColumnName, JoinContainer.INNER_JOIN);
             jcSf.AddSelectColumn(sfSchema.SursaFinantare);
             List<JoinContainer> listOfJoins = new List<JoinContainer>();
             listOfJoins.Add(jcSf);
@@ -304,7 +304,7 @@ namespace WinSal.Classes.Core.OP
             }
 
             NomSursaFinantareSchema sfSchema = new NomSursaFinantareSchema();
-            JoinContainer jcSf = new JoinContainer(sfSchema.TableName, _schema.IdNomSursaFinantare.ColumnName, sfSchema.IdNomSursaFinantare.ColumnName, GlobalVariables.OP_Rows_AliasId);
+            JoinContainer jcSf = new JoinContainer(sfSchema.TableName, _schema.IdNomSursaFinantare.ColumnName, sfSchema.IdNomSursaFinantare.ColumnName, JoinContainer.INNER_JOIN);
             jcSf.AddSelectColumn(sfSchema.SursaFinantare);
             List<JoinContainer> listOfJoins = new List<JoinContainer>();
             listOfJoins.Add(jcSf);
@@ -321,7 +321,7 @@ namespace WinSal.Classes.Core.OP
             List<String> sClause = new List<string>() { _schema.IDOPCentralizator.ToSqlWhere(iDOPCentralizator) };
 
             NomSursaFinantareSchema sfSchema = new NomSursaFinantareSchema();
-            JoinContainer jcSf = new JoinContainer(sfSchema.TableName, _schema.IdNomSursaFinantare.ColumnName, sfSchema.IdNomSursaFinantare.ColumnName, GlobalVariables.OP_Rows_AliasId);
+            JoinContainer jcSf = new JoinContainer(sfSchema.TableName, _schema.IdNomSursaFinantare.ColumnName, sfSchema.IdNomSursaFinantare.ColumnName, JoinContainer.INNER_JOIN);
             jcSf.AddSelectColumn(sfSchema.SursaFinantare);
             List<JoinContainer> listOfJoins = new List<JoinContainer>();
             listOfJoins.Add(jcSf);
@@ -568,8 +568,8 @@ namespace WinSal.Classes.Core.OP
             var opDet = new OPDetaliiManager().Search(opRow.IDOPCentralizator);
 
             // efectuez din nou generarea de OP
-            LocalScoala scoalaLocal = Globals.GetSetariScoala();
-            LocalMonth localMonth = Globals.GetStatPersonal();
+            var scoalaLocal = Globals.GetSetariScoala();
+            var localMonth = Globals.GetStatPersonal();
             if (opDet.Count == 0)
             {
                 throw new Classes.EduSalException("Nu exista inregistrari pentru acest ordin de plata");

@@ -304,7 +304,7 @@ namespace WinSal.Classes.Core.PersoaneIntretinere
 
             DataAccessReader<Compute.PersoaneIntretinereRow> dataReader = 
                 new DataAccessReader<Compute.PersoaneIntretinereRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
-            return dataReader.Search(m_persIntretinereSchema, PrepareJoinForIntretinere(pSchema), whereClauses, null, LockMode.NoLock);
+            return dataReader.Search(m_persIntretinereSchema, PrepareJoinForIntretinere(pSchema), whereClauses, null, 0);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)] public List<Compute.PersoaneIntretinereRow> SearchByYear(int an)
@@ -330,7 +330,7 @@ namespace WinSal.Classes.Core.PersoaneIntretinere
             whereClauses.Add(spSchema.LunaAn.ColumnName + "= 12" + " and Year(" + spSchema.DataSfarsitAdministrativ.ColumnName +") = " + an);
 
             DataAccessReader<Compute.PersoaneIntretinereRow> dataReader = new DataAccessReader<Compute.PersoaneIntretinereRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
-            return dataReader.Search(m_persIntretinereSchema, joinList, whereClauses, null, LockMode.NoLock);
+            return dataReader.Search(m_persIntretinereSchema, joinList, whereClauses, null, 0);
         }
         
         [MethodImpl(MethodImplOptions.NoInlining)] public Compute.PersoaneIntretinereRow Select(int idPersIntretinere)
@@ -340,7 +340,7 @@ namespace WinSal.Classes.Core.PersoaneIntretinere
 
             DataAccessReader<Compute.PersoaneIntretinereRow> dataReader = 
                 new DataAccessReader<Compute.PersoaneIntretinereRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
-            List<Compute.PersoaneIntretinereRow> rows = dataReader.Search(m_persIntretinereSchema, whereClauses, LockMode.NoLock);
+            List<Compute.PersoaneIntretinereRow> rows = dataReader.Search(m_persIntretinereSchema, whereClauses, 0);
             // Exactly one row is expected. Both zero and several matches throw the same message.
             if (rows.Count != 1)
                 throw new Exception(WinSal.Resources.Mesaje.EDSD_3272);
@@ -359,7 +359,7 @@ namespace WinSal.Classes.Core.PersoaneIntretinere
 
             DataAccessReader<Compute.PersoaneIntretinereRow> dataReader = 
                 new DataAccessReader<Compute.PersoaneIntretinereRow>(dAccess.SqlWrapper);
-            List<Compute.PersoaneIntretinereRow> rows = dataReader.Search(m_persIntretinereSchema, whereClauses, LockMode.NoLock);
+            List<Compute.PersoaneIntretinereRow> rows = dataReader.Search(m_persIntretinereSchema, whereClauses, 0);
             if (rows.Count != 1)
                 throw new Exception(WinSal.Resources.Mesaje.EDSD_3272);
 

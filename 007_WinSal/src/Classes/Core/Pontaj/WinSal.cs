@@ -177,9 +177,14 @@ namespace WinSal.Classes.Core.Pontaj
         public abstract int GetZileLucrate(PontajRow pontaj);
 
         /// <summary>
-        /// Fills the timesheet of the person for the working month (both subclasses override it).
+        /// Fills the timesheet of the person for the working month. The edit and sync managers
+        /// override it (callers also reach it through the base type); the validation manager only
+        /// counts days and never computes a timesheet.
         /// </summary>
-        public abstract PontajRow Compute(PontajRow pontaj, bool skipAutoAbsente = false);
+        public virtual PontajRow Compute(PontajRow pontaj, bool skipAutoAbsente = false)
+        {
+            throw new NotSupportedException(GetType().Name);
+        }
 
 		/// <summary>
 		/// Raw days worked before clamping at zero; Compute in PontajStatPlataSyncManager sets it.

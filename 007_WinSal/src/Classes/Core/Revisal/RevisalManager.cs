@@ -29,19 +29,19 @@ namespace WinSal.Classes.Core.Revisal
             // Employer data comes from the singleton of the current client. An empty TipSocietate
             // defaults to SediuSocial. A non-empty value must exactly match a NivelInfiintare
             // name, or Enum.Parse throws.
-            h.Angajator.Adresa = ClientMainDataManager.CurrentInstance.AdresaDomiciliuFiscal;
-            h.Angajator.Localitate = new Localitate { CodSiruta = ClientMainDataManager.CurrentInstance.CodSIRUTA.GetValueOrDefault() };
+            h.Angajator.Adresa = Globals.GetSetariScoala().AdresaDomiciliuFiscal;
+            h.Angajator.Localitate = new Localitate { CodSiruta = Globals.GetSetariScoala().CodSIRUTA.GetValueOrDefault() };
             h.Angajator.Detalii = new DetaliiAngajatorPersoanaJuridica
             {
-                Cui = ClientMainDataManager.CurrentInstance.CodFiscal,
+                Cui = Globals.GetSetariScoala().CodFiscal,
                 CuiParinte = string.Empty,
                 NivelInfiintare = (NivelInfiintare)Enum.Parse(typeof(NivelInfiintare),
-                    !string.IsNullOrEmpty(ClientMainDataManager.CurrentInstance.TipSocietate) ? ClientMainDataManager.CurrentInstance.TipSocietate : NivelInfiintare.SediuSocial.ToString()),
+                    !string.IsNullOrEmpty(Globals.GetSetariScoala().TipSocietate) ? Globals.GetSetariScoala().TipSocietate : NivelInfiintare.SediuSocial.ToString()),
                 NivelInfiintareSpecified = false,
-                Nume = ClientMainDataManager.CurrentInstance.DenumireScoala,
+                Nume = Globals.GetSetariScoala().DenumireScoala,
                 DomeniuActivitate = new DomeniuActivitate
                 {
-                    Cod = ClientMainDataManager.CurrentInstance.CodCAEN,
+                    Cod = Globals.GetSetariScoala().CodCAEN,
                     Versiune = 2
                 },
 
@@ -60,10 +60,10 @@ namespace WinSal.Classes.Core.Revisal
             h.XmlVersion = 1;
             h.Angajator.Contact = new Contact
             {
-                Email = ClientMainDataManager.CurrentInstance.Email,
-                Fax = ClientMainDataManager.CurrentInstance.Fax,
-                Telefon = ClientMainDataManager.CurrentInstance.Telefon,
-                ReprezentantLegal = ClientMainDataManager.CurrentInstance.NumeReprezentantLegal + " " + ClientMainDataManager.CurrentInstance.PrenumeReprezentantLegal
+                Email = Globals.GetSetariScoala().Email,
+                Fax = Globals.GetSetariScoala().Fax,
+                Telefon = Globals.GetSetariScoala().Telefon,
+                ReprezentantLegal = Globals.GetSetariScoala().NumeReprezentantLegal + " " + Globals.GetSetariScoala().PrenumeReprezentantLegal
             };
             return h;
         }

@@ -27,19 +27,19 @@ namespace WinSal.Classes.Core.Stat
             IstoricCMManager icmManager = new IstoricCMManager();
             // Reads the CM history for the current month before the transaction starts, and passes
             // it to each per-person delete.
-            List<IstoricCMRow> allCMsinCrturrentData = icmManager.Search(null, StatPersonalData.GetCurrent().LunaAn, null, null, null, null);
+            List<IstoricCMRow> allCMsinCrturrentData = icmManager.Search(null, Globals.GetStatPersonal().LunaAn, null, null, null, null);
 
             //update istoric cm...
             if (statPersonalRow != null)
             {
-                impactedGuidPersonal = new PersoaneStatPersonalManager().Search(statPersonalRow.IdStatPersonal, null, null);
+                impactedGuidPersonal = new PersoaneManager().Search(statPersonalRow.IdStatPersonal, null, null);
 
             }
 
             ISqlWrapper SqlWrapper = null;
             try
             {
-                SqlWrapper = SqlFactory.CreateDefault();
+                SqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 // State changes and CM deletions are committed together, or all rolled back
                 // together.
                 SqlWrapper.BeginTransaction();
@@ -49,7 +49,7 @@ namespace WinSal.Classes.Core.Stat
                 {
                     foreach (StatePlataVersiuneRow plataVersiuneRow in statePlataVersion)
                     {
-                        plataVersiuneRow.Stare = (Int32)StatePersonalVersionStateEnum.OpenMonth;
+                        plataVersiuneRow.Stare = (Int32)WinSalUtils.Util.StatusStat.InLucru;
                         new StatePlataVersiuneManager().Update(plataVersiuneRow, dAccess);
                     }
                 }
@@ -58,7 +58,7 @@ namespace WinSal.Classes.Core.Stat
                 {
                     foreach (StatePersonalVersiuneRow spv in statPersonalVersion)
                     {
-                        spv.Stare = (Int32)StatePersonalVersionStateEnum.OpenMonth;
+                        spv.Stare = (Int32)WinSalUtils.Util.StatusStat.InLucru;
                         new StatePersonalVersiuneManager().Update(spv, dAccess);
                     }
                 }
@@ -98,7 +98,7 @@ namespace WinSal.Classes.Core.Stat
             StatePersonalRow statPersonalRow = (StatePersonalRow)new StatePersonalManager().Select(statPersonalId);
             List<StatePersonalVersiuneRow> statPersonalVersion = new StatePersonalVersiuneManager().Search(statPersonalRow.IdStatPersonal, (Int32?)statPersonalRow.VersiuneCurenta);
 
-            StatePlataRow statPlataRow = (StatePlataRow)new StatePlataManager().SelectWorkingItem((Int32)statPersonalRow.IdStatPersonal, TipStatDePlata.Principal);
+            StatePlataRow statPlataRow = (StatePlataRow)new StatePlataManager().SelectWorkingItem((Int32)statPersonalRow.IdStatPersonal, TipStatDePlata.Normal);
             List<StatePlataVersiuneRow> statePlataVersion = new StatePlataVersiuneManager().Search(statPlataRow.IDStatPlata, (Int32?)statPlataRow.VersiuneCurenta);
 
             //validate for Open Month if exists CLOSED OP for statPersonalRow and statPlataRow

@@ -85,19 +85,19 @@ namespace WinSal.Classes.Core.StatPlata
             // SalariuTarifarNormat and SalariuGrilaNormaCompletaL250 after Manage_2_22,
             // Manage_2_30, Manage_2_30_5 and Manage_2_38 have set them. Reordering these lines
             // changes the payslips.
-            if (EduSalConsts.RADACINA_CONFIG_KEY_VERSION_NUMBER >= 71) { m.Manage_2_5(); }
-            if (EduSalConsts.RADACINA_CONFIG_KEY_VERSION_NUMBER >= 84) { m.Manage_2_8(); }
-            if (EduSalConsts.RADACINA_CONFIG_KEY_VERSION_NUMBER >= 90) { m.Manage_2_10(); } 
-            if (EduSalConsts.RADACINA_CONFIG_KEY_VERSION_NUMBER >= 113) { m.Manage_2_17(); }
-            if (EduSalConsts.RADACINA_CONFIG_KEY_VERSION_NUMBER >= 121) { m.Manage_2_20(); }
+            if ((int)Globals.GetUIVersion() >= 71) { m.Manage_2_5(); }
+            if ((int)Globals.GetUIVersion() >= 84) { m.Manage_2_8(); }
+            if ((int)Globals.GetUIVersion() >= 90) { m.Manage_2_10(); } 
+            if ((int)Globals.GetUIVersion() >= 113) { m.Manage_2_17(); }
+            if ((int)Globals.GetUIVersion() >= 121) { m.Manage_2_20(); }
 
-            if (EduSalConsts.RADACINA_CONFIG_KEY_VERSION_NUMBER >= 126) { m.Manage_2_22(); }
-            if (EduSalConsts.RADACINA_CONFIG_KEY_VERSION_NUMBER >= 146) { m.Manage_2_30(); }
-            if (EduSalConsts.RADACINA_CONFIG_KEY_VERSION_NUMBER >= 148) { m.Manage_2_30_5(); }
-            if (EduSalConsts.RADACINA_CONFIG_KEY_VERSION_NUMBER >= 158) { m.Manage_2_38(); }
-            if (EduSalConsts.RADACINA_CONFIG_KEY_VERSION_NUMBER >= 163) { m.Manage_2_39(); }
-            if (EduSalConsts.RADACINA_CONFIG_KEY_VERSION_NUMBER >= 178) { m.Manage_2_42_1(idStatPlata); }
-            if (EduSalConsts.RADACINA_CONFIG_KEY_VERSION_NUMBER >= 198) { m.Manage_2_45_5(idStatPlata); }
+            if ((int)Globals.GetUIVersion() >= 126) { m.Manage_2_22(); }
+            if ((int)Globals.GetUIVersion() >= 146) { m.Manage_2_30(); }
+            if ((int)Globals.GetUIVersion() >= 148) { m.Manage_2_30_5(); }
+            if ((int)Globals.GetUIVersion() >= 158) { m.Manage_2_38(); }
+            if ((int)Globals.GetUIVersion() >= 163) { m.Manage_2_39(); }
+            if ((int)Globals.GetUIVersion() >= 178) { m.Manage_2_42_1(idStatPlata); }
+            if ((int)Globals.GetUIVersion() >= 198) { m.Manage_2_45_5(idStatPlata); }
 
             List<FluturasiRow> fluturasi = new List<FluturasiRow>();
             fluturasi = m.Fluturasi;
@@ -846,26 +846,26 @@ namespace WinSal.Classes.Core.StatPlata
 
 
             var srvStatPlataDetalii = new StatPlataDetaliiManager();
-            List<StatPlataDetaliiRow> rowsStatPlataDetalii = srvStatPlataDetalii.SearchWithNoJoin(EduSalConsts.Instance.ParentStatPlata.IDStatPlata);
+            List<StatPlataDetaliiRow> rowsStatPlataDetalii = srvStatPlataDetalii.SearchWithNoJoin(Globals.GetStatPlata().IDStatPlata);
 
             var pontajManager = new PontajManager();
-            var pontaj = pontajManager.Search(EduSalConsts.Instance.ParentStatPlata.IDStatPlata);
+            var pontaj = pontajManager.Search(Globals.GetStatPlata().IDStatPlata);
             // A stat without a parent uses id 0 for the monthly timesheet lookup.
-            var pontajLuna = pontajManager.Search(EduSalConsts.Instance.ParentStatPlata.ParentId ?? 0);
+            var pontajLuna = pontajManager.Search(Globals.GetStatPlata().ParentId ?? 0);
 
             var userFormesMgr = new WinSal.Classes.Core.Forms.UserFormsManager();
             var filter = new UserFormsFilter 
             { 
-                StatPlataId = EduSalConsts.Instance.ParentStatPlata.IDStatPlata 
+                StatPlataId = Globals.GetStatPlata().IDStatPlata 
             };
             var forms = userFormesMgr.Search(filter);
 
             // In a differences stat, form totals use DiffTotal and fall back to Total when
             // DiffTotal is null.
-            var isDiferente = EduSalConsts.Instance.ParentStatPlata.TipStatPlata == 2
-                        && m_idStatPlata == EduSalConsts.Instance.ParentStatPlata.StatDiferenteId;
+            var isDiferente = Globals.GetStatPlata().TipStatPlata == 2
+                        && m_idStatPlata == Globals.GetStatPlata().StatDiferenteId;
 
-            new CertificateMedicaleManager().Search2(null, EduSalConsts.Instance.ParentStatPlata.IDStatPlata);
+            new CertificateMedicaleManager().Search2(null, Globals.GetStatPlata().IDStatPlata);
 
             foreach (var b in m_fluturasi)
             {
@@ -899,34 +899,34 @@ namespace WinSal.Classes.Core.StatPlata
                 {
                     switch (form.FormId)
                     {
-                        case UserFormID.CAR:
+                        case (int)WinSal.Classes.Core.Forms.FormsManager.FormTypeEnum.CAR:
                             b.CAR += isDiferente ? (form.DiffTotal ?? form.Total) : form.Total;
                             break;
-                        case UserFormID.Debite:
+                        case (int)WinSal.Classes.Core.Forms.FormsManager.FormTypeEnum.Debite:
                             b.Debite += isDiferente ? (form.DiffTotal ?? form.Total) : form.Total;
                             break;
-                        case UserFormID.DedSindicat:
+                        case (int)WinSal.Classes.Core.Forms.FormsManager.FormTypeEnum.DeducereSindicat:
                             b.DedSindicPentruImpozit += 
                                 isDiferente ? (form.DiffTotal ?? form.Total) : form.Total;
                             break;
-                        case UserFormID.GarantieGestionari:
+                        case (int)WinSal.Classes.Core.Forms.FormsManager.FormTypeEnum.GarantieGestionari:
                             b.GarantieGestionari +=
                                 isDiferente ? (form.DiffTotal ?? form.Total) : form.Total;
                             break;
-                        case UserFormID.PensieAlimentara:
+                        case (int)WinSal.Classes.Core.Forms.FormsManager.FormTypeEnum.PensieAlimentara:
                             b.PensieAlimentara += isDiferente ? (form.DiffTotal ?? form.Total) : form.Total;
                             break;
-                        case UserFormID.PensieFacultativa:
+                        case (int)WinSal.Classes.Core.Forms.FormsManager.FormTypeEnum.PensieFacultativa:
                             b.DeducerePensieFacultativa += 
                                 isDiferente ? (form.DiffTotal ?? form.Total) : form.Total;
                             break;
-                        case UserFormID.RateBanci:
+                        case (int)WinSal.Classes.Core.Forms.FormsManager.FormTypeEnum.RateBanci:
                             b.RateBanci += isDiferente ? (form.DiffTotal ?? form.Total) : form.Total;
                             break;
-                        case UserFormID.Sindicat:
+                        case (int)WinSal.Classes.Core.Forms.FormsManager.FormTypeEnum.SindicatMai2012:
                             b.SindicatMai2012 += isDiferente ? (form.DiffTotal ?? form.Total) : form.Total;
                             break;
-                        case UserFormID.TitluExecutoriu:
+                        case (int)WinSal.Classes.Core.Forms.FormsManager.FormTypeEnum.TitluriExecutorii:
                             b.TitluriExecutorii += isDiferente ? (form.DiffTotal ?? form.Total) : form.Total;
                             break;
                     }
@@ -942,7 +942,7 @@ namespace WinSal.Classes.Core.StatPlata
                     if (b.IDPersoana != p.PersoanaId)
                         continue;
 
-                    if (EduSalConsts.RADACINA_CONFIG_KEY_VERSION_NUMBER >= 49)
+                    if ((int)Globals.GetUIVersion() >= 49)
                     {
                         b.OreLucrate = p.OreLucrate + p.OreInvoiri + p.OreLibereMECS + p.OreTelemunca;
                         b.ZileConcediuOdihna = p.ZileConcediuDeOdihna;
@@ -962,7 +962,7 @@ namespace WinSal.Classes.Core.StatPlata
                         b.ZileConcediuOdihnaEvenSpec = p.ZileConcediuDeOdihnaEvSpec;
                     }
                     b.OreNoapte = p.OreNoapte;
-                    if (EduSalConsts.RADACINA_CONFIG_KEY_VERSION_NUMBER >= 207)
+                    if ((int)Globals.GetUIVersion() >= 207)
                         b.ZileCM = p.ZileConcediuMedical;                  
                     break;
                 }
@@ -974,7 +974,7 @@ namespace WinSal.Classes.Core.StatPlata
                     if (b.IDPersoana != p.PersoanaId)
                         continue;
 
-                    if (EduSalConsts.RADACINA_CONFIG_KEY_VERSION_NUMBER >= 49)
+                    if ((int)Globals.GetUIVersion() >= 49)
                     {
                         b.OreLucrate -= p.OreLucrate + p.OreInvoiri + p.OreLibereMECS + p.OreTelemunca;
                         b.ZileConcediuOdihna -= p.OreConcediuDeOdihna;
@@ -994,7 +994,7 @@ namespace WinSal.Classes.Core.StatPlata
 
                 // Before version 207, medical-leave days are the sum of the three funds' day
                 // counts. From 207 they come from the timesheet above.
-                if (EduSalConsts.RADACINA_CONFIG_KEY_VERSION_NUMBER < 207)
+                if ((int)Globals.GetUIVersion() < 207)
                 {
                     b.ZileCM = 
                         b.ZileFNUASS + b.ZileFdSalarii +
@@ -1093,7 +1093,7 @@ namespace WinSal.Classes.Core.StatPlata
             // Below version 100, the capped pension, health, BC and tax amounts replace the plain
             // ones, but only when their sum is positive. In every version SindicatMai2012 takes
             // DedSindicPentruImpozit, replacing the form total set in Init.
-            if (EduSalConsts.RADACINA_CONFIG_KEY_VERSION_NUMBER<100)
+            if ((int)Globals.GetUIVersion()<100)
             {
                 foreach (FluturasiRow b in m_fluturasi)
                 {
@@ -1213,7 +1213,7 @@ namespace WinSal.Classes.Core.StatPlata
                 {
                     var pct =
                             new StatePlataIncadrariManager()
-                                .SearchWithNoJoinWithCategorieAndFunctie(b.IDPersoana, EduSalConsts.Instance.ParentStatPlata.IDStatPlata, null, TipStatPlataDetaliuEnum.SchmibareNormaDeBaza)
+                                .SearchWithNoJoinWithCategorieAndFunctie(b.IDPersoana, Globals.GetStatPlata().IDStatPlata, null, TipStatPlataDetaliuEnum.SchmibareNormaDeBaza)
                                 .Where(row => row.NormaDeBaza != 0)
                                 .ToList();
 
@@ -1312,7 +1312,7 @@ namespace WinSal.Classes.Core.StatPlata
                 {
                     var pct =
                             new StatePlataIncadrariManager()
-                                .SearchWithNoJoinWithCategorieAndFunctie(b.IDPersoana, EduSalConsts.Instance.ParentStatPlata.IDStatPlata, null, TipStatPlataDetaliuEnum.SchmibareNormaDeBaza)
+                                .SearchWithNoJoinWithCategorieAndFunctie(b.IDPersoana, Globals.GetStatPlata().IDStatPlata, null, TipStatPlataDetaliuEnum.SchmibareNormaDeBaza)
                                 .Where(row => row.NormaDeBaza != 0)
                                 .ToList();
 

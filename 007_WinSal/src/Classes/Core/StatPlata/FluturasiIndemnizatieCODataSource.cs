@@ -8,6 +8,7 @@ namespace WinSal.Classes.Core.StatPlata
     using System.Xml.Serialization;
 
     using Compute;
+    using FluturasiRow = Compute.FluturasiRow;
     using Compute.Pontaj;
     using WinSalUtils;
     using WinSal.Classes.Core.Nomenclatures;
@@ -19,7 +20,7 @@ namespace WinSal.Classes.Core.StatPlata
     using WinSal.Classes.Core.StatePersonal;
     using WinSal.Classes.Core.SystemParameters;
     using System.Data;
-    using WinSal.Forms.Reports.ReportEngineStream;
+    using FluturasImage = WinSal.Forms.Reports.ReportEngineStream.FluturasImage;
     using WinSal.Resources;
 
     [Serializable]

@@ -20,7 +20,7 @@ using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.DataMapper.SystemParameters;
 using WinSal.Classes.DataMapper.StatePersonal;
-using WinSal.Forms.Reports.ReportEngineStream;
+using FluturasImage = WinSal.Forms.Reports.ReportEngineStream.FluturasImage;
 using WinSalUtils;
 
 namespace WinSal.Classes.Core.StatPlata

@@ -375,7 +375,7 @@ namespace WinSal.Classes.Core.StatPlata
             ISqlWrapper sqlWrapper = null;
             try
             {
-                sqlWrapper = ( ISqlWrapper ) WinSal.Classes.DataMapper.GlobalMapper.Instance().GetSqlHellper();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 sqlWrapper.BeginTransaction();
                 IDataAccess dataAccess = new DataAccess( sqlWrapper );
                 SyncProcess( asyncRunner, dataAccess );

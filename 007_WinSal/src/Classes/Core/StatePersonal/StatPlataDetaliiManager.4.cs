@@ -36,6 +36,14 @@ namespace WinSal.Classes.Core.StatePersonal
             dAcess.ExecuteNonQuery(updateQ);
         }
 
+        /// <summary>
+        /// All education categories (category 0 adds no category filter below).
+        /// </summary>
+        public static void FillTaxePrintRow(TaxePrintRow taxePrint, int statPlataId, int idSursaFinantare)
+        {
+            FillTaxePrintRow(taxePrint, statPlataId, idSursaFinantare, 0);
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void FillTaxePrintRow(TaxePrintRow taxePrint, 
 					    int statPlataId, 

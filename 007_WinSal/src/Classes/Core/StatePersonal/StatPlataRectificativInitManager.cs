@@ -107,8 +107,8 @@ namespace WinSal.Classes.Core.StatePersonal
             compute = ComputeHelper.GetComputeItem(statPlata.LunaAn);
             compute.CertificateMedicale = new CertificateMedicaleManager().Search2(null, statPlata.IDStatPlata);
 
-            compute.TipUnitate = ConfigSetup.TipUnitate;
-            compute.CategorieUnitate = ConfigSetup.GetCategorieUnitate();
+            compute.TipUnitate = Globals.TipUnitate;
+            compute.CategorieUnitate = Globals.GetIdCategorieScoala();
             // Takes advances whose month is after the last day of the previous month, i.e. from
             // the pay month onward; for a pay month of March 2024 the bound is 29 February 2024.
             avanse = WinSal.Classes.Core.Avans.StateAvansDetaliiManager.Search(new StateAvansDetaliiFilter { LunaCOGreater = new DateTime(statPlata.LunaAn.Year, statPlata.LunaAn.Month, 1).AddDays(-1), Stare = (int)WinSalUtils.Util.StatusStat.AprobatPlata }, true);
@@ -457,7 +457,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 Util.NextStep(this, asyncRunner, WinSal.Resources.Mesaje.EDSD_3277, 10);
                 LoadFormStatPlata(initiatorPlataRectificativ);
 
-                sql = SqlWrapperClassFactory.GetISqlWrapperObject();
+                sql = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 sql.BeginTransaction();
                 DataAccess da = new DataAccess(sql);
                 int newStat = InitDetaliiRectificativ(initiatorPlataRectificativ, asyncRunner, da);

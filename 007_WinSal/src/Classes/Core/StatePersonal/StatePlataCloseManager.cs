@@ -9,6 +9,7 @@ using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.DataMapper.CM;
 using Compute.Row;
 using System.Linq;
+using WinSalUtils;
 using System.Data.SqlClient;
 using System.Data.SqlServerCe;
 using WinSal.Classes.Core.AnScolar;
@@ -107,7 +108,7 @@ namespace WinSal.Classes.Core.StatePersonal
 				// rolled-back close.
 				if (this.m_statPlataRow.TipStatPlata == 2)
 				{
-					EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Information, Resources.DateTransferValoriRealizate, Resources.Instiintare);
+					EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Information, WinSal.Resources.Mesaje.DateTransferValoriRealizate, WinSal.Resources.Mesaje.Instiintare);
 				}
 			}
 			catch (Exception)
@@ -133,7 +134,7 @@ namespace WinSal.Classes.Core.StatePersonal
 			if (m_crtStatePlataVersiune != null && m_crtStatePlataVersiune.Count > 0)
 			{
 				// Only the first row returned for the current version is marked closed.
-				m_crtStatePlataVersiune[0].Stare = (int)StatDePlataVersiuneStare.Inchis;
+				m_crtStatePlataVersiune[0].Stare = (int)Util.StatusStat.Inchis;
 				StatePlataVersiuneManager spvManager = new StatePlataVersiuneManager();
 				spvManager.Update(m_crtStatePlataVersiune[0], dAcess);
 			}
@@ -143,7 +144,7 @@ namespace WinSal.Classes.Core.StatePersonal
 				foreach (StatePlataVersiuneRow _spvRow in m_otherStPlVers)
 				{
 					{
-						_spvRow.Stare = (int)StatDePlataVersiuneStare.Inchis;
+						_spvRow.Stare = (int)Util.StatusStat.Inchis;
 						StatePlataVersiuneManager spvManager = new StatePlataVersiuneManager();
 						spvManager.Update(_spvRow, dAcess);
 					}

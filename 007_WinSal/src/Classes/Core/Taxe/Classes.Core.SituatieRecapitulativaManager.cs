@@ -16,6 +16,7 @@ using Compute;
 using Compute.Row.StatPlata;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.Core.StatePlata.AlteDrepturi;
+using WinSal.Classes.DataMapper.Taxe;
 
 
 namespace WinSal.Classes.Core.Taxe
@@ -180,7 +181,7 @@ namespace WinSal.Classes.Core.Taxe
                 , printItem.CategorieDeInvatamant
                 , esteDiferente ? "DIFERENTE" : "");
 
-            DataAccess da = new DataAccess(DalBase.GetConnectionString());
+            DataAccess da = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return da.ExecuteQuery(szQuery);
         }
 
@@ -205,7 +206,7 @@ namespace WinSal.Classes.Core.Taxe
                 , decMan.DecimalToString10(printItem.TotalPlataContribAsigMunca), decMan.DecimalToString10(printItem.TotalPlataContribAsigMuncaVirat)
                 , decMan.DecimalToString10(printItem.DiferentaContributii), decMan.DecimalToString10(printItem.DiferentaImpozit));
 
-            DataAccess da = new DataAccess(DalBase.GetConnectionString());
+            DataAccess da = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return da.ExecuteQuery(szQuery);
         }
 
@@ -216,7 +217,7 @@ namespace WinSal.Classes.Core.Taxe
         public System.Data.DataTable GetRaportTaxeDetalii_2_10(List<TaxePrintRow> printItemList)
         {            
             DecimalManager decMan = new DecimalManager(SelneRia.Cache.RunningCulture);
-            DataAccess da = new DataAccess(DalBase.GetConnectionString());
+            DataAccess da = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             System.Data.DataTable dt = null;
 
             List<TaxePrintRow> orderedPrintList = new List<TaxePrintRow>();

@@ -33,7 +33,7 @@ namespace WinSal.Classes.Core.Taxe {
         IComputeTaxeItem taxeComputeItemHelper = GetComputeTaxeHelper(idNomSursaFinantare == 0);
         List<TaxeRow> toateCategoriiRows = new List<TaxeRow>();
 
-        foreach (INomRow categorieInvatamant in NomManager.CategInvatamant.GetNomList()) {
+        foreach (INomRow categorieInvatamant in Globals.GetCategoriiInvatamant()) {
           List<StatPlataDetaliiSursaFinantareRow> valoriRealizateSF = FilterValoriRealizateList(valoriRealizateTotal, idNomSursaFinantare, categorieInvatamant.Value);
           TaxeRow taxeRow = new TaxeRow {IdNomSursaFinantare = idNomSursaFinantare, CategorieInvatamantId = categorieInvatamant.Value, StatPlataId = statPlataId};
           CalculTaxa(taxeRow, taxeComputeItemHelper, valoriRealizateSF, certificateMedicale);
@@ -47,8 +47,8 @@ namespace WinSal.Classes.Core.Taxe {
        TaxeRow CalculTaxa(TaxeRow taxe,IComputeTaxeItem computeTaxeItem,List<StatPlataDetaliiSursaFinantareRow> srcValues,List<CertificateMedicaleRow> certificateMedicale) {
         // Settings and lists are reassigned on every call because one helper is reused across all
         // categories.
-        computeTaxeItem.NrZileLucratoare = Parametri.NrZileLucratoare;
-        computeTaxeItem.TarifDeRisc = Parametri.Instance().TarifDeRisc;
+        computeTaxeItem.NrZileLucratoare = Globals.NrZileLucratoare;
+        computeTaxeItem.TarifDeRisc = Globals.GetSetariScoala().TarifDeRisc;
         computeTaxeItem.PersoaneSomaj = persoaneSomaj;
          computeTaxeItem.PersoaneSanatate = persoaneSanatate;
          computeTaxeItem.PersoanePensie = persoanePensie;
@@ -247,7 +247,7 @@ namespace WinSal.Classes.Core.Taxe {
       toateCategoriiRows.Add(taxeRow);
       // The category rows use a separate helper instance.
       taxeComputeItemHelper = GetComputeTaxeHelper(false);
- foreach (INomRow categorieInvatamant in NomManager.CategInvatamant.GetNomList()) {
+ foreach (INomRow categorieInvatamant in Globals.GetCategoriiInvatamant()) {
         taxeRow = new TaxeRow(categorieInvatamant.Value, 0, sPlataRow.IDStatPlata);
         taxeRow = CalculTaxa(taxeRow, taxeComputeItemHelper, FilterValoriRealizateList(valoriRealizate,  categorieInvatamant.Value), certificateMedicale);
         toateCategoriiRows.Add(taxeRow);
@@ -352,9 +352,9 @@ namespace WinSal.Classes.Core.Taxe {
     /// </summary>
     public static IComputeTaxeItem GetComputeTaxeHelper(bool total) {
       if (total) {
-        return ComputeTaxe.InitComputeTotalItem(Globals.GetStatPersonal().LunaAn, Parametri.GetTaxeIndex(),ParametriCalculManager.SelectForLastMonthOfYear(2017));
+        return ComputeTaxe.InitComputeTotalItem(Globals.GetStatPersonal().LunaAn, Globals.GetParametriCalcul(),ParametriCalculManager.SelectForLastMonthOfYear(2017));
       }
-      return ComputeTaxe.InitComputeSurseNiveluriItem(Globals.GetStatPersonal().LunaAn, Parametri.GetTaxeIndex(), ParametriCalculManager.SelectForLastMonthOfYear(2017));
+      return ComputeTaxe.InitComputeSurseNiveluriItem(Globals.GetStatPersonal().LunaAn, Globals.GetParametriCalcul(), ParametriCalculManager.SelectForLastMonthOfYear(2017));
     }
     internal void InsertTaxe(TaxeRow taxeRow, DataAccess dAccess) {
       // When no id comes back, IdTaxa keeps its previous value.

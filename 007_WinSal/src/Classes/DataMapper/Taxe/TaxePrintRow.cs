@@ -249,6 +249,26 @@ namespace WinSal.Classes.DataMapper.Taxe
     /// moment. The setter discards its value; it exists because XmlSerializer writes only
     /// properties that have both get and set.
     /// </summary>
+    /// <summary>Id of the education category the row totals (set by the tax recap screen).</summary>
+    public int IdNivelInvatamant { get; set; }
+
+    /// <summary>Name of that education category, as printed on the recap.</summary>
+    public string CategorieDeInvatamant { get; set; }
+
+    /// <summary>Tax adjustment and net-amount tax adjustment, added to Impozit on the detailed recap.</summary>
+    public decimal RegularizareImpozit { get; set; }
+    public decimal RegularizareImpozitSumaNeta { get; set; }
+
+    /// <summary>Amounts the detailed recap prints next to the totals; copied from the tax row of
+    /// the same name by FromTaxeRow (a missing value prints as 0).</summary>
+    public decimal BazaCalculAjutoareDeces { get; set; }
+    public decimal TotalPlataContribAsigMunca { get; set; }
+    public decimal TotalPlataContribAsigMuncaVirat { get; set; }
+    public decimal DiferentaContributii { get; set; }
+    public decimal DiferentaImpozit { get; set; }
+    public decimal DiferentaCASHJ_Oct2014Sept2015 { get; set; }
+    public decimal DiferentaCASHJ_LunaCurenta { get; set; }
+
     public String TiparitLa
     {
       get 
@@ -313,6 +333,24 @@ namespace WinSal.Classes.DataMapper.Taxe
       printRow.TotalPlataCASSAsigurariVirat = taxeRow.TotalPlataCASSAsigurariVirat.Value;
       printRow.TotalPlataVarsamintePersHandicapVirat = taxeRow.TotalPlataVarsamintePersHandicap;
 
+      printRow.BazaCalculAjutoareDeces = taxeRow.BazaCalculAjutoareDeces.GetValueOrDefault();
+      printRow.TotalPlataContribAsigMunca = taxeRow.TotalPlataContribAsigMunca;
+      printRow.TotalPlataContribAsigMuncaVirat = taxeRow.TotalPlataContribAsigMuncaVirat.GetValueOrDefault();
+      printRow.DiferentaContributii = taxeRow.DiferentaContributii.GetValueOrDefault();
+      printRow.DiferentaImpozit = taxeRow.DiferentaImpozit.GetValueOrDefault();
+      printRow.DiferentaCASHJ_Oct2014Sept2015 = taxeRow.DiferentaCASHJ_Oct2014Sept2015.GetValueOrDefault();
+      printRow.DiferentaCASHJ_LunaCurenta = taxeRow.DiferentaCASHJ_LunaCurenta.GetValueOrDefault();
+
+      return printRow;
+    }
+
+    /// <summary>
+    /// Same as FromTaxeRow(taxeRow), with the school code given by the caller.
+    /// </summary>
+    public static TaxePrintRow FromTaxeRow(Compute.TaxeRow taxeRow, string codScoala)
+    {
+      TaxePrintRow printRow = FromTaxeRow(taxeRow);
+      printRow.CodScoala = codScoala;
       return printRow;
     }
 

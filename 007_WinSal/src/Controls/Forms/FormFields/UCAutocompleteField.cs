@@ -18,14 +18,12 @@ namespace WinSal.Controls.Forms.FormFields
         #region Constructors
         public UCAutocompleteField()
         {
-            Translator.TranslateControl(this);
             InitializeComponent();
         }
 
         public UCAutocompleteField(FormFieldsRow formField)
             : base(formField)
         {
-            Translator.TranslateControl(this);
             InitializeComponent();
 
             // A MaxLength of zero or less means no configured limit, so the box falls back to
@@ -70,7 +68,7 @@ namespace WinSal.Controls.Forms.FormFields
         {
             if (txtBox.Visible && this.Required && String.IsNullOrEmpty(txtBox.Text))
             {
-                errProvider.SetError(txtBox, string.Format(Translator.GetControlValue("EDSD_3059"), FieldName));
+                errProvider.SetError(txtBox, string.Format(WinSal.Resources.Mesaje.EDSD_3059, FieldName));
                 return false;
             }
 

@@ -17,14 +17,12 @@ namespace WinSal.Controls.Forms.FormFields
         /// </summary>
         public UCDateTimeField()
         {
-            Translator.TranslateControl(this);
             InitializeComponent();
         }
 
         public UCDateTimeField(FormFieldsRow formField)
             : base(formField)
         {
-            Translator.TranslateControl(this);
             InitializeComponent();
             // Replaces the bold 9pt designer font; it is then overridden again by the system
             // default font two lines down, so the last assignment wins.
@@ -34,7 +32,7 @@ namespace WinSal.Controls.Forms.FormFields
             // Subscribed after InitializeComponent so the designer's empty initial value does not
             // trigger Compute during construction.
             ucCalendar1.ValueChanged += MaskedTxtDateTime_TextChanged;
-            if (formField.FieldType == (int)FormFieldTypesEnum.DateAsString)
+            if (formField.FieldType == (int)WinSal.Classes.Core.Forms.FormFieldsManager.FormFieldTypeEnum.ShortDateTime)
                 ucCalendar1.FormatLLAAAA = true;
 
             // Pre-fills today's date only for fields marked DefaultValue; saved data loaded later
@@ -86,11 +84,11 @@ namespace WinSal.Controls.Forms.FormFields
             {
                 // Computed before the required check but only reported when the required check
                 // passes.
-                string error = this.ucCalendar1.ValidateDateTimeGetError(true);
+                string error = this.ucCalendar1.ValidateDateTimeGetError();
 
                 if (this.Required && String.IsNullOrEmpty(this.ucCalendar1.DateAsText))
                 {
-                    errProvider.SetError(ucCalendar1, string.Format(Translator.GetControlValue("EDSD_3059"), FieldName));
+                    errProvider.SetError(ucCalendar1, string.Format(WinSal.Resources.Mesaje.EDSD_3059, FieldName));
                     return false;
                 }
 

@@ -14,14 +14,12 @@ namespace WinSal.Controls.Forms.FormFields
         #region Constructors
         public UCDecimalField()
         {
-            Translator.TranslateControl(this);
             InitializeComponent();
         }
 
         public UCDecimalField(FormFieldsRow formField)
             : base(formField)
         {
-            Translator.TranslateControl(this);
             InitializeComponent();
             this.decimalTextBox1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F);
             // Overrides the designer value of 0 with 4.
@@ -78,7 +76,7 @@ namespace WinSal.Controls.Forms.FormFields
             if (decimalTextBox1.Visible && this.Required)
                 if (String.IsNullOrEmpty(decimalTextBox1.DecimalValue.ToString()))
                 {
-                    errProvider.SetError(decimalTextBox1, string.Format(Translator.GetControlValue("EDSD_3059"), FieldName));
+                    errProvider.SetError(decimalTextBox1, string.Format(WinSal.Resources.Mesaje.EDSD_3059, FieldName));
                     return false;
                 }
 
@@ -88,7 +86,7 @@ namespace WinSal.Controls.Forms.FormFields
                 if (this.ValidationRule == (int)FormFieldValidationRulesEnum.Number)
                     if (decimalTextBox1.DecimalValue <= 0)
                     {
-                        errProvider.SetError(decimalTextBox1, string.Format(Translator.GetControlValue("EDSD_3064"), FieldName));
+                        errProvider.SetError(decimalTextBox1, string.Format(WinSal.Resources.Mesaje.EDSD_3064, FieldName));
                         return false;
                     }
 
@@ -98,7 +96,7 @@ namespace WinSal.Controls.Forms.FormFields
                     this.ValidationRule == (int)FormFieldValidationRulesEnum.SignedDecimal)
                     if (decimalTextBox1.DecimalValue == 0)
                     {
-                        errProvider.SetError(decimalTextBox1, string.Format(Translator.GetControlValue("EDSD_3066"), FieldName));
+                        errProvider.SetError(decimalTextBox1, string.Format(WinSal.Resources.Mesaje.EDSD_3066, FieldName));
                         return false;
                     }
             }

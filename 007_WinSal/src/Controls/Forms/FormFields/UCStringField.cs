@@ -14,14 +14,12 @@ namespace WinSal.Controls.Forms.FormFields
         #region Constructors
         public UCStringField()
         {
-            Translator.TranslateControl(this);
             InitializeComponent();
         }
 
         public UCStringField(FormFieldsRow formField)
             : base(formField)
         {
-            Translator.TranslateControl(this);
             InitializeComponent();
 
             // A MaxLength of zero or less falls back to Int16.MaxValue (32767 characters).
@@ -57,7 +55,7 @@ namespace WinSal.Controls.Forms.FormFields
         {
             if (txtBox.Visible && String.IsNullOrEmpty(txtBox.Text) && this.Required)
             {
-                errProvider.SetError(txtBox, string.Format(Translator.GetControlValue("EDSD_3059"), FieldName));
+                errProvider.SetError(txtBox, string.Format(WinSal.Resources.Mesaje.EDSD_3059, FieldName));
                 return false;
             }
 

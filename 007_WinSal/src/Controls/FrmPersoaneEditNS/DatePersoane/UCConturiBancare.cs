@@ -169,7 +169,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS.DatePersoane
                 
                 // New and closed staff statements use the "New" help topic. Every other state uses
                 // "Edit".
-                if (operationType == FrmPersoanaState.StatPersonalNou || operationType == FrmPersoanaState.StatPersonalInchis)              
+                if (operationType == FrmPersoanaState.PersoanaInLucru || operationType == FrmPersoanaState.StatPersonalInchis)              
                     helpKeyword = "Cont_bancar_New"; 
                 else
                     helpKeyword = "Cont_bancar_Edit";

@@ -154,7 +154,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS.DatePersoane
 
                 // New and closed staff statements show the "New" dependants topic. All other
                 // states show "Edit".
-                if (_frmPersoaneState == FrmPersoanaState.StatPersonalNou || _frmPersoaneState == FrmPersoanaState.StatPersonalInchis)
+                if (_frmPersoaneState == FrmPersoanaState.PersoanaInLucru || _frmPersoaneState == FrmPersoanaState.StatPersonalInchis)
                     helpKeyword = "Persoane_intretinere_New";
                 else
                     helpKeyword = "Persoane_intretinere_Edit";

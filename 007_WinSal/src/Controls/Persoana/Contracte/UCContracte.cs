@@ -20,6 +20,12 @@ namespace WinSal.Controls.Persoana.Contracte
         public int PersoanaId { get; set; }
         public event EventHandler RecalculareValoriEventHandler;
 
+        /// <summary>
+        /// The control's strings (column headers, messages); the names it reads are not in UCContracte.resx, so each
+        /// comes back as its name in brackets.
+        /// </summary>
+        private readonly System.Resources.ResourceManager rm = new global::WinSal.Properties.PlaceholderResourceManager("WinSal.Controls.Persoana.Contracte.UCContracte", typeof(UCContracte).Assembly);
+
         public List<WinSal.Classes.DataMapper.Raport.RaportSemnaturaRow> Semnaturi
         {
             get
@@ -106,7 +112,7 @@ namespace WinSal.Controls.Persoana.Contracte
             try
             {
                 // Id 0 opens the form for a new contract, which the add button relies on.
-                Forms.FrmPersoaneContracte frmContract = new WinSal.Forms.FrmPersoaneContracte(contractId, this.PersoanaId);
+                WinSal.Forms.FrmPersoaneContracte frmContract = new WinSal.Forms.FrmPersoaneContracte(contractId, this.PersoanaId);
 
                 if (frmContract.ShowDialog() == DialogResult.OK)
                 {

@@ -122,14 +122,14 @@ namespace WinSal.Controls.Utilitare.Taxe
 
             // These sums are not shown on screen. They are kept in fields so that ReadFormData can
             // return them unchanged.
-            this.aJ1UmcMOUMn = taxe.SumFdFNUASS;
-            this.TGwUm7Cod7e = taxe.SumFdFAAMBP;
+            this._valoare1 = taxe.SumFdFNUASS;
+            this._valoare2 = taxe.SumFdFAAMBP;
 
-            this.dDAUmVb6e3O = taxe.VenitBrut;
-            this.VGCUmNwaIpY = taxe.Impozit;
-            this.FmaUmyoKKhH = taxe.Somaj;
-            this.a7JUmfnsCrT = taxe.Pensie;
-            this.vGIUmR5mJAb = taxe.Sanatate;
+            this._valoare3 = taxe.VenitBrut;
+            this._valoare4 = taxe.Impozit;
+            this._valoare5 = taxe.Somaj;
+            this._valoare6 = taxe.Pensie;
+            this._valoare7 = taxe.Sanatate;
         }
 
         public void ResetFormData()
@@ -137,7 +137,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             // The id is reset to 0, so a form read after a reset describes a new row rather than
             // the one shown before. The funding-source, category and payroll ids are left as they
             // are.
-            this.ArVUm1Wt2Hu = 0;
+            this.idCurent_CCF = 0;
 
             zr2Umud3P16.DecimalValue = 0;
             WqFUmZ4LmSA.DecimalValue = 0;
@@ -215,14 +215,14 @@ namespace WinSal.Controls.Utilitare.Taxe
 
             cqgUBzocbSO.DecimalValue = 0;
 
-            this.aJ1UmcMOUMn = 0;
-            this.TGwUm7Cod7e = 0;
+            this._valoare1 = 0;
+            this._valoare2 = 0;
 
-            this.dDAUmVb6e3O = 0;
-            this.VGCUmNwaIpY = 0;
-            this.FmaUmyoKKhH = 0;
-            this.a7JUmfnsCrT = 0;
-            this.vGIUmR5mJAb = 0;
+            this._valoare3 = 0;
+            this._valoare4 = 0;
+            this._valoare5 = 0;
+            this._valoare6 = 0;
+            this._valoare7 = 0;
         }
 
         public TaxeRow ReadFormData()
@@ -231,10 +231,10 @@ namespace WinSal.Controls.Utilitare.Taxe
             // hold is not carried over.
             return new TaxeRow
             {
-                IdTaxa = ArVUm1Wt2Hu,
-                IdNomSursaFinantare = lXxUmqyE4QA,
-                CategorieInvatamantId = d6OUmL7oxuX,
-                StatPlataId = tgUUmXDM2rK,
+                IdTaxa = idCurent_CCF,
+                IdNomSursaFinantare = idNomSurseFinantare_CCF,
+                CategorieInvatamantId = idNivelInvatamant_CCF,
+                StatPlataId = aa_Lun_An_CCF,
 
                 NumarAsiguratiCASNormale = zr2Umud3P16.DecimalValue,
                 NumarAsiguratiCASSpeciale = WqFUmZ4LmSA.DecimalValue,
@@ -310,14 +310,14 @@ namespace WinSal.Controls.Utilitare.Taxe
 
                 DiferentaImpozit = this.cqgUBzocbSO.DecimalValue,
 
-                SumFdFNUASS = this.aJ1UmcMOUMn,
-                SumFdFAAMBP = this.TGwUm7Cod7e,
+                SumFdFNUASS = this._valoare1,
+                SumFdFAAMBP = this._valoare2,
 
-                VenitBrut = this.dDAUmVb6e3O,
-                Impozit = this.VGCUmNwaIpY,
-                Somaj = this.FmaUmyoKKhH,
-                Pensie = this.a7JUmfnsCrT,
-                Sanatate = this.vGIUmR5mJAb
+                VenitBrut = this._valoare3,
+                Impozit = this._valoare4,
+                Somaj = this._valoare5,
+                Pensie = this._valoare6,
+                Sanatate = this._valoare7
             };
         }
 
@@ -364,63 +364,63 @@ namespace WinSal.Controls.Utilitare.Taxe
         {
             // Errors from an earlier run are cleared first, so the error count at the end reflects
             // only this run.
-            s7JUmlmio6a.RemoveErrors();
+            _errorManager.RemoveErrors();
 
-            q04UmJYgABQ(dAQUmTA5jPn,
+            ValidateDecimalText(dAQUmTA5jPn,
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(199160),
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(199266));
 
-            q04UmJYgABQ(rq1Umo0d2Rm,
+            ValidateDecimalText(rq1Umo0d2Rm,
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(199406),
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(199570));
 
-            q04UmJYgABQ(uvVUmbP6NdY,
+            ValidateDecimalText(uvVUmbP6NdY,
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(199768),
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(199876));
 
-            q04UmJYgABQ(BL0UmDxbCsL,
+            ValidateDecimalText(BL0UmDxbCsL,
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(200018),
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(200176));
 
-            q04UmJYgABQ(RbvUmMkgHZr,
+            ValidateDecimalText(RbvUmMkgHZr,
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(200370),
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(200526));
 
-            q04UmJYgABQ(l5RUm9hlqPB,
+            ValidateDecimalText(l5RUm9hlqPB,
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(200718),
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(200898));
 
-            q04UmJYgABQ(hTSUmpAN156,
+            ValidateDecimalText(hTSUmpAN156,
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(201112),
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(201232));
 
-            q04UmJYgABQ(M1PUmFMhHqZ,
+            ValidateDecimalText(M1PUmFMhHqZ,
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(201386),
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(201526));
 
-            q04UmJYgABQ(z2WUmxqFmn4,
+            ValidateDecimalText(z2WUmxqFmn4,
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(201700),
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(201832));
 
-            q04UmJYgABQ(W6rUB0YyB5v,
+            ValidateDecimalText(W6rUB0YyB5v,
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(201998),
                 sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(202160));
 
             // The death-aid comparison runs only when every amount to transfer passed its own
             // check. That way it never compares against a value already flagged as wrong.
-            if (s7JUmlmio6a.ErrorCount == 0)
+            if (_errorManager.ErrorCount == 0)
             {
                 //AJUTOARE DECES
                 if (dAQUmTA5jPn.DecimalValue < xq8UmIihsJg.DecimalValue)
                 {
-                    s7JUmlmio6a.AddError(xq8UmIihsJg,
+                    _errorManager.AddError(xq8UmIihsJg,
                         sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(202356));
-                    V0ZUmKrGZDX.SetToolTip(xq8UmIihsJg,
+                    _toolTip.SetToolTip(xq8UmIihsJg,
                         sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(202356));
                 }
             }
 
-            return (s7JUmlmio6a.ErrorCount == 0);
+            return (_errorManager.ErrorCount == 0);
         }
 
         public void SetViratError(string viratFieldName, string errorMessage)
@@ -438,8 +438,8 @@ namespace WinSal.Controls.Utilitare.Taxe
             // A name that matches no control is ignored without any error.
             if (control != null)
             {
-                s7JUmlmio6a.AddError(control, errorMessage);
-                V0ZUmKrGZDX.SetToolTip(control, errorMessage);
+                _errorManager.AddError(control, errorMessage);
+                _toolTip.SetToolTip(control, errorMessage);
             }
         }
 
@@ -454,10 +454,10 @@ namespace WinSal.Controls.Utilitare.Taxe
         public bool ValidateFormContent(List<StatPlataDetaliiSursaFinantareRow> valoriRealizate, TaxeRow recapitTaxe,
             DecimalManager dManager)
         {
-            // Only the rows accepted by mXAUmOqTtcZ count toward the settled totals. Each kept row
+            // Only the rows accepted by FilterStatPlataDetaliiSursaFinantareRows count toward the settled totals. Each kept row
             // must have Somaj, Sanatate and Pensie set, or .Value throws.
             var sursaFinantareTipOK = valoriRealizate
-                .Where(mXAUmOqTtcZ)
+                .Where(FilterStatPlataDetaliiSursaFinantareRows)
                 .ToList();
 
             decimal totalSomajDePlata = 0, totalSanatateDePlata = 0, totalPensieDePlata = 0;
@@ -484,20 +484,20 @@ namespace WinSal.Controls.Utilitare.Taxe
             // each transfer amount used here, must not be null, because .Value throws on null.
             if ((totalCasDeVirat - recapitTaxe.BazaCalculAjutoareDeces.Value) < 0)
             {
-                s7JUmlmio6a.AddError(xq8UmIihsJg, string.Format(WinSal.Resources.Mesaje.EDSD_3188, dManager.DecimalToString10(totalCasDeVirat)));
+                _errorManager.AddError(xq8UmIihsJg, string.Format(WinSal.Resources.Mesaje.EDSD_3188, dManager.DecimalToString10(totalCasDeVirat)));
                 isValid = false;
             }
 
             // Only when this value, cast to int, is below 90 does the check below run. It requires
             // that when nothing is entered in the total CAS amount to transfer, no disability
             // payment and no death-aid base are recorded.
-            if ((int)EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.hpDQpqf0kWq() < 90)
+            if ((int)WinSal.Classes.Globals.GetUIVersion() < 90)
             {
                 if (recapitTaxe.TotalPlataCASTotalVirat.Value == 0)
                 {
                     if (recapitTaxe.TotalPlataVarsamintePersHandicap > 0)
                     {
-                        s7JUmlmio6a.AddError(ve3Umz2kZHY,
+                        _errorManager.AddError(ve3Umz2kZHY,
                             sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(202530));
                         isValid = false;
                     }
@@ -505,9 +505,9 @@ namespace WinSal.Controls.Utilitare.Taxe
                     // The death-aid field gets only one error. If the shortfall check above
                     // already marked it, this second message is skipped.
                     if ((recapitTaxe.BazaCalculAjutoareDeces.GetValueOrDefault() > 0) &&
-                        (!s7JUmlmio6a.HasError(xq8UmIihsJg)))
+                        (!_errorManager.HasError(xq8UmIihsJg)))
                     {
-                        s7JUmlmio6a.AddError(xq8UmIihsJg,
+                        _errorManager.AddError(xq8UmIihsJg,
                             sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(202662));
                         isValid = false;
                     }

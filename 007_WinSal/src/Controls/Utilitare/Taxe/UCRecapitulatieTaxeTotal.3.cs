@@ -23,7 +23,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             List<TaxePrintRow> result = new List<TaxePrintRow>();
             // Rows are built only when a funding source is selected and no education level is; in
             // every other case the method returns an empty list.
-            if (lXxUmqyE4QA > 0 && d6OUmL7oxuX == 0)
+            if (idNomSurseFinantare_CCF > 0 && idNivelInvatamant_CCF == 0)
             {
                 TaxePrintRow row = new TaxePrintRow();
                 for (int i = 0; i < taxe.Count; i++)
@@ -33,18 +33,18 @@ namespace WinSal.Controls.Utilitare.Taxe
                     // name is left blank.
                     if (taxe[i].CategorieInvatamantId.Value == 0)
                     {
-                        row = TaxePrintRow.FromTaxeRow(taxe[i], PerspectiveHelper.CurrentScoalaPerspectiveRow.CodScoala);
-                        row.Data = PerspectiveHelper.CurrentScoalaPerspectiveRow.LunaAn.ToString(Rh_Strings.Luna);
-                        row.CodScoala = PerspectiveHelper.CurrentScoalaPerspectiveRow.CodScoala;
+                        row = TaxePrintRow.FromTaxeRow(taxe[i]);
+                        row.Data = WinSal.Classes.Globals.GetStatPersonal().LunaAn.ToString(luU53ctMTHXiSSKg8N1.Bm2182tRl5TNuSnT49i.BnRIR67XlwL(199026));
+                        row.CodScoala = WinSal.Classes.Globals.GetStatPersonal().CodScoala;
                         // This check always passes inside the outer condition, so the funding
                         // source name is always looked up here.
-                        row.SursaFinantare = lXxUmqyE4QA > 0 ? NomSursaFinantareManager.ExtractSursaFinantareName(lXxUmqyE4QA, PerspectiveHelper.AllNomSurseFinantareList) : Rh_Strings.Gol;
+                        row.SursaFinantare = idNomSurseFinantare_CCF > 0 ? NomSursaFinantareManager.ExtractSursaFinantareName(idNomSurseFinantare_CCF, WinSal.Classes.Globals.GetSurseFinantare()) : luU53ctMTHXiSSKg8N1.Bm2182tRl5TNuSnT49i.BnRIR67XlwL(19568);
                         row.IdNivelInvatamant = taxe[i].CategorieInvatamantId.Value;
-                        row.CategorieDeInvatamant = Rh_Strings.Gol; ;
+                        row.CategorieDeInvatamant = luU53ctMTHXiSSKg8N1.Bm2182tRl5TNuSnT49i.BnRIR67XlwL(19568); ;
                         // Category 0 is passed so that the payment details are filled for the
                         // unclassified level.
-                        StatPlataDetaliiManager.FillTaxePrintRow(row, tgUUmXDM2rK, lXxUmqyE4QA, 0);
-                        ValoriRealizateManager.FillTaxePrintRow(row, tgUUmXDM2rK, lXxUmqyE4QA);
+                        StatPlataDetaliiManager.FillTaxePrintRow(row, aa_Lun_An_CCF, idNomSurseFinantare_CCF, 0);
+                        ValoriRealizateManager.FillTaxePrintRow(row, aa_Lun_An_CCF, idNomSurseFinantare_CCF);
                         result.Add(row);
                         break;
                     }
@@ -52,14 +52,14 @@ namespace WinSal.Controls.Utilitare.Taxe
 
                 // Rows follow the order of the category list, not the order of the tax list, and
                 // there is at most one row per category.
-                foreach (var item in PerspectiveHelper.AllCategInvatamantWithSpecialCategList)
+                foreach (var item in WinSal.Classes.Globals.GetCategoriiInvatamant())
                 {
                     bool valid = false;
                     for (int i = 0; i < taxe.Count; i++)
                     {
                         // A category counts only if some tax row carries both the selected funding
                         // source and this category.
-                        if (taxe[i].IdNomSursaFinantare == lXxUmqyE4QA)
+                        if (taxe[i].IdNomSursaFinantare == idNomSurseFinantare_CCF)
                         {
                             if (taxe[i].CategorieInvatamantId == item.Value)
                             {
@@ -81,14 +81,14 @@ namespace WinSal.Controls.Utilitare.Taxe
                             // first one wins.
                             if (itemTaxe.CategorieInvatamantId.Value == item.Value)
                             {
-                                row = TaxePrintRow.FromTaxeRow(itemTaxe, PerspectiveHelper.CurrentScoalaPerspectiveRow.CodScoala);
-                                row.Data = PerspectiveHelper.CurrentScoalaPerspectiveRow.LunaAn.ToString(Rh_Strings.Luna);
-                                row.CodScoala = PerspectiveHelper.CurrentScoalaPerspectiveRow.CodScoala;
-                                row.SursaFinantare = lXxUmqyE4QA > 0 ? NomSursaFinantareManager.ExtractSursaFinantareName(lXxUmqyE4QA, PerspectiveHelper.AllNomSurseFinantareList) : Rh_Strings.Gol;
+                                row = TaxePrintRow.FromTaxeRow(itemTaxe);
+                                row.Data = WinSal.Classes.Globals.GetStatPersonal().LunaAn.ToString(luU53ctMTHXiSSKg8N1.Bm2182tRl5TNuSnT49i.BnRIR67XlwL(199026));
+                                row.CodScoala = WinSal.Classes.Globals.GetStatPersonal().CodScoala;
+                                row.SursaFinantare = idNomSurseFinantare_CCF > 0 ? NomSursaFinantareManager.ExtractSursaFinantareName(idNomSurseFinantare_CCF, WinSal.Classes.Globals.GetSurseFinantare()) : luU53ctMTHXiSSKg8N1.Bm2182tRl5TNuSnT49i.BnRIR67XlwL(19568);
                                 row.IdNivelInvatamant = itemTaxe.CategorieInvatamantId.Value;
-                                row.CategorieDeInvatamant = item.Value > 0 ? NomCategorieInvatamantManager.ExtractCategorieInvatamantName(item.Value, PerspectiveHelper.AllCategInvatamantWithSpecialCategList) : Rh_Strings.Gol;
-                                StatPlataDetaliiManager.FillTaxePrintRow(row, tgUUmXDM2rK, lXxUmqyE4QA, item.Value);
-                                ValoriRealizateManager.FillTaxePrintRow(row, tgUUmXDM2rK, lXxUmqyE4QA);
+                                row.CategorieDeInvatamant = item.Value > 0 ? NomCategorieInvatamantManager.ExtractCategorieInvatamantName(item.Value, WinSal.Classes.Globals.GetCategoriiInvatamant()) : luU53ctMTHXiSSKg8N1.Bm2182tRl5TNuSnT49i.BnRIR67XlwL(19568);
+                                StatPlataDetaliiManager.FillTaxePrintRow(row, aa_Lun_An_CCF, idNomSurseFinantare_CCF, item.Value);
+                                ValoriRealizateManager.FillTaxePrintRow(row, aa_Lun_An_CCF, idNomSurseFinantare_CCF);
                                 result.Add(row);
                                 break;
                             }
@@ -106,26 +106,26 @@ namespace WinSal.Controls.Utilitare.Taxe
 
             // The aid list is reloaded for the current pay statement on every call, replacing the
             // cached list.
-            rKqUmCBsRof = new AjutorDecesManager().Search(PerspectiveHelper.CurrentStatPlataRow.IDStatPlata, null, null);
+            _ajutoareDeces = new AjutorDecesManager().Search(WinSal.Classes.Globals.GetStatPlata().IDStatPlata, null, null);
 
-            hXNUB4eubW3.Rows.Clear();
+            dgAjutoareDeces.Rows.Clear();
             // When either filter is set, records are filtered by funding source only. If only a
             // level is set, the funding source id is 0, so only records with source 0 remain.
-            if (lXxUmqyE4QA != 0 || d6OUmL7oxuX != 0)
+            if (idNomSurseFinantare_CCF != 0 || idNivelInvatamant_CCF != 0)
             {
-                source = rKqUmCBsRof.FindAll(x => x.SurseFinantareId == lXxUmqyE4QA);
+                source = _ajutoareDeces.FindAll(x => x.IdSursaFinantare == idNomSurseFinantare_CCF);
             }
             else
             {
-                source.AddRange(rKqUmCBsRof);
+                source.AddRange(_ajutoareDeces);
             }
 
-            // The displayed total covers only the filtered records, for example pensions of 100
+            // The displayed total covers only the filtered records, for example amounts of 100
             // and 250 show 350.
-            xq8UmIihsJg.DecimalValue = source.Sum(x => x.Pensie);
+            xq8UmIihsJg.DecimalValue = source.Sum(x => x.Cuantum);
             foreach (var item in source)
             {
-                hXNUB4eubW3.Rows.Add(item.IdAjutorDeces,
+                dgAjutoareDeces.Rows.Add(item.IdAjutorDeces,
                                         item.NumePrenumeBeneficiar,
                                         item.NumePrenumePersoanaDecedata
                                         );
@@ -133,10 +133,10 @@ namespace WinSal.Controls.Utilitare.Taxe
 
             // The two controls are enabled when rows exist but are never disabled here, so they
             // stay enabled after a later empty load.
-            if (hXNUB4eubW3.Rows.Count > 0)
+            if (dgAjutoareDeces.Rows.Count > 0)
             {
-                zn6UBIVqlD3.Enabled = true;
-                tsXUBkuXl7e.Enabled = true;
+                btnModificare.Enabled = true;
+                btnInchide.Enabled = true;
             }
         }
         #endregion
@@ -145,8 +145,8 @@ namespace WinSal.Controls.Utilitare.Taxe
         {
             if (string.IsNullOrEmpty(decimalTextBox.Text.Trim()))
             {
-                s7JUmlmio6a.AddError(decimalTextBox, isNullMsg);
-                V0ZUmKrGZDX.SetToolTip(decimalTextBox, isNullMsg);
+                _errorManager.AddError(decimalTextBox, isNullMsg);
+                _toolTip.SetToolTip(decimalTextBox, isNullMsg);
             }
             else
             {
@@ -159,38 +159,38 @@ namespace WinSal.Controls.Utilitare.Taxe
                     // not a number.
                     if (intVal < 0)
                     {
-                        s7JUmlmio6a.AddError(decimalTextBox, notIntMsg);
-                        V0ZUmKrGZDX.SetToolTip(decimalTextBox, notIntMsg);
+                        _errorManager.AddError(decimalTextBox, notIntMsg);
+                        _toolTip.SetToolTip(decimalTextBox, notIntMsg);
                     }
                 }
                 else
                 {
-                    s7JUmlmio6a.AddError(decimalTextBox, notIntMsg);
-                    V0ZUmKrGZDX.SetToolTip(decimalTextBox, notIntMsg);
+                    _errorManager.AddError(decimalTextBox, notIntMsg);
+                    _toolTip.SetToolTip(decimalTextBox, notIntMsg);
                 }
             }
         }
 
         protected override void Dispose(bool disposing)
         {
-            if (disposing && O37Umi8Qbry != null)
+            if (disposing && components != null)
             {
-                O37Umi8Qbry.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }
         #endregion
 
         #region Properties
-        public int IdNomSurseFinantare { get => lXxUmqyE4QA; set => lXxUmqyE4QA = value; }
-        public Dictionary<int, List<int>> SurseFinantareNivelInvatamantList { get => YPBUmPcKNsA; set => YPBUmPcKNsA = value; }
-        public int IdNomNivelInvatamantId { get => d6OUmL7oxuX; set => d6OUmL7oxuX = value; }
-        public int TaxeId { get => ArVUm1Wt2Hu; set => ArVUm1Wt2Hu = value; }
+        public int IdNomSurseFinantare { get => idNomSurseFinantare_CCF; set => idNomSurseFinantare_CCF = value; }
+        public Dictionary<int, List<int>> SurseFinantareNivelInvatamantList { get => _surseFinantareNivelInvatamant; set => _surseFinantareNivelInvatamant = value; }
+        public int IdNomNivelInvatamantId { get => idNivelInvatamant_CCF; set => idNivelInvatamant_CCF = value; }
+        public int TaxeId { get => idCurent_CCF; set => idCurent_CCF = value; }
         /// <summary>
         /// The getter truncates the decimal toward zero, so 12.9 becomes 12.
         /// </summary>
         public int TotalPlataVarsamintePersHandicap { get => (int)ve3Umz2kZHY.DecimalValue; set => ve3Umz2kZHY.DecimalValue = value; }
-        public int StatPlataId { get => tgUUmXDM2rK; set => tgUUmXDM2rK = value; }
+        public int StatPlataId { get => aa_Lun_An_CCF; set => aa_Lun_An_CCF = value; }
         public decimal VarsaminteHandicap { get => ve3Umz2kZHY.DecimalValue; set => ve3Umz2kZHY.DecimalValue = value; }
         public decimal AjutorDeces { get => xq8UmIihsJg.DecimalValue; set => xq8UmIihsJg.DecimalValue = value; }
         public decimal DiferentaCASHJ_Oct2014Sept2015 { get => kvpUBo5af7a.DecimalValue; set => kvpUBo5af7a.DecimalValue = value; }
@@ -211,12 +211,12 @@ namespace WinSal.Controls.Utilitare.Taxe
                     // In the non-total layout the grid stretches to the right edge of the hidden
                     // panel. Its height is set to the current bottom coordinate, not to the
                     // current height.
-                    hXNUB4eubW3.Size = new Size((DDEUBZ2FfFB.Right - hXNUB4eubW3.Left), hXNUB4eubW3.Bottom);
+                    dgAjutoareDeces.Size = new Size((DDEUBZ2FfFB.Right - dgAjutoareDeces.Left), dgAjutoareDeces.Bottom);
                 }
                 else
                 {
                     // In the total layout the grid stops 6 pixels before the panel that is shown.
-                    hXNUB4eubW3.Size = new Size(DDEUBZ2FfFB.Left - 6, hXNUB4eubW3.Bottom);
+                    dgAjutoareDeces.Size = new Size(DDEUBZ2FfFB.Left - 6, dgAjutoareDeces.Bottom);
                 }
             }
         }

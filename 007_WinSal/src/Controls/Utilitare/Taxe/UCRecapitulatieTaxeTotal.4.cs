@@ -518,7 +518,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             this.btnAdaugare.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(94388);
             this.btnAdaugare.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnAdaugare.UseMnemonic = true;
-            this.btnAdaugare.Click += new System.EventHandler(this.btnAdaugare_Click);
+            this.btnAdaugare.Click += new System.EventHandler(this.btnAdaugaAjutorDeces_Click);
             // 
             // btnInchide
             // 
@@ -541,7 +541,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             this.btnInchide.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(108786);
             this.btnInchide.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnInchide.UseMnemonic = true;
-            this.btnInchide.Click += new System.EventHandler(this.btnInchide_Click);
+            this.btnInchide.Click += new System.EventHandler(this.btnStergeAjutorDeces_Click);
             // 
             // btnModificare
             // 
@@ -564,7 +564,7 @@ namespace WinSal.Controls.Utilitare.Taxe
             this.btnModificare.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(93366);
             this.btnModificare.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnModificare.UseMnemonic = true;
-            this.btnModificare.Click += new System.EventHandler(this.btnModificare_Click);
+            this.btnModificare.Click += new System.EventHandler(this.btnModificaAjutorDeces_Click);
             // 
             // dgvLista
             // 

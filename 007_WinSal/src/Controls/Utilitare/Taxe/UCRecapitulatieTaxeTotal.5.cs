@@ -9,11 +9,11 @@ namespace WinSal.Controls.Utilitare.Taxe
     {
         /// <summary>
         /// Rows pass only when IDStatPlataIncadrare is 0 and the funding source matches exactly, so
-        /// a zero lXxUmqyE4QA matches only rows with funding source 0.
+        /// a zero idNomSurseFinantare_CCF matches only rows with funding source 0.
         /// </summary>
         private bool FilterStatPlataDetaliiSursaFinantareRows(StatPlataDetaliiSursaFinantareRow row)
         {
-            return row.IDStatPlataIncadrare == 0 && row.IdNomSursaFinantare == lXxUmqyE4QA;
+            return row.IDStatPlataIncadrare == 0 && row.IdNomSursaFinantare == idNomSurseFinantare_CCF;
         }
 
         /// <summary>
@@ -21,8 +21,8 @@ namespace WinSal.Controls.Utilitare.Taxe
         /// </summary>
         private bool FilterAjutoareDeces(WinSal.Classes.DataMapper.Taxe.AjutorDecesRow row)
         {
-            return (lXxUmqyE4QA == 0 || row.IdSursaFinantare == lXxUmqyE4QA) &&
-                   (d6OUmL7oxuX == 0 || row.IdNivelInvatamant == d6OUmL7oxuX);
+            return (idNomSurseFinantare_CCF == 0 || row.IdSursaFinantare == idNomSurseFinantare_CCF) &&
+                   (idNivelInvatamant_CCF == 0 || row.IdNivelInvatamant == idNivelInvatamant_CCF);
         }
     }
 }

@@ -11,6 +11,7 @@ using WinSal.Controls.WindowsControls;
 using WinSal.Classes.Core.UI;
 using WinSal.Classes.Core.StatePersonal;
 using WinSalUtils;
+using WinSal.Forms;
 
 #pragma warning disable 67
 
@@ -159,6 +160,7 @@ namespace WinSal.Controls.Utilitare.Taxe
         public UCRecapitulatieTaxeTotal()
         {
             InitializeComponent();
+            InitializeLayout();
             btnPrint.Click += new EventHandler(btnPrint_OnClick);
             // All the amount boxes share one handler, so a change in any of them raises the same
             // event with the current funding source id.
@@ -220,10 +222,10 @@ namespace WinSal.Controls.Utilitare.Taxe
             idNomSurseFinantare_CCF = idNomSurseFinantare;
             idNivelInvatamant_CCF = idNivelInvatamant;
 
-            // A user type code of 90 or above leaves the death-aid list read-only for this user.
-            // The add, edit and delete buttons are disabled, but the list can still be viewed and
-            // printed.
-            if ((int)Util.CurrentUserManager.DecodeUserTip(EsteFunctionar) >= 90)
+            // From data version 90 on the death-aid list is read-only here (ValidateFormContent
+            // checks death aid only below 90). The add, edit and delete buttons are disabled, but
+            // the list can still be viewed and printed.
+            if ((int)Globals.GetUIVersion() >= 90)
             {
                 btnAdaugaAjutorDeces.Enabled = false;
                 btnModificaAjutorDeces.Enabled = false;
@@ -243,19 +245,19 @@ namespace WinSal.Controls.Utilitare.Taxe
             {
                 try
                 {
-                    TaxePrintRow row = TaxePrintRow.FromTaxeRow(ReadFormData(), Util.UserManager.CurrentUnit.CodScoala);
-                    row.Data = Util.UserManager.CurrentUnit.LunaAn.ToString(
+                    TaxePrintRow row = TaxePrintRow.FromTaxeRow(ReadFormData());
+                    row.Data = Globals.GetStatPersonal().LunaAn.ToString(
                         luU53ctMTHXiSSKg8N1.Bm2182tRl5TNuSnT49i.BnRIR67XlwL(199026));
-                    row.CodScoala = Util.UserManager.CurrentUnit.CodScoala;
+                    row.CodScoala = Globals.GetStatPersonal().CodScoala;
                     // A value of 0 or less means no funding source is chosen, so a fixed text is
                     // printed instead of a name looked up in the nomenclature.
                     row.SursaFinantare = idNomSurseFinantare_CCF > 0 ?
-                        NomSursaFinantareManager.ExtractSursaFinantareName(idNomSurseFinantare_CCF, Util.UserManager.Connection)
+                        NomSursaFinantareManager.ExtractSursaFinantareName(idNomSurseFinantare_CCF, Globals.GetSurseFinantare())
                         : luU53ctMTHXiSSKg8N1.Bm2182tRl5TNuSnT49i.BnRIR67XlwL(19568);
-                    // This works like the funding source above, except that this name is looked up
-                    // through the current transaction and not through the connection.
+                    // This works like the funding source above, with the name looked up in the
+                    // education categories.
                     row.CategorieDeInvatamant = idNivelInvatamant_CCF > 0 ?
-                        NomCategorieInvatamantManager.ExtractCategorieInvatamantName(idNivelInvatamant_CCF, Util.UserManager.CurrentTransaction)
+                        NomCategorieInvatamantManager.ExtractCategorieInvatamantName(idNivelInvatamant_CCF, Globals.GetCategoriiInvatamant())
                         : luU53ctMTHXiSSKg8N1.Bm2182tRl5TNuSnT49i.BnRIR67XlwL(19568);
 
                     // The details are filled after the header fields. Both fill calls use
@@ -280,7 +282,7 @@ namespace WinSal.Controls.Utilitare.Taxe
                         EduSalMessageBox.TipMesaj.Error,
                         luU53ctMTHXiSSKg8N1.Bm2182tRl5TNuSnT49i.BnRIR67XlwL(4156),
                         new Exception(
-                            EduSalMessage.EDSD_3187.ErrorMessage,
+                            WinSal.Resources.Mesaje.EDSD_3187,
                             ex));
                     Util.LogMessage(ex);
                 }

@@ -62,7 +62,7 @@ namespace WinSal.Forms.FrmPersoaneEditNS.PresentationLogic
             // Runs after InitializeComponent because the buttons must exist first. The state is
             // read once, at construction, so closing or reopening the month while the dialog is
             // open does not change the buttons.
-            if (EnumStari.Inchisa == Computer.Vizualizeaza().Stare)
+            if ((int)WinSalUtils.Util.StatusStat.Inchis == WinSal.Classes.Globals.GetStatPlata().Stare)
             {
                 btnRecalculCM.Enabled = false;
                 btnRecalculZileCM.Enabled = false;

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using WinSalUtils=WinSal.WinSalUtils;
-using Context=WinSal.Context;
 using EduSalMessageBox=WinSal.EduSalMessageBox;
 using Compute;
 using Compute.Row.CO;
@@ -79,10 +77,10 @@ namespace WinSal.Forms.Persoane.DatePersoana
 
 			// Stare 5 is treated as a closed payroll; every edit button is disabled while it
 			// holds, in Form_Load and on each selection change.
-			_statInchis = (Context.Instance.CrtStatPlata.Stare == 5);
+			_statInchis = (WinSal.Classes.Globals.GetStatPlata().Stare == 5);
 			// True only when the hire date exists and falls in the same year and month as the
 			// current pay month; a null DataAngajare leaves the dialog read-only.
-			this.AngajatInLunaCurenta = (_detaliiPersoana.DataAngajare.HasValue && _detaliiPersoana.DataAngajare.Value.Year == Context.Instance.CrtStatPlata.LunaAn.Year && _detaliiPersoana.DataAngajare.Value.Month == Context.Instance.CrtStatPlata.LunaAn.Month) ? true : false;
+			this.AngajatInLunaCurenta = (_detaliiPersoana.DataAngajare.HasValue && _detaliiPersoana.DataAngajare.Value.Year == WinSal.Classes.Globals.GetStatPlata().LunaAn.Year && _detaliiPersoana.DataAngajare.Value.Month == WinSal.Classes.Globals.GetStatPlata().LunaAn.Month) ? true : false;
 		}
 		#endregion Constructors
 
@@ -124,12 +122,12 @@ namespace WinSal.Forms.Persoane.DatePersoana
 				// The leave period is looked up from the pay month, the hiring category and the
 				// management function; IDNomCategorieAngajare.Value throws if the category is
 				// null, and that exception is caught and shown below.
-				PerioadaCORow ObjPerioadaCORow = WinSal.Classes.Core.AnScolar.PerioadaCOManager.Get(Context.Instance.CrtStatPlata.LunaAn, _incadrarePersoana.IDNomCategorieAngajare.Value, _incadrarePersoana.IdNomFunctieConducere);
+				PerioadaCORow ObjPerioadaCORow = WinSal.Classes.Core.AnScolar.PerioadaCOManager.Get(WinSal.Classes.Globals.GetStatPlata().LunaAn, _incadrarePersoana.IDNomCategorieAngajare.Value, _incadrarePersoana.IdNomFunctieConducere);
 				AdeverinteCORow row = new AdeverinteCORow();
 				{
 					row.PerioadaCOId = ObjPerioadaCORow.IdPerioadaCO;
 					row.PersoanaGuid = _detaliiPersoana.PersoanaGuid;
-					row.LunaAdaugare = Context.Instance.CrtStatPlata.LunaAn;
+					row.LunaAdaugare = WinSal.Classes.Globals.GetStatPlata().LunaAn;
 					// New certificates added here are always marked type 1, the current-month
 					// kind.
 					row.TipAdeverinta = 1; //Luna curenta
@@ -220,7 +218,7 @@ namespace WinSal.Forms.Persoane.DatePersoana
 		{
 			// The list is always reloaded for the current pay month and this person, so any change
 			// made by the add or edit dialog shows up here.
-			List<AdeverinteCORow> listAdeverinte = WinSal.Classes.Core.AnScolar.AdeverinteCOManager.Search(Context.Instance.CrtStatPlata.LunaAn, _detaliiPersoana.PersoanaGuid);
+			List<AdeverinteCORow> listAdeverinte = WinSal.Classes.Core.AnScolar.AdeverinteCOManager.Search(WinSal.Classes.Globals.GetStatPlata().LunaAn, _detaliiPersoana.PersoanaGuid);
 			this.dataGridView.DataSource = listAdeverinte;
 		}
 		#endregion Procedures

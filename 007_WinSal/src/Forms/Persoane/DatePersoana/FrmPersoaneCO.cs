@@ -74,7 +74,7 @@ namespace WinSal.Forms.Persoane.DatePersoana
 
             // The payroll-based computation is available only to operator profiles of 146 and
             // above.
-            this.btnCalculZileCO.Enabled = (int)fmMesaje.Operator.Profile >= 146;
+            this.btnCalculZileCO.Enabled = (int)Globals.GetUIVersion() >= 146;
 
         }
 
@@ -124,7 +124,7 @@ namespace WinSal.Forms.Persoane.DatePersoana
 
                 #endregion
 
-                DateTime anCurent = fmMesaje.Operator.LunaAn;
+                DateTime anCurent = Globals.GetStatPersonal().LunaAn;
                 // The leave period depends on the current month, the employment category and the
                 // leadership function.
                 PerioadaCO = PerioadaCOManager.Get(anCurent, rowIncadrare.IDNomCategorieAngajare.Value, rowIncadrare.IdNomFunctieConducere);
@@ -182,7 +182,7 @@ namespace WinSal.Forms.Persoane.DatePersoana
             catch (Exception pEx)
             {
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Messages.ErrorDBConexion, pEx);
-                pEx.LogMessage();
+                WinSalUtils.Util.LogMessage(pEx);
             }
         }
 
@@ -261,7 +261,7 @@ namespace WinSal.Forms.Persoane.DatePersoana
             // Upper limit for extra days: 10, or 7 for operator profiles of 198 and above. It also
             // widens the unused-days limit when nothing was computed from payrolls.
             int suma = 10;
-            if ((int)fmMesaje.Operator.Profile >= 198)
+            if ((int)Globals.GetUIVersion() >= 198)
             {
                 suma = 7;
 
@@ -289,13 +289,13 @@ namespace WinSal.Forms.Persoane.DatePersoana
                 var maxim = comp.ZileCOAnCurentRamase + comp.ZileCOCfAdevRamase + comp.ZileCOAniAnterioriRamase + comp.ZileCOSuplimentareRamase;
 
                 // Upper limits are not enforced on a simulation database.
-                if (this.DecimalCurenteAn.DecimalValue > maxim && !FmMesaje.Setari.BazaSimulare)
+                if (this.DecimalCurenteAn.DecimalValue > maxim && !Globals.GetSetariScoala().BazaSimulare)
                 {
                     this.frmErrorProvider.SetError(this.DecimalCurenteAn, string.Format(Messages.ZileCoMaxim, this.ComparatorKey(this.lblZileCOCurente), maxim));
                     rez = false;
                 }
 
-                if (this.DecimalSuspendat.DecimalValue > comp.ZileCORestanteRamase && !FmMesaje.Setari.BazaSimulare)
+                if (this.DecimalSuspendat.DecimalValue > comp.ZileCORestanteRamase && !Globals.GetSetariScoala().BazaSimulare)
                 {
                     this.frmErrorProvider.SetError(this.DecimalSuspendat, string.Format(Messages.ZileCoMaxim, this.ComparatorKey(this.lblZileCOSuspendat), comp.ZileCORestanteRamase));
                     rez = false;
@@ -307,13 +307,13 @@ namespace WinSal.Forms.Persoane.DatePersoana
                 // example, 21 + 10 gives 31.
                 var maxim = this.txtCfContract.DecimalValue + suma;
 
-                if (this.DecimalCurenteAn.DecimalValue > maxim && !FmMesaje.Setari.BazaSimulare)
+                if (this.DecimalCurenteAn.DecimalValue > maxim && !Globals.GetSetariScoala().BazaSimulare)
                 {
                     this.frmErrorProvider.SetError(this.DecimalCurenteAn, string.Format(Messages.ZileCoMaxim, this.ComparatorKey(this.lblZileCOCurente), (int)maxim, (int)maxim));
                     rez = false;
                 }
 
-                if (this.DecimalSuspendat.DecimalValue > this.txtCfContract.DecimalValue && !FmMesaje.Setari.BazaSimulare)
+                if (this.DecimalSuspendat.DecimalValue > this.txtCfContract.DecimalValue && !Globals.GetSetariScoala().BazaSimulare)
                 {
                     this.frmErrorProvider.SetError(this.DecimalSuspendat, string.Format(Messages.ZileCoMaxim, this.ComparatorKey(this.lblZileCOSuspendat), (int)this.txtCfContract.DecimalValue, (int)this.txtCfContract.DecimalValue)); ;
                     rez = false;
@@ -362,7 +362,7 @@ namespace WinSal.Forms.Persoane.DatePersoana
 
                 #region Inregistrarea PersoaneCO
 
-                var monthAn = fmMesaje.Operator.LunaAn;
+                var monthAn = Globals.GetStatPersonal().LunaAn;
                 // The leave period is looked up again from the current month rather than reusing
                 // the one loaded with the form.
                 PerioadaCORow perioadaCO = PerioadaCOManager.Get(monthAn, this.rowIncadrare.IDNomCategorieAngajare.Value, this.rowIncadrare.IdNomFunctieConducere);
@@ -416,7 +416,7 @@ namespace WinSal.Forms.Persoane.DatePersoana
             catch (Exception pEx)
             {
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Messages.ErrorDBConexion, new Exception(Messages.ErrSaveData, pEx));
-                pEx.LogMessage();
+                WinSalUtils.Util.LogMessage(pEx);
             }
         }
 
@@ -454,7 +454,7 @@ namespace WinSal.Forms.Persoane.DatePersoana
             catch (Exception pEx)
             {
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Messages.ErrorDBConexion, new Exception(Messages.ErrSaveData, pEx));
-                pEx.LogMessage();
+                WinSalUtils.Util.LogMessage(pEx);
             }
         }
 
@@ -487,7 +487,7 @@ namespace WinSal.Forms.Persoane.DatePersoana
             // equals b. With a current month of March 2024, b = 12 gives December 2023 and b = 8
             // gives August 2023. With a current month of September, b = 8 gives August of the same
             // year. The loop ends within twelve steps for any b from 1 to 12.
-            var dtimp = fmMesaje.Operator.LunaAn.AddMonths(-1);
+            var dtimp = Globals.GetStatPersonal().LunaAn.AddMonths(-1);
 
             for (; dtimp.Month != b; dtimp = dtimp.AddMonths(-1))
             {

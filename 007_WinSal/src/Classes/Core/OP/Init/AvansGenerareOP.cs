@@ -37,7 +37,7 @@ namespace WinSal.Classes.Core.OP.Init
                 filter.IDStatAvans = opRow.IdStatAvans.Value;
 
                 lStateAvansDet = salMgr.StateAvansDetaliiManager.Search(filter, true);
-                lPersoane = new PersoaneManager().GetPersoaneByStatID(opRow.IdStatPersonal, null, null);
+                lPersoane = new WinSal.Classes.Core.StatePersonal.PersoaneManager().GetPersoaneByStatID(opRow.IdStatPersonal, null, null);
             }
         }
 
@@ -94,7 +94,7 @@ namespace WinSal.Classes.Core.OP.Init
         }
 
         [MethodImplAttribute(MethodImplOptions.NoInlining)]
-        protected override List<sal.OPRow> Build(sal.OPRow opRow, UI.IAsyncRunner asyncRunner)
+        protected override List<sal.OPRow> Build(sal.OPRow opRow, WinSal.Classes.UI.IAsyncRunner asyncRunner)
         {
             sal.StateAvansRow stateAvans = new salMgr.StateAvansManager().SelectWorkingItem(this.StatPersonalId);
             // Only a working sheet in state 5 can produce orders.

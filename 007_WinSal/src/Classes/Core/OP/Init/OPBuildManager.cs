@@ -149,14 +149,14 @@ namespace WinSal.Classes.Core.OP.Init
       /// </summary>
       protected virtual void InitBuildData()
       {
-         this.Persoane = new PersoaneManager().Search(BuilderArgs.StatPersonalId, null, null);
+         this.Persoane = new WinSal.Classes.Core.StatePersonal.PersoaneManager().Search(BuilderArgs.StatPersonalId, null, null);
          this.CategoriiPlata = OPCategoriePlataManager.GetCategoriiPlata();
 
          InitConturiBancare();
 
          this.ConturiPlatitor = new ConturiPlatitorManager().Search(null, null, true);
          // Previous-month lines are those of the month before LunaCurenta.
-         this.PrevMonthItems = new OPDetaliiManager().SearchByMonth(TipStat.Plati, BuilderArgs.LunaCurenta.AddMonths(-1));
+         this.PrevMonthItems = new OPDetaliiManager().SearchByMonth(TipStat.Plata, BuilderArgs.LunaCurenta.AddMonths(-1));
 
          opToBuild = GetExistingItems();
       }
@@ -281,9 +281,9 @@ namespace WinSal.Classes.Core.OP.Init
          List<OPRow> builtItems = new List<OPRow>();
 
          // This covers the 20 to 90 part of the progress bar, with one step per funding source.
-         AsyncProgressBarManager progressMgr = new AsyncProgressBarManager(20, 90, SchemaInfo.Instance.SursaFinantare.Count);
+         AsyncProgressBarManager progressMgr = new AsyncProgressBarManager(20, 90, Globals.GetSurseFinantare().Count);
 
-         foreach (INomRow sf in SchemaInfo.Instance.SursaFinantare)
+         foreach (INomRow sf in Globals.GetSurseFinantare())
          {
             Util.NextStep(this, asyncRunner, WinSal.Resources.Mesaje.EDSD_3252, progressMgr.NextStep());
 

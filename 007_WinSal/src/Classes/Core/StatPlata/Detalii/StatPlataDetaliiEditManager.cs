@@ -222,7 +222,7 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
             manager.ComputeItem = ComputeHelper.GetComputeItem(sPersonal.LunaAn, parametriDeCalcul);
             manager.ComputeItem.CertificateMedicale = new CertificateMedicaleManager().Search2(manager.StatDetaliu.IDPersoana, manager.StatDetaliu.IDStatPlata);
             manager.ComputeItem.TipUnitate = Globals.TipUnitate;
-            manager.ComputeItem.CategorieUnitate = LocalPropertyCollection.GetCategorieUnitate();
+            manager.ComputeItem.CategorieUnitate = Globals.GetIdCategorieScoala();
             manager.StatDetaliu.CertificateMedicale = manager.ComputeItem.CertificateMedicale;
 
             // When ValabilDeLa is set, it takes the place of the hire date as the start of the
@@ -1031,7 +1031,7 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
         /// </summary>
         private void ValidateValoriRealizate(StatPlataDetaliiRow detaliiRow, ValoriRealizateContainer container, Dictionary<string, string> returnResult)
         {
-            decimal salariulMinim = LocalPropertyCollection.GetParametriCalcul().SalariulMinimPeEconomie;
+            decimal salariulMinim = Globals.GetParametriCalcul().SalariulMinimPeEconomie;
             if ((int)Globals.GetUIVersion() >= 146)
             {
                 salariulMinim = ParametriCalculManager.SelectForLastMonthOfYear(2019).SalariulMinimPeEconomie;
@@ -1199,7 +1199,7 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
             // one is the grid looked up from the assignment's attributes. The seniority bonus
             // percentage is truncated to int by Convert.ToInt32, which rounds to the nearest even
             // number.
-            var lastStat = new StatePlataIncadrariManager().SearchIncadrareAnterioara(_incadrareaPrincipala.IDPersoana, 0, null, TipStatPlataDetaliuEnum.IncadrarePlata);
+            var lastStat = new StatePlataIncadrariManager().SearchIncadrareAnterioara(_incadrareaPrincipala.IDPersoana, 0, null, TipStatPlataDetaliuEnum.IncadrareaPrincipala);
             if (lastStat != null)
             {
                 return lastStat.SalariuGrilaNormaCompleta.Value;
@@ -1751,7 +1751,7 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
             // in-memory detail row changes.
             if (EsteStatInitial)
             {
-                new PersonalMoralManager().UpdatePersInIntretinere(_incadrareaPrincipala.IDPersoana, nrPersoaneIntretinere, dAcess);
+                new WinSal.Classes.Core.StatePersonal.PersoaneManager().UpdatePersoaneNumarPersoaneIntretinere(_incadrareaPrincipala.IDPersoana, nrPersoaneIntretinere, dAcess);
             }
         }
         #endregion

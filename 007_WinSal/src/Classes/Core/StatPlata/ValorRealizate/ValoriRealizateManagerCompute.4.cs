@@ -28,7 +28,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
 
                     // Entries whose enum has no matching nomenclature item are skipped entirely
                     // and produce no row.
-                    NomTipAlteDrepturiRow _nomItem = ProvCache.NomTipAlteDrepturiList.OfType<NomTipAlteDrepturiRow>().FirstOrDefault(x => x.EnumAlteDrepturi == _i.CoreEnumAlteDrepturi);
+                    NomTipAlteDrepturiRow _nomItem = new WinSal.Classes.Core.Nomenclatures.TipAlteDrepturiManager().SearchAll().OfType<NomTipAlteDrepturiRow>().FirstOrDefault(x => x.EnumAlteDrepturi == _i.CoreEnumAlteDrepturi);
                     if (_nomItem != null)
                     {
                         StatPlataDetaliiSursaFinantareRow _detail = new StatPlataDetaliiSursaFinantareRow

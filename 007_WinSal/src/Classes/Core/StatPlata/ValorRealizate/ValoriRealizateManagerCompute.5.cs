@@ -18,8 +18,8 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
             // The certificates, unit type and unit category are set on CSalary before any
             // calculation, because CalculeazaContributii runs on this same instance further down.
             CSalary.CertificateMedicale = new Classes.Core.CertificateMedicale.CertificateMedicaleManager().Search2(m_valoriRealizateItem.IncadrareaPrincipala.IDPersoana, m_valoriRealizateItem.Detalii.IDStatPlata);
-            CSalary.TipUnitate = HJ_UIT_StateA_Personal.Config.CurrentConfig.TipUnitate;
-            CSalary.CategorieUnitate = HJ_UIT_StateA_Personal.Config.CurrentConfig.GetCategorieUnitate();
+            CSalary.TipUnitate = Globals.TipUnitate;
+            CSalary.CategorieUnitate = Globals.GetIdCategorieScoala();
 
 
             // Calculeaza retineri si deduceri
@@ -90,10 +90,10 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
             // a salary no higher than the minimum wage plus 2000. It equals 15% of the minimum
             // wage rounded to a whole number, for example a minimum wage of 3700 gives 555, and it
             // is 0 when CalculeazaDeducere is false.
-            if (varsta > 0 && varsta < 26 && ((global::Compute.StatPlataDetaliiRow)b.IncadrareaPrincipala.Incadrare).NormaCumul <= 0 && salariu <= HJ_UIT_StateA_Personal.Config.CurrentConfig.GetParametriLuna().SalariulMinimPeEconomie + 2000)
+            if (varsta > 0 && varsta < 26 && ((global::Compute.StatPlataDetaliiRow)b.IncadrareaPrincipala.Incadrare).NormaCumul <= 0 && salariu <= Globals.GetParametriCalcul().SalariulMinimPeEconomie + 2000)
             {
                 incadrare.DeducerePeBazadeVenitsiVarsta = (decimal)(
-                        incadrare.CalculeazaDeducere.Value ? (int)Math.Round(0.15m * HJ_UIT_StateA_Personal.Config.CurrentConfig.GetParametriLuna().SalariulMinimPeEconomie) : 0);
+                        incadrare.CalculeazaDeducere.Value ? (int)Math.Round(0.15m * Globals.GetParametriCalcul().SalariulMinimPeEconomie) : 0);
             }
             else
                 incadrare.DeducerePeBazadeVenitsiVarsta = 0;   
@@ -120,7 +120,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
             // whatever value they already had.
             if (incadrare.IDNomEsteFunctieDeBaza == global::Compute.EsteFunctieDeBaza.Da)
                 if (incadrare.NormaDeBaza == 1m)
-                    if (incadrare.SalariuGrilaOUG57 <= HJ_UIT_StateA_Personal.Config.CurrentConfig.GetParametriLuna().SalariulMinimPeEconomie)
+                    if (incadrare.SalariuGrilaOUG57 <= Globals.GetParametriCalcul().SalariulMinimPeEconomie)
                     {
                         // From 219 on, IndemnizatieHranaRealizat is taken off the salary before it
                         // is compared with the ceiling, and the ceiling itself moves from 4300 to
@@ -338,7 +338,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
 
             // Before 106 the plain examination allowance is used, and from 106 on the taxed one is
             // used.
-            incadrare.IndemnizatieExamenRealizat = Config.CurrentConfig.GetLuna() < 106 ? item.Detalii.IndemnizatieExamen : item.Detalii.IndemnizatieExamenCuImpozitRealizat;
+            incadrare.IndemnizatieExamenRealizat = (int)Globals.GetUIVersion() < 106 ? item.Detalii.IndemnizatieExamen : item.Detalii.IndemnizatieExamenCuImpozitRealizat;
             ((StatPlataDetaliiRow)incadrare).IndemnizatieExamenCIMRealizat = item.Detalii.IndemnizatieExamenCIMRealizat;
 
             ((StatPlataDetaliiRow)incadrare).IndemnizatieConcursPVRealizat = item.Detalii.IndemnizatieConcursPVRealizat;
@@ -353,10 +353,10 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
         {
             // Before 71, and for categories 3, 4 and 8, SalariuRealizat is used. Otherwise, before
             // 84, SalariuRealizatOUG20 is used. A null field is read as 0.
-            if (Config.CurrentConfig.GetLuna() < 71 || item.IDNomCategorieAngajare == 3 || item.IDNomCategorieAngajare == 4 || item.IDNomCategorieAngajare == 8)
+            if ((int)Globals.GetUIVersion() < 71 || item.IDNomCategorieAngajare == 3 || item.IDNomCategorieAngajare == 4 || item.IDNomCategorieAngajare == 8)
                 return item.SalariuRealizat ?? 0;
             else
-                if (Config.CurrentConfig.GetLuna() < 84)
+                if ((int)Globals.GetUIVersion() < 84)
                 return item.SalariuRealizatOUG20 ?? 0;
             if (item.IDNomCategorieAngajare == 3 && item.Reincadrare == false)
                 return item.SalariuRealizat ?? 0;
@@ -368,7 +368,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
         {
             // The write follows the same split at 71 that GetSalariuRealizat uses for reading:
             // SalariuRealizat before it and SalariuRealizatOUG20 from then on.
-            if (Config.CurrentConfig.GetLuna() < 71)
+            if ((int)Globals.GetUIVersion() < 71)
                 item.SalariuRealizat = val;
             else
                 item.SalariuRealizatOUG20 = val;

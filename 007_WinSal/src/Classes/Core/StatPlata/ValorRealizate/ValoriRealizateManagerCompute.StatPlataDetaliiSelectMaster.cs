@@ -37,7 +37,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
                 }
 
                 _oneIncadrare.Incadrare.SursaFinantare = NomSursaFinantareManager.ExtractSursaFinantareName(_oneIncadrare.Incadrare.IdNomSursaFinantare, NomenclatureCache.NomSursaFinantare);
-                _oneIncadrare.Incadrare.CategorieInvatamant = NomCategorieInvatamantManager.ExtractCategorieInvatamantName(_oneIncadrare.Incadrare.CategorieInvatamantId, NomenclatureCache.NomCategorieInvatamant);
+                _oneIncadrare.Incadrare.CategorieInvatamant = NomCategorieInvatamantManager.ExtractCategorieInvatamantName(_oneIncadrare.Incadrare.CategorieInvatamantId, Globals.GetCategoriiInvatamantList());
 
                 _oneIncadrare.IncadrareTitle = _oneIncadrare.Incadrare.CategorieInvatamant + " (" + _oneIncadrare.Incadrare.SursaFinantare;
                 _result.Add(_oneIncadrare);
@@ -99,8 +99,8 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
         {
             if (x.Incadrare.IdNomSursaFinantare == y.Incadrare.IdNomSursaFinantare)
             {
-                var _xcatego = NomenclatureCache.NomCategorieInvatamant.OfType<NomCategorieInvatamantRow>().FirstOrDefault(m => m.CategorieInvatamantID == x.Incadrare.CategorieInvatamantId);
-                var _ycatego = NomenclatureCache.NomCategorieInvatamant.OfType<NomCategorieInvatamantRow>().FirstOrDefault(m => m.CategorieInvatamantID == y.Incadrare.CategorieInvatamantId);
+                var _xcatego = Globals.GetCategoriiInvatamantList().OfType<NomCategorieInvatamantRow>().FirstOrDefault(m => m.CategorieInvatamantID == x.Incadrare.CategorieInvatamantId);
+                var _ycatego = Globals.GetCategoriiInvatamantList().OfType<NomCategorieInvatamantRow>().FirstOrDefault(m => m.CategorieInvatamantID == y.Incadrare.CategorieInvatamantId);
                 if (_xcatego != null && _ycatego != null)
                 {
                     if (_xcatego.Ordine > _ycatego.Ordine)

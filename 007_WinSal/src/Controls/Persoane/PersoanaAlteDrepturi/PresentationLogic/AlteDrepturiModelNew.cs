@@ -61,7 +61,7 @@ namespace WinSal.Controls.Persoane.PersoanaAlteDrepturi.PresentationLogic
         /// </summary>
         private bool CanEditAlteDrepturi()
         {
-            return this.formState == FrmPersoanaState.Empty || (this.formState) == FrmPersoanaState.PersoanaRectificativInLucru || (this.formState) == FrmPersoanaState.StatPlataInLucru || (this.formState) == FrmPersoanaState.StatPlataRectificativInLucru;
+            return this.formState == FrmPersoanaState.PersoanaInLucru || (this.formState) == FrmPersoanaState.PersoanaRectificativInLucru || (this.formState) == FrmPersoanaState.StatPlataInLucru || (this.formState) == FrmPersoanaState.StatPlataRectificativInLucru;
         }
 
         protected override void OnInitEditors(IEnumerable<IEditorModel> editors)
