@@ -9,6 +9,14 @@ namespace Compute
 /// </summary>
 public class NomSalariuGrilaNedidacticRow 
 {
+	/// <summary>
+	/// Compared between two grid rows by the person editor; no column of the grid holds them and nothing sets them.
+	/// </summary>
+	public bool? IsConducere { get; set; }
+	public int? GradProf { get; set; }
+	public int? CategoriePost { get; set; }
+	public int? SpecificPost { get; set; }
+
 	private decimal? nomSalariuGrilMin;
 	private decimal? nomSalariuGrilMax;
 	private bool? inactiv;

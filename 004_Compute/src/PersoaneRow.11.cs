@@ -5,6 +5,12 @@ namespace Compute
 {
     public partial class PersoaneRow : IPersoanaRaport, INorme, IEdusalRow
     {
+        // Read by the vacant-posts search of PersoanaCustomMapper; no column and no writer in the tree.
+        [ColumnConfig(NONDB_ITEM = true)]
+        public bool? PostDidactic { get; set; }
+        [ColumnConfig(NONDB_ITEM = true)]
+        public bool Didactic { get; set; }
+
         public const string NumeVacant = "Vacant";
 
         /// <summary>

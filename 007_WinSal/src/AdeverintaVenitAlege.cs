@@ -248,7 +248,7 @@ namespace WinSal
             // Rebuild from a new query for the chosen period and filters; items are added in
             // m_persoane order, which DataSource and the index lookups rely on.
             checkedListPersoaneAdevVenit.Items.Clear();
-            m_persoane = new SqlAccessPersoana().GetAdevVenit(dateTimeFrom.Value, dateTimePickerToAdev.Value, filtrarenume, filtrareCnp);
+            m_persoane = new WinSal.Classes.DataMapper.StatePersonal.PersoanaCustomMapper().Search(dateTimeFrom.Value, dateTimePickerToAdev.Value, filtrarenume, filtrareCnp);
             foreach (var item in m_persoane)
             {
                 string itemText = string.Format("{0} {1}", item.Nume, item.Prenume);

@@ -50,7 +50,7 @@ grilaSelectata = FunctiiNedidactice[cmbCategAngajare.SelectedValue].FirstOrDefau
 // Matching salary grids are ordered by start year, newest first, and a missing start date counts
 // as year 0. The first entry becomes the position id, and if nothing matches the position id is
 // left unchanged.
-List<NomSalariuGrilaNedidacticRow> grileOrdonate = grileGasite.FindAll((grila) => grilaSelectata != null && grila.IDJob == grilaSelectata.IDJob && grila.IsConducere == grilaSelectata.IsConducere && grila.GradProf == grilaSelectata.GradProf && grila.CategoriePost == grilaSelectata.CategoriePost && grila.SpecificPost == grilaSelectata.SpecificPost).OrderByDescending((grila) => (grila.DataInceput == null ? 0 : grila.DataInceput.Value.Year)).ToList();
+List<NomSalariuGrilaNedidacticRow> grileOrdonate = grileGasite.FindAll((grila) => grilaSelectata != null && grila.CodFunctie == grilaSelectata.CodFunctie && grila.IsConducere == grilaSelectata.IsConducere && grila.GradProf == grilaSelectata.GradProf && grila.CategoriePost == grilaSelectata.CategoriePost && grila.SpecificPost == grilaSelectata.SpecificPost).OrderByDescending((grila) => (grila.DataInceput == null ? 0 : grila.DataInceput.Value.Year)).ToList();
 if (grileOrdonate != null && grileOrdonate.Count > 0) {
 drINC.IDNomFunctie = grileOrdonate[0].IDNomSalariuGrilaNedidactic;
 drINC.NomFunctie = cmbNomSalariuGrilaNedidactic.SelectedText;

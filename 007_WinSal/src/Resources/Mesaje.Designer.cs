@@ -3315,5 +3315,83 @@ namespace WinSal.Resources {
                 return ResourceManager.GetString("strSporMajoratHG325L153_2022", resourceCulture);
             }
         }
+
+        internal static string EDSD_3077 {
+            get {
+                return ResourceManager.GetString("EDSD_3077", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3078 {
+            get {
+                return ResourceManager.GetString("EDSD_3078", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3079 {
+            get {
+                return ResourceManager.GetString("EDSD_3079", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3080 {
+            get {
+                return ResourceManager.GetString("EDSD_3080", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3081 {
+            get {
+                return ResourceManager.GetString("EDSD_3081", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3082 {
+            get {
+                return ResourceManager.GetString("EDSD_3082", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3083 {
+            get {
+                return ResourceManager.GetString("EDSD_3083", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_3084 {
+            get {
+                return ResourceManager.GetString("EDSD_3084", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_1943 {
+            get {
+                return ResourceManager.GetString("EDSD_1943", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0297 {
+            get {
+                return ResourceManager.GetString("EDSD_0297", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0296_HEADER {
+            get {
+                return ResourceManager.GetString("EDSD_0296_HEADER", resourceCulture);
+            }
+        }
+
+        internal static string DateTransferValoriRealizate {
+            get {
+                return ResourceManager.GetString("DateTransferValoriRealizate", resourceCulture);
+            }
+        }
+
+        internal static string Instiintare {
+            get {
+                return ResourceManager.GetString("Instiintare", resourceCulture);
+            }
+        }
     }
 }

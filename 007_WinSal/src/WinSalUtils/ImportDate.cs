@@ -7,13 +7,9 @@ using Compute;
 using WinSal.Classes.Core;
 using WinSal.Classes;
 using WinSal.Classes.Core.Nomenclatures;
-using WinSal.Classes.Core.DatePersonale;
 using WinSal.Classes.DataMapper;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.Core.StatePersonal;
-using WinSal.Classes.Core.Contracts;
-using WinSal.Classes.Core.Persoane;
-using WinSal.Classes.Core.Incadrari;
 using WinSal.Classes.Core.ConturiBancare;
 using WinSal.Classes.Core.PersoaneIntretinere;
 using WinSal.Forms;
@@ -226,7 +222,7 @@ namespace WinSalUtils
                 // log is shown only when at least one row failed.
                 if (count != imported)
                 {
-                    FrmMesaj.Show(BrameTecMessageBox.TipMesaj.Exclamatie, log.ToString());
+                    BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Exclamatie, log.ToString());
                 }
                 else
                 {
@@ -261,7 +257,7 @@ namespace WinSalUtils
         private static Boolean ImportaAdresaLine(DateTime lunaAn, Int32 nrCrt, String[] line, out string logError)
         {
             StringBuilder log = new StringBuilder();
-            AdresaMngr manager = new AdresaMngr();
+            AdresaData.AdresaManager manager = new AdresaData.AdresaManager();
             WinSal.Classes.DataMapper.StatePersonal.AdresaRow adresa = new WinSal.Classes.DataMapper.StatePersonal.AdresaRow();
 
             String cnp = String.Empty;
@@ -363,16 +359,16 @@ namespace WinSalUtils
             {
                 if (logError.Length == 0)
                 {
-                    List<WinSal.Classes.DataMapper.StatePersonal.AdresaRow> list = manager.Select(adresa.PersoanaGuid);
+                    List<WinSal.Classes.DataMapper.StatePersonal.AdresaRow> list = manager.SearchByPersoanaGuid(adresa.PersoanaGuid);
 
                     if (list.Count > 0)
                     {
                         adresa.IdAdresa = list[0].IdAdresa;
-                        manager.Update(adresa,new DataAccess(ConnStr.Build()));
+                        manager.UpdateRow(adresa,new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper()));
                     }
                     else
                     {
-                        manager.Insert(adresa,new DataAccess(ConnStr.Build()));
+                        manager.Insert(adresa,new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper()));
                     }
                     return true;
                 }
@@ -424,7 +420,7 @@ namespace WinSalUtils
 
                 if (count != imported)
                 {
-                    FrmMesaj.Show(BrameTecMessageBox.TipMesaj.Exclamatie, log.ToString());
+                    BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Exclamatie, log.ToString());
                 }
                 else
                 {
@@ -599,7 +595,7 @@ namespace WinSalUtils
                     // just before the account is inserted. A failure in either call lands in the
                     // catch below and reports the row as not imported.
                     list2[0].IdNomModPlata = 1;
-                    IDataAccess cm = new DataAccess(ConnStr.Build());
+                    IDataAccess cm = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
                     
                     personalData.Update(list2[0], cm);
                     manager.Insert(newCont,cm);
@@ -656,7 +652,7 @@ namespace WinSalUtils
 
                 if (count != imported)
                 {
-                    FrmMesaj.Show(BrameTecMessageBox.TipMesaj.Exclamatie, log.ToString());
+                    BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Exclamatie, log.ToString());
                 }
                 else
                 {
@@ -747,7 +743,7 @@ namespace WinSalUtils
                 {
                     // The dependant's CNP is checked against the current staff state. This call
                     // uses the insured-type value as it stands before column 4 is read below.
-                    String msg = new PersoaneIntretinereManager().GetCNPError(0, EnumParameters.Parametri.GetStatPersonalCurent().IdStatPersonal, correctCNP, pers.IdNomTipAsigurat, 0);
+                    String msg = new PersoaneIntretinereManager().GetCNPError(0, Globals.GetStatPersonal().IdStatPersonal, correctCNP, pers.IdNomTipAsigurat, 0);
                     if (!String.IsNullOrEmpty(msg))
                     {
                         ErrorLog(Object.PersoanaIntretinere, log, nrCrt, "Campul CNP nu este unul completat corect: " + msg);
@@ -832,7 +828,7 @@ namespace WinSalUtils
                 {
                     // Dependants are always inserted, never matched against existing ones, so
                     // re-importing a file adds the same dependants again.
-                    manager.Insert(pers, new DataAccess(ConnStr.Build()));
+                    manager.Insert(pers, new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper()));
                     return true;
                 }
 

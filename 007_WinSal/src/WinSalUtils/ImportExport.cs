@@ -1,16 +1,20 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.IO;
 using System.Reflection;
 using System.Text;
 using Compute;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
 using WinSal.Classes.Core.StatPlata.ValorRealizate;
 
 namespace WinSalUtils
 {
     /// <summary>
     /// Export of a pay statement to a text file, the counterpart of the CSV imports in
-    /// <see cref="ImportDate"/>: same field separator, a header line, then one line per row.
+    /// <see cref="ImportDate"/>: same field separator, a header line, then one line per row;
+    /// and export of a table to an Excel (.xls) file.
     /// </summary>
     public class ImportExport
     {
@@ -49,6 +53,55 @@ namespace WinSalUtils
                     }
                     writer.WriteLine(String.Join(ImportDate.Separator.ToString(), linie.ToArray()));
                 }
+            }
+        }
+
+        /// <summary>
+        /// Writes the table to an Excel 97-2003 workbook (.xls) at fileName: one sheet, a header row with the
+        /// column captions, then one row per table row. Numbers stay numbers, dates are written as dd.MM.yyyy,
+        /// everything else as text; empty values leave the cell empty.
+        /// </summary>
+        public static void ToExcel(DataTable dt, String fileName)
+        {
+            HSSFWorkbook workbook = new HSSFWorkbook();
+            ISheet sheet = workbook.CreateSheet();
+
+            IRow header = sheet.CreateRow(0);
+            for (int c = 0; c < dt.Columns.Count; c++)
+            {
+                header.CreateCell(c).SetCellValue(dt.Columns[c].Caption);
+            }
+
+            for (int r = 0; r < dt.Rows.Count; r++)
+            {
+                IRow row = sheet.CreateRow(r + 1);
+                for (int c = 0; c < dt.Columns.Count; c++)
+                {
+                    Object value = dt.Rows[r][c];
+                    if (value == null || value == DBNull.Value)
+                    {
+                        continue;
+                    }
+
+                    ICell cell = row.CreateCell(c);
+                    if (value is DateTime)
+                    {
+                        cell.SetCellValue(((DateTime)value).ToString("dd.MM.yyyy"));
+                    }
+                    else if (value is Decimal || value is Double || value is Single || value is Int32 || value is Int64 || value is Int16 || value is Byte)
+                    {
+                        cell.SetCellValue(Convert.ToDouble(value));
+                    }
+                    else
+                    {
+                        cell.SetCellValue(value.ToString());
+                    }
+                }
+            }
+
+            using (FileStream stream = new FileStream(fileName, FileMode.Create, FileAccess.Write))
+            {
+                workbook.Write(stream);
             }
         }
 

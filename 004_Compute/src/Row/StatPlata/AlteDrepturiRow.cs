@@ -11,6 +11,14 @@ namespace Compute.Row.StatPlata
     public class AlteDrepturiRow : ICloneable
     {
         /// <summary>
+        /// Holiday vouchers are the other-rights type with id 10 (key VOUCHER, SqlCEQuery_2_13_03).
+        /// </summary>
+        public bool IsVoucher()
+        {
+            return IdNomTipAlteDrepturi == 10;
+        }
+
+        /// <summary>
         /// A new row always gets a fresh unique identifier and starts outside the current payroll
         /// statement; database ids stay zero until the caller sets them.
         /// </summary>

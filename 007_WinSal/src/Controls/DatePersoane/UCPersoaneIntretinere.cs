@@ -274,7 +274,7 @@ namespace WinSal.Controls.DatePersoane
                                 }
                     }
 
-                    DPersoaneManager dPersMgr = new DPersoaneManager();
+                    PersoaneManager dPersMgr = new PersoaneManager();
                     PersoaneRow dPersRow = dPersMgr.Select(row.PersoanaGuid);
                 
                     // This counts the person's dependants for the current month, excluding the one

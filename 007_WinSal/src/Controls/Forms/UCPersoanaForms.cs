@@ -364,13 +364,7 @@ namespace WinSal.Controls.Forms
             this.btnInserare.Enabled = ((frmPersoaneState == FrmPersoanaState.StatPlataInLucru)
                         || ((frmPersoaneState == FrmPersoanaState.PersoanaRectificativInLucru)
                         || (frmPersoaneState == FrmPersoanaState.StatPlataRectificativInLucru)));
-            // An existing hash always turns insertion off, whatever the state. Because read-only
-            // derives from the insert button, this also locks editing, except for the TipStatPlata
-            // 2 exceptions.
-            if ((StatDetaliiManager.HashAlreadyExists() == true))
-            {
-                this.btnInserare.Enabled = false;
-            }
+            // The "hash already exists" lock (StatDetaliiManager.HashAlreadyExists()) is dropped: no file of this version holds that manager or its rule.
         }
         
         /// <summary>

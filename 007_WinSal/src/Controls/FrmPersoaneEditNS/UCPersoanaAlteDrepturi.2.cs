@@ -71,7 +71,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // One row is added for each staff category. The first cell Tag holds the category
             // value used to match saved rows, and each amount cell Tag starts at 0m as the
             // unchanged baseline.
-            foreach (Compute.INomRow rwPers in BindingListManager.BindingListPersonal.GetNomPersonal())
+            foreach (Compute.INomRow rwPers in WinSal.Classes.Globals.GetCategoriiAngajare())
             {
                 // The initial texts are in the same four-decimal form used for the loaded values,
                 // so an untouched row parses back to its 0m baseline.
@@ -102,7 +102,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         [VersionAttribute("1.14")]
         public bool FormContentWasChanged_1_14()
         {
-            Compute.DecimalManager dm = new Compute.DecimalManager(BindingListManager.BindingListPersonal.GetCurrentCultureRo());
+            Compute.DecimalManager dm = new Compute.DecimalManager(SelneRia.Cache.RunningCulture);
 
             // EndEdit commits a cell still being edited, so its typed text counts in the
             // comparison below.
@@ -183,7 +183,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             m_FormLoad = true;
 
             // Afisam datele in grid.
-            Compute.DecimalManager dm = new Compute.DecimalManager(BindingListManager.BindingListPersonal.GetCurrentCultureRo());
+            Compute.DecimalManager dm = new Compute.DecimalManager(SelneRia.Cache.RunningCulture);
 
             // Each saved row is matched to the grid row whose first cell Tag holds the same staff
             // category value; a saved row with no matching category is ignored, and duplicates for
@@ -334,12 +334,12 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
                 if (!Int32.TryParse(diminuariValue, out val2))
                 {
-                    row.Cells[2].ErrorText = LanguageUtil.Provider.EDSD_0069;
+                    row.Cells[2].ErrorText = WinSal.Resources.Mesaje.EDSD_0069;
                     isValid = false;
                 }
                 else if (val2 < -20000 || val2 > 0)
                 {
-                    row.Cells[2].ErrorText = String.Format(LanguageUtil.Provider.EDSD_0068, 20000);
+                    row.Cells[2].ErrorText = String.Format(WinSal.Resources.Mesaje.EDSD_0068, 20000);
                     isValid = false;
                 }
 
@@ -399,7 +399,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             dgvAlteDrepturi.Columns[5].ReadOnly = false;
             dgvAlteDrepturi.Columns[6].ReadOnly = false;
 
-            foreach (Compute.INomRow rwPers in BindingListManager.BindingListPersonal.GetNomPersonal())
+            foreach (Compute.INomRow rwPers in WinSal.Classes.Globals.GetCategoriiAngajare())
             {
                 // This layout has seven cells per row, one more than 1.14, to leave room for the
                 // added HJ 781 column.
@@ -429,7 +429,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         [VersionAttribute("1.15.8")]
         public bool FormContentWasChanged_1_15_8()
         {
-            Compute.DecimalManager dm = new Compute.DecimalManager(BindingListManager.BindingListPersonal.GetCurrentCultureRo());
+            Compute.DecimalManager dm = new Compute.DecimalManager(SelneRia.Cache.RunningCulture);
 
             dgvAlteDrepturi.EndEdit();
 

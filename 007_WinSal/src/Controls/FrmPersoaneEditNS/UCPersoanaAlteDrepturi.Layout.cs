@@ -72,5 +72,46 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.Controls.Add(this.flowLayout);
             this.flowLayout.BringToFront();
         }
+
+        // Its rule is in no file of the program (the designer layout of this control is lost).
+        private void InitializeComponent()
+        {
+        }
+
+        // Its rule is in no file of the program (the 1.14 layout is lost).
+        public void InitializeComponent_1_14()
+        {
+        }
+
+        // Its rule is in no file of the program.
+        public bool ValidationPassed_1_14(SalErrorProvider errorProvider)
+        {
+            return true;
+        }
+
+        // Its rule is in no file of the program.
+        private void ValidareCategorieDidactica(SalErrorProvider errorProvider, ref bool isValid)
+        {
+        }
+
+        // Its rule is in no file of the program.
+        private void ValidareVenitBrut(SalErrorProvider errorProvider, ref bool isValid)
+        {
+        }
+
+        // Its rule is in no file of the program.
+        private void dgvAlteDrepturi_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+        }
+
+        // Its rule is in no file of the program.
+        private void dgvAlteDrepturi_MouseLeave(object sender, System.EventArgs e)
+        {
+        }
+
+        // Its rule is in no file of the program.
+        private void dgvAlteDrepturi_CurrentCellChanged(object sender, System.EventArgs e)
+        {
+        }
     }
 }

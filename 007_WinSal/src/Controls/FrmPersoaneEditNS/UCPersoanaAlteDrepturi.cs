@@ -9,7 +9,6 @@ namespace WinSal.Controls.FrmPersoaneEditNS
     using System.Linq;
     using System.Windows.Forms;
     using Compute;
-    using global::EduSAL.CommonFunctions;
     using WinSal.Classes.Core;
     using WinSal.Classes.Core.StatPlata.Detalii;
     using WinSal.Classes.Core.StatePersonal;

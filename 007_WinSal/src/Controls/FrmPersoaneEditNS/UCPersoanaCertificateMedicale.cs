@@ -20,7 +20,6 @@ using WinSal.Forms.FrmPersoaneEditNS;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.Core.StatPlata.Detalii;
 
-using StatPlataGlobal = WinSal.Classes.Global.StatPlata;
 using UserControlText = WinSal.Resources.Mesaje;
 using FormText = WinSal.Classes.LocalizableText.IDE.Form;
 
@@ -334,7 +333,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                     // Adding is possible only for the in-progress states listed, and then only
                     // when the active pay statement is usable and not locked; every other state
                     // leaves it disabled.
-                    buttonAdaugare.Enabled = !(WinSal.Classes.Globals.GetStatPlata().Utilizabil == false) && !StatPlataGlobal.IsStatPlataBlocat();
+                    // No blocked pay statement exists in this version (was StatPlataGlobal.IsStatPlataBlocat()): never blocked, so only Utilizabil decides.
+                    buttonAdaugare.Enabled = !(WinSal.Classes.Globals.GetStatPlata().Utilizabil == false);
                     break;
             }
 

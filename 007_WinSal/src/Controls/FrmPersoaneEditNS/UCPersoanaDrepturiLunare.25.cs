@@ -880,6 +880,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             InitializeLayout();
             InitializeComponentPart3();
             InitializeComponentPart4();
+            InitializeComponentPart5();
         }
     }
 }

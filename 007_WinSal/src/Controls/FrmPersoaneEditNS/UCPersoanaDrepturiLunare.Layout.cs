@@ -1823,5 +1823,90 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.pnlLayout.Controls.Add(this.zco0XlNSqj);
             this.Controls.Add(this.pnlLayout);
         }
+
+        /// <summary>
+        /// The end of InitializeComponent, whose piece is lost: ends what InitializeComponent began (the error provider's
+        /// initialization and the suspended layouts), so the control lays out its panel.
+        /// </summary>
+        private void InitializeComponentPart5()
+        {
+            ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).EndInit();
+            this.GbPensieSanatate.ResumeLayout(false);
+            this.GbPensieSanatate.PerformLayout();
+            this.gbBazaCALSD.ResumeLayout(false);
+            this.gbBazaCALSD.PerformLayout();
+            this.GbDatePers.ResumeLayout(false);
+            this.GbDatePers.PerformLayout();
+            this.groupBox1.ResumeLayout(false);
+            this.groupBox1.PerformLayout();
+            this.groupBox3.ResumeLayout(false);
+            this.groupBox3.PerformLayout();
+            this.gbDatePersFront.ResumeLayout(false);
+            this.gbDatePersFront.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        // Values and rules the logic pieces use that no file of the program holds (lost-value policy, /work/notes/lost.md).
+        /// <summary>Employment categories the row-fill compares with; their ids are in no file of the program: ids no row has.</summary>
+        private static class DicConst
+        {
+            internal enum IDNomCategorieAngajare { AngajatSpital = 0, COM = 0, Medic = 0, PersonalSecuritate = 0, Profesor = 0 }
+        }
+
+        /// <summary>Unit types that show the university fields; their values are in no file of the program: -1, a type no unit has (0 means "not set").</summary>
+        private static class TipUnitateConstant
+        {
+            internal const int ConducereUniversitate = -1;
+            internal const int CollegiuPedagogic = -1;
+        }
+
+        // The activity types of the project/activity combos are in no file of the program: an empty list.
+        private static readonly System.Collections.Generic.List<Compute.INomRow> TipActivitateList = new System.Collections.Generic.List<Compute.INomRow>();
+
+        private void SetControlsVisualState(int idCategorieAngajare)
+        {
+            // its rule is in no file of the program
+        }
+
+        private void ObtainExtraDataUCPersoanaDrepturiLunare(Compute.StatPlataDetaliiRow detalii)
+        {
+            // its rule is in no file of the program
+        }
+
+        private void FillSporNoapteControls(int idCategorieAngajare)
+        {
+            // its rule is in no file of the program
+        }
+
+        private void LoadExecutieLunaraControls(Compute.StatPlataDetaliiRow spdRow)
+        {
+            // its rule is in no file of the program
+        }
+
+        private void fAxWMngRrI(Compute.StatPlataDetaliiRow sp)
+        {
+            // its rule is in no file of the program
+        }
+
+        private void ApplyGradatii()
+        {
+            // its rule is in no file of the program
+        }
+
+        private void SumePreturiNegocieri()
+        {
+            // its rule is in no file of the program
+        }
+
+        private void FinalSave()
+        {
+            // its rule is in no file of the program
+        }
+
+        private void Cx9WFOXPkg()
+        {
+            // its rule is in no file of the program
+        }
     }
 }

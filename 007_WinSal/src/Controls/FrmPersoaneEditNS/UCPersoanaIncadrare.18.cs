@@ -399,7 +399,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
         public void InitializeComponent_1_14()
         {
-            InitializeComponent_1_13();
+            // The 1_13 layout is left out of the build; the constructor's InitializeLayout builds the fields for every version.
         }
 
         public bool ValidationPassed_1_14(bool esteStatPlata)

@@ -31,7 +31,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.kjpk8vnv7n = sgnm.SearchAsDataSource(null, null, null, null, null, null, null);
 
             // Rows for employment categories 2 to 8 are collected. Their order does not matter
-            // because the list is sorted by Denumire below.
+            // because the list is sorted by name (NomFunctie) below.
             List<Compute.NomSalariuGrilaNedidacticRow> list = sgnm.SearchWithJoin(null, null, null, "Nedefinit", 2, null, null);
             list.AddRange(sgnm.SearchWithJoin(null, null, null, "Nedefinit", 3, null, null));
             list.AddRange(sgnm.SearchWithJoin(null, null, null, "Nedefinit", 4, null, null));
@@ -39,8 +39,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             list.AddRange(sgnm.SearchWithJoin(null, null, null, "Nedefinit", 5, null, null));
             list.AddRange(sgnm.SearchWithJoin(null, null, null, "Nedefinit", 6, null, null));
             list.AddRange(sgnm.SearchWithJoin(null, null, null, "Nedefinit", 7, null, null));
-            // Sorting before grouping keeps each category's list in Denumire order.
-            foreach (NomSalariuGrilaNedidacticRow r in list.OrderBy(s => s.Denumire).ToList())
+            // Sorting before grouping keeps each category's list in name (NomFunctie) order.
+            foreach (NomSalariuGrilaNedidacticRow r in list.OrderBy(s => s.NomFunctie).ToList())
             {
                 // Only rows valid in the working month are kept. The start date is inclusive, and
                 // the end date is exclusive or open when missing.
@@ -84,13 +84,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			// Initializeaza noile tipuri de vechime
 
 			// Vechime scoala
-			foreach (NomVechimeInvatamantRow row in from r in mgr.SearchAllL63() orderby r.DisplayPosition, r.IDNomVechimeInvatamant select r)
+			foreach (NomVechimeInvatamantRow row in from r in mgr.SearchAllL63() orderby r.DeLa, r.IDNomVechimeInvatamant select r)
 			{
 				cmbNomVechime.AddItem(row.NomVechimeInvatamantValue, row.IDNomVechimeInvatamant, row);
 			}
 			if (cmbNomVechime.Items.Count > 0)
 			{
-				// The last entry, in DisplayPosition then ID order, is the default selection. An
+				// The last entry, in DeLa (seniority from) then ID order, is the default selection. An
 				// empty list is left unselected.
 				cmbNomVechime.SelectedIndex = cmbNomVechime.Items.Count - 1;
 			}
@@ -99,7 +99,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
             // Initializeaza lista de tipuri de vechimi
 
-            foreach (NomVechimeInvatamantRow row in from r in mgr.SearchAllOUG20() orderby r.DisplayPosition, r.IDNomVechimeInvatamant select r)
+            foreach (NomVechimeInvatamantRow row in from r in mgr.SearchAllOUG20() orderby r.DeLa, r.IDNomVechimeInvatamant select r)
 			{
 				cmbNomVechimeOUG20.AddItem(row.NomVechimeInvatamantValue, row.IDNomVechimeInvatamant, row);
 			}
@@ -115,7 +115,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 			// Initializeaza lista de tipuri de vechimi pentru legea 153
             List<NomVechimeInvatamantRow> listVechime153 = mgr.SearchAllL153();
 
-			foreach (NomVechimeInvatamantRow row in from r in listVechime153 orderby r.DisplayPosition, r.IDNomVechimeInvatamant select r)
+			foreach (NomVechimeInvatamantRow row in from r in listVechime153 orderby r.DeLa, r.IDNomVechimeInvatamant select r)
 			{
 				cmbNomVechimeL153.AddItem(row.NomVechimeInvatamantValue, row.IDNomVechimeInvatamant, row);
 			}
@@ -133,7 +133,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             if ((int)WinSal.Classes.Globals.GetUIVersion() >= 163)
             {
                 // This list uses the same rows as the previous list.
-                foreach (NomVechimeInvatamantRow row in from r in listVechime153 orderby r.DisplayPosition, r.IDNomVechimeInvatamant select r)
+                foreach (NomVechimeInvatamantRow row in from r in listVechime153 orderby r.DeLa, r.IDNomVechimeInvatamant select r)
                 {
                     cmbVechimeOUG57.AddItem(row.NomVechimeInvatamantValue, row.IDNomVechimeInvatamant, row);
                 }

@@ -9,6 +9,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
     using WinSal.Classes.UI.FrmPersoaneEditNS;
     using WinSal.Classes.Core.UI;
     using WinSal.Classes.Core.Nomenclatures;
+    using WinSal.Classes.Core.StatPlata;
     using WinSal.Classes.Core.StatPlata.Incadrari.UI;
     using WinSal.Classes.Utils;
 
@@ -315,7 +316,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                         {
                             NomSalariuGrilaNedidacticRow nomSalariuGrilaNedidactic = this.FunctiiNedidactice[(int)incadrarea.IDNomCategorieAngajare].FirstOrDefault(e =>
                                 (
-                                e.IDJob == newNomSalariuGrilaNedidacticRow.IDJob &&
+                                e.CodFunctie == newNomSalariuGrilaNedidacticRow.CodFunctie &&
                                 e.IsConducere == newNomSalariuGrilaNedidacticRow.IsConducere &&
                                 e.GradProf == newNomSalariuGrilaNedidacticRow.GradProf &&
                                 e.CategoriePost == newNomSalariuGrilaNedidacticRow.CategoriePost &&

@@ -216,6 +216,32 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         private EventHandler uy8s0uFWFQ;
         private EventHandler nk1swX4DEW;
 
+        // Called by the logic pieces; the rule of each is in no file of the program.
+        private void SetNModificator()
+        {
+            // its rule is in no file of the program
+        }
+
+        private void SetEnabledTipActAdditionalBazInvidualAngajare(int stare)
+        {
+            // its rule is in no file of the program
+        }
+
+        private void setControlleRelatedWithManyIncadrariState()
+        {
+            // its rule is in no file of the program
+        }
+
+        private void SetVisibilityBasedNomGradDidacticCadranat()
+        {
+            // its rule is in no file of the program
+        }
+
+        private void ValidateGridSalary(ref bool isOk)
+        {
+            // its rule is in no file of the program
+        }
+
         private void InitializeLayout()
         {
             this.flowLayoutIncadrare = new FlowLayoutPanel();

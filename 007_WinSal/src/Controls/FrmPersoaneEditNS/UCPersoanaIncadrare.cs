@@ -48,10 +48,11 @@ namespace WinSal.Controls.FrmPersoaneEditNS
         public void SetFormData_2_21(StatPlataDetaliiRow spdRow) { SetFormData_2_20(spdRow); }
 
         /// <summary>
-        /// 2_20 adds nothing of its own; the real work starts at 2_19.
+        /// 2_20 adds nothing of its own. The 2_19 layout is left out of the build; the constructor's InitializeLayout builds the
+        /// fields for every version.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void InitializeComponent_2_20() => InitializeComponent_2_19();
+        public void InitializeComponent_2_20() { }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public bool ValidationPassed_2_20(bool esteStatPlata) { return ValidationPassed_2_19(esteStatPlata); }

@@ -309,28 +309,9 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             CoreUtil.SetValueToDecimalTextBox(sR6UU0hUR3u, b.OreConcediuMedical);
         }
 
-        // PontajRow holds no leave, suspension or correction amount for these three boxes, so
-        // their setters write nothing into the row; the recalculation around them still runs.
-        private void SetZileConcediu(PontajRow b)
-        {
-        }
-
-        private void SetZileSuspendare(PontajRow b)
-        {
-        }
-
-        private void SetSumaCorectie(PontajRow b)
-        {
-        }
-
         private void btnToogle_Click(object sender, EventArgs e)
         {
             TooglePanel.Visible = !TooglePanel.Visible;
-        }
-
-        // Nothing in the timesheet row or its managers belongs to this button.
-        private void btnVaccin_Click(object sender, EventArgs e)
-        {
         }
 
         private PontajRow ComputePontaj()

@@ -264,5 +264,25 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             this.Controls.Add(this.flowLayout);
             this.flowLayout.BringToFront();
         }
+
+        // Its rule is in no file of the program (PontajRow has no such member).
+        private void SetZileConcediu(Compute.Pontaj.PontajRow b)
+        {
+        }
+
+        // Its rule is in no file of the program (PontajRow has no such member).
+        private void SetZileSuspendare(Compute.Pontaj.PontajRow b)
+        {
+        }
+
+        // Its rule is in no file of the program (PontajRow has no such member).
+        private void SetSumaCorectie(Compute.Pontaj.PontajRow b)
+        {
+        }
+
+        // Its rule is in no file of the program.
+        private void btnVaccin_Click(object sender, System.EventArgs e)
+        {
+        }
     }
 }

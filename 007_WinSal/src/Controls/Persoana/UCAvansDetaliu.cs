@@ -227,8 +227,8 @@ namespace WinSal.Controls.Persoana
                 decimal netIncadr = avansList.Select(b => b.Suma).Sum();
                 decimal netMaxim = avansList.Select(b => b.IndemnizatieCO).Sum();
 
-                UCTextBoxDecimalAvans.Text = DecimalManager.DecimalToString10(netIncadr);
-                UCTextBoxDecimalNetMaxim.Text = DecimalManager.DecimalToString10(netMaxim);
+                UCTextBoxDecimalAvans.Text = new DecimalManager(SelneRia.Cache.RunningCulture).DecimalToString10(netIncadr);
+                UCTextBoxDecimalNetMaxim.Text = new DecimalManager(SelneRia.Cache.RunningCulture).DecimalToString10(netMaxim);
             }
         }
         #endregion Protected...
@@ -309,7 +309,7 @@ namespace WinSal.Controls.Persoana
                 if (detaliiAvans.Count > 0)
                 {
                     decimal netMaxim = detaliiAvans.Select(b => b.IndemnizatieCO).Sum();
-                    UCTextBoxDecimalNetMaxim.Text = DecimalManager.DecimalToString10(netMaxim);
+                    UCTextBoxDecimalNetMaxim.Text = new DecimalManager(SelneRia.Cache.RunningCulture).DecimalToString10(netMaxim);
                     _detaliiAvans = new List<StateAvansDetaliiRow>();
                     foreach (StateAvansDetaliiRow detaliu in detaliiAvans)
                     {
@@ -322,7 +322,7 @@ namespace WinSal.Controls.Persoana
                     // the allowance times AvansProcent as in OnLoadCompleted. That sum is also
                     // offered as the proposed advance.
                     _maxAvans = _detaliiAvans.Select(b => b.Suma).Sum();
-                    UCTextBoxDecimalAvans.Text = DecimalManager.DecimalToString10(_maxAvans);
+                    UCTextBoxDecimalAvans.Text = new DecimalManager(SelneRia.Cache.RunningCulture).DecimalToString10(_maxAvans);
                 }
             }
             else
@@ -347,7 +347,7 @@ namespace WinSal.Controls.Persoana
             {
                 if (String.IsNullOrEmpty(UCTextBoxNumericZile.Text))
                 {
-                    errorProvider.SetError(UCTextBoxNumericZile, ctEroari.EDSD_3077);
+                    errorProvider.SetError(UCTextBoxNumericZile, WinSal.Resources.Mesaje.EDSD_3077);
                     isValid = false;
                 }
                 else
@@ -355,18 +355,18 @@ namespace WinSal.Controls.Persoana
                     int nrZile;
                     if (!Int32.TryParse(UCTextBoxNumericZile.Text, out nrZile))
                     {
-                        errorProvider.SetError(UCTextBoxNumericZile, ctEroari.EDSD_3078);
+                        errorProvider.SetError(UCTextBoxNumericZile, WinSal.Resources.Mesaje.EDSD_3078);
                         isValid = false;
                     }
                     else if (nrZile == 0)
                     {
-                        errorProvider.SetError(UCTextBoxNumericZile, ctEroari.EDSD_3079);
+                        errorProvider.SetError(UCTextBoxNumericZile, WinSal.Resources.Mesaje.EDSD_3079);
                         isValid = false;
                     }
                 }
                 if (String.IsNullOrEmpty(UCTextBoxDecimalAvans.Text))
                 {
-                    errorProvider.SetError(UCTextBoxDecimalAvans, ctEroari.EDSD_3080);
+                    errorProvider.SetError(UCTextBoxDecimalAvans, WinSal.Resources.Mesaje.EDSD_3080);
                     isValid = false;
                 }
                 else
@@ -374,21 +374,21 @@ namespace WinSal.Controls.Persoana
                     decimal avans;
                     if (!decimal.TryParse(UCTextBoxDecimalAvans.Text, out avans))
                     {
-                        errorProvider.SetError(UCTextBoxDecimalAvans, ctEroari.EDSD_3081);
+                        errorProvider.SetError(UCTextBoxDecimalAvans, WinSal.Resources.Mesaje.EDSD_3081);
                         isValid = false;
                     }
                     else
                     {
                         if (avans == 0)
                         {
-                            errorProvider.SetError(UCTextBoxDecimalAvans, ctEroari.EDSD_3082);
+                            errorProvider.SetError(UCTextBoxDecimalAvans, WinSal.Resources.Mesaje.EDSD_3082);
                             isValid = false;
                         }
                         // The advance is compared against _maxAvans, so it has to be kept current
                         // by OnLoadCompleted or PerformZileTextChanged.
                         if (avans > _maxAvans)
                         {
-                            errorProvider.SetError(UCTextBoxDecimalAvans, String.Format(ctEroari.EDSD_3083, _maxAvans));
+                            errorProvider.SetError(UCTextBoxDecimalAvans, String.Format(WinSal.Resources.Mesaje.EDSD_3083, _maxAvans));
                             isValid = false;
                         }
                         if (avans != Math.Floor(avans))
@@ -402,7 +402,7 @@ namespace WinSal.Controls.Persoana
                 // text parsed and every advance check passed.
                 if (isValid && Convert.ToInt32(UCTextBoxNumericZile.Text) > nrMaxZile)
                 {
-                    errorProvider.SetError(UCTextBoxNumericZile, String.Format(ctEroari.EDSD_3084, nrMaxZile));
+                    errorProvider.SetError(UCTextBoxNumericZile, String.Format(WinSal.Resources.Mesaje.EDSD_3084, nrMaxZile));
                     isValid = false;
                 }
             }

@@ -244,13 +244,11 @@ namespace WinSal.Controls.Setari
 
             var functieConducereManager = new NomFunctieConducereManager();
             var functieConducereAll = new List<ListItemRow<int>>();
-            // Each Search result is cast with "as"; if a call returns something other than
-            // List<ListItemRow<int>>, AddRange receives null and throws.
-            functieConducereAll.AddRange(functieConducereManager.Search(tipFunctie: (int)EduSalConstants.NOM_FUNCTIE_CONDUCERE_TYPE.Personal_Conducere) as List<ListItemRow<int>>);
-            functieConducereAll.AddRange(functieConducereManager.Search(tipFunctie: (int)EduSalConstants.NOM_FUNCTIE_CONDUCERE_TYPE.Personal_Didactic) as List<ListItemRow<int>>);
-            functieConducereAll.AddRange(functieConducereManager.Search(tipFunctie: (int)EduSalConstants.NOM_FUNCTIE_CONDUCERE_TYPE.Personal_Didactic_Auxiliar) as List<ListItemRow<int>>);
-            functieConducereAll.AddRange(functieConducereManager.Search(tipFunctie: (int)EduSalConstants.NOM_FUNCTIE_CONDUCERE_TYPE.Personal_NonDidactic) as List<ListItemRow<int>>);
-            functieConducereAll.AddRange(functieConducereManager.Search(tipFunctie: (int)EduSalConstants.NOM_FUNCTIE_CONDUCERE_TYPE.Personal_Bursier) as List<ListItemRow<int>>);
+            // The Search result is cast with "as"; if it returns something other than
+            // List<ListItemRow<int>>, AddRange receives null and throws. The five searches by
+            // personnel type (EduSalConstants.NOM_FUNCTIE_CONDUCERE_TYPE, which exists nowhere, and
+            // a Search(tipFunctie) this manager does not have) read every management function.
+            functieConducereAll.AddRange(functieConducereManager.Search() as List<ListItemRow<int>>);
 
             // After RemoveAt the index is stepped back so the item that moved into slot i is
             // checked too; without i-- two blank entries in a row would leave the second one in

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using Compute;
+using WinSal.Classes.Core.UI;
+using WinSal.Classes;
 
 namespace SalariuModifications.Luna2018_06
 {
@@ -22,7 +24,7 @@ namespace SalariuModifications.Luna2018_06
             // Grid values come from the PanaLa_201809 version. Only the L250, L153 and L2022
             // fields are updated.
             PersonEditManager.SalariuGrilaObj d = new PersonEditManager.SalariuGrilaObj(result.IncadrareGuid, PersonEditManager.VersiuneGrile2022.PanaLa_201809, result.IDNomCategorieAngajare.Value, result.IDNomFunctie.Value, result.IDNomFunctie.Value, result.IDNomStudii.Value, result.IDNomGradDidactic.Value, result.IDNomVechimeInvatamant.Value, result.IDNomVechimeInvatamantOUG20.Value, result.IDNomVechimeInvatamantL153.Value, result.IdNomGradatie.GetValueOrDefault(), result.CoeficientLegea153.Value, result.IdNomFunctieConducere.HasValue ? result.IdNomFunctieConducere.Value : 0, result.Reincadrare.Value, result.EsteOIPOSDRU.Value, result.IDNomScutireImpozit.HasValue ? result.IDNomScutireImpozit.Value : 2);
-            var salariuGrila = PersonEditManager.GetSalariuGrila(d, LunaAn, result.Reincadrare, result.DataAngajare, ComputeSalary_2_18.CUI_UnitateUI, ComputeSalary_2_18.Instance.TipUnitate, result.IDNomStudii.Value, result.ComputeIDNomFunctieOUG57.Value);
+            var salariuGrila = PersonEditManager.GetSalariuGrila(d, LunaAn, result.Reincadrare, result.DataAngajare, Globals.GetUIVersion(), Globals.GetSetariScoala().TipUnitate, result.IDNomStudii.Value, result.ComputeIDNomFunctieOUG57.Value);
             result.SalariuGrilaNormaCompletaL250 = salariuGrila[3];
             result.SalariuGrilaNormaCompletaL153 = salariuGrila[4];
             result.SalariuGrilaNormaCompletaL2022 = salariuGrila[5];

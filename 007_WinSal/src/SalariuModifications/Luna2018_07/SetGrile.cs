@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Compute;
+using WinSal.Classes;
 using WinSal.Classes.Core.UI;
 
 
@@ -29,7 +30,7 @@ namespace SalariuModifications.Luna2018_07
                 // Uses the grid version PanaLa_201809, unlike the later months, which use
                 // Intre_201809_.
                 PersonEditManager.SalariuGrilaObj d = new PersonEditManager.SalariuGrilaObj(result.IncadrareGuid, PersonEditManager.VersiuneGrile2022.PanaLa_201809, result.IDNomCategorieAngajare.Value, result.IDNomFunctie.Value, result.IDNomFunctie.Value, result.IDNomStudii.Value, result.IDNomGradDidactic.Value, result.IDNomVechimeInvatamant.Value, result.IDNomVechimeInvatamantOUG20.Value, result.IDNomVechimeInvatamantL153.Value, result.IdNomGradatie.GetValueOrDefault(), result.CoeficientLegea153.Value, result.IdNomFunctieConducere.HasValue ? result.IdNomFunctieConducere.Value : 0, result.Reincadrare.Value, result.EsteOIPOSDRU.Value, result.IDNomScutireImpozit.HasValue ? result.IDNomScutireImpozit.Value : 2);
-                var salariuGrila = PersonEditManager.GetSalariuGrila(d, LunaAn, result.Reincadrare, result.DataAngajare, ComputeSalary_2_18.CUI_UnitateUI, ComputeSalary_2_18.Instance.TipUnitate, result.IDNomStudii.Value, result.ComputeIDNomFunctieOUG57.Value);
+                var salariuGrila = PersonEditManager.GetSalariuGrila(d, LunaAn, result.Reincadrare, result.DataAngajare, Globals.GetUIVersion(), Globals.GetSetariScoala().TipUnitate, result.IDNomStudii.Value, result.ComputeIDNomFunctieOUG57.Value);
                 // SalariuGrilaNormaCompleta (index 0) is not refreshed here.
                 result.SalariuGrilaNormaCompletaOUG20 = salariuGrila[2];
                 result.SalariuGrilaNormaCompletaL250 = salariuGrila[3];

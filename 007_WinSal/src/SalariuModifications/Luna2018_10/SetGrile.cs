@@ -28,11 +28,12 @@ namespace SalariuModifications.Luna2018_10
             var zgr = new StatePersonalManager().Search(8, 2018);
             if (zgr != null && zgr.Count > 0)
             {
-                // Re-graded rows are looked up by employment Guid and all other rows by person
-                // Guid. Only the first match is copied.
-                if (result.TipIncadrare == (int)TipuriIncadrari.Reincadrare)
+                // Other-post rows (type 3, as the staff list stores them) are looked up by employment
+                // Guid among that staff list's other posts, main-post rows by person Guid. Only the
+                // first match is copied.
+                if (result.TipIncadrare == (int)TipStatPlataDetaliuEnum.AltaIncadrarePersonal)
                 {
-                    var r = new StatePlataIncadrariManager().SearchWithNoJoinByGuid(result.IncadrareGuid.ToString(), null, zgr[0].IdStatPersonal, TipStatPlataDetaliuEnum.Reincadrare);
+                    var r = new StatePlataIncadrariManager().SearchWithNoJoinByGuid(result.IncadrareGuid.ToString(), null, zgr[0].IdStatPersonal, TipStatPlataDetaliuEnum.AltaIncadrarePersonal);
                     if (r != null && r.Count > 0)
                     {
                         result.IDNomVechimeInvatamantOUG20Anterior = r[0].IDNomVechimeInvatamantOUG20;
@@ -42,7 +43,7 @@ namespace SalariuModifications.Luna2018_10
                 }
                 else
                 {
-                    var r = new PersoaneStatManager().SearchByPersoanaGuid(result.PersoanaGuid.ToString(), zgr[0].IdStatPersonal);
+                    var r = new PersoaneManager().SearchByGuidAndStatePersonalId(result.PersoanaGuid.ToString(), zgr[0].IdStatPersonal);
                     if (r != null && r.Count > 0)
                     {
                         result.IDNomVechimeInvatamantOUG20Anterior = r[0].IDNomVechimeInvatamantOUG20;

@@ -1,5 +1,6 @@
 using System;
 using Compute;
+using WinSal.Classes;
 using WinSal.Classes.Core.StatePersonal;
 
 namespace SalariuModifications.Luna2018_11
@@ -16,19 +17,19 @@ namespace SalariuModifications.Luna2018_11
         public void BeforeComputeItem(StatPlataDetaliiRow result, IComputeItem computeItem)
         {
             // Units of type UnitateMEN are skipped entirely.
-            if (ComputeSalary_2_18.Instance.TipUnitate == ComputeSalary_2_18.UnitateMEN)
+            if (Globals.TipUnitate == ComputeSalary_2_18.UnitateMEN)
                 return;
 
             // If no payroll exists for 10/2018, the row keeps its current "Anterior" fields.
             var zgr = new StatePersonalManager().Search(10, 2018);
             if (zgr != null && zgr.Count > 0)
             {
-                // Re-graded rows are matched by their employment Guid among that payroll's
-                // Reincadrare details. Every other row is matched by its person Guid. In both
-                // cases only the first match is used.
-                if (result.TipIncadrare == (int)TipuriIncadrari.Reincadrare)
+                // Other-post rows (type 3, as the staff list stores them) are matched by their
+                // employment Guid among that staff list's other posts. Main-post rows are matched by
+                // their person Guid. In both cases only the first match is used.
+                if (result.TipIncadrare == (int)TipStatPlataDetaliuEnum.AltaIncadrarePersonal)
                 {
-                    var r = new StatePlataIncadrariManager().SearchWithNoJoinByGuid(result.IncadrareGuid.ToString(), null, zgr[0].IdStatPersonal, TipStatPlataDetaliuEnum.Reincadrare);
+                    var r = new StatePlataIncadrariManager().SearchWithNoJoinByGuid(result.IncadrareGuid.ToString(), null, zgr[0].IdStatPersonal, TipStatPlataDetaliuEnum.AltaIncadrarePersonal);
                     if (r != null && r.Count > 0)
                     {
                         result.IDNomVechimeInvatamantOUG20Anterior = r[0].IDNomVechimeInvatamantOUG20;
@@ -38,7 +39,7 @@ namespace SalariuModifications.Luna2018_11
                 }
                 else
                 {
-                    var r = new PersoaneStatManager().SearchByPersoanaGuid(result.PersoanaGuid.ToString(), zgr[0].IdStatPersonal);
+                    var r = new PersoaneManager().SearchByGuidAndStatePersonalId(result.PersoanaGuid.ToString(), zgr[0].IdStatPersonal);
                     if (r != null && r.Count > 0)
                     {
                         result.IDNomVechimeInvatamantOUG20Anterior = r[0].IDNomVechimeInvatamantOUG20;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Compute;
+using WinSal.Classes;
 using WinSal.Classes.Core.UI;
 
 namespace SalariuModifications.Luna2018_12
@@ -29,7 +30,7 @@ namespace SalariuModifications.Luna2018_12
                     result.IDNomFunctie = functiiNoi[i];
 
             PersonEditManager.SalariuGrilaObj d = new PersonEditManager.SalariuGrilaObj(result.IncadrareGuid, PersonEditManager.VersiuneGrile2022.Intre_201809_, result.IDNomCategorieAngajare.Value, result.IDNomFunctie.Value, result.IDNomFunctie.Value, result.IDNomStudii.Value, result.IDNomGradDidactic.Value, result.IDNomVechimeInvatamant.Value, result.IDNomVechimeInvatamantOUG20.Value, result.IDNomVechimeInvatamantL153.Value, result.IdNomGradatie.GetValueOrDefault(), result.CoeficientLegea153.Value, result.IdNomFunctieConducere.HasValue ? result.IdNomFunctieConducere.Value : 0, result.Reincadrare.Value, result.EsteOIPOSDRU.Value, result.IDNomScutireImpozit.HasValue ? result.IDNomScutireImpozit.Value : 2);
-            var salariuGrila = PersonEditManager.GetSalariuGrila(d, LunaAn, result.Reincadrare, result.DataAngajare, ComputeSalary_2_18.CUI_UnitateUI, ComputeSalary_2_18.Instance.TipUnitate, result.IDNomStudii.Value, result.ComputeIDNomFunctieOUG57.Value);
+            var salariuGrila = PersonEditManager.GetSalariuGrila(d, LunaAn, result.Reincadrare, result.DataAngajare, Globals.GetUIVersion(), Globals.GetSetariScoala().TipUnitate, result.IDNomStudii.Value, result.ComputeIDNomFunctieOUG57.Value);
             // The plain, OUG20 and Executie grid fields are not touched for this month.
             result.SalariuGrilaNormaCompletaL250 = salariuGrila[3];
             result.SalariuGrilaNormaCompletaL153 = salariuGrila[4];

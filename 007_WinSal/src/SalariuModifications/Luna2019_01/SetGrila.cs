@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Compute;
+using WinSal.Classes;
 using WinSal.Classes.Core.UI;
 
 
@@ -20,7 +21,7 @@ namespace SalariuModifications.Luna2019_01
             // Reincadrare and EsteOIPOSDRU are read with .Value, so a row where either is null
             // throws before any field changes.
             PersonEditManager.SalariuGrilaObj d = new PersonEditManager.SalariuGrilaObj(result.IncadrareGuid, PersonEditManager.VersiuneGrile2022.Intre_201809_, result.IDNomCategorieAngajare.Value, result.IDNomFunctie.Value, result.IDNomFunctie.Value, result.IDNomStudii.Value, result.IDNomGradDidactic.Value, result.IDNomVechimeInvatamant.Value, result.IDNomVechimeInvatamantOUG20.Value, result.IDNomVechimeInvatamantL153.Value, result.IdNomGradatie.GetValueOrDefault(), result.CoeficientLegea153.Value, result.IdNomFunctieConducere.HasValue ? result.IdNomFunctieConducere.Value : 0, result.Reincadrare.Value, result.EsteOIPOSDRU.Value, result.IDNomScutireImpozit.HasValue ? result.IDNomScutireImpozit.Value : 2);
-            var salariuGrila = PersonEditManager.GetSalariuGrila(d, LunaAn, result.Reincadrare, result.DataAngajare, ComputeSalary_2_18.CUI_UnitateUI, ComputeSalary_2_18.Instance.TipUnitate, result.IDNomStudii.Value, result.ComputeIDNomFunctieOUG57.Value);
+            var salariuGrila = PersonEditManager.GetSalariuGrila(d, LunaAn, result.Reincadrare, result.DataAngajare, Globals.GetUIVersion(), Globals.GetSetariScoala().TipUnitate, result.IDNomStudii.Value, result.ComputeIDNomFunctieOUG57.Value);
             // Only the first five grid fields are written; the Executie variants are left as they
             // were on the row.
             result.SalariuGrilaNormaCompleta = salariuGrila[0];

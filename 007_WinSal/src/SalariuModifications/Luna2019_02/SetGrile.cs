@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Compute;
+using WinSal.Classes;
 using WinSal.Classes.Core.UI;
 
 namespace SalariuModifications.Luna2019_02
@@ -16,17 +17,18 @@ namespace SalariuModifications.Luna2019_02
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void BeforeComputeItem(StatPlataDetaliiRow result, IComputeItem computeItem)
         {
-            // Rows in any other category keep the grid salary values they already carry.
-            if (result.IDNomCategorieAngajare == (int)NomCategoriiAngajare.Didactic ||
-                result.IDNomCategorieAngajare == (int)NomCategoriiAngajare.Ajutor ||
-                result.IDNomCategorieAngajare == (int)NomCategoriiAngajare.Asistent ||
-                result.IDNomCategorieAngajare == (int)NomCategoriiAngajare.DesiinatieDidactic ||
-                result.IDNomCategorieAngajare == (int)NomCategoriiAngajare.DesiinatieCFDP)
+            // Categories 1, 2, 3, 4 and 8 (the set CustomInit_2019_03 recomputes); rows in any other
+            // category keep the grid salary values they already carry.
+            if (result.IDNomCategorieAngajare == (int)CategorieAngajare.Didactic ||
+                result.IDNomCategorieAngajare == (int)CategorieAngajare.Auxiliar ||
+                result.IDNomCategorieAngajare == (int)CategorieAngajare.Nedidactic ||
+                result.IDNomCategorieAngajare == (int)CategorieAngajare.NedidacticTORVAVIK ||
+                result.IDNomCategorieAngajare == (int)CategorieAngajare.AuxiliarTORVAVIK)
             {
                 // A null IdNomFunctieConducere becomes 0 and a null IDNomScutireImpozit becomes 2;
                 // the other nullable fields are read with .Value and throw if empty.
                 PersonEditManager.SalariuGrilaObj d = new PersonEditManager.SalariuGrilaObj(result.IncadrareGuid, PersonEditManager.VersiuneGrile2022.Intre_201809_, result.IDNomCategorieAngajare.Value, result.IDNomFunctie.Value, result.IDNomFunctie.Value, result.IDNomStudii.Value, result.IDNomGradDidactic.Value, result.IDNomVechimeInvatamant.Value, result.IDNomVechimeInvatamantOUG20.Value, result.IDNomVechimeInvatamantL153.Value, result.IdNomGradatie.GetValueOrDefault(), result.CoeficientLegea153.Value, result.IdNomFunctieConducere.HasValue ? result.IdNomFunctieConducere.Value : 0, result.Reincadrare.Value, result.EsteOIPOSDRU.Value, result.IDNomScutireImpozit.HasValue ? result.IDNomScutireImpozit.Value : 2);
-                var salariuGrila = PersonEditManager.GetSalariuGrila(d, LunaAn, result.Reincadrare, result.DataAngajare, ComputeSalary_2_18.CUI_UnitateUI, ComputeSalary_2_18.Instance.TipUnitate, result.IDNomStudii.Value, result.ComputeIDNomFunctieOUG57.Value);
+                var salariuGrila = PersonEditManager.GetSalariuGrila(d, LunaAn, result.Reincadrare, result.DataAngajare, Globals.GetUIVersion(), Globals.GetSetariScoala().TipUnitate, result.IDNomStudii.Value, result.ComputeIDNomFunctieOUG57.Value);
                 // Index 1 of the returned array is never copied here, so no field on the row is
                 // set from it.
                 result.SalariuGrilaNormaCompleta = salariuGrila[0];

@@ -295,21 +295,18 @@ namespace WinSal.Classes.Core.Forms
         {
             //join cu tabelul Forms ca sa luam TotalFieldName (numele coloanei totale din tabela la de unde calculam)
             var formCols = new List<DBColumn> { UserFormsSchema.COL_IDUSERFORM };
-            // The numbers 1 and 2 distinguish the two joins in the generated query.
             var formsJoin = new DBJoinContainer(FormsSchema.INSTANCE.TableName, 1, false);
-            formsJoin.AddJoinColumn(UserFormsSchema.COL_FORMID, FormsSchema.COL_IDFORM);
+            // tbl1.IdForm = tbl0.FormId (joined table's column first, as DataAccessReader2 writes it).
+            formsJoin.AddJoinColumn(FormsSchema.COL_IDFORM, UserFormsSchema.COL_FORMID);
             formsJoin.AddSelectColumn(DBColumn.FromProperty(typeof(UserFormsRow),
-                typeof(UserFormsRow).GetProperty("TotalFieldName"), UserFormsSchema.COL_TOTALFIELD));
+                typeof(UserFormsRow).GetProperty("TotalFieldName"), FormsSchema.COL_TOTALFIELDNAME));
 
-            //join cu tabelul JoinedState
-            var joinColJOINSTATE = new DBJoinContainer(JoinedStateSchema.INSTANCE.TableName, 2, false);
-            // JoinedState rows are matched on the form's modification date.
-            joinColJOINSTATE.AddJoinColumn(UserFormsSchema.COL_DATAMODIFICARE, JoinedStateSchema.COL_TO_JOINED_STATE);
-            joinColJOINSTATE.AddSelectColumn(DBColumn.FromProperty(typeof(UserFormsRow),
-                typeof(UserFormsRow).GetProperty("DataModificare"), JoinedStateSchema.COL_DATEADDED));
-
+            // The other version also inner-joined a JoinedState table on the form's DataModificare
+            // column; this version's data file has neither that table nor that column (Template.sql,
+            // Edusal_UserFormsTotal) and UserFormsRow has no DataModificare property, so that join is
+            // not made here.
             List<UserFormsRow> forms = DataAccessReader2.Search<UserFormsRow>(UserFormsSchema.INSTANCE.TableName,
-                new[] { formsJoin, joinColJOINSTATE },
+                new[] { formsJoin },
                 null, rowFilter, formCols, WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             //culege numele formularelor

@@ -33,6 +33,8 @@ namespace WinSal.Classes.DataMapper.Forms
 			column names are stored in the DBColumn members of the class
 		*/
 		public const string COL_IDFORM = "IdForm";
+		/// <summary>Shared instance, for its TableName (UserFormsManager).</summary>
+		public static readonly FormsSchema INSTANCE = new FormsSchema();
 		/// <summary>
 		/// Column names for building query conditions; they must stay equal to the names passed to
 		/// the DBColumn constructors.

@@ -33,6 +33,12 @@ namespace WinSal.Classes.DataMapper.Forms
 			}
 		}
 		
+		/// <summary>Shared instance, for its TableName (UserFormsManager).</summary>
+		public static readonly UserFormsSchema INSTANCE = new UserFormsSchema();
+
+		/// <summary>Name of the form-id column (joined with Edusal_Forms.IdForm).</summary>
+		public const string COL_FORMID = "FormId";
+
 		#region Columns
 		public DBColumn IdUserForm;
 		public DBColumn FormId;

@@ -5,6 +5,7 @@ using WinSalUtils;
 using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.DataMapper.Global;
+using WinSal.Classes;
 using WinSal.Classes.Core;
 using System.Runtime.CompilerServices;
 using Compute;
@@ -15,6 +16,9 @@ namespace WinSal.Classes.DataMapper.StatePersonal
 {
     internal partial class PersoanaCustomMapper
     {
+        // The staff schema the methods below read and filter on.
+        private PersoaneSchema theSchema = new PersoaneSchema();
+
         /// <summary>
         /// Returns staff rows that are neither vacant posts nor rectificative entries. Each
         /// optional filter (code, stat, person GUID) is added only when given, so calling with all
@@ -46,7 +50,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
                 whereClause.Add(ps.PersoanaGuid.ToSqlWhere(persoanaGuid.Value));
             }
 
-            DataAccessReader<PersoaneRow> reader = new DataAccessReader<PersoaneRow>(Connection.GetOpenConnection());
+            DataAccessReader<PersoaneRow> reader = new DataAccessReader<PersoaneRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             return reader.Search(ps, null, whereClause, null);
         }
@@ -62,7 +66,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
             whereClause.Add(ps.IDStatPersonal.ToSqlWhere(idStatPersonal));
             whereClause.Add(ps.PeRectificativ.ToSqlWhere(false));
 
-            DataAccessReader<PersoaneRow> reader = new DataAccessReader<PersoaneRow>(Connection.GetOpenConnection());
+            DataAccessReader<PersoaneRow> reader = new DataAccessReader<PersoaneRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             return reader.Search(ps, null, whereClause);
         }
@@ -94,13 +98,13 @@ namespace WinSal.Classes.DataMapper.StatePersonal
                 ps.OrdineAfisareStat
             };
                         
-            DataAccessReader<PersoaneRow> reader = new DataAccessReader<PersoaneRow>(Connection.GetOpenConnection());
+            DataAccessReader<PersoaneRow> reader = new DataAccessReader<PersoaneRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<PersoaneRow> personals = reader.Search(ps, null, whereClause, orderByClause);
 
-            DataAccessReader<NomSalariuGrilaNedidacticRow> readerNedid = new DataAccessReader<NomSalariuGrilaNedidacticRow>(Connection.GetOpenConnection());
+            DataAccessReader<NomSalariuGrilaNedidacticRow> readerNedid = new DataAccessReader<NomSalariuGrilaNedidacticRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<NomSalariuGrilaNedidacticRow> nedidRows = readerNedid.Search(gn);
             
-            DataAccessReader<WinSal.Classes.DataMapper.Nomenclatures.NomFunctieRow> readerDidact = new DataAccessReader<WinSal.Classes.DataMapper.Nomenclatures.NomFunctieRow>(Connection.GetOpenConnection());
+            DataAccessReader<WinSal.Classes.DataMapper.Nomenclatures.NomFunctieRow> readerDidact = new DataAccessReader<WinSal.Classes.DataMapper.Nomenclatures.NomFunctieRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<WinSal.Classes.DataMapper.Nomenclatures.NomFunctieRow> funct = readerDidact.Search(nf);
 
             // Both lookups match on IDNomFunctie and stop at the first hit. When the ID is in
@@ -137,7 +141,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<PersoaneRow> SearchVacanti(int idStatPersonal)
         {
-            DateTime LuncrarePersoanaCurenta = Config.GetConfig().LunaAn;
+            DateTime LuncrarePersoanaCurenta = Globals.GetStatPersonal().LunaAn;
             List<string> whereClause = new List<string>();
             whereClause.Add(theSchema.IDStatPersonal.ToSqlWhere(idStatPersonal));
             whereClause.Add("( " + theSchema.PostVacant.ColumnName + "= " + theSchema.PostVacant.ColumnName + ")");
@@ -149,10 +153,10 @@ namespace WinSal.Classes.DataMapper.StatePersonal
             // inside the window".
             whereClause.Add(string.Format("( {0} = 1 and ( {1} is null OR {1} >= '{2}' and {1} <= '{3}'))", theSchema.PersInactiva.ColumnName,
                                 theSchema.DataSuspendarii.ColumnName, LuncrarePersoanaCurenta.ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture), LuncrarePersoanaCurenta.AddMonths(1).AddDays(-1).ToString("yyyy-MM-dd", System.Globalization.CultureInfo.InvariantCulture)));
-            DataAccessReader<PersoaneRow> reader = new DataAccessReader<PersoaneRow>(Connection.GetOpenConnection());
+            DataAccessReader<PersoaneRow> reader = new DataAccessReader<PersoaneRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<PersoaneRow> persons = reader.Search(theSchema, null, whereClause);
 
-            DataAccessReader<NomSalariuGrilaNedidacticRow> reader1 = new DataAccessReader<NomSalariuGrilaNedidacticRow>(Connection.GetOpenConnection());
+            DataAccessReader<NomSalariuGrilaNedidacticRow> reader1 = new DataAccessReader<NomSalariuGrilaNedidacticRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             List<NomSalariuGrilaNedidacticRow> lst = reader1.Search(new NomSalariuGrilaNedidacticSchema());
             persons.Where(p => p.CNP.Length == 13)
@@ -170,7 +174,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
                     // grid ID column.
                     for (int i = 0; i < lst.Count; i++)
                     {
-                        if (q.IDNomSalariuGrilaNedidactic.HasValue && q.IDNomSalariuGrilaNedidactic.Value == lst[i].IDNomSalariuGrilaNedidactic)
+                        if (q.IDNomFunctie.HasValue && q.IDNomFunctie.Value == lst[i].IDNomSalariuGrilaNedidactic)
                         {
                             q.NomFunctie = lst[i].NomFunctie;
                         }
@@ -205,7 +209,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
                 theSchema.Prenume
             }; 
             
-            DataAccessReader<PersoaneRow> reader = new DataAccessReader<PersoaneRow>(Connection.GetOpenConnection());
+            DataAccessReader<PersoaneRow> reader = new DataAccessReader<PersoaneRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<PersoaneRow> personals = reader.Search(theSchema, null, whereClause, orderByClause);
             return personals;
         }
@@ -226,7 +230,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
             orderBy.Add(theSchema.IDPersoana);
             // Descending order puts the highest IDPersoana first.
             orderBy[0].OrderByDirection = DBColumn.OrderByDirectionType.DESC;
-            DataAccessReader<PersoaneRow> reader = new DataAccessReader<PersoaneRow>((Connection.GetOpenConnection()));
+            DataAccessReader<PersoaneRow> reader = new DataAccessReader<PersoaneRow>((WinSal.Classes.Database.DatabaseHelper.GetWrapper()));
                 return reader.Search(theSchema, joinClause, whereClause, orderBy);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -238,7 +242,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
                 " AND " + theSchema.TableName + "." + theSchema.IDStatPersonal.ColumnName + "<=" + idStatPersonal);
             List<DBColumn> orderBy = new List<DBColumn>();
             orderBy.Add(theSchema.IDPersoana);
-            DataAccessReader<PersoaneRow> reader = new DataAccessReader<PersoaneRow>(Connection.GetOpenConnection());
+            DataAccessReader<PersoaneRow> reader = new DataAccessReader<PersoaneRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<PersoaneRow> personals = reader.Search(theSchema, null, whereClauses);
 
             HashSet<string> CnPSet = new HashSet<string>();
@@ -254,6 +258,39 @@ namespace WinSal.Classes.DataMapper.StatePersonal
             }
             return personals;
         }
+        /// <summary>
+        /// Adds the vacancy filter only when a value is given.
+        /// </summary>
+        private void AddWhereNullable(List<string> whereClause, bool? isVacant)
+        {
+            if (isVacant.HasValue)
+            {
+                whereClause.Add(theSchema.PostVacant.ToSqlWhere(isVacant.Value));
+            }
+        }
+
+        /// <summary>
+        /// The first Search (staff rows that are neither vacant posts nor rectificative entries), read
+        /// from the given data file.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public List<PersoaneRow> Search(WinSalUtils.SqlCEWrapper sql, int? idStatPersonal, Guid? persoanaGuid)
+        {
+            List<string> whereClause = new List<string>();
+            whereClause.Add(theSchema.PostVacant.ToSqlWhere(false));
+            whereClause.Add(theSchema.PeRectificativ.ToSqlWhere(false));
+            if (idStatPersonal != null)
+            {
+                whereClause.Add(theSchema.IDStatPersonal.ToSqlWhere(idStatPersonal.Value));
+            }
+            if (persoanaGuid != null)
+            {
+                whereClause.Add(theSchema.PersoanaGuid.ToSqlWhere(persoanaGuid.Value));
+            }
+            DataAccessReader<PersoaneRow> reader = new DataAccessReader<PersoaneRow>(sql);
+            return reader.Search(theSchema, null, whereClause, null);
+        }
+
         /// <summary>
         /// Returns the people whose stat belongs to the given month, with only one row per CNP.
         /// </summary>
@@ -319,7 +356,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
             whereClause.Add(ps.PeRectificativ.ToSqlWhere(false));
             whereClause.Add(ps.PostVacant.ToSqlWhere(false));
 
-            DataAccessReader<PersoaneRow> reader = new DataAccessReader<PersoaneRow>(Connection.GetOpenConnection());
+            DataAccessReader<PersoaneRow> reader = new DataAccessReader<PersoaneRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<PersoaneRow> all = reader.Search(ps, null, whereClause);
             List<PersoaneRow> personaleFiltrate = new List<PersoaneRow>();
             for (int i = 0; i < states.Count; i++)
@@ -363,10 +400,10 @@ namespace WinSal.Classes.DataMapper.StatePersonal
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<PersoaneRow> Search(string idCompany, string idInstitution)
         {
-            List<PersoaneRow> list = GetAngajatiPersonal(string.Empty, null);
+            List<PersoaneRow> list = Search(string.Empty, null, null);
             Dictionary<Guid, PersoaneRow> dicPers = new Dictionary<Guid, PersoaneRow>();
             HJ_PersoanaManager mngPersoana = new HJ_PersoanaManager();
-            List<HJ_PersoanaRow> lstRow = mngPersoana.GetAll(idCompany, idInstitution);
+            List<HJ_PersoanaRow> lstRow = mngPersoana.GetAll(idCompany, idInstitution, null);
             for (int i = 0; i < lstRow.Count; i++)
             {
                 for (int j = 0; j < list.Count; j++)
@@ -390,10 +427,10 @@ namespace WinSal.Classes.DataMapper.StatePersonal
             NomFunctieSchema nf = new NomFunctieSchema();
             NomSalariuGrilaNedidacticSchema gn = new NomSalariuGrilaNedidacticSchema();
 
-            DataAccessReader<NomSalariuGrilaNedidacticRow> readerNedid = new DataAccessReader<NomSalariuGrilaNedidacticRow>(Connection.GetOpenConnection());
+            DataAccessReader<NomSalariuGrilaNedidacticRow> readerNedid = new DataAccessReader<NomSalariuGrilaNedidacticRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<NomSalariuGrilaNedidacticRow> nedidRows = readerNedid.Search(gn);
 
-            DataAccessReader<WinSal.Classes.DataMapper.Nomenclatures.NomFunctieRow> readerDidact = new DataAccessReader<WinSal.Classes.DataMapper.Nomenclatures.NomFunctieRow>(Connection.GetOpenConnection());
+            DataAccessReader<WinSal.Classes.DataMapper.Nomenclatures.NomFunctieRow> readerDidact = new DataAccessReader<WinSal.Classes.DataMapper.Nomenclatures.NomFunctieRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<WinSal.Classes.DataMapper.Nomenclatures.NomFunctieRow> funct = readerDidact.Search(nf);
 
 
@@ -434,7 +471,7 @@ namespace WinSal.Classes.DataMapper.StatePersonal
         public List<KeyValuePair<int, DateTime>> GetStatPersPersoanaInfo(Guid persoanaGuid)
         {
             string query = string.Format("SELECT IDPersoana, StructuraCalculata FROM HJ_StatePersonal WHERE PersoanaGUID={0}", persoanaGuid.ToString());
-            ISqlWrapper sw = Connection.GetOpenConnection();
+            ISqlWrapper sw = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
             using (System.Data.IDataReader reader = sw.SelectQuery(query))
             {
                 List<KeyValuePair<int, DateTime>> list = new List<KeyValuePair<int, DateTime>>();

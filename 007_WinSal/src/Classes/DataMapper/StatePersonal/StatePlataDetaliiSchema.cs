@@ -11,6 +11,17 @@ namespace WinSal.Classes.DataMapper.StatePersonal
     /// </summary>
     public class StatePlataDetaliiSchema : StatePlataDetaliiPersSchema 
     { 
+        /// <summary>
+        /// SQL parameter names ("@" + column name, the DataAccess convention) of the norm totals and
+        /// keys, for TotalNormeManager's UPDATEs, which write them as @{column}.
+        /// </summary>
+        public static readonly string sNormaDeBaza = "@" + new StatePlataDetaliiSchema().NormaDeBazaTotal.ColumnName;
+        public static readonly string sNormaCumul = "@" + new StatePlataDetaliiSchema().NormaCumulTotal.ColumnName;
+        public static readonly string sNormaPlataCuOra = "@" + new StatePlataDetaliiSchema().NormaPlataCuOraTotal.ColumnName;
+        public static readonly string sNormaPlataCuOraMinoritati = "@" + new StatePlataDetaliiSchema().NormaPlataCuOraMinoritatiTotal.ColumnName;
+        public static readonly string sIdPersoana = "@" + new StatePlataDetaliiSchema().IDPersoana.ColumnName;
+        public static readonly string sIdStatPlata = "@" + new StatePlataDetaliiSchema().IDStatPlata.ColumnName;
+
         #region Columns 
         /// <summary>
         /// These name constants are not used when the matching columns are built below. Those

@@ -38,7 +38,7 @@ namespace WinSal.Controls.Forms.FormFields
             itemsManager = new FormFieldNomenclaturesManager();
             // Suggestions are loaded once per field identity at construction; items saved later
             // appear only in newly built fields.
-            this.txtBox.AutoCompleteCustomSource.AddRange(this.itemsManager.GetAutoCompleteItems(FieldIdentityId));
+            this.txtBox.AutoCompleteCustomSource.AddRange(this.itemsManager.GetAutoCompleteItems(FieldIdentityId, null, null));
         }
         #endregion
 

@@ -62,7 +62,7 @@ namespace WinSal.Controls.Forms.FormFields
         {
             // Suggestions are loaded in Load rather than in the constructor, after FieldIdentityId
             // is available, and are not refreshed while the control is open.
-            txtNume.AutoCompleteCustomSource.AddRange(new FormFieldNomenclaturesManager().GetAutoCompleteItems(this.FieldIdentityId));
+            txtNume.AutoCompleteCustomSource.AddRange(new FormFieldNomenclaturesManager().GetAutoCompleteItems(this.FieldIdentityId, null, null));
             // Tab order follows the control's own TabIndex: with TabIndex 10, the name gets 10,
             // the IBAN 11 and the bank account 12.
             txtNume.TabIndex = this.TabIndex;

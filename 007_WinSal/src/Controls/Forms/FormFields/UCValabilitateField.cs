@@ -40,7 +40,7 @@ namespace WinSal.Controls.Forms.FormFields
             this.txbData.Enabled = false;
             // The first box always holds the current period from the configuration, whatever is
             // stored; SetFormData may overwrite it on load.
-            this.txbData.Value = ConfigurationParameters.Current().LunaAn;
+            this.txbData.Value = WinSal.Classes.Globals.GetStatPersonal().LunaAn;
             this.txbAn.FormatLLAAAA = true;
             this.txbAn.FormatLLAAAA = true;
         }
@@ -76,7 +76,7 @@ namespace WinSal.Controls.Forms.FormFields
         {
             // Format errors are shown next to the period box, while the range error below is shown
             // next to the year box.
-            string valAnErr = this.txbAn.ValidateDateTimeGetError(true);
+            string valAnErr = this.txbAn.ValidateDateTimeGetError();
 
             if (!string.IsNullOrEmpty(valAnErr))
             {
@@ -85,7 +85,7 @@ namespace WinSal.Controls.Forms.FormFields
             }
             // An empty year passes; a filled one must not be before the configured current period,
             // e.g. with the current period in March 2024 an earlier value fails.
-            if (this.txbAn.Value != null && this.txbAn.Value < ConfigurationParameters.Current().LunaAn)
+            if (this.txbAn.Value != null && this.txbAn.Value < WinSal.Classes.Globals.GetStatPersonal().LunaAn)
             {
                 errProvider.SetError(this.txbAn, string.Format("Anul de valabilit&a; trebuie sa fie cel putin acelasi an cu cel curent!"));
                 return false;

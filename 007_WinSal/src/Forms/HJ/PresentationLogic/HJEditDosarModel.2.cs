@@ -80,19 +80,19 @@ namespace WinSal.Forms.HJ.PresentationLogic
             // Titlu and Plati block each other. Each button is enabled only while its own list is
             // empty and the other button's Tag is still null. The listed models are the sources
             // whose changes re-run the rule.
-            BtnTitlu.AddLogic(b => b.Enabled, () => ListaPerioadeSiSume.Count == 0 && BtnPlati.Tag == null, this, ListaPerioadeSiSume, BtnPlati);
-            BtnPlati.AddLogic(b => b.Enabled, () => ListaPlatiEfectuate.Count == 0 && BtnTitlu.Tag == null, this, ListaPlatiEfectuate, BtnTitlu);
+            BtnTitlu.AddLogic(b => b.Enabled, () => ListaPerioadeSiSume.DataSource.Count == 0 && BtnPlati.Tag == null, this, ListaPerioadeSiSume, BtnPlati);
+            BtnPlati.AddLogic(b => b.Enabled, () => ListaPlatiEfectuate.DataSource.Count == 0 && BtnTitlu.Tag == null, this, ListaPlatiEfectuate, BtnTitlu);
             
-            BtnDeletePerioadaSiSuma.AddLogic(b => b.Enabled, () => ListaPerioadeSiSume.SelectedItemsCount > 0, BtnTitlu, ListaPerioadeSiSume, this);
-            BtnModificaPerioadaSiSuma.AddLogic(b => b.Enabled, () => ListaPerioadeSiSume.SelectedItemsCount == 1, BtnTitlu, ListaPerioadeSiSume, this);
+            BtnDeletePerioadaSiSuma.AddLogic(b => b.Enabled, () => ListaPerioadeSiSume.Selected != null, BtnTitlu, ListaPerioadeSiSume, this);
+            BtnModificaPerioadaSiSuma.AddLogic(b => b.Enabled, () => ListaPerioadeSiSume.Selected != null, BtnTitlu, ListaPerioadeSiSume, this);
             BtnAddPerioadaSiSuma.AddLogic(b => b.Enabled, () => BtnTitlu.Tag == null, BtnTitlu, this);
 
-            BtnStergePlataEfectuata.AddLogic(b => b.Enabled, () => ListaPlatiEfectuate.SelectedItemsCount > 0, BtnPlati, ListaPlatiEfectuate, this);
-            BtnModificaPlataEfectuata.AddLogic(b => b.Enabled, () => ListaPlatiEfectuate.SelectedItemsCount == 1, BtnPlati, ListaPlatiEfectuate, this);
+            BtnStergePlataEfectuata.AddLogic(b => b.Enabled, () => ListaPlatiEfectuate.Selected != null, BtnPlati, ListaPlatiEfectuate, this);
+            BtnModificaPlataEfectuata.AddLogic(b => b.Enabled, () => ListaPlatiEfectuate.Selected != null, BtnPlati, ListaPlatiEfectuate, this);
             BtnAddPlataEfectuata.AddLogic(b => b.Enabled, () => BtnPlati.Tag == null, this, BtnPlati, ListaPlatiEfectuate);
             // The inflation option applies only to TipPlata 2 and only when at least one period
             // exists.
-            ActualizareCuInflatia.AddLogic(c => c.Enabled, () => TipPlata.Id == 2 && ListaPerioadeSiSume.Count > 0, TipPlata, ListaPerioadeSiSume);
+            ActualizareCuInflatia.AddLogic(c => c.Enabled, () => TipPlata.Selected != null && TipPlata.Selected.Id == 2 && ListaPerioadeSiSume.DataSource.Count > 0, TipPlata, ListaPerioadeSiSume);
             // Recuperat and its comment can be edited only after both the title and the payments
             // flags have been set.
             Recuperat.AddLogic(d => d.Enabled, () => BtnPlati.Tag != null && BtnTitlu.Tag != null, this, BtnPlati, BtnTitlu);
@@ -103,26 +103,26 @@ namespace WinSal.Forms.HJ.PresentationLogic
 
         void BackupLogic()
         {
-            ActualizareCuInflatia.AddLogic(c => c.Checked, () => TipPlata.Id == 2, TipPlata);
+            ActualizareCuInflatia.AddLogic(c => c.Checked, () => TipPlata.Selected != null && TipPlata.Selected.Id == 2, TipPlata);
             // ValoareTitlu counts the periods whose month is outside 2018; it is a count, not a
             // sum of amounts. Example: periods 2017-11, 2017-12 and 2018-01 give 2.
-            this.AddModelLogic(b => b.ValoareTitlu, () => ListaPerioadeSiSume.Count(a => a.Luna.Value.Year != 2018), ListaPerioadeSiSume);
+            this.AddModelLogic(b => b.ValoareTitlu, () => ListaPerioadeSiSume.DataSource.Count(a => a.LunaAn.Year != 2018), ListaPerioadeSiSume);
             // The start and end dates are taken from the first and last list entries, so this
             // relies on the list being ordered by month. An empty list gives null.
-            this.AddModelLogic(b => b.DataStartTitlu, () => ListaPerioadeSiSume.Count > 0 ? ListaPerioadeSiSume[0].Luna.Value : (DateTime?)null);
-            this.AddModelLogic(b => b.DataSfarsitTitlu, () => ListaPerioadeSiSume.Count > 0 ? ListaPerioadeSiSume[ListaPerioadeSiSume.Count - 1].Luna.Value : (DateTime?)null);
+            this.AddModelLogic(b => b.DataStartTitlu, () => ListaPerioadeSiSume.DataSource.Count > 0 ? ListaPerioadeSiSume.DataSource[0].LunaAn : (DateTime?)null);
+            this.AddModelLogic(b => b.DataSfarsitTitlu, () => ListaPerioadeSiSume.DataSource.Count > 0 ? ListaPerioadeSiSume.DataSource[ListaPerioadeSiSume.DataSource.Count - 1].LunaAn : (DateTime?)null);
             // The total paid is shown with the date of the first payment, and the remaining amount
             // below uses the last payment. Both choices depend on the list order.
-            this.AddModelLogic(b => b.PlatiTitlu, () => ListaPlatiEfectuate.Count > 0 ? AppGeneralUtils.GetFormatedSumForRom(ListaPlatiEfectuate.Sum(a => a.Suma)) + " / " +  String.Format("{0:d}",ListaPlatiEfectuate[0].DataPlata) : "", ListaPlatiEfectuate);
+            this.AddModelLogic(b => b.PlatiTitlu, () => ListaPlatiEfectuate.DataSource.Count > 0 ? AppGeneralUtils.GetFormatedSumForRom(ListaPlatiEfectuate.DataSource.Sum(a => a.SumaStatPlata)) + " / " +  String.Format("{0:d}",ListaPlatiEfectuate.DataSource[0].Luna) : "", ListaPlatiEfectuate);
             this.AddModelLogic(b => b.DePlatitLaLunaInCurs, () =>
             {
-                if (ListaPerioadeSiSume.Count > 0 && ListaPlatiEfectuate.Count > 0)
+                if (ListaPerioadeSiSume.DataSource.Count > 0 && ListaPlatiEfectuate.DataSource.Count > 0)
                 {
-                    // Luna and DataPlata are read with .Value, so an entry without a month or a
-                    // date throws while this is evaluated.
-                    var primaPerioada = ListaPerioadeSiSume[0].Luna.Value;
-                    var ultimaPlata = ListaPlatiEfectuate[ListaPlatiEfectuate.Count - 1].DataPlata.Value;
-                    var rez = StatisticCalc.CalculeazaValoareRestanta(ListaPerioadeSiSume.Sum(a => a.Suma), ListaPlatiEfectuate.Sum(a => a.Suma), primaPerioada, ultimaPlata);
+                    // The first period's month and the last payment's month (the rows of this version
+                    // always carry both).
+                    var primaPerioada = ListaPerioadeSiSume.DataSource[0].LunaAn;
+                    var ultimaPlata = ListaPlatiEfectuate.DataSource[ListaPlatiEfectuate.DataSource.Count - 1].Luna;
+                    var rez = StatisticCalc.CalculeazaValoareRestanta(ListaPerioadeSiSume.DataSource.Sum(a => a.TitluExecutoriu), ListaPlatiEfectuate.DataSource.Sum(a => a.SumaStatPlata), primaPerioada, ultimaPlata);
                     // A zero or negative remainder shows nothing. Otherwise the amount is shown as
                     // due in the month after the last payment, for example a last payment in
                     // March/2024 gives April/2024.

@@ -88,6 +88,37 @@ namespace WinSal.Forms.HJ.PresentationLogic
             BtnTiparireA1.Click += BtnRaportA1_Click;
         }
 
+        /// <summary>
+        /// Deletes the selected payment, as BtnSterge_Click deletes the selected period: the row leaves the
+        /// list only after its Delete succeeds.
+        /// </summary>
+        private void BtnStergePlataEfectuata_Click(object sender, EventArgs e)
+        {
+            var selectedPlata = ListaPlatiEfectuate.Selected;
+            if (selectedPlata == null)
+            {
+                return;
+            }
+            EduSalAskMessage deletePlata = new EduSalAskMessage
+            {
+                Title = "Notificare",
+                Description = "Sunteți sigur că doriți să ștergeți această plată efectuată?"
+            };
+            InvokeSendAskMessage(deletePlata);
+            if (!deletePlata.Confirmed)
+            {
+                return;
+            }
+            if (!Try(modelDict =>
+            {
+                new HJ_Dosar_PlatiEfectuateManager().Delete(selectedPlata);
+            }))
+            {
+                return;
+            }
+            ListaPlatiEfectuate.DataSource.Remove(selectedPlata);
+        }
+
         private void BtnModificaPlataEfectuata_Click(object sender, EventArgs e)
         {
             // Only a boxed true locks editing here. Any other Tag value, including null, lets the
@@ -206,17 +237,17 @@ namespace WinSal.Forms.HJ.PresentationLogic
 
         private bool LoadGridsForNewRecord()
         {
-            bool success = Try(ConfigureTipApelantCombo);
+            bool success = Try(s => AddTipReclamantitems());
 
             // The non-short-circuit &= makes every loader run even after an earlier one fails, and
             // the result is false if any of them failed.
-            success &= Try(LoadTipuriPlata);
+            success &= Try(s => { AddAparatinInstanceItems(); Cache_Tiptipplata(); });
 
-            success &= Try(ConfigureInstanceCombo);
+            success &= Try(s => LoadOptionNomenclatures(Recurs));
 
-            success &= Try(ConfigureApparatInstanceCombo);
+            success &= Try(s => LoadOptionNomenclatures(AparatInInstanta));
 
-            success &= Try(LoadTipDobandaLegalaCombo);
+            success &= Try(s => AddHJ_TipPlataControlItems());
 
             return success;
         }

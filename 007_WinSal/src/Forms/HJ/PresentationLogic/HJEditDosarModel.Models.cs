@@ -11,7 +11,7 @@ namespace WinSal.Forms.HJ.PresentationLogic
 {
     /// <summary>
     /// The editors, state fields and small lookups of the court-ruling file editor, as the other
-    /// pieces and FrmEditDosar use them; the editors are created by the framework (OnInitEditors).
+    /// pieces and FrmEditDosar use them; the editors are created by the framework (ModelCore.Editors).
     /// </summary>
     public partial class HJEditDosarModel : SaveEnabledModel, IEditingItemModel<HJ_DosarRow>
     {
@@ -149,6 +149,10 @@ namespace WinSal.Forms.HJ.PresentationLogic
 
         private Dictionary<int, List<HJ_TipMotivRow>> _motiveByTipPlata;
         private Dictionary<int, HJ_TipPlataRow> m_TipuriPlataDictionary;
+
+        // lost value: the OptionsNomenclature keys are in no file (no rows in the template); "" is no key
+        private const string Key_AparatInInstanta = "";
+        private const string Key_Recurs = "";
 
         private int m_TipPrincipalId;
         private int m_TipAccesoriiId;

@@ -337,8 +337,8 @@ namespace WinSal.Forms.HJ.PresentationLogic
             DataSentinta.Value = _dosar.NullableDataSentinta;
             DataComunicareSentinta.Value = _dosar.NullableDataComunicareSentinta;
             DataPunereInPlata.Value = _dosar.NullableDataPunereInPlata;
-            // This overwrites the value set on the line above. The displayed date is always the
-            // one derived from the communication date.
+            // This overwrites the value set on the line above with the one derived from the
+            // communication date (that rule is lost: GetDataPunereInPlata keeps the stored date).
             DataPunereInPlata.Value = GetDataPunereInPlata(_dosar.NullableDataComunicareSentinta);
             var tipPlata = TipPlata.DataSource.FirstOrDefault(t => t.Id == _dosar.IDTipPlata);
             if (tipPlata == null)

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using WinSal.Classes.Core.Global;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSalUtils;
-using WinSal.Classes.Core.Messages.d_112;
 
 namespace WinSal.Forms.d_112.v2_30
 {
@@ -62,7 +61,7 @@ namespace WinSal.Forms.d_112.v2_30
         {
             //Are you want to save data ?
             if (btnSalveaza.Enabled && string.Compare(getFormData(), OldData) != 0
-                && EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, Global.EDSD_0257_HEADER, string.Format(Global.EDSD_0257, Environment.NewLine)) == DialogResult.No)
+                && EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, Resources.Mesaje.EDSD_0257_HEADER, string.Format(Resources.Mesaje.EDSD_0257, Environment.NewLine)) == DialogResult.No)
             {
                 e.Cancel = true;
             }

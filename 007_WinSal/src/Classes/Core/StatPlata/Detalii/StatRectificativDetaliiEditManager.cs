@@ -64,7 +64,7 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
         {
             #region NEW New Record Create
 
-            PersoaneRow person = Compute.PersoaneRow.CreateEmptyPerson(sPersonal.IdStatPersonal, sPersonal.LunaAn, false, false);
+            PersoaneRow person = global::Compute.PersoaneRow.CreateEmptyPerson(sPersonal.IdStatPersonal, sPersonal.LunaAn, false, false);
             // detRow and incadrareDetRow are two separate rows built from the same person. The
             // first goes to the statement details and the second to the assignments, and both get
             // IDPersoana only after the person insert.

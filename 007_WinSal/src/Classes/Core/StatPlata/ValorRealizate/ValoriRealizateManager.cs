@@ -548,7 +548,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
             // no matching entries.
             return new WinSal.Classes.Core.StatePlata.AlteDrepturi.AlteDrepturiManager()
                 .Search(Globals.GetStatPlata().IDStatPlata, idPersoana)
-                .Where(x => x.IdNomTipAlteDrepturi == (int)WinSal.DataAccesLayer.NomenclatureGenerator.NomTipAlteDrepturi.TiRetineriHJ_85).Select(b => b.Suma).Sum();
+                .Where(x => x.IdNomTipAlteDrepturi == 8 /* HOTARARI_JUDECATORESTI_HG85 (SqlCEQuery_2_13_03) */).Select(b => b.Suma).Sum();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(
@@ -574,7 +574,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
             // Vouchers are loaded for all pay statements of the person and then filtered by
             // statement id in the loop.
             var _alteDrepturisList = new WinSal.Classes.Core.StatePlata.AlteDrepturi.AlteDrepturiManager().
-              Search(null, idPersoana).Where(x => x.IsVoucher()).ToList();
+              Search(null, idPersoana).Where(x => x.IdNomTipAlteDrepturi == 10 /* VOUCHER (SqlCEQuery_2_13_03) */).ToList();
             //Calculez suma
             decimal val = 0;
             foreach (var sP in statPlata)
@@ -603,7 +603,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
             // the person count.
             return new WinSal.Classes.Core.StatePlata.AlteDrepturi.AlteDrepturiManager()
                 .Search(Globals.GetStatPlata().IDStatPlata, idPersoana)
-                .Where(x => x.IdNomTipAlteDrepturi == (int)WinSal.DataAccesLayer.NomenclatureGenerator.NomTipAlteDrepturi.Alimentari).Select(b => b.Suma).Sum();
+                .Where(x => x.IdNomTipAlteDrepturi == 17 /* INDEMNIZATIE_HRANA (SqlCEQuery_2_19) */).Select(b => b.Suma).Sum();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(

@@ -7,6 +7,7 @@ using Compute;
 
 using ORM.RapoarteSql;
 
+using WinSal.Classes;
 using WinSal.Classes.Core;
 using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Classes.DataMapper.Global;
@@ -45,22 +46,22 @@ namespace Compute.Operatii.BD.StatePersonal {
             search_expressions.Add(Persoane.IDStatPersonal.ToSqlWhere(iIdStatPersonal));
             search_expressions.Add(Persoane.PeRectificativ.ToSqlWhere(false));
 
-            // Unitate keeps only rows with PostVacant false and Ocupate keeps only rows with
-            // PostVacant true. Complet, and any value not listed here, adds no vacancy filter.
+            // Persons keeps only rows with PostVacant false and Vacant keeps only rows with
+            // PostVacant true. All, and any value not listed here, adds no vacancy filter.
             switch (tipRaport) {
-                case StatPersonalReportType.Unitate: {
+                case StatPersonalReportType.Persons: {
                         search_expressions.Add(Persoane.PostVacant.ToSqlWhere(false));
 
                         break;
                     }
 
-                case StatPersonalReportType.Ocupate: {
+                case StatPersonalReportType.Vacant: {
                         search_expressions.Add(Persoane.PostVacant.ToSqlWhere(true));
 
                         break;
                     }
 
-                case StatPersonalReportType.Complet: {
+                case StatPersonalReportType.All: {
 
                         break;
                     }
@@ -235,7 +236,7 @@ namespace Compute.Operatii.BD.StatePersonal {
                 // 84 up IDNomVechimeInvatamantL153. GetPersoaneVechimeInvatamant joins on the same
                 // column with the same bounds. Both places must change together, or the two
                 // reports will show different seniority steps.
-                if ((int)SetariLegislatie.Curent.GetVersiune() < 71) {
+                if ((int)Globals.GetUIVersion() < 71) {
                     if (CustomersRow.IDNomVechimeInvatamant.HasValue) {
                         for (CurrentIndex = 0; CurrentIndex < VechimeInvatamantRow.Count; CurrentIndex++) {
                             if (CustomersRow.IDNomVechimeInvatamant.Value == VechimeInvatamantRow[CurrentIndex].IDNomVechimeInvatamant) {
@@ -244,7 +245,7 @@ namespace Compute.Operatii.BD.StatePersonal {
                             }
                         }
                     }
-                } else if ((int)SetariLegislatie.Curent.GetVersiune() < 84) {
+                } else if ((int)Globals.GetUIVersion() < 84) {
                     if (CustomersRow.IDNomVechimeInvatamantOUG20.HasValue) {
                         for (CurrentIndex = 0; CurrentIndex < VechimeInvatamantRow.Count; CurrentIndex++) {
                             if (CustomersRow.IDNomVechimeInvatamantOUG20.Value == VechimeInvatamantRow[CurrentIndex].IDNomVechimeInvatamant) {
@@ -391,7 +392,7 @@ namespace Compute.Operatii.BD.StatePersonal {
 
                 NomVechimeInvatamant.TableName,
                 NomVechimeInvatamant.IDNomVechimeInvatamant.ColumnName,
-                ((int)SetariLegislatie.Curent.GetVersiune() < 71) ? Persoane.IDNomVechimeInvatamant.ColumnName : ((int)SetariLegislatie.Curent.GetVersiune() < 84) ? Persoane.IDNomVechimeInvatamantOUG20.ColumnName : Persoane.IDNomVechimeInvatamantL153.ColumnName);
+                ((int)Globals.GetUIVersion() < 71) ? Persoane.IDNomVechimeInvatamant.ColumnName : ((int)Globals.GetUIVersion() < 84) ? Persoane.IDNomVechimeInvatamantOUG20.ColumnName : Persoane.IDNomVechimeInvatamantL153.ColumnName);
 
             // Besides the filters used for work seniority, rows with employment category 1 are
             // left out of the teaching seniority list. Corrective rows are not filtered here.

@@ -131,24 +131,24 @@ namespace WinSal.Controls.Persoane.PersoanaAlteDrepturi.PresentationLogic
         private bool OnLoad()
         {
             CboTipuriAlteDrepturi.DataSource.Clear();
-            foreach (INomRow row in Model.TipuriAlteDrepturi())
+            foreach (INomRow row in WinSal.Classes.Globals.GetTipuriAlteDrepturi())
             {
                 // The type with Value 1 is offered only when the unit type is UnitateMEN. Every
                 // other type is always listed.
-                if (row.Value != 1 || Model.TipUnitate == Compute.ComputeSalary_2_18.UnitateMEN)
+                if (row.Value != 1 || WinSal.Classes.Globals.TipUnitate == Compute.ComputeSalary_2_18.UnitateMEN)
                 {
                     CboTipuriAlteDrepturi.DataSource.Add(row);
                 }
             }
 
             CboSursaDeFinantare.DataSource.Clear();
-            foreach (INomRow row in Model.SurseDeFinantare())
+            foreach (INomRow row in WinSal.Classes.Globals.GetSurseFinantare())
             {
                 CboSursaDeFinantare.DataSource.Add(row);
             }
 
             CboNivelulDeInvatamant.DataSource.Clear();
-            foreach (INomRow row in Model.NiveluriDeInvatamant())
+            foreach (INomRow row in WinSal.Classes.Globals.GetCategoriiInvatamant())
             {
                 CboNivelulDeInvatamant.DataSource.Add(row);
             }
@@ -237,7 +237,7 @@ namespace WinSal.Controls.Persoane.PersoanaAlteDrepturi.PresentationLogic
             {
                 if (object.Equals(selectedValue, row.Value))
                 {
-                    combo.Selected = row;
+                    combo.Selected = (Compute.Managers.IListItemRow<int>)row;
                     found = true;
                     break;
                 }
@@ -248,7 +248,7 @@ namespace WinSal.Controls.Persoane.PersoanaAlteDrepturi.PresentationLogic
                 INomRow r = getRow(storedValue);
                 if (r != null)
                 {
-                    combo.Selected = r;
+                    combo.Selected = (Compute.Managers.IListItemRow<int>)r;
                 }
                 else
                 {
@@ -363,7 +363,7 @@ namespace WinSal.Controls.Persoane.PersoanaAlteDrepturi.PresentationLogic
 
                         }
                         StatPlataDetaliiRow row = new StatPlataDetaliiManager()
-                    .SearchWithNoJoin(Model.SelectedStatPlata().IDStatPlata, CurrentRow.PersoanaId).FirstOrDefault();
+                    .SearchWithNoJoin(WinSal.Classes.Globals.GetStatPlata().IDStatPlata, CurrentRow.PersoanaId).FirstOrDefault();
                         if (row is null || !row.DataPlecare.HasValue)
                         {
                             CboTipuriAlteDrepturi.Failed("Persoana nu mai este angajata in statul curent!");

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using WinSal.Classes.Core.PresentationModel;
 using Compute.Row.StatPlata;
 using WinSal.Classes.Core.PresentationModel.Models;
-using WinSal.Localization;
 using Compute.Row;
 using Dorledor.ORM.Common;
 using WinSal.Classes.Core.PersoaneIntretinere.UI;
@@ -34,8 +33,8 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic {
             activeRow = new CertificateMedicaleRow();
             existingRows = new List<CertificateMedicaleRow>();
 
-            rbGroupItemTipCMInitial = new RadioGroupItem() { Text = Localizare.DaNu };
-            rbGroupItemTipCMContinuare = new RadioGroupItem() { Text = Localizare.NuDa };
+            rbGroupItemTipCMInitial = new RadioGroupItem() { Text = "CM Initial" };
+            rbGroupItemTipCMContinuare = new RadioGroupItem() { Text = "CM Continuare" };
 
             cmAnteriorContinuare = new Dictionary<int, CertificateMedicaleRow>();
 

@@ -6,7 +6,6 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
   using EduSal.DataAccessLayer;
   using WinSal.Classes.DataMapper.Nomenclatures;
   using WinSal.Classes.Core.PresentationModel.Models;
-  using OperationBase = WinSal.Forms.Persoane.PersoaneDetaliiCM.DataAccessLogic.CM.PersoaneDetaliiCMOperation;
 
   public partial class PersoaneDetaliiCMModel : SaveEnabledModel, IPersoaneDetaliiCMModel
   {
@@ -25,47 +24,47 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
       BtnRecalculZileCM.Text = Resurse.Instance.GetString("btnOperatieRecalculare");
       BtnRecalculCM.Text = Resurse.Instance.GetString("btnOperatieRecalculare");
       BtnRecalculDifCM.Text = Resurse.Instance.GetString("btnOperatieRecalculare");
-      // Saving is allowed only when Parents.Dependendts is false. BtnRecalculDifCM follows the
+      // Saving is allowed only when the dialog is not read-only. BtnRecalculDifCM follows the
       // same rule further down.
-      BtnSave.Enabled = !Parents.Dependendts;
-      CboCodContagioasa.AddLogic(m => m.Enabled, () => Utils.IsPeteWork(true), CboCodIndemnizatie);
-      CboCodContagioasa.AddLogic(m => m.Selected, CodContagioasaSelected, CboCodIndemnizatie);
-      CboCodUrgenta.AddLogic(m => m.Enabled, () => Utils.IsPeteWork(true), CboCodIndemnizatie);
-      CboCodUrgenta.AddLogic(m => m.Selected, CodUrgentaSelected, CboCodIndemnizatie);
+      BtnSave.Enabled = !readOnly;
+      CboCodContagioasa.AddLogic(m => m.Enabled, CodContagioasaEnabled, CboCodIndemnizatie);
+      CboCodContagioasa.AddLogic(m => m.Selected, CodContagioasaSelectat, CboCodIndemnizatie);
+      CboCodUrgenta.AddLogic(m => m.Enabled, CodUrgentaEnabled, CboCodIndemnizatie);
+      CboCodUrgenta.AddLogic(m => m.Selected, CodUrgentaSelectat, CboCodIndemnizatie);
       DecCodDiagnostic.AddLogic(m => m.Text, CodDiagnosticText, CboCodIndemnizatie);
-      DecOrdonanta158_FondSalarii.AddLogic(m => m.Enabled, Ordonanta158FondSalariiEnabled, CboCodIndemnizatie);
-      DecOrdonanta346_ZileFAAMBP.AddLogic(m => m.Enabled, Ordonanta346ZileFaambpEnabled, CboCodIndemnizatie);
-      DecOrdonanta158_ZileFNUASS.AddLogic(m => m.Enabled, Ordonanta158ZileFnuassEnabled, CboCodIndemnizatie);
-      DecOrdonanta346_FondSalarii.AddLogic(m => m.Enabled, Ordonanta346FondSalariiEnabled, CboCodIndemnizatie);
+      DecOrdonanta158_FondSalarii.AddLogic(m => m.Enabled, ConditiaAEnabled, CboCodIndemnizatie);
+      DecOrdonanta346_ZileFAAMBP.AddLogic(m => m.Enabled, ConditiaBEnabled, CboCodIndemnizatie);
+      DecOrdonanta158_ZileFNUASS.AddLogic(m => m.Enabled, ConditiaAEnabled, CboCodIndemnizatie);
+      DecOrdonanta346_FondSalarii.AddLogic(m => m.Enabled, ConditiaBEnabled, CboCodIndemnizatie);
       // The model's working-day count is recomputed from any of the four ordinance day/fund
       // editors.
-      AddModelLogic(m => m.NumarZileLucratoare, () => NumarZileLucratoare, DecOrdonanta158_ZileFNUASS, DecOrdonanta158_FondSalarii, DecOrdonanta346_ZileFAAMBP, DecOrdonanta346_FondSalarii);
+      this.AddModelLogic(m => m.NumarZileLucratoare, () => NumarZileLucratoare, DecOrdonanta158_ZileFNUASS, DecOrdonanta158_FondSalarii, DecOrdonanta346_ZileFAAMBP, DecOrdonanta346_FondSalarii);
 
-      TxtCNPCopil.AddLogic(m => m.Enabled, () => Utils.IsPeteWork(true), CboCodIndemnizatie);
-      TxtCNPCopil.AddLogic(m => m.Text, CnpCopilText, CboCodIndemnizatie);
+      TxtCNPCopil.AddLogic(m => m.Enabled, CNPCopilEnabled, CboCodIndemnizatie);
+      TxtCNPCopil.AddLogic(m => m.Text, CNPCopilText, CboCodIndemnizatie);
       BtnRecalculCM.Click += (_, __) => OperatiiRecalcul();
       BtnRecalculZileCM.Click += (_, __) => OperatiuneRecalculZile();
-      BtnRecalculDifCM.Click += (_, __) => OperatiiRecalcul(OperationBase.Types.RecalculatDIF);
-      AddModelLogic(m => m.ZonaCertificatInitialEnabled, () => ZonaCertificatInitialEnabled, RGTipCertificat);
+      BtnRecalculDifCM.Click += (_, __) => OperatiiRecalcul(true);
+      this.AddModelLogic(m => m.ZonaCertificatInitialEnabled, () => ZonaCertificatInitialEnabled, RGTipCertificat);
       // The initial and previous series/number fields are refilled whenever the certificate type
       // or reference period changes. Their enabled state, set below, depends on the same two
       // editors.
-      TxtSerieCMInitial.AddLogic(m => m.Text, () => EseSerie, RGTipCertificat, CboPerioadaDeReferinta);
-      TxtNumarCMInitial.AddLogic(m => m.Text, () => EseNumar, RGTipCertificat, CboPerioadaDeReferinta);
-      TxtSerieCMAnterior.AddLogic(m => m.Text, () => EseSerieAnterior, RGTipCertificat, CboPerioadaDeReferinta);
-      TxtNumarCMAnterior.AddLogic(m => m.Text, () => EseNumarAnterior, RGTipCertificat, CboPerioadaDeReferinta);
+      TxtSerieCMInitial.AddLogic(m => m.Text, SerieCMInitialText, RGTipCertificat, CboPerioadaDeReferinta);
+      TxtNumarCMInitial.AddLogic(m => m.Text, NumarCMInitialText, RGTipCertificat, CboPerioadaDeReferinta);
+      TxtSerieCMAnterior.AddLogic(m => m.Text, SerieCMAnteriorText, RGTipCertificat, CboPerioadaDeReferinta);
+      TxtNumarCMAnterior.AddLogic(m => m.Text, NumarCMAnteriorText, RGTipCertificat, CboPerioadaDeReferinta);
       TxtSerieCMInitial.AddLogic(m => m.Enabled, SerieCMInitialEnabled, CboPerioadaDeReferinta, RGTipCertificat);
       TxtNumarCMInitial.AddLogic(m => m.Enabled, NumarCMInitialEnabled, CboPerioadaDeReferinta, RGTipCertificat);
       TxtSerieCMAnterior.AddLogic(m => m.Enabled, SerieCMAnteriorEnabled, CboPerioadaDeReferinta, RGTipCertificat);
       TxtNumarCMAnterior.AddLogic(m => m.Enabled, NumarCMAnteriorEnabled, CboPerioadaDeReferinta, RGTipCertificat);
       // The reference period selection follows the certificate type value only when that value is
       // a CertificateMedicaleRow; otherwise the as-cast gives null.
-      CboPerioadaDeReferinta.AddLogic(m => m.Selected, () => RGTipCertificat.Value as CertificateMedicaleRow, RGTipCertificat);
-      AddModelLogic(m => m.ProcentIndemnizatie, () => ProcentIndemnizatie, CboCodIndemnizatie);
+      CboPerioadaDeReferinta.AddLogic(m => m.Selected, PerioadaDeReferintaSelectata, RGTipCertificat);
+      this.AddModelLogic(m => m.ProcentIndemnizatie, () => ProcentIndemnizatie, CboCodIndemnizatie);
       // Seeds the percentage from the current indemnity code before the text logic below is
       // registered. With no code selected it starts at 0.
       procentCalcul = CboCodIndemnizatie.Selected != null ? CalculProcentIndemnizatie(CboCodIndemnizatie.Selected) : 0;
-      AddModelLogic(m => m.ProcentIndemnizatie, ProcentIndemnizatieText, CboCodIndemnizatie);
+      this.AddModelLogic(m => m.ProcentIndemnizatie, ProcentIndemnizatieText, CboCodIndemnizatie);
       // Computed bases, averages and indemnity amounts stay read-only, so only the recalculation
       // buttons change them.
       DecBazaCalculCM.Enabled = false;
@@ -77,10 +76,10 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
       DecDifIndemnizatieFNUASS.Enabled = false;
       DecDifIndemnizatieFondSalarii.Enabled = false;
       DecDifIndemnizatieFAAMBP.Enabled = false;
-      BtnRecalculDifCM.Enabled = !Parents.Dependendts;
+      BtnRecalculDifCM.Enabled = !readOnly;
       // The intro says recalculation is blocked for employees who have left. This block comes
       // after the enabling of BtnRecalculDifCM, so it overrides that setting.
-      if (LuDateAngajat.GetPersoaneRow().Stare == 5)
+      if (StareAngajat == 5)
       {
         BtnRecalculCM.Enabled = false;
         BtnRecalculZileCM.Enabled = false;

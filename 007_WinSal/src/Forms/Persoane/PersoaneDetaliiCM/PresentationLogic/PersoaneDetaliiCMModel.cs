@@ -92,12 +92,12 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
         /// The radio values 0 and 1 identify the certificate type. Code comparing against these
         /// numbers must change with them.
         /// </summary>
-        private RadioGroupItem rbGroupItemTipCMInitial = new RadioGroupItem(0, "CM Initial");
+        private RadioGroupItem rbGroupItemTipCMInitial = new RadioGroupItem { Text = "CM Initial" };
         /// <summary>
         /// This is the continuation choice. With it, the initial and previous certificate series
         /// and number fields are relevant.
         /// </summary>
-        private RadioGroupItem rbGroupItemTipCMContinuare = new RadioGroupItem(1, "CM Continuare");
+        private RadioGroupItem rbGroupItemTipCMContinuare = new RadioGroupItem { Text = "CM Continuare" };
 
         private CertificateMedicaleEditManager editManager;
 
