@@ -23,6 +23,8 @@ public enum TipStatDetasatiEnum
 public enum TipStatPlataDetaliuEnum { IncadrareaPrincipalaPersonal = 1, IncadrareaPrincipala, AltaIncadrarePersonal, AltaIncadrarePlata,
     // Other names callers give the same stored TipIncadrare values (1 = main post on the staff list, 2 = main post on a
     // pay sheet, 3 = other post on the staff list, 4 = other post on a pay sheet; the post editors store their own type).
+    // The funding-source kind StatPlataDetaliiManager.11 tests: no file gives its number; 0 is no stored post type.
+    SursaFinantare = 0,
     Pontaj = IncadrareaPrincipalaPersonal, Incadrare = AltaIncadrarePersonal, Plurare = AltaIncadrarePersonal, StatPersonal = AltaIncadrarePersonal,
     Executie = AltaIncadrarePersonal, Indemn_Cond = AltaIncadrarePersonal, StatPlata = AltaIncadrarePlata, NormaDidactica = AltaIncadrarePlata,
     // The totals manager's four kinds: the main post and the other posts of the staff list write the person's totals,

@@ -7,6 +7,12 @@ namespace Compute
 {
     public class D205Row_1_15_8
     {
+        /// <summary>
+        /// Column names of the D205 detail table: ToDataRow writes each D205Row property into the column of its name.
+        /// </summary>
+        public const string NumePrenume = "NumePrenume", Nume = "Nume", Prenume = "Prenume", LunaAn = "LunaAn", VB = "VB", DP = "DP", AD = "AD", BC = "BC", IM = "IM",
+            VB_Diff = "VBDif", DP_Diff = "DPDif", AD_Diff = "ADDif", BC_Diff = "BCDif", IM_Diff = "IMDif", IdPersoana = "IdPersoana", CNP = "CNP", OrdineAfisare = "OrdineAfisare";
+
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static DataRow ToDataRow(D205Row detaliu, DataTable dt)
         {

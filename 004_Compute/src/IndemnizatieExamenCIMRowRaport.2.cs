@@ -19,6 +19,31 @@ namespace Compute
 		}
 
 		/// <summary>
+		/// The payment-type code the exam (CIM) report filters on; no file of the program holds it or sets it (lost: stays 0).
+		/// </summary>
+		public int CodTipPlata { get; set; }
+
+		/// <summary>
+		/// One report row from a pay detail row: the row's members of the same names (the CIM exam allowance's own contributions).
+		/// </summary>
+		public IndemnizatieExamenCIMRowRaport(StatPlataDetaliiSursaFinantareRow row) : this()
+		{
+			IdPersoana = row.IDPersoana;
+			Nume = row.Nume;
+			Prenume = row.Prenume;
+			IdNomSursaFinantare = row.IdNomSursaFinantare.GetValueOrDefault();
+			NomSursaFinantareValue = row.SursaFinantare;
+			IdNomCategorieAngajare = row.IDNomCategorieAngajare.GetValueOrDefault();
+			NomCategorieAngajareValue = row.NomCategorieAngajareValue;
+			IndemnizatieExamenCIM = row.IndemnizatieExamenCIMRealizat.GetValueOrDefault();
+			Pensie = row.PensieIndemnizatieExamenCIM.GetValueOrDefault();
+			Somaj = row.SomajIndemnizatieExamenCIM.GetValueOrDefault();
+			Sanatate = row.SanatateIndemnizatieExamenCIM.GetValueOrDefault();
+			Impozit = row.ImpozitIndemnizatieExamenCIM.GetValueOrDefault();
+			RestPlata = row.RestDePlataIndemnizatieExamenCIM.GetValueOrDefault();
+		}
+
+		/// <summary>
 		/// The key fields (IdPersoana, IdNomSursaFinantare, IdNomCategorieAngajare) pass false as
 		/// the last attribute argument. The named text and amount columns pass true.
 		/// </summary>

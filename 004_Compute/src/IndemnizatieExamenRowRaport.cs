@@ -100,6 +100,28 @@ namespace Compute
             RestPlata = 0;
         }
 
+        /// <summary>
+        /// The payment-type code the exam report filters on; no file of the program holds it or sets it (lost: stays 0).
+        /// </summary>
+        public int CodTipPlata { get; set; }
+
+        /// <summary>
+        /// One report row from a pay detail row: the row's members of the same names (the exam allowance's own tax and net pay).
+        /// </summary>
+        public IndemnizatieExamenRowRaport(StatPlataDetaliiSursaFinantareRow row) : this()
+        {
+            IdPersoana = row.IDPersoana;
+            Nume = row.Nume;
+            Prenume = row.Prenume;
+            IdNomSursaFinantare = row.IdNomSursaFinantare.GetValueOrDefault();
+            NomSursaFinantareValue = row.SursaFinantare;
+            IdNomCategorieAngajare = row.IDNomCategorieAngajare.GetValueOrDefault();
+            NomCategorieAngajareValue = row.NomCategorieAngajareValue;
+            IndemnizatieExamen = row.IndemnizatieExamen.GetValueOrDefault();
+            Impozit = row.ImpozitIndemnizatieExamen.GetValueOrDefault();
+            RestPlata = row.RestDePlataIndemnizatieExamen.GetValueOrDefault();
+        }
+
         
     }
 }

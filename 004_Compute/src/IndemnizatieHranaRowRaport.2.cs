@@ -165,4 +165,24 @@ public class IndemnizatieHranaRowRaport
 		// a row never filled in reports 0.
 		IndemnizatieHrana = decimal.Zero;
 	}
+
+	/// <summary>
+	/// The payment-type code the meal report filters on; no file of the program holds it or sets it (lost: stays 0).
+	/// </summary>
+	public int CodTipPlata { get; set; }
+
+	/// <summary>
+	/// One report row from a pay detail row: the row's members of the same names (the meal allowance paid).
+	/// </summary>
+	public IndemnizatieHranaRowRaport(StatPlataDetaliiSursaFinantareRow row) : this()
+	{
+		IdPersoana = row.IDPersoana;
+		Nume = row.Nume;
+		Prenume = row.Prenume;
+		IdNomSursaFinantare = row.IdNomSursaFinantare.GetValueOrDefault();
+		NomSursaFinantareValue = row.SursaFinantare;
+		IdNomCategorieAngajare = row.IDNomCategorieAngajare.GetValueOrDefault();
+		NomCategorieAngajareValue = row.NomCategorieAngajareValue;
+		IndemnizatieHrana = row.IndemnizatieHranaRealizat.GetValueOrDefault();
+	}
 }

@@ -28,6 +28,8 @@ namespace Compute
     {
         // StatPersonalManagerRaport_1_19 tests category "Category1": category 1.
         public const int Category1 = 1;
+        // The pay-by-hour, cumulated and norm categories of StatPlataDetaliiRowRaport_2_28: no file gives their ids; 0 is none.
+        public const int PlataCuOra = 0, Cumul = 0, Norma = 0;
 
         public enum CategorieAngajare
         {

@@ -6,6 +6,20 @@ namespace Compute
 {
     public partial class StatPlataDetaliiRow : IPersoanaRaport, IItemGuid, INorme
     {
+        /// <summary>
+        /// The code of the contribution line: the program stores every contribution as Master.
+        /// </summary>
+        public string getCod()
+        {
+            return WinSal.Classes.DataMapper.StatePlata.ValoriRealizate.TipContributiiEnum.Master.ToString();
+        }
+
+        /// <summary>
+        /// An extra examination post, read by the pay slips; no column holds it and nothing sets it.
+        /// </summary>
+        [ColumnConfig(NONDB_ITEM = true)]
+        public bool? ExamenSuplimentar { get; set; }
+
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void CopyForUpdate(StatPlataDetaliiRow sourceRow)
         {

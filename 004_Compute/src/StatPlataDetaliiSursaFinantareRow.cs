@@ -7,6 +7,12 @@ namespace Compute
     /// </summary>
     public partial class StatPlataDetaliiSursaFinantareRow : StatPlataDetaliiRow
     {
+        /// <summary>
+        /// The kind of a line of the pay engine (category, total, funding source); no column holds it and nothing sets it.
+        /// </summary>
+        [ColumnConfig(NONDB_ITEM = true)]
+        public int Tip { get; set; }
+
         private bool _esteIncadrareaPrincipala;
         public bool EsteIncadrareaPrincipala
         {

@@ -201,7 +201,7 @@ namespace Compute
         /// </summary>
         [MethodImpl (MethodImplOptions.NoInlining)] public static DataTable GetRaportHotarariJudecatoresti(List<StatPlataDetaliiSursaFinantareRow> persoane, List<INomRow> surseDeFinantareAll)
         {
-            DataTable ds = HotarariJudecatorestiRaport_1_14.DeclareLocalDataTable();
+            DataTable ds = NewHotarariJudecatorestiReportTable();
             foreach (StatPlataDetaliiSursaFinantareRow row in persoane)
             {
                 if (ReportEngine.IsHJInLists(row))
@@ -265,7 +265,7 @@ namespace Compute
         /// </summary>
         [MethodImpl (MethodImplOptions.NoInlining)] public static DataTable GetRaportRetineriDetalii(List<RetinereRow> retineri, Dictionary<int, string> tipRetineri)
         {
-            DataTable ds = RetinereRow.DeclareRetineriTable();
+            DataTable ds = NewRetineriReportTable();
             foreach (RetinereRow row in retineri)
             {
                 if (ReportEngine.IsInLists(row, tipRetineri))
@@ -302,6 +302,53 @@ namespace Compute
                 dsResult.Rows.Add(row.ItemArray);
             }
 
+            return dsResult;
+        }
+
+        /// <summary>
+        /// The court-order report table (its declaring method is in no file): the columns
+        /// HotarariJudecatorestiRaport_1_14.ToDataRow writes, by the same lookups and typed as the detail
+        /// row's members, plus the sort and number columns read above. Captions = names; all flags true (lost).
+        /// </summary>
+        [MethodImpl (MethodImplOptions.NoInlining)] private static DataTable NewHotarariJudecatorestiReportTable()
+        {
+            DataTable dsResult = new DataTable();
+
+            ComputeUtil.AddDataColumn (ref dsResult, ReportAngajatiAleFirmeiDetalii.ColumnNrCrt,         ReportAngajatiAleFirmeiDetalii.ColumnNrCrt,         typeof (int),     true);
+            ComputeUtil.AddDataColumn (ref dsResult, ReportAngajatiAleFirmeiDetalii.ColumnUser,          ReportAngajatiAleFirmeiDetalii.ColumnUser,          typeof (string),  true);
+            ComputeUtil.AddDataColumn (ref dsResult, ReportAngajatiAleFirmeiDetalii.ColumnNumeAngajat,   ReportAngajatiAleFirmeiDetalii.ColumnNumeAngajat,   typeof (string),  true);
+            ComputeUtil.AddDataColumn (ref dsResult, ReportAngajatiAleFirmeiDetalii.ColumnDataAngajarii, ReportAngajatiAleFirmeiDetalii.ColumnDataAngajarii, typeof (DateTime), true);
+            ComputeUtil.AddDataColumn (ref dsResult, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(28866), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(28866), typeof (int),     true);
+            ComputeUtil.AddDataColumn (ref dsResult, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(860),   sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(860),   typeof (string),  true);
+            ComputeUtil.AddDataColumn (ref dsResult, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(872),   sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(872),   typeof (string),  true);
+            ComputeUtil.AddDataColumn (ref dsResult, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(5742),  sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(5742),  typeof (int),     true);
+            ComputeUtil.AddDataColumn (ref dsResult, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(550),   sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(550),   typeof (string),  true);
+            ComputeUtil.AddDataColumn (ref dsResult, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(7932),  sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(7932),  typeof (int),     true);
+            ComputeUtil.AddDataColumn (ref dsResult, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(766),   sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(766),   typeof (string),  true);
+            ComputeUtil.AddDataColumn (ref dsResult, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(25308), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(25308), typeof (decimal), true);
+            ComputeUtil.AddDataColumn (ref dsResult, sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(25382), sZ1Ijm6tdojKdGZqMYJ.Qn142V67AJURKrfKNp7.B4biQ6jwSbo(25382), typeof (decimal), true);
+            return dsResult;
+        }
+
+        /// <summary>
+        /// The deductions report table (its declaring method is in no file): the columns RetinereRow.ToDataRow
+        /// writes, typed as RetinereRow's members, plus the sort and number columns read above. Captions =
+        /// names; all flags true (lost).
+        /// </summary>
+        [MethodImpl (MethodImplOptions.NoInlining)] private static DataTable NewRetineriReportTable()
+        {
+            DataTable dsResult = new DataTable();
+
+            ComputeUtil.AddDataColumn (ref dsResult, ReportAngajatiAleFirmeiDetalii.ColumnNrCrt, ReportAngajatiAleFirmeiDetalii.ColumnNrCrt, typeof (int),     true);
+            ComputeUtil.AddDataColumn (ref dsResult, "NumeAngajat",    "NumeAngajat",    typeof (string),  true);
+            ComputeUtil.AddDataColumn (ref dsResult, "IdGrup",         "IdGrup",         typeof (int),     true);
+            ComputeUtil.AddDataColumn (ref dsResult, "IdRetinere",     "IdRetinere",     typeof (int),     true);
+            ComputeUtil.AddDataColumn (ref dsResult, "TipRetinere",    "TipRetinere",    typeof (string),  true);
+            ComputeUtil.AddDataColumn (ref dsResult, "Nume",           "Nume",           typeof (string),  true);
+            ComputeUtil.AddDataColumn (ref dsResult, "Prenume",        "Prenume",        typeof (string),  true);
+            ComputeUtil.AddDataColumn (ref dsResult, "Beneficiar",     "Beneficiar",     typeof (string),  true);
+            ComputeUtil.AddDataColumn (ref dsResult, "ContBeneficiar", "ContBeneficiar", typeof (string),  true);
+            ComputeUtil.AddDataColumn (ref dsResult, "Suma",           "Suma",           typeof (decimal), true);
             return dsResult;
         }
 

@@ -38,13 +38,14 @@ namespace Compute
                     // appears there twice, so the lookup list must hold each id exactly once. The
                     // text is written back onto the input item, so callers see the change.
                     item.SursaFinantare = surseDeFinantareAll.Single(d => d.Value == item.IdNomSursaFinantare.Value).Text;
-                    var r = StatPlataDetaliiSursaFinantareRowRaport_1_15_5.ToDataRow(item, dataTable);
+                    var r = StatPlataDetaliiSursaFinantareRowRaport_1_15_5.ToDataRow(item, dataTable, false);
                     dataTable.Rows.Add(r);
                 }
             }
             // sorting
 
-            string sortc = string.Format("{0}", DataRowHelper.Column(StatPlataDetaliiSursaFinantareRow.Cols.Nume, nameof(StatPlataDetaliiSursaFinantareRow)));
+            // lost: the sort expression (DataRowHelper.Column) is in no file of the program; empty, so no ordering
+            string sortc = string.Empty;
             // The empty filter selects every row, and the sort string orders them by the Nume
             // column ascending. Select returns rows that still belong to dataTable, which is why
             // NrCrt can be set on them below.
@@ -54,9 +55,9 @@ namespace Compute
             foreach (DataColumn c in dataTable.Columns)
             {
                 // The columns are rebuilt one by one rather than cloned, keeping name, caption,
-                // type and the IsVisible flag. The cast throws if any column lacks that extended
+                // type and the csv (visible) flag. The cast throws if any column lacks that extended
                 // property, so every column must be added through AddDataColumn.
-                ComputeUtil.AddDataColumn(ref dataSorted, c.ColumnName, c.Caption, c.DataType, (bool)c.ExtendedProperties["IsVisible"]);
+                ComputeUtil.AddDataColumn(ref dataSorted, c.ColumnName, c.Caption, c.DataType, (bool)c.ExtendedProperties[ComputeUtil.CSVProp]);
             }
             // add sorted rows
             int i = 1;
@@ -100,13 +101,14 @@ namespace Compute
             }
             // sorting
 
-            string sortc = string.Format("{0}", DataRowHelper.Column(StatPlataDetaliiSursaFinantareRow.Cols.Nume, nameof(StatPlataDetaliiSursaFinantareRow)));
+            // lost: the sort expression (DataRowHelper.Column) is in no file of the program; empty, so no ordering
+            string sortc = string.Empty;
             DataRow[] rows = dataTable.Select("", sortc);
             DataTable dataSorted = new DataTable();
             // copy
             foreach (DataColumn c in dataTable.Columns)
             {
-                ComputeUtil.AddDataColumn(ref dataSorted, c.ColumnName, c.Caption, c.DataType, (bool)c.ExtendedProperties["IsVisible"]);
+                ComputeUtil.AddDataColumn(ref dataSorted, c.ColumnName, c.Caption, c.DataType, (bool)c.ExtendedProperties[ComputeUtil.CSVProp]);
             }
             // add sorted rows
             int i = 1;
@@ -133,18 +135,19 @@ namespace Compute
                 // Every item must have a funding-source id found exactly once in
                 // surseDeFinantareAll, or Single throws. One bad row aborts the whole summary.
                 item.SursaFinantare = surseDeFinantareAll.Single(d => d.Value == item.IdNomSursaFinantare.Value).Text;
-                var r = StatPlataDetaliiSursaFinantareRowRaport_1_15_5.ToDataRow(item, dataTable);
+                var r = StatPlataDetaliiSursaFinantareRowRaport_1_15_5.ToDataRow(item, dataTable, false);
                 dataTable.Rows.Add(r);
             }
             // sorting
 
-            string sortc = string.Format("{0}", DataRowHelper.Column(StatPlataDetaliiSursaFinantareRow.Cols.SursaFinantare, nameof(StatPlataDetaliiSursaFinantareRow)));
+            // lost: the sort expression (DataRowHelper.Column) is in no file of the program; empty, so no ordering
+            string sortc = string.Empty;
             DataRow[] rows = dataTable.Select("", sortc);
             DataTable dataSorted = new DataTable();
             // copy
             foreach (DataColumn c in dataTable.Columns)
             {
-                ComputeUtil.AddDataColumn(ref dataSorted, c.ColumnName, c.Caption, c.DataType, (bool)c.ExtendedProperties["IsVisible"]);
+                ComputeUtil.AddDataColumn(ref dataSorted, c.ColumnName, c.Caption, c.DataType, (bool)c.ExtendedProperties[ComputeUtil.CSVProp]);
             }
             // add sorted rows
             foreach (DataRow row in rows)
@@ -170,7 +173,8 @@ namespace Compute
             }
             // sorting
 
-            string sortc = string.Format("{0}", DataRowHelper.Column(StatPlataDetaliiSursaFinantareRow.Cols.SursaFinantare, nameof(StatPlataDetaliiSursaFinantareRow)));
+            // lost: the sort expression (DataRowHelper.Column) is in no file of the program; empty, so no ordering
+            string sortc = string.Empty;
             // Ascending sort by funding-source text. Rows with equal values keep whatever order
             // Select gives them.
             DataRow[] rows = dataTable.Select("", sortc);
@@ -178,7 +182,7 @@ namespace Compute
             // copy
             foreach (DataColumn c in dataTable.Columns)
             {
-                ComputeUtil.AddDataColumn(ref dataSorted, c.ColumnName, c.Caption, c.DataType, (bool)c.ExtendedProperties["IsVisible"]);
+                ComputeUtil.AddDataColumn(ref dataSorted, c.ColumnName, c.Caption, c.DataType, (bool)c.ExtendedProperties[ComputeUtil.CSVProp]);
             }
             // add sorted rows
             foreach (DataRow row in rows)
@@ -212,7 +216,8 @@ namespace Compute
             }
             // sorting
 
-            string sortc = string.Format("{0}", DataRowHelper.Column(StatPlataDetaliiSursaFinantareRow.Cols.Nume, nameof(StatPlataDetaliiSursaFinantareRow)));
+            // lost: the sort expression (DataRowHelper.Column) is in no file of the program; empty, so no ordering
+            string sortc = string.Empty;
             // The sort column name comes from the same StatPlataDetaliiSursaFinantareRow Cols, so
             // this layout must keep a column named Nume.
             DataRow[] rows = dataTable.Select("", sortc);
@@ -220,7 +225,7 @@ namespace Compute
             // copy
             foreach (DataColumn c in dataTable.Columns)
             {
-                ComputeUtil.AddDataColumn(ref dataSorted, c.ColumnName, c.Caption, c.DataType, (bool)c.ExtendedProperties["IsVisible"]);
+                ComputeUtil.AddDataColumn(ref dataSorted, c.ColumnName, c.Caption, c.DataType, (bool)c.ExtendedProperties[ComputeUtil.CSVProp]);
             }
             // add sorted rows
             int i = 1;
@@ -254,13 +259,14 @@ namespace Compute
             }
             // sorting
 
-            string sortc = string.Format("{0}", DataRowHelper.Column(StatPlataDetaliiSursaFinantareRow.Cols.Nume, nameof(StatPlataDetaliiSursaFinantareRow)));
+            // lost: the sort expression (DataRowHelper.Column) is in no file of the program; empty, so no ordering
+            string sortc = string.Empty;
             DataRow[] rows = dataTable.Select("", sortc);
             DataTable dataSorted = new DataTable();
             // copy
             foreach (DataColumn c in dataTable.Columns)
             {
-                ComputeUtil.AddDataColumn(ref dataSorted, c.ColumnName, c.Caption, c.DataType, (bool)c.ExtendedProperties["IsVisible"]);
+                ComputeUtil.AddDataColumn(ref dataSorted, c.ColumnName, c.Caption, c.DataType, (bool)c.ExtendedProperties[ComputeUtil.CSVProp]);
             }
             // add sorted rows
             int i = 1;
@@ -294,7 +300,8 @@ namespace Compute
             }
             // sorting
 
-            string sortc = string.Format("{0}", DataRowHelper.Column(StatPlataDetaliiSursaFinantareRow.Cols.Nume, nameof(StatPlataDetaliiSursaFinantareRow)));
+            // lost: the sort expression (DataRowHelper.Column) is in no file of the program; empty, so no ordering
+            string sortc = string.Empty;
             DataTable dataSorted = ReportEngine.ProcessDataTable(dataTable, sortc);
             return dataSorted;
         }

@@ -5,6 +5,12 @@ namespace Compute
 {
     public class StatePlataRow
     {
+        /// <summary>
+        /// The capped medical-leave amount of the statement; no column holds it and nothing sets it.
+        /// </summary>
+        [ColumnConfig(NONDB_ITEM = true)]
+        public decimal ValoareCMPlafonata { get; set; }
+
         private int _idStatPlata;
 
         public int IDStatPlata

@@ -15,6 +15,11 @@ namespace Compute
     /// </summary>
     public class UserFormsRow : IItemGuid
     {
+        /// <summary>
+        /// The deduction category the pay engine compares; Edusal_UserForms has no such column and nothing sets it.
+        /// </summary>
+        public int Categoria { get; set; }
+
         #region DataSetKey names
         /// <summary>
         /// Table and column names used as data set keys; they must match the property names of this

@@ -3393,5 +3393,203 @@ namespace WinSal.Resources {
                 return ResourceManager.GetString("Instiintare", resourceCulture);
             }
         }
+
+        internal static string Message_NotFound {
+            get {
+                return ResourceManager.GetString("Message_NotFound", resourceCulture);
+            }
+        }
+
+        internal static string DenumireFond {
+            get {
+                return ResourceManager.GetString("DenumireFond", resourceCulture);
+            }
+        }
+
+        internal static string InLunaAnContabilIs {
+            get {
+                return ResourceManager.GetString("InLunaAnContabilIs", resourceCulture);
+            }
+        }
+
+        internal static string CETATENIE_NATIVE_ROMANIA_ {
+            get {
+                return ResourceManager.GetString("CETATENIE_NATIVE_ROMANIA_", resourceCulture);
+            }
+        }
+
+        internal static string CONTRACT_ND_DATA_FINAL_COMPLETATA {
+            get {
+                return ResourceManager.GetString("CONTRACT_ND_DATA_FINAL_COMPLETATA", resourceCulture);
+            }
+        }
+
+        internal static string DATA_CHEIEI {
+            get {
+                return ResourceManager.GetString("DATA_CHEIEI", resourceCulture);
+            }
+        }
+
+        internal static string DATA_EXEC_NULLABLE {
+            get {
+                return ResourceManager.GetString("DATA_EXEC_NULLABLE", resourceCulture);
+            }
+        }
+
+        internal static string DATA_FINAL_EXCEPT_INTETMEIATA {
+            get {
+                return ResourceManager.GetString("DATA_FINAL_EXCEPT_INTETMEIATA", resourceCulture);
+            }
+        }
+
+        internal static string DATA_FINAL_INAINTE_DATA_INCEPUT {
+            get {
+                return ResourceManager.GetString("DATA_FINAL_INAINTE_DATA_INCEPUT", resourceCulture);
+            }
+        }
+
+        internal static string DATA_FINAL_INC {
+            get {
+                return ResourceManager.GetString("DATA_FINAL_INC", resourceCulture);
+            }
+        }
+
+        internal static string DATA_INCEPUT_INC {
+            get {
+                return ResourceManager.GetString("DATA_INCEPUT_INC", resourceCulture);
+            }
+        }
+
+        internal static string DSS_DATA_FINAL_AUTORIZ {
+            get {
+                return ResourceManager.GetString("DSS_DATA_FINAL_AUTORIZ", resourceCulture);
+            }
+        }
+
+        internal static string DSS_DATA_INCEPUT_AUTORIZ {
+            get {
+                return ResourceManager.GetString("DSS_DATA_INCEPUT_AUTORIZ", resourceCulture);
+            }
+        }
+
+        internal static string DSS_DEPASIRE_TMD {
+            get {
+                return ResourceManager.GetString("DSS_DEPASIRE_TMD", resourceCulture);
+            }
+        }
+
+        internal static string DURATA_TIMP_FLEX {
+            get {
+                return ResourceManager.GetString("DURATA_TIMP_FLEX", resourceCulture);
+            }
+        }
+
+        internal static string DURATA_TIMP_PARTIAL {
+            get {
+                return ResourceManager.GetString("DURATA_TIMP_PARTIAL", resourceCulture);
+            }
+        }
+
+        internal static string INTERV_TIMP_INC {
+            get {
+                return ResourceManager.GetString("INTERV_TIMP_INC", resourceCulture);
+            }
+        }
+
+        internal static string NORMA_MEDIE {
+            get {
+                return ResourceManager.GetString("NORMA_MEDIE", resourceCulture);
+            }
+        }
+
+        internal static string NUMAR_CONTRACT {
+            get {
+                return ResourceManager.GetString("NUMAR_CONTRACT", resourceCulture);
+            }
+        }
+
+        internal static string REPARTIZ_TIMP_MUNCA {
+            get {
+                return ResourceManager.GetString("REPARTIZ_TIMP_MUNCA", resourceCulture);
+            }
+        }
+
+        internal static string SALARIUL {
+            get {
+                return ResourceManager.GetString("SALARIUL", resourceCulture);
+            }
+        }
+
+        internal static string TIMP_DURATA_LIPS0 {
+            get {
+                return ResourceManager.GetString("TIMP_DURATA_LIPS0", resourceCulture);
+            }
+        }
+
+        internal static string TIMP_MUNCA_NORMA {
+            get {
+                return ResourceManager.GetString("TIMP_MUNCA_NORMA", resourceCulture);
+            }
+        }
+
+        internal static string TIP_CONT_LIPS {
+            get {
+                return ResourceManager.GetString("TIP_CONT_LIPS", resourceCulture);
+            }
+        }
+
+        internal static string TIP_DURATA_INC {
+            get {
+                return ResourceManager.GetString("TIP_DURATA_INC", resourceCulture);
+            }
+        }
+
+        internal static string TIP_DURATA_LIPS0 {
+            get {
+                return ResourceManager.GetString("TIP_DURATA_LIPS0", resourceCulture);
+            }
+        }
+
+        internal static string TIP_FUNCTIE_INC_LIPS {
+            get {
+                return ResourceManager.GetString("TIP_FUNCTIE_INC_LIPS", resourceCulture);
+            }
+        }
+
+        internal static string TIP_NORMA_INC {
+            get {
+                return ResourceManager.GetString("TIP_NORMA_INC", resourceCulture);
+            }
+        }
+
+        internal static string MSG_NORMA_HRANA_NEGATIV {
+            get {
+                return ResourceManager.GetString("MSG_NORMA_HRANA_NEGATIV", resourceCulture);
+            }
+        }
+
+        internal static string MSG_VALORI_REALIZATE_MIN_8 {
+            get {
+                return ResourceManager.GetString("MSG_VALORI_REALIZATE_MIN_8", resourceCulture);
+            }
+        }
+
+        internal static string VBSalarii {
+            get {
+                return ResourceManager.GetString("VBSalarii", resourceCulture);
+            }
+        }
+
+        internal static string VBSalariiRange {
+            get {
+                return ResourceManager.GetString("VBSalariiRange", resourceCulture);
+            }
+        }
+
+        internal static string VBPremii {
+            get {
+                return ResourceManager.GetString("VBPremii", resourceCulture);
+            }
+        }
     }
 }

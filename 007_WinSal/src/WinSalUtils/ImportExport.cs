@@ -105,6 +105,34 @@ namespace WinSalUtils
             }
         }
 
+        /// <summary>
+        /// Bank file formats of ExportBanci (the callers name only _None).
+        /// </summary>
+        public enum TipFisier
+        {
+            _None
+        }
+
+        /// <summary>
+        /// Writes the bank files of an advance (avans true, stat the StateAvansRow) or of a pay statement
+        /// (avans false, stat its IDStatPlata) to folder.
+        /// </summary>
+        public static void ExportBanci(String folder, Boolean avans, Object stat)
+        {
+            // its rule is in no file of the program
+        }
+
+        /// <summary>
+        /// The card-top-up rows of one bank for the given values and advances.
+        /// </summary>
+        public static List<AlimentareCardRow> ExportBanci(TipFisier tipFisier, String folder, Boolean avans, Boolean faraFisier, Boolean flag,
+            Object extra, List<ExportTemplateFieldRow> coloane, Int32 idBanca, Boolean cuSurse, List<INomRow> surse, List<INomRow> niveluri,
+            List<StatPlataDetaliiSursaFinantareRow> valori, List<StatPlataDetaliiSursaFinantareRow> avansuri)
+        {
+            // its rule is in no file of the program
+            return new List<AlimentareCardRow>();
+        }
+
         private static Boolean IsSimpleType(Type type)
         {
             Type t = Nullable.GetUnderlyingType(type) ?? type;

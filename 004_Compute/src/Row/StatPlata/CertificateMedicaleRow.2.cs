@@ -14,6 +14,12 @@ namespace Compute.Row.StatPlata
     public class CertificateMedicaleRow
     {
         /// <summary>
+        /// The amount of the certificate borne by the unit, compared with the statement's capped amount; no column holds
+        /// it and nothing sets it.
+        /// </summary>
+        public decimal AtasatUnitatii { get; set; }
+
+        /// <summary>
         /// Every field is plain data, except that TotalZile, TotalIndemnizatii, ZileFdSal and the
         /// hash methods derive values from several of these fields.
         /// </summary>

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data.SqlServerCe;
 using WinSal.Classes.DataMapper.Global;
 
@@ -23,9 +24,9 @@ namespace WinSal.Classes.Core
         {
             // A new wrapper is opened for each transaction, and the inner DataAccess is bound to
             // it so that every call joins the same transaction.
-            sqlWrapper = DC.NewWrapper();
+            sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
             transaction = sqlWrapper.BeginTransaction();
-            dataAccess = new DataAccess(sqlWrapper, transaction);
+            dataAccess = new DataAccess(sqlWrapper);
         }
 
         public void CommitAndClose()
@@ -64,6 +65,56 @@ namespace WinSal.Classes.Core
         public void ExecuteNonQuery(string sql)
         {
             dataAccess.ExecuteNonQuery(sql);
+        }
+
+        public decimal? InsertWithoutClosingConnection(ITableSchema table, object row)
+        {
+            return dataAccess.InsertWithoutClosingConnection(table, row);
+        }
+
+        public decimal? Insert(ITableSchema table, object row, bool withIdentity)
+        {
+            return dataAccess.Insert(table, row, withIdentity);
+        }
+
+        public decimal? InsertWithoutClosingConnection(ITableSchema table, object row, bool withIdentity)
+        {
+            return dataAccess.InsertWithoutClosingConnection(table, row, withIdentity);
+        }
+
+        public decimal? Insert(ITableSchema table, object row, int cahsId)
+        {
+            return dataAccess.Insert(table, row, cahsId);
+        }
+
+        public void UpdateWithoutClosingConnection(ITableSchema table, object row)
+        {
+            dataAccess.UpdateWithoutClosingConnection(table, row);
+        }
+
+        public void Update(ITableSchema table, object row, int cahsId)
+        {
+            dataAccess.Update(table, row, cahsId);
+        }
+
+        public void DeleteWithoutClosingConnection(string tableName, string idFieldName, int idFieldValue)
+        {
+            dataAccess.DeleteWithoutClosingConnection(tableName, idFieldName, idFieldValue);
+        }
+
+        public void ExecuteNonQueryWithoutClosingConnection(string sql)
+        {
+            dataAccess.ExecuteNonQueryWithoutClosingConnection(sql);
+        }
+
+        public void ExecuteNonQuery(string sql, Dictionary<string, object> parameters)
+        {
+            dataAccess.ExecuteNonQuery(sql, parameters);
+        }
+
+        public void ExecuteNonQueryWithoutClosingConnection(string sql, Dictionary<string, object> parameters)
+        {
+            dataAccess.ExecuteNonQueryWithoutClosingConnection(sql, parameters);
         }
 
         /// <summary>

@@ -222,26 +222,30 @@ namespace WinSal.Classes.UI
         }
 
         /// <summary>
-        /// Casting null to bool throws, so this needs a ValidationPassed method for the current
-        /// version that returns bool.
+        /// A version with no ValidationPassed method has nothing to validate: true (a missing
+        /// method returns null, and casting null to bool threw).
         /// </summary>
         public bool ValidationPassed()
         {
-            return (bool)this.ExecuteMethodWithoutParameters("ValidationPassed");
+            return ValidationPassed(null);
         }
 
 
         public bool ValidationPassed(object[] parameters)
         {
-            return (bool)ExecuteMethod("ValidationPassed", parameters);
+            bool methodExists;
+            object result = ExecuteMethod("ValidationPassed", parameters, out methodExists);
+            return !methodExists || (bool)result;
         }
 
         /// <summary>
-        /// Same rule: the versioned method must exist and return bool.
+        /// Same rule: true when the current version has no DataValidationPassed method.
         /// </summary>
         public bool DataValidationPassed(StatPlataDetaliiRow spdRow)
         {
-            return (bool)ExecuteMethod("DataValidationPassed", new object[] { spdRow });
+            bool methodExists;
+            object result = ExecuteMethod("DataValidationPassed", new object[] { spdRow }, out methodExists);
+            return !methodExists || (bool)result;
         }
         
         public void UpdateControl(object[] parameters)

@@ -120,7 +120,7 @@ namespace  WinSal.Classes.Updaters
             var incadrari = GetIncadrariPersonal<StatPlataDetaliiRow>(statPersonal.IdStatPersonal, _incadrariSchema, dAcessTrans);
             foreach (var incadrare in incadrari)
             {
-                if (incadrare.TipIncadrare == (int)Compute.ConstDefinitions.TipIncadrariPersonal.ContractIndividualMuncaNormala)
+                if (incadrare.TipIncadrare == (int)TipStatPlataDetaliuEnum.AltaIncadrarePersonal)
                 {
                     try
                     {
@@ -179,7 +179,7 @@ namespace  WinSal.Classes.Updaters
                     rec.SalariuDeComparat = ComputeSalaryAuxiliar_2_08.AceleasiConditiiFataDeLunaPrecedenta(rec) && rec.SalariuDeComparatAnterior == true; 
 
                     var oldVal = rec.DrepturiCuvenite;
-                    cSalary.ComputeSalary(rec, (int)ConstDefinitions.TipIncadrariPersonal.Personal);
+                    cSalary.ComputeSalary(rec, WinSal.Classes.Core.Nomenclatures.NomCalendarZileLibereManager.GetNrZileLucratoare(statPersonal.LunaAn));
                     // The computed values are copied back onto the person row before it is saved;
                     // without this, the update would write the old figures.
                     pRecord.CopyFromStatDePlataDetalii(rec);
@@ -212,7 +212,7 @@ namespace  WinSal.Classes.Updaters
             {
                 try
                 {
-                    if (incadrare.TipIncadrare == (int)Compute.ConstDefinitions.TipIncadrariPersonal.ContractIndividualMuncaNormala)
+                    if (incadrare.TipIncadrare == (int)TipStatPlataDetaliuEnum.AltaIncadrarePersonal)
                     {
                         if (container.SalBazaMajoratIncad.ContainsKey(incadrare.IncadrareGuid))
                         {
@@ -223,9 +223,8 @@ namespace  WinSal.Classes.Updaters
                         incadrare.SalariuDeComparat = ComputeSalaryAuxiliar_2_08.AceleasiConditiiFataDeLunaPrecedenta(incadrare) && incadrare.SalariuDeComparatAnterior == true; 
 
                         var oldVal = incadrare.DrepturiCuvenite;
-                        // The assignment is computed with the Personal type code, not with its own
-                        // TipIncadrare.
-                        cSalary.ComputeSalary(incadrare, (int)Compute.ConstDefinitions.TipIncadrariPersonal.Personal);
+                        // Computed with the working days of the statement's month.
+                        cSalary.ComputeSalary(incadrare, WinSal.Classes.Core.Nomenclatures.NomCalendarZileLibereManager.GetNrZileLucratoare(statPersonal.LunaAn));
 
                         if (incadrare.DrepturiCuvenite != oldVal)
                         {

@@ -115,12 +115,12 @@ namespace WinSal.Controls.FrmPersoaneEditNS
 
             // Cell values are parsed as nullable ints; a null result means the text is not a whole
             // number, and each column checks it before its range test.
-            int? value = IntManager.IntParse(currentCell.Value.ToString(), TextBoxRange.AllowNull);
+            int? value = IntManager.IntParse(currentCell.Value.ToString(), SelneRia.Cache.RunningCulture);
 
             // 4 cazuri, 4 coloane
             if (col == 1 && value == null)
             {
-                currentCell.ErrorText = AlteDrepturiErrorMessages.VBSalarii;
+                currentCell.ErrorText = WinSal.Resources.Mesaje.VBSalarii;
                 return;
             }
 
@@ -128,7 +128,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // holds reductions.
             if (col == 1 && (value < 0 || value > 20000))
             {
-                currentCell.ErrorText = String.Format(AlteDrepturiErrorMessages.VBSalariiRange, 20000);
+                currentCell.ErrorText = String.Format(WinSal.Resources.Mesaje.VBSalariiRange, 20000);
                 return;
             }
 
@@ -147,13 +147,13 @@ namespace WinSal.Controls.FrmPersoaneEditNS
             // Columns 3 and 4 are only checked for a missing or unparsable value, never for range.
             if (col == 3 && value == null)
             {
-                currentCell.ErrorText = AlteDrepturiErrorMessages.VBPremii;
+                currentCell.ErrorText = WinSal.Resources.Mesaje.VBPremii;
                 return;
             }
 
             if (col == 4 && value == null)
             {
-                currentCell.ErrorText = AlteDrepturiErrorMessages.VBPremii;
+                currentCell.ErrorText = WinSal.Resources.Mesaje.VBPremii;
                 return;
             }
 

@@ -17,6 +17,7 @@ namespace WinSal.Controls.FrmPersoaneEditNS
     using WinSal.Classes.UI.FrmPersoaneEditNS;
     using WinSal.Controls.WindowsControls;
     using WinSal.Forms;
+    using static WinSal.Forms.FrmPersoaneAlteDrepturi;
 
     #endregion
 

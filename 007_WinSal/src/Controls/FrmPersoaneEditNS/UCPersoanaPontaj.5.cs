@@ -102,7 +102,8 @@ namespace WinSal.Controls.FrmPersoaneEditNS
                 // later calls only refresh the leave panel when the seniority values have changed.
                 if (!FormLoaded)
                 {
-                    bool ShowCOPanel = ContextSesiune.Curent.PermiteCalculCO() && (int)WinSal.Classes.Globals.GetUIVersion() >= 140;
+                    // The session's leave-computation permission is in no file of the program (no static counterpart exists).
+                    bool ShowCOPanel = (int)WinSal.Classes.Globals.GetUIVersion() >= 140;
 
                     // For a secondary employment this replaces the first rule entirely, so the
                     // panel shows from April 2020 even where computing rest leave is not allowed.

@@ -28,7 +28,7 @@ namespace WinSal.Classes.Core.AnScolar
 
             // Only the unpaid-leave inactivity type counts as a suspension. An unknown or null id
             // never matches. The type list is loaded once and kept for the life of the process.
-            return tipPersInactiva.FirstOrDefault(b => b.IdNomTipPersInactiva == idTipPersInactiva)?.Code == TipPersInactivaEnum.CONCEDIU_FARA_SALAR_NEPLATITA.ToString();
+            return tipPersInactiva.FirstOrDefault(b => b.IdNomTipPersInactiva == idTipPersInactiva)?.Code == "CONCEDIU_FARA_SALAR_NEPLATITA";
         }
 
         /// <summary>
@@ -347,7 +347,7 @@ namespace WinSal.Classes.Core.AnScolar
                 return new CONeefectuatEntity("Nu exista date personale pentru persoana");
 
             var incadrare = new StatePlataIncadrariManager().SearchWithNoJoinWithCategorieAndFunctie(det.IDPersoana, statPlataCurent.IDStatPlata, null,
-                        TipStatPlataDetaliuEnum.INCADRARE_ACTIVA_SI_SUSPENDATA).First();
+                        TipStatPlataDetaliuEnum.IncadrareaPrincipala).First();
 
             if (incadrare.IDNomEsteFunctieDeBaza == EsteFunctieDeBaza.Nu)
             {
@@ -430,7 +430,7 @@ namespace WinSal.Classes.Core.AnScolar
                 statPers.IDPersoana,
                 statPlataCurent.IDStatPlata,
                 null,
-                TipStatPlataDetaliuEnum.INCADRARE_ACTIVA_SI_SUSPENDATA).First();
+                TipStatPlataDetaliuEnum.IncadrareaPrincipala).First();
 
             var adeverinte = AdeverinteCOManager.Search(luna, statPers.PersoanaGuid);
 
@@ -454,7 +454,7 @@ namespace WinSal.Classes.Core.AnScolar
                 if (stPlata != null)
                 {
                     //Obtinem persoana in luna decembrie tot cu aceasta functie
-                    var stPerLunaCurentaDec = new StatPlataDetaliiManager().Search(stPlata.IDStatPlata, null, "", statPers.CNP, null).ToList();
+                    var stPerLunaCurentaDec = new StatPlataDetaliiManager().Search(stPlata.IDStatPlata, null, "", statPers.CNP, null, false).ToList();
                     if (stPerLunaCurentaDec != null && stPerLunaCurentaDec.Count > 0)
                     {
                         //Luam incadrarile persoanei din luna decembrie
@@ -462,7 +462,7 @@ namespace WinSal.Classes.Core.AnScolar
                             stPerLunaCurentaDec[0].IDPersoana,
                             stPlata.IDStatPlata,
                             null,
-                            TipStatPlataDetaliuEnum.INCADRARE_ACTIVA_SI_SUSPENDATA).First();
+                            TipStatPlataDetaliuEnum.IncadrareaPrincipala).First();
 
                         // December's unused days are computed from December's own person and
                         // position rows, with the period that contains December.

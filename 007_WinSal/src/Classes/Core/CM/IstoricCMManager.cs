@@ -216,7 +216,7 @@ namespace WinSal.Classes.Core.CM
                                 // replaced by hours divided by contract hours, capped at the
                                 // month's working days. Example: 90 hours on an 18-hour contract
                                 // gives 5 days.
-                                if (valRealizat.IdNomSursaFinantare == (int)NomSursaFinantare.Bugetari &&
+                                if (valRealizat.IdNomSursaFinantare == (int)Compute.ComputeUtil.SurseFinantareId.MECTS &&
                                     (oreMajore + oreMinoritate + oreSuplimentare > 0) &&
                                     valRealizat.VenitBrut == valRealizat.CumulPlataCuOraRealizat)
                                 {
@@ -312,10 +312,10 @@ namespace WinSal.Classes.Core.CM
 
             List<StatPlataDetaliiRow> detalii = new StatePersonal.StatPlataDetaliiManager().SearchWithNoJoin(statPlataRow.IDStatPlata, null, null);
 
-            // Realised values are restricted to full-norm employment and PE contracts, so other
-            // people get zero income and no history.
+            // The restriction to full-norm employment and PE contracts (NomTipIncadrare.CuNorma, NomTipContract.PE) is lost:
+            // those ids are in no file of the program, so every realised value of the statement is read.
             List<StatPlataDetaliiRow> valRealizate = new StatPlata.ValorRealizate.ValoriRealizateManager().SearchWithNoJoin(null,
-                statPlataRow.IDStatPlata, null, (int)NomTipIncadrare.CuNorma, (int)NomTipContract.PE);
+                statPlataRow.IDStatPlata, null);
 
             List<NomTipContractRow> tipuriContract = new Nomenclatures.NomTipContractManager().SearchAll();
 

@@ -91,7 +91,7 @@ namespace WinSal.Classes.Core.OP
                 // Rows without a category id keep their existing text.
                 if (v.CategorieInvatamantId != null)
                 {
-                    foreach (Compute.INomRow n in Compute.Managers.ListManager.GetCategoriiRadiolog())
+                    foreach (Compute.INomRow n in Globals.GetCategoriiInvatamant())
                     {
                         if (n.Value == v.CategorieInvatamantId.Value)
                         {
@@ -288,7 +288,7 @@ namespace WinSal.Classes.Core.OP
                 return list[0];
             }
             // A missing id is reported as an exception, never as a null return.
-            throw new Exception(SALLanguageStrings.Message_NotFound);
+            throw new Exception(WinSal.Resources.Mesaje.Message_NotFound);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -416,11 +416,11 @@ namespace WinSal.Classes.Core.OP
             // matches.
             for (int i = 0; i < list.Count; i++)
             {
-                for (int j = 0; j < Compute.Managers.ListManager.GetCategoriiRadiolog().Count; j++)
+                for (int j = 0; j < Globals.GetCategoriiInvatamant().Count; j++)
                 {
-                    if (list[i].CategorieInvatamantId == Compute.Managers.ListManager.GetCategoriiRadiolog()[j].Value)
+                    if (list[i].CategorieInvatamantId == Globals.GetCategoriiInvatamant()[j].Value)
                     {
-                        list[i].CategorieInvatamantText = Compute.Managers.ListManager.GetCategoriiRadiolog()[j].Text;
+                        list[i].CategorieInvatamantText = Globals.GetCategoriiInvatamant()[j].Text;
                         break;
                     }
                 }

@@ -325,9 +325,9 @@ namespace WinSal.Classes.Core.PersoaneIntretinere
             joinList.Add(spJoin);
            
             List<string> whereClauses = new List<string>();
-            // Keeps only dependants on December sheets whose administrative end date falls in the
-            // given year.
-            whereClauses.Add(spSchema.LunaAn.ColumnName + "= 12" + " and Year(" + spSchema.DataSfarsitAdministrativ.ColumnName +") = " + an);
+            // Keeps only dependants on the December sheet of the given year (the sheet's month is its
+            // only date column; no administrative end date column exists).
+            whereClauses.Add("Month(" + spSchema.LunaAn.ColumnName + ")= 12" + " and Year(" + spSchema.LunaAn.ColumnName +") = " + an);
 
             DataAccessReader<Compute.PersoaneIntretinereRow> dataReader = new DataAccessReader<Compute.PersoaneIntretinereRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dataReader.Search(m_persIntretinereSchema, joinList, whereClauses, null, 0);

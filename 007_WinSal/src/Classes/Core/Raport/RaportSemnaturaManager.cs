@@ -11,6 +11,9 @@ namespace WinSal.Classes.Core.Raport
 {
     public class RaportSemnaturaManager
     {
+        // Data set name the report layouts bind the signatures table to (as the exam-allowance report).
+        public const string SemnaturiTableName = "SemnaturiDataSet";
+
         readonly RaportSemnaturaSchema rs;
 
         /// <summary>

@@ -216,57 +216,57 @@ namespace WinSal.Classes.Core.Revisal
 
             if (contractRow.CorCod == 0)
             {
-                errors["CorCod"] = STRINGS.TIP_FUNCTIE_INC_LIPS;
+                errors["CorCod"] = WinSal.Resources.Mesaje.TIP_FUNCTIE_INC_LIPS;
             }
             if (contractRow.DataConsemnare == null)
             {
-                errors["DataConsemnare"] = STRINGS.DATA_EXEC_NULLABLE;
+                errors["DataConsemnare"] = WinSal.Resources.Mesaje.DATA_EXEC_NULLABLE;
             }
             if (contractRow.DataContract == null)
             {
-                errors["DataContract"] = STRINGS.DATA_CHEIEI;
+                errors["DataContract"] = WinSal.Resources.Mesaje.DATA_CHEIEI;
             }
             if (contractRow.DataInceputContract == null)
             {
-                errors["DataInceputContract"] = STRINGS.DATA_INCEPUT_INC;
+                errors["DataInceputContract"] = WinSal.Resources.Mesaje.DATA_INCEPUT_INC;
             }
             if (string.IsNullOrEmpty(contractRow.NumarContract))
             {
-                errors["NumarContract"] = STRINGS.NUMAR_CONTRACT;
+                errors["NumarContract"] = WinSal.Resources.Mesaje.NUMAR_CONTRACT;
             }
             if (contractRow.Salariu <= 0)
             {
-                errors["Salariu"] = STRINGS.SALARIUL;
+                errors["Salariu"] = WinSal.Resources.Mesaje.SALARIUL;
             }
             if (contractRow.TimpMuncaNorma == -1)
             {
-                errors["TimpMuncaNorma"] = STRINGS.TIMP_MUNCA_NORMA;
+                errors["TimpMuncaNorma"] = WinSal.Resources.Mesaje.TIMP_MUNCA_NORMA;
             }
             if (contractRow.TimpMuncaRepartizare == -1)
             {
-                errors["TimpMuncaRepartizare"] = STRINGS.REPARTIZ_TIMP_MUNCA;
+                errors["TimpMuncaRepartizare"] = WinSal.Resources.Mesaje.REPARTIZ_TIMP_MUNCA;
             }
 
             if (contractRow.TipDurata == -1)
             {
-                errors["TipDurata"] = STRINGS.TIP_DURATA_INC;
+                errors["TipDurata"] = WinSal.Resources.Mesaje.TIP_DURATA_INC;
             }
             else if (contractRow.TipDurata == 1)
             {
                 if (contractRow.DataSfarsitContract == null &&
                     !(contractRow.ExceptieDataSfarsit != null && contractRow.ExceptieDataSfarsit.Value != -1))
                 {
-                    errors["DataSfarsitContract"] = STRINGS.DATA_FINAL_INC;
+                    errors["DataSfarsitContract"] = WinSal.Resources.Mesaje.DATA_FINAL_INC;
                 }
                 else if (contractRow.ExceptieDataSfarsit != null && contractRow.ExceptieDataSfarsit.Value == -1)
                 {
-                    errors["ExceptieDataSfarsit"] = STRINGS.DATA_FINAL_EXCEPT_INTETMEIATA;
+                    errors["ExceptieDataSfarsit"] = WinSal.Resources.Mesaje.DATA_FINAL_EXCEPT_INTETMEIATA;
                 }
 
                 // Only the first '|'-separated entry of CETATENIE_NATIVE_ROMANIA_ is compared with
                 // the nationality. The work-permit checks run when the nationality differs from it
                 // or when a permit type is filled in, even for a matching nationality.
-                string[] nationalitatea = STRINGS.CETATENIE_NATIVE_ROMANIA_.Split('|');
+                string[] nationalitatea = WinSal.Resources.Mesaje.CETATENIE_NATIVE_ROMANIA_.Split('|');
                 if (datePers.Nationalitate != nationalitatea[0] || datePers.DSSTipAutorizatie != null)
                 {
                     // The contract period must fit inside the permit period. Each bound is checked
@@ -276,13 +276,13 @@ namespace WinSal.Classes.Core.Revisal
                         contractRow.DataInceputContract != null &&
                         contractRow.DataInceputContract < datePers.DSSDataInceputAutorizatie)
                     {
-                        errors["DataInceputContract"] = STRINGS.DSS_DATA_INCEPUT_AUTORIZ;
+                        errors["DataInceputContract"] = WinSal.Resources.Mesaje.DSS_DATA_INCEPUT_AUTORIZ;
                     }
                     if (datePers.DSSDataSfarsitAutorizatie != null &&
                         contractRow.DataSfarsitContract != null &&
                         contractRow.DataSfarsitContract > datePers.DSSDataSfarsitAutorizatie)
                     {
-                        errors["DataSfarsitContract"] = STRINGS.DSS_DATA_FINAL_AUTORIZ;
+                        errors["DataSfarsitContract"] = WinSal.Resources.Mesaje.DSS_DATA_FINAL_AUTORIZ;
                     }
                 }
                 // A fixed-term contract whose end date is more than three years after its start is
@@ -296,7 +296,7 @@ namespace WinSal.Classes.Core.Revisal
                         // over the three-year limit, because each key holds one message.
                         if (!errors.ContainsKey("DataSfarsitContract"))
                         {
-                            errors["DataSfarsitContract"] = STRINGS.DSS_DEPASIRE_TMD;
+                            errors["DataSfarsitContract"] = WinSal.Resources.Mesaje.DSS_DEPASIRE_TMD;
                         }
                     }
                 }
@@ -305,29 +305,29 @@ namespace WinSal.Classes.Core.Revisal
             {
                 if (contractRow.DataSfarsitContract != null)
                 {
-                    errors["DataSfarsitContract"] = STRINGS.CONTRACT_ND_DATA_FINAL_COMPLETATA;
+                    errors["DataSfarsitContract"] = WinSal.Resources.Mesaje.CONTRACT_ND_DATA_FINAL_COMPLETATA;
                 }
                 if (contractRow.ExceptieDataSfarsit != null && contractRow.ExceptieDataSfarsit.Value != -1)
                 {
-                    errors["ExceptieDataSfarsit"] = STRINGS.DATA_FINAL_EXCEPT_INTETMEIATA;
+                    errors["ExceptieDataSfarsit"] = WinSal.Resources.Mesaje.DATA_FINAL_EXCEPT_INTETMEIATA;
                 }
             }
 
             if (contractRow.TipContract == -1)
             {
-                errors["TipContract"] = STRINGS.TIP_CONT_LIPS;
+                errors["TipContract"] = WinSal.Resources.Mesaje.TIP_CONT_LIPS;
             }
             else if (contractRow.TipContract == 3 || contractRow.TipContract == 1)
             {
                 if (contractRow.TipDurata == 0)
                 {
-                    errors["TipDurata"] = STRINGS.TIP_DURATA_LIPS0;
+                    errors["TipDurata"] = WinSal.Resources.Mesaje.TIP_DURATA_LIPS0;
                 }
             }
 
             if (contractRow.TipNorma == -1)
             {
-                errors["TipNorma"] = STRINGS.TIP_NORMA_INC;
+                errors["TipNorma"] = WinSal.Resources.Mesaje.TIP_NORMA_INC;
             }
             else
             {
@@ -338,15 +338,15 @@ namespace WinSal.Classes.Core.Revisal
                 {
                     if (contractRow.TimpMuncaDurata <= 0)
                     {
-                        errors["TimpMuncaDurata"] = STRINGS.TIMP_DURATA_LIPS0;
+                        errors["TimpMuncaDurata"] = WinSal.Resources.Mesaje.TIMP_DURATA_LIPS0;
                     }
                     if (contractRow.TimpMuncaIntervalTimp == null || contractRow.TimpMuncaIntervalTimp == -1)
                     {
-                        errors["TimpMuncaIntervalTimp"] = STRINGS.INTERV_TIMP_INC;
+                        errors["TimpMuncaIntervalTimp"] = WinSal.Resources.Mesaje.INTERV_TIMP_INC;
                     }
                     if (contractRow.TimpMuncaNorma != 3)
                     {
-                        errors["TimpMuncaNorma"] = STRINGS.NORMA_MEDIE;
+                        errors["TimpMuncaNorma"] = WinSal.Resources.Mesaje.NORMA_MEDIE;
                     }
 
                     
@@ -355,11 +355,11 @@ namespace WinSal.Classes.Core.Revisal
                 {
                     if (contractRow.TimpMuncaDurata > 0)
                     {
-                        errors["TimpMuncaDurata"] = STRINGS.DURATA_TIMP_FLEX;
+                        errors["TimpMuncaDurata"] = WinSal.Resources.Mesaje.DURATA_TIMP_FLEX;
                     }
                     if (contractRow.TimpMuncaIntervalTimp != null && contractRow.TimpMuncaIntervalTimp != -1)
                     {
-                        errors["TimpMuncaIntervalTimp"] = STRINGS.DURATA_TIMP_PARTIAL;
+                        errors["TimpMuncaIntervalTimp"] = WinSal.Resources.Mesaje.DURATA_TIMP_PARTIAL;
                     }
                 }
             }
@@ -372,7 +372,7 @@ namespace WinSal.Classes.Core.Revisal
             {
                 if (contractRow.DataSfarsitContract.Value < contractRow.DataInceputContract.Value)
                 {
-                    errors["DataSfarsitContract"] = STRINGS.DATA_FINAL_INAINTE_DATA_INCEPUT;
+                    errors["DataSfarsitContract"] = WinSal.Resources.Mesaje.DATA_FINAL_INAINTE_DATA_INCEPUT;
                 }
             }
 

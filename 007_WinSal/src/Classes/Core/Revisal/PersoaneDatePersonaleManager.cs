@@ -45,7 +45,7 @@ namespace WinSal.Classes.Core.Revisal
             ISqlWrapper sqlWrapper = null;
             try
             {
-                sqlWrapper = Database<DBType>.Instance.SqlWrapper;
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 sqlWrapper.BeginTransaction();
                 DataAccess dataAccess = new DataAccess(sqlWrapper);
                 // The personal-data row and its identity document are written in one transaction.
@@ -90,7 +90,7 @@ namespace WinSal.Classes.Core.Revisal
             ISqlWrapper sqlWrapper = null;
             try
             {
-                sqlWrapper = Database<DBType>.Instance.SqlWrapper;
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 sqlWrapper.BeginTransaction();
                 DataAccess dataAccess = new DataAccess(sqlWrapper);
                 // The same transaction covers the personal data and the document, as in Insert.
@@ -130,7 +130,7 @@ namespace WinSal.Classes.Core.Revisal
         {
             List<String> whereConditions = new List<string>() { _table.IdDatePersonale.ToSqlWhere(datePersonaleId) };
             DataAccessReader<PersoaneDatePersonaleRow> reader = new DataAccessReader<PersoaneDatePersonaleRow>(
-                Database<DBType>.Instance.SqlWrapper);
+                WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<PersoaneDatePersonaleRow> results = reader.Search(_table, this.GetJoins(), whereConditions, null, 0);
             // No match for the id is an error rather than a null result. With several matches, for
             // example several documents through the join, only the first is returned.
@@ -152,7 +152,7 @@ namespace WinSal.Classes.Core.Revisal
                 whereConditions.Add(String.Format("{0} = '{1}'", _table.PersoanaGuid.ColumnName, persoanaGuid.Value));
             }
             DataAccessReader<PersoaneDatePersonaleRow> reader = new DataAccessReader<PersoaneDatePersonaleRow>(
-                Database<DBType>.Instance.SqlWrapper);
+                WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<PersoaneDatePersonaleRow> results = reader.Search(_table, this.GetJoins(), whereConditions, null, 0);
             return results;
         }
@@ -168,7 +168,7 @@ namespace WinSal.Classes.Core.Revisal
             Dictionary<String, String> errorMessages = new Dictionary<string, string>();
             // The setting is a '|'-separated list. Nationalities in it have no DSS
             // work-authorisation section.
-            string[] nationalities = Settings.NationalitiesWithNoDSS.Split(new char[] { '|' });
+            string[] nationalities = WinSal.Resources.Mesaje.CETATENIE_NATIVE_ROMANIA_.Split(new char[] { '|' });
             if (String.IsNullOrEmpty(contractRow.Nationalitate))
             {
                 errorMessages["Nationalitate"] = "Câmpul 'Naţionalitate' nu poate fi vid.";
@@ -237,8 +237,8 @@ namespace WinSal.Classes.Core.Revisal
                     errorMessages["Tip autorizatie"] = "Tip autorizaţie nu este corect.";
                 }
                 // An end date for the authorisation is required only when the identity document
-                // type is CP.
-                if (contractRow.TipActIdentitate == (int)EduTypes.PersonIdentityActType.CP)
+                // type is CP (5, CARTE DE IDENTITATE PROVIZORIE in TipActIdentitateAsText).
+                if (contractRow.TipActIdentitate == 5)
                 {
                     if (!contractRow.DSSDataSfarsitAutorizatie.HasValue)
                     {

@@ -69,7 +69,7 @@ namespace WinSal.Classes.Core.Stat
                 case TipStatPlataDetaliuEnum.StatInCurs:
                     mgr.lstIncadraridinStatePrecedente = new StatePlataIncadrariManager().SearchWithNoJoin(persoanaId,
                         null, null, TipStatPlataDetaliuEnum.StatInCurs);
-                    mgr.statePrecendenteInfo = new StatInCursManager().GetStatInCursForInsert(persoanaId, peRectificativ).ToStatDePlataDetalii();
+                    mgr.statePrecendenteInfo = new WinSal.Classes.Core.StatePersonal.PersoaneManager().Select(persoanaId, peRectificativ).ToStatDePlataDetalii();
                     break;
                 
                 case TipStatPlataDetaliuEnum.OreSuplimentarePlata:

@@ -58,7 +58,7 @@ namespace WinSal.Classes.Core.StatPlata
     public List<FluturasImage> GetRaportFluturasi(int idStatPlata, List<int> persoane, bool sorted, bool fluturasiAnexa)
         {
         
-            var incadrare = (SetareGeneralaRow)new SetareGeneralaManager().Select();
+            var incadrare = (WinSal.Classes.DataMapper.SystemParameters.SetareGeneralaRow)new SetareGeneralaManager().Select();
             var codScoala = string.IsNullOrEmpty(incadrare.DenumireScoala) ? string.Empty : incadrare.DenumireScoala;
 
             var lunaAn = Globals.GetStatPlata().LunaAn.ToString("yyyy-MM-dd");
@@ -239,7 +239,7 @@ namespace WinSal.Classes.Core.StatPlata
         public List<FluturasImage> GetRaportFluturasiCO(int idStatPlata, List<int> persoane, bool sorted)
         {
 
-            var incadrare = (SetareGeneralaRow)new SetareGeneralaManager().Select();
+            var incadrare = (WinSal.Classes.DataMapper.SystemParameters.SetareGeneralaRow)new SetareGeneralaManager().Select();
             var codScoala = string.IsNullOrEmpty(incadrare.DenumireScoala) ? string.Empty : incadrare.DenumireScoala;
 
             var lunaAn = Globals.GetStatPlata().LunaAn.ToString("yyyy-MM-dd");
@@ -751,7 +751,7 @@ namespace WinSal.Classes.Core.StatPlata
             var sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
             
             PersoaneSchema persoaneSchema = new PersoaneSchema() ;
-            IncadrariSchema incadrariSchema = new IncadrariSchema();
+            StatePlataIncadrariSchema incadrariSchema = new StatePlataIncadrariSchema();
             StatePlataValoriRealizateSchema valoriRealizateSchema = new StatePlataValoriRealizateSchema();            
             NomCategorieAngajareSchema nomCatAngSchema = new NomCategorieAngajareSchema();
             NomFunctieSchema nomFunctieSchema = new NomFunctieSchema();
@@ -1213,7 +1213,7 @@ namespace WinSal.Classes.Core.StatPlata
                 {
                     var pct =
                             new StatePlataIncadrariManager()
-                                .SearchWithNoJoinWithCategorieAndFunctie(b.IDPersoana, Globals.GetStatPlata().IDStatPlata, null, TipStatPlataDetaliuEnum.SchmibareNormaDeBaza)
+                                .SearchWithNoJoinWithCategorieAndFunctie(b.IDPersoana, Globals.GetStatPlata().IDStatPlata, null, TipStatPlataDetaliuEnum.AltaIncadrarePlata)
                                 .Where(row => row.NormaDeBaza != 0)
                                 .ToList();
 
@@ -1312,7 +1312,7 @@ namespace WinSal.Classes.Core.StatPlata
                 {
                     var pct =
                             new StatePlataIncadrariManager()
-                                .SearchWithNoJoinWithCategorieAndFunctie(b.IDPersoana, Globals.GetStatPlata().IDStatPlata, null, TipStatPlataDetaliuEnum.SchmibareNormaDeBaza)
+                                .SearchWithNoJoinWithCategorieAndFunctie(b.IDPersoana, Globals.GetStatPlata().IDStatPlata, null, TipStatPlataDetaliuEnum.AltaIncadrarePlata)
                                 .Where(row => row.NormaDeBaza != 0)
                                 .ToList();
 
@@ -1405,8 +1405,8 @@ namespace WinSal.Classes.Core.StatPlata
                 var rows = grid.Search(idStatPlata, row.IDPersoana);
                 if (rows != null && rows.Count > 0)
                 {
-                    row.RecuperareSumeOUG48 = rows.FindAll(x => x.TipAlteDrepturiKey == DetAltDrepturi_TipAlteDrepturi.RecuperareSumeOUG48.ToString()).Sum(s => s.Suma);
-                    row.SumeRecuperateOUG48 =rows.FindAll(x => x.TipAlteDrepturiKey == DetAltDrepturi_TipAlteDrepturi.RecuperareSumeOUG48.ToString()).Sum(s => s.SumaRecuperata);
+                    row.RecuperareSumeOUG48 = rows.FindAll(x => x.TipAlteDrepturiKey == Constants.OUG48NumeTipAlteDrepturi).Sum(s => s.Suma);
+                    row.SumeRecuperateOUG48 =rows.FindAll(x => x.TipAlteDrepturiKey == Constants.OUG48NumeTipAlteDrepturi).Sum(s => s.SumaRecuperata);
                 }
             }
         }

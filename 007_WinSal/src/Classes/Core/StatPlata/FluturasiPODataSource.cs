@@ -97,7 +97,7 @@ namespace WinSal.Classes.Core.StatPlata
         {
             // The parameterless constructor only sets the shared culture on FluturasiRow. The
             // other constructor does not set it.
-            FluturasiRow.CurrentCulture = ConfigurationManagerWinSal.GetCurrentCulture();
+            FluturasiRow.CurrentCulture = System.Globalization.CultureInfo.CurrentCulture;
         }
 
         /// <summary>
@@ -192,7 +192,7 @@ namespace WinSal.Classes.Core.StatPlata
                            schemaValoriRealizate.IDStatPlataIncadrare.ColumnName, schemaValoriRealizate.IdNomSursaFinantare.ColumnName,
                            schemaValoriRealizate.IDStatPlata.ColumnName, this._IdStatPlata),
                    String.Format("{0}!=({1}) ", StatePlataIncadrariSchema.DefaultPattern, schemaIncadrari.IDStatPlata.ColumnName, this._IdStatPlata),
-                   String.Format("{0}!={1} ", StatePlataIncadrariSchema.DefaultPattern, schemaIncadrari.TipIncadrare.ColumnName, (int)EnumTipIncadrare.CO)
+                   String.Format("{0}!={1} ", StatePlataIncadrariSchema.DefaultPattern, schemaIncadrari.TipIncadrare.ColumnName)
                };
                filter = additionalFilter;
             }
@@ -220,7 +220,7 @@ namespace WinSal.Classes.Core.StatPlata
             {
                 // For non-teaching staff only, the studies id read into NomStudii is replaced by
                 // the studies code, matched by the id's text.
-                if (row.IDNomCategorieAngajare != (int)EnumTipCategorieAngajare.FunctieDidactica)
+                if (row.IDNomCategorieAngajare != CategorieAngajare.Didactic)
                 {
                     foreach (var nomStudiuRow in nomStudii)
                     {
@@ -251,7 +251,7 @@ namespace WinSal.Classes.Core.StatPlata
             // This is a difference run only when the current payroll is of the Diferente type and
             // this data source is built for its StatDiferenteId. In that case each form uses
             // DiffTotal, falling back to Total when DiffTotal is null.
-            bool esteDiferenta = Globals.GetStatPlata().TipStatPlata == (int)EnumTipStatPlata.Diferente &&
+            bool esteDiferenta = Globals.GetStatPlata().TipStatPlata == (int)TipStatDePlata.Rectificativ &&
                                  this._IdStatPlata == Globals.GetStatPlata().StatDiferenteId;
 
             foreach (var fluturasiRow in this._Fluturasi)
@@ -398,7 +398,7 @@ namespace WinSal.Classes.Core.StatPlata
             {
                 string errorMsg = Constants.ErrorMessageExceptionFormatIesire.EDSD_3319;
 
-                if (statPlata.TipStatPlata == (int)EnumTipStatPlata.Initiala)
+                if (statPlata.TipStatPlata == (int)TipStatDePlata.Normal)
                     errorMsg = Constants.ErrorMessageExceptionFormatIesire.EDSD_3320;
 
                 throw new EduSalException(errorMsg, Constants.ErrorMessageExceptionFormatIesire.EDSD_0232_HEADER);
@@ -428,7 +428,7 @@ namespace WinSal.Classes.Core.StatPlata
             {
                 // Only auxiliary staff keep the stability bonus. All other categories have it set
                 // to 0.
-                if (fluturas.IDNomCategorieAngajare == (int) EnumTipCategorieAngajare.Auxiliar)
+                if (fluturas.IDNomCategorieAngajare == CategorieAngajare.Auxiliar)
                 {
                     fluturas.SporStabilitate = fluturas.SporStabilitateOUG20;
                 }
@@ -455,7 +455,7 @@ namespace WinSal.Classes.Core.StatPlata
                     // The OUG20 seniority value applies only to teaching positions whose id is
                     // found.
                     if (nomVechimeInvatamantRow != null)
-                        if (fluturas.IDNomCategorieAngajare == (int) EnumTipCategorieAngajare.FunctieDidactica)
+                        if (fluturas.IDNomCategorieAngajare == CategorieAngajare.Didactic)
                         {
                             fluturas.NomVechimeInvatamantValue =
                                 nomVechimeInvatamantRow.NomVechimeInvatamantValue;
@@ -479,7 +479,7 @@ namespace WinSal.Classes.Core.StatPlata
                         nvi.FirstOrDefault(
                             b => b.IDNomVechimeInvatamant == fluturas.IDNomVechimeInvatamantL153);
                     if (row != null)
-                        if (fluturas.IDNomCategorieAngajare == (int) EnumTipCategorieAngajare.FunctieDidactica)
+                        if (fluturas.IDNomCategorieAngajare == CategorieAngajare.Didactic)
                         {
                             fluturas.NomVechimeInvatamantValue = row.NomVechimeInvatamantValue;
                         }
@@ -646,7 +646,7 @@ namespace WinSal.Classes.Core.StatPlata
                 if (fluturasi.NormaDeBaza != 0)
                 {
                     List<StatPlataDetaliiRow> diferenteDidacticeAddons =
-                        StatePlataIncadrariManager.GetInstance().SearchWithNoJoinWithCategorieAndFunctie(fluturasi.IDPersoana, this._IdStatPlata)
+                        new StatePlataIncadrariManager().SearchWithNoJoinWithCategorieAndFunctie(fluturasi.IDPersoana, this._IdStatPlata, null, TipStatPlataDetaliuEnum.AltaIncadrarePlata)
                             .Where(b => b.ExamenSuplimentar != true)
                             .ToList();
                     if (diferenteDidacticeAddons.Any())
@@ -656,8 +656,8 @@ namespace WinSal.Classes.Core.StatPlata
                         {
                             decimal salariuGrila = b.SalariuGrilaNormaCompletaL250 ?? 0;
 
-                            if (b.IDNomCategorieAngajare == (int) EnumTipCategorieAngajare.FunctieDidactica ||
-                                b.IDNomCategorieAngajare == (int) EnumTipCategorieAngajare.Auxiliar)
+                            if (b.IDNomCategorieAngajare == CategorieAngajare.Didactic ||
+                                b.IDNomCategorieAngajare == CategorieAngajare.Auxiliar)
                             {
                                 if (b.Reincadrare == true)
                                 {
@@ -698,8 +698,8 @@ namespace WinSal.Classes.Core.StatPlata
                         });
                         if (sumaDiferentelorDidactice > 0)
                         {
-                            if (fluturasi.IDNomCategorieAngajare == (int) EnumTipCategorieAngajare.FunctieDidactica ||
-                                fluturasi.IDNomCategorieAngajare == (int) EnumTipCategorieAngajare.Auxiliar)
+                            if (fluturasi.IDNomCategorieAngajare == CategorieAngajare.Didactic ||
+                                fluturasi.IDNomCategorieAngajare == CategorieAngajare.Auxiliar)
                             {
                                 fluturasi.SalariuGrilaNormaCompletaL250 = (fluturasi.SalariuGrilaNormaCompletaL250 *
                                                                            fluturasi.NormaDeBaza) +
@@ -724,17 +724,17 @@ namespace WinSal.Classes.Core.StatPlata
         {
             foreach (FluturasiRow fluturasi in _Fluturasi)
             {
-                // Only categories numbered below Primar take the L2022 tariff as their L250
+                // Only categories numbered below 4 (as FluturasiDataSource.Manage_2_38) take the L2022 tariff as their L250
                 // tariff.
-                if (fluturasi.IDNomCategorieAngajare < (int)EnumTipCategorieAngajare.Primar)
+                if (fluturasi.IDNomCategorieAngajare < 4)
                 {
                     fluturasi.SalariuTarifarNormatL250 = fluturasi.SalariuTarifarNormatL2022;
                 }
 
                 if (fluturasi.NormaDeBaza != 0)
                 {
-                    List<StatPlataDetaliiRow> diferenteDidacticeAddons = StatePlataIncadrariManager.GetInstance().
-                        SearchWithNoJoinWithCategorieAndFunctie(fluturasi.IDPersoana, this._IdStatPlata).
+                    List<StatPlataDetaliiRow> diferenteDidacticeAddons = new StatePlataIncadrariManager().
+                        SearchWithNoJoinWithCategorieAndFunctie(fluturasi.IDPersoana, this._IdStatPlata, null, TipStatPlataDetaliuEnum.AltaIncadrarePlata).
                         Where(b => b.ExamenSuplimentar != true && b.NormaDeBaza != 0).ToList();
                     if (diferenteDidacticeAddons.Any())
                     {
@@ -743,8 +743,8 @@ namespace WinSal.Classes.Core.StatPlata
                         {
                             decimal salariuGrila = b.SalariuGrilaNormaCompletaL250 ?? 0;
 
-                            if (b.IDNomCategorieAngajare == (int)EnumTipCategorieAngajare.FunctieDidactica ||
-                                b.IDNomCategorieAngajare == (int)EnumTipCategorieAngajare.Auxiliar)
+                            if (b.IDNomCategorieAngajare == CategorieAngajare.Didactic ||
+                                b.IDNomCategorieAngajare == CategorieAngajare.Auxiliar)
                             {
                                 if (b.Reincadrare == true)
                                 {
@@ -784,8 +784,8 @@ namespace WinSal.Classes.Core.StatPlata
 
                         if (sumaDiferentelorDidactice > 0)
                         {
-                            if (fluturasi.IDNomCategorieAngajare == (int)EnumTipCategorieAngajare.FunctieDidactica ||
-                                fluturasi.IDNomCategorieAngajare == (int)EnumTipCategorieAngajare.Auxiliar)
+                            if (fluturasi.IDNomCategorieAngajare == CategorieAngajare.Didactic ||
+                                fluturasi.IDNomCategorieAngajare == CategorieAngajare.Auxiliar)
                             {
                                 fluturasi.SalariuGrilaNormaCompletaL250 = (fluturasi.SalariuGrilaNormaCompletaL250 * fluturasi.NormaDeBaza) + sumaDiferentelorDidactice;
                             }
@@ -854,56 +854,56 @@ namespace WinSal.Classes.Core.StatPlata
             dataSource.Init(persoane);
             dataSource.Manage_1_11();
 
-            if ((int)Globals.GetUIVersion() >= (int)SetareLuna.Decembrie2017)
+            if ((int)Globals.GetUIVersion() >= (int)UIVersion.Ver2_05)
             {
                 dataSource.Manage_2_5();
             }
 
-            if ((int)Globals.GetUIVersion() >= (int)SetareLuna.Martie2018)
+            if ((int)Globals.GetUIVersion() >= (int)UIVersion.Ver2_08)
             {
                 dataSource.Manage_2_8();
             }
 
-            if ((int)Globals.GetUIVersion() >= (int)SetareLuna.Februarie2018)
+            if ((int)Globals.GetUIVersion() >= (int)UIVersion.Ver2_10)
             {
                 dataSource.Manage_2_10();
             }
-            if ((int)Globals.GetUIVersion() >= (int)SetareLuna.Mai2018)
+            if ((int)Globals.GetUIVersion() >= (int)UIVersion.Ver2_17)
             {
                 dataSource.Manage_2_17();
             }
 
-            if ((int)Globals.GetUIVersion() >= (int)SetareLuna.Iunie2018)
+            if ((int)Globals.GetUIVersion() >= (int)UIVersion.Ver2_20)
             {
                 dataSource.Manage_2_20();
             }
 
-            if ((int)Globals.GetUIVersion() >= (int)SetareLuna.Septembrie2018)
+            if ((int)Globals.GetUIVersion() >= (int)UIVersion.Ver2_22)
             {
                 dataSource.Manage_2_22();
             }
 
-            if ((int)Globals.GetUIVersion() >= (int)SetareLuna.Martie2019)
+            if ((int)Globals.GetUIVersion() >= (int)UIVersion.Ver2_30)
             {
                 dataSource.Manage_2_30();
             }
 
-            if ((int)Globals.GetUIVersion() >= (int)SetareLuna.Iunie2019)
+            if ((int)Globals.GetUIVersion() >= (int)UIVersion.Ver2_30_5)
             {
                 dataSource.Manage_2_30_5();
             }
 
-            if ((int)Globals.GetUIVersion() >= (int)SetareLuna.Septembrie2020)
+            if ((int)Globals.GetUIVersion() >= (int)UIVersion.Ver2_38)
             {
                 dataSource.Manage_2_38();
             }
 
-            if ((int)Globals.GetUIVersion() >= (int)SetareLuna.Noiembrie2020)
+            if ((int)Globals.GetUIVersion() >= (int)UIVersion.Ver2_39)
             {
                 dataSource.Manage_2_39();
             }
 
-            if ((int)Globals.GetUIVersion() >= (int)SetareLuna.Decembrie2021)
+            if ((int)Globals.GetUIVersion() >= (int)UIVersion.Ver2_42_1)
             {
                 dataSource.Manage_2_42_1(idStatPlata);
             }
@@ -914,7 +914,7 @@ namespace WinSal.Classes.Core.StatPlata
 
             // From Iunie2019, the 1/4 difference is folded into SalariuRealizatOUG20 and then
             // cleared. The .Value calls throw if any of these nullable fields is null.
-            if ((int)Globals.GetUIVersion() >= (int)SetareLuna.Iunie2019)
+            if ((int)Globals.GetUIVersion() >= (int)UIVersion.Ver2_30_5)
             {
                 foreach (var fluturasiRow in fluturasiRows)
                 {
@@ -927,7 +927,7 @@ namespace WinSal.Classes.Core.StatPlata
                 }
             }
 
-            if ((int)Globals.GetUIVersion() >= (int)SetareLuna.Noiembrie2020)
+            if ((int)Globals.GetUIVersion() >= (int)UIVersion.Ver2_39)
             {
                 // From Noiembrie2020, the OUG57 grid overrides the tariff set just above. Gross
                 // pay, contributions, tax, net pay and their text forms are then zeroed, so those
@@ -1048,7 +1048,7 @@ namespace WinSal.Classes.Core.StatPlata
                 fi.Data.Rows.Add(dr);
 
                 // The display name is Prenume followed by Nume, read from the row just filled in.
-                fi.NumePrenume = String.Format("{0} {1}", dr[NomColClasses.FluturasiRowClass.Prenume], dr[NomColClasses.FluturasiRowClass.Nume]);
+                fi.NumePrenume = String.Format("{0} {1}", dr["Prenume"], dr["Nume"]);
 
                 fis.Add(fi);
             }

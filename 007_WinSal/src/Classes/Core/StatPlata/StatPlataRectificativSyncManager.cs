@@ -149,12 +149,12 @@ namespace WinSal.Classes.Core.StatPlata
 
             foreach ( StatPlataDetaliiRow statDetRow in detaliiCrt )
             {
-                WinSalUtils.Util.NextStep( this, asyncRunner, AsyncActionEnum.StatPlata_Sync_Saving, manager.NextStep() );
+                WinSalUtils.Util.NextStep( this, asyncRunner, WinSal.Resources.Mesaje.EDSD_3326, manager.NextStep() );
                 SyncDetalii( statDetRow, valoriRealizateManagerCompute, asyncRunner, dataAccess );
 
             }
 
-            WinSalUtils.Util.NextStep( this, asyncRunner, AsyncActionEnum.StatPlata_Sync_Saving, 99 );
+            WinSalUtils.Util.NextStep( this, asyncRunner, WinSal.Resources.Mesaje.EDSD_3326, 99 );
         }
 
         private void EnsurePontaj( StatPlataDetaliiRow statPlataDetRow, StatPlataDetaliiRow statPlataDetRowDest, IDataAccess dataAccess )
@@ -363,11 +363,11 @@ namespace WinSal.Classes.Core.StatPlata
         {
             WinSal.Classes.UI.IAsyncRunner asyncRunner = ( WinSal.Classes.UI.IAsyncRunner ) asyncRunnerAsObject;
 
-            WinSalUtils.Util.NextStep( this, asyncRunner, AsyncActionEnum.StatPlata_Sync_FindingData, 10 );
+            WinSalUtils.Util.NextStep( this, asyncRunner, WinSal.Resources.Mesaje.EDSD_3277, 10 );
 
             LoadData();
 
-            WinSalUtils.Util.NextStep( this, asyncRunner, AsyncActionEnum.StatPlata_Sync_FindingData, 20 );
+            WinSalUtils.Util.NextStep( this, asyncRunner, WinSal.Resources.Mesaje.EDSD_3277, 20 );
 
             // The variable is declared outside the try so that the catch and finally blocks can
             // roll back and close the connection even if the failure happened after the helper was

@@ -229,7 +229,7 @@ namespace WinSal.Classes.Core.StatePersonal
             // column object carries this direction into later queries that use it.
             List<DataMapper.Global.DBColumn> pOrderByColumns = new List<DataMapper.Global.DBColumn>() { pPersoaneCumulSchema.IDPersoanaCumul };
             pOrderByColumns[0].OrderByDirection = DataMapper.Global.DBColumn.OrderByDirectionType.ASC;
-            return DataAccessReader<PersoaneCumulRow>.Search(new DataMapper.StatePersonal.PersoaneCumulSchema(), pOrderByColumns: pOrderByColumns, sqlWrapper: sqlWrapper);
+            return (List<PersoaneCumulRow>)DataAccessReader<PersoaneCumulRow>.Search(new DataMapper.StatePersonal.PersoaneCumulSchema(), null, new List<string>(), pOrderByColumns, 0, null, sqlWrapper);
         }
 
         /// <summary>
@@ -276,7 +276,7 @@ namespace WinSal.Classes.Core.StatePersonal
 
             DataMapper.Nomenclatures.NomCategorieAngajareSchema objNomCategorieAngajare = new DataMapper.Nomenclatures.NomCategorieAngajareSchema();
             DataMapper.Global.JoinContainer objJoinNomCategorieAngajare = new DataMapper.Global.JoinContainer(objNomCategorieAngajare.TableName,
-                pPersoaneCumulSchema.IDNomCategorieAngajare.ColumnName, objNomCategorieAngajare.IDNomCategorieAngajare.ColumnName, join: CONSTS.PINNERJOIN);
+                pPersoaneCumulSchema.IDNomCategorieAngajare.ColumnName, objNomCategorieAngajare.IDNomCategorieAngajare.ColumnName, CONSTS.PINNERJOIN);
             objJoinNomCategorieAngajare.AddSelectColumn(objNomCategorieAngajare.NomCategorieAngajareValue);
             myjoins.Add(objJoinNomCategorieAngajare);
 
@@ -310,7 +310,7 @@ namespace WinSal.Classes.Core.StatePersonal
 
             DataMapper.Nomenclatures.NomCategorieAngajareSchema objNomCategorieAngajare = new DataMapper.Nomenclatures.NomCategorieAngajareSchema();
             DataMapper.Global.JoinContainer objJoinNomCategorieAngajare = new DataMapper.Global.JoinContainer(objNomCategorieAngajare.TableName,
-                pPersoaneCumulSchema.IDNomCategorieAngajare.ColumnName, objNomCategorieAngajare.IDNomCategorieAngajare.ColumnName, join: CONSTS.PINNERJOIN);
+                pPersoaneCumulSchema.IDNomCategorieAngajare.ColumnName, objNomCategorieAngajare.IDNomCategorieAngajare.ColumnName, CONSTS.PINNERJOIN);
             objJoinNomCategorieAngajare.AddSelectColumn(objNomCategorieAngajare.NomCategorieAngajareValue);
             myjoins.Add(objJoinNomCategorieAngajare);
 
@@ -435,7 +435,7 @@ namespace WinSal.Classes.Core.StatePersonal
             PersoaneCumulSchema objPCschema = new PersoaneCumulSchema();
             PersoaneSchema objPSchema = new PersoaneSchema();
 
-            DateTime lunaFiscalaDelaCurenta = LunaSalarizare.Singleton.GetLunaStatPlata().LunaAn;
+            DateTime lunaFiscalaDelaCurenta = Globals.GetStatPlata().LunaAn;
             List<StatePersonalRow> myStatusP = new StatePersonalManager().Search(lunaFiscalaDelaCurenta.Month, lunaFiscalaDelaCurenta.Year);
             // With no staffing statement for the current pay month the search is skipped and the
             // method ends with number 0 and null.
@@ -522,7 +522,7 @@ namespace WinSal.Classes.Core.StatePersonal
         }
 
         /// <summary>
-        /// Filters on the Persoane staffing statement through the PINNERJOIN alias, so the join
+        /// Filters on the Persoane staffing statement through the PPERSONCUMUL alias, so the join
         /// alias and the WHERE prefix have to stay the same.
         /// </summary>
         public List<PersoaneCumulRow> SearchByStatPersonalId(int idStatPersonal, int? statPlataID, bool master)
@@ -531,11 +531,11 @@ namespace WinSal.Classes.Core.StatePersonal
             List<DataMapper.Global.JoinContainer> objJoins = new List<DataMapper.Global.JoinContainer>()
             {
                 new DataMapper.Global.JoinContainer(objPersoaneSchema.TableName,  pPersoaneCumulSchema.IDPersoana.ColumnName, objPersoaneSchema.IDPersoana.ColumnName,
-                    CONSTS.PPERSONCUMUL, CONSTS.PINNERJOIN)
+                    CONSTS.PINNERJOIN, CONSTS.PPERSONCUMUL)
             };
 
             List<String> _whereValues = new List<String>();
-            _whereValues.Add(CONSTS.PINNERJOIN + "." + objPersoaneSchema.IDStatPersonal.ColumnName + " = " + idStatPersonal);
+            _whereValues.Add(CONSTS.PPERSONCUMUL + "." + objPersoaneSchema.IDStatPersonal.ColumnName + " = " + idStatPersonal);
             _whereValues.Add(GetWhereStatPlataColumn(statPlataID));
             _whereValues.Add(GetWhereMasterColumn(master));
 
@@ -561,7 +561,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 mySqlWrapper.BeginTransaction();
                 objDAccess = new DataAccess(mySqlWrapper);
 
-                this.Insert(pCumulRow, objDAccess);
+                Insert(pCumulRow, objDAccess);
                 mySqlWrapper.CommitTransaction();
             }
             catch (Exception)

@@ -399,6 +399,14 @@ namespace WinSal.Classes.Core.StatePersonal
             Update(persoana, dataAccess);
         }
 
+        /// <summary>
+        /// Derives the service history of a person activated from an earlier month (PersoaneManagerImport, when none is stored).
+        /// </summary>
+        public void VechimeInMuncaParseFromCurrentStatToActiv(PersoaneRow persoana, DateTime lunaAn, IDataAccess dataAccess)
+        {
+            // Its rule is in no file of the program.
+        }
+
         public void UpdatePersoaneNumarPersoaneIntretinere(int idPersoana, int numarPersoane, IDataAccess dataAccess)
         {
             PersoaneSchema persoaneSchema = new PersoaneSchema();

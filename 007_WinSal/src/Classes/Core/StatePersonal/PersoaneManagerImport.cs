@@ -100,7 +100,7 @@ namespace WinSal.Classes.Core.StatePersonal
 
             // Read before the insert because the insert below changes IDPersoana; the lookup uses
             // PersoanaGuid.
-            List<WinSal.Classes.DataMapper.VechimeInMunca.VechimeInMuncaRow> vMuncaDateRows = new VechimeInMuncaManager().Search(pContainer.PersRow.PersoanaGuid);
+            List<WinSal.Classes.DataMapper.VechimeInMunca.VechimeInMuncaRow> vMuncaDateRows = new VechimeInMuncaOperations().GetAll(pContainer.PersRow.PersoanaGuid);
 
             pContainer.PersRow.IDStatPersonal = statPersonalCurrent.IdStatPersonal;
             pContainer.PersRow.DataPlecare = null;
@@ -110,7 +110,7 @@ namespace WinSal.Classes.Core.StatePersonal
             pContainer.PersRow.IDPersoana = 0;
 
             
-            persMgr.Insert(pContainer.PersRow, dAcess);
+            new PersoaneDataMapper().Insert(pContainer.PersRow, dAcess, false);
            
             /*salvez vechime in munca*/
             if (vMuncaDateRows.Count == 0)
@@ -246,7 +246,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 List<PersoanaContainer> persCopy = new List<PersoanaContainer>();
 
                 // Loading uses progress 7 to 51, saving 51 to 90, and finishing sets 100.
-                AsyncProgressBarManager progressBar = new AsyncProgressBarManager(startValue: 7, endValue: 51, valueToProcess: this.selectedPersons.Count); ;
+                AsyncProgressBarManager progressBar = new AsyncProgressBarManager(7, 51, this.selectedPersons.Count); ;
 
                 foreach (PersoaneRow wrkItem in selectedPersons)
                 {
@@ -260,11 +260,11 @@ namespace WinSal.Classes.Core.StatePersonal
 
                 // The transaction opens only after every container loads, so a rejected employee
                 // leaves nothing written.
-                sqlWrapper = EduSAL.Instance();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 sqlWrapper.BeginTransaction();
                 DataAccess sender = new DataAccess(sqlWrapper);
 
-                progressBar = new AsyncProgressBarManager(startValue: 51, endValue: 90, valueToProcess: this.selectedPersons.Count);
+                progressBar = new AsyncProgressBarManager(51, 90, this.selectedPersons.Count);
                 foreach (PersoanaContainer perItem in persCopy)
                 {
                     Util.NextStep(this, asyncRunner, WinSal.Resources.Mesaje.EDSD_3293, progressBar.NextStep());

@@ -267,5 +267,25 @@ public List<StatPlataDetaliiSursaFinantareRow> SearchCheltuieliRaport(int idStat
     // OrderBy is stable, so rows with equal category order keep their query order.
     return stateSursaFinantareList.OrderBy(row => row.OrdineCategorieInvatamant).ToList();
 }
+
+[MethodImpl(MethodImplOptions.NoInlining)]
+private List<JoinContainer> GetCheltuieliJoins(StatePlataValoriRealizateSchema statePlataValoriRealizateSchema)
+{
+    // its rule is in no file of the program
+    return new List<JoinContainer>();
+}
+
+[MethodImpl(MethodImplOptions.NoInlining)]
+private List<JoinContainer> GetNomStudiiJoins(StatePlataValoriRealizateSchema statePlataValoriRealizateSchema)
+{
+    // its rule is in no file of the program
+    return new List<JoinContainer>();
+}
+
+[MethodImpl(MethodImplOptions.NoInlining)]
+private void FillSursaFinantareDetails(int idStatPlata, List<StatPlataDetaliiSursaFinantareRow> stateSursaFinantareList)
+{
+    // its rule is in no file of the program
+}
     }
 }

@@ -309,7 +309,7 @@ namespace WinSal.Classes.Core.StatePersonal
             // Only people of the currently selected personnel state are listed.
             List<PersoaneRow> lPe = new PersoaneManager().Search(null, Globals.GetStatPersonal().IdStatPersonal, null);
             List<StatePlataRow> lSP = new StatePlataManager().Search(null, null, null);
-            List<CertificateMedicaleRow> lCM = new WinSal.Classes.Core.CertificateMedicale.CertificateMedicaleManager().Search2(null, null);
+            List<Compute.Row.StatPlata.CertificateMedicaleRow> lCM = new WinSal.Classes.Core.CertificateMedicale.CertificateMedicaleManager().Search2(null, null);
             foreach (PersoaneRow pr in lPe)
             {
                 // The window spans twelve months and ends at the current month. For a current
@@ -327,7 +327,7 @@ namespace WinSal.Classes.Core.StatePersonal
                         // The certificate list is not filtered by person or by month. Every
                         // certificate that meets the threshold is repeated for every person and
                         // every month in the window.
-                        foreach (CertificateMedicaleRow cmRow in lCM.Where(x => x.AtasatUnitatii >= maxValoareConcediu))
+                        foreach (Compute.Row.StatPlata.CertificateMedicaleRow cmRow in lCM.Where(x => x.AtasatUnitatii >= maxValoareConcediu))
                         {
                             lPI.Add(new BorderouCMRow()
                             {

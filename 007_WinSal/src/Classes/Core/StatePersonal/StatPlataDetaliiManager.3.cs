@@ -210,7 +210,8 @@ namespace WinSal.Classes.Core.StatePersonal
         {
             // This builds a NOT EXISTS subquery. It excludes a statement when an incadrari row of
             // type ReducereProcent exists and the valori realizate statement id is null. The
-            // numaiProductive flag does not change the text.
+            // numaiProductive flag does not change the text. TypeTipIncadrare.ReducereProcent is lost (its value is in no file
+            // of the program): 0, a TipIncadrare no row holds.
             string notNullOfIncrad_Javre = string.Format(@"
                     not exists (
                          SELECT     {0}.{1}
@@ -219,7 +220,7 @@ namespace WinSal.Classes.Core.StatePersonal
                                     AND {0}.{4} = {5} 
                                     AND {0}.{6} IS null
                                )", new object[]{  stateInca.TableName, stateInca.IDStatPlata.ColumnName,
-                                        _statePlataDetaliiSchema.IDStatPlata.ColumnName, stateInca.TipIncadrare.ColumnName,  (int)TypeTipIncadrare.ReducereProcent, valRealizateSchema.TableName, valRealizateSchema.IDStatPlata.ColumnName});
+                                        _statePlataDetaliiSchema.IDStatPlata.ColumnName, stateInca.TipIncadrare.ColumnName,  0, valRealizateSchema.TableName, valRealizateSchema.IDStatPlata.ColumnName});
             return notNullOfIncrad_Javre;
         }
         #endregion
@@ -266,6 +267,16 @@ namespace WinSal.Classes.Core.StatePersonal
             // This removes every detail row of the statement.
             string query = $"DELETE FROM {_statePlataDetaliiSchema.TableName} WHERE {_statePlataDetaliiSchema.IDStatPlata.ColumnName}= {statPlataId}";
             dAcess.ExecuteNonQuery(query);
+        }
+
+        /// <summary>
+        /// After a cumulated employment of the person is saved: the person's cumulated total for the statement is
+        /// recomputed and written (as PersoaneCumulManager does after its own inserts and updates).
+        /// </summary>
+        public void UpdateTotalCumul(StatPlataDetaliiRow pRow)
+        {
+            decimal total = new PersoaneCumulManager().GetTotalCumulByPersoana(pRow.IDPersoana, pRow.IDStatPlata);
+            new PersoaneTotalCumulManager().Update(pRow.IDPersoana, total, new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper()));
         }
 
         /// <summary>

@@ -340,7 +340,7 @@ namespace WinSal.Classes.Core.StatePersonal
                     // The third argument is the Id of every nomenclature entry, so the id list
                     // places no restriction on the nomenclature. Globals.GetSurseFinantare() is
                     // called twice, once for each argument.
-                    raport = Compute.StatPlataManagerRaport_2_14.GetRaportIndemnizatieExamen(items, Globals.GetSurseFinantare(), Globals.GetSurseFinantare().Select(x => x.Id).ToList());
+                    raport = Compute.StatPlataManagerRaport_2_14.GetRaportIndemnizatieExamen(items, Globals.GetSurseFinantare(), Globals.GetSurseFinantare().Select(x => x.Value).ToList());
                     break;
                 default:
                     break;
@@ -480,7 +480,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 case Compute.UIVersion.AV_2_135:
                     // The CIM layout comes from the 2_27 report class. The id list again covers
                     // every nomenclature entry.
-                    raport = Compute.StatPlataManagerRaport_2_27.GetRaportIndemnizatieExamenCIM(items, Globals.GetSurseFinantare(), Globals.GetSurseFinantare().Select(x=>x.Id).ToList());
+                    raport = Compute.StatPlataManagerRaport_2_27.GetRaportIndemnizatieExamenCIM(items, Globals.GetSurseFinantare(), Globals.GetSurseFinantare().Select(x=>x.Value).ToList());
                     break;
                 default:
                     break;
@@ -610,7 +610,7 @@ namespace WinSal.Classes.Core.StatePersonal
                 case Compute.UIVersion.AV_2_116:
                     // The meal layout comes from the 2_19 report class and receives the full
                     // nomenclature and all of its ids, the same as the exam reports.
-                    raport = Compute.StatPlataManagerRaport_2_19.GetRaportIndemnizatieHrana(items, Globals.GetSurseFinantare(), Globals.GetSurseFinantare().Select(x => x.Id).ToList());
+                    raport = Compute.StatPlataManagerRaport_2_19.GetRaportIndemnizatieHrana(items, Globals.GetSurseFinantare(), Globals.GetSurseFinantare().Select(x => x.Value).ToList());
                     break;
                 default:
                     break;

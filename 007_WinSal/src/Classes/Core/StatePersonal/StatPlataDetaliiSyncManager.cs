@@ -18,6 +18,7 @@ using WinSal.Classes.DataMapper.StatePersonal;
 using WinSal.Classes.DataMapper.StatePlata.ValoriRealizate;
 using System.Data.SqlServerCe;
 using WinSal.Classes.Core.Pontaj;
+using WinSal.Classes.Core.SystemParameters;
 using WinSalUtils;
 using System.Globalization;
 
@@ -126,7 +127,7 @@ namespace WinSal.Classes.Core.StatePersonal
             CultureInfo ci = SelneRia.Cache.RunningCulture;
             StatePlataIncadrariManager incdrm = new StatePlataIncadrariManager();
             StatPlataContributiiManager valctrm = new StatPlataContributiiManager();
-            ValoriRealizateManager valrm = new ValoriRealizateManager(this.StatePlataR.NrZileLucratoare);
+            ValoriRealizateManager valrm = new ValoriRealizateManager();
             StatPlataDetailInitFromPersonManager initMgr = new StatPlataDetailInitFromPersonManager(this.IDStatPlata, this.StatePlataR.NrZileLucratoare, da);
 
             foreach (KeyValuePair<PersoaneRow, List<StatPlataDetaliiRow>> newPers in this.ChangeData.NewPersons)
@@ -155,7 +156,7 @@ namespace WinSal.Classes.Core.StatePersonal
 
                 da.Update(this._tableSchDtl, change.MainItem);
                 incdrm.Update(change.MainItem, da);
-                PontajManager.Update(change.MainItem, da);
+                new PontajManager().Update(change.MainItem.Pontaj, da);
                 // The hash is stored after the update so that the next FillChanged sees this
                 // person as unchanged.
                 change.MainItem.PersoanaHash = change.MainItem.GetHashForSync(ci);
@@ -169,7 +170,7 @@ namespace WinSal.Classes.Core.StatePersonal
 
                 // Slot 0 stands for the main employment and is created even when no stored values
                 // exist, so Compute always has a main employment to fill.
-                ValoriRealizateContainer existingValues = new ValoriRealizateContainer();
+                ValoriRealizateContainer existingValues = new ValoriRealizateContainer(GetComputeItem());
                 existingValues.Total.SurseDeFinantare.Add(new IncadrareContainer());
                 existingValues.Total.SurseDeFinantare[0].Incadrare.EsteIncadrareaPrincipala = true;
 
@@ -231,12 +232,13 @@ namespace WinSal.Classes.Core.StatePersonal
                         newRow.OreLucrate = change.MainItem.OreLucrate;
                     }
 
-                    new ComputeSalary().ComputeSalaryForCurentPerson(newRow, this.StatePlataR.NrZileLucratoare);
+                    GetComputeItem().ComputeSalary(newRow, this.StatePlataR.NrZileLucratoare);
                     incdrm.Insert(newRow, da);
                 }
 
-                ValoriRealizateContainer computedValues = valrm.Compute(change.MainItem, change.NewIncadrari, existingValues);
-                valrm.UpSert(computedValues, change.MainItem.IDPersoana, this.IDStatPlata, da);
+                ValoriRealizateContainer computedValues = ComputeValoriRealizate(change.MainItem, change.NewIncadrari, existingValues);
+                // the person's stored realised values and contributions were deleted above
+                ValoriRealizateSaveManager.UpSert(change.MainItem.IDPersoana, this.IDStatPlata, computedValues, null, null, da);
             }
 
             // Runs after the new and changed people, so deletions for people who have left share
@@ -248,8 +250,27 @@ namespace WinSal.Classes.Core.StatePersonal
             if (this.RegenerateAll || this.StatePlataR.Stare == 2 || this.StatePlataR.Stare == 3 || this.StatePlataR.Stare == 4)
             {
                 this.StatePlataR.VersiuneStatPersonal = this.StatePersonalR.VersiuneCurenta;
-                new StatePlataManager().NewVersion(this.StatePlataR, Util.StatusStat.InLucru, da);
+                StatPlataNewVersionManager.Init(this.StatePlataR.IDStatPlata, false, false).NewVersion(da);
             }
+        }
+
+        private IComputeItem computeItem;
+
+        // the compute item of the statement's month (as StatePlataInitManager builds it)
+        private IComputeItem GetComputeItem()
+        {
+            if (computeItem == null)
+                computeItem = ComputeHelper.GetComputeItem(this.StatePersonalR.LunaAn, new ParametriCalculManager().Select(this.StatePersonalR.LunaAn.Month, this.StatePersonalR.LunaAn.Year));
+            return computeItem;
+        }
+
+        // the realised values of a person whose salaries were just computed (the engine the pay editor uses)
+        private ValoriRealizateContainer ComputeValoriRealizate(StatPlataDetaliiRow mainItem, List<StatPlataDetaliiRow> incadrari, ValoriRealizateContainer existingValues)
+        {
+            StatPlataValoriRealizateData data = new StatPlataValoriRealizateData() { Detalii = mainItem };
+            data.Incadrari.Add(mainItem);
+            data.Incadrari.AddRange(incadrari);
+            return ValoriRealizateManagerCompute.GetComputeIItem(this.StatePersonalR.LunaAn, this.StatePlataR.NrZileLucratoare, existingValues, GetComputeItem()).Compute(data, false);
         }
 
         #region functions (5)
@@ -328,8 +349,7 @@ namespace WinSal.Classes.Core.StatePersonal
 
             // Indexed by person id, so queuing the same person again replaces the earlier entry.
             changeData.ChangedDetails[persR.IDPersoana] = new ChangesContainer.ChangedContainer();
-            ComputeSalary cmpSal = new ComputeSalary();
-            cmpSal.ComputeSalaryForCurentPerson(tmpDR1, this.StatePlataR.NrZileLucratoare);
+            GetComputeItem().ComputeSalary(tmpDR1, this.StatePlataR.NrZileLucratoare);
             changeData.ChangedDetails[persR.IDPersoana].MainItem = tmpDR1;
             changeData.ChangedDetails[persR.IDPersoana].NewIncadrari = newIncSal;
             changeData.ChangedDetails[persR.IDPersoana].ExistingIncadrari = exInSal;
@@ -491,16 +511,16 @@ namespace WinSal.Classes.Core.StatePersonal
             this.StatePlataR = new StatePlataManager().Select(idStatPlata);
             this.SPDetaliiS = new StatPlataDetaliiManager().Search(this.StatePlataR.IDStatPlata, null, null, null, null, false);
             this.CntrPrSnSlS = new StatPlataContributiiManager().Search(null, this.StatePlataR.IDStatPlata);
-            this.SPVRealizate = new ValoriRealizateManager(this.StatePlataR.NrZileLucratoare).Search(null, StatePlataR.IDStatPlata);
+            this.SPVRealizate = new ValoriRealizateManager().SearchWithNoJoinAsSFRow(StatePlataR.IDStatPlata, null);
             this.StatePersonalR = new StatePersonalManager().Select(this.StatePlataR.IDStatPersonal);
             this.PersoaneS = new PersoaneManager().SearchPersoaneActive(StatePlataR.IDStatPersonal);
 
-            this.InDetaliiS = new StatePlataIncadrariManager().Search(null, this.StatePlataR.IDStatPlata, null, null);
+            this.InDetaliiS = new StatePlataIncadrariManager().SearchWithNoJoin(null, this.StatePlataR.IDStatPlata, null, null);
             // New employments come from the staff list, while InDetaliiS holds those already on
             // the pay statement.
-            this.SPIncadrareS = new StatePlataIncadrariManager().Search(null, null, this.StatePersonalR.IdStatPersonal, TipStatPlataDetaliuEnum.AltaIncadrarePersonal);
-            this.AvDetaliiS = new StateAvansDetaliiManager().Search2(null, null, null, null,
-                                                       null, this.StatePersonalR.LunaAn, null, avansFilter);
+            this.SPIncadrareS = new StatePlataIncadrariManager().SearchWithNoJoin(null, null, this.StatePersonalR.IdStatPersonal, TipStatPlataDetaliuEnum.AltaIncadrarePersonal);
+            // the advance details of the month (from its first day) of the given advance statement (avansFilter = IDStatAvans)
+            this.AvDetaliiS = StateAvansDetaliiManager.Search(new StateAvansDetaliiFilter { LunaCOGreater = this.StatePersonalR.LunaAn.AddDays(-1), IDStatAvans = avansFilter }, true);
         }
         #endregion
 

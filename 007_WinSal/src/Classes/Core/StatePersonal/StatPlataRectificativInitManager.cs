@@ -88,11 +88,11 @@ namespace WinSal.Classes.Core.StatePersonal
             alteDrepturi = alteDrepturiManager.Search(statPlata.IDStatPlata);
             // The unfiltered list is the lookup table used to resolve CertificatReferintaId of
             // continuation certificates in InitDateGenerale.
-            certificateMedicaleStatRectificativ = certificateMedicaleManager.Search2();
+            certificateMedicaleStatRectificativ = certificateMedicaleManager.Search2(null, null);
             certificateMedicale = certificateMedicaleManager.Search2(null, statPlata.IDStatPlata);
 
             statDetaliiRecalcul = statPlataDetalii.SearchWithNoJoin(statPlata.IDStatPlata);
-            statIncadrari = statePlataIncadrariManager.SearchWithNoJoinAndPontaj(null, statPlata.IDStatPlata);
+            statIncadrari = statePlataIncadrariManager.SearchWithNoJoinAndPontaj(null, statPlata.IDStatPlata, null, null);
             valoriRealizate = valoriRealizateManager.SearchWithNoJoinAsSFRow(statPlata.IDStatPlata, null);
             contributii = contributiiManager.Search(null, statPlata.IDStatPlata);
 
@@ -111,7 +111,7 @@ namespace WinSal.Classes.Core.StatePersonal
             compute.CategorieUnitate = Globals.GetIdCategorieScoala();
             // Takes advances whose month is after the last day of the previous month, i.e. from
             // the pay month onward; for a pay month of March 2024 the bound is 29 February 2024.
-            avanse = WinSal.Classes.Core.Avans.StateAvansDetaliiManager.Search(new StateAvansDetaliiFilter { LunaCOGreater = new DateTime(statPlata.LunaAn.Year, statPlata.LunaAn.Month, 1).AddDays(-1), Stare = (int)WinSalUtils.Util.StatusStat.AprobatPlata }, true);
+            avanse = WinSal.Classes.Core.Avans.StateAvansDetaliiManager.Search(new StateAvansDetaliiFilter { LunaCOGreater = new DateTime(statPlata.LunaAn.Year, statPlata.LunaAn.Month, 1).AddDays(-1), Stare = (int)WinSalUtils.Util.StatusStat.Aprobat }, true);
         }
 
         /// <summary>
@@ -121,7 +121,7 @@ namespace WinSal.Classes.Core.StatePersonal
         /// </summary>
         private StatePlataRow GetStatPlata(int statPersonalId)
         {
-            List<StatePlataRow> list = new StatePlataManager().Search(statPersonalId);
+            List<StatePlataRow> list = new StatePlataManager().Search(statPersonalId, null, null, null, null);
             if (list.Count == 0)
             {
                 throw new EduSalException(WinSal.Resources.Mesaje.EDSD_3323);
@@ -130,7 +130,7 @@ namespace WinSal.Classes.Core.StatePersonal
             StatePlataRow retVal = list[0];
             for (int i = 1; i < list.Count; i++)
             {
-                if (list[i].Stare != (int)StatusStat.AprobatPlata)
+                if (list[i].Stare != (int)StatusStat.Aprobat)
                 {
                     throw new EduSalException(WinSal.Resources.Mesaje.EDSD_3324);
                 }
@@ -306,7 +306,7 @@ namespace WinSal.Classes.Core.StatePersonal
         {
             // A person with no contract position gets an empty row that is still computed and
             // inserted.
-            StatPlataDetaliiRow retVal = statIncadrari.FirstOrDefault(b => b != null && b.IDPersoana == detalii.IDPersoana && b.TipIncadrare == (int)TipIncadrareEnum.Contract);
+            StatPlataDetaliiRow retVal = statIncadrari.FirstOrDefault(b => b != null && b.IDPersoana == detalii.IDPersoana && b.TipIncadrare == (int)TipStatPlataDetaliuEnum.IncadrareaPrincipala);
             if (retVal == null)
             {
                 retVal = new StatPlataDetaliiRow();
@@ -317,7 +317,7 @@ namespace WinSal.Classes.Core.StatePersonal
 
         private List<StatPlataDetaliiRow> GetIncadrariSecundare(StatPlataDetaliiRow detalii, IDataAccess da)
         {
-            var retVal = statIncadrari.FindAll(b => b != null && b.IDPersoana == detalii.IDPersoana && b.TipIncadrare == (int)TipIncadrareEnum.Secundar);
+            var retVal = statIncadrari.FindAll(b => b != null && b.IDPersoana == detalii.IDPersoana && b.TipIncadrare == (int)TipStatPlataDetaliuEnum.AltaIncadrarePlata);
             foreach (var incSec in retVal)
             {
                 ComputeAndInsertIncadrare(incSec, detalii, da);

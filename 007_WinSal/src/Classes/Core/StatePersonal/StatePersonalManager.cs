@@ -518,6 +518,20 @@ t.{0} LunaAn, v.{1} Stare, {2} CPlatitor", sp.LunaAn.ColumnName, spv.Stare.Colum
             return null;
         }
 
+        /// <summary>
+        /// The oldest staff statement (Search orders by LunaAn descending), or null when there is none: the
+        /// person editors refuse to delete data an earlier month's statement already used.
+        /// </summary>
+        public Compute.StatePersonalRow SelectFirstWorkingItem()
+        {
+            List<Compute.StatePersonalRow> lstRows = this.Search(null, null, null, null);
+            if (lstRows != null && lstRows.Count > 0)
+            {
+                return lstRows[lstRows.Count - 1];
+            }
+            return null;
+        }
+
         public Compute.StatePersonalRow SelectLastWorkingItem()
         {
             List<Compute.StatePersonalRow> lstRows = this.Search(null, null, 1, null);

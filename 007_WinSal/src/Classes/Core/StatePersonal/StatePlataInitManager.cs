@@ -308,7 +308,7 @@ namespace WinSal.Classes.Core.StatePersonal
                     StatPlataDetaliiRow row = person.ToStatDePlataDetalii();
 
                     valuesReport.PersoaneInIntretinere = new WinSal.Classes.Core.PersoaneIntretinere.PersoaneIntretinereManager().Search(null,
-                            person.IDPersoana);
+                            person.IDPersoana, null, null);
 
                     decimal additionalAllowance = 0;
 

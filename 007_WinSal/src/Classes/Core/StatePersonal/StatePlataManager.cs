@@ -861,6 +861,17 @@ namespace WinSal.Classes.Core.StatePersonal
         }
 
         /// <summary>
+        /// As StatePersonalManager.NewVersion for a pay statement: the current version is raised on the row, a
+        /// version row with the new state is inserted and the statement saved.
+        /// </summary>
+        public void NewVersion(StatePlataRow wkItem, StatusStat newStatus, IDataAccess dAcess)
+        {
+            wkItem.VersiuneCurenta = wkItem.VersiuneCurenta + 1;
+            new StatePlataVersiuneManager().Insert(new StatePlataVersiuneRow(wkItem.IDStatPlata, (int)newStatus, wkItem.VersiuneCurenta), dAcess);
+            this.Update(wkItem, dAcess);
+        }
+
+        /// <summary>
         /// Face update
         /// </summary>
         /// <param name="spRow"></param>

@@ -81,7 +81,7 @@ namespace WinSal.Classes.Core.StatePersonal
 		{
 			StatePlataSchema spSchema = new StatePlataSchema();
 			StatePlataVersiuniSchema vSchema = new StatePlataVersiuniSchema();
-			JoinContainer jc = new JoinContainer(spSchema.TableName, vSchema.IDStatPlata.ColumnName, vSchema.IDStatPlata.ColumnName, "spv");
+			JoinContainer jc = new JoinContainer(spSchema.TableName, vSchema.IDStatPlata.ColumnName, vSchema.IDStatPlata.ColumnName, JoinContainer.INNER_JOIN, "spv");
 
 			List<JoinContainer> jcList = new List<JoinContainer>();
 			jcList.Add(jc);
@@ -125,7 +125,7 @@ namespace WinSal.Classes.Core.StatePersonal
 		{
 			StatePlataVersiuniSchema vSchema = new StatePlataVersiuniSchema();
 			StatePlataSchema spSchema = new StatePlataSchema();
-			JoinContainer jc = new JoinContainer(spSchema.TableName, vSchema.IDStatPlata.ColumnName, spSchema.IDStatPlata.ColumnName, "spv");
+			JoinContainer jc = new JoinContainer(spSchema.TableName, vSchema.IDStatPlata.ColumnName, spSchema.IDStatPlata.ColumnName, JoinContainer.INNER_JOIN, "spv");
 
 			List<string> lWhereCond = new List<string>();
 			lWhereCond.Add(spSchema.IDStatPersonal.ToSqlWhere(statPersonalId));
@@ -136,6 +136,31 @@ namespace WinSal.Classes.Core.StatePersonal
 			DataAccessReader<StatePlataVersiuneRow> statePlataVersiuneTable = new DataAccessReader<StatePlataVersiuneRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 			List<StatePlataVersiuneRow> spvRowList = statePlataVersiuneTable.Search(vSchema, jcList, lWhereCond, null, 0);
 			return spvRowList;
+		}
+
+		/// <summary>
+		/// The pay statements of the staff statement, read before a change of its persons (PersoaneManagerImport);
+		/// NewVersion puts them back to work afterwards.
+		/// </summary>
+		internal List<StatePlataRow> GetByStatusCode(int statPersonalId)
+		{
+			return new StatePlataManager().Search(statPersonalId, null, null, null, null);
+		}
+
+		/// <summary>
+		/// Each statement not already in work gets a new InLucru version row and its current version raised
+		/// (as the updaters' InvalideazaPlata does).
+		/// </summary>
+		internal void NewVersion(List<StatePlataRow> statePlata, IDataAccess dAcess)
+		{
+			foreach (StatePlataRow plata in statePlata)
+			{
+				if (plata.Stare == (int)WinSalUtils.Util.StatusStat.InLucru)
+					continue;
+				plata.VersiuneCurenta = plata.VersiuneCurenta + 1;
+				Insert(new StatePlataVersiuneRow(plata.IDStatPlata, (int)WinSalUtils.Util.StatusStat.InLucru, plata.VersiuneCurenta), dAcess);
+				new StatePlataManager().Update(plata, dAcess);
+			}
 		}
 
 	}

@@ -21,6 +21,12 @@ namespace WinSal.Classes.Core.StatePlata
 {
     public class StatPlataComputeManager
     {
+        private enum UserForms
+        {
+            // Lost: no file gives the id of the form the percent deductions are bound to; form ids start at 1, so 0 is none.
+            FormFirstTwo = 0
+        }
+
         private IComputeItem _computeItem;
         private IComputeItem GetComputeItem()
         {
@@ -91,7 +97,7 @@ namespace WinSal.Classes.Core.StatePlata
             // A permanent employee with every norm and hour count at zero gets a timesheet built
             // from absences covering the working days between hiring and leaving, not from the
             // stored timesheet.
-            if (sPersD.IDNomStatutPersoane == (int)StatePlata.StatutPersoanaEnum.Permanent
+            if (sPersD.IDNomStatutPersoane == (int)StatutPersoana.Titular
                 && sPersD.CoeficientNormare == 0
                 && sPersD.NormaDeBaza == 0
                 && sPersD.NormaPlataCuOra == 0
@@ -155,18 +161,20 @@ namespace WinSal.Classes.Core.StatePlata
             StatePlataIncadrariManager pIncMng = new StatePlataIncadrariManager();
             List<StatPlataDetaliiRow> tmpSPersD = pIncMng.SearchWithNoJoinAndPontaj(
                 personId,
-                statPlata.IDStatPlata
+                statPlata.IDStatPlata,
+                null,
+                null
                 );
 
             ValoriRealizateManager valoriRealizateManager =
 new ValoriRealizateManager();
-            List<ValoriRealizateSFRow> allValoriRealizate = valoriRealizateManager.SearchWithNoJoinAsSFRow(
+            List<StatPlataDetaliiSursaFinantareRow> allValoriRealizate = valoriRealizateManager.SearchWithNoJoinAsSFRow(
                     statPlata.IDStatPlata,
                     personId);
 
             StatPlataContributiiManager statPlataContributiiManager =
 new StatPlataContributiiManager();
-            List<StatPlataContributiiValoriRealizateRow> tmpCont =
+            List<StatPlataDetaliiRow> tmpCont =
                 statPlataContributiiManager.Search(personId, statPlata.IDStatPlata);
 
             StateAvansDetaliiFilter filter = new StateAvansDetaliiFilter();
@@ -174,7 +182,8 @@ new StatPlataContributiiManager();
             // whose leave month is the current month or later.
             filter.LunaCOGreater =
 new DateTime(sPersRow.LunaAn.Year, sPersRow.LunaAn.Month, 1).AddDays(-1);
-            filter.Stare = (int)LuareNoua.LuataInEvidenta;
+            // LuareNoua exists nowhere; Stare is NONDB and kept out of the filter's condition (UNVERIFIED: an approved advance)
+            filter.Stare = (int)Util.StatusStat.Aprobat;
             var avansDetalii = StateAvansDetaliiManager.Search(filter, true);
 
             StatPlataNewVersionManager.Init(statPlata.IDStatPlata, false, false);
@@ -222,7 +231,7 @@ tmpSPersD.FirstOrDefault(b => b.TipIncadrare == (int)TipStatPlataDetaliuEnum.Inc
             Save(principal, dataAccess);
             // The sync hash is computed after the salary and timesheet are saved, so it reflects
             // the final values of the principal position.
-            principal.PersoanaHash = principal.GetHashForSync(LoadedConfiguration.RaionId);
+            principal.PersoanaHash = principal.GetHashForSync(SelneRia.Cache.RunningCulture);
             pIncMng.UpdateHash(principal, dataAccess);
 
             // Stored contributions and realized values for the person are deleted before the
@@ -277,7 +286,7 @@ statPlata.NrZileLucratoare, null, GetComputeItem());
                     int fs = f.IdSursaFinantare;
                     int ni = f.IdNivelInvatamant;
                     //avem primele doua forme care se scad
-                    if (f.FormId == (int)Forms.UserForms.FormFirstTwo && f.Procent > 0)
+                    if (f.FormId == (int)UserForms.FormFirstTwo && f.Procent > 0)
                     {
                         //este procent sesi se ia parametrii din incadrare. decit salvam userformsrow cu ids gresit
                         fs = principal.IdNomSursaFinantare.Value;
@@ -290,7 +299,7 @@ statPlata.NrZileLucratoare, null, GetComputeItem());
             // The person-level details are written last, as a log update, once all positions and
             // totals have been saved.
             dataAccess.Update(new StatePlataDetaliiSchema(), s,
-(int)StatePlataDBExpression.DETALII_LOG);
+DBConstants.CASH_STAT_PLATA_DETALII_UPDATE);
         }
     }
 }

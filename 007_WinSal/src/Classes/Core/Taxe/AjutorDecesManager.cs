@@ -66,9 +66,9 @@ namespace WinSal.Classes.Core.Taxe
         {
             PersoaneSchema pSchema = new DataMapper.StatePersonal.PersoaneSchema();
             // Joins each allowance row to the person table on the person id to add surname, first
-            // name and national ID.
+            // name and national ID; a left join keeps the allowances of a person no longer on the staff.
             JoinContainer jDeces = new JoinContainer(pSchema.TableName, pSchema.IDPersoana.ColumnName, _ajutorDecesSchema.IdPersoana.ColumnName, 
-                "Date about the excluded employee");
+                JoinContainer.LEFT_JOIN);
             jDeces.AddSelectColumn(pSchema.Nume);
             jDeces.AddSelectColumn(pSchema.Prenume);
             jDeces.AddSelectColumn(pSchema.CNP);

@@ -5,7 +5,7 @@ namespace WinSal.Classes.Core.Versiune
     {
         public override TipIstoric Tip
         {
-            get { return TipIstoric.HJ; }
+            get { return TipIstoric.CourtDecision; }
         }
 
         public HJIstoric(int idHJ): base(idHJ)
@@ -68,13 +68,13 @@ namespace WinSal.Classes.Core.Versiune
         public override object GetDetaliiByVersiune(int idEntitateVersiune)
         {
             WinSal.Classes.Core.StatePersonal.StatPersonalDetaliiValidareManager mgr=new WinSal.Classes.Core.StatePersonal.StatPersonalDetaliiValidareManager();
-            return mgr.Search(idEntitateVersiune);
+            return mgr.Search(idEntitateVersiune, null);
         }
 
         public override object GetVersiuni()
         {
             WinSal.Classes.Core.StatePersonal.StatePersonalVersiuneManager mgr = new WinSal.Classes.Core.StatePersonal.StatePersonalVersiuneManager();
-            return mgr.SearchOrdered(_idEntitate);
+            return mgr.SearchOrderByVersiune(_idEntitate, null);
         }
 
 
@@ -118,7 +118,7 @@ namespace WinSal.Classes.Core.Versiune
             // are searched by personal statement and type alone.
             int? idAvans = (this._tipStatPlata == Compute.TipStatDePlata.Avans) ? _idEntitate : (int?)null;
             WinSal.Classes.Core.StatePersonal.StatePlataVersiuneManager mgr = new WinSal.Classes.Core.StatePersonal.StatePlataVersiuneManager();
-            return mgr.SearchOrdered(_idStatPersonal, idAvans, this._tipStatPlata);
+            return mgr.SearchByStatPersonalId(_idStatPersonal, idAvans, this._tipStatPlata, null);
 
         }
 

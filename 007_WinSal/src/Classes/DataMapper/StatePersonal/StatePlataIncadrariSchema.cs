@@ -24,6 +24,8 @@ namespace WinSal.Classes.DataMapper.StatePersonal
         /// Physical table name, exposed through TableName for the mapper.
         /// </summary>
         public const string TABLE_NAME = "EduSal_StatPlataIncadrari";
+        // Left operand of the pay-slip (PO) filters of FluturasiPODataSource; its value is in no file of the program (lost): "0" compares each column with 0.
+        public const string DefaultPattern = "0";
         /// <summary>
         /// Shared by the IDStatPlataIncadrare and IDStatPlata definitions in the constructor, so
         /// both fields carry the same column name.

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using EduSal.DataAccessLayer;
+using WinSal.Classes.Core.PresentationModel;
 using WinSal.Classes.Core.PresentationModel.Models;
 
 namespace WinSal.Forms.HJ.PresentationLogic
@@ -18,7 +19,16 @@ namespace WinSal.Forms.HJ.PresentationLogic
             InitializeViewModel();
             DefineListaPerioadeSiSumeColumns();
             InitializeLogic();
-            AddInput();
+            // The list buttons follow the .5 rules (EH_*), written for this version's bool DePlata/Inchis
+            // tags; AddInput's rules read a null tag as "not set", which LockDosar never leaves, so they
+            // would keep both toggles and both add buttons off for good.
+            BtnPlati.AddLogic(b => b.Enabled, EH_BtnPlati_Enabled, this, BtnPlati, DataPunereInPlata);
+            BtnAddPerioadaSiSuma.AddLogic(b => b.Enabled, EH_AddPerioada_Enabled, this, BtnTitlu);
+            BtnModificaPerioadaSiSuma.AddLogic(b => b.Enabled, EH_EditPerioada_Enabled, this, BtnTitlu, ListaPerioadeSiSume);
+            BtnDeletePerioadaSiSuma.AddLogic(b => b.Enabled, EH_DeletePerioada_Enabled, this, BtnTitlu, ListaPerioadeSiSume);
+            BtnAddPlataEfectuata.AddLogic(b => b.Enabled, EH_AddPlata_Enabled, this, BtnPlati);
+            BtnModificaPlataEfectuata.AddLogic(b => b.Enabled, EH_EditPlata_Enabled, this, BtnPlati, ListaPlatiEfectuate);
+            BtnStergePlataEfectuata.AddLogic(b => b.Enabled, EH_DeletePlata_Enabled, this, BtnPlati, ListaPlatiEfectuate);
             InitEvents();
             // The period and payment lists refresh the title, the schedule and the info lines
             // whenever a row is loaded, added, edited or deleted.

@@ -60,7 +60,8 @@ namespace WinSal.Classes.Core.OP.Init
 
                 // A funding source that already has an order is skipped unless
                 // AVANSE_GENEREAZA_OP_FSF_0 is set.
-                if (!isFSFExists || AppConfiguration.GetParam(AppParam.AVANSE_GENEREAZA_OP_FSF_0))
+                // AVANSE_GENEREAZA_OP_FSF_0 is off: the setting's store exists nowhere in the program.
+                if (!isFSFExists)
                 {
                     sal.OPRow newOP = new sal.OPRow();
                     newOP.CodFiscal = opRow.CodFiscal;
@@ -156,7 +157,8 @@ namespace WinSal.Classes.Core.OP.Init
 
                     sal.OPDetaliiRow detRow = InitOPRestDePlataByContBancar(true, persoana.IDPersoana, row.PersoanaGuid, row.IdNomModPlata, dict, row.IdNomSursaFinantare.GetValueOrDefault());
                     detRow.CategorieInvatamantId = categorieInvatamantId;
-                    detRow.CodAliniat = AppConfiguration.GetParamValue(AppParam.COD_ANALITIC_OP_AVANSURI)[0];
+                    // COD_ANALITIC_OP_AVANSURI (the budget line of advance orders) is lost: its store and value are in no file of the program.
+                    detRow.CodAliniat = string.Empty;
                     // Adds rather than assigns, so when the same line comes back for another
                     // advance row the sums add up, e.g. 300 + 200 = 500.
                     detRow.Suma = detRow.Suma + row.Suma;

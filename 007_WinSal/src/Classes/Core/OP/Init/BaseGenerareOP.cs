@@ -129,8 +129,8 @@ namespace WinSal.Classes.Core.OP.Init
                 DataAccess dao = new DataAccess(sqlw);
                 OPManager manager = new OPManager();
 
-                // Progress moves from 90 to 100 in as many steps as there are OP parameters.
-                WinSal.Classes.UI.AsyncRunner.AsyncProgressBarManager prog = new WinSal.Classes.UI.AsyncRunner.AsyncProgressBarManager(90, 100, OPParameter.SelectOPParameters().Count);
+                // Progress moves from 90 to 100 in as many steps as there are orders.
+                WinSal.Classes.UI.AsyncRunner.AsyncProgressBarManager prog = new WinSal.Classes.UI.AsyncRunner.AsyncProgressBarManager(90, 100, opItems.Count);
                 foreach (OPRow row in opItems)
                 {
                     WinSalUtils.Util.NextStep(this, ar, WinSal.Resources.Mesaje.EDSD_3253, prog.NextStep());
@@ -207,7 +207,7 @@ namespace WinSal.Classes.Core.OP.Init
                         {
                             if (itemToSet.IDOPCategoriePlata == 1 || itemToSet.IDOPCategoriePlata == 2 || itemToSet.IDOPCategoriePlata == 3)
                             {
-                                itemToSet.NumeBeneficiar = Resources.InitOpManager.DenumireFond;
+                                itemToSet.NumeBeneficiar = WinSal.Resources.Mesaje.DenumireFond;
                             }
 
                             itemToSet.ContBeneficiar = item.ContBeneficiar;
@@ -335,7 +335,7 @@ namespace WinSal.Classes.Core.OP.Init
         {
             // The text is the category name, a resource text, then month-year without zero
             // padding. For March 2024 it ends in "3-2024".
-            return opCategoriePlata + WinSal.Resources.BaseGenerareOpResManager.InLunaAnContabilIs + lunaAn.Month + "-" + lunaAn.Year;
+            return opCategoriePlata + WinSal.Resources.Mesaje.InLunaAnContabilIs + lunaAn.Month + "-" + lunaAn.Year;
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -402,7 +402,7 @@ namespace WinSal.Classes.Core.OP.Init
 
             // && binds tighter than ||. With TipStatPlata 1 only positive amounts are kept; with 2
             // any non-zero amount is kept, negatives included.
-            if (res > 0 && OPParameter.SelectOPParameter().TipStatPlata == 1 || (res != 0 && OPParameter.SelectOPParameter().TipStatPlata == 2))
+            if (res > 0 && Globals.GetStatPlata().TipStatPlata == 1 || (res != 0 && Globals.GetStatPlata().TipStatPlata == 2))
             {
                 if (res > 0)
                 {
@@ -431,7 +431,7 @@ namespace WinSal.Classes.Core.OP.Init
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         protected decimal FillOPAliniat(decimal valoareAliniat, int idNomSursaFin, int categInvatId, string codAliniat, List<OPDetaliiRow> containerToFill, OPCategoriePlataManager.CodCategorieEnum categPlata)
         {
-            if (valoareAliniat > 0 && OPParameter.SelectOPParameter().TipStatPlata == 1 || (valoareAliniat != 0  && OPParameter.SelectOPParameter().TipStatPlata == 2))
+            if (valoareAliniat > 0 && Globals.GetStatPlata().TipStatPlata == 1 || (valoareAliniat != 0  && Globals.GetStatPlata().TipStatPlata == 2))
             {
                 OPDetaliiRow opd = NewItem(CategoriiPlata[categPlata], valoareAliniat, idNomSursaFin);
                 opd.CategorieInvatamantId = categInvatId;
@@ -451,7 +451,7 @@ namespace WinSal.Classes.Core.OP.Init
 
             decimal res = prCalcul * opCont.Suma / 100;
 
-            if (res > 0 && OPParameter.SelectOPParameter().TipStatPlata == 1 || (res != 0 && OPParameter.SelectOPParameter().TipStatPlata == 2))
+            if (res > 0 && Globals.GetStatPlata().TipStatPlata == 1 || (res != 0 && Globals.GetStatPlata().TipStatPlata == 2))
             {
                 // Rounding here has no minimum of 1, so a small share such as 0.4 rounds to 0.
                 res = Math.Round(res, MidpointRounding.AwayFromZero);
@@ -466,7 +466,7 @@ namespace WinSal.Classes.Core.OP.Init
 
                     if (opd.IDOPCategoriePlata == 1 || opd.IDOPCategoriePlata == 2 || opd.IDOPCategoriePlata == 3)
                     {
-                        opd.NumeBeneficiar = Resources.InitOpManager.DenumireFond;
+                        opd.NumeBeneficiar = WinSal.Resources.Mesaje.DenumireFond;
                     }
 
                     containerToFill.Add(opd);

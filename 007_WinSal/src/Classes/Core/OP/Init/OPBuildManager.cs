@@ -291,8 +291,8 @@ namespace WinSal.Classes.Core.OP.Init
 
             // Null entries in the existing orders are ignored when checking which sources are
             // already covered.
-            if (opToBuild.FirstOrDefault(i => i != null && i.IdNomSursaFinantare == idSursa) == null ||
-               SettingsCache.Instance.GetBool(SettingsCache.SET_TEST_OP))
+            // SettingsCache.SET_TEST_OP (a test switch that also built orders for covered sources) is false: its store exists nowhere.
+            if (opToBuild.FirstOrDefault(i => i != null && i.IdNomSursaFinantare == idSursa) == null)
             {
                List<OPDetaliiRow> detalii = GetDetalii(idSursa);
                // A source whose GetDetalii returns null or an empty list produces no order.

@@ -566,7 +566,7 @@ namespace WinSal.Classes.Core.OP.Init
         protected override List<OPDetaliiRow> GetPreviewMonthDetails(DateTime lunaAn)
         {
             OPDetaliiManager opDetaliiManager = new OPDetaliiManager();
-            return opDetaliiManager.SearchByMonth(TipStat.Secundar, lunaAn.AddMonths(-1));
+            return opDetaliiManager.SearchByMonth(TipStat.Plata, lunaAn.AddMonths(-1));
         }
 
         /// <summary>
@@ -614,7 +614,7 @@ namespace WinSal.Classes.Core.OP.Init
                 WinSalUtils.Util.NextStep(this, asyncRunner, WinSal.Resources.Mesaje.EDSD_3252, progBarMng.NextStep());
                 // When an order already exists for this funding source, the user is asked, and
                 // answering no skips it.
-                if (DoExistingOpCheck(sursaFin.Value) && !Util.UserQuestion(WinSal.Resources.Mesaje.EDSD_3256))
+                if (DoExistingOpCheck(sursaFin.Value) && WinSalMessBox.Show(WinSalMessBox.TipMesaj.Confirm, WinSal.Resources.ErrorMessages.atentie, WinSal.Resources.Mesaje.EDSD_3256, "&Da", "&Nu") != DialogResult.OK)
                     continue;
                 OPRow newOP = opRow.Clone();
                 newOP.Details = new List<OPDetaliiRow>();

@@ -18,6 +18,15 @@ namespace WinSal.Classes.Core.PersoaneIntretinere.UI
     /// </summary>
     public class CertificateMedicaleEditManager : Classes.Core.UI.PersonEditManager
     {
+        /// <summary>
+        /// Contract kinds (PersoaneRow.IdNomTipContract).
+        /// </summary>
+        private enum IdNomTipAngajare
+        {
+            // Lost: no file gives the id of the pensioner contract kind; the ids are IDENTITY from 1, so 0 is none.
+            Pensionar = 0
+        }
+
         #region Fields
 
         private bool saveMasterItem;
@@ -564,10 +573,10 @@ namespace WinSal.Classes.Core.PersoaneIntretinere.UI
             {
                 var statPlataDetaliiManager = new StatPlataDetaliiManager();
 
-                List<StatPlataDetaliiRow> saRows = statPlataDetaliiManager.Select(((IContBancarAndPersIntretinereContainer)masterEditManager).ContainerId, null);
+                StatPlataDetaliiRow saRows = statPlataDetaliiManager.Select(((IContBancarAndPersIntretinereContainer)masterEditManager).ContainerId, null);
                 DateTime? firstIncadrareDate = null;
                 DateTime? lastIncadrareDate = null;
-                StatPlataDetaliiRow.GetMinDateAndMaxDate(saRows, Globals.GetStatPersonal().LunaAn, ref firstIncadrareDate, ref lastIncadrareDate);
+                StatPlataDetaliiRow.GetMinDateAndMaxDate(saRows, Globals.GetStatPersonal().LunaAn, out firstIncadrareDate, out lastIncadrareDate);
 
                 if (firstIncadrareDate != null && cmRow.PerioadaDeLa < firstIncadrareDate)
                     retVal["cmDeLaaol"] = "Certificatul medical pentru luna de plata trebuie sa inceapa dupa data incadrarii!";
@@ -613,7 +622,7 @@ namespace WinSal.Classes.Core.PersoaneIntretinere.UI
                 // A retired person (Pensionar) cannot get a certificate with indemnity code "01".
                 // IdNomTipContract is read with .Value, so a person with a null contract type
                 // throws here.
-                if (person.IdNomTipContract.Value == (int)Globals.IdNomTipAngajare.Pensionar &&
+                if (person.IdNomTipContract.Value == (int)IdNomTipAngajare.Pensionar &&
                     tipCMRow.CodIndemnizatie == "01")
                 {
                     retVal["cmCodTipul"] = "Pentru angajatii pensionari nu se pot adauga certificate medicale de boala";

@@ -297,7 +297,7 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
         {
             // A previous supplementary assignment of the person wins. The grid salary of the
             // previous month is used only when none is found.
-            StatPlataDetaliiRow res = new WinSal.Classes.Core.StatePersonal.StatePlataIncadrariManager().SearchIncadrareAnterioara(_incadrareaPrincipala.IDPersoana, 0, null, TipStatPlataDetaliuEnum.Suplimentar);
+            StatPlataDetaliiRow res = new WinSal.Classes.Core.StatePersonal.StatePlataIncadrariManager().SearchIncadrareAnterioara(_incadrareaPrincipala.IDPersoana, 0, null, TipStatPlataDetaliuEnum.AltaIncadrarePlata);
             if (res != null)
                 return res.SalariuGrilaNormaCompleta.Value;
             else
@@ -835,7 +835,7 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
                 }
                 else
                 {
-                    if (AppSession.IsLunaCONeefectuat())
+                    if (LocalPropertyCollection.EsteCONeefectuatActiv())
                     {
                         if (!WinSal.Classes.Core.AnScolar.PersoaneCOManager.PermiteCONeefectuat(detRow, incadrare, out suRetCane))
                         {
@@ -891,7 +891,7 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
             {
                 if ((decimal)sumCruPerGrup > 0)
                 {
-                    returnResult["NormaHrana"] = EduSALObjects.Resources.EdusalListErrors.MSG_NORMA_HRANA_NEGATIV;
+                    returnResult["NormaHrana"] = WinSal.Resources.Mesaje.MSG_NORMA_HRANA_NEGATIV;
                 }
             }
         }
@@ -1199,7 +1199,7 @@ namespace WinSal.Classes.Core.StatPlata.Detalii
 
             if (((StatPlataDetaliiRow)vrContainer.Total.Total.Incadrare).IndemnizatieHranaRealizat > lucDeAplic )
             {
-                returnResult[nameof(PontajRow.ZileLucrate)] = String.Format(StatPlataDetaliiSaveErrorCollection.MSG_VALORI_REALIZATE_MIN_8) + lucDeAplic.ToString();
+                returnResult[nameof(PontajRow.ZileLucrate)] = String.Format(WinSal.Resources.Mesaje.MSG_VALORI_REALIZATE_MIN_8) + lucDeAplic.ToString();
             }
 
             // Assignments are validated as if all contributions were direct, so only their own

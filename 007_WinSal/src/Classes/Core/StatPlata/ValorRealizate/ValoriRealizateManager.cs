@@ -555,9 +555,12 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
           System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public List<AlteDrepturiRow> GetCONeefectuat(int idPersoana)
         {
+            // the untaken-leave kind is the nomenclature row keyed RECUP_CO_NEFECT (FrmPersoaneAlteDrepturiNew); its id is in no file
+            int idCONeefectuat = new WinSal.Classes.Core.Nomenclatures.TipAlteDrepturiManager().SearchAll()
+                .Where(n => n.Key == "RECUP_CO_NEFECT").Select(n => n.IdTipAlteDrepturi).FirstOrDefault();
             return new WinSal.Classes.Core.StatePlata.AlteDrepturi.AlteDrepturiManager()
                 .Search(Globals.GetStatPlata().IDStatPlata, idPersoana)
-                .Where(x => x.IdNomTipAlteDrepturi == (int)WinSal.DataAccesLayer.NomenclatureGenerator.NomTipAlteDrepturi.CONeefectuat).
+                .Where(x => x.IdNomTipAlteDrepturi == idCONeefectuat).
                 ToList();
         }
 

@@ -13,8 +13,8 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
         //This class holds all parameters and data required for the valori realizate compute
         public ValoriRealizateContainer Container
         {
-            get { return aQXtmiJCsUG; }
-            set { aQXtmiJCsUG = value; }
+            get { return valoriRealizateContainer; }
+            set { valoriRealizateContainer = value; }
         }
 
         /// <summary>
@@ -22,14 +22,14 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
         /// </summary>
         public IComputeItem CSalary
         {
-            get { return LtytmnWZqkl; }
-            private set { LtytmnWZqkl = value; }
+            get { return calculate; }
+            private set { calculate = value; }
         }
 
         public int NrZileLucratoare
         {
-            get { return CvxtmHVE6vc; }
-            private set { CvxtmHVE6vc = value; }
+            get { return nrZileLucratoare; }
+            private set { nrZileLucratoare = value; }
         }
 
         protected virtual decimal ExtractValoare(StatPlataDetaliiRow sFinant, string valName)
@@ -57,23 +57,23 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
                         // The period id is compared against ascending thresholds, so branch order
                         // matters. Each branch applies only to periods not caught by the earlier
                         // ones.
-                        if (ConstPerioade.YearMonthIdFromPeriod(this.Container.Earnings.Year, this.Container.Earnings.Month) < 8101) //OUG 114
+                        if (ConstPerioade.YearMonthIdFromPeriod(Globals.GetStatPersonal().LunaAn.Year, Globals.GetStatPersonal().LunaAn.Month) < 8101) //OUG 114
                             return sFinant.SalariuGrilaNormaCompleta.Value;
-                        else if (ConstPerioade.YearMonthIdFromPeriod(this.Container.Earnings.Year, this.Container.Earnings.Month) < 8107) //OUG29
+                        else if (ConstPerioade.YearMonthIdFromPeriod(Globals.GetStatPersonal().LunaAn.Year, Globals.GetStatPersonal().LunaAn.Month) < 8107) //OUG29
                         {
                             // Employment categories 3, 4 and 8 keep the plain full-time grid in
                             // this period. All other categories use the alternative grid column.
-                            if ((this.Container.ParameterCore.Employee.IDNomCategorieAngajare == 3) ||
-                                (this.Container.ParameterCore.Employee.IDNomCategorieAngajare == 4) ||
-                                (this.Container.ParameterCore.Employee.IDNomCategorieAngajare == 8)) //Absolventi,CtrEduc,AnsPlasament
+                            if ((this.Container.IncadrareaPrincipala.Incadrare.IDNomCategorieAngajare == 3) ||
+                                (this.Container.IncadrareaPrincipala.Incadrare.IDNomCategorieAngajare == 4) ||
+                                (this.Container.IncadrareaPrincipala.Incadrare.IDNomCategorieAngajare == 8)) //Absolventi,CtrEduc,AnsPlasament
                                 return sFinant.SalariuGrilaNormaCompleta.Value;
                             else return sFinant.SalariuGrilaNormaCompletaOUG20.Value;
                         }
-                        else if (ConstPerioade.YearMonthIdFromPeriod(this.Container.Earnings.Year, this.Container.Earnings.Month) < 8110) //trecere la L250
+                        else if (ConstPerioade.YearMonthIdFromPeriod(Globals.GetStatPersonal().LunaAn.Year, Globals.GetStatPersonal().LunaAn.Month) < 8110) //trecere la L250
                         {
-                            if ((this.Container.ParameterCore.Employee.IDNomCategorieAngajare == 3) ||
-                                (this.Container.ParameterCore.Employee.IDNomCategorieAngajare == 4) ||
-                                (this.Container.ParameterCore.Employee.IDNomCategorieAngajare == 8)) //Absolventi,CtrEduc,AnsPlasament
+                            if ((this.Container.IncadrareaPrincipala.Incadrare.IDNomCategorieAngajare == 3) ||
+                                (this.Container.IncadrareaPrincipala.Incadrare.IDNomCategorieAngajare == 4) ||
+                                (this.Container.IncadrareaPrincipala.Incadrare.IDNomCategorieAngajare == 8)) //Absolventi,CtrEduc,AnsPlasament
                                 return sFinant.SalariuGrilaNormaCompleta.Value;
                             else return sFinant.SalariuGrilaNormaCompletaL250.Value;
                         }
@@ -81,16 +81,16 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
                         {
                             // From the last threshold on, category 3 moves to the OUG20 grid.
                             // Categories 4 to 8 use the plain full-time grid.
-                            if (this.Container.ParameterCore.Employee.IDNomCategorieAngajare == 3) //Absolventi
+                            if (this.Container.IncadrareaPrincipala.Incadrare.IDNomCategorieAngajare == 3) //Absolventi
                                 return sFinant.SalariuGrilaNormaCompletaOUG20.Value;
-                            else if ((this.Container.ParameterCore.Employee.IDNomCategorieAngajare == 4)  ||
-                                     (this.Container.ParameterCore.Employee.IDNomCategorieAngajare == 8)  ||
-                                     (this.Container.ParameterCore.Employee.IDNomCategorieAngajare == 5)  ||   //CIM decizie
-                                     (this.Container.ParameterCore.Employee.IDNomCategorieAngajare == 6)  ||   //CIM incheiat pe perioda determinata - in concediu fara plata la mama ,avînd un contract de muncă cu normă întreagă,
-                                     (this.Container.ParameterCore.Employee.IDNomCategorieAngajare == 7))      //CIM incheiat pe perioada nedeterminata - in concediu fara plata la mama ,avînd un contract de muncă cu normă întreagă,
+                            else if ((this.Container.IncadrareaPrincipala.Incadrare.IDNomCategorieAngajare == 4)  ||
+                                     (this.Container.IncadrareaPrincipala.Incadrare.IDNomCategorieAngajare == 8)  ||
+                                     (this.Container.IncadrareaPrincipala.Incadrare.IDNomCategorieAngajare == 5)  ||   //CIM decizie
+                                     (this.Container.IncadrareaPrincipala.Incadrare.IDNomCategorieAngajare == 6)  ||   //CIM incheiat pe perioda determinata - in concediu fara plata la mama ,avînd un contract de muncă cu normă întreagă,
+                                     (this.Container.IncadrareaPrincipala.Incadrare.IDNomCategorieAngajare == 7))      //CIM incheiat pe perioada nedeterminata - in concediu fara plata la mama ,avînd un contract de muncă cu normă întreagă,
                                                                                                                //Contr.Educ,AnsPlasament
                                 return sFinant.SalariuGrilaNormaCompleta.Value;
-                            else if (ConstPerioade.YearMonthIdFromPeriod(this.Container.Earnings.Year, this.Container.Earnings.Month) < 8110)
+                            else if (ConstPerioade.YearMonthIdFromPeriod(Globals.GetStatPersonal().LunaAn.Year, Globals.GetStatPersonal().LunaAn.Month) < 8110)
                                 return sFinant.SalariuGrilaNormaCompletaL250.Value;
                             else return sFinant.SalariuGrilaNormaCompletaL153.Value;
                         }
@@ -100,14 +100,14 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
                     {
                         // Before this period the entitled base salary is used. From it on, the
                         // increased base salary is used.
-                        if (ConstPerioade.YearMonthIdFromPeriod(this.Container.Earnings.Year, this.Container.Earnings.Month) < 7011) //OUG1120
+                        if (ConstPerioade.YearMonthIdFromPeriod(Globals.GetStatPersonal().LunaAn.Year, Globals.GetStatPersonal().LunaAn.Month) < 7011) //OUG1120
                             return sFinant.SalBazaCuvenit.Value;
                         else return sFinant.SalBazaMajorat.Value;
                     }
 
                 case ConstNomTipColoaneStatiSalariu.SalariuBazaCIM:
                     {
-                        if (ConstPerioade.YearMonthIdFromPeriod(this.Container.Earnings.Year, this.Container.Earnings.Month) < 7011) //OUG1120
+                        if (ConstPerioade.YearMonthIdFromPeriod(Globals.GetStatPersonal().LunaAn.Year, Globals.GetStatPersonal().LunaAn.Month) < 7011) //OUG1120
                             return sFinant.SalBazaRealizat.Value;
                         else
                         {

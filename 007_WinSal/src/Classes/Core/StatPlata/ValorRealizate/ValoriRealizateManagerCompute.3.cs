@@ -14,16 +14,6 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
 {
     public abstract partial class ValoriRealizateManagerCompute : IValoriRealizateCompute
     {
-        public ValoriRealizateManagerCompute(
-            int nrZileLucratoare, 
-            ValoriRealizateContainer currentEditData, 
-            IComputeItem compute)
-        {
-            // The working-day count is set before the data and compute item are initialised.
-            NrZileLucratoare = nrZileLucratoare;
-            InitData(currentEditData);
-            InitComputeItem(compute);
-        }
 
 
         /// <summary>

@@ -24,7 +24,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
             {
                 // Only the chief employment reads medical certificates and deductions from
                 // storage. Secondary employments get empty lists, so they are never counted twice.
-                if ( incad.TipIncadrare == ( int ) TipIncadrare.IncadrareSef )
+                if ( incad.TipIncadrare == ( int ) TipStatPlataDetaliuEnum.IncadrareaPrincipala )
                 {
                     incad.CertificateMedicale = new CertificateMedicaleManager()
                        .Search2( incad.IDPersoana, incad.IDStatPlata );
@@ -37,7 +37,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
                     incad.RetineriDeduceri = new List<RequestFormItem>();
                 }
 
-                if ( incad.TipIncadrare == ( int ) TipIncadrare.IncadrareSef )
+                if ( incad.TipIncadrare == ( int ) TipStatPlataDetaliuEnum.IncadrareaPrincipala )
                 {
                     // The chief employment takes its data from statDetalii. Other employments copy
                     // only the employee type and pensioner status from the main employment, so all
@@ -51,7 +51,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
                 }
 
                 // Salary is not computed while the pay statement is in the Grila state.
-                if ( SL.Instance.StatPlata.Stare != ( int ) StareStatPlataEnum.Grila )
+                if ( Globals.GetStatPlata().Stare != ( int ) StareStatPlataEnum.Grila )
                     this.CSalary.ComputeSalary( incad, this.NrZileLucratoare );
             }
         }
@@ -150,9 +150,9 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
 
             // An id that does not match any entry gives null and is treated as not part of gross
             // income.
-            var nomRow = SL.Instance.Params.nomTipAlteDrepturiList
+            var nomRow = new WinSal.Classes.Core.Nomenclatures.TipAlteDrepturiManager().SearchAll()
                 .OfType<NomTipAlteDrepturiRow>().FirstOrDefault( x
-                => x.IDNomTipAlteDrepturi == nomTipAlteDrepturiId );
+                => x.IdTipAlteDrepturi == nomTipAlteDrepturiId );
 
             if ( nomRow != null && keys.Contains( nomRow.Key ) )
                 return true;
@@ -183,7 +183,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
             detalii.DeducereCazareContravaloareChirii = container.Total.Total.Incadrare.DeducereCazareContravaloareChirii;
             detalii.DeducereHranaAngajatiProprii = container.Total.Total.Incadrare.DeducereHranaAngajatiProprii;
 
-            if ( detalii.TipIncadrare == ( int ) TipIncadrare.IncadrareSef )
+            if ( detalii.TipIncadrare == ( int ) TipStatPlataDetaliuEnum.IncadrareaPrincipala )
             {
                 detalii.CertificateMedicale = new CertificateMedicaleManager()
                     .Search2( detalii.IDPersoana, detalii.IDStatPlata );
@@ -291,13 +291,13 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
             var tot = container.Total.Total.Contributii[0];
             this.SumValoare( tot.Value, "SumaInAfaraSalariului", val );
 
-            var sf1 = container.Total.SurseDeFinantare.FirstOrDefault( x => x.IDStatPlataDetaliiSurseFinantare == SL.Instance.IDStatPlataDetaliiSursaFinantareFirstRow );
+            var sf1 = container.Total.SurseDeFinantare.FirstOrDefault();
             if ( sf1 != null )
                 this.SetValoare( sf1.Contributii[0].Value, "SumaInAfaraSalariului", container.Total.Total.Contributii[0].Value.SindicatMai2012.Value );
 
             // The computed amount is stored on the deduction only when the pay statement is not in
             // the Grila state; in that state the deduction keeps its previous Total.
-            if ( SL.Instance.StatPlata?.Stare != ( int ) StareStatPlataEnum.Grila )
+            if ( Globals.GetStatPlata()?.Stare != ( int ) StareStatPlataEnum.Grila )
                 retDed.Total = val;
         }
 

@@ -15,6 +15,24 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
         private StatPlataValoriRealizateData statPlataValoriRealizate;
         private IComputeItem calculate;
         private int _keySalariatID;
+        private int nrZileLucratoare;
+
+        public ValoriRealizateManagerCompute(
+            int nrZileLucratoare, 
+            ValoriRealizateContainer currentEditData, 
+            IComputeItem compute)
+        {
+            // The working-day count is set before the data and compute item are initialised.
+            NrZileLucratoare = nrZileLucratoare;
+            InitData(currentEditData);
+            InitComputeItem(compute);
+        }
+
+        // The edit data passed in is the container the compute works on (the Container property).
+        private void InitData(ValoriRealizateContainer currentEditData)
+        {
+            Container = currentEditData;
+        }
 
         /// <summary>
         /// VAL_TOTALRETIRNERI and VAL_TOTALRETINERI hold the same text, "TotalRetineri".
@@ -233,7 +251,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
         {
             get
             {
-                return new[]{CSalary,
+                return new[]{CSal,
                 CCASS,
                 CCAS,
                 COmvCASSPacient,

@@ -55,7 +55,7 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual ValoriRealizateContainer Compute(StatPlataValoriRealizateData statItems, bool computeIncadrari)
         {
-            t6etmKg1r17 = statItems;
+            statPlataValoriRealizate = statItems;
 
             // A missing or empty list zeroes both amounts instead of leaving values from an
             // earlier run.
@@ -63,8 +63,8 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
             {
                 // Null rows are skipped; rows of the same type add up, so two entries of 50 give
                 // 100.
-                statItems.Detalii.IndemnizatieConcursPVRealizat = statItems.AlteDrepturi.FindAll(p => p != null && p.TipAlteDrepturiKey == IndemnizatieConcurs).Sum(g => g.Suma);
-                statItems.Detalii.RecuperareSumeOUG48 = statItems.AlteDrepturi.FindAll(p => p != null && p.TipAlteDrepturiKey == RecuperareSumeOUG).Sum(g => g.Suma);
+                statItems.Detalii.IndemnizatieConcursPVRealizat = statItems.AlteDrepturi.FindAll(p => p != null && p.TipAlteDrepturiKey == Constants.AlteDrepturiConcursNumeTipAlteDrepturi).Sum(g => g.Suma);
+                statItems.Detalii.RecuperareSumeOUG48 = statItems.AlteDrepturi.FindAll(p => p != null && p.TipAlteDrepturiKey == Constants.OUG48NumeTipAlteDrepturi).Sum(g => g.Suma);
             }
             else
             {
@@ -94,14 +94,14 @@ namespace WinSal.Classes.Core.StatPlata.ValorRealizate
             // fields.
             Decimal totalVenitBruDocumentDeBaza = result.Total.SurseDeFinantare.Sum(sf => sf.Incadrare.VenitBrut.Value);
 
-            result.Total.Total.Incadrare.IndemnizatieExamenCuImpozitRealizat = result.Total.SurseDeFinantare.Sum(sf => sf.Incadrare.IndemnizatieExamenCuImpozit);
-            result.Total.Total.Incadrare.DobandaRealizat = result.Total.SurseDeFinantare.Sum(sf => sf.Incadrare.Dobanda);
-            result.Total.Total.Incadrare.SumaLegea85Realizat = result.Total.SurseDeFinantare.Sum(sf => sf.Incadrare.SumaLegea85);
-            result.Total.Total.Incadrare.InspectieGradRealizat = result.Total.SurseDeFinantare.Sum(sf => sf.Incadrare.InspectieGrad);
+            result.Total.Total.Incadrare.IndemnizatieExamenCuImpozitRealizat = result.Total.SurseDeFinantare.Sum(sf => sf.Incadrare.IndemnizatieExamenCuImpozitRealizat);
+            result.Total.Total.Incadrare.DobandaRealizat = result.Total.SurseDeFinantare.Sum(sf => sf.Incadrare.DobandaRealizat);
+            result.Total.Total.Incadrare.SumaLegea85Realizat = result.Total.SurseDeFinantare.Sum(sf => sf.Incadrare.SumaLegea85Realizat);
+            result.Total.Total.Incadrare.InspectieGradRealizat = result.Total.SurseDeFinantare.Sum(sf => sf.Incadrare.InspectieGradRealizat);
 
-            result.Total.Total.Incadrare.HotarariJudecatoresti2017Realizat = result.Total.SurseDeFinantare.Sum(sf => sf.Incadrare.HotarariJudecatoresti2017);
-            result.Total.Total.Incadrare.IndemnizatieExamenCIMRealizat = result.Total.SurseDeFinantare.Sum(sf => sf.Incadrare.IndemnizatieExamenCIM);
-            result.Total.Total.Incadrare.IndemnizatieConcursPVRealizat = result.Total.SurseDeFinantare.Sum(sf => sf.Incadrare.IndemnizatieConcursPV);
+            result.Total.Total.Incadrare.HotarariJudecatoresti2017Realizat = result.Total.SurseDeFinantare.Sum(sf => sf.Incadrare.HotarariJudecatoresti2017Realizat);
+            result.Total.Total.Incadrare.IndemnizatieExamenCIMRealizat = result.Total.SurseDeFinantare.Sum(sf => sf.Incadrare.IndemnizatieExamenCIMRealizat);
+            result.Total.Total.Incadrare.IndemnizatieConcursPVRealizat = result.Total.SurseDeFinantare.Sum(sf => sf.Incadrare.IndemnizatieConcursPVRealizat);
 
             result.Total.Total.Incadrare.TotalRetineri = result.Total.SurseDeFinantare.Sum(sf => sf.Incadrare.TotalRetineri);
 

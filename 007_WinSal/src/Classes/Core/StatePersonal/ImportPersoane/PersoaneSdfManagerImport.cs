@@ -94,7 +94,7 @@ namespace WinSal.Classes.Core.StatePersonal.ImportPersoane
 			{
 				if (c2.PersoanaGuid == person.PersRow.PersoanaGuid)
 				{
-					new PJWfKxNZD5WPkPAS3Aj.LPlDnFNQQXrLUULdkLi().zgktNts5PBw(c2, _SourceDataAccess);
+					new AdresaData.AdresaManager().Insert(c2, _SourceDataAccess);
 					// Only the first matching address is copied; later ones for the same person
 					// are skipped.
 					break;
@@ -112,7 +112,7 @@ namespace WinSal.Classes.Core.StatePersonal.ImportPersoane
 			{
 				if (c4.PersoanaGuid == person.PersRow.PersoanaGuid)
 				{
-					new mEdcXH8xFTY1cphvPrs.cuQ0Bn8WLjLJTpWOnn5().LhOtQ7AwIKw(c4);
+					new VechimeInMuncaOperations().Insert(c4);
 					break;
 				}
 			}
@@ -120,7 +120,7 @@ namespace WinSal.Classes.Core.StatePersonal.ImportPersoane
 			{
 				if (c5.PersoanaGuid == person.PersRow.PersoanaGuid)
 				{
-					new okXgbqGZExlpZ5107mL.DHWK5FGQojrlXiNTWEE().uYwtRjKlxgk(c5);
+					new ScutireImpozitManager().Insert(c5);
 					break;
 				}
 			}

@@ -110,7 +110,7 @@ namespace WinSal.Classes.Core.StatePersonal.Persoane
             Compute.PersoaneRow persoana = PersoaneRow.CreateEmptyPerson(sPersonal.IdStatPersonal, sPersonal.LunaAn, postVacant, postRezervat);
             if (postVacant)
             {
-                List<PersoaneRow> lcount = new DataMapper.Persoana().SearchPostVacantByStatPersonalId(sPersonal.IdStatPersonal);
+                List<PersoaneRow> lcount = new DataMapper.StatePersonal.PersoaneDataMapper().SearchPostVacantByStatPersonalId(sPersonal.IdStatPersonal);
                 persoana.Nume = Mesaje.STATEMANAGER_POST_VACANT;
                 // Vacant posts are numbered one more than the vacant posts already in the list.
                 // For example, 2 existing vacant posts give Prenume "3". Numbers can repeat after
@@ -120,7 +120,7 @@ namespace WinSal.Classes.Core.StatePersonal.Persoane
 
             if (postRezervat)
             {
-                List<PersoaneRow> lcount = new DataMapper.Persoana().SearchPostRezervatByStatPersonalId(sPersonal.IdStatPersonal);
+                List<PersoaneRow> lcount = new DataMapper.StatePersonal.PersoaneDataMapper().SearchPostRezervatByStatPersonalId(sPersonal.IdStatPersonal);
                 persoana.PostRezervat = true;
                 // Reserved posts get a fixed display order of 400 and are numbered the same way as
                 // vacant posts.
@@ -130,7 +130,7 @@ namespace WinSal.Classes.Core.StatePersonal.Persoane
             }
 
             persoana.IdNomSursaNorma = Nomenclatures.Norma.SursaNormaManager.GetDefaultSursaNorma();
-            new DataMapper.Persoana().Add(persoana, true);
+            new DataMapper.StatePersonal.PersoaneDataMapper().Add(persoana, true);
             StatPersonalDetaliiEditManager editManager = PersoaneEditManagerInit(persoana, sPersonal, sPlata, parametriDeCalcul, cInfo);
             editManager.IsNewRecord = true;
             return editManager;
@@ -140,7 +140,7 @@ namespace WinSal.Classes.Core.StatePersonal.Persoane
 
         public static StatPersonalDetaliiEditManager Init(int persoanaId, Compute.StatePersonalRow sPersonal, Compute.StatePlataRow sPlata, Compute.ParametriCalculRow parametriDeCalcul, System.Globalization.CultureInfo cInfo)
         {
-            Compute.PersoaneRow persoana = new DataMapper.Persoana().GetById(persoanaId);
+            Compute.PersoaneRow persoana = new DataMapper.StatePersonal.PersoaneDataMapper().GetById(persoanaId);
             return PersoaneEditManagerInit(persoana, sPersonal, sPlata, parametriDeCalcul, cInfo);
         }
 
@@ -158,8 +158,8 @@ namespace WinSal.Classes.Core.StatePersonal.Persoane
             editManager.LoadStatPlataIncadrari();
             editManager.ComputeItem = ComputeHelper.GetComputeItem(sPersonal.LunaAn, parametriDeCalcul);
             editManager.ComputeItem.CertificateMedicale = new CertificateMedicaleManager().Search2(persoana.IDPersoana, sPlata == null ? 0 : sPlata.IDStatPlata);
-            editManager.ComputeItem.TipUnitate = StatePersonalManager.TipUnitate;
-            editManager.ComputeItem.CategorieUnitate = StatePersonalManager.GetCategorieUnitateAngajator();
+            editManager.ComputeItem.TipUnitate = Globals.TipUnitate;
+            editManager.ComputeItem.CategorieUnitate = Globals.GetIdCategorieScoala();
 
             editManager.InitComputeItemFlagsWithNull();
 
@@ -357,7 +357,7 @@ namespace WinSal.Classes.Core.StatePersonal.Persoane
         public override void Compute(RecalculareValoriEventArgs e)
         {
             this.RefreshIncadrareSalariuGrila();
-            this.ComputeItem.ComputeSalary(this._incadrare, StatePersonalManager.NrZileLucratoare);
+            this.ComputeItem.ComputeSalary(this._incadrare, Globals.NrZileLucratoare);
         }
 
         public override IncadrariEditManager GetIncadrareEditManager()
@@ -391,7 +391,7 @@ namespace WinSal.Classes.Core.StatePersonal.Persoane
             cancel = false;
             bool wasSaved = false;
 
-            DataMapper.Persoana persAccess = new DataMapper.Persoana();
+            DataMapper.StatePersonal.PersoaneDataMapper persAccess = new DataMapper.StatePersonal.PersoaneDataMapper();
             Compute.PersoaneRow personForEdit = this.EditedPerson;
 
             Compute.PersoaneRow personacStrunfaInDb = persAccess.GetById(this._incadrare.IDPersoana);
@@ -406,7 +406,7 @@ namespace WinSal.Classes.Core.StatePersonal.Persoane
             if (!personacStrunfaInDb.Copiat.GetValueOrDefault())
             {
                 personForEdit.ValabilDeLa = personForEdit.DataAngajare;
-                List<Compute.PersoaneRow> pLiceu = (new DataMapper.Persoana().GetByStatIdCNPCodAngNumePrenume(StatePersonalManager.CurrentStatOrHasWarnedUserForCopyPreview().IdStatPersonal, null, personForEdit.CNP)).Where(pl => pl.IDPersoana != personacStrunfaInDb.IDPersoana && pl.DataPlecare.HasValue && !pl.PostVacant.GetValueOrDefault() && !pl.PostRezervat.GetValueOrDefault()).ToList();
+                List<Compute.PersoaneRow> pLiceu = (new DataMapper.StatePersonal.PersoaneDataMapper().GetByStatIdCNPCodAngNumePrenume(Globals.GetStatPersonal().IdStatPersonal, null, personForEdit.CNP)).Where(pl => pl.IDPersoana != personacStrunfaInDb.IDPersoana && pl.DataPlecare.HasValue && !pl.PostVacant.GetValueOrDefault() && !pl.PostRezervat.GetValueOrDefault()).ToList();
 
                 if (pLiceu.Count == 1)
                 {
@@ -449,7 +449,7 @@ namespace WinSal.Classes.Core.StatePersonal.Persoane
                     // All writes below share this one transaction. Any exception rolls all of them
                     // back, so the person, assignments, totals and advance sync are never saved
                     // partly.
-                    thisLocalSql = DataAccessHelper.GetSqlWrapperFromTransactionContext();
+                    thisLocalSql = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                     thisLocalSql.BeginTransaction();
                     DataAccess internalDataAccess = new DataAccess(thisLocalSql);
 
@@ -458,7 +458,7 @@ namespace WinSal.Classes.Core.StatePersonal.Persoane
                     persAccess.SetValabilPersoana(personForEdit, internalDataAccess);
                     if (this.IsNewRecord)
                     {
-                        persAccess.AddNota(personForEdit, StatePersonalManager.CurrentStatOrHasWarnedUserForCopyPreview().LunaAn, internalDataAccess);
+                        persAccess.AddNota(personForEdit, Globals.GetStatPersonal().LunaAn, internalDataAccess);
                     }
 
                     ///upate la campurile economice "cached" in incadrarile existente
@@ -552,7 +552,7 @@ namespace WinSal.Classes.Core.StatePersonal.Persoane
 
             if (!wasAccepted)
             {
-                Compute.PersoaneRow persoana = new DataMapper.Persoana().GetById(this._incadrare.IDPersoana);
+                Compute.PersoaneRow persoana = new DataMapper.StatePersonal.PersoaneDataMapper().GetById(this._incadrare.IDPersoana);
                 string titluIntrebare = Mesaje.EDSD_0272_HEADER;
                 string intrebare = Mesaje.EDSD_0272;
                 string confirmare = Mesaje.EDSD_0271;
@@ -571,7 +571,7 @@ namespace WinSal.Classes.Core.StatePersonal.Persoane
                 if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, titluIntrebare, mesaj) == DialogResult.No)
                     return false;
 
-                new DataMapper.Persoana().Delete(persoana, false);
+                new DataMapper.StatePersonal.PersoaneDataMapper().Delete(persoana, false);
                 deleted = true;
 
                 // The confirmation message is shown only for records that already existed before
@@ -591,7 +591,7 @@ namespace WinSal.Classes.Core.StatePersonal.Persoane
         {
             if (this.IsNewRecord)
             {
-                new DataMapper.Persoana().UpdateStatPlataIncadrareCommited(this._incadrare.IDPersoana, true);
+                new DataMapper.StatePersonal.PersoaneDataMapper().UpdateStatPlataIncadrareCommited(this._incadrare.IDPersoana, true);
                 return null;
             }
             return this._incadrare.IDPersoana;
@@ -611,7 +611,7 @@ namespace WinSal.Classes.Core.StatePersonal.Persoane
         void IContBancarAndPersIntretinereContainer.ChangeModPlata(int nomModPlataId)
         {
             this._incadrare.IdNomModPlata = nomModPlataId;
-            (new DataMapper.Persoana()).ChangeModPlata(this._incadrare.IDPersoana, nomModPlataId, this._IDStatPlataCurent);
+            (new DataMapper.StatePersonal.PersoaneDataMapper()).ChangeModPlata(this._incadrare.IDPersoana, nomModPlataId, this._IDStatPlataCurent);
 
             // The initial hash is patched in place so that a payment-method change, which is
             // written to the database immediately, is not later seen as an unsaved edit. If the

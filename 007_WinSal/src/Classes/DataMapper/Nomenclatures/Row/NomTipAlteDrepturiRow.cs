@@ -25,6 +25,8 @@ namespace WinSal.Classes.DataMapper.Nomenclatures.Row
 		/// A null PanaLa leaves the period without an end date, while DeLa is always set.
 		/// </summary>
 		public DateTime? PanaLa { get; set; }
+		// The type group StatPlataDetaliiManager.4 matches against Constants.TipAD (lost: no column or file of the program holds it); nothing sets it.
+		public string Grup { get; set; }
 		
 		public int Value {
 			get { return IdTipAlteDrepturi; }

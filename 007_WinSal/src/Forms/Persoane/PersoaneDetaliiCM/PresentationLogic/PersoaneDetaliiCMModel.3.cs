@@ -79,7 +79,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
       BtnRecalculDifCM.Enabled = !readOnly;
       // The intro says recalculation is blocked for employees who have left. This block comes
       // after the enabling of BtnRecalculDifCM, so it overrides that setting.
-      if (StareAngajat == 5)
+      if (WinSal.Classes.Globals.GetStatPlata().Stare == 5)
       {
         BtnRecalculCM.Enabled = false;
         BtnRecalculZileCM.Enabled = false;

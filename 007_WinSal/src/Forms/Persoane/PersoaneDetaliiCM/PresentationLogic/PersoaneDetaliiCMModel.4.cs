@@ -40,7 +40,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
                 if(procentIndemnizatie != value)
                 {
                     procentIndemnizatie = value;
-                    InvokePropertyChangedEvent(() => ProcentIndemnizatie);
+                    InvokePropertyChangedEvent(ReflectionHelper.GetPropertyName<PersoaneDetaliiCMModel>(this, (PersoaneDetaliiCMModel m) => m.ProcentIndemnizatie));
                 }
                 
             }
@@ -105,7 +105,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
             {
                 TxtNumar.Failed(Resource.RequiredFieldHasNoValue);
             }
-            else if (!Regex.IsMatch(TxtNumar.Text, ValidationUtils.NUMAR_VALID))
+            else if (!Regex.IsMatch(TxtNumar.Text, NumarValid))
             {
                 TxtNumar.Failed(Resource.InvalidNumber);
             }
@@ -131,7 +131,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
             }
 
             //daca se modifica, e obligatoriu sa pastreze legatura cu certificatul initial.
-            if (RGTipCertificat.Selected == _radioGroupItemVechi)
+            if (RGTipCertificat.Selected == rbGroupItemTipCMContinuare)
             {
                 if (CboPerioadaDeReferinta.Selected == null || CboPerioadaDeReferinta.Selected.IdCertificat == 0)
                 {
@@ -200,16 +200,16 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
                 {
                     // Only certificates starting in or after the working month are checked against
                     // the person's payroll interval. Earlier certificates skip this check.
-                    if (DtDeLa.Value.Value.Date >= ConfigurationStateSingleton.Instance.Luna.LunaAn)
+                    if (DtDeLa.Value.Value.Date >= WinSal.Classes.Globals.GetStatPlata().LunaAn)
                     {
                         DateTime? startDate = null;
                         DateTime? endDate = null;
 
                         var statPlataDetaliiManager = new StatPlataDetaliiManager();
                         StatPlataDetaliiRow.GetMinDateAndMaxDate(statPlataDetaliiManager.Select(((IContBancarAndPersIntretinereContainer)editManager.MasterEditManager).ContainerId),
-                            ConfigurationStateSingleton.Instance.Luna.LunaAn,
-                            ref startDate,
-                            ref endDate);
+                            WinSal.Classes.Globals.GetStatPlata().LunaAn,
+                            out startDate,
+                            out endDate);
                         // startDate and endDate remain null when GetMinDateAndMaxDate finds no
                         // bound. A missing bound then imposes no limit on that side.
                         if (startDate.HasValue && DtDeLa.Value.Value.Date < startDate.Value.Date)
@@ -261,7 +261,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
                 }
 
             }
-            var selectedPersoana = new PersoaneDal().Select(editManager.CertificatMedical.PersoanaGuid);
+            var selectedPersoana = new PersoaneManager().Select(editManager.CertificatMedical.PersoanaGuid);
             if (selectedPersoana != null)
             {
                 // A collaborator contract may not carry the Sarcina indemnity. The check is made
@@ -347,7 +347,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
 
         private string txtSumaZilePentru(Compute.TipuriCMRow tipMedical)
         {
-            return Compute.DecimalManager.DecimalToString10(baseSalary, ConfigurationStateSingleton.Instance.ClassCurrent.NrDecCurr) + " RON";
+            return Compute.DecimalManager.DecimalToString10(baseSalary, SelneRia.Cache.RunningCulture) + " RON";
         }
 
         /// <summary>
@@ -395,7 +395,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
             {
                 // The certificate is filled from the form before its CodIndemnizatie is read
                 // below.
-                actualizeazaCertificatMedical();
+                GetDataFromModel();
 
                 // Codes containing Sarcina or Ingrijiere show an informational notice about the
                 // salary percentage. This notice does not stop the save.
@@ -427,7 +427,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
                 }
                 catch (Exception ex)
                 {
-                    Util.Log(ex);
+                    WinSalUtils.Util.LogMessage(ex);
                     EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Informare, Resource.ErrorUnexpectedMessage, ex);
                     return false;
                 }
@@ -440,17 +440,17 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
         {
             // dtMaxToViewCM is the first day of the month after the working month. For example, a
             // working month of 2024-03 gives 2024-04-01.
-            DateTime lunaUrmatoare = ConfigurationStateSingleton.Instance.Luna.LunaAn.AddMonths(1);
+            DateTime lunaUrmatoare = WinSal.Classes.Globals.GetStatPlata().LunaAn.AddMonths(1);
             DateTime dtMaxToViewCM = new DateTime(lunaUrmatoare.Year, lunaUrmatoare.Month, 1);
 
             // Nothing is loaded when the working period is closed.
-            if (ConfigurationStateSingleton.Instance.SecuritateDataLucru.Stare == (int)EnumStareActivitate.Inchis)
+            if (WinSal.Classes.Globals.GetStatPlata().Stare == (int)WinSalUtils.Util.StatusStat.Inchis)
             {
                 return;
             }
             
             // The selection is loaded only when no known certificate starts before the next month.
-            if (allCertMediceForSelectedDate.FindAll(x => (x.DataDeLa < dtMaxToViewCM)).Count > 0)
+            if (allCertMediceForSelectedDate.FindAll(x => (x.PerioadaDeLa < dtMaxToViewCM)).Count > 0)
             {
                 return;
             }
@@ -460,7 +460,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
 
         private void selectCertificat_OnVisibleChanged2014(object sender, EventArgs e)
         {
-            if (ConfigurationStateSingleton.Instance.SecuritateDataLucru.Stare == (int)EnumStareActivitate.Inchis)
+            if (WinSal.Classes.Globals.GetStatPlata().Stare == (int)WinSalUtils.Util.StatusStat.Inchis)
             {
                 return;
             }

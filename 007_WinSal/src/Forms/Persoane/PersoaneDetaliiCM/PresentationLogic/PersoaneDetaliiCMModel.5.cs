@@ -1,4 +1,3 @@
-using WinSalUtils.Util;
 using System.Collections.Generic;
 using System;
 using System.Linq;
@@ -9,12 +8,9 @@ using WinSal.Classes.Core.PresentationModel;
 using WinSal.Classes.Core.PresentationModel.Models;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.Utils;
-using WinWord = Microsoft.Office.Interop.Word;
-using Word = Compute.FileUtils.WordUtils;
 using Compute;
 using Compute.Row.StatPlata;
 using WinSal.Classes.Core.StatePersonal;
-using CM;
 using PropertyMetadata = WinSal.Classes.Core.PresentationModel.Models.PropertyMetadata;
 
 namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
@@ -29,7 +25,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
             // type.
             if (editor == RGTipCertificat && propertyName == PropertyMetadata.ListModelPropertyMetadata.Instance.Selected && Try(initial =>
                 {
-                    initial["RGTipCertificatInitial"] = RGTipCertificatInitial;
+                    initial["RGTipCertificatInitial"] = rbGroupItemTipCMInitial;
                 }))
             {
                 Recalculate(true);
@@ -51,16 +47,16 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
                     // gets all entries whose CodMedicalCM is not 2. The old selection is dropped
                     // because it may no longer be in the list.
                     CboCodContagioasa.DataSource.Clear();
-                    if (CboCodIndemnizatie.Selected.CodIndemnizatie == FirebirdConstants.FBmSAL.INDEMNIZATIE_PES_18_BOLILE_URG)
+                    if (CboCodIndemnizatie.Selected.CodIndemnizatie == CodIndemnizatie.INDEMNIZATIE_PES_18_BOLILE_URG)
                     {
-                        cm_tip_boliList.Where(v => v.CodMedicalCM == 2 && v.Id == 16).ToList().ForEach(v =>
+                        cm_tip_boliList.Where(v => v.NomCmTipBoliType == 2 && v.IDNomCmTipBoli == 16).ToList().ForEach(v =>
                         {
                             CboCodContagioasa.DataSource.Add(v);
                         });
                     }
                     else
                     {
-                        cm_tip_boliList.Where(v => v.CodMedicalCM != 2).ToList().ForEach(v =>
+                        cm_tip_boliList.Where(v => v.NomCmTipBoliType != 2).ToList().ForEach(v =>
                         {
                             CboCodContagioasa.DataSource.Add(v);
                         });
@@ -80,7 +76,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
                 var indemnizatii = CboCodIndemnizatie.DataSource.Distinct().ToList();
                 // The details of the codes depend on the date, so they are reloaded for the new
                 // start date, or for the edited month when no start date is set.
-                TipuriCMManager.FillDetails(indemnizatii, DtDeLa.Value ?? ptEdit.Current.LunaAn);
+                TipuriCMManager.FillDetails(indemnizatii, DtDeLa.Value ?? WinSal.Classes.Globals.GetStatPlata().LunaAn);
 
                 var cmb = CboCodIndemnizatie.Selected;
                 // Clearing and then restoring the selection forces a Selected change, so the
@@ -100,7 +96,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
 
             if (editor == CboCodContagioasa && propertyName == PropertyMetadata.ListModelPropertyMetadata.Instance.Selected && CboCodContagioasa.Selected != null && CboCodIndemnizatie.Selected != null)
             {
-                if (CboCodIndemnizatie.Selected.CodIndemnizatie == FirebirdConstants.FBmSAL.INDEMNIZATIE_PES_18_BOLILE_URG)
+                if (CboCodIndemnizatie.Selected.CodIndemnizatie == CodIndemnizatie.INDEMNIZATIE_PES_18_BOLILE_URG)
                 {
                     changedComponent(CboCodIndemnizatie.Selected);
 
@@ -123,7 +119,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
         public decimal CalculProcentIndemnizatie(TipuriCMRow cm)
         {
             // In the INCHIS state no allowance is computed and the percentage is always zero.
-            if (SuperUser.Default.Stare == (int)WinSalUtils.Util.SuperUser.ExchangeRatesStatus.INCHIS)
+            if (WinSal.Classes.Globals.GetStatPlata().Stare == (int)WinSalUtils.Util.StatusStat.Inchis)
                 return decimal.Zero;
 
             // Without both dates and a selected code the days cannot be counted, so the type's own
@@ -155,7 +151,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
             // The day-based percentage applies only from the month the order 158 takes effect, and
             // only when the period, or the certificate it continues, starts on or after 1 Aug
             // 2025.
-            if (ptEdit.Current.LunaAn >= ConstPontajDispozitie.DATA_ACTIVARII_DISPOZITIEI_158 && CboCodIndemnizatie.Selected != null && iscalculdata_1_aug_2025)
+            if (WinSal.Classes.Globals.GetStatPlata().LunaAn >= ConstPontajDispozitie.DATA_ACTIVARII_DISPOZITIEI_158 && CboCodIndemnizatie.Selected != null && iscalculdata_1_aug_2025)
             {
                 if (editManager.CertificatMedical != null && editManager.CertificatMedical.IdCertificat > 0)
                     idcodcmModif = editManager.CertificatMedical.IdCertificat;
@@ -175,9 +171,9 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
 
                 var numarZileExistenta = 0;
 
-                if (CboCodIndemnizatie.Selected.CodIndemnizatie == FirebirdConstants.FBmSAL.INDEMNIZATIE_PES_18_ICCMI || listaCertificateMedicaleRows.Any(x => x.ProcentPlata == 55))
+                if (CboCodIndemnizatie.Selected.CodIndemnizatie == CodIndemnizatie.INDEMNIZATIE_PES_18_ICCMI || listaCertificateMedicaleRows.Any(x => x.Procent == 55))
                 {
-                    var listaCertificateModifcate = listaCertificateMedicaleRows.FindAll(x => x.ProcentPlata == 55);
+                    var listaCertificateModifcate = listaCertificateMedicaleRows.FindAll(x => x.Procent == 55);
 
                     foreach (var cmModif in listaCertificateModifcate)
                     {
@@ -216,7 +212,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
                 }
                 // The day bands apply only to the ICCMI code; every other code keeps the
                 // percentage of its type even when earlier certificates were paid at 55.
-                if (CboCodIndemnizatie.Selected.CodIndemnizatie != FirebirdConstants.FBmSAL.INDEMNIZATIE_PES_18_ICCMI)
+                if (CboCodIndemnizatie.Selected.CodIndemnizatie != CodIndemnizatie.INDEMNIZATIE_PES_18_ICCMI)
                     procentCalcul = cm.Procent;
                 else
                     procentCalcul = procent55;
@@ -265,9 +261,9 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
             var cNoOfMonths = 18;
 
             //stabilim cu cate luni in urma cautam CM-urile anterioare
-            if (CboCodIndemnizatie.Selected.CodIndemnizatie == FirebirdConstants.FBmSAL.INDEMNIZATIE_PES_18_ICCMI ||
-                CboCodIndemnizatie.Selected.CodIndemnizatie == FirebirdConstants.FBmSAL.INDEMNIZATIE_PES_18_BOLILE_URG ||
-                CboCodIndemnizatie.Selected.CodIndemnizatie == FirebirdConstants.FBmSAL.INDEMNIZATIE_HG_MT_9
+            if (CboCodIndemnizatie.Selected.CodIndemnizatie == CodIndemnizatie.INDEMNIZATIE_PES_18_ICCMI ||
+                CboCodIndemnizatie.Selected.CodIndemnizatie == CodIndemnizatie.INDEMNIZATIE_PES_18_BOLILE_URG ||
+                CboCodIndemnizatie.Selected.CodIndemnizatie == CodIndemnizatie.INDEMNIZATIE_HG_MT_9
                 )
                 cNoOfMonths = 180;
 
@@ -283,24 +279,24 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
                     CboPerioadaDeReferinta.DataSource.Clear();
                     // DtDeLa is already known to be set here, so the end of the edited month is
                     // never used as a fallback.
-                    DateTime dto = DtDeLa.Value ?? ptEdit.Current.LunaAn.AddMonths(1).AddDays(-1);
+                    DateTime dto = DtDeLa.Value ?? WinSal.Classes.Globals.GetStatPlata().LunaAn.AddMonths(1).AddDays(-1);
 
                     List<CertificateMedicaleRow> lstcm = new CertificateMedicaleManager().Search2(idpers, idstat, editManager.PersoanaGuid,
-                        ptEdit.Current.LunaAn.AddMonths(-cNoOfMonths), dto, editManager.CertificatMedical.IdCertificat);
+                        WinSal.Classes.Globals.GetStatPlata().LunaAn.AddMonths(-cNoOfMonths), dto, editManager.CertificatMedical.IdCertificat);
                     if (lstcm.Count > 0)
                         lstcm = lstcm.OrderByDescending(x => x.PerioadaDeLa).ToList();
 
                     CertificateMedicaleRow cm = new CertificateMedicaleRow { IsEmpty = true };
                     //prima perioada este cea curenta
                     lstcm.Insert(0, cm);
-                    List<StatePersonalRow> lstRows = new StatePersonalManager().Search(idpers, idstat, null);
+                    List<StatePersonalRow> lstRows = new StatePersonalManager().Search(null, null);
                     List<StatePlataRow> lstStatePlataRows = new StatePlataManager().Search(null, null, null);
                     Dictionary<DateTime, StatePlataRow> lstStatePers = new Dictionary<DateTime, StatePlataRow>();
 
                     // Maps each month, up to the edited one, to a payroll of its personnel state
                     // that is not a final one; when several match, the last in the list wins.
                     foreach (StatePersonalRow row in lstRows)
-                        if (row.LunaAn <= ptEdit.Current.LunaAn)
+                        if (row.LunaAn <= WinSal.Classes.Globals.GetStatPlata().LunaAn)
                             for (int i = 0; i < lstStatePlataRows.Count; i++)
                                 if (lstStatePlataRows[i].TipStatPlata != (int)TipStatDePlata.STAT_FINAL)
                                 {
@@ -387,10 +383,10 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
             else
                 cmr.CertificatReferintaId = null;
 
-            cmr.ZileFdSalFNUASS = GetIntFromString(DecOrdonanta158_FondSalarii);
-            cmr.ZileFdSalFAMBP = GetIntFromString(DecOrdonanta346_FondSalarii);
-            cmr.ZileFNUASS = GetIntFromString(DecOrdonanta158_ZileFNUASS);
-            cmr.ZileFAMBP = GetIntFromString(DecOrdonanta346_ZileFAAMBP);
+            cmr.ZileFdSalFNUASS = GetZileFinal(DecOrdonanta158_FondSalarii);
+            cmr.ZileFdSalFAMBP = GetZileFinal(DecOrdonanta346_FondSalarii);
+            cmr.ZileFNUASS = GetZileFinal(DecOrdonanta158_ZileFNUASS);
+            cmr.ZileFAMBP = GetZileFinal(DecOrdonanta346_ZileFAAMBP);
 
             // True only when code, continuation flag, reference and the four ordinance day counts
             // all match the initial certificate; IdTipCM is not compared.
@@ -449,11 +445,11 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
 
         void bmZ_AC_Refresh(object sender, EventArgs e)
         {
-            if (SuperUser.Default.Stare == (int)WinSalUtils.Util.SuperUser.ExchangeRatesStatus.INCHIS)
+            if (WinSal.Classes.Globals.GetStatPlata().Stare == (int)WinSalUtils.Util.StatusStat.Inchis)
                 return;
 
             // First day of the month after the edited one.
-            DateTime lunaPontajDeLucru = new DateTime(ptEdit.Current.LunaAn.AddMonths(1).Year, ptEdit.Current.LunaAn.AddMonths(1).Month, 1);
+            DateTime lunaPontajDeLucru = new DateTime(WinSal.Classes.Globals.GetStatPlata().LunaAn.AddMonths(1).Year, WinSal.Classes.Globals.GetStatPlata().LunaAn.AddMonths(1).Month, 1);
             // Skips the recalculation while any continuation certificate is open-ended or ended
             // less than 90 days before that date.
             if (existingRows.FindAll(x => x.Continuare == true && (x.PerioadaPanaLa == null ||
@@ -475,7 +471,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
 
         bool CboCodUrgenta_Enabled()
         {
-            return CboCodIndemnizatie.Selected != null && CboCodIndemnizatie.Selected.CodIndemnizatie == FirebirdConstants.FBmSAL.INDEMNIZATIE_PES_18_61;
+            return CboCodIndemnizatie.Selected != null && CboCodIndemnizatie.Selected.CodIndemnizatie == CodIndemnizatie.INDEMNIZATIE_PES_18_61;
         }
     }
 }

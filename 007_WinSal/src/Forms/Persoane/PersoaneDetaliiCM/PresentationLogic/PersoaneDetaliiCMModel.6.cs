@@ -33,7 +33,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
             this.DtPanLa.Value = null;
             this.DtDataAcordarii.Value = null;
             this.DtDataAviz.Value = null;
-            this.SetSumeZileFrDoc_005E();
+            this.CamHardLoadNomeclatures();
             this.ManageCertificatMedical(this.editManager.CertificatMedical);
             return true;
         }
@@ -76,7 +76,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
             // This flag stays raised while the controls are filled from the row and is lowered
             // before the tracked copy below is updated.
             this.isEditing = true;
-            DecimalManager dm = new DecimalManager(AppConstants.GetCurrency());
+            DecimalManager dm = new DecimalManager(SelneRia.Cache.RunningCulture);
             this.DtDeLa.Value = cm.PerioadaDeLa;
             this.DtPanLa.Value = cm.PerioadaPanaLa;
             this.DtDataAcordarii.Value = cm.DataAcordare;
@@ -105,7 +105,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
                 this.TxtNumarCMInitial.Text = cm.NumarCMInitial;
                 this.TxtSerieCMAnterior.Text = cm.SerieCMAnterior;
                 this.TxtNumarCMAnterior.Text = cm.NumarCMAnterior;
-                this.LoadDateCertificateMedicale();
+                this.CheckLoadCertificatAnterior();
                 if (cm.CertificatReferintaId != null)
                 {
                     CertificateMedicaleRow perioadaCM = this.CboPerioadaDeReferinta.DataSource.FirstOrDefault(cd => cd.IdCertificat == cm.CertificatReferintaId);
@@ -139,7 +139,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
                     if (row.CodIndemnizatie == "05")
                     {
                         this.CboCodContagioasa.DataSource.Clear();
-                        this.cm_tip_boliList.Where(t => t.Denumire.Trim().ToLower().Contains("boli")).ToList().ForEach(t => this.CboCodContagioasa.DataSource.Add(t));
+                        this.cm_tip_boliList.Where(t => t.TipBoalaValue.Trim().ToLower().Contains("boli")).ToList().ForEach(t => this.CboCodContagioasa.DataSource.Add(t));
                     }
                     NomCmTipBoliRow codContagioasa = this.CboCodContagioasa.DataSource.FirstOrDefault(cd => cd.CODE == cm.CodContagioasa);
                     if (codContagioasa != null)
@@ -196,7 +196,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
             // The list of related certificates is rebuilt only when the nomenclature version is at
             // least 199, a leave type is selected and the August 2025 rule applies. Otherwise the
             // list keeps whatever it held before.
-            if ((AppConstants.GetNomTip() >= 199) && (this.CboCodIndemnizatie.Selected != null) && _eCMBTFNUASS)
+            if ((VersiuneDate() >= 199) && (this.CboCodIndemnizatie.Selected != null) && _eCMBTFNUASS)
             {
                 if ((this.editManager.CertificatMedical != null) && (this.editManager.CertificatMedical.IdCertificat > 0))
                 {
@@ -227,7 +227,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
             // The difference fields and the recalculation button appear only from nomenclature
             // version 219 on, only for continued certificates, and only when at least one related
             // certificate falls inside August 2025.
-            if ((AppConstants.GetNomTip() >= 219) && (this.existingRows != null) &&
+            if ((VersiuneDate() >= 219) && (this.existingRows != null) &&
                 this.existingRows.Any(c => c.PerioadaDeLa >= new DateTime(2025, 8, 1) && c.PerioadaPanaLa <= new DateTime(2025, 8, 31)) && this.RGTipCertificat.Selected == this.rbGroupItemTipCMContinuare)
             {
                 this.DecDifIndemnizatieFondSalarii.Visible = true;
@@ -276,7 +276,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
             // The first day counts as a day to subtract only when it is a working day, that is not
             // in the month's holiday calendar and not a Saturday or Sunday. For example, a
             // certificate starting on a Monday that is not a holiday gives true.
-            row.ZiDeScazut = (((calendarRows.Count(t => t.Data == this.editManager.CertificatMedical.PerioadaDeLa.Value.Date)) <= 0) && (this.editManager.CertificatMedical.PerioadaDeLa.Value.Date.DayOfWeek != DayOfWeek.Saturday)) && (this.editManager.CertificatMedical.PerioadaDeLa.Value.Date.DayOfWeek != DayOfWeek.Sunday);
+            row.ZiDeScazut = (((calendarRows.Count(t => t.DataZiLibera == this.editManager.CertificatMedical.PerioadaDeLa.Value.Date)) <= 0) && (this.editManager.CertificatMedical.PerioadaDeLa.Value.Date.DayOfWeek != DayOfWeek.Saturday)) && (this.editManager.CertificatMedical.PerioadaDeLa.Value.Date.DayOfWeek != DayOfWeek.Sunday);
             // The type id is reset to 0 first, so with no leave type selected the row is saved
             // with no type.
             this.editManager.CertificatMedical.IdTipCM = 0;

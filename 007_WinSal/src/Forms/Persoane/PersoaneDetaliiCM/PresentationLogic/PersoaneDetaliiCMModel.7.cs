@@ -38,7 +38,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
 
             // CIMCA types are never offered. CCM types go to the emergency list, and the other
             // types go to the contagious list only when they do not require isolation.
-            var allTipBoli = new NomCmTipBoliManager().Search().Where(item => item.NomCmTipBoliType != NomCmTipBoliType.CIMCA);
+            var allTipBoli = new NomCmTipBoliManager().Search(null, null, null, null, null).Where(item => item.NomCmTipBoliType != NomCmTipBoliType.CIMCA);
             cm_tip_boliList = allTipBoli;
             CboCodUrgenta.DataSource.Clear();
             CboCodContagioasa.DataSource.Clear();
@@ -134,7 +134,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
                     return;
 
                 var nomZileLibereManager = new NomCalendarZileLibereManager();
-                var zileFERIE = nomZileLibereManager.Search(DtDeLa.Value.Value.Year, DtDeLa.Value.Value.Month).Where(l => l.EsteCalendarSalarial == true).Count() > 0 && (DtDeLa.Value.Value.Date.DayOfWeek == DayOfWeek.Saturday || DtDeLa.Value.Value.Date.DayOfWeek == DayOfWeek.Sunday);
+                var zileFERIE = nomZileLibereManager.Search(DtDeLa.Value.Value.Year, DtDeLa.Value.Value.Month).Where(l => EsteCalendarSalarial(l)).Count() > 0 && (DtDeLa.Value.Value.Date.DayOfWeek == DayOfWeek.Saturday || DtDeLa.Value.Value.Date.DayOfWeek == DayOfWeek.Sunday);
                 var dataRevizuirecm = DtDataAcordarii.Value == null ? DtDeLa.Value : DtDataAcordarii.Value.Value;
                 // Between 1 February 2026 and 31 May 2026 one day is taken off the split. The date
                 // used is the grant date, or the start date when there is no grant date. Codes in
@@ -371,7 +371,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
                             {
                                 var sumaVenitBrutCM = new ValoriRealizateManager()
                                     .SearchWithIncPrincipAndPersoana(editManager.StatPersonalId, editManager.IDStatPlata, null)
-                                    .Where(x => x.LunaAn == DtDeLa.Value.Value.Date)
+                                    .Where(x => WinSal.Classes.Globals.GetStatPlata().LunaAn == DtDeLa.Value.Value.Date)
                                     .ToList()
                                     .FirstOrDefault();
 
@@ -427,7 +427,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare,
                     sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4156),
                     new Exception(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361112), e));
-                e.LogMessage();
+                WinSalUtils.Util.LogMessage(e);
             }
         }
         /// <summary>

@@ -15,12 +15,10 @@ using Compute.Row;
 using Compute;
 
 
-using EdusalPdfSignLibrary;
 
 
 
 
-using App_Resources;
 
 
 namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
@@ -29,12 +27,12 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
     {
         private void ProcentIndemnizatieDiferite(List<Compute.Row.StatPlata.CertificateMedicaleRow> certificateMedicalePrecedentesPana202508)
         {
-            if (UserLoginInfo.Instance().Stare == OperationState.View)
+            if (readOnly)
             {
                 return;
             }
 
-            var lunaDeLucru = UserLoginInfo.Instance().LunaAn;
+            var lunaDeLucru = WinSal.Classes.Globals.GetStatPlata().LunaAn;
             DateTime dtDeLaPerioadaSchimbarePrag = new DateTime(lunaDeLucru.AddMonths(1).Year, lunaDeLucru.AddMonths(1).Month, 1);
             // If any certificate in the list for this id starts before the first day of the month
             // after the working month, the differences are not recomputed.
@@ -47,7 +45,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
 
             // Differences are only computed from this threshold on; the check below on the same
             // value uses 219, which this early return already makes always true.
-            if ((int)UserLoginInfo.Instance().hpb() < 220)
+            if (VersiuneDate() < 220)
             {
                 return;
             }
@@ -66,7 +64,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
             {
                 idCMParinte = CboPerioadaDeReferinta.Selected.IdCertificat;
                 var perioadaCMParinte = certificateMedicalePrecedentesPana202508.FirstOrDefault(c => c.IdCertificat == idCMParinte);
-                if (perioadaCMParinte == null || perioadaCMParinte.PerioadaDeLa >= UserLoginInfo.Instance().LunaAn)
+                if (perioadaCMParinte == null || perioadaCMParinte.PerioadaDeLa >= WinSal.Classes.Globals.GetStatPlata().LunaAn)
                 {
                     return;
                 }
@@ -96,7 +94,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
             // Differences are written only when the series' first certificate is the one on
             // screen, starts in or after the working month and is flagged as a continuation; in
             // every other case the difference fields keep whatever they held.
-            if ((int)UserLoginInfo.Instance().hpb() >= 219 && primulCertificatDinSerie != null && primulCertificatDinSerie.PerioadaDeLa >= UserLoginInfo.Instance().LunaAn
+            if (VersiuneDate() >= 219 && primulCertificatDinSerie != null && primulCertificatDinSerie.PerioadaDeLa >= WinSal.Classes.Globals.GetStatPlata().LunaAn
                                            && primulCertificatDinSerie.PerioadaDeLa == DtDeLa.Value.Value && primulCertificatDinSerie.Continuare)
             {
 
@@ -106,11 +104,11 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
             }
 
         }
-        public decimal CalculProcentIndemnizatieDiferente(TipuriCMRow tipCM)
+        public decimal CalculProcentIndemnizatieDiferente(Compute.TipuriCMRow tipCM)
         {
             // In view mode nothing is recalculated and zero is returned, so callers must not treat
             // zero as a real percentage there.
-            if (UserLoginInfo.Instance().Stare == OperationState.View)
+            if (readOnly)
             {
                 return decimal.Zero;
             }
@@ -150,7 +148,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
             }
 
 
-            if ((int)UserLoginInfo.Instance().hpb() >= 199 && CboCodIndemnizatie.Selected != null && incepeCMDupa202508)
+            if (VersiuneDate() >= 199 && CboCodIndemnizatie.Selected != null && incepeCMDupa202508)
             {
                 if (editManager.CertificatMedical != null && editManager.CertificatMedical.IdCertificat > 0)
                 {
@@ -206,20 +204,20 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
                 }
             }
             procentCalcul = procentind;
-            ProcentIndemnizatie = Ewa8FCL4pLC(CboCodIndemnizatie.Selected);
+            ProcentIndemnizatie = GetTooltip(CboCodIndemnizatie.Selected);
             return procentCalcul;
         }
 
 
-        private bool CodContagioasaEnabled() => lTn8FX31loo();
+        private bool CodContagioasaEnabled() => CboCodIndemnizatie_Enabled();
 
-        private NomCmTipBoliRow CodContagioasaSelectat() => lTn8FX31loo() ? CboCodContagioasa.Selected : null;
+        private NomCmTipBoliRow CodContagioasaSelectat() => CboCodIndemnizatie_Enabled() ? CboCodContagioasa.Selected : null;
 
-        private bool CodUrgentaEnabled() => Aha8F7xIWSM();
+        private bool CodUrgentaEnabled() => CboCodMedical_Enabled();
 
-        private NomCmTipBoliRow CodUrgentaSelectat() => Aha8F7xIWSM() ? CboCodUrgenta.Selected : null;
+        private NomCmTipBoliRow CodUrgentaSelectat() => CboCodMedical_Enabled() ? CboCodUrgenta.Selected : null;
 
-        private string CodDiagnosticText() => b5M8FciTrTF() ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361208) : DecCodDiagnostic.Text;
+        private string CodDiagnosticText() => CboCodUrgenta_Enabled() ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361208) : DecCodDiagnostic.Text;
 
         private bool ConditiaAEnabled() => Grt8FVVolLb();
 
@@ -289,7 +287,7 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
 
         private string ProcentIndemnizatieText() => (CboCodIndemnizatie.Selected != null) ? CalculProcentIndemnizatie(CboCodIndemnizatie.Selected).ToString() : string.Empty;
 
-        private string ProcentIndemnizatieDescriere() => (CboCodIndemnizatie.Selected != null) ? Ewa8FCL4pLC(CboCodIndemnizatie.Selected) : "";
+        private string ProcentIndemnizatieDescriere() => (CboCodIndemnizatie.Selected != null) ? GetTooltip(CboCodIndemnizatie.Selected) : "";
 
         private void OnDateModificate(Dictionary<string, object> parametri)
         {
@@ -309,5 +307,222 @@ namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
         /// </summary>
         private bool EsteZiLiberaLaDataDeLa(Compute.NomCalendarZileLibereRow ziLibera) => ziLibera.DataZiLibera.Date == DtDeLa.Value.Value.Date;
         private bool EstePersoanaFaraSursaFinantare(Compute.StatPlataDetaliiSursaFinantareRow detaliu) => detaliu.IDPersoana == editManager.PersoanaId && detaliu.IdNomSursaFinantare == 0;
+    }
+}
+
+namespace WinSal.Forms.Persoane.PersoaneDetaliiCM.PresentationLogic
+{
+    using System.Collections.Generic;
+    using System.Linq;
+    using Compute;
+    using Compute.Row.StatPlata;
+    using WinSal.Classes.Core.PresentationModel.Models;
+
+    /// <summary>
+    /// Members the other pieces call and no piece declares, written from their callers.
+    /// Where the value or the rule is in no file of this version, the member holds a neutral value or does
+    /// nothing, as its one-line comment says.
+    /// </summary>
+    public partial class PersoaneDetaliiCMModel
+    {
+        /// <summary>
+        /// Indemnity codes (TipuriCMRow.CodIndemnizatie) the rules single out.
+        /// </summary>
+        private static class CodIndemnizatie
+        {
+            // Lost: no file holds these codes (TipuriCM rows come from the data, not from Template.sql or an updater). "\0" equals no code and no code contains it, so no rule for them fires. null is not used because an unset code is null, and "" because every code contains it.
+            public const string Ingrijiere = "\0";
+            public const string Sarcina = "\0";
+            public const string Salariu75 = "\0";
+            public const string IncapacitateTemMuncaCAM075 = "\0";
+            public const string CrizaCAM070 = "\0";
+            public const string IntoxicatieAlcoolica = "\0";
+            public const string AccidentatLaLocDeMunca = "\0";
+            public const string BoalaProfesionala = "\0";
+            public const string STAS = "\0";
+            public const string INDEMNIZATIE_PES_18_BOLILE_URG = "\0";
+            public const string INDEMNIZATIE_PES_18_ICCMI = "\0";
+            public const string INDEMNIZATIE_HG_MT_9 = "\0";
+            public const string INDEMNIZATIE_PES_18_61 = "\0";
+        }
+
+        /// <summary>
+        /// Disease codes (NomCmTipBoliRow.CODE) the rules single out.
+        /// </summary>
+        private static class CodIndemnizatieContagioasa
+        {
+            // Lost: no file holds this code; "\0" equals no code (as above).
+            public const string Pneumopaty = "\0";
+        }
+
+        /// <summary>
+        /// Certificate kinds (TipuriCMRow.TipCM).
+        /// </summary>
+        private static class TipCM
+        {
+            // Lost: no file names the TipCM values; 0 is no TipuriCM kind (this version's code reads 1 and 2).
+            public const int TN = 0;
+            public const int TL = 0;
+        }
+
+        /// <summary>
+        /// Disease kinds (NomCmTipBoliRow.NomCmTipBoliType).
+        /// </summary>
+        private static class NomCmTipBoliType
+        {
+            // Lost: no file names the NomCmTipBoliType values (Template.sql has the column only); 0 is no kind, so nothing is left out.
+            public const int CIMCA = 0;
+            public const int CCM = 0;
+        }
+
+        /// <summary>
+        /// Dates of the pay-rule orders.
+        /// </summary>
+        private static class ConstPontajDispozitie
+        {
+            // Lost: no file gives the month order 158 takes effect; the largest date leaves its rule off.
+            public static readonly System.DateTime DATA_ACTIVARII_DISPOZITIEI_158 = System.DateTime.MaxValue;
+        }
+
+        /// <summary>
+        /// Contract kinds (PersoaneRow.IdNomTipContract).
+        /// </summary>
+        private enum NomTipContract
+        {
+            // Lost: no file gives the id of the collaborator contract kind; the ids are IDENTITY from 1, so 0 is none.
+            Colaborator = 0
+        }
+
+        // Lost: the pattern for a valid certificate number is in no file; the empty pattern rejects nothing.
+        private const string NumarValid = "";
+
+        // Lost: nothing of this version sets the base salary shown by txtSumaZilePentru.
+        private decimal baseSalary;
+
+        // Lost: nothing of this version marks a certificate as a copy, so every certificate is saved as itself.
+        private bool isCopyCM;
+
+        // Lost: nothing of this version fills the certificates of the selected date (the select-certificate panel has no counterpart).
+        private List<CertificateMedicaleRow> allCertMediceForSelectedDate = new List<CertificateMedicaleRow>();
+
+        /// <summary>
+        /// Nomenclature/data version the newer rules are gated on (callers compare it with 199, 219, 220).
+        /// </summary>
+        private static int VersiuneDate()
+        {
+            // Lost: this version keeps no such number; 0 leaves the gated rules off.
+            return 0;
+        }
+
+        /// <summary>
+        /// Whether a holiday row belongs to the salary calendar.
+        /// </summary>
+        private static bool EsteCalendarSalarial(NomCalendarZileLibereRow ziLibera)
+        {
+            // Lost: NomCalendarZileLibereRow has no such flag in this version; no row is taken as one.
+            return false;
+        }
+
+        /// <summary>
+        /// The extra check before saving an edited certificate; false asks about the president's signature.
+        /// </summary>
+        private bool aditionalVerifieForSave()
+        {
+            // Lost: the rule is in no file; true asks nothing.
+            return true;
+        }
+
+        private void HasConfirmedPresedintee(bool confirmed)
+        {
+            // The rule for the answer is in no file (the caller says saving continues regardless).
+        }
+
+        private void IncarcaSelectCertificat(List<CertificateMedicaleRow> certificate)
+        {
+            // The rule is in no file (the select-certificate panel has no counterpart in this version).
+        }
+
+        private void ExecutaSelectCertificat(List<CertificateMedicaleRow> certificate)
+        {
+            // The rule is in no file (the select-certificate panel has no counterpart in this version).
+        }
+
+        private void PopulateFields(TipuriCMRow tipCM)
+        {
+            // The rule is in no file (changedComponent calls it after the percentage for a chosen code).
+        }
+
+        private void InitializeEditing()
+        {
+            // The rule is in no file (changedComponent/CheckLoadCertificatAnterior call it with no code chosen).
+        }
+
+        private void WUL8FKNRbGE()
+        {
+            // The rule is in no file (ProcentIndemnizatieDiferite calls it before looking up the first certificate of the series).
+        }
+
+        private void XRb8Ff9pGcB()
+        {
+            // The rule is in no file (OnDateModificate calls it).
+        }
+
+        private bool Grt8FVVolLb()
+        {
+            // Lost: the rule is in no file; true locks no editor.
+            return true;
+        }
+
+        private bool BUI8FNCxeyY()
+        {
+            // Lost: the rule is in no file; true locks no editor.
+            return true;
+        }
+
+        private string pAI8F3ZEfQs()
+        {
+            // Lost: the rule is in no file.
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// The text shown as ProcentIndemnizatie after the percentage is computed (procentCalcul): the same
+        /// text ProcentIndemnizatieText gives that property.
+        /// </summary>
+        private string GetTooltip(TipuriCMRow tipCM)
+        {
+            return procentCalcul.ToString();
+        }
+
+        /// <summary>
+        /// Recomputes the percentage and the days (UpdateComboCodIndemnizatie), then the daily average and the
+        /// indemnities (CalcMediaZilnicaIndemnizatiaFNUASS).
+        /// </summary>
+        private void Recalculate(bool calculateData)
+        {
+            UpdateComboCodIndemnizatie();
+            CalcMediaZilnicaIndemnizatiaFNUASS(calculateData);
+        }
+
+        /// <summary>
+        /// BtnRecalculCM (and, with diferente, BtnRecalculDifCM: the differences against the earlier
+        /// certificates of the reference list).
+        /// </summary>
+        private void OperatiiRecalcul(bool diferente = false)
+        {
+            Recalculate(true);
+            if (diferente && CboCodIndemnizatie.Selected != null)
+            {
+                ProcentIndemnizatieDiferite(CboPerioadaDeReferinta.DataSource.Where(c => !c.IsEmpty).ToList());
+            }
+        }
+
+        /// <summary>
+        /// BtnRecalculZileCM: the percentage and the days again.
+        /// </summary>
+        private void OperatiuneRecalculZile()
+        {
+            UpdateComboCodIndemnizatie();
+        }
     }
 }
