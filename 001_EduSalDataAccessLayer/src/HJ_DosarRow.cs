@@ -20,6 +20,9 @@ namespace EduSal.DataAccessLayer
 	[KnownType(typeof(EduSal.DataAccessLayer.HJ_Dosar_PlatiEfectuateRow))]
 	public class HJ_DosarRow : IRow, System.ComponentModel.INotifyPropertyChanged
 	{
+		// The caption FrmEditDosar gives this field (label37, bound to DataPunereInPlata).
+		public const string DataPunereInPlataDisplayName = "Data de la care se produce plata (includeConcluzie+Incheiere) la";
+
 		private int _id;
 		
 		private int _idHJPersoana;

@@ -28,6 +28,14 @@ namespace EduSal.DataAccessLayer
     [System.Runtime.Serialization.DataContract]
     public class HJ_Dosar_PlatiEfectuateRow : IRow
     {
+        // The captions of the payments grid are in no file: each is the property's own name, as GridModel.DefineColumn uses when no caption is given.
+        public const string PerioadaPropertyDisplayName = "Perioada";
+        public const string SumaStatDePlataPropertyDisplayName = "SumaStatDePlata";
+        public const string InflatiePropertyDisplayName = "Inflatie";
+        public const string SumaTitluPropertyDisplayName = "SumaTitlu";
+        public const string TransaPropertyDisplayName = "Transa";
+        public const string D112PropertyDisplayName = "D112";
+
         [System.Runtime.Serialization.DataMember]
         public string DosarGUID { get; set; }
         [System.Runtime.Serialization.DataMember]

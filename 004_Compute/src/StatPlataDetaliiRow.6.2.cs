@@ -13,9 +13,11 @@ namespace Compute
         [MethodImpl(MethodImplOptions.NoInlining)]
         public string GetHashForSync(CultureInfo cInfo)
         {
-            // The culture decides how the amounts are formatted into the hash.
+            // The culture decides how the amounts are formatted into the hash. The sync hash of this
+            // version's row is its full placement fingerprint (the DecimalManager overload in
+            // StatPlataDetaliiRow.6.cs reads another version's fields).
             DecimalManager d = new DecimalManager(cInfo);
-            return GetHashForSync(d);
+            return GetIncadrareFullHash(d);
         }
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Compute;
 using WinSal.Classes.Core.SystemParameters;
-using WinSal.Classes.MVP.DALExec;
 using WinSalUtils;
 using System.Runtime.CompilerServices;
 
