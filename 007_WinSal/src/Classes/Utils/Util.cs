@@ -8,14 +8,14 @@ namespace WinSal.Classes.Utils
     public class Util
     {
         /// <summary>
-        /// Builds list items for eleven years, 2010 through 2020 inclusive.
+        /// Builds list items for the years from 2010 through 2020 or the current year, whichever is later.
         /// </summary>
         public static List<ListItemRow<int>> GetYears()
         {
             int year = 2010;
             List<ListItemRow<int>> lstYears = new List<ListItemRow<int>>();
 
-            for (int index = year; index <= year + 10; index++)
+            for (int index = year; index <= Math.Max(year + 10, DateTime.Today.Year); index++)
             {
                 lstYears.Add(new ListItemRow<int>(index.ToString(), index));
             }

@@ -78,8 +78,8 @@ namespace EDUSAL.Controls
 			m_cbYear.SelectedIndexChanged += new EventHandler(YearMonth_SelectedIndexChanged);
 
 			m_cbMonth.DataSource = WinSalUtils.Util.GetMonthsDataTable();
-			m_cbMonth.DisplayMember = "Nume";
-			m_cbMonth.ValueMember = "Numar";
+			m_cbMonth.DisplayMember = "Text";
+			m_cbMonth.ValueMember = "Value";
 			m_cbMonth.DataBind();
 			m_cbMonth.SelectedValue = dt.Month;
 			m_cbMonth.SelectedIndexChanged += new EventHandler(m_cbMonth_SelectedIndexChanged);

@@ -374,7 +374,7 @@ t.{0} LunaAn, v.{1} Stare, {2} CPlatitor", sp.LunaAn.ColumnName, spv.Stare.Colum
             // Joins the version table as alias "s" on both id and VersiuneCurenta. State and
             // comment filters therefore see only the current version, and Search by dates refers
             // to this alias.
-            JoinContainer join = new JoinContainer(verSchema.TableName, schema.IdStatPersonal.ColumnName, verSchema.IDStatPersonal.ColumnName, @"    AND ", "s");
+            JoinContainer join = new JoinContainer(verSchema.TableName, schema.IdStatPersonal.ColumnName, verSchema.IDStatPersonal.ColumnName, JoinContainer.INNER_JOIN, "s");
             join.AddSelectColumn(verSchema.Stare);
             join.AddSelectColumn(verSchema.Comentarii);
             join.AddJoinColumn(schema.VersiuneCurenta.ColumnName, verSchema.Versiune.ColumnName);
@@ -658,7 +658,7 @@ t.{0} LunaAn, v.{1} Stare, {2} CPlatitor", sp.LunaAn.ColumnName, spv.Stare.Colum
                 lstSchemaJcs.Add(verSchema.Versiune.ToSqlWhere(Globals.GetStatPersonal().VersiuneCurenta - 1));
             }
             StatePersonalVersiuneSchema joinTable = new StatePersonalVersiuneSchema();
-            JoinContainer join = new JoinContainer(joinTable.TableName, schema.IdStatPersonal.ColumnName, joinTable.IDStatPersonal.ColumnName, @"    AND ");
+            JoinContainer join = new JoinContainer(joinTable.TableName, schema.IdStatPersonal.ColumnName, joinTable.IDStatPersonal.ColumnName, JoinContainer.INNER_JOIN);
             join.AddSelectColumn(joinTable.Stare);
             List<JoinContainer> lstJoin = new List<JoinContainer>() { join };
 

@@ -182,7 +182,8 @@ namespace WinSal.Classes.DataMapper.Global
 		{
 			this.sqlConv = sqlConvertor;
 			this.loadType = loadType;
-			this.columnName = columnName;
+			// Some schemas write the column as "Table.Column"; the rows, the readers and the SQL use the column alone.
+			this.columnName = columnName.Substring(columnName.LastIndexOf('.') + 1);
 			this.identity = identity;
 			this.skipOnUpdate = skipOnUpdate;
 		}
