@@ -311,23 +311,27 @@ namespace WinSal.Classes.Core
         }
 
         /// <summary>
-        /// Each schema column paired with the row property of the same name; columns the row has
-        /// no property for are left out.
+        /// Each schema column paired with the row property named after the column or, as
+        /// DataAccessReader reads them, after the schema field; columns the row has no property for
+        /// are left out.
         /// </summary>
         private static List<KeyValuePair<DBColumn, PropertyInfo>> GetColumns(ITableSchema tableSchema, object row)
         {
             List<KeyValuePair<DBColumn, PropertyInfo>> columns = new List<KeyValuePair<DBColumn, PropertyInfo>>();
             PropertyInfo[] properties = row.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance);
-            foreach (DBColumn col in GetSchemaColumns(tableSchema))
+            foreach (FieldInfo field in tableSchema.GetType().GetFields())
             {
-                // The first match is the most derived one when a row hides an inherited property.
-                foreach (PropertyInfo property in properties)
+                DBColumn col = !field.IsStatic && typeof(DBColumn).IsAssignableFrom(field.FieldType) ? (DBColumn)field.GetValue(tableSchema) : null;
+                if (col == null)
                 {
-                    if (property.Name == col.ColumnName && property.CanRead && property.GetIndexParameters().Length == 0)
-                    {
-                        columns.Add(new KeyValuePair<DBColumn, PropertyInfo>(col, property));
-                        break;
-                    }
+                    continue;
+                }
+                // The first match is the most derived one when a row hides an inherited property.
+                PropertyInfo match = Array.Find(properties, p => p.Name == col.ColumnName && p.CanRead && p.GetIndexParameters().Length == 0)
+                    ?? Array.Find(properties, p => p.Name == field.Name && p.CanRead && p.GetIndexParameters().Length == 0);
+                if (match != null)
+                {
+                    columns.Add(new KeyValuePair<DBColumn, PropertyInfo>(col, match));
                 }
             }
             return columns;

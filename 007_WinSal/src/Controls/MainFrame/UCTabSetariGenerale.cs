@@ -30,6 +30,16 @@ namespace WinSal.Controls.MainFrame.SetariGenerale
         }
 
         /// <summary>
+        /// The fields are read once when the tab is first shown; FormState calls Reload only after
+        /// the month, the data file or the settings change.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            Reload();
+        }
+
+        /// <summary>
         /// The risk rate (percent) for work accidents and occupational diseases lies between 0.15
         /// and 0.85.
         /// </summary>

@@ -15,6 +15,16 @@ namespace WinSal.Controls.MainFrame.ManagementulSalarizarii
             InitializeComponent();
         }
 
+        /// <summary>
+        /// The fields are read once when the tab is first shown; FormState calls Reload only after
+        /// the month, the data file or the settings change.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            Reload();
+        }
+
         public void Reload()
         {
             ucParametriGenerali.LoadFormData();

@@ -108,10 +108,10 @@ namespace WinSal.Classes.Core
                     {
                         DataMapper.Global.DBColumn col = (DataMapper.Global.DBColumn)props[i].GetValue(tableSchema);
 
-                        // Assign index
+                        // Assign index: a row property is named after the column or after the schema field
                         for (int j = 0; j < propList.Count; j++)
                         {
-                            if (string.Compare(col.ColumnName, propList[j].DBName) == 0)
+                            if (string.Compare(col.ColumnName, propList[j].DBName) == 0 || string.Compare(props[i].Name, propList[j].DBName) == 0)
                             {
                                 selectFields.Append(", ");
                                 selectFields.Append(PARENT_TABLE_ALIAS + "." + col.ColumnName);

@@ -103,7 +103,7 @@ namespace WinSal.Classes.Core.CM
                 wh.Add(" AND " + table.ValabilPanaLa.ColumnName + "<=" + lunaAnString + " AND " + table.ValabilPanaLa.ColumnName + " <> 21000101");
             }
 
-            wh.Add(" ORDER BY C.CodIndemnizatie,C.Denumire ");
+            wh.Add(" ORDER BY CodIndemnizatie,Denumire ");
 
 
 

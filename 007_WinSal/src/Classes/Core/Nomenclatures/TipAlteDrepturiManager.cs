@@ -72,11 +72,11 @@ namespace WinSal.Classes.Core.Nomenclatures
             columnValuesRestrictions["@DATA"] = date;
 
             // Both bounds are strict comparisons, so a type whose start or end falls exactly on
-            // the date is excluded. Dates are compared after both sides pass through getSMARTDate.
+            // the date is excluded.
             List<string> restrictions = new List<string>()
                 { 
-                    string.Format("NomTipAlteDrepturi.{0} is null or WinSal_TalneNo.dbo.getSMARTDate('NomTipAlteDrepturi.{0}') < WinSal_TalneNo.dbo.getSMARTDate('@DATA')", tipAlteDASchema.DeLa.ColumnName), 
-                    string.Format("NomTipAlteDrepturi.{0} is null or WinSal_TalneNo.dbo.getSMARTDate('@DATA') < WinSal_TalneNo.dbo.getSMARTDate('NomTipAlteDrepturi.{0}')", tipAlteDASchema.PanaLa.ColumnName) 
+                    string.Format("({0} is null or {0} < @DATA)", tipAlteDASchema.DeLa.ColumnName), 
+                    string.Format("({0} is null or @DATA < {0})", tipAlteDASchema.PanaLa.ColumnName) 
                 };
 
 
