@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data.SqlServerCe;
 using System.IO;
-using System.Text.RegularExpressions;
 using WinSal.Classes;
 using WinSal.Classes.Core;
 using WinSal.Classes.DataMapper.Taxe;
@@ -36,7 +35,7 @@ namespace WinSal.Tests
                 // them, one GO batch at a time.
                 foreach (SqlCEQuery step in new SqlCEQuery[] { new SqlCEQuery_2_08_02(), new SqlCEQuery_2_09() })
                 {
-                    foreach (string batch in Regex.Split(step.Query, @"^\s*GO\s*$", RegexOptions.Multiline | RegexOptions.IgnoreCase))
+                    foreach (string batch in SqlCEQuery.Batches(step.Query))
                     {
                         if (batch.IndexOf("EduSal_AjutorDeces", StringComparison.OrdinalIgnoreCase) >= 0)
                         {

@@ -171,12 +171,9 @@ namespace WinSal.Classes.Database {
             // current school's file.
             WinSalUtils.SqlCEWrapper wrapper = new WinSalUtils.SqlCEWrapper(WinSal.Classes.Constants.DATABASE_TMP_FILENAME, WinSal.Core.Cryptography.GetApplicationPassword(), true, true);
             string script = WinSal.Classes.Updaters.SqlCEQuery.GetQueryFromResource(TEMPLATE_SCRIPT_RESOURCE);
-            foreach (string batch in System.Text.RegularExpressions.Regex.Split(script, @"^\s*GO\s*$", System.Text.RegularExpressions.RegexOptions.Multiline | System.Text.RegularExpressions.RegexOptions.IgnoreCase))
+            foreach (string batch in WinSal.Classes.Updaters.SqlCEQuery.Batches(script))
             {
-                if (batch.Trim().Length > 0)
-                {
-                    wrapper.ExecuteNonQuery(batch);
-                }
+                wrapper.ExecuteNonQuery(batch);
             }
         }
     }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Text.RegularExpressions;
 using WinSal.Classes.Core;
@@ -35,22 +36,27 @@ namespace WinSal.Classes.Updaters
 
         /// <summary>
         /// Runs the batches of query (split by GO lines, as the updater runs them) through dAccess,
-        /// so they share its transaction. With continueOnError a failing batch is skipped.
+        /// so they share its transaction. Every caller that passes the third argument passes false,
+        /// and nothing in the program says what true would change.
         /// </summary>
-        public void RunQuery(IDataAccess dAccess, string query, bool continueOnError = false)
+        public void RunQuery(IDataAccess dAccess, string query, bool flag = false)
         {
-            foreach (string batch in Regex.Split(query ?? string.Empty, @"^\s*GO\s*$", RegexOptions.Multiline | RegexOptions.IgnoreCase))
+            foreach (string batch in Batches(query))
             {
-                if (batch.Trim().Length == 0)
+                dAccess.ExecuteNonQuery(batch);
+            }
+        }
+
+        /// <summary>
+        /// The non-empty batches of a script, split by its GO lines.
+        /// </summary>
+        public static IEnumerable<string> Batches(string script)
+        {
+            foreach (string batch in Regex.Split(script ?? string.Empty, @"^\s*GO\s*$", RegexOptions.Multiline | RegexOptions.IgnoreCase))
+            {
+                if (batch.Trim().Length > 0)
                 {
-                    continue;
-                }
-                try
-                {
-                    dAccess.ExecuteNonQuery(batch);
-                }
-                catch when (continueOnError)
-                {
+                    yield return batch;
                 }
             }
         }

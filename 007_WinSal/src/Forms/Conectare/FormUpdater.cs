@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
-using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using WinSal.Classes.Core;
 using WinSal.Classes.Core.SystemParameters;
@@ -68,12 +67,9 @@ namespace WinSal.Classes.Updaters
                         SqlCEQuery query = step.Value as SqlCEQuery;
                         if (query != null)
                         {
-                            foreach (string batch in Regex.Split(query.Query ?? string.Empty, @"^\s*GO\s*$", RegexOptions.Multiline | RegexOptions.IgnoreCase))
+                            foreach (string batch in SqlCEQuery.Batches(query.Query))
                             {
-                                if (batch.Trim().Length > 0)
-                                {
-                                    sqlWrapper.ExecuteNonQueryWithoutClosingConnection(batch);
-                                }
+                                sqlWrapper.ExecuteNonQueryWithoutClosingConnection(batch);
                             }
                         }
                         else
