@@ -46,8 +46,8 @@ namespace Compute
 
             // lost: the sort expression (DataRowHelper.Column) is in no file of the program; empty, so no ordering
             string sortc = string.Empty;
-            // The empty filter selects every row, and the sort string orders them by the Nume
-            // column ascending. Select returns rows that still belong to dataTable, which is why
+            // The empty filter selects every row; the sort string is empty, so they keep their
+            // order. Select returns rows that still belong to dataTable, which is why
             // NrCrt can be set on them below.
             DataRow[] rows = dataTable.Select("", sortc);
             DataTable dataSorted = new DataTable();

@@ -559,7 +559,7 @@ namespace WinSal
             if (!string.IsNullOrEmpty(rezultat))
             {
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Info, MessageDictionary.InfoTitle,
-                    MessageDictionary.DateInvalide + Environment.NewLine + rezultat);
+                    WinSal.Resources.ErrorMessages.DateInvalide + Environment.NewLine + rezultat);
                 return false;
             }
             // The account text is returned only after validation passes. On every false return it

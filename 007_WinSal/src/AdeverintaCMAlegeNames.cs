@@ -8,7 +8,6 @@ namespace WinSal
     {
         public const string AdeverintaCMExcelFileName = "AdeverintaCM";
         public const string InfoTitle = "InfoTitle";
-        public const string DateInvalide = "DateInvalide";
     }
 
     internal static class HelperMessageFiles

@@ -3,8 +3,6 @@
 // file stays out of the build); its calls are pointed at this version's managers.
 using System;
 using System.Collections.Generic;
-using System.Data;
-using System.Linq;
 
 using Compute;
 

@@ -389,16 +389,6 @@ namespace WinSal.Classes.Core.StatePersonal
         }
 
         /// <summary>
-        /// Persons read by employee code, staff statement and person guid, each of which may be null: the read of
-        /// PersoaneManager.Search under this manager's name (the payroll reports call it).
-        /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        public List<Compute.PersoaneRow> MantyS3XEZg(string codAngajat, int? idStatPersonal, Guid? persoanaGuid)
-        {
-            return new WinSal.Classes.Core.StatePersonal.PersoaneManager().Search(codAngajat, idStatPersonal, persoanaGuid);
-        }
-
-        /// <summary>
         /// The persons of a staff statement in its display order (PersoaneManager.Search), for the archive import.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -157,9 +157,7 @@ namespace WinSal.Classes.Updaters
         {
             if (plata.Stare == (int)Util.StatusStat.InLucru)
                 return;
-            plata.VersiuneCurenta = plata.VersiuneCurenta + 1;
-            new StatePlataVersiuneManager().Insert(new StatePlataVersiuneRow(plata.IDStatPlata, (int)Util.StatusStat.InLucru, plata.VersiuneCurenta), dAccess);
-            new StatePlataManager().Update(plata, dAccess);
+            new StatePlataManager().NewVersion(plata, Util.StatusStat.InLucru, dAccess);
         }
 
         /// <summary>

@@ -23,8 +23,6 @@ namespace WinSal.Controls.Forms
         private readonly UserFormsRow _userForm;
         private readonly UserFormValuesRow _formValues;
         private readonly bool _readOnly;
-        private readonly FormsManager.FormsSectionEnum _formsSection;
-        private readonly EdusalFlowManager _flowManager;
 
         public event PersEditOnBeforeSaveEventHandler OnBeforeSave;
 
@@ -32,8 +30,6 @@ namespace WinSal.Controls.Forms
         {
             _userForm = userForm;
             _readOnly = readOnly;
-            _formsSection = formsSection;
-            _flowManager = flowManager;
             if (userForm.IdUserForm > 0)
             {
                 _formValues = new FormValuesManager().Select(new UserFormValuesFilter(userForm.FormId) { UserFormId = userForm.IdUserForm });

@@ -310,7 +310,7 @@ namespace WinSal.Controls.Utilitare
         {
             // The date is cleared first so that a value from an earlier state cannot remain when
             // no advance is found.
-            WinSal.Classes.Globals.GetDataAvans() = null;
+            WinSal.Classes.Globals.SetDataAvans(null);
             cboSelectorAvansuri.Items.Clear();
 
             if (WinSal.Classes.Globals.GetStatPersonal() != null)
@@ -328,7 +328,7 @@ namespace WinSal.Controls.Utilitare
                     // DataAvansDeschis is set from the latest advance only when its Stare is not
                     // 5, and UpdateControls compares that date with the payroll month.
                     if (((StateAvansRow)cboSelectorAvansuri.Items[selectedIndex]).Stare != 5)
-                        WinSal.Classes.Globals.GetDataAvans() = ((StateAvansRow)cboSelectorAvansuri.Items[selectedIndex]).DataAvans;
+                        WinSal.Classes.Globals.SetDataAvans(((StateAvansRow)cboSelectorAvansuri.Items[selectedIndex]).DataAvans);
                 }
                 else
                     cboSelectorAvansuri.Enabled = false;

@@ -26,11 +26,6 @@ namespace WinSal.Controls.d_100
         {
             InitializeComponent();
 
-            if (this.DesignMode)
-            {
-                return;
-            }
-
             for (int i = 1; i <= 12; i++)
             {
                 this.cbLuna.Items.Add(i);

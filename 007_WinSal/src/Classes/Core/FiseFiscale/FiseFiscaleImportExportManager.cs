@@ -9,13 +9,9 @@ namespace WinSal.Classes.Core.FiseFiscale
     /// </summary>
     public class FiseFiscaleImportExportManager
     {
-        private int an;
-        private List<int> luni;
-
         public FiseFiscaleImportExportManager(int an, List<int> luni)
         {
-            this.an = an;
-            this.luni = luni;
+            // the file layout below is in no file of the program, so the year and months are not kept
         }
 
         public void Export(FiseFiscaleRow fisaRow, Dictionary<string, FiseFiscaleDetaliiRow> persoane, string exportFilePath)

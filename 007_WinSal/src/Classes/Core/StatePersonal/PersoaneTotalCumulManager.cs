@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using WinSal.Classes.DataMapper.StatePersonal;
 
 namespace WinSal.Classes.Core.StatePersonal
 {
@@ -13,8 +14,9 @@ namespace WinSal.Classes.Core.StatePersonal
             Dictionary<string, object> values = new Dictionary<string, object>();
             values["@p1"] = total;
             values["@p2"] = idPersoana;
+            StatePlataValoriRealizateSchema schema = new StatePlataValoriRealizateSchema();
             string sql = string.Format("UPDATE [{0}] SET [{1}] = @p1 WHERE [{2}] = @p2",
-                "EduSal_StatPlataValoriRealizate", "TotalCumul", "IDPersoana");
+                schema.TableName, schema.TotalCumul.ColumnName, schema.IDPersoana.ColumnName);
             dAccess.ExecuteNonQuery(sql, values);
         }
     }

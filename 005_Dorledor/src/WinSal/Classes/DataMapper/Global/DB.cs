@@ -319,7 +319,7 @@ namespace WinSal.Classes.DataMapper.Global
 		/// <summary>
 		/// Alias of the main table of a reader search (DataAccessReader.PARENT_TABLE_ALIAS).
 		/// </summary>
-		public const string DEFAULT_PARENT_ALIAS = "tbl0";
+		public const string DEFAULT_PARENT_ALIAS = WinSal.Classes.Core.DataAccessReader<object>.PARENT_TABLE_ALIAS;
 
 		/// <summary>
 		/// Aliases the advance-people search gives its person, advance and advance-version joins,

@@ -1,3 +1,5 @@
+using WinSal.Classes.Core.Nomenclatures;
+
 namespace WinSal.Classes.Core.OP.Init
 {
     /// <summary>
@@ -6,17 +8,17 @@ namespace WinSal.Classes.Core.OP.Init
     /// </summary>
     public static class IndexRancheu
     {
-        public const string BAZA_PLATA = "10.01.01";
-        public const string PRIME = "10.01.05";
-        public const string ALTE_SPORURI = "10.01.06";
-        public const string DREPT_CUMUL = "10.01.10";
-        public const string PLATA_CU_ORA = "10.01.11";
-        public const string ALTE_DREPTURI = "10.01.30";
-        public const string ASIG_SOMAJ_UNI = "10.03.01";
-        public const string SOMAJ_23_UNIT = "10.03.02";
-        public const string ASIG_SANATATE = "10.03.03";
-        public const string ASIG_FAAMBP = "10.03.04";
-        public const string ASIG_FNUASS = "10.03.06";
-        public const string VARS_FDS = "59.40";
+        public const string BAZA_PLATA = OPAliniatManager.A_10_01_01;
+        public const string PRIME = OPAliniatManager.A_10_01_05;
+        public const string ALTE_SPORURI = OPAliniatManager.A_10_01_06;
+        public const string DREPT_CUMUL = OPAliniatManager.A_10_01_10;
+        public const string PLATA_CU_ORA = OPAliniatManager.A_10_01_11;
+        public const string ALTE_DREPTURI = OPAliniatManager.A_10_01_30;
+        public const string ASIG_SOMAJ_UNI = OPAliniatManager.A_10_03_01;
+        public const string SOMAJ_23_UNIT = OPAliniatManager.A_10_03_02;
+        public const string ASIG_SANATATE = OPAliniatManager.A_10_03_03;
+        public const string ASIG_FAAMBP = OPAliniatManager.A_10_03_04;
+        public const string ASIG_FNUASS = OPAliniatManager.A_10_03_06;
+        public const string VARS_FDS = OPAliniatManager.A_59_40;
     }
 }

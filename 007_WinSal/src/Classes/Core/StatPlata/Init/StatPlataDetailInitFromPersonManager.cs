@@ -11,28 +11,13 @@ namespace WinSal.Classes.Core.StatPlata
     /// </summary>
     public class StatPlataDetailInitFromPersonManager
     {
-        private readonly StatePlataRow statPlata;
-        private readonly int idStatPlata;
-        private readonly int nrZileLucratoare;
-        private readonly IDataAccess dataAccess;
-        private readonly object detailInitData;
-        private readonly DateTime lunaAn;
-
         public StatPlataDetailInitFromPersonManager(StatePlataRow statPlata, int nrZileLucratoare, IDataAccess dataAccess, object detailInitData, DateTime lunaAn)
         {
-            this.statPlata = statPlata;
-            this.idStatPlata = statPlata != null ? statPlata.IDStatPlata : 0;
-            this.nrZileLucratoare = nrZileLucratoare;
-            this.dataAccess = dataAccess;
-            this.detailInitData = detailInitData;
-            this.lunaAn = lunaAn;
+            // the rules below are in no file of the program, so no argument is kept
         }
 
         public StatPlataDetailInitFromPersonManager(int idStatPlata, int nrZileLucratoare, IDataAccess dataAccess)
         {
-            this.idStatPlata = idStatPlata;
-            this.nrZileLucratoare = nrZileLucratoare;
-            this.dataAccess = dataAccess;
         }
 
         public void InitStatePersonalDetail(DateTime lunaAn, StatPlataDetaliiRow row, List<StatPlataDetaliiRow> previousMonthDetails,
