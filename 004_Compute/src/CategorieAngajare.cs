@@ -25,5 +25,7 @@ namespace Compute
         public const int PostRetribuitConventie = 3;
         public const int PersonalDirectiei = 1;
         public const int PersonalAuxiliar = 2;
+        // lost: the employee ("salariat") category id is in no file (categories are 1..8); 0 matches no category
+        public const int SALARIAT = 0;
     }
 }

@@ -23,6 +23,10 @@ namespace Compute
         private bool? _FaraDeducere;
         private bool? _DeducereSuplimentara;
 
+        // lost: no column of the program holds these two flags; nothing sets them, so no dependant is left out
+        public bool? Loaded { get; set; }
+        public bool RegularizataPeVenit { get; set; }
+
         public int IdPersoanaIntretinere
         {
             get { return _IdPersoanaIntretinere; }

@@ -61,11 +61,11 @@ namespace WinSal
 			{
 				OPManager managerOP = new OPManager();
 				// The school code from the current staff list narrows the report to that school.
-				System.Data.DataTable dtOP = managerOP.GetRaportOP(idStatPlata, Globals.GetStatPersonal().CodScoala);
+				System.Data.DataTable dtOP = managerOP.GetRaportOP(idStatPlata, Globals.GetStatPersonal().CodScoala, null);
 
 
                 OPDetaliiManager managerOPDetalii = new OPDetaliiManager();
-                System.Data.DataTable dtOPDetalii = managerOPDetalii.GetRaportOPDetalii(idStatPlata);
+                System.Data.DataTable dtOPDetalii = CentralizatorOPManagerRaport.GetRaportOPDetalii(managerOPDetalii.SearchRaport(idStatPlata));
 
 				String unitateInvatamant = (!String.IsNullOrEmpty(Globals.GetSetariScoala().DenumireScoala)) ? Globals.GetSetariScoala().DenumireScoala : string.Empty;
 				String codSIRUES = Globals.GetStatPersonal().CodScoala;

@@ -63,6 +63,15 @@ namespace WinSal.Classes
         public const string CurrentDateSQL = "GETDATE()";
         public const string NewUniqueIdentifierSQL = "NEWID()";
 
+        /// <summary>Date and time format of the dates written into the persons' search text (as PersonalSearcher).</summary>
+        public const string FullDateFormat = "yyyy-MM-dd hh:mm:ss";
+
+        /// <summary>The D112 yes/no flags ("1" yes, "0" no), as the posted-worker section reads them back.</summary>
+        public const string strDA_1mesaj = "1";
+        public const string strNU_0_LB = "0";
+        // lost: the caption of the "all" item of the posted-worker type list is in no file
+        public const string strLitera_TOATE_0_I = "";
+
         /// <summary>
         /// Keys of the database version rows in tmp_tbl_AppConfig (Util.GetDBVersion, FormUpdater).
         /// </summary>

@@ -1,10 +1,11 @@
 using System.Windows.Forms;
 using Compute;
+using WinSal.Classes;
 
 namespace WinSal.Controls {
     public partial class UCValoriRealizate : UserControl {
         /// <summary>
-        /// Snapshot from TakeHash at the last save; FormContentWasChanged compares against it, so
+        /// Snapshot from CommaSepRetinuteCheltuieliNedeductibilePlataCuOra at the last save; FormContentWasChanged compares against it, so
         /// it stays null until RefreshAfterSave runs.
         /// </summary>
         private string currentHashValue;
@@ -13,19 +14,19 @@ namespace WinSal.Controls {
             // The worked-time field shows days before version 49, hours plus leave-of-absence
             // hours before 61, and from 61 on also adds the free and telework hours; the label
             // text and position follow the same split.
-            if ((int)ApplicationVersion.VersionNumber < 49) {
+            if ((int)Globals.GetUIVersion() < 49) {
                 OXdL5froVZ.DecimalValue = (decimal)spdRow.Pontaj.ZileLucrate;
-                zPfLI1IQQ0.Text = StaticStrings.NrZile;
+                zPfLI1IQQ0.Text = WinSal.Resources.Mesaje.NrZile;
                 zPfLI1IQQ0.Location = new System.Drawing.Point(103, zPfLI1IQQ0.Location.Y);
             }
-            else if ((int)ApplicationVersion.VersionNumber < 61) {
+            else if ((int)Globals.GetUIVersion() < 61) {
                 OXdL5froVZ.DecimalValue = (decimal)(spdRow.Pontaj.OreLucrate + spdRow.Pontaj.OreInvoiri);
-                zPfLI1IQQ0.Text = StaticStrings.NrOre;
+                zPfLI1IQQ0.Text = WinSal.Resources.Mesaje.NrOre;
                 zPfLI1IQQ0.Location = new System.Drawing.Point(104, zPfLI1IQQ0.Location.Y);
             }
             else {
                 OXdL5froVZ.DecimalValue = (decimal)(spdRow.Pontaj.OreLucrate + spdRow.Pontaj.OreInvoiri + spdRow.Pontaj.OreLibereMECS + spdRow.Pontaj.OreTelemunca);
-                zPfLI1IQQ0.Text = StaticStrings.NrOreLucrate2;
+                zPfLI1IQQ0.Text = WinSal.Resources.Mesaje.NrOreLucrate2;
                 zPfLI1IQQ0.Location = new System.Drawing.Point(1, zPfLI1IQQ0.Location.Y);
             }
             AaXLbKLjaq.DecimalValue = spdRow.IndemnizatieConducerePr.Value;
@@ -38,7 +39,7 @@ namespace WinSal.Controls {
             narLSAkC92.DecimalValue = spdRow.SporTitluDoctorPr.Value;
             // Uses SporTitluDoctor when it is above zero, otherwise falls back to
             // SporTitluDoctorOUG20, so a zero or negative first value is never shown.
-            aekLBV2b3E.DecimalValue = spdRow.SporTitluDoctor.Value > decimal.Zero ? spdRow.SporTitluDoctor.Value : spdRow.SporTitluDoctorOUG20.Value;
+            sporTitluDoctorTextBox.DecimalValue = spdRow.SporTitluDoctor.Value > decimal.Zero ? spdRow.SporTitluDoctor.Value : spdRow.SporTitluDoctorOUG20.Value;
             txtBottomA4.DecimalValue = spdRow.ControlFinanciarPreventivPr.Value;
             vaq1DLpRqJ.DecimalValue = spdRow.SporComplexitatePr.Value;
             // This control may be absent, so it is only filled when present.
@@ -84,11 +85,11 @@ namespace WinSal.Controls {
 
         public bool ValidationPassed() {
             bool valid = true;
-            WTCL0U9Tmq.Clear();
-            WTCL0U9Tmq.BlinkStyle = ErrorBlinkStyle.NeverBlink;
+            errorProvider.Clear();
+            errorProvider.BlinkStyle = ErrorBlinkStyle.NeverBlink;
             // Only a negative audit fee fails; zero passes.
             if (txtRight08.DecimalValue < decimal.Zero) {
-                WTCL0U9Tmq.SetError(txtRight08, StaticStrings.TaxaAuditInCreste);
+                errorProvider.SetError(txtRight08, WinSal.Resources.Mesaje.TaxaAuditInCreste);
                 valid = false;
             }
             return valid;
@@ -105,10 +106,10 @@ namespace WinSal.Controls {
             // Any nonzero value gets an error mark; ValidationPassed clears all marks first, so it
             // must run before this.
             if (cmUnitate != 0) {
-                WTCL0U9Tmq.SetError(txtPanelA1, Utils.Errors.EDSD_0111);
+                errorProvider.SetError(txtPanelA1, WinSal.Resources.Mesaje.EDSD_0111);
             }
             if (cmAsig != 0) {
-                WTCL0U9Tmq.SetError(txtPanelB1, Utils.Errors.EDSD_0112);
+                errorProvider.SetError(txtPanelB1, WinSal.Resources.Mesaje.EDSD_0112);
             }
         }
 
@@ -125,16 +126,16 @@ namespace WinSal.Controls {
         public bool FormContentWasChanged() {
             // A hash differing from the saved snapshot, including a null snapshot before the first
             // save, counts as a change.
-            return string.Compare(currentHashValue, TakeHash()) != 0;
+            return string.Compare(currentHashValue, CommaSepRetinuteCheltuieliNedeductibilePlataCuOra()) != 0;
         }
 
         public void RefreshAfterSave() {
-            currentHashValue = TakeHash();
+            currentHashValue = CommaSepRetinuteCheltuieliNedeductibilePlataCuOra();
         }
 
         protected override void Dispose(bool disposing) {
-            if (disposing && M5vqnrRQwE != null) {
-                M5vqnrRQwE.Dispose();
+            if (disposing && components != null) {
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -1193,8 +1193,8 @@ partial class UCValoriRealizate
         this.txt68.TabIndex = 1;
         this.txt68.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
         this.txt68.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-        this.txt68.TextChanged += new System.EventHandler(this.txt68_TextChanged);
-        this.txt68.Enter += new System.EventHandler(this.txt68_Enter);
+        this.txt68.Validated += new System.EventHandler(this.txtIndemnizatieFdSalarii_Validated);
+        this.txt68.Validating += new System.ComponentModel.CancelEventHandler(this.txtIndemnizatieFdSalarii_Validating);
         // 
         // lbl38
         // 
@@ -1293,8 +1293,8 @@ partial class UCValoriRealizate
         this.txt70.TabIndex = 5;
         this.txt70.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
         this.txt70.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-        this.txt70.TextChanged += new System.EventHandler(this.txt70_TextChanged);
-        this.txt70.Enter += new System.EventHandler(this.txt70_Enter);
+        this.txt70.Validated += new System.EventHandler(this.txtIndemnizatieFAAMBP_Validated);
+        this.txt70.Validating += new System.ComponentModel.CancelEventHandler(this.txtIndemnizatieFAAMBP_Validating);
         // 
         // txt71
         // 
@@ -1320,8 +1320,8 @@ partial class UCValoriRealizate
         this.txt71.TabIndex = 3;
         this.txt71.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
         this.txt71.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-        this.txt71.TextChanged += new System.EventHandler(this.txt71_TextChanged);
-        this.txt71.Enter += new System.EventHandler(this.txt71_Enter);
+        this.txt71.Validated += new System.EventHandler(this.txtIndemnizatieFNUASS_Validated);
+        this.txt71.Validating += new System.ComponentModel.CancelEventHandler(this.txtIndemnizatieFNUASS_Validating);
         // 
         // txt72
         // 

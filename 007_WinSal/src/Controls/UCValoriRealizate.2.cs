@@ -1059,8 +1059,8 @@ namespace WinSal.Controls
             this.txtPanelB1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // The rate boxes in pnlDetails keep TabStop, unlike the computed figures, so they are the
             // ones reached by the keyboard and the ones wired to change handlers.
-            this.txtPanelB1.TextChanged += new System.EventHandler(this.txtCresteFondPensie_TextChanged);
-            this.txtPanelB1.Enter += new System.EventHandler(this.txtCresteFondPensie_Enter);
+            this.txtPanelB1.Validated += new System.EventHandler(this.txtIndemnizatieFdSalarii_Validated);
+            this.txtPanelB1.Validating += new System.ComponentModel.CancelEventHandler(this.txtIndemnizatieFdSalarii_Validating);
             this.lblPanelA1.AutoSize = true;
             this.lblPanelA1.BackColor = System.Drawing.Color.Transparent;
             this.lblPanelA1.Font = new System.Drawing.Font(PublicAccess.GetAccesibilityText(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1141,8 +1141,8 @@ namespace WinSal.Controls
             this.txtPanelB3.TabIndex = 5;
             this.txtPanelB3.Text = PublicAccess.GetAccesibilityText(22688); // "0";
             this.txtPanelB3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtPanelB3.TextChanged += new System.EventHandler(this.txtCresteSurse_TextChanged);
-            this.txtPanelB3.Enter += new System.EventHandler(this.txtCresteSurse_Enter);
+            this.txtPanelB3.Validated += new System.EventHandler(this.txtIndemnizatieFAAMBP_Validated);
+            this.txtPanelB3.Validating += new System.ComponentModel.CancelEventHandler(this.txtIndemnizatieFAAMBP_Validating);
             this.txtPanelB2.DecimalValue = new decimal(new int[] {
             0,
             0,
@@ -1165,8 +1165,8 @@ namespace WinSal.Controls
             this.txtPanelB2.TabIndex = 3;
             this.txtPanelB2.Text = PublicAccess.GetAccesibilityText(22688); // "0";
             this.txtPanelB2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtPanelB2.TextChanged += new System.EventHandler(this.txtDifSumaSupAvans_TextChanged);
-            this.txtPanelB2.Enter += new System.EventHandler(this.txtDifSumaSupAvans_Enter);
+            this.txtPanelB2.Validated += new System.EventHandler(this.txtIndemnizatieFNUASS_Validated);
+            this.txtPanelB2.Validating += new System.ComponentModel.CancelEventHandler(this.txtIndemnizatieFNUASS_Validating);
             this.txtPanelA3.DecimalValue = new decimal(new int[] {
             0,
             0,

@@ -8,12 +8,12 @@ namespace WinSal.Controls
         public void InitializeComponent_2_27()
         {
             InitializeComponent_Common();
-            auxControl.Location = new System.Drawing.Point(0, 0);
-            auxControl.Name = EncodedStrings.Table.Get(
+            lblGrad.Location = new System.Drawing.Point(0, 0);
+            lblGrad.Name = EncodedStrings.Table.Get(
                 100462
             );
-            auxControl.Size = new System.Drawing.Size(100, 23);
-            auxControl.TabIndex = 0;
+            lblGrad.Size = new System.Drawing.Size(100, 23);
+            lblGrad.TabIndex = 0;
             gboxValori.Controls.Add((System.Windows.Forms.Control)lblLeft16);
             gboxValori.Controls.Add((System.Windows.Forms.Control)txtLeftB16);
             gboxValori.Controls.Add((System.Windows.Forms.Control)txtMidA04);
@@ -1318,8 +1318,8 @@ namespace WinSal.Controls
             txtPanelB1.TabIndex = 1;
             txtPanelB1.Text = EncodedStrings.Table.Get(22688);
             txtPanelB1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtPanelB1.TextChanged += new System.EventHandler(txtPanel1B_TextChanged);
-            txtPanelB1.Enter += new System.EventHandler(txtPanel1B_Enter);
+            txtPanelB1.Validated += new System.EventHandler(txtIndemnizatieFdSalarii_Validated);
+            txtPanelB1.Validating += new System.ComponentModel.CancelEventHandler(txtIndemnizatieFdSalarii_Validating);
             lblPanelA1.AutoSize = true;
             lblPanelA1.BackColor = System.Drawing.Color.Transparent;
             lblPanelA1.Font = new System.Drawing.Font(
@@ -1420,8 +1420,8 @@ namespace WinSal.Controls
             txtPanelB3.TabIndex = 5;
             txtPanelB3.Text = EncodedStrings.Table.Get(22688);
             txtPanelB3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtPanelB3.TextChanged += new System.EventHandler(txtPanel3B_TextChanged);
-            txtPanelB3.Enter += new System.EventHandler(txtPanel3B_Enter);
+            txtPanelB3.Validated += new System.EventHandler(txtIndemnizatieFAAMBP_Validated);
+            txtPanelB3.Validating += new System.ComponentModel.CancelEventHandler(txtIndemnizatieFAAMBP_Validating);
             txtPanelB2.DecimalValue = new decimal(new int[4]);
             txtPanelB2.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),
@@ -1442,8 +1442,8 @@ namespace WinSal.Controls
             txtPanelB2.TabIndex = 3;
             txtPanelB2.Text = EncodedStrings.Table.Get(22688);
             txtPanelB2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtPanelB2.TextChanged += new System.EventHandler(txtPanel2B_TextChanged);
-            txtPanelB2.Enter += new System.EventHandler(txtPanel2B_Enter);
+            txtPanelB2.Validated += new System.EventHandler(txtIndemnizatieFNUASS_Validated);
+            txtPanelB2.Validating += new System.ComponentModel.CancelEventHandler(txtIndemnizatieFNUASS_Validating);
             txtPanelA3.DecimalValue = new decimal(new int[4]);
             txtPanelA3.Font = new System.Drawing.Font(
                 EncodedStrings.Table.Get(4422),

@@ -1216,8 +1216,8 @@ namespace WinSal.Controls
             this.txtPanelB1.TabIndex = 1;
             this.txtPanelB1.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
             this.txtPanelB1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtPanelB1.TextChanged += new System.EventHandler(this.nrfunc_invalida_grad_TextChanged_1);
-            this.txtPanelB1.Enter += new System.EventHandler(this.nrfunc_invalida_grad_Enter_1);
+            this.txtPanelB1.Validated += new System.EventHandler(this.txtIndemnizatieFdSalarii_Validated);
+            this.txtPanelB1.Validating += new System.ComponentModel.CancelEventHandler(this.txtIndemnizatieFdSalarii_Validating);
             this.lblPanelA1.AutoSize = true;
             this.lblPanelA1.BackColor = System.Drawing.Color.Transparent;
             this.lblPanelA1.Font = new System.Drawing.Font(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4422), 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1298,8 +1298,8 @@ namespace WinSal.Controls
             this.txtPanelB3.TabIndex = 5;
             this.txtPanelB3.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
             this.txtPanelB3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtPanelB3.TextChanged += new System.EventHandler(this.tb_legif_fam2_TextChanged_1);
-            this.txtPanelB3.Enter += new System.EventHandler(this.tb_legif_fam2_Enter_1);
+            this.txtPanelB3.Validated += new System.EventHandler(this.txtIndemnizatieFAAMBP_Validated);
+            this.txtPanelB3.Validating += new System.ComponentModel.CancelEventHandler(this.txtIndemnizatieFAAMBP_Validating);
             this.txtPanelB2.DecimalValue = new decimal(new int[] {
             0,
             0,
@@ -1322,8 +1322,8 @@ namespace WinSal.Controls
             this.txtPanelB2.TabIndex = 3;
             this.txtPanelB2.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
             this.txtPanelB2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.txtPanelB2.TextChanged += new System.EventHandler(this.tb_ajutor_deces_TextChanged_1);
-            this.txtPanelB2.Enter += new System.EventHandler(this.tb_ajutor_deces_Enter_1);
+            this.txtPanelB2.Validated += new System.EventHandler(this.txtIndemnizatieFNUASS_Validated);
+            this.txtPanelB2.Validating += new System.ComponentModel.CancelEventHandler(this.txtIndemnizatieFNUASS_Validating);
             this.txtPanelA3.DecimalValue = new decimal(new int[] {
             0,
             0,
@@ -2407,9 +2407,9 @@ namespace WinSal.Controls
             this.txtLeftA01.TabStop = false;
             this.txtLeftA01.Text = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
             this.txtLeftA01.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.errorProvider1.BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink;
-            this.errorProvider1.ContainerControl = this;
-            this.errorProvider1.FirstControl = null;
+            this.errorProvider.BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink;
+            this.errorProvider.ContainerControl = this;
+            this.errorProvider.FirstControl = null;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.gboxValori);
@@ -2419,7 +2419,7 @@ namespace WinSal.Controls
             this.gboxValori.PerformLayout();
             this.pnlDetails.ResumeLayout(false);
             this.pnlDetails.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.errorProvider1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).EndInit();
             this.ResumeLayout(false);
         }
     }

@@ -1,4 +1,5 @@
 using Compute;
+using WinSal.Classes;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
@@ -29,7 +30,7 @@ namespace WinSal.Controls
 		{
 			get
 			{
-				return oaCqAxo2C6;
+				return idStatPlataValoriRealizate;
 			}
 		}
 
@@ -88,7 +89,7 @@ namespace WinSal.Controls
 		{
 			get
 			{
-				return GbOqQ1FrYd.GetValueOrDefault();
+				return venitBrut.GetValueOrDefault();
 			}
 		}
 
@@ -100,7 +101,7 @@ namespace WinSal.Controls
 		{
 			B2bqUFnhyj = true;
 			uiVersionManager = new UIVersionManager(this);
-			if ((int)Compute.Util.DbUtils.CurrentInstanceVersion < 146)
+			if ((int)Globals.GetUIVersion() < 146)
 			{
 				uiVersionManager.InitializeComponent();
 			}
@@ -108,6 +109,7 @@ namespace WinSal.Controls
 			{
 				InitializeComponent();
 			}
+			InitializeLayout();
 			if (coNLT2vmto != null)
 			{
 				coNLT2vmto.Visible = false;
@@ -125,12 +127,12 @@ namespace WinSal.Controls
 			txtPanelB1.MaxTextLength = 4;
 			txtPanelB2.MaxTextLength = 4;
 			txtPanelB3.MaxTextLength = 4;
-			if ((int)Compute.Util.DbUtils.CurrentInstanceVersion >= 158)
+			if ((int)Globals.GetUIVersion() >= 158)
 			{
 				ViE1TUKTLK.Text += "(557ˆ";
 			}
 			// These three controls are only shown from data version 198.
-			if ((int)Compute.Util.DbUtils.CurrentInstanceVersion < 198 && DGw1wAiYNT != null)
+			if ((int)Globals.GetUIVersion() < 198 && DGw1wAiYNT != null)
 			{
 				DGw1wAiYNT.Visible = false;
 				Wxx1zHkXUh.Visible = false;
@@ -204,7 +206,7 @@ namespace WinSal.Controls
 		/// </summary>
 		public void ReadStatPlata(StatPlataDetaliiSursaFinantareRow row)
 		{
-			if ((int)Compute.Util.DbUtils.CurrentInstanceVersion < 107)
+			if ((int)Globals.GetUIVersion() < 107)
 			{
 				row.IndemnizatieExamenRealizat = new decimal?(txtRight04.DecimalValue);
 			}
@@ -212,16 +214,16 @@ namespace WinSal.Controls
 			{
 				row.IndemnizatieExamenCuImpozitRealizat = new decimal?(txtRight04.DecimalValue);
 			}
-			row.IndemnizatieConcursPVRealizat = new decimal?(F7Z15eO7Cp.DecimalValue);
-			row.InspectieGradRealizat = new decimal?(G5m1nZZWNS.DecimalValue);
-			row.VouchereVacantaRealizat = new decimal?(Ka317RjrtS.DecimalValue);
-			row.IndemnizatieHranaRealizat = new decimal?(VwC19GuSQN.DecimalValue);
-			row.Diferenta1Pe4Realizat = new decimal?(VSh1gu6qk0.DecimalValue);
+			row.IndemnizatieConcursPVRealizat = new decimal?(indemnizatieConcursPVTextBox.DecimalValue);
+			row.InspectieGradRealizat = new decimal?(inspectieGradTextBox.DecimalValue);
+			row.VouchereVacantaRealizat = new decimal?(vouchereVacantaTextBox.DecimalValue);
+			row.IndemnizatieHranaRealizat = new decimal?(indemnizatieHranaTextBox.DecimalValue);
+			row.Diferenta1Pe4Realizat = new decimal?(diferenta1Pe4TextBox.DecimalValue);
 			// Convert.ToInt32 rounds a fractional day count to the nearest whole number, with
 			// halves going to the even one.
-			row.Pontaj.ZileConcediuDeOdihna = Convert.ToInt32(wXbqN6Xow7);
-			row.Pontaj.ZileConcediuDeOdihnaEvSpec = Convert.ToInt32(kgsqyvBW1Y);
-			row.Pontaj.ZileConcediuDeStudii = Convert.ToInt32(VliqfvLrKX);
+			row.Pontaj.ZileConcediuDeOdihna = Convert.ToInt32(zileConcediuOdihna);
+			row.Pontaj.ZileConcediuDeOdihnaEvSpec = Convert.ToInt32(zileConcediuOdihnaEvSpec);
+			row.Pontaj.ZileConcediuDeStudii = Convert.ToInt32(zileConcediuDeStudii);
 			ReadStatPlataAsDetaliu(row);
 		}
 
@@ -231,98 +233,98 @@ namespace WinSal.Controls
 		/// </summary>
 		public void ReadStatPlataAsDetaliu(StatPlataDetaliiRow row)
 		{
-			row.IDStatPlataValoriRealizate = oaCqAxo2C6;
-			row.IndemnizatieConcediuOdihna = G69qRsD1Dy;
-			row.IndemnizatieConcediuOdihnaEvSpec = yeEqq2F7E1;
-			row.IndemnizatieConcediuDeStudii = pq3qLRw0P1;
+			row.IDStatPlataValoriRealizate = idStatPlataValoriRealizate;
+			row.IndemnizatieConcediuOdihna = indemnizatieConcediuOdihna;
+			row.IndemnizatieConcediuOdihnaEvSpec = indemnizatieConcediuOdihnaEvSpec;
+			row.IndemnizatieConcediuDeStudii = indemnizatieConcediuDeStudii;
 			// Before version 71, and for categories 3, 4 and 8 at any version, the shared controls
 			// are written to the plain columns; from 71 to 83 other categories use the OUG20
 			// columns instead.
-			if ((int)Compute.Util.DbUtils.CurrentInstanceVersion < 71 || row.IDNomCategorieAngajare == 3 || row.IDNomCategorieAngajare == 4 || row.IDNomCategorieAngajare == 8)
+			if ((int)Globals.GetUIVersion() < 71 || row.IDNomCategorieAngajare == 3 || row.IDNomCategorieAngajare == 4 || row.IDNomCategorieAngajare == 8)
 			{
-				row.SalariuRealizat = i66qh53Gv4;
+				row.SalariuRealizat = salariu;
 				row.SporStabilitate = new decimal?(txtLeftB07.DecimalValue);
 				row.IndemnizatieConducere = new decimal?(txtLeftB02.DecimalValue);
-				row.IndemnizatieInvatamentSpecial = new decimal?(QK9LfU4y77.DecimalValue);
-				row.GradatieMerit = new decimal?(kvKLydNIt6.DecimalValue);
-				row.IndemnizatieDirigentie = new decimal?(yDILVggVat.DecimalValue);
-				row.SporVechimeInMunca = new decimal?(pvuLND6r1f.DecimalValue);
-				row.SporTitluDoctor = new decimal?(aekLBV2b3E.DecimalValue);
-				row.ZoneIzolateCompRealizat = new decimal?(jwq1SKXZPg.DecimalValue);
-				row.CFPCompRealizat = new decimal?(Au5LGZJBAy.DecimalValue);
-				row.Audit = new decimal?(vUqLlv18tR.DecimalValue);
-				row.IndemnizatieZoneIzolate = new decimal?(dRTLC6BoeS.DecimalValue);
-				row.SporNevazatori = new decimal?(Xj1qMbYwSQ.DecimalValue);
-				row.SporConditiiPericuloase = new decimal?(qx7LmA5pvg.DecimalValue);
-				row.SporPracticaPedagogica = new decimal?(duGqWusVk8.DecimalValue);
-				row.SporPredareSimultana = new decimal?(XEkL60ahch.DecimalValue);
+				row.IndemnizatieInvatamentSpecial = new decimal?(indemnizatieInvatamantSpecialTextBox.DecimalValue);
+				row.GradatieMerit = new decimal?(gradatieMeritTextBox.DecimalValue);
+				row.IndemnizatieDirigentie = new decimal?(indemnizatieDirigentieTextBox.DecimalValue);
+				row.SporVechimeInMunca = new decimal?(sporVechimeTextBox.DecimalValue);
+				row.SporTitluDoctor = new decimal?(sporTitluDoctorTextBox.DecimalValue);
+				row.ZoneIzolateCompRealizat = new decimal?(zoneIzolateCompensatiiTextBox.DecimalValue);
+				row.CFPCompRealizat = new decimal?(cfpCompensatiiTextBox.DecimalValue);
+				row.Audit = new decimal?(auditTextBox.DecimalValue);
+				row.IndemnizatieZoneIzolate = new decimal?(indemnizatieZoneIzolateTextBox.DecimalValue);
+				row.SporNevazatori = new decimal?(sporNevazatoriTextBox.DecimalValue);
+				row.SporConditiiPericuloase = new decimal?(sporConditiiPericuloaseTextBox.DecimalValue);
+				row.SporPracticaPedagogica = new decimal?(sporPracticaPedagogicaTextBox.DecimalValue);
+				row.SporPredareSimultana = new decimal?(sporPredareSimultanaTextBox.DecimalValue);
 			}
-			else if ((int)Compute.Util.DbUtils.CurrentInstanceVersion < 84)
+			else if ((int)Globals.GetUIVersion() < 84)
 			{
-				row.SalariuRealizatOUG20 = i66qh53Gv4;
+				row.SalariuRealizatOUG20 = salariu;
 				row.SporStabilitateOUG20 = new decimal?(txtLeftB07.DecimalValue);
 				row.IndemnizatieConducereOUG20 = new decimal?(txtLeftB02.DecimalValue);
-				row.IndemnizatieInvatamentSpecialOUG20 = new decimal?(QK9LfU4y77.DecimalValue);
-				row.GradatieMeritOUG20 = new decimal?(kvKLydNIt6.DecimalValue);
-				row.IndemnizatieDirigentieOUG20 = new decimal?(yDILVggVat.DecimalValue);
-				row.SporVechimeInMuncaOUG20 = new decimal?(pvuLND6r1f.DecimalValue);
-				row.SporTitluDoctorOUG20 = new decimal?(aekLBV2b3E.DecimalValue);
-				row.ZoneIzolateCompRealizatOUG20 = new decimal?(jwq1SKXZPg.DecimalValue);
-				row.CFPCompRealizatOUG20 = new decimal?(Au5LGZJBAy.DecimalValue);
-				row.AuditOUG20 = new decimal?(vUqLlv18tR.DecimalValue);
-				row.SporConditiiPericuloase = new decimal?(qx7LmA5pvg.DecimalValue);
-				row.IndemnizatieZoneIzolate = new decimal?(dRTLC6BoeS.DecimalValue);
-				row.SporNevazatori = new decimal?(Xj1qMbYwSQ.DecimalValue);
-				row.SporPracticaPedagogica = new decimal?(duGqWusVk8.DecimalValue);
-				row.SporPredareSimultana = new decimal?(XEkL60ahch.DecimalValue);
+				row.IndemnizatieInvatamentSpecialOUG20 = new decimal?(indemnizatieInvatamantSpecialTextBox.DecimalValue);
+				row.GradatieMeritOUG20 = new decimal?(gradatieMeritTextBox.DecimalValue);
+				row.IndemnizatieDirigentieOUG20 = new decimal?(indemnizatieDirigentieTextBox.DecimalValue);
+				row.SporVechimeInMuncaOUG20 = new decimal?(sporVechimeTextBox.DecimalValue);
+				row.SporTitluDoctorOUG20 = new decimal?(sporTitluDoctorTextBox.DecimalValue);
+				row.ZoneIzolateCompRealizatOUG20 = new decimal?(zoneIzolateCompensatiiTextBox.DecimalValue);
+				row.CFPCompRealizatOUG20 = new decimal?(cfpCompensatiiTextBox.DecimalValue);
+				row.AuditOUG20 = new decimal?(auditTextBox.DecimalValue);
+				row.SporConditiiPericuloase = new decimal?(sporConditiiPericuloaseTextBox.DecimalValue);
+				row.IndemnizatieZoneIzolate = new decimal?(indemnizatieZoneIzolateTextBox.DecimalValue);
+				row.SporNevazatori = new decimal?(sporNevazatoriTextBox.DecimalValue);
+				row.SporPracticaPedagogica = new decimal?(sporPracticaPedagogicaTextBox.DecimalValue);
+				row.SporPredareSimultana = new decimal?(sporPredareSimultanaTextBox.DecimalValue);
 			}
 			// From version 84 this block runs after the branch above, so for categories 3, 4 and 8
 			// it overwrites SalariuRealizat, SporTitluDoctor and the other fields both blocks set.
-			if ((int)Compute.Util.DbUtils.CurrentInstanceVersion >= 84)
+			if ((int)Globals.GetUIVersion() >= 84)
 			{
-				row.SalariuRealizat = i66qh53Gv4;
-				row.SporNeuropsihic = new decimal?(VxVLZb9VQL.DecimalValue);
-				row.IndemnizatieInvatamentSpecial = new decimal?(QK9LfU4y77.DecimalValue);
-				row.GradatieMerit = new decimal?(kvKLydNIt6.DecimalValue);
-				row.IndemnizatieDirigentie = new decimal?(yDILVggVat.DecimalValue);
-				row.SporPredareSimultana = new decimal?(XEkL60ahch.DecimalValue);
-				row.SporTitluDoctor = new decimal?(aekLBV2b3E.DecimalValue);
-				row.IndemnizatieZoneIzolate = new decimal?(dRTLC6BoeS.DecimalValue);
-				row.SporPracticaPedagogica = new decimal?(duGqWusVk8.DecimalValue);
-				row.SporConditiiPericuloase = new decimal?(qx7LmA5pvg.DecimalValue);
+				row.SalariuRealizat = salariu;
+				row.SporNeuropsihic = new decimal?(sporNeuropsihicTextBox.DecimalValue);
+				row.IndemnizatieInvatamentSpecial = new decimal?(indemnizatieInvatamantSpecialTextBox.DecimalValue);
+				row.GradatieMerit = new decimal?(gradatieMeritTextBox.DecimalValue);
+				row.IndemnizatieDirigentie = new decimal?(indemnizatieDirigentieTextBox.DecimalValue);
+				row.SporPredareSimultana = new decimal?(sporPredareSimultanaTextBox.DecimalValue);
+				row.SporTitluDoctor = new decimal?(sporTitluDoctorTextBox.DecimalValue);
+				row.IndemnizatieZoneIzolate = new decimal?(indemnizatieZoneIzolateTextBox.DecimalValue);
+				row.SporPracticaPedagogica = new decimal?(sporPracticaPedagogicaTextBox.DecimalValue);
+				row.SporConditiiPericuloase = new decimal?(sporConditiiPericuloaseTextBox.DecimalValue);
 				row.ControlFinanciarPreventiv = new decimal?(txtBottomB4.DecimalValue);
-				row.SporLegea490Pe2004 = new decimal?(UNALs7dpDE.DecimalValue);
-				row.SporNevazatori = new decimal?(Xj1qMbYwSQ.DecimalValue);
-				row.SporPenitenciar = new decimal?(iWA11ncjrU.DecimalValue);
-				row.SporSuprasNeuro = new decimal?(iAj1FyScWb.DecimalValue);
-				row.SporMajorareHG325 = new decimal?(kRc131XkSg.DecimalValue);
-				row.SporComplexitateRealizat = new decimal?(Qnj1bJfxBT.DecimalValue);
+				row.SporLegea490Pe2004 = new decimal?(sporLegea490TextBox.DecimalValue);
+				row.SporNevazatori = new decimal?(sporNevazatoriTextBox.DecimalValue);
+				row.SporPenitenciar = new decimal?(sporPenitenciarTextBox.DecimalValue);
+				row.SporSuprasNeuro = new decimal?(sporSuprasolicitareNeuroTextBox.DecimalValue);
+				row.SporMajorareHG325 = new decimal?(sporMajorareHG325TextBox.DecimalValue);
+				row.SporComplexitateRealizat = new decimal?(sporComplexitateTextBox.DecimalValue);
 				// The same control feeds one of two columns, chosen by this flag; the other column
 				// is left as it was on the row.
 				if (bFCqP3ZI5J)
 				{
-					row.MajorareSalarialaL153 = new decimal?(F26qoClcBd.DecimalValue);
+					row.MajorareSalarialaL153 = new decimal?(majorareSalarialaTextBox.DecimalValue);
 				}
 				else
 				{
-					row.MajorareSalariala = new decimal?(F26qoClcBd.DecimalValue);
+					row.MajorareSalariala = new decimal?(majorareSalarialaTextBox.DecimalValue);
 				}
-				row.IndemnizatieConcursPVRealizat = new decimal?(F7Z15eO7Cp.DecimalValue);
+				row.IndemnizatieConcursPVRealizat = new decimal?(indemnizatieConcursPVTextBox.DecimalValue);
 			}
-			row.TotalDiferente = new decimal?(ss9qpyyuKr.DecimalValue);
+			row.TotalDiferente = new decimal?(totalDiferenteTextBox.DecimalValue);
 			row.SporModel = new decimal?(txtBottomB6.DecimalValue);
 			row.SporDepozitDeCarte = new decimal?(txtHidden1.DecimalValue);
-			row.IndemnInvSpecialComp = new decimal?(MqC1C86eNL.DecimalValue);
-			row.SporNoapte = new decimal?(TytLh7wyrq.DecimalValue);
-			row.OreNoapteRealizat = new decimal?(GcRLDWQONs.DecimalValue);
-			row.NumarOrePlataCuOraRealizat = qfsq1tXIj5;
-			row.NumarOrePlataCuOraMinoritatiRealizat = JElqXO1YOs;
-			row.NumarOrePlataCuOraSuplimentareRealizat = YVMq7iUpFv;
-			row.CumulPlataCuOraRealizat = new decimal?(DBcL23d57T.DecimalValue);
-			row.VenitBrut = GbOqQ1FrYd;
-			row.DobandaRealizat = jh4qr95XMd;
-			row.SumaLegea85Realizat = GduqakNPvV;
-			row.HotarariJudecatoresti2017Realizat = OIyq21k5Nw;
+			row.IndemnInvSpecialComp = new decimal?(indemnizatieInvSpecialCompensatiiTextBox.DecimalValue);
+			row.SporNoapte = new decimal?(sporNoapteTextBox.DecimalValue);
+			row.OreNoapteRealizat = new decimal?(oreNoapteTextBox.DecimalValue);
+			row.NumarOrePlataCuOraRealizat = numarOrePlataCuOra;
+			row.NumarOrePlataCuOraMinoritatiRealizat = numarOrePlataCuOraMinoritati;
+			row.NumarOrePlataCuOraSuplimentareRealizat = numarOrePlataCuOraSuplimentare;
+			row.CumulPlataCuOraRealizat = new decimal?(cumulPlataCuOraTextBox.DecimalValue);
+			row.VenitBrut = venitBrut;
+			row.DobandaRealizat = dobanda;
+			row.SumaLegea85Realizat = sumaLegea85;
+			row.HotarariJudecatoresti2017Realizat = hotarariJudecatoresti2017;
 			row.ZileFdSalarii = new decimal?(txtPanelA1.DecimalValue);
 			// The day counts for these two funds are converted to a whole number before being
 			// stored as decimals.
@@ -331,32 +333,32 @@ namespace WinSal.Controls
 			row.ControlFinanciarPreventiv = new decimal?(txtBottomB4.DecimalValue);
 			// This control is not created in every layout, so the field is only written when it
 			// exists.
-			if (nQG14Vp5Gs != null)
+			if (sporArt16L153TextBox != null)
 			{
-				row.SporArt16L153_2022 = new decimal?(nQG14Vp5Gs.DecimalValue);
+				row.SporArt16L153_2022 = new decimal?(sporArt16L153TextBox.DecimalValue);
 			}
 			row.SalBazaRealizat = new decimal?(txtLeftB17.DecimalValue);
-			row.StimulenteOIPOSDRU = new decimal?(aqK1RuHuwg.DecimalValue);
-			row.DiferentaOUGRealizat = vduqc6utOs;
-			row.DiferentaOUGCORealizat = YlZq358YfC;
+			row.StimulenteOIPOSDRU = new decimal?(stimulenteOIPOSDRUTextBox.DecimalValue);
+			row.DiferentaOUGRealizat = diferentaOUG;
+			row.DiferentaOUGCORealizat = diferentaOUGCO;
 			// These flags are cleared by edits to the leave allowance amounts and travel with the
 			// row, so the leave amounts typed here can be kept rather than replaced.
 			row.UpdateCMFdSalarii = OkToUpdateCMFdSalarii;
 			row.UpdateCMFNUASS = OkToUpdateCMFNUASS;
 			row.UpdateCMFAAMBP = OkToUpdateCMFAAMBP;
-			row.TotalCumul = new decimal?(W7sqxSO0dj.DecimalValue);
-			row.DiferenteRealizat = A6QqJm6o6s;
-			row.DiminuariBruteRealizat = aSHqOBqAWV;
-			row.HotarariJudecatorestiRealizat = DFfqE1hqq5;
-			row.HotarariJudecatorestiRealizat2012 = x1JqlVBua5;
-			row.HotarariJudecatorestiHG85Realizat = f9nqG5PuYh;
-			row.SumaCONeefectuatRealizat = rLpq62JYA1;
-			row.IndemnizatieHranaRealizat = KQVqmVwiXs;
-			row.IndemnizatieAfaraUnitatiiRealizat = dcaqBsRaDk;
-			row.Diferenta1Pe4Realizat = xcUqVY4c5r;
+			row.TotalCumul = new decimal?(totalCumulTextBox.DecimalValue);
+			row.DiferenteRealizat = diferente;
+			row.DiminuariBruteRealizat = diminuariBrute;
+			row.HotarariJudecatorestiRealizat = hotarariJudecatoresti;
+			row.HotarariJudecatorestiRealizat2012 = hotarariJudecatoresti2012;
+			row.HotarariJudecatorestiHG85Realizat = hotarariJudecatorestiHG85;
+			row.SumaCONeefectuatRealizat = sumaCONeefectuat;
+			row.IndemnizatieHranaRealizat = indemnizatieHrana;
+			row.IndemnizatieAfaraUnitatiiRealizat = indemnizatieAfaraUnitatii;
+			row.Diferenta1Pe4Realizat = diferenta1Pe4;
 			// This runs after the earlier assignment from the control inside the version block, so
 			// this field's value is the one that ends up on the row.
-			row.IndemnizatieConcursPVRealizat = gZYqChCaPj;
+			row.IndemnizatieConcursPVRealizat = indemnizatieConcursPV;
 			ReadChangingValues(row);
 		}
 

@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using WinSal.Classes.Utils;
 using Compute;
+using WinSal.Classes;
 using WinSal.Controls.WindowsControls;
 
 namespace WinSal.Controls
@@ -19,7 +20,7 @@ public void SetStatPlata(StatPlataDetaliiSursaFinantareRow spdRow, bool updateCh
             venitBrutTextBox.Name = "StatPlataIncadrare" + spdRow.IDStatPlataIncadrare
                    + "Sursa" + spdRow.IdNomSursaFinantare
                    + "Sursa" + spdRow.CategorieInvatamantId;
-            if ((int)VersionManager.Current.GetVersion() >= 8) {
+            if ((int)Globals.GetUIVersion() >= 8) {
                 this.PermiseDeCalatorieRealizatTextBox.DecimalValue = spdRow.PermiseDeCalatorieRealizat.Value;                
             }
 
@@ -44,7 +45,7 @@ public void SetStatPlata(StatPlataDetaliiSursaFinantareRow spdRow, bool updateCh
             // From version 49 the leave days come from the timesheet and are split into three
             // kinds. In older versions only the normal leave days are read from the row, and the
             // other two fields keep whatever they already held.
-            if ((int)VersionManager.Current.GetVersion() >= 49) {
+            if ((int)Globals.GetUIVersion() >= 49) {
 
                 zileConcediuOdihna = spdRow.Pontaj.ZileConcediuDeOdihna;
                 zileConcediuOdihnaEvSpec = spdRow.Pontaj.ZileConcediuDeOdihnaEvSpec;
@@ -75,8 +76,8 @@ public void SetStatPlata(StatPlataDetaliiSursaFinantareRow spdRow, bool updateCh
             this.totalDiferenteTextBox.DecimalValue = spdRow.TotalDiferente.Value;
 
             // From version 106 the exam indemnity shown is the variant with tax included.
-            this.indemnizatieExamenTextBox.DecimalValue = (int)VersionManager.Current.GetVersion() >= 106 ? spdRow.IndemnizatieExamenCuImpozitRealizat.Value : spdRow.IndemnizatieExamenRealizat.Value;
-            if ((int)VersionManager.Current.GetVersion() > 158) indemnizatieConcursPVTextBox.DecimalValue = spdRow.IndemnizatieConcursPVRealizat.Value;
+            this.txtRight04.DecimalValue = (int)Globals.GetUIVersion() >= 106 ? spdRow.IndemnizatieExamenCuImpozitRealizat.Value : spdRow.IndemnizatieExamenRealizat.Value;
+            if ((int)Globals.GetUIVersion() > 158) indemnizatieConcursPVTextBox.DecimalValue = spdRow.IndemnizatieConcursPVRealizat.Value;
             this.vouchereVacantaTextBox.DecimalValue = spdRow.VouchereVacantaRealizat.Value;
             this.indemnizatieHranaTextBox.DecimalValue = spdRow.IndemnizatieHranaRealizat.Value;
             this.diferenta1Pe4TextBox.DecimalValue = spdRow.Diferenta1Pe4Realizat.Value;
@@ -103,28 +104,28 @@ public void SetStatPlata(StatPlataDetaliiSursaFinantareRow spdRow, bool updateCh
             this.oreNoapteTextBox.DecimalValue = spdRow.OreNoapteRealizat.Value;
             this.totalCumulTextBox.DecimalValue = spdRow.TotalCumul.Value;
 
-            this.zileFdSalariiTextBox.DecimalValue = spdRow.ZileFdSalarii.Value;
-            this.zileFNUASSTextBox.DecimalValue = spdRow.ZileFNUASS.Value;
-            this.zileFAAMBPTextBox.DecimalValue = spdRow.ZileFAAMBP.Value;
+            this.txtPanelA1.DecimalValue = spdRow.ZileFdSalarii.Value;
+            this.txtPanelA2.DecimalValue = spdRow.ZileFNUASS.Value;
+            this.txtPanelA3.DecimalValue = spdRow.ZileFAAMBP.Value;
             // Each sick-leave indemnity box adds the computed amount and its calculation
             // difference, for example 300 + 15 shows 315.
-            this.indemnizatieFdSalariiTextBox.DecimalValue = spdRow.IndemnizatieFdSalarii.Value + spdRow.DifCalculIndemnFdSal.Value;
-            this.indemnizatieFNUASSTextBox.DecimalValue = spdRow.IndemnizatieFNUASS.Value + spdRow.DifCalculIndemnFNUASS.Value;
-            this.indemnizatieFAAMBPTextBox.DecimalValue = spdRow.IndemnizatieFAAMBP.Value + spdRow.DifCalculIndemnFAAMBP.Value;
+            this.txtPanelB1.DecimalValue = spdRow.IndemnizatieFdSalarii.Value + spdRow.DifCalculIndemnFdSal.Value;
+            this.txtPanelB2.DecimalValue = spdRow.IndemnizatieFNUASS.Value + spdRow.DifCalculIndemnFNUASS.Value;
+            this.txtPanelB3.DecimalValue = spdRow.IndemnizatieFAAMBP.Value + spdRow.DifCalculIndemnFAAMBP.Value;
 
             this.sporNevazatoriTextBox.DecimalValue = spdRow.SporNevazatori.Value;
-            this.sporModelTextBox.DecimalValue = spdRow.SporModel.Value;
-            this.sporDepozitDeCarteTextBox.DecimalValue = spdRow.SporDepozitDeCarte.Value;
+            this.txtBottomB6.DecimalValue = spdRow.SporModel.Value;
+            this.txtHidden1.DecimalValue = spdRow.SporDepozitDeCarte.Value;
             
             // The timesheet is accessed with a null check here, so a row without a timesheet
             // reaches the helper with a null value.
-            WinSal.Classes.Utils.CoreUtil.SetValueToDecimalTextBox(zileLibereL19TextBox, spdRow.Pontaj?.ZileLibereL19);
-            WinSal.Classes.Utils.CoreUtil.SetValueToDecimalTextBox(indemnizatieZileLibereL19TextBox, spdRow.IndemZileLibereL19);
+            WinSal.Classes.Utils.Util.SetValueToDecimalTextBox(zileLibereL19TextBox, spdRow.Pontaj?.ZileLibereL19);
+            WinSal.Classes.Utils.Util.SetValueToDecimalTextBox(indemnizatieZileLibereL19TextBox, spdRow.IndemZileLibereL19);
             
             // Before version 71, and for these three categories in any version, the non-OUG20
             // columns are shown. Between 71 and 83 the other categories use the OUG20 columns
             // below. From 84 on, the later block decides.
-            if ((int)VersionManager.Current.GetVersion() < 71
+            if ((int)Globals.GetUIVersion() < 71
                     || spdRow.IDNomCategorieAngajare == (int)Categorii.Conferentiar
                     || spdRow.IDNomCategorieAngajare == (int)Categorii.Lector
                     || spdRow.IDNomCategorieAngajare == (int)Categorii.Medic_primar
@@ -133,8 +134,8 @@ public void SetStatPlata(StatPlataDetaliiSursaFinantareRow spdRow, bool updateCh
                 salariu = spdRow.SalariuRealizat;
                 diferenta1Pe4 = spdRow.Diferenta1Pe4Realizat;
                 this.salariuTextBox.DecimalValue = salariu.Value; 
-                this.sporStabilitateTextBox.DecimalValue = spdRow.SporStabilitate.Value;
-                this.indemnizatieConducereTextBox.DecimalValue = spdRow.IndemnizatieConducere.Value;
+                this.txtLeftB07.DecimalValue = spdRow.SporStabilitate.Value;
+                this.txtLeftB02.DecimalValue = spdRow.IndemnizatieConducere.Value;
                 this.indemnizatieInvatamantSpecialTextBox.DecimalValue = spdRow.IndemnizatieInvatamentSpecial.Value;
                 this.gradatieMeritTextBox.DecimalValue = spdRow.GradatieMerit.Value;
                 this.indemnizatieDirigentieTextBox.DecimalValue = spdRow.IndemnizatieDirigentie.Value;
@@ -149,7 +150,7 @@ public void SetStatPlata(StatPlataDetaliiSursaFinantareRow spdRow, bool updateCh
                 this.indemnizatieZoneIzolateTextBox.DecimalValue = spdRow.IndemnizatieZoneIzolate.Value;
                 this.sporConditiiPericuloaseTextBox.DecimalValue = spdRow.SporConditiiPericuloase.Value;
                 sporPredareSimultanaTextBox.DecimalValue = spdRow.SporPredareSimultana.Value;
-                this.controlFinanciarPreventivTextBox.DecimalValue = spdRow.ControlFinanciarPreventiv.Value;
+                this.txtBottomB4.DecimalValue = spdRow.ControlFinanciarPreventiv.Value;
                 this.sporPracticaPedagogicaTextBox.DecimalValue = spdRow.SporPracticaPedagogica.Value;
                 this.majorareSalarialaTextBox.DecimalValue = spdRow.MajorareSalarialaOreLucrate.Value;
             }
@@ -157,12 +158,12 @@ public void SetStatPlata(StatPlataDetaliiSursaFinantareRow spdRow, bool updateCh
             {
                 // Only versions 71 to 83 are handled here. From 84 on, the block below fills these
                 // boxes.
-                if ((int)VersionManager.Current.GetVersion() < 84) {
+                if ((int)Globals.GetUIVersion() < 84) {
                     salariu = spdRow.SalariuRealizatOUG20;
                     diferenta1Pe4 = spdRow.Diferenta1Pe4Realizat;
                     this.salariuTextBox.DecimalValue = salariu.Value; 
-                    this.sporStabilitateTextBox.DecimalValue = spdRow.SporStabilitateOUG20.Value;
-                    this.indemnizatieConducereTextBox.DecimalValue = spdRow.IndemnizatieConducereOUG20.Value;
+                    this.txtLeftB07.DecimalValue = spdRow.SporStabilitateOUG20.Value;
+                    this.txtLeftB02.DecimalValue = spdRow.IndemnizatieConducereOUG20.Value;
                     this.indemnizatieInvatamantSpecialTextBox.DecimalValue = spdRow.IndemnizatieInvatamentSpecialOUG20.Value;
                     this.gradatieMeritTextBox.DecimalValue = spdRow.GradatieMeritOUG20.Value;
                     this.indemnizatieDirigentieTextBox.DecimalValue = spdRow.IndemnizatieDirigentieOUG20.Value;
@@ -175,7 +176,7 @@ public void SetStatPlata(StatPlataDetaliiSursaFinantareRow spdRow, bool updateCh
                     this.indemnizatieZoneIzolateTextBox.DecimalValue = spdRow.IndemnizatieZoneIzolate.Value;
                     this.sporConditiiPericuloaseTextBox.DecimalValue = spdRow.SporConditiiPericuloase.Value;
                     sporPredareSimultanaTextBox.DecimalValue = spdRow.SporPredareSimultana.Value;
-                    this.controlFinanciarPreventivTextBox.DecimalValue = spdRow.ControlFinanciarPreventiv.Value;
+                    this.txtBottomB4.DecimalValue = spdRow.ControlFinanciarPreventiv.Value;
                     this.sporPracticaPedagogicaTextBox.DecimalValue = spdRow.SporPracticaPedagogica.Value;
                 }
             }
@@ -184,7 +185,7 @@ public void SetStatPlata(StatPlataDetaliiSursaFinantareRow spdRow, bool updateCh
             // the block above wrote for Conferentiar, Lector and Medic_primar. Only a Conferentiar
             // without Reincadrare keeps the non-OUG20 columns; every other category, Lector and
             // Medic_primar included, gets the OUG20 columns.
-            if ((int)VersionManager.Current.GetVersion() >= 84)
+            if ((int)Globals.GetUIVersion() >= 84)
             {
                 if (spdRow.IDNomCategorieAngajare == (int)Categorii.Conferentiar &&
                     spdRow.Reincadrare == false)
@@ -192,8 +193,8 @@ public void SetStatPlata(StatPlataDetaliiSursaFinantareRow spdRow, bool updateCh
                     salariu = spdRow.SalariuRealizat;
                     diferenta1Pe4 = spdRow.Diferenta1Pe4Realizat;
                     this.salariuTextBox.DecimalValue = salariu.Value;
-                    this.sporStabilitateTextBox.DecimalValue = spdRow.SporStabilitate.Value;
-                    this.indemnizatieConducereTextBox.DecimalValue = spdRow.IndemnizatieConducere.Value;
+                    this.txtLeftB07.DecimalValue = spdRow.SporStabilitate.Value;
+                    this.txtLeftB02.DecimalValue = spdRow.IndemnizatieConducere.Value;
                     this.indemnizatieInvatamantSpecialTextBox.DecimalValue = spdRow.IndemnizatieInvatamentSpecial.Value; 
                     this.gradatieMeritTextBox.DecimalValue = spdRow.GradatieMerit.Value;
                     this.indemnizatieDirigentieTextBox.DecimalValue = spdRow.IndemnizatieDirigentie.Value;
@@ -206,7 +207,7 @@ public void SetStatPlata(StatPlataDetaliiSursaFinantareRow spdRow, bool updateCh
                     this.indemnizatieZoneIzolateTextBox.DecimalValue = spdRow.IndemnizatieZoneIzolate.Value;
                     this.sporConditiiPericuloaseTextBox.DecimalValue = spdRow.SporConditiiPericuloase.Value;
                     sporPredareSimultanaTextBox.DecimalValue = spdRow.SporPredareSimultana.Value;
-                    this.controlFinanciarPreventivTextBox.DecimalValue = spdRow.ControlFinanciarPreventiv.Value;
+                    this.txtBottomB4.DecimalValue = spdRow.ControlFinanciarPreventiv.Value;
                     this.sporPracticaPedagogicaTextBox.DecimalValue = spdRow.SporPracticaPedagogica.Value;
                 }
                 else
@@ -214,7 +215,7 @@ public void SetStatPlata(StatPlataDetaliiSursaFinantareRow spdRow, bool updateCh
                     salariu = spdRow.SalariuRealizatOUG20;
                     diferenta1Pe4 = spdRow.Diferenta1Pe4Realizat;
                     this.salariuTextBox.DecimalValue = salariu.Value;
-                    this.sporStabilitateTextBox.DecimalValue = spdRow.SporStabilitateOUG20.Value;
+                    this.txtLeftB07.DecimalValue = spdRow.SporStabilitateOUG20.Value;
                     this.sporNeuropsihicTextBox.DecimalValue = spdRow.SporNeuropsihic.Value;
                     this.indemnizatieInvatamantSpecialTextBox.DecimalValue = spdRow.IndemnizatieInvatamentSpecialOUG20.Value;
                     this.gradatieMeritTextBox.DecimalValue = spdRow.GradatieMeritOUG20.Value;
@@ -224,7 +225,7 @@ public void SetStatPlata(StatPlataDetaliiSursaFinantareRow spdRow, bool updateCh
                     this.indemnizatieZoneIzolateTextBox.DecimalValue = spdRow.IndemnizatieZoneIzolate.Value;
                     this.sporPracticaPedagogicaTextBox.DecimalValue = spdRow.SporPracticaPedagogica.Value;
                     this.sporConditiiPericuloaseTextBox.DecimalValue = spdRow.SporConditiiPericuloase.Value;
-                    this.controlFinanciarPreventivTextBox.DecimalValue = spdRow.ControlFinanciarPreventiv.Value;
+                    this.txtBottomB4.DecimalValue = spdRow.ControlFinanciarPreventiv.Value;
                     this.sporLegea490TextBox.DecimalValue = spdRow.SporLegea490Pe2004.Value;
                     this.sporNoapteTextBox.DecimalValue = spdRow.SporNoapte.Value;
                     this.sporNevazatoriTextBox.DecimalValue = spdRow.SporNevazatori.Value;
@@ -280,14 +281,14 @@ public void SetStatPlata(StatPlataDetaliiSursaFinantareRow spdRow, bool updateCh
             }
 
             // From version 158 the Art. 16 allowance and the contest indemnity are shown.
-            if ((int)VersionManager.Current.GetVersion() >= 158)
+            if ((int)Globals.GetUIVersion() >= 158)
             {
                 sporArt16L153TextBox.DecimalValue = spdRow.SporArt16L153_2022.Value;
                 indemnizatieConcursPVTextBox.DecimalValue = spdRow.IndemnizatieConcursPVRealizat.Value;
             }
 
             this.stimulenteOIPOSDRUTextBox.DecimalValue = spdRow.StimulenteOIPOSDRU.Value;
-            salariuBazaTextBox.DecimalValue = spdRow.SalBazaRealizat.Value;
+            txtLeftB17.DecimalValue = spdRow.SalBazaRealizat.Value;
 
             diferentaOUG = spdRow.DiferentaOUGRealizat;
             diferentaOUGCO = spdRow.DiferentaOUGCORealizat;

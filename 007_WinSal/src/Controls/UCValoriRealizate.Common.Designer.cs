@@ -3,7 +3,6 @@ namespace WinSal.Controls
     using Classes;
     using Classes.UI;
     using Compute;
-    using Entities;
     using System;
     using System.ComponentModel;
     using System.Windows.Forms;

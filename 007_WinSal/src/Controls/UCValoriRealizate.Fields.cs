@@ -158,12 +158,10 @@ namespace WinSal.Controls
         // State that the property accessors (UCValoriRealizate.8.cs) and SetStatPlata
         // (UCValoriRealizate.9.cs) keep and that no piece declares.
         private EventHandler OBqqSPWxbl;
-        private int oaCqAxo2C6;
         private bool HJCq8lTMbm;
         private bool g2Bqv5M10s;
         private bool eokqtQcqKh;
         private bool FjqqY2ICNt;
-        private decimal? GbOqQ1FrYd;
         private bool B2bqUFnhyj;
         private bool isSettingValues;
         private int idStatPlataValoriRealizate;
@@ -177,9 +175,9 @@ namespace WinSal.Controls
         private decimal? dobanda;
         private decimal? sumaLegea85;
         private decimal? hotarariJudecatoresti2017;
-        private decimal numarOrePlataCuOra;
-        private decimal numarOrePlataCuOraMinoritati;
-        private decimal numarOrePlataCuOraSuplimentare;
+        private decimal? numarOrePlataCuOra;
+        private decimal? numarOrePlataCuOraMinoritati;
+        private decimal? numarOrePlataCuOraSuplimentare;
         private decimal? salariu;
         private decimal? diferenta1Pe4;
         private decimal? diferentaOUG;

@@ -20,6 +20,9 @@ namespace WinSal.Controls
 
         private List<UCValoriRealizateFunctie> _functii = new List<UCValoriRealizateFunctie>();
 
+        // The compute item of the values last shown; ReadValoriRealizate builds its container with it.
+        private IComputeItem _cSalary;
+
         public bool SkipUpdate
         {
             get
@@ -214,6 +217,7 @@ namespace WinSal.Controls
             // Reading Handle forces the window handle to exist before tabs are added, so the pages
             // are created and laid out even if the control has never been shown.
             var _ = this.Handle; // force handle creation
+            _cSalary = vRealizContainer.CSalary;
 
             foreach (var incadrare in vRealizContainer.Incadrari)
             {
@@ -230,6 +234,7 @@ namespace WinSal.Controls
 
         public void UpdateValoriRealizate(WinSal.Classes.DataMapper.StatePlata.ValoriRealizate.ValoriRealizateContainer vRealizContainer)
         {
+            _cSalary = vRealizContainer.CSalary;
             ucValoriRealizateTotal.UpdateValoriRealizate(vRealizContainer);
 
             // The loop walks backwards because RemoveAt(i) shifts later pages down; going forwards
@@ -296,7 +301,7 @@ namespace WinSal.Controls
         public WinSal.Classes.DataMapper.StatePlata.ValoriRealizate.ValoriRealizateContainer ReadValoriRealizate()
         {
             //total
-            WinSal.Classes.DataMapper.StatePlata.ValoriRealizate.ValoriRealizateContainer container = new WinSal.Classes.DataMapper.StatePlata.ValoriRealizate.ValoriRealizateContainer();
+            WinSal.Classes.DataMapper.StatePlata.ValoriRealizate.ValoriRealizateContainer container = new WinSal.Classes.DataMapper.StatePlata.ValoriRealizate.ValoriRealizateContainer(_cSalary);
 
             ucValoriRealizateTotal.ReadValoriRealizate(container);
 

@@ -194,11 +194,11 @@ namespace WinSal.Forms
             }
             catch (EduSalException ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, FrmLoginUtilizator.Ro_MesajEroareCriticaVaInchideAplicatia + Environment.NewLine, ex);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.Ro_MesajEroareCriticaVaInchideAplicatia + Environment.NewLine, ex);
             }
             catch (Exception ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, FrmLoginUtilizator.Ro_MesajEroareCriticaVaInchideAplicatia + Environment.NewLine, ex);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.Ro_MesajEroareCriticaVaInchideAplicatia + Environment.NewLine, ex);
                 WinSalUtils.Util.LogMessage(ex);
             }
         }
@@ -215,7 +215,7 @@ namespace WinSal.Forms
                 // _ignoreChanges lets the dialog close without the unsaved-changes prompt.
                 if (_ignoreChanges == false && newData != initData)
                 {
-                    if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, Constants.ValoriText.DoriExitFaraSalvare, @"Confirmare") == DialogResult.No)
+                    if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, WinSal.Resources.Mesaje.DoriExitFaraSalvare, @"Confirmare") == DialogResult.No)
                     {
                         e.Cancel = true;
                     }
@@ -1050,14 +1050,14 @@ namespace WinSal.Forms
             }
             catch (EduSalException ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, FrmLoginUtilizator.Ro_MesajEroareCriticaVaInchideAplicatia + Environment.NewLine, ex);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.Ro_MesajEroareCriticaVaInchideAplicatia + Environment.NewLine, ex);
                 // After a failed save the message is shown and the dialog still closes with
                 // DialogResult.OK.
                 DialogResult = DialogResult.OK;
             }
             catch (Exception ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, FrmLoginUtilizator.Ro_MesajEroareCriticaVaInchideAplicatia + Environment.NewLine,
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.Ro_MesajEroareCriticaVaInchideAplicatia + Environment.NewLine,
                     new Exception("Datele nu s-au salvat!", ex));
 
                 WinSalUtils.Util.LogMessage(ex);
@@ -1111,7 +1111,7 @@ namespace WinSal.Forms
             {
                 // Resumes layout in case the search threw before its own finally ran.
                 ResumeLayout();
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, FrmLoginUtilizator.Ro_MesajEroareCriticaVaInchideAplicatia + Environment.NewLine, ex);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.Ro_MesajEroareCriticaVaInchideAplicatia + Environment.NewLine, ex);
                 WinSalUtils.Util.LogMessage(ex);
             }
         }

@@ -340,7 +340,7 @@ namespace WinSal.Forms
 
                 if (OPDList.Count == 0)
                 {
-                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.eroare, Constante.ErrorMsg.NumarOPValoriVid);
+                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Constante.ErrorMsg.NumarOPValoriVid);
                 }
             }
 

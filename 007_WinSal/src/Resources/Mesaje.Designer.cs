@@ -3591,5 +3591,401 @@ namespace WinSal.Resources {
                 return ResourceManager.GetString("VBPremii", resourceCulture);
             }
         }
+
+        internal static string NrZile {
+            get {
+                return ResourceManager.GetString("NrZile", resourceCulture);
+            }
+        }
+
+        internal static string NrOre {
+            get {
+                return ResourceManager.GetString("NrOre", resourceCulture);
+            }
+        }
+
+        internal static string NrOreLucrate2 {
+            get {
+                return ResourceManager.GetString("NrOreLucrate2", resourceCulture);
+            }
+        }
+
+        internal static string TaxaAuditInCreste {
+            get {
+                return ResourceManager.GetString("TaxaAuditInCreste", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0111 {
+            get {
+                return ResourceManager.GetString("EDSD_0111", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0112 {
+            get {
+                return ResourceManager.GetString("EDSD_0112", resourceCulture);
+            }
+        }
+
+        internal static string NumarOPValoriVid {
+            get {
+                return ResourceManager.GetString("NumarOPValoriVid", resourceCulture);
+            }
+        }
+
+        internal static string CodJudetExistent {
+            get {
+                return ResourceManager.GetString("CodJudetExistent", resourceCulture);
+            }
+        }
+
+        internal static string CodJudetExistent2 {
+            get {
+                return ResourceManager.GetString("CodJudetExistent2", resourceCulture);
+            }
+        }
+
+        internal static string EroareValidareDate {
+            get {
+                return ResourceManager.GetString("EroareValidareDate", resourceCulture);
+            }
+        }
+
+        internal static string WebServiceGenericErrorMessage {
+            get {
+                return ResourceManager.GetString("WebServiceGenericErrorMessage", resourceCulture);
+            }
+        }
+
+        internal static string StergeSubventii {
+            get {
+                return ResourceManager.GetString("StergeSubventii", resourceCulture);
+            }
+        }
+
+        internal static string StergeMesajConfirmare {
+            get {
+                return ResourceManager.GetString("StergeMesajConfirmare", resourceCulture);
+            }
+        }
+
+        internal static string RepetareSediu {
+            get {
+                return ResourceManager.GetString("RepetareSediu", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_015 {
+            get {
+                return ResourceManager.GetString("EDSD_015", resourceCulture);
+            }
+        }
+
+        internal static string Ro_MesajEroareCriticaVaInchideAplicatia {
+            get {
+                return ResourceManager.GetString("Ro_MesajEroareCriticaVaInchideAplicatia", resourceCulture);
+            }
+        }
+
+        internal static string DoriExitFaraSalvare {
+            get {
+                return ResourceManager.GetString("DoriExitFaraSalvare", resourceCulture);
+            }
+        }
+
+        internal static string ERR_PROCESS_FILE {
+            get {
+                return ResourceManager.GetString("ERR_PROCESS_FILE", resourceCulture);
+            }
+        }
+
+        internal static string MESAJ_STERGERE {
+            get {
+                return ResourceManager.GetString("MESAJ_STERGERE", resourceCulture);
+            }
+        }
+
+        internal static string TITLU_STERGERE {
+            get {
+                return ResourceManager.GetString("TITLU_STERGERE", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0006 {
+            get {
+                return ResourceManager.GetString("EDSD_0006", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0008 {
+            get {
+                return ResourceManager.GetString("EDSD_0008", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0009 {
+            get {
+                return ResourceManager.GetString("EDSD_0009", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0010 {
+            get {
+                return ResourceManager.GetString("EDSD_0010", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0011 {
+            get {
+                return ResourceManager.GetString("EDSD_0011", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0012 {
+            get {
+                return ResourceManager.GetString("EDSD_0012", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0013 {
+            get {
+                return ResourceManager.GetString("EDSD_0013", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0014 {
+            get {
+                return ResourceManager.GetString("EDSD_0014", resourceCulture);
+            }
+        }
+
+        internal static string EroareLaAfisare {
+            get {
+                return ResourceManager.GetString("EroareLaAfisare", resourceCulture);
+            }
+        }
+
+        internal static string StarePanouAsigurat {
+            get {
+                return ResourceManager.GetString("StarePanouAsigurat", resourceCulture);
+            }
+        }
+
+        internal static string EroareLaCalcul {
+            get {
+                return ResourceManager.GetString("EroareLaCalcul", resourceCulture);
+            }
+        }
+
+        internal static string FormularB1Nete {
+            get {
+                return ResourceManager.GetString("FormularB1Nete", resourceCulture);
+            }
+        }
+
+        internal static string DoriStergeiciDate {
+            get {
+                return ResourceManager.GetString("DoriStergeiciDate", resourceCulture);
+            }
+        }
+
+        internal static string Confirmare {
+            get {
+                return ResourceManager.GetString("Confirmare", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0004 {
+            get {
+                return ResourceManager.GetString("EDSD_0004", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0167 {
+            get {
+                return ResourceManager.GetString("EDSD_0167", resourceCulture);
+            }
+        }
+
+        internal static string EDSM_0005 {
+            get {
+                return ResourceManager.GetString("EDSM_0005", resourceCulture);
+            }
+        }
+
+        internal static string EDSM_0106 {
+            get {
+                return ResourceManager.GetString("EDSM_0106", resourceCulture);
+            }
+        }
+
+        internal static string PopupMessageerrorProvider {
+            get {
+                return ResourceManager.GetString("PopupMessageerrorProvider", resourceCulture);
+            }
+        }
+
+        internal static string ERR_0003 {
+            get {
+                return ResourceManager.GetString("ERR_0003", resourceCulture);
+            }
+        }
+
+        internal static string ERR_0006 {
+            get {
+                return ResourceManager.GetString("ERR_0006", resourceCulture);
+            }
+        }
+
+        internal static string MSDefinirePersPlatite {
+            get {
+                return ResourceManager.GetString("MSDefinirePersPlatite", resourceCulture);
+            }
+        }
+
+        internal static string MSDefineCategOcupare {
+            get {
+                return ResourceManager.GetString("MSDefineCategOcupare", resourceCulture);
+            }
+        }
+
+        internal static string EmptyContract {
+            get {
+                return ResourceManager.GetString("EmptyContract", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0008_HEADER {
+            get {
+                return ResourceManager.GetString("EDSD_0008_HEADER", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0005_Export {
+            get {
+                return ResourceManager.GetString("EDSD_0005_Export", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0199_HEADER {
+            get {
+                return ResourceManager.GetString("EDSD_0199_HEADER", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_M00 {
+            get {
+                return ResourceManager.GetString("EDSD_M00", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_SSL_E00 {
+            get {
+                return ResourceManager.GetString("EDSD_SSL_E00", resourceCulture);
+            }
+        }
+
+        internal static string EDSLS_0007 {
+            get {
+                return ResourceManager.GetString("EDSLS_0007", resourceCulture);
+            }
+        }
+
+        internal static string EDSLS_SC_M011 {
+            get {
+                return ResourceManager.GetString("EDSLS_SC_M011", resourceCulture);
+            }
+        }
+
+        internal static string EDSLS_SC_M015 {
+            get {
+                return ResourceManager.GetString("EDSLS_SC_M015", resourceCulture);
+            }
+        }
+
+        internal static string PRSD_0215 {
+            get {
+                return ResourceManager.GetString("PRSD_0215", resourceCulture);
+            }
+        }
+
+        internal static string PRSD_0215_HEADER {
+            get {
+                return ResourceManager.GetString("PRSD_0215_HEADER", resourceCulture);
+            }
+        }
+
+        internal static string Sal_132 {
+            get {
+                return ResourceManager.GetString("Sal_132", resourceCulture);
+            }
+        }
+
+        internal static string VLIC_0286 {
+            get {
+                return ResourceManager.GetString("VLIC_0286", resourceCulture);
+            }
+        }
+
+        internal static string sal_36 {
+            get {
+                return ResourceManager.GetString("sal_36", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0262 {
+            get {
+                return ResourceManager.GetString("EDSD_0262", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0263 {
+            get {
+                return ResourceManager.GetString("EDSD_0263", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0264 {
+            get {
+                return ResourceManager.GetString("EDSD_0264", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0121 {
+            get {
+                return ResourceManager.GetString("EDSD_0121", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0097 {
+            get {
+                return ResourceManager.GetString("EDSD_0097", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_4121 {
+            get {
+                return ResourceManager.GetString("EDSD_4121", resourceCulture);
+            }
+        }
+
+        internal static string EDBB_4043 {
+            get {
+                return ResourceManager.GetString("EDBB_4043", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_4156 {
+            get {
+                return ResourceManager.GetString("EDSD_4156", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_4120 {
+            get {
+                return ResourceManager.GetString("EDSD_4120", resourceCulture);
+            }
+        }
     }
 }

@@ -13,7 +13,7 @@ namespace T6kJ9T8Y5iDPCQZxGIX
         [MethodImpl(MethodImplOptions.NoInlining)]
         public FileNameRule()
         {
-            zANS2WqReQHdO3DjOUW.bU4X21qSkRrmnjLmN9Y.cNi1GqWzY3RSB();
+            WinSal.Classes.Core.SystemParameters.AssemblyDynamic.Load();
             // Settings is created empty here, so callers can add entries without a null check.
             Settings = new Dictionary<string, string>();
         }
@@ -21,7 +21,7 @@ namespace T6kJ9T8Y5iDPCQZxGIX
         [MethodImpl(MethodImplOptions.NoInlining)]
         public FileNameRule(int code, string firstPart, string secondPart)
         {
-            zANS2WqReQHdO3DjOUW.bU4X21qSkRrmnjLmN9Y.cNi1GqWzY3RSB();
+            WinSal.Classes.Core.SystemParameters.AssemblyDynamic.Load();
             Settings = new Dictionary<string, string>();
             Code = code;
             FirstPart = firstPart;

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using WinSal.Classes.Core.d_112.v1_18.DataMapper;
 
 #pragma warning disable CS1591,CS0108,CS0109,CS0162,CS0219,CS0414,CS0618,VSX1000
 

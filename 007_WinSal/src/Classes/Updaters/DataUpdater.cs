@@ -61,6 +61,14 @@ namespace WinSal.Classes.Updaters
         }
 
         /// <summary>
+        /// The calculation parameters of a month (the ones GetComputeItem computes with).
+        /// </summary>
+        protected static ParametriCalculRow GetParametriCalcul(int luna, int an, IDataAccess dAccess)
+        {
+            return new ParametriCalculManager().Select(luna, an);
+        }
+
+        /// <summary>
         /// The persons of a staff statement, read through the schema of the step's version.
         /// </summary>
         protected List<T> GetPersoane<T>(int idStatPersonal, ITableSchema schema, IDataAccess dAccess)
@@ -87,6 +95,24 @@ namespace WinSal.Classes.Updaters
             return Read<T>(schema, new List<string> {
                 Column(schema, "IDStatPlata").ToSqlWhere(idStatPlata),
                 Column(schema, "TipIncadrare").ToSqlWhere((int)TipStatPlataDetaliuEnum.AltaIncadrarePlata) }, dAccess);
+        }
+
+        /// <summary>
+        /// The staff statement with this id, or null.
+        /// </summary>
+        protected StatePersonalRow GetPersonal(int idStatPersonal, IDataAccess dAccess)
+        {
+            StatePersonalSchema schema = new StatePersonalSchema();
+            return Read<StatePersonalRow>(schema, new List<string> { schema.IdStatPersonal.ToSqlWhere(idStatPersonal) }, dAccess).FirstOrDefault();
+        }
+
+        /// <summary>
+        /// The pay statement with this id, or null.
+        /// </summary>
+        protected StatePlataRow GetPlataById(int idStatPlata, IDataAccess dAccess)
+        {
+            StatePlataSchema schema = new StatePlataSchema();
+            return Read<StatePlataRow>(schema, new List<string> { schema.IDStatPlata.ToSqlWhere(idStatPlata) }, dAccess).FirstOrDefault();
         }
 
         /// <summary>

@@ -18,17 +18,17 @@ namespace WinSal.Classes.Updaters
     /// </summary>
     public class DataUpdater_2_00 : DataUpdater
     {
-        PersoaneSchema_1_18 _persoaneSchema = new PersoaneSchema_1_18();
+        PersoaneSchema_2_1 _persoaneSchema = new PersoaneSchema_2_1();
         StatePlataIncadrariSchema_1_18 _incadrariSchema = new StatePlataIncadrariSchema_1_18();
 
         public override void RunDataUpdater(WinSal.Classes.Core.IDataAccess dAcessTrans)
         {   
             try
             {   
-                var statePersonalSchema = new StatePersonalSchema_1157();
+                var statePersonalSchema = new StatePersonalSchema();
                 var statePersonalVersiuneSchema = new StatePersonalVersiuneSchema();
 
-                var statePlataSchema = new StatePlataSchema_1_16();
+                var statePlataSchema = new StatePlataSchema();
                 var statePlataVersiuniiSchema = new StatePlataVersiuniSchema();
 
                 var statePlataReader = new WinSal.Classes.Core.DataAccessReader<StatePlataRow>(dAcessTrans.SqlWrapper);
@@ -59,22 +59,22 @@ namespace WinSal.Classes.Updaters
                         if (statePersonalVersiune.IDStatPersonal == statePersonalItem.IdStatPersonal &&
                             statePersonalVersiune.Versiune == statePersonalItem.VersiuneCurenta)
                         {
-                            if (statePersonalVersiune.Stare != (int)StatePrintare.Validat)
+                            if (statePersonalVersiune.Stare != (int)WinSalUtils.Util.StatusStat.Inchis)
                             {
                                 // Rates are always read for October 2014, whatever month the
                                 // payroll list covers.
                                 var parametriCalcul = GetParametriCalcul(10, 2014, dAcessTrans);
-                                var computer = new ComputeSalary().InitComputeItem(statePersonalItem.LunaAn, parametriCalcul, ParametriCalculManager.SelectForLastMonthOfYear(2017), ParametriCalculManager.SelectForLastMonthOfYear(2018));
+                                var computer = ComputeHelper.GetComputeItem(statePersonalItem.LunaAn, parametriCalcul);
                                 this.ComputeStatPersonal(statePersonalItem.IdStatPersonal, changedPersonalItems, changedIncadrariParalel, computer, dAcessTrans);
                                 // A version already in the Infizare state is recalculated in
                                 // place; any other state gets a new version row, so the earlier
                                 // version stays as it was.
-                                if (statePersonalVersiune.Stare != (int)StatePrintare.Infizare)
+                                if (statePersonalVersiune.Stare != (int)WinSalUtils.Util.StatusStat.InLucru)
                                 {
                                     // The incremented number is written back to VersiuneCurenta
                                     // below, so the list points at the inserted row.
                                     ++statePersonalVersiune.Versiune;
-                                    statePersonalVersiune.Stare = (int)StatePrintare.Infizare;
+                                    statePersonalVersiune.Stare = (int)WinSalUtils.Util.StatusStat.InLucru;
 
                                     dAcessTrans.Insert(statePersonalVersiuneSchema, statePersonalVersiune);
                                 }
@@ -99,7 +99,7 @@ namespace WinSal.Classes.Updaters
                                         {
                                             // Validated statements keep Utilizabil as it is but
                                             // are still written back.
-                                            if (statePlataVersiune.Stare != (int)StatePrintare.Validat)
+                                            if (statePlataVersiune.Stare != (int)WinSalUtils.Util.StatusStat.Inchis)
                                             {
                                                 statePlataVersiune.Utilizabil = false;
                                             }
@@ -174,16 +174,16 @@ namespace WinSal.Classes.Updaters
                     // before saving.
                     rPersona.CopyFromStatDePlataDetalii(stat);
 
-                    dAcessTrans.Update(_persoaneSchema, rPersona, LibrarayLanguage.Romanian);
+                    dAcessTrans.Update(_persoaneSchema, rPersona, 101);
 
                     foreach (StatPlataDetaliiRow incadrare in incadrari)
                     {
                         // Only parallel employments are recomputed; other kinds are left
                         // unchanged.
-                        if (incadrare.IDPersoana == rPersona.IDPersoana  && incadrare.TipIncadrare == (int)TipColaborare.Paralel)
+                        if (incadrare.IDPersoana == rPersona.IDPersoana  && incadrare.TipIncadrare == (int)TipStatPlataDetaliuEnum.AltaIncadrarePersonal)
                         {
                             cSalary.ComputeSalary(incadrare, 22);
-                            dAcessTrans.Update(_incadrariSchema, incadrare, LibrarayLanguage.RomanianIncadrari);
+                            dAcessTrans.Update(_incadrariSchema, incadrare, 301);
                         }
 
                         
@@ -192,12 +192,12 @@ namespace WinSal.Classes.Updaters
                     foreach (StatPlataDetaliiRow detasareInterna in detasariInterne)
                     {
                         if (detasareInterna.IDPersoana == rPersona.IDPersoana && 
-                            detasareInterna.TipIncadrare == (int)TipColaborare.DetasareInterna)
+                            detasareInterna.TipIncadrare == (int)TipStatPlataDetaliuEnum.IncadrareaPrincipala)
                         {
                             // The emptied hash is stored for each internal secondment of the
                             // person.
                             detasareInterna.PersoanaHash = string.Empty;
-                            dAcessTrans.Update(_incadrariSchema, detasareInterna, LibrarayLanguage.RomanianIncadrari);
+                            dAcessTrans.Update(_incadrariSchema, detasareInterna, 301);
                         }
                     }
                 }

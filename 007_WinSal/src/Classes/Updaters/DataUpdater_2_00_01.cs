@@ -16,11 +16,11 @@ namespace WinSal.Classes.Updaters
     /// </summary>
     public class DataUpdater_2_00_01 : DataUpdater
     {
-        StatePersonalSchema_1157 sps = new StatePersonalSchema_1157();
+        StatePersonalSchema sps = new StatePersonalSchema();
         StatePersonalVersiuneSchema spvs = new StatePersonalVersiuneSchema();
-        StatePlataSchema_1_16 plataSchema = new StatePlataSchema_1_16();
+        StatePlataSchema plataSchema = new StatePlataSchema();
         StatePlataVersiuniSchema plataVersiuneSchema = new StatePlataVersiuniSchema();
-        private PersoaneSchema_1_18 _persoaneSchema = new PersoaneSchema_1_18();
+        private PersoaneSchema_2_1 _persoaneSchema = new PersoaneSchema_2_1();
         private StatePlataIncadrariSchema_1_18 _incadrariSchema = new StatePlataIncadrariSchema_1_18();
 
         public override void RunDataUpdater(IDataAccess dAcessTrans)
@@ -48,10 +48,7 @@ namespace WinSal.Classes.Updaters
                                 // with the last-month parameters for 2017 and 2018, whatever the
                                 // LunaAn of the staff list is.
                                 Compute.ParametriCalculRow parametriCalcul = GetParametriCalcul(10, 2014, dAcessTrans);
-                                Compute.IComputeItem csalary = new Compute.ComputeSalary().InitComputeItem(
-                                    sp.LunaAn, parametriCalcul,
-                                    WinSal.Classes.Core.SystemParameters.ParametriCalculManager.SelectForLastMonthOfYear(2017),
-                                    WinSal.Classes.Core.SystemParameters.ParametriCalculManager.SelectForLastMonthOfYear(2018));
+                                Compute.IComputeItem csalary = ComputeHelper.GetComputeItem(sp.LunaAn, parametriCalcul);
 
                                 ComputeStatPersonal(sp.IdStatPersonal, persoane, incadrari, csalary, dAcessTrans);
                                 

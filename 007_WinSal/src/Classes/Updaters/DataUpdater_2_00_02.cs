@@ -14,9 +14,9 @@ namespace WinSal.Classes.Updaters
     /// </summary>
     public class DataUpdater_2_00_02 : DataUpdater
     {
-        StatePlataSchema_1_16 plataSchema = new StatePlataSchema_1_16();
+        StatePlataSchema plataSchema = new StatePlataSchema();
         StatePlataVersiuniSchema plataVersiuneSchema = new StatePlataVersiuniSchema();
-        PersoaneSchema_1_157 _persoaneSchema = new PersoaneSchema_1_157();
+        PersoaneSchema_2_1 _persoaneSchema = new PersoaneSchema_2_1();
         StatePlataIncadrariSchema_1_15_8 incadSchema = new StatePlataIncadrariSchema_1_15_8();
 
         public override void RunDataUpdater(IDataAccess dAcessTrans)

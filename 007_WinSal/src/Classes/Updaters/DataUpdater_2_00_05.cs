@@ -20,8 +20,8 @@ namespace WinSal.Classes.Updaters
         private const int PersoaneUpdateOptions = 101;
         private const int IncadrariUpdateOptions = 301;
 
-        private PersoaneSchema_1_157 _persoaneSchema = new PersoaneSchema_1_157();
-        private StatePlataIncadrariSchema_1_157 _incadrariSchema = new StatePlataIncadrariSchema_1_157();
+        private PersoaneSchema_2_1 _persoaneSchema = new PersoaneSchema_2_1();
+        private StatePlataIncadrariSchema_1_15_8 _incadrariSchema = new StatePlataIncadrariSchema_1_15_8();
         private StatePlataSchema plataSchema = new StatePlataSchema();
         private StatePlataVersiuniSchema plataVersiuneSchema = new StatePlataVersiuniSchema();
 
@@ -284,7 +284,7 @@ namespace WinSal.Classes.Updaters
 
                     iCustomIinit.BeforeComputeItem(persDetailItem, cSalary);
 
-                    cSalary.ComputeSalary(persDetailItem, (int)ComputeSalaryContextEnum.OperatieCorectie);
+                    cSalary.ComputeSalary(persDetailItem, 22);
 
                     pers.CopyFromStatDePlataDetalii(persDetailItem);
 
@@ -295,11 +295,11 @@ namespace WinSal.Classes.Updaters
                     {
                         if (incadrare.IDPersoana == pers.IDPersoana)
                         {
-                            if (incadrare.TipIncadrare == (int)StatPlataDetaliiSchema_1_157.TipIncadrareEnum.Incadrare)
+                            if (incadrare.TipIncadrare == (int)TipStatPlataDetaliuEnum.AltaIncadrarePersonal)
                             {
                                 iCustomIinit.BeforeComputeItem(incadrare, cSalary);
 
-                                cSalary.ComputeSalary(incadrare, (int)ComputeSalaryContextEnum.OperatieCorectie);
+                                cSalary.ComputeSalary(incadrare, 22);
 
                                 dAcessTrans.Update(_incadrariSchema, incadrare, IncadrariUpdateOptions);
                             }
@@ -313,7 +313,7 @@ namespace WinSal.Classes.Updaters
         {
             try
             {
-                StatePersonalSchema_1157 spTable = new StatePersonalSchema_1157();
+                StatePersonalSchema spTable = new StatePersonalSchema();
                 StatePersonalVersiuneSchema spvSchema = new StatePersonalVersiuneSchema();
 
                 // Every related table is loaded once up front and then matched in memory, so the
@@ -351,7 +351,7 @@ namespace WinSal.Classes.Updaters
                             // lists are left untouched.
                             if(spv.Versiune == sp.VersiuneCurenta)
                             {
-                                if(spv.Stare != (int)StatePersonalVersiuniSchema_1115.StareEnum.Arhivata)
+                                if(spv.Stare != (int)WinSalUtils.Util.StatusStat.Inchis)
                                 {
                                     // When the custom init does not allow setting the list back to
                                     // work-in-progress, this break leaves the version loop for
@@ -364,12 +364,7 @@ namespace WinSal.Classes.Updaters
                                     // month, taken from the list loaded above. The year-end
                                     // parameters for 2017 and 2018 are passed separately to the
                                     // compute engine.
-                                    IComputeItem cSalary = new ComputeSalary()
-                                        .InitComputeItem(
-                                        sp.LunaAn,
-                                        ParametriCalculManager.ExtractByLunaAn(sp.LunaAn.Month, sp.LunaAn.Year, allPCalcul),
-                                        ParametriCalculManager.SelectForLastMonthOfYear(2017),
-                                        ParametriCalculManager.SelectForLastMonthOfYear(2018));
+                                    IComputeItem cSalary = ComputeHelper.GetComputeItem(sp.LunaAn, ParametriCalculManager.ExtractByLunaAn(sp.LunaAn.Month, sp.LunaAn.Year, allPCalcul));
 
                                     ComputeStatPersonal(sp.IdStatPersonal, allPersoane, allDetalii, statPersonalCustomInit, cSalary, dAcessTrans);
 
@@ -377,11 +372,11 @@ namespace WinSal.Classes.Updaters
                                     // other non-archived state gets a new version row with the
                                     // number raised by one and state InLucru. The old version row
                                     // stays as it was, so history is kept.
-                                    if (spv.Stare != (int)StatePersonalVersiuniSchema_1115.StareEnum.InLucru)
+                                    if (spv.Stare != (int)WinSalUtils.Util.StatusStat.InLucru)
                                     {
                                         spv.Versiune++;
 
-                                        spv.Stare = (int)StatePersonalVersiuniSchema_1115.StareEnum.InLucru;
+                                        spv.Stare = (int)WinSalUtils.Util.StatusStat.InLucru;
 
                                         dAcessTrans.Insert(spvSchema, spv);
                                     }
@@ -414,7 +409,7 @@ namespace WinSal.Classes.Updaters
                                                     // blanked and are written back, but keep their
                                                     // Utilizabil flag; only non-archived ones are marked
                                                     // unusable.
-                                                    if (spPlata.Stare != (int)StatePlataVersiuneSchema_135.StareEnum.Arhivata)
+                                                    if (spPlata.Stare != (int)WinSalUtils.Util.StatusStat.Inchis)
                                                     {
                                                         spPlata.Utilizabil = false;
                                                     }
@@ -501,7 +496,7 @@ namespace WinSal.Classes.Updaters
         {
             // Fields, forms and value columns are read with the 2.0.5 schema, so the mapping
             // matches the database state at this step and not later class changes.
-            Versiune vers = new Versiune(2, 0, 5);
+            WinSalUtils.Versiune vers = new WinSalUtils.Versiune(2, 0, 5);
 
             // Load user form fields
             List<FormFieldsRow> ufFields = UpdaterDataManager.SearchDBData<FormFieldsRow>(vers, "Edusal_FormFields", null, dAcessTrans.SqlWrapper);
@@ -512,7 +507,7 @@ namespace WinSal.Classes.Updaters
             string[] incCols = new string[] { "IDStatPlata", "IDPersoana", "IdNomSursaFinantare", "IdNomCategorieInvatamant" };
             StatPlataDetaliiFilter filter = new StatPlataDetaliiFilter()
             {
-                TipIncadrare = (int)StatPlataDetaliiSchema_1_157.TipIncadrareEnum.Principala
+                TipIncadrare = (int)TipStatPlataDetaliuEnum.IncadrareaPrincipala
             };
 
             List<StatPlataDetaliiRow> incadrari = UpdaterDataManager.SearchDBData<StatPlataDetaliiRow>(incCols, "EduSal_StatPlataIncadrari", filter, dAcessTrans.SqlWrapper);

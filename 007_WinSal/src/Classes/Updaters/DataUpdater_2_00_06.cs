@@ -17,10 +17,10 @@ namespace WinSal.Classes.Updaters
     /// </summary>
     public class DataUpdater_2_00_06 : DataUpdater
     {
-        StatePersonalSchema_1157 personalSchema = new StatePersonalSchema_1157();
+        StatePersonalSchema personalSchema = new StatePersonalSchema();
         StatePersonalVersiuneSchema versiuneSchema = new StatePersonalVersiuneSchema();
         StatePlataSchema plataSchema = new StatePlataSchema();
-        PersoaneSchema_1_18 _persoaneSchema = new PersoaneSchema_1_18();
+        PersoaneSchema_2_1 _persoaneSchema = new PersoaneSchema_2_1();
         StatePlataIncadrariSchema_1_18 _incadrariSchema = new StatePlataIncadrariSchema_1_18();
         StatePlataVersiuniSchema plataVersiuneSchema = new StatePlataVersiuniSchema();
 
@@ -43,7 +43,7 @@ namespace WinSal.Classes.Updaters
                     dAcessTrans.Update(_persoaneSchema, pers, 101);
                     foreach (StatPlataDetaliiRow statPlataDetaliiIncadrari in incadrari)
                     {
-                        if (statPlataDetaliiIncadrari.IDPersoana == pers.IDPersoana && statPlataDetaliiIncadrari.TipIncadrare == (int)TipIncadrare.SupraveghereEducationala)
+                        if (statPlataDetaliiIncadrari.IDPersoana == pers.IDPersoana && statPlataDetaliiIncadrari.TipIncadrare == (int)TipStatPlataDetaliuEnum.AltaIncadrarePersonal)
                         {
                             iCustomIinit.BeforeComputeItem(statPlataDetaliiIncadrari, cSalary);
                             cSalary.ComputeSalary(statPlataDetaliiIncadrari, 22);
@@ -79,7 +79,7 @@ namespace WinSal.Classes.Updaters
                     {
                         // A statement is matched only through its current version. Statements in
                         // the Preluare state are skipped and left untouched.
-                        if (versPers.IDStatPersonal == pers.IdStatPersonal && versPers.Versiune == pers.VersiuneCurenta && versPers.Stare != (int)StatePersonalVersiuneStare.Preluare)
+                        if (versPers.IDStatPersonal == pers.IdStatPersonal && versPers.Versiune == pers.VersiuneCurenta && versPers.Stare != (int)WinSalUtils.Util.StatusStat.Inchis)
                         {
                             // When the init object does not allow setting the statement back in
                             // progress, this statement is skipped entirely.
@@ -88,17 +88,15 @@ namespace WinSal.Classes.Updaters
                             ParametriCalculRow paramCalc = ParametriCalculManager.ExtractByLunaAn(pers.LunaAn.Month, pers.LunaAn.Year, parametriCalcul);
                             // The coefficient table is re-read for every statement processed, so
                             // the calculation always uses the rows present in this transaction.
-                            paramCalc.CoeficientiL284 = (List<NomCoefL84Row>)DataAccessReader<NomCoefL84Row>.Search(new NomCoefL84Schema_1_18(), null, null, null, 0, null, dAcessTrans.SqlWrapper);
-                            IComputeItem cSalary = new ComputeSalary().InitComputeItem(pers.LunaAn, paramCalc, 
-                                ParametriCalculManager.SelectForLastMonthOfYear(2017),
-                                ParametriCalculManager.SelectForLastMonthOfYear(2018));
+                            paramCalc.CoeficientiL284 = (List<NomCoefL84Row>)DataAccessReader<NomCoefL84Row>.Search(new WinSal.Classes.DataMapper.Nomenclatures.NomCoefL84Schema(), null, null, null, 0, null, dAcessTrans.SqlWrapper);
+                            IComputeItem cSalary = ComputeHelper.GetComputeItem(pers.LunaAn, paramCalc);
                             ComputeStatPersonal(pers.IdStatPersonal, listaPersoane, listaIncadrari, iCustomInit, cSalary, dAcessTrans);
                             // A statement that is not already Initial gets a new Initial version
                             // row, one number higher. An Initial version is reused as is.
-                            if (versPers.Stare != (int)StatePersonalVersiuneStare.Initial)
+                            if (versPers.Stare != (int)WinSalUtils.Util.StatusStat.InLucru)
                             {
                                 versPers.Versiune++;
-                                versPers.Stare = (int)StatePersonalVersiuneStare.Initial;
+                                versPers.Stare = (int)WinSalUtils.Util.StatusStat.InLucru;
                                 dAcessTrans.Insert(versiuneSchema, versPers);
                             }
                             pers.VersiuneCurenta = versPers.Versiune;
@@ -121,7 +119,7 @@ namespace WinSal.Classes.Updaters
                                             dAcessTrans.ExecuteNonQuery(queryUpdate);
                                             // Payment versions in the Preluare state keep their
                                             // usable flag. All others are marked unusable.
-                                            if (versPlata.Stare != (int)StatePlataVersiuneStare.Preluare)
+                                            if (versPlata.Stare != (int)WinSalUtils.Util.StatusStat.Inchis)
                                             {
                                                 versPlata.Utilizabil = false;
                                             }

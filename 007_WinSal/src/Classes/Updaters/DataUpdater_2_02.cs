@@ -174,7 +174,7 @@ namespace WinSal.Classes.Updaters
             {
                 // Only educational-supervision employments are recomputed. All other employment
                 // rows only have their hash cleared and are saved.
-                if (statPlataDetalii.TipIncadrare == (int)TipIncadrare.SupraveghereEducationala)
+                if (statPlataDetalii.TipIncadrare == (int)TipStatPlataDetaliuEnum.AltaIncadrarePersonal)
                 {
                     if (salBazaMajoratFeb2015.SalBazaMajoratIncad.ContainsKey(statPlataDetalii.IncadrareGuid))
                     {

@@ -175,7 +175,7 @@ namespace WinSal.Classes.Updaters
             {
                 // Only SALARIAT rows receive the April values and a new salary. Every other row
                 // only loses its hash.
-                if (incad.TipIncadrare == (Byte)EduSal.DataAccessLayer.DataObject.TypeIncadrare.SALARIAT) 
+                if (incad.TipIncadrare == (Byte)TipStatPlataDetaliuEnum.AltaIncadrarePersonal) 
                 {
                     //copiem sporurile vechi
                     if (salBazaMajoratFeb2015.SalBazaMajoratIncad.ContainsKey(incad.IncadrareGuid))

@@ -225,7 +225,7 @@ namespace WinSal.Classes.Updaters
             {
                 // Only common-type positions are recomputed. Other types are saved unchanged
                 // except for a cleared hash.
-                if (incadr.TipIncadrare == (int)SalIncadrare.IncadrareComuna)
+                if (incadr.TipIncadrare == (int)TipStatPlataDetaliuEnum.AltaIncadrarePersonal)
                 {
                     if (salBazaMajoratFeb2015.DiferenteIncad.ContainsKey(incadr.IncadrareGuid))
                     {

@@ -83,7 +83,7 @@ namespace WinSal.Classes.Updaters
             {
                 // Only SALARIAT rows get a new salary. Every other row is still updated, but only
                 // to clear its hash.
-                if (incad.TipIncadrare == (Byte)EduSal.DataAccessLayer.DataObject.TypeIncadrare.SALARIAT)
+                if (incad.TipIncadrare == (Byte)TipStatPlataDetaliuEnum.AltaIncadrarePersonal)
                 {
                     cSalary.ComputeSalary(incad, 21);
                     dAcessTrans.Update(_incadrariSchema, incad);

@@ -91,13 +91,13 @@ namespace WinSal.Classes.Updaters
             //Dezactivez setarea la insert privind invalidarea State_PersonaleHash
             _incadrariSchema.PersoanaHash.SkipOnUpdate = false;
 
-            foreach (StatePlataDetaliiRow incadrari in GetIncadrariPersonal<StatePlataDetaliiRow>(statPersonal.IdStatPersonal, _incadrariSchema_2_5, dAcessTrans))
+            foreach (StatPlataDetaliiRow incadrari in GetIncadrariPersonal<StatPlataDetaliiRow>(statPersonal.IdStatPersonal, _incadrariSchema_2_5, dAcessTrans))
             {
                 try
                 {
                     // Only external-norm posts are recomputed. Every other post only has its hash
                     // cleared, which marks it for regeneration.
-                    if (incadrari.TipIncadrare == ((int)TipIncadrareStatPlata.NormaExterna))
+                    if (incadrari.TipIncadrare == ((int)TipStatPlataDetaliuEnum.AltaIncadrarePersonal))
                     {
                         cSalary.ComputeSalary(incadrari, 21);
                         dAcessTrans.Update

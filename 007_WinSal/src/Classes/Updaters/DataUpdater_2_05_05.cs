@@ -18,7 +18,7 @@ namespace WinSal.Classes.Updaters
     {
         #region Members
 
-        PersoaneSchema_1_18 _persoaneSchema = new PersoaneSchema_1_18();
+        PersoaneSchema_2_1 _persoaneSchema = new PersoaneSchema_2_1();
 
         StatePlataIncadrariSchema_2_5 _incadrariSchema = new StatePlataIncadrariSchema_2_5();
 
@@ -30,10 +30,10 @@ namespace WinSal.Classes.Updaters
         {
             try
             {
-                StatePersonalSchema_1157 statPersonalSchema = new StatePersonalSchema_1157();
+                StatePersonalSchema statPersonalSchema = new StatePersonalSchema();
                 StatePersonalVersiuneSchema statPersonalVersiuneSchema = new StatePersonalVersiuneSchema();
 
-                StatePlataSchema_1_16 statPlataSchema = new StatePlataSchema_1_16();
+                StatePlataSchema statPlataSchema = new StatePlataSchema();
                 StatePlataVersiuniSchema statPlataVersiuniSchema = new StatePlataVersiuniSchema();
 
                 List<StatePlataRow> statPlati = new DataAccessReader<StatePlataRow>(dAcessTrans.SqlWrapper).Search(statPlataSchema, null, 0);
@@ -48,7 +48,7 @@ namespace WinSal.Classes.Updaters
 
                 // The first list for September 2016 is used; any other lists for that month are
                 // ignored.
-                StatePersonalRow statPersonal = statPersonaliPlata.FirstOrDefault(p => p.LunaAn.Year == 2016 && p.LunaAn.Month == ((int)ELuni.Septembrie) );
+                StatePersonalRow statPersonal = statPersonaliPlata.FirstOrDefault(p => p.LunaAn.Year == 2016 && p.LunaAn.Month == ((int)WinSalUtils.Util.Months.Septembrie) );
                 if (statPersonal != null)
                 {
                     foreach (StatePersonalVersiuneRow versiune in statPersonaliPlataVersions)
@@ -57,12 +57,12 @@ namespace WinSal.Classes.Updaters
                         // handled, the loop ends at the final break.
                         if (versiune.IDStatPersonal == statPersonal.IdStatPersonal && versiune.Versiune == statPersonal.VersiuneCurenta)
                         {
-                            if (versiune.Stare != (int)EStatPersonalStare.Generat)
+                            if (versiune.Stare != (int)WinSalUtils.Util.StatusStat.Inchis)
                             {
-                                ParametriCalculRow parametru = DataUpdater.GetParametriCalcul((int)ELuni.Septembrie, 2016, dAcessTrans);
+                                ParametriCalculRow parametru = DataUpdater.GetParametriCalcul((int)WinSalUtils.Util.Months.Septembrie, 2016, dAcessTrans);
                                 // The compute item is built but not used inside
                                 // ComputeStatPersonal.
-                                IComputeItem cSalary = new ComputeSalary().InitComputeItem(statPersonal.LunaAn, parametru, WinSal.Classes.Core.SystemParameters.ParametriCalculManager.SelectForLastMonthOfYear(2017), WinSal.Classes.Core.SystemParameters.ParametriCalculManager.SelectForLastMonthOfYear(2018));
+                                IComputeItem cSalary = ComputeHelper.GetComputeItem(statPersonal.LunaAn, parametru);
 
                                 ComputeStatPersonal(statPersonal.IdStatPersonal, persoaneDb, incadrariDb, cSalary, dAcessTrans);
                             }
@@ -77,7 +77,7 @@ namespace WinSal.Classes.Updaters
                                     {
                                         if (plataVersiune.IDStatPlata == statPlata.IDStatPlata && plataVersiune.Versiune == statPlata.VersiuneCurenta)
                                         {
-                                            if (plataVersiune.Stare != (int)EStatPersonalStare.Generat)
+                                            if (plataVersiune.Stare != (int)WinSalUtils.Util.StatusStat.Inchis)
                                             {
                                                 plataVersiune.Utilizabil = false;
                                             }
@@ -111,12 +111,12 @@ namespace WinSal.Classes.Updaters
             {
                 foreach (StatPlataDetaliiRow detaliu in detalii)
                 {
-                    if (detaliu.IDPersoana == p.IDPersoana && detaliu.TipIncadrare == (int)EIncadrari.IncadrarePlata)
+                    if (detaliu.IDPersoana == p.IDPersoana && detaliu.TipIncadrare == (int)TipStatPlataDetaliuEnum.IncadrareaPrincipala)
                     {
                         // An empty hash no longer matches the person's hash, and together with the
                         // Recompute action this forces the posting row to be recalculated.
                         detaliu.PersoanaHash = string.Empty;
-                        dAcessTrans.Update(_incadrariSchema, detaliu, (int)RecomputeAction.Recompute_and_LastAlterDate);
+                        dAcessTrans.Update(_incadrariSchema, detaliu, 301);
                     }
                 }
             }

@@ -39,7 +39,7 @@ namespace WinSal.Classes.Updaters
             {
                 persMartie = GetPersonal(luna, 2017, dAcessTrans);
                 if (persMartie != null)
-                    if (persMartie.Stare != (int)StareToAdnotation.InEdit)
+                    if (persMartie.Stare != (int)WinSalUtils.Util.StatusStat.InLucru)
                         break;
             }
             if (persMartie != null)
@@ -80,7 +80,7 @@ namespace WinSal.Classes.Updaters
             {
                 // Only timesheet assignments are recomputed. For all other assignment types the
                 // person hash is cleared instead.
-                if (inc.TipIncadrare == (int)TipIncadrare.Pontaj)
+                if (inc.TipIncadrare == (int)TipStatPlataDetaliuEnum.AltaIncadrarePersonal)
                 {
                     inc.SporTitluDoctorPr = 0.0m;
                     cSalary.ComputeSalary(inc, 21);

@@ -67,7 +67,7 @@ namespace WinSal.Classes.Updaters
             _incadrariSchema.PersoanaHash.SkipOnUpdate = false;
             foreach (Compute.StatPlataDetaliiRow incadrare in GetIncadrariPersonal<Compute.StatPlataDetaliiRow>(persMartie.IdStatPersonal, _incadrariSchema_2_8, dAcessTrans))
             {
-                if (incadrare.TipIncadrare == (int)IncadrariForm.TipuriIncadrari.Angajat)
+                if (incadrare.TipIncadrare == (int)Compute.TipStatPlataDetaliuEnum.AltaIncadrarePersonal)
                 {
                     cSalary.ComputeSalary(incadrare, 21);
                     dAcessTrans.Update(_incadrariSchema, incadrare);

@@ -14,7 +14,7 @@ namespace WinSal.Classes.Updaters
     /// </summary>
     public class DataUpdater_2_10_01 : DataUpdater
     {
-        StatePlataSchema_1_16 plataSchema = new StatePlataSchema_1_16();
+        StatePlataSchema plataSchema = new StatePlataSchema();
         StatePlataVersiuniSchema plataVersiuneSchema = new StatePlataVersiuniSchema();
         PersoaneSchema_2_8 _persoaneSchema = new PersoaneSchema_2_8();
         StatePlataIncadrariSchema_2_8 incadSchema = new StatePlataIncadrariSchema_2_8();

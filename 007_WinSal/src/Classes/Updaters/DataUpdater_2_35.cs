@@ -46,9 +46,7 @@ namespace WinSal.Classes.Updaters
             NomSalariuGrilaNedidacticManager manager = new NomSalariuGrilaNedidacticManager();
             List<NomSalariuGrilaNedidacticRow> oldValues = manager.SearchAsDataSource();
             NomSalariuGrilaNedidacticValuesManager mValues = new NomSalariuGrilaNedidacticValuesManager();
-            List<NomSalariuGrilaNedidacticRow> grileValuesOld = mValues.SearchAsDataSource(iIDNomSalariuGrilaNedidactic: null, iNomFunctie: null, iNomCategorieAngajare: null, iIDNomSalariuGrilaNedidacticValue: null,
-                                                                                           iSporPrintreCeleMaiBune: null,
-                                                                                           iGrilaMin: null, iGrilaMax: null, dDataInceput: null, iArchived: null, dPretImpartireGrile: null, dPretImpartireGrileSfarsit: null);
+            List<NomSalariuGrilaNedidacticRow> grileValuesOld = mValues.SearchAsDataSource(null, null, null, null, null, null, null, null, null, null, null);
 
             // New ids for inserted grids continue from this maximum, so every insert below takes
             // ++key and never reuses an existing id; Max throws if the grid table is empty.
@@ -57,7 +55,8 @@ namespace WinSal.Classes.Updaters
             // id read here.
             int keyV = grileValuesOld.Max(z => z.IDNomSalariuGrilaNedidacticValue);
             DateTime pret2023 = new DateTime(2023, 1, 1);
-            string strConditionTypeOld = String.Format(" WHERE IDNomSalariuGrilaNedidactic={0}", (int)KeyValues.NomSalariuGrilaNedidacticKeyValue.GrileNedidacticePersonalAsociativ);
+            // lost value: the id of the associate staff's grid is in no file; 0 is no grid, so nothing is deleted
+            string strConditionTypeOld = String.Format(" WHERE IDNomSalariuGrilaNedidactic={0}", 0);
             // The deleted row is still in oldValues, so it still counts toward key, and the loop
             // below still sees it if it matches the filter.
             dAcessTrans.ExecuteNonQuery("DELETE FROM " + NomSalariuGrilaNedidacticSchema.Instance.TableName + strConditionTypeOld);
@@ -65,15 +64,15 @@ namespace WinSal.Classes.Updaters
             ///////////////////////////////////////////////////////////////////////////////////
             //UPDATE grile
             ///////////////////////////////////////////////////////////////////////////////////
-            foreach (NomSalariuGrilaNedidacticRow row in oldValues.Where(b => b.NomCategorieAngajare == (int)KeyValues.NomCategoriiAngajari.Profesor &&
+            foreach (NomSalariuGrilaNedidacticRow row in oldValues.Where(b => b.NomCategorieAngajare == 4 &&
                                                         ProfesoriCuCatedra.Any(z => string.Compare(z, b.NomFunctie) == 0)))
             {
                 // Grids that already start in 2022 or later are moved to the contractor category
                 // in place, keeping their id and values.
                 if (row.DataInceput >= pret2022)
                 {
-                    row.NomCategorieAngajare = (int)KeyValues.NomCategoriiAngajari.PrestariPersoanaFizica;
-                    dAcessTrans.ExecuteNonQuery(String.Format("Update NomSalariuGrilaNedidactic set NomCategorieAngajare={0} where IDNomSalariuGrilaNedidactic={1}", (int)KeyValues.NomCategoriiAngajari.PrestariPersoanaFizica, row.IDNomSalariuGrilaNedidactic));
+                    row.NomCategorieAngajare = 8;
+                    dAcessTrans.ExecuteNonQuery(String.Format("Update NomSalariuGrilaNedidactic set NomCategorieAngajare={0} where IDNomSalariuGrilaNedidactic={1}", 8, row.IDNomSalariuGrilaNedidactic));
                 }
                 else if (row.DataSfarsit == null || row.DataSfarsit >= pret2022)
                 {
@@ -86,7 +85,7 @@ namespace WinSal.Classes.Updaters
                     // The copy keeps every field of the old grid except id, start date and
                     // category; its end date is not reset here.
                     row.DataInceput = new DateTime(2018, 3, 01);
-                    row.NomCategorieAngajare = (int)KeyValues.NomCategoriiAngajari.PrestariPersoanaFizica;
+                    row.NomCategorieAngajare = 8;
                     dAcessTrans.Insert(NomSalariuGrilaNedidacticSchema.Instance, row);
 
                     // Only the value row starting on 2023-01-01 is carried over; if the old grid

@@ -89,7 +89,7 @@ namespace WinSal.Classes.Updaters
 			// When no row qualifies, nothing is uploaded.
 			if (request.SumePlatite.Count > 0)
 			{
-				Web.OUG48.UploadSumePlatite(request);
+				WinSal.Communication.WebServiceClient.UploadValoriSumePlatiteOUG48(request);
 			}
 		}
 
@@ -138,11 +138,11 @@ namespace WinSal.Classes.Updaters
 		private List<AlteDrepturiRow> GetAlteDrepturi(IDataAccess dAcessTrans)
 
 		{
-			var alteDeduceri = Core.DataAccessReader<AlteDrepturiRow>
+			var alteDeduceri = (List<AlteDrepturiRow>)Core.DataAccessReader<AlteDrepturiRow>
 
 				.Search(DataMapper.StatePlata.AlteDeduceri.Schema.AlteDrepturiSchema.Instance, null, null, null, 0, null, dAcessTrans.SqlWrapper);
 
-			var tipAlteDeduceri = Core.DataAccessReader<NomTipAlteDrepturiRow>
+			var tipAlteDeduceri = (List<NomTipAlteDrepturiRow>)Core.DataAccessReader<NomTipAlteDrepturiRow>
 
 				.Search(DataMapper.Nomenclatures.Schema.TipAlteDrepturiSchema.Instance, null, null, null, 0, null, dAcessTrans.SqlWrapper);
 

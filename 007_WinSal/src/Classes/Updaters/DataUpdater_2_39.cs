@@ -79,10 +79,10 @@ namespace WinSal.Classes.Updaters
         {
             // For these four categories the grid is keyed only by category and the mapped
             // non-teaching function; teaching grade, studies and seniority are ignored.
-            if (tipAngajat == (int)CategoriiPersonal.Activi ||
-                tipAngajat == (int)CategoriiPersonal.Asistent ||
-                tipAngajat == (int)CategoriiPersonal.Etapa_III ||
-                tipAngajat == (int)CategoriiPersonal.Etapa_IV)
+            if (tipAngajat == 2 ||
+                tipAngajat == 3 ||
+                tipAngajat == 4 ||
+                tipAngajat == 8)
             {
                 // The result here is discarded; the lambda below repeats the lookup for every grid
                 // row it tests.
@@ -110,7 +110,7 @@ namespace WinSal.Classes.Updaters
         private decimal GetSalariuGrilaOug57Conducere(int tipAngajat, int idNomFunctieConducere, int idNomStudii,
             int? IDNomFunctie)
         {
-            if (tipAngajat != (int)CategoriiPersonal.Didactic_auxiliar)
+            if (tipAngajat != 1)
             {
                 var row =
                     parametersConducere.FirstOrDefault(
@@ -134,7 +134,7 @@ namespace WinSal.Classes.Updaters
         {
             // Teaching-auxiliary staff use their L153 seniority for the OUG57 lookup, and the
             // copied value is written back with the row.
-            if (p.IDNomCategorieAngajare == (int)CategoriiPersonal.Didactic_auxiliar)
+            if (p.IDNomCategorieAngajare == 1)
                 p.IDNomVechimeInvatamantOUG57 = p.IDNomVechimeInvatamantL153;
 
             p.SalariuGrilaOUG57 = GetSalariuGrilaOug57(p.IDNomCategorieAngajare.GetValueOrDefault(),
@@ -155,7 +155,7 @@ namespace WinSal.Classes.Updaters
         private void ComputeSalariuGrila57(StatPlataDetaliiRow p)
         {
             var tipAngajat = p.IDNomCategorieAngajare.GetValueOrDefault();
-            if (p.IDNomCategorieAngajare == (int)CategoriiPersonal.Didactic_auxiliar)
+            if (p.IDNomCategorieAngajare == 1)
                 p.IDNomVechimeInvatamantOUG57 = p.IDNomVechimeInvatamantL153;
 
             p.SalariuGrilaOUG57 = GetSalariuGrilaOug57(tipAngajat,

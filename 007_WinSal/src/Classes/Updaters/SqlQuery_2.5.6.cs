@@ -162,7 +162,7 @@ namespace WinSal.Classes.Updaters
             // No statement is run when every row failed or the month had no rows.
             if (!string.IsNullOrEmpty(sb.ToString()))
             {
-                SqlCEQueryObject qBuilder = new SqlCEQueryObject();
+                SqlCEQueryRunner qBuilder = new SqlCEQueryRunner();
                 qBuilder.RunQuery(dAcessTrans, sb.ToString());
             }
         }
@@ -184,7 +184,7 @@ namespace WinSal.Classes.Updaters
                 {
                     // Only plain postings are handled here; paid postings and payments are handled
                     // in ComputeIncadrariPlata.
-                    if (incadrare.TipIncadrare == (int)EIncadrari.Incadrare)
+                    if (incadrare.TipIncadrare == (int)TipStatPlataDetaliuEnum.Incadrare)
                     {
                         if (luna == 8)
                         {
@@ -245,7 +245,7 @@ namespace WinSal.Classes.Updaters
             _incadrariSchema.PersoanaHash.SkipOnUpdate = true;
             if (!string.IsNullOrEmpty(sb.ToString()))
             {
-                SqlCEQueryObject qBuilder = new SqlCEQueryObject();
+                SqlCEQueryRunner qBuilder = new SqlCEQueryRunner();
                 qBuilder.RunQuery(dAcessTrans, sb.ToString());
             }
         }
@@ -268,7 +268,7 @@ namespace WinSal.Classes.Updaters
             {
                 try
                 {
-                    if (incadrare.TipIncadrare == (int)EIncadrari.IncadrarePlata || incadrare.TipIncadrare == (int)EIncadrari.Plata)
+                    if (incadrare.TipIncadrare == (int)TipStatPlataDetaliuEnum.IncadrareaPrincipala || incadrare.TipIncadrare == (int)TipStatPlataDetaliuEnum.Plata)
                     {
                         PersoaneRow persoana = persoane.FirstOrDefault(p => p.IDPersoana == incadrare.IDPersoana);
                         if (persoana != null)
@@ -298,7 +298,7 @@ namespace WinSal.Classes.Updaters
             _incadrariSchema.PersoanaHash.SkipOnUpdate = true;
             if (!string.IsNullOrEmpty(sb.ToString()))
             {
-                SqlCEQueryObject qBuilder = new SqlCEQueryObject();
+                SqlCEQueryRunner qBuilder = new SqlCEQueryRunner();
                 qBuilder.RunQuery(dAcessTrans, sb.ToString());
             }
         }

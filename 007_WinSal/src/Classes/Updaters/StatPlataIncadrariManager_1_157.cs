@@ -15,7 +15,7 @@ namespace WinSal.Classes.Updaters
 		/// </summary>
 		public class StatPlataIncadrariManager_1_157
 		{
-				StatePlataIncadrariSchema_1_14 _iSchema = new StatePlataIncadrariSchema_1_14();
+				StatePlataIncadrariSchema_1_15_8 _iSchema = new StatePlataIncadrariSchema_1_15_8();
 
 				List<JoinContainer> GetJoinTables(StatePlataValoriRealizateSchema vRealizSchema, StatePlataContributiiSchema contribSchema)
 				{
@@ -150,7 +150,7 @@ namespace WinSal.Classes.Updaters
 						// Results come back grouped by statement id.
 						orderByCols.Add(_iSchema.IDStatPlata);
 
-						DataAccessReader<StatPlataDetaliiRow> reader = new DataAccessReader<StatPlataDetaliiRow>(DBUtils.NewWrapper());
+						DataAccessReader<StatPlataDetaliiRow> reader = new DataAccessReader<StatPlataDetaliiRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 						return reader.Search(_iSchema, joins, where, orderByCols, 0, null);
 				}
 		}

@@ -73,9 +73,9 @@ ALTER TABLE EduSal_Pontaj ADD OreLibereMECS INT NULL";
 
     public class DataUpdater_2_04_03 : DataUpdater
     {
-        StatePlataSchema_1_16 plataSchema = new StatePlataSchema_1_16();
+        StatePlataSchema plataSchema = new StatePlataSchema();
         StatePlataVersiuniSchema plataVersiuneSchema = new StatePlataVersiuniSchema();
-        PersoaneSchema_1_157 _persoaneSchema = new PersoaneSchema_1_157();
+        PersoaneSchema_2_1 _persoaneSchema = new PersoaneSchema_2_1();
         StatePlataIncadrariSchema_1_15_8 incadSchema = new StatePlataIncadrariSchema_1_15_8();
 
         public override void RunDataUpdater(IDataAccess dAcessTrans)
@@ -152,7 +152,7 @@ ALTER TABLE EduSal_Pontaj ADD OreLibereMECS INT NULL";
                                 {
                                     // A version already in payment keeps its usable flag; it is
                                     // still written back through Update.
-                                    if (item.Stare != StatePlataVersiune.StareStatPlata.InPlata)
+                                    if (item.Stare != (int)WinSalUtils.Util.StatusStat.Inchis)
                                         item.Utilizabil = false;
                                     dAcessTrans.Update(plataVersiuneSchema, item);
                                     break;

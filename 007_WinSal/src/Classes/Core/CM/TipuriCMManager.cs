@@ -128,7 +128,7 @@ namespace WinSal.Classes.Core.CM
             return result[0];
         }
 
-        public object Search()
+        public List<WinSal.Classes.DataMapper.Global.ListItemRow<string>> Search()
         {
             DataAccessListReader<string> dr = new DataAccessListReader<string>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             // Only active types are offered, keyed and shown by legislation code and name.

@@ -129,7 +129,9 @@ namespace WinSal.Classes.Core.Forms
 
             ShortDateValbilitate = 16,
             INomCombo = 17,
-            CheckBox = 18
+            CheckBox = 18,
+            // lost: a field type no file of the program numbers; 0 is no stored type
+            WarningRed2 = 0
         }
 
         #endregion

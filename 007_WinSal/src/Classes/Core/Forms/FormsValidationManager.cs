@@ -167,7 +167,7 @@ namespace WinSal.Classes.Core.Forms
                                 if (idUserFormsWithOnlyJudet.Contains(formVal.UserFormId))
                                 {
                                     string cnp = string.Empty;
-                                    List<PersoaneRow> persoane = new SalQueries().GetPersoaneByPersGUID(formVal.PersoanaGuid.ToString(), CrtUser.CrtStatPersonal.IdStatPersonal);
+                                    List<PersoaneRow> persoane = new PersoaneManager().SearchByGuidAndStatePersonalId(formVal.PersoanaGuid.ToString(), Globals.GetStatPersonal().IdStatPersonal);
                                     if (persoane != null && persoane.Count > 0)
                                         cnp = string.Format(DataMapper.Localization.CurrentLocalization[3356], persoane[0].Nume + " " + persoane[0].Prenume);
                                     returnResult = WinSal.Classes.Core.Forms.FormsValidationManager.VALIDATION_RESULT_ERROR;
@@ -183,7 +183,7 @@ namespace WinSal.Classes.Core.Forms
                             if (idUserFormsWithData.Contains(formVal.UserFormId))
                             {
                                 string cnp = string.Empty;
-                                List<PersoaneRow> persoane = new SalQueries().GetPersoaneByPersGUID(formVal.PersoanaGuid.ToString(), CrtUser.CrtStatPersonal.IdStatPersonal);
+                                List<PersoaneRow> persoane = new PersoaneManager().SearchByGuidAndStatePersonalId(formVal.PersoanaGuid.ToString(), Globals.GetStatPersonal().IdStatPersonal);
                                 if (persoane != null && persoane.Count > 0)
                                     cnp = string.Format(DataMapper.Localization.CurrentLocalization[3356], persoane[0].Nume + " " + persoane[0].Prenume);
                                 returnResult = WinSal.Classes.Core.Forms.FormsValidationManager.VALIDATION_RESULT_ERROR;

@@ -40,7 +40,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         /// Search
         /// </summary>
         /// <returns></returns>
-        public object CodDenumire()
+        public List<WinSal.Classes.DataMapper.Global.ListItemRow<string>> CodDenumire()
         {
             DataAccessListReader<String> dataAccess = new DataAccessListReader<String>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dataAccess.Search(tableSchema, tableSchema.Denumire, tableSchema.CodCasa, tableSchema.Denumire.ColumnName);

@@ -14,12 +14,11 @@ namespace WinSal.Classes.Core.Nomenclatures
     /// Lookup-list manager for the accounts payments go to: list and row reads, insert, update, a
     /// guarded delete, and autocomplete over the account text.
     /// </summary>
-    public class NomConturiBeneficiarManager : WinSalObject
+    public class NomConturiBeneficiarManager
     {
         private readonly NomConturiBeneficiarSchema _schema;
 
         public NomConturiBeneficiarManager()
-            : base()
         {
             _schema = new NomConturiBeneficiarSchema();
         }
@@ -161,7 +160,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         {
             //verificam referinta de FormValues
             FormFieldsFilter filter = new FormFieldsFilter();
-            filter.ValueType = (int)ComputeValueType.ValoareNomenclator;
+            filter.ValueType = (int)ValueTypeEnum.ContBeneficiarId;
             FormValuesManager fManager = new FormValuesManager();
             // This check runs before the transaction and outside it.
             if (fManager.SearchByValue(null, null, filter, idContBeneficiar).Count > 0)

@@ -8,13 +8,14 @@ using WinSal.Resources;
 
 namespace WinSal.Classes.Core.Nomenclatures
 {
+using WinSal.Classes.DataMapper.Nomenclatures.Schema;
 public class NomMotivPlecareManager : INomenclature {
 
         private readonly NomMotivPlecareSchema schema;
 
         public object Search() {
             var reader=new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
-            return reader.Search(schema, schema.MotivPlecare, schema.IdMotivPlecare);
+            return reader.Search(schema, schema.MotivPlecare, schema.IdNomMotivPlecare);
 
 }
 
@@ -23,7 +24,7 @@ public class NomMotivPlecareManager : INomenclature {
         /// or more than one, so callers never get null.
         /// </summary>
         public NomMotivPlecareRow Select(int id) {
-            List<string> list=new List<string> {schema.IdMotivPlecare.ToSqlWhere(id) };
+            List<string> list=new List<string> {schema.IdNomMotivPlecare.ToSqlWhere(id) };
             DataAccessReader<NomMotivPlecareRow> reader=
                 new DataAccessReader<NomMotivPlecareRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 

@@ -17,7 +17,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 			return new DataAccessListReader<int>(WinSal.Classes.Database.DatabaseHelper.GetWrapper()).Search(this.dataSchema, this.dataSchema.OraNormaZilnica, this.dataSchema.IDOraNormaZilnica);
 		}
 
-		public object GetOre()
+		public List<WinSal.Classes.DataMapper.Global.ListItemRow<string>> GetOre()
 		{
 			// Both the text and the key are the hour value itself, with no id involved.
 			return new DataAccessListReader<string>(WinSal.Classes.Database.DatabaseHelper.GetWrapper()).Search(this.dataSchema, this.dataSchema.OraNormaZilnica, this.dataSchema.OraNormaZilnica);

@@ -32,7 +32,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         /// Uses the value column as both display text and key, so selections hand back the text
         /// itself rather than the numeric id.
         /// </summary>
-        public object SearchByValue()
+        public List<ListItemRow<string>> SearchByValue()
         {
             DataAccessListReader<string> reader = new DataAccessListReader<string>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(schema, schema.NomPensionarValue, schema.NomPensionarValue);

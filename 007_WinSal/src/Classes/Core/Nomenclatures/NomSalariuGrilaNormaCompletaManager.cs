@@ -29,7 +29,7 @@ namespace WinSal.Classes.Core.Nomenclatures
         /// </summary>
         public List<NomSalariuGrilaNormaCompletaRow> SearchAsDataSource(string idfunctie, string idgraddidactic, string idstudii, string idvechime)
         {
-            NomSalariuGrilaNormaCompletaSchema schema = new NomSalariuGrilaNormaCompletaSchema();
+            NomSalariuGrilaDidacticSchema schema = new NomSalariuGrilaDidacticSchema();
 
             // Only non-empty criteria are added, so the filter narrows with each argument given.
             List<string> whereCols = new List<string>();

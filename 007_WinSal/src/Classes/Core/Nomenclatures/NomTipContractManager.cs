@@ -15,7 +15,7 @@ namespace WinSal.Classes.Core.Nomenclatures
 		/// <summary>
 		/// Same list as Search, but keyed by the TipContract text instead of the int id.
 		/// </summary>
-		public object Search2()
+		public List<WinSal.Classes.DataMapper.Global.ListItemRow<string>> Search2()
 		{
 			return new DataAccessListReader<string>(WinSal.Classes.Database.DatabaseHelper.GetWrapper()).Search(this.dataSchema, this.dataSchema.Valoare, this.dataSchema.TipContract);
 		}

@@ -50,7 +50,7 @@ namespace WinSal.Classes.Core.d_112
         private static readonly string[] listaCodIndemnizatieNeplatibileFNUASS11 = new[] { "11" };
         private static readonly string[] listaCodIndemnizatieNeplatibileFNUASS17 = new string[] { };
         private static readonly string[] listaCodIndemnizatieNeplatibileFNUASS18 = new string[] { };
-        private static readonly DecimalManager decManager = new DecimalManager(c.AppCulture);
+        private static readonly DecimalManager decManager = new DecimalManager(SelneRia.Cache.RunningCulture);
         
         private static void Init()
         {
@@ -132,7 +132,7 @@ namespace WinSal.Classes.Core.d_112
                 col.IdDeclaratie.ToSqlWhere(id),
             };
 
-            var data = new DataAccessReader<Declaratia112Row>(h.NewWrapper());
+            var data = new DataAccessReader<Declaratia112Row>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             var result = data.Search(col, whereClauses, 0);
 
@@ -151,7 +151,7 @@ namespace WinSal.Classes.Core.d_112
                 col.StatPlataId.ToSqlWhere(statPlataId),
             };
 
-            var data = new DataAccessReader<Declaratia112Row>(h.NewWrapper());
+            var data = new DataAccessReader<Declaratia112Row>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             var result = data.Search(col, whereClauses, 0);
 
@@ -164,13 +164,13 @@ namespace WinSal.Classes.Core.d_112
             // fails before any write.
             Select(row.IdDeclaratie);
 
-            var access = new DataAccess(h.NewWrapper());
+            var access = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             access.Update(col, row);
         }
 
         public void Insert(Declaratia112Row row)
         {
-            var access = new DataAccess(h.NewWrapper());
+            var access = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             decimal? id = access.Insert(col, row);
 
@@ -190,7 +190,7 @@ namespace WinSal.Classes.Core.d_112
             SqlCeTransaction transaction = null;
             try
             {
-                wrapper = h.NewWrapper();
+                wrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 transaction = wrapper.BeginTransaction();
 
                 var access = new DataAccess(wrapper, transaction);
@@ -287,7 +287,7 @@ namespace WinSal.Classes.Core.d_112
                     }
                     // asigSO is forced to 2 only after B1 was built with the earlier value, when
                     // sick-leave days reach the month's working days.
-                    if (zileCM >= c.NrZileLucratoare)
+                    if (zileCM >= Globals.NrZileLucratoare)
                     {
                         asigurat.asigSO = 2;
                     }
@@ -312,7 +312,7 @@ namespace WinSal.Classes.Core.d_112
             // day. Example: 3000 average, 5 days, 20 working days adds 0.35 x 3000 x 5 / 20 =
             // 262.5.
             var fondLaBaza = ((stat.VenitBrut.Value - stat.IndemnizatieFNUASS.Value - stat.IndemnizatieFdSalarii.Value - stat.IndemnizatieFAAMBP.Value) +
-                              0.35M*ComputeUtil.SalariuMediu*stat.TotalZileFNUASS.Value/c.NrZileLucratoare);
+                              0.35M*ComputeUtil.SalariuMediu*stat.TotalZileFNUASS.Value/Globals.NrZileLucratoare);
             var baza50 = Math.Round(fondLaBaza, 0, MidpointRounding.AwayFromZero);
 
             var sectiuneaA = new AsiguratAType()
@@ -394,7 +394,7 @@ namespace WinSal.Classes.Core.d_112
 
             // A person whose leave plus worked days equal the month's working days gets B1_7
             // filled and B1_6 left at 0.
-            if (zileLucratoare == c.CurrentStatPlata.NrZileLucratoare)
+            if (zileLucratoare == Globals.GetStatPlata().NrZileLucratoare)
             {
                 sectiuneaB1.B1_7 = decManager.DecimalToString10(zileLucratoare * idNormaMunca);
             }
@@ -481,7 +481,7 @@ namespace WinSal.Classes.Core.d_112
 
             // FNUASS base is 35% of the average salary per working day of leave. Example: 5 days,
             // 3000 average, 20 days gives 262.5, rounded to 263.
-            var fondFNUASS = Math.Round(l.TotalZileFNUASS.Value*0.35M*c.SetariGenerale.SalariuMediu/c.CurrentStatPlata.NrZileLucratoare, MidpointRounding.AwayFromZero);
+            var fondFNUASS = Math.Round(l.TotalZileFNUASS.Value*0.35M*Globals.GetParametriCalcul().SalariulMediuPeEconomie/Globals.GetStatPlata().NrZileLucratoare, MidpointRounding.AwayFromZero);
             var indemnizatieFAAMBP = l.IndemnizatieFAAMBP.Value;
 
             var listaItems = new AsiguratB3Type()
@@ -538,7 +538,7 @@ namespace WinSal.Classes.Core.d_112
                         var baze1Item = decManager.DecimalParseExact(b1.B1_10);
                         fondSomaj += decManager.DecimalParseExact(b1.B1_9);
                         fondSom2 += baze1Item;
-                        fondSanatate += Math.Round(baze1Item*c.SetariGenerale.ProcentSomaj, MidpointRounding.AwayFromZero);
+                        fondSanatate += Math.Round(baze1Item*Globals.GetParametriCalcul().ProcentSomaj, MidpointRounding.AwayFromZero);
                         pensii += decManager.DecimalParseExact(b1.B1_5);
                     }
                 }
@@ -561,11 +561,11 @@ namespace WinSal.Classes.Core.d_112
             listaSectiuni.B4_3 = decManager.DecimalToString10(fondSom2);
             listaSectiuni.B4_4 = decManager.DecimalToString10(fondSanatate);
             listaSectiuni.B4_5 = decManager.DecimalToString10(baze2);
-            listaSectiuni.B4_6 = decManager.DecimalToString10(Math.Round(baze2*c.SetariGenerale.ProcentSanatate, MidpointRounding.AwayFromZero));
+            listaSectiuni.B4_6 = decManager.DecimalToString10(Math.Round(baze2*Globals.GetParametriCalcul().ProcentSanatate, MidpointRounding.AwayFromZero));
             // The CAS base is capped at 5 average salaries. Example: 2500 x 5 gives 12500.
-            var fondCas = Math.Min(baze2 + baze3, c.SetariGenerale.SalariulMediuPeEconomie*5M);
+            var fondCas = Math.Min(baze2 + baze3, Globals.GetParametriCalcul().SalariulMediuPeEconomie*5M);
             listaSectiuni.B4_7 = decManager.DecimalToString10(fondCas);
-            listaSectiuni.B4_8 = decManager.DecimalToString10(Math.Round(fondCas*c.SetariGenerale.ProcentCAS, MidpointRounding.AwayFromZero));
+            listaSectiuni.B4_8 = decManager.DecimalToString10(Math.Round(fondCas*Globals.GetParametriCalcul().ProcentCAS, MidpointRounding.AwayFromZero));
             listaSectiuni.B4_14 = decManager.DecimalToString10(pensii);
             return listaSectiuni;
         }
@@ -637,8 +637,8 @@ namespace WinSal.Classes.Core.d_112
 
             try
             {
-                var cops = c.LoadFromHistory ?
-                    new PersoaneIntretinereStatPlataManager().Search(stat.PersoanaGuid, c.CurrentStatPlata.IDStatPlata) :
+                var cops = Globals.LoadFromHistory ?
+                    new PersoaneIntretinereStatPlataManager().Search(stat.PersoanaGuid, Globals.GetStatPlata().IDStatPlata) :
                     new PersoaneIntretinereManager().Search(stat.PersoanaGuid, (string)null, (DateTime?)null);
 
                 asigurat.coAsigurati = cops
@@ -1027,7 +1027,7 @@ namespace WinSal.Classes.Core.d_112
             {
                 // The number of aids is the aid base divided by the average salary. Example: 6000
                 // / 3000 gives 2.
-                declaratieUnica.angajator.angajatorC3.C3_aj_nr = decManager.DecimalToString10((taxa.BazaCalculAjutoareDeces) / c.SetariGenerale.SalariulMediuPeEconomie);
+                declaratieUnica.angajator.angajatorC3.C3_aj_nr = decManager.DecimalToString10((taxa.BazaCalculAjutoareDeces) / Globals.GetParametriCalcul().SalariulMediuPeEconomie);
                 declaratieUnica.angajator.angajatorC3.C3_aj_suma = decManager.DecimalToString10(taxa.BazaCalculAjutoareDeces);
             }
         }
@@ -1056,7 +1056,7 @@ namespace WinSal.Classes.Core.d_112
             var cbfn2796ProcSpeciale = settings.ProcentCASConditiiSpeciale;
             var salarMinimEconomie = settings.SalariulMinimPeEconomie;
 
-            var intManager = new IntManager(c.AppCulture);
+            var intManager = new IntManager(SelneRia.Cache.RunningCulture);
 
             var bazaSectiuneaA = 0M;
             var bazaSectiuneaB3 = 0M;
@@ -1221,7 +1221,7 @@ namespace WinSal.Classes.Core.d_112
                     bazaSectiuneaB3 += asiguratCI ? can13S4P : 0;
                     // Per-insured amount: B3_6 days times minimum salary per working day. Example:
                     // 5 days x 2000 / 20 gives 500. It is replaced at line 1337.
-                    decl112Facts.ADatorat06 += Math.Round(decManager.DecimalParseExact(b3.B3_6) * salarMinimEconomie / c.CurrentStatPlata.NrZileLucratoare, MidpointRounding.AwayFromZero);
+                    decl112Facts.ADatorat06 += Math.Round(decManager.DecimalParseExact(b3.B3_6) * salarMinimEconomie / Globals.GetStatPlata().NrZileLucratoare, MidpointRounding.AwayFromZero);
                     decl112Facts.ADatorat13 += can13S4P;
                 }
 
@@ -1252,7 +1252,7 @@ namespace WinSal.Classes.Core.d_112
                     var b4B5 = decManager.DecimalParseExact(b4.B4_2);
                     // Math.Round without a mode rounds halves to even. Example: minimum 2000 over
                     // 20 working days is 100 per day, and times 3 days gives 300.
-                    bazaC1_5 += Math.Round(salarMinimEconomie / c.CurrentStatPlata.NrZileLucratoare * b4B5);
+                    bazaC1_5 += Math.Round(salarMinimEconomie / Globals.GetStatPlata().NrZileLucratoare * b4B5);
                 }
 
                 if (listaAsigurat.C != null)
@@ -1278,7 +1278,7 @@ namespace WinSal.Classes.Core.d_112
                     if (fondAj.C_1 == 2 || fondAj.C_1 == 13 || fondAj.C_1 == 14)
                     {
                         venitE1 += (fondAj.C_1 == 15 || fondAj.C_1 == 17 || fondAj.C_1 == 18) ? decManager.DecimalParseExact(fondAj.C_19) : 0;
-                        bazaE1 += Math.Round((venit * 0.0035M * salarMediu) / c.CurrentStatPlata.NrZileLucratoare);
+                        bazaE1 += Math.Round((venit * 0.0035M * salarMediu) / Globals.GetStatPlata().NrZileLucratoare);
                     }
 
                     sumaC19 += ((fondAj.C_1 == 17) || (fondAj.C_1 == 18)) ? decManager.DecimalParseExact(fondAj.C_19) : 0;
@@ -1482,8 +1482,8 @@ namespace WinSal.Classes.Core.d_112
             // Math.Round without a MidpointRounding argument rounds halves to even, unlike most
             // sums in this file, so 2.5 becomes 2.
             decl112Facts.ADatorat24 =
-              Math.Round(decl112Facts.C3_14 * c.SetariGenerale.ProcentSanatate) +
-              Math.Round(decl112Facts.E3_14 * c.SetariGenerale.ProcentSanatate);
+              Math.Round(decl112Facts.C3_14 * Globals.GetParametriCalcul().ProcentSanatate) +
+              Math.Round(decl112Facts.E3_14 * Globals.GetParametriCalcul().ProcentSanatate);
 
             anexa11.angajator.angajatorC1.C1_5 = decManager.DecimalToString10(bazaC1_5);
             // Clamped at zero when the death aids are smaller than the contributions they offset.
@@ -1617,7 +1617,7 @@ namespace WinSal.Classes.Core.d_112
 
             // Certificates are searched for the whole month of the current personal state, from
             // the first day to the last.
-            var datePeriod = new DatePeriod(c.CurrentPersonalState.LunaAn, c.CurrentPersonalState.LunaAn.AddMonths(1).AddDays(-1));
+            var datePeriod = new DatePeriod(Globals.GetStatPersonal().LunaAn, Globals.GetStatPersonal().LunaAn.AddMonths(1).AddDays(-1));
             var concediiMedicale = new CertificateMedicaleManager().Search((Guid?)null, datePeriod, (int?)null, (int?)null, (int?)null, (bool?)null);
 
             CompleteazaDate(declaratieEdusal, decl112Data, concediiMedicale);
@@ -1670,7 +1670,7 @@ namespace WinSal.Classes.Core.d_112
                     break;
                 case "416":
                     // The deductible for 416 is capped by what is owed.
-                    var fondCasFSAngj = totaluri.C3_suma + totaluri.E3_suma + Math.Round(totaluri.C3_14 * c.SetariGenerale.FondConcediiMedicale, MidpointRounding.AwayFromZero) + Math.Round(totaluri.E3_14 * c.SetariGenerale.FondConcediiMedicale, MidpointRounding.AwayFromZero) + totaluri.ADatorat24;
+                    var fondCasFSAngj = totaluri.C3_suma + totaluri.E3_suma + Math.Round(totaluri.C3_14 * Globals.GetParametriCalcul().FondConcediiMedicale, MidpointRounding.AwayFromZero) + Math.Round(totaluri.E3_14 * Globals.GetParametriCalcul().FondConcediiMedicale, MidpointRounding.AwayFromZero) + totaluri.ADatorat24;
                     anexaA.A_datorat = decManager.DecimalToString10(totaluri.ADatorat06);
                     anexaA.A_deductibil = decManager.DecimalToString10(Math.Min(totaluri.ADatorat06, fondCasFSAngj));
                     break;
@@ -1678,11 +1678,11 @@ namespace WinSal.Classes.Core.d_112
                     anexaA.A_datorat = decManager.DecimalToString10(totaluri.Sanatate);
                     break;
                 case "438":                    
-                    var fondCasFS = Math.Round((totaluri.C3_13 - totaluri.C3_14) * c.SetariGenerale.ProcentSanatate, MidpointRounding.AwayFromZero);
+                    var fondCasFS = Math.Round((totaluri.C3_13 - totaluri.C3_14) * Globals.GetParametriCalcul().ProcentSanatate, MidpointRounding.AwayFromZero);
                     anexaA.A_datorat = decManager.DecimalToString10(fondCasFS);
                     break;
                 case "431":
-                    var fondFSAngj = Math.Round((totaluri.ADatorat13 + totaluri.C3_13 - totaluri.C3_14) * c.SetariGenerale.FondSanatate, MidpointRounding.AwayFromZero);
+                    var fondFSAngj = Math.Round((totaluri.ADatorat13 + totaluri.C3_13 - totaluri.C3_14) * Globals.GetParametriCalcul().FondSanatate, MidpointRounding.AwayFromZero);
                     anexaA.A_datorat = decManager.DecimalToString10(fondFSAngj);
                     break;
                 case "439":

@@ -45,7 +45,7 @@ namespace WinSal.Classes.MVP.DALExec
                 wherePers.Add("( " + psSchema.DataPlecare.ColumnName + " is null or " + psSchema.DataPlecare.ColumnName + " > " + dataAngajareMax.Value.ToString(WinSal.Classes.Constants.FullDateFormat, System.Globalization.CultureInfo.InvariantCulture) + ")");
             }
             
-            DataAccessReader<PersoaneRow> da = new DataAccessReader<PersoaneRow>(EduSAL.Instance());
+            DataAccessReader<PersoaneRow> da = new DataAccessReader<PersoaneRow>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return da.Search(psSchema, null, wherePers, columnToLoad, (int)alfaOmega);
         }
     }

@@ -6,6 +6,7 @@ using WinSal.Classes.DataMapper.Forms;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.Core.Forms;
 using Compute;
+using FormFieldContracts;
 
 namespace WinSal.Controls.Forms.FormFields
 {
@@ -13,7 +14,7 @@ namespace WinSal.Controls.Forms.FormFields
 	/// Drop-down field whose choices are the nomenclature rows for this field; a change of
 	/// selection triggers recalculation.
 	/// </summary>
-	public class UCComboField : UCBaseField, ICleanUp
+	public class UCComboField : UCBaseField, IFormField
 	{
 		private System.ComponentModel.IContainer components = null;
 		private ComboBox cboFormField;
@@ -31,15 +32,15 @@ namespace WinSal.Controls.Forms.FormFields
 
 			this.Location = new System.Drawing.Point(formField.LocationX, formField.LocationY);
 
-			cboFormField.Font = new System.Drawing.Font(GlobalUIConstants.FORM_FIELD_FONT_FONTFAMILY, 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			cboFormField.Font = new System.Drawing.Font(ConstFrm.DEFAULT_FONT_NAME, 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			foreach (FormFieldNomenclaturesRow row in new FormFieldNomenclaturesManager().Search(FieldIdentityId, null,null, null,null ))
 			{
-				// For Settings.Fid of 200 or more the "GNTNETDIN" choice is left out and
+				// For a UI version of 200 or more the "GNTNETDIN" choice is left out and
 				// "GNTBRUTDIN" is shown under another name; below 200 every row is listed as it
 				// is.
-				if (Settings.Fid < 200 || !row.Name.Trim().Equals("GNTNETDIN"))
+				if ((int)WinSal.Classes.Globals.GetUIVersion() < 200 || !row.Name.Trim().Equals("GNTNETDIN"))
 				{
-					if(Settings.Fid >= 200 && row.Name.Trim().Equals("GNTBRUTDIN"))
+					if((int)WinSal.Classes.Globals.GetUIVersion() >= 200 && row.Name.Trim().Equals("GNTBRUTDIN"))
 					{
 						// This changes the Name on the row itself, and that name is what
 						// ReadFormData stores in the "_TEXT" value.
@@ -109,7 +110,7 @@ namespace WinSal.Controls.Forms.FormFields
 		{
 			if(cboFormField.Visible && this.Required && cboFormField.SelectedIndex < 0)
 			{
-				errProvider.SetError(cboFormField, string.Format(Utilitare.LanguageTranslations.EDSD_3059, this.FieldName));
+				errProvider.SetError(cboFormField, string.Format(WinSal.Resources.Mesaje.EDSD_3059, this.FieldName));
 				return false;
 			}
 

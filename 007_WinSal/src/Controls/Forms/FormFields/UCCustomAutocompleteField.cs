@@ -6,6 +6,7 @@ using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.Core.Forms;
 using WinSal.Classes.DataMapper.Forms;
 using Compute;
+using FormFieldContracts;
 using WinSal.Classes.Core.StatePersonal;
 
 namespace WinSal.Controls.Forms.FormFields
@@ -13,7 +14,7 @@ namespace WinSal.Controls.Forms.FormFields
 	/// <summary>
 	/// Autocomplete dropdown from top
 	/// </summary>
-	public class UCCustomAutocompleteField : UCBaseField, ICleanUp
+	public class UCCustomAutocompleteField : UCBaseField, IFormField
 	{
 		private string[] _customSource;
 
@@ -41,7 +42,7 @@ namespace WinSal.Controls.Forms.FormFields
 			this.txtFormField.AutoCompleteMode = AutoCompleteMode.Suggest;
 			this.txtFormField.AutoCompleteSource = AutoCompleteSource.CustomSource;
 
-			this.txtFormField.Font = new System.Drawing.Font(GlobalUIConstants.FORM_FIELD_FONT_FONTFAMILY, 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.txtFormField.Font = new System.Drawing.Font(ConstFrm.DEFAULT_FONT_NAME, 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.Location = new System.Drawing.Point(formField.LocationX, formField.LocationY);
 
 			// Suggestions are loaded once here, limited to 20; values saved later do not appear
@@ -104,7 +105,7 @@ namespace WinSal.Controls.Forms.FormFields
 			// A hidden field never fails validation, even when it is required.
 			if (txtFormField.Visible && this.Required && string.IsNullOrEmpty(txtFormField.Text))
 			{
-				errProvider.SetError(txtFormField, string.Format(Utilitare.LanguageTranslations.EDSD_3059, this.FieldName));
+				errProvider.SetError(txtFormField, string.Format(WinSal.Resources.Mesaje.EDSD_3059, this.FieldName));
 				return false;
 			}
 
@@ -157,7 +158,7 @@ namespace WinSal.Controls.Forms.FormFields
 			// 
 			// txtFormField
 			// 
-			this.txtFormField.Font = new System.Drawing.Font(GlobalUIConstants.FORM_FIELD_FONT_FONTFAMILY, 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			this.txtFormField.Font = new System.Drawing.Font(ConstFrm.DEFAULT_FONT_NAME, 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.txtFormField.Location = new System.Drawing.Point(0, 0);
 			this.txtFormField.Name = "txtFormField";
 			this.txtFormField.Size = new System.Drawing.Size(180, 20);

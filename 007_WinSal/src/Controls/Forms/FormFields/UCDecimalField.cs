@@ -56,9 +56,9 @@ namespace WinSal.Controls.Forms.FormFields
 
         public override void ReadFormData(Compute.UserFormsRow userRow, Compute.UserFormValuesRow formValues)
         {
-            // AddFieldValue returns the stored value row; when its field's value type is Total,
-            // the same number also becomes the form total on the user row.
-            if (FormValuesManager.AddFieldValue(formValues, FormFieldId, string.Empty, decimalTextBox1.DecimalValue, FormField).FormFieldsRow.ValueType == (int)FormFieldValueTypesEnum.Total) 
+            // AddFieldValue returns the stored value row; when its field's value type is the amount
+            // (ValueTypeEnum.Suma), the same number also becomes the form total on the user row.
+            if (FormValuesManager.AddFieldValue(formValues, FormFieldId, string.Empty, decimalTextBox1.DecimalValue, FormField).FormFieldsRow.ValueType == (int)global::Compute.ValueTypeEnum.Suma) 
                 userRow.Total = decimalTextBox1.DecimalValue;
         }
 
@@ -82,18 +82,19 @@ namespace WinSal.Controls.Forms.FormFields
 
             if (decimalTextBox1.Visible)
             {
-                // The Number rule requires a strictly positive value: 0 and -5 fail, 0.01 passes.
-                if (this.ValidationRule == (int)FormFieldValidationRulesEnum.Number)
+                // The positive-number rule (Decimal10Pozitiv, the rules' own numbering) requires a
+                // strictly positive value: 0 and -5 fail, 0.01 passes.
+                if (this.ValidationRule == (int)FormsValidationManager.ValidationRuleEnum.Decimal10Pozitiv)
                     if (decimalTextBox1.DecimalValue <= 0)
                     {
                         errProvider.SetError(decimalTextBox1, string.Format(WinSal.Resources.Mesaje.EDSD_3064, FieldName));
                         return false;
                     }
 
-                // Decimal and SignedDecimal reject only zero, so a negative value such as -3.5
-                // passes.
-                if (this.ValidationRule == (int)FormFieldValidationRulesEnum.Decimal ||
-                    this.ValidationRule == (int)FormFieldValidationRulesEnum.SignedDecimal)
+                // The two other number rules (Decimal10, DecimalFara0) reject only zero, so a
+                // negative value such as -3.5 passes.
+                if (this.ValidationRule == (int)FormsValidationManager.ValidationRuleEnum.Decimal10 ||
+                    this.ValidationRule == (int)FormsValidationManager.ValidationRuleEnum.DecimalFara0)
                     if (decimalTextBox1.DecimalValue == 0)
                     {
                         errProvider.SetError(decimalTextBox1, string.Format(WinSal.Resources.Mesaje.EDSD_3066, FieldName));

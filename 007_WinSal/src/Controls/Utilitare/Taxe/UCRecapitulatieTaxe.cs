@@ -67,6 +67,11 @@ namespace WinSal.Controls.Utilitare.Taxe
             }
         }
 
+        public UCRecapitulatieTaxe()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// Initializeaza o noua instanta a clasei <see cref="UCRecapitulatieTaxe"/>.
         /// </summary>
@@ -129,7 +134,7 @@ namespace WinSal.Controls.Utilitare.Taxe
                     }
                     else
                     {
-                        CertificateMedicaleManager.FillTaxePrintRow(taxeRow, WinSal.Classes.Globals.GetStatPlata().LunaAn);
+                        CertificateMedicaleManager.FillTaxePrintRow(taxeRow, WinSal.Classes.Globals.GetStatPlata().IDStatPlata);
                     }
 
                     this.OnTaxePrint(this, new ParameterizedEventArgs(taxeRow));

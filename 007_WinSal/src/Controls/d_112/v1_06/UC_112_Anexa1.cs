@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 
-using WinSal.Common;
 using WinSal.Classes;
 using WinSal.Classes.UI;
 using WinSal.Classes.Core.Nomenclatures;

@@ -144,13 +144,13 @@ namespace WinSal.Controls.d_112.v1_18
 
         private void printToolStripButton_Click(Object b, EventArgs e)
         {
-            // With no subscriber to Print, the button does nothing and no report object is
+            // With no subscriber to OnShowReport, the button does nothing and no report object is
             // created.
-            if (Print != null)
+            if (OnShowReport != null)
             {
                 Anexa_1_1_Print_1_18 prtnr = new Anexa_1_1_Print_1_18();
 
-                Print(this, new Report112EventArgs(prtnr));
+                OnShowReport(this, new Report112EventArgs(prtnr));
             }
         }
 
@@ -187,8 +187,8 @@ namespace WinSal.Controls.d_112.v1_18
             GetC3FormData(declaratieUnica);
             GetC4FormData(declaratieUnica);
             GetC5FormData(declaratieUnica);
-            GetC6FormData(declaratieUnica);
-            GetC7FormData(declaratieUnica);
+            ReadFormDataC6(declaratieUnica);
+            ReadFormDataC7(declaratieUnica);
         }
 
         /// <summary>

@@ -14,15 +14,15 @@ namespace WinSal.Controls.d_112.v1_18
         {
             b.angajator.angajatorF1 = new AngajatorF1Type
             {
-                F1_suma = TextBoxStr(uLdUH4YakrH)
+                F1_suma = TextBoxStr(F1_Suma_TextBox)
             };
             // The array length equals the grid row count, so an empty grid yields a zero-length
             // array rather than null; each row's Index places it at the same position in the
             // array.
-            b.angajator.angajatorF2 = new AngajatorF2Type[YNaUxUYDooU.Rows.Count];
-            if (YNaUxUYDooU.Rows.Count > 0)
+            b.angajator.angajatorF2 = new AngajatorF2Type[F2_DataGridView.Rows.Count];
+            if (F2_DataGridView.Rows.Count > 0)
             {
-                foreach (DataGridViewRow dataRow in YNaUxUYDooU.Rows)
+                foreach (DataGridViewRow dataRow in F2_DataGridView.Rows)
                 {
                     // Every cell is read with ToString, so each row needs a value in all three
                     // columns; an empty cell makes Value null and throws here.
@@ -55,15 +55,15 @@ namespace WinSal.Controls.d_112.v1_18
             WinSalUtils.Util.AddColumn(VjOUHWdIIii, @"Data document", @"Data document", 250, true, false);
             WinSalUtils.Util.AddColumn(VjOUHWdIIii, @"Data scadenta", @"Data scadenta", 250, true, false);
 
-            DataGridViewManager.ApplyGridStyle(YNaUxUYDooU);
-            YNaUxUYDooU.ReadOnly = false;
-            YNaUxUYDooU.EditMode = DataGridViewEditMode.EditOnEnter;
-            YNaUxUYDooU.Columns.Clear();
+            DataGridViewManager.ApplyGridStyle(F2_DataGridView);
+            F2_DataGridView.ReadOnly = false;
+            F2_DataGridView.EditMode = DataGridViewEditMode.EditOnEnter;
+            F2_DataGridView.Columns.Clear();
             // The three columns are added in the order ID, CIF, Suma, which is the cell order 0,
             // 1, 2 that ReadFormDataF reads back.
-            WinSalUtils.Util.AddColumn(YNaUxUYDooU, @"id", @"ID", 30, true, true);
-            WinSalUtils.Util.AddColumn(YNaUxUYDooU, @"CIF", @"CIF", 250, true, true);
-            WinSalUtils.Util.AddColumn(YNaUxUYDooU, @"Suma", @"Suma", 250, true, false);
+            WinSalUtils.Util.AddColumn(F2_DataGridView, @"id", @"ID", 30, true, true);
+            WinSalUtils.Util.AddColumn(F2_DataGridView, @"CIF", @"CIF", 250, true, true);
+            WinSalUtils.Util.AddColumn(F2_DataGridView, @"Suma", @"Suma", 250, true, false);
             // Employer fields are filled only when the return already has an employer section;
             // otherwise the controls keep their current contents.
             if (d.angajator != null)
@@ -77,12 +77,12 @@ namespace WinSal.Controls.d_112.v1_18
             declaratieUnica_1_18 b = declaratieUnica.dUnica;
             // This assumes angajator already exists on the return; the contact fields are
             // overwritten on every read, with empty boxes giving null.
-            b.angajator.adrSoc = TextBoxStr(AL1UxrjUuoe);
-            b.angajator.telSoc = TextBoxStr(SXSUxYWqA7o);
-            b.angajator.rgCom = TextBoxStr(K12Ux6GNgV7);
-            b.angajator.faxSoc = TextBoxStr(iwhUxvv2WTF);
-            b.angajator.mailSoc = TextBoxStr(LryUx2xA00b);
-            if (!string.IsNullOrEmpty(zosUxlE5FDk.Text))
+            b.angajator.adrSoc = TextBoxStr(AdrSoc_TextBox);
+            b.angajator.telSoc = TextBoxStr(TelSoc_TextBox);
+            b.angajator.rgCom = TextBoxStr(RgCom_TextBox);
+            b.angajator.faxSoc = TextBoxStr(FaxSoc_TextBox);
+            b.angajator.mailSoc = TextBoxStr(MailSoc_TextBox);
+            if (!string.IsNullOrEmpty(TRisc_TextBox.Text))
             {
                 // The Specified flag is set only when a rate was typed, so an empty box leaves the
                 // rate unflagged and its earlier value untouched.
@@ -90,20 +90,20 @@ namespace WinSal.Controls.d_112.v1_18
                 // double.Parse uses the current culture, so the decimal separator typed must match
                 // the machine's settings; text that does not parse throws and stops the whole
                 // read.
-                b.angajator.tRisc = double.Parse(zosUxlE5FDk.Text.Trim());
+                b.angajator.tRisc = double.Parse(TRisc_TextBox.Text.Trim());
             }
-            if (RwGUxOev3MI.SelectedIndex > -1)
+            if (CasaAng_UCDropDownList.SelectedIndex > -1)
             {
                 // SelectedValue must hold the exact name of a Str_casaAngListSType member; any
                 // other string makes Enum.Parse throw.
-                b.angajator.casaAng = (Str_casaAngListSType)Enum.Parse(typeof(Str_casaAngListSType), RwGUxOev3MI.SelectedValue.ToString());
+                b.angajator.casaAng = (Str_casaAngListSType)Enum.Parse(typeof(Str_casaAngListSType), CasaAng_UCDropDownList.SelectedValue.ToString());
             }
             // The checkbox becomes "1" when checked and "0" when not, so this field is always set.
-            b.angajator.dat = Convert.ToInt16(NIRUxJPfhEV.Checked).ToString();
+            b.angajator.dat = Convert.ToInt16(RectDate_Checkbox.Checked).ToString();
             // Each section builder replaces its whole section object, so a value left empty on
             // screen clears whatever the return held before.
-            Kn8UP94vx5o(b);
-            gBPUPMyitwl(b);
+            GetBFormData(b);
+            GetFormData(b);
             ReadFormDataD(b);
             ReadFormDataE(b);
             ReadFormDataF(b);
@@ -121,9 +121,9 @@ namespace WinSal.Controls.d_112.v1_18
         {
             b.angajator.angajatorE1 = new AngajatorE1Type
             {
-                E1_baza = TextBoxStr(uTwUnbTWHEM),
-                E1_ct = TextBoxStr(SC3UnDSnoQ9),
-                E1_venit = TextBoxStr(s7IUnop10ZM)
+                E1_baza = TextBoxStr(E1_Baza_TextBox),
+                E1_ct = TextBoxStr(E1_CT_TextBox),
+                E1_venit = TextBoxStr(E1_Venit_TextBox)
             };
         }
 
@@ -173,28 +173,28 @@ namespace WinSal.Controls.d_112.v1_18
         {
             b.angajator.angajatorE3 = new AngajatorE3Type
             {
-                E3_11 = TextBoxStr(fUaUHgRAU3D),
-                E3_12 = TextBoxStr(peEUHTNDAgq),
-                E3_13 = TextBoxStr(XrYUHowADyY),
-                E3_14 = TextBoxStr(UCYUHbK8EDn),
+                E3_11 = TextBoxStr(E3_11_TextBox),
+                E3_12 = TextBoxStr(E3_12_TextBox),
+                E3_13 = TextBoxStr(E3_13_TextBox),
+                E3_14 = TextBoxStr(E3_14_TextBox),
 
-                E3_21 = TextBoxStr(CjEUHMOOX4m),
-                E3_22 = TextBoxStr(MCAUH9oYTBf),
-                E3_23 = TextBoxStr(s4ZUHpD0jKS),
-                E3_24 = TextBoxStr(kFfUHFGRPXE),
+                E3_21 = TextBoxStr(E3_21_TextBox),
+                E3_22 = TextBoxStr(E3_22_TextBox),
+                E3_23 = TextBoxStr(E3_23_TextBox),
+                E3_24 = TextBoxStr(E3_24_TextBox),
 
-                E3_31 = TextBoxStr(JCkUHHUL4g8),
-                E3_32 = TextBoxStr(TLkUHn6FTwP),
-                E3_33 = TextBoxStr(U8wUHKqirm0),
-                E3_34 = TextBoxStr(CgIUHiYcPkH),
+                E3_31 = TextBoxStr(E3_31_TextBox),
+                E3_32 = TextBoxStr(E3_32_TextBox),
+                E3_33 = TextBoxStr(E3_33_TextBox),
+                E3_34 = TextBoxStr(E3_34_TextBox),
 
-                E3_41 = TextBoxStr(PIlUH39jVyO),
-                E3_42 = TextBoxStr(FuMUHcqRXJj),
-                E3_43 = TextBoxStr(eXNUH7EMjSZ),
-                E3_44 = TextBoxStr(UxEUHXqv3Mk),
+                E3_41 = TextBoxStr(E3_41_TextBox),
+                E3_42 = TextBoxStr(E3_42_TextBox),
+                E3_43 = TextBoxStr(E3_43_TextBox),
+                E3_44 = TextBoxStr(E3_44_TextBox),
 
-                E3_total = TextBoxStr(DLyUH1IsZV3),
-                E3_suma = TextBoxStr(nksUHLe1lAA)
+                E3_total = TextBoxStr(E3_Total_TextBox),
+                E3_suma = TextBoxStr(E3_Suma_TextBox)
             };
         }
 
@@ -202,8 +202,8 @@ namespace WinSal.Controls.d_112.v1_18
         {
             b.angajator.angajatorE4 = new AngajatorE4Type
             {
-                E4_aj_nr = TextBoxStr(uu4Un6gQV0G),
-                E4_aj_suma = TextBoxStr(H6uUnGWIlPm)
+                E4_aj_nr = TextBoxStr(E4_Aj_Nr_TextBox),
+                E4_aj_suma = TextBoxStr(E4_Aj_Suma_TextBox)
             };
         }
 
@@ -211,8 +211,8 @@ namespace WinSal.Controls.d_112.v1_18
         {
             x.angajator.angajatorC6 = new AngajatorC6Type
             {
-                C6_baza = AkkUnaIoo5s.Text,
-                C6_ct = sVyUnrByHkh.Text
+                C6_baza = C6_Baza_TextBox.Text,
+                C6_ct = C6_CT_TextBox.Text
             };
         }
 
@@ -220,8 +220,8 @@ namespace WinSal.Controls.d_112.v1_18
         {
             x.angajator.angajatorC7 = new AngajatorC7Type
             {
-                C7_baza = TextBoxStr(IKOUnQWMABZ),
-                C7_ct = TextBoxStr(D82UnYdexxh)
+                C7_baza = TextBoxStr(C7_Baza_TextBox),
+                C7_ct = TextBoxStr(C7_CT_TextBox)
             };
         }
 
@@ -229,10 +229,10 @@ namespace WinSal.Controls.d_112.v1_18
         {
             x.angajator.angajatorD = new AngajatorDType
             {
-                D1 = TextBoxStr(ttCUnHZflw7),
-                D2 = TextBoxStr(JXpUnKVZ2wc),
-                D3 = string.IsNullOrEmpty(TextBoxStr(LkKUnPdP2hg)) ? 0 : double.Parse(TextBoxStr(LkKUnPdP2hg)),
-                D4 = TextBoxStr(MwNUncVI6o1)
+                D1 = TextBoxStr(D1_TextBox),
+                D2 = TextBoxStr(D2_TextBox),
+                D3 = string.IsNullOrEmpty(TextBoxStr(D3_TextBox)) ? 0 : double.Parse(TextBoxStr(D3_TextBox)),
+                D4 = TextBoxStr(D4_TextBox)
             };
         }
 

@@ -23,8 +23,8 @@ namespace WinSal.Controls.d_112.v1_18
             // from an earlier run would survive and make the result false even after the user
             // fixed them. Tag is set to a non-null string here, so the final ToString call cannot
             // meet a null.
-            _errorProvider.Clear();
-            _errorProvider.Tag = String.Empty;
+            errorProvider1.Clear();
+            errorProvider1.Tag = String.Empty;
 
             if (String.IsNullOrEmpty(textBoxGrupareDoi.Text))
             {
@@ -617,7 +617,7 @@ namespace WinSal.Controls.d_112.v1_18
             // The form counts as valid only if the error provider's Tag is still an empty string
             // after every check. Nothing returns early, so every failing field is marked in one
             // pass, not just the first.
-            return String.IsNullOrEmpty(_errorProvider.Tag.ToString());
+            return String.IsNullOrEmpty(errorProvider1.Tag.ToString());
         }
     }
 }

@@ -15,23 +15,23 @@ namespace WinSal.Controls.d_112.v1_18
         {
             int num;
             int num2 = 0;
-            if (int.TryParse(this.vbKUKW8b8S0.Text.Trim(), out num))
+            if (int.TryParse(this.C3_13_TextBox.Text.Trim(), out num))
             {
                 // Parse cannot throw here because it gets the same trimmed text that TryParse
                 // accepted.
-                num2 += int.Parse(this.vbKUKW8b8S0.Text.Trim());
+                num2 += int.Parse(this.C3_13_TextBox.Text.Trim());
             }
-            if (int.TryParse(this.WfYUKssUKQ1.Text.Trim(), out num))
+            if (int.TryParse(this.C3_23_TextBox.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.WfYUKssUKQ1.Text.Trim());
+                num2 += int.Parse(this.C3_23_TextBox.Text.Trim());
             }
-            if (int.TryParse(this.Qd9UKTsKlEp.Text.Trim(), out num))
+            if (int.TryParse(this.C3_33_TextBox.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.Qd9UKTsKlEp.Text.Trim());
+                num2 += int.Parse(this.C3_33_TextBox.Text.Trim());
             }
-            if (int.TryParse(this.f9vUnAqWwwO.Text.Trim(), out num))
+            if (int.TryParse(this.C3_43_TextBox.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.f9vUnAqWwwO.Text.Trim());
+                num2 += int.Parse(this.C3_43_TextBox.Text.Trim());
             }
             // An all-empty group returns "0", never an empty string. Sums beyond the int range
             // wrap around in the default unchecked context.
@@ -45,21 +45,21 @@ namespace WinSal.Controls.d_112.v1_18
         {
             int num;
             int num2 = 0;
-            if (int.TryParse(this.NP0UKe4Bdkk.Text.Trim(), out num))
+            if (int.TryParse(this.C3_14_TextBox.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.NP0UKe4Bdkk.Text.Trim());
+                num2 += int.Parse(this.C3_14_TextBox.Text.Trim());
             }
-            if (int.TryParse(this.y94UKZP3LSi.Text.Trim(), out num))
+            if (int.TryParse(this.C3_24_TextBox.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.y94UKZP3LSi.Text.Trim());
+                num2 += int.Parse(this.C3_24_TextBox.Text.Trim());
             }
-            if (int.TryParse(this.AtIUKo1HbeB.Text.Trim(), out num))
+            if (int.TryParse(this.C3_34_TextBox.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.AtIUKo1HbeB.Text.Trim());
+                num2 += int.Parse(this.C3_34_TextBox.Text.Trim());
             }
-            if (int.TryParse(this.LqmUnUMXNfW.Text.Trim(), out num))
+            if (int.TryParse(this.C3_44_TextBox.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.LqmUnUMXNfW.Text.Trim());
+                num2 += int.Parse(this.C3_44_TextBox.Text.Trim());
             }
             return num2.ToString();
         }
@@ -71,21 +71,21 @@ namespace WinSal.Controls.d_112.v1_18
         {
             int num;
             int num2 = 0;
-            if (int.TryParse(this.XrYUHowADyY.Text.Trim(), out num))
+            if (int.TryParse(this.E3_13_TextBox.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.XrYUHowADyY.Text.Trim());
+                num2 += int.Parse(this.E3_13_TextBox.Text.Trim());
             }
-            if (int.TryParse(this.s4ZUHpD0jKS.Text.Trim(), out num))
+            if (int.TryParse(this.E3_23_TextBox.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.s4ZUHpD0jKS.Text.Trim());
+                num2 += int.Parse(this.E3_23_TextBox.Text.Trim());
             }
-            if (int.TryParse(this.U8wUHKqirm0.Text.Trim(), out num))
+            if (int.TryParse(this.E3_33_TextBox.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.U8wUHKqirm0.Text.Trim());
+                num2 += int.Parse(this.E3_33_TextBox.Text.Trim());
             }
-            if (int.TryParse(this.eXNUH7EMjSZ.Text.Trim(), out num))
+            if (int.TryParse(this.E3_43_TextBox.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.eXNUH7EMjSZ.Text.Trim());
+                num2 += int.Parse(this.E3_43_TextBox.Text.Trim());
             }
             return num2.ToString();
         }
@@ -97,21 +97,21 @@ namespace WinSal.Controls.d_112.v1_18
         {
             int num;
             int num2 = 0;
-            if (int.TryParse(this.UCYUHbK8EDn.Text.Trim(), out num))
+            if (int.TryParse(this.E3_14_TextBox.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.UCYUHbK8EDn.Text.Trim());
+                num2 += int.Parse(this.E3_14_TextBox.Text.Trim());
             }
-            if (int.TryParse(this.kFfUHFGRPXE.Text.Trim(), out num))
+            if (int.TryParse(this.E3_24_TextBox.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.kFfUHFGRPXE.Text.Trim());
+                num2 += int.Parse(this.E3_24_TextBox.Text.Trim());
             }
-            if (int.TryParse(this.CgIUHiYcPkH.Text.Trim(), out num))
+            if (int.TryParse(this.E3_34_TextBox.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.CgIUHiYcPkH.Text.Trim());
+                num2 += int.Parse(this.E3_34_TextBox.Text.Trim());
             }
-            if (int.TryParse(this.UxEUHXqv3Mk.Text.Trim(), out num))
+            if (int.TryParse(this.E3_44_TextBox.Text.Trim(), out num))
             {
-                num2 += int.Parse(this.UxEUHXqv3Mk.Text.Trim());
+                num2 += int.Parse(this.E3_44_TextBox.Text.Trim());
             }
             return num2.ToString();
         }

@@ -1,6 +1,3 @@
-using EduSal.Downloader;
-using EduSal.Downloader.PrintarePdf;
-using SalExceptions;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -9,11 +6,9 @@ using System.Linq;
 using System.Windows.Forms;
 using WinSal.Classes;
 using WinSal.Classes.Core.d_112.Events;
-using WinSal.Classes.Core_1._18;
-using WinSal.Classes.Extensions;
+using WinSal.Classes.Core._112.Events;
 using WinSal.Forms.d_112.v1_18;
 using WinSalUtils;
-using WinSalUtils.Controls;
 
 namespace WinSal.Controls.d_112.v1_18
 {
@@ -315,10 +310,12 @@ namespace WinSal.Controls.d_112.v1_18
 
         public UC_112_Anexa1_1_Angajator_1_18()
         {
-            // The culture must be applied before InitializeComponent, so that localized designer
+            // The culture must be applied before the layout is built, so that localized
             // resources and formats are resolved under it.
-            ChangeLocalization.ApplyCulture();
-            InitializeComponent();
+            System.Threading.Thread.CurrentThread.CurrentCulture = SelneRia.Cache.RunningCulture;
+            // The InitializeComponent this called is in no file (its parts 2, 4 and 5 are left out); the layout
+            // piece builds the controls the logic uses.
+            InitializeLayout();
         }
 
         #region subventii
@@ -342,7 +339,7 @@ namespace WinSal.Controls.d_112.v1_18
                         {
                             // On a duplicate code the dialog result is discarded and the grid is
                             // left unchanged.
-                            EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.EROARE, Sa_D112_Lang.CodJudetExistent, Sal_D112_Lang.EroareValidareDate);
+                            EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.EROARE, WinSal.Resources.Mesaje.CodJudetExistent, WinSal.Resources.Mesaje.EroareValidareDate);
                             return;
                         }
                         dgvSubventiiGranterAP.Rows.Add(new object[] { dataSubventii[0], dataSubventii[1], dataSubventii[2], dataSubventii[3] });
@@ -361,7 +358,7 @@ namespace WinSal.Controls.d_112.v1_18
                 // then shown wrapped under the generic message, with the original exception kept
                 // as the inner exception.
                 Util.LogMessage(ex);
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.EROARE, Sa_D112_Lang.CodJudetExistent, new Exception(VariabileGlobale.WebServiceGenericErrorMessage, ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.EROARE, WinSal.Resources.Mesaje.CodJudetExistent, new Exception(WinSal.Resources.Mesaje.WebServiceGenericErrorMessage, ex));
             }
         }
 
@@ -385,7 +382,7 @@ namespace WinSal.Controls.d_112.v1_18
                     // form value of any other type throws here, and this handler has no catch.
                     if (dgvSubventiiGranterAP.Rows.Cast<DataGridViewRow>().Where(a => (int)a.Cells[0].Value == (int)dataSubventii[0]).Any(a => a != subventii))
                     {
-                        EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.EROARE, Sa_D112_Lang.CodJudetExistent, Sal_D112_Lang.EroareValidareDate);
+                        EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.EROARE, WinSal.Resources.Mesaje.CodJudetExistent, WinSal.Resources.Mesaje.EroareValidareDate);
                         return;
                     }
                     subventii.Cells[0].Value = dataSubventii[0];
@@ -402,7 +399,7 @@ namespace WinSal.Controls.d_112.v1_18
             // The null check comes first, so no confirmation dialog appears when the grid has no
             // current row. The row is removed only on an explicit Yes.
             if (dgvSubventiiGranterAP.CurrentRow != null &&
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.INFORMATIE, Sa_D112_Lang.StergeSubventii, Sa_D112_Lang.StergeMesajConfirmare) == DialogResult.Yes)
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.INFORMATIE, WinSal.Resources.Mesaje.StergeSubventii, WinSal.Resources.Mesaje.StergeMesajConfirmare) == DialogResult.Yes)
             {
                 dgvSubventiiGranterAP.Rows.Remove(dgvSubventiiGranterAP.CurrentRow);
                 dgvSubventiiGranterAP.Refresh();
@@ -433,7 +430,7 @@ namespace WinSal.Controls.d_112.v1_18
                         // boxed ints for the cast to succeed.
                         if (dgvSediiSecundare.Rows.Cast<DataGridViewRow>().Any(a => (int)a.Cells[1].Value == (int)dataSediu[0]))
                         {
-                            EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.EROARE, Sa_D112_Lang.CodJudetExistent2, Sa_D112_Lang.RepetareSediu);
+                            EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.EROARE, WinSal.Resources.Mesaje.CodJudetExistent2, WinSal.Resources.Mesaje.RepetareSediu);
                             return;
                         }
                         // Column 0 gets the 1-based ordinal of the new row. With three rows
@@ -451,7 +448,7 @@ namespace WinSal.Controls.d_112.v1_18
             catch (Exception ex)
             {
                 Util.LogMessage(ex);
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.EROARE, Sa_D112_Lang.CodJudetExistent2, new Exception(VariabileGlobale.WebServiceGenericErrorMessage, ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.EROARE, WinSal.Resources.Mesaje.CodJudetExistent2, new Exception(WinSal.Resources.Mesaje.WebServiceGenericErrorMessage, ex));
             }
         }
 
@@ -471,7 +468,7 @@ namespace WinSal.Controls.d_112.v1_18
                     // its unchanged code succeeds.
                     if (dgvSediiSecundare.Rows.Cast<DataGridViewRow>().Where(a => (int)a.Cells[1].Value == (int)dataSubventii[0]).Any(a => a != sediu))
                     {
-                        EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.EROARE, Sa_D112_Lang.CodJudetExistent2, Sa_D112_Lang.RepetareSediu);
+                        EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.EROARE, WinSal.Resources.Mesaje.CodJudetExistent2, WinSal.Resources.Mesaje.RepetareSediu);
                         return;
                     }
                     // The ordinal is rebuilt from the row's current position, so an edited row is
@@ -488,7 +485,7 @@ namespace WinSal.Controls.d_112.v1_18
         {
             // Confirmation follows the subsidy delete. It reuses the subsidy title text and is
             // shown only when a current row exists.
-            if (dgvSediiSecundare.CurrentRow != null && EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.INFORMATIE, Sa_D112_Lang.StergeSubventii, Sa_D112_Lang.StergeMesajConfirmare) == DialogResult.Yes)
+            if (dgvSediiSecundare.CurrentRow != null && EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.INFORMATIE, WinSal.Resources.Mesaje.StergeSubventii, WinSal.Resources.Mesaje.StergeMesajConfirmare) == DialogResult.Yes)
             {
                 dgvSediiSecundare.Rows.Remove(dgvSediiSecundare.CurrentRow);
                 dgvSediiSecundare.Refresh();

@@ -9,16 +9,9 @@ using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.Utils;
 using WinSal.Classes.UI;
 using WinSal.Classes.Core.Global;
-using WinSal.Classes.Core.Parameter;
-using WinSal.Classes.Core.PontajClasses;
 using WinSal.Classes;
 
-using SIDE = WinSal.Classes.Nomenclatures.SIDE;
 
-using CASISpecial = WinSal.Classes.Nomenclatures.CASISpecial;
-using CONDSSpecial = WinSal.Classes.Nomenclatures.CONDSSpecial;
-using GENERICType = WinSal.Classes.Nomenclatures.GENERICType;
-using TABLENOMType = WinSal.Classes.Nomenclatures.TABLENOMType;
 
 using WinSal.Classes.Core.d_112;
 using WinSal.Classes.Core.d_112.v1_18;
@@ -179,23 +172,23 @@ namespace WinSal.Controls.d_112.v1_18
       // kept as they stand, since the print side reads this exact text.
       StringBuilder sbXmlBuilder = new StringBuilder("<gloabalNomenclature>");
       //  Codificare CAS
-      sbXmlBuilder.Append(WinSalUtils.Util.NomenclatureToXml(SIDE.CAS.GenerateGenericHtmlTag(), new NomCASManager().CodDenumire()));
+      sbXmlBuilder.Append(WinSalUtils.Util.NomenclatureToXml("CAS", new NomCASManager().CodDenumire()));
       // Tip salariat
-      sbXmlBuilder.Append(WinSalUtils.Util.NomenclatureToXml(TABLENOMType.TipSalariat.GenerateGenericHtmlTag(), new NomTipSalariatManager()));
+      sbXmlBuilder.Append(WinSalUtils.Util.NomenclatureToXml("SalariatTipSalariat", new NomTipSalariatManager()));
       // Tipuri asigurati * pensionari
-      sbXmlBuilder.Append(WinSalUtils.Util.NomenclatureToXml(CASISpecial.Pensionari.GenerateGenericHtmlTag(), new NomPensionarManager().SearchByValue()));
+      sbXmlBuilder.Append(WinSalUtils.Util.NomenclatureToXml("SalariatCoduriBenefPensionari", new NomPensionarManager().SearchByValue()));
       // Tipuri de contract
-      sbXmlBuilder.Append(WinSalUtils.Util.NomenclatureToXml(GENERICType.TipContract.GenerateGenericHtmlTag(), new NomTipContractManager().Search2()));
+      sbXmlBuilder.Append(WinSalUtils.Util.NomenclatureToXml("TipContractSalarii", new NomTipContractManager().Search2()));
       // Ore norma
-      sbXmlBuilder.Append(WinSalUtils.Util.NomenclatureToXml(CASISpecial.OreNorma.GenerateGenericHtmlTag(), new NomOreNormaZilnicaManager().GetOre()));
+      sbXmlBuilder.Append(WinSalUtils.Util.NomenclatureToXml("OreNormaZilnica", new NomOreNormaZilnicaManager().GetOre()));
       // Condiitii speciale
-      sbXmlBuilder.Append(WinSalUtils.Util.NomenclatureToXml(CONDSSpecial.TablNom.GenerateGenericHtmlTag(), new NomConditiiSpecialeManager()));
+      sbXmlBuilder.Append(WinSalUtils.Util.NomenclatureToXml("ConditiiSpeciale", new NomConditiiSpecialeManager()));
       // Alte entitati asigurate
-      sbXmlBuilder.Append(WinSalUtils.Util.NomenclatureToXml(CONDSSpecial.TablNom2.GenerateGenericHtmlTag(), new NomAlteEntitatiAsimilateManager()));
+      sbXmlBuilder.Append(WinSalUtils.Util.NomenclatureToXml("AlteEntitatiAsimilate", new NomAlteEntitatiAsimilateManager()));
       //  Tip salariat
-      sbXmlBuilder.Append(WinSalUtils.Util.NomenclatureToXml(CONDSSpecial.TablNom3.GenerateGenericHtmlTag(), new NomTipSalariatManager()));
+      sbXmlBuilder.Append(WinSalUtils.Util.NomenclatureToXml("CodTipSalariat", new NomTipSalariatManager()));
       // Locuri prescriere
-      sbXmlBuilder.Append(WinSalUtils.Util.NomenclatureToXml(GENERICType.Locuri_prescriere.GenerateGenericHtmlTag(), new NomLocPrescriereCMManager()));
+      sbXmlBuilder.Append(WinSalUtils.Util.NomenclatureToXml("LocPrescriereCM", new NomLocPrescriereCMManager()));
 
       // The sick-leave types are written by hand in the same item layout, every item with
       // selected="false"; Text is appended without escaping.
@@ -311,12 +304,12 @@ namespace WinSal.Controls.d_112.v1_18
       }
       catch (EduSalException ex)
       {
-        EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resurse.EDSD_0126_HEADER, ex);
+        EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, ex);
       }
       catch (Exception ex)
       {
-        EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resurse.EDSD_0126_HEADER,
-                                            new Exception(Resurse.EDSD_015, ex));
+        EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER,
+                                            new Exception(WinSal.Resources.Mesaje.EDSD_015, ex));
         WinSalUtils.Util.LogMessage(ex);
       }
     }
@@ -358,12 +351,12 @@ namespace WinSal.Controls.d_112.v1_18
       }
       catch (EduSalException ex)
       {
-        EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resurse.EDSD_0126_HEADER, ex);
+        EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, ex);
       }
       catch (Exception ex)
       {
-        EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resurse.EDSD_0126_HEADER,
-                                            new Exception(Resurse.EDSD_015, ex));
+        EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER,
+                                            new Exception(WinSal.Resources.Mesaje.EDSD_015, ex));
         WinSalUtils.Util.LogMessage(ex);
       }
     }
@@ -374,8 +367,8 @@ namespace WinSal.Controls.d_112.v1_18
       {
         if (
             dataGridViewSalariati.CurrentRow != null &&
-            EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, Resurse.EDSD_0251_HEADER,
-                                                Resurse.EDSD_0251) == DialogResult.Yes)
+            EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, WinSal.Resources.Mesaje.EDSD_0251_HEADER,
+                                                WinSal.Resources.Mesaje.EDSD_0251) == DialogResult.Yes)
         {
           dataGridViewSalariati.Rows.Remove(dataGridViewSalariati.CurrentRow);
           dataGridViewSalariati.Refresh();
@@ -399,12 +392,12 @@ namespace WinSal.Controls.d_112.v1_18
       }
       catch (EduSalException ex)
       {
-        EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resurse.EDSD_0126_HEADER, ex);
+        EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, ex);
       }
       catch (Exception ex)
       {
-        EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resurse.EDSD_0126_HEADER,
-                                            new Exception(Resurse.EDSD_015, ex));
+        EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER,
+                                            new Exception(WinSal.Resources.Mesaje.EDSD_015, ex));
         WinSalUtils.Util.LogMessage(ex);
       }
     }

@@ -4,9 +4,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Drawing;
 using WinSal.Properties;
-using Shared;
 using WinSal.Classes.Core.Nomenclatures;
-using WinSal.Common;
 using WinSal.Classes.Core;
 using WinSal.Classes.Core.UI;
 using WinSal.Classes.DataMapper.Nomenclatures;
@@ -300,7 +298,7 @@ namespace WinSal.Controls.d_112.v1_18
                 }
                 // The date must fall strictly before the reporting month, so a date equal to
                 // LunaAn is rejected too.
-                if (this.calE3_5.Value.Value >= EnuServerParameters.GetInstance().LunaAn)
+                if (this.calE3_5.Value.Value >= WinSal.Classes.Globals.GetStatPersonal().LunaAn)
                 {
                     this.m_hErrManager.AddError(this.calE3_5, "Data incheierii contractului trebuie sa fie anterioara lunii Aa-Ll!");
                     bValid = false;
@@ -321,7 +319,7 @@ namespace WinSal.Controls.d_112.v1_18
                     this.m_hErrManager.AddError(this.calE3_6, "Varianta P nu contine data incetarii contractului!");
                     bValid = false;
                 }
-                if (this.calE3_6.Value.Value >= EnuServerParameters.GetInstance().LunaAn)
+                if (this.calE3_6.Value.Value >= WinSal.Classes.Globals.GetStatPersonal().LunaAn)
                 {
                     this.m_hErrManager.AddError(this.calE3_6, "Data incetarii contractului trebuie sa fie anterioara lunii Aa-Ll!");
                     bValid = false;

@@ -2671,8 +2671,8 @@ namespace WinSal.Controls.d_112.v1_18
             this.uCTextBoxNumeric32.TabIndex = 10;
             this.uCTextBoxNumeric32.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.uCTextBoxNumeric32.KeyUp += new System.Windows.Forms.KeyEventHandler(this.uCTextBoxNumeric32_KeyUp);
-            this.uCTextBoxNumeric32.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtNumeric_KeyPress);
-            this.uCTextBoxNumeric32.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNumeric_KeyDown);
+            this.uCTextBoxNumeric32.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.nmrOreR19_Lucratoare_KeyPress);
+            this.uCTextBoxNumeric32.KeyDown += new System.Windows.Forms.KeyEventHandler(this.nmrOreR19_Lucratoare_KeyDown);
             // 
             // uCTextBoxNumeric33
             // 
@@ -2696,8 +2696,8 @@ namespace WinSal.Controls.d_112.v1_18
             this.uCTextBoxNumeric34.TabIndex = 8;
             this.uCTextBoxNumeric34.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.uCTextBoxNumeric34.KeyUp += new System.Windows.Forms.KeyEventHandler(this.uCTextBoxNumeric34_KeyUp);
-            this.uCTextBoxNumeric34.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtNumeric_KeyPress);
-            this.uCTextBoxNumeric34.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNumeric_KeyDown);
+            this.uCTextBoxNumeric34.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.nmrOreR19_Lucratoare_KeyPress);
+            this.uCTextBoxNumeric34.KeyDown += new System.Windows.Forms.KeyEventHandler(this.nmrOreR19_Lucratoare_KeyDown);
             // 
             // uCTextBoxNumeric35
             // 
@@ -2710,8 +2710,8 @@ namespace WinSal.Controls.d_112.v1_18
             this.uCTextBoxNumeric35.TabIndex = 7;
             this.uCTextBoxNumeric35.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.uCTextBoxNumeric35.KeyUp += new System.Windows.Forms.KeyEventHandler(this.uCTextBoxNumeric35_KeyUp);
-            this.uCTextBoxNumeric35.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtNumeric_KeyPress);
-            this.uCTextBoxNumeric35.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNumeric_KeyDown);
+            this.uCTextBoxNumeric35.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.nmrOreR19_Lucratoare_KeyPress);
+            this.uCTextBoxNumeric35.KeyDown += new System.Windows.Forms.KeyEventHandler(this.nmrOreR19_Lucratoare_KeyDown);
             // 
             // uCTextBoxNumeric36
             // 
@@ -2838,7 +2838,7 @@ namespace WinSal.Controls.d_112.v1_18
             this.btnSalveaza.Text = "";
             this.btnSalveaza.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnSalveaza.UseMnemonic = true;
-            this.btnSalveaza.Click += new System.EventHandler(this.btnSalveaza_Click);
+            this.btnSalveaza.Click += new System.EventHandler(this.btnSalvezAsig_Click);
             // 
             // btnAnuleaza
             // 
@@ -2861,7 +2861,7 @@ namespace WinSal.Controls.d_112.v1_18
             this.btnAnuleaza.Text = "anuleaza";
             this.btnAnuleaza.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnAnuleaza.UseMnemonic = true;
-            this.btnAnuleaza.Click += new System.EventHandler(this.btnAnuleaza_Click);
+            this.btnAnuleaza.Click += new System.EventHandler(this.btnRenunt_Click);
             // 
             // UC_112_Asigurat_1_18
             // 
@@ -2874,7 +2874,7 @@ namespace WinSal.Controls.d_112.v1_18
             this.Controls.Add(this.panel1);
             this.Name = "UC_112_Asigurat_1_18";
             this.Size = new System.Drawing.Size(729, 569);
-            this.Load += new System.EventHandler(this.UC_Asigurat_1_2_3_6_1_Load);
+            this.Load += new System.EventHandler(this.UC_112_Asigurat_1_18_Load);
             this.panel1.ResumeLayout(false);
             this.gb_Venituri.ResumeLayout(false);
             this.gb_Venituri.PerformLayout();

@@ -9,13 +9,6 @@ using WinSal.Classes.Core.d_112.v1_18;
 using Compute;
 using WinSal.Forms;
 using WinSal.Forms.d_112.v1_18;
-using EduSal.BLL;
-using EduSal.BLL.d_112.v1_18.BLLItems;
-using EduSalPdfSignLibrary;
-using WinSalUtils.Security;
-using EduSal.Common;
-using EduSal.Common.Core;
-using EduSal.Common.Core.d_112.v1_18;
 
 namespace WinSal.Controls.d_112.v1_18
 {
@@ -200,9 +193,9 @@ namespace WinSal.Controls.d_112.v1_18
             if (ddlA_1.Enabled)
             {
                 ReadAsiguratA(asigurat);
-                // _impozit changes only on the section A path. On the B path the record gets
-                // whatever value _impozit already held.
-                _impozit = new DecimalManager(DecimalSettings.GetCurrent()).DecimalParseExact(txtImpozit.Text);
+                // impozit changes only on the section A path. On the B path the record gets
+                // whatever value impozit already held.
+                impozit = new DecimalManager(SelneRia.Cache.RunningCulture).DecimalParseExact(txtImpozit.Text);
             }
             else
             {
@@ -221,7 +214,7 @@ namespace WinSal.Controls.d_112.v1_18
             // A_1 index 0 or 1 (and -1 when nothing is selected) gives 1; index 2 or higher gives
             // 0.
             Asigurat.ValPentruBSal = ddlA_1.SelectedIndex < 2 ? 1 : 0;
-            Asigurat.Impozit = _impozit;
+            Asigurat.Impozit = impozit;
             return Asigurat;
         }
 
@@ -251,11 +244,11 @@ namespace WinSal.Controls.d_112.v1_18
         private void ReadAsiguratB1(AsiguratType a)
         {
             List<AsiguratB1Type> asiguratB1 = new List<AsiguratB1Type>();
-            if (dgvB1.Rows.Count > 0)
+            if (dataGridB1.Rows.Count > 0)
             {
                 // Rows are taken from each row's Tag, not from the grid cells, so every row must
                 // carry an AsiguratB1Type there. An empty grid gives an empty array, never null.
-                foreach (DataGridViewRow r in dgvB1.Rows)
+                foreach (DataGridViewRow r in dataGridB1.Rows)
                     asiguratB1.Add((AsiguratB1Type)r.Tag);
             }
             a.asiguratB1 = asiguratB1.ToArray();
@@ -374,10 +367,10 @@ namespace WinSal.Controls.d_112.v1_18
         private void ReadAsiguratE3(AsiguratType asigurat)
         {
             List<AsiguratE3Type> asiguratE3 = new List<AsiguratE3Type>();
-            asiguratE3.Add(ucAsiguratE3.ReadFormData());
+            asiguratE3.Add(uc_112_AsiguratE3_1_18.ReadFormData());
             // The main E3 control is always read first. Then every sibling of the same type in its
             // parent is appended, except the one named _sForma1.
-            foreach (Control o in ucAsiguratE3.Parent.Controls)
+            foreach (Control o in uc_112_AsiguratE3_1_18.Parent.Controls)
                 if (o is UC_112_AsiguratE3_1_18 && o.Name != _sForma1)
                     asiguratE3.Add(((UC_112_AsiguratE3_1_18)o).ReadFormData());
             asigurat.asiguratE3 = asiguratE3.ToArray();
@@ -387,34 +380,34 @@ namespace WinSal.Controls.d_112.v1_18
         {
             // Errors from the previous attempt are cleared first, so only the current problems are
             // reported.
-            erp_wrk.RemoveErrors();
-            foreach (UC_112_AsiguratE3_1_18 asiE3 in _lUCAsiguratE3)
+            errors.RemoveErrors();
+            foreach (UC_112_AsiguratE3_1_18 asiE3 in asigE3List)
                 asiE3.ClearErrorMessages();
             // A required field is checked only while it is enabled, so disabled fields never block
             // saving.
             if (txtIdAsig.Enabled && String.IsNullOrEmpty(txtIdAsig.Text))
-                erp_wrk.AddError(txtIdAsig, ErrorResources.EDSD_0007);
+                errors.AddError(txtIdAsig, WinSal.Resources.Mesaje.EDSD_0007);
             if (txtCnpAsig.Enabled && String.IsNullOrEmpty(txtCnpAsig.Text))
-                erp_wrk.AddError(txtCnpAsig, ErrorResources.EDSD_0007);
+                errors.AddError(txtCnpAsig, WinSal.Resources.Mesaje.EDSD_0007);
             if (txtNumeAsig.Enabled && String.IsNullOrEmpty(txtNumeAsig.Text))
-                erp_wrk.AddError(txtNumeAsig, ErrorResources.EDSD_0007);
+                errors.AddError(txtNumeAsig, WinSal.Resources.Mesaje.EDSD_0007);
             if (txtPrenAsig.Enabled && String.IsNullOrEmpty(txtPrenAsig.Text))
-                erp_wrk.AddError(txtPrenAsig, ErrorResources.EDSD_0007);
+                errors.AddError(txtPrenAsig, WinSal.Resources.Mesaje.EDSD_0007);
             if (txtDataAng.Enabled && String.IsNullOrEmpty(txtDataAng.Text))
-                erp_wrk.AddError(txtDataAng, ErrorResources.EDSD_0007);
+                errors.AddError(txtDataAng, WinSal.Resources.Mesaje.EDSD_0007);
             decimal imp = 0, impoz = 0;
             if (ddlA_1.Enabled)
             {
                 if (ddlA_1.SelectedValue == 0)
-                    erp_wrk.AddError(ddlA_1, ErrorResources.EDSD_0008);
+                    errors.AddError(ddlA_1, WinSal.Resources.Mesaje.EDSD_0008);
                 if (ddlA_2.SelectedIndex < 0)
-                    erp_wrk.AddError(ddlA_2, ErrorResources.EDSD_0009);
+                    errors.AddError(ddlA_2, WinSal.Resources.Mesaje.EDSD_0009);
                 if (ddlA_3.SelectedIndex < 0)
-                    erp_wrk.AddError(ddlA_3, ErrorResources.EDSD_0010);
+                    errors.AddError(ddlA_3, WinSal.Resources.Mesaje.EDSD_0010);
                 if (ddlA_4.SelectedValue.ToString() == _sN)
-                    erp_wrk.AddError(ddlA_4, ErrorResources.EDSD_0011);
+                    errors.AddError(ddlA_4, WinSal.Resources.Mesaje.EDSD_0011);
                 if (txtA_11.Text == "")
-                    erp_wrk.AddError(txtA_11, ErrorResources.EDSD_0012);
+                    errors.AddError(txtA_11, WinSal.Resources.Mesaje.EDSD_0012);
                 if (!decimal.TryParse(txtImpozit.Text, out imp))
                     imp = 0;
             }
@@ -422,29 +415,29 @@ namespace WinSal.Controls.d_112.v1_18
             {
                 // On the B path an empty B1 or D grid stops validation at once. The grid gets
                 // focus and its own message is shown, before any E3 checks run.
-                if (dgvB1.Rows.Count == 0)
+                if (dataGridB1.Rows.Count == 0)
                 {
-                    dgvB1.Focus();
-                    throw new EduSalException(ErrorResources.EDSD_0013);
+                    dataGridB1.Focus();
+                    throw new EduSalException(WinSal.Resources.Mesaje.EDSD_0013);
                 }
                 if (dgvD.Rows.Count == 0)
                 {
                     dgvD.Focus();
-                    throw new EduSalException(ErrorResources.EDSD_0014);
+                    throw new EduSalException(WinSal.Resources.Mesaje.EDSD_0014);
                 }
                 impoz = Asigurat.Impozit;
             }
             bool valid = true;
-            impoz = (decimal)ucAsiguratE3.Impozit;
-            foreach (UC_112_AsiguratE3_1_18 asiE3 in _lUCAsiguratE3)
+            impoz = (decimal)uc_112_AsiguratE3_1_18.Impozit;
+            foreach (UC_112_AsiguratE3_1_18 asiE3 in asigE3List)
             {
                 valid = valid && asiE3.ValidateData();
                 impoz += (decimal)asiE3.Impozit;
             }
             // Field errors and invalid E3 sub-forms are reported together under one general
             // message.
-            if (erp_wrk.ErrorCount > 0 || !valid)
-                throw new EduSalException(ErrorResources.EDSD_0005);
+            if (errors.ErrorCount > 0 || !valid)
+                throw new EduSalException(WinSal.Resources.Mesaje.EDSD_0005);
         }
 
         /// <summary>
@@ -483,8 +476,8 @@ namespace WinSal.Controls.d_112.v1_18
                 this.Tag = item;
                 // Refreshing the XML snapshot here makes FormWasModified return false right after
                 // a successful save.
-                _bakAsigurat = item.Asigurat.ToXml();
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Information, _inregistrareReusitaTitle, _inregistrareReusitaMsg);
+                xmlAsiguratNou = item.Asigurat.ToXml();
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Information, WinSal.Resources.MesajeValidare.EDSD_0117, WinSal.Resources.Mesaje.EDSD_0090);
                 // The parent is assumed to be a FrmAsigurat_1_18. The caller gets the item through
                 // its Tag once the dialog closes with OK.
                 this.Parent.Tag = this.Tag;
@@ -494,14 +487,14 @@ namespace WinSal.Controls.d_112.v1_18
             catch (EduSalException ex)
             {
                 // Expected validation errors show their own message and are not logged.
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, _generalErrorMessageBoxTitle, ex);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, WinSal.Resources.Mesaje.EDSD_0005, ex);
             }
             catch (Exception ex)
             {
                 // Any other failure is wrapped in a general message and also logged.
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error,
-                    _generalErrorMessageBoxTitle,
-                    new Exception(EduSal.Common.ErrorResources.EDSD_0006, ex));
+                    WinSal.Resources.Mesaje.EDSD_0005,
+                    new Exception(WinSal.Resources.Mesaje.EDSD_0006, ex));
                 Util.LogMessage(ex);
             }
         }
@@ -513,14 +506,14 @@ namespace WinSal.Controls.d_112.v1_18
         public bool FormWasModified()
         {
             // With saving disabled, the form is never reported as modified.
-            if (btnSave.Enabled)
+            if (btnSalveaza.Enabled)
             {
-                // ReadFormData also replaces Asigurat and, on the A path, _impozit. Checking for
+                // ReadFormData also replaces Asigurat and, on the A path, impozit. Checking for
                 // changes therefore updates the stored item as a side effect.
                 string bakAsigurat = ReadFormData().Asigurat.ToXml();
                 // A change is any difference between the current XML and the snapshot from the
                 // last save.
-                if (String.Compare(_bakAsigurat, bakAsigurat) != 0)
+                if (String.Compare(xmlAsiguratNou, bakAsigurat) != 0)
                     return true;
             }
             return false;

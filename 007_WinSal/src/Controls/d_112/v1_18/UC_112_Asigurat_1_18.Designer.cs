@@ -25,16 +25,16 @@ namespace WinSal.Controls.d_112.v1_18
                             new System.Windows.Forms.DataGridViewTextBoxCell(){Value = obj.D_9}
                         });
 
-                        dgAsiguratD.Rows.Add(dgr);
+                        dgvD.Rows.Add(dgr);
 
                         btnModificaD.Enabled = true;
                         btnStergeD.Enabled = true;
 
                         frm.Close();
-                        dgAsiguratD.Focus();
+                        dgvD.Focus();
 
                         SwitchDCheckboxes(false);
-                        epError.RemoveErrors();
+                        errors.RemoveErrors();
                     }
                 }
             }
@@ -50,7 +50,7 @@ namespace WinSal.Controls.d_112.v1_18
         {
             using (WinSal.Forms.d_112.v1_18.FrmAsiguratSectiuneaD_1_18 frm = new WinSal.Forms.d_112.v1_18.FrmAsiguratSectiuneaD_1_18())
             {
-                System.Windows.Forms.DataGridViewRow dgr = this.dgAsiguratD.SelectedRows[0];
+                System.Windows.Forms.DataGridViewRow dgr = this.dgvD.SelectedRows[0];
                 frm.SetFormData((WinSal.Classes.Core.d_112.v1_18.AsiguratDType)dgr.Tag);
 
                 if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
@@ -63,7 +63,7 @@ namespace WinSal.Controls.d_112.v1_18
                     dgr.Cells[3].Value = obj.D_9;
                     dgr.Tag = obj;
 
-                    dgAsiguratD.Focus();
+                    dgvD.Focus();
                     frm.Close();
                 }
             }
@@ -72,35 +72,35 @@ namespace WinSal.Controls.d_112.v1_18
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void btnStergeD_Click(object b, System.EventArgs e)
         {
-            if (this.dgAsiguratD.CurrentRow != null && EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.intrebare, "Ștergere element", "Sunteți sigur că doriți să ștergeți informațiile asupra persoanei vulnerabile selectate?") == System.Windows.Forms.DialogResult.Yes)
+            if (this.dgvD.CurrentRow != null && EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.intrebare, "Ștergere element", "Sunteți sigur că doriți să ștergeți informațiile asupra persoanei vulnerabile selectate?") == System.Windows.Forms.DialogResult.Yes)
             {
-                dgAsiguratD.Rows.Remove(this.dgAsiguratD.CurrentRow);
-                this.dgAsiguratD.Refresh();
+                dgvD.Rows.Remove(this.dgvD.CurrentRow);
+                this.dgvD.Refresh();
 
-                if (this.dgAsiguratD.Rows.Count == 0)
+                if (this.dgvD.Rows.Count == 0)
                 {
                     this.btnStergeD.Enabled = false;
                     this.btnModificaD.Enabled = false;
                 }
 
-                this.SwitchDCheckboxes(dgAsiguratiCategorie.Rows.Count > 0);
-                this.epError.RemoveErrors();
+                this.SwitchDCheckboxes(dataGridB1.Rows.Count > 0);
+                this.errors.RemoveErrors();
             }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void btnStergeF_Click(object b, System.EventArgs e)
         {
-            if (dgAsiguratF.CurrentRow == null)
+            if (dgvCoAsigurati.CurrentRow == null)
             {
                 return;
             }
 
             WinSal.Classes.DataMapper.PersoaneIntretinere.PersoaneIntretinereSchema pIntSchema = new Classes.DataMapper.PersoaneIntretinere.PersoaneIntretinereSchema();
-            int idPers = (int)this.dgAsiguratF.SelectedRows[0].Cells[pIntSchema.IdPersoanaIntretinere.ColumnName].Value;
+            int idPers = (int)this.dgvCoAsigurati.SelectedRows[0].Cells[pIntSchema.IdPersoanaIntretinere.ColumnName].Value;
             string pers = String.Format("{0} {1}"
-                , this.dgAsiguratF.SelectedRows[0].Cells[pIntSchema.Nume.ColumnName].Value
-                , this.dgAsiguratF.SelectedRows[0].Cells[pIntSchema.Prenume.ColumnName].Value);
+                , this.dgvCoAsigurati.SelectedRows[0].Cells[pIntSchema.Nume.ColumnName].Value
+                , this.dgvCoAsigurati.SelectedRows[0].Cells[pIntSchema.Prenume.ColumnName].Value);
 
             string mesaj = String.Format("<html>Sunteți sigur că doriți să ștergeți persoana întreținută <b>{0}</b>?</html>", pers);
             if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.intrebare, "Ștergere persoană întreținută", mesaj) == DialogResult.No)
@@ -110,9 +110,9 @@ namespace WinSal.Controls.d_112.v1_18
 
             try
             {
-                dgAsiguratF.Rows.RemoveAt(this.dgAsiguratF.CurrentRow.Index);
+                dgvCoAsigurati.Rows.RemoveAt(this.dgvCoAsigurati.CurrentRow.Index);
 
-                btnModificaF.Enabled = this.dgAsiguratF.CurrentRow != null;
+                btnModificaF.Enabled = this.dgvCoAsigurati.CurrentRow != null;
 
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.informatii, "Ștergere persoană întreținută", "Ștergerea a fost efectuată cu succes");
             }
@@ -132,13 +132,13 @@ namespace WinSal.Controls.d_112.v1_18
         {
             System.Text.StringBuilder sb = new System.Text.StringBuilder("<html><head><title>Preview Anexa 1.2</title></head><body>");
 
-            this.cbTipAsigurat.RenderAsXml(sb, "EduSALIMAS_v1_18");
-            this.cbPensionar.RenderAsXml(sb, "EduSALJAS_v1_18");
-            this.cbTipContract.RenderAsXml(sb, "EduSALquadrant_v1_18");
-            this.cbOreNorma.RenderAsXml(sb, "EduSALregime_v1_18");
-            this.cbTipIdentificator.RenderAsXml(sb, "EduSALCNP_CUI_v1_18");
-            this.cbCheltuieli.RenderAsXml(sb, "EduSALcheltuieli_v1_18");
-            this.cbSN.RenderAsXml(sb, "EduSALCSN_v1_18");
+            this.ddlA_1.RenderAsXml(sb, "EduSALIMAS_v1_18");
+            this.ddlA_2.RenderAsXml(sb, "EduSALJAS_v1_18");
+            this.ddlA_3.RenderAsXml(sb, "EduSALquadrant_v1_18");
+            this.ddlA_4.RenderAsXml(sb, "EduSALregime_v1_18");
+            this.ddlB2_1.RenderAsXml(sb, "EduSALCNP_CUI_v1_18");
+            this.ddlC_1.RenderAsXml(sb, "EduSALcheltuieli_v1_18");
+            this.ddlCasaSn.RenderAsXml(sb, "EduSALCSN_v1_18");
 
             sb.Append(WinSalUtils.Util.NomenclatureToXml("EduSALsalariat_v1_18", new WinSal.Classes.Core.Nomenclatures.NomTipSalariatManager()));
             sb.Append(WinSalUtils.Util.NomenclatureToXml("EduSALlocPrescriere_v1_18", new WinSal.Classes.Core.Nomenclatures.NomLocPrescriereCMManager()));
@@ -162,21 +162,21 @@ namespace WinSal.Controls.d_112.v1_18
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void AdaugaSectiuneaE3_Click(object b, System.EventArgs e)
         {
-            this.pnlMain.Size = new System.Drawing.Size(this.pnlMain.Size.Width, 1030 + this.ucSectiuneaE3.Size.Height * (this.sectiuniE3.Count + 1) + 10);
+            this.pnlMain.Size = new System.Drawing.Size(this.pnlMain.Size.Width, 1030 + this.uc_112_AsiguratE3_1_18.Size.Height * (this.asigE3List.Count + 1) + 10);
             this.btnPrint.Location = new System.Drawing.Point(this.btnPrint.Location.X, this.pnlMain.Height - 35);
 
             UC_112_AsiguratE3_1_18 sect = new UC_112_AsiguratE3_1_18();
             sect.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
-            sect.Location = new System.Drawing.Point(this.ucSectiuneaE3.Location.X, this.ucSectiuneaE3.Location.Y + this.ucSectiuneaE3.Size.Height * (this.sectiuniE3.Count + 1) + 10);
-            sect.Size = this.ucSectiuneaE3.Size;
-            sect.Name = String.Format("UC_112_AsiguratE3_1_18_{0}", sectiuniE3.Count + 1);
+            sect.Location = new System.Drawing.Point(this.uc_112_AsiguratE3_1_18.Location.X, this.uc_112_AsiguratE3_1_18.Location.Y + this.uc_112_AsiguratE3_1_18.Size.Height * (this.asigE3List.Count + 1) + 10);
+            sect.Size = this.uc_112_AsiguratE3_1_18.Size;
+            sect.Name = String.Format("UC_112_AsiguratE3_1_18_{0}", asigE3List.Count + 1);
             sect.Default = false;
             sect.AreSectiuneaA = this.areSectiuneaA;
             sect.EventSterge += new SectiuneaE3StergeEventHandler(this.SectiuneaE3_EventSterge);
-            this.ucSectiuneaE3.Parent.Controls.Add(sect);
+            this.uc_112_AsiguratE3_1_18.Parent.Controls.Add(sect);
             sect.Focus();
 
-            this.sectiuniE3.Add(sect);
+            this.asigE3List.Add(sect);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -184,7 +184,7 @@ namespace WinSal.Controls.d_112.v1_18
         {
             int removeIndex = -1;
             int i = -1;
-            foreach (UC_112_AsiguratE3_1_18 crtPerson in sectiuniE3)
+            foreach (UC_112_AsiguratE3_1_18 crtPerson in asigE3List)
             {
                 // gaseste indexul controlului de sters
                 i++;
@@ -196,24 +196,24 @@ namespace WinSal.Controls.d_112.v1_18
 
             removeIndex = i;
             // relocare controale situate dupa controlul de sters
-            for (int j = removeIndex; j < sectiuniE3.Count; j++)
+            for (int j = removeIndex; j < asigE3List.Count; j++)
             {
-                sectiuniE3[j].Location = new System.Drawing.Point(sectiuniE3[j].Location.X, sectiuniE3[j].Location.Y - sectiuniE3[j].Size.Height);
+                asigE3List[j].Location = new System.Drawing.Point(asigE3List[j].Location.X, asigE3List[j].Location.Y - asigE3List[j].Size.Height);
             }
 
             // stergere control
-            ucSectiuneaE3.Parent.Controls.Remove(sectiuniE3[removeIndex]);
+            uc_112_AsiguratE3_1_18.Parent.Controls.Remove(asigE3List[removeIndex]);
 
-            this.pnlMain.Size = new System.Drawing.Size(this.pnlMain.Size.Width, 1030 + this.ucSectiuneaE3.Size.Height * (this.sectiuniE3.Count - 1) + 10);
+            this.pnlMain.Size = new System.Drawing.Size(this.pnlMain.Size.Width, 1030 + this.uc_112_AsiguratE3_1_18.Size.Height * (this.asigE3List.Count - 1) + 10);
             this.btnPrint.Location = new System.Drawing.Point(this.btnPrint.Location.X, this.pnlMain.Height - 35);
 
-            sectiuniE3.RemoveAt(removeIndex);
+            asigE3List.RemoveAt(removeIndex);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void SwitchIdAsigReadOnly(bool b)
         {
-            txtIDAsig.ReadOnly = b;
+            txtIdAsig.ReadOnly = b;
             btnAdd.Enabled = !b;
             btnDelete.Enabled = !b;
         }
@@ -225,19 +225,19 @@ namespace WinSal.Controls.d_112.v1_18
             impozit = b.Impozit;
 
             // Date despre asigurat
-            txtIDAsig.Text = asigurat.idAsig;
-            txtCnp.Text = asigurat.cnpAsig;
-            txtNume.Text = asigurat.numeAsig;
-            txtPren.Text = asigurat.prenAsig;
+            txtIdAsig.Text = asigurat.idAsig;
+            txtCnpAsig.Text = asigurat.cnpAsig;
+            txtNumeAsig.Text = asigurat.numeAsig;
+            txtPrenAsig.Text = asigurat.prenAsig;
             txtCnpAnt.Text = asigurat.cnpAnt;
             txtNumeAnt.Text = asigurat.numeAnt;
             txtPrenAnt.Text = asigurat.prenAnt;
-            txtDataAngajator.Text = asigurat.dataAng;
-            txtDataSE.Text = asigurat.dataSf; 
-            cbSN.SelectedValue = asigurat.casaSn.ToString();
+            txtDataAng.Text = asigurat.dataAng;
+            txtDataSf.Text = asigurat.dataSf; 
+            ddlCasaSn.SelectedValue = asigurat.casaSn.ToString();
 
-            chbTipAsigurat1.Checked = (asigurat.asigCI == "1");
-            chbTipAsigurat8.Checked = (asigurat.asigSO == "1");
+            chkAsigCI.Checked = (asigurat.asigCI == "1");
+            chkAsigSO.Checked = (asigurat.asigSO == "1");
 
 
             if (asigurat.coAsigurati != null)
@@ -259,11 +259,11 @@ namespace WinSal.Controls.d_112.v1_18
 
                 for (int i = 0; i < asigurat.coAsigurati.Length; i++)
                 {
-                    string tip_asigurat = (asigurat.coAsigurati[i].tip == WinSal.Classes.Core.d_112.v1_18.Str_coAsigTypeSType.S) ? tipCotizAsigurat : tipCotizSalariat;
-                    dgAsiguratF.Rows.Add(asigurat.coAsigurati[i].tip, tip_asigurat, asigurat.coAsigurati[i].cnp, asigurat.coAsigurati[i].nume, asigurat.coAsigurati[i].prenume);
+                    string tip_asigurat = (asigurat.coAsigurati[i].tip == Str_coAsigTypeSType.S) ? tipCotizAsigurat : tipCotizSalariat;
+                    dgvCoAsigurati.Rows.Add(asigurat.coAsigurati[i].tip, tip_asigurat, asigurat.coAsigurati[i].cnp, asigurat.coAsigurati[i].nume, asigurat.coAsigurati[i].prenume);
                 }
 
-                this.btnModificaF.Enabled = this.dgAsiguratF.CurrentRow != null;
+                this.btnModificaF.Enabled = this.dgvCoAsigurati.CurrentRow != null;
             }
 
             SwitchACheckboxes(true);
@@ -296,36 +296,36 @@ namespace WinSal.Controls.d_112.v1_18
             {
                 if (asigurat.asiguratA.A_1 != null)
                 {
-                    this.cbTipAsigurat.SelectedValue = int.Parse(asigurat.asiguratA.A_1);
+                    this.ddlA_1.SelectedValue = int.Parse(asigurat.asiguratA.A_1);
                 }
 
-                this.txtNrZileL.Text = asigurat.asiguratA.A_10;
-                this.txtNrZileCO.Text = asigurat.asiguratA.A_11;
-                this.txtNrZileCM.Text = asigurat.asiguratA.A_12;
-                this.txtNrZileCCCSS.Text = asigurat.asiguratA.A_13;
-                this.txtNrZileStagiu.Text = asigurat.asiguratA.A_14;
+                this.txtA_10.Text = asigurat.asiguratA.A_10;
+                this.txtA_11.Text = asigurat.asiguratA.A_11;
+                this.txtA_12.Text = asigurat.asiguratA.A_12;
+                this.txtA_13.Text = asigurat.asiguratA.A_13;
+                this.txtA_14.Text = asigurat.asiguratA.A_14;
 
                 if (asigurat.asiguratA.A_2 != null)
                 {
-                    this.cbPensionar.SelectedIndex = int.Parse(asigurat.asiguratA.A_2);
+                    this.ddlA_2.SelectedIndex = int.Parse(asigurat.asiguratA.A_2);
                 }
 
-                this.txtBazaCalcul.Text = asigurat.asiguratA.A_20;
+                this.txtA_20.Text = asigurat.asiguratA.A_20;
 
-                this.cbTipContract.SelectedValue = asigurat.asiguratA.A_3.ToString();
+                this.ddlA_3.SelectedValue = asigurat.asiguratA.A_3.ToString();
 
                 if (asigurat.asiguratA.A_4 != null)
                 {
-                    this.cbOreNorma.SelectedValue = asigurat.asiguratA.A_4.ToString();
+                    this.ddlA_4.SelectedValue = asigurat.asiguratA.A_4.ToString();
                 }
 
-                this.txtCasaPensii.Text = asigurat.asiguratA.A_5;
-                this.txtAsigSanatate.Text = asigurat.asiguratA.A_6;
-                this.txtAsigSanatateDiferenta.Text = asigurat.asiguratA.A_7;
-                this.txtAsigOmaj.Text = asigurat.asiguratA.A_8;
-                this.txtFondGarantare.Text = asigurat.asiguratA.A_9;
+                this.txtA_5.Text = asigurat.asiguratA.A_5;
+                this.txtA_6.Text = asigurat.asiguratA.A_6;
+                this.txtA_7.Text = asigurat.asiguratA.A_7;
+                this.txtA_8.Text = asigurat.asiguratA.A_8;
+                this.txtA_9.Text = asigurat.asiguratA.A_9;
 
-                this.txtImpozit.Text = new Compute.DecimalManager(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.nMIQ9xtEmKV()).DecimalToString10(b.Impozit);
+                this.txtImpozit.Text = new Compute.DecimalManager(SelneRia.Cache.RunningCulture).DecimalToString10(b.Impozit);
                 this.SwitchDCheckboxes(true);
                 this.SwitchACheckboxes(false);
             }
@@ -350,7 +350,7 @@ namespace WinSal.Controls.d_112.v1_18
                     dgr.Cells.Add(new System.Windows.Forms.DataGridViewTextBoxCell() { Value = obj.TipSalariat});
                     dgr.Cells.Add(new System.Windows.Forms.DataGridViewTextBoxCell() { Value = b1.B1_4 });
                     dgr.Cells.Add(new System.Windows.Forms.DataGridViewTextBoxCell() { Value = b1.B1_6 });
-                    dgAsiguratiCategorie.Rows.Add(dgr);
+                    dataGridB1.Rows.Add(dgr);
                 }
             }
         }
@@ -362,15 +362,15 @@ namespace WinSal.Controls.d_112.v1_18
             {
                 if (!String.IsNullOrEmpty(asigurat.asiguratB2.B2_1))
                 {
-                    this.cbTipIdentificator.SelectedValue = int.Parse(asigurat.asiguratB2.B2_1);
+                    this.ddlB2_1.SelectedValue = int.Parse(asigurat.asiguratB2.B2_1);
                 }
-                this.txtCUI.Text = asigurat.asiguratB2.B2_2;
-                this.txtIm1.Text = asigurat.asiguratB2.B2_3;
-                this.txtIm2.Text = asigurat.asiguratB2.B2_4;
-                this.txtIMs1.Text = asigurat.asiguratB2.B2_5;
-                this.txtIMs2.Text = asigurat.asiguratB2.B2_6;
-                this.txtIMs3.Text = asigurat.asiguratB2.B2_7;
-                this.txtIMs3.Text = asigurat.asiguratB2.B2_7;
+                this.txtB2_2.Text = asigurat.asiguratB2.B2_2;
+                this.txtB2_3.Text = asigurat.asiguratB2.B2_3;
+                this.txtB2_4.Text = asigurat.asiguratB2.B2_4;
+                this.txtB2_5.Text = asigurat.asiguratB2.B2_5;
+                this.txtB2_6.Text = asigurat.asiguratB2.B2_6;
+                this.txtB2_7.Text = asigurat.asiguratB2.B2_7;
+                this.txtB2_7.Text = asigurat.asiguratB2.B2_7;
                 this.SwitchC7Checkboxes(true);
             }
         }
@@ -380,19 +380,19 @@ namespace WinSal.Controls.d_112.v1_18
         {
             if (asigurat.asiguratB3 != null)
             {
-                this.txtIMswnet.Text = asigurat.asiguratB3.B3_1;
-                this.txtIMswnetAngRE.Text = asigurat.asiguratB3.B3_10;
-                this.txtIMswnetAngIMpoz.Text = asigurat.asiguratB3.B3_11;
-                this.txtIMswnetAngRS.Text = asigurat.asiguratB3.B3_12;
-                this.txtIMswnetAngRSAS.Text = asigurat.asiguratB3.B3_13;
-                this.txtIMswnetAngImpozNet1.Text = asigurat.asiguratB3.B3_2;
-                this.txtIMswnetAngImpozNet2.Text = asigurat.asiguratB3.B3_3;
-                this.txtIMswnetI1.Text = asigurat.asiguratB3.B3_4;
-                this.txtIMswnetA1AngCSrc.Text = asigurat.asiguratB3.B3_5;
-                this.txtIMswnetA2AngSvenasim.Text = asigurat.asiguratB3.B3_6;
-                this.txtIMswnetA3.Text = asigurat.asiguratB3.B3_7;
-                this.ImswnetA3AngAList.Text = asigurat.asiguratB3.B3_8;
-                this.txtIMswnetAngRD.Text = asigurat.asiguratB3.B3_9;
+                this.txtB3_1.Text = asigurat.asiguratB3.B3_1;
+                this.txtB3_10.Text = asigurat.asiguratB3.B3_10;
+                this.txtB3_11.Text = asigurat.asiguratB3.B3_11;
+                this.txtB3_12.Text = asigurat.asiguratB3.B3_12;
+                this.txtB3_13.Text = asigurat.asiguratB3.B3_13;
+                this.txtB3_2.Text = asigurat.asiguratB3.B3_2;
+                this.txtB3_3.Text = asigurat.asiguratB3.B3_3;
+                this.txtB3_4.Text = asigurat.asiguratB3.B3_4;
+                this.txtB3_5.Text = asigurat.asiguratB3.B3_5;
+                this.txtB3_6.Text = asigurat.asiguratB3.B3_6;
+                this.txtB3_7.Text = asigurat.asiguratB3.B3_7;
+                this.txtB3_8.Text = asigurat.asiguratB3.B3_8;
+                this.txtB3_9.Text = asigurat.asiguratB3.B3_9;
                 this.SwitchC8Checkboxes(true);
             }
         }
@@ -404,15 +404,15 @@ namespace WinSal.Controls.d_112.v1_18
             {
                 this.btnAdd.Enabled = true;
                 this.btnDelete.Enabled = true;
-                this.txtCohIT.Text = asigurat.asiguratB4.B4_1;
-                this.txtMDE.Text = asigurat.asiguratB4.B4_14;
-                this.txtCohNetFaraCMcalcul.Text = asigurat.asiguratB4.B4_2;
-                this.txtCohNetCMcalcul1.Text = asigurat.asiguratB4.B4_3;
-                this.txtCoh1.Text = asigurat.asiguratB4.B4_4;
-                this.txtCoh2.Text = asigurat.asiguratB4.B4_5;
-                this.txtCoh3.Text = asigurat.asiguratB4.B4_6;
-                this.txtCohImprpoz.Text = asigurat.asiguratB4.B4_7;
-                this.txtCohFaraCM.Text = asigurat.asiguratB4.B4_8;
+                this.txtB4_1.Text = asigurat.asiguratB4.B4_1;
+                this.txtB4_14.Text = asigurat.asiguratB4.B4_14;
+                this.txtB4_2.Text = asigurat.asiguratB4.B4_2;
+                this.txtB4_3.Text = asigurat.asiguratB4.B4_3;
+                this.txtB4_4.Text = asigurat.asiguratB4.B4_4;
+                this.txtB4_5.Text = asigurat.asiguratB4.B4_5;
+                this.txtB4_6.Text = asigurat.asiguratB4.B4_6;
+                this.txtB4_7.Text = asigurat.asiguratB4.B4_7;
+                this.txtB4_8.Text = asigurat.asiguratB4.B4_8;
 
                 SwitchDCheckboxes(false);
                 this.SwitchC9Checkboxes(true);
@@ -424,20 +424,20 @@ namespace WinSal.Controls.d_112.v1_18
         {
             if (asigurat.asiguratC != null)
             {
-                this.cbCheltuieli.SelectedValue = (int)asigurat.asiguratC.C_1;
-                this.txtCsSind.Text = asigurat.asiguratC.C_10;
-                this.txtCsCM.Text = asigurat.asiguratC.C_11;
-                this.txtReducerePers.Text = asigurat.asiguratC.C_17;
-                this.txtReducLoc.Text = asigurat.asiguratC.C_18;
-                this.txtDifImpoz.Text = asigurat.asiguratC.C_19;
-                this.txtImpozFaraRed.Text = asigurat.asiguratC.C_2;
-                this.txtImpozFaraRedS1.Text = asigurat.asiguratC.C_3;
-                this.txtImpozFaraRedSvenSr1.Text = asigurat.asiguratC.C_4;
-                this.txtImpozFaraRedSven1.Text = asigurat.asiguratC.C_5;
-                this.txtImpozFaraRedS2.Text = asigurat.asiguratC.C_6;
-                this.txtImpozFaraRedSvenSr2.Text = asigurat.asiguratC.C_7;
-                this.txtImpozFaraRedSven2.Text = asigurat.asiguratC.C_8;
-                this.txtCScapit.Text = asigurat.asiguratC.C_9;
+                this.ddlC_1.SelectedValue = (int)asigurat.asiguratC.C_1;
+                this.txtC_10.Text = asigurat.asiguratC.C_10;
+                this.txtC_11.Text = asigurat.asiguratC.C_11;
+                this.txtC_17.Text = asigurat.asiguratC.C_17;
+                this.txtC_18.Text = asigurat.asiguratC.C_18;
+                this.txtC_19.Text = asigurat.asiguratC.C_19;
+                this.txtC_2.Text = asigurat.asiguratC.C_2;
+                this.txtC_3.Text = asigurat.asiguratC.C_3;
+                this.txtC_4.Text = asigurat.asiguratC.C_4;
+                this.txtC_5.Text = asigurat.asiguratC.C_5;
+                this.txtC_6.Text = asigurat.asiguratC.C_6;
+                this.txtC_7.Text = asigurat.asiguratC.C_7;
+                this.txtC_8.Text = asigurat.asiguratC.C_8;
+                this.txtC_9.Text = asigurat.asiguratC.C_9;
             }
         }
 
@@ -453,7 +453,7 @@ namespace WinSal.Controls.d_112.v1_18
                     gridRow.Cells.Add(new DataGridViewTextBoxCell() { Value = row.D_2 });
                     gridRow.Cells.Add(new DataGridViewTextBoxCell() { Value = row.D_5 });
                     gridRow.Cells.Add(new DataGridViewTextBoxCell() { Value = row.D_9 });
-                    this.dgAsiguratD.Rows.Add(gridRow);
+                    this.dgvD.Rows.Add(gridRow);
                 }
             }
         }
@@ -463,13 +463,13 @@ namespace WinSal.Controls.d_112.v1_18
         {
             if (asigurat.asiguratE1 != null)
             {
-                this.txtI1.Text = asigurat.asiguratE1.E1_1;
-                this.txtI2.Text = asigurat.asiguratE1.E1_2;
-                this.txtI3.Text = asigurat.asiguratE1.E1_3;
-                this.txtI4.Text = asigurat.asiguratE1.E1_4;
-                this.txtI5.Text = asigurat.asiguratE1.E1_5;
-                this.txtI6.Text = asigurat.asiguratE1.E1_6;
-                this.txtI7.Text = asigurat.asiguratE1.E1_7;
+                this.txtE1_1.Text = asigurat.asiguratE1.E1_1;
+                this.txtE1_2.Text = asigurat.asiguratE1.E1_2;
+                this.txtE1_3.Text = asigurat.asiguratE1.E1_3;
+                this.txtE1_4.Text = asigurat.asiguratE1.E1_4;
+                this.txtE1_5.Text = asigurat.asiguratE1.E1_5;
+                this.txtE1_6.Text = asigurat.asiguratE1.E1_6;
+                this.txtE1_7.Text = asigurat.asiguratE1.E1_7;
             }
         }
 
@@ -478,10 +478,10 @@ namespace WinSal.Controls.d_112.v1_18
         {
             if (asigurat.asiguratE2 != null)
             {
-                this.txtS1.Text = asigurat.asiguratE2.E2_1;
-                this.txtS2.Text = asigurat.asiguratE2.E2_2;
-                this.txtS3.Text = asigurat.asiguratE2.E2_3;
-                this.txtS4.Text = asigurat.asiguratE2.E2_4;
+                this.txtE2_1.Text = asigurat.asiguratE2.E2_1;
+                this.txtE2_2.Text = asigurat.asiguratE2.E2_2;
+                this.txtE2_3.Text = asigurat.asiguratE2.E2_3;
+                this.txtE2_4.Text = asigurat.asiguratE2.E2_4;
             }
         }
 
@@ -492,25 +492,25 @@ namespace WinSal.Controls.d_112.v1_18
             {
                 if (asigurat.asiguratE3.Length > 0)
                 {
-                    this.ucSectiuneaE3.SetFormData(asigurat.asiguratE3[0]);
+                    this.uc_112_AsiguratE3_1_18.SetFormData(asigurat.asiguratE3[0]);
                 }
 
-                this.pnlMain.Size = new System.Drawing.Size(this.pnlMain.Size.Width, 1030 + this.ucSectiuneaE3.Size.Height * (asigurat.asiguratE3.Length - 1) + 10);
+                this.pnlMain.Size = new System.Drawing.Size(this.pnlMain.Size.Width, 1030 + this.uc_112_AsiguratE3_1_18.Size.Height * (asigurat.asiguratE3.Length - 1) + 10);
                 this.btnPrint.Location = new System.Drawing.Point(this.btnPrint.Location.X, this.pnlMain.Height - 35);
 
                 for (int i = 1; i < asigurat.asiguratE3.Length; i++)
                 {
                     UC_112_AsiguratE3_1_18 sect = new UC_112_AsiguratE3_1_18();
                     sect.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
-                    sect.Location = new System.Drawing.Point(this.ucSectiuneaE3.Location.X, this.ucSectiuneaE3.Location.Y + this.ucSectiuneaE3.Size.Height * (this.sectiuniE3.Count + 1) + 10);
-                    sect.Size = this.ucSectiuneaE3.Size;
+                    sect.Location = new System.Drawing.Point(this.uc_112_AsiguratE3_1_18.Location.X, this.uc_112_AsiguratE3_1_18.Location.Y + this.uc_112_AsiguratE3_1_18.Size.Height * (this.asigE3List.Count + 1) + 10);
+                    sect.Size = this.uc_112_AsiguratE3_1_18.Size;
                     sect.Name = String.Format("UC_112_AsiguratE3_1_18_{0}", i);
                     sect.Default = false;
                     sect.AreSectiuneaA = this.areSectiuneaA;
                     sect.EventSterge += new SectiuneaE3StergeEventHandler(this.SectiuneaE3_EventSterge);
                     sect.SetFormData(asigurat.asiguratE3[i]);
-                    this.ucSectiuneaE3.Parent.Controls.Add(sect);
-                    this.sectiuniE3.Add(sect);
+                    this.uc_112_AsiguratE3_1_18.Parent.Controls.Add(sect);
+                    this.asigE3List.Add(sect);
                 }
             }
         }

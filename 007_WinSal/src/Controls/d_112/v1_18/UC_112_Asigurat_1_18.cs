@@ -9,9 +9,7 @@ namespace WinSal.Controls.d_112.v1_18
     using System.ComponentModel;
     using System.Windows.Forms;
 
-    using Compute.SAL;
 
-    using Edupay;
 
     using WinSal.Classes;
     using WinSal.Classes.Core.Global;
@@ -23,11 +21,8 @@ namespace WinSal.Controls.d_112.v1_18
 using WinSal.Classes.DataMapper;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.DataMapper.PersoaneIntretinere;
-using WinSal.DataMapper.Nomenclatures;
 using WinSal.Forms.d_112.v1_18;
 
-    using WinSalUtils.WinSalUtils.Classes.Objects;
-    using WinSal.Classes.Objects.NomenclatoareWARE;
 
 using WinSal.Classes.UI;
 
@@ -290,6 +285,7 @@ using WinSal.Classes.UI;
         public UC_112_Asigurat_1_18()
         {
             InitializeComponent();
+            InitializeLayout();
 
             this.btnStergeSecE3.Click += new EventHandler(btnStergeSecE3_Click);
 
@@ -313,7 +309,7 @@ using WinSal.Classes.UI;
         {
             // The load logic depends on an insured object being supplied, so the parameterless
             // constructor alone is not enough at run time.
-            AssertValid(Asigurat != null);
+            System.Diagnostics.Debug.Assert(Asigurat != null);
 
             // Lookup lists are loaded only at run time, because the managers read data that is not
             // available in the designer.
@@ -383,11 +379,11 @@ using WinSal.Classes.UI;
                     {
                         // A failure while binding the insured's data is reported and logged, but
                         // loading continues so the panel still opens.
-                        BindByPersAsigurata(Asigurat);
+                        PrintOnForm(Asigurat);
                     }
                     catch (Exception ex)
                     {
-                        EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, Resurse.Mesajeleaplicatiei.Permessage.EroareLaAfisare, new Exception(Resurse.Mesajeleaplicatiei.Permessage.StarePanouAsigurat, ex));
+                        EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, WinSal.Resources.Mesaje.EroareLaAfisare, new Exception(WinSal.Resources.Mesaje.StarePanouAsigurat, ex));
                         WinSalUtils.Util.LogMessage(ex);
                     }
                 }
@@ -553,7 +549,7 @@ using WinSal.Classes.UI;
             catch (Exception ex)
             {
                 WinSalUtils.Util.LogMessage(ex);
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, WinSal.Resurse.Mesajeleaplicatiei.Permessage.EroareLaCalcul, new Exception(Resurse.Mesajeleaplicatiei.Permessage.FormularB1Nete, ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, WinSal.Resources.Mesaje.EroareLaCalcul, new Exception(WinSal.Resources.Mesaje.FormularB1Nete, ex));
             }
         }
 
@@ -588,7 +584,7 @@ using WinSal.Classes.UI;
         {
             // Removal needs both a current row and the user's confirmation; answering anything
             // other than Yes leaves the grid unchanged.
-            if (dataGridB1.CurrentRow != null && EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, Resurse.Mesajeleaplicatiei.Permessage.DoriStergeiciDate, Resurse.Mesajeleaplicatiei.Capitole.Confirmare) == DialogResult.Yes)
+            if (dataGridB1.CurrentRow != null && EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, WinSal.Resources.Mesaje.DoriStergeiciDate, WinSal.Resources.Mesaje.Confirmare) == DialogResult.Yes)
             {
                 dataGridB1.Rows.Remove(dataGridB1.CurrentRow);
 

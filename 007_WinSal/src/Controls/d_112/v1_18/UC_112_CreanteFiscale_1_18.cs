@@ -9,7 +9,6 @@ using WinSal.Forms.d_112.v1_18;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core;
 using WinSal.Classes;
-using WinSalUtils = WinSal.Classes.Core.Utils;
 namespace WinSal.Controls.d_112.v1_18
 {
     public class UC_112_CreanteFiscale_1_18 : UserControl
@@ -52,7 +51,7 @@ namespace WinSal.Controls.d_112.v1_18
         {
             if (keyData == Keys.Escape)
             {
-                if (WinSal.EduSalMessageBox.Show(WinSal.EduSalMessageBox.TipMesaj.Intrebare, Resources.EDSD_0257_HEADER, string.Format(Resources.EDSD_0257, Environment.NewLine)) == DialogResult.Yes)
+                if (WinSal.EduSalMessageBox.Show(WinSal.EduSalMessageBox.TipMesaj.Intrebare, WinSal.Resources.Mesaje.EDSD_0257_HEADER, string.Format(WinSal.Resources.Mesaje.EDSD_0257, Environment.NewLine)) == DialogResult.Yes)
                 {
                     ((FrmCreanteFiscale_1_18)Parent).DialogResult = DialogResult.Cancel;
                     ((FrmCreanteFiscale_1_18)Parent).Close();
@@ -104,7 +103,7 @@ namespace WinSal.Controls.d_112.v1_18
         {
             // The confirmation is only asked while saving is enabled. Answering No keeps the
             // dialog open.
-            if (btnSalveaza.Enabled && WinSal.EduSalMessageBox.Show(WinSal.EduSalMessageBox.TipMesaj.Intrebare, Resources.EDSD_0257_HEADER, string.Format(Resources.EDSD_0257, Environment.NewLine)) == DialogResult.No)
+            if (btnSalveaza.Enabled && WinSal.EduSalMessageBox.Show(WinSal.EduSalMessageBox.TipMesaj.Intrebare, WinSal.Resources.Mesaje.EDSD_0257_HEADER, string.Format(WinSal.Resources.Mesaje.EDSD_0257, Environment.NewLine)) == DialogResult.No)
             {
                 return;
             }
@@ -173,19 +172,19 @@ namespace WinSal.Controls.d_112.v1_18
             // unknown code throws, which SaveData reports as a generic error.
             if (tipOblig.Text.Contains("_"))
             {
-                ang.A_codOblig = (WinSal.Classes.Core.d_112.v1_18.Str_A_cod_obligListSType)Enum.Parse(typeof(WinSal.Classes.Core.d_112.v1_18.Str_A_cod_obligListSType), tipOblig.Text);
+                ang.A_codOblig = (Str_A_cod_obligListSType)Enum.Parse(typeof(Str_A_cod_obligListSType), tipOblig.Text);
             }
             else
             {
-                ang.A_codOblig = (WinSal.Classes.Core.d_112.v1_18.Str_A_cod_obligListSType)Enum.Parse(typeof(WinSal.Classes.Core.d_112.v1_18.Str_A_cod_obligListSType), "_" + tipOblig.Text);
+                ang.A_codOblig = (Str_A_cod_obligListSType)Enum.Parse(typeof(Str_A_cod_obligListSType), "_" + tipOblig.Text);
             }
             if (txtCodBugetar.Text.Contains("_"))
             {
-                ang.A_codBugetar = (WinSal.Classes.Core.d_112.v1_18.Str_A_codBugetarListSType)Enum.Parse(typeof(WinSal.Classes.Core.d_112.v1_18.Str_A_codBugetarListSType), txtCodBugetar.Text);
+                ang.A_codBugetar = (Str_A_codBugetarListSType)Enum.Parse(typeof(Str_A_codBugetarListSType), txtCodBugetar.Text);
             }
             else
             {
-                ang.A_codBugetar = (WinSal.Classes.Core.d_112.v1_18.Str_A_codBugetarListSType)Enum.Parse(typeof(WinSal.Classes.Core.d_112.v1_18.Str_A_codBugetarListSType), "_" + txtCodBugetar.Text);
+                ang.A_codBugetar = (Str_A_codBugetarListSType)Enum.Parse(typeof(Str_A_codBugetarListSType), "_" + txtCodBugetar.Text);
             }
             ang.A_datorat = txtDatorat.Text;
             ang.A_deductibil = txtDeductibil.Text;
@@ -206,19 +205,19 @@ namespace WinSal.Controls.d_112.v1_18
 
                 ((FrmCreanteFiscale_1_18)Parent).Tag = this.ReadFormData();
 
-                WinSal.EduSalMessageBox.Show(WinSal.EduSalMessageBox.TipMesaj.Informare, Resources.EDSD_0117, Resources.EDSD_0090);
+                WinSal.EduSalMessageBox.Show(WinSal.EduSalMessageBox.TipMesaj.Informare, WinSal.Resources.MesajeValidare.EDSD_0117, WinSal.Resources.Mesaje.EDSD_0090);
                 ((FrmCreanteFiscale_1_18)Parent).DialogResult = DialogResult.OK;
                 ((FrmCreanteFiscale_1_18)Parent).Close();
 
             }
             catch (EduSalException eex)
             {
-                WinSal.EduSalMessageBox.Show(WinSal.EduSalMessageBox.TipMesaj.Eroare, Resources.EDSD_0005, eex);
+                WinSal.EduSalMessageBox.Show(WinSal.EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0005, eex);
                 return;
             }
             catch (Exception ex)
             {
-                WinSal.EduSalMessageBox.Show(WinSal.EduSalMessageBox.TipMesaj.Eroare, Resources.EDSD_0005, new Exception(Resources.EDSD_0008, ex));
+                WinSal.EduSalMessageBox.Show(WinSal.EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0005, new Exception(WinSal.Resources.Mesaje.EDSD_0008, ex));
                 WinSalUtils.Util.LogMessage(ex);
                 return;
             }

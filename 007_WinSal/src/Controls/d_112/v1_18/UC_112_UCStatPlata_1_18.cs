@@ -47,7 +47,7 @@ namespace WinSal.Controls.d_112.v1_18
             {
                 lblNrDeCorectie.Visible = true;
                 txtNrDeCorectie.Visible = true;
-                if (Session.ComputerDate.LunaAn > new DateTime(2012, 06, 30))
+                if (WinSal.Classes.Globals.GetStatPersonal().LunaAn > new DateTime(2012, 06, 30))
                 {
                     lblPerReferinta.Visible = true;
                     cmbSoldPARef.Visible = true;

@@ -20,7 +20,7 @@ namespace WinSal.Controls.d_112.v2_13
 
         public UC_112_AsiguratE3_2_13()
         {
-            SalLogin.SecurityManager.AuthentificationRequired();
+            WinSal.Classes.Core.SystemParameters.AssemblyDynamic.Load();
             erorManager = new ErrorManager();
 
             InitializeComponent();
@@ -219,7 +219,7 @@ namespace WinSal.Controls.d_112.v2_13
 
                 }
                 // The comparison is >=, so a date equal to DataCurenta is rejected.
-                if (calE3_5.Value.Value >= DataLayer.SecurityManager.LunaAn.DataCurenta)
+                if (calE3_5.Value.Value >= WinSal.Classes.Globals.GetStatPersonal().LunaAn)
                 {
                     this.erorManager.AddError(this.calE3_5, "4. Data trebuie sa fie mai mica decat data de completare a declaratiei D112.");
                     isOK = false;
@@ -242,7 +242,7 @@ namespace WinSal.Controls.d_112.v2_13
                     isOK = false;
 
                 }
-                if (calE3_6.Value.Value >= DataLayer.SecurityManager.LunaAn.DataCurenta)
+                if (calE3_6.Value.Value >= WinSal.Classes.Globals.GetStatPersonal().LunaAn)
                 {
                     this.erorManager.AddError(this.calE3_6, "5. Data trebuie sa fie mai mica decat data de completare a declaratiei D112.");
                     isOK = false;

@@ -55,7 +55,7 @@ namespace WinSal.Controls.d_112.v2_13
         {
             if (keyData == Keys.Escape)//verificari pe inchidere
             {
-                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Warning, EDCommon.EDCommon.EDSD_0257_HEADER, string.Format(EDCommon.EDCommon.EDSD_0257, Environment.NewLine)) == DialogResult.Yes)
+                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Warning, WinSal.Resources.Mesaje.EDSD_0257_HEADER, string.Format(WinSal.Resources.Mesaje.EDSD_0257, Environment.NewLine)) == DialogResult.Yes)
                 {
                     ((FrmCreanteFiscale_2_13)this.Parent).DialogResult = DialogResult.Cancel;
                     ((FrmCreanteFiscale_2_13)this.Parent).Close();
@@ -109,7 +109,7 @@ namespace WinSal.Controls.d_112.v2_13
             // once.
             if (btnSalveaza.Enabled)
             {
-                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Warning, EDCommon.EDCommon.EDSD_0257_HEADER, string.Format(EDCommon.EDCommon.EDSD_0257, Environment.NewLine)) == DialogResult.No)
+                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Warning, WinSal.Resources.Mesaje.EDSD_0257_HEADER, string.Format(WinSal.Resources.Mesaje.EDSD_0257, Environment.NewLine)) == DialogResult.No)
                 {
                     return;
                 }

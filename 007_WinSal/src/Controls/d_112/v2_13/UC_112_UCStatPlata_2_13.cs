@@ -150,9 +150,9 @@ namespace WinSal.Controls.d_112.v2_13
                     // The correction-type check blocks values 4, 5 and 8 for a settings period in
                     // 2017 up to September and for any earlier year. From October 2017 on, these
                     // values are accepted.
-                    if ((MyContext.CurrentSettings.LunaAn.Year != 2017) || ((MyContext.CurrentSettings.LunaAn.Month <= 9)))
+                    if ((WinSal.Classes.Globals.GetStatPersonal().LunaAn.Year != 2017) || ((WinSal.Classes.Globals.GetStatPersonal().LunaAn.Month <= 9)))
                     {
-                        if ((MyContext.CurrentSettings.LunaAn.Year <= 2017))
+                        if ((WinSal.Classes.Globals.GetStatPersonal().LunaAn.Year <= 2017))
                         {
                             //verifica restricii tip recti
                             ShowErrorMessage(tip_recUc, "Se actualizeaza Start Edusal pentru tipul de rectificare");

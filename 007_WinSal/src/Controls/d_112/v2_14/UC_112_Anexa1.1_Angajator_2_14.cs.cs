@@ -4,14 +4,10 @@ using System.Windows.Forms;
 
 using WinSal;
 using WinSal.Classes.Core;
-using WinSal.Classes.DataAccess;
 using WinSalUtils;
 
 using WinSal.Classes.Core.d_112.v2_14;
 using WinSal.Classes.Core.d_112.v2_14.DataMapper;
-using WinSal.Classes.Core.d_112.v2_14.BusinessLogic;
-using WinSal.Classes.Core.d_112.v2_14.CommandObjects;
-using WinSal.Classes.Core.d_112.v2_14.CommandObjects.HelpersCommands;
 
 namespace WinSal.Controls.d_112.v2_14
 {
@@ -24,7 +20,7 @@ namespace WinSal.Controls.d_112.v2_14
             // The stored declaration and the stat id are kept for later use by the control.
             declaratieUnica_2_14 dUnica = dUnicaEdusal.dUnica;
 
-            hp3AClJj6MZ = dUnicaEdusal;
+            declaratie = dUnicaEdusal;
             v2SACGG01tx = statPlataId;
 
             #region style grid
@@ -78,15 +74,15 @@ namespace WinSal.Controls.d_112.v2_14
         {
             // Aici se face doar citirea datelor, nu si totalizarea datelor
 
-            declaratieUnica.dUnica.angajator.adrSoc = GetValueOrNull(d3AAfC3Qk57);
+            declaratieUnica.dUnica.angajator.adrSoc = GetValueOrNull(txtAdresa);
 
-            declaratieUnica.dUnica.angajator.telSoc = GetValueOrNull(UoeAfmiowT2);
+            declaratieUnica.dUnica.angajator.telSoc = GetValueOrNull(txtTelefon);
 
-            declaratieUnica.dUnica.angajator.rgCom = GetValueOrNull(M3ZAfXAS6kO);
+            declaratieUnica.dUnica.angajator.rgCom = GetValueOrNull(txtRegCom);
 
-            declaratieUnica.dUnica.angajator.faxSoc = GetValueOrNull(wLXAfGQXbqd);
+            declaratieUnica.dUnica.angajator.faxSoc = GetValueOrNull(txtFax);
 
-            declaratieUnica.dUnica.angajator.mailSoc = GetValueOrNull(PEYAfNHhH4W);
+            declaratieUnica.dUnica.angajator.mailSoc = GetValueOrNull(txtEmail);
 
             // casaAng is set only when an item is selected. Otherwise the model keeps its previous
             // value. The selected value's text must match a member name of Str_casaAngListSType,
@@ -97,13 +93,13 @@ namespace WinSal.Controls.d_112.v2_14
 
             // The checkbox state is stored as the text "1" or "0", which comes from
             // Convert.ToInt16 of the bool.
-            declaratieUnica.dUnica.angajator.datCAM = System.Convert.ToInt16(XytAffPpZTB.Checked).ToString();
+            declaratieUnica.dUnica.angajator.datCAM = System.Convert.ToInt16(chkDatCAM.Checked).ToString();
 
             // The blocks are read in a fixed order, and each one replaces its own section of
             // angajator. ReadAngajatorE4 currently changes nothing, so E4 keeps whatever it held
             // before.
-            ReadAngajatorFirstBlock(declaratieUnica.dUnica);
-            ReadAngajatorSecondBlock(declaratieUnica.dUnica);
+            SetDeclaratieB(declaratieUnica.dUnica);
+            SetDeclaratieC(declaratieUnica.dUnica);
             ReadAngajatorD(declaratieUnica.dUnica);		// citire AngajatorD
             ReadAngajatorE(declaratieUnica.dUnica);
             ReadAngajatorF(declaratieUnica.dUnica);
@@ -117,35 +113,35 @@ namespace WinSal.Controls.d_112.v2_14
         {
             b.angajator.angajatorC2 = new AngajatorC2Type
             {
-                C2_11 = GetValueOrNull(u9QAVmwJuDH),
-                C2_21 = GetValueOrNull(M9nAVfx6R4j),
-                C2_31 = GetValueOrNull(MLRAVg57WCV),
-                C2_41 = GetValueOrNull(dV0AVMXY8kj),
-                C2_51 = GetValueOrNull(GIRAVHtQaJT),
+                C2_11 = GetValueOrNull(txtC2_11),
+                C2_21 = GetValueOrNull(txtC2_21),
+                C2_31 = GetValueOrNull(txtC2_31),
+                C2_41 = GetValueOrNull(txtC2_41),
+                C2_51 = GetValueOrNull(txtC2_51),
 
-                C2_12 = GetValueOrNull(RqKAV6b0D8o),
-                C2_22 = GetValueOrNull(atTAVy23Jnd),
-                C2_32 = GetValueOrNull(awbAVTRJkJV),
-                C2_42 = GetValueOrNull(gVOAV9Ne5fo),
-                C2_52 = GetValueOrNull(TA5AVnssGWr),
+                C2_12 = GetValueOrNull(txtC2_12),
+                C2_22 = GetValueOrNull(txtC2_22),
+                C2_32 = GetValueOrNull(txtC2_32),
+                C2_42 = GetValueOrNull(txtC2_42),
+                C2_52 = GetValueOrNull(txtC2_52),
 
-                C2_13 = GetValueOrNull(OthAVGLvTL9),
-                C2_14 = GetValueOrNull(oc2AVlosm93),
-                C2_24 = GetValueOrNull(XxJAVNNDmLI),
-                C2_34 = GetValueOrNull(RndAVobpPf4),
-                C2_44 = GetValueOrNull(UB2AVpKErki),
-                C2_54 = GetValueOrNull(CqnAVKkUNrv),
+                C2_13 = GetValueOrNull(txtC2_13),
+                C2_14 = GetValueOrNull(txtC2_14),
+                C2_24 = GetValueOrNull(txtC2_24),
+                C2_34 = GetValueOrNull(txtC2_34),
+                C2_44 = GetValueOrNull(txtC2_44),
+                C2_54 = GetValueOrNull(txtC2_54),
 
-                C2_15 = GetValueOrNull(qS7AVEZ8dYK),
-                C2_16 = GetValueOrNull(Vq0AVOV03VC),
-                C2_26 = GetValueOrNull(VG7AVVC4CyI),
-                C2_36 = GetValueOrNull(tXZAVbUxmsF),
-                C2_46 = GetValueOrNull(cXJAVF5ckZ8),
-                C2_56 = GetValueOrNull(niRAViWFaIl),
+                C2_15 = GetValueOrNull(txtC2_15),
+                C2_16 = GetValueOrNull(txtC2_16),
+                C2_26 = GetValueOrNull(txtC2_26),
+                C2_36 = GetValueOrNull(txtC2_36),
+                C2_46 = GetValueOrNull(txtC2_46),
+                C2_56 = GetValueOrNull(txtC2_56),
 
-                C2_T6 = GetValueOrNull(Ob3AV3ygs9p),
-                C2_10 = GetValueOrNull(ycJAVIRX2RL),
-                C2_140 = GetValueOrNull(hS2AVkX1AjJ)
+                C2_T6 = GetValueOrNull(txtC2_T6),
+                C2_10 = GetValueOrNull(txtC2_10),
+                C2_140 = GetValueOrNull(txtC2_140)
             };
         }
 
@@ -156,29 +152,29 @@ namespace WinSal.Controls.d_112.v2_14
             b.angajator.angajatorC3 = new AngajatorC3Type
             {
                 // rand 11 - 14
-                C3_11 = GetValueOrNull(LdFANOtVWt5),
-                C3_12 = GetValueOrNull(EFHANJI1RWe),
-                C3_13 = GetValueOrNull(pHSANhy6WwA),
-                C3_14 = GetValueOrNull(aY8AN2McUjf),
+                C3_11 = GetValueOrNull(txtC3_11),
+                C3_12 = GetValueOrNull(txtC3_12),
+                C3_13 = GetValueOrNull(txtC3_13),
+                C3_14 = GetValueOrNull(txtC3_14),
                 // rand 21 - 24
-                C3_21 = GetValueOrNull(VnNANrQxi3T),
-                C3_22 = GetValueOrNull(cnEANQfFDgX),
-                C3_23 = GetValueOrNull(pf7ANYXgrY2),
-                C3_24 = GetValueOrNull(CyRANt8uGit),
+                C3_21 = GetValueOrNull(txtC3_21),
+                C3_22 = GetValueOrNull(txtC3_22),
+                C3_23 = GetValueOrNull(txtC3_23),
+                C3_24 = GetValueOrNull(txtC3_24),
                 // rand 31 - 34
-                C3_31 = GetValueOrNull(WhaAN8N0p02),
-                C3_32 = GetValueOrNull(oEqANA09wmB),
-                C3_33 = GetValueOrNull(R7aANUU93JQ),
-                C3_34 = GetValueOrNull(pA0ANSHgCtg),
+                C3_31 = GetValueOrNull(txtC3_31),
+                C3_32 = GetValueOrNull(txtC3_32),
+                C3_33 = GetValueOrNull(txtC3_33),
+                C3_34 = GetValueOrNull(txtC3_34),
                 // rand 41 - 44
-                C3_41 = GetValueOrNull(KedANViWJji),
-                C3_42 = GetValueOrNull(rgIANCaoK0a),
-                C3_43 = GetValueOrNull(yKFANBcs6rY),
-                C3_44 = GetValueOrNull(hLLANmtD8PX),
+                C3_41 = GetValueOrNull(txtC3_41),
+                C3_42 = GetValueOrNull(txtC3_42),
+                C3_43 = GetValueOrNull(txtC3_43),
+                C3_44 = GetValueOrNull(txtC3_44),
 
                 // rand totaluri
-                C3_total = GetValueOrNull(jQLANGSBA5n),
-                C3_suma = GetValueOrNull(z2fANlsKX6t)
+                C3_total = GetValueOrNull(txtC3_Total),
+                C3_suma = GetValueOrNull(txtC3_Suma)
             };
         }
 
@@ -186,8 +182,8 @@ namespace WinSal.Controls.d_112.v2_14
         {
             b.angajator.angajatorC4 = new AngajatorC4Type
             {
-                C4_baza = GetValueOrNull(E8WACc66PdJ),
-                C4_ct = GetValueOrNull(Lk8AfggM6Dk)
+                C4_baza = GetValueOrNull(txtC4_Baza),
+                C4_ct = GetValueOrNull(txtC4_Ct)
             };
         }
 
@@ -195,9 +191,9 @@ namespace WinSal.Controls.d_112.v2_14
         {
             b.angajator.angajatorD = new AngajatorDType
             {
-                D2 = GetValueOrNull(mymANgPNAVm),
+                D2 = GetValueOrNull(txtD2),
 
-                D3 = string.IsNullOrEmpty(GetValueOrNull(u1wANoKWMH9)) ? 0d : Double.Parse(GetValueOrNull(u1wANoKWMH9))
+                D3 = string.IsNullOrEmpty(GetValueOrNull(txtD3)) ? 0d : Double.Parse(GetValueOrNull(txtD3))
             };
         }
 
@@ -213,8 +209,8 @@ namespace WinSal.Controls.d_112.v2_14
         {
             b.angajator.angajatorE1 = new AngajatorE1Type
             {
-                E1_baza = GetValueOrNull(xqcANWNkWrB),
-                E1_venit = GetValueOrNull(rrWAN5naQXW)
+                E1_baza = GetValueOrNull(txtE1_Baza),
+                E1_venit = GetValueOrNull(txtE1_Venit)
             };
         }
 
@@ -262,25 +258,25 @@ namespace WinSal.Controls.d_112.v2_14
             b.angajator.angajatorE3 = new AngajatorE3Type
             {
                 //linia 11-14
-                E3_11 = GetValueOrNull(Bf7AywBYaXK),
-                E3_12 = GetValueOrNull(U5fAy0pqEMp),
-                E3_13 = GetValueOrNull(VLjAy5uLAGG),
-                E3_14 = GetValueOrNull(Ih9AyW8KUjh),
+                E3_11 = GetValueOrNull(txtE3_11),
+                E3_12 = GetValueOrNull(txtE3_12),
+                E3_13 = GetValueOrNull(txtE3_13),
+                E3_14 = GetValueOrNull(txtE3_14),
                 //linia 21-24
-                E3_21 = GetValueOrNull(vpNAy4bVklG),
-                E3_22 = GetValueOrNull(hvMAyIYpOcv),
-                E3_23 = GetValueOrNull(J4jAyk28mZ0),
-                E3_24 = GetValueOrNull(i9jAysf6o8U),
+                E3_21 = GetValueOrNull(txtE3_21),
+                E3_22 = GetValueOrNull(txtE3_22),
+                E3_23 = GetValueOrNull(txtE3_23),
+                E3_24 = GetValueOrNull(txtE3_24),
                 //linia 31-34
-                E3_31 = GetValueOrNull(qCEAyuq7VHW),
-                E3_32 = GetValueOrNull(elqAyjbRFVu),
-                E3_33 = GetValueOrNull(smEAyg4FCOq),
-                E3_34 = GetValueOrNull(nKAAyTgeAUM),
+                E3_31 = GetValueOrNull(txtE3_31),
+                E3_32 = GetValueOrNull(txtE3_32),
+                E3_33 = GetValueOrNull(txtE3_33),
+                E3_34 = GetValueOrNull(txtE3_34),
                 //linia 41-44
-                E3_41 = GetValueOrNull(IhnAybDud7J),
-                E3_42 = GetValueOrNull(lw8AyDoqE4l),
-                E3_43 = GetValueOrNull(rj3AyMpPlsS),
-                E3_44 = GetValueOrNull(y4eAy92orR8),
+                E3_41 = GetValueOrNull(txtE3_41),
+                E3_42 = GetValueOrNull(txtE3_42),
+                E3_43 = GetValueOrNull(txtE3_43),
+                E3_44 = GetValueOrNull(txtE3_44),
                 // linia total
                 E3_total = GetValueOrNull(ebTAypL2wZU),
                 E3_suma = GetValueOrNull(Bp3AyFcK7SW)
@@ -296,9 +292,9 @@ namespace WinSal.Controls.d_112.v2_14
             // F1 is filled from three text fields, and F2 from the CIF grid, one entry per row.
             b.angajator.angajatorF1 = new AngajatorF1Type
             {
-                F1_suma = GetValueOrNull(WZYAfvIEyjr),
-                F1_suma_ded = GetValueOrNull(cBwAfZCNaUo),
-                F1_deplata = GetValueOrNull(zTxAfjQgav8)
+                F1_suma = GetValueOrNull(txtF1_Suma),
+                F1_suma_ded = GetValueOrNull(txtF1_SumaDed),
+                F1_deplata = GetValueOrNull(txtF1_DePlata)
             };
 
             // The array is sized to the row count, so an empty grid gives a zero-length array, not

@@ -146,8 +146,8 @@ namespace WinSal.Controls.d_112.v2_14
             txtTimbruRd5_3.Size = new System.Drawing.Size(100, 21);
             txtTimbruRd5_3.TabIndex = 93;
             txtTimbruRd5_3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtTimbruRd5_3.KeyDown += new System.Windows.Forms.KeyEventHandler(TextBox_KeyDown);
-            txtTimbruRd5_3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(TextBox_KeyPress);
+            txtTimbruRd5_3.KeyDown += new System.Windows.Forms.KeyEventHandler(txtNumeric_KeyDown);
+            txtTimbruRd5_3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(txtNumeric_KeyPress);
             
             txtTimbruRd5_2.Enabled = false;
             txtTimbruRd5_2.Font = new System.Drawing.Font(ResourceKeyLookup.GetString(13604), 9F);
@@ -273,8 +273,8 @@ namespace WinSal.Controls.d_112.v2_14
             txtTimbru7_3.Size = new System.Drawing.Size(100, 21);
             txtTimbru7_3.TabIndex = 90;
             txtTimbru7_3.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtTimbru7_3.KeyDown += new System.Windows.Forms.KeyEventHandler(TextBox_KeyDown);
-            txtTimbru7_3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(TextBox_KeyPress);
+            txtTimbru7_3.KeyDown += new System.Windows.Forms.KeyEventHandler(txtNumeric_KeyDown);
+            txtTimbru7_3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(txtNumeric_KeyPress);
             
             lblTelefon7_2.AutoSize = true;
             lblTelefon7_2.BackColor = System.Drawing.Color.Transparent;
@@ -312,8 +312,8 @@ namespace WinSal.Controls.d_112.v2_14
             txtBnE2.Size = new System.Drawing.Size(100, 21);
             txtBnE2.TabIndex = 88;
             txtBnE2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            txtBnE2.KeyDown += new System.Windows.Forms.KeyEventHandler(TextBox_KeyDown);
-            txtBnE2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(TextBox_KeyPress);
+            txtBnE2.KeyDown += new System.Windows.Forms.KeyEventHandler(txtNumeric_KeyDown);
+            txtBnE2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(txtNumeric_KeyPress);
             
             lblDateContact.AutoSize = true;
             lblDateContact.BackColor = System.Drawing.Color.Transparent;

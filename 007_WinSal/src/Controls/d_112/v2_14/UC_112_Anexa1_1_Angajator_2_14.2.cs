@@ -4,9 +4,6 @@ using System.Xml.Serialization;
 using WinSal.Classes.Core;
 using WinSal.Classes.Core.d_112.v2_14;
 using WinSal.Classes.Core.Nomenclatures;
-using WinSal.Com;
-using WinSal.Com.Forms;
-using WinSal.Com.Xsds.RAP_XSDs;
 using Microsoft.Reporting.WinForms;
 
 
@@ -14,7 +11,7 @@ namespace WinSal.Controls.d_112.v2_14 {
     public partial class UC_112_Anexa1_1_Angajator_2_14 : UserControl {
       void buAdd_Click(object sender, EventArgs e) 
       {
-          using (WinSal.Forms.Taxe.FrmAjutorDeces formRef = new WinSal.Forms.Taxe.FrmAjutorDeces(true, null)) 
+          using (WinSal.Forms.FrmAjutorDeces formRef = new WinSal.Forms.FrmAjutorDeces(true, null)) 
           {
               formRef.Adresa = new WinSal.Classes.DataMapper.Taxe.AjutorDecesRow();
               if (formRef.ShowDialog() == DialogResult.OK) 
@@ -49,11 +46,11 @@ namespace WinSal.Controls.d_112.v2_14 {
 
               // The beneficiary CNP of the row (cell 4) is passed to the dialog along with the row
               // values.
-              using (WinSal.Forms.Taxe.FrmAjutorDeces formRef = new WinSal.Forms.Taxe.FrmAjutorDeces(true, r.Cells[4].Value.ToString())) 
+              using (WinSal.Forms.FrmAjutorDeces formRef = new WinSal.Forms.FrmAjutorDeces(true, r.Cells[4].Value.ToString())) 
               {
                   formRef.Adresa = new WinSal.Classes.DataMapper.Taxe.AjutorDecesRow
                   {
-                      IdStatPlata = Session.CurrentCompany.IDStatPlata,
+                      IdStatPlata = WinSal.Classes.Globals.GetStatPlata().IDStatPlata,
                       NumePrenumePersoanaDecedata = r.Cells[1].Value.ToString(),
                       CNPPersoanaDecedata = r.Cells[0].Value.ToString(),
                       SerieNumarCertificat = r.Cells[2].Value.ToString(),
@@ -203,7 +200,7 @@ namespace WinSal.Controls.d_112.v2_14 {
                 WinSal.Forms.d_112.v2_14.RaportAnexa_1_1 Af = new WinSal.Forms.d_112.v2_14.RaportAnexa_1_1();
                // The report gets the fixed declaration code "112", an empty string, zero and the
                // current declaration data.
-               Af.SetParameters("",0,"112",raportDeclaratie);
+               Af.SetParameters("",0,"112",declaratie);
                Af.ShowDialog();
 
                
@@ -212,7 +209,7 @@ namespace WinSal.Controls.d_112.v2_14 {
              {
                // Wraps the error with code d112_145 for the user message; the original exception
                // is logged as it was thrown.
-               EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Critic,Strings.EDSD_0126_HEADER,new Exception("d112_145",err));
+               EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Critic,WinSal.Resources.Mesaje.EDSD_0126_HEADER,new Exception("d112_145",err));
                WinSalUtils.Util.LogMessage(err); 
             }
        
@@ -470,7 +467,7 @@ namespace WinSal.Controls.d_112.v2_14 {
         void SetDeclaratieB(declaratieUnica_2_14 d112)
          {
                 // The B section is always replaced with the raw text of the boxes, even when they
-                // are empty; it is not run through GetValoare like section C.
+                // are empty; it is not run through GetValueOrNull like section C.
                 d112.angajator.angajatorB = new AngajatorBType
                 {
                   B_sal = txtB_Sal.Text, 
@@ -487,33 +484,33 @@ namespace WinSal.Controls.d_112.v2_14 {
          {
                 // C1 to C4 are written in order, and each replaces its section of the declaration.
                 SetDeclaratieC1(d112);
-                 SetDeclaratieC2(d112);
-                 SetDeclaratieC3(d112);
-                 SetDeclaratieC4(d112);
+                 ReadAngajatorC2(d112);
+                 ReadAngajatorC3(d112);
+                 ReadAngajatorC4(d112);
          
          }
 
         void SetDeclaratieC1(declaratieUnica_2_14 d112)
          {
                // Builds a new C1 section each time, so values not on the form are not kept. Each
-               // field goes through GetValoare, not through the raw box text.
+               // field goes through GetValueOrNull, not through the raw box text.
                d112.angajator.angajatorC1 = new AngajatorC1Type
                 {
-                    C1_11 = GetValoare(txtC1_11), 
-                    C1_12 = GetValoare(txtC1_12), 
-                    C1_13 = GetValoare(txtC1_13), 
-                    C1_21 = GetValoare(txtC1_21), 
-                    C1_22 = GetValoare(txtC1_22), 
-                    C1_23 = GetValoare(txtC1_23), 
-                    C1_31 = GetValoare(txtC1_31), 
-                    C1_32 = GetValoare(txtC1_32), 
-                    C1_33 = GetValoare(txtC1_33), 
-                    C1_T1 = GetValoare(txtC1_T1), 
-                    C1_T2 = GetValoare(txtC1_T2), 
-                    C1_T3 = GetValoare(txtC1_T3), 
-                    C1_T = GetValoare(txtC1_T), 
-                    C1_5 = GetValoare(txtC1_5), 
-                    C1_7 = GetValoare(txtC1_7)
+                    C1_11 = GetValueOrNull(txtC1_11), 
+                    C1_12 = GetValueOrNull(txtC1_12), 
+                    C1_13 = GetValueOrNull(txtC1_13), 
+                    C1_21 = GetValueOrNull(txtC1_21), 
+                    C1_22 = GetValueOrNull(txtC1_22), 
+                    C1_23 = GetValueOrNull(txtC1_23), 
+                    C1_31 = GetValueOrNull(txtC1_31), 
+                    C1_32 = GetValueOrNull(txtC1_32), 
+                    C1_33 = GetValueOrNull(txtC1_33), 
+                    C1_T1 = GetValueOrNull(txtC1_T1), 
+                    C1_T2 = GetValueOrNull(txtC1_T2), 
+                    C1_T3 = GetValueOrNull(txtC1_T3), 
+                    C1_T = GetValueOrNull(txtC1_T), 
+                    C1_5 = GetValueOrNull(txtC1_5), 
+                    C1_7 = GetValueOrNull(txtC1_7)
         	};
          }
         }

@@ -1,7 +1,3 @@
-using EduSal.Classes.a_103.ac_3_2;
-using EduSal.Classes.a_class_ini.Globals;
-using EduSal.Classes.d_112;
-using EduSal.Classes.d_112.d_20_1;
 using Microsoft.Reporting.WinForms;
 using System;
 using System.Data.SqlClient;

@@ -1,9 +1,6 @@
 using System;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
-using EduPay.Source.Reports;
-using WinSal.DataAccessLayer;
-using WinSal.PersonalSettings;
 
 namespace WinSal.Controls.d_112.v2_14
 {
@@ -20,23 +17,23 @@ namespace WinSal.Controls.d_112.v2_14
             // Only text that int.TryParse accepts is added, so blank or non-numeric fields count
             // as nothing. A leading minus sign is accepted, and negative entries lower the sum.
             // Fields "5", "", "x" and "-2" give "3".
-            if (int.TryParse(pHSANhy6WwA.Text.Trim(), out intUCTextBoxAN))
+            if (int.TryParse(txtC3_13.Text.Trim(), out intUCTextBoxAN))
             {
                 // This parse cannot throw, because TryParse has just accepted the same trimmed
                 // text.
-                intSumaD += int.Parse(pHSANhy6WwA.Text.Trim());
+                intSumaD += int.Parse(txtC3_13.Text.Trim());
             }
-            if (int.TryParse(pf7ANYXgrY2.Text.Trim(), out intUCTextBoxAN))
+            if (int.TryParse(txtC3_23.Text.Trim(), out intUCTextBoxAN))
             {
-                intSumaD += int.Parse(pf7ANYXgrY2.Text.Trim());
+                intSumaD += int.Parse(txtC3_23.Text.Trim());
             }
-            if (int.TryParse(R7aANUU93JQ.Text.Trim(), out intUCTextBoxAN))
+            if (int.TryParse(txtC3_33.Text.Trim(), out intUCTextBoxAN))
             {
-                intSumaD += int.Parse(R7aANUU93JQ.Text.Trim());
+                intSumaD += int.Parse(txtC3_33.Text.Trim());
             }
-            if (int.TryParse(yKFANBcs6rY.Text.Trim(), out intUCTextBoxAN))
+            if (int.TryParse(txtC3_43.Text.Trim(), out intUCTextBoxAN))
             {
-                intSumaD += int.Parse(yKFANBcs6rY.Text.Trim());
+                intSumaD += int.Parse(txtC3_43.Text.Trim());
             }
 
             // With all four fields skipped, the result is "0", never an empty string. The sum is
@@ -53,21 +50,21 @@ namespace WinSal.Controls.d_112.v2_14
             int intUCTextBoxAN;
             int intSumaR = 0;
 
-            if (int.TryParse(aY8AN2McUjf.Text.Trim(), out intUCTextBoxAN))
+            if (int.TryParse(txtC3_14.Text.Trim(), out intUCTextBoxAN))
             {
-                intSumaR += int.Parse(aY8AN2McUjf.Text.Trim());
+                intSumaR += int.Parse(txtC3_14.Text.Trim());
             }
-            if (int.TryParse(CyRANt8uGit.Text.Trim(), out intUCTextBoxAN))
+            if (int.TryParse(txtC3_24.Text.Trim(), out intUCTextBoxAN))
             {
-                intSumaR += int.Parse(CyRANt8uGit.Text.Trim());
+                intSumaR += int.Parse(txtC3_24.Text.Trim());
             }
-            if (int.TryParse(pA0ANSHgCtg.Text.Trim(), out intUCTextBoxAN))
+            if (int.TryParse(txtC3_34.Text.Trim(), out intUCTextBoxAN))
             {
-                intSumaR += int.Parse(pA0ANSHgCtg.Text.Trim());
+                intSumaR += int.Parse(txtC3_34.Text.Trim());
             }
-            if (int.TryParse(hLLANmtD8PX.Text.Trim(), out intUCTextBoxAN))
+            if (int.TryParse(txtC3_44.Text.Trim(), out intUCTextBoxAN))
             {
-                intSumaR += int.Parse(hLLANmtD8PX.Text.Trim());
+                intSumaR += int.Parse(txtC3_44.Text.Trim());
             }
             string strSumaR = intSumaR.ToString();
             return strSumaR;
@@ -83,21 +80,21 @@ namespace WinSal.Controls.d_112.v2_14
             int intUCTextBoxAN;
             int intSumaD = 0;
 
-            if (int.TryParse(VLjAy5uLAGG.Text.Trim(), out intUCTextBoxAN))
+            if (int.TryParse(txtE3_13.Text.Trim(), out intUCTextBoxAN))
             {
-                intSumaD += int.Parse(VLjAy5uLAGG.Text.Trim());
+                intSumaD += int.Parse(txtE3_13.Text.Trim());
             }
-            if (int.TryParse(J4jAyk28mZ0.Text.Trim(), out intUCTextBoxAN))
+            if (int.TryParse(txtE3_23.Text.Trim(), out intUCTextBoxAN))
             {
-                intSumaD += int.Parse(J4jAyk28mZ0.Text.Trim());
+                intSumaD += int.Parse(txtE3_23.Text.Trim());
             }
-            if (int.TryParse(smEAyg4FCOq.Text.Trim(), out intUCTextBoxAN))
+            if (int.TryParse(txtE3_33.Text.Trim(), out intUCTextBoxAN))
             {
-                intSumaD += int.Parse(smEAyg4FCOq.Text.Trim());
+                intSumaD += int.Parse(txtE3_33.Text.Trim());
             }
-            if (int.TryParse(rj3AyMpPlsS.Text.Trim(), out intUCTextBoxAN))
+            if (int.TryParse(txtE3_43.Text.Trim(), out intUCTextBoxAN))
             {
-                intSumaD += int.Parse(rj3AyMpPlsS.Text.Trim());
+                intSumaD += int.Parse(txtE3_43.Text.Trim());
             }
             string strSumaD = intSumaD.ToString();
             return strSumaD;
@@ -111,21 +108,21 @@ namespace WinSal.Controls.d_112.v2_14
             int intUCTextBoxAN;
             int intSumaR = 0;
 
-            if (int.TryParse(Ih9AyW8KUjh.Text.Trim(), out intUCTextBoxAN))
+            if (int.TryParse(txtE3_14.Text.Trim(), out intUCTextBoxAN))
             {
-                intSumaR += int.Parse(Ih9AyW8KUjh.Text.Trim());
+                intSumaR += int.Parse(txtE3_14.Text.Trim());
             }
-            if (int.TryParse(i9jAysf6o8U.Text.Trim(), out intUCTextBoxAN))
+            if (int.TryParse(txtE3_24.Text.Trim(), out intUCTextBoxAN))
             {
-                intSumaR += int.Parse(i9jAysf6o8U.Text.Trim());
+                intSumaR += int.Parse(txtE3_24.Text.Trim());
             }
-            if (int.TryParse(nKAAyTgeAUM.Text.Trim(), out intUCTextBoxAN))
+            if (int.TryParse(txtE3_34.Text.Trim(), out intUCTextBoxAN))
             {
-                intSumaR += int.Parse(nKAAyTgeAUM.Text.Trim());
+                intSumaR += int.Parse(txtE3_34.Text.Trim());
             }
-            if (int.TryParse(y4eAy92orR8.Text.Trim(), out intUCTextBoxAN))
+            if (int.TryParse(txtE3_44.Text.Trim(), out intUCTextBoxAN))
             {
-                intSumaR += int.Parse(y4eAy92orR8.Text.Trim());
+                intSumaR += int.Parse(txtE3_44.Text.Trim());
             }
             string strSumaR = intSumaR.ToString();
             return strSumaR;
@@ -141,9 +138,9 @@ namespace WinSal.Controls.d_112.v2_14
         {
             // Managed members are released only when disposing is true. On the finalizer path they
             // may already have been collected.
-            if (disposing && (xggAC6dOFLE != null))
+            if (disposing && (components != null))
             {
-                xggAC6dOFLE.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

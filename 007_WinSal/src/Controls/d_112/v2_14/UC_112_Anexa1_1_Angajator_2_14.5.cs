@@ -295,8 +295,8 @@ namespace WinSal.Controls.d_112.v2_14
             this.Suma_de_control_1.TabIndex = 73;
             this.Suma_de_control_1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.Suma_de_control_1.TextChanged += new System.EventHandler(this.Suma_de_control_4_TextChanged);
-            this.Suma_de_control_1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.NumericField_KeyDown);
-            this.Suma_de_control_1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
+            this.Suma_de_control_1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNumeric_KeyDown);
+            this.Suma_de_control_1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtNumeric_KeyPress);
             // Suma_de_control_2
             this.Suma_de_control_2.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetString(13604), 9.0F);
             this.Suma_de_control_2.Location = new System.Drawing.Point(477, 935);
@@ -307,8 +307,8 @@ namespace WinSal.Controls.d_112.v2_14
             this.Suma_de_control_2.TabIndex = 72;
             this.Suma_de_control_2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.Suma_de_control_2.TextChanged += new System.EventHandler(this.Suma_de_control_3_TextChanged);
-            this.Suma_de_control_2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.NumericField_KeyDown);
-            this.Suma_de_control_2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
+            this.Suma_de_control_2.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNumeric_KeyDown);
+            this.Suma_de_control_2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtNumeric_KeyPress);
             // Suma_de_control1
             this.Suma_de_control1.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetString(13604), 9.0F);
             this.Suma_de_control1.Location = new System.Drawing.Point(373, 935);
@@ -318,8 +318,8 @@ namespace WinSal.Controls.d_112.v2_14
             this.Suma_de_control1.Size = new System.Drawing.Size(65, 21);
             this.Suma_de_control1.TabIndex = 71;
             this.Suma_de_control1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.Suma_de_control1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.NumericField_KeyDown);
-            this.Suma_de_control1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
+            this.Suma_de_control1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNumeric_KeyDown);
+            this.Suma_de_control1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtNumeric_KeyPress);
             // Suma_de_control
             this.Suma_de_control.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetString(13604), 9.0F);
             this.Suma_de_control.Location = new System.Drawing.Point(298, 935);
@@ -329,8 +329,8 @@ namespace WinSal.Controls.d_112.v2_14
             this.Suma_de_control.Size = new System.Drawing.Size(65, 21);
             this.Suma_de_control.TabIndex = 70;
             this.Suma_de_control.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.Suma_de_control.KeyDown += new System.Windows.Forms.KeyEventHandler(this.NumericField_KeyDown);
-            this.Suma_de_control.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
+            this.Suma_de_control.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNumeric_KeyDown);
+            this.Suma_de_control.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtNumeric_KeyPress);
             // _112_TOTAL_EDIT
             this._112_TOTAL_EDIT.AutoSize = true;
             this._112_TOTAL_EDIT.BackColor = System.Drawing.Color.Transparent;
@@ -350,8 +350,8 @@ namespace WinSal.Controls.d_112.v2_14
             this.angajatorchk_1.TabIndex = 69;
             this.angajatorchk_1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.angajatorchk_1.TextChanged += new System.EventHandler(this.angajatorchk_1_TextChanged);
-            this.angajatorchk_1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.NumericField_KeyDown);
-            this.angajatorchk_1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
+            this.angajatorchk_1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNumeric_KeyDown);
+            this.angajatorchk_1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtNumeric_KeyPress);
             // angajatorchk
             this.angajatorchk.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetString(13604), 9.0F);
             this.angajatorchk.Location = new System.Drawing.Point(477, 908);
@@ -362,8 +362,8 @@ namespace WinSal.Controls.d_112.v2_14
             this.angajatorchk.TabIndex = 68;
             this.angajatorchk.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.angajatorchk.TextChanged += new System.EventHandler(this.angajatorchk_TextChanged);
-            this.angajatorchk.KeyDown += new System.Windows.Forms.KeyEventHandler(this.NumericField_KeyDown);
-            this.angajatorchk.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
+            this.angajatorchk.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNumeric_KeyDown);
+            this.angajatorchk.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtNumeric_KeyPress);
             // brutRetSalPt37_6
             this.brutRetSalPt37_6.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetString(13604), 9.0F);
             this.brutRetSalPt37_6.Location = new System.Drawing.Point(373, 908);
@@ -373,8 +373,8 @@ namespace WinSal.Controls.d_112.v2_14
             this.brutRetSalPt37_6.Size = new System.Drawing.Size(65, 21);
             this.brutRetSalPt37_6.TabIndex = 67;
             this.brutRetSalPt37_6.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.brutRetSalPt37_6.KeyDown += new System.Windows.Forms.KeyEventHandler(this.NumericField_KeyDown);
-            this.brutRetSalPt37_6.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
+            this.brutRetSalPt37_6.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNumeric_KeyDown);
+            this.brutRetSalPt37_6.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtNumeric_KeyPress);
             // suma_br_ret
             this.suma_br_ret.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetString(13604), 9.0F);
             this.suma_br_ret.Location = new System.Drawing.Point(298, 908);
@@ -384,8 +384,8 @@ namespace WinSal.Controls.d_112.v2_14
             this.suma_br_ret.Size = new System.Drawing.Size(65, 21);
             this.suma_br_ret.TabIndex = 66;
             this.suma_br_ret.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.suma_br_ret.KeyDown += new System.Windows.Forms.KeyEventHandler(this.NumericField_KeyDown);
-            this.suma_br_ret.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
+            this.suma_br_ret.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNumeric_KeyDown);
+            this.suma_br_ret.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtNumeric_KeyPress);
             // ssheaderlabel2
             this.ssheaderlabel2.AutoSize = true;
             this.ssheaderlabel2.BackColor = System.Drawing.Color.Transparent;
@@ -405,8 +405,8 @@ namespace WinSal.Controls.d_112.v2_14
             this.ultimaAO.TabIndex = 65;
             this.ultimaAO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.ultimaAO.TextChanged += new System.EventHandler(this.ultimaAO_TextChanged);
-            this.ultimaAO.KeyDown += new System.Windows.Forms.KeyEventHandler(this.NumericField_KeyDown);
-            this.ultimaAO.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
+            this.ultimaAO.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNumeric_KeyDown);
+            this.ultimaAO.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtNumeric_KeyPress);
             // primaAO
             this.primaAO.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetString(13604), 9.0F);
             this.primaAO.Location = new System.Drawing.Point(477, 881);
@@ -417,8 +417,8 @@ namespace WinSal.Controls.d_112.v2_14
             this.primaAO.TabIndex = 64;
             this.primaAO.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.primaAO.TextChanged += new System.EventHandler(this.primaAO_TextChanged);
-            this.primaAO.KeyDown += new System.Windows.Forms.KeyEventHandler(this.NumericField_KeyDown);
-            this.primaAO.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
+            this.primaAO.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNumeric_KeyDown);
+            this.primaAO.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtNumeric_KeyPress);
             // brutImpozabil
             this.brutImpozabil.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetString(13604), 9.0F);
             this.brutImpozabil.Location = new System.Drawing.Point(373, 881);
@@ -428,8 +428,8 @@ namespace WinSal.Controls.d_112.v2_14
             this.brutImpozabil.Size = new System.Drawing.Size(65, 21);
             this.brutImpozabil.TabIndex = 63;
             this.brutImpozabil.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.brutImpozabil.KeyDown += new System.Windows.Forms.KeyEventHandler(this.NumericField_KeyDown);
-            this.brutImpozabil.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
+            this.brutImpozabil.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNumeric_KeyDown);
+            this.brutImpozabil.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtNumeric_KeyPress);
             // bPersonal1
             this.bPersonal1.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetString(13604), 9.0F);
             this.bPersonal1.Location = new System.Drawing.Point(298, 881);
@@ -439,8 +439,8 @@ namespace WinSal.Controls.d_112.v2_14
             this.bPersonal1.Size = new System.Drawing.Size(65, 21);
             this.bPersonal1.TabIndex = 62;
             this.bPersonal1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.bPersonal1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.NumericField_KeyDown);
-            this.bPersonal1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
+            this.bPersonal1.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNumeric_KeyDown);
+            this.bPersonal1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtNumeric_KeyPress);
             // label5
             this.label5.AutoSize = true;
             this.label5.BackColor = System.Drawing.Color.Transparent;
@@ -460,8 +460,8 @@ namespace WinSal.Controls.d_112.v2_14
             this.Suma_de_control_31.TabIndex = 61;
             this.Suma_de_control_31.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.Suma_de_control_31.TextChanged += new System.EventHandler(this.Suma_de_control_31_TextChanged);
-            this.Suma_de_control_31.KeyDown += new System.Windows.Forms.KeyEventHandler(this.NumericField_KeyDown);
-            this.Suma_de_control_31.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
+            this.Suma_de_control_31.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNumeric_KeyDown);
+            this.Suma_de_control_31.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtNumeric_KeyPress);
             // casPetru
             this.casPetru.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetString(13604), 9.0F);
             this.casPetru.Location = new System.Drawing.Point(477, 854);
@@ -472,8 +472,8 @@ namespace WinSal.Controls.d_112.v2_14
             this.casPetru.TabIndex = 60;
             this.casPetru.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.casPetru.TextChanged += new System.EventHandler(this.casPetru_TextChanged);
-            this.casPetru.KeyDown += new System.Windows.Forms.KeyEventHandler(this.NumericField_KeyDown);
-            this.casPetru.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
+            this.casPetru.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNumeric_KeyDown);
+            this.casPetru.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtNumeric_KeyPress);
             // SectorAngajator
             this.SectorAngajator.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetString(13604), 9.0F);
             this.SectorAngajator.Location = new System.Drawing.Point(373, 854);
@@ -483,8 +483,8 @@ namespace WinSal.Controls.d_112.v2_14
             this.SectorAngajator.Size = new System.Drawing.Size(65, 21);
             this.SectorAngajator.TabIndex = 59;
             this.SectorAngajator.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.SectorAngajator.KeyDown += new System.Windows.Forms.KeyEventHandler(this.NumericField_KeyDown);
-            this.SectorAngajator.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
+            this.SectorAngajator.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNumeric_KeyDown);
+            this.SectorAngajator.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtNumeric_KeyPress);
             // judetAngajator
             this.judetAngajator.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetString(13604), 9.0F);
             this.judetAngajator.Location = new System.Drawing.Point(298, 854);
@@ -494,8 +494,8 @@ namespace WinSal.Controls.d_112.v2_14
             this.judetAngajator.Size = new System.Drawing.Size(65, 21);
             this.judetAngajator.TabIndex = 58;
             this.judetAngajator.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.judetAngajator.KeyDown += new System.Windows.Forms.KeyEventHandler(this.NumericField_KeyDown);
-            this.judetAngajator.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumericField_KeyPress);
+            this.judetAngajator.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNumeric_KeyDown);
+            this.judetAngajator.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtNumeric_KeyPress);
             // Label13
             this.Label13.AutoSize = true;
             this.Label13.BackColor = System.Drawing.Color.Transparent;

@@ -1,13 +1,10 @@
-using BrameTec.DataAccessLayer;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using WinSal.Classes.Core.d_112.Events;
-using WinSal.Classes.Core.d_112.v2_14.ApiClient;
 using WinSal.Classes.Core.d_112.v2_14.DataMapper;
-using WinSal.Controls.d_112.v2_14.Utility;
 using WinSal.Forms.d_112.v2_14;
 
 namespace WinSal.Controls.d_112.v2_14
@@ -308,6 +305,7 @@ namespace WinSal.Controls.d_112.v2_14
         public UC_112_Anexa1_1_Angajator_2_14()
         {
             InitializeComponent();
+            InitializeLayout();
         }
 
         #region Subventii

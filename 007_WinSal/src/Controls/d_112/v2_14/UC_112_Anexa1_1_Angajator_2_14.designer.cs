@@ -346,7 +346,7 @@ namespace WinSal.Controls.d_112.v2_14
             this.BTN_Tiparire.Text = StringLookup.ResourceKeyLookup.GetString(94258);
             this.BTN_Tiparire.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.BTN_Tiparire.UseMnemonic = true;
-            this.BTN_Tiparire.Click += new System.EventHandler(this.BTN_Tiparire_Click);
+            this.BTN_Tiparire.Click += new System.EventHandler(this.buRaport_Click);
             this.FrameDate.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.FrameDate.Controls.Add(this.TXRecipient);
             this.FrameDate.Controls.Add(this.LBLRecipient);
@@ -532,7 +532,7 @@ namespace WinSal.Controls.d_112.v2_14
             this.BTN_AdaugareRand.Text = StringLookup.ResourceKeyLookup.GetString(94388);
             this.BTN_AdaugareRand.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.BTN_AdaugareRand.UseMnemonic = true;
-            this.BTN_AdaugareRand.Click += new System.EventHandler(this.BTN_AdaugareRand_Click);
+            this.BTN_AdaugareRand.Click += new System.EventHandler(this.buAdd_Click);
             this.BTN_StergereRand.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.BTN_StergereRand.BackgroundImage = (System.Drawing.Image)resources.GetObject(StringLookup.ResourceKeyLookup.GetString(261982));
             this.BTN_StergereRand.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
@@ -551,7 +551,7 @@ namespace WinSal.Controls.d_112.v2_14
             this.BTN_StergereRand.Text = StringLookup.ResourceKeyLookup.GetString(108786);
             this.BTN_StergereRand.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.BTN_StergereRand.UseMnemonic = true;
-            this.BTN_StergereRand.Click += new System.EventHandler(this.BTN_StergereRand_Click);
+            this.BTN_StergereRand.Click += new System.EventHandler(this.buDelete_Click);
             this.BTN_EditareRand.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right;
             this.BTN_EditareRand.BackgroundImage = (System.Drawing.Image)resources.GetObject(StringLookup.ResourceKeyLookup.GetString(262102));
             this.BTN_EditareRand.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
@@ -570,7 +570,7 @@ namespace WinSal.Controls.d_112.v2_14
             this.BTN_EditareRand.Text = StringLookup.ResourceKeyLookup.GetString(93366);
             this.BTN_EditareRand.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.BTN_EditareRand.UseMnemonic = true;
-            this.BTN_EditareRand.Click += new System.EventHandler(this.BTN_EditareRand_Click);
+            this.BTN_EditareRand.Click += new System.EventHandler(this.buEdit_Click);
             this.Angajator_Anexa1dot1_Cr_.AllowUserToAddRows = false;
             this.Angajator_Anexa1dot1_Cr_.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
             this.Angajator_Anexa1dot1_Cr_.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -588,8 +588,8 @@ namespace WinSal.Controls.d_112.v2_14
             this.A1_1_2_R10C8.Size = new System.Drawing.Size(118, 21);
             this.A1_1_2_R10C8.TabIndex = 140;
             this.A1_1_2_R10C8.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.A1_1_2_R10C8.KeyDown += new System.Windows.Forms.KeyEventHandler(this.A1_1_2_R10C8_KeyDown);
-            this.A1_1_2_R10C8.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.A1_1_2_R10C8_KeyPress);
+            this.A1_1_2_R10C8.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtNumeric_KeyDown);
+            this.A1_1_2_R10C8.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtNumeric_KeyPress);
             this.lbl_12_101_3.AutoSize = true;
             this.lbl_12_101_3.BackColor = System.Drawing.Color.Transparent;
             this.lbl_12_101_3.Font = new System.Drawing.Font(StringLookup.ResourceKeyLookup.GetString(13604), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);

@@ -37,6 +37,17 @@ namespace WinSal.Controls.d_112.v2_14
         private SalButton btnTiparire;
         private CheckBox chkDeselecteazaTot;
         private CheckBox chkSelecteazaTot;
+        // lost values: the grid's column names and captions are in no file; each is its own name.
+        private readonly string ID_ASIGURAT = "ID_ASIGURAT";
+        private readonly string NUME_ASIGURAT = "NUME_ASIGURAT";
+        private readonly string PRENUME_ASIGURAT = "PRENUME_ASIGURAT";
+        private readonly string CNP_ASIGURAT = "CNP_ASIGURAT";
+        private readonly string SELECT_ASIGURAT = "SELECT_ASIGURAT";
+
+        private string GetSelectedColumnName()
+        {
+            return SELECT_ASIGURAT;
+        }
 
         #endregion
 
@@ -242,7 +253,7 @@ namespace WinSal.Controls.d_112.v2_14
             printXmlData.Append("</data>");
 
             // The annex number passed here selects Anexa_1_2 for the print form.
-            var frmPrint = new FrmAnexaPrint(new Anexa_1_2_Print_2_10((int)AnexeDeclaratia112.Anexa_1_2, printXmlData.ToString()));
+            var frmPrint = new FrmAnexaPrint(new Anexa_1_2_Print_2_10(3, printXmlData.ToString()));
             frmPrint.ShowDialog(this.ParentForm);
         }
 
@@ -331,11 +342,11 @@ namespace WinSal.Controls.d_112.v2_14
             }
             catch (EduSalException ex)
             {
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.EROARE, Exceptions.EDSD_0126_HEADER, ex);
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.EROARE, WinSal.Resources.Mesaje.EDSD_0126_HEADER, ex);
             }
             catch (Exception ex)
             {
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.EROARE, Exceptions.EDSD_0126_HEADER, new Exception(DataStringSource.EDSD_259, ex));
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.EROARE, WinSal.Resources.Mesaje.EDSD_0126_HEADER, new Exception(WinSal.Resources.Mesaje.EDSD_0259, ex));
                 Util.LogMessage(ex);
             }
         }
@@ -371,11 +382,11 @@ namespace WinSal.Controls.d_112.v2_14
             }
             catch (EduSalException ex)
             {
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.EROARE, Exceptions.EDSD_0126_HEADER, ex);
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.EROARE, WinSal.Resources.Mesaje.EDSD_0126_HEADER, ex);
             }
             catch (Exception ex)
             {
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.EROARE, Exceptions.EDSD_0126_HEADER, new Exception(DataStringSource.EDSD_259, ex));
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.EROARE, WinSal.Resources.Mesaje.EDSD_0126_HEADER, new Exception(WinSal.Resources.Mesaje.EDSD_0259, ex));
                 Util.LogMessage(ex);
             }
         }
@@ -388,8 +399,8 @@ namespace WinSal.Controls.d_112.v2_14
                 {
                     if (BrameTecMessageBox.Show(
                         BrameTecMessageBox.TipMesaj.INTERROGARE,
-                        Exceptions.EDSD_0251_HEADER,
-                        Exceptions.EDSD_0251) == DialogResult.Yes)
+                        WinSal.Resources.Mesaje.EDSD_0251_HEADER,
+                        WinSal.Resources.Mesaje.EDSD_0251) == DialogResult.Yes)
                     {
                         this.gridAsigurati.Rows.Remove(this.gridAsigurati.CurrentRow);
                         this.gridAsigurati.Refresh();
@@ -413,11 +424,11 @@ namespace WinSal.Controls.d_112.v2_14
             }
             catch (EduSalException ex)
             {
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.EROARE, Exceptions.EDSD_0126_HEADER, ex);
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.EROARE, WinSal.Resources.Mesaje.EDSD_0126_HEADER, ex);
             }
             catch (Exception ex)
             {
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.EROARE, Exceptions.EDSD_0126_HEADER, new Exception(DataStringSource.EDSD_259, ex));
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.EROARE, WinSal.Resources.Mesaje.EDSD_0126_HEADER, new Exception(WinSal.Resources.Mesaje.EDSD_0259, ex));
                 Util.LogMessage(ex);
             }
         }

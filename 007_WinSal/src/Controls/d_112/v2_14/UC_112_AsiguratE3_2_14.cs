@@ -254,7 +254,7 @@ namespace WinSal.Controls.d_112.v2_14
                 }
 
                 // A hiring date on or after the current period's month is rejected.
-                if (uctxtDataAngaj.Value.Value >= WinSal.Classes.Core.Periode.PeriodaCurentaManager.CurentDate().LunaAn)
+                if (uctxtDataAngaj.Value.Value >= WinSal.Classes.Globals.GetStatPersonal().LunaAn)
                 {
                     ErrorManager.AddError(this.uctxtDataAngaj, "Angajatul a fost angajat în perioada de raportare.");
                     ret = false;
@@ -280,7 +280,7 @@ namespace WinSal.Controls.d_112.v2_14
                     ErrorManager.AddError(this.uctxtDetasare, "Angajatul nu este detașat, nu trebuie să completați câmpul Data detașării.");
                     ret = false;
                 }
-                if (uctxtDetasare.Value.Value >= WinSal.Classes.Core.Periode.PeriodaCurentaManager.CurentDate().LunaAn)
+                if (uctxtDetasare.Value.Value >= WinSal.Classes.Globals.GetStatPersonal().LunaAn)
                 {
                     ErrorManager.AddError(this.uctxtDetasare, "Angajatul a fost detasat în perioada de raportare.");
                     ret = false;

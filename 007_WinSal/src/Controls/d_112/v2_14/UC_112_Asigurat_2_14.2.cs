@@ -5,10 +5,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Drawing;
 
-using Edupay.Model;
 using WinSal.Classes;
-using WinSal.Classes.Global;
-using WinSal.Forms.Global;
 using WinSalUtils;
 using WinSal.Classes.Core;
 using WinSal.Classes.Core.Global;
@@ -17,23 +14,15 @@ using WinSal.Classes.Core.d_112.v2_14;
 using WinSal.Classes.Core.d_112.v2_14.DataMapper;
 using WinSal.Classes.Core.d_112.Anexe;
 using WinSal.Forms.d_112.v2_14;
-using WinSal.Classes.Controls;
-using WinSal.Controls.Global;
 
-using WinSal.Classes.DataMapper.d_112.v2_14;
-using WinSal.Classes.DataMapper.Angajati;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.Nomenclatures;
-using WinSal.Classes.DataMapper.Utils;
 
 using Compute;
 using WinSal.Classes.DataMapper.PersoaneIntretinere;
 using WinSal.Classes.Utils;
 using WinSal.Classes.Core.CM;
-using c = WinSal.Classes.SylabusLite;
-using WinSal.Classes.SylabusLite;
 using WinSal.Forms.d_112_Anexe;
-using WinSal.Classes.Controls.d_112.v2_14;
 using WinSal.Controls.d_112.v2_14;
 
 namespace WinSal.Controls.d_112.v2_14
@@ -59,21 +48,21 @@ namespace WinSal.Controls.d_112.v2_14
                                                                     new DataGridViewTextBoxCell() { Value = asigurat.D_2 },
                                                                     new DataGridViewTextBoxCell() { Value = asigurat.D_5 },
                                                                     new DataGridViewTextBoxCell() { Value = asigurat.D_9}});
-                        dataGridViewD.Rows.Add(row);
-                        D_Delete.Enabled = true;
+                        dgvD.Rows.Add(row);
+                        btnStergeD.Enabled = true;
                         D_Modify.Enabled = true;
                         asiguratForm.Close();
-                        dataGridViewD.Focus();
+                        dgvD.Focus();
                         // Adding a D entry turns the E1 content off. Deleting one recalculates it
-                        // from grid_B1.
+                        // from dgvSectiuneaB1.
                         SetE1ContentForm(false);
-                        asigurareValidation.RemoveErrors();
+                        _errorManager.RemoveErrors();
                     }
                 }
             }
             catch (Exception ex)
             {
-                Util.LogMessage(ex);
+                WinSalUtils.Util.LogMessage(ex);
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, "Eroare la adaugarea asiguratului in SecțiunileD.", new Exception("Eroare SecțiuneaD.", ex));
             }
         }
@@ -84,7 +73,7 @@ namespace WinSal.Controls.d_112.v2_14
             {
                 // The first selected row is the one being edited. This throws if nothing is
                 // selected, so the modify button is only enabled while the grid has rows.
-                DataGridViewRow row = this.dataGridViewD.SelectedRows[0];
+                DataGridViewRow row = this.dgvD.SelectedRows[0];
                 asiguratForm.SetFormData((AsiguratDType)row.Tag);
                 if (asiguratForm.ShowDialog() == DialogResult.OK)
                 {
@@ -97,7 +86,7 @@ namespace WinSal.Controls.d_112.v2_14
                     // changed data.
                     row.Tag = asigurat;
 
-                    dataGridViewD.Focus();
+                    dgvD.Focus();
                     asiguratForm.Close();
                 }
             }
@@ -106,21 +95,21 @@ namespace WinSal.Controls.d_112.v2_14
         private void D3_Click(object sender, EventArgs e)
         {
             // This only runs while the grid has a current row.
-            if (dataGridViewD.CurrentRow != null)
+            if (dgvD.CurrentRow != null)
                 if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, "Stergeti definitiv?", "Modificare") == DialogResult.Yes)
                 {
-                    dataGridViewD.Rows.Remove(dataGridViewD.CurrentRow);
-                    dataGridViewD.Refresh();
+                    dgvD.Rows.Remove(dgvD.CurrentRow);
+                    dgvD.Refresh();
                     // With the last row gone, edit and delete are disabled until D1_Click adds a
                     // row again.
-                    if (dataGridViewD.Rows.Count == 0)
+                    if (dgvD.Rows.Count == 0)
                     {
-                        D_Delete.Enabled = false;
+                        btnStergeD.Enabled = false;
                         D_Modify.Enabled = false;
                     }
                     // The E1 content stays on only while section B1 has rows.
-                    SetE1ContentForm(grid_B1.Rows.Count > 0);
-                    asigurareValidation.RemoveErrors();
+                    SetE1ContentForm(dgvSectiuneaB1.Rows.Count > 0);
+                    _errorManager.RemoveErrors();
                 }
         }
         #endregion
@@ -132,26 +121,26 @@ namespace WinSal.Controls.d_112.v2_14
         {
             // The handler needs a current row. The id and name are read from the first selected
             // row, and the removal uses the current row.
-            if (grid_E2_1.CurrentRow == null)
+            if (dgvPersoaneIntretinere.CurrentRow == null)
                 return;
             PersoaneIntretinereSchema schema = new PersoaneIntretinereSchema();
-            int idPersIntretin = (int)grid_E2_1.SelectedRows[0].Cells[schema.IdPersoanaIntretinere.ColumnName].Value;
+            int idPersIntretin = (int)dgvPersoaneIntretinere.SelectedRows[0].Cells[schema.IdPersoanaIntretinere.ColumnName].Value;
 
             // confirmare
-            string numePren = string.Format("{0} {1}", grid_E2_1.SelectedRows[0].Cells[schema.Nume.ColumnName].Value, grid_E2_1.SelectedRows[0].Cells[schema.Prenume.ColumnName].Value);
+            string numePren = string.Format("{0} {1}", dgvPersoaneIntretinere.SelectedRows[0].Cells[schema.Nume.ColumnName].Value, dgvPersoaneIntretinere.SelectedRows[0].Cells[schema.Prenume.ColumnName].Value);
             string message = string.Format("Asigurarea pentru {0} va fi stersa. Continuati?", numePren);
 
-            // Any answer other than No goes ahead with removing the row from grid_E2_1. Only the
+            // Any answer other than No goes ahead with removing the row from dgvPersoaneIntretinere. Only the
             // grid changes here.
             if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, "Adaugare persoana in intretinere", message) == DialogResult.No)
                 return;
 
             try
             {
-                grid_E2_1.Rows.RemoveAt(grid_E2_1.CurrentRow.Index);
+                dgvPersoaneIntretinere.Rows.RemoveAt(dgvPersoaneIntretinere.CurrentRow.Index);
                 // The remove button stays enabled only if the grid still has a current row after
                 // the removal.
-                groupboxE2_1_Remove.Enabled = (grid_E2_1.CurrentRow != null);
+                groupboxE2_1_Remove.Enabled = (dgvPersoaneIntretinere.CurrentRow != null);
 
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Info, "Adaugare persoana in intretinere", "Stergerea a fost efectuată cu succes.");
             }
@@ -175,15 +164,15 @@ namespace WinSal.Controls.d_112.v2_14
             // nomenclature lists used to turn codes into text, then the full insured record under
             // asiguratWork.
             StringBuilder xml = new StringBuilder("<asigurat>");
-			salariatType.RenderAsXml(xml, "nodeA_1");
-            loc_prescr.RenderAsXml(xml, "nodeA_2");
-            tip_prescr.RenderAsXml(xml, "nodeA_3");
-            nationalitate.RenderAsXml(xml, "nodeA_4");
-            B2_2_tip.RenderAsXml(xml, "nodeA_5");
-            C_1_calitate.RenderAsXml(xml, "nodeA_6");
-            Asigurat_E2_9_codCAS.RenderAsXml(xml, "nodeIDnp");
-            xml.Append(Util.NomenclatureToXml("nodeNomTipSalariat", new NomTipSalariatManager()));
-            xml.Append(Util.NomenclatureToXml("nodeNomLocPrescriere", new NomLocPrescriereCMManager()));
+			cboTipSalariat.RenderAsXml(xml, "nodeA_1");
+            cboPensionar.RenderAsXml(xml, "nodeA_2");
+            cboTipContract.RenderAsXml(xml, "nodeA_3");
+            cboNormaZilnica.RenderAsXml(xml, "nodeA_4");
+            ddlB2_1.RenderAsXml(xml, "nodeA_5");
+            ddlC_1.RenderAsXml(xml, "nodeA_6");
+            cboCAS.RenderAsXml(xml, "nodeIDnp");
+            xml.Append(WinSalUtils.Util.NomenclatureToXml("nodeNomTipSalariat", new NomTipSalariatManager()));
+            xml.Append(WinSalUtils.Util.NomenclatureToXml("nodeNomLocPrescriere", new NomLocPrescriereCMManager()));
             xml.Append("<nodeNomTipCM>");
                 foreach (ListItemRow<string> x in new TipuriCMManager().Search())
                 {
@@ -210,30 +199,30 @@ namespace WinSal.Controls.d_112.v2_14
             // supplementary insured, counting the one being added, plus a 10 px margin. For
             // example, with a 40 px button and no existing entries, the height is 1030 + 40 × 1 +
             // 10 = 1080.
-            this.panelMain.Size = new Size(this.panelMain.Size.Width, 1030 + this.btnE3Add.Size.Height * (this.listSectiunea_e3.Count + 1) + 10);
+            this.pnlSectiuneaE.Size = new Size(this.pnlSectiuneaE.Size.Width, 1030 + this.ucAsiguratE3.Size.Height * (this.listaSectiuniE3.Count + 1) + 10);
             // The print button is kept 35 px above the panel's bottom edge, so it moves down as
             // the panel grows (1080 gives 1045).
-            this.printbtn.Location = new Point(this.printbtn.Location.X, this.panelMain.Height - 35);
+            this.pnlSubsolE.Location = new Point(this.pnlSubsolE.Location.X, this.pnlSectiuneaE.Height - 35);
 
             UC_112_AsiguratE3_2_14 ucAsigurat = new UC_112_AsiguratE3_2_14();
             ucAsigurat.AutoScaleMode = AutoScaleMode.None;
             // Each new entry is placed one button height further down than the previous one,
             // measured from the add button, with the same 10 px margin used for the panel height.
-            ucAsigurat.Location = new Point(this.btnE3Add.Location.X, this.btnE3Add.Location.Y + this.btnE3Add.Size.Height * (this.listSectiunea_e3.Count + 1) + 10);
-            ucAsigurat.Size = this.btnE3Add.Size;
+            ucAsigurat.Location = new Point(this.ucAsiguratE3.Location.X, this.ucAsiguratE3.Location.Y + this.ucAsiguratE3.Size.Height * (this.listaSectiuniE3.Count + 1) + 10);
+            ucAsigurat.Size = this.ucAsiguratE3.Size;
             // The name is numbered from the list count before the add, so the first entry is
             // "Asigurat 1". The delete handler finds the entry by this name.
-            ucAsigurat.Name = "Asigurat " + (this.listSectiunea_e3.Count + 1);
+            ucAsigurat.Name = "Asigurat " + (this.listaSectiuniE3.Count + 1);
             ucAsigurat.Default = false;
             // A supplementary entry knows whether the main insured has section A, which
             // initSectiuneaA decides when the data is loaded.
             ucAsigurat.AreSectiuneaA = this.areSectiuneaA;
             ucAsigurat.EventSterge += new SectiuneaE3StergeEventHandler(deleteAsigurat_EventHandler);
-            this.btnE3Add.Parent.Controls.Add(ucAsigurat);
+            this.ucAsiguratE3.Parent.Controls.Add(ucAsigurat);
             ucAsigurat.Focus();
             // The entry is added to the list only after it is placed on the parent, so its count
             // still held the old value during layout above.
-            listSectiunea_e3.Add(ucAsigurat);
+            listaSectiuniE3.Add(ucAsigurat);
         }
 
         /// <summary>
@@ -241,10 +230,10 @@ namespace WinSal.Controls.d_112.v2_14
         /// </summary>
         private void deleteAsigurat_EventHandler(object sender, SectiuneaE3StergeEventArgs e)
         {
-            // This finds the position of the sender in listSectiunea_e3 by matching control names.
+            // This finds the position of the sender in listaSectiuniE3 by matching control names.
             // If nothing matches, index ends at the last entry.
             int index = -1;
-            foreach (UC_112_AsiguratE3_2_14 u in this.listSectiunea_e3)
+            foreach (UC_112_AsiguratE3_2_14 u in this.listaSectiuniE3)
             {
                 index++;
                 if ((sender as UC_112_AsiguratE3_2_14).Name == u.Name)
@@ -253,29 +242,29 @@ namespace WinSal.Controls.d_112.v2_14
 
             // The deleted entry and every entry after it move up by one height. The deleted entry
             // is then removed from the parent, so in effect only the entries after it shift.
-            for (int i = index; i < listSectiunea_e3.Count; i++)
+            for (int i = index; i < listaSectiuniE3.Count; i++)
             {
-                listSectiunea_e3[i].Location = new Point(listSectiunea_e3[i].Location.X, listSectiunea_e3[i].Location.Y - listSectiunea_e3[i].Size.Height);
+                listaSectiuniE3[i].Location = new Point(listaSectiuniE3[i].Location.X, listaSectiuniE3[i].Location.Y - listaSectiuniE3[i].Size.Height);
             }
 
-            this.btnE3Add.Parent.Controls.Remove(listSectiunea_e3[index]);
+            this.ucAsiguratE3.Parent.Controls.Remove(listaSectiuniE3[index]);
             // The list still holds the deleted entry here, so Count - 1 is the count after
             // removal. This gives the same formula as btnE3Add_Click uses for that count.
-            this.panelMain.Size = new Size(this.panelMain.Size.Width, 1030 + this.btnE3Add.Size.Height * (this.listSectiunea_e3.Count - 1) + 10);
-            this.printbtn.Location = new Point(this.printbtn.Location.X, this.panelMain.Height - 35);
+            this.pnlSectiuneaE.Size = new Size(this.pnlSectiuneaE.Size.Width, 1030 + this.ucAsiguratE3.Size.Height * (this.listaSectiuniE3.Count - 1) + 10);
+            this.pnlSubsolE.Location = new Point(this.pnlSubsolE.Location.X, this.pnlSectiuneaE.Height - 35);
             // The entry is removed from the list last, because the loop and the removal from the
             // parent above still index into it.
-            this.listSectiunea_e3.RemoveAt(index);
+            this.listaSectiuniE3.RemoveAt(index);
         }
 
         private void Asigurat_E2_9_codCAS_SelectedIndexChanged(object sender, EventArgs e)
         {
             // Every supplementary entry currently on the parent gets the selected value of
-            // Asigurat_E2_11_casaSs. That combo must have a selection, or ToString on a null value
+            // cmbAsigScu. That combo must have a selection, or ToString on a null value
             // throws.
-            foreach (Control control in this.btnE3Add.Parent.Controls)
+            foreach (Control control in this.ucAsiguratE3.Parent.Controls)
                 if (control is UC_112_AsiguratE3_2_14)
-                    (control as UC_112_AsiguratE3_2_14).SetE3_18(Asigurat_E2_11_casaSs.SelectedValue.ToString());
+                    (control as UC_112_AsiguratE3_2_14).SetE3_18(cmbAsigScu.SelectedValue.ToString());
         }
         #endregion
         #endregion
@@ -286,7 +275,7 @@ namespace WinSal.Controls.d_112.v2_14
         /// </summary>
         private void SetIdAsiguratReadOnly(bool readOnly)
         {
-            this.idA.ReadOnly = readOnly;
+            this.txtIdAsig.ReadOnly = readOnly;
             this.btnClearFormA.Enabled = !readOnly;
             this.btnSearchA.Enabled = !readOnly;
         }
@@ -302,22 +291,22 @@ namespace WinSal.Controls.d_112.v2_14
             _impozit = asigurat.Impozit;
 
             //Secțiunea A
-            this.idA.Text = _asigurat.idAsig;
-            this.cnpA.Text = _asigurat.cnpAsig;
-            this.numeA.Text = _asigurat.numeAsig;
-            this.prenumeA.Text = _asigurat.prenAsig;
-            this.cnpA_Ant.Text = _asigurat.cnpAnt;
-            this.numeA_Ant.Text = _asigurat.numeAnt;
-            this.prenumeA_Ant.Text = _asigurat.prenAnt;
-            this.dateAngajare.Text = _asigurat.dataAng;
-            this.dateSfPetrecere.Text = _asigurat.dataSf;
-            this.Asigurat_E2_9_codCAS.SelectedValue = _asigurat.casaSn.ToString();
-            this.Asigurat_E2_4_rdCI.Checked = _asigurat.asigCI == "1";
-            this.Asigurat_E2_3_is_sg.Checked = _asigurat.asigSO == "1";
-            this.Asigurat_E2_8.Checked = _asigurat.asigExc == "1";
+            this.txtIdAsig.Text = _asigurat.idAsig;
+            this.txtCnpAsig.Text = _asigurat.cnpAsig;
+            this.txtNumeAsig.Text = _asigurat.numeAsig;
+            this.txtPrenAsig.Text = _asigurat.prenAsig;
+            this.txtCnpAnt.Text = _asigurat.cnpAnt;
+            this.txtNumeAnt.Text = _asigurat.numeAnt;
+            this.txtPrenAnt.Text = _asigurat.prenAnt;
+            this.txtDataAng.Text = _asigurat.dataAng;
+            this.txtDataSf.Text = _asigurat.dataSf;
+            this.cboCAS.SelectedValue = _asigurat.casaSn.ToString();
+            this.chkAsigCI.Checked = _asigurat.asigCI == "1";
+            this.chkAsigSO.Checked = _asigurat.asigSO == "1";
+            this.chkAsigExc.Checked = _asigurat.asigExc == "1";
 
             // An empty or missing asigScu selects "0".
-            this.Asigurat_E2_11_casaSs.SelectedValue = !String.IsNullOrEmpty(_asigurat.asigScu) ? _asigurat.asigScu : "0";
+            this.cmbAsigScu.SelectedValue = !String.IsNullOrEmpty(_asigurat.asigScu) ? _asigurat.asigScu : "0";
 
             {    // completare E3
                 if (_asigurat.coAsigurati != null)
@@ -328,7 +317,7 @@ namespace WinSal.Controls.d_112.v2_14
                     // The co-insured type labels come from the nomenclature rows with id 1 (used
                     // for type S) and id 3 (used for every other type). If a row is missing, its
                     // label stays empty.
-                    INomenclatureRow[] rows = new NomTipAsiguratManager().SearchAll();
+                    List<NomTipAsiguratRow> rows = new NomTipAsiguratManager().SearchAll();
 
                     foreach (NomTipAsiguratRow row in rows)
                     {
@@ -341,19 +330,19 @@ namespace WinSal.Controls.d_112.v2_14
                     for (int i = 0; i < _asigurat.coAsigurati.Length; i++)
                     {
                         string str = _asigurat.coAsigurati[i].tip == Str_coAsigTypeSType.S ? tipSSstr : tipRNstr;
-                        // The value order must match the column order of grid_E2_1: type code,
+                        // The value order must match the column order of dgvPersoaneIntretinere: type code,
                         // label, CNP, last name, first name.
-                        grid_E2_1.Rows.Add(new object[] {
+                        dgvPersoaneIntretinere.Rows.Add(new object[] {
                             _asigurat.coAsigurati[i].tip, str, _asigurat.coAsigurati[i].cnp, _asigurat.coAsigurati[i].nume, _asigurat.coAsigurati[i].prenume
                         });
                     }
-                    groupboxE2_1_Remove.Enabled = (grid_E2_1.CurrentRow != null);
+                    groupboxE2_1_Remove.Enabled = (dgvPersoaneIntretinere.CurrentRow != null);
                 }
             }
 
             // Section A is enabled before initSectiuneaA runs, which disables it again when the
             // data has section A. Without section A the fields stay editable.
-            SetEnabled_SectiuneaA(true);
+            ActiveazaSectiuneaA(true);
 
             // The order matters. initSectiuneaA turns the E1 content on, and initSectiuneaB4 turns
             // it off again when B4 data is present.
@@ -366,7 +355,7 @@ namespace WinSal.Controls.d_112.v2_14
             initSectiuneaD();
             initSectiuneaE1();
             initSectiuneaE2();
-            initSectiuneaE3();
+            IncarcaSectiuneaE3();
 
         }
 
@@ -378,43 +367,43 @@ namespace WinSal.Controls.d_112.v2_14
             {
                 //a.1
                 if (_asigurat.asiguratA.A_1 != null)
-                    this.salariatType.SelectedValue = int.Parse(_asigurat.asiguratA.A_1);
+                    this.cboTipSalariat.SelectedValue = int.Parse(_asigurat.asiguratA.A_1);
 
                 //a.2
-                this.numar_Inreg.Text = "";
-                this.serie_Inreg.Text = _asigurat.asiguratA.A_11;
-                this.data_Inreg.Text = _asigurat.asiguratA.A_12;
-                this.nr_Inreg.Text = _asigurat.asiguratA.A_14;
+                this.txtA_10.Text = "";
+                this.txtA_11.Text = _asigurat.asiguratA.A_11;
+                this.txtA_12.Text = _asigurat.asiguratA.A_12;
+                this.txtA_14.Text = _asigurat.asiguratA.A_14;
 
                 //a.3
                 if (_asigurat.asiguratA.A_2 != null)
-                    this.loc_prescr.SelectedIndex = int.Parse(_asigurat.asiguratA.A_2);
+                    this.cboPensionar.SelectedIndex = int.Parse(_asigurat.asiguratA.A_2);
 
                 //a.4, 5
-                this.data_Prescr.Text = _asigurat.asiguratA.A_13;
+                this.txtA_13.Text = _asigurat.asiguratA.A_13;
                 // This selects by index, not by value like the other combos, so A_2 must be a
-                // valid index into loc_prescr.
-                this.tip_prescr.SelectedValue = _asigurat.asiguratA.A_3.ToString();
+                // valid index into cboPensionar.
+                this.cboTipContract.SelectedValue = _asigurat.asiguratA.A_3.ToString();
 
                 //a.6, 7
                 if (_asigurat.asiguratA.A_4 != null)
-                    this.nationalitate.SelectedValue = _asigurat.asiguratA.A_4.ToString();
+                    this.cboNormaZilnica.SelectedValue = _asigurat.asiguratA.A_4.ToString();
 
-                this.serie_doc.Text = _asigurat.asiguratA.A_5;
-                this.serie_inf.Text = _asigurat.asiguratA.A_6;
+                this.txtA_5.Text = _asigurat.asiguratA.A_5;
+                this.txtA_6.Text = _asigurat.asiguratA.A_6;
 
                 //a.8, 9
-                this.nr_doc.Text = _asigurat.asiguratA.A_7;
-                this.nr_inf.Text = _asigurat.asiguratA.A_8;
+                this.txtA_7.Text = _asigurat.asiguratA.A_7;
+                this.txtA_8.Text = _asigurat.asiguratA.A_8;
 
                 //a.10
-                this.fax_linie.Text = _asigurat.asiguratA.A_9;
+                this.txtA_9.Text = _asigurat.asiguratA.A_9;
 
                 //Impozit
-                this.impozit.Text = new DecimalManager(EdupayUoW.NomValutaExplicita).DecimalToString10(asigurat.Impozit);
+                this.txtImpozit.Text = new DecimalManager(SelneRia.Cache.RunningCulture).DecimalToString10(asigurat.Impozit);
 
                 SetE1ContentForm(true);
-                SetEnabled_SectiuneaA(false);
+                ActiveazaSectiuneaA(false);
             }
             else
             {
@@ -442,7 +431,7 @@ namespace WinSal.Controls.d_112.v2_14
                     row.Cells.Add(new DataGridViewTextBoxCell() { Value = i.B1_4 });
                     row.Cells.Add(new DataGridViewTextBoxCell() { Value = i.B1_6 });
 
-                    this.grid_B1.Rows.Add(row);
+                    this.dgvSectiuneaB1.Rows.Add(row);
                 }
             }
         }
@@ -452,19 +441,19 @@ namespace WinSal.Controls.d_112.v2_14
             if (_asigurat.asiguratB2 != null)
             {
                 if (!string.IsNullOrEmpty(_asigurat.asiguratB2.B2_1))
-                    this.B2_2_tip.SelectedValue = int.Parse(_asigurat.asiguratB2.B2_1);
+                    this.ddlB2_1.SelectedValue = int.Parse(_asigurat.asiguratB2.B2_1);
 
-                this.B2_2_numeAngajator.Text = _asigurat.asiguratB2.B2_2;
-                this.B2_2_CUL.Text = _asigurat.asiguratB2.B2_3;
-                this.B2_2_adresa.Text = _asigurat.asiguratB2.B2_4;
-                this.B2_2_tel.Text = _asigurat.asiguratB2.B2_5;
-                this.B2_2_serie.Text = _asigurat.asiguratB2.B2_6;
-                this.B2_2_NR.Text = _asigurat.asiguratB2.B2_7;
-                this.B2_2_NR.Text = _asigurat.asiguratB2.B2_7;
+                this.txtB2_2.Text = _asigurat.asiguratB2.B2_2;
+                this.txtB2_3.Text = _asigurat.asiguratB2.B2_3;
+                this.txtB2_4.Text = _asigurat.asiguratB2.B2_4;
+                this.txtB2_5.Text = _asigurat.asiguratB2.B2_5;
+                this.txtB2_6.Text = _asigurat.asiguratB2.B2_6;
+                this.txtB2_7.Text = _asigurat.asiguratB2.B2_7;
+                this.txtB2_7.Text = _asigurat.asiguratB2.B2_7;
 
                 // Each section's content area is shown only when that section exists in the loaded
                 // data.
-                SetContentB2(true);
+                ActiveazaSectiuneaB2(true);
             }
         }
 
@@ -472,21 +461,21 @@ namespace WinSal.Controls.d_112.v2_14
         {
             if (_asigurat.asiguratB3 != null)
             {
-                this.RN_seriaNR.Text = _asigurat.asiguratB3.B3_1;
-                this.RN_categoria.Text = _asigurat.asiguratB3.B3_10;
-                this.RN_lohnuri.Text = _asigurat.asiguratB3.B3_11;
-                this.RN_total_prestatii.Text = _asigurat.asiguratB3.B3_12;
-                this.RN_suma_suportata.Text = _asigurat.asiguratB3.B3_13;
-                this.RN_sporuri_boli.Text = _asigurat.asiguratB3.B3_2;
-                this.RN_perioada_N.Text = _asigurat.asiguratB3.B3_3;
-                this.RN_perioada_de.Text = _asigurat.asiguratB3.B3_4;
-                this.RN_data_N.Text = _asigurat.asiguratB3.B3_5;
-                this.RN_data_R.Text = _asigurat.asiguratB3.B3_6;
-                this.RN_data_S.Text = _asigurat.asiguratB3.B3_7;
-                this.RN_data_O.Text = _asigurat.asiguratB3.B3_8;
-                this.RN_regimulMuncii.Text = _asigurat.asiguratB3.B3_9;
+                this.txtB3_1.Text = _asigurat.asiguratB3.B3_1;
+                this.txtB3_10.Text = _asigurat.asiguratB3.B3_10;
+                this.txtB3_11.Text = _asigurat.asiguratB3.B3_11;
+                this.txtB3_12.Text = _asigurat.asiguratB3.B3_12;
+                this.txtB3_13.Text = _asigurat.asiguratB3.B3_13;
+                this.txtB3_2.Text = _asigurat.asiguratB3.B3_2;
+                this.txtB3_3.Text = _asigurat.asiguratB3.B3_3;
+                this.txtB3_4.Text = _asigurat.asiguratB3.B3_4;
+                this.txtB3_5.Text = _asigurat.asiguratB3.B3_5;
+                this.txtB3_6.Text = _asigurat.asiguratB3.B3_6;
+                this.txtB3_7.Text = _asigurat.asiguratB3.B3_7;
+                this.txtB3_8.Text = _asigurat.asiguratB3.B3_8;
+                this.txtB3_9.Text = _asigurat.asiguratB3.B3_9;
 
-                SetContentB3(true);
+                ActiveazaSectiuneaB3(true);
             }
         }
 
@@ -497,19 +486,19 @@ namespace WinSal.Controls.d_112.v2_14
                 //Secțiunea B4
                 this.btnClearFormA.Enabled = true;
                 this.btnSearchA.Enabled = true;
-                this.B2_2_4caTarif.Text = _asigurat.asiguratB4.B4_1;
-                this.B2_2_4cSuma.Text = _asigurat.asiguratB4.B4_14;
-                this.B2_2_4fCUL.Text = _asigurat.asiguratB4.B4_2;
-                this.B2_2_4gLocMunca.Text = _asigurat.asiguratB4.B4_3;
-                this.B2_2_4iPerIn.Text = _asigurat.asiguratB4.B4_5;
+                this.txtB4_1.Text = _asigurat.asiguratB4.B4_1;
+                this.txtB4_14.Text = _asigurat.asiguratB4.B4_14;
+                this.txtB4_2.Text = _asigurat.asiguratB4.B4_2;
+                this.txtB4_3.Text = _asigurat.asiguratB4.B4_3;
+                this.txtB4_5.Text = _asigurat.asiguratB4.B4_5;
 
-                this.B2_2_4jLucZile.Text = _asigurat.asiguratB4.B4_6;
-                this.B2_2_4jLucOre.Text = _asigurat.asiguratB4.B4_7;
-                this.B2_2_4jLucMinute.Text = _asigurat.asiguratB4.B4_8;
+                this.txtB4_6.Text = _asigurat.asiguratB4.B4_6;
+                this.txtB4_7.Text = _asigurat.asiguratB4.B4_7;
+                this.txtB4_8.Text = _asigurat.asiguratB4.B4_8;
 
                 // B4 data forces the E1 content off, even though initSectiuneaA turned it on.
                 SetE1ContentForm(false);
-                SetContentB4(true);
+                ActiveazaSectiuneaB4(true);
             }
         }
 
@@ -518,18 +507,18 @@ namespace WinSal.Controls.d_112.v2_14
             if (_asigurat.asiguratC != null)
             {
                 //Secțiunea C
-                this.C_1_calitate.SelectedValue = (int)_asigurat.asiguratC.C_1;
-                this.C_10_spitalul.Text = _asigurat.asiguratC.C_10;
-                this.C_11_medic.Text = _asigurat.asiguratC.C_11;
-                this.C_17_codBoalaProfesionala.Text = _asigurat.asiguratC.C_17;
-                this.C_18_dataBoalaProfesionala.Text = _asigurat.asiguratC.C_18;
-                this.C_19_observatii.Text = _asigurat.asiguratC.C_19;
-                this.C_2_locBoliIaliat.Text = _asigurat.asiguratC.C_2;
-                this.C_3_dataInceperiiBoliIiAcc.Text = _asigurat.asiguratC.C_3;
-                this.C_4_urmarireConcediu.Text = _asigurat.asiguratC.C_4;
-                this.C_5_tipIngrijiriPer.Text = _asigurat.asiguratC.C_5;
-                this.C_8_nrPrelungiri.Text = _asigurat.asiguratC.C_8;
-                this.C_9_managerSpital.Text = _asigurat.asiguratC.C_9;
+                this.ddlC_1.SelectedValue = (int)_asigurat.asiguratC.C_1;
+                this.txtC_10.Text = _asigurat.asiguratC.C_10;
+                this.txtC_11.Text = _asigurat.asiguratC.C_11;
+                this.txtC_17.Text = _asigurat.asiguratC.C_17;
+                this.txtC_18.Text = _asigurat.asiguratC.C_18;
+                this.txtC_19.Text = _asigurat.asiguratC.C_19;
+                this.txtC_2.Text = _asigurat.asiguratC.C_2;
+                this.txtC_3.Text = _asigurat.asiguratC.C_3;
+                this.txtC_4.Text = _asigurat.asiguratC.C_4;
+                this.txtC_5.Text = _asigurat.asiguratC.C_5;
+                this.txtC_8.Text = _asigurat.asiguratC.C_8;
+                this.txtC_9.Text = _asigurat.asiguratC.C_9;
             }
         }
 
@@ -546,7 +535,7 @@ namespace WinSal.Controls.d_112.v2_14
                     row.Cells.Add(new DataGridViewTextBoxCell() { Value = asigDTyp.D_5 });
                     row.Cells.Add(new DataGridViewTextBoxCell() { Value = asigDTyp.D_9 });
 
-                    this.dataGridViewD.Rows.Add(row);
+                    this.dgvD.Rows.Add(row);
                 }
             }
         }
@@ -557,13 +546,13 @@ namespace WinSal.Controls.d_112.v2_14
             {
                 //Secțiunea E
                 // E1 
-                this.E1_1_nrInreg.Text = _asigurat.asiguratE1.E1_1;
-                this.E1_1_dataInreg.Text = _asigurat.asiguratE1.E1_2;
-                this.E1_1_uniqueCode.Text = _asigurat.asiguratE1.E1_3;
-                this.E1_1_numeCast.Text = _asigurat.asiguratE1.E1_4;
-                this.E1_1_serieCNP.Text = _asigurat.asiguratE1.E1_5;
-                this.E1_1_lasa2Luni.Text = _asigurat.asiguratE1.E1_6;
-                this.E1_1_Optiune.Text = _asigurat.asiguratE1.E1_7;
+                this.txtE1_1.Text = _asigurat.asiguratE1.E1_1;
+                this.txtE1_2.Text = _asigurat.asiguratE1.E1_2;
+                this.txtE1_3.Text = _asigurat.asiguratE1.E1_3;
+                this.txtE1_4.Text = _asigurat.asiguratE1.E1_4;
+                this.txtE1_5.Text = _asigurat.asiguratE1.E1_5;
+                this.txtE1_6.Text = _asigurat.asiguratE1.E1_6;
+                this.txtE1_7.Text = _asigurat.asiguratE1.E1_7;
             }
         }
 
@@ -572,10 +561,10 @@ namespace WinSal.Controls.d_112.v2_14
             if (_asigurat.asiguratE2 != null)
             {
                 //E2
-                this.E2_1_nrInreg.Text = _asigurat.asiguratE2.E2_1;
-                this.E2_2_dataInreg.Text = _asigurat.asiguratE2.E2_2;
-                this.E2_3_uniqueCode.Text = _asigurat.asiguratE2.E2_3;
-                this.E2_4_numeCAS.Text = _asigurat.asiguratE2.E2_4;
+                this.txtE2_1.Text = _asigurat.asiguratE2.E2_1;
+                this.txtE2_2.Text = _asigurat.asiguratE2.E2_2;
+                this.txtE2_3.Text = _asigurat.asiguratE2.E2_3;
+                this.txtE2_4.Text = _asigurat.asiguratE2.E2_4;
             }
         }
         #endregion Methods

@@ -8,10 +8,7 @@ using Compute;
 
 using EduSal.DataAccessLayer;
 
-using Edusal;
-using Edusal.Objects.DataStructures.Common;
 
-using EduSal.Commons;
 
 using WinSalUtils;
 
@@ -34,26 +31,26 @@ namespace WinSal.Controls.d_112.v2_14
         void IncarcaSectiuneaE3()
         {
             //daca am formular, ii atribui valorile
-            if (myData.asiguratE3 != null)
+            if (_asigurat.asiguratE3 != null)
             {
                 // An empty array still resizes the panel, but it leaves the primary E3 control
                 // with its default data.
-                if (myData.asiguratE3.Length != 0)
+                if (_asigurat.asiguratE3.Length != 0)
                 {
-                    ucSectiuneaE3.SetFormData(myData.asiguratE3[0]);
+                    ucAsiguratE3.SetFormData(_asigurat.asiguratE3[0]);
                 }
 
                 // The panel height is a fixed 1030 plus one E3 control height for each section
                 // after the first, plus 10. For example, with a control height of 200 and 3
                 // sections, the height is 1030 + 200*2 + 10 = 1440.
-                pnlSectiuneaE.Size = new System.Drawing.Size(pnlSectiuneaE.Size.Width, 1030 + ucSectiuneaE3.Size.Height * (myData.asiguratE3.Length - 1) + 10);
+                pnlSectiuneaE.Size = new System.Drawing.Size(pnlSectiuneaE.Size.Width, 1030 + ucAsiguratE3.Size.Height * (_asigurat.asiguratE3.Length - 1) + 10);
                 // The footer is kept 35 pixels above the panel's bottom edge, so it must be moved
                 // after the panel is resized. With a height of 1440 it sits at Y = 1405.
                 pnlSubsolE.Location = new System.Drawing.Point(pnlSubsolE.Location.X, pnlSectiuneaE.Height - 35);
 
-                // Index 0 is already shown in ucSectiuneaE3, so only the entries from index 1
+                // Index 0 is already shown in ucAsiguratE3, so only the entries from index 1
                 // onward get their own controls.
-                for (Int32 i = 1; i < myData.asiguratE3.Length; i++)
+                for (Int32 i = 1; i < _asigurat.asiguratE3.Length; i++)
                 {
                     UC_112_AsiguratE3_2_14 f = new UC_112_AsiguratE3_2_14();
                     f.AutoScaleMode = AutoScaleMode.None;
@@ -61,21 +58,21 @@ namespace WinSal.Controls.d_112.v2_14
                     // listaSectiuniE3 grows by one on each pass, so Count + 1 stacks each new
                     // control one control height lower. With the base at Y and height h, i = 1
                     // lands at Y + h + 10 and i = 2 at Y + 2h + 10.
-                    f.Location = new System.Drawing.Point(ucSectiuneaE3.Location.X, ucSectiuneaE3.Location.Y + ucSectiuneaE3.Size.Height * (listaSectiuniE3.Count + 1) + 10);
-                    f.Size = ucSectiuneaE3.Size;
+                    f.Location = new System.Drawing.Point(ucAsiguratE3.Location.X, ucAsiguratE3.Location.Y + ucAsiguratE3.Size.Height * (listaSectiuniE3.Count + 1) + 10);
+                    f.Size = ucAsiguratE3.Size;
                     f.Name = string.Format(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274612), i);
                     f.Default = false;
                     f.AreSectiuneaA = areSectiuneaA;
 
                     // The delete handler is attached before the control is shown, so every added
                     // section can remove itself.
-                    f.EventSterge += new SectiuneaE3StergeEventHandler(SectiuneaE3_Sterge);
-                    f.SetFormData(myData.asiguratE3[i]);
+                    f.EventSterge += new SectiuneaE3StergeEventHandler(deleteAsigurat_EventHandler);
+                    f.SetFormData(_asigurat.asiguratE3[i]);
 
                     // The control must share the primary section's parent, because
                     // CitesteSectiuneaE3 finds the extra sections by scanning that parent's
                     // Controls.
-                    ucSectiuneaE3.Parent.Controls.Add(f);
+                    ucAsiguratE3.Parent.Controls.Add(f);
                     listaSectiuniE3.Add(f);
                 }
             }
@@ -87,15 +84,15 @@ namespace WinSal.Controls.d_112.v2_14
         /// </summary>
         private void ActiveazaSectiuneaA(Boolean b)
         {
-            SeteazaEnabled(ddlA_1, b);
+            SeteazaEnabled(cboTipSalariat, b);
             txtA_10.ReadOnly = !b;
             txtA_11.ReadOnly = !b;
             txtA_12.ReadOnly = !b;
             txtA_14.ReadOnly = !b;
-            SeteazaEnabled(ddlA_2, b);
+            SeteazaEnabled(cboPensionar, b);
             txtA_13.ReadOnly = !b;
-            SeteazaEnabled(ddlA_3, b);
-            SeteazaEnabled(ddlA_4, b);
+            SeteazaEnabled(cboTipContract, b);
+            SeteazaEnabled(cboNormaZilnica, b);
             txtA_5.ReadOnly = !b;
             txtA_6.ReadOnly = !b;
             txtA_7.ReadOnly = !b;
@@ -237,9 +234,9 @@ namespace WinSal.Controls.d_112.v2_14
             }
             // casaSnSpecified is only set together with a value, so an unselected combo leaves
             // both unset.
-            if (cmbCasaSn.SelectedIndex > -1)
+            if (cboCAS.SelectedIndex > -1)
             {
-                b.casaSn = (Str_casaAngListSType)Enum.Parse(typeof(Str_casaAngListSType), cmbCasaSn.SelectedValue.ToString());
+                b.casaSn = (Str_casaAngListSType)Enum.Parse(typeof(Str_casaAngListSType), cboCAS.SelectedValue.ToString());
                 b.casaSnSpecified = true;
             }
             b.asigCI = chkAsigCI.Checked ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026);
@@ -251,27 +248,27 @@ namespace WinSal.Controls.d_112.v2_14
 
             // The array has exactly one entry per grid row. The direct casts throw if a cell holds
             // a value of another type.
-            b.coAsigurati = new CoAsiguratiType[dgvCoAsigurati.Rows.Count];
-            for (int i = 0; i < dgvCoAsigurati.Rows.Count; i++)
+            b.coAsigurati = new CoAsiguratiType[dgvPersoaneIntretinere.Rows.Count];
+            for (int i = 0; i < dgvPersoaneIntretinere.Rows.Count; i++)
             {
                 b.coAsigurati[i] = new CoAsiguratiType()
                 {
-                    tip =                  (Str_coAsigTypeSType)dgvCoAsigurati.Rows[i].Cells[0].Value,
-                    cnp                 =            (string)dgvCoAsigurati.Rows[i].Cells[2].Value,
-                    nume                =            (string)dgvCoAsigurati.Rows[i].Cells[3].Value,
-                    prenume             =            (string)dgvCoAsigurati.Rows[i].Cells[4].Value
+                    tip =                  (Str_coAsigTypeSType)dgvPersoaneIntretinere.Rows[i].Cells[0].Value,
+                    cnp                 =            (string)dgvPersoaneIntretinere.Rows[i].Cells[2].Value,
+                    nume                =            (string)dgvPersoaneIntretinere.Rows[i].Cells[3].Value,
+                    prenume             =            (string)dgvPersoaneIntretinere.Rows[i].Cells[4].Value
                 };
             }
 
-            // An enabled ddlA_1 means section A is used. Otherwise sections B1 to B4 and D are
-            // read instead, so the record never holds both. impozit is only updated in the A
+            // An enabled cboTipSalariat means section A is used. Otherwise sections B1 to B4 and D are
+            // read instead, so the record never holds both. _impozit is only updated in the A
             // branch. In the other branch it keeps its earlier value.
-            if (ddlA_1.Enabled)
+            if (cboTipSalariat.Enabled)
             {
                 CitesteSectiuneaA(b);
                 // The tax text is parsed with the exact decimal format supplied here. Text that
                 // does not match throws, and SaveData catches it.
-                impozit = new DecimalManager(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.nMIQ9xtEmKV()).DecimalParseExact(txtImpozit.Text);
+                _impozit = new DecimalManager(SelneRia.Cache.RunningCulture).DecimalParseExact(txtImpozit.Text);
             }
             else
             {
@@ -289,8 +286,8 @@ namespace WinSal.Controls.d_112.v2_14
 
             Asigurat = new AsiguratEduSALItem_2_13(b);
             // ValPentruBSal is 1 when the first or second A_1 entry is selected, and 0 otherwise.
-            Asigurat.ValPentruBSal = (ddlA_1.SelectedIndex < 2 ? 1 : 0);
-            Asigurat.Impozit = impozit;
+            Asigurat.ValPentruBSal = (cboTipSalariat.SelectedIndex < 2 ? 1 : 0);
+            Asigurat.Impozit = _impozit;
 
             return Asigurat;
         }
@@ -298,14 +295,14 @@ namespace WinSal.Controls.d_112.v2_14
         void CitesteSectiuneaA(AsiguratType b)
         {
             AsiguratAType aOb = new AsiguratAType();
-            aOb.A_1 = ddlA_1.SelectedValue.ToString();
+            aOb.A_1 = cboTipSalariat.SelectedValue.ToString();
             aOb.A_11 = txtA_11.Text;
             aOb.A_12 = txtA_12.Text;
             aOb.A_14 = txtA_14.Text;
-            aOb.A_2 = ddlA_2.SelectedIndex.ToString();
+            aOb.A_2 = cboPensionar.SelectedIndex.ToString();
             aOb.A_13 = txtA_13.Text;
-            aOb.A_3 = (Str_contractTypeSType)Enum.Parse(typeof(Str_contractTypeSType), ddlA_3.SelectedValue.ToString());
-            aOb.A_4 = ddlA_4.SelectedValue.ToString();
+            aOb.A_3 = (Str_contractTypeSType)Enum.Parse(typeof(Str_contractTypeSType), cboTipContract.SelectedValue.ToString());
+            aOb.A_4 = cboNormaZilnica.SelectedValue.ToString();
             aOb.A_5 = txtA_5.Text;
             aOb.A_6 = txtA_6.Text;
             aOb.A_7 = txtA_7.Text;
@@ -317,8 +314,8 @@ namespace WinSal.Controls.d_112.v2_14
         void CitesteSectiuneaB1(AsiguratType b)
         {
             List<AsiguratB1Type> liB1 = new List<AsiguratB1Type>();
-            if (dgvB1.Rows.Count > 0)
-                foreach (DataGridViewRow dgvRow in dgvB1.Rows)
+            if (dgvSectiuneaB1.Rows.Count > 0)
+                foreach (DataGridViewRow dgvRow in dgvSectiuneaB1.Rows)
                 {
                     // Each grid row carries its finished record in Tag, and the record is copied
                     // as is. With no rows the result is an empty array, not null.
@@ -434,10 +431,10 @@ namespace WinSal.Controls.d_112.v2_14
         void CitesteSectiuneaE3(AsiguratType b)
         {
             List<AsiguratE3Type> liE3 = new List<AsiguratE3Type>();
-            liE3.Add(ucSectiuneaE3.ReadFormData());
+            liE3.Add(ucAsiguratE3.ReadFormData());
             // Extra sections are found in the parent's control order. The primary control is
             // excluded by name, since it was already added first.
-            foreach (Control ctrl in ucSectiuneaE3.Parent.Controls)
+            foreach (Control ctrl in ucAsiguratE3.Parent.Controls)
             {
                 if (ctrl is UC_112_AsiguratE3_2_14 && ctrl.Name != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274660))
                 {
@@ -450,29 +447,29 @@ namespace WinSal.Controls.d_112.v2_14
 
         void ValideazaDate()
         {
-            errorManager.RemoveErrors();
+            _errorManager.RemoveErrors();
             foreach (UC_112_AsiguratE3_2_14 u in listaSectiuniE3)
             {
                 u.ClearErrorMessages();
             }
 
             // Only enabled fields are required, so a locked field may stay empty.
-            if (txtIdAsig.Enabled && string.IsNullOrEmpty(txtIdAsig.Text)) errorManager.AddError(txtIdAsig, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
-            if (txtCnpAsig.Enabled && string.IsNullOrEmpty(txtCnpAsig.Text)) errorManager.AddError(txtCnpAsig, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
-            if (txtNumeAsig.Enabled && string.IsNullOrEmpty(txtNumeAsig.Text)) errorManager.AddError(txtNumeAsig, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
-            if (txtPrenAsig.Enabled && string.IsNullOrEmpty(txtPrenAsig.Text)) errorManager.AddError(txtPrenAsig, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
-            if (txtDataAng.Enabled && string.IsNullOrEmpty(txtDataAng.Text)) errorManager.AddError(txtDataAng, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
+            if (txtIdAsig.Enabled && string.IsNullOrEmpty(txtIdAsig.Text)) _errorManager.AddError(txtIdAsig, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
+            if (txtCnpAsig.Enabled && string.IsNullOrEmpty(txtCnpAsig.Text)) _errorManager.AddError(txtCnpAsig, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
+            if (txtNumeAsig.Enabled && string.IsNullOrEmpty(txtNumeAsig.Text)) _errorManager.AddError(txtNumeAsig, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
+            if (txtPrenAsig.Enabled && string.IsNullOrEmpty(txtPrenAsig.Text)) _errorManager.AddError(txtPrenAsig, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
+            if (txtDataAng.Enabled && string.IsNullOrEmpty(txtDataAng.Text)) _errorManager.AddError(txtDataAng, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
 
             decimal t, d;
             t = d = 0;
 
-            if (ddlA_1.Enabled)
+            if (cboTipSalariat.Enabled)
             {
-                if (ddlA_1.SelectedValue == 0) errorManager.AddError(ddlA_1, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274738));
-                if (ddlA_2.SelectedIndex < 0) errorManager.AddError(ddlA_2, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274894));
-                if (ddlA_3.SelectedIndex < 0) errorManager.AddError(ddlA_3, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275074));
-                if (ddlA_4.SelectedValue.ToString() == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688)) errorManager.AddError(ddlA_4, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275230));
-                if (txtA_11.Text == "") errorManager.AddError(txtA_11, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275406));
+                if (cboTipSalariat.SelectedValue == 0) _errorManager.AddError(cboTipSalariat, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274738));
+                if (cboPensionar.SelectedIndex < 0) _errorManager.AddError(cboPensionar, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274894));
+                if (cboTipContract.SelectedIndex < 0) _errorManager.AddError(cboTipContract, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275074));
+                if (cboNormaZilnica.SelectedValue.ToString() == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688)) _errorManager.AddError(cboNormaZilnica, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275230));
+                if (txtA_11.Text == "") _errorManager.AddError(txtA_11, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275406));
                 if (!decimal.TryParse(txtImpozit.Text, out t))
                 {
                     t = 0;
@@ -482,9 +479,9 @@ namespace WinSal.Controls.d_112.v2_14
             {
                 // A missing B1 or D row stops validation at once with an exception. The field
                 // errors gathered so far are not reported through the count check below.
-                if (dgvB1.Rows.Count == 0)
+                if (dgvSectiuneaB1.Rows.Count == 0)
                 {
-                    dgvB1.Focus();
+                    dgvSectiuneaB1.Focus();
                     throw new EduSalException(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275534));
                 }
                 if (dgvD.Rows.Count == 0)
@@ -498,7 +495,7 @@ namespace WinSal.Controls.d_112.v2_14
             bool valid = true;
             // d is reset here to the primary E3 tax, which replaces any value assigned above. The
             // loop then adds the tax of every extra section.
-            d = (decimal)ucSectiuneaE3.Impozit;
+            d = (decimal)ucAsiguratE3.Impozit;
 
             foreach (UC_112_AsiguratE3_2_14 u in listaSectiuniE3)
             {
@@ -510,8 +507,8 @@ namespace WinSal.Controls.d_112.v2_14
 
             // All field-level errors are collected first, and then a single exception reports that
             // the data is invalid.
-            if (errorManager.ErrorCount > 0 || !valid)
-                throw new EduSalException(LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0005);
+            if (_errorManager.ErrorCount > 0 || !valid)
+                throw new EduSalException(WinSal.Resources.Mesaje.EDSD_0005);
         }
 
         /// <summary>
@@ -568,7 +565,7 @@ namespace WinSal.Controls.d_112.v2_14
                 //salvare
                 this.Tag = o;
                 //citesc datele ca string
-                dateInitialeXml = o.Asigurat.ToXml();
+                initialransparatRate = o.Asigurat.ToXml();
 
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Info, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(229972), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275772));
                 // The parent must be a FrmAsigurat_2_14. Any other parent throws
@@ -605,7 +602,7 @@ namespace WinSal.Controls.d_112.v2_14
                 string xml = ReadFormData().Asigurat.ToXml();
                 // Any difference from the last saved XML counts as a change, even if it only comes
                 // from formatting.
-                if (string.Compare(dateInitialeXml, xml) != 0)
+                if (string.Compare(initialransparatRate, xml) != 0)
                 {
                     return true;
                 }

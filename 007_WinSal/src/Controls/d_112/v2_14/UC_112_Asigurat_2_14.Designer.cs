@@ -2835,7 +2835,7 @@ namespace WinSal.Controls.d_112.v2_14
             this.btnSalveazaGeneral.Text = "Salvare";
             this.btnSalveazaGeneral.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnSalveazaGeneral.UseMnemonic = true;
-            this.btnSalveazaGeneral.Click += new System.EventHandler(this.btnSalveazaGeneral_Click);
+            this.btnSalveazaGeneral.Click += new System.EventHandler(this.SaveButton_Click);
             // 
             // btnInchideGeneral
             // 
@@ -2858,7 +2858,7 @@ namespace WinSal.Controls.d_112.v2_14
             this.btnInchideGeneral.Text = "Anuleaza";
             this.btnInchideGeneral.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.btnInchideGeneral.UseMnemonic = true;
-            this.btnInchideGeneral.Click += new System.EventHandler(this.btnInchideGeneral_Click);
+            this.btnInchideGeneral.Click += new System.EventHandler(this.CancelButton_Click);
             // 
             // label62
             // 
@@ -2894,7 +2894,7 @@ namespace WinSal.Controls.d_112.v2_14
             this.Controls.Add(this.pAnelSC);
             this.Name = "UC_112_Asigurat_2_14";
             this.Size = new System.Drawing.Size(729, 569);
-            this.Load += new System.EventHandler(this.UC_112_Asigurat_New_Load);
+            this.Load += new System.EventHandler(this.UC_112_Asigurat_Load);
             this.pAnelSC.ResumeLayout(false);
             this.grbLocuriMuncaFaraContinuitate.ResumeLayout(false);
             this.grbLocuriMuncaFaraContinuitate.PerformLayout();

@@ -7,11 +7,8 @@ using WinSal.Classes.Core.d_112.v2_14.DataMapper;
 using WinSal.Classes.Core.Global;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core.PersoaneIntretinere;
-using WinSal.Classes.Core.Salariati;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.PersoaneIntretinere;
-using WinSal.Classes.DataMapper.Salariati;
-using WinSal.Classes.UI.SearchPanel;
 using WinSal.Forms.d_112.v2_14;
 using WinSalUtils;
 using WinSal.Classes.DataMapper.Nomenclatures;
@@ -220,6 +217,7 @@ namespace WinSal.Controls.d_112.v2_14
         public UC_112_Asigurat_2_14()
         {
             InitializeComponent();
+            InitializeLayout();
             salButton10.Click += R2eARc5Xbco;
         }
 
@@ -235,7 +233,7 @@ namespace WinSal.Controls.d_112.v2_14
         {
             // The argument is true only when an entry was passed in, so the form can tell editing
             // an existing entry from creating a new one.
-            YemARKNu270(this.Asigurat != null);
+            SetIdAsiguratReadOnly(this.Asigurat != null);
 
             // Nomenclature lookups and the dependants grid set-up are skipped in the designer. The
             // B1 and instalment grid columns below are built in both modes.
@@ -248,7 +246,7 @@ namespace WinSal.Controls.d_112.v2_14
                 cboCAS.SelectedIndex = -1;
 
                 var notScutireSalariiaLa65ani = new NomTipScutireImpozitManager().GetAll();
-                cboTipScutireImpozit.DataSource = notScutireSalariiaLa65ani.Select(n => new ListItemRow<string>(n.IdTipScutireImpozit, $"{n.Denumire} - {n.Cod}")).ToList();
+                cboTipScutireImpozit.DataSource = notScutireSalariiaLa65ani.Select(n => new ListItemRow<int>(n.Text, n.Value)).ToList();
                 cboTipScutireImpozit.DataBind();
 
                 cboTipScutireImpozit.SelectedIndex = 0;
@@ -308,18 +306,18 @@ namespace WinSal.Controls.d_112.v2_14
                     // partial state.
                     try
                     {
-                        WZfARn5WmS0(Asigurat);
+                        SetFormData(Asigurat);
                     }
                     catch (Exception ex)
                     {
-                        EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Constants.ERR_PROCESS_FILE,
+                        EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.ERR_PROCESS_FILE,
                             new Exception("Eroare mentinerii asiguratului in formular", ex));
                         Util.LogMessage(ex);
                     }
                 }
                 // Snapshot of the form as loaded, serialized to XML after the fields are filled
                 // from Asigurat. Comparing a later ReadFormData() snapshot against it shows
-                // whether the user changed anything. It must run after WZfARn5WmS0, or a loaded
+                // whether the user changed anything. It must run after SetFormData, or a loaded
                 // entry would look modified.
                 initialransparatRate = ReadFormData().Asigurat.ToXml();
             }
@@ -447,7 +445,7 @@ namespace WinSal.Controls.d_112.v2_14
                         salButton4.Enabled = true;
                         // Passes false after an add; on delete the argument becomes whether rows
                         // remain. Both buttons stay in step with that same row count.
-                        uZVARgqLuto(false);
+                        SetE1ContentForm(false);
                         dgvSectiuneaB1.Focus();
                         // Validation errors shown earlier are cleared once a row has been added.
                         _errorManager.RemoveErrors();
@@ -497,7 +495,7 @@ namespace WinSal.Controls.d_112.v2_14
             // CurrentRow is checked before asking for confirmation, so an empty grid never shows
             // the question.
             if (dgvSectiuneaB1.CurrentRow != null
-                && EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, WinSal.Classes.Core.d_112.v2_14.Constants.MESAJ_STERGERE, WinSal.Classes.Core.d_112.v2_14.Constants.TITLU_STERGERE)
+                && EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, WinSal.Resources.Mesaje.MESAJ_STERGERE, WinSal.Resources.Mesaje.TITLU_STERGERE)
                 == DialogResult.Yes)
             {
                 dgvSectiuneaB1.Rows.Remove(dgvSectiuneaB1.CurrentRow);
@@ -508,7 +506,7 @@ namespace WinSal.Controls.d_112.v2_14
                     salButton4.Enabled = false;
                     salButton3.Enabled = false;
                 }
-                uZVARgqLuto(dgvSectiuneaB1.Rows.Count > 0);
+                SetE1ContentForm(dgvSectiuneaB1.Rows.Count > 0);
                 dgvSectiuneaB1.Refresh();
                 dgvSectiuneaB1.Focus();
             }

@@ -1,4 +1,5 @@
 using System;
+using WinSal.Resources;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
@@ -52,8 +53,8 @@ namespace WinSal.Controls.d_112.v2_14
             if (keyData == Keys.Escape)
             {
                 if (BrameTecMessageBox.Show(
-                    BrameTecMessageBox.TipMesaj.Intrebare, LanguageResources.EDSD_0257_HEADER,
-                    string.Format(LanguageResources.EDSD_0257, Environment.NewLine)) == DialogResult.Yes)
+                    BrameTecMessageBox.TipMesaj.Intrebare, Mesaje.EDSD_0257_HEADER,
+                    string.Format(Mesaje.EDSD_0257, Environment.NewLine)) == DialogResult.Yes)
                 {
                     ((WinSal.Forms.d_112.v2_14.FrmCreanteFiscale_2_14)Parent).DialogResult = DialogResult.Cancel;
                     ((WinSal.Forms.d_112.v2_14.FrmCreanteFiscale_2_14)Parent).Close();
@@ -113,8 +114,8 @@ namespace WinSal.Controls.d_112.v2_14
             // When saving is disabled there is nothing to lose, so the form closes without asking;
             // otherwise any answer but No closes it.
             if (!saveButton.Enabled || BrameTecMessageBox.Show(
-                    BrameTecMessageBox.TipMesaj.Intrebare, LanguageResources.EDSD_0257_HEADER,
-                    string.Format(LanguageResources.EDSD_0257, Environment.NewLine)) != DialogResult.No)
+                    BrameTecMessageBox.TipMesaj.Intrebare, Mesaje.EDSD_0257_HEADER,
+                    string.Format(Mesaje.EDSD_0257, Environment.NewLine)) != DialogResult.No)
             {
 
                 ((WinSal.Forms.d_112.v2_14.FrmCreanteFiscale_2_14)Parent).DialogResult = DialogResult.Cancel;
@@ -213,19 +214,19 @@ namespace WinSal.Controls.d_112.v2_14
 
                 BrameTecMessageBox.Show(
                     BrameTecMessageBox.TipMesaj.Valid,
-                    LanguageResources.EDSM_0005, LanguageResources.EDSM_0106);
+                    Mesaje.EDSM_0005, Mesaje.EDSM_0106);
 
                 ((WinSal.Forms.d_112.v2_14.FrmCreanteFiscale_2_14)Parent).DialogResult = DialogResult.OK;
                 ((WinSal.Forms.d_112.v2_14.FrmCreanteFiscale_2_14)Parent).Close();
             }
             catch (EduSalException ex)
             {
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, LanguageResources.EDSD_0004, ex);
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, Mesaje.EDSD_0004, ex);
             }
             catch (Exception ex)
             {
                 BrameTecMessageBox.Show(
-                    BrameTecMessageBox.TipMesaj.Eroare, LanguageResources.EDSD_0004, new Exception(LanguageResources.EDSD_0120, ex));
+                    BrameTecMessageBox.TipMesaj.Eroare, Mesaje.EDSD_0004, new Exception(MesajeValidare.EDSD_0120, ex));
                 WinSalUtils.Util.LogMessage(ex);
             }
         }

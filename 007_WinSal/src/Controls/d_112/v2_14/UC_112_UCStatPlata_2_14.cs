@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using WinSal.Classes.Core;
 using System.Windows.Forms;
-using WinSal.Classes.DataAccess.Global;
 using WinSal.Classes.DataMapper.Global;
 using System.Drawing;
 using System;
@@ -164,9 +163,9 @@ namespace WinSal.Controls.d_112.v2_14
                     // Only October to December 2017 and years after 2017 pass. Years up to 2017
                     // fail unless the month is above 9, so 2017-10 passes while 2017-09 and
                     // 2016-12 are flagged.
-                    if (!(MainForm.myEdusal.LunaAn.Year == 2017 && MainForm.myEdusal.LunaAn.Month > 9))
+                    if (!(WinSal.Classes.Globals.GetStatPersonal().LunaAn.Year == 2017 && WinSal.Classes.Globals.GetStatPersonal().LunaAn.Month > 9))
                     {
-                        if (MainForm.myEdusal.LunaAn.Year <= 2017)
+                        if (WinSal.Classes.Globals.GetStatPersonal().LunaAn.Year <= 2017)
                         {
                             AddError(ucDDLTipRectificativ, "Anularea declara?iei și inlocuirea declara?iei si anularea sunt folosite doar pentru situa?ii speciale aprobate de ANAF");
                             formIsCorrect = false;

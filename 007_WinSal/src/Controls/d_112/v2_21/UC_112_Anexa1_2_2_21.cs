@@ -241,12 +241,12 @@ public class UC_112_Anexa1_2_2_21 : UserControl
         }
         catch (EduSalException ex)
         {
-            EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, EDSD_Texts.EDSD_0126_HEADER, ex);
+            EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, ex);
         }
         catch (Exception ex)
         {
-            EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, EDSD_Texts.EDSD_0126_HEADER, new Exception("Unexpected error: ", ex));
-            Util.LogMessage(ex);
+            EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, new Exception("Unexpected error: ", ex));
+            WinSalUtils.Util.LogMessage(ex);
         }
     }
     /// <summary>
@@ -280,12 +280,12 @@ public class UC_112_Anexa1_2_2_21 : UserControl
         }
         catch (EduSalException ex)
         {
-            EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, EDSD_Texts.EDSD_0126_HEADER, ex);
+            EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, ex);
         }
         catch (Exception ex)
         {
-            EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, EDSD_Texts.EDSD_0126_HEADER, new Exception("Unexpected error: ", ex));
-            Util.LogMessage(ex);
+            EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, new Exception("Unexpected error: ", ex));
+            WinSalUtils.Util.LogMessage(ex);
         }
     }
 
@@ -299,7 +299,7 @@ public class UC_112_Anexa1_2_2_21 : UserControl
         {
             if (dataGrid_Asiguratii.CurrentRow != null)
             {
-                DialogResult result=EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, EDSD_Texts.EDSD_0251_HEADER, EDSD_Texts.EDSD_0251);
+                DialogResult result=EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, WinSal.Resources.Mesaje.EDSD_0251_HEADER, WinSal.Resources.Mesaje.EDSD_0251);
                 if (result == DialogResult.Yes)
                 {
                     dataGrid_Asiguratii.Rows.Remove(dataGrid_Asiguratii.CurrentRow);
@@ -321,12 +321,12 @@ public class UC_112_Anexa1_2_2_21 : UserControl
         }
         catch (EduSalException ex)
         {
-            EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, EDSD_Texts.EDSD_0126_HEADER, ex);
+            EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, ex);
         }
         catch (Exception ex)
         {
-            EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, EDSD_Texts.EDSD_0126_HEADER, new Exception("Unexpected error: ", ex));
-            Util.LogMessage(ex);
+            EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, new Exception("Unexpected error: ", ex));
+            WinSalUtils.Util.LogMessage(ex);
         }
     }
     /// <summary>
@@ -353,15 +353,15 @@ public class UC_112_Anexa1_2_2_21 : UserControl
         // The print XML lists the nomenclatures first and the ticked persons after them, sorted by
         // last name.
         StringBuilder sbData = new StringBuilder("<tiparire>");
-        sbData.Append(Util.NomenclatureToXml("Nomcas", new NomCASManager().CodDenumire()));
-        sbData.Append(Util.NomenclatureToXml("Nomtipsalariat", new NomTipSalariatManager()));
-        sbData.Append(Util.NomenclatureToXml("Nompensionar", new NomPensionarManager().SearchByValue()));
-        sbData.Append(Util.NomenclatureToXml("Nomtipcontract", new NomTipContractManager().Search2()));
-        sbData.Append(Util.NomenclatureToXml("Nomoreormazilnica", new NomOreNormaZilnicaManager().GetOre()));
-        sbData.Append(Util.NomenclatureToXml("Nomcondspeciale", new NomConditiiSpecialeManager()));
-        sbData.Append(Util.NomenclatureToXml("Nomaltentasimilat", new NomAlteEntitatiAsimilateManager()));
-        sbData.Append(Util.NomenclatureToXml("Nomtipsalariat", new NomTipSalariatManager()));
-        sbData.Append(Util.NomenclatureToXml("Nomlocprescriere", new NomLocPrescriereCMManager()));
+        sbData.Append(WinSalUtils.Util.NomenclatureToXml("Nomcas", new NomCASManager().CodDenumire()));
+        sbData.Append(WinSalUtils.Util.NomenclatureToXml("Nomtipsalariat", new NomTipSalariatManager()));
+        sbData.Append(WinSalUtils.Util.NomenclatureToXml("Nompensionar", new NomPensionarManager().SearchByValue()));
+        sbData.Append(WinSalUtils.Util.NomenclatureToXml("Nomtipcontract", new NomTipContractManager().Search2()));
+        sbData.Append(WinSalUtils.Util.NomenclatureToXml("Nomoreormazilnica", new NomOreNormaZilnicaManager().GetOre()));
+        sbData.Append(WinSalUtils.Util.NomenclatureToXml("Nomcondspeciale", new NomConditiiSpecialeManager()));
+        sbData.Append(WinSalUtils.Util.NomenclatureToXml("Nomaltentasimilat", new NomAlteEntitatiAsimilateManager()));
+        sbData.Append(WinSalUtils.Util.NomenclatureToXml("Nomtipsalariat", new NomTipSalariatManager()));
+        sbData.Append(WinSalUtils.Util.NomenclatureToXml("Nomlocprescriere", new NomLocPrescriereCMManager()));
         sbData.Append("<Nomtipcm>");
         List<ListItemRow<string>> tipuri = new TipuriCMManager().Search();
         foreach (ListItemRow<string> i in tipuri)

@@ -50,7 +50,7 @@ namespace WinSal.Controls.d_112.v2_21
         {
             if (keyData == Keys.Escape)
             {
-                switch (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.DaNu, Resurse.EDSD_0257_HEADER, String.Format(Resurse.EDSD_0257, Environment.NewLine)))
+                switch (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.DaNu, WinSal.Resources.Mesaje.EDSD_0257_HEADER, String.Format(WinSal.Resources.Mesaje.EDSD_0257, Environment.NewLine)))
                 {
                     case DialogResult.Yes:
                         ((FrmCreanteFiscale_2_21)(Parent)).DialogResult = DialogResult.Cancel;
@@ -117,7 +117,7 @@ namespace WinSal.Controls.d_112.v2_21
 		    // once.
 		    if (cmdSave.Enabled)
 		    {
-		        if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.DaNu, Resurse.EDSD_0257_HEADER, String.Format(Resurse.EDSD_0257, Environment.NewLine)) == DialogResult.No)
+		        if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.DaNu, WinSal.Resources.Mesaje.EDSD_0257_HEADER, String.Format(WinSal.Resources.Mesaje.EDSD_0257, Environment.NewLine)) == DialogResult.No)
 		        {
 		            return;
 		        }
@@ -207,17 +207,17 @@ namespace WinSal.Controls.d_112.v2_21
 			{
 				ValidareClient();
 				((FrmCreanteFiscale_2_21)(Parent)).Tag = ReadFormData();
-				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Mesaj, Resurse.EDSD_4121, Resurse.EDBB_4043);
+				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Mesaj, WinSal.Resources.Mesaje.EDSD_4121, WinSal.Resources.Mesaje.EDBB_4043);
 				((FrmCreanteFiscale_2_21)(Parent)).DialogResult = DialogResult.OK;
 				((FrmCreanteFiscale_2_21)(Parent)).Close();
 			}
 			catch (EduSalException input)
 			{
-				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resurse.EDSD_4156, input);
+				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_4156, input);
 			}
 			catch (Exception input)
 			{
-				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resurse.EDSD_4156, new Exception(Resurse.EDSD_4120, input));
+				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_4156, new Exception(WinSal.Resources.Mesaje.EDSD_4120, input));
 				// Only unexpected exceptions are logged; EduSalException is shown to the user
 				// only.
 				WinSalUtils.Util.LogMessage(input);

@@ -7,9 +7,7 @@ using System.Windows.Forms;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.Core.d_112.v2_21;
 using WinSal.Classes.Core.d_112.v2_21.DataMapper;
-using AppState;
 using static WinSalUtils.Util;
-using RuntimeSupport;
 
 
 
@@ -53,7 +51,7 @@ namespace WinSal.Controls.d_112.v2_21
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public UC_112_UCStatPlata_2_21()
 		{
-			ModuleInitializer.Initialize();
+			WinSal.Classes.Core.SystemParameters.AssemblyDynamic.Load();
 			errorProviders = new Dictionary<string, ErrorProvider>();
 			InitializeComponent();
 			ddlTipRectificare.SuspendLayout();
@@ -159,7 +157,7 @@ namespace WinSal.Controls.d_112.v2_21
 				}
 			}
 			// Values 4, 5 and 8 are rejected when the current period is before October 2017.
-			if (ddlTipRectificare.Visible && (Convert.ToInt32(ddlTipRectificare.SelectedValue) == 4 || Convert.ToInt32(ddlTipRectificare.SelectedValue) == 5 || Convert.ToInt32(ddlTipRectificare.SelectedValue) == 8) && (CurrentContext.GetInstance().LunaAn.Year != 2017 || CurrentContext.GetInstance().LunaAn.Month <= 9) && CurrentContext.GetInstance().LunaAn.Year <= 2017)
+			if (ddlTipRectificare.Visible && (Convert.ToInt32(ddlTipRectificare.SelectedValue) == 4 || Convert.ToInt32(ddlTipRectificare.SelectedValue) == 5 || Convert.ToInt32(ddlTipRectificare.SelectedValue) == 8) && (WinSal.Classes.Globals.GetStatPersonal().LunaAn.Year != 2017 || WinSal.Classes.Globals.GetStatPersonal().LunaAn.Month <= 9) && WinSal.Classes.Globals.GetStatPersonal().LunaAn.Year <= 2017)
 			{
 				ShowError(ddlTipRectificare, StringDecoder.Decode(295026));
 				result = false;

@@ -160,17 +160,17 @@ namespace WinSal.Controls.d_112.v2_25
         private void btnPrint_Click(object sender, EventArgs e)
         {
             StringBuilder xml = new StringBuilder("<nomenclatures>");
-            xml.Append(WinSalUtils.Util.NomenclatureToXml("CAS", new WinSal.Classes.Core.Nomenclatures.NomCASManager().CodDenumire()));
+            xml.Append(WinSalUtils.Util.NomenclatureToXml("CAS", (System.Collections.Generic.List<WinSal.Classes.DataMapper.Global.ListItemRow<string>>)new WinSal.Classes.Core.Nomenclatures.NomCASManager().CodDenumire()));
             xml.Append(WinSalUtils.Util.NomenclatureToXml("TipuriAsigurat", new WinSal.Classes.Core.Nomenclatures.NomTipSalariatManager()));
-            xml.Append(WinSalUtils.Util.NomenclatureToXml("TipuriPensionari", new WinSal.Classes.Core.Nomenclatures.NomPensionarManager().SearchByValue()));
-            xml.Append(WinSalUtils.Util.NomenclatureToXml("TipuriContract", new WinSal.Classes.Core.Nomenclatures.NomTipContractManager().Search2()));
-            xml.Append(WinSalUtils.Util.NomenclatureToXml("Ore", new WinSal.Classes.Core.Nomenclatures.NomOreNormaZilnicaManager().GetOre()));
+            xml.Append(WinSalUtils.Util.NomenclatureToXml("TipuriPensionari", (System.Collections.Generic.List<WinSal.Classes.DataMapper.Global.ListItemRow<string>>)new WinSal.Classes.Core.Nomenclatures.NomPensionarManager().SearchByValue()));
+            xml.Append(WinSalUtils.Util.NomenclatureToXml("TipuriContract", (System.Collections.Generic.List<WinSal.Classes.DataMapper.Global.ListItemRow<string>>)new WinSal.Classes.Core.Nomenclatures.NomTipContractManager().Search2()));
+            xml.Append(WinSalUtils.Util.NomenclatureToXml("Ore", (System.Collections.Generic.List<WinSal.Classes.DataMapper.Global.ListItemRow<string>>)new WinSal.Classes.Core.Nomenclatures.NomOreNormaZilnicaManager().GetOre()));
             xml.Append(WinSalUtils.Util.NomenclatureToXml("ConditiiSpeciale", new WinSal.Classes.Core.Nomenclatures.NomConditiiSpecialeManager()));
             xml.Append(WinSalUtils.Util.NomenclatureToXml("AlteEntitatiAsimilate", new WinSal.Classes.Core.Nomenclatures.NomAlteEntitatiAsimilateManager()));
             xml.Append(WinSalUtils.Util.NomenclatureToXml("TipuriAsigurat", new WinSal.Classes.Core.Nomenclatures.NomTipSalariatManager()));
             xml.Append(WinSalUtils.Util.NomenclatureToXml("LocuriPrescriereCM", new WinSal.Classes.Core.Nomenclatures.NomLocPrescriereCMManager()));
             xml.Append("<CMFond>");
-            foreach (ListItemRow<string> fond in new WinSal.Classes.Core.CM.TipuriCMManager().Search())
+            foreach (ListItemRow<string> fond in (System.Collections.Generic.List<ListItemRow<string>>)new WinSal.Classes.Core.CM.TipuriCMManager().Search())
             {
                 xml.Append("<fond>");
                 xml.Append("<codFond>" + (string)fond.Value + "</codFond>");
@@ -288,11 +288,11 @@ namespace WinSal.Controls.d_112.v2_25
             }
             catch (EduSalException ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, EDSRes.EDSD_0126_HEADER, ex);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, ex);
             }
             catch (Exception ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, EDSRes.EDSD_0126_HEADER, new Exception(EDSRes.ERR_GENERIC_MESSAGE, ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, new Exception(WinSal.Resources.Mesaje.ERR_GENERIC_MESSAGE, ex));
                 WinSalUtils.Util.LogMessage(ex);
             }
         }
@@ -327,11 +327,11 @@ namespace WinSal.Controls.d_112.v2_25
             }
             catch (EduSalException ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, EDSRes.EDSD_0126_HEADER, ex);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, ex);
             }
             catch (Exception ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, EDSRes.EDSD_0126_HEADER, new Exception(EDSRes.ERR_GENERIC_MESSAGE, ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, new Exception(WinSal.Resources.Mesaje.ERR_GENERIC_MESSAGE, ex));
                 WinSalUtils.Util.LogMessage(ex);
             }
         }
@@ -342,7 +342,7 @@ namespace WinSal.Controls.d_112.v2_25
             {
                 if (this.dataGrid_Asigurati.CurrentRow != null)
                 {
-                    if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Question, EDSRes.EDSD_0251_HEADER, EDSRes.EDSD_0251) == DialogResult.Yes)
+                    if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Question, WinSal.Resources.Mesaje.EDSD_0251_HEADER, WinSal.Resources.Mesaje.EDSD_0251) == DialogResult.Yes)
                     {
                         this.dataGrid_Asigurati.Rows.Remove(this.dataGrid_Asigurati.CurrentRow);
                         this.dataGrid_Asigurati.Refresh();
@@ -364,11 +364,11 @@ namespace WinSal.Controls.d_112.v2_25
             }
             catch (EduSalException ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, EDSRes.EDSD_0126_HEADER, ex);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, ex);
             }
             catch (Exception ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, EDSRes.EDSD_0126_HEADER, new Exception(EDSRes.ERR_GENERIC_MESSAGE, ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, new Exception(WinSal.Resources.Mesaje.ERR_GENERIC_MESSAGE, ex));
                 WinSalUtils.Util.LogMessage(ex);
             }
         }

@@ -7,7 +7,6 @@ using WinSal.Classes.Core.d_112.v2_25;
 using WinSal.Classes.Core.UI;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.DataMapper.Nomenclatures;
-using WinSal.Classes.Core.Config;
 
 namespace WinSal.Controls.d_112.v2_25
 {
@@ -271,7 +270,7 @@ namespace WinSal.Controls.d_112.v2_25
 
                 // The date must fall before the processed month. A date equal to LunaAn is
                 // rejected too.
-                if (date.Value >= WinSal.Classes.Core.WSConfig.GetCurrent().LunaAn)
+                if (date.Value >= WinSal.Classes.Globals.GetStatPersonal().LunaAn)
                 {
                     errors.AddError(dtE3_05, "Data de la trebuie sa fie intr-o luna anterioara!");
                     err = false;
@@ -295,7 +294,7 @@ namespace WinSal.Controls.d_112.v2_25
                     err = false;
                 }
 
-                if (date2.Value >= WinSal.Classes.Core.WSConfig.GetCurrent().LunaAn)
+                if (date2.Value >= WinSal.Classes.Globals.GetStatPersonal().LunaAn)
                 {
                     errors.AddError(dtE3_06, "Data pana trebuie sa fie intr-o luna anterioara!");
                     err = false;

@@ -46,11 +46,11 @@ namespace WinSal.Controls.d_112.v2_25
             {
                 // Escape asks for confirmation before closing. It returns true either way, so the
                 // key never reaches the base handling.
-                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, Messages.EDSD_0257_HEADER, string.Format(Messages.EDSD_0257, Environment.NewLine))
+                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, WinSal.Resources.Mesaje.EDSD_0257_HEADER, string.Format(WinSal.Resources.Mesaje.EDSD_0257, Environment.NewLine))
                     == System.Windows.Forms.DialogResult.Yes)
                 {
-                    ((Forms.d_112.v2_25.FrmCreanteFiscale_2_25)this.Parent).DialogResult = DialogResult.Cancel;
-                    ((Forms.d_112.v2_25.FrmCreanteFiscale_2_25)this.Parent).Close();
+                    ((WinSal.Forms.d_112.v2_25.FrmCreanteFiscale_2_25)this.Parent).DialogResult = DialogResult.Cancel;
+                    ((WinSal.Forms.d_112.v2_25.FrmCreanteFiscale_2_25)this.Parent).Close();
                 }
                 return true;
             }
@@ -103,12 +103,12 @@ namespace WinSal.Controls.d_112.v2_25
             // The confirmation is asked only while the save button is enabled. Otherwise the
             // dialog closes at once.
             if (this.btnSalveaza.Enabled)
-                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, Messages.EDSD_0257_HEADER, string.Format(Messages.EDSD_0257, Environment.NewLine)) == System.Windows.Forms.DialogResult.No)
+                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, WinSal.Resources.Mesaje.EDSD_0257_HEADER, string.Format(WinSal.Resources.Mesaje.EDSD_0257, Environment.NewLine)) == System.Windows.Forms.DialogResult.No)
                 {
                     return;
                 }
-            ((Forms.d_112.v2_25.FrmCreanteFiscale_2_25)this.Parent).DialogResult = DialogResult.Cancel;
-            ((Forms.d_112.v2_25.FrmCreanteFiscale_2_25)this.Parent).Close();
+            ((WinSal.Forms.d_112.v2_25.FrmCreanteFiscale_2_25)this.Parent).DialogResult = DialogResult.Cancel;
+            ((WinSal.Forms.d_112.v2_25.FrmCreanteFiscale_2_25)this.Parent).Close();
         }
 
         /// <summary>
@@ -203,10 +203,10 @@ namespace WinSal.Controls.d_112.v2_25
             try
             {
                 TryLock();
-                ((Forms.d_112.v2_25.FrmCreanteFiscale_2_25)this.Parent).Tag = ReadFormData();
+                ((WinSal.Forms.d_112.v2_25.FrmCreanteFiscale_2_25)this.Parent).Tag = ReadFormData();
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Informare, "Informare", "Datele au fost salvate cu succes.");
-                ((Forms.d_112.v2_25.FrmCreanteFiscale_2_25)this.Parent).DialogResult = DialogResult.OK;
-                ((Forms.d_112.v2_25.FrmCreanteFiscale_2_25)this.Parent).Close();
+                ((WinSal.Forms.d_112.v2_25.FrmCreanteFiscale_2_25)this.Parent).DialogResult = DialogResult.OK;
+                ((WinSal.Forms.d_112.v2_25.FrmCreanteFiscale_2_25)this.Parent).Close();
             }
             catch (WinSal.Classes.EduSalException eduExc)
             {

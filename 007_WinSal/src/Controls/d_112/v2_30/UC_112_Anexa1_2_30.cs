@@ -6,10 +6,8 @@ using System.Windows.Forms;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core.d_112.v2_30;
 using WinSal.Classes.Core.d_112.v2_30.DataMapper;
-using WinSal.Classes.Core.Common;
 using WinSal.Classes.UI;
 using WinSal.Classes.DataMapper.Nomenclatures;
-using GlobalSettings = WinSal.Classes.GlobalSettingsManager_External;
 
 namespace WinSal.Controls.d_112.v2_30
 {
@@ -64,7 +62,7 @@ namespace WinSal.Controls.d_112.v2_30
                     continue;
                 // Codes 116 and 146 are shown only when the configured month is 1 August 2022 or
                 // later.
-                if (GlobalSettings.GetInstance().LunaAn < new DateTime(2022, 8, 1)
+                if (Globals.GetStatPersonal().LunaAn < new DateTime(2022, 8, 1)
                     && (nomItem.Valoare == "116" || nomItem.Valoare == "146"))
                     continue;
 
@@ -140,7 +138,7 @@ namespace WinSal.Controls.d_112.v2_30
                 // The index is kept because the current row can change once the grid is updated;
                 // it is used to reselect and scroll back to the edited row.
                 int rowIndex = dataGridView1.CurrentRow.Index;
-                Forms.d_112.v2_30.FrmCreanteFiscale_2_30 frmCreanteFiscale = new Forms.d_112.v2_30.FrmCreanteFiscale_2_30((AngajatorAType)dataGridView1.CurrentRow.Tag);
+                WinSal.Forms.d_112.v2_30.FrmCreanteFiscale_2_30 frmCreanteFiscale = new WinSal.Forms.d_112.v2_30.FrmCreanteFiscale_2_30((AngajatorAType)dataGridView1.CurrentRow.Tag);
                 if (frmCreanteFiscale.ShowDialog() == DialogResult.OK)
                 {
                         dataGridView1.CurrentRow.Tag = frmCreanteFiscale.Tag; // trebuie de updatat valorile din tag si pe randul respectiv

@@ -2,7 +2,7 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 
-using WinSal.Controls.d_Globale;
+using WinSal.Classes;
 using WinSal.Controls.Utilitare;
 
 namespace WinSal.Controls.d_112.v2_30

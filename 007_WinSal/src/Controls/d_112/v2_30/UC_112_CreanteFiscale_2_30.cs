@@ -8,7 +8,6 @@ using WinSal.Classes.Core.Global;
 using WinSal.Classes.Core.d_112.v2_30;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Forms.d_112.v2_30;
-using WinSal.Language;
 using WinSal.Properties;
 
 namespace WinSal.Controls.d_112.v2_30
@@ -69,8 +68,8 @@ namespace WinSal.Controls.d_112.v2_30
         {
             if (keyData == Keys.Escape)
             {
-                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, TranslationResourceManager.EDSD_0257_HEADER,
-                    string.Format(TranslationResourceManager.EDSD_0257, Environment.NewLine)) == DialogResult.Yes)
+                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, WinSal.Resources.Mesaje.EDSD_0257_HEADER,
+                    string.Format(WinSal.Resources.Mesaje.EDSD_0257, Environment.NewLine)) == DialogResult.Yes)
                 {
                     ((FrmCreanteFiscale_2_30)Parent).DialogResult = DialogResult.Cancel;
                     ((FrmCreanteFiscale_2_30)Parent).Close();
@@ -137,8 +136,8 @@ namespace WinSal.Controls.d_112.v2_30
             // closes at once.
             if (btnOK2.Enabled)
             {
-                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, TranslationResourceManager.EDSD_0257_HEADER,
-                    string.Format(TranslationResourceManager.EDSD_0257, Environment.NewLine)) == DialogResult.No)
+                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, WinSal.Resources.Mesaje.EDSD_0257_HEADER,
+                    string.Format(WinSal.Resources.Mesaje.EDSD_0257, Environment.NewLine)) == DialogResult.No)
                     return;
             }
             ((FrmCreanteFiscale_2_30)Parent).DialogResult = DialogResult.Cancel;
@@ -205,18 +204,18 @@ namespace WinSal.Controls.d_112.v2_30
             {
                 ValidateFormData();
                 ((FrmCreanteFiscale_2_30)Parent).Tag = ReadFormData();
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Info, TranslationResourceManager.EDSD_0172, TranslationResourceManager.EDSD_0172_HEADER);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Info, WinSal.Resources.Mesaje.EDSD_0172, WinSal.Resources.Mesaje.EDSD_0172_HEADER);
                 ((FrmCreanteFiscale_2_30)Parent).DialogResult = DialogResult.OK;
                 ((FrmCreanteFiscale_2_30)Parent).Close();
             }
             catch (EduSalException e)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, TranslationResourceManager.EDSD_0004_HEADER, e);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0004_HEADER, e);
             }
             catch (Exception e)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, TranslationResourceManager.EDSD_0004_HEADER,
-                                      new Exception(TranslationResourceManager.EDSD_0004, e));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0004_HEADER,
+                                      new Exception(WinSal.Resources.Mesaje.EDSD_0004, e));
                 WinSalUtils.Util.LogMessage(e);
             }
         }

@@ -60,7 +60,7 @@ namespace WinSal.Forms.d_112.v1_18
         {
             if (this.btnSalveaza.Enabled)
                 if (string.Compare(GetFormState(), initialState) != 0)
-                    if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, Erori.EDSD_0257_HEADER, string.Format(Erori.EDSD_0257, Environment.NewLine)) == DialogResult.No)
+                    if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, WinSal.Resources.Mesaje.EDSD_0257_HEADER, string.Format(WinSal.Resources.Mesaje.EDSD_0257, Environment.NewLine)) == DialogResult.No)
                         e.Cancel = true;
         }
 

@@ -6,7 +6,6 @@ using WinSal.Classes.Core.d_112.v1_18;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Controls;
 using WinSalUtils;
-using Brametec.Bll;
 
 namespace WinSal.Forms.d_112.v1_18
 {

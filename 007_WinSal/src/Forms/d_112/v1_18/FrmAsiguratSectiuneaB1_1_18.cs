@@ -3,8 +3,6 @@ using System.Data;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Compute;
-using Brametec.Bll;
-using Brametec.BO;
 using WinSal.Classes.Core.d_112.v1_18;
 using WinSal.Classes.Core.Global;
 using WinSal.Classes.Core.Nomenclatures;
@@ -64,7 +62,7 @@ namespace WinSal.Forms.d_112.v1_18
             // Answering No cancels the close and keeps the edits.
             if (btnSalvare.Enabled && string.Compare(GetFormData().ToXml(), formData) != 0)
             {
-                if (BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Intrebare, Brametec.Message.EDSD_0257_HEADER, string.Format(Brametec.Message.EDSD_0257, Environment.NewLine)) == DialogResult.No)
+                if (BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Intrebare, WinSal.Resources.Mesaje.EDSD_0257_HEADER, string.Format(WinSal.Resources.Mesaje.EDSD_0257, Environment.NewLine)) == DialogResult.No)
                 {
                     e.Cancel = true;
                 }
@@ -78,19 +76,19 @@ namespace WinSal.Forms.d_112.v1_18
             erpB1.Tag = string.Empty;
             if (this.UCTipSalariat.SelectedValue == 0)
             {
-                erpB1.SetError(UCTipSalariat, Resources.MSDefinirePersPlatite);
+                erpB1.SetError(UCTipSalariat, WinSal.Resources.Mesaje.MSDefinirePersPlatite);
                 erpB1.Tag = "1";
             }
 
             if (this.UCStatutPensionar.SelectedIndex < 0)
             {
-                erpB1.SetError(UCStatutPensionar, Resources.MSDefineCategOcupare);
+                erpB1.SetError(UCStatutPensionar, WinSal.Resources.Mesaje.MSDefineCategOcupare);
                 erpB1.Tag = "1";
             }
            
             if (this.UCTipContract.SelectedIndex < 0)
             {
-                erpB1.SetError(UCTipContract, Resources.EmptyContract);
+                erpB1.SetError(UCTipContract, WinSal.Resources.Mesaje.EmptyContract);
                 erpB1.Tag = "1";
             }
 
@@ -178,7 +176,7 @@ namespace WinSal.Forms.d_112.v1_18
         {
             if (DGVAsiguratB11.CurrentRow != null)
             {
-                if (BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Intrebare, Brametec.Message.EDSD_0008, Brametec.Message.EDSD_0008_HEADER) == DialogResult.Yes)
+                if (BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Intrebare, WinSal.Resources.Mesaje.EDSD_0008, WinSal.Resources.Mesaje.EDSD_0008_HEADER) == DialogResult.Yes)
                 {
                     DGVAsiguratB11.Rows.Remove(DGVAsiguratB11.CurrentRow);
                     DGVAsiguratB11.Refresh();
@@ -198,7 +196,7 @@ namespace WinSal.Forms.d_112.v1_18
         #region Get/SetForm Data
 
         public decimal GetImpozit(){
-        var decMgr = new DecimalManager(BaseConfigurationSingleton.Instance);
+        var decMgr = new DecimalManager(SelneRia.Cache.RunningCulture);
            // Parsing follows the configured decimal format, and the text is trimmed first.
            return decMgr.DecimalParseExact(textBoxImpozitDatorat.Text.Trim());
         }
@@ -270,7 +268,7 @@ namespace WinSal.Forms.d_112.v1_18
             
             // The tax is passed separately because AsiguratB1Type, as filled by GetFormData, has
             // no field for it.
-            textBoxImpozitDatorat.Text = new DecimalManager(WinSalUtils.BaseConfigurationSingleton.Instance).DecimalToString10(impozit);
+            textBoxImpozitDatorat.Text = new DecimalManager(SelneRia.Cache.RunningCulture).DecimalToString10(impozit);
             if (b1Item.asiguratB11 != null)
             {
                 foreach (AsiguratB11Type item in b1Item.asiguratB11)

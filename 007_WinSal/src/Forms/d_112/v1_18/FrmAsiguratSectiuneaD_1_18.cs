@@ -101,7 +101,7 @@ namespace WinSal.Forms.d_112.v1_18
                 // from the last snapshot. Answering No cancels the close, so the dialog stays open
                 // with its entries.
                 if (this.btnSalveaza.Enabled && string.Compare(GetFormData().ToXml(), this.savedPageXML) != 0 &&
-                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Question, Resurse.Mesaje.EDSD_0257_HEADER, string.Format(Resurse.Mesaje.EDSD_0257, Environment.NewLine)) == DialogResult.No)
+                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Question, WinSal.Resources.Mesaje.EDSD_0257_HEADER, string.Format(WinSal.Resources.Mesaje.EDSD_0257, Environment.NewLine)) == DialogResult.No)
                 {
                     e.Cancel = true;
                 }
@@ -126,99 +126,99 @@ namespace WinSal.Forms.d_112.v1_18
                 if (this.txtD1.Text == "")
                 {
                     this.errorProvider.SetError(this.txtD1, "Serie CI/ BI/ Pașaport eronat!");
-                    errorProvider.Tag = Resurse.Mesaje.EROARE_VALIDARI;
+                    errorProvider.Tag = WinSal.Resources.Mesaje.EROARE_VALIDARI;
                 }
 
                 if (this.txtD2.Text == "")
                 {
                     this.errorProvider.SetError(this.txtD2, "Nr CI/ BI/ Pașaport eronat!");
-                    errorProvider.Tag = Resurse.Mesaje.EROARE_VALIDARI;
+                    errorProvider.Tag = WinSal.Resources.Mesaje.EROARE_VALIDARI;
                 }
 
                 if (!this.calD5.Value.HasValue)
                 {
-                    errorProvider.Tag = Resurse.Mesaje.EROARE_VALIDARI;
+                    errorProvider.Tag = WinSal.Resources.Mesaje.EROARE_VALIDARI;
                     this.errorProvider.SetError(this.calD5, "Data eliberării invalidă!");
                 }
                 if (!this.calD6.Value.HasValue)
                 {
-                    errorProvider.Tag = Resurse.Mesaje.EROARE_VALIDARI;
+                    errorProvider.Tag = WinSal.Resources.Mesaje.EROARE_VALIDARI;
                     this.errorProvider.SetError(this.calD6, "Data expirării invalidă!");
                 }
                 if (!this.calD7.Value.HasValue)
                 {
-                    errorProvider.Tag = Resurse.Mesaje.EROARE_VALIDARI;
+                    errorProvider.Tag = WinSal.Resources.Mesaje.EROARE_VALIDARI;
                     this.errorProvider.SetError(this.calD7, "Data modificării invalidă!");
                 }
 
                 if (this.ddlD9.SelectedValue.ToString() == "0")
                 {
-                    errorProvider.Tag = Resurse.Mesaje.EROARE_VALIDARI;
+                    errorProvider.Tag = WinSal.Resources.Mesaje.EROARE_VALIDARI;
                     this.errorProvider.SetError(this.ddlD9, "Selectati o casa de asigurari!");
                 }
                 if (this.ddlD10.SelectedValue.ToString() == "0")
                 {
-                    errorProvider.Tag = Resurse.Mesaje.EROARE_VALIDARI;
+                    errorProvider.Tag = WinSal.Resources.Mesaje.EROARE_VALIDARI;
                     this.errorProvider.SetError(this.ddlD10, "Selectati o casa de asigurari!");
                 }
 
                 if (this.txtD14.Text == "")
                 {
-                    errorProvider.Tag = Resurse.Mesaje.EROARE_VALIDARI;
+                    errorProvider.Tag = WinSal.Resources.Mesaje.EROARE_VALIDARI;
                     this.errorProvider.SetError(this.txtD14, "Caracter valid al Sectorului!");
                 }
 
                 if (this.txtD15.Text == "")
                 {
-                    errorProvider.Tag = Resurse.Mesaje.EROARE_VALIDARI;
+                    errorProvider.Tag = WinSal.Resources.Mesaje.EROARE_VALIDARI;
                     this.errorProvider.SetError(this.txtD15, "Luna de depunere invalidă!");
                 }
 
                 if (this.txtD16.Text == "")
                 {
-                    errorProvider.Tag = Resurse.Mesaje.EROARE_VALIDARI;
+                    errorProvider.Tag = WinSal.Resources.Mesaje.EROARE_VALIDARI;
                     this.errorProvider.SetError(this.txtD16, "Anul de Depunere invalid!");
                 }
 
                 if (this.txtD17.Text == "")
                 {
-                    errorProvider.Tag = Resurse.Mesaje.EROARE_VALIDARI;
+                    errorProvider.Tag = WinSal.Resources.Mesaje.EROARE_VALIDARI;
                     this.errorProvider.SetError(this.txtD17, "Număr Adeverintă eronat!");
                 }
 
                 if (this.txtD18.Text == "")
                 {
-                    errorProvider.Tag = Resurse.Mesaje.EROARE_VALIDARI;
+                    errorProvider.Tag = WinSal.Resources.Mesaje.EROARE_VALIDARI;
                     this.errorProvider.SetError(this.txtD18, "Număr zile lucrate invalid!");
                 }
                 else if (Convert.ToInt32(this.txtD18.Text) == 0)
                 {
-                    errorProvider.Tag = Resurse.Mesaje.EROARE_VALIDARI;
+                    errorProvider.Tag = WinSal.Resources.Mesaje.EROARE_VALIDARI;
                     this.errorProvider.SetError(this.txtD18, "Număr zile lucrate invalid!");
                 }
 
                 if (this.txtD19.Text == "")
                 {
-                    errorProvider.Tag = Resurse.Mesaje.EROARE_VALIDARI;
+                    errorProvider.Tag = WinSal.Resources.Mesaje.EROARE_VALIDARI;
                     this.errorProvider.SetError(this.txtD19, "Serie adeverintă eronată!");
                 }
 
                 if (this.txtD20.Text == "")
                 {
-                    errorProvider.Tag = Resurse.Mesaje.EROARE_VALIDARI;
+                    errorProvider.Tag = WinSal.Resources.Mesaje.EROARE_VALIDARI;
                     this.errorProvider.SetError(this.txtD20, "C.A.S.S. care a eliberat adeverinta eronat!");
                 }
 
                 if (this.txtD21.Text == "")
                 {
-                    errorProvider.Tag = Resurse.Mesaje.EROARE_VALIDARI;
+                    errorProvider.Tag = WinSal.Resources.Mesaje.EROARE_VALIDARI;
                     this.errorProvider.SetError(this.txtD21, "Nr Decizie Invaliditate eronat!");
                 }
 
                 // Contains matches any code value with a 4 in it, not only a value equal to "4".
                 if (!string.IsNullOrEmpty(this.txtD12.Text) && !string.IsNullOrEmpty(this.txtD12.Text) && this.ddlD9.SelectedValue.ToString().Contains("4"))
                 {
-                    errorProvider.Tag = Resurse.Mesaje.EROARE_VALIDARI;
+                    errorProvider.Tag = WinSal.Resources.Mesaje.EROARE_VALIDARI;
                     this.errorProvider.SetError(this.txtD12, "Punctul 12 nu se completează pentru cod evenimentelor 4!");
                 }
                 #endregion

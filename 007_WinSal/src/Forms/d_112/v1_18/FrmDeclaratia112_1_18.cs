@@ -63,7 +63,7 @@ namespace WinSal.Forms.d_112.v1_18
             }
             catch (Exception exception)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resurse.Mesaje.EDSD_0126_HEADER, "Eroare la incarcarea declaratiei");
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, "Eroare la incarcarea declaratiei");
                 WinSalUtils.Util.LogMessage(exception);
                 Close();
             }
@@ -85,8 +85,8 @@ namespace WinSal.Forms.d_112.v1_18
                     // appears when they differ. Answering No cancels the close. Any other answer,
                     // or an exception here, lets the form close.
                     if (string.Compare(ReadFormData().dUnica.ToXml(), _xmlInitial) != 0
-                        && EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, Resurse.Mesaje.EDSD_0257_HEADER,
-                            string.Format(Resurse.Mesaje.EDSD_0257, Environment.NewLine)) == DialogResult.No)
+                        && EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, WinSal.Resources.Mesaje.EDSD_0257_HEADER,
+                            string.Format(WinSal.Resources.Mesaje.EDSD_0257, Environment.NewLine)) == DialogResult.No)
                     {
                         e.Cancel = true;
                     }
@@ -141,11 +141,11 @@ namespace WinSal.Forms.d_112.v1_18
             }
             catch (EduSalException exeption)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resurse.Mesaje.EDSD_0126_HEADER, exeption);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, exeption);
             }
             catch (Exception exception)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resurse.Mesaje.EDSD_0126_HEADER, 
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, 
                     new Exception("Eroare la salvarea declaratiei", exception));
                 WinSalUtils.Util.LogMessage(exception);
             }
@@ -189,11 +189,11 @@ namespace WinSal.Forms.d_112.v1_18
             }
             catch (EduSalException exeption)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resurse.Mesaje.EDSD_0126_HEADER, exeption);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, exeption);
             }
             catch (Exception exception)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resurse.Mesaje.EDSD_0126_HEADER,
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER,
                     new Exception("Eroare la exportul declaratiei", exception));
                 WinSalUtils.Util.LogMessage(exception);
             }
@@ -232,11 +232,11 @@ namespace WinSal.Forms.d_112.v1_18
             }
             catch (EduSalException exeption)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resurse.Mesaje.EDSD_0126_HEADER, exeption);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, exeption);
             }
             catch (Exception exception)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resurse.Mesaje.EDSD_0126_HEADER,
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER,
                     new Exception("Eroare la exportul declaratiei", exception));
                 WinSalUtils.Util.LogMessage(exception);
             }
@@ -263,11 +263,11 @@ namespace WinSal.Forms.d_112.v1_18
             }
             catch (EduSalException exeption)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resurse.Mesaje.EDSD_0126_HEADER, exeption);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, exeption);
             }
             catch (Exception exception)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resurse.Mesaje.EDSD_0126_HEADER,
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER,
                     new Exception("Eroare la completarea asiguratilor", exception));
                 WinSalUtils.Util.LogMessage(exception);
             }
@@ -283,18 +283,18 @@ namespace WinSal.Forms.d_112.v1_18
 
                 // The CAS name stays empty when the firm has no CAS set or the lookup finds
                 // nothing. The bank name works the same way below.
-                if (Classes.WinSalUtils.Instance().CurrentFirm.IDNomCAS.HasValue)
+                if (WinSal.Classes.Globals.GetSetariScoala().IDNomCAS.HasValue)
                 {
-                    var casCurrent = new WinSal.Classes.Core.Nomenclatures.NomCASManager().TrySelect(Classes.WinSalUtils.Instance().CurrentFirm.IDNomCAS.Value);
+                    var casCurrent = new WinSal.Classes.Core.Nomenclatures.NomCASManager().TrySelect(WinSal.Classes.Globals.GetSetariScoala().IDNomCAS.Value);
                     if (casCurrent != null)
                     {
                         contCAS = casCurrent.Denumire;
                     }
                 }
 
-                if (Classes.WinSalUtils.Instance().CurrentFirm.IdNomBanca.HasValue)
+                if (WinSal.Classes.Globals.GetSetariScoala().IdNomBanca.HasValue)
                 {
-                    var bancaCurrent = new WinSal.Classes.Core.Nomenclatures.NomBanciManager().TrySelect(Classes.WinSalUtils.Instance().CurrentFirm.IdNomBanca.Value);
+                    var bancaCurrent = new WinSal.Classes.Core.Nomenclatures.NomBanciManager().TrySelect(WinSal.Classes.Globals.GetSetariScoala().IdNomBanca.Value);
                     if (bancaCurrent != null)
                     {
                         contBanca = bancaCurrent.NumeBanca;
@@ -309,7 +309,7 @@ namespace WinSal.Forms.d_112.v1_18
                 str.Append("<dataSimple>");
 
                 str.Append("<contCAS>" + contCAS + "</contCAS>");
-                str.Append("<contBancaIBAN_Firma>" + Classes.WinSalUtils.Instance().CurrentFirm.ContBancar + "</contBancaIBAN_Firma>");
+                str.Append("<contBancaIBAN_Firma>" + WinSal.Classes.Globals.GetSetariScoala().ContBancar + "</contBancaIBAN_Firma>");
 
                 str.Append("<contBanca>" + contBanca + "</contBanca>");
 
@@ -325,7 +325,7 @@ namespace WinSal.Forms.d_112.v1_18
             }
             catch (Exception exception)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resurse.Mesaje.EDSD_0126_HEADER,
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER,
                     new Exception("Eroare la completarea anexei 5", exception));
                 WinSalUtils.Util.LogMessage(exception);
             }
@@ -424,7 +424,7 @@ namespace WinSal.Forms.d_112.v1_18
 
             if (!dateIntroduseValide)
             {
-                throw new EduSalException(Resurse.Mesaje.EDSD_0005);
+                throw new EduSalException(WinSal.Resources.Mesaje.EDSD_0005);
             }
         }
 

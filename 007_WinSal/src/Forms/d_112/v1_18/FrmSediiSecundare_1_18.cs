@@ -52,8 +52,8 @@ namespace WinSal.Forms.d_112.v1_18
                     //Formul a suferit modificari, verificam acest lucru
                     if ((String.Compare(GetData(), initData) != 0) &&
                         (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare,
-                                                LangDef.EDSD_0257_HEADER,
-                                                String.Format(LangDef.EDSD_0257, Environment.NewLine))
+                                                WinSal.Resources.Mesaje.EDSD_0257_HEADER,
+                                                String.Format(WinSal.Resources.Mesaje.EDSD_0257, Environment.NewLine))
                                                 == DialogResult.No))
                     {
                         // Answering No keeps the dialog open with its current edits.
@@ -91,7 +91,7 @@ namespace WinSal.Forms.d_112.v1_18
             //Verificam numarul de identificare
             if (nrIdentificareTextBox.Text.Length == 0)
             {
-                err.SetError(nrIdentificareTextBox, LangDef.GetString("ERR_0003", LangDef.LanguageCode));
+                err.SetError(nrIdentificareTextBox, WinSal.Resources.Mesaje.ERR_0003);
                 err.Tag = "ERROR";
             }
             #endregion Aici facem verificarile
@@ -120,9 +120,9 @@ namespace WinSal.Forms.d_112.v1_18
 
             // NumberStyles.None accepts only digits, with no sign, spaces or separators. An empty
             // string also fails here.
-            if (!Double.TryParse(nrCusTextBox.Text, NumberStyles.None, LangDef.GetFormatProvider(), out valTemp))
+            if (!Double.TryParse(nrCusTextBox.Text, NumberStyles.None, CultureInfo.InvariantCulture, out valTemp))
             {
-                err.SetError(nrCusTextBox, LangDef.GetString("ERR_0006", LangDef.LanguageCode));
+                err.SetError(nrCusTextBox, WinSal.Resources.Mesaje.ERR_0006);
                 err.Tag = "ERROR";
             }
 
@@ -130,7 +130,7 @@ namespace WinSal.Forms.d_112.v1_18
             // message replaces the format message on the same control.
             if (nrCusTextBox.Text.Length == 0)
             {
-                err.SetError(nrCusTextBox, LangDef.GetString("ERR_0003", LangDef.LanguageCode));
+                err.SetError(nrCusTextBox, WinSal.Resources.Mesaje.ERR_0003);
                 err.Tag = "ERROR";
             }
 

@@ -85,18 +85,18 @@ namespace WinSal.Forms.d_112.v2_14
             errorProviderSubventii.Tag    = string.Empty;
             if (string.IsNullOrEmpty(textBoxCodFiscal.Text))
             {
-                errorProviderSubventii.SetError(textBoxCodFiscal, Resources.EDSD_0167);
-                errorProviderSubventii.Tag = Resources.PopupMessageerrorProvider;
+                errorProviderSubventii.SetError(textBoxCodFiscal, WinSal.Resources.Mesaje.EDSD_0167);
+                errorProviderSubventii.Tag = WinSal.Resources.Mesaje.PopupMessageerrorProvider;
             }
             if (string.IsNullOrEmpty(textBoxCodCIA.Text))
             {
-                errorProviderSubventii.SetError(textBoxCodCIA, Resources.EDSD_0167);
-                errorProviderSubventii.Tag = Resources.PopupMessageerrorProvider;
+                errorProviderSubventii.SetError(textBoxCodCIA, WinSal.Resources.Mesaje.EDSD_0167);
+                errorProviderSubventii.Tag = WinSal.Resources.Mesaje.PopupMessageerrorProvider;
             }
             if (luScutiri2112.SelectedIndex < 0)
             {
-                errorProviderSubventii.SetError(luScutiri2112, Resources.EDSD_0167);
-                errorProviderSubventii.Tag = Resources.PopupMessageerrorProvider;
+                errorProviderSubventii.SetError(luScutiri2112, WinSal.Resources.Mesaje.EDSD_0167);
+                errorProviderSubventii.Tag = WinSal.Resources.Mesaje.PopupMessageerrorProvider;
             }
             if (string.IsNullOrEmpty(errorProviderSubventii.Tag.ToString()))
             {

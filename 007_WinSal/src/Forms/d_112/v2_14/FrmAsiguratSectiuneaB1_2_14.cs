@@ -12,6 +12,7 @@ using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.UI;
 using WinSal.Controls;
 using WinSal.Properties;
+using WinSal.Resources;
 using WinSalUtils;
 
 #endregion
@@ -78,9 +79,9 @@ namespace WinSal.Forms.d_112.v2_14
             // from rebinding them and wiping the values it selected.
             if (ddlTipAsigurat.ItemsCount == 0)
             {
-                Util.LoadNomenclature<int>(ddlTipAsigurat, new NomTipSalariatManager());
+                Util.LoadNomenclature(ddlTipAsigurat, new NomTipSalariatManager());
                 ddlTipAsigurat.SelectedIndex = -1;
-                Util.LoadNomenclature<int>(ddlPensionar, new NomPensionarManager());
+                Util.LoadNomenclature(ddlPensionar, new NomPensionarManager());
                 ddlPensionar.SelectedIndex = -1;
                 ddlTipContract.DataSource = new NomTipContractManager().Search2();
                 ddlTipContract.DataBind();
@@ -104,7 +105,7 @@ namespace WinSal.Forms.d_112.v2_14
             // No cancels the close and keeps the dialog open.
             if (btnSalveaza.Enabled && string.Compare(GetFormData().ToXml(), ptrFormInitData) != 0)
             {
-                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, Messages.EDSD_0257_HEADER, string.Format(Messages.EDSD_0257, Environment.NewLine)) == DialogResult.No)
+                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, Mesaje.EDSD_0257_HEADER, string.Format(Mesaje.EDSD_0257, Environment.NewLine)) == DialogResult.No)
                 {
                     e.Cancel = true;
                 }
@@ -244,7 +245,7 @@ namespace WinSal.Forms.d_112.v2_14
         {
             // Parsed with the culture from the program parameters, which is the same one
             // SetFormData uses to format the value.
-            return new DecimalManager(WinSal.Classes.Global.Params.GetCulture()).DecimalParseExact(txtImpozit.Text.Trim());
+            return new DecimalManager(SelneRia.Cache.RunningCulture).DecimalParseExact(txtImpozit.Text.Trim());
         }
 
         public AsiguratB1Type GetFormData()
@@ -285,7 +286,7 @@ namespace WinSal.Forms.d_112.v2_14
             // runs first.
             if (ddlTipAsigurat.ItemsCount == 0)
             {
-                Util.LoadNomenclature<int>(ddlTipAsigurat, new NomTipSalariatManager());
+                Util.LoadNomenclature(ddlTipAsigurat, new NomTipSalariatManager());
 
                 List<WinSal.Classes.DataMapper.Global.ListItemRow<int>> listTipContract = new List<WinSal.Classes.DataMapper.Global.ListItemRow<int>>
                 (
@@ -296,7 +297,7 @@ namespace WinSal.Forms.d_112.v2_14
                         }
                 );
 
-                Util.LoadNomenclature<int>(ddlPensionar, listTipContract);
+                Util.LoadNomenclature(ddlPensionar, listTipContract);
 
                 ddlTipContract.DataSource = new NomTipContractManager().Search2();
                 ddlTipContract.DataBind();
@@ -324,7 +325,7 @@ namespace WinSal.Forms.d_112.v2_14
             txtB1_9.Text = b1Item.B1_9;
             // The tax is not part of AsiguratB1Type. It is passed in here separately and read back
             // through GetImpozit, so it takes no part in the change comparison.
-            txtImpozit.Text = new DecimalManager(WinSal.Classes.Global.Params.GetCulture()).DecimalToString10(impozit);
+            txtImpozit.Text = new DecimalManager(SelneRia.Cache.RunningCulture).DecimalToString10(impozit);
 
             // A missing exemption array leaves the grid empty instead of failing.
             if (b1Item.asiguratB11 != null)

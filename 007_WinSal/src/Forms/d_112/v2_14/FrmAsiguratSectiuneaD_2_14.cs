@@ -9,7 +9,7 @@ using WinSal.Classes.Core.Global;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Controls.Utilitare;
-using WinSal.Utils;
+using WinSal.Resources;
 
 namespace WinSal.Forms.d_112.v2_14
 {
@@ -58,7 +58,7 @@ namespace WinSal.Forms.d_112.v2_14
             // since nothing could be saved anyway. Answering No keeps the dialog open.
             if (btnOK.Enabled && (string.Compare(GetFormData().ToXml(), currentData) != 0))
             {
-                if (BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Intrebare, GlobalResourceTexts.EDSD_0257_HEADER, string.Format(GlobalResourceTexts.EDSD_0257, Environment.NewLine)) == DialogResult.No)
+                if (BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Intrebare, Mesaje.EDSD_0257_HEADER, string.Format(Mesaje.EDSD_0257, Environment.NewLine)) == DialogResult.No)
                     e.Cancel = true;
             }
         }

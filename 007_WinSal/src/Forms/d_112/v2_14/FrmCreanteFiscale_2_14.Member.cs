@@ -44,7 +44,7 @@ namespace WinSal.Forms.d_112.v2_14
             // change.
             if (OkBtn.Enabled && string.Compare(ReadFormData().ToXml(), readOnlyFormData) != 0)
             {
-                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Warning, MesajeResources.Mesaje.EDSD_0257_HEADER, string.Format(MesajeResources.Mesaje.EDSD_0257, Environment.NewLine)) == DialogResult.No)
+                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Warning, WinSal.Resources.Mesaje.EDSD_0257_HEADER, string.Format(WinSal.Resources.Mesaje.EDSD_0257, Environment.NewLine)) == DialogResult.No)
                 {
                     // Cancelling the close keeps the dialog open when the user answers No to the
                     // unsaved-changes warning.

@@ -13,10 +13,9 @@ using frmMAIN = WinSal.Classes.Core.d_112.v2_14.frmMAIN;
 using WinSal.Classes.Core.d_112.v2_14.DataMapper;
 using WinSal.Classes.DataMapper.d_112;
 using WinSal.Controls.d_112;
-using WinSal.Controls.d_112.v2_13;
 using WinSal.Controls.d_112.v2_14;
 using WinSalUtils;
-using static WinSalMesaje.Mesaje;
+using static WinSal.Resources.Mesaje;
 
 namespace WinSal.Forms.d_112.v2_14
 {

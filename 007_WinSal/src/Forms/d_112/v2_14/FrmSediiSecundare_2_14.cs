@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
 
-using WinSal.Classes.Core.Helpers;
+using WinSal.Resources;
 using WinSal.Controls;
 
 namespace WinSal.Forms.d_112.v2_14
@@ -45,7 +45,7 @@ namespace WinSal.Forms.d_112.v2_14
             // snapshot; answering No keeps the dialog open.
             if (bSalveaza.Enabled && string.Compare(GetFormDataString(), oldData) != 0)
             {
-                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, Messages.EDSD_0257_HEADER, string.Format(Messages.EDSD_0257, Environment.NewLine)) == DialogResult.No)
+                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, Mesaje.EDSD_0257_HEADER, string.Format(Mesaje.EDSD_0257, Environment.NewLine)) == DialogResult.No)
                     e.Cancel = true;
             }
         }

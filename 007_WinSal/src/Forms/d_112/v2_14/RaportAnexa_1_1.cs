@@ -4,8 +4,6 @@ using System.Data;
 
 using Microsoft.Reporting.WinForms;
 
-using Edusal.Business.Objects.EdusalOUG;
-
 using WinSal.Classes.Core.d_112;
 using WinSal.Classes.Core.d_112.Anexe;
 using WinSal.Classes.Core.d_112.v2_14.DataMapper;
@@ -58,7 +56,7 @@ namespace WinSal.Forms.d_112.v2_14
         public override void OnReportLoadParameters()
         {
             // A missing or empty school name becomes an empty string instead of null.
-            string sDenumireSuplimentar = !string.IsNullOrEmpty(EduSalBussinessMasterLookUp.FirmaSelectata().DenumireScoala) ? EduSalBussinessMasterLookUp.FirmaSelectata().DenumireScoala : string.Empty;
+            string sDenumireSuplimentar = !string.IsNullOrEmpty(WinSal.Classes.Globals.GetSetariScoala().DenumireScoala) ? WinSal.Classes.Globals.GetSetariScoala().DenumireScoala : string.Empty;
 
             ReportParameter parameter1 = new ReportParameter("DenumireUnitateSuplimentara", sDenumireSuplimentar, true);
             // fontSize comes from SetParameters and is passed to the report as text.

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using Compute;
 using Microsoft.Reporting.WinForms;
-using WinSal.Classes.Core.Anexe;
 using WinSal.Classes.Core.d_112;
 using WinSal.Classes.Core.d_112.Anexe;
 using WinSal.Classes.Core.d_112.v2_14.DataMapper;
@@ -33,7 +32,8 @@ namespace WinSal.Forms.d_112.v2_14
         public RaportAnexa_4_5()
         {
             InitializeComponent();
-            base.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Version112_2_14, ReportEngine.ReportKeys[ConstTextsRap._112_2_14_Reports.ReportName_4_5, ConstTextsRap._112_2_14_Reports.ReportPath]);
+            // lost value: the key of the annex 4.5 layout is in no file; the report's own name.
+            base.RDLCString = ReportEngineStream.GetRDLCString(UIVersion.Version112_2_14, ReportEngine.ReportKeys["RaportAnexa_4_5"]);
         }
 
         public RaportAnexa_4_5(int idStatPersonal)
@@ -51,9 +51,9 @@ namespace WinSal.Forms.d_112.v2_14
             // Throws if SetParameters has not supplied the declaration first.
             SourceMaster = Anexa_4_5_Print_2_14.GetRaportAnexa_4_5_Master(_dUnicaEdusal.dUnica);
 
-            if (Global.PluginInterface.GetCrtStatPlata() != null && Global.PluginInterface.GetCrtStatPlata().TipStatPlata == 2)
+            if (WinSal.Classes.Globals.GetStatPlata() != null && WinSal.Classes.Globals.GetStatPlata().TipStatPlata == 2)
             {
-                var idStatPersonalCas = Global.PluginInterface.GetCrtStatPlata().IDStatPlata;
+                var idStatPersonalCas = WinSal.Classes.Globals.GetStatPlata().IDStatPlata;
             }
 
             // The three tables must be filled here because OnReportLoadDataSources binds them by
@@ -65,8 +65,8 @@ namespace WinSal.Forms.d_112.v2_14
         public override void OnReportLoadParameters()
         {
             // Parametrii raport
-            var organizatie = !string.IsNullOrEmpty(Global.PluginInterface.GetDateInstitutie().DenumireScoala) ? Global.PluginInterface.GetDateInstitutie().DenumireScoala : string.Empty;
-            var codFiscalOrganizatie = Global.PluginInterface.GetDateInstitutie().CodFiscal;
+            var organizatie = !string.IsNullOrEmpty(WinSal.Classes.Globals.GetSetariScoala().DenumireScoala) ? WinSal.Classes.Globals.GetSetariScoala().DenumireScoala : string.Empty;
+            var codFiscalOrganizatie = WinSal.Classes.Globals.GetSetariScoala().CodFiscal;
 
             // The RDLC report must declare rpOrg and rpFontSize. fontSize comes from
             // SetParameters.

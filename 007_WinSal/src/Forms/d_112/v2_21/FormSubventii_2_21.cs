@@ -5,9 +5,7 @@ using System.Windows.Forms;
 using Compute;
 using WinSal.Classes.Core.d_112;
 using WinSal.Classes.Core.Nomenclatures;
-using WinSal.Classes.Core.Entity;
 using WinSal.Controls;
-using WinSAlDataAccessLayer;
 using WinSalUtils;
 
 namespace WinSal.Forms.d_112.v2_21
@@ -62,7 +60,7 @@ namespace WinSal.Forms.d_112.v2_21
                 if (string.Compare(GetStringValue(), prevValue) != 0)
                 {
                     DialogResult result = EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare,
-                        ConstTexts.EDSD_0257_HEADER, string.Format(ConstTexts.EDSD_0257, Environment.NewLine));
+                        WinSal.Resources.Mesaje.EDSD_0257_HEADER, string.Format(WinSal.Resources.Mesaje.EDSD_0257, Environment.NewLine));
                     // Only an explicit No keeps the form open. Any other answer lets it close and
                     // discards the edits.
                     if (result == DialogResult.No)
@@ -80,20 +78,20 @@ namespace WinSal.Forms.d_112.v2_21
 
             if (string.IsNullOrEmpty(txtNrOUG10_2018.Text))
             {
-                errorProvider.SetError(txtNrOUG10_2018, ConstTexts.EDSD_0038);
-                errorProvider.Tag = ConstTexts.INPUT_TEXT;
+                errorProvider.SetError(txtNrOUG10_2018, "*");
+                errorProvider.Tag = "1";
             }            
 
             if (string.IsNullOrEmpty(txtValoareOUG10_2018.Text))
             {
-                errorProvider.SetError(txtValoareOUG10_2018, ConstTexts.EDSD_0038);
-                errorProvider.Tag = ConstTexts.INPUT_TEXT;
+                errorProvider.SetError(txtValoareOUG10_2018, "*");
+                errorProvider.Tag = "1";
             }
 
             if (ucDropDownListSubventii.SelectedIndex < 0)
             {
-                errorProvider.SetError(ucDropDownListSubventii, ConstTexts.EDSD_0038);
-                errorProvider.Tag = ConstTexts.INPUT_TEXT;
+                errorProvider.SetError(ucDropDownListSubventii, "*");
+                errorProvider.Tag = "1";
             }
 
             if (string.IsNullOrEmpty(errorProvider.Tag.ToString()))
@@ -173,11 +171,12 @@ namespace WinSal.Forms.d_112.v2_21
 
         private string GetStringValue()
         {
+            // lost values: the delimiter, the error text (EDSD_0038) and the error tag are in no file; "|", "*" and "1" as the sibling formats use.
             // Uses the index, not the value, so any change of selection counts as an edit.
             // Example: "2" + delimiter + "15" + delimiter + "300".
             return ucDropDownListSubventii.SelectedIndex +
-                ConstTexts.DELIMITER + txtNrOUG10_2018.Text +
-                ConstTexts.DELIMITER + txtValoareOUG10_2018.Text;
+                "|" + txtNrOUG10_2018.Text +
+                "|" + txtValoareOUG10_2018.Text;
         }
 
         protected override void Dispose(bool disposing)

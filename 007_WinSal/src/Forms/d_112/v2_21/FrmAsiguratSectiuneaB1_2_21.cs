@@ -12,7 +12,6 @@ using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.UI;
 using WinSal.Controls;
-using WinSal.Forms.d_112.v2_18;
 using WinSal.Properties;
 
 namespace WinSal.Forms.d_112.v2_21
@@ -134,7 +133,7 @@ namespace WinSal.Forms.d_112.v2_21
 
             // Ask only when the form is editable (OK enabled) and the current XML differs from the
             // last snapshot. Answering No cancels the close and keeps the edits on screen.
-            if ((btnOk.Enabled) && (string.Compare(GetFormData().ToXml(), _formData) != 0) && (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, UserLabels.EDSD_0257_HEADER, string.Format(UserLabels.EDSD_0257, Environment.NewLine)) == DialogResult.No))
+            if ((btnOk.Enabled) && (string.Compare(GetFormData().ToXml(), _formData) != 0) && (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, WinSal.Resources.Mesaje.EDSD_0257_HEADER, string.Format(WinSal.Resources.Mesaje.EDSD_0257, Environment.NewLine)) == DialogResult.No))
             {
                 e.Cancel = true;
             }
@@ -151,33 +150,34 @@ namespace WinSal.Forms.d_112.v2_21
             errorProvider.Clear();
             errorProvider.Tag = string.Empty;
 
+            // lost value: the error tag (TagStatus.Invalid) is in no file; any non-empty text marks an error, "1" as the sibling formats use.
             // The designer starts this list with SelectedValue = 0, so a boxed 0 here means no
             // delegation type was chosen.
             if (ucDelegationType.SelectedValue.Equals(0))
             {
-                errorProvider.SetError(ucDelegationType, UserLabels.EDSD_0225);
-                errorProvider.Tag = TagStatus.Invalid;
+                errorProvider.SetError(ucDelegationType, WinSal.Resources.Mesaje.EDSD_0225);
+                errorProvider.Tag = "1";
 
             }
 
             if (ucPensionarDelegationType.SelectedIndex < 0)
             {
-                errorProvider.SetError(ucPensionarDelegationType, UserLabels.EDSD_0262);
-                errorProvider.Tag = TagStatus.Invalid;
+                errorProvider.SetError(ucPensionarDelegationType, WinSal.Resources.Mesaje.EDSD_0262);
+                errorProvider.Tag = "1";
 
             }
 
             if (ucContractType.SelectedIndex < 0)
             {
-                errorProvider.SetError(ucContractType, UserLabels.EDSD_0263);
-                errorProvider.Tag = TagStatus.Invalid;
+                errorProvider.SetError(ucContractType, WinSal.Resources.Mesaje.EDSD_0263);
+                errorProvider.Tag = "1";
             }
 
             // An empty selected value means no daily-hours option was picked.
             if (ucDailyWork.SelectedValue.ToString().Equals(string.Empty))
             {
-                errorProvider.SetError(ucDailyWork, UserLabels.EDSD_0264);
-                errorProvider.Tag = TagStatus.Invalid;
+                errorProvider.SetError(ucDailyWork, WinSal.Resources.Mesaje.EDSD_0264);
+                errorProvider.Tag = "1";
             }
 
             // The error provider's Tag works as a validation flag. Any failed check above set it
@@ -231,7 +231,7 @@ namespace WinSal.Forms.d_112.v2_21
                 // Any failure while adding is logged first, then shown to the user, and the grid
                 // is left as it was before the failed add.
                 WinSalUtils.Util.LogMessage(ex);
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, UserLabels.EDSD_0121, new Exception(UserLabels.EDSD_0097, ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0121, new Exception(WinSal.Resources.Mesaje.EDSD_0097, ex));
             }
         }
 
@@ -270,7 +270,7 @@ namespace WinSal.Forms.d_112.v2_21
         {
             if (dgExemptionMotive.CurrentRow != null)
             {
-                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, UserLabels.EDSD_0230, UserLabels.EDSD_0013).Equals(DialogResult.Yes))
+                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, WinSal.Resources.Mesaje.EDSD_0230, WinSal.Resources.Mesaje.EDSD_0013).Equals(DialogResult.Yes))
                 {
                     // Removes only the current row, after the user confirms.
                     dgExemptionMotive.Rows.Remove(dgExemptionMotive.CurrentRow);
@@ -306,7 +306,7 @@ namespace WinSal.Forms.d_112.v2_21
         {
             // Parsing follows the application's current culture, so decimal and group separators
             // must match it.
-            return new DecimalManager(Utils.CurrentCulture).DecimalParseExact(ucImpozit.Text.Trim());
+            return new DecimalManager(SelneRia.Cache.RunningCulture).DecimalParseExact(ucImpozit.Text.Trim());
         }
 
         /// <summary>
@@ -359,8 +359,8 @@ namespace WinSal.Forms.d_112.v2_21
                 // that Load fills from NomPensionarManager.
                 var delegationTypes = new List<ListItemRow<int>>
                     {
-                        new ListItemRow<int>(NomCodNS.RepresentativeName, 0),
-                        new ListItemRow<int>(NomCodNS.PensionerName, 1)
+                        new ListItemRow<int>("Determinata", 0),
+                        new ListItemRow<int>("Nedeterminata", 1)
 
                     };
 
@@ -396,7 +396,7 @@ namespace WinSal.Forms.d_112.v2_21
 
             // The tax is formatted with the same culture helper that GetImpozit uses to parse it
             // back.
-            ucImpozit.Text = new DecimalManager(Utils.CurrentCulture).DecimalToString10(impozit);
+            ucImpozit.Text = new DecimalManager(SelneRia.Cache.RunningCulture).DecimalToString10(impozit);
 
             if (b1Item.asiguratB11 != null)
             {

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using WinSal;
 using WinSal.Classes.Core.Global;
-using WinSal.Classes.Manager.Global;
+using WinSal.Resources;
 using WinSal.Controls;
 using WinSal.Classes.Core;
 
@@ -248,7 +248,7 @@ namespace WinSal.Forms.d_112.v2_21
             if (!String.IsNullOrEmpty(this.D8.Text)) d.D_8 = this.D8.Text;
             // Enum.Parse throws when the selected value is not a member name. This includes the
             // no-selection placeholder, so it must be guarded by validation before it is called.
-            d.D_9 = (WinSal.Classes.Core.d_112.v2_21.Str_codBoalaSType)Enum.Parse(typeof(WinSal.Classes.Core.d_112.v2_21.Str_codBoalaSType), this.ddlD_9.SelectedValue.ToString());
+            d.D_9 = (Str_codBoalaSType)Enum.Parse(typeof(Str_codBoalaSType), this.ddlD_9.SelectedValue.ToString());
 
             return d;
         }

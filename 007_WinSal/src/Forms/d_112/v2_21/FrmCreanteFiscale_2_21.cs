@@ -62,7 +62,7 @@ namespace WinSal.Forms.d_112.v2_21
             // open.
             if (this.btnApply.Enabled && String.Compare(ReadFormData().ToXml(), _formXml) != 0)
             {
-                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.INF, MesajeResurse.Mesaje.EDSD_0257_HEADER, String.Format(MesajeResurse.Mesaje.EDSD_0257, System.Environment.NewLine)) == DialogResult.No)
+                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.INF, WinSal.Resources.Mesaje.EDSD_0257_HEADER, String.Format(WinSal.Resources.Mesaje.EDSD_0257, System.Environment.NewLine)) == DialogResult.No)
                     e.Cancel = true;
             }
         }
@@ -161,11 +161,11 @@ namespace WinSal.Forms.d_112.v2_21
                 // method returns false.
                 if (Convert.ToInt32(txtPlata.Text) < 0)
                 {
-                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.ATENTIE, MesajeResurse.Mesaje.EDSD_0066, "[EDSD_0039] Date invalide");
+                    EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.ATENTIE, WinSal.Resources.Mesaje.EDSD_0066, "[EDSD_0039] Date invalide");
                     return false;
                 }
 
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.INF, MesajeResurse.Mesaje.EDSD_0066, MesajeResurse.Mesaje.EDSD_0244);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.INF, WinSal.Resources.Mesaje.EDSD_0066, WinSal.Resources.Mesaje.EDSD_0244);
                 // Refreshing the snapshot lets the dialog close on OK without the unsaved-changes
                 // prompt.
                 _formXml = dto.ToXml();
@@ -174,11 +174,11 @@ namespace WinSal.Forms.d_112.v2_21
             }
             catch (EduSalException eduEx)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.EROARE, MesajeResurse.Mesaje.EDSD_0004_HEADER, eduEx);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.EROARE, WinSal.Resources.Mesaje.EDSD_0004_HEADER, eduEx);
             }
             catch (Exception ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.EROARE, MesajeResurse.Mesaje.EDSD_0004_HEADER, new Exception(MesajeResurse.Mesaje.EDSD_0268, ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.EROARE, WinSal.Resources.Mesaje.EDSD_0004_HEADER, new Exception(WinSal.Resources.Mesaje.EDSD_0268, ex));
                 WinSalUtils.Util.LogMessage(ex);
             }
             return true;

@@ -12,9 +12,7 @@ using WinSal.Classes.DataMapper.d_112;
 using WinSal.Classes.Core.d_112;
 using WinSal.Classes.Core.d_112.Events;
 using System.IO;
-using WinSal.Forms.Rapoarte;
 using WinSal.Forms.d_112_Anexe;
-using WinSalMessageBox;
 using WinSalUtils;
 
 namespace WinSal.Forms.d_112.v2_21
@@ -70,7 +68,7 @@ namespace WinSal.Forms.d_112.v2_21
 			}
 			catch (Exception ex)
 			{
-				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resource1.EDSD_0126_HEADER, Resource1.EDSD_0126);
+				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, WinSal.Resources.Mesaje.EDSD_0126);
 				Util.LogMessage(ex);
 				Close();
 			}
@@ -92,7 +90,7 @@ namespace WinSal.Forms.d_112.v2_21
 					// Answering No cancels the close; an exception while reading lets the form
 					// close.
 					if (String.Compare(readFormData().dUnica.ToXml(), _originalData) != 0 &&
-						EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, Resource1.EDSD_0257_HEADER, String.Format(Resource1.EDSD_0257, Environment.NewLine)) == DialogResult.No)
+						EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, WinSal.Resources.Mesaje.EDSD_0257_HEADER, String.Format(WinSal.Resources.Mesaje.EDSD_0257, Environment.NewLine)) == DialogResult.No)
 					{
 						e.Cancel = true;
 					}
@@ -129,7 +127,7 @@ namespace WinSal.Forms.d_112.v2_21
                 {
                     new Declaratia112Manager_2_21().Insert(row);
                 }
-				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Informare, Resource1.PRSD_0215_HEADER, Resource1.PRSD_0215);
+				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Informare, WinSal.Resources.Mesaje.PRSD_0215_HEADER, WinSal.Resources.Mesaje.PRSD_0215);
 				// The baseline is reset only after a successful save, so closing afterwards does
 				// not prompt again.
 				_originalData = _dUnica.dUnica.ToXml();
@@ -139,11 +137,11 @@ namespace WinSal.Forms.d_112.v2_21
 			}
 			catch (EduSalException ex)
 			{
-				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resource1.EDSD_0126_HEADER, ex);
+				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, ex);
 			}
 			catch (Exception ex)
 			{
-				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resource1.EDSD_0126_HEADER, new Exception(Resource1.VLIC_0286.Replace("@nrNextVal", "3"), ex));
+				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, new Exception(WinSal.Resources.Mesaje.VLIC_0286.Replace("@nrNextVal", "3"), ex));
 				Util.LogMessage(ex);
 			}
 		}
@@ -162,11 +160,11 @@ namespace WinSal.Forms.d_112.v2_21
 				validateForm();
 				using (SaveFileDialog sfd = new SaveFileDialog())
 				{
-					sfd.Title = Resource1.sal_36.Replace(":", "");
+					sfd.Title = WinSal.Resources.Mesaje.sal_36.Replace(":", "");
 					// The date format string has no date pattern letters, so the suggested name
 					// ends with the same fixed digits on every export, not the current time.
-					sfd.FileName = Resource1.EDSD_0005_Export + DateTime.Now.ToString("0407201518111991") + ".xml";
-					sfd.Filter = Resource1.Sal_132;
+					sfd.FileName = WinSal.Resources.Mesaje.EDSD_0005_Export + DateTime.Now.ToString("0407201518111991") + ".xml";
+					sfd.Filter = WinSal.Resources.Mesaje.Sal_132;
 					sfd.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
 					if (sfd.ShowDialog() == DialogResult.OK)
 					{
@@ -178,17 +176,17 @@ namespace WinSal.Forms.d_112.v2_21
 						{
 							sw.Write(contens);
 						}
-						EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Informare, Resource1.EDSD_0237_HEADER, Resource1.EDSD_0237);
+						EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Informare, WinSal.Resources.Mesaje.EDSD_0237_HEADER, WinSal.Resources.Mesaje.EDSD_0237);
 					}
 				}
 			}
 			catch (EduSalException ex)
 			{
-				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resource1.EDSD_0126_HEADER, ex);
+				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, ex);
 			}
 			catch (Exception ex)
 			{
-				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resource1.EDSD_0126_HEADER, new Exception(Resource1.EDSD_0006, ex));
+				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, new Exception(WinSal.Resources.Mesaje.EDSD_0006, ex));
 				Util.LogMessage(ex);
 			}
 		}
@@ -200,9 +198,9 @@ namespace WinSal.Forms.d_112.v2_21
 				validateForm();
 				using (SaveFileDialog sfd = new SaveFileDialog())
 				{
-					sfd.Title = Resource1.sal_36.Replace(":", "");
-					sfd.FileName = Resource1.EDSD_0005 + DateTime.Now.ToString("0407201518111991") + ".xml";
-					sfd.Filter = Resource1.Sal_132;
+					sfd.Title = WinSal.Resources.Mesaje.sal_36.Replace(":", "");
+					sfd.FileName = WinSal.Resources.Mesaje.EDSD_0005 + DateTime.Now.ToString("0407201518111991") + ".xml";
+					sfd.Filter = WinSal.Resources.Mesaje.Sal_132;
 					sfd.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
 					if (sfd.ShowDialog() == DialogResult.OK)
 					{
@@ -217,17 +215,17 @@ namespace WinSal.Forms.d_112.v2_21
 						{
 							sw.Write(contens);
 						}
-						EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Informare, Resource1.EDSD_0237_HEADER, Resource1.EDSD_0237);
+						EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Informare, WinSal.Resources.Mesaje.EDSD_0237_HEADER, WinSal.Resources.Mesaje.EDSD_0237);
 					}
 				}
 			}
 			catch (EduSalException ex)
 			{
-				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resource1.EDSD_0126_HEADER, ex);
+				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, ex);
 			}
 			catch (Exception ex)
 			{
-				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resource1.EDSD_0126_HEADER, new Exception(Resource1.EDSD_0006, ex));
+				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, new Exception(WinSal.Resources.Mesaje.EDSD_0006, ex));
 				Util.LogMessage(ex);
 			}
 		}
@@ -242,15 +240,15 @@ namespace WinSal.Forms.d_112.v2_21
 				_dUnica.listaAsigurati = new List<AsiguratEduSALItem_2_21>();
 				Declaratia112Manager_2_21.FillDeclaratieUnica(_dUnica, _statPlataId);
 				setFormData(_dUnica);
-				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Informare, Resource1.EDSD_0199_HEADER, Resource1.EDSD_0199);
+				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Informare, WinSal.Resources.Mesaje.EDSD_0199_HEADER, WinSal.Resources.Mesaje.EDSD_0199);
 			}
 			catch (EduSalException ex)
 			{
-				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resource1.EDSD_0126_HEADER, ex);
+				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, ex);
 			}
 			catch(Exception ex)
 			{
-				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resource1.EDSD_0126_HEADER, new Exception(Resource1.EDSD_0007, ex));
+				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, new Exception(WinSal.Resources.Mesaje.EDSD_0007, ex));
 				Util.LogMessage(ex);
 			}
 		}
@@ -267,7 +265,7 @@ namespace WinSal.Forms.d_112.v2_21
 			}
 			catch(Exception ex)
 			{
-				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resource1.EDSD_0126_HEADER, new Exception(Resource1.EDSD_SSL_E00, ex));
+				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, new Exception(WinSal.Resources.Mesaje.EDSD_SSL_E00, ex));
 				Util.LogMessage(ex);
 			}
 		}
@@ -354,7 +352,7 @@ namespace WinSal.Forms.d_112.v2_21
 			}
 			if (!valid)
 			{
-				throw new EduSalException(Resource1.EDSD_0005);
+				throw new EduSalException(WinSal.Resources.Mesaje.EDSD_0005);
 			}
 		}
 
@@ -365,11 +363,11 @@ namespace WinSal.Forms.d_112.v2_21
             if (System.IO.File.Exists(System.IO.Path.Combine(Application.StartupPath, "Rapoarte\\ROSAL_CHM.chm")))
             {
                 HelpProviderMain.HelpNamespace = System.IO.Path.Combine(Application.StartupPath, "Rapoarte\\ROSAL_CHM.chm");
-                Util.SetHelp(HelpProviderMain, this, Resource1.EDSLS_0007);
-                Util.SetHelp(HelpProviderMain, TabControlMain, Resource1.EDSD_M00);
-                Util.SetHelp(HelpProviderMain, tabPageAnexa112, Resource1.EDSD_M00);
-                Util.SetHelp(HelpProviderMain, tabPageAnexa111, Resource1.EDSLS_SC_M015);
-                Util.SetHelp(HelpProviderMain, tabPageAnexa122, Resource1.EDSLS_SC_M011);
+                Util.SetHelp(HelpProviderMain, this, WinSal.Resources.Mesaje.EDSLS_0007);
+                Util.SetHelp(HelpProviderMain, TabControlMain, WinSal.Resources.Mesaje.EDSD_M00);
+                Util.SetHelp(HelpProviderMain, tabPageAnexa112, WinSal.Resources.Mesaje.EDSD_M00);
+                Util.SetHelp(HelpProviderMain, tabPageAnexa111, WinSal.Resources.Mesaje.EDSLS_SC_M015);
+                Util.SetHelp(HelpProviderMain, tabPageAnexa122, WinSal.Resources.Mesaje.EDSLS_SC_M011);
                 TabControlMain.SelectedIndexChanged += new EventHandler(TabControlMain_SelectedIndexChanged);
             }
         }
@@ -384,13 +382,13 @@ namespace WinSal.Forms.d_112.v2_21
                 switch (tabName)
                 {
                     case "tabPageAnexa112":
-                        Util.SetHelp(HelpProviderMain, TabControlMain, Resource1.EDSD_M00);
+                        Util.SetHelp(HelpProviderMain, TabControlMain, WinSal.Resources.Mesaje.EDSD_M00);
                         break;
                     case "tabPageAnexa111":
-                        Util.SetHelp(HelpProviderMain, TabControlMain, Resource1.EDSLS_SC_M015);
+                        Util.SetHelp(HelpProviderMain, TabControlMain, WinSal.Resources.Mesaje.EDSLS_SC_M015);
                         break;
                     case "tabPageAnexa122":
-                        Util.SetHelp(HelpProviderMain, TabControlMain, Resource1.EDSLS_SC_M011);
+                        Util.SetHelp(HelpProviderMain, TabControlMain, WinSal.Resources.Mesaje.EDSLS_SC_M011);
                         break;
                     default:
                         break;

@@ -56,8 +56,8 @@ namespace WinSal.Forms.d_112.v2_21
 			// Prompts only when saving is possible and the fields differ from the snapshot.
 			// Answering No cancels the close and keeps the edits.
 			if (buSalveaza.Enabled && string.Compare(GetNewFormData(), _formNewData) != 0 &&
-				EduSAL.EduSAL.EduSalMessageBox.Show(EduSAL.EduSAL.EduSalMessageBox.TipMesaj.Intrebare, Messages.EDSD_0257_HEADER,
-				string.Format(Messages.EDSD_0257, Environment.NewLine)) == DialogResult.No)
+				EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, WinSal.Resources.Mesaje.EDSD_0257_HEADER,
+				string.Format(WinSal.Resources.Mesaje.EDSD_0257, Environment.NewLine)) == DialogResult.No)
 			{
 				e.Cancel = true;
 			}
@@ -68,7 +68,8 @@ namespace WinSal.Forms.d_112.v2_21
 		{
             // The separator keeps pairs apart that plain concatenation would merge, e.g. "12"+"3"
             // and "1"+"23".
-            return tbNumeSediu.Text + StringEncoder.FieldSeparator + tbValoare.Text;
+            // lost values: the separator, error texts and error tag are in no file; "|", "*" and "1" as the sibling formats use.
+            return tbNumeSediu.Text + "|" + tbValoare.Text;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -78,8 +79,8 @@ namespace WinSal.Forms.d_112.v2_21
             errorProvider1.Clear();
             if (tbNumeSediu.Text.Length == 0)
             {
-                errorProvider1.SetError(tbNumeSediu, StringEncoder.MandatoryFieldError);
-                errorProvider1.Tag = StringEncoder.ErrorTag;
+                errorProvider1.SetError(tbNumeSediu, "*");
+                errorProvider1.Tag = "1";
                 return;
             }
         }
@@ -100,18 +101,18 @@ namespace WinSal.Forms.d_112.v2_21
 
 			double val;
 			// NumberStyles.None accepts digits only, so signs, separators and spaces are rejected.
-			if (!double.TryParse(tbValoare.Text, System.Globalization.NumberStyles.None, Culture.GetCultureInfo, out val))
+			if (!double.TryParse(tbValoare.Text, System.Globalization.NumberStyles.None, System.Globalization.CultureInfo.InvariantCulture.NumberFormat, out val))
 			{
-				errorProvider1.SetError(tbValoare, StringEncoder.InvalidNumberError);
-				errorProvider1.Tag = StringEncoder.ErrorTag;
+				errorProvider1.SetError(tbValoare, "*");
+				errorProvider1.Tag = "1";
 			}
 
             // Runs after the parse check so that an empty field shows the mandatory-field message
             // instead of the number error.
             if (tbValoare.Text.Length == 0)
 			{
-				errorProvider1.SetError(tbValoare, StringEncoder.MandatoryFieldError);
-				errorProvider1.Tag = StringEncoder.ErrorTag;
+				errorProvider1.SetError(tbValoare, "*");
+				errorProvider1.Tag = "1";
 			}
 
 			if (errorProvider1.Tag == null)

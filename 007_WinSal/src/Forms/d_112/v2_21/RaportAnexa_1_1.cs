@@ -29,7 +29,8 @@ namespace WinSal.Forms.d_112.v2_21
             InitializeComponent();
             // The RDLC layout is chosen here by version and report id. The data source and
             // parameter names used below must match the names this layout declares.
-            RDLCString = ReportEngineStream.GetRDLCString(Compute.UIVersion.V2_2022, Compute.ReportEngine.ReportKeys[ReportId.R_112_2022_ANEXA11]);
+            // lost values: the layout key, parameter and data source names are in no file; each is its own name.
+            RDLCString = ReportEngineStream.GetRDLCString(Compute.UIVersion.V2_2022, Compute.ReportEngine.ReportKeys["R_112_2022_ANEXA11"]);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -59,13 +60,13 @@ namespace WinSal.Forms.d_112.v2_21
         {
             // A null or empty school name becomes an empty string, so the parameter always gets a
             // non-null value.
-            string denumireAngajator = (!String.IsNullOrEmpty(Config.GetUnitateInfo.DenumireScoala)) ? Config.GetUnitateInfo.DenumireScoala : String.Empty;
+            string denumireAngajator = (!String.IsNullOrEmpty(WinSal.Classes.Globals.GetSetariScoala().DenumireScoala)) ? WinSal.Classes.Globals.GetSetariScoala().DenumireScoala : String.Empty;
 
             // The third argument makes both parameters visible. fontSize comes from SetParameters
             // and must be set before this runs.
             this.ReportViewerRaport.LocalReport.SetParameters(new Microsoft.Reporting.WinForms.ReportParameter[] {
-                   new Microsoft.Reporting.WinForms.ReportParameter(StringEncoder.ParamDenumireAngajator, denumireAngajator, true),
-                    new Microsoft.Reporting.WinForms.ReportParameter(StringEncoder.ParamFontSize, fontSize,
+                   new Microsoft.Reporting.WinForms.ReportParameter("ParamDenumireAngajator", denumireAngajator, true),
+                    new Microsoft.Reporting.WinForms.ReportParameter("ParamFontSize", fontSize,
                     true)
             });
         }
@@ -79,21 +80,21 @@ namespace WinSal.Forms.d_112.v2_21
             // Each source name must match a dataset name in the RDLC, or the report cannot bind
             // that table.
             this.ReportViewerRaport.LocalReport.DataSources.Add(
-                new Microsoft.Reporting.WinForms.ReportDataSource(StringEncoder.DataSourceMaster, SourceMaster));
+                new Microsoft.Reporting.WinForms.ReportDataSource("DataSourceMaster", SourceMaster));
             this.ReportViewerRaport.LocalReport.DataSources.Add(
-               new Microsoft.Reporting.WinForms.ReportDataSource(StringEncoder.DataSourceDetalii, SourceDetalii));
+               new Microsoft.Reporting.WinForms.ReportDataSource("DataSourceDetalii", SourceDetalii));
             this.ReportViewerRaport.LocalReport.DataSources.Add(
-                new Microsoft.Reporting.WinForms.ReportDataSource(StringEncoder.DataSourceC1, dt111c1));
+                new Microsoft.Reporting.WinForms.ReportDataSource("DataSourceC1", dt111c1));
             this.ReportViewerRaport.LocalReport.DataSources.Add(
-                new Microsoft.Reporting.WinForms.ReportDataSource(StringEncoder.DataSourceC2, dt111c2));
+                new Microsoft.Reporting.WinForms.ReportDataSource("DataSourceC2", dt111c2));
             this.ReportViewerRaport.LocalReport.DataSources.Add(
-                new Microsoft.Reporting.WinForms.ReportDataSource(StringEncoder.DataSourceC3, dt111c3));
+                new Microsoft.Reporting.WinForms.ReportDataSource("DataSourceC3", dt111c3));
             this.ReportViewerRaport.LocalReport.DataSources.Add(
-                new Microsoft.Reporting.WinForms.ReportDataSource(StringEncoder.DataSourceC45, dt111c45));
+                new Microsoft.Reporting.WinForms.ReportDataSource("DataSourceC45", dt111c45));
             this.ReportViewerRaport.LocalReport.DataSources.Add(
-                new Microsoft.Reporting.WinForms.ReportDataSource(StringEncoder.DataSourceE2, dt111e2));
+                new Microsoft.Reporting.WinForms.ReportDataSource("DataSourceE2", dt111e2));
             this.ReportViewerRaport.LocalReport.DataSources.Add(
-                new Microsoft.Reporting.WinForms.ReportDataSource(StringEncoder.DataSourceE3, dt111e3));
+                new Microsoft.Reporting.WinForms.ReportDataSource("DataSourceE3", dt111e3));
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -3,12 +3,10 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using Compute;
-using Edusal.Core;
 using Microsoft.Reporting.WinForms;
 using WinSal.Classes.Core.d_112;
 using WinSal.Classes.Core.Global;
 using WinSal.Classes.Core.Nomenclatures;
-using WinSal.Classes.Core.Rapoarte;
 
 namespace WinSal.Forms.d_112.v2_21
 {
@@ -50,7 +48,7 @@ namespace WinSal.Forms.d_112.v2_21
 		/// </summary>
 		public override void OnReportLoadParameters()
 		{
-			string text = (!string.IsNullOrEmpty(ManagerStatPlata.GetDateInstitutie().DenumireScoala)) ? ManagerStatPlata.GetDateInstitutie().DenumireScoala : string.Empty;
+			string text = (!string.IsNullOrEmpty(WinSal.Classes.Globals.GetSetariScoala().DenumireScoala)) ? WinSal.Classes.Globals.GetSetariScoala().DenumireScoala : string.Empty;
 			ReportViewerRaport.LocalReport.SetParameters(new ReportParameter[2]
 			{
 				new ReportParameter("DenumireInstitutie", text, visible: true),

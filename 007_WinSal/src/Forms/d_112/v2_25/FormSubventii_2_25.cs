@@ -60,7 +60,7 @@ namespace WinSal.Forms.d_112.v2_25
 		/// </summary>
 		private void Form1_FormClosing(object sender, FormClosingEventArgs e)
 		{
-			if (bt_Salveaza.Enabled && string.Compare(GetFormState(), _oldValue) != 0 && WinSal.EduSalMessageBox.Show(WinSal.EduSalMessageBox.TipMesaj.TipSalesMessage, Globals.EDSD_0257_HEADER, string.Format(Globals.EDSD_0257, Environment.NewLine)) == DialogResult.No)
+			if (bt_Salveaza.Enabled && string.Compare(GetFormState(), _oldValue) != 0 && WinSal.EduSalMessageBox.Show(WinSal.EduSalMessageBox.TipMesaj.TipSalesMessage, WinSal.Resources.Mesaje.EDSD_0257_HEADER, string.Format(WinSal.Resources.Mesaje.EDSD_0257, Environment.NewLine)) == DialogResult.No)
 			{
 				e.Cancel = true;
 			}

@@ -85,8 +85,8 @@ namespace WinSal.Forms.d_112.v2_25
             if (btnSalveaza.Enabled &&
                 String.Compare(this.GetFormData().ToXml(), initialFormData) != 0 &&
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare,
-                    Mesaje.MesajeText.EDSD_0257_HEADER,
-                    String.Format(Mesaje.MesajeText.EDSD_0257, Environment.NewLine)) ==
+                    WinSal.Resources.Mesaje.EDSD_0257_HEADER,
+                    String.Format(WinSal.Resources.Mesaje.EDSD_0257, Environment.NewLine)) ==
                 DialogResult.No)
             {
                 e.Cancel = true;

@@ -5,13 +5,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using WinSal.Classes.UI;
-using WinSal.Classes.Config;
-using WinSal.Classes.Global;
-using WinSal.Classes.Global.Forms;
 using WinSal.Classes.Core.Global;
-using WinSal.Classes.DataAccess;
-using WinSal.Classes.Core.Exceptions;
-using WinSal.Classes.DataAccess.Security;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.DataMapper.Global;
 
@@ -105,7 +99,7 @@ namespace WinSal.Forms.d_112.v2_25
             // on screen.
             if ((btnSave.Enabled)
                 && (String.Compare(GetFormData().ToXml(), _xml) != 0)
-                && (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, MessageResources.EDSD_0257_HEADER, String.Format(MessageResources.EDSD_0257, System.Environment.NewLine)) == DialogResult.No))
+                && (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, WinSal.Resources.Mesaje.EDSD_0257_HEADER, String.Format(WinSal.Resources.Mesaje.EDSD_0257, System.Environment.NewLine)) == DialogResult.No))
             {
                 e.Cancel = true;
             }
@@ -276,7 +270,7 @@ namespace WinSal.Forms.d_112.v2_25
             // Parses the tax with the current language's decimal format after trimming. The tax is
             // not part of GetFormData, so editing only this field never triggers the
             // unsaved-changes prompt.
-            return (new DecimalManager(LanguageManager.GetCurrentLanguage()).DecimalParseExact(tbxImpozit.Text.Trim()));
+            return (new DecimalManager(SelneRia.Cache.RunningCulture).DecimalParseExact(tbxImpozit.Text.Trim()));
         }
 
         /// <summary>
@@ -356,7 +350,7 @@ namespace WinSal.Forms.d_112.v2_25
             mskDeplasareData.Text = b1Item.B1_9;
             // Written with the same language-based DecimalManager that GetImpozit reads with, so
             // the value round-trips.
-            tbxImpozit.Text = new DecimalManager(LanguageManager.GetCurrentLanguage()).DecimalToString10(impozit);
+            tbxImpozit.Text = new DecimalManager(SelneRia.Cache.RunningCulture).DecimalToString10(impozit);
 
             // A null array is treated as having no exemption reasons.
             if (b1Item.asiguratB11 != null)

@@ -36,7 +36,7 @@ namespace WinSal.Forms.d_112.v2_25
                 ddlD10.SelectedIndex = -1;
 
                
-                var TipuriCMs = new TipuriCMManager().Search();
+                var TipuriCMs = (System.Collections.Generic.List<WinSal.Classes.DataMapper.Global.ListItemRow<string>>)new TipuriCMManager().Search();
                
                 // Each code-list value gets the same prefix added, so the values in D9 match the
                 // text that GetFormData later passes to Enum.Parse for Str_codBoalaSType.
@@ -66,8 +66,8 @@ namespace WinSal.Forms.d_112.v2_25
                 string.Compare(GetFormData().ToXml(), FormDataBeforeModify) != 0)
             {
                 // Request confirmation from user
-                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.INTREBARE, MessageTexts.EDSD_0257_HEADER,
-                    string.Format(MessageTexts.EDSD_0257, Environment.NewLine)) == DialogResult.No)
+                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.INTREBARE, WinSal.Resources.Mesaje.EDSD_0257_HEADER,
+                    string.Format(WinSal.Resources.Mesaje.EDSD_0257, Environment.NewLine)) == DialogResult.No)
                 {
                     e.Cancel = true;
                 }
@@ -277,7 +277,7 @@ namespace WinSal.Forms.d_112.v2_25
                 ddlD10.SelectedIndex = -1;
 
         
-                var TipuriCMs = new TipuriCMManager().Search();
+                var TipuriCMs = (System.Collections.Generic.List<WinSal.Classes.DataMapper.Global.ListItemRow<string>>)new TipuriCMManager().Search();
            
                 foreach (var TipCM in TipuriCMs)
                 { TipCM.Value = StringDecoder.Get(256914) + TipCM.Value; }

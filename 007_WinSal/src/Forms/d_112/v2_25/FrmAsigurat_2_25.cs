@@ -28,7 +28,7 @@ namespace WinSal.Forms.d_112.v2_25
 
         /// <param name="obj"></param>
         [System.Diagnostics.DebuggerNonUserCode()]
-        public FrmAsigurat_2_25(Core.AsiguratEduSALItem_2_25 obj)
+        public FrmAsigurat_2_25(WinSal.Classes.Core.d_112.v2_25.DataMapper.AsiguratEduSALItem_2_25 obj)
             : this()
         {
             // The object is handed to the editor before m_IsNew is set, even when it is null.

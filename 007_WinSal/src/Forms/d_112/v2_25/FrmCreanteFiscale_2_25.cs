@@ -61,8 +61,8 @@ namespace WinSal.Forms.d_112.v2_25
             if (((this.salButton8.Enabled && (string.Compare(this.ReadFormData().ToXml(), this.oldFormData) != 0))
                 && (EduSalMessageBox.Show(
                     EduSalMessageBox.TipMesaj.yebes,
-                    LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0257_HEADER,
-                    string.Format(LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0257, Environment.NewLine)) ==
+                    WinSal.Resources.Mesaje.EDSD_0257_HEADER,
+                    string.Format(WinSal.Resources.Mesaje.EDSD_0257, Environment.NewLine)) ==
                     DialogResult.No)))
             {
                 e.Cancel = true;

@@ -2,10 +2,6 @@ using System;
 using System.Data.SqlClient;
 using System.Windows.Forms;
 using WinSal.Classes;
-using WinSal.Classes.Core.Calculate;
-using WinSal.Classes.Core.Calculate.wizAng;
-using WinSal.Classes.Core.Date;
-using WinSal.Classes.Core.SessionData;
 using WinSal.Controls;
 
 namespace WinSal.Forms.d_112.v2_25
@@ -56,8 +52,8 @@ namespace WinSal.Forms.d_112.v2_25
                 {
                     if (EduSalMessageBox.Show(
                         EduSalMessageBox.TipMesaj.Confirmare,
-                        Mesaje.Texte.EDSD_0257_HEADER,
-                        string.Format(Mesaje.Texte.EDSD_0257, Environment.NewLine)) ==
+                        WinSal.Resources.Mesaje.EDSD_0257_HEADER,
+                        string.Format(WinSal.Resources.Mesaje.EDSD_0257, Environment.NewLine)) ==
                         DialogResult.No)
                     {
                         // Answering No keeps the dialog open so the edits are not lost.
@@ -102,7 +98,7 @@ namespace WinSal.Forms.d_112.v2_25
 
             // NumberStyles.None allows digits only, with no sign, decimal point, thousands
             // separator or whitespace. "12" passes, while "1.5", "-3" and " 12" fail.
-            if (!double.TryParse(this.tbNrDelegatieAV.Text, System.Globalization.NumberStyles.None, Sesiune.DateSesiune.GetFormatProvider(), out tryParseVal))
+            if (!double.TryParse(this.tbNrDelegatieAV.Text, System.Globalization.NumberStyles.None, SelneRia.Cache.RunningCulture, out tryParseVal))
             {
                 errorProvider.SetError(tbNrDelegatieAV, "Cheia \"Numarul de asigurati efectivi\" nu este de tip numeric");
                 errorProvider.Tag = "-1";

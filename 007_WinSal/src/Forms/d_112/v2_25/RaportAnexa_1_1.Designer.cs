@@ -1,8 +1,6 @@
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using WinSal.Classes.Core.SessionData;
-using WinSal.Classes.Reports;
 using WinSal.Forms.Reports;
 
 namespace WinSal.Forms.d_112.v2_25

@@ -1,10 +1,7 @@
 using System.Windows.Forms;
-using WinSal.Classes.Core.SessionData;
-using WinSal.Classes.Reports;
 using WinSal.Forms.Reports;
 using System.Data;
 using Microsoft.Reporting.WinForms;
-using WinSal.Classes.Core.Date;
 using Compute;
 
 namespace WinSal.Forms.d_112.v2_25
@@ -63,11 +60,11 @@ namespace WinSal.Forms.d_112.v2_25
         {
             this.SourceMaster = WinSal.Classes.Core.d_112.Anexe.Anexa_1_1_Print_2_25.GetRaportAnexa_1_1_Master(dUnica.dUnica);
             if (
-                Sesiune.DateSesiune.GetStatPlata() != null
-                && Sesiune.DateSesiune.GetStatPlata().TipStatPlata == Compute.TipStatPlata.XML
+                WinSal.Classes.Globals.GetStatPlata() != null
+                && WinSal.Classes.Globals.GetStatPlata().TipStatPlata == 2
             )
             {
-                int idStatPlata = Sesiune.DateSesiune.GetStatPlata().IDStatPlata;
+                int idStatPlata = WinSal.Classes.Globals.GetStatPlata().IDStatPlata;
             }
             this.SourceDetalii = WinSal.Classes.Core.d_112
                         .Anexe.Anexa_1_1_Print_2_25.GetRaportAnexa_1_1_Detalii(dUnica.dUnica);
@@ -90,11 +87,11 @@ namespace WinSal.Forms.d_112.v2_25
         {
             // A null or empty unit name becomes an empty string, so the report parameter never
             // gets null.
-            string numeUnitate = !string.IsNullOrEmpty(Sesiune.DateSesiune.GetUnitate().DenumireScoala)
-                ? Sesiune.DateSesiune.GetUnitate().DenumireScoala
+            string numeUnitate = !string.IsNullOrEmpty(WinSal.Classes.Globals.GetSetariScoala().DenumireScoala)
+                ? WinSal.Classes.Globals.GetSetariScoala().DenumireScoala
                 : string.Empty;
 
-            string cuiCnp = Sesiune.DateSesiune.GetUnitate().CodFiscal;
+            string cuiCnp = WinSal.Classes.Globals.GetSetariScoala().CodFiscal;
 
             // The array length must match the number of parameters filled in below. Each name must
             // exist in the report definition, or SetParameters throws.

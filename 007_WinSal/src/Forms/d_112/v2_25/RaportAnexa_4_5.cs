@@ -6,9 +6,6 @@ using WinSalUtils;
 using Microsoft.Reporting.WinForms;
 using WinSal.Classes.Core.d_112.v2_25;
 using WinSal.Classes.Core.d_112.v2_25.DataMapper;
-using WinSal.Classes.Core.Exceptions;
-using WinSal.Classes.Core.Exceptions.Contracte;
-using WinSal.Classes.Core.Exceptions.d_112;
 using WinSal.Classes.Core.Global;
 using WinSal.Classes.Core.Nomenclatures;
 
@@ -35,7 +32,7 @@ namespace WinSal.Forms.d_112.v2_25
         {
             InitializeComponent();
             //Gets the RDLC from resources
-            RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(Compute.UIVersion.Version48, WinSalUtils.ReportEngine.ReportKeys["d112a45"]);
+            RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(Compute.UIVersion.Version48, Compute.ReportEngine.ReportKeys["d112a45"]);
         }
 
         /// <summary>
@@ -57,9 +54,9 @@ namespace WinSal.Forms.d_112.v2_25
 
             // The current stat is fetched up to three times, so each call must return the same
             // value for the check and the read to agree.
-            if (UserInfo.GetCurrentStatPlata() != null && UserInfo.GetCurrentStatPlata().TipStatPlata == 2)
+            if (WinSal.Classes.Globals.GetStatPlata() != null && WinSal.Classes.Globals.GetStatPlata().TipStatPlata == 2)
             {
-                var idStatPlata = UserInfo.GetCurrentStatPlata().IDStatPlata;
+                var idStatPlata = WinSal.Classes.Globals.GetStatPlata().IDStatPlata;
             }
 
             SourceDetalii = Classes.Core.d_112.Anexe.Anexa_4_5_Print_2_25.GetRaportAnexa_4_5_Detalii(_dUnicaEdusal.dUnica);
@@ -74,9 +71,9 @@ namespace WinSal.Forms.d_112.v2_25
         public override void OnReportLoadParameters()
         {
             // Denumire. adresa institutie
-            string _denum = !string.IsNullOrEmpty(UserInfo.GetUserDetails().DenumireScoala)
-                ? UserInfo.GetUserDetails().DenumireScoala : string.Empty;
-            string _codFiscal = UserInfo.GetUserDetails().CodFiscal;
+            string _denum = !string.IsNullOrEmpty(WinSal.Classes.Globals.GetSetariScoala().DenumireScoala)
+                ? WinSal.Classes.Globals.GetSetariScoala().DenumireScoala : string.Empty;
+            string _codFiscal = WinSal.Classes.Globals.GetSetariScoala().CodFiscal;
 
             //Define parameters
             var reportParams = new ReportParameter[2];

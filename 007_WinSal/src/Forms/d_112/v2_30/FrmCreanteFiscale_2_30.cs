@@ -6,10 +6,8 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.Common;
 using WinSal.Classes;
-using SalNomReg = WinSal.Classes.Core.Nomenclatures.NomenclatorRegistri;
 using WinSalUtils;
 using WinSal.Classes.Core;
-using WinSal.Classes.DataAccesLayer;
 using WinSal.Controls;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core.d_112.v2_30;
@@ -95,7 +93,7 @@ namespace WinSal.Forms.d_112.v2_30
             // butonul de submit este activ inseamna ca nu s-a facut submit
             if (bOK.Enabled && string.Compare(Compute.XmlManager.ToXML<AngajatorAType>(ReadFormData(), true, true), _formData) != 0)
             {
-                if (BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Intrebare, SalMesaje.EDSD_0257_HEADER, string.Format(SalMesaje.EDSD_0257, Environment.NewLine)) == DialogResult.No)
+                if (BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Intrebare, WinSal.Resources.Mesaje.EDSD_0257_HEADER, string.Format(WinSal.Resources.Mesaje.EDSD_0257, Environment.NewLine)) == DialogResult.No)
                 {
                     // Answering No keeps the dialog open with its edits intact.
                     e.Cancel = true;

@@ -33,7 +33,7 @@ namespace WinSal.Forms.d_112.v2_30
         [MethodImpl(MethodImplOptions.NoInlining)]
         public FrmSediiSecundare_2_30()
         {
-            RuntimeGuard.Instance.Initialize();
+            WinSal.Classes.Core.SystemParameters.AssemblyDynamic.Load();
             initialState = string.Empty;
             InitializeComponent();
             base.Load += FrmSediiSecundare_Load;
@@ -55,7 +55,7 @@ namespace WinSal.Forms.d_112.v2_30
         {
             // The warning only appears while saving is enabled and the text differs from the
             // snapshot; answering No keeps the dialog open.
-            if (btnSalveaza.Enabled && string.Compare(GetCurrentState(), initialState) != 0 && EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Confirmare, LanguageStrings.Current.EDSD_0257_HEADER, string.Format(LanguageStrings.Current.EDSD_0257, Environment.NewLine)) == DialogResult.No)
+            if (btnSalveaza.Enabled && string.Compare(GetCurrentState(), initialState) != 0 && EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Confirmare, WinSal.Resources.Mesaje.EDSD_0257_HEADER, string.Format(WinSal.Resources.Mesaje.EDSD_0257, Environment.NewLine)) == DialogResult.No)
             {
                 e.Cancel = true;
             }
@@ -101,7 +101,7 @@ namespace WinSal.Forms.d_112.v2_30
             // NumberStyles.None accepts only plain digits, so signs, separators, decimals and
             // whitespace all fail; an empty text also fails and is then overwritten by the
             // empty-field message below.
-            if (!double.TryParse(txtValoare.Text, System.Globalization.NumberStyles.None, SalContext.Current.GetNumberFormat(), out k))
+            if (!double.TryParse(txtValoare.Text, System.Globalization.NumberStyles.None, SelneRia.Cache.RunningCulture, out k))
             {
                 errorProvider.SetError(txtValoare, StringTable.Instance.Get(400504));
                 errorProvider.Tag = StringTable.Instance.Get(112618);

@@ -29,24 +29,24 @@ namespace WinSal.Forms.d_112.v2_30
         {
             // The checks run in order and the first match wins: data version below 150, then month
             // before June 2022, then data version below 187, otherwise the newest layout.
-            RuntimeGuard.Instance.Initialize();
+            WinSal.Classes.Core.SystemParameters.AssemblyDynamic.Load();
             // Mandatory
             this.InitializeComponent();
 
             // Load the RDLC definition corresponding to the data version
-            if ((int)SalContext.Current.GetDatabaseVersion() < 150)
+            if ((int)WinSal.Classes.Globals.GetUIVersion() < 150)
             {
                 this.RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(Compute.UIVersion.UIV10504, Compute.ReportEngine.ReportKeys["Anexa_v1_1"]);
                 return;
             }
             // The month test runs only for data version 150 or later, so older data keeps the
             // oldest layout whatever the month.
-            if (SalContext.Current.GetCurrentMonth().LunaAn < new DateTime(2022, 6, 1))
+            if (WinSal.Classes.Globals.GetStatPersonal().LunaAn < new DateTime(2022, 6, 1))
             {
                 this.RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(Compute.UIVersion.UIV15004, Compute.ReportEngine.ReportKeys["Anexa_v1_1"]);
                 return;
             }
-            if ((int)SalContext.Current.GetDatabaseVersion() < 187)
+            if ((int)WinSal.Classes.Globals.GetUIVersion() < 187)
             {
                 this.RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(Compute.UIVersion.UIV15704, Compute.ReportEngine.ReportKeys["Anexa_v1_1"]);
                 return;
@@ -60,7 +60,7 @@ namespace WinSal.Forms.d_112.v2_30
         public RaportAnexa_1_1(int idStatPersonal)
             : this()
         {
-            RuntimeGuard.Instance.Initialize();
+            WinSal.Classes.Core.SystemParameters.AssemblyDynamic.Load();
 
             // This constructor runs the parameterless one first, so the layout is already chosen
             // when IdStat is set.
@@ -78,9 +78,9 @@ namespace WinSal.Forms.d_112.v2_30
             // This value is computed only when the current payroll has type 2 and is never passed
             // to the queries below.
             int num = 0;
-            if (SalContext.Current.GetCurrentPayroll() != null && SalContext.Current.GetCurrentPayroll().TipStatPlata == 2)
+            if (WinSal.Classes.Globals.GetStatPlata() != null && WinSal.Classes.Globals.GetStatPlata().TipStatPlata == 2)
             {
-                num = SalContext.Current.GetCurrentPayroll().IDStatPlata;
+                num = WinSal.Classes.Globals.GetStatPlata().IDStatPlata;
             }
             //---[Detaliu]---
             SourceDetalii = WinSal.Classes.Core.d_112.Anexe.Anexa_1_1_Print_2_30.GetRaportAnexa_1_1_Detalii(declaratie.dUnica);
@@ -98,8 +98,8 @@ namespace WinSal.Forms.d_112.v2_30
         {
             // A null or empty school name becomes an empty string, so the report parameter always
             // gets a value.
-            string text = (!string.IsNullOrEmpty(SalContext.Current.GetSchool().DenumireScoala)) ? SalContext.Current.GetSchool().DenumireScoala : string.Empty;
-            string codFiscal = SalContext.Current.GetSchool().CodFiscal;
+            string text = (!string.IsNullOrEmpty(WinSal.Classes.Globals.GetSetariScoala().DenumireScoala)) ? WinSal.Classes.Globals.GetSetariScoala().DenumireScoala : string.Empty;
+            string codFiscal = WinSal.Classes.Globals.GetSetariScoala().CodFiscal;
             Microsoft.Reporting.WinForms.ReportParameter[] value = new Microsoft.Reporting.WinForms.ReportParameter[2]
             {
                 new Microsoft.Reporting.WinForms.ReportParameter("PrompErnstAndYoung", text, true),

@@ -22,16 +22,16 @@ namespace WinSal.Forms.d_112.v2_30
             // The branches are tested in order, so each one only covers builds from the previous
             // bound up to its own. Up to 148 uses the B90 layout, then below B190, below B192,
             // below 219, and from 219 on the B206 layout.
-            if ((int)Settings.Instance.Build <= 148)
+            if ((int)WinSal.Classes.Globals.GetUIVersion() <= 148)
                 RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(Compute.UIVersion.V80_WinSal_B90, Compute.ReportEngine.ReportKeys["4_5"]);
 
-            else if (Settings.Instance.Build < BuildNumber.B190)
+            else if ((int)WinSal.Classes.Globals.GetUIVersion() < 190)
                 RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(Compute.UIVersion.V90_WinSal_B149, Compute.ReportEngine.ReportKeys["4_5"]);
 
-            else if (Settings.Instance.Build < BuildNumber.B192)
+            else if ((int)WinSal.Classes.Globals.GetUIVersion() < 192)
                 RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(Compute.UIVersion.V99_WinSal_B190, Compute.ReportEngine.ReportKeys["4_5"]);
 
-            else if ((int)Settings.Instance.Build < 219)
+            else if ((int)WinSal.Classes.Globals.GetUIVersion() < 219)
                 RDLCString = WinSal.Forms.Reports.ReportEngineStream.GetRDLCString(Compute.UIVersion.V98_WinSal_B187, Compute.ReportEngine.ReportKeys["4_5"]);
 
             else
@@ -62,7 +62,7 @@ namespace WinSal.Forms.d_112.v2_30
         {
             // A missing school name is sent as an empty string, so the Institutia parameter always
             // gets a value.
-            var den = Client.Current.getCurrentEmployer().DenumireScoala ?? string.Empty;
+            var den = WinSal.Classes.Globals.GetSetariScoala().DenumireScoala ?? string.Empty;
 
             ReportParameter[] reportParameters = new Microsoft.Reporting.WinForms.ReportParameter[]
             {

@@ -58,7 +58,7 @@ namespace WinSal.Classes.Updaters
             foreach (var person in GetPersoane<PersoaneRow>(persDec.IdStatPersonal, _persoaneSchema_2_5, dAcessTrans))
             {
                 var spDetPers = person.ToStatDePlataDetalii();
-                cSalary.ComputeSalary(spDetPers, (int)TipCompute.Plata);
+                cSalary.ComputeSalary(spDetPers, 21);
                 person.CopyFromStatDePlataDetalii(spDetPers);
 
                 var salAnterior = new SalAnteriorContainer
@@ -80,7 +80,7 @@ namespace WinSal.Classes.Updaters
                 // The hash is cleared before computing, matching what the second pass does for
                 // every posting.
                 spDet.PersoanaHash = string.Empty;
-                cSalary.ComputeSalary(spDet, (int)TipCompute.Plata);
+                cSalary.ComputeSalary(spDet, 21);
 
                 var salAnterior = new SalAnteriorContainer
                 {
@@ -145,15 +145,15 @@ namespace WinSal.Classes.Updaters
                     // is refreshed.
                     if (!DataUpdater.HAS_VER2_5_INSTALLED)
                     {
-                        if (spDetPers.IDNomCategorieAngajare == (int)TipNomenclator.PERSONAL_TEACHINGSTAFF)
+                        if (spDetPers.IDNomCategorieAngajare == 1)
                         {
                             // The old seniority bands map to the new ones: under 15 years becomes
                             // over 5 and under 15, 15 to 35 becomes over 15, and any other value
                             // is copied across unchanged.
-                            if (spDetPers.IDNomVechimeInvatamant == (int)TipVechimeInvatamant.MAI_PUTIN_DE_15_ANI)  
-                                spDetPers.IDNomVechimeInvatamantOUG20 = (int)TipVechimeInvatamantOUG20.PESTE_5_MAI_PUTIN_DE_15_ANI;
-                            else if (spDetPers.IDNomVechimeInvatamant == (int)TipVechimeInvatamant.DE_LA_15_ANI_PANA_LA_35_ANI)
-                                spDetPers.IDNomVechimeInvatamantOUG20 = (int)TipVechimeInvatamantOUG20.PESTE_15_ANI;
+                            if (spDetPers.IDNomVechimeInvatamant == 1)  
+                                spDetPers.IDNomVechimeInvatamantOUG20 = 12;
+                            else if (spDetPers.IDNomVechimeInvatamant == 2)
+                                spDetPers.IDNomVechimeInvatamantOUG20 = 14;
                             else
                                 spDetPers.IDNomVechimeInvatamantOUG20 = spDetPers.IDNomVechimeInvatamant;
 
@@ -166,13 +166,13 @@ namespace WinSal.Classes.Updaters
                                     spDetPers.IDNomFunctie = newFuncId.IDNomFunctie;
                             }
                         }
-                        else if (spDetPers.IDNomCategorieAngajare == (int)TipNomenclator.PERSONAL_NON_TEACHINGSTAFF)
+                        else if (spDetPers.IDNomCategorieAngajare == 2)
                         {
                             // Non-teaching posts are looked up in the July grid. The new grid row
                             // is chosen by seniority percentage, so a percentage of 7.6 rounds to
                             // 8 through Convert.ToInt32. When no row matches, the post becomes the
                             // auxiliary no-post id.
-                            if (_manager.Search(spDetPers.IDNomFunctie, dt.AddMonths(-1)) != null)
+                            if (_manager.Search(spDetPers.IDNomFunctie, dt.AddMonths(-1), false) != null)
                             {
                                 int vechimeMunca = Convert.ToInt32(spDetPers.SporVechimeInMuncaPr.Value);
                                 var salRow = _manager.SearchAsDataSource(null, null, null, null, vechimeMunca.ToString(), null, null, dt, false, null, null).FirstOrDefault(f => f.IdFunctieReferinta == spDetPers.IDNomFunctie);
@@ -184,7 +184,7 @@ namespace WinSal.Classes.Updaters
                     }
 
                     var salariuObj = new PersonEditManager.SalariuGrilaObj(
-                        PersonEditManager.VersiuneGrile2022.V01,
+                        PersonEditManager.VersiuneGrile2022.PanaLa_201809,
                         (int)spDetPers.IDNomCategorieAngajare, (int)spDetPers.IDNomFunctie, (int)spDetPers.IDNomFunctie,
                         (int)spDetPers.IDNomStudii, (int)spDetPers.IDNomGradDidactic, (int)spDetPers.IDNomVechimeInvatamant, (int)spDetPers.IDNomVechimeInvatamantOUG20,
                         (int)spDetPers.IDNomVechimeInvatamantL153, (int)spDetPers.IdNomGradatie, (decimal)spDetPers.CoeficientLegea153, 
@@ -198,7 +198,7 @@ namespace WinSal.Classes.Updaters
                         spDetPers.SalariuGrilaNormaCompleta = celS1U1[0];
                     spDetPers.SalariuGrilaNormaCompletaOUG20 = celS1U1[2];
 
-                    cSalary.ComputeSalary(spDetPers, (int)TipCompute.Plata);
+                    cSalary.ComputeSalary(spDetPers, 21);
 
                     person.CopyFromStatDePlataDetalii(spDetPers);
                     dAcessTrans.Update(_persoaneSchema, person);
@@ -225,7 +225,7 @@ namespace WinSal.Classes.Updaters
                 {
                     // Only base-norm postings get the grid salary recomputed; every other posting
                     // is saved with only its hash cleared.
-                    if (spDet.TipIncadrare == (int)TipIncadrare.NormaDeBaza)
+                    if (spDet.TipIncadrare == (int)TipStatPlataDetaliuEnum.AltaIncadrarePersonal)
                     {
                         if (salBazaMajorat.SalBazaMajoratIncad.ContainsKey(spDet.IncadrareGuid))
                             spDet.SalariuGrilaNormaCompletaAnterior = salBazaMajorat.SalBazaMajoratIncad[spDet.IncadrareGuid].SalariuGrilaNormaCompleta;
@@ -236,12 +236,12 @@ namespace WinSal.Classes.Updaters
                             // throws even for teaching staff, and the posting is then skipped by
                             // the catch.
                             int vechimeMunca = Convert.ToInt32(spDet.SporVechimeInMuncaPr.Value);
-                            if (spDet.IDNomCategorieAngajare == (int)TipNomenclator.PERSONAL_TEACHINGSTAFF)
+                            if (spDet.IDNomCategorieAngajare == 1)
                             {
-                                if (spDet.IDNomVechimeInvatamant == (int)TipVechimeInvatamant.MAI_PUTIN_DE_15_ANI)
-                                    spDet.IDNomVechimeInvatamantOUG20 = (int)TipVechimeInvatamantOUG20.PESTE_5_MAI_PUTIN_DE_15_ANI;
-                                else if (spDet.IDNomVechimeInvatamant == (int)TipVechimeInvatamant.DE_LA_15_ANI_PANA_LA_35_ANI)
-                                    spDet.IDNomVechimeInvatamantOUG20 = (int)TipVechimeInvatamantOUG20.PESTE_15_ANI;
+                                if (spDet.IDNomVechimeInvatamant == 1)
+                                    spDet.IDNomVechimeInvatamantOUG20 = 12;
+                                else if (spDet.IDNomVechimeInvatamant == 2)
+                                    spDet.IDNomVechimeInvatamantOUG20 = 14;
                                 else
                                     spDet.IDNomVechimeInvatamantOUG20 = spDet.IDNomVechimeInvatamant;
 
@@ -252,9 +252,9 @@ namespace WinSal.Classes.Updaters
                                         spDet.IDNomFunctie = newFuncId.IDNomFunctie;
                                 }
                             }
-                            else if (spDet.IDNomCategorieAngajare == (int)TipNomenclator.PERSONAL_NON_TEACHINGSTAFF)
+                            else if (spDet.IDNomCategorieAngajare == 2)
                             {
-                                if (_manager.Search(spDet.IDNomFunctie, dt.AddMonths(-1)) != null)
+                                if (_manager.Search(spDet.IDNomFunctie, dt.AddMonths(-1), false) != null)
                                 {
                                     var salRow = _manager.SearchAsDataSource(null, null, null, null, vechimeMunca.ToString(), null, null, dt, false, null, null).FirstOrDefault(f => f.IdFunctieReferinta == spDet.IDNomFunctie);
                                     spDet.IDNomFunctie = salRow != null ? salRow.IDNomSalariuGrilaNedidactic : Compute.ComputeUtil.NoFunctieIdAuxiliar;
@@ -265,7 +265,7 @@ namespace WinSal.Classes.Updaters
                         }
 
                         var salariuObj = new PersonEditManager.SalariuGrilaObj(
-                              PersonEditManager.VersiuneGrile2022.V01,
+                              PersonEditManager.VersiuneGrile2022.PanaLa_201809,
                               (int)spDet.IDNomCategorieAngajare, (int)spDet.IDNomFunctie, (int)spDet.IDNomFunctie,
                               (int)spDet.IDNomStudii, (int)spDet.IDNomGradDidactic, (int)spDet.IDNomVechimeInvatamant, (int)spDet.IDNomVechimeInvatamantOUG20,
                               (int)spDet.IDNomVechimeInvatamantL153, (int)spDet.IdNomGradatie, (decimal)spDet.CoeficientLegea153,
@@ -276,7 +276,7 @@ namespace WinSal.Classes.Updaters
                             spDet.SalariuGrilaNormaCompleta = celS1U1[0];
                         spDet.SalariuGrilaNormaCompletaOUG20 = celS1U1[2];
 
-                        cSalary.ComputeSalary(spDet, (int)TipCompute.Plata);
+                        cSalary.ComputeSalary(spDet, 21);
                         dAcessTrans.Update(_incadrariSchema, spDet);
                     }
                     else

@@ -812,10 +812,10 @@ namespace WinSal.Classes.Core.d_112.Anexe
 			_ = string.Empty;
 			// IDNomCAS is optional. When it has no value, or TrySelect finds no row, denumire
 			// stays an empty string.
-			int? iDNomCAS = EUGENV3Context.Current.IDNomCAS;
+			int? iDNomCAS = Globals.GetSetariScoala().IDNomCAS;
 			if (iDNomCAS.HasValue)
 			{
-				global::WinSal.Classes.DataMapper.Nomenclatures.Row.NomCASRow nomCASRow = new global::WinSal.Classes.Core.Nomenclatures.NomCASManager().TrySelect(EUGENV3Context.Current.IDNomCAS.Value);
+				global::WinSal.Classes.DataMapper.Nomenclatures.Row.NomCASRow nomCASRow = new global::WinSal.Classes.Core.Nomenclatures.NomCASManager().TrySelect(Globals.GetSetariScoala().IDNomCAS.Value);
 				if (nomCASRow != null)
 				{
 					denumire = nomCASRow.Denumire;
@@ -830,7 +830,7 @@ namespace WinSal.Classes.Core.d_112.Anexe
 				Fax = d112.angajator.faxFisc,
 				EMail = d112.angajator.mailFisc,
 				CodCAEN = d112.angajator.caen.ToString(),
-				TarifRisc = EUGENV3Context.Current.TarifDeRisc.ToString(),
+				TarifRisc = Globals.GetSetariScoala().TarifDeRisc.ToString(),
 				DatoReazaContributii = (d112.angajator.datCAM == "0" ? "2" : "1")
 			});
 			global::System.Data.DataTable dataTable = Compute.ReportEngine.CreateDataTable(typeof(Anexa_1_1_MasterRowRaport));

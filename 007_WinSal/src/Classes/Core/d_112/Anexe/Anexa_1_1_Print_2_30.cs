@@ -26,10 +26,10 @@ namespace WinSal.Classes.Core.d_112.Anexe
 
             // The health-fund lookup runs only when the employer has an IDNomCAS. A missing record
             // leaves Denumire empty.
-            if (EmployerInfo.GetCurrent().IDNomCAS.HasValue)
+            if (Globals.GetSetariScoala().IDNomCAS.HasValue)
             {
                 NomCASManager manager = new NomCASManager();
-                NomCASRow ncr = manager.TrySelect(EmployerInfo.GetCurrent().IDNomCAS.Value);
+                NomCASRow ncr = manager.TrySelect(Globals.GetSetariScoala().IDNomCAS.Value);
                 if (ncr != null)
                 {
                     Denumire = ncr.Denumire;
@@ -45,7 +45,7 @@ namespace WinSal.Classes.Core.d_112.Anexe
                 Fax = d112.angajator.faxFisc,
                 EMail = d112.angajator.mailFisc,
                 CodCAEN = d112.angajator.caen.ToString(),
-                TarifRisc = EmployerInfo.GetCurrent().TarifDeRisc.ToString(),
+                TarifRisc = Globals.GetSetariScoala().TarifDeRisc.ToString(),
                 DatoReazaContributii = d112.angajator.datCAM == "0" ? "0 - contribuabil lunar" : "1 - contribuabil trimestrial"
             });
 

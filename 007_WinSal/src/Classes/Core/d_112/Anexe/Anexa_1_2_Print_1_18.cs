@@ -1,9 +1,7 @@
-using BrametecPdfSignLibrary;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 using WinSal.Classes.Utils;
 using System.Data.SqlClient;
-using BrameTec.DataAccessLayer;
 using System.Web.Services.Description;
 
 namespace WinSal.Classes.Core.d_112.Anexe
@@ -32,7 +30,7 @@ namespace WinSal.Classes.Core.d_112.Anexe
         {
             get
             {
-                return Resources.Anexa_1_2;
+                return Resources.Templates112_1_18.Anexa_1_2;
             }
         }
 

@@ -1,10 +1,8 @@
 using System.Data.SqlClient;
 using WinSal.Classes.Utils;
-using Edusal_cls;
 using System.Windows.Forms;
 using System.Xml;
 using WinSal.Forms;
-using WinSal.Classes.Utils.Exceptions;
 
 namespace WinSal.Classes.Core.d_112.Anexe
 {
@@ -26,7 +24,7 @@ namespace WinSal.Classes.Core.d_112.Anexe
         {
             get
             {
-                return Classes.Resources.XsltTemplatesMrg.Anexa_1_2;
+                return WinSal.Resources.Templates112_2_08.Anexa_1_2;
             }
 
         }
@@ -41,9 +39,6 @@ namespace WinSal.Classes.Core.d_112.Anexe
 
         public Anexa_1_2_Print_2_08()
         {
-            // Building a report resets the shared employee filter instance, so creating one
-            // affects every user of that filter.
-            HumanResourceWinSal_filter.GetInstance().Initialize();
             // Xml starts empty rather than null.
             _Xml = string.Empty;
         }

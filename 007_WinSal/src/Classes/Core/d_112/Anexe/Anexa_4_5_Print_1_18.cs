@@ -1,4 +1,3 @@
-using BrametecPdfSignLibrary;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 using WinSal.Classes.Utils;
@@ -33,7 +32,7 @@ namespace WinSal.Classes.Core.d_112.Anexe
             get
             {
                 // Built into the resources, so changing the layout needs a rebuild.
-                return Resources.Anexa_4_5;
+                return Resources.Templates112_1_18.Anexa_4_5;
             }
         }
 

@@ -31,11 +31,11 @@ namespace WinSal.Classes.Core.d_112.Anexe
             string CJAS = string.Empty;
             string nomBanca = string.Empty;
            
-            if (SettingsSal.Default.IDNomCAS.HasValue)
+            if (Globals.GetSetariScoala().IDNomCAS.HasValue)
             {
                 // TrySelect can return null for an id that no longer exists; that case leaves CJAS
                 // empty.
-                NomCASRow item = new NomCASManager().TrySelect(SettingsSal.Default.IDNomCAS.Value);
+                NomCASRow item = new NomCASManager().TrySelect(Globals.GetSetariScoala().IDNomCAS.Value);
 
                 if (item != null)
                 {
@@ -43,9 +43,9 @@ namespace WinSal.Classes.Core.d_112.Anexe
                 }
             }
 
-            if (SettingsSal.Default.IdNomBanca.HasValue)
+            if (Globals.GetSetariScoala().IdNomBanca.HasValue)
             {
-                NomBanciRow banca = new NomBanciManager().TrySelect(SettingsSal.Default.IdNomBanca.Value);
+                NomBanciRow banca = new NomBanciManager().TrySelect(Globals.GetSetariScoala().IdNomBanca.Value);
 
                 if (banca != null)
                 {
@@ -59,14 +59,14 @@ namespace WinSal.Classes.Core.d_112.Anexe
             table.Add(new Anexa_4_5MasterRowRaport
             {
 
-                Adresa = SettingsSal.Default.AdresaDomiciliuFiscal,
-                CodulFiscal = SettingsSal.Default.CodFiscal,
-                Cont = SettingsSal.Default.ContBancar,
+                Adresa = Globals.GetSetariScoala().AdresaDomiciliuFiscal,
+                CodulFiscal = Globals.GetSetariScoala().CodFiscal,
+                Cont = Globals.GetSetariScoala().ContBancar,
                 Banca = nomBanca,
                 Nr = string.Empty,
                 Data = string.Empty,
                 CJAS = CJAS,
-                Luna = Luni[AppSettings.Default.LunaAn.Month - 1]
+                Luna = Luni[Globals.GetStatPersonal().LunaAn.Month - 1]
             });
 
 

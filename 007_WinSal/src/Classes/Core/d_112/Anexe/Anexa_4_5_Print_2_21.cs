@@ -4,13 +4,11 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Compute;
-using Compute.DataInterface;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.DataMapper;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.DataMapper.Nomenclatures.Row;
 using WinSal.Classes.Core.d_112.v2_21;
-using WinSal.Classes.Core.CommonData;
 
 namespace WinSal.Classes.Core.d_112.Anexe
 {
@@ -261,18 +259,18 @@ namespace WinSal.Classes.Core.d_112.Anexe
             // IDNomCAS is nullable, so the cast to int is done only after the null check. With no
             // ID, or with no matching nomenclature row, CJAS stays an empty string instead of
             // failing.
-            if (AngajatorC2.GetInstance().IDNomCAS != null)
+            if (Globals.GetSetariScoala().IDNomCAS != null)
             {
-                NomCASRow nomCASRow = new NomCASManager().TrySelect((int)AngajatorC2.GetInstance().IDNomCAS);
+                NomCASRow nomCASRow = new NomCASManager().TrySelect((int)Globals.GetSetariScoala().IDNomCAS);
                 if (nomCASRow != null)
                 {
                     numeCAS = nomCASRow.Denumire;
                 }
             }
             // Bank lookup follows the same rule: a missing ID or a missing row leaves Banca empty.
-            if (AngajatorC2.GetInstance().IdNomBanca != null)
+            if (Globals.GetSetariScoala().IdNomBanca != null)
             {
-                NomBanciRow nomBanca = new NomBanciManager().TrySelect((int)AngajatorC2.GetInstance().IdNomBanca);
+                NomBanciRow nomBanca = new NomBanciManager().TrySelect((int)Globals.GetSetariScoala().IdNomBanca);
                 if (nomBanca != null)
                 {
                     numeBanca = nomBanca.NumeBanca;
@@ -280,14 +278,14 @@ namespace WinSal.Classes.Core.d_112.Anexe
             }
 
             List<Anexa_4_5MasterRowRaport> dataList = new List<Anexa_4_5MasterRowRaport>();
-            dataList.Add(new Anexa_4_5MasterRowRaport(){ Adresa = AngajatorC2.GetInstance().AdresaDomiciliuFiscal,
-            CodulFiscal = AngajatorC2.GetInstance().CodFiscal,
-            Cont = AngajatorC2.GetInstance().ContBancar,
+            dataList.Add(new Anexa_4_5MasterRowRaport(){ Adresa = Globals.GetSetariScoala().AdresaDomiciliuFiscal,
+            CodulFiscal = Globals.GetSetariScoala().CodFiscal,
+            Cont = Globals.GetSetariScoala().ContBancar,
             Banca = numeBanca,
             Nr = string.Empty,
             Data = string.Empty,
             CJAS = numeCAS,
-            Luna = Luni[CommonDataManager.Instance().LunaAn.Month-1]});
+            Luna = Luni[Globals.GetStatPersonal().LunaAn.Month-1]});
 
             // Columns come from the attributes on the row type, so this table always matches
             // Anexa_4_5MasterRowRaport.

@@ -33,9 +33,9 @@ namespace WinSal.Classes.Core.d_112.Anexe
               // CAS2 carries the bank name into the Banca column and stays empty when no bank is
               // configured or found.
               string CAS2 = string.Empty;
-              if (ApplicationSetupSingleTone.Instance.IDNomCAS.HasValue)
+              if (Globals.GetSetariScoala().IDNomCAS.HasValue)
               {
-                  var casRow = new WinSal.Classes.Core.Nomenclatures.NomCASManager().TrySelect(ApplicationSetupSingleTone.Instance.IDNomCAS.Value);
+                  var casRow = new WinSal.Classes.Core.Nomenclatures.NomCASManager().TrySelect(Globals.GetSetariScoala().IDNomCAS.Value);
 
                   if (casRow != null)
                   {
@@ -43,9 +43,9 @@ namespace WinSal.Classes.Core.d_112.Anexe
                   }
               }
 
-              if (ApplicationSetupSingleTone.Instance.IdNomBanca.HasValue)
+              if (Globals.GetSetariScoala().IdNomBanca.HasValue)
               {
-                  var banca = new WinSal.Classes.Core.Nomenclatures.NomBanciManager().TrySelect(ApplicationSetupSingleTone.Instance.IdNomBanca.Value);
+                  var banca = new WinSal.Classes.Core.Nomenclatures.NomBanciManager().TrySelect(Globals.GetSetariScoala().IdNomBanca.Value);
                   if (banca != null)
                   {
                       CAS2 = banca.NumeBanca;
@@ -56,14 +56,14 @@ namespace WinSal.Classes.Core.d_112.Anexe
 
             // The header always has exactly one row. Nr and Data are left as empty strings.
             anexa.Add(new Anexa_4_5MasterRowRaport    {
-                Adresa = ApplicationSetupSingleTone.Instance.AdresaDomiciliuFiscal,
-                CodulFiscal = ApplicationSetupSingleTone.Instance.CodFiscal,
-                Cont = ApplicationSetupSingleTone.Instance.ContBancar,
+                Adresa = Globals.GetSetariScoala().AdresaDomiciliuFiscal,
+                CodulFiscal = Globals.GetSetariScoala().CodFiscal,
+                Cont = Globals.GetSetariScoala().ContBancar,
                 Banca = CAS2, 
                 Nr = string.Empty,                
                 Data = string.Empty,
                 CJAS = CAS,
-                Luna = Luni[LuciaAppSingleton.Instance.LunaAn.Month - 1]
+                Luna = Luni[Globals.GetStatPersonal().LunaAn.Month - 1]
             });
 
               

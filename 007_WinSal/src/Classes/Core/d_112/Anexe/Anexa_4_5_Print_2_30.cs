@@ -120,9 +120,9 @@ namespace WinSal.Classes.Core.d_112.Anexe
             #region Calcul D
             // When no CAS id is configured, or the lookup returns null, CJAS prints as an empty
             // string. The bank name on line 131 follows the same rule.
-            if (D112Utils.Get().IDNomCAS.HasValue)
+            if (Globals.GetSetariScoala().IDNomCAS.HasValue)
             {
-                NomCASRow cas = new NomCASManager().TrySelect(D112Utils.Get().IDNomCAS.Value);
+                NomCASRow cas = new NomCASManager().TrySelect(Globals.GetSetariScoala().IDNomCAS.Value);
                 if (cas != null)
                 {
                     denCas = cas.Denumire;
@@ -131,9 +131,9 @@ namespace WinSal.Classes.Core.d_112.Anexe
             #endregion
 
             #region C2
-            if (D112Utils.Get().IdNomBanca.HasValue)
+            if (Globals.GetSetariScoala().IdNomBanca.HasValue)
             {
-                NomBanciRow banca = new NomBanciManager().TrySelect(D112Utils.Get().IdNomBanca.Value);
+                NomBanciRow banca = new NomBanciManager().TrySelect(Globals.GetSetariScoala().IdNomBanca.Value);
                 if (banca != null)
                 {
                     denBanca = banca.NumeBanca;
@@ -148,15 +148,15 @@ namespace WinSal.Classes.Core.d_112.Anexe
             // Luni[2]. Any LunaAn month maps inside the twelve entries.
             lstObiecte.Add(new Anexa_4_5MasterRowRaport
             {
-                Adresa = D112Utils.Get().AdresaDomiciliuFiscal,
-                CodulFiscal = D112Utils.Get().CodFiscal,
-                Cont = D112Utils.Get().ContBancar,
+                Adresa = Globals.GetSetariScoala().AdresaDomiciliuFiscal,
+                CodulFiscal = Globals.GetSetariScoala().CodFiscal,
+                Cont = Globals.GetSetariScoala().ContBancar,
                 Banca = denBanca,
                 Nr = string.Empty,
                 Data = string.Empty,
                 CJAS = denCas,
-                Luna = Luni[Decl112Date.Get().LunaAn.Month - 1].ToLower(),
-                An = Decl112Date.Get().LunaAn.Year.ToString()
+                Luna = Luni[Globals.GetStatPersonal().LunaAn.Month - 1].ToLower(),
+                An = Globals.GetStatPersonal().LunaAn.Year.ToString()
             });
             #endregion
 
@@ -198,7 +198,7 @@ namespace WinSal.Classes.Core.d_112.Anexe
             }
 
             //Calculeaza sumele
-            DateTime d112Date = Decl112Date.Get().LunaAn;
+            DateTime d112Date = Globals.GetStatPersonal().LunaAn;
             DateTime nn = d112Date.AddMonths(1);
             // ll is one day before the same day of the next month. When LunaAn is the 1st, that is
             // the last day of the declaration month, e.g. the 1st of a 30-day month gives the
@@ -207,7 +207,7 @@ namespace WinSal.Classes.Core.d_112.Anexe
             decimal j1_2 = 0, j1_3 = 0, j1_4 = 0, j1_5 = 0, j2_3 = 0;
             // Only certificates for the configured payer that fall between d112Date and ll are
             // summed into the J1 totals.
-            List<CertificateMedicaleRow> ls = new CertificateMedicaleManager().Search2(null, D112Utils.Get().IDStatPlata, null, d112Date, ll, null);
+            List<CertificateMedicaleRow> ls = new CertificateMedicaleManager().Search2(null, Globals.GetStatPlata().IDStatPlata, null, d112Date, ll, null);
             foreach (CertificateMedicaleRow cm in ls)
             {
                 //Suma 'din FNUASS' - baza de calcul diferit de baza de calcul efectiva

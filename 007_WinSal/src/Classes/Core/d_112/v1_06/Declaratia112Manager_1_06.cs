@@ -4,7 +4,6 @@ using System.Linq;
 using Compute;
 using WinSal.Classes.Core.CertificateMedicale;
 using WinSal.Classes.Core.CM;
-using WinSal.Classes.Core.Exceptions;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core.PersoaneIntretinere;
 using WinSal.Classes.Core.StatePersonal;
@@ -1406,7 +1405,7 @@ namespace WinSal.Classes.Core.d_112.v1_06
         public WinSal.Classes.DataMapper.d_112.Declaratia112Row Select(int idDeclaratie)
         {
             List<string> conditii = new List<string>() { schema.IdDeclaratie.ToSqlWhere(idDeclaratie) };
-            DataAccessReader<WinSal.Classes.DataMapper.d_112.Declaratia112Row> reader = new DataAccessReader<WinSal.Classes.DataMapper.d_112.Declaratia112Row>((ISqlWrapper)ConnectionFactory.GetSqlWrapper());
+            DataAccessReader<WinSal.Classes.DataMapper.d_112.Declaratia112Row> reader = new DataAccessReader<WinSal.Classes.DataMapper.d_112.Declaratia112Row>((ISqlWrapper)WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<WinSal.Classes.DataMapper.d_112.Declaratia112Row> rows = reader.Search(schema, conditii, 0);
             if (rows.Count != 1)
             {
@@ -1419,7 +1418,7 @@ namespace WinSal.Classes.Core.d_112.v1_06
         public List<WinSal.Classes.DataMapper.d_112.Declaratia112Row> Search(int statPlataId)
         {
             List<string> conditii = new List<string>() { schema.StatPlataId.ToSqlWhere(statPlataId) };
-            DataAccessReader<WinSal.Classes.DataMapper.d_112.Declaratia112Row> reader = new DataAccessReader<WinSal.Classes.DataMapper.d_112.Declaratia112Row>((ISqlWrapper)ConnectionFactory.GetSqlWrapper());
+            DataAccessReader<WinSal.Classes.DataMapper.d_112.Declaratia112Row> reader = new DataAccessReader<WinSal.Classes.DataMapper.d_112.Declaratia112Row>((ISqlWrapper)WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(schema, conditii, 0);
         }
 
@@ -1436,14 +1435,14 @@ namespace WinSal.Classes.Core.d_112.v1_06
             // Throws when the id does not match exactly one saved declaration, so an update never
             // runs against a missing row.
             Select(declRow.IdDeclaratie);
-            DataAccess dataAccess = new DataAccess(ConnectionFactory.GetSqlWrapper());
+            DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             dataAccess.Update(schema, declRow);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void Insert(WinSal.Classes.DataMapper.d_112.Declaratia112Row declNewRow)
         {
-            DataAccess dataAccess = new DataAccess(ConnectionFactory.GetSqlWrapper());
+            DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             decimal? idNou = dataAccess.Insert(schema, declNewRow);
             // The generated id is written back only when the insert returns one; otherwise the row
             // keeps its previous id.
@@ -1462,7 +1461,7 @@ namespace WinSal.Classes.Core.d_112.v1_06
             ISqlWrapper sqlWrapper = null;
             try
             {
-                sqlWrapper = ConnectionFactory.GetSqlWrapper();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 sqlWrapper.BeginTransaction();
                 DataAccess dataAccess = new DataAccess(sqlWrapper);
                 dataAccess.Delete(schema.TableName, schema.IdDeclaratie.ColumnName, idDeclaratie);

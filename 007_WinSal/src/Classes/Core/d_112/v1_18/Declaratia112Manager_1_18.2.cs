@@ -6,9 +6,6 @@ using Compute.Row.StatPlata;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.Core.d_112.v1_18.DataMapper;
 using WinSal.Classes.DataMapper.Global;
-using DatabaseACAS;
-using WinSal.Classes.Core.CAS;
-using WinSal.Classes.DAO.StatePersonal;
 
 namespace WinSal.Classes.Core.d_112.v1_18
 {
@@ -54,7 +51,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
                     // The four code sets are tested in order and only the first match is used, so
                     // a code present in two sets is counted once, in the earlier row. A code in
                     // none of them adds nothing.
-                    if (nksQVacZGHX.Contains(codIndemnizatie))
+                    if (_stringTable6.Contains(codIndemnizatie))
                     {
                         AngajatorC3Type angajatorC = dUnica.angajator.angajatorC3;
                         valoare = int.Parse(dUnica.angajator.angajatorC3.C3_11) + 1;
@@ -76,7 +73,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
                         indemnizatieFAMBP = certificat.IndemnizatieFAMBP;
                         angajatorC4.C3_14 = (suma + indemnizatieFAMBP).ToString();
                     }
-                    else if (XBkQV2U21iF.Contains(codIndemnizatie))
+                    else if (_stringTable7.Contains(codIndemnizatie))
                     {
                         AngajatorC3Type angajatorC5 = dUnica.angajator.angajatorC3;
                         valoare = int.Parse(dUnica.angajator.angajatorC3.C3_21) + 1;
@@ -93,7 +90,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
                         indemnizatieFAMBP = certificat.IndemnizatieFAMBP;
                         angajatorC8.C3_24 = (suma + indemnizatieFAMBP).ToString();
                     }
-                    else if (Eq0QVhlWC9h.Contains(codIndemnizatie))
+                    else if (_stringTable8.Contains(codIndemnizatie))
                     {
                         AngajatorC3Type angajatorC9 = dUnica.angajator.angajatorC3;
                         valoare = int.Parse(dUnica.angajator.angajatorC3.C3_31) + 1;
@@ -110,7 +107,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
                         indemnizatieFAMBP = certificat.IndemnizatieFAMBP;
                         angajatorC12.C3_34 = (suma + indemnizatieFAMBP).ToString();
                     }
-                    else if (v8UQVJxTkRN.Contains(codIndemnizatie))
+                    else if (_stringTable9.Contains(codIndemnizatie))
                     {
                         AngajatorC3Type angajatorC13 = dUnica.angajator.angajatorC3;
                         valoare = int.Parse(dUnica.angajator.angajatorC3.C3_41) + 1;
@@ -157,7 +154,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
             // The branches return early, so an insured type is counted in at most one C2 row. Only
             // row 1 takes the D_14 amount (C2_13); rows 2 to 5 take only the count, D_16, D_15 and
             // D_21.
-            if (tLlQVv3HPQm.Contains(tipAsigurat))
+            if (_stringTable1.Contains(tipAsigurat))
             {
                 dUnica.angajator.angajatorC2.C2_11 =
                     (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_11) + 1).ToString();
@@ -175,7 +172,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
                     _decimalManager.DecimalToString10(_decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_16) + sumaD21);
                 return;
             }
-            if (bRwQVtMqqeb.Contains(tipAsigurat))
+            if (_stringTable2.Contains(tipAsigurat))
             {
                 dUnica.angajator.angajatorC2.C2_21 =
                     (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_21) + 1).ToString();
@@ -187,7 +184,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
                     _decimalManager.DecimalToString10(_decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_26) + sumaD21);
                 return;
             }
-            if (WeSQVY7xjiR.Contains(tipAsigurat))
+            if (_stringTable3.Contains(tipAsigurat))
             {
                 dUnica.angajator.angajatorC2.C2_31 =
                     (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_31) + 1).ToString();
@@ -199,7 +196,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
                     _decimalManager.DecimalToString10(_decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_36) + sumaD21);
                 return;
             }
-            if (VhFQVQLbnIr.Contains(tipAsigurat))
+            if (_stringTable4.Contains(tipAsigurat))
             {
                 dUnica.angajator.angajatorC2.C2_41 =
                     (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_41) + 1).ToString();
@@ -211,7 +208,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
                     _decimalManager.DecimalToString10(_decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_46) + sumaD21);
                 return;
             }
-            if (hwoQVrlPRo9.Contains(tipAsigurat))
+            if (_stringTable5.Contains(tipAsigurat))
             {
                 dUnica.angajator.angajatorC2.C2_51 =
                     (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_51) + 1).ToString();
@@ -234,10 +231,8 @@ namespace WinSal.Classes.Core.d_112.v1_18
                 AngajatorC3Type angajatorC = dUnica.angajator.angajatorC3;
                 DecimalManager decimalManager = _decimalManager;
                 decimal? bazaCalcul = rTaxe.BazaCalculAjutoareDeces;
-                // The payroll master row for the declaration's month and year must exist, because
-                // its average wage is read directly from it.
-                StatPlataMasterRow statPlataMasterRow = new StatPlataManager()
-                    .GetStatPlataForLunaAnul(dUnica.angajator.luna, dUnica.angajator.an);
+                // The average wage is read from the working month's calculation parameters.
+                ParametriCalculRow statPlataMasterRow = Globals.GetParametriCalcul();
                 decimal salariulMediuPeEconomie = statPlataMasterRow.SalariulMediuPeEconomie;
                 decimal? numarAjutoare;
                 if (bazaCalcul == null)
@@ -274,8 +269,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
             // The declaration's C3 section must already be filled before this method runs, since
             // C3_13, C3_14 and C3_aj_suma are read from it after the loop.
             totalAsigurat = new TotaluriAsigurat_1_18();
-            StatPlataMasterRow statPlataMasterRow = new StatPlataManager()
-                .GetStatPlataForLunaAnul(dUnica.angajator.luna, dUnica.angajator.an);
+            ParametriCalculRow statPlataMasterRow = Globals.GetParametriCalcul();
             decimal procentCasBaza = statPlataMasterRow.ProcentSomaj;
             // The current risk rate is stored as a percentage and converted to a fraction here,
             // for example 0.5 becomes 0.005. It is read from the current user settings, not from
@@ -287,7 +281,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
             decimal procentCASConditiiDeosebite = statPlataMasterRow.ProcentCASConditiiDeosebite;
             decimal procentCasConditii = statPlataMasterRow.ProcentCASConditiiSpeciale;
             decimal salariulMinimPeEconomie = statPlataMasterRow.SalariulMinimPeEconomie;
-            IntManager intM = new IntManager(UserInfoDAO.GetInstance().GetNBZecimalePotrivireSalarii());
+            IntManager intM = new IntManager(SelneRia.Cache.RunningCulture);
             decimal brut1 = decimal.Zero;
             decimal brut2 = decimal.Zero;
             decimal brut3 = decimal.Zero;
@@ -352,13 +346,13 @@ namespace WinSal.Classes.Core.d_112.v1_18
                 // second turns it into conditie2 and conditie3, which later calls depend on.
                 // Several of them change the same ref accumulators (cas1, nrCnp, bazaC6, bazaC7,
                 // nrPensie, sumaComuna), so changing the order changes the results.
-                bool conditie1 = q3CQCHjRXCu(totalAsigurat, ref brut1, ref cas1, ref bazaC6, ref bazaC7, ref nrCnp, ref nrPensie, ref sumaComuna, aUnic);
-                aP9QCxPNpf8(totalAsigurat, procentCasBaza, ref cas3, ref cas6, ref cas9, ref impozitAsigurati, ref brutDedus, ref nrCnp, aUnic, conditie1, out var conditie2, out var conditie3);
-                jdBQCFuk7ME(ref cas1, ref cas4, ref cas7, aUnic);
-                iYUQCploBSb(totalAsigurat, salariulMinimPeEconomie, ref brut2, ref cas2, ref cas5, ref cas8, ref sumaMinim, aUnic, conditie1);
-                JroQC9pc0Zo(totalAsigurat, salariulMinimPeEconomie, ref brut3, ref sumaC1_5, ref bazaC6, ref bazaC7, ref nrPensie, ref sumaComuna, aUnic, conditie1, conditie2, conditie3);
-                gxaQCMqjdSM(totalAsigurat, 0.0035m, salariulMediuPeEconomie, ref medie1, ref medie2, ref medie3, ref medie4, ref medie5, ref medie6, ref medie7, ref medie8, aUnic);
-                YcdQCDNPwvM(dUnica, intM, ref concedii1, ref concedii2, ref concedii3, ref concedii4, ref concedii5, ref concedii6, ref concedii7, ref concedii8, ref concedii9, ref concedii10, ref concedii11, ref concedii12, ref concedii13, ref concedii14, ref concedii15, ref concedii16, aUnic);
+                bool conditie1 = AccumulateSectionA(totalAsigurat, ref brut1, ref cas1, ref bazaC6, ref bazaC7, ref nrCnp, ref nrPensie, ref sumaComuna, aUnic);
+                AccumulateSectionB1(totalAsigurat, procentCasBaza, ref cas3, ref cas6, ref cas9, ref impozitAsigurati, ref brutDedus, ref nrCnp, aUnic, conditie1, out var conditie2, out var conditie3);
+                AccumulateSectionB2(ref cas1, ref cas4, ref cas7, aUnic);
+                AccumulateSectionB3(totalAsigurat, salariulMinimPeEconomie, ref brut2, ref cas2, ref cas5, ref cas8, ref sumaMinim, aUnic, conditie1);
+                AccumulateSectionB4(totalAsigurat, salariulMinimPeEconomie, ref brut3, ref sumaC1_5, ref bazaC6, ref bazaC7, ref nrPensie, ref sumaComuna, aUnic, conditie1, conditie2, conditie3);
+                TotalizeazaSectiuneaC(totalAsigurat, 0.0035m, salariulMediuPeEconomie, ref medie1, ref medie2, ref medie3, ref medie4, ref medie5, ref medie6, ref medie7, ref medie8, aUnic);
+                TotalizeazaSectiuneaD(dUnica, intM, ref concedii1, ref concedii2, ref concedii3, ref concedii4, ref concedii5, ref concedii6, ref concedii7, ref concedii8, ref concedii9, ref concedii10, ref concedii11, ref concedii12, ref concedii13, ref concedii14, ref concedii15, ref concedii16, aUnic);
                 totalValPentruBSal += aUnic.ValPentruBSal;
             }
             totalAsigurat.C3_13 = _decimalManager.DecimalParseExact(dUnica.angajator.angajatorC3.C3_13);
@@ -366,7 +360,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
             // C3_13 and C3_14 above read angajatorC3 without a null check, so this guard cannot
             // help when C3 is missing.
             totalAsigurat.C3_aj_suma = ((dUnica.angajator.angajatorC3 != null) ? _decimalManager.DecimalParseExact(dUnica.angajator.angajatorC3.C3_aj_suma) : decimal.Zero);
-            OE1QCPfLLP4(totalAsigurat, dUnica);
+            FillSectionC3(totalAsigurat, dUnica);
             // The gross salary returned here is also passed to the sick-leave fund calculation
             // further down.
             decimal brutSalarii = CompleteazaAngajatorB(
@@ -376,9 +370,9 @@ namespace WinSal.Classes.Core.d_112.v1_18
                 nrCnp,
                 nrPensie,
                 totalValPentruBSal);
-            ecJQCcLFyFs(totalAsigurat, dUnica, procentCASConditiiNormale, procentCASConditiiDeosebite, procentCasConditii, cas1, cas2, cas3, cas4, cas5, cas6, cas7, cas8, cas9, cas10, cas11, cas12, nrAsigurati, contor2, contor3, out decimal bazaRiscAdaugata, out decimal bazaRiscScazuta);
-            hlRQC3mbhIs(dUnica, fondConcediiMedicale, salariulMinimPeEconomie, concedii1, concedii2, concedii3, concedii4, concedii5, concedii6, concedii7, concedii8, concedii9, concedii10, concedii11, concedii12, concedii13, concedii14, concedii15, concedii16, brutSalarii);
-            e81QCiuUqoY(dUnica, impozitAsigurati);
+            FillSectionC1(totalAsigurat, dUnica, procentCASConditiiNormale, procentCASConditiiDeosebite, procentCasConditii, cas1, cas2, cas3, cas4, cas5, cas6, cas7, cas8, cas9, cas10, cas11, cas12, nrAsigurati, contor2, contor3, out decimal bazaRiscAdaugata, out decimal bazaRiscScazuta);
+            FillSectionC2(dUnica, fondConcediiMedicale, salariulMinimPeEconomie, concedii1, concedii2, concedii3, concedii4, concedii5, concedii6, concedii7, concedii8, concedii9, concedii10, concedii11, concedii12, concedii13, concedii14, concedii15, concedii16, brutSalarii);
+            FillSectionC4(dUnica, impozitAsigurati);
             dUnicaEdusal.dUnica.angajator.angajatorC6 = new AngajatorC6Type
             {
                 C6_baza = _decimalManager.DecimalToString10(bazaC6),
@@ -387,9 +381,9 @@ namespace WinSal.Classes.Core.d_112.v1_18
             // The risk-fund amount is worked out only when the declaration's dat field equals
             // 45070; in every other case it is zero. The value that ADatorat06 held before this
             // line is part of the base.
-            totalAsigurat.ADatorat06 = ((dUnica.angajator.dat != 45070) ? decimal.Zero : (Math.Round((bazaRiscAdaugata + totalAsigurat.ADatorat06 - bazaRiscScazuta) * tarifDeRisc, MidpointRounding.AwayFromZero)));
-            RfOQCKeCTe2(dUnica, medie1, medie2, medie3, medie4);
-            hCYQCnb4fNn(totalAsigurat, dUnica, salariulMediuPeEconomie, procentCASConditiiNormale, medie3, medie5, medie6, medie8);
+            totalAsigurat.ADatorat06 = ((dUnica.angajator.dat != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070)) ? decimal.Zero : (Math.Round((bazaRiscAdaugata + totalAsigurat.ADatorat06 - bazaRiscScazuta) * tarifDeRisc, MidpointRounding.AwayFromZero)));
+            FillSectionD(dUnica, medie1, medie2, medie3, medie4);
+            FillSectionE1(totalAsigurat, dUnica, salariulMediuPeEconomie, procentCASConditiiNormale, medie3, medie5, medie6, medie8);
             // Each health amount is rounded on its own with Math.Round's default banker's
             // rounding, unlike the away-from-zero rounding used elsewhere in this method.
             totalAsigurat.ADatorat24 = Math.Round(totalAsigurat.C3_14 * statPlataMasterRow.ProcentSanatate) + Math.Round(totalAsigurat.E3_14 * statPlataMasterRow.ProcentSanatate);
@@ -437,10 +431,10 @@ namespace WinSal.Classes.Core.d_112.v1_18
                     detalii.RemoveAt(i);
                 }
             }
-            // F1 adds SumaReportata10 over the kept details; with no matches the sum is zero.
+            // F1 adds Impozit over the kept details; with no matches the sum is zero.
             dUnica.angajator.angajatorF1 = new AngajatorF1Type
             {
-                F1_suma = _decimalManager.DecimalToString10(detalii.Sum(StatPlataDetaliiModelRow => StatPlataDetaliiModelRow.SumaReportata10))
+                F1_suma = _decimalManager.DecimalToString10(detalii.Sum(StatPlataDetaliiModelRow => StatPlataDetaliiModelRow.Impozit))
             };
         }
 

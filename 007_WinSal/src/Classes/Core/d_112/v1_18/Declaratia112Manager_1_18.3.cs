@@ -280,7 +280,7 @@ namespace WinSal.Classes.Core.d_112.v1_18 {
             totals.C3_total += _decimalManager.DecimalParseExact(asiguratB3Type.B3_9) + _decimalManager.DecimalParseExact(asiguratB3Type.B3_10);
             decimal b3_12 = _decimalManager.DecimalParseExact(asiguratB3Type.B3_12);
             // The amount is rounded per item before it is added to ADatorat06.
-            decimal due06 = Math.Round(_decimalManager.DecimalParseExact(asiguratB3Type.B3_6) * rate / (decimal)qZhQVleYLP3, MidpointRounding.AwayFromZero);
+            decimal due06 = Math.Round(_decimalManager.DecimalParseExact(asiguratB3Type.B3_6) * rate / (decimal)_counter, MidpointRounding.AwayFromZero);
             flaggedIncome += isFlagged ? b3_12 : 0M;
             totals.ADatorat06 += due06;
             totals.ADatorat13 += b3_12;

@@ -34,9 +34,9 @@ namespace WinSal.Classes.Core.d_112.v1_18
             var asig = new AsiguratAType
             {
                 A_1 = b.IdNomTipSalariat.HasValue ? b.IdNomTipSalariat.Value.ToString() : "", //A1, A1a
-                A_2 = ToPensionarCode(b.IDNomPensionar).ToString(),
+                A_2 = GetPensionarCode(b.IDNomPensionar).ToString(),
             };
-            var tipC = ToTipContract(b.IdNomTipContract);
+            var tipC = GetTipContract(b.IdNomTipContract);
             var oreSaptInt = PontajRow.TipContractToOre(b.IdNomTipContract);
             if (!string.IsNullOrEmpty(tipC))
             {
@@ -68,10 +68,10 @@ namespace WinSal.Classes.Core.d_112.v1_18
             // Absent days: unpaid absences, unpaid leave, plus FNUASS and FAAMBP days with the
             // fractions truncated.
             var oreSaptAbs = b.Pontaj.ZileAbsente + b.Pontaj.ZileCFP + (int)(b.ZileFNUASS.Value + b.ZileFAAMBP.Value);
-            // Employee types listed in J19QVO95MXT with a non-standard contract use the contract
+            // Employee types listed in _stringTable10 with a non-standard contract use the contract
             // enum's numeric value as hours per day. Every other case uses the norm e from A_4.
-            var coefConversie = (J19QVO95MXT.Contains(asig.A_1) &&
-                                 asig.A_3 != Str_contractTypeSType.Item2080Normal
+            var coefConversie = (_stringTable10.Contains(asig.A_1) &&
+                                 (int)asig.A_3 != 0
                 ? (int)asig.A_3
                 : int.Parse(asig.A_4));
             var totalOreLucCorespTotOre = 0;
@@ -96,8 +96,8 @@ namespace WinSal.Classes.Core.d_112.v1_18
                            b.Pontaj.ZileConcediuDeOdihna + b.Pontaj.ZileConcediuDeOdihnaEvSpec +
                            b.Pontaj.ZileConcediuDeStudii + (int)b.ZileFdSalarii.Value;
 
-                if (J19QVO95MXT.Contains(asig.A_1) &&
-                    asig.A_3 != Str_contractTypeSType.Item2080Normal)
+                if (_stringTable10.Contains(asig.A_1) &&
+                    (int)asig.A_3 != 0)
                 {
                     totalOreLucCorespTotOre = zile * (int)asig.A_3;
                 }
@@ -153,9 +153,9 @@ namespace WinSal.Classes.Core.d_112.v1_18
             var _asiguratB1Type = new AsiguratB1Type
             {
                 B1_1 = b.IdNomTipSalariat.HasValue ? b.IdNomTipSalariat.Value.ToString() : "",
-                B1_2 = ToPensionarCode(b.IDNomPensionar).ToString(),
+                B1_2 = GetPensionarCode(b.IDNomPensionar).ToString(),
             };
-            var tipC = ToTipContract(b.IdNomTipContract);
+            var tipC = GetTipContract(b.IdNomTipContract);
             if (!string.IsNullOrEmpty(tipC))
             {
                 _asiguratB1Type.B1_3 =
@@ -168,8 +168,8 @@ namespace WinSal.Classes.Core.d_112.v1_18
             _asiguratB1Type.B1_9 = "";
             var zileA = b.Pontaj.ZileAbsente + b.Pontaj.ZileCFP + (int)(b.ZileFNUASS.Value + b.ZileFAAMBP.Value);
             // Same hours-per-day rule as coefConversie in section A.
-            int oreConversie = J19QVO95MXT.Contains(_asiguratB1Type.B1_1) &&
-                               _asiguratB1Type.B1_3 != Str_contractTypeSType.Item2080Normal
+            int oreConversie = _stringTable10.Contains(_asiguratB1Type.B1_1) &&
+                               (int)_asiguratB1Type.B1_3 != 0
                 ? (int)_asiguratB1Type.B1_3
                 : int.Parse(_asiguratB1Type.B1_4);
             var zileLucr = 0;

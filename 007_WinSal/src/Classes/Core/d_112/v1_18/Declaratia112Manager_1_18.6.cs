@@ -43,11 +43,11 @@ namespace WinSal.Classes.Core.d_112.v1_18
 
             item.B3_6 = _decimalManager.DecimalToString10(persoana.TotalZileFNUASS);
             var totalZileFNUASS = persoana.TotalZileFNUASS;
-            // Base equals days × 0.35 × the configured average wage, divided by qZhQVleYLP3,
+            // Base equals days × 0.35 × the configured average wage, divided by _counter,
             // rounded half away from zero. Example: 10 days, wage 5000 and a divisor of 21 give 10
             // × 0.35 × 5000 / 21 = 833.33, stored as 833. The cast throws if TotalZileFNUASS is
             // null.
-            var bazaFNUASS = Math.Round((decimal)totalZileFNUASS * 0.35m * WinSal.Classes.Globals.GetParametriCalcul().SalariulMediuPeEconomie / qZhQVleYLP3, MidpointRounding.AwayFromZero);
+            var bazaFNUASS = Math.Round((decimal)totalZileFNUASS * 0.35m * WinSal.Classes.Globals.GetParametriCalcul().SalariulMediuPeEconomie / _counter, MidpointRounding.AwayFromZero);
             item.B3_7 = _decimalManager.DecimalToString10(bazaFNUASS);
 
             item.B3_8 = _decimalManager.DecimalToString10((decimal?)(persoana.ZileFAAMBP + persoana.ZileFdSalFAMBP));

@@ -7,16 +7,12 @@ using WinSal.Classes.DataMapper.Global;
 using System.Transactions;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.Core.Nomenclatures;
-using Compute.Algorithms;
 using Compute;
 using Compute.Row.StatPlata;
 using WinSalUtils;
 using EduPayOUG48;
 using System.Runtime.CompilerServices;
-using EduSAL.Classes.Core;
 using WinSal.Classes.DataMapper.Nomenclatures.Row;
-using WinSal.Classes.DataMapper.Enums.v1_18;
-using WinSal.Classes.DataMapper.Enums;
 using WinSal.Classes.Core.d_112.v1_18.DataMapper;
 
 namespace WinSal.Classes.Core.d_112.v1_18
@@ -28,7 +24,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
         {
             // Select requires exactly one stored row; zero or several both throw.
             List<string> lWhere = new List<string> { _schema.IdDeclaratie.ToSqlWhere(idDeclaratie) };
-            DataAccessReader<Declaratia112Row> dataReader = new DataAccessReader<Declaratia112Row>(SAL.GetSqlWrapper());
+            DataAccessReader<Declaratia112Row> dataReader = new DataAccessReader<Declaratia112Row>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<Declaratia112Row> rows = dataReader.Search(_schema, lWhere, 0);
 
             if (rows.Count != 1)
@@ -43,14 +39,14 @@ namespace WinSal.Classes.Core.d_112.v1_18
         public List<Declaratia112Row> Search(int statPlataId)
         {
             List<string> lWhere = new List<string> { _schema.StatPlataId.ToSqlWhere(statPlataId) };
-            DataAccessReader<Declaratia112Row> dataReader = new DataAccessReader<Declaratia112Row>(SAL.GetSqlWrapper());
+            DataAccessReader<Declaratia112Row> dataReader = new DataAccessReader<Declaratia112Row>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dataReader.Search(_schema, lWhere, 0);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public List<Declaratia112Row> GetAll()
         {
-            DataAccessReader<Declaratia112Row> dataReader = new DataAccessReader<Declaratia112Row>(SAL.GetSqlWrapper());
+            DataAccessReader<Declaratia112Row> dataReader = new DataAccessReader<Declaratia112Row>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dataReader.Search(_schema, null, 0);
         }
 
@@ -67,14 +63,14 @@ namespace WinSal.Classes.Core.d_112.v1_18
             // Called only for its check: updating a missing or duplicated id throws before any
             // write.
             Select(declRow.IdDeclaratie);
-            DataAccess da = new DataAccess(SAL.GetSqlWrapper());
+            DataAccess da = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             da.Update(_schema, declRow);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Insert(Declaratia112Row declNewRow)
         {
-            DataAccess da = new DataAccess(SAL.GetSqlWrapper());
+            DataAccess da = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             decimal? id = da.Insert(_schema, declNewRow);
             // The id is set only when the insert returns one; otherwise the row keeps its previous
             // id.
@@ -92,7 +88,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
 
             try
             {
-                sqlWrapper = SAL.GetSqlWrapper();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
 
                 sqlWrapper.BeginTransaction();
                 DataAccess da = new DataAccess(sqlWrapper);
@@ -139,6 +135,13 @@ namespace WinSal.Classes.Core.d_112.v1_18
             }
         }
 
+        private static AngajatorAType CreateAngajatorA(Declaratie112Edusal_1_18 dUnicaEdusal, NomObligatiiPlata112Row obligPlata, ref decimal totalPlata, TotaluriAsigurat_1_18 totalAsigurat)
+        {
+            // its rule is in no file of the program: the obligation line keeps the zero amounts
+            // NewAngajatorAType gives it and adds nothing to totalPlata.
+            return NewAngajatorAType(obligPlata);
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void FillAnexa1(Declaratie112Edusal_1_18 dUnicaEdusal, TotaluriAsigurat_1_18 totalAsigurat)
         {
@@ -170,11 +173,11 @@ namespace WinSal.Classes.Core.d_112.v1_18
         public static void FillDeclaratieUnica(Declaratie112Edusal_1_18 dUnicaEdusal, int statPlataId)
         {
             // Parameters are loaded first because the filling steps below depend on them.
-            Load112Parameters();
+            LoadNomenclatures();
 
             FillReferinta(statPlataId, dUnicaEdusal.dUnica);
             FillAngajator(dUnicaEdusal.dUnica);
-            FillAsigurati(statPlataId, dUnicaEdusal);
+            FillDeclaratie(statPlataId, dUnicaEdusal);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -196,9 +199,9 @@ namespace WinSal.Classes.Core.d_112.v1_18
             // The obligation code is always prefixed with A0, so Valoare must be stored without
             // it.
             angajAType.A_codOblig = (Str_A_cod_obligListSType)Enum.Parse(typeof(Str_A_cod_obligListSType), "A0" + obligPlata.Valoare);
-            angajAType.A_datorat = 0.ToRoundedString();
-            angajAType.A_deductibil = 0.ToRoundedString();
-            angajAType.A_plata = 0.ToRoundedString();
+            angajAType.A_datorat = _decimalManager.DecimalToString10(0);
+            angajAType.A_deductibil = _decimalManager.DecimalToString10(0);
+            angajAType.A_plata = _decimalManager.DecimalToString10(0);
 
             return angajAType;
         }
@@ -212,12 +215,12 @@ namespace WinSal.Classes.Core.d_112.v1_18
             dUnica.luna_r = statePlata.LunaAn.Month.ToString();
 
             // Pay statement type 2 marks the declaration as a correction.
-            dUnica.d_rec = statePlata.TipStatPlata == 2 ? SalaryTypes.YES : SalaryTypes.NO;
+            dUnica.d_rec = statePlata.TipStatPlata == 2 ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
             // The correction type is set only for the current session's period after 30 June 2012,
             // not the loaded statement's period.
-            if (dUnica.d_rec == SalaryTypes.YES && AppSession.GetCurrentStatPlata().LunaAn > new DateTime(2012, 6, 30))
+            if (dUnica.d_rec == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) && Globals.GetStatPersonal().LunaAn > new DateTime(2012, 6, 30))
             {
-                dUnica.tip_rec = SalaryTypes.YES;
+                dUnica.tip_rec = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070);
             }
         }
 
@@ -257,7 +260,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
             // TarifDeRisc must have a value, otherwise .Value throws; it is turned into a double
             // by text round-trip using the current culture.
             dUnica.angajator.tRisc = double.Parse(setareGenerala.TarifDeRisc.Value.ToString());
-            dUnica.angajator.dat = SalaryTypes.YES;
+            dUnica.angajator.dat = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070);
 
             if (!string.IsNullOrEmpty(setareGenerala.CodCAEN))
             {
@@ -428,13 +431,13 @@ namespace WinSal.Classes.Core.d_112.v1_18
                 // even (2.5 becomes 2).
                 asiguratE3Type.E3_8 = Convert.ToInt32(bazaCalcPens < 0 ? 0 : bazaCalcPens).ToString();
                 asiguratE3Type.E3_9 = Convert.ToInt32(bazaCalcPensCass + bazaCalcSanatate + bazaCalcSomaj < 0 ? 0 : bazaCalcPensCass + bazaCalcSanatate + bazaCalcSomaj).ToString();
-                asiguratE3Type.E3_10 = SalaryTypes.NO;
+                asiguratE3Type.E3_10 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
                 asiguratE3Type.E3_14 = Convert.ToInt32(bazaCalcVenitNet < 0 ? 0 : bazaCalcVenitNet).ToString();
                 asiguratE3Type.E3_15 = Convert.ToInt32(bazaCalcImpozitVal < 0 ? 0 : bazaCalcImpozitVal).ToString();
                 int tmp = Convert.ToInt32(bazaCalcVenitNet - bazaCalcImpozitVal + statPlataDetRow.DeducerePersonala.Value + statPlataDetRow.AlteDeduceri.Value);
                 // A negative net after tax, plus deductions, is written as the NO marker instead
                 // of a number.
-                asiguratE3Type.E3_16 = tmp >= 0 ? tmp.ToString() : SalaryTypes.NO;
+                asiguratE3Type.E3_16 = tmp >= 0 ? tmp.ToString() : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
                 retList.Add(asiguratE3Type);
             }
             //----------------!CAZUL 3
@@ -486,13 +489,13 @@ namespace WinSal.Classes.Core.d_112.v1_18
 
             e3Type.E3_8 = Convert.ToInt32((venitBrut - bazaCalc) < 0 ? 0 : venitBrut - bazaCalc).ToString();
             e3Type.E3_9 = Convert.ToInt32((pensie - bazaCalcCassPensie) + (sanatate - bazaCalcCassSanatate) + (somaj - bazaCalcCM) < 0 ? 0 : (pensie - bazaCalcCassPensie) + (sanatate - bazaCalcCassSanatate) + (somaj - bazaCalcCM)).ToString();
-            e3Type.E3_10 = SalaryTypes.NO;
+            e3Type.E3_10 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
             e3Type.E3_14 = Convert.ToInt32(venitNet - bazaCalcImpozitVenitBC < 0 ? 0 : venitNet - bazaCalcImpozitVenitBC).ToString();
             e3Type.E3_15 = Convert.ToInt32((impozit - bazaCalcImpozit) < 0 ? 0 : impozit - bazaCalcImpozit).ToString();
             // E3_16 is derived from the already rounded strings, e.g. 2000 - 350 - 165 = 1485; a
             // negative result becomes the NO marker.
             int tmp = (int.Parse(e3Type.E3_8)) - int.Parse(e3Type.E3_9) - int.Parse(e3Type.E3_15);
-            e3Type.E3_16 = tmp >= 0 ? tmp.ToString() : SalaryTypes.NO;
+            e3Type.E3_16 = tmp >= 0 ? tmp.ToString() : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
 
             // With no dated lines the main line is appended; otherwise it is put first so the
             // deductions set later land on it.
@@ -549,11 +552,11 @@ namespace WinSal.Classes.Core.d_112.v1_18
 
             e3Row.E3_8 = Convert.ToInt32(bazaCalcVenitBrut).ToString();
             e3Row.E3_9 = Convert.ToInt32(bazaCalcPensie + bazaCalcSanatate + bazaCalcSomaj).ToString();
-            e3Row.E3_10 = SalaryTypes.NO;
+            e3Row.E3_10 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
             e3Row.E3_14 = Convert.ToInt32(bazaCalcVenitNet < 0 ? 0 : bazaCalcVenitNet).ToString();
             e3Row.E3_15 = Convert.ToInt32(bazaCalcImpozitDb < 0 ? 0 : bazaCalcImpozitDb).ToString();
             int tmp = Convert.ToInt32(bazaCalcVenitNet - bazaCalcImpozitDb);
-            e3Row.E3_16 = tmp >= 0 ? tmp.ToString() : SalaryTypes.NO;
+            e3Row.E3_16 = tmp >= 0 ? tmp.ToString() : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
 
             // Running totals let the caller compare the sum of dated lines with the person's
             // gross.

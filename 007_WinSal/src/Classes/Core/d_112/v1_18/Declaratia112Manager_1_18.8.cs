@@ -40,8 +40,8 @@ namespace WinSal.Classes.Core.d_112.v1_18
 
             // Insured persons must be filled before medical certificates and totals, because the
             // later steps read the entries created here.
-            FillAsigurati(declaratie, detalii, alteDrepturi, valoriRealizate, certificate, Globals.NrZileLucratoare);
-            FillCertificateMedicale(declaratie.dUnica, idStatPlata, detalii, certificate);
+            CompleteazaAsigurati(declaratie, detalii, alteDrepturi, valoriRealizate, certificate, Globals.NrZileLucratoare);
+            FillAngajator(declaratie.dUnica, idStatPlata, detalii, certificate);
 
             TotaluriAsigurat_1_18 totaluri;
             // Annex 1 needs the totals that are summed while Annex 1.1 is filled from Annex 1.2,

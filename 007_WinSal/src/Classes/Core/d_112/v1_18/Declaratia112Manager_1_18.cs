@@ -4,13 +4,9 @@ using System;
 using System.Collections.Generic;
 using Compute;
 using Compute.Row.StatPlata;
-using WinSal.Classes.Core.Identity;
-using WinSal.Classes.Core.Installations;
-using WinSal.Classes.Core.Institutions;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core.Taxe;
 using WinSal.Classes.DataMapper.Nomenclatures.Row;
-using WinSal.Classes.PSubclassesProvider;
 
 #endregion
 
@@ -35,7 +31,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
     /// A single formatter instance is shared by all the static builders, so every section is
     /// written in the same numeric format.
     /// </summary>
-    private static readonly Compute.DecimalManager _decimalManager = new Compute.DecimalManager();
+    private static readonly Compute.DecimalManager _decimalManager = new Compute.DecimalManager(SelneRia.Cache.RunningCulture);
     private static Dictionary<int, short> _shortValues = new Dictionary<int, short>();
     private static Dictionary<int, TipuriCMRow> _tipuriCM = new Dictionary<int, TipuriCMRow>();
     private static Dictionary<int, int> _intValues = new Dictionary<int, int>();
@@ -46,26 +42,26 @@ namespace WinSal.Classes.Core.d_112.v1_18
     private static void FillAngajator(declaratieUnica_1_18 declaration, int periodId,
       IEnumerable<StatPlataDetaliiRow> details, IEnumerable<CertificateMedicaleRow> medicalCertificates)
     {
-      // C1 through C3 are built before FillMedicalCertificates runs, so anything it writes into
+      // C1 through C3 are built before AdaugaCertificateMedicaleInC3 runs, so anything it writes into
       // them is kept. Building them afterwards would replace the sections with fresh ones and lose
       // that data.
       declaration.angajator.angajatorC1 = BuildAngajatorC1();
       declaration.angajator.angajatorC2 = BuildAngajatorC2();
       declaration.angajator.angajatorC3 = BuildAngajatorC3();
-      // This call comes before C4 is built, so C4 never sees what FillMedicalCertificates writes.
+      // This call comes before C4 is built, so C4 never sees what AdaugaCertificateMedicaleInC3 writes.
       // The section is always built fresh with its own defaults.
-      FillMedicalCertificates(declaration, details, medicalCertificates);
+      AdaugaCertificateMedicaleInC3(declaration, details, medicalCertificates);
       declaration.angajator.angajatorC4 = BuildAngajatorC4();
 
       var taxeManager = new TaxeManager();
       // Only the first row returned for the period is used. Any further rows are ignored.
       List<TaxeRow> taxes = taxeManager.Search(periodId, 0, 0);
-      // When the period has no tax row, taxe is null and FillTaxes receives null. The taxes list
+      // When the period has no tax row, taxe is null and CompleteazaAjutoareDeces receives null. The taxes list
       // must not be null, because Count is read on it directly.
       TaxeRow taxe = taxes.Count > 0 ? taxes[0] : null;
 
       // D and E1 through E4 do not depend on taxe. They are set to their zero defaults here, and
-      // FillTaxes runs last so it can write over them.
+      // CompleteazaAjutoareDeces runs last so it can write over them.
       declaration.angajator.angajatorD = BuildAngajatorD();
       declaration.angajator.angajatorE1 = BuildAngajatorE1();
       declaration.angajator.angajatorE2 = BuildAngajatorE2();
@@ -88,9 +84,9 @@ namespace WinSal.Classes.Core.d_112.v1_18
         F1_suma = _decimalManager.DecimalToString10(totalTax)
       };
 
-      // FillTaxes runs after every section is in place, so the values it writes are the final
+      // CompleteazaAjutoareDeces runs after every section is in place, so the values it writes are the final
       // ones.
-      FillTaxes(declaration, taxe);
+      CompleteazaAjutoareDeces(declaration, taxe);
     }
 
     #region C

@@ -2,12 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using MSXML2;
 using System.Xml.Serialization;
-using WinSal.Classes.DataMapper.Employee;
 using System.Xml.Schema;
-using WinSal.Classes.DataMapperEnums.Employee;
-using WinSal.Classes.Core.Employee;
 using System.Windows.Forms;
 using WinSal.Classes.Core.d_112.v1_18.DataMapper;
 using System.Runtime.CompilerServices;
@@ -15,15 +11,10 @@ using System.Data;
 using System.Collections;
 using Compute;
 using System.Globalization;
-using Welrano.EnterpriseLibrary;
 using WinSal.Core;
-using Compute.TipuriIndemnizatiiCM;
 using Compute.Row.StatPlata;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core.Pontaj;
-using CertificateMedicale.Entities.MediatR.Queries;
-using CertificateMedicale.Entities.MediatR;
-using CertificateMedicale.Entities.Enums;
 #region all using
 #endregion
 
@@ -32,17 +23,17 @@ namespace WinSal.Classes.Core.d_112.v1_18
     public partial class Declaratia112Manager_1_18
     {
         /// <summary>
-        /// Runs once per process, using the month active at first use. qZhQVleYLP3 keeps its
+        /// Runs once per process, using the month active at first use. _counter keeps its
         /// previous value when the working-day list is null or empty.
         /// </summary>
         static Declaratia112Manager_1_18()
         {
-            int An = InstanceEnv.Current.LunaAn.Year;
-            int Luna = InstanceEnv.Current.LunaAn.Month;
+            int An = Globals.GetStatPersonal().LunaAn.Year;
+            int Luna = Globals.GetStatPersonal().LunaAn.Month;
             List<NomCalendarZileLibereRow> ZileLibere = new WinSal.Classes.Core.Nomenclatures.NomCalendarZileLibereManager().Search(An, Luna);
             List<int> ZileLucrateLuna = ZileLucrateManager.GetZileLucratoare(An, Luna, null, null, ZileLibere);
             if (ZileLucrateLuna != null && ZileLucrateLuna.Count > 0)
-                qZhQVleYLP3 = ZileLucrateLuna.Count;
+                _counter = ZileLucrateLuna.Count;
         }
 
         #region generare declaratie 112 in format XML
@@ -61,7 +52,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
                     // are neither processed nor counted in any sickness bucket.
                     if (!(asigurat.C != null && asigurat.C.C_1 == Int_asigTypeCSType.Item2))
                     {
-                        ProceseazaSectiuneaD(declaratie, sectiuneD, intManager);
+                        AdaugaAsiguratInC2(declaratie, sectiuneD, intManager);
                         // Codes 07 and 10 share one bucket; other codes are processed but not
                         // counted. Each matching certificate adds one to the count and its D_16,
                         // D_15 and D_21 amounts to the sums.
@@ -102,16 +93,21 @@ namespace WinSal.Classes.Core.d_112.v1_18
         /// slot with the same index. declaratie.dUnica.asigurat must already hold at least
         /// persoane.Count slots.
         /// </summary>
+        private static void CompleteazaAutoasigurare(AsiguratType asigurat, Compute.StatPlataDetaliiRow persoana)
+        {
+            // its rule is in no file of the program
+        }
+
         [MethodImpl(MethodImplOptions.NoInlining)] private static void CompleteazaAsigurati(WinSal.Classes.Core.d_112.v1_18.DataMapper.Declaratie112Edusal_1_18 declaratie, System.Collections.Generic.List<Compute.StatPlataDetaliiRow> persoane, System.Collections.Generic.List<Compute.Row.StatPlata.AlteDrepturiRow> alteDrepturi, System.Collections.Generic.List<Compute.StatPlataDetaliiSursaFinantareRow> surseFinantare, IEnumerable<Compute.Row.StatPlata.CertificateMedicaleRow> certificateMedicale, int nrZileLucratoare)
         {
             System.Collections.Generic.List<Compute.StatPlataDetaliiRow> GetPersoaneBrut = persoane;
-            List<EduPayOUG48.Entities.DomainEntities.SumePlataPersoana> SumePlata = EduPayOUG48.Services.SumePlataService.GetSumePlataPeLuna(InstanceEnv.Current.LunaAn.Year, InstanceEnv.Current.LunaAn.Month);
+            List<EduPayOUG48.Entities.DomainEntities.SumePlataPersoana> SumePlata = EduPayOUG48.Services.SumePlataService.GetSumePlataPeLuna(Globals.GetStatPersonal().LunaAn.Year, Globals.GetStatPersonal().LunaAn.Month);
 
             for (int IndexGetPersoaneBrut = 0; IndexGetPersoaneBrut < GetPersoaneBrut.Count; IndexGetPersoaneBrut++)
             {
-                // Persons with no OUG 48 payment record get 0, so the value written back onto the
-                // payroll row is never null.
-                var sP = SumePlata.FirstOrDefault(x => x.IdStatPlataDetalii == GetPersoaneBrut[IndexGetPersoaneBrut].IDStatPlataDetalii)?.SumaPlata ?? 0;
+                // Persons with no OUG 48 payment record (matched by CNP) get 0, so the value written
+                // back onto the payroll row is never null.
+                var sP = SumePlata.FirstOrDefault(x => x.CNP == GetPersoaneBrut[IndexGetPersoaneBrut].CNP)?.SumaPlata ?? 0;
 
                 GetPersoaneBrut[IndexGetPersoaneBrut].OUG48SumaD112 = sP;
                 AsiguratType Asigurat = new AsiguratType();
@@ -127,12 +123,12 @@ namespace WinSal.Classes.Core.d_112.v1_18
                 if (GetPersoaneBrut[IndexGetPersoaneBrut].DataPlecare != null)
                     Asigurat.dataSf = GetPersoaneBrut[IndexGetPersoaneBrut].DataPlecare.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
 
-                Asigurat.asigCI = Declaratia112Manager_1_18.tLlQVv3HPQm[0];
+                Asigurat.asigCI = Declaratia112Manager_1_18._stringTable1[0];
                 // Without a pensioner code, or with code 1, asigSO gets the same value as asigCI;
-                // any other code gets nksQVacZGHX[0].
-                Asigurat.asigSO = GetPersoaneBrut[IndexGetPersoaneBrut].IDNomPensionar == null ? Declaratia112Manager_1_18.tLlQVv3HPQm[0] : (GetPersoaneBrut[IndexGetPersoaneBrut].IDNomPensionar.GetValueOrDefault() == 1 ? Declaratia112Manager_1_18.tLlQVv3HPQm[0] : Declaratia112Manager_1_18.nksQVacZGHX[0]);
+                // any other code gets _stringTable6[0].
+                Asigurat.asigSO = GetPersoaneBrut[IndexGetPersoaneBrut].IDNomPensionar == null ? Declaratia112Manager_1_18._stringTable1[0] : (GetPersoaneBrut[IndexGetPersoaneBrut].IDNomPensionar.GetValueOrDefault() == 1 ? Declaratia112Manager_1_18._stringTable1[0] : Declaratia112Manager_1_18._stringTable6[0]);
 
-                WinSal.Classes.DataMapper.Nomenclatures.Row.NomCASRow casaAng = GetCasaAsigurat(GetPersoaneBrut[IndexGetPersoaneBrut].IdNomCJAS);
+                WinSal.Classes.DataMapper.Nomenclatures.Row.NomCASRow casaAng = GetNomCAS(GetPersoaneBrut[IndexGetPersoaneBrut].IdNomCJAS);
 
                 if (casaAng != null)
                     Asigurat.casaSn = (Str_casaAngListSType)Enum.Parse(typeof(Str_casaAngListSType), casaAng.CodCasa);
@@ -140,9 +136,9 @@ namespace WinSal.Classes.Core.d_112.v1_18
                 Asigurat.casaSnSpecified = true;
 
 
-                int Tip_OreLucru = GetTipOreLucru(GetPersoaneBrut[IndexGetPersoaneBrut].IdNomOreNormaZilnica);
+                int Tip_OreLucru = GetOreNormaZilnica(GetPersoaneBrut[IndexGetPersoaneBrut].IdNomOreNormaZilnica);
 
-                var certificateMedicaleOngoing = certificateMedicale.Where(c => c.IDStatPlataDetalii == GetPersoaneBrut[IndexGetPersoaneBrut].IDStatPlataDetalii).ToList();
+                var certificateMedicaleOngoing = certificateMedicale.Where(c => c.PersoanaGuid == GetPersoaneBrut[IndexGetPersoaneBrut].PersoanaGuid).ToList();
                 bool AreMedical = true;
 
                 CompleteazaAutoasigurare(Asigurat, GetPersoaneBrut[IndexGetPersoaneBrut]);
@@ -150,7 +146,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
                 // sections B1 to B4 and D are built instead, and AreMedical becomes false.
                 if (certificateMedicaleOngoing.Count == 0)
                 {
-                    Asigurat.asiguratA = CompleteazaSectiuneaA(GetPersoaneBrut[IndexGetPersoaneBrut], Tip_OreLucru, nrZileLucratoare);
+                    Asigurat.asiguratA = ContruiesteAsiguratul_A(GetPersoaneBrut[IndexGetPersoaneBrut], Tip_OreLucru, nrZileLucratoare);
 
                 }
                 else
@@ -158,7 +154,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
                     AreMedical = false;
                     int ZileLucrate = 0;
                     // asigSO is parsed as Int16 here, so its value must be numeric text.
-                    AsiguratB1Type AsiguratB1 = CompleteazaSectiuneaB1(GetPersoaneBrut[IndexGetPersoaneBrut], Tip_OreLucru, certificateMedicaleOngoing, Int16.Parse(Asigurat.asigSO), nrZileLucratoare);
+                    AsiguratB1Type AsiguratB1 = ContruiesteAsiguratul_B1(GetPersoaneBrut[IndexGetPersoaneBrut], Tip_OreLucru, certificateMedicaleOngoing, Int16.Parse(Asigurat.asigSO), nrZileLucratoare);
                     // B1 is always null on a newly created Asigurat, so this branch always builds
                     // a one-element array.
                     if (Asigurat.asiguratB1 == null)  //daca nu exista in lista adaugam
@@ -174,7 +170,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
                         Asigurat.asiguratB1 = new AsiguratB1Type[listaGrafice.Count];
                         Asigurat.asiguratB1 = listaGrafice.ToArray();
                     }
-                    Asigurat.asiguratB2 = CompleteazaSectiuneaB2(GetPersoaneBrut[IndexGetPersoaneBrut]);
+                    Asigurat.asiguratB2 = ContruiesteAsiguratul_B2(GetPersoaneBrut[IndexGetPersoaneBrut]);
                     Asigurat.asiguratB3 = CompleteazaSectiuneaB3(GetPersoaneBrut[IndexGetPersoaneBrut], certificateMedicaleOngoing);
                     // B4 is built from B1, B2 and B3, so those three must be set first.
                     Asigurat.asiguratB4 = CompleteazaSectiuneaB4(Asigurat, Asigurat.asiguratB1, Asigurat.asiguratB2, Asigurat.asiguratB3);
@@ -185,9 +181,9 @@ namespace WinSal.Classes.Core.d_112.v1_18
                         ZileLucrate = ZileLucrate + cm.ZileFAMBP + cm.ZileFNUASS;
                         // Throws when a certificate's type id is missing from _tipuriCM.
                         TipuriCMRow tipCM = _tipuriCM[cm.IdTipCM];
-                        // Certificates whose legislative code equals tLlQVv3HPQm[2], [3] or [4]
+                        // Certificates whose legislative code equals _stringTable1[2], [3] or [4]
                         // still count toward the days above but get no section D entry.
-                        if (tipCM.CodMedicalLegislatie != Declaratia112Manager_1_18.tLlQVv3HPQm[2] && tipCM.CodMedicalLegislatie != Declaratia112Manager_1_18.tLlQVv3HPQm[3] && tipCM.CodMedicalLegislatie != Declaratia112Manager_1_18.tLlQVv3HPQm[4])
+                        if (tipCM.CodMedicalLegislatie != Declaratia112Manager_1_18._stringTable1[2] && tipCM.CodMedicalLegislatie != Declaratia112Manager_1_18._stringTable1[3] && tipCM.CodMedicalLegislatie != Declaratia112Manager_1_18._stringTable1[4])
                         {
                             AsiguratDType AsiguratD = CompleteazaSectiuneaD(cm);
                             if (Asigurat.asiguratD == null)
@@ -207,9 +203,9 @@ namespace WinSal.Classes.Core.d_112.v1_18
                     }
                     // Compared against the context's working-day count, not the nrZileLucratoare
                     // parameter; when the certificate days (FAMBP plus FNUASS) cover the whole
-                    // month, asigSO is switched to nksQVacZGHX[0].
-                    if (ZileLucrate >= InstanceEnv.Current.GetContext().NrZileLucratoare)
-                        Asigurat.asigSO = Declaratia112Manager_1_18.nksQVacZGHX[0];
+                    // month, asigSO is switched to _stringTable6[0].
+                    if (ZileLucrate >= Globals.NrZileLucratoare)
+                        Asigurat.asigSO = Declaratia112Manager_1_18._stringTable6[0];
                 }
 
                 Asigurat.asiguratC = CompleteazaSectiuneaC();
@@ -217,7 +213,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
                 Asigurat.asiguratE2 = CompleteazaSectiuneaE2(GetPersoaneBrut[IndexGetPersoaneBrut]);
                 // AreMedical passes along whether section A was used, so E3 is built differently
                 // for people with certificates.
-                List<AsiguratE3Type> ListaE3 = CompleteazaSectiuneaE3(GetPersoaneBrut[IndexGetPersoaneBrut], alteDrepturi, surseFinantare, AreMedical);
+                List<AsiguratE3Type> ListaE3 = CreateAsigurat(GetPersoaneBrut[IndexGetPersoaneBrut], alteDrepturi, surseFinantare, AreMedical);
                 Asigurat.asiguratE3 = new AsiguratE3Type[ListaE3.Count];
                 Asigurat.asiguratE3 = ListaE3.ToArray();
 
@@ -260,11 +256,11 @@ namespace WinSal.Classes.Core.d_112.v1_18
                 totaluri.Sanatate += sectiuneC.C_1 == Int_asigTypeCSType.Item14 || sectiuneC.C_1 == Int_asigTypeCSType.Item19 ? _decimalManager.DecimalParseExact(sectiuneC.C_11) : decimal.Zero;
                 totaluri.ADatorat13 += sectiuneC.C_1 == Int_asigTypeCSType.Item14 || sectiuneC.C_1 == Int_asigTypeCSType.Item19 ? valoareC8 : decimal.Zero;
                 // Counts pensioners of type Item17 or Item18 only when asigSO equals
-                // tLlQVv3HPQm[0].
-                nrPensionari += asigurat.Asigurat.asigSO == Declaratia112Manager_1_18.tLlQVv3HPQm[0] && (sectiuneC.C_1 == Int_asigTypeCSType.Item17 || sectiuneC.C_1 == Int_asigTypeCSType.Item18) ? 1 : 0;
-                // Counts only types Item2 and Item11 with asigCI equal to tLlQVv3HPQm[0] and a
+                // _stringTable1[0].
+                nrPensionari += asigurat.Asigurat.asigSO == Declaratia112Manager_1_18._stringTable1[0] && (sectiuneC.C_1 == Int_asigTypeCSType.Item17 || sectiuneC.C_1 == Int_asigTypeCSType.Item18) ? 1 : 0;
+                // Counts only types Item2 and Item11 with asigCI equal to _stringTable1[0] and a
                 // positive C_8 plus C_4.
-                nrAsiguratiCI += asigurat.Asigurat.asigCI == Declaratia112Manager_1_18.tLlQVv3HPQm[0] && (sectiuneC.C_1 == Int_asigTypeCSType.Item2 || sectiuneC.C_1 == Int_asigTypeCSType.Item11) && valoareC8 + valoareC4 > decimal.Zero ? 1 : 0;
+                nrAsiguratiCI += asigurat.Asigurat.asigCI == Declaratia112Manager_1_18._stringTable1[0] && (sectiuneC.C_1 == Int_asigTypeCSType.Item2 || sectiuneC.C_1 == Int_asigTypeCSType.Item11) && valoareC8 + valoareC4 > decimal.Zero ? 1 : 0;
                 nrAsigurati += sectiuneC.C_1 == Int_asigTypeCSType.Item2 || sectiuneC.C_1 == Int_asigTypeCSType.Item13 || sectiuneC.C_1 == Int_asigTypeCSType.Item14 ? 1 : 0;
                 totalC8 += sectiuneC.C_1 == Int_asigTypeCSType.Item2 ? valoareC8 : decimal.Zero;
 
@@ -276,7 +272,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
                     // Each person's C_5 is scaled by both factors and divided by the month's
                     // working days, then rounded before summing. With C_5 = 100, factors 1 and 1
                     // and 20 working days, 100 / 20 = 5 is added.
-                    totalCalculat += Math.Round((valoareC5 * factorA * factorB) / (decimal)(InstanceEnv.Current.GetContext().NrZileLucratoare)); 
+                    totalCalculat += Math.Round((valoareC5 * factorA * factorB) / (decimal)(Globals.NrZileLucratoare)); 
                 }
                 totalC19Tip15 += sectiuneC.C_1 == Int_asigTypeCSType.Item15 ? _decimalManager.DecimalParseExact(sectiuneC.C_19) : decimal.Zero;
                 totalC19Tip1718 += sectiuneC.C_1 == Int_asigTypeCSType.Item17 || sectiuneC.C_1 == Int_asigTypeCSType.Item18 ? _decimalManager.DecimalParseExact(sectiuneC.C_19) : decimal.Zero;

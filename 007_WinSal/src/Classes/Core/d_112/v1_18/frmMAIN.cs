@@ -54,7 +54,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
         {
             var var = new WinSal.Classes.Core.d_112.v1_18.frmMAINVariabile();
             var.tfNZL = Globals.NrZileLucratoare.ToString();
-            var.tfNZC = DateTime.DaysInMonth(Globals.GetStatPersonal().LunaAn.Year, Globals.GetStatPersonal().LunaAn.Month).ToString();
+            var.tfNZC = System.DateTime.DaysInMonth(Globals.GetStatPersonal().LunaAn.Year, Globals.GetStatPersonal().LunaAn.Month).ToString();
             var.S_oug85 = "0";
             var.S_plcomp = "0";
             this.Variabile = new WinSal.Classes.Core.d_112.v1_18.frmMAINVariabile[] { var };
@@ -76,7 +76,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
             sfmIdentif.caen = dUnica.angajator.caen.ToString().Replace("-", string.Empty);
             sfmIdentif.cif = dUnica.angajator.cif;
             sbfrmPage1Ang.sfmIdentif = new WinSal.Classes.Core.d_112.v1_18.frmMAINSbfrmPage1AngSfmIdentif[] { sfmIdentif };
-            var sfmIdentif2 = new WinSal.Classes.Core.d_112.v1_18.frmMAINSbfrmPage1AngSfmIdentif2();
+            var sfmIdentif2 = new frmMAINSbfrmPage1AngSfmIdentif2();
             sfmIdentif2.adrSoc = dUnica.angajator.adrSoc;
             sfmIdentif2.caen = sfmIdentif.caen;
             sfmIdentif2.casaAng = dUnica.angajator.casaAng.ToString();
@@ -85,7 +85,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
             sfmIdentif2.rgCom = dUnica.angajator.rgCom;
             sfmIdentif2.telSoc = dUnica.angajator.telSoc;
             sfmIdentif2.tRisc = sfmIdentif.tRisc;
-            sbfrmPage1Ang.sfmIdentif2 = new WinSal.Classes.Core.d_112.v1_18.frmMAINSbfrmPage1AngSfmIdentif2[] { sfmIdentif2 };
+            sbfrmPage1Ang.sfmIdentif2 = new frmMAINSbfrmPage1AngSfmIdentif2[] { sfmIdentif2 };
             sbfrmPage1Ang.sfmSectAVal = new frmMAINSbfrmPage1AngSfmSectAVal[dUnica.angajator.angajatorA.Length];
             for (int i = 0; i < dUnica.angajator.angajatorA.Length; i++)
             {
@@ -101,7 +101,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
             sbfrmFooter.nume_declar = dUnica.nume_declar;
             sbfrmFooter.prenume_declar = dUnica.prenume_declar;
             sbfrmFooter.functie_declar = dUnica.functie_declar;
-            sbfrmPage1Ang.sbfrmFooter = new WinSal.Classes.Core.d_112.v1_18.frmMAINSbfrmPage1AngSbfrmFooter[] { sbfrmFooter };
+            sbfrmPage1Ang.sbfrmFooter = new frmMAINSbfrmPage1AngSbfrmFooter[] { sbfrmFooter };
             this.sbfrmPage1Ang = new WinSal.Classes.Core.d_112.v1_18.frmMAINSbfrmPage1Ang[] { sbfrmPage1Ang };
         }
 
@@ -135,13 +135,13 @@ namespace WinSal.Classes.Core.d_112.v1_18
                     bool first = false;
                     for (int j = 0; j < a.coAsigurati.Length; j++)
                     {
-                        if (a.coAsigurati[j].tip == WinSal.Classes.Core.d_112.v1_18.Str_coAsigTypeSType.S)
+                        if (a.coAsigurati[j].tip == Str_coAsigTypeSType.S)
                         {
                             sfmIdentif.cnpSot = a.coAsigurati[j].cnp;
                             sfmIdentif.numeSot = a.coAsigurati[j].nume;
                             sfmIdentif.prenSot = a.coAsigurati[j].prenume;
                         }
-                        else if (a.coAsigurati[j].tip == WinSal.Classes.Core.d_112.v1_18.Str_coAsigTypeSType.P)
+                        else if (a.coAsigurati[j].tip == Str_coAsigTypeSType.P)
                         {
                             if (!first)
                             {
@@ -164,7 +164,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
                 var sfmButoane = new frmMAINSbfrmPage1AsigSfmButoane();
                 sfmButoane.tfNZL = Globals.NrZileLucratoare.ToString();
                 sfmButoane.flag = "1";
-                sfmButoane.rbl2 = new WinSal.Classes.Core.d_112.v1_18.frmMAINSrbl2();
+                sfmButoane.rbl2 = new frmMAINSrbl2();
                 sfmButoane.rbl2.rbA = "0";
                 sfmButoane.rbl2.rbB = "0";
                 sfmButoane.rbl2.rbC = "0";
@@ -181,7 +181,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
                 {
                     sfmButoane.rbl = "2";
                     sfmButoane.rbl2.rbB = "1";
-                    frmMAINSbfrmPage1AsigSbfrmSectiuneaB sbfrmSectiuneaB = new WinSal.Classes.Core.d_112.v1_18.frmMAINSbfrmPage1AsigSbfrmSectiuneaB();
+                    frmMAINSbfrmPage1AsigSbfrmSectiuneaB sbfrmSectiuneaB = new frmMAINSbfrmPage1AsigSbfrmSectiuneaB();
                     LoadSection_B1(a.asiguratB1, sbfrmSectiuneaB);
                     LoadSection_B2(a.asiguratB2, sbfrmSectiuneaB);
                     LoadSection_B3(a.asiguratB3, sbfrmSectiuneaB);
@@ -191,7 +191,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
                         LoadSection_D(a.asiguratD, this.sbfrmPage1Asig[i]);
                     }
 
-                    this.sbfrmPage1Asig[i].sbfrmSectiuneaB = new WinSal.Classes.Core.d_112.v1_18.frmMAINSbfrmPage1AsigSbfrmSectiuneaB[] { sbfrmSectiuneaB };
+                    this.sbfrmPage1Asig[i].sbfrmSectiuneaB = new frmMAINSbfrmPage1AsigSbfrmSectiuneaB[] { sbfrmSectiuneaB };
                 }
 
                 WinSal.Classes.Core.d_112.v1_18.frmMAINSbfrmPage1AsigSbfrmSectiuneaE sbfrmSectiuneaE = new WinSal.Classes.Core.d_112.v1_18.frmMAINSbfrmPage1AsigSbfrmSectiuneaE();
@@ -221,16 +221,16 @@ namespace WinSal.Classes.Core.d_112.v1_18
             sbfrmSectiuneaA.A_13 = a.A_13;
             sbfrmSectiuneaA.A_14 = a.A_14;
             sbfrmSectiuneaA.A_20 = a.A_20.ToString();
-            sbfrmPage1Asig.sbfrmSectiuneaA = new WinSal.Classes.Core.d_112.v1_18.frmMAINSbfrmPage1AsigSbfrmSectiuneaA[] { sbfrmSectiuneaA };
+            sbfrmPage1Asig.sbfrmSectiuneaA = new frmMAINSbfrmPage1AsigSbfrmSectiuneaA[] { sbfrmSectiuneaA };
         }
 
-        void LoadSection_B1(AsiguratB1Type[] b, WinSal.Classes.Core.d_112.v1_18.frmMAINSbfrmPage1AsigSbfrmSectiuneaB sbfrmSectiuneaB)
+        void LoadSection_B1(AsiguratB1Type[] b, frmMAINSbfrmPage1AsigSbfrmSectiuneaB sbfrmSectiuneaB)
         {
             sbfrmSectiuneaB.sbfrmSectiuneaB1rep = new frmMAINSbfrmPage1AsigSbfrmSectiuneaBSbfrmSectiuneaB1rep[b.Length];
             for (int j = 0; j < b.Length; j++)
             {
-                sbfrmSectiuneaB.sbfrmSectiuneaB1rep[j] = new WinSal.Classes.Core.d_112.v1_18.frmMAINSbfrmPage1AsigSbfrmSectiuneaBSbfrmSectiuneaB1rep();
-                var sbfrmSectiuneaB1 = new WinSal.Classes.Core.d_112.v1_18.frmMAINSbfrmPage1AsigSbfrmSectiuneaBSbfrmSectiuneaB1repSbfrmSectiuneaB1();
+                sbfrmSectiuneaB.sbfrmSectiuneaB1rep[j] = new frmMAINSbfrmPage1AsigSbfrmSectiuneaBSbfrmSectiuneaB1rep();
+                var sbfrmSectiuneaB1 = new frmMAINSbfrmPage1AsigSbfrmSectiuneaBSbfrmSectiuneaB1repSbfrmSectiuneaB1();
                 sbfrmSectiuneaB1.B1_1 = b[j].B1_1.ToString();
                 sbfrmSectiuneaB1.B1_2 = b[j].B1_2.ToString();
                 sbfrmSectiuneaB1.B1_3 = b[j].B1_3.ToString();
@@ -246,7 +246,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
                 sbfrmSectiuneaB.sbfrmSectiuneaB1rep[j].sbfrmSectiuneaB1 = new frmMAINSbfrmPage1AsigSbfrmSectiuneaBSbfrmSectiuneaB1repSbfrmSectiuneaB1[] { sbfrmSectiuneaB1 };
             }
         }
-        void LoadSection_B2(AsiguratB2Type b, WinSal.Classes.Core.d_112.v1_18.frmMAINSbfrmPage1AsigSbfrmSectiuneaB sbfrmSectiuneaB)
+        void LoadSection_B2(AsiguratB2Type b, frmMAINSbfrmPage1AsigSbfrmSectiuneaB sbfrmSectiuneaB)
         {
             var b2 = new frmMAINSbfrmPage1AsigSbfrmSectiuneaBSbfrmSectiuneaB2();
             b2.B2_1 = b.B2_1;
@@ -259,7 +259,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
             sbfrmSectiuneaB.SbfrmSectiuneaB2 = new frmMAINSbfrmPage1AsigSbfrmSectiuneaBSbfrmSectiuneaB2[] { b2 };
         }
 
-        void LoadSection_B3(AsiguratB3Type b, WinSal.Classes.Core.d_112.v1_18.frmMAINSbfrmPage1AsigSbfrmSectiuneaB sbfrmSectiuneaB)
+        void LoadSection_B3(AsiguratB3Type b, frmMAINSbfrmPage1AsigSbfrmSectiuneaB sbfrmSectiuneaB)
         {
             var b3 = new frmMAINSbfrmPage1AsigSbfrmSectiuneaBSbfrmSectiuneaB3();
             b3.B3_1 = b.B3_1;
@@ -278,7 +278,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
             sbfrmSectiuneaB.sbfrmSectiuneaB3 = new frmMAINSbfrmPage1AsigSbfrmSectiuneaBSbfrmSectiuneaB3[] { b3 };
         }
 
-        void LoadSection_B4(AsiguratB4Type b, WinSal.Classes.Core.d_112.v1_18.frmMAINSbfrmPage1AsigSbfrmSectiuneaB sbfrmSectiuneaB)
+        void LoadSection_B4(AsiguratB4Type b, frmMAINSbfrmPage1AsigSbfrmSectiuneaB sbfrmSectiuneaB)
         {
             var b4 = new frmMAINSbfrmPage1AsigSbfrmSectiuneaBSbfrmSectiuneaB4();
             b4.B4_1 = b.B4_1;
@@ -360,10 +360,10 @@ namespace WinSal.Classes.Core.d_112.v1_18
             for (int j = 0; j < b.Length; j++)
             {
                 sbfrmSectiuneaE.sbfrmSectiuneaE3[j] = new frmMAINSbfrmPage1AsigSbfrmSectiuneaESbfrmSectiuneaE3();
-                var sbsierep = new WinSal.Classes.Core.d_112.v1_18.frmMAINSbfrmPage1AsigSbfrmSectiuneaBSbfrmSectiuneaB1repSbfrmSectiuneaB1();
+                var sbsierep = new frmMAINSbfrmPage1AsigSbfrmSectiuneaBSbfrmSectiuneaB1repSbfrmSectiuneaB1();
                 sbfrmSectiuneaE.sbfrmSectiuneaE3[j].E3_1 = b[j].E3_1.ToString();
 
-                if (b[j].E3_1 == WinSal.Classes.Core.d_112.v1_18.Str_E1.C)
+                if (b[j].E3_1 == Str_E1.C)
                 {
                     sbfrmSectiuneaE.sbfrmSectiuneaE3[j].E3_2 = b[j].E3_2.ToString();
                 }

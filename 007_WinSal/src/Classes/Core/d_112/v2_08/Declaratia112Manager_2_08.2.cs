@@ -45,7 +45,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
                     string codIndemnizatie = certificat.CodIndemnizatie.TrimStart(new[]{'0'});
                     // The category sets are checked in order and only the first match counts. A
                     // code found in none of them adds nothing to C3.
-                    if (JmRY5a4Fenf.Contains(codIndemnizatie))
+                    if (_campuri6.Contains(codIndemnizatie))
                     {
                         AngajatorC3Type c3Numar = dUnica.angajator.angajatorC3;
                         // Each C3 field is kept as text and reparsed with int.Parse on every
@@ -62,7 +62,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
                                         certificat.IndemnizatieFAMBP).ToString();
                     }
 
-                    else if (KmSY52S0x8X.Contains(codIndemnizatie))
+                    else if (_campuri7.Contains(codIndemnizatie))
                     {
                         AngajatorC3Type c3Numar = dUnica.angajator.angajatorC3;
                         c3Numar.C3_21 = (int.Parse(dUnica.angajator.angajatorC3.C3_21) + 1).ToString();
@@ -76,7 +76,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
                                     certificat.IndemnizatieFAMBP).ToString();
                     }
 
-                    else if (RGLY5huJ3Vl.Contains(codIndemnizatie))
+                    else if (_campuri8.Contains(codIndemnizatie))
                     {
                         AngajatorC3Type c3Numar = dUnica.angajator.angajatorC3;
                         c3Numar.C3_31 = (int.Parse(dUnica.angajator.angajatorC3.C3_31) + 1).ToString();
@@ -90,7 +90,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
                                     certificat.IndemnizatieFAMBP).ToString();
                     }
 
-                    else if (E0GY5JeTIFl.Contains(codIndemnizatie))
+                    else if (_campuri9.Contains(codIndemnizatie))
                     {
                         AngajatorC3Type c3Numar = dUnica.angajator.angajatorC3;
                         c3Numar.C3_41 = (int.Parse(dUnica.angajator.angajatorC3.C3_41) + 1).ToString();
@@ -131,7 +131,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
             decimal d21 = _DecimalManager.DecimalParseExact(asiguratD.D_21);
             decimal d20 = _DecimalManager.DecimalParseExact(asiguratD.D_20);
             decimal d14 = _DecimalManager.DecimalParseExact(asiguratD.D_14);
-            if (N1SY5vaLybx.Contains(tipAsigurat))
+            if (_campuri1.Contains(tipAsigurat))
             {
                 dUnica.angajator.angajatorC2.C2_11 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_11) + 1).ToString();
                 dUnica.angajator.angajatorC2.C2_12 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_12) + d16).ToString();
@@ -144,7 +144,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
                     _DecimalManager.DecimalToString10(_DecimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_16) + d21);
             }
 
-            else if (PQpY5tRpP9g.Contains(tipAsigurat))
+            else if (_campuri2.Contains(tipAsigurat))
             {
                 dUnica.angajator.angajatorC2.C2_21 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_21) + 1).ToString();
                 dUnica.angajator.angajatorC2.C2_22 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_22) + d16).ToString();
@@ -153,7 +153,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
                     _DecimalManager.DecimalToString10(_DecimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_26) + d21);
             }
 
-            else if (FZlY5YT6U7v.Contains(tipAsigurat))
+            else if (_campuri3.Contains(tipAsigurat))
             {
                 dUnica.angajator.angajatorC2.C2_31 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_31) + 1).ToString();
                 dUnica.angajator.angajatorC2.C2_32 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_32) + d16).ToString();
@@ -162,7 +162,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
                     _DecimalManager.DecimalToString10(_DecimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_36) + d21);
             }
 
-            else if (AKFY5Q4fLPN.Contains(tipAsigurat))
+            else if (_campuri4.Contains(tipAsigurat))
             {
                 dUnica.angajator.angajatorC2.C2_41 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_41) + 1).ToString();
                 dUnica.angajator.angajatorC2.C2_42 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_42) + d16).ToString();
@@ -171,7 +171,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
                     _DecimalManager.DecimalToString10(_DecimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_46) + d21);
             }
 
-            else if (IESY5rgetQs.Contains(tipAsigurat))
+            else if (_campuri5.Contains(tipAsigurat))
             {
                 dUnica.angajator.angajatorC2.C2_51 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_51) + 1).ToString();
                 dUnica.angajator.angajatorC2.C2_52 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_52) + d16).ToString();
@@ -190,7 +190,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
             // held.
             if (ajutoare.Count > 0)
             {
-                var total = ajutoare.Sum(ajutor => ajutor.Valoare);
+                var total = ajutoare.Sum(ajutor => ajutor.Cuantum);
                 dUnica.angajator.angajatorC3.C3_aj_nr = _DecimalManager.DecimalToString10(ajutoare.Count);
                 dUnica.angajator.angajatorC3.C3_aj_suma = _DecimalManager.DecimalToString10(total);
             }
@@ -222,7 +222,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
             decimal procentCasSpeciale = Globals.GetParametriCalcul().ProcentCASConditiiSpeciale;
             decimal salariulMinim = Globals.GetParametriCalcul().SalariulMinimPeEconomie;
 
-            CompIntManager intManager = new CompIntManager(Db.Get().nMIQ9xtEmKV());
+            CompIntManager intManager = new CompIntManager(SelneRia.Cache.RunningCulture);
 
             decimal brut1 = 0, brut2 = 0, brut3 = 0, cas1 = 0, cas2 = 0, cas3 = 0, cas4 = 0, cas5 = 0, cas6 = 0,
                 cas7 = 0, cas8 = 0, cas9 = 0, cas10 = 0, cas11 = 0, cas12 = 0, valoareC1_5 = 0,
@@ -237,39 +237,39 @@ namespace WinSal.Classes.Core.d_112.v2_08
             // string fields are parsed as running totals, so they must start as parseable numbers.
             dUnica.angajator.angajatorC2 = new AngajatorC2Type();
             // nrAsigurati2 and nrAsigurati3 are never incremented in this loop, so they reach
-            // DiRYWcA1JAo as zero.
+            // FillAngajatorC1 as zero.
             int nrAsigurati = 0, nrAsigurati2 = 0, nrAsigurati3 = 0, totalPentruBSal = 0;
             foreach (AsiguratEduSALItem_2_08 asigurat in dUnicaEdusal.listaAsigurati)
             {
                 nrAsigurati++;
-                // The order of these helper calls matters. cHWYWHtBXwa decides esteAsigurat, and
-                // QKhYWxg3MvX produces the three conditions that AAxYW9BKYAB consumes. Several of
+                // The order of these helper calls matters. cp_AsiguratSALMapL decides esteAsigurat, and
+                // cp_AsiguratSALMapML produces the three conditions that AdunaTotaluriB4 consumes. Several of
                 // the ref totals, such as cas1, bazaC6, nrCnp and nrSanatate, are updated by more
                 // than one helper.
-                bool esteAsigurat = cHWYWHtBXwa(totalAsigurat, ref brut1, ref cas1, ref bazaC6, ref bazaC7, ref nrCnp,
+                bool esteAsigurat = cp_AsiguratSALMapL(totalAsigurat, ref brut1, ref cas1, ref bazaC6, ref bazaC7, ref nrCnp,
                     ref nrPensie, ref nrSanatate, asigurat);
 
                 bool conditie1, conditie2, conditie3;
-                QKhYWxg3MvX(totalAsigurat, procentSomaj, ref cas3, ref cas6, ref cas9, ref bazaContributie,
+                cp_AsiguratSALMapML(totalAsigurat, procentSomaj, ref cas3, ref cas6, ref cas9, ref bazaContributie,
                     ref brutDeducere, ref nrCnp, ref nrSanatate, asigurat, esteAsigurat, out conditie1,
                     out conditie2,
                     out conditie3);
 
-                TXVYWFfmLFx(ref cas1, ref cas4, ref cas7, asigurat);
+                AsiguratB2B11A(ref cas1, ref cas4, ref cas7, asigurat);
 
-                PSmYWp4Dt64(totalAsigurat, salariulMinim, ref brut2, ref cas2, ref cas5, ref cas8,
+                AdunaTotaluriB3(totalAsigurat, salariulMinim, ref brut2, ref cas2, ref cas5, ref cas8,
                     ref sumaSalariuMinim, asigurat, esteAsigurat);
 
-                AAxYW9BKYAB(totalAsigurat, salariulMinim, ref brut3, ref valoareC1_5, ref bazaC6, ref bazaC7,
+                AdunaTotaluriB4(totalAsigurat, salariulMinim, ref brut3, ref valoareC1_5, ref bazaC6, ref bazaC7,
                     ref nrPensie, ref nrSanatate, asigurat, esteAsigurat, conditie1, conditie2, conditie3);
 
                 // 0.0035 is passed as a fixed rate next to the average salary. Unlike the rates
                 // above, it is not read from the database settings.
-                RwKYWMyCT1s(
+                AdunaTotaluriC(
                     totalAsigurat, 0.0035m, salariulMediu, ref suma1, ref suma2, ref suma3, ref suma4, ref suma5,
                     ref suma6, ref suma7, ref suma8, asigurat);
 
-                SMmYWDNSO3q(
+                AdunaTotaluriD(
                     dUnica, intManager, ref anexaSum1, ref anexaSum2, ref anexaSum3, ref anexaSum4, ref anexaSum5,
                     ref anexaSum6, ref anexaSum7, ref anexaSum8, ref anexaSum9, ref anexaSum10, ref anexaSum11,
                     ref anexaSum12,
@@ -286,38 +286,39 @@ namespace WinSal.Classes.Core.d_112.v2_08
             totalAsigurat.C3_aj_suma = dUnica.angajator.angajatorC3 == null
                 ? decimal.Zero
                 : _DecimalManager.DecimalParseExact(dUnica.angajator.angajatorC3.C3_aj_suma);
-            cWmYWPfr1Wm(totalAsigurat, dUnica);
+            FillAngajatorC3(totalAsigurat, dUnica);
             decimal brutSalarii = FillAngajatorB(totalAsigurat, dUnica, brut1, brut2, brut3, brutDeducere, nrCnp,
                 nrSanatate, nrPensie, totalPentruBSal);
 
             decimal bazaRisc, deducereRisc;
-            DiRYWcA1JAo(
+            FillAngajatorC1(
                 totalAsigurat, dUnica, procentCasNormale, procentCasDeosebite, procentCasSpeciale, cas1, cas2,
                 cas3, cas4, cas5, cas6, cas7, cas8, cas9, cas10,
                 cas11, cas12, nrAsigurati, nrAsigurati2, nrAsigurati3, out bazaRisc, out deducereRisc);
 
-            rhdYW3f4pTQ(
+            FillAngajatorC2(
                 dUnica, fondConcediiMedicale, salariulMinim, anexaSum1, anexaSum2, anexaSum3, anexaSum4,
                 anexaSum5, anexaSum6, anexaSum7, anexaSum8, anexaSum9, anexaSum10,
                 anexaSum11, anexaSum12, anexaSum13, anexaSum14, anexaSum15, anexaSum16, brutSalarii);
 
-            PRdYWiPhP6M(dUnica, bazaContributie);
+            FillAngajatorC4(dUnica, bazaContributie);
             dUnicaEdusal.dUnica.angajator.angajatorC6 = new AngajatorC6Type
             {
                 C6_baza = _DecimalManager.DecimalToString10(bazaC6),
                 C6_ct = _DecimalManager.DecimalToString10(Math.Round(bazaC6 * procentSomaj, MidpointRounding.AwayFromZero))
             };
             
-            // Only a declaration dated exactly 1 October 2023 gets a risk-fund amount here; any
-            // other date sets ADatorat06 to zero. The base is bazaRisc plus the amount already
+            // Only a declaration whose dat is the value the manager writes there (see
+            // GetAngajator) gets a risk-fund amount here; any other value sets
+            // ADatorat06 to zero. The base is bazaRisc plus the amount already
             // held in ADatorat06, less deducereRisc, times tarifRisc (already divided by 100).
             // Example: base 10000, prior 0, deduction 2000, rate 0.5% gives round(8000 * 0.005) =
             // 40.
-            totalAsigurat.ADatorat06 = dUnicaEdusal.dUnica.angajator.dat != new DateTime(2023, 10, 1)?decimal.Zero: Math.Round((bazaRisc + totalAsigurat.ADatorat06 - deducereRisc) * tarifRisc, MidpointRounding.AwayFromZero);
+            totalAsigurat.ADatorat06 = dUnicaEdusal.dUnica.angajator.dat != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070)?decimal.Zero: Math.Round((bazaRisc + totalAsigurat.ADatorat06 - deducereRisc) * tarifRisc, MidpointRounding.AwayFromZero);
 
-            RBUYWKwSFBw(dUnica, suma1, suma2, suma3, suma4);
+            AngajatorD(dUnica, suma1, suma2, suma3, suma4);
 
-            AdpYWncvtNd(
+            FillAngajatorE(
                 totalAsigurat, dUnica, salariulMediu, procentCasNormale, suma3, suma5, suma6, suma8);
 
             // Math.Round without a mode uses banker's rounding, unlike the AwayFromZero rounding
@@ -382,7 +383,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
             dUnica.angajator.angajatorF1 = new AngajatorF1Type
             {
                 F1_suma = _DecimalManager.DecimalToString10(
-                    detalii.Sum(detaliu => detaliu.ImpozitVenit))
+                    detalii.Sum(detaliu => detaliu.Impozit))
             };
         }
 

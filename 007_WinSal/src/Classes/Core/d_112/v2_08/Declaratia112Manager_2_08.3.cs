@@ -190,8 +190,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
         {
             _D112.angajator.angajatorD.D1 = _DecimalManager.DecimalToString10(cas);
             _D112.angajator.angajatorD.D2 = _DecimalManager.DecimalToString10(cci);
-            // D3 is stored as a double, unlike the other D lines, which are formatted strings.
-            _D112.angajator.angajatorD.D3 = Convert.ToDouble(somaj);
+            _D112.angajator.angajatorD.D3 = _DecimalManager.DecimalToString10(somaj);
             _D112.angajator.angajatorD.D4 = _DecimalManager.DecimalToString10(fond);
         }
 

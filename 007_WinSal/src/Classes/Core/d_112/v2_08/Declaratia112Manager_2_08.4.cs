@@ -8,7 +8,6 @@ using Compute.Row.StatPlata;
 using EduPayOUG48.Entities.DomainEntities;
 using EduPayOUG48.Services;
 using WinSal.Classes.Core.d_112.v2_08.DataMapper;
-using WinSal.Classes.Core.Declaratie112;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core.Pontaj;
 using WinSal.Classes.DataMapper.Nomenclatures.Row;
@@ -20,20 +19,20 @@ namespace WinSal.Classes.Core.d_112.v2_08
         [MethodImpl(MethodImplOptions.NoInlining)]
         static Declaratia112Manager_2_08()
         {
-            N1SY5vaLybx = new string[6] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(153600), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432724), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198792), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361080), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361088) };
-            PQpY5tRpP9g = new string[2] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432730), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198736) };
-            FZlY5YT6U7v = new string[1] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432736) };
-            AKFY5Q4fLPN = new string[1] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(25200) };
-            IESY5rgetQs = new string[1] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361096) };
-            JmRY5a4Fenf = new string[6] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6830248), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195884), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6830256), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195890), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6830264) };
-            KmSY52S0x8X = new string[1] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198764) };
-            RGLY5huJ3Vl = new string[0];
-            E0GY5JeTIFl = new string[0];
-            m4DY5O6xs6f = new string[2] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195884) };
+            _campuri1 = new string[6] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(153600), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432724), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198792), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361080), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361088) };
+            _campuri2 = new string[2] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432730), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198736) };
+            _campuri3 = new string[1] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432736) };
+            _campuri4 = new string[1] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(25200) };
+            _campuri5 = new string[1] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361096) };
+            _campuri6 = new string[6] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6830248), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195884), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6830256), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195890), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6830264) };
+            _campuri7 = new string[1] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198764) };
+            _campuri8 = new string[0];
+            _campuri9 = new string[0];
+            _campuri10 = new string[2] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195884) };
             _indexCache = new Dictionary<int, int>();
-            KYaY5l4Z97L = 0;
+            _indexCount = 0;
 
-            _DecimalManager = new DecimalManager(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.nMIQ9xtEmKV());
+            _DecimalManager = new DecimalManager(SelneRia.Cache.RunningCulture);
             // The year and month come from the same source the declaration uses, so the
             // working-day count matches the period being declared; it is computed once, when the
             // type is first used.
@@ -44,8 +43,8 @@ namespace WinSal.Classes.Core.d_112.v2_08
             List<int> lucrate = ZileLucrateManager.GetZileLucratoare(year, month, null, null, zileLibere);
 
             // Only a non-empty result overwrites the default of 0, so later divisions by
-            // KYaY5l4Z97L depend on the calendar lookup returning at least one working day.
-            if (lucrate != null && lucrate.Count > 0) KYaY5l4Z97L = lucrate.Count;
+            // _indexCount depend on the calendar lookup returning at least one working day.
+            if (lucrate != null && lucrate.Count > 0) _indexCount = lucrate.Count;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -60,7 +59,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
 
                 // Employees without a matching payment entry get 0 rather than null, so later sums
                 // over OUG48SumaD112 need no null checks.
-                angajat.OUG48SumaD112 = sumePlataPersoana.FirstOrDefault(s => s.IDStatDetalii_intern == angajat.IDStatPlataDetalii)?.SumaPlata ?? 0M;
+                angajat.OUG48SumaD112 = sumePlataPersoana.FirstOrDefault(s => s.CNP == angajat.CNP)?.SumaPlata ?? 0M;
 
                 AsiguratType asigurat = new AsiguratType();
 
@@ -75,30 +74,30 @@ namespace WinSal.Classes.Core.d_112.v2_08
                 asigurat.asigCI = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070);
                 asigurat.asigSO = !angajat.IDNomPensionar.HasValue || angajat.IDNomPensionar == 1 ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026);
                 asigurat.asigScu = angajat.IDNomScutireImpozit == 2 ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) : null;
-                NomCASRow casaSanatate = NomCasaAngajatRow(angajat.IdNomCJAS);
+                NomCASRow casaSanatate = SafeParseCasStatus(angajat.IdNomCJAS);
                 if (casaSanatate != null)
                 {
                     asigurat.casaSn = (Str_casaAngListSType)Enum.Parse(typeof(Str_casaAngListSType), casaSanatate.CodCasa);
                 }
                 asigurat.casaSnSpecified = true;
 
-                int normaZilnica = NomOraNormaZilnicaToInt(angajat.IdNomOreNormaZilnica);
-                // Certificates are matched to the employee by pay-slip detail id, so an employee
+                int normaZilnica = SafeParseReferinteOreNormaZilnica(angajat.IdNomOreNormaZilnica);
+                // Certificates are matched to the employee by person guid, so an employee
                 // with several certificates gets one B1 row built from all of them, and one D row
                 // for each certificate that passes the code filter below.
-                List<CertificateMedicaleRow> lstCMAngajat = lstCertificateLuna.Where(x => x.IdStatPlataAngajat == angajat.IDStatPlataDetalii).ToList();
+                List<CertificateMedicaleRow> lstCMAngajat = lstCertificateLuna.Where(x => x.PersoanaGuid == angajat.PersoanaGuid).ToList();
                 // Stays true only for employees without certificates; it is passed to
-                // GetAsiguratE3 so that section can change what it emits for employees who have
+                // GetE3ForPersoana so that section can change what it emits for employees who have
                 // section A instead of B.
                 bool neaplicaRand1B14 = true;
 
-                AddDataPensionarOS(asigurat, angajat);
+                FillCoAsigurati(asigurat, angajat);
 
                 // An employee gets either section A (no medical leave this month) or sections B1
                 // to B4 (at least one certificate), never both.
                 if (lstCMAngajat.Count == 0)
                 {
-                    asigurat.asiguratA = GetAsiguratA(angajat, normaZilnica, zileLucratoareEngine);
+                    asigurat.asiguratA = BuildAsigurat_A(angajat, normaZilnica, zileLucratoareEngine);
                 }
                 else
                 {
@@ -106,7 +105,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
                     int zileCM = 0;
                     // asigSO is parsed as a short, so every value it can hold at this point must
                     // be numeric; a non-numeric code would throw here.
-                    AsiguratB1Type rand1 = GetFullAsiguratB1(angajat, normaZilnica, lstCMAngajat, short.Parse(asigurat.asigSO), zileLucratoareEngine);
+                    AsiguratB1Type rand1 = BuildAsigurat_B1(angajat, normaZilnica, lstCMAngajat, short.Parse(asigurat.asigSO), zileLucratoareEngine);
                     // asiguratB1 is always null here because the object was just created, so only
                     // the first branch runs; the second keeps the array growing if rows were
                     // already present.
@@ -124,9 +123,9 @@ namespace WinSal.Classes.Core.d_112.v2_08
                         asigurat.asiguratB1 = lstRand1.ToArray();
                     }
 
-                    asigurat.asiguratB2 = GetAsiguratB2(angajat);
+                    asigurat.asiguratB2 = BuildAsigurat_B2(angajat);
 
-                    asigurat.asiguratB3 = GetAsiguratB3(angajat, lstCMAngajat);
+                    asigurat.asiguratB3 = B3(angajat, lstCMAngajat);
 
                     // B4 is built from B1, B2 and B3 of the same employee, so those three must be
                     // assigned before this call.
@@ -143,7 +142,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
                         TipuriCMRow tipCM = _cacheTipuriCM[cm.IdTipCM];
                         if (tipCM.CodMedicalLegislatie != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198522) && tipCM.CodMedicalLegislatie != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198548) && tipCM.CodMedicalLegislatie != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198574))
                         {
-                            AsiguratDType rand = GetAsiguratD(cm);
+                            AsiguratDType rand = D1(cm);
                             if (asigurat.asiguratD == null)
                             {
                                 asigurat.asiguratD = new AsiguratDType[1];
@@ -169,11 +168,11 @@ namespace WinSal.Classes.Core.d_112.v2_08
                     }
                 }
 
-                asigurat.asiguratC = GetAsiguratC();
+                asigurat.asiguratC = C41();
 
-                asigurat.asiguratE1 = GetAsiguratE1(angajat, lstSursaFinantare);
-                asigurat.asiguratE2 = GetAsiguratE2(angajat);
-                List<AsiguratE3Type> lstE3 = GetAsiguratE3(angajat, lstDrepturi, lstSursaFinantare, neaplicaRand1B14);
+                asigurat.asiguratE1 = E1(angajat, lstSursaFinantare);
+                asigurat.asiguratE2 = E2(angajat);
+                List<AsiguratE3Type> lstE3 = GetE3ForPersoana(angajat, lstDrepturi, lstSursaFinantare, neaplicaRand1B14);
                 asigurat.asiguratE3 = new AsiguratE3Type[lstE3.Count];
                 asigurat.asiguratE3 = lstE3.ToArray();
 
@@ -216,10 +215,10 @@ namespace WinSal.Classes.Core.d_112.v2_08
                 // as correct, but it is always added to ADatorat13.
                 asiguratB3_6_suma += zileCMCorecte ? fbs : 0;
 
-                // KYaY5l4Z97L is the working-day count set in the static constructor; if the
+                // _indexCount is the working-day count set in the static constructor; if the
                 // working-days lookup returned an empty list it stays 0 and this division throws,
                 // so a month with no working days cannot be totalled here.
-                totaluriAsigurat112.ADatorat06 += Math.Round((_DecimalManager.DecimalParseExact(b3.B3_6) * baza) / KYaY5l4Z97L, MidpointRounding.AwayFromZero);
+                totaluriAsigurat112.ADatorat06 += Math.Round((_DecimalManager.DecimalParseExact(b3.B3_6) * baza) / _indexCount, MidpointRounding.AwayFromZero);
                 totaluriAsigurat112.ADatorat13 += fbs;
             }
         }
@@ -310,7 +309,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
                     // skip them, because the null-conditional result then differs from Item2.
                     if (item.C?.C_1 != Int_asigTypeCSType.Item2)
                     {
-                        SetCamp48296500ForSavingUX(declaratie112, rand, nrZileLucratoare);
+                        dGCYW1uivM7(declaratie112, rand, nrZileLucratoare);
 
                         // Each group counts one per D row, not per day, and sums the D_16, D_15
                         // and D_21 amounts separately for each disease code group.

@@ -3,18 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Compute;
 using Compute.Pontaj;
-using Compute.Source.Statpers.PresentationClassPontaj;
-using Compute.Source.Common.DeclaratieClassesCas_2_8;
 using System.Xml.Serialization;
-using Compute.XmlSchema.CAS_SchemaD112_2_8;
-using Compute.Declaratii.Core.D_112.v2_08;
-using WinSal.Core.Core.D_112.v2_08;
-using Compute.ObjectConverter;
-using WinSal.DbSalData;
-using Compute.XmlSchema.CAS_SchemaD112_2_8.Validation;
-using bc4eUD4DlDv27FHWTbs;
-using sp5O4U2LOQd4m8UmPKA;
-using B7zy5D2Mlcv4RKKjy7k;
 
 namespace WinSal.Classes.Core.d_112.v2_08
 {
@@ -34,18 +23,18 @@ namespace WinSal.Classes.Core.d_112.v2_08
             // The base adds 35% of the average economy salary for each FNUASS day, prorated over
             // the working days of the month. Example: an average of 4000 with 5 FNUASS days out of
             // 20 working days adds 0.35 × 4000 × 5 / 20 = 350.
-            decimal salariuNetD112 = salariuBrut + ( (decimal)35 / 100 ) * StatCustomer.GetInfo().SalariulMediuPeEconomie * stat.TotalZileFNUASS.Value
-                / StatCustomer.NrZileLucratoare;
+            decimal salariuNetD112 = salariuBrut + ( (decimal)35 / 100 ) * Globals.GetParametriCalcul().SalariulMediuPeEconomie * stat.TotalZileFNUASS.Value
+                / Globals.NrZileLucratoare;
             // D is rounded to whole units, half away from zero. It feeds A_13 for every employee
             // type not excluded there.
             decimal D = Math.Round(salariuNetD112, 0, MidpointRounding.AwayFromZero);
 
             AsiguratAType asigurat_A = new AsiguratAType();
             asigurat_A.A_1 = stat.IdNomTipSalariat != null ? stat.IdNomTipSalariat.Value.ToString() : LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("5Bspt2", 22688);
-            asigurat_A.A_2 = GetA2CodValue(stat.IDNomPensionar).ToString();
+            asigurat_A.A_2 = SafeParseCodPensionar(stat.IDNomPensionar).ToString();
                      
             // are Pensionar stabilit mai sus 
-            string contractType = GetA3CodValue(stat.IdNomTipContract);
+            string contractType = SafeParseDictionarAngajarePeDurataNedeterminata(stat.IdNomTipContract);
             int oreSalariuOferit = Compute.Pontaj.PontajRow.TipContractToOre(stat.IdNomTipContract);
             if (!String.IsNullOrEmpty(contractType))
                 asigurat_A.A_3 = (Str_contractTypeSType)Enum.Parse(typeof(Str_contractTypeSType), contractType);
@@ -60,10 +49,10 @@ namespace WinSal.Classes.Core.d_112.v2_08
             // Unworked days are absences, unpaid leave and the FNUASS and FAAMBP sick days. The
             // casts to int truncate any fractional days.
             int zileNelucrate = (int)stat.Pontaj.ZileAbsente + (int)stat.Pontaj.ZileCFP + (int)(stat.ZileFNUASS.Value + stat.ZileFAAMBP.Value);
-            // When the contract type is not Item8, the enum's numeric value is used as the hours
-            // per day. Item8 falls back to the hours in A_4. If contractType was empty, A_3 keeps
+            // When the contract type is not the first (0), the enum's numeric value is used as the hours
+            // per day. The first falls back to the hours in A_4. If contractType was empty, A_3 keeps
             // its default value and that value is what gets cast.
-            int oreCuCa5 = asigurat_A.A_3 != Str_contractTypeSType.Item8 ? (int)asigurat_A.A_3 : int.Parse(asigurat_A.A_4);
+            int oreCuCa5 = (int)asigurat_A.A_3 != 0 ? (int)asigurat_A.A_3 : int.Parse(asigurat_A.A_4);
 
             int ore_lucrate = 0; // scoatem dupa eventuala ajustare mai jos            
             // When all of the gross pay comes from hourly pay, worked hours are the real paid
@@ -80,7 +69,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
                 var totalZileNelucrate = (stat.Pontaj.ZileLucrate + stat.Pontaj.ZileInvoiri + stat.Pontaj.ZileLibereMECS + stat.Pontaj.ZileConcediuDeOdihna + stat.Pontaj.ZileConcediuDeOdihnaEvSpec + stat.Pontaj.ZileConcediuDeStudii) + (int)stat.ZileFdSalarii.Value;                
                 // Both branches compute the same product, so the set membership check does not
                 // change the result.
-                if (m4DY5O6xs6f.Contains(asigurat_A.A_1) && asigurat_A.A_3 != Str_contractTypeSType.Item8) {
+                if (_campuri10.Contains(asigurat_A.A_1) && (int)asigurat_A.A_3 != 0) {
                     // formula noua eliberata prin adresa 21198225/08.12.2022, prin careia nu se mai verifica faptul ca salaritaii detasati detaseaza si sapt intre
                     ore_lucrate = totalZileNelucrate * oreCuCa5;
                 } 
@@ -94,7 +83,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
             decimal? salariuT = 0;
             // Unemployment contribution applies only to non-pensioners and to employee types
             // outside the listed set. For everyone else salariuT stays 0, so A_9 is zero.
-            if (stat.IDNomPensionar.Value != (int)CAS_Pensionar.Pensionar
+            if (stat.IDNomPensionar.Value != 2
                        && asigurat_A.A_1 != LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("zvZeIO", 125026) && asigurat_A.A_1 != LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("hNcGsk", 195890)
                        && asigurat_A.A_1 != LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("LCC9ZN", 153600) && asigurat_A.A_1 != LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("TKnaLT", 432724)
                        && asigurat_A.A_1 != LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("fkkxcA", 361080) && asigurat_A.A_1 != LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("jS9NME", 361096)
@@ -107,7 +96,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
             }
             asigurat_A.A_9 = _DecimalManager.DecimalToString10(salariuT);
             if (salariuT > 0) {
-                decimal B33 = Math.Round(salariuT.Value * StatCustomer.GetInfo().ProcentSomaj, 0, MidpointRounding.AwayFromZero);
+                decimal B33 = Math.Round(salariuT.Value * Globals.GetParametriCalcul().ProcentSomaj, 0, MidpointRounding.AwayFromZero);
                 // A positive base always gives a contribution of at least 1, even when the
                 // percentage rounds down to 0.
                 asigurat_A.A_10 = Math.Max(1, B33).ToString();
@@ -119,10 +108,10 @@ namespace WinSal.Classes.Core.d_112.v2_08
             asigurat_A.A_11 = _DecimalManager.DecimalToString10(asigurat_A.A_1 != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432768) ? stat.VenitBrut + stat.OUG48SumaD112 + stat.PermiseDeCalatorieRealizat - stat.IndemnizatieFNUASS - stat.IndemnizatieFAAMBP : 0);
             // A_11 is parsed back with Convert.ToInt32, so DecimalToString10 must produce a
             // whole-number string. A fractional string here would throw FormatException.
-            asigurat_A.A_12 = Math.Round(Convert.ToInt32(asigurat_A.A_11) * StatCustomer.GetInfo().ProcentSanatate, 0, MidpointRounding.AwayFromZero).ToString();
+            asigurat_A.A_12 = Math.Round(Convert.ToInt32(asigurat_A.A_11) * Globals.GetParametriCalcul().ProcentSanatate, 0, MidpointRounding.AwayFromZero).ToString();
             asigurat_A.A_13 = _DecimalManager.DecimalToString10(asigurat_A.A_1 == LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("zvZeIO", 125026) || asigurat_A.A_1 == LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("jS9NME", 361096) ||
                                                             asigurat_A.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361104) || asigurat_A.A_1 == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432808) ? 0 : D);
-            asigurat_A.A_14 = Math.Round(Convert.ToInt32(asigurat_A.A_11) * StatCustomer.GetInfo().ProcentCAS, 0, MidpointRounding.AwayFromZero).ToString();
+            asigurat_A.A_14 = Math.Round(Convert.ToInt32(asigurat_A.A_11) * Globals.GetParametriCalcul().ProcentCAS, 0, MidpointRounding.AwayFromZero).ToString();
 
             return asigurat_A;
         }
@@ -136,10 +125,10 @@ namespace WinSal.Classes.Core.d_112.v2_08
         private static AsiguratB1Type BuildAsigurat_B1(Compute.StatPlataDetaliiRow stat, int ore, IEnumerable<Compute.Row.StatPlata.CertificateMedicaleRow> dateCertificateMedicale, short suspendareNormal, int zileMaxime) {
             AsiguratB1Type asigurat_B1 = new AsiguratB1Type();
             asigurat_B1.B1_1 = stat.IdNomTipSalariat != null ? stat.IdNomTipSalariat.Value.ToString() : LM9A3gqurRJMB7YXmd5.oNhuyFqqAuDuqMf1tf1("5Bspt2", 22688);
-            asigurat_B1.B1_2 = GetA2CodValue(stat.IDNomPensionar).ToString();
+            asigurat_B1.B1_2 = SafeParseCodPensionar(stat.IDNomPensionar).ToString();
             
             // are Pensionar stabilit mai sus 
-            string contractType = GetA3CodValue(stat.IdNomTipContract);
+            string contractType = SafeParseDictionarAngajarePeDurataNedeterminata(stat.IdNomTipContract);
             if (!String.IsNullOrEmpty(contractType))
                 asigurat_B1.B1_3 = (Str_contractTypeSType)Enum.Parse(typeof(Str_contractTypeSType), contractType);
 
@@ -152,8 +141,8 @@ namespace WinSal.Classes.Core.d_112.v2_08
 
             int zileNelucrate = (int)stat.Pontaj.ZileAbsente + (int)stat.Pontaj.ZileCFP + (int)(stat.ZileFNUASS.Value + stat.ZileFAAMBP.Value);
             // Unlike A, B1 uses the contract enum value for daily hours only for types in
-            // m4DY5O6xs6f. All others use the hours from B1_4.
-            int oreCuCa5 = (m4DY5O6xs6f.Contains(asigurat_B1.B1_1) && asigurat_B1.B1_3 != Str_contractTypeSType.Item8) ? (int)asigurat_B1.B1_3 : int.Parse(asigurat_B1.B1_4);
+            // _campuri10. All others use the hours from B1_4.
+            int oreCuCa5 = (_campuri10.Contains(asigurat_B1.B1_1) && (int)asigurat_B1.B1_3 != 0) ? (int)asigurat_B1.B1_3 : int.Parse(asigurat_B1.B1_4);
             int ore_lucrate = 0;            
             // B1_6 is filled only when the summed day count is above zero; otherwise ore_lucrate
             // stays 0, and with suspendareNormal == 1 and a listed employee type that zero leaves

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using Compute;
 using Compute.Row.StatPlata;
 using static sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82;
-using static EnU2sXGfHEGr2kZWjnZ;
 using System.Globalization;
 
 namespace WinSal.Classes.Core.d_112.v2_08
@@ -47,18 +46,18 @@ namespace WinSal.Classes.Core.d_112.v2_08
             // B3_5
             asigurat.B3_5 = X6rr9Nv6Sw7(22688);
             asigurat.B3_6 = _DecimalManager.DecimalToString10(selectedRow.TotalZileFNUASS);
-            // Allowance is 35% of the average economy-wide salary per unit of KYaY5l4Z97L, per
+            // Allowance is 35% of the average economy-wide salary per unit of _indexCount, per
             // FNUASS day, rounded half away from zero. Example: 10 days, salary 4000, divisor 20
             // gives 10 * 0.35 * 4000 / 20 = 700. Throws if TotalZileFNUASS is null.
-            var valB36 = Math.Round(selectedRow.TotalZileFNUASS.Value * 0.35M * WinSal.Classes.Globals.GetParametriCalcul().SalariulMediuPeEconomie / KYaY5l4Z97L, MidpointRounding.AwayFromZero);
+            var valB36 = Math.Round(selectedRow.TotalZileFNUASS.Value * 0.35M * WinSal.Classes.Globals.GetParametriCalcul().SalariulMediuPeEconomie / _indexCount, MidpointRounding.AwayFromZero);
             asigurat.B3_7 = _DecimalManager.DecimalToString10(valB36);
             asigurat.B3_8 = _DecimalManager.DecimalToString10(selectedRow.ZileFAAMBP + selectedRow.ZileFdSalFAMBP);
             decimal valB39 = (decimal)selectedRow.IndemnizatieFAAMBP;
             asigurat.B3_9 = _DecimalManager.DecimalToString10(valB39);
             decimal valB310 = 0, valB312 = 0;
-            // Only certificates lying fully inside the row's period are counted; one crossing
-            // either boundary is ignored. Throws if any of the four dates is null.
-            foreach (var row in certificateMedicale.Where(x => x.PerioadaDeLa.Value.Date >= selectedRow.DataInceput.Value.Date && x.PerioadaPanaLa.Value.Date <= selectedRow.DataSfarsit.Value.Date).ToList())
+            // Only certificates lying fully inside the pay statement's month are counted; one
+            // crossing either boundary is ignored. Throws if a certificate date is null.
+            foreach (var row in certificateMedicale.Where(x => x.PerioadaDeLa.Value.Date >= Globals.GetStatPlata().LunaAn.Date && x.PerioadaPanaLa.Value.Date <= Globals.GetStatPlata().LunaAn.AddMonths(1).AddDays(-1).Date).ToList())
             {
                 // Employer-paid allowances are split by certificate type: type 2 goes to B3_10,
                 // type 1 to B3_12, other types to neither.

@@ -7,7 +7,6 @@ namespace WinSal.Classes.Core.d_112.v2_08
     using WinSal.Classes.Core.PersoaneIntretinere;
     using Compute;
     using WinSal.Classes.Core.Nomenclatures;
-    using WinSalDeclaratiiRapoarte;
     using System;
     using System.Linq;
 
@@ -33,20 +32,20 @@ namespace WinSal.Classes.Core.d_112.v2_08
         /// V1.01 - 25.01.2012: Adaugat E3_8 <type>
         /// </remarks>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private static List<AsiguratE3Type> GetE3ForPersoana(StatPlataDetaliiRow statDetRow, List<Row.StatPlata.AlteDrepturiRow> altedrepturilst, List<StatPlataDetaliiSursaFinantareRow> detaliisursafinantarelst, bool isCEGAR)
+        private static List<AsiguratE3Type> GetE3ForPersoana(StatPlataDetaliiRow statDetRow, List<Compute.Row.StatPlata.AlteDrepturiRow> altedrepturilst, List<StatPlataDetaliiSursaFinantareRow> detaliisursafinantarelst, bool isCEGAR)
         {
 
 
             #region Adaugare suma corecta per sursa finantare
 
-            SortedList<int, Row.StatPlata.AlteDrepturiRow> lstAlteDrepturi =
-                new SortedList<int, Row.StatPlata.AlteDrepturiRow>();
+            SortedList<int, Compute.Row.StatPlata.AlteDrepturiRow> lstAlteDrepturi =
+                new SortedList<int, Compute.Row.StatPlata.AlteDrepturiRow>();
            
             //IdSursaFinanatre - IdNivelInvatamnat - Suma totala
             Dictionary<int, Dictionary<int, decimal>> drepturiDictionary = 
                 new Dictionary<int, Dictionary<int, decimal>>();
 
-            foreach (Row.StatPlata.AlteDrepturiRow row in altedrepturilst)
+            foreach (Compute.Row.StatPlata.AlteDrepturiRow row in altedrepturilst)
             {
                 if (row.PersoanaId == statDetRow.IDPersoana)
                 {
@@ -106,7 +105,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
 
             foreach (int alteDrKey in lstAlteDrepturi.Keys)
             {
-                Row.StatPlata.AlteDrepturiRow alteDrepturiRow = lstAlteDrepturi[alteDrKey];
+                Compute.Row.StatPlata.AlteDrepturiRow alteDrepturiRow = lstAlteDrepturi[alteDrKey];
                 
                 // A zero amount yields no element and adds nothing to the totals.
                 if (alteDrepturiRow.Suma == decimal.Zero) continue;
@@ -354,7 +353,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
             bool isCEGAR, ref decimal totalVenit, ref decimal totalPensie,
             ref decimal totalSanatate, ref decimal totalSomaj, ref decimal totalImpozit, 
             ref decimal totalVenitBC, List<AsiguratE3Type> e3ElementsList, 
-            Row.StatPlata.AlteDrepturiRow alteDrepturiRow, StatPlataDetaliiSursaFinantareRow detSfRow)
+            Compute.Row.StatPlata.AlteDrepturiRow alteDrepturiRow, StatPlataDetaliiSursaFinantareRow detSfRow)
         {
             AsiguratE3Type returnE3Element = null;
 
@@ -442,24 +441,21 @@ namespace WinSal.Classes.Core.d_112.v2_08
                     // A standard payment statement searches with id 0; any other type uses the
                     // current statement id. When the current month is null the else branch
                     // dereferences it and throws, and the catch below logs that.
-                    int statPlataId = DataModel.LunaCurenta != null &&
-                        DataModel.LunaCurenta.TipStatPlata == (int)TipStatPlata.Standard ? 0 : DataModel.LunaCurenta.IDStatPlata;
+                    int statPlataId = Globals.GetStatPlata() != null &&
+                        Globals.GetStatPlata().TipStatPlata == 1 ? 0 : Globals.GetStatPlata().IDStatPlata;
 
                     PersoaneIntretinereManager persInterMgr = new PersoaneIntretinereManager();
                     
                     List<PersoaneIntretinereRow> perslist = 
                         persInterMgr.Search(null, details.IDPersoana, null, statPlataId);
 
-                    // Dependants without a national id are left out; the health office code is
-                    // parsed only when an office id is present.
+                    // Dependants without a national id are left out. (The health office this entry
+                    // was given, from IdCasaSanatate/CasaSanatateCod as a CodCAS, is in no type of the
+                    // program.)
                     asigType.coAsigurati = perslist.Where(item => item.CNP != null).Select(item => 
                         new CoAsiguratiType()
                         {
-                            CNP = item.CNP,
-                            casaSanatate = item.IdCasaSanatate.HasValue 
-                                ? (CodCAS)Enum.Parse(typeof(CodCAS), item.CasaSanatateCod) 
-                                : (CodCAS?)null
-                        
+                            cnp = item.CNP
                         }).ToArray();
                 }
                 catch (Exception ex)
@@ -483,20 +479,20 @@ namespace WinSal.Classes.Core.d_112.v2_08
         {
             List<string> sqlWhere = new List<string>()
                 {
-                    this.J2FY5G7LAbb.IdDeclaratie.ToSqlWhere(idDeclaratie)
+                    this.D112.IdDeclaratie.ToSqlWhere(idDeclaratie)
                 };
 
 
             DataAccessReader<Declaratia112Row> da =
                 new DataAccessReader<Declaratia112Row>(
-                    DataModel.GetDatabaseManager().GetSqlWrapper());
+                    WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
-            List<Declaratia112Row> decls = da.Search(this.J2FY5G7LAbb, sqlWhere, 0);
+            List<Declaratia112Row> decls = da.Search(this.D112, sqlWhere, 0);
             // Both zero rows and duplicate rows for the id are treated as not found.
             if (decls.Count != 1)
             {
-                throw new Exception(
-                    WinSalConst.Warning_CantFindRowWithGivenId + J2FY5G7LAbb.TableName + WinSalConst.Warning_ToBeEdited);
+                // lost: the warning texts around the table name (WinSalConst.Warning_*) are in no file of the program.
+                throw new Exception(D112.TableName);
             }
             return decls[0];
         }
@@ -511,15 +507,15 @@ namespace WinSal.Classes.Core.d_112.v2_08
         {
             List<string> sqlWhere = new List<string>
                 {
-                    this.J2FY5G7LAbb.StatPlataId.ToSqlWhere(statPlataId)
+                    this.D112.StatPlataId.ToSqlWhere(statPlataId)
                 };
 
 
             DataAccessReader<Declaratia112Row> da =
                 new DataAccessReader<Declaratia112Row>(
-                    DataModel.GetDatabaseManager().GetSqlWrapper());
+                    WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
-            return da.Search(this.J2FY5G7LAbb, sqlWhere, 0);
+            return da.Search(this.D112, sqlWhere, 0);
         }
 
 
@@ -531,9 +527,9 @@ namespace WinSal.Classes.Core.d_112.v2_08
         public List<Declaratia112Row> GetAll()
         {
             DataAccessReader<Declaratia112Row> da = new DataAccessReader<Declaratia112Row>(
-            DataModel.GetDatabaseManager().GetSqlWrapper());
+            WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
-            return da.Search(this.J2FY5G7LAbb, null, 0);
+            return da.Search(this.D112, null, 0);
         }
 
         /// <summary>
@@ -555,8 +551,8 @@ namespace WinSal.Classes.Core.d_112.v2_08
         {
             // The select throws when the id does not exist, so a missing row is never updated.
             Declaratia112Row tmpDeclRow = this.Select(declRow.IdDeclaratie);
-            DataAccess da = new DataAccess(DataModel.GetDatabaseManager().GetSqlWrapper());
-            da.Update(this.J2FY5G7LAbb, declRow);
+            DataAccess da = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
+            da.Update(this.D112, declRow);
         }
 
 
@@ -567,9 +563,9 @@ namespace WinSal.Classes.Core.d_112.v2_08
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void Insert(Declaratia112Row declNewRow)
         {
-            DataAccess da = new DataAccess(DataModel.GetDatabaseManager().GetSqlWrapper());
+            DataAccess da = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             decimal? newID = new decimal?();
-            newID = da.Insert(this.J2FY5G7LAbb, declNewRow);
+            newID = da.Insert(this.D112, declNewRow);
             // The new id is copied back only when the insert returns one.
             if (newID.HasValue)
             {
@@ -589,12 +585,12 @@ namespace WinSal.Classes.Core.d_112.v2_08
             ISqlWrapper sqlWrapper = null;
             try
             {
-                sqlWrapper = DataModel.GetDatabaseManager().GetSqlWrapper();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
 
                 sqlWrapper.BeginTransaction();
                 DataAccess da = new DataAccess(sqlWrapper);
 
-                da.Delete(this.J2FY5G7LAbb.TableName, this.J2FY5G7LAbb.IdDeclaratie.ColumnName,
+                da.Delete(this.D112.TableName, this.D112.IdDeclaratie.ColumnName,
                     idDeclaratie);
                 sqlWrapper.CommitTransaction();
             }
@@ -677,7 +673,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
                     lstNomObligatiiPlata112[i].Valoare != "605")
                 {
                     //add row
-                    AngajatorAType angajA = Declaratia112Manager_2_08.FillAngajatorA(dUnicaEdusal,
+                    AngajatorAType angajA = Declaratia112Manager_2_08.AngajatorAnnex1Line(dUnicaEdusal,
                         lstNomObligatiiPlata112[i], ref totalPlataA, totalAsigurat);
                     
                     lstA.Add(angajA);
@@ -701,11 +697,11 @@ namespace WinSal.Classes.Core.d_112.v2_08
             int statPlataId)
         {
             // Preparation runs before header, employer and data are filled, in that order.
-            Declaratia112Manager_2_08.PrepareDeclaratie();
+            Declaratia112Manager_2_08.FillLookups();
 
             Declaratia112Manager_2_08.GetHeader(statPlataId, dUnicaEdusal.dUnica);
             Declaratia112Manager_2_08.GetAngajator(dUnicaEdusal.dUnica);
-            Declaratia112Manager_2_08.GetDate(statPlataId, dUnicaEdusal);
+            Declaratia112Manager_2_08.FillAnnexB2(statPlataId, dUnicaEdusal);
 
             
         }
@@ -823,7 +819,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
             declUnica.d_rec = statPlataRow.TipStatPlata == 2 ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
 
             // tip_rec is set only for that type and only for months after 30 June 2012.
-            if (declUnica.d_rec == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) && DataModel.LunaCurenta.LunaAn > new DateTime(2012, 6, 30)) // Centralizator complementar
+            if (declUnica.d_rec == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) && Globals.GetStatPlata().LunaAn > new DateTime(2012, 6, 30)) // Centralizator complementar
             {
                 declUnica.tip_rec = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070);
             }

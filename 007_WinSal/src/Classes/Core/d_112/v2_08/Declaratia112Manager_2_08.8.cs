@@ -12,7 +12,6 @@ using WinSal.Classes.DataMapper.d_112;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.DataMapper.Nomenclatures.Row;
-using WinSal.Infrastructure;
 
 namespace WinSal.Classes.Core.d_112.v2_08
 {
@@ -45,8 +44,8 @@ namespace WinSal.Classes.Core.d_112.v2_08
 
             // Order matters: the insured rows are filled first, then sick leave is merged into
             // them, then the annex totals are added up and finally used for annex 1.
-            FillAnexaB2WithRows(declaratie, rows, alteDrepturi, valoriRealizateRows, cm, Globals.NrZileLucratoare);
-            FillAnexaBWithCM(declaratie.dUnica, zile, rows, cm);
+            CompleteazaAsigurati(declaratie, rows, alteDrepturi, valoriRealizateRows, cm, Globals.NrZileLucratoare);
+            SetAngajator(declaratie.dUnica, zile, rows, cm);
             FillAnexa11FromAnexa12(declaratie, out TotaluriAsigurat_2_08 asigurat_2_08);
             FillAnexa1(declaratie, asigurat_2_08);
         }
@@ -59,7 +58,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
         static AngajatorAType AngajatorAnnex1Line(Declaratie112Edusal_2_08 declaratie, NomObligatiiPlata112Row nomRow, ref Decimal totalObligatii, TotaluriAsigurat_2_08 data)
         {
             declaratieUnica_2_08 dUnica = declaratie.dUnica;
-            DecimalManager decimalManager = new DecimalManager(LoginInfoStore.GetCurrent().CultureInfxNo);
+            DecimalManager decimalManager = new DecimalManager(SelneRia.Cache.RunningCulture);
             // F1_suma is the amount owed for 10801; with no employer or no F1 section it counts as
             // zero.
             decimal angajatorF2 = (dUnica.angajator != null) && (dUnica.angajator.angajatorF1 != null) ? decimalManager.DecimalParseExact(dUnica.angajator.angajatorF1.F1_suma) : 0M;
@@ -147,7 +146,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
         {
             // The lookups are rebuilt from scratch on every call. A duplicate id keeps the last
             // row, and Parse throws if a pensioner code or daily-norm hours value is not numeric.
-            KgOY5mMqEJg = new Dictionary<int, Int16>();
+            _cacheValoriShort = new Dictionary<int, Int16>();
             _cacheTipuriCM = new Dictionary<int, TipuriCMRow>();
             _cacheIntregi = new Dictionary<int, int>();
             _cacheNomCAS = new Dictionary<int, NomCASRow>();
@@ -155,7 +154,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
 
             foreach (NomPensionarRow row in new NomPensionarManager().SearchAll())
             {
-                KgOY5mMqEJg[row.IDNomPensionar] = Int16.Parse(row.NomPensionarCode);
+                _cacheValoriShort[row.IDNomPensionar] = Int16.Parse(row.NomPensionarCode);
             }
 
             foreach (TipuriCMRow row in new TipuriCMManager().SearchAll())
@@ -183,11 +182,11 @@ namespace WinSal.Classes.Core.d_112.v2_08
         private static short SafeParseCodPensionar(int? value)
         {
             // A null or unknown id gives 0 instead of throwing.
-            if ((value == null) || (!KgOY5mMqEJg.ContainsKey(value.Value)))
+            if ((value == null) || (!_cacheValoriShort.ContainsKey(value.Value)))
             {
                 return 0;
             }
-            return KgOY5mMqEJg[value.Value];
+            return _cacheValoriShort[value.Value];
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static int SafeParseReferinteOreNormaZilnica(int? value)
@@ -226,7 +225,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
             // The lookups must be loaded before any SafeParse method runs, since they read these
             // dictionaries.
             FillLookups();
-            J2FY5G7LAbb = new Declaratia112Schema();
+            D112 = new Declaratia112Schema();
         }
         #endregion
     }

@@ -4,36 +4,7 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using WinSal.Classes.DataMapper.Taxe;
 using Compute;
-using Compute.Cache;
-using Compute.Deducere_Refac;
-using Compute.Module.CAS;
-using Compute.InregistrariContabile;
-using Compute.Module.Conventii;
-using Compute.Module.Extended;
-using Compute.Module.Extinderea_exercitiului_financiar;
-using Compute.Module.IncheiereActivitate;
-using Compute.Module.Learning;
-using Compute.Module.MIT;
-using Compute.Module.Noms;
-using Compute.Module.PIR;
-using Compute.Module.Q;
-using Compute.Module.SalariatCacheD106;
-using Compute.Module.Sanatate;
-using Compute.Module.Taxe;
-using Compute.Module.Tichete;
-using Compute.Module.TipuriCM;
-using Compute.Module.TipuriCM.Identifiers;
-using Compute.Module.VariabileCalculPontaj;
-using Compute.Module.VariabileCalculPontaj.Identifiers;
-using Compute.Module.VariabileOperare;
-using Compute.Module.Venituri;
-using Compute.Row.Salariati;
 using Compute.Row.StatPlata;
-using Compute.Module.PartnerSanatate;
-using Compute.Module.CoK;
-using Edupay.Web.Services.API;
-using Compute.Module.Bonusuri;
-using Compute.Module.Securitate;
 
 namespace WinSal.Classes.Core.d_112.v2_08
 {
@@ -54,7 +25,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
 
         private readonly WinSal.Classes.DataMapper.d_112.Declaratia112Schema D112 = new WinSal.Classes.DataMapper.d_112.Declaratia112Schema();
 
-        private static readonly Compute.DecimalManager _DecimalManager = new Compute.DecimalManager();
+        private static readonly Compute.DecimalManager _DecimalManager = new Compute.DecimalManager(SelneRia.Cache.RunningCulture);
         private static Dictionary<int, short> _cacheValoriShort;
         private static Dictionary<int, Compute.TipuriCMRow> _cacheTipuriCM;
         private static Dictionary<int, int> _cacheIntregi;
@@ -156,7 +127,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
             // Runs after C1 to C3 exist, so anything it writes there is kept. C4 and the later
             // sections are created after this call, so anything it wrote to them would be replaced
             // by the new objects.
-            AuditAngajati(B, PD, CM);
+            vvlYWLotfpR(B, PD, CM);
 
             B.angajator.angajatorC4 = new AngajatorC4Type();
             B.angajator.angajatorC4.C4_scutitaSo = _DecimalManager.DecimalToString10(Convert.ToDecimal(B.angajator.angajatorC4.C4_scutitaSo));
@@ -249,7 +220,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
             List<AngajatorGType> G = new List<AngajatorGType>();
             // Death-benefit rows are looked up for the pay period held in the current session,
             // with both other filters null.
-            List<WinSal.Classes.DataMapper.Taxe.AjutorDecesRow> adlist = new WinSal.Classes.Core.Taxe.AjutorDecesManager().Search(EduSal.Guards.EduSalSession.GetStatPlataCurentaRow().IDStatPlata, null, null);
+            List<WinSal.Classes.DataMapper.Taxe.AjutorDecesRow> adlist = new WinSal.Classes.Core.Taxe.AjutorDecesManager().Search(Globals.GetStatPlata().IDStatPlata, null, null);
             // Each death-benefit record becomes one G line, in the order the search returns them.
             // If there are no records, G is an empty array.
             foreach (WinSal.Classes.DataMapper.Taxe.AjutorDecesRow ad in adlist)
@@ -271,7 +242,7 @@ namespace WinSal.Classes.Core.d_112.v2_08
             B.angajator.angajatorG = G.ToArray();
 
             // Runs last, so it sees every section built above.
-            FinalizeazaAngajator(B);
+            JLwYWXH7O0o(B);
         }
 
     }

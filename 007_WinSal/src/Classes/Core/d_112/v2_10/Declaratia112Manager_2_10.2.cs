@@ -21,7 +21,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
 
             // The first set that contains the code wins and the rest are skipped; a code in none
             // of the sets adds nothing.
-            if (WdKQQILWaUE.Contains(tipContract))
+            if (_CMCodIndemnizatiiC3C4.Contains(tipContract))
             {
                 // Each match adds one insured person; the other fields add days and amounts onto
                 // the running C2 totals, stored as strings.
@@ -35,7 +35,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
                 dUnica.angajator.angajatorC2.C2_16 = _decimalManager.DecimalToString10(_decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_16) + d21);
                 return;
             }
-            if (R2CQQ4olxw4.Contains(tipContract))
+            if (_coduriIndemnizatii_A.Contains(tipContract))
             {
                 dUnica.angajator.angajatorC2.C2_21 = (Convert.ToInt32(intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_21)) + 1).ToString();
                 dUnica.angajator.angajatorC2.C2_22 = (Convert.ToInt32(intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_22)) + d16).ToString();
@@ -43,7 +43,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
                 dUnica.angajator.angajatorC2.C2_26 = _decimalManager.DecimalToString10(_decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_26) + d21);
                 return;
             }
-            if (u3fQQeRYPNo.Contains(tipContract))
+            if (_coduriIndemnizatii_B.Contains(tipContract))
             {
                 dUnica.angajator.angajatorC2.C2_31 = (Convert.ToInt32(intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_31)) + 1).ToString();
                 dUnica.angajator.angajatorC2.C2_32 = (Convert.ToInt32(intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_32)) + d16).ToString();
@@ -51,7 +51,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
                 dUnica.angajator.angajatorC2.C2_36 = _decimalManager.DecimalToString10(_decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_36) + d21);
                 return;
             }
-            if (KwHQQW9jYPQ.Contains(tipContract))
+            if (_coduriIndemnizatii_C.Contains(tipContract))
             {
                 dUnica.angajator.angajatorC2.C2_41 = (Convert.ToInt32(intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_41)) + 1).ToString();
                 dUnica.angajator.angajatorC2.C2_42 = (Convert.ToInt32(intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_42)) + d16).ToString();
@@ -59,7 +59,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
                 dUnica.angajator.angajatorC2.C2_46 = _decimalManager.DecimalToString10(_decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_46) + d21);
                 return;
             }
-            if (CB2QQ51uPoe.Contains(tipContract))
+            if (_coduriIndemnizatii_D.Contains(tipContract))
             {
                 dUnica.angajator.angajatorC2.C2_51 = (Convert.ToInt32(intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_51)) + 1).ToString();
                 dUnica.angajator.angajatorC2.C2_52 = (Convert.ToInt32(intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_52)) + d16).ToString();
@@ -73,7 +73,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
         {
             // The count of death-aid rows for the current payroll is written as the amount; with
             // no rows C3_suma keeps its earlier value.
-            List<WinSal.Classes.DataMapper.Taxe.AjutorDecesRow> ajutoare = new Taxe.AjutorDecesManager().Search(Identifiers.LoggedUser.GetCurrentOrSelectedEmployeeStatPlata().IDStatPlata, null, null);
+            List<WinSal.Classes.DataMapper.Taxe.AjutorDecesRow> ajutoare = new Taxe.AjutorDecesManager().Search(Globals.GetStatPlata().IDStatPlata, null, null);
             if (ajutoare.Count > 0)
             {
                 dUnica.angajator.angajatorC3.C3_suma = _decimalManager.DecimalToString10(ajutoare.Count);
@@ -116,21 +116,21 @@ namespace WinSal.Classes.Core.d_112.v2_10
             totalAsigurat = new TotaluriAsigurat_2_10();
 
             #region Init
-            decimal procentSomaj = Identifiers.LoggedUser.GetCurrentUtilizator().ProcentSomaj;
+            decimal procentSomaj = Globals.GetParametriCalcul().ProcentSomaj;
 
             // TarifDeRisc is stored as a percentage, e.g. 0.5 becomes 0.005; .Value throws if the
             // company has no rate set.
-            decimal tarifDeRisc = Identifiers.LoggedUser.GetCurrentFirma().TarifDeRisc.Value / 100;
+            decimal tarifDeRisc = Globals.GetSetariScoala().TarifDeRisc.Value / 100;
 
-            decimal salariulMediu = Identifiers.LoggedUser.GetCurrentUtilizator().SalariulMediuPeEconomie;
+            decimal salariulMediu = Globals.GetParametriCalcul().SalariulMediuPeEconomie;
 
-            decimal procentCASNormale = Identifiers.LoggedUser.GetCurrentUtilizator().ProcentCASConditiiNormale;
-            decimal fondConcediiMedicale = Identifiers.LoggedUser.GetCurrentUtilizator().FondConcediiMedicale;
-            decimal procentCASDeosebite = Identifiers.LoggedUser.GetCurrentUtilizator().ProcentCASConditiiDeosebite;
-            decimal procentCASSpeciale = Identifiers.LoggedUser.GetCurrentUtilizator().ProcentCASConditiiSpeciale;
-            decimal salariulMinim = Identifiers.LoggedUser.GetCurrentUtilizator().SalariulMinimPeEconomie;
+            decimal procentCASNormale = Globals.GetParametriCalcul().ProcentCASConditiiNormale;
+            decimal fondConcediiMedicale = Globals.GetParametriCalcul().FondConcediiMedicale;
+            decimal procentCASDeosebite = Globals.GetParametriCalcul().ProcentCASConditiiDeosebite;
+            decimal procentCASSpeciale = Globals.GetParametriCalcul().ProcentCASConditiiSpeciale;
+            decimal salariulMinim = Globals.GetParametriCalcul().SalariulMinimPeEconomie;
 
-            Compute.IntManager intManager = new Compute.IntManager(Identifiers.LoggedUser.GetRoundMethod());
+            Compute.IntManager intManager = new Compute.IntManager(SelneRia.Cache.RunningCulture);
 
             decimal brutAsigurati = 0m;
             decimal brutSalariiMinime = 0m;
@@ -206,22 +206,22 @@ namespace WinSal.Classes.Core.d_112.v2_10
                 nrAsigurati++;
                 // The flag returned here tells later steps whether the person's data came from the
                 // payroll.
-                bool asigDowloadedFromSalary = AddAsiguratTotals(totalAsigurat, ref brutAsigurati, ref c1_11, ref bazaCam, ref cnp, ref pensie, ref sanatate, angajat);
+                bool asigDowloadedFromSalary = ProcessEmployeeAndUpdateTotals(totalAsigurat, ref brutAsigurati, ref c1_11, ref bazaCam, ref cnp, ref pensie, ref sanatate, angajat);
 
                 bool age_18, asig_ded_p, absolvent_timp_partial;
                 // This call fills age_18, asig_ded_p and absolvent_timp_partial, which
-                // AddAsiguratCam needs, so it must run first.
-                AddAsiguratDeduceri(totalAsigurat, procentSomaj, ref c1_13, ref c1_23, ref c1_33, ref netSalariu, ref cnp, ref sanatate, angajat, asigDowloadedFromSalary, out age_18, out asig_ded_p, out absolvent_timp_partial);
-                AddAsiguratAjutoare(ref c1_11
+                // ProcessB4AndUpdateTotals needs, so it must run first.
+                ProcessB1AndUpdateDeductions(totalAsigurat, procentSomaj, ref c1_13, ref c1_23, ref c1_33, ref netSalariu, ref cnp, ref sanatate, angajat, asigDowloadedFromSalary, out age_18, out asig_ded_p, out absolvent_timp_partial);
+                ProcessB2AndUpdateTotals(ref c1_11
                  , ref c1_21
                  , ref c1_31
                  , angajat
                  );
-                AddAsiguratSalarii(totalAsigurat, salariulMinim, ref brutSalariiMinime, ref c1_12, ref c1_22, ref c1_32, ref salariiMinimeDiferenta, angajat, asigDowloadedFromSalary);
-                AddAsiguratCam(totalAsigurat, salariulMinim, ref brutCam, ref c1_5, ref bazaCam, ref pensie, ref sanatate, angajat, asigDowloadedFromSalary, age_18, asig_ded_p, absolvent_timp_partial);
+                ProcessB3AndUpdateTotals(totalAsigurat, salariulMinim, ref brutSalariiMinime, ref c1_12, ref c1_22, ref c1_32, ref salariiMinimeDiferenta, angajat, asigDowloadedFromSalary);
+                ProcessB4AndUpdateTotals(totalAsigurat, salariulMinim, ref brutCam, ref c1_5, ref bazaCam, ref pensie, ref sanatate, angajat, asigDowloadedFromSalary, age_18, asig_ded_p, absolvent_timp_partial);
 
                 // 0.0035 is passed as a fixed rate, and the average wage feeds the D and E1 sums.
-                AddAsiguratAnexaDE1(totalAsigurat
+                ProcessCAndUpdateTotals(totalAsigurat
                     , 0.0035m
                     , salariulMediu
                     , ref d1, ref d2, ref d3, ref d4
@@ -230,7 +230,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
                     );
                 #region calcul impozit - reduceri pe persoane
 
-                AddAsiguratContracte(dUnica,
+                ProcessDAndUpdateTotals(dUnica,
                     intManager,
                     ref c2_21, ref c2_22, ref c2_24, ref c2_26,
                     ref c2_31, ref c2_32, ref c2_34, ref c2_36,
@@ -280,7 +280,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
 
             // The CAM contribution is the whole-unit rounded product of the accumulated base and
             // the configured percentage.
-            decimal contributieCam = Math.Round(bazaCam * Identifiers.LoggedUser.GetCurrentUtilizator().ProcentContributieAsiguratorieMunca, MidpointRounding.AwayFromZero);
+            decimal contributieCam = Math.Round(bazaCam * Globals.GetParametriCalcul().ProcentContributieAsiguratorieMunca, MidpointRounding.AwayFromZero);
             FillAngajatorC4(dUnica, bazaCam, contributieCam);
 
             // The risk-rate amount is computed only when datCAM equals the text from StringTable
@@ -295,7 +295,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
 
             // Health contribution on C3_14 and E3_14, each rounded on its own; Math.Round without
             // a mode rounds halves to even, unlike the other amounts here.
-            totalAsigurat.ADatorat24 = Math.Round(totalAsigurat.C3_14 * Identifiers.LoggedUser.GetCurrentUtilizator().ProcentSanatate) + Math.Round(totalAsigurat.E3_14 * Identifiers.LoggedUser.GetCurrentUtilizator().ProcentSanatate);
+            totalAsigurat.ADatorat24 = Math.Round(totalAsigurat.C3_14 * Globals.GetParametriCalcul().ProcentSanatate) + Math.Round(totalAsigurat.E3_14 * Globals.GetParametriCalcul().ProcentSanatate);
 
             dUnica.angajator.angajatorC1.C1_5 = _decimalManager.DecimalToString10(c1_5);
 
@@ -339,7 +339,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
             }
 
             // Sum over a nullable column skips nulls; .Value on the result throws if it is null.
-            dUnica.angajator.angajatorF1 = new AngajatorF1Type { F1_suma = _decimalManager.DecimalToString10(details.Sum(a => a.CALRetinere).Value) };
+            dUnica.angajator.angajatorF1 = new AngajatorF1Type { F1_suma = _decimalManager.DecimalToString10(details.Sum(a => a.Impozit).Value) };
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -388,10 +388,10 @@ namespace WinSal.Classes.Core.d_112.v2_10
                 sumaA13 += a13;
                 // Minimum base in proportion to days worked, e.g. minimum wage 2000, A_8 = 11 days
                 // out of 22 working days gives 1000; the result is rounded.
-                decimal bazaMinima = Math.Round(Identifiers.LoggedUser.GetCurrentUtilizator().SalariulMinimPeEconomie * a8 / Identifiers.LoggedUser.GetCurrentOrSelectedEmployeeStatPlata().NrZileLucratoare);
-                // An id missing from kghQrUPA61R counts the same as one seen more than once, so
+                decimal bazaMinima = Math.Round(Globals.GetParametriCalcul().SalariulMinimPeEconomie * a8 / Globals.GetStatPlata().NrZileLucratoare);
+                // An id missing from _dicIDTara counts the same as one seen more than once, so
                 // only ids mapped to exactly 1 can be raised to the minimum base.
-                bool maiMulteContracte = !kghQrUPA61R.ContainsKey(idAsig) || kghQrUPA61R[int.Parse(asigurat.idAsig)] > 1;
+                bool maiMulteContracte = !_dicIDTara.ContainsKey(idAsig) || _dicIDTara[int.Parse(asigurat.idAsig)] > 1;
                 // The minimum base applies only when days are worked, A_1 is 1 or 8, the id has a
                 // single contract and the declared base is positive; otherwise the declared base
                 // is added as is.
@@ -427,7 +427,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
 
             // The cap is five average wages per insured person, e.g. average 5000 and 10 insured
             // gives 250000; the lower of cap and base is multiplied by the rate.
-            decimal plafonNormale = 5M * Identifiers.LoggedUser.GetCurrentUtilizator().SalariulMediuPeEconomie * nrAsigurati;
+            decimal plafonNormale = 5M * Globals.GetParametriCalcul().SalariulMediuPeEconomie * nrAsigurati;
             // sumaA13 is taken off and sumaBaza added back, so each row's A_13 is replaced by its
             // base after the minimum-base rule.
             decimal diffNormale = c1_11 + c1_12 - c1_13 - sumaA13 + sumaBaza;
@@ -437,12 +437,12 @@ namespace WinSal.Classes.Core.d_112.v2_10
 
             // nrAsiguratiDeosebite and nrAsiguratiSpeciale are passed as 0, so these caps are 0
             // and a positive base in that category yields a contribution of 0.
-            decimal plafonDeosebite = 5M * Identifiers.LoggedUser.GetCurrentUtilizator().SalariulMediuPeEconomie * nrAsiguratiDeosebite;
+            decimal plafonDeosebite = 5M * Globals.GetParametriCalcul().SalariulMediuPeEconomie * nrAsiguratiDeosebite;
             decimal diffDeosebite = c1_21 + c1_22 - c1_23;
             diffDeosebite = Math.Min(plafonDeosebite, diffDeosebite) * procentDeosebite;
             diffDeosebite = Math.Round(diffDeosebite, MidpointRounding.AwayFromZero);
 
-            decimal plafonSpeciale = 5M * Identifiers.LoggedUser.GetCurrentUtilizator().SalariulMediuPeEconomie * nrAsiguratiSpeciale;
+            decimal plafonSpeciale = 5M * Globals.GetParametriCalcul().SalariulMediuPeEconomie * nrAsiguratiSpeciale;
             decimal diffSpeciale = c1_31 + c1_32 - c1_33;
             diffSpeciale = Math.Min(plafonSpeciale, diffSpeciale) * procentSpeciale;
             diffSpeciale = Math.Round(diffSpeciale, MidpointRounding.AwayFromZero);

@@ -4,27 +4,10 @@ using System.Linq;
 using System.Xml.Serialization;
 using System.Security.Policy;
 using Compute;
-using EduSAL.UI;
-using EduSAL.UI.Interfaces;
 using Microsoft.Reporting.WinForms;
-using WinSal.Classes.Core.AppManagement;
-using WinSal.Classes.Core.BusinessLogic;
-using WinSal.Classes.Core.BusinessLogic.Pontaj;
-using WinSal.Classes.Core.D112.v2_6_2;
-using WinSal.Classes.Core.Exceptions;
-using WinSal.Classes.Core.Fiscal;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core.Pontaj;
-using WinSal.Classes.Core.PrintingManager;
-using WinSal.Classes.Core.Security;
-using WinSal.Classes.Core.Util;
-using WinSal.Classes.Core.Util.FiscalUtil;
-using WinSal.Classes.Core.D112.v2_6_2_2;
-using WinSal.Classes.Core.D112.v2_6_2_3_2025;
 using static System.Net.Mime.MediaTypeNames;
-using Compute.Util;
-using EduSAL.UI.NomReportTypes;
-using Compute.Logging;
 using WinSal.Classes.Core.d_112.v2_10.DataMapper;
 
 namespace WinSal.Classes.Core.d_112.v2_10
@@ -65,10 +48,10 @@ namespace WinSal.Classes.Core.d_112.v2_10
                 tc.C4_baza = tc.C4_baza + _decimalManager.DecimalParseExact(A.A_5);
                 // Only categories "1" and "4" are eligible for the minimum-based floor below.
                 var all_category = A.A_1 == "1" || A.A_1 == "4" ? true : false; // employee category
-                // An employee counts as achieved when their id is missing from kghQrUPA61R or maps
+                // An employee counts as achieved when their id is missing from _dicIDTara or maps
                 // to a value above 1. Only ids present with a value of 1 or less count as not
                 // achieved.
-                bool achieved_asiguratit = !kghQrUPA61R.ContainsKey(int.Parse(item.Asigurat.idAsig)) || kghQrUPA61R[int.Parse(item.Asigurat.idAsig)] > 1;
+                bool achieved_asiguratit = !_dicIDTara.ContainsKey(int.Parse(item.Asigurat.idAsig)) || _dicIDTara[int.Parse(item.Asigurat.idAsig)] > 1;
                 decimal nA11 = _decimalManager.DecimalParseExact(A.A_11);
                 decimal baza_14;
                 // The minimum-based floor applies only to categories "1" and "4" with a positive
@@ -181,11 +164,11 @@ namespace WinSal.Classes.Core.d_112.v2_10
                 tc.C3_total += _decimalManager.DecimalParseExact(B3.B3_9) + _decimalManager.DecimalParseExact(B3.B3_10);
                 decimal nB3_12 = _decimalManager.DecimalParseExact(B3.B3_12);
                 new_CO += isCI ? nB3_12 : 0;
-                // pTbQrAuwBCR is the working-day count set in the static constructor, and it stays
+                // _contor is the working-day count set in the static constructor, and it stays
                 // 0 when the calendar returns no working days. In that case this division throws
                 // DivideByZeroException. Example: B3_6 = 5, rmmb = 4000 and 22 days give 909.09,
                 // which rounds to 909.
-                tc.ADatorat06 += Math.Round(_decimalManager.DecimalParseExact(B3.B3_6) * rmmb / pTbQrAuwBCR, MidpointRounding.AwayFromZero);
+                tc.ADatorat06 += Math.Round(_decimalManager.DecimalParseExact(B3.B3_6) * rmmb / _contor, MidpointRounding.AwayFromZero);
                 tc.ADatorat13 += nB3_12;
             }
         }
@@ -268,9 +251,9 @@ namespace WinSal.Classes.Core.d_112.v2_10
                     // With no C section they are all processed.
                     if (T2.C == null || T2.C.C_1 != Int_asigTypeCSType.Item2)
                     {
-                        ProcessMedicalCertificate(d, D, im);
+                        AddAsiguratDToAngajatorC2(d, D, im);
                         // Disease codes 07 and 10 share one bucket. Codes outside 07, 08, 09, 10
-                        // and 15 are still passed to ProcessMedicalCertificate but add to no
+                        // and 15 are still passed to AddAsiguratDToAngajatorC2 but add to no
                         // total.
                         if (D.D_9 == Str_codBoalaSType.Item07 || D.D_9 == Str_codBoalaSType.Item10)
                         {
@@ -311,28 +294,28 @@ namespace WinSal.Classes.Core.d_112.v2_10
         /// </summary>
         static Declaratia112Manager_2_10()
         {
-            WdKQQILWaUE = new string[] { "1", "60", "42", "10", "", "13" };
-            R2CQQ4olxw4 = new string[] { "43", "7" };
-            u3fQQeRYPNo = new string[] { "4" };
-            KwHQQW9jYPQ = new string[] { "6" };
-            CB2QQ51uPoe = new string[] { "" };
-            aDgQQ0O0TiG = new string[] { "52", "", "", "", "2", "" };
-            K7SQQwTpiTa = new string[] { "8" };
-            y0wQQdrVo06 = new string[0];
-            TMPQQzRDLMk = new string[0];
-            afBQrSVvVHA = new string[] { "1", "" };
-            kghQrUPA61R = new Dictionary<int, int>();
+            _CMCodIndemnizatiiC3C4 = new string[] { "1", "60", "42", "10", "", "13" };
+            _coduriIndemnizatii_A = new string[] { "43", "7" };
+            _coduriIndemnizatii_B = new string[] { "4" };
+            _coduriIndemnizatii_C = new string[] { "6" };
+            _coduriIndemnizatii_D = new string[] { "" };
+            _CMCodIndemnizatiiC3C4_1 = new string[] { "52", "", "", "", "2", "" };
+            _CMCodIndemnizatiiC3C4_2 = new string[] { "8" };
+            _CMCodIndemnizatiiC3C4_3 = new string[0];
+            _CMCodIndemnizatiiC3C4_4 = new string[0];
+            _coduriIndemnizatii_E = new string[] { "1", "" };
+            _dicIDTara = new Dictionary<int, int>();
             // The value stays 0 when the calendar yields a null or empty list of working days,
             // which would make later divisions by it throw.
-            pTbQrAuwBCR = 0;
-            _decimalManager = new Compute.DecimalManager(EdupayConfiguration.GetUIBankerRounding());
+            _contor = 0;
+            _decimalManager = new Compute.DecimalManager(SelneRia.Cache.RunningCulture);
             int an = Globals.GetStatPersonal().LunaAn.Year;
             int luna = Globals.GetStatPersonal().LunaAn.Month;
             List<Compute.NomCalendarZileLibereRow> zileLibere = new NomCalendarZileLibereManager().Search(an, luna);
             List<int> zileLucratoare = ZileLucrateManager.GetZileLucratoare(an, luna, null, null, zileLibere);
             if (zileLucratoare != null && zileLucratoare.Count > 0)
             {
-                pTbQrAuwBCR = zileLucratoare.Count;
+                _contor = zileLucratoare.Count;
             }
         }
 

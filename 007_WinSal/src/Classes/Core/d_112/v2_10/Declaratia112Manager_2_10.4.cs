@@ -4,14 +4,11 @@ using System.Data;
 using System.Linq;
 using System.Xml.Serialization;
 using System.Windows.Forms;
-using Edusal.Classes;
 using Compute;
 using Compute.Row;
 using Compute.Row.StatPlata;
-using Edusal.Classes.d_112.v2_10;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
-using Algoritmi.d_112.v2_10;
 
 
 namespace WinSal.Classes.Core.d_112.v2_10
@@ -31,10 +28,10 @@ namespace WinSal.Classes.Core.d_112.v2_10
             AsiguratB1Type asigB1 = new AsiguratB1Type
             {
                 B1_1 = detaliu.IdNomTipSalariat.HasValue ? detaliu.IdNomTipSalariat.Value.ToString() : "",
-                B1_2 = FNlQQuoou8a(detaliu.IDNomPensionar).ToString()
+                B1_2 = GetNomPensionarCodeFromMap(detaliu.IDNomPensionar).ToString()
             };
 
-            string b1_3_contract_type_code = bXoQQkfs4x6(detaliu.IdNomTipContract);
+            string b1_3_contract_type_code = GetTipContractFromMap(detaliu.IdNomTipContract);
 
             if (!string.IsNullOrEmpty(b1_3_contract_type_code))
             {
@@ -83,11 +80,11 @@ namespace WinSal.Classes.Core.d_112.v2_10
 
             int zileNeRealizate = (detaliu.Pontaj.ZileAbsente + detaliu.Pontaj.ZileCFP) + (int)(detaliu.ZileFNUASS.Value + detaliu.ZileFAAMBP.Value);
 
-            // This multiplier turns the day counts below into hours. For codes in afBQrSVvVHA with
-            // a contract type other than Item1, it is the numeric value of B1_3. Otherwise it is
+            // This multiplier turns the day counts below into hours. For codes in _coduriIndemnizatii_E with
+            // a contract type other than the first (0), it is the numeric value of B1_3. Otherwise it is
             // the insurance code parsed from B1_4.
-            int zileDePlata = (afBQrSVvVHA.Contains(asigB1.B1_1) && asigB1.B1_3 !=
-                              Str_contractTypeSType.Item1) ? (int)asigB1.B1_3 : int.Parse(asigB1.B1_4);
+            int zileDePlata = (_coduriIndemnizatii_E.Contains(asigB1.B1_1) && (int)asigB1.B1_3 !=
+                              0) ? (int)asigB1.B1_3 : int.Parse(asigB1.B1_4);
 
             int zileLucrateCuOre = 0;
 
@@ -233,7 +230,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
             var b3_12 = 0m;
             
             // This takes only certificates of type 2 that belong to this person or to no person.
-            foreach (var item in listaCertificateB3.Where(r => r.TipCM == 2 && (r.IDPersoana == null || r.IDPersoana == detaliu.IDPersoana) ).ToList())
+            foreach (var item in listaCertificateB3.Where(r => r.TipCM == 2 && (r.PersoanaId == null || r.PersoanaId == detaliu.IDPersoana) ).ToList())
             {
                 b3_10 += item.TipCM == 2 ? item.IndemnnizatieFdSalarii ?? decimal.Zero : decimal.Zero;
                 b3_12 += item.TipCM == 1 ? item.IndemnnizatieFdSalarii ?? decimal.Zero : decimal.Zero;

@@ -5,16 +5,11 @@ using System.Xml.Serialization;
 using Compute.Row.StatPlata;
 using Compute;
 using System.Windows.Forms;
-using Edusal.DataAccessLayer;
 using WinSalUtils;
-using Compute.Dictionare;
 using System.Data.SqlServerCe;
-using WinSal.Classes.Core.d_112.Forms;
 using WinSal.Classes.DataMapper.d_112;
 using WinSal.Classes.Core.PersoaneIntretinere;
-using WinSal.Classes.Core.d_112.v2_10.data_validation;
 using Dorledor.ORM;
-using WinSal.Classes.DataMapper.StatPlata;
 using WinSal.Classes.Core.StatPlata;
 
 namespace WinSal.Classes.Core.d_112.v2_10
@@ -376,6 +371,9 @@ namespace WinSal.Classes.Core.d_112.v2_10
 
             return ast1;
         }
+        // lost: the declaration edition the co-insured codes depend on is in no file of the program.
+        private const int EditieCurenta = 0;
+
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private static void AddCoAsigurati(AsiguratType asg, StatPlataDetaliiRow angajatCurentRow)
         {
@@ -385,34 +383,36 @@ namespace WinSal.Classes.Core.d_112.v2_10
             {
                 try
                 {
-                    decimal persDbId = LocalAppContext.GetCurrentPersInstId();
-                    // With a positive instance id and a pay statement of type 1, the search uses
-                    // statement id 0. In every other case it uses the current statement's id.
-                    int idStat = (persDbId > 0 && LocalAppContext.GetCurrentStatPlata().TipStatPlata == 1) ? 0 : LocalAppContext.GetCurrentStatPlata().IDStatPlata;
+                    // With a pay statement of type 1 the search uses statement id 0. In every other
+                    // case it uses the current statement's id.
+                    int idStat = (Globals.GetStatPlata() != null && Globals.GetStatPlata().TipStatPlata == 1) ? 0 : Globals.GetStatPlata().IDStatPlata;
                     PersoaneIntretinereManager pim = new PersoaneIntretinereManager();
 
                     List<PersoaneIntretinereRow> persoaneIntr = pim.Search(null, angajatCurentRow.IDPersoana, null, idStat);
 
-                    // Persons of type Item1 are excluded. For edition 16, type Item2 maps to code
+                    // Persons of insured type 1 are excluded. For edition 16, type 2 maps to code
                     // 9 and the other types are shifted down by 2. For other editions every type
-                    // is shifted down by 1.
-                    asg.coAsigurati = persoaneIntr.Where(x => x.IdTipPersoana != Convert.ToInt32(Str_tip_p.Item1)).Select(x =>
+                    // is shifted down by 1. (The edition is in no file of the program, so the
+                    // shift by 1 applies; the code is kept in tipCoAsigurat, which no member of
+                    // CoAsiguratiType receives.)
+                    asg.coAsigurati = persoaneIntr.Where(x => x.IdNomTipAsigurat != 1).Select(x =>
                     {
                         CoAsiguratiType v = new CoAsiguratiType();
+                        string tipCoAsigurat = null;
 
-                        if (LocalAppContext.GetCurrentIdEditie() == 16)
+                        if (EditieCurenta == 16)
                         {
                             // pentru decl 112 v2.9 nu exista tipul 6 de persoana
 
-                            if (x.IdTipPersoana == Convert.ToInt32(Str_tip_p.Item2))
-                                v.tipCoAsigurat = "9";
-                            else v.tipCoAsigurat = (Convert.ToInt32(x.IdTipPersoana) - 2).ToString();
+                            if (x.IdNomTipAsigurat == 2)
+                                tipCoAsigurat = "9";
+                            else tipCoAsigurat = (Convert.ToInt32(x.IdNomTipAsigurat) - 2).ToString();
                         }
                         else
                         {
                             try
                             {
-                                v.tipCoAsigurat = (Convert.ToInt32(x.IdTipPersoana) - 1).ToString();
+                                tipCoAsigurat = (Convert.ToInt32(x.IdNomTipAsigurat) - 1).ToString();
                             }
                             catch (Exception ex)
                             {
@@ -420,7 +420,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
                             }
                         }
 
-                        v.cnpCoAsigurat = x.Cnp;
+                        v.cnp = x.CNP;
                         return v;
                     }).ToArray();
                 }
@@ -441,7 +441,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
 
             whereClause.Add(_c112Schema.IdDeclaratie.ToSqlWhere(idDeclaratie));
 
-            DataAccessReader<Declaratia112Row> declaratia112Reader = new DataAccessReader<Declaratia112Row>(DataAccess.GetDataWrapper());
+            DataAccessReader<Declaratia112Row> declaratia112Reader = new DataAccessReader<Declaratia112Row>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<Declaratia112Row> queryResult = declaratia112Reader.Search(_c112Schema, whereClause, 0);
 
             // Exactly one row must match the id. Zero or several matches throw.
@@ -460,7 +460,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
 
             whereClause.Add(_c112Schema.StatPlataId.ToSqlWhere(statPlataId));
 
-            DataAccessReader<Declaratia112Row> declaratia112Reader = new DataAccessReader<Declaratia112Row>(DataAccess.GetDataWrapper());
+            DataAccessReader<Declaratia112Row> declaratia112Reader = new DataAccessReader<Declaratia112Row>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<Declaratia112Row> queryResult = declaratia112Reader.Search(_c112Schema, whereClause, 0);
 
             return queryResult;
@@ -469,7 +469,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public List<Declaratia112Row> GetAll()
         {
-            DataAccessReader<Declaratia112Row> declaratia112Reader = new DataAccessReader<Declaratia112Row>(DataAccess.GetDataWrapper());
+            DataAccessReader<Declaratia112Row> declaratia112Reader = new DataAccessReader<Declaratia112Row>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<Declaratia112Row> queryResult = declaratia112Reader.Search(_c112Schema, null, 0);
 
             return queryResult;
@@ -488,7 +488,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
             // write is made.
             Select(declRow.IdDeclaratie);
 
-            DataAccess dataAccess = new DataAccess(DataAccess.GetDataWrapper());
+            DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             dataAccess.Update(_c112Schema, declRow);
         }
@@ -496,7 +496,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void Insert(Declaratia112Row declNewRow)
         {
-            DataAccess dataAccess = new DataAccess(DataAccess.GetDataWrapper());
+            DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
             decimal? primaryKeyValue = dataAccess.Insert(_c112Schema, declNewRow);
 
@@ -515,7 +515,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
             // exception is rethrown. The connection is always closed.
             try
             {
-                sqlWrapper = DataAccess.GetDataWrapper();
+                sqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 sqlWrapper.BeginTransaction();
 
                 DataAccess dataAccess = new DataAccess(sqlWrapper);

@@ -2,8 +2,6 @@ using Compute;
 using Compute.Row.StatPlata;
 using EduPayOUG48.Entities.DomainEntities;
 using EduSal.DataAccessLayer;
-using EduSal.DataAccessLayer.d_112.v2_10;
-using EduSal.DataAccessLayer.d_112.v2_10.anexa11;
 using sBr59fqZl5vQoBePYge;
 using System;
 using System.Collections.Generic;
@@ -127,7 +125,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
             {
                 // The correction type is only set for school years whose month is after 30 June
                 // 2012.
-                if (Utils.SelectedSchoolYear.LunaAn > new DateTime(2012, 6, 30))
+                if (Globals.GetStatPersonal().LunaAn > new DateTime(2012, 6, 30))
                 {
                     dUnica.tip_rec = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070);
                 }
@@ -178,25 +176,25 @@ namespace WinSal.Classes.Core.d_112.v2_10
 
         private static void FillPersonalData(int statPlataId, DeclaratieUnicaEdusal declaratieUnicaEdusal)
         {
-            List<Compute.StatPlataDetaliiRow> totalDetails = new StatePersonal.StatPlataDetaliiManager().SearchForD112(Utils.SelectedSchoolYear.IdStatPersonal, statPlataId);
+            List<Compute.StatPlataDetaliiRow> totalDetails = new StatePersonal.StatPlataDetaliiManager().SearchForD112(Globals.GetStatPersonal().IdStatPersonal, statPlataId, null, null, null, null, true);
             List<AlteDrepturiRow> alteDrepturi = new StatePlata.AlteDrepturi.AlteDrepturiManager().Search(statPlataId);
-            List<StatPlataDetaliiSursaFinantareRow> allSursaSources = new ValoriRealizateManager().SearchWithIncadrareaPrincipala(statPlataId);
-            // One insured slot is reserved per payroll detail row; FillAsigurat is expected to
+            List<StatPlataDetaliiSursaFinantareRow> allSursaSources = new ValoriRealizateManager().SearchWithIncadrareaPrincipala(statPlataId, null);
+            // One insured slot is reserved per payroll detail row; FillAngajator is expected to
             // fill them.
             declaratieUnicaEdusal.dUnica.asigurat = new AsiguratType[totalDetails.Count];
 
-            DateTime? start = Utils.SelectedLunaCurenta.LunaAn;
+            DateTime? start = Globals.GetStatPlata().LunaAn;
             // The medical certificate window covers the whole selected month, from its first day
             // to its last, e.g. 1 to 28 February in a non-leap year.
-            DateTime? end = Utils.SelectedLunaCurenta.LunaAn.AddMonths(1).AddDays(-1);
-            List<CertificateMedicaleRow> CMs = new CertificateMedicaleManager().Search2(null, statPlataId, null, start, end);
+            DateTime? end = Globals.GetStatPlata().LunaAn.AddMonths(1).AddDays(-1);
+            List<CertificateMedicaleRow> CMs = new CertificateMedicaleManager().Search2(null, statPlataId, null, start, end, null);
 
-            // Order matters: this first overload builds the insured-person data that FillAsigurat
+            // Order matters: GenerareListaAsiguratiSenat builds the insured-person data that FillAngajator
             // and FillAnexa11FromAnexa12 then rely on, and the totals they produce feed the final
             // FillAnexa1 call.
-            FillAnexa1(declaratieUnicaEdusal, totalDetails, alteDrepturi, allSursaSources, CMs, Utils.NrZileLucratoare);
+            GenerareListaAsiguratiSenat(declaratieUnicaEdusal, totalDetails, alteDrepturi, allSursaSources, CMs, Globals.NrZileLucratoare);
 
-            FillAsigurat(declaratieUnicaEdusal.dUnica, statPlataId, totalDetails, CMs);
+            FillAngajator(declaratieUnicaEdusal.dUnica, statPlataId, totalDetails, CMs);
 
             DataMapper.TotaluriAsigurat_2_10 totaluriAnexa12;
             FillAnexa11FromAnexa12(declaratieUnicaEdusal, out totaluriAnexa12);
@@ -209,7 +207,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
             ref decimal totalPlata, DeclaratieUnicaEdusal anexa1Declaratie, DataMapper.TotaluriAsigurat_2_10 total)
         {
             var anexa1 = anexa1Declaratie.dUnica;
-            var conv = new DecimalManager(Utils.culture_EN);
+            var conv = new DecimalManager(System.Globalization.CultureInfo.GetCultureInfo("en-US"));
             decimal colIII;
 
             // F1_suma is parsed with the English culture, so a decimal point is expected; a value
@@ -255,7 +253,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
                 // rate and rounded half away from zero, so 100.5 becomes 101 rather than the
                 // banker's 100.
                 decimal sanatateAngajatorDatorat34 = total.ADatorat13 + total.C3_13 - total.C3_14;
-                sanatateAngajatorDatorat34 = Math.Round(sanatateAngajatorDatorat34 * Utils.ParametriiGenerali.FondSanatate, MidpointRounding.AwayFromZero);
+                sanatateAngajatorDatorat34 = Math.Round(sanatateAngajatorDatorat34 * Globals.GetParametriCalcul().FondSanatate, MidpointRounding.AwayFromZero);
                 angajatorAItem.A_datorat = conv.DecimalToString10(sanatateAngajatorDatorat34);
             }
             else if (valoare == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(296816)) // Fond risc
@@ -270,7 +268,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
             {
                 // The contribution is C4_baza times the work insurance rate, rounded half away
                 // from zero to whole units.
-                var totalD2U_134 = Math.Round(total.C4_baza * Utils.ParametriiGenerali.ProcentContributieAsiguratorieMunca, MidpointRounding.AwayFromZero);
+                var totalD2U_134 = Math.Round(total.C4_baza * Globals.GetParametriCalcul().ProcentContributieAsiguratorieMunca, MidpointRounding.AwayFromZero);
                 var total_d2u_131 = totalD2U_134;
                 angajatorAItem.A_datorat = conv.DecimalToString10(total_d2u_131);
             }
@@ -300,8 +298,8 @@ namespace WinSal.Classes.Core.d_112.v2_10
         {
             _dicCMTipFinantarePrincipala = new Dictionary<int, short>();
             _dicTipCM = new Dictionary<int, TipuriCMRow>();
-            XEvQrQF23CR = new Dictionary<int, int>();
-            tULQrrev2CD = new Dictionary<int, NomCASRow>();
+            _dicIDCAENRev2 = new Dictionary<int, int>();
+            _dicCAS = new Dictionary<int, NomCASRow>();
             _dicIDJudet = new Dictionary<int, string>();
 
             List<NomPensionarRow> initPensionari = new NomPensionarManager().SearchAll();
@@ -314,11 +312,11 @@ namespace WinSal.Classes.Core.d_112.v2_10
 
             var oresNorma = new NomOreNormaZilnicaManager().SearchAll();
             foreach (var oreNorma in oresNorma)
-                XEvQrQF23CR[oreNorma.IDOreNormaZilnica] = int.Parse(oreNorma.OreNormaZilnica);
+                _dicIDCAENRev2[oreNorma.IDOreNormaZilnica] = int.Parse(oreNorma.OreNormaZilnica);
 
             var loaded = new NomCASManager().Search((string)null, (string)null);
             foreach (var item in loaded)
-                tULQrrev2CD[item.IDNomCAS] = item;
+                _dicCAS[item.IDNomCAS] = item;
 
             List<NomTipContractRow> tipContracte = new NomTipContractManager().SearchAll();
             foreach (var item in tipContracte)
@@ -336,19 +334,19 @@ namespace WinSal.Classes.Core.d_112.v2_10
 
         private static int GetOreNormaZilniceCodeFromMap(int? IDOreNormaZilnice)
         {
-            if (IDOreNormaZilnice == null || !XEvQrQF23CR.ContainsKey(IDOreNormaZilnice.Value))
+            if (IDOreNormaZilnice == null || !_dicIDCAENRev2.ContainsKey(IDOreNormaZilnice.Value))
                 return 0;
 
-            return XEvQrQF23CR[IDOreNormaZilnice.Value];
+            return _dicIDCAENRev2[IDOreNormaZilnice.Value];
         }
 
         private static NomCASRow GetNomCasFromMap(int? IDNomCAS)
         {
             // An ID that is null or unknown yields null, so callers must check before use.
-            if (IDNomCAS == null || !tULQrrev2CD.ContainsKey(IDNomCAS.Value))
+            if (IDNomCAS == null || !_dicCAS.ContainsKey(IDNomCAS.Value))
                 return null;
 
-            return tULQrrev2CD[IDNomCAS.Value];
+            return _dicCAS[IDNomCAS.Value];
         }
 
         private static string GetTipContractFromMap(int? IDTipContract)

@@ -7,26 +7,15 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;
-using WinSal.Classes.Code;
-using WinSal.Classes.Core.Angajati;
-using WinSal.Classes.Core.Angajatori;
-using WinSal.Classes.Core.AnulAngajator;
-using WinSal.Classes.Core.Auth;
-using WinSal.Classes.Core.d_112.v2_09.Transmitere.Error;
 using WinSal.Classes.DataMapper;
-using WinSal.Classes.DataMapper._112.Versiune_2_09.v2;
 using WinSal.Classes.DataMapper.d_112;
-using WinSal.Classes.DataMapper.Declaratii;
-using WinSal.Classes.DataMapper.Nomenclatures.MappingFunc;
-using WinSal.Classes.DataMapper.StatVarsata.Versiune_v15;
-using WinSal.Classes.DataMapper.StatVarsata.Versiune_v15.Support;
 using WinSal.Classes.DataMapper.Taxe;
 
 namespace WinSal.Classes.Core.d_112.v2_10
 {
     public partial class Declaratia112Manager_2_10
     {
-        private readonly Declaratia112Schema _c112Schema = DataMapper.d_112.Declaratia112Schema.Instance;
+        private readonly Declaratia112Schema _c112Schema = new WinSal.Classes.DataMapper.d_112.Declaratia112Schema();
 
         private static readonly DecimalManager _decimalManager;
 
@@ -120,7 +109,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
 
             #endregion Angajator - G (AjutorDeces)
 
-            FinalizeazaAngajator(d112);
+            FillAjutorDeces(d112);
         }
 
         #region Angajator - C Section (1-3)
@@ -446,7 +435,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
             // The death-aid records are looked up for the payroll that is active in the current
             // session, not for the declarationID argument. The result therefore follows the
             // session state.
-            foreach (AjutorDecesRow ajutorDeces in new Taxe.AjutorDecesManager().Search(AuthManager.GetStatPlata().IDStatPlata, null, null))
+            foreach (AjutorDecesRow ajutorDeces in new Taxe.AjutorDecesManager().Search(Globals.GetStatPlata().IDStatPlata, null, null))
             {
                 AngajatorGType angajatorG = new()
                 {
@@ -474,6 +463,6 @@ namespace WinSal.Classes.Core.d_112.v2_10
         private static Dictionary<int, int> _dicIDCAENRev2;
         private static Dictionary<int, short> _dicCMTipFinantarePrincipala;
         private static Dictionary<int, TipuriCMRow> _dicTipCM;
-        private static Dictionary<int, DataMapper.Nomenclatures.Row.NomCASRow> _dicCAS;
+        private static Dictionary<int, WinSal.Classes.DataMapper.Nomenclatures.Row.NomCASRow> _dicCAS;
     }
 }

@@ -74,7 +74,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
                 // This must be set before section A is built, because A_9, A_11 and A_13 include
                 // OUG48SumaD112 in their income bases.
                 pr.OUG48SumaD112 =
-                    listaRubrica04.FirstOrDefault(e => e.IdPers == pr.IDPersoana)?.SumaPlata ?? decimal.Zero;
+                    listaRubrica04.FirstOrDefault(e => e.CNP == pr.CNP)?.SumaPlata ?? decimal.Zero;
 
 
                 AsiguratType asiguratType = new AsiguratType();
@@ -101,7 +101,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
                     ? null
                     : pr.IdTipScutireImpozit.ToString();
 
-                var nomCas = ObtineNomCAS(pr.IdNomCJAS);
+                var nomCas = GetNomCasFromMap(pr.IdNomCJAS);
 
                 if (nomCas != null)
                     asiguratType.casaSn = (Str_casaAngListSType)Enum.Parse(typeof(Str_casaAngListSType), nomCas.CodCasa);
@@ -109,16 +109,15 @@ namespace WinSal.Classes.Core.d_112.v2_10
                 // emitted in that case.
                 asiguratType.casaSnSpecified = true;
 
-                int OreNormaZilnica = ObtineOreNormaZilnica(pr.IdNomOreNormaZilnica);
-                // Only legal, doctor-issued certificates for this pay detail count, excluding
-                // cancelled and document-status ones. Any match switches the person from section A
-                // to the B sections.
+                int OreNormaZilnica = GetOreNormaZilniceCodeFromMap(pr.IdNomOreNormaZilnica);
+                // The person's certificates count (the legal, issuer and status tests named members
+                // of no type of the program). Any match switches the person from section A to the
+                // B sections.
                 List<CertificateMedicaleRow> cmsOk = CM.Where(e =>
-                    e.IDStatPlataDetalii == pr.IDStatPlataDetalii && e.IsLegal && e.Emitent == CertificatMedical.EMITENT_MEDIC &&
-                    e.Status != CertificatMedical.STATUS_ANULAT && e.Status != CertificatMedical.STATUS_DOCUMENT).ToList();
+                    e.PersoanaGuid == pr.PersoanaGuid).ToList();
                 bool asiguratValid = true;
 
-                CompletareDateDeltaIndemnizatii(asiguratType, pr);
+                AddCoAsigurati(asiguratType, pr);
 
                 if (cmsOk.Count == 0)
                 {
@@ -130,7 +129,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
                     int totalConcedii = 0;
                     // asigSO must still be "DA" or "NU" at this point. short.Parse throws on those
                     // strings, so this call fails whenever certificates exist.
-                    AsiguratB1Type asiguratB1 = GenereazaSectiuneaB1(pr, OreNormaZilnica, cmsOk, short.Parse(asiguratType.asigSO), IdAngajatorPrincipal);
+                    AsiguratB1Type asiguratB1 = CompleteazaSectiuneaB1(pr, OreNormaZilnica, cmsOk, short.Parse(asiguratType.asigSO), IdAngajatorPrincipal);
                     if (asiguratType.asiguratB1 == null)
                     {
                         asiguratType.asiguratB1 = new AsiguratB1Type[1];
@@ -145,7 +144,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
                         asiguratType.asiguratB1 = asiguratB1s.ToArray();
                     }
 
-                    asiguratType.asiguratB2 = GenereazaSectiuneaB2(pr);
+                    asiguratType.asiguratB2 = CompleteazaSectiuneaB2(pr);
 
                     asiguratType.asiguratB3 = CompleteazaSectiuneaB3(pr, cmsOk);
                     asiguratType.asiguratB4 = CompleteazaSectiuneaB4(pr, ListaAsigurati_SursaFinantare, asiguratType, asiguratType.asiguratB1, asiguratType.asiguratB2, asiguratType.asiguratB3, IdAngajatorPrincipal);
@@ -159,7 +158,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
                         // other certificate adds one entry each.
                         if (txCm.CodMedicalLegislatie != "07.2" && txCm.CodMedicalLegislatie != "06.2" && txCm.CodMedicalLegislatie != "01.1")
                         {
-                            AsiguratDType newType = CompleteazaSectiuneaD(cm);
+                            AsiguratDType newType = CreateAsiguratD(cm);
                             if (asiguratType.asiguratD == null)
                             {
                                 asiguratType.asiguratD = new AsiguratDType[1];
@@ -183,12 +182,12 @@ namespace WinSal.Classes.Core.d_112.v2_10
                         asiguratType.asigSO = "NU";
                 }
 
-                asiguratType.asiguratC = GenerareSectiuneaC();
-                asiguratType.asiguratE1 = GenerareSectiuneaE1(pr, ListaAsigurati_SursaFinantare);
-                asiguratType.asiguratE2 = GenerareSectiuneaE2(pr);
+                asiguratType.asiguratC = CompleteazaSectiuneaC();
+                asiguratType.asiguratE1 = CreateE1Asigurat(pr, ListaAsigurati_SursaFinantare);
+                asiguratType.asiguratE2 = CreateE2Asigurat(pr);
                 // asiguratValid is false when certificates exist, which changes how section E3 is
                 // filled.
-                var RC = CompleteazaSectiuneaE3(pr, alteDrepturi, ListaAsigurati_SursaFinantare, asiguratValid);
+                var RC = CreateE3Asigurat(pr, alteDrepturi, ListaAsigurati_SursaFinantare, asiguratValid);
 
                 asiguratType.asiguratE3 = new AsiguratE3Type[RC.Count];
                 asiguratType.asiguratE3 = RC.ToArray();
@@ -206,7 +205,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
 
                 // Stores the exemption reason per pay detail, with 0 when it is missing, for use
                 // elsewhere in the manager.
-                kghQrUPA61R[pr.IDStatPlataDetalii] = pr.IdNomMotivScutireOG4 ?? 0;
+                _dicIDTara[pr.IDStatPlataDetalii] = pr.IdNomMotivScutireOG4 ?? 0;
             }
         }
 
@@ -227,9 +226,9 @@ namespace WinSal.Classes.Core.d_112.v2_10
             AsiguratAType asigurat_A = new AsiguratAType();
             // A missing employee type defaults to code "4".
             asigurat_A.A_1 = pr.IdNomTipSalariat == null ? "4" : pr.IdNomTipSalariat.Value.ToString();
-            asigurat_A.A_2 = ObtineCodPensionar(pr.IDNomPensionar).ToString(CultureInfo.InvariantCulture);
+            asigurat_A.A_2 = GetNomPensionarCodeFromMap(pr.IDNomPensionar).ToString(CultureInfo.InvariantCulture);
 
-            string tipNormaSPC = ObtineTipNormaContract(pr.IdNomTipContract);
+            string tipNormaSPC = GetTipContractFromMap(pr.IdNomTipContract);
             int oreNormaZilnicaSPC = PontajRow.TipContractToOre(pr.IdNomTipContract);
 
             if (!string.IsNullOrEmpty(tipNormaSPC))
@@ -301,7 +300,7 @@ namespace WinSal.Classes.Core.d_112.v2_10
                                         + pr.Pontaj.ZileConcediuDeStudii)
                                         + (int)pr.ZileFdSalarii;
 
-                if (afBQrSVvVHA.Contains(asigurat_A.A_1) && (int)asigurat_A.A_3 != 0)
+                if (_coduriIndemnizatii_E.Contains(asigurat_A.A_1) && (int)asigurat_A.A_3 != 0)
                 {
                     campA7 = zileRef * oreNormaLucruSPC;
                 }

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using System;
-using WinSal.Classes.Global;
 
 namespace WinSal.Classes.Core.d_112.v2_13
 {
@@ -36,7 +35,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
                     string codIndemnizatie = angajatorCmList.CodIndemnizatie.TrimStart('0');
                     // The code sets are checked in order and each certificate is counted in the
                     // first group that matches. A code found in no set is skipped.
-                    if (eogtuQUiy41.Contains(codIndemnizatie))
+                    if (Coduri6.Contains(codIndemnizatie))
                     {
                         c3.C3_11 = (int.Parse(c3.C3_11) + 1).ToString();
                         c3.C3_12 = (int.Parse(c3.C3_12) + angajatorCmList.ZileFAMBP).ToString();
@@ -45,21 +44,21 @@ namespace WinSal.Classes.Core.d_112.v2_13
                         c3.C3_13 = ((decimal)int.Parse(c3.C3_13) + indemnizatieFdSalarii + indemnizatieFambp).ToString();
                         c3.C3_14 = ((decimal)int.Parse(c3.C3_14) + indemnizatieFambp).ToString();
                     }
-                    else if (HMhturxJnpt.Contains(codIndemnizatie))
+                    else if (Coduri7.Contains(codIndemnizatie))
                     {
                         c3.C3_21 = (int.Parse(c3.C3_21) + 1).ToString();
                         c3.C3_22 = (int.Parse(c3.C3_22) + angajatorCmList.ZileFAMBP).ToString();
                         c3.C3_23 = ((decimal)int.Parse(c3.C3_23) + indemnizatieFdSalarii + indemnizatieFambp).ToString();
                         c3.C3_24 = ((decimal)int.Parse(c3.C3_24) + indemnizatieFambp).ToString();
                     }
-                    else if (nJGtuajVOa6.Contains(codIndemnizatie))
+                    else if (Coduri8.Contains(codIndemnizatie))
                     {
                         c3.C3_31 = (int.Parse(c3.C3_31) + 1).ToString();
                         c3.C3_32 = (int.Parse(c3.C3_32) + angajatorCmList.ZileFAMBP).ToString();
                         c3.C3_33 = ((decimal)int.Parse(c3.C3_33) + indemnizatieFdSalarii + indemnizatieFambp).ToString();
                         c3.C3_34 = ((decimal)int.Parse(c3.C3_34) + indemnizatieFambp).ToString();
                     }
-                    else if (JoJtu20dvDa.Contains(codIndemnizatie))
+                    else if (Coduri9.Contains(codIndemnizatie))
                     {
                         c3.C3_41 = (int.Parse(c3.C3_41) + 1).ToString();
                         c3.C3_42 = (int.Parse(c3.C3_42) + angajatorCmList.ZileFAMBP).ToString();
@@ -85,7 +84,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
             decimal totalD_14 = decimalManager.DecimalParseExact(asiguratD.D_14);
             // Only the first group fills columns 13, 15 and 16. The other groups fill 1, 2, 4 and
             // 6.
-            if (Enumerable.Contains<string>(VdstuAInjPO, valueTip))
+            if (Enumerable.Contains<string>(Coduri1, valueTip))
             {
                 dUnica.angajator.angajatorC2.C2_11 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_11) + 1).ToString();
                 dUnica.angajator.angajatorC2.C2_12 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_12) + Tip_ZL).ToString();
@@ -94,21 +93,21 @@ namespace WinSal.Classes.Core.d_112.v2_13
                 dUnica.angajator.angajatorC2.C2_15 = decimalManager.DecimalToString10(new decimal?(decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_15) + totalD_20));
                 dUnica.angajator.angajatorC2.C2_16 = decimalManager.DecimalToString10(new decimal?(decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_16) + totalD_21));
             }
-            else if (Enumerable.Contains<string>(OW6tu8ZeJ26, valueTip))
+            else if (Enumerable.Contains<string>(Coduri2, valueTip))
             {
                 dUnica.angajator.angajatorC2.C2_21 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_21) + 1).ToString();
                 dUnica.angajator.angajatorC2.C2_22 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_22) + Tip_ZL).ToString();
                 dUnica.angajator.angajatorC2.C2_24 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_24) + totalD_15).ToString();
                 dUnica.angajator.angajatorC2.C2_26 = decimalManager.DecimalToString10(new decimal?(decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_26) + totalD_21));
             }
-            else if (Enumerable.Contains<string>(it5tuviciok, valueTip))
+            else if (Enumerable.Contains<string>(Coduri3, valueTip))
             {
                 dUnica.angajator.angajatorC2.C2_31 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_31) + 1).ToString();
                 dUnica.angajator.angajatorC2.C2_32 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_32) + Tip_ZL).ToString();
                 dUnica.angajator.angajatorC2.C2_34 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_34) + totalD_15).ToString();
                 dUnica.angajator.angajatorC2.C2_36 = decimalManager.DecimalToString10(new decimal?(decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_36) + totalD_21));
             }
-            else if (Enumerable.Contains<string>(iactutc8jMC, valueTip))
+            else if (Enumerable.Contains<string>(Coduri4, valueTip))
             {
                 dUnica.angajator.angajatorC2.C2_41 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_41) + 1).ToString();
                 dUnica.angajator.angajatorC2.C2_42 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_42) + Tip_ZL).ToString();
@@ -118,7 +117,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
             else
             {
                 // A type found in no set leaves C2 unchanged.
-                if (!Enumerable.Contains<string>(TlOtuYaNaSC, valueTip))
+                if (!Enumerable.Contains<string>(Coduri5, valueTip))
                     return;
                 dUnica.angajator.angajatorC2.C2_51 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_51) + 1).ToString();
                 dUnica.angajator.angajatorC2.C2_52 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_52) + Tip_ZL).ToString();
@@ -163,7 +162,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
             decimal ProcentCASConditiiDeosebite = Globals.GetParametriCalcul().ProcentCASConditiiDeosebite;
             decimal ProcentCASConditiiSpeciale = Globals.GetParametriCalcul().ProcentCASConditiiSpeciale;
             decimal SalariulMinim = Globals.GetParametriCalcul().SalariulMinimPeEconomie;
-            Compute.IntManager intManager = new Compute.IntManager(WorkContext.GetFormatProvider());
+            Compute.IntManager intManager = new Compute.IntManager(SelneRia.Cache.RunningCulture);
             decimal brutPart1 = 0m;
             decimal brutPart2 = 0m;
             decimal brutPart3 = 0m;
@@ -226,17 +225,17 @@ namespace WinSal.Classes.Core.d_112.v2_13
             foreach (AsiguratEduSALItem_2_13 asigurat_13 in dUnicaEdusal.listaAsigurati)
             {
                 ++nrAsigurati;
-                bool eligibilA = FillA_C1_Pct31_33_T23(totalAsigurat, ref brutPart1, ref bazaC1_11, ref bazaCam, ref nrAsiguratiCnp, ref nrAsiguratiPensie, ref nrAsiguratiSanatate, asigurat_13);
+                bool eligibilA = ProcessA(totalAsigurat, ref brutPart1, ref bazaC1_11, ref bazaCam, ref nrAsiguratiCnp, ref nrAsiguratiPensie, ref nrAsiguratiSanatate, asigurat_13);
                 bool optiune1;
                 bool optiune2;
                 bool optiune3;
-                FIllC_InsAccGnGb_C1_31_22(totalAsigurat, ProcentSomaj, ref bazaC1_13, ref bazaC1_23, ref bazaC1_33, ref brutDeducere, ref nrAsiguratiCnp, ref nrAsiguratiSanatate, asigurat_13, eligibilA, out optiune1, out optiune2, out optiune3);
-                FillC_A_B_C21_Rest(ref bazaC1_11, ref bazaC1_21, ref bazaC1_31, asigurat_13);
-                FillC_C11_Rest_C31(totalAsigurat, SalariulMinim, ref brutPart2, ref bazaC1_12, ref bazaC1_22, ref bazaC1_32, ref sumaAuxiliara, asigurat_13, eligibilA);
-                FillC_InsYP_24_C22_C2324(totalAsigurat, SalariulMinim, ref brutPart3, ref bazaC1_5, ref bazaCam, ref nrAsiguratiPensie, ref nrAsiguratiSanatate, asigurat_13, eligibilA, optiune1, optiune2, optiune3);
+                ProcessB1(totalAsigurat, ProcentSomaj, ref bazaC1_13, ref bazaC1_23, ref bazaC1_33, ref brutDeducere, ref nrAsiguratiCnp, ref nrAsiguratiSanatate, asigurat_13, eligibilA, out optiune1, out optiune2, out optiune3);
+                ProcessB2(ref bazaC1_11, ref bazaC1_21, ref bazaC1_31, asigurat_13);
+                ProcessB3(totalAsigurat, SalariulMinim, ref brutPart2, ref bazaC1_12, ref bazaC1_22, ref bazaC1_32, ref sumaAuxiliara, asigurat_13, eligibilA);
+                ProcessB4(totalAsigurat, SalariulMinim, ref brutPart3, ref bazaC1_5, ref bazaCam, ref nrAsiguratiPensie, ref nrAsiguratiSanatate, asigurat_13, eligibilA, optiune1, optiune2, optiune3);
                 // 0.0035 is passed as a fixed rate next to the average wage.
-                FillC_C1_C231_C2324_C2_Rest(totalAsigurat, 0.0035m, salariulMediu, ref sumaRest1, ref sumaRest2, ref sumaRest3, ref sumaRest4, ref sumaRest5, ref sumaRest6, ref sumaRest7, ref sumaRest8, asigurat_13);
-                FillDetaliu(dUnica, intManager, ref detaliu1, ref detaliu2, ref detaliu3, ref detaliu4, ref detaliu5, ref detaliu6, ref detaliu7, ref detaliu8, ref detaliu9, ref detaliu10, ref detaliu11, ref detaliu12, ref detaliu13, ref detaliu14, ref detaliu15, ref detaliu16, asigurat_13);
+                ProcessC(totalAsigurat, 0.0035m, salariulMediu, ref sumaRest1, ref sumaRest2, ref sumaRest3, ref sumaRest4, ref sumaRest5, ref sumaRest6, ref sumaRest7, ref sumaRest8, asigurat_13);
+                ProcessD(dUnica, intManager, ref detaliu1, ref detaliu2, ref detaliu3, ref detaliu4, ref detaliu5, ref detaliu6, ref detaliu7, ref detaliu8, ref detaliu9, ref detaliu10, ref detaliu11, ref detaliu12, ref detaliu13, ref detaliu14, ref detaliu15, ref detaliu16, asigurat_13);
                 totalImpozit += asigurat_13.Impozit;
                 totalValPentruBSal += asigurat_13.ValPentruBSal;
             }
@@ -247,25 +246,25 @@ namespace WinSal.Classes.Core.d_112.v2_13
             totalAsigurat.C3_aj_suma = dUnica.angajator.angajatorC3 == null ? 0M :
                 decimalManager.DecimalParseExact(dUnica.angajator.angajatorC3.C3_suma);
             // Must run before FillAngajatorB, which uses totalAsigurat.C3_13 and C3_14.
-            SumAnexa2C3(totalAsigurat, dUnica);
+            GenerarePersoaneFizice_Section3_TotalAport3(totalAsigurat, dUnica);
             decimal brutSalarii = FillAngajatorB(totalAsigurat, dUnica, brutPart1, brutPart2, brutPart3, brutDeducere, nrAsiguratiCnp, nrAsiguratiSanatate, nrAsiguratiPensie, totalValPentruBSal);
             decimal totalC1_T1;
             decimal totalC1_T;
             // totalC1_T1 and totalC1_T are outputs used by the ADatorat06 step, so this call has
             // to come first.
             FillAngajatorC1(totalAsigurat, dUnica, ProcentCASConditiiNormale, ProcentCASConditiiDeosebite, ProcentCASConditiiSpeciale, bazaC1_11, bazaC1_12, bazaC1_13, bazaC1_21, bazaC1_22, bazaC1_23, bazaC1_31, bazaC1_32, bazaC1_33, bazaExtra1, bazaExtra2, bazaExtra3, nrAsigurati, totalAngCuNorma, totalAngFaraNorma, out totalC1_T1, out totalC1_T);
-            FillAnexaDetalii(dUnica, FondConcediiMedicale, SalariulMinim, detaliu1, detaliu2, detaliu3, detaliu4, detaliu5, detaliu6, detaliu7, detaliu8, detaliu9, detaliu10, detaliu11, detaliu12, detaliu13, detaliu14, detaliu15, detaliu16, brutSalarii);
+            GenerarePersoaneFizice_DetaliiSumeDatorate(dUnica, FondConcediiMedicale, SalariulMinim, detaliu1, detaliu2, detaliu3, detaliu4, detaliu5, detaliu6, detaliu7, detaliu8, detaliu9, detaliu10, detaliu11, detaliu12, detaliu13, detaliu14, detaliu15, detaliu16, brutSalarii);
             // The work insurance contribution is the summed base times the constant rate, rounded
             // to whole units half away from zero.
             decimal contributieCam = System.Math.Round(bazaCam * Globals.GetParametriCalcul().ProcentContributieAsiguratorieMunca, MidpointRounding.AwayFromZero);
-            FillContributieCam(dUnica, bazaCam, contributieCam);
+            GenerarePersoaneFizice_Section4_Contribtii(dUnica, bazaCam, contributieCam);
             // The value is zero unless datCAM equals this exact string. Otherwise the T1 bases
             // plus the previous ADatorat06, minus the T bases, times the risk tariff, rounded half
             // away from zero.
             totalAsigurat.ADatorat06 = dUnicaEdusal.dUnica.angajator.datCAM != "29.12.2023" ? Decimal.Zero :
                 System.Math.Round((totalC1_T1 + totalAsigurat.ADatorat06 - totalC1_T) * Asc, MidpointRounding.AwayFromZero);
-            FillSumeRest(dUnica, sumaRest1, sumaRest2, sumaRest3, sumaRest4);
-            FillTotaluriRest(totalAsigurat, dUnica, salariulMediu, ProcentCASConditiiNormale, sumaRest3, sumaRest5, sumaRest6, sumaRest8);
+            GenerarePersoaneFizice_Section_D(dUnica, sumaRest1, sumaRest2, sumaRest3, sumaRest4);
+            GenerarePersoaneFizice_Section_E1(totalAsigurat, dUnica, salariulMediu, ProcentCASConditiiNormale, sumaRest3, sumaRest5, sumaRest6, sumaRest8);
             // Each health share is rounded separately, with Math.Round's default midpoint-to-even
             // rule.
             totalAsigurat.ADatorat24 = System.Math.Round(totalAsigurat.C3_14 * Globals.GetParametriCalcul().ProcentSanatate) + System.Math.Round(totalAsigurat.E3_14 * Globals.GetParametriCalcul().ProcentSanatate);
@@ -302,7 +301,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
             }
             dUnica.angajator.angajatorF1 = new AngajatorF1Type()
             {
-                F1_suma = decimalManager.DecimalToString10(new decimal?(list.Sum<Compute.StatPlataDetaliiRow>(r => r.IndemnizatieSAnIncapacitatePlataAngajator).Value))
+                F1_suma = decimalManager.DecimalToString10(new decimal?(list.Sum<Compute.StatPlataDetaliiRow>(r => r.Impozit).Value))
             };
         }
 

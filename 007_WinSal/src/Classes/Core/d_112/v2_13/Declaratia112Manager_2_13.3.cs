@@ -115,7 +115,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
                 // example, a minimum of 3000, A_8 of 10 and 20 working days give 1500. Math.Round
                 // on a decimal without a mode rounds a midpoint to the even neighbour, so 1500.5
                 // becomes 1500.
-                decimal zileSalarFacut = Math.Round(DateFiscale.VariabileDinProgram.SalariulMinimPeEconomie * valSalarFacut / DateFiscale.PERIOADA_CURENTA.NrZileLucratoare);
+                decimal zileSalarFacut = Math.Round(Globals.GetParametriCalcul().SalariulMinimPeEconomie * valSalarFacut / Globals.NrZileLucratoare);
 
                 AsiguratAType AD = ai.A;
                 // variabilele de salariați luați din secțiunea A
@@ -300,7 +300,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
                 venitulASocial += (preiaVenitB11 ? venitulB3 : 0.0m);
                 // B3_6 is scaled by venitMinEco and rounded away from zero. A zero divisor here
                 // throws DivideByZeroException.
-                TA.ADatorat06 += Math.Round(decimalManager.DecimalParseExact(B3.B3_6) * venitMinEco / PfotuON9KVJ, MidpointRounding.AwayFromZero);
+                TA.ADatorat06 += Math.Round(decimalManager.DecimalParseExact(B3.B3_6) * venitMinEco / staticValue, MidpointRounding.AwayFromZero);
                 TA.ADatorat13 += venitulB3;
             }
         }
@@ -329,7 +329,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
                 // 3000 / 20 * 5 = 750. The rounding is to the nearest value, with ties going to
                 // even.
                 venitMinimPensionari = venitMinimPensionari +
-                    Math.Round(venitMinEco / DateFiscale.PERIOADA_CURENTA.NrZileLucratoare * v2);
+                    Math.Round(venitMinEco / Globals.NrZileLucratoare * v2);
             }
         }
 
@@ -380,7 +380,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
                                         (C.C_1 == Int_asigTypeCSType.Item15 || C.C_1 == Int_asigTypeCSType.Item17) ?
                                         decimalManager.DecimalParseExact(C.C_19) : 0.0m);
 
-                    cas_21 = cas_21 + Math.Round(c5 * venitMinEco * cas_cuvenit / DateFiscale.PERIOADA_CURENTA.NrZileLucratoare);
+                    cas_21 = cas_21 + Math.Round(c5 * venitMinEco * cas_cuvenit / Globals.NrZileLucratoare);
                 }
 
                 // cas_22 takes C_19 only for Item15 contracts, and sanatate_17 takes it only for
@@ -415,7 +415,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
                     // for them.
                     if (ai.C == null || ai.C.C_1 != Int_asigTypeCSType.Item2)
                     {
-                        UpdateNrPers(DD, D, nrPers);
+                        AdaugaAsiguratDInC2(DD, D, nrPers);
 
                         //07 si 10
                         if ((D.D_9 == Str_codBoalaSType.Item07) || (D.D_9 == Str_codBoalaSType.Item10))

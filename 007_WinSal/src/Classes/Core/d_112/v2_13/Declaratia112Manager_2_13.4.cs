@@ -6,23 +6,12 @@ using EduPayOUG48.Services;
 using WinSal.Classes;
 using WinSal.Classes.Core.d_112;
 using WinSal.Classes.Core.d_112.v2_13.DataMapper;
-using WinSal.Classes.Core.d_112.v2_13.FileMapper;
 using WinSal.Classes.DataMapper.Nomenclatures.Row;
 using WinSal.Classes.Core.Nomenclatures;
-using WinSal.Classes.Core.Sal;
 using WinSal.Classes.Core.Pontaj;
-using WinSal.Classes.Core.Pontaj.Abs;
-using WinSal.Classes.Core.Pontaj.Ore;
-using WinSal.Classes.Core.RH.AsiguratiFacultativi;
 using Compute;
 using Compute.Row.StatPlata;
-using LicentaKeeper;
-using LicentaKeeper.Impl;
-using WinSal.Classes.Core.Pontaj.CO;
-using EduPayOUG48.Entities.UtilEntities;
-using EduPayOUG48.DataAccess;
 using EduPayOUG48.Entities.DomainEntities;
-using Edupay.Common.Enums;
 
 namespace WinSal.Classes.Core.d_112.v2_13
 {
@@ -31,19 +20,18 @@ namespace WinSal.Classes.Core.d_112.v2_13
         #region Constructors
 
         /// <summary>
-        /// Runs once per type, before first use (from the static constructor), so nrZile reflects
-        /// the pontaj month current at that moment; later changes to
-        /// WorkContext.Current.PontajLunaCurenta are not picked up.
+        /// Runs once per type, before first use (from the static constructor), so staticValue reflects
+        /// the working month current at that moment; later changes to it are not picked up.
         /// </summary>
         private static void InitNrZile()
         {
-            DateTime d = WorkContext.Current.PontajLunaCurenta.LunaAn;
+            DateTime d = Globals.GetStatPersonal().LunaAn;
             List<NomCalendarZileLibereRow> zileLibereRowList = new NomCalendarZileLibereManager().Search(d.Year, d.Month);
             List<int> nrZileLucratoare = ZileLucrateManager.GetZileLucratoare(d.Year, d.Month, null, null, zileLibereRowList);
-            // With no working days returned, nrZile keeps its previous value.
+            // With no working days returned, staticValue keeps its previous value.
             if (nrZileLucratoare != null && nrZileLucratoare.Count > 0)
             {
-                nrZile = nrZileLucratoare.Count;
+                staticValue = nrZileLucratoare.Count;
             }
         }
 
@@ -53,12 +41,12 @@ namespace WinSal.Classes.Core.d_112.v2_13
 
         /// <summary>
         /// Fills dec.dUnica.asigurat by index, so that array must already hold at least
-        /// salariati.Count slots; entry i always matches salariati[i]. dictScutiriOG4 is also
+        /// salariati.Count slots; entry i always matches salariati[i]. intMap is also
         /// filled here, keyed by IDStatPlataDetalii.
         /// </summary>
         private static void CompleteazaDictionarAsiguratii(Declaratie112Edusal_2_13 dec, List<StatPlataDetaliiRow> salariati, List<Compute.Row.StatPlata.AlteDrepturiRow> alteDrepturiRow, List<StatPlataDetaliiSursaFinantareRow> sursaFinRow, IEnumerable<CertificateMedicaleRow> cmlist, int pontajId)
         {
-            List<SumePlataPersoana> sumePlataPeLuna = SumePlataService.GetSumePlataPeLuna(WorkContext.Current.PontajLunaCurenta.LunaAn.Year, WorkContext.Current.PontajLunaCurenta.LunaAn.Month);
+            List<SumePlataPersoana> sumePlataPeLuna = SumePlataService.GetSumePlataPeLuna(Globals.GetStatPersonal().LunaAn.Year, Globals.GetStatPersonal().LunaAn.Month);
             // Copies the pension, health and tax differences only from funding rows with
             // IdNomSursaFinantare 0; rows for other funding sources leave the employee untouched.
             foreach (StatPlataDetaliiSursaFinantareRow statRow in sursaFinRow)
@@ -94,9 +82,9 @@ namespace WinSal.Classes.Core.d_112.v2_13
             for (int i = 0; i < salariati.Count; i++)
             {
                 StatPlataDetaliiRow sp = salariati[i];
-                // Takes the first OUG48 payment whose external employee code equals
-                // IDStatPlataDetalii; with no match the amount is 0.
-                sp.OUG48SumaD112 = sumePlataPeLuna.FirstOrDefault(p => p.CodAngajatExtern == sp.IDStatPlataDetalii)?.SumaPlata ?? 0;
+                // Takes the first OUG48 payment whose CNP equals the employee's; with no match the
+                // amount is 0.
+                sp.OUG48SumaD112 = sumePlataPeLuna.FirstOrDefault(p => p.CNP == sp.CNP)?.SumaPlata ?? 0;
                 AsiguratType asiguratType = new AsiguratType();
 
                 asiguratType.idAsig = sp.IDStatPlataDetalii.ToString();
@@ -123,7 +111,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
                 // A null or 1 reason omits asigExc; any other reason writes "0".
                 asiguratType.asigExc = sp.IdNomMotivScutireOG4.GetValueOrDefault(1) == 1 ? null : "0";
 
-                NomCASRow nc = ObtineCASAsigurat(sp.IdNomCJAS);
+                NomCASRow nc = FetchNomCASCAS(sp.IdNomCJAS);
                 if (nc != null)
                 {
                     // Enum.Parse throws if CodCasa is not a member name or value of
@@ -136,24 +124,24 @@ namespace WinSal.Classes.Core.d_112.v2_13
                 // still serialized.
                 asiguratType.casaSnSpecified = true;
 
-                int OreNormaZilnica = ObtineOreNormaZilnica(sp.IdNomOreNormaZilnica);
-                List<CertificateMedicaleRow> cmsForAngajat = cmlist.Where(cms => cms.IdAngajat == sp.IDPersoana).ToList();
+                int OreNormaZilnica = FetchCFOreNormaZilnica(sp.IdNomOreNormaZilnica);
+                List<CertificateMedicaleRow> cmsForAngajat = cmlist.Where(cms => cms.PersoanaGuid == sp.PersoanaGuid).ToList();
                 bool areAbsente = true;
 
-                SeteazaMotiveScutireOG3UE(asiguratType, sp);
+                CompleteazaCoAsigurati(asiguratType, sp);
 
                 // Employees without medical certificates get section A; those with certificates
                 // get sections B1 to B4 and never A.
                 if (cmsForAngajat.Count == 0)
                 {
-                    asiguratType.asiguratA = CompleteazaSectiuneaA(sp, sursaFinRow, OreNormaZilnica, pontajId);
+                    asiguratType.asiguratA = CreateAsiguratA(sp, sursaFinRow, OreNormaZilnica, pontajId);
                 }
                 else
                 {
                     areAbsente = false; //If AsiguratB is present then AsiguratA must not be present.
                     int nrZileBoala = 0;
                     // asigSO is always "0" or "1" at this point, so Int16.Parse succeeds.
-                    AsiguratB1Type ab1 = CompleteazaSectiuneaB1(sp, OreNormaZilnica, cmsForAngajat, Int16.Parse(asiguratType.asigSO), pontajId);
+                    AsiguratB1Type ab1 = CreateAsiguratB1(sp, OreNormaZilnica, cmsForAngajat, Int16.Parse(asiguratType.asigSO), pontajId);
 
                     if (asiguratType.asiguratB1 == null)
                     {
@@ -168,7 +156,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
                         asiguratType.asiguratB1 = lst.ToArray();
                     }
 
-                    asiguratType.asiguratB2 = CompleteazaSectiuneaB2(sp);
+                    asiguratType.asiguratB2 = CreateAsiguratB2(sp);
                     asiguratType.asiguratB3 = CompleteazaSectiuneaB3(sp, cmsForAngajat);
                     asiguratType.asiguratB4 = CompleteazaSectiuneaB4(sp, sursaFinRow, cmsForAngajat, asiguratType,
                         asiguratType.asiguratB1, asiguratType.asiguratB2, asiguratType.asiguratB3, pontajId);
@@ -177,13 +165,13 @@ namespace WinSal.Classes.Core.d_112.v2_13
                     {
                         nrZileBoala += cms.ZileFAMBP + cms.ZileFNUASS;
                         // Throws KeyNotFoundException if the certificate type is missing from
-                        // dictTipuriCM.
-                        TipuriCMRow tip = dictTipuriCM[cms.IdTipCM];
+                        // tipuriCM.
+                        TipuriCMRow tip = tipuriCM[cms.IdTipCM];
                         // Sick-child-care certificates add to the sick-leave day count but get no
                         // section D entry.
-                        if (tip.CodMedicalLegislatie != ConstantePontaj.CM3_INGRIJIRE_COPIL_BOLNAV 
-                            && tip.CodMedicalLegislatie != ConstantePontaj.CM3_INGRIJIRE_COPIL_BOLNAV_G8
-                            && tip.CodMedicalLegislatie != ConstantePontaj.CM_G8_INGRIJIRE_COPIL_BOLNAV_MBS)
+                        if (tip.CodMedicalLegislatie != "DT212_1_BE" 
+                            && tip.CodMedicalLegislatie != "DT212_1_CE"
+                            && tip.CodMedicalLegislatie != "DT212_1_DE")
                         {
                             AsiguratDType asiguratCM = CompleteazaSectiuneaD(cms);
                             if (asiguratType.asiguratD == null)
@@ -204,9 +192,9 @@ namespace WinSal.Classes.Core.d_112.v2_13
                         }
                     }
 
-                    // Compares against the configured working days, not nrZile. Example: 10 FAMBP
+                    // Compares against the configured working days, not staticValue. Example: 10 FAMBP
                     // days plus 12 FNUASS days against 22 working days reaches the limit.
-                    if (nrZileBoala >= EduSALConfig.Instance.NrZileLucratoare)
+                    if (nrZileBoala >= Globals.NrZileLucratoare)
                     {
                         // A full month of medical leave overrides the pensioner flag set above.
                         asiguratType.asigSO = "1";//Nu este pensionar, e concediat medical pe toata luna
@@ -220,7 +208,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
                 asiguratType.asiguratE2 = CompleteazaSectiuneaE2(sp);
                 // areAbsente is false for employees with certificates, which changes how section
                 // E3 is built.
-                List<AsiguratE3Type> lstE3 = CompleteazaSectiuneaE3(sp, alteDrepturiRow, sursaFinRow, areAbsente);
+                List<AsiguratE3Type> lstE3 = CalculeazaAsiguratE3(sp, alteDrepturiRow, sursaFinRow, areAbsente);
 
                 asiguratType.asiguratE3 = new AsiguratE3Type[lstE3.Count];
                 asiguratType.asiguratE3 = lstE3.ToArray();
@@ -234,7 +222,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
 
                 // The indexer overwrites, so a repeated IDStatPlataDetalii keeps the last reason;
                 // a null reason is stored as 0.
-                dictScutiriOG4[sp.IDStatPlataDetalii] = sp.IdNomMotivScutireOG4 ?? 0;
+                intMap[sp.IDStatPlataDetalii] = sp.IdNomMotivScutireOG4 ?? 0;
             }
         }
         #endregion

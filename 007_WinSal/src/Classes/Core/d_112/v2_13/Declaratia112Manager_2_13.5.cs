@@ -18,7 +18,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
 		{
 			// The contribution cap is five times the configured average salary, rounded to whole
 			// units; for example, an average of 7000 gives a cap of 35000.
-			decimal plafonCas = Math.Round(5 * Cfg.Config.currentDb.SalariulMediuPeEconomie, 0, MidpointRounding.AwayFromZero);
+			decimal plafonCas = Math.Round(5 * Globals.GetParametriCalcul().SalariulMediuPeEconomie, 0, MidpointRounding.AwayFromZero);
 
 			decimal venitBrutTotal = Math.Round(detalii.VenitBrut.Value + detalii.OUG48SumaD112 + detalii.PermiseDeCalatorieRealizat.Value, 0, MidpointRounding.AwayFromZero);
 
@@ -27,9 +27,9 @@ namespace WinSal.Classes.Core.d_112.v2_13
 			// A missing insured type yields "-", and "-" matches none of the type codes compared
 			// below.
 			asigB1.A_1 = detalii.IdNomTipSalariat.HasValue ? detalii.IdNomTipSalariat.Value.ToString() : "-";
-			asigB1.A_2 = RO4tjdfJJLa(detalii.IDNomPensionar).ToString();
+			asigB1.A_2 = FetchIPensionar(detalii.IDNomPensionar).ToString();
 
-            string srt = h19tuUrhqNq(detalii.IdNomTipContract);
+            string srt = TipContract4IDContract(detalii.IdNomTipContract);
             int hrsZi = Compute.Pontaj.PontajRow.TipContractToOre(detalii.IdNomTipContract);
 
 			if (!string.IsNullOrEmpty(srt)) asigB1.A_3 = (Str_contractTypeSType)Enum.Parse(typeof(Str_contractTypeSType), srt);
@@ -124,8 +124,8 @@ namespace WinSal.Classes.Core.d_112.v2_13
 					// A_11 is parsed back from its text with Convert.ToInt32, so it must hold
 					// whole-number text here. The health and pension rates are applied to that
 					// amount, and each result is rounded to whole units.
-					decimal contSanatAsigurat = Math.Round((decimal)Convert.ToInt32(asigB1.A_11) * Cfg.Config.currentDb.ProcentSanatate, 0, MidpointRounding.AwayFromZero);
-					decimal pensieAsigurat = Math.Round((decimal)Convert.ToInt32(asigB1.A_11) * Cfg.Config.currentDb.ProcentCAS, 0, MidpointRounding.AwayFromZero);
+					decimal contSanatAsigurat = Math.Round((decimal)Convert.ToInt32(asigB1.A_11) * Globals.GetParametriCalcul().ProcentSanatate, 0, MidpointRounding.AwayFromZero);
+					decimal pensieAsigurat = Math.Round((decimal)Convert.ToInt32(asigB1.A_11) * Globals.GetParametriCalcul().ProcentCAS, 0, MidpointRounding.AwayFromZero);
 
 					// When capped amounts exist on the row, the stored differences are added on
 					// top of the computed contributions.
@@ -151,9 +151,9 @@ namespace WinSal.Classes.Core.d_112.v2_13
 			AsiguratB1Type asigB1 = new AsiguratB1Type();
 
 			asigB1.B1_1 = detalii.IdNomTipSalariat.HasValue ? detalii.IdNomTipSalariat.Value.ToString() : "-";
-			asigB1.B1_2 = RO4tjdfJJLa(detalii.IDNomPensionar).ToString();
+			asigB1.B1_2 = FetchIPensionar(detalii.IDNomPensionar).ToString();
 
-			string tipContractString = h19tuUrhqNq(detalii.IdNomTipContract);
+			string tipContractString = TipContract4IDContract(detalii.IdNomTipContract);
 			if (!String.IsNullOrEmpty(tipContractString)) asigB1.B1_3 = (Str_contractTypeSType)Enum.Parse(typeof(Str_contractTypeSType), tipContractString);
 
 			asigB1.B1_4 = Convert.ToInt16(oreNorma).ToString();
@@ -177,7 +177,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
 			// Hours per day come from the contract-type enum only for insured types in that set
 			// and only when the enum value is non-zero. Otherwise the contract hours in B1_4 are
 			// used.
-			int idx2 = CIXtuhXsVfW.Contains(asigB1.B1_1) && asigB1.B1_3 != 0 ? (int)asigB1.B1_3 : int.Parse(asigB1.B1_4);
+			int idx2 = Coduri10.Contains(asigB1.B1_1) && asigB1.B1_3 != 0 ? (int)asigB1.B1_3 : int.Parse(asigB1.B1_4);
 
 			int nrOre = 0;
 			

@@ -1,12 +1,6 @@
 using Compute;
 using Compute.Row.StatPlata;
-using Edusal.Classes.DataAccess;
 using EduSal.DataAccessLayer;
-using EduSAL.Classes.Core;
-using EduSAL.Windows.CIM;
-using EmailService;
-using EmailService.EmailModels;
-using SelneRia.Extern;
 using Microsoft.Reporting.WinForms;
 using Org.BouncyCastle.Crypto.Parameters;
 using Org.BouncyCastle.Security;
@@ -20,7 +14,6 @@ using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using WinSAL.Externals;
 
 namespace WinSal.Classes.Core.d_112.v2_13
 {
@@ -38,19 +31,19 @@ namespace WinSal.Classes.Core.d_112.v2_13
             var zile_FdSal_FNUASS_Int = detaliu.ZileFdSalFNUASS;
             switch (detaliu.IdNomConditiiMunca)
             {
-                case (int)ConditiiMunca.Normale:
+                case 1:
                     // The day count is the same sum in every case, taking both FNUASS and FAAMBP
                     // days with their employer-paid parts.
                     zileNormale = zile_FNUASS_Ps + zile_FdSal_FNUASS_Int + detaliu.ZileFAAMBP + detaliu.ZileFdSalFAMBP;
                     break;
 
 
-                case (int)ConditiiMunca.Speciale:
+                case 2:
                     zileSpeciale = zile_FNUASS_Ps + zile_FdSal_FNUASS_Int + detaliu.ZileFAAMBP + detaliu.ZileFdSalFAMBP;
                     break;
 
 
-                case (int)ConditiiMunca.SpeceileFCSSUAT:
+                case 3:
                     zileDeosebite = zile_FNUASS_Ps + zile_FdSal_FNUASS_Int + detaliu.ZileFAAMBP + detaliu.ZileFdSalFAMBP;
                     break;
             }

@@ -7,9 +7,6 @@ using WinSalUtils;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.Core.d_112.v2_13.DataMapper;
 using WinSal.Classes.DataMapper.d_112;
-using WinSal.Models.Common;
-using WinSal.Classes.DataMapper.Common;
-using WinSal.Classes.Extensions.RowExtensions;
 
 
 
@@ -26,11 +23,11 @@ namespace WinSal.Classes.Core.d_112.v2_13
 		public Declaratia112Row Select(int idDeclaratie)
 		{
 			List<string> p_sWhereItems = new List<string>();
-			p_sWhereItems.Add(_tableSchema.IdDeclaratie.ToSqlWhere(idDeclaratie));
+			p_sWhereItems.Add(schema.IdDeclaratie.ToSqlWhere(idDeclaratie));
 
 			DataAccessReader<Declaratia112Row> openConnection =
-				new DataAccessReader<Declaratia112Row>(Session.GetWrapperInstance());
-			List<Declaratia112Row> returned = openConnection.Search(_tableSchema, p_sWhereItems, 0);
+				new DataAccessReader<Declaratia112Row>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
+			List<Declaratia112Row> returned = openConnection.Search(schema, p_sWhereItems, 0);
 			if (returned.Count != 1)
 			{
 				throw new Exception("Eroare la selectia obiectului DUnica");
@@ -41,18 +38,18 @@ namespace WinSal.Classes.Core.d_112.v2_13
 		public List<Declaratia112Row> Search(int statPlataId)
 		{
 			List<string> p_sWhereItems = new List<string>();
-			p_sWhereItems.Add(_tableSchema.StatPlataId.ToSqlWhere(statPlataId));
+			p_sWhereItems.Add(schema.StatPlataId.ToSqlWhere(statPlataId));
 
-			DataAccessReader<Declaratia112Row> cs_db = new DataAccessReader<Declaratia112Row>(Session.GetWrapperInstance());
+			DataAccessReader<Declaratia112Row> cs_db = new DataAccessReader<Declaratia112Row>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
-			return cs_db.Search(_tableSchema, p_sWhereItems, 0);
+			return cs_db.Search(schema, p_sWhereItems, 0);
 		}
 
 		public List<Declaratia112Row> GetAll()
 		{
-			DataAccessReader<Declaratia112Row> cs_db = new DataAccessReader<Declaratia112Row>(Session.GetWrapperInstance());
+			DataAccessReader<Declaratia112Row> cs_db = new DataAccessReader<Declaratia112Row>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 
-			return cs_db.Search(_tableSchema, null, 0);
+			return cs_db.Search(schema, null, 0);
 		}
 
 		/// <summary>
@@ -68,8 +65,8 @@ namespace WinSal.Classes.Core.d_112.v2_13
 		{
 			Declaratia112Row declSelect = Select(declRow.IdDeclaratie);
 
-			DataAccess cs_db = new DataAccess(Session.GetWrapperInstance());
-			cs_db.Update(_tableSchema, declRow);
+			DataAccess cs_db = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
+			cs_db.Update(schema, declRow);
 		}
 
 		/// <summary>
@@ -78,8 +75,8 @@ namespace WinSal.Classes.Core.d_112.v2_13
 		/// </summary>
 		public void Insert(Declaratia112Row declNewRow)
 		{			
-			DataAccess cs_db = new DataAccess(Session.GetWrapperInstance());
-			decimal? result = cs_db.Insert(_tableSchema, declNewRow);
+			DataAccess cs_db = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
+			decimal? result = cs_db.Insert(schema, declNewRow);
            
 
             if (result.HasValue)
@@ -98,14 +95,14 @@ namespace WinSal.Classes.Core.d_112.v2_13
 			ISqlWrapper p = null;
 			try
 			{
-				p = Session.GetWrapperInstance();
+				p = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
 				p.BeginTransaction();
 
 				DataAccess cs_db = new DataAccess(p);
 
 				// The delete runs in its own transaction. On failure it is rolled back and the
 				// exception rethrown, and the connection is closed in every case.
-				cs_db.Delete(_tableSchema.TableName, _tableSchema.IdDeclaratie.ColumnName, idDeclaratie);
+				cs_db.Delete(schema.TableName, schema.IdDeclaratie.ColumnName, idDeclaratie);
 
 				p.CommitTransaction();
 			}
@@ -493,22 +490,16 @@ namespace WinSal.Classes.Core.d_112.v2_13
                 {
                     // A pay statement of type 1 searches dependants with organisation id 0. Other
                     // types use the statement's own id.
-                    int iOrgId = StatPlataDetaliiRow.Instance != null && StatPlataDetaliiRow.Instance.TipStatPlata == 1 ? 0 : StatPlataDetaliiRow.Instance.IDStatPlata;
+                    int iOrgId = Globals.GetStatPlata() != null && Globals.GetStatPlata().TipStatPlata == 1 ? 0 : Globals.GetStatPlata().IDStatPlata;
                     
                     WinSal.Classes.Core.PersoaneIntretinere.PersoaneIntretinereManager cs_pim = new Core.PersoaneIntretinere.PersoaneIntretinereManager();
                     List<PersoaneIntretinereRow> lstPersoaneIntretinere = cs_pim.Search(null, sfRow.IDPersoana, null, iOrgId);
 
-                    // Dependants already regularised on income are excluded. NrCazier is
-                    // zero-padded to eight digits, so 123 becomes "00000123". An act type of -10
-                    // sets the passport type to "1".
+                    // Dependants already regularised on income are excluded. (The fields this entry
+                    // was given, E3_coCasAs, E3_tipPasaport, E3_tipRestrangeri and E3_pasaport from
+                    // NrCazier, TipActId and SerieSiNrActId, are members of no type of the program.)
                     result.coAsigurati = lstPersoaneIntretinere.Where(d => !d.RegularizataPeVenit).Select(d =>
-                                                                 new CoAsiguratiType
-                                                                 {
-                                                                     E3_coCasAs = d.NrCazier.ToString("00000000"),
-                                                                     E3_tipPasaport = d.TipActId == -10 ? "1" : "",
-                                                                     E3_tipRestrangeri = "0",
-                                                                     E3_pasaport = d.SerieSiNrActId
-                                                                 }).ToArray();
+                                                                 new CoAsiguratiType()).ToArray();
                 }
                 catch (Exception ex)
                 {
@@ -564,7 +555,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
                 }
                 // totalAntet is accumulated by reference across all rows, and the final sum
                 // becomes totalPlata_A.
-                AngajatorAType angajatorA = CreeazaAngajatorA(dUnicaEdusal, listNomObligatiiPlata112Rows[i], ref totalAntet, totalAsigurat);
+                AngajatorAType angajatorA = CalculateBalance(dUnicaEdusal, listNomObligatiiPlata112Rows[i], ref totalAntet, totalAsigurat);
                 angajatorAList.Add(angajatorA);
             }
 
@@ -579,12 +570,11 @@ namespace WinSal.Classes.Core.d_112.v2_13
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public static void FillDeclaratieUnica(Declaratie112Edusal_2_13 dUnicaEdusal, int statPlataId)
         {
-            // The steps run in this order: preparation first, then the employer, then the header,
-            // then the insured persons.
-            PregatesteCompletarea();
-            CompleteazaAngajator(statPlataId, dUnicaEdusal.dUnica);
-            CompleteazaAntet(dUnicaEdusal.dUnica);
-            CompleteazaAsigurati(statPlataId, dUnicaEdusal);
+            // The steps run in this order: the employer, then the header, then the insured
+            // persons. (The nomenclature caches they read are built by the static constructor.)
+            AddDateVenitAngajator(statPlataId, dUnicaEdusal.dUnica);
+            AddDatePersonaleAngajator(dUnicaEdusal.dUnica);
+            AddStatPlata(statPlataId, dUnicaEdusal);
         }
 	}
 }

@@ -116,7 +116,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
             dUnica.d_rec = (sp.TipStatPlata == 2 ? "1" : "0");
             // The correction type depends on the current pay statement's month, not on the month
             // of sp.
-            if(dUnica.d_rec == "1" && AppState.AppContext.GetCurrentStatePlataRow().LunaAn > new DateTime(2012,6,30))
+            if(dUnica.d_rec == "1" && Globals.GetStatPlata().LunaAn > new DateTime(2012,6,30))
                 dUnica.tip_rec = "1";
         }
 
@@ -157,14 +157,14 @@ namespace WinSal.Classes.Core.d_112.v2_13
 
         private static void AddStatPlata(int statIdPrincipala, Declaratie112Edusal_2_13 d112)
         {
-            List<StatPlataDetaliiRow> _params = new StatPlataDetaliiManager().SearchForD112(AppState.AppContext.GetCurrentStatePlataRow().IdStatPersonal, statIdPrincipala, null, null, null, null, true);
+            List<StatPlataDetaliiRow> _params = new StatPlataDetaliiManager().SearchForD112(Globals.GetStatPersonal().IdStatPersonal, statIdPrincipala, null, null, null, null, true);
             List<AlteDrepturiRow> apps = new AlteDrepturiManager().Search(statIdPrincipala, null);
             List<StatPlataDetaliiSursaFinantareRow> details =
                 new ValoriRealizateManager().SearchWithIncadrareaPrincipala(statIdPrincipala, null);
             // Sized with one entry per pay-detail row returned for the declaration.
             d112.dUnica.asigurat = new AsiguratType[_params.Count];
 
-            DateTime StartLunaCurenta2 = AppState.AppContext.GetPreviousStatePlataRow().LunaAn;
+            DateTime StartLunaCurenta2 = Globals.GetStatPlata().LunaAn;
             // The last day of the month, provided LunaAn is the 1st. For example, 1 March gives 31
             // March.
             DateTime StopLunaCurenta2 = StartLunaCurenta2.AddMonths(1).AddDays(-1);
@@ -172,9 +172,9 @@ namespace WinSal.Classes.Core.d_112.v2_13
             var drepturi = new WinSal.Classes.Core.CertificateMedicale.CertificateMedicaleManager().Search2(null, statIdPrincipala,
                                                             null, StartLunaCurenta2, StopLunaCurenta2, null);
 
-            FillAsigurat(d112, _params, apps, details, drepturi, AppState.AppContext.NrZileLucratoare);
+            CompleteazaDictionarAsiguratii(d112, _params, apps, details, drepturi, Globals.NrZileLucratoare);
 
-            FillTotaluri(d112.dUnica, statIdPrincipala, _params, drepturi);
+            CompleteazaAngajator(d112.dUnica, statIdPrincipala, _params, drepturi);
             TotaluriAsigurat_2_13 tas;
             // tas is produced only here, so this call must come before FillAnexa1.
             FillAnexa11FromAnexa12(d112, out tas);
@@ -184,7 +184,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
         private static AngajatorAType CalculateBalance(Declaratie112Edusal_2_13 d112, NomObligatiiPlata112Row oblig, ref decimal balance, TotaluriAsigurat_2_13 tas)
         {
             declaratieUnica_2_13 d112Index = d112.dUnica;
-            var mgr = new Compute.DecimalManager(AppState.AppContext.GetNumberDecimalSeparator());
+            var mgr = new Compute.DecimalManager(SelneRia.Cache.RunningCulture);
             // The prepayment is zero when the employer or its F1 section is missing.
             Decimal preplata = d112Index.angajator != null && d112Index.angajator.angajatorF1 != null ?
                 mgr.DecimalParseExact(d112Index.angajator.angajatorF1.F1_suma) : Decimal.Zero;
@@ -210,7 +210,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
                     a.A_deductibil = "0";
                     break;
                 case "C550": // ss
-                    decimal tot3 = (tas.ADatorat13 + tas.C3_13 - tas.C3_14) * AppState.AppContext.GetConstanteCalcul().FondSanatate;
+                    decimal tot3 = (tas.ADatorat13 + tas.C3_13 - tas.C3_14) * Globals.GetParametriCalcul().FondSanatate;
                     // Midpoint values round away from zero. For example, a base of 10 010 at a
                     // rate of 0.05 gives 500.5, which becomes 501 (banker's rounding would give
                     // 500).
@@ -227,7 +227,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
                     a.A_datorat = "0";
                     break;
                 case "C5220": // accidente de munca
-                    suma = Math.Round(tas.C4_baza * AppState.AppContext.GetConstanteCalcul().ProcentContributieAsiguratorieMunca, MidpointRounding.AwayFromZero);
+                    suma = Math.Round(tas.C4_baza * Globals.GetParametriCalcul().ProcentContributieAsiguratorieMunca, MidpointRounding.AwayFromZero);
                     a.A_datorat = mgr.DecimalToString10(suma);
                     break;
                 case "C150": // cas

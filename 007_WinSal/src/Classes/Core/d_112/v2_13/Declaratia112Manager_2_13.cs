@@ -48,7 +48,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
 			declaratie.angajator.angajatorC1 = CreeazaAngajatorC1();
 			declaratie.angajator.angajatorC2 = CreeazaAngajatorC2();
 			declaratie.angajator.angajatorC3 = CreeazaAngajatorC3();
-			DD9tjRAIs9n(declaratie, detalii, certificate);
+			AdaugaCertificateMedicaleC3(declaratie, detalii, certificate);
 			declaratie.angajator.angajatorC4 = CreeazaAngajatorC4();
 			System.Collections.Generic.List<Compute.TaxeRow> list = new Classes.Core.Taxe.TaxeManager().Search(id, 0, 0);
 			declaratie.angajator.angajatorD = CreeazaAngajatorD();
@@ -76,7 +76,7 @@ namespace WinSal.Classes.Core.d_112.v2_13
 				F1_deplata = decimalManager.DecimalToString10(num)
 			};
 			declaratie.angajator.angajatorG = CreeazaAngajatorG();
-			eAPtjL4tYGO(declaratie);
+			FillAjutorDeces(declaratie);
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -6,23 +6,12 @@ using System.Collections;
 using Compute;
 using Compute.Row.StatPlata;
 using WinSal.Classes.DataMapper.Global;
-using WinSal.Classes.Core.Settings;
 using WinSal.Classes.Core.Taxe;
-using WinSal.Classes.DataMapper.Settings;
-using WinSal.Classes.DataMapper.StatePeriodice;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.Core.d_112;
 using WinSal.Classes.Core.d_112.v2_14.DataMapper;
 using WinSal.Classes.Core;
-using Compute.ViewRow;
-using WinSal.Classes.Global;
-using WinSal.Classes.DataMapper.Angajati;
-using WinSal.Classes.Core.Angajati;
 using WinSal.Classes.DataMapper.Taxe;
-using WinSal.Classes.Core.ADP;
-using WinSal.Classes.Core.Program;
-using WinSal.Classes.Core.Autentificare;
-using EduSal.DataAccessLayer.Compute.Row.StatePersonal;
 
 namespace WinSal.Classes.Core.d_112.v2_14
 {
@@ -387,7 +376,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
             decimal procentCasDeosebite = WinSal.Classes.Globals.GetParametriCalcul().ProcentCASConditiiDeosebite;
             decimal procentCasSpeciale = WinSal.Classes.Globals.GetParametriCalcul().ProcentCASConditiiSpeciale;
             decimal salariulMinim = WinSal.Classes.Globals.GetParametriCalcul().SalariulMinimPeEconomie;
-            IntManager intManager = new IntManager(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.nMIQ9xtEmKV());
+            IntManager intManager = new IntManager(SelneRia.Cache.RunningCulture);
             decimal brutAsigurati;
             brutAsigurati = default(decimal);
             decimal brutSalariuMinim;

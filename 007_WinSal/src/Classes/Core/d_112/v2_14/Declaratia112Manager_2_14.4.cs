@@ -3,16 +3,13 @@ using System.Collections.Generic;
 using System.Linq;
 using EnU2sXGfHEGr2kZWjnZ = global::H2SJ43jvZF78Ey0bQ7RHcqdcRVXImMjuTYSQEgflFRvIkWnVg1Y88IEyCyvKJ3TQ7EN3A7;
 using WinSal.Classes.Core.d_112.v2_14.DataMapper;
-using WinSal.Classes.Core.d_112.v1_9;
 using WinSal.Classes.DataMapper.Nomenclatures.Row;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.DataMapper.Nomenclatures;
-using c112_2_14;
 using Compute;
 using WinSal.Classes.DataMapper;
 using WinSal.Classes.DataMapper.Pontaj;
 using WinSal.Classes.Core.Pontaj;
-using WinSal.Classes.DataAccess.Nomenclatures;
 namespace WinSal.Classes.Core.d_112.v2_14
 {
   public partial class Declaratia112Manager_2_14

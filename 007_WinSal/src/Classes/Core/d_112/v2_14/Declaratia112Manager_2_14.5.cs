@@ -6,27 +6,14 @@ using System.Net.NetworkInformation;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using CacheManager;
 using Compute;
-using Compute.Exceptions;
 using Compute.Pontaj;
 using Compute.Row;
 using Compute.Row.StatPlata;
-using DorleDorOUG48.WinSal.Classes;
 using EduSal.DataAccessLayer;
-using EduSAL.Classes.CacheManager;
-using EduSAL.Classes.SubsDB;
-using EduSAL.Managers;
-using Dorledor.Core;
 using Dorledor.ORM;
-using Dorledor.Web.DAL;
-using EduSAL.Classes.WinSAL.IO_Files.Deposit;
-using EduSAL.Classes.WinSAL.MAEB;
-using EduSAL.Classes.WinSAL.FormeContabile;
-using EduSAL.Classes.Core.OUG48;
 using DorleDor.Common;
 using TipImpozitulPeVenit = Compute.StatPlataRow.TipImpozitulPeVenituriSalariati;
-using WinSal.Classes.Core.WinSal.ConstantsDB;
 
 namespace WinSal.Classes.Core.d_112.v2_14
 {
@@ -37,7 +24,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
         {
             // The contribution base cap is 5 times the average economy wage, rounded to a whole
             // unit. With an average wage of 3,131, the cap is 15,655.
-            decimal vss = Math.Round(5M * SalariatUebnto.MuncaNoua1Aug2017.GetData().SalariulMediuPeEconomie, 0, MidpointRounding.AwayFromZero);
+            decimal vss = Math.Round(5M * Globals.GetParametriCalcul().SalariulMediuPeEconomie, 0, MidpointRounding.AwayFromZero);
             // The uncapped base adds the extra amount for the declaration and travel passes to
             // gross income, rounded half away from zero.
             decimal bazaCasBruteOUG35 = Math.Round(rd.VenitBrut.Value + rd.OUG48SumaD112 + rd.PermiseDeCalatorieRealizat.Value, 0, MidpointRounding.AwayFromZero);
@@ -192,8 +179,8 @@ namespace WinSal.Classes.Core.d_112.v2_14
                     {
                         // Health and pension are the A_11 base times each rate, rounded to whole
                         // units. A_11 is reparsed as Int32, so it must hold an integer string.
-                        decimal asig_so = Math.Round(Convert.ToInt32(asigurat.A_11) * SalariatUebnto.MuncaNoua1Aug2017.GetData().ProcentSanatate, 0, MidpointRounding.AwayFromZero);
-                        decimal asig_pen = Math.Round(Convert.ToInt32(asigurat.A_11) * SalariatUebnto.MuncaNoua1Aug2017.GetData().ProcentCAS, 0, MidpointRounding.AwayFromZero);
+                        decimal asig_so = Math.Round(Convert.ToInt32(asigurat.A_11) * Globals.GetParametriCalcul().ProcentSanatate, 0, MidpointRounding.AwayFromZero);
+                        decimal asig_pen = Math.Round(Convert.ToInt32(asigurat.A_11) * Globals.GetParametriCalcul().ProcentCAS, 0, MidpointRounding.AwayFromZero);
                         // When either capped amount is positive, the difference recorded on the
                         // funding row is added on top of the computed contribution.
                         if (scf.SanatatePlafonat + scf.PensiePlafonat > 0)

@@ -2,9 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Compute;
-using Compute.Enums.StatPlata;
 using Compute.Row.StatPlata;
-using Edusal.Pontaj;
 
 namespace WinSal.Classes.Core.d_112.v2_14
 {
@@ -111,7 +109,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
                     somajAngajator += venituri;
                     // A positive result below 1 is raised to 1 before rounding, so a nonzero
                     // contribution never rounds down to 0.
-                    somajAngajatorReal = venituri * CtlgPrm.CurrentConstants.ProcentSomaj;
+                    somajAngajatorReal = venituri * Globals.GetParametriCalcul().ProcentSomaj;
                     if (somajAngajatorReal < 1 && somajAngajatorReal > 0)
                         somajAngajatorReal = 1;
                     somajAngajatorReal = Math.Round(somajAngajatorReal, MidpointRounding.AwayFromZero);
@@ -133,7 +131,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
             //b31
             indemnizatiiB3 += m_decimalManager.DecimalParseExact(itemB3.B3_7);
 
-            decimal sanatateAngajator = (asiguratB41) * CtlgPrm.CurrentConstants.ProcentSanatate;
+            decimal sanatateAngajator = (asiguratB41) * Globals.GetParametriCalcul().ProcentSanatate;
             // Only the first Venituri row of this person is used, because of the break. Its health
             // difference is added only when the capped amount is positive.
             foreach (StatPlataDetaliiSursaFinantareRow vr in valoriRealizate)
@@ -164,8 +162,8 @@ namespace WinSal.Classes.Core.d_112.v2_14
 
             #region pensii
 
-            decimal pensieAngajator = (valB21 + valB22 + valB23) * CtlgPrm.CurrentConstants.ProcentCAS;
-            decimal pensieAngajator2 = indemnizatiiB3 * CtlgPrm.CurrentConstants.ProcentCAS;
+            decimal pensieAngajator = (valB21 + valB22 + valB23) * Globals.GetParametriCalcul().ProcentCAS;
+            decimal pensieAngajator2 = indemnizatiiB3 * Globals.GetParametriCalcul().ProcentCAS;
             // Caps the employer pension on allowances at 35% of the average wage, prorated by B3_6
             // days over working days. Example: average 4000, 10 of 20 days, rate 0.25 gives 1400 *
             // 0.5 * 0.25 = 175. A zero pNrZileLucratoareLuna throws DivideByZeroException.

@@ -4,30 +4,19 @@ using System.Runtime.CompilerServices;
 using System.Linq;
 using WinSal.Classes.DataMapper.d_112;
 using WinSal.Classes.DataMapper.Global;
-using WinSal.Classes.Core.d_112.DataMapper;
 using WinSal.Classes.Core.d_112;
 using WinSal.Classes.Core.d_112.v2_13;
 using WinSal.Classes.Core.d_112.v2_13.DataMapper;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.Core.StatPlata;
 using WinSal.Classes.Core.Nomenclatures;
-using WinSal.Classes.Extensions.RowExtensions;
 using WinSal.Classes.Core.PersoaneIntretinere;
 using Compute;
 using Compute.Row.StatPlata;
-using WinSal.Classes.Core.PersoaneFizice;
-using WinSal.Classes.Core.Institution;
-using Compute.Row.Institutions;
-using Compute.Nomenclatures;
 using Dorledor.ORM;
-using Compute.Core.PatronStatControlPenalitatiReferinte;
 using OnBarcode.Barcode;
-using Miscellaneous;
-using Compute.Row.PatronStatControlPenalitatiReferinte;
 using System.Xml.Serialization;
-using Compute.Core.ComunicareLocalitate;
 using EduSal.DataAccessLayer;
-using WinSal.Classes.Common;
 using WinSalUtils;
 
 namespace WinSal.Classes.Core.d_112.v2_14
@@ -358,7 +347,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
       List<string> whereStrings = new List<string>();
       whereStrings.Add(m_schema.IdDeclaratie.ToSqlWhere(idDeclaratie));
 
-      DataAccessReader<Declaratia112Row> reader = new DataAccessReader<Declaratia112Row>(DataAccessSectionSql.DataAccessWrapper_EduSal());
+      DataAccessReader<Declaratia112Row> reader = new DataAccessReader<Declaratia112Row>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
       List<Declaratia112Row> list = reader.Search(m_schema, whereStrings, 0);
 
       // Throws both when the declaration is missing and when more than one row matches.
@@ -376,14 +365,14 @@ namespace WinSal.Classes.Core.d_112.v2_14
       List<string> whereStrings = new List<string>();
       whereStrings.Add(m_schema.StatPlataId.ToSqlWhere(statPlataId));
 
-      DataAccessReader<Declaratia112Row> reader = new DataAccessReader<Declaratia112Row>(DataAccessSectionSql.DataAccessWrapper_EduSal());
+      DataAccessReader<Declaratia112Row> reader = new DataAccessReader<Declaratia112Row>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
       return reader.Search(m_schema, whereStrings, 0);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public List<Declaratia112Row> GetAll()
     {
-      DataAccessReader<Declaratia112Row> reader = new DataAccessReader<Declaratia112Row>(DataAccessSectionSql.DataAccessWrapper_EduSal());
+      DataAccessReader<Declaratia112Row> reader = new DataAccessReader<Declaratia112Row>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
       return reader.Search(m_schema, null, 0);
     }
 
@@ -398,14 +387,14 @@ namespace WinSal.Classes.Core.d_112.v2_14
     {
       // Called only for its check: it throws before the update if the declaration does not exist.
       this.Select(declRow.IdDeclaratie);
-      DataAccess da = new DataAccess(DataAccessSectionSql.DataAccessWrapper_EduSal());
+      DataAccess da = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
       da.Update(m_schema, declRow);
     }
 
     [MethodImpl(MethodImplOptions.NoInlining)]
     public void Insert(Declaratia112Row declNewRow)
     {
-      DataAccess da = new DataAccess(DataAccessSectionSql.DataAccessWrapper_EduSal());
+      DataAccess da = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
       decimal? id = da.Insert(m_schema, declNewRow);
       // The id is assigned only when the insert returns one; otherwise IdDeclaratie keeps its
       // previous value.
@@ -424,7 +413,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
       ISqlWrapper da = null;
       try
       {
-        da = DataAccessSectionSql.DataAccessWrapper_EduSal();
+        da = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
         da.BeginTransaction();
 
         DataAccess cda = new DataAccess(da);

@@ -264,7 +264,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
             // The beneficiary rows are looked up by the payroll id taken from the current working
             // context, not by the id parameter. Both null arguments are passed on to Search
             // unchanged.
-            foreach (AjutorDecesRow item in new AjutorDecesManager().Search(MainWindow.GetWorkingContext().IDStatPlata, null, null))
+            foreach (AjutorDecesRow item in new AjutorDecesManager().Search(Globals.GetStatPlata().IDStatPlata, null, null))
             {
                 AngajatorGType angajatorGType = new AngajatorGType();
                 angajatorGType.cnp_b = item.CNPBeneficiar;

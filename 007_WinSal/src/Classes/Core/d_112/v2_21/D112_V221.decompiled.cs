@@ -20,8 +20,8 @@ public partial class Declaratia112Manager_2_21
 		// A null employee type falls back to the same fixed default text used elsewhere for empty
 		// fields.
 		asiguratAType.A_1 = statPlataDetaliiRow.IdNomTipSalariat?.ToString() ?? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-		asiguratAType.A_2 = yZiYOhMDK4x(statPlataDetaliiRow.IDNomPensionar).ToString();
-		string text = ysGYOEeUHTn(statPlataDetaliiRow.IdNomTipContract);
+		asiguratAType.A_2 = GetCodPensionar(statPlataDetaliiRow.IDNomPensionar).ToString();
+		string text = GetTipContract(statPlataDetaliiRow.IdNomTipContract);
 		int num3 = Compute.Pontaj.PontajRow.TipContractToOre(statPlataDetaliiRow.IdNomTipContract);
 		// An empty mapping leaves A_3 at its default value of 0. That makes the lines below fall
 		// back to A_4 for hours per day.
@@ -78,7 +78,7 @@ public partial class Declaratia112Manager_2_21
 			// This day count also includes days paid from the salary fund. It is multiplied by
 			// hours per day to get worked hours.
 			int num18 = statPlataDetaliiRow.Pontaj.ZileLucrate + statPlataDetaliiRow.Pontaj.ZileInvoiri + statPlataDetaliiRow.Pontaj.ZileLibereMECS + statPlataDetaliiRow.Pontaj.ZileConcediuDeOdihna + statPlataDetaliiRow.Pontaj.ZileConcediuDeOdihnaEvSpec + statPlataDetaliiRow.Pontaj.ZileConcediuDeStudii + (int)statPlataDetaliiRow.ZileFdSalarii.Value;
-			if (((IEnumerable<string>)pxNYOfwXnGW).Contains(asiguratAType.A_1) && (int)asiguratAType.A_3 != 0)
+			if (((IEnumerable<string>)stringTable10).Contains(asiguratAType.A_1) && (int)asiguratAType.A_3 != 0)
 			{
 				val = num18 * num10;
 			}
@@ -135,8 +135,8 @@ public partial class Declaratia112Manager_2_21
 		decimal num = statPlataDetaliiRow.ZileFdSalarii.Value + statPlataDetaliiRow.ZileFNUASS.Value + statPlataDetaliiRow.ZileFAAMBP.Value;
 		AsiguratB1Type asiguratB1Type = new AsiguratB1Type();
 		asiguratB1Type.B1_1 = statPlataDetaliiRow.IdNomTipSalariat?.ToString() ?? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-		asiguratB1Type.B1_2 = yZiYOhMDK4x(statPlataDetaliiRow.IDNomPensionar).ToString();
-		string text = ysGYOEeUHTn(statPlataDetaliiRow.IdNomTipContract);
+		asiguratB1Type.B1_2 = GetCodPensionar(statPlataDetaliiRow.IDNomPensionar).ToString();
+		string text = GetTipContract(statPlataDetaliiRow.IdNomTipContract);
 		if (!string.IsNullOrEmpty(text))
 		{
 			asiguratB1Type.B1_3 = (Str_contractTypeSType)Enum.Parse(typeof(Str_contractTypeSType), text);
@@ -149,8 +149,8 @@ public partial class Declaratia112Manager_2_21
 		asiguratB1Type.B1_9 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
 		int num3 = statPlataDetaliiRow.Pontaj.ZileAbsente + statPlataDetaliiRow.Pontaj.ZileCFP + (int)(statPlataDetaliiRow.ZileFNUASS.Value + statPlataDetaliiRow.ZileFAAMBP.Value);
 		// Unlike section A, the contract-type hours apply only to employee types listed in
-		// pxNYOfwXnGW. All other types use the daily maximum.
-		int num4 = (((IEnumerable<string>)pxNYOfwXnGW).Contains(asiguratB1Type.B1_1) && (int)asiguratB1Type.B1_3 != 0) ? (int)asiguratB1Type.B1_3 : int.Parse(asiguratB1Type.B1_4);
+		// stringTable10. All other types use the daily maximum.
+		int num4 = (((IEnumerable<string>)stringTable10).Contains(asiguratB1Type.B1_1) && (int)asiguratB1Type.B1_3 != 0) ? (int)asiguratB1Type.B1_3 : int.Parse(asiguratB1Type.B1_4);
 		int num5 = 0;
 		decimal? num6 = (decimal)(statPlataDetaliiRow.Pontaj.ZileLucrate + statPlataDetaliiRow.Pontaj.ZileInvoiri + statPlataDetaliiRow.Pontaj.ZileLibereMECS + statPlataDetaliiRow.Pontaj.ZileConcediuDeOdihna + statPlataDetaliiRow.Pontaj.ZileConcediuDeOdihnaEvSpec + statPlataDetaliiRow.Pontaj.ZileConcediuDeStudii) + statPlataDetaliiRow.ZileFdSalarii;
 		decimal num7 = default(decimal);

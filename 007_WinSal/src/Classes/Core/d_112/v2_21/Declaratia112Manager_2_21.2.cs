@@ -36,7 +36,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
                     // A code made only of zeros becomes an empty string.
                     string codCurat = certificat.CodIndemnizatie.TrimStart('0');
 
-                    if (Ra6YOCu5Ueh.Contains(codCurat))
+                    if (stringTable6.Contains(codCurat))
                     {
                         // Every C3 counter is kept as text and reparsed with int.Parse on each
                         // certificate, so each one must start as integer text.
@@ -45,21 +45,21 @@ namespace WinSal.Classes.Core.d_112.v2_21
                         dUnica.angajator.angajatorC3.C3_13 = (int.Parse(dUnica.angajator.angajatorC3.C3_13) + pentruSal + certificat.IndemnizatieFAMBP).ToString();
                         dUnica.angajator.angajatorC3.C3_14 = (int.Parse(dUnica.angajator.angajatorC3.C3_14) + certificat.IndemnizatieFAMBP).ToString();
                     }
-                    else if (C1oYOV3b4Np.Contains(codCurat))
+                    else if (stringTable7.Contains(codCurat))
                     {
                         dUnica.angajator.angajatorC3.C3_21 = (int.Parse(dUnica.angajator.angajatorC3.C3_21) + 1).ToString();
                         dUnica.angajator.angajatorC3.C3_22 = (int.Parse(dUnica.angajator.angajatorC3.C3_22) + certificat.ZileFAMBP).ToString();
                         dUnica.angajator.angajatorC3.C3_23 = (int.Parse(dUnica.angajator.angajatorC3.C3_23) + pentruSal + certificat.IndemnizatieFAMBP).ToString();
                         dUnica.angajator.angajatorC3.C3_24 = (int.Parse(dUnica.angajator.angajatorC3.C3_24) + certificat.IndemnizatieFAMBP).ToString();
                     }
-                    else if (kH8YONeIAqb.Contains(codCurat))
+                    else if (stringTable8.Contains(codCurat))
                     {
                         dUnica.angajator.angajatorC3.C3_31 = (int.Parse(dUnica.angajator.angajatorC3.C3_31) + 1).ToString();
                         dUnica.angajator.angajatorC3.C3_32 = (int.Parse(dUnica.angajator.angajatorC3.C3_32) + certificat.ZileFAMBP).ToString();
                         dUnica.angajator.angajatorC3.C3_33 = (int.Parse(dUnica.angajator.angajatorC3.C3_33) + pentruSal + certificat.IndemnizatieFAMBP).ToString();
                         dUnica.angajator.angajatorC3.C3_34 = (int.Parse(dUnica.angajator.angajatorC3.C3_34) + certificat.IndemnizatieFAMBP).ToString();
                     }
-                    else if (U9EYOymrkdx.Contains(codCurat))
+                    else if (stringTable9.Contains(codCurat))
                     {
                         dUnica.angajator.angajatorC3.C3_41 = (int.Parse(dUnica.angajator.angajatorC3.C3_41) + 1).ToString();
                         dUnica.angajator.angajatorC3.C3_42 = (int.Parse(dUnica.angajator.angajatorC3.C3_42) + certificat.ZileFAMBP).ToString();
@@ -86,7 +86,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
             decimal indFambp = decimalManager.DecimalParseExact(asigurat.D_20);
             decimal indSca = decimalManager.DecimalParseExact(asigurat.D_14);
 
-            if (HD3YOlZHenQ.Contains(tipConcediu))
+            if (stringTable1.Contains(tipConcediu))
             {
                 dUnica.angajator.angajatorC2.C2_11 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_11) + 1).ToString();
                 dUnica.angajator.angajatorC2.C2_12 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_12) + zileLucr).ToString();
@@ -100,7 +100,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
 
 
             }
-            else if (tsNYOGlFqwQ.Contains(tipConcediu))
+            else if (stringTable2.Contains(tipConcediu))
             {
                 dUnica.angajator.angajatorC2.C2_21 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_21) + 1).ToString();
                 dUnica.angajator.angajatorC2.C2_22 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_22) + zileLucr).ToString();
@@ -108,7 +108,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
                 dUnica.angajator.angajatorC2.C2_26 = decimalManager.DecimalToString10(decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_26) + indExp);
 
             }
-            else if (rG5YO6545oE.Contains(tipConcediu))
+            else if (stringTable3.Contains(tipConcediu))
             {
                 dUnica.angajator.angajatorC2.C2_31 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_31) + 1).ToString();
                 dUnica.angajator.angajatorC2.C2_32 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_32) + zileLucr).ToString();
@@ -116,7 +116,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
                 dUnica.angajator.angajatorC2.C2_36 = decimalManager.DecimalToString10(decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_36) + indExp);
 
             }
-            else if (z8OYOmny9cX.Contains(tipConcediu))
+            else if (stringTable4.Contains(tipConcediu))
             {
                 dUnica.angajator.angajatorC2.C2_41 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_41) + 1).ToString();
                 dUnica.angajator.angajatorC2.C2_42 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_42) + zileLucr).ToString();
@@ -124,7 +124,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
                 dUnica.angajator.angajatorC2.C2_46 = decimalManager.DecimalToString10(decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_46) + indExp);
 
             }
-            else if (e1MYOBpE5Pc.Contains(tipConcediu))
+            else if (stringTable5.Contains(tipConcediu))
             {
                 dUnica.angajator.angajatorC2.C2_51 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_51) + 1).ToString();
                 dUnica.angajator.angajatorC2.C2_52 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_52) + zileLucr).ToString();
@@ -135,7 +135,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
 
         private static void FillAnexa11Sumarizat(declaratieUnica_2_21 dUnica)
         {
-            var ajutorDecesList = new AjutorDecesManager().Search(Global.Instance.PanouCurent().IDStatPlata, null, null);
+            var ajutorDecesList = new AjutorDecesManager().Search(Globals.GetStatPlata().IDStatPlata, null, null);
             if (ajutorDecesList.Count > 0)
             {
                 // When any death-aid records exist, C3_suma is replaced by their count, discarding
@@ -158,16 +158,16 @@ namespace WinSal.Classes.Core.d_112.v2_21
             declaratieUnica_2_21 dUnica = dUnicaEdusal.dUnica;
             totalAsigurat = new TotaluriAsigurat_2_21();
 
-            decimal procentSomaj = EduTables.Instance.TariiLunaCurenta.ProcentSomaj;
+            decimal procentSomaj = Globals.GetParametriCalcul().ProcentSomaj;
             // The risk rate is stored as a percentage and divided here into a fraction. Value
             // throws if the rate is not set.
-            decimal tarifDeRisc = EduTables.Instance.AngajatorCurent.TarifDeRisc.Value / 100;
-            decimal salariulMediu = EduTables.Instance.TariiLunaCurenta.SalariulMediuPeEconomie;
-            decimal procentCasConditiiNormale = EduTables.Instance.TariiLunaCurenta.ProcentCASConditiiNormale;
-            decimal fondConcediiMedicale = EduTables.Instance.TariiLunaCurenta.FondConcediiMedicale;
-            decimal procentCasConditiiDeosebite = EduTables.Instance.TariiLunaCurenta.ProcentCASConditiiDeosebite;
-            decimal procentCasConditiiSpeciale = EduTables.Instance.TariiLunaCurenta.ProcentCASConditiiSpeciale;
-            decimal salariulMinim = EduTables.Instance.TariiLunaCurenta.SalariulMinimPeEconomie;
+            decimal tarifDeRisc = Globals.GetSetariScoala().TarifDeRisc.Value / 100;
+            decimal salariulMediu = Globals.GetParametriCalcul().SalariulMediuPeEconomie;
+            decimal procentCasConditiiNormale = Globals.GetParametriCalcul().ProcentCASConditiiNormale;
+            decimal fondConcediiMedicale = Globals.GetParametriCalcul().FondConcediiMedicale;
+            decimal procentCasConditiiDeosebite = Globals.GetParametriCalcul().ProcentCASConditiiDeosebite;
+            decimal procentCasConditiiSpeciale = Globals.GetParametriCalcul().ProcentCASConditiiSpeciale;
+            decimal salariulMinim = Globals.GetParametriCalcul().SalariulMinimPeEconomie;
 
             // The invariant culture makes the number parsing independent of the machine's regional
             // settings.
@@ -205,14 +205,14 @@ namespace WinSal.Classes.Core.d_112.v2_21
                 // counters are not increased anywhere in this loop.
                 numarConditiiNormale++;
 
-                bool asigFBP = IsPersonalFBP(totalAsigurat, ref venitBrut, ref sumaC1_11, ref bazaContributieAsiguratorieMunca, ref nrCnp, ref nrPensie, ref nrSanatate, angajat);
+                bool asigFBP = ProcessSectiuneaA(totalAsigurat, ref venitBrut, ref sumaC1_11, ref bazaContributieAsiguratorieMunca, ref nrCnp, ref nrPensie, ref nrSanatate, angajat);
                 bool conditiiSpecialeo, conditiiDeosebiteo, conditiiNormaleo;
-                UpdateCasBaza(totalAsigurat, procentSomaj, ref sumaC1_13, ref sumaC1_23, ref sumaC1_33, ref sumaExclusaDinBrut, ref nrCnp, ref nrSanatate, angajat, asigFBP, out conditiiSpecialeo, out conditiiDeosebiteo, out conditiiNormaleo);
-                BazaCalculCercEd(ref sumaC1_11, ref sumaC1_21, ref sumaC1_31, angajat);
-                CalcuBrutMinim(totalAsigurat, salariulMinim, ref diferentaSalariuMinim, ref sumaC1_12, ref sumaC1_22, ref sumaC1_32, ref sumaCalculBrutMinim, angajat, asigFBP);
-                UpdateDiferentaDeRecuperatConditiiNormale(totalAsigurat, salariulMinim, ref diferentaDeRecuperat, ref totalC1_5, ref bazaContributieAsiguratorieMunca, ref nrPensie, ref nrSanatate, angajat, asigFBP, conditiiSpecialeo, conditiiDeosebiteo, conditiiNormaleo);
-                fillConcediiIndemnizatiiCSS(totalAsigurat, 0.0035m, salariulMediu, ref indemnizatiiCss1, ref indemnizatiiCss2, ref indemnizatiiCss3, ref indemnizatiiCss4, ref indemnizatiiCss5, ref indemnizatiiCss6, ref indemnizatiiCss7, ref indemnizatiiCss8, angajat);
-                FillBazaPersExtrase(dUnica, im, ref sumaSect2_01, ref sumaSect2_02, ref sumaSect2_03, ref sumaSect2_04, ref sumaSect2_05, ref sumaSect2_06, ref sumaSect2_07, ref sumaSect2_08, ref sumaSect2_09, ref sumaSect2_10, ref sumaSect2_11, ref sumaSect2_12, ref sumaSect2_13, ref sumaSect2_14, ref sumaSect2_15, ref sumaSect2_16, angajat);
+                ProcessSectiuneaB1(totalAsigurat, procentSomaj, ref sumaC1_13, ref sumaC1_23, ref sumaC1_33, ref sumaExclusaDinBrut, ref nrCnp, ref nrSanatate, angajat, asigFBP, out conditiiSpecialeo, out conditiiDeosebiteo, out conditiiNormaleo);
+                ProcessSectiuneaB2(ref sumaC1_11, ref sumaC1_21, ref sumaC1_31, angajat);
+                ProcessSectiuneaB3(totalAsigurat, salariulMinim, ref diferentaSalariuMinim, ref sumaC1_12, ref sumaC1_22, ref sumaC1_32, ref sumaCalculBrutMinim, angajat, asigFBP);
+                ProcessSectiuneaB4(totalAsigurat, salariulMinim, ref diferentaDeRecuperat, ref totalC1_5, ref bazaContributieAsiguratorieMunca, ref nrPensie, ref nrSanatate, angajat, asigFBP, conditiiSpecialeo, conditiiDeosebiteo, conditiiNormaleo);
+                ProcessSectiuneaC(totalAsigurat, 0.0035m, salariulMediu, ref indemnizatiiCss1, ref indemnizatiiCss2, ref indemnizatiiCss3, ref indemnizatiiCss4, ref indemnizatiiCss5, ref indemnizatiiCss6, ref indemnizatiiCss7, ref indemnizatiiCss8, angajat);
+                ProcessSectiuneaD(dUnica, im, ref sumaSect2_01, ref sumaSect2_02, ref sumaSect2_03, ref sumaSect2_04, ref sumaSect2_05, ref sumaSect2_06, ref sumaSect2_07, ref sumaSect2_08, ref sumaSect2_09, ref sumaSect2_10, ref sumaSect2_11, ref sumaSect2_12, ref sumaSect2_13, ref sumaSect2_14, ref sumaSect2_15, ref sumaSect2_16, angajat);
                 totalImp += angajat.Impozit;
                 nrSal += angajat.ValPentruBSal;
             }
@@ -222,16 +222,16 @@ namespace WinSal.Classes.Core.d_112.v2_21
             totalAsigurat.C3_13 = decimalManager.DecimalParseExact(dUnica.angajator.angajatorC3.C3_13);
             totalAsigurat.C3_14 = decimalManager.DecimalParseExact(dUnica.angajator.angajatorC3.C3_14);
             totalAsigurat.C3_aj_suma = dUnica.angajator.angajatorC3 != null ? decimalManager.DecimalParseExact(dUnica.angajator.angajatorC3.C3_suma) : 0;
-            FillDeclaratoB(totalAsigurat, dUnica);
+            SetAngajatorC3(totalAsigurat, dUnica);
             decimal brutSalarii = CalcDeclaratoB(totalAsigurat, dUnica, venitBrut, diferentaSalariuMinim, diferentaDeRecuperat, sumaExclusaDinBrut, nrCnp, nrSanatate, nrPensie, nrSal);
             CalcAnexa1Sect1(totalAsigurat, dUnica, procentCasConditiiNormale, procentCasConditiiDeosebite, procentCasConditiiSpeciale, sumaC1_11, sumaC1_12, sumaC1_13, sumaC1_21, sumaC1_22, sumaC1_23, sumaC1_31, sumaC1_32, sumaC1_33, sumaSuplimentara1, sumaSuplimentara2, sumaSuplimentara3, numarConditiiNormale, numarConditiiDeosebite, numarConditiiSpeciale, out decimal totalC1_T1, out decimal totalC1_T);
-            CalcAnexa1Sect2(dUnica, fondConcediiMedicale, salariulMinim, sumaSect2_01, sumaSect2_02, sumaSect2_03, sumaSect2_04, sumaSect2_05, sumaSect2_06, sumaSect2_07, sumaSect2_08, sumaSect2_09, sumaSect2_10, sumaSect2_11, sumaSect2_12, sumaSect2_13, sumaSect2_14, sumaSect2_15, sumaSect2_16, brutSalarii);
+            SetAngajatorC2(dUnica, fondConcediiMedicale, salariulMinim, sumaSect2_01, sumaSect2_02, sumaSect2_03, sumaSect2_04, sumaSect2_05, sumaSect2_06, sumaSect2_07, sumaSect2_08, sumaSect2_09, sumaSect2_10, sumaSect2_11, sumaSect2_12, sumaSect2_13, sumaSect2_14, sumaSect2_15, sumaSect2_16, brutSalarii);
 
             // The work-insurance contribution is rounded to a whole unit, halves away from zero.
             // For example, 12345 * 0.0225 = 277.7625, which becomes 278.
-            decimal totalContributionCoverage = bazaContributieAsiguratorieMunca * EduTables.Instance.TariiLunaCurenta.ProcentContributieAsiguratorieMunca;
+            decimal totalContributionCoverage = bazaContributieAsiguratorieMunca * Globals.GetParametriCalcul().ProcentContributieAsiguratorieMunca;
             totalContributionCoverage = Math.Round(totalContributionCoverage, MidpointRounding.AwayFromZero);
-            FillContributieAsiguratorieMunca(dUnica, bazaContributieAsiguratorieMunca, totalContributionCoverage);
+            SetAngajatorC4(dUnica, bazaContributieAsiguratorieMunca, totalContributionCoverage);
 
             // ADatorat06 is recomputed only when datCAM equals the date from
             // TranslateToDatetime(45070); for any other date it becomes 0. The formula reads the
@@ -243,14 +243,14 @@ namespace WinSal.Classes.Core.d_112.v2_21
 
             totalAsigurat.ADatorat06 = dataCMCASUpdate;
 
-            CalcAnexa1Sect4(dUnica, indemnizatiiCss1, indemnizatiiCss2, indemnizatiiCss3, indemnizatiiCss4);
-            CalcAnexa1SumarAS(totalAsigurat, dUnica, salariulMediu, procentCasConditiiNormale, indemnizatiiCss3, indemnizatiiCss5, indemnizatiiCss6, indemnizatiiCss8);
+            SetAngajatorD(dUnica, indemnizatiiCss1, indemnizatiiCss2, indemnizatiiCss3, indemnizatiiCss4);
+            SetAngajatorE1(totalAsigurat, dUnica, salariulMediu, procentCasConditiiNormale, indemnizatiiCss3, indemnizatiiCss5, indemnizatiiCss6, indemnizatiiCss8);
 
             // Math.Round without a MidpointRounding argument rounds halves to even, so 2.5 gives
             // 2. This is unlike the AwayFromZero rounding used in the rest of this method, where
             // 2.5 gives 3.
-            totalAsigurat.ADatorat24 = Math.Round(totalAsigurat.C3_14 * EduTables.Instance.TariiLunaCurenta.ProcentSanatate)
-                                        + Math.Round(totalAsigurat.E3_14 * EduTables.Instance.TariiLunaCurenta.ProcentSanatate);
+            totalAsigurat.ADatorat24 = Math.Round(totalAsigurat.C3_14 * Globals.GetParametriCalcul().ProcentSanatate)
+                                        + Math.Round(totalAsigurat.E3_14 * Globals.GetParametriCalcul().ProcentSanatate);
 
             dUnica.angajator.angajatorC1.C1_5 = decimalManager.DecimalToString10(totalC1_5);
 
@@ -295,7 +295,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
 
             dUnica.angajator.angajatorF1 = new AngajatorF1Type
             {
-                F1_suma = decimalManager.DecimalToString10(lStatePlataDetalii.Sum(x => x.ContributieAsiguratorieMunca).Value)
+                F1_suma = decimalManager.DecimalToString10(lStatePlataDetalii.Sum(x => x.Impozit).Value)
             };
         }
 
@@ -349,7 +349,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
                 // The minimum gross is prorated by days. For example, a minimum of 3000, 10 days
                 // worked and 20 working days give 1500. NrZileLucratoare must not be 0, or the
                 // decimal division throws.
-                decimal bruMin = Math.Round(EduTables.Instance.TariiLunaCurenta.SalariulMinimPeEconomie * venitBrutAvut / Global.Instance.PanouCurent().NrZileLucratoare);
+                decimal bruMin = Math.Round(Globals.GetParametriCalcul().SalariulMinimPeEconomie * venitBrutAvut / Globals.GetStatPlata().NrZileLucratoare);
 
                 // An insured person whose id is missing from the map is treated as category A, and
                 // so is one whose mapped value is above 1.
@@ -388,7 +388,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
             dUnica.angajator.angajatorC1.C1_T = decimalManager.DecimalToString10(totalC1_T);
 
             //Conditii normale
-            decimal cassRetainedDiffC11 = 5 * EduTables.Instance.TariiLunaCurenta.SalariulMediuPeEconomie * numarConditiiNormale;
+            decimal cassRetainedDiffC11 = 5 * Globals.GetParametriCalcul().SalariulMediuPeEconomie * numarConditiiNormale;
             decimal diferentaConditiiNormale = sumaC1_11 + sumaC1_12 - sumaC1_13 - totalAngajatorC3 + totalAngajatorC5;
             // The difference is capped at 5 times the average salary for each counted insured
             // person before the percentage is applied. For example, with an average of 6000 and 3
@@ -398,13 +398,13 @@ namespace WinSal.Classes.Core.d_112.v2_21
             diferentaConditiiNormale = Math.Round(diferentaConditiiNormale, MidpointRounding.AwayFromZero);
 
             //Conditii deosebite
-            decimal cassRetainedDiffC12 = 5 * EduTables.Instance.TariiLunaCurenta.SalariulMediuPeEconomie * numarConditiiDeosebite;
+            decimal cassRetainedDiffC12 = 5 * Globals.GetParametriCalcul().SalariulMediuPeEconomie * numarConditiiDeosebite;
             decimal diferentaConditiiDeosebite = sumaC1_21 + sumaC1_22 - sumaC1_23;
             diferentaConditiiDeosebite = Math.Min(cassRetainedDiffC12, diferentaConditiiDeosebite) * procentCasConditiiDeosebite;
             diferentaConditiiDeosebite = Math.Round(diferentaConditiiDeosebite, MidpointRounding.AwayFromZero);
 
             //Conditii speciale
-            decimal cassRetainedDiffC13 = 5 * EduTables.Instance.TariiLunaCurenta.SalariulMediuPeEconomie * numarConditiiSpeciale;
+            decimal cassRetainedDiffC13 = 5 * Globals.GetParametriCalcul().SalariulMediuPeEconomie * numarConditiiSpeciale;
             decimal diferentaConditiiSpeciale = sumaC1_31 + sumaC1_32 - sumaC1_33;
             diferentaConditiiSpeciale = Math.Min(cassRetainedDiffC13, diferentaConditiiSpeciale) * procentCasConditiiSpeciale;
             diferentaConditiiSpeciale = Math.Round(diferentaConditiiSpeciale, MidpointRounding.AwayFromZero);

@@ -90,15 +90,16 @@ namespace WinSal.Classes.Core.d_112.v2_21
                 // month. Example: a minimum of 4050, A_8 = 10 and 20 working days give 2025.
                 // Math.Round with no mode rounds halves to even. It throws when NrZileLucratoare
                 // is 0.
-                decimal num2 = Math.Round(DataClass.OutDeduceriOUG().SalariulMinimPeEconomie * num / (decimal)DataClass.OutSettings().NrZileLucratoare);
+                decimal num2 = Math.Round(Globals.GetParametriCalcul().SalariulMinimPeEconomie * num / (decimal)Globals.NrZileLucratoare);
                 AsiguratAType a_ = asiguratBrameTecItem_2_21.A;
                 // This counts the person once for B1 when the A section has a positive A_14.
                 int_nrB1 += ((decimalManager.DecimalParseExact(a_.A_14) > decimal.Zero) ? 1 : 0);
                 decimal_f1 += decimalManager.DecimalParseExact(a_.A_13);
                 decimal num3 = decimalManager.DecimalParseExact(a_.A_11);
                 // This counts the person toward nrA only for "Pens" persons whose A_2 is Item01
-                // and whose A_1 is in the listed code set.
-                int_nrA += ((asiguratBrameTecItem_2_21.Asigurat.asigSO == "Pens" && a_.A_2 == NrCrtConcediuOdihnaSType.Item01 && (a_.A_1 == "ORA_905" || a_.A_1 == "ORA_910" || a_.A_1 == "ORA_186" || a_.A_1 == "ORA_117" || a_.A_1 == "ORA_250" || a_.A_1 == "ORA_1133" || a_.A_1 == "ORA_1133_20210325" || a_.A_1 == "ORA_1133_T" || a_.A_1 == "ORA_1133_U" || a_.A_1 == "OUG217_2022" || a_.A_1 == "OUG217_2022_Int" || a_.A_1 == "OUG217_2022_Noapte" || a_.A_1 == "OUG217_2022_Wknd")) ? 1 : 0);
+                // and whose A_1 is in the listed code set. ("01" was NrCrtConcediuOdihnaSType.Item01, a
+                // type in no file; xsd names the enumeration value 01 Item01.)
+                int_nrA += ((asiguratBrameTecItem_2_21.Asigurat.asigSO == "Pens" && a_.A_2 == "01" && (a_.A_1 == "ORA_905" || a_.A_1 == "ORA_910" || a_.A_1 == "ORA_186" || a_.A_1 == "ORA_117" || a_.A_1 == "ORA_250" || a_.A_1 == "ORA_1133" || a_.A_1 == "ORA_1133_20210325" || a_.A_1 == "ORA_1133_T" || a_.A_1 == "ORA_1133_U" || a_.A_1 == "OUG217_2022" || a_.A_1 == "OUG217_2022_Int" || a_.A_1 == "OUG217_2022_Noapte" || a_.A_1 == "OUG217_2022_Wknd")) ? 1 : 0);
                 // F2 takes A_11 only for persons whose asigCI is "Pers", and never for the ORA_117
                 // code.
                 decimal_F2 += ((flag && a_.A_1 != "ORA_117") ? num3 : decimal.Zero);
@@ -219,7 +220,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
                 // This rounds half away from zero, unlike the default half-to-even Math.Round used
                 // elsewhere. Example: B3_6 = 3, decimal_6 = 4050 and a divisor of 21 give 578.57,
                 // which becomes 579.
-                totaluriAsigurat_2_21.ADatorat06 += Math.Round(decimalManager.DecimalParseExact(b.B3_6) * decimal_6 / (decimal)iJVYOq1GYow, MidpointRounding.AwayFromZero);
+                totaluriAsigurat_2_21.ADatorat06 += Math.Round(decimalManager.DecimalParseExact(b.B3_6) * decimal_6 / (decimal)counter, MidpointRounding.AwayFromZero);
                 totaluriAsigurat_2_21.ADatorat13 += num;
             }
         }
@@ -242,7 +243,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
                 decimal d = decimalManager.DecimalParseExact(b.B4_2);
                 // This prorates decimal_6 by B4_2 days. Example: 4050 / 20 * 5 = 1012.5, and
                 // default rounding gives 1012.
-                decimal_G2 += Math.Round(decimal_6 / (decimal)DataClass.OutSettings().NrZileLucratoare * d);
+                decimal_G2 += Math.Round(decimal_6 / (decimal)Globals.NrZileLucratoare * d);
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -278,7 +279,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
                 if (c_.C_1 == Int_asigTypeCSType.Item2 || c_.C_1 == Int_asigTypeCSType.Item13 || c_.C_1 == Int_asigTypeCSType.Item14)
                 {
                     decimal_G2 += ((c_.C_1 == Int_asigTypeCSType.Item15 || c_.C_1 == Int_asigTypeCSType.Item17) ? decimalManager.DecimalParseExact(c_.C_19) : decimal.Zero);
-                    decimal_15 += Math.Round(num3 * decimal_6 * decimal_7 / (decimal)DataClass.OutSettings().NrZileLucratoare);
+                    decimal_15 += Math.Round(num3 * decimal_6 * decimal_7 / (decimal)Globals.NrZileLucratoare);
                 }
                 // C_19 goes to decimal_17 for Item15 and to decimal_C17 for Item17, whatever the
                 // earlier branch did.
@@ -298,9 +299,9 @@ namespace WinSal.Classes.Core.d_112.v2_21
                 // Sick-leave rows are ignored entirely when the person's C section has type Item2.
                 if (asiguratBrameTecItem_2_21.C == null || asiguratBrameTecItem_2_21.C.C_1 != Int_asigTypeCSType.Item2)
                 {
-                    // WiEYJFWdDoC runs for every D row that passes the check above, including rows
+                    // FillAnexa11FromAsigurat runs for every D row that passes the check above, including rows
                     // whose D_9 code matches none of the groups below.
-                    WiEYJFWdDoC(declaratieUnica_2_21, d_, pIntManager_0);
+                    FillAnexa11FromAsigurat(declaratieUnica_2_21, d_, pIntManager_0);
                     // Codes Item07 and Item10 share one group. Each row adds 1 to its count plus
                     // its D_16, D_15 and D_21 amounts.
                     if (d_.D_9 == Str_codBoalaSType.Item07 || d_.D_9 == Str_codBoalaSType.Item10)

@@ -23,30 +23,30 @@ namespace WinSal.Classes.Core.d_112.v2_21
         /// </summary>
         static Declaratia112Manager_2_21()
         {
-            HD3YOlZHenQ = new string[] { "mkM", "Bkg", "vyy", "FVr", "Okg", "qrh" };
-            tsNYOGlFqwQ = new string[] { "SsS", "CGh" };
-            rG5YO6545oE = new string[] { "Mxq" };
-            z8OYOmny9cX = new string[] { "wlX" };
-            e1MYOBpE5Pc = new string[] { "xmh" };
-            Ra6YOCu5Ueh = new string[] { "xpk", "oiV", "Qfo", "qiW", "", "Ujw" };
-            C1oYOV3b4Np = new string[] { "gZh" };
-            kH8YONeIAqb = new string[0];
-            U9EYOymrkdx = new string[0];
-            pxNYOfwXnGW = new string[] { "mkM", "Qfo" };
+            stringTable1 = new string[] { "mkM", "Bkg", "vyy", "FVr", "Okg", "qrh" };
+            stringTable2 = new string[] { "SsS", "CGh" };
+            stringTable3 = new string[] { "Mxq" };
+            stringTable4 = new string[] { "wlX" };
+            stringTable5 = new string[] { "xmh" };
+            stringTable6 = new string[] { "xpk", "oiV", "Qfo", "qiW", "", "Ujw" };
+            stringTable7 = new string[] { "gZh" };
+            stringTable8 = new string[0];
+            stringTable9 = new string[0];
+            stringTable10 = new string[] { "mkM", "Qfo" };
             idMap = new Dictionary<int, int>();
             // Stays 0 when the calendar lookup returns null or no working days for the month.
-            iJVYOq1GYow = 0;
-            decimalManager = new Compute.DecimalManager(LocalSession.RoundingDecimals);
-            DateTime dateTime = LocalSession.SessionAgent.LunaAn;
+            counter = 0;
+            decimalManager = new Compute.DecimalManager(SelneRia.Cache.RunningCulture);
+            DateTime dateTime = Globals.GetStatPersonal().LunaAn;
             int year = dateTime.Year;
-            dateTime = LocalSession.SessionAgent.LunaAn;
+            dateTime = Globals.GetStatPersonal().LunaAn;
             int month = dateTime.Month;
             List<Compute.NomCalendarZileLibereRow> list = new WinSal.Classes.Core.Nomenclatures.NomCalendarZileLibereManager().Search(year, month);
             List<int> zileLucratoare = WinSal.Classes.Core.Pontaj.ZileLucrateManager.GetZileLucratoare(year, month, default(DateTime?), default(DateTime?), list);
 
             if (zileLucratoare != null && zileLucratoare.Count > 0)
             {
-                iJVYOq1GYow = zileLucratoare.Count;
+                counter = zileLucratoare.Count;
             }
         }
 
@@ -93,7 +93,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
             }
             // Fetched once for the session month and matched per employee below; an employee with
             // no match gets 0.
-            List<SumePlataPersoana> sumePlataPeLuna = SumePlataService.GetSumePlataPeLuna(LocalSession.SessionAgent.LunaAn.Year, LocalSession.SessionAgent.LunaAn.Month);
+            List<SumePlataPersoana> sumePlataPeLuna = SumePlataService.GetSumePlataPeLuna(Globals.GetStatPersonal().LunaAn.Year, Globals.GetStatPersonal().LunaAn.Month);
             for (int index = 0; index < detalii.Count; index++)
             {
                 // Any exception drops only this employee: its slot in dUnica.asigurat stays unset
@@ -101,7 +101,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
                 try
                 {
                     StatPlataDetaliiRow statPlataDetalii = detalii[index];
-                    statPlataDetalii.OUG48SumaD112 = sumePlataPeLuna.FirstOrDefault((SumePlataPersoana d) => d.IdPersoana == detalii[index].ObiectivDetaliiID)?.SumaPlata ?? decimal.Zero;
+                    statPlataDetalii.OUG48SumaD112 = sumePlataPeLuna.FirstOrDefault((SumePlataPersoana d) => d.CNP == detalii[index].CNP)?.SumaPlata ?? decimal.Zero;
                     AsiguratType asiguratType = new AsiguratType();
                     asiguratType.idAsig = statPlataDetalii.IDStatPlataDetalii.ToString();
                     asiguratType.cnpAsig = statPlataDetalii.CNP;
@@ -127,7 +127,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
                     int? idNomMotivScutire = statPlataDetalii.IdNomMotivScutireOG4;
                     // A null reason leaves asigExc null; any reason other than 1 sets it.
                     asiguratType.asigExc = (idNomMotivScutire.HasValue && idNomMotivScutire.Value != 1) ? "mkM" : null;
-                    NomCASRow nomCASRow = GetNomCAS(statPlataDetalii.IdNomCJAS);
+                    NomCASRow nomCASRow = GetCas(statPlataDetalii.IdNomCJAS);
                     if (nomCASRow != null)
                     {
                         // Enum.Parse throws if CodCasa is not a member name, which skips the
@@ -137,15 +137,15 @@ namespace WinSal.Classes.Core.d_112.v2_21
                     }
                     asiguratType.casaSnSpecified = true;
                     int contractIntindere = GetOreNormaZilnica(statPlataDetalii.IdNomOreNormaZilnica);
-                    List<CertificateMedicaleRow> list = certificate.Where<CertificateMedicaleRow>((CertificateMedicaleRow cm) => cm.IDPersoana == statPlataDetalii.IDPersoana).ToList();
+                    List<CertificateMedicaleRow> list = certificate.Where<CertificateMedicaleRow>((CertificateMedicaleRow cm) => cm.PersoanaGuid == statPlataDetalii.PersoanaGuid).ToList();
                     bool flag = true;
-                    CompleteazaDateAsigurat(asiguratType, statPlataDetalii);
+                    FillCoAsig(asiguratType, statPlataDetalii);
                     // Without medical certificates the employee goes into section A; with any,
                     // sections B1 to B4 and D are filled instead and the flag passed to E3 becomes
                     // false.
                     if (list.Count == 0)
                     {
-                        asiguratType.asiguratA = CompleteazaSectiuneaA(statPlataDetalii, surseFinantare, contractIntindere, tipDeclaratie);
+                        asiguratType.asiguratA = PrepareAsiguratA(statPlataDetalii, surseFinantare, contractIntindere, tipDeclaratie);
                     }
                     else
                     {
@@ -154,7 +154,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
 
                         // Convert.ToInt16 assumes asigSO holds a numeric string; a non-numeric
                         // code throws and skips the employee.
-                        AsiguratB1Type value = CompleteazaSectiuneaB1(statPlataDetalii, contractIntindere, list, Convert.ToInt16(asiguratType.asigSO), tipDeclaratie);
+                        AsiguratB1Type value = PrepareAsiguratB1(statPlataDetalii, contractIntindere, list, Convert.ToInt16(asiguratType.asigSO), tipDeclaratie);
                         if (asiguratType.asiguratB1 == null)
                         {
                             asiguratType.asiguratB1 = new AsiguratB1Type[]
@@ -172,8 +172,8 @@ namespace WinSal.Classes.Core.d_112.v2_21
                             // ToArray.
                             asiguratType.asiguratB1 = list3.ToArray();
                         }
-                        asiguratType.asiguratB2 = CompleteazaSectiuneaB2(statPlataDetalii);
-                        asiguratType.asiguratB3 = CompleteazaSectiuneaB3(statPlataDetalii, list);
+                        asiguratType.asiguratB2 = PrepareAsiguratB2(statPlataDetalii);
+                        asiguratType.asiguratB3 = completeazaSectiuneaB3(statPlataDetalii, list);
                         asiguratType.asiguratB4 = CompleteazaSectiuneaB4(statPlataDetalii, surseFinantare, list, asiguratType, asiguratType.asiguratB1, asiguratType.asiguratB2, asiguratType.asiguratB3, tipDeclaratie);
                         foreach (CertificateMedicaleRow current2 in list)
                         {
@@ -185,7 +185,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
                             // days but get no section D entry.
                             if (tipuriCMRow.CodMedicalLegislatie != "DT212_1_BE" && tipuriCMRow.CodMedicalLegislatie != "DT212_1_CE" && tipuriCMRow.CodMedicalLegislatie != "DT212_1_DE")
                             {
-                                AsiguratDType value2 = CompleteazaSectiuneaD(current2);
+                                AsiguratDType value2 = sectiuneaD(current2);
                                 if (asiguratType.asiguratD == null)
                                 {
                                     asiguratType.asiguratD = new AsiguratDType[]
@@ -205,15 +205,15 @@ namespace WinSal.Classes.Core.d_112.v2_21
                         }
                         // When leave days reach the month's working days, asigSO is switched to
                         // the second code after B1 was already built from the earlier value.
-                        if (zileConcediu >= LocalSession.NrZileLucratoare)
+                        if (zileConcediu >= Globals.NrZileLucratoare)
                         {
                             asiguratType.asigSO = "125026";
                         }
                     }
-                    asiguratType.asiguratC = CompleteazaSectiuneaC();
-                    asiguratType.asiguratE1 = CompleteazaSectiuneaE1(statPlataDetalii, surseFinantare);
-                    asiguratType.asiguratE2 = CompleteazaSectiuneaE2(statPlataDetalii);
-                    List<AsiguratE3Type> list5 = CompleteazaSectiuneaE3(statPlataDetalii, alteDrepturi, surseFinantare, flag);
+                    asiguratType.asiguratC = sectiuneaC();
+                    asiguratType.asiguratE1 = sectiuneaE1(statPlataDetalii, surseFinantare);
+                    asiguratType.asiguratE2 = sectiuneaE2(statPlataDetalii);
+                    List<AsiguratE3Type> list5 = ApplyHJOnLine(statPlataDetalii, alteDrepturi, surseFinantare, flag);
                     asiguratType.asiguratE3 = new AsiguratE3Type[list5.Count];
                     asiguratType.asiguratE3 = list5.ToArray();
                     declaratie.dUnica.asigurat[index] = asiguratType;

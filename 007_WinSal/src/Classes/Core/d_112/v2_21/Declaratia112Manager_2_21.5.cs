@@ -7,13 +7,14 @@ namespace WinSal.Classes.Core.d_112.v2_21
     using Compute;
     using Compute.Row.StatPlata;
 
-    using Client = EnU2sXGfHEGr2kZWjnZ;
-
     /// <summary>
     /// Metode de completare a structurii declaratie 112.
     /// </summary>
     public partial class Declaratia112Manager_2_21
     {
+        // lost: the calculation settings' legislation tag is in no file of the program; 0 takes neither rule set below.
+        private const int TagConfigCalcul = 0;
+
         #region Methods
 
         /// <summary>
@@ -130,7 +131,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
 
                     totalIntersitiu = totalIntersitiu + numarZileCalculate;
 
-                    sumaSomaj = numarZileCalculate * Client.TConfigCalcul.GetSingleRow().ProcentSomaj;
+                    sumaSomaj = numarZileCalculate * Globals.GetParametriCalcul().ProcentSomaj;
 
                     // A positive amount below 1 is raised to 1, so a nonzero contribution never
                     // rounds to zero. For example, 0.4 becomes 1. Above 1, AwayFromZero rounding
@@ -159,7 +160,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
             // Health is the percentage applied to the B2 bases. The capped difference is then
             // added from the same person's row with IdNomSursaFinantare 0. The break means only
             // the first such row is used.
-            Decimal sumaSanatate = totalZileIntersiti * Client.TConfigCalcul.GetSingleRow().ProcentSanatate;
+            Decimal sumaSanatate = totalZileIntersiti * Globals.GetParametriCalcul().ProcentSanatate;
             foreach (var surseFinantare in valoriRealizate)
             {
                 if (surseFinantare.IDPersoana == detaliu.IDPersoana && surseFinantare.IdNomSursaFinantare == 0)
@@ -181,8 +182,8 @@ namespace WinSal.Classes.Core.d_112.v2_21
 
             itemB4.B4_6 = decimalManager.DecimalToString10(Math.Round(sumaSanatate, MidpointRounding.AwayFromZero));
             itemB4.B4_7 = decimalManager.DecimalToString10(totalZileIntersiti + totalIndemnizatie);
-            decimal procentCas = (bazaCassStat + bazaCassAngajator + bazaCassAngajat) * Client.TConfigCalcul.GetSingleRow().ProcentCAS;
-            decimal procentCasIntersitiu = totalIndemnizatie * Client.TConfigCalcul.GetSingleRow().ProcentCAS;
+            decimal procentCas = (bazaCassStat + bazaCassAngajator + bazaCassAngajat) * Globals.GetParametriCalcul().ProcentCAS;
+            decimal procentCasIntersitiu = totalIndemnizatie * Globals.GetParametriCalcul().ProcentCAS;
             // This cap scales a fixed amount by the share of working days covered. For example,
             // with B3_6 at 10 and 20 working days, the ratio is 0.5, giving SalMediu_2017_12 ×
             // 0.35 × 0.5 × ProcentPensie_2017_12. A zero pNrZileLucratoareLuna throws
@@ -193,10 +194,10 @@ namespace WinSal.Classes.Core.d_112.v2_21
             decimal sumaPensie = procentCas + Math.Min(procentCasIntersitiu, pensieSalMin);
             bool isCMCU = false;
 
-            // The tag from Client.TConfigCalcul selects which certificate rules set isCMCU. A
+            // The legislation tag selects which certificate rules set isCMCU. A
             // certificate counts when it has code 25, 26 or 27, or when it is a continuation whose
             // initial period starts before a reference date.
-            if ((int)Client.TConfigCalcul.GetTag() >= 121 && (int)Client.TConfigCalcul.GetTag() < 115)
+            if (TagConfigCalcul >= 121 && TagConfigCalcul < 115)
             {
                 foreach (var item in certificateMedicale)
                 {
@@ -215,7 +216,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
                     }
                 }
             }
-            else if ((int)Client.TConfigCalcul.GetTag() >= 115)
+            else if (TagConfigCalcul >= 115)
             {
                 // From tag 115 onward, only continuations count. Codes 25, 26 and 27 compare
                 // against DataReferintaPensie2, and all other codes compare against

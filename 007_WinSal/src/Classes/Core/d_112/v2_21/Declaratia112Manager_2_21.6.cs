@@ -4,12 +4,10 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using Compute;
-using Compute.Global;
 using Compute.Row.StatPlata;
 using WinSal.Classes.DataMapper;
 using WinSal.Classes.DataMapper.d_112;
 using WinSal.Classes.DataMapper.Global;
-using WinSal.Classes.Extensions.RowExtensions;
 using WinSal.Classes.Core.PersoaneIntretinere;
 using WinSal.Classes.Core.d_112.v2_21.DataMapper;
 using WinSalUtils;
@@ -325,7 +323,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
             // Any failure is only logged. coAsigurati then keeps its previous value.
             try
             {
-                int statPlataCrtId = MainDesktopFormNonUI.GetCurrentStatPlata() != null && MainDesktopFormNonUI.GetCurrentStatPlata().TipStatPlata == 1 ? 0 : MainDesktopFormNonUI.GetCurrentStatPlata().IDStatPlata;
+                int statPlataCrtId = Globals.GetStatPlata() != null && Globals.GetStatPlata().TipStatPlata == 1 ? 0 : Globals.GetStatPlata().IDStatPlata;
 
                 PersoaneIntretinereManager mgr = new PersoaneIntretinereManager();
                 List<PersoaneIntretinereRow> persoaneInIntretinere = mgr.Search(null, b.IDPersoana, null, statPlataCrtId);
@@ -352,7 +350,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
             List<string> where = new List<string>() { 
                 schema.IdDeclaratie.ToSqlWhere(idDeclaratie)
             };
-            DataAccessReader<Declaratia112Row> reader = new DataAccessReader<Declaratia112Row>(DataAccessMainForm.GetCurrentDataAccess());
+            DataAccessReader<Declaratia112Row> reader = new DataAccessReader<Declaratia112Row>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<Declaratia112Row> lst = reader.Search(schema, where, 0);
             // The id must match exactly one row. Zero rows and duplicates both throw.
             if (lst.Count != 1)
@@ -373,7 +371,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
             List<string> where = new List<string>() { 
                 schema.StatPlataId.ToSqlWhere(statPlataId)
             };
-            DataAccessReader<Declaratia112Row> reader = new DataAccessReader<Declaratia112Row>(DataAccessMainForm.GetCurrentDataAccess());
+            DataAccessReader<Declaratia112Row> reader = new DataAccessReader<Declaratia112Row>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(schema, where, 0);
         }
 
@@ -384,7 +382,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public List<Declaratia112Row> GetAll()
         {
-            DataAccessReader<Declaratia112Row> reader = new DataAccessReader<Declaratia112Row>(DataAccessMainForm.GetCurrentDataAccess());
+            DataAccessReader<Declaratia112Row> reader = new DataAccessReader<Declaratia112Row>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return reader.Search(schema, null, 0);
         }
 
@@ -405,7 +403,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
             // once.
             Select(declRow.IdDeclaratie);
 
-            DataAccess da = new DataAccess(DataAccessMainForm.GetCurrentDataAccess());
+            DataAccess da = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             da.Update(schema, declRow);
         }
 
@@ -416,7 +414,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public void Insert(Declaratia112Row declNewRow)
         {
-            DataAccess da_new = new DataAccess(DataAccessMainForm.GetCurrentDataAccess());
+            DataAccess da_new = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             decimal? idkey = da_new.Insert(schema, declNewRow);
             // The id is set only when the insert returns a key. Otherwise the row keeps its
             // previous id.
@@ -439,7 +437,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
             ISqlWrapper iSqlWrapper = null;
             try
             {
-                iSqlWrapper = DataAccessMainForm.GetCurrentDataAccess();
+                iSqlWrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 iSqlWrapper.BeginTransaction();
                 DataAccess dataAccess = new DataAccess(iSqlWrapper);
 
@@ -486,7 +484,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
             {
                 Declaratie112Edusal_2_21 d = new Declaratie112Edusal_2_21(new declaratieUnica_2_21());
                 // A new declaration is filled from the payroll but is not saved here.
-                this.FillDeclaratieUnica(d, statPlataId);
+                FillDeclaratieUnica(d, statPlataId);
                 return d;
             }
         }

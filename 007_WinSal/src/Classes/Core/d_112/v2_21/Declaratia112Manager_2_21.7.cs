@@ -8,19 +8,13 @@ using WinSal.Classes.DataMapper.d_112;
 using WinSal.Classes.DataMapper.StatePlata;
 using WinSal.Classes.Core;
 using WinSal.Classes.DataMapper.Nomenclatures;
-using WinSal.Classes.DataMapper.Angajati;
-using Compute.Nomenclatures.TablesNamesDictionary;
 using WinSal.Classes.DataMapper.Global;
 using Compute;
 using WinSal.Classes.Core.Nomenclatures;
-using WinSal.Classes.DataMapper.StatPlata.ValorRealizate;
 using WinSal.Classes.Core.StatePersonal;
 using EduPayOUG48.Entities.DomainEntities;
 using WinSal.Classes.Core.SystemParameters;
-using WinSal.Classes.Core._1C.ComunicareDate;
 using WinSal.Classes.Core.d_112.v2_21.DataMapper;
-using WinSal.Classes.Application.Global.StatePlata.Reports.DataMapper.Report6;
-using WinSal.Classes.Application.Global.StatePlata.Reports;
 
 namespace WinSal.Classes.Core.d_112.v2_21
 {
@@ -109,7 +103,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
             {
                 // From 2021 on, these codes are remapped. The change is written back into the
                 // obligPlata row itself, so the caller's row object is altered too.
-                if (TablesNamesDictionary.DictionaryList["YEAR_SIMPLE"].Year >= 2021)
+                if (Globals.GetStatPersonal().LunaAn.Year >= 2021)
                 {
                     if (obligPlata.CodBugetar == "5504444" || obligPlata.CodBugetar == "5504446")
                     {
@@ -121,7 +115,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
             }
             else
             {
-                if (TablesNamesDictionary.DictionaryList["YEAR_SIMPLE"].Year >= 2021)
+                if (Globals.GetStatPersonal().LunaAn.Year >= 2021)
                 {
                     if (obligPlata.CodBugetar == "5504222" || obligPlata.CodBugetar == "5504223")
                     {
@@ -170,7 +164,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
             {
                 Declaratie112Edusal.d_rec = "1";
                 // For earlier months tip_rec stays unset.
-                if (EnvironmentSettings.AppData.LunaAn.LunaAn > new DateTime(2012, 6, 30))
+                if (Globals.GetStatPersonal().LunaAn > new DateTime(2012, 6, 30))
                     Declaratie112Edusal.tip_rec = "1";
             }
         }
@@ -299,7 +293,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
         }
         private static void FillAngajatiiFromModelEdusal(int statPlataId, Declaratie112Edusal_2_21 Declaratie112Edusal)
         {
-            List<Compute.StatPlataDetaliiRow> listCPS = new StatePersonal.StatPlataDetaliiManager().SearchForD112(EnvironmentSettings.AppData.IdStatPersonal, statPlataId,null, null, null, null, true);
+            List<Compute.StatPlataDetaliiRow> listCPS = new StatePersonal.StatPlataDetaliiManager().SearchForD112(Globals.GetStatPersonal().IdStatPersonal, statPlataId,null, null, null, null, true);
             List<Compute.Row.StatPlata.AlteDrepturiRow> listAD = new Core.StatePlata.AlteDrepturi.AlteDrepturiManager().Search(statPlataId, null);
             List<Compute.StatPlataDetaliiSursaFinantareRow> listSursaFinantare =
                         new StatPlata.ValorRealizate.ValoriRealizateManager().SearchWithIncadrareaPrincipala(statPlataId, null);
@@ -309,17 +303,16 @@ namespace WinSal.Classes.Core.d_112.v2_21
             // The pay period runs from the first to the last day of the working month. For
             // example, 2021-03-01 gives 2021-03-01 to 2021-03-31.
             var statePlataDataPeriod = new WinSal.Classes.DataMapper.Global.DatePeriod(
-                        EnvironmentSettings.AppData.LunaAn.LunaAn,
-                        EnvironmentSettings.AppData.LunaAn.LunaAn.AddMonths(1).AddDays(-1));
+                        Globals.GetStatPersonal().LunaAn,
+                        Globals.GetStatPersonal().LunaAn.AddMonths(1).AddDays(-1));
 
-            // Medical certificates are read for the whole month of LunaAnLast, not for the current
-            // working month.
-            var dataInceputLast = EnvironmentSettings.LunaAnLast.LunaAn;
+            // Medical certificates are read for the whole month of the pay statement.
+            var dataInceputLast = Globals.GetStatPlata().LunaAn;
             var dataSfarsitLast = dataInceputLast.AddMonths(1).AddDays(-1);
 
             var listCM = new CertificateMedicale.CertificateMedicaleManager().Search2(null, statPlataId, null, dataInceputLast, dataSfarsitLast, null);
 
-            PopulateAngajatCM(
+            CompleteazaAsigurati(
                 Declaratie112Edusal,
                 listCPS,
                 listAD,
@@ -327,12 +320,12 @@ namespace WinSal.Classes.Core.d_112.v2_21
                 listCM,
                 Globals.NrZileLucratoare);
 
-            PopulateAngajatiiFromModelEdusalAnexa2(Declaratie112Edusal.dUnica, statPlataId, listCPS, listCM);
+            FillAngajator(Declaratie112Edusal.dUnica, statPlataId, listCPS, listCM);
 
             TotaluriAsigurat_2_21 totaluriAsigurati;
 
-            // Annex 1.1 is derived from annex 1.2, which PopulateAngajatCM and
-            // PopulateAngajatiiFromModelEdusalAnexa2 must fill first. The totals it returns feed
+            // Annex 1.1 is derived from annex 1.2, which CompleteazaAsigurati and
+            // FillAngajator must fill first. The totals it returns feed
             // the obligation amounts.
             FillAnexa11FromAnexa12(Declaratie112Edusal, out totaluriAsigurati);
 
@@ -343,7 +336,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
         private static AngajatorAType CalculeazaAngajatorA(Declaratie112Edusal_2_21 dUnicaEdusal, NomObligatiiPlata112Row obligPlata, ref decimal totalPlata, TotaluriAsigurat_2_21 totalAsigurat)
         {
             declaratieUnica_2_21 dUnica = dUnicaEdusal.dUnica;
-            DecimalManager decimalManager = new DecimalManager(EnvironmentSettings.Culture);
+            DecimalManager decimalManager = new DecimalManager(SelneRia.Cache.RunningCulture);
             // When annex F1 is absent, the F1 amount is 0.
             decimal sumaF1 = dUnica.angajator != null && dUnica.angajator.angajatorF1 != null
                 ? decimalManager.DecimalParseExact(dUnica.angajator.angajatorF1.F1_suma)
@@ -377,7 +370,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
                     // The base is ADatorat13 + C3_13 - C3_14, multiplied by the health fund rate
                     // and rounded away from zero. For example, (10000 + 500 - 300) = 10200 times
                     // the rate, with halves rounding up in magnitude.
-                    decimal sanatateAngajator = Math.Round((totalAsigurat.ADatorat13 + totalAsigurat.C3_13 - totalAsigurat.C3_14) * EnvironmentSettings.Procente.FondSanatate, MidpointRounding.AwayFromZero);
+                    decimal sanatateAngajator = Math.Round((totalAsigurat.ADatorat13 + totalAsigurat.C3_13 - totalAsigurat.C3_14) * Globals.GetParametriCalcul().FondSanatate, MidpointRounding.AwayFromZero);
                     angajatorA.A_datorat = decimalManager.DecimalToString10(sanatateAngajator);
                     break;
                 case "COD_SANATATE":
@@ -392,7 +385,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
                 case "COD_CAM":
                     // The work insurance contribution is the C4 base times the configured rate,
                     // rounded away from zero to a whole unit.
-                    decimal contributieMunca = Math.Round(totalAsigurat.C4_baza * EnvironmentSettings.Procente.ProcentContributieAsiguratorieMunca, MidpointRounding.AwayFromZero);
+                    decimal contributieMunca = Math.Round(totalAsigurat.C4_baza * Globals.GetParametriCalcul().ProcentContributieAsiguratorieMunca, MidpointRounding.AwayFromZero);
                     angajatorA.A_datorat = decimalManager.DecimalToString10(contributieMunca);
                     break;
                 case "COD_ZERO_1":

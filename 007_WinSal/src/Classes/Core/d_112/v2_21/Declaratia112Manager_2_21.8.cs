@@ -8,6 +8,8 @@ namespace WinSal.Classes.Core.d_112.v2_21
 	{
 		private sealed partial class oFLZw37UWFPF5dT5Pi3
 		{
+			public StatPlataDetaliiRow Detaliu;
+
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			public oFLZw37UWFPF5dT5Pi3()
 			{
@@ -18,7 +20,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
 			internal bool MatchesPersoanaId(CertificateMedicaleRow b)
 			{
 				int? persoanaId = b.PersoanaId;
-				int idPersoana = v1UrXayVH0U.IDPersoana;
+				int idPersoana = Detaliu.IDPersoana;
 				// A null PersoanaId never matches: GetValueOrDefault gives 0, so the HasValue
 				// check keeps a null id from equalling an IDPersoana of 0.
 				return persoanaId.GetValueOrDefault() == idPersoana && persoanaId.HasValue;

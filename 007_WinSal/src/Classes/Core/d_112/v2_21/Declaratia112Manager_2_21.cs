@@ -1,38 +1,20 @@
 using System;
 using System.Collections.Generic;
 using Compute;
-using Compute.Row.CASSnap;
-using Compute.StatPlati;
-using WinSal.Classes.ClientServer;
-using WinSal.Classes.DataAccess;
 
 using WinSal.Classes.DataMapper.Nomenclatures.Row;
 using WinSal.Classes.Core.Nomenclatures;
 using Compute.Row.StatPlata;
-using WinSal.Classes.Core.Statistici;
 using WinSal.Classes.Core.Taxe;
-using WinSal.Classes.DataMapper.Angajatii.Row;
 
-using WinSal.Classes.Core.Angajatii.Absente;
-using WinSal.Classes.DataMapper.Angajatii;
-using WinSal.Classes.DataMapper.Angajatii.Angajat;
-using WinSal.Classes.d_112.v2_21;
-using Ionic.Zip;
 using WinSal.Classes.Core.d_112;
 
 using WinSal.Classes.DataMapper.d_112;
-using WinSal.Classes.ClientServer.d_112.v2_21;
-using WinSal.Classes.Core.VIST;
-using WinSal.Classes.Core.Angajatii.Recalculare;
 
 
 
 
 
-using WinSal.Classes.DataMapper.Statistici;
-using Com.LowagieITextSharp.Text.Pdf;
-using WinSal.Classes.DataMapper.AngajatiiDepasiri;
-using PDFlibNet;
 
 
 namespace WinSal.Classes.Core.d_112.v2_21   
@@ -72,7 +54,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
             // This runs only after C1 to C3 have been assigned on declaratie.angajator, so it
             // works on the freshly built sections rather than on whatever the declaration held
             // before. Moving it above those three assignments would let them overwrite its work.
-            FillAngajatorCertificateMedicale(declaratie, detalii, certificate);
+            FillAnexa11FromCertificateConcediu(declaratie, detalii, certificate);
             declaratie.angajator.angajatorC4 = BuildAngajatorC4();
             System.Collections.Generic.List<Compute.TaxeRow> taxe = new WinSal.Classes.Core.Taxe.TaxeManager().Search(statPlataId, new System.Nullable<int>(0), new System.Nullable<int>(0));
             if (taxe.Count > 0)
@@ -99,7 +81,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
             // computed total, and both fields are formatted from the same decimal.
             declaratie.angajator.angajatorF1 = new AngajatorF1Type() { F1_suma = decimalManager.DecimalToString10(new System.Nullable<decimal>(totalImpozit)), F1_suma_ded = "0", F1_deplata = decimalManager.DecimalToString10(new System.Nullable<decimal>(totalImpozit)) };
             declaratie.angajator.angajatorG = BuildAngajatorG();
-            FinalizeAngajator(declaratie);
+            FillAnexa11Sumarizat(declaratie);
         }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -268,7 +250,7 @@ namespace WinSal.Classes.Core.d_112.v2_21
             // statPlataId passed to FillAngajator. The session must therefore point at the same
             // pay run being declared, or death-benefit rows from another run end up in this
             // declaration.
-            foreach (WinSal.Classes.DataMapper.Taxe.AjutorDecesRow ajutor in new WinSal.Classes.Core.Taxe.AjutorDecesManager().Search(AppSession.Current.GetStatPlata().IDStatPlata, default(System.Nullable<int>), default(System.Nullable<int>)))
+            foreach (WinSal.Classes.DataMapper.Taxe.AjutorDecesRow ajutor in new WinSal.Classes.Core.Taxe.AjutorDecesManager().Search(Globals.GetStatPlata().IDStatPlata, default(System.Nullable<int>), default(System.Nullable<int>)))
             {
                 // The certificate date is written as yyyy-MM-dd with four-digit year, month and
                 // day, independent of the month and day order the current culture would use.

@@ -1,8 +1,3 @@
-using BusinessLogicLayer.EList;
-using WinSal.Repository.AppConfig;
-using WinSal.Repository.UserRepository;
-using DataLayer;
-using EntityLayer;
 
 namespace WinSal.Classes.Core.d_112.v2_21
 {

@@ -55,6 +55,14 @@ namespace WinSal.Classes.Core.d_112.v2_21
         [XmlEnum("17")]
         Item17,
 
+        // Insured types 18 and 19 of the earlier formats: the 1.18 manager reads its C_1 through
+        // this type (D112SchemaTypes.cs) and names them.
+        [XmlEnum("18")]
+        Item18,
+
+        [XmlEnum("19")]
+        Item19,
+
         [XmlEnum("22")]
         Item22,
 
@@ -168,6 +176,26 @@ namespace WinSal.Classes.Core.d_112.v2_21
 
         [XmlEnum("459")]
         Item459,
+
+        // The obligation codes below are the ones Declaratia112Manager_2_21.NewAngajatorAType names
+        // (xsd names an enumeration value NNN ItemNNN).
+        [XmlEnum("400")]
+        Item400,
+
+        [XmlEnum("401")]
+        Item401,
+
+        [XmlEnum("402")]
+        Item402,
+
+        [XmlEnum("403")]
+        Item403,
+
+        [XmlEnum("507")]
+        Item507,
+
+        [XmlEnum("508")]
+        Item508,
     }
 
     [Serializable]

@@ -5,31 +5,12 @@ using System.Linq;
 using System.Web.Services.Protocols;
 using Microsoft.Reporting.WinForms;
 using WinSal.Classes;
-using WinSal.Classes.DataMapper.Config;
-using WinSal.Classes.DataMapper.Fluturasi;
 using WinSal.Classes.DataMapper.Taxe;
-using WinSal.Classes.Core.CommonFunctions;
-using WinSal.Classes.Core.Intretinere;
-using WinSal.Classes.Core.ORM;
 using WinSal.Classes.Core.Raport;
-using WinSal.Classes.Core.RuleEngine;
-using WinSal.Classes.Core.RuleEngine.DataMapper;
-using WinSal.Classes.Core.RuleEngine.TipRaport;
-using WinSal.Classes.Core.RuleEngine.Versions;
-using WinSal.Classes.Core.Salarii;
-using WinSal.Classes.Core.Setari;
 using WinSal.Classes.Core.Taxe;
-using WinSal.Classes.Core.WSBCCNS;
-using WinSal.Classes.DataMapper.ORM;
 using WinSal.Classes.DataMapper.Raport;
-using WinSal.Classes.DataSetNamespace;
-using WinSal.Classes.DataSetNamespace.b04wsalDataSetTableAdapters;
-using WinSal.Classes.DataSetNamespace.cauza_dizabilitateTableAdapters;
 using Compute;
 using Compute.Row.StatPlata;
-using EduSal.DataAccessLayer.Implementations.Material;
-using EduSal.Entities;
-using WinSal.Classes.Core.Cluster;
 using WinSal.Classes.Core.d_112.v2_25.DataMapper;
 using Compute.Row;
 #endregion
@@ -251,7 +232,7 @@ private static void CompleteazaC2DinAsiguratD(
             decimal ProcentCASConditiiSpeciale = WinSal.Classes.Globals.GetParametriCalcul().ProcentCASConditiiSpeciale;
             decimal salariulMinimPeEconomie = WinSal.Classes.Globals.GetParametriCalcul().SalariulMinimPeEconomie;
 
-            IntManager anCurent = new IntManager(EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.nMIQ9xtEmKV());
+            IntManager anCurent = new IntManager(SelneRia.Cache.RunningCulture);
             #endregion
             decimal sumaBrutA = 0, sumaBrutB = 0, sumaBrutC = 0, sumaScazutaBrut = 0,
                 c1_11 = 0, c1_12 = 0, c1_13 = 0, c1_21 = 0, c1_22 = 0, c1_23 = 0, c1_31 = 0, c1_32 = 0, c1_33 = 0,

@@ -1,10 +1,8 @@
 using System;
 using System.Linq;
 using System.Runtime.CompilerServices;
-using ro.sal.v112_2_0;
 using Compute;
 using EduSal.DataAccessLayer;
-using EduSal.DataAccessLayer.Dev;
 using WinSal.Classes.Core.d_112.v2_25.DataMapper;
 namespace WinSal.Classes.Core.d_112.v2_25
 {
@@ -87,7 +85,7 @@ private static bool ProceseazaAsiguratA(DataMapper.TotaluriAsigurat_2_25 tasigur
         decimal salarieBaza = decimal.Parse(itemA.A.A_8);
         // The economy minimum is prorated by A_8 over the month's working days. With a minimum of
         // 3000, A_8=10 and 20 working days, this gives 1500. The default rounding is to even.
-        decimal salariulMinimLaAngajare = Math.Round(DLSalary.GetGrilaSalarialaDataClasaPeEconomie().SalariulMinimPeEconomie * salarieBaza / DLSalary.GetLunaDeLucru().NrZileLucratoare);
+        decimal salariulMinimLaAngajare = Math.Round(Globals.GetParametriCalcul().SalariulMinimPeEconomie * salarieBaza / Globals.NrZileLucratoare);
 
         // se populeaza asiguratul A
         AsiguratAType asigA = itemA.A;
@@ -226,7 +224,7 @@ private static void ProceseazaAsiguratB4(DataMapper.TotaluriAsigurat_2_25 tasigu
         decimal val2b = decimalManager.DecimalParseExact(b4.B4_2);
         // B4_2 days are converted at tPermCrescator per working day and rounded to even. A month
         // with zero working days makes this throw.
-        tZileConcediuCombustibil += Math.Round(tPermCrescator / DLSalary.GetLunaDeLucru().NrZileLucratoare * val2b);
+        tZileConcediuCombustibil += Math.Round(tPermCrescator / Globals.NrZileLucratoare * val2b);
     }
 }
 
@@ -256,7 +254,7 @@ private static void ProceseazaAsiguratC(DataMapper.TotaluriAsigurat_2_25 tasigur
             t43legalaBugetSandatate += asigC.C_1 == Int_asigTypeCSType.Item15 || asigC.C_1 == Int_asigTypeCSType.Item17 ? decimalManager.DecimalParseExact(asigC.C_19) : decimal.Zero;
             // The C2_33 value is C_5 times mrValid times tPermCrescator over the working days,
             // rounded to even.
-            coreC2_33 += Math.Round(c14 * mrValid * tPermCrescator / DLSalary.GetLunaDeLucru().NrZileLucratoare);
+            coreC2_33 += Math.Round(c14 * mrValid * tPermCrescator / Globals.NrZileLucratoare);
         }
         coreC2_34 += asigC.C_1 == Int_asigTypeCSType.Item15 ? decimalManager.DecimalParseExact(asigC.C_19) : decimal.Zero;
         asfC5_b3 += asigC.C_1 == Int_asigTypeCSType.Item17 ? decimalManager.DecimalParseExact(asigC.C_19) : decimal.Zero;

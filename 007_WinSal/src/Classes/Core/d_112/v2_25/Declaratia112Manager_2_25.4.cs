@@ -6,9 +6,7 @@ using Compute;
 using Compute.Row.StatPlata;
 using WinSal.Classes.DataMapper.Nomenclatures.Row;
 using WinSal.Classes.Core.Nomenclatures;
-using Compute.Utils;
 using WinSal.Classes.Core.d_112.v2_25.DataMapper;
-using EduServices.EduSAL;
 using EduPayOUG48.Entities.DomainEntities;
 using EduPayOUG48.Services;
 using WinSal.Classes.Core.Pontaj;
@@ -23,8 +21,8 @@ namespace WinSal.Classes.Core.d_112.v2_25
         /// </summary>
         static Declaratia112Manager_2_25()
         {
-            int anCurent = EduServices.EduSAL.ConfigurationManager.GetConfigurationInfo().LunaAn.Year;
-            int lunaCurenta = EduServices.EduSAL.ConfigurationManager.GetConfigurationInfo().LunaAn.Month;
+            int anCurent = Globals.GetStatPersonal().LunaAn.Year;
+            int lunaCurenta = Globals.GetStatPersonal().LunaAn.Month;
 
             NomCalendarZileLibereManager manager = new NomCalendarZileLibereManager();
             List<NomCalendarZileLibereRow> zileLibere = manager.Search(anCurent, lunaCurenta);
@@ -73,7 +71,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
                 }
             }
 
-            List<EduPayOUG48.Entities.DomainEntities.SumePlataPersoana> listaSumePlata = SumePlataService.GetSumePlataPeLuna(ConfigurationManager.GetConfigurationInfo().LunaAn.Year, ConfigurationManager.GetConfigurationInfo().LunaAn.Month);
+            List<EduPayOUG48.Entities.DomainEntities.SumePlataPersoana> listaSumePlata = SumePlataService.GetSumePlataPeLuna(Globals.GetStatPersonal().LunaAn.Year, Globals.GetStatPersonal().LunaAn.Month);
 
             for (int i = 0; i < personalStatPlata.Count; i++)
             {
@@ -179,7 +177,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
                         }
                         // Incapacity days covering at least the month's working days mark the
                         // person with asigSO "1", e.g. 22 days of leave against 22 working days.
-                        if (totalZileIncapacitate >= EduServices.EduSAL.ConfigurationManager.NrZileLucratoare)
+                        if (totalZileIncapacitate >= Globals.NrZileLucratoare)
                             asigurat.asigSO = "1";
                     }
 

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.XPath;
-using Edusal.Web.Service;
 using Compute;
 using Compute.Row.StatPlata;
 using Compute.Pontaj;
@@ -28,7 +27,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
             //Salariatii carora li se va calcula suma maxima ce poate servi ca baza de asigurari in Luna respectiva si
             //se va compara cu suma totala a elementelor trecute in componenta bazei de asigurare.
 
-            var plafonBrutCalcululAsigurarilor = Math.Round(5 * ConstantsDH.GetInstance().SalariulMediuPeEconomie, 0, MidpointRounding.AwayFromZero);
+            var plafonBrutCalcululAsigurarilor = Math.Round(5 * Globals.GetParametriCalcul().SalariulMediuPeEconomie, 0, MidpointRounding.AwayFromZero);
 
             // Gross pay plus the OUG 48 amount plus travel passes, rounded to whole units; A_13
             // uses the lesser of this value and the cap.
@@ -174,8 +173,8 @@ namespace WinSal.Classes.Core.d_112.v2_25
                 {
                     // A_11 is read back as an Int32, so it must hold a whole number; a decimal
                     // string such as "1234.5" throws here.
-                    var rata_sanatate = Math.Round(Convert.ToInt32(asigurat.A_11) * ConstantsDH.GetInstance().ProcentSanatate, 0, MidpointRounding.AwayFromZero);
-                    var rata_pensie = Math.Round(Convert.ToInt32(asigurat.A_11) * ConstantsDH.GetInstance().ProcentCAS, 0, MidpointRounding.AwayFromZero);
+                    var rata_sanatate = Math.Round(Convert.ToInt32(asigurat.A_11) * Globals.GetParametriCalcul().ProcentSanatate, 0, MidpointRounding.AwayFromZero);
+                    var rata_pensie = Math.Round(Convert.ToInt32(asigurat.A_11) * Globals.GetParametriCalcul().ProcentCAS, 0, MidpointRounding.AwayFromZero);
 
                     // When a capped health or pension amount exists, the ceiling differences
                     // stored for this financing source are added to the computed contributions.

@@ -122,7 +122,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
 					somaj += vBaza; // somaj
 					// The due amount is overwritten, not accumulated. If several rows match, only
 					// the last one survives.
-					scadenta = vBaza * ConfigurareManager.ConfigurareCurenta.ProcentSomaj;
+					scadenta = vBaza * Globals.GetParametriCalcul().ProcentSomaj;
 					// A positive amount under 1 is raised to 1 before rounding. For example, a
 					// base of 20 at a 0.5% rate gives 0.1, which is reported as 1 instead of
 					// rounding to 0.
@@ -153,7 +153,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
 			// baza sanatate
 			ret.B4_5 = decimalManager.DecimalToString10(bazaSanatate);
 			// sanatate
-			sanatate = bazaSanatate * ConfigurareManager.ConfigurareCurenta.ProcentSanatate;
+			sanatate = bazaSanatate * Globals.GetParametriCalcul().ProcentSanatate;
 			// Only the row of the same person with financing source 0 contributes the capped
 			// health difference. The loop stops at the first such row even when it adds nothing.
 			foreach (StatPlataDetaliiSursaFinantareRow valoareRealizata in valoriRealizate)
@@ -183,10 +183,10 @@ namespace WinSal.Classes.Core.d_112.v2_25
 			ret.B4_7 = decimalManager.DecimalToString10(totalBaza);
 
 			// pensie neplafonata
-			decimal pensie = (cas) * ConfigurareManager.ConfigurareCurenta.ProcentCAS;
+			decimal pensie = (cas) * Globals.GetParametriCalcul().ProcentCAS;
 			// Pension on indemnities is computed uncapped here. The cap below limits only this
 			// part, never the pension on salary.
-			decimal pensieSoc = (indemnizatii) * ConfigurareManager.ConfigurareCurenta.ProcentCAS;
+			decimal pensieSoc = (indemnizatii) * Globals.GetParametriCalcul().ProcentCAS;
 			// The cap scales by the share of FNUASS days in the month's working days. For example,
 			// 11 of 22 days gives a factor of 0.5. pNrZileLucratoareLuna must be non-zero, or the
 			// decimal division throws.

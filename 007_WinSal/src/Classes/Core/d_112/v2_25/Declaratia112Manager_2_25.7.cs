@@ -1,16 +1,12 @@
-using WinSal.Classes.DataMapper.d_112.v2_25;
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using WinSal.Classes.DataMapper.d_112;
 using WinSal.Classes.DataMapper.Global;
-using Compute.Res;
 using WinSalUtils;
 using WinSal.Classes.Core.Global;
 using Compute;
 using Compute.Row.StatPlata;
-using WinSal.Classes.Enums;
-using WinSal.Classes.Extensions.RowExtensions;
 
 
 namespace WinSal.Classes.Core.d_112.v2_25
@@ -494,7 +490,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
         {
             List<string> criterii = new List<string>() { cNNYqsIhpDV.IdDeclaratie.ToSqlWhere(idDeclaratie) };
 
-            DataAccessReader<Classes.DataMapper.d_112.Declaratia112Row> dta = new DataAccessReader<Classes.DataMapper.d_112.Declaratia112Row>(DataMgrProvider.GetInstance());
+            DataAccessReader<Classes.DataMapper.d_112.Declaratia112Row> dta = new DataAccessReader<Classes.DataMapper.d_112.Declaratia112Row>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             List<Classes.DataMapper.d_112.Declaratia112Row> rows = dta.Search(cNNYqsIhpDV, criterii);
 
             // Anything other than exactly one row, whether none or duplicates, is treated as
@@ -511,13 +507,13 @@ namespace WinSal.Classes.Core.d_112.v2_25
         {
             List<string> criterii = new List<string>() { cNNYqsIhpDV.StatPlataId.ToSqlWhere(statPlataId) };
 
-            DataAccessReader<Classes.DataMapper.d_112.Declaratia112Row> dta = new DataAccessReader<Classes.DataMapper.d_112.Declaratia112Row>(DataMgrProvider.GetInstance());
+            DataAccessReader<Classes.DataMapper.d_112.Declaratia112Row> dta = new DataAccessReader<Classes.DataMapper.d_112.Declaratia112Row>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dta.Search(cNNYqsIhpDV, criterii);
         }
 
         public List<Classes.DataMapper.d_112.Declaratia112Row> GetAll()
         {
-            DataAccessReader<Classes.DataMapper.d_112.Declaratia112Row> dta = new DataAccessReader<Classes.DataMapper.d_112.Declaratia112Row>(DataMgrProvider.GetInstance());
+            DataAccessReader<Classes.DataMapper.d_112.Declaratia112Row> dta = new DataAccessReader<Classes.DataMapper.d_112.Declaratia112Row>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             return dta.Search(cNNYqsIhpDV);
         }
 
@@ -535,13 +531,13 @@ namespace WinSal.Classes.Core.d_112.v2_25
             // only for an existing declaration.
             Classes.DataMapper.d_112.Declaratia112Row row = Select(declRow.IdDeclaratie);
 
-            DataAccess da = new DataAccess(DataMgrProvider.GetInstance());
+            DataAccess da = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             da.Update(cNNYqsIhpDV, declRow);
         }
 
         public void Insert(Classes.DataMapper.d_112.Declaratia112Row declNewRow)
         {
-            DataAccess da = new DataAccess(DataMgrProvider.GetInstance());
+            DataAccess da = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
             decimal? id = da.Insert(cNNYqsIhpDV, declNewRow);
             // The generated id is written back only when the insert returns one.
             if (id != null)
@@ -558,7 +554,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
             ISqlWrapper tr = null;
             try
             {
-                tr = DataMgrProvider.GetInstance();
+                tr = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 tr.BeginTransaction();
 
                 DataAccess da = new DataAccess(tr);
@@ -594,7 +590,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
                 ISqlWrapper tr = null;
                 try
                 {
-                    tr = DataMgrProvider.GetInstance();
+                    tr = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                     tr.BeginTransaction();
 
                     DataAccess da = new DataAccess(tr);

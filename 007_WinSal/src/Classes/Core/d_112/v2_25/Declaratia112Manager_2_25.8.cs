@@ -11,8 +11,6 @@ using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.d_112;
 using WinSal.Classes.DataMapper.SystemParameters;
-using WinSal.Classes.Helper2;
-using WinSal.Classes.Core.D112;
 using WinSal.Classes.DataMapper.Nomenclatures.Row;
 using WinSal.Classes.Core.StatPlata.ValorRealizate;
 using Compute;
@@ -21,8 +19,6 @@ using Compute.Row.StatPlata;
 using WinSal.Classes.Core.StatePlata.AlteDrepturi;
 using WinSal.Classes.Core.StatePersonal;
 using WinSal.Classes.Core.CM;
-using WinSal.Classes.Core.BaseClasses;
-using Compute.Row.Nomenclature;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core.SystemParameters;
 #endregion

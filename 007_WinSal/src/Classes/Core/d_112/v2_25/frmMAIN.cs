@@ -293,7 +293,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
                             sfmDateIdentif.numeSot = asig.coAsigurati[i2].nume;
                             sfmDateIdentif.prenSot = asig.coAsigurati[i2].prenume;
                         }
-                        else if (asig.coAsigurati[i2].tip == Str_coAsigTypeSType.Item1)
+                        else if (asig.coAsigurati[i2].tip == Str_coAsigTypeSType.P)
                         {
                             if (!firstParent)
                             {
@@ -585,7 +585,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
                 current.sbfrmSectiuneaE3[i].E3_5 = asiguratE3Type[i].E3_5;
                 current.sbfrmSectiuneaE3[i].E3_6 = asiguratE3Type[i].E3_6;
 
-                if (asiguratE3Type[i].E3_4.ToString() == Str_E3_4.X.ToString())
+                if (asiguratE3Type[i].E3_4.ToString() == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(288608))
                 {
                     current.sbfrmSectiuneaE3[i].E3_7 = string.Empty;
                 }

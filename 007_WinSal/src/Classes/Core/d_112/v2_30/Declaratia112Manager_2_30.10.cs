@@ -27,7 +27,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
 			List<string> strClause = new List<string>();
 			strClause.Add(schema.IdDeclaratie.ToSqlWhere(idDeclaratie));
 
-			DataAccessReader<Declaratia112Row> dataReader = new DataAccessReader<Declaratia112Row>(DataAccessUtils.GetSqlWrapper());
+			DataAccessReader<Declaratia112Row> dataReader = new DataAccessReader<Declaratia112Row>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 			List<Declaratia112Row> cls = dataReader.Search(schema, strClause, 0);
 
 			// Anything other than exactly one row, including none, throws; Update and Delete rely
@@ -46,14 +46,14 @@ namespace WinSal.Classes.Core.d_112.v2_30
 			List<string> strClause = new List<string>();
 			strClause.Add(schema.StatPlataId.ToSqlWhere(statPlataId));
 
-			DataAccessReader<Declaratia112Row> dataReader = new DataAccessReader<Declaratia112Row>(DataAccessUtils.GetSqlWrapper());
+			DataAccessReader<Declaratia112Row> dataReader = new DataAccessReader<Declaratia112Row>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 			return dataReader.Search(schema, strClause, 0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public List<Declaratia112Row> GetAll()
 		{
-			DataAccessReader<Declaratia112Row> dataReader = new DataAccessReader<Declaratia112Row>(DataAccessUtils.GetSqlWrapper());
+			DataAccessReader<Declaratia112Row> dataReader = new DataAccessReader<Declaratia112Row>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 			return dataReader.Search(schema, null, 0);
 		}
 
@@ -69,14 +69,14 @@ namespace WinSal.Classes.Core.d_112.v2_30
 		{			
 			Declaratia112Row origRow = Select(declRow.IdDeclaratie);			
 
-			DataAccess dataAccess = new DataAccess(DataAccessUtils.GetSqlWrapper());
+			DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 			dataAccess.Update(schema, declRow);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Insert(Declaratia112Row declNewRow)
 		{
-			DataAccess dataAccess = new DataAccess(DataAccessUtils.GetSqlWrapper());
+			DataAccess dataAccess = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
 			decimal? decId = dataAccess.Insert(schema, declNewRow);
 
 			// The generated id is written back so the caller's row can be updated or deleted
@@ -95,7 +95,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
 
 			try
 			{
-				wrapper = DataAccessUtils.GetSqlWrapper();
+				wrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
 				wrapper.BeginTransaction();
 
 				DataAccess dataAccess = new DataAccess(wrapper);
@@ -131,7 +131,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
 
 				try
 				{
-					wrapper = DataAccessUtils.GetSqlWrapper();
+					wrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
 					wrapper.BeginTransaction();
 
 					DataAccess dataAccess = new DataAccess(wrapper);
@@ -224,7 +224,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
 					// The supplementary CCI obligations are included only for months from
 					// DATE_AUG2022 on; earlier months skip them. The long condition above drops
 					// the listed obligations from annex A entirely.
-					if (StatPlataCurrentRow.CurrentTableRow.LunaAn >= DATE_AUG2022 ||
+					if (Globals.GetStatPersonal().LunaAn >= DATE_AUG2022 ||
 						(obligatiiPlataList[i].Valoare != Declarativ112Constants_2013.Obligatie_Plata_ContributiaSuplimentarCCI &&
 						obligatiiPlataList[i].Valoare != Declarativ112Constants_2013.Obligatie_Plata_ContributiaSuplimentarCCIplafonata))
 					{
@@ -471,7 +471,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
 					// A pay run of type 1 searches dependants with id 0; any other type uses the
 					// current run's id. If CurrentRow is null this reads IDStatPlata from it and
 					// throws, which the catch below logs.
-					int statPlataId = (StatPlataCurrentRow.CurrentRow != null && StatPlataCurrentRow.CurrentRow.TipStatPlata == 1) ? 0 : StatPlataCurrentRow.CurrentRow.IDStatPlata;
+					int statPlataId = (Globals.GetStatPlata() != null && Globals.GetStatPlata().TipStatPlata == 1) ? 0 : Globals.GetStatPlata().IDStatPlata;
 					PersoaneIntretinereManager persMan = new PersoaneIntretinereManager();
 					List<PersoaneIntretinereRow> Persoaneintretinere = persMan.Search(null, statDetailRow.IDPersoana, null, statPlataId);
 

@@ -132,7 +132,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
         case "2.2.1":
           // This sum is computed but never written to the row; for this obligation all three
           // amounts are set to the same constant.
-          Decimal num3 = totaluriAsigurat.C3_suma + totaluriAsigurat.E3_suma + Math.Round(totaluriAsigurat.C3_14 * CurrentState.OtherParameter.FondConcediiMedicale, MidpointRounding.AwayFromZero) + Math.Round(totaluriAsigurat.E3_14 * CurrentState.OtherParameter.FondConcediiMedicale, MidpointRounding.AwayFromZero) + totaluriAsigurat.ADatorat24;
+          Decimal num3 = totaluriAsigurat.C3_suma + totaluriAsigurat.E3_suma + Math.Round(totaluriAsigurat.C3_14 * Globals.GetParametriCalcul().FondConcediiMedicale, MidpointRounding.AwayFromZero) + Math.Round(totaluriAsigurat.E3_14 * Globals.GetParametriCalcul().FondConcediiMedicale, MidpointRounding.AwayFromZero) + totaluriAsigurat.ADatorat24;
           angajatorAtypeObj1.A_datorat = dUnica.version.Item17.Item19;
           angajatorAtypeObj1.A_deductibil = dUnica.version.Item17.Item19;
           angajatorAtypeObj1.A_scutit = dUnica.version.Item17.Item19;
@@ -144,7 +144,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
         case "3.2.1":
           // Health contribution base is ADatorat13 plus C3_13 minus C3_14, rounded half away from
           // zero. Example: base 1000 at rate 0.07 gives 70.00; 10.05 at 0.5 gives 5.03.
-          Decimal num4 = Math.Round((totaluriAsigurat.ADatorat13 + totaluriAsigurat.C3_13 - totaluriAsigurat.C3_14) * CurrentState.OtherParameter.FondSanatate, MidpointRounding.AwayFromZero);
+          Decimal num4 = Math.Round((totaluriAsigurat.ADatorat13 + totaluriAsigurat.C3_13 - totaluriAsigurat.C3_14) * Globals.GetParametriCalcul().FondSanatate, MidpointRounding.AwayFromZero);
           angajatorAtypeObj1.A_datorat = decimalManager.DecimalToString10(new Decimal?(num4));
           angajatorAtypeObj1.A_scutit = dUnica.version.Item17.Item19;
           break;
@@ -161,7 +161,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
           angajatorAtypeObj1.A_scutit = dUnica.version.Item17.Item19;
           break;
         case "4.4.1":
-          Decimal num5 = Math.Round(totaluriAsigurat.C4_baza * CurrentState.OtherParameter.ProcentContributieAsiguratorieMunca, MidpointRounding.AwayFromZero);
+          Decimal num5 = Math.Round(totaluriAsigurat.C4_baza * Globals.GetParametriCalcul().ProcentContributieAsiguratorieMunca, MidpointRounding.AwayFromZero);
           angajatorAtypeObj1.A_datorat = decimalManager.DecimalToString10(new Decimal?(num5));
           angajatorAtypeObj1.A_scutit = dUnica.version.Item17.Item19;
           break;

@@ -10,15 +10,10 @@ using WinSal.DataAccessLayer;
 using Compute;
 using WinSal.Classes.Core.d_112.v2_30.DataMapper;
 using WinSal.Classes.DataMapper.Taxe;
-using WinSal.Classes.DataMapper.Statplata;
-using WinSal.Classes.Core.d_112.v2_30.TestXML;
 using WinSal.Classes.Core.Taxe;
-using Dorledor.ORM.d112.v2_30;
 using WinSal.Classes.Core.CertificateMedicale;
 using Compute.Row.StatPlata;
-using WinSal.Classes.Common;
 using DorleDor.Common;
-using WinSal.Classes.DataMapper.d_112.v2_30;
 
 namespace WinSal.Classes.Core.d_112.v2_30
 {

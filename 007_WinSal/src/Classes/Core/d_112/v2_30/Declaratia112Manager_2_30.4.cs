@@ -1,16 +1,10 @@
 using WinSal.Classes.Core.d_112.v2_30.DataMapper;
-using SisMixt;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Edusal.DataAccessLayer;
 using Compute;
 using WinSal.Classes;
 using WinSal.Classes.Core;
-using WinSal.Classes.Core.ValueObjects;
-using WinSal.Classes.Core.d112Utils;
-using WinSal.Classes.Core.d112Utils.Validare;
-using WinSal.Classes.Core.d112Utils.v2_23;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core.Pontaj;
 

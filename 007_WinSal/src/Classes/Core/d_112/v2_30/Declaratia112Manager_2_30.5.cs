@@ -5,14 +5,10 @@ using System.Globalization;
 using Compute;
 using Compute.Row.StatPlata;
 using WinSal.Classes.DataMapper.Nomenclatures.Row;
-using WinSal.Classes.Core.Engine;
 using WinSal.Classes.Core.d_112.v2_30.DataMapper;
-using WinSal.Classes.DataMapper.Core;
-using WinSal.Classes.DataMapper.Core.ConfigTable;
 using WinSal.Classes.Core._112;
 using WinSal.Classes.Core.StatePersonal;
 using static WinSalUtils.Util;
-using WinSal.Classes.Core.Emergency;
 
 namespace WinSal.Classes.Core.d_112.v2_30
 {
@@ -70,7 +66,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
                 }
             }
 
-            List<EduPayOUG48.Entities.DomainEntities.SumePlataPersoana> lstOUG48 = EduPayOUG48.Services.SumePlataService.GetSumePlataPeLuna(EmergencyApp.CrtStatPersonal.LunaAn.Year, EmergencyApp.CrtStatPersonal.LunaAn.Month);
+            List<EduPayOUG48.Entities.DomainEntities.SumePlataPersoana> lstOUG48 = EduPayOUG48.Services.SumePlataService.GetSumePlataPeLuna(Globals.GetStatPersonal().LunaAn.Year, Globals.GetStatPersonal().LunaAn.Month);
 
             int i2 = 0;
             while (i2 < lDetalii.Count)
@@ -103,7 +99,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
 
                     // The exemption flag applies only to months before MIN_DATE_V6. Later months
                     // always leave it empty.
-                    if (EmergencyApp.CrtStatPersonal.LunaAn < MIN_DATE_V6)
+                    if (Globals.GetStatPersonal().LunaAn < MIN_DATE_V6)
                         asigurat.asigExc = (detaliu.IdNomMotivScutireOG4 == null || detaliu.IdNomMotivScutireOG4 == 1) ? null : "DA";
                     else
                         asigurat.asigExc = null;
@@ -188,7 +184,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
                         // action only, so asiguratB1 must hold at least one row here. Each C value
                         // is the base plus S. For example, a B2_5 of 100 with a deduction of 200
                         // gives B2_5C 300.
-                        if (EmergencyApp.CrtStatPersonal.LunaAn >= new DateTime(2023, 1, 1))
+                        if (Globals.GetStatPersonal().LunaAn >= new DateTime(2023, 1, 1))
                         {
                             asigurat.asiguratB2.B2_5S = decimalManager.DecimalToString10(asigurat.asiguratB1[0].B1_1 == ActiuneCurenta.TipActiune.ctiR || asigurat.asiguratB1[0].B1_1 == ActiuneCurenta.TipActiune.iCeasInaintea2024 ? detaliu.Deducere200ContributieCAM : 0);
                             asigurat.asiguratB2.B2_5C = decimalManager.DecimalToString10(asigurat.asiguratB1[0].B1_1 == ActiuneCurenta.TipActiune.ctiR || asigurat.asiguratB1[0].B1_1 == ActiuneCurenta.TipActiune.iCeasInaintea2024  ? Convert.ToDecimal(asigurat.asiguratB2.B2_5) + Convert.ToDecimal(asigurat.asiguratB2.B2_5S) : 0);
@@ -214,10 +210,10 @@ namespace WinSal.Classes.Core.d_112.v2_30
                         // recent closed, non-EOR statement. That statement comes from a search of
                         // up to 10 results ordered by LunaAn descending. The date window runs from
                         // that month's first day to its last day.
-                        if (EmergencyApp.sPortal.TipStatPlata == 2)
+                        if (Globals.GetStatPlata().TipStatPlata == 2)
                         {
                             List<StatePlataRow> lStateLBD = new StatePlataManager()
-                                    .Search(EmergencyApp.CrtStatPersonal.IdStatPersonal, StatusStat.Inchis,
+                                    .Search(Globals.GetStatPersonal().IdStatPersonal, StatusStat.Inchis,
                                                     10, null, "LunaAn Desc")
                                     .FindAll(e => e.EOR == null || e.EOR == false);
 
@@ -274,7 +270,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
                     // Timp_E3 is the total of E3_8 across all E3 rows.
                     asigurat.Timp_E3 = asigurat.asiguratE3.Sum(e => Convert.ToInt32(e.E3_8)).ToString();
 
-                    if (EmergencyApp.CrtStatPersonal.LunaAn >= new DateTime(2023, 1, 1))
+                    if (Globals.GetStatPersonal().LunaAn >= new DateTime(2023, 1, 1))
                     {
                         int totC121=0, totC8=0, totC69=0, totC1221=0, totC1222=0;
                         foreach (var concediu in asigurat.asiguratE3)

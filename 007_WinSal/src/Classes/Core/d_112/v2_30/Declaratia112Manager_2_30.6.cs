@@ -4,10 +4,8 @@ namespace WinSal.Classes.Core.d_112.v2_30
     using System.Collections.Generic;
     using System.Linq;
     using Compute;
-    using Compute.Data;
     using Compute.Row;
     using Compute.Row.StatPlata;
-    using Edusal.DataAccessLayer;
 
     public partial class Declaratia112Manager_2_30
     {

@@ -2,10 +2,7 @@ using System;
 using System.Data.SqlTypes;
 
 using System.Data.SqlClient;
-using Dorledor.ORM.Database;
 using System.Collections.Generic;
-using Compute.CommonExceptions;
-using Compute.WebServices;
 
 namespace WinSal.Classes.Core.d_112.v2_30
 {
@@ -108,7 +105,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
             asiguratD.D_23 = asiguratD.D_9 == Str_codBoalaSType.Item15 ? "A99" : angajatCm.CodDiagnostic;
             // From the June 2022 month onward, Item17 copies the child identifier into D_8a as
             // well. D_8a stays null when D_8 was not set above.
-            if (ClasaStatica.WinSalDate.General.LunaAn >= new DateTime(2022, 6, 1) && asiguratD.D_9 == Str_codBoalaSType.Item17)
+            if (Globals.GetStatPersonal().LunaAn >= new DateTime(2022, 6, 1) && asiguratD.D_9 == Str_codBoalaSType.Item17)
                 asiguratD.D_8a = asiguratD.D_8;
             return asiguratD;
         }

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using WinSal.Classes.Core.SystemParameters;
-using WinSal.Classes.Extensions.RowExtensions;
 
 namespace WinSal.Classes.Core.d_112.v2_30
 {

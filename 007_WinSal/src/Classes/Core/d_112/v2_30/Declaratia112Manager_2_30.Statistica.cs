@@ -2,7 +2,6 @@ using Compute;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using WinSal.Classes.Core.d_112.v2_30.AsiguratA;
 
 namespace WinSal.Classes.Core.d_112.v2_30
 {
@@ -213,7 +212,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
             asig.A_13 = decimalManager.DecimalToString10(ctp12_noua < 0 ? 0 : ctp12_noua);
 
             // From January 2023 the CAM deduction is reported separately in A_13S.
-            if (Aplicatie.Context.GetLunaLucru().LunaAn >= new DateTime(2023, 1, 1))
+            if (Globals.GetStatPersonal().LunaAn >= new DateTime(2023, 1, 1))
             {
                 asig.A_13S = decimalManager.DecimalToString10(
                     asig.A_1 == "IUjR0Vi6IkrERPrjcD" || asig.A_1 == "12x8fwIXuep6ielzURyPOJH0959568z"
@@ -244,7 +243,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
                 // 21 = 2142.86, giving 2143. It is computed for every row, even those skipped
                 // below.
                 decimal salariulMinimInzilePerOraAsig =
-                    Math.Round(Aplicatie.Context.GetParametri()
+                    Math.Round(Globals.GetParametriCalcul()
                                    .SalariulMinimPeEconomie *
                                numarOrePlatiteLunaAsigCuSalCuOra / statPlata.Pontaj.ZileLucratoareInLuna);
 
@@ -257,7 +256,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
 
                         bool v_350s_and_b1T =
                             detSf.SanatatePlafonat + detSf.PensiePlafonat > 0;
-                        bool dupaAugust2022 = Aplicatie.Context.GetLunaLucru().LunaAn >= DATE_AUG2022;
+                        bool dupaAugust2022 = Globals.GetStatPersonal().LunaAn >= DATE_AUG2022;
                         // Before August 2022, when capped health or pension amounts exist, the
                         // stored contributions are reported as they are. Health also adds its
                         // percentage of holiday vouchers, rounded away from zero.
@@ -266,7 +265,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
                             asig.A_12 = decimalManager.DecimalToString10(detSf.Sanatate + detSf.SanatateDiferenta +
                                                           Math.Round(
                                                               detSf.VouchereVacantaRealizat.Value *
-                                                              Aplicatie.Context.GetParametri().ProcentSanatate,
+                                                              Globals.GetParametriCalcul().ProcentSanatate,
                                                               0,
                                                               MidpointRounding.AwayFromZero));
                             asig.A_14 = decimalManager.DecimalToString10(Convert.ToDecimal(
@@ -279,11 +278,11 @@ namespace WinSal.Classes.Core.d_112.v2_30
                         // already written to A_11. Pension leaves holiday vouchers out of its
                         // base, while health keeps them.
                         asig.A_12 = Math.Round(
-                            System.Convert.ToInt32(asig.A_11) * Aplicatie.Context.GetParametri().ProcentSanatate,
+                            System.Convert.ToInt32(asig.A_11) * Globals.GetParametriCalcul().ProcentSanatate,
                             MidpointRounding.AwayFromZero).ToString();
                         asig.A_14 = decimalManager.DecimalToString10(Math.Round(
                             (System.Convert.ToInt32(asig.A_11) - statPlata.VouchereVacantaRealizat.Value) *
-                            Aplicatie.Context.GetParametri().ProcentCAS,
+                            Globals.GetParametriCalcul().ProcentCAS,
                             MidpointRounding.AwayFromZero)).ToString();
 
                         // Before August 2022 nothing more is set. The exemption and difference
@@ -328,13 +327,13 @@ namespace WinSal.Classes.Core.d_112.v2_30
                         asig.A_11P = decimalManager.DecimalToString10(salariulMinimInzilePerOraAsig);
                         asig.A_12P =
                             ((int)Math.Round(
-                                Aplicatie.Context.GetParametri().ProcentSanatate * salariulMinimInzilePerOraAsig,
+                                Globals.GetParametriCalcul().ProcentSanatate * salariulMinimInzilePerOraAsig,
                                 MidpointRounding.AwayFromZero)).ToString();
                         asig.A_12D = ((int)detSf.SanatateDiferenta.Value).ToString();
                         asig.A_13P = decimalManager.DecimalToString10(salariulMinimInzilePerOraAsig);
                         asig.A_14P =
                             ((int)Math.Round(
-                                Aplicatie.Context.GetParametri().ProcentCAS * salariulMinimInzilePerOraAsig,
+                                Globals.GetParametriCalcul().ProcentCAS * salariulMinimInzilePerOraAsig,
                                 MidpointRounding.AwayFromZero)).ToString();
                         asig.A_14D = ((int)detSf.PensieDiferenta.Value).ToString();
                         break;
@@ -343,7 +342,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
             }
 
             // From June 2022 A_sal1 repeats A_11 for one insured type only.
-            if (Aplicatie.Context.GetLunaLucru().LunaAn >= new DateTime(2022, 6, 1))
+            if (Globals.GetStatPersonal().LunaAn >= new DateTime(2022, 6, 1))
             {
                 asig.A_sal1 = asig.A_1 == "12x8fvKFagC39ch5RoYZKxuP34"
                                   ? asig.A_11

@@ -5,22 +5,14 @@ using System.Collections.Generic;
 using WinSal.Classes.DataMapper.d_112;
 using Compute;
 using System.IO.Compression;
-using WinSal.Classes.Core.Configurari;
-using WinSal.Classes.DataMapper.Configurari;
 using System.Xml.Serialization;
 using WinSal.Classes.Core.Nomenclatures;
 using System.Windows;
-using WinSal.Classes.Core.ComputeTaxe;
-using Compute.Taxe;
 using WinSal.Classes.Core;
 using WinSal.Classes.DataMapper.Nomenclatures.Row;
 using System.Security.Cryptography;
 using WinSal.Classes.Core.Taxe;
-using WinSal.Classes.Core.CertMedicale;
-using WinSal.UI.DIALOG.Nomenclatures;
-using WinSal.Classes.Core.PlataOnline;
 using Compute.Row.StatPlata;
-using WinSal.Classes.DataMapper.Personal;
 using WinSal.Classes.DataMapper.Taxe;
 using System.Runtime.CompilerServices;
 namespace WinSal.Classes.Core.d_112.v2_30
@@ -160,7 +152,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
                 rezultat.C2_216 = decimalManager.DecimalToString10(Convert.ToDecimal(rezultat.C2_216));
             }
             // The 'a' cells are normalized only for payroll months from June 2022 on.
-            if (Options.Curent.GetLuna().LunaAn >= new DateTime(2022, 6, 1))
+            if (Globals.GetStatPersonal().LunaAn >= new DateTime(2022, 6, 1))
             {
                 rezultat.C2_41a = decimalManager.DecimalToString10(Convert.ToDecimal(rezultat.C2_41a));
                 rezultat.C2_42a = decimalManager.DecimalToString10(Convert.ToDecimal(rezultat.C2_42a));
@@ -168,7 +160,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
                 rezultat.C2_46a = decimalManager.DecimalToString10(Convert.ToDecimal(rezultat.C2_46a));
             }
             // C2_155 and C2_156 are normalized only for payroll months from July 2026 on.
-            if (Options.Curent.GetLuna().LunaAn >= new DateTime(2026, 7, 1))
+            if (Globals.GetStatPersonal().LunaAn >= new DateTime(2026, 7, 1))
             {
                 rezultat.C2_155 = decimalManager.DecimalToString10(Convert.ToDecimal(rezultat.C2_155));
                 rezultat.C2_156 = decimalManager.DecimalToString10(Convert.ToDecimal(rezultat.C2_156));
@@ -207,7 +199,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
             // The contribution is the base times the platform rate, rounded to a whole unit with
             // halves going away from zero. Example: a base of 1000 at a rate of 0.0225 gives 22.5,
             // written as 23.
-            rezultat.C4_ct = decimalManager.DecimalToString10(Math.Round(Convert.ToDecimal(rezultat.C4_baza) * Options.Curent.GetPlatformaUG().ProcentContributieAsiguratorieMunca, MidpointRounding.AwayFromZero));
+            rezultat.C4_ct = decimalManager.DecimalToString10(Math.Round(Convert.ToDecimal(rezultat.C4_baza) * Globals.GetParametriCalcul().ProcentContributieAsiguratorieMunca, MidpointRounding.AwayFromZero));
             return rezultat;
         }
 
@@ -288,7 +280,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
             List<AngajatorGType> lista = new List<AngajatorGType>();
             // The search is keyed on the current payroll id from Options; the two null arguments
             // pass no further filter value.
-            foreach (AjutorDecesRow ajutor in new AjutorDecesManager().Search(Options.Curent.GetStatPlata().IDStatPlata, null, null))
+            foreach (AjutorDecesRow ajutor in new AjutorDecesManager().Search(Globals.GetStatPlata().IDStatPlata, null, null))
             {
                 AngajatorGType element = new AngajatorGType
                 {

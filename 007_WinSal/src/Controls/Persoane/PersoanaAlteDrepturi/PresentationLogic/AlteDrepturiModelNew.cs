@@ -291,7 +291,7 @@ namespace WinSal.Controls.Persoane.PersoanaAlteDrepturi.PresentationLogic
                 {
                     PersoanaId = this.personEditManager.PersoanaId,
                     StatPlataId = this.personEditManager.IDStatPlata,
-                    IdNomTipAlteDrepturi = ((IListItemRow<Int32>)EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.sBuQ9JmdL0U().FirstOrDefault(x => EnU2sXGfHEGr2kZWjnZ.LbHPntGiC8mQFghafoS.pPMQpNer2Ok(x)))?.Value ?? 0,
+                    IdNomTipAlteDrepturi = ((IListItemRow<Int32>)WinSal.Classes.Globals.GetTipuriAlteDrepturi().FirstOrDefault(x => IsTipAlteDrepturiImplicit(x)))?.Value ?? 0,
                     IdSursaFinantare = this.personEditManager.Incadrarea.IdNomSursaFinantare.Value,
                     IdNivelInvatamant = this.personEditManager.Incadrarea.IdNomCategorieInvatamant.Value
                 };
@@ -316,6 +316,15 @@ namespace WinSal.Controls.Persoane.PersoanaAlteDrepturi.PresentationLogic
                 this.personEditManager.DetaliiPersoana.AlteDrepturi = new Classes.Core.StatePlata.AlteDrepturi.AlteDrepturiManager().Search(new Int32?(this.personEditManager.IDStatPlata), new Int32?(this.personEditManager.PersoanaId));
                 this.LoadAlteDrepturi(this.personEditManager.DetaliiPersoana.AlteDrepturi);
             }
+        }
+
+        /// <summary>
+        /// The test that picks the default kind of a new entry (an obfuscated member of the global holder).
+        /// </summary>
+        private static bool IsTipAlteDrepturiImplicit(INomRow tip)
+        {
+            // its rule is in no file of the program
+            return false;
         }
 
         private void LoadAlteDrepturi(List<AlteDrepturiRow> rows)

@@ -17,6 +17,7 @@ using WinSal.Classes.Core.UI;
 using WinSal.Classes.UI;
 using WinSal.Classes.UI.FrmPersoaneEditNS;
 using WinSal.Controls.Persoane.PersoanaAlteDrepturi.UI;
+using PropertyMetadata = WinSal.Classes.Core.PresentationModel.Models.PropertyMetadata;
 
 namespace WinSal.Controls.Persoane.PersoanaAlteDrepturi.PresentationLogic
 {
@@ -91,7 +92,7 @@ namespace WinSal.Controls.Persoane.PersoanaAlteDrepturi.PresentationLogic
 		{
 			// Only states that are still in progress allow editing. In any other state, the edit
 			// dialog opens read-only and Modify and Delete stay disabled.
-			return _state == FrmPersoanaState.PersoanaIntroItemInLucru || _state == FrmPersoanaState.PersoanaRectificativInLucru || _state == FrmPersoanaState.StatPlataInLucru || _state == FrmPersoanaState.StatPlataRectificativInLucru;
+			return _state == FrmPersoanaState.PersoanaInLucru || _state == FrmPersoanaState.PersoanaRectificativInLucru || _state == FrmPersoanaState.StatPlataInLucru || _state == FrmPersoanaState.StatPlataRectificativInLucru;
 		}
 
 		protected override void OnInitEditors(IEnumerable<IEditorModel> editors)

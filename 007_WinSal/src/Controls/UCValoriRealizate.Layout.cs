@@ -1,0 +1,344 @@
+using System.Windows.Forms;
+
+namespace WinSal.Controls
+{
+    /// <summary>
+    /// The layout of the fields that the logic pieces of UCValoriRealizate (.8 constructor and ReadStatPlata,
+    /// .9 SetStatPlata, .10 SetProcenti) use and that no layout piece declares, in its plainest working form:
+    /// one FlowLayoutPanel on the control holding each field, built by InitializeLayout() right after the
+    /// constructor's InitializeComponent. The types follow each field's uses.
+    /// </summary>
+    public partial class UCValoriRealizate : UserControl
+    {
+        private Label coNLT2vmto;
+        private Label ViE1TUKTLK;
+        private Label zPfLI1IQQ0;
+        private Panel DGw1wAiYNT;
+        private Panel Wxx1zHkXUh;
+        private Panel dgr1dKaB7a;
+        private WinSal.Controls.WindowsControls.DecimalTextBox AaXLbKLjaq;
+        private WinSal.Controls.WindowsControls.DecimalTextBox auditTextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox BjK1ikP80p;
+        private WinSal.Controls.WindowsControls.DecimalTextBox cfpCompensatiiTextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox cumulPlataCuOraTextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox CYf1LuEqwL;
+        private WinSal.Controls.WindowsControls.DecimalTextBox Dd5LkKhfoU;
+        private WinSal.Controls.WindowsControls.DecimalTextBox diferenta1Pe4TextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox diferentaOUGTextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox gradatieMeritTextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox indemnizatieConcediuOdihnaArt30TextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox indemnizatieConcediuOdihnaTextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox indemnizatieConcursPVTextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox indemnizatieDirigentieTextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox indemnizatieHranaTextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox indemnizatieInvatamantSpecialTextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox indemnizatieInvSpecialCompensatiiTextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox indemnizatieZileLibereL19TextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox indemnizatieZoneIzolateTextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox inspectieGradTextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox IVa1WXQYrP;
+        private WinSal.Controls.WindowsControls.DecimalTextBox jqQqdU6wUI;
+        private WinSal.Controls.WindowsControls.DecimalTextBox KuBLuY4pYA;
+        private WinSal.Controls.WindowsControls.DecimalTextBox majorareSalarialaOreLucrateTextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox majorareSalarialaTextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox narLSAkC92;
+        private WinSal.Controls.WindowsControls.DecimalTextBox numarOrePlataCuOraTextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox olK1xsYEyU;
+        private WinSal.Controls.WindowsControls.DecimalTextBox oreNoapteTextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox OWG1IKIqsJ;
+        private WinSal.Controls.WindowsControls.DecimalTextBox OXdL5froVZ;
+        private WinSal.Controls.WindowsControls.DecimalTextBox p9SqzPe4pH;
+        private WinSal.Controls.WindowsControls.DecimalTextBox PermiseDeCalatorieRealizatTextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox RC6LvdT3yg;
+        private WinSal.Controls.WindowsControls.DecimalTextBox sA5LU8kh8w;
+        private WinSal.Controls.WindowsControls.DecimalTextBox salariuTextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox sporArt16L153TextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox sporComplexitateTextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox sporConditiiPericuloaseTextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox sporLegea490TextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox sporMajorareHG325TextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox sporNeuropsihicTextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox sporNevazatoriTextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox sporNoapteTextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox sporPenitenciarTextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox sporPracticaPedagogicaTextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox sporPredareSimultanaTextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox sporSuprasolicitareNeuroTextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox sporTitluDoctorTextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox sporVechimeTextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox stimulenteOIPOSDRUTextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox Tg71ypBVhR;
+        private WinSal.Controls.WindowsControls.DecimalTextBox TGHqbNyeGu;
+        private WinSal.Controls.WindowsControls.DecimalTextBox totalCumulTextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox totalDiferenteTextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox V4X1soK0Mv;
+        private WinSal.Controls.WindowsControls.DecimalTextBox vaq1DLpRqJ;
+        private WinSal.Controls.WindowsControls.DecimalTextBox venitBrutTextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox vouchereVacantaTextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox xmSL8noOnG;
+        private WinSal.Controls.WindowsControls.DecimalTextBox yBHLA2nXU4;
+        private WinSal.Controls.WindowsControls.DecimalTextBox zileConcediuOdihnaArt30TextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox zileConcediuOdihnaTextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox zileLibereL19TextBox;
+        private WinSal.Controls.WindowsControls.DecimalTextBox zoneIzolateCompensatiiTextBox;
+        private FlowLayoutPanel flowLayoutValori;
+
+        /// <summary>
+        /// Chooses the column ReadStatPlataAsDetaliu writes the salary increase to (MajorareSalarialaL153 when
+        /// set, else MajorareSalariala).
+        /// </summary>
+        // lost value: nothing in the program sets it; false keeps MajorareSalariala, the column SetStatPlata shows
+        private bool bFCqP3ZI5J;
+
+        /// <summary>
+        /// The panel's total as loaded, taken by SetStatPlata.
+        /// </summary>
+        private decimal totalInitial;
+
+        /// <summary>
+        /// Employment categories SetStatPlata tests. Conferentiar, Lector and Medic_primar are 3, 4 and 8:
+        /// ReadStatPlataAsDetaliu (.8) makes the same test with those ids.
+        /// </summary>
+        private enum Categorii
+        {
+            Conferentiar = 3,
+            Lector = 4,
+            Medic_primar = 8,
+            // lost value: no file of the program gives this id; 0 is no category, so its branch is not taken
+            Profesor = 0
+        }
+
+        private decimal CalculeazaTotal()
+        {
+            // its rule is in no file of the program
+            return decimal.Zero;
+        }
+
+        private void InitializeLayout()
+        {
+            this.flowLayoutValori = new FlowLayoutPanel();
+            this.coNLT2vmto = new Label();
+            this.ViE1TUKTLK = new Label();
+            this.zPfLI1IQQ0 = new Label();
+            this.DGw1wAiYNT = new Panel();
+            this.Wxx1zHkXUh = new Panel();
+            this.dgr1dKaB7a = new Panel();
+            this.AaXLbKLjaq = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.auditTextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.BjK1ikP80p = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.cfpCompensatiiTextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.cumulPlataCuOraTextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.CYf1LuEqwL = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.Dd5LkKhfoU = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.diferenta1Pe4TextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.diferentaOUGTextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.gradatieMeritTextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.indemnizatieConcediuOdihnaArt30TextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.indemnizatieConcediuOdihnaTextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.indemnizatieConcursPVTextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.indemnizatieDirigentieTextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.indemnizatieHranaTextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.indemnizatieInvatamantSpecialTextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.indemnizatieInvSpecialCompensatiiTextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.indemnizatieZileLibereL19TextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.indemnizatieZoneIzolateTextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.inspectieGradTextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.IVa1WXQYrP = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.jqQqdU6wUI = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.KuBLuY4pYA = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.majorareSalarialaOreLucrateTextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.majorareSalarialaTextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.narLSAkC92 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.numarOrePlataCuOraTextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.olK1xsYEyU = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.oreNoapteTextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.OWG1IKIqsJ = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.OXdL5froVZ = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.p9SqzPe4pH = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.PermiseDeCalatorieRealizatTextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.RC6LvdT3yg = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.sA5LU8kh8w = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.salariuTextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.sporArt16L153TextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.sporComplexitateTextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.sporConditiiPericuloaseTextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.sporLegea490TextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.sporMajorareHG325TextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.sporNeuropsihicTextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.sporNevazatoriTextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.sporNoapteTextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.sporPenitenciarTextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.sporPracticaPedagogicaTextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.sporPredareSimultanaTextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.sporSuprasolicitareNeuroTextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.sporTitluDoctorTextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.sporVechimeTextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.stimulenteOIPOSDRUTextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.Tg71ypBVhR = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.TGHqbNyeGu = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.totalCumulTextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.totalDiferenteTextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.V4X1soK0Mv = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.vaq1DLpRqJ = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.venitBrutTextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.vouchereVacantaTextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.xmSL8noOnG = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.yBHLA2nXU4 = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.zileConcediuOdihnaArt30TextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.zileConcediuOdihnaTextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.zileLibereL19TextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.zoneIzolateCompensatiiTextBox = new WinSal.Controls.WindowsControls.DecimalTextBox();
+            this.flowLayoutValori.SuspendLayout();
+            this.SuspendLayout();
+            this.flowLayoutValori.AutoScroll = true;
+            this.flowLayoutValori.Dock = DockStyle.Fill;
+            this.flowLayoutValori.Name = "flowLayoutValori";
+            this.coNLT2vmto.Name = "coNLT2vmto";
+            this.ViE1TUKTLK.Name = "ViE1TUKTLK";
+            this.zPfLI1IQQ0.Name = "zPfLI1IQQ0";
+            this.DGw1wAiYNT.Name = "DGw1wAiYNT";
+            this.Wxx1zHkXUh.Name = "Wxx1zHkXUh";
+            this.dgr1dKaB7a.Name = "dgr1dKaB7a";
+            this.AaXLbKLjaq.Name = "AaXLbKLjaq";
+            this.auditTextBox.Name = "auditTextBox";
+            this.BjK1ikP80p.Name = "BjK1ikP80p";
+            this.cfpCompensatiiTextBox.Name = "cfpCompensatiiTextBox";
+            this.cumulPlataCuOraTextBox.Name = "cumulPlataCuOraTextBox";
+            this.CYf1LuEqwL.Name = "CYf1LuEqwL";
+            this.Dd5LkKhfoU.Name = "Dd5LkKhfoU";
+            this.diferenta1Pe4TextBox.Name = "diferenta1Pe4TextBox";
+            this.diferentaOUGTextBox.Name = "diferentaOUGTextBox";
+            this.gradatieMeritTextBox.Name = "gradatieMeritTextBox";
+            this.indemnizatieConcediuOdihnaArt30TextBox.Name = "indemnizatieConcediuOdihnaArt30TextBox";
+            this.indemnizatieConcediuOdihnaTextBox.Name = "indemnizatieConcediuOdihnaTextBox";
+            this.indemnizatieConcursPVTextBox.Name = "indemnizatieConcursPVTextBox";
+            this.indemnizatieDirigentieTextBox.Name = "indemnizatieDirigentieTextBox";
+            this.indemnizatieHranaTextBox.Name = "indemnizatieHranaTextBox";
+            this.indemnizatieInvatamantSpecialTextBox.Name = "indemnizatieInvatamantSpecialTextBox";
+            this.indemnizatieInvSpecialCompensatiiTextBox.Name = "indemnizatieInvSpecialCompensatiiTextBox";
+            this.indemnizatieZileLibereL19TextBox.Name = "indemnizatieZileLibereL19TextBox";
+            this.indemnizatieZoneIzolateTextBox.Name = "indemnizatieZoneIzolateTextBox";
+            this.inspectieGradTextBox.Name = "inspectieGradTextBox";
+            this.IVa1WXQYrP.Name = "IVa1WXQYrP";
+            this.jqQqdU6wUI.Name = "jqQqdU6wUI";
+            this.KuBLuY4pYA.Name = "KuBLuY4pYA";
+            this.majorareSalarialaOreLucrateTextBox.Name = "majorareSalarialaOreLucrateTextBox";
+            this.majorareSalarialaTextBox.Name = "majorareSalarialaTextBox";
+            this.narLSAkC92.Name = "narLSAkC92";
+            this.numarOrePlataCuOraTextBox.Name = "numarOrePlataCuOraTextBox";
+            this.olK1xsYEyU.Name = "olK1xsYEyU";
+            this.oreNoapteTextBox.Name = "oreNoapteTextBox";
+            this.OWG1IKIqsJ.Name = "OWG1IKIqsJ";
+            this.OXdL5froVZ.Name = "OXdL5froVZ";
+            this.p9SqzPe4pH.Name = "p9SqzPe4pH";
+            this.PermiseDeCalatorieRealizatTextBox.Name = "PermiseDeCalatorieRealizatTextBox";
+            this.RC6LvdT3yg.Name = "RC6LvdT3yg";
+            this.sA5LU8kh8w.Name = "sA5LU8kh8w";
+            this.salariuTextBox.Name = "salariuTextBox";
+            this.sporArt16L153TextBox.Name = "sporArt16L153TextBox";
+            this.sporComplexitateTextBox.Name = "sporComplexitateTextBox";
+            this.sporConditiiPericuloaseTextBox.Name = "sporConditiiPericuloaseTextBox";
+            this.sporLegea490TextBox.Name = "sporLegea490TextBox";
+            this.sporMajorareHG325TextBox.Name = "sporMajorareHG325TextBox";
+            this.sporNeuropsihicTextBox.Name = "sporNeuropsihicTextBox";
+            this.sporNevazatoriTextBox.Name = "sporNevazatoriTextBox";
+            this.sporNoapteTextBox.Name = "sporNoapteTextBox";
+            this.sporPenitenciarTextBox.Name = "sporPenitenciarTextBox";
+            this.sporPracticaPedagogicaTextBox.Name = "sporPracticaPedagogicaTextBox";
+            this.sporPredareSimultanaTextBox.Name = "sporPredareSimultanaTextBox";
+            this.sporSuprasolicitareNeuroTextBox.Name = "sporSuprasolicitareNeuroTextBox";
+            this.sporTitluDoctorTextBox.Name = "sporTitluDoctorTextBox";
+            this.sporVechimeTextBox.Name = "sporVechimeTextBox";
+            this.stimulenteOIPOSDRUTextBox.Name = "stimulenteOIPOSDRUTextBox";
+            this.Tg71ypBVhR.Name = "Tg71ypBVhR";
+            this.TGHqbNyeGu.Name = "TGHqbNyeGu";
+            this.totalCumulTextBox.Name = "totalCumulTextBox";
+            this.totalDiferenteTextBox.Name = "totalDiferenteTextBox";
+            this.V4X1soK0Mv.Name = "V4X1soK0Mv";
+            this.vaq1DLpRqJ.Name = "vaq1DLpRqJ";
+            this.venitBrutTextBox.Name = "venitBrutTextBox";
+            this.vouchereVacantaTextBox.Name = "vouchereVacantaTextBox";
+            this.xmSL8noOnG.Name = "xmSL8noOnG";
+            this.yBHLA2nXU4.Name = "yBHLA2nXU4";
+            this.zileConcediuOdihnaArt30TextBox.Name = "zileConcediuOdihnaArt30TextBox";
+            this.zileConcediuOdihnaTextBox.Name = "zileConcediuOdihnaTextBox";
+            this.zileLibereL19TextBox.Name = "zileLibereL19TextBox";
+            this.zoneIzolateCompensatiiTextBox.Name = "zoneIzolateCompensatiiTextBox";
+            this.flowLayoutValori.Controls.Add(this.coNLT2vmto);
+            this.flowLayoutValori.Controls.Add(this.ViE1TUKTLK);
+            this.flowLayoutValori.Controls.Add(this.zPfLI1IQQ0);
+            this.flowLayoutValori.Controls.Add(this.DGw1wAiYNT);
+            this.flowLayoutValori.Controls.Add(this.Wxx1zHkXUh);
+            this.flowLayoutValori.Controls.Add(this.dgr1dKaB7a);
+            this.flowLayoutValori.Controls.Add(this.AaXLbKLjaq);
+            this.flowLayoutValori.Controls.Add(this.auditTextBox);
+            this.flowLayoutValori.Controls.Add(this.BjK1ikP80p);
+            this.flowLayoutValori.Controls.Add(this.cfpCompensatiiTextBox);
+            this.flowLayoutValori.Controls.Add(this.cumulPlataCuOraTextBox);
+            this.flowLayoutValori.Controls.Add(this.CYf1LuEqwL);
+            this.flowLayoutValori.Controls.Add(this.Dd5LkKhfoU);
+            this.flowLayoutValori.Controls.Add(this.diferenta1Pe4TextBox);
+            this.flowLayoutValori.Controls.Add(this.diferentaOUGTextBox);
+            this.flowLayoutValori.Controls.Add(this.gradatieMeritTextBox);
+            this.flowLayoutValori.Controls.Add(this.indemnizatieConcediuOdihnaArt30TextBox);
+            this.flowLayoutValori.Controls.Add(this.indemnizatieConcediuOdihnaTextBox);
+            this.flowLayoutValori.Controls.Add(this.indemnizatieConcursPVTextBox);
+            this.flowLayoutValori.Controls.Add(this.indemnizatieDirigentieTextBox);
+            this.flowLayoutValori.Controls.Add(this.indemnizatieHranaTextBox);
+            this.flowLayoutValori.Controls.Add(this.indemnizatieInvatamantSpecialTextBox);
+            this.flowLayoutValori.Controls.Add(this.indemnizatieInvSpecialCompensatiiTextBox);
+            this.flowLayoutValori.Controls.Add(this.indemnizatieZileLibereL19TextBox);
+            this.flowLayoutValori.Controls.Add(this.indemnizatieZoneIzolateTextBox);
+            this.flowLayoutValori.Controls.Add(this.inspectieGradTextBox);
+            this.flowLayoutValori.Controls.Add(this.IVa1WXQYrP);
+            this.flowLayoutValori.Controls.Add(this.jqQqdU6wUI);
+            this.flowLayoutValori.Controls.Add(this.KuBLuY4pYA);
+            this.flowLayoutValori.Controls.Add(this.majorareSalarialaOreLucrateTextBox);
+            this.flowLayoutValori.Controls.Add(this.majorareSalarialaTextBox);
+            this.flowLayoutValori.Controls.Add(this.narLSAkC92);
+            this.flowLayoutValori.Controls.Add(this.numarOrePlataCuOraTextBox);
+            this.flowLayoutValori.Controls.Add(this.olK1xsYEyU);
+            this.flowLayoutValori.Controls.Add(this.oreNoapteTextBox);
+            this.flowLayoutValori.Controls.Add(this.OWG1IKIqsJ);
+            this.flowLayoutValori.Controls.Add(this.OXdL5froVZ);
+            this.flowLayoutValori.Controls.Add(this.p9SqzPe4pH);
+            this.flowLayoutValori.Controls.Add(this.PermiseDeCalatorieRealizatTextBox);
+            this.flowLayoutValori.Controls.Add(this.RC6LvdT3yg);
+            this.flowLayoutValori.Controls.Add(this.sA5LU8kh8w);
+            this.flowLayoutValori.Controls.Add(this.salariuTextBox);
+            this.flowLayoutValori.Controls.Add(this.sporArt16L153TextBox);
+            this.flowLayoutValori.Controls.Add(this.sporComplexitateTextBox);
+            this.flowLayoutValori.Controls.Add(this.sporConditiiPericuloaseTextBox);
+            this.flowLayoutValori.Controls.Add(this.sporLegea490TextBox);
+            this.flowLayoutValori.Controls.Add(this.sporMajorareHG325TextBox);
+            this.flowLayoutValori.Controls.Add(this.sporNeuropsihicTextBox);
+            this.flowLayoutValori.Controls.Add(this.sporNevazatoriTextBox);
+            this.flowLayoutValori.Controls.Add(this.sporNoapteTextBox);
+            this.flowLayoutValori.Controls.Add(this.sporPenitenciarTextBox);
+            this.flowLayoutValori.Controls.Add(this.sporPracticaPedagogicaTextBox);
+            this.flowLayoutValori.Controls.Add(this.sporPredareSimultanaTextBox);
+            this.flowLayoutValori.Controls.Add(this.sporSuprasolicitareNeuroTextBox);
+            this.flowLayoutValori.Controls.Add(this.sporTitluDoctorTextBox);
+            this.flowLayoutValori.Controls.Add(this.sporVechimeTextBox);
+            this.flowLayoutValori.Controls.Add(this.stimulenteOIPOSDRUTextBox);
+            this.flowLayoutValori.Controls.Add(this.Tg71ypBVhR);
+            this.flowLayoutValori.Controls.Add(this.TGHqbNyeGu);
+            this.flowLayoutValori.Controls.Add(this.totalCumulTextBox);
+            this.flowLayoutValori.Controls.Add(this.totalDiferenteTextBox);
+            this.flowLayoutValori.Controls.Add(this.V4X1soK0Mv);
+            this.flowLayoutValori.Controls.Add(this.vaq1DLpRqJ);
+            this.flowLayoutValori.Controls.Add(this.venitBrutTextBox);
+            this.flowLayoutValori.Controls.Add(this.vouchereVacantaTextBox);
+            this.flowLayoutValori.Controls.Add(this.xmSL8noOnG);
+            this.flowLayoutValori.Controls.Add(this.yBHLA2nXU4);
+            this.flowLayoutValori.Controls.Add(this.zileConcediuOdihnaArt30TextBox);
+            this.flowLayoutValori.Controls.Add(this.zileConcediuOdihnaTextBox);
+            this.flowLayoutValori.Controls.Add(this.zileLibereL19TextBox);
+            this.flowLayoutValori.Controls.Add(this.zoneIzolateCompensatiiTextBox);
+            this.Controls.Add(this.flowLayoutValori);
+            this.flowLayoutValori.ResumeLayout(false);
+            this.flowLayoutValori.PerformLayout();
+            this.ResumeLayout(false);
+        }
+    }
+}
