@@ -111,7 +111,17 @@ namespace WinSal.Classes.Updaters
                 {
                     continue;
                 }
-                object step = Activator.CreateInstance(type);
+                object step;
+                try
+                {
+                    step = Activator.CreateInstance(type);
+                }
+                catch (System.Reflection.TargetInvocationException ex)
+                {
+                    // A step whose fields cannot be built (a schema whose hidden column names are absent) cannot run: logged, left out.
+                    Util.LogMessage(ex);
+                    continue;
+                }
                 Version version;
                 try
                 {

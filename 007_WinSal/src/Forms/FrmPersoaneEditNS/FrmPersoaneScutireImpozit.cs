@@ -161,9 +161,9 @@ namespace WinSal.Forms.FrmPersoaneEditNS
                     // A positive id came from the constructor and means an existing record, so it
                     // is updated; zero means a new one is inserted.
                     if (newItem.IdScutireImpozit > 0)
-                        new ScutireImpozitDataMapper().Update(newItem);
+                        new ScutireImpozitManager().Update(newItem);
                     else
-                        new ScutireImpozitDataMapper().Insert(newItem);
+                        new ScutireImpozitManager().Insert(newItem);
                 }
 
                 // The baseline moves to the saved state so closing afterwards does not warn about
@@ -217,7 +217,7 @@ namespace WinSal.Forms.FrmPersoaneEditNS
         /// <param name="id"></param>
         private void LoadItem(int id)
         {
-            var item = new ScutireImpozitDataMapper().Select(id);
+            var item = new ScutireImpozitManager().GetById(id);
             SetFormData(item);
         }
 

@@ -10,7 +10,6 @@ using WinSal.Classes.Core.Nomenclatures;
 
 using System.Collections.Generic;
 using WinSal.Classes.Core._112;
-using WinSal.Classes.Core._112.SiuiPontaj;
 using WinSal.Classes.Core.d_112;
 
 #endregion

@@ -481,7 +481,7 @@ using WinSal.Classes.UI;
                 // the user's unemployment percentage, rounded with Math.Round. For example, 1500 *
                 // 0.005 = 7.5 rounds to 8, since Math.Round defaults to banker's rounding and 7.5
                 // goes to the even 8.
-                shomaj = Math.Round(Convert.ToInt32(nmrRdAsigAsigOreR19_3.Text) * EnUserManager.GetInstance().ProcentSomaj);
+                shomaj = Math.Round(Convert.ToInt32(nmrRdAsigAsigOreR19_3.Text) * WinSal.Classes.Globals.GetParametriCalcul().ProcentSomaj);
             }
             nmrCASAsig.Text = shomaj.ToString();
         }
@@ -493,7 +493,7 @@ using WinSal.Classes.UI;
             nmrBOreMedii2.Text = nmrBOreMedii1.Text;
             // Unlike the unemployment handler, this one does not replace empty text with "0", so
             // clearing the box makes the conversion throw.
-            nmrCASSAsig.Text = (Math.Round(Convert.ToInt32(nmrBOreMedii2.Text) * EnUserManager.GetInstance().ProcentSanatate)).ToString();
+            nmrCASSAsig.Text = (Math.Round(Convert.ToInt32(nmrBOreMedii2.Text) * WinSal.Classes.Globals.GetParametriCalcul().ProcentSanatate)).ToString();
         }
 
 
@@ -502,7 +502,7 @@ using WinSal.Classes.UI;
             // This keeps the same mirroring rule in the opposite direction, from the second box
             // back to the first.
             nmrBOreMedii1.Text = nmrBOreMedii2.Text;
-            nmrCASSAsig.Text = (Math.Round(Convert.ToInt32(nmrBOreMedii2.Text) * EnUserManager.GetInstance().ProcentSanatate)).ToString();
+            nmrCASSAsig.Text = (Math.Round(Convert.ToInt32(nmrBOreMedii2.Text) * WinSal.Classes.Globals.GetParametriCalcul().ProcentSanatate)).ToString();
         }
 
         #endregion KeyDown si KeyUp
