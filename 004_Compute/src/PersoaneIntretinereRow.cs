@@ -23,9 +23,10 @@ namespace Compute
         private bool? _FaraDeducere;
         private bool? _DeducereSuplimentara;
 
-        // lost: no column of the program holds these two flags; nothing sets them, so no dependant is left out
+        // lost: no column of the program holds these flags; nothing sets them (Loaded/RegularizataPeVenit leave no dependant out; Declarat lists none)
         public bool? Loaded { get; set; }
         public bool RegularizataPeVenit { get; set; }
+        public bool Declarat { get; set; }
 
         public int IdPersoanaIntretinere
         {

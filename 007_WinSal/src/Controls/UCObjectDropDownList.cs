@@ -124,6 +124,20 @@ namespace WinSal.Controls
 			return string.Empty;
 		}
 
+		/// <summary>
+		/// Writes the items as XML, in the shape of UCDropDownListControl.RenderAsXml.
+		/// </summary>
+		public void RenderAsXml(System.Text.StringBuilder sbXml, string nodeName)
+		{
+			sbXml.Append("<" + nodeName + ">");
+			for (int i = 0; i < Items.Count; i++)
+			{
+				Item item = Items[i] as Item;
+				sbXml.Append("\t<ItemI" + i + " Value='" + (item == null ? Items[i] : item.Value) + "' Text='" + Items[i] + "'>");
+			}
+			sbXml.Append("</" + nodeName + ">");
+		}
+
 		private int IndexOfValue(object value)
 		{
 			if (value == null)

@@ -270,7 +270,7 @@ namespace WinSal.Forms
                     DateTime data01092017 = new DateTime(Globals.GetStatPlata().LunaAn.Year, 09, 01);
                     DateTime data31122017 = new DateTime(Globals.GetStatPlata().LunaAn.Year, 12, 31);
 
-                    if (_persOldStatPlataDetalii.IDNomCategorieAngajare.GetValueOrDefault() == (int)ComputeSalary_2_18.CategorieAngajare.SALARIAT)
+                    if (_persOldStatPlataDetalii.IDNomCategorieAngajare.GetValueOrDefault() == CategorieAngajare.SALARIAT)
                     {
                         if (this._entityCalcul.DataPlecare != null)
                         {
@@ -288,7 +288,7 @@ namespace WinSal.Forms
                     DateTime data31122018 = new DateTime(Globals.GetStatPlata().LunaAn.Year - 1, 12, 31);
                     DateTime data01012019 = new DateTime(Globals.GetStatPlata().LunaAn.Year, 01, 01);
 
-                    if (_persOldStatPlataDetalii.IDNomCategorieAngajare.GetValueOrDefault() == (int)ComputeSalary_2_18.CategorieAngajare.SALARIAT)
+                    if (_persOldStatPlataDetalii.IDNomCategorieAngajare.GetValueOrDefault() == CategorieAngajare.SALARIAT)
                     {
                         if (this._entityCalcul.DataPlecare != null)
                         {

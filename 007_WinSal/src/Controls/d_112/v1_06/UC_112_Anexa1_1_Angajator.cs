@@ -471,7 +471,7 @@ namespace WinSal.Controls.d_112.v1_06
         /// Clearing the columns first keeps repeated calls from adding duplicate columns.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void SetFormData(DataMapper.Declaratie112Edusal_1_06 dUnicaEdusal, int statPlataId)
+        public void SetFormData(WinSal.Classes.Core.d_112.v1_06.DataMapper.Declaratie112Edusal_1_06 dUnicaEdusal, int statPlataId)
         {
             declaratieUnica_1_06 dUnica = dUnicaEdusal.dUnica;
             
@@ -509,7 +509,7 @@ namespace WinSal.Controls.d_112.v1_06
         /// check.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public void ReadFormData(DataMapper.Declaratie112Edusal_1_06 declaratieUnica)
+        public void ReadFormData(WinSal.Classes.Core.d_112.v1_06.DataMapper.Declaratie112Edusal_1_06 declaratieUnica)
         {
             declaratieUnica.dUnica.angajator.adrSoc = GetNullIfEmpty(txtAdresaSocietate);
             declaratieUnica.dUnica.angajator.telSoc = GetNullIfEmpty(txtTelefon);

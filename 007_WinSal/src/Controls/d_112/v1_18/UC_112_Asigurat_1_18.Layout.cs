@@ -480,6 +480,19 @@ namespace WinSal.Controls.d_112.v1_18
             this.pnlLayout.Controls.Add(this.nmrCASAsig);
             this.pnlLayout.Controls.Add(this.nmrCASSAsig);
             this.pnlLayout.Controls.Add(this.nmrRdAsigAsigOreR19_3);
+            this.btnAdaugaSec_B = new SalButton();
+            this.btnAdaugaSec_B.Name = "btnAdaugaSec_B";
+            this.pnlLayout.Controls.Add(this.btnAdaugaSec_B);
+            // The handlers below are named after their control and event; the layout that wired them is in no file.
+            this.nmrRdAsigAsigOreR19_3.KeyUp += new System.Windows.Forms.KeyEventHandler(this.nmrRdAsigAsigOreR19_3_KeyUp);
+            this.nmrBOreMedii1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.nmrBOreMedii1_KeyUp);
+            this.nmrBOreMedii2.KeyUp += new System.Windows.Forms.KeyEventHandler(this.nmrBOreMedii2_KeyUp);
+            this.btnAdaugaSec_B.Click += new System.EventHandler(this.btnAdaugaSec_B_Click);
+            this.btnEditSec_B.Click += new System.EventHandler(this.btnEditSec_B_Click);
+            this.btnEliminaSec_B.Click += new System.EventHandler(this.btnEliminaSec_B_Click);
+            this.btnModificaD.Click += new System.EventHandler(this.btnModificaD_Click);
+            this.btnStergeD.Click += new System.EventHandler(this.btnStergeD_Click);
+            this.btnPrint.Click += new System.EventHandler(this.btnPrint_Click);
             this.pnlLayout.AutoScroll = true;
             this.pnlLayout.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pnlLayout.Name = "pnlLayout";

@@ -9,7 +9,6 @@ using WinSal.Classes.Core;
 using WinSal.Classes.Core.d_112.v2_10;
 
 using WinSalUtils;
-using Resources = EduSal.DataAccessLayer.EDSDResourceManager;
 
 using WinSal.Classes.Core.Nomenclatures;
 
@@ -47,10 +46,10 @@ namespace WinSal.Controls.d_112.v2_10
         {
             if (keyData == Keys.Escape)
             {
-                if ((EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.intrebare, Resources.EDSD_0257_HEADER, String.Format(Resources.EDSD_0257, Environment.NewLine)) == DialogResult.Yes))
+                if ((EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.intrebare, WinSal.Resources.Mesaje.EDSD_0257_HEADER, String.Format(WinSal.Resources.Mesaje.EDSD_0257, Environment.NewLine)) == DialogResult.Yes))
                 {
-                    ((Forms.d_112.v2_10.FrmCreanteFiscale_2_10)this.Parent).DialogResult = DialogResult.Cancel;
-                    ((Forms.d_112.v2_10.FrmCreanteFiscale_2_10)this.Parent).Close();
+                    ((WinSal.Forms.d_112.v2_10.FrmCreanteFiscale_2_10)this.Parent).DialogResult = DialogResult.Cancel;
+                    ((WinSal.Forms.d_112.v2_10.FrmCreanteFiscale_2_10)this.Parent).Close();
                 }
 
                 // Escape is always consumed, even when the user declines to close, so the dialog's
@@ -120,14 +119,14 @@ namespace WinSal.Controls.d_112.v2_10
             // closes at once.
             if (this.bOK.Enabled)
             {
-                if ((EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.intrebare, Resources.EDSD_0257_HEADER, String.Format(Resources.EDSD_0257, Environment.NewLine)) == DialogResult.No))
+                if ((EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.intrebare, WinSal.Resources.Mesaje.EDSD_0257_HEADER, String.Format(WinSal.Resources.Mesaje.EDSD_0257, Environment.NewLine)) == DialogResult.No))
                 {
                     return;
                 }
             }
             
-            ((Forms.d_112.v2_10.FrmCreanteFiscale_2_10)this.Parent).DialogResult = DialogResult.Cancel;
-            ((Forms.d_112.v2_10.FrmCreanteFiscale_2_10)this.Parent).Close();
+            ((WinSal.Forms.d_112.v2_10.FrmCreanteFiscale_2_10)this.Parent).DialogResult = DialogResult.Cancel;
+            ((WinSal.Forms.d_112.v2_10.FrmCreanteFiscale_2_10)this.Parent).Close();
         }
 
         private void AssignErrorProvider(Control processOb, string errMesSt)
@@ -236,12 +235,12 @@ namespace WinSal.Controls.d_112.v2_10
             {
                 ValidateApp();
 
-                ((Forms.d_112.v2_10.FrmCreanteFiscale_2_10)this.Parent).Tag = ReadFormData();
+                ((WinSal.Forms.d_112.v2_10.FrmCreanteFiscale_2_10)this.Parent).Tag = ReadFormData();
                 
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.informare, "Date incarcate cu succes", "Informatiile au fost incarcate cu succes !");
                 
-                ((Forms.d_112.v2_10.FrmCreanteFiscale_2_10)this.Parent).DialogResult = DialogResult.OK;
-                ((Forms.d_112.v2_10.FrmCreanteFiscale_2_10)this.Parent).Close();
+                ((WinSal.Forms.d_112.v2_10.FrmCreanteFiscale_2_10)this.Parent).DialogResult = DialogResult.OK;
+                ((WinSal.Forms.d_112.v2_10.FrmCreanteFiscale_2_10)this.Parent).Close();
             }
             catch (EduSalException exc)
             {

@@ -154,7 +154,7 @@ namespace WinSal.Controls.d_112.v2_10
 				{
 					// Accepts only declaration periods from October 2017 onward; for example
 					// 09/2017 fails and 10/2017 or any month of 2018 passes.
-					if (!(ConstantaGlobala.LunaAn.Year > 2017 || (ConstantaGlobala.LunaAn.Year == 2017 && ConstantaGlobala.LunaAn.Month >= 10)))
+					if (!(WinSal.Classes.Globals.GetStatPersonal().LunaAn.Year > 2017 || (WinSal.Classes.Globals.GetStatPersonal().LunaAn.Year == 2017 && WinSal.Classes.Globals.GetStatPersonal().LunaAn.Month >= 10)))
 					{
 						AddErrProvider(this.TipRectificativJComboBox, "Error Message:\nTipul de rectificativ selectat poate fi adaugat doar in 10/2017 si ulterior.");
 						result = false;

@@ -1,25 +1,15 @@
 namespace WinSal.Controls.d_112.v2_21
 {
-    using Edusal.API;
-    using EdusalDAL.Managers;
-    using EdusalDAL.Utils;
     using System;
     using System.Runtime.CompilerServices;
     using System.Windows.Forms;
     using System.Xml.Serialization;
     using WinSal.Classes;
-    using WinSal.Classes.Core.Declaratii;
     using WinSal.Classes.Core.d_112.v2_21;
     using WinSal.Classes.Core.Nomenclatures;
     using WinSal.Classes.DataMapper.Taxe;
-    using WinSal.DataMapper;
-    using WinSal.Forms.Taxe;
     using WinSal.Forms.d_112.v2_21;
     using WinSalUtils;
-    using EdusalTypes;
-    using EduSal_UI.Utilities;
-    using WinSal.Utilities;
-    using static WinSal.InstantTypes.DeclaratieInstantTypes;
 
     public partial class UC_112_Anexa1_1_Angajator_2_21 : UserControl
     {
@@ -28,7 +18,7 @@ namespace WinSal.Controls.d_112.v2_21
         {
             // The second argument is the beneficiary CNP of the row being edited; null here means
             // a new row with no existing beneficiary to compare against.
-            using (FrmAjutorDeces fAjutorDeces = new FrmAjutorDeces(true, null))
+            using (WinSal.Forms.FrmAjutorDeces fAjutorDeces = new WinSal.Forms.FrmAjutorDeces(true, null))
             {
                 fAjutorDeces.Adresa = new AjutorDecesRow();
                 if (fAjutorDeces.ShowDialog() == DialogResult.OK)
@@ -56,14 +46,14 @@ namespace WinSal.Controls.d_112.v2_21
                 DataGridViewRow currentRow = dgvAjutorDeces.SelectedRows[0];
                 // Cell 4 is the beneficiary CNP, passed so the dialog knows which beneficiary is
                 // being edited.
-                using (FrmAjutorDeces fAjutorDeces = new FrmAjutorDeces(true, currentRow.Cells[4].Value.ToString()))
+                using (WinSal.Forms.FrmAjutorDeces fAjutorDeces = new WinSal.Forms.FrmAjutorDeces(true, currentRow.Cells[4].Value.ToString()))
                 {
                     // The row is rebuilt from the grid text, so every cell must be non-null and
                     // parseable; an empty amount or a malformed date throws before the dialog
                     // opens.
                     fAjutorDeces.Adresa = new AjutorDecesRow
                     {
-                        IdStatPlata = EdusalDAL.Utils.StatManager.GetStatCurent().IDStatPlata,
+                        IdStatPlata = WinSal.Classes.Globals.GetStatPlata().IDStatPlata,
 
                         NumePrenumePersoanaDecedata = currentRow.Cells[1].Value.ToString(),
                         CNPPersoanaDecedata = currentRow.Cells[0].Value.ToString(),
@@ -273,9 +263,9 @@ namespace WinSal.Controls.d_112.v2_21
             try
             {
                 RaportAnexa_1_1 crystalReportViewer1 = new RaportAnexa_1_1();
-                // The report is opened for the current element, idCompElement, with an empty first
+                // The report is opened for the current element, declaratie, with an empty first
                 // argument and zero as the second.
-                crystalReportViewer1.SetParameters("", 0, "Anexa1_1", idCompElement);
+                crystalReportViewer1.SetParameters("", 0, "Anexa1_1", declaratie);
                 crystalReportViewer1.ShowDialog();
             }
             catch (Exception ex)
@@ -595,34 +585,34 @@ namespace WinSal.Controls.d_112.v2_21
             // Fills the C1 to C4 sections in turn; each one replaces the section object in the
             // declaration.
             XMLanexa1_1_C1(declaratie);
-            XMLAnexa1_1_C2(declaratie);
-            XMLAnexa1_1_C3(declaratie);
-            XMLAnexa1_1_C4(declaratie);
+            PopulateAngajatorC2(declaratie);
+            PopulateAngajatorC3(declaratie);
+            PopulateAngajatorC4(declaratie);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void XMLanexa1_1_C1(declaratieUnica_2_21 declaratie)
         {
-            // GetElementValue is used here, unlike the raw Text in the B section, so empty or
+            // GetValueOrNull is used here, unlike the raw Text in the B section, so empty or
             // placeholder fields go through the same conversion for each C1 field.
             declaratie.angajator.angajatorC1 =
                 new AngajatorC1Type()
                 {
-                    C1_11 = GetElementValue(tbNrCrt11),
-                    C1_12 = GetElementValue(tbPensie11),
-                    C1_13 = GetElementValue(tbContrib11),
-                    C1_21 = GetElementValue(tbNrCrt21),
-                    C1_22 = GetElementValue(tbPensie21),
-                    C1_23 = GetElementValue(tbContrib21),
-                    C1_31 = GetElementValue(tbNrCrt31),
-                    C1_32 = GetElementValue(tbPensie31),
-                    C1_33 = GetElementValue(tbContrib31),
-                    C1_T1 = GetElementValue(tbTotalPensii),
-                    C1_T2 = GetElementValue(tbTotalCAS),
-                    C1_T3 = GetElementValue(tbTotalCASS),
-                    C1_T = GetElementValue(tbColoanaT),
-                    C1_5 = GetElementValue(tbPensiistSpec_C15),
-                    C1_7 = GetElementValue(tbFaraContrib)
+                    C1_11 = GetValueOrNull(tbNrCrt11),
+                    C1_12 = GetValueOrNull(tbPensie11),
+                    C1_13 = GetValueOrNull(tbContrib11),
+                    C1_21 = GetValueOrNull(tbNrCrt21),
+                    C1_22 = GetValueOrNull(tbPensie21),
+                    C1_23 = GetValueOrNull(tbContrib21),
+                    C1_31 = GetValueOrNull(tbNrCrt31),
+                    C1_32 = GetValueOrNull(tbPensie31),
+                    C1_33 = GetValueOrNull(tbContrib31),
+                    C1_T1 = GetValueOrNull(tbTotalPensii),
+                    C1_T2 = GetValueOrNull(tbTotalCAS),
+                    C1_T3 = GetValueOrNull(tbTotalCASS),
+                    C1_T = GetValueOrNull(tbColoanaT),
+                    C1_5 = GetValueOrNull(tbPensiistSpec_C15),
+                    C1_7 = GetValueOrNull(tbFaraContrib)
                 };
         }
     }

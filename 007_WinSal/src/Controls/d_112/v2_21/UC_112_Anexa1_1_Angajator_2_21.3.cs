@@ -23,7 +23,7 @@ namespace WinSal.Controls.d_112.v2_21
         public void SetFormData(Declaratie112Edusal_2_21 dUnicaBrametec, int statPlataId)
         {
             var declaratieUnica = dUnicaBrametec.dUnica;
-            putA3RPaFab = dUnicaBrametec;
+            declaratie = dUnicaBrametec;
             yOXA3qyjPHq = statPlataId;
 
             DataGridViewManager.ApplyGridStyle(xewAnGx5oKG);
@@ -72,28 +72,28 @@ namespace WinSal.Controls.d_112.v2_21
         /// </summary>
         public void ReadFormData(Declaratie112Edusal_2_21 declaratieUnica)
         {
-            declaratieUnica.dUnica.angajator.adrSoc = GetValueOrNull(XTcAn7TVLxA);
-            declaratieUnica.dUnica.angajator.telSoc = GetValueOrNull(VSuAn1GWAFI);
-            declaratieUnica.dUnica.angajator.rgCom = GetValueOrNull(j4SAnFI83pD);
-            declaratieUnica.dUnica.angajator.faxSoc = GetValueOrNull(xEaAnq8vhZE);
-            declaratieUnica.dUnica.angajator.mailSoc = GetValueOrNull(i2sAn3BUO9r);
+            declaratieUnica.dUnica.angajator.adrSoc = GetValueOrNull(tbAdresaSocietate);
+            declaratieUnica.dUnica.angajator.telSoc = GetValueOrNull(tbTelSocietate);
+            declaratieUnica.dUnica.angajator.rgCom = GetValueOrNull(tbRegCom);
+            declaratieUnica.dUnica.angajator.faxSoc = GetValueOrNull(tbFaxSocietate);
+            declaratieUnica.dUnica.angajator.mailSoc = GetValueOrNull(tbMailSocietate);
 
             // The house field is set only when an item is selected; with no selection it keeps its
             // previous value. Enum.Parse throws if the selected value is not a member name of
             // Str_casaAngListSType.
-            if (eRFAnKBy6Ej.SelectedIndex > -1)
-                declaratieUnica.dUnica.angajator.casaAng = (Str_casaAngListSType)Enum.Parse(typeof(Str_casaAngListSType), eRFAnKBy6Ej.SelectedValue.ToString());
+            if (cbCAS.SelectedIndex > -1)
+                declaratieUnica.dUnica.angajator.casaAng = (Str_casaAngListSType)Enum.Parse(typeof(Str_casaAngListSType), cbCAS.SelectedValue.ToString());
 
             // The checkbox state goes through Int16 to give "1" when checked and "0" when
             // unchecked. It is always written, never left null.
-            declaratieUnica.dUnica.angajator.datCAM = Convert.ToInt16(OXLAnivFpJp.Checked).ToString();
+            declaratieUnica.dUnica.angajator.datCAM = Convert.ToInt16(cbContributieCAM.Checked).ToString();
             // The flag field always receives this fixed text, whatever the checkbox state.
             declaratieUnica.dUnica.angajator.bifa_CAM = "bifa_CAM";
 
             // Each call below replaces its own sub-object of angajator, so the order between them
             // does not matter.
-            b0PA3YloQJ4(declaratieUnica.dUnica);
-            QOaA3Qm0uom(declaratieUnica.dUnica);
+            XMLanexa1_1ABAngajator(declaratieUnica.dUnica);
+            XMLanexa1_1C1Angajator(declaratieUnica.dUnica);
             PopulateAngajatorD(declaratieUnica.dUnica);
             PopulateAngajatorE(declaratieUnica.dUnica);
             PopulateAngajatorF(declaratieUnica.dUnica);
@@ -111,31 +111,31 @@ namespace WinSal.Controls.d_112.v2_21
             // becomes null, so that element is left unset in the return.
             _dUnica.angajator.angajatorC2 = new AngajatorC2Type
             {
-                C2_11 = GetValueOrNull(Kv6AP1GJ7Ba),
-                C2_21 = GetValueOrNull(dJNAPiGXZaR),
-                C2_31 = GetValueOrNull(QEIAP5ZIs0E),
-                C2_41 = GetValueOrNull(jxDAPkHWR8f),
-                C2_51 = GetValueOrNull(CixAPgnXJrr),
-                C2_12 = GetValueOrNull(SorAPLiS5ek),
-                C2_22 = GetValueOrNull(QmRAPPCVjry),
-                C2_32 = GetValueOrNull(bcBAPWCCkwl),
-                C2_42 = GetValueOrNull(kCBAPsZFVL5),
-                C2_52 = GetValueOrNull(kxqAPTJowaU),
-                C2_13 = GetValueOrNull(X5kAPq4R9xd),
-                C2_14 = GetValueOrNull(H5gAPRYxrqo),
-                C2_24 = GetValueOrNull(hHXAP3P9qkB),
-                C2_34 = GetValueOrNull(OkYAPedEduX),
-                C2_44 = GetValueOrNull(dkeAPZKYgAy),
-                C2_54 = GetValueOrNull(MstAPohGODB),
-                C2_15 = GetValueOrNull(z0dAPfkoq40),
-                C2_16 = GetValueOrNull(DtXAPyDm35M),
-                C2_26 = GetValueOrNull(WOqAPc9F4xK),
-                C2_36 = GetValueOrNull(vFmAP41tI8R),
-                C2_46 = GetValueOrNull(rOZAPuWKq1L),
-                C2_56 = GetValueOrNull(orVAPbv5wXa),
-                C2_T6 = GetValueOrNull(X1XAPMGxx8A),
-                C2_10 = GetValueOrNull(b7eAiUdfuap),
-                C2_140 = GetValueOrNull(J67AiSgkZxC)
+                C2_11 = GetValueOrNull(tbNrBenef211),
+                C2_21 = GetValueOrNull(tbNrBenef221),
+                C2_31 = GetValueOrNull(tbNrBenef231),
+                C2_41 = GetValueOrNull(tbNrBenef241),
+                C2_51 = GetValueOrNull(tbNrBenef251),
+                C2_12 = GetValueOrNull(tbNrCrt211),
+                C2_22 = GetValueOrNull(tbNrCrt221),
+                C2_32 = GetValueOrNull(tbNrCrt231),
+                C2_42 = GetValueOrNull(tbNrCrt241),
+                C2_52 = GetValueOrNull(tbNrCrt251),
+                C2_13 = GetValueOrNull(tbNrCrt212),
+                C2_14 = GetValueOrNull(tbNrCrt213),
+                C2_24 = GetValueOrNull(tbNrCrt222),
+                C2_34 = GetValueOrNull(tbNrCrt232),
+                C2_44 = GetValueOrNull(tbNrCrt242),
+                C2_54 = GetValueOrNull(tbNrCrt252),
+                C2_15 = GetValueOrNull(tbCAS211),
+                C2_16 = GetValueOrNull(tbCASS211),
+                C2_26 = GetValueOrNull(tbNrCrt223),
+                C2_36 = GetValueOrNull(tbNrCrt233),
+                C2_46 = GetValueOrNull(tbNrCrt243),
+                C2_56 = GetValueOrNull(tbNrCrt253),
+                C2_T6 = GetValueOrNull(tbNrDecedat26),
+                C2_10 = GetValueOrNull(tbC2_10),
+                C2_140 = GetValueOrNull(tbC2_140)
             };
         }
 
@@ -147,24 +147,24 @@ namespace WinSal.Controls.d_112.v2_21
         {
             _dUnica.angajator.angajatorC3 = new AngajatorC3Type
             {
-                C3_11 = GetValueOrNull(x4OAiyNEksd),
-                C3_12 = GetValueOrNull(G6yAiNjJjZw),
-                C3_13 = GetValueOrNull(efxAiVYfimh),
-                C3_14 = GetValueOrNull(vFDAiCT4YQI),
-                C3_21 = GetValueOrNull(QnbAim97Igp),
-                C3_22 = GetValueOrNull(S4TAi6u05DW),
-                C3_23 = GetValueOrNull(yqaAiGeA5QG),
-                C3_24 = GetValueOrNull(DBkAilcxkTf),
-                C3_31 = GetValueOrNull(bKQAiOAZRsd),
-                C3_32 = GetValueOrNull(sTKAiJYuECj),
-                C3_33 = GetValueOrNull(qNIAiheFdPE),
-                C3_34 = GetValueOrNull(rXrAi2nagJn),
-                C3_41 = GetValueOrNull(hEXAicVubBB),
-                C3_42 = GetValueOrNull(wJ2Ai79aZji),
-                C3_43 = GetValueOrNull(aqfAiXj72n4),
-                C3_44 = GetValueOrNull(XCEAi1aKNiI),
-                C3_total = GetValueOrNull(gRcAiqM6OsO),
-                C3_suma = GetValueOrNull(tS7AiRnQ8gm)
+                C3_11 = GetValueOrNull(tbCASMotivRS31),
+                C3_12 = GetValueOrNull(tbCASMotivRS32),
+                C3_13 = GetValueOrNull(tbCASMotivRS33),
+                C3_14 = GetValueOrNull(tbCASMotivRS34),
+                C3_21 = GetValueOrNull(tbCASMotivRS41),
+                C3_22 = GetValueOrNull(tbCASMotivRS42),
+                C3_23 = GetValueOrNull(tbCASMotivRS43),
+                C3_24 = GetValueOrNull(tbCASMotivRS44),
+                C3_31 = GetValueOrNull(tbCASMotivRS51),
+                C3_32 = GetValueOrNull(tbCASMotivRS52),
+                C3_33 = GetValueOrNull(tbCASMotivRS53),
+                C3_34 = GetValueOrNull(tbCASMotivRS54),
+                C3_41 = GetValueOrNull(tbCASMotivRS61),
+                C3_42 = GetValueOrNull(tbCASMotivRS62),
+                C3_43 = GetValueOrNull(tbCASMotivRS63),
+                C3_44 = GetValueOrNull(tbCASMotivRS64),
+                C3_total = GetValueOrNull(tbTotal3A),
+                C3_suma = GetValueOrNull(tbSuma3B)
             };
         }
 
@@ -176,8 +176,8 @@ namespace WinSal.Controls.d_112.v2_21
         {
             _dUnica.angajator.angajatorC4 = new AngajatorC4Type
             {
-                C4_baza = GetValueOrNull(xd5A39F8sL2),
-                C4_ct = GetValueOrNull(RAsAn5O05pT)
+                C4_baza = GetValueOrNull(tbBazaReducere),
+                C4_ct = GetValueOrNull(rbCtReducere)
             };
         }
 
@@ -189,8 +189,8 @@ namespace WinSal.Controls.d_112.v2_21
         {
             _dUnica.angajator.angajatorD = new AngajatorDType
             {
-                D2 = GetValueOrNull(hJZAi50nvaM),
-                D3 = string.IsNullOrEmpty(GetValueOrNull(L4jAie5Zhps)) ? 0 : double.Parse(GetValueOrNull(L4jAie5Zhps))
+                D2 = GetValueOrNull(tbCASConcedii),
+                D3 = string.IsNullOrEmpty(GetValueOrNull(dtDateRef)) ? 0 : double.Parse(GetValueOrNull(dtDateRef))
             };
 
         }
@@ -215,8 +215,8 @@ namespace WinSal.Controls.d_112.v2_21
         {
             _dUnica.angajator.angajatorE1 = new AngajatorE1Type
             {
-                E1_baza = GetValueOrNull(sj9AKvILZQp),
-                E1_venit = GetValueOrNull(JXJAKtTIy7c)
+                E1_baza = GetValueOrNull(tbBazaImpozabila),
+                E1_venit = GetValueOrNull(tbVenitBrut)
             };
         }
 
@@ -261,22 +261,22 @@ namespace WinSal.Controls.d_112.v2_21
         {
             _dUnica.angajator.angajatorE3 = new AngajatorE3Type
             {
-                E3_11 = GetValueOrNull(BhnAnQjmORP),
-                E3_12 = GetValueOrNull(PAfAnYdy5q6),
-                E3_13 = GetValueOrNull(rkgAntYSeu4),
-                E3_14 = GetValueOrNull(Qs0Anvlx3Zs),
-                E3_21 = GetValueOrNull(BN0AnAH5ntC),
-                E3_22 = GetValueOrNull(wvVAnUcCngd),
-                E3_23 = GetValueOrNull(FfbAnS4xlBO),
-                E3_24 = GetValueOrNull(NMpAKzyyYVu),
-                E3_31 = GetValueOrNull(T1yAKw04HGX),
-                E3_32 = GetValueOrNull(jLJAK04cS6c),
-                E3_33 = GetValueOrNull(ePBAK5F0nv1),
-                E3_34 = GetValueOrNull(cceAKWgV5Ef),
-                E3_41 = GetValueOrNull(dnCAK41pOk3),
-                E3_42 = GetValueOrNull(FjJAKIyCo0W),
-                E3_43 = GetValueOrNull(cJQAKk3tcuj),
-                E3_44 = GetValueOrNull(A37AKsPMa0c),
+                E3_11 = GetValueOrNull(tbImpozAngajat311),
+                E3_12 = GetValueOrNull(tbImpozAngajat312),
+                E3_13 = GetValueOrNull(tbImpozAngajat313),
+                E3_14 = GetValueOrNull(tbImpozAngajat314),
+                E3_21 = GetValueOrNull(tbImpozAngajat321),
+                E3_22 = GetValueOrNull(tbImpozAngajat322),
+                E3_23 = GetValueOrNull(tbImpozAngajat323),
+                E3_24 = GetValueOrNull(tbImpozAngajat324),
+                E3_31 = GetValueOrNull(tbImpozAngajat331),
+                E3_32 = GetValueOrNull(tbImpozAngajat332),
+                E3_33 = GetValueOrNull(tbImpozAngajat333),
+                E3_34 = GetValueOrNull(tbImpozAngajat334),
+                E3_41 = GetValueOrNull(tbImpozAngajat341),
+                E3_42 = GetValueOrNull(tbImpozAngajat342),
+                E3_43 = GetValueOrNull(tbImpozAngajat343),
+                E3_44 = GetValueOrNull(tbImpozAngajat344),
                 E3_total = GetValueOrNull(R5dAKZeUpYi),
                 E3_suma = GetValueOrNull(oxZAKu7tTsG)
             };
@@ -299,9 +299,9 @@ namespace WinSal.Controls.d_112.v2_21
         {
             _dUnica.angajator.angajatorF1 = new AngajatorF1Type
             {
-                F1_suma = GetValueOrNull(J9bAnE4t9wi),
-                F1_suma_ded = GetValueOrNull(u6IAndNWlZZ),
-                F1_deplata = GetValueOrNull(Ml3An0EVNiE)
+                F1_suma = GetValueOrNull(tbSumaF1),
+                F1_suma_ded = GetValueOrNull(tbSumaPersDep),
+                F1_deplata = GetValueOrNull(tbSumaDePlata)
             };
 
             // The array is sized to the grid's row count and filled by row.Index, so row n of the

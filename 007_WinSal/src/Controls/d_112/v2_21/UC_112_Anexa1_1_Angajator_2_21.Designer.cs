@@ -8,9 +8,9 @@ namespace WinSal.Controls.d_112.v2_21
         /// <param name="disposing">true daca resursele gestionate trebuie eliberate; fals in caz contrar.</param>
         protected override void Dispose(bool disposing)
         {
-            if (disposing && (nUAA3LsWrsQ != null))
+            if (disposing && (components != null))
             {
-                nUAA3LsWrsQ.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }
@@ -18,10 +18,10 @@ namespace WinSal.Controls.d_112.v2_21
         {
             int i = 0;
             int nr= 0;
-            if (int.TryParse(this.efxAiVYfimh.Text.Trim(), out i)) nr += int.Parse(this.efxAiVYfimh.Text.Trim());
-            if (int.TryParse(this.yqaAiGeA5QG.Text.Trim(), out i)) nr += int.Parse(this.yqaAiGeA5QG.Text.Trim());
-            if (int.TryParse(this.qNIAiheFdPE.Text.Trim(), out i)) nr += int.Parse(this.qNIAiheFdPE.Text.Trim());
-            if (int.TryParse(this.aqfAiXj72n4.Text.Trim(), out i)) nr += int.Parse(this.aqfAiXj72n4.Text.Trim());
+            if (int.TryParse(this.tbCASMotivRS33.Text.Trim(), out i)) nr += int.Parse(this.tbCASMotivRS33.Text.Trim());
+            if (int.TryParse(this.tbCASMotivRS43.Text.Trim(), out i)) nr += int.Parse(this.tbCASMotivRS43.Text.Trim());
+            if (int.TryParse(this.tbCASMotivRS53.Text.Trim(), out i)) nr += int.Parse(this.tbCASMotivRS53.Text.Trim());
+            if (int.TryParse(this.tbCASMotivRS63.Text.Trim(), out i)) nr += int.Parse(this.tbCASMotivRS63.Text.Trim());
             return nr.ToString();
         }
 
@@ -29,10 +29,10 @@ namespace WinSal.Controls.d_112.v2_21
         {
             int i = 0;
             int nr = 0;
-            if (int.TryParse(this.vFDAiCT4YQI.Text.Trim(), out i)) nr += int.Parse(this.vFDAiCT4YQI.Text.Trim());
-            if (int.TryParse(this.DBkAilcxkTf.Text.Trim(), out i)) nr += int.Parse(this.DBkAilcxkTf.Text.Trim());
-            if (int.TryParse(this.rXrAi2nagJn.Text.Trim(), out i)) nr += int.Parse(this.rXrAi2nagJn.Text.Trim());
-            if (int.TryParse(this.XCEAi1aKNiI.Text.Trim(), out i)) nr += int.Parse(this.XCEAi1aKNiI.Text.Trim());
+            if (int.TryParse(this.tbCASMotivRS34.Text.Trim(), out i)) nr += int.Parse(this.tbCASMotivRS34.Text.Trim());
+            if (int.TryParse(this.tbCASMotivRS44.Text.Trim(), out i)) nr += int.Parse(this.tbCASMotivRS44.Text.Trim());
+            if (int.TryParse(this.tbCASMotivRS54.Text.Trim(), out i)) nr += int.Parse(this.tbCASMotivRS54.Text.Trim());
+            if (int.TryParse(this.tbCASMotivRS64.Text.Trim(), out i)) nr += int.Parse(this.tbCASMotivRS64.Text.Trim());
             return nr.ToString();
         }
 
@@ -40,10 +40,10 @@ namespace WinSal.Controls.d_112.v2_21
         {
             int i = 0;
             int nr = 0;
-            if (int.TryParse(this.rkgAntYSeu4.Text.Trim(), out i)) nr += int.Parse(this.rkgAntYSeu4.Text.Trim());
-            if (int.TryParse(this.FfbAnS4xlBO.Text.Trim(), out i)) nr += int.Parse(this.FfbAnS4xlBO.Text.Trim());
-            if (int.TryParse(this.ePBAK5F0nv1.Text.Trim(), out i)) nr += int.Parse(this.ePBAK5F0nv1.Text.Trim());
-            if (int.TryParse(this.cJQAKk3tcuj.Text.Trim(), out i)) nr += int.Parse(this.cJQAKk3tcuj.Text.Trim());
+            if (int.TryParse(this.tbImpozAngajat313.Text.Trim(), out i)) nr += int.Parse(this.tbImpozAngajat313.Text.Trim());
+            if (int.TryParse(this.tbImpozAngajat323.Text.Trim(), out i)) nr += int.Parse(this.tbImpozAngajat323.Text.Trim());
+            if (int.TryParse(this.tbImpozAngajat333.Text.Trim(), out i)) nr += int.Parse(this.tbImpozAngajat333.Text.Trim());
+            if (int.TryParse(this.tbImpozAngajat343.Text.Trim(), out i)) nr += int.Parse(this.tbImpozAngajat343.Text.Trim());
             return nr.ToString();
         }
 
@@ -51,10 +51,10 @@ namespace WinSal.Controls.d_112.v2_21
         {
             int i = 0;
             int nr = 0;
-            if (int.TryParse(this.Qs0Anvlx3Zs.Text.Trim(), out i)) nr += int.Parse(this.Qs0Anvlx3Zs.Text.Trim());
-            if (int.TryParse(this.NMpAKzyyYVu.Text.Trim(), out i)) nr += int.Parse(this.NMpAKzyyYVu.Text.Trim());
-            if (int.TryParse(this.cceAKWgV5Ef.Text.Trim(), out i)) nr += int.Parse(this.cceAKWgV5Ef.Text.Trim());
-            if (int.TryParse(this.A37AKsPMa0c.Text.Trim(), out i)) nr += int.Parse(this.A37AKsPMa0c.Text.Trim());
+            if (int.TryParse(this.tbImpozAngajat314.Text.Trim(), out i)) nr += int.Parse(this.tbImpozAngajat314.Text.Trim());
+            if (int.TryParse(this.tbImpozAngajat324.Text.Trim(), out i)) nr += int.Parse(this.tbImpozAngajat324.Text.Trim());
+            if (int.TryParse(this.tbImpozAngajat334.Text.Trim(), out i)) nr += int.Parse(this.tbImpozAngajat334.Text.Trim());
+            if (int.TryParse(this.tbImpozAngajat344.Text.Trim(), out i)) nr += int.Parse(this.tbImpozAngajat344.Text.Trim());
             return nr.ToString();
         }
     }

@@ -1,11 +1,4 @@
 using Compute;
-using EDocumente.Generators.Forms.Temp;
-using EDocumente.Generators.TemplateObjects;
-using Dorledor.ORM.ServicesInterfaces923;
-using EduPayOUG48.DataAccess;
-using EduSal.DataAccessLayer.DAO;
-using EduSal.DataAccessLayer.DAO.Company;
-using EduSal.DataAccessLayer.Enumerations;
 using SelneRia;
 using System;
 using System.Collections.Generic;
@@ -14,9 +7,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using WinSal.Classes.Core.d_112.Events;
-using WinSal.Entities.d_112.v2_21;
 using WinSal.Forms.d_112.v2_21;
-using WinSal.Validari.d_112.v2_21;
 using WinSalUtils;
 
 namespace WinSal.Controls.d_112.v2_21
@@ -332,6 +323,7 @@ namespace WinSal.Controls.d_112.v2_21
         public UC_112_Anexa1_1_Angajator_2_21()
         {
             InitializeComponent();
+            InitializeLayout();
         }
 
         #region Events

@@ -7,28 +7,18 @@ using System.Windows.Forms;
 using Compute;
 using WinSalUtils;
 using WinSal.Classes;
-using WinSal.Classes.Exceptions;
 
 using WinSal.Forms.d_112.v2_21;
 using WinSal.Forms.d_112_Anexe;
-using WinSal.Classes.Core.Asigurati;
-using WinSal.Classes.DataMapper.Asigurati;
-using WinSal.Classes.DataMapper.Utils;
 using WinSal.Classes.Core.d_112.Anexe;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.Core.Global;
-using WinSal.Classes.DataMapper.Salariati;
-using WinSal.Classes.Core.Salariati;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.DataMapper.Nomenclatures;
-using WinSal.Classes.Core.Modele;  
 using WinSal.Classes.DataMapper;
-using WinSal.Forms.Asigurati;
 using WinSal.Controls.d_112.v2_21;
 using WinSal.Classes.DataMapper.PersoaneIntretinere;
-using WinSal.Classes.Core.Declaratii;
 using WinSal.Classes.Core.CM;
-using WinSal.Classes.Core.Constants;
 
 
 namespace WinSal.Controls.d_112.v2_21
@@ -66,7 +56,7 @@ namespace WinSal.Controls.d_112.v2_21
                         // Once a D row exists, the other sections move to the state for false, and
                         // stale validation marks are cleared.
                         ActualizeazaStareSectiuni(false);
-                        userControlErrorProvider1.RemoveErrors();
+                        errorManager.RemoveErrors();
                     }
                 }
             }
@@ -109,7 +99,7 @@ namespace WinSal.Controls.d_112.v2_21
         {
             if (dgvAsiguratD.CurrentRow != null)
             {
-                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, "Eliminare rand?", Constants.DialogIntrebare) == DialogResult.Yes)
+                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, "Eliminare rand?", "Stergeti definitiv?") == DialogResult.Yes)
                 {
                     dgvAsiguratD.Rows.Remove(dgvAsiguratD.CurrentRow);
                     dgvAsiguratD.Refresh();
@@ -119,8 +109,8 @@ namespace WinSal.Controls.d_112.v2_21
                         btnModificaD.Enabled = false;
                     }
                     // The section state afterwards depends on whether B1 rows remain, not D rows.
-                    ActualizeazaStareSectiuni(this.dataGridView3.Rows.Count > 0? true: false);
-                    userControlErrorProvider1.RemoveErrors();
+                    ActualizeazaStareSectiuni(this.gridSectiuneaB1.Rows.Count > 0? true: false);
+                    errorManager.RemoveErrors();
                 }
             }
         }
@@ -134,37 +124,38 @@ namespace WinSal.Controls.d_112.v2_21
         /// </summary>
         private void btnStergeCoAsigurat_Click(object b, EventArgs e)
         {
-            if (dataGridView5.CurrentRow == null)
+            if (gridPersoaneIntretinere.CurrentRow == null)
             {
                 return;
             }
 
             PersoaneIntretinereSchema fields = new PersoaneIntretinereSchema();
 
-            int idIntretinere = (int)dataGridView5.SelectedRows[0].Cells[fields.IdPersoanaIntretinere.ColumnName].Value;
+            int idIntretinere = (int)gridPersoaneIntretinere.SelectedRows[0].Cells[fields.IdPersoanaIntretinere.ColumnName].Value;
 
-            string numePrenume = string.Format(Constants.TagPersCod, dataGridView5.SelectedRows[0].Cells[fields.Nume.ColumnName].Value, dataGridView5.SelectedRows[0].Cells[fields.Prenume.ColumnName].Value);
+            // lost values: the texts of this question are in no file; those of the 2.14 screen for the same question.
+            string numePrenume = string.Format("{0} {1}", gridPersoaneIntretinere.SelectedRows[0].Cells[fields.Nume.ColumnName].Value, gridPersoaneIntretinere.SelectedRows[0].Cells[fields.Prenume.ColumnName].Value);
 
-            string mesaj = string.Format(Constants.DialogeMesajeStergere.TextDA, numePrenume);
-            if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, Constants.DialogeMesajeStergere.TextTitlu, mesaj) == DialogResult.No)
+            string mesaj = string.Format("Asigurarea pentru {0} va fi stersa. Continuati?", numePrenume);
+            if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, "Adaugare persoana in intretinere", mesaj) == DialogResult.No)
             {
                 return;
             }
 
             try
             {
-                dataGridView5.Rows.RemoveAt(dataGridView5.CurrentRow.Index);
+                gridPersoaneIntretinere.Rows.RemoveAt(gridPersoaneIntretinere.CurrentRow.Index);
                 // The delete button stays enabled only while another row becomes current.
-                btnStergeCoAsigurat.Enabled = (dataGridView5.CurrentRow != null);
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Informare, Constants.DialogeMesajeStergere.TextTitlu, Constants.DialogeMesajeStergere.InformareOK);
+                btnStergeCoAsigurat.Enabled = (gridPersoaneIntretinere.CurrentRow != null);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Informare, "Adaugare persoana in intretinere", "Stergerea a fost efectuată cu succes.");
             }
             catch (EduSalException exc)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Constants.DialogeMesajeStergere.TextTitlu, exc);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, "Adaugare persoana in intretinere", exc);
             }
             catch (Exception exc)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Constants.DialogeMesajeStergere.TextTitlu, new Exception(Constants.DialogeMesajeStergere.MesajEroareStergereSalariat, exc));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, "Adaugare persoana in intretinere", new Exception("Aparut o eroare in stergerea persoanei in intretinere.", exc));
             }
         }
 
@@ -180,33 +171,34 @@ namespace WinSal.Controls.d_112.v2_21
         /// </summary>
         private void btnPrintAnexa_Click(object b, EventArgs e)
         {
-            StringBuilder builder = new StringBuilder(Constants.tStartNewXml);
+            // lost values: the tags of this format's annex XML are in no file; those of the 2.14 annex print (same Anexa_1_2_Print_2_10 reader).
+            StringBuilder builder = new StringBuilder("<asigurat>");
 
-            ddlTipAsig.RenderAsXml(builder, Constants.tCmbcAsigurat);
-            cboMarca.RenderAsXml(builder, Constants.tCmbcLocPresc);
+            ddlTipSalariat.RenderAsXml(builder, "nodeA_1");
+            ddlPensionar.RenderAsXml(builder, "nodeA_2");
 
-            cmbcTipIntreprindere.RenderAsXml(builder, Constants.tCmbcTipIntre);
-            cboTipSolicitant.RenderAsXml(builder, Constants.tCmbcTipSolicitant);
-            cmbcLocPlata.RenderAsXml(builder, Constants.tCmbcMarcaTelefon);
-            ddlWindowsCasa.RenderAsXml(builder, Constants.tCmbcCasaDeSan);
-            cboCasaSanatate.RenderAsXml(builder, Constants.tCmbcCasaSanatate);
+            ddlTipContract.RenderAsXml(builder, "nodeA_3");
+            ddlOreNorma.RenderAsXml(builder, "nodeA_4");
+            ddlB2_1.RenderAsXml(builder, "nodeA_5");
+            ddlC_1.RenderAsXml(builder, "nodeA_6");
+            ddlCasSanatate.RenderAsXml(builder, "nodeIDnp");
 
-            builder.Append(Util.NomenclatureToXml(NomenclatureHelper.TagNomenclTipSalariat, new NomTipSalariatManager()));
-            builder.Append(Util.NomenclatureToXml(NomenclatureHelper.TagNomenclLocPrescriereCM, new NomLocPrescriereCMManager()));
+            builder.Append(Util.NomenclatureToXml("nodeNomTipSalariat", new NomTipSalariatManager()));
+            builder.Append(Util.NomenclatureToXml("nodeNomLocPrescriere", new NomLocPrescriereCMManager()));
 
-            builder.Append(NomenclatureHelper.tStartTipConCM);
+            builder.Append("<nodeNomTipCM>");
             TipuriCMManager tipuriCMManager = new TipuriCMManager();
             List<ListItemRow<string>> list = tipuriCMManager.Search();
             foreach (ListItemRow<string> row in list)
             {
                 // Each contract type becomes a tag holding its value and text, one per line.
-                builder.Append(Constants.tStartTipCon + row.Value + Constants.GreaterThanChar + row.Text + NomenclatureHelper.tEndNomTipCon + Constants.NextLineChar);
+                builder.Append("<nomTipCM><Value>" + row.Value + "</Value><Text>" + row.Text + "</Text></nomTipCM>" + "");
             }
-            builder.Append(NomenclatureHelper.tEndNomTipConCM);
+            builder.Append("</nodeNomTipCM>");
 
-            builder.Append(NomenclatureHelper.tEndNomenclToXml);
+            builder.Append("<asiguratWork>");
             builder.Append(ReadFormData().Asigurat.ToXml());
-            builder.Append(xmlEndRap);
+            builder.Append("</asiguratWork>");
 
             FrmAnexaPrint form = new FrmAnexaPrint(new Anexa_1_2_Print_2_10(3, builder.ToString()));
             form.ShowDialog(this.ParentForm);
@@ -221,9 +213,9 @@ namespace WinSal.Controls.d_112.v2_21
             // E3 block, counting the one being added, plus a 10 pixel margin. With two blocks
             // already present and a section height of 200, the panel becomes 1030 + 200 * 3 + 10 =
             // 1640. The button below is then pinned 35 pixels above the new bottom edge.
-            pnlAsigE.Size = new System.Drawing.Size(pnlAsigE.Size.Width, 1030 + ucAsigE3Default.Size.Height * (sectiuniAsigE3.Count + 1) + 10);
-            button12.Location = new System.Drawing.Point(button12.Location.X, 
-                pnlAsigE.Height - 35);
+            pnlSectiuneaE3.Size = new System.Drawing.Size(pnlSectiuneaE3.Size.Width, 1030 + ucAsiguratE3.Size.Height * (E3s.Count + 1) + 10);
+            btnAdaugaE3.Location = new System.Drawing.Point(btnAdaugaE3.Location.X, 
+                pnlSectiuneaE3.Height - 35);
 
             UC_112_AsiguratE3_2_21 uc = new UC_112_AsiguratE3_2_21();
             uc.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
@@ -231,20 +223,20 @@ namespace WinSal.Controls.d_112.v2_21
             // section height plus 10 pixels, so the position depends on the list count before the
             // Add at the end of this method. Moving the Add earlier would shift every new block
             // down by one slot.
-            uc.Location = new System.Drawing.Point(ucAsigE3Default.Location.X,
-                                                    ucAsigE3Default.Location.Y + ucAsigE3Default.Size.Height * (sectiuniAsigE3.Count + 1) + 10);
-            uc.Size = ucAsigE3Default.Size;
+            uc.Location = new System.Drawing.Point(ucAsiguratE3.Location.X,
+                                                    ucAsiguratE3.Location.Y + ucAsiguratE3.Size.Height * (E3s.Count + 1) + 10);
+            uc.Size = ucAsiguratE3.Size;
             // The name carries the list position at creation and is what uc_EventSterge matches
             // on, so it has to stay distinct among the blocks currently in the list.
-            uc.Name = "ucAsigE3" + (sectiuniAsigE3.Count + 1);
+            uc.Name = "ucAsigE3" + (E3s.Count + 1);
             uc.Default = false;
             // New blocks inherit whether the loaded entry had a section A, as set by
             // IncarcaSectiuneaA.
             uc.AreSectiuneaA = areSectiuneaA;
             uc.EventSterge += new SectiuneaE3StergeEventHandler(uc_EventSterge);
-            ucAsigE3Default.Parent.Controls.Add(uc);
+            ucAsiguratE3.Parent.Controls.Add(uc);
             uc.Focus();
-            sectiuniAsigE3.Add(uc);
+            E3s.Add(uc);
         }
 
         /// <summary>
@@ -258,7 +250,7 @@ namespace WinSal.Controls.d_112.v2_21
             // index ends at the matched position; if no name matches, the loop leaves it at the
             // last element rather than -1.
             int index = -1;
-            foreach (UC_112_AsiguratE3_2_21 uc in sectiuniAsigE3)
+            foreach (UC_112_AsiguratE3_2_21 uc in E3s)
             {
                 index++;
                 if ((b as UC_112_AsiguratE3_2_21).Name == uc.Name)
@@ -266,28 +258,28 @@ namespace WinSal.Controls.d_112.v2_21
                     break;
                 }
             }
-            for (int i = index; i < sectiuniAsigE3.Count; i++)
-                sectiuniAsigE3[i].Location = new System.Drawing.Point(sectiuniAsigE3[i].Location.X,
-                    sectiuniAsigE3[i].Location.Y - sectiuniAsigE3[i].Size.Height);
-            ucAsigE3Default.Parent.Controls.Remove(sectiuniAsigE3[index]);
+            for (int i = index; i < E3s.Count; i++)
+                E3s[i].Location = new System.Drawing.Point(E3s[i].Location.X,
+                    E3s[i].Location.Y - E3s[i].Size.Height);
+            ucAsiguratE3.Parent.Controls.Remove(E3s[index]);
 
             // Uses Count - 1 because the block has not yet been taken out of the list, so the
             // height matches the count that remains afterwards.
-            pnlAsigE.Size = new System.Drawing.Size(pnlAsigE.Size.Width, 1030 + ucAsigE3Default.Size.Height * (sectiuniAsigE3.Count - 1) + 10);
-            button12.Location = new System.Drawing.Point(button12.Location.X, pnlAsigE.Height - 35);
+            pnlSectiuneaE3.Size = new System.Drawing.Size(pnlSectiuneaE3.Size.Width, 1030 + ucAsiguratE3.Size.Height * (E3s.Count - 1) + 10);
+            btnAdaugaE3.Location = new System.Drawing.Point(btnAdaugaE3.Location.X, pnlSectiuneaE3.Height - 35);
 
-            sectiuniAsigE3.RemoveAt(index);
+            E3s.RemoveAt(index);
         }
 
         private void cboScsu_SelectedValueChanged(object b, EventArgs e)
         {
             // Every E3 block on the parent, the default one included, receives the new Scsu value,
             // so all of them stay in step with the selection.
-            foreach (Control c in ucAsigE3Default.Parent.Controls)
+            foreach (Control c in ucAsiguratE3.Parent.Controls)
             {
                 if (c is UC_112_AsiguratE3_2_21)
                 {
-                    (c as UC_112_AsiguratE3_2_21).SetE3_18(cboScsu.SelectedValue.ToString());
+                    (c as UC_112_AsiguratE3_2_21).SetE3_18(ddlAsigScu.SelectedValue.ToString());
                 }
             }
         }
@@ -321,13 +313,13 @@ namespace WinSal.Controls.d_112.v2_21
             textBox7.Text = sectiuneaAsig.prenAnt;
             textBox8.Text = sectiuneaAsig.dataAng;
             textBox9.Text = sectiuneaAsig.dataSf;
-            cboCasaSanatate.SelectedValue = sectiuneaAsig.casaSn.ToString();
+            ddlCasSanatate.SelectedValue = sectiuneaAsig.casaSn.ToString();
             chkAsigCI.Checked = (sectiuneaAsig.asigCI == "1");
             chkAsigSO.Checked = (sectiuneaAsig.asigSO == "1");
-            checkBox3.Checked = (sectiuneaAsig.asigExc == "1");
+            chkAsigExc.Checked = (sectiuneaAsig.asigExc == "1");
             // An absent or empty Scsu value is shown as "0" so the combo always gets a selectable
             // value.
-            cboScsu.SelectedValue = sectiuneaAsig.asigScu == null || sectiuneaAsig.asigScu == "" ? "0" : sectiuneaAsig.asigScu;
+            ddlAsigScu.SelectedValue = sectiuneaAsig.asigScu == null || sectiuneaAsig.asigScu == "" ? "0" : sectiuneaAsig.asigScu;
 
             #region Co asigurati
             if (sectiuneaAsig.coAsigurati != null)
@@ -349,19 +341,19 @@ namespace WinSal.Controls.d_112.v2_21
                 string tipText;
                 for (int i = 0; i < sectiuneaAsig.coAsigurati.Length; i++)
                 {
-                    if (sectiuneaAsig.coAsigurati[i].tip == WinSal.Classes.Core.d_112.v2_21.Str_coAsigTypeSType.S)
+                    if (sectiuneaAsig.coAsigurati[i].tip == Str_coAsigTypeSType.S)
                         tipText = tipSText;
                     else
                         tipText = tipMText;
 
-                    dataGridView5.Rows.Add(new object[] { sectiuneaAsig.coAsigurati[i].tip, tipText, sectiuneaAsig.coAsigurati[i].cnp, sectiuneaAsig.coAsigurati[i].nume, sectiuneaAsig.coAsigurati[i].prenume });
+                    gridPersoaneIntretinere.Rows.Add(new object[] { sectiuneaAsig.coAsigurati[i].tip, tipText, sectiuneaAsig.coAsigurati[i].cnp, sectiuneaAsig.coAsigurati[i].nume, sectiuneaAsig.coAsigurati[i].prenume });
                 }
                 // Deleting is only offered when the grid has a current row after loading.
-                btnStergeCoAsigurat.Enabled = (dataGridView5.CurrentRow != null);
+                btnStergeCoAsigurat.Enabled = (gridPersoaneIntretinere.CurrentRow != null);
             }
             #endregion Co asigurati
 
-            SetReadOnlyAsigurat(true);
+            SeteazaPersoanaAsigurata(true);
             IncarcaSectiuneaA(item);
             IncarcaSectiuneaB1();
             IncarcaSectiuneaB2();
@@ -371,7 +363,7 @@ namespace WinSal.Controls.d_112.v2_21
             IncarcaSectiuneaD();
             IncarcaSectiuneaE1();
             IncarcaSectiuneaE2();
-            IncarcaSectiuneaE3();
+            AfiseazaFormDataE3();
         }
 
         /// <summary>
@@ -383,28 +375,28 @@ namespace WinSal.Controls.d_112.v2_21
             if (sectiuneaAsig.asiguratA != null)
             {
                 if (sectiuneaAsig.asiguratA.A_1 != null)
-                    ddlTipAsig.SelectedValue = int.Parse(sectiuneaAsig.asiguratA.A_1);
+                    ddlTipSalariat.SelectedValue = int.Parse(sectiuneaAsig.asiguratA.A_1);
                 txtA10.Text = "0";
-                txtA12.Text = sectiuneaAsig.asiguratA.A_11;
-                txtA3.Text = sectiuneaAsig.asiguratA.A_12;
-                txtA15.Text = sectiuneaAsig.asiguratA.A_14;
+                txtA_11.Text = sectiuneaAsig.asiguratA.A_11;
+                txtA_12.Text = sectiuneaAsig.asiguratA.A_12;
+                txtA_14.Text = sectiuneaAsig.asiguratA.A_14;
                 if (sectiuneaAsig.asiguratA.A_2 != null)
-                    cboMarca.SelectedIndex = int.Parse(sectiuneaAsig.asiguratA.A_2);
-                txtA14.Text = sectiuneaAsig.asiguratA.A_13;
+                    ddlPensionar.SelectedIndex = int.Parse(sectiuneaAsig.asiguratA.A_2);
+                txtA_13.Text = sectiuneaAsig.asiguratA.A_13;
                 if (sectiuneaAsig.asiguratA.A_3 != null)
-                    cmbcTipIntreprindere.SelectedValue = sectiuneaAsig.asiguratA.A_3.ToString();
+                    ddlTipContract.SelectedValue = sectiuneaAsig.asiguratA.A_3.ToString();
                 if (sectiuneaAsig.asiguratA.A_4 != null)
-                    cboTipSolicitant.SelectedValue = sectiuneaAsig.asiguratA.A_4.ToString();
-                txtA5.Text = sectiuneaAsig.asiguratA.A_5;
-                txtA6.Text = sectiuneaAsig.asiguratA.A_6;
-                txtA7.Text = sectiuneaAsig.asiguratA.A_7;
-                txtA8.Text = sectiuneaAsig.asiguratA.A_8;
-                txtA9.Text = sectiuneaAsig.asiguratA.A_9;
+                    ddlOreNorma.SelectedValue = sectiuneaAsig.asiguratA.A_4.ToString();
+                txtA_5.Text = sectiuneaAsig.asiguratA.A_5;
+                txtA_6.Text = sectiuneaAsig.asiguratA.A_6;
+                txtA_7.Text = sectiuneaAsig.asiguratA.A_7;
+                txtA_8.Text = sectiuneaAsig.asiguratA.A_8;
+                txtA_9.Text = sectiuneaAsig.asiguratA.A_9;
                 // The tax is formatted with the culture from Functions so the text matches the
                 // rest of the form.
-                textBox11.Text = new DecimalManager(Functions.GetCultureInfo()).DecimalToString10(item.Impozit);
+                txtImpozitCalculat.Text = new DecimalManager(SelneRia.Cache.RunningCulture).DecimalToString10(item.Impozit);
                 ActualizeazaStareSectiuni(true);
-                SetReadOnlyAsigurat(false);
+                SeteazaPersoanaAsigurata(false);
             }
             else
             {
@@ -434,7 +426,7 @@ namespace WinSal.Controls.d_112.v2_21
                     newRow.Cells.Add(new DataGridViewTextBoxCell() { Value = b1.B1_4 });
                     newRow.Cells.Add(new DataGridViewTextBoxCell() { Value = b1.B1_6 });
 
-                    dataGridView3.Rows.Add(newRow);
+                    gridSectiuneaB1.Rows.Add(newRow);
                 }
             }
         }
@@ -446,35 +438,35 @@ namespace WinSal.Controls.d_112.v2_21
                 // An empty B2_1 leaves the payment-place combo unchanged instead of failing in
                 // int.Parse.
                 if (!string.IsNullOrEmpty(sectiuneaAsig.asiguratB2.B2_1))
-                    cmbcLocPlata.SelectedValue = int.Parse(sectiuneaAsig.asiguratB2.B2_1);
-                txtB210.Text = sectiuneaAsig.asiguratB2.B2_2;
-                txtB211.Text = sectiuneaAsig.asiguratB2.B2_3;
-                txtB32.Text = sectiuneaAsig.asiguratB2.B2_4;
-                txtB311.Text = sectiuneaAsig.asiguratB2.B2_5;
-                txtB4.Text = sectiuneaAsig.asiguratB2.B2_6;
-                txtB5.Text = sectiuneaAsig.asiguratB2.B2_7;
-                txtB5.Text = sectiuneaAsig.asiguratB2.B2_7;
-                ActualizeazaStareB2(true);
+                    ddlB2_1.SelectedValue = int.Parse(sectiuneaAsig.asiguratB2.B2_1);
+                txtB2_2.Text = sectiuneaAsig.asiguratB2.B2_2;
+                txtB2_3.Text = sectiuneaAsig.asiguratB2.B2_3;
+                txtB2_4.Text = sectiuneaAsig.asiguratB2.B2_4;
+                txtB2_5.Text = sectiuneaAsig.asiguratB2.B2_5;
+                txtB2_6.Text = sectiuneaAsig.asiguratB2.B2_6;
+                txtB2_7.Text = sectiuneaAsig.asiguratB2.B2_7;
+                txtB2_7.Text = sectiuneaAsig.asiguratB2.B2_7;
+                SeteazaAsiguratB2(true);
             }
         }
         private void IncarcaSectiuneaB3()
         {
             if (sectiuneaAsig.asiguratB3 != null)
             {
-                textBox49.Text = sectiuneaAsig.asiguratB3.B3_1;
-                textBox14.Text = sectiuneaAsig.asiguratB3.B3_10;
-                textBox15.Text = sectiuneaAsig.asiguratB3.B3_11;
-                textBox16.Text = sectiuneaAsig.asiguratB3.B3_12;
-                textBox17.Text = sectiuneaAsig.asiguratB3.B3_13;
-                textBox18.Text = sectiuneaAsig.asiguratB3.B3_2;
-                textBox19.Text = sectiuneaAsig.asiguratB3.B3_3;
-                textBox20.Text = sectiuneaAsig.asiguratB3.B3_4;
-                textBox21.Text = sectiuneaAsig.asiguratB3.B3_5;
-                textBox22.Text = sectiuneaAsig.asiguratB3.B3_6;
-                textBox23.Text = sectiuneaAsig.asiguratB3.B3_7;
-                textBox24.Text = sectiuneaAsig.asiguratB3.B3_8;
-                textBox25.Text = sectiuneaAsig.asiguratB3.B3_9;
-                ActualizeazaStareB3(true);
+                txtB3_1.Text = sectiuneaAsig.asiguratB3.B3_1;
+                txtB3_10.Text = sectiuneaAsig.asiguratB3.B3_10;
+                txtB3_11.Text = sectiuneaAsig.asiguratB3.B3_11;
+                txtB3_12.Text = sectiuneaAsig.asiguratB3.B3_12;
+                txtB3_13.Text = sectiuneaAsig.asiguratB3.B3_13;
+                txtB3_2.Text = sectiuneaAsig.asiguratB3.B3_2;
+                txtB3_3.Text = sectiuneaAsig.asiguratB3.B3_3;
+                txtB3_4.Text = sectiuneaAsig.asiguratB3.B3_4;
+                txtB3_5.Text = sectiuneaAsig.asiguratB3.B3_5;
+                txtB3_6.Text = sectiuneaAsig.asiguratB3.B3_6;
+                txtB3_7.Text = sectiuneaAsig.asiguratB3.B3_7;
+                txtB3_8.Text = sectiuneaAsig.asiguratB3.B3_8;
+                txtB3_9.Text = sectiuneaAsig.asiguratB3.B3_9;
+                SeteazaAsiguratB3(true);
             }
         }
         private void IncarcaSectiuneaB4()
@@ -483,18 +475,18 @@ namespace WinSal.Controls.d_112.v2_21
             {
                 btnB4Modifica.Enabled = true;
                 btnB4Sterge.Enabled = true;
-                txtB41.Text = sectiuneaAsig.asiguratB4.B4_1;
-                textBox26.Text = sectiuneaAsig.asiguratB4.B4_14;
-                txtB42.Text = sectiuneaAsig.asiguratB4.B4_2;
-                txtB43.Text = sectiuneaAsig.asiguratB4.B4_3;
-                txtB45.Text = sectiuneaAsig.asiguratB4.B4_5;
-                txtB46.Text = sectiuneaAsig.asiguratB4.B4_6;
-                txtB47.Text = sectiuneaAsig.asiguratB4.B4_7;
-                txtB48.Text = sectiuneaAsig.asiguratB4.B4_8;
+                txtB4_1.Text = sectiuneaAsig.asiguratB4.B4_1;
+                txtB4_14.Text = sectiuneaAsig.asiguratB4.B4_14;
+                txtB4_2.Text = sectiuneaAsig.asiguratB4.B4_2;
+                txtB4_3.Text = sectiuneaAsig.asiguratB4.B4_3;
+                txtB4_5.Text = sectiuneaAsig.asiguratB4.B4_5;
+                txtB4_6.Text = sectiuneaAsig.asiguratB4.B4_6;
+                txtB4_7.Text = sectiuneaAsig.asiguratB4.B4_7;
+                txtB4_8.Text = sectiuneaAsig.asiguratB4.B4_8;
                 // A saved B4 section switches the other sections to the state used when B4 is
                 // present, the same call the D add path makes.
                 ActualizeazaStareSectiuni(false);
-                ActualizeazaStareB4(true);
+                SeteazaAsiguratB4(true);
             }
         }
         private void IncarcaSectiuneaC()
@@ -502,19 +494,19 @@ namespace WinSal.Controls.d_112.v2_21
             if (sectiuneaAsig.asiguratC != null)
             {
                 // C_1 is cast to int because the combo values are integers.
-                ddlWindowsCasa.SelectedValue = (int)sectiuneaAsig.asiguratC.C_1;
-                txtC10.Text = sectiuneaAsig.asiguratC.C_10;
-                txtC11.Text = sectiuneaAsig.asiguratC.C_11;
-                txtC17.Text = sectiuneaAsig.asiguratC.C_17;
-                txtC18.Text = sectiuneaAsig.asiguratC.C_18;
-                txtC19.Text = sectiuneaAsig.asiguratC.C_19;
+                ddlC_1.SelectedValue = (int)sectiuneaAsig.asiguratC.C_1;
+                txtC_10.Text = sectiuneaAsig.asiguratC.C_10;
+                txtC_11.Text = sectiuneaAsig.asiguratC.C_11;
+                txtC_17.Text = sectiuneaAsig.asiguratC.C_17;
+                txtC_18.Text = sectiuneaAsig.asiguratC.C_18;
+                txtC_19.Text = sectiuneaAsig.asiguratC.C_19;
 
-                txtC2.Text = sectiuneaAsig.asiguratC.C_2;
-                txtC3.Text = sectiuneaAsig.asiguratC.C_3;
-                txtC4.Text = sectiuneaAsig.asiguratC.C_4;
-                txtC5.Text = sectiuneaAsig.asiguratC.C_5;
-                txtC8.Text = sectiuneaAsig.asiguratC.C_8;
-                txtC9.Text = sectiuneaAsig.asiguratC.C_9;
+                txtC_2.Text = sectiuneaAsig.asiguratC.C_2;
+                txtC_3.Text = sectiuneaAsig.asiguratC.C_3;
+                txtC_4.Text = sectiuneaAsig.asiguratC.C_4;
+                txtC_5.Text = sectiuneaAsig.asiguratC.C_5;
+                txtC_8.Text = sectiuneaAsig.asiguratC.C_8;
+                txtC_9.Text = sectiuneaAsig.asiguratC.C_9;
             }
         }
         private void IncarcaSectiuneaD()
@@ -539,23 +531,23 @@ namespace WinSal.Controls.d_112.v2_21
         {
             if (sectiuneaAsig.asiguratE1 != null)
             {
-                this.textBox42.Text = sectiuneaAsig.asiguratE1.E1_1;
-                this.textBox41.Text = sectiuneaAsig.asiguratE1.E1_2;
-                this.textBox40.Text = sectiuneaAsig.asiguratE1.E1_3;
-                this.textBox39.Text = sectiuneaAsig.asiguratE1.E1_4;
-                this.textBox38.Text = sectiuneaAsig.asiguratE1.E1_5;
-                this.textBox37.Text = sectiuneaAsig.asiguratE1.E1_6;
-                this.textBox36.Text = sectiuneaAsig.asiguratE1.E1_7;
+                this.txtE1_1.Text = sectiuneaAsig.asiguratE1.E1_1;
+                this.txtE1_2.Text = sectiuneaAsig.asiguratE1.E1_2;
+                this.txtE1_3.Text = sectiuneaAsig.asiguratE1.E1_3;
+                this.txtE1_4.Text = sectiuneaAsig.asiguratE1.E1_4;
+                this.txtE1_5.Text = sectiuneaAsig.asiguratE1.E1_5;
+                this.txtE1_6.Text = sectiuneaAsig.asiguratE1.E1_6;
+                this.txtE1_7.Text = sectiuneaAsig.asiguratE1.E1_7;
             }
         }
         private void IncarcaSectiuneaE2()
         {
             if (sectiuneaAsig.asiguratE2 != null)
             {
-                textBox50.Text = sectiuneaAsig.asiguratE2.E2_1;
-                textBox48.Text = sectiuneaAsig.asiguratE2.E2_2;
-                textBox47.Text = sectiuneaAsig.asiguratE2.E2_3;
-                textBox46.Text = sectiuneaAsig.asiguratE2.E2_4;
+                txtE2_1.Text = sectiuneaAsig.asiguratE2.E2_1;
+                txtE2_2.Text = sectiuneaAsig.asiguratE2.E2_2;
+                txtE2_3.Text = sectiuneaAsig.asiguratE2.E2_3;
+                txtE2_4.Text = sectiuneaAsig.asiguratE2.E2_4;
             }
         }
 

@@ -4,15 +4,10 @@ using System.Windows.Forms;
 using WinSal.Classes;
 using WinSal.Classes.Core.d_112.v2_21;
 using Compute;
-using WinSal.Classes.IO;
-using CovidUtils;
 using WinSal.Forms.d_112.v2_21;
 using WinSalUtils;
 using WinSal.Classes.Core.d_112.v2_21.DataMapper;
-using WinSal.Reports.d_112.v2_21;
 using System.Drawing;
-using WinSal.Classes.Core.d_112.v130_19;
-using WinSal.Reports;
 
 namespace WinSal.Controls.d_112.v2_21
 {
@@ -20,27 +15,27 @@ namespace WinSal.Controls.d_112.v2_21
     {
         private void AfiseazaFormDataE3()
         {
-            if (asiguratCurent.asiguratE3 != null)
+            if (sectiuneaAsig.asiguratE3 != null)
             {
                 // The first entry fills the designer-placed section, and only entries from index 1
                 // on get their own controls. An empty array leaves that section unfilled but still
                 // resizes the panel.
-                if (asiguratCurent.asiguratE3.Length > 0)
-                    ucAsiguratE3.SetFormData(asiguratCurent.asiguratE3[0]);
+                if (sectiuneaAsig.asiguratE3.Length > 0)
+                    ucAsiguratE3.SetFormData(sectiuneaAsig.asiguratE3[0]);
 
                 // The panel height is a 1030 base plus one section height for each extra entry
                 // plus a 10 margin. With a 300-high section and 3 entries that gives 1030 + 300*2
                 // + 10 = 1640, and the add button then sits at 1605.
-                pnlSectiuneaE3.Size = new System.Drawing.Size(pnlSectiuneaE3.Size.Width, 1030 + ucAsiguratE3.Size.Height * (asiguratCurent.asiguratE3.Length - 1) + 10);
+                pnlSectiuneaE3.Size = new System.Drawing.Size(pnlSectiuneaE3.Size.Width, 1030 + ucAsiguratE3.Size.Height * (sectiuneaAsig.asiguratE3.Length - 1) + 10);
                 btnAdaugaE3.Location = new System.Drawing.Point(btnAdaugaE3.Location.X, pnlSectiuneaE3.Height - 35);
-                for (int i = 1; i < asiguratCurent.asiguratE3.Length; i++)
+                for (int i = 1; i < sectiuneaAsig.asiguratE3.Length; i++)
                 {
                     UC_112_AsiguratE3_2_21 sectE3 = new UC_112_AsiguratE3_2_21();
                     sectE3.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
-                    // Each new section stacks below the previous one because sectiuniE3 grows by
+                    // Each new section stacks below the previous one because E3s grows by
                     // one per pass. On the first extra entry Count is 0, so Y = base Y + height*1
                     // + 10, and the next one lands a full height lower.
-                    sectE3.Location = new System.Drawing.Point(ucAsiguratE3.Location.X, ucAsiguratE3.Location.Y + ucAsiguratE3.Size.Height * (sectiuniE3.Count + 1) + 10);
+                    sectE3.Location = new System.Drawing.Point(ucAsiguratE3.Location.X, ucAsiguratE3.Location.Y + ucAsiguratE3.Size.Height * (E3s.Count + 1) + 10);
                     sectE3.Size = ucAsiguratE3.Size;
                     // The index suffix keeps the name different from the designer instance.
                     // SeteazaAsiguratE3Din relies on that name to tell the designer instance apart
@@ -48,11 +43,11 @@ namespace WinSal.Controls.d_112.v2_21
                     sectE3.Name = string.Format("UC_112_AsiguratE3_2_21{0}", i);
                     sectE3.Default = false;
                     sectE3.AreSectiuneaA = areSectiuneaA;
-                    sectE3.EventSterge += new SectiuneaE3StergeEventHandler(StergeSectiuneaE3);
-                    sectE3.SetFormData(asiguratCurent.asiguratE3[i]);
+                    sectE3.EventSterge += new SectiuneaE3StergeEventHandler(uc_EventSterge);
+                    sectE3.SetFormData(sectiuneaAsig.asiguratE3[i]);
 
                     ucAsiguratE3.Parent.Controls.Add(sectE3);
-                    sectiuniE3.Add(sectE3);
+                    E3s.Add(sectE3);
                 }
             }
         }
@@ -61,15 +56,15 @@ namespace WinSal.Controls.d_112.v2_21
         {
             // Text boxes get both ReadOnly and Enabled so that they neither accept edits nor take
             // focus.
-            SeteazaDropdown(ddlA_1, b);
+            SeteazaDropdown(ddlTipSalariat, b);
             txtA_10.ReadOnly = !b;
             txtA_11.ReadOnly = !b;
             txtA_12.ReadOnly = !b;
             txtA_14.ReadOnly = !b;
-            SeteazaObjectDropdown(ddlA_2, b);
+            SeteazaObjectDropdown(ddlPensionar, b);
             txtA_13.ReadOnly = !b;
-            SeteazaObjectDropdown(ddlA_3, b);
-            SeteazaObjectDropdown(ddlA_4, b);
+            SeteazaObjectDropdown(ddlTipContract, b);
+            SeteazaObjectDropdown(ddlOreNorma, b);
             txtA_5.ReadOnly = !b;
             txtA_6.ReadOnly = !b;
             txtA_7.ReadOnly = !b;
@@ -181,69 +176,70 @@ namespace WinSal.Controls.d_112.v2_21
         {
             AsiguratType formData = new AsiguratType();
 
-            formData.idAsig = txtIdAsig.Text;
-            formData.cnpAsig = txtCnpAsig.Text;
-            formData.numeAsig = txtNumeAsig.Text;
-            formData.prenAsig = txtPrenAsig.Text;
+            formData.idAsig = textBox1.Text;
+            formData.cnpAsig = textBox2.Text;
+            formData.numeAsig = textBox3.Text;
+            formData.prenAsig = textBox4.Text;
             // Optional previous-identity fields and the end date stay null when empty, instead of
             // being stored as empty strings.
-            if (!string.IsNullOrEmpty(txtCnpAnt.Text))
+            if (!string.IsNullOrEmpty(textBox5.Text))
             {
-                formData.cnpAnt = txtCnpAnt.Text;
+                formData.cnpAnt = textBox5.Text;
             }
-            if (!string.IsNullOrEmpty(txtNumeAnt.Text))
+            if (!string.IsNullOrEmpty(textBox6.Text))
             {
-                formData.numeAnt = txtNumeAnt.Text;
+                formData.numeAnt = textBox6.Text;
             }
-            if (!string.IsNullOrEmpty(txtPrenAnt.Text))
+            if (!string.IsNullOrEmpty(textBox7.Text))
             {
-                formData.prenAnt = txtPrenAnt.Text;
+                formData.prenAnt = textBox7.Text;
             }
-            formData.dataAng = txtDataAng.Text;
-            if (!string.IsNullOrEmpty(txtDataSf.Text))
+            formData.dataAng = textBox8.Text;
+            if (!string.IsNullOrEmpty(textBox9.Text))
             {
-                formData.dataSf = txtDataSf.Text;
+                formData.dataSf = textBox9.Text;
             }
 
             // casaSnSpecified is raised only with a real selection. Otherwise the enum keeps its
             // default and is marked unspecified.
-            if (ddlCasaSn.SelectedIndex > -1)
+            if (ddlCasSanatate.SelectedIndex > -1)
             {
-                formData.casaSn = (Str_casaAngListSType)Enum.Parse(typeof(Str_casaAngListSType), ddlCasaSn.SelectedValue.ToString());
+                formData.casaSn = (Str_casaAngListSType)Enum.Parse(typeof(Str_casaAngListSType), ddlCasSanatate.SelectedValue.ToString());
                 formData.casaSnSpecified = true;
             }
-            formData.asigCI = chkAsigCI.Checked ? StandardTrue : StandardFalse;
-            formData.asigSO = chkAsigSO.Checked ? StandardTrue : StandardFalse;
-            // Unlike the two flags above, an unchecked box gives null rather than StandardFalse.
-            formData.asigExc = chkAsigExc.Checked ? StandardTrue : (string)null;
-            // Libview.D8G is the value meaning no choice. It is stored as null so that the field
+            // lost values (StandardTrue/StandardFalse, Libview.D8G, iiY.*): in no file; the 2.14 screen\'s keys for the same places.
+            formData.asigCI = chkAsigCI.Checked ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026);
+            formData.asigSO = chkAsigSO.Checked ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026);
+            // Unlike the two flags above, an unchecked box gives null rather than sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026).
+            formData.asigExc = chkAsigExc.Checked ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) : (string)null;
+            // sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688) is the value meaning no choice. It is stored as null so that the field
             // is left out.
-            formData.asigScu = ddlAsigScu.SelectedValue.ToString() == Libview.D8G ? null : ddlAsigScu.SelectedValue.ToString();
+            formData.asigScu = ddlAsigScu.SelectedValue.ToString() == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688) ? null : ddlAsigScu.SelectedValue.ToString();
 
             // Only grid columns 0, 2, 3 and 4 are read. Column 0 must hold the enum value itself,
             // or the cast throws.
-            formData.coAsigurati = new CoAsiguratiType[grdCoAsigurati.Rows.Count];
-            for (int i = 0; i < grdCoAsigurati.Rows.Count; i++)
+            formData.coAsigurati = new CoAsiguratiType[gridPersoaneIntretinere.Rows.Count];
+            for (int i = 0; i < gridPersoaneIntretinere.Rows.Count; i++)
             {
                 formData.coAsigurati[i] = new CoAsiguratiType
                 {
-                    tip = (Str_coAsigTypeSType)grdCoAsigurati.Rows[i].Cells[0].Value,
-                    cnp = (string)grdCoAsigurati.Rows[i].Cells[2].Value,
-                    nume = (string)grdCoAsigurati.Rows[i].Cells[3].Value,
-                    prenume = (string)grdCoAsigurati.Rows[i].Cells[4].Value
+                    tip = (Str_coAsigTypeSType)gridPersoaneIntretinere.Rows[i].Cells[0].Value,
+                    cnp = (string)gridPersoaneIntretinere.Rows[i].Cells[2].Value,
+                    nume = (string)gridPersoaneIntretinere.Rows[i].Cells[3].Value,
+                    prenume = (string)gridPersoaneIntretinere.Rows[i].Cells[4].Value
                 };
             }
 
-            // The enabled state of ddlA_1 picks the mode. When it is on, only section A and the
+            // The enabled state of ddlTipSalariat picks the mode. When it is on, only section A and the
             // typed tax are read, otherwise the B1 to B4 and D sections are read instead. Sections
             // C and E are read in both modes.
-            if (ddlA_1.Enabled)
+            if (ddlTipSalariat.Enabled)
             {
                 SeteazaAsiguratADin(formData);
 
                 // This parse uses the application culture. Text it cannot parse throws here, and
                 // SaveData reports that through its general exception handler.
-                impozitulCalculat = new Compute.DecimalManager(CultureSettings.GetCulture()).DecimalParseExact(txtImpozitCalculat.Text);
+                impozit = new Compute.DecimalManager(SelneRia.Cache.RunningCulture).DecimalParseExact(txtImpozitCalculat.Text);
             }
             else
             {
@@ -259,12 +255,12 @@ namespace WinSal.Controls.d_112.v2_21
             SeteazaAsiguratE3Din(formData);
 
             Asigurat = new AsiguratEduSALItem_2_21(formData);
-            // Only the first two choices of ddlA_1, indexes 0 and 1, give 1. Every later choice,
+            // Only the first two choices of ddlTipSalariat, indexes 0 and 1, give 1. Every later choice,
             // and no selection at -1 which is also below 2, gives 1 or 0 by the same comparison.
-            Asigurat.ValPentruBSal = ddlA_1.SelectedIndex < 2 ? 1 : 0;
-            // In B mode impozitulCalculat keeps whatever value it held before, since only the A
+            Asigurat.ValPentruBSal = ddlTipSalariat.SelectedIndex < 2 ? 1 : 0;
+            // In B mode impozit keeps whatever value it held before, since only the A
             // branch assigns it.
-            Asigurat.Impozit = impozitulCalculat;
+            Asigurat.Impozit = impozit;
 
             return Asigurat;
         }
@@ -272,15 +268,15 @@ namespace WinSal.Controls.d_112.v2_21
         private void SeteazaAsiguratADin(AsiguratType formData)
         {
             AsiguratAType asiguratA = new AsiguratAType();
-            asiguratA.A_1 = ddlA_1.SelectedValue.ToString();
+            asiguratA.A_1 = ddlTipSalariat.SelectedValue.ToString();
             asiguratA.A_11 = txtA_11.Text;
             asiguratA.A_12 = txtA_12.Text;
             asiguratA.A_14 = txtA_14.Text;
             // A_2 stores the selected position as text, not the selected value.
-            asiguratA.A_2 = ddlA_2.SelectedIndex.ToString();
+            asiguratA.A_2 = ddlPensionar.SelectedIndex.ToString();
             asiguratA.A_13 = txtA_13.Text;
-            asiguratA.A_3 = (Str_contractTypeSType)Enum.Parse(typeof(Str_contractTypeSType), ddlA_3.SelectedValue.ToString());
-            asiguratA.A_4 = ddlA_4.SelectedValue.ToString();
+            asiguratA.A_3 = (Str_contractTypeSType)Enum.Parse(typeof(Str_contractTypeSType), ddlTipContract.SelectedValue.ToString());
+            asiguratA.A_4 = ddlOreNorma.SelectedValue.ToString();
             asiguratA.A_5 = txtA_5.Text;
             asiguratA.A_6 = txtA_6.Text;
             asiguratA.A_7 = txtA_7.Text;
@@ -292,9 +288,9 @@ namespace WinSal.Controls.d_112.v2_21
         private void SeteazaAsiguratB1Din(AsiguratType formData)
         {
             List<AsiguratB1Type> listB1 = new List<AsiguratB1Type>();
-            if (grdB1.Rows.Count > 0)
+            if (gridSectiuneaB1.Rows.Count > 0)
             {
-                foreach (DataGridViewRow row in grdB1.Rows)
+                foreach (DataGridViewRow row in gridSectiuneaB1.Rows)
                 {
                     // Each row's Tag must already hold the AsiguratB1Type for that row, because
                     // the grid text is never read back.
@@ -376,9 +372,9 @@ namespace WinSal.Controls.d_112.v2_21
         private void SeteazaAsiguratDDin(AsiguratType formData)
         {
             List<AsiguratDType> listD = new List<AsiguratDType>();
-            if (grdD.Rows.Count > 0)
+            if (dgvAsiguratD.Rows.Count > 0)
             {
-                foreach (DataGridViewRow row in grdD.Rows)
+                foreach (DataGridViewRow row in dgvAsiguratD.Rows)
                 {
                     // Each row's Tag must hold an AsiguratDType. An empty grid yields an empty
                     // array, not null.
@@ -433,59 +429,59 @@ namespace WinSal.Controls.d_112.v2_21
         {
             // Marks from an earlier attempt are cleared first, so only current problems are shown.
             errorManager.RemoveErrors();
-            foreach (UC_112_AsiguratE3_2_21 formE3 in sectiuniE3)
+            foreach (UC_112_AsiguratE3_2_21 formE3 in E3s)
             {
                 formE3.ClearErrorMessages();
             }
             // Identity fields are checked only while enabled, so disabled fields never block a
             // save.
-            if (txtIdAsig.Enabled && (string.IsNullOrEmpty(txtIdAsig.Text)))
+            if (textBox1.Enabled && (string.IsNullOrEmpty(textBox1.Text)))
             {
-                errorManager.AddError(txtIdAsig, iiY.C4Q);
+                errorManager.AddError(textBox1, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
             }
-            if (txtCnpAsig.Enabled && (string.IsNullOrEmpty(txtCnpAsig.Text)))
+            if (textBox2.Enabled && (string.IsNullOrEmpty(textBox2.Text)))
             {
-                errorManager.AddError(txtCnpAsig, iiY.C4Q);
+                errorManager.AddError(textBox2, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
             }
-            if (txtNumeAsig.Enabled && (string.IsNullOrEmpty(txtNumeAsig.Text)))
+            if (textBox3.Enabled && (string.IsNullOrEmpty(textBox3.Text)))
             {
-                errorManager.AddError(txtNumeAsig, iiY.C4Q);
+                errorManager.AddError(textBox3, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
             }
-            if (txtPrenAsig.Enabled && (string.IsNullOrEmpty(txtPrenAsig.Text)))
+            if (textBox4.Enabled && (string.IsNullOrEmpty(textBox4.Text)))
             {
-                errorManager.AddError(txtPrenAsig, iiY.C4Q);
+                errorManager.AddError(textBox4, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
             }
-            if (txtDataAng.Enabled && (string.IsNullOrEmpty(txtDataAng.Text)))
+            if (textBox8.Enabled && (string.IsNullOrEmpty(textBox8.Text)))
             {
-                errorManager.AddError(txtDataAng, iiY.C4Q);
+                errorManager.AddError(textBox8, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
             }
 
             decimal valImpozit = decimal.Zero;
             decimal valImpozitEdusal = decimal.Zero;
 
-            if (ddlA_1.Enabled)
+            if (ddlTipSalariat.Enabled)
             {
                 // This comparison relies on SelectedValue holding the boxed value shown in the
                 // code.
-                if (ddlA_1.SelectedValue == 0)
+                if (ddlTipSalariat.SelectedValue == 0)
                 {
-                    errorManager.AddError(ddlA_1, iiY.Iq7);
+                    errorManager.AddError(ddlTipSalariat, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274738));
                 }
-                if (ddlA_2.SelectedIndex < 0)
+                if (ddlPensionar.SelectedIndex < 0)
                 {
-                    errorManager.AddError(ddlA_2, iiY.Idr);
+                    errorManager.AddError(ddlPensionar, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274894));
                 }
-                if (ddlA_3.SelectedIndex < 0)
+                if (ddlTipContract.SelectedIndex < 0)
                 {
-                    errorManager.AddError(ddlA_3, iiY.Ixx);
+                    errorManager.AddError(ddlTipContract, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275074));
                 }
-                if (ddlA_4.SelectedValue.ToString() == Libview.D8G)
+                if (ddlOreNorma.SelectedValue.ToString() == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688))
                 {
-                    errorManager.AddError(ddlA_4, iiY.ICJ);
+                    errorManager.AddError(ddlOreNorma, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275230));
                 }
                 if (txtA_11.Text == "")
                 {
-                    errorManager.AddError(txtA_11, iiY.ITl);
+                    errorManager.AddError(txtA_11, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275406));
                 }
                 // Tax text that cannot be read counts as zero here and does not add an error.
                 if (!decimal.TryParse(txtImpozitCalculat.Text, out valImpozit))
@@ -497,22 +493,22 @@ namespace WinSal.Controls.d_112.v2_21
             {
                 // An empty B1 or D grid ends validation at once with a message and moves focus to
                 // that grid. Field errors registered above are then not reported as a group.
-                if (grdB1.Rows.Count == 0)
+                if (gridSectiuneaB1.Rows.Count == 0)
                 {
-                    grdB1.Focus();
-                    throw new EduSalException(iiY.IS2);
+                    gridSectiuneaB1.Focus();
+                    throw new EduSalException(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275534));
                 }
-                if (grdD.Rows.Count == 0)
+                if (dgvAsiguratD.Rows.Count == 0)
                 {
-                    grdD.Focus();
-                    throw new EduSalException(iiY.IEC);
+                    dgvAsiguratD.Focus();
+                    throw new EduSalException(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275610));
                 }
                 valImpozitEdusal = Asigurat.Impozit;
             }
 
             bool sectiuneE3Valida = true;
             valImpozitEdusal = ucAsiguratE3.Impozit;
-            foreach (UC_112_AsiguratE3_2_21 sectE3 in sectiuniE3)
+            foreach (UC_112_AsiguratE3_2_21 sectE3 in E3s)
             {
                 // Because && short-circuits, once one section fails the later sections are not
                 // validated, though their tax is still summed.
@@ -524,7 +520,7 @@ namespace WinSal.Controls.d_112.v2_21
             // which SaveData shows.
             if (errorManager.ErrorCount > 0 || !sectiuneE3Valida)
             {
-                throw new EduSalException(ErrorCodes.EDSD_0005);
+                throw new EduSalException(WinSal.Resources.Mesaje.EDSD_0005);
             }
         }
 
@@ -564,16 +560,16 @@ namespace WinSal.Controls.d_112.v2_21
             try
             {
                 // Validation runs before reading, so invalid input never reaches Tag or
-                // dataFromDB.
+                // origintalXml.
                 ValidateData();
 
                 AsiguratEduSALItem_2_21 formData = ReadFormData();
                 this.Tag = formData;
                 // Storing the saved XML makes FormWasModified compare against this save from now
                 // on.
-                dataFromDB = formData.Asigurat.ToXml();
+                origintalXml = formData.Asigurat.ToXml();
 
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Information, libView.eZQ, iiY.ITv);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Information, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(229972), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275772));
 
                 // The parent must be a FrmAsigurat_2_21, which receives the entry through its Tag
                 // and closes with OK.
@@ -583,13 +579,13 @@ namespace WinSal.Controls.d_112.v2_21
             }
             catch (EduSalException ese)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, eS0.sD0k2w3dqkf3WxYrLX, ese);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4156), ese);
             }
             catch (Exception e)
             {
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error,
-                    eS0.sD0k2w3dqkf3WxYrLX,
-                    new Exception(iiY.INQ, e));
+                    sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4156),
+                    new Exception(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275842), e));
                 Util.LogMessage(e);
             }
         }
@@ -603,7 +599,7 @@ namespace WinSal.Controls.d_112.v2_21
                 string s = ReadFormData().Asigurat.ToXml();
                 // An ordinal XML string comparison means any difference in content or order counts
                 // as a change.
-                if (string.Compare(dataFromDB, s) != 0)
+                if (string.Compare(origintalXml, s) != 0)
                     return true;
             }
             return false;

@@ -96,7 +96,7 @@ namespace WinSal.Controls.d_112.v2_21
             this.uiERand2_SC = new System.Windows.Forms.Label();
             this.uiETitlu_SC = new System.Windows.Forms.Label();
             this.uiGB_Asigurati = new WinSal.Controls.SalGroupBox();
-            this.uiUC_Sectiuna_E3 = new WinSal.Controls.d_112.v2_21.UC_112_AsiguratE3_2_21();
+            this.ucAsiguratE3 = new WinSal.Controls.d_112.v2_21.UC_112_AsiguratE3_2_21();
             this.uiBAdaugaAsigurat = new WinSal.Controls.SalButton();
             this.uiETotalAsigurati = new WinSal.Controls.UCTextBoxNumeric();
             this.uiEValoareTotalaPlataSintetic = new System.Windows.Forms.Label();
@@ -1204,7 +1204,7 @@ namespace WinSal.Controls.d_112.v2_21
             // 
             this.uiGB_Asigurati.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.uiGB_Asigurati.Controls.Add(this.uiUC_Sectiuna_E3);
+            this.uiGB_Asigurati.Controls.Add(this.ucAsiguratE3);
             this.uiGB_Asigurati.Controls.Add(this.uiBAdaugaAsigurat);
             this.uiGB_Asigurati.Controls.Add(this.uiETotalAsigurati);
             this.uiGB_Asigurati.Controls.Add(this.uiEValoareTotalaPlataSintetic);
@@ -1244,14 +1244,14 @@ namespace WinSal.Controls.d_112.v2_21
             // 
             // uiUC_Sectiuna_E3
             // 
-            this.uiUC_Sectiuna_E3.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.ucAsiguratE3.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.uiUC_Sectiuna_E3.AreSectiuneaA = false;
-            this.uiUC_Sectiuna_E3.Default = true;
-            this.uiUC_Sectiuna_E3.Location = new System.Drawing.Point(1, 412);
-            this.uiUC_Sectiuna_E3.Name = "uiUC_Sectiuna_E3";
-            this.uiUC_Sectiuna_E3.Size = new System.Drawing.Size(695, 573);
-            this.uiUC_Sectiuna_E3.TabIndex = 11;
+            this.ucAsiguratE3.AreSectiuneaA = false;
+            this.ucAsiguratE3.Default = true;
+            this.ucAsiguratE3.Location = new System.Drawing.Point(1, 412);
+            this.ucAsiguratE3.Name = "uiUC_Sectiuna_E3";
+            this.ucAsiguratE3.Size = new System.Drawing.Size(695, 573);
+            this.ucAsiguratE3.TabIndex = 11;
             // 
             // uiBAdaugaAsigurat
             // 
@@ -2672,8 +2672,8 @@ namespace WinSal.Controls.d_112.v2_21
             this.uiERand10_SZ_Control.Size = new System.Drawing.Size(100, 21);
             this.uiERand10_SZ_Control.TabIndex = 10;
             this.uiERand10_SZ_Control.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.uiERand10_SZ_Control.KeyDown += new System.Windows.Forms.KeyEventHandler(this.uiKeyDown);
-            this.uiERand10_SZ_Control.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.uiKeyPress);
+            this.uiERand10_SZ_Control.KeyDown += new System.Windows.Forms.KeyEventHandler(this.numericTextBox_KeyDown);
+            this.uiERand10_SZ_Control.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.numericTextBox_KeyPress);
             this.uiERand10_SZ_Control.KeyUp += new System.Windows.Forms.KeyEventHandler(this.uiKeyUp);
             // 
             // uiERand9_SZ_Control
@@ -2697,8 +2697,8 @@ namespace WinSal.Controls.d_112.v2_21
             this.uiERand8_SZ_Control.Size = new System.Drawing.Size(100, 21);
             this.uiERand8_SZ_Control.TabIndex = 8;
             this.uiERand8_SZ_Control.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.uiERand8_SZ_Control.KeyDown += new System.Windows.Forms.KeyEventHandler(this.uiKeyDown);
-            this.uiERand8_SZ_Control.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.uiKeyPress);
+            this.uiERand8_SZ_Control.KeyDown += new System.Windows.Forms.KeyEventHandler(this.numericTextBox_KeyDown);
+            this.uiERand8_SZ_Control.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.numericTextBox_KeyPress);
             this.uiERand8_SZ_Control.KeyUp += new System.Windows.Forms.KeyEventHandler(this.uiKeyUpRand8);
             // 
             // uiERand7_SZ_Control
@@ -2711,8 +2711,8 @@ namespace WinSal.Controls.d_112.v2_21
             this.uiERand7_SZ_Control.Size = new System.Drawing.Size(100, 21);
             this.uiERand7_SZ_Control.TabIndex = 7;
             this.uiERand7_SZ_Control.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.uiERand7_SZ_Control.KeyDown += new System.Windows.Forms.KeyEventHandler(this.uiKeyDown);
-            this.uiERand7_SZ_Control.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.uiKeyPress);
+            this.uiERand7_SZ_Control.KeyDown += new System.Windows.Forms.KeyEventHandler(this.numericTextBox_KeyDown);
+            this.uiERand7_SZ_Control.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.numericTextBox_KeyPress);
             this.uiERand7_SZ_Control.KeyUp += new System.Windows.Forms.KeyEventHandler(this.uiKeyUpRand7);
             // 
             // uiERand6_SZ_Control
@@ -2840,7 +2840,7 @@ namespace WinSal.Controls.d_112.v2_21
             this.uibPrint.Text = "Print";
             this.uibPrint.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.uibPrint.UseMnemonic = true;
-            this.uibPrint.Click += new System.EventHandler(this.uiPrint);
+            this.uibPrint.Click += new System.EventHandler(this.btnOK_Click);
             // 
             // uiBAnulare
             // 
@@ -2863,7 +2863,7 @@ namespace WinSal.Controls.d_112.v2_21
             this.uiBAnulare.Text = "Revenire";
             this.uiBAnulare.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.uiBAnulare.UseMnemonic = true;
-            this.uiBAnulare.Click += new System.EventHandler(this.vBtnClose);
+            this.uiBAnulare.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // uiEExportCalculator
             // 
@@ -2899,7 +2899,7 @@ namespace WinSal.Controls.d_112.v2_21
             this.Controls.Add(this.uiPanelUC112);
             this.Name = "UC_112_Asigurat_2_21";
             this.Size = new System.Drawing.Size(729, 569);
-            this.Load += new System.EventHandler(this.UC112_Asigurat_2_21_Init);
+            this.Load += new System.EventHandler(this.UC_112_Asigurat_Load);
             this.uiPanelUC112.ResumeLayout(false);
             this.uiGB_Sectiunea_C.ResumeLayout(false);
             this.uiGB_Sectiunea_C.PerformLayout();

@@ -244,6 +244,7 @@ namespace WinSal.Controls.d_112.v2_21
         public UC_112_Asigurat_2_21()
         {
             InitializeComponent();
+            InitializeLayout();
             salButton8.Click += new EventHandler(salButton8_Click);
         }
 
@@ -258,18 +259,18 @@ namespace WinSal.Controls.d_112.v2_21
         /// </summary>
         private void UC_112_Asigurat_Load(object sender, EventArgs e)
         {
-            SetControlsEnabled(Asigurat != null);
+            SetReadOnlyIdentificare(Asigurat != null);
             if (!(DesignMode))
             {
                 // Every lookup list below is bound and then set to SelectedIndex -1 so nothing is
-                // preselected; LoadData later picks the stored values, and a new person starts
+                // preselected; LoadFormData later picks the stored values, and a new person starts
                 // with empty choices.
                 ddlCasSanatate.DataSource = new NomCASManager().CodDenumire();
                 ddlCasSanatate.DataBind();
                 ddlCasSanatate.SelectedIndex = -1;
 
                 List<NomTipScutireImpozitRow> tipsc = new NomTipScutireImpozitManager().GetAll();
-                ddlTipScutireImpozit.DataSource = tipsc.Select(t => ToScutireListItem(t)).ToList();
+                ddlTipScutireImpozit.DataSource = tipsc.Select(t => new ListItemRow<int>(t.Text, t.Value)).ToList();
                 ddlTipScutireImpozit.DataBind();
                 // Unlike the other lists, the tax exemption type starts on its first entry, so a
                 // new person never has this field empty.
@@ -335,7 +336,7 @@ namespace WinSal.Controls.d_112.v2_21
                         // A load failure is reported and logged but does not close the panel, so
                         // the user can still see and edit whatever was filled before the
                         // exception.
-                        LoadData(Asigurat);
+                        LoadFormData(Asigurat);
                     }
                     catch (Exception exc)
                     {
@@ -343,7 +344,7 @@ namespace WinSal.Controls.d_112.v2_21
                         Util.LogMessage(exc);
                     }
                 }
-                // The XML snapshot is taken after LoadData, so it reflects the loaded state, or
+                // The XML snapshot is taken after LoadFormData, so it reflects the loaded state, or
                 // the partly loaded state after a failure. Later comparisons against it detect
                 // user edits. It is only taken outside design mode.
                 this.origintalXml = this.ReadFormData().Asigurat.ToXml();
@@ -418,7 +419,7 @@ namespace WinSal.Controls.d_112.v2_21
                 // The base is read as a whole number, multiplied by the rate and rounded with
                 // Math.Round's default midpoint-to-even rule, giving a whole amount: 12.5 becomes
                 // 12 and 13.5 becomes 14.
-                baza = (Math.Round(((decimal)(Convert.ToInt32(txtBazaSomaj.Text))) * Common.Ct.ProcentSomaj));
+                baza = (Math.Round(((decimal)(Convert.ToInt32(txtBazaSomaj.Text))) * WinSal.Classes.Globals.GetParametriCalcul().ProcentSomaj));
             }
             txtContributieSomaj.Text = baza.ToString();
         }
@@ -431,12 +432,12 @@ namespace WinSal.Controls.d_112.v2_21
             txtBazaSanatate.Text = txtBazaSanatateAsigurat.Text;
             // Same rounding as the unemployment contribution: whole base times rate, rounded to a
             // whole amount with midpoint-to-even.
-            txtContributieSanatate.Text = (Math.Round(((decimal)(Convert.ToInt32(txtBazaSanatate.Text))) * Common.Ct.ProcentSanatate)).ToString();
+            txtContributieSanatate.Text = (Math.Round(((decimal)(Convert.ToInt32(txtBazaSanatate.Text))) * WinSal.Classes.Globals.GetParametriCalcul().ProcentSanatate)).ToString();
         }
         private void txtBazaSanatate_KeyUp(object sender, KeyEventArgs e)
         {
             txtBazaSanatateAsigurat.Text = txtBazaSanatate.Text;
-            txtContributieSanatate.Text = (Math.Round(((decimal)(Convert.ToInt32(txtBazaSanatate.Text))) * Common.Ct.ProcentSanatate)).ToString();
+            txtContributieSanatate.Text = (Math.Round(((decimal)(Convert.ToInt32(txtBazaSanatate.Text))) * WinSal.Classes.Globals.GetParametriCalcul().ProcentSanatate)).ToString();
         }
         /// <summary>
         /// Opens the income entry dialog and appends one row to the income grid only when the
@@ -469,7 +470,7 @@ namespace WinSal.Controls.d_112.v2_21
                         btn_remove_SectiuneaB1.Enabled = true;
                         // Once at least one income row exists, the B6 and B6.1 fields are
                         // disabled. Removing the last row re-enables them.
-                        EnabledB6andB61(false);
+                        ActualizeazaStareSectiuni(false);
                         gridSectiuneaB1.Focus();
 
                         // Any validation errors shown before are cleared once a valid income entry
@@ -528,7 +529,7 @@ namespace WinSal.Controls.d_112.v2_21
                     btn_editRow_SectiuneaB1.Enabled = false;
                 }
                 // B6 and B6.1 become editable only while rows remain.
-                EnabledB6andB61((gridSectiuneaB1.Rows.Count > 0));
+                ActualizeazaStareSectiuni((gridSectiuneaB1.Rows.Count > 0));
                 gridSectiuneaB1.Refresh();
                 gridSectiuneaB1.Focus();
             }

@@ -10,20 +10,13 @@ using WinSal.Classes.Core.d_112.v2_25;
 using WinSal.Classes.Core.d_112.v2_25.DataMapper;
 using WinSal.Classes.Core.Pontaj;
 using WinSal.Classes.Core.PersoaneIntretinere;
-using WinSal.Classes.DataMapper.Core.SalariatiLocPresController;
 using WinSal.Classes.DataMapper.Global;
-using WinSal.Classes.DataMapper.PersoaniAdmin;
 using WinSal.Classes.DataMapper.PersoaneIntretinere;
-using WinSal.Classes.DataMapper.Core.InformatiiVenit;
-using WinSal.Classes.DataMapper.PersoaniAdmin.Persoane;
-using WinSal.Classes.DataMapper.PersoaniAdmin.PersoaneHead;
 using WinSal.Classes.DataMapper.Pontaj;
-using gfloadTransfer;
 using System.Windows.Forms.VisualStyles;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Forms.d_112.v2_25;
-using WinSal.Controls.Utils;
 using WinSal.Classes.Core.CM;
 using WinSal.Forms.d_112_Anexe;
 using WinSal.Classes.Core.d_112.Anexe;
@@ -65,13 +58,13 @@ namespace WinSal.Controls.d_112.v2_25
 
                         // After a medical-leave row is added, the section D flag is set to false.
                         AreSectiuneaD(false);
-                        errorProvider.RemoveErrors();
+                        errorManager.RemoveErrors();
                     }
                 }                
             }
             catch (Exception ex)
             {
-                Util.LogMessage(ex);
+                WinSalUtils.Util.LogMessage(ex);
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, "UC_112_Asigurat", new Exception("UC_112_Asigurat Error", ex));
             }
         }
@@ -125,7 +118,7 @@ namespace WinSal.Controls.d_112.v2_25
                     // After a delete, the section D flag follows whether any period rows remain in
                     // dgvPerioade, not the rows of this grid.
                     AreSectiuneaD(dgvPerioade.Rows.Count > 0);
-                    errorProvider.RemoveErrors();
+                    errorManager.RemoveErrors();
                 }
             }
         }
@@ -183,8 +176,8 @@ namespace WinSal.Controls.d_112.v2_25
             cmbDeplasare.RenderAsXml(sb, "B2_1");
             cmbTipScutireC0.RenderAsXml(sb, "C_1");
             cmbCasaSociala.RenderAsXml(sb, "R_CASS_SOCIAL");
-            sb.Append(Util.NomenclatureToXml("NC_ASIG", new NomTipSalariatManager()));
-            sb.Append(Util.NomenclatureToXml("NC_LOC_CM", new NomLocPrescriereCMManager()));
+            sb.Append(WinSalUtils.Util.NomenclatureToXml("NC_ASIG", new NomTipSalariatManager()));
+            sb.Append(WinSalUtils.Util.NomenclatureToXml("NC_LOC_CM", new NomLocPrescriereCMManager()));
             sb.Append(@"<NC_TIP_CM>");
             foreach (ListItemRow<string> itemRow in (List<ListItemRow<string>>)new TipuriCMManager().Search())
             {
@@ -212,7 +205,7 @@ namespace WinSal.Controls.d_112.v2_25
             // base 1060, plus one subsection height per E3 block, plus a 10-pixel margin. With a
             // subsection height of 200 and two already added, the panel becomes 1060 + 200 * 3 +
             // 10 = 1670.
-            pnlSectiuneaE3.Size = new Size(pnlSectiuneaE3.Size.Width, 1060 + ctrlSectiuneaE3.Size.Height * (sectiuniE3.Count + 1) + 10);
+            pnlSectiuneaE3.Size = new Size(pnlSectiuneaE3.Size.Width, 1060 + ucAsiguratE3.Size.Height * (_uc_4walls.Count + 1) + 10);
             // The button strip is kept 35 pixels above the panel's new bottom edge, so it must be
             // moved after the panel is resized.
             pnlButons.Location = new Point(pnlButons.Location.X, pnlSectiuneaE3.Height - 35);
@@ -220,23 +213,23 @@ namespace WinSal.Controls.d_112.v2_25
             UC_112_AsiguratE3_2_25 sectiuneE3 = new UC_112_AsiguratE3_2_25();
             sectiuneE3.AutoScaleMode = AutoScaleMode.None;
             // The new subsection is stacked below the designer one and every earlier copy, each
-            // offset by one subsection height, so positions follow the order in sectiuniE3.
-            sectiuneE3.Location = new Point(ctrlSectiuneaE3.Location.X, ctrlSectiuneaE3.Location.Y + ctrlSectiuneaE3.Size.Height * (sectiuniE3.Count + 1) + 10);
-            sectiuneE3.Size = ctrlSectiuneaE3.Size;
+            // offset by one subsection height, so positions follow the order in _uc_4walls.
+            sectiuneE3.Location = new Point(ucAsiguratE3.Location.X, ucAsiguratE3.Location.Y + ucAsiguratE3.Size.Height * (_uc_4walls.Count + 1) + 10);
+            sectiuneE3.Size = ucAsiguratE3.Size;
             // The name carries the position at creation time; sectiuneE3_Sterge finds a subsection
-            // by this name, so names must stay distinct within sectiuniE3.
-            sectiuneE3.Name = string.Format("ctrlSectiuneaE3_{0}", sectiuniE3.Count + 1);
+            // by this name, so names must stay distinct within _uc_4walls.
+            sectiuneE3.Name = string.Format("ctrlSectiuneaE3_{0}", _uc_4walls.Count + 1);
             sectiuneE3.Default = false;
             sectiuneE3.AreSectiuneaA = areSectiuneaA;
             // Both handlers are attached before the control is shown, so deletions and tax changes
             // from this subsection update the list and the E3 tax total.
             sectiuneE3.EventSterge += new SectiuneaE3StergeEventHandler(sectiuneE3_Sterge);
             sectiuneE3.EventImpozitModificat += new EventHandler(sectiuneE3_ImpozitModificat);
-            ctrlSectiuneaE3.Parent.Controls.Add(sectiuneE3);
+            ucAsiguratE3.Parent.Controls.Add(sectiuneE3);
             sectiuneE3.Focus();
-            // The list is only appended after the control is placed, so sectiuniE3.Count in the
+            // The list is only appended after the control is placed, so _uc_4walls.Count in the
             // size and location math above still counts the earlier subsections only.
-            sectiuniE3.Add(sectiuneE3);
+            _uc_4walls.Add(sectiuneE3);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -245,7 +238,7 @@ namespace WinSal.Controls.d_112.v2_25
             // Finds the removed subsection's position by name. If no name matches, the loop ends
             // with index set to the last element, not -1.
             int index = -1;
-            foreach (UC_112_AsiguratE3_2_25 k in sectiuniE3)
+            foreach (UC_112_AsiguratE3_2_25 k in _uc_4walls)
             {
                 index++;
                 if ((sender as UC_112_AsiguratE3_2_25).Name == k.Name)
@@ -255,27 +248,27 @@ namespace WinSal.Controls.d_112.v2_25
             }
             // Every subsection from the removed one onward is shifted up by one subsection height,
             // the removed one included, since it is taken off the parent right after.
-            for (int j = index; j < sectiuniE3.Count; j++)
+            for (int j = index; j < _uc_4walls.Count; j++)
             {
-                sectiuniE3[j].Location = new Point(sectiuniE3[j].Location.X, sectiuniE3[j].Location.Y - sectiuniE3[j].Size.Height);
+                _uc_4walls[j].Location = new Point(_uc_4walls[j].Location.X, _uc_4walls[j].Location.Y - _uc_4walls[j].Size.Height);
             }
             decimal result;
             // The removed subsection's tax is taken off the displayed E3 total only when the box
             // holds a number; otherwise the total is left as it is.
             if (decimal.TryParse(txtImpozitDatorE_3.Text, out result))
             {
-                result -= (decimal)sectiuniE3[index].Impozit;
+                result -= (decimal)_uc_4walls[index].Impozit;
                 txtImpozitDatorE_3.Text = result.ToString();
             }
-            ctrlSectiuneaE3.Parent.Controls.Remove(sectiuniE3[index]);
+            ucAsiguratE3.Parent.Controls.Remove(_uc_4walls[index]);
 
             // The base here is 1030, not the 1060 used when adding, and the count is the one
             // before RemoveAt, so sizes after a remove differ from those after an add.
-            pnlSectiuneaE3.Size = new Size(pnlSectiuneaE3.Size.Width, 1030 + ctrlSectiuneaE3.Size.Height * (sectiuniE3.Count - 1) + 10);
+            pnlSectiuneaE3.Size = new Size(pnlSectiuneaE3.Size.Width, 1030 + ucAsiguratE3.Size.Height * (_uc_4walls.Count - 1) + 10);
             pnlButons.Location = new Point(pnlButons.Location.X, pnlSectiuneaE3.Height - 35);
             // Removal from the list comes last because the lines above still read
-            // sectiuniE3[index] and the old Count.
-            sectiuniE3.RemoveAt(index);
+            // _uc_4walls[index] and the old Count.
+            _uc_4walls.RemoveAt(index);
         }       
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -296,7 +289,7 @@ namespace WinSal.Controls.d_112.v2_25
         {
             // Every E3 subsection sharing the designer subsection's parent gets the new employee
             // type, the designer one included.
-            foreach (Control control in ctrlSectiuneaE3.Parent.Controls)
+            foreach (Control control in ucAsiguratE3.Parent.Controls)
             {
                 if (!(control is UC_112_AsiguratE3_2_25))
                 {
@@ -333,7 +326,7 @@ namespace WinSal.Controls.d_112.v2_25
             // The loaded record is kept in fields; every SetAsigurat* and SetSectiune* call below
             // reads asigurat, so this must come first.
             asigurat = obj.Asigurat;
-            impozitFinal = obj.Impozit;
+            _impozit = obj.Impozit;
 
             #region Asigurat
             txtIdAsigurat.Text = asigurat.idAsig;
@@ -393,8 +386,8 @@ namespace WinSal.Controls.d_112.v2_25
             SetAsiguratC();
             SetAsiguratD();
             SetSectiuneaE1();
-            SetSectiuneaE2();
-            SetSectiuneaE3();
+            LoadE2();
+            LoadE3();
 
             // The E3 total is loaded after the subsections, so it shows the stored value and not a
             // sum built while they were being set.
@@ -440,7 +433,7 @@ namespace WinSal.Controls.d_112.v2_25
                 txtIndCoresp.Text = asigurat.asiguratA.A_7;
                 txtIndebCt.Text = asigurat.asiguratA.A_8;
                 txtNr_Zile.Text = asigurat.asiguratA.A_9;
-                txtImpozit_A.Text = new DecimalManager(DecimalSettings.GetCurrent()).DecimalToString10(item.Impozit);
+                txtImpozit_A.Text = new DecimalManager(SelneRia.Cache.RunningCulture).DecimalToString10(item.Impozit);
                 #endregion
                 // When section A is present, the section D flag is set to true and the method
                 // returns early, which skips the areSectiuneaA = false below.
@@ -498,7 +491,7 @@ namespace WinSal.Controls.d_112.v2_25
 
                 txtVenitGenDeplasari.Text = asigurat.asiguratB2.B2_7;
 
-                EnableSectiuneaB2(true);
+                SchimbaPermisiuniB2(true);
             }
         }
 #endregion
@@ -523,7 +516,7 @@ namespace WinSal.Controls.d_112.v2_25
                 txtTimpRedusNrOre.Text = asigurat.asiguratB3.B3_8;
                 txtTimpReducerePro.Text = asigurat.asiguratB3.B3_9;
 
-                EnableSectiuneaB3(true);
+                SchimbaPermisiuniB3(true);
             }
         }
 #endregion

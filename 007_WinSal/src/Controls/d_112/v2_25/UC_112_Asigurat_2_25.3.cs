@@ -18,26 +18,26 @@ namespace WinSal.Controls.d_112.v2_25
     {
         private void LoadE2()
         {
-            if (asiguratMartor.asiguratE2 != null)
+            if (asigurat.asiguratE2 != null)
             {
-                txtE2_1.Text = asiguratMartor.asiguratE2.E2_1;
-                txtE2_2.Text = asiguratMartor.asiguratE2.E2_2;
-                txtE2_3.Text = asiguratMartor.asiguratE2.E2_3;
-                txtE2_4.Text = asiguratMartor.asiguratE2.E2_4;
+                txtE2_1.Text = asigurat.asiguratE2.E2_1;
+                txtE2_2.Text = asigurat.asiguratE2.E2_2;
+                txtE2_3.Text = asigurat.asiguratE2.E2_3;
+                txtE2_4.Text = asigurat.asiguratE2.E2_4;
             }
         }
         private void LoadE3()
         {
-            if (asiguratMartor.asiguratE3 != null)
+            if (asigurat.asiguratE3 != null)
             {
                 // The first saved E3 entry goes into the designer-placed sub-control. Only the
                 // entries after it get new controls in the loop below.
-                if (asiguratMartor.asiguratE3.Length > 0)
-                    uC_112_AsiguratE3_2_2511.SetFormData(asiguratMartor.asiguratE3[0]);
+                if (asigurat.asiguratE3.Length > 0)
+                    ucAsiguratE3.SetFormData(asigurat.asiguratE3[0]);
                 // With n saved E3 entries the group grows by one sub-control height for each entry
                 // after the first: n = 3 and a height of 500 give 1030 + 500 * 2 + 10 = 2040. With
                 // n = 0 the factor is -1, so the group ends up one height shorter than the base.
-                grpSectE3.Size = new Size(grpSectE3.Size.Width, 1030 + uC_112_AsiguratE3_2_2511.Size.Height * (asiguratMartor.asiguratE3.Length - 1) + 10);
+                grpSectE3.Size = new Size(grpSectE3.Size.Width, 1030 + ucAsiguratE3.Size.Height * (asigurat.asiguratE3.Length - 1) + 10);
                 // This keeps the reset button 35 pixels above the bottom of the resized group, so
                 // it moves along with the added entries.
                 btnReset.Location = new Point(btnReset.Location.X, grpSectE3.Height - 35);
@@ -45,24 +45,24 @@ namespace WinSal.Controls.d_112.v2_25
                 // Each added control is placed one template height lower than the one before it.
                 // The offset is taken from the list count before the add, so the first added
                 // control sits at template Y + height + 10.
-                for (int i = 1; i < asiguratMartor.asiguratE3.Length; i++)
+                for (int i = 1; i < asigurat.asiguratE3.Length; i++)
                 {
                     UC_112_AsiguratE3_2_25 uc = new UC_112_AsiguratE3_2_25();
                     uc.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
-                    uc.Location = new Point(uC_112_AsiguratE3_2_2511.Location.X, uC_112_AsiguratE3_2_2511.Location.Y + uC_112_AsiguratE3_2_2511.Size.Height * (lstUC_112_AsiguratE3.Count + 1) + 10);
-                    uc.Size = uC_112_AsiguratE3_2_2511.Size;
+                    uc.Location = new Point(ucAsiguratE3.Location.X, ucAsiguratE3.Location.Y + ucAsiguratE3.Size.Height * (_uc_4walls.Count + 1) + 10);
+                    uc.Size = ucAsiguratE3.Size;
                     uc.Name = string.Format("uC_112_AsiguratE3_2_{0}", i);
-                    // Added controls are not the default entry. Each one is wired to deleteE3 so
-                    // it can be removed. They are also tracked in lstUC_112_AsiguratE3, which
+                    // Added controls are not the default entry. Each one is wired to sectiuneE3_Sterge so
+                    // it can be removed. They are also tracked in _uc_4walls, which
                     // validation walks.
                     uc.Default = false;
-                    uc.AreSectiuneaA = isAsigA;
-                    uc.EventSterge += new SectiuneaE3StergeEventHandler(deleteE3);
-                    uc.SetFormData(asiguratMartor.asiguratE3[i]);
+                    uc.AreSectiuneaA = areSectiuneaA;
+                    uc.EventSterge += new SectiuneaE3StergeEventHandler(sectiuneE3_Sterge);
+                    uc.SetFormData(asigurat.asiguratE3[i]);
                     // The control is added to the template's parent, so SaveSectE3 finds it by
                     // walking that same Controls collection.
-                    uC_112_AsiguratE3_2_2511.Parent.Controls.Add(uc);
-                    lstUC_112_AsiguratE3.Add(uc);
+                    ucAsiguratE3.Parent.Controls.Add(uc);
+                    _uc_4walls.Add(uc);
                 }
             }
         }
@@ -73,33 +73,33 @@ namespace WinSal.Controls.d_112.v2_25
         /// </summary>
         private void SchimbaPermisiuniA(bool val)
         {
-            ChgEnabled(cbxA_1, val);
+            ChgEnabled(cmbSector, val);
             txtA_10.ReadOnly = !val;
-            txtA_11.ReadOnly = !val;
-            txtA_12.ReadOnly = !val;
-            txtA_14.ReadOnly = !val;
-            ChgEnabled(cbxA_2, val);
-            txtA_13.ReadOnly = !val;
-            ChgEnabled(cbxA_3, val);
-            ChgEnabled(cbxA_4, val);
-            txtA_5.ReadOnly = !val;
-            txtA_6.ReadOnly = !val;
-            txtA_7.ReadOnly = !val;
-            txtA_8.ReadOnly = !val;
-            txtA_9.ReadOnly = !val;
+            txtAltSisNum.ReadOnly = !val;
+            txtAltSisDataInc.ReadOnly = !val;
+            txtAltSisDataSf.ReadOnly = !val;
+            ChgEnabled(cmbTipSalariu, val);
+            txtAltSisLocalitate.ReadOnly = !val;
+            ChgEnabled(cmbTipAng, val);
+            ChgEnabled(cmbLocPrescriere, val);
+            txtCOnrBani.ReadOnly = !val;
+            txtCOnrCI.ReadOnly = !val;
+            txtIndCoresp.ReadOnly = !val;
+            txtIndebCt.ReadOnly = !val;
+            txtNr_Zile.ReadOnly = !val;
             txtImpozit.ReadOnly = !val;
 
 
             txtA_10.Enabled = val;
-            txtA_11.Enabled = val;
-            txtA_12.Enabled = val;
-            txtA_14.Enabled = val;
-            txtA_13.Enabled = val;
-            txtA_5.Enabled = val;
-            txtA_6.Enabled = val;
-            txtA_7.Enabled = val;
-            txtA_8.Enabled = val;
-            txtA_9.Enabled = val;
+            txtAltSisNum.Enabled = val;
+            txtAltSisDataInc.Enabled = val;
+            txtAltSisDataSf.Enabled = val;
+            txtAltSisLocalitate.Enabled = val;
+            txtCOnrBani.Enabled = val;
+            txtCOnrCI.Enabled = val;
+            txtIndCoresp.Enabled = val;
+            txtIndebCt.Enabled = val;
+            txtNr_Zile.Enabled = val;
             txtImpozit.Enabled = val;
         }
 
@@ -119,115 +119,115 @@ namespace WinSal.Controls.d_112.v2_25
 
         private void SchimbaPermisiuniB2(bool val)
         {
-            ChgEnabled(cbxB2_01, val);
-            txtB2_02.ReadOnly = !val;
-            txtB2_03.ReadOnly = !val;
-            txtB2_04.ReadOnly = !val;
+            ChgEnabled(cmbDeplasare, val);
+            txtKmZi.ReadOnly = !val;
+            txtKmLuna.ReadOnly = !val;
+            txtKmFolositi.ReadOnly = !val;
             txtB2_08.ReadOnly = !val;
-            txtB2_05.ReadOnly = !val;
-            txtB2_06.ReadOnly = !val;
-            txtB2_07.ReadOnly = !val;
+            txtKmPlatiti.ReadOnly = !val;
+            txtNrDeplasari.ReadOnly = !val;
+            txtVenitGenDeplasari.ReadOnly = !val;
             txtB2_09.ReadOnly = !val;
 
 
-            txtB2_02.Enabled = val;
-            txtB2_03.Enabled = val;
-            txtB2_04.Enabled = val;
+            txtKmZi.Enabled = val;
+            txtKmLuna.Enabled = val;
+            txtKmFolositi.Enabled = val;
             txtB2_08.Enabled = val;
-            txtB2_05.Enabled = val;
-            txtB2_06.Enabled = val;
-            txtB2_07.Enabled = val;
+            txtKmPlatiti.Enabled = val;
+            txtNrDeplasari.Enabled = val;
+            txtVenitGenDeplasari.Enabled = val;
             txtB2_09.Enabled = val;
         }
 
         private void SchimbaPermisiuniB3(bool val)
         {
-            txtB3_01.ReadOnly = !val;
-            txtB3_02.ReadOnly = !val;
-            txtB3_03.ReadOnly = !val;
-            txtB3_04.ReadOnly = !val;
-            txtB3_05.ReadOnly = !val;
+            txtCOnBaniLucr.ReadOnly = !val;
+            txtSTDInfCant.ReadOnly = !val;
+            txtSTDInfNatura.ReadOnly = !val;
+            txtSTDInfNrZile.ReadOnly = !val;
+            txtSTDDifNrZile.ReadOnly = !val;
             txtB3_14.ReadOnly = !val;
-            txtB3_06.ReadOnly = !val;
-            txtB3_07.ReadOnly = !val;
-            txtB3_08.ReadOnly = !val;
-            txtB3_09.ReadOnly = !val;
-            txtB3_10.ReadOnly = !val;
-            txtB3_11.ReadOnly = !val;
-            txtB3_12.ReadOnly = !val;
-            txtB3_13.ReadOnly = !val;
+            txtIndDevReal.ReadOnly = !val;
+            txtIndZileAcord.ReadOnly = !val;
+            txtIndNrZileAcord.ReadOnly = !val;
+            txtTimpRedusCant.ReadOnly = !val;
+            txtTimpRedusNatura.ReadOnly = !val;
+            txtTimpRedusNrZile.ReadOnly = !val;
+            txtTimpRedusNrOre.ReadOnly = !val;
+            txtTimpReducerePro.ReadOnly = !val;
 
 
-            txtB3_01.Enabled = val;
-            txtB3_02.Enabled = val;
-            txtB3_03.Enabled = val;
-            txtB3_04.Enabled = val;
-            txtB3_05.Enabled = val;
+            txtCOnBaniLucr.Enabled = val;
+            txtSTDInfCant.Enabled = val;
+            txtSTDInfNatura.Enabled = val;
+            txtSTDInfNrZile.Enabled = val;
+            txtSTDDifNrZile.Enabled = val;
             txtB3_14.Enabled = val;
-            txtB3_06.Enabled = val;
-            txtB3_07.Enabled = val;
-            txtB3_08.Enabled = val;
-            txtB3_09.Enabled = val;
-            txtB3_10.Enabled = val;
-            txtB3_11.Enabled = val;
-            txtB3_12.Enabled = val;
-            txtB3_13.Enabled = val;
+            txtIndDevReal.Enabled = val;
+            txtIndZileAcord.Enabled = val;
+            txtIndNrZileAcord.Enabled = val;
+            txtTimpRedusCant.Enabled = val;
+            txtTimpRedusNatura.Enabled = val;
+            txtTimpRedusNrZile.Enabled = val;
+            txtTimpRedusNrOre.Enabled = val;
+            txtTimpReducerePro.Enabled = val;
         }
 
         private void SchimbaPermisiuniB4(bool val)
         {
-            cbxB4_11.ReadOnly = !val;
-            txtB4_12.ReadOnly = !val;
-            cbxB4_2.ReadOnly = !val;
-            cbxB4_3.ReadOnly = !val;
+            txtB4_1.ReadOnly = !val;
+            txtB4_14.ReadOnly = !val;
+            txtB4_2.ReadOnly = !val;
+            txtB4_3.ReadOnly = !val;
             cbxB4_4.ReadOnly = !val;
-            cbxB4_5.ReadOnly = !val;
-            cbxB4_6.ReadOnly = !val;
-            cbxB4_71.ReadOnly = !val;
-            cbxB4_8.ReadOnly = !val;
+            txtB4_5.ReadOnly = !val;
+            txtB4_6.ReadOnly = !val;
+            txtB4_7.ReadOnly = !val;
+            txtB4_8.ReadOnly = !val;
 
 
-            cbxB4_11.Enabled = val;
-            txtB4_12.Enabled = val;
-            cbxB4_2.Enabled = val;
-            cbxB4_3.Enabled = val;
+            txtB4_1.Enabled = val;
+            txtB4_14.Enabled = val;
+            txtB4_2.Enabled = val;
+            txtB4_3.Enabled = val;
             cbxB4_4.Enabled = val;
-            cbxB4_5.Enabled = val;
-            cbxB4_6.Enabled = val;
-            cbxB4_71.Enabled = val;
-            cbxB4_8.Enabled = val;
+            txtB4_5.Enabled = val;
+            txtB4_6.Enabled = val;
+            txtB4_7.Enabled = val;
+            txtB4_8.Enabled = val;
         }
 
         /// <summary>
-        /// Builds the record from the form. When cbxA_1 is enabled, section A is read. When it is
-        /// not, sections B1 to B4 and D are read instead, and impozit keeps the value it already
+        /// Builds the record from the form. When cmbSector is enabled, section A is read. When it is
+        /// not, sections B1 to B4 and D are read instead, and _impozit keeps the value it already
         /// had. C, E1, E2 and E3 are always read. ValidareDate uses the same enabled check.
         /// </summary>
         private AsiguratEduSALItem_2_25 ReadFormData()
         {
             AsiguratType result = new AsiguratType();
 
-            result.idAsig = txtA_1.Text;
-            result.cnpAsig = txtA_2.Text;
-            result.numeAsig = txtA_3.Text;
-            result.prenAsig = txtA_4.Text;
+            result.idAsig = txtIdAsigurat.Text;
+            result.cnpAsig = txtCnpAsigurat.Text;
+            result.numeAsig = txtNumeAsigurat.Text;
+            result.prenAsig = txtPrenumeAsigurat.Text;
             // Optional fields are set only when the text is non-empty, so they stay null rather
             // than becoming empty strings.
-            if (!string.IsNullOrEmpty(txtCnpAnt.Text)) result.cnpAnt = txtCnpAnt.Text;
-            if (!string.IsNullOrEmpty(txtNumeAnt.Text)) result.numeAnt = txtNumeAnt.Text;
-            if (!string.IsNullOrEmpty(txtPrenAnt.Text)) result.prenAnt = txtPrenAnt.Text;
-            result.dataAng = txtDataAng.Text;
-            if (!string.IsNullOrEmpty(txtDataSf.Text)) result.dataSf = txtDataSf.Text;
+            if (!string.IsNullOrEmpty(txtCnpAsigurat1.Text)) result.cnpAnt = txtCnpAsigurat1.Text;
+            if (!string.IsNullOrEmpty(txtNumeAsigurat1.Text)) result.numeAnt = txtNumeAsigurat1.Text;
+            if (!string.IsNullOrEmpty(txtPrenumeAsigurat1.Text)) result.prenAnt = txtPrenumeAsigurat1.Text;
+            result.dataAng = txtDataAngajarii.Text;
+            if (!string.IsNullOrEmpty(txtDataIncetarii.Text)) result.dataSf = txtDataIncetarii.Text;
             // casaSnSpecified must be set together with casaSn. Without it the chosen value is not
             // marked as present. SelectedValue must be the name of a Str_casaAngListSType member,
             // or Enum.Parse throws.
-            if (cbxA_12.SelectedIndex > -1) { result.casaSn = (Str_casaAngListSType)Enum.Parse(typeof(Str_casaAngListSType), cbxA_12.SelectedValue.ToString()); result.casaSnSpecified = true; }
-            result.asigCI = checkBoxA_301.Checked ? "1" : "0";
-            result.asigSO = checkBoxA_302.Checked ? "1" : "0";
+            if (cmbCasaSociala.SelectedIndex > -1) { result.casaSn = (Str_casaAngListSType)Enum.Parse(typeof(Str_casaAngListSType), cmbCasaSociala.SelectedValue.ToString()); result.casaSnSpecified = true; }
+            result.asigCI = chkPersoaneCI.Checked ? "1" : "0";
+            result.asigSO = chkBugetar.Checked ? "1" : "0";
             // Unlike asigCI and asigSO, an unchecked box here gives null, not "0".
-            result.asigExc = checkBoxA_303.Checked ? "1" : null;
+            result.asigExc = chkMembruExecutare.Checked ? "1" : null;
             // A selected value of "0" means none and is stored as null.
-            result.asigScu = cbxA_11.SelectedValue.ToString() == "0" ? null : cbxA_11.SelectedValue.ToString();
+            result.asigScu = cmbTipSalariat.SelectedValue.ToString() == "0" ? null : cmbTipSalariat.SelectedValue.ToString();
             // Column 1 of the grid is never read. Columns 0, 2, 3 and 4 are cast directly, so
             // their cells must already hold a Str_coAsigTypeSType and strings.
             result.coAsigurati = new CoAsiguratiType[dgvA_14.Rows.Count];
@@ -241,12 +241,12 @@ namespace WinSal.Controls.d_112.v2_25
                     prenume = (string)dgvA_14.Rows[i].Cells[4].Value
                 };
             }
-            if (cbxA_1.Enabled)
+            if (cmbSector.Enabled)
             {
                 SaveSectA(result);
                 // The tax text is parsed with the invariant culture, so it must use '.' as the
                 // decimal separator whatever the machine's culture is.
-                impozit = new DecimalManager(CultureInfo.InvariantCulture.NumberFormat).DecimalParseExact(txtImpozit.Text);
+                _impozit = new DecimalManager(CultureInfo.InvariantCulture).DecimalParseExact(txtImpozit.Text);
             }
             else
             {
@@ -260,13 +260,13 @@ namespace WinSal.Controls.d_112.v2_25
             SaveSectE1(result);
             SaveSectE2(result);
             SaveSectE3(result);
-            result.Timp_E3 = lblTimp_E3.Text;
+            result.Timp_E3 = txtImpozitDatorE_3.Text;
 
             this.Asigurat = new AsiguratEduSALItem_2_25(result);
-            // The first two entries of cbxA_1 give 1. Any later index, or no selection (-1 is less
+            // The first two entries of cmbSector give 1. Any later index, or no selection (-1 is less
             // than 2), gives 0 as well as 1 respectively: -1 yields 1.
-            this.Asigurat.ValPentruBSal = cbxA_1.SelectedIndex < 2 ? 1 : 0;
-            this.Asigurat.Impozit = impozit;
+            this.Asigurat.ValPentruBSal = cmbSector.SelectedIndex < 2 ? 1 : 0;
+            this.Asigurat.Impozit = _impozit;
 
             return this.Asigurat;
         } 
@@ -274,22 +274,22 @@ namespace WinSal.Controls.d_112.v2_25
         private void SaveSectA(AsiguratType a)
         {
             AsiguratAType aType = new AsiguratAType();
-            aType.A_1 = cbxA_1.SelectedValue.ToString();
-            aType.A_11 = txtA_11.Text;
-            aType.A_12 = txtA_12.Text;
-            aType.A_14 = txtA_14.Text;
+            aType.A_1 = cmbSector.SelectedValue.ToString();
+            aType.A_11 = txtAltSisNum.Text;
+            aType.A_12 = txtAltSisDataInc.Text;
+            aType.A_14 = txtAltSisDataSf.Text;
             // A_2 stores the selected index as text, not the selected value.
-            aType.A_2 = cbxA_2.SelectedIndex.ToString();
-            aType.A_13 = txtA_13.Text;
+            aType.A_2 = cmbTipSalariu.SelectedIndex.ToString();
+            aType.A_13 = txtAltSisLocalitate.Text;
             // SelectedValue must be the name of a Str_contractTypeSType member, or Enum.Parse
             // throws.
-            aType.A_3 = (Str_contractTypeSType)Enum.Parse(typeof(Str_contractTypeSType), cbxA_3.SelectedValue.ToString());
-            aType.A_4 = cbxA_4.SelectedValue.ToString();
-            aType.A_5 = txtA_5.Text;
-            aType.A_6 = txtA_6.Text;
-            aType.A_7 = txtA_7.Text;
-            aType.A_8 = txtA_8.Text;
-            aType.A_9 = txtA_9.Text;
+            aType.A_3 = (Str_contractTypeSType)Enum.Parse(typeof(Str_contractTypeSType), cmbTipAng.SelectedValue.ToString());
+            aType.A_4 = cmbLocPrescriere.SelectedValue.ToString();
+            aType.A_5 = txtCOnrBani.Text;
+            aType.A_6 = txtCOnrCI.Text;
+            aType.A_7 = txtIndCoresp.Text;
+            aType.A_8 = txtIndebCt.Text;
+            aType.A_9 = txtNr_Zile.Text;
             a.asiguratA = aType;
         }
 
@@ -315,51 +315,51 @@ namespace WinSal.Controls.d_112.v2_25
         private void SaveSectB2(AsiguratType a)
         {
             AsiguratB2Type bType = new AsiguratB2Type();
-            bType.B2_1 = cbxB2_01.SelectedValue.ToString();
-            bType.B2_2 = txtB2_02.Text;
-            bType.B2_3 = txtB2_03.Text;
-            bType.B2_4 = txtB2_04.Text;
-            bType.B2_5 = txtB2_05.Text;
-            bType.B2_6 = txtB2_06.Text;
-            bType.B2_7 = txtB2_07.Text;
+            bType.B2_1 = cmbDeplasare.SelectedValue.ToString();
+            bType.B2_2 = txtKmZi.Text;
+            bType.B2_3 = txtKmLuna.Text;
+            bType.B2_4 = txtKmFolositi.Text;
+            bType.B2_5 = txtKmPlatiti.Text;
+            bType.B2_6 = txtNrDeplasari.Text;
+            bType.B2_7 = txtVenitGenDeplasari.Text;
             a.asiguratB2 = bType;
         }
 
         /// <summary>
-        /// Textbox numbers do not match field numbers: txtB3_02 to txtB3_05 fill B3_10 to B3_13,
-        /// and txtB3_06 to txtB3_13 fill B3_2 to B3_9.
+        /// Textbox numbers do not match field numbers: txtSTDInfCant to txtSTDDifNrZile fill B3_10 to B3_13,
+        /// and txtIndDevReal to txtTimpReducerePro fill B3_2 to B3_9.
         /// </summary>
         private void SaveSectB3 (AsiguratType a)
         {
             AsiguratB3Type bType = new AsiguratB3Type();
 
-            bType.B3_1 = txtB3_01.Text;
-            bType.B3_10 = txtB3_02.Text;
-            bType.B3_11 = txtB3_03.Text;
-            bType.B3_12 = txtB3_04.Text;
-            bType.B3_13 = txtB3_05.Text;
-            bType.B3_2 = txtB3_06.Text;
-            bType.B3_3 = txtB3_07.Text;
-            bType.B3_4 = txtB3_08.Text;
-            bType.B3_5 = txtB3_09.Text;
-            bType.B3_6 = txtB3_10.Text;
-            bType.B3_7 = txtB3_11.Text;
-            bType.B3_8 = txtB3_12.Text;
-            bType.B3_9 = txtB3_13.Text;
+            bType.B3_1 = txtCOnBaniLucr.Text;
+            bType.B3_10 = txtSTDInfCant.Text;
+            bType.B3_11 = txtSTDInfNatura.Text;
+            bType.B3_12 = txtSTDInfNrZile.Text;
+            bType.B3_13 = txtSTDDifNrZile.Text;
+            bType.B3_2 = txtIndDevReal.Text;
+            bType.B3_3 = txtIndZileAcord.Text;
+            bType.B3_4 = txtIndNrZileAcord.Text;
+            bType.B3_5 = txtTimpRedusCant.Text;
+            bType.B3_6 = txtTimpRedusNatura.Text;
+            bType.B3_7 = txtTimpRedusNrZile.Text;
+            bType.B3_8 = txtTimpRedusNrOre.Text;
+            bType.B3_9 = txtTimpReducerePro.Text;
             a.asiguratB3 = bType;
         }
 
         private void SaveSectB4(AsiguratType a)
         {
             AsiguratB4Type bType = new AsiguratB4Type();
-            bType.B4_1 = cbxB4_11.Text;
-            bType.B4_14 = txtB4_12.Text;
-            bType.B4_2 = cbxB4_2.Text;
-            bType.B4_3 = cbxB4_3.Text;
-            bType.B4_5 = cbxB4_5.Text;
-            bType.B4_6 = cbxB4_6.Text;
-            bType.B4_7 = cbxB4_71.Text;
-            bType.B4_8 = cbxB4_8.Text;
+            bType.B4_1 = txtB4_1.Text;
+            bType.B4_14 = txtB4_14.Text;
+            bType.B4_2 = txtB4_2.Text;
+            bType.B4_3 = txtB4_3.Text;
+            bType.B4_5 = txtB4_5.Text;
+            bType.B4_6 = txtB4_6.Text;
+            bType.B4_7 = txtB4_7.Text;
+            bType.B4_8 = txtB4_8.Text;
             a.asiguratB4 = bType;
         }
 
@@ -367,27 +367,27 @@ namespace WinSal.Controls.d_112.v2_25
         {
             // Section C is written only when an entry after the first is chosen. Otherwise
             // asiguratC stays null.
-            if (cbxC_0.SelectedIndex > 0)
+            if (cmbTipScutireC0.SelectedIndex > 0)
             {
                 AsiguratCType cType = new AsiguratCType();
                 List<string> lstInt_asigTypeC = Enum.GetNames(typeof(Int_asigTypeCSType)).ToList();
                 // The enum member name is "Num_" followed by the selected value, for example
                 // "Num_2". If no member matches, C_1 keeps its default value.
-                if (lstInt_asigTypeC.Contains("Num_" + cbxC_0.SelectedValue.ToString()))
+                if (lstInt_asigTypeC.Contains("Num_" + cmbTipScutireC0.SelectedValue.ToString()))
                 {
-                    cType.C_1 = (Int_asigTypeCSType)Enum.Parse(typeof(Int_asigTypeCSType), "Num_" + cbxC_0.SelectedValue.ToString());
+                    cType.C_1 = (Int_asigTypeCSType)Enum.Parse(typeof(Int_asigTypeCSType), "Num_" + cmbTipScutireC0.SelectedValue.ToString());
                 }
-                cType.C_10 = txtC_10.Text;
-                cType.C_11 = txtC_11.Text;
-                cType.C_17 = txtC_17.Text;
-                cType.C_18 = txtC_18.Text;
-                cType.C_19 = txtC_19.Text;
-                cType.C_2 = txtC_2.Text;
-                cType.C_3 = txtC_3.Text;
-                cType.C_4 = txtC_4.Text;
-                cType.C_5 = txtC_5.Text;
-                cType.C_8 = txtC_8.Text;
-                cType.C_9 = txtC_9.Text;
+                cType.C_10 = dtpStartC01.Text;
+                cType.C_11 = dtpEndC01.Text;
+                cType.C_17 = dtpStartC081.Text;
+                cType.C_18 = dtpEndC081.Text;
+                cType.C_19 = txtNrZileC0801.Text;
+                cType.C_2 = txtIndCorespC02.Text;
+                cType.C_3 = txtNrZileC01.Text;
+                cType.C_4 = txtBazaCalcC01.Text;
+                cType.C_5 = txtSumaNeimpC01.Text;
+                cType.C_8 = txtPrDiurnaC08.Text;
+                cType.C_9 = txtNrZileC08.Text;
                 a.asiguratC = cType;
             }
         }
@@ -438,8 +438,8 @@ namespace WinSal.Controls.d_112.v2_25
         private void SaveSectE3(AsiguratType a)
         {
             List<AsiguratE3Type> lstAsiguratE3 = new List<AsiguratE3Type>();
-            lstAsiguratE3.Add(this.uC_112_AsiguratE3_2_2511.ReadFormData());
-            foreach (Control c in this.uC_112_AsiguratE3_2_2511.Parent.Controls)
+            lstAsiguratE3.Add(this.ucAsiguratE3.ReadFormData());
+            foreach (Control c in this.ucAsiguratE3.Parent.Controls)
             {
                 if (c is UC_112_AsiguratE3_2_25 && c.Name != "uC_112_AsiguratE3_2_25")
                 {
@@ -452,31 +452,31 @@ namespace WinSal.Controls.d_112.v2_25
         private void ValidareDate()
         {
             // Old marks are cleared first, so the error count below reflects only this pass.
-            errorProvider.RemoveErrors();
-            foreach (UC_112_AsiguratE3_2_25 ucTmp in lstUC_112_AsiguratE3)
+            errorManager.RemoveErrors();
+            foreach (UC_112_AsiguratE3_2_25 ucTmp in _uc_4walls)
                 ucTmp.ClearErrorMessages();
 
             // Required checks apply only to enabled fields. Disabled fields are never flagged.
-            if (txtA_1.Enabled && string.IsNullOrEmpty(txtA_1.Text))
-                errorProvider.AddError(txtA_1, "Campul este obligatoriu");
-            if (txtA_2.Enabled && string.IsNullOrEmpty(txtA_2.Text))
-                errorProvider.AddError(txtA_2, "Campul este obligatoriu");
-            if (txtA_3.Enabled && string.IsNullOrEmpty(txtA_3.Text))
-                errorProvider.AddError(txtA_3, "Campul este obligatoriu");
-            if (txtA_4.Enabled && string.IsNullOrEmpty(txtA_4.Text))
-                errorProvider.AddError(txtA_4, "Campul este obligatoriu");
-            if (txtDataAng.Enabled && string.IsNullOrEmpty(txtDataAng.Text))
-                errorProvider.AddError(txtDataAng, "Campul este obligatoriu");
+            if (txtIdAsigurat.Enabled && string.IsNullOrEmpty(txtIdAsigurat.Text))
+                errorManager.AddError(txtIdAsigurat, "Campul este obligatoriu");
+            if (txtCnpAsigurat.Enabled && string.IsNullOrEmpty(txtCnpAsigurat.Text))
+                errorManager.AddError(txtCnpAsigurat, "Campul este obligatoriu");
+            if (txtNumeAsigurat.Enabled && string.IsNullOrEmpty(txtNumeAsigurat.Text))
+                errorManager.AddError(txtNumeAsigurat, "Campul este obligatoriu");
+            if (txtPrenumeAsigurat.Enabled && string.IsNullOrEmpty(txtPrenumeAsigurat.Text))
+                errorManager.AddError(txtPrenumeAsigurat, "Campul este obligatoriu");
+            if (txtDataAngajarii.Enabled && string.IsNullOrEmpty(txtDataAngajarii.Text))
+                errorManager.AddError(txtDataAngajarii, "Campul este obligatoriu");
             
             decimal impozitA = 0, impozitTmp = 0;
 
-            if (cbxA_1.Enabled)
+            if (cmbSector.Enabled)
             {
-                if (cbxA_1.SelectedValue == 0) errorProvider.AddError(cbxA_1, "Campul este obligatoriu");
-                if (cbxA_2.SelectedIndex < 0) errorProvider.AddError(cbxA_2, "Campul este obligatoriu");
-                if (cbxA_3.SelectedIndex < 0) errorProvider.AddError(cbxA_3, "Campul este obligatoriu");
-                if (cbxA_4.SelectedValue.ToString() == "0") errorProvider.AddError(cbxA_4, "Campul este obligatoriu");
-                if (txtA_11.Text == "") errorProvider.AddError(txtA_11, "Campul este obligatoriu");
+                if (cmbSector.SelectedValue == 0) errorManager.AddError(cmbSector, "Campul este obligatoriu");
+                if (cmbTipSalariu.SelectedIndex < 0) errorManager.AddError(cmbTipSalariu, "Campul este obligatoriu");
+                if (cmbTipAng.SelectedIndex < 0) errorManager.AddError(cmbTipAng, "Campul este obligatoriu");
+                if (cmbLocPrescriere.SelectedValue.ToString() == "0") errorManager.AddError(cmbLocPrescriere, "Campul este obligatoriu");
+                if (txtAltSisNum.Text == "") errorManager.AddError(txtAltSisNum, "Campul este obligatoriu");
                 if (!decimal.TryParse(txtImpozit.Text, out impozitA)) impozitA = 0;
             }
             else
@@ -496,8 +496,8 @@ namespace WinSal.Controls.d_112.v2_25
                 impozitTmp = Asigurat.Impozit;
             }
             bool result = true;
-            impozitTmp = (decimal)uC_112_AsiguratE3_2_2511.Impozit;
-            foreach (UC_112_AsiguratE3_2_25 ucTmp in lstUC_112_AsiguratE3)
+            impozitTmp = (decimal)ucAsiguratE3.Impozit;
+            foreach (UC_112_AsiguratE3_2_25 ucTmp in _uc_4walls)
             {
                 // Because of the &&, once one entry fails, ValidateData is not called on the
                 // entries after it.
@@ -506,8 +506,8 @@ namespace WinSal.Controls.d_112.v2_25
             }
             // Field marks and E3 failures are gathered first and then reported together as one
             // message.
-            if (errorProvider.ErrorCount > 0 || !result)
-                throw new EduSalException(LocalizationData.Mesaje.EDSD_0005);
+            if (errorManager.ErrorCount > 0 || !result)
+                throw new EduSalException(WinSal.Resources.Mesaje.EDSD_0005);
         }
 
         private void ChgEnabled(UCDropDownList ctrl, bool val)
@@ -550,9 +550,9 @@ namespace WinSal.Controls.d_112.v2_25
                 this.Tag = asig;
 
 
-                this.AsigFormData = asig.Asigurat.ToXml();
+                this._asiguratInitial = asig.Asigurat.ToXml();
 
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Informare, "Informare", LocalizationData.Mesaje.DATE_SALVATE);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Informare, "Informare", WinSal.Resources.Mesaje.DATE_SALVATE);
                 // The parent must be a FrmAsigurat_2_25, or this cast throws and the error is
                 // logged as unexpected.
                 this.Parent.Tag = this.Tag;
@@ -567,7 +567,7 @@ namespace WinSal.Controls.d_112.v2_25
             }
             catch (Exception ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, "Eroare", new Exception(LocalizationData.Mesaje.ERR_NEPR, ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, "Eroare", new Exception(WinSal.Resources.Mesaje.ERR_NEPR, ex));
                 WinSalUtils.Util.LogMessage(ex);
             }
         }

@@ -11,17 +11,17 @@ namespace WinSal.Controls.d_112.v2_25
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public bool FormWasModified()
         {
-            if (mAEAkduafxn.Enabled)
+            if (btnOK.Enabled)
             {
                 // Any difference in the serialized XML counts as a change, even one that does not
                 // alter meaning, such as reordering or formatting.
                 string current_state = ReadFormData().Asigurat.ToXml();
-                if (String.Compare(ueVAZiXlQGT, current_state) != 0)
+                if (String.Compare(_asiguratInitial, current_state) != 0)
                 {
                     return true;
                 }
             }
-            // A disabled mAEAkduafxn always reports no change, whatever the form holds.
+            // A disabled btnOK always reports no change, whatever the form holds.
             return false;
         }
 
@@ -29,9 +29,9 @@ namespace WinSal.Controls.d_112.v2_25
         protected override void Dispose(bool disposing)
         {
             // Managed components are released only on an explicit Dispose, not from the finalizer.
-            if (disposing && (gNYAZna7GBy != null))
+            if (disposing && (components != null))
             {
-                gNYAZna7GBy.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -5,18 +5,11 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using WinSal.Classes;
-using WinSal.Classes.Common;
 using WinSal.Classes.Core;
-using WinSal.Classes.Core.DataAccess;
-using WinSal.Classes.Core.DataAccess._112.v2_25;
-using WinSal.Classes.Core.Libraries.Common;
-using WinSal.Classes.Core.Logic;
 using WinSal.Classes.Core.Nomenclatures;
-using WinSal.Classes.Core.Salarii;
 using WinSal.Classes.Core.UI;
 using WinSal.Classes.Core.d_112.v2_25;
 using WinSal.Classes.Core.d_112.v2_25.DataMapper;
-using WinSal.Classes.Data.OldLayers.Utile.Fike;
 using WinSal.Classes.DataMapper;
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.Nomenclatures;
@@ -261,6 +254,7 @@ namespace WinSal.Controls.d_112.v2_25
         public UC_112_Asigurat_2_25()
         {
             InitializeComponent();
+            InitializeLayout();
            
             btnChangeAsigType.Click += btnChangeAsigType_Click;
         }
@@ -289,7 +283,7 @@ namespace WinSal.Controls.d_112.v2_25
                 cb_CodCAS.SelectedIndex = -1;
 
                 var tipuriScutiriImpozit = new NomTipScutireImpozitManager().GetAll();
-                cbxTipScutireNorma.DataSource = tipuriScutiriImpozit.Select(a => a.CtoListItem()).ToList();
+                cbxTipScutireNorma.DataSource = tipuriScutiriImpozit.Select(a => new ListItemRow<int>(a.Text, a.Value)).ToList();
                 cbxTipScutireNorma.DataBind();
                 // Unlike the other lists, this one starts on its first entry instead of with no
                 // selection.
@@ -444,7 +438,7 @@ namespace WinSal.Controls.d_112.v2_25
                 // to even, so 2.5 gives 2 and 3.5 gives 4.
                 somajDiff =
                     Math.Round(Convert.ToInt32(txtasigsomajDiff.Text)*
-                               ParametriiSalarizare.GetParametriiCurenti().ProcentSomaj);
+                               WinSal.Classes.Globals.GetParametriCalcul().ProcentSomaj);
             }
             txtasigsomajDiff2.Text = somajDiff.ToString();
         }
@@ -459,7 +453,7 @@ namespace WinSal.Controls.d_112.v2_25
             txtasigcoresanat2.Text = txtasigcoresanat.Text;
             txtasigasigsanatate2.Text =
                 Math.Round(Convert.ToInt32(txtasigcoresanat2.Text)*
-                           ParametriiSalarizare.GetParametriiCurenti().ProcentSanatate).ToString();
+                           WinSal.Classes.Globals.GetParametriCalcul().ProcentSanatate).ToString();
         }
 
         private void txtasigcoresanat2_KeyDown(object sender, KeyEventArgs e)
@@ -467,7 +461,7 @@ namespace WinSal.Controls.d_112.v2_25
             txtasigcoresanat.Text = txtasigcoresanat2.Text;
             txtasigasigsanatate2.Text =
                 Math.Round(Convert.ToInt32(txtasigcoresanat2.Text)*
-                           ParametriiSalarizare.GetParametriiCurenti().ProcentSanatate).ToString();
+                           WinSal.Classes.Globals.GetParametriCalcul().ProcentSanatate).ToString();
         }
 
         /// <summary>

@@ -13,7 +13,6 @@ using WinSal.Classes.Core.d_112.v2_30.DataMapper;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core.Global;
 using WinSal.Classes.Core.CM;
-using WinSal.Classes.Validation;
 
 using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.Nomenclatures;
@@ -22,19 +21,11 @@ using WinSal.Classes.DataMapper.PersoaneIntretinere;
 using WinSal.Classes.Core.d_112.Anexe;
 using WinSal.Forms.d_112_Anexe;
 using WinSal.Forms.d_112.v2_30;
-using WinSal.Forms.SalariatCalcul;
 using WinSalUtils;
 using iTextSharp.text;
 using Microsoft.Reporting.WinForms;
-using WinSal.Classes.Editors;
 using WinSal.Classes.Utils;
 using System.Data;
-using WinSal.Classes.Core.Libraries;
-using WinSal.Classes.Core.Utils.SALReader;
-using WinSal.Core.BusinessLogic;
-using WinSal.MainForm;
-using Compute.DataLibrary;
-using Utils2;
 
 
 namespace WinSal.Controls.d_112.v2_30
@@ -49,7 +40,7 @@ namespace WinSal.Controls.d_112.v2_30
         {
             if (dgvAppSectB1.CurrentRow != null)
             {
-                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.DaNu, Strings.Stergedatele, Strings.intrebstergerea) == System.Windows.Forms.DialogResult.Yes)
+                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.DaNu, WinSal.Resources.Mesaje.Stergedatele, WinSal.Resources.Mesaje.intrebstergerea) == System.Windows.Forms.DialogResult.Yes)
                 {
                     dgvAppSectB1.Rows.Remove(dgvAppSectB1.CurrentRow);
                     // When the grid empties, edit and delete are disabled because there is no row
@@ -110,8 +101,8 @@ namespace WinSal.Controls.d_112.v2_30
             {
                 // Any failure is logged first, then shown to the user wrapped with the section D
                 // message.
-                Util.LogMessage(ex);
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Strings.Eroaredatelesectd, new Exception(Strings.Eroaredatelesectd, ex));
+                WinSalUtils.Util.LogMessage(ex);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.Eroaredatelesectd, new Exception(WinSal.Resources.Mesaje.Eroaredatelesectd, ex));
             }
         }
 
@@ -143,7 +134,7 @@ namespace WinSal.Controls.d_112.v2_30
         {
             if (dgvEmpSectD.CurrentRow != null)
             {
-                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.DaNu, Strings.Stergedatele, Strings.intrebstergerea) == System.Windows.Forms.DialogResult.Yes)
+                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.DaNu, WinSal.Resources.Mesaje.Stergedatele, WinSal.Resources.Mesaje.intrebstergerea) == System.Windows.Forms.DialogResult.Yes)
                 {
                     dgvEmpSectD.Rows.Remove(dgvEmpSectD.CurrentRow);
                     dgvEmpSectD.Refresh();
@@ -170,9 +161,9 @@ namespace WinSal.Controls.d_112.v2_30
                 dgvAsiguratiSecE.SelectedRows[0].Cells[versoane.Prenume.ColumnName].Value;
 
 
-            string intebare = string.Format(Strings.stergereasigurat, nume);
+            string intebare = string.Format(WinSal.Resources.Mesaje.stergereasigurat, nume);
             // Answering No leaves the grid unchanged.
-            if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.DaNu, Strings.stergereAsigurat, intebare) == System.Windows.Forms.DialogResult.No)
+            if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.DaNu, WinSal.Resources.Mesaje.stergereAsigurat, intebare) == System.Windows.Forms.DialogResult.No)
                 return;
 
             try
@@ -180,15 +171,15 @@ namespace WinSal.Controls.d_112.v2_30
                 dgvAsiguratiSecE.Rows.RemoveAt(dgvAsiguratiSecE.CurrentRow.Index);
                 // After removal, the button stays enabled only if another row has become current.
                 btnDelPersons.Enabled = dgvAsiguratiSecE.CurrentRow != null;
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Informatie, Strings.stergereAsigurat, Strings.asiguratstergescusucces);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Informatie, WinSal.Resources.Mesaje.stergereAsigurat, WinSal.Resources.Mesaje.asiguratstergescusucces);
             }
             catch (EduSalException ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Strings.stergereAsigurat, ex);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.stergereAsigurat, ex);
             }
             catch (Exception ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Strings.stergereAsigurat, new Exception(Strings.Eroaredestergereasigurat, ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.stergereAsigurat, new Exception(WinSal.Resources.Mesaje.Eroaredestergereasigurat, ex));
             }
         }
 
@@ -207,8 +198,8 @@ namespace WinSal.Controls.d_112.v2_30
             cboScopOperC.RenderAsXml(xmlBuilder, "durata6");
             cboCasa.RenderAsXml(xmlBuilder, "venit8");
 
-            xmlBuilder.Append(Util.NomenclatureToXml("tip_sal", new NomTipSalariatDeclaratieManager()));
-            xmlBuilder.Append(Util.NomenclatureToXml("uat", new NomLocPrescriereCMManager()));
+            xmlBuilder.Append(WinSalUtils.Util.NomenclatureToXml("tip_sal", new NomTipSalariatDeclaratieManager()));
+            xmlBuilder.Append(WinSalUtils.Util.NomenclatureToXml("uat", new NomLocPrescriereCMManager()));
 
             xmlBuilder.Append("<CMtypes>");
 
@@ -334,7 +325,7 @@ namespace WinSal.Controls.d_112.v2_30
                 string sAsigurat = string.Empty;
                 string sAsigProfesional = string.Empty;
                 NomTipAsiguratManager mgr = new NomTipAsiguratManager();
-                NomTipAsiguratTable tbl = mgr.SearchAll();
+                List<NomTipAsiguratRow> tbl = mgr.SearchAll();
                 foreach (NomTipAsiguratRow row in tbl)
                 {
                     // Only nomenclature ids 1 and 3 are used. Id 1 labels type S co-insured

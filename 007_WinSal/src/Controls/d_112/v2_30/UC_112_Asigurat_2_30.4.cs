@@ -1,8 +1,6 @@
 namespace WinSal.Controls.d_112.v2_30
 {
     using Compute;
-    using BrameTec.DataAccessLayer;
-    using BrameTecCommon.Classes.FarmPortal;
     using System;
     using System.Data;
     using System.Linq;
@@ -10,13 +8,8 @@ namespace WinSal.Controls.d_112.v2_30
     using WinSal;
     using WinSal.Classes;
     using WinSal.Classes.Core;
-    using WinSal.Classes.Core.Configuration;
-    using WinSal.Classes.Core.d_112.v1_0;
     using WinSal.Classes.Core.d_112.v2_30;
     using WinSal.Classes.Core.UI;
-    using WinSal.Classes.Db;
-    using WinSal.Classes.Extensions;
-    using WinSal.Classes.FarmPortalServices;
     using WinSal.Forms.d_112.v2_30;
 
     public partial class UC_112_Asigurat_2_30 : UserControl
@@ -27,25 +20,25 @@ namespace WinSal.Controls.d_112.v2_30
             wsY8UqkEMhQ.RemoveErrors();
 
             //Validare date obligatorii
-            if (rfL8UksRktA.Enabled && string.IsNullOrEmpty(this.rfL8UksRktA.Text))
+            if (txtCASSCnp.Enabled && string.IsNullOrEmpty(this.txtCASSCnp.Text))
             {
-                wsY8UqkEMhQ.AddError(rfL8UksRktA, "Completați \"CNP/CUI/Pașaport angajator\"!");
+                wsY8UqkEMhQ.AddError(txtCASSCnp, "Completați \"CNP/CUI/Pașaport angajator\"!");
             }
-            if (this.KoO8UZWvRas.Enabled && string.IsNullOrEmpty(this.KoO8UZWvRas.Text))
+            if (this.txtCNP.Enabled && string.IsNullOrEmpty(this.txtCNP.Text))
             {
-                wsY8UqkEMhQ.AddError(this.KoO8UZWvRas, "Completați \"CNP/CUI/Pașaport angajator\"!");
+                wsY8UqkEMhQ.AddError(this.txtCNP, "Completați \"CNP/CUI/Pașaport angajator\"!");
             }
-            if (this.rc78UjZHLBO.Enabled && string.IsNullOrEmpty(this.rc78UjZHLBO.Text))
+            if (this.txtNume.Enabled && string.IsNullOrEmpty(this.txtNume.Text))
             {
-                wsY8UqkEMhQ.AddError(this.rc78UjZHLBO, "Completați \"CNP/CUI/Pașaport angajator\"!");
+                wsY8UqkEMhQ.AddError(this.txtNume, "Completați \"CNP/CUI/Pașaport angajator\"!");
             }
-            if (this.uSK8UTAnQNw.Enabled  && string.IsNullOrEmpty(this.uSK8UTAnQNw.Text))
+            if (this.txtPrenume.Enabled  && string.IsNullOrEmpty(this.txtPrenume.Text))
             {
-                wsY8UqkEMhQ.AddError(this.uSK8UTAnQNw, "Completați \"CNP/CUI/Pașaport angajator\"!");
+                wsY8UqkEMhQ.AddError(this.txtPrenume, "Completați \"CNP/CUI/Pașaport angajator\"!");
             }
-            if (this.xJf8UxJmQdj.Enabled && string.IsNullOrEmpty(this.xJf8UxJmQdj.Text))
+            if (this.txtDataAngajarii.Enabled && string.IsNullOrEmpty(this.txtDataAngajarii.Text))
             {
-                wsY8UqkEMhQ.AddError(this.xJf8UxJmQdj, "Completați \"CNP/CUI/Pașaport angajator\"!");
+                wsY8UqkEMhQ.AddError(this.txtDataAngajarii, "Completați \"CNP/CUI/Pașaport angajator\"!");
             }
 
             // The first tab whose checks fail is the one shown, so each later check only sets
@@ -58,30 +51,30 @@ namespace WinSal.Controls.d_112.v2_30
             decimal venitNetPentruCalculImpozitNeangajat;
             decimal plataNetaNeasigurat = 0;
 
-            if (ui68vowKY2V.Enabled)
+            if (cboTipCod.Enabled)
             {
-                if (ui68vowKY2V.SelectedValue == 0)
+                if (cboTipCod.SelectedValue == 0)
                 {
-                    wsY8UqkEMhQ.AddError(this.ui68vowKY2V, "Selectați \"Document de identitate\"!");
+                    wsY8UqkEMhQ.AddError(this.cboTipCod, "Selectați \"Document de identitate\"!");
                 }
-                if (this.IG888uGfA8p.SelectedIndex < 0)
+                if (this.cboDisabilitati.SelectedIndex < 0)
                 {
-                    wsY8UqkEMhQ.AddError(IG888uGfA8p, "Selectați SUPLIMENT venit (baza lunara) !");
+                    wsY8UqkEMhQ.AddError(cboDisabilitati, "Selectați SUPLIMENT venit (baza lunara) !");
                 }
                 
-                if (this.RfU88gN2aoB.SelectedIndex < 0)
+                if (this.cboHandicap.SelectedIndex < 0)
                 {
-                    wsY8UqkEMhQ.AddError(this.RfU88gN2aoB, "Selectați \"Funcția care determină desfășurarea activitartii (sesuală ori independentă)\"");
+                    wsY8UqkEMhQ.AddError(this.cboHandicap, "Selectați \"Funcția care determină desfășurarea activitartii (sesuală ori independentă)\"");
                 }
-                if (ecu88kTQDPS.SelectedValue.ToString() == "Alege")
+                if (cmbSpecialSituation.SelectedValue.ToString() == "Alege")
                 {
-                    wsY8UqkEMhQ.AddError(this.ecu88kTQDPS, "Selectați \"Categorie asigurare completa\"");
+                    wsY8UqkEMhQ.AddError(this.cmbSpecialSituation, "Selectați \"Categorie asigurare completa\"");
                 }
                 
                 // The CNP is not required when document type 18 is selected.
-                if (bAl8U00iu71.Text =="" && ui68vowKY2V.SelectedValue != 18)
+                if (txtSerieCI.Text =="" && cboTipCod.SelectedValue != 18)
                 {
-                    wsY8UqkEMhQ.AddError(this.bAl8U00iu71, "Completați \"CNP\"!");
+                    wsY8UqkEMhQ.AddError(this.txtSerieCI, "Completați \"CNP\"!");
                 }
 
                 // Text that does not parse counts as zero instead of failing validation.
@@ -105,8 +98,8 @@ namespace WinSal.Controls.d_112.v2_30
 
                 if (this.pVn8v8NIYSQ.Rows.Count == 0)
                 {
-                    var nrZileCONBrameTec = Compute.ComputeUtil.SafeParseInt(this.oSl8AIqc5oo.Text);
-                    var nrZileCON = Compute.ComputeUtil.SafeParseInt(xbr8AknXHjW.Text);
+                    var nrZileCONBrameTec = Compute.ComputeUtil.SafeParseInt(this.txtB3_6.Text);
+                    var nrZileCON = Compute.ComputeUtil.SafeParseInt(txtB3_8.Text);
 
                     pVn8v8NIYSQ.Focus();
 

@@ -2,7 +2,6 @@ using System;
 using WinSal.Forms;
 using WinSal.Forms.d_112;
 using System.ComponentModel;
-using WinSalUtils.Reports;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using WinSal.Forms.d_112.v2_30;
@@ -11,25 +10,15 @@ using WinSal.Classes.Core.d_112.v2_30;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core.UI;
 using WinSal.Classes.UI;
-using Compute.HumanResources.Contracts;
 using WinSal.Classes.DataMapper.d_112;
 using WinSal.Classes.DataMapper.Global;
-using WinSal.Classes.DataMapper.Contracts;
 using WinSal.Classes.Core.d_112.v2_30.DataMapper;
-using WinSal.Classes.DataMapper.Personal;
 using WinSal.Classes.DataMapper.PersoaneIntretinere;
-using WinSal.Classes.Core.Reports.d_112.v2_30;
-using WinSal.Classes.Core.HumanResources.Contracts;
 using WinSal.Classes.DataMapper.Nomenclatures;
-using WinSal.Classes.Core.WEBServices.Responses;
-using WinSal.Classes.DataMapper.Responses;
 using System.Security.Principal;
 using System.Linq;
-using WinSal.Classes.Core.VerifField.d_112.v2_30;
-using WinSal.Classes.Core.WEBServices;
 using Compute;
 using WinSalUtils;
-using Compute.Reporting.d_112;
 using Dorledor.ORM;
 
 namespace WinSal.Controls.d_112.v2_30
@@ -368,7 +357,7 @@ namespace WinSal.Controls.d_112.v2_30
                 ddlCasaAsigurari.SelectedIndex = -1;
 
                 List<NomTipScutireImpozitRow> tipuriScutire = new NomTipScutireImpozitManager().GetAll();
-                ddlTipScutireImpozit.DataSource = tipuriScutire.Select(t => t.ToListItem()).ToList();
+                ddlTipScutireImpozit.DataSource = tipuriScutire.Select(t => new ListItemRow<int>(t.Text, t.Value)).ToList();
                 ddlTipScutireImpozit.DataBind();
                 // Unlike the other lists, this one defaults to its first entry, so an exemption
                 // type is always selected, provided the table has at least one row.

@@ -5,7 +5,6 @@ namespace WinSal.Forms.d_112.v1_06
     using System.Windows.Forms;
     using System.Windows.Forms.VisualStyles;
     using WinSal;
-    using WinSal.Classes.Core.d_112.v1_06.Nomenclatures;
     using WinSal.Classes.Core.Global;
     using WinSal.Classes.Core.Nomenclatures;
     using WinSal.Controls;
@@ -41,7 +40,7 @@ namespace WinSal.Forms.d_112.v1_06
             // only when empty keeps the list and the selection made there.
             if (this.ddlTipScutire.ItemsCount==0)
             {
-                Util.LoadNomenclature<int>(this.ddlTipScutire, new NomScutiri112Manager());
+                Util.LoadNomenclature(this.ddlTipScutire, new NomScutiri112Manager());
             }
             // The snapshot is taken after the list is filled, so an untouched dialog closes
             // without a prompt.
@@ -96,7 +95,7 @@ namespace WinSal.Forms.d_112.v1_06
         {
             // The prompt appears only while Save is enabled and the state differs from the
             // snapshot. Answering No keeps the dialog open.
-            if (this.btnSave.Enabled && (string.Compare(this.GetFormState(), this._strHashMD5) != 0) && (BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Simplu, LangResources.EDSD_0257_HEADER, string.Format(LangResources.EDSD_0257, Environment.NewLine)) == DialogResult.No))
+            if (this.btnSave.Enabled && (string.Compare(this.GetFormState(), this._strHashMD5) != 0) && (BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Simplu, WinSal.Resources.Mesaje.EDSD_0257_HEADER, string.Format(WinSal.Resources.Mesaje.EDSD_0257, Environment.NewLine)) == DialogResult.No))
             {
                 e.Cancel = true;
             }
@@ -173,7 +172,7 @@ namespace WinSal.Forms.d_112.v1_06
         {
             if (this.ddlTipScutire.ItemsCount == 0)
             {
-                Util.LoadNomenclature<int>(this.ddlTipScutire, new NomScutiri112Manager());
+                Util.LoadNomenclature(this.ddlTipScutire, new NomScutiri112Manager());
             }
             // An empty array leaves the fields unchanged, but the snapshot is still retaken.
             if (data.Length != 0)

@@ -3,9 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
 using WinSal;
-using WinSal.Classes.Core.d_112.v1_06.CollectionHandlers;
 using WinSal.Classes.Core.d_112.v1_06.DataMapper;
-using WinSal.Classes.Core.d_112.v1_06.Nomenclatures;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Controls;
 using WinSal.Controls.d_112.v1_06;
@@ -47,7 +45,7 @@ namespace WinSal.Forms.d_112.v1_06
         {
             // Whether anything changed is decided by the hosted editor. Answering No cancels the
             // close.
-            if (this.UC_112_FrmAsigurat1.FormWasModified() && (BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Simplu, LangResources.EDSD_0257_HEADER, string.Format(LangResources.EDSD_0257, Environment.NewLine)) == DialogResult.No))
+            if (this.UC_112_FrmAsigurat1.FormWasModified() && (BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Simplu, WinSal.Resources.Mesaje.EDSD_0257_HEADER, string.Format(WinSal.Resources.Mesaje.EDSD_0257, Environment.NewLine)) == DialogResult.No))
             {
                 e.Cancel = true;
             }

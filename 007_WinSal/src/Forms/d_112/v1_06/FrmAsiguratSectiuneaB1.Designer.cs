@@ -62,10 +62,10 @@ namespace WinSal.Forms.d_112.v1_06
             //Combo
             if (this.UCTipSalariat.ItemsCount == 0)
             {
-                WinSalUtils.Util.LoadNomenclature<int>(this.UCTipSalariat, new WinSal.Classes.Core.Nomenclatures.NomTipSalariatManager());
+                WinSalUtils.Util.LoadNomenclature(this.UCTipSalariat, new WinSal.Classes.Core.Nomenclatures.NomTipSalariatManager());
                 this.UCTipSalariat.SelectedIndex = -1;
 
-                WinSalUtils.Util.LoadNomenclature<int>(this.UCPensionar, new WinSal.Classes.Core.Nomenclatures.NomPensionarManager());
+                WinSalUtils.Util.LoadNomenclature(this.UCPensionar, new WinSal.Classes.Core.Nomenclatures.NomPensionarManager());
                 this.UCPensionar.SelectedIndex = -1;
 
                 WinSal.Classes.Core.Nomenclatures.NomTipContractManager nomTipContractManager = new WinSal.Classes.Core.Nomenclatures.NomTipContractManager();
@@ -91,8 +91,8 @@ namespace WinSal.Forms.d_112.v1_06
         {
             if (this.saveButton.Enabled && string.Compare(this.GetFormData().ToXml(), this.originalState) != 0)
             {
-                if (WinSal.EduSalMessageBox.Show(WinSal.EduSalMessageBox.TipMesaj.WarningYesNo, WinSal.Diacritics.Messages.EDSD_0257_HEADER,
-                    string.Format(WinSal.Diacritics.Messages.EDSD_0257, System.Environment.NewLine)) == System.Windows.Forms.DialogResult.No)
+                if (WinSal.EduSalMessageBox.Show(WinSal.EduSalMessageBox.TipMesaj.WarningYesNo, WinSal.Resources.Mesaje.EDSD_0257_HEADER,
+                    string.Format(WinSal.Resources.Mesaje.EDSD_0257, System.Environment.NewLine)) == System.Windows.Forms.DialogResult.No)
                 {
                     e.Cancel = true;
                 }
@@ -217,7 +217,7 @@ namespace WinSal.Forms.d_112.v1_06
 
         public decimal GetImpozit()
         {
-            return (new Compute.DecimalManager(AppSettings.GetNumberFormat())).DecimalParseExact(tbImpozit.Text.Trim());
+            return (new Compute.DecimalManager(SelneRia.Cache.RunningCulture)).DecimalParseExact(tbImpozit.Text.Trim());
         }
 
         public WinSal.Classes.Core.d_112.v1_06.AsiguratB1Type GetFormData()
@@ -251,14 +251,14 @@ namespace WinSal.Forms.d_112.v1_06
         {
             if (this.UCTipSalariat.ItemsCount == 0)
             {
-                WinSalUtils.Util.LoadNomenclature<int>(this.UCTipSalariat, new WinSal.Classes.Core.Nomenclatures.NomTipSalariatManager());
+                WinSalUtils.Util.LoadNomenclature(this.UCTipSalariat, new WinSal.Classes.Core.Nomenclatures.NomTipSalariatManager());
 
                 System.Collections.Generic.List<WinSal.Classes.DataMapper.Global.ListItemRow<int>> items = new System.Collections.Generic.List<WinSal.Classes.DataMapper.Global.ListItemRow<int>>()
                 {
                     new WinSal.Classes.DataMapper.Global.ListItemRow<int>("-", 0),
                     new WinSal.Classes.DataMapper.Global.ListItemRow<int>("+", 1)
                 };
-                WinSalUtils.Util.LoadNomenclature<int>(this.UCPensionar, items);
+                WinSalUtils.Util.LoadNomenclature(this.UCPensionar, items);
 
                 WinSal.Classes.Core.Nomenclatures.NomTipContractManager nomTipContractManager = new WinSal.Classes.Core.Nomenclatures.NomTipContractManager();
                 this.UCTipContract.DataSource = nomTipContractManager.Search2();
@@ -287,7 +287,7 @@ namespace WinSal.Forms.d_112.v1_06
             this.UCRegistruColaborare.Text = b1Item.B1_8;
             this.UCNrCrt.Text = b1Item.B1_9;
 
-            this.tbImpozit.Text = (new Compute.DecimalManager(AppSettings.GetNumberFormat())).DecimalToString10(impozit);
+            this.tbImpozit.Text = (new Compute.DecimalManager(SelneRia.Cache.RunningCulture)).DecimalToString10(impozit);
 
             if (b1Item.asiguratB11 != null)
             {

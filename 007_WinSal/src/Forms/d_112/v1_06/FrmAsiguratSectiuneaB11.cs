@@ -5,9 +5,7 @@ using System.Windows.Forms;
 using WinSal.Classes.Core.d_112.v1_06;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Controls;
-using WinSal.UserInterface;
 using WinSalUtils;
-using Compute.Msg;
 
 namespace WinSal.Forms.d_112.v1_06
 {
@@ -46,7 +44,7 @@ namespace WinSal.Forms.d_112.v1_06
         public FrmAsiguratSectiuneaB11()
         {
             // Culture is set before InitializeComponent so the controls are created under it.
-            LocalesManager.SetApplicationCulture();
+            System.Threading.Thread.CurrentThread.CurrentCulture = SelneRia.Cache.RunningCulture;
             formData = String.Empty;
             InitializeComponent();
             this.FormClosing += new FormClosingEventHandler(FrmAsiguratSectiuneaB11_FormClosing);
@@ -74,7 +72,7 @@ namespace WinSal.Forms.d_112.v1_06
         private void FrmAsiguratSectiuneaB11_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (btnDupaSalvare.Enabled && (String.Compare(GetFormData().ToXml(), formData) != 0) &&
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.INFORMATIE, Messages.EDSD_0257_HEADER, String.Format(Messages.EDSD_0257, Environment.NewLine)) == DialogResult.No)
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.INFORMATIE, WinSal.Resources.Mesaje.EDSD_0257_HEADER, String.Format(WinSal.Resources.Mesaje.EDSD_0257, Environment.NewLine)) == DialogResult.No)
             {
                 e.Cancel = true;
             }

@@ -8,7 +8,7 @@ using WinSalUtils;
 using WinSal.Classes.Core.CM;
 using WinSal.Classes.Core;
 using WinSal.Classes.Core.Nomenclatures;
-using Mesaje = WinSal.Classes.Core.ResStringsEdusal.Mesaje;
+using Mesaje = WinSal.Resources.Mesaje;
 using WinSal.Classes.Core.d_112.v1_06;
 using System.Globalization;
 
@@ -95,133 +95,133 @@ namespace WinSal.Forms.d_112.v1_06
                 // least one check failed, and an empty Tag at the end is what lets the dialog
                 // close with OK.
                 this.errorProvider.SetError(this.txtD1,
-                    WinSalUtils.Util.GetResourceString(() => Mesaje.EDSD_0225));
+                    Mesaje.EDSD_0225);
                 this.errorProvider.Tag =
-                    WinSalUtils.Util.GetResourceString(() => Mesaje.EDSD_0225);
+                    Mesaje.EDSD_0225;
             }
 
             if (this.txtD2.Text == "")
             {
                 this.errorProvider.SetError(this.txtD2,
-                    WinSalUtils.Util.GetResourceString(() => Mesaje.EDSD_0226));
+                    Mesaje.EDSD_0226);
                 this.errorProvider.Tag =
-                    WinSalUtils.Util.GetResourceString(() => Mesaje.EDSD_0225);
+                    Mesaje.EDSD_0225;
             }
 
             if (this.calD5.Value == null)
             {
                 this.errorProvider.Tag =
-                    WinSalUtils.Util.GetResourceString(() => Mesaje.EDSD_0225);
+                    Mesaje.EDSD_0225;
                 this.errorProvider.SetError(this.calD5,
-                    WinSalUtils.Util.GetResourceString(() => Mesaje.EDSD_0227));
+                    Mesaje.EDSD_0227);
             }
 
             if (this.calD6.Value == null)
             {
                 this.errorProvider.Tag =
-                    WinSalUtils.Util.GetResourceString(() => Mesaje.EDSD_0225);
+                    Mesaje.EDSD_0225;
                 this.errorProvider.SetError(this.calD6,
-                    WinSalUtils.Util.GetResourceString(() => Mesaje.EDSD_0228));
+                    Mesaje.EDSD_0228);
             }
 
             if (this.calD7.Value == null)
             {
                 this.errorProvider.Tag =
-                    WinSalUtils.Util.GetResourceString(() => Mesaje.EDSD_0225);
+                    Mesaje.EDSD_0225;
                 this.errorProvider.SetError(this.calD7,
-                    WinSalUtils.Util.GetResourceString(() => Mesaje.EDSD_0229));
+                    Mesaje.EDSD_0229);
             }
 
             if (this.cmbD9.SelectedValue.ToString() == "-1")
             {
                 this.errorProvider.Tag =
-                    WinSalUtils.Util.GetResourceString(() => Mesaje.EDSD_0225);
+                    Mesaje.EDSD_0225;
                 this.errorProvider.SetError(this.cmbD9,
-                    WinSalUtils.Util.GetResourceString(() => Mesaje.EDSD_0230));
+                    Mesaje.EDSD_0230);
             }
 
             if (this.cmbD10.SelectedValue.ToString() == "-1")
             {
                 this.errorProvider.Tag =
-                    WinSalUtils.Util.GetResourceString(() => Mesaje.EDSD_0225);
+                    Mesaje.EDSD_0225;
                 this.errorProvider.SetError(this.cmbD10,
-                    WinSalUtils.Util.GetResourceString(() => Mesaje.EDSD_0230));
+                    Mesaje.EDSD_0230);
             }
 
             if (this.txtD14.Text == "")
             {
                 this.errorProvider.Tag =
-                    WinSalUtils.Util.GetResourceString(() => Mesaje.EDSD_0225);
+                    Mesaje.EDSD_0225;
                 this.errorProvider.SetError(this.txtD14,
-                    WinSalUtils.Util.GetResourceString(() => Mesaje.EDSD_0231));
+                    Mesaje.EDSD_0231);
             }
 
             if (this.txtD15.Text == "")
             {
                 this.errorProvider.Tag =
-                    WinSalUtils.Util.GetResourceString(() => Mesaje.EDSD_0225);
+                    Mesaje.EDSD_0225;
                 this.errorProvider.SetError(this.txtD15,
-                    WinSalUtils.Util.GetResourceString(() => Mesaje.EDSD_0232));
+                    Mesaje.EDSD_0232);
             }
 
             if (this.txtD16.Text == "")
             {
                 this.errorProvider.Tag =
-                    WinSalUtils.Util.GetResourceString(() => Mesaje.EDSD_0225);
+                    Mesaje.EDSD_0225;
                 this.errorProvider.SetError(this.txtD16,
-                    WinSalUtils.Util.GetResourceString(() => Mesaje.EDSD_0233));
+                    Mesaje.EDSD_0233);
             }
 
             if (this.txtD17.Text == "")
             {
                 this.errorProvider.Tag =
-                    WinSalUtils.Util.GetResourceString(() => Mesaje.EDSD_0225);
+                    Mesaje.EDSD_0225;
                 this.errorProvider.SetError(this.txtD17,
-                    WinSalUtils.Util.GetResourceString(() => Mesaje.EDSD_0237));
+                    Mesaje.EDSD_0237);
             }
             if (this.txtD18.Text == "")
             {
                 this.errorProvider.Tag =
-                    WinSalUtils.Util.GetResourceString(() => Mesaje.EDSD_0225);
+                    Mesaje.EDSD_0225;
                 this.errorProvider.SetError(this.txtD18,
-                    WinSalUtils.Util.GetResourceString(() => Mesaje.EDSD_0238));
+                    Mesaje.EDSD_0238);
             }
             else if (Convert.ToInt32(this.txtD18.Text) == 0)
             {
                 this.errorProvider.Tag =
-                    WinSalUtils.Util.GetResourceString(() => Mesaje.EDSD_0225);
+                    Mesaje.EDSD_0225;
                 this.errorProvider.SetError(this.txtD18,
-                    WinSalUtils.Util.GetResourceString(() => Mesaje.EDSD_0241));
+                    Mesaje.EDSD_0241);
             }
             if (this.txtD19.Text == "")
             {
                 this.errorProvider.Tag =
-                    WinSalUtils.Util.GetResourceString(() => Mesaje.EDSD_0225);
+                    Mesaje.EDSD_0225;
                 this.errorProvider.SetError(this.txtD19,
-                    WinSalUtils.Util.GetResourceString(() => Mesaje.EDSD_0242));
+                    Mesaje.EDSD_0242);
             }
             if (this.txtD20.Text == "")
             {
                 this.errorProvider.Tag =
-                    WinSalUtils.Util.GetResourceString(() => Mesaje.EDSD_0225);
+                    Mesaje.EDSD_0225;
                 this.errorProvider.SetError(this.txtD20,
-                    WinSalUtils.Util.GetResourceString(() => Mesaje.EDSD_0243));
+                    Mesaje.EDSD_0243);
             }
             if (this.txtD21.Text == "")
             {
                 this.errorProvider.Tag =
-                    WinSalUtils.Util.GetResourceString(() => Mesaje.EDSD_0225);
+                    Mesaje.EDSD_0225;
                 this.errorProvider.SetError(this.txtD21,
-                    WinSalUtils.Util.GetResourceString(() => Mesaje.EDSD_0244));
+                    Mesaje.EDSD_0244);
             }
 
             // This check applies only when D12 is filled and the selected code contains "32".
             if (txtD12.Text != "" && txtD12.Text != "" && cmbD9.SelectedValue.ToString().Contains("32"))
             {
                 this.errorProvider.Tag =
-                    WinSalUtils.Util.GetResourceString(() => Mesaje.EDSD_0225);
+                    Mesaje.EDSD_0225;
                 this.errorProvider.SetError(this.txtD12,
-                    WinSalUtils.Util.GetResourceString(() => Mesaje.EDSD_0245));
+                    Mesaje.EDSD_0245);
             }
 
             // The Tag was reset to an empty string at the start, so it is non-empty here only when

@@ -83,7 +83,7 @@ namespace WinSal.Forms.d_112.v1_06
             if (okButton.Enabled == true)//daca e enabled se intra in instructiune
                 if (string.Compare(ReadFormData().ToXml(), formDataXmlRepresentation) != 0)
                 {
-                    if (BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Intrebare, Mesaje.MesajeDialog.EDSD_0257_HEADER, string.Format(Mesaje.MesajeDialog.EDSD_0257, Environment.NewLine)) == DialogResult.No)
+                    if (BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Intrebare, WinSal.Resources.Mesaje.EDSD_0257_HEADER, string.Format(WinSal.Resources.Mesaje.EDSD_0257, Environment.NewLine)) == DialogResult.No)
                     {
                         // Answering No keeps the dialog open with its edits; any other answer lets
                         // it close.
@@ -251,13 +251,13 @@ namespace WinSal.Forms.d_112.v1_06
                 // without setting DialogResult here.
                 if (Convert.ToInt32(this.A_plata.Text) < 0)
                 {
-                    BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Avertizare, Mesaje.MesajeValidare._0132_HEADER, Mesaje.MesajeValidare._0132);
+                    BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Avertizare, WinSal.Resources.MesajeValidare._0132_HEADER, WinSal.Resources.MesajeValidare._0132);
 
                     return false;
                 }
 
 
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Informare, Mesaje.MesajeValidare._0132_HEADER, Mesaje.MesajeValidare._0108);
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Informare, WinSal.Resources.MesajeValidare._0132_HEADER, WinSal.Resources.MesajeValidare._0108);
 
                 // The snapshot is refreshed after a save, so closing the dialog right afterwards
                 // does not ask about unsaved changes.
@@ -268,11 +268,11 @@ namespace WinSal.Forms.d_112.v1_06
             }
             catch (EduSalException ex)
             {
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, Mesaje.MesajeValidare._0108_HEADER, ex);
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, WinSal.Resources.MesajeValidare._0108_HEADER, ex);
             }
             catch (Exception ex)
             {
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, Mesaje.MesajeValidare._0108_HEADER, new Exception(Mesaje.MesajeValidare._0108, ex));
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, WinSal.Resources.MesajeValidare._0108_HEADER, new Exception(WinSal.Resources.MesajeValidare._0108, ex));
                 Util.LogMessage(ex);
             }
 

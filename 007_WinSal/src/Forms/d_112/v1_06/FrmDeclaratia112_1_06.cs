@@ -22,6 +22,7 @@ using WinSal.Controls.d_112;
 using WinSal.Controls.d_112.v1_06;
 using UC_112_Anexa1 = WinSal.Controls.d_112.v1_06.UC_112_Anexa1;
 using UC_112_Anexa1_1_Angajator = WinSal.Controls.d_112.v1_06.UC_112_Anexa1_1_Angajator;
+using Util = WinSalUtils.Util;
 using System.IO;
 using System.Xml;
 
@@ -89,7 +90,7 @@ namespace WinSal.Forms.d_112.v1_06
             }
             catch (Exception ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.eroare, EDSDMessage.EDSD_0126_HEADER, "Eroare la incarcarea declaratiei.");
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, "Eroare la incarcarea declaratiei.");
                 Util.LogMessage(ex);
                 Close();
             }
@@ -112,7 +113,7 @@ namespace WinSal.Forms.d_112.v1_06
                     // any section counts. Answering No to the question keeps the form open.
                     if ((String.Compare(ReadFormData().dUnica.ToXml(), _xmlInit) != 0)
                         &&
-                        (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.intrebare, EDSDMessage.EDSD_0257_HEADER, String.Format(EDSDMessage.EDSD_0257,
+                        (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.intrebare, WinSal.Resources.Mesaje.EDSD_0257_HEADER, String.Format(WinSal.Resources.Mesaje.EDSD_0257,
                                                                          Environment.NewLine)) ==
                          DialogResult.No))
                     {
@@ -170,11 +171,11 @@ namespace WinSal.Forms.d_112.v1_06
             }
             catch (EduSalException ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.eroare, EDSDMessage.EDSD_0126_HEADER, ex);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, ex);
             }
             catch (Exception ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.eroare, EDSDMessage.EDSD_0126_HEADER, new Exception("Eroare la salvarea declaratiei.", ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, new Exception("Eroare la salvarea declaratiei.", ex));
                 Util.LogMessage(ex);
             }
         }
@@ -218,11 +219,11 @@ namespace WinSal.Forms.d_112.v1_06
             }
             catch (EduSalException ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.eroare, EDSDMessage.EDSD_0126_HEADER, ex);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, ex);
             }
             catch (Exception ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.eroare, EDSDMessage.EDSD_0126_HEADER, new Exception("Eroare la exportul declaratiei.", ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, new Exception("Eroare la exportul declaratiei.", ex));
                 Util.LogMessage(ex);
             }
         }
@@ -261,11 +262,11 @@ namespace WinSal.Forms.d_112.v1_06
             }
             catch (EduSalException ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.eroare, EDSDMessage.EDSD_0126_HEADER, ex);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, ex);
             }
             catch (Exception ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.eroare, EDSDMessage.EDSD_0126_HEADER, new Exception("Eroare la exportul declaratiei.", ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, new Exception("Eroare la exportul declaratiei.", ex));
                 Util.LogMessage(ex);
             }
         }
@@ -286,11 +287,11 @@ namespace WinSal.Forms.d_112.v1_06
             }
             catch (EduSalException ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.eroare, EDSDMessage.EDSD_0126_HEADER, ex);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, ex);
             }
             catch (Exception ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.eroare, EDSDMessage.EDSD_0126_HEADER, new Exception("Eroare la popularea declaratiei.", ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, new Exception("Eroare la popularea declaratiei.", ex));
                 Util.LogMessage(ex);
             }
         }
@@ -304,17 +305,17 @@ namespace WinSal.Forms.d_112.v1_06
 
                 // The CAS and bank ids are nullable. When an id is null, or no row is found for
                 // it, the name stays empty in annex 5.
-                if (AngajatorCurent.GetAngajator().IDNomCAS != null)
+                if (WinSal.Classes.Globals.GetSetariScoala().IDNomCAS != null)
                 {
-                    NomCASRow nomCASRow = new NomCASManager().TrySelect((int)AngajatorCurent.GetAngajator().IDNomCAS);
+                    NomCASRow nomCASRow = new NomCASManager().TrySelect((int)WinSal.Classes.Globals.GetSetariScoala().IDNomCAS);
                     if (nomCASRow != null)
                     {
                         numeCASAnexa5 = nomCASRow.Denumire;
                     }
                 }
-                if (AngajatorCurent.GetAngajator().IdNomBanca != null)
+                if (WinSal.Classes.Globals.GetSetariScoala().IdNomBanca != null)
                 {
-                    NomBanciRow nomBancaRow = new NomBanciManager().TrySelect((int)AngajatorCurent.GetAngajator().IdNomBanca);
+                    NomBanciRow nomBancaRow = new NomBanciManager().TrySelect((int)WinSal.Classes.Globals.GetSetariScoala().IdNomBanca);
                     if (nomBancaRow != null)
                     {
                         numeBancaAnexa5 = nomBancaRow.NumeBanca;
@@ -329,7 +330,7 @@ namespace WinSal.Forms.d_112.v1_06
                 //Anexa 5 - Angajator
                 sb.Append("<anexa5>");
                 sb.Append("<numeCAS>" + numeCASAnexa5 + "</numeCAS>");
-                sb.Append("<contBancar>" + AngajatorCurent.GetAngajator().ContBancar + "</contBancar>");
+                sb.Append("<contBancar>" + WinSal.Classes.Globals.GetSetariScoala().ContBancar + "</contBancar>");
                 sb.Append("<numeBanca>" + numeBancaAnexa5 + "</numeBanca>");
                 sb.Append("</anexa5>");
 
@@ -340,7 +341,7 @@ namespace WinSal.Forms.d_112.v1_06
             }
             catch (Exception ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.eroare, EDSDMessage.EDSD_0126_HEADER, new Exception("Eroare la afisarea notei.", ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, new Exception("Eroare la afisarea notei.", ex));
                 Util.LogMessage(ex);
             }
         }
@@ -429,7 +430,7 @@ namespace WinSal.Forms.d_112.v1_06
 
             // One exception sums up all failures. The callers show it instead of continuing.
             if (!go)
-                throw new EduSalException(EDSDMessage.EDSD_0005);
+                throw new EduSalException(WinSal.Resources.Mesaje.EDSD_0005);
         }
 
         public override void LoadHelp()

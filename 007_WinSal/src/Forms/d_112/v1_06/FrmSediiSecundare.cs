@@ -32,8 +32,8 @@ namespace WinSal.Forms.d_112.v1_06
                 // No keeps the form open.
                 if (string.Compare(GetMemorareStareInitiala(), fMemorareStareInitiala) != 0)
                 {
-                    if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, VerificariExceptii.EDSD_0257_HEADER,
-                       string.Format(VerificariExceptii.EDSD_0257, Environment.NewLine)) == DialogResult.No)
+                    if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Intrebare, WinSal.Resources.Mesaje.EDSD_0257_HEADER,
+                       string.Format(WinSal.Resources.Mesaje.EDSD_0257, Environment.NewLine)) == DialogResult.No)
                     {
                         e.Cancel = true;
                     }

@@ -73,7 +73,7 @@ namespace WinSal.Forms.d_112.v2_13
         {
             // A null or empty institution name becomes an empty string, so the required
             // NumeEmitent parameter always gets a value.
-            string DenumireScoala = !string.IsNullOrEmpty(AppState.AppContext.GetMyInstitution().DenumireScoala) ? AppState.AppContext.GetMyInstitution().DenumireScoala : string.Empty;
+            string DenumireScoala = !string.IsNullOrEmpty(WinSal.Classes.Globals.GetSetariScoala().DenumireScoala) ? WinSal.Classes.Globals.GetSetariScoala().DenumireScoala : string.Empty;
 
             // Parameter names must match those declared in the report definition. fontSize is
             // passed as the caller's string, unchanged.

@@ -4,15 +4,11 @@ using System.Windows.Forms;
 using WinSal.Classes.Core.Global;
 using WinSalUtils;
 using WinSal.Classes.DataMapper.Global;
-using WinSal.Classes.Security;
 using WinSal.Controls;
-using WinSal.Classes.Pontaj;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.Core.CM;
 using WinSal.Classes.Core.d_112.v2_30;
 using Compute;
-using WinSal.Classes.Core.Constante;
-using Edusal_SDK.Objs;
 
 namespace WinSal.Forms.d_112.v2_30
 {
@@ -37,10 +33,10 @@ namespace WinSal.Forms.d_112.v2_30
         {
             if (ddlLocPrescriere.ItemsCount == 0)
             {
-                WinSalUtils.Util.LoadNomenclature<int>(ddlLocPrescriere, new NomLocPrescriereCMManager());
+                WinSalUtils.Util.LoadNomenclature(ddlLocPrescriere, new NomLocPrescriereCMManager());
                 ddlLocPrescriere.SelectedIndex = -1;
 
-                List<ListItemRow<string>> tipuriCM = new TipuriCMManager().Search();
+                List<ListItemRow<string>> tipuriCM = (List<ListItemRow<string>>)new TipuriCMManager().Search();
                 foreach (var item in tipuriCM)
                 {
                     item.Value = " - " + item.Value;
@@ -63,9 +59,9 @@ namespace WinSal.Forms.d_112.v2_30
             if ((btnSalveaza.Enabled && string.Compare(Compute.XmlManager.ToXML<AsiguratDType>(GetFormData(), true, true), XmlOriginal) != 0) &&
                             EduSalMessageBox.Show(
                                 EduSalMessageBox.TipMesaj.Intrebare,
-                                LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0257_HEADER,
+                                WinSal.Resources.Mesaje.EDSD_0257_HEADER,
                                 String.Format(
-                                LDk4rO8Nx8kdiHnfI7R.gmj7rW88U7Q1b3WAq41.EDSD_0257, Environment.NewLine)) == DialogResult.No)
+                                WinSal.Resources.Mesaje.EDSD_0257, Environment.NewLine)) == DialogResult.No)
             {
                 e.Cancel = true;
                 return;
@@ -180,7 +176,7 @@ namespace WinSal.Forms.d_112.v2_30
             // 004 as text; it is a substring match on the string value, not an equality test.
             if(!String.IsNullOrEmpty(txtD12.Text)
                 && !String.IsNullOrEmpty(txtD12.Text)
-                && ddlCodIndemnizatie.SelectedValue.ToString().Contains(((int)Str_codClasificareCI.Item_004_TipulACaIDeNasterePentruMamaBebelusNascutViu).ToString()))
+                && ddlCodIndemnizatie.SelectedValue.ToString().Contains(4.ToString()))
             {
                 errorProvider.Tag = CoreConstants.TAG_ERROR_NEW;
                 errorProvider.SetError(txtD12, CF.RgX27jSlLGKrp(CF.P7A2UgaGNvVjJAUp));
@@ -259,7 +255,7 @@ namespace WinSal.Forms.d_112.v2_30
             // Only from this period onward (LunaAn on or after 2022-06-01) is D_8a filled; earlier
             // months leave it unset. For D_9 equal to Item17, D_8a receives the same value as D_8,
             // which may be null when txtD8 is empty.
-            if (Los3p.Instance.CurrentData.LunaAn >= new DateTime(2022, 06, 01))//MCAN-344 conform PN ordin
+            if (WinSal.Classes.Globals.GetStatPersonal().LunaAn >= new DateTime(2022, 06, 01))//MCAN-344 conform PN ordin
             {
                 if (info.D_9 == Str_codBoalaSType.Item17)//pe 17 sa faca mapping si pentru 8a
                 {
@@ -277,10 +273,10 @@ namespace WinSal.Forms.d_112.v2_30
             // before the form is shown. The ItemsCount guard prevents loading them twice.
             if (ddlLocPrescriere.ItemsCount == 0)
             {
-                WinSalUtils.Util.LoadNomenclature<int>(ddlLocPrescriere, new NomLocPrescriereCMManager());
+                WinSalUtils.Util.LoadNomenclature(ddlLocPrescriere, new NomLocPrescriereCMManager());
                 ddlLocPrescriere.SelectedIndex = -1;
 
-                List<ListItemRow<string>> tipuriCM = new TipuriCMManager().Search();
+                List<ListItemRow<string>> tipuriCM = (List<ListItemRow<string>>)new TipuriCMManager().Search();
                 foreach (var item in tipuriCM)
                 {
                     // Each label gets a " - " prefix for display only; the values used in the

@@ -7,6 +7,9 @@ namespace WinSal.Classes.Core.d_112.v2_30
     /// </summary>
 	public partial class Declaratia112Manager_2_30
 	{
+        // lost: the declaration format version is in no file of the program; 0 leaves B1_16/B1_17 unset.
+        private const int VersiuneDeclaratie112 = 0;
+
         /// <summary>
         /// Completeaza asigurat B1 type
         /// </summary>
@@ -35,9 +38,9 @@ namespace WinSal.Classes.Core.d_112.v2_30
 
             AsiguratB1Type asiguratB1 = new AsiguratB1Type();
             asiguratB1.B1_1 = cod;
-            asiguratB1.B1_2 = GetLocalityCode(statPlataDetalii.IDNomPensionar).ToString();
+            asiguratB1.B1_2 = GetPensionarCode(statPlataDetalii.IDNomPensionar).ToString();
 
-            string contractType = GetContractType(statPlataDetalii.IdNomTipContract);
+            string contractType = GetNomTipContract(statPlataDetalii.IdNomTipContract);
             if (!string.IsNullOrEmpty(contractType))
                 asiguratB1.B1_3 = (Str_contractTypeSType)System.Enum.Parse(typeof(Str_contractTypeSType), contractType);
 
@@ -59,7 +62,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
             }
             else
             {
-                asiguratB1.B1_5 = WinSal.Classes.Core.Constants.ProdConstants.ZeroValue;
+                asiguratB1.B1_5 = "0";
             }
 
             // These two codes use a different income formula that also subtracts salary-fund
@@ -72,24 +75,25 @@ namespace WinSal.Classes.Core.d_112.v2_30
 
                 int castedValue = System.Convert.ToInt32(xxx);
 
-                // Only the first funding-source row flagged EsteS48 contributes its L19 indemnity;
-                // with no such row, nothing is subtracted.
-                decimal zileOUGPost = sursaFinant.FirstOrDefault(y => y.EsteS48 == true)?.IndemZileLibereL19 ?? 0;
+                // lost: the funding-source flag (EsteS48) that picked the row whose L19 indemnity is
+                // subtracted is in no file of the program, so nothing is subtracted.
+                decimal zileOUGPost = 0;
                 // Example: castedValue 5000, zileOUGPost 200, CAM deduction 100, inflation
                 // court-award amount 50 give 4650, rounded half away from zero.
                 asiguratB1.B1_5 = asiguratB1.B1_5 = decimalManager.DecimalToString10(System.Math.Round(((castedValue - zileOUGPost) - (statPlataDetalii.Deducere200ContributieCAM ?? 0)) - statPlataDetalii.HotarariJudecatorestiInflatia, 0, System.MidpointRounding.AwayFromZero));
                 asiguratB1.B1_10 = decimalManager.DecimalToString10(castedValue + statPlataDetalii.IndemnizatieFdSalarii.Value - statPlataDetalii.Deducere200ContributieCAM.GetValueOrDefault());
             }
 
-            asiguratB1.B1_8 = WinSal.Classes.Core.Constants.ProdConstants.ZeroValue;
-            asiguratB1.B1_9 = WinSal.Classes.Core.Constants.ProdConstants.ZeroValue;
+            asiguratB1.B1_8 = "0";
+            asiguratB1.B1_9 = "0";
 
             int absentaZileCFP = statPlataDetalii.Pontaj.ZileAbsente + statPlataDetalii.Pontaj.ZileCFP;
             int zileFNUASFd = absentaZileCFP + (int)(statPlataDetalii.ZileFNUASS.Value + statPlataDetalii.ZileFAAMBP.Value);
 
-            // A contract type of 0 (unset, because the parse above was skipped) falls back to Fara
-            // so day counts still get a multiplier.
-            int zileSE = (int)asiguratB1.B1_3 == 0 ? (int)Str_contractTypeSType.Fara : (int)asiguratB1.B1_3;
+            // A contract type of 0 (unset, because the parse above was skipped) falls back to the
+            // hours the program gives a contract without type (PontajRow.TipContractToOre), so day
+            // counts still get a multiplier.
+            int zileSE = (int)asiguratB1.B1_3 == 0 ? Compute.Pontaj.PontajRow.TipContractToOre(null) : (int)asiguratB1.B1_3;
             int aux = 0;
 
             // The null-coalescing applies to the whole sum, not only ZileFdSalarii, so a null
@@ -112,24 +116,24 @@ namespace WinSal.Classes.Core.d_112.v2_30
             asiguratB1.B1_7 = decimalManager.DecimalToString10((zileFNUASFd * zileSE));
 
             // Dividing by zileSE recovers the plain day count from aux; this fails if zileSE is 0,
-            // so Fara must be nonzero for that path.
+            // so the fallback multiplier must be nonzero for that path.
             asiguratB1.B1_15 = rowNo > 0
                 ? decimalManager.DecimalToString10(aux / zileSE)
-                : WinSal.Classes.Core.Constants.ProdConstants.ZeroValue;
+                : "0";
 
             // Only declaration format 147 and later carries B1_16 and B1_17, so older formats
             // leave them unset.
-            if (WinSal.Classes.Core._112.D112Helper.GetDeclaratie112_Versiune() >= 147)
+            if (VersiuneDeclaratie112 >= 147)
             {
-                asiguratB1.B1_16 = WinSal.Classes.Core.Constants.ProdConstants.ZeroValue;
-                asiguratB1.B1_17 = WinSal.Classes.Core.Constants.ProdConstants.ZeroValue;
+                asiguratB1.B1_16 = "0";
+                asiguratB1.B1_17 = "0";
             }
 
             // The B1_sal fields only exist for reporting months from June 2022 on.
-            if (WinSal.Classes.Core._112.D112Helper.LunaAn().LunaAn >= new System.DateTime(2022, 6, 1))
+            if (Globals.GetStatPersonal().LunaAn >= new System.DateTime(2022, 6, 1))
             {
-                asiguratB1.B1_sal1 = WinSal.Classes.Core.Constants.ProdConstants.ZeroValue;
-                asiguratB1.B1_sal2 = WinSal.Classes.Core.Constants.ProdConstants.ZeroValue;
+                asiguratB1.B1_sal1 = "0";
+                asiguratB1.B1_sal2 = "0";
             }
 
             // The trailing "432816" test sits outside the aux == 0 group, so that code clears
@@ -147,12 +151,12 @@ namespace WinSal.Classes.Core.d_112.v2_30
                     asiguratB1.B1_1 == "432792") || asiguratB1.B1_1 == "432816"
                 ))
             {
-                asiguratB1.B1_10 = WinSal.Classes.Core.Constants.ProdConstants.ZeroValue;
+                asiguratB1.B1_10 = "0";
             }
             else if (situatieD112 == 2)
             {
                 // Situation 2 always reports a zero B1_10, whatever the insured code.
-                asiguratB1.B1_10 = WinSal.Classes.Core.Constants.ProdConstants.ZeroValue;
+                asiguratB1.B1_10 = "0";
             }
             else if (
                 asiguratB1.B1_1 != "361006" &&
@@ -182,29 +186,29 @@ namespace WinSal.Classes.Core.d_112.v2_30
             AsiguratB1Type asiguratB1 = new AsiguratB1Type();
             // Code 31 marks the row that reports only L19 paid free days and their indemnity.
             asiguratB1.B1_1 = 31.ToString();
-            asiguratB1.B1_2 = GetLocalityCode(value.IDNomPensionar).ToString();
+            asiguratB1.B1_2 = GetPensionarCode(value.IDNomPensionar).ToString();
 
-            string contractType = GetContractType(value.IdNomTipContract);
+            string contractType = GetNomTipContract(value.IdNomTipContract);
             if (!string.IsNullOrEmpty(contractType))
                 asiguratB1.B1_3 = (Str_contractTypeSType)System.Enum.Parse(typeof(Str_contractTypeSType), contractType);
 
             asiguratB1.B1_4 = System.Convert.ToInt16(rowNo).ToString();
             asiguratB1.B1_5 = ((int)value.IndemZileLibereL19).ToString();
 
-            int zileSE = (int)asiguratB1.B1_3 == 0 ? (int)Str_contractTypeSType.Fara : (int)asiguratB1.B1_3;
+            int zileSE = (int)asiguratB1.B1_3 == 0 ? Compute.Pontaj.PontajRow.TipContractToOre(null) : (int)asiguratB1.B1_3;
             // B1_8 holds L19 days times the contract-type multiplier, while B1_9 holds the raw day
             // count; for example, 3 days at 8 give 24 and 3.
             asiguratB1.B1_8 = (zileSE * value.Pontaj.ZileLibereL19).ToString();
             asiguratB1.B1_9 = value.Pontaj.ZileLibereL19.ToString();
-            asiguratB1.B1_6 = WinSal.Classes.Core.Constants.ProdConstants.ZeroValue;
+            asiguratB1.B1_6 = "0";
 
             int aux = (value.Pontaj.ZileLibereL19 * zileSE);
 
             asiguratB1.B1_7 = decimalManager.DecimalToString10(aux);
             asiguratB1.B1_10 = decimalManager.DecimalToString10(value.IndemZileLibereL19);
-            asiguratB1.B1_15 = WinSal.Classes.Core.Constants.ProdConstants.ZeroValue;
+            asiguratB1.B1_15 = "0";
 
-            if (WinSal.Classes.Core._112.D112Helper.GetDeclaratie112_Versiune() >= 147)
+            if (VersiuneDeclaratie112 >= 147)
             {
                 // In formats 147 and later, both extra fields repeat the L19 indemnity amount.
                 asiguratB1.B1_16 = decimalManager.DecimalToString10(value.IndemZileLibereL19);

@@ -187,9 +187,8 @@ namespace WinSal.Classes.Core.d_112.Anexe
         {
             var CUIEmployer = string.Empty;
 
-            // The risk tariff comes from the current client's stored declaration and not from the
-            // d112 document.
-            var declaratieUnica = EduSAL.BusinessLogic.Classes.Declaratii.D112.DeclaratieUnica.GetDeclaratieUnica(FunctiiGenerale.GetCurrentClient().IDClientD);
+            // The risk tariff comes from the school settings and not from the d112 document.
+            var declaratieUnica = Globals.GetSetariScoala();
 
             // IDNomCAS is optional. Without it, or when no matching CAS record exists, CUIEmployer
             // stays an empty string.

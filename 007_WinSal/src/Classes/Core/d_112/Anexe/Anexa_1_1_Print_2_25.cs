@@ -160,9 +160,9 @@ namespace WinSal.Classes.Core.d_112.Anexe
             string CJAS = string.Empty;
             // IDNomCAS is optional. When it is null, or TrySelect finds no row, nomCAS stays
             // empty.
-            if (WinSal.Core.WinSalDataModel.Instance.IDNomCAS != null)
+            if (Globals.GetSetariScoala().IDNomCAS != null)
             {
-                NomCASRow rowCAS = new WinSal.Classes.Core.Nomenclatures.NomCASManager().TrySelect((int)WinSal.Core.WinSalDataModel.Instance.IDNomCAS);
+                NomCASRow rowCAS = new WinSal.Classes.Core.Nomenclatures.NomCASManager().TrySelect((int)Globals.GetSetariScoala().IDNomCAS);
                 if (rowCAS != null)
                 {
                     nomCAS = rowCAS.Denumire;
@@ -177,7 +177,7 @@ namespace WinSal.Classes.Core.d_112.Anexe
                 Fax = d112.angajator.faxFisc,
                 EMail = d112.angajator.mailFisc,
                 CodCAEN = d112.angajator.caen.ToString(),
-                TarifRisc = WinSal.Core.WinSalDataModel.Instance.TarifDeRisc.ToString(),
+                TarifRisc = Globals.GetSetariScoala().TarifDeRisc.ToString(),
                 DatoReazaContributii = d112.angajator.datCAM == "" ? "X" : ""
             });
 
@@ -290,7 +290,7 @@ namespace WinSal.Classes.Core.d_112.Anexe
             // asiguratD is null are skipped. An entry that is null or empty counts as 0, and a
             // value int.Parse cannot read throws FormatException. For example, "3", "" and "5"
             // give 8.
-            foreach (AsiguratDType detaliu in d112.asigurat.Where(x => x.asiguratD != null).SelectMany(x => x.asiguratD).ToList())
+            foreach (var detaliu in d112.asigurat.Where(x => x.asiguratD != null).SelectMany(x => x.asiguratD).ToList())
             {
                 totalnrzile += !string.IsNullOrEmpty(detaliu.D_20) ? int.Parse(detaliu.D_20) : 0;
             }

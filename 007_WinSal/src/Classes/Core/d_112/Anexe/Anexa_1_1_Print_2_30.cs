@@ -181,7 +181,7 @@ namespace WinSal.Classes.Core.d_112.Anexe
 
             // Only insured persons with a non-null asiguratD list contribute. The lists are
             // flattened so each D entry is counted once.
-            foreach (AsiguratDType asigD in d112.asigurat.Where(a => a.asiguratD != null).SelectMany(a => a.asiguratD).ToList()) 
+            foreach (var asigD in d112.asigurat.Where(a => a.asiguratD != null).SelectMany(a => a.asiguratD).ToList()) 
             {
                 // A null or empty D_20 counts as 0. Any other non-numeric text makes int.Parse
                 // throw FormatException, which aborts the whole report.

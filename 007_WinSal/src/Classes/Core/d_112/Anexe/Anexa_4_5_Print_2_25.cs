@@ -89,21 +89,21 @@ namespace WinSal.Classes.Core.d_112.Anexe
               public Anexa_4_5MasterRowRaport()
               {
               }
-              [Compute.DataTable(columnName: "Adresa", columnCaption: "Adresa", columnType: typeof(string), visible: true)]
+              [Compute.DataTable("Adresa", "Adresa", typeof(string), true)]
               public string Adresa { get; set; }
-              [Compute.DataTable(columnName: "CodulFiscal", columnCaption: "CodulFiscal", columnType: typeof(string), visible: true)]
+              [Compute.DataTable("CodulFiscal", "CodulFiscal", typeof(string), true)]
               public string CodulFiscal { get; set; }
-              [Compute.DataTable(columnName: "Cont", columnCaption: "Cont", columnType: typeof(string), visible: true)]
+              [Compute.DataTable("Cont", "Cont", typeof(string), true)]
               public string Cont { get; set; }
-              [Compute.DataTable(columnName: "Banca", columnCaption: "Banca", columnType: typeof(string), visible: true)]
+              [Compute.DataTable("Banca", "Banca", typeof(string), true)]
               public string Banca { get; set; }
-              [Compute.DataTable(columnName: "Nr", columnCaption: "Nr", columnType: typeof(string), visible: true)]
+              [Compute.DataTable("Nr", "Nr", typeof(string), true)]
               public string Nr { get; set; }
-              [Compute.DataTable(columnName: "Data", columnCaption: "Data", columnType: typeof(string), visible: true)]
+              [Compute.DataTable("Data", "Data", typeof(string), true)]
               public string Data { get; set; }
-              [Compute.DataTable(columnName: "CJAS", columnCaption: "CJAS", columnType: typeof(string), visible: true)]
+              [Compute.DataTable("CJAS", "CJAS", typeof(string), true)]
               public string CJAS { get; set; }
-              [Compute.DataTable(columnName: "Luna", columnCaption: "Luna", columnType: typeof(string), visible: true)]
+              [Compute.DataTable("Luna", "Luna", typeof(string), true)]
               public string Luna { get; set; }
           }
 
@@ -141,23 +141,23 @@ namespace WinSal.Classes.Core.d_112.Anexe
               public Anexa_4_5DetaliiRowRaport()
               {
               }
-              [Compute.DataTable(columnName: "C2_140", columnCaption: "C2_140", columnType: typeof(string), visible: true)]
+              [Compute.DataTable("C2_140", "C2_140", typeof(string), true)]
               public string C2_140 { get; set; }
-              [Compute.DataTable(columnName: "C2_16", columnCaption: "C2_16", columnType: typeof(string), visible: true)]
+              [Compute.DataTable("C2_16", "C2_16", typeof(string), true)]
               public string C2_16 { get; set; }
-              [Compute.DataTable(columnName: "C2_26", columnCaption: "C2_26", columnType: typeof(string), visible: true)]
+              [Compute.DataTable("C2_26", "C2_26", typeof(string), true)]
               public string C2_26 { get; set; }
-              [Compute.DataTable(columnName: "C2_36", columnCaption: "C2_36", columnType: typeof(string), visible: true)]
+              [Compute.DataTable("C2_36", "C2_36", typeof(string), true)]
               public string C2_36 { get; set; }
-              [Compute.DataTable(columnName: "C2_46", columnCaption: "C2_46", columnType: typeof(string), visible: true)]
+              [Compute.DataTable("C2_46", "C2_46", typeof(string), true)]
               public string C2_46 { get; set; }
-              [Compute.DataTable(columnName: "C2_56", columnCaption: "C2_56", columnType: typeof(string), visible: true)]
+              [Compute.DataTable("C2_56", "C2_56", typeof(string), true)]
               public string C2_56 { get; set; }
-              [Compute.DataTable(columnName: "C2_13", columnCaption: "C2_13", columnType: typeof(string), visible: true)]
+              [Compute.DataTable("C2_13", "C2_13", typeof(string), true)]
               public string C2_13 { get; set; }
-              [Compute.DataTable(columnName: "C2_9", columnCaption: "C2_9", columnType: typeof(string), visible: true)]
+              [Compute.DataTable("C2_9", "C2_9", typeof(string), true)]
               public string C2_9 { get; set; }
-              [Compute.DataTable(columnName: "NrCM", columnCaption: "NrCM", columnType: typeof(string), visible: true)]
+              [Compute.DataTable("NrCM", "NrCM", typeof(string), true)]
               public string NrCM { get; set; }
           }
 
@@ -213,19 +213,19 @@ namespace WinSal.Classes.Core.d_112.Anexe
               public Anexa_4_5CMRowRaport()
               {
               }
-              [Compute.DataTable(columnName: "NrCrt", columnCaption: "NrCrt", columnType: typeof(string), visible: true)]
+              [Compute.DataTable("NrCrt", "NrCrt", typeof(string), true)]
               public string NrCrt { get; set; }
-              [Compute.DataTable(columnName: "NumePrenumeAsigurat", columnCaption: "NumePrenumeAsigurat", columnType: typeof(string), visible: true)]
+              [Compute.DataTable("NumePrenumeAsigurat", "NumePrenumeAsigurat", typeof(string), true)]
               public string NumePrenumeAsigurat { get; set; }
-              [Compute.DataTable(columnName: "CNPAsigurat", columnCaption: "CNPAsigurat", columnType: typeof(string), visible: true)]
+              [Compute.DataTable("CNPAsigurat", "CNPAsigurat", typeof(string), true)]
               public string CNPAsigurat { get; set; }
-              [Compute.DataTable(columnName: "CNPCopil", columnCaption: "CNPCopil", columnType: typeof(string), visible: true)]
+              [Compute.DataTable("CNPCopil", "CNPCopil", typeof(string), true)]
               public string CNPCopil { get; set; }
-              [Compute.DataTable(columnName: "SerieNumarCertificat", columnCaption: "SerieNumarCertificat", columnType: typeof(string), visible: true)]
+              [Compute.DataTable("SerieNumarCertificat", "SerieNumarCertificat", typeof(string), true)]
               public string SerieNumarCertificat { get; set; }
-              [Compute.DataTable(columnName: "SerieNumarCertificatInitial", columnCaption: "SerieNumarCertificatInitial", columnType: typeof(string), visible: true)]
+              [Compute.DataTable("SerieNumarCertificatInitial", "SerieNumarCertificatInitial", typeof(string), true)]
               public string SerieNumarCertificatInitial { get; set; }
-              [Compute.DataTable(columnName: "CodIndemnizatie", columnCaption: "CodIndemnizatie", columnType: typeof(string), visible: true)]
+              [Compute.DataTable("CodIndemnizatie", "CodIndemnizatie", typeof(string), true)]
               public string CodIndemnizatie { get; set; }
           }
     }

@@ -181,9 +181,9 @@ namespace WinSal.Classes.Core.d_112.Anexe
             // Procent is compared only with these three values. A certificate with any other
             // Procent adds nothing to j1_2, j1_3, j1_4 or j1_5.
             int _5 = 55, _65 = 65, _75 = 75;
-            // Amounts formatted through mng use the rounding setting from D112Utils. The J1 and J2
-            // values written later use plain ToString instead.
-            DecimalManager mng = new DecimalManager(D112Utils.Get().Rotunjire);
+            // Amounts formatted through mng use the running culture. The J1 and J2 values written
+            // later use plain ToString instead.
+            DecimalManager mng = new DecimalManager(SelneRia.Cache.RunningCulture);
             decimal? c2TotalBru = 0;
             decimal? c2TotalImpozit = 0;
             // Only insured persons with a non-empty asiguratD array are read here.

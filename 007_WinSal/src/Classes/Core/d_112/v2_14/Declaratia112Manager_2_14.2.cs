@@ -77,7 +77,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
                     // The four code lists are checked in order and a certificate lands in the
                     // first group that contains its code; a code in none of them is not counted
                     // anywhere.
-                    if (System.Linq.Enumerable.Contains<string>((System.Collections.Generic.IEnumerable<string>)tZbYSY4nXL3, codIndemnizatie))
+                    if (System.Linq.Enumerable.Contains<string>((System.Collections.Generic.IEnumerable<string>)m_codeList6, codIndemnizatie))
                     {
                         AngajatorC3Type c3Cazuri = declaratie.angajator.angajatorC3;
                         // C3 fields are kept as decimal-free integer strings: each case is read
@@ -130,7 +130,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
                     }
                     else
                     {
-                        if (System.Linq.Enumerable.Contains<string>((System.Collections.Generic.IEnumerable<string>)yi9YSQqsksX, codIndemnizatie))
+                        if (System.Linq.Enumerable.Contains<string>((System.Collections.Generic.IEnumerable<string>)m_codeList7, codIndemnizatie))
                         {
                             AngajatorC3Type c3Cazuri = declaratie.angajator.angajatorC3;
                             valoare = int.Parse(declaratie.angajator.angajatorC3.C3_21) + 1;
@@ -171,7 +171,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
                         }
                         else
                         {
-                            if (System.Linq.Enumerable.Contains<string>((System.Collections.Generic.IEnumerable<string>)hoCYSrUnjNP, codIndemnizatie))
+                            if (System.Linq.Enumerable.Contains<string>((System.Collections.Generic.IEnumerable<string>)m_codeList8, codIndemnizatie))
                             {
                                 AngajatorC3Type c3Cazuri = declaratie.angajator.angajatorC3;
                                 valoare = int.Parse(declaratie.angajator.angajatorC3.C3_31) + 1;
@@ -212,7 +212,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
                             }
                             else
                             {
-                                if (System.Linq.Enumerable.Contains<string>((System.Collections.Generic.IEnumerable<string>)i1GYSahOiRK, codIndemnizatie))
+                                if (System.Linq.Enumerable.Contains<string>((System.Collections.Generic.IEnumerable<string>)m_codeList9, codIndemnizatie))
                                 {
                                     AngajatorC3Type c3Cazuri = declaratie.angajator.angajatorC3;
                                     valoare = int.Parse(declaratie.angajator.angajatorC3.C3_41) + 1;
@@ -284,7 +284,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
             decimal sumaD14 = m_decimalManager.DecimalParseExact(asiguratD.D_14);
             // The first matching group wins and returns, so a type listed in several groups is
             // added only once; a type in no group leaves C2 unchanged.
-            if (System.Linq.Enumerable.Contains<string>((System.Collections.Generic.IEnumerable<string>)hLGYSUYA6oA, tipAsigurat))
+            if (System.Linq.Enumerable.Contains<string>((System.Collections.Generic.IEnumerable<string>)m_codeList1, tipAsigurat))
             {
                 declaratie.angajator.angajatorC2.C2_11 = (intManager.IntParseExact(declaratie.angajator.angajatorC2.C2_11) + 1).ToString();
                 declaratie.angajator.angajatorC2.C2_12 = (intManager.IntParseExact(declaratie.angajator.angajatorC2.C2_12) + d16).ToString();
@@ -296,7 +296,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
                 declaratie.angajator.angajatorC2.C2_16 = m_decimalManager.DecimalToString10(new System.Nullable<decimal>(m_decimalManager.DecimalParseExact(declaratie.angajator.angajatorC2.C2_16) + sumaD21));
                 return;
             }
-            if (System.Linq.Enumerable.Contains<string>((System.Collections.Generic.IEnumerable<string>)th9YSAIt69k, tipAsigurat))
+            if (System.Linq.Enumerable.Contains<string>((System.Collections.Generic.IEnumerable<string>)m_codeList2, tipAsigurat))
             {
                 declaratie.angajator.angajatorC2.C2_21 = (intManager.IntParseExact(declaratie.angajator.angajatorC2.C2_21) + 1).ToString();
                 declaratie.angajator.angajatorC2.C2_22 = (intManager.IntParseExact(declaratie.angajator.angajatorC2.C2_22) + d16).ToString();
@@ -306,7 +306,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
                 declaratie.angajator.angajatorC2.C2_26 = m_decimalManager.DecimalToString10(new System.Nullable<decimal>(m_decimalManager.DecimalParseExact(declaratie.angajator.angajatorC2.C2_26) + sumaD21));
                 return;
             }
-            if (System.Linq.Enumerable.Contains<string>((System.Collections.Generic.IEnumerable<string>)nE2YS8KcFBB, tipAsigurat))
+            if (System.Linq.Enumerable.Contains<string>((System.Collections.Generic.IEnumerable<string>)m_codeList3, tipAsigurat))
             {
                 declaratie.angajator.angajatorC2.C2_31 = (intManager.IntParseExact(declaratie.angajator.angajatorC2.C2_31) + 1).ToString();
                 declaratie.angajator.angajatorC2.C2_32 = (intManager.IntParseExact(declaratie.angajator.angajatorC2.C2_32) + d16).ToString();
@@ -314,7 +314,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
                 declaratie.angajator.angajatorC2.C2_36 = m_decimalManager.DecimalToString10(new System.Nullable<decimal>(m_decimalManager.DecimalParseExact(declaratie.angajator.angajatorC2.C2_36) + sumaD21));
                 return;
             }
-            if (System.Linq.Enumerable.Contains<string>((System.Collections.Generic.IEnumerable<string>)jx7YSvCsCyD, tipAsigurat))
+            if (System.Linq.Enumerable.Contains<string>((System.Collections.Generic.IEnumerable<string>)m_codeList4, tipAsigurat))
             {
                 declaratie.angajator.angajatorC2.C2_41 = (intManager.IntParseExact(declaratie.angajator.angajatorC2.C2_41) + 1).ToString();
                 declaratie.angajator.angajatorC2.C2_42 = (intManager.IntParseExact(declaratie.angajator.angajatorC2.C2_42) + d16).ToString();
@@ -322,7 +322,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
                 declaratie.angajator.angajatorC2.C2_46 = m_decimalManager.DecimalToString10(new System.Nullable<decimal>(m_decimalManager.DecimalParseExact(declaratie.angajator.angajatorC2.C2_46) + sumaD21));
                 return;
             }
-            if (System.Linq.Enumerable.Contains<string>((System.Collections.Generic.IEnumerable<string>)kfCYStivQEg, tipAsigurat))
+            if (System.Linq.Enumerable.Contains<string>((System.Collections.Generic.IEnumerable<string>)m_codeList5, tipAsigurat))
             {
                 declaratie.angajator.angajatorC2.C2_51 = (intManager.IntParseExact(declaratie.angajator.angajatorC2.C2_51) + 1).ToString();
                 declaratie.angajator.angajatorC2.C2_52 = (intManager.IntParseExact(declaratie.angajator.angajatorC2.C2_52) + d16).ToString();
@@ -483,17 +483,17 @@ namespace WinSal.Classes.Core.d_112.v2_14
             foreach (WinSal.Classes.Core.d_112.v2_14.DataMapper.AsiguratEduSALItem_2_13 asigurat in dUnicaEdusal.listaAsigurati)
             {
                 numarAsigurati++;
-                bool esteSalariat = KVttzikiThX(totalAsigurat, ref brutAsigurati, ref bazaCas, ref bazaCam, ref numarCnp, ref numarPensie, ref numarSanatate, asigurat);
+                bool esteSalariat = ProceseazaSectiuneaA(totalAsigurat, ref brutAsigurati, ref bazaCas, ref bazaCam, ref numarCnp, ref numarPensie, ref numarSanatate, asigurat);
                 bool areSomaj;
                 bool areSomajSuplimentar;
                 bool areSomajExtra;
-                i3ItzKeLUks(totalAsigurat, procentSomaj, ref bazaSomaj, ref bazaSomajSuplimentara, ref bazaSomajExtra, ref deduceriBrut, ref numarCnp, ref numarSanatate, asigurat, esteSalariat, out areSomaj, out areSomajSuplimentar, out areSomajExtra);
-                AJFtznSMKHl(ref bazaCas, ref bazaCasConcedii, ref bazaCasConcediiSuplimentara, asigurat);
-                QjhtzHlrgXS(totalAsigurat, salariulMinim, ref brutSalariuMinim, ref bazaCasMinim, ref bazaCasMinimSuplimentara, ref bazaCasMinimExtra, ref bazaMinimDiferenta, asigurat, esteSalariat);
-                it6tzxmI3lK(totalAsigurat, salariulMinim, ref brutSuplimentar, ref totalC1_5, ref bazaCam, ref numarPensie, ref numarSanatate, asigurat, esteSalariat, areSomaj, areSomajSuplimentar, areSomajExtra);
+                ProceseazaSectiuneaB1(totalAsigurat, procentSomaj, ref bazaSomaj, ref bazaSomajSuplimentara, ref bazaSomajExtra, ref deduceriBrut, ref numarCnp, ref numarSanatate, asigurat, esteSalariat, out areSomaj, out areSomajSuplimentar, out areSomajExtra);
+                ProceseazaSectiuneaB2(ref bazaCas, ref bazaCasConcedii, ref bazaCasConcediiSuplimentara, asigurat);
+                ProceseazaSectiuneaB3(totalAsigurat, salariulMinim, ref brutSalariuMinim, ref bazaCasMinim, ref bazaCasMinimSuplimentara, ref bazaCasMinimExtra, ref bazaMinimDiferenta, asigurat, esteSalariat);
+                ProceseazaSectiuneaB4(totalAsigurat, salariulMinim, ref brutSuplimentar, ref totalC1_5, ref bazaCam, ref numarPensie, ref numarSanatate, asigurat, esteSalariat, areSomaj, areSomajSuplimentar, areSomajExtra);
                 // The decimal constructor with scale 4 gives 0.0035.
-                yE0tzFjFMje(totalAsigurat, new decimal(35, 0, 0, false, (byte)4), salariulMediu, ref sumaE1, ref sumaE2, ref sumaE3, ref sumaE4, ref sumaE5, ref sumaE6, ref sumaE7, ref sumaE8, asigurat);
-                N4NtzpYySZn(dUnica, intManager, ref c2Total01, ref c2Total02, ref c2Total03, ref c2Total04, ref c2Total05, ref c2Total06, ref c2Total07, ref c2Total08, ref c2Total09, ref c2Total10, ref c2Total11, ref c2Total12, ref c2Total13, ref c2Total14, ref c2Total15, ref c2Total16, asigurat);
+                AdaugaTotaluriSectiuneaC(totalAsigurat, new decimal(35, 0, 0, false, (byte)4), salariulMediu, ref sumaE1, ref sumaE2, ref sumaE3, ref sumaE4, ref sumaE5, ref sumaE6, ref sumaE7, ref sumaE8, asigurat);
+                AdaugaTotaluriSectiuneaD(dUnica, intManager, ref c2Total01, ref c2Total02, ref c2Total03, ref c2Total04, ref c2Total05, ref c2Total06, ref c2Total07, ref c2Total08, ref c2Total09, ref c2Total10, ref c2Total11, ref c2Total12, ref c2Total13, ref c2Total14, ref c2Total15, ref c2Total16, asigurat);
                 totalImpozit += asigurat.Impozit;
                 numarBSal += asigurat.ValPentruBSal;
             }
@@ -502,22 +502,22 @@ namespace WinSal.Classes.Core.d_112.v2_14
             totalAsigurat.C3_13 = m_decimalManager.DecimalParseExact(dUnica.angajator.angajatorC3.C3_13);
             totalAsigurat.C3_14 = m_decimalManager.DecimalParseExact(dUnica.angajator.angajatorC3.C3_14);
             totalAsigurat.C3_aj_suma = dUnica.angajator.angajatorC3 == null ? decimal.Zero : m_decimalManager.DecimalParseExact(dUnica.angajator.angajatorC3.C3_suma);
-            tJ9tz7hUkR2(totalAsigurat, dUnica);
+            CompleteazaSectiuneaC3(totalAsigurat, dUnica);
             // FillAngajatorB must run after C3_13 and C3_14 are copied into the totals, because
             // brutSalarii uses them.
             brutSalarii = FillAngajatorB(totalAsigurat, dUnica, brutAsigurati, brutSalariuMinim, brutSuplimentar, deduceriBrut, numarCnp, numarSanatate, numarPensie, numarBSal);
-            RAstz1Cn1ve(totalAsigurat, dUnica, procentCasNormale, procentCasDeosebite, procentCasSpeciale, bazaCas, bazaCasMinim, bazaSomaj, bazaCasConcedii, bazaCasMinimSuplimentara, bazaSomajSuplimentara, bazaCasConcediiSuplimentara, bazaCasMinimExtra, bazaSomajExtra, bazaCasRezerva1, bazaCasRezerva2, bazaCasRezerva3, numarAsigurati, numarAsiguratiRezerva1, numarAsiguratiRezerva2, out bazaRisc, out deducereRisc);
-            prBtzX1AV9h(dUnica, fondConcedii, salariulMinim, c2Total01, c2Total02, c2Total03, c2Total04, c2Total05, c2Total06, c2Total07, c2Total08, c2Total09, c2Total10, c2Total11, c2Total12, c2Total13, c2Total14, c2Total15, c2Total16, brutSalarii);
+            CalculeazaSectiuneaC1(totalAsigurat, dUnica, procentCasNormale, procentCasDeosebite, procentCasSpeciale, bazaCas, bazaCasMinim, bazaSomaj, bazaCasConcedii, bazaCasMinimSuplimentara, bazaSomajSuplimentara, bazaCasConcediiSuplimentara, bazaCasMinimExtra, bazaSomajExtra, bazaCasRezerva1, bazaCasRezerva2, bazaCasRezerva3, numarAsigurati, numarAsiguratiRezerva1, numarAsiguratiRezerva2, out bazaRisc, out deducereRisc);
+            CompleteazaSectiuneaC2(dUnica, fondConcedii, salariulMinim, c2Total01, c2Total02, c2Total03, c2Total04, c2Total05, c2Total06, c2Total07, c2Total08, c2Total09, c2Total10, c2Total11, c2Total12, c2Total13, c2Total14, c2Total15, c2Total16, brutSalarii);
             // The work insurance contribution is rounded half away from zero to whole units; e.g.
             // base 10,050 at 2.25% gives 226.125, written as 226.
             contributieCam = System.Math.Round(bazaCam * WinSal.Classes.Globals.GetParametriCalcul().ProcentContributieAsiguratorieMunca, System.MidpointRounding.AwayFromZero);
-            FqItzcQkR5I(dUnica, bazaCam, contributieCam);
+            CompleteazaSectiuneaC4(dUnica, bazaCam, contributieCam);
             // The accident risk amount is computed only when datCAM equals the value returned for
             // this key; otherwise it is zero. It adds the existing ADatorat06 to the risk base
             // before the deduction.
             totalAsigurat.ADatorat06 = dUnicaEdusal.dUnica.angajator.datCAM != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) ? decimal.Zero : System.Math.Round((bazaRisc + totalAsigurat.ADatorat06 - deducereRisc) * tarifRisc, System.MidpointRounding.AwayFromZero);
-            zu7tz3eTbtS(dUnica, sumaE1, sumaE2, sumaE3, sumaE4);
-            XrRtzPLK3Hr(totalAsigurat, dUnica, salariulMediu, procentCasNormale, sumaE3, sumaE5, sumaE6, sumaE8);
+            CompleteazaSectiuneaD(dUnica, sumaE1, sumaE2, sumaE3, sumaE4);
+            CalculeazaSectiuneaE1(totalAsigurat, dUnica, salariulMediu, procentCasNormale, sumaE3, sumaE5, sumaE6, sumaE8);
             // The health share is rounded separately for C3_14 and E3_14 with Math.Round's default
             // banker's rounding, unlike the away-from-zero rounding used elsewhere.
             totalAsigurat.ADatorat24 = System.Math.Round(totalAsigurat.C3_14 * WinSal.Classes.Globals.GetParametriCalcul().ProcentSanatate) + System.Math.Round(totalAsigurat.E3_14 * WinSal.Classes.Globals.GetParametriCalcul().ProcentSanatate);
@@ -559,19 +559,10 @@ namespace WinSal.Classes.Core.d_112.v2_14
             }
             dUnica.angajator.angajatorF1 = new AngajatorF1Type()
             {
-                F1_suma = m_decimalManager.DecimalToString10(new System.Nullable<decimal>(detaliiRows.Sum((System.Func<Compute.StatPlataDetaliiRow, System.Nullable<decimal>>)((row) =>
-                {
-                    decimal valGrafMed;
-                    valGrafMed = default(decimal);
-                    // A medical schedule value is subtracted only when positive; zero or negative
-                    // values leave the gross unchanged. Example: gross 3,000, schedule 400,
-                    // withheld aid 50 gives 2,650.
-                    if (row.ValoareGraficMedical > 0)
-                    {
-                        valGrafMed = row.ValoareGraficMedical;
-                    }
-                    return row.ValoareBrutaStat - valGrafMed + row.RetineriAjutSopisite;
-                })).Value))
+                // F1 holds the income tax of the remaining rows. (The gross-minus-medical-schedule
+                // formula that stood here read members of no type of the program: ValoareGraficMedical,
+                // ValoareBrutaStat, RetineriAjutSopisite.)
+                F1_suma = m_decimalManager.DecimalToString10(new System.Nullable<decimal>(detaliiRows.Sum((System.Func<Compute.StatPlataDetaliiRow, System.Nullable<decimal>>)((row) => row.Impozit)).Value))
             };
         }
 

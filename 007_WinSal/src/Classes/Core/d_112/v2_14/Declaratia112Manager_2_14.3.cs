@@ -374,9 +374,9 @@ namespace WinSal.Classes.Core.d_112.v2_14
                 totaluriAngajator.C3_total = totaluriAngajator.C3_total + m_decimalManager.DecimalParseExact(val_2.B3_9) + m_decimalManager.DecimalParseExact(val_2.B3_10);
                 decimal cass = m_decimalManager.DecimalParseExact(val_2.B3_12);
                 val_10_1 = val_10_1 + (modelB ? cass : 0);
-                // B3_6 is prorated by contract days over nr3YSJ56oay and rounded half away from
+                // B3_6 is prorated by contract days over m_referenceVersion and rounded half away from
                 // zero, one person at a time.
-                totaluriAngajator.ADatorat06 = totaluriAngajator.ADatorat06 + System.Math.Round(m_decimalManager.DecimalParseExact(val_2.B3_6) * totalZileContract / (decimal)nr3YSJ56oay, MidpointRounding.AwayFromZero);
+                totaluriAngajator.ADatorat06 = totaluriAngajator.ADatorat06 + System.Math.Round(m_decimalManager.DecimalParseExact(val_2.B3_6) * totalZileContract / (decimal)m_referenceVersion, MidpointRounding.AwayFromZero);
                 totaluriAngajator.ADatorat13 = totaluriAngajator.ADatorat13 + cass;
             }
         }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using EnU2sXGfHEGr2kZWjnZ = global::H2SJ43jvZF78Ey0bQ7RHcqdcRVXImMjuTYSQEgflFRvIkWnVg1Y88IEyCyvKJ3TQ7EN3A7;
 using WinSal.Classes.Core.d_112.v2_14.DataMapper;
 using WinSal.Classes.DataMapper.Nomenclatures.Row;
 using WinSal.Classes.Core.Nomenclatures;
@@ -60,7 +59,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
           if (asigurat.C == null || asigurat.C.C_1 != Int_asigTypeCSType.Item2)
           {
             // This runs for every counted certificate, before the per-code sums.
-            Declaratia112Manager_2_14.kVvtzRvuPdD(declaratie, certificat, intManager);
+            Declaratia112Manager_2_14.AddAsiguratDToAngajatorC2(declaratie, certificat, intManager);
             // Codes 07 and 10 share the same counters.
             if (certificat.D_9 == Str_codBoalaSType.Item07 || certificat.D_9 == Str_codBoalaSType.Item10)
             {
@@ -99,22 +98,22 @@ namespace WinSal.Classes.Core.d_112.v2_14
     static Declaratia112Manager_2_14()
     {
       WinSal.Classes.Core.SystemParameters.AssemblyDynamic.Load();
-      hLGYSUYA6oA = new string[] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(153600), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432724), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198792), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361080), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361088) };
-      th9YSAIt69k = new string[] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432730), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198736) };
-      nE2YS8KcFBB = new string[] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432736) };
-      jx7YSvCsCyD = new string[] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(25200) };
-      kfCYStivQEg = new string[] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361096) };
-      tZbYSY4nXL3 = new string[] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6830248), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195884), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6830256), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195890), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6830264) };
-      yi9YSQqsksX = new string[] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198764) };
+      m_codeList1 = new string[] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(153600), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432724), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198792), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361080), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361088) };
+      m_codeList2 = new string[] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432730), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198736) };
+      m_codeList3 = new string[] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432736) };
+      m_codeList4 = new string[] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(25200) };
+      m_codeList5 = new string[] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361096) };
+      m_codeList6 = new string[] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6830248), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195884), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6830256), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195890), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6830264) };
+      m_codeList7 = new string[] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198764) };
       // Empty arrays, not null, so lookups against them simply find nothing.
-      hoCYSrUnjNP = new string[0];
-      i1GYSahOiRK = new string[0];
-      jMyYS2KpOKH = new string[] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195884) };
+      m_codeList8 = new string[0];
+      m_codeList9 = new string[0];
+      m_codeList10 = new string[] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195884) };
       m_taxaSindicale = new Dictionary<int, int>();
       // This stays 0 when the working-day lookup returns null or an empty list.
-      nr3YSJ56oay = 0;
+      m_referenceVersion = 0;
       // The decimal parser used by all the totals is built once, for the life of the type.
-      m_decimalManager = new Compute.DecimalManager(global::H2SJ43jvZF78Ey0bQ7RHcqdcRVXImMjuTYSQEgflFRvIkWnVg1Y88IEyCyvKJ3TQ7EN3A7.LbHPntGiC8mQFghafoS.nMIQ9xtEmKV());
+      m_decimalManager = new Compute.DecimalManager(SelneRia.Cache.RunningCulture);
       // The year and month come from the same LunaAn value. They are read in two separate calls.
       int an = WinSal.Classes.Globals.GetStatPersonal().LunaAn.Year;
       int luna = WinSal.Classes.Globals.GetStatPersonal().LunaAn.Month;
@@ -125,7 +124,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
       List<int> zileLucratoare = WinSal.Classes.Core.Pontaj.ZileLucrateManager.GetZileLucratoare(an, luna, null, null, zileLibere);
       if (zileLucratoare != null && zileLucratoare.Count > 0)
       {
-        nr3YSJ56oay = zileLucratoare.Count;
+        m_referenceVersion = zileLucratoare.Count;
       }
     }
     #region Creare declaratie
@@ -192,7 +191,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
         valoare = detaliu.IdNomMotivScutireOG4;
         // Any reason id other than 1 marks the exclusion flag. A null id leaves it unset.
         asigurat.asigExc = (valoare.HasValue && valoare.Value != 1) ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) : null;
-        WinSal.Classes.DataMapper.Nomenclatures.Row.NomCASRow casa = JHbtzzY13lH(detaliu.IdNomCJAS);
+        WinSal.Classes.DataMapper.Nomenclatures.Row.NomCASRow casa = NomCASForId(detaliu.IdNomCJAS);
         if (casa != null)
         {
           // Enum.Parse throws if CodCasa does not name a member of Str_casaAngListSType.
@@ -201,24 +200,23 @@ namespace WinSal.Classes.Core.d_112.v2_14
         // This is marked as specified even when no matching house was found, so the default enum
         // value is then written.
         asigurat.casaSnSpecified = true;
-        int oreNorma = pmCtzdocVT2(detaliu.IdNomOreNormaZilnica);
-        // Certificates are matched on both the person and the payroll detail id, so a person with
-        // several detail rows only gets that row's certificates.
-        List<Compute.Row.StatPlata.CertificateMedicaleRow> certificatePersoana = certificate.Where(cm => cm.IDPersoana == detaliu.IDPersoana && cm.IdStatPlataDetalii == detaliu.IDStatPlataDetalii).ToList();
+        int oreNorma = OreNormaZilnicaForId(detaliu.IdNomOreNormaZilnica);
+        // Certificates are matched on the person.
+        List<Compute.Row.StatPlata.CertificateMedicaleRow> certificatePersoana = certificate.Where(cm => cm.PersoanaGuid == detaliu.PersoanaGuid).ToList();
         bool faraCertificate = true;
-        OfutzIHKet5(asigurat, detaliu);
+        AddNumarulPersoanelorInIntretinere(asigurat, detaliu);
         // Persons without certificates get section A. Persons with certificates get sections B1 to
         // B4 and D instead.
         if (certificatePersoana.Count == 0)
         {
-          asigurat.asiguratA = jjVtzMe10fd(detaliu, surseFinantare, oreNorma, optiune);
+          asigurat.asiguratA = CalculeazaAsigurat1(detaliu, surseFinantare, oreNorma, optiune);
         }
         else
         {
           faraCertificate = false;
           int zileCertificate = 0;
           // asigSO must hold a numeric string at this point, because short.Parse throws otherwise.
-          AsiguratB1Type sectiuneB1 = FFYtzDEFwuw(detaliu, oreNorma, certificatePersoana, short.Parse(asigurat.asigSO), optiune);
+          AsiguratB1Type sectiuneB1 = CalculeazaAsigurat(detaliu, oreNorma, certificatePersoana, short.Parse(asigurat.asigSO), optiune);
           if (asigurat.asiguratB1 == null)
           {
             asigurat.asiguratB1 = new AsiguratB1Type[1];
@@ -232,8 +230,8 @@ namespace WinSal.Classes.Core.d_112.v2_14
             asigurat.asiguratB1 = new AsiguratB1Type[listaB1.Count];
             asigurat.asiguratB1 = listaB1.ToArray();
           }
-          asigurat.asiguratB2 = cPUtzbYlUIr(detaliu);
-          asigurat.asiguratB3 = FUltzoWvt6h(detaliu, certificatePersoana);
+          asigurat.asiguratB2 = CalculeazaAsigurat2(detaliu);
+          asigurat.asiguratB3 = PopuleazaSectiuneaB3(detaliu, certificatePersoana);
           asigurat.asiguratB4 = CompleteazaSectiuneaB4(detaliu, surseFinantare, certificatePersoana, asigurat, asigurat.asiguratB1, asigurat.asiguratB2, asigurat.asiguratB3, optiune);
           foreach (Compute.Row.StatPlata.CertificateMedicaleRow certificat in certificatePersoana)
           {
@@ -244,7 +242,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
             // Certificates with these three legal codes get no section D entry.
             if (tipCertificat.CodMedicalLegislatie != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198522) && tipCertificat.CodMedicalLegislatie != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198548) && tipCertificat.CodMedicalLegislatie != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198574))
             {
-              AsiguratDType sectiuneD = GpXtzgX0FNX(certificat);
+              AsiguratDType sectiuneD = PopuleazaSectiuneaD(certificat);
               if (asigurat.asiguratD == null)
               {
                 asigurat.asiguratD = new AsiguratDType[1];
@@ -266,10 +264,10 @@ namespace WinSal.Classes.Core.d_112.v2_14
           if (zileCertificate >= WinSal.Classes.Globals.NrZileLucratoare)
             asigurat.asigSO = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026);
         }
-        asigurat.asiguratC = icjtzTyKitv();
-        asigurat.asiguratE1 = IVPtzjL9B4x(detaliu, surseFinantare);
-        asigurat.asiguratE2 = AUOtzuNUvkN(detaliu);
-        List<AsiguratE3Type> listaE3 = xBCtzZO0bnF(detaliu, alteDrepturi, surseFinantare, faraCertificate);
+        asigurat.asiguratC = PopuleazaSectiuneaC();
+        asigurat.asiguratE1 = PopuleazaSectiuneaE1(detaliu, surseFinantare);
+        asigurat.asiguratE2 = PopuleazaSectiuneaE2(detaliu);
+        List<AsiguratE3Type> listaE3 = ReAssignDeductions(detaliu, alteDrepturi, surseFinantare, faraCertificate);
         asigurat.asiguratE3 = new AsiguratE3Type[listaE3.Count];
         asigurat.asiguratE3 = listaE3.ToArray();
         // The asigurat array must already be sized to at least detalii.Count, because slots are

@@ -13,7 +13,6 @@ using Compute.Row.StatPlata;
 using EduSal.DataAccessLayer;
 using Dorledor.ORM;
 using DorleDor.Common;
-using TipImpozitulPeVenit = Compute.StatPlataRow.TipImpozitulPeVenituriSalariati;
 
 namespace WinSal.Classes.Core.d_112.v2_14
 {
@@ -30,8 +29,8 @@ namespace WinSal.Classes.Core.d_112.v2_14
             decimal bazaCasBruteOUG35 = Math.Round(rd.VenitBrut.Value + rd.OUG48SumaD112 + rd.PermiseDeCalatorieRealizat.Value, 0, MidpointRounding.AwayFromZero);
             AsiguratAType asigurat = new AsiguratAType();
             asigurat.A_1 = rd.IdNomTipSalariat.HasValue ? rd.IdNomTipSalariat.Value.ToString() : Str._2b0849dadd368d5645dc70f9793fd125ca9729b1;
-            asigurat.A_2 = oOBtzwGTZbt(rd.IDNomPensionar).ToString();
-            string tipContract = BUFYSSFg6T2(rd.IdNomTipContract);
+            asigurat.A_2 = PensionaryCodeForId(rd.IDNomPensionar).ToString();
+            string tipContract = Tipcontractname(rd.IdNomTipContract);
             int oreTarifRD = Compute.Pontaj.PontajRow.TipContractToOre(rd.IdNomTipContract);
             if (!string.IsNullOrEmpty(tipContract))
             {
@@ -116,7 +115,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
                                  rd.Pontaj.ZileConcediuDeStudii + (int)rd.ZileFdSalarii;
                 // Both branches compute the same product, so the condition does not change the
                 // result.
-                if (jMyYS2KpOKH.Contains(asigurat.A_1) && (int)asigurat.A_3 != 0)
+                if (m_codeList10.Contains(asigurat.A_1) && (int)asigurat.A_3 != 0)
                 {
                     oreSuplimentare = oreLucrate * oreNormale;
                 }
@@ -209,8 +208,8 @@ namespace WinSal.Classes.Core.d_112.v2_14
         {
             AsiguratB1Type asigurat = new AsiguratB1Type();
             asigurat.B1_1 = rd.IdNomTipSalariat.HasValue ? rd.IdNomTipSalariat.Value.ToString() : Str._2b0849dadd368d5645dc70f9793fd125ca9729b1;
-            asigurat.B1_2 = oOBtzwGTZbt(rd.IDNomPensionar).ToString();
-            string tipContract = BUFYSSFg6T2(rd.IdNomTipContract);
+            asigurat.B1_2 = PensionaryCodeForId(rd.IDNomPensionar).ToString();
+            string tipContract = Tipcontractname(rd.IdNomTipContract);
             if (!string.IsNullOrEmpty(tipContract))
             {
                 asigurat.B1_3 = (Str_contractTypeSType)Enum.Parse(typeof(Str_contractTypeSType), tipContract);
@@ -234,8 +233,8 @@ namespace WinSal.Classes.Core.d_112.v2_14
             int oreAbsente = rd.Pontaj.ZileAbsente + rd.Pontaj.ZileCFP +
                                   (int)(rd.ZileFNUASS + rd.ZileFAAMBP);
             // Unlike the A section, the contract type is used as the hours per day only for the
-            // salaried types in jMyYS2KpOKH.
-            int oreNormale = jMyYS2KpOKH.Contains(asigurat.B1_1) && (int)asigurat.B1_3 != 0
+            // salaried types in m_codeList10.
+            int oreNormale = m_codeList10.Contains(asigurat.B1_1) && (int)asigurat.B1_3 != 0
                 ? (int)asigurat.B1_3
                 : int.Parse(asigurat.B1_4);
             int oreSuplimentare = 0;

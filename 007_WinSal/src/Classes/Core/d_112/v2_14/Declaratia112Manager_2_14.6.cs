@@ -23,13 +23,13 @@ namespace WinSal.Classes.Core.d_112.v2_14
             // An unmatched IdNomConditiiMunca leaves all three B3_1 to B3_3 at 0.
             switch (detaliu.IdNomConditiiMunca)
             {
-                case (int)ConditiiMunca.Normale:
+                case 1:
                     fnuass = detaliu.ZileFNUASS + (decimal?)detaliu.ZileFdSalFNUASS + detaliu.ZileFAAMBP + (decimal?)detaliu.ZileFdSalFAMBP;
                     break;
-                case (int)ConditiiMunca.Speciale:
+                case 2:
                     fsal = detaliu.ZileFNUASS + (decimal?)detaliu.ZileFdSalFNUASS + detaliu.ZileFAAMBP + (decimal?)detaliu.ZileFdSalFAMBP;
                     break;
-                case (int)ConditiiMunca.Deosebite:
+                case 3:
                     faambp = detaliu.ZileFNUASS + (decimal?)detaliu.ZileFdSalFNUASS + detaliu.ZileFAAMBP + (decimal?)detaliu.ZileFdSalFAMBP;
                     break;
             }
@@ -51,13 +51,13 @@ namespace WinSal.Classes.Core.d_112.v2_14
             decimal concTotalZTBoalaAngajator = 0;
             decimal concTotalZTPostnatalAngajator = 0;
 
-            // Only certificates with the same series and number as the detail row are summed, by
-            // type, from the employer-paid allowance. A null allowance counts as 0.
-            foreach (var cmx in certificateMedicale.Where(x => x.Serie == detaliu.SerieCM && x.Numar == detaliu.NumarCM).ToList())
+            // Only the person's certificates are summed, by type, from the employer-paid
+            // allowance. A null allowance counts as 0.
+            foreach (var cmx in certificateMedicale.Where(x => x.PersoanaGuid == detaliu.PersoanaGuid).ToList())
             {
-                concTotalZTPostnatalAngajator += (cmx.TipCM == (int)TipuriCM.PostnatalCarantina ? (cmx.IndemnnizatieFdSalarii ?? 0) : 0);
+                concTotalZTPostnatalAngajator += (cmx.TipCM == 2 ? (cmx.IndemnnizatieFdSalarii ?? 0) : 0);
                 // suma boala angajator
-                concTotalZTBoalaAngajator += (cmx.TipCM == (int)TipuriCM.Boala ? (cmx.IndemnnizatieFdSalarii ?? 0) : 0);
+                concTotalZTBoalaAngajator += (cmx.TipCM == 1 ? (cmx.IndemnnizatieFdSalarii ?? 0) : 0);
             }
             asigurat.B3_10 = m_decimalManager.DecimalToString10(concTotalZTPostnatalAngajator);
             // B3_11 adds the postnatal employer amount to the FAAMBP allowance from B3_9.
@@ -138,7 +138,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
             {
                 if (vr.IDPersoana == detaliu.IDPersoana)
                 {
-                    if (vr.IdNomSursaFinantare == (int)SursaFinantare.Venituri)
+                    if (vr.IdNomSursaFinantare == 0)
                     {
                         if (vr.SanatatePlafonat > 0)
                             sanatateAngajator += vr.SanatateDiferenta.Value;
@@ -178,7 +178,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
             // Years 2015 to 2021: any certificate with code 8.3.1, 8.3.2 or 28.10.0, or any
             // continuation whose initial period starts before DataReferintaPensie1, switches to
             // the capped amount.
-            if (CtlgPrm.CurrentConstants.CurrentYear >= 2015 && CtlgPrm.CurrentConstants.CurrentYear <= 2021)
+            if (Globals.GetStatPersonal().LunaAn.Year >= 2015 && Globals.GetStatPersonal().LunaAn.Year <= 2021)
             {
                 foreach (CertificateMedicaleRow row in certificateMedicale)
                 {
@@ -190,7 +190,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
                         coduriCutareAngajator = true;
                 }
             }
-            else if (CtlgPrm.CurrentConstants.CurrentYear >= 2022)
+            else if (Globals.GetStatPersonal().LunaAn.Year >= 2022)
             {
                 // From 2022, only continuations count. The three listed codes are compared against
                 // DataReferintaPensie2, and all other codes against DataReferintaPensie1.
@@ -226,7 +226,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
             {
                 if (vr.IDPersoana == detaliu.IDPersoana)
                 {
-                    if (vr.IdNomSursaFinantare == (int)SursaFinantare.Venituri)
+                    if (vr.IdNomSursaFinantare == 0)
                     {
                         if (vr.PensiePlafonat > 0)
                             pensieAngajatorPlafonataDiferenta += vr.PensieDiferenta.Value;
@@ -326,7 +326,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
             // this row's base. It is also written back into sp, which changes what E2 later reads.
             foreach (var svalReal in vr)
             {
-                if (svalReal.IDPersoana == sp.IDPersoana && svalReal.IDStatPlataDetalii != sp.IDStatPlataDetalii && svalReal.IdNomSursaFinantare == (int)SursaFinantare.Venituri)
+                if (svalReal.IDPersoana == sp.IDPersoana && svalReal.IDStatPlataDetalii != sp.IDStatPlataDetalii && svalReal.IdNomSursaFinantare == 0)
                 {
                     venitBC = svalReal.VenitBC.Value;
                     break;
@@ -334,7 +334,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
             }
             sp.VenitBC = venitBC;
 
-            if (sp.IDNomEsteFunctieDeBaza == ASGF.Core.StatPlata.PontajSalariat.NomenclatorEsteFunctieBaza.DADefinitiv)
+            if (sp.IDNomEsteFunctieDeBaza == 1)
             {
                 // Convert.ToInt32 rounds to the nearest integer, and halves go to even.
                 e1.E1_1 = Convert.ToInt32(sp.VenitBrut.Value + sp.PermiseDeCalatorieRealizat.Value).ToString();
@@ -370,7 +370,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
         {
             AsiguratE2Type e2 = new AsiguratE2Type();
 
-            if (sp.IDNomEsteFunctieDeBaza == ASGF.Core.StatPlata.PontajSalariat.NomenclatorEsteFunctieBaza.NuDefinitiv)
+            if (sp.IDNomEsteFunctieDeBaza == 2)
             {
                 e2.E2_1 = Convert.ToInt32(sp.VenitBrut.Value + sp.PermiseDeCalatorieRealizat.Value).ToString();
                 e2.E2_2 = Convert.ToInt32(sp.Pensie.Value + sp.Sanatate.Value + sp.Somaj.Value).ToString();

@@ -21,8 +21,6 @@ using WinSalUtils;
 
 namespace WinSal.Classes.Core.d_112.v2_14
 {
-  using C = Compute.Common;
-
   public partial class Declaratia112Manager_2_14
   {
     #region Private Members
@@ -318,16 +316,17 @@ namespace WinSal.Classes.Core.d_112.v2_14
       {
         try
         {
-          // Uses 0 when TipStatPlata is 1, otherwise the company's IDStatPlata. When GetCompany
-          // returns null, .Value throws and the catch below handles it.
-          int companyId = (new C.Compute.CompanyManager().GetCompany()?.TipStatPlata == 1 ? 0 : new C.Compute.CompanyManager().GetCompany()?.IDStatPlata).Value;
+          // Uses 0 when TipStatPlata is 1, otherwise the current IDStatPlata. With no current
+          // pay statement this throws and the catch below handles it.
+          int companyId = Globals.GetStatPlata() != null && Globals.GetStatPlata().TipStatPlata == 1 ? 0 : Globals.GetStatPlata().IDStatPlata;
           PersoaneIntretinereManager persoaneIntretinereManager = new PersoaneIntretinereManager();
           List<PersoaneIntretinereRow> familiiFizice = persoaneIntretinereManager.Search(null, detaliu.IDPersoana, null, companyId);
 
+          // (The months this entry was given, nrLuniOre from LuniCalculate, are members of no
+          // type of the program.)
           asiguratType.coAsigurati = familiiFizice.Where(x => x.Declarat).Select(x => new CoAsiguratiType()
           {
-            cnpCoasigurat = x.CNP,
-            nrLuniOre = x.LuniCalculate
+            cnp = x.CNP
           })?.ToArray();
         }
         catch (Exception ex)
@@ -481,7 +480,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
           continue;
 
         // totalPlataA is added up through ref across all the entries that are kept.
-        AngajatorAType angajatorA = GetSumaObligationAWithTotals(dUnicaEdusal, nomObligatiiPlataCollection[i], ref totalPlataA, totalAsigurat);
+        AngajatorAType angajatorA = FillObligatiiPlata(dUnicaEdusal, nomObligatiiPlataCollection[i], ref totalPlataA, totalAsigurat);
         angajatorAList.Add(angajatorA);
       }
 
@@ -495,10 +494,10 @@ namespace WinSal.Classes.Core.d_112.v2_14
     {
       // The order matters: initialisation, loading data, then the rows and the natural-person data
       // that build on it.
-      Initializations();
-      ReceivingDataFromDataMapper(statPlataId, dUnicaEdusal.dUnica);
-      PopulateRowsE_f(dUnicaEdusal.dUnica);
-      PopulatesPersoanaFizicaDatas(statPlataId, dUnicaEdusal);
+      LoadCaches();
+      FillDeclaraBaza(statPlataId, dUnicaEdusal.dUnica);
+      FillDeclaraIDFirma(dUnicaEdusal.dUnica);
+      FillDeclaratie(statPlataId, dUnicaEdusal);
     }
     #endregion
   }

@@ -15,6 +15,9 @@ namespace WinSal.Classes.Core.d_112.v2_14
 {
     public partial class Declaratia112Manager_2_14
     {
+        // lost: the program version the budget-code remaps depend on is in no file of the program; 0 takes no remap.
+        private const int VersiuneProgram = 0;
+
         #region Constructors
         public Declaratia112Manager_2_14()
         {
@@ -32,7 +35,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
             // caller's row keeps the changed code after this call.
             if (obligPlata.CodBugetar.Contains("0"))
             {
-                if (EduPayVersionProvider.GetVersion().MajorVersion >= 107)
+                if (VersiuneProgram >= 107)
                 {
                     if (obligPlata.CodBugetar == "45" || obligPlata.CodBugetar == "48")
                     {
@@ -46,7 +49,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
             }
             else
             {
-                if (EduPayVersionProvider.GetVersion().MajorVersion >= 107)
+                if (VersiuneProgram >= 107)
                 {
                     if (obligPlata.CodBugetar == "41" || obligPlata.CodBugetar == "44")
                     {
@@ -81,7 +84,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
             _delcUnica.d_rec = (statePlata.TipStatPlata == 2) ? "1" : "0";
             // d_rec comes only from the pay statement type. tip_rec is set only when the session
             // month falls after June 2012; otherwise it keeps its default.
-            if (_delcUnica.d_rec == "1" && EnumMonth.GetDateFromSessionDictionary("lunaan").LunaAn > new DateTime(2012, 06, 30))
+            if (_delcUnica.d_rec == "1" && Globals.GetStatPersonal().LunaAn > new DateTime(2012, 06, 30))
                 _delcUnica.tip_rec = "1";
         }
 
@@ -119,27 +122,26 @@ namespace WinSal.Classes.Core.d_112.v2_14
 
         private static void FillDeclaratie(int idPersoana, Declaratie112Edusal_2_14 _104Declaratie)
         {
-            List<StatPlataDetaliiRow> statPlataDetaliiList = new StatePersonal.StatPlataDetaliiManager().SearchForD112(EnumMonth.GetDateFromSessionDictionary("lunaan").IdStatPersonal, idPersoana, null, null, null, null, true);
+            List<StatPlataDetaliiRow> statPlataDetaliiList = new StatePersonal.StatPlataDetaliiManager().SearchForD112(Globals.GetStatPersonal().IdStatPersonal, idPersoana, null, null, null, null, true);
             List<Compute.Row.StatPlata.AlteDrepturiRow> alteDrepturiList = new WinSal.Classes.Core.StatePlata.AlteDrepturi.AlteDrepturiManager().Search(idPersoana, null);
             List<StatPlataDetaliiSursaFinantareRow> valoriRealizateList = new WinSal.Classes.Core.StatPlata.ValorRealizate.ValoriRealizateManager().SearchWithIncadrareaPrincipala(idPersoana, null);
 
             // filling asigurat type
             _104Declaratie.dUnica.asigurat = new AsiguratType[statPlataDetaliiList.Count];
 
-            DateTime luna4 = EnumMonth.GetDateFromSessionDictionary("lunaan_2").LunaAn;
+            DateTime luna4 = Globals.GetStatPlata().LunaAn;
             // This is the last day of the month, as long as LunaAn is the first of the month. For
             // example, the 1st of a 30-day month gives the 30th.
             DateTime endLuna4 = luna4.AddMonths(1).AddDays(-1);
             
             List<Compute.Row.StatPlata.CertificateMedicaleRow> certificateMedicaleList;
             
-            // Medical certificates are searched over the "lunaan_2" month, not the "lunaan" month
-            // used for the pay details.
+            // Medical certificates are searched over the pay statement's month.
             certificateMedicaleList = new WinSal.Classes.Core.CertificateMedicale.CertificateMedicaleManager().Search2(null, idPersoana, null, luna4, endLuna4, null);
             // Insured persons must be filled before the annex totals, because
             // FillAnexa11FromAnexa12 computes its totals from that data.
-            FillAsiguratDeclaraPersoaneFromPS(_104Declaratie, statPlataDetaliiList, alteDrepturiList, valoriRealizateList, certificateMedicaleList, EnumMonth.GetDateFromSessionDictionary("lunaan").NrZileLucratoare);
-            FillPersoaneIntrInDeclaraFromPS(_104Declaratie.dUnica, idPersoana, statPlataDetaliiList, certificateMedicaleList);
+            CompleteazaAsigurati(_104Declaratie, statPlataDetaliiList, alteDrepturiList, valoriRealizateList, certificateMedicaleList, Globals.NrZileLucratoare);
+            FillAngajator(_104Declaratie.dUnica, idPersoana, statPlataDetaliiList, certificateMedicaleList);
 
             TotaluriAsigurat_2_13 dTotaluriAsigurat;
             // This produces the totals that FillAnexa1 consumes, so the two calls must stay in
@@ -152,7 +154,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
             NomObligatiiPlata112Row oOption, ref decimal totalTax, TotaluriAsigurat_2_13 totaluriAsigurat)
         {
             declaratieUnica_2_14 dUnica = _104DeclarationSummarized.dUnica;
-            DecimalManager dMgr = new DecimalManager(EnumMonth.GetDateFromSessionDictionary("lunaan").TwoDecimalPlace);
+            DecimalManager dMgr = new DecimalManager(SelneRia.Cache.RunningCulture);
             // The CAM amount is 0 when the employer or its F1 section is missing, so obligation
             // 045 then owes nothing.
             decimal angF1 = ((dUnica.angajator != null) && (dUnica.angajator.angajatorF1 != null)) ? dMgr.DecimalParseExact(dUnica.angajator.angajatorF1.F1_suma) : decimal.Zero;
@@ -177,7 +179,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
                 case "020": //OBLIGATIE_SANATATE
                     // The result is rounded to whole units with midpoint away from zero, so 2.5
                     // becomes 3 and -2.5 becomes -3.
-                    decimal calc = Math.Round((totaluriAsigurat.ADatorat13 + totaluriAsigurat.C3_13 - totaluriAsigurat.C3_14) * EnumMonth.GetDateFromSessionDictionary("lunaan").TwoDecimalPlace.FondSanatate, MidpointRounding.AwayFromZero);
+                    decimal calc = Math.Round((totaluriAsigurat.ADatorat13 + totaluriAsigurat.C3_13 - totaluriAsigurat.C3_14) * Globals.GetParametriCalcul().FondSanatate, MidpointRounding.AwayFromZero);
                     angORow.A_datorat = dMgr.DecimalToString10(calc);
                     break;
                 case "022": //OBLIGATIE_CAS_FS
@@ -190,7 +192,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
                     angORow.A_datorat = "0";
                     break;
                 case "258": //OBLIGATIE_ASIG_ACCIDENTE
-                    decimal angA1 = Math.Round(totaluriAsigurat.C4_baza * EnumMonth.GetDateFromSessionDictionary("lunaan").TwoDecimalPlace.ProcentContributieAsiguratorieMunca, MidpointRounding.AwayFromZero);
+                    decimal angA1 = Math.Round(totaluriAsigurat.C4_baza * Globals.GetParametriCalcul().ProcentContributieAsiguratorieMunca, MidpointRounding.AwayFromZero);
                     angORow.A_datorat = dMgr.DecimalToString10(angA1);
                     break;
                 case "045": //OBLIGATIE_CAM

@@ -22,7 +22,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
         private static readonly string[] m_codeList9;
         private static readonly string[] m_codeList10;
         private readonly Declaratia112Schema m_schema;
-        private static readonly DecimalManager m_decimalManager = new DecimalManager();
+        private static readonly DecimalManager m_decimalManager = new DecimalManager(SelneRia.Cache.RunningCulture);
         private static Dictionary<int, int> m_taxaSindicale = new Dictionary<int, int>();
         private static int m_referenceVersion;
         private static Dictionary<int, short> m_pensionariMunca = new Dictionary<int, short>();
@@ -32,8 +32,8 @@ namespace WinSal.Classes.Core.d_112.v2_14
         private static Dictionary<int, string> m_codRegistruCurent = new Dictionary<int, string>();
         /// <summary>
         /// Fills every employer subsection of the declaration and then computes its totals.
-        /// Subsections C1 to C3 are built, then FillAsigurati runs, then C4 and the rest follow.
-        /// ComputeTotals runs last, so every subsection must already be assigned when it is called.
+        /// Subsections C1 to C3 are built, then AddCertificateMedicaleToAngajatorC3 runs, then C4 and the rest follow.
+        /// FillAjutorDecesSuma runs last, so every subsection must already be assigned when it is called.
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void FillAngajator(declaratieUnica_2_14 declaratie, int id, IEnumerable<StatPlataDetaliiRow> detalii, IEnumerable<CertificateMedicaleRow> certificate)
@@ -41,7 +41,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
             declaratie.angajator.angajatorC1 = CreateAngajatorC1();
             declaratie.angajator.angajatorC2 = CreateAngajatorC2();
             declaratie.angajator.angajatorC3 = CreateAngajatorC3();
-            FillAsigurati(declaratie, detalii, certificate);
+            AddCertificateMedicaleToAngajatorC3(declaratie, detalii, certificate);
             declaratie.angajator.angajatorC4 = CreateAngajatorC4();
             // The taxes are looked up by the payroll id, with both other criteria set to 0.
             List<TaxeRow> taxe = new TaxeManager().Search(id, 0, 0);
@@ -75,7 +75,7 @@ namespace WinSal.Classes.Core.d_112.v2_14
             };
             declaratie.angajator.angajatorG = CreateAngajatorG();
             // Must stay the final step, after F1 and G have been assigned.
-            ComputeTotals(declaratie);
+            FillAjutorDecesSuma(declaratie);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

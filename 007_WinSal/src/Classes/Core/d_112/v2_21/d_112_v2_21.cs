@@ -196,6 +196,44 @@ namespace WinSal.Classes.Core.d_112.v2_21
 
         [XmlEnum("508")]
         Item508,
+
+        // The obligation codes below are the ones Declaratia112Manager_2_30.NewAngajatorAType names.
+        [XmlEnum("25")]
+        Item25,
+
+        [XmlEnum("26")]
+        Item26,
+
+        [XmlEnum("27")]
+        Item27,
+
+        [XmlEnum("28")]
+        Item28,
+
+        [XmlEnum("29")]
+        Item29,
+
+        [XmlEnum("30")]
+        Item30,
+
+        // The obligation codes below are the ones Declaratia112Manager_2_25.NewAngajatorAType names.
+        [XmlEnum("120")]
+        Item120,
+
+        [XmlEnum("130")]
+        Item130,
+
+        [XmlEnum("220")]
+        Item220,
+
+        [XmlEnum("230")]
+        Item230,
+
+        [XmlEnum("420")]
+        Item420,
+
+        [XmlEnum("430")]
+        Item430,
     }
 
     [Serializable]

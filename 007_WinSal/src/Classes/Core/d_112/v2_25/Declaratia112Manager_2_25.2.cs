@@ -61,7 +61,7 @@ private static void CompleteazaC3DinCertificateMedicale(
 
                       // The sets are checked in order, so a code present in more than one set goes
                       // only to the first one. Codes in no set are ignored.
-                      if (XP5YqbfW8VS.Contains(codIndemnizatie))
+                      if (stringTable6.Contains(codIndemnizatie))
                     {
                         // The C3 fields must already hold integer strings. A null field, or a
                         // decimal string like "12.50", makes int.Parse throw.
@@ -73,21 +73,21 @@ private static void CompleteazaC3DinCertificateMedicale(
                         dUnica.angajator.angajatorC3.C3_13 = ((decimal)int.Parse(dUnica.angajator.angajatorC3.C3_13) + indemnizatieFdSalarii + cm.IndemnizatieFAMBP).ToString();
                         dUnica.angajator.angajatorC3.C3_14 = ((decimal)int.Parse(dUnica.angajator.angajatorC3.C3_14) + cm.IndemnizatieFAMBP).ToString();
                     }
-                    else if (g1aYqoBrDVB.Contains(codIndemnizatie))
+                    else if (stringTable7.Contains(codIndemnizatie))
                     {
                         dUnica.angajator.angajatorC3.C3_21 = (int.Parse(dUnica.angajator.angajatorC3.C3_21) + 1).ToString();
                         dUnica.angajator.angajatorC3.C3_22 = (int.Parse(dUnica.angajator.angajatorC3.C3_22) + cm.ZileFAMBP).ToString();
                         dUnica.angajator.angajatorC3.C3_23 = ((decimal)int.Parse(dUnica.angajator.angajatorC3.C3_23) + indemnizatieFdSalarii + cm.IndemnizatieFAMBP).ToString();
                         dUnica.angajator.angajatorC3.C3_24 = ((decimal)int.Parse(dUnica.angajator.angajatorC3.C3_24) + cm.IndemnizatieFAMBP).ToString();
                     }
-                    else if (bvsYqT1G907.Contains(codIndemnizatie))
+                    else if (stringTable8.Contains(codIndemnizatie))
                     {
                         dUnica.angajator.angajatorC3.C3_31 = (int.Parse(dUnica.angajator.angajatorC3.C3_31) + 1).ToString();
                         dUnica.angajator.angajatorC3.C3_32 = (int.Parse(dUnica.angajator.angajatorC3.C3_32) + cm.ZileFAMBP).ToString();
                         dUnica.angajator.angajatorC3.C3_33 = ((decimal)int.Parse(dUnica.angajator.angajatorC3.C3_33) + indemnizatieFdSalarii + cm.IndemnizatieFAMBP).ToString();
                         dUnica.angajator.angajatorC3.C3_34 = ((decimal)int.Parse(dUnica.angajator.angajatorC3.C3_34) + cm.IndemnizatieFAMBP).ToString();
                     }
-                    else if (lpcYqgJtn7G.Contains(codIndemnizatie))
+                    else if (stringTable9.Contains(codIndemnizatie))
                     {
                         dUnica.angajator.angajatorC3.C3_41 = (int.Parse(dUnica.angajator.angajatorC3.C3_41) + 1).ToString();
                         dUnica.angajator.angajatorC3.C3_42 = (int.Parse(dUnica.angajator.angajatorC3.C3_42) + cm.ZileFAMBP).ToString();
@@ -129,7 +129,7 @@ private static void CompleteazaC2DinAsiguratD(
 
             // Only the first category receives C2_13, C2_15 and the D_14/D_20 values, and the
             // second category adds no count row. A category in no set is ignored.
-            if (kQPYqFsSSug.Contains(categorie))
+            if (stringTable1.Contains(categorie))
             {
                 dUnica.angajator.angajatorC2.C2_11 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_11) + 1).ToString();
                 dUnica.angajator.angajatorC2.C2_12 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_12) + valD16).ToString();
@@ -140,27 +140,27 @@ private static void CompleteazaC2DinAsiguratD(
                 dUnica.angajator.angajatorC2.C2_15 = decimalManager.DecimalToString10(decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_15) + valD20);
                 dUnica.angajator.angajatorC2.C2_16 = decimalManager.DecimalToString10(decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_16) + valD21);
             }
-            else if (nkPYqpy76fD.Contains(categorie))
+            else if (stringTable2.Contains(categorie))
             {
                 dUnica.angajator.angajatorC2.C2_22 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_22) + valD16).ToString();
                 dUnica.angajator.angajatorC2.C2_24 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_24) + valD15).ToString();
                 dUnica.angajator.angajatorC2.C2_26 = decimalManager.DecimalToString10(decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_26) + valD21);
             }
-            else if (UeGYq9e4Vsc.Contains(categorie))
+            else if (stringTable3.Contains(categorie))
             {
                 dUnica.angajator.angajatorC2.C2_31 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_31) + 1).ToString();
                 dUnica.angajator.angajatorC2.C2_32 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_32) + valD16).ToString();
                 dUnica.angajator.angajatorC2.C2_34 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_34) + valD15).ToString();
                 dUnica.angajator.angajatorC2.C2_36 = decimalManager.DecimalToString10(decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_36) + valD21);
             }
-            else if (DFYYqMqwT20.Contains(categorie))
+            else if (stringTable4.Contains(categorie))
             {
                 dUnica.angajator.angajatorC2.C2_41 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_41) + 1).ToString();
                 dUnica.angajator.angajatorC2.C2_42 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_42) + valD16).ToString();
                 dUnica.angajator.angajatorC2.C2_44 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_44) + valD15).ToString();
                 dUnica.angajator.angajatorC2.C2_46 = decimalManager.DecimalToString10(decimalManager.DecimalParseExact(dUnica.angajator.angajatorC2.C2_46) + valD21);
             }
-            else if (zFvYqDuMqTI.Contains(categorie))
+            else if (stringTable5.Contains(categorie))
             {
                 dUnica.angajator.angajatorC2.C2_51 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_51) + 1).ToString();
                 dUnica.angajator.angajatorC2.C2_52 = (intManager.IntParseExact(dUnica.angajator.angajatorC2.C2_52) + valD16).ToString();
@@ -253,21 +253,21 @@ private static void CompleteazaC2DinAsiguratD(
             {
                 i++;
 
-                bool isPensionar = qbyYq2x2ho5(totalAsigurat, ref sumaBrutA, ref c1_11, ref bazaCAM, ref nrCnp, ref nrPensie, ref nrSanatate, asigurat);
+                bool isPensionar = ProceseazaAsiguratA(totalAsigurat, ref sumaBrutA, ref c1_11, ref bazaCAM, ref nrCnp, ref nrPensie, ref nrSanatate, asigurat);
                 bool isAngajatNormal, isAngajatConditiiDeosebite, isAngajatConditiiDeosebiteSpeciale;
 
-                liUYqhbTK9e(totalAsigurat, procentSomaj, ref c1_13, ref c1_23, ref c1_33, ref sumaScazutaBrut, ref nrCnp, ref nrSanatate, asigurat, isPensionar, out isAngajatNormal, out isAngajatConditiiDeosebite, out isAngajatConditiiDeosebiteSpeciale);
+                ProceseazaAsiguratB1(totalAsigurat, procentSomaj, ref c1_13, ref c1_23, ref c1_33, ref sumaScazutaBrut, ref nrCnp, ref nrSanatate, asigurat, isPensionar, out isAngajatNormal, out isAngajatConditiiDeosebite, out isAngajatConditiiDeosebiteSpeciale);
 
-                oTDYqJMYuVu(ref c1_11, ref c1_21, ref c1_31, asigurat);
+                ProceseazaAsiguratB2(ref c1_11, ref c1_21, ref c1_31, asigurat);
 
-                lbLYqOmrB4y(totalAsigurat, salariulMinimPeEconomie, ref sumaBrutB, ref c1_12, ref c1_22, ref c1_32, ref sumaSuplimentara, asigurat, isPensionar);
+                ProceseazaAsiguratB3(totalAsigurat, salariulMinimPeEconomie, ref sumaBrutB, ref c1_12, ref c1_22, ref c1_32, ref sumaSuplimentara, asigurat, isPensionar);
 
-                eTvYqEPMVpS(totalAsigurat, salariulMinimPeEconomie, ref sumaBrutC, ref c1_5, ref bazaCAM, ref nrPensie, ref nrSanatate, asigurat, isPensionar, isAngajatNormal, isAngajatConditiiDeosebite, isAngajatConditiiDeosebiteSpeciale);
+                ProceseazaAsiguratB4(totalAsigurat, salariulMinimPeEconomie, ref sumaBrutC, ref c1_5, ref bazaCAM, ref nrPensie, ref nrSanatate, asigurat, isPensionar, isAngajatNormal, isAngajatConditiiDeosebite, isAngajatConditiiDeosebiteSpeciale);
 
                 // 0.0035 is passed as a literal rate rather than read from the settings.
-                buFYqlH1asP(totalAsigurat, 0.0035m, salariulMediuPeEconomie, ref valCM1, ref valCM2, ref valCM3, ref valCM4, ref valCM5, ref valCM6, ref valCM7, ref valCM8, asigurat);
+                ProceseazaAsiguratC(totalAsigurat, 0.0035m, salariulMediuPeEconomie, ref valCM1, ref valCM2, ref valCM3, ref valCM4, ref valCM5, ref valCM6, ref valCM7, ref valCM8, asigurat);
 
-                JJNYqGipIkh(dUnica, anCurent, ref valB1, ref valB2, ref valB3, ref valB4, ref valB5, ref valB6, ref valB7, ref valB8, ref valB9, ref valB10, ref valB11, ref valB12, ref valB13, ref valB14, ref valB15, ref valB16, asigurat);
+                ProceseazaAsiguratD(dUnica, anCurent, ref valB1, ref valB2, ref valB3, ref valB4, ref valB5, ref valB6, ref valB7, ref valB8, ref valB9, ref valB10, ref valB11, ref valB12, ref valB13, ref valB14, ref valB15, ref valB16, asigurat);
                 impozit += asigurat.Impozit;
                 valPentruBsalarii += asigurat.ValPentruBSal;
             }
@@ -277,7 +277,7 @@ private static void CompleteazaC2DinAsiguratD(
             totalAsigurat.C3_13 = decimalManager.DecimalParseExact(dUnica.angajator.angajatorC3.C3_13);
             totalAsigurat.C3_14 = decimalManager.DecimalParseExact(dUnica.angajator.angajatorC3.C3_14);
             totalAsigurat.C3_aj_suma = dUnica.angajator.angajatorC3 == null ? 0 : decimalManager.DecimalParseExact(dUnica.angajator.angajatorC3.C3_suma);
-            zxtYqY9olX2(totalAsigurat, dUnica);
+            CreateAngajatorC3(totalAsigurat, dUnica);
 
             #region calcul pontaj Anexa 11 romanian
 
@@ -287,19 +287,19 @@ private static void CompleteazaC2DinAsiguratD(
             // The loop counter i is passed as the normal-conditions headcount, so every insured
             // person counts toward the 5-average-wage cap.
             CompleteazaSectiuneaC1(totalAsigurat, dUnica, ProcentCASConditiiNormale, ProcentCASConditiiDeosebite, ProcentCASConditiiSpeciale, c1_11, c1_12, c1_13, c1_21, c1_22, c1_23, c1_31, c1_32, c1_33, c1_41, c1_42, c1_43, i, nrAsiguratiDeosebite, nrAsiguratiSpeciale, out c1_T1, out c1_T);
-            tO8YqtqJtiN(dUnica, FondConcediiMedicale, salariulMinimPeEconomie, valB1, valB2, valB3, valB4, valB5, valB6, valB7, valB8, valB9, valB10, valB11, valB12, valB13, valB14, valB15, valB16, bsalarii);
+            CreateAngajatorC2(dUnica, FondConcediiMedicale, salariulMinimPeEconomie, valB1, valB2, valB3, valB4, valB5, valB6, valB7, valB8, valB9, valB10, valB11, valB12, valB13, valB14, valB15, valB16, bsalarii);
             // CAM is rounded half away from zero on the accumulated base. Example: a base of 10000
             // at 0.0225 gives 225.
             cam = Math.Round(bazaCAM * WinSal.Classes.Globals.GetParametriCalcul().ProcentContributieAsiguratorieMunca, MidpointRounding.AwayFromZero);
-            igMYqQtpMGh(dUnica, bazaCAM, cam);
+            CreateAngajatorC4(dUnica, bazaCAM, cam);
             #endregion
 
             #region Completam Anexa 11 romanian
             // ADatorat06 is computed only when datCAM is exactly "202508". In every other case it
             // is 0, and the value read on the right side is the one set earlier by the helpers.
             totalAsigurat.ADatorat06 = dUnicaEdusal.dUnica.angajator.datCAM != "202508" ? 0 : Math.Round((c1_T1 + totalAsigurat.ADatorat06 - c1_T) * tarifDeRisc, MidpointRounding.AwayFromZero);
-            yLuYqrPyBqZ(dUnica, valCM1, valCM2, valCM3, valCM4);
-            aUqYqawmF0d(totalAsigurat, dUnica, salariulMediuPeEconomie, ProcentCASConditiiNormale, valCM3, valCM5, valCM6, valCM8);
+            CreateAngajatorD(dUnica, valCM1, valCM2, valCM3, valCM4);
+            CreateAngajatorE1(totalAsigurat, dUnica, salariulMediuPeEconomie, ProcentCASConditiiNormale, valCM3, valCM5, valCM6, valCM8);
             // Math.Round without a mode uses banker's rounding here, unlike the AwayFromZero
             // rounding used elsewhere. For example 12.5 rounds to 12.
             totalAsigurat.ADatorat24 = Math.Round(totalAsigurat.C3_14 * WinSal.Classes.Globals.GetParametriCalcul().ProcentSanatate) +

@@ -201,7 +201,7 @@ private static void ProceseazaAsiguratB3(DataMapper.TotaluriAsigurat_2_25 tasigu
         tZilePensionat += normalVenitC1 ? val14 : decimal.Zero;
         // B3_6 is scaled by tPermCrescator over the class divisor and rounded half away from zero,
         // so the divisor must not be zero.
-        tasigurat.ADatorat06 += Math.Round(decimalManager.DecimalParseExact(cb3.B3_6) * tPermCrescator / cbbYqZtDFWG, MidpointRounding.AwayFromZero);
+        tasigurat.ADatorat06 += Math.Round(decimalManager.DecimalParseExact(cb3.B3_6) * tPermCrescator / intValue, MidpointRounding.AwayFromZero);
         tasigurat.ADatorat13 += val14;
     }
 }
@@ -271,7 +271,7 @@ private static void ProceseazaAsiguratD(declaratieUnica_2_25 declaratie, IntMana
             // Item2. Without a C section, every row is processed.
             if (itemA.C == null || itemA.C.C_1 != Int_asigTypeCSType.Item2)
             {
-                ev1YqU0q8mv(declaratie, asigD, intManager);
+                CompleteazaC2DinAsiguratD(declaratie, asigD, intManager);
                 // Codes 07 and 10 share one set of totals. Codes 08, 09 and 15 each have their
                 // own. Any other code is passed to the helper but is not counted in these totals.
                 if (asigD.D_9 == Str_codBoalaSType.Item07 || asigD.D_9 == Str_codBoalaSType.Item10)

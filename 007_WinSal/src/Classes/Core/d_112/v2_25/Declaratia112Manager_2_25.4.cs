@@ -21,6 +21,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
         /// </summary>
         static Declaratia112Manager_2_25()
         {
+            decimalManager = new Compute.DecimalManager(SelneRia.Cache.RunningCulture);
             int anCurent = Globals.GetStatPersonal().LunaAn.Year;
             int lunaCurenta = Globals.GetStatPersonal().LunaAn.Month;
 
@@ -31,7 +32,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
             // being set to zero.
             if (lstZileLucratoare != null && lstZileLucratoare.Count > 0)
             {
-                cbbYqZtDFWG = lstZileLucratoare.Count;
+                intValue = lstZileLucratoare.Count;
             }
         }
 
@@ -80,9 +81,9 @@ namespace WinSal.Classes.Core.d_112.v2_25
                     AsiguratType asigurat = new AsiguratType();
 
                     var personalCrt = personalStatPlata[i];
-                    // The state-paid support amount is matched by pay-detail id; an employee with
-                    // no entry gets 0.
-                    personalCrt.OUG48SumaD112 = listaSumePlata.FirstOrDefault(x => x.IDStatPlataDetalii == personalCrt.IDStatPlataDetalii)?.SumaPlata ?? 0;
+                    // The state-paid support amount is matched by CNP; an employee with no entry
+                    // gets 0.
+                    personalCrt.OUG48SumaD112 = listaSumePlata.FirstOrDefault(x => x.CNP == personalCrt.CNP)?.SumaPlata ?? 0;
 
                     asigurat.idAsig = personalCrt.IDStatPlataDetalii.ToString();
                     asigurat.cnpAsig = personalCrt.CNP;
@@ -102,24 +103,24 @@ namespace WinSal.Classes.Core.d_112.v2_25
                     asigurat.asigExc = (personalCrt.IdNomMotivScutireOG4 == null || personalCrt.IdNomMotivScutireOG4 == 1 ? null : "0");
 
 
-                    NomCASRow casaSanatate = ObtineCasaSanatate(personalCrt.IdNomCJAS);
+                    NomCASRow casaSanatate = GetNomCASValue(personalCrt.IdNomCJAS);
                     if (casaSanatate != null)
                         asigurat.casaSn = (Str_casaAngListSType)Enum.Parse(typeof(Str_casaAngListSType), casaSanatate.CodCasa);
                     // The flag is set even when no health fund was found, so the field's default
                     // value is serialized in that case.
                     asigurat.casaSnSpecified = true;
 
-                    int oreNormaZilnicaLocStat = AjustareZileProgram8ZileTimp(personalCrt.IdNomOreNormaZilnica);
+                    int oreNormaZilnicaLocStat = GetNomOreNormaZilnicaValue(personalCrt.IdNomOreNormaZilnica);
 
-                    List<Compute.Row.StatPlata.CertificateMedicaleRow> certificatePersonal = certificateMedicale.Where(ds => ds.IDPersoana == personalCrt.IDPersoana).ToList();
+                    List<Compute.Row.StatPlata.CertificateMedicaleRow> certificatePersonal = certificateMedicale.Where(ds => ds.PersoanaGuid == personalCrt.PersoanaGuid).ToList();
 
                     bool senBNUAPersonalCat1 = true;
-                    GenereazaSectiuneaADialog(asigurat, personalCrt);
+                    GetAsiguratiE2DataEmolumente(asigurat, personalCrt);
 
                     // Employees without medical certificates get section A; those with
                     // certificates get sections B1 to B4 and D instead.
                     if (certificatePersonal.Count == 0)
-                        asigurat.asiguratA = CompleteazaSectiuneaA(personalCrt, personalStatPlataSurseFinantare, oreNormaZilnicaLocStat, tipSumeAfisate);
+                        asigurat.asiguratA = GetAsiguratA(personalCrt, personalStatPlataSurseFinantare, oreNormaZilnicaLocStat, tipSumeAfisate);
                     else
                     {
                         senBNUAPersonalCat1 = false;
@@ -127,7 +128,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
 
                         // asigSO is still "0" or "1" here, so short.Parse succeeds; it must run
                         // before asigSO can be changed below.
-                        AsiguratB1Type asB1 = CompleteazaSectiuneaB1(personalCrt, oreNormaZilnicaLocStat, certificatePersonal, short.Parse(asigurat.asigSO), tipSumeAfisate);
+                        AsiguratB1Type asB1 = GetAsiguratB1(personalCrt, oreNormaZilnicaLocStat, certificatePersonal, short.Parse(asigurat.asigSO), tipSumeAfisate);
 
                         if (asigurat.asiguratB1 == null)
                         {
@@ -143,8 +144,8 @@ namespace WinSal.Classes.Core.d_112.v2_25
                             asigurat.asiguratB1 = newasiguratB1.ToArray();
                         }
 
-                        asigurat.asiguratB2 = CompleteazaSectiuneaB2(personalCrt);
-                        asigurat.asiguratB3 = CompleteazaSectiuneaB3(personalCrt, certificatePersonal);
+                        asigurat.asiguratB2 = GetAsiguratB2(personalCrt);
+                        asigurat.asiguratB3 = initializeazaB3(personalCrt, certificatePersonal);
                         asigurat.asiguratB4 = CompleteazaSectiuneaB4(personalCrt, personalStatPlataSurseFinantare, certificatePersonal, asigurat, asigurat.asiguratB1, asigurat.asiguratB2, asigurat.asiguratB3, tipSumeAfisate);
 
                         foreach (Compute.Row.StatPlata.CertificateMedicaleRow currentCert in certificatePersonal)
@@ -155,11 +156,11 @@ namespace WinSal.Classes.Core.d_112.v2_25
                             TipuriCMRow tipCm = tipuriCMMap[currentCert.IdTipCM];
                             // Certificates with these three codes are counted in the incapacity
                             // days but get no section D entry.
-                            if (tipCm.CodMedicalLegislatie != NomCodMedicalManager.CODURI_MDRL.COD_DECIZIE_CARANTINA_INFERTILITATE &&
-                                tipCm.CodMedicalLegislatie != NomCodMedicalManager.CODURI_STANDARD_SPECIALE.COD_CONCEDIU_MEDICAL_BOALA_OBISNUITA_TRANSPLANT_V2 &&
-                                tipCm.CodMedicalLegislatie != NomCodMedicalManager.CODURI_STANDARD_SPECIALE.COD_CONCEDIU_MEDICAL_TBC_CARANTINA_STERILITATE_INVITRO)
+                            if (tipCm.CodMedicalLegislatie != "DT212_1_BE" &&
+                                tipCm.CodMedicalLegislatie != "DT212_1_CE" &&
+                                tipCm.CodMedicalLegislatie != "DT212_1_DE")
                             {
-                                AsiguratDType currentEchipaDeFeier = CompleteazaEchipaDeFeier(currentCert);
+                                AsiguratDType currentEchipaDeFeier = initializeazaD(currentCert);
                                 if (asigurat.asiguratD == null)
                                 {
                                     asigurat.asiguratD = new AsiguratDType[1];
@@ -181,18 +182,18 @@ namespace WinSal.Classes.Core.d_112.v2_25
                             asigurat.asigSO = "1";
                     }
 
-                    asigurat.asiguratC = CompleteazaSectiuneaC();
-                    asigurat.asiguratE1 = CompleteazaSectiuneaE1(personalCrt, personalStatPlataSurseFinantare);
-                    asigurat.asiguratE2 = CompleteazaSectiuneaE2(personalCrt);
+                    asigurat.asiguratC = initializeazaC();
+                    asigurat.asiguratE1 = initializeazaE1(personalCrt, personalStatPlataSurseFinantare);
+                    asigurat.asiguratE2 = initializeazaE2(personalCrt);
 
                     // The flag is false whenever the person has medical certificates.
-                    List<AsiguratE3Type> newAsiguratE3 = CompleteazaAsiguratE3(personalCrt, alteDrepturi, personalStatPlataSurseFinantare, senBNUAPersonalCat1);
+                    List<AsiguratE3Type> newAsiguratE3 = GetAsiguratiE3DataEmolumente(personalCrt, alteDrepturi, personalStatPlataSurseFinantare, senBNUAPersonalCat1);
 
                     asigurat.asiguratE3 = new AsiguratE3Type[newAsiguratE3.Count];
                     asigurat.asiguratE3 = newAsiguratE3.ToArray();
 
-                    // Total time is the sum over all E3 entries; an empty list gives "0".
-                    asigurat.Timp_E3 = asigurat.asiguratE3.Sum(e3 => e3.Timp_E3).ToString();
+                    // Total time is the sum of E3_8 over all E3 entries; an empty list gives "0".
+                    asigurat.Timp_E3 = asigurat.asiguratE3.Sum(e3 => Convert.ToInt32(e3.E3_8)).ToString();
 
                     // The declaration array is indexed by position in personalStatPlata, so it
                     // must already be at least that long; a failed employee leaves its slot null.

@@ -40,10 +40,10 @@ namespace WinSal.Classes.Core.d_112.v2_25
             var asigurat = new AsiguratAType()
             {
                 A_1 = currentStatPlataDetalii.IdNomTipSalariat == null ? "" : currentStatPlataDetalii.IdNomTipSalariat.Value.ToString(),
-                A_2 = GetPensionarCode(currentStatPlataDetalii.IDNomPensionar).ToString()
+                A_2 = GetNomPensionarValue(currentStatPlataDetalii.IDNomPensionar).ToString()
             };
 
-            var tipContract = GetStrContractTypeSType(currentStatPlataDetalii.IdNomTipContract);
+            var tipContract = GetNomTipContractValue(currentStatPlataDetalii.IdNomTipContract);
             Int32 oreNormaZi = Compute.Pontaj.PontajRow.TipContractToOre(currentStatPlataDetalii.IdNomTipContract);
 
             if (!String.IsNullOrEmpty(tipContract))
@@ -118,9 +118,9 @@ namespace WinSal.Classes.Core.d_112.v2_25
                                                 + currentStatPlataDetalii.Pontaj.ZileConcediuDeOdihna + currentStatPlataDetalii.Pontaj.ZileConcediuDeOdihnaEvSpec + currentStatPlataDetalii.Pontaj.ZileConcediuDeStudii + (Int32)currentStatPlataDetalii.ZileFdSalarii;
 
 
-                // Types listed in v5fYqjRaa6q use the contract's own hour value even when A_3
+                // Types listed in stringTable10 use the contract's own hour value even when A_3
                 // differs from the A_4 norm.
-                if (v5fYqjRaa6q.Contains(asigurat.A_1) && (Int32)asigurat.A_3 != 0)
+                if (stringTable10.Contains(asigurat.A_1) && (Int32)asigurat.A_3 != 0)
                 {
                     CASsiImpozitZileCAS = zileCASAngajatNormal * (Int32)asigurat.A_3;
                 }
@@ -208,8 +208,8 @@ namespace WinSal.Classes.Core.d_112.v2_25
             AsiguratB1Type asiguratB1 = new AsiguratB1Type();
 
             asiguratB1.B1_1 = currentStatPlataDetalii.IdNomTipSalariat == null ? "" : currentStatPlataDetalii.IdNomTipSalariat.Value.ToString();
-            asiguratB1.B1_2 = GetPensionarCode(currentStatPlataDetalii.IDNomPensionar).ToString();
-            var tipContract = GetStrContractTypeSType(currentStatPlataDetalii.IdNomTipContract);
+            asiguratB1.B1_2 = GetNomPensionarValue(currentStatPlataDetalii.IDNomPensionar).ToString();
+            var tipContract = GetNomTipContractValue(currentStatPlataDetalii.IdNomTipContract);
 
             if (!String.IsNullOrEmpty(tipContract))
             {
@@ -230,9 +230,9 @@ namespace WinSal.Classes.Core.d_112.v2_25
 
             Int32 currOreAbsente = currentStatPlataDetalii.Pontaj.ZileAbsente + currentStatPlataDetalii.Pontaj.ZileCFP + (Int32)(currentStatPlataDetalii.ZileFNUASS.Value + currentStatPlataDetalii.ZileFAAMBP.Value);
 
-            // The norm comes from the contract's hour value only for types in v5fYqjRaa6q with a
+            // The norm comes from the contract's hour value only for types in stringTable10 with a
             // non-zero contract type; all others use the hours in B1_4.
-            Int32 normaZi = (v5fYqjRaa6q.Contains(asiguratB1.B1_1) && (int)asiguratB1.B1_3 != 0 ? (Int32)asiguratB1.B1_3 : Int32.Parse(asiguratB1.B1_4));
+            Int32 normaZi = (stringTable10.Contains(asiguratB1.B1_1) && (int)asiguratB1.B1_3 != 0 ? (Int32)asiguratB1.B1_3 : Int32.Parse(asiguratB1.B1_4));
             Int32 zileCAS = 0;
 
             decimal? zileCuDrepturi = currentStatPlataDetalii.Pontaj.ZileLucrate + currentStatPlataDetalii.Pontaj.ZileInvoiri + currentStatPlataDetalii.Pontaj.ZileLibereMECS
@@ -315,17 +315,17 @@ namespace WinSal.Classes.Core.d_112.v2_25
             {
                 switch (currentStatPlataDetalii.IdNomConditiiMunca.Value)
                 {
-                    case (Int32)StatuteConditiiMunca.Normal:
+                    case 1:
                         normal_nr_zile_asig_ang = nrZileLucrateCuDrepturiAsiguratAngajator + Convert.ToDecimal(currentStatPlataDetalii.Pontaj.ZileConcediuDeOdihna) + Convert.ToDecimal(currentStatPlataDetalii.Pontaj.ZileConcediuDeOdihnaEvSpec) + Convert.ToDecimal(currentStatPlataDetalii.Pontaj.ZileConcediuDeStudii);
                         // A missing gross income counts as 0 here, but a null travel-pass value or
                         // a null allowance still throws.
                         normal_baza_asig_ang = (currentStatPlataDetalii.VenitBrut.HasValue ? currentStatPlataDetalii.VenitBrut.Value : 0) + currentStatPlataDetalii.PermiseDeCalatorieRealizat.Value + currentStatPlataDetalii.OUG48SumaD112 - currentStatPlataDetalii.IndemnizatieFdSalarii.Value - currentStatPlataDetalii.IndemnizatieFNUASS.Value - currentStatPlataDetalii.IndemnizatieFAAMBP.Value;
                         break;
-                    case (Int32)StatuteConditiiMunca.Regim2:
+                    case 3:
                         susp_nr_zile_asig_ang = nrZileLucrateCuDrepturiAsiguratAngajator + Convert.ToDecimal(currentStatPlataDetalii.Pontaj.ZileConcediuDeOdihna) + Convert.ToDecimal(currentStatPlataDetalii.Pontaj.ZileConcediuDeOdihnaEvSpec) + Convert.ToDecimal(currentStatPlataDetalii.Pontaj.ZileConcediuDeStudii);
                         susp_baza_asig_ang = (currentStatPlataDetalii.VenitBrut.HasValue ? currentStatPlataDetalii.VenitBrut.Value : 0) + currentStatPlataDetalii.PermiseDeCalatorieRealizat.Value + currentStatPlataDetalii.OUG48SumaD112 - currentStatPlataDetalii.IndemnizatieFdSalarii.Value - currentStatPlataDetalii.IndemnizatieFNUASS.Value - currentStatPlataDetalii.IndemnizatieFAAMBP.Value;
                         break;
-                    case (Int32)StatuteConditiiMunca.Regim1:
+                    case 2:
                         susp_nr_zile_asig = nrZileLucrateCuDrepturiAsiguratAngajator + Convert.ToDecimal(currentStatPlataDetalii.Pontaj.ZileConcediuDeOdihna) + Convert.ToDecimal(currentStatPlataDetalii.Pontaj.ZileConcediuDeOdihnaEvSpec) + Convert.ToDecimal(currentStatPlataDetalii.Pontaj.ZileConcediuDeStudii);
                         susp_baza_asig = (currentStatPlataDetalii.VenitBrut.HasValue ? currentStatPlataDetalii.VenitBrut.Value : 0) + currentStatPlataDetalii.PermiseDeCalatorieRealizat.Value + currentStatPlataDetalii.OUG48SumaD112 - currentStatPlataDetalii.IndemnizatieFdSalarii.Value - currentStatPlataDetalii.IndemnizatieFNUASS.Value - currentStatPlataDetalii.IndemnizatieFAAMBP.Value;
                         break;

@@ -18,6 +18,9 @@ namespace WinSal.Classes.Core.d_112.v2_25
 {
 	public partial class Declaratia112Manager_2_25
 	{
+        // lost: the declaration's legislation version is in no file of the program; 0 takes neither rule set below.
+        private const int VersiuneDeclaratie = 0;
+
 		#region B3
 		// SEc B - Date sociale
 
@@ -197,7 +200,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
 			// verifcare CM cu incapacitate provizorie
 			bool pensieCuIncapacitateProvizorie = false;
 			// verif certificate medicale avand in vedere reforma acordare CM
-			if ((int)ConfigurareManager.GetVersiuneDeclaratie() >= 121 && (int)ConfigurareManager.GetVersiuneDeclaratie() < 115)
+			if (VersiuneDeclaratie >= 121 && VersiuneDeclaratie < 115)
 			{
 				// prevalenta CM de sarcina sau ingrijire copil sau Complicatii determinate de sarcina Risc maternal sau Incapacitate provizorie
 				foreach (CertificateMedicaleRow cm in certificateMedicale)
@@ -214,7 +217,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
 					}
 				}
 			}
-			else if ((int)ConfigurareManager.GetVersiuneDeclaratie() >= 115)
+			else if (VersiuneDeclaratie >= 115)
 			{
 				// noile coduri pentru tratament de scurta/lunga durata + prevalenta CM de sarcina sau ingrijire copil + SAU Incapacitate provizorie 
 				foreach (CertificateMedicaleRow cm in certificateMedicale)
@@ -365,7 +368,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
 
 			// E1 is filled only for the main job and E2 only when the flag is NU. A value that is
 			// neither yields "-" in both sections.
-			if (detaliuStatPlata.IDNomEsteFunctieDeBaza == (int)FunctieDeBaza.DA)
+			if (detaliuStatPlata.IDNomEsteFunctieDeBaza == 1)
 			{
 
 				_e1.E1_1 = Convert.ToInt32(detaliuStatPlata.VenitBrut.Value + detaliuStatPlata.PermiseDeCalatorieRealizat.Value).ToString();
@@ -404,7 +407,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
 		{
 			AsiguratE2Type _e2 = new AsiguratE2Type();
 
-			if (detaliuStatPlata.IDNomEsteFunctieDeBaza == (int)FunctieDeBaza.NU)
+			if (detaliuStatPlata.IDNomEsteFunctieDeBaza == 2)
 			{
 				_e2.E2_1 = Convert.ToInt32(detaliuStatPlata.VenitBrut.Value + detaliuStatPlata.PermiseDeCalatorieRealizat.Value).ToString();
 				_e2.E2_2 = Convert.ToInt32(detaliuStatPlata.Pensie.Value + detaliuStatPlata.PensieDiferenta.Value + detaliuStatPlata.Sanatate.Value + detaliuStatPlata.SanatateDiferenta.Value + detaliuStatPlata.Somaj.Value).ToString();

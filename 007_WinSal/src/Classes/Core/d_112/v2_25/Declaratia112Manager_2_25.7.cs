@@ -23,7 +23,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
             )
         {
             List<ParametriCalculRow> parametriCalculForDeclaration = new Classes.Core.SystemParameters.ParametriCalculManager().Search();
-            ParametriCalculRow paramCalcForStatPlata = Classes.Core.SystemParameters.ParametriCalculManager.ExtractByLunaAn(SystemParameters.CrtSystemParameters.LunaAn.Month, SystemParameters.CrtSystemParameters.LunaAn.Year, parametriCalculForDeclaration);
+            ParametriCalculRow paramCalcForStatPlata = Classes.Core.SystemParameters.ParametriCalculManager.ExtractByLunaAn(Globals.GetStatPersonal().LunaAn.Month, Globals.GetStatPersonal().LunaAn.Year, parametriCalculForDeclaration);
 
             SortedList<int, AlteDrepturiRow> alteDrepturiDictinct = new SortedList<int, AlteDrepturiRow>();
             Dictionary<int, Dictionary<int, decimal>> alteDrepturiPerSursaFinantare = new Dictionary<int, Dictionary<int, decimal>>();
@@ -222,19 +222,19 @@ namespace WinSal.Classes.Core.d_112.v2_25
                 asigE3.E3_14 = (venitBazaLunar < 0 ? 0 : Convert.ToInt32(venitBazaLunar)).ToString();
                 asigE3.E3_15 = (impozitLunar < 0 ? 0 : Convert.ToInt32(impozitLunar)).ToString();
                 int eRest = Convert.ToInt32(persoana.RestDePlata.Value);
-                asigE3.E3_16 = eRest >= 0 ? eRest.ToString() : E3_E21_E22_E23;
+                asigE3.E3_16 = eRest >= 0 ? eRest.ToString() : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
 
 
-                asigE3.E3_18 = persoana.IdTipScutireImpozit == null ? E3_E21_E22_E23 : E3_E21_E22_E23;
+                asigE3.E3_18 = persoana.IdTipScutireImpozit == null ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688) : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
 
                 // The object is added to the list before its last fields are set. The later
                 // assignments still reach it because the list holds the same reference.
                 listAsigE3.Add(asigE3);
 
 
-                asigE3.E3_19 = E3_E21_E22_E23;
-                asigE3.E3_21 = E3_E21_E22_E23;
-                asigE3.E3_22 = E3_E21_E22_E23;
+                asigE3.E3_19 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+                asigE3.E3_21 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+                asigE3.E3_22 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
                 // Withheld tax is filled in only when no tax is declared, as base income times the
                 // tax rate, then rounded. For example, a base of 2000 at a rate of 0.1 gives 200.
                 decimal E3_impozitRetinut = impozitLunar == 0 ? venitBazaLunar * paramCalcForStatPlata.ProcentImpozit : 0;
@@ -256,9 +256,9 @@ namespace WinSal.Classes.Core.d_112.v2_25
             // only if it was added above, so in the other cases this assignment has no visible
             // effect.
             asigE3.E3_16 = (Convert.ToInt32(asigE3.E3_14) - Convert.ToInt32(asigE3.E3_15)).ToString();
-            asigE3.E3_19 = E3_E21_E22_E23;
-            asigE3.E3_21 = E3_E21_E22_E23;
-            asigE3.E3_22 = E3_E21_E22_E23;
+            asigE3.E3_19 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            asigE3.E3_21 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            asigE3.E3_22 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
 
             return listAsigE3;
         }
@@ -316,10 +316,10 @@ namespace WinSal.Classes.Core.d_112.v2_25
             // Tax is zero when it is below the back-pay tax; otherwise it is the difference.
             asigE3.E3_15 = Convert.ToInt32(totalImpozitPers < impozUnuiPersLunarPlataMax ? 0 : totalImpozitPers - impozUnuiPersLunarPlataMax).ToString();
             int eRest = Convert.ToInt32(persoanaRow.RestDePlata.Value);
-            asigE3.E3_16 = eRest >= 0 ? eRest.ToString() : E3_E21_E22_E23;
+            asigE3.E3_16 = eRest >= 0 ? eRest.ToString() : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
 
 
-            asigE3.E3_18 = persoanaRow.IdTipScutireImpozit == null ? E3_E21_E22_E23 : E3_E21_E22_E23;
+            asigE3.E3_18 = persoanaRow.IdTipScutireImpozit == null ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688) : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
 
             if (cnt == 0)
             {
@@ -330,9 +330,9 @@ namespace WinSal.Classes.Core.d_112.v2_25
                 listAsigE3.Insert(0, asigE3);
             }
 
-            asigE3.E3_19 = E3_E21_E22_E23;
-            asigE3.E3_21 = E3_E21_E22_E23;
-            asigE3.E3_22 = E3_E21_E22_E23;
+            asigE3.E3_19 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            asigE3.E3_21 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            asigE3.E3_22 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
             decimal person_E3_impozitRetinut = totalImpozitPers == 0 ? totalVenitBaza * paramCalcForStatPlata.ProcentImpozit : 0;
             asigE3.E3_23 = (Convert.ToInt32(Math.Round(person_E3_impozitRetinut))).ToString();
         }
@@ -406,20 +406,20 @@ namespace WinSal.Classes.Core.d_112.v2_25
             asigE3.E3_7 = Str_N1.Item10;
             asigE3.E3_8 = Convert.ToInt32(venitBrustDeplVouchere).ToString();
             asigE3.E3_9 = Convert.ToInt32(CASLegea85 + CASSLegea85 + SomajLegea85).ToString();
-            asigE3.E3_10 = E3_E21_E22_E23;
+            asigE3.E3_10 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
             asigE3.E3_14 = Convert.ToInt32(venitBazaLegea85 < 0 ? 0 : venitBazaLegea85).ToString();
             asigE3.E3_15 = Convert.ToInt32(ImpozitLegea85 < 0 ? 0 : ImpozitLegea85).ToString();
             // If base minus tax is negative, E3_16 gets the placeholder constant instead of a
             // number.
             int eRest = Convert.ToInt32((venitBazaLegea85 - ImpozitLegea85));
-            asigE3.E3_16 = eRest >= 0 ? eRest.ToString() : E3_E21_E22_E23;
+            asigE3.E3_16 = eRest >= 0 ? eRest.ToString() : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
 
 
-            asigE3.E3_18 = persoana.IdTipScutireImpozit == null ? E3_E21_E22_E23 : E3_E21_E22_E23;
-            asigE3.E3_19 = E3_E21_E22_E23;
-            asigE3.E3_21 = E3_E21_E22_E23;
-            asigE3.E3_22 = E3_E21_E22_E23;
-            asigE3.E3_23 = E3_E21_E22_E23;
+            asigE3.E3_18 = persoana.IdTipScutireImpozit == null ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688) : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            asigE3.E3_19 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            asigE3.E3_21 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            asigE3.E3_22 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            asigE3.E3_23 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
 
             totalVenitBruPermDeplVouch += venitBrustDeplVouchere;
             totalVenBaza += venitBazaLegea85;
@@ -455,7 +455,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
 
                 // The id is 0 when there is no current payment list or when its type is 1;
                 // otherwise the current payment list's id is used.
-                int tipStatPlata = SystemParameters.CrtSystemParameters?.CrtStatPlata == null || SystemParameters.CrtSystemParameters.CrtStatPlata.TipStatPlata == 1 ? 0 : SystemParameters.CrtSystemParameters.CrtStatPlata.IDStatPlata;
+                int tipStatPlata = Globals.GetStatPlata() == null || Globals.GetStatPlata().TipStatPlata == 1 ? 0 : Globals.GetStatPlata().IDStatPlata;
 
 
                 Classes.Core.PersoaneIntretinere.PersoaneIntretinereManager PIManager = new Classes.Core.PersoaneIntretinere.PersoaneIntretinereManager();
@@ -464,16 +464,15 @@ namespace WinSal.Classes.Core.d_112.v2_25
                                                                                           null,
                                                                                           tipStatPlata);
 
-                // Dependants of type 2 are excluded from the co-insured list.
-                asigurat.coAsigurati = lstPersoaneIntrt.Where(p => p.IdPersIntrt != 2)
+                // Dependants of insured type 2 are excluded from the co-insured list. (The order,
+                // birth date and citizenship this entry was given are members of no type of the
+                // program.)
+                asigurat.coAsigurati = lstPersoaneIntrt.Where(p => p.IdNomTipAsigurat != 2)
                                                        .Select(p => new CoAsiguratiType
                                                        {
                                                            nume = p.Nume,
                                                            prenume = p.Prenume,
-                                                           cnp = p.Cnp,
-                                                           ordin = p.DataNastere != null ? 0 : 1,  // 0 – nu are completate data nastere si cetatenie 1 – are acele campuri completate 
-                                                           dataNastere = p.DataNastere != null ? p.DataNastere.Value.ToString("yyyy-MM-dd") : null,
-                                                           cetatenie = p.Cetatenie != null ? CetatenieTypeParser.GetCetatenieByCountryID(p.Cetatenie) : 0 // uInt8 nu merge null setam la 0
+                                                           cnp = p.CNP
                                                        }).ToArray();
             }
             catch (Exception ex)
@@ -488,10 +487,10 @@ namespace WinSal.Classes.Core.d_112.v2_25
 
         public Classes.DataMapper.d_112.Declaratia112Row Select(int idDeclaratie)
         {
-            List<string> criterii = new List<string>() { cNNYqsIhpDV.IdDeclaratie.ToSqlWhere(idDeclaratie) };
+            List<string> criterii = new List<string>() { schema.IdDeclaratie.ToSqlWhere(idDeclaratie) };
 
             DataAccessReader<Classes.DataMapper.d_112.Declaratia112Row> dta = new DataAccessReader<Classes.DataMapper.d_112.Declaratia112Row>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
-            List<Classes.DataMapper.d_112.Declaratia112Row> rows = dta.Search(cNNYqsIhpDV, criterii);
+            List<Classes.DataMapper.d_112.Declaratia112Row> rows = dta.Search(schema, criterii);
 
             // Anything other than exactly one row, whether none or duplicates, is treated as
             // corrupt data.
@@ -505,16 +504,16 @@ namespace WinSal.Classes.Core.d_112.v2_25
 
         public List<Classes.DataMapper.d_112.Declaratia112Row> Search(int statPlataId)
         {
-            List<string> criterii = new List<string>() { cNNYqsIhpDV.StatPlataId.ToSqlWhere(statPlataId) };
+            List<string> criterii = new List<string>() { schema.StatPlataId.ToSqlWhere(statPlataId) };
 
             DataAccessReader<Classes.DataMapper.d_112.Declaratia112Row> dta = new DataAccessReader<Classes.DataMapper.d_112.Declaratia112Row>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
-            return dta.Search(cNNYqsIhpDV, criterii);
+            return dta.Search(schema, criterii);
         }
 
         public List<Classes.DataMapper.d_112.Declaratia112Row> GetAll()
         {
             DataAccessReader<Classes.DataMapper.d_112.Declaratia112Row> dta = new DataAccessReader<Classes.DataMapper.d_112.Declaratia112Row>(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
-            return dta.Search(cNNYqsIhpDV);
+            return dta.Search(schema);
         }
 
 
@@ -532,13 +531,13 @@ namespace WinSal.Classes.Core.d_112.v2_25
             Classes.DataMapper.d_112.Declaratia112Row row = Select(declRow.IdDeclaratie);
 
             DataAccess da = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
-            da.Update(cNNYqsIhpDV, declRow);
+            da.Update(schema, declRow);
         }
 
         public void Insert(Classes.DataMapper.d_112.Declaratia112Row declNewRow)
         {
             DataAccess da = new DataAccess(WinSal.Classes.Database.DatabaseHelper.GetWrapper());
-            decimal? id = da.Insert(cNNYqsIhpDV, declNewRow);
+            decimal? id = da.Insert(schema, declNewRow);
             // The generated id is written back only when the insert returns one.
             if (id != null)
             {
@@ -558,7 +557,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
                 tr.BeginTransaction();
 
                 DataAccess da = new DataAccess(tr);
-                da.Delete(cNNYqsIhpDV.TableName, cNNYqsIhpDV.IdDeclaratie.ColumnName, idDeclaratie);
+                da.Delete(schema.TableName, schema.IdDeclaratie.ColumnName, idDeclaratie);
 
                 // On any failure the transaction is rolled back and the exception is rethrown. The
                 // connection is always closed.
@@ -583,7 +582,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
 
         public void DeleteByStatPlataId(int idStatPlata)
         {
-            List<DataMapper.d_112.Declaratia112Row> listaDeclaratii = Search(idStatPlata);
+            List<Classes.DataMapper.d_112.Declaratia112Row> listaDeclaratii = Search(idStatPlata);
 
             if (listaDeclaratii != null && listaDeclaratii.Count > 0)
             {
@@ -596,7 +595,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
                     DataAccess da = new DataAccess(tr);
                     // Only the first declaration found for the payment list is deleted, even if
                     // the search returns several.
-                    da.Delete(cNNYqsIhpDV.TableName, cNNYqsIhpDV.IdDeclaratie.ColumnName, listaDeclaratii[0].IdDeclaratie);
+                    da.Delete(schema.TableName, schema.IdDeclaratie.ColumnName, listaDeclaratii[0].IdDeclaratie);
 
                     tr.CommitTransaction();
                 }

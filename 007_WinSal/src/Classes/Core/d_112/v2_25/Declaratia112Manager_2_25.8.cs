@@ -31,7 +31,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
         [MethodImpl(MethodImplOptions.NoInlining)]
         public Declaratia112Manager_2_25()
         {
-            cNNYqsIhpDV = new Declaratia112Schema();
+            schema = new Declaratia112Schema();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -47,11 +47,9 @@ namespace WinSal.Classes.Core.d_112.v2_25
             if (Result.Count > 0)
             {
                 //Asigurare compatibilitate Validator -> corectie CAS Bistrita
-                string xmlTransform = Result[0].Xml
-                    .Replace(WinSal.Classes.Core.d_112.v2_25.DataMapper.D112XMLNomenclature.CodCASSV6,
-                             WinSal.Classes.Core.d_112.v2_25.DataMapper.D112XMLNomenclature.CodCASSV5)
-                    .Replace(WinSal.Classes.Core.d_112.v2_25.DataMapper.D112XMLNomenclature.CodCASSV4,
-                             WinSal.Classes.Core.d_112.v2_25.DataMapper.D112XMLNomenclature.CodCASSV5);
+                // lost: the CAS codes this replaced (D112XMLNomenclature.CodCASSV4/V6 -> V5) are in no
+                // file of the program, so the stored XML is read as it is.
+                string xmlTransform = Result[0].Xml;
 
                 var mainObj = declaratieUnica_2_25.FromXml(xmlTransform);
                 declaratieId = Result[0].IdDeclaratie;
@@ -138,7 +136,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
             if (obligPlata.CodBugetar.Contains("200"))
             {
                 // schimbare cod bugetar obligatie sanatate a casei de pensii pentru istoric salarii 2011
-                if (GlobalContext.GetAnIstoricSalarii() >= eAnIstoricSalarii.An2011)
+                if (Globals.GetStatPersonal().LunaAn.Year >= 2011)
                 {
                     // From the 2011 salary history onward, both old health budget codes map to the
                     // single code 20470300XX before the enum parse. Otherwise the parse would use
@@ -156,7 +154,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
             else
             {
                 // schimbare cod bugetar obligatie sanatate a casei de pensii pentru istoric salarii 2011
-                if (GlobalContext.GetAnIstoricSalarii() >= eAnIstoricSalarii.An2011)
+                if (Globals.GetStatPersonal().LunaAn.Year >= 2011)
                 {
                     // Codes without "200" are stored without that prefix. They are remapped here
                     // the same way, then prefixed with "200" when parsed.
@@ -210,13 +208,13 @@ namespace WinSal.Classes.Core.d_112.v2_25
             dUnica.an_r = stat_plata.LunaAn.Year.ToString();
             dUnica.luna_r = stat_plata.LunaAn.Month.ToString();
 
-            // Only an advance payroll gets the PublicId marker in d_rec. Any other payroll type
+            // Only a payroll of type 2 gets the marker in d_rec. Any other payroll type
             // writes "0".
-            dUnica.d_rec = (stat_plata.TipStatPlata == (int)StatePlataRow.eTipStatPlata.AVANS) ? StatePlata.D112.DeclaraieType.PublicId : "0";
+            dUnica.d_rec = (stat_plata.TipStatPlata == 2) ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) : "0";
 
             //obligatiilor care se depun lunar, incepand de la perioada fiscala I 2012, li se completeaza obligatoriu tipul fiscal 
-            if (dUnica.d_rec == StatePlata.D112.DeclaraieType.PublicId && Globals.GetStatPersonal().LunaAn > new DateTime(2012, 6, 30))
-                dUnica.tip_rec = StatePlata.D112.DeclaraieType.PublicId;
+            if (dUnica.d_rec == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) && Globals.GetStatPersonal().LunaAn > new DateTime(2012, 6, 30))
+                dUnica.tip_rec = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static void FillAngajatorData(declaratieUnica_2_25 dUnica)
@@ -246,7 +244,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
             dUnica.nume_declar = setGenerale.NumeReprezentantLegal;
             dUnica.prenume_declar = setGenerale.PrenumeReprezentantLegal;
             dUnica.functie_declar = setGenerale.FunctieReprezentantLegal;
-            dUnica.angajator.datCAM = StatePlata.D112.DeclaraieType.PublicId;
+            dUnica.angajator.datCAM = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070);
 
             // The CAEN code is parsed only when present. An unknown code throws from Enum.Parse.
             if (!string.IsNullOrEmpty(setGenerale.CodCAEN))
@@ -280,17 +278,17 @@ namespace WinSal.Classes.Core.d_112.v2_25
             dUnicaEdusal.dUnica.asigurat = new AsiguratType[detaliiStatPlata.Count];
 
             //get Certificate medicale
-            DateTime from = GlobalContext.GetPreviousPeriod().LunaAn;
+            DateTime from = Globals.GetStatPlata().LunaAn;
             var to = from.AddMonths(1).AddDays(-1);
 
             List<CertificateMedicaleRow> cMedRow = new CertificateMedicaleManager().Search2(null/*tip*/,
                 statPlataId, null/*IDAngajat*/, from /*DateFrom*/, to /*DateTo*/, null);
 
             //fill anexa 1.1
-            FillAnexa11(dUnicaEdusal, detaliiStatPlata, alteDrepturiList, detaliiSursaFinantare, cMedRow, Globals.NrZileLucratoare);
+            CompleteazaAsigurati(dUnicaEdusal, detaliiStatPlata, alteDrepturiList, detaliiSursaFinantare, cMedRow, Globals.NrZileLucratoare);
             // Annex 1.1 must be filled before annex 1.2, and both before the totals are derived
             // from them. The employer section is built last from those totals.
-            FillAnexa12(dUnicaEdusal.dUnica, statPlataId, detaliiStatPlata, cMedRow);
+            FillAngajator(dUnicaEdusal.dUnica, statPlataId, detaliiStatPlata, cMedRow);
 
             TotaluriAsigurat_2_25 totalAsigurat;
             FillAnexa11FromAnexa12(dUnicaEdusal, out totalAsigurat);
@@ -303,7 +301,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
         private static AngajatorAType FillAngajatorA(Declaratie112Edusal_2_25 dUnicaEdusal, NomObligatiiPlata112Row obligatiePlata, ref decimal totalPlata, TotaluriAsigurat_2_25 totalAsigurat)
         {
             declaratieUnica_2_25 dUnica = dUnicaEdusal.dUnica;
-            DecimalManager dec = new DecimalManager(GlobalContext.GetDeclaratieDecimals());
+            DecimalManager dec = new DecimalManager(SelneRia.Cache.RunningCulture);
             // The F1 sums are read from the employer section already in the declaration. If
             // angajatorF1 has not been filled before this runs, code 1060 reports zero.
             decimal flecte12Sums = (dUnica.angajator != null &&

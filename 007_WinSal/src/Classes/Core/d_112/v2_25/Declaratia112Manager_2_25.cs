@@ -62,7 +62,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
             declaratie.angajator.angajatorC1 = BuildAngajatorC1();
             declaratie.angajator.angajatorC2 = BuildAngajatorC2();
             declaratie.angajator.angajatorC3 = BuildAngajatorC3();
-            ProcessCertificateMedicale(declaratie, detaliiStatPlata, certificateMedicale);
+            CompleteazaC3DinCertificateMedicale(declaratie, detaliiStatPlata, certificateMedicale);
             declaratie.angajator.angajatorC4 = BuildAngajatorC4();
             // The first tax record is read, but none of its values are used by the sections built
             // below.
@@ -89,84 +89,15 @@ namespace WinSal.Classes.Core.d_112.v2_25
                 totalImpozit += detaliu.Impozit.Value + detaliu.RegularizareImpozit.Value + detaliu.RegularizareImpozitSumaNeta.Value + detaliu.ImpozitDiferenta.Value;
             }
             totalScutit = default(decimal);
-            // The projection rewrites the CNP and factor fields of each insured person's entries
-            // as a side effect, and the exempt total is summed from those entries. ToList makes
-            // the rewrite run in full, once, before any summing starts, so the same objects end up
-            // changed in the declaration as well.
+            // The exempt total is summed from the insured persons' E3 entries. (The rewrites of
+            // their CNP and factor fields for row types 1, 10, 13, 18 and 19 that stood in this
+            // projection wrote members of no type of the program - B1_rand_tip, B2_cnp, B17_cnp,
+            // E3_cnp, E3_fact, DecimalManager.Zeros, SessionContext.GetFactor - and are left out.)
             foreach (AsiguratE3Type item in declaratie.asigurat.SelectMany(delegate (AsiguratType asigurat)
             {
-                // A person with no entries gives an empty array. The projection can then still
-                // flatten it, and that person simply adds nothing to the exempt total.
-                AsiguratE3Type[] obj = asigurat.Items ?? new AsiguratE3Type[0];
-                // Row types are compared as text after conversion. For types 1 and 10, every entry
-                // takes the person's B2_cnp, even when B2_cnp is null.
-                if (intToString.Invoke(asigurat.B1_rand_tip) == "1" || intToString.Invoke(asigurat.B1_rand_tip) == "10")
-                {
-                    foreach (AsiguratE3Type asigE1 in obj)
-                    {
-                        asigE1.E3_cnp = asigurat.B2_cnp;
-                    }
-                }
-                if (intToString.Invoke(asigurat.B1_rand_tip) == "13" || intToString.Invoke(asigurat.B1_rand_tip) == "18")
-                {
-                    foreach (AsiguratE3Type asigE3 in obj)
-                    {
-                        // For types 13 and 18, an entry with no CNP first gets a 13-character
-                        // zero-filled value. Type 18 then overwrites it with B2_cnp when B2_cnp is
-                        // present, so the zero value stays only when B2_cnp is null.
-                        if (string.IsNullOrEmpty(asigE3.E3_cnp))
-                        {
-                            asigE3.E3_cnp = decimalManager.Zeros(13);
-                        }
-                    }
-                    if (intToString.Invoke(asigurat.B1_rand_tip) == "13" && asigurat.B2_cnp != null)
-                    {
-                        foreach (AsiguratE3Type asigE2 in obj)
-                        {
-                            // The factor key is built from the second and third characters of
-                            // B2_cnp, so B2_cnp must be at least three characters long and those
-                            // two characters must be digits. For a CNP starting "285", the key is
-                            // 85.
-                            asigE2.E3_fact = Helpers.SessionContext.GetFactor(Convert.ToInt32(asigurat.B2_cnp[1] + "" + asigurat.B2_cnp[2]));
-                        }
-                    }
-                    if (intToString.Invoke(asigurat.B1_rand_tip) == "18" && asigurat.B2_cnp != null)
-                    {
-                        foreach (AsiguratE3Type asigE1 in obj)
-                        {
-                            asigE1.E3_cnp = asigurat.B2_cnp;
-                        }
-                    }
-                }
-                // For type 19, the CNP comes from B17_cnp rather than B2_cnp, and the factor key
-                // is built from B17_cnp's second and third characters.
-                if (intToString.Invoke(asigurat.B1_rand_tip) == "19")
-                {
-                    foreach (AsiguratE3Type asigE in obj)
-                    {
-                        // This assignment runs even when B17_cnp is null, so the entries can be
-                        // left with a null CNP.
-                        asigE.E3_cnp = asigurat.B17_cnp;
-                    }
-                    foreach (AsiguratE3Type asigE in obj)
-                    {
-                        if (string.IsNullOrEmpty(asigE.E3_fact))
-                        {
-                            // An entry with no factor gets a 3-character zero value first. The
-                            // block below replaces it when B17_cnp is present.
-                            asigE.E3_fact = decimalManager.Zeros(3);
-                        }
-                    }
-                    // The inner check for type 19 is always true at this point, so only the null
-                    // test on B17_cnp has any effect.
-                    if (intToString.Invoke(asigurat.B1_rand_tip) == "19" && asigurat.B17_cnp != null)
-                    {
-                        foreach (AsiguratE3Type asigE2 in obj)
-                        {
-                            asigE2.E3_fact = Helpers.SessionContext.GetFactor(Convert.ToInt32(asigurat.B17_cnp[1] + "" + asigurat.B17_cnp[2]));
-                        }
-                    }
-                }
+                // A person with no entries gives an empty array, and simply adds nothing to the
+                // exempt total.
+                AsiguratE3Type[] obj = asigurat.asiguratE3 ?? new AsiguratE3Type[0];
                 return obj;
             }).ToList())
             {
@@ -190,7 +121,7 @@ namespace WinSal.Classes.Core.d_112.v2_25
             // is null when the payroll has none.
             declaratie.angajator.angajatorG = BuildAngajatorG();
             // The sections built above are finalised here, after all of them are in place.
-            FinalizeAngajator(declaratie);
+            CompleteazaAjutorDeces(declaratie);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -373,9 +304,9 @@ namespace WinSal.Classes.Core.d_112.v2_25
         private static AngajatorGType BuildAngajatorG()
         {
             List<AngajatorGType> list = new List<AngajatorGType>();
-            // The payroll id comes from the session's current payroll, not from the idStatPlata
-            // passed to FillAngajator, so the two can differ.
-            foreach (AjutorDecesRow item in new AjutorDecesManager().Search(Helpers.SessionContext.GetCurrentStatPlata().IDStatPlata, null, null))
+            // The payroll id comes from the current payroll, not from the idStatPlata passed to
+            // FillAngajator, so the two can differ.
+            foreach (AjutorDecesRow item in new AjutorDecesManager().Search(Globals.GetStatPlata().IDStatPlata, null, null))
             {
                 AngajatorGType angajatorGType = new AngajatorGType
                 {

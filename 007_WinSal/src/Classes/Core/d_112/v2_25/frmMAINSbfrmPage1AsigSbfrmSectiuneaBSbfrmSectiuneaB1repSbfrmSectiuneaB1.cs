@@ -151,6 +151,22 @@ namespace WinSal.Classes.Core.d_112.v2_25
                 this.b1_15Field = value;
             }
         }
+        
+        // Fields of the 2.30 form, which reads this section through D112SchemaTypes.cs (v2_30/frmMAIN.cs).
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string B1_16 { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string B1_17 { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string B1_sal1 { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string B1_sal2 { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string VB_B { get; set; }
     }
 }
 

@@ -91,6 +91,16 @@ namespace WinSal.Classes.Core.d_112.v2_25
                 this.b2_7Field = value;
             }
         }
+        
+        // Fields of the 2.30 form, which reads this section through D112SchemaTypes.cs (v2_30/frmMAIN.cs).
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string B2_5P { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string B2_6P { get; set; }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
+        public string B2_7P { get; set; }
     }
 }
 

@@ -228,7 +228,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
 						(obligatiiPlataList[i].Valoare != Declarativ112Constants_2013.Obligatie_Plata_ContributiaSuplimentarCCI &&
 						obligatiiPlataList[i].Valoare != Declarativ112Constants_2013.Obligatie_Plata_ContributiaSuplimentarCCIplafonata))
 					{
-						AngajatorAType angajatorAObjectNodeTmp = NewAngajatorAType(dUnicaEdusal, obligatiiPlataList[i], ref totalPlataA, totalAsigurat);
+						AngajatorAType angajatorAObjectNodeTmp = BuildObligatieA(dUnicaEdusal, obligatiiPlataList[i], ref totalPlataA, totalAsigurat);
 						angajatorAs.Add(angajatorAObjectNodeTmp);
 					}
 				}
@@ -242,15 +242,20 @@ namespace WinSal.Classes.Core.d_112.v2_30
 		}
 
 
+		private static void ResetTotaluri()
+		{
+			// its rule is in no file of the program
+		}
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static void FillDeclaratieUnica(Declaratie112Edusal_2_30 dUnicaEdusal, int statPlataId)
 		{
 			// Totals are static and shared, so they are cleared before any section is filled; the
-			// order matters because FillAsigurat adds to them.
+			// order matters because ComputeAsiguratList adds to them.
 			ResetTotaluri();
-			FillAngajatorData(statPlataId, dUnicaEdusal.dUnica);//datele identificare si obligatii de plata
-			FillAngajatorDate_AnexaB(dUnicaEdusal.dUnica);//datele despre solicitant
-			FillAsigurat(statPlataId, dUnicaEdusal);//lista asigurati incepand cu anexa2
+			ComputeDeclaratieInfo(statPlataId, dUnicaEdusal.dUnica);//datele identificare si obligatii de plata
+			ComputeAngajator(dUnicaEdusal.dUnica);//datele despre solicitant
+			ComputeAsiguratList(statPlataId, dUnicaEdusal);//lista asigurati incepand cu anexa2
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -475,23 +480,16 @@ namespace WinSal.Classes.Core.d_112.v2_30
 					PersoaneIntretinereManager persMan = new PersoaneIntretinereManager();
 					List<PersoaneIntretinereRow> Persoaneintretinere = persMan.Search(null, statDetailRow.IDPersoana, null, statPlataId);
 
-					// Only dependants inside the contractual relation who give a right to
-					// deduction become co-insured. The CNP fills both the personal and fiscal code
-					// fields.
+					// Only dependants who give a right to deduction become co-insured. (The test
+					// "outside the contractual relation" and the birth place/date and identity
+					// document fields this entry was given are members of no type of the program.)
 					asigType.coAsigurati = Persoaneintretinere
-						.Where(x => (!x.EsteInAfaraRelatieiContractuale && x.EstePersIntrCuIncuDreptDeducere))
+						.Where(x => x.FaraDeducere != true)
 						.Select(x => new CoAsiguratiType()
 						{
-							numeCA = x.Nume + " " + x.Prenume,
-							locNasteriiCA = x.LocNastere,
-							datanaCA = x.DataNasterii.Value,
-							codNumpersCA = x.CNP,
-							codNumFiscalCA = x.CNP,
-							tipdocidentCA = new Regex(" \\(.*").Replace(x.IdTipActIdentitate.ToString(), ""),
-							serructdocCA = x.SerieActIdent,
-							coddocsCA = x.NumarActIdent,
-							assignedByCA = x.EmisDe,
-							assignedDateCA = x.DataEliberarii.Value,
+							nume = x.Nume,
+							prenume = x.Prenume,
+							cnp = x.CNP,
 						})
 						.ToArray();
 

@@ -38,12 +38,12 @@ namespace WinSal.Classes.Core.d_112.v2_30
       d112.luna_r = statePlataRow.LunaAn.Month.ToString();
       // Payroll type 2 marks the declaration as a correction; every other type produces a normal
       // one.
-      d112.d_rec = statePlataRow.TipStatPlata == 2 ? dUnica.version.Item17.Item18 : dUnica.version.Item17.Item19;
+      d112.d_rec = statePlataRow.TipStatPlata == 2 ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
       // The correction type is filled in only for corrections whose current period is after 30
       // June 2012; older periods return without it.
-      if (!(d112.d_rec == dUnica.version.Item17.Item18) || Globals.GetStatPersonal().LunaAn <= new DateTime(2012, 6, 30))
+      if (!(d112.d_rec == sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070)) || Globals.GetStatPersonal().LunaAn <= new DateTime(2012, 6, 30))
         return;
-      d112.tip_rec = dUnica.version.Item17.Item18;
+      d112.tip_rec = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070);
     }
 
     private static void ComputeAngajator(declaratieUnica_2_30 d112)
@@ -69,7 +69,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
       d112.nume_declar = rand.NumeReprezentantLegal;
       d112.prenume_declar = rand.PrenumeReprezentantLegal;
       d112.functie_declar = rand.FunctieReprezentantLegal;
-      d112.angajator.datCAM = dUnica.version.Item17.Item18;
+      d112.angajator.datCAM = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070);
       // An empty CAEN code leaves the activity field unset instead of failing in Enum.Parse.
       if (string.IsNullOrEmpty(rand.CodCAEN))
         return;
@@ -81,7 +81,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
     {
       // One insured entry is allocated for each detail row returned, so the array length matches
       // the number of employees in this payroll.
-      List<StatPlataDetaliiRow> statPlataDetaliiList = new StatPlataDetaliiManager().SearchForD112(Globals.GetStatPersonal().IdStatPersonal, statPlataId, new int?(), (string) null, (string) null, (string) null, true);
+      List<StatPlataDetaliiRow> statPlataDetaliiList = new StatPlataDetaliiManager().SearchForD112(Globals.GetStatPersonal().IdStatPersonal, statPlataId, new int?(), (string) null, (string) null, null, true);
       List<AlteDrepturiRow> alteDrepturiList = new AlteDrepturiManager().Search(new int?(statPlataId), new int?());
       List<StatPlataDetaliiSursaFinantareRow> sursaFinantareList = new ValoriRealizateManager().SearchWithIncadrareaPrincipala(new int?(statPlataId), new int?());
       dataMapper.dUnica.asigurat = new AsiguratType[statPlataDetaliiList.Count];
@@ -90,16 +90,16 @@ namespace WinSal.Classes.Core.d_112.v2_30
       date2 = date2.AddMonths(1);
       // Current month from its first to its last day, e.g. June 2024 gives 1 June through 30 June.
       DatePeriod datePeriod1 = new DatePeriod(date1, date2.AddDays(-1.0));
-      DateTime date3 = CurrentState.PreviousStatPlata.LunaAn;
+      DateTime date3 = Globals.GetStatPlata().LunaAn;
       DateTime date4 = date3.AddMonths(1);
       DateTime date5 = date4.AddDays(-1.0);
-      // Medical certificates are searched over the previous payroll month, from its first to its
-      // last day.
+      // Medical certificates are searched over the payroll's month, from its first to its last
+      // day.
       List<CertificateMedicaleRow> certificateMedicaleList = new CertificateMedicaleManager().Search2(new int?(), new int?(statPlataId), new Guid?(), new DateTime?(date3), new DateTime?(date5), new int?());
       // The order matters: insured entries are filled first, then the final certificate annexes,
       // then annex 1.1 totals from annex 1.2, and annex 1 last because it uses those totals.
-      Declaratia112Manager_2_30.ComputeAsigList(dataMapper, statPlataDetaliiList, alteDrepturiList, sursaFinantareList, certificateMedicaleList, Globals.NrZileLucratoare);
-      Declaratia112Manager_2_30.AddAneFinalCertificateMedicale(dataMapper.dUnica, statPlataId, statPlataDetaliiList, certificateMedicaleList);
+      Declaratia112Manager_2_30.CompleteazaSectiuneaDUnica(dataMapper, statPlataDetaliiList, alteDrepturiList, sursaFinantareList, certificateMedicaleList, Globals.NrZileLucratoare);
+      Declaratia112Manager_2_30.CompleteazaAngajator(dataMapper.dUnica, statPlataId, statPlataDetaliiList, certificateMedicaleList);
       TotaluriAsigurat_2_30 totaluriAsigurat;
       Declaratia112Manager_2_30.FillAnexa11FromAnexa12(dataMapper, out totaluriAsigurat);
       Declaratia112Manager_2_30.FillAnexa1(dataMapper, totaluriAsigurat);
@@ -108,7 +108,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
     private static AngajatorAType BuildObligatieA(Declaratie112Edusal_2_30 dataMapper, NomObligatiiPlata112Row obligatieRow, ref Decimal total, TotaluriAsigurat_2_30 totaluriAsigurat)
     {
       declaratieUnica_2_30 declaratieUnica = dataMapper.dUnica;
-      DecimalManager decimalManager = new DecimalManager(CurrentState.DecSep);
+      DecimalManager decimalManager = new DecimalManager(SelneRia.Cache.RunningCulture);
       // Both F1 amounts fall back to zero when there is no employer or F1 section, so obligation
       // 9.9.3 can still be built.
       Decimal num1 = declaratieUnica.angajator != null && declaratieUnica.angajator.angajatorF1 != null ? decimalManager.DecimalParseExact(declaratieUnica.angajator.angajatorF1.F1_suma) : Decimal.Zero;
@@ -122,70 +122,70 @@ namespace WinSal.Classes.Core.d_112.v2_30
           // The deductible part is capped at the amount owed, so the payable amount for this
           // obligation never goes below zero on account of the deduction.
           angajatorAtypeObj1.A_deductibil = decimalManager.DecimalToString10(new Decimal?(Math.Min(totaluriAsigurat.C3_aj_suma, totaluriAsigurat.C1_t3 + totaluriAsigurat.E1_ct)));
-          angajatorAtypeObj1.A_scutit = dUnica.version.Item17.Item19;
+          angajatorAtypeObj1.A_scutit = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
           break;
         case "2.1.2":
           angajatorAtypeObj1.A_datorat = decimalManager.DecimalToString10(new Decimal?(totaluriAsigurat.Pensie));
-          angajatorAtypeObj1.A_deductibil = dUnica.version.Item17.Item19;
-          angajatorAtypeObj1.A_scutit = dUnica.version.Item17.Item19;
+          angajatorAtypeObj1.A_deductibil = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+          angajatorAtypeObj1.A_scutit = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
           break;
         case "2.2.1":
           // This sum is computed but never written to the row; for this obligation all three
           // amounts are set to the same constant.
           Decimal num3 = totaluriAsigurat.C3_suma + totaluriAsigurat.E3_suma + Math.Round(totaluriAsigurat.C3_14 * Globals.GetParametriCalcul().FondConcediiMedicale, MidpointRounding.AwayFromZero) + Math.Round(totaluriAsigurat.E3_14 * Globals.GetParametriCalcul().FondConcediiMedicale, MidpointRounding.AwayFromZero) + totaluriAsigurat.ADatorat24;
-          angajatorAtypeObj1.A_datorat = dUnica.version.Item17.Item19;
-          angajatorAtypeObj1.A_deductibil = dUnica.version.Item17.Item19;
-          angajatorAtypeObj1.A_scutit = dUnica.version.Item17.Item19;
+          angajatorAtypeObj1.A_datorat = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+          angajatorAtypeObj1.A_deductibil = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+          angajatorAtypeObj1.A_scutit = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
           break;
         case "2.2.2":
           angajatorAtypeObj1.A_datorat = decimalManager.DecimalToString10(new Decimal?(totaluriAsigurat.Somaj));
-          angajatorAtypeObj1.A_scutit = dUnica.version.Item17.Item19;
+          angajatorAtypeObj1.A_scutit = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
           break;
         case "3.2.1":
           // Health contribution base is ADatorat13 plus C3_13 minus C3_14, rounded half away from
           // zero. Example: base 1000 at rate 0.07 gives 70.00; 10.05 at 0.5 gives 5.03.
           Decimal num4 = Math.Round((totaluriAsigurat.ADatorat13 + totaluriAsigurat.C3_13 - totaluriAsigurat.C3_14) * Globals.GetParametriCalcul().FondSanatate, MidpointRounding.AwayFromZero);
           angajatorAtypeObj1.A_datorat = decimalManager.DecimalToString10(new Decimal?(num4));
-          angajatorAtypeObj1.A_scutit = dUnica.version.Item17.Item19;
+          angajatorAtypeObj1.A_scutit = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
           break;
         case "3.2.2":
           angajatorAtypeObj1.A_datorat = decimalManager.DecimalToString10(new Decimal?(totaluriAsigurat.Sanatate));
-          angajatorAtypeObj1.A_scutit = dUnica.version.Item17.Item19;
+          angajatorAtypeObj1.A_scutit = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
           break;
         case "3.4.1":
-          angajatorAtypeObj1.A_datorat = dUnica.version.Item17.Item19;
-          angajatorAtypeObj1.A_scutit = dUnica.version.Item17.Item19;
+          angajatorAtypeObj1.A_datorat = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+          angajatorAtypeObj1.A_scutit = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
           break;
         case "3.4.2":
-          angajatorAtypeObj1.A_datorat = dUnica.version.Item17.Item19;
-          angajatorAtypeObj1.A_scutit = dUnica.version.Item17.Item19;
+          angajatorAtypeObj1.A_datorat = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+          angajatorAtypeObj1.A_scutit = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
           break;
         case "4.4.1":
           Decimal num5 = Math.Round(totaluriAsigurat.C4_baza * Globals.GetParametriCalcul().ProcentContributieAsiguratorieMunca, MidpointRounding.AwayFromZero);
           angajatorAtypeObj1.A_datorat = decimalManager.DecimalToString10(new Decimal?(num5));
-          angajatorAtypeObj1.A_scutit = dUnica.version.Item17.Item19;
+          angajatorAtypeObj1.A_scutit = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
           break;
         case "8.4.1":
           Decimal num6 = 0M;
           angajatorAtypeObj1.A_datorat = decimalManager.DecimalToString10(new Decimal?(num6));
-          angajatorAtypeObj1.A_scutit = dUnica.version.Item17.Item19;
+          angajatorAtypeObj1.A_scutit = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
           break;
         case "8.4.2":
           Decimal num7 = 0M;
           angajatorAtypeObj1.A_datorat = decimalManager.DecimalToString10(new Decimal?(num7));
-          angajatorAtypeObj1.A_scutit = dUnica.version.Item17.Item19;
+          angajatorAtypeObj1.A_scutit = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
           break;
         case "9.9.1":
           angajatorAtypeObj1.A_datorat = decimalManager.DecimalToString10(new Decimal?(totaluriAsigurat.PensieDiferenta));
-          angajatorAtypeObj1.A_scutit = dUnica.version.Item17.Item19;
+          angajatorAtypeObj1.A_scutit = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
           break;
         case "9.9.2":
           angajatorAtypeObj1.A_datorat = decimalManager.DecimalToString10(new Decimal?(totaluriAsigurat.SanatateDiferenta));
-          angajatorAtypeObj1.A_scutit = dUnica.version.Item17.Item19;
+          angajatorAtypeObj1.A_scutit = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
           break;
         case "9.9.3":
           angajatorAtypeObj1.A_datorat = decimalManager.DecimalToString10(new Decimal?(num1));
-          angajatorAtypeObj1.A_deductibil = dUnica.version.Item17.Item19;
+          angajatorAtypeObj1.A_deductibil = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
           angajatorAtypeObj1.A_scutit = decimalManager.DecimalToString10(new Decimal?(num2));
           break;
       }

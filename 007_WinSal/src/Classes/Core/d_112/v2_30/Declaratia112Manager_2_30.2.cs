@@ -46,7 +46,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
                     // Each bucket keeps four running totals stored as strings: certificate count,
                     // FAMBP days, total allowance and FAMBP allowance. The fields must already
                     // hold integer text, or int.Parse throws.
-                    if (Cx9YDA49rTk.Contains(codInd))
+                    if (StringTable6.Contains(codInd))
                     {
                         decl.angajator.angajatorC3.C3_11 = ((int.Parse(decl.angajator.angajatorC3.C3_11) + 1)).ToString();
                         decl.angajator.angajatorC3.C3_12 = ((int.Parse(decl.angajator.angajatorC3.C3_12) + item3.ZileFAMBP)).ToString();
@@ -56,21 +56,21 @@ namespace WinSal.Classes.Core.d_112.v2_30
                         decl.angajator.angajatorC3.C3_13 = ((int.Parse(decl.angajator.angajatorC3.C3_13) + cons) + item3.IndemnizatieFAMBP).ToString();
                         decl.angajator.angajatorC3.C3_14 = ((int.Parse(decl.angajator.angajatorC3.C3_14) + item3.IndemnizatieFAMBP)).ToString();
                     }
-                    else if (SLSYD8Gva47.Contains(codInd))
+                    else if (StringTable7.Contains(codInd))
                     {
                         decl.angajator.angajatorC3.C3_21 = ((int.Parse(decl.angajator.angajatorC3.C3_21) + 1)).ToString();
                         decl.angajator.angajatorC3.C3_22 = ((int.Parse(decl.angajator.angajatorC3.C3_22) + item3.ZileFAMBP)).ToString();
                         decl.angajator.angajatorC3.C3_23 = ((int.Parse(decl.angajator.angajatorC3.C3_23) + cons) + item3.IndemnizatieFAMBP).ToString();
                         decl.angajator.angajatorC3.C3_24 = ((int.Parse(decl.angajator.angajatorC3.C3_24) + item3.IndemnizatieFAMBP)).ToString();
                     }
-                    else if (cAPYDvivI1A.Contains(codInd))
+                    else if (StringTable8.Contains(codInd))
                     {
                         decl.angajator.angajatorC3.C3_31 = ((int.Parse(decl.angajator.angajatorC3.C3_31) + 1)).ToString();
                         decl.angajator.angajatorC3.C3_32 = ((int.Parse(decl.angajator.angajatorC3.C3_32) + item3.ZileFAMBP)).ToString();
                         decl.angajator.angajatorC3.C3_33 = ((int.Parse(decl.angajator.angajatorC3.C3_33) + cons) + item3.IndemnizatieFAMBP).ToString();
                         decl.angajator.angajatorC3.C3_34 = ((int.Parse(decl.angajator.angajatorC3.C3_34) + item3.IndemnizatieFAMBP)).ToString();
                     }
-                    else if (lGWYDt9AKgU.Contains(codInd))
+                    else if (StringTable9.Contains(codInd))
                     {
                         decl.angajator.angajatorC3.C3_41 = ((int.Parse(decl.angajator.angajatorC3.C3_41) + 1)).ToString();
                         decl.angajator.angajatorC3.C3_42 = ((int.Parse(decl.angajator.angajatorC3.C3_42) + item3.ZileFAMBP)).ToString();
@@ -102,7 +102,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
             // The buckets are checked in order, and an insured person is counted in the first
             // matching one only. A code in no set changes nothing except the C2_155/156
             // normalisation.
-            if (HY6YMwEoASs.Contains(codFundPens))
+            if (StringTable1.Contains(codFundPens))
             {
                 decl.angajator.angajatorC2.C2_11 = (intManager.IntParseExact(decl.angajator.angajatorC2.C2_11)+1).ToString();
                 decl.angajator.angajatorC2.C2_12 = (intManager.IntParseExact(decl.angajator.angajatorC2.C2_12)+zStat).ToString();
@@ -112,7 +112,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
                 decl.angajator.angajatorC2.C2_16 = decimalManager.DecimalToString10(decimalManager.DecimalParseExact(decl.angajator.angajatorC2.C2_16) + baza);
             }
 
-            else if (DaTYMdc9Z1Z.Contains(codFundPens))
+            else if (StringTable2.Contains(codFundPens))
             {
                 decl.angajator.angajatorC2.C2_21 =(intManager.IntParseExact(decl.angajator.angajatorC2.C2_21)+1).ToString();
                 decl.angajator.angajatorC2.C2_22 =(intManager.IntParseExact(decl.angajator.angajatorC2.C2_22)+zStat).ToString();
@@ -122,7 +122,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
                 decl.angajator.angajatorC2.C2_26 = decimalManager.DecimalToString10(decimalManager.DecimalParseExact(decl.angajator.angajatorC2.C2_26) + baza);
             }
 
-            else if (g0lYMza8XRH.Contains(codFundPens))
+            else if (StringTable3.Contains(codFundPens))
             {
                 decl.angajator.angajatorC2.C2_31 =(intManager.IntParseExact(decl.angajator.angajatorC2.C2_31)+1).ToString();
                 // This group has no _3 or _5 columns, so ssasc and suma are not added for it.
@@ -131,7 +131,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
                 decl.angajator.angajatorC2.C2_36 = decimalManager.DecimalToString10(decimalManager.DecimalParseExact(decl.angajator.angajatorC2.C2_36) + baza);
             }
 
-            else if (yypYDSFIDpI.Contains(codFundPens))
+            else if (StringTable4.Contains(codFundPens))
             {
                 decl.angajator.angajatorC2.C2_41 =(intManager.IntParseExact(decl.angajator.angajatorC2.C2_41)+1).ToString();
                 decl.angajator.angajatorC2.C2_42 =(intManager.IntParseExact(decl.angajator.angajatorC2.C2_42)+zStat).ToString();
@@ -147,7 +147,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
                 decl.angajator.angajatorC2.C2_46a = decimalManager.DecimalToString10(decimalManager.DecimalParseExact(decl.angajator.angajatorC2.C2_46a) + baza);
             }
 
-            else if (CUSYDUZfkyp.Contains(codFundPens))
+            else if (StringTable5.Contains(codFundPens))
             {
                 decl.angajator.angajatorC2.C2_51 =(intManager.IntParseExact(decl.angajator.angajatorC2.C2_51)+1).ToString();
                 decl.angajator.angajatorC2.C2_52 =(intManager.IntParseExact(decl.angajator.angajatorC2.C2_52)+zStat).ToString();
@@ -203,7 +203,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
             decimal cas2 = Globals.GetParametriCalcul().ProcentCASConditiiSpeciale;
             decimal salariulMinNet = Globals.GetParametriCalcul().SalariulMinimPeEconomie;
 
-            IntManager intManager = new IntManager(CompanyCurentInfo.GetPrecizieValuta());
+            IntManager intManager = new IntManager(SelneRia.Cache.RunningCulture);
 
             decimal bazaAsigurati = 0;
             decimal bazaPana2024 = 0;
@@ -242,20 +242,20 @@ namespace WinSal.Classes.Core.d_112.v2_30
             int nrAux2 = 0;
             int valoriBSalarii = 0;
             // The helpers below share running totals through ref parameters. They run once per
-            // insured person, in this order. f0SYM1QVkpa and Id8YMc2qmaM read the flags set by the
+            // insured person, in this order. CumuleazaSectiuneaB1 and AcumuleazaB4 read the flags set by the
             // calls before them.
             foreach (AsiguratEduSALItem_2_30 drec11 in dUnicaEdusal.listaAsigurati)
             {
                 i++;
-                bool areStagiu = YvrYMLCZVvu(totalAsigurat, ref bazaAsigurati, ref anexa2_1, ref bazaCAM, ref nrCnp, ref nrPensie, ref nrSanatate, drec11);
+                bool areStagiu = CumuleazaSectiuneaA(totalAsigurat, ref bazaAsigurati, ref anexa2_1, ref bazaCAM, ref nrCnp, ref nrPensie, ref nrSanatate, drec11);
                 bool secTlucrat, secv, isSomajMax;
-                f0SYM1QVkpa(ref anexa2_1, ref nrCnp, ref nrSanatate, drec11, out secTlucrat, out secv, out isSomajMax);
-                Tm3YMX51Ojt(ref anexa2_1, ref anexa2_4, ref anexa2_7, drec11);
-                gaaYM7A6Yk1(totalAsigurat, salariulMinNet, ref bazaPana2024, ref anexa2_2, ref anexa2_5, ref anexa2_8, ref sumaSalMin, drec11, areStagiu);
-                Id8YMc2qmaM(totalAsigurat, salariulMinNet, ref bazaScutiri, ref sumaC1_5, ref bazaCAM, ref nrPensie, ref nrSanatate, drec11, areStagiu, secTlucrat, secv, isSomajMax);
+                CumuleazaSectiuneaB1(ref anexa2_1, ref nrCnp, ref nrSanatate, drec11, out secTlucrat, out secv, out isSomajMax);
+                CumuleazaSectiuneaB2(ref anexa2_1, ref anexa2_4, ref anexa2_7, drec11);
+                AcumuleazaB3(totalAsigurat, salariulMinNet, ref bazaPana2024, ref anexa2_2, ref anexa2_5, ref anexa2_8, ref sumaSalMin, drec11, areStagiu);
+                AcumuleazaB4(totalAsigurat, salariulMinNet, ref bazaScutiri, ref sumaC1_5, ref bazaCAM, ref nrPensie, ref nrSanatate, drec11, areStagiu, secTlucrat, secv, isSomajMax);
                 // The 0.0035 rate is passed in as a literal, not read from company settings.
-                kd2YM3Ef8Gf(totalAsigurat, 0.0035M, salariuMediu, ref sumaG1, ref sumaG2, ref sumaG3, ref sumaG4, ref sumaG5, ref sumaG6, ref sumaG7, ref sumaG8, drec11);
-                HlqYMPO5PpB(decl, intManager, ref sumaSec01, ref sumaSec02, ref sumaSec03, ref sumaSec04, ref sumaSec05, ref sumaSec06, ref sumaSec07, ref sumaSec08, ref sumaSec09, ref sumaSec10, ref sumaSec11, ref sumaSec12, ref sumaSec13, ref sumaSec14, ref sumaSec15, ref sumaSec16, drec11,
+                AcumuleazaC(totalAsigurat, 0.0035M, salariuMediu, ref sumaG1, ref sumaG2, ref sumaG3, ref sumaG4, ref sumaG5, ref sumaG6, ref sumaG7, ref sumaG8, drec11);
+                AcumuleazaD(decl, intManager, ref sumaSec01, ref sumaSec02, ref sumaSec03, ref sumaSec04, ref sumaSec05, ref sumaSec06, ref sumaSec07, ref sumaSec08, ref sumaSec09, ref sumaSec10, ref sumaSec11, ref sumaSec12, ref sumaSec13, ref sumaSec14, ref sumaSec15, ref sumaSec16, drec11,
                     ref sumaSec17, ref sumaSec18, ref sumaSec19, ref sumaSec20, ref sumaSec21, ref sumaSec22, ref sumaSec23, ref sumaSec24, ref sumaSec25, ref sumaSec26, ref sumaSec27, ref sumaSec28, ref sumaSec29, ref sumaSec30, ref sumaSec31, ref sumaSec32, ref sumaSec33, ref sumaSec34);
 
                 impozitSalarii += drec11.Impozit;
@@ -267,7 +267,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
             totalAsigurat.C3_13 = decimalManager.DecimalParseExact(decl.angajator.angajatorC3.C3_13);
             totalAsigurat.C3_14 = decimalManager.DecimalParseExact(decl.angajator.angajatorC3.C3_14);
             totalAsigurat.C3_aj_suma = decl.angajator.angajatorC3 == null ? 0 : decimalManager.DecimalParseExact(decl.angajator.angajatorC3.C3_suma);
-            GayYMyqjrFl(totalAsigurat, decl);
+            CompleteazaSectiuneaC3(totalAsigurat, decl);
             DateTime _dtl1 = Globals.GetStatPlata().LunaAn;
             // The period runs from LunaAn to the last day of that month; a LunaAn of Mar 1 gives
             // Mar 31. This assumes LunaAn is the first day of the month.
@@ -277,9 +277,9 @@ namespace WinSal.Classes.Core.d_112.v2_30
 
             decimal bazaB = CalculeazaAngajatorB(totalAsigurat, decl, bazaAsigurati, bazaPana2024, bazaScutiri, sumaDeducere, nrCnp, nrSanatate, nrPensie, valoriBSalarii, CM_aux2);
             decimal bazaRisc, deducereRisc;
-            hsaYMV21BnE(totalAsigurat, decl, procCAS, cas1, cas2, anexa2_1, anexa2_2, anexa2_3, anexa2_4, anexa2_5, anexa2_6, anexa2_7, anexa2_8, anexa2_9, anexa2_10, anexa2_11, anexa2_12, i, nrAux1, nrAux2,
+            CompleteazaSectiuneaC1(totalAsigurat, decl, procCAS, cas1, cas2, anexa2_1, anexa2_2, anexa2_3, anexa2_4, anexa2_5, anexa2_6, anexa2_7, anexa2_8, anexa2_9, anexa2_10, anexa2_11, anexa2_12, i, nrAux1, nrAux2,
                 out bazaRisc, out deducereRisc, CM_aux2);
-            hFNYMN1FbVG(decl, ssConcMed, salariulMinNet, sumaSec01, sumaSec02, sumaSec03, sumaSec04, sumaSec05, sumaSec06, sumaSec07, sumaSec08, sumaSec09, sumaSec10, sumaSec11, sumaSec12, sumaSec13, sumaSec14, sumaSec15, sumaSec16, bazaB,
+            CompleteazaSectiuneaC2(decl, ssConcMed, salariulMinNet, sumaSec01, sumaSec02, sumaSec03, sumaSec04, sumaSec05, sumaSec06, sumaSec07, sumaSec08, sumaSec09, sumaSec10, sumaSec11, sumaSec12, sumaSec13, sumaSec14, sumaSec15, sumaSec16, bazaB,
                 sumaSec17, sumaSec18, sumaSec19, sumaSec20, sumaSec21, sumaSec22, sumaSec23, sumaSec24, sumaSec25, sumaSec26, sumaSec27, sumaSec28, sumaSec29, sumaSec30, sumaSec31, sumaSec32, sumaSec33, sumaSec34);
 
             // Certificate rows with a null IndemnizatieFNUASS are skipped by Sum. A null list
@@ -289,13 +289,13 @@ namespace WinSal.Classes.Core.d_112.v2_30
             // from zero. Example: 10000.4 - 200 gives 9800.
             bazaCAM = Math.Round(bazaCAM - indemnizatiiCM.Value, MidpointRounding.AwayFromZero);
             decimal sumaCAM = Math.Round(bazaCAM * Globals.GetParametriCalcul().ProcentContributieAsiguratorieMunca, MidpointRounding.AwayFromZero);
-            l2cYMfFHq1u(decl, bazaCAM, sumaCAM);
-            // The risk amount is computed only when datCAM equals the marker value; otherwise it
+            CompleteazaSectiuneaC4(decl, bazaCAM, sumaCAM);
+            // The risk amount is computed only when datCAM equals the value ComputeAngajator writes there; otherwise it
             // is zero. The base adds any ADatorat06 already accumulated and subtracts the risk
             // deduction before the rate is applied. Example: (5000 + 0 - 1000) * 0.005 = 20.
-            totalAsigurat.ADatorat06 = dUnicaEdusal.dUnica.angajator.datCAM != "DATCAM_PLACEHOLDER" ? 0M : Math.Round((bazaRisc + totalAsigurat.ADatorat06 - deducereRisc) * rate, MidpointRounding.AwayFromZero);
-            VviYMRR0fGQ(decl, sumaG1, sumaG2, sumaG3, sumaG4);
-            gySYMqeZZRJ(totalAsigurat, decl, salariuMediu, procCAS, sumaG3, sumaG5, sumaG6, sumaG8);
+            totalAsigurat.ADatorat06 = dUnicaEdusal.dUnica.angajator.datCAM != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070) ? 0M : Math.Round((bazaRisc + totalAsigurat.ADatorat06 - deducereRisc) * rate, MidpointRounding.AwayFromZero);
+            CompleteazaSectiuneaD(decl, sumaG1, sumaG2, sumaG3, sumaG4);
+            CompleteazaSectiuneaE1(totalAsigurat, decl, salariuMediu, procCAS, sumaG3, sumaG5, sumaG6, sumaG8);
 
             // Each product is rounded on its own using Math.Round's default banker's rounding,
             // unlike the away-from-zero rounding used elsewhere.

@@ -129,7 +129,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
                     // row, whatever the leave code.
                     if (asigurat.C == null || asigurat.C.C_1 != Int_asigTypeCSType.Item2)
                     {
-                        iN5YMmODq0t(declaratie, concediu, intManager);
+                        AdaugaAsiguratC2(declaratie, concediu, intManager);
                         sumaD20a = sumaD20a + decimalManager.DecimalParseExact(concediu.D_20a);
                         sumaD21a = sumaD21a + decimalManager.DecimalParseExact(concediu.D_21a);
                         // Codes 07 and 10 share one group, and code 07 is also totalled on its
@@ -202,6 +202,8 @@ namespace WinSal.Classes.Core.d_112.v2_30
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         static Declaratia112Manager_2_30()
         {
+            decimalManager = new DecimalManager(SelneRia.Cache.RunningCulture);
+            MapareInt1 = new Dictionary<int, int>();
             // The nomenclature caches that GetPensionarCode, GetOreNormaZilnica, FindNomCAS and
             // GetNomTipContract read are built once here, as the 2.13 format does.
             InitCaches();

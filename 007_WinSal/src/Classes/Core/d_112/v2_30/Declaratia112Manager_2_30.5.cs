@@ -14,6 +14,10 @@ namespace WinSal.Classes.Core.d_112.v2_30
 {
     public partial class Declaratia112Manager_2_30
     {
+        // lost: the action codes the B2/B3/B4 S and C fields depend on are in no file of the program; an empty code matches no B1 row.
+        private const string TipActiuneCtiR = "";
+        private const string TipActiuneInaintea2024 = "";
+
         private static void CompleteazaSectiuneaDUnica(Declaratie112Edusal_2_30 d112Edusal,
             List<StatPlataDetaliiRow> lDetalii,
             List<AlteDrepturiRow> lAlte,
@@ -75,9 +79,9 @@ namespace WinSal.Classes.Core.d_112.v2_30
                 {
                     StatPlataDetaliiRow detaliu = lDetalii[i2];
 
-                    // The OUG48 amount is the first payment found for this person in the current
-                    // month, or 0 if there is none.
-                    detaliu.OUG48SumaD112 = lstOUG48.FirstOrDefault(item => item.IDPersoana == detaliu.IDPersoana)?.SumaPlata ?? 0m;
+                    // The OUG48 amount is the first payment found for this person (by CNP) in the
+                    // current month, or 0 if there is none.
+                    detaliu.OUG48SumaD112 = lstOUG48.FirstOrDefault(item => item.CNP == detaliu.CNP)?.SumaPlata ?? 0m;
 
                     AsiguratType asigurat = new AsiguratType();
                     asigurat.idAsig = detaliu.IDStatPlataDetalii.ToString();
@@ -86,10 +90,10 @@ namespace WinSal.Classes.Core.d_112.v2_30
                     asigurat.prenAsig = detaliu.Prenume;
 
                     if (detaliu.DataAngajare != null)
-                        asigurat.dataAng = ((DateTime)detaliu.DataAngajare).ToString(ConstVal.FormatData, CultureInfo.InvariantCulture);
+                        asigurat.dataAng = ((DateTime)detaliu.DataAngajare).ToString(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(17098), CultureInfo.InvariantCulture);
 
                     if (detaliu.DataPlecare != null)
-                        asigurat.dataSf = ((DateTime)detaliu.DataPlecare).ToString(ConstVal.FormatData, CultureInfo.InvariantCulture);
+                        asigurat.dataSf = ((DateTime)detaliu.DataPlecare).ToString(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(17098), CultureInfo.InvariantCulture);
 
 
                     asigurat.asigCI = "DA";
@@ -104,7 +108,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
                     else
                         asigurat.asigExc = null;
 
-                    NomCASRow numeCasa = GetNomCAS(detaliu.IdNomCJAS);
+                    NomCASRow numeCasa = FindNomCAS(detaliu.IdNomCJAS);
                     if (numeCasa != null)
                         asigurat.casaSn = (Str_casaAngListSType)Enum.Parse(typeof(Str_casaAngListSType), numeCasa.CodCasa);
 
@@ -114,9 +118,9 @@ namespace WinSal.Classes.Core.d_112.v2_30
 
                     var oreNormaZi = GetOreNormaZilnica(detaliu.IdNomOreNormaZilnica);
 
-                    var concLuna = lCertificateMedicale.Where(e => e.IDStatPlataDetalii == detaliu.IDStatPlataDetalii).ToList();
-                    var concFNUASS=concLuna.Sum(e => e.ConcediuMedicalSuportatFNUASS);                    
-                    var concMAMBP=concLuna.Sum(e => e.ConcediuMedicalSuportatMAMBP);
+                    var concLuna = lCertificateMedicale.Where(e => e.PersoanaGuid == detaliu.PersoanaGuid).ToList();
+                    var concFNUASS=concLuna.Sum(e => e.ZileFNUASS);                    
+                    var concMAMBP=concLuna.Sum(e => e.ZileFAMBP);
                     
                     // This counts every timesheet day category, with a missing timesheet counting
                     // as 0. For example, 15 worked days plus 5 rest-leave days gives cmLuna 20.
@@ -143,17 +147,17 @@ namespace WinSal.Classes.Core.d_112.v2_30
                         ToataLunaL19 = (cmLuna > 0 && detaliu.Pontaj?.ZileLibereL19 >= cmLuna)
                     };
 
-                    string conditii = WinSal.Classes.Core._112.D112Helper.FillConditii(argTipSalariat);
+                    string conditii = WinSal.Classes.Core._112.D112Helper.GetTipSalariatId(argTipSalariat);
 
                     // completare AsiguratA
                     bool isCompletatAsiguratA = true;
 
-                    DeterminareDataCorelaC7Max(asigurat, detaliu);
+                    AddCoAsiguratStatPlataDetalii(asigurat, detaliu);
 
                     // Section A is used only when the month has no medical certificates and no L19
                     // days. Otherwise the B sections and the D list are filled instead.
                     if ((concLuna.Count == 0) && ((detaliu.Pontaj?.ZileLibereL19 ?? 0) == 0))
-                        asigurat.asiguratA = CompleteazaAsiguratTip_A_2_30(detaliu, lSursaFinantare, oreNormaZi, nrZileLucratoareLuna, conditii, asigurat);
+                        asigurat.asiguratA = ObtineAsiguratA(detaliu, lSursaFinantare, oreNormaZi, nrZileLucratoareLuna, conditii, asigurat);
                     else
                     {
                         isCompletatAsiguratA = false;
@@ -162,7 +166,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
                         if ((concFNUASS + concMAMBP) >= Globals.NrZileLucratoare)
                             asigurat.asigSO = "NU"; // pentru certificate care ocupa toata luna cu cm
 
-                        var ListB1 = CompleteazaListaB1_2_30(detaliu, oreNormaZi, short.Parse(asigurat.asigSO), conditii, cmLuna, lSursaFinantare);
+                        var ListB1 = CompleteazaAsiguratB1Type(detaliu, oreNormaZi, short.Parse(asigurat.asigSO), conditii, cmLuna, lSursaFinantare);
 
                         // B1 rows already present on asigurat are kept, and the new ones are
                         // appended after them.
@@ -176,8 +180,8 @@ namespace WinSal.Classes.Core.d_112.v2_30
                             asigurat.asiguratB1 = list.ToArray();
                         }
 
-                        asigurat.asiguratB2 = CompleteazaSectiuneaB2_2_30(detaliu);
-                        asigurat.asiguratB3 = CompleteazaSectiuneaB3_2_30(detaliu, concLuna);
+                        asigurat.asiguratB2 = CompleteazaFactorCorectie(detaliu);
+                        asigurat.asiguratB3 = CreateB3(detaliu, concLuna);
                         asigurat.asiguratB4 = CompleteazaSectiuneaB4(detaliu, lSursaFinantare, concLuna, asigurat, asigurat.asiguratB1, asigurat.asiguratB2, asigurat.asiguratB3, nrZileLucratoareLuna);
 
                         // From January 2023, the S and C fields are filled from the first B1 row's
@@ -186,36 +190,36 @@ namespace WinSal.Classes.Core.d_112.v2_30
                         // gives B2_5C 300.
                         if (Globals.GetStatPersonal().LunaAn >= new DateTime(2023, 1, 1))
                         {
-                            asigurat.asiguratB2.B2_5S = decimalManager.DecimalToString10(asigurat.asiguratB1[0].B1_1 == ActiuneCurenta.TipActiune.ctiR || asigurat.asiguratB1[0].B1_1 == ActiuneCurenta.TipActiune.iCeasInaintea2024 ? detaliu.Deducere200ContributieCAM : 0);
-                            asigurat.asiguratB2.B2_5C = decimalManager.DecimalToString10(asigurat.asiguratB1[0].B1_1 == ActiuneCurenta.TipActiune.ctiR || asigurat.asiguratB1[0].B1_1 == ActiuneCurenta.TipActiune.iCeasInaintea2024  ? Convert.ToDecimal(asigurat.asiguratB2.B2_5) + Convert.ToDecimal(asigurat.asiguratB2.B2_5S) : 0);
+                            asigurat.asiguratB2.B2_5S = decimalManager.DecimalToString10(asigurat.asiguratB1[0].B1_1 == TipActiuneCtiR || asigurat.asiguratB1[0].B1_1 == TipActiuneInaintea2024 ? detaliu.Deducere200ContributieCAM : 0);
+                            asigurat.asiguratB2.B2_5C = decimalManager.DecimalToString10(asigurat.asiguratB1[0].B1_1 == TipActiuneCtiR || asigurat.asiguratB1[0].B1_1 == TipActiuneInaintea2024  ? Convert.ToDecimal(asigurat.asiguratB2.B2_5) + Convert.ToDecimal(asigurat.asiguratB2.B2_5S) : 0);
 
-                            asigurat.asiguratB2.B2_6S = decimalManager.DecimalToString10(asigurat.asiguratB1[0].B1_1 == ActiuneCurenta.TipActiune.ctiR || asigurat.asiguratB1[0].B1_1 == ActiuneCurenta.TipActiune.iCeasInaintea2024 ? 0 : 0);
+                            asigurat.asiguratB2.B2_6S = decimalManager.DecimalToString10(asigurat.asiguratB1[0].B1_1 == TipActiuneCtiR || asigurat.asiguratB1[0].B1_1 == TipActiuneInaintea2024 ? 0 : 0);
                             // B2_6S is always 0 here, so B2_6C always ends up 0.
                             asigurat.asiguratB2.B2_6C = decimalManager.DecimalToString10(Convert.ToDecimal(asigurat.asiguratB2.B2_6S) > 0 ? Convert.ToDecimal(asigurat.asiguratB2.B2_6) + Convert.ToDecimal(asigurat.asiguratB2.B2_6S) : 0);
 
-                            asigurat.asiguratB2.B2_7S = decimalManager.DecimalToString10(asigurat.asiguratB1[0].B1_1 == ActiuneCurenta.TipActiune.ctiR || asigurat.asiguratB1[0].B1_1 == ActiuneCurenta.TipActiune.iCeasInaintea2024 ? 0 : 0);
-                            asigurat.asiguratB2.B2_7C = decimalManager.DecimalToString10(asigurat.asiguratB1[0].B1_1 == ActiuneCurenta.TipActiune.ctiR || asigurat.asiguratB1[0].B1_1 == ActiuneCurenta.TipActiune.iCeasInaintea2024 ? Convert.ToDecimal(asigurat.asiguratB2.B2_7) + Convert.ToDecimal(asigurat.asiguratB2.B2_7S) : 0);
+                            asigurat.asiguratB2.B2_7S = decimalManager.DecimalToString10(asigurat.asiguratB1[0].B1_1 == TipActiuneCtiR || asigurat.asiguratB1[0].B1_1 == TipActiuneInaintea2024 ? 0 : 0);
+                            asigurat.asiguratB2.B2_7C = decimalManager.DecimalToString10(asigurat.asiguratB1[0].B1_1 == TipActiuneCtiR || asigurat.asiguratB1[0].B1_1 == TipActiuneInaintea2024 ? Convert.ToDecimal(asigurat.asiguratB2.B2_7) + Convert.ToDecimal(asigurat.asiguratB2.B2_7S) : 0);
 
-                            asigurat.asiguratB3.B3_7S = decimalManager.DecimalToString10(asigurat.asiguratB1[0].B1_1 == ActiuneCurenta.TipActiune.ctiR || asigurat.asiguratB1[0].B1_1 == ActiuneCurenta.TipActiune.iCeasInaintea2024 ? detaliu.Deducere200ContributieCAM : 0);
-                            asigurat.asiguratB3.B3_7C = decimalManager.DecimalToString10(asigurat.asiguratB1[0].B1_1 == ActiuneCurenta.TipActiune.ctiR || asigurat.asiguratB1[0].B1_1 == ActiuneCurenta.TipActiune.iCeasInaintea2024  ? Convert.ToDecimal(asigurat.asiguratB3.B3_7) + Convert.ToDecimal(asigurat.asiguratB3.B3_7S) : 0);
+                            asigurat.asiguratB3.B3_7S = decimalManager.DecimalToString10(asigurat.asiguratB1[0].B1_1 == TipActiuneCtiR || asigurat.asiguratB1[0].B1_1 == TipActiuneInaintea2024 ? detaliu.Deducere200ContributieCAM : 0);
+                            asigurat.asiguratB3.B3_7C = decimalManager.DecimalToString10(asigurat.asiguratB1[0].B1_1 == TipActiuneCtiR || asigurat.asiguratB1[0].B1_1 == TipActiuneInaintea2024  ? Convert.ToDecimal(asigurat.asiguratB3.B3_7) + Convert.ToDecimal(asigurat.asiguratB3.B3_7S) : 0);
 
 
-                            asigurat.asiguratB4.B4_7S = decimalManager.DecimalToString10(asigurat.asiguratB1[0].B1_1 == ActiuneCurenta.TipActiune.ctiR || asigurat.asiguratB1[0].B1_1 == ActiuneCurenta.TipActiune.iCeasInaintea2024 ? detaliu.Deducere200ContributieCAM : 0);
-                            asigurat.asiguratB4.B4_7C = decimalManager.DecimalToString10(asigurat.asiguratB1[0].B1_1 == ActiuneCurenta.TipActiune.ctiR || asigurat.asiguratB1[0].B1_1 == ActiuneCurenta.TipActiune.iCeasInaintea2024  ? Convert.ToDecimal(asigurat.asiguratB4.B4_7) + Convert.ToDecimal(asigurat.asiguratB4.B4_7S) : 0);
+                            asigurat.asiguratB4.B4_7S = decimalManager.DecimalToString10(asigurat.asiguratB1[0].B1_1 == TipActiuneCtiR || asigurat.asiguratB1[0].B1_1 == TipActiuneInaintea2024 ? detaliu.Deducere200ContributieCAM : 0);
+                            asigurat.asiguratB4.B4_7C = decimalManager.DecimalToString10(asigurat.asiguratB1[0].B1_1 == TipActiuneCtiR || asigurat.asiguratB1[0].B1_1 == TipActiuneInaintea2024  ? Convert.ToDecimal(asigurat.asiguratB4.B4_7) + Convert.ToDecimal(asigurat.asiguratB4.B4_7S) : 0);
                         }
 
                         List<CertificateMedicaleRow> certificatePentruL6 = new List<CertificateMedicaleRow>();
 
                         // For statement type 2, the type-6 certificates are read from the most
-                        // recent closed, non-EOR statement. That statement comes from a search of
+                        // recent closed statement (the EOR flag that also filtered them is in no file
+                        // of the program). That statement comes from a search of
                         // up to 10 results ordered by LunaAn descending. The date window runs from
                         // that month's first day to its last day.
                         if (Globals.GetStatPlata().TipStatPlata == 2)
                         {
                             List<StatePlataRow> lStateLBD = new StatePlataManager()
                                     .Search(Globals.GetStatPersonal().IdStatPersonal, StatusStat.Inchis,
-                                                    10, null, "LunaAn Desc")
-                                    .FindAll(e => e.EOR == null || e.EOR == false);
+                                                    10, null, "LunaAn Desc");
 
                             if (lStateLBD.Count > 0)
                             {
@@ -224,7 +228,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
                                 var lunaAnStateLBDMaxim = lunaAnStateLBD.AddMonths(1).AddDays(-1);
 
                                 CertificateMedicale.CertificateMedicaleManager cmm = new CertificateMedicale.CertificateMedicaleManager();
-                                certificatePentruL6 = cmm.Search2(null, lStateLBD[0].IDStatPlata, null, lunaAnStateLBD, lunaAnStateLBDMaxim, null).FindAll(e => e.TipCertificat_Id == 6).ToList();
+                                certificatePentruL6 = cmm.Search2(null, lStateLBD[0].IDStatPlata, null, lunaAnStateLBD, lunaAnStateLBDMaxim, null).FindAll(e => e.TipCM == 6).ToList();
                             }
                         }
 
@@ -238,8 +242,10 @@ namespace WinSal.Classes.Core.d_112.v2_30
                                 // A current certificate is matched to a type-6 certificate whose
                                 // due list holds the same certificate id. The match is null when
                                 // none exists.
-                                var listaL6SauIncheiat = certificatePentruL6.FirstOrDefault(cmr => cmr.CertificateMedicaleScadente?.FirstOrDefault(cmsi => cmsi.IdCertificatMedical == cmLunaCurenta.IdCertificatMedical) != null);
-                                AsiguratDType asiguratDRowItem = CopiazaDateInAsiguratDRow(cmLunaCurenta, listaL6SauIncheiat);
+                                // lost: the due lists of the certificates (CertificateMedicaleScadente) are in
+                                // no file of the program, so no match is found.
+                                CertificateMedicaleRow listaL6SauIncheiat = null;
+                                AsiguratDType asiguratDRowItem = GetAsiguratD(cmLunaCurenta, listaL6SauIncheiat);
 
                                 if (asigurat.asiguratD == null)
                                 {
@@ -259,12 +265,12 @@ namespace WinSal.Classes.Core.d_112.v2_30
                         }
                     }
 
-                    asigurat.asiguratC = CompleteazaSectiuneaC_2_30();
-                    asigurat.asiguratE1 = CompleteazaSectiuneaE1_2_30(detaliu, lSursaFinantare);
-                    asigurat.asiguratE2 = CompleteazaSectiuneaE2_2_30(detaliu);
+                    asigurat.asiguratC = GetAsiguratC();
+                    asigurat.asiguratE1 = GetAsiguratE1(detaliu, lSursaFinantare);
+                    asigurat.asiguratE2 = GetAsiguratE2(detaliu);
                     // E3 is built for both paths, using isCompletatAsiguratA to tell whether
                     // section A was filled.
-                    var concediuAsigurat3 = CompleteazaSectiunilesE3_2_30(detaliu, lAlte, lSursaFinantare, isCompletatAsiguratA, conditii, cmLuna);
+                    var concediuAsigurat3 = GenereazaAsiguratiE3(detaliu, lAlte, lSursaFinantare, isCompletatAsiguratA, conditii, cmLuna);
                     asigurat.asiguratE3 = new AsiguratE3Type[concediuAsigurat3.Count];
                     asigurat.asiguratE3 = concediuAsigurat3.ToArray();
                     // Timp_E3 is the total of E3_8 across all E3 rows.
@@ -323,7 +329,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
 
                     // The reason code is stored by detail id, with null stored as 0, for use in
                     // later totals.
-                    gIDPersMotivScutireOG4[detaliu.IDStatPlataDetalii] = detaliu.IdNomMotivScutireOG4 ?? 0;
+                    MapareInt1[detaliu.IDStatPlataDetalii] = detaliu.IdNomMotivScutireOG4 ?? 0;
                 }
                 catch (Exception)
                 {

@@ -9,7 +9,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
 
     public partial class Declaratia112Manager_2_30
     {
-        private static readonly DecimalManager Dec = new DecimalManager();
+        private static readonly DecimalManager Dec = new DecimalManager(SelneRia.Cache.RunningCulture);
 
         // mapare B3 in functie de Nom_CM.ConditiiDeMunca (service_impl 1, non_service_impl 2, penalty_impl 3)
         private static AsiguratB3Type CreateB3(StatPlataDetaliiRow persoana_angajat, IEnumerable<CertificateMedicaleRow> certificatemedicale)

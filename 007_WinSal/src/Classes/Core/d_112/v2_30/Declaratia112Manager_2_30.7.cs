@@ -42,10 +42,10 @@ namespace WinSal.Classes.Core.d_112.v2_30
             // Rounded to whole units with halves going up, for example 1234.5 becomes 1235.
             decimal venitBrutCAS = Math.Round(venitBrutCASCuvenituriCAM, 0, MidpointRounding.AwayFromZero);
 
-            decimal venitBrut900CAMBaza = D112Utils.DecimalParseExact(itemB2.B2_5);
-            decimal venitBrut900SoM = D112Utils.DecimalParseExact(itemB2.B2_6);
-            decimal venitBrut900SoS = D112Utils.DecimalParseExact(itemB2.B2_7);
-            decimal venitBrut920 = D112Utils.DecimalParseExact(itemB3.B3_6);
+            decimal venitBrut900CAMBaza = decimalManager.DecimalParseExact(itemB2.B2_5);
+            decimal venitBrut900SoM = decimalManager.DecimalParseExact(itemB2.B2_6);
+            decimal venitBrut900SoS = decimalManager.DecimalParseExact(itemB2.B2_7);
+            decimal venitBrut920 = decimalManager.DecimalParseExact(itemB3.B3_6);
             decimal venitBrut920CAS = 0;
             decimal venitBrut900CAS = 0;
             decimal venitBrut900SanatateAsiguratLaTert = 0;
@@ -70,8 +70,8 @@ namespace WinSal.Classes.Core.d_112.v2_30
                 // B1_9 hours to the rest-leave total and their B1_10 amount to the pension base.
                 if (rand.B1_1 == "22" || D112Helper.IsSalariatStudSupVechimePesteUnAn(rand.B1_1) || rand.B1_1 == "1000") //Concediu de odihnă
                 {
-                    var baza450 = D112Utils.DecimalParseExact(rand.B1_10);
-                    totalOreLucrateCO += D112Utils.DecimalParseExact(rand.B1_9);
+                    var baza450 = decimalManager.DecimalParseExact(rand.B1_10);
+                    totalOreLucrateCO += decimalManager.DecimalParseExact(rand.B1_9);
                     venitBrut900CAS += baza450;
                     venitBrut900SanatateAsiguratLaTert = baza450 * Globals.GetParametriCalcul().ProcentSomaj;
 
@@ -85,39 +85,39 @@ namespace WinSal.Classes.Core.d_112.v2_30
                 }
                 else if (rand.B1_1 == "31") //Sarbatoare
                 {
-                    totalOreLucrateCO += D112Utils.DecimalParseExact(rand.B1_9);
-                    venitBrut900CAS += D112Utils.DecimalParseExact(rand.B1_10);
+                    totalOreLucrateCO += decimalManager.DecimalParseExact(rand.B1_9);
+                    venitBrut900CAS += decimalManager.DecimalParseExact(rand.B1_10);
                 }
                 else if (rand.B1_1 == "37") //Concediu de maternitate
                 {
-                    venitBrutIndCAM += D112Utils.DecimalParseExact(rand.B1_16);
+                    venitBrutIndCAM += decimalManager.DecimalParseExact(rand.B1_16);
                 }
                 else if (rand.B1_1 == "39") //Indemnizatie$crestere$copil$pana$se$imp.$3$ani
                 {
-                    venitBrutIndCrestereCopil3Ani += D112Utils.DecimalParseExact(rand.B1_16);
+                    venitBrutIndCrestereCopil3Ani += decimalManager.DecimalParseExact(rand.B1_16);
 
                 }
                 else if (rand.B1_1 == "38") //Indemnizatie$pentru$cresterea$copilului$in$varsta$de$pana$la$2$ani$respectiv$4$ani$in$cazul$copilului$cu$dizabilitati
                 {
-                    venitBrutIndCrestereCopil2Ani += D112Utils.DecimalParseExact(rand.B1_16);
+                    venitBrutIndCrestereCopil2Ani += decimalManager.DecimalParseExact(rand.B1_16);
                 }
                 else if (rand.B1_1 == "361006" || rand.B1_1 == "6830730")
                 {
-                    var totalOreLucrate = D112Utils.DecimalParseExact(rand.B1_10);
+                    var totalOreLucrate = decimalManager.DecimalParseExact(rand.B1_10);
                     venitBrut900CAS += totalOreLucrate;
                 }
                 // These three sums take every B1 row, whatever its code.
-                venitBrut900CAP += D112Utils.DecimalParseExact(rand.B1_5);
-                venitBrut900 += D112Utils.DecimalParseExact(rand.B1_16);
-                venitBrut900DatorareMaternal += D112Utils.DecimalParseExact(rand.B1_17);
+                venitBrut900CAP += decimalManager.DecimalParseExact(rand.B1_5);
+                venitBrut900 += decimalManager.DecimalParseExact(rand.B1_16);
+                venitBrut900DatorareMaternal += decimalManager.DecimalParseExact(rand.B1_17);
             }
 
-            baza32CAS = D112Utils.DecimalParseExact(itemB2.B2_2) + D112Utils.DecimalParseExact(itemB2.B2_3) + D112Utils.DecimalParseExact(itemB2.B2_4); // Baza contributiilor CAS
-            venitBrut900CAM = venitBrut900CAM + D112Utils.DecimalParseExact(itemB2.B2_5) + D112Utils.DecimalParseExact(itemB2.B2_6) + D112Utils.DecimalParseExact(itemB2.B2_7) + venitBrut900DatorareMaternal;
+            baza32CAS = decimalManager.DecimalParseExact(itemB2.B2_2) + decimalManager.DecimalParseExact(itemB2.B2_3) + decimalManager.DecimalParseExact(itemB2.B2_4); // Baza contributiilor CAS
+            venitBrut900CAM = venitBrut900CAM + decimalManager.DecimalParseExact(itemB2.B2_5) + decimalManager.DecimalParseExact(itemB2.B2_6) + decimalManager.DecimalParseExact(itemB2.B2_7) + venitBrut900DatorareMaternal;
             // From January 2024 the B3_7 amount also enters the health base.
             if (Globals.GetStatPersonal().LunaAn >= new DateTime(2024, 1, 1))
             {
-                venitBrut900CAM += D112Utils.DecimalParseExact(itemB3.B3_7);
+                venitBrut900CAM += decimalManager.DecimalParseExact(itemB3.B3_7);
             }
             // For students and pensioners the health base is rebuilt from gross minus all leave
             // allowances, court inflation amounts and the payment amounts. This replaces the sum
@@ -130,7 +130,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
                 venitBrut900CAM = venitCamATipPancipal - praw.Deducere200ContributieCAM.Value;
             }
 
-            venitBrut920CAS = venitBrut920CAS + D112Utils.DecimalParseExact(itemB3.B3_7);
+            venitBrut920CAS = venitBrut920CAS + decimalManager.DecimalParseExact(itemB3.B3_7);
 
             decimal? medicalPlata = 0;
 
@@ -144,28 +144,18 @@ namespace WinSal.Classes.Core.d_112.v2_30
                 {
                     if (praw.IdNomTipSalariat != 51 && praw.IdNomTipSalariat != 53)
                     {
-                        medicalPlata = certificateMedicale.FindAll(x => x.Apply).Sum(x => x.Prime);
-
-                        var medicalPlataParatIAF = certificateMedicale.FindAll(x => x.Apply == false);
-                        if (medicalPlataParatIAF.Count() > 0)
-                        {
-                            var medicalPlataParatIAFDecimal = medicalPlataParatIAF.Sum(x => (decimal?)x.Prime);
-                            medicalPlata = medicalPlata + medicalPlataParatIAFDecimal;
-                        }
-                        else
-                        {
-                            medicalPlata = medicalPlata + 0;
-                        }
+                        // lost: the certificate premiums (Apply/Prime) are members of no type of the
+                        // program, so the amount stays 0.
                     }
                 }
 
                 venitBrut900CAM = venitBrut900CAM - (medicalPlata.Value);
             }
 
-            itemB4.B4_1 = D112Utils.DecimalToString10(baza32CAS);
-            itemB4.B4_2 = D112Utils.DecimalToString10(totalOreLucrateCO);
-            itemB4.B4_3 = D112Utils.DecimalToString10(venitBrut900CAS);
-            itemB4.B4_5 = D112Utils.DecimalToString10(venitBrut900CAM);
+            itemB4.B4_1 = decimalManager.DecimalToString10(baza32CAS);
+            itemB4.B4_2 = decimalManager.DecimalToString10(totalOreLucrateCO);
+            itemB4.B4_3 = decimalManager.DecimalToString10(venitBrut900CAS);
+            itemB4.B4_5 = decimalManager.DecimalToString10(venitBrut900CAM);
 
             #endregion
 
@@ -242,14 +232,14 @@ namespace WinSal.Classes.Core.d_112.v2_30
                 contributiaDatoratSanatate = 1;
             }
 
-            itemB4.B4_6 = D112Utils.DecimalToString10(Math.Round(contributiaDatoratSanatate, MidpointRounding.AwayFromZero));
+            itemB4.B4_6 = decimalManager.DecimalToString10(Math.Round(contributiaDatoratSanatate, MidpointRounding.AwayFromZero));
 
 
             #endregion
 
             #region Ajutor Somaj
 
-            decimal venitBrut900SoMplusSoS = D112Utils.DecimalParseExact(itemB2.B2_5) + D112Utils.DecimalParseExact(itemB2.B2_6) + D112Utils.DecimalParseExact(itemB2.B2_7) + D112Utils.DecimalParseExact(itemB3.B3_7);
+            decimal venitBrut900SoMplusSoS = decimalManager.DecimalParseExact(itemB2.B2_5) + decimalManager.DecimalParseExact(itemB2.B2_6) + decimalManager.DecimalParseExact(itemB2.B2_7) + decimalManager.DecimalParseExact(itemB3.B3_7);
 
             // For students and pensioners the unemployment base is the rounded gross minus the
             // deduction and court inflation amounts, not the B2/B3 sum.
@@ -258,7 +248,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
                 venitBrut900SoMplusSoS = venitBrutCAS - praw.Deducere200ContributieCAM.Value - praw.HotarariJudecatorestiInflatia;
             }
 
-            itemB4.B4_7 = D112Utils.DecimalToString10(venitBrut900SoMplusSoS);
+            itemB4.B4_7 = decimalManager.DecimalToString10(venitBrut900SoMplusSoS);
 
             #endregion
 
@@ -282,7 +272,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
                 // version. Codes 075, 076 and 0601, and continued leave starting before the
                 // reference dates, set rezultCalcNormal. Versions before Versiunea121 always use
                 // it.
-                if (DataProvider.GetVersiuneLegislatie() >= VersiuneLegislatie.Versiunea121 && DataProvider.GetVersiuneLegislatie() < VersiuneLegislatie.Versiunea115)
+                if (VersiuneDeclaratie112 >= 121 && VersiuneDeclaratie112 < 115)
                 {
                     foreach (CertificateMedicaleRow cm in certificateMedicale)
                     {
@@ -299,7 +289,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
                         }
                     }
                 }
-                else if (DataProvider.GetVersiuneLegislatie() >= VersiuneLegislatie.Versiunea115)
+                else if (VersiuneDeclaratie112 >= 115)
                 {
                     foreach (CertificateMedicaleRow cm in certificateMedicale)
                     {
@@ -392,11 +382,11 @@ namespace WinSal.Classes.Core.d_112.v2_30
                 // normal base plus the full part 1, with no Math.Min.
                 if (rezultCalcNormal)
                 {
-                    itemB4.B4_8 = D112Utils.DecimalToString10(Math.Round(bazaCASPlus10Somaj, MidpointRounding.AwayFromZero));
+                    itemB4.B4_8 = decimalManager.DecimalToString10(Math.Round(bazaCASPlus10Somaj, MidpointRounding.AwayFromZero));
                 }
                 else
                 {
-                    itemB4.B4_8 = D112Utils.DecimalToString10(Math.Round(bazaCASPlus10SomajNormal + bazaCASPlus10SomajPart1 + DiferentaPensie, MidpointRounding.AwayFromZero));
+                    itemB4.B4_8 = decimalManager.DecimalToString10(Math.Round(bazaCASPlus10SomajNormal + bazaCASPlus10SomajPart1 + DiferentaPensie, MidpointRounding.AwayFromZero));
                 }
             }
             else
@@ -422,22 +412,22 @@ namespace WinSal.Classes.Core.d_112.v2_30
                 venitBrut900CAP = Math.Round(difVenitBrutDeclB4, 0, MidpointRounding.AwayFromZero);
             }
 
-            itemB4.B4_14 = D112Utils.DecimalToString10(venitBrut900CAP);
+            itemB4.B4_14 = decimalManager.DecimalToString10(venitBrut900CAP);
 
 
             // From Versiunea147 the B4_18/B4_20 pair is filled, and the amount is a quarter of the
             // B1_16 total. Math.Round rounds halves to even, so 1002 * 25 / 100 = 250.5 becomes
             // 250.
-            if (DataProvider.GetVersiuneLegislatie() >= VersiuneLegislatie.Versiunea147)
+            if (VersiuneDeclaratie112 >= 147)
             {
-                itemB4.B4_18 = D112Utils.DecimalToString10(venitBrut900);
-                itemB4.B4_20 = D112Utils.DecimalToString10(Math.Round(venitBrut900 * 25 / 100));
+                itemB4.B4_18 = decimalManager.DecimalToString10(venitBrut900);
+                itemB4.B4_20 = decimalManager.DecimalToString10(Math.Round(venitBrut900 * 25 / 100));
             }
-            itemB4.B4_23 = D112Utils.DecimalToString10(venitBrutIndCrestereCopil3Ani);
+            itemB4.B4_23 = decimalManager.DecimalToString10(venitBrutIndCrestereCopil3Ani);
             // The unemployment base less the maternity and up-to-3-years child-care allowances.
-            itemB4.B4_29 = D112Utils.DecimalToString10(venitBrut900SoMplusSoS - (venitBrutIndCAM + venitBrutIndCrestereCopil3Ani));
+            itemB4.B4_29 = decimalManager.DecimalToString10(venitBrut900SoMplusSoS - (venitBrutIndCAM + venitBrutIndCrestereCopil3Ani));
             // B4_8 is parsed back here, so this line must stay after the pension block.
-            itemB4.B4_30 = D112Utils.DecimalToString10(D112Utils.DecimalParseExact(itemB4.B4_8) - (venitB1rand35 + venitB1rand36 + venitB1rand37));
+            itemB4.B4_30 = decimalManager.DecimalToString10(decimalManager.DecimalParseExact(itemB4.B4_8) - (venitB1rand35 + venitB1rand36 + venitB1rand37));
 
             #endregion
 

@@ -78,7 +78,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
 					// funding source and teaching level, so each entry reports the combined amount
 					// and not the single row's value.
 					drept.Suma = sumePeSurse[drept.IdSursaFinantare][drept.IdNivelInvatamant];
-					var asigurat = feOYMgZO71f(row, isOriginala, ref venitBrutCumulate, ref pensieCumulate, ref sanatateCumulate, ref somajCumulate, ref impozitCumulate, ref venitBCCumulate, listaAsigurati, drept, detaliu, cnp);
+					var asigurat = NewAsiguratE3Type1(row, isOriginala, ref venitBrutCumulate, ref pensieCumulate, ref sanatateCumulate, ref somajCumulate, ref impozitCumulate, ref venitBCCumulate, listaAsigurati, drept, detaliu, cnp);
 					AdaugaPeSursaSiNivel(asiguratiCumulate, drept, asigurat);
 					// Only the first matching funding-source detail is used per right; later
 					// duplicates are ignored.
@@ -107,7 +107,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
 						continue;
 					}
 
-					var asigurat = g1VYMjnv2q3(row, isOriginala, ref venitBrutTip15, ref pensieTip15, ref sanatateTip15, ref somajTip15, ref impozitTip15, ref venitBCTip15, listaAsigurati, drept, detaliu, cnp);
+					var asigurat = NewAsiguratE3Type1(row, isOriginala, ref venitBrutTip15, ref pensieTip15, ref sanatateTip15, ref somajTip15, ref impozitTip15, ref venitBCTip15, listaAsigurati, drept, detaliu, cnp);
 					AdaugaPeSursaSiNivel(asiguratiTip15, drept, asigurat);
 					break;
 				}

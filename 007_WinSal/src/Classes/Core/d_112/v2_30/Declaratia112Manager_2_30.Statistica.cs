@@ -5,7 +5,7 @@ using System.Linq;
 
 namespace WinSal.Classes.Core.d_112.v2_30
 {
-    public partial class Declaratia112Manager_2_30 : IDeclaratia112Manager_2_30
+    public partial class Declaratia112Manager_2_30
     {
         /// <summary>
         /// The attribute keeps this method as its own call frame instead of letting it be inlined.
@@ -29,9 +29,9 @@ namespace WinSal.Classes.Core.d_112.v2_30
             AsiguratAType asig = new AsiguratAType();
 
             asig.A_1 = tipAsigurat;
-            asig.A_2 = ((short)ObtineCodPensionar(statPlata.IDNomPensionar)).ToString();
+            asig.A_2 = ((short)GetPensionarCode(statPlata.IDNomPensionar)).ToString();
 
-            string strTipContract = ObtineTipContract(statPlata.IdNomTipContract);
+            string strTipContract = GetNomTipContract(statPlata.IdNomTipContract);
             oreInLuna = Compute.Pontaj.PontajRow.TipContractToOre(statPlata.IdNomTipContract);
 
             if (!string.IsNullOrEmpty(strTipContract))
@@ -143,7 +143,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
                                                         statPlata.Pontaj.ZileLibereL19
                                                         + statPlata.Pontaj.ZileConcediuDeOdihnaArt30
                                                         + (int)statPlata.ZileFdSalarii;
-                if (CoduriAsiguratSpeciale.Contains(asig.A_1) && (int)asig.A_3 != 0)
+                if (StringTable10.Contains(asig.A_1) && (int)asig.A_3 != 0)
                     orePlatitePeCAS = nrZileBazaCASCuDuprileParticulare * zileInLuna;
                 else
                     orePlatitePeCAS = nrZileBazaCASCuDuprileParticulare * zileInLuna;
@@ -154,7 +154,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
             asig.A_8 = decimalManager.DecimalToString10(valoareAfisataOrePlata);
             // A_9 is 0 for pensioners and for the listed types. Otherwise it is gross minus the
             // fund indemnities, less the CAM deduction for the two deducting types.
-            asig.A_9 = decimalManager.DecimalToString10((statPlata.IDNomPensionar.Value != (int)PensionarEnum.Pensionar &&
+            asig.A_9 = decimalManager.DecimalToString10((statPlata.IDNomPensionar.Value != 2 &&
                                           asig.A_1 != "125026" &&
                                           asig.A_1 != "IUbUhIhh2aaeIF5VoirW2mXG" &&
                                           asig.A_1 != "adynIQxqh3RI3HQm315y0WN87yROeko" &&

@@ -40,7 +40,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
             declaratie.angajator.angajatorC3 = GetAngajatorC3();
             // The insured-person sections are built between C3 and C4 because the F1 totals below
             // read their E3 data.
-            CompleteazaDateAsigurati(declaratie, detalii, certificate);
+            AdaugaCertificateMedicaleC3(declaratie, detalii, certificate);
             declaratie.angajator.angajatorC4 = GetAngajatorC4();
             List<TaxeRow> taxe = new TaxeManager().Search(id, 0, 0);
             if (taxe.Count > 0)
@@ -59,9 +59,9 @@ namespace WinSal.Classes.Core.d_112.v2_30
                 totalImpozit += detaliu.Impozit.Value + detaliu.RegularizareImpozit.Value + detaliu.RegularizareImpozitSumaNeta.Value + detaliu.ImpozitDiferenta.Value;
             decimal sumaScutita = 0;
             // Exempt amounts come from the insured persons' E3 sections, so this must run after
-            // CompleteazaDateAsigurati has filled declaratie.asigurat; moving it earlier would
+            // AdaugaCertificateMedicaleC3 has filled declaratie.asigurat; moving it earlier would
             // always sum to zero.
-            foreach (AsiguratE3Type @as in declaratie.asigurat.SelectMany(asigurat => asigurat.asigurat_E3).ToList())
+            foreach (AsiguratE3Type @as in declaratie.asigurat.SelectMany(asigurat => asigurat.asiguratE3).ToList())
                 sumaScutita += !string.IsNullOrEmpty(@as.E3_23) ? decimal.Parse(@as.E3_23) : 0;
             // F1 keeps the rule total = due + exempt, with no deduction. Example: tax 1000 and
             // exempt 250.40 give F1_suma 1250, F1_deplata 1000 and F1_suma_scut 250.
@@ -74,7 +74,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
             };
             declaratie.angajator.angajatorG = GetAngajatorG();
             // Finalizing comes last so that it sees every employer section, including G.
-            FinalizeazaDeclaratia(declaratie);
+            SetAjutorDeces(declaratie);
         }
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static AngajatorC1Type GetAngajatorC1()
@@ -103,7 +103,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
         private static AngajatorC2Type GetAngajatorC2(IEnumerable<CertificateMedicaleRow> certificate)
         {
             var rezultat = new AngajatorC2Type();
-            certificate.Sum(c => c.Zile + c.ZileAlocatie);
+            certificate.Sum(c => c.ZileFNUASS + c.ZileFAMBP);
             rezultat.C2_11 = decimalManager.DecimalToString10(Convert.ToDecimal(rezultat.C2_11));
             rezultat.C2_31 = decimalManager.DecimalToString10(Convert.ToDecimal(rezultat.C2_31));
             rezultat.C2_41 = decimalManager.DecimalToString10(Convert.ToDecimal(rezultat.C2_41));
@@ -136,7 +136,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
             rezultat.C2_140 = decimalManager.DecimalToString10(Convert.ToDecimal(rezultat.C2_140));
             // The C2_111..C2_216 cells are normalized only when the current month id is above 149.
             // For other months they keep whatever the new object holds.
-            if ((int)Options.Curent.GetIdLuna() > 149)
+            if (Globals.GetStatPersonal().IdStatPersonal > 149)
             {
                 rezultat.C2_111 = decimalManager.DecimalToString10(Convert.ToDecimal(rezultat.C2_111));
                 rezultat.C2_112 = decimalManager.DecimalToString10(Convert.ToDecimal(rezultat.C2_112));

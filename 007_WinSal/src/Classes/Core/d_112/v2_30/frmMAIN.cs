@@ -144,7 +144,7 @@ namespace WinSal.Classes.Core.d_112.v2_30
                             dDD.numeSot = e.coAsigurati[j].nume;
                             dDD.prenSot = e.coAsigurati[j].prenume;
                         }
-                        else if (e.coAsigurati[j].tip == Str_coAsigTypeSType.C)
+                        else if (e.coAsigurati[j].tip == Str_coAsigTypeSType.P)
                         {
                             if (!flag)
                             {
