@@ -3987,5 +3987,131 @@ namespace WinSal.Resources {
                 return ResourceManager.GetString("EDSD_4120", resourceCulture);
             }
         }
+
+        internal static string EDSD_0329 {
+            get {
+                return ResourceManager.GetString("EDSD_0329", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0330 {
+            get {
+                return ResourceManager.GetString("EDSD_0330", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0332 {
+            get {
+                return ResourceManager.GetString("EDSD_0332", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0333 {
+            get {
+                return ResourceManager.GetString("EDSD_0333", resourceCulture);
+            }
+        }
+
+        internal static string FieldCannotBeBlank {
+            get {
+                return ResourceManager.GetString("FieldCannotBeBlank", resourceCulture);
+            }
+        }
+
+        internal static string FieldValueCannotBeNegativeForRectifyingDeclaration {
+            get {
+                return ResourceManager.GetString("FieldValueCannotBeNegativeForRectifyingDeclaration", resourceCulture);
+            }
+        }
+
+        internal static string FieldValueMustBeGreaterThanOrEqualToZero {
+            get {
+                return ResourceManager.GetString("FieldValueMustBeGreaterThanOrEqualToZero", resourceCulture);
+            }
+        }
+
+        internal static string FieldValueMustBeLessThanZero {
+            get {
+                return ResourceManager.GetString("FieldValueMustBeLessThanZero", resourceCulture);
+            }
+        }
+
+        internal static string FieldValueMustBeZeroForInitialDeclaration {
+            get {
+                return ResourceManager.GetString("FieldValueMustBeZeroForInitialDeclaration", resourceCulture);
+            }
+        }
+
+        internal static string FieldValueMustBeZeroIfDeclarationIsFirst {
+            get {
+                return ResourceManager.GetString("FieldValueMustBeZeroIfDeclarationIsFirst", resourceCulture);
+            }
+        }
+
+        internal static string NumberOfEmployeesCannotBeGreaterThanTotalNumberOfEmployees {
+            get {
+                return ResourceManager.GetString("NumberOfEmployeesCannotBeGreaterThanTotalNumberOfEmployees", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0172 {
+            get {
+                return ResourceManager.GetString("EDSD_0172", resourceCulture);
+            }
+        }
+
+        internal static string EDSD_0172_HEADER {
+            get {
+                return ResourceManager.GetString("EDSD_0172_HEADER", resourceCulture);
+            }
+        }
+
+        internal static string ERR_GENERIC_MESSAGE {
+            get {
+                return ResourceManager.GetString("ERR_GENERIC_MESSAGE", resourceCulture);
+            }
+        }
+
+        internal static string Stergedatele {
+            get {
+                return ResourceManager.GetString("Stergedatele", resourceCulture);
+            }
+        }
+
+        internal static string intrebstergerea {
+            get {
+                return ResourceManager.GetString("intrebstergerea", resourceCulture);
+            }
+        }
+
+        internal static string Eroaredatelesectd {
+            get {
+                return ResourceManager.GetString("Eroaredatelesectd", resourceCulture);
+            }
+        }
+
+        internal static string stergereasigurat {
+            get {
+                return ResourceManager.GetString("stergereasigurat", resourceCulture);
+            }
+        }
+
+        internal static string stergereAsigurat {
+            get {
+                return ResourceManager.GetString("stergereAsigurat", resourceCulture);
+            }
+        }
+
+        internal static string asiguratstergescusucces {
+            get {
+                return ResourceManager.GetString("asiguratstergescusucces", resourceCulture);
+            }
+        }
+
+        internal static string Eroaredestergereasigurat {
+            get {
+                return ResourceManager.GetString("Eroaredestergereasigurat", resourceCulture);
+            }
+        }
     }
 }

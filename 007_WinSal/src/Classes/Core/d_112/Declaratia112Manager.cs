@@ -22,6 +22,8 @@ using WinSal.Classes.DataMapper.Nomenclatures.Row;
 using WinSal.Classes.DataMapper.PersoaneIntretinere;
 using WinSal.Classes.DataMapper.Taxe;
 using WinSalUtils;
+using CaenSType = WinSal.Classes.Core.d_112.v1_06.CaenSType;
+using CertificateMedicaleRow = Compute.Row.StatPlata.CertificateMedicaleRow;
 
 namespace WinSal.Classes.Core.d_112
 {
@@ -193,7 +195,7 @@ namespace WinSal.Classes.Core.d_112
                 wrapper = WinSal.Classes.Database.DatabaseHelper.GetWrapper();
                 transaction = wrapper.BeginTransaction();
 
-                var access = new DataAccess(wrapper, transaction);
+                var access = new DataAccess(wrapper);
                 access.Delete(col.TableName, col.IdDeclaratie.ColumnName, id);
                 
                 transaction.Commit();
@@ -617,8 +619,8 @@ namespace WinSal.Classes.Core.d_112
 
             // A missing grant date is written as today's date.
             sectiuneaD.D_5 = medicalLeave.DataAcordare.HasValue ? medicalLeave.DataAcordare.Value.ToShortDateString() : DateTime.Now.ToShortDateString();
-            sectiuneaD.D_6 = medicalLeave.PerioadaDeLa.ToShortDateString();
-            sectiuneaD.D_7 = medicalLeave.PerioadaPanaLa.ToShortDateString();
+            sectiuneaD.D_6 = medicalLeave.PerioadaDeLa.Value.ToShortDateString();
+            sectiuneaD.D_7 = medicalLeave.PerioadaPanaLa.Value.ToShortDateString();
             sectiuneaD.D_8 = medicalLeave.CNPCopil;
             // The enum index is the code's number minus 1, with any "U" suffix dropped. Example:
             // "2U" becomes 2, then index 1. CompleteazaAnexa1 reverses this by adding 1, so the
@@ -639,7 +641,7 @@ namespace WinSal.Classes.Core.d_112
             {
                 var cops = Globals.LoadFromHistory ?
                     new PersoaneIntretinereStatPlataManager().Search(stat.PersoanaGuid, Globals.GetStatPlata().IDStatPlata) :
-                    new PersoaneIntretinereManager().Search(stat.PersoanaGuid, (string)null, (DateTime?)null);
+                    new PersoaneIntretinereManager().Search(null, stat.IDPersoana, null, null);
 
                 asigurat.coAsigurati = cops
                     .Where(p => p.IdNomTipAsigurat == 1 || p.IdNomTipAsigurat == 3)
@@ -668,7 +670,7 @@ namespace WinSal.Classes.Core.d_112
             // be assigned first.
             CompleteazaAngajatorCBanuale(declaratieUnica, listaDetalii, concediiMedicale);
             declaratieUnica.angajator.angajatorC4 = CompleteazaAngajatorC4();
-            var impozite = new TaxeManager().Search(idStatPlata, (int?)0);
+            var impozite = new TaxeManager().Search(idStatPlata, (int?)0, (int?)0);
             // Only the first tax row of the statement is used. With none, C3 death-aid fields keep
             // their defaults.
             var taxa = impozite.Count > 0 ? impozite[0] : null;
@@ -680,7 +682,7 @@ namespace WinSal.Classes.Core.d_112
 
             var ft = declaratieUnica.angajator;
             ft.angajatorF1 = new AngajatorF1Type
-                             {F1_suma = decManager.DecimalToString10(new decimal((decimal) listaDetalii.Sum(o => o.Impozit)))};
+                             {F1_suma = decManager.DecimalToString10((decimal) listaDetalii.Sum(o => o.Impozit))};
             CompleteazaAngajatorValori(declaratieUnica, taxa);
         }
 
@@ -1047,14 +1049,14 @@ namespace WinSal.Classes.Core.d_112
             decl112Facts = new TotaluriAsigurat();
 
             var settings = new SetareGeneralaManager().Select();
-            var procentSomaj = settings.ProcentSomaj;
+            var procentSomaj = Globals.GetParametriCalcul().ProcentSomaj;
             var riscAccident = settings.TarifDeRisc.Value / 100M;
-            var salarMediu = settings.SalariuMediu;
-            var fcmProc = settings.ProcentCASConditiiNormale;
-            var fcm = settings.FondConcediiMedicale;
-            var cbfn2796Proc = settings.ProcentCASConditiiDeosebite;
-            var cbfn2796ProcSpeciale = settings.ProcentCASConditiiSpeciale;
-            var salarMinimEconomie = settings.SalariulMinimPeEconomie;
+            var salarMediu = Globals.GetParametriCalcul().SalariulMediuPeEconomie;
+            var fcmProc = Globals.GetParametriCalcul().ProcentCASConditiiNormale;
+            var fcm = Globals.GetParametriCalcul().FondConcediiMedicale;
+            var cbfn2796Proc = Globals.GetParametriCalcul().ProcentCASConditiiDeosebite;
+            var cbfn2796ProcSpeciale = Globals.GetParametriCalcul().ProcentCASConditiiSpeciale;
+            var salarMinimEconomie = Globals.GetParametriCalcul().SalariulMinimPeEconomie;
 
             var intManager = new IntManager(SelneRia.Cache.RunningCulture);
 
@@ -1535,7 +1537,7 @@ namespace WinSal.Classes.Core.d_112
             }
             declaratieUnica.angajator.angajatorF1 = new AngajatorF1Type
             {
-                F1_suma = decManager.DecimalToString10(new decimal((decimal)statPlataDetails.Sum(o => o.Impozit)))
+                F1_suma = decManager.DecimalToString10((decimal)statPlataDetails.Sum(o => o.Impozit))
             };
         }
 
@@ -1618,7 +1620,7 @@ namespace WinSal.Classes.Core.d_112
             // Certificates are searched for the whole month of the current personal state, from
             // the first day to the last.
             var datePeriod = new DatePeriod(Globals.GetStatPersonal().LunaAn, Globals.GetStatPersonal().LunaAn.AddMonths(1).AddDays(-1));
-            var concediiMedicale = new CertificateMedicaleManager().Search((Guid?)null, datePeriod, (int?)null, (int?)null, (int?)null, (bool?)null);
+            var concediiMedicale = new CertificateMedicaleManager().Search2(null, statePlataId, null, datePeriod.StartDate, datePeriod.EndDate, null);
 
             CompleteazaDate(declaratieEdusal, decl112Data, concediiMedicale);
             // The employer sections are built after the insured people, and both must exist before

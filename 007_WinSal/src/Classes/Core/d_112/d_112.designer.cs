@@ -1,6 +1,11 @@
 namespace WinSal.Classes.Core.d_112
 {
 	using System.Xml.Serialization;
+	// The unversioned declaration's C5, F2 and CAEN types are the first format's (v1_06), the only
+	// format that declares CaenSType.
+	using AngajatorC5Type = WinSal.Classes.Core.d_112.v1_06.AngajatorC5Type;
+	using AngajatorF2Type = WinSal.Classes.Core.d_112.v1_06.AngajatorF2Type;
+	using CaenSType = WinSal.Classes.Core.d_112.v1_06.CaenSType;
 
 	/// <remarks/>
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]

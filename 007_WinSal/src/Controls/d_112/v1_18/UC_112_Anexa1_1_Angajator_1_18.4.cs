@@ -3,9 +3,6 @@ using System.Windows.Forms;
 using Compute;
 using EduSal.DataAccessLayer;
 using WinSal.Forms;
-using WinSal.Controls.d_112.v1_18.Declaratia1.v1;
-using WinSal.Utilities;
-using Dorledor.ORM.Classes;
 
 namespace WinSal.Controls.d_112.v1_18
 {
@@ -28,30 +25,30 @@ namespace WinSal.Controls.d_112.v1_18
 
             if (String.IsNullOrEmpty(textBoxGrupareDoi.Text))
             {
-                SetError(textBoxGrupareDoi, Messages.FieldCannotBeBlank);
+                SetError(textBoxGrupareDoi, WinSal.Resources.Mesaje.FieldCannotBeBlank);
             }
 
             if (String.IsNullOrEmpty(textFondSalarialBrutDB_anexa2.Text))
             {
-                SetError(textFondSalarialBrutDB_anexa2, Messages.FieldCannotBeBlank);
+                SetError(textFondSalarialBrutDB_anexa2, WinSal.Resources.Mesaje.FieldCannotBeBlank);
             }
             if (String.IsNullOrEmpty(textBoxCNPAngajatorPrincipal.Text))
             {
-                SetError(textBoxCNPAngajatorPrincipal, Messages.FieldCannotBeBlank);
+                SetError(textBoxCNPAngajatorPrincipal, WinSal.Resources.Mesaje.FieldCannotBeBlank);
             }
 
             if (String.IsNullOrEmpty(textBoxNrasigsanatateAngajatorPrincipal.Text))
             {
-                SetError(textBoxNrasigsanatateAngajatorPrincipal, Messages.FieldCannotBeBlank);
+                SetError(textBoxNrasigsanatateAngajatorPrincipal, WinSal.Resources.Mesaje.FieldCannotBeBlank);
             }
 
             if (String.IsNullOrEmpty(textBoxNrajutsomajAngajatorPrincipal.Text))
             {
-                SetError(textBoxNrajutsomajAngajatorPrincipal, Messages.FieldCannotBeBlank);
+                SetError(textBoxNrajutsomajAngajatorPrincipal, WinSal.Resources.Mesaje.FieldCannotBeBlank);
             }
             if (String.IsNullOrEmpty(textBoxNrAsiguratiAngajatorPrincipal.Text))
             {
-                SetError(textBoxNrAsiguratiAngajatorPrincipal, Messages.FieldCannotBeBlank);
+                SetError(textBoxNrAsiguratiAngajatorPrincipal, WinSal.Resources.Mesaje.FieldCannotBeBlank);
             }
 
             // The nested checks run only when this count parses to more than zero. A blank or 0
@@ -63,20 +60,20 @@ namespace WinSal.Controls.d_112.v1_18
 
                 if (String.IsNullOrEmpty(textBoxNumarAngajatiProprii_anexa2.Text))
                 {
-                    SetError(textBoxNumarAngajatiProprii_anexa2, Messages.FieldCannotBeBlank);
+                    SetError(textBoxNumarAngajatiProprii_anexa2, WinSal.Resources.Mesaje.FieldCannotBeBlank);
                 }
                 if (String.IsNullOrEmpty(textBoxCNPAngajatProprii_anexa2.Text))
                 {
-                    SetError(textBoxCNPAngajatProprii_anexa2, Messages.FieldCannotBeBlank);
+                    SetError(textBoxCNPAngajatProprii_anexa2, WinSal.Resources.Mesaje.FieldCannotBeBlank);
                 }
 
                 if (String.IsNullOrEmpty(textBoxNrasigurareSanatateAngajatProprii_anexa2.Text))
                 {
-                    SetError(textBoxNrasigurareSanatateAngajatProprii_anexa2, Messages.FieldCannotBeBlank);
+                    SetError(textBoxNrasigurareSanatateAngajatProprii_anexa2, WinSal.Resources.Mesaje.FieldCannotBeBlank);
                 }
                 if (String.IsNullOrEmpty(textBoxNrAngajatajutSomajAngajatProprii_anexa2.Text))
                 {
-                    SetError(textBoxNrAngajatajutSomajAngajatProprii_anexa2, Messages.FieldCannotBeBlank);
+                    SetError(textBoxNrAngajatajutSomajAngajatProprii_anexa2, WinSal.Resources.Mesaje.FieldCannotBeBlank);
                 }
             }
             // Same gating as the group above: the fields in this group are required only when this
@@ -85,15 +82,15 @@ namespace WinSal.Controls.d_112.v1_18
             {
                 if (String.IsNullOrEmpty(textBoxNrcedet_anexa2.Text))
                 {
-                    SetError(textBoxNrcedet_anexa2, Messages.FieldCannotBeBlank);
+                    SetError(textBoxNrcedet_anexa2, WinSal.Resources.Mesaje.FieldCannotBeBlank);
                 }
                 if (String.IsNullOrEmpty(dtpCertif_DataEmiterii_anexa2.Text))
                 {
-                    SetError(dtpCertif_DataEmiterii_anexa2, Messages.FieldCannotBeBlank);
+                    SetError(dtpCertif_DataEmiterii_anexa2, WinSal.Resources.Mesaje.FieldCannotBeBlank);
                 }
                 if (String.IsNullOrEmpty(dtpCertif_DataExpirarii_anexa2.Text))
                 {
-                    SetError(dtpCertif_DataExpirarii_anexa2, Messages.FieldCannotBeBlank);
+                    SetError(dtpCertif_DataExpirarii_anexa2, WinSal.Resources.Mesaje.FieldCannotBeBlank);
                 }
             }
 
@@ -102,43 +99,43 @@ namespace WinSal.Controls.d_112.v1_18
             // with the same greater-than-or-equal-to-zero message as a negative one. Zero passes.
             if (String.IsNullOrEmpty(txtBox_anexa2N_grupa1.Text.Trim()) || Int32.Parse(txtBox_anexa2N_grupa1.Text.Trim()) < 0)
             {
-                SetError(txtBox_anexa2N_grupa1, Messages.FieldValueMustBeGreaterThanOrEqualToZero);
+                SetError(txtBox_anexa2N_grupa1, WinSal.Resources.Mesaje.FieldValueMustBeGreaterThanOrEqualToZero);
             }
 
             // Blank or negative is rejected in both modes; zero passes.
             if (String.IsNullOrEmpty(txtBox_anexa2N_grupa3.Text.Trim()) || Int32.Parse(txtBox_anexa2N_grupa3.Text.Trim()) < 0)
             {
-                SetError(txtBox_anexa2N_grupa3, Messages.FieldValueMustBeGreaterThanOrEqualToZero);
+                SetError(txtBox_anexa2N_grupa3, WinSal.Resources.Mesaje.FieldValueMustBeGreaterThanOrEqualToZero);
             }
             // Blank or negative is rejected in both modes; zero passes.
             if (String.IsNullOrEmpty(txtBox_anexa2N_totalangajcuntate.Text.Trim()) || Int32.Parse(txtBox_anexa2N_totalangajcuntate.Text.Trim()) < 0)
             {
-                SetError(txtBox_anexa2N_totalangajcuntate, Messages.FieldValueMustBeGreaterThanOrEqualToZero);
+                SetError(txtBox_anexa2N_totalangajcuntate, WinSal.Resources.Mesaje.FieldValueMustBeGreaterThanOrEqualToZero);
             }
             // Blank or negative is rejected in both modes; zero passes.
             if (String.IsNullOrEmpty(txtBox_anexa2N_totalangajsomaj.Text.Trim()) || Int32.Parse(txtBox_anexa2N_totalangajsomaj.Text.Trim()) < 0)
             {
-                SetError(txtBox_anexa2N_totalangajsomaj, Messages.FieldValueMustBeGreaterThanOrEqualToZero);
+                SetError(txtBox_anexa2N_totalangajsomaj, WinSal.Resources.Mesaje.FieldValueMustBeGreaterThanOrEqualToZero);
             }
             // Blank or negative is rejected in both modes; zero passes.
             if (String.IsNullOrEmpty(txtBox_anexa2N_totalangajincmed.Text.Trim()) || Int32.Parse(txtBox_anexa2N_totalangajincmed.Text.Trim()) < 0)
             {
-                SetError(txtBox_anexa2N_totalangajincmed, Messages.FieldValueMustBeGreaterThanOrEqualToZero);
+                SetError(txtBox_anexa2N_totalangajincmed, WinSal.Resources.Mesaje.FieldValueMustBeGreaterThanOrEqualToZero);
             }
             // Blank or negative is rejected in both modes; zero passes.
             if (String.IsNullOrEmpty(txtBox_anexa2N_angajasigsanatate.Text.Trim()) || Int32.Parse(txtBox_anexa2N_angajasigsanatate.Text.Trim()) < 0)
             {
-                SetError(txtBox_anexa2N_angajasigsanatate, Messages.FieldValueMustBeGreaterThanOrEqualToZero);
+                SetError(txtBox_anexa2N_angajasigsanatate, WinSal.Resources.Mesaje.FieldValueMustBeGreaterThanOrEqualToZero);
             }
             // Blank or negative is rejected in both modes; zero passes.
             if (String.IsNullOrEmpty(txtBox_anexa2N_fondsalarinegru.Text.Trim()) || Int32.Parse(txtBox_anexa2N_fondsalarinegru.Text.Trim()) < 0)
             {
-                SetError(txtBox_anexa2N_fondsalarinegru, Messages.FieldValueMustBeGreaterThanOrEqualToZero);
+                SetError(txtBox_anexa2N_fondsalarinegru, WinSal.Resources.Mesaje.FieldValueMustBeGreaterThanOrEqualToZero);
             }
             // Blank or negative is rejected in both modes; zero passes.
             if (String.IsNullOrEmpty(txtBox_anexa2N_fondsalaribrut.Text.Trim()) || Int32.Parse(txtBox_anexa2N_fondsalaribrut.Text.Trim()) < 0)
             {
-                SetError(txtBox_anexa2N_fondsalaribrut, Messages.FieldValueMustBeGreaterThanOrEqualToZero);
+                SetError(txtBox_anexa2N_fondsalaribrut, WinSal.Resources.Mesaje.FieldValueMustBeGreaterThanOrEqualToZero);
             }
             // From here on a checked radBtn2 means negative values are flagged. The fields up to
             // the next pair have no rule for the unchecked state, so any non-negative value passes
@@ -148,45 +145,45 @@ namespace WinSal.Controls.d_112.v1_18
                this.radBtn2.Checked == true)
 
             {
-                SetError(txtBox_anexa2_N_Grupa_A, Messages.FieldValueMustBeLessThanZero);
+                SetError(txtBox_anexa2_N_Grupa_A, WinSal.Resources.Mesaje.FieldValueMustBeLessThanZero);
             }
 
             if (!String.IsNullOrEmpty(txtBox_anexa2D_TotalS1_Total1_Columna7.Text.Trim()) && Int32.Parse(txtBox_anexa2D_TotalS1_Total1_Columna7.Text.Trim()) < 0 &&
                this.radBtn2.Checked == true)
 
             {
-                SetError(txtBox_anexa2D_TotalS1_Total1_Columna7, Messages.FieldValueMustBeLessThanZero);
+                SetError(txtBox_anexa2D_TotalS1_Total1_Columna7, WinSal.Resources.Mesaje.FieldValueMustBeLessThanZero);
             }
 
             if (!String.IsNullOrEmpty(txtBox_anexa2N_TotalS1_col1.Text.Trim()) && Int32.Parse(txtBox_anexa2N_TotalS1_col1.Text.Trim()) < 0 &&
        this.radBtn2.Checked == true)
 
             {
-                SetError(txtBox_anexa2N_TotalS1_col1, Messages.FieldValueMustBeLessThanZero);
+                SetError(txtBox_anexa2N_TotalS1_col1, WinSal.Resources.Mesaje.FieldValueMustBeLessThanZero);
             }
             if (!String.IsNullOrEmpty(txtBox_anexa2N_TotalS1_Total1_Columna6.Text.Trim()) && Int32.Parse(txtBox_anexa2N_TotalS1_Total1_Columna6.Text.Trim()) < 0 &&
       this.radBtn2.Checked == true)
 
             {
-                SetError(txtBox_anexa2N_TotalS1_Total1_Columna6, Messages.FieldValueMustBeLessThanZero);
+                SetError(txtBox_anexa2N_TotalS1_Total1_Columna6, WinSal.Resources.Mesaje.FieldValueMustBeLessThanZero);
             }
             if (!String.IsNullOrEmpty(txtBox_anexa2N_TotalS1_col2.Text.Trim()) && Int32.Parse(txtBox_anexa2N_TotalS1_col2.Text.Trim()) < 0 &&
       this.radBtn2.Checked == true)
 
             {
-                SetError(txtBox_anexa2N_TotalS1_col2, Messages.FieldValueMustBeLessThanZero);
+                SetError(txtBox_anexa2N_TotalS1_col2, WinSal.Resources.Mesaje.FieldValueMustBeLessThanZero);
             }
             if (!String.IsNullOrEmpty(txtBox_anexa2N_TotalS1_col3.Text.Trim()) && Int32.Parse(txtBox_anexa2N_TotalS1_col3.Text.Trim()) < 0 &&
       this.radBtn2.Checked == true)
 
             {
-                SetError(txtBox_anexa2N_TotalS1_col3, Messages.FieldValueMustBeLessThanZero);
+                SetError(txtBox_anexa2N_TotalS1_col3, WinSal.Resources.Mesaje.FieldValueMustBeLessThanZero);
             }
             if (!String.IsNullOrEmpty(txtBox_anexa2N_TotalS1_col4.Text.Trim()) && Int32.Parse(txtBox_anexa2N_TotalS1_col4.Text.Trim()) < 0 &&
       this.radBtn2.Checked == true)
 
             {
-                SetError(txtBox_anexa2N_TotalS1_col4, Messages.FieldValueMustBeLessThanZero);
+                SetError(txtBox_anexa2N_TotalS1_col4, WinSal.Resources.Mesaje.FieldValueMustBeLessThanZero);
             }
             // From here fields come in pairs. With radBtn2 unchecked, a positive value is flagged
             // as having to be zero. With it checked, a negative value is flagged. Both conditions
@@ -195,7 +192,7 @@ namespace WinSal.Controls.d_112.v1_18
               this.radBtn2.Checked == false)
 
             {
-                SetError(txtBox_anexa2N_Independent_A1, Messages.FieldValueMustBeZeroIfDeclarationIsFirst);
+                SetError(txtBox_anexa2N_Independent_A1, WinSal.Resources.Mesaje.FieldValueMustBeZeroIfDeclarationIsFirst);
             }
             // Counterpart of the check above: it applies only when radBtn2 is checked and the
             // value is below zero.
@@ -203,7 +200,7 @@ namespace WinSal.Controls.d_112.v1_18
             this.radBtn2.Checked == true)
 
             {
-                SetError(txtBox_anexa2N_Independent_A1, Messages.FieldValueMustBeLessThanZero);
+                SetError(txtBox_anexa2N_Independent_A1, WinSal.Resources.Mesaje.FieldValueMustBeLessThanZero);
             }
 
 
@@ -213,124 +210,124 @@ namespace WinSal.Controls.d_112.v1_18
            this.radBtn2.Checked == false)
 
             {
-                SetError(txtBox_anexa2N_Total1, Messages.FieldValueMustBeZeroIfDeclarationIsFirst);
+                SetError(txtBox_anexa2N_Total1, WinSal.Resources.Mesaje.FieldValueMustBeZeroIfDeclarationIsFirst);
             }
             if (!String.IsNullOrEmpty(txtBox_anexa2N_Total1.Text.Trim()) && Int32.Parse(txtBox_anexa2N_Total1.Text.Trim()) < 0 &&
            this.radBtn2.Checked == true)
 
             {
-                SetError(txtBox_anexa2N_Total1, Messages.FieldValueMustBeLessThanZero);
+                SetError(txtBox_anexa2N_Total1, WinSal.Resources.Mesaje.FieldValueMustBeLessThanZero);
             }
             // Same paired rule as the field above.
             if (!String.IsNullOrEmpty(txtBox_anexa2N_Total2.Text.Trim()) && Int32.Parse(txtBox_anexa2N_Total2.Text.Trim()) > 0 &&
             this.radBtn2.Checked == false)
 
             {
-                SetError(txtBox_anexa2N_Total2, Messages.FieldValueMustBeZeroIfDeclarationIsFirst);
+                SetError(txtBox_anexa2N_Total2, WinSal.Resources.Mesaje.FieldValueMustBeZeroIfDeclarationIsFirst);
             }
             if (!String.IsNullOrEmpty(txtBox_anexa2N_Total2.Text.Trim()) && Int32.Parse(txtBox_anexa2N_Total2.Text.Trim()) < 0 &&
             this.radBtn2.Checked == true)
 
             {
-                SetError(txtBox_anexa2N_Total2, Messages.FieldValueMustBeLessThanZero);
+                SetError(txtBox_anexa2N_Total2, WinSal.Resources.Mesaje.FieldValueMustBeLessThanZero);
             }
             // Same paired rule as the field above.
             if (!String.IsNullOrEmpty(textBox_anexa2N_Total3.Text.Trim()) && Int32.Parse(textBox_anexa2N_Total3.Text.Trim()) > 0 &&
             this.radBtn2.Checked == false)
 
             {
-                SetError(textBox_anexa2N_Total3, Messages.FieldValueMustBeZeroIfDeclarationIsFirst);
+                SetError(textBox_anexa2N_Total3, WinSal.Resources.Mesaje.FieldValueMustBeZeroIfDeclarationIsFirst);
             }
             if (!String.IsNullOrEmpty(textBox_anexa2N_Total3.Text.Trim()) && Int32.Parse(textBox_anexa2N_Total3.Text.Trim()) < 0 &&
             this.radBtn2.Checked == true)
 
             {
-                SetError(textBox_anexa2N_Total3, Messages.FieldValueMustBeLessThanZero);
+                SetError(textBox_anexa2N_Total3, WinSal.Resources.Mesaje.FieldValueMustBeLessThanZero);
             }
             // Same paired rule as the field above.
             if (!String.IsNullOrEmpty(txtBox_anexa2N_CCI.Text.Trim()) && Int32.Parse(txtBox_anexa2N_CCI.Text.Trim()) > 0 &&
             this.radBtn2.Checked == false)
 
             {
-                SetError(txtBox_anexa2N_CCI, Messages.FieldValueMustBeZeroIfDeclarationIsFirst);
+                SetError(txtBox_anexa2N_CCI, WinSal.Resources.Mesaje.FieldValueMustBeZeroIfDeclarationIsFirst);
             }
             if (!String.IsNullOrEmpty(txtBox_anexa2N_CCI.Text.Trim()) && Int32.Parse(txtBox_anexa2N_CCI.Text.Trim()) < 0 &&
             this.radBtn2.Checked == true)
 
             {
-                SetError(txtBox_anexa2N_CCI, Messages.FieldValueMustBeLessThanZero);
+                SetError(txtBox_anexa2N_CCI, WinSal.Resources.Mesaje.FieldValueMustBeLessThanZero);
             }
             // Same paired rule as the field above.
             if (!String.IsNullOrEmpty(txtBox_anexa2N_ScoalaA1.Text.Trim()) && Int32.Parse(txtBox_anexa2N_ScoalaA1.Text.Trim()) > 0 &&
             this.radBtn2.Checked == false)
 
             {
-                SetError(txtBox_anexa2N_ScoalaA1, Messages.FieldValueMustBeZeroIfDeclarationIsFirst);
+                SetError(txtBox_anexa2N_ScoalaA1, WinSal.Resources.Mesaje.FieldValueMustBeZeroIfDeclarationIsFirst);
             }
             if (!String.IsNullOrEmpty(txtBox_anexa2N_ScoalaA1.Text.Trim()) && Int32.Parse(txtBox_anexa2N_ScoalaA1.Text.Trim()) < 0 &&
             this.radBtn2.Checked == true)
 
             {
-                SetError(txtBox_anexa2N_ScoalaA1, Messages.FieldValueMustBeLessThanZero);
+                SetError(txtBox_anexa2N_ScoalaA1, WinSal.Resources.Mesaje.FieldValueMustBeLessThanZero);
             }
             // Same paired rule as the field above.
             if (!String.IsNullOrEmpty(txtBox_anexa2N_CA1.Text.Trim()) && Int32.Parse(txtBox_anexa2N_CA1.Text.Trim()) > 0 &&
             this.radBtn2.Checked == false)
 
             {
-                SetError(txtBox_anexa2N_CA1, Messages.FieldValueMustBeZeroIfDeclarationIsFirst);
+                SetError(txtBox_anexa2N_CA1, WinSal.Resources.Mesaje.FieldValueMustBeZeroIfDeclarationIsFirst);
             }
             if (!String.IsNullOrEmpty(txtBox_anexa2N_CA1.Text.Trim()) && Int32.Parse(txtBox_anexa2N_CA1.Text.Trim()) < 0 &&
             this.radBtn2.Checked == true)
 
             {
-                SetError(txtBox_anexa2N_CA1, Messages.FieldValueMustBeLessThanZero);
+                SetError(txtBox_anexa2N_CA1, WinSal.Resources.Mesaje.FieldValueMustBeLessThanZero);
             }
             // Same paired rule as the field above.
             if (!String.IsNullOrEmpty(textBox_anexa2N_AGA1.Text.Trim()) && Int32.Parse(textBox_anexa2N_AGA1.Text.Trim()) > 0 &&
             this.radBtn2.Checked == false)
 
             {
-                SetError(textBox_anexa2N_AGA1, Messages.FieldValueMustBeZeroIfDeclarationIsFirst);
+                SetError(textBox_anexa2N_AGA1, WinSal.Resources.Mesaje.FieldValueMustBeZeroIfDeclarationIsFirst);
             }
             if (!String.IsNullOrEmpty(textBox_anexa2N_AGA1.Text.Trim()) && Int32.Parse(textBox_anexa2N_AGA1.Text.Trim()) < 0 &&
             this.radBtn2.Checked == true)
 
             {
-                SetError(textBox_anexa2N_AGA1, Messages.FieldValueMustBeLessThanZero);
+                SetError(textBox_anexa2N_AGA1, WinSal.Resources.Mesaje.FieldValueMustBeLessThanZero);
             }
             // Same paired rule as the field above.
             if (!String.IsNullOrEmpty(textBox_anexa2N_TA1.Text.Trim()) && Int32.Parse(textBox_anexa2N_TA1.Text.Trim()) > 0 &&
             this.radBtn2.Checked == false)
 
             {
-                SetError(textBox_anexa2N_TA1, Messages.FieldValueMustBeZeroIfDeclarationIsFirst);
+                SetError(textBox_anexa2N_TA1, WinSal.Resources.Mesaje.FieldValueMustBeZeroIfDeclarationIsFirst);
             }
             if (!String.IsNullOrEmpty(textBox_anexa2N_TA1.Text.Trim()) && Int32.Parse(textBox_anexa2N_TA1.Text.Trim()) < 0 &&
             this.radBtn2.Checked == true)
 
             {
-                SetError(textBox_anexa2N_TA1, Messages.FieldValueMustBeLessThanZero);
+                SetError(textBox_anexa2N_TA1, WinSal.Resources.Mesaje.FieldValueMustBeLessThanZero);
             }
             // Same paired rule as the field above.
             if (!String.IsNullOrEmpty(textBox_anexa2N_FA1.Text.Trim()) && Int32.Parse(textBox_anexa2N_FA1.Text.Trim()) > 0 &&
             this.radBtn2.Checked == false)
 
             {
-                SetError(textBox_anexa2N_FA1, Messages.FieldValueMustBeZeroIfDeclarationIsFirst);
+                SetError(textBox_anexa2N_FA1, WinSal.Resources.Mesaje.FieldValueMustBeZeroIfDeclarationIsFirst);
             }
             if (!String.IsNullOrEmpty(textBox_anexa2N_FA1.Text.Trim()) && Int32.Parse(textBox_anexa2N_FA1.Text.Trim()) < 0 &&
             this.radBtn2.Checked == true)
 
             {
-                SetError(textBox_anexa2N_FA1, Messages.FieldValueMustBeLessThanZero);
+                SetError(textBox_anexa2N_FA1, WinSal.Resources.Mesaje.FieldValueMustBeLessThanZero);
             }
 
             // Unlike its neighbours, this check ignores radBtn2. A negative value is flagged in
             // both modes, and any value of zero or more passes.
             if (!String.IsNullOrEmpty(txtBox_anexa2_A_Grupa_A.Text.Trim()) && Int32.Parse(txtBox_anexa2_A_Grupa_A.Text.Trim()) < 0)
             {
-                SetError(txtBox_anexa2_A_Grupa_A, Messages.FieldValueMustBeLessThanZero);
+                SetError(txtBox_anexa2_A_Grupa_A, WinSal.Resources.Mesaje.FieldValueMustBeLessThanZero);
             }
 
 
@@ -344,7 +341,7 @@ namespace WinSal.Controls.d_112.v1_18
                 Int32.Parse(textBoxNastabdestab_anexa1.Text) > 0 &&
                 Int32.Parse(textBoxNastablb_anexa1.Text) < Int32.Parse(textBoxNastabdestab_anexa1.Text))
             {
-              SetError(textBoxNastabdestab_anexa1, Messages.NumberOfEmployeesCannotBeGreaterThanTotalNumberOfEmployees);
+              SetError(textBoxNastabdestab_anexa1, WinSal.Resources.Mesaje.NumberOfEmployeesCannotBeGreaterThanTotalNumberOfEmployees);
             }
 
             // Same limit for this pair. The error goes on the second field when it is larger than
@@ -354,7 +351,7 @@ namespace WinSal.Controls.d_112.v1_18
                 Int32.Parse(textBoxAngajDestabAuCarast_anexa6.Text) > 0 &&
                 Int32.Parse(textBoxAngajCuCarastab_anexa6.Text) < Int32.Parse(textBoxAngajDestabAuCarast_anexa6.Text))
             {
-                SetError(textBoxAngajDestabAuCarast_anexa6, Messages.NumberOfEmployeesCannotBeGreaterThanTotalNumberOfEmployees);
+                SetError(textBoxAngajDestabAuCarast_anexa6, WinSal.Resources.Mesaje.NumberOfEmployeesCannotBeGreaterThanTotalNumberOfEmployees);
             }
 
             // Same limit for this pair. A value of 0 or a blank in either field skips the
@@ -364,7 +361,7 @@ namespace WinSal.Controls.d_112.v1_18
                 Int32.Parse(textBoxAngajarmasaut_anexa9.Text) > 0 &&
                 Int32.Parse(textBoxAngajCuCarastab_anexa9.Text) < Int32.Parse(textBoxAngajarmasaut_anexa9.Text))
             {
-                SetError(textBoxAngajarmasaut_anexa9, Messages.NumberOfEmployeesCannotBeGreaterThanTotalNumberOfEmployees);
+                SetError(textBoxAngajarmasaut_anexa9, WinSal.Resources.Mesaje.NumberOfEmployeesCannotBeGreaterThanTotalNumberOfEmployees);
             }
 
             // Same limit for this pair. The error is placed on the second field, not on the one
@@ -374,7 +371,7 @@ namespace WinSal.Controls.d_112.v1_18
                 Int32.Parse(textBoxAngajjantraditsp_anexa1.Text) > 0 &&
                 Int32.Parse(textBoxAngajCuCarastab_anexa1.Text) < Int32.Parse(textBoxAngajjantraditsp_anexa1.Text))
             {
-                SetError(textBoxAngajjantraditsp_anexa1, Messages.NumberOfEmployeesCannotBeGreaterThanTotalNumberOfEmployees);
+                SetError(textBoxAngajjantraditsp_anexa1, WinSal.Resources.Mesaje.NumberOfEmployeesCannotBeGreaterThanTotalNumberOfEmployees);
             }
 
             // Paired rule again: a positive value is rejected when radBtn2 is unchecked, and a
@@ -382,12 +379,12 @@ namespace WinSal.Controls.d_112.v1_18
             if (!String.IsNullOrEmpty(textbox_anexa2_A3Total_grupa1.Text.Trim()) && Int32.Parse(textbox_anexa2_A3Total_grupa1.Text.Trim()) > 0 &&
                 this.radBtn2.Checked == false)
             {
-                SetError(textbox_anexa2_A3Total_grupa1, Messages.FieldValueMustBeZeroIfDeclarationIsFirst);
+                SetError(textbox_anexa2_A3Total_grupa1, WinSal.Resources.Mesaje.FieldValueMustBeZeroIfDeclarationIsFirst);
             }
             if (!String.IsNullOrEmpty(textbox_anexa2_A3Total_grupa1.Text.Trim()) && Int32.Parse(textbox_anexa2_A3Total_grupa1.Text.Trim()) < 0 &&
                 this.radBtn2.Checked == true)
             {
-                SetError(textbox_anexa2_A3Total_grupa1, Messages.FieldValueMustBeLessThanZero);
+                SetError(textbox_anexa2_A3Total_grupa1, WinSal.Resources.Mesaje.FieldValueMustBeLessThanZero);
             }
 
             // This is the only first-declaration rule here that uses != 0. A negative value is
@@ -397,14 +394,14 @@ namespace WinSal.Controls.d_112.v1_18
             if (!String.IsNullOrEmpty(textbox_anexa2_A3Total_grupa2.Text.Trim()) && Int32.Parse(textbox_anexa2_A3Total_grupa2.Text.Trim()) != 0 &&
                this.radBtn2.Checked == false)
             {
-                SetError(textbox_anexa2_A3Total_grupa2, Messages.FieldValueMustBeZeroForInitialDeclaration);
+                SetError(textbox_anexa2_A3Total_grupa2, WinSal.Resources.Mesaje.FieldValueMustBeZeroForInitialDeclaration);
             }
             // Correction-mode counterpart of the != 0 check above. It uses its own message pair,
             // not the one shared by the other fields.
             if (!String.IsNullOrEmpty(textbox_anexa2_A3Total_grupa2.Text.Trim()) && Int32.Parse(textbox_anexa2_A3Total_grupa2.Text.Trim()) < 0 &&
                this.radBtn2.Checked == true)
             {
-                SetError(textbox_anexa2_A3Total_grupa2, Messages.FieldValueCannotBeNegativeForRectifyingDeclaration);
+                SetError(textbox_anexa2_A3Total_grupa2, WinSal.Resources.Mesaje.FieldValueCannotBeNegativeForRectifyingDeclaration);
             }
 
             // This field also takes part in a comparison above, so it can be flagged both there
@@ -412,12 +409,12 @@ namespace WinSal.Controls.d_112.v1_18
             if (!String.IsNullOrEmpty(textBoxNastablb_anexa1.Text.Trim()) && Int32.Parse(textBoxNastablb_anexa1.Text.Trim()) > 0 &&
                this.radBtn2.Checked == false)
             {
-                SetError(textBoxNastablb_anexa1, Messages.FieldValueMustBeZeroIfDeclarationIsFirst);
+                SetError(textBoxNastablb_anexa1, WinSal.Resources.Mesaje.FieldValueMustBeZeroIfDeclarationIsFirst);
             }
             if (!String.IsNullOrEmpty(textBoxNastablb_anexa1.Text.Trim()) && Int32.Parse(textBoxNastablb_anexa1.Text.Trim()) < 0 &&
                this.radBtn2.Checked == true)
             {
-                SetError(textBoxNastablb_anexa1, Messages.FieldValueMustBeLessThanZero);
+                SetError(textBoxNastablb_anexa1, WinSal.Resources.Mesaje.FieldValueMustBeLessThanZero);
             }
 
             // Like the field before it, this one may already carry the count-comparison error from
@@ -425,36 +422,36 @@ namespace WinSal.Controls.d_112.v1_18
             if (!String.IsNullOrEmpty(textBoxNastabdestab_anexa1.Text.Trim()) && Int32.Parse(textBoxNastabdestab_anexa1.Text.Trim()) > 0 &&
                this.radBtn2.Checked == false)
             {
-                SetError(textBoxNastabdestab_anexa1, Messages.FieldValueMustBeZeroIfDeclarationIsFirst);
+                SetError(textBoxNastabdestab_anexa1, WinSal.Resources.Mesaje.FieldValueMustBeZeroIfDeclarationIsFirst);
             }
             if (!String.IsNullOrEmpty(textBoxNastabdestab_anexa1.Text.Trim()) && Int32.Parse(textBoxNastabdestab_anexa1.Text.Trim()) < 0 &&
                this.radBtn2.Checked == true)
             {
-                SetError(textBoxNastabdestab_anexa1, Messages.FieldValueMustBeLessThanZero);
+                SetError(textBoxNastabdestab_anexa1, WinSal.Resources.Mesaje.FieldValueMustBeLessThanZero);
             }
 
             // Same paired rule: positive is rejected when unchecked, negative when checked.
             if (!String.IsNullOrEmpty(textbox_anexa2_A3Total_grupa3.Text.Trim()) && Int32.Parse(textbox_anexa2_A3Total_grupa3.Text.Trim()) > 0 &&
                this.radBtn2.Checked == false)
             {
-                SetError(textbox_anexa2_A3Total_grupa3, Messages.FieldValueMustBeZeroIfDeclarationIsFirst);
+                SetError(textbox_anexa2_A3Total_grupa3, WinSal.Resources.Mesaje.FieldValueMustBeZeroIfDeclarationIsFirst);
             }
             if (!String.IsNullOrEmpty(textbox_anexa2_A3Total_grupa3.Text.Trim()) && Int32.Parse(textbox_anexa2_A3Total_grupa3.Text.Trim()) < 0 &&
                this.radBtn2.Checked == true)
             {
-                SetError(textbox_anexa2_A3Total_grupa3, Messages.FieldValueMustBeLessThanZero);
+                SetError(textbox_anexa2_A3Total_grupa3, WinSal.Resources.Mesaje.FieldValueMustBeLessThanZero);
             }
 
             // Same paired rule as the field above.
             if (!String.IsNullOrEmpty(txtBox_anexa2_N3Total_grupa4.Text.Trim()) && Int32.Parse(txtBox_anexa2_N3Total_grupa4.Text.Trim()) > 0 &&
                this.radBtn2.Checked == false)
             {
-                SetError(txtBox_anexa2_N3Total_grupa4, Messages.FieldValueMustBeZeroIfDeclarationIsFirst);
+                SetError(txtBox_anexa2_N3Total_grupa4, WinSal.Resources.Mesaje.FieldValueMustBeZeroIfDeclarationIsFirst);
             }
             if (!String.IsNullOrEmpty(txtBox_anexa2_N3Total_grupa4.Text.Trim()) && Int32.Parse(txtBox_anexa2_N3Total_grupa4.Text.Trim()) < 0 &&
                this.radBtn2.Checked == true)
             {
-                SetError(txtBox_anexa2_N3Total_grupa4, Messages.FieldValueMustBeLessThanZero);
+                SetError(txtBox_anexa2_N3Total_grupa4, WinSal.Resources.Mesaje.FieldValueMustBeLessThanZero);
             }
 
             // This field is also the first operand of a count comparison above, so it can receive
@@ -462,12 +459,12 @@ namespace WinSal.Controls.d_112.v1_18
             if (!String.IsNullOrEmpty(textBoxAngajCuCarastab_anexa6.Text.Trim()) && Int32.Parse(textBoxAngajCuCarastab_anexa6.Text.Trim()) > 0 &&
                this.radBtn2.Checked == false)
             {
-                SetError(textBoxAngajCuCarastab_anexa6, Messages.FieldValueMustBeZeroIfDeclarationIsFirst);
+                SetError(textBoxAngajCuCarastab_anexa6, WinSal.Resources.Mesaje.FieldValueMustBeZeroIfDeclarationIsFirst);
             }
             if (!String.IsNullOrEmpty(textBoxAngajCuCarastab_anexa6.Text.Trim()) && Int32.Parse(textBoxAngajCuCarastab_anexa6.Text.Trim()) < 0 &&
                this.radBtn2.Checked == true)
             {
-                SetError(textBoxAngajCuCarastab_anexa6, Messages.FieldValueMustBeLessThanZero);
+                SetError(textBoxAngajCuCarastab_anexa6, WinSal.Resources.Mesaje.FieldValueMustBeLessThanZero);
             }
 
             // This field is also the side flagged by a count comparison above, so it can receive
@@ -475,36 +472,36 @@ namespace WinSal.Controls.d_112.v1_18
             if (!String.IsNullOrEmpty(textBoxAngajDestabAuCarast_anexa6.Text.Trim()) && Int32.Parse(textBoxAngajDestabAuCarast_anexa6.Text.Trim()) > 0 &&
                this.radBtn2.Checked == false)
             {
-                SetError(textBoxAngajDestabAuCarast_anexa6, Messages.FieldValueMustBeZeroIfDeclarationIsFirst);
+                SetError(textBoxAngajDestabAuCarast_anexa6, WinSal.Resources.Mesaje.FieldValueMustBeZeroIfDeclarationIsFirst);
             }
             if (!String.IsNullOrEmpty(textBoxAngajDestabAuCarast_anexa6.Text.Trim()) && Int32.Parse(textBoxAngajDestabAuCarast_anexa6.Text.Trim()) < 0 &&
                this.radBtn2.Checked == true)
             {
-                SetError(textBoxAngajDestabAuCarast_anexa6, Messages.FieldValueMustBeLessThanZero);
+                SetError(textBoxAngajDestabAuCarast_anexa6, WinSal.Resources.Mesaje.FieldValueMustBeLessThanZero);
             }
 
             // Same paired rule: positive is rejected when unchecked, negative when checked.
             if (!String.IsNullOrEmpty(textbox_anexa2_A3Total_tot.Text.Trim()) && Int32.Parse(textbox_anexa2_A3Total_tot.Text.Trim()) > 0 &&
               this.radBtn2.Checked == false)
             {
-                SetError(textbox_anexa2_A3Total_tot, Messages.FieldValueMustBeZeroIfDeclarationIsFirst);
+                SetError(textbox_anexa2_A3Total_tot, WinSal.Resources.Mesaje.FieldValueMustBeZeroIfDeclarationIsFirst);
             }
             if (!String.IsNullOrEmpty(textbox_anexa2_A3Total_tot.Text.Trim()) && Int32.Parse(textbox_anexa2_A3Total_tot.Text.Trim()) < 0 &&
               this.radBtn2.Checked == true)
             {
-                SetError(textbox_anexa2_A3Total_tot, Messages.FieldValueMustBeLessThanZero);
+                SetError(textbox_anexa2_A3Total_tot, WinSal.Resources.Mesaje.FieldValueMustBeLessThanZero);
             }
 
             // Same paired rule as the field above.
             if (!String.IsNullOrEmpty(txtBox_anexa2_N3Total_SCI.Text.Trim()) && Int32.Parse(txtBox_anexa2_N3Total_SCI.Text.Trim()) > 0 &&
               this.radBtn2.Checked == false)
             {
-                SetError(txtBox_anexa2_N3Total_SCI, Messages.FieldValueMustBeZeroIfDeclarationIsFirst);
+                SetError(txtBox_anexa2_N3Total_SCI, WinSal.Resources.Mesaje.FieldValueMustBeZeroIfDeclarationIsFirst);
             }
             if (!String.IsNullOrEmpty(txtBox_anexa2_N3Total_SCI.Text.Trim()) && Int32.Parse(txtBox_anexa2_N3Total_SCI.Text.Trim()) < 0 &&
               this.radBtn2.Checked == true)
             {
-                SetError(txtBox_anexa2_N3Total_SCI, Messages.FieldValueMustBeLessThanZero);
+                SetError(txtBox_anexa2_N3Total_SCI, WinSal.Resources.Mesaje.FieldValueMustBeLessThanZero);
             }
 
             // Also compared against another field above. This adds the mode rule on top of that
@@ -512,12 +509,12 @@ namespace WinSal.Controls.d_112.v1_18
             if (!String.IsNullOrEmpty(textBoxAngajCuCarastab_anexa9.Text.Trim()) && Int32.Parse(textBoxAngajCuCarastab_anexa9.Text.Trim()) > 0 &&
               this.radBtn2.Checked == false)
             {
-                SetError(textBoxAngajCuCarastab_anexa9, Messages.FieldValueMustBeZeroIfDeclarationIsFirst);
+                SetError(textBoxAngajCuCarastab_anexa9, WinSal.Resources.Mesaje.FieldValueMustBeZeroIfDeclarationIsFirst);
             }
             if (!String.IsNullOrEmpty(textBoxAngajCuCarastab_anexa9.Text.Trim()) && Int32.Parse(textBoxAngajCuCarastab_anexa9.Text.Trim()) < 0 &&
               this.radBtn2.Checked == true)
             {
-                SetError(textBoxAngajCuCarastab_anexa9, Messages.FieldValueMustBeLessThanZero);
+                SetError(textBoxAngajCuCarastab_anexa9, WinSal.Resources.Mesaje.FieldValueMustBeLessThanZero);
             }
 
             // Also the side flagged by a comparison above. This adds the mode rule on top of that
@@ -525,12 +522,12 @@ namespace WinSal.Controls.d_112.v1_18
             if (!String.IsNullOrEmpty(textBoxAngajarmasaut_anexa9.Text.Trim()) && Int32.Parse(textBoxAngajarmasaut_anexa9.Text.Trim()) > 0 &&
               this.radBtn2.Checked == false)
             {
-                SetError(textBoxAngajarmasaut_anexa9, Messages.FieldValueMustBeZeroIfDeclarationIsFirst);
+                SetError(textBoxAngajarmasaut_anexa9, WinSal.Resources.Mesaje.FieldValueMustBeZeroIfDeclarationIsFirst);
             }
             if (!String.IsNullOrEmpty(textBoxAngajarmasaut_anexa9.Text.Trim()) && Int32.Parse(textBoxAngajarmasaut_anexa9.Text.Trim()) < 0 &&
               this.radBtn2.Checked == true)
             {
-                SetError(textBoxAngajarmasaut_anexa9, Messages.FieldValueMustBeLessThanZero);
+                SetError(textBoxAngajarmasaut_anexa9, WinSal.Resources.Mesaje.FieldValueMustBeLessThanZero);
             }
 
 
@@ -538,36 +535,36 @@ namespace WinSal.Controls.d_112.v1_18
             if (!String.IsNullOrEmpty(textbox_anexa2_A3Total_Asigurarea1.Text.Trim()) && Int32.Parse(textbox_anexa2_A3Total_Asigurarea1.Text.Trim()) > 0 &&
                this.radBtn2.Checked == false)
             {
-                SetError(textbox_anexa2_A3Total_Asigurarea1, Messages.FieldValueMustBeZeroIfDeclarationIsFirst);
+                SetError(textbox_anexa2_A3Total_Asigurarea1, WinSal.Resources.Mesaje.FieldValueMustBeZeroIfDeclarationIsFirst);
             }
             if (!String.IsNullOrEmpty(textbox_anexa2_A3Total_Asigurarea1.Text.Trim()) && Int32.Parse(textbox_anexa2_A3Total_Asigurarea1.Text.Trim()) < 0 &&
                this.radBtn2.Checked == true)
             {
-                SetError(textbox_anexa2_A3Total_Asigurarea1, Messages.FieldValueMustBeLessThanZero);
+                SetError(textbox_anexa2_A3Total_Asigurarea1, WinSal.Resources.Mesaje.FieldValueMustBeLessThanZero);
             }
 
             // Same paired rule as the field above.
             if (!String.IsNullOrEmpty(textbox_anexa2_N3Total_scoalaant1.Text.Trim()) && Int32.Parse(textbox_anexa2_N3Total_scoalaant1.Text.Trim()) > 0 &&
                this.radBtn2.Checked == false)
             {
-                SetError(textbox_anexa2_N3Total_scoalaant1, Messages.FieldValueMustBeZeroIfDeclarationIsFirst);
+                SetError(textbox_anexa2_N3Total_scoalaant1, WinSal.Resources.Mesaje.FieldValueMustBeZeroIfDeclarationIsFirst);
             }
             if (!String.IsNullOrEmpty(textbox_anexa2_N3Total_scoalaant1.Text.Trim()) && Int32.Parse(textbox_anexa2_N3Total_scoalaant1.Text.Trim()) < 0 &&
                this.radBtn2.Checked == true)
             {
-                SetError(textbox_anexa2_N3Total_scoalaant1, Messages.FieldValueMustBeLessThanZero);
+                SetError(textbox_anexa2_N3Total_scoalaant1, WinSal.Resources.Mesaje.FieldValueMustBeLessThanZero);
             }
 
             // Also compared above. This adds the mode rule on top of that comparison.
             if (!String.IsNullOrEmpty(textBoxAngajCuCarastab_anexa1.Text.Trim()) && Int32.Parse(textBoxAngajCuCarastab_anexa1.Text.Trim()) > 0 &&
                this.radBtn2.Checked == false)
             {
-                SetError(textBoxAngajCuCarastab_anexa1, Messages.FieldValueMustBeZeroIfDeclarationIsFirst);
+                SetError(textBoxAngajCuCarastab_anexa1, WinSal.Resources.Mesaje.FieldValueMustBeZeroIfDeclarationIsFirst);
             }
             if (!String.IsNullOrEmpty(textBoxAngajCuCarastab_anexa1.Text.Trim()) && Int32.Parse(textBoxAngajCuCarastab_anexa1.Text.Trim()) < 0 &&
                this.radBtn2.Checked == true)
             {
-                SetError(textBoxAngajCuCarastab_anexa1, Messages.FieldValueMustBeLessThanZero);
+                SetError(textBoxAngajCuCarastab_anexa1, WinSal.Resources.Mesaje.FieldValueMustBeLessThanZero);
             }
 
             // Also the side flagged by a comparison above. This adds the mode rule on top of that
@@ -575,43 +572,43 @@ namespace WinSal.Controls.d_112.v1_18
             if (!String.IsNullOrEmpty(textBoxAngajjantraditsp_anexa1.Text.Trim()) && Int32.Parse(textBoxAngajjantraditsp_anexa1.Text.Trim()) > 0 &&
                this.radBtn2.Checked == false)
             {
-                SetError(textBoxAngajjantraditsp_anexa1, Messages.FieldValueMustBeZeroIfDeclarationIsFirst);
+                SetError(textBoxAngajjantraditsp_anexa1, WinSal.Resources.Mesaje.FieldValueMustBeZeroIfDeclarationIsFirst);
             }
             if (!String.IsNullOrEmpty(textBoxAngajjantraditsp_anexa1.Text.Trim()) && Int32.Parse(textBoxAngajjantraditsp_anexa1.Text.Trim()) < 0 &&
                this.radBtn2.Checked == true)
             {
-                SetError(textBoxAngajjantraditsp_anexa1, Messages.FieldValueMustBeLessThanZero);
+                SetError(textBoxAngajjantraditsp_anexa1, WinSal.Resources.Mesaje.FieldValueMustBeLessThanZero);
             }
 
             // Same paired rule: positive is rejected when unchecked, negative when checked.
             if (!String.IsNullOrEmpty(textbox_anexa2_N3Total_CA1.Text.Trim()) && Int32.Parse(textbox_anexa2_N3Total_CA1.Text.Trim()) > 0 &&
                this.radBtn2.Checked == false)
             {
-                SetError(textbox_anexa2_N3Total_CA1, Messages.FieldValueMustBeZeroIfDeclarationIsFirst);
+                SetError(textbox_anexa2_N3Total_CA1, WinSal.Resources.Mesaje.FieldValueMustBeZeroIfDeclarationIsFirst);
             }
             if (!String.IsNullOrEmpty(textbox_anexa2_N3Total_CA1.Text.Trim()) && Int32.Parse(textbox_anexa2_N3Total_CA1.Text.Trim()) < 0 &&
                this.radBtn2.Checked == true)
             {
-                SetError(textbox_anexa2_N3Total_CA1, Messages.FieldValueMustBeLessThanZero);
+                SetError(textbox_anexa2_N3Total_CA1, WinSal.Resources.Mesaje.FieldValueMustBeLessThanZero);
             }
 
             // Same paired rule as the field above.
             if (!String.IsNullOrEmpty(textbox_anexa2_N3Total_AGA1.Text.Trim()) && Int32.Parse(textbox_anexa2_N3Total_AGA1.Text.Trim()) > 0 &&
                this.radBtn2.Checked == false)
             {
-                SetError(textbox_anexa2_N3Total_AGA1, Messages.FieldValueMustBeZeroIfDeclarationIsFirst);
+                SetError(textbox_anexa2_N3Total_AGA1, WinSal.Resources.Mesaje.FieldValueMustBeZeroIfDeclarationIsFirst);
             }
             if (!String.IsNullOrEmpty(textbox_anexa2_N3Total_AGA1.Text.Trim()) && Int32.Parse(textbox_anexa2_N3Total_AGA1.Text.Trim()) < 0 &&
                this.radBtn2.Checked == true)
             {
-                SetError(textbox_anexa2_N3Total_AGA1, Messages.FieldValueMustBeLessThanZero);
+                SetError(textbox_anexa2_N3Total_AGA1, WinSal.Resources.Mesaje.FieldValueMustBeLessThanZero);
             }
 
             // Like the earlier single check, this ignores radBtn2. Only a negative value is
             // flagged, in both modes, and a blank value passes.
             if (!String.IsNullOrEmpty(txtBox_anexa2_N3Total_A1AccidMV.Text.Trim()) && Int32.Parse(txtBox_anexa2_N3Total_A1AccidMV.Text.Trim()) < 0)
             {
-                SetError(txtBox_anexa2_N3Total_A1AccidMV, Messages.FieldValueMustBeLessThanZero);
+                SetError(txtBox_anexa2_N3Total_A1AccidMV, WinSal.Resources.Mesaje.FieldValueMustBeLessThanZero);
             }
 
             // The form counts as valid only if the error provider's Tag is still an empty string

@@ -283,9 +283,9 @@ namespace WinSal.Controls.d_112.v2_08
                     vValid = false;
                 }
 
-                // Each date must fall before Configure.CurrentYear.LunaAn. The comparison is
+                // Each date must fall before WinSal.Classes.Globals.GetStatPersonal().LunaAn. The comparison is
                 // strict, so a date equal to it is rejected.
-                if (dteCalendar1.Value.Value >= Configure.CurrentYear.LunaAn)
+                if (dteCalendar1.Value.Value >= WinSal.Classes.Globals.GetStatPersonal().LunaAn)
                 {
                     errorManager.AddError(dteCalendar1, "Data Start Perioada trebuie sa fie in perioada Lunii");
                     vValid = false;
@@ -308,7 +308,7 @@ namespace WinSal.Controls.d_112.v2_08
                     vValid = false;
                 }
 
-                if (dteCalendar2.Value.Value >= Configure.CurrentYear.LunaAn)
+                if (dteCalendar2.Value.Value >= WinSal.Classes.Globals.GetStatPersonal().LunaAn)
                 {
                     errorManager.AddError(dteCalendar2, "Data End Perioada trebuie sa fie in perioada Lunii");
                     vValid = false;

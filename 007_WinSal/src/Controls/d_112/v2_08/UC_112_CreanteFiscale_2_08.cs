@@ -46,7 +46,7 @@ namespace WinSal.Controls.d_112.v2_08
                 // Escape always asks for confirmation and always swallows the key, even when the
                 // user answers No, so the form does not also close through its own cancel
                 // handling.
-                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.intrebare, Localization.ERPMessages.EDSD_0257_HEADER, string.Format(Localization.ERPMessages.EDSD_0257, Environment.NewLine)) == DialogResult.Yes)
+                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.intrebare, WinSal.Resources.Mesaje.EDSD_0257_HEADER, string.Format(WinSal.Resources.Mesaje.EDSD_0257, Environment.NewLine)) == DialogResult.Yes)
                 {
                     (this.Parent as WinSal.Forms.d_112.v2_08.FrmCreanteFiscale_2_08).DialogResult = DialogResult.Cancel;
                     (this.Parent as WinSal.Forms.d_112.v2_08.FrmCreanteFiscale_2_08).Close();
@@ -104,7 +104,7 @@ namespace WinSal.Controls.d_112.v2_08
             // there is nothing to lose.
             if (SalveazaBtn.Enabled)
             {
-                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.intrebare, Localization.ERPMessages.EDSD_0257_HEADER, string.Format(Localization.ERPMessages.EDSD_0257, Environment.NewLine)) == DialogResult.No)
+                if (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.intrebare, WinSal.Resources.Mesaje.EDSD_0257_HEADER, string.Format(WinSal.Resources.Mesaje.EDSD_0257, Environment.NewLine)) == DialogResult.No)
                 {
                     return;
                 }
@@ -201,19 +201,19 @@ namespace WinSal.Controls.d_112.v2_08
             {
                 this.CompleteFormData();
                 (this.Parent as WinSal.Forms.d_112.v2_08.FrmCreanteFiscale_2_08).Tag = this.ReadFormData();
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.informatie, Localization.ERPMessages.EDSD_0329, Localization.ERPMessages.EDSD_0330);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.informatie, WinSal.Resources.Mesaje.EDSD_0329, WinSal.Resources.Mesaje.EDSD_0330);
                 (this.Parent as WinSal.Forms.d_112.v2_08.FrmCreanteFiscale_2_08).DialogResult = DialogResult.OK;
                 (this.Parent as WinSal.Forms.d_112.v2_08.FrmCreanteFiscale_2_08).Close();
             }
             catch (EduSalException ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.eroare, Localization.ERPMessages.EDSD_0332, ex);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.eroare, WinSal.Resources.Mesaje.EDSD_0332, ex);
             }
             catch (Exception ex)
             {
                 // Unexpected errors are wrapped in a localized message for the user and logged
                 // with the original exception; EduSalException is shown as is and not logged.
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.eroare, Localization.ERPMessages.EDSD_0332, new Exception(Localization.ERPMessages.EDSD_0333, ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.eroare, WinSal.Resources.Mesaje.EDSD_0332, new Exception(WinSal.Resources.Mesaje.EDSD_0333, ex));
                 WinSalUtils.Util.LogMessage(ex);
             }
         }

@@ -210,9 +210,9 @@ namespace WinSal.Controls.d_112.v2_10
                     errorManager.AddError(E3_5Calendar, "Data de la care se află în concediu medical trebuie specificată!");
                     result = false;
                 }
-                // A date on or after the current processing month (General.DataCurenta().LunaAn)
+                // A date on or after the current processing month (WinSal.Classes.Globals.GetStatPersonal().LunaAn)
                 // is rejected, so both dates must fall in an earlier month.
-                if (E3_5Calendar.Value.Value >= General.DataCurenta().LunaAn)
+                if (E3_5Calendar.Value.Value >= WinSal.Classes.Globals.GetStatPersonal().LunaAn)
                 {
                     errorManager.AddError(E3_5Calendar, "Data la care angajatul si-a reluat activitatea este necorespunzătoare!");
                     result = false;
@@ -234,7 +234,7 @@ namespace WinSal.Controls.d_112.v2_10
                     errorManager.AddError(E3_6Calendar, "Data până la care se află în concediu medical trebuie specificată!");
                     result = false;
                 }
-                if (E3_6Calendar.Value.Value >= General.DataCurenta().LunaAn)
+                if (E3_6Calendar.Value.Value >= WinSal.Classes.Globals.GetStatPersonal().LunaAn)
                 {
                     errorManager.AddError(E3_6Calendar, "Data la care angajatul si-a încetat activitatea este necorespunzătoare!");
                     result = false;

@@ -6,14 +6,11 @@ using System.Linq;
 using System.Windows.Forms;
 using WinSal.Forms.d_112.v2_13;
 using WinSal.Classes;
-using WinSal.Classes.Common;
 
 using WinSal.Classes.Core.d_112.v2_13;
 using WinSalUtils;
-using WinSal.Database;
 using WinSal.Classes.Core.d_112.v2_13.DataMapper;
 using WinSal.Controls.d_112.v2_13;
-using WinSal.Classes.Core.d_112.vDC_2012.Validation;
 using WinSal.Forms;
 using Compute;
 
@@ -27,47 +24,48 @@ namespace WinSal.Controls.d_112.v2_13
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void LoadFormData()
         {
+            // lost values (Resources.X of this format): in no file; the 2.14 screen's keys for the same places.
             if (_asigurat.asiguratE3 != null)
             {
                 if (_asigurat.asiguratE3.Length > 0)
                 {
-                    pn_AsiguratE3.SetFormData(_asigurat.asiguratE3[0]);
+                    ucAsiguratE3.SetFormData(_asigurat.asiguratE3[0]);
                 }
 
                 // The height is a 1030 base, plus one E3 panel height for each E3 record after the
                 // first, plus a 10 margin. For example, with a 200-high panel and 3 records: 1030
                 // + 200*2 + 10 = 1440.
-                this.PlhAsigurat.Size = new Size(this.PlhAsigurat.Size.Width, 1030 + (pn_AsiguratE3.Size.Height * (_asigurat.asiguratE3.Length - 1)) + 10);
+                this.pnlContinut.Size = new Size(this.pnlContinut.Size.Width, 1030 + (ucAsiguratE3.Size.Height * (_asigurat.asiguratE3.Length - 1)) + 10);
                 // Keeps the action buttons 35 above the bottom edge of the resized placeholder, so
                 // they follow the stretched area.
-                pnlActions.Location = new Point(pnlActions.Location.X, this.PlhAsigurat.Height - 35);
+                pnlSubsol.Location = new Point(pnlSubsol.Location.X, this.pnlContinut.Height - 35);
 
-                // Record 0 already went into the template panel pn_AsiguratE3, so extra controls
+                // Record 0 already went into the template panel ucAsiguratE3, so extra controls
                 // are created only from index 1 onward.
                 for (int i = 1; i < _asigurat.asiguratE3.Length; i++)
                 {
                     UC_112_AsiguratE3_2_13 ctrl = new UC_112_AsiguratE3_2_13();
                     ctrl.AutoScaleMode = AutoScaleMode.None;
                     // Each new control is stacked one panel height below the previous one, using
-                    // controaleE3.Count + 1 before the add. The first extra control sits at
+                    // lstAsigE3.Count + 1 before the add. The first extra control sits at
                     // template Y + height + 10, the second at Y + 2*height + 10.
-                    ctrl.Location = new Point(pn_AsiguratE3.Location.X, pn_AsiguratE3.Location.Y + (pn_AsiguratE3.Size.Height * (controaleE3.Count + 1)) + 10);
-                    ctrl.Size = pn_AsiguratE3.Size;
+                    ctrl.Location = new Point(ucAsiguratE3.Location.X, ucAsiguratE3.Location.Y + (ucAsiguratE3.Size.Height * (lstAsigE3.Count + 1)) + 10);
+                    ctrl.Size = ucAsiguratE3.Size;
                     // ReadFormData_E3 tells extra controls from the template only by Name, so this
-                    // name must never equal Resources.UC_112_E3_TEMPLATE.
-                    ctrl.Name = string.Format(Resources.UC_112_E3_NAME, i);
+                    // name must never equal sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274660).
+                    ctrl.Name = string.Format(sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274612), i);
                     ctrl.Default = false;
                     ctrl.AreSectiuneaA = areSectiuneaA;
                     // The delete handler is attached before the control is shown, so every added
                     // section can be removed.
-                    ctrl.EventSterge += new SectiuneaE3StergeEventHandler(UC_112_AsigE3_DeleteEvent);
+                    ctrl.EventSterge += new SectiuneaE3StergeEventHandler(SectiuneaE3_Sterge);
 
                     ctrl.SetFormData(_asigurat.asiguratE3[i]);
 
                     // The control is added to the template's parent, which is the container
-                    // ReadFormData_E3 scans. controaleE3 is the list that validation walks.
-                    pn_AsiguratE3.Parent.Controls.Add(ctrl);
-                    controaleE3.Add(ctrl);
+                    // ReadFormData_E3 scans. lstAsigE3 is the list that validation walks.
+                    ucAsiguratE3.Parent.Controls.Add(ctrl);
+                    lstAsigE3.Add(ctrl);
 
                 }
             }
@@ -79,35 +77,35 @@ namespace WinSal.Controls.d_112.v2_13
         {
             // Section A fields get both ReadOnly and Enabled set. Drop-down controls go through
             // SwitchAsiguratA, which ignores failures.
-            SwitchAsiguratA(cbStAsig, b);
+            SwitchAsiguratA(ddlTipSalariat, b);
             txtA10.ReadOnly = !b;
-            txtSerieCi.ReadOnly = !b;
-            txtNrCi.ReadOnly = !b;
-            txtLunicem.ReadOnly = !b;
+            txtA11.ReadOnly = !b;
+            txtA12.ReadOnly = !b;
+            txtA14.ReadOnly = !b;
 
-            SwitchAsiguratA(cbxMinAsigurat, b);
-            txtLactemi.ReadOnly = !b;
-            // cbStAsig.Enabled set here is the flag that ReadFormData and ValidateData use to
+            SwitchAsiguratA(cb_du, b);
+            txtA13.ReadOnly = !b;
+            // ddlTipSalariat.Enabled set here is the flag that ReadFormData and ValidateData use to
             // choose between section A and sections B/D.
-            SwitchAsiguratA(dgvA3, b);
-            SwitchAsiguratA(dgvA4, b);
-            dgvA5.ReadOnly = !b;
-            dgvA6.ReadOnly = !b;
-            dgvA7.ReadOnly = !b;
-            dgvA8.ReadOnly = !b;
-            dgvA9.ReadOnly = !b;
+            SwitchAsiguratA(cb_tipc, b);
+            SwitchAsiguratA(txthn, b);
+            txtA5.ReadOnly = !b;
+            txtA6.ReadOnly = !b;
+            txtA7.ReadOnly = !b;
+            txtA8.ReadOnly = !b;
+            txtA9.ReadOnly = !b;
             txtVenitNetReziStd.ReadOnly = !b;
 
             txtA10.Enabled = b;
-            txtSerieCi.Enabled = b;
-            txtNrCi.Enabled = b;
-            txtLunicem.Enabled = b;
-            txtLactemi.Enabled = b;
-            dgvA5.Enabled = b;
-            dgvA6.Enabled = b;
-            dgvA7.Enabled = b;
-            dgvA8.Enabled = b;
-            dgvA9.Enabled = b;
+            txtA11.Enabled = b;
+            txtA12.Enabled = b;
+            txtA14.Enabled = b;
+            txtA13.Enabled = b;
+            txtA5.Enabled = b;
+            txtA6.Enabled = b;
+            txtA7.Enabled = b;
+            txtA8.Enabled = b;
+            txtA9.Enabled = b;
             txtVenitNetReziStd.Enabled = b;
         }
 
@@ -130,7 +128,7 @@ namespace WinSal.Controls.d_112.v2_13
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void SwitchAsiguratB2(bool b)
         {
-            SwitchAsiguratA(cbTip2, b);
+            SwitchAsiguratA(cmbB2_1, b);
             txtB2_2.ReadOnly = !b;
             txtB2_3.ReadOnly = !b;
             txtB2_4.ReadOnly = !b;
@@ -218,10 +216,10 @@ namespace WinSal.Controls.d_112.v2_13
             // depend on this, so calling it must not change the control.
             AsiguratType asig = new AsiguratType();
 
-            asig.idAsig = txtCodAsig.Text;
-            asig.cnpAsig = txtCnp.Text;
-            asig.numeAsig = txtNume.Text;
-            asig.prenAsig = txtPren.Text;
+            asig.idAsig = txtIdAsig.Text;
+            asig.cnpAsig = txtCnpAsig.Text;
+            asig.numeAsig = txtNumeAsig.Text;
+            asig.prenAsig = txtPrenAsig.Text;
 
             // Optional previous-identity fields stay null when empty, so they are left out rather
             // than saved as empty text.
@@ -234,43 +232,43 @@ namespace WinSal.Controls.d_112.v2_13
             if (!string.IsNullOrEmpty(txtDataSf.Text)) asig.dataSf = txtDataSf.Text;
             // casaSn is set only when an item is selected. The Specified flag is what makes the
             // XML serializer write this value-type field.
-            if (cbCasaSn.SelectedIndex > -1)
+            if (cb_cas.SelectedIndex > -1)
             {
-                asig.casaSn = (Str_casaAngListSType)Enum.Parse(typeof(Str_casaAngListSType), cbCasaSn.SelectedValue.ToString());
+                asig.casaSn = (Str_casaAngListSType)Enum.Parse(typeof(Str_casaAngListSType), cb_cas.SelectedValue.ToString());
                 asig.casaSnSpecified = true;
             }
 
             // CI and unemployment flags are always written as "1" or "0". The exceptional-sport
             // flag is "1" or null, so it is omitted when unchecked.
-            asig.asigCI = chkCi.Checked ? "1" : "0";
-            asig.asigSO = chkSomaj.Checked ? "1" : "0";
-            asig.asigExc = chkSportivExcep.Checked ? "1" : null;
+            asig.asigCI = chkAsigCI.Checked ? "1" : "0";
+            asig.asigSO = chkAsigSO.Checked ? "1" : "0";
+            asig.asigExc = chkAsigExc.Checked ? "1" : null;
             // A selected value of "0" means no exemption and is stored as null.
-            asig.asigScu = dgvScutire.SelectedValue.ToString() == "0" ? null : dgvScutire.SelectedValue.ToString();
+            asig.asigScu = cmbAsigScu.SelectedValue.ToString() == "0" ? null : cmbAsigScu.SelectedValue.ToString();
 
             // One co-insured entry per grid row. Cells 0, 2, 3 and 4 are cast directly, so their
             // values must already have these types.
-            asig.coAsigurati = new CoAsiguratiType[dgvCoAsigurare.Rows.Count];
-            for (int k = 0; k < dgvCoAsigurare.Rows.Count; k++)
+            asig.coAsigurati = new CoAsiguratiType[dgvRelS.Rows.Count];
+            for (int k = 0; k < dgvRelS.Rows.Count; k++)
             {
                 asig.coAsigurati[k] = new CoAsiguratiType()
                 {
-                    tip = (Str_coAsigTypeSType)dgvCoAsigurare.Rows[k].Cells[0].Value,
-                    cnp = (string)dgvCoAsigurare.Rows[k].Cells[2].Value,
-                    nume = (string)dgvCoAsigurare.Rows[k].Cells[3].Value,
-                    prenume = (string)dgvCoAsigurare.Rows[k].Cells[4].Value
+                    tip = (Str_coAsigTypeSType)dgvRelS.Rows[k].Cells[0].Value,
+                    cnp = (string)dgvRelS.Rows[k].Cells[2].Value,
+                    nume = (string)dgvRelS.Rows[k].Cells[3].Value,
+                    prenume = (string)dgvRelS.Rows[k].Cells[4].Value
                 };
             }
 
             // The enabled state of the status drop-down decides the branch. Section A excludes B1
             // to B4 and D, and the reverse.
-            if (cbStAsig.Enabled)
+            if (ddlTipSalariat.Enabled)
             {
                 ReadFormData_A(asig);
 
                 // The net-income value is parsed only in the section A branch. Otherwise the field
                 // keeps whatever value it already held.
-                _venitNetRezidentStandard = new DecimalManager(LocalizationManagerNaming.Instance()).DecimalParseExact(txtVenitNetReziStd.Text);
+                impozit = new DecimalManager(SelneRia.Cache.RunningCulture).DecimalParseExact(txtVenitNetReziStd.Text);
             }
             else
             {
@@ -289,8 +287,8 @@ namespace WinSal.Controls.d_112.v2_13
             Asigurat = new WinSal.Classes.Core.d_112.v2_13.DataMapper.AsiguratEduSALItem_2_13(asig);
             // ValPentruBSal is 1 only when status index 0 or 1 is selected, and 0 for any higher
             // index.
-            Asigurat.ValPentruBSal = (cbStAsig.SelectedIndex < 2) ? 1 : 0;
-            Asigurat.Impozit = _venitNetRezidentStandard;
+            Asigurat.ValPentruBSal = (ddlTipSalariat.SelectedIndex < 2) ? 1 : 0;
+            Asigurat.Impozit = impozit;
 
             return Asigurat;
         }
@@ -301,22 +299,22 @@ namespace WinSal.Controls.d_112.v2_13
         {
             AsiguratAType aA = new AsiguratAType();
 
-            aA.A_1 = cbStAsig.SelectedValue.ToString();
-            aA.A_11 = txtSerieCi.Text;
-            aA.A_12 = txtNrCi.Text;
-            aA.A_14 = txtLunicem.Text;
+            aA.A_1 = ddlTipSalariat.SelectedValue.ToString();
+            aA.A_11 = txtA11.Text;
+            aA.A_12 = txtA12.Text;
+            aA.A_14 = txtA14.Text;
 
-            aA.A_2 = cbxMinAsigurat.SelectedIndex.ToString();
-            aA.A_13 = txtLactemi.Text;
+            aA.A_2 = cb_du.SelectedIndex.ToString();
+            aA.A_13 = txtA13.Text;
             // Enum.Parse throws if the selected value is not a member name. SaveData's general
             // catch reports and logs that.
-            aA.A_3 = (Str_contractTypeSType)Enum.Parse(typeof(Str_contractTypeSType), dgvA3.SelectedValue.ToString());
-            aA.A_4 = dgvA4.SelectedValue.ToString();
-            aA.A_5 = dgvA5.Text;
-            aA.A_6 = dgvA6.Text;
-            aA.A_7 = dgvA7.Text;
-            aA.A_8 = dgvA8.Text;
-            aA.A_9 = dgvA9.Text;
+            aA.A_3 = (Str_contractTypeSType)Enum.Parse(typeof(Str_contractTypeSType), cb_tipc.SelectedValue.ToString());
+            aA.A_4 = txthn.SelectedValue.ToString();
+            aA.A_5 = txtA5.Text;
+            aA.A_6 = txtA6.Text;
+            aA.A_7 = txtA7.Text;
+            aA.A_8 = txtA8.Text;
+            aA.A_9 = txtA9.Text;
 
             asig.asiguratA = aA;
         }
@@ -326,9 +324,9 @@ namespace WinSal.Controls.d_112.v2_13
         private void ReadFormData_B1(AsiguratType asig)
         {
             List<AsiguratB1Type> B1 = new List<AsiguratB1Type>();
-            if (dgvB1.Rows.Count > 0)
+            if (dgv_B1.Rows.Count > 0)
             {
-                foreach (DataGridViewRow row in dgvB1.Rows)
+                foreach (DataGridViewRow row in dgv_B1.Rows)
                 {
                     // Each B1 row carries its full record in Tag. The grid text itself is not read
                     // back.
@@ -344,7 +342,7 @@ namespace WinSal.Controls.d_112.v2_13
         {
             AsiguratB2Type B2 = new AsiguratB2Type();
 
-            B2.B2_1 = cbTip2.SelectedValue.ToString();
+            B2.B2_1 = cmbB2_1.SelectedValue.ToString();
             B2.B2_2 = txtB2_2.Text;
             B2.B2_3 = txtB2_3.Text;
             B2.B2_4 = txtB2_4.Text;
@@ -400,17 +398,17 @@ namespace WinSal.Controls.d_112.v2_13
         private void ReadFormData_C(AsiguratType asig)
         {
             // Index 0 means no section C, so asiguratC stays null.
-            if (cbxContrSp.SelectedIndex > 0)
+            if (cmbC1.SelectedIndex > 0)
             {
                 AsiguratCType C = new AsiguratCType();
                 // The enum member name is built as "C" plus the selected value. For example, a
                 // value of 2 looks up member "C2".
-                C.C_1 = (Int_asigTypeCSType)Enum.Parse(typeof(Int_asigTypeCSType), "C" + cbxContrSp.SelectedValue.ToString());
+                C.C_1 = (Int_asigTypeCSType)Enum.Parse(typeof(Int_asigTypeCSType), "C" + cmbC1.SelectedValue.ToString());
                 C.C_10 = txtC10.Text;
                 C.C_11 = txtC11.Text;
-                C.C_17 = txt_C17.Text;
-                C.C_18 = txt_C18.Text;
-                C.C_19 = txt_C19.Text;
+                C.C_17 = txtC17.Text;
+                C.C_18 = txtC18.Text;
+                C.C_19 = txtC19.Text;
                 C.C_2 = txtC2.Text;
                 C.C_3 = txtC3.Text;
                 C.C_4 = txtC4.Text;
@@ -427,9 +425,9 @@ namespace WinSal.Controls.d_112.v2_13
         private void ReadFormData_D(AsiguratType asig)
         {
             List<AsiguratDType> D = new List<AsiguratDType>();
-            if (dgvD1.Rows.Count > 0)
+            if (dgvSectiuneaD.Rows.Count > 0)
             {
-                foreach (DataGridViewRow row in dgvD1.Rows)
+                foreach (DataGridViewRow row in dgvSectiuneaD.Rows)
                 {
                     // As with B1, the D record is taken from the row Tag.
                     D.Add((AsiguratDType)row.Tag);
@@ -450,7 +448,7 @@ namespace WinSal.Controls.d_112.v2_13
             E1.E1_4 = txtE1_4.Text;
             E1.E1_5 = txtE1_5.Text;
             E1.E1_6 = txtE1_6.Text;
-            E1.E1_7 = txtNrScutire.Text;
+            E1.E1_7 = txtE1_7.Text;
 
             asig.asiguratE1 = E1;
         }
@@ -461,10 +459,10 @@ namespace WinSal.Controls.d_112.v2_13
         {
             AsiguratE2Type E2 = new AsiguratE2Type();
 
-            E2.E2_1 = txtInitial.Text;
-            E2.E2_2 = txtNrSfct.Text;
-            E2.E2_3 = txtDataComp.Text;
-            E2.E2_4 = txtNrAngRetineri.Text;
+            E2.E2_1 = txtE2_1.Text;
+            E2.E2_2 = txtE2_2.Text;
+            E2.E2_3 = txtE2_3.Text;
+            E2.E2_4 = txtE2_4.Text;
 
             asig.asiguratE2 = E2;
         }
@@ -476,11 +474,11 @@ namespace WinSal.Controls.d_112.v2_13
             List<AsiguratE3Type> E3 = new List<AsiguratE3Type>();
             // The template's record always comes first, followed by the extra controls in
             // container order.
-            E3.Add(pn_AsiguratE3.ReadFormData());
+            E3.Add(ucAsiguratE3.ReadFormData());
 
-            foreach (Control ctrl in pn_AsiguratE3.Parent.Controls)
+            foreach (Control ctrl in ucAsiguratE3.Parent.Controls)
             {
-                if (ctrl is UC_112_AsiguratE3_2_13 && ctrl.Name != Resources.UC_112_E3_TEMPLATE)
+                if (ctrl is UC_112_AsiguratE3_2_13 && ctrl.Name != sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274660))
                 {
                     E3.Add((ctrl as UC_112_AsiguratE3_2_13).ReadFormData());
                 }
@@ -495,46 +493,46 @@ namespace WinSal.Controls.d_112.v2_13
         {
             // Errors from an earlier attempt are cleared first, so only current problems are
             // counted at the end.
-            errorProvider.RemoveErrors();
-            foreach (UC_112_AsiguratE3_2_13 uc in controaleE3)
+            errorManager.RemoveErrors();
+            foreach (UC_112_AsiguratE3_2_13 uc in lstAsigE3)
             {
                 uc.ClearErrorMessages();
             }
 
             // A required field is checked only while it is enabled. Disabled fields never block
             // saving.
-            if (txtCodAsig.Enabled && string.IsNullOrEmpty(txtCodAsig.Text))
+            if (txtIdAsig.Enabled && string.IsNullOrEmpty(txtIdAsig.Text))
             {
-                errorProvider.AddError(txtCodAsig, Forms.d_112.v2_13.Resources.E_REQUIRED_VAL);
+                errorManager.AddError(txtIdAsig, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
             }
-            if (txtCnp.Enabled && string.IsNullOrEmpty(txtCnp.Text))
+            if (txtCnpAsig.Enabled && string.IsNullOrEmpty(txtCnpAsig.Text))
             {
-                errorProvider.AddError(txtCnp, Forms.d_112.v2_13.Resources.E_REQUIRED_VAL);
+                errorManager.AddError(txtCnpAsig, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
             }
-            if (txtNume.Enabled && string.IsNullOrEmpty(txtNume.Text))
+            if (txtNumeAsig.Enabled && string.IsNullOrEmpty(txtNumeAsig.Text))
             {
-                errorProvider.AddError(txtNume, Forms.d_112.v2_13.Resources.E_REQUIRED_VAL);
+                errorManager.AddError(txtNumeAsig, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
             }
-            if (txtPren.Enabled && string.IsNullOrEmpty(txtPren.Text))
+            if (txtPrenAsig.Enabled && string.IsNullOrEmpty(txtPrenAsig.Text))
             {
-                errorProvider.AddError(txtPren, Forms.d_112.v2_13.Resources.E_REQUIRED_VAL);
+                errorManager.AddError(txtPrenAsig, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
             }
             if (txtDataAng.Enabled && string.IsNullOrEmpty(txtDataAng.Text))
             {
-                errorProvider.AddError(txtDataAng, Forms.d_112.v2_13.Resources.E_REQUIRED_VAL);
+                errorManager.AddError(txtDataAng, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(274702));
             }
 
             decimal venitNetReziStd = 0;
             decimal impozit = 0;
-            if (cbStAsig.Enabled)
+            if (ddlTipSalariat.Enabled)
             {
-                if (cbStAsig.SelectedValue == 0) errorProvider.AddError(cbStAsig, "Completati Statutul asigurat");
-                if (cbxMinAsigurat.SelectedIndex < 0) errorProvider.AddError(cbxMinAsigurat, "A.2 - Obligatoriu");
-                if (dgvA3.SelectedIndex < 0) errorProvider.AddError(dgvA3, "A.3 - Obligatoriu");
+                if (ddlTipSalariat.SelectedValue == 0) errorManager.AddError(ddlTipSalariat, "Completati Statutul asigurat");
+                if (cb_du.SelectedIndex < 0) errorManager.AddError(cb_du, "A.2 - Obligatoriu");
+                if (cb_tipc.SelectedIndex < 0) errorManager.AddError(cb_tipc, "A.3 - Obligatoriu");
 
-                if (dgvA4.SelectedValue.ToString() == "0") errorProvider.AddError(dgvA4, "A.4 - Obligatoriu");
+                if (txthn.SelectedValue.ToString() == "0") errorManager.AddError(txthn, "A.4 - Obligatoriu");
 
-                if (txtSerieCi.Text == "") errorProvider.AddError(txtSerieCi, "Obligatoriu completarea numarului fisei");
+                if (txtA11.Text == "") errorManager.AddError(txtA11, "Obligatoriu completarea numarului fisei");
 
                 // Text that fails to parse counts as 0.
                 if (!decimal.TryParse(txtVenitNetReziStd.Text, out venitNetReziStd)) venitNetReziStd = 0;
@@ -543,14 +541,14 @@ namespace WinSal.Controls.d_112.v2_13
             {
                 // Missing B1 or D1 rows abort at once with focus on the grid. The E3 checks below
                 // do not run in that case.
-                if (dgvB1.Rows.Count == 0)
+                if (dgv_B1.Rows.Count == 0)
                 {
-                    dgvB1.Focus();
+                    dgv_B1.Focus();
                     throw new EduSalException("B1 - Obligatorie completarea cel putin a unui rand");
                 }
-                if (dgvD1.Rows.Count == 0)
+                if (dgvSectiuneaD.Rows.Count == 0)
                 {
-                    dgvD1.Focus();
+                    dgvSectiuneaD.Focus();
                     throw new EduSalException("D1 - Obligatorie completarea cel putin a unui rand");
                 }
                 impozit = Asigurat.Impozit;
@@ -558,8 +556,8 @@ namespace WinSal.Controls.d_112.v2_13
 
             bool b1 = true;
 
-            impozit = (decimal)pn_AsiguratE3.Impozit;
-            foreach (UC_112_AsiguratE3_2_13 uc in controaleE3)
+            impozit = (decimal)ucAsiguratE3.Impozit;
+            foreach (UC_112_AsiguratE3_2_13 uc in lstAsigE3)
             {
                 // With &&, once one E3 panel fails, ValidateData is not called on the panels after
                 // it.
@@ -569,11 +567,11 @@ namespace WinSal.Controls.d_112.v2_13
 
             // Messages are already attached to the controls. The exception only tells the caller
             // that data is invalid.
-            if (errorProvider.ErrorCount > 0 || !b1)
+            if (errorManager.ErrorCount > 0 || !b1)
             {
                 //In Validate error messages of the errors that occurs are set. 
                 //The exception is throw to have a method to return the validity of controls.
-                throw new EduSalException(Forms.d_112.v2_13.Resources.EDSD_0005);
+                throw new EduSalException(WinSal.Resources.Mesaje.EDSD_0005);
             }
         }
 
@@ -629,9 +627,9 @@ namespace WinSal.Controls.d_112.v2_13
 
                 this.Tag = asig;
                 // The saved XML becomes the baseline that FormWasModified compares against.
-                _initialXml = asig.Asigurat.ToXml();
+                xmlInitial = asig.Asigurat.ToXml();
 
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Info, Resources.SAVE_SUCCESS, WinSal.Forms.d_112.v2_13.Resources.frmInstructiuni_112_2013_Title);
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Info, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(229972), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(275772));
                 // The record is handed to the parent through Tag. The cast below requires the
                 // parent to be a FrmAsigurat_2_13.
                 this.Parent.Tag = this.Tag;
@@ -642,12 +640,12 @@ namespace WinSal.Controls.d_112.v2_13
             catch (EduSalException ex)
             {
                 // Validation exceptions are shown as they are and are not logged.
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Error, WinSal.Forms.d_112.v2_13.Resources.EDSD_0044, ex);
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Error, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4156), ex);
             }
             catch (Exception ex)
             {
                 // Any other failure is wrapped, shown and logged, and the dialog stays open.
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Error, WinSal.Forms.d_112.v2_13.Resources.EDSD_0044, new Exception("Error on UC_112_Asigurat_2_13.Valid() function.", ex));
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Error, sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(4156), new Exception("Error on UC_112_Asigurat_2_13.Valid() function.", ex));
                 WinSalUtils.Util.LogMessage(ex);
             }
         }
@@ -663,7 +661,7 @@ namespace WinSal.Controls.d_112.v2_13
                 // A change is any difference in the serialized XML, including fields that are only
                 // formatted differently.
                 string s = this.ReadFormData().Asigurat.ToXml();
-                if (string.Compare(_initialXml, s) != 0)
+                if (string.Compare(xmlInitial, s) != 0)
                 {
                     return true;
                 }

@@ -51,8 +51,8 @@ namespace WinSal.Controls.d_112.v2_13
                         this.btnStergeD.Enabled = true;
                         form.Close();
                         this.dgvSectiuneaD.Focus();
-                        this.UpdateSectiuneaAState(false);
-                        this.validator.RemoveErrors();
+                        this.SetEnabledControlsSectA(false);
+                        this.errorManager.RemoveErrors();
                     }
                 }
             }
@@ -98,21 +98,21 @@ namespace WinSal.Controls.d_112.v2_13
                     this.btnStergeD.Enabled = false;
                     this.btnModificaD.Enabled = false;
                 }
-                this.UpdateSectiuneaAState(this.dgvSectiuneaB1.Rows.Count > 0);
-                this.validator.RemoveErrors();
+                this.SetEnabledControlsSectA(this.dgv_B1.Rows.Count > 0);
+                this.errorManager.RemoveErrors();
             }
         }
 
     	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     	private void btnStergeCoasigurat_Click(object b, System.EventArgs e)
         {
-            if (this.dgvCoasigurati.CurrentRow == null)
+            if (this.dgvRelS.CurrentRow == null)
             {
                 return;
             }
             PersoaneIntretinereSchema schema = new PersoaneIntretinereSchema();
-            int idPers = (int)this.dgvCoasigurati.SelectedRows[0].Cells[schema.IdPersoanaIntretinere.ColumnName].Value;
-            string numePrenume = string.Format(StringDecoder.Get(8368), this.dgvCoasigurati.SelectedRows[0].Cells[schema.Nume.ColumnName].Value, this.dgvCoasigurati.SelectedRows[0].Cells[schema.Prenume.ColumnName].Value);
+            int idPers = (int)this.dgvRelS.SelectedRows[0].Cells[schema.IdPersoanaIntretinere.ColumnName].Value;
+            string numePrenume = string.Format(StringDecoder.Get(8368), this.dgvRelS.SelectedRows[0].Cells[schema.Nume.ColumnName].Value, this.dgvRelS.SelectedRows[0].Cells[schema.Prenume.ColumnName].Value);
             string confirmText = string.Format(
               StringDecoder.Get(274296), numePrenume
             );
@@ -122,8 +122,8 @@ namespace WinSal.Controls.d_112.v2_13
             }
             try
             {
-                this.dgvCoasigurati.Rows.RemoveAt(this.dgvCoasigurati.CurrentRow.Index);
-                this.btnStergeCoasigurat.Enabled = this.dgvCoasigurati.CurrentRow != null;
+                this.dgvRelS.Rows.RemoveAt(this.dgvRelS.CurrentRow.Index);
+                this.btnStergeCoasigurat.Enabled = this.dgvRelS.CurrentRow != null;
 
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.OK, StringDecoder.Get(274408), StringDecoder.Get(274450));
 
@@ -142,13 +142,13 @@ namespace WinSal.Controls.d_112.v2_13
     	private void btnPrintAnexa_Click(object b, System.EventArgs e)
         {
             StringBuilder filterBuilder = new StringBuilder(StringDecoder.Get(272666));
-            cmbA1.RenderAsXml(filterBuilder, StringDecoder.Get(272696));
-            cmbA2.RenderAsXml(filterBuilder, StringDecoder.Get(272706));
-            cmbA3.RenderAsXml(filterBuilder, StringDecoder.Get(272716));
-            cmbA4.RenderAsXml(filterBuilder, StringDecoder.Get(272726));
+            ddlTipSalariat.RenderAsXml(filterBuilder, StringDecoder.Get(272696));
+            cb_du.RenderAsXml(filterBuilder, StringDecoder.Get(272706));
+            cb_tipc.RenderAsXml(filterBuilder, StringDecoder.Get(272716));
+            txthn.RenderAsXml(filterBuilder, StringDecoder.Get(272726));
             cmbB2_1.RenderAsXml(filterBuilder, StringDecoder.Get(272736));
             cmbC1.RenderAsXml(filterBuilder, StringDecoder.Get(272748));
-            cmbCasaSanatate.RenderAsXml(filterBuilder, StringDecoder.Get(272680));
+            cb_cas.RenderAsXml(filterBuilder, StringDecoder.Get(272680));
             filterBuilder.Append(WinSalUtils.Util.NomenclatureToXml(
               StringDecoder.Get(272758), new NomTipSalariatManager())
             );
@@ -188,7 +188,7 @@ namespace WinSal.Controls.d_112.v2_13
     	private void btnAdaugaE3_Click(object b, System.EventArgs e)
         {
             this.pnlContinut.Size = new System.Drawing.Size(
-                this.pnlContinut.Size.Width, 1030 + this.pnlSectiuneaE3.Size.Height * (this.sectiuniE3.Count + 1) + 10
+                this.pnlContinut.Size.Width, 1030 + this.ucAsiguratE3.Size.Height * (this.lstAsigE3.Count + 1) + 10
             );
 
             this.pnlSubsol.Location = new Point(this.pnlSubsol.Location.X, this.pnlContinut.Height - 35);
@@ -196,29 +196,29 @@ namespace WinSal.Controls.d_112.v2_13
             UC_112_AsiguratE3_2_13 uc = new UC_112_AsiguratE3_2_13();
             uc.AutoScaleMode = AutoScaleMode.None;
             uc.Location = new Point(
-                this.pnlSectiuneaE3.Location.X,
-                this.pnlSectiuneaE3.Location.Y + this.pnlSectiuneaE3.Size.Height * (this.sectiuniE3.Count + 1) + 10
+                this.ucAsiguratE3.Location.X,
+                this.ucAsiguratE3.Location.Y + this.ucAsiguratE3.Size.Height * (this.lstAsigE3.Count + 1) + 10
                 );
-            uc.Size = this.pnlSectiuneaE3.Size;
+            uc.Size = this.ucAsiguratE3.Size;
             uc.Name = string.Format(
-                StringDecoder.Get(274612), this.sectiuniE3.Count + 1
+                StringDecoder.Get(274612), this.lstAsigE3.Count + 1
                 );
             uc.Default = false;
             uc.AreSectiuneaA = this.areSectiuneaA;
 
             uc.EventSterge += new SectiuneaE3StergeEventHandler(this.SectiuneaE3_Sterge);
 
-            this.pnlSectiuneaE3.Parent.Controls.Add(uc);
+            this.ucAsiguratE3.Parent.Controls.Add(uc);
             uc.Focus();
 
-            this.sectiuniE3.Add(uc);
+            this.lstAsigE3.Add(uc);
         }
 
     	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     	private void SectiuneaE3_Sterge(object b, SectiuneaE3StergeEventArgs e)
         {
             int pozitie = -1;
-            foreach(UC_112_AsiguratE3_2_13 uc in this.sectiuniE3)
+            foreach(UC_112_AsiguratE3_2_13 uc in this.lstAsigE3)
             {
                 pozitie++;
                 if ((b as UC_112_AsiguratE3_2_13).Name == uc.Name)
@@ -227,25 +227,25 @@ namespace WinSal.Controls.d_112.v2_13
                 }
             }
 
-            for (int i = pozitie; i < this.sectiuniE3.Count; i++)
+            for (int i = pozitie; i < this.lstAsigE3.Count; i++)
             {
-                this.sectiuniE3[i].Location = new Point(this.sectiuniE3[i].Location.X, this.sectiuniE3[i].Location.Y - this.sectiuniE3[i].Size.Height);
+                this.lstAsigE3[i].Location = new Point(this.lstAsigE3[i].Location.X, this.lstAsigE3[i].Location.Y - this.lstAsigE3[i].Size.Height);
             }
 
-            this.pnlSectiuneaE3.Parent.Controls.Remove(this.sectiuniE3[pozitie]);
+            this.ucAsiguratE3.Parent.Controls.Remove(this.lstAsigE3[pozitie]);
             this.pnlContinut.Size = new System.Drawing.Size(
-                this.pnlContinut.Size.Width, 1030 + this.pnlSectiuneaE3.Size.Height * (this.sectiuniE3.Count - 1) + 10
+                this.pnlContinut.Size.Width, 1030 + this.ucAsiguratE3.Size.Height * (this.lstAsigE3.Count - 1) + 10
             );
 
             this.pnlSubsol.Location = new Point(this.pnlSubsol.Location.X, this.pnlContinut.Height - 35);
 
-            this.sectiuniE3.RemoveAt(pozitie);
+            this.lstAsigE3.RemoveAt(pozitie);
         }
 
     	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     	private void cmbAsigScu_SelectedIndexChanged(object b, System.EventArgs e)
         {
-            foreach (Control ctrl in this.pnlSectiuneaE3.Parent.Controls)
+            foreach (Control ctrl in this.ucAsiguratE3.Parent.Controls)
             {
                 if (ctrl is UC_112_AsiguratE3_2_13)
                 {
@@ -266,28 +266,28 @@ namespace WinSal.Controls.d_112.v2_13
     	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     	private void LoadFormData(AsiguratEduSALItem_2_13 itemObj)
         {
-            this.asiguratEduSALItem_2_13 = itemObj.Asigurat;
+            this._asigurat = itemObj.Asigurat;
 
             this.impozit = itemObj.Impozit;
 
-            this.txtIdAsig.Text = this.asiguratEduSALItem_2_13.idAsig;
-            this.txtCnpAsig.Text = this.asiguratEduSALItem_2_13.cnpAsig;
-            this.txtNumeAsig.Text = this.asiguratEduSALItem_2_13.numeAsig;
-            this.txtPrenAsig.Text = this.asiguratEduSALItem_2_13.prenAsig;
-            this.txtCnpAnt.Text = this.asiguratEduSALItem_2_13.cnpAnt;
-            this.txtNumeAnt.Text = this.asiguratEduSALItem_2_13.numeAnt;
-            this.txtPrenAnt.Text = this.asiguratEduSALItem_2_13.prenAnt;
-            this.txtDataAng.Text = this.asiguratEduSALItem_2_13.dataAng;
-            this.txtDataSf.Text = this.asiguratEduSALItem_2_13.dataSf;
-            this.cmbCasaSanatate.SelectedValue = this.asiguratEduSALItem_2_13.casaSn.ToString();
-            this.chkAsigCI.Checked = this.asiguratEduSALItem_2_13.asigCI == StringDecoder.Get(45070);
-            this.chkAsigSO.Checked = this.asiguratEduSALItem_2_13.asigSO == StringDecoder.Get(45070);
-            this.chkAsigExc.Checked = this.asiguratEduSALItem_2_13.asigExc == StringDecoder.Get(45070);
-            this.cmbAsigScu.SelectedValue = !string.IsNullOrEmpty(this.asiguratEduSALItem_2_13.asigScu) ?
-                                                    this.asiguratEduSALItem_2_13.asigScu :
+            this.txtIdAsig.Text = this._asigurat.idAsig;
+            this.txtCnpAsig.Text = this._asigurat.cnpAsig;
+            this.txtNumeAsig.Text = this._asigurat.numeAsig;
+            this.txtPrenAsig.Text = this._asigurat.prenAsig;
+            this.txtCnpAnt.Text = this._asigurat.cnpAnt;
+            this.txtNumeAnt.Text = this._asigurat.numeAnt;
+            this.txtPrenAnt.Text = this._asigurat.prenAnt;
+            this.txtDataAng.Text = this._asigurat.dataAng;
+            this.txtDataSf.Text = this._asigurat.dataSf;
+            this.cb_cas.SelectedValue = this._asigurat.casaSn.ToString();
+            this.chkAsigCI.Checked = this._asigurat.asigCI == StringDecoder.Get(45070);
+            this.chkAsigSO.Checked = this._asigurat.asigSO == StringDecoder.Get(45070);
+            this.chkAsigExc.Checked = this._asigurat.asigExc == StringDecoder.Get(45070);
+            this.cmbAsigScu.SelectedValue = !string.IsNullOrEmpty(this._asigurat.asigScu) ?
+                                                    this._asigurat.asigScu :
                                                     StringDecoder.Get(22688);
 
-            if (this.asiguratEduSALItem_2_13.coAsigurati != null)
+            if (this._asigurat.coAsigurati != null)
             {
                 string textCoasigS = string.Empty;
                 string textCoasigDAO = string.Empty;
@@ -303,22 +303,22 @@ namespace WinSal.Controls.d_112.v2_13
                         textCoasigDAO = row.TipAsigurat;
                     }
                 }
-                for (int i = 0; i < this.asiguratEduSALItem_2_13.coAsigurati.Length; i++)
+                for (int i = 0; i < this._asigurat.coAsigurati.Length; i++)
                 {
-                    string txtTipCoasig = this.asiguratEduSALItem_2_13.coAsigurati[i].tip == Str_coAsigTypeSType.S ? textCoasigS : textCoasigDAO;
+                    string txtTipCoasig = this._asigurat.coAsigurati[i].tip == Str_coAsigTypeSType.S ? textCoasigS : textCoasigDAO;
 
-                    this.dgvCoasigurati.Rows.Add(
-                        this.asiguratEduSALItem_2_13.coAsigurati[i].tip,
+                    this.dgvRelS.Rows.Add(
+                        this._asigurat.coAsigurati[i].tip,
                         txtTipCoasig,
-                        this.asiguratEduSALItem_2_13.coAsigurati[i].cnp,
-                        this.asiguratEduSALItem_2_13.coAsigurati[i].nume,
-                        this.asiguratEduSALItem_2_13.coAsigurati[i].prenume
+                        this._asigurat.coAsigurati[i].cnp,
+                        this._asigurat.coAsigurati[i].nume,
+                        this._asigurat.coAsigurati[i].prenume
                     );
                 }
-                this.btnStergeCoasigurat.Enabled = this.dgvCoasigurati.CurrentRow != null;
+                this.btnStergeCoasigurat.Enabled = this.dgvRelS.CurrentRow != null;
             }
 
-            this.SetSectiuneaAEditable(true);
+            this.SetEnabledControlsSectA(true);
             this.LoadSectiuneaA(itemObj);
 
             this.LoadSectiuneaB1();
@@ -329,50 +329,50 @@ namespace WinSal.Controls.d_112.v2_13
             this.LoadSectiuneaD();
             this.LoadSectiuneaE1();
             this.LoadSectiuneaE2();
-            this.LoadSectiuneaE3();
+            this.LoadFormData();
 
         }
 
     	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     	private void LoadSectiuneaA(AsiguratEduSALItem_2_13 itemObj)
         {
-            if (this.asiguratEduSALItem_2_13.asiguratA != null)
+            if (this._asigurat.asiguratA != null)
             {
-                if (this.asiguratEduSALItem_2_13.asiguratA.A_1 != null)
+                if (this._asigurat.asiguratA.A_1 != null)
                 {
-                    this.cmbA1.SelectedValue = int.Parse(this.asiguratEduSALItem_2_13.asiguratA.A_1);
+                    this.ddlTipSalariat.SelectedValue = int.Parse(this._asigurat.asiguratA.A_1);
                 }
 
                 this.txtA10.Text = StringDecoder.Get(22688);
 
-                this.txtA11.Text = this.asiguratEduSALItem_2_13.asiguratA.A_11;
-                this.txtA12.Text = this.asiguratEduSALItem_2_13.asiguratA.A_12;
-                this.txtA14.Text = this.asiguratEduSALItem_2_13.asiguratA.A_14;
+                this.txtA11.Text = this._asigurat.asiguratA.A_11;
+                this.txtA12.Text = this._asigurat.asiguratA.A_12;
+                this.txtA14.Text = this._asigurat.asiguratA.A_14;
 
-                if (this.asiguratEduSALItem_2_13.asiguratA.A_2 != null)
+                if (this._asigurat.asiguratA.A_2 != null)
                 {
-                    this.cmbA2.SelectedIndex = int.Parse(this.asiguratEduSALItem_2_13.asiguratA.A_2);
+                    this.cb_du.SelectedIndex = int.Parse(this._asigurat.asiguratA.A_2);
                 }
 
-                this.txtA13.Text = this.asiguratEduSALItem_2_13.asiguratA.A_13;
+                this.txtA13.Text = this._asigurat.asiguratA.A_13;
 
-                this.cmbA3.SelectedValue = this.asiguratEduSALItem_2_13.asiguratA.A_3.ToString();
+                this.cb_tipc.SelectedValue = this._asigurat.asiguratA.A_3.ToString();
 
 
-                if (this.asiguratEduSALItem_2_13.asiguratA.A_4 != null)
+                if (this._asigurat.asiguratA.A_4 != null)
                 {
-                    this.cmbA4.SelectedValue = this.asiguratEduSALItem_2_13.asiguratA.A_4.ToString();
+                    this.txthn.SelectedValue = this._asigurat.asiguratA.A_4.ToString();
                 }
 
-                this.txtA5.Text = this.asiguratEduSALItem_2_13.asiguratA.A_5;
-                this.txtA6.Text = this.asiguratEduSALItem_2_13.asiguratA.A_6;
-                this.txtA7.Text = this.asiguratEduSALItem_2_13.asiguratA.A_7;
-                this.txtA8.Text = this.asiguratEduSALItem_2_13.asiguratA.A_8;
-                this.txtA9.Text = this.asiguratEduSALItem_2_13.asiguratA.A_9;
-                this.txtImpozit.Text = new Compute.DecimalManager(GlobalConstants.DecimalDisplayFormat).DecimalToString10(itemObj.Impozit);
-                this.UpdateSectiuneaAState(true);
+                this.txtA5.Text = this._asigurat.asiguratA.A_5;
+                this.txtA6.Text = this._asigurat.asiguratA.A_6;
+                this.txtA7.Text = this._asigurat.asiguratA.A_7;
+                this.txtA8.Text = this._asigurat.asiguratA.A_8;
+                this.txtA9.Text = this._asigurat.asiguratA.A_9;
+                this.txtImpozit.Text = new Compute.DecimalManager(SelneRia.Cache.RunningCulture).DecimalToString10(itemObj.Impozit);
+                this.SetEnabledControlsSectA(true);
 
-                this.SetSectiuneaAEditable(false);
+                this.SetEnabledControlsSectA(false);
             }
             else
             {
@@ -383,9 +383,9 @@ namespace WinSal.Controls.d_112.v2_13
     	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     	private void LoadSectiuneaB1()
         {
-            if (this.asiguratEduSALItem_2_13.asiguratB1 != null)
+            if (this._asigurat.asiguratB1 != null)
             {
-                foreach (var elem in this.asiguratEduSALItem_2_13.asiguratB1)
+                foreach (var elem in this._asigurat.asiguratB1)
                 {
                     var row = new DataGridViewRow
                     {
@@ -405,7 +405,7 @@ namespace WinSal.Controls.d_112.v2_13
                     {
                         Value = elem.B1_6
                     });
-                    this.dgvSectiuneaB1.Rows.Add(row);
+                    this.dgv_B1.Rows.Add(row);
                 }
             }
         }
@@ -413,96 +413,96 @@ namespace WinSal.Controls.d_112.v2_13
     	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     	private void LoadSectiuneaB2()
         {
-            if (this.asiguratEduSALItem_2_13.asiguratB2 != null)
+            if (this._asigurat.asiguratB2 != null)
             {
-                if (!string.IsNullOrEmpty(this.asiguratEduSALItem_2_13.asiguratB2.B2_1))
+                if (!string.IsNullOrEmpty(this._asigurat.asiguratB2.B2_1))
                 {
-                    this.cmbB2_1.SelectedValue = int.Parse(this.asiguratEduSALItem_2_13.asiguratB2.B2_1);
+                    this.cmbB2_1.SelectedValue = int.Parse(this._asigurat.asiguratB2.B2_1);
                 }
-                this.txtB2_2.Text = this.asiguratEduSALItem_2_13.asiguratB2.B2_2;
-                this.txtB2_3.Text = this.asiguratEduSALItem_2_13.asiguratB2.B2_3;
-                this.txtB2_4.Text = this.asiguratEduSALItem_2_13.asiguratB2.B2_4;
-                this.txtB2_5.Text = this.asiguratEduSALItem_2_13.asiguratB2.B2_5;
-                this.txtB2_6.Text = this.asiguratEduSALItem_2_13.asiguratB2.B2_6;
-                this.txtB2_7.Text = this.asiguratEduSALItem_2_13.asiguratB2.B2_7;
+                this.txtB2_2.Text = this._asigurat.asiguratB2.B2_2;
+                this.txtB2_3.Text = this._asigurat.asiguratB2.B2_3;
+                this.txtB2_4.Text = this._asigurat.asiguratB2.B2_4;
+                this.txtB2_5.Text = this._asigurat.asiguratB2.B2_5;
+                this.txtB2_6.Text = this._asigurat.asiguratB2.B2_6;
+                this.txtB2_7.Text = this._asigurat.asiguratB2.B2_7;
 
-                this.txtB2_7.Text = this.asiguratEduSALItem_2_13.asiguratB2.B2_7;
+                this.txtB2_7.Text = this._asigurat.asiguratB2.B2_7;
 
-                this.ShowSectiuneaB2(true);
+                this.SwitchAsiguratB2(true);
             }
         }
 
     	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     	private void LoadSectiuneaB3()
         {
-            if (this.asiguratEduSALItem_2_13.asiguratB3 != null)
+            if (this._asigurat.asiguratB3 != null)
             {
-                this.txtB3_1.Text = this.asiguratEduSALItem_2_13.asiguratB3.B3_1;
-                this.txtB3_10.Text = this.asiguratEduSALItem_2_13.asiguratB3.B3_10;
-                this.txtB3_11.Text = this.asiguratEduSALItem_2_13.asiguratB3.B3_11;
-                this.txtB3_12.Text = this.asiguratEduSALItem_2_13.asiguratB3.B3_12;
-                this.txtB3_13.Text = this.asiguratEduSALItem_2_13.asiguratB3.B3_13;
-                this.txtB3_2.Text = this.asiguratEduSALItem_2_13.asiguratB3.B3_2;
-                this.txtB3_3.Text = this.asiguratEduSALItem_2_13.asiguratB3.B3_3;
-                this.txtB3_4.Text = this.asiguratEduSALItem_2_13.asiguratB3.B3_4;
-                this.txtB3_5.Text = this.asiguratEduSALItem_2_13.asiguratB3.B3_5;
-                this.txtB3_6.Text = this.asiguratEduSALItem_2_13.asiguratB3.B3_6;
-                this.txtB3_7.Text = this.asiguratEduSALItem_2_13.asiguratB3.B3_7;
-                this.txtB3_8.Text = this.asiguratEduSALItem_2_13.asiguratB3.B3_8;
-                this.txtB3_9.Text = this.asiguratEduSALItem_2_13.asiguratB3.B3_9;
+                this.txtB3_1.Text = this._asigurat.asiguratB3.B3_1;
+                this.txtB3_10.Text = this._asigurat.asiguratB3.B3_10;
+                this.txtB3_11.Text = this._asigurat.asiguratB3.B3_11;
+                this.txtB3_12.Text = this._asigurat.asiguratB3.B3_12;
+                this.txtB3_13.Text = this._asigurat.asiguratB3.B3_13;
+                this.txtB3_2.Text = this._asigurat.asiguratB3.B3_2;
+                this.txtB3_3.Text = this._asigurat.asiguratB3.B3_3;
+                this.txtB3_4.Text = this._asigurat.asiguratB3.B3_4;
+                this.txtB3_5.Text = this._asigurat.asiguratB3.B3_5;
+                this.txtB3_6.Text = this._asigurat.asiguratB3.B3_6;
+                this.txtB3_7.Text = this._asigurat.asiguratB3.B3_7;
+                this.txtB3_8.Text = this._asigurat.asiguratB3.B3_8;
+                this.txtB3_9.Text = this._asigurat.asiguratB3.B3_9;
 
-                this.ShowSectiuneaB3(true);
+                this.SwitchAsiguratB3(true);
             }
         }
 
     	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     	private void LoadSectiuneaB4()
         {
-            if (this.asiguratEduSALItem_2_13.asiguratB4 != null)
+            if (this._asigurat.asiguratB4 != null)
             {
                 this.btnSectiuneaB4.Enabled = true;
                 this.btnStergeSectiuneaB4.Enabled = true;
 
-                this.txtB4_1.Text = this.asiguratEduSALItem_2_13.asiguratB4.B4_1;
-                this.txtB4_14.Text = this.asiguratEduSALItem_2_13.asiguratB4.B4_14;
-                this.txtB4_2.Text = this.asiguratEduSALItem_2_13.asiguratB4.B4_2;
-                this.txtB4_3.Text = this.asiguratEduSALItem_2_13.asiguratB4.B4_3;
-                this.txtB4_5.Text = this.asiguratEduSALItem_2_13.asiguratB4.B4_5;
-                this.txtB4_6.Text = this.asiguratEduSALItem_2_13.asiguratB4.B4_6;
-                this.txtB4_7.Text = this.asiguratEduSALItem_2_13.asiguratB4.B4_7;
-                this.txtB4_8.Text = this.asiguratEduSALItem_2_13.asiguratB4.B4_8;
+                this.txtB4_1.Text = this._asigurat.asiguratB4.B4_1;
+                this.txtB4_14.Text = this._asigurat.asiguratB4.B4_14;
+                this.txtB4_2.Text = this._asigurat.asiguratB4.B4_2;
+                this.txtB4_3.Text = this._asigurat.asiguratB4.B4_3;
+                this.txtB4_5.Text = this._asigurat.asiguratB4.B4_5;
+                this.txtB4_6.Text = this._asigurat.asiguratB4.B4_6;
+                this.txtB4_7.Text = this._asigurat.asiguratB4.B4_7;
+                this.txtB4_8.Text = this._asigurat.asiguratB4.B4_8;
 
-                this.UpdateSectiuneaAState(false);
-                this.ShowSectiuneaB4(true);
+                this.SetEnabledControlsSectA(false);
+                this.SwitchAsiguratB4(true);
             }
         }
 
     	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     	private void LoadSectiuneaC()
         {
-            if (this.asiguratEduSALItem_2_13.asiguratC != null)
+            if (this._asigurat.asiguratC != null)
             {
-                this.cmbC1.SelectedValue = (int)this.asiguratEduSALItem_2_13.asiguratC.C_1;
-                this.txtC10.Text = this.asiguratEduSALItem_2_13.asiguratC.C_10;
-                this.txtC11.Text = this.asiguratEduSALItem_2_13.asiguratC.C_11;
-                this.txtC17.Text = this.asiguratEduSALItem_2_13.asiguratC.C_17;
-                this.txtC18.Text = this.asiguratEduSALItem_2_13.asiguratC.C_18;
-                this.txtC19.Text = this.asiguratEduSALItem_2_13.asiguratC.C_19;
-                this.txtC2.Text = this.asiguratEduSALItem_2_13.asiguratC.C_2;
-                this.txtC3.Text = this.asiguratEduSALItem_2_13.asiguratC.C_3;
-                this.txtC4.Text = this.asiguratEduSALItem_2_13.asiguratC.C_4;
-                this.txtC5.Text = this.asiguratEduSALItem_2_13.asiguratC.C_5;
-                this.txtC8.Text = this.asiguratEduSALItem_2_13.asiguratC.C_8;
-                this.txtC9.Text = this.asiguratEduSALItem_2_13.asiguratC.C_9;
+                this.cmbC1.SelectedValue = (int)this._asigurat.asiguratC.C_1;
+                this.txtC10.Text = this._asigurat.asiguratC.C_10;
+                this.txtC11.Text = this._asigurat.asiguratC.C_11;
+                this.txtC17.Text = this._asigurat.asiguratC.C_17;
+                this.txtC18.Text = this._asigurat.asiguratC.C_18;
+                this.txtC19.Text = this._asigurat.asiguratC.C_19;
+                this.txtC2.Text = this._asigurat.asiguratC.C_2;
+                this.txtC3.Text = this._asigurat.asiguratC.C_3;
+                this.txtC4.Text = this._asigurat.asiguratC.C_4;
+                this.txtC5.Text = this._asigurat.asiguratC.C_5;
+                this.txtC8.Text = this._asigurat.asiguratC.C_8;
+                this.txtC9.Text = this._asigurat.asiguratC.C_9;
             }
         }
 
     	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     	private void LoadSectiuneaD()
         {
-            if (this.asiguratEduSALItem_2_13.asiguratD != null)
+            if (this._asigurat.asiguratD != null)
             {
-                foreach (var obj in this.asiguratEduSALItem_2_13.asiguratD)
+                foreach (var obj in this._asigurat.asiguratD)
                 {
                     DataGridViewRow row = new DataGridViewRow
                     {
@@ -532,27 +532,27 @@ namespace WinSal.Controls.d_112.v2_13
     	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     	private void LoadSectiuneaE1()
         {
-            if (this.asiguratEduSALItem_2_13.asiguratE1 != null)
+            if (this._asigurat.asiguratE1 != null)
             {
-                this.txtE1_1.Text = this.asiguratEduSALItem_2_13.asiguratE1.E1_1;
-                this.txtE1_2.Text = this.asiguratEduSALItem_2_13.asiguratE1.E1_2;
-                this.txtE1_3.Text = this.asiguratEduSALItem_2_13.asiguratE1.E1_3;
-                this.txtE1_4.Text = this.asiguratEduSALItem_2_13.asiguratE1.E1_4;
-                this.txtE1_5.Text = this.asiguratEduSALItem_2_13.asiguratE1.E1_5;
-                this.txtE1_6.Text = this.asiguratEduSALItem_2_13.asiguratE1.E1_6;
-                this.txtE1_7.Text = this.asiguratEduSALItem_2_13.asiguratE1.E1_7;
+                this.txtE1_1.Text = this._asigurat.asiguratE1.E1_1;
+                this.txtE1_2.Text = this._asigurat.asiguratE1.E1_2;
+                this.txtE1_3.Text = this._asigurat.asiguratE1.E1_3;
+                this.txtE1_4.Text = this._asigurat.asiguratE1.E1_4;
+                this.txtE1_5.Text = this._asigurat.asiguratE1.E1_5;
+                this.txtE1_6.Text = this._asigurat.asiguratE1.E1_6;
+                this.txtE1_7.Text = this._asigurat.asiguratE1.E1_7;
             }
         }
 
     	[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     	private void LoadSectiuneaE2()
         {
-            if (this.asiguratEduSALItem_2_13.asiguratE2 != null)
+            if (this._asigurat.asiguratE2 != null)
             {
-                this.txtE2_1.Text = this.asiguratEduSALItem_2_13.asiguratE2.E2_1;
-                this.txtE2_2.Text = this.asiguratEduSALItem_2_13.asiguratE2.E2_2;
-                this.txtE2_3.Text = this.asiguratEduSALItem_2_13.asiguratE2.E2_3;
-                this.txtE2_4.Text = this.asiguratEduSALItem_2_13.asiguratE2.E2_4;
+                this.txtE2_1.Text = this._asigurat.asiguratE2.E2_1;
+                this.txtE2_2.Text = this._asigurat.asiguratE2.E2_2;
+                this.txtE2_3.Text = this._asigurat.asiguratE2.E2_3;
+                this.txtE2_4.Text = this._asigurat.asiguratE2.E2_4;
             }
         }
     }

@@ -2789,7 +2789,7 @@ namespace WinSal.Controls.d_112.v2_13
             this.lblZileLibereFaraPlata.TabIndex = 0;
             this.lblZileLibereFaraPlata.Text = "Zile libere fara plata accordata angajator (ordonanta 158)";
             // 
-            // errorProvider
+            // errorManager
             // 
             this.errorProvider.BlinkStyle = System.Windows.Forms.ErrorBlinkStyle.NeverBlink;
             this.errorProvider.ContainerControl = this;

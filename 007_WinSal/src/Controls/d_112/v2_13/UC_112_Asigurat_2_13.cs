@@ -12,7 +12,6 @@ using WinSal.Classes.DataMapper.Global;
 using WinSal.Classes.DataMapper.Nomenclatures;
 using WinSal.Classes.DataMapper.PersoaneIntretinere;
 using WinSal.Forms.d_112.v2_13;
-using WinSal.Utils;
 using WinSalUtils;
 
 namespace WinSal.Controls.d_112.v2_13
@@ -244,6 +243,7 @@ namespace WinSal.Controls.d_112.v2_13
         public UC_112_Asigurat_2_13()
         {
             InitializeComponent();
+            InitializeLayout();
             // The handler for salButton8 is attached here in code, after InitializeComponent has
             // created the button, so the hookup runs once for every instance, whichever
             // constructor is used.
@@ -260,7 +260,7 @@ namespace WinSal.Controls.d_112.v2_13
         {
             // The edit mode is chosen from whether an insured was passed in, and it is set before
             // the lists are filled or any values are loaded.
-            SetModEditare(Asigurat != null);
+            SetIdAsigReadOnly(Asigurat != null);
             if (!DesignMode)
             {
                 // Each code list is bound and then left with no selection (index -1), so the user
@@ -270,7 +270,7 @@ namespace WinSal.Controls.d_112.v2_13
                 cb_cas.DataBind();
                 cb_cas.SelectedIndex = -1;
                 var nomTipScutire = new NomTipScutireImpozitManager().GetAll();
-                cb_TipScutireImpozit.DataSource = nomTipScutire.Select(_ => _.ToListItemRow()).ToList();
+                cb_TipScutireImpozit.DataSource = nomTipScutire.Select(_ => new ListItemRow<int>(_.Text, _.Value)).ToList();
                 cb_TipScutireImpozit.DataBind();
 
                 cb_TipScutireImpozit.SelectedIndex = 0;
@@ -298,30 +298,31 @@ namespace WinSal.Controls.d_112.v2_13
                 var relDb = new PersoaneIntretinereSchema();
                 var relDb2 = new NomTipAsiguratSchema();
 
-                WinSal.Classes.UI.DataGridViewManager.ApplyGridStyle(dgvRelS);
+                // lost values: the grid captions (Strings.X) are in no file; each is its own name.
+            WinSal.Classes.UI.DataGridViewManager.ApplyGridStyle(dgvRelS);
                 dgvRelS.Columns.Clear();
                 // The id column is added hidden and comes first, so the visible columns start at
                 // index 1.
                 Util.AddColumn(dgvRelS, relDb.IdPersoanaIntretinere, false);
-                Util.AddColumn(dgvRelS, relDb2.TipAsigurat, Strings.Tipasigurat, true);
-                Util.AddColumn(dgvRelS, relDb.CNP, Strings.Cnp, true, 150);
-                Util.AddColumn(dgvRelS, relDb.Nume, Strings.Nume, true, 150);
-                Util.AddColumn(dgvRelS, relDb.Prenume, Strings.Prenume, true, 200);
+                Util.AddColumn(dgvRelS, relDb2.TipAsigurat, "Tipasigurat", true);
+                Util.AddColumn(dgvRelS, relDb.CNP, "Cnp", true, 150);
+                Util.AddColumn(dgvRelS, relDb.Nume, "Nume", true, 150);
+                Util.AddColumn(dgvRelS, relDb.Prenume, "Prenume", true, 200);
             }
             // Unlike dgvRelS, the B1 and E3 grids get their columns even in design mode. Their
             // column keys come from Strings.
             WinSal.Classes.UI.DataGridViewManager.ApplyGridStyle(dgv_B1);
             dgv_B1.Columns.Clear();
-            Util.AddColumn(dgv_B1, Strings.Tip, Strings.Tipasigurat, true);
-            Util.AddColumn(dgv_B1, Strings.Numar, Strings.Numarofertacrt, true);
-            Util.AddColumn(dgv_B1, Strings.A06, Strings.A06cap, true);
+            Util.AddColumn(dgv_B1, "Tip", "Tipasigurat", true);
+            Util.AddColumn(dgv_B1, "Numar", "Numarofertacrt", true);
+            Util.AddColumn(dgv_B1, "A06", "A06cap", true);
 
             WinSal.Classes.UI.DataGridViewManager.ApplyGridStyle(dgvEUE3);
             dgvEUE3.Columns.Clear();
-            dgvEUE3.Columns.Add(Strings.Luna, Strings.Luna);
-            dgvEUE3.Columns.Add(Strings.Nhn, Strings.Nhn);
-            dgvEUE3.Columns.Add(Strings.Nmed, Strings.Nmed);
-            dgvEUE3.Columns.Add(Strings.Acordare, Strings.AcordaresprijinStatp);
+            dgvEUE3.Columns.Add("Luna", "Luna");
+            dgvEUE3.Columns.Add("Nhn", "Nhn");
+            dgvEUE3.Columns.Add("Nmed", "Nmed");
+            dgvEUE3.Columns.Add("Acordare", "AcordaresprijinStatp");
 
             if (!DesignMode)
             {
@@ -331,11 +332,11 @@ namespace WinSal.Controls.d_112.v2_13
                     {
                         // Loading errors are caught so that the form still opens. The user is told
                         // the file could not be read, and the error is logged.
-                        LoadAsigurat(Asigurat);
+                        LoadFormData(Asigurat);
                     }
                     catch (Exception ex)
                     {
-                        BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.EROARE, Strings.Eroare, new Exception(Strings.Eroareaparutafisierul, ex));
+                        BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.EROARE, "Eroare", new Exception("Eroareaparutafisierul", ex));
                         Util.LogMessage(ex);
                     }
                 }
@@ -421,7 +422,7 @@ namespace WinSal.Controls.d_112.v2_13
             {
                 // Math.Round on a decimal rounds halves to the even neighbour, so 12.5 becomes 12
                 // and 13.5 becomes 14.
-                num = Math.Round(Convert.ToInt32(txtdn.Text) * EnumeUtil.Parametri.GetCurrent().ProcentSomaj);
+                num = Math.Round(Convert.ToInt32(txtdn.Text) * WinSal.Classes.Globals.GetParametriCalcul().ProcentSomaj);
             }
             txtids.Text = num.ToString();
         }
@@ -436,13 +437,13 @@ namespace WinSal.Controls.d_112.v2_13
             tsv.Text = txtsas.Text;
             // The health contribution is amount times ProcentSanatate, rounded to a whole number.
             // For example, 3000 at 0.1 gives 300.
-            txtisv.Text = Math.Round(Convert.ToInt32(tsv.Text) * EnumeUtil.Parametri.GetCurrent().ProcentSanatate).ToString();
+            txtisv.Text = Math.Round(Convert.ToInt32(tsv.Text) * WinSal.Classes.Globals.GetParametriCalcul().ProcentSanatate).ToString();
         }
 
         private void tsv_KeyUp(object sender, KeyEventArgs e)
         {
             txtsas.Text = tsv.Text;
-            txtisv.Text = Math.Round(Convert.ToInt32(tsv.Text) * EnumeUtil.Parametri.GetCurrent().ProcentSanatate).ToString();
+            txtisv.Text = Math.Round(Convert.ToInt32(tsv.Text) * WinSal.Classes.Globals.GetParametriCalcul().ProcentSanatate).ToString();
         }
 
         private void btnAdaugaB1_Click(object sender, EventArgs e)
@@ -488,7 +489,7 @@ namespace WinSal.Controls.d_112.v2_13
                 // The exception is logged and then shown with the original attached as the inner
                 // exception, so the dialog and the log both keep the underlying cause.
                 Util.LogMessage(ex);
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.EROARE, Strings.FrmAsigurat_eroarelamodificare, new Exception(Strings.FrmAsigurat_mesajeroarelamodificare, ex));
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.EROARE, "FrmAsigurat_eroarelamodificare", new Exception("FrmAsigurat_mesajeroarelamodificare", ex));
             }
         }
 
@@ -519,7 +520,7 @@ namespace WinSal.Controls.d_112.v2_13
         {
             // The CurrentRow check runs first, so the confirmation dialog appears only when there
             // is a row to delete.
-            if (dgv_B1.CurrentRow != null && BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.INTREBARE, Strings.Intrebareexistentarecord, Strings.Confirmastergere) == DialogResult.Yes)
+            if (dgv_B1.CurrentRow != null && BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.INTREBARE, "Intrebareexistentarecord", "Confirmastergere") == DialogResult.Yes)
             {
                 dgv_B1.Rows.Remove(dgv_B1.CurrentRow);
                 if (dgv_B1.Rows.Count == 0)

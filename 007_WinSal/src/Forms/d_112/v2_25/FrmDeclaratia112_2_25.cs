@@ -6,11 +6,8 @@ using WinSal.Classes;
 using WinSal.Classes.Core.d_112;
 using WinSal.Classes.Core.d_112.v2_25;
 using WinSal.Controls;
-using WinSal.Controls.Events;
 using WinSal.Properties;
 using WinSal.Classes.DataMapper.d_112;
-using Compute.BusinessLayer.Payroll;
-using Compute.ORMObjects;
 using WinSal.Classes.Core.d_112.v2_25.DataMapper;
 using WinSalUtils;
 
@@ -63,8 +60,8 @@ namespace WinSal.Forms.d_112.v2_25
             catch (Exception ex)
             {
                 // A load failure is shown and logged, then the form closes.
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Language.EDSD_0126_HEADER,
-                    Language.EDSD_EROARE_LA_GENERARE_DECLARATIE_112);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER,
+                    WinSal.Resources.Mesaje.EDSD_EROARE_LA_GENERARE_DECLARATIE_112);
                 Util.LogMessage(ex);
                 Close();
             }
@@ -86,8 +83,8 @@ namespace WinSal.Forms.d_112.v2_25
                     if (string.Compare(ReadFormData().dUnica.ToXml(), mDeclaratieXml) != 0 &&
                         EduSalMessageBox.Show(
                         EduSalMessageBox.TipMesaj.Intrebare,
-                        Language.EDSD_0257_HEADER,
-                        string.Format(Language.EDSD_0257, Environment.NewLine)) == DialogResult.No)
+                        WinSal.Resources.Mesaje.EDSD_0257_HEADER,
+                        string.Format(WinSal.Resources.Mesaje.EDSD_0257, Environment.NewLine)) == DialogResult.No)
                     {
                         e.Cancel = true;
                     }
@@ -135,8 +132,8 @@ namespace WinSal.Forms.d_112.v2_25
                 }
 
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Info,
-                    Language.TEXT_113_DECLARATIA_112_INFO_SALVARE_HEADER,
-                    Language.EDSD_VERIFICATIE_DECLARATIE_112_INFO);
+                    WinSal.Resources.Mesaje.TEXT_113_DECLARATIA_112_INFO_SALVARE_HEADER,
+                    WinSal.Resources.Mesaje.EDSD_VERIFICATIE_DECLARATIE_112_INFO);
                 // Refresh the snapshot so closing right after a save does not prompt.
                 mDeclaratieXml = mDeclaratieUnica.dUnica.ToXml();
                 // Keep the row id so that a later save goes through Update, which is used only
@@ -147,14 +144,14 @@ namespace WinSal.Forms.d_112.v2_25
             {
                 EduSalMessageBox.Show(
                     EduSalMessageBox.TipMesaj.Eroare,
-                    Language.EDSD_0126_HEADER,
+                    WinSal.Resources.Mesaje.EDSD_0126_HEADER,
                     ex);
             }
             catch (Exception ex)
             {
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare,
-                    Language.EDSD_0126_HEADER,
-                    new Exception(Language.EXCEPTION_LOADING_DATA, ex));
+                    WinSal.Resources.Mesaje.EDSD_0126_HEADER,
+                    new Exception(WinSal.Resources.Mesaje.EXCEPTION_LOADING_DATA, ex));
                 Util.LogMessage(ex);
             }
 
@@ -175,9 +172,9 @@ namespace WinSal.Forms.d_112.v2_25
                 ValidateForm();
                 using (SaveFileDialog saveFileDialog = new SaveFileDialog())
                 {
-                    saveFileDialog.Title = Language.CAPTION_SAVE_REPORT;
-                    saveFileDialog.FileName = Language.REPORT_DEFAULT_FILE_NAME + DateTime.Now.ToString(Language.DATE_FORMAT_YYYYMMDDHHMMSS) + Language.FILETYPE_XML;
-                    saveFileDialog.Filter = Language.EDSD_REPORT_XML_FILE_FILTER;
+                    saveFileDialog.Title = WinSal.Resources.Mesaje.CAPTION_SAVE_REPORT;
+                    saveFileDialog.FileName = WinSal.Resources.Mesaje.REPORT_DEFAULT_FILE_NAME + DateTime.Now.ToString(WinSal.Resources.Mesaje.DATE_FORMAT_YYYYMMDDHHMMSS) + WinSal.Resources.Mesaje.FILETYPE_XML;
+                    saveFileDialog.Filter = WinSal.Resources.Mesaje.EDSD_REPORT_XML_FILE_FILTER;
                     saveFileDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
 
                     if (saveFileDialog.ShowDialog() == DialogResult.OK)
@@ -186,7 +183,7 @@ namespace WinSal.Forms.d_112.v2_25
                         // cancelling the dialog leaves mDeclaratieUnica unchanged.
                         mDeclaratieUnica = ReadFormData();
                         string unicaXml = mDeclaratieUnica.dUnica.ToXml();
-                        DateTime? lunaAn = SesiuneLucru.GetLunaCurenta()?.LunaAn;
+                        DateTime? lunaAn = WinSal.Classes.Globals.GetStatPersonal()?.LunaAn;
 
                         // For working months before July 2019, the empty domiciliuFiscal element
                         // is replaced with a filled one before writing. If there is no current
@@ -206,22 +203,22 @@ namespace WinSal.Forms.d_112.v2_25
                         }
                         EduSalMessageBox.Show(
                             EduSalMessageBox.TipMesaj.Info,
-                            Language.INFO_SAVE_REPORT_SUCCESS_SUFFIX,
-                            Language.INFO_SAVE_REPORT_SUCCESS);
+                            WinSal.Resources.Mesaje.INFO_SAVE_REPORT_SUCCESS_SUFFIX,
+                            WinSal.Resources.Mesaje.INFO_SAVE_REPORT_SUCCESS);
                     }
                 }
             }
             catch (EduSalException ex)
             {
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare,
-                    Language.EDSD_0126_HEADER,
+                    WinSal.Resources.Mesaje.EDSD_0126_HEADER,
                     ex);
             }
             catch (Exception ex)
             {
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare,
-                    Language.EDSD_0126_HEADER,
-                    new Exception(Language.INFO_SAVE_REPORT_FAILURE, ex));
+                    WinSal.Resources.Mesaje.EDSD_0126_HEADER,
+                    new Exception(WinSal.Resources.Mesaje.INFO_SAVE_REPORT_FAILURE, ex));
                 Util.LogMessage(ex);
             }
         }
@@ -233,9 +230,9 @@ namespace WinSal.Forms.d_112.v2_25
                 ValidateForm();
                 using (SaveFileDialog saveFileDialog = new SaveFileDialog())
                 {
-                    saveFileDialog.Title = Language.CAPTION_SAVE_REPORT;
-                    saveFileDialog.FileName = "Declaratie112_" + DateTime.Now.ToString(Language.DATE_FORMAT_YYYYMMDDHHMMSS) + Language.FILETYPE_XML;
-                    saveFileDialog.Filter = Language.EDSD_REPORT_XML_FILE_FILTER;
+                    saveFileDialog.Title = WinSal.Resources.Mesaje.CAPTION_SAVE_REPORT;
+                    saveFileDialog.FileName = "Declaratie112_" + DateTime.Now.ToString(WinSal.Resources.Mesaje.DATE_FORMAT_YYYYMMDDHHMMSS) + WinSal.Resources.Mesaje.FILETYPE_XML;
+                    saveFileDialog.Filter = WinSal.Resources.Mesaje.EDSD_REPORT_XML_FILE_FILTER;
                     saveFileDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
 
                     if (saveFileDialog.ShowDialog() == DialogResult.OK)
@@ -253,22 +250,22 @@ namespace WinSal.Forms.d_112.v2_25
                         }
                         EduSalMessageBox.Show(
                             EduSalMessageBox.TipMesaj.Info,
-                            Language.INFO_SAVE_REPORT_SUCCESS_SUFFIX,
-                            Language.INFO_SAVE_REPORT_SUCCESS);
+                            WinSal.Resources.Mesaje.INFO_SAVE_REPORT_SUCCESS_SUFFIX,
+                            WinSal.Resources.Mesaje.INFO_SAVE_REPORT_SUCCESS);
                     }
                 }
             }
             catch (EduSalException ex)
             {
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare,
-                    Language.EDSD_0126_HEADER,
+                    WinSal.Resources.Mesaje.EDSD_0126_HEADER,
                     ex);
             }
             catch (Exception ex)
             {
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare,
-                    Language.EDSD_0126_HEADER,
-                    new Exception(Language.INFO_SAVE_REPORT_FAILURE, ex));
+                    WinSal.Resources.Mesaje.EDSD_0126_HEADER,
+                    new Exception(WinSal.Resources.Mesaje.INFO_SAVE_REPORT_FAILURE, ex));
                 Util.LogMessage(ex);
             }
         }
@@ -288,19 +285,19 @@ namespace WinSal.Forms.d_112.v2_25
 
                 EduSalMessageBox.Show(
                     EduSalMessageBox.TipMesaj.Info,
-                    Language.TEXT_113_DECLARATIA_112_INFO_CALCULARE_HEADER,
-                    Language.EDSD_CALCULARE_DECLARATIE_112_INFO);
+                    WinSal.Resources.Mesaje.TEXT_113_DECLARATIA_112_INFO_CALCULARE_HEADER,
+                    WinSal.Resources.Mesaje.EDSD_CALCULARE_DECLARATIE_112_INFO);
             }
             catch (EduSalException ex)
             {
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare,
-                    Language.EDSD_0126_HEADER,
+                    WinSal.Resources.Mesaje.EDSD_0126_HEADER,
                     ex);
             }
             catch (Exception ex)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Language.EDSD_0126_HEADER,
-                    new Exception(Language.EDSD_EXCEPTION_INITIALIZE, ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER,
+                    new Exception(WinSal.Resources.Mesaje.EDSD_EXCEPTION_INITIALIZE, ex));
                 Util.LogMessage(ex);
             }
         }
@@ -315,7 +312,7 @@ namespace WinSal.Forms.d_112.v2_25
                 rPrint.SetParameters(
                      string.Empty,
                      0,
-                     Language.TAG_VALIDARE_DATE_ANEXA_45, mDeclaratieUnica);
+                     WinSal.Resources.Mesaje.TAG_VALIDARE_DATE_ANEXA_45, mDeclaratieUnica);
 
                 rPrint.ShowDialog();
             }
@@ -323,8 +320,8 @@ namespace WinSal.Forms.d_112.v2_25
             {
                 EduSalMessageBox.Show(
                     EduSalMessageBox.TipMesaj.Eroare,
-                    Language.EDSD_0126_HEADER,
-                    new Exception(Language.EDSD_EXCEPTION_INITIALIZE, ex));
+                    WinSal.Resources.Mesaje.EDSD_0126_HEADER,
+                    new Exception(WinSal.Resources.Mesaje.EDSD_EXCEPTION_INITIALIZE, ex));
                 Util.LogMessage(ex);
             }
         }
@@ -421,7 +418,7 @@ namespace WinSal.Forms.d_112.v2_25
             {
                 // A single EduSalException reports every failure. Callers show it and skip the
                 // rest of the action.
-                throw new EduSalException(Language.EDSD_0005);
+                throw new EduSalException(WinSal.Resources.Mesaje.EDSD_0005);
             }
 
         }

@@ -6,13 +6,11 @@ using System.Collections.Generic;
 using WinSal.Controls;
 using WinSal.Controls.d_112.v2_30;
 using System.IO;
-using WinSal.Reports;
 using WinSal.Properties;
 using WinSal.Classes.DataMapper.d_112;
 using WinSal.Classes.Core.d_112.v2_30.DataMapper;
 using WinSal.Classes.Core.d_112.v2_30;
 using WinSal.Forms.d_112_Anexe;
-using WinSal.Classes.EFStatements;
 using System.Text;
 using WinSal.Classes;
 
@@ -88,7 +86,7 @@ namespace WinSal.Forms.d_112.v2_30
             }
             catch (System.Exception ex)
             {
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, Mesaje.EDSD_0126_HEADER, Resources.EDSD_0253);
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, WinSal.Properties.Resources.EDSD_0253);
                 WinSalUtils.Util.LogMessage(ex);
                 this.Close();
             }
@@ -116,7 +114,7 @@ namespace WinSal.Forms.d_112.v2_30
                     {
                         // Answering No cancels the close. Any other answer lets the form close and
                         // discards the edits.
-                        if (BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Intrebare, Mesaje.EDSD_0257_HEADER, String.Format(Mesaje.EDSD_0257, Environment.NewLine)) == DialogResult.No)
+                        if (BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Intrebare, WinSal.Resources.Mesaje.EDSD_0257_HEADER, String.Format(WinSal.Resources.Mesaje.EDSD_0257, Environment.NewLine)) == DialogResult.No)
                             e.Cancel = true;
                     }
                 }
@@ -158,7 +156,7 @@ namespace WinSal.Forms.d_112.v2_30
                 else
                     new Declaratia112Manager_2_30().Insert(row);
 
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Informatie, Resources.EDSD_0185, Resources.EDSD_0186);
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Informatie, WinSal.Properties.Resources.EDSD_0185, WinSal.Properties.Resources.EDSD_0186);
 
                 // btnOK carries DialogResult.OK, so a modal dialog starts closing after this
                 // handler. Refreshing the baseline here is what stops FormClosing from prompting
@@ -170,11 +168,11 @@ namespace WinSal.Forms.d_112.v2_30
             }
             catch (EduSalException ex)
             {
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, Mesaje.EDSD_0126_HEADER, ex);
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, ex);
             }
             catch (System.Exception ex)
             {
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, Mesaje.EDSD_0126_HEADER, new System.Exception(Resources.EDSD_0266, ex));
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, new System.Exception(WinSal.Properties.Resources.EDSD_0266, ex));
                 WinSalUtils.Util.LogMessage(ex);
             }
         }
@@ -192,9 +190,9 @@ namespace WinSal.Forms.d_112.v2_30
 
                 using (SaveFileDialog saveFileDialog = new SaveFileDialog())
                 {
-                    saveFileDialog.Title = Resources.EDSD_0161;
-                    saveFileDialog.FileName = Resources.EDSD_0254 + DateTime.Now.ToString("_dd_MM_yyyy") + Resources.EDSD_0032;
-                    saveFileDialog.Filter = Resources.EDSD_x005c + Resources.EDSD_x005c + Resources.EDSD_0031;
+                    saveFileDialog.Title = WinSal.Properties.Resources.EDSD_0161;
+                    saveFileDialog.FileName = WinSal.Properties.Resources.EDSD_0254 + DateTime.Now.ToString("_dd_MM_yyyy") + WinSal.Properties.Resources.EDSD_0032;
+                    saveFileDialog.Filter = WinSal.Properties.Resources.EDSD_x005c + WinSal.Properties.Resources.EDSD_x005c + WinSal.Properties.Resources.EDSD_0031;
                     saveFileDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
                     if (saveFileDialog.ShowDialog() == DialogResult.OK)
                     {
@@ -204,11 +202,11 @@ namespace WinSal.Forms.d_112.v2_30
 
                         String xml = Compute.XmlManager.ToXML<declaratieUnica_2_30>(declarationRow.dUnica, true, true);
                         // With no context period, lunaAn is null and the XML is written unchanged.
-                        System.Nullable<System.DateTime> lunaAn = Common.GetContextPeriod()?.LunaAn;
+                        System.Nullable<System.DateTime> lunaAn = WinSal.Classes.Globals.GetStatPersonal()?.LunaAn;
                         // Periods before MIN_DATE_V6 get a text substitution on the serialized
                         // XML. Only the exported file is changed; the stored declaration is not.
                         if (lunaAn.HasValue && lunaAn.Value < Declaratia112Manager_2_30.MIN_DATE_V6)
-                            xml = xml.Replace(Resources.EDSD_0255, Resources.EDSD_0256);
+                            xml = xml.Replace(WinSal.Properties.Resources.EDSD_0255, WinSal.Properties.Resources.EDSD_0256);
 
                         // The file is overwritten rather than appended to, and is written as
                         // UTF-8.
@@ -217,17 +215,17 @@ namespace WinSal.Forms.d_112.v2_30
                             streamWriter.Write(xml);
                         }
 
-                        BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Informatie, Resources.EDSD_0258, Resources.EDSD_0186);
+                        BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Informatie, WinSal.Properties.Resources.EDSD_0258, WinSal.Properties.Resources.EDSD_0186);
                     }
                 }
             }
             catch (EduSalException ex)
             {
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, Mesaje.EDSD_0126_HEADER, ex);
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, ex);
             }
             catch (System.Exception ex)
             {
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, Mesaje.EDSD_0126_HEADER, new System.Exception(Resources.EDSD_0267, ex));
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, new System.Exception(WinSal.Properties.Resources.EDSD_0267, ex));
                 WinSalUtils.Util.LogMessage(ex);
             }
         }
@@ -240,9 +238,9 @@ namespace WinSal.Forms.d_112.v2_30
 
                 using (SaveFileDialog saveFileDialog = new SaveFileDialog())
                 {
-                    saveFileDialog.Title = Resources.EDSD_0161;
-                    saveFileDialog.FileName = Resources.EDSD_0259 + System.DateTime.Now.ToString("MM_yyyy") + Resources.EDSD_0032;
-                    saveFileDialog.Filter = Resources.EDSD_x005c + Resources.EDSD_x005c + Resources.EDSD_0031;
+                    saveFileDialog.Title = WinSal.Properties.Resources.EDSD_0161;
+                    saveFileDialog.FileName = WinSal.Properties.Resources.EDSD_0259 + System.DateTime.Now.ToString("MM_yyyy") + WinSal.Properties.Resources.EDSD_0032;
+                    saveFileDialog.Filter = WinSal.Properties.Resources.EDSD_x005c + WinSal.Properties.Resources.EDSD_x005c + WinSal.Properties.Resources.EDSD_0031;
                     saveFileDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
                     if (saveFileDialog.ShowDialog() == DialogResult.OK)
                     {
@@ -259,17 +257,17 @@ namespace WinSal.Forms.d_112.v2_30
                             streamWriter.Write(xml);
                         }
 
-                        BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Informatie, Resources.EDSD_0258, Resources.EDSD_0186);
+                        BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Informatie, WinSal.Properties.Resources.EDSD_0258, WinSal.Properties.Resources.EDSD_0186);
                     }
                 }
             }
             catch (EduSalException ex)
             {
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, Mesaje.EDSD_0126_HEADER, ex);
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, ex);
             }
             catch (System.Exception ex)
             {
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, Mesaje.EDSD_0126_HEADER, new System.Exception(Resources.EDSD_0267, ex));
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, new System.Exception(WinSal.Properties.Resources.EDSD_0267, ex));
                 WinSalUtils.Util.LogMessage(ex);
             }
         }
@@ -290,15 +288,15 @@ namespace WinSal.Forms.d_112.v2_30
                 // list.
                 SetFormData(declarationRow);
 
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Informatie, Resources.EDSD_0268, Resources.EDSD_0260);
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Informatie, WinSal.Properties.Resources.EDSD_0268, WinSal.Properties.Resources.EDSD_0260);
             }
             catch (EduSalException ex)
             {
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, Mesaje.EDSD_0126_HEADER, ex);
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, ex);
             }
             catch (System.Exception ex)
             {
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, Mesaje.EDSD_0126_HEADER, new System.Exception(Resources.EDSD_0269, ex));
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, new System.Exception(WinSal.Properties.Resources.EDSD_0269, ex));
                 WinSalUtils.Util.LogMessage(ex);
             }
         }
@@ -310,12 +308,12 @@ namespace WinSal.Forms.d_112.v2_30
                 RaportAnexa_4_5 r = new RaportAnexa_4_5();
                 // The report uses declarationRow, which is the state at the last read, save or
                 // refill. Edits made since then are not shown until one of those happens.
-                r.SetParameters("", 0, Resources.EDSD_0262, declarationRow);
+                r.SetParameters("", 0, WinSal.Properties.Resources.EDSD_0262, declarationRow);
                 r.ShowDialog();
             }
             catch (Exception ex)
             {
-                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, Mesaje.EDSD_0126_HEADER, new System.Exception(Resources.EDSD_0270, ex));
+                BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, new System.Exception(WinSal.Properties.Resources.EDSD_0270, ex));
                 WinSalUtils.Util.LogMessage(ex);
             }
         }
@@ -404,7 +402,7 @@ namespace WinSal.Forms.d_112.v2_30
 
             // One exception covers all failures; callers show it and stop.
             if (isValid == false)
-                throw new EduSalException(Mesaje.EDSD_0005);
+                throw new EduSalException(WinSal.Resources.Mesaje.EDSD_0005);
         }
 
         public override void LoadHelp()
@@ -412,11 +410,11 @@ namespace WinSal.Forms.d_112.v2_30
             if (File.Exists(Path.Combine(System.Windows.Forms.Application.StartupPath, @"BrameTec.chm")))
             {
                 HelpProviderMain.HelpNamespace = Path.Combine(System.Windows.Forms.Application.StartupPath, @"BrameTec.chm");
-                WinSalUtils.Util.SetHelp(HelpProviderMain, this, Resources.HelpUserGuideBrameTec + Resources.HelpUserGuideFolder + Resources.EDSD_0247 + Resources.HelpExchange);
-                WinSalUtils.Util.SetHelp(HelpProviderMain, tabControl1, Resources.HelpUserGuideBrameTec + Resources.HelpUserGuideFolder + Resources.EDSD_0263 + Resources.Help112_2_30 + Resources.HelpPart);
-                WinSalUtils.Util.SetHelp(HelpProviderMain, tabpMain, Resources.HelpUserGuideBrameTec + Resources.HelpUserGuideFolder + Resources.EDSD_0263 + Resources.Help112_2_30 + Resources.HelpPart);
-                WinSalUtils.Util.SetHelp(HelpProviderMain, tpAnexa112_1, Resources.HelpUserGuideBrameTec + Resources.HelpUserGuideFolder + Resources.EDSD_0264 + Resources.Help112_2_30 + Resources.HelpPart);
-                WinSalUtils.Util.SetHelp(HelpProviderMain, tpAnexa112_2, Resources.HelpUserGuideBrameTec + Resources.HelpUserGuideFolder + Resources.EDSD_0265 + Resources.Help112_2_30 + Resources.HelpPart);
+                WinSalUtils.Util.SetHelp(HelpProviderMain, this, WinSal.Properties.Resources.HelpUserGuideBrameTec + WinSal.Properties.Resources.HelpUserGuideFolder + WinSal.Properties.Resources.EDSD_0247 + WinSal.Properties.Resources.HelpExchange);
+                WinSalUtils.Util.SetHelp(HelpProviderMain, tabControl1, WinSal.Properties.Resources.HelpUserGuideBrameTec + WinSal.Properties.Resources.HelpUserGuideFolder + WinSal.Properties.Resources.EDSD_0263 + WinSal.Properties.Resources.Help112_2_30 + WinSal.Properties.Resources.HelpPart);
+                WinSalUtils.Util.SetHelp(HelpProviderMain, tabpMain, WinSal.Properties.Resources.HelpUserGuideBrameTec + WinSal.Properties.Resources.HelpUserGuideFolder + WinSal.Properties.Resources.EDSD_0263 + WinSal.Properties.Resources.Help112_2_30 + WinSal.Properties.Resources.HelpPart);
+                WinSalUtils.Util.SetHelp(HelpProviderMain, tpAnexa112_1, WinSal.Properties.Resources.HelpUserGuideBrameTec + WinSal.Properties.Resources.HelpUserGuideFolder + WinSal.Properties.Resources.EDSD_0264 + WinSal.Properties.Resources.Help112_2_30 + WinSal.Properties.Resources.HelpPart);
+                WinSalUtils.Util.SetHelp(HelpProviderMain, tpAnexa112_2, WinSal.Properties.Resources.HelpUserGuideBrameTec + WinSal.Properties.Resources.HelpUserGuideFolder + WinSal.Properties.Resources.EDSD_0265 + WinSal.Properties.Resources.Help112_2_30 + WinSal.Properties.Resources.HelpPart);
 
                 this.tabControl1.SelectedIndexChanged += new EventHandler(tabControl1_SelectedIndexChanged);
             }
@@ -436,19 +434,19 @@ namespace WinSal.Forms.d_112.v2_30
                 {
                     // Help on the tab control follows the selected page, using the same topics
                     // that LoadHelp sets on the pages.
-                    WinSalUtils.Util.SetHelp(HelpProviderMain, tabControl1, Resources.HelpUserGuideBrameTec + Resources.HelpUserGuideFolder + Resources.EDSD_0263 + Resources.Help112_2_30 + Resources.HelpPart);
+                    WinSalUtils.Util.SetHelp(HelpProviderMain, tabControl1, WinSal.Properties.Resources.HelpUserGuideBrameTec + WinSal.Properties.Resources.HelpUserGuideFolder + WinSal.Properties.Resources.EDSD_0263 + WinSal.Properties.Resources.Help112_2_30 + WinSal.Properties.Resources.HelpPart);
                     return;
                 }
 
                 if (tabName == tpAnexa112_1.Name)
                 {
-                    WinSalUtils.Util.SetHelp(HelpProviderMain, tabControl1, Resources.HelpUserGuideBrameTec + Resources.HelpUserGuideFolder + Resources.EDSD_0264 + Resources.Help112_2_30 + Resources.HelpPart);
+                    WinSalUtils.Util.SetHelp(HelpProviderMain, tabControl1, WinSal.Properties.Resources.HelpUserGuideBrameTec + WinSal.Properties.Resources.HelpUserGuideFolder + WinSal.Properties.Resources.EDSD_0264 + WinSal.Properties.Resources.Help112_2_30 + WinSal.Properties.Resources.HelpPart);
                     return;
                 }
 
                 if (tabName == tpAnexa112_2.Name)
                 {
-                    WinSalUtils.Util.SetHelp(HelpProviderMain, tabControl1, Resources.HelpUserGuideBrameTec + Resources.HelpUserGuideFolder + Resources.EDSD_0265 + Resources.Help112_2_30 + Resources.HelpPart);
+                    WinSalUtils.Util.SetHelp(HelpProviderMain, tabControl1, WinSal.Properties.Resources.HelpUserGuideBrameTec + WinSal.Properties.Resources.HelpUserGuideFolder + WinSal.Properties.Resources.EDSD_0265 + WinSal.Properties.Resources.Help112_2_30 + WinSal.Properties.Resources.HelpPart);
                     return;
                 }
             }

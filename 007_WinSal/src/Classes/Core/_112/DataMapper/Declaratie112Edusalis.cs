@@ -19,6 +19,34 @@ namespace WinSal.Classes.Core._112.DataMapper
         public AsiguratCType C;
         public List<AsiguratDType> D;
         public decimal Impozit;
+
+        /// <summary>
+        /// Sorts the person's sections by type, as the first format's item does
+        /// (AsiguratEduSALItem_1_6): A, B2, B3, B4 and C keep the last one, B1 and D keep all.
+        /// </summary>
+        public AsiguratEduSALItem(AsiguratType asigurat)
+        {
+            B1 = new List<AsiguratB1Type>();
+            D = new List<AsiguratDType>();
+            Asigurat = asigurat;
+            foreach (var item in asigurat.Items)
+            {
+                if (item is AsiguratAType)
+                    A = item as AsiguratAType;
+                else if (item is AsiguratB1Type)
+                    B1.Add(item as AsiguratB1Type);
+                else if (item is AsiguratB2Type)
+                    B2 = item as AsiguratB2Type;
+                else if (item is AsiguratB3Type)
+                    B3 = item as AsiguratB3Type;
+                else if (item is AsiguratB4Type)
+                    B4 = item as AsiguratB4Type;
+                else if (item is AsiguratCType)
+                    C = item as AsiguratCType;
+                else if (item is AsiguratDType)
+                    D.Add(item as AsiguratDType);
+            }
+        }
     }
 
     /// <summary>
@@ -29,5 +57,19 @@ namespace WinSal.Classes.Core._112.DataMapper
     {
         public declaratieUnica dUnica;
         public List<AsiguratEduSALItem> listaAsigurati;
+
+        /// <summary>
+        /// Keeps the declaration and builds one item per insured person, as the first format's
+        /// Declaratie112Edusal_1_06 does; a declaration without insured persons gives an empty list.
+        /// </summary>
+        public Declaratie112Edusal(declaratieUnica d112)
+        {
+            this.dUnica = d112;
+            this.listaAsigurati = new List<AsiguratEduSALItem>();
+            if (d112.asigurat == null)
+                return;
+            foreach (var asig in d112.asigurat)
+                this.listaAsigurati.Add(new AsiguratEduSALItem(asig));
+        }
     }
 }

@@ -35,7 +35,33 @@ namespace WinSal.Classes.Core.d_112.v1_06
         private static readonly string[] coduriC3Rand4 = new string[0];
         private static readonly short[] tipuriSalariatCuTipContract = new short[] { 1, 3 };
 
-        private static readonly DecimalManager decMgr = new DecimalManager(CommonExecutions.GetCompanyCode());
+        // The date format its name spells out (day.month.year, as the 2.13 manager writes it).
+        private const string Constanta_Data_DD_MM_YYYY_SEPARATOR_POINT = "dd.MM.yyyy";
+
+        // Prefix that turns a budget or obligation code into its schema enum member name (xsd
+        // names the value NNN ItemNNN).
+        private const string PrefixCodEnum = "Item";
+
+        // lost: the obligation codes below are in no file of the program. The three skipped codes
+        // are empty (no obligation is skipped); each bulletin code is its own name in brackets,
+        // which matches no nomenclature value, so those obligations keep NewAngajatorAType's zeros.
+        private const string CodObligatieNegenerata1 = "";
+        private const string CodObligatieNegenerata2 = "";
+        private const string CodObligatieNegenerata3 = "";
+        private const string Cod1BuletinAJ = "[Cod1BuletinAJ]";
+        private const string Cod1BuletinASP = "[Cod1BuletinASP]";
+        private const string Cod1BuletinAngBS = "[Cod1BuletinAngBS]";
+        private const string Cod1BuletinCAS = "[Cod1BuletinCAS]";
+        private const string Cod1BuletinCASD = "[Cod1BuletinCASD]";
+        private const string Cod1BuletinCASS = "[Cod1BuletinCASS]";
+        private const string Cod1BuletinDASP = "[Cod1BuletinDASP]";
+        private const string Cod1BuletinECON = "[Cod1BuletinECON]";
+        private const string Cod1BuletinFNUASS = "[Cod1BuletinFNUASS]";
+        private const string Cod1BuletinSOM = "[Cod1BuletinSOM]";
+        private const string Cod1BuletinSanatate = "[Cod1BuletinSanatate]";
+        private const string Cod1BuletinZ_DASP = "[Cod1BuletinZ_DASP]";
+
+        private static readonly DecimalManager decMgr = new DecimalManager(SelneRia.Cache.RunningCulture);
 
         private static Dictionary<int, short> _coduriPensionarDict;
         private static Dictionary<int, Compute.TipuriCMRow> _tipuriCMDict;
@@ -121,48 +147,48 @@ namespace WinSal.Classes.Core.d_112.v1_06
 
             // Each field of a new section is normalised to the decimal manager's format; an unset
             // field converts to 0 through Convert.ToDecimal.
-            result.C2_11 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2_11));
-            result.C2_21 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2_21));
-            result.C2_31 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2_31));
-            result.C2_41 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2_41));
-            result.C2_51 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2_51));
+            result.C2Field11 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2Field11));
+            result.C2Field21 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2Field21));
+            result.C2Field31 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2Field31));
+            result.C2Field41 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2Field41));
+            result.C2Field51 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2Field51));
 
-            result.C2_12 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2_12));
-            result.C2_22 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2_22));
-            result.C2_32 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2_32));
-            result.C2_42 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2_42));
-            result.C2_52 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2_52));
+            result.C2Field12 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2Field12));
+            result.C2Field22 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2Field22));
+            result.C2Field32 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2Field32));
+            result.C2Field42 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2Field42));
+            result.C2Field52 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2Field52));
 
-            result.C2_13 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2_13));
-            result.C2_14 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2_14));
-            result.C2_24 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2_24));
-            result.C2_34 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2_34));
-            result.C2_44 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2_44));
-            result.C2_54 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2_54));
+            result.C2Field13 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2Field13));
+            result.C2Field14 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2Field14));
+            result.C2Field24 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2Field24));
+            result.C2Field34 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2Field34));
+            result.C2Field44 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2Field44));
+            result.C2Field54 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2Field54));
 
-            result.C2_15 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2_15));
-            result.C2_16 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2_16));
-            result.C2_26 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2_26));
-            result.C2_36 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2_36));
-            result.C2_46 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2_46));
-            result.C2_56 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2_56));
+            result.C2Field15 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2Field15));
+            result.C2Field16 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2Field16));
+            result.C2Field26 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2Field26));
+            result.C2Field36 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2Field36));
+            result.C2Field46 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2Field46));
+            result.C2Field56 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2Field56));
 
             // C2_T6 is the sum of the column 6 amounts of rows 1 to 5; it is recomputed in
             // FillAnexa11FromAnexa12 once the rows hold their real values.
-            result.C2_T6 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2_16) +
-                                              Convert.ToDecimal(result.C2_26) +
-                                              Convert.ToDecimal(result.C2_36) +
-                                              Convert.ToDecimal(result.C2_46) +
-                                              Convert.ToDecimal(result.C2_56));
+            result.C2FieldT6 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2Field16) +
+                                              Convert.ToDecimal(result.C2Field26) +
+                                              Convert.ToDecimal(result.C2Field36) +
+                                              Convert.ToDecimal(result.C2Field46) +
+                                              Convert.ToDecimal(result.C2Field56));
 
-            result.C2_7 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2_7));
-            result.C2_8 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2_8));
-            result.C2_9 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2_9));
-            result.C2_10 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2_10));
+            result.C2Field7 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2Field7));
+            result.C2Field8 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2Field8));
+            result.C2Field9 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2Field9));
+            result.C2Field10 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2Field10));
 
-            result.C2_110 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2_110));
-            result.C2_120 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2_120));
-            result.C2_130 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2_130));
+            result.C2Field110 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2Field110));
+            result.C2Field120 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2Field120));
+            result.C2Field130 = decMgr.DecimalToString10(Convert.ToDecimal(result.C2Field130));
             return result;
         }
 
@@ -171,39 +197,39 @@ namespace WinSal.Classes.Core.d_112.v1_06
         {
             AngajatorC3Type result = new AngajatorC3Type();
 
-            result.C3_11 = decMgr.DecimalToString10(Convert.ToDecimal(result.C3_11));
-            result.C3_21 = decMgr.DecimalToString10(Convert.ToDecimal(result.C3_21));
-            result.C3_31 = decMgr.DecimalToString10(Convert.ToDecimal(result.C3_31));
-            result.C3_41 = decMgr.DecimalToString10(Convert.ToDecimal(result.C3_41));
+            result.C3Field11 = decMgr.DecimalToString10(Convert.ToDecimal(result.C3Field11));
+            result.C3Field21 = decMgr.DecimalToString10(Convert.ToDecimal(result.C3Field21));
+            result.C3Field31 = decMgr.DecimalToString10(Convert.ToDecimal(result.C3Field31));
+            result.C3Field41 = decMgr.DecimalToString10(Convert.ToDecimal(result.C3Field41));
 
-            result.C3_12 = decMgr.DecimalToString10(Convert.ToDecimal(result.C3_12));
-            result.C3_22 = decMgr.DecimalToString10(Convert.ToDecimal(result.C3_22));
-            result.C3_32 = decMgr.DecimalToString10(Convert.ToDecimal(result.C3_32));
-            result.C3_42 = decMgr.DecimalToString10(Convert.ToDecimal(result.C3_42));
+            result.C3Field12 = decMgr.DecimalToString10(Convert.ToDecimal(result.C3Field12));
+            result.C3Field22 = decMgr.DecimalToString10(Convert.ToDecimal(result.C3Field22));
+            result.C3Field32 = decMgr.DecimalToString10(Convert.ToDecimal(result.C3Field32));
+            result.C3Field42 = decMgr.DecimalToString10(Convert.ToDecimal(result.C3Field42));
 
-            result.C3_13 = decMgr.DecimalToString10(Convert.ToDecimal(result.C3_13));
-            result.C3_23 = decMgr.DecimalToString10(Convert.ToDecimal(result.C3_23));
-            result.C3_33 = decMgr.DecimalToString10(Convert.ToDecimal(result.C3_33));
-            result.C3_43 = decMgr.DecimalToString10(Convert.ToDecimal(result.C3_43));
+            result.C3Field13 = decMgr.DecimalToString10(Convert.ToDecimal(result.C3Field13));
+            result.C3Field23 = decMgr.DecimalToString10(Convert.ToDecimal(result.C3Field23));
+            result.C3Field33 = decMgr.DecimalToString10(Convert.ToDecimal(result.C3Field33));
+            result.C3Field43 = decMgr.DecimalToString10(Convert.ToDecimal(result.C3Field43));
 
-            result.C3_14 = decMgr.DecimalToString10(Convert.ToDecimal(result.C3_14));
-            result.C3_24 = decMgr.DecimalToString10(Convert.ToDecimal(result.C3_24));
-            result.C3_34 = decMgr.DecimalToString10(Convert.ToDecimal(result.C3_34));
-            result.C3_44 = decMgr.DecimalToString10(Convert.ToDecimal(result.C3_44));
+            result.C3Field14 = decMgr.DecimalToString10(Convert.ToDecimal(result.C3Field14));
+            result.C3Field24 = decMgr.DecimalToString10(Convert.ToDecimal(result.C3Field24));
+            result.C3Field34 = decMgr.DecimalToString10(Convert.ToDecimal(result.C3Field34));
+            result.C3Field44 = decMgr.DecimalToString10(Convert.ToDecimal(result.C3Field44));
 
             // C3_total adds the column 3 amounts and C3_suma the column 4 amounts of the four
             // certificate rows.
-            result.C3_total = decMgr.DecimalToString10(Convert.ToDecimal(result.C3_13) +
-                                                 Convert.ToDecimal(result.C3_23) +
-                                                 Convert.ToDecimal(result.C3_33) +
-                                                 Convert.ToDecimal(result.C3_43));
+            result.C3_total = decMgr.DecimalToString10(Convert.ToDecimal(result.C3Field13) +
+                                                 Convert.ToDecimal(result.C3Field23) +
+                                                 Convert.ToDecimal(result.C3Field33) +
+                                                 Convert.ToDecimal(result.C3Field43));
 
-            result.C3_suma = decMgr.DecimalToString10(Convert.ToDecimal(result.C3_14) +
-                                                Convert.ToDecimal(result.C3_24) +
-                                                Convert.ToDecimal(result.C3_34) +
-                                                Convert.ToDecimal(result.C3_44));
+            result.C3_suma = decMgr.DecimalToString10(Convert.ToDecimal(result.C3Field14) +
+                                                Convert.ToDecimal(result.C3Field24) +
+                                                Convert.ToDecimal(result.C3Field34) +
+                                                Convert.ToDecimal(result.C3Field44));
 
-            result.C3_aj_nr = decMgr.DecimalToString10(Convert.ToDecimal(result.C3_aj_nr));
+            result.C3AdjustmentNumber = decMgr.DecimalToString10(Convert.ToDecimal(result.C3AdjustmentNumber));
             result.C3_aj_suma = decMgr.DecimalToString10(Convert.ToDecimal(result.C3_aj_suma));
             return result;
         }
@@ -362,47 +388,47 @@ namespace WinSal.Classes.Core.d_112.v1_06
                         // The counters are read back with int.Parse, so a field holding a decimal
                         // string, such as after column 3 has received a fractional amount, makes
                         // the next parse throw.
-                        dUnica.angajator.angajatorC3.C3_11 = (int.Parse(dUnica.angajator.angajatorC3.C3_11) + 1).ToString();
-                        dUnica.angajator.angajatorC3.C3_12 = (int.Parse(dUnica.angajator.angajatorC3.C3_12) + cmItem.ZileFAMBP).ToString();
-                        dUnica.angajator.angajatorC3.C3_13 = ((decimal)int.Parse(dUnica.angajator.angajatorC3.C3_13) + statieDobanzi + cmItem.IndemnizatieFAMBP).ToString();
-                        dUnica.angajator.angajatorC3.C3_14 = ((decimal)int.Parse(dUnica.angajator.angajatorC3.C3_14) + cmItem.IndemnizatieFAMBP).ToString();
+                        dUnica.angajator.angajatorC3.C3Field11 = (int.Parse(dUnica.angajator.angajatorC3.C3Field11) + 1).ToString();
+                        dUnica.angajator.angajatorC3.C3Field12 = (int.Parse(dUnica.angajator.angajatorC3.C3Field12) + cmItem.ZileFAMBP).ToString();
+                        dUnica.angajator.angajatorC3.C3Field13 = ((decimal)int.Parse(dUnica.angajator.angajatorC3.C3Field13) + statieDobanzi + cmItem.IndemnizatieFAMBP).ToString();
+                        dUnica.angajator.angajatorC3.C3Field14 = ((decimal)int.Parse(dUnica.angajator.angajatorC3.C3Field14) + cmItem.IndemnizatieFAMBP).ToString();
                     }
                     else if (coduriC3Rand2.Contains(codIndemnizatieFaraZero))
                     {
-                        dUnica.angajator.angajatorC3.C3_21 = (int.Parse(dUnica.angajator.angajatorC3.C3_21) + 1).ToString();
-                        dUnica.angajator.angajatorC3.C3_22 = (int.Parse(dUnica.angajator.angajatorC3.C3_22) + cmItem.ZileFAMBP).ToString();
-                        dUnica.angajator.angajatorC3.C3_23 = ((decimal)int.Parse(dUnica.angajator.angajatorC3.C3_23) + statieDobanzi + cmItem.IndemnizatieFAMBP).ToString();
-                        dUnica.angajator.angajatorC3.C3_24 = ((decimal)int.Parse(dUnica.angajator.angajatorC3.C3_24) + cmItem.IndemnizatieFAMBP).ToString();
+                        dUnica.angajator.angajatorC3.C3Field21 = (int.Parse(dUnica.angajator.angajatorC3.C3Field21) + 1).ToString();
+                        dUnica.angajator.angajatorC3.C3Field22 = (int.Parse(dUnica.angajator.angajatorC3.C3Field22) + cmItem.ZileFAMBP).ToString();
+                        dUnica.angajator.angajatorC3.C3Field23 = ((decimal)int.Parse(dUnica.angajator.angajatorC3.C3Field23) + statieDobanzi + cmItem.IndemnizatieFAMBP).ToString();
+                        dUnica.angajator.angajatorC3.C3Field24 = ((decimal)int.Parse(dUnica.angajator.angajatorC3.C3Field24) + cmItem.IndemnizatieFAMBP).ToString();
                     }
                     else if (coduriC3Rand3.Contains(codIndemnizatieFaraZero))
                     {
-                        dUnica.angajator.angajatorC3.C3_31 = (int.Parse(dUnica.angajator.angajatorC3.C3_31) + 1).ToString();
-                        dUnica.angajator.angajatorC3.C3_32 = (int.Parse(dUnica.angajator.angajatorC3.C3_32) + cmItem.ZileFAMBP).ToString();
-                        dUnica.angajator.angajatorC3.C3_33 = ((decimal)int.Parse(dUnica.angajator.angajatorC3.C3_33) + statieDobanzi + cmItem.IndemnizatieFAMBP).ToString();
-                        dUnica.angajator.angajatorC3.C3_34 = ((decimal)int.Parse(dUnica.angajator.angajatorC3.C3_34) + cmItem.IndemnizatieFAMBP).ToString();
+                        dUnica.angajator.angajatorC3.C3Field31 = (int.Parse(dUnica.angajator.angajatorC3.C3Field31) + 1).ToString();
+                        dUnica.angajator.angajatorC3.C3Field32 = (int.Parse(dUnica.angajator.angajatorC3.C3Field32) + cmItem.ZileFAMBP).ToString();
+                        dUnica.angajator.angajatorC3.C3Field33 = ((decimal)int.Parse(dUnica.angajator.angajatorC3.C3Field33) + statieDobanzi + cmItem.IndemnizatieFAMBP).ToString();
+                        dUnica.angajator.angajatorC3.C3Field34 = ((decimal)int.Parse(dUnica.angajator.angajatorC3.C3Field34) + cmItem.IndemnizatieFAMBP).ToString();
                     }
                     else if (coduriC3Rand4.Contains(codIndemnizatieFaraZero))
                     {
-                        dUnica.angajator.angajatorC3.C3_41 = (int.Parse(dUnica.angajator.angajatorC3.C3_41) + 1).ToString();
-                        dUnica.angajator.angajatorC3.C3_42 = (int.Parse(dUnica.angajator.angajatorC3.C3_42) + cmItem.ZileFAMBP).ToString();
-                        dUnica.angajator.angajatorC3.C3_43 = ((decimal)int.Parse(dUnica.angajator.angajatorC3.C3_43) + statieDobanzi + cmItem.IndemnizatieFAMBP).ToString();
-                        dUnica.angajator.angajatorC3.C3_44 = ((decimal)int.Parse(dUnica.angajator.angajatorC3.C3_44) + cmItem.IndemnizatieFAMBP).ToString();
+                        dUnica.angajator.angajatorC3.C3Field41 = (int.Parse(dUnica.angajator.angajatorC3.C3Field41) + 1).ToString();
+                        dUnica.angajator.angajatorC3.C3Field42 = (int.Parse(dUnica.angajator.angajatorC3.C3Field42) + cmItem.ZileFAMBP).ToString();
+                        dUnica.angajator.angajatorC3.C3Field43 = ((decimal)int.Parse(dUnica.angajator.angajatorC3.C3Field43) + statieDobanzi + cmItem.IndemnizatieFAMBP).ToString();
+                        dUnica.angajator.angajatorC3.C3Field44 = ((decimal)int.Parse(dUnica.angajator.angajatorC3.C3Field44) + cmItem.IndemnizatieFAMBP).ToString();
                     }
                 }
             }
 
             //total C3
             dUnica.angajator.angajatorC3.C3_total =
-                (int.Parse(dUnica.angajator.angajatorC3.C3_13) +
-                 int.Parse(dUnica.angajator.angajatorC3.C3_23) +
-                 int.Parse(dUnica.angajator.angajatorC3.C3_33) +
-                 int.Parse(dUnica.angajator.angajatorC3.C3_43)).ToString();
+                (int.Parse(dUnica.angajator.angajatorC3.C3Field13) +
+                 int.Parse(dUnica.angajator.angajatorC3.C3Field23) +
+                 int.Parse(dUnica.angajator.angajatorC3.C3Field33) +
+                 int.Parse(dUnica.angajator.angajatorC3.C3Field43)).ToString();
 
             dUnica.angajator.angajatorC3.C3_suma =
-                (int.Parse(dUnica.angajator.angajatorC3.C3_14) +
-                 int.Parse(dUnica.angajator.angajatorC3.C3_24) +
-                 int.Parse(dUnica.angajator.angajatorC3.C3_34) +
-                 int.Parse(dUnica.angajator.angajatorC3.C3_44)).ToString();
+                (int.Parse(dUnica.angajator.angajatorC3.C3Field14) +
+                 int.Parse(dUnica.angajator.angajatorC3.C3Field24) +
+                 int.Parse(dUnica.angajator.angajatorC3.C3Field34) +
+                 int.Parse(dUnica.angajator.angajatorC3.C3Field44)).ToString();
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -420,46 +446,46 @@ namespace WinSal.Classes.Core.d_112.v1_06
             // matching row precedence.
             if (coduriC2Rand1.Contains(intretinereCuloare))
             {
-                dUnica.angajator.angajatorC2.C2_11 = (io.IntParseExact(dUnica.angajator.angajatorC2.C2_11) + 1).ToString();
-                dUnica.angajator.angajatorC2.C2_12 = (io.IntParseExact(dUnica.angajator.angajatorC2.C2_12) + nrZile).ToString();
+                dUnica.angajator.angajatorC2.C2Field11 = (io.IntParseExact(dUnica.angajator.angajatorC2.C2Field11) + 1).ToString();
+                dUnica.angajator.angajatorC2.C2Field12 = (io.IntParseExact(dUnica.angajator.angajatorC2.C2Field12) + nrZile).ToString();
                 // C2_13 is parsed as an integer before the bonus is added, so a fractional value
                 // already stored there makes the next parse fail.
-                dUnica.angajator.angajatorC2.C2_13 = ((decimal)io.IntParseExact(dUnica.angajator.angajatorC2.C2_13) + prima).ToString();
-                dUnica.angajator.angajatorC2.C2_14 = (io.IntParseExact(dUnica.angajator.angajatorC2.C2_14) + nrIntreruperi).ToString();
-                dUnica.angajator.angajatorC2.C2_15 = decMgr.DecimalToString10(decMgr.DecimalParseExact(dUnica.angajator.angajatorC2.C2_15) + suma);
-                dUnica.angajator.angajatorC2.C2_16 = decMgr.DecimalToString10(decMgr.DecimalParseExact(dUnica.angajator.angajatorC2.C2_16) + baza);
+                dUnica.angajator.angajatorC2.C2Field13 = ((decimal)io.IntParseExact(dUnica.angajator.angajatorC2.C2Field13) + prima).ToString();
+                dUnica.angajator.angajatorC2.C2Field14 = (io.IntParseExact(dUnica.angajator.angajatorC2.C2Field14) + nrIntreruperi).ToString();
+                dUnica.angajator.angajatorC2.C2Field15 = decMgr.DecimalToString10(decMgr.DecimalParseExact(dUnica.angajator.angajatorC2.C2Field15) + suma);
+                dUnica.angajator.angajatorC2.C2Field16 = decMgr.DecimalToString10(decMgr.DecimalParseExact(dUnica.angajator.angajatorC2.C2Field16) + baza);
             }
             else if (coduriC2Rand2.Contains(intretinereCuloare))
             {
-                dUnica.angajator.angajatorC2.C2_21 = (io.IntParseExact(dUnica.angajator.angajatorC2.C2_21) + 1).ToString();
-                dUnica.angajator.angajatorC2.C2_22 = (io.IntParseExact(dUnica.angajator.angajatorC2.C2_22) + nrZile).ToString();
+                dUnica.angajator.angajatorC2.C2Field21 = (io.IntParseExact(dUnica.angajator.angajatorC2.C2Field21) + 1).ToString();
+                dUnica.angajator.angajatorC2.C2Field22 = (io.IntParseExact(dUnica.angajator.angajatorC2.C2Field22) + nrZile).ToString();
 
-                dUnica.angajator.angajatorC2.C2_24 = (io.IntParseExact(dUnica.angajator.angajatorC2.C2_24) + nrIntreruperi).ToString();
-                dUnica.angajator.angajatorC2.C2_26 = decMgr.DecimalToString10(decMgr.DecimalParseExact(dUnica.angajator.angajatorC2.C2_26) + baza);
+                dUnica.angajator.angajatorC2.C2Field24 = (io.IntParseExact(dUnica.angajator.angajatorC2.C2Field24) + nrIntreruperi).ToString();
+                dUnica.angajator.angajatorC2.C2Field26 = decMgr.DecimalToString10(decMgr.DecimalParseExact(dUnica.angajator.angajatorC2.C2Field26) + baza);
             }
             else if (coduriC2Rand3.Contains(intretinereCuloare))
             {
-                dUnica.angajator.angajatorC2.C2_31 = (io.IntParseExact(dUnica.angajator.angajatorC2.C2_31) + 1).ToString();
-                dUnica.angajator.angajatorC2.C2_32 = (io.IntParseExact(dUnica.angajator.angajatorC2.C2_32) + nrZile).ToString();
+                dUnica.angajator.angajatorC2.C2Field31 = (io.IntParseExact(dUnica.angajator.angajatorC2.C2Field31) + 1).ToString();
+                dUnica.angajator.angajatorC2.C2Field32 = (io.IntParseExact(dUnica.angajator.angajatorC2.C2Field32) + nrZile).ToString();
 
-                dUnica.angajator.angajatorC2.C2_34 = (io.IntParseExact(dUnica.angajator.angajatorC2.C2_34) + nrIntreruperi).ToString();
-                dUnica.angajator.angajatorC2.C2_36 = decMgr.DecimalToString10(decMgr.DecimalParseExact(dUnica.angajator.angajatorC2.C2_36) + baza);
+                dUnica.angajator.angajatorC2.C2Field34 = (io.IntParseExact(dUnica.angajator.angajatorC2.C2Field34) + nrIntreruperi).ToString();
+                dUnica.angajator.angajatorC2.C2Field36 = decMgr.DecimalToString10(decMgr.DecimalParseExact(dUnica.angajator.angajatorC2.C2Field36) + baza);
             }
             else if (coduriC2Rand4.Contains(intretinereCuloare))
             {
-                dUnica.angajator.angajatorC2.C2_41 = (io.IntParseExact(dUnica.angajator.angajatorC2.C2_41) + 1).ToString();
-                dUnica.angajator.angajatorC2.C2_42 = (io.IntParseExact(dUnica.angajator.angajatorC2.C2_42) + nrZile).ToString();
+                dUnica.angajator.angajatorC2.C2Field41 = (io.IntParseExact(dUnica.angajator.angajatorC2.C2Field41) + 1).ToString();
+                dUnica.angajator.angajatorC2.C2Field42 = (io.IntParseExact(dUnica.angajator.angajatorC2.C2Field42) + nrZile).ToString();
 
-                dUnica.angajator.angajatorC2.C2_44 = (io.IntParseExact(dUnica.angajator.angajatorC2.C2_44) + nrIntreruperi).ToString();
-                dUnica.angajator.angajatorC2.C2_46 = decMgr.DecimalToString10(decMgr.DecimalParseExact(dUnica.angajator.angajatorC2.C2_46) + baza);
+                dUnica.angajator.angajatorC2.C2Field44 = (io.IntParseExact(dUnica.angajator.angajatorC2.C2Field44) + nrIntreruperi).ToString();
+                dUnica.angajator.angajatorC2.C2Field46 = decMgr.DecimalToString10(decMgr.DecimalParseExact(dUnica.angajator.angajatorC2.C2Field46) + baza);
             }
             else if (coduriC2Rand5.Contains(intretinereCuloare))
             {
-                dUnica.angajator.angajatorC2.C2_51 = (io.IntParseExact(dUnica.angajator.angajatorC2.C2_51) + 1).ToString();
-                dUnica.angajator.angajatorC2.C2_52 = (io.IntParseExact(dUnica.angajator.angajatorC2.C2_52) + nrZile).ToString();
+                dUnica.angajator.angajatorC2.C2Field51 = (io.IntParseExact(dUnica.angajator.angajatorC2.C2Field51) + 1).ToString();
+                dUnica.angajator.angajatorC2.C2Field52 = (io.IntParseExact(dUnica.angajator.angajatorC2.C2Field52) + nrZile).ToString();
 
-                dUnica.angajator.angajatorC2.C2_54 = (io.IntParseExact(dUnica.angajator.angajatorC2.C2_54) + nrIntreruperi).ToString();
-                dUnica.angajator.angajatorC2.C2_56 = decMgr.DecimalToString10(decMgr.DecimalParseExact(dUnica.angajator.angajatorC2.C2_56) + baza);
+                dUnica.angajator.angajatorC2.C2Field54 = (io.IntParseExact(dUnica.angajator.angajatorC2.C2Field54) + nrIntreruperi).ToString();
+                dUnica.angajator.angajatorC2.C2Field56 = decMgr.DecimalToString10(decMgr.DecimalParseExact(dUnica.angajator.angajatorC2.C2Field56) + baza);
             }
         }
 
@@ -472,7 +498,7 @@ namespace WinSal.Classes.Core.d_112.v1_06
                 // The number of benefits is the benefit base divided by the average economy
                 // salary; for example 9000 / 3000 = 3. A zero average salary throws a
                 // divide-by-zero exception.
-                dUnica.angajator.angajatorC3.C3_aj_nr = decMgr.DecimalToString10(
+                dUnica.angajator.angajatorC3.C3AdjustmentNumber = decMgr.DecimalToString10(
                     taxaContractareCIVerde.BazaCalculAjutoareDeces /
                     Globals.GetParametriCalcul().SalariulMediuPeEconomie);
                 dUnica.angajator.angajatorC3.C3_aj_suma = decMgr.DecimalToString10(taxaContractareCIVerde.BazaCalculAjutoareDeces);
@@ -506,7 +532,7 @@ namespace WinSal.Classes.Core.d_112.v1_06
             decimal procentCASDeosebite = Globals.GetParametriCalcul().ProcentCASConditiiDeosebite;
             decimal procentCASSpeciale = Globals.GetParametriCalcul().ProcentCASConditiiSpeciale;
             decimal salariulMinim = Globals.GetParametriCalcul().SalariulMinimPeEconomie;
-            IntManager intMgr = new IntManager(CommonExecutions.GetCompanyCode());
+            IntManager intMgr = new IntManager(SelneRia.Cache.RunningCulture);
 
             decimal venitBrutAsiguratiCI = 0;
             decimal sumaB3_12AsiguratiCI = 0;
@@ -752,8 +778,8 @@ namespace WinSal.Classes.Core.d_112.v1_06
             }
             // C3 is read here without a null check; it must have been set by PopulaTotaluri or
             // loaded from XML.
-            totalAsigurat.C3_13 = decMgr.DecimalParseExact(declUnicaAnexa11.angajator.angajatorC3.C3_13);
-            totalAsigurat.C3_14 = decMgr.DecimalParseExact(declUnicaAnexa11.angajator.angajatorC3.C3_14);
+            totalAsigurat.C3_13 = decMgr.DecimalParseExact(declUnicaAnexa11.angajator.angajatorC3.C3Field13);
+            totalAsigurat.C3_14 = decMgr.DecimalParseExact(declUnicaAnexa11.angajator.angajatorC3.C3Field14);
             totalAsigurat.C3_aj_suma = declUnicaAnexa11.angajator.angajatorC3 == null ? 0 : decMgr.DecimalParseExact(declUnicaAnexa11.angajator.angajatorC3.C3_aj_suma);
             declUnicaAnexa11.angajator.angajatorC3.C3_suma = decMgr.DecimalToString10(totalAsigurat.C3_suma);
             declUnicaAnexa11.angajator.angajatorC3.C3_total = decMgr.DecimalToString10(totalAsigurat.C3_total);
@@ -805,11 +831,11 @@ namespace WinSal.Classes.Core.d_112.v1_06
             declUnicaAnexa11.angajator.angajatorC1.C1_T3 = decMgr.DecimalToString10(baza_a + baza_ + baza_ICBt);
             totalAsigurat.C1_t3 = declUnicaAnexa11.angajator.angajatorC1 == null ? 0
                                   : decMgr.DecimalParseExact(declUnicaAnexa11.angajator.angajatorC1.C1_T3);
-            declUnicaAnexa11.angajator.angajatorC2.C2_T6 = decMgr.DecimalToString10(decMgr.DecimalParseExact(declUnicaAnexa11.angajator.angajatorC2.C2_16) +
-                                              decMgr.DecimalParseExact(declUnicaAnexa11.angajator.angajatorC2.C2_26) +
-                                              decMgr.DecimalParseExact(declUnicaAnexa11.angajator.angajatorC2.C2_36) +
-                                              decMgr.DecimalParseExact(declUnicaAnexa11.angajator.angajatorC2.C2_46) +
-                                              decMgr.DecimalParseExact(declUnicaAnexa11.angajator.angajatorC2.C2_56)
+            declUnicaAnexa11.angajator.angajatorC2.C2FieldT6 = decMgr.DecimalToString10(decMgr.DecimalParseExact(declUnicaAnexa11.angajator.angajatorC2.C2Field16) +
+                                              decMgr.DecimalParseExact(declUnicaAnexa11.angajator.angajatorC2.C2Field26) +
+                                              decMgr.DecimalParseExact(declUnicaAnexa11.angajator.angajatorC2.C2Field36) +
+                                              decMgr.DecimalParseExact(declUnicaAnexa11.angajator.angajatorC2.C2Field46) +
+                                              decMgr.DecimalParseExact(declUnicaAnexa11.angajator.angajatorC2.C2Field56)
                                               );
             // The health fund base is the smaller of the gross salary total and health insured
             // count × 12 × minimum salary, times the medical leave fund rate.
@@ -818,46 +844,46 @@ namespace WinSal.Classes.Core.d_112.v1_06
                     decMgr.DecimalParseExact(declUnicaAnexa11.angajator.angajatorB.B_sanatate) * 12 *
                     salariulMinim) * fondConcediiMedicale,
                 MidpointRounding.AwayFromZero);
-            declUnicaAnexa11.angajator.angajatorC2.C2_7 = decMgr.DecimalToString10(zileSanatateEcon);
-            decimal prima = System.Math.Round(decMgr.DecimalParseExact(declUnicaAnexa11.angajator.angajatorC3.C3_14) * fondConcediiMedicale, MidpointRounding.AwayFromZero);
-            declUnicaAnexa11.angajator.angajatorC2.C2_8 = decMgr.DecimalToString10(prima);
+            declUnicaAnexa11.angajator.angajatorC2.C2Field7 = decMgr.DecimalToString10(zileSanatateEcon);
+            decimal prima = System.Math.Round(decMgr.DecimalParseExact(declUnicaAnexa11.angajator.angajatorC3.C3Field14) * fondConcediiMedicale, MidpointRounding.AwayFromZero);
+            declUnicaAnexa11.angajator.angajatorC2.C2Field8 = decMgr.DecimalToString10(prima);
             decimal sumaEcon = zileSanatateEcon + prima;
-            declUnicaAnexa11.angajator.angajatorC2.C2_9 = decMgr.DecimalToString10(sumaEcon);
+            declUnicaAnexa11.angajator.angajatorC2.C2Field9 = decMgr.DecimalToString10(sumaEcon);
 
-            decimal sumaTotalaR5 = decMgr.DecimalParseExact(declUnicaAnexa11.angajator.angajatorC2.C2_T6);
-            declUnicaAnexa11.angajator.angajatorC2.C2_10 = declUnicaAnexa11.angajator.angajatorC2.C2_T6;
+            decimal sumaTotalaR5 = decMgr.DecimalParseExact(declUnicaAnexa11.angajator.angajatorC2.C2FieldT6);
+            declUnicaAnexa11.angajator.angajatorC2.C2Field10 = declUnicaAnexa11.angajator.angajatorC2.C2FieldT6;
             // R110 is the deductible part, at most the amount due; R120 is what remains to pay and
             // R130 the excess claimed.
             decimal R110 = System.Math.Min(sumaEcon, sumaTotalaR5);
 
-            declUnicaAnexa11.angajator.angajatorC2.C2_110 = decMgr.DecimalToString10(R110);
+            declUnicaAnexa11.angajator.angajatorC2.C2Field110 = decMgr.DecimalToString10(R110);
             decimal R120 = sumaEcon - R110 >= 0 ? sumaEcon - R110 : 0;
 
-            declUnicaAnexa11.angajator.angajatorC2.C2_120 = decMgr.DecimalToString10(R120);
+            declUnicaAnexa11.angajator.angajatorC2.C2Field120 = decMgr.DecimalToString10(R120);
             decimal R130 = sumaTotalaR5 >= sumaEcon ? sumaTotalaR5 - sumaEcon : 0;
 
-            declUnicaAnexa11.angajator.angajatorC2.C2_130 = decMgr.DecimalToString10(R130);
+            declUnicaAnexa11.angajator.angajatorC2.C2Field130 = decMgr.DecimalToString10(R130);
 
             // Rows 2 to 5 are overwritten with the per-row sums collected from the D sections.
-            declUnicaAnexa11.angajator.angajatorC2.C2_21 = decMgr.DecimalToString10(nrCMRand2);
-            declUnicaAnexa11.angajator.angajatorC2.C2_22 = decMgr.DecimalToString10(zileCMRand2);
-            declUnicaAnexa11.angajator.angajatorC2.C2_24 = decMgr.DecimalToString10(zileFNUASSRand2);
-            declUnicaAnexa11.angajator.angajatorC2.C2_26 = decMgr.DecimalToString10(sumaFNUASSRand2);
+            declUnicaAnexa11.angajator.angajatorC2.C2Field21 = decMgr.DecimalToString10(nrCMRand2);
+            declUnicaAnexa11.angajator.angajatorC2.C2Field22 = decMgr.DecimalToString10(zileCMRand2);
+            declUnicaAnexa11.angajator.angajatorC2.C2Field24 = decMgr.DecimalToString10(zileFNUASSRand2);
+            declUnicaAnexa11.angajator.angajatorC2.C2Field26 = decMgr.DecimalToString10(sumaFNUASSRand2);
 
-            declUnicaAnexa11.angajator.angajatorC2.C2_31 = decMgr.DecimalToString10(nrCMRand3);
-            declUnicaAnexa11.angajator.angajatorC2.C2_32 = decMgr.DecimalToString10(zileCMRand3);
-            declUnicaAnexa11.angajator.angajatorC2.C2_34 = decMgr.DecimalToString10(zileFNUASSRand3);
-            declUnicaAnexa11.angajator.angajatorC2.C2_36 = decMgr.DecimalToString10(sumaFNUASSRand3);
+            declUnicaAnexa11.angajator.angajatorC2.C2Field31 = decMgr.DecimalToString10(nrCMRand3);
+            declUnicaAnexa11.angajator.angajatorC2.C2Field32 = decMgr.DecimalToString10(zileCMRand3);
+            declUnicaAnexa11.angajator.angajatorC2.C2Field34 = decMgr.DecimalToString10(zileFNUASSRand3);
+            declUnicaAnexa11.angajator.angajatorC2.C2Field36 = decMgr.DecimalToString10(sumaFNUASSRand3);
 
-            declUnicaAnexa11.angajator.angajatorC2.C2_41 = decMgr.DecimalToString10(nrCMRand4);
-            declUnicaAnexa11.angajator.angajatorC2.C2_42 = decMgr.DecimalToString10(zileCMRand4);
-            declUnicaAnexa11.angajator.angajatorC2.C2_44 = decMgr.DecimalToString10(zileFNUASSRand4);
-            declUnicaAnexa11.angajator.angajatorC2.C2_46 = decMgr.DecimalToString10(sumaFNUASSRand4);
+            declUnicaAnexa11.angajator.angajatorC2.C2Field41 = decMgr.DecimalToString10(nrCMRand4);
+            declUnicaAnexa11.angajator.angajatorC2.C2Field42 = decMgr.DecimalToString10(zileCMRand4);
+            declUnicaAnexa11.angajator.angajatorC2.C2Field44 = decMgr.DecimalToString10(zileFNUASSRand4);
+            declUnicaAnexa11.angajator.angajatorC2.C2Field46 = decMgr.DecimalToString10(sumaFNUASSRand4);
 
-            declUnicaAnexa11.angajator.angajatorC2.C2_51 = decMgr.DecimalToString10(nrCMRand5);
-            declUnicaAnexa11.angajator.angajatorC2.C2_52 = decMgr.DecimalToString10(zileCMRand5);
-            declUnicaAnexa11.angajator.angajatorC2.C2_54 = decMgr.DecimalToString10(zileFNUASSRand5);
-            declUnicaAnexa11.angajator.angajatorC2.C2_56 = decMgr.DecimalToString10(sumaFNUASSRand5);
+            declUnicaAnexa11.angajator.angajatorC2.C2Field51 = decMgr.DecimalToString10(nrCMRand5);
+            declUnicaAnexa11.angajator.angajatorC2.C2Field52 = decMgr.DecimalToString10(zileCMRand5);
+            declUnicaAnexa11.angajator.angajatorC2.C2Field54 = decMgr.DecimalToString10(zileFNUASSRand5);
+            declUnicaAnexa11.angajator.angajatorC2.C2Field56 = decMgr.DecimalToString10(sumaFNUASSRand5);
 
             declUnicaAnexa11.angajator.angajatorC4.C4_scutitaSo = decMgr.DecimalToString10(sumaScutitaSomaj);
 
@@ -1409,7 +1435,7 @@ namespace WinSal.Classes.Core.d_112.v1_06
             List<WinSal.Classes.DataMapper.d_112.Declaratia112Row> rows = reader.Search(schema, conditii, 0);
             if (rows.Count != 1)
             {
-                throw new Exception(MesajDeclaratieInexistenta);
+                throw new Exception("Eroare la selectia obiectului DUnica");
             }
             return rows[0];
         }
@@ -1560,7 +1586,7 @@ namespace WinSal.Classes.Core.d_112.v1_06
         {
             declaratieUnica_1_06 dUnica = dUnicaEdusal.dUnica;
 
-            DecimalManager mgr = new DecimalManager(CommonExecutions.GetCompanyCode());
+            DecimalManager mgr = new DecimalManager(SelneRia.Cache.RunningCulture);
             // The F1 total is read only when the employer and its F1 section exist; otherwise it
             // counts as zero.
             decimal sumaF1 = dUnica.angajator != null && dUnica.angajator.angajatorF1 != null ? mgr.DecimalParseExact(dUnica.angajator.angajatorF1.F1_suma) : 0;
@@ -1607,10 +1633,10 @@ namespace WinSal.Classes.Core.d_112.v1_06
                 case Cod1BuletinECON:
                     // The ECON obligation copies its values as strings from the C2 section, so C2
                     // must be filled before FillAnexa1 runs.
-                    aItem.A_datorat = dUnica.angajator.angajatorC2.C2_9;
-                    aItem.A_deductibil = dUnica.angajator.angajatorC2.C2_110;
+                    aItem.A_datorat = dUnica.angajator.angajatorC2.C2Field9;
+                    aItem.A_deductibil = dUnica.angajator.angajatorC2.C2Field110;
                     // This plata value is overwritten below by datorat minus deductibil.
-                    aItem.A_plata = dUnica.angajator.angajatorC2.C2_120;
+                    aItem.A_plata = dUnica.angajator.angajatorC2.C2Field120;
                     break;
                 case Cod1BuletinSOM:
                     aItem.A_datorat = mgr.DecimalToString10(totalAsigurat.Somaj);

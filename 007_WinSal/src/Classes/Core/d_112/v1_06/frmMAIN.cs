@@ -4,6 +4,12 @@ using System.Xml.Serialization;
 
 namespace WinSal.Classes.Core.d_112.v1_06
 {
+	// The employer page of the 1.06 form: the next format's (v1_18) sections, the first format
+	// declares none of its own.
+	using frmMAINSbfrmPage1Ang = WinSal.Classes.Core.d_112.v1_18.frmMAINSbfrmPage1Ang;
+	using frmMAINSbfrmPage1AngSfmIdentif = WinSal.Classes.Core.d_112.v1_18.frmMAINSbfrmPage1AngSfmIdentif;
+	using frmMAINSbfrmPage1AngSfmSectAVal = WinSal.Classes.Core.d_112.v1_18.frmMAINSbfrmPage1AngSfmSectAVal;
+
 	[Serializable]
 	[XmlType(AnonymousType=true)]
 	[System.CodeDom.Compiler.GeneratedCode("xsd", "2.0.50727.1432")]
