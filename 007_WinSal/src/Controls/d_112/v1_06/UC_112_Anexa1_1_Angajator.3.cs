@@ -2,12 +2,10 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
-using BrameTecLib;
 using WinSal.Classes.Core.d_112.Events;
 using WinSalUtils;
 using System.Data.SqlClient;
 using System.Collections.Generic;
-using WinSal.ORM;
 using System.Runtime.CompilerServices;
 
 namespace WinSal.Controls.d_112.v1_06
@@ -19,14 +17,14 @@ namespace WinSal.Controls.d_112.v1_06
         {
             try
             {
-                using (Forms.d_112.v1_06.FormSubventii frm = new Forms.d_112.v1_06.FormSubventii())
+                using (WinSal.Forms.d_112.v1_06.FormSubventii frm = new WinSal.Forms.d_112.v1_06.FormSubventii())
                 {
                     if (frm.ShowDialog() == DialogResult.OK)
                     {
                         var datasub = frm.GetFormData();
                         // A new subsidy is rejected when another row has the same values in
                         // columns 0, 2 and 3. Column 1 is not part of the check.
-                        if (datagridSubventii.Rows.Cast<DataGridViewRow>().Any(
+                        if (dgvSubv.Rows.Cast<DataGridViewRow>().Any(
                                 x =>
                                     x.Cells[0].FormattedValue == datasub[0] &&
                                     x.Cells[2].FormattedValue == datasub[2] &&
@@ -38,7 +36,7 @@ namespace WinSal.Controls.d_112.v1_06
 
                         // The dialog returns four values, which map in order onto the four grid
                         // columns.
-                        datagridSubventii.Rows.Add(datasub[0], datasub[1], datasub[2], datasub[3]);
+                        dgvSubv.Rows.Add(datasub[0], datasub[1], datasub[2], datasub[3]);
 
                         // Once a row exists, editing and deleting become possible. The delete
                         // handler turns these buttons off again when the grid empties.
@@ -46,7 +44,7 @@ namespace WinSal.Controls.d_112.v1_06
                         btnStergeSubventii.Enabled = true;
 
                         frm.Close();
-                        this.datagridSubventii.Focus();
+                        this.dgvSubv.Focus();
                     }
                 }
             }
@@ -56,18 +54,18 @@ namespace WinSal.Controls.d_112.v1_06
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void btnModificaSubventii_Click(object sender, EventArgs e)
         {
-            using (Forms.d_112.v1_06.FormSubventii frm = new Forms.d_112.v1_06.FormSubventii())
+            using (WinSal.Forms.d_112.v1_06.FormSubventii frm = new WinSal.Forms.d_112.v1_06.FormSubventii())
             {
                 // Editing works on the first selected row. Its values are loaded into the dialog
                 // without column 1, which the dialog returns as datasub[1].
-                var dgv = datagridSubventii.SelectedRows[0];
+                var dgv = dgvSubv.SelectedRows[0];
                 frm.SetFormData(new object[] { dgv.Cells[0].Value, dgv.Cells[2].Value, dgv.Cells[3].Value });
                 if (frm.ShowDialog() == DialogResult.OK)
                 {
                     var datasub = frm.GetFormData();
                     // The row being edited is excluded, so saving it with its own key values
                     // unchanged does not count as a duplicate.
-                    if (datagridSubventii.Rows.Cast<DataGridViewRow>().Where(x => x != dgv)
+                    if (dgvSubv.Rows.Cast<DataGridViewRow>().Where(x => x != dgv)
                         .Any(x => x.Cells[0].FormattedValue == datasub[0] && x.Cells[2].FormattedValue == datasub[2] && x.Cells[3].FormattedValue == datasub[3]))
                     {
                         BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Atentie, "Atentie", "Inregistrarea exista");
@@ -86,14 +84,14 @@ namespace WinSal.Controls.d_112.v1_06
         private void btnStergeSubventii_Click(object sender, EventArgs e)
         {
             // Nothing is removed without a current row and a Yes answer.
-            if (datagridSubventii.CurrentRow == null) return;
+            if (dgvSubv.CurrentRow == null) return;
             if (BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Intrebare, "Intrebare", "Poti sa stergi mergi?") != DialogResult.Yes) return;
 
-            datagridSubventii.Rows.Remove(datagridSubventii.CurrentRow);
-            datagridSubventii.Refresh();
+            dgvSubv.Rows.Remove(dgvSubv.CurrentRow);
+            dgvSubv.Refresh();
             // With no rows left, the edit and delete buttons are disabled so they cannot act on an
             // empty grid.
-            if (datagridSubventii.Rows.Count == 0)
+            if (dgvSubv.Rows.Count == 0)
             {
                 btnModificaSubventii.Enabled = false;
                 btnStergeSubventii.Enabled = false;
@@ -105,14 +103,14 @@ namespace WinSal.Controls.d_112.v1_06
         {
             try
             {
-                using (Forms.d_112.v1_06.FrmSediiSecundare frm = new Forms.d_112.v1_06.FrmSediiSecundare())
+                using (WinSal.Forms.d_112.v1_06.FrmSediiSecundare frm = new WinSal.Forms.d_112.v1_06.FrmSediiSecundare())
                 {
                     if (frm.ShowDialog() == DialogResult.OK)
                     {
                         var datasub = frm.GetFormData();
                         // The check for secondary offices compares the dialog's first value with
                         // column 0 and its third value with column 2.
-                        if (datagridViewSedii.Rows.Cast<DataGridViewRow>().Any(
+                        if (dgvF2.Rows.Cast<DataGridViewRow>().Any(
                                 x =>
                                     x.Cells[0].FormattedValue == datasub[0] &&
                                     x.Cells[2].FormattedValue == datasub[2]))
@@ -123,13 +121,13 @@ namespace WinSal.Controls.d_112.v1_06
 
                         // Column 0 holds a running number that starts at 1. The two dialog values
                         // go into columns 1 and 2.
-                        datagridViewSedii.Rows.Add(datagridViewSedii.Rows.Count + 1, datasub[0], datasub[1]);
+                        dgvF2.Rows.Add(dgvF2.Rows.Count + 1, datasub[0], datasub[1]);
 
                         btnModificaSedii.Enabled = true;
                         btnStergeSedii.Enabled = true;
 
                         frm.Close();
-                        this.datagridViewSedii.Focus();
+                        this.dgvF2.Focus();
                     }
                 }
             }
@@ -139,9 +137,9 @@ namespace WinSal.Controls.d_112.v1_06
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void btnModificaSedii_Click(object sender, EventArgs e)
         {
-            using (Forms.d_112.v1_06.FrmSediiSecundare frm = new Forms.d_112.v1_06.FrmSediiSecundare())
+            using (WinSal.Forms.d_112.v1_06.FrmSediiSecundare frm = new WinSal.Forms.d_112.v1_06.FrmSediiSecundare())
             {
-                var dgv = datagridViewSedii.SelectedRows[0];
+                var dgv = dgvF2.SelectedRows[0];
                 // Column 0 is the running number, so only columns 1 and 2 are sent to the dialog.
                 frm.SetFormData(new object[] { dgv.Cells[1].Value, dgv.Cells[2].Value });
                 if (frm.ShowDialog() == DialogResult.OK)
@@ -149,7 +147,7 @@ namespace WinSal.Controls.d_112.v1_06
                     var datasub = frm.GetFormData();
                     // The edited row is left out, and only column 1 is compared against the
                     // dialog's first value.
-                    if (datagridViewSedii.Rows.Cast<DataGridViewRow>().Where(x => x != dgv)
+                    if (dgvF2.Rows.Cast<DataGridViewRow>().Where(x => x != dgv)
                         .Any(x => x.Cells[1].FormattedValue == datasub[0]))
                     {
                         BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Atentie, "Atentie", "Inregistrarea exista");
@@ -169,12 +167,12 @@ namespace WinSal.Controls.d_112.v1_06
         {
             // This follows the same rules as deleting a subsidy: a current row and a Yes answer
             // are needed, and the buttons are disabled once the grid is empty.
-            if (datagridViewSedii.CurrentRow == null) return;
+            if (dgvF2.CurrentRow == null) return;
             if (BrameTecMessageBox.Show(BrameTecMessageBox.TipMesaj.Intrebare, "Intrebare", "Poti sa stergi mergi?") != DialogResult.Yes) return;
 
-            datagridViewSedii.Rows.Remove(datagridViewSedii.CurrentRow);
-            datagridViewSedii.Refresh();
-            if (datagridViewSedii.Rows.Count == 0)
+            dgvF2.Rows.Remove(dgvF2.CurrentRow);
+            dgvF2.Refresh();
+            if (dgvF2.Rows.Count == 0)
             {
                 btnModificaSedii.Enabled = false;
                 btnStergeSedii.Enabled = false;
@@ -431,10 +429,10 @@ namespace WinSal.Controls.d_112.v1_06
         {
           // Printing only happens when a handler is subscribed. The report object is handed to
           // that handler through the event arguments.
-          if (printEvent != null)
+          if (OnShowReport != null)
             {
                 WinSal.Classes.Core.d_112.Anexe.Anexa_1_1_Print_1_06 report112Print = new Classes.Core.d_112.Anexe.Anexa_1_1_Print_1_06();
-                printEvent(this, new Report112EventArgs(report112Print));
+                OnShowReport(this, new WinSal.Classes.Core._112.Events.Report112EventArgs(report112Print));
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

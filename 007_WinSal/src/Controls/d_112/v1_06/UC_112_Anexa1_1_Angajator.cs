@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using WinSalUtils;
 using WinSal.Classes.UI;
 using System.Diagnostics.CodeAnalysis;
-using WinSal.D112;
 
 namespace WinSal.Controls.d_112.v1_06
 {
@@ -483,10 +482,10 @@ namespace WinSal.Controls.d_112.v1_06
             dgvSubv.Columns.Clear();
             // The resulting column indexes are 0 C5_subv, 1 C5_recuperat, 2 C5_restituit, 3
             // IdTipSub. ReadAngajatorC5 reads cells by position.
-            dgvSubv.AddColumn("C5_subv_Column", "Tip subventie", 250, false, true);
-            dgvSubv.AddColumn("C5_recuperat_Column", "Suma recuperata", 250, true, true);
-            dgvSubv.AddColumn("C5_restituit_Column", "Suma restituita", 250, true, false);
-            dgvSubv.AddColumn("IdTipSub_Column", "IdTipSub_Column", 250, true, false);
+            WinSalUtils.Util.AddColumn(dgvSubv, "C5_subv_Column", "Tip subventie", 250, false, true);
+            WinSalUtils.Util.AddColumn(dgvSubv, "C5_recuperat_Column", "Suma recuperata", 250, true, true);
+            WinSalUtils.Util.AddColumn(dgvSubv, "C5_restituit_Column", "Suma restituita", 250, true, false);
+            WinSalUtils.Util.AddColumn(dgvSubv, "IdTipSub_Column", "IdTipSub_Column", 250, true, false);
 
             DataGridViewManager.ApplyGridStyle(dgvF2);
             dgvF2.ReadOnly = false;
@@ -494,14 +493,14 @@ namespace WinSal.Controls.d_112.v1_06
             dgvF2.Columns.Clear();
             // The resulting column indexes are 0 id, 1 CIF, 2 amount, matching the positions read
             // in ReadAngajatorF.
-            dgvF2.AddColumn("F2_id_column", "Id sublinie", 30, true, true);
-            dgvF2.AddColumn("F2_cif_column", "CIF", 250, true, true);
-            dgvF2.AddColumn("F2_suma_column", "Suma", 250, true, false);
+            WinSalUtils.Util.AddColumn(dgvF2, "F2_id_column", "Id sublinie", 30, true, true);
+            WinSalUtils.Util.AddColumn(dgvF2, "F2_cif_column", "CIF", 250, true, true);
+            WinSalUtils.Util.AddColumn(dgvF2, "F2_suma_column", "Suma", 250, true, false);
 
             // When the return has no employer section, only the grids are prepared and the other
             // controls keep their current contents.
             if (dUnica.angajator != null)
-                SetFormData(dUnica.angajator);
+                ShowAngajatorC2(dUnica.angajator);
         }
 
         /// <summary>

@@ -4,16 +4,12 @@ using System.Xml.XPath;
 using System.Xml.Xsl;
 using System.Xml.Schema;
 
-using DataSalarii;
 
-using Data.Salarii.Validari;
 
-using BrameTec.DataAccessLayer;
 
 using WinSal.Forms;
 using WinSal.DataAccessLayer;
 
-using Common.Salarii;
 
 namespace WinSal.Controls.d_112.v2_13
 {

@@ -3,13 +3,8 @@ using System.Linq;
 using System.Data;
 using System.ComponentModel;
 using System.Windows.Forms;
-using EduPayROCommon;
 using WinSalUtils;
 
-using EduPayR.Classes.Classes.Core.Declaratii;
-using EduPayR.Edupay.Classes.Classes.Core;
-using EduPayR.Classes.Classes.Util;
-using EduPayROCommon.Controls;
 using WinSal.Classes.Core.d_112.v2_13.DataMapper;
 using WinSal.Classes.Core.d_112;
 using WinSal.Classes.Core.d_112.Events;

@@ -6,24 +6,15 @@ using System.Windows.Forms;
 
 using DateTime = System.DateTime;
 
-using DataMapperBaseLib;
-using HJ.CustomObjectDataBinding.Siit;
-using BuildCore;
 
 using WinSal.Forms.d_112.v2_13;
 using WinSal.Classes.Core;
 using WinSal.Classes.Core.d_112.v2_13;
 using WinSal.Classes.Core.d_112.v2_13.DataMapper;
 using WinSal.Controls;
-using WinSal.Classes.DataMapper.EmployeesAndStructure;
-using WinSal.Classes.Core.EmployeesAndStructure;
-using WinSal.Classes.DataMapper.AdeverinteEDU.Templates;
-using WinSal.Classes.Core.AdeverinteEDU.Templates;
 using WinSal.Classes.Core.Nomenclatures;
 using WinSal.Classes.DataMapper.Nomenclatures;
-using WinSal.Classes.Core.ReportsCatalog;
 using WinSal.Classes.UI;
-using WinSal.Classes.DataMapper.ReportsCatalog;
 
 namespace WinSal.Controls.d_112.v2_13
 {

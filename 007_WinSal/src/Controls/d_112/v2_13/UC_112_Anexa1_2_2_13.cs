@@ -163,15 +163,15 @@ namespace WinSal.Controls.d_112.v2_13
         private void OnBtnTiparesteAnexa_Click(object sender, EventArgs e)
         {
             StringBuilder builder = new StringBuilder("<tiparAnexa>1_2_2013</tiparAnexa>");
-            builder.Append(Util.NomenclatureToXml("nomCAS", new NomCASManager().CodDenumire()));
-            builder.Append(Util.NomenclatureToXml("nomTipSalariat", new NomTipSalariatManager()));
-            builder.Append(Util.NomenclatureToXml("nomPensionar", new NomPensionarManager().SearchByValue()));
-            builder.Append(Util.NomenclatureToXml("nomTipuriConstrSelect", new NomTipContractManager().Search2()));
-            builder.Append(Util.NomenclatureToXml("nomOreNormaZilnica", new NomOreNormaZilnicaManager().GetOre()));
-            builder.Append(Util.NomenclatureToXml("nomConditiiSpeciale", new NomConditiiSpecialeManager()));
-            builder.Append(Util.NomenclatureToXml("nomAlteEntitatiAsimilate", new NomAlteEntitatiAsimilateManager()));
-            builder.Append(Util.NomenclatureToXml("nomTipSalariat", new NomTipSalariatManager()));
-            builder.Append(Util.NomenclatureToXml("nomLocPrescriereCM", new NomLocPrescriereCMManager()));
+            builder.Append(WinSalUtils.Util.NomenclatureToXml("nomCAS", new NomCASManager().CodDenumire()));
+            builder.Append(WinSalUtils.Util.NomenclatureToXml("nomTipSalariat", new NomTipSalariatManager()));
+            builder.Append(WinSalUtils.Util.NomenclatureToXml("nomPensionar", new NomPensionarManager().SearchByValue()));
+            builder.Append(WinSalUtils.Util.NomenclatureToXml("nomTipuriConstrSelect", new NomTipContractManager().Search2()));
+            builder.Append(WinSalUtils.Util.NomenclatureToXml("nomOreNormaZilnica", new NomOreNormaZilnicaManager().GetOre()));
+            builder.Append(WinSalUtils.Util.NomenclatureToXml("nomConditiiSpeciale", new NomConditiiSpecialeManager()));
+            builder.Append(WinSalUtils.Util.NomenclatureToXml("nomAlteEntitatiAsimilate", new NomAlteEntitatiAsimilateManager()));
+            builder.Append(WinSalUtils.Util.NomenclatureToXml("nomTipSalariat", new NomTipSalariatManager()));
+            builder.Append(WinSalUtils.Util.NomenclatureToXml("nomLocPrescriereCM", new NomLocPrescriereCMManager()));
             builder.Append("<nomTipCM>");
             foreach (ListItemRow<string> row in new TipuriCMManager().Search())
             {
@@ -291,12 +291,12 @@ namespace WinSal.Controls.d_112.v2_13
             }
             catch (EduSalException exception)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, EduSalResources.Messages.EDSD_0126_HEADER, exception);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, WinSal.Resources.Mesaje.EDSD_0126_HEADER, exception);
             }
             catch (Exception exception2)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, EduSalResources.Messages.EDSD_0126_HEADER, new Exception("Adaugarea unui nou element in anexa 1.2 CAS a esuat!", exception2));
-                Util.LogMessage(exception2);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, WinSal.Resources.Mesaje.EDSD_0126_HEADER, new Exception("Adaugarea unui nou element in anexa 1.2 CAS a esuat!", exception2));
+                WinSalUtils.Util.LogMessage(exception2);
             }
         }
 
@@ -332,12 +332,12 @@ namespace WinSal.Controls.d_112.v2_13
             }
             catch (EduSalException exception)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, EduSalResources.Messages.EDSD_0126_HEADER, exception);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, WinSal.Resources.Mesaje.EDSD_0126_HEADER, exception);
             }
             catch (Exception exception2)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, EduSalResources.Messages.EDSD_0126_HEADER, new Exception("Adaugarea unui nou element in anexa 1.2 CAS a esuat!", exception2));
-                Util.LogMessage(exception2);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, WinSal.Resources.Mesaje.EDSD_0126_HEADER, new Exception("Adaugarea unui nou element in anexa 1.2 CAS a esuat!", exception2));
+                WinSalUtils.Util.LogMessage(exception2);
             }
         }
 
@@ -347,7 +347,7 @@ namespace WinSal.Controls.d_112.v2_13
             try
             {
                 // Nothing is removed unless a row is current and the user confirms with Yes.
-                if ((this.dataGridTabel.CurrentRow != null) && (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Confirm, EduSalResources.Messages.EDSD_0251_HEADER, EduSalResources.Messages.EDSD_0251) == DialogResult.Yes))
+                if ((this.dataGridTabel.CurrentRow != null) && (EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Confirm, WinSal.Resources.Mesaje.EDSD_0251_HEADER, WinSal.Resources.Mesaje.EDSD_0251) == DialogResult.Yes))
                 {
                     this.dataGridTabel.Rows.Remove(this.dataGridTabel.CurrentRow);
                     this.dataGridTabel.Refresh();
@@ -367,12 +367,12 @@ namespace WinSal.Controls.d_112.v2_13
             }
             catch (EduSalException exception)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, EduSalResources.Messages.EDSD_0126_HEADER, exception);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, WinSal.Resources.Mesaje.EDSD_0126_HEADER, exception);
             }
             catch (Exception exception2)
             {
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, EduSalResources.Messages.EDSD_0126_HEADER, new Exception("Adaugarea unui nou element in anexa 1.2 CAS a esuat!", exception2));
-                Util.LogMessage(exception2);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, WinSal.Resources.Mesaje.EDSD_0126_HEADER, new Exception("Adaugarea unui nou element in anexa 1.2 CAS a esuat!", exception2));
+                WinSalUtils.Util.LogMessage(exception2);
             }
         }
 

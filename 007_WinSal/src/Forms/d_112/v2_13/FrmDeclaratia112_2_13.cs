@@ -77,6 +77,14 @@ namespace WinSal.Forms.d_112.v2_13
             }
         }
 
+        /// <summary>
+        /// Called by the 2.13 insured list (UC_112_Anexa1_2_2_13) on its hosting form after each change. This form hosts no
+        /// annex 1 control (see above), so there is no total to recalculate.
+        /// </summary>
+        public void RecalcAnexa1()
+        {
+        }
+
         private void butRenunta_Click(object b, EventArgs e)
         {
             DialogResult = System.Windows.Forms.DialogResult.Cancel;

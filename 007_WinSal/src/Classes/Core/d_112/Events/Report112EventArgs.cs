@@ -24,4 +24,10 @@ namespace WinSal.Classes.Core.d_112.Events
             this.HtmlReport = htmlReport;
         }
     }
+
+    /// <summary>
+    /// Signature of the versioned screens' report events (OnShowReport), raised with this
+    /// namespace's Report112EventArgs; the unversioned screens use the _112.Events one.
+    /// </summary>
+    public delegate void Report112EventHandler(object sender, Report112EventArgs e);
 }

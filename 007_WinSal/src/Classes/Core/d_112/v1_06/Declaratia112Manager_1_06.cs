@@ -1399,7 +1399,7 @@ namespace WinSal.Classes.Core.d_112.v1_06
                 {
                     // The dependants are read with statPlataId 0 for pay runs of type 1 and with
                     // the pay run id otherwise.
-                    int statPlataId = CommonExecutions.GetEduSalData() != null && Globals.GetStatPlata().TipStatPlata == 1 ? 0 : Globals.GetStatPlata().IDStatPlata;
+                    int statPlataId = Globals.GetStatPlata() != null && Globals.GetStatPlata().TipStatPlata == 1 ? 0 : Globals.GetStatPlata().IDStatPlata;
                     PersoaneIntretinereManager persoaneIntretinereMgr = new PersoaneIntretinereManager();
                     List<PersoaneIntretinereRow> persoaneIntretinereRows = persoaneIntretinereMgr.Search(null, stat.IDPersoana, null, statPlataId);
                     asigurat.coAsigurati = persoaneIntretinereRows.Where(

@@ -246,6 +246,14 @@ namespace WinSal.Classes.Core.d_112.v2_21
         B,
 
         C,
+
+        // The values below are the ones the 2.25 (D, S) and 2.08 (N) files use: those formats read
+        // this type through D112SchemaTypes.cs.
+        D,
+
+        S,
+
+        N,
     }
 
     [Serializable]
@@ -256,6 +264,9 @@ namespace WinSal.Classes.Core.d_112.v2_21
         A,
 
         P,
+
+        // Used by the 1.18 files, which read this type through D112SchemaTypes.cs.
+        S,
     }
 
     [Serializable]

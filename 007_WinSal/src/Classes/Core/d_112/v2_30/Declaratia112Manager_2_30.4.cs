@@ -204,6 +204,18 @@ namespace WinSal.Classes.Core.d_112.v2_30
         {
             decimalManager = new DecimalManager(SelneRia.Cache.RunningCulture);
             MapareInt1 = new Dictionary<int, int>();
+            // The code tables are in no file of this format; they are the 2.14 manager's tables (the same
+            // ten tables, used in the same places and order).
+            StringTable1 = new string[] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(153600), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432724), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198792), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361080), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361088) };
+            StringTable2 = new string[] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432730), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198736) };
+            StringTable3 = new string[] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(432736) };
+            StringTable4 = new string[] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(25200) };
+            StringTable5 = new string[] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(361096) };
+            StringTable6 = new string[] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(125026), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6830248), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195884), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6830256), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195890), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(6830264) };
+            StringTable7 = new string[] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(198764) };
+            StringTable8 = new string[0];
+            StringTable9 = new string[0];
+            StringTable10 = new string[] { sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(45070), sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(195884) };
             // The nomenclature caches that GetPensionarCode, GetOreNormaZilnica, FindNomCAS and
             // GetNomTipContract read are built once here, as the 2.13 format does.
             InitCaches();
