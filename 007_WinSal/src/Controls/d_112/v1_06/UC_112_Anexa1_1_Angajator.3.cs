@@ -432,7 +432,7 @@ namespace WinSal.Controls.d_112.v1_06
           if (OnShowReport != null)
             {
                 WinSal.Classes.Core.d_112.Anexe.Anexa_1_1_Print_1_06 report112Print = new Classes.Core.d_112.Anexe.Anexa_1_1_Print_1_06();
-                OnShowReport(this, new WinSal.Classes.Core._112.Events.Report112EventArgs(report112Print));
+                OnShowReport(this, new Report112EventArgs(report112Print));
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -247,7 +247,7 @@ namespace WinSal.Controls.d_112.v1_06
         /// <summary>
         /// Raised by the print button (.3) with the annex report; FrmDeclaratia112_1_06 subscribes it. Declared in no piece.
         /// </summary>
-        public event WinSal.Classes.Core._112.Events.Report112EventHandler OnShowReport;
+        public event WinSal.Classes.Core.d_112.Events.Report112EventHandler OnShowReport;
 
         /// <summary>
         /// The constructor is in no file of the program, and the InitializeComponent of this control (.4) builds none of the

@@ -150,7 +150,7 @@ namespace WinSal.Controls.d_112.v1_18
             {
                 Anexa_1_1_Print_1_18 prtnr = new Anexa_1_1_Print_1_18();
 
-                OnShowReport(this, new WinSal.Classes.Core._112.Events.Report112EventArgs(prtnr));
+                OnShowReport(this, new Report112EventArgs(prtnr));
             }
         }
 

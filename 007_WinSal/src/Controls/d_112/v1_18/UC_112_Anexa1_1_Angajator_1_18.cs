@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using WinSal.Classes;
 using WinSal.Classes.Core.d_112.Events;
-using WinSal.Classes.Core._112.Events;
 using WinSal.Forms.d_112.v1_18;
 using WinSalUtils;
 

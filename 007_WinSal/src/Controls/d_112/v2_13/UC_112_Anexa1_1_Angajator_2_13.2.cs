@@ -35,9 +35,9 @@ namespace WinSal.Controls.d_112.v2_13
             // The C sub-annexes are collected in order C1, C2, C3, C4. Each one replaces its own
             // part of the declaration.
             PreiaDateAnexaC1(declaratie);                         // C1
-            PreiaDateAnexaC2(declaratie);                         // C2
-            PreiaDateAnexaC3(declaratie);                         // C3
-            PreiaDateAnexaC4(declaratie);                         // C4
+            C2Fill(declaratie);                         // C2
+            C3Fill(declaratie);                         // C3
+            C4Fill(declaratie);                         // C4
         }
 
         private void PreiaDateAnexaC1(declaratieUnica_2_13 declaratie)
@@ -46,25 +46,25 @@ namespace WinSal.Controls.d_112.v2_13
 
             #region *** Anexa C.1 ***
 
-            // Unlike annex B, the C1 values go through GetValoareControl instead of being copied
+            // Unlike annex B, the C1 values go through TextBoxNullable instead of being copied
             // straight from Text.
             declaratie.angajator.angajatorC1 = new AngajatorC1Type
             {
-                C1_11 = GetValoareControl(tbC1_11),                  // Fond de timp aferent angajatorului
-                C1_12 = GetValoareControl(tbC1_12),                  // Fond de timp aferent sectorului public
-                C1_13 = GetValoareControl(tbC1_13),                  // Fond de timp stabilit conform legislatiei
-                C1_21 = GetValoareControl(tbC1_21),                  // Fond de timp aferent angajatorului
-                C1_22 = GetValoareControl(tbC1_22),                  // Fond de timp aferent sectorului public
-                C1_23 = GetValoareControl(tbC1_23),                  // Fond de timp stabilit conform legislatiei
-                C1_31 = GetValoareControl(tbC1_31),                  // Fond de timp aferent angajatorului
-                C1_32 = GetValoareControl(tbC1_32),                  // Fond de timp aferent sectorului public
-                C1_33 = GetValoareControl(tbC1_33),                  // Fond de timp stabilit conform legislatiei
-                C1_T1 = GetValoareControl(tbC1_T1),                  // Fond de timp efectiv lucrat in unitati normale
-                C1_T2 = GetValoareControl(tbC1_T2),                  // Fond de timp efectiv lucrat in unitati cu conditii deosebite
-                C1_T3 = GetValoareControl(tbC1_T3),                  // Fond de timp efectiv lucrat in unitati cu conditii speciale
-                C1_T = GetValoareControl(tbC1_T),                    // Fond de timp efectiv lucrat
-                C1_5 = GetValoareControl(tbC1_5),                    // Fond asigurat de timp
-                C1_7 = GetValoareControl(tbC1_7)                     // Concediul de odihna
+                C1_11 = TextBoxNullable(tbC1_11),                  // Fond de timp aferent angajatorului
+                C1_12 = TextBoxNullable(tbC1_12),                  // Fond de timp aferent sectorului public
+                C1_13 = TextBoxNullable(tbC1_13),                  // Fond de timp stabilit conform legislatiei
+                C1_21 = TextBoxNullable(tbC1_21),                  // Fond de timp aferent angajatorului
+                C1_22 = TextBoxNullable(tbC1_22),                  // Fond de timp aferent sectorului public
+                C1_23 = TextBoxNullable(tbC1_23),                  // Fond de timp stabilit conform legislatiei
+                C1_31 = TextBoxNullable(tbC1_31),                  // Fond de timp aferent angajatorului
+                C1_32 = TextBoxNullable(tbC1_32),                  // Fond de timp aferent sectorului public
+                C1_33 = TextBoxNullable(tbC1_33),                  // Fond de timp stabilit conform legislatiei
+                C1_T1 = TextBoxNullable(tbC1_T1),                  // Fond de timp efectiv lucrat in unitati normale
+                C1_T2 = TextBoxNullable(tbC1_T2),                  // Fond de timp efectiv lucrat in unitati cu conditii deosebite
+                C1_T3 = TextBoxNullable(tbC1_T3),                  // Fond de timp efectiv lucrat in unitati cu conditii speciale
+                C1_T = TextBoxNullable(tbC1_T),                    // Fond de timp efectiv lucrat
+                C1_5 = TextBoxNullable(tbC1_5),                    // Fond asigurat de timp
+                C1_7 = TextBoxNullable(tbC1_7)                     // Concediul de odihna
             };
 
             #endregion
@@ -138,7 +138,7 @@ namespace WinSal.Controls.d_112.v2_13
                 // the culture puts the day first.
                 frm.Adresa = new AjutorDecesRow
                 {
-                    IdStatPlata = StatPlataCurenta.Instance.IDStatPlata,
+                    IdStatPlata = WinSal.Classes.Globals.GetStatPlata().IDStatPlata,
                     NumePrenumePersoanaDecedata = selectedRow.Cells[1].Value.ToString(),
                     CNPPersoanaDecedata = selectedRow.Cells[0].Value.ToString(),
                     SerieNumarCertificat = selectedRow.Cells[2].Value.ToString(),
@@ -321,14 +321,14 @@ namespace WinSal.Controls.d_112.v2_13
                 // The report receives the declaration currently held by the control, with the
                 // arguments passed as they stand.
                 RaportAnexa_1_1 frm = new RaportAnexa_1_1();
-                frm.SetParameters("", 0, "18546", declaratieCurenta);
+                frm.SetParameters("", 0, "18546", ObjD112);
                 frm.ShowDialog();
             }
             catch (Exception ex)
             {
                 // Print errors are shown to the user and logged. They are not rethrown, so the
                 // screen stays open.
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, Resources.EDSD_0126_HEADER, new Exception("Eroare tiparire raport...", ex));
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Eroare, WinSal.Resources.Mesaje.EDSD_0126_HEADER, new Exception("Eroare tiparire raport...", ex));
                 Util.LogMessage(ex);
             }
         }
@@ -434,7 +434,7 @@ namespace WinSal.Controls.d_112.v2_13
             #region ***     Anexa C_1 - Fondul de timp     ***
 
             // The C1 fields are filled as raw text here, while PreiaDateAnexaC1 reads them back
-            // through GetValoareControl.
+            // through TextBoxNullable.
             if (anx_c1.angajatorC1 != null)
             {
                 tbC1_11.Text = anx_c1.angajatorC1.C1_11;                    //  FTAuntil

@@ -261,7 +261,8 @@ namespace WinSal.Controls.d_112.v2_13
                 b.angajator.angajatorG.nr_act_d = Vq5AJnYc55h.Rows[0].Cells[2].Value.ToString();
                 // The stored date is parsed with the current culture, then rewritten in the
                 // declaration's fixed date pattern.
-                b.angajator.angajatorG.data_d = DateTime.Parse(Vq5AJnYc55h.Rows[0].Cells[3].Value.ToString()).ToString(declaratieUnica_2_13.const_PatternData);
+                // lost value: declaratieUnica_2_13.const_PatternData is in no file; the date pattern of the 2.14 screen at the same place.
+                b.angajator.angajatorG.data_d = DateTime.Parse(Vq5AJnYc55h.Rows[0].Cells[3].Value.ToString()).ToString("ddMMyyyy");
                 b.angajator.angajatorG.cnp_b = Vq5AJnYc55h.Rows[0].Cells[4].Value.ToString();
                 b.angajator.angajatorG.den_b = Vq5AJnYc55h.Rows[0].Cells[5].Value.ToString();
                 b.angajator.angajatorG.cuantum_d = Vq5AJnYc55h.Rows[0].Cells[6].Value.ToString();
@@ -332,7 +333,7 @@ namespace WinSal.Controls.d_112.v2_13
         {
             declaratieUnica_2_13 b = dUnicaEdusal.dUnica;
             // The declaration and the pay statement id are kept on the control for later use.
-            Js1Artk8Xc5 = dUnicaEdusal;
+            ObjD112 = dUnicaEdusal;
             ed2ArYtrRGc = statPlataId;
 
             // This grid gets columns here but is not read by any method in this class.
@@ -401,8 +402,8 @@ namespace WinSal.Controls.d_112.v2_13
 
             // Each Fill call replaces its own section object, so the order matters only in that
             // every section is rebuilt from the current controls.
-            iK8AQjjBlDn(declaratieUnica.dUnica);
-            uDpAQuagt1R(declaratieUnica.dUnica);
+            PreiaDateAnexaB(declaratieUnica.dUnica);
+            PreiaDateAnexaC(declaratieUnica.dUnica);
             D1Fill(declaratieUnica.dUnica);
             E2Fill(declaratieUnica.dUnica);
             F1F2Fill(declaratieUnica.dUnica);

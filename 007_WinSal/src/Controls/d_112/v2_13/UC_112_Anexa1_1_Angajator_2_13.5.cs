@@ -170,9 +170,9 @@ namespace WinSal.Controls.d_112.v2_13
         {
             // Managed parts are released only on an explicit Dispose, never when called from the
             // finalizer.
-            if (disposing && (XoRArQOkeNC != null))
+            if (disposing && (components != null))
             {
-                XoRArQOkeNC.Dispose();
+                components.Dispose();
             }
             base.Dispose(disposing);
         }

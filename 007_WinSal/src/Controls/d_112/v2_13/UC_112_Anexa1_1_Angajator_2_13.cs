@@ -307,8 +307,9 @@ namespace WinSal.Controls.d_112.v2_13
         {
             // The splash screen loader step runs before the designer controls are built. This
             // keeps the progress step tied to the start of this screen's construction.
-            Classes.Core.SplashScreenLoaderHelper.LoaderStep();
+            WinSal.Classes.Core.SystemParameters.AssemblyDynamic.Load();
             InitializeComponent();
+            InitializeLayout();
         }
 
         private void AddBT_Click(object sender, EventArgs e)

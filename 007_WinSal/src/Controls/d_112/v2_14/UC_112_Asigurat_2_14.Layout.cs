@@ -4,7 +4,6 @@
 // in one plain FlowLayoutPanel. No captions: the labels are in no file.
 using System;
 using System.Collections.Generic;
-using System.Text;
 using System.Windows.Forms;
 
 namespace WinSal.Controls.d_112.v2_14
@@ -529,15 +528,6 @@ namespace WinSal.Controls.d_112.v2_14
         }
 
         private void ctrlVarNC1_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            // its rule is in no file of the program
-        }
-    }
-
-    internal static class UC_112_Asigurat_2_14_Xml
-    {
-        // Appends a list's selection to the printed annex XML (print2_10_AnexaAsigurat_Click).
-        internal static void RenderAsXml(this ComboBox list, StringBuilder xml, string nodeName)
         {
             // its rule is in no file of the program
         }

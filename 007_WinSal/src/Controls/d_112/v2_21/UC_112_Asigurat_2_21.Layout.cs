@@ -1,7 +1,6 @@
 // Layout piece of UC_112_Asigurat_2_21 (LAYOUT.md): declares the fields the running pieces use and no piece declares; InitializeLayout()
 // creates those no piece creates, in one plain FlowLayoutPanel (no captions: the labels are in no file).
 using System;
-using System.Text;
 using System.Windows.Forms;
 
 namespace WinSal.Controls.d_112.v2_21
@@ -624,15 +623,6 @@ namespace WinSal.Controls.d_112.v2_21
         }
 
         private void uiKeyUpRand7(object sender, KeyEventArgs e)
-        {
-            // its rule is in no file of the program
-        }
-    }
-
-    internal static class UC_112_Asigurat_2_21_Xml
-    {
-        // Appends a list's selection to the printed annex XML (btnPrintAnexa_Click).
-        internal static void RenderAsXml(this ComboBox list, StringBuilder xml, string nodeName)
         {
             // its rule is in no file of the program
         }

@@ -355,7 +355,7 @@ namespace WinSal.Forms.d_112.v1_06
             SetFormData(_declaratieUnica);
         }
 
-        private void uc112_Anexa1_1_1EventHandler(object sender, WinSal.Classes.Core._112.Events.Report112EventArgs e)
+        private void uc112_Anexa1_1_1EventHandler(object sender, Report112EventArgs e)
         {
             // The report object arrives from the control without data. The current form contents
             // are put into it before printing.

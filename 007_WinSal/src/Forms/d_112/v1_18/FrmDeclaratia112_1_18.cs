@@ -344,7 +344,7 @@ namespace WinSal.Forms.d_112.v1_18
         /// The report supplied by the employer annex is given the current, unsaved form data before
         /// it is shown.
         /// </summary>
-        private void ucAnexa1Angajator_OnShowReport(object b, WinSal.Classes.Core._112.Events.Report112EventArgs e)
+        private void ucAnexa1Angajator_OnShowReport(object b, Report112EventArgs e)
         {
             //show html
             e.HtmlReport.Xml = ReadFormData().dUnica.ToXml();
