@@ -11,6 +11,13 @@ namespace Compute
         [ColumnConfig(NONDB_ITEM = true)]
         public decimal ValoareCMPlafonata { get; set; }
 
+        /// <summary>
+        /// lost: the statement's EOR flag is in no file of the program; no column holds it and nothing
+        /// sets it, so null keeps every statement.
+        /// </summary>
+        [ColumnConfig(NONDB_ITEM = true)]
+        public bool? EOR { get; set; }
+
         private int _idStatPlata;
 
         public int IDStatPlata

@@ -487,13 +487,13 @@ namespace WinSal.Controls.d_112.v1_18
             catch (EduSalException ex)
             {
                 // Expected validation errors show their own message and are not logged.
-                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, WinSal.Resources.Mesaje.EDSD_0005, ex);
+                EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error, _generalErrorMessageBoxTitle, ex);
             }
             catch (Exception ex)
             {
                 // Any other failure is wrapped in a general message and also logged.
                 EduSalMessageBox.Show(EduSalMessageBox.TipMesaj.Error,
-                    WinSal.Resources.Mesaje.EDSD_0005,
+                    _generalErrorMessageBoxTitle,
                     new Exception(WinSal.Resources.Mesaje.EDSD_0006, ex));
                 Util.LogMessage(ex);
             }

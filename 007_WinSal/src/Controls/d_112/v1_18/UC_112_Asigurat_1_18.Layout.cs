@@ -123,6 +123,8 @@ namespace WinSal.Controls.d_112.v1_18
         private string _sN = string.Empty;
         // Int_asigTypeCSType members are named Item1, Item2 ... (XmlEnum "1", "2" ...), so the C_1 code is parsed with this prefix.
         private string _sCPlus = "Item";
+        // lost: the title of the save error boxes (.2) is in no file; neutral value.
+        private string _generalErrorMessageBoxTitle = string.Empty;
 
         private void InitializeLayout()
         {

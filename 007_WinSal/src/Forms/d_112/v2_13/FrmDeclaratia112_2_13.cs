@@ -5,14 +5,17 @@ using WinSal.Classes.Core.d_112.v2_13;
 using WinSal.Classes.Core.d_112.v2_13.DataMapper;
 using WinSal.Classes;
 using WinSal.Controls;
+using WinSal.Controls.d_112.v2_13;
+using WinSal.Classes.Core.d_112;
 
 namespace WinSal.Forms.d_112.v2_13
 {
     /// <summary>
     /// The monthly declaration form of format 2.13 that UCUtilitareMS RegenerateD112 opens. Written from that caller in the
     /// plainest working form of its neighbour FrmDeclaratia112_1_18 (the 2.13 form is in no file of the program). The 2.13
-    /// screen controls of the tree (Controls/d_112/v2_13) do not compile, so it hosts none of them: it keeps the declaration
-    /// it is given, and Save stores its XML through Declaratia112Manager_2_13 as the neighbour does.
+    /// screen controls that compile are hosted as the 2.14 form hosts its own (the pay-statement header, annex 1, annex 1.2);
+    /// the annex 1.1 control does not compile yet, so the declaration it is given is kept and each hosted control writes its
+    /// own part into it; Save stores its XML through Declaratia112Manager_2_13 as the neighbour does.
     /// </summary>
     public class FrmDeclaratia112_2_13 : FormEdusal
     {
@@ -23,6 +26,12 @@ namespace WinSal.Forms.d_112.v2_13
         private FlowLayoutPanel pnlButoane;
         private SalButton butSalveaza;
         private SalButton butRenunta;
+        private UC_112_UCStatPlata_2_13 uC_112_UCStatPlata1;
+        private TabControl tbDeclaratiaUnica;
+        private TabPage tabAnexa1;
+        private TabPage tbAnexa1_2;
+        private UC_112_Anexa1_2_13 uC_112_Anexa1_2_13;
+        private UC_112_Anexa1_2_2_13 uC_112_Anexa1_2_2_13;
 
         private FrmDeclaratia112_2_13() : base()
         {
@@ -30,6 +39,8 @@ namespace WinSal.Forms.d_112.v2_13
 
             butSalveaza.Click += butSalveaza_Click;
             butRenunta.Click += butRenunta_Click;
+            uC_112_Anexa1_2_2_13.NumarSalariatiEvent += uC_112_Anexa1_2_2_13_NumarSalariatiEvent;
+            Load += FrmDeclaratia112_2_13_Load;
 
             WinSalUtils.Util.SetScreenMaxSize(this);
         }
@@ -44,10 +55,51 @@ namespace WinSal.Forms.d_112.v2_13
             _idDeclaratie = declaratieId;
         }
 
+        private void FrmDeclaratia112_2_13_Load(object sender, EventArgs e)
+        {
+            SetFormData(_declaratieUnica);
+        }
+
+        private void SetFormData(Declaratie112Edusal_2_13 dUnicaEdusal)
+        {
+            uC_112_UCStatPlata1.SetFormData(dUnicaEdusal);
+            uC_112_Anexa1_2_13.SetFormData(dUnicaEdusal);
+            uC_112_Anexa1_2_2_13.SetFormData(dUnicaEdusal);
+        }
+
+        /// <summary>
+        /// Each hosted control writes its own part into the kept declaration; the parts of the controls that are not hosted
+        /// stay as they were loaded.
+        /// </summary>
+        private void ReadFormData(Declaratie112Edusal_2_13 dUnicaEdusal)
+        {
+            uC_112_UCStatPlata1.ReadFormData(dUnicaEdusal);
+            uC_112_Anexa1_2_2_13.ReadFormData(dUnicaEdusal);
+            uC_112_Anexa1_2_13.ReadFormData(dUnicaEdusal);
+        }
+
+        /// <summary>
+        /// When annex 1.2 reports a change in employee count, annexes 1.1 and 1 are recomputed from it, as the 2.14 form does.
+        /// </summary>
+        private void uC_112_Anexa1_2_2_13_NumarSalariatiEvent(object source, Declaratia112EventArgs e)
+        {
+            ReadFormData(_declaratieUnica);
+            Declaratia112Manager_2_13.FillAnexa11AndAnexa1FromAnexa12(_declaratieUnica, Id_StatPlata);
+            SetFormData(_declaratieUnica);
+        }
+
         private void butSalveaza_Click(object b, EventArgs e)
         {
             try
             {
+                bool isValid = uC_112_UCStatPlata1.FormIsValid();
+                isValid &= uC_112_Anexa1_2_13.FormIsValid();
+                isValid &= uC_112_Anexa1_2_2_13.FormIsValid();
+                if (!isValid)
+                {
+                    throw new EduSalException(WinSal.Resources.Mesaje.EDSD_0005);
+                }
+                ReadFormData(_declaratieUnica);
                 Declaratia112Row declaratia112Row = new Declaratia112Row();
                 declaratia112Row.Xml = _declaratieUnica.dUnica.ToXml();
                 declaratia112Row.StatPlataId = Id_StatPlata;
@@ -78,11 +130,11 @@ namespace WinSal.Forms.d_112.v2_13
         }
 
         /// <summary>
-        /// Called by the 2.13 insured list (UC_112_Anexa1_2_2_13) on its hosting form after each change. This form hosts no
-        /// annex 1 control (see above), so there is no total to recalculate.
+        /// Called by the 2.13 insured list (UC_112_Anexa1_2_2_13) on its hosting form after each change, as on 1.18's form.
         /// </summary>
         public void RecalcAnexa1()
         {
+            uC_112_Anexa1_2_13.SetTotalSumaPlata();
         }
 
         private void butRenunta_Click(object b, EventArgs e)
@@ -93,6 +145,12 @@ namespace WinSal.Forms.d_112.v2_13
         private void InitializeComponent()
         {
             this.pnlButoane = new FlowLayoutPanel();
+            this.uC_112_UCStatPlata1 = new UC_112_UCStatPlata_2_13();
+            this.tbDeclaratiaUnica = new TabControl();
+            this.tabAnexa1 = new TabPage();
+            this.tbAnexa1_2 = new TabPage();
+            this.uC_112_Anexa1_2_13 = new UC_112_Anexa1_2_13();
+            this.uC_112_Anexa1_2_2_13 = new UC_112_Anexa1_2_2_13();
             this.butSalveaza = new SalButton();
             this.butRenunta = new SalButton();
             this.pnlButoane.SuspendLayout();
@@ -103,8 +161,27 @@ namespace WinSal.Forms.d_112.v2_13
             this.butRenunta.Text = "Renunta";
             this.pnlButoane.Controls.Add(this.butSalveaza);
             this.pnlButoane.Controls.Add(this.butRenunta);
-            this.pnlButoane.Dock = DockStyle.Fill;
+            this.pnlButoane.Dock = DockStyle.Bottom;
+            this.pnlButoane.AutoSize = true;
             this.pnlButoane.Name = "pnlButoane";
+            this.uC_112_UCStatPlata1.Dock = DockStyle.Top;
+            this.uC_112_UCStatPlata1.Name = "uC_112_UCStatPlata1";
+            this.uC_112_Anexa1_2_13.Dock = DockStyle.Fill;
+            this.uC_112_Anexa1_2_13.Name = "uC_112_Anexa1_2_13";
+            this.uC_112_Anexa1_2_2_13.Dock = DockStyle.Fill;
+            this.uC_112_Anexa1_2_2_13.Name = "uC_112_Anexa1_2_2_13";
+            this.tabAnexa1.Controls.Add(this.uC_112_Anexa1_2_13);
+            this.tabAnexa1.Name = "tabAnexa1";
+            this.tabAnexa1.Text = "Anexa 1";
+            this.tbAnexa1_2.Controls.Add(this.uC_112_Anexa1_2_2_13);
+            this.tbAnexa1_2.Name = "tbAnexa1_2";
+            this.tbAnexa1_2.Text = "Anexa 1.2";
+            this.tbDeclaratiaUnica.Controls.Add(this.tabAnexa1);
+            this.tbDeclaratiaUnica.Controls.Add(this.tbAnexa1_2);
+            this.tbDeclaratiaUnica.Dock = DockStyle.Fill;
+            this.tbDeclaratiaUnica.Name = "tbDeclaratiaUnica";
+            this.Controls.Add(this.tbDeclaratiaUnica);
+            this.Controls.Add(this.uC_112_UCStatPlata1);
             this.Controls.Add(this.pnlButoane);
             this.Name = "FrmDeclaratia112_2_13";
             this.StartPosition = FormStartPosition.CenterParent;

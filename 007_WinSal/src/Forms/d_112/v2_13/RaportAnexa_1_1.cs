@@ -25,15 +25,9 @@ namespace WinSal.Forms.d_112.v2_13
         public RaportAnexa_1_1()
         {
             InitializeComponent();
-            // The report key gets an "ETRANS" suffix when ETrans is active, so each mode needs its
-            // own entry in ReportKeys or the indexer throws.
-            RDLCString = EduSal.Reports.ReportEngine.ReportKeys["112_v2_13_Anexa_1_1" + (ETransDataCfg.Active ? "ETRANS" : "")];
-            // With ETrans active and a local report model, the local RDLC replaces the one chosen
-            // from ReportKeys.
-            if (ETransDataCfg.Active && ETransDataCfg.RaportModel == ETransDataCfg.ERaportModel.Local)
-            {
-                RDLCString = ETransDataCfg.GetRdlcLocalByType(E112_v2_13_RaportType.Anexa_1_1);
-            }
+            // lost: ETransDataCfg (an ETrans report mode with its own keys and local layouts) exists nowhere; without it the
+            // report key is the plain one.
+            RDLCString = Compute.ReportEngine.ReportKeys["112_v2_13_Anexa_1_1"];
         }
 
         public RaportAnexa_1_1(int idStatPersonal) : this()
@@ -45,10 +39,10 @@ namespace WinSal.Forms.d_112.v2_13
         {
             SourceMaster = Anexa_1_1_Print_2_13.GetRaportAnexa_1_1_Master(dUnica.dUnica);
             // CurrentUser may be null here, so both checks are needed before reading TipStatPlata.
-            if (EduSalFactory.Instance.getUserProvider().CurrentUser != null)
-                if (EduSalFactory.Instance.getUserProvider().CurrentUser.TipStatPlata == 2)
+            if (WinSal.Classes.Globals.GetStatPlata() != null)
+                if (WinSal.Classes.Globals.GetStatPlata().TipStatPlata == 2)
                 {
-                    int iDStatPlata = EduSalFactory.Instance.getUserProvider().CurrentUser.IDStatPlata;
+                    int iDStatPlata = WinSal.Classes.Globals.GetStatPlata().IDStatPlata;
                 }
 
             SourceDetalii = Anexa_1_1_Print_2_13.GetRaportAnexa_1_1_Detalii(dUnica.dUnica);
@@ -63,8 +57,8 @@ namespace WinSal.Forms.d_112.v2_13
         {
             // Unlike OnLoadDataSources, this reads CurrentUser without a null check, so it expects
             // a logged-in user.
-            string numeC = !string.IsNullOrEmpty(EduSalFactory.Instance.getUserProvider().CurrentUser.DenumireScoala) ? EduSalFactory.Instance.getUserProvider().CurrentUser.DenumireScoala : string.Empty;
-            string numeCfiscal = EduSalFactory.Instance.getUserProvider().CurrentUser.CodFiscal;
+            string numeC = !string.IsNullOrEmpty(WinSal.Classes.Globals.GetSetariScoala().DenumireScoala) ? WinSal.Classes.Globals.GetSetariScoala().DenumireScoala : string.Empty;
+            string numeCfiscal = WinSal.Classes.Globals.GetSetariScoala().CodFiscal;
             List<ReportParameter> parameters = new List<ReportParameter>();
             parameters.Add(new ReportParameter("NumeContribuabil", numeC, true));
             // fontSize is whatever SetParameters received, and the viewer gets it as a string.

@@ -7,8 +7,8 @@ namespace WinSal.Classes.Core.d_112.v2_30
     /// </summary>
 	public partial class Declaratia112Manager_2_30
 	{
-        // lost: the declaration format version is in no file of the program; 0 leaves B1_16/B1_17 unset.
-        private const int VersiuneDeclaratie112 = 0;
+        // The declaration's version is the working month's interface version (UIVersion numbers: 147 is Ver2_30_3).
+        private static int VersiuneDeclaratie112 { get { return (int)WinSal.Classes.Globals.GetUIVersion(); } }
 
         /// <summary>
         /// Completeaza asigurat B1 type

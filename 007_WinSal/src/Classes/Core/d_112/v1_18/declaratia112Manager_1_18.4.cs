@@ -101,16 +101,17 @@ namespace WinSal.Classes.Core.d_112.v1_18
                 }
             }
         }
-        /// <summary>
-        /// Builds one insured-person entry per payroll row, in the same order, writing each to the
-        /// slot with the same index. declaratie.dUnica.asigurat must already hold at least
-        /// persoane.Count slots.
-        /// </summary>
+
         private static void CompleteazaAutoasigurare(AsiguratType asigurat, Compute.StatPlataDetaliiRow persoana)
         {
             // its rule is in no file of the program
         }
 
+        /// <summary>
+        /// Builds one insured-person entry per payroll row, in the same order, writing each to the
+        /// slot with the same index. declaratie.dUnica.asigurat must already hold at least
+        /// persoane.Count slots.
+        /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)] private static void CompleteazaAsigurati(WinSal.Classes.Core.d_112.v1_18.DataMapper.Declaratie112Edusal_1_18 declaratie, System.Collections.Generic.List<Compute.StatPlataDetaliiRow> persoane, System.Collections.Generic.List<Compute.Row.StatPlata.AlteDrepturiRow> alteDrepturi, System.Collections.Generic.List<Compute.StatPlataDetaliiSursaFinantareRow> surseFinantare, IEnumerable<Compute.Row.StatPlata.CertificateMedicaleRow> certificateMedicale, int nrZileLucratoare)
         {
             System.Collections.Generic.List<Compute.StatPlataDetaliiRow> GetPersoaneBrut = persoane;

@@ -15,8 +15,8 @@ namespace WinSal.Classes.Core.d_112.v2_14
 {
     public partial class Declaratia112Manager_2_14
     {
-        // lost: the program version the budget-code remaps depend on is in no file of the program; 0 takes no remap.
-        private const int VersiuneProgram = 0;
+        // The version the budget-code remaps depend on is the working month's interface version (UIVersion numbers: 107 is Ver2_14).
+        private static int VersiuneProgram { get { return (int)WinSal.Classes.Globals.GetUIVersion(); } }
 
         #region Constructors
         public Declaratia112Manager_2_14()

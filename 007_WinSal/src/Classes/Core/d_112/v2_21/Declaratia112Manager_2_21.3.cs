@@ -96,9 +96,8 @@ namespace WinSal.Classes.Core.d_112.v2_21
                 int_nrB1 += ((decimalManager.DecimalParseExact(a_.A_14) > decimal.Zero) ? 1 : 0);
                 decimal_f1 += decimalManager.DecimalParseExact(a_.A_13);
                 decimal num3 = decimalManager.DecimalParseExact(a_.A_11);
-                // This counts the person toward nrA only for "Pens" persons whose A_2 is Item01
-                // and whose A_1 is in the listed code set. ("01" was NrCrtConcediuOdihnaSType.Item01, a
-                // type in no file; xsd names the enumeration value 01 Item01.)
+                // This counts the person toward nrA only for "Pens" persons whose A_2 is 01
+                // and whose A_1 is in the listed code set.
                 int_nrA += ((asiguratBrameTecItem_2_21.Asigurat.asigSO == "Pens" && a_.A_2 == "01" && (a_.A_1 == "ORA_905" || a_.A_1 == "ORA_910" || a_.A_1 == "ORA_186" || a_.A_1 == "ORA_117" || a_.A_1 == "ORA_250" || a_.A_1 == "ORA_1133" || a_.A_1 == "ORA_1133_20210325" || a_.A_1 == "ORA_1133_T" || a_.A_1 == "ORA_1133_U" || a_.A_1 == "OUG217_2022" || a_.A_1 == "OUG217_2022_Int" || a_.A_1 == "OUG217_2022_Noapte" || a_.A_1 == "OUG217_2022_Wknd")) ? 1 : 0);
                 // F2 takes A_11 only for persons whose asigCI is "Pers", and never for the ORA_117
                 // code.

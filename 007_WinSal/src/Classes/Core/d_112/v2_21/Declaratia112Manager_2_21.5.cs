@@ -12,8 +12,8 @@ namespace WinSal.Classes.Core.d_112.v2_21
     /// </summary>
     public partial class Declaratia112Manager_2_21
     {
-        // lost: the calculation settings' legislation tag is in no file of the program; 0 takes neither rule set below.
-        private const int TagConfigCalcul = 0;
+        // The legislation tag is the working month's interface version (UIVersion numbers: 115 is Ver2_17_2, 121 is Ver2_20).
+        private static int TagConfigCalcul { get { return (int)WinSal.Classes.Globals.GetUIVersion(); } }
 
         #region Methods
 

@@ -18,8 +18,8 @@ namespace WinSal.Classes.Core.d_112.v2_25
 {
 	public partial class Declaratia112Manager_2_25
 	{
-        // lost: the declaration's legislation version is in no file of the program; 0 takes neither rule set below.
-        private const int VersiuneDeclaratie = 0;
+        // The declaration's legislation version is the working month's interface version (UIVersion numbers: 115 is Ver2_17_2, 121 is Ver2_20).
+        private static int VersiuneDeclaratie { get { return (int)WinSal.Classes.Globals.GetUIVersion(); } }
 
 		#region B3
 		// SEc B - Date sociale

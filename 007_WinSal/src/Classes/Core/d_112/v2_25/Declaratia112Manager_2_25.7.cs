@@ -19,6 +19,9 @@ namespace WinSal.Classes.Core.d_112.v2_25
     /// </summary>
     public partial class Declaratia112Manager_2_25
     {
+        // The text of the empty E3 fields: the hidden text the 2.08 manager writes into them.
+        private static string E3_E21_E22_E23 { get { return sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688); } }
+
         private static List<AsiguratE3Type> GetAsiguratiE3DataEmolumente(StatPlataDetaliiRow persoana, List<AlteDrepturiRow> alteDrepturi, List<StatPlataDetaliiSursaFinantareRow> persoaneSursaFinantare, bool esteSalariatSotivitCanonic
             )
         {
@@ -222,19 +225,19 @@ namespace WinSal.Classes.Core.d_112.v2_25
                 asigE3.E3_14 = (venitBazaLunar < 0 ? 0 : Convert.ToInt32(venitBazaLunar)).ToString();
                 asigE3.E3_15 = (impozitLunar < 0 ? 0 : Convert.ToInt32(impozitLunar)).ToString();
                 int eRest = Convert.ToInt32(persoana.RestDePlata.Value);
-                asigE3.E3_16 = eRest >= 0 ? eRest.ToString() : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+                asigE3.E3_16 = eRest >= 0 ? eRest.ToString() : E3_E21_E22_E23;
 
 
-                asigE3.E3_18 = persoana.IdTipScutireImpozit == null ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688) : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+                asigE3.E3_18 = persoana.IdTipScutireImpozit == null ? E3_E21_E22_E23 : E3_E21_E22_E23;
 
                 // The object is added to the list before its last fields are set. The later
                 // assignments still reach it because the list holds the same reference.
                 listAsigE3.Add(asigE3);
 
 
-                asigE3.E3_19 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-                asigE3.E3_21 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-                asigE3.E3_22 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+                asigE3.E3_19 = E3_E21_E22_E23;
+                asigE3.E3_21 = E3_E21_E22_E23;
+                asigE3.E3_22 = E3_E21_E22_E23;
                 // Withheld tax is filled in only when no tax is declared, as base income times the
                 // tax rate, then rounded. For example, a base of 2000 at a rate of 0.1 gives 200.
                 decimal E3_impozitRetinut = impozitLunar == 0 ? venitBazaLunar * paramCalcForStatPlata.ProcentImpozit : 0;
@@ -256,9 +259,9 @@ namespace WinSal.Classes.Core.d_112.v2_25
             // only if it was added above, so in the other cases this assignment has no visible
             // effect.
             asigE3.E3_16 = (Convert.ToInt32(asigE3.E3_14) - Convert.ToInt32(asigE3.E3_15)).ToString();
-            asigE3.E3_19 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            asigE3.E3_21 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            asigE3.E3_22 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            asigE3.E3_19 = E3_E21_E22_E23;
+            asigE3.E3_21 = E3_E21_E22_E23;
+            asigE3.E3_22 = E3_E21_E22_E23;
 
             return listAsigE3;
         }
@@ -316,10 +319,10 @@ namespace WinSal.Classes.Core.d_112.v2_25
             // Tax is zero when it is below the back-pay tax; otherwise it is the difference.
             asigE3.E3_15 = Convert.ToInt32(totalImpozitPers < impozUnuiPersLunarPlataMax ? 0 : totalImpozitPers - impozUnuiPersLunarPlataMax).ToString();
             int eRest = Convert.ToInt32(persoanaRow.RestDePlata.Value);
-            asigE3.E3_16 = eRest >= 0 ? eRest.ToString() : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            asigE3.E3_16 = eRest >= 0 ? eRest.ToString() : E3_E21_E22_E23;
 
 
-            asigE3.E3_18 = persoanaRow.IdTipScutireImpozit == null ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688) : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            asigE3.E3_18 = persoanaRow.IdTipScutireImpozit == null ? E3_E21_E22_E23 : E3_E21_E22_E23;
 
             if (cnt == 0)
             {
@@ -330,9 +333,9 @@ namespace WinSal.Classes.Core.d_112.v2_25
                 listAsigE3.Insert(0, asigE3);
             }
 
-            asigE3.E3_19 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            asigE3.E3_21 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            asigE3.E3_22 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            asigE3.E3_19 = E3_E21_E22_E23;
+            asigE3.E3_21 = E3_E21_E22_E23;
+            asigE3.E3_22 = E3_E21_E22_E23;
             decimal person_E3_impozitRetinut = totalImpozitPers == 0 ? totalVenitBaza * paramCalcForStatPlata.ProcentImpozit : 0;
             asigE3.E3_23 = (Convert.ToInt32(Math.Round(person_E3_impozitRetinut))).ToString();
         }
@@ -406,20 +409,20 @@ namespace WinSal.Classes.Core.d_112.v2_25
             asigE3.E3_7 = Str_N1.Item10;
             asigE3.E3_8 = Convert.ToInt32(venitBrustDeplVouchere).ToString();
             asigE3.E3_9 = Convert.ToInt32(CASLegea85 + CASSLegea85 + SomajLegea85).ToString();
-            asigE3.E3_10 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            asigE3.E3_10 = E3_E21_E22_E23;
             asigE3.E3_14 = Convert.ToInt32(venitBazaLegea85 < 0 ? 0 : venitBazaLegea85).ToString();
             asigE3.E3_15 = Convert.ToInt32(ImpozitLegea85 < 0 ? 0 : ImpozitLegea85).ToString();
             // If base minus tax is negative, E3_16 gets the placeholder constant instead of a
             // number.
             int eRest = Convert.ToInt32((venitBazaLegea85 - ImpozitLegea85));
-            asigE3.E3_16 = eRest >= 0 ? eRest.ToString() : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            asigE3.E3_16 = eRest >= 0 ? eRest.ToString() : E3_E21_E22_E23;
 
 
-            asigE3.E3_18 = persoana.IdTipScutireImpozit == null ? sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688) : sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            asigE3.E3_19 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            asigE3.E3_21 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            asigE3.E3_22 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
-            asigE3.E3_23 = sBr59fqZl5vQoBePYge.pqBiuyqQnpbmwHjXe82.X6rr9Nv6Sw7(22688);
+            asigE3.E3_18 = persoana.IdTipScutireImpozit == null ? E3_E21_E22_E23 : E3_E21_E22_E23;
+            asigE3.E3_19 = E3_E21_E22_E23;
+            asigE3.E3_21 = E3_E21_E22_E23;
+            asigE3.E3_22 = E3_E21_E22_E23;
+            asigE3.E3_23 = E3_E21_E22_E23;
 
             totalVenitBruPermDeplVouch += venitBrustDeplVouchere;
             totalVenBaza += venitBazaLegea85;

@@ -211,15 +211,15 @@ namespace WinSal.Classes.Core.d_112.v2_30
                         List<CertificateMedicaleRow> certificatePentruL6 = new List<CertificateMedicaleRow>();
 
                         // For statement type 2, the type-6 certificates are read from the most
-                        // recent closed statement (the EOR flag that also filtered them is in no file
-                        // of the program). That statement comes from a search of
+                        // recent closed, non-EOR statement. That statement comes from a search of
                         // up to 10 results ordered by LunaAn descending. The date window runs from
                         // that month's first day to its last day.
                         if (Globals.GetStatPlata().TipStatPlata == 2)
                         {
                             List<StatePlataRow> lStateLBD = new StatePlataManager()
                                     .Search(Globals.GetStatPersonal().IdStatPersonal, StatusStat.Inchis,
-                                                    10, null, "LunaAn Desc");
+                                                    10, null, "LunaAn Desc")
+                                    .FindAll(e => e.EOR == null || e.EOR == false);
 
                             if (lStateLBD.Count > 0)
                             {
