@@ -87,7 +87,8 @@ namespace WinSal.Controls.d_112.v1_18
         private System.Windows.Forms.TextBox C3_Suma_TextBox;
         private System.Windows.Forms.TextBox C3_Total_TextBox;
         private System.Windows.Forms.TextBox C4_ScutitaEchilibrata_TextBox;
-        private System.Windows.Forms.DataGridView C5_Scutiri_DataGridView;
+        // The subsidy grid the add/modify/delete handlers (.cs) fill; SetFormData and GetC5FormData (.2) name it so.
+        private System.Windows.Forms.DataGridView C5_Scutiri_DataGridView { get { return dgvSubventiiGranterAP; } }
         private System.Windows.Forms.TextBox C6_Baza_TextBox;
         private System.Windows.Forms.TextBox C6_CT_TextBox;
         private System.Windows.Forms.TextBox C7_Baza_TextBox;
@@ -121,7 +122,8 @@ namespace WinSal.Controls.d_112.v1_18
         private System.Windows.Forms.TextBox E4_Aj_Nr_TextBox;
         private System.Windows.Forms.TextBox E4_Aj_Suma_TextBox;
         private System.Windows.Forms.TextBox F1_Suma_TextBox;
-        private System.Windows.Forms.DataGridView F2_DataGridView;
+        // The secondary-office grid the add/modify/delete handlers (.cs) fill; SetFormData and ReadFormDataF (.2, .3) name it so.
+        private System.Windows.Forms.DataGridView F2_DataGridView { get { return dgvSediiSecundare; } }
         private System.Windows.Forms.TextBox F9JUn4ImQMY;
         private System.Windows.Forms.TextBox FaxSoc_TextBox;
         private System.Windows.Forms.TextBox FenUHlnUeZx;
@@ -131,7 +133,6 @@ namespace WinSal.Controls.d_112.v1_18
         private System.Windows.Forms.TextBox LISUHV5vHGG;
         private System.Windows.Forms.TextBox LIxUHQdb9Ci;
         private System.Windows.Forms.TextBox MailSoc_TextBox;
-        private System.Windows.Forms.TextBox Print;
         private System.Windows.Forms.CheckBox RectDate_Checkbox;
         private System.Windows.Forms.TextBox RgCom_TextBox;
         private System.Windows.Forms.TextBox Rp7UnkBlcUg;
@@ -382,8 +383,6 @@ namespace WinSal.Controls.d_112.v1_18
             this.C3_Total_TextBox.Name = "C3_Total_TextBox";
             this.C4_ScutitaEchilibrata_TextBox = new System.Windows.Forms.TextBox();
             this.C4_ScutitaEchilibrata_TextBox.Name = "C4_ScutitaEchilibrata_TextBox";
-            this.C5_Scutiri_DataGridView = new System.Windows.Forms.DataGridView();
-            this.C5_Scutiri_DataGridView.Name = "C5_Scutiri_DataGridView";
             this.C6_Baza_TextBox = new System.Windows.Forms.TextBox();
             this.C6_Baza_TextBox.Name = "C6_Baza_TextBox";
             this.C6_CT_TextBox = new System.Windows.Forms.TextBox();
@@ -450,8 +449,6 @@ namespace WinSal.Controls.d_112.v1_18
             this.E4_Aj_Suma_TextBox.Name = "E4_Aj_Suma_TextBox";
             this.F1_Suma_TextBox = new System.Windows.Forms.TextBox();
             this.F1_Suma_TextBox.Name = "F1_Suma_TextBox";
-            this.F2_DataGridView = new System.Windows.Forms.DataGridView();
-            this.F2_DataGridView.Name = "F2_DataGridView";
             this.F9JUn4ImQMY = new System.Windows.Forms.TextBox();
             this.F9JUn4ImQMY.Name = "F9JUn4ImQMY";
             this.FaxSoc_TextBox = new System.Windows.Forms.TextBox();
@@ -470,8 +467,6 @@ namespace WinSal.Controls.d_112.v1_18
             this.LIxUHQdb9Ci.Name = "LIxUHQdb9Ci";
             this.MailSoc_TextBox = new System.Windows.Forms.TextBox();
             this.MailSoc_TextBox.Name = "MailSoc_TextBox";
-            this.Print = new System.Windows.Forms.TextBox();
-            this.Print.Name = "Print";
             this.RectDate_Checkbox = new System.Windows.Forms.CheckBox();
             this.RectDate_Checkbox.Name = "RectDate_Checkbox";
             this.RgCom_TextBox = new System.Windows.Forms.TextBox();
@@ -613,7 +608,6 @@ namespace WinSal.Controls.d_112.v1_18
             this.pnlLayout.Controls.Add(this.C3_Suma_TextBox);
             this.pnlLayout.Controls.Add(this.C3_Total_TextBox);
             this.pnlLayout.Controls.Add(this.C4_ScutitaEchilibrata_TextBox);
-            this.pnlLayout.Controls.Add(this.C5_Scutiri_DataGridView);
             this.pnlLayout.Controls.Add(this.C6_Baza_TextBox);
             this.pnlLayout.Controls.Add(this.C6_CT_TextBox);
             this.pnlLayout.Controls.Add(this.C7_Baza_TextBox);
@@ -647,7 +641,6 @@ namespace WinSal.Controls.d_112.v1_18
             this.pnlLayout.Controls.Add(this.E4_Aj_Nr_TextBox);
             this.pnlLayout.Controls.Add(this.E4_Aj_Suma_TextBox);
             this.pnlLayout.Controls.Add(this.F1_Suma_TextBox);
-            this.pnlLayout.Controls.Add(this.F2_DataGridView);
             this.pnlLayout.Controls.Add(this.F9JUn4ImQMY);
             this.pnlLayout.Controls.Add(this.FaxSoc_TextBox);
             this.pnlLayout.Controls.Add(this.FenUHlnUeZx);
@@ -657,7 +650,6 @@ namespace WinSal.Controls.d_112.v1_18
             this.pnlLayout.Controls.Add(this.LISUHV5vHGG);
             this.pnlLayout.Controls.Add(this.LIxUHQdb9Ci);
             this.pnlLayout.Controls.Add(this.MailSoc_TextBox);
-            this.pnlLayout.Controls.Add(this.Print);
             this.pnlLayout.Controls.Add(this.RectDate_Checkbox);
             this.pnlLayout.Controls.Add(this.RgCom_TextBox);
             this.pnlLayout.Controls.Add(this.Rp7UnkBlcUg);

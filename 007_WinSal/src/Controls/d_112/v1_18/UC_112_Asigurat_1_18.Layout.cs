@@ -17,7 +17,6 @@ namespace WinSal.Controls.d_112.v1_18
         private WinSal.Controls.SalButton btnPrint;
         private WinSal.Controls.SalButton btnRemoveB1;
         private WinSal.Controls.SalButton btnRemoveD;
-        private WinSal.Controls.SalButton btnSave;
         private WinSal.Controls.SalButton btnStergeD;
         private System.Windows.Forms.CheckBox chkAsigCI;
         private System.Windows.Forms.CheckBox chkAsigSO;
@@ -147,8 +146,6 @@ namespace WinSal.Controls.d_112.v1_18
             this.btnRemoveB1.Name = "btnRemoveB1";
             this.btnRemoveD = new WinSal.Controls.SalButton();
             this.btnRemoveD.Name = "btnRemoveD";
-            this.btnSave = new WinSal.Controls.SalButton();
-            this.btnSave.Name = "btnSave";
             this.btnStergeD = new WinSal.Controls.SalButton();
             this.btnStergeD.Name = "btnStergeD";
             this.chkAsigCI = new System.Windows.Forms.CheckBox();
@@ -373,7 +370,6 @@ namespace WinSal.Controls.d_112.v1_18
             this.pnlLayout.Controls.Add(this.btnPrint);
             this.pnlLayout.Controls.Add(this.btnRemoveB1);
             this.pnlLayout.Controls.Add(this.btnRemoveD);
-            this.pnlLayout.Controls.Add(this.btnSave);
             this.pnlLayout.Controls.Add(this.btnStergeD);
             this.pnlLayout.Controls.Add(this.chkAsigCI);
             this.pnlLayout.Controls.Add(this.chkAsigSO);

@@ -160,17 +160,17 @@ namespace WinSal.Controls.d_112.v2_25
         private void btnPrint_Click(object sender, EventArgs e)
         {
             StringBuilder xml = new StringBuilder("<nomenclatures>");
-            xml.Append(WinSalUtils.Util.NomenclatureToXml("CAS", (System.Collections.Generic.List<WinSal.Classes.DataMapper.Global.ListItemRow<string>>)new WinSal.Classes.Core.Nomenclatures.NomCASManager().CodDenumire()));
+            xml.Append(WinSalUtils.Util.NomenclatureToXml("CAS", new WinSal.Classes.Core.Nomenclatures.NomCASManager().CodDenumire()));
             xml.Append(WinSalUtils.Util.NomenclatureToXml("TipuriAsigurat", new WinSal.Classes.Core.Nomenclatures.NomTipSalariatManager()));
-            xml.Append(WinSalUtils.Util.NomenclatureToXml("TipuriPensionari", (System.Collections.Generic.List<WinSal.Classes.DataMapper.Global.ListItemRow<string>>)new WinSal.Classes.Core.Nomenclatures.NomPensionarManager().SearchByValue()));
-            xml.Append(WinSalUtils.Util.NomenclatureToXml("TipuriContract", (System.Collections.Generic.List<WinSal.Classes.DataMapper.Global.ListItemRow<string>>)new WinSal.Classes.Core.Nomenclatures.NomTipContractManager().Search2()));
-            xml.Append(WinSalUtils.Util.NomenclatureToXml("Ore", (System.Collections.Generic.List<WinSal.Classes.DataMapper.Global.ListItemRow<string>>)new WinSal.Classes.Core.Nomenclatures.NomOreNormaZilnicaManager().GetOre()));
+            xml.Append(WinSalUtils.Util.NomenclatureToXml("TipuriPensionari", new WinSal.Classes.Core.Nomenclatures.NomPensionarManager().SearchByValue()));
+            xml.Append(WinSalUtils.Util.NomenclatureToXml("TipuriContract", new WinSal.Classes.Core.Nomenclatures.NomTipContractManager().Search2()));
+            xml.Append(WinSalUtils.Util.NomenclatureToXml("Ore", new WinSal.Classes.Core.Nomenclatures.NomOreNormaZilnicaManager().GetOre()));
             xml.Append(WinSalUtils.Util.NomenclatureToXml("ConditiiSpeciale", new WinSal.Classes.Core.Nomenclatures.NomConditiiSpecialeManager()));
             xml.Append(WinSalUtils.Util.NomenclatureToXml("AlteEntitatiAsimilate", new WinSal.Classes.Core.Nomenclatures.NomAlteEntitatiAsimilateManager()));
             xml.Append(WinSalUtils.Util.NomenclatureToXml("TipuriAsigurat", new WinSal.Classes.Core.Nomenclatures.NomTipSalariatManager()));
             xml.Append(WinSalUtils.Util.NomenclatureToXml("LocuriPrescriereCM", new WinSal.Classes.Core.Nomenclatures.NomLocPrescriereCMManager()));
             xml.Append("<CMFond>");
-            foreach (ListItemRow<string> fond in (System.Collections.Generic.List<ListItemRow<string>>)new WinSal.Classes.Core.CM.TipuriCMManager().Search())
+            foreach (ListItemRow<string> fond in new WinSal.Classes.Core.CM.TipuriCMManager().Search())
             {
                 xml.Append("<fond>");
                 xml.Append("<codFond>" + (string)fond.Value + "</codFond>");

@@ -156,18 +156,18 @@ namespace WinSal.Controls.d_112.v2_30
         private void buttonPrint_Click(object sender, EventArgs e)
         {
             StringBuilder doc = new StringBuilder("<EduSal112>");
-            doc.Append(WinSalUtils.Util.NomenclatureToXml("DataCodCAS", (System.Collections.Generic.List<WinSal.Classes.DataMapper.Global.ListItemRow<string>>)new NomCASManager().CodDenumire()));
+            doc.Append(WinSalUtils.Util.NomenclatureToXml("DataCodCAS", new NomCASManager().CodDenumire()));
             doc.Append(WinSalUtils.Util.NomenclatureToXml("TipSalariatMat", new NomTipSalariatDeclaratieManager()));
-            doc.Append(WinSalUtils.Util.NomenclatureToXml("Pensionar", (System.Collections.Generic.List<WinSal.Classes.DataMapper.Global.ListItemRow<string>>)new NomPensionarManager().SearchByValue()));
-            doc.Append(WinSalUtils.Util.NomenclatureToXml("TipContractMat", (System.Collections.Generic.List<WinSal.Classes.DataMapper.Global.ListItemRow<string>>)new NomTipContractManager().Search2()));
-            doc.Append(WinSalUtils.Util.NomenclatureToXml("OreZiLucru", (System.Collections.Generic.List<WinSal.Classes.DataMapper.Global.ListItemRow<string>>)new NomOreNormaZilnicaManager().GetOre()));
+            doc.Append(WinSalUtils.Util.NomenclatureToXml("Pensionar", new NomPensionarManager().SearchByValue()));
+            doc.Append(WinSalUtils.Util.NomenclatureToXml("TipContractMat", new NomTipContractManager().Search2()));
+            doc.Append(WinSalUtils.Util.NomenclatureToXml("OreZiLucru", new NomOreNormaZilnicaManager().GetOre()));
             doc.Append(WinSalUtils.Util.NomenclatureToXml("ClCond", new NomConditiiSpecialeManager()));
             doc.Append(WinSalUtils.Util.NomenclatureToXml("Programul", new NomAlteEntitatiAsimilateManager()));
             doc.Append(WinSalUtils.Util.NomenclatureToXml("CategorieSalariat", new NomTipSalariatDeclaratieManager()));
             doc.Append(WinSalUtils.Util.NomenclatureToXml("CMLocPrescriere", new NomLocPrescriereCMManager()));
             doc.Append("\n");
 
-            foreach (ListItemRow<string> item in (System.Collections.Generic.List<ListItemRow<string>>)new TipuriCMManager().Search())
+            foreach (ListItemRow<string> item in new TipuriCMManager().Search())
             {
                 // The values are concatenated without XML escaping, so a quote or an ampersand in
                 // Value or Text reaches the document as written.

@@ -457,7 +457,7 @@ namespace WinSal.Controls.d_112.v2_30
             this.chkAsiguratPlatitor.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
             this.chkAsiguratPlatitor.Location = new System.Drawing.Point(901, 310);
             this.chkAsiguratPlatitor.Margin = new System.Windows.Forms.Padding(4);
-            this.chkAsiguratPlatitor.Name = "cbE3_17";
+            this.chkAsiguratPlatitor.Name = "wcr8vZcjd47";
             this.chkAsiguratPlatitor.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.chkAsiguratPlatitor.Size = new System.Drawing.Size(18, 17);
             this.chkAsiguratPlatitor.TabIndex = 26;
@@ -470,7 +470,7 @@ namespace WinSal.Controls.d_112.v2_30
             this.cmbAutoritateTutelara.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmbAutoritateTutelara.Location = new System.Drawing.Point(703, 254);
             this.cmbAutoritateTutelara.Margin = new System.Windows.Forms.Padding(5);
-            this.cmbAutoritateTutelara.Name = "cboE3_18";
+            this.cmbAutoritateTutelara.Name = "Y9f8vgN67MX";
             this.cmbAutoritateTutelara.Size = new System.Drawing.Size(219, 23);
             this.cmbAutoritateTutelara.TabIndex = 25;
             this.cmbAutoritateTutelara.SelectedIndexChanged += new System.EventHandler(this.cmbAutoritateTutelara_SelectedIndexChanged);
@@ -518,7 +518,7 @@ namespace WinSal.Controls.d_112.v2_30
             this.chkTutelaIndefinita.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
             this.chkTutelaIndefinita.Location = new System.Drawing.Point(901, 282);
             this.chkTutelaIndefinita.Margin = new System.Windows.Forms.Padding(4);
-            this.chkTutelaIndefinita.Name = "ucCF112_AsigSO";
+            this.chkTutelaIndefinita.Name = "RXc88sxkRtn";
             this.chkTutelaIndefinita.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.chkTutelaIndefinita.Size = new System.Drawing.Size(18, 17);
             this.chkTutelaIndefinita.TabIndex = 12;
@@ -531,7 +531,7 @@ namespace WinSal.Controls.d_112.v2_30
             this.chkRudaSalariat.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
             this.chkRudaSalariat.Location = new System.Drawing.Point(901, 234);
             this.chkRudaSalariat.Margin = new System.Windows.Forms.Padding(4);
-            this.chkRudaSalariat.Name = "ucCF112_AsigCI";
+            this.chkRudaSalariat.Name = "kcN88ZDDYYt";
             this.chkRudaSalariat.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.chkRudaSalariat.Size = new System.Drawing.Size(18, 17);
             this.chkRudaSalariat.TabIndex = 11;
@@ -544,7 +544,7 @@ namespace WinSal.Controls.d_112.v2_30
             this.cmbIndemnizatieSociala.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.cmbIndemnizatieSociala.Location = new System.Drawing.Point(703, 193);
             this.cmbIndemnizatieSociala.Margin = new System.Windows.Forms.Padding(5);
-            this.cmbIndemnizatieSociala.Name = "cboCasa";
+            this.cmbIndemnizatieSociala.Name = "cM68UiCBQvc";
             this.cmbIndemnizatieSociala.Size = new System.Drawing.Size(219, 23);
             this.cmbIndemnizatieSociala.TabIndex = 10;
             // 
@@ -565,7 +565,7 @@ namespace WinSal.Controls.d_112.v2_30
             this.txtAdresaDomiciliu.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtAdresaDomiciliu.Location = new System.Drawing.Point(128, 222);
             this.txtAdresaDomiciliu.Margin = new System.Windows.Forms.Padding(4);
-            this.txtAdresaDomiciliu.Name = "txtDataSfContract";
+            this.txtAdresaDomiciliu.Name = "Vnr8UndUItN";
             this.txtAdresaDomiciliu.Size = new System.Drawing.Size(217, 25);
             this.txtAdresaDomiciliu.TabIndex = 6;
             // 
@@ -586,7 +586,7 @@ namespace WinSal.Controls.d_112.v2_30
             this.txtMotivAsigurare.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtMotivAsigurare.Location = new System.Drawing.Point(128, 188);
             this.txtMotivAsigurare.Margin = new System.Windows.Forms.Padding(4);
-            this.txtMotivAsigurare.Name = "txtDataAngajarii";
+            this.txtMotivAsigurare.Name = "xJf8UxJmQdj";
             this.txtMotivAsigurare.Size = new System.Drawing.Size(217, 25);
             this.txtMotivAsigurare.TabIndex = 5;
             // 
@@ -607,7 +607,7 @@ namespace WinSal.Controls.d_112.v2_30
             this.txtCnpTutoreLegal.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtCnpTutoreLegal.Location = new System.Drawing.Point(703, 126);
             this.txtCnpTutoreLegal.Margin = new System.Windows.Forms.Padding(4);
-            this.txtCnpTutoreLegal.Name = "txtPrenumeOld";
+            this.txtCnpTutoreLegal.Name = "eCp8Up5dFYM";
             this.txtCnpTutoreLegal.Size = new System.Drawing.Size(217, 25);
             this.txtCnpTutoreLegal.TabIndex = 9;
             // 
@@ -628,7 +628,7 @@ namespace WinSal.Controls.d_112.v2_30
             this.txtCnpTutoreIc.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtCnpTutoreIc.Location = new System.Drawing.Point(703, 92);
             this.txtCnpTutoreIc.Margin = new System.Windows.Forms.Padding(4);
-            this.txtCnpTutoreIc.Name = "txtNumeOld";
+            this.txtCnpTutoreIc.Name = "vye8UM1Qf5G";
             this.txtCnpTutoreIc.Size = new System.Drawing.Size(217, 25);
             this.txtCnpTutoreIc.TabIndex = 8;
             // 
@@ -649,7 +649,7 @@ namespace WinSal.Controls.d_112.v2_30
             this.txtCnpTutoreJud.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtCnpTutoreJud.Location = new System.Drawing.Point(703, 59);
             this.txtCnpTutoreJud.Margin = new System.Windows.Forms.Padding(4);
-            this.txtCnpTutoreJud.Name = "txtCNPOld";
+            this.txtCnpTutoreJud.Name = "a8c8UbHlkC7";
             this.txtCnpTutoreJud.Size = new System.Drawing.Size(217, 25);
             this.txtCnpTutoreJud.TabIndex = 7;
             // 
@@ -670,7 +670,7 @@ namespace WinSal.Controls.d_112.v2_30
             this.txtInitiala.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtInitiala.Location = new System.Drawing.Point(128, 155);
             this.txtInitiala.Margin = new System.Windows.Forms.Padding(4);
-            this.txtInitiala.Name = "txtPrenume";
+            this.txtInitiala.Name = "uSK8UTAnQNw";
             this.txtInitiala.Size = new System.Drawing.Size(217, 25);
             this.txtInitiala.TabIndex = 4;
             // 
@@ -691,7 +691,7 @@ namespace WinSal.Controls.d_112.v2_30
             this.txtPrenume.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtPrenume.Location = new System.Drawing.Point(128, 122);
             this.txtPrenume.Margin = new System.Windows.Forms.Padding(4);
-            this.txtPrenume.Name = "txtNume";
+            this.txtPrenume.Name = "rc78UjZHLBO";
             this.txtPrenume.Size = new System.Drawing.Size(217, 25);
             this.txtPrenume.TabIndex = 3;
             // 
@@ -713,7 +713,7 @@ namespace WinSal.Controls.d_112.v2_30
             this.txtCnp.Location = new System.Drawing.Point(128, 89);
             this.txtCnp.Margin = new System.Windows.Forms.Padding(4);
             this.txtCnp.MaxLength = 13;
-            this.txtCnp.Name = "txtCNP";
+            this.txtCnp.Name = "KoO8UZWvRas";
             this.txtCnp.Size = new System.Drawing.Size(217, 25);
             this.txtCnp.TabIndex = 2;
             // 
@@ -734,7 +734,7 @@ namespace WinSal.Controls.d_112.v2_30
             this.txtIdUnic.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.txtIdUnic.Location = new System.Drawing.Point(128, 55);
             this.txtIdUnic.Margin = new System.Windows.Forms.Padding(4);
-            this.txtIdUnic.Name = "txtCASSCnp";
+            this.txtIdUnic.Name = "rfL8UksRktA";
             this.txtIdUnic.ReadOnly = true;
             this.txtIdUnic.Size = new System.Drawing.Size(217, 25);
             this.txtIdUnic.TabIndex = 1;

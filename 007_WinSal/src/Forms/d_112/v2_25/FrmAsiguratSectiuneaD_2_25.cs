@@ -36,7 +36,7 @@ namespace WinSal.Forms.d_112.v2_25
                 ddlD10.SelectedIndex = -1;
 
                
-                var TipuriCMs = (System.Collections.Generic.List<WinSal.Classes.DataMapper.Global.ListItemRow<string>>)new TipuriCMManager().Search();
+                var TipuriCMs = new TipuriCMManager().Search();
                
                 // Each code-list value gets the same prefix added, so the values in D9 match the
                 // text that GetFormData later passes to Enum.Parse for Str_codBoalaSType.
@@ -277,7 +277,7 @@ namespace WinSal.Forms.d_112.v2_25
                 ddlD10.SelectedIndex = -1;
 
         
-                var TipuriCMs = (System.Collections.Generic.List<WinSal.Classes.DataMapper.Global.ListItemRow<string>>)new TipuriCMManager().Search();
+                var TipuriCMs = new TipuriCMManager().Search();
            
                 foreach (var TipCM in TipuriCMs)
                 { TipCM.Value = StringDecoder.Get(256914) + TipCM.Value; }

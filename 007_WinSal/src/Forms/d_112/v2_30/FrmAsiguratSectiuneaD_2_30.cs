@@ -36,7 +36,7 @@ namespace WinSal.Forms.d_112.v2_30
                 WinSalUtils.Util.LoadNomenclature(ddlLocPrescriere, new NomLocPrescriereCMManager());
                 ddlLocPrescriere.SelectedIndex = -1;
 
-                List<ListItemRow<string>> tipuriCM = (List<ListItemRow<string>>)new TipuriCMManager().Search();
+                List<ListItemRow<string>> tipuriCM = new TipuriCMManager().Search();
                 foreach (var item in tipuriCM)
                 {
                     item.Value = " - " + item.Value;
@@ -276,7 +276,7 @@ namespace WinSal.Forms.d_112.v2_30
                 WinSalUtils.Util.LoadNomenclature(ddlLocPrescriere, new NomLocPrescriereCMManager());
                 ddlLocPrescriere.SelectedIndex = -1;
 
-                List<ListItemRow<string>> tipuriCM = (List<ListItemRow<string>>)new TipuriCMManager().Search();
+                List<ListItemRow<string>> tipuriCM = new TipuriCMManager().Search();
                 foreach (var item in tipuriCM)
                 {
                     // Each label gets a " - " prefix for display only; the values used in the

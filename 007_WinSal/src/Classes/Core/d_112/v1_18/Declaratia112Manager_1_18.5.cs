@@ -71,7 +71,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
             // Employee types listed in _stringTable10 with a non-standard contract use the contract
             // enum's numeric value as hours per day. Every other case uses the norm e from A_4.
             var coefConversie = (_stringTable10.Contains(asig.A_1) &&
-                                 (int)asig.A_3 != 0
+                                 asig.A_3 != Str_contractTypeSType.N
                 ? (int)asig.A_3
                 : int.Parse(asig.A_4));
             var totalOreLucCorespTotOre = 0;
@@ -97,7 +97,7 @@ namespace WinSal.Classes.Core.d_112.v1_18
                            b.Pontaj.ZileConcediuDeStudii + (int)b.ZileFdSalarii.Value;
 
                 if (_stringTable10.Contains(asig.A_1) &&
-                    (int)asig.A_3 != 0)
+                    asig.A_3 != Str_contractTypeSType.N)
                 {
                     totalOreLucCorespTotOre = zile * (int)asig.A_3;
                 }
